@@ -26,7 +26,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_28_0101_FMR5x
 		/// <summary>
 		/// SB_MaxAssociationCountUnknownTrack_1 class
 		/// </summary>
-		public EDDU16DataObject SB_MaxAssociationCountUnknownTrack_1 = null;
+		public EDDU16DataObject SB_MaxAssociationCountUnknownTrack_1 = new EDDU16DataObject(SB_MaxAssociationCountUnknownTrack_1_Attrs);
 		#endregion
 
 		#region SB_MaxAssociationCountTrack_1
@@ -34,7 +34,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_28_0101_FMR5x
 		/// <summary>
 		/// SB_MaxAssociationCountTrack_1 class
 		/// </summary>
-		public EDDU16DataObject SB_MaxAssociationCountTrack_1 = null;
+		public EDDU16DataObject SB_MaxAssociationCountTrack_1 = new EDDU16DataObject(SB_MaxAssociationCountTrack_1_Attrs);
 		#endregion
 
 		#region SB_FirstEchoMode_1
@@ -42,7 +42,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_28_0101_FMR5x
 		/// <summary>
 		/// SB_FirstEchoMode_1 class
 		/// </summary>
-		public EDDEnumerated16DataObject SB_FirstEchoMode_1 = null;
+		public EDDEnumerated16DataObject SB_FirstEchoMode_1 = new EDDEnumerated16DataObject(SB_FirstEchoMode_1_Attrs);
 		#endregion
 
 		#region SB_MeasurementMode_1
@@ -50,7 +50,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_28_0101_FMR5x
 		/// <summary>
 		/// SB_MeasurementMode_1 class
 		/// </summary>
-		public EDDEnumerated16DataObject SB_MeasurementMode_1 = null;
+		public EDDEnumerated16DataObject SB_MeasurementMode_1 = new EDDEnumerated16DataObject(SB_MeasurementMode_1_Attrs);
 		#endregion
 
 		#region SB_EchoHoldOn_1
@@ -58,7 +58,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_28_0101_FMR5x
 		/// <summary>
 		/// SB_EchoHoldOn_1 class
 		/// </summary>
-		public EDDEnumerated16DataObject SB_EchoHoldOn_1 = null;
+		public EDDEnumerated16DataObject SB_EchoHoldOn_1 = new EDDEnumerated16DataObject(SB_EchoHoldOn_1_Attrs);
 		#endregion
 
 		#region SB_RefineMaximaMode_1
@@ -66,7 +66,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_28_0101_FMR5x
 		/// <summary>
 		/// SB_RefineMaximaMode_1 class
 		/// </summary>
-		public EDDEnumerated16DataObject SB_RefineMaximaMode_1 = null;
+		public EDDEnumerated16DataObject SB_RefineMaximaMode_1 = new EDDEnumerated16DataObject(SB_RefineMaximaMode_1_Attrs);
 		#endregion
 
 		#region STD_FieldbusType_1
@@ -74,7 +74,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_28_0101_FMR5x
 		/// <summary>
 		/// STD_FieldbusType_1 class
 		/// </summary>
-		public EDDEnumerated8DataObject STD_FieldbusType_1 = null;
+		public EDDEnumerated8DataObject STD_FieldbusType_1 = new EDDEnumerated8DataObject(STD_FieldbusType_1_Attrs);
 		#endregion
 
 		#region STD_LockingState_1
@@ -82,7 +82,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_28_0101_FMR5x
 		/// <summary>
 		/// STD_LockingState_1 class
 		/// </summary>
-		public EDDBitEnumerated16DataObject STD_LockingState_1 = null;
+		public EDDBitEnumerated16DataObject STD_LockingState_1 = new EDDBitEnumerated16DataObject(STD_LockingState_1_Attrs);
 		#endregion
 
 		#region SU_Length_1
@@ -90,7 +90,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_28_0101_FMR5x
 		/// <summary>
 		/// SU_Length_1 class
 		/// </summary>
-		public EDDEnumerated16DataObject SU_Length_1 = null;
+		public EDDEnumerated16DataObject SU_Length_1 = new EDDEnumerated16DataObject(SU_Length_1_Attrs);
 		#endregion
 
 		#region SU_DecimalPlacesLength_1
@@ -98,7 +98,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_28_0101_FMR5x
 		/// <summary>
 		/// SU_DecimalPlacesLength_1 class
 		/// </summary>
-		public EDDEnumerated16DataObject SU_DecimalPlacesLength_1 = null;
+		public EDDEnumerated16DataObject SU_DecimalPlacesLength_1 = new EDDEnumerated16DataObject(SU_DecimalPlacesLength_1_Attrs);
 		#endregion
 		#endregion
 

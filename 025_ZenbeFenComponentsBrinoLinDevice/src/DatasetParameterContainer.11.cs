@@ -25,33 +25,33 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_28_0101_FMR5x
     /// Those strings are not checked at compile time, so a field name and every string that refers
     /// to it must change together.
     /// </summary>
-    public EDDU32DataObject CurrentOutput_ActInstance;
+    public EDDU32DataObject CurrentOutput_ActInstance = new EDDU32DataObject(CurrentOutput_ActInstance_Attrs);
 
-    public EDDEnumerated16DataObject DIAG_InputSelectorAnalogInput_2;
+    public EDDEnumerated16DataObject DIAG_InputSelectorAnalogInput_2 = new EDDEnumerated16DataObject(DIAG_InputSelectorAnalogInput_2_Attrs);
 
-    public EDDU8DataObject DIAG_PresentInstance_2;
+    public EDDU8DataObject DIAG_PresentInstance_2 = new EDDU8DataObject(DIAG_PresentInstance_2_Attrs);
 
-    public EDDEnumerated16DataObject DIAG_Unit_2;
+    public EDDEnumerated16DataObject DIAG_Unit_2 = new EDDEnumerated16DataObject(DIAG_Unit_2_Attrs);
 
-    public EDDEnumerated16DataObject DIAG_InputSelectorDigitalInput_2;
+    public EDDEnumerated16DataObject DIAG_InputSelectorDigitalInput_2 = new EDDEnumerated16DataObject(DIAG_InputSelectorDigitalInput_2_Attrs);
 
-    public EDDU8DataObject DISP_IsRestoreAvailable_1;
+    public EDDU8DataObject DISP_IsRestoreAvailable_1 = new EDDU8DataObject(DISP_IsRestoreAvailable_1_Attrs);
 
-    public EDDEnumerated16DataObject DISP_StateOfCompDisplayAndDevice_1;
+    public EDDEnumerated16DataObject DISP_StateOfCompDisplayAndDevice_1 = new EDDEnumerated16DataObject(DISP_StateOfCompDisplayAndDevice_1_Attrs);
 
 
-    public EDDEnumerated16DataObject DISP_UserLevel_1;
+    public EDDEnumerated16DataObject DISP_UserLevel_1 = new EDDEnumerated16DataObject(DISP_UserLevel_1_Attrs);
 
-    public EDDU8DataObject DISP_IsCloneAvailable_1;
+    public EDDU8DataObject DISP_IsCloneAvailable_1 = new EDDU8DataObject(DISP_IsCloneAvailable_1_Attrs);
 
-    public EDDEnumerated16DataObject DISP_BackupAction_1;
+    public EDDEnumerated16DataObject DISP_BackupAction_1 = new EDDEnumerated16DataObject(DISP_BackupAction_1_Attrs);
 
-    public EDDStringASCIIDataObject DISP_DeviceDateTimestamp_1;
+    public EDDStringASCIIDataObject DISP_DeviceDateTimestamp_1 = new EDDStringASCIIDataObject(DISP_DeviceDateTimestamp_1_Attrs);
 
     /// <summary>
     /// The display entries depend on this module flag.
     /// </summary>
-    public EDDU8DataObject MDI_ModuleAvailable_4;
+    public EDDU8DataObject MDI_ModuleAvailable_4 = new EDDU8DataObject(MDI_ModuleAvailable_4_Attrs);
 
     /// <summary>
     /// Every editable entry below lists this locking state as a dependency, so its value controls

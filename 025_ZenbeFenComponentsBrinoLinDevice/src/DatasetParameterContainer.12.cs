@@ -20,9 +20,9 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_28_0101_FMR5x
 		/// The Dependency attributes below refer to these fields by their names as strings.
 		/// Renaming a field breaks those links without any compile error.
 		/// </summary>
-		public EDDEnumerated16DataObject DISP_MainMeasDesignation_1;
-		public EDDU16DataObject MDI_ModuleID_4;
-		public EDDBitEnumerated32DataObject STD_LanguagesSupported_1;
+		public EDDEnumerated16DataObject DISP_MainMeasDesignation_1 = new EDDEnumerated16DataObject(DISP_MainMeasDesignation_1_Attrs);
+		public EDDU16DataObject MDI_ModuleID_4 = new EDDU16DataObject(MDI_ModuleID_4_Attrs);
+		public EDDBitEnumerated32DataObject STD_LanguagesSupported_1 = new EDDBitEnumerated32DataObject(STD_LanguagesSupported_1_Attrs);
 		#region DataObject Attr Instance
 	
 	/// <summary>
@@ -55,7 +55,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_28_0101_FMR5x
 		//----------------------------
 		ls[8] = new ConstantHelpAttribute("DeviceModelResources", "Language_TT", "643d4d58-a295-4b5f-765c-6c74f70c1ef5", "Set display language", "The parameter must be offline read only (Offline Writeability = false ) see GeniX Top domain changes in Wiki item 42");
 		//----------------------------
-		ls[9] = new UserLevelAttribute(1, null) ;
+		ls[9] = new UserLevelAttribute(1) ;
 		//---------
 		return ls;
 	}
@@ -123,7 +123,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_28_0101_FMR5x
 		//----------------------------
 		ls[9] = new ConstantHelpAttribute("DeviceModelResources", "Backlight_TT", "36502e4b-9e8b-4c61-6d69-63874c633324", "Switch the local display backlight on and off", "illuminate the display from the back");
 		//----------------------------
-		ls[10] = new UserLevelAttribute(1, null) ;
+		ls[10] = new UserLevelAttribute(1) ;
 		//---------
 		return ls;
 	}
@@ -151,7 +151,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_28_0101_FMR5x
 		//----------------------------
 		ls[6] = new DependencyAttribute(typeof(SILLockBackLight_1_Local_GlobalDep),"MDI_ModuleAvailable_4","MDI_ModuleID_4","STD_LockingState_1");
 		//----------------------------
-		ls[7] = new UserLevelAttribute(1, null) ;
+		ls[7] = new UserLevelAttribute(1) ;
 		//---------
 		return ls;
 	}
@@ -174,7 +174,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_28_0101_FMR5x
 		//----------------------------
 		ls[4] = new DependencyAttribute(typeof(SILStatusBackLight_1_Local_GlobalDep),"MDI_ModuleAvailable_4","MDI_ModuleID_4","STD_LockingState_1");
 		//----------------------------
-		ls[5] = new UserLevelAttribute(1, null) ;
+		ls[5] = new UserLevelAttribute(1) ;
 		//---------
 		return ls;
 	}

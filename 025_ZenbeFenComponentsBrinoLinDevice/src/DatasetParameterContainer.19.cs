@@ -16,11 +16,11 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_28_0101_FMR5x {
         /// The compiler does not check those strings, so renaming a field means editing every list
         /// that names it.
         /// </summary>
-        public EDDFloatDataObject LE_CT_SelectedYpoint_1;
-        public EDDFloatDataObject LE_CT_SelectedXpoint_1;
-        public EDDEnumerated16DataObject LE_CT_ActTable_1;
-        public EDDFloatDataObject LE_PrimCstOut_Val_1;
-        public EDDFloatDataObject LE_CstFullValue_1;
+        public EDDFloatDataObject LE_CT_SelectedYpoint_1 = new EDDFloatDataObject(LE_CT_SelectedYpoint_1_Attrs);
+        public EDDFloatDataObject LE_CT_SelectedXpoint_1 = new EDDFloatDataObject(LE_CT_SelectedXpoint_1_Attrs);
+        public EDDEnumerated16DataObject LE_CT_ActTable_1 = new EDDEnumerated16DataObject(LE_CT_ActTable_1_Attrs);
+        public EDDFloatDataObject LE_PrimCstOut_Val_1 = new EDDFloatDataObject(LE_PrimCstOut_Val_1_Attrs);
+        public EDDFloatDataObject LE_CstFullValue_1 = new EDDFloatDataObject(LE_CstFullValue_1_Attrs);
 
         #region DataObject property attributes
 

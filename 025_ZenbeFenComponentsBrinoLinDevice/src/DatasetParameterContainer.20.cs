@@ -28,14 +28,14 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_28_0101_FMR5x
 
 
 
-        public EDDFloatDataObject LE_CstEmptyValue_1;
+        public EDDFloatDataObject LE_CstEmptyValue_1 = new EDDFloatDataObject(LE_CstEmptyValue_1_Attrs);
 
-        public EDDEnumerated16DataObject LE_ResetDragInd_1;
-
-
+        public EDDEnumerated16DataObject LE_ResetDragInd_1 = new EDDEnumerated16DataObject(LE_ResetDragInd_1_Attrs);
 
 
-        public EDDEnumerated16DataObject LE_ErrorMode_1;
+
+
+        public EDDEnumerated16DataObject LE_ErrorMode_1 = new EDDEnumerated16DataObject(LE_ErrorMode_1_Attrs);
 
 
 

@@ -20,7 +20,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_28_0101_FMR5x {
 		/// fields by their name as a string. Renaming a field does not cause a compile error in
 		/// those references, so update every string that uses the old name.
 		/// </summary>
-		public EDDEnumerated16DataObject LE_LimiterMode_1;
+		public EDDEnumerated16DataObject LE_LimiterMode_1 = new EDDEnumerated16DataObject(LE_LimiterMode_1_Attrs);
 
 
 		/// <summary>

@@ -24,18 +24,18 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_28_0101_FMR5x
         /// These fields are named in the string arrays of the DependencyAttribute entries below, so
         /// renaming one breaks those string references without any compiler error.
         /// </summary>
-        public EDDEnumerated16DataObject Local_RecordMapping_1;
-        public EDDEnumerated16DataObject Local_DistanceCorrect_1;
-        public EDDEnumerated16DataObject Local_TankEmpty_1;
-        public EDDEnumerated16DataObject SB_TargetingMode_1;
-        public EDDEnumerated16DataObject SB_LiquidFillingSpeedRange_1;
-        public EDDEnumerated16DataObject SB_TankType_1;
-        public EDDEnumerated16DataObject SB_LiquidDrainingSpeedRange_1;
+        public EDDEnumerated16DataObject Local_RecordMapping_1 = new EDDEnumerated16DataObject(Local_RecordMapping_1_Attrs);
+        public EDDEnumerated16DataObject Local_DistanceCorrect_1 = new EDDEnumerated16DataObject(Local_DistanceCorrect_1_Attrs);
+        public EDDEnumerated16DataObject Local_TankEmpty_1 = new EDDEnumerated16DataObject(Local_TankEmpty_1_Attrs);
+        public EDDEnumerated16DataObject SB_TargetingMode_1 = new EDDEnumerated16DataObject(SB_TargetingMode_1_Attrs);
+        public EDDEnumerated16DataObject SB_LiquidFillingSpeedRange_1 = new EDDEnumerated16DataObject(SB_LiquidFillingSpeedRange_1_Attrs);
+        public EDDEnumerated16DataObject SB_TankType_1 = new EDDEnumerated16DataObject(SB_TankType_1_Attrs);
+        public EDDEnumerated16DataObject SB_LiquidDrainingSpeedRange_1 = new EDDEnumerated16DataObject(SB_LiquidDrainingSpeedRange_1_Attrs);
         /// <summary>
         /// STD_LockingState_1 is listed as a trigger by most of the local parameters below, so a
         /// change to it re-evaluates their global dependencies.
         /// </summary>
-        public EDDU16DataObject STD_ResetWriteProtection_1;
+        public EDDU16DataObject STD_ResetWriteProtection_1 = new EDDU16DataObject(STD_ResetWriteProtection_1_Attrs);
         /// <summary>
         /// SU_Length_1 and SU_DecimalPlacesLength_1 trigger re-evaluation of the length-based
         /// parameters, whose range, default, format and unit are declared with Dynamic attributes

@@ -21,12 +21,12 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_28_0101_FMR5x
 		/// Referenced by name from the module 1 DependencyAttribute entries. Renaming it breaks
 		/// those dependencies.
 		/// </summary>
-		public EDDU8DataObject MDI_ModuleAvailable_1;
+		public EDDU8DataObject MDI_ModuleAvailable_1 = new EDDU8DataObject(MDI_ModuleAvailable_1_Attrs);
 		
 		/// <summary>
 		/// Referenced by name from the module 2 DependencyAttribute entries.
 		/// </summary>
-		public EDDU8DataObject MDI_ModuleAvailable_2;
+		public EDDU8DataObject MDI_ModuleAvailable_2 = new EDDU8DataObject(MDI_ModuleAvailable_2_Attrs);
 		
 		/// <summary>
 		/// Referenced by name from the string parameters of both modules.

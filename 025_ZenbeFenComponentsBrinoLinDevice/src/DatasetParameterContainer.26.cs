@@ -35,7 +35,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_28_0101_FMR5x
 		/// ("MDI_ModuleAvailable_3"). Renaming the field without changing those strings breaks the
 		/// link silently, because the compiler does not check them.
 		/// </summary>
-		public EDDU8DataObject MDI_ModuleAvailable_3 = null;
+		public EDDU8DataObject MDI_ModuleAvailable_3 = new EDDU8DataObject(MDI_ModuleAvailable_3_Attrs);
 		/// <summary>
 		/// Each suffix maps to a HART index one lower (_3 uses index 2 and _4 uses index 3), and
 		/// both share the command number. A copy made for a new module must change the index, the

@@ -23,22 +23,22 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_28_0101_FMR5x
         /// Every dependency here begins with the active instance path, so it selects which output
         /// instance all PFS parameters read and write.
         /// </summary>
-        public EDDU32DataObject PulseFrequencyState_ActInstance;
+        public EDDU32DataObject PulseFrequencyState_ActInstance = new EDDU32DataObject(PulseFrequencyState_ActInstance_Attrs);
         
         /// LE-CstOutputUnit-1
         
         /// LE-FullScale-1
         
         /// PFS-LimitCheckSelector-1
-        public EDDEnumerated16DataObject PFS_LimitCheckSelector_1;
+        public EDDEnumerated16DataObject PFS_LimitCheckSelector_1 = new EDDEnumerated16DataObject(PFS_LimitCheckSelector_1_Attrs);
         
         /// PFS-StateSwitchOnValue-1
         
         /// PFS-StateSimulationMode-1
-        public EDDEnumerated16DataObject PFS_StateSimulationMode_1;
+        public EDDEnumerated16DataObject PFS_StateSimulationMode_1 = new EDDEnumerated16DataObject(PFS_StateSimulationMode_1_Attrs);
         
         /// PFS-StateMode-1
-        public EDDEnumerated16DataObject PFS_StateMode_1;
+        public EDDEnumerated16DataObject PFS_StateMode_1 = new EDDEnumerated16DataObject(PFS_StateMode_1_Attrs);
         
         /// PFS-StateSwitchOffValue-1
         

@@ -24,16 +24,16 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_28_0101_FMR5x
       /// These fields are looked up by the names in the dependency and refresh arrays, so a rename
       /// here must be repeated in every array that names the field.
       /// </summary>
-      public EDDEnumerated16DataObject SB_SolidFillingSpeedRange_1;
-      public EDDEnumerated16DataObject SB_SolidDrainingSpeedRange_1;
-      public EDDFloatDataObject SB_FillingVelocity_1;
-      public EDDEnumerated16DataObject SB_DistanceSelectionCtrl_1;
-      public EDDFloatDataObject SB_AdaptFilterConstantMin_1;
-      public EDDFloatDataObject SB_AdaptFilterConstantMax_1;
-      public EDDFloatDataObject SB_DrainingVelocity_1;
-      public EDDEnumerated16DataObject SB_EwcMode_1;
-      public EDDFloatDataObject SB_InnovationAtFilterConstantMin_1;
-      public EDDFloatDataObject SB_MedianFilterDelayTime_1;
+      public EDDEnumerated16DataObject SB_SolidFillingSpeedRange_1 = new EDDEnumerated16DataObject(SB_SolidFillingSpeedRange_1_Attrs);
+      public EDDEnumerated16DataObject SB_SolidDrainingSpeedRange_1 = new EDDEnumerated16DataObject(SB_SolidDrainingSpeedRange_1_Attrs);
+      public EDDFloatDataObject SB_FillingVelocity_1 = new EDDFloatDataObject(SB_FillingVelocity_1_Attrs);
+      public EDDEnumerated16DataObject SB_DistanceSelectionCtrl_1 = new EDDEnumerated16DataObject(SB_DistanceSelectionCtrl_1_Attrs);
+      public EDDFloatDataObject SB_AdaptFilterConstantMin_1 = new EDDFloatDataObject(SB_AdaptFilterConstantMin_1_Attrs);
+      public EDDFloatDataObject SB_AdaptFilterConstantMax_1 = new EDDFloatDataObject(SB_AdaptFilterConstantMax_1_Attrs);
+      public EDDFloatDataObject SB_DrainingVelocity_1 = new EDDFloatDataObject(SB_DrainingVelocity_1_Attrs);
+      public EDDEnumerated16DataObject SB_EwcMode_1 = new EDDEnumerated16DataObject(SB_EwcMode_1_Attrs);
+      public EDDFloatDataObject SB_InnovationAtFilterConstantMin_1 = new EDDFloatDataObject(SB_InnovationAtFilterConstantMin_1_Attrs);
+      public EDDFloatDataObject SB_MedianFilterDelayTime_1 = new EDDFloatDataObject(SB_MedianFilterDelayTime_1_Attrs);
       /// <summary>
       /// The locking state appears in almost every global dependency, so a change to it
       /// re-evaluates most entries in this container.

@@ -18,12 +18,12 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_28_0101_FMR5x
         /// lists in the attribute methods name these fields by string. Renaming a field without
         /// updating those strings would break the dependency lookup.
         /// </summary>
-        public EDDEnumerated32DataObject SPV_DiagListItem4Union_1;
-        public EDDStringASCIIDataObject SPV_DiagItem4Timestamp_1;
-        public EDDEnumerated8DataObject SPV_DiagItem5EventCategory_1;
-        public EDDStringASCIIDataObject SPV_DiagItem5Timestamp_1;
-        public EDDEnumerated32DataObject SPV_DiagListItem5Union_1;
-        public EDDEnumerated8DataObject SPV_DiagItem4EventCategory_1;
+        public EDDEnumerated32DataObject SPV_DiagListItem4Union_1 = new EDDEnumerated32DataObject(SPV_DiagListItem4Union_1_Attrs);
+        public EDDStringASCIIDataObject SPV_DiagItem4Timestamp_1 = new EDDStringASCIIDataObject(SPV_DiagItem4Timestamp_1_Attrs);
+        public EDDEnumerated8DataObject SPV_DiagItem5EventCategory_1 = new EDDEnumerated8DataObject(SPV_DiagItem5EventCategory_1_Attrs);
+        public EDDStringASCIIDataObject SPV_DiagItem5Timestamp_1 = new EDDStringASCIIDataObject(SPV_DiagItem5Timestamp_1_Attrs);
+        public EDDEnumerated32DataObject SPV_DiagListItem5Union_1 = new EDDEnumerated32DataObject(SPV_DiagListItem5Union_1_Attrs);
+        public EDDEnumerated8DataObject SPV_DiagItem4EventCategory_1 = new EDDEnumerated8DataObject(SPV_DiagItem4EventCategory_1_Attrs);
 
         /// <summary>
         /// Each *_Attrs method builds a fresh array on every call, so two data objects never share

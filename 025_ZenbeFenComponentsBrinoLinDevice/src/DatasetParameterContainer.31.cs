@@ -17,18 +17,18 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_28_0101_FMR5x
 		/// Only the fields that are referenced by name in the dependency and refresh lists are
 		/// declared in this part of the class.
 		/// </summary>
-		public EDDFloatDataObject SB_MappingEndPointCtrl_1;
-		public EDDEnumerated16DataObject SB_MappingRecordingCtrl_1;
-		public EDDFloatDataObject SB_MappingStartPointCtrl_1;
-		public EDDEnumerated16DataObject SB_ICInstallationCheck_1;
-		public EDDEnumerated16DataObject SB_ResetHistoryCtrl_1;
-		public EDDEnumerated16DataObject SB_ICRingingEchoInBlockZone_1;
-		public EDDEnumerated16DataObject SB_ICInstallationCheckResult_1;
-		public EDDEnumerated16DataObject SB_EcSmoothingMode_1;
-		public EDDEnumerated16DataObject SB_InitMappingOn_1;
-		public EDDEnumerated16DataObject SB_EndMappingSelector_1;
-		public EDDEnumerated16DataObject SB_ICTargetEchoInMeasZoneTooWeak_1;
-		public EDDBitEnumerated32DataObject STD_SWOptionActiveOverview_1;
+		public EDDFloatDataObject SB_MappingEndPointCtrl_1 = new EDDFloatDataObject(SB_MappingEndPointCtrl_1_Attrs);
+		public EDDEnumerated16DataObject SB_MappingRecordingCtrl_1 = new EDDEnumerated16DataObject(SB_MappingRecordingCtrl_1_Attrs);
+		public EDDFloatDataObject SB_MappingStartPointCtrl_1 = new EDDFloatDataObject(SB_MappingStartPointCtrl_1_Attrs);
+		public EDDEnumerated16DataObject SB_ICInstallationCheck_1 = new EDDEnumerated16DataObject(SB_ICInstallationCheck_1_Attrs);
+		public EDDEnumerated16DataObject SB_ResetHistoryCtrl_1 = new EDDEnumerated16DataObject(SB_ResetHistoryCtrl_1_Attrs);
+		public EDDEnumerated16DataObject SB_ICRingingEchoInBlockZone_1 = new EDDEnumerated16DataObject(SB_ICRingingEchoInBlockZone_1_Attrs);
+		public EDDEnumerated16DataObject SB_ICInstallationCheckResult_1 = new EDDEnumerated16DataObject(SB_ICInstallationCheckResult_1_Attrs);
+		public EDDEnumerated16DataObject SB_EcSmoothingMode_1 = new EDDEnumerated16DataObject(SB_EcSmoothingMode_1_Attrs);
+		public EDDEnumerated16DataObject SB_InitMappingOn_1 = new EDDEnumerated16DataObject(SB_InitMappingOn_1_Attrs);
+		public EDDEnumerated16DataObject SB_EndMappingSelector_1 = new EDDEnumerated16DataObject(SB_EndMappingSelector_1_Attrs);
+		public EDDEnumerated16DataObject SB_ICTargetEchoInMeasZoneTooWeak_1 = new EDDEnumerated16DataObject(SB_ICTargetEchoInMeasZoneTooWeak_1_Attrs);
+		public EDDBitEnumerated32DataObject STD_SWOptionActiveOverview_1 = new EDDBitEnumerated32DataObject(STD_SWOptionActiveOverview_1_Attrs);
 
 		/// <summary>
 		/// Attribute set for SB_EcAsymDelayDistNearDown_1: read and written over HART, hidden from

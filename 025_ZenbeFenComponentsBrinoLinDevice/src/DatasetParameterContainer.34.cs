@@ -8,7 +8,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_28_0101_FMR5x {
 		/// These fields are named by string in DependencyAttribute and RefreshParametersAttribute
 		/// below. Renaming a field without updating those strings silently breaks the dependency.
 		/// </summary>
-		public brinolin_x_eddo.DataObjects.EDDEnumerated16DataObject SB_AntennaProbeType_1;
+		public brinolin_x_eddo.DataObjects.EDDEnumerated16DataObject SB_AntennaProbeType_1 = new brinolin_x_eddo.DataObjects.EDDEnumerated16DataObject(SB_AntennaProbeType_1_Attrs);
 		/// <summary>
 		/// SU_Length_1 and SU_DecimalPlacesLength_1 drive the unit and display of every length
 		/// parameter. Those parameters therefore list both of them as dependencies.

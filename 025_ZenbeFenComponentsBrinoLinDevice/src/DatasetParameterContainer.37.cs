@@ -22,8 +22,8 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_28_0101_FMR5x
 		/// The DependencyAttribute entries below name these fields as strings, so renaming a field
 		/// means updating every string that refers to it.
 		/// </summary>
-		public EDDEnumerated16DataObject SB_SensorModuleTypeEE_1 = null;
-		public EDDEnumerated16DataObject SB_ResetDragIndicators_1 = null;
+		public EDDEnumerated16DataObject SB_SensorModuleTypeEE_1 = new EDDEnumerated16DataObject(SB_SensorModuleTypeEE_1_Attrs);
+		public EDDEnumerated16DataObject SB_ResetDragIndicators_1 = new EDDEnumerated16DataObject(SB_ResetDragIndicators_1_Attrs);
 		
 		/// <summary>
 		/// Like SB_DynPosWindowUpView_1, it declares no DatasetAffinityAttribute. Its

@@ -17,11 +17,11 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_28_0101_FMR5x
         /// Most dependency and refresh lists name these fields as strings, so any rename has to be
         /// made in those lists as well.
         /// </summary>
-        public EDDEnumerated16DataObject CO_InputSelector_1;
-        public EDDEnumerated16DataObject CO_AdjustMode_1;
-        public EDDEnumerated16DataObject CO_OperatingMode_1;
-        public EDDEnumerated16DataObject CO_SimulationMode_1;
-        public EDDEnumerated16DataObject HO_PVSelector_1;
+        public EDDEnumerated16DataObject CO_InputSelector_1 = new EDDEnumerated16DataObject(CO_InputSelector_1_Attrs);
+        public EDDEnumerated16DataObject CO_AdjustMode_1 = new EDDEnumerated16DataObject(CO_AdjustMode_1_Attrs);
+        public EDDEnumerated16DataObject CO_OperatingMode_1 = new EDDEnumerated16DataObject(CO_OperatingMode_1_Attrs);
+        public EDDEnumerated16DataObject CO_SimulationMode_1 = new EDDEnumerated16DataObject(CO_SimulationMode_1_Attrs);
+        public EDDEnumerated16DataObject HO_PVSelector_1 = new EDDEnumerated16DataObject(HO_PVSelector_1_Attrs);
 
         /// <summary>
         /// The status is readable from the device through the attribute (true, false), and

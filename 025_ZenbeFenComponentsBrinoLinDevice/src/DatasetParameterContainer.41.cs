@@ -21,11 +21,11 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_28_0101_FMR5x
         /// compiler does not check them.
         /// </summary>
         
-        public EDDEnumerated16DataObject SB_AnalogPathTestResult_1;
+        public EDDEnumerated16DataObject SB_AnalogPathTestResult_1 = new EDDEnumerated16DataObject(SB_AnalogPathTestResult_1_Attrs);
         
-        public EDDU16DataObject SB_ApplicationParameterChangedFlags_1;
+        public EDDU16DataObject SB_ApplicationParameterChangedFlags_1 = new EDDU16DataObject(SB_ApplicationParameterChangedFlags_1_Attrs);
         
-        public EDDEnumerated16DataObject SB_AnalogPathTestStart_1;
+        public EDDEnumerated16DataObject SB_AnalogPathTestStart_1 = new EDDEnumerated16DataObject(SB_AnalogPathTestStart_1_Attrs);
         
         /// <summary>
         /// Every writable parameter in this container lists STD_LockingState_1 as a dependency. Its

@@ -43,7 +43,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_28_0101_FMR5x
         /// <summary>
         /// Named in SB_EcStatisticDown_1's dependency list.
         /// </summary>
-        public EDDEnumerated16DataObject SB_EcStatisticOn_1;
+        public EDDEnumerated16DataObject SB_EcStatisticOn_1 = new EDDEnumerated16DataObject(SB_EcStatisticOn_1_Attrs);
         /// <summary>
         /// Named by both SB_FixFactFromEwc_1 and SB_DynFactAt0dBEchoAmpl_1 as a dependency.
         /// </summary>
@@ -76,7 +76,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_28_0101_FMR5x
         /// Refreshed by SB_DebugIndexCtrl_1 through RefreshParametersAttribute, which names this
         /// field as a string.
         /// </summary>
-        public EDDStringASCIIDataObject SB_DebugShortName_1;
+        public EDDStringASCIIDataObject SB_DebugShortName_1 = new EDDStringASCIIDataObject(SB_DebugShortName_1_Attrs);
 
         /// <summary>
         /// The default of 5 dB lies inside the 0..9999 range, so a freshly defaulted value passes

@@ -15,11 +15,11 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_28_0101_FMR5x {
     
     public partial class DatasetParameterContainer : DataObjectContainerBase {
         
-        public EDDU16DataObject STD_AccessCode_1;
+        public EDDU16DataObject STD_AccessCode_1 = new EDDU16DataObject(STD_AccessCode_1_Attrs);
         
         
         
-        public EDDEnumerated16DataObject STD_UserLevel_1;
+        public EDDEnumerated16DataObject STD_UserLevel_1 = new EDDEnumerated16DataObject(STD_UserLevel_1_Attrs);
         
         
         

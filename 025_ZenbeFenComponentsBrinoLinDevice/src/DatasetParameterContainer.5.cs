@@ -19,14 +19,14 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_28_0101_FMR5x
         /// LocalUserLevel is referenced as a dependency by the operating mode, so that parameter's
         /// rules can react to the current user level.
         /// </summary>
-        public EDDEnumerated16DataObject CO_ZoomMode_1;
-        public EDDFloatDataObject CO_TrimValueLo_1;
-        public EDDEnumerated16DataObject CO_PowerOnMode_1;
-        public EDDEnumerated16DataObject CO_FailsafeMode_1;
-        public EDDFloatDataObject CO_TrimValueHi_1;
-        public EDDFloatDataObject LE_LimitLo_1;
-        public EDDFloatDataObject LE_LimitHi_1;
-        public EDDFloatDataObject LE_SimulatValue_1;
+        public EDDEnumerated16DataObject CO_ZoomMode_1 = new EDDEnumerated16DataObject(CO_ZoomMode_1_Attrs);
+        public EDDFloatDataObject CO_TrimValueLo_1 = new EDDFloatDataObject(CO_TrimValueLo_1_Attrs);
+        public EDDEnumerated16DataObject CO_PowerOnMode_1 = new EDDEnumerated16DataObject(CO_PowerOnMode_1_Attrs);
+        public EDDEnumerated16DataObject CO_FailsafeMode_1 = new EDDEnumerated16DataObject(CO_FailsafeMode_1_Attrs);
+        public EDDFloatDataObject CO_TrimValueHi_1 = new EDDFloatDataObject(CO_TrimValueHi_1_Attrs);
+        public EDDFloatDataObject LE_LimitLo_1 = new EDDFloatDataObject(LE_LimitLo_1_Attrs);
+        public EDDFloatDataObject LE_LimitHi_1 = new EDDFloatDataObject(LE_LimitHi_1_Attrs);
+        public EDDFloatDataObject LE_SimulatValue_1 = new EDDFloatDataObject(LE_SimulatValue_1_Attrs);
         /// <summary>
         /// Nearly every dependency here includes STD_LockingState_1, so a change of the locking
         /// state re-evaluates all parameters in this container that list it.

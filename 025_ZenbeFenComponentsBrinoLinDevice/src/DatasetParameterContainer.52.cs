@@ -23,22 +23,22 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_28_0101_FMR5x
         /// with and without _MI, for items 1 and 5. Their names are referenced as strings in the
         /// attribute lists below.
         /// </summary>
-        public EDDEnumerated32DataObject Failure_DiagListItem1Union_Local;
-        public EDDEnumerated32DataObject Failure_DiagListItem1Union_Local_MI;
-        public EDDEnumerated32DataObject Maintenance_DiagListItem1Union_Local;
-        public EDDEnumerated32DataObject Maintenance_DiagListItem1Union_Local_MI;
-        public EDDEnumerated32DataObject Check_DiagListItem1Union_Local;
-        public EDDEnumerated32DataObject Check_DiagListItem1Union_Local_MI;
-        public EDDEnumerated32DataObject Out_Of_Specification_DiagListItem1Union_Local;
-        public EDDEnumerated32DataObject Out_Of_Specification_DiagListItem1Union_Local_MI;
-        public EDDEnumerated32DataObject Failure_DiagListItem5Union_Local;
-        public EDDEnumerated32DataObject Failure_DiagListItem5Union_Local_MI;
-        public EDDEnumerated32DataObject Maintenance_DiagListItem5Union_Local;
-        public EDDEnumerated32DataObject Maintenance_DiagListItem5Union_Local_MI;
-        public EDDEnumerated32DataObject Check_DiagListItem5Union_Local;
-        public EDDEnumerated32DataObject Check_DiagListItem5Union_Local_MI;
-        public EDDEnumerated32DataObject Out_Of_Specification_DiagListItem5Union_Local;
-        public EDDEnumerated32DataObject Out_Of_Specification_DiagListItem5Union_Local_MI;
+        public EDDEnumerated32DataObject Failure_DiagListItem1Union_Local = new EDDEnumerated32DataObject(Failure_DiagListItem1Union_Local_Attrs);
+        public EDDEnumerated32DataObject Failure_DiagListItem1Union_Local_MI = new EDDEnumerated32DataObject(Failure_DiagListItem1Union_Local_MI_Attrs);
+        public EDDEnumerated32DataObject Maintenance_DiagListItem1Union_Local = new EDDEnumerated32DataObject(Maintenance_DiagListItem1Union_Local_Attrs);
+        public EDDEnumerated32DataObject Maintenance_DiagListItem1Union_Local_MI = new EDDEnumerated32DataObject(Maintenance_DiagListItem1Union_Local_MI_Attrs);
+        public EDDEnumerated32DataObject Check_DiagListItem1Union_Local = new EDDEnumerated32DataObject(Check_DiagListItem1Union_Local_Attrs);
+        public EDDEnumerated32DataObject Check_DiagListItem1Union_Local_MI = new EDDEnumerated32DataObject(Check_DiagListItem1Union_Local_MI_Attrs);
+        public EDDEnumerated32DataObject Out_Of_Specification_DiagListItem1Union_Local = new EDDEnumerated32DataObject(Out_Of_Specification_DiagListItem1Union_Local_Attrs);
+        public EDDEnumerated32DataObject Out_Of_Specification_DiagListItem1Union_Local_MI = new EDDEnumerated32DataObject(Out_Of_Specification_DiagListItem1Union_Local_MI_Attrs);
+        public EDDEnumerated32DataObject Failure_DiagListItem5Union_Local = new EDDEnumerated32DataObject(Failure_DiagListItem5Union_Local_Attrs);
+        public EDDEnumerated32DataObject Failure_DiagListItem5Union_Local_MI = new EDDEnumerated32DataObject(Failure_DiagListItem5Union_Local_MI_Attrs);
+        public EDDEnumerated32DataObject Maintenance_DiagListItem5Union_Local = new EDDEnumerated32DataObject(Maintenance_DiagListItem5Union_Local_Attrs);
+        public EDDEnumerated32DataObject Maintenance_DiagListItem5Union_Local_MI = new EDDEnumerated32DataObject(Maintenance_DiagListItem5Union_Local_MI_Attrs);
+        public EDDEnumerated32DataObject Check_DiagListItem5Union_Local = new EDDEnumerated32DataObject(Check_DiagListItem5Union_Local_Attrs);
+        public EDDEnumerated32DataObject Check_DiagListItem5Union_Local_MI = new EDDEnumerated32DataObject(Check_DiagListItem5Union_Local_MI_Attrs);
+        public EDDEnumerated32DataObject Out_Of_Specification_DiagListItem5Union_Local = new EDDEnumerated32DataObject(Out_Of_Specification_DiagListItem5Union_Local_Attrs);
+        public EDDEnumerated32DataObject Out_Of_Specification_DiagListItem5Union_Local_MI = new EDDEnumerated32DataObject(Out_Of_Specification_DiagListItem5Union_Local_MI_Attrs);
         /// <summary>
         /// Locking state that the filter option and alarm delay dependencies watch. Its name is
         /// used as a string in those dependency lists.
@@ -47,7 +47,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_28_0101_FMR5x
         /// These fields are the targets of the timestamp refresh lists, so their names must stay in
         /// step with those strings.
         /// </summary>
-        public EDDEnumerated32DataObject SPV_PreviousSysConditionUnion_1;
+        public EDDEnumerated32DataObject SPV_PreviousSysConditionUnion_1 = new EDDEnumerated32DataObject(SPV_PreviousSysConditionUnion_1_Attrs);
         #endregion
 
         /// <summary>

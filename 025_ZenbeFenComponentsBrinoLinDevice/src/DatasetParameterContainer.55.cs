@@ -18,13 +18,13 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_28_0101_FMR5x
 		/// Dependency and refresh attributes refer to these fields by name in string arrays, so
 		/// renaming a field silently breaks those links.
 		/// </summary>
-		public EDDEnumerated16DataObject CO_InputSelector_2;
-		public EDDFloatDataObject SB_MaxSensorModuleTemperature_1;
-		public EDDFloatDataObject SB_MinSensorModuleTemperature_1;
-		public EDDFloatDataObject SB_ElectronicTemperature_1;
-		public EDDFloatDataObject SBS_ElectronicTemperature_1;
-		public EDDEnumerated16DataObject SU_Temperature_1_Local;
-		public EDDEnumerated16DataObject HB_TrendClear_1;
+		public EDDEnumerated16DataObject CO_InputSelector_2 = new EDDEnumerated16DataObject(CO_InputSelector_2_Attrs);
+		public EDDFloatDataObject SB_MaxSensorModuleTemperature_1 = new EDDFloatDataObject(SB_MaxSensorModuleTemperature_1_Attrs);
+		public EDDFloatDataObject SB_MinSensorModuleTemperature_1 = new EDDFloatDataObject(SB_MinSensorModuleTemperature_1_Attrs);
+		public EDDFloatDataObject SB_ElectronicTemperature_1 = new EDDFloatDataObject(SB_ElectronicTemperature_1_Attrs);
+		public EDDFloatDataObject SBS_ElectronicTemperature_1 = new EDDFloatDataObject(SBS_ElectronicTemperature_1_Attrs);
+		public EDDEnumerated16DataObject SU_Temperature_1_Local = new EDDEnumerated16DataObject(SU_Temperature_1_Local_Attrs);
+		public EDDEnumerated16DataObject HB_TrendClear_1 = new EDDEnumerated16DataObject(HB_TrendClear_1_Attrs);
 
 		/// <summary>
 		/// This local length unit has no HART command and no dataset affinity. It defaults to 1010

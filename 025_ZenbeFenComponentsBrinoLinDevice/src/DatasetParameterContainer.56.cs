@@ -239,6 +239,6 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_28_0101_FMR5x
     /// These fields are the targets of the two path strings above. Renaming them breaks every
     /// dataset and user-level lookup in this file.
     /// </summary>
-    public EDDEnumerated16DataObject UpDownloadDatasetParameter;
+    public EDDEnumerated16DataObject UpDownloadDatasetParameter = new EDDEnumerated16DataObject(UpDownloadDatasetParameter_Attrs);
   }
 }

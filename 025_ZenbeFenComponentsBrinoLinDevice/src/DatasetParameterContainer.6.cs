@@ -27,19 +27,19 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_28_0101_FMR5x
         /// output instance re-evaluates all of them.
         /// </summary>
         
-        public EDDFloatDataObject CO_TrimValueLo_2;
+        public EDDFloatDataObject CO_TrimValueLo_2 = new EDDFloatDataObject(CO_TrimValueLo_2_Attrs);
         
-        public EDDEnumerated16DataObject CO_AdjustMode_2;
+        public EDDEnumerated16DataObject CO_AdjustMode_2 = new EDDEnumerated16DataObject(CO_AdjustMode_2_Attrs);
         
-        public EDDEnumerated16DataObject CO_OperatingMode_2;
-        
-        
-        public EDDEnumerated16DataObject CO_FailsafeMode_2;
-        
-        public EDDEnumerated16DataObject CO_SimulationMode_2;
+        public EDDEnumerated16DataObject CO_OperatingMode_2 = new EDDEnumerated16DataObject(CO_OperatingMode_2_Attrs);
         
         
-        public EDDFloatDataObject CO_TrimValueHi_2;
+        public EDDEnumerated16DataObject CO_FailsafeMode_2 = new EDDEnumerated16DataObject(CO_FailsafeMode_2_Attrs);
+        
+        public EDDEnumerated16DataObject CO_SimulationMode_2 = new EDDEnumerated16DataObject(CO_SimulationMode_2_Attrs);
+        
+        
+        public EDDFloatDataObject CO_TrimValueHi_2 = new EDDFloatDataObject(CO_TrimValueHi_2_Attrs);
         
         
         

@@ -25,12 +25,12 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_28_0101_FMR5x {
 		/// <summary>
 		/// Current output 2 simulation (46) (auto gen) - Identifier "CO_SimulationValue_2"
 		/// </summary>
-		public EDDFloatDataObject CO_SimulationValue_2;
+		public EDDFloatDataObject CO_SimulationValue_2 = new EDDFloatDataObject(CO_SimulationValue_2_Attrs);
 
 		/// <summary>
 		/// Zoom (auto gen) - Identifier "CO_ZoomMode_2"
 		/// </summary>
-		public EDDEnumerated16DataObject CO_ZoomMode_2;
+		public EDDEnumerated16DataObject CO_ZoomMode_2 = new EDDEnumerated16DataObject(CO_ZoomMode_2_Attrs);
 
 		/// <summary>
 		/// Input selector 2 (auto gen) - Identifier "CO_InputSelector_2"
@@ -39,7 +39,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_28_0101_FMR5x {
 		/// <summary>
 		/// Fixed current onoff 2 (auto gen) - Identifier "CO_PowerOnMode_2"
 		/// </summary>
-		public EDDEnumerated16DataObject CO_PowerOnMode_2;
+		public EDDEnumerated16DataObject CO_PowerOnMode_2 = new EDDEnumerated16DataObject(CO_PowerOnMode_2_Attrs);
 
 		/// <summary>
 		/// Adjustment (auto gen) - Identifier "CO_AdjustMode_2"

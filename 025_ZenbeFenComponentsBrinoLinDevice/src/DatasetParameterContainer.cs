@@ -18,9 +18,9 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_28_0101_FMR5x
         /// DependencyAttribute. Renaming a field without updating those strings breaks the binding,
         /// and the compiler will not catch it.
         /// </summary>
-        public EDDStringASCIIDataObject SPV_DiagItem1Timestamp_1;
-        public EDDEnumerated8DataObject SPV_DiagItem1EventCategory_1;
-        public EDDEnumerated32DataObject SPV_DiagListItem1Union_1;
+        public EDDStringASCIIDataObject SPV_DiagItem1Timestamp_1 = new EDDStringASCIIDataObject(SPV_DiagItem1Timestamp_1_Attrs);
+        public EDDEnumerated8DataObject SPV_DiagItem1EventCategory_1 = new EDDEnumerated8DataObject(SPV_DiagItem1EventCategory_1_Attrs);
+        public EDDEnumerated32DataObject SPV_DiagListItem1Union_1 = new EDDEnumerated32DataObject(SPV_DiagListItem1Union_1_Attrs);
         
         /// <summary>
         /// Shortcut button attributes. A button has no device value, so it carries only a label and

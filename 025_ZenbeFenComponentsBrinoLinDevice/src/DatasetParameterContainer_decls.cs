@@ -18,7 +18,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_28_0101_FMR5x
       /// <summary>
       /// Refreshed whenever CO_SimulationMode_1 changes.
       /// </summary>
-      public  EDDFloatDataObject CO_SimulationValue_1;
+      public EDDFloatDataObject CO_SimulationValue_1 = new EDDFloatDataObject(CO_SimulationValue_1_Attrs);
       /// <summary>
       /// Refreshed together with CO_Input04mA_2 when CO_ZoomMode_2 changes.
       /// </summary>

@@ -12,7 +12,10 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_28_0101_FMR5x
         {
             return new MenuListItem[]
             {
-
+                new MenuMenuListItem("Offline_AdvancedDiagnosticsPage1_1098531201_2005690180_1"),
+                new MenuMenuListItem("Offline_AdvancedDiagnosticsPage2_508527457_2005690180_1"),
+                new MenuMenuListItem("Offline_AdvancedDiagnosticsPage3_2066007360_2005690180_1"),
+                new MenuMenuListItem("Offline_AdvancedDiagnosticsPage4_1476003616_2005690180_1")
             };
         }
     }

@@ -12,7 +12,8 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_28_0101_FMR5x
         {
             return new MenuListItem[]
             {
-                new MenuMenuListItem("Online_Display_1_580533385_132785585_1")
+                new MenuMenuListItem("Online_Display_1_580533385_132785585_1"),
+                new MenuMenuListItem("Online_Display_2_2147003624_132785585_1")
             };
         }
     }

@@ -12,7 +12,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_28_0101_FMR5x
         {
             return new MenuListItem[]
             {
-
+                new MenuMenuListItem("Online_EchoFineAdjustmentPage_717105217_577366605_1")
             };
         }
     }

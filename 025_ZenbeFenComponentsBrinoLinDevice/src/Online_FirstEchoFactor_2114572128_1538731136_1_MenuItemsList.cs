@@ -12,7 +12,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_28_0101_FMR5x
         {
             return new MenuListItem[]
             {
-
+                new MenuMenuListItem("Online_FirstEchoFactorPage_880311224_2114572128_1")
             };
         }
     }

@@ -12,7 +12,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_28_0101_FMR5x
         {
             return new MenuListItem[]
             {
-
+                new MenuMenuListItem("Online_GasPhaseCompensationPage_1906984081_175726485_1")
             };
         }
     }

@@ -12,7 +12,13 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_28_0101_FMR5x
         {
             return new MenuListItem[]
             {
-                new MenuMenuListItem("Online_LinearizationPage_Table_805527906_939484704_1")
+                new MenuMenuListItem("Online_LinearizationPage_Table_805527906_939484704_1"),
+                new MenuMenuListItem("Online_LinearizationPage_AngledBottom_393019966_939484704_1"),
+                new MenuMenuListItem("Online_LinearizationPage_Base_1962683640_939484704_1"),
+                new MenuMenuListItem("Online_LinearizationPage_Cylindrical_477291458_939484704_1"),
+                new MenuMenuListItem("Online_LinearizationPage_Linear_723812610_939484704_1"),
+                new MenuMenuListItem("Online_LinearizationPage_Pyramid_1500772003_939484704_1"),
+                new MenuMenuListItem("Online_LinearizationPage_Sphere_289960886_939484704_1")
             };
         }
     }

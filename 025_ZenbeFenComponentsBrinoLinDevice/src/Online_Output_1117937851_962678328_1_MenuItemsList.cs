@@ -12,7 +12,9 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_28_0101_FMR5x
         {
             return new MenuListItem[]
             {
-
+                new MenuMenuListItem("Online_CurrentOutXExpert_216574942_1117937851_1"),
+                new MenuMenuListItem("Online_CurrentOutput2_2118846816_1117937851_1"),
+                new MenuMenuListItem("Online_PulseFreqStatOutExpert_1130685986_1117937851_1")
             };
         }
     }

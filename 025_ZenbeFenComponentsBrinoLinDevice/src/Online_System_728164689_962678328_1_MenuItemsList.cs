@@ -12,7 +12,9 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_28_0101_FMR5x
         {
             return new MenuListItem[]
             {
-
+                new MenuMenuListItem("Online_AdministrationExpert_1712251790_728164689_1"),
+                new MenuMenuListItem("Online_ConfigurationBackupDispExpert_1173887028_728164689_1"),
+                new MenuMenuListItem("Online_DisplayExpert_1923872392_728164689_1")
             };
         }
     }

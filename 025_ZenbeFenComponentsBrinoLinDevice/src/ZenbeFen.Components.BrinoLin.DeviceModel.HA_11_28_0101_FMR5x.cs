@@ -28,7 +28,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_28_0101_FMR5x
         /// Availability flag of module slot 5; every MDI_..._5 attribute set below depends on it,
         /// and its own attribute set gives it a default of 1.
         /// </summary>
-        public EDDU8DataObject MDI_ModuleAvailable_5;
+        public EDDU8DataObject MDI_ModuleAvailable_5 = new EDDU8DataObject(MDI_ModuleAvailable_5_Attrs);
         /// <summary>
         /// Bit-enumerated locking state; the writable-looking string parameters and both output
         /// parameters list it as a dependency, while the read-only entries do not.
