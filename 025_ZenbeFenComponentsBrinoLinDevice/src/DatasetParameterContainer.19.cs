@@ -250,7 +250,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_28_0101_FMR5x {
                 new NotVisibleAttribute(),
                 new ConstantHelpLinkAttribute("LE_MaximumScale_1_1.html"),
                 new DynamicFloatDefaultAttribute(100),
-                new DynamicRangeAttribute(-50000, 50000),
+                new DynamicRangeAttribute(-50000f, 50000f),
                 new DynamicEDDEditDisplayFormatAttribute("6.0f"),
                 new ConstraintAttribute(typeof(FloatMinMaxRule), 0.00001f),
                 new DynamicUnitAttribute("DeviceModelResources", "_unit", "LE_MaximumScale_1", "unit", "UNIT"),

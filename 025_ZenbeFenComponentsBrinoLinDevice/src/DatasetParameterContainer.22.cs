@@ -186,7 +186,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_28_0101_FMR5x {
 				/*** End of ProtocolSpecific attributes ***/
 				new ConstantHelpLinkAttribute(""),
 				new ConstantFloatDefaultAttribute(0),
-				new ConstantRangeAttribute(0,50000),
+				new ConstantRangeAttribute(0f, 50000f),
 				new ConstantEDDEditDisplayFormatAttribute("6.4f"),
 				new ConstantUnitAttribute("DeviceModelResources", "ToFES_LevSpeedUnit_PercPerMin_%/min", "642a471b-6aa0-7072-f803-0437e3192835", "%/min", "UNIT"),
 				new ConstraintAttribute(typeof(FloatMinMaxRule), 1e-5f),
@@ -206,7 +206,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_28_0101_FMR5x {
 				new ConstantHelpLinkAttribute(""),
 				new DeviceReadableWritableAttribute(true, false),
 				new ConstantFloatDefaultAttribute(0),
-				new ConstantRangeAttribute(0,50000),
+				new ConstantRangeAttribute(0f, 50000f),
 				new ConstantEDDEditDisplayFormatAttribute("6.4f"),
 				new ConstantUnitAttribute("DeviceModelResources", "ToFES_LevSpeedUnit_PercPerMin_%/min", "642a471b-6aa0-7072-f803-0437e3192835", "%/min", "UNIT"),
 				new ConstraintAttribute(typeof(FloatMinMaxRule), 1e-5f),

@@ -49,7 +49,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_28_0101_FMR5x
                     false /* multiDropSpecific */),
                 new ConstantHelpLinkAttribute(""),
                 new ConstantFloatDefaultAttribute(1),
-                new ConstantRangeAttribute(-2, 2),
+                new ConstantRangeAttribute(-2f, 2f),
                 new ConstantEDDEditDisplayFormatAttribute("6.3f"),
                 new ConstraintAttribute(typeof(FloatMinMaxRule), 0.00001f), // penultimate, before GlobalDep
                 new DependencyAttribute(typeof(CO_CorrGain_1_GlobalDep), "STD_LockingState_1"), // last

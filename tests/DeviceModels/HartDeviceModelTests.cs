@@ -1,4 +1,5 @@
 extern alias Model029;
+extern alias Model025;
 using System;
 using System.Collections;
 using System.IO;
@@ -17,6 +18,7 @@ using FieldDevices.Tests.ModuleBuilder;
 using Xunit;
 using FMR20 = ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_2C_0101_FMR20;
 using Flow8x2B = Model029::ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_54_0401_8x2B;
+using FMR5x = Model025::ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_28_0101_FMR5x;
 
 namespace FieldDevices.Tests.DeviceModels
 {
@@ -134,6 +136,31 @@ namespace FieldDevices.Tests.DeviceModels
 
             model.Parameters.STD_LockingState_1.Value = 0x0100;
             Assert.False(model.Parameters.HO_Tag_1.IsDeviceWritable);
+        }
+
+        private const string RadarType = "HA_11_28_0101_FMR5x";
+        private static readonly object RadarRegistration = RegisterRadarType();
+
+        private static object RegisterRadarType()
+        {
+            BrinolinResourceManager.RegisterDeviceType(RadarType, "1");
+            return RadarType;
+        }
+
+        [Fact]
+        public void ModuleBuilderTakesTheRadarModelItsLengthUnitDefaultAndOfflineMenu()
+        {
+            IFactory builder = (IFactory)RemoteObjectActivator.CreateInstance(null, typeof(DeviceApplicationModuleBuilder));
+            builder.SetAssembly(typeof(FMR5x.Dataset).Assembly, null);
+            Assert.NotNull(builder.GetModule());
+
+            // decorated only, as 018's model: the rules' first calculation stops at a float range (README row 025)
+            FMR5x.Dataset dataset = new FMR5x.Dataset();
+            ((IModuleDataset)dataset).Initialize((string)RadarRegistration);
+            FMR5x.OfflineDeviceModelDataset model = (FMR5x.OfflineDeviceModelDataset)dataset.DataObjectContainer;
+            model.Decorate(RadarType + "-Dataset");
+            Assert.Equal(1010, (int)model.Parameters.SU_Length_1.Value);
+            Assert.NotEmpty(model.OfflineDeviceMenu.MenuItemsEntries);
         }
     }
 }
