@@ -16,11 +16,11 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_28_0101_FMR5x {
         /// The compiler does not check those strings, so renaming a field means editing every list
         /// that names it.
         /// </summary>
-        public EDDFloatDataObject LE_CT_SelectedYpoint_1;
-        public EDDFloatDataObject LE_CT_SelectedXpoint_1;
-        public EDDEnumerated16DataObject LE_CT_ActTable_1;
-        public EDDFloatDataObject LE_PrimCstOut_Val_1;
-        public EDDFloatDataObject LE_CstFullValue_1;
+        public EDDFloatDataObject LE_CT_SelectedYpoint_1 = new EDDFloatDataObject(LE_CT_SelectedYpoint_1_Attrs);
+        public EDDFloatDataObject LE_CT_SelectedXpoint_1 = new EDDFloatDataObject(LE_CT_SelectedXpoint_1_Attrs);
+        public EDDEnumerated16DataObject LE_CT_ActTable_1 = new EDDEnumerated16DataObject(LE_CT_ActTable_1_Attrs);
+        public EDDFloatDataObject LE_PrimCstOut_Val_1 = new EDDFloatDataObject(LE_PrimCstOut_Val_1_Attrs);
+        public EDDFloatDataObject LE_CstFullValue_1 = new EDDFloatDataObject(LE_CstFullValue_1_Attrs);
 
         #region DataObject property attributes
 
@@ -250,7 +250,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_28_0101_FMR5x {
                 new NotVisibleAttribute(),
                 new ConstantHelpLinkAttribute("LE_MaximumScale_1_1.html"),
                 new DynamicFloatDefaultAttribute(100),
-                new DynamicRangeAttribute(-50000, 50000),
+                new DynamicRangeAttribute(-50000f, 50000f),
                 new DynamicEDDEditDisplayFormatAttribute("6.0f"),
                 new ConstraintAttribute(typeof(FloatMinMaxRule), 0.00001f),
                 new DynamicUnitAttribute("DeviceModelResources", "_unit", "LE_MaximumScale_1", "unit", "UNIT"),

@@ -8,7 +8,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_28_0101_FMR5x {
 		/// These fields are named by string in DependencyAttribute and RefreshParametersAttribute
 		/// below. Renaming a field without updating those strings silently breaks the dependency.
 		/// </summary>
-		public brinolin_x_eddo.DataObjects.EDDEnumerated16DataObject SB_AntennaProbeType_1;
+		public brinolin_x_eddo.DataObjects.EDDEnumerated16DataObject SB_AntennaProbeType_1 = new brinolin_x_eddo.DataObjects.EDDEnumerated16DataObject(SB_AntennaProbeType_1_Attrs);
 		/// <summary>
 		/// SU_Length_1 and SU_DecimalPlacesLength_1 drive the unit and display of every length
 		/// parameter. Those parameters therefore list both of them as dependencies.
@@ -78,7 +78,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_28_0101_FMR5x {
 			// The unit is fixed to seconds, so this parameter uses Constant range, format and unit
 			// attributes instead of Dynamic ones. It depends only on the locking state and not on
 			// the length unit.
-			brinolin_x_dt.Framework.DataObjectDecoratorAttributeBase[] result = { new brinolin_x_hart.Attributes.CommunicationConfigHARTAttribute(571), new brinolin_x_dt.Attributes.ConstantHelpLinkAttribute("SB_AdaptFilterConstantMin_1_1.html"), new brinolin_x_dt.Attributes.ConstantFloatDefaultAttribute(5), new brinolin_x_dt.DataObjects.Attributes.ConstantRangeAttribute(0, 200000), new brinolin_x_eddo.Attributes.ConstantEDDEditDisplayFormatAttribute("6.2f"), new brinolin_x_dt.Attributes.ConstantUnitAttribute("DeviceModelResources", "Second_s", "746e586a-8d93-7354-804a-6b5c71882e0c", "s", "UNIT"), new brinolin_x_dt.RulesAndDependencies.ConstraintAttribute(typeof(brinolin_x_dt.Rules.FloatMinMaxRule), 1e-05f), new brinolin_x_dt.RulesAndDependencies.DependencyAttribute(typeof(SB_AdaptFilterConstantMin_1_GlobalDep), "STD_LockingState_1"), new brinolin_x_eddo.Attributes.DatasetAffinityAttribute(3, _String_UpDownloadDatasetParameter), new brinolin_x_dt.Attributes.ConstantLabelAttribute("DeviceModelResources", "IntegrationTime", "c9e0cbbe-20d7-d9db-cec7-c0f49776639a", "Integration time", "tau min [s] for adaptive distance filter"), new brinolin_x_eddo.Attributes.UserLevelAttribute(1, 2) };
+			brinolin_x_dt.Framework.DataObjectDecoratorAttributeBase[] result = { new brinolin_x_hart.Attributes.CommunicationConfigHARTAttribute(571), new brinolin_x_dt.Attributes.ConstantHelpLinkAttribute("SB_AdaptFilterConstantMin_1_1.html"), new brinolin_x_dt.Attributes.ConstantFloatDefaultAttribute(5), new brinolin_x_dt.DataObjects.Attributes.ConstantRangeAttribute(0f, 200000f), new brinolin_x_eddo.Attributes.ConstantEDDEditDisplayFormatAttribute("6.2f"), new brinolin_x_dt.Attributes.ConstantUnitAttribute("DeviceModelResources", "Second_s", "746e586a-8d93-7354-804a-6b5c71882e0c", "s", "UNIT"), new brinolin_x_dt.RulesAndDependencies.ConstraintAttribute(typeof(brinolin_x_dt.Rules.FloatMinMaxRule), 1e-05f), new brinolin_x_dt.RulesAndDependencies.DependencyAttribute(typeof(SB_AdaptFilterConstantMin_1_GlobalDep), "STD_LockingState_1"), new brinolin_x_eddo.Attributes.DatasetAffinityAttribute(3, _String_UpDownloadDatasetParameter), new brinolin_x_dt.Attributes.ConstantLabelAttribute("DeviceModelResources", "IntegrationTime", "c9e0cbbe-20d7-d9db-cec7-c0f49776639a", "Integration time", "tau min [s] for adaptive distance filter"), new brinolin_x_eddo.Attributes.UserLevelAttribute(1, 2) };
 			return result;
 		}
 		private static brinolin_x_dt.Framework.DataObjectDecoratorAttributeBase[] SB_AntennaExtensionDiameter_1_Attrs() {
