@@ -1,5 +1,7 @@
 using System;
 using System.Collections.Generic;
+using System.IO;
+using System.Xml;
 using BrinoLin.BasicDataTypes;
 using BrinoLin.Infrastructure.AsynchronousExecution;
 using BrinoLin.Frameworks.BasicDataObjects;
@@ -40,6 +42,13 @@ namespace BrinoLin.Components.FunctionManager
             FunctionsChangedCounter.Value = current;
         }
 
+		/// <summary>
+		/// The FDT functions document of the top-level functions (FDT 1.2 DTMFunctions): the function id
+		/// of each function is its name. A client in simple mode subscribes to it instead of reading the
+		/// structure.
+		/// </summary>
+		public StringDataObject FdtGetFunctionsDocument = null;
+
 		/// <summary>progress container</summary>
 		public ContainerProgress Progress = null;
 
@@ -61,6 +70,33 @@ namespace BrinoLin.Components.FunctionManager
 			FunctionsChangedCounter.Value = 0;
 
             Structure.Initialize( allFunctions, topLevelFunctions );
+
+            FdtGetFunctionsDocument.Value = CreateFunctionsDocument( allFunctions, topLevelFunctions );
+        }
+
+        private static string CreateFunctionsDocument( Dictionary<string, Function> allFunctions, string[] topLevelFunctions )
+        {
+            StringWriter text = new StringWriter();
+            using( XmlWriter writer = XmlWriter.Create( text, new XmlWriterSettings { OmitXmlDeclaration = true } ) )
+            {
+                writer.WriteStartElement( "FDT", "x-schema:DTMFunctionsSchema.xml" );
+                writer.WriteAttributeString( "xmlns", "fdt", null, "x-schema:FDTDataTypesSchema.xml" );
+                writer.WriteStartElement( "DTMFunctions" );
+                writer.WriteStartElement( "Functions" );
+                foreach( string name in topLevelFunctions )
+                {
+                    Function function;
+                    writer.WriteStartElement( "Function" );
+                    writer.WriteAttributeString( "functionId", name );
+                    writer.WriteAttributeString( "label", "x-schema:FDTDataTypesSchema.xml",
+                        allFunctions != null && allFunctions.TryGetValue( name, out function ) && function.Text != null ? function.Text.DefaultText : name );
+                    writer.WriteEndElement();
+                }
+                writer.WriteEndElement();
+                writer.WriteEndElement();
+                writer.WriteEndElement();
+            }
+            return text.ToString();
         }
 	}
 }

@@ -1,6 +1,11 @@
 using System;
 using System.Collections;
 using System.IO;
+using System.Xml;
+using BrinoLin.Components.FunctionManager;
+using BrinoLin.Frameworks.BasicDataObjects;
+using BrinoLin.Frameworks.FuncMngrConfigParser;
+using BrinoLin.Infrastructure.Localization;
 using BrinoLin.Components.FunctionManager.Xml;
 using Xunit;
 
@@ -52,6 +57,35 @@ namespace FieldDevices.Tests.Modules
             {
                 Directory.Delete(dir, true);
             }
+        }
+
+        [Fact]
+        public void TheDatasetPublishesTheFdtFunctionsDocumentOfItsTopLevelFunctions()
+        {
+            var attributes = new Hashtable
+            {
+                { "FM.TopFunctions", "Online" },
+                { "FM.Function.Online.Text", new LocalizedString("fm", "OnlineText", "Online parameterization") },
+                { "FM.Function.Online.Help", new LocalizedString("fm", "OnlineHelp", "Online help") },
+                { "FM.Function.Online.IsEnabled", "Always" },
+                { "FM.Condition.Always.Type", "Constant" },
+                { "FM.Condition.Always.Value", "true" },
+            };
+            var dataset = new DynamicDataset();
+            dataset.Initialize("BrinoLin.Components.FunctionManager");
+            using (var parser = new Parser(false))
+            {
+                parser.Initialize(attributes);
+                Assert.True(parser.Parse());
+                dataset.Fill(parser.Output);
+            }
+
+            // The path the DTM business object subscribes to in simple mode: directly under the root.
+            var document = new XmlDocument();
+            document.LoadXml(((StringDataObject)dataset.DataObjectContainer.Treenode.GetDataObject("FdtGetFunctionsDocument")).Value);
+            XmlElement function = (XmlElement)document.GetElementsByTagName("Function")[0];
+            Assert.Equal("Online", function.GetAttribute("functionId"));
+            Assert.Equal("Online parameterization", function.GetAttribute("label", "x-schema:FDTDataTypesSchema.xml"));
         }
     }
 }
