@@ -184,7 +184,7 @@ namespace PrintUtilityViewModel
                 throw new ExecutionNotStartedException();
             }
 
-            context.ExecutionState = SequenceContext.SequenceExecutionState.Running;
+            context.ExecutionState = SequenceContext.SequenceExecutionState.Executing;
 
             // On resume the three locals come back in reverse push order: the last pushed
             // (activatePortCallSucceeded) is popped first.
@@ -207,7 +207,7 @@ namespace PrintUtilityViewModel
 
                 dataAccessServer.SetAccessModeRequest(
                     context.RequestIdentifier,
-                    DataAccessMode.Offline);
+                    DataAccessMode.DirectMode);
 
                 context.Yield();
 
@@ -304,7 +304,7 @@ namespace PrintUtilityViewModel
                 throw new ExecutionNotStartedException();
             }
 
-            context.ExecutionState = SequenceContext.SequenceExecutionState.Running;
+            context.ExecutionState = SequenceContext.SequenceExecutionState.Executing;
 
             bool configurationValid = false;
             string dataTemplatePath = null;
@@ -443,7 +443,7 @@ namespace PrintUtilityViewModel
                 throw new ExecutionNotStartedException();
             }
 
-            context.ExecutionState = SequenceContext.SequenceExecutionState.Running;
+            context.ExecutionState = SequenceContext.SequenceExecutionState.Executing;
 
             // This sequence never yields, so any resume is treated as finished after discarding
             // the pushed value.
@@ -751,7 +751,7 @@ namespace PrintUtilityViewModel
                 throw new ExecutionNotStartedException();
             }
 
-            context.ExecutionState = SequenceContext.SequenceExecutionState.Running;
+            context.ExecutionState = SequenceContext.SequenceExecutionState.Executing;
 
             IDataAccessServerCached cachedDataAccessServer = null;
             bool cachedDataAccessServerIsFound = false;
