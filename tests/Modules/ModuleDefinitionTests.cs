@@ -13,6 +13,7 @@ namespace FieldDevices.Tests.Modules
         [InlineData(typeof(BrinoLin.Components.PROFIBUSAdapter.Ports.PROFIBUSAdapterMainPort))]
         [InlineData(typeof(BrinoLin.Components.FunctionManager.MainPort))]
         [InlineData(typeof(ZenbeFen.Components.CoDIAbased.CDIAdapter.Ports.MainPort))]
+        [InlineData(typeof(UploadDownloadManagerBO.Port.UploadDownloadMainPort))]
         public void ModuleBuilderFindsTheModuleInItsAssembly(Type mainPort)
         {
             IFactory builder = new DeviceApplicationModuleBuilder();
