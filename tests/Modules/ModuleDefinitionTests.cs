@@ -14,6 +14,7 @@ namespace FieldDevices.Tests.Modules
         [InlineData(typeof(BrinoLin.Components.FunctionManager.MainPort))]
         [InlineData(typeof(ZenbeFen.Components.CoDIAbased.CDIAdapter.Ports.MainPort))]
         [InlineData(typeof(PelnoLor.CommAdapter.HART.Ports.CommAdapterPort))]
+        [InlineData(typeof(UploadDownloadManagerBO.Port.UploadDownloadMainPort))]
         public void ModuleBuilderFindsTheModuleInItsAssembly(Type mainPort)
         {
             IFactory builder = new DeviceApplicationModuleBuilder();
