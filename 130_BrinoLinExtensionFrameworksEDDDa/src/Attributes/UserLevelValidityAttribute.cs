@@ -75,20 +75,7 @@ namespace BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes
         {
         }
 
-        /// <summary>
-        /// The level as the generator writes it in some models, (uint)1.
-        /// </summary>
-        public UserLevelValidityAttribute(uint userlevel)
-            : this((int)userlevel)
-        {
-        }
-
         public UserLevelValidityAttribute(ulong userlevel, string compareToIntParameter)
-            : this((int)userlevel, compareToIntParameter)
-        {
-        }
-
-        public UserLevelValidityAttribute(uint userlevel, string compareToIntParameter)
             : this((int)userlevel, compareToIntParameter)
         {
         }
