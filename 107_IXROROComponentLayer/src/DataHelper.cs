@@ -142,5 +142,13 @@ namespace IXRORO.ComponentLayer
 
 		[DllImport("user32.dll", EntryPoint = "SendMessage")]
 		private static extern IntPtr NativeSendMessage(IntPtr hWnd, int msg, IntPtr wParam, IntPtr lParam);
+
+		/// <summary>
+		/// The value formatted by a C printf format (one conversion, e.g. "%5.2f").
+		/// </summary>
+		public static string SinglePrintf(string ansicFormat, object value)
+		{
+			return BrinoLin.Extension.DataTypes.FormatUtil.SinglePrintf(ansicFormat, value);
+		}
 	}
 }

@@ -355,5 +355,58 @@ namespace PelnoLor.BaseLib.GBO.DiagramBase.Cursors
             return firstCursor;
         }
         #endregion
+
+        #region Cursor handling by ID
+
+        /// <summary>
+        /// Creates a cursor on the scales of the given IDs (an empty ID: no scale on that axis) and
+        /// adds it, its position cleared.
+        /// </summary>
+        public virtual void AddCursor(string uniqueId, string xScaleId, string yScaleId, uint orderKey)
+        {
+            AddCursor(uniqueId, xScaleId, yScaleId, orderKey, false, PointF.Empty);
+        }
+
+        public virtual void AddCursor(string uniqueId, string xScaleId, string yScaleId, uint orderKey, PointF pos)
+        {
+            AddCursor(uniqueId, xScaleId, yScaleId, orderKey, true, pos);
+        }
+
+        protected virtual void AddCursor(string uniqueId, string xScaleId, string yScaleId, uint orderKey, bool posValid, PointF pos)
+        {
+            BaseCursor cursor = new BaseCursor(uniqueId, model, scaleManager, ScaleById(xScaleId, "xScaleId"), ScaleById(yScaleId, "yScaleId"));
+            cursor.OrderKey = orderKey;
+            if (posValid)
+                cursor.Position = pos;
+            else
+                cursor.ClearPosition();
+            AddCursor(cursor);
+        }
+
+        private BaseScale ScaleById(string scaleId, string argument)
+        {
+            if (scaleId == null)
+                throw new ArgumentNullException(argument);
+            if (scaleId.Length == 0)
+                return null;
+            BaseScale scale = scaleManager.LookupScale(scaleId);
+            if (scale == null)
+                throw new ArgumentException("Invalid scale ID", argument);
+            return scale;
+        }
+
+        /// <summary>
+        /// The unique ID of the current cursor; setting an ID makes that cursor current (an unknown
+        /// ID clears the current cursor).
+        /// </summary>
+        public string CurrentCursorID {
+            get {
+                return currentCursor == null ? null : currentCursor.UniqueId;
+            }
+            set {
+                CurrentCursor = LookupCursor(value);
+            }
+        }
+        #endregion
     }
 }

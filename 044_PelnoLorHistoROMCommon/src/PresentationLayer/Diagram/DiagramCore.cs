@@ -52,9 +52,9 @@ namespace PelnoLor.HistoROM.Common.PresentationLayer.Diagram {
                 } else if (viewModel is PelnoLor.HistoROM.Common.PresentationLayer.Diagram.ViewModel.ContentViewModel) {
                     // Bitmap buffering is enabled only when rendering to the screen, not for other
                     // render devices.
-                    return new PelnoLor.HistoROM.Common.PresentationLayer.Diagram.View.ContentView(parent, viewModel as PelnoLor.HistoROM.Common.PresentationLayer.Diagram.ViewModel.ContentViewModel, parent.Env.RenderDevice == PelnoLor.BaseLib.GBO.DiagramBase.View.RenderDeviceKind.Screen);
+                    return new PelnoLor.HistoROM.Common.PresentationLayer.Diagram.View.ContentView(parent, viewModel as PelnoLor.HistoROM.Common.PresentationLayer.Diagram.ViewModel.ContentViewModel, parent.Env.RenderDevice == PelnoLor.BaseLib.GBO.DiagramBase.View.RenderDeviceKind.Display);
                 } else if (viewModel is BaseGridLayerViewModel) {
-					return new PelnoLor.BaseLib.GBO.DiagramBase.View.BaseGridLayerView(parent, (BaseGridLayerViewModel)viewModel, parent.Env.RenderDevice == PelnoLor.BaseLib.GBO.DiagramBase.View.RenderDeviceKind.Screen);
+					return new PelnoLor.BaseLib.GBO.DiagramBase.View.BaseGridLayerView(parent, (BaseGridLayerViewModel)viewModel, parent.Env.RenderDevice == PelnoLor.BaseLib.GBO.DiagramBase.View.RenderDeviceKind.Display);
 				} else if (viewModel is BaseCursorLayerViewModel) {
 					return new PelnoLor.BaseLib.GBO.DiagramBase.View.BaseCursorLayerView(parent, (BaseCursorLayerViewModel)viewModel);
 				} else {
@@ -71,7 +71,7 @@ namespace PelnoLor.HistoROM.Common.PresentationLayer.Diagram {
 		/// Creates the <see cref="BaseModelRoot"/> instance.
 		/// </summary>
 		/// <returns>The new created model root object.</returns>
-		protected override PelnoLor.BaseLib.GBO.DiagramBase.DataModel.BaseModelRoot CreateModel() {
+		protected override PelnoLor.BaseLib.GBO.DiagramBase.Model.BaseModelRoot CreateModel() {
 			return new Diagram.DataModel.CurveModel();
 		}
 

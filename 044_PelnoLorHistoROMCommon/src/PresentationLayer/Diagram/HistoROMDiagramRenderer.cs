@@ -7,9 +7,8 @@ using PelnoLor.HistoROM.Common.Interfaces;
 using PelnoLor.HistoROM.Common.PresentationLayer.Diagram.Scales;
 using PelnoLor.HistoROM.Common.PresentationLayer.Diagram.ViewModel;
 using PelnoLor.BaseLib.GBO.DiagramBase.Cursors;
-using PelnoLor.BaseLib.GBO.DiagramBase.DataModel;
+using PelnoLor.BaseLib.GBO.DiagramBase.Model;
 using PelnoLor.BaseLib.GBO.DiagramBase.Scales;
-using PelnoLor.BaseLib.GBO.DiagramBase.Scales.Tick;
 using PelnoLor.BaseLib.GBO.DiagramBase.ViewModel;
 using BrinoLin.Infrastructure.DesignByContract;
 using BrinoLin.Infrastructure.Logging;
@@ -365,7 +364,7 @@ namespace PelnoLor.HistoROM.Common.PresentationLayer.Diagram
                     this.CursorManager.AddCursor(cursor.Id.ToString(CultureInfo.InvariantCulture), "X", "Y5", uint.Parse((this.CursorManager.Cursors.Count + 1).ToString(CultureInfo.InvariantCulture)), new PointF(0, 0));
                     baseCursorSearch = this.CursorManager.LookupCursor(cursor.Id.ToString(CultureInfo.InvariantCulture));
                     baseCursorSearch.IsMarkVisible = false;
-                    baseCursorSearch.Style = CursorStyle.SolidVerticalLine;
+                    baseCursorSearch.Style = PelnoLor.BaseLib.GBO.DiagramBase.CursorStyle.VerticalLegOnly;
                 }
 
                 // If several cursors are active, the last one in the array becomes the current

@@ -128,6 +128,10 @@ namespace PelnoLor.HistoROM.Common.Data.Types.Transport
 		}
 
 
+		IDictionary IXRORO.Interface.Data.Generic.IGenericDataElement.HashedAttributes { get { return this.attributes; } }
+		IList IXRORO.Interface.Data.Generic.IGenericDataElement.ListedAttributes { get { return null; } }
+		string IXRORO.Interface.Data.Generic.IGenericDataElement.Unit { get { return string.Empty; } }
+
 		public BoHistoROMDeviceChannelElement()
 		{
 		}

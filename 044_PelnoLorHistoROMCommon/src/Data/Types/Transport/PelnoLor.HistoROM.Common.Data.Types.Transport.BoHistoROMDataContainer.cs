@@ -88,7 +88,7 @@ namespace PelnoLor.HistoROM.Common.Data.Types.Transport
 
         // Online or Simulation mode
         [XmlIgnore()]
-        private EConnectionState connectionState = EConnectionState.Online;
+        private EConnectionState connectionState = EConnectionState.Connected;
 
         [XmlIgnore()]
         private bool connectionStateDirty = false;

@@ -1,5 +1,5 @@
 using System.Drawing;
-using PelnoLor.BaseLib.GBO.DiagramBase.DataModel;
+using PelnoLor.BaseLib.GBO.DiagramBase.Model;
 
 namespace PelnoLor.HistoROM.Common.PresentationLayer.Diagram.DataModel
 {

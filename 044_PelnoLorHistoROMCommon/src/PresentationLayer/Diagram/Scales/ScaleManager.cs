@@ -1,5 +1,5 @@
 using System;
-using PelnoLor.BaseLib.GBO.DiagramBase.DataModel;
+using PelnoLor.BaseLib.GBO.DiagramBase.Model;
 using PelnoLor.BaseLib.GBO.DiagramBase.Scales;
 
 namespace PelnoLor.HistoROM.Common.PresentationLayer.Diagram.Scales

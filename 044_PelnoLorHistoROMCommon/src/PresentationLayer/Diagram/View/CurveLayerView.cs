@@ -2,7 +2,7 @@ using System;
 using System.Drawing;
 
 using PelnoLor.BaseLib.GBO.DiagramBase.View;
-using PelnoLor.BaseLib.GBO.DiagramBase.DataModel;
+using PelnoLor.BaseLib.GBO.DiagramBase.Model;
 using PelnoLor.BaseLib.GBO.DiagramBase.ViewModel;
 using PelnoLor.BaseLib.GBO.DiagramBase.Scales;
 
@@ -26,7 +26,7 @@ namespace PelnoLor.HistoROM.Common.PresentationLayer.Diagram.View
       /// <summary>
       /// The third base argument is true only when rendering to the screen.
       /// </summary>
-      public CurveLayerView(BaseContentView parent, CurveLayerViewModel model) : base(parent, model, parent.Env.RenderDevice == RenderDeviceKind.Screen)
+      public CurveLayerView(BaseContentView parent, CurveLayerViewModel model) : base(parent, model, parent.Env.RenderDevice == RenderDeviceKind.Display)
       {
          model.DataChanged += new CurveLayerDataChangedHandler(OnDataChanged);
          helperFont = new Font("Arial", 10.0F);

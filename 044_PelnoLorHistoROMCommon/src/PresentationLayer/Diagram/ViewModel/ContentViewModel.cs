@@ -3,7 +3,7 @@ using System.Drawing;
 using System.Windows.Forms;
 using System.Drawing.Drawing2D;
 
-using PelnoLor.BaseLib.GBO.DiagramBase.DataModel;
+using PelnoLor.BaseLib.GBO.DiagramBase.Model;
 using PelnoLor.BaseLib.GBO.DiagramBase.View;
 using PelnoLor.BaseLib.GBO.DiagramBase.ViewModel;
 
@@ -18,8 +18,8 @@ namespace PelnoLor.HistoROM.Common.PresentationLayer.Diagram.ViewModel
          ColoredBackgroundColor = Color.LightYellow;
 			// Layers are appended in this order: grid, cursor, four curves, shapes, then text.
 			BaseGridLayerViewModel model = new BaseGridLayerViewModel("grid", (BaseContentViewModel)this);
-			model.XScale = this.ScaleManager.LookupScale(parent.BottomScaleGroup.Stripes[0].UniqueId);
-			model.YScale = this.ScaleManager.LookupScale(parent.LeftScaleGroup.Stripes[0].UniqueId);
+			model.XScale = this.ScaleManager.LookupScale(((BaseScaleStripeViewModel)parent.BottomScaleGroup.Stripes[0]).UniqueId);
+			model.YScale = this.ScaleManager.LookupScale(((BaseScaleStripeViewModel)parent.LeftScaleGroup.Stripes[0]).UniqueId);
 			AddLayer(this.Layers.Count, (BaseLayerViewModel)model);
          // The parent section must have at least two left stripes, three right stripes and one
          // bottom stripe, or these indexes throw.
@@ -28,23 +28,23 @@ namespace PelnoLor.HistoROM.Common.PresentationLayer.Diagram.ViewModel
          // All curves share the bottom time scale. Curves 1 and 2 use left stripes 0 and 1, and
          // curves 3 and 4 use right stripes 0 and 1. Each curve takes its axis text color so it
          // can be matched to its scale.
-         CurveLayerViewModel curveModel1 = new CurveLayerViewModel(this, new CurveModel(), "CurveLayer1", parent.BottomScaleGroup.Stripes[0].UniqueId, parent.LeftScaleGroup.Stripes[0].UniqueId, parent.LeftScaleGroup.Stripes[0].AxisTextColor, DashStyle.Solid);
+         CurveLayerViewModel curveModel1 = new CurveLayerViewModel(this, new CurveModel(), "CurveLayer1", ((BaseScaleStripeViewModel)parent.BottomScaleGroup.Stripes[0]).UniqueId, ((BaseScaleStripeViewModel)parent.LeftScaleGroup.Stripes[0]).UniqueId, ((BaseScaleStripeViewModel)parent.LeftScaleGroup.Stripes[0]).AxisTextColor, DashStyle.Solid);
 			AddLayer(this.Layers.Count, (BaseLayerViewModel)curveModel1);
 
-         CurveLayerViewModel curveModel2 = new CurveLayerViewModel(this, new CurveModel(), "CurveLayer2", parent.BottomScaleGroup.Stripes[0].UniqueId, parent.LeftScaleGroup.Stripes[1].UniqueId, parent.LeftScaleGroup.Stripes[1].AxisTextColor, DashStyle.Solid);
+         CurveLayerViewModel curveModel2 = new CurveLayerViewModel(this, new CurveModel(), "CurveLayer2", ((BaseScaleStripeViewModel)parent.BottomScaleGroup.Stripes[0]).UniqueId, ((BaseScaleStripeViewModel)parent.LeftScaleGroup.Stripes[1]).UniqueId, ((BaseScaleStripeViewModel)parent.LeftScaleGroup.Stripes[1]).AxisTextColor, DashStyle.Solid);
 			AddLayer(this.Layers.Count, (BaseLayerViewModel)curveModel2);
 
-         CurveLayerViewModel curveModel3 = new CurveLayerViewModel(this, new CurveModel(), "CurveLayer3", parent.BottomScaleGroup.Stripes[0].UniqueId, parent.RightScaleGroup.Stripes[0].UniqueId, parent.RightScaleGroup.Stripes[0].AxisTextColor, DashStyle.Solid);
+         CurveLayerViewModel curveModel3 = new CurveLayerViewModel(this, new CurveModel(), "CurveLayer3", ((BaseScaleStripeViewModel)parent.BottomScaleGroup.Stripes[0]).UniqueId, ((BaseScaleStripeViewModel)parent.RightScaleGroup.Stripes[0]).UniqueId, ((BaseScaleStripeViewModel)parent.RightScaleGroup.Stripes[0]).AxisTextColor, DashStyle.Solid);
 			AddLayer(this.Layers.Count, (BaseLayerViewModel)curveModel3);
 
-         CurveLayerViewModel curveModel4 = new CurveLayerViewModel(this, new CurveModel(), "CurveLayer4", parent.BottomScaleGroup.Stripes[0].UniqueId, parent.RightScaleGroup.Stripes[1].UniqueId, parent.RightScaleGroup.Stripes[1].AxisTextColor, DashStyle.Solid);
+         CurveLayerViewModel curveModel4 = new CurveLayerViewModel(this, new CurveModel(), "CurveLayer4", ((BaseScaleStripeViewModel)parent.BottomScaleGroup.Stripes[0]).UniqueId, ((BaseScaleStripeViewModel)parent.RightScaleGroup.Stripes[1]).UniqueId, ((BaseScaleStripeViewModel)parent.RightScaleGroup.Stripes[1]).AxisTextColor, DashStyle.Solid);
 			AddLayer(this.Layers.Count, (BaseLayerViewModel)curveModel4);
 
          // The shape and text layers share right stripe 2, not a curve scale.
-         BaseShapeLayerViewModel shapeLayer = new BaseShapeLayerViewModel(this, new ShapeModel(), "ShapeLayer", parent.BottomScaleGroup.Stripes[0].UniqueId, parent.RightScaleGroup.Stripes[2].UniqueId);
+         BaseShapeLayerViewModel shapeLayer = new BaseShapeLayerViewModel(this, new ShapeModel(), "ShapeLayer", ((BaseScaleStripeViewModel)parent.BottomScaleGroup.Stripes[0]).UniqueId, ((BaseScaleStripeViewModel)parent.RightScaleGroup.Stripes[2]).UniqueId);
 			AddLayer(this.Layers.Count, (BaseLayerViewModel)shapeLayer);
 
-         BaseTextLayerViewModel textLayer = new BaseTextLayerViewModel(this, "TextLayer", parent.BottomScaleGroup.Stripes[0].UniqueId, parent.RightScaleGroup.Stripes[2].UniqueId);
+         BaseTextLayerViewModel textLayer = new BaseTextLayerViewModel(this, "TextLayer", ((BaseScaleStripeViewModel)parent.BottomScaleGroup.Stripes[0]).UniqueId, ((BaseScaleStripeViewModel)parent.RightScaleGroup.Stripes[2]).UniqueId);
 			AddLayer(this.Layers.Count, (BaseLayerViewModel)textLayer);
       }
    }

@@ -2,10 +2,10 @@ using System;
 using System.Globalization;
 
 using PelnoLor.BaseLib.GBO.DiagramBase.Common;
-using PelnoLor.BaseLib.GBO.DiagramBase.Concrete;
 using PelnoLor.BaseLib.GBO.DiagramBase.ViewModel;
 using PelnoLor.BaseLib.GBO.DiagramBase.Scales;
 using IXRORO.Common;
+using PelnoLor.HistoROM.Common.Data;
 
 namespace PelnoLor.HistoROM.Common.PresentationLayer.Diagram.ViewModel
 {

@@ -1,3 +1,4 @@
+using BrinoLin.Infrastructure.Logging;
 using PelnoLor.BaseLib.GBO.DiagramBase.ViewModel;
 using PelnoLor.BaseLib.GBO.DiagramBase.Scales;
 using PelnoLor.HistoROM.Common.PresentationLayer.Diagram.Scales;
@@ -21,12 +22,12 @@ public class ScaleStripeViewModel : BaseScaleStripeViewModel
     public ScaleStripeViewModel(string uniqueId, BaseScale scale, BaseScaleGroupViewModel parent)
     : base(uniqueId, scale, parent)
     {
-    IXRORO.Log.Enter(this, MethodBase.GetCurrentMethod().Name);
+    Log.Enter(this, MethodBase.GetCurrentMethod().Name);
     }
 
     public override string GetTickText(int n)
     {
-    IXRORO.Log.Enter(this, MethodBase.GetCurrentMethod().Name);
+    Log.Enter(this, MethodBase.GetCurrentMethod().Name);
     // On the X axis the position is taken as whole seconds added to the operating-hour stamp; the
     // fraction is cut off by the int cast.
     float tickPosition = GetTickPosition(n);
@@ -34,9 +35,9 @@ public class ScaleStripeViewModel : BaseScaleStripeViewModel
     if (TickTextFormat != String.Empty)
         {
         // in the X-Axis, show date and time
-        if (this._UniqueId == "X")
+        if (this.UniqueId == "X")
             return DeviceEventBase.GetWellFormedDeviceTimeStamp(DeviceEventBase.GetTimeSpanFromDeviceTimeStamp((this.Scale as Scale).OperationHour).Add(new TimeSpan(0, 0, (int)tickPosition)));
-        else return PCSW.ComponentLayer.DataHelper.SinglePrintf("%" + TickTextFormat, tickPosition).Trim();
+        else return IXRORO.ComponentLayer.DataHelper.SinglePrintf("%" + TickTextFormat, tickPosition).Trim();
         }
     else return Convert.ToString(tickPosition);
     }
@@ -47,10 +48,10 @@ public class ScaleStripeViewModel : BaseScaleStripeViewModel
     ///     "first" and "count" given then Scale (BScale) has valid values for GridLineDist and Range
     /// </summary>
     /// -----------------------------------------------------------------------------
-    protected override void DetermineTickPositions(out float first, out int count)
+    protected override void DetermineTickPositions(out float first, out uint count)
     {
-    IXRORO.Log.Enter(this, MethodBase.GetCurrentMethod().Name);
-    if (_Scale == null)
+    Log.Enter(this, MethodBase.GetCurrentMethod().Name);
+    if (Scale == null)
         {
         first = 0;
         count = 0;
@@ -59,7 +60,7 @@ public class ScaleStripeViewModel : BaseScaleStripeViewModel
         
     // A zero grid distance would make the counting loop below never end, so it yields no ticks
     // instead.
-    if (_Scale.GridLineDist == 0)
+    if (Scale.GridLineDist == 0)
         {
         first = 0;
         count = 0;
@@ -67,7 +68,7 @@ public class ScaleStripeViewModel : BaseScaleStripeViewModel
         }
         
     // When no first grid line can be found, the outputs are reset to zero ticks.
-    if (!_Scale.CalculateFirstGridLine(out first))
+    if (!Scale.CalculateFirstGridLine(out first))
         {
         first = 0;
         count = 0;
@@ -77,7 +78,7 @@ public class ScaleStripeViewModel : BaseScaleStripeViewModel
     count = 0;
     // Counts ticks from the first grid line while still below RangeUpper, so the upper bound
     // itself gets no tick. Example: first 0, distance 10, upper 50 gives count 5 (0 to 40).
-    while ((first + count * _Scale.GridLineDist) < _Scale.RangeUpper)
+    while ((first + count * Scale.GridLineDist) < Scale.RangeUpper)
         count++;
     }
 }

@@ -3,7 +3,6 @@ using System;
 using PelnoLor.BaseLib.GBO.DiagramBase.ViewModel;
 using PelnoLor.BaseLib.GBO.DiagramBase.Scales;
 using PelnoLor.BaseLib.GBO.DiagramBase.Common;
-using PelnoLor.BaseLib.GBO.DiagramBase.Concrete;
 
 
 namespace PelnoLor.HistoROM.Common.PresentationLayer.Diagram.ViewModel
@@ -38,14 +37,14 @@ namespace PelnoLor.HistoROM.Common.PresentationLayer.Diagram.ViewModel
       // has centre-bottom tick text.
       scaleGroup = base.LeftScaleGroup = new BaseScaleGroupViewModel(this);
       scaleStripe = new HistoROMScaleStripeViewModel("Y1", scaleManager.LookupScale("Y1") as BaseScale, scaleGroup);
-      scaleStripe.TickTextAlignment = TickTextAlignment.CenterBottom;
+      scaleStripe.TickTextAlignment = PelnoLor.BaseLib.GBO.DiagramBase.TickTextAlignment.Centered;
       scaleGroup.AddStripe(scaleGroup.Stripes.Count, scaleStripe);
       scaleStripe = new HistoROMScaleStripeViewModel("Y2", scaleManager.LookupScale("Y2") as BaseScale, scaleGroup);
       scaleGroup.AddStripe(scaleGroup.Stripes.Count, scaleStripe);
 
       scaleGroup = base.RightScaleGroup = new BaseScaleGroupViewModel(this);
       scaleStripe = new HistoROMScaleStripeViewModel("Y3", scaleManager.LookupScale("Y3") as BaseScale, scaleGroup);
-      scaleStripe.TickTextAlignment = TickTextAlignment.CenterBottom;
+      scaleStripe.TickTextAlignment = PelnoLor.BaseLib.GBO.DiagramBase.TickTextAlignment.Centered;
       scaleGroup.AddStripe(scaleGroup.Stripes.Count, scaleStripe);
       scaleStripe = new HistoROMScaleStripeViewModel("Y4", scaleManager.LookupScale("Y4") as BaseScale, scaleGroup);
       scaleGroup.AddStripe(scaleGroup.Stripes.Count, scaleStripe);

@@ -1,5 +1,5 @@
 using PelnoLor.BaseLib.GBO.DiagramBase.View;
-using PelnoLor.BaseLib.GBO.DiagramBase.DataModel;
+using PelnoLor.BaseLib.GBO.DiagramBase.Model;
 using PelnoLor.BaseLib.GBO.DiagramBase.ViewModel;
 using PelnoLor.BaseLib.GBO.DiagramBase.Scales;
 using PelnoLor.BaseLib.GBO.DiagramBase.Cursors;
