@@ -31,6 +31,7 @@ namespace FieldDevices.Tests.PelnoLorServices
             public void Print() { }
             public void CancelPrint() { }
             public void NextPage(Graphics pad, Rectangle area) { }
+            public OneClickPrintItem Initialize(OneClickPrintConfiguration config, OneClickPrintItem[] children) { return OcpItem; }
             public void MoveTo(PrintStatus state)
             {
                 PrintStatus old = State;

@@ -86,17 +86,20 @@ namespace PelnoLor.BaseLib.GBO.Prinitng
 		protected PrintItemBase(IPrintManagerBase printManager, OneClickPrintConfiguration config)
 		{
 			this._PrintManager = printManager;
-			// This calls the abstract OnCreateOcpItem while the derived constructor body has not
+			// This calls the virtual OnCreateOcpItem while the derived constructor body has not
 			// run yet. Overrides must not rely on fields set there.
 			this._OcpItem = this.OnCreateOcpItem(config);
 			this._State = OneClickPrintCatalogService.PrintStatus.DataLoaded;
 		}
-		protected abstract OneClickPrintCatalogService.OneClickPrintItem OnCreateOcpItem(OneClickPrintConfiguration config);
+		protected virtual OneClickPrintCatalogService.OneClickPrintItem OnCreateOcpItem(OneClickPrintConfiguration config)
+		{
+			return this.CreateOcpItem(config, this._OcpItem == null ? null : this._OcpItem.Children);
+		}
 		protected virtual IPrintJobBase OnCreateJob(bool colored, bool landscape, OneClickPrintConfiguration config)
 		{
-			// The base job gets an empty argument array. Overrides must return the job, because
-			// RunPrintJob treats null as an error.
-			this._Job = this._PrintManager.CreateJob(colored, landscape, new object[0]);
+			// The print manager selects the job by the item's name, its first parameter. Overrides
+			// must return the job, because RunPrintJob treats null as an error.
+			this._Job = this._PrintManager.CreateJob(colored, landscape, new object[] { this._OcpItem.Name });
 			return this._Job;
 		}
 		public virtual void ResetState()
@@ -467,6 +470,48 @@ namespace PelnoLor.BaseLib.GBO.Prinitng
 				Trace.CatchedException(this, exception);
 				LogTrace.Method.TerminateAbnormal(this, "HandlePrintJobCompleted", exception.Message, null);
 			}
+		}
+		/// <summary>
+		/// An item whose catalog entry Initialize builds (CreateOcpItem) with its children.
+		/// </summary>
+		protected PrintItemBase(IPrintManagerBase printManager)
+		{
+			this._PrintManager = printManager;
+			this._State = OneClickPrintCatalogService.PrintStatus.DataLoaded;
+		}
+		public IPrintManagerBase PrintManager
+		{
+			get
+			{
+				return this._PrintManager;
+			}
+		}
+		protected OneClickPrintCatalogService.OneClickPrintItem TheOcpItem
+		{
+			get
+			{
+				return this._OcpItem;
+			}
+			set
+			{
+				this._OcpItem = value;
+			}
+		}
+		/// <summary>
+		/// The print items of the child entries of this item's catalog entry.
+		/// </summary>
+		public IPrintItemBase[] ChildItems { get; set; }
+		public virtual OneClickPrintCatalogService.OneClickPrintItem Initialize(OneClickPrintConfiguration config, OneClickPrintCatalogService.OneClickPrintItem[] children)
+		{
+			this._OcpItem = this.CreateOcpItem(config, children);
+			return this._OcpItem;
+		}
+		/// <summary>
+		/// Items override this one or OnCreateOcpItem, which each default to the other.
+		/// </summary>
+		protected virtual OneClickPrintCatalogService.OneClickPrintItem CreateOcpItem(OneClickPrintConfiguration config, OneClickPrintCatalogService.OneClickPrintItem[] children)
+		{
+			return this.OnCreateOcpItem(config);
 		}
 	}
 }

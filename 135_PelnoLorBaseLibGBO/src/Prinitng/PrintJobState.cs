@@ -15,6 +15,11 @@ namespace PelnoLor.BaseLib.GBO.Prinitng
         Filtering,
         GettingSpecialRecords,
         GettingAllSeqRecords,
-        GettingSingleSeqRecord
+        GettingSingleSeqRecord,
+        ReadingInstrument,
+        Read,
+        ReadingBusinessData,
+        ReadHistoRomStarted,
+        Canceled
     }
 }

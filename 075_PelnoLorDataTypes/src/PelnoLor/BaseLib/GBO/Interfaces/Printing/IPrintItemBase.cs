@@ -27,5 +27,10 @@ namespace PelnoLor.BaseLib.GBO.Interfaces.Printing
         void Print();
         void CancelPrint();
         void NextPage(Graphics pad, Rectangle area);
+
+        /// <summary>
+        /// Builds the item's catalog entry with the given configuration and child entries.
+        /// </summary>
+        OneClickPrintItem Initialize(OneClickPrintConfiguration config, OneClickPrintItem[] children);
     }
 }
