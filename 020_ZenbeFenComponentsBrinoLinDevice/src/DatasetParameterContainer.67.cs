@@ -50,7 +50,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
 				arr[9] = new ConstantLabelAttribute("DeviceModelResources", "1000346", "271352bb-7086-4eb4-8029-e8521581beca", "Subslot 15", "1000346");
 				// This container's visibility follows P_DPN_SS12_Visibility, the same as the
 				// containers for subslots 16 to 20.
-				arr[10] = new DependencyAttribute(typeof(DatasetParameterContainer.P_DPN_SS12_Visibility));
+				arr[10] = new DependencyAttribute(typeof(P_DPN_SS12_Visibility));
 				return arr;
 			}
 
@@ -78,7 +78,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
 				arr[7] = new ConstraintAttribute(typeof(StringRegexValidationMatchRule));
 				arr[8] = new ConstantHelpAttribute("DeviceModelResources", "1000348", "061a74a9-518e-4bbe-860d-0fe0da684020", "Subslot 16", "1000348");
 				arr[9] = new ConstantLabelAttribute("DeviceModelResources", "1000348", "9bb4a5c4-4323-42bd-9492-b7cd3e13d388", "Subslot 16", "1000348");
-				arr[10] = new DependencyAttribute(typeof(DatasetParameterContainer.P_DPN_SS12_Visibility));
+				arr[10] = new DependencyAttribute(typeof(P_DPN_SS12_Visibility));
 				return arr;
 			}
 
@@ -102,7 +102,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
 				arr[7] = new ConstraintAttribute(typeof(StringRegexValidationMatchRule));
 				arr[8] = new ConstantHelpAttribute("DeviceModelResources", "1000350", "061a74a9-518e-4bbe-860d-0fe0da684020", "Subslot 17", "1000350");
 				arr[9] = new ConstantLabelAttribute("DeviceModelResources", "1000350", "cb429c37-d3ca-432e-a8f9-df1fb602548e", "Subslot 17", "1000350");
-				arr[10] = new DependencyAttribute(typeof(DatasetParameterContainer.P_DPN_SS12_Visibility));
+				arr[10] = new DependencyAttribute(typeof(P_DPN_SS12_Visibility));
 				return arr;
 			}
 
@@ -126,7 +126,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
 				arr[7] = new ConstraintAttribute(typeof(StringRegexValidationMatchRule));
 				arr[8] = new ConstantHelpAttribute("DeviceModelResources", "1000352", "061a74a9-518e-4bbe-860d-0fe0da684020", "Subslot 18", "1000352");
 				arr[9] = new ConstantLabelAttribute("DeviceModelResources", "1000352", "01b23d48-8db2-466c-a93c-d9970f713d60", "Subslot 18", "1000352");
-				arr[10] = new DependencyAttribute(typeof(DatasetParameterContainer.P_DPN_SS12_Visibility));
+				arr[10] = new DependencyAttribute(typeof(P_DPN_SS12_Visibility));
 				return arr;
 			}
 
@@ -150,7 +150,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
 				arr[7] = new ConstraintAttribute(typeof(StringRegexValidationMatchRule));
 				arr[8] = new ConstantHelpAttribute("DeviceModelResources", "1000354", "061a74a9-518e-4bbe-860d-0fe0da684020", "Subslot 19", "1000354");
 				arr[9] = new ConstantLabelAttribute("DeviceModelResources", "1000354", "02b910db-47cb-46fc-8270-728d92d07bd8", "Subslot 19", "1000354");
-				arr[10] = new DependencyAttribute(typeof(DatasetParameterContainer.P_DPN_SS12_Visibility));
+				arr[10] = new DependencyAttribute(typeof(P_DPN_SS12_Visibility));
 				return arr;
 			}
 
@@ -175,7 +175,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
 				arr[7] = new ConstraintAttribute(typeof(StringRegexValidationMatchRule));
 				arr[8] = new ConstantHelpAttribute("DeviceModelResources", "1000356", "061a74a9-518e-4bbe-860d-0fe0da684020", "Subslot 20", "1000356");
 				arr[9] = new ConstantLabelAttribute("DeviceModelResources", "1000356", "3d059999-a4e8-4e16-9798-3d9c31f1f955", "Subslot 20", "1000356");
-				arr[10] = new DependencyAttribute(typeof(DatasetParameterContainer.P_DPN_SS12_Visibility));
+				arr[10] = new DependencyAttribute(typeof(P_DPN_SS12_Visibility));
 				return arr;
 			}
 
@@ -203,7 +203,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
 				// From this container on, visibility switches to P_DPN_SS20_Visibility, so
 				// subslots 21 to 23 are shown or hidden as a separate group from subslots 15 to
 				// 20.
-				arr[10] = new DependencyAttribute(typeof(DatasetParameterContainer.P_DPN_SS20_Visibility));
+				arr[10] = new DependencyAttribute(typeof(P_DPN_SS20_Visibility));
 				return arr;
 			}
 
@@ -227,7 +227,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
 				arr[7] = new ConstraintAttribute(typeof(StringRegexValidationMatchRule));
 				arr[8] = new ConstantHelpAttribute("DeviceModelResources", "1000360", "061a74a9-518e-4bbe-860d-0fe0da684020", "Subslot 22", "1000360");
 				arr[9] = new ConstantLabelAttribute("DeviceModelResources", "1000360", "affbef2c-0ffb-454a-9c71-e2edf08d3ef9", "Subslot 22", "1000360");
-				arr[10] = new DependencyAttribute(typeof(DatasetParameterContainer.P_DPN_SS20_Visibility));
+				arr[10] = new DependencyAttribute(typeof(P_DPN_SS20_Visibility));
 				return arr;
 			}
 
@@ -253,7 +253,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
 				arr[7] = new ConstraintAttribute(typeof(StringRegexValidationMatchRule));
 				arr[8] = new ConstantHelpAttribute("DeviceModelResources", "1000362", "061a74a9-518e-4bbe-860d-0fe0da684020", "Subslot 23", "1000362");
 				arr[9] = new ConstantLabelAttribute("DeviceModelResources", "1000362", "9ee4e076-d23d-4ee3-9538-d387d252704c", "Subslot 23", "1000362");
-				arr[10] = new DependencyAttribute(typeof(DatasetParameterContainer.P_DPN_SS20_Visibility));
+				arr[10] = new DependencyAttribute(typeof(P_DPN_SS20_Visibility));
 				return arr;
 			}
 

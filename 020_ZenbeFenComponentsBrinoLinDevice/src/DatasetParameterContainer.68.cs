@@ -41,7 +41,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
             new DataObjects.RulesAndDependencies.ConstraintAttribute(typeof(DataObjects.Constraints.StringRegexValidationMatchRule)),
             new DataObjects.Attributes.ConstantHelpAttribute("DeviceModelResources", "1000364", "061a74a9-518e-4bbe-860d-0fe0da684020", "Subslot 24", "1000364"),
             new DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "1000364", "623252bc-53e6-4d99-9131-b708d5b78567", "Subslot 24", "1000364"),
-            new DataObjects.RulesAndDependencies.DependencyAttribute(typeof(DatasetParameterContainer.P_DPN_SS20_Visibility))
+            new DataObjects.RulesAndDependencies.DependencyAttribute(typeof(P_DPN_SS20_Visibility))
         };
       }
 
@@ -81,7 +81,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
             new DataObjects.RulesAndDependencies.ConstraintAttribute(typeof(DataObjects.Constraints.StringRegexValidationMatchRule)),
             new DataObjects.Attributes.ConstantHelpAttribute("DeviceModelResources", "1000366", "061a74a9-518e-4bbe-860d-0fe0da684020", "Subslot 25", "1000366"),
             new DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "1000366", "3a690bba-1fe2-4879-8e3f-220a46faf389", "Subslot 25", "1000366"),
-            new DataObjects.RulesAndDependencies.DependencyAttribute(typeof(DatasetParameterContainer.P_DPN_SS20_Visibility))
+            new DataObjects.RulesAndDependencies.DependencyAttribute(typeof(P_DPN_SS20_Visibility))
         };
       }
 
@@ -119,7 +119,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
             new DataObjects.RulesAndDependencies.ConstraintAttribute(typeof(DataObjects.Constraints.StringRegexValidationMatchRule)),
             new DataObjects.Attributes.ConstantHelpAttribute("DeviceModelResources", "1000368", "061a74a9-518e-4bbe-860d-0fe0da684020", "Subslot 26", "1000368"),
             new DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "1000368", "c23987f1-cfbb-4b8b-a9a6-7661bd3187db", "Subslot 26", "1000368"),
-            new DataObjects.RulesAndDependencies.DependencyAttribute(typeof(DatasetParameterContainer.P_DPN_SS20_Visibility))
+            new DataObjects.RulesAndDependencies.DependencyAttribute(typeof(P_DPN_SS20_Visibility))
         };
       }
 
@@ -156,7 +156,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
             new DataObjects.RulesAndDependencies.ConstraintAttribute(typeof(DataObjects.Constraints.StringRegexValidationMatchRule)),
             new DataObjects.Attributes.ConstantHelpAttribute("DeviceModelResources", "1000370", "061a74a9-518e-4bbe-860d-0fe0da684020", "Subslot 27", "1000370"),
             new DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "1000370", "1524608c-f0ab-4a20-a406-23e475864ec6", "Subslot 27", "1000370"),
-            new DataObjects.RulesAndDependencies.DependencyAttribute(typeof(DatasetParameterContainer.P_DPN_SS20_Visibility))
+            new DataObjects.RulesAndDependencies.DependencyAttribute(typeof(P_DPN_SS20_Visibility))
         };
       }
 
@@ -193,7 +193,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
             new DataObjects.RulesAndDependencies.ConstraintAttribute(typeof(DataObjects.Constraints.StringRegexValidationMatchRule)),
             new DataObjects.Attributes.ConstantHelpAttribute("DeviceModelResources", "1000372", "061a74a9-518e-4bbe-860d-0fe0da684020", "Subslot 28", "1000372"),
             new DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "1000372", "c867a941-f689-4b59-ae37-cd35bba5ed28", "Subslot 28", "1000372"),
-            new DataObjects.RulesAndDependencies.DependencyAttribute(typeof(DatasetParameterContainer.P_DPN_SS20_Visibility))
+            new DataObjects.RulesAndDependencies.DependencyAttribute(typeof(P_DPN_SS20_Visibility))
         };
       }
 
@@ -229,7 +229,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
             new DataObjects.RulesAndDependencies.ConstraintAttribute(typeof(DataObjects.Constraints.StringRegexValidationMatchRule)),
             new DataObjects.Attributes.ConstantHelpAttribute("DeviceModelResources", "1000374", "061a74a9-518e-4bbe-860d-0fe0da684020", "Subslot 29", "1000374"),
             new DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "1000374", "9b6cea5d-352a-448a-8511-c5051d30100f", "Subslot 29", "1000374"),
-            new DataObjects.RulesAndDependencies.DependencyAttribute(typeof(DatasetParameterContainer.P_DPN_SS20_Visibility))
+            new DataObjects.RulesAndDependencies.DependencyAttribute(typeof(P_DPN_SS20_Visibility))
         };
       }
 
@@ -265,7 +265,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
             new DataObjects.RulesAndDependencies.ConstraintAttribute(typeof(DataObjects.Constraints.StringRegexValidationMatchRule)),
             new DataObjects.Attributes.ConstantHelpAttribute("DeviceModelResources", "1000376", "061a74a9-518e-4bbe-860d-0fe0da684020", "Subslot 30", "1000376"),
             new DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "1000376", "c425c587-83bf-4f26-9760-93ebc48101c0", "Subslot 30", "1000376"),
-            new DataObjects.RulesAndDependencies.DependencyAttribute(typeof(DatasetParameterContainer.P_DPN_SS20_Visibility))
+            new DataObjects.RulesAndDependencies.DependencyAttribute(typeof(P_DPN_SS20_Visibility))
         };
       }
 
@@ -301,7 +301,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
             new DataObjects.RulesAndDependencies.ConstraintAttribute(typeof(DataObjects.Constraints.StringRegexValidationMatchRule)),
             new DataObjects.Attributes.ConstantHelpAttribute("DeviceModelResources", "1000378", "061a74a9-518e-4bbe-860d-0fe0da684020", "Subslot 31", "1000378"),
             new DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "1000378", "2d9bd546-c7e5-4ed9-9d3d-8a5bbe5531db", "Subslot 31", "1000378"),
-            new DataObjects.RulesAndDependencies.DependencyAttribute(typeof(DatasetParameterContainer.P_DPN_SS20_Visibility))
+            new DataObjects.RulesAndDependencies.DependencyAttribute(typeof(P_DPN_SS20_Visibility))
         };
       }
 
@@ -338,7 +338,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
             new DataObjects.RulesAndDependencies.ConstraintAttribute(typeof(DataObjects.Constraints.StringRegexValidationMatchRule)),
             new DataObjects.Attributes.ConstantHelpAttribute("DeviceModelResources", "1000380", "061a74a9-518e-4bbe-860d-0fe0da684020", "Subslot 32", "1000380"),
             new DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "1000380", "4cb9a746-b0e0-43e1-b169-d2882c72f1b7", "Subslot 32", "1000380"),
-            new DataObjects.RulesAndDependencies.DependencyAttribute(typeof(DatasetParameterContainer.P_DPN_SS20_Visibility))
+            new DataObjects.RulesAndDependencies.DependencyAttribute(typeof(P_DPN_SS20_Visibility))
         };
       }
 

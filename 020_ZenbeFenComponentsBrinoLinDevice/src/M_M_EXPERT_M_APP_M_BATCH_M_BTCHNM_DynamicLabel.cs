@@ -1,0 +1,32 @@
+using BrinoLin.Extension.Frameworks.DataObjects.Framework;
+using BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies;
+using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
+
+namespace ZenbeFen.Components.BrinoLin.DeviceModel
+{
+	/// <summary>
+	/// Shows the name P_BAT_NAME of the instance, or its one-based number while it has no name (as the family's group and relay menus).
+	/// </summary>
+	public class M_M_EXPERT_M_APP_M_BATCH_M_BTCHNM_DynamicLabel : DeviceAttributeDependency
+	{
+		public override void DoCalculate(CalcInfo calcInfo)
+		{
+			base.DoCalculate(calcInfo);
+			EDDMenuDataObject target = this.DataObject as EDDMenuDataObject;
+			EDDStringEUCDataObject BAT_NAME = _arguments[0] as EDDStringEUCDataObject;
+			calcInfo.CheckArgument(BAT_NAME);
+			if (!calcInfo.available) return;
+
+			FormatLabel formatLabel = new FormatLabel();
+			// A channel with a name is shown by its name, one without by its one-based number.
+			if (!string.IsNullOrEmpty(BAT_NAME.Value))
+			{
+				formatLabel.ReplaceText(target, BAT_NAME.Value);
+			}
+			else
+			{
+				formatLabel.AddNumberToMenu(target, target.LocalInstanceNumber + 1);
+			}
+		}
+	}
+}

@@ -1,0 +1,39 @@
+using BrinoLin.Extension.Frameworks.DataObjects.Framework;
+using BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies;
+using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
+
+namespace ZenbeFen.Components.BrinoLin.DeviceModel
+{
+	/// <summary>
+	/// Shows the name P_HA_NAME of the instance, or its one-based number while it has no name (as the family's group and relay menus); marks it active while P_HA_CARD is not 0 (as M_M_SETUP_M_ESETUP_M_APP_M_TA_M_TA_X_DynamicLabel).
+	/// </summary>
+	public class M_M_SETUP_M_ESETUP_M_COMM_HART_HARTX_DynamicLabel : DeviceAttributeDependency
+	{
+		public override void DoCalculate(CalcInfo calcInfo)
+		{
+			base.DoCalculate(calcInfo);
+			EDDMenuDataObject target = this.DataObject as EDDMenuDataObject;
+			EDDEnumerated8DataObject HA_CARD = _arguments[0] as EDDEnumerated8DataObject;
+			calcInfo.CheckArgument(HA_CARD);
+			EDDStringEUCDataObject HA_NAME = _arguments[1] as EDDStringEUCDataObject;
+			calcInfo.CheckArgument(HA_NAME);
+			if (!calcInfo.available) return;
+
+			FormatLabel formatLabel = new FormatLabel();
+			// A channel with a name is shown by its name, one without by its one-based number.
+			if (!string.IsNullOrEmpty(HA_NAME.Value))
+			{
+				formatLabel.ReplaceText(target, HA_NAME.Value);
+			}
+			else
+			{
+				formatLabel.AddNumberToMenu(target, target.LocalInstanceNumber + 1);
+			}
+			// Any value but 0 of P_HA_CARD marks the menu active.
+			if (HA_CARD.Value != 0)
+			{
+				formatLabel.AddActiveToMenu(target);
+			}
+		}
+	}
+}

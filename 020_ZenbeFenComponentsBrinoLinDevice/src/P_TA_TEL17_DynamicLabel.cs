@@ -1,0 +1,25 @@
+using BrinoLin.Extension.Frameworks.DataObjects.Framework;
+using BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies;
+using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
+
+namespace ZenbeFen.Components.BrinoLin.DeviceModel
+{
+	/// <summary>
+	/// Fills the number 17 of P_TA_TEL17 into its label ("Text {0}" becomes "Text 17"), as
+	/// P_TARVRN01_DynamicLabel does for its parameter.
+	/// </summary>
+	public class P_TA_TEL17_DynamicLabel : DeviceAttributeDependency
+	{
+		protected void SetLabel(DataObjectBase target)
+		{
+			FormatLabel formatLabel = new FormatLabel();
+			formatLabel.ReplaceParamLabel(target, 17);
+		}
+
+		public override void DoCalculate(CalcInfo calcInfo)
+		{
+			base.DoCalculate(calcInfo);
+			SetLabel(this.DataObject as DataObjectBase);
+		}
+	}
+}
