@@ -1,0 +1,43 @@
+using BrinoLin.Extension.Frameworks.DataObjects.Framework;
+using BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies;
+using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
+
+namespace ZenbeFen.Components.BrinoLin.DeviceModel
+{
+	/// <summary>
+	/// Shows support point 21 of the linearisation table (P_L_VALX21 and P_L_VALY21, which take this rule
+	/// as a pair) while the table's point count P_L_COUNT reaches 21.
+	/// </summary>
+	public class P_L_VALX21_Visibility : DeviceAttributeDependency
+	{
+		protected EnVisibility GetVisibility(EDDU8DataObject BV_L_COUNT)
+		{
+			if (BV_L_COUNT.Value >= 21)
+			{
+				return EnVisibility.vs_Enabled;
+			}
+			return EnVisibility.vs_Hide;
+		}
+
+		public override void DoCalculate(CalcInfo calcInfo)
+		{
+			base.DoCalculate(calcInfo);
+			DataObjectBase targetCasted = this.DataObject as DataObjectBase;
+			EDDU8DataObject BV_L_COUNT = _arguments[0] as EDDU8DataObject;
+			calcInfo.CheckArgument(BV_L_COUNT);
+			if (!calcInfo.available) return;
+
+			switch (GetVisibility(BV_L_COUNT))
+			{
+				case EnVisibility.vs_Enabled:
+					targetCasted.IsVisible = true;
+					targetCasted.IsPrintable = true;
+					break;
+				case EnVisibility.vs_Hide:
+					targetCasted.IsVisible = false;
+					targetCasted.IsPrintable = false;
+					break;
+			}
+		}
+	}
+}
