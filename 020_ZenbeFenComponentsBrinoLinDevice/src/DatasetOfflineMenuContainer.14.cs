@@ -40,9 +40,9 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
 					new DependencyAttribute(typeof(M_M_EXPERT_M_APP_M_TA_M_TA_X_CalculateList)),
 					// Gemäß BrinoLin-Styleguide 6.2.0 Kap. 7.10.2.2.3 sollten alle dynamischen Attribute am Menü gesetzt sein, da sonst die Kontextprüfung nicht stattfindet.
 					new DynamicLabelAttribute("DeviceModelResources", "2155", "8977a46b-261f-4cfe-a263-ab2c1d85cfff", @"Alarm {0}", @"-", Placeholder.Dynamic),
-					new DependencyAttribute(typeof(M_M_EXPERT_M_APP_M_TA_M_TA_X_Visibility), "$.Parameters.P_TA_AKTIV"),
+					new DependencyAttribute(typeof(M_M_SETUP_M_ESETUP_M_APP_M_TA_M_TA_X_Visibility), "$.Parameters.P_TA_AKTIV"),
 					// Gemäß BrinoLin-Styleguide 6.2.0 Kap. 7.10.2.2.3 sollten alle dynamischen Attribute am Menü gesetzt sein, da sonst die Kontextprüfung nicht stattfindet.
-					new DependencyAttribute(typeof(M_M_EXPERT_M_APP_M_TA_M_TA_X_DynamicLabel), Placeholder.Dynamic, "$.Parameters.P_TA_AUSL[{0}].Value") };
+					new DependencyAttribute(typeof(M_M_SETUP_M_ESETUP_M_APP_M_TA_M_TA_X_DynamicLabel), Placeholder.Dynamic, "$.Parameters.P_TA_AUSL[{0}].Value") };
 			  } 
 			/// <summary>
 			/// The menu takes the factory as a delegate, not an array, so the attributes are

@@ -250,7 +250,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
 			new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.Read_Only),
 			new ConstantHelpAttribute(Resources.ResourceBaseName, "4471", new Guid("7e4df8b9-6b82-44e7-b4ba-8362fd105b54"), "Einstellungen die notwendig sind, wenn Sie Alarme per SMS versenden wollen.", new int[]{4471}),
 			new ConstantLabelAttribute(Resources.ResourceBaseName, "4462", new Guid("818fd90f-c785-46f0-a8e7-91decbc723ec"), "Setup SMS", new int[]{-1}),
-			new DependencyAttribute(typeof(M_M_EXPERT_M_APP_M_TA_M_TA_ALG_M_TA_SMS_Visibility)), };
+			new DependencyAttribute(typeof(M_M_SETUP_M_ESETUP_M_APP_M_TA_M_TA_ALG_M_TA_SMS_Visibility)), };
 		}
 
 	}

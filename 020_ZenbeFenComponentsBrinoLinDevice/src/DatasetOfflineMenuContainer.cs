@@ -280,7 +280,7 @@ new string[]{"$.DatasetState.IsOnlineDataset"}),
                         new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.ALLOW_INSTRUMENT_DIRECT_ACCESS),
                         new ConstantHelpAttribute("DeviceModelResources", "4459", "5861bd9b-4d96-482a-b35e-20ebe477c6cc", "Einstellungen für die Uhrzeitsychronisation per SNTP.", "4459"),
                         new ConstantLabelAttribute("DeviceModelResources", "4398", "bc44f08f-f675-4837-8b68-07fb523e85f6", "SNTP", "-"),
-                        new DependencyAttribute(typeof(M_M_SETUP_M_ESETUP_M_SYSTEM_M_DATTIM_M_SNTP_Visibility)),
+                        new DependencyAttribute(typeof(M_M_EXPERT_M_SYSTEM_M_DATTIM_M_SNTP_Visibility)),
                         };
         }
     }

@@ -321,7 +321,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
 							new global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuAccessAttribute(global::BrinoLin.Extension.EDDDataTypes.EnumMenuMethodAccess.None),
 							new global::BrinoLin.Extension.Frameworks.DataObjects.Attributes.ConstantHelpAttribute( @"DeviceModelResources", @"4471", @"7e4df8b9-6b82-44e7-b4ba-8362fd105b54", @"Einstellungen die notwendig sind, wenn Sie Alarme per SMS versenden wollen.", @"4471" ),
 							new global::BrinoLin.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute( @"DeviceModelResources", @"4462", @"818fd90f-c785-46f0-a8e7-91decbc723ec", @"Setup SMS", @"-" ),
-							new global::BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(ZenbeFen.Components.BrinoLin.DeviceModel.M_M_EXPERT_M_APP_M_TA_M_TA_ALG_M_TA_SMS_Visibility)),
+							new global::BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(ZenbeFen.Components.BrinoLin.DeviceModel.M_M_SETUP_M_ESETUP_M_APP_M_TA_M_TA_ALG_M_TA_SMS_Visibility)),
 					};
 
 

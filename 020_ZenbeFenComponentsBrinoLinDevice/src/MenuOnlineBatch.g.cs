@@ -116,9 +116,9 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel {
                 attributes[4] = new DependencyAttribute(typeof(M_M_EXPERT_M_APP_M_TA_M_TA_X_CalculateList));
                 //Label for the Menu '{0}'
                 attributes[5] = new DynamicLabelAttribute("DeviceModelResources", "2155", "8977a46b-261f-4cfe-a263-ab2c1d85cfff", "Alarm {0}", "-", Placeholder.Parameter);
-                attributes[6] = new DependencyAttribute(typeof(M_M_EXPERT_M_APP_M_TA_M_TA_X_Visibility), new[] {
+                attributes[6] = new DependencyAttribute(typeof(M_M_SETUP_M_ESETUP_M_APP_M_TA_M_TA_X_Visibility), new[] {
                             "$.Parameters.P_TA_AKTIV"});
-                attributes[7] = new DependencyAttribute(typeof(M_M_EXPERT_M_APP_M_TA_M_TA_X_DynamicLabel), Placeholder.ArrayIndex, new[] {
+                attributes[7] = new DependencyAttribute(typeof(M_M_SETUP_M_ESETUP_M_APP_M_TA_M_TA_X_DynamicLabel), Placeholder.ArrayIndex, new[] {
                             "$.Parameters.P_TA_AUSL[{0}].Value"});
                 return attributes;
             }
