@@ -31,8 +31,8 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
 			new EDDMenuConstraintAttribute(),
 			new DynamicEDDMenuValueListAttribute(typeof(M_M_EXPERT_M_APP_M_BATCH_M_BATPNT_List)),
 			new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.Read_Only),
-			new ConstantHelpAttribute(Resources.ResourceBaseName, "2941", new Guid("b6fb13f1-0c7b-402e-b1d2-eb539876742c"), "Einstellungen für den Chargenausdruck (nur relevant, wenn ein Drucker am Gerät angeschlossen ist).", new int[]{2941}),
-			new ConstantLabelAttribute(Resources.ResourceBaseName, "2123", new Guid("a3e5439c-10e7-46ee-bc14-f82bdde91055"), "Ausdruck", new int[]{-1}),
+			new ConstantHelpAttribute(Resources.ResourceBaseName, "2941", "b6fb13f1-0c7b-402e-b1d2-eb539876742c", "Einstellungen für den Chargenausdruck (nur relevant, wenn ein Drucker am Gerät angeschlossen ist).", "2941"),
+			new ConstantLabelAttribute(Resources.ResourceBaseName, "2123", "a3e5439c-10e7-46ee-bc14-f82bdde91055", "Ausdruck", "-"),
 			new DependencyAttribute(typeof(M_M_EXPERT_M_APP_M_BATCH_M_BATREQ_Visibility), "$.Parameters.P_BAT_CNT"), };
 		}
 
@@ -48,8 +48,8 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
 			new EDDMenuConstraintAttribute(),
 			new DynamicEDDMenuValueListAttribute(typeof(M_M_EXPERT_M_APP_APP_GRP_List)),
 			new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.Read_Only),
-			new ConstantHelpAttribute(Resources.ResourceBaseName, "2096", new Guid("81eee6bd-86c4-4b7c-9331-3bb424fc0bc5"), "Fassen Sie Analog-, Digital- und/oder Mathematikkanäle so in Gruppen zusammen, dass Sie im Betrieb auf Knopfdruck die für Sie wichtige Information abrufen können (z.B. Temperaturen, Signale in Anlagenteil 1).Hinweise:- Maximal 8 Kanäle pro Gruppe!- Nur in Gruppe 1 ist die Highspeed-Speicherung (100ms) verfügbar.", new int[]{2096}),
-			new ConstantLabelAttribute(Resources.ResourceBaseName, "267", new Guid("7641b030-011b-4762-bebe-5638c875bc94"), "Signal Gruppierung", new int[]{-1}), };
+			new ConstantHelpAttribute(Resources.ResourceBaseName, "2096", "81eee6bd-86c4-4b7c-9331-3bb424fc0bc5", "Fassen Sie Analog-, Digital- und/oder Mathematikkanäle so in Gruppen zusammen, dass Sie im Betrieb auf Knopfdruck die für Sie wichtige Information abrufen können (z.B. Temperaturen, Signale in Anlagenteil 1).Hinweise:- Maximal 8 Kanäle pro Gruppe!- Nur in Gruppe 1 ist die Highspeed-Speicherung (100ms) verfügbar.", "2096"),
+			new ConstantLabelAttribute(Resources.ResourceBaseName, "267", "7641b030-011b-4762-bebe-5638c875bc94", "Signal Gruppierung", "-"), };
 		}
 
 		/// <summary>
@@ -64,8 +64,8 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
 			new EDDMenuConstraintAttribute(),
 			new DynamicEDDMenuValueListAttribute(typeof(M_M_EXPERT_M_APP_M_EMAIL_List)),
 			new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.Read_Only),
-			new ConstantHelpAttribute(Resources.ResourceBaseName, "3433", new Guid("f3bd7b88-2f3c-4eee-8964-50d4342889e7"), "Einstellungen die notwendig sind, wenn Sie Alarme per E-Mail versenden wollen.", new int[]{3433}),
-			new ConstantLabelAttribute(Resources.ResourceBaseName, "2164", new Guid("be83b0f5-9b06-4c5c-a47b-29aa65f02d6e"), "E-Mail", new int[]{-1}),
+			new ConstantHelpAttribute(Resources.ResourceBaseName, "3433", "f3bd7b88-2f3c-4eee-8964-50d4342889e7", "Einstellungen die notwendig sind, wenn Sie Alarme per E-Mail versenden wollen.", "3433"),
+			new ConstantLabelAttribute(Resources.ResourceBaseName, "2164", "be83b0f5-9b06-4c5c-a47b-29aa65f02d6e", "E-Mail", "-"),
 			new DependencyAttribute(typeof(M_M_EXPERT_M_APP_M_EMAIL_Visibility), "$.Parameters.P_OPT_APP"), };
 		}
 
@@ -78,8 +78,8 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
 			new EDDMenuConstraintAttribute(),
 			new DynamicEDDMenuValueListAttribute(typeof(M_M_EXPERT_M_APP_M_EMAIL_M_EM_ADR_List)),
 			new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.Read_Only),
-			new ConstantHelpAttribute(Resources.ResourceBaseName, "2153", new Guid("48192ee4-6318-4b90-8a68-0a2bbd7d2d53"), "Geben Sie hier alle E-Mail-Adressen ein, an die bei Alarm Meldungen gemailt werden sollen.Hinweis: Die Zuordnung zu den Alarmen erfolgt später.", new int[]{2153}),
-			new ConstantLabelAttribute(Resources.ResourceBaseName, "1902", new Guid("34d52b43-c911-4a50-910d-7da954ac11fe"), "E-Mail-Adressen", new int[]{-1}), };
+			new ConstantHelpAttribute(Resources.ResourceBaseName, "2153", "48192ee4-6318-4b90-8a68-0a2bbd7d2d53", "Geben Sie hier alle E-Mail-Adressen ein, an die bei Alarm Meldungen gemailt werden sollen.Hinweis: Die Zuordnung zu den Alarmen erfolgt später.", "2153"),
+			new ConstantLabelAttribute(Resources.ResourceBaseName, "1902", "34d52b43-c911-4a50-910d-7da954ac11fe", "E-Mail-Adressen", "-"), };
 		}
 
 		/// <summary>
@@ -91,8 +91,8 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
 			new EDDMenuConstraintAttribute(),
 			new DynamicEDDMenuValueListAttribute(typeof(M_M_EXPERT_M_APP_M_EMAIL_M_EM_LMT_List)),
 			new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.Read_Only),
-			new ConstantHelpAttribute(Resources.ResourceBaseName, "4464", new Guid("5da6451a-dc11-46a4-83cd-eb843a67c495"), "Legen Sie fest, an wen E-Mails bei Grenzwertverletzungen (sowohl ein als auch aus Meldungen) versendet werden soll.Hinweis: Nur bei Grenzwerten, wo \"Meldung speichern\" auf \"ja\" steht.", new int[]{4464}),
-			new ConstantLabelAttribute(Resources.ResourceBaseName, "4463", new Guid("8a43e1a2-7233-46a3-8367-824c6469665c"), "Bei Grenzwertverletzungen", new int[]{-1}), };
+			new ConstantHelpAttribute(Resources.ResourceBaseName, "4464", "5da6451a-dc11-46a4-83cd-eb843a67c495", "Legen Sie fest, an wen E-Mails bei Grenzwertverletzungen (sowohl ein als auch aus Meldungen) versendet werden soll.Hinweis: Nur bei Grenzwerten, wo \"Meldung speichern\" auf \"ja\" steht.", "4464"),
+			new ConstantLabelAttribute(Resources.ResourceBaseName, "4463", "8a43e1a2-7233-46a3-8367-824c6469665c", "Bei Grenzwertverletzungen", "-"), };
 		}
 
 		/// <summary>
@@ -104,8 +104,8 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
 			new EDDMenuConstraintAttribute(),
 			new DynamicEDDMenuValueListAttribute(typeof(M_M_EXPERT_M_APP_M_EMAIL_M_EM_MSG_List)),
 			new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.Read_Only),
-			new ConstantHelpAttribute(Resources.ResourceBaseName, "4690", new Guid("f9402da2-5f11-4c6c-aa4b-e52ea9e32567"), "Legen Sie fest, an wen E-Mails bei Ein-/Ausmeldungen (von Digitaleingängen oder Mathekanälen) versendet werden soll.Hinweis: Nur bei Eingängen, bei denen \"Meldung speichern\" auf \"ja\" steht.", new int[]{4690}),
-			new ConstantLabelAttribute(Resources.ResourceBaseName, "4689", new Guid("b607ccac-4031-422b-9575-a7d291947092"), "Bei Ein-/Aus-Meldungen", new int[]{-1}), };
+			new ConstantHelpAttribute(Resources.ResourceBaseName, "4690", "f9402da2-5f11-4c6c-aa4b-e52ea9e32567", "Legen Sie fest, an wen E-Mails bei Ein-/Ausmeldungen (von Digitaleingängen oder Mathekanälen) versendet werden soll.Hinweis: Nur bei Eingängen, bei denen \"Meldung speichern\" auf \"ja\" steht.", "4690"),
+			new ConstantLabelAttribute(Resources.ResourceBaseName, "4689", "b607ccac-4031-422b-9575-a7d291947092", "Bei Ein-/Aus-Meldungen", "-"), };
 		}
 
 		/// <summary>
@@ -117,8 +117,8 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
 			new EDDMenuConstraintAttribute(),
 			new DynamicEDDMenuValueListAttribute(typeof(M_M_EXPERT_M_APP_M_EMAIL_M_EM_F_List)),
 			new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.Read_Only),
-			new ConstantHelpAttribute(Resources.ResourceBaseName, "4466", new Guid("511e7e1b-b3e4-4809-aa18-79b99bb5a258"), "Legen Sie fest, an wen E-Mails bei Fehlern (Meldungen Fxxx) versendet werden sollen.", new int[]{4466}),
-			new ConstantLabelAttribute(Resources.ResourceBaseName, "4465", new Guid("fe3f7640-24d5-44a8-a937-9ac80f029379"), "Bei Fehler (Fxxx)", new int[]{-1}), };
+			new ConstantHelpAttribute(Resources.ResourceBaseName, "4466", "511e7e1b-b3e4-4809-aa18-79b99bb5a258", "Legen Sie fest, an wen E-Mails bei Fehlern (Meldungen Fxxx) versendet werden sollen.", "4466"),
+			new ConstantLabelAttribute(Resources.ResourceBaseName, "4465", "fe3f7640-24d5-44a8-a937-9ac80f029379", "Bei Fehler (Fxxx)", "-"), };
 		}
 
 		/// <summary>
@@ -130,8 +130,8 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
 			new EDDMenuConstraintAttribute(),
 			new DynamicEDDMenuValueListAttribute(typeof(M_M_EXPERT_M_APP_M_EMAIL_M_EM_M_List)),
 			new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.Read_Only),
-			new ConstantHelpAttribute(Resources.ResourceBaseName, "4468", new Guid("8880992f-9c61-433d-b771-dd9283dc4b21"), "Legen Sie fest, an wen E-Mails bei Wartungsbedarf (Meldungen Mxxx) versendet werden sollen.", new int[]{4468}),
-			new ConstantLabelAttribute(Resources.ResourceBaseName, "4467", new Guid("b52e80b7-d47d-4d61-a49b-6068a65e63eb"), "Bei Wartungsbedarf (Mxxx)", new int[]{-1}), };
+			new ConstantHelpAttribute(Resources.ResourceBaseName, "4468", "8880992f-9c61-433d-b771-dd9283dc4b21", "Legen Sie fest, an wen E-Mails bei Wartungsbedarf (Meldungen Mxxx) versendet werden sollen.", "4468"),
+			new ConstantLabelAttribute(Resources.ResourceBaseName, "4467", "b52e80b7-d47d-4d61-a49b-6068a65e63eb", "Bei Wartungsbedarf (Mxxx)", "-"), };
 		}
 
 		/// <summary>
@@ -145,8 +145,8 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
 			new EDDMenuConstraintAttribute(),
 			new DynamicEDDMenuValueListAttribute(typeof(M_M_EXPERT_M_APP_M_PRINTR_List)),
 			new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.Read_Only),
-			new ConstantHelpAttribute(Resources.ResourceBaseName, "2985", new Guid("2b44e61f-f076-431d-b644-d84d28ae976b"), "Druckereinstellungen.Hinweis: nur relevant, wenn ein Drucker direkt am Gerät angeschlossen ist.", new int[]{2985}),
-			new ConstantLabelAttribute(Resources.ResourceBaseName, "2984", new Guid("7998e259-ab24-47e5-976f-81b374db4d98"), "Drucker", new int[]{-1}),
+			new ConstantHelpAttribute(Resources.ResourceBaseName, "2985", "2b44e61f-f076-431d-b644-d84d28ae976b", "Druckereinstellungen.Hinweis: nur relevant, wenn ein Drucker direkt am Gerät angeschlossen ist.", "2985"),
+			new ConstantLabelAttribute(Resources.ResourceBaseName, "2984", "7998e259-ab24-47e5-976f-81b374db4d98", "Drucker", "-"),
 			new DependencyAttribute(typeof(IsDevice2_Visibility)), };
 		}
 
@@ -160,8 +160,8 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
 			new EDDMenuConstraintAttribute(),
 			new DynamicEDDMenuValueListAttribute(typeof(M_M_EXPERT_M_APP_M_PRINTR_M_RS_PRN_List)),
 			new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.Read_Only),
-			new ConstantHelpAttribute(Resources.ResourceBaseName, "1544", new Guid("0473d6dd-612c-421f-a60f-35b982dbac79"), "Einstellungen notwendig, wenn Sie die RS232 oder RS485 des Gerätes nutzen.", new int[]{1544}),
-			new ConstantLabelAttribute(Resources.ResourceBaseName, "1151", new Guid("27e3d4fe-a014-4618-b275-d92bb888d422"), "Serielle Schnittstelle", new int[]{-1}),
+			new ConstantHelpAttribute(Resources.ResourceBaseName, "1544", "0473d6dd-612c-421f-a60f-35b982dbac79", "Einstellungen notwendig, wenn Sie die RS232 oder RS485 des Gerätes nutzen.", "1544"),
+			new ConstantLabelAttribute(Resources.ResourceBaseName, "1151", "27e3d4fe-a014-4618-b275-d92bb888d422", "Serielle Schnittstelle", "-"),
 			new DependencyAttribute(typeof(M_M_EXPERT_M_APP_M_PRINTR_M_RS_PRN_Visibility), "$.Parameters.P_OPT_COMM", "$.Parameters.P_PRN_TYP"), };
 		}
 
@@ -174,8 +174,8 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
 			new EDDMenuConstraintAttribute(),
 			new DynamicEDDMenuValueListAttribute(typeof(M_M_EXPERT_M_APP_M_SK_List)),
 			new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.Read_Only),
-			new ConstantHelpAttribute(Resources.ResourceBaseName, "2120", new Guid("483641fe-3440-4300-bc31-1c4ffca9a63a"), "Sie können festlegen, mit welcher Funktion die Softkeys des Geräts belegt werden.", new int[]{2120}),
-			new ConstantLabelAttribute(Resources.ResourceBaseName, "2119", new Guid("46db3aa1-fcc1-4220-bb9b-1966f662cacb"), "Softkeys", new int[]{-1}),
+			new ConstantHelpAttribute(Resources.ResourceBaseName, "2120", "483641fe-3440-4300-bc31-1c4ffca9a63a", "Sie können festlegen, mit welcher Funktion die Softkeys des Geräts belegt werden.", "2120"),
+			new ConstantLabelAttribute(Resources.ResourceBaseName, "2119", "46db3aa1-fcc1-4220-bb9b-1966f662cacb", "Softkeys", "-"),
 			new DependencyAttribute(typeof(IsDevice2_Visibility)), };
 		}
 
@@ -188,8 +188,8 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
 			new EDDMenuConstraintAttribute(),
 			new DynamicEDDMenuValueListAttribute(typeof(M_M_EXPERT_M_APP_M_TEXTS_List)),
 			new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.Read_Only),
-			new ConstantHelpAttribute(Resources.ResourceBaseName, "2118", new Guid("e021e3aa-e5e5-412e-9e27-755e72030bf0"), "Einstellungen nur notwendig, wenn Sie zur Nachprotokollierung Texte speichern wollen.Geben sie hier die Texte vor, die während des Betriebs im Ereignislogbuch gespeichert werden können.", new int[]{2118}),
-			new ConstantLabelAttribute(Resources.ResourceBaseName, "311", new Guid("51ec80ff-3f71-4e64-a3e4-0ac0d55bfc21"), "Texte", new int[]{-1}),
+			new ConstantHelpAttribute(Resources.ResourceBaseName, "2118", "e021e3aa-e5e5-412e-9e27-755e72030bf0", "Einstellungen nur notwendig, wenn Sie zur Nachprotokollierung Texte speichern wollen.Geben sie hier die Texte vor, die während des Betriebs im Ereignislogbuch gespeichert werden können.", "2118"),
+			new ConstantLabelAttribute(Resources.ResourceBaseName, "311", "51ec80ff-3f71-4e64-a3e4-0ac0d55bfc21", "Texte", "-"),
 			new DependencyAttribute(typeof(IsDevice2_Visibility)), };
 		}
 
@@ -203,8 +203,8 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
 			new EDDMenuConstraintAttribute(),
 			new DynamicEDDMenuValueListAttribute(typeof(M_M_EXPERT_M_APP_M_ABWAS_List)),
 			new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.Read_Only),
-			new ConstantHelpAttribute(Resources.ResourceBaseName, "2569", new Guid("315a78ab-c41b-44af-8057-73f184364fc6"), "Einstellungen für den Einsatz des Gerätes im Bereich Abwasser.", new int[]{2569}),
-			new ConstantLabelAttribute(Resources.ResourceBaseName, "2177", new Guid("b03c0e26-f126-4e62-85e0-fa7d828a6499"), "Abwasser", new int[]{-1}),
+			new ConstantHelpAttribute(Resources.ResourceBaseName, "2569", "315a78ab-c41b-44af-8057-73f184364fc6", "Einstellungen für den Einsatz des Gerätes im Bereich Abwasser.", "2569"),
+			new ConstantLabelAttribute(Resources.ResourceBaseName, "2177", "b03c0e26-f126-4e62-85e0-fa7d828a6499", "Abwasser", "-"),
 			new DependencyAttribute(typeof(M_M_EXPERT_M_APP_M_ABWAS_Visibility), "$.Parameters.P_OPT_APP"), };
 		}
 
@@ -218,8 +218,8 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
 			new EDDMenuConstraintAttribute(),
 			new DynamicEDDMenuValueListAttribute(typeof(M_M_EXPERT_M_APP_M_TA_List)),
 			new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.Read_Only),
-			new ConstantHelpAttribute(Resources.ResourceBaseName, "2133", new Guid("1811ae85-70ad-4465-8282-1999407ae7ab"), "Einstellungen für die Alarmierung über ein an das Gerät angeschlossenes Modem oder per E-Mail.", new int[]{2133}),
-			new ConstantLabelAttribute(Resources.ResourceBaseName, "1198", new Guid("2628d5bf-d4fe-487a-8a0d-256d53817716"), "Telealarm", new int[]{-1}),
+			new ConstantHelpAttribute(Resources.ResourceBaseName, "2133", "1811ae85-70ad-4465-8282-1999407ae7ab", "Einstellungen für die Alarmierung über ein an das Gerät angeschlossenes Modem oder per E-Mail.", "2133"),
+			new ConstantLabelAttribute(Resources.ResourceBaseName, "1198", "2628d5bf-d4fe-487a-8a0d-256d53817716", "Telealarm", "-"),
 			new DependencyAttribute(typeof(M_M_EXPERT_M_APP_M_TA_Visibility), "$.Parameters.P_OPT_APP"), };
 		}
 
@@ -232,8 +232,8 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
 			new EDDMenuConstraintAttribute(),
 			new DynamicEDDMenuValueListAttribute(typeof(M_M_EXPERT_M_APP_M_TA_M_TA_ALG_List)),
 			new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.Read_Only),
-			new ConstantHelpAttribute(Resources.ResourceBaseName, "2134", new Guid("8a5052f9-4f4e-48f3-b203-8f2aec1f096c"), "Allgemeine Einstellungen für den Telealarmbetrieb.", new int[]{2134}),
-			new ConstantLabelAttribute(Resources.ResourceBaseName, "1384", new Guid("c72ecb45-7310-484c-aacc-66eb5685bffe"), "Allgemein", new int[]{-1}),
+			new ConstantHelpAttribute(Resources.ResourceBaseName, "2134", "8a5052f9-4f4e-48f3-b203-8f2aec1f096c", "Allgemeine Einstellungen für den Telealarmbetrieb.", "2134"),
+			new ConstantLabelAttribute(Resources.ResourceBaseName, "1384", "c72ecb45-7310-484c-aacc-66eb5685bffe", "Allgemein", "-"),
 			new DependencyAttribute(typeof(IsDevice2_Visibility)), };
 		}
 
@@ -248,8 +248,8 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
 			new EDDMenuConstraintAttribute(),
 			new DynamicEDDMenuValueListAttribute(typeof(M_M_EXPERT_M_APP_M_TA_M_TA_ALG_M_TA_SMS_List)),
 			new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.Read_Only),
-			new ConstantHelpAttribute(Resources.ResourceBaseName, "4471", new Guid("7e4df8b9-6b82-44e7-b4ba-8362fd105b54"), "Einstellungen die notwendig sind, wenn Sie Alarme per SMS versenden wollen.", new int[]{4471}),
-			new ConstantLabelAttribute(Resources.ResourceBaseName, "4462", new Guid("818fd90f-c785-46f0-a8e7-91decbc723ec"), "Setup SMS", new int[]{-1}),
+			new ConstantHelpAttribute(Resources.ResourceBaseName, "4471", "7e4df8b9-6b82-44e7-b4ba-8362fd105b54", "Einstellungen die notwendig sind, wenn Sie Alarme per SMS versenden wollen.", "4471"),
+			new ConstantLabelAttribute(Resources.ResourceBaseName, "4462", "818fd90f-c785-46f0-a8e7-91decbc723ec", "Setup SMS", "-"),
 			new DependencyAttribute(typeof(M_M_SETUP_M_ESETUP_M_APP_M_TA_M_TA_ALG_M_TA_SMS_Visibility)), };
 		}
 
