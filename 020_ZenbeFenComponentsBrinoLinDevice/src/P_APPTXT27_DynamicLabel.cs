@@ -1,0 +1,25 @@
+using BrinoLin.Extension.Frameworks.DataObjects.Framework;
+using BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies;
+using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
+
+namespace ZenbeFen.Components.BrinoLin.DeviceModel
+{
+	/// <summary>
+	/// Fills the number 27 of P_APPTXT27 into its label ("Text {0}" becomes "Text 27"), as
+	/// P_TARVRN01_DynamicLabel does for its parameter.
+	/// </summary>
+	public class P_APPTXT27_DynamicLabel : DeviceAttributeDependency
+	{
+		protected void SetLabel(DataObjectBase target)
+		{
+			FormatLabel formatLabel = new FormatLabel();
+			formatLabel.ReplaceParamLabel(target, 27);
+		}
+
+		public override void DoCalculate(CalcInfo calcInfo)
+		{
+			base.DoCalculate(calcInfo);
+			SetLabel(this.DataObject as DataObjectBase);
+		}
+	}
+}

@@ -1,0 +1,25 @@
+using BrinoLin.Extension.Frameworks.DataObjects.Framework;
+using BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies;
+using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
+
+namespace ZenbeFen.Components.BrinoLin.DeviceModel
+{
+	/// <summary>
+	/// Fills the number 30 of P_APPTXT30 into its label ("Text {0}" becomes "Text 30"), as
+	/// P_TARVRN01_DynamicLabel does for its parameter.
+	/// </summary>
+	public class P_APPTXT30_DynamicLabel : DeviceAttributeDependency
+	{
+		protected void SetLabel(DataObjectBase target)
+		{
+			FormatLabel formatLabel = new FormatLabel();
+			formatLabel.ReplaceParamLabel(target, 30);
+		}
+
+		public override void DoCalculate(CalcInfo calcInfo)
+		{
+			base.DoCalculate(calcInfo);
+			SetLabel(this.DataObject as DataObjectBase);
+		}
+	}
+}

@@ -1,0 +1,25 @@
+using BrinoLin.Extension.Frameworks.DataObjects.Framework;
+using BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies;
+using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
+
+namespace ZenbeFen.Components.BrinoLin.DeviceModel
+{
+	/// <summary>
+	/// Fills the number 15 of P_L_MVLY15 into its label ("Text {0}" becomes "Text 15"), as
+	/// P_TARVRN01_DynamicLabel does for its parameter.
+	/// </summary>
+	public class P_L_MVLY15_DynamicLabel : DeviceAttributeDependency
+	{
+		protected void SetLabel(DataObjectBase target)
+		{
+			FormatLabel formatLabel = new FormatLabel();
+			formatLabel.ReplaceParamLabel(target, 15);
+		}
+
+		public override void DoCalculate(CalcInfo calcInfo)
+		{
+			base.DoCalculate(calcInfo);
+			SetLabel(this.DataObject as DataObjectBase);
+		}
+	}
+}
