@@ -31,7 +31,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
                 // Attributes Read/Write
                 attributes[0] = new DependencyAttribute(typeof(IsLockedParameter));
                 attributes[1] = new CommunicationConfigCDIReadWriteAttribute(23,3, new object[] {(Placeholder)7});
-                attributes[2] = new ConstantEDDVariableClassAttribute(global::BrinoLin.Extension.EDDDataTypes.VariableClass.dynamic);
+                attributes[2] = new ConstantEDDVariableClassAttribute(global::BrinoLin.Extension.EDDDataTypes.VariableClass.DYNAMIC);
                 attributes[3] = new ValueLengthConstraint(8);
                 // The default lower zoom bound is 0.
                 attributes[4] = new ConstantKFloat32DefaultAttribute(0, 0);
@@ -71,7 +71,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
                 // This address has no placeholder, so the setting is not indexed like the zoom
                 // value.
                 attributes[1] = new CommunicationConfigCDIReadWriteAttribute(45, 302 );
-                attributes[2] = new ConstantEDDVariableClassAttribute(global::BrinoLin.Extension.EDDDataTypes.VariableClass.dynamic);
+                attributes[2] = new ConstantEDDVariableClassAttribute(global::BrinoLin.Extension.EDDDataTypes.VariableClass.DYNAMIC);
                 attributes[3] = new ConstantU8DefaultAttribute(0);
                 attributes[4] = new ConstantHelpAttribute("DeviceModelResources", "1000173", "061a74a9-518e-4bbe-860d-0fe0da684020", "Grenzwert anzeigen", "1000173");
                 attributes[5] = new ConstantLabelAttribute("DeviceModelResources", "1000173", "ecc81bbf-1ceb-4775-abfa-8cea16e072e0", "Grenzwert anzeigen", "1000173");

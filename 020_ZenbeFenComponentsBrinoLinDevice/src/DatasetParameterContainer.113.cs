@@ -37,7 +37,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel {
                 // The default "off" has 3 lowercase letters, so it passes both.
                 return new DataObjectDecoratorAttributeBase[]{new DependencyAttribute(typeof(IsLockedParameter)),
                         new CommunicationConfigCDIReadWriteAttribute(40, 9, Placeholder.DatasetInstance),
-                        new ConstantEDDVariableClassAttribute(VariableClass.Input),
+                        new ConstantEDDVariableClassAttribute(VariableClass.INPUT),
                         new EDDStringSizeAttribute(6),
                         new ConstantStringDefaultAttribute("off"),
                         new ConstantStringValidationRegexAttribute("[ABCDEFGHIJKLMNOPQRSTUVWXYZ abcdefghijklmnopqrstuvwxyz0123456789=\\+\\-\\*/²³¼½¾\\(\\)\\[\\]<>\\{\\}\\\'" +
@@ -75,7 +75,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel {
                 // channel's entries.
                 return new DataObjectDecoratorAttributeBase[]{new DependencyAttribute(typeof(IsLockedParameter)),
                         new CommunicationConfigCDIReadWriteAttribute(40, 15, Placeholder.DatasetInstance),
-                        new ConstantEDDVariableClassAttribute(VariableClass.Input),
+                        new ConstantEDDVariableClassAttribute(VariableClass.INPUT),
                         new ConstantU8DefaultAttribute(((byte)(1))),
                         new DynamicEDDEnumeratedListAttribute(typeof(EN_AXStoremode_List)),
                         new ConstraintAttribute(typeof(EDDEnumValidationRule)),
@@ -108,7 +108,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel {
                 // allows. Keep it within the {0,16} bound and EDDStringSizeAttribute(16).
                 return new DataObjectDecoratorAttributeBase[]{new DependencyAttribute(typeof(IsLockedParameter)),
                         new CommunicationConfigCDIReadWriteAttribute(40, 1, Placeholder.DatasetInstance),
-                        new ConstantEDDVariableClassAttribute(VariableClass.Input),
+                        new ConstantEDDVariableClassAttribute(VariableClass.INPUT),
                         new EDDStringSizeAttribute(16),
                         new ConstantStringDefaultAttribute("Math %%d"),
                         new ConstantStringValidationRegexAttribute("[ABCDEFGHIJKLMNOPQRSTUVWXYZ abcdefghijklmnopqrstuvwxyz0123456789=\\+\\-\\*/²³¼½¾\\(\\)\\[\\]<>\\{\\}\\\'" +
@@ -141,7 +141,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel {
                 // Visibility follows the channel's P_M_ENAPP and P_M_FCTN entries, not P_M_RESULT.
                 return new DataObjectDecoratorAttributeBase[]{new DependencyAttribute(typeof(IsLockedParameter)),
                         new CommunicationConfigCDIReadWriteAttribute(40, 113, Placeholder.DatasetInstance),
-                        new ConstantEDDVariableClassAttribute(VariableClass.Input),
+                        new ConstantEDDVariableClassAttribute(VariableClass.INPUT),
                         new ConstantU8DefaultAttribute(((byte)(0))),
                         new DynamicEDDEnumeratedListAttribute(typeof(EN_NassdampfAlarm_List)),
                         new ConstraintAttribute(typeof(EDDEnumValidationRule)),
@@ -173,7 +173,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel {
                 // dependency and the same user-level attribute.
                 return new DataObjectDecoratorAttributeBase[]{new DependencyAttribute(typeof(IsLockedParameter)),
                         new CommunicationConfigCDIReadWriteAttribute(40, 60, Placeholder.DatasetInstance),
-                        new ConstantEDDVariableClassAttribute(VariableClass.Input),
+                        new ConstantEDDVariableClassAttribute(VariableClass.INPUT),
                         new ConstantU8DefaultAttribute(((byte)(0))),
                         new DynamicEDDEnumeratedListAttribute(typeof(EN_AIErrMode_List)),
                         new ConstraintAttribute(typeof(EDDEnumValidationRule)),

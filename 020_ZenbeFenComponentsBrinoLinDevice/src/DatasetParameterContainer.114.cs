@@ -44,7 +44,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
                 {
                     new DependencyAttribute(typeof(IsLockedParameter)),
                     new CommunicationConfigCDIReadWriteAttribute(40, 104, Placeholder.SubChannelIndex),
-                    new ConstantEDDVariableClassAttribute(VariableClass.Service),
+                    new ConstantEDDVariableClassAttribute(VariableClass.SERVICE),
                     new ConstantU8DefaultAttribute(0),
                     new DynamicEDDEnumeratedListAttribute(typeof(EN_AppChannels_List)),
                     new ConstraintAttribute(typeof(EDDEnumValidationRule)),
@@ -90,7 +90,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
                 {
                     new DependencyAttribute(typeof(IsLockedParameter)),
                     new CommunicationConfigCDIReadWriteAttribute(40, 7, Placeholder.SubChannelIndex),
-                    new ConstantEDDVariableClassAttribute(VariableClass.Service),
+                    new ConstantEDDVariableClassAttribute(VariableClass.SERVICE),
                     new ConstantU8DefaultAttribute(0),
                     new DynamicEDDEnumeratedListAttribute(typeof(EN_DigitalOutput_List)),
                     new ConstraintAttribute(typeof(EDDEnumValidationRule)),

@@ -45,7 +45,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
                     new global::BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.CDI.Attributes.
                         CommunicationConfigCDIReadWriteAttribute( 48, 117,  Placeholders.AccessRZPanel),
 
-					new ConstantEDDVariableClassAttribute(VariableClass.Local),
+					new ConstantEDDVariableClassAttribute(VariableClass.LOCAL),
 					new ConstantU8DefaultAttribute(0),
 
 					new DynamicEDDEnumeratedListAttribute(typeof(EN_AppChannels_List)),
@@ -262,7 +262,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
 					new global::BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.CDI.Attributes.
                         CommunicationConfigCDIReadWriteAttribute( 48, 118,  Placeholders.AccessRZPanel),
 
-					new ConstantEDDVariableClassAttribute(VariableClass.Local),
+					new ConstantEDDVariableClassAttribute(VariableClass.LOCAL),
 
 					new ConstantU8DefaultAttribute(0),
 

@@ -187,9 +187,9 @@ public partial class DatasetParameterContainer : DataObjectContainerBase
 		p_Attributes[2] = new CommunicationConfigCDIReadWriteAttribute(0, 41, (byte)0);
 		#endregion
 
-		p_Attributes[3] = new ConstantEDDVariableClassAttribute(VariableClass.Service | VariableClass.StandardDynamicContained);
+		p_Attributes[3] = new ConstantEDDVariableClassAttribute(VariableClass.SERVICE | VariableClass.StandardDynamicContained);
 		p_Attributes[4] = new NotPrintableAttribute();
-		// Same five-digit length and 0 to 65535 range as CDI38; the flag VariableClass.Service is
+		// Same five-digit length and 0 to 65535 range as CDI38; the flag VariableClass.SERVICE is
 		// also set on this entry.
 		p_Attributes[5] = new ValueLengthConstraint(5);
 		p_Attributes[6] = new ConstantU16DefaultAttribute(0);
@@ -451,7 +451,7 @@ public partial class DatasetParameterContainer : DataObjectContainerBase
 		p_Attributes[2] = new CommunicationConfigCDIReadWriteAttribute(5, 0, (byte)0);
 		#endregion
 
-		p_Attributes[3] = new ConstantEDDVariableClassAttribute(VariableClass.Service | VariableClass.StandardDynamicContained);
+		p_Attributes[3] = new ConstantEDDVariableClassAttribute(VariableClass.SERVICE | VariableClass.StandardDynamicContained);
 		p_Attributes[4] = new NotPrintableAttribute();
 		// The diagnostic message can hold up to 120 characters.
 		p_Attributes[5] = new EDDStringSizeAttribute(120);

@@ -23,7 +23,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
 			return new DataObjectDecoratorAttributeBase[]
 			{
 				new CommunicationConfigCDIReadWriteAttribute(12, 13, (byte)0),
-				new ConstantEDDVariableClassAttribute(VariableClass.Local),
+				new ConstantEDDVariableClassAttribute(VariableClass.LOCAL),
 				new NotPrintableAttribute(),
 				new CommunicationSizeAttribute(6),
 				new ConstantDeviceFilterAttribute(0, typeof(ByteArrayToEvvavexDateTime)),

@@ -27,7 +27,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
 			{
 				new DependencyAttribute(typeof(IsLockedParameter)),
 				new CommunicationConfigCDIReadWriteAttribute(45, 300, (byte)0),
-				new ConstantEDDVariableClassAttribute(VariableClass.VC_Local),
+				new ConstantEDDVariableClassAttribute(VariableClass.LOCAL),
 				new NotPrintableAttribute(),
 				new ConstantU8DefaultAttribute(0x00),
 				new DynamicEDDEnumeratedListAttribute(typeof(global::ZenbeFen.Components.BrinoLin.DeviceModel.EN_YesNo_List)),
@@ -55,7 +55,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
 			{
 				new DependencyAttribute(typeof(IsLockedParameter)),
 				new CommunicationConfigCDIReadWriteAttribute(45, 100, (byte)0),
-				new ConstantEDDVariableClassAttribute(VariableClass.VC_Local),
+				new ConstantEDDVariableClassAttribute(VariableClass.LOCAL),
 				new ConstantU8DefaultAttribute(0x00),
 				new DynamicEDDEnumeratedListAttribute(typeof(global::ZenbeFen.Components.BrinoLin.DeviceModel.EN_EditLimits_List)),
 				new ConstraintAttribute(typeof(EDDEnumValidationRule)),

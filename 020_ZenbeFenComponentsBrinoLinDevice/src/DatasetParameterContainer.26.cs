@@ -27,7 +27,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
                 //CommunicationConfigAttribute
                 new CommunicationConfigCDIReadWriteAttribute(45, 301, (byte)0),
                 //EDDVariableClassConstantAttribute
-                new ConstantEDDVariableClassAttribute(VariableClass.Local),
+                new ConstantEDDVariableClassAttribute(VariableClass.LOCAL),
                 //NotPrintableAttribute
                 new NotPrintableAttribute(),
                 //DefaultValueAttribute
@@ -380,7 +380,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
                 //CommunicationConfigAttribute
                 new CommunicationConfigCDIReadWriteAttribute(14, 0, (byte)0),
                 //EDDVariableClassConstantAttribute
-                new ConstantEDDVariableClassAttribute(VariableClass.Local),
+                new ConstantEDDVariableClassAttribute(VariableClass.LOCAL),
                 //DefaultValueAttribute
                 new ConstantU8DefaultAttribute(0),
                 //EDDEnumeratedListAttribute

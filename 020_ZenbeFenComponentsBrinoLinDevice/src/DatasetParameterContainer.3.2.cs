@@ -22,7 +22,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
 			return new DataObjectDecoratorAttributeBase[]
 			{
 				new CommunicationConfigCDIReadWriteAttribute(12, 10, (byte)0),
-				new ConstantEDDVariableClassAttribute(VariableClass.Local),
+				new ConstantEDDVariableClassAttribute(VariableClass.LOCAL),
 				new NotPrintableAttribute(),
 				new ConstantU8DefaultAttribute(14),
 				new DynamicEDDEnumeratedListAttribute(typeof(EN_UTC_List)),

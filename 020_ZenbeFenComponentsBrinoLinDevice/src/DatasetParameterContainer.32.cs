@@ -29,7 +29,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
 		  return new global::BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[11] 
 		  {
 		     new global::BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.CDI.Attributes.CommunicationConfigCDIReadWriteAttribute((System.UInt16)(19), (System.UInt16)(22), (System.Byte)(0)),
-		     new global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDVariableClassAttribute((global::BrinoLin.Extension.EDDDataTypes.VariableClass)(global::BrinoLin.Extension.EDDDataTypes.VariableClass.Diagnose)),
+		     new global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDVariableClassAttribute((global::BrinoLin.Extension.EDDDataTypes.VariableClass)(global::BrinoLin.Extension.EDDDataTypes.VariableClass.DIAGNOSTIC)),
 		     new global::BrinoLin.Extension.Frameworks.DataObjects.Attributes.NotPrintableAttribute(),
 		     new global::BrinoLin.Extension.Frameworks.DataObjects.Attributes.ConstantU8DefaultAttribute((System.Byte)(0)),
 		     new global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.DynamicEDDEnumeratedListAttribute(typeof(ZenbeFen.Components.BrinoLin.DeviceModel.EN_YesNo_List)),
@@ -54,7 +54,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
 		  return new global::BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[11] 
 		  {
 		     new global::BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.CDI.Attributes.CommunicationConfigCDIReadWriteAttribute((System.UInt16)(19), (System.UInt16)(21), (System.Byte)(0)),
-		     new global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDVariableClassAttribute((global::BrinoLin.Extension.EDDDataTypes.VariableClass)(global::BrinoLin.Extension.EDDDataTypes.VariableClass.Diagnose)),
+		     new global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDVariableClassAttribute((global::BrinoLin.Extension.EDDDataTypes.VariableClass)(global::BrinoLin.Extension.EDDDataTypes.VariableClass.DIAGNOSTIC)),
 		     new global::BrinoLin.Extension.Frameworks.DataObjects.Attributes.NotPrintableAttribute(),
 		     new global::BrinoLin.Extension.Frameworks.DataObjects.Attributes.ConstantU8DefaultAttribute((System.Byte)(0)),
 		     new global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.DynamicEDDEnumeratedListAttribute(typeof(ZenbeFen.Components.BrinoLin.DeviceModel.EN_YesNo_List)),
@@ -79,7 +79,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
 		  return new global::BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[11] 
 		  {
 		     new global::BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.CDI.Attributes.CommunicationConfigCDIReadWriteAttribute((System.UInt16)(19), (System.UInt16)(23), (System.Byte)(0)),
-		     new global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDVariableClassAttribute((global::BrinoLin.Extension.EDDDataTypes.VariableClass)(global::BrinoLin.Extension.EDDDataTypes.VariableClass.Diagnose)),
+		     new global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDVariableClassAttribute((global::BrinoLin.Extension.EDDDataTypes.VariableClass)(global::BrinoLin.Extension.EDDDataTypes.VariableClass.DIAGNOSTIC)),
 		     new global::BrinoLin.Extension.Frameworks.DataObjects.Attributes.NotPrintableAttribute(),
 		     new global::BrinoLin.Extension.Frameworks.DataObjects.Attributes.ConstantU8DefaultAttribute((System.Byte)(0)),
 		     new global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.DynamicEDDEnumeratedListAttribute(typeof(ZenbeFen.Components.BrinoLin.DeviceModel.EN_YesNo_List)),
@@ -105,7 +105,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
 		     new global::BrinoLin.Extension.Frameworks.EDDDataObjects.DeviceReadableWritableAttribute(true, false),
 		     new global::BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(ReadOnlyParameter)),
 		     new global::BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.CDI.Attributes.CommunicationConfigCDIReadWriteAttribute((System.UInt16)(0), (System.UInt16)(7000), (System.Byte)(0)),
-		     new global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDVariableClassAttribute((global::BrinoLin.Extension.EDDDataTypes.VariableClass)(global::BrinoLin.Extension.EDDDataTypes.VariableClass.Diagnose)),
+		     new global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDVariableClassAttribute((global::BrinoLin.Extension.EDDDataTypes.VariableClass)(global::BrinoLin.Extension.EDDDataTypes.VariableClass.DIAGNOSTIC)),
 		     new global::BrinoLin.Extension.Frameworks.DataObjects.Attributes.NotPrintableAttribute(),
 		     new global::BrinoLin.Extension.Frameworks.DataObjects.Attributes.ConstantU8DefaultAttribute((System.Byte)(0)),
 		     new global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.DynamicEDDEnumeratedListAttribute(typeof(ZenbeFen.Components.BrinoLin.DeviceModel.EN_SetupLock_List)),
@@ -131,7 +131,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
 		  {
 		     new global::BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(IsLockedParameter)),
 		     new global::BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.CDI.Attributes.CommunicationConfigCDIReadWriteAttribute((System.UInt16)(10), (System.UInt16)(0), (System.Byte)(0)),
-		     new global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDVariableClassAttribute((global::BrinoLin.Extension.EDDDataTypes.VariableClass)(global::BrinoLin.Extension.EDDDataTypes.VariableClass.Diagnose)),
+		     new global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDVariableClassAttribute((global::BrinoLin.Extension.EDDDataTypes.VariableClass)(global::BrinoLin.Extension.EDDDataTypes.VariableClass.DIAGNOSTIC)),
 		     new global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints.ValueLengthConstraint(4),
 		     new global::BrinoLin.Extension.Frameworks.DataObjects.Attributes.ConstantU16DefaultAttribute((System.UInt16)(0)),
 		     new global::BrinoLin.Extension.Frameworks.DataObjects.Attributes.ConstantU16MinAttribute((System.UInt16)(0)),
@@ -161,7 +161,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
 		  {
 		     new global::BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(IsLockedParameter)),
 		     new global::BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.CDI.Attributes.CommunicationConfigCDIReadWriteAttribute((System.UInt16)(10), (System.UInt16)(10), (System.Byte)(0)),
-		     new global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDVariableClassAttribute((global::BrinoLin.Extension.EDDDataTypes.VariableClass)(global::BrinoLin.Extension.EDDDataTypes.VariableClass.Diagnose)),
+		     new global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDVariableClassAttribute((global::BrinoLin.Extension.EDDDataTypes.VariableClass)(global::BrinoLin.Extension.EDDDataTypes.VariableClass.DIAGNOSTIC)),
 		     new global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.EDDStringSizeAttribute(4),
 		     new global::BrinoLin.Extension.Frameworks.DataObjects.Attributes.ConstantStringDefaultAttribute("0"),
 		     new global::BrinoLin.Extension.Frameworks.DataObjects.Attributes.ConstantStringValidationRegexAttribute("\\d{0,4}"),
@@ -189,7 +189,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
 		  {
 		     new global::BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(IsLockedParameter)),
 		     new global::BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.CDI.Attributes.CommunicationConfigCDIReadWriteAttribute((System.UInt16)(54), (System.UInt16)(2), (System.Byte)(0)),
-		     new global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDVariableClassAttribute((global::BrinoLin.Extension.EDDDataTypes.VariableClass)(global::BrinoLin.Extension.EDDDataTypes.VariableClass.Diagnose)),
+		     new global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDVariableClassAttribute((global::BrinoLin.Extension.EDDDataTypes.VariableClass)(global::BrinoLin.Extension.EDDDataTypes.VariableClass.DIAGNOSTIC)),
 		     new global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints.ValueLengthConstraint(5),
 		     new global::BrinoLin.Extension.Frameworks.DataObjects.Attributes.ConstantU16DefaultAttribute((System.UInt16)(9100)),
 		     new global::BrinoLin.Extension.Frameworks.DataObjects.Attributes.ConstantU16MinAttribute((System.UInt16)(0)),
@@ -217,7 +217,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
 		  {
 		     new global::BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(IsLockedParameter)),
 		     new global::BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.CDI.Attributes.CommunicationConfigCDIReadWriteAttribute((System.UInt16)(54), (System.UInt16)(0), (System.Byte)(0)),
-		     new global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDVariableClassAttribute((global::BrinoLin.Extension.EDDDataTypes.VariableClass)(global::BrinoLin.Extension.EDDDataTypes.VariableClass.Diagnose)),
+		     new global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDVariableClassAttribute((global::BrinoLin.Extension.EDDDataTypes.VariableClass)(global::BrinoLin.Extension.EDDDataTypes.VariableClass.DIAGNOSTIC)),
 		     new global::BrinoLin.Extension.Frameworks.DataObjects.Attributes.ConstantU8DefaultAttribute((System.Byte)(0)),
 		     new global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.DynamicEDDEnumeratedListAttribute(typeof(ZenbeFen.Components.BrinoLin.DeviceModel.EN_Printer_List)),
 		     new global::BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies.ConstraintAttribute(typeof(global::BrinoLin.Extension.Frameworks.EDDDataObjects.RulesAndDependencies.EDDEnumValidationRule)),
@@ -244,7 +244,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
 		  {
 		     new global::BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(IsLockedParameter)),
 		     new global::BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.CDI.Attributes.CommunicationConfigCDIReadWriteAttribute((System.UInt16)(54), (System.UInt16)(5), (System.Byte)(0)),
-		     new global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDVariableClassAttribute((global::BrinoLin.Extension.EDDDataTypes.VariableClass)(global::BrinoLin.Extension.EDDDataTypes.VariableClass.Diagnose)),
+		     new global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDVariableClassAttribute((global::BrinoLin.Extension.EDDDataTypes.VariableClass)(global::BrinoLin.Extension.EDDDataTypes.VariableClass.DIAGNOSTIC)),
 		     new global::BrinoLin.Extension.Frameworks.DataObjects.Attributes.ConstantU8DefaultAttribute((System.Byte)(0)),
 		     new global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.DynamicEDDEnumeratedListAttribute(typeof(ZenbeFen.Components.BrinoLin.DeviceModel.EN_DigitalOutput_List)),
 		     new global::BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies.ConstraintAttribute(typeof(global::BrinoLin.Extension.Frameworks.EDDDataObjects.RulesAndDependencies.EDDEnumValidationRule)),

@@ -26,7 +26,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
 			{
 				new DependencyAttribute(typeof(IsLockedParameter)),
 				new CommunicationConfigCDIReadWriteAttribute(14, 2, (byte)0),
-				new ConstantEDDVariableClassAttribute(VariableClass.Local),
+				new ConstantEDDVariableClassAttribute(VariableClass.LOCAL),
 				new ConstantU8DefaultAttribute(1),
 				new DynamicEDDEnumeratedListAttribute(typeof(EN_CSVSeparator_List)),
 				new ConstraintAttribute(typeof(EDDEnumValidationRule)),

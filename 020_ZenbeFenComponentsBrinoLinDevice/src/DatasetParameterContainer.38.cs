@@ -77,7 +77,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
                 new DeviceReadableWritableAttribute(true, false),
                 new DependencyAttribute(typeof(ReadOnlyParameter)),
                 new CommunicationConfigCDIReadWriteAttribute(11,25,(byte)0),
-                new ConstantEDDVariableClassAttribute(VariableClass.Setup|VariableClass.Constant|VariableClass.Computed),
+                new ConstantEDDVariableClassAttribute(VariableClass.Setup|VariableClass.Constant|VariableClass.COMPUTATION),
                 new NotPrintableAttribute(),
                 new ConstantIP4DefaultAttribute(0,0,0,0),
                 new NoConstraintsAttribute(),

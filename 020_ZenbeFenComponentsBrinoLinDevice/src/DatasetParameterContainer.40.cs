@@ -32,7 +32,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
 			{
 				new DependencyAttribute(typeof(IsLockedParameter)),
 				new CommunicationConfigCDIReadWriteAttribute(0x33,0x1e,(byte)0x00),
-				new ConstantEDDVariableClassAttribute(VariableClass.dynamic),
+				new ConstantEDDVariableClassAttribute(VariableClass.DYNAMIC),
 				new EDDStringSizeAttribute(22),
 				new ConstantStringDefaultAttribute("null"),
 				new ConstantStringValidationRegexAttribute("[ABCDEFGHIJKLMNOPQRSTUVWXYZ abcdefghijklmnopqrstuvwxyz0123456789=\\+\\-\\*/²³¼½¾\\(\\)\\[\\]<>\\{\\}\\'\\x22\\`\\^.,;:\\?!%µ€\\$@#\\\\\\|~&_°]{0,22}"),
@@ -59,7 +59,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
 			{
 				new DependencyAttribute(typeof(IsLockedParameter)),
 				new CommunicationConfigCDIReadWriteAttribute(0x33,0x1f,(byte)0x00),
-				new ConstantEDDVariableClassAttribute(VariableClass.dynamic),
+				new ConstantEDDVariableClassAttribute(VariableClass.DYNAMIC),
 				new EDDStringSizeAttribute(22),
 				new ConstantStringDefaultAttribute("null"),
 				new ConstantStringValidationRegexAttribute("[ABCDEFGHIJKLMNOPQRSTUVWXYZ abcdefghijklmnopqrstuvwxyz0123456789=\\+\\-\\*/²³¼½¾\\(\\)\\[\\]<>\\{\\}\\'\\x22\\`\\^.,;:\\?!%µ€\\$@#\\\\\\|~&_°]{0,22}"),
@@ -85,7 +85,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
 			{
 				new DependencyAttribute(typeof(IsLockedParameter)),
 				new CommunicationConfigCDIReadWriteAttribute(0x33,0x20,(byte)0x00),
-				new ConstantEDDVariableClassAttribute(VariableClass.dynamic),
+				new ConstantEDDVariableClassAttribute(VariableClass.DYNAMIC),
 				new EDDStringSizeAttribute(22),
 				new ConstantStringDefaultAttribute("null"),
 				new ConstantStringValidationRegexAttribute("[ABCDEFGHIJKLMNOPQRSTUVWXYZ abcdefghijklmnopqrstuvwxyz0123456789=\\+\\-\\*/²³¼½¾\\(\\)\\[\\]<>\\{\\}\\'\\x22\\`\\^.,;:\\?!%µ€\\$@#\\\\\\|~&_°]{0,22}"),
@@ -110,7 +110,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
 			{
 				new DependencyAttribute(typeof(IsLockedParameter)),
 				new CommunicationConfigCDIReadWriteAttribute(0x33,0x21,(byte)0x00),
-				new ConstantEDDVariableClassAttribute(VariableClass.dynamic),
+				new ConstantEDDVariableClassAttribute(VariableClass.DYNAMIC),
 				new EDDStringSizeAttribute(22),
 				new ConstantStringDefaultAttribute("null"),
 				new ConstantStringValidationRegexAttribute("[ABCDEFGHIJKLMNOPQRSTUVWXYZ abcdefghijklmnopqrstuvwxyz0123456789=\\+\\-\\*/²³¼½¾\\(\\)\\[\\]<>\\{\\}\\'\\x22\\`\\^.,;:\\?!%µ€\\$@#\\\\\\|~&_°]{0,22}"),
@@ -133,7 +133,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
 			{
 				new DependencyAttribute(typeof(IsLockedParameter)),
 				new CommunicationConfigCDIReadWriteAttribute(0x33,0x22,(byte)0x00),
-				new ConstantEDDVariableClassAttribute(VariableClass.dynamic),
+				new ConstantEDDVariableClassAttribute(VariableClass.DYNAMIC),
 				new EDDStringSizeAttribute(22),
 				new ConstantStringDefaultAttribute("null"),
 				new ConstantStringValidationRegexAttribute("[ABCDEFGHIJKLMNOPQRSTUVWXYZ abcdefghijklmnopqrstuvwxyz0123456789=\\+\\-\\*/²³¼½¾\\(\\)\\[\\]<>\\{\\}\\'\\x22\\`\\^.,;:\\?!%µ€\\$@#\\\\\\|~&_°]{0,22}"),
@@ -156,7 +156,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
 			{
 				new DependencyAttribute(typeof(IsLockedParameter)),
 				new CommunicationConfigCDIReadWriteAttribute(0x33,0x23,(byte)0x00),
-				new ConstantEDDVariableClassAttribute(VariableClass.dynamic),
+				new ConstantEDDVariableClassAttribute(VariableClass.DYNAMIC),
 				new EDDStringSizeAttribute(22),
 				new ConstantStringDefaultAttribute("null"),
 				new ConstantStringValidationRegexAttribute("[ABCDEFGHIJKLMNOPQRSTUVWXYZ abcdefghijklmnopqrstuvwxyz0123456789=\\+\\-\\*/²³¼½¾\\(\\)\\[\\]<>\\{\\}\\'\\x22\\`\\^.,;:\\?!%µ€\\$@#\\\\\\|~&_°]{0,22}"),
@@ -179,7 +179,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
 			{
 				new DependencyAttribute(typeof(IsLockedParameter)),
 				new CommunicationConfigCDIReadWriteAttribute(0x33,0x24,(byte)0x00),
-				new ConstantEDDVariableClassAttribute(VariableClass.dynamic),
+				new ConstantEDDVariableClassAttribute(VariableClass.DYNAMIC),
 				new EDDStringSizeAttribute(22),
 				new ConstantStringDefaultAttribute("null"),
 				new ConstantStringValidationRegexAttribute("[ABCDEFGHIJKLMNOPQRSTUVWXYZ abcdefghijklmnopqrstuvwxyz0123456789=\\+\\-\\*/²³¼½¾\\(\\)\\[\\]<>\\{\\}\\'\\x22\\`\\^.,;:\\?!%µ€\\$@#\\\\\\|~&_°]{0,22}"),
@@ -202,7 +202,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
 			{
 				new DependencyAttribute(typeof(IsLockedParameter)),
 				new CommunicationConfigCDIReadWriteAttribute(0x33,0x25,(byte)0x00),
-				new ConstantEDDVariableClassAttribute(VariableClass.dynamic),
+				new ConstantEDDVariableClassAttribute(VariableClass.DYNAMIC),
 				new EDDStringSizeAttribute(22),
 				new ConstantStringDefaultAttribute("null"),
 				new ConstantStringValidationRegexAttribute("[ABCDEFGHIJKLMNOPQRSTUVWXYZ abcdefghijklmnopqrstuvwxyz0123456789=\\+\\-\\*/²³¼½¾\\(\\)\\[\\]<>\\{\\}\\'\\x22\\`\\^.,;:\\?!%µ€\\$@#\\\\\\|~&_°]{0,22}"),
@@ -228,7 +228,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
 			{
 				new DependencyAttribute(typeof(IsLockedParameter)),
 				new CommunicationConfigCDIReadWriteAttribute(0x33,0x26,(byte)0x00),
-				new ConstantEDDVariableClassAttribute(VariableClass.dynamic),
+				new ConstantEDDVariableClassAttribute(VariableClass.DYNAMIC),
 				new EDDStringSizeAttribute(22),
 				new ConstantStringDefaultAttribute("null"),
 				new ConstantStringValidationRegexAttribute("[ABCDEFGHIJKLMNOPQRSTUVWXYZ abcdefghijklmnopqrstuvwxyz0123456789=\\+\\-\\*/²³¼½¾\\(\\)\\[\\]<>\\{\\}\\'\\x22\\`\\^.,;:\\?!%µ€\\$@#\\\\\\|~&_°]{0,22}"),

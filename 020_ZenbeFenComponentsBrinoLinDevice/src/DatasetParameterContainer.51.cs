@@ -45,7 +45,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
         new CommunicationConfigCDIReadWriteAttribute(22,1042, Placeholder.IterationIndex),
         
         //EDDConstantVariableClassAttribute
-        new ConstantEDDVariableClassAttribute(VariableClass.Local),
+        new ConstantEDDVariableClassAttribute(VariableClass.LOCAL),
         
         //EDDConstantU8DefaultAttribute
         new ConstantU8DefaultAttribute(  0),
@@ -112,7 +112,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
         new CommunicationConfigCDIReadWriteAttribute(22,1049, Placeholder.IterationIndex),
         
         //EDDConstantVariableClassAttribute
-        new ConstantEDDVariableClassAttribute(VariableClass.Local),
+        new ConstantEDDVariableClassAttribute(VariableClass.LOCAL),
         
         //EDDConstantU8DefaultAttribute
         new ConstantU8DefaultAttribute(  0),
@@ -176,7 +176,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
         new CommunicationConfigCDIReadWriteAttribute(22,1048, Placeholder.IterationIndex),
         
          //EDDConstantVariableClassAttribute
-        new global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDVariableClassAttribute ( global::BrinoLin.Extension.EDDDataTypes.VariableClass.Local),
+        new global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDVariableClassAttribute ( global::BrinoLin.Extension.EDDDataTypes.VariableClass.LOCAL),
         
         //ValueLengthConstraint()  
         new ValueLengthConstraint(5),
@@ -247,7 +247,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
         new CommunicationConfigCDIReadWriteAttribute(22,1043, Placeholder.IterationIndex),
         
          //EDDConstantVariableClassAttribute
-        new global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDVariableClassAttribute ( global::BrinoLin.Extension.EDDDataTypes.VariableClass.Local),
+        new global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDVariableClassAttribute ( global::BrinoLin.Extension.EDDDataTypes.VariableClass.LOCAL),
         
         //ValueLengthConstraint()  
         new ValueLengthConstraint(5),
@@ -315,7 +315,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
         new CommunicationConfigCDIReadWriteAttribute(22,1040, Placeholder.IterationIndex),
         
          //EDDConstantVariableClassAttribute
-        new global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDVariableClassAttribute ( global::BrinoLin.Extension.EDDDataTypes.VariableClass.Local),
+        new global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDVariableClassAttribute ( global::BrinoLin.Extension.EDDDataTypes.VariableClass.LOCAL),
         
         //ValueLengthConstraint()  
         new ValueLengthConstraint(3),
@@ -384,7 +384,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
         new CommunicationConfigCDIReadWriteAttribute(22,1041, Placeholder.IterationIndex),
         
         //EDDConstantVariableClassAttribute
-        new global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDVariableClassAttribute ( global::BrinoLin.Extension.EDDDataTypes.VariableClass.Local),
+        new global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDVariableClassAttribute ( global::BrinoLin.Extension.EDDDataTypes.VariableClass.LOCAL),
         
         //ConstantIP4DefaultAttribute()  
          new ConstantIP4DefaultAttribute( 0, 0, 0, 0 ),
@@ -444,7 +444,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
         new CommunicationConfigCDIReadWriteAttribute(22,1044, Placeholder.IterationIndex),
         
         //EDDConstantVariableClassAttribute
-        new ConstantEDDVariableClassAttribute(VariableClass.Local),
+        new ConstantEDDVariableClassAttribute(VariableClass.LOCAL),
         
         //EDDConstantU8DefaultAttribute
         new ConstantU8DefaultAttribute(  6),
@@ -508,7 +508,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
         new CommunicationConfigCDIReadWriteAttribute(22,1045, Placeholder.IterationIndex),
         
         //EDDConstantVariableClassAttribute
-        new global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDVariableClassAttribute ( global::BrinoLin.Extension.EDDDataTypes.VariableClass.Local),
+        new global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDVariableClassAttribute ( global::BrinoLin.Extension.EDDDataTypes.VariableClass.LOCAL),
         
         
         //ValueLengthConstraint()  

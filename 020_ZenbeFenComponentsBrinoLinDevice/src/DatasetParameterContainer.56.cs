@@ -42,7 +42,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
                 // second number differs per setting. Placeholder 7 goes with the "{0}" in the
                 // parameter paths below, which pick the entry for the same channel.
                 attributeLibrary1[1] = new CommunicationConfigCDIReadWriteAttribute(((ushort)(22)), ((ushort)(15)), ((Placeholder)7));
-                attributeLibrary1[2] = new ConstantEDDVariableClassAttribute(VariableClass.Local);
+                attributeLibrary1[2] = new ConstantEDDVariableClassAttribute(VariableClass.LOCAL);
                 attributeLibrary1[3] = new NotPrintableAttribute();
                 attributeLibrary1[4] = new ValueLengthConstraint(((uint)(15)));
                 attributeLibrary1[5] = new ConstantKFloat64DefaultAttribute(0, ((byte)(0)));
@@ -77,7 +77,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
                 DataObjectDecoratorAttributeBase[] attributeLibrary1 = new DataObjectDecoratorAttributeBase[12];
                 attributeLibrary1[0] = new DependencyAttribute(typeof(IsLockedParameter));
                 attributeLibrary1[1] = new CommunicationConfigCDIReadWriteAttribute(((ushort)(22)), ((ushort)(56)), ((Placeholder)7));
-                attributeLibrary1[2] = new ConstantEDDVariableClassAttribute(VariableClass.Local);
+                attributeLibrary1[2] = new ConstantEDDVariableClassAttribute(VariableClass.LOCAL);
                 attributeLibrary1[3] = new ValueLengthConstraint(((uint)(8)));
                 attributeLibrary1[4] = new ConstantKFloat32DefaultAttribute(100F, ((byte)(0)));
                 attributeLibrary1[5] = new ConstraintAttribute(typeof(global::BrinoLin.Extension.Frameworks.EDDDataObjects.RulesAndDependencies.KFloat32MinMaxRule));
@@ -110,7 +110,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
                 DataObjectDecoratorAttributeBase[] attributeLibrary1 = new DataObjectDecoratorAttributeBase[12];
                 attributeLibrary1[0] = new DependencyAttribute(typeof(IsLockedParameter));
                 attributeLibrary1[1] = new CommunicationConfigCDIReadWriteAttribute(((ushort)(22)), ((ushort)(53)), ((Placeholder)7));
-                attributeLibrary1[2] = new ConstantEDDVariableClassAttribute(VariableClass.Local);
+                attributeLibrary1[2] = new ConstantEDDVariableClassAttribute(VariableClass.LOCAL);
                 attributeLibrary1[3] = new ValueLengthConstraint(((uint)(8)));
                 attributeLibrary1[4] = new ConstantKFloat32DefaultAttribute(0F, ((byte)(0)));
                 attributeLibrary1[5] = new ConstraintAttribute(typeof(global::BrinoLin.Extension.Frameworks.EDDDataObjects.RulesAndDependencies.KFloat32MinMaxRule));
@@ -142,7 +142,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
                 DataObjectDecoratorAttributeBase[] attributeLibrary1 = new DataObjectDecoratorAttributeBase[11];
                 attributeLibrary1[0] = new DependencyAttribute(typeof(IsLockedParameter));
                 attributeLibrary1[1] = new CommunicationConfigCDIReadWriteAttribute(((ushort)(22)), ((ushort)(46)), ((Placeholder)7));
-                attributeLibrary1[2] = new ConstantEDDVariableClassAttribute(VariableClass.Local);
+                attributeLibrary1[2] = new ConstantEDDVariableClassAttribute(VariableClass.LOCAL);
                 attributeLibrary1[3] = new ValueLengthConstraint(((uint)(8)));
                 attributeLibrary1[4] = new ConstantKFloat32DefaultAttribute(0F, ((byte)(0)));
                 attributeLibrary1[5] = new ConstraintAttribute(typeof(global::BrinoLin.Extension.Frameworks.EDDDataObjects.RulesAndDependencies.KFloat32MinMaxRule));
@@ -172,7 +172,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
                 DataObjectDecoratorAttributeBase[] attributeLibrary1 = new DataObjectDecoratorAttributeBase[11];
                 attributeLibrary1[0] = new DependencyAttribute(typeof(IsLockedParameter));
                 attributeLibrary1[1] = new CommunicationConfigCDIReadWriteAttribute(((ushort)(22)), ((ushort)(47)), ((Placeholder)7));
-                attributeLibrary1[2] = new ConstantEDDVariableClassAttribute(VariableClass.Local);
+                attributeLibrary1[2] = new ConstantEDDVariableClassAttribute(VariableClass.LOCAL);
                 attributeLibrary1[3] = new ValueLengthConstraint(((uint)(8)));
                 attributeLibrary1[4] = new ConstantKFloat32DefaultAttribute(100F, ((byte)(0)));
                 attributeLibrary1[5] = new ConstraintAttribute(typeof(global::BrinoLin.Extension.Frameworks.EDDDataObjects.RulesAndDependencies.KFloat32MinMaxRule));
@@ -202,7 +202,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
                 DataObjectDecoratorAttributeBase[] attributeLibrary1 = new DataObjectDecoratorAttributeBase[10];
                 attributeLibrary1[0] = new DependencyAttribute(typeof(IsLockedParameter));
                 attributeLibrary1[1] = new CommunicationConfigCDIReadWriteAttribute(((ushort)(22)), ((ushort)(42)), ((Placeholder)7));
-                attributeLibrary1[2] = new ConstantEDDVariableClassAttribute(VariableClass.Local);
+                attributeLibrary1[2] = new ConstantEDDVariableClassAttribute(VariableClass.LOCAL);
                 // The default of 0 has to stay one of the list's entries, or it will not pass the
                 // enum validation rule.
                 attributeLibrary1[3] = new ConstantU8DefaultAttribute(0);
@@ -231,7 +231,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
                 DataObjectDecoratorAttributeBase[] attributeLibrary1 = new DataObjectDecoratorAttributeBase[9];
                 attributeLibrary1[0] = new DependencyAttribute(typeof(IsLockedParameter));
                 attributeLibrary1[1] = new CommunicationConfigCDIReadWriteAttribute(((ushort)(22)), ((ushort)(49)), ((Placeholder)7));
-                attributeLibrary1[2] = new ConstantEDDVariableClassAttribute(VariableClass.Local);
+                attributeLibrary1[2] = new ConstantEDDVariableClassAttribute(VariableClass.LOCAL);
                 attributeLibrary1[3] = new ConstantU8DefaultAttribute(0);
                 attributeLibrary1[4] = new DynamicEDDEnumeratedListAttribute(typeof(EN_MB_PROT_List));
                 attributeLibrary1[5] = new ConstraintAttribute(typeof(global::BrinoLin.Extension.Frameworks.EDDDataObjects.RulesAndDependencies.EDDEnumValidationRule));

@@ -42,7 +42,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
                 {
                     new DependencyAttribute(typeof(IsLockedParameter)),
                     new CommunicationConfigCDIReadWriteAttribute(22, 25, ChannelPlaceholder),
-                    new ConstantEDDVariableClassAttribute(VariableClass.Input),
+                    new ConstantEDDVariableClassAttribute(VariableClass.INPUT),
                     new ConstantU8DefaultAttribute(0),
                     new DynamicEDDEnumeratedListAttribute(typeof(EN_IntegrBase_List)),
                     new ConstraintAttribute(typeof(EDDEnumValidationRule)),
@@ -68,7 +68,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
                 {
                     new DependencyAttribute(typeof(IsLockedParameter)),
                     new CommunicationConfigCDIReadWriteAttribute(22, 12, ChannelPlaceholder),
-                    new ConstantEDDVariableClassAttribute(VariableClass.Input),
+                    new ConstantEDDVariableClassAttribute(VariableClass.INPUT),
                     new ValueLengthConstraint(8),
                     new ConstantKFloat32DefaultAttribute(100, 0),
                     new ConstraintAttribute(typeof(KFloat32MinMaxRule)),
@@ -98,7 +98,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
                 {
                     new DependencyAttribute(typeof(IsLockedParameter)),
                     new CommunicationConfigCDIReadWriteAttribute(22, 11, ChannelPlaceholder),
-                    new ConstantEDDVariableClassAttribute(VariableClass.Input),
+                    new ConstantEDDVariableClassAttribute(VariableClass.INPUT),
                     new ValueLengthConstraint(8),
                     new ConstantKFloat32DefaultAttribute(0, 0),
                     new ConstraintAttribute(typeof(KFloat32MinMaxRule)),
@@ -127,7 +127,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
                 {
                     new DependencyAttribute(typeof(IsLockedParameter)),
                     new CommunicationConfigCDIReadWriteAttribute(22, 31, ChannelPlaceholder),
-                    new ConstantEDDVariableClassAttribute(VariableClass.Input),
+                    new ConstantEDDVariableClassAttribute(VariableClass.INPUT),
                     new ConstantU8DefaultAttribute(0),
                     new DynamicEDDEnumeratedListAttribute(typeof(EN_IntegrBase_List)),
                     new ConstraintAttribute(typeof(EDDEnumValidationRule)),
@@ -153,7 +153,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
                 {
                     new DependencyAttribute(typeof(IsLockedParameter)),
                     new CommunicationConfigCDIReadWriteAttribute(22, 32, ChannelPlaceholder),
-                    new ConstantEDDVariableClassAttribute(VariableClass.Input),
+                    new ConstantEDDVariableClassAttribute(VariableClass.INPUT),
                     new EDDStringSizeAttribute(6),
                     new ConstantStringDefaultAttribute(""),
                     new ConstantStringValidationRegexAttribute("[ABCDEFGHIJKLMNOPQRSTUVWXYZ abcdefghijklmnopqrstuvwxyz0123456789=\\+\\-\\*/²³¼½¾\\(\\)\\[\\]<>\\{\\}\\'\\x22\\`\\^.,;:\\?!%µ€\\$@#\\\\\\|~&_°]{0,6}"),
@@ -181,7 +181,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
                 {
                     new DependencyAttribute(typeof(IsLockedParameter)),
                     new CommunicationConfigCDIReadWriteAttribute(22, 34, ChannelPlaceholder),
-                    new ConstantEDDVariableClassAttribute(VariableClass.Input),
+                    new ConstantEDDVariableClassAttribute(VariableClass.INPUT),
                     new ValueLengthConstraint(8),
                     new ConstantKFloat32DefaultAttribute(1.000000000000000e+00f, 1),
                     new ConstraintAttribute(typeof(KFloat32MinMaxRule)),
@@ -209,7 +209,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
                 {
                     new DependencyAttribute(typeof(IsLockedParameter)),
                     new CommunicationConfigCDIReadWriteAttribute(22, 30, ChannelPlaceholder),
-                    new ConstantEDDVariableClassAttribute(VariableClass.Input),
+                    new ConstantEDDVariableClassAttribute(VariableClass.INPUT),
                     new ConstantU8DefaultAttribute(0),
                     new DynamicEDDEnumeratedListAttribute(typeof(EN_YesNo_List)),
                     new ConstraintAttribute(typeof(EDDEnumValidationRule)),

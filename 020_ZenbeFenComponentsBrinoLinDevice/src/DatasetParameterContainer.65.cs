@@ -52,7 +52,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
                 {
 					new DependencyAttribute(typeof(IsLockedParameter)),
 					new CommunicationConfigCDIReadWriteAttribute(40, 130, Placeholder.THIS),
-					new ConstantEDDVariableClassAttribute(VariableClass.CALCULATION),
+					new ConstantEDDVariableClassAttribute(VariableClass.COMPUTATION),
 					new ValueLengthConstraint(8u),
 					new ConstantKFloat32DefaultAttribute(0F),
 					new ConstraintAttribute(typeof(KFloat32MinMaxRule)),
@@ -101,7 +101,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
                 {
 					new DependencyAttribute(typeof(IsLockedParameter)),
 					new CommunicationConfigCDIReadWriteAttribute(40, 135, Placeholder.THIS),
-					new ConstantEDDVariableClassAttribute(VariableClass.CALCULATION),
+					new ConstantEDDVariableClassAttribute(VariableClass.COMPUTATION),
 					new ValueLengthConstraint(8u),
 					new ConstantKFloat32DefaultAttribute(100F),
 					new ConstraintAttribute(typeof(KFloat32MinMaxRule)),
@@ -148,7 +148,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
                 {
 					new DependencyAttribute(typeof(IsLockedParameter)),
 					new CommunicationConfigCDIReadWriteAttribute(40, 131, Placeholder.THIS),
-					new ConstantEDDVariableClassAttribute(VariableClass.CALCULATION),
+					new ConstantEDDVariableClassAttribute(VariableClass.COMPUTATION),
 					new ValueLengthConstraint(8u),
 					new ConstantKFloat32DefaultAttribute(1.0F),
 					new ConstantKFloat32MinAttribute(0.000000F),
@@ -195,7 +195,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
                 {
 					new DependencyAttribute(typeof(IsLockedParameter)),
 					new CommunicationConfigCDIReadWriteAttribute(40, 136, Placeholder.THIS),
-					new ConstantEDDVariableClassAttribute(VariableClass.CALCULATION),
+					new ConstantEDDVariableClassAttribute(VariableClass.COMPUTATION),
 					new ValueLengthConstraint(8u),
 					new ConstantKFloat32DefaultAttribute(0.3F),
 					new ConstantKFloat32MinAttribute(0.000000F),

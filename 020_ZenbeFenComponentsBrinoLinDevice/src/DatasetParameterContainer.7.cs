@@ -23,7 +23,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
 		{
 			new DependencyAttribute(typeof(IsLockedParameter)),
 			new CommunicationConfigCDIReadWriteAttribute(50, 2, (byte)0),
-			new ConstantEDDVariableClassAttribute(VariableClass.dynamic),
+			new ConstantEDDVariableClassAttribute(VariableClass.DYNAMIC),
 			new ConstantU8DefaultAttribute(0),
 			new DynamicEDDEnumeratedListAttribute(typeof(EN_AppChannels_List)),
 			new ConstraintAttribute(typeof(EDDEnumValidationRule)),

@@ -39,7 +39,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
       // Placeholder.Index adds the instance index to the request, so every indexed copy of this
       // parameter reaches its own slot on the device.
       objectAttributes[1] = new CommunicationConfigCDIReadWriteAttribute(0x002e, 0x0003, Placeholder.Index);
-      objectAttributes[2] = new ConstantEDDVariableClassAttribute(global::BrinoLin.Extension.EDDDataTypes.VariableClass.Input);
+      objectAttributes[2] = new ConstantEDDVariableClassAttribute(global::BrinoLin.Extension.EDDDataTypes.VariableClass.INPUT);
       // The default of 0 is a raw 8-bit enum value. It has to remain a member of
       // EN_AppChannels_List, or the default itself will fail the enum rule.
       objectAttributes[3] = new ConstantU8DefaultAttribute(0);

@@ -37,7 +37,7 @@ public partial class DatasetParameterContainer
     					/*SubIndex*/      7,
 						/*Placeholders*/  global::BrinoLin.Extension.Frameworks.DataObjects.Framework.Placeholder.Index),
                 new global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDVariableClassAttribute(
-							/*VariableClass */  global::BrinoLin.Extension.EDDDataTypes.VariableClass.Diagnostic | global::BrinoLin.Extension.EDDDataTypes.VariableClass.OUTPUT),
+							/*VariableClass */  global::BrinoLin.Extension.EDDDataTypes.VariableClass.DIAGNOSTIC | global::BrinoLin.Extension.EDDDataTypes.VariableClass.OUTPUT),
                 new global::BrinoLin.Extension.Frameworks.DataObjects.Attributes.ConstantU8DefaultAttribute(
 							/* Value */  0),
                 new  global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.DynamicEDDEnumeratedListAttribute(typeof(EN_AppChannels_List)),

@@ -30,7 +30,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
                 return new DataObjectDecoratorAttributeBase[]{
                     new DependencyAttribute(typeof(IsLockedParameter)),
                     new CommunicationConfigCDIReadWriteAttribute(46, 15,new object[]{(Placeholder)7}),
-                    new ConstantEDDVariableClassAttribute(VariableClass.Measurement),
+                    new ConstantEDDVariableClassAttribute(VariableClass.Measured),
                     new ConstantU8DefaultAttribute(0),
                     new DynamicEDDEnumeratedListAttribute(typeof(EN_AppChannels_List)),
                     new ConstraintAttribute(typeof(EDDEnumValidationRule)),

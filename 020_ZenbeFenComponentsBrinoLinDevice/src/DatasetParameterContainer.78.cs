@@ -64,7 +64,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
  					typeof(IsLockedParameter)),
 					new CommunicationConfigCDIReadWriteAttribute(46, 17, Placeholder.Index),
 					new ConstantEDDVariableClassAttribute(
-						VariableClass.Local),
+						VariableClass.LOCAL),
 					new ConstantU8DefaultAttribute(0),
 					new DynamicEDDEnumeratedListAttribute(
 						typeof(EN_AppChannels_List)),
@@ -335,7 +335,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
  					typeof(IsLockedParameter)),
 					new CommunicationConfigCDIReadWriteAttribute(46, 28, Placeholder.Index),
 					new ConstantEDDVariableClassAttribute(
-						VariableClass.Local),
+						VariableClass.LOCAL),
 					new ConstantU8DefaultAttribute(0),
 					new DynamicEDDEnumeratedListAttribute(
 						typeof(EN_ZoomGroup_List)),
@@ -391,7 +391,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
  					typeof(IsLockedParameter)),
 					new CommunicationConfigCDIReadWriteAttribute(55, 302, Placeholder.Index),
 					new ConstantEDDVariableClassAttribute(
-						VariableClass.Local),
+						VariableClass.LOCAL),
 					new ConstantU8DefaultAttribute(0),
 					new ConstantHelpAttribute(
 						"DeviceModelResources",
@@ -448,7 +448,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
  					typeof(IsLockedParameter)),
 					new CommunicationConfigCDIReadWriteAttribute(55, 1, Placeholder.Index),
 					new ConstantEDDVariableClassAttribute(
-						VariableClass.Local),
+						VariableClass.LOCAL),
 					new ValueLengthConstraint(2),
 					new ConstantU8DefaultAttribute(0),
 					new ConstantU8MinAttribute(0),

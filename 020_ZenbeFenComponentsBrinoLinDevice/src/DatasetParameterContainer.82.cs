@@ -33,7 +33,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
 		           {
 		               new DependencyAttribute(typeof(IsLockedParameter)),
 		               new CommunicationConfigCDIReadWriteAttribute(23, 2, 7),
-		               new ConstantEDDVariableClassAttribute(VariableClass.Output | VariableClass.Local /* [] - MAPPED TO EDD */),
+		               new ConstantEDDVariableClassAttribute(VariableClass.OUTPUT | VariableClass.LOCAL /* [] - MAPPED TO EDD */),
 		               new EDDStringSizeAttribute(6),
 		               new ConstantStringDefaultAttribute(""),
 		               new ConstantStringValidationRegexAttribute(@"[ABCDEFGHIJKLMNOPQRSTUVWXYZ abcdefghijklmnopqrstuvwxyz0123456789=\+\-\*/²³¼½¾\(\)\[\]<>\{\}\'\x22\`\^.,;:\?!%µ€\$@#\\\|~&_°]{0,6}"),
@@ -65,7 +65,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
 		           {
 		               new DependencyAttribute(typeof(IsLockedParameter)),
 		               new CommunicationConfigCDIReadWriteAttribute(23, 0, 7),
-		               new ConstantEDDVariableClassAttribute(VariableClass.Output | VariableClass.Local /* [] - MAPPED TO EDD */),
+		               new ConstantEDDVariableClassAttribute(VariableClass.OUTPUT | VariableClass.LOCAL /* [] - MAPPED TO EDD */),
 		               new ConstantU8DefaultAttribute(0),
 		               new DynamicEDDEnumeratedListAttribute(typeof(EN_YesNo_List)),
 		               new ConstraintAttribute(typeof(EDDEnumValidationRule)),
@@ -93,7 +93,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
 		        return new DataObjectDecoratorAttributeBase[]
 		           {
 		               new CommunicationConfigCDIReadWriteAttribute(40, 306, 7),
-		               new ConstantEDDVariableClassAttribute(VariableClass.Output | VariableClass.Local /* [] - MAPPED TO EDD */),
+		               new ConstantEDDVariableClassAttribute(VariableClass.OUTPUT | VariableClass.LOCAL /* [] - MAPPED TO EDD */),
 		               new NotPrintableAttribute(),
 		               new ConstantU8DefaultAttribute(0),
 		               new DynamicEDDEnumeratedListAttribute(typeof(EN_YesNo_List)),
@@ -125,7 +125,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
 		           {
 		               new DependencyAttribute(typeof(IsLockedParameter)),
 		               new CommunicationConfigCDIReadWriteAttribute(40, 302, 7),
-		               new ConstantEDDVariableClassAttribute(VariableClass.Output | VariableClass.Local /* [2-32] - MAPPED TO EDD */),
+		               new ConstantEDDVariableClassAttribute(VariableClass.OUTPUT | VariableClass.LOCAL /* [2-32] - MAPPED TO EDD */),
 		               new ValueLengthConstraint(2),
 		               new ConstantU8DefaultAttribute(2),
 		               new ConstantU8MinAttribute(2),
@@ -158,7 +158,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
 		           {
 		               new DependencyAttribute(typeof(IsLockedParameter)),
 		               new CommunicationConfigCDIReadWriteAttribute(40, 303, 7),
-		               new ConstantEDDVariableClassAttribute(VariableClass.Output | VariableClass.Local /* [] - MAPPED TO EDD */),
+		               new ConstantEDDVariableClassAttribute(VariableClass.OUTPUT | VariableClass.LOCAL /* [] - MAPPED TO EDD */),
 		               new EDDStringSizeAttribute(6),
 		               new ConstantStringDefaultAttribute(""),
 		               new ConstantStringValidationRegexAttribute(@"[ABCDEFGHIJKLMNOPQRSTUVWXYZ abcdefghijklmnopqrstuvwxyz0123456789=\+\-\*/²³¼½¾\(\)\[\]<>\{\}\'\x22\`\^.,;:\?!%µ€\$@#\\\|~&_°]{0,6}"),
@@ -188,7 +188,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
 		           {
 		               new DependencyAttribute(typeof(IsLockedParameter)),
 		               new CommunicationConfigCDIReadWriteAttribute(40, 301, 7),
-		               new ConstantEDDVariableClassAttribute(VariableClass.Output | VariableClass.Local /* [] - MAPPED TO EDD */),
+		               new ConstantEDDVariableClassAttribute(VariableClass.OUTPUT | VariableClass.LOCAL /* [] - MAPPED TO EDD */),
 		               new ConstantU8DefaultAttribute(0),
 		               new DynamicEDDEnumeratedListAttribute(typeof(EN_YesNo_List)),
 		               new ConstraintAttribute(typeof(EDDEnumValidationRule)),
@@ -217,7 +217,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
 		        return new DataObjectDecoratorAttributeBase[]
 		           {
 		               new CommunicationConfigCDIReadWriteAttribute(40, 307, 7),
-		               new ConstantEDDVariableClassAttribute(VariableClass.Output | VariableClass.Local /* [] - MAPPED TO EDD */),
+		               new ConstantEDDVariableClassAttribute(VariableClass.OUTPUT | VariableClass.LOCAL /* [] - MAPPED TO EDD */),
 		               new NotPrintableAttribute(),
 		               new ConstantU8DefaultAttribute(0),
 		               new DynamicEDDEnumeratedListAttribute(typeof(EN_YesNo_List)),

@@ -43,7 +43,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
 				new DependencyAttribute(typeof(IsLockedParameter)),
 				// Attributes needed for CDI CommunicationSupport
 				new CommunicationConfigCDIReadWriteAttribute(40, 334, Placeholder.ContainerIndex),
-				new ConstantEDDVariableClassAttribute(VariableClass.AnalogOutput),
+				new ConstantEDDVariableClassAttribute(VariableClass.ANALOG_OUTPUT),
 				new ValueLengthConstraint(8),
 				new ConstantKFloat32DefaultAttribute(0,0),
 				new ConstraintAttribute(typeof(KFloat32MinMaxRule)),
@@ -82,7 +82,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
 				new DependencyAttribute(typeof(IsLockedParameter)),
 				// Attributes needed for CDI CommunicationSupport
 				new CommunicationConfigCDIReadWriteAttribute(40, 336, Placeholder.ContainerIndex),
-				new ConstantEDDVariableClassAttribute(VariableClass.AnalogOutput),
+				new ConstantEDDVariableClassAttribute(VariableClass.ANALOG_OUTPUT),
 				new ValueLengthConstraint(8),
 				new ConstantKFloat32DefaultAttribute(0,0),
 				new ConstraintAttribute(typeof(KFloat32MinMaxRule)),
@@ -120,7 +120,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
 				new DependencyAttribute(typeof(IsLockedParameter)),
 				// Attributes needed for CDI CommunicationSupport
 				new CommunicationConfigCDIReadWriteAttribute(40, 338, Placeholder.ContainerIndex),
-				new ConstantEDDVariableClassAttribute(VariableClass.AnalogOutput),
+				new ConstantEDDVariableClassAttribute(VariableClass.ANALOG_OUTPUT),
 				new ValueLengthConstraint(8),
 				new ConstantKFloat32DefaultAttribute(0,0),
 				new ConstraintAttribute(typeof(KFloat32MinMaxRule)),
@@ -158,7 +158,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
 				new DependencyAttribute(typeof(IsLockedParameter)),
 				// Attributes needed for CDI CommunicationSupport
 				new CommunicationConfigCDIReadWriteAttribute(40, 340, Placeholder.ContainerIndex),
-				new ConstantEDDVariableClassAttribute(VariableClass.AnalogOutput),
+				new ConstantEDDVariableClassAttribute(VariableClass.ANALOG_OUTPUT),
 				new ValueLengthConstraint(8),
 				new ConstantKFloat32DefaultAttribute(0,0),
 				new ConstraintAttribute(typeof(KFloat32MinMaxRule)),
@@ -196,7 +196,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
 				new DependencyAttribute(typeof(IsLockedParameter)),
 				// Attributes needed for CDI CommunicationSupport
 				new CommunicationConfigCDIReadWriteAttribute(40, 342, Placeholder.ContainerIndex),
-				new ConstantEDDVariableClassAttribute(VariableClass.AnalogOutput),
+				new ConstantEDDVariableClassAttribute(VariableClass.ANALOG_OUTPUT),
 				new ValueLengthConstraint(8),
 				new ConstantKFloat32DefaultAttribute(0,0),
 				new ConstraintAttribute(typeof(KFloat32MinMaxRule)),
@@ -234,7 +234,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
 				new DependencyAttribute(typeof(IsLockedParameter)),
 				// Attributes needed for CDI CommunicationSupport
 				new CommunicationConfigCDIReadWriteAttribute(40, 344, Placeholder.ContainerIndex),
-				new ConstantEDDVariableClassAttribute(VariableClass.AnalogOutput),
+				new ConstantEDDVariableClassAttribute(VariableClass.ANALOG_OUTPUT),
 				new ValueLengthConstraint(8),
 				new ConstantKFloat32DefaultAttribute(0,0),
 				new ConstraintAttribute(typeof(KFloat32MinMaxRule)),

@@ -24,7 +24,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
               0x17, 146, 
               (global::BrinoLin.Extension.Frameworks.DataObjects.Framework.Placeholder)7),
             new global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDVariableClassAttribute(
-              global::BrinoLin.Extension.EDDDataTypes.VariableClass.Output),
+              global::BrinoLin.Extension.EDDDataTypes.VariableClass.OUTPUT),
             new global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints.ValueLengthConstraint(8),
             new global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.ConstantKFloat32DefaultAttribute(
               (float)0, 0),
@@ -83,7 +83,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
               0x17, 148, 
               (global::BrinoLin.Extension.Frameworks.DataObjects.Framework.Placeholder)7),
             new global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDVariableClassAttribute(
-              global::BrinoLin.Extension.EDDDataTypes.VariableClass.Output),
+              global::BrinoLin.Extension.EDDDataTypes.VariableClass.OUTPUT),
             new global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints.ValueLengthConstraint(8),
             new global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.ConstantKFloat32DefaultAttribute(
               (float)0, 0),
@@ -142,7 +142,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
               0x17, 150, 
               (global::BrinoLin.Extension.Frameworks.DataObjects.Framework.Placeholder)7),
             new global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDVariableClassAttribute(
-              global::BrinoLin.Extension.EDDDataTypes.VariableClass.Output),
+              global::BrinoLin.Extension.EDDDataTypes.VariableClass.OUTPUT),
             new global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints.ValueLengthConstraint(8),
             new global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.ConstantKFloat32DefaultAttribute(
               (float)0, 0),
@@ -200,7 +200,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
               0x17, 152, 
               (global::BrinoLin.Extension.Frameworks.DataObjects.Framework.Placeholder)7),
             new global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDVariableClassAttribute(
-              global::BrinoLin.Extension.EDDDataTypes.VariableClass.Output),
+              global::BrinoLin.Extension.EDDDataTypes.VariableClass.OUTPUT),
             new global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints.ValueLengthConstraint(8),
             new global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.ConstantKFloat32DefaultAttribute(
               (float)0, 0),
@@ -259,7 +259,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
               0x17, 154, 
               (global::BrinoLin.Extension.Frameworks.DataObjects.Framework.Placeholder)7),
             new global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDVariableClassAttribute(
-              global::BrinoLin.Extension.EDDDataTypes.VariableClass.Output),
+              global::BrinoLin.Extension.EDDDataTypes.VariableClass.OUTPUT),
             new global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints.ValueLengthConstraint(8),
             new global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.ConstantKFloat32DefaultAttribute(
               (float)0, 0),
@@ -317,7 +317,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
               0x17, 156, 
               (global::BrinoLin.Extension.Frameworks.DataObjects.Framework.Placeholder)7),
             new global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDVariableClassAttribute(
-              global::BrinoLin.Extension.EDDDataTypes.VariableClass.Output),
+              global::BrinoLin.Extension.EDDDataTypes.VariableClass.OUTPUT),
             new global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints.ValueLengthConstraint(8),
             new global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.ConstantKFloat32DefaultAttribute(
               (float)0, 0),

@@ -28,7 +28,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
                 /* DataObject Specific Attributes */
                 new DependencyAttribute( typeof(IsLockedParameter) ),
                 new CommunicationConfigCDIReadWriteAttribute((ushort)(15), (ushort)11, (byte)0x00),
-                new ConstantEDDVariableClassAttribute(global::BrinoLin.Extension.EDDDataTypes.VariableClass.STATUS_CLASS_CONTAINED),
+                new ConstantEDDVariableClassAttribute(global::BrinoLin.Extension.EDDDataTypes.VariableClass.CONTAINED),
                 new NotPrintableAttribute(),
                 new ConstantIP4DefaultAttribute((byte)(0), (byte)(0), (byte)(0), (byte)(0)),
             
@@ -72,7 +72,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
                 new DeviceReadableWritableAttribute(true, false),
                 new DependencyAttribute( typeof(ReadOnlyParameter) ),
                 new CommunicationConfigCDIReadWriteAttribute((ushort)(15), (ushort)8, (byte)0x00),
-                new ConstantEDDVariableClassAttribute(global::BrinoLin.Extension.EDDDataTypes.VariableClass.STATUS_CLASS_CONTAINED | global::BrinoLin.Extension.EDDDataTypes.VariableClass.DYNAMIC_CLASS_MEASUREMENT | global::BrinoLin.Extension.EDDDataTypes.VariableClass.DYNAMIC_CLASS_INPUT),
+                new ConstantEDDVariableClassAttribute(global::BrinoLin.Extension.EDDDataTypes.VariableClass.CONTAINED | global::BrinoLin.Extension.EDDDataTypes.VariableClass.DYNAMIC_CLASS_MEASUREMENT | global::BrinoLin.Extension.EDDDataTypes.VariableClass.DYNAMIC_CLASS_INPUT),
                 new NotPrintableAttribute(),
                 new ConstantIP4DefaultAttribute((byte)(0), (byte)(0), (byte)(0), (byte)(0)),
             
@@ -113,7 +113,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
                 new DeviceReadableWritableAttribute(true, false),
                 new DependencyAttribute( typeof(ReadOnlyParameter) ),
                 new CommunicationConfigCDIReadWriteAttribute((ushort)(15), (ushort)6, (byte)0x00),
-                new ConstantEDDVariableClassAttribute(global::BrinoLin.Extension.EDDDataTypes.VariableClass.STATUS_CLASS_CONTAINED | global::BrinoLin.Extension.EDDDataTypes.VariableClass.DYNAMIC_CLASS_MEASUREMENT | global::BrinoLin.Extension.EDDDataTypes.VariableClass.DYNAMIC_CLASS_INPUT),
+                new ConstantEDDVariableClassAttribute(global::BrinoLin.Extension.EDDDataTypes.VariableClass.CONTAINED | global::BrinoLin.Extension.EDDDataTypes.VariableClass.DYNAMIC_CLASS_MEASUREMENT | global::BrinoLin.Extension.EDDDataTypes.VariableClass.DYNAMIC_CLASS_INPUT),
                 new NotPrintableAttribute(),
                 new ConstantIP4DefaultAttribute((byte)(0), (byte)(0), (byte)(0), (byte)(0)),
             
@@ -149,7 +149,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
                 new DeviceReadableWritableAttribute(true, false),
                 new DependencyAttribute( typeof(ReadOnlyParameter) ),
                 new CommunicationConfigCDIReadWriteAttribute((ushort)(15), (ushort)7, (byte)0x00),
-                new ConstantEDDVariableClassAttribute(global::BrinoLin.Extension.EDDDataTypes.VariableClass.STATUS_CLASS_CONTAINED | global::BrinoLin.Extension.EDDDataTypes.VariableClass.DYNAMIC_CLASS_MEASUREMENT | global::BrinoLin.Extension.EDDDataTypes.VariableClass.DYNAMIC_CLASS_INPUT),
+                new ConstantEDDVariableClassAttribute(global::BrinoLin.Extension.EDDDataTypes.VariableClass.CONTAINED | global::BrinoLin.Extension.EDDDataTypes.VariableClass.DYNAMIC_CLASS_MEASUREMENT | global::BrinoLin.Extension.EDDDataTypes.VariableClass.DYNAMIC_CLASS_INPUT),
                 new NotPrintableAttribute(),
                 new ConstantIP4DefaultAttribute((byte)(0), (byte)(0), (byte)(0), (byte)(0)),
             
@@ -191,7 +191,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
                 /* DataObject Specific Attributes */
                 new DependencyAttribute( typeof(IsLockedParameter) ),
                 new CommunicationConfigCDIReadWriteAttribute((ushort)(25), (ushort)2000, (byte)0x00),
-                new ConstantEDDVariableClassAttribute(global::BrinoLin.Extension.EDDDataTypes.VariableClass.STATUS_CLASS_CONTAINED),
+                new ConstantEDDVariableClassAttribute(global::BrinoLin.Extension.EDDDataTypes.VariableClass.CONTAINED),
                 new NotPrintableAttribute(),
                 new ConstantU8DefaultAttribute( (byte)(0)),
                 new DynamicEDDEnumeratedListAttribute( typeof(EN_AppChannels_List)),
@@ -238,7 +238,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
                 /* DataObject Specific Attributes */
                 new DependencyAttribute( typeof(IsLockedParameter) ),
                 new CommunicationConfigCDIReadWriteAttribute((ushort)(25), (ushort)2001, (byte)0x00),
-                new ConstantEDDVariableClassAttribute(global::BrinoLin.Extension.EDDDataTypes.VariableClass.STATUS_CLASS_CONTAINED),
+                new ConstantEDDVariableClassAttribute(global::BrinoLin.Extension.EDDDataTypes.VariableClass.CONTAINED),
                 new NotPrintableAttribute(),
                 new ConstantU8DefaultAttribute( (byte)(0)),
                 new DynamicEDDEnumeratedListAttribute( typeof(EN_AppChannels_List)),

@@ -37,7 +37,7 @@ public  class P_GP_VAL4_Container : DataObjectContainerBase
       return new DataObjectDecoratorAttributeBase[] {
          new DependencyAttribute(typeof(IsLockedParameter)),
          new CommunicationConfigCDIReadWriteAttribute(0x002E, 9, 7),
-         new ConstantEDDVariableClassAttribute(VariableClass.Class_Dynamic),
+         new ConstantEDDVariableClassAttribute(VariableClass.DYNAMIC),
          new ConstantU8DefaultAttribute(((byte)(0))),
          new DynamicEDDEnumeratedListAttribute(typeof(EN_AppChannels_List)),
          new ConstraintAttribute(typeof(EDDEnumValidationRule)),

@@ -31,7 +31,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel {
         return new DataObjectDecoratorAttributeBase[] {
           new DependencyAttribute(typeof(IsLockedParameter)),
           new CommunicationConfigCDIReadWriteAttribute(22, 10, Placeholder.Index),
-          new ConstantEDDVariableClassAttribute(global::BrinoLin.Extension.EDDDataTypes.VariableClass.Service),
+          new ConstantEDDVariableClassAttribute(global::BrinoLin.Extension.EDDDataTypes.VariableClass.SERVICE),
           new ValueLengthConstraint(8),
           new ConstantKFloat32DefaultAttribute(1F, 0),
           new ConstraintAttribute(typeof(KFloat32MinMaxRule)),
@@ -62,7 +62,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel {
         return new DataObjectDecoratorAttributeBase[] {
           new DependencyAttribute(typeof(IsLockedParameter)),
           new CommunicationConfigCDIReadWriteAttribute(22, 57, Placeholder.Index),
-          new ConstantEDDVariableClassAttribute(global::BrinoLin.Extension.EDDDataTypes.VariableClass.Service),
+          new ConstantEDDVariableClassAttribute(global::BrinoLin.Extension.EDDDataTypes.VariableClass.SERVICE),
           new ValueLengthConstraint(8),
           new ConstantKFloat32DefaultAttribute(-1F, 0),
           new ConstraintAttribute(typeof(KFloat32MinMaxRule)),
@@ -95,7 +95,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel {
         return new DataObjectDecoratorAttributeBase[] {
           new DependencyAttribute(typeof(IsLockedParameter)),
           new CommunicationConfigCDIReadWriteAttribute(22, 7, Placeholder.Index),
-          new ConstantEDDVariableClassAttribute(global::BrinoLin.Extension.EDDDataTypes.VariableClass.Service),
+          new ConstantEDDVariableClassAttribute(global::BrinoLin.Extension.EDDDataTypes.VariableClass.SERVICE),
           new ValueLengthConstraint(8),
           new ConstantKFloat32DefaultAttribute(100F, 0),
           new ConstraintAttribute(typeof(KFloat32MinMaxRule)),
@@ -129,7 +129,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel {
         return new DataObjectDecoratorAttributeBase[] {
           new DependencyAttribute(typeof(IsLockedParameter)),
           new CommunicationConfigCDIReadWriteAttribute(22, 6, Placeholder.Index),
-          new ConstantEDDVariableClassAttribute(global::BrinoLin.Extension.EDDDataTypes.VariableClass.Service),
+          new ConstantEDDVariableClassAttribute(global::BrinoLin.Extension.EDDDataTypes.VariableClass.SERVICE),
           new ValueLengthConstraint(8),
           new ConstantKFloat32DefaultAttribute(0F, 0),
           new ConstraintAttribute(typeof(KFloat32MinMaxRule)),
