@@ -44,7 +44,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
                 return new DataObjectDecoratorAttributeBase[]
                     {
                         
-                        new global::BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(global::BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies.IsLocked.IsLockedParameter)),
+                        new global::BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(IsLockedParameter)),
                         new global::BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.CDI.Attributes.CommunicationConfigCDIReadWriteAttribute(40, 55, Placeholder.Index),
                         new global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDVariableClassAttribute (global::BrinoLin.Extension.EDDDataTypes.VariableClass.maintenance),
                         new global::BrinoLin.Extension.Frameworks.DataObjects.Attributes.NotPrintableAttribute(),
@@ -101,7 +101,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
                 return new DataObjectDecoratorAttributeBase[]
                     {
                         
-                        new global::BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(global::BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies.IsLocked.IsLockedParameter)),
+                        new global::BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(IsLockedParameter)),
                         new global::BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.CDI.Attributes.CommunicationConfigCDIReadWriteAttribute(48, 110, Placeholder.Index),
                         new global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDVariableClassAttribute (global::BrinoLin.Extension.EDDDataTypes.VariableClass.maintenance),
                         new global::BrinoLin.Extension.Frameworks.DataObjects.Attributes.ConstantU8DefaultAttribute(0),
@@ -156,7 +156,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
                 return new DataObjectDecoratorAttributeBase[]
                     {
                         
-                        new global::BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(global::BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies.IsLocked.IsLockedParameter)),
+                        new global::BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(IsLockedParameter)),
                         new global::BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.CDI.Attributes.CommunicationConfigCDIReadWriteAttribute(48, 111, Placeholder.Index),
                         new global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDVariableClassAttribute (global::BrinoLin.Extension.EDDDataTypes.VariableClass.maintenance),
                         new global::BrinoLin.Extension.Frameworks.DataObjects.Attributes.ConstantU8DefaultAttribute(0),
@@ -211,7 +211,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
                 return new DataObjectDecoratorAttributeBase[]
                     {
                         
-                        new global::BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(global::BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies.IsLocked.IsLockedParameter)),
+                        new global::BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(IsLockedParameter)),
                         new global::BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.CDI.Attributes.CommunicationConfigCDIReadWriteAttribute(48, 112, Placeholder.Index),
                         new global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDVariableClassAttribute (global::BrinoLin.Extension.EDDDataTypes.VariableClass.maintenance),
                         new global::BrinoLin.Extension.Frameworks.DataObjects.Attributes.ConstantU8DefaultAttribute(0),

@@ -11,6 +11,15 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
 		protected DeviceGetterSetter gs = null;
 
 		/// <summary>
+		/// The data object the rule runs on, typed as the rules read it.
+		/// </summary>
+		public new DataObjectBase DataObject
+		{
+			get { return base.DataObject as DataObjectBase; }
+			set { base.DataObject = value; }
+		}
+
+		/// <summary>
 		/// Recalculates through a lazily created getter/setter and then locks the data object if
 		/// the parameter is locked.
 		/// </summary>
