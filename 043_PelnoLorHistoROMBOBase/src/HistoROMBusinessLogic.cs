@@ -1,3 +1,6 @@
+using PelnoLor.HistoROM.BO.Data.Builder;
+using DataAccessService = global::BrinoLin.Services.Application.DataAccess.DataAccessService;
+using BaseSubscriptionService = global::BrinoLin.Services.Application.DataAccess.BaseSubscriptionService;
 using System;
 using System.Collections;
 using System.Collections.Specialized;
@@ -215,7 +218,7 @@ namespace PelnoLor.HistoROM.BO.Base
       }
     }
 
-    public PelnoLor.OCPBase.Interface.Printing.IPrintManagerBase PrintManager
+    public PelnoLor.BaseLib.GBO.Interfaces.Printing.IPrintManagerBase PrintManager
     {
       get
       {
@@ -1409,7 +1412,7 @@ namespace PelnoLor.HistoROM.BO.Base
       disableGUICount = 0;
 
       sequenceSetChannelInformationsQueue = new ArrayList();
-      previousState = EConnectionState.EC_None;
+      previousState = EConnectionState.Disconnected;
 
       if (currentSysConditionUnion == string.Empty || currentSysConditionUnion == null)
       {
@@ -1517,7 +1520,7 @@ namespace PelnoLor.HistoROM.BO.Base
 
       if (showHelpFileFailed)
       {
-        BoIncident incident = new BoIncident(BoIncidentSeverity.BO_IS_WARNING, 100);
+        BoIncident incident = new BoIncident(BoIncidentSeverity.Warning, 100);
         incident.Icon = DataManager.GetIncidentIcon(incident.Severity);
         incident.Error = ex;
         if(incident.Error == null)
@@ -1626,7 +1629,7 @@ namespace PelnoLor.HistoROM.BO.Base
         dataManager.HistoROMBoContainer.ConnectionState = state;
 
         // enable areas if connection is online 
-        if (previousState != EConnectionState.EC_Found && state == EConnectionState.EC_Found)
+        if (previousState != EConnectionState.Connected && state == EConnectionState.Connected)
         {
           dataManager.EnableAreasDependsFromConnectionState(true);
           if (!IsEventsOnlyMode())
@@ -1634,7 +1637,7 @@ namespace PelnoLor.HistoROM.BO.Base
             SetChannelInformation();
           }
         }
-        else if (previousState == EConnectionState.EC_Found && state == EConnectionState.EC_Connected)
+        else if (previousState == EConnectionState.Connected && state == EConnectionState.Disconnected)
         {
           dataManager.EnableAreasDependsFromConnectionState(false);
         }
@@ -1705,7 +1708,7 @@ namespace PelnoLor.HistoROM.BO.Base
             // a state change during the write as a failure, even when the write itself succeeded.
             BeginCaptureState(ConnectionState.GetType(), ConnectionState);
 
-            if (ConnectionState == EConnectionState.EC_Found)
+            if (ConnectionState == EConnectionState.Connected)
             {
               CurrentAccessPort.MainPortInterface.Sequence_WriteDataToDM(null, builder.ClientReference, builder.Parameter, value, new BrinoLinWriteResultDataHandler(OnWriteGenericDataElement));
             }
@@ -1719,7 +1722,7 @@ namespace PelnoLor.HistoROM.BO.Base
             CompleteDirectFunction();
 
             // error - mark this one as error.
-            builder.SetCommStateData(GenericState.Error);
+            builder.SetCommStateData(GenericState.Invalid);
 
             if (isSubscribed)
             {
@@ -1844,7 +1847,7 @@ namespace PelnoLor.HistoROM.BO.Base
       }
       else
       {
-        BoIncident incident = new BoIncident(BoIncidentSeverity.BO_IS_WARNING, 8);
+        BoIncident incident = new BoIncident(BoIncidentSeverity.Warning, 8);
         incident.Icon = dataManager.GetIncidentIcon(incident.Severity);
         incident.Error = new Exception(ResourceManager.GetString(HistoROMBoResources.ErrorMessages.HistoromBoErrors.NoResultDataReceived));
         dataManager.HistoROMBoContainer.Incidents.AddIncident(incident);
@@ -1882,7 +1885,7 @@ namespace PelnoLor.HistoROM.BO.Base
       }
       else
       {
-        BoIncident incident = new BoIncident(BoIncidentSeverity.BO_IS_WARNING, 8);
+        BoIncident incident = new BoIncident(BoIncidentSeverity.Warning, 8);
         incident.Icon = dataManager.GetIncidentIcon(incident.Severity);
         incident.Error = new Exception(ResourceManager.GetString(HistoROMBoResources.ErrorMessages.HistoromBoErrors.NoResultDataReceived));
         dataManager.HistoROMBoContainer.Incidents.AddIncident(incident);
@@ -1909,7 +1912,7 @@ namespace PelnoLor.HistoROM.BO.Base
       }
       else
       {
-        BoIncident incident = new BoIncident(BoIncidentSeverity.BO_IS_WARNING, 12);
+        BoIncident incident = new BoIncident(BoIncidentSeverity.Warning, 12);
         incident.Icon = dataManager.GetIncidentIcon(incident.Severity);
         incident.Error = new Exception(ResourceManager.GetString(HistoROMBoResources.ErrorMessages.HistoromBoErrors.ParameterChangedIdFailed));
         dataManager.HistoROMBoContainer.Incidents.AddIncident(incident);
@@ -1935,7 +1938,7 @@ namespace PelnoLor.HistoROM.BO.Base
       }
       else
       {
-        BoIncident incident = new BoIncident(BoIncidentSeverity.BO_IS_WARNING, 6);
+        BoIncident incident = new BoIncident(BoIncidentSeverity.Warning, 6);
         incident.Icon = dataManager.GetIncidentIcon(incident.Severity);
         incident.Error = new Exception(ResourceManager.GetString(HistoROMBoResources.ErrorMessages.HistoromBoErrors.ReadingUnitsOfTrendFourFailed));
         dataManager.HistoROMBoContainer.Incidents.AddIncident(incident);
@@ -1959,7 +1962,7 @@ namespace PelnoLor.HistoROM.BO.Base
       }
       else
       {
-        BoIncident incident = new BoIncident(BoIncidentSeverity.BO_IS_WARNING, 6);
+        BoIncident incident = new BoIncident(BoIncidentSeverity.Warning, 6);
         incident.Icon = dataManager.GetIncidentIcon(incident.Severity);
         incident.Error = new Exception(ResourceManager.GetString(HistoROMBoResources.ErrorMessages.HistoromBoErrors.ReadingUnitsOfTrendOneFailed));
         dataManager.HistoROMBoContainer.Incidents.AddIncident(incident);
@@ -1983,7 +1986,7 @@ namespace PelnoLor.HistoROM.BO.Base
       }
       else
       {
-        BoIncident incident = new BoIncident(BoIncidentSeverity.BO_IS_WARNING, 6);
+        BoIncident incident = new BoIncident(BoIncidentSeverity.Warning, 6);
         incident.Icon = dataManager.GetIncidentIcon(incident.Severity);
         incident.Error = new Exception(ResourceManager.GetString(HistoROMBoResources.ErrorMessages.HistoromBoErrors.ReadingUnitsOfTrendThreeFailed));
         dataManager.HistoROMBoContainer.Incidents.AddIncident(incident);
@@ -2007,7 +2010,7 @@ namespace PelnoLor.HistoROM.BO.Base
       }
       else
       {
-        BoIncident incident = new BoIncident(BoIncidentSeverity.BO_IS_WARNING, 6);
+        BoIncident incident = new BoIncident(BoIncidentSeverity.Warning, 6);
         incident.Icon = dataManager.GetIncidentIcon(incident.Severity);
         incident.Error = new Exception(ResourceManager.GetString(HistoROMBoResources.ErrorMessages.HistoromBoErrors.ReadingUnitsOfTrendTwoFailed));
         dataManager.HistoROMBoContainer.Incidents.AddIncident(incident);
@@ -2033,7 +2036,7 @@ namespace PelnoLor.HistoROM.BO.Base
       }
       else
       {
-        BoIncident incident = new BoIncident(BoIncidentSeverity.BO_IS_WARNING, 6);
+        BoIncident incident = new BoIncident(BoIncidentSeverity.Warning, 6);
         incident.Icon = dataManager.GetIncidentIcon(incident.Severity);
         incident.Error = new Exception(ResourceManager.GetString(HistoROMBoResources.ErrorMessages.HistoromBoErrors.ReadingCurrentUnitOfTrendFourFailed));
         dataManager.HistoROMBoContainer.Incidents.AddIncident(incident);
@@ -2057,7 +2060,7 @@ namespace PelnoLor.HistoROM.BO.Base
       }
       else
       {
-        BoIncident incident = new BoIncident(BoIncidentSeverity.BO_IS_WARNING, 6);
+        BoIncident incident = new BoIncident(BoIncidentSeverity.Warning, 6);
         incident.Icon = dataManager.GetIncidentIcon(incident.Severity);
         incident.Error = new Exception(ResourceManager.GetString(HistoROMBoResources.ErrorMessages.HistoromBoErrors.ReadingCurrentUnitOfTrendOneFailed));
         dataManager.HistoROMBoContainer.Incidents.AddIncident(incident);
@@ -2081,7 +2084,7 @@ namespace PelnoLor.HistoROM.BO.Base
       }
       else
       {
-        BoIncident incident = new BoIncident(BoIncidentSeverity.BO_IS_WARNING, 6);
+        BoIncident incident = new BoIncident(BoIncidentSeverity.Warning, 6);
         incident.Icon = dataManager.GetIncidentIcon(incident.Severity);
         incident.Error = new Exception(ResourceManager.GetString(HistoROMBoResources.ErrorMessages.HistoromBoErrors.ReadingCurrentUnitOfTrendThreeFailed));
         dataManager.HistoROMBoContainer.Incidents.AddIncident(incident);
@@ -2105,7 +2108,7 @@ namespace PelnoLor.HistoROM.BO.Base
       }
       else
       {
-        BoIncident incident = new BoIncident(BoIncidentSeverity.BO_IS_WARNING, 6);
+        BoIncident incident = new BoIncident(BoIncidentSeverity.Warning, 6);
         incident.Icon = dataManager.GetIncidentIcon(incident.Severity);
         incident.Error = new Exception(ResourceManager.GetString(HistoROMBoResources.ErrorMessages.HistoromBoErrors.ReadingCurrentUnitOfTrendTwoFailed));
         dataManager.HistoROMBoContainer.Incidents.AddIncident(incident);
@@ -2131,7 +2134,7 @@ namespace PelnoLor.HistoROM.BO.Base
       }
       else
       {
-        BoIncident incident = new BoIncident(BoIncidentSeverity.BO_IS_WARNING, 9);
+        BoIncident incident = new BoIncident(BoIncidentSeverity.Warning, 9);
         incident.Icon = dataManager.GetIncidentIcon(incident.Severity);
         incident.Error = new Exception(ResourceManager.GetString(HistoROMBoResources.ErrorMessages.HistoromBoErrors.PossibleFiltersFromOfflineDevice));
         dataManager.HistoROMBoContainer.Incidents.AddIncident(incident);
@@ -2155,7 +2158,7 @@ namespace PelnoLor.HistoROM.BO.Base
       }
       else
       {
-        BoIncident incident = new BoIncident(BoIncidentSeverity.BO_IS_WARNING, 14);
+        BoIncident incident = new BoIncident(BoIncidentSeverity.Warning, 14);
         incident.Icon = dataManager.GetIncidentIcon(incident.Severity);
         incident.Error = new Exception(ResourceManager.GetString(HistoROMBoResources.ErrorMessages.HistoromBoErrors.ParameterChangedShortEventsFailed));
         dataManager.HistoROMBoContainer.Incidents.AddIncident(incident);
@@ -2181,7 +2184,7 @@ namespace PelnoLor.HistoROM.BO.Base
       }
       else
       {
-        BoIncident incident = new BoIncident(BoIncidentSeverity.BO_IS_WARNING, 15);
+        BoIncident incident = new BoIncident(BoIncidentSeverity.Warning, 15);
         incident.Icon = dataManager.GetIncidentIcon(incident.Severity);
         incident.Error = new Exception(ResourceManager.GetString(HistoROMBoResources.ErrorMessages.HistoromBoErrors.ParameterChangedAlternativeEventsFailed));
         dataManager.HistoROMBoContainer.Incidents.AddIncident(incident);
@@ -2207,7 +2210,7 @@ namespace PelnoLor.HistoROM.BO.Base
       }
       else
       {
-        BoIncident incident = new BoIncident(BoIncidentSeverity.BO_IS_WARNING, 13);
+        BoIncident incident = new BoIncident(BoIncidentSeverity.Warning, 13);
         incident.Icon = dataManager.GetIncidentIcon(incident.Severity);
         incident.Error = new Exception(ResourceManager.GetString(HistoROMBoResources.ErrorMessages.HistoromBoErrors.ParameterChangedUnitIDFailed));
         dataManager.HistoROMBoContainer.Incidents.AddIncident(incident);
@@ -2254,7 +2257,7 @@ namespace PelnoLor.HistoROM.BO.Base
       }
       else
       {
-        BoIncident incident = new BoIncident(BoIncidentSeverity.BO_IS_WARNING, 6);
+        BoIncident incident = new BoIncident(BoIncidentSeverity.Warning, 6);
         incident.Icon = dataManager.GetIncidentIcon(incident.Severity);
         incident.Error = new Exception(ResourceManager.GetString(HistoROMBoResources.ErrorMessages.HistoromBoErrors.FactorOrOffsetOfUserDefinedUnit));
         dataManager.HistoROMBoContainer.Incidents.AddIncident(incident);
@@ -2314,12 +2317,12 @@ namespace PelnoLor.HistoROM.BO.Base
           if (success)
           {
             // success - del this one.
-            channelConfigurations[i].SetCommStateData(new global::BrinoLin.Extension.DataTypes.Status(EStatus.S_Ok));
+            channelConfigurations[i].SetCommStateData(new global::BrinoLin.Extension.DataTypes.Status(EStatus.Valid));
           }
           else
           {
             // error - mark this one as error.
-            channelConfigurations[i].SetCommStateData(GenericState.Error);
+            channelConfigurations[i].SetCommStateData(GenericState.Invalid);
           }
 
           dataManager.SetDeviceChannelElements(channelConfigurations);
@@ -2339,7 +2342,7 @@ namespace PelnoLor.HistoROM.BO.Base
     private void ReadDataFromDM(SequenceContext context, string path, BrinoLinReadResultDataHandler resultHandler)
     {
       // Online reads go to the device when found; otherwise the offline data model answers.
-      if (ConnectionState == EConnectionState.EC_Found)
+      if (ConnectionState == EConnectionState.Connected)
       {
         // inverse logic used: For future context usage new parameter is necessary!
         Mainport.Sequence_ReadDataFromDM(null, context.RequestIdentifier, path, resultHandler);
@@ -2694,7 +2697,7 @@ namespace PelnoLor.HistoROM.BO.Base
       }
       else
       {
-        incident = new BoIncident(BoIncidentSeverity.BO_IS_WARNING, 10);
+        incident = new BoIncident(BoIncidentSeverity.Warning, 10);
         incident.Error = new Exception(ResourceManager.GetString(HistoROMBoResources.ErrorMessages.HistoromSaveLoad.LoadNotSuccessful));
         incident.Icon = dataManager.GetIncidentIcon(incident.Severity);
       }
@@ -2819,7 +2822,7 @@ namespace PelnoLor.HistoROM.BO.Base
       }
       else
       {
-        incident = new BoIncident(BoIncidentSeverity.BO_IS_WARNING, 10);
+        incident = new BoIncident(BoIncidentSeverity.Warning, 10);
         incident.Error = new Exception(ResourceManager.GetString(HistoROMBoResources.ErrorMessages.HistoromSaveLoad.SaveNotSuccessful));
         incident.Icon = dataManager.GetIncidentIcon(incident.Severity);
       }
@@ -3108,7 +3111,7 @@ namespace PelnoLor.HistoROM.BO.Base
       {
         // if there was no data received, use the "old" data and show a special Incident
         dataManager.HistoROMBoContainer.OriginalCurveData = null;
-        BoIncident incident = new BoIncident(BoIncidentSeverity.BO_IS_WARNING, 8);
+        BoIncident incident = new BoIncident(BoIncidentSeverity.Warning, 8);
 
         incident.Icon = dataManager.GetIncidentIcon(incident.Severity);
         incident.Error = new Exception(ResourceManager.GetString(HistoROMBoResources.ErrorMessages.HistoromBoErrors.DataTransferSuccessful));
@@ -3173,7 +3176,7 @@ namespace PelnoLor.HistoROM.BO.Base
       // finally complete this downloadUpload function
       CompleteFunction();
 
-      BoIncident incident = new BoIncident(BoIncidentSeverity.BO_IS_WARNING, 7);
+      BoIncident incident = new BoIncident(BoIncidentSeverity.Warning, 7);
       incident.Icon = dataManager.GetIncidentIcon(incident.Severity);
       incident.Error = new Exception(lastErrorMsg);
       dataManager.HistoROMBoContainer.Incidents.AddIncident(incident);

@@ -1,50 +1,25 @@
 #region Using-Declarations
 	using System;
 	using BrinoLin.BasicDataTypes;
-	using BrinoLin.BasicDataTypes.Management;
-	using BrinoLin.Base.NameValueMap;
 	using BrinoLin.Infrastructure.DesignByContract;
 	using BrinoLin.Infrastructure.Exceptions;
-	using BrinoLin.Infrastructure.Execution;
-	using BrinoLin.Infrastructure.Debugging;
-	using BrinoLin.Infrastructure.Postmortem.Interfaces;
-	using BrinoLin.Services.Debugging.LogEntryPublication;
-	using BrinoLin.Services.Debugging.PropertyManics;
-	using BrinoLin.Services.Debugging.DISOM;
-	using BrinoLin.Services.Application.ConfigurationService;
 	using BrinoLin.Services.Application.UserInteraction;
 	using BrinoLin.Services.Application.UserInteraction.FunctionExecutionService;
-	using BrinoLin.Services.Application.UserInteraction.FunctionExecutionService.Common;
-	using BrinoLin.Services.Application.UserInteraction.WindowManagement.Interfaces;
-	using BrinoLin.Services.Application.UserInteraction.WindowManagement.Common;
-	using BrinoLin.Services.Application.UserInteraction.WindowManagement.Common.Parameters;
-	using BrinoLin.Services.Application.UserInteraction.ErrorStateManagement;
-	using BrinoLin.Services.Application.UserInteraction.Documentation;
-	using BrinoLin.Services.Application.UserInteraction.HelpService;
 	using BrinoLin.Infrastructure.AsynchronousExecution;
 	using BrinoLin.Infrastructure.AsynchronousExecution.Implementation;
-	using BrinoLin.Infrastructure.Security.Interface;
-	using BrinoLin.Infrastructure.Security.Common;
-	using BrinoLin.Services.Application.BIS.IBIS.Interfaces.DataSupply.Common;
 	using PelnoLor.Base.Common;
 	using PelnoLor.Base.Common.Data.Types.Enumeration;
 	using PelnoLor.Base.Common.UserInteraction;
 	using PelnoLor.Base.Common.UserInteraction.Parameters;
-	using PelnoLor.Base.Common.UserInteraction.EventParameters;
-	using PelnoLor.Base.Common.UserInteraction.Order;
-	using PelnoLor.Base.Common.UserInteraction.Helper;
 	using PelnoLor.HistoROM.BO.Base.Interfaces;
 	using PelnoLor.HistoROM.Common.Enumerations;
 	using PelnoLor.HistoROM.Common.Parameters;
 	using PelnoLor.DataTypes;	
 	using PelnoLor.Base.BO.Common.UserInteraction;
-	using PelnoLor.Base.BO.Common.UserInteraction.Port;
 	using PelnoLor.Base.BO.Common.Port;
 	using PelnoLor.Interface.Port;
     using PelnoLor.Interface.BusinessLogic;
 	
-	using PelnoLor.Base.BO.Common.Support;
-	using PelnoLor.OCPBase.Enums;
 	using BrinoLin.Extension.DataTypes;
 	using BrinoLin.Extension.Services;
   
@@ -100,7 +75,7 @@ namespace PelnoLor.HistoROM.BO.Base
             if(context.ExecutionPosition < 0) throw new ExecutionNotStartedException();
             // This is set on every entry, including the resume. Only the completion block sets
             // Complete, so a context parked at the yield stays Running while it waits.
-            context.ExecutionState = SequenceContext.SequenceExecutionState.Running;
+            context.ExecutionState = SequenceContext.SequenceExecutionState.Executing;
 
 
             // This section decides whether this is the first call of this sequence to begin
@@ -153,7 +128,7 @@ namespace PelnoLor.HistoROM.BO.Base
                 // one completes replaces it, and whichever completes first clears it.
                 this.CurrentFunctionClient = funcClient;
 
-                LogOutput(LogType.TRACE, null, "Start reading historom sequence ...");
+                LogOutput(LogType.Trace, null, "Start reading historom sequence ...");
 
                 // The same handle object goes into the immediate response, into
                 // CurrentFunctionInstanceHandle and into the finished notification. It is spilled
@@ -239,14 +214,14 @@ namespace PelnoLor.HistoROM.BO.Base
                 tmp = !context.ExecutionResult.IsSuccessful();
                 if (tmp)
                 {
-                    LogOutput(LogType.DEBUG, context.ExecutionResult.Result.ResponseCode, "Sequence_Update failed");
+                    LogOutput(LogType.Debug, context.ExecutionResult.Result.ResponseCode, "Sequence_Update failed");
                 }
 
                 // Both shared fields are cleared before Complete is set, on success and on failure
                 // alike.
                 this.CurrentFunctionInstanceHandle = null;
                 this.CurrentFunctionClient = null;
-                context.ExecutionState = SequenceContext.SequenceExecutionState.Complete;
+                context.ExecutionState = SequenceContext.SequenceExecutionState.Finished;
             }
         }
 
@@ -259,7 +234,7 @@ namespace PelnoLor.HistoROM.BO.Base
         /// </summary>
         /// <param name="context">Asynchronous sequence context to use</param>
         [SynchronousExecutionAllowedAttribute()]  // Also allow direct, non-sequence execution of this sequence
-        [SequenceImplementationFoundAttribute(SequenceSynchronizationType.Synchronous_Critical)]
+        [SequenceImplementationFoundAttribute(SequenceSynchronizationType.Required)]
         private void Sequence_Update_Proxy_759b9823(SequenceContext context)
         {
             // The coroutine runner calls this on the first run and on every resume. Each slot is
@@ -347,7 +322,7 @@ namespace PelnoLor.HistoROM.BO.Base
 
             // Making sure the context is executable
             if(context.ExecutionPosition < 0) throw new ExecutionNotStartedException();
-            context.ExecutionState = SequenceContext.SequenceExecutionState.Running;
+            context.ExecutionState = SequenceContext.SequenceExecutionState.Executing;
 
 
             // This section decides whether this is the first call of this sequence to begin
@@ -434,13 +409,13 @@ namespace PelnoLor.HistoROM.BO.Base
                 tmp = !context.ExecutionResult.IsSuccessful();
                 if (tmp)
                 {
-                    LogOutput(LogType.DEBUG, context.ExecutionResult.Result.ResponseCode, "Sequence_CancelRead failed");
+                    LogOutput(LogType.Debug, context.ExecutionResult.Result.ResponseCode, "Sequence_CancelRead failed");
                 }
 
                 // The shared fields are cleared even if a later-started sequence had set them.
                 this.CurrentFunctionInstanceHandle = null;
                 this.CurrentFunctionClient = null;
-                context.ExecutionState = SequenceContext.SequenceExecutionState.Complete;
+                context.ExecutionState = SequenceContext.SequenceExecutionState.Finished;
             }
         }
 
@@ -453,7 +428,7 @@ namespace PelnoLor.HistoROM.BO.Base
         /// </summary>
         /// <param name="context">Asynchronous sequence context to use</param>
         [SynchronousExecutionAllowedAttribute()]  // Also allow direct, non-sequence execution of this sequence
-        [SequenceImplementationFoundAttribute(SequenceSynchronizationType.Synchronous_Critical)]
+        [SequenceImplementationFoundAttribute(SequenceSynchronizationType.Required)]
         private void Sequence_CancelRead_Proxy_090bc65b(SequenceContext context)
         {
             // Unpacks the five slots for Sequence_CancelRead on every run and resume. A mistyped
@@ -531,7 +506,7 @@ namespace PelnoLor.HistoROM.BO.Base
 
             // Making sure the context is executable
             if(context.ExecutionPosition < 0) throw new ExecutionNotStartedException();
-            context.ExecutionState = SequenceContext.SequenceExecutionState.Running;
+            context.ExecutionState = SequenceContext.SequenceExecutionState.Executing;
 
 
             // This section decides whether this is the first call of this sequence to begin
@@ -563,7 +538,7 @@ namespace PelnoLor.HistoROM.BO.Base
 
                 ce = BrinoLinException.Success;
 
-                LogOutput(LogType.TRACE, null, "Set selected filters in the HistoROM BO");
+                LogOutput(LogType.Trace, null, "Set selected filters in the HistoROM BO");
 
                 fih = new TransparentFunctionInstanceHandle(instanceName, requestID, func, null);
 
@@ -617,12 +592,12 @@ namespace PelnoLor.HistoROM.BO.Base
                 tmp = !context.ExecutionResult.IsSuccessful();
                 if (tmp)
                 {
-                    LogOutput(LogType.DEBUG, context.ExecutionResult.Result.ResponseCode, "Sequence_SetVisibleFilters failed");
+                    LogOutput(LogType.Debug, context.ExecutionResult.Result.ResponseCode, "Sequence_SetVisibleFilters failed");
                 }
 
                 this.CurrentFunctionInstanceHandle = null;
                 this.CurrentFunctionClient = null;
-                context.ExecutionState = SequenceContext.SequenceExecutionState.Complete;
+                context.ExecutionState = SequenceContext.SequenceExecutionState.Finished;
             }
         }
 
@@ -635,7 +610,7 @@ namespace PelnoLor.HistoROM.BO.Base
         /// </summary>
         /// <param name="context">Asynchronous sequence context to use</param>
         [SynchronousExecutionAllowedAttribute()]  // Also allow direct, non-sequence execution of this sequence
-        [SequenceImplementationFoundAttribute(SequenceSynchronizationType.Synchronous_Critical)]
+        [SequenceImplementationFoundAttribute(SequenceSynchronizationType.Required)]
         private void Sequence_SetVisibleFilters_Proxy_cd7c5ab2(SequenceContext context)
         {
             // Unpacks the slots for Sequence_SetVisibleFilters. Slot 4 must be a
@@ -712,7 +687,7 @@ namespace PelnoLor.HistoROM.BO.Base
 
             // Making sure the context is executable
             if(context.ExecutionPosition < 0) throw new ExecutionNotStartedException();
-            context.ExecutionState = SequenceContext.SequenceExecutionState.Running;
+            context.ExecutionState = SequenceContext.SequenceExecutionState.Executing;
 
 
             // This section decides whether this is the first call of this sequence to begin
@@ -746,7 +721,7 @@ namespace PelnoLor.HistoROM.BO.Base
 
                 ce = BrinoLinException.Success;
 
-                LogOutput(LogType.TRACE, null, "Set selected filters in the HistoROM BO");
+                LogOutput(LogType.Trace, null, "Set selected filters in the HistoROM BO");
 
                 fih = new TransparentFunctionInstanceHandle(instanceName, requestID, func, null);
 
@@ -798,12 +773,12 @@ namespace PelnoLor.HistoROM.BO.Base
                 tmp = !context.ExecutionResult.IsSuccessful();
                 if (tmp)
                 {
-                    LogOutput(LogType.DEBUG, context.ExecutionResult.Result.ResponseCode, "Sequence_UpdateBoHistoROMView failed");
+                    LogOutput(LogType.Debug, context.ExecutionResult.Result.ResponseCode, "Sequence_UpdateBoHistoROMView failed");
                 }
 
                 this.CurrentFunctionInstanceHandle = null;
                 this.CurrentFunctionClient = null;
-                context.ExecutionState = SequenceContext.SequenceExecutionState.Complete;
+                context.ExecutionState = SequenceContext.SequenceExecutionState.Finished;
             }
         }
 
@@ -816,7 +791,7 @@ namespace PelnoLor.HistoROM.BO.Base
         /// </summary>
         /// <param name="context">Asynchronous sequence context to use</param>
         [SynchronousExecutionAllowedAttribute()]  // Also allow direct, non-sequence execution of this sequence
-        [SequenceImplementationFoundAttribute(SequenceSynchronizationType.Synchronous_Critical)]
+        [SequenceImplementationFoundAttribute(SequenceSynchronizationType.Required)]
         private void Sequence_UpdateBoHistoROMView_Proxy_f802b480(SequenceContext context)
         {
             // Slot 4 is cast to HstoROMRequestParameters here. A plain RequestParameters in that
@@ -892,7 +867,7 @@ namespace PelnoLor.HistoROM.BO.Base
 
             // Making sure the context is executable
             if(context.ExecutionPosition < 0) throw new ExecutionNotStartedException();
-            context.ExecutionState = SequenceContext.SequenceExecutionState.Running;
+            context.ExecutionState = SequenceContext.SequenceExecutionState.Executing;
 
 
             // This section decides whether this is the first call of this sequence to begin
@@ -973,12 +948,12 @@ namespace PelnoLor.HistoROM.BO.Base
                 tmp = !context.ExecutionResult.IsSuccessful();
                 if (tmp)
                 {
-                    LogOutput(LogType.DEBUG, context.ExecutionResult.Result.ResponseCode, "Sequence_SetCursorData failed");
+                    LogOutput(LogType.Debug, context.ExecutionResult.Result.ResponseCode, "Sequence_SetCursorData failed");
                 }
 
                 this.CurrentFunctionInstanceHandle = null;
                 this.CurrentFunctionClient = null;
-                context.ExecutionState = SequenceContext.SequenceExecutionState.Complete;
+                context.ExecutionState = SequenceContext.SequenceExecutionState.Finished;
             }
         }
 
@@ -991,7 +966,7 @@ namespace PelnoLor.HistoROM.BO.Base
         /// </summary>
         /// <param name="context">Asynchronous sequence context to use</param>
         [SynchronousExecutionAllowedAttribute()]  // Also allow direct, non-sequence execution of this sequence
-        [SequenceImplementationFoundAttribute(SequenceSynchronizationType.Synchronous_Critical)]
+        [SequenceImplementationFoundAttribute(SequenceSynchronizationType.Required)]
         private void Sequence_SetCursorData_Proxy_547c1660(SequenceContext context)
         {
             // Slot 4 must hold HstoROMRequestParameters for this cast.
@@ -1066,7 +1041,7 @@ namespace PelnoLor.HistoROM.BO.Base
 
             // Making sure the context is executable
             if(context.ExecutionPosition < 0) throw new ExecutionNotStartedException();
-            context.ExecutionState = SequenceContext.SequenceExecutionState.Running;
+            context.ExecutionState = SequenceContext.SequenceExecutionState.Executing;
 
 
             // This section decides whether this is the first call of this sequence to begin
@@ -1148,12 +1123,12 @@ namespace PelnoLor.HistoROM.BO.Base
                 tmp = !context.ExecutionResult.IsSuccessful();
                 if (tmp)
                 {
-                    LogOutput(LogType.DEBUG, context.ExecutionResult.Result.ResponseCode, "Sequence_ExportToExcel failed");
+                    LogOutput(LogType.Debug, context.ExecutionResult.Result.ResponseCode, "Sequence_ExportToExcel failed");
                 }
 
                 this.CurrentFunctionInstanceHandle = null;
                 this.CurrentFunctionClient = null;
-                context.ExecutionState = SequenceContext.SequenceExecutionState.Complete;
+                context.ExecutionState = SequenceContext.SequenceExecutionState.Finished;
             }
         }
 
@@ -1166,7 +1141,7 @@ namespace PelnoLor.HistoROM.BO.Base
         /// </summary>
         /// <param name="context">Asynchronous sequence context to use</param>
         [SynchronousExecutionAllowedAttribute()]  // Also allow direct, non-sequence execution of this sequence
-        [SequenceImplementationFoundAttribute(SequenceSynchronizationType.Synchronous_Critical)]
+        [SequenceImplementationFoundAttribute(SequenceSynchronizationType.Required)]
         private void Sequence_ExportToExcel_Proxy_a51e59bd(SequenceContext context)
         {
             // Unpacks the slots for Sequence_ExportToExcel. Slot 4 must be
@@ -1241,7 +1216,7 @@ namespace PelnoLor.HistoROM.BO.Base
 
             // Making sure the context is executable
             if(context.ExecutionPosition < 0) throw new ExecutionNotStartedException();
-            context.ExecutionState = SequenceContext.SequenceExecutionState.Running;
+            context.ExecutionState = SequenceContext.SequenceExecutionState.Executing;
 
 
             // This section decides whether this is the first call of this sequence to begin
@@ -1323,12 +1298,12 @@ namespace PelnoLor.HistoROM.BO.Base
                 tmp = !context.ExecutionResult.IsSuccessful();
                 if (tmp)
                 {
-                    LogOutput(LogType.DEBUG, context.ExecutionResult.Result.ResponseCode, "Sequence_New failed");
+                    LogOutput(LogType.Debug, context.ExecutionResult.Result.ResponseCode, "Sequence_New failed");
                 }
 
                 this.CurrentFunctionInstanceHandle = null;
                 this.CurrentFunctionClient = null;
-                context.ExecutionState = SequenceContext.SequenceExecutionState.Complete;
+                context.ExecutionState = SequenceContext.SequenceExecutionState.Finished;
             }
         }
 
@@ -1341,7 +1316,7 @@ namespace PelnoLor.HistoROM.BO.Base
         /// </summary>
         /// <param name="context">Asynchronous sequence context to use</param>
         [SynchronousExecutionAllowedAttribute()]  // Also allow direct, non-sequence execution of this sequence
-        [SequenceImplementationFoundAttribute(SequenceSynchronizationType.Synchronous_Critical)]
+        [SequenceImplementationFoundAttribute(SequenceSynchronizationType.Required)]
         private void Sequence_New_Proxy_d96d4cbb(SequenceContext context)
         {
             // Unpacks the slots for Sequence_New. Slot 4 must be a RequestParameters.
@@ -1417,7 +1392,7 @@ namespace PelnoLor.HistoROM.BO.Base
 
             // Making sure the context is executable
             if(context.ExecutionPosition < 0) throw new ExecutionNotStartedException();
-            context.ExecutionState = SequenceContext.SequenceExecutionState.Running;
+            context.ExecutionState = SequenceContext.SequenceExecutionState.Executing;
 
 
             // This section decides whether this is the first call of this sequence to begin
@@ -1505,12 +1480,12 @@ namespace PelnoLor.HistoROM.BO.Base
                 tmp = !context.ExecutionResult.IsSuccessful();
                 if (tmp)
                 {
-                    LogOutput(LogType.DEBUG, context.ExecutionResult.Result.ResponseCode, "Sequence_LoadFromFile failed");
+                    LogOutput(LogType.Debug, context.ExecutionResult.Result.ResponseCode, "Sequence_LoadFromFile failed");
                 }
 
                 this.CurrentFunctionInstanceHandle = null;
                 this.CurrentFunctionClient = null;
-                context.ExecutionState = SequenceContext.SequenceExecutionState.Complete;
+                context.ExecutionState = SequenceContext.SequenceExecutionState.Finished;
             }
         }
 
@@ -1523,7 +1498,7 @@ namespace PelnoLor.HistoROM.BO.Base
         /// </summary>
         /// <param name="context">Asynchronous sequence context to use</param>
         [SynchronousExecutionAllowedAttribute()]  // Also allow direct, non-sequence execution of this sequence
-        [SequenceImplementationFoundAttribute(SequenceSynchronizationType.Synchronous_Critical)]
+        [SequenceImplementationFoundAttribute(SequenceSynchronizationType.Required)]
         private void Sequence_LoadFromFile_Proxy_8e9d3d56(SequenceContext context)
         {
             // Slot 4 may hold null. The reference cast to HstoROMRequestParameters accepts a null.
@@ -1598,7 +1573,7 @@ namespace PelnoLor.HistoROM.BO.Base
 
             // Making sure the context is executable
             if(context.ExecutionPosition < 0) throw new ExecutionNotStartedException();
-            context.ExecutionState = SequenceContext.SequenceExecutionState.Running;
+            context.ExecutionState = SequenceContext.SequenceExecutionState.Executing;
 
 
             // This section decides whether this is the first call of this sequence to begin
@@ -1679,12 +1654,12 @@ namespace PelnoLor.HistoROM.BO.Base
                 tmp = !context.ExecutionResult.IsSuccessful();
                 if (tmp)
                 {
-                    LogOutput(LogType.DEBUG, context.ExecutionResult.Result.ResponseCode, "Sequence_SaveToFile failed");
+                    LogOutput(LogType.Debug, context.ExecutionResult.Result.ResponseCode, "Sequence_SaveToFile failed");
                 }
 
                 this.CurrentFunctionInstanceHandle = null;
                 this.CurrentFunctionClient = null;
-                context.ExecutionState = SequenceContext.SequenceExecutionState.Complete;
+                context.ExecutionState = SequenceContext.SequenceExecutionState.Finished;
             }
         }
 
@@ -1697,7 +1672,7 @@ namespace PelnoLor.HistoROM.BO.Base
         /// </summary>
         /// <param name="context">Asynchronous sequence context to use</param>
         [SynchronousExecutionAllowedAttribute()]  // Also allow direct, non-sequence execution of this sequence
-        [SequenceImplementationFoundAttribute(SequenceSynchronizationType.Synchronous_Critical)]
+        [SequenceImplementationFoundAttribute(SequenceSynchronizationType.Required)]
         private void Sequence_SaveToFile_Proxy_2314c61d(SequenceContext context)
         {
             // Unpacks the slots for Sequence_SaveToFile. Slot 4 must be HstoROMRequestParameters.
@@ -1771,7 +1746,7 @@ namespace PelnoLor.HistoROM.BO.Base
 
             // Making sure the context is executable
             if(context.ExecutionPosition < 0) throw new ExecutionNotStartedException();
-            context.ExecutionState = SequenceContext.SequenceExecutionState.Running;
+            context.ExecutionState = SequenceContext.SequenceExecutionState.Executing;
 
 
             // This section decides whether this is the first call of this sequence to begin
@@ -1850,12 +1825,12 @@ namespace PelnoLor.HistoROM.BO.Base
                 tmp = !context.ExecutionResult.IsSuccessful();
                 if (tmp)
                 {
-                    LogOutput(LogType.DEBUG, context.ExecutionResult.Result.ResponseCode, "Sequence_SaveAsToFile failed");
+                    LogOutput(LogType.Debug, context.ExecutionResult.Result.ResponseCode, "Sequence_SaveAsToFile failed");
                 }
 
                 this.CurrentFunctionInstanceHandle = null;
                 this.CurrentFunctionClient = null;
-                context.ExecutionState = SequenceContext.SequenceExecutionState.Complete;
+                context.ExecutionState = SequenceContext.SequenceExecutionState.Finished;
             }
         }
 
@@ -1868,7 +1843,7 @@ namespace PelnoLor.HistoROM.BO.Base
         /// </summary>
         /// <param name="context">Asynchronous sequence context to use</param>
         [SynchronousExecutionAllowedAttribute()]  // Also allow direct, non-sequence execution of this sequence
-        [SequenceImplementationFoundAttribute(SequenceSynchronizationType.Synchronous_Critical)]
+        [SequenceImplementationFoundAttribute(SequenceSynchronizationType.Required)]
         private void Sequence_SaveAsToFile_Proxy_3a4ec791(SequenceContext context)
         {
             // Unpacks the slots for Sequence_SaveAsToFile. Slot 4 must be
@@ -1944,7 +1919,7 @@ namespace PelnoLor.HistoROM.BO.Base
 
             // Making sure the context is executable
             if(context.ExecutionPosition < 0) throw new ExecutionNotStartedException();
-            context.ExecutionState = SequenceContext.SequenceExecutionState.Running;
+            context.ExecutionState = SequenceContext.SequenceExecutionState.Executing;
 
 
             // This section decides whether this is the first call of this sequence to begin
@@ -2025,12 +2000,12 @@ namespace PelnoLor.HistoROM.BO.Base
                 tmp = !context.ExecutionResult.IsSuccessful();
                 if (tmp)
                 {
-                    LogOutput(LogType.DEBUG, context.ExecutionResult.Result.ResponseCode, "Sequence_ResetView failed");
+                    LogOutput(LogType.Debug, context.ExecutionResult.Result.ResponseCode, "Sequence_ResetView failed");
                 }
 
                 this.CurrentFunctionInstanceHandle = null;
                 this.CurrentFunctionClient = null;
-                context.ExecutionState = SequenceContext.SequenceExecutionState.Complete;
+                context.ExecutionState = SequenceContext.SequenceExecutionState.Finished;
             }
         }
 
@@ -2043,7 +2018,7 @@ namespace PelnoLor.HistoROM.BO.Base
         /// </summary>
         /// <param name="context">Asynchronous sequence context to use</param>
         [SynchronousExecutionAllowedAttribute()]  // Also allow direct, non-sequence execution of this sequence
-        [SequenceImplementationFoundAttribute(SequenceSynchronizationType.Synchronous_Critical)]
+        [SequenceImplementationFoundAttribute(SequenceSynchronizationType.Required)]
         private void Sequence_ResetView_Proxy_60a47790(SequenceContext context)
         {
             // Unpacks the slots for Sequence_ResetView. Slot 4 must be HstoROMRequestParameters.
@@ -2118,7 +2093,7 @@ namespace PelnoLor.HistoROM.BO.Base
 
             // Making sure the context is executable
             if(context.ExecutionPosition < 0) throw new ExecutionNotStartedException();
-            context.ExecutionState = SequenceContext.SequenceExecutionState.Running;
+            context.ExecutionState = SequenceContext.SequenceExecutionState.Executing;
 
 
             // This section decides whether this is the first call of this sequence to begin
@@ -2200,12 +2175,12 @@ namespace PelnoLor.HistoROM.BO.Base
                 tmp = !context.ExecutionResult.IsSuccessful();
                 if (tmp)
                 {
-                    LogOutput(LogType.DEBUG, context.ExecutionResult.Result.ResponseCode, "Sequence_EnableGUI failed");
+                    LogOutput(LogType.Debug, context.ExecutionResult.Result.ResponseCode, "Sequence_EnableGUI failed");
                 }
 
                 this.CurrentFunctionInstanceHandle = null;
                 this.CurrentFunctionClient = null;
-                context.ExecutionState = SequenceContext.SequenceExecutionState.Complete;
+                context.ExecutionState = SequenceContext.SequenceExecutionState.Finished;
             }
         }
 
@@ -2218,7 +2193,7 @@ namespace PelnoLor.HistoROM.BO.Base
         /// </summary>
         /// <param name="context">Asynchronous sequence context to use</param>
         [SynchronousExecutionAllowedAttribute()]  // Also allow direct, non-sequence execution of this sequence
-        [SequenceImplementationFoundAttribute(SequenceSynchronizationType.Synchronous_Critical)]
+        [SequenceImplementationFoundAttribute(SequenceSynchronizationType.Required)]
         private void Sequence_EnableGUI_Proxy_380af936(SequenceContext context)
         {
             // Unpacks the slots for Sequence_EnableGUI. Slot 4 must be HstoROMRequestParameters.

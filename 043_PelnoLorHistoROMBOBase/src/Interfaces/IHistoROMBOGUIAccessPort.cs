@@ -1,11 +1,7 @@
 using System;
 using PelnoLor.Interface;
 using PelnoLor.Interface.Port;
-using PelnoLor.Interface.Logging;
-using BrinoLin.Services.Application.EventDistributionService;
-using BrinoLin.Services.Server.GenerationServices.DataAccess.DataStreaming;
 using BrinoLin.Services.Application.DataAccess.DataAccessService;
-using PelnoLor.Base.Interface.Port;
 using BrinoLin.Services.Application.UserInteraction.ProgressInformationService;
 
 using PelnoLor.HistoROM.Common.Data.Types.Transport;

@@ -1,3 +1,4 @@
+using DataAccessService = global::BrinoLin.Services.Application.DataAccess.DataAccessService;
 using System;
 using System.Collections;
 using System.Collections.Specialized;
@@ -28,7 +29,7 @@ namespace PelnoLor.HistoROM.BO.Base.Interfaces
   /// <summary>
   /// interface for Histo Rom Business logic module
   /// </summary>
-  public interface IHistoROMBusinessLogic : IBusinessLogicBase
+  public partial interface IHistoROMBusinessLogic : IBusinessLogicBase
   {
     /// <summary>
     /// Retrieves the data manager of the HistoROM module.
@@ -80,7 +81,7 @@ namespace PelnoLor.HistoROM.BO.Base.Interfaces
     /// <summary>
     /// PrintManager reference
     /// </summary>
-    new PelnoLor.OCPBase.Interface.Printing.IPrintManagerBase PrintManager
+    new PelnoLor.BaseLib.GBO.Interfaces.Printing.IPrintManagerBase PrintManager
     {
       // Null until Initialize creates it. Declared new because a base interface has a member of
       // the same name.

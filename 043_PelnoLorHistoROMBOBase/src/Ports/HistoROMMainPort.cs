@@ -305,7 +305,7 @@ namespace PelnoLor.HistoROM.BO.Base.Ports
         this.FinalizeState(handle);
     }
 
-    [SequenceImplementationFoundAttribute(SequenceSynchronizationType.Executable)]
+    [SequenceImplementationFoundAttribute(SequenceSynchronizationType.NotRequired)]
     [SynchronousExecutionAllowedAttribute]
     private void Sequence_ActivateHistoROMBusinessLogic_Proxy_84ca6de1(
         SequenceContext context)
@@ -326,7 +326,7 @@ namespace PelnoLor.HistoROM.BO.Base.Ports
         // A negative execution position means the sequence was never started.
         if (context.ExecutionPosition < 0) { throw new ExecutionNotStartedException(); }
 
-        context.ExecutionState = SequenceContext.SequenceExecutionState.Running;
+        context.ExecutionState = SequenceContext.SequenceExecutionState.Executing;
          SequenceContext submachineContext1 = null;
          PelnoLor.HistoROM.BO.Base.Interfaces.IHistoROMBusinessLogic histoRomDatamanager = null;
         // Any position other than 0 is a resumption, so the locals pushed before waiting are

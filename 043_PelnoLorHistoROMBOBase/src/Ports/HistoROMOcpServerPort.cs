@@ -1,30 +1,13 @@
-using ZenbeFen.Components.BrinoLinBased.EH.CO.Logic.Server;
 using ZenbeFen.Components.BrinoLinBased.EH.OneClickPrint.Services.OneClickPrintService;
 using ZenbeFen.Components.BrinoLinBased.EH.OneClickPrint.Services.OneClickPrintCatalogService;
-using ZenbeFen.Components.BrinoLinBased.EH.CO.Logic.Event;
-using ZenbeFen.Components.BrinoLinBased.EH.CO.LogicInterface.Event;
 using PelnoLor.Base.BO.Common.Port;
 using BrinoLin.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.Interfaces.Attributes;
-using BrinoLin.Frameworks.BoostedGenericClients.Implementation.Parameters;
 using BrinoLin.Services.Application.UserInteraction.ProgressInformationService;
 using PelnoLor.HistoROM.BO.Base.Interfaces;
 using BrinoLin.Infrastructure.DesignByContract;
-using BrinoLin.BasicDataTypes.BasicValues;
-using BrinoLin.Extension.DataTypes.BasicDataClasses;
-using BrinoLin.Frameworks.BoostedGenericClients.Interfaces.Path;
-using BrinoLin.Frameworks.BoostedGenericClients.Servers.Subscribers.Factory;
-using PelnoLor.HistoROM.Common.Implementation.InstrumentModule.Object.EventPresentation;
-using PelnoLor.HistoROM.BO.Base.Common.Configuration;
-using BrinoLin.Frameworks.BoostedGenericClients.Servers.Algebra.SequentialServer;
-using BrinoLin.Frameworks.DeviceApplicationModules.EventService.Interfaces;
-using BrinoLin.Frameworks.DeviceApplicationModules.BasicBaseModules.Builder.Interface;
 using BrinoLin.Extension.EDDDataTypes;
-using BrinoLin.Extension.EDDDataTypes.EnumData;
-using BrinoLin.Frameworks.BasicDataObjects.Primitive;
-using BrinoLin.Frameworks.ProcessDataDescription.ServerPart;
 using PelnoLor.OCPBase.Server;
 using PelnoLor.HistoROM.BO.Base.Services;
-using ZenbeFen.Components.BrinoLinBased.EH.OneClickPrint;
 
 namespace PelnoLor.HistoROM.BO.Base.Ports
 {

@@ -1,5 +1,7 @@
 #region Using Directives
 
+using OneClickPrintCatalogService = ZenbeFen.Components.BrinoLinBased.EH.OneClickPrint.Services.OneClickPrintCatalogService;
+using PelnoLor.BaseLib.GBO.Prinitng;
 using System;
 using System.Drawing;
 
@@ -20,7 +22,7 @@ using PelnoLor.HistoROM.Common.Data.Types.Transport;
 
 using PelnoLor.OCPBase.Printing;
 using ZenbeFen.Components.BrinoLinBased.EH.OneClickPrint.Services;
-using PelnoLor.OCPBase.Interface.Printing;
+using PelnoLor.BaseLib.GBO.Interfaces.Printing;
 
 
 
@@ -240,7 +242,7 @@ namespace PelnoLor.HistoROM.BO.Base.Printing
             // first and only pass through the body below.
             if (context.ExecutionPosition < 0)
                 throw new ExecutionNotStartedException();
-            context.ExecutionState = SequenceContext.SequenceExecutionState.Running;
+            context.ExecutionState = SequenceContext.SequenceExecutionState.Executing;
 
             bool isRootJob;
 
@@ -285,7 +287,7 @@ namespace PelnoLor.HistoROM.BO.Base.Printing
         /// In this position, the parameter must not be evaluated.
         /// All local variables must be encapsulated or otherwise be omitted.
         /// </summary>
-        [SequenceImplementationFound(SequenceSynchronizationType.CoRoutine)]
+        [SequenceImplementationFound(SequenceSynchronizationType.NotRequired)]
         private void Sequence_StartUpdateSequence_Proxy_4711c5f4(SequenceContext context)
         {
             object[] sequenceParameters = context.SequenceParameters;
@@ -791,8 +793,8 @@ namespace PelnoLor.HistoROM.BO.Base.Printing.Statistic
 
             _Columns = new System.Collections.ArrayList();
             // Column widths are 35 and 14.5, and both columns are left aligned.
-            _Columns.Add(new TableColumn(35.0f, false, 0.0f, 0.0f, false, TableColumnAlignment.LEFT));
-            _Columns.Add(new TableColumn(14.5f, false, 0.0f, 0.0f, false, TableColumnAlignment.LEFT));
+            _Columns.Add(new TableColumn(35.0f, false, 0.0f, 0.0f, false, TableColumnAlignment.Left));
+            _Columns.Add(new TableColumn(14.5f, false, 0.0f, 0.0f, false, TableColumnAlignment.Left));
 
             _Rows = new System.Collections.ArrayList();
             // Each index adds one row; the switch maps indexes 0 to 3 to the four statistic rows.

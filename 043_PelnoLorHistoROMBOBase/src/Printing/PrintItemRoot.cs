@@ -1,8 +1,9 @@
+using PelnoLor.BaseLib.GBO.Prinitng;
 using ZenbeFen.Components.BrinoLinBased.EH.OneClickPrint.Services;
 using ZenbeFen.Components.BrinoLinBased.EH.OneClickPrint.Services.OneClickPrintCatalogService;
 using BrinoLin.Infrastructure.DesignByContract;
 using BrinoLin.Infrastructure.Localization;
-using PelnoLor.OCPBase.Interface.Printing;
+using PelnoLor.BaseLib.GBO.Interfaces.Printing;
 using PelnoLor.OCPBase.Printing;
 
 namespace PelnoLor.HistoROM.BO.Base.Printing

@@ -1,6 +1,5 @@
 using PelnoLor.HistoROM.Common.Data.Types;
 using PelnoLor.HistoROM.Common.Data.Types.Transport;
-using PelnoLor.HistoROM.Common.Data.Types.Value.Transport;
 
 namespace PelnoLor.HistoROM.BO.Base.Printing
 {

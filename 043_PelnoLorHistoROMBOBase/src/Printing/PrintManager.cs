@@ -4,7 +4,7 @@ using PelnoLor.HistoROM.BO.Base.Printing.EventValueList;
 using PelnoLor.HistoROM.BO.Base.Printing.Graphic;
 using PelnoLor.HistoROM.BO.Base.Printing.Statistic;
 using PelnoLor.HistoROM.BO.Base.Resources;
-using PelnoLor.OCPBase.Interface.Printing;
+using PelnoLor.BaseLib.GBO.Interfaces.Printing;
 using PelnoLor.OCPBase.Printing;
 
 namespace PelnoLor.HistoROM.BO.Base.Printing

@@ -1,3 +1,4 @@
+using PelnoLor.BaseLib.GBO.Prinitng;
 using ZenbeFen.Components.BrinoLinBased.EH.OneClickPrint.Services.OneClickPrintCatalogService;
 using PelnoLor.HistoROM.BO.Base.Interfaces;
 using PelnoLor.HistoROM.BO.Base.Printing;
@@ -6,7 +7,7 @@ using PelnoLor.OCPBase.Server;
 using PelnoLor.HistoROM.BO.Base.Printing.Graphic;
 using ZenbeFen.Components.BrinoLinBased.EH.OneClickPrint.Services;
 using BrinoLin.Infrastructure.DesignByContract;
-using PelnoLor.OCPBase.Interface.Printing;
+using PelnoLor.BaseLib.GBO.Interfaces.Printing;
 using System.Xml.Serialization;
 using PelnoLor.HistoROM.BO.Base.Printing.EventValueList;
 

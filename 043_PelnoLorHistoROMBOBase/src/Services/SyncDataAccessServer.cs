@@ -1,7 +1,6 @@
 using System;
 using BrinoLin.Infrastructure.Localization;
 using BrinoLin.Infrastructure.Exceptions;
-using BrinoLin.Infrastructure.Observing;
 using BrinoLin.Infrastructure.DesignByContract;
 using BrinoLin.Infrastructure.AsynchronousExecution;
 using BrinoLin.Services.Application.DataAccess;
@@ -59,7 +58,7 @@ namespace PelnoLor.HistoROM.BO.Base.Services
       // Your changes will cause compiler errors and they will be overwritten at next SeqP execution.
 
       if (context.ExecutionPosition < 0) { throw new Implementation.ExecutionNotStartedException(); }
-      context.ExecutionState = SequenceContext.SequenceExecutionState.SeqSpoolForward;
+      context.ExecutionState = SequenceContext.SequenceExecutionState.Executing;
 
       // On resume the response saved before suspension is restored from the context stack.
       if (context.ExecutionPosition != 0) { response = ((DataAccessClientData.ReadDataObjectsResponse) context.PopObject()); }
@@ -85,7 +84,7 @@ namespace PelnoLor.HistoROM.BO.Base.Services
 
       _client.ReadDataObjectsResponse(requestId, response.ResponseCode, response.DataObjects);
 
-      context.ExecutionState = SequenceContext.SequenceExecutionState.SeqFinished;
+      context.ExecutionState = SequenceContext.SequenceExecutionState.Finished;
 
       return;
 
@@ -99,7 +98,7 @@ namespace PelnoLor.HistoROM.BO.Base.Services
     }
 
     [Sequence] // Do not modify!
-    [Implementation.SequenceImplementationFound(SequenceSynchronizationType.VoidCall)] // Do not modify!!!
+    [Implementation.SequenceImplementationFound(SequenceSynchronizationType.NotRequired)] // Do not modify!!!
     [SynchronousExecutionAllowed] // Do not modify!
     private void Sequence_ReadDataObjectsRequest_Proxy_f48f2250(SequenceContext context)
     {
@@ -151,7 +150,7 @@ namespace PelnoLor.HistoROM.BO.Base.Services
       // Your changes will cause compiler errors and they will be overwritten at next SeqP execution.
 
       if (context.ExecutionPosition < 0) { throw new Implementation.ExecutionNotStartedException(); }
-      context.ExecutionState = SequenceContext.SequenceExecutionState.SeqSpoolForward;
+      context.ExecutionState = SequenceContext.SequenceExecutionState.Executing;
 
       int index;
       int[] refs;
@@ -244,7 +243,7 @@ namespace PelnoLor.HistoROM.BO.Base.Services
 
       skip0:
 
-      context.ExecutionState = SequenceContext.SequenceExecutionState.SeqFinished;
+      context.ExecutionState = SequenceContext.SequenceExecutionState.Finished;
 
       return;
 
@@ -268,7 +267,7 @@ namespace PelnoLor.HistoROM.BO.Base.Services
 
     [Sequence] // Do not modify!
     [SynchronousExecutionAllowed] // Do not modify!
-    [Implementation.SequenceImplementationFound(SequenceSynchronizationType.VoidCall)] // Do not modify!!!
+    [Implementation.SequenceImplementationFound(SequenceSynchronizationType.NotRequired)] // Do not modify!!!
     private void Sequence_WriteDataObjectsRequest_Proxy_87304627(SequenceContext context)
     {
       // Do not modify!!!

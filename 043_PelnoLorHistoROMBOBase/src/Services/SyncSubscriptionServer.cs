@@ -641,5 +641,31 @@ namespace PelnoLor.HistoROM.BO.Base.Services
 
             return id;
         }
+
+        /// <summary>
+        /// Start of a sequence body: a sequence must have been started by the framework.
+        /// </summary>
+        private static void Begin(SequenceContext context)
+        {
+            if (context.ExecutionPosition < 0)
+            {
+                throw new BrinoLin.Infrastructure.AsynchronousExecution.Implementation.ExecutionNotStartedException();
+            }
+        }
+
+        /// <summary>
+        /// End of a sequence body; the framework finishes the sequence when the body returns.
+        /// </summary>
+        private static void End()
+        {
+        }
+
+        /// <summary>
+        /// A sequence resumed past its last position.
+        /// </summary>
+        private static void Break()
+        {
+            throw new BrinoLin.Infrastructure.AsynchronousExecution.Implementation.ExecutionFinishedException();
+        }
     }
 }

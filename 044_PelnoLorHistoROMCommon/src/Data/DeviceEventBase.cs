@@ -132,6 +132,17 @@ namespace PelnoLor.HistoROM.Common.Data
         }
 
         /// <summary>
+        /// The well-formed form ("0012:05:30:15") of a time stamp given as the device writes it
+        /// ("0012d05h30m15s") or already in the list form.
+        /// </summary>
+        /// <param name="timeStamp">The time stamp.</param>
+        public static String GetWellFormedDeviceTimeStamp(string timeStamp)
+        {
+            return GetWellFormedDeviceTimeStamp(timeStamp != null && timeStamp.IndexOf(':') >= 0
+                ? GetTimeSpanFromListTimeStamp(timeStamp)
+                : GetTimeSpanFromDeviceTimeStamp(timeStamp));
+        }
+        /// <summary>
         /// Get the Time Stamp for a Event
         /// </summary>
         /// <param name="valueTime">The value time.</param>

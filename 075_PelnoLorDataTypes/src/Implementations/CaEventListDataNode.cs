@@ -24,6 +24,14 @@ namespace PelnoLor.DataTypes.Implementations
         public ushort UnitId { get; set; }
 
         /// <summary>
+        /// For a parameter change: the device model path of the changed parameter, its label and
+        /// the path of its unit, as the business object resolves them from the ids.
+        /// </summary>
+        public string ParameterIdPath { get; set; } = string.Empty;
+        public string ParameterIdLabel { get; set; } = string.Empty;
+        public string UnitIdText { get; set; } = string.Empty;
+
+        /// <summary>
         /// True for the device event "parameter changed" (id 0x5B), the one that carries the
         /// parameter id and the old and new value.
         /// </summary>

@@ -68,7 +68,7 @@ namespace PelnoLor.HistoROM.BO.Base.Data.Processors
       // Create Graph 1
       if (CreateCurvePointsArrayAndFillY(dataContainer.OriginalCurveData.Channel1InputSelector, dataContainer.HistoROMCurveData[0], dataContainer.OriginalCurveData.Channel1Data, numberCurvePoints))
       {
-        SetDataContainerCurveVisibility(dataContainer, dataContainer.HistoROMCurveData[0].CurvePoints != null, HistoROMFilters.HistoROMFilterGraphOne);
+        SetDataContainerCurveVisibility(dataContainer, dataContainer.HistoROMCurveData[0].CurvePoints != null, HistoROMFilters.ChannnelOneVisible);
       }
       else
       {
@@ -79,7 +79,7 @@ namespace PelnoLor.HistoROM.BO.Base.Data.Processors
       // Create Graph 2
       if (CreateCurvePointsArrayAndFillY(dataContainer.OriginalCurveData.Channel2InputSelector, dataContainer.HistoROMCurveData[1], dataContainer.OriginalCurveData.Channel2Data, numberCurvePoints))
       {
-        SetDataContainerCurveVisibility(dataContainer, dataContainer.HistoROMCurveData[1].CurvePoints != null, HistoROMFilters.HistoROMFilterGraphTwo);
+        SetDataContainerCurveVisibility(dataContainer, dataContainer.HistoROMCurveData[1].CurvePoints != null, HistoROMFilters.ChannnelTwoVisible);
       }
       else
       {
@@ -89,7 +89,7 @@ namespace PelnoLor.HistoROM.BO.Base.Data.Processors
       // Create Graph 3
       if (CreateCurvePointsArrayAndFillY(dataContainer.OriginalCurveData.Channel3InputSelector, dataContainer.HistoROMCurveData[2], dataContainer.OriginalCurveData.Channel3Data, numberCurvePoints))
       {
-        SetDataContainerCurveVisibility(dataContainer, dataContainer.HistoROMCurveData[2].CurvePoints != null, HistoROMFilters.HistoROMFilterGraphThree);
+        SetDataContainerCurveVisibility(dataContainer, dataContainer.HistoROMCurveData[2].CurvePoints != null, HistoROMFilters.ChannnelThreeVisible);
       }
       else
       {
@@ -99,7 +99,7 @@ namespace PelnoLor.HistoROM.BO.Base.Data.Processors
       // Create Graph 4
       if (CreateCurvePointsArrayAndFillY(dataContainer.OriginalCurveData.Channel4InputSelector, dataContainer.HistoROMCurveData[3], dataContainer.OriginalCurveData.Channel4Data, numberCurvePoints))
       {
-        SetDataContainerCurveVisibility(dataContainer, dataContainer.HistoROMCurveData[3].CurvePoints != null, HistoROMFilters.HistoROMFilterGraphFour);
+        SetDataContainerCurveVisibility(dataContainer, dataContainer.HistoROMCurveData[3].CurvePoints != null, HistoROMFilters.ChannnelFourVisible);
       }
       else
       {

@@ -1,3 +1,4 @@
+using PelnoLor.HistoROM.Common.Data;
 using System;
 using System.Collections;
 using System.Globalization;

@@ -1,3 +1,4 @@
+using PelnoLor.HistoROM.BO.Data.Processors;
 using System;
 using System.Collections;
 using BrinoLin.Infrastructure.DesignByContract;
@@ -194,7 +195,7 @@ namespace PelnoLor.HistoROM.BO.Base.Data.Processors
 
       switch (cursorRequest)
       {
-        case CursorRequests.NextEvent:
+        case CursorRequests.NextPosition:
         {
           // -1 is passed on whenever values does not hold exactly one entry.
           someIndex = -1;     // -1: not used
@@ -209,7 +210,7 @@ namespace PelnoLor.HistoROM.BO.Base.Data.Processors
         }
         break;
 
-        case CursorRequests.PreviousEvent:
+        case CursorRequests.PreviousPosition:
         {
           someIndex = -1;     // -1: not used
           if (values.Count == 1)
@@ -221,7 +222,7 @@ namespace PelnoLor.HistoROM.BO.Base.Data.Processors
         }
         break;
 
-        case CursorRequests.VisibleAllCursors:
+        case CursorRequests.VisibleCursor:
         {
           if (values.Count != 2 || requests.Count != 2)
           { doShowErrorMsg = true; }
@@ -232,7 +233,7 @@ namespace PelnoLor.HistoROM.BO.Base.Data.Processors
         }
         break;
 
-        case CursorRequests.ActivateCursor:
+        case CursorRequests.ActivCursor:
         {
           if (values.Count != 2 || requests.Count != 2)
           { doShowErrorMsg = true; }
@@ -243,7 +244,7 @@ namespace PelnoLor.HistoROM.BO.Base.Data.Processors
         }
         break;
 
-        case CursorRequests.ScrollEvent:
+        case CursorRequests.PositionDiagram:
         {
           if (values.Count != 2)
           { doShowErrorMsg = true; }
@@ -255,7 +256,7 @@ namespace PelnoLor.HistoROM.BO.Base.Data.Processors
         }
         break;
 
-        case CursorRequests.EventInformationRequest:
+        case CursorRequests.PositionList:
         {
           if (values.Count != 1)
           { doShowErrorMsg = true; }
@@ -268,7 +269,7 @@ namespace PelnoLor.HistoROM.BO.Base.Data.Processors
         }
         break;
 
-        case CursorRequests.CursorScaling:
+        case CursorRequests.ClickedOnShape:
         { // this request is not handled by us
           // CursorScaling is reported as an error, the same as an unknown request.
           doShowErrorMsg = true;

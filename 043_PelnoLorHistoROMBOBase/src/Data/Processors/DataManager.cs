@@ -14,15 +14,13 @@ using PelnoLor.Base.Common.Data.Types.Enumeration;
 using PelnoLor.Base.Common.Data.Types.Implementation;
 using PelnoLor.Base.Common.Presentation.Resources;
 using PelnoLor.HistoROM.BO.Base.Data.Types;
-using PelnoLor.HistoROM.BO.Base.Resources.HistoROMBoResources;
-using PelnoLor.HistoROM.BO.Base.Resources.HistoROMBoResources.ErrorMessages;
-using PelnoLor.HistoROM.BO.Base.Resources.HistoROMBoResources.LabelsAndCaptionsGui;
-using PelnoLor.HistoROM.BO.Base.Resources.HistoROMBoResources.Printing;
+using static PelnoLor.HistoROM.BO.Base.Resources.HistoROMBoResources;
+using static PelnoLor.HistoROM.BO.Base.Resources.HistoROMBoResources.ErrorMessages;
+using static PelnoLor.HistoROM.BO.Base.Resources.HistoROMBoResources.LabelsAndCaptionsGui;
+using static PelnoLor.HistoROM.BO.Base.Resources.HistoROMBoResources.Printing;
 using PelnoLor.HistoROM.Common;
 using PelnoLor.HistoROM.Common.Data.Types.Transport;
 using PelnoLor.HistoROM.Common.Enumerations;
-using PelnoLor.HistoROM.Common.Resources;
-using PelnoLor.Interface.BusinessLogic.Common.LicenseSupport;
 using PelnoLor.Interface.BusinessLogic.License;
 using PelnoLor.Interface.Data.Types.Implementation;
 using IXRORO.Common;
@@ -308,7 +306,7 @@ namespace PelnoLor.HistoROM.BO.Base.Data.Processors
 
             // Read and Settings are enabled only for the Security state, which can override the
             // AreaRead value set above.
-            EnableAreasDependsFromConnectionState(state == EConnectionState.Security);
+            EnableAreasDependsFromConnectionState(state == EConnectionState.Connected);
 
             if (isEventFilterVisible)
             {
@@ -427,7 +425,7 @@ namespace PelnoLor.HistoROM.BO.Base.Data.Processors
 
             // read area
             boContainer.AreasList.Areas.Add("AreaRead",
-                new AreaContainer("AreaRead", true, currentState == EConnectionState.Security, boContainer.AreasList));
+                new AreaContainer("AreaRead", true, currentState == EConnectionState.Connected, boContainer.AreasList));
 
             // cancel area
             boContainer.AreasList.Areas.Add("AreaCancel",
@@ -443,7 +441,7 @@ namespace PelnoLor.HistoROM.BO.Base.Data.Processors
 
             // settings area
             boContainer.AreasList.Areas.Add("AreaTabSettings",
-                new AreaContainer("AreaTabSettings", true, currentState == EConnectionState.Security, boContainer.AreasList));
+                new AreaContainer("AreaTabSettings", true, currentState == EConnectionState.Connected, boContainer.AreasList));
 
             //OCP id content
             boContainer.AreasList.Areas.Add("AreaOCP",
@@ -1346,34 +1344,34 @@ namespace PelnoLor.HistoROM.BO.Base.Data.Processors
                 }
                 switch (request)
                 {
-                    case UpdateViewRequests.SetViewRangeMaximumX:
+                    case UpdateViewRequests.MaxX:
                         boContainer.HistoROMView.ViewRangeMaxX = viewValue;
                         break;
-                    case UpdateViewRequests.SetViewRangeMaximumY1:
+                    case UpdateViewRequests.MaxY1:
                         boContainer.HistoROMView.ViewRangeMaxY1 = viewValue;
                         break;
-                    case UpdateViewRequests.SetViewRangeMaximumY2:
+                    case UpdateViewRequests.MaxY2:
                         boContainer.HistoROMView.ViewRangeMaxY2 = viewValue;
                         break;
-                    case UpdateViewRequests.SetViewRangeMaximumY3:
+                    case UpdateViewRequests.MaxY3:
                         boContainer.HistoROMView.ViewRangeMaxY3 = viewValue;
                         break;
-                    case UpdateViewRequests.SetViewRangeMaximumY4:
+                    case UpdateViewRequests.MaxY4:
                         boContainer.HistoROMView.ViewRangeMaxY4 = viewValue;
                         break;
-                    case UpdateViewRequests.SetViewRangeMinimumX:
+                    case UpdateViewRequests.MinX:
                         boContainer.HistoROMView.ViewRangeMinX = viewValue;
                         break;
-                    case UpdateViewRequests.SetViewRangeMinimumY1:
+                    case UpdateViewRequests.MinY1:
                         boContainer.HistoROMView.ViewRangeMinY1 = viewValue;
                         break;
-                    case UpdateViewRequests.SetViewRangeMinimumY2:
+                    case UpdateViewRequests.MinY2:
                         boContainer.HistoROMView.ViewRangeMinY2 = viewValue;
                         break;
-                    case UpdateViewRequests.SetViewRangeMinimumY3:
+                    case UpdateViewRequests.MinY3:
                         boContainer.HistoROMView.ViewRangeMinY3 = viewValue;
                         break;
-                    case UpdateViewRequests.SetViewRangeMinimumY4:
+                    case UpdateViewRequests.MinY4:
                         boContainer.HistoROMView.ViewRangeMinY4 = viewValue;
                         break;
                     // An unknown request adds an Error incident, but the loop continues and the
@@ -1853,7 +1851,7 @@ namespace PelnoLor.HistoROM.BO.Base.Data.Processors
         private void ResetHistoROMFilters()
         {
             DbC.RequireMemberNotNull(this, boContainer);
-            boContainer.HistoROMFilterVisible = HistoROMFilters.None;
+            boContainer.HistoROMFilterVisible = HistoROMFilters.NoneVisible;
         }
 
         /// <summary>

@@ -1,3 +1,4 @@
+using PelnoLor.HistoROM.Common.Data;
 using System;
 using System.Collections;
 
@@ -392,32 +393,32 @@ namespace PelnoLor.HistoROM.BO.Base.Data.Processors
     private EventKindType GetEventKind(byte category)
     {
       // Unlisted categories stay notCategory.
-      EventKindType res = EventKindType.notCategory;
+      EventKindType res = EventKindType.Information;
 
       switch (category)
       {
         case 0x02:
         case 0x82:
-          res = EventKindType.positiv;
+          res = EventKindType.FunctionCheck;
           break;
         case 0x01:
         case 0x81:
-          res = EventKindType.negativ;
+          res = EventKindType.Failure;
           break;
         case 0x10:
         case 0x00:
-          res = EventKindType.notCategory;
+          res = EventKindType.Information;
           break;
         case 0x80:
-          res = EventKindType.negativ;
+          res = EventKindType.Failure;
           break;
         case 0x04:
         case 0x84:
-          res = EventKindType.maintenance;
+          res = EventKindType.MaintenanceRequired;
           break;
         case 0x08:
         case 0x88:
-          res = EventKindType.outOfSpec;
+          res = EventKindType.OutOfSpecification;
           break;
       }
 
@@ -486,26 +487,26 @@ namespace PelnoLor.HistoROM.BO.Base.Data.Processors
         case 0x00:
         case 0x10:
         case 0x80:
-          res = HistoROMFilters.NEWS;
+          res = HistoROMFilters.EventInformationVisible;
           break;
         case 0x01:
         case 0x81:
-          res = HistoROMFilters.FAILURE;
+          res = HistoROMFilters.EventFailureVisible;
           break;
         case 0x02:
         case 0x82:
-          res = HistoROMFilters.FUNCTION_CHECK;
+          res = HistoROMFilters.EventFunctionCheckVisible;
           break;
         case 0x04:
         case 0x84:
-          res = HistoROMFilters.MAINTENANCE;
+          res = HistoROMFilters.EventMaintenanceRequiredVisible;
           break;
         case 0x08:
         case 0x88:
-          res = HistoROMFilters.OUT_OF_SPECIFICATION;
+          res = HistoROMFilters.EventOutOfSpecificationVisible;
           break;
         default:
-          res = HistoROMFilters.INVALID;
+          res = HistoROMFilters.NoneVisible;
           break;
       }
 

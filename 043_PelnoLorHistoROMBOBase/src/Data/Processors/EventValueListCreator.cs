@@ -1,3 +1,4 @@
+using PelnoLor.HistoROM.Common.Data;
 using System;
 using System.Collections;
 using System.Collections.Generic;
@@ -111,7 +112,7 @@ namespace PelnoLor.HistoROM.BO.Base.Data.Processors
                     // The time stamp stays "-" unless channel date times are available.
                     valueListEntry.TimeStamp = "-";
 
-                    var operationHours = GetTimeSpanFromDeviceOperationHoursStamp(dataContainer.HistoROMCurveData[indexOfNewTimeStamp].CurvePoints[curveIndex].X);
+                    var operationHours = GetTimeSpanFromValueTime(dataContainer.HistoROMCurveData[indexOfNewTimeStamp].CurvePoints[curveIndex].X);
 
                     valueListEntry.OperationHours = GetWellFormedDeviceTimeStamp(operationHours);
 
@@ -340,7 +341,7 @@ namespace PelnoLor.HistoROM.BO.Base.Data.Processors
 
                 element.OperationHours = GetWellFormedDeviceTimeStamp(operationTime);
                 TimeSpan negatedListTime = GetTimeSpanFromListTimeStamp(operationTime).Negate();
-                TimeSpan deviceTime = GetTimeSpanFromDeviceOperationHoursStamp((float)negatedListTime.TotalSeconds);
+                TimeSpan deviceTime = GetTimeSpanFromValueTime((float)negatedListTime.TotalSeconds);
                 float positionAxisX = (float)deviceTime.Negate().TotalSeconds;
                 // The event's own PositionAxisX is preferred. The computed offset is used only
                 // when that yields null.

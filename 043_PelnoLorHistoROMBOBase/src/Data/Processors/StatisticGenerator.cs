@@ -1,3 +1,4 @@
+using PelnoLor.HistoROM.Common.Data;
 using System;
 using System.Drawing;
 using System.Collections;
@@ -5,9 +6,7 @@ using System.Collections;
 using PelnoLor.HistoROM.BO.Base.Data.Types;
 using BrinoLin.Infrastructure.DesignByContract;
 using IXRORO.Common;
-using BrinoLin.DataTypes.Events;
 
-using BrinoLin.EDDDataTypes.HistoROM;
 namespace PelnoLor.HistoROM.BO.Base.Data.Processors
 {
     /// <summary>
@@ -577,7 +576,7 @@ namespace PelnoLor.HistoROM.BO.Base.Data.Processors
 					// The first-value time comes from the X of the last point in the first channel
 					// that has points. DetermineTimeSpanLastValue reads index 0 instead.
 					float temp = curve.CurvePoints[curve.CurvePoints.Length - 1].X;
-					timeSpanFirstValue = this.GetTimeSpanFromDeviceOperationHoursStamp(temp);
+					timeSpanFirstValue = this.GetTimeSpanFromValueTime(temp);
 					break;
 				}
 			}
@@ -600,7 +599,7 @@ namespace PelnoLor.HistoROM.BO.Base.Data.Processors
 				if (curve.CurvePoints != null)
 				{
 					float temp = curve.CurvePoints[0].X;
-					timeSpanFirstValue = this.GetTimeSpanFromDeviceOperationHoursStamp(temp);
+					timeSpanFirstValue = this.GetTimeSpanFromValueTime(temp);
 					break;
 				}
 			}

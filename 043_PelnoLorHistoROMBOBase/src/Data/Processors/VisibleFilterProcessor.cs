@@ -6,7 +6,6 @@ using PelnoLor.HistoROM.BO.Base.Data.Types;
 using PelnoLor.HistoROM.Common.Enumerations;
 
 
-using BrinoLin.EDDDataTypes.HistoROM;
 namespace PelnoLor.HistoROM.BO.Base.Data.Processors
 {
     /// <summary>
@@ -121,16 +120,16 @@ namespace PelnoLor.HistoROM.BO.Base.Data.Processors
 						switch (i)
 						{
 							case 0:
-								dataContainer.HistoROMFilterEnabled |= HistoROMFilters.FilterChannel1;
+								dataContainer.HistoROMFilterEnabled |= HistoROMFilters.ChannnelOneVisible;
 								break;
 							case 1:
-								dataContainer.HistoROMFilterEnabled |= HistoROMFilters.FilterChannel2;
+								dataContainer.HistoROMFilterEnabled |= HistoROMFilters.ChannnelTwoVisible;
 								break;
 							case 2:
-								dataContainer.HistoROMFilterEnabled |= HistoROMFilters.FilterChannel3;
+								dataContainer.HistoROMFilterEnabled |= HistoROMFilters.ChannnelThreeVisible;
 								break;
 							case 3:
-								dataContainer.HistoROMFilterEnabled |= HistoROMFilters.FilterChannel4;
+								dataContainer.HistoROMFilterEnabled |= HistoROMFilters.ChannnelFourVisible;
 								break;
 						}
 						dataContainer.HistoROMFilterEnabledDirty = true;
@@ -156,16 +155,16 @@ namespace PelnoLor.HistoROM.BO.Base.Data.Processors
 			// here.
 			this.dataContainerBO.HistoROMCurveDataDirty |= this.ApplyFilterToOneChannel(
 				this.dataContainerBO.HistoROMCurveData[0],
-				HistoROMFilters.FilterChannel1);
+				HistoROMFilters.ChannnelOneVisible);
 			this.dataContainerBO.HistoROMCurveDataDirty |= this.ApplyFilterToOneChannel(
 				this.dataContainerBO.HistoROMCurveData[1],
-				HistoROMFilters.FilterChannel2);
+				HistoROMFilters.ChannnelTwoVisible);
 			this.dataContainerBO.HistoROMCurveDataDirty |= this.ApplyFilterToOneChannel(
 				this.dataContainerBO.HistoROMCurveData[2],
-				HistoROMFilters.FilterChannel3);
+				HistoROMFilters.ChannnelThreeVisible);
 			this.dataContainerBO.HistoROMCurveDataDirty |= this.ApplyFilterToOneChannel(
 				this.dataContainerBO.HistoROMCurveData[3],
-				HistoROMFilters.FilterChannel4);
+				HistoROMFilters.ChannnelFourVisible);
 
 			// event list relevant ?? but only if not already set
 			if (this.dataContainerBO.HistoROMCurveDataDirty && !this.dataContainerBO.HistoRomEventValueListDirty)
@@ -186,9 +185,9 @@ namespace PelnoLor.HistoROM.BO.Base.Data.Processors
 			bool dirtyData = false;
 			bool setVisible = false;
 			// Untoggled channels are left alone, so visibility set elsewhere survives.
-			if ((this.changes & compareAgainst) != HistoROMFilters.None)	
+			if ((this.changes & compareAgainst) != HistoROMFilters.NoneVisible)	
 			{
-				if ((this.filterMask & compareAgainst) != HistoROMFilters.None)	
+				if ((this.filterMask & compareAgainst) != HistoROMFilters.NoneVisible)	
 				{
 					setVisible = true;
 				}
@@ -211,11 +210,11 @@ namespace PelnoLor.HistoROM.BO.Base.Data.Processors
 
 			// Each event kind is handled like a channel: only kinds toggled since the last call
 			// are changed.
-			this.dataContainerBO.HistoRomEventDataDirty |= this.ApplyFilterToOneKindEvent(HistoROMFilters.FilterNotice);
-			this.dataContainerBO.HistoRomEventDataDirty |= this.ApplyFilterToOneKindEvent(HistoROMFilters.FilterMaintenance);
-			this.dataContainerBO.HistoRomEventDataDirty |= this.ApplyFilterToOneKindEvent(HistoROMFilters.FilterError);
-			this.dataContainerBO.HistoRomEventDataDirty |= this.ApplyFilterToOneKindEvent(HistoROMFilters.FilterRolling);
-			this.dataContainerBO.HistoRomEventDataDirty |= this.ApplyFilterToOneKindEvent(HistoROMFilters.FilterInfoEvent);
+			this.dataContainerBO.HistoRomEventDataDirty |= this.ApplyFilterToOneKindEvent(HistoROMFilters.EventOutOfSpecificationVisible);
+			this.dataContainerBO.HistoRomEventDataDirty |= this.ApplyFilterToOneKindEvent(HistoROMFilters.EventMaintenanceRequiredVisible);
+			this.dataContainerBO.HistoRomEventDataDirty |= this.ApplyFilterToOneKindEvent(HistoROMFilters.EventFailureVisible);
+			this.dataContainerBO.HistoRomEventDataDirty |= this.ApplyFilterToOneKindEvent(HistoROMFilters.EventFunctionCheckVisible);
+			this.dataContainerBO.HistoRomEventDataDirty |= this.ApplyFilterToOneKindEvent(HistoROMFilters.EventInformationVisible);
 			if (this.dataContainerBO.HistoRomEventDataDirty && !this.dataContainerBO.HistoRomEventValueListDirty)
 			{
 
@@ -233,9 +232,9 @@ namespace PelnoLor.HistoROM.BO.Base.Data.Processors
 		{
 			bool dirtyData = false;
 			bool setVisible = false;
-			if ((this.changes & compareAgainst) != HistoROMFilters.None)
+			if ((this.changes & compareAgainst) != HistoROMFilters.NoneVisible)
 			{
-				if ((this.filterMask & compareAgainst) != HistoROMFilters.None)
+				if ((this.filterMask & compareAgainst) != HistoROMFilters.NoneVisible)
 				{
 					setVisible = true;
 				}

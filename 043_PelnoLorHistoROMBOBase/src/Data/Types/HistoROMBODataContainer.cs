@@ -5,7 +5,6 @@ namespace PelnoLor.HistoROM.BO.Base.Data.Types
 	using PelnoLor.Base.Common.Data.Types.Implementation;
 	using PelnoLor.Base.Common.Data.Types.Serialization;
 	using PelnoLor.Base.Common.Helper;
-	using PelnoLor.Base.Resource;
 	using PelnoLor.HistoROM.Common.Data.Types.Transport;
 	using PelnoLor.Interface.Data.Types.Implementation;
 	using PelnoLor.OCPBase;
@@ -69,7 +68,7 @@ namespace PelnoLor.HistoROM.BO.Base.Data.Types
 		private string[] baseUnits = { String.Empty, String.Empty, String.Empty, String.Empty };
 
 		[System.Xml.Serialization.XmlIgnore]
-		private HistoROMFilters histoROMFilterVisibleOld = HistoROMFilters.HistoROMFilter_None; 
+		private HistoROMFilters histoROMFilterVisibleOld = HistoROMFilters.NoneVisible; 
 
 		[System.Xml.Serialization.XmlIgnore]
 		private float[] offsetsFactors = null;

@@ -1,7 +1,7 @@
 using System.Collections;
 using System.Collections.Generic;
 
-using PelnoLor.HistoROM.BO.Base.Printing.EventValueList.EventTableHelper;
+using static PelnoLor.HistoROM.BO.Base.Printing.EventValueList.EventTableHelper;
 
 namespace PelnoLor.HistoROM.BO.Base.Interfaces.Printing
 {

@@ -1,13 +1,12 @@
+using PelnoLor.BaseLib.GBO.Prinitng;
 using ZenbeFen.Components.BrinoLinBased.EH.OneClickPrint.Services.OneClickPrintCatalogService;
-using PelnoLor.OCPBase.Interface.Printing;
+using PelnoLor.BaseLib.GBO.Interfaces.Printing;
 using PelnoLor.HistoROM.BO.Base.Resources;
 using PelnoLor.OCPBase.Printing;
 using BrinoLin.Infrastructure.Localization;
 using BrinoLin.Infrastructure.DesignByContract;
 using PelnoLor.HistoROM.BO.Base.Interfaces;
-using PelnoLor.HistoROM.Common.Data.Types.Structure.Presentation;
 using ZenbeFen.Components.BrinoLinBased.EH.OneClickPrint.Services;
-using PelnoLor.OCPBase.Printing.Excel;
 
 namespace PelnoLor.HistoROM.BO.Base.Printing.EventValueList
 {

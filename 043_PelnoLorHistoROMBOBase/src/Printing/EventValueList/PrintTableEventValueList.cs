@@ -1,15 +1,12 @@
+using PelnoLor.BaseLib.GBO.Prinitng;
 using System;
 using System.Collections;
 using System.Drawing;
 using BrinoLin.Frameworks.BasicDataObjects.Framework;
-using BrinoLin.Infrastructure.CodingTemplates;
 using BrinoLin.Infrastructure.DesignByContract;
-using BrinoLin.Services.Diagnostic.System;
-using PelnoLor.Base.BO.Common.Printing;
-using PelnoLor.Base.BO.Common.Printing.InfoHeaderAndFooter;
 using PelnoLor.HistoROM.BO.Base.Interfaces.Printing;
 using PelnoLor.HistoROM.Common.Data.Types.Transport;
-using PelnoLor.OCPBase.Interface.Printing;
+using PelnoLor.BaseLib.GBO.Interfaces.Printing;
 using PelnoLor.OCPBase.Printing;
 using IXRORO.Common;
 

@@ -1,6 +1,4 @@
 using System.Drawing;
-using PelnoLor.Interface.Services.Printer.MediaConstraints;
-using PelnoLor.OCPBase.ComponentLayer;
 using PelnoLor.HistoROM.BO.Base.Data.Types;
 using PelnoLor.HistoROM.Common.Interfaces;
 using PelnoLor.HistoROM.Common.PresentationLayer.Diagram;

@@ -1,9 +1,10 @@
+using PelnoLor.BaseLib.GBO.Prinitng;
 using System.Collections;
 using BrinoLin.Frameworks.BasicDataObjects.Framework;
 using BrinoLin.Infrastructure.DesignByContract;
 
 using PelnoLor.HistoROM.Common.Data.Types.Transport;
-using PelnoLor.OCPBase.Interface.Printing;
+using PelnoLor.BaseLib.GBO.Interfaces.Printing;
 using PelnoLor.OCPBase.Printing;
 
 namespace PelnoLor.HistoROM.BO.Base.Printing.Graphic
@@ -84,10 +85,10 @@ namespace PelnoLor.HistoROM.BO.Base.Printing.Graphic
 			this._Columns = new ArrayList();
 			// Four columns form two color-and-caption pairs: a narrow centered color cell (10)
 			// followed by a wider left-aligned caption (40).
-			this._Columns.Add(new TableColumn(10, false, 0, 0,false,TableColumnAlignment.coaCenter));
-			this._Columns.Add(new TableColumn(40, false, 0, 0,false,TableColumnAlignment.coaLeft));
-			this._Columns.Add(new TableColumn(10, false, 0, 0,false,TableColumnAlignment.coaCenter));
-			this._Columns.Add(new TableColumn(40, false, 0, 0,false,TableColumnAlignment.coaLeft));
+			this._Columns.Add(new TableColumn(10, false, 0, 0,false,TableColumnAlignment.Center));
+			this._Columns.Add(new TableColumn(40, false, 0, 0,false,TableColumnAlignment.Left));
+			this._Columns.Add(new TableColumn(10, false, 0, 0,false,TableColumnAlignment.Center));
+			this._Columns.Add(new TableColumn(40, false, 0, 0,false,TableColumnAlignment.Left));
 
 			// Initialize the table rows
 			this._Rows = new ArrayList();

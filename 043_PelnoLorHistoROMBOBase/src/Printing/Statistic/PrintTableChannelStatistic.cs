@@ -1,11 +1,9 @@
+using PelnoLor.BaseLib.GBO.Prinitng;
 using System;
 using System.Collections;
 using BrinoLin.Frameworks.BasicDataObjects.Framework;
 using BrinoLin.Infrastructure.DesignByContract;
-using BrinoLin.Extension.Services.Device;
-using BrinoLin.Extension.Services.Device.DataTypes;
 using PelnoLor.HistoROM.Common.Data.Types.Transport;
-using PelnoLor.Interface.Services.Printer.MediaConstraints;
 using PelnoLor.OCPBase.Printing;
 using IXRORO.Common;
 using IXRORO.ComponentLayer;
@@ -39,7 +37,7 @@ namespace PelnoLor.HistoROM.BO.Base.Printing.Statistic
             BuildDataStructures();
         }
 
-        public override bool OnHasReachedBottomLine(PelnoLor.OCPBase.Interface.Printing.IPrintContextBase context)
+        public override bool OnHasReachedBottomLine(PelnoLor.BaseLib.GBO.Interfaces.Printing.IPrintContextBase context)
         {
             // Ends the page 20 mm above the bottom edge; for example, at 10 pixels per mm a row
             // starting below PageHeight minus 200 triggers a page break.

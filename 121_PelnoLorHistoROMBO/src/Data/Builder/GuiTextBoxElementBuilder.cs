@@ -6,6 +6,7 @@ using BrinoLin.Infrastructure.DesignByContract;
 using BrinoLin.Infrastructure.Exceptions;
 using BrinoLin.Infrastructure.Localization;
 using BrinoLin.Infrastructure.Logging;
+using PelnoLor.Base.BO.Common.Data.Builder;
 
 namespace PelnoLor.HistoROM.BO.Data.Builder
 {
@@ -20,12 +21,21 @@ namespace PelnoLor.HistoROM.BO.Data.Builder
         /// <summary>
         /// This method inits this class.
         /// </summary>
-        public GuiTextBoxElementBuilder(IResourceManager boResourceManager)
-            : base(boResourceManager)
+        public GuiTextBoxElementBuilder(string alias, IResourceManager boResourceManager)
+            : base(alias, boResourceManager)
         {
             // A text box takes the range, display format and current value from the device; the
             // choice list is not used.
             Log.Notice(this, @"MethodEnter: DeviceChannelElementBuilder");
+        }
+
+        /// <summary>
+        /// Receives the configuration unit operation return; the interval shows no unit, so the
+        /// sequence only goes on.
+        /// </summary>
+        public override void ReceiveConfigurationUnit(Int32 clientRef, BrinoLinException result, BrinoLinValue data)
+        {
+            CoRoutine.ContinueSequence(clientRef);
         }
 
         /// <summary>

@@ -62,6 +62,11 @@ namespace PelnoLor.OCPBase.Printing
         protected bool _ReadSequenceStarted;
 
         /// <summary>
+        /// The job ended its print on purpose before printing anything of its own.
+        /// </summary>
+        protected bool printFinishedIntentionalPrematurely;
+
+        /// <summary>
         /// Tables follow each other with a smaller gap.
         /// </summary>
         protected bool smallerTableGap;

@@ -10,6 +10,16 @@ namespace PelnoLor.OCPBase.Printing
     /// </summary>
     public abstract class PrintManagerBase : IPrintManagerBase, IDisposable
     {
+        /// <summary>
+        /// The resource manager of the module that prints.
+        /// </summary>
+        public global::BrinoLin.Infrastructure.Localization.IResourceManager ResourceManager { get; private set; }
+
+        public void Initialize(global::BrinoLin.Infrastructure.Localization.IResourceManager resourceManager)
+        {
+            this.ResourceManager = resourceManager;
+        }
+
         public IPrintJobBase CreateJob(bool colored, bool landscape, params object[] parameter)
         {
             return this.OnCreateJob(colored, landscape, parameter);

@@ -34,6 +34,16 @@ namespace PelnoLor.OCPBase.Printing
         /// </summary>
         protected bool drawLine = true;
 
+        /// <summary>
+        /// The rows are spaced by the vertical line gap; without it they stand close together.
+        /// </summary>
+        protected bool verticalGap = true;
+
+        /// <summary>
+        /// A line separates the rows.
+        /// </summary>
+        protected bool splitLine = true;
+
         private readonly Color shadingColor;
 
         private Font font = new Font(FontFamily.GenericSansSerif, 8f);
@@ -132,6 +142,7 @@ namespace PelnoLor.OCPBase.Printing
             int columnCount = columns == null ? 0 : columns.Count;
             int lineHeight = (int)Math.Ceiling(this.font.GetHeight(context.Pad));
             float pixelsPerMm = context.YPixelsPerMm;
+            int gap = this.verticalGap ? this._VertLineGap : 0;
 
             // The height of a row is that of its highest cell.
             int textHeight = lineHeight;
@@ -145,11 +156,11 @@ namespace PelnoLor.OCPBase.Printing
                     textHeight = Math.Max(textHeight, (int)Math.Ceiling(context.Pad.MeasureString(item.StringValue, this.FontOf(column), width).Height));
                 }
             }
-            int rowHeight = textHeight + 2 * this._VertLineGap;
+            int rowHeight = textHeight + 2 * gap;
 
             if (row.Shaded)
             {
-                using (SolidBrush shading = new SolidBrush(this.shadingColor))
+                using (SolidBrush shading = new SolidBrush(row.ShadeColor.IsEmpty ? this.shadingColor : row.ShadeColor))
                 {
                     context.Pad.FillRectangle(shading, context.MapLogArea(new Rectangle(0, context.LogYPos, context.PageWidth, rowHeight)));
                 }
@@ -162,7 +173,7 @@ namespace PelnoLor.OCPBase.Printing
                 float columnWidth = this.ColumnWidth(context, column);
                 Rectangle cell = context.MapLogArea(new Rectangle(
                     (int)(x + column.LeftGap * pixelsPerMm),
-                    context.LogYPos + this._VertLineGap,
+                    context.LogYPos + gap,
                     Math.Max(1, (int)(columnWidth - (column.LeftGap + column.RightGap) * pixelsPerMm)),
                     textHeight));
                 this.PrintItem(context.Pad, (TableItem)row.Items[i], column, cell, lineHeight);
@@ -170,6 +181,13 @@ namespace PelnoLor.OCPBase.Printing
             }
 
             context.LogYPos += rowHeight;
+            if (this.splitLine)
+            {
+                using (Pen pen = new Pen(this._Brush, this._PenWidth))
+                {
+                    context.Pad.DrawLine(pen, context.MapLogPoint(0, context.LogYPos), context.MapLogPoint(context.PageWidth, context.LogYPos));
+                }
+            }
         }
 
         private void PrintItem(Graphics pad, TableItem item, TableColumn column, Rectangle cell, int lineHeight)

@@ -1,4 +1,5 @@
 using System.Collections;
+using System.Drawing;
 
 namespace PelnoLor.OCPBase.Printing
 {
@@ -13,7 +14,18 @@ namespace PelnoLor.OCPBase.Printing
             this.Items = new ArrayList();
         }
 
+        /// <summary>
+        /// A shaded row in its own shade (instead of the table's).
+        /// </summary>
+        public TableRow(bool shaded, Color shadeColor)
+            : this(shaded)
+        {
+            this.ShadeColor = shadeColor;
+        }
+
         public bool Shaded { get; private set; }
+
+        public Color ShadeColor { get; private set; }
 
         public ArrayList Items { get; private set; }
 
@@ -22,6 +34,12 @@ namespace PelnoLor.OCPBase.Printing
         public void AddItem(TableItem item)
         {
             this.Items.Add(item);
+        }
+
+        public void Dispose()
+        {
+            this.Items.Clear();
+            this.Columns = null;
         }
     }
 }
