@@ -8,7 +8,6 @@ using BrinoLin.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilde
 using ResourceManager=BrinoLin.Infrastructure.Localization.IResourceManager;
 using BrinoLin.Infrastructure.DesignByContract;
 using BrinoLin.Infrastructure.Localization;
-using PelnoLor.Base.BO.Common.Resources;
 
 namespace PelnoLor.HistoROM.BO.Diagnose
 {

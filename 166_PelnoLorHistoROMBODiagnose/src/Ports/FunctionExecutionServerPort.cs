@@ -1,6 +1,5 @@
 using System;
 using System.Reflection;
-using BrinoLin.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.Collections;
 using BrinoLin.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.Interfaces.Attributes;
 using BrinoLin.Services.Application.UserInteraction.FunctionExecutionService;
 using PelnoLor.HistoROM.BO.Base.Ports;
@@ -90,9 +89,9 @@ namespace PelnoLor.HistoROM.BO.Diagnose.Ports
 
                     // Initialize receives the manager before Mainport and the binary consumer are
                     // assigned, so Initialize itself must not rely on those two.
-                    businessLogic.Initialize(this.functionExecutionManager);
-                    businessLogic.Mainport = this;
-                    businessLogic.BinaryTransactionConsumer = BinaryTransactionConsumer;
+                    ((PelnoLor.HistoROM.BO.Base.Interfaces.IHistoROMBusinessLogic)businessLogic).Initialize(this.functionExecutionManager);
+                    ((PelnoLor.HistoROM.BO.Base.Interfaces.IHistoROMBusinessLogic)businessLogic).Mainport = this;
+                    ((PelnoLor.HistoROM.BO.Base.Interfaces.IHistoROMBusinessLogic)businessLogic).BinaryTransactionConsumer = BinaryTransactionConsumer;
                 }                
                 
              }

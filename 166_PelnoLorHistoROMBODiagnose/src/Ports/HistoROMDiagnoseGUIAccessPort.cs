@@ -1,7 +1,6 @@
 using BrinoLin.Services.Application.DataAccess.DataAccessService;
 using BrinoLin.Services.Application.DataAccess.BaseSubscriptionService;
 using BrinoLin.Services.Application.UserInteraction.ProgressInformationService;
-using BrinoLin.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.Collections;
 using BrinoLin.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.Interfaces.Attributes;
 using PelnoLor.HistoROM.BO.Base.Ports;
 using BrinoLin.Services.Application.UserInteraction.FunctionExecutionService;

@@ -1,5 +1,4 @@
 using PelnoLor.OCPBase.Server;
-using PelnoLor.OCPBase.Serializing;
 
 using PelnoLor.HistoROM.BO.Diagnose;
 using PelnoLor.HistoROM.BO.Base.Services;
