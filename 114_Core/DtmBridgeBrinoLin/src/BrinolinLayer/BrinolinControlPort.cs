@@ -135,10 +135,13 @@ namespace ZenbeFen.Frameworks.GenericUI.DtmBridge.BrinoLin.BrinolinLayer
         }
 
         /// <summary>
-        /// Called when the port is activated; the activation goes on when the given sequence ends.
+        /// Called when the port is activated; it initializes the user interface. The activation goes
+        /// on when the given sequence ends.
         /// </summary>
         protected virtual void OnPortActivate(SequenceContext activationSequenceContext)
         {
+            // The services are there now: the user interface builds itself on the DTM bridge.
+            DtmUserInterface.InitializeUserInterface();
             base.Sequence_ActivatePort(activationSequenceContext);
         }
 

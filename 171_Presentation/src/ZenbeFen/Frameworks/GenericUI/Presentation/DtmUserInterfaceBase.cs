@@ -29,7 +29,7 @@ namespace ZenbeFen.Frameworks.GenericUI.Presentation
     /// Base class of the DataTrans Manager graphical user interface.
     /// </summary>
     [ToolboxItem(false)]
-    public abstract class DtmUserInterfaceBase : UserControl, IDtmUserInterface
+    public abstract class DtmUserInterfaceBase : UserControl, IDtmUserInterface, IDtmBridgeProvider
     {
         private static readonly int _DefaultGuiLockLevel = 0;
         private readonly DtmUserInterfaceLogic _ControlLogic;

@@ -1,44 +1,28 @@
 using ZenbeFen.Frameworks.GenericUI.DtmBridge;
 using BrinoLin.BasicDataTypes;
-using BrinoLin.BasicDataTypes.DataTypes;
 using BrinoLin.Frameworks.DeviceApplicationModules.BasicBaseModules;
 using BrinoLin.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder;
 using BrinoLin.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.Interfaces.Attributes;
 using BrinoLin.Infrastructure.AsynchronousExecution;
 using BrinoLin.Infrastructure.DesignByContract;
-using BrinoLin.Infrastructure.DesignByContract.Attributes;
 using BrinoLin.Infrastructure.Exceptions;
 using BrinoLin.Infrastructure.Logging;
 using BrinoLin.Services.Application.DataAccess;
 using BrinoLin.Services.Application.DataAccess.BaseSubscriptionService;
 using BrinoLin.Services.Application.DataAccess.DataAccessService;
-using BrinoLin.Services.Application.DataAccess.DataAccessService.DataAccessParameters;
 using BrinoLin.Services.Application.UserInteraction;
 using BrinoLin.Services.Application.UserInteraction.FunctionExecutionService;
 using BrinoLin.Services.Application.UserInteraction.MessagingService;
 using BrinoLin.Services.Implementation;
-using BrinoLin.Services.Invocation;
-using BrinoLin.Services.Protocols;
-using BrinoLin.Services.Support.TransactionHandling;
 
 using ZenbeFen.Frameworks.GenericUI.DtmBridge.BrinoLin;
 using ZenbeFen.Frameworks.GenericUI.DtmBridge.BrinoLin.BrinolinLayer;
-using ZenbeFen.Frameworks.GenericUI.DtmBridge.BrinoLin.InstanceInfoData;
-using ZenbeFen.Frameworks.GenericUI.DtmBridge.BrinoLin.BrinolinLayer.DataAccess;
-using ZenbeFen.Frameworks.GenericUI.Logic.DataManager;
-using ZenbeFen.Frameworks.GenericUI.Presentation.Connections;
 using ZenbeFen.Frameworks.GenericUI.Logic.Messages;
-using BrinoLin.Infrastructure.Configuration.Identifiers;
-using ZenbeFen.Frameworks.GenericUI.Logic.DtmBusinessObjectManager;
 
-using ZenbeFen.Frameworks.GenericUI.DtmBridge.BrinoLin.FunctionExecution;
 
-using ZenbeFen.Frameworks.GenericUI.DtmBridge.BrinoLin.PropertyValueChangeNotification;
 using ZenbeFen.Frameworks.GenericUI.EddDataTypes;
 using ZenbeFen.Frameworks.GenericUI.Presentation;
-using ZenbeFen.Frameworks.GenericUI.Presentation.Commands;
 using ZenbeFen.Frameworks.GenericUI.Presentation.Messages;
-using ZenbeFen.Frameworks.GenericUI.Presentation.Persistence;
 
 
 using ZenbeFen.Components.CoDIAbased.EH.EddUserInterface.Core;

@@ -1,7 +1,6 @@
 using System;
 
 using BrinoLin.BasicDataTypes;
-using BrinoLin.BasicDataTypes.DataTypes;
 using BrinoLin.Frameworks.DeviceApplicationModules.BasicBaseModules;
 using BrinoLin.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder;
 using BrinoLin.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.Interfaces;
@@ -12,7 +11,6 @@ using BrinoLin.Infrastructure.DesignByContract;
 using BrinoLin.Services.Application.DataAccess.DataAccessService;
 using BrinoLin.Services.Application.UserInteraction;
 using BrinoLin.Services.Application.UserInteraction.FunctionExecutionService;
-using BrinoLin.Services.Invocation;
 
 namespace ZenbeFen.Components.CoDIAbased.EH.EddUserInterface.Online
 {
@@ -78,7 +76,7 @@ namespace ZenbeFen.Components.CoDIAbased.EH.EddUserInterface.Online
         throw new ExecutionNotStartedException();
       }
 
-      context.ExecutionState = SequenceContext.SequenceExecutionState.Running;
+      context.ExecutionState = SequenceContext.SequenceExecutionState.Executing;
       if (position != 0) {
         functionServerNotNull = (bool)context.PopObject();
       }
@@ -162,7 +160,7 @@ namespace ZenbeFen.Components.CoDIAbased.EH.EddUserInterface.Online
         throw new ExecutionNotStartedException();
       }
 
-      context.ExecutionState = SequenceContext.SequenceExecutionState.Running;
+      context.ExecutionState = SequenceContext.SequenceExecutionState.Executing;
       if (position != 1) {
         if (position > 1) {
           throw new ExecutionFinishedException();

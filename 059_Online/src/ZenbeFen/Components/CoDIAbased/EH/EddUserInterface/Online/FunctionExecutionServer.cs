@@ -2,7 +2,6 @@ using ZenbeFen.Frameworks.GenericUI.DtmBridge;
 using ZenbeFen.Frameworks.GenericUI.DtmBridge.BrinoLin.FunctionExecution;
 using ZenbeFen.Frameworks.GenericUI.Logic.Messages;
 using ZenbeFen.Frameworks.GenericUI.Presentation;
-using ZenbeFen.Frameworks.GenericUI.Presentation.Commands;
 using ZenbeFen.Frameworks.GenericUI.Presentation.Messages;
 using BrinoLin.BasicDataTypes;
 using BrinoLin.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.Interfaces;
@@ -88,7 +87,7 @@ namespace ZenbeFen.Components.CoDIAbased.EH.EddUserInterface.Online
         throw new ExecutionNotStartedException();
       }
 
-      context.ExecutionState = SequenceContext.SequenceExecutionState.Running;
+      context.ExecutionState = SequenceContext.SequenceExecutionState.Executing;
       if (position != 0) {
         functionStillActive = (bool)context.PopObject();
         waitForRequestCancel = (bool)context.PopObject();

@@ -1,0 +1,341 @@
+using System;
+using System.Collections.Generic;
+
+using BrinoLin.BasicDataTypes;
+using NumericRange = BrinoLin.Extension.DataTypes.NumericRange;
+using BrinoLin.Infrastructure.AsynchronousExecution;
+using BrinoLin.Infrastructure.Localization;
+using BrinoLin.Services.Application.DataAccess;
+using BrinoLin.Services.Implementation.Clients.Application.DataAccess.DataAccessService;
+
+using ZenbeFen.Frameworks.GenericUI.Data.EddDataTypes;
+using ZenbeFen.Frameworks.GenericUI.DtmBridge.BrinoLin.BrinolinLayer;
+using ZenbeFen.Frameworks.GenericUI.EddDataTypes;
+using ZenbeFen.Frameworks.GenericUI.EddEntities;
+using ZenbeFen.Frameworks.GenericUI.Observers;
+
+namespace ZenbeFen.Frameworks.GenericUI.DtmBridge.BrinoLin
+{
+    /// <summary>
+    /// Hands out the observers of an entity's label, unit, help, validity, ranges and value. Each
+    /// reads the entity's data object (the value) or one of its attributes through the data access
+    /// service of the control port, when it is enabled and each time the entity is entered.
+    /// </summary>
+    public class BrinolinObserverManager : IObserverManager
+    {
+        private readonly BrinolinDtmBridge _DtmBridge;
+        private readonly List<BrinolinObserver> _Observers = new List<BrinolinObserver>();
+
+        /// <summary>
+        /// Initializes a new instance of the <see cref="BrinolinObserverManager"/> class.
+        /// </summary>
+        public BrinolinObserverManager(BrinolinDtmBridge dtmBridge)
+        {
+            _DtmBridge = dtmBridge;
+        }
+
+        /// <summary>
+        /// Gets the observer of the given type for an entity, or null for a type it does not observe.
+        /// </summary>
+        public IObserver GetObserver(Type observerType, object owner)
+        {
+            IEddEntity entity = owner as IEddEntity;
+            if (entity == null)
+            {
+                return null;
+            }
+            string name = entity.EntityName;
+            BrinolinObserver observer = null;
+            if (observerType == typeof(IEddLabelObserver))
+            {
+                observer = new BrinolinLabelObserver(this, name, AttributeNames.LabelAttributeName);
+            }
+            else if (observerType == typeof(IEddUnitObserver))
+            {
+                observer = new BrinolinUnitObserver(this, name, AttributeNames.UnitAttributeName);
+            }
+            else if (observerType == typeof(IEddHelpObserver))
+            {
+                observer = new BrinolinHelpObserver(this, name, AttributeNames.HelpAttributeName);
+            }
+            else if (observerType == typeof(IEddValidityObserver))
+            {
+                observer = new BrinolinValidityObserver(this, name, "Validity");
+            }
+            else if (observerType == typeof(IEddRangesObserver))
+            {
+                observer = new BrinolinRangesObserver(this, name, AttributeNames.RangeAttributeName);
+            }
+            else if (observerType == typeof(IEddVariableValueObserver))
+            {
+                observer = new BrinolinVariableValueObserver(this, name, null);
+            }
+            if (observer != null)
+            {
+                _Observers.Add(observer);
+            }
+            return observer;
+        }
+
+        /// <summary>
+        /// Takes back an observer; it reads nothing more.
+        /// </summary>
+        public void ReleaseObserver(IObserver observer, object owner)
+        {
+            BrinolinObserver brinolinObserver = observer as BrinolinObserver;
+            if (brinolinObserver != null)
+            {
+                _Observers.Remove(brinolinObserver);
+                brinolinObserver.Dispose();
+            }
+        }
+
+        /// <summary>
+        /// Reads again what the enabled observers of the named entity show.
+        /// </summary>
+        public void Refresh(string entityName)
+        {
+            foreach (BrinolinObserver observer in _Observers.ToArray())
+            {
+                if (observer.EntityName == entityName && observer.Enabled)
+                {
+                    observer.Read();
+                }
+            }
+        }
+
+        /// <summary>
+        /// Reads data objects of the device model; the values are handed on in the order of the
+        /// references, null for one that was not read.
+        /// </summary>
+        public void Read(DataObjectReferenceValue[] references, Action<BrinoLinValue[]> response)
+        {
+            DataReference[] dataReferences = new DataReference[references.Length];
+            for (int i = 0; i < references.Length; i++)
+            {
+                dataReferences[i] = new DataReference(references[i], i);
+            }
+            BrinolinRequest.Send(
+                delegate(int requestId) { _DtmBridge.ControlPort.DataAccessServer.ReadDataObjectsRequest(requestId, dataReferences); },
+                delegate(ExecutionResult result)
+                {
+                    DataAccessClientData.ReadDataObjectsResponse readResponse = DataAccessClientData.ReadDataObjectsResponse.FromResult(result);
+                    BrinoLinValue[] values = new BrinoLinValue[references.Length];
+                    for (int i = 0; i < values.Length && readResponse.DataObjects != null; i++)
+                    {
+                        values[i] = readResponse.GetValue(i);
+                    }
+                    response(values);
+                });
+        }
+
+        /// <summary>
+        /// Gets the text of a value read from the device model: a localized text in the current language.
+        /// </summary>
+        internal string GetText(BrinoLinValue value)
+        {
+            if (value == null || value.BoxedValue == null)
+            {
+                return null;
+            }
+            LocalizedString localized = value.BoxedValue as LocalizedString;
+            IResourceManager resourceManager = _DtmBridge.ResourceManager;
+            if (localized != null && resourceManager != null)
+            {
+                return resourceManager.GetString(localized);
+            }
+            return value.BoxedValue.ToString();
+        }
+    }
+
+    /// <summary>
+    /// An observer of one data object of the device model or of its attributes.
+    /// </summary>
+    public abstract class BrinolinObserver : IObserver, IDisposable
+    {
+        private readonly BrinolinObserverManager _Manager;
+        private readonly string _EntityName;
+        private readonly string[] _Attributes;
+        private bool _Enabled;
+        private bool _IsDisposed;
+
+        protected BrinolinObserver(BrinolinObserverManager manager, string entityName, params string[] attributes)
+        {
+            _Manager = manager;
+            _EntityName = entityName;
+            _Attributes = attributes;
+        }
+
+        public string EntityName { get { return _EntityName; } }
+
+        protected BrinolinObserverManager Manager { get { return _Manager; } }
+
+        public bool IsDisposed { get { return _IsDisposed; } }
+
+        /// <summary>
+        /// Gets or sets whether the observer reads; enabling it reads the value.
+        /// </summary>
+        public bool Enabled
+        {
+            get { return _Enabled; }
+            set
+            {
+                bool read = value && !_Enabled;
+                _Enabled = value;
+                if (read)
+                {
+                    Read();
+                }
+            }
+        }
+
+        public event EventHandler ValueChanged;
+
+        public void PerformValueChanged()
+        {
+            if (ValueChanged != null)
+            {
+                ValueChanged(this, EventArgs.Empty);
+            }
+        }
+
+        /// <summary>
+        /// Reads the data object (no attribute given) or the attributes, and takes what was read.
+        /// </summary>
+        public void Read()
+        {
+            DataObjectReferenceValue reference = new DataObjectReferenceValue(_EntityName);
+            DataObjectReferenceValue[] references = new DataObjectReferenceValue[(_Attributes == null) ? 1 : _Attributes.Length];
+            for (int i = 0; i < references.Length; i++)
+            {
+                references[i] = (_Attributes == null) ? reference : new DataObjectReferenceValue(reference, _Attributes[i]);
+            }
+            _Manager.Read(references, delegate(BrinoLinValue[] values)
+            {
+                if (!_IsDisposed && Take(values))
+                {
+                    PerformValueChanged();
+                }
+            });
+        }
+
+        /// <summary>
+        /// Takes the values read; returns whether the observed value changed.
+        /// </summary>
+        protected abstract bool Take(BrinoLinValue[] values);
+
+        public void Dispose()
+        {
+            _IsDisposed = true;
+            _Enabled = false;
+        }
+    }
+
+    /// <summary>
+    /// An observer of a value of type <typeparamref name="T"/>.
+    /// </summary>
+    public abstract class BrinolinObserver<T> : BrinolinObserver, Observers.IObserver<T>
+    {
+        private T _Value;
+
+        protected BrinolinObserver(BrinolinObserverManager manager, string entityName, params string[] attributes)
+            : base(manager, entityName, attributes)
+        {
+        }
+
+        public T Value { get { return _Value; } }
+
+        protected bool SetValue(T value)
+        {
+            bool changed = !Equals(_Value, value);
+            _Value = value;
+            return changed;
+        }
+    }
+
+    internal sealed class BrinolinLabelObserver : BrinolinObserver<string>, IEddLabelObserver
+    {
+        public BrinolinLabelObserver(BrinolinObserverManager manager, string entityName, string attribute) : base(manager, entityName, attribute) { }
+
+        protected override bool Take(BrinoLinValue[] values) { return SetValue(Manager.GetText(values[0])); }
+    }
+
+    internal sealed class BrinolinUnitObserver : BrinolinObserver<string>, IEddUnitObserver
+    {
+        public BrinolinUnitObserver(BrinolinObserverManager manager, string entityName, string attribute) : base(manager, entityName, attribute) { }
+
+        protected override bool Take(BrinoLinValue[] values) { return SetValue(Manager.GetText(values[0])); }
+    }
+
+    internal sealed class BrinolinHelpObserver : BrinolinObserver<string>, IEddHelpObserver
+    {
+        public BrinolinHelpObserver(BrinolinObserverManager manager, string entityName, string attribute) : base(manager, entityName, attribute) { }
+
+        protected override bool Take(BrinoLinValue[] values) { return SetValue(Manager.GetText(values[0])); }
+    }
+
+    /// <summary>
+    /// The validity of an entity: valid until the data object's validity says otherwise.
+    /// </summary>
+    internal sealed class BrinolinValidityObserver : BrinolinObserver<bool>, IEddValidityObserver
+    {
+        public BrinolinValidityObserver(BrinolinObserverManager manager, string entityName, string attribute) : base(manager, entityName, attribute) { SetValue(true); }
+
+        public void ChangeInitialValue(bool value) { SetValue(value); }
+
+        protected override bool Take(BrinoLinValue[] values)
+        {
+            return (values[0] != null && values[0].BoxedValue is bool) && SetValue((bool)values[0].BoxedValue);
+        }
+    }
+
+    /// <summary>
+    /// The ranges of a variable, from the Range attribute of its data object.
+    /// </summary>
+    internal sealed class BrinolinRangesObserver : BrinolinObserver<IEddRangeInterval[]>, IEddRangesObserver
+    {
+        public BrinolinRangesObserver(BrinolinObserverManager manager, string entityName, string attribute) : base(manager, entityName, attribute) { }
+
+        protected override bool Take(BrinoLinValue[] values)
+        {
+            NumericRange[] ranges = (values[0] != null) ? values[0].BoxedValue as NumericRange[] : null;
+            if (ranges == null)
+            {
+                return false;
+            }
+            IEddRangeInterval[] intervals = new IEddRangeInterval[ranges.Length];
+            for (int i = 0; i < ranges.Length; i++)
+            {
+                intervals[i] = new EddRangeInterval(ranges[i].Min.BoxedValue, ranges[i].Max.BoxedValue);
+            }
+            SetValue(intervals);
+            return true;
+        }
+    }
+
+    /// <summary>
+    /// The value of a variable, typed by the value its data object holds.
+    /// </summary>
+    internal sealed class BrinolinVariableValueObserver : BrinolinObserver<IEddVariableValue>, IEddVariableValueObserver
+    {
+        public BrinolinVariableValueObserver(BrinolinObserverManager manager, string entityName, string[] attributes) : base(manager, entityName, attributes) { }
+
+        public void Invalidate() { SetValue(null); }
+
+        protected override bool Take(BrinoLinValue[] values)
+        {
+            if (values[0] == null)
+            {
+                return false;
+            }
+            object nativeValue = values[0].BoxedValue;
+            if (nativeValue is LocalizedString)
+            {
+                nativeValue = Manager.GetText(values[0]);
+            }
+            IEddVariableValue old = Value;
+            SetValue(new EddVariableValue(nativeValue, new EddVariableType(BrinolinValueConverter.GetTypeCode(nativeValue))));
+            return old == null || !Equals(old.NativeValue, nativeValue);
+        }
+    }
+}

@@ -1,0 +1,49 @@
+using System;
+using System.Globalization;
+
+using BrinoLin.BasicDataTypes;
+
+using ZenbeFen.Frameworks.GenericUI.EddDataTypes;
+
+namespace ZenbeFen.Frameworks.GenericUI.DtmBridge.BrinoLin
+{
+    /// <summary>
+    /// Converts between the values of the device model's data objects and those of the user interface.
+    /// </summary>
+    public static class BrinolinValueConverter
+    {
+        /// <summary>
+        /// Gets the EDD type code of a native value.
+        /// </summary>
+        public static EddVariableTypeCode GetTypeCode(object nativeValue)
+        {
+            switch (Convert.GetTypeCode(nativeValue))
+            {
+                case TypeCode.Boolean: return EddVariableTypeCode.Boolean;
+                case TypeCode.Single: return EddVariableTypeCode.Float32;
+                case TypeCode.Double: return EddVariableTypeCode.Float64;
+                case TypeCode.SByte: return EddVariableTypeCode.SByte;
+                case TypeCode.Int16: return EddVariableTypeCode.Int16;
+                case TypeCode.Int32: return EddVariableTypeCode.Int32;
+                case TypeCode.Int64: return EddVariableTypeCode.Int64;
+                case TypeCode.Byte: return EddVariableTypeCode.Byte;
+                case TypeCode.UInt16: return EddVariableTypeCode.UInt16;
+                case TypeCode.UInt32: return EddVariableTypeCode.UInt32;
+                case TypeCode.UInt64: return EddVariableTypeCode.UInt64;
+                case TypeCode.String: return EddVariableTypeCode.String;
+                case TypeCode.DateTime: return EddVariableTypeCode.DateTime;
+                default: return EddVariableTypeCode.Undefined;
+            }
+        }
+
+        /// <summary>
+        /// Creates a value of the same kind as <paramref name="current"/> (the value the data object
+        /// holds) that carries <paramref name="nativeValue"/> converted to its type.
+        /// </summary>
+        public static BrinoLinValue ToBrinoLinValue(BrinoLinValue current, object nativeValue)
+        {
+            object converted = Convert.ChangeType(nativeValue, current.BoxedValue.GetType(), CultureInfo.InvariantCulture);
+            return (BrinoLinValue)Activator.CreateInstance(current.GetType(), converted);
+        }
+    }
+}
