@@ -17,6 +17,7 @@ namespace FieldDevices.Tests.Modules
         [InlineData(typeof(UploadDownloadManagerBO.Port.UploadDownloadMainPort))]
         [InlineData(typeof(ZenbeFen.Components.CoDIAbased.EH.EddUserInterface.Online.MainPort))]
         [InlineData(typeof(ZenbeFen.Components.CoDIAbased.EH.EddUserInterface.Offline.DtmUserInterfacePort))]
+        [InlineData(typeof(ZenbeFen.Components.CoDIAbased.EH.EddUserInterface.MeasuredValues.DtmUserInterfacePort))]
         public void ModuleBuilderFindsTheModuleInItsAssembly(Type mainPort)
         {
             IFactory builder = new DeviceApplicationModuleBuilder();

@@ -1,6 +1,5 @@
 using System.Windows.Forms;
 
-using BrinoLinObjects = BrinoLin.Frameworks.CommonObjectModel;
 
 using ZenbeFen.Frameworks.GenericUI;
 using ZenbeFen.Frameworks.GenericUI.DtmBridge.BrinoLin.BrinolinLayer;
@@ -8,7 +7,6 @@ using ZenbeFen.Frameworks.GenericUI.DtmBridge.BrinoLin.BrinolinLayer;
 using BrinoLin.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.Interfaces.Attributes;
 using BrinoLin.Services.Application.DataAccess.BaseSubscriptionService;
 using BrinoLin.Services.Application.DataAccess.DataAccessService;
-using BrinoLin.Services.Application.DataAccess.DataAccessService.DataAccessRequestObjects;
 using BrinoLin.Services.Application.UserInteraction.FunctionExecutionService;
 using BrinoLin.Services.Application.UserInteraction.MessagingService;
 

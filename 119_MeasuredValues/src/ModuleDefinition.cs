@@ -1,0 +1,9 @@
+// The module's assembly-level definition. The module builder finds the module's control and control port only
+// through this attribute; the AssemblyInfo that held it is not in the tree. Named after its namespace.
+using BrinoLin.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.Interfaces.Attributes;
+using ZenbeFen.Components.CoDIAbased.EH.EddUserInterface.Core;
+using ZenbeFen.Components.CoDIAbased.EH.EddUserInterface.MeasuredValues;
+
+[assembly: ModuleDefinition("MeasuredValues",
+	typeof(DtmUserInterface),
+	typeof(DtmUserInterfacePort))]
