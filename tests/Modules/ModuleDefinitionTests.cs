@@ -15,6 +15,9 @@ namespace FieldDevices.Tests.Modules
         [InlineData(typeof(ZenbeFen.Components.CoDIAbased.CDIAdapter.Ports.MainPort))]
         [InlineData(typeof(PelnoLor.CommAdapter.HART.Ports.CommAdapterPort))]
         [InlineData(typeof(UploadDownloadManagerBO.Port.UploadDownloadMainPort))]
+        [InlineData(typeof(ZenbeFen.Components.CoDIAbased.EH.EddUserInterface.Online.MainPort))]
+        [InlineData(typeof(ZenbeFen.Components.CoDIAbased.EH.EddUserInterface.Offline.DtmUserInterfacePort))]
+        [InlineData(typeof(ZenbeFen.Components.CoDIAbased.EH.EddUserInterface.MeasuredValues.DtmUserInterfacePort))]
         public void ModuleBuilderFindsTheModuleInItsAssembly(Type mainPort)
         {
             IFactory builder = new DeviceApplicationModuleBuilder();
