@@ -20,7 +20,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_1051_0101_8x1B
     /// but the information events, a localized remedy text. The list is rebuilt on every call to
     /// GetList, and no instance state is used.
     /// </summary>
-    public class DeviceStates_ENUM32 : eddm.Attributes.IEDDEnumerationListProvider
+    public partial class DeviceStates_ENUM32 : eddm.Attributes.IEDDEnumerationListProvider
 	{
 		#region IEDDEnumerationListProvider Members
 

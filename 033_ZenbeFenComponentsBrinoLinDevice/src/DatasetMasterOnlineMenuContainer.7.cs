@@ -1,7 +1,6 @@
 using System;
 
 using CDI = BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.CDI;
-using DataObjects           = BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjects;
 using Attributes            = BrinoLin.Extension.Frameworks.DataObjects.Attributes;
 
 using CommonDataObjectBase	= BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectBase;

@@ -1,8 +1,6 @@
 using System;
 using BrinoLin.Extension.Frameworks.EDDDataObjects;
 using BrinoLin.Extension.Frameworks.DataObjects;
-using
-    BrinoLin.Extension.Frameworks.DataObjects.DataObjectReaderWriter.DataObjectPMM.Framework.ProcessDataModel.Supporting;
 using BrinoLin.Extension.Frameworks.DataObjects.Framework;
 using ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_1051_0101_8x1B;
 using BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies;

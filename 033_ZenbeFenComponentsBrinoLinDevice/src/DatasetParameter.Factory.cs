@@ -19,13 +19,13 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_1051_0101_8x1B
         /// Named by the string "LocalUserLevel" in the dependency lists of the input assembly
         /// positions, so renaming this field breaks those dependencies without a compile error.
         /// </summary>
-        public EDDI32DataObject LocalUserLevel;
+        public EDDI32DataObject LocalUserLevel = new EDDI32DataObject(LocalUserLevel_Attrs);
 
         /// <summary>
         /// Named as a dependency source by DISP_DecimalPlaces02_1, so the string in that list must
         /// track this field's name.
         /// </summary>
-        public EDDEnumerated16DataObject DISP_InputSelector02_1;
+        public EDDEnumerated16DataObject DISP_InputSelector02_1 = new EDDEnumerated16DataObject(DISP_InputSelector02_1_Attrs);
 
         /// <summary>
         /// Both display parameters here depend on this module flag by name. A rename must be
@@ -40,7 +40,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_1051_0101_8x1B
         /// <summary>
         /// Referenced by name only from input assembly positions 1 to 3.
         /// </summary>
-        public EDDBitEnumerated32DataObject STD_SWOptionActiveOverview_1;
+        public EDDBitEnumerated32DataObject STD_SWOptionActiveOverview_1 = new EDDBitEnumerated32DataObject(STD_SWOptionActiveOverview_1_Attrs);
 
         /// <summary>
         /// The regex ^.{0,14}$ and EDDStringSize 14 both cap this value at 14 characters. The

@@ -43,7 +43,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_1051_0101_8x1B
 				new global::BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(C4W_aTest_1_GlobalDep), new string[] {
 "STD_LockingState_1"}),
 				new global::BrinoLin.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "UniversalFiller_aTest", "9fd7d1e5-fb1c-e039-6d52-9a3074738354", "aTest", "Amplitude of Test Signal."),
-				new global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelAttribute(global::BrinoLin.Extension.Frameworks.EDDDataObjects.Enumerations.UserLevel.Expert),
+				new global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelAttribute(4),
 			};
         }
 
@@ -68,7 +68,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_1051_0101_8x1B
 				new global::BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(C4W_AxialForce_1_GlobalDep), new string[] {
 "STD_LockingState_1"}),
 				new global::BrinoLin.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "UniversalFiller_AxialForce", "17f4eaf4-f1d5-c55d-e0c3-e5dfc7d7e2a5", "AxialForce", "no description available"),
-				new global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelAttribute(global::BrinoLin.Extension.Frameworks.EDDDataObjects.Enumerations.UserLevel.Expert),
+				new global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelAttribute(4),
 			};
         }
 
@@ -95,7 +95,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_1051_0101_8x1B
 "C4W_ZeroPointAdjustState_1"}),
 				new global::BrinoLin.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "ZeroPointAdjustControl", "382d322e-6583-5ef9-4a9d-05ddcdd9cce0", "Zero point adjustment control", "Control parameter for Zeropoint Adjust."),
 				new global::BrinoLin.Extension.Frameworks.DataObjects.Attributes.ConstantHelpAttribute("DeviceModelResources", "ZeroPointAdjustmentControl_TT", "0c5e2666-713e-2b3c-233c-842a4b1248cb", "Start zero point adjustment", "Control parameter for Zeropoint Adjust."),
-				new global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelAttribute(global::BrinoLin.Extension.Frameworks.EDDDataObjects.Enumerations.UserLevel.Service),
+				new global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelAttribute(5),
 			};
         }
 
@@ -115,7 +115,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_1051_0101_8x1B
 				new global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDEditDisplayFormatAttribute("6.1f"),
 				new global::BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies.ConstraintAttribute(typeof(global::BrinoLin.Extension.Frameworks.DataObjects.Rules.FloatMinMaxRule), (float)1E-05d),
 				new global::BrinoLin.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "MaximumValue", "d9d8eaf6-eff8-7f26-2b50-696a81417172", "Maximum value", "All-time maximum value of damping."),
-				new global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute(global::BrinoLin.Extension.Frameworks.EDDDataObjects.Enumerations.UserLevelValidity.Service),
+				new global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute(5),
 			};
         }
 
@@ -161,7 +161,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_1051_0101_8x1B
 "C4W_OscDampingMin_1",
 "C4W_ResetMinMaxRecords_1"}),
 				new global::BrinoLin.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "ResetMinMaxValues", "cafacdf8-f2ed-da77-cadb-d9cfe49fdba2", "Reset min/max values", "Reset control parameter for min/max records."),
-				new global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelAttribute(global::BrinoLin.Extension.Frameworks.EDDDataObjects.Enumerations.UserLevel.Operator, global::BrinoLin.Extension.Frameworks.EDDDataObjects.Enumerations.UserLevel.Service),
+				new global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelAttribute(1, 5),
 			};
         }
 
@@ -185,7 +185,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_1051_0101_8x1B
 				new global::BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies.ConstraintAttribute(typeof(global::BrinoLin.Extension.Frameworks.DataObjects.Rules.FloatMinMaxRule), (float)1E-05d),
 				new global::BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(C4W_RigidityCycleTime_1_GlobalDep)),
 				new global::BrinoLin.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "UniversalFiller_RigidityCycleTime", "41722878-7879-1cda-3037-56181a2914d0", "RigidityCycleTime", "Cycle time for cyclic operation or measurement time for single shot (on demand mode)"),
-				new global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelAttribute(global::BrinoLin.Extension.Frameworks.EDDDataObjects.Enumerations.UserLevel.Expert),
+				new global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelAttribute(4),
 			};
         }
 
@@ -206,7 +206,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_1051_0101_8x1B
 				new global::BrinoLin.Extension.Frameworks.DataObjects.Attributes.ConstantUnitAttribute("DeviceModelResources", "Percent_%", "698b6f9b-8e75-2949-27d2-3a0612fc1705", "%", "UNIT"),
 				new global::BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies.ConstraintAttribute(typeof(global::BrinoLin.Extension.Frameworks.DataObjects.Rules.FloatMinMaxRule), (float)1E-05d),
 				new global::BrinoLin.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "MinimumValue", "c7deece5-fba0-66f7-593e-77717f6d8171", "Minimum value", "All-time minimum value of amplitude."),
-				new global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute(global::BrinoLin.Extension.Frameworks.EDDDataObjects.Enumerations.UserLevelValidity.Service),
+				new global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute(5),
 			};
         }
 
@@ -227,7 +227,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_1051_0101_8x1B
 				new global::BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(C4W_kSens_1_GlobalDep), new string[] {
 "STD_LockingState_1"}),
 				new global::BrinoLin.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "UniversalFiller_kSens", "9fd7dbe4-fb17-df39-6d52-a42f746e8254", "kSens", "Sensor coil transfer constant."),
-				new global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelAttribute(global::BrinoLin.Extension.Frameworks.EDDDataObjects.Enumerations.UserLevel.Expert),
+				new global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelAttribute(4),
 			};
         }
 
@@ -253,7 +253,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_1051_0101_8x1B
 "FLOW_RefDensityForcing_1"}),
 				new global::BrinoLin.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "ExternalReferenceDensity", "4757356e-ed0b-d6a0-e5b5-b5c6c0c5f0b5", "External reference density", "no description available"),
 				new global::BrinoLin.Extension.Frameworks.DataObjects.Attributes.ConstantHelpAttribute("DeviceModelResources", "ExternalReferenceDensity_TT", "3637704e-4d3a-d1d5-c67a-fdb0d7e1c8da", "Shows external reference density", "no description available"),
-				new global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelAttribute(global::BrinoLin.Extension.Frameworks.EDDDataObjects.Enumerations.UserLevel.Operator, global::BrinoLin.Extension.Frameworks.EDDDataObjects.Enumerations.UserLevel.Maintenance),
+				new global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelAttribute(1, 2),
 			};
         }
 
@@ -274,7 +274,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_1051_0101_8x1B
 				new global::BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(C4W_DemoModeQualityFactor_1_GlobalDep), new string[] {
 "STD_LockingState_1"}),
 				new global::BrinoLin.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "UniversalFiller_DemoModeQualityFactor", "7d8367cf-d9f3-951d-4bfd-301a524b3838", "DemoModeQualityFactor", "Quality factor which is simulated in demo mode (CSI first mode)."),
-				new global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelAttribute(global::BrinoLin.Extension.Frameworks.EDDDataObjects.Enumerations.UserLevel.Service2),
+				new global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelAttribute(5),
 			};
         }
 
@@ -293,7 +293,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_1051_0101_8x1B
 				new global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDEditDisplayFormatAttribute("6.1f"),
 				new global::BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies.ConstraintAttribute(typeof(global::BrinoLin.Extension.Frameworks.DataObjects.Rules.FloatMinMaxRule), (float)1E-05d),
 				new global::BrinoLin.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "UniversalFiller_RawFlowValue", "2b3d2f6e-7404-cb6a-b898-eed7d9abf0e9", "RawFlowValue", "Raw measured massflow in PIPO (no corrections)"),
-				new global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute(global::BrinoLin.Extension.Frameworks.EDDDataObjects.Enumerations.UserLevelValidity.Maintenance),
+				new global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute(2),
 			};
         }
 
@@ -320,7 +320,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_1051_0101_8x1B
 "STD_LockingState_1",
 "SU_Temperature_1"}),
 				new global::BrinoLin.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "UniversalFiller_MinCarrTemp", "40215afc-0af6-aa85-9cc8-f1b8dabbe9b7", "MinCarrTemp", "Supervision threshold for carrier pipe temperature."),
-				new global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelAttribute(global::BrinoLin.Extension.Frameworks.EDDDataObjects.Enumerations.UserLevel.Expert),
+				new global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelAttribute(4),
 			};
         }
     }

@@ -30,7 +30,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_1051_0101_8x1B
     {
       return new DataObjectDecoratorAttributeBase[]{
         new DeviceReadableWritableAttribute(true, false),
-        new CommunicationConfigCDIReadWriteAttribute((ushort)26, (ushort)96, 0),
+        new CommunicationConfigCDIReadWriteAttribute((ushort)26, (ushort)96, (byte)0),
         new NotVisibleAttribute(),
         new ConstantEDDEditDisplayFormatAttribute("6.1f"),
         new ConstantUnitAttribute("DeviceModelResources", "Percent_%", "698b547f-818e-571b-61f7-3a0612fc1705", "%", "UNIT"),
@@ -50,7 +50,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_1051_0101_8x1B
     {
       return new DataObjectDecoratorAttributeBase[]{
         new NotPrintableAttribute(),
-        new CommunicationConfigCDIReadWriteAttribute((ushort)26, (ushort)59, 0),
+        new CommunicationConfigCDIReadWriteAttribute((ushort)26, (ushort)59, (byte)0),
         new ConstantHelpLinkAttribute(""),
         new ConstantRangeAttribute(-3.4E+38f, 3.4E+38f),
         new ConstantEDDEditDisplayFormatAttribute("6.7f"),
@@ -71,7 +71,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_1051_0101_8x1B
     private static DataObjectDecoratorAttributeBase[] C4W_DampingMax_1_Attrs()
     {
       return new DataObjectDecoratorAttributeBase[]{
-        new CommunicationConfigCDIReadWriteAttribute((ushort)26, (ushort)15, 0),
+        new CommunicationConfigCDIReadWriteAttribute((ushort)26, (ushort)15, (byte)0),
         new NotVisibleAttribute(),
         new ConstantRangeAttribute(0f, 3.4E+38f),
         new ConstantEDDEditDisplayFormatAttribute("6.2f"),
@@ -91,7 +91,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_1051_0101_8x1B
     private static DataObjectDecoratorAttributeBase[] C4W_CarrTempMin_1_Attrs()
     {
       return new DataObjectDecoratorAttributeBase[]{
-        new CommunicationConfigCDIReadWriteAttribute((ushort)26, (ushort)14, 0),
+        new CommunicationConfigCDIReadWriteAttribute((ushort)26, (ushort)14, (byte)0),
         new NotVisibleAttribute(),
         new DynamicFloatDefaultAttribute(1000f),
         new DynamicRangeAttribute(-3.4E+38f, 3.4E+38f),
@@ -112,7 +112,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_1051_0101_8x1B
     {
       return new DataObjectDecoratorAttributeBase[]{
         new NotPrintableAttribute(),
-        new CommunicationConfigCDIReadWriteAttribute((ushort)26, (ushort)27, 0),
+        new CommunicationConfigCDIReadWriteAttribute((ushort)26, (ushort)27, (byte)0),
         new ConstantHelpLinkAttribute(""),
         new ConstantFloatDefaultAttribute(4800f),
         new ConstantRangeAttribute(0f, 3.4E+38f),
@@ -133,7 +133,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_1051_0101_8x1B
     {
       return new DataObjectDecoratorAttributeBase[]{
         new NotPrintableAttribute(),
-        new CommunicationConfigCDIReadWriteAttribute((ushort)26, (ushort)139, 0),
+        new CommunicationConfigCDIReadWriteAttribute((ushort)26, (ushort)139, (byte)0),
         new ConstantHelpLinkAttribute(""),
         new ConstantRangeAttribute((byte)0, (byte)255),
         new ConstraintAttribute(typeof(U8MinMaxRule)),
@@ -152,7 +152,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_1051_0101_8x1B
       return new DataObjectDecoratorAttributeBase[]{
         new DeviceReadableWritableAttribute(true, false),
         new NotPrintableAttribute(),
-        new CommunicationConfigCDIReadWriteAttribute((ushort)26, (ushort)213, 0),
+        new CommunicationConfigCDIReadWriteAttribute((ushort)26, (ushort)213, (byte)0),
         new ConstantHelpLinkAttribute(""),
         new ConstantEDDEditDisplayFormatAttribute("6.4f"),
         new ConstantUnitAttribute("DeviceModelResources", "Volt_V", "797987a0-9348-571b-613b-3d0ce6e70803", "V", "UNIT"),
@@ -171,7 +171,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_1051_0101_8x1B
     {
       return new DataObjectDecoratorAttributeBase[]{
         new NotPrintableAttribute(),
-        new CommunicationConfigCDIReadWriteAttribute((ushort)26, (ushort)167, 0),
+        new CommunicationConfigCDIReadWriteAttribute((ushort)26, (ushort)167, (byte)0),
         new ConstantHelpLinkAttribute(""),
         new ConstantStringDefaultAttribute(" "),
         new ConstantStringValidationRegexAttribute("^.{0,126}$"),
@@ -191,7 +191,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_1051_0101_8x1B
     private static DataObjectDecoratorAttributeBase[] C4W_DensityAdjustSetValue2_1_Attrs()
     {
       return new DataObjectDecoratorAttributeBase[]{
-        new CommunicationConfigCDIReadWriteAttribute((ushort)26, (ushort)82, 0),
+        new CommunicationConfigCDIReadWriteAttribute((ushort)26, (ushort)82, (byte)0),
         new NotVisibleAttribute(),
         new ConstantHelpLinkAttribute(""),
         new DynamicFloatDefaultAttribute(1000f),
@@ -217,7 +217,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_1051_0101_8x1B
       return new DataObjectDecoratorAttributeBase[]{
         new DeviceReadableWritableAttribute(true, false),
         new NotPrintableAttribute(),
-        new CommunicationConfigCDIReadWriteAttribute((ushort)26, (ushort)80, 0),
+        new CommunicationConfigCDIReadWriteAttribute((ushort)26, (ushort)80, (byte)0),
         new ConstantHelpLinkAttribute(""),
         new ConstantU16DefaultAttribute((ushort)231),
         new DynamicEDDEnumeratedListAttribute(typeof(DensityAdjustState_ENUM16)),
@@ -237,7 +237,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_1051_0101_8x1B
     private static DataObjectDecoratorAttributeBase[] C4W_ElecTempMin_1_Attrs()
     {
       return new DataObjectDecoratorAttributeBase[]{
-        new CommunicationConfigCDIReadWriteAttribute((ushort)26, (ushort)21, 0),
+        new CommunicationConfigCDIReadWriteAttribute((ushort)26, (ushort)21, (byte)0),
         new DynamicFloatDefaultAttribute(1000f),
         new DynamicRangeAttribute(-3.4E+38f, 3.4E+38f),
         new ConstantEDDEditDisplayFormatAttribute("6.1f"),
@@ -256,7 +256,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_1051_0101_8x1B
     {
       return new DataObjectDecoratorAttributeBase[]{
         new NotPrintableAttribute(),
-        new CommunicationConfigCDIReadWriteAttribute((ushort)26, (ushort)171, 0),
+        new CommunicationConfigCDIReadWriteAttribute((ushort)26, (ushort)171, (byte)0),
         new ConstantHelpLinkAttribute(""),
         new ConstantStringValidationRegexAttribute("^.{0,126}$"),
         new ConstraintAttribute(typeof(StringRegexValidationMatchRule)),
@@ -274,7 +274,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_1051_0101_8x1B
     private static DataObjectDecoratorAttributeBase[] C4W_DensityAdjustOffset_1_Attrs()
     {
       return new DataObjectDecoratorAttributeBase[]{
-        new CommunicationConfigCDIReadWriteAttribute((ushort)26, (ushort)203, 0),
+        new CommunicationConfigCDIReadWriteAttribute((ushort)26, (ushort)203, (byte)0),
         new ConstantHelpLinkAttribute(""),
         new ConstantRangeAttribute(-3E+38f, 3E+38f),
         new ConstantEDDEditDisplayFormatAttribute("6.4f"),

@@ -29,7 +29,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_1051_0101_8x1B {
             // Every setting in this file uses 26 as the first read/write argument, and the second
             // one differs for each setting. Two settings sharing the same pair would address the
             // same device value.
-            _tmp[2] = new CommunicationConfigCDIReadWriteAttribute(26, 79, 0);
+            _tmp[2] = new CommunicationConfigCDIReadWriteAttribute(26, 79, (byte)0);
             _tmp[3] = new ConstantHelpLinkAttribute("");
             _tmp[4] = new DynamicFloatDefaultAttribute(0f);
             _tmp[5] = new ConstantEDDEditDisplayFormatAttribute("6.4f");
@@ -63,7 +63,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_1051_0101_8x1B {
             _tmp = new DataObjectDecoratorAttributeBase[11];
             _tmp[0] = new DeviceReadableWritableAttribute(true, false);
             _tmp[1] = new NotPrintableAttribute();
-            _tmp[2] = new CommunicationConfigCDIReadWriteAttribute(26, 197, 0);
+            _tmp[2] = new CommunicationConfigCDIReadWriteAttribute(26, 197, (byte)0);
             _tmp[3] = new ConstantHelpLinkAttribute("");
             _tmp[4] = new DynamicFloatDefaultAttribute(0f);
             _tmp[5] = new ConstantEDDEditDisplayFormatAttribute("6.4f");
@@ -87,7 +87,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_1051_0101_8x1B {
             DataObjectDecoratorAttributeBase[] _tmp;
             _tmp = new DataObjectDecoratorAttributeBase[9];
             _tmp[0] = new NotPrintableAttribute();
-            _tmp[1] = new CommunicationConfigCDIReadWriteAttribute(26, 123, 0);
+            _tmp[1] = new CommunicationConfigCDIReadWriteAttribute(26, 123, (byte)0);
             _tmp[2] = new ConstantHelpLinkAttribute("");
             _tmp[3] = new ConstantU8DefaultAttribute(0);
             // The enumeration list is dynamic here, while DemoModeActive uses a constant one. The
@@ -105,7 +105,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_1051_0101_8x1B {
             DataObjectDecoratorAttributeBase[] _tmp;
             _tmp = new DataObjectDecoratorAttributeBase[10];
             _tmp[0] = new NotPrintableAttribute();
-            _tmp[1] = new CommunicationConfigCDIReadWriteAttribute(26, 56, 0);
+            _tmp[1] = new CommunicationConfigCDIReadWriteAttribute(26, 56, (byte)0);
             _tmp[2] = new ConstantHelpLinkAttribute("");
             // If the range above is narrowed, the default must stay within it.
             _tmp[3] = new ConstantFloatDefaultAttribute(800f);
@@ -123,7 +123,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_1051_0101_8x1B {
             DataObjectDecoratorAttributeBase[] _tmp;
             _tmp = new DataObjectDecoratorAttributeBase[9];
             _tmp[0] = new NotPrintableAttribute();
-            _tmp[1] = new CommunicationConfigCDIReadWriteAttribute(26, 178, 0);
+            _tmp[1] = new CommunicationConfigCDIReadWriteAttribute(26, 178, (byte)0);
             _tmp[2] = new ConstantHelpLinkAttribute("");
             // This pattern and the EDDStringSize of 126 below must change together, or the editor
             // could accept text the size limit rejects. In .NET "." does not match a newline, so
@@ -142,7 +142,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_1051_0101_8x1B {
             DataObjectDecoratorAttributeBase[] _tmp;
             _tmp = new DataObjectDecoratorAttributeBase[9];
             _tmp[0] = new NotPrintableAttribute();
-            _tmp[1] = new CommunicationConfigCDIReadWriteAttribute(26, 136, 0);
+            _tmp[1] = new CommunicationConfigCDIReadWriteAttribute(26, 136, (byte)0);
             _tmp[2] = new ConstantHelpLinkAttribute("");
             // This symmetric range stops slightly short of the float limits, so values beyond
             // ±3E+38 are rejected.
@@ -158,7 +158,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_1051_0101_8x1B {
             DataObjectDecoratorAttributeBase[] _tmp;
             _tmp = new DataObjectDecoratorAttributeBase[8];
             _tmp[0] = new NotPrintableAttribute();
-            _tmp[1] = new CommunicationConfigCDIReadWriteAttribute(26, 124, 0);
+            _tmp[1] = new CommunicationConfigCDIReadWriteAttribute(26, 124, (byte)0);
             _tmp[2] = new ConstantHelpLinkAttribute("");
             // The range covers every byte value from 0 to 255, so U8MinMaxRule cannot reject any
             // byte written here. Per the label, the bits carry separate meanings that this range
@@ -174,7 +174,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_1051_0101_8x1B {
             DataObjectDecoratorAttributeBase[] _tmp;
             _tmp = new DataObjectDecoratorAttributeBase[9];
             _tmp[0] = new NotPrintableAttribute();
-            _tmp[1] = new CommunicationConfigCDIReadWriteAttribute(26, 200, 0);
+            _tmp[1] = new CommunicationConfigCDIReadWriteAttribute(26, 200, (byte)0);
             _tmp[2] = new ConstantHelpLinkAttribute("");
             _tmp[3] = new ConstantRangeAttribute(-3E+38f, 3E+38f);
             _tmp[4] = new ConstantEDDEditDisplayFormatAttribute("6.4f");
@@ -188,7 +188,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_1051_0101_8x1B {
             DataObjectDecoratorAttributeBase[] _tmp;
             _tmp = new DataObjectDecoratorAttributeBase[9];
             _tmp[0] = new NotPrintableAttribute();
-            _tmp[1] = new CommunicationConfigCDIReadWriteAttribute(26, 179, 0);
+            _tmp[1] = new CommunicationConfigCDIReadWriteAttribute(26, 179, (byte)0);
             _tmp[2] = new ConstantHelpLinkAttribute("");
             // Same 126-character pattern as ViscosityFormula; keep it in step with the
             // EDDStringSize of 126 below.
@@ -204,7 +204,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_1051_0101_8x1B {
             DataObjectDecoratorAttributeBase[] _tmp;
             _tmp = new DataObjectDecoratorAttributeBase[10];
             _tmp[0] = new NotPrintableAttribute();
-            _tmp[1] = new CommunicationConfigCDIReadWriteAttribute(26, 202, 0);
+            _tmp[1] = new CommunicationConfigCDIReadWriteAttribute(26, 202, (byte)0);
             _tmp[2] = new ConstantHelpLinkAttribute("");
             // The default 1.175 lies well inside the range and is shown as 1.1750 with the "6.4f"
             // format.
@@ -220,7 +220,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_1051_0101_8x1B {
         private static DataObjectDecoratorAttributeBase[] C4W_MeasTempMax_1_Attrs() {
             DataObjectDecoratorAttributeBase[] _tmp;
             _tmp = new DataObjectDecoratorAttributeBase[9];
-            _tmp[0] = new CommunicationConfigCDIReadWriteAttribute(26, 46, 0);
+            _tmp[0] = new CommunicationConfigCDIReadWriteAttribute(26, 46, (byte)0);
             _tmp[1] = new DynamicFloatDefaultAttribute(0f);
             // This range uses ±3.4E+38, close to the float limits, while InputTemperature uses
             // ±3E+38. Both are dynamic ranges, so they can be replaced at run time.
@@ -238,7 +238,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_1051_0101_8x1B {
             DataObjectDecoratorAttributeBase[] _tmp;
             _tmp = new DataObjectDecoratorAttributeBase[9];
             _tmp[0] = new NotPrintableAttribute();
-            _tmp[1] = new CommunicationConfigCDIReadWriteAttribute(26, 101, 0);
+            _tmp[1] = new CommunicationConfigCDIReadWriteAttribute(26, 101, (byte)0);
             _tmp[2] = new ConstantHelpLinkAttribute("");
             // The default is a raw 16-bit value and must be one of the members of NoYes_ENUM16.
             // Otherwise EDDEnumValidationRule rejects the setting's own default.

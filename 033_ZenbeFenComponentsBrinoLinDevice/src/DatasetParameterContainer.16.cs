@@ -16,13 +16,13 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_1051_0101_8x1B
 {
     public partial class DatasetParameterContainer : DataObjectContainerBase
     {
-        public EDDEnumerated16DataObject C4W_ZeroPointAdjustControl_1;
-        public EDDEnumerated16DataObject C4W_ZeroPointAdjustState_1;
-        public EDDU8DataObject Dev_Progress_1;
-        public EDDEnumerated16DataObject SU_Temperature_1;
-        public EDDFloatDataObject SU_UserPressureOffset_1;
-        public EDDFloatDataObject SU_UserPressureFactor_1;
-        public EDDEnumerated16DataObject SU_Pressure_1;
+        public EDDEnumerated16DataObject C4W_ZeroPointAdjustControl_1 = new EDDEnumerated16DataObject(C4W_ZeroPointAdjustControl_1_Attrs);
+        public EDDEnumerated16DataObject C4W_ZeroPointAdjustState_1 = new EDDEnumerated16DataObject(C4W_ZeroPointAdjustState_1_Attrs);
+        public EDDU8DataObject Dev_Progress_1 = new EDDU8DataObject(Dev_Progress_1_Attrs);
+        public EDDEnumerated16DataObject SU_Temperature_1 = new EDDEnumerated16DataObject(SU_Temperature_1_Attrs);
+        public EDDFloatDataObject SU_UserPressureOffset_1 = new EDDFloatDataObject(SU_UserPressureOffset_1_Attrs);
+        public EDDFloatDataObject SU_UserPressureFactor_1 = new EDDFloatDataObject(SU_UserPressureFactor_1_Attrs);
+        public EDDEnumerated16DataObject SU_Pressure_1 = new EDDEnumerated16DataObject(SU_Pressure_1_Attrs);
 
         /// <summary>
         /// The state field of the zero point adjustment. It lists its own name among the parameters
@@ -37,7 +37,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_1051_0101_8x1B
             return new DataObjectDecoratorAttributeBase[]{
                 new EDDDataObjects.DeviceReadableWritableAttribute(true, false), 
                 new NotPrintableAttribute(), 
-                new CommunicationConfigCDIReadWriteAttribute(0x1a, 0x54, 0x0), 
+                new CommunicationConfigCDIReadWriteAttribute(0x1a, 0x54, (byte)0x0), 
                 new ConstantHelpLinkAttribute(""), 
                 new ConstantU16DefaultAttribute(0xe7), 
                 new DynamicEDDEnumeratedListAttribute(typeof(ZeroPointAdjustState_ENUM16)), 
@@ -57,7 +57,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_1051_0101_8x1B
         {
             return new DataObjectDecoratorAttributeBase[]{
                 new NotPrintableAttribute(), 
-                new CommunicationConfigCDIReadWriteAttribute(0x1a, 0xc, 0x0), 
+                new CommunicationConfigCDIReadWriteAttribute(0x1a, 0xc, (byte)0x0), 
                 new ConstantHelpLinkAttribute(""), 
                 new ConstantU16DefaultAttribute(0x80ee), 
                 new ConstantEDDEnumeratedListAttribute(typeof(OffOn_ENUM16)), 
@@ -77,7 +77,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_1051_0101_8x1B
             return new DataObjectDecoratorAttributeBase[]{
                 new EDDDataObjects.DeviceReadableWritableAttribute(true, false), 
                 new NotPrintableAttribute(), 
-                new CommunicationConfigCDIReadWriteAttribute(0x1a, 0x48, 0x0), 
+                new CommunicationConfigCDIReadWriteAttribute(0x1a, 0x48, (byte)0x0), 
                 new ConstantHelpLinkAttribute(""), 
                 new ConstantEDDEditDisplayFormatAttribute(@"6.1f"), 
                 new ConstraintAttribute(typeof(FloatMinMaxRule), 0.00001F), 
@@ -95,7 +95,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_1051_0101_8x1B
         {
             return new DataObjectDecoratorAttributeBase[]{
                 new NotPrintableAttribute(), 
-                new CommunicationConfigCDIReadWriteAttribute(0x1a, 0xaa, 0x0), 
+                new CommunicationConfigCDIReadWriteAttribute(0x1a, 0xaa, (byte)0x0), 
                 new ConstantHelpLinkAttribute(""), 
                 new ConstantStringValidationRegexAttribute(@"^.{0,126}$"), 
                 new ConstraintAttribute(typeof(Constraints.StringRegexValidationMatchRule)), 
@@ -135,7 +135,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_1051_0101_8x1B
         {
             return new DataObjectDecoratorAttributeBase[]{
                 new NotPrintableAttribute(), 
-                new CommunicationConfigCDIReadWriteAttribute(0x1a, 0x57, 0x0), 
+                new CommunicationConfigCDIReadWriteAttribute(0x1a, 0x57, (byte)0x0), 
                 new ConstantHelpLinkAttribute(""), 
                 new ConstantFloatDefaultAttribute(1F), 
                 new ConstantRangeAttribute(0F, 10F), 
@@ -155,7 +155,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_1051_0101_8x1B
         private static DataObjectDecoratorAttributeBase[] C4W_ZeroPoint_1_Attrs()
         {
             return new DataObjectDecoratorAttributeBase[]{
-                new CommunicationConfigCDIReadWriteAttribute(0x1a, 0x3f, 0x0), 
+                new CommunicationConfigCDIReadWriteAttribute(0x1a, 0x3f, (byte)0x0), 
                 new ConstantRangeAttribute(-3.4E+38F, 3.4E+38F), 
                 new ConstantEDDEditDisplayFormatAttribute(@"6.0f"), 
                 new ConstraintAttribute(typeof(FloatMinMaxRule), 0.00001F), 
@@ -173,7 +173,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_1051_0101_8x1B
         private static DataObjectDecoratorAttributeBase[] C4W_DensityAdjustFactor_1_Attrs()
         {
             return new DataObjectDecoratorAttributeBase[]{
-                new CommunicationConfigCDIReadWriteAttribute(0x1a, 0xcc, 0x0), 
+                new CommunicationConfigCDIReadWriteAttribute(0x1a, 0xcc, (byte)0x0), 
                 new ConstantHelpLinkAttribute(""), 
                 new ConstantRangeAttribute(-3E+38F, 3E+38F), 
                 new ConstantEDDEditDisplayFormatAttribute(@"6.4f"), 
@@ -191,7 +191,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_1051_0101_8x1B
         private static DataObjectDecoratorAttributeBase[] C4W_FluidSelection_1_Attrs()
         {
             return new DataObjectDecoratorAttributeBase[]{
-                new CommunicationConfigCDIReadWriteAttribute(0x1a, 0x42, 0x0), 
+                new CommunicationConfigCDIReadWriteAttribute(0x1a, 0x42, (byte)0x0), 
                 new ConstantU16DefaultAttribute(0x80bd), 
                 new ConstantEDDEnumeratedListAttribute(typeof(FluidSelection_ENUM16)), 
                 new ConstraintAttribute(typeof(EDDDataObjects.RulesAndDependencies.EDDEnumValidationRule)), 
@@ -214,7 +214,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_1051_0101_8x1B
         {
             return new DataObjectDecoratorAttributeBase[]{
                 new NotPrintableAttribute(), 
-                new CommunicationConfigCDIReadWriteAttribute(0x1a, 0x32, 0x0), 
+                new CommunicationConfigCDIReadWriteAttribute(0x1a, 0x32, (byte)0x0), 
                 new ConstantHelpLinkAttribute(""), 
                 new DynamicFloatDefaultAttribute(-55F), 
                 new DynamicRangeAttribute(-273.15F, 99726.850000F), 
@@ -236,7 +236,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_1051_0101_8x1B
             return new DataObjectDecoratorAttributeBase[]{
                 new EDDDataObjects.DeviceReadableWritableAttribute(true, false), 
                 new NotPrintableAttribute(), 
-                new CommunicationConfigCDIReadWriteAttribute(0x1a, 0xbf, 0x0), 
+                new CommunicationConfigCDIReadWriteAttribute(0x1a, 0xbf, (byte)0x0), 
                 new ConstantHelpLinkAttribute(""), 
                 new ConstantEDDEditDisplayFormatAttribute(@"6.4f"), 
                 new ConstraintAttribute(typeof(FloatMinMaxRule), 0.00001F), 
@@ -253,7 +253,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_1051_0101_8x1B
         private static DataObjectDecoratorAttributeBase[] C4W_DensityAdjustMode_1_Attrs()
         {
             return new DataObjectDecoratorAttributeBase[]{
-                new CommunicationConfigCDIReadWriteAttribute(0x1a, 0x53, 0x0), 
+                new CommunicationConfigCDIReadWriteAttribute(0x1a, 0x53, (byte)0x0), 
                 new ConstantHelpLinkAttribute(""), 
                 new ConstantU16DefaultAttribute(0xee), 
                 new ConstantEDDEnumeratedListAttribute(typeof(DensityAdjustMode_ENUM16)), 
@@ -272,7 +272,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_1051_0101_8x1B
         {
             return new DataObjectDecoratorAttributeBase[]{
                 new EDDDataObjects.DeviceReadableWritableAttribute(true, false), 
-                new CommunicationConfigCDIReadWriteAttribute(0x1a, 0x5f, 0x0), 
+                new CommunicationConfigCDIReadWriteAttribute(0x1a, 0x5f, (byte)0x0), 
                 new ConstantFloatDefaultAttribute(3.4E+38F), 
                 new ConstantEDDEditDisplayFormatAttribute(@"6.1f"), 
                 new ConstraintAttribute(typeof(FloatMinMaxRule), 0.00001F), 

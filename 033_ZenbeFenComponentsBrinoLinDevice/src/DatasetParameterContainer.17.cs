@@ -32,13 +32,13 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_1051_0101_8x1B
         /// attributes below. Renaming a field without updating those strings breaks the link
         /// silently, because the compiler does not check them.
         /// </summary>
-        public EDDEnumerated16DataObject C4W_DensityAdjustState_1;
-        public EDDFloatDataObject C4W_DensityAdjustOffset_1;
-        public EDDU8DataObject C4W_Mode2OscillationControl_1;
-        public EDDEnumerated16DataObject C4W_MeasCarrTubeTemp_1;
-        public EDDFloatDataObject C4W_DensityAdjustFactor_1;
-        public EDDEnumerated16DataObject C4W_DensityAdjustMode_1;
-        public EDDEnumerated16DataObject C4W_DensityAdjustControl_1;
+        public EDDEnumerated16DataObject C4W_DensityAdjustState_1 = new EDDEnumerated16DataObject(C4W_DensityAdjustState_1_Attrs);
+        public EDDFloatDataObject C4W_DensityAdjustOffset_1 = new EDDFloatDataObject(C4W_DensityAdjustOffset_1_Attrs);
+        public EDDU8DataObject C4W_Mode2OscillationControl_1 = new EDDU8DataObject(C4W_Mode2OscillationControl_1_Attrs);
+        public EDDEnumerated16DataObject C4W_MeasCarrTubeTemp_1 = new EDDEnumerated16DataObject(C4W_MeasCarrTubeTemp_1_Attrs);
+        public EDDFloatDataObject C4W_DensityAdjustFactor_1 = new EDDFloatDataObject(C4W_DensityAdjustFactor_1_Attrs);
+        public EDDEnumerated16DataObject C4W_DensityAdjustMode_1 = new EDDEnumerated16DataObject(C4W_DensityAdjustMode_1_Attrs);
+        public EDDEnumerated16DataObject C4W_DensityAdjustControl_1 = new EDDEnumerated16DataObject(C4W_DensityAdjustControl_1_Attrs);
         /// <summary>
         /// STD_LockingState_1 appears in the dependency lists of the demo CSI value, MaxCarrTemp,
         /// kt and DensityAdjustControl. A change in its value feeds into all four of their
@@ -61,7 +61,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_1051_0101_8x1B
             return new DataObjectDecoratorAttributeBase[]
             {
                 new NotPrintableAttribute(),
-                new CommunicationConfigCDIReadWriteAttribute(26, 221, 0),
+                new CommunicationConfigCDIReadWriteAttribute(26, 221, (byte)0),
                 new ConstantHelpLinkAttribute(""),
                 new ConstantRangeAttribute(-3E+38f, 3E+38f),
                 new ConstantEDDEditDisplayFormatAttribute("6.4f"),
@@ -82,7 +82,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_1051_0101_8x1B
             return new DataObjectDecoratorAttributeBase[]
             {
                 new NotPrintableAttribute(),
-                new CommunicationConfigCDIReadWriteAttribute(26, 41, 0),
+                new CommunicationConfigCDIReadWriteAttribute(26, 41, (byte)0),
                 new ConstantHelpLinkAttribute(""),
                 new DynamicFloatDefaultAttribute(250f),
                 new DynamicRangeAttribute(-273.15f, 99726.85f),
@@ -105,7 +105,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_1051_0101_8x1B
             return new DataObjectDecoratorAttributeBase[]
             {
                 new DeviceReadableWritableAttribute(true, false),
-                new CommunicationConfigCDIReadWriteAttribute(26, 91, 0),
+                new CommunicationConfigCDIReadWriteAttribute(26, 91, (byte)0),
                 new ConstantEDDEditDisplayFormatAttribute("6.1f"),
                 new ConstantUnitAttribute("DeviceModelResources", "Percent_%", "698b6f93-9875-2949-27d2-3a0612fc1705", "%", "UNIT"),
                 new ConstraintAttribute(typeof(FloatMinMaxRule), 0.00001f),
@@ -124,7 +124,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_1051_0101_8x1B
             return new DataObjectDecoratorAttributeBase[]
             {
                 new NotPrintableAttribute(),
-                new CommunicationConfigCDIReadWriteAttribute(26, 189, 0),
+                new CommunicationConfigCDIReadWriteAttribute(26, 189, (byte)0),
                 new ConstantHelpLinkAttribute(""),
                 new ConstantRangeAttribute(-3E+38f, 3E+38f),
                 new ConstantEDDEditDisplayFormatAttribute("6.4f"),
@@ -145,7 +145,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_1051_0101_8x1B
             {
                 new DeviceReadableWritableAttribute(true, false),
                 new NotPrintableAttribute(),
-                new CommunicationConfigCDIReadWriteAttribute(26, 149, 0),
+                new CommunicationConfigCDIReadWriteAttribute(26, 149, (byte)0),
                 new ConstantHelpLinkAttribute(""),
                 new ConstantEDDEditDisplayFormatAttribute("6.2f"),
                 new ConstantUnitAttribute("DeviceModelResources", "Hertz_Hz", "4b9887a3-957b-664d-7b34-706e618204fb", "Hz", "UNIT"),
@@ -160,7 +160,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_1051_0101_8x1B
             return new DataObjectDecoratorAttributeBase[]
             {
                 new NotPrintableAttribute(),
-                new CommunicationConfigCDIReadWriteAttribute(26, 188, 0),
+                new CommunicationConfigCDIReadWriteAttribute(26, 188, (byte)0),
                 new ConstantHelpLinkAttribute(""),
                 new ConstantRangeAttribute(-3E+38f, 3E+38f),
                 new ConstantEDDEditDisplayFormatAttribute("6.4f"),
@@ -181,7 +181,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_1051_0101_8x1B
             return new DataObjectDecoratorAttributeBase[]
             {
                 new NotPrintableAttribute(),
-                new CommunicationConfigCDIReadWriteAttribute(26, 181, 0),
+                new CommunicationConfigCDIReadWriteAttribute(26, 181, (byte)0),
                 new ConstantHelpLinkAttribute(""),
                 new ConstantStringValidationRegexAttribute("^.{0,126}$"),
                 new ConstraintAttribute(typeof(StringRegexValidationMatchRule)),
@@ -203,7 +203,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_1051_0101_8x1B
             return new DataObjectDecoratorAttributeBase[]
             {
                 new NotPrintableAttribute(),
-                new CommunicationConfigCDIReadWriteAttribute(26, 38, 0),
+                new CommunicationConfigCDIReadWriteAttribute(26, 38, (byte)0),
                 new ConstantHelpLinkAttribute(""),
                 new ConstantRangeAttribute(-3.4E+38f, 3.4E+38f),
                 new ConstantEDDEditDisplayFormatAttribute("6.7f"),
@@ -223,7 +223,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_1051_0101_8x1B
         {
             return new DataObjectDecoratorAttributeBase[]
             {
-                new CommunicationConfigCDIReadWriteAttribute(26, 13, 0),
+                new CommunicationConfigCDIReadWriteAttribute(26, 13, (byte)0),
                 new NotVisibleAttribute(),
                 new DynamicFloatDefaultAttribute(0f),
                 new DynamicRangeAttribute(-3.4E+38f, 3.4E+38f),
@@ -245,7 +245,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_1051_0101_8x1B
             return new DataObjectDecoratorAttributeBase[]
             {
                 new DeviceReadableWritableAttribute(true, false),
-                new CommunicationConfigCDIReadWriteAttribute(26, 205, 0),
+                new CommunicationConfigCDIReadWriteAttribute(26, 205, (byte)0),
                 new NotVisibleAttribute(),
                 new ConstantFloatDefaultAttribute(100000f),
                 new ConstantEDDEditDisplayFormatAttribute("6.1f"),
@@ -265,7 +265,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_1051_0101_8x1B
             return new DataObjectDecoratorAttributeBase[]
             {
                 new NotPrintableAttribute(),
-                new CommunicationConfigCDIReadWriteAttribute(26, 190, 0),
+                new CommunicationConfigCDIReadWriteAttribute(26, 190, (byte)0),
                 new ConstantHelpLinkAttribute(""),
                 new ConstantRangeAttribute(-3E+38f, 3E+38f),
                 new ConstantEDDEditDisplayFormatAttribute("6.2f"),
@@ -288,7 +288,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_1051_0101_8x1B
             // reacting to changes in that input.
             return new DataObjectDecoratorAttributeBase[]
             {
-                new CommunicationConfigCDIReadWriteAttribute(26, 16, 0),
+                new CommunicationConfigCDIReadWriteAttribute(26, 16, (byte)0),
                 new ConstantHelpLinkAttribute(""),
                 new ConstantU16DefaultAttribute(33005),
                 new DynamicEDDEnumeratedListAttribute(typeof(DensityAdjustControl_ENUM16)),
@@ -311,7 +311,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_1051_0101_8x1B
             {
                 new DeviceReadableWritableAttribute(true, false),
                 new NotPrintableAttribute(),
-                new CommunicationConfigCDIReadWriteAttribute(55, 41, 0),
+                new CommunicationConfigCDIReadWriteAttribute(55, 41, (byte)0),
                 new ConstantHelpLinkAttribute(""),
                 new ConstraintAttribute(typeof(U32MinMaxRule)),
                 new ConstantLabelAttribute("DeviceModelResources", "TimestampX", "c0d1d000-f9f9-e5c6-ebd4-ec5c7f696535", "Timestamp ", "no description available"),

@@ -17,37 +17,37 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_1051_0101_8x1B
 		/// The timestamp of diagnostic item 5. It is named in the dependency lists of every item 5
 		/// entry, so renaming this field requires renaming those strings too.
 		/// </summary>
-		public EDDStringASCIIDataObject SPV_DiagItem5Timestamp_1;
+		public EDDStringASCIIDataObject SPV_DiagItem5Timestamp_1 = new EDDStringASCIIDataObject(SPV_DiagItem5Timestamp_1_Attrs);
 
 		/// <summary>
 		/// The event category of diagnostic item 4. It is referenced by name from the item 4
 		/// dependency lists.
 		/// </summary>
-		public EDDEnumerated8DataObject SPV_DiagItem4EventCategory_1;
+		public EDDEnumerated8DataObject SPV_DiagItem4EventCategory_1 = new EDDEnumerated8DataObject(SPV_DiagItem4EventCategory_1_Attrs);
 
 		/// <summary>
 		/// The value holder for diagnostic list item 5. Each category's Local and MI attribute sets
 		/// describe it, and every item 5 dependency list names it as well.
 		/// </summary>
-		public EDDEnumerated32DataObject SPV_DiagListItem5Union_1;
+		public EDDEnumerated32DataObject SPV_DiagListItem5Union_1 = new EDDEnumerated32DataObject(SPV_DiagListItem5Union_1_Attrs);
 
 		/// <summary>
 		/// The value holder for diagnostic list item 4. It appears in its own dependency lists for
 		/// every category.
 		/// </summary>
-		public EDDEnumerated32DataObject SPV_DiagListItem4Union_1;
+		public EDDEnumerated32DataObject SPV_DiagListItem4Union_1 = new EDDEnumerated32DataObject(SPV_DiagListItem4Union_1_Attrs);
 
 		/// <summary>
 		/// The event category of diagnostic item 5. It is matched by string in the item 5
 		/// dependency lists.
 		/// </summary>
-		public EDDEnumerated8DataObject SPV_DiagItem5EventCategory_1;
+		public EDDEnumerated8DataObject SPV_DiagItem5EventCategory_1 = new EDDEnumerated8DataObject(SPV_DiagItem5EventCategory_1_Attrs);
 
 		/// <summary>
 		/// The timestamp of diagnostic item 4. It is matched by string in the item 4 dependency
 		/// lists.
 		/// </summary>
-		public EDDStringASCIIDataObject SPV_DiagItem4Timestamp_1;
+		public EDDStringASCIIDataObject SPV_DiagItem4Timestamp_1 = new EDDStringASCIIDataObject(SPV_DiagItem4Timestamp_1_Attrs);
 
 		private static DataObjectDecoratorAttributeBase[] Maintenance_DiagListItem4Union_Local_Attrs()
 		{
@@ -58,7 +58,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_1051_0101_8x1B
 			// The object is marked readable with the write flag false, so these diagnostic entries
 			// are not written back to the device.
 			array[1] = new DeviceReadableWritableAttribute(true, false);
-			Type type = typeof(DatasetParameterContainer.Maintenance_DiagListItem4Union_Local_DiagnosisDep);
+			Type type = typeof(Maintenance_DiagListItem4Union_Local_DiagnosisDep);
 			string[] dependencies = new string[3];
 			dependencies[0] = "SPV_DiagItem4Timestamp_1";
 			dependencies[1] = "SPV_DiagItem4EventCategory_1";
@@ -96,7 +96,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_1051_0101_8x1B
 			DataObjectDecoratorAttributeBase[] array = new DataObjectDecoratorAttributeBase[8];
 			array[0] = new ConstantHelpLinkAttribute("SPV_DiagListItem4Union_1.html");
 			array[1] = new DeviceReadableWritableAttribute(true, false);
-			Type type = typeof(DatasetParameterContainer.Maintenance_DiagListItem4Union_Local_MI_DiagnosisDep);
+			Type type = typeof(Maintenance_DiagListItem4Union_Local_MI_DiagnosisDep);
 			string[] dependencies = new string[3];
 			dependencies[0] = "SPV_DiagItem4Timestamp_1";
 			dependencies[1] = "SPV_DiagItem4EventCategory_1";
@@ -121,7 +121,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_1051_0101_8x1B
 			DataObjectDecoratorAttributeBase[] array = new DataObjectDecoratorAttributeBase[8];
 			array[0] = new ConstantHelpLinkAttribute("SPV_DiagListItem4Union_1.html");
 			array[1] = new DeviceReadableWritableAttribute(true, false);
-			Type type = typeof(DatasetParameterContainer.Check_DiagListItem4Union_Local_DiagnosisDep);
+			Type type = typeof(Check_DiagListItem4Union_Local_DiagnosisDep);
 			string[] dependencies = new string[3];
 			dependencies[0] = "SPV_DiagItem4Timestamp_1";
 			dependencies[1] = "SPV_DiagItem4EventCategory_1";
@@ -140,7 +140,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_1051_0101_8x1B
 			DataObjectDecoratorAttributeBase[] array = new DataObjectDecoratorAttributeBase[8];
 			array[0] = new ConstantHelpLinkAttribute("SPV_DiagListItem4Union_1.html");
 			array[1] = new DeviceReadableWritableAttribute(true, false);
-			Type type = typeof(DatasetParameterContainer.Check_DiagListItem4Union_Local_MI_DiagnosisDep);
+			Type type = typeof(Check_DiagListItem4Union_Local_MI_DiagnosisDep);
 			string[] dependencies = new string[3];
 			dependencies[0] = "SPV_DiagItem4Timestamp_1";
 			dependencies[1] = "SPV_DiagItem4EventCategory_1";
@@ -163,7 +163,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_1051_0101_8x1B
 			DataObjectDecoratorAttributeBase[] array = new DataObjectDecoratorAttributeBase[8];
 			array[0] = new ConstantHelpLinkAttribute("SPV_DiagListItem4Union_1.html");
 			array[1] = new DeviceReadableWritableAttribute(true, false);
-			Type type = typeof(DatasetParameterContainer.Out_Of_Specification_DiagListItem4Union_Local_DiagnosisDep);
+			Type type = typeof(Out_Of_Specification_DiagListItem4Union_Local_DiagnosisDep);
 			string[] dependencies = new string[3];
 			dependencies[0] = "SPV_DiagItem4Timestamp_1";
 			dependencies[1] = "SPV_DiagItem4EventCategory_1";
@@ -182,7 +182,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_1051_0101_8x1B
 			DataObjectDecoratorAttributeBase[] array = new DataObjectDecoratorAttributeBase[8];
 			array[0] = new ConstantHelpLinkAttribute("SPV_DiagListItem4Union_1.html");
 			array[1] = new DeviceReadableWritableAttribute(true, false);
-			Type type = typeof(DatasetParameterContainer.Out_Of_Specification_DiagListItem4Union_Local_MI_DiagnosisDep);
+			Type type = typeof(Out_Of_Specification_DiagListItem4Union_Local_MI_DiagnosisDep);
 			string[] dependencies = new string[3];
 			dependencies[0] = "SPV_DiagItem4Timestamp_1";
 			dependencies[1] = "SPV_DiagItem4EventCategory_1";
@@ -206,7 +206,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_1051_0101_8x1B
 			DataObjectDecoratorAttributeBase[] array = new DataObjectDecoratorAttributeBase[8];
 			array[0] = new ConstantHelpLinkAttribute("SPV_DiagListItem5Union_1.html");
 			array[1] = new DeviceReadableWritableAttribute(true, false);
-			Type type = typeof(DatasetParameterContainer.Failure_DiagListItem5Union_Local_DiagnosisDep);
+			Type type = typeof(Failure_DiagListItem5Union_Local_DiagnosisDep);
 			string[] dependencies = new string[3];
 			dependencies[0] = "SPV_DiagItem5Timestamp_1";
 			dependencies[1] = "SPV_DiagItem5EventCategory_1";
@@ -230,7 +230,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_1051_0101_8x1B
 			DataObjectDecoratorAttributeBase[] array = new DataObjectDecoratorAttributeBase[8];
 			array[0] = new ConstantHelpLinkAttribute("SPV_DiagListItem5Union_1.html");
 			array[1] = new DeviceReadableWritableAttribute(true, false);
-			Type type = typeof(DatasetParameterContainer.Failure_DiagListItem5Union_Local_MI_DiagnosisDep);
+			Type type = typeof(Failure_DiagListItem5Union_Local_MI_DiagnosisDep);
 			string[] dependencies = new string[3];
 			dependencies[0] = "SPV_DiagItem5Timestamp_1";
 			dependencies[1] = "SPV_DiagItem5EventCategory_1";
@@ -251,7 +251,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_1051_0101_8x1B
 			DataObjectDecoratorAttributeBase[] array = new DataObjectDecoratorAttributeBase[8];
 			array[0] = new ConstantHelpLinkAttribute("SPV_DiagListItem5Union_1.html");
 			array[1] = new DeviceReadableWritableAttribute(true, false);
-			Type type = typeof(DatasetParameterContainer.Maintenance_DiagListItem5Union_Local_DiagnosisDep);
+			Type type = typeof(Maintenance_DiagListItem5Union_Local_DiagnosisDep);
 			string[] dependencies = new string[3];
 			dependencies[0] = "SPV_DiagItem5Timestamp_1";
 			dependencies[1] = "SPV_DiagItem5EventCategory_1";
@@ -270,7 +270,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_1051_0101_8x1B
 			DataObjectDecoratorAttributeBase[] array = new DataObjectDecoratorAttributeBase[8];
 			array[0] = new ConstantHelpLinkAttribute("SPV_DiagListItem5Union_1.html");
 			array[1] = new DeviceReadableWritableAttribute(true, false);
-			Type type = typeof(DatasetParameterContainer.Maintenance_DiagListItem5Union_Local_MI_DiagnosisDep);
+			Type type = typeof(Maintenance_DiagListItem5Union_Local_MI_DiagnosisDep);
 			string[] dependencies = new string[3];
 			dependencies[0] = "SPV_DiagItem5Timestamp_1";
 			dependencies[1] = "SPV_DiagItem5EventCategory_1";
@@ -289,7 +289,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_1051_0101_8x1B
 			DataObjectDecoratorAttributeBase[] array = new DataObjectDecoratorAttributeBase[8];
 			array[0] = new ConstantHelpLinkAttribute("SPV_DiagListItem5Union_1.html");
 			array[1] = new DeviceReadableWritableAttribute(true, false);
-			Type type = typeof(DatasetParameterContainer.Check_DiagListItem5Union_Local_DiagnosisDep);
+			Type type = typeof(Check_DiagListItem5Union_Local_DiagnosisDep);
 			string[] dependencies = new string[3];
 			dependencies[0] = "SPV_DiagItem5Timestamp_1";
 			dependencies[1] = "SPV_DiagItem5EventCategory_1";
@@ -308,7 +308,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_1051_0101_8x1B
 			DataObjectDecoratorAttributeBase[] array = new DataObjectDecoratorAttributeBase[8];
 			array[0] = new ConstantHelpLinkAttribute("SPV_DiagListItem5Union_1.html");
 			array[1] = new DeviceReadableWritableAttribute(true, false);
-			Type type = typeof(DatasetParameterContainer.Check_DiagListItem5Union_Local_MI_DiagnosisDep);
+			Type type = typeof(Check_DiagListItem5Union_Local_MI_DiagnosisDep);
 			string[] dependencies = new string[3];
 			dependencies[0] = "SPV_DiagItem5Timestamp_1";
 			dependencies[1] = "SPV_DiagItem5EventCategory_1";
@@ -331,7 +331,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_1051_0101_8x1B
 			DataObjectDecoratorAttributeBase[] array = new DataObjectDecoratorAttributeBase[8];
 			array[0] = new ConstantHelpLinkAttribute("SPV_DiagListItem5Union_1.html");
 			array[1] = new DeviceReadableWritableAttribute(true, false);
-			Type type = typeof(DatasetParameterContainer.Out_Of_Specification_DiagListItem5Union_Local_DiagnosisDep);
+			Type type = typeof(Out_Of_Specification_DiagListItem5Union_Local_DiagnosisDep);
 			string[] dependencies = new string[3];
 			dependencies[0] = "SPV_DiagItem5Timestamp_1";
 			dependencies[1] = "SPV_DiagItem5EventCategory_1";

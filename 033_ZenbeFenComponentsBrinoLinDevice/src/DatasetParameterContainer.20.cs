@@ -21,20 +21,20 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_1051_0101_8x1B
         /// These fields are declared here because the string names in the dependency and refresh
         /// lists below refer to them.
         /// </summary>
-        public EDDU8DataObject DISP_IsCloneAvailable_1;
-        public EDDFloatDataObject DISP_Value03_0Percent_1;
-        public EDDEnumerated16DataObject DISP_MainMeasDesignation_1;
-        public EDDEnumerated16DataObject DISP_InputSelector01_1;
-        public EDDEnumerated16DataObject DISP_StateOfCompDisplayAndDevice_1;
-        public EDDEnumerated16DataObject DISP_BackupAction_1;
-        public EDDStringASCIIDataObject DISP_DeviceDateTimestamp_1;
+        public EDDU8DataObject DISP_IsCloneAvailable_1 = new EDDU8DataObject(DISP_IsCloneAvailable_1_Attrs);
+        public EDDFloatDataObject DISP_Value03_0Percent_1 = new EDDFloatDataObject(DISP_Value03_0Percent_1_Attrs);
+        public EDDEnumerated16DataObject DISP_MainMeasDesignation_1 = new EDDEnumerated16DataObject(DISP_MainMeasDesignation_1_Attrs);
+        public EDDEnumerated16DataObject DISP_InputSelector01_1 = new EDDEnumerated16DataObject(DISP_InputSelector01_1_Attrs);
+        public EDDEnumerated16DataObject DISP_StateOfCompDisplayAndDevice_1 = new EDDEnumerated16DataObject(DISP_StateOfCompDisplayAndDevice_1_Attrs);
+        public EDDEnumerated16DataObject DISP_BackupAction_1 = new EDDEnumerated16DataObject(DISP_BackupAction_1_Attrs);
+        public EDDStringASCIIDataObject DISP_DeviceDateTimestamp_1 = new EDDStringASCIIDataObject(DISP_DeviceDateTimestamp_1_Attrs);
 
         #region DISP_InputSelector03_1 - EDDEnumerated16DataObject
         /// <summary>
         /// Shown on the display as "Value 3 display". All display parameters use communication
         /// group 16 and differ only in address.
         /// </summary>
-        public EDDEnumerated16DataObject DISP_InputSelector03_1;
+        public EDDEnumerated16DataObject DISP_InputSelector03_1 = new EDDEnumerated16DataObject(DISP_InputSelector03_1_Attrs);
 
         /// <summary>
         /// The refresh list re-reads both bar graph limits of value 3 after this selector changes.
@@ -45,7 +45,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_1051_0101_8x1B
             // Selector 3 depends only on module availability and locking state, not on another
             // selector. The bar graph and decimal-place items for value 3 list this selector first
             // among their own dependencies.
-            return new []
+            return new DataObjectDecoratorAttributeBase[]
                     { 
                         new CommunicationConfigCDIReadWriteAttribute((UInt16) 16, (UInt16) 22, (Byte) 0),
                         new NotVisibleAttribute(),
@@ -74,7 +74,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_1051_0101_8x1B
         {
             // The refresh list here names DISP_IsRestoreAvailable_1 and DISP_IsCloneAvailable_1.
             // Renaming either field breaks this string-based link without a compile error.
-            return new []
+            return new DataObjectDecoratorAttributeBase[]
                     { 
                         new CommunicationConfigCDIReadWriteAttribute(true, (UInt16) 16, (UInt16) 12, (Byte) 0),
                         new NotVisibleAttribute(),
@@ -95,7 +95,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_1051_0101_8x1B
         /// This holds the upper bar graph limit for value 3. It is paired with
         /// DISP_Value03_0Percent_1, and both are refreshed when selector 3 changes.
         /// </summary>
-        public EDDFloatDataObject DISP_Value03_100Percent_1;
+        public EDDFloatDataObject DISP_Value03_100Percent_1 = new EDDFloatDataObject(DISP_Value03_100Percent_1_Attrs);
 
         /// <summary>
         /// The bar graph 100% limit accepts the full float range. FloatMinMaxRule is given 0.00001
@@ -106,7 +106,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_1051_0101_8x1B
         {
             // This depends on selector 3, so its handling follows whichever value is chosen for
             // display 3. The unit is dynamic for the same reason.
-            return new []
+            return new DataObjectDecoratorAttributeBase[]
                     { 
                         new CommunicationConfigCDIReadWriteAttribute((UInt16) 16, (UInt16) 67, (Byte) 0),
                         new NotVisibleAttribute(),
@@ -134,7 +134,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_1051_0101_8x1B
         {
             // The default must remain inside DecimalPlacesSelector_ENUM16 for
             // EDDEnumValidationRule to accept it.
-            return new []
+            return new DataObjectDecoratorAttributeBase[]
                     { 
                         new CommunicationConfigCDIReadWriteAttribute((UInt16) 16, (UInt16) 37, (Byte) 0),
                         new NotVisibleAttribute(),
@@ -161,7 +161,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_1051_0101_8x1B
         {
             // The default must stay a member of LanguageSelector_ENUM16, or the enum validation
             // rule rejects the parameter's own default.
-            return new []
+            return new DataObjectDecoratorAttributeBase[]
                     { 
                         new CommunicationConfigCDIReadWriteAttribute((UInt16) 16, (UInt16) 24, (Byte) 0),
                         new NotVisibleAttribute(),
@@ -181,7 +181,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_1051_0101_8x1B
         /// <summary>
         /// This holds the selector for "Value 4 display".
         /// </summary>
-        public EDDEnumerated16DataObject DISP_InputSelector04_1;
+        public EDDEnumerated16DataObject DISP_InputSelector04_1 = new EDDEnumerated16DataObject(DISP_InputSelector04_1_Attrs);
 
         /// <summary>
         /// Selector 4 has the same communication group, default, enumeration and dependencies as
@@ -190,7 +190,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_1051_0101_8x1B
         /// </summary>
         private static DataObjectDecoratorAttributeBase[] DISP_InputSelector04_1_Attrs()
         {
-            return new []
+            return new DataObjectDecoratorAttributeBase[]
                     { 
                         new CommunicationConfigCDIReadWriteAttribute((UInt16) 16, (UInt16) 23, (Byte) 0),
                         new NotVisibleAttribute(),
@@ -216,7 +216,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_1051_0101_8x1B
         {
             // This depends on selector 1, not selector 3. Each limit must name the selector of its
             // own value index.
-            return new []
+            return new DataObjectDecoratorAttributeBase[]
                     { 
                         new CommunicationConfigCDIReadWriteAttribute((UInt16) 16, (UInt16) 64, (Byte) 0),
                         new NotVisibleAttribute(),
@@ -239,7 +239,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_1051_0101_8x1B
         /// <summary>
         /// This holds a 0 or 1 flag that is refreshed by the backup status.
         /// </summary>
-        public EDDU8DataObject DISP_IsRestoreAvailable_1;
+        public EDDU8DataObject DISP_IsRestoreAvailable_1 = new EDDU8DataObject(DISP_IsRestoreAvailable_1_Attrs);
         /// <summary>
         /// This flag has no NotVisibleAttribute, no default and no dataset affinity, so it is left
         /// out of dataset up/download. Its range of 0 to 1 is enforced by the U8 min/max rule.
@@ -248,7 +248,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_1051_0101_8x1B
         {
             // Its only dependency is the locking state. It does not depend on module availability,
             // unlike the other display items.
-            return new []
+            return new DataObjectDecoratorAttributeBase[]
                     { 
                         new CommunicationConfigCDIReadWriteAttribute((UInt16) 16, (UInt16) 55, (Byte) 0),
                         new ConstantHelpLinkAttribute(""),
@@ -268,7 +268,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_1051_0101_8x1B
         /// </summary>
         private static DataObjectDecoratorAttributeBase[] DISP_DecimalPlaces04_1_Attrs()
         {
-            return new []
+            return new DataObjectDecoratorAttributeBase[]
                     { 
                         new CommunicationConfigCDIReadWriteAttribute((UInt16) 16, (UInt16) 38, (Byte) 0),
                         new NotVisibleAttribute(),
@@ -296,7 +296,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_1051_0101_8x1B
         {
             // The free text depends on DISP_MainMeasDesignation_1, so what is shown can be
             // affected by the chosen main measurement designation.
-            return new []
+            return new DataObjectDecoratorAttributeBase[]
                     { 
                         new CommunicationConfigCDIReadWriteAttribute((UInt16) 16, (UInt16) 19, (Byte) 0),
                         new NotVisibleAttribute(),

@@ -20,10 +20,10 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_1051_0101_8x1B
         /// DependencyAttribute and RefreshParametersAttribute. Renaming a field without updating
         /// those strings breaks the link without any compiler error.
         /// </summary>
-        public EDDEnumerated16DataObject DISP_UserLevel_1;
-        public EDDEnumerated16DataObject STD_FBusUserLevel_1;
-        public EDDEnumerated16DataObject STD_CDIUserLevel_1;
-        public EDDEnumerated16DataObject STD_UserLevel_1;
+        public EDDEnumerated16DataObject DISP_UserLevel_1 = new EDDEnumerated16DataObject(DISP_UserLevel_1_Attrs);
+        public EDDEnumerated16DataObject STD_FBusUserLevel_1 = new EDDEnumerated16DataObject(STD_FBusUserLevel_1_Attrs);
+        public EDDEnumerated16DataObject STD_CDIUserLevel_1 = new EDDEnumerated16DataObject(STD_CDIUserLevel_1_Attrs);
+        public EDDEnumerated16DataObject STD_UserLevel_1 = new EDDEnumerated16DataObject(STD_UserLevel_1_Attrs);
         
         /// <summary>
         /// Each *_Attrs method returns a fresh array of decorators that together define one display
@@ -33,7 +33,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_1051_0101_8x1B
         /// </summary>
         private static DataObjectDecoratorAttributeBase[] DISP_LockingState_1_Attrs() { return new DataObjectDecoratorAttributeBase[] {
              new DeviceReadableWritableAttribute(true, false),
-             new CommunicationConfigCDIReadWriteAttribute(16, 68, 0),
+             new CommunicationConfigCDIReadWriteAttribute(16, 68, (byte)0),
              new ConstantHelpLinkAttribute(""),
              new ConstantU16DefaultAttribute( 32989),
              new ConstantEDDEnumeratedListAttribute(typeof(SDILockingStates_ENUM16)),
@@ -50,7 +50,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_1051_0101_8x1B
         /// downloaded dataset writes them back.
         /// </summary>
         private static DataObjectDecoratorAttributeBase[] DISP_SeparationCharacter_1_Attrs() { return new DataObjectDecoratorAttributeBase[] {
-             new CommunicationConfigCDIReadWriteAttribute(16, 31, 0),
+             new CommunicationConfigCDIReadWriteAttribute(16, 31, (byte)0),
              new NotVisibleAttribute(),
              new ConstantHelpLinkAttribute(""),
              new ConstantU16DefaultAttribute( 33025),
@@ -72,7 +72,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_1051_0101_8x1B
         /// leave that level stale in the user interface.
         /// </summary>
         private static DataObjectDecoratorAttributeBase[] DISP_AccessCode_1_Attrs() { return new DataObjectDecoratorAttributeBase[] {
-             new CommunicationConfigCDIReadWriteAttribute(16, 33, 0),
+             new CommunicationConfigCDIReadWriteAttribute(16, 33, (byte)0),
              new ConstantHelpLinkAttribute(""),
              new ConstantRangeAttribute( (ushort)0,  (ushort)9999),
              new ConstraintAttribute(typeof(U16MinMaxRule)),
@@ -91,7 +91,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_1051_0101_8x1B
         /// DISP_InputSelector01_1, and a change of that selector must re-evaluate this parameter.
         /// </summary>
         private static DataObjectDecoratorAttributeBase[] DISP_Value01_100Percent_1_Attrs() { return new DataObjectDecoratorAttributeBase[] {
-             new CommunicationConfigCDIReadWriteAttribute(16, 66, 0),
+             new CommunicationConfigCDIReadWriteAttribute(16, 66, (byte)0),
              new NotVisibleAttribute(),
              new ConstantHelpLinkAttribute(""),
              new DynamicFloatDefaultAttribute(0.000000f),
@@ -112,7 +112,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_1051_0101_8x1B
         /// never part of an upload or download.
         /// </summary>
         private static DataObjectDecoratorAttributeBase[] DISP_IsCloneAvailable_1_Attrs() { return new DataObjectDecoratorAttributeBase[] {
-             new CommunicationConfigCDIReadWriteAttribute(16, 54, 0),
+             new CommunicationConfigCDIReadWriteAttribute(16, 54, (byte)0),
              new ConstantHelpLinkAttribute(""),
              new ConstantRangeAttribute( (byte)0,  (byte)1),
              new ConstraintAttribute(typeof(U8MinMaxRule)),
@@ -128,7 +128,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_1051_0101_8x1B
         /// </summary>
         private static DataObjectDecoratorAttributeBase[] DISP_VisuFormat_1_Attrs() { return new DataObjectDecoratorAttributeBase[] {
              new NotPrintableAttribute(),
-             new CommunicationConfigCDIReadWriteAttribute(16, 32, 0),
+             new CommunicationConfigCDIReadWriteAttribute(16, 32, (byte)0),
              new NotVisibleAttribute(),
              new ConstantHelpLinkAttribute(""),
              new ConstantU16DefaultAttribute( 32844),
@@ -146,7 +146,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_1051_0101_8x1B
         /// availability changes.
         /// </summary>
         private static DataObjectDecoratorAttributeBase[] DISP_BackLight_1_Attrs() { return new DataObjectDecoratorAttributeBase[] {
-             new CommunicationConfigCDIReadWriteAttribute(16, 10, 0),
+             new CommunicationConfigCDIReadWriteAttribute(16, 10, (byte)0),
              new NotVisibleAttribute(),
              new ConstantHelpLinkAttribute(""),
              new ConstantU16DefaultAttribute( 32852),
@@ -166,7 +166,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_1051_0101_8x1B
         /// would fail FloatMinMaxRule.
         /// </summary>
         private static DataObjectDecoratorAttributeBase[] DISP_Contrast_1_Attrs() { return new DataObjectDecoratorAttributeBase[] {
-             new CommunicationConfigCDIReadWriteAttribute(16, 15, 0),
+             new CommunicationConfigCDIReadWriteAttribute(16, 15, (byte)0),
              new NotVisibleAttribute(),
              new ConstantHelpLinkAttribute(""),
              new ConstantFloatDefaultAttribute( 30.000000f),
@@ -188,7 +188,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_1051_0101_8x1B
         /// EDDEnumValidationRule.
         /// </summary>
         private static DataObjectDecoratorAttributeBase[] DISP_FixDisplayedInput_1_Attrs() { return new DataObjectDecoratorAttributeBase[] {
-             new CommunicationConfigCDIReadWriteAttribute(16, 18, 0),
+             new CommunicationConfigCDIReadWriteAttribute(16, 18, (byte)0),
              new ConstantHelpLinkAttribute(""),
              new ConstantU16DefaultAttribute( 32989),
              new ConstantEDDEnumeratedListAttribute(typeof(DisplayedFixInputSelector_ENUM16)),
@@ -206,7 +206,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_1051_0101_8x1B
         /// and download dataset.
         /// </summary>
         private static DataObjectDecoratorAttributeBase[] DISP_PrivateCode_1_Attrs() { return new DataObjectDecoratorAttributeBase[] {
-             new CommunicationConfigCDIReadWriteAttribute(16, 34, 0),
+             new CommunicationConfigCDIReadWriteAttribute(16, 34, (byte)0),
              new ConstantRangeAttribute( (ushort)0,  (ushort)9999),
              new ConstraintAttribute(typeof(U16MinMaxRule)),
              new DependencyAttribute(typeof(DISP_PrivateCode_1_GlobalDep), new string[] { "STD_LockingState_1" }),
@@ -224,7 +224,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_1051_0101_8x1B
         /// changing the selector name in the dependency list as well as the address and label key.
         /// </summary>
         private static DataObjectDecoratorAttributeBase[] DISP_Value03_0Percent_1_Attrs() { return new DataObjectDecoratorAttributeBase[] {
-             new CommunicationConfigCDIReadWriteAttribute(16, 65, 0),
+             new CommunicationConfigCDIReadWriteAttribute(16, 65, (byte)0),
              new NotVisibleAttribute(),
              new ConstantHelpLinkAttribute(""),
              new DynamicFloatDefaultAttribute(0.000000f),

@@ -21,9 +21,9 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_1051_0101_8x1B
 		/// The fields below are referenced by name in the dependency and refresh lists of this
 		/// class. Renaming one without updating those strings breaks the link.
 		/// </summary>
-		public EDDFloatDataObject DISP_Value01_0Percent_1;
-		public EDDEnumerated16DataObject DISP_LockingState_1;
-		public EDDFloatDataObject DISP_Value01_100Percent_1;
+		public EDDFloatDataObject DISP_Value01_0Percent_1 = new EDDFloatDataObject(DISP_Value01_0Percent_1_Attrs);
+		public EDDEnumerated16DataObject DISP_LockingState_1 = new EDDEnumerated16DataObject(DISP_LockingState_1_Attrs);
+		public EDDFloatDataObject DISP_Value01_100Percent_1 = new EDDFloatDataObject(DISP_Value01_100Percent_1_Attrs);
 
 		/// <summary>
 		/// Every entry in this class is read and written through CDI with the same first address
@@ -46,7 +46,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_1051_0101_8x1B
 					"Selection of the Optional main measured value Designation."),
 				new ConstantHelpAttribute("DeviceModelResources", "Header_TT", "a1f5caf7-f8f2-d3a8-a865-83667d612154",
 					"Select header contents on local display", "Selection of the Optional main measured value Designation."),
-				new UserLevelAttribute(EDDUserLevelSimpleEnum.OPERATOR, EDDUserLevelSimpleEnum.ENGINEER)
+				new UserLevelAttribute(1, 2)
 			};
 		}
 		/// <summary>
@@ -71,7 +71,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_1051_0101_8x1B
 					"Selects the block sending data to the display block"),
 				new ConstantHelpAttribute("DeviceModelResources", "ValueDisplay_TT", "c2cdf305-05f2-e08f-83a4-9b636c6a8358",
 					"Select the measured value that is shown on the local display", "Selects the block sending data to the display block"),
-				new UserLevelAttribute(EDDUserLevelSimpleEnum.OPERATOR, EDDUserLevelSimpleEnum.ENGINEER)
+				new UserLevelAttribute(1, 2)
 			};
 		}
 		/// <summary>
@@ -94,7 +94,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_1051_0101_8x1B
 					"no description available"),
 				new ConstantHelpAttribute("DeviceModelResources", "StateOfCompDisplayAndDevice_TT", "9ca7d3a2-b382-1825-184b-2466120a38dc",
 					"Comparison between present device data and display backup", "no description available"),
-				new UserLevelAttribute(EDDUserLevelSimpleEnum.OPERATOR, EDDUserLevelSimpleEnum.FULLACCESS)
+				new UserLevelAttribute(1, 4)
 			};
 		}
 		/// <summary>
@@ -126,7 +126,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_1051_0101_8x1B
 					"Configuration management", "no description available"),
 				new ConstantHelpAttribute("DeviceModelResources", "ConfigurationManagement_TT", "0b366201-fef3-b978-c095-e5cadccdede9",
 					"Select action for managing the device data in the display module", "no description available"),
-				new UserLevelAttribute(EDDUserLevelSimpleEnum.OPERATOR, EDDUserLevelSimpleEnum.ENGINEER)
+				new UserLevelAttribute(1, 2)
 			};
 		}
 		/// <summary>
@@ -152,7 +152,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_1051_0101_8x1B
 					"Damping setting per input on Display"),
 				new ConstantHelpAttribute("DeviceModelResources", "DisplayDamping_TT", "c0defe05-f3dd-9d99-8b5a-84677f658542",
 					"Set display reaction time to fluctuations in the measured value ", "Damping setting per input on Display"),
-				new UserLevelAttribute(EDDUserLevelSimpleEnum.OPERATOR, EDDUserLevelSimpleEnum.ENGINEER)
+				new UserLevelAttribute(1, 2)
 			};
 		}
 		/// <summary>
@@ -176,7 +176,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_1051_0101_8x1B
 				new ConstantHelpAttribute("DeviceModelResources", "DecimalPlaces_TT", "d1cefddf-efdd-e37b-97af-96ae4d62735a",
 					"Select the number of decimal places for the display value",
 					"Free settable number of decimal after separator for each input on the main measured value page."),
-				new UserLevelAttribute(EDDUserLevelSimpleEnum.OPERATOR, EDDUserLevelSimpleEnum.ENGINEER)
+				new UserLevelAttribute(1, 2)
 			};
 		}
 		/// <summary>
@@ -203,7 +203,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_1051_0101_8x1B
 				new ConstantHelpAttribute("DeviceModelResources", "DisplayIntervall_TT", "c5f208e5-f5df-dbc5-ceb1-abcdbdb6dc6e",
 					"Set time measured values are shown on display if display alternates between values",
 					"Time interval value in seconds for alternating the display of different measured values."),
-				new UserLevelAttribute(EDDUserLevelSimpleEnum.OPERATOR)
+				new UserLevelAttribute(1)
 			};
 		}
 		/// <summary>
@@ -226,7 +226,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_1051_0101_8x1B
 					"Selects the block sending data to the display block"),
 				new ConstantHelpAttribute("DeviceModelResources", "ValueDisplay_TT", "c2cdf305-05f2-e08f-84a4-9b636c6a8358",
 					"Select the measured value that is shown on the local display", "Selects the block sending data to the display block"),
-				new UserLevelAttribute(EDDUserLevelSimpleEnum.OPERATOR, EDDUserLevelSimpleEnum.ENGINEER)
+				new UserLevelAttribute(1, 2)
 			};
 		}
 		/// <summary>
@@ -249,7 +249,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_1051_0101_8x1B
 					"Selection of page Layout for main measured value."),
 				new ConstantHelpAttribute("DeviceModelResources", "FormatDisplay_TT", "cdd4d411-03f0-cfd3-b176-cd3d7e745d56",
 					"Select how measured values are shown on the display", "Selection of page Layout for main measured value."),
-				new UserLevelAttribute(EDDUserLevelSimpleEnum.OPERATOR)
+				new UserLevelAttribute(1)
 			};
 		}
 		/// <summary>
@@ -274,7 +274,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_1051_0101_8x1B
 					"Status der Verriegelung der Vorortanzeige"),
 				new ConstantHelpAttribute("DeviceModelResources", "AccessStatusDisplay_TT", "e3f5d5f6-c4e6-baaa-cfb5-e9d05e7a5069",
 					"Indicates access authorization to parameters via local display", "Status der Verriegelung der Vorortanzeige"),
-				new UserLevelValidityAttribute(EDDUserLevelSimpleEnum.OPERATOR)
+				new UserLevelValidityAttribute(1)
 			};
 		}
 	}

@@ -29,7 +29,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_1051_0101_8x1B
         {
             return new DataObjectDecoratorAttributeBase[]
             {
-                new CommunicationConfigCDIReadWriteAttribute(15, 82, 0),
+                new CommunicationConfigCDIReadWriteAttribute(15, 82, (byte)0),
                 new ConstantU16DefaultAttribute(455),
                 new DynamicEDDEnumeratedListAttribute(typeof (InputAssemblySelectorUint32_ENUM16)),
                 new ConstraintAttribute(typeof (EDDEnumValidationRule)),
@@ -49,7 +49,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_1051_0101_8x1B
         {
             return new DataObjectDecoratorAttributeBase[]
             {
-                new CommunicationConfigCDIReadWriteAttribute(15, 70, 0),
+                new CommunicationConfigCDIReadWriteAttribute(15, 70, (byte)0),
                 new ConstantU16DefaultAttribute(33435),
                 new DynamicEDDEnumeratedListAttribute(typeof (InputAssemblySelectorFloat_ENUM16)),
                 new ConstraintAttribute(typeof (EDDEnumValidationRule)),
@@ -64,7 +64,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_1051_0101_8x1B
         {
             return new DataObjectDecoratorAttributeBase[]
             {
-                new CommunicationConfigCDIReadWriteAttribute(15, 81, 0),
+                new CommunicationConfigCDIReadWriteAttribute(15, 81, (byte)0),
                 new ConstantU16DefaultAttribute(454),
                 new DynamicEDDEnumeratedListAttribute(typeof (InputAssemblySelectorUint32_ENUM16)),
                 new ConstraintAttribute(typeof (EDDEnumValidationRule)),
@@ -87,7 +87,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_1051_0101_8x1B
             return new DataObjectDecoratorAttributeBase[]
             {
                 new DeviceReadableWritableAttribute(true, false),
-                new CommunicationConfigCDIReadWriteAttribute(15, 7, 0),
+                new CommunicationConfigCDIReadWriteAttribute(15, 7, (byte)0),
                 new ConstantU8DefaultAttribute(0),
                 new ConstantEDDEnumeratedListAttribute(typeof (OffOn_ENUM8)),
                 new ConstraintAttribute(typeof (EDDEnumValidationRule)),
@@ -104,7 +104,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_1051_0101_8x1B
         {
             return new DataObjectDecoratorAttributeBase[]
             {
-                new CommunicationConfigCDIReadWriteAttribute(15, 68, 0),
+                new CommunicationConfigCDIReadWriteAttribute(15, 68, (byte)0),
                 new ConstantHelpLinkAttribute(""),
                 new ConstantRangeAttribute((ushort)0, (ushort)65535),
                 new ConstraintAttribute(typeof (U16MinMaxRule)),
@@ -122,7 +122,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_1051_0101_8x1B
         {
             return new DataObjectDecoratorAttributeBase[]
             {
-                new CommunicationConfigCDIReadWriteAttribute(15, 77, 0),
+                new CommunicationConfigCDIReadWriteAttribute(15, 77, (byte)0),
                 new ConstantHelpLinkAttribute(""),
                 new ConstantU16DefaultAttribute(33004),
                 new DynamicEDDEnumeratedListAttribute(typeof (OutputAssemblySelector_ENUM16)),
@@ -143,7 +143,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_1051_0101_8x1B
         {
             return new DataObjectDecoratorAttributeBase[]
             {
-                new CommunicationConfigCDIReadWriteAttribute(15, 23, 0),
+                new CommunicationConfigCDIReadWriteAttribute(15, 23, (byte)0),
                 new ConstantHelpLinkAttribute(""),
                 new ConstantRangeAttribute((byte)0, (byte)255),
                 new ConstraintAttribute(typeof (U8MinMaxRule)),
@@ -163,7 +163,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_1051_0101_8x1B
         {
             return new DataObjectDecoratorAttributeBase[]
             {
-                new CommunicationConfigCDIReadWriteAttribute(15, 89, 0),
+                new CommunicationConfigCDIReadWriteAttribute(15, 89, (byte)0),
                 new ConstantStringDefaultAttribute("Promass 100"),
                 new ConstantStringValidationRegexAttribute("^.{0,32}$"),
                 new ConstraintAttribute(typeof (StringRegexValidationMatchRule)),
@@ -180,7 +180,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_1051_0101_8x1B
         {
             return new DataObjectDecoratorAttributeBase[]
             {
-                new CommunicationConfigCDIReadWriteAttribute(15, 38, 0),
+                new CommunicationConfigCDIReadWriteAttribute(15, 38, (byte)0),
                 new ConstantU16DefaultAttribute(33436),
                 new DynamicEDDEnumeratedListAttribute(typeof (InputAssemblySelectorFloat_ENUM16)),
                 new ConstraintAttribute(typeof (EDDEnumValidationRule)),
@@ -195,7 +195,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_1051_0101_8x1B
         {
             return new DataObjectDecoratorAttributeBase[]
             {
-                new CommunicationConfigCDIReadWriteAttribute(15, 80, 0),
+                new CommunicationConfigCDIReadWriteAttribute(15, 80, (byte)0),
                 new ConstantU16DefaultAttribute(434),
                 new DynamicEDDEnumeratedListAttribute(typeof (InputAssemblySelectorUint32_ENUM16)),
                 new ConstraintAttribute(typeof (EDDEnumValidationRule)),
@@ -210,7 +210,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_1051_0101_8x1B
         {
             return new DataObjectDecoratorAttributeBase[]
             {
-                new CommunicationConfigCDIReadWriteAttribute(15, 76, 0),
+                new CommunicationConfigCDIReadWriteAttribute(15, 76, (byte)0),
                 new ConstantHelpLinkAttribute(""),
                 new ConstantU16DefaultAttribute(33004),
                 new DynamicEDDEnumeratedListAttribute(typeof (OutputAssemblySelector_ENUM16)),
@@ -231,7 +231,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_1051_0101_8x1B
         {
             return new DataObjectDecoratorAttributeBase[]
             {
-                new CommunicationConfigCDIReadWriteAttribute(15, 37, 0),
+                new CommunicationConfigCDIReadWriteAttribute(15, 37, (byte)0),
                 new ConstantU16DefaultAttribute(1058),
                 new DynamicEDDEnumeratedListAttribute(typeof (InputAssemblySelectorFloat_ENUM16)),
                 new ConstraintAttribute(typeof (EDDEnumValidationRule)),
@@ -246,7 +246,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_1051_0101_8x1B
         {
             return new DataObjectDecoratorAttributeBase[]
             {
-                new CommunicationConfigCDIReadWriteAttribute(15, 79, 0),
+                new CommunicationConfigCDIReadWriteAttribute(15, 79, (byte)0),
                 new ConstantU16DefaultAttribute(433),
                 new DynamicEDDEnumeratedListAttribute(typeof (InputAssemblySelectorUint32_ENUM16)),
                 new ConstraintAttribute(typeof (EDDEnumValidationRule)),

@@ -21,11 +21,11 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_1051_0101_8x1B
 
 
 
-		public EDDFloatDataObject SU_UserKinematicViscosityOffset_1;
+		public EDDFloatDataObject SU_UserKinematicViscosityOffset_1 = new EDDFloatDataObject(SU_UserKinematicViscosityOffset_1_Attrs);
 
-		public EDDFloatDataObject SU_UserKinematicViscosityFactor_1;
+		public EDDFloatDataObject SU_UserKinematicViscosityFactor_1 = new EDDFloatDataObject(SU_UserKinematicViscosityFactor_1_Attrs);
 
-		public EDDEnumerated16DataObject SU_KinematicViscosity_1;
+		public EDDEnumerated16DataObject SU_KinematicViscosity_1 = new EDDEnumerated16DataObject(SU_KinematicViscosity_1_Attrs);
 
         /// <summary>
         /// Attribute set for output assembly position 4. All output positions share one shape:
@@ -39,7 +39,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_1051_0101_8x1B
     // The array is built anew on every call, so callers never share one attribute instance between
     // parameters.
     return new DataObjectDecoratorAttributeBase[] {
-            new CommunicationConfigCDIReadWriteAttribute( 15, 75, 0 ),
+            new CommunicationConfigCDIReadWriteAttribute( 15, 75, (byte)0 ),
             new ConstantHelpLinkAttribute( "" ),
             new ConstantU16DefaultAttribute( 33004 ),
             new DynamicEDDEnumeratedListAttribute( typeof( OutputAssemblySelector_ENUM16 ) ),
@@ -59,7 +59,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_1051_0101_8x1B
         private static DataObjectDecoratorAttributeBase[] EIP_InputAssemblyConfigPos6_1_Attrs()
 {
     return new DataObjectDecoratorAttributeBase[] {
-            new CommunicationConfigCDIReadWriteAttribute( 15, 36, 0 ),
+            new CommunicationConfigCDIReadWriteAttribute( 15, 36, (byte)0 ),
             new ConstantU16DefaultAttribute( 33092 ),
             new DynamicEDDEnumeratedListAttribute( typeof( InputAssemblySelectorFloat_ENUM16 ) ),
             new ConstraintAttribute( typeof( EDDEnumValidationRule )),
@@ -76,7 +76,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_1051_0101_8x1B
         private static DataObjectDecoratorAttributeBase[] EIP_InputAssemblyConfigPos11_1_Attrs()
 {
     return new DataObjectDecoratorAttributeBase[] {
-            new CommunicationConfigCDIReadWriteAttribute( 15, 78, 0 ),
+            new CommunicationConfigCDIReadWriteAttribute( 15, 78, (byte)0 ),
             new ConstantU16DefaultAttribute( 396 ),
             new DynamicEDDEnumeratedListAttribute( typeof( InputAssemblySelectorUint32_ENUM16 ) ),
             new ConstraintAttribute( typeof( EDDEnumValidationRule )),
@@ -89,7 +89,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_1051_0101_8x1B
         private static DataObjectDecoratorAttributeBase[] EIP_OutputAssemblyConfigPos3_1_Attrs()
 {
     return new DataObjectDecoratorAttributeBase[] {
-            new CommunicationConfigCDIReadWriteAttribute( 15, 74, 0 ),
+            new CommunicationConfigCDIReadWriteAttribute( 15, 74, (byte)0 ),
             new ConstantHelpLinkAttribute( "" ),
             new ConstantU16DefaultAttribute( 33004 ),
             new DynamicEDDEnumeratedListAttribute( typeof( OutputAssemblySelector_ENUM16 ) ),
@@ -103,7 +103,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_1051_0101_8x1B
         private static DataObjectDecoratorAttributeBase[] EIP_InputAssemblyConfigPos5_1_Attrs()
 {
     return new DataObjectDecoratorAttributeBase[] {
-            new CommunicationConfigCDIReadWriteAttribute( 15, 35, 0 ),
+            new CommunicationConfigCDIReadWriteAttribute( 15, 35, (byte)0 ),
             new ConstantU16DefaultAttribute( 32850 ),
             new DynamicEDDEnumeratedListAttribute( typeof( InputAssemblySelectorFloat_ENUM16 ) ),
             new ConstraintAttribute( typeof( EDDEnumValidationRule )),
@@ -116,7 +116,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_1051_0101_8x1B
         private static DataObjectDecoratorAttributeBase[] EIP_InputAssemblyConfigPos10_1_Attrs()
 {
     return new DataObjectDecoratorAttributeBase[] {
-            new CommunicationConfigCDIReadWriteAttribute( 15, 71, 0 ),
+            new CommunicationConfigCDIReadWriteAttribute( 15, 71, (byte)0 ),
             new ConstantU16DefaultAttribute( 33434 ),
             new DynamicEDDEnumeratedListAttribute( typeof( InputAssemblySelectorFloat_ENUM16 ) ),
             new ConstraintAttribute( typeof( EDDEnumValidationRule )),
@@ -129,7 +129,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_1051_0101_8x1B
         private static DataObjectDecoratorAttributeBase[] EIP_OutputAssemblyConfigPos2_1_Attrs()
 {
     return new DataObjectDecoratorAttributeBase[] {
-            new CommunicationConfigCDIReadWriteAttribute( 15, 73, 0 ),
+            new CommunicationConfigCDIReadWriteAttribute( 15, 73, (byte)0 ),
             new ConstantHelpLinkAttribute( "" ),
             new ConstantU16DefaultAttribute( 33004 ),
             new DynamicEDDEnumeratedListAttribute( typeof( OutputAssemblySelector_ENUM16 ) ),
@@ -143,7 +143,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_1051_0101_8x1B
         private static DataObjectDecoratorAttributeBase[] EIP_InputAssemblyConfigPos19_1_Attrs()
 {
     return new DataObjectDecoratorAttributeBase[] {
-            new CommunicationConfigCDIReadWriteAttribute( 15, 86, 0 ),
+            new CommunicationConfigCDIReadWriteAttribute( 15, 86, (byte)0 ),
             new ConstantU16DefaultAttribute( 459 ),
             new DynamicEDDEnumeratedListAttribute( typeof( InputAssemblySelectorUint32_ENUM16 ) ),
             new ConstraintAttribute( typeof( EDDEnumValidationRule )),
@@ -156,7 +156,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_1051_0101_8x1B
         private static DataObjectDecoratorAttributeBase[] EIP_InputAssemblyConfigPos4_1_Attrs()
 {
     return new DataObjectDecoratorAttributeBase[] {
-            new CommunicationConfigCDIReadWriteAttribute( 15, 34, 0 ),
+            new CommunicationConfigCDIReadWriteAttribute( 15, 34, (byte)0 ),
             new ConstantU16DefaultAttribute( 33101 ),
             new DynamicEDDEnumeratedListAttribute( typeof( InputAssemblySelectorFloat_ENUM16 ) ),
             new ConstraintAttribute( typeof( EDDEnumValidationRule )),
@@ -169,7 +169,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_1051_0101_8x1B
         private static DataObjectDecoratorAttributeBase[] EIP_OutputAssemblyConfigPos1_1_Attrs()
 {
     return new DataObjectDecoratorAttributeBase[] {
-            new CommunicationConfigCDIReadWriteAttribute( 15, 72, 0 ),
+            new CommunicationConfigCDIReadWriteAttribute( 15, 72, (byte)0 ),
             new ConstantHelpLinkAttribute( "" ),
             new ConstantU16DefaultAttribute( 33004 ),
             new DynamicEDDEnumeratedListAttribute( typeof( OutputAssemblySelector_ENUM16 ) ),
@@ -190,7 +190,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_1051_0101_8x1B
         private static DataObjectDecoratorAttributeBase[] FLOW_Out10Offset_1_Attrs()
 {
     return new DataObjectDecoratorAttributeBase[] {
-            new CommunicationConfigCDIReadWriteAttribute( 18, 119, 0 ),
+            new CommunicationConfigCDIReadWriteAttribute( 18, 119, (byte)0 ),
             new NotVisibleAttribute(),
             new ConstantHelpLinkAttribute( "" ),
             new DynamicFloatDefaultAttribute( 0.0f ),
@@ -213,7 +213,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_1051_0101_8x1B
         private static DataObjectDecoratorAttributeBase[] FLOW_InstallationDirection_1_Attrs()
 {
     return new DataObjectDecoratorAttributeBase[] {
-            new CommunicationConfigCDIReadWriteAttribute( 18, 25, 0 ),
+            new CommunicationConfigCDIReadWriteAttribute( 18, 25, (byte)0 ),
             new ConstantU16DefaultAttribute( 32991 ),
             new ConstantEDDEnumeratedListAttribute( typeof( InstallationDirection_ENUM16 ) ),
             new ConstraintAttribute( typeof( EDDEnumValidationRule )),

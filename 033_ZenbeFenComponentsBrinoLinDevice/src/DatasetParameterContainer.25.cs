@@ -26,7 +26,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_1051_0101_8x1B
             // account as well as the locking state.
             return new DataObjectDecoratorAttributeBase[]
             {
-                new CommunicationConfigCDIReadWriteAttribute(0x12, 0x2d, 0x0),
+                new CommunicationConfigCDIReadWriteAttribute(0x12, 0x2d, (byte)0x0),
                 new ConstantU16DefaultAttribute(0x8036),
                 new DynamicEDDEnumeratedListAttribute(typeof (Forcing_ENUM16)),
                 new ConstraintAttribute(typeof (EDDEnumValidationRule)),
@@ -45,7 +45,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_1051_0101_8x1B
             // partially filled pipe detection here, low flow cut-off there.
             return new DataObjectDecoratorAttributeBase[]
             {
-                new CommunicationConfigCDIReadWriteAttribute(0x12, 0x27, 0x0),
+                new CommunicationConfigCDIReadWriteAttribute(0x12, 0x27, (byte)0x0),
                 new ConstantU16DefaultAttribute(0x80ec),
                 new ConstantEDDEnumeratedListAttribute(typeof (MeasVarMonitoringSelector_ENUM16)),
                 new ConstraintAttribute(typeof (EDDEnumValidationRule)),
@@ -64,7 +64,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_1051_0101_8x1B
             // unit and its user factor and offset.
             return new DataObjectDecoratorAttributeBase[]
             {
-                new CommunicationConfigCDIReadWriteAttribute(0x12, 0x76, 0x0),
+                new CommunicationConfigCDIReadWriteAttribute(0x12, 0x76, (byte)0x0),
                 new NotVisibleAttribute(),
                 new ConstantHelpLinkAttribute(""),
                 new DynamicFloatDefaultAttribute(0f),
@@ -105,7 +105,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_1051_0101_8x1B
             // rejected. The default is constant, unlike the offsets' dynamic defaults.
             return new DataObjectDecoratorAttributeBase[]
             {
-                new CommunicationConfigCDIReadWriteAttribute(0x12, 0x59, 0x0),
+                new CommunicationConfigCDIReadWriteAttribute(0x12, 0x59, (byte)0x0),
                 new NotVisibleAttribute(),
                 new ConstantHelpLinkAttribute(""),
                 new ConstantFloatDefaultAttribute(1f),
@@ -128,7 +128,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_1051_0101_8x1B
             return new DataObjectDecoratorAttributeBase[]
             {
                 new NotPrintableAttribute(),
-                new CommunicationConfigCDIReadWriteAttribute(0x12, 0x9, 0x0),
+                new CommunicationConfigCDIReadWriteAttribute(0x12, 0x9, (byte)0x0),
                 new ConstantHelpLinkAttribute(""),
                 new ConstantU16DefaultAttribute(0x8036),
                 new DynamicEDDEnumeratedListAttribute(typeof (Forcing_ENUM16)),
@@ -147,7 +147,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_1051_0101_8x1B
             // well as to its unit and the locking state.
             return new DataObjectDecoratorAttributeBase[]
             {
-                new CommunicationConfigCDIReadWriteAttribute(0x12, 0x11, 0x0),
+                new CommunicationConfigCDIReadWriteAttribute(0x12, 0x11, (byte)0x0),
                 new NotVisibleAttribute(),
                 new DynamicFloatDefaultAttribute(0.001f),
                 new DynamicRangeAttribute(0f, 3.4E+35f),
@@ -168,7 +168,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_1051_0101_8x1B
             // resource identifiers, so edits to one scale block usually apply to both.
             return new DataObjectDecoratorAttributeBase[]
             {
-                new CommunicationConfigCDIReadWriteAttribute(0x12, 0x75, 0x0),
+                new CommunicationConfigCDIReadWriteAttribute(0x12, 0x75, (byte)0x0),
                 new NotVisibleAttribute(),
                 new ConstantHelpLinkAttribute(""),
                 new ConstantFloatDefaultAttribute(1f),
@@ -194,7 +194,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_1051_0101_8x1B
             // parameters, so a rename elsewhere must be mirrored here.
             return new DataObjectDecoratorAttributeBase[]
             {
-                new CommunicationConfigCDIReadWriteAttribute(0x12, 0x61, 0x0),
+                new CommunicationConfigCDIReadWriteAttribute(0x12, 0x61, (byte)0x0),
                 new NotVisibleAttribute(),
                 new ConstantHelpLinkAttribute(""),
                 new DynamicFloatDefaultAttribute(0f),
@@ -215,7 +215,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_1051_0101_8x1B
             // EDDEnumValidationRule checks values against that list.
             return new DataObjectDecoratorAttributeBase[]
             {
-                new CommunicationConfigCDIReadWriteAttribute(0x12, 0xf, 0x0),
+                new CommunicationConfigCDIReadWriteAttribute(0x12, 0xf, (byte)0x0),
                 new ConstantU16DefaultAttribute(0x8162),
                 new ConstantEDDEnumeratedListAttribute(typeof (FlowMonitoringSelector_ENUM16)),
                 new ConstraintAttribute(typeof (EDDEnumValidationRule)),

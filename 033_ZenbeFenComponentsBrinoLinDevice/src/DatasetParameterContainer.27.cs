@@ -22,7 +22,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_1051_0101_8x1B
 			// argument differs between parameters, and no two entries here reuse one.
 			return new DataObjectDecoratorAttributeBase[]
 			{
-				new CommunicationConfigCDIReadWriteAttribute(18, 98, 0 ),
+				new CommunicationConfigCDIReadWriteAttribute(18, 98, (byte)0 ),
 				new ConstantRangeAttribute(0f, 100f),
 				new ConstantEDDEditDisplayFormatAttribute("6.2f"),
 				new ConstantUnitAttribute("DeviceModelResources", "Second_s", "758f9099-7482-7d47-5922-7577d6d704fc", "s", "UNIT"),
@@ -45,7 +45,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_1051_0101_8x1B
 			// help, level.
 			return new DataObjectDecoratorAttributeBase[]
 			{
-				new CommunicationConfigCDIReadWriteAttribute(18, 36, 0 ),
+				new CommunicationConfigCDIReadWriteAttribute(18, 36, (byte)0 ),
 				new NotVisibleAttribute(),
 				new ConstantRangeAttribute(0f, 100f),
 				new ConstantEDDEditDisplayFormatAttribute("6.1f"),
@@ -68,7 +68,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_1051_0101_8x1B
 			// throughout this file.
 			return new DataObjectDecoratorAttributeBase[]
 			{
-				new CommunicationConfigCDIReadWriteAttribute(18, 84, 0 ),
+				new CommunicationConfigCDIReadWriteAttribute(18, 84, (byte)0 ),
 				new ConstantFloatDefaultAttribute(1f),
 				new ConstantRangeAttribute(0f, 3.4E+38f),
 				new ConstantEDDEditDisplayFormatAttribute("6.4f"),
@@ -90,7 +90,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_1051_0101_8x1B
 			// dependencies narrow it.
 			return new DataObjectDecoratorAttributeBase[]
 			{
-				new CommunicationConfigCDIReadWriteAttribute(18, 28, 0 ),
+				new CommunicationConfigCDIReadWriteAttribute(18, 28, (byte)0 ),
 				new NotVisibleAttribute(),
 				new DynamicFloatDefaultAttribute(0f),
 				new DynamicRangeAttribute(float.MinValue, float.MaxValue),
@@ -114,7 +114,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_1051_0101_8x1B
 			// differs. Each entry keeps its own GUID.
 			return new DataObjectDecoratorAttributeBase[]
 			{
-				new CommunicationConfigCDIReadWriteAttribute(18, 103, 0 ),
+				new CommunicationConfigCDIReadWriteAttribute(18, 103, (byte)0 ),
 				new ConstantRangeAttribute(0f, 999.9f),
 				new ConstantEDDEditDisplayFormatAttribute("6.2f"),
 				new ConstantUnitAttribute("DeviceModelResources", "Second_s", "758f9099-7482-7d47-5922-7577dbd704fc", "s", "UNIT"),
@@ -136,7 +136,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_1051_0101_8x1B
 			// apart from the CDI argument and the label.
 			return new DataObjectDecoratorAttributeBase[]
 			{
-				new CommunicationConfigCDIReadWriteAttribute(18, 92, 0 ),
+				new CommunicationConfigCDIReadWriteAttribute(18, 92, (byte)0 ),
 				new ConstantRangeAttribute(-3.4E+38f, 3.4E+38f),
 				new ConstantEDDEditDisplayFormatAttribute("6.4f"),
 				new ConstantUnitAttribute("DeviceModelResources", "kiloGram_per_cubicMeter_kg/m³", "6b9987a6-7f4a-6f4d-6120-892b1ac6f1f5", "kg/m³", "UNIT"),
@@ -177,7 +177,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_1051_0101_8x1B
 			// values.
 			return new DataObjectDecoratorAttributeBase[]
 			{
-				new CommunicationConfigCDIReadWriteAttribute(18, 83, 0 ),
+				new CommunicationConfigCDIReadWriteAttribute(18, 83, (byte)0 ),
 				new ConstantFloatDefaultAttribute(1f),
 				new ConstantRangeAttribute(0f, 3.4E+38f),
 				new ConstantEDDEditDisplayFormatAttribute("6.4f"),
@@ -198,7 +198,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_1051_0101_8x1B
 			// The empty help link string is passed as it stands.
 			return new DataObjectDecoratorAttributeBase[]
 			{
-				new CommunicationConfigCDIReadWriteAttribute(18, 121, 0 ),
+				new CommunicationConfigCDIReadWriteAttribute(18, 121, (byte)0 ),
 				new NotVisibleAttribute(),
 				new ConstantHelpLinkAttribute(""),
 				new DynamicFloatDefaultAttribute(0f),
@@ -221,7 +221,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_1051_0101_8x1B
 			// The range is the same signed full span as the other offsets.
 			return new DataObjectDecoratorAttributeBase[]
 			{
-				new CommunicationConfigCDIReadWriteAttribute(18, 91, 0 ),
+				new CommunicationConfigCDIReadWriteAttribute(18, 91, (byte)0 ),
 				new ConstantRangeAttribute(-3.4E+38f, 3.4E+38f),
 				new ConstantEDDEditDisplayFormatAttribute("6.4f"),
 				new ConstantUnitAttribute("DeviceModelResources", "cubicMeterPerSecond_m³/s", "6b9987a6-7f4a-6f4f-1a20-8f0b1ac5f1f5", "m³/s", "UNIT"),
@@ -265,7 +265,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_1051_0101_8x1B
 			// UserLevel is passed as ExpertPlus, then Expert, in every settings entry.
 			return new DataObjectDecoratorAttributeBase[]
 			{
-				new CommunicationConfigCDIReadWriteAttribute(18, 82, 0 ),
+				new CommunicationConfigCDIReadWriteAttribute(18, 82, (byte)0 ),
 				new ConstantFloatDefaultAttribute(1f),
 				new ConstantRangeAttribute(0f, 3.4E+38f),
 				new ConstantEDDEditDisplayFormatAttribute("6.4f"),

@@ -24,12 +24,12 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_1051_0101_8x1B
 {
 	public partial class DatasetParameterContainer: global::BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectContainerBase
 	{
-		public global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.EDDU8DataObject MDI_ModuleAvailable_1;
-		public global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.EDDU8DataObject MDI_ModuleAvailable_2;
+		public global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.EDDU8DataObject MDI_ModuleAvailable_1 = new global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.EDDU8DataObject(MDI_ModuleAvailable_1_Attrs);
+		public global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.EDDU8DataObject MDI_ModuleAvailable_2 = new global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.EDDU8DataObject(MDI_ModuleAvailable_2_Attrs);
 		private static DataObjectDecoratorAttributeBase[] MDI_ModuleHardwareRevision_1_Attrs()
 		{
 			return new DataObjectDecoratorAttributeBase[]{
-				new CommunicationConfigCDIReadWriteAttribute( 1,20,0),
+				new CommunicationConfigCDIReadWriteAttribute( 1,20,(byte)0),
 				new NotVisibleAttribute(),
 				new ConstantHelpLinkAttribute(""),
 				new ConstantStringDefaultAttribute("- none -"),
@@ -45,7 +45,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_1051_0101_8x1B
 		private static DataObjectDecoratorAttributeBase[] MDI_ModuleName_1_Attrs()
 		{
 			return new DataObjectDecoratorAttributeBase[]{
-				new CommunicationConfigCDIReadWriteAttribute( 1,23,0),
+				new CommunicationConfigCDIReadWriteAttribute( 1,23,(byte)0),
 				new NotVisibleAttribute(),
 				new ConstantHelpLinkAttribute(""),
 				new ConstantStringDefaultAttribute("- none -"),
@@ -63,7 +63,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_1051_0101_8x1B
 			return new DataObjectDecoratorAttributeBase[]{
 				new DeviceReadableWritableAttribute(true, false),
 				new NotPrintableAttribute(),
-				new CommunicationConfigCDIReadWriteAttribute( 1,34,0),
+				new CommunicationConfigCDIReadWriteAttribute( 1,34,(byte)0),
 				new ConstantHelpLinkAttribute(""),
 				new ConstantU8DefaultAttribute(1),
 				new ConstraintAttribute(typeof(U8MinMaxRule)),
@@ -75,7 +75,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_1051_0101_8x1B
 		private static DataObjectDecoratorAttributeBase[] MDI_ModuleID_1_Attrs()
 		{
 			return new DataObjectDecoratorAttributeBase[]{
-				new CommunicationConfigCDIReadWriteAttribute( 1,9,0),
+				new CommunicationConfigCDIReadWriteAttribute( 1,9,(byte)0),
 				new NotVisibleAttribute(),
 				new ConstantHelpLinkAttribute(""),
 				new ConstantU16DefaultAttribute(60),
@@ -91,7 +91,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_1051_0101_8x1B
 		{
 			return new DataObjectDecoratorAttributeBase[]{
 				new DeviceReadableWritableAttribute(true, false),
-				new CommunicationConfigCDIReadWriteAttribute( 1,35,0),
+				new CommunicationConfigCDIReadWriteAttribute( 1,35,(byte)0),
 				new NotVisibleAttribute(),
 				new ConstantHelpLinkAttribute(""),
 				new ConstraintAttribute(typeof(U16MinMaxRule)),
@@ -105,7 +105,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_1051_0101_8x1B
 		{
 			return new DataObjectDecoratorAttributeBase[]{
 				new DeviceReadableWritableAttribute(true, false),
-				new CommunicationConfigCDIReadWriteAttribute( 1,18,0),
+				new CommunicationConfigCDIReadWriteAttribute( 1,18,(byte)0),
 				new NotVisibleAttribute(),
 				new ConstantHelpLinkAttribute(""),
 				new ConstraintAttribute(typeof(U32MinMaxRule)),
@@ -118,7 +118,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_1051_0101_8x1B
 		private static DataObjectDecoratorAttributeBase[] MDI_ModuleSerialNumber_1_Attrs()
 		{
 			return new DataObjectDecoratorAttributeBase[]{
-				new CommunicationConfigCDIReadWriteAttribute( 1,24,0),
+				new CommunicationConfigCDIReadWriteAttribute( 1,24,(byte)0),
 				new NotVisibleAttribute(),
 				new ConstantHelpLinkAttribute(""),
 				new ConstantStringDefaultAttribute("AAFFFFAAFFF"),

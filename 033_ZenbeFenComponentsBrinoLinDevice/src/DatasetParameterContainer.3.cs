@@ -22,23 +22,23 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_1051_0101_8x1B
         /// <summary>
         /// Length and content rules for the tag are set in Tag_Attrs: 1 to 36 characters.
         /// </summary>
-        public EDDStringASCIIDataObject Tag;
+        public EDDStringASCIIDataObject Tag = new EDDStringASCIIDataObject(Tag_Attrs);
 
         /// <summary>
         /// A 16-bit enumeration, matching the U16 default and the DownloadDataset_ENUM16 list in
         /// its decorator.
         /// </summary>
-        public EDDEnumerated16DataObject UpDownloadDatasetParameter;
+        public EDDEnumerated16DataObject UpDownloadDatasetParameter = new EDDEnumerated16DataObject(UpDownloadDatasetParameter_Attrs);
 
         /// <summary>
         /// A 16-bit enumeration holding NoYes_ENUM16 values; its 0x80d3 default must stay inside
         /// that list.
         /// </summary>
-        public EDDEnumerated16DataObject OfflineConfiguration_SelectionOk_Local;
+        public EDDEnumerated16DataObject OfflineConfiguration_SelectionOk_Local = new EDDEnumerated16DataObject(OfflineConfiguration_SelectionOk_Local_Attrs);
 
-        public EDDEnumerated16DataObject STD_UDLOperationCode_1;
+        public EDDEnumerated16DataObject STD_UDLOperationCode_1 = new EDDEnumerated16DataObject(STD_UDLOperationCode_1_Attrs);
 
-        public EDDU16DataObject STD_AccessCode_1;
+        public EDDU16DataObject STD_AccessCode_1 = new EDDU16DataObject(STD_AccessCode_1_Attrs);
 
 
 
@@ -62,7 +62,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_1051_0101_8x1B
             return new DataObjectDecoratorAttributeBase[]
             {
                 new ConstantHelpLinkAttribute("SPV_DiagListItem5Union_1.html"),
-                new DeviceReadableWritableAttribute(IsReadable: true, IsWritable: false),
+                new DeviceReadableWritableAttribute(true, false),
                 new DependencyAttribute(typeof(Out_Of_Specification_DiagListItem5Union_Local_MI_DiagnosisDep), new string[] {
                         "SPV_DiagItem5Timestamp_1",
                         "SPV_DiagItem5EventCategory_1",
@@ -111,7 +111,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_1051_0101_8x1B
                 new ConstantHelpLinkAttribute(""),
                 new NotPersistentAttribute(),
                 new NoConstraintsAttribute(),
-                new DeviceReadableWritableAttribute(IsReadable: true, IsWritable: false),
+                new DeviceReadableWritableAttribute(true, false),
                 new DependencyAttribute(typeof(UserLevelRule), new string[] {
                         "STD_UserLevel_1",
                         "^.UserInformation.UserLevel.Id",
@@ -132,7 +132,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_1051_0101_8x1B
             return new DataObjectDecoratorAttributeBase[]
             {
                 new NoConstraintsAttribute(),
-                new DeviceReadableWritableAttribute(IsReadable: true, IsWritable: false),
+                new DeviceReadableWritableAttribute(true, false),
                 new ConstantU8DefaultAttribute((byte)0),
                 new ConstantEDDEnumeratedListAttribute(typeof(DownloadMode_ENUM8)),
             };
@@ -181,7 +181,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_1051_0101_8x1B
             {
                 new NoConstraintsAttribute(),
                 new NotPersistentAttribute(),
-                new DeviceReadableWritableAttribute(IsReadable: true, IsWritable: false),
+                new DeviceReadableWritableAttribute(true, false),
                 new AutoSynchronizeOnlineOfflineAttribute(),
                 new DependencyAttribute(typeof(UpDownloadDatasetParameter_GlobalDep), new string[] {
                         "STD_UDLOperationCode_1",
@@ -227,11 +227,11 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_1051_0101_8x1B
         {
             return new DataObjectDecoratorAttributeBase[]
             {
-                new DeviceReadableWritableAttribute(IsReadable: true, IsWritable: false),
+                new DeviceReadableWritableAttribute(true, false),
                 new NoConstraintsAttribute(),
                 new ConstantU32DefaultAttribute((UInt32)1),
-                new CommunicationConfigCDIReadWithMaskAttribute(CDIType: (UInt16)0, CDIObject: (UInt16)18, CDIInstance: (Byte)0, CDIInstanceAttribute: (Byte)20, Mask: (UInt32)0xffff0000, MaskSizeByte: 4),
-                new CommunicationConfigCDIWriteWithMaskAttribute(CDIType: (UInt16)0, CDIObject: (UInt16)18, CDIInstance: (Byte)0, CDIInstanceAttribute: (Byte)20, Mask: (UInt32)0xffff0000, MaskSizeByte: 4),
+                new CommunicationConfigCDIReadWithMaskAttribute((UInt16)0, (UInt16)18, (Byte)0, (Byte)20, (UInt32)0xffff0000, 4),
+                new CommunicationConfigCDIWriteWithMaskAttribute((UInt16)0, (UInt16)18, (Byte)0, (Byte)20, (UInt32)0xffff0000, 4),
             };
         }
 
@@ -239,11 +239,11 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_1051_0101_8x1B
         {
             return new DataObjectDecoratorAttributeBase[]
             {
-                new DeviceReadableWritableAttribute(IsReadable: true, IsWritable: false),
+                new DeviceReadableWritableAttribute(true, false),
                 new NoConstraintsAttribute(),
                 new ConstantU32DefaultAttribute((UInt32)1),
-                new CommunicationConfigCDIReadWithMaskAttribute(CDIType: (UInt16)0, CDIObject: (UInt16)18, CDIInstance: (Byte)0, CDIInstanceAttribute: (Byte)13, Mask: (UInt32)0xffff0000, MaskSizeByte: 4),
-                new CommunicationConfigCDIWriteWithMaskAttribute(CDIType: (UInt16)0, CDIObject: (UInt16)18, CDIInstance: (Byte)0, CDIInstanceAttribute: (Byte)13, Mask: (UInt32)0xffff0000, MaskSizeByte: 4),
+                new CommunicationConfigCDIReadWithMaskAttribute((UInt16)0, (UInt16)18, (Byte)0, (Byte)13, (UInt32)0xffff0000, 4),
+                new CommunicationConfigCDIWriteWithMaskAttribute((UInt16)0, (UInt16)18, (Byte)0, (Byte)13, (UInt32)0xffff0000, 4),
             };
         }
 
@@ -255,11 +255,11 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_1051_0101_8x1B
         {
             return new DataObjectDecoratorAttributeBase[]
             {
-                new DeviceReadableWritableAttribute(IsReadable: true, IsWritable: false),
+                new DeviceReadableWritableAttribute(true, false),
                 new NoConstraintsAttribute(),
                 new ConstantU32DefaultAttribute((UInt32)5),
-                new CommunicationConfigCDIReadWithMaskAttribute(CDIType: (UInt16)0, CDIObject: (UInt16)18, CDIInstance: (Byte)0, CDIInstanceAttribute: (Byte)1, Mask: (UInt32)0xffff0000, MaskSizeByte: 4),
-                new CommunicationConfigCDIWriteWithMaskAttribute(CDIType: (UInt16)0, CDIObject: (UInt16)18, CDIInstance: (Byte)0, CDIInstanceAttribute: (Byte)1, Mask: (UInt32)0xffff0000, MaskSizeByte: 4),
+                new CommunicationConfigCDIReadWithMaskAttribute((UInt16)0, (UInt16)18, (Byte)0, (Byte)1, (UInt32)0xffff0000, 4),
+                new CommunicationConfigCDIWriteWithMaskAttribute((UInt16)0, (UInt16)18, (Byte)0, (Byte)1, (UInt32)0xffff0000, 4),
             };
         }
 
@@ -267,11 +267,11 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_1051_0101_8x1B
         {
             return new DataObjectDecoratorAttributeBase[]
             {
-                new DeviceReadableWritableAttribute(IsReadable: true, IsWritable: false),
+                new DeviceReadableWritableAttribute(true, false),
                 new NoConstraintsAttribute(),
                 new ConstantU32DefaultAttribute((UInt32)1),
-                new CommunicationConfigCDIReadWithMaskAttribute(CDIType: (UInt16)0, CDIObject: (UInt16)18, CDIInstance: (Byte)0, CDIInstanceAttribute: (Byte)17, Mask: (UInt32)0xffff0000, MaskSizeByte: 4),
-                new CommunicationConfigCDIWriteWithMaskAttribute(CDIType: (UInt16)0, CDIObject: (UInt16)18, CDIInstance: (Byte)0, CDIInstanceAttribute: (Byte)17, Mask: (UInt32)0xffff0000, MaskSizeByte: 4),
+                new CommunicationConfigCDIReadWithMaskAttribute((UInt16)0, (UInt16)18, (Byte)0, (Byte)17, (UInt32)0xffff0000, 4),
+                new CommunicationConfigCDIWriteWithMaskAttribute((UInt16)0, (UInt16)18, (Byte)0, (Byte)17, (UInt32)0xffff0000, 4),
             };
         }
 
@@ -282,11 +282,11 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_1051_0101_8x1B
         {
             return new DataObjectDecoratorAttributeBase[]
             {
-                new DeviceReadableWritableAttribute(IsReadable: true, IsWritable: false),
+                new DeviceReadableWritableAttribute(true, false),
                 new NoConstraintsAttribute(),
                 new ConstantU32DefaultAttribute((UInt32)3),
-                new CommunicationConfigCDIReadWithMaskAttribute(CDIType: (UInt16)0, CDIObject: (UInt16)18, CDIInstance: (Byte)0, CDIInstanceAttribute: (Byte)6, Mask: (UInt32)0xffff0000, MaskSizeByte: 4),
-                new CommunicationConfigCDIWriteWithMaskAttribute(CDIType: (UInt16)0, CDIObject: (UInt16)18, CDIInstance: (Byte)0, CDIInstanceAttribute: (Byte)6, Mask: (UInt32)0xffff0000, MaskSizeByte: 4),
+                new CommunicationConfigCDIReadWithMaskAttribute((UInt16)0, (UInt16)18, (Byte)0, (Byte)6, (UInt32)0xffff0000, 4),
+                new CommunicationConfigCDIWriteWithMaskAttribute((UInt16)0, (UInt16)18, (Byte)0, (Byte)6, (UInt32)0xffff0000, 4),
             };
         }
 
@@ -294,11 +294,11 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_1051_0101_8x1B
         {
             return new DataObjectDecoratorAttributeBase[]
             {
-                new DeviceReadableWritableAttribute(IsReadable: true, IsWritable: false),
+                new DeviceReadableWritableAttribute(true, false),
                 new NoConstraintsAttribute(),
                 new ConstantU32DefaultAttribute((UInt32)1),
-                new CommunicationConfigCDIReadWithMaskAttribute(CDIType: (UInt16)0, CDIObject: (UInt16)18, CDIInstance: (Byte)0, CDIInstanceAttribute: (Byte)21, Mask: (UInt32)0xffff0000, MaskSizeByte: 4),
-                new CommunicationConfigCDIWriteWithMaskAttribute(CDIType: (UInt16)0, CDIObject: (UInt16)18, CDIInstance: (Byte)0, CDIInstanceAttribute: (Byte)21, Mask: (UInt32)0xffff0000, MaskSizeByte: 4),
+                new CommunicationConfigCDIReadWithMaskAttribute((UInt16)0, (UInt16)18, (Byte)0, (Byte)21, (UInt32)0xffff0000, 4),
+                new CommunicationConfigCDIWriteWithMaskAttribute((UInt16)0, (UInt16)18, (Byte)0, (Byte)21, (UInt32)0xffff0000, 4),
             };
         }
 
@@ -306,11 +306,11 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_1051_0101_8x1B
         {
             return new DataObjectDecoratorAttributeBase[]
             {
-                new DeviceReadableWritableAttribute(IsReadable: true, IsWritable: false),
+                new DeviceReadableWritableAttribute(true, false),
                 new NoConstraintsAttribute(),
                 new ConstantU32DefaultAttribute((UInt32)1),
-                new CommunicationConfigCDIReadWithMaskAttribute(CDIType: (UInt16)0, CDIObject: (UInt16)18, CDIInstance: (Byte)0, CDIInstanceAttribute: (Byte)22, Mask: (UInt32)0xffff0000, MaskSizeByte: 4),
-                new CommunicationConfigCDIWriteWithMaskAttribute(CDIType: (UInt16)0, CDIObject: (UInt16)18, CDIInstance: (Byte)0, CDIInstanceAttribute: (Byte)22, Mask: (UInt32)0xffff0000, MaskSizeByte: 4),
+                new CommunicationConfigCDIReadWithMaskAttribute((UInt16)0, (UInt16)18, (Byte)0, (Byte)22, (UInt32)0xffff0000, 4),
+                new CommunicationConfigCDIWriteWithMaskAttribute((UInt16)0, (UInt16)18, (Byte)0, (Byte)22, (UInt32)0xffff0000, 4),
             };
         }
 
@@ -318,11 +318,11 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_1051_0101_8x1B
         {
             return new DataObjectDecoratorAttributeBase[]
             {
-                new DeviceReadableWritableAttribute(IsReadable: true, IsWritable: false),
+                new DeviceReadableWritableAttribute(true, false),
                 new NoConstraintsAttribute(),
                 new ConstantU32DefaultAttribute((UInt32)1),
-                new CommunicationConfigCDIReadWithMaskAttribute(CDIType: (UInt16)0, CDIObject: (UInt16)18, CDIInstance: (Byte)0, CDIInstanceAttribute: (Byte)7, Mask: (UInt32)0xffff0000, MaskSizeByte: 4),
-                new CommunicationConfigCDIWriteWithMaskAttribute(CDIType: (UInt16)0, CDIObject: (UInt16)18, CDIInstance: (Byte)0, CDIInstanceAttribute: (Byte)7, Mask: (UInt32)0xffff0000, MaskSizeByte: 4),
+                new CommunicationConfigCDIReadWithMaskAttribute((UInt16)0, (UInt16)18, (Byte)0, (Byte)7, (UInt32)0xffff0000, 4),
+                new CommunicationConfigCDIWriteWithMaskAttribute((UInt16)0, (UInt16)18, (Byte)0, (Byte)7, (UInt32)0xffff0000, 4),
             };
         }
 
@@ -330,11 +330,11 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_1051_0101_8x1B
         {
             return new DataObjectDecoratorAttributeBase[]
             {
-                new DeviceReadableWritableAttribute(IsReadable: true, IsWritable: false),
+                new DeviceReadableWritableAttribute(true, false),
                 new NoConstraintsAttribute(),
                 new ConstantU32DefaultAttribute((UInt32)1),
-                new CommunicationConfigCDIReadWithMaskAttribute(CDIType: (UInt16)0, CDIObject: (UInt16)18, CDIInstance: (Byte)0, CDIInstanceAttribute: (Byte)0, Mask: (UInt32)0xffff0000, MaskSizeByte: 4),
-                new CommunicationConfigCDIWriteWithMaskAttribute(CDIType: (UInt16)0, CDIObject: (UInt16)18, CDIInstance: (Byte)0, CDIInstanceAttribute: (Byte)0, Mask: (UInt32)0xffff0000, MaskSizeByte: 4),
+                new CommunicationConfigCDIReadWithMaskAttribute((UInt16)0, (UInt16)18, (Byte)0, (Byte)0, (UInt32)0xffff0000, 4),
+                new CommunicationConfigCDIWriteWithMaskAttribute((UInt16)0, (UInt16)18, (Byte)0, (Byte)0, (UInt32)0xffff0000, 4),
             };
         }
 
@@ -342,11 +342,11 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_1051_0101_8x1B
         {
             return new DataObjectDecoratorAttributeBase[]
             {
-                new DeviceReadableWritableAttribute(IsReadable: true, IsWritable: false),
+                new DeviceReadableWritableAttribute(true, false),
                 new NoConstraintsAttribute(),
                 new ConstantU32DefaultAttribute((UInt32)1),
-                new CommunicationConfigCDIReadWithMaskAttribute(CDIType: (UInt16)0, CDIObject: (UInt16)18, CDIInstance: (Byte)0, CDIInstanceAttribute: (Byte)23, Mask: (UInt32)0xffff0000, MaskSizeByte: 4),
-                new CommunicationConfigCDIWriteWithMaskAttribute(CDIType: (UInt16)0, CDIObject: (UInt16)18, CDIInstance: (Byte)0, CDIInstanceAttribute: (Byte)23, Mask: (UInt32)0xffff0000, MaskSizeByte: 4),
+                new CommunicationConfigCDIReadWithMaskAttribute((UInt16)0, (UInt16)18, (Byte)0, (Byte)23, (UInt32)0xffff0000, 4),
+                new CommunicationConfigCDIWriteWithMaskAttribute((UInt16)0, (UInt16)18, (Byte)0, (Byte)23, (UInt32)0xffff0000, 4),
             };
         }
 
@@ -354,11 +354,11 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_1051_0101_8x1B
         {
             return new DataObjectDecoratorAttributeBase[]
             {
-                new DeviceReadableWritableAttribute(IsReadable: true, IsWritable: false),
+                new DeviceReadableWritableAttribute(true, false),
                 new NoConstraintsAttribute(),
                 new ConstantU32DefaultAttribute((UInt32)1),
-                new CommunicationConfigCDIReadWithMaskAttribute(CDIType: (UInt16)0, CDIObject: (UInt16)18, CDIInstance: (Byte)0, CDIInstanceAttribute: (Byte)10, Mask: (UInt32)0xffff0000, MaskSizeByte: 4),
-                new CommunicationConfigCDIWriteWithMaskAttribute(CDIType: (UInt16)0, CDIObject: (UInt16)18, CDIInstance: (Byte)0, CDIInstanceAttribute: (Byte)10, Mask: (UInt32)0xffff0000, MaskSizeByte: 4),
+                new CommunicationConfigCDIReadWithMaskAttribute((UInt16)0, (UInt16)18, (Byte)0, (Byte)10, (UInt32)0xffff0000, 4),
+                new CommunicationConfigCDIWriteWithMaskAttribute((UInt16)0, (UInt16)18, (Byte)0, (Byte)10, (UInt32)0xffff0000, 4),
             };
         }
 
@@ -366,11 +366,11 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_1051_0101_8x1B
         {
             return new DataObjectDecoratorAttributeBase[]
             {
-                new DeviceReadableWritableAttribute(IsReadable: true, IsWritable: false),
+                new DeviceReadableWritableAttribute(true, false),
                 new NoConstraintsAttribute(),
                 new ConstantU32DefaultAttribute((UInt32)1),
-                new CommunicationConfigCDIReadWithMaskAttribute(CDIType: (UInt16)0, CDIObject: (UInt16)18, CDIInstance: (Byte)0, CDIInstanceAttribute: (Byte)3, Mask: (UInt32)0xffff0000, MaskSizeByte: 4),
-                new CommunicationConfigCDIWriteWithMaskAttribute(CDIType: (UInt16)0, CDIObject: (UInt16)18, CDIInstance: (Byte)0, CDIInstanceAttribute: (Byte)3, Mask: (UInt32)0xffff0000, MaskSizeByte: 4),
+                new CommunicationConfigCDIReadWithMaskAttribute((UInt16)0, (UInt16)18, (Byte)0, (Byte)3, (UInt32)0xffff0000, 4),
+                new CommunicationConfigCDIWriteWithMaskAttribute((UInt16)0, (UInt16)18, (Byte)0, (Byte)3, (UInt32)0xffff0000, 4),
             };
         }
 
@@ -378,11 +378,11 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_1051_0101_8x1B
         {
             return new DataObjectDecoratorAttributeBase[]
             {
-                new DeviceReadableWritableAttribute(IsReadable: true, IsWritable: false),
+                new DeviceReadableWritableAttribute(true, false),
                 new NoConstraintsAttribute(),
                 new ConstantU32DefaultAttribute((UInt32)1),
-                new CommunicationConfigCDIReadWithMaskAttribute(CDIType: (UInt16)0, CDIObject: (UInt16)18, CDIInstance: (Byte)0, CDIInstanceAttribute: (Byte)19, Mask: (UInt32)0xffff0000, MaskSizeByte: 4),
-                new CommunicationConfigCDIWriteWithMaskAttribute(CDIType: (UInt16)0, CDIObject: (UInt16)18, CDIInstance: (Byte)0, CDIInstanceAttribute: (Byte)19, Mask: (UInt32)0xffff0000, MaskSizeByte: 4),
+                new CommunicationConfigCDIReadWithMaskAttribute((UInt16)0, (UInt16)18, (Byte)0, (Byte)19, (UInt32)0xffff0000, 4),
+                new CommunicationConfigCDIWriteWithMaskAttribute((UInt16)0, (UInt16)18, (Byte)0, (Byte)19, (UInt32)0xffff0000, 4),
             };
         }
 

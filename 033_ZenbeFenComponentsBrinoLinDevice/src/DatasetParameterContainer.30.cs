@@ -23,7 +23,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_1051_0101_8x1B
         /// Every dependency in slots 2 and 3 refers to this field through the path
         /// "$.Parameters.ModuleInfo_ActInstance", so it must keep this name.
         /// </summary>
-        public EDDU32DataObject ModuleInfo_ActInstance;
+        public EDDU32DataObject ModuleInfo_ActInstance = new EDDU32DataObject(ModuleInfo_ActInstance_Attrs);
 
         #endregion
         #region MDI_ModuleAvailable_2
@@ -49,7 +49,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_1051_0101_8x1B
                 new EDDStringSizeAttribute(16),
                 new DependencyAttribute(typeof(MDI_ModuleSerialNumber_2_GlobalDep), "MDI_ModuleAvailable_2", "STD_LockingState_1"),
                 new ConstantLabelAttribute("DeviceModelResources", "SerialNumber", "b4f0f6ed-faec-d4b9-bbb8-f177693b6e48", "Serial number", "no description available"),
-                new UserLevelAttribute(UserLevel.User, UserLevel.Service)
+                new UserLevelAttribute(3, UserLevel.Service)
             };
         }
 
@@ -69,7 +69,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_1051_0101_8x1B
                 new ConstraintAttribute(typeof(U32MinMaxRule)),
                 new DependencyAttribute(typeof(MDI_ModuleBootloaderRevision_3_GlobalDep), "$.Parameters.ModuleInfo_ActInstance", "MDI_ModuleAvailable_3"),
                 new ConstantLabelAttribute("DeviceModelResources", "BootloaderRevision", "136d533e-6253-50aa-c5cf-dbcbe4d7f4b0", "Bootloader revision", "no description available"),
-                new UserLevelValidityAttribute(UserLevel.User)
+                new UserLevelValidityAttribute(3)
             };
         }
 
@@ -90,7 +90,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_1051_0101_8x1B
                 new EDDStringSizeAttribute(16),
                 new DependencyAttribute(typeof(MDI_ModuleHardwareRevision_3_GlobalDep), "$.Parameters.ModuleInfo_ActInstance", "MDI_ModuleAvailable_3", "STD_LockingState_1"),
                 new ConstantLabelAttribute("DeviceModelResources", "HardwareRevision", "0d1d5bcf-0606-e7b3-9fc8-f5c0e2e8e7d6", "Hardware revision", "no description available"),
-                new UserLevelAttribute(UserLevel.User, UserLevel.Service)
+                new UserLevelAttribute(3, UserLevel.Service)
             };
         }
 
@@ -111,7 +111,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_1051_0101_8x1B
                 new EDDStringSizeAttribute(16),
                 new DependencyAttribute(typeof(MDI_ModuleName_3_GlobalDep), "$.Parameters.ModuleInfo_ActInstance", "MDI_ModuleAvailable_3", "STD_LockingState_1"),
                 new ConstantLabelAttribute("DeviceModelResources", "ModuleName", "af7a8888-8c65-7024-5b55-8f716f577062", "Module name", "no description available"),
-                new UserLevelAttribute(UserLevel.User, UserLevel.Service)
+                new UserLevelAttribute(3, UserLevel.Service)
             };
         }
 
@@ -122,7 +122,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_1051_0101_8x1B
         {
             // The availability flag for slot 2 (register 34) defaults to 1. The other slot 2
             // parameters list MDI_ModuleAvailable_3 as a dependency, so they are re-evaluated when
-            // this flag changes. UserLevel.Invisible hides it at every level, and NotPrintable
+            // this flag changes. 5 hides it at every level, and NotPrintable
             // keeps it out of printouts.
             return new DataObjectDecoratorAttributeBase[] {
                 new DeviceReadableWritableAttribute(true, false),
@@ -133,7 +133,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_1051_0101_8x1B
                 new ConstraintAttribute(typeof(U8MinMaxRule)),
                 new DependencyAttribute(typeof(MDI_ModuleAvailable_3_GlobalDep), "$.Parameters.ModuleInfo_ActInstance"),
                 new ConstantLabelAttribute("DeviceModelResources", "ResourceAvailable", "b202dff1-da0a-d4ac-bdb1-afd0c16e8264", "Resource available", "no description available"),
-                new UserLevelValidityAttribute(UserLevel.Invisible)
+                new UserLevelValidityAttribute(5)
             };
         }
 
@@ -142,7 +142,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_1051_0101_8x1B
         /// This field is named in the slot 2 dependency lists by its identifier, so renaming it
         /// breaks those string references without any compiler error.
         /// </summary>
-        public EDDU8DataObject MDI_ModuleAvailable_3;
+        public EDDU8DataObject MDI_ModuleAvailable_3 = new EDDU8DataObject(MDI_ModuleAvailable_3_Attrs);
 
         #endregion
         #region MDI_ModuleID_3
@@ -160,7 +160,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_1051_0101_8x1B
                 new ConstraintAttribute(typeof(U16MinMaxRule)),
                 new DependencyAttribute(typeof(MDI_ModuleID_3_GlobalDep), "$.Parameters.ModuleInfo_ActInstance", "MDI_ModuleAvailable_3"),
                 new ConstantLabelAttribute("DeviceModelResources", "ModuleID", "455d7a56-8c7f-803b-615d-7f4e4e090ff4", "Module ID", "no description available"),
-                new UserLevelAttribute(UserLevel.User, UserLevel.Service)
+                new UserLevelAttribute(3, UserLevel.Service)
             };
         }
 
@@ -179,7 +179,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_1051_0101_8x1B
                 new ConstraintAttribute(typeof(U16MinMaxRule)),
                 new DependencyAttribute(typeof(MDI_ModuleFirmwareBuildNumber_3_GlobalDep), "$.Parameters.ModuleInfo_ActInstance", "MDI_ModuleAvailable_3"),
                 new ConstantLabelAttribute("DeviceModelResources", "BuildNumberSoftware", "173b6f56-4c6a-2724-fcd2-e7bfe3c4e6c7", "Build no. software", "This number must be incremented each time a new firmware is compiled. At release time the last used value for that parameter must be documented on the SW checklist. A version change does not affect this counter it is incremented countinously."),
-                new UserLevelValidityAttribute(UserLevel.User)
+                new UserLevelValidityAttribute(3)
             };
         }
 
@@ -199,7 +199,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_1051_0101_8x1B
                 new ConstraintAttribute(typeof(U32MinMaxRule)),
                 new DependencyAttribute(typeof(MDI_ModuleFirmwareRevision_3_GlobalDep), "$.Parameters.ModuleInfo_ActInstance", "MDI_ModuleAvailable_3"),
                 new ConstantLabelAttribute("DeviceModelResources", "SoftwareRevision", "0b255be3-14f9-f7b3-9fc8-f5c0e2e8e7d6", "Software revision", "Main *10000 + Major *100 + Minor"),
-                new UserLevelValidityAttribute(UserLevel.User)
+                new UserLevelValidityAttribute(3)
             };
         }
 
@@ -221,7 +221,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_1051_0101_8x1B
                 new EDDStringSizeAttribute(16),
                 new DependencyAttribute(typeof(MDI_ModuleSerialNumber_3_GlobalDep), "$.Parameters.ModuleInfo_ActInstance", "MDI_ModuleAvailable_3", "STD_LockingState_1"),
                 new ConstantLabelAttribute("DeviceModelResources", "SerialNumber", "b4f0f6ed-faec-d4b9-bbb8-f177693c6e48", "Serial number", "no description available"),
-                new UserLevelAttribute(UserLevel.User, UserLevel.Service)
+                new UserLevelAttribute(3, UserLevel.Service)
             };
         }
 
@@ -241,7 +241,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_1051_0101_8x1B
                 new ConstraintAttribute(typeof(U32MinMaxRule)),
                 new DependencyAttribute(typeof(MDI_ModuleBootloaderRevision_4_GlobalDep), "$.Parameters.ModuleInfo_ActInstance", "MDI_ModuleAvailable_4"),
                 new ConstantLabelAttribute("DeviceModelResources", "BootloaderRevision", "136d533f-6253-50aa-c5cf-dbcbe4d7f4b0", "Bootloader revision", "no description available"),
-                new UserLevelValidityAttribute(UserLevel.User)
+                new UserLevelValidityAttribute(3)
             };
         }
 
@@ -262,7 +262,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_1051_0101_8x1B
                 new EDDStringSizeAttribute(16),
                 new DependencyAttribute(typeof(MDI_ModuleHardwareRevision_4_GlobalDep), "$.Parameters.ModuleInfo_ActInstance", "MDI_ModuleAvailable_4", "STD_LockingState_1"),
                 new ConstantLabelAttribute("DeviceModelResources", "HardwareRevision", "0d1e5bcf-0606-e7b3-9fc8-f5c0e2e8e7d6", "Hardware revision", "no description available"),
-                new UserLevelAttribute(UserLevel.User, UserLevel.Service)
+                new UserLevelAttribute(3, UserLevel.Service)
             };
         }
 
@@ -283,7 +283,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_1051_0101_8x1B
                 new EDDStringSizeAttribute(16),
                 new DependencyAttribute(typeof(MDI_ModuleName_4_GlobalDep), "$.Parameters.ModuleInfo_ActInstance", "MDI_ModuleAvailable_4", "STD_LockingState_1"),
                 new ConstantLabelAttribute("DeviceModelResources", "ModuleName", "af7a8888-8c66-7024-5b55-8f716f577062", "Module name", "no description available"),
-                new UserLevelAttribute(UserLevel.User, UserLevel.Service)
+                new UserLevelAttribute(3, UserLevel.Service)
             };
         }
 
@@ -303,7 +303,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_1051_0101_8x1B
                 new ConstraintAttribute(typeof(U8MinMaxRule)),
                 new DependencyAttribute(typeof(MDI_ModuleAvailable_4_GlobalDep), "$.Parameters.ModuleInfo_ActInstance"),
                 new ConstantLabelAttribute("DeviceModelResources", "ResourceAvailable", "b202dff1-da0a-d4ac-bdb1-b0d0c16e8264", "Resource available", "no description available"),
-                new UserLevelValidityAttribute(UserLevel.Invisible)
+                new UserLevelValidityAttribute(5)
             };
         }
 

@@ -45,7 +45,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_1051_0101_8x1B
         [Dependency(typeof(MDI_ModuleAvailable_4_GlobalDep), "$.Parameters.ModuleInfo_ActInstance")]
         [ConstantLabel("DeviceModelResources", "ResourceAvailable", "b202dff1-da0a-d4ac-bdb1-b1d0c16e8264", "Resource available", "no description available")]
         [UserLevelValidity((byte)(RestrictedUserLevel.Value))]
-        public EDDU8DataObject MDI_ModuleAvailable_4;
+        public EDDU8DataObject MDI_ModuleAvailable_4 = new EDDU8DataObject(MDI_ModuleAvailable_4_Attrs);
 
         /// <summary>
         /// VariableDef ...
@@ -167,7 +167,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_1051_0101_8x1B
         [Dependency(typeof(MDI_ModuleSerialNumber_4_GlobalDep), "$.Parameters.ModuleInfo_ActInstance", "MDI_ModuleAvailable_4", "STD_LockingState_1")]
         [ConstantLabel("DeviceModelResources", "SerialNumber", "b4f0f6ed-faec-d4b9-bbb8-f177693d6e48", "Serial number", "no description available")]
         [UserLevel((byte)(OperatorUserLevel.Value), (byte)(RestrictedUserLevel.Value))]
-        public EDDStringV16DataObject MDI_ModuleSerialNumber_4;
+        public EDDStringASCIIDataObject MDI_ModuleSerialNumber_4;
 
         /// <summary>
         /// VariableDef ...
@@ -183,7 +183,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_1051_0101_8x1B
         [Dependency(typeof(MDI_ModuleSerialNumber_5_GlobalDep), "$.Parameters.ModuleInfo_ActInstance", "MDI_ModuleAvailable_5", "STD_LockingState_1")]
         [ConstantLabel("DeviceModelResources", "SerialNumber", "b4f0f6ed-faec-d4b9-bbb8-f177693e6e48", "Serial number", "no description available")]
         [UserLevel((byte)(OperatorUserLevel.Value), (byte)(RestrictedUserLevel.Value))]
-        public EDDStringV16DataObject MDI_ModuleSerialNumber_5;
+        public EDDStringASCIIDataObject MDI_ModuleSerialNumber_5;
 
         /// <summary>
         /// VariableDef ...
@@ -213,7 +213,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_1051_0101_8x1B
         [Dependency(typeof(MDI_ModuleHardwareRevision_5_GlobalDep), "$.Parameters.ModuleInfo_ActInstance", "MDI_ModuleAvailable_5", "STD_LockingState_1")]
         [ConstantLabel("DeviceModelResources", "HardwareRevision", "0d1f5bcf-0606-e7b3-9fc8-f5c0e2e8e7d6", "Hardware revision", "no description available")]
         [UserLevel((byte)(OperatorUserLevel.Value), (byte)(RestrictedUserLevel.Value))]
-        public EDDStringV16DataObject MDI_ModuleHardwareRevision_5;
+        public EDDStringASCIIDataObject MDI_ModuleHardwareRevision_5;
 
         /// <summary>
         /// VariableDef ...
@@ -229,7 +229,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_1051_0101_8x1B
         [Dependency(typeof(MDI_ModuleName_5_GlobalDep), "$.Parameters.ModuleInfo_ActInstance", "MDI_ModuleAvailable_5", "STD_LockingState_1")]
         [ConstantLabel("DeviceModelResources", "ModuleName", "af7a8888-8c67-7024-5b55-8f716f577062", "Module name", "no description available")]
         [UserLevel((byte)(OperatorUserLevel.Value), (byte)(RestrictedUserLevel.Value))]
-        public EDDStringV16DataObject MDI_ModuleName_5;
+        public EDDStringASCIIDataObject MDI_ModuleName_5;
     }
 }
 #pragma warning restore 1591

@@ -50,7 +50,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_1051_0101_8x1B
 					// Validity attributes give the lowest user level at which the parameter
 					// applies, unlike the two argument UserLevelAttribute used for parameters that
 					// can be written.
-					aj[ 7 ] = new UserLevelValidityAttribute(ServiceManager.UserLevelEnum.Operator);
+					aj[ 7 ] = new UserLevelValidityAttribute(1);
 
 				 	return aj;
 				}
@@ -72,7 +72,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_1051_0101_8x1B
 					aj[ 6 ] = new ConstantLabelAttribute("DeviceModelResources" , "ManufacturerID" , "c0f0050b-050a-d274-8a22-794475777e57","Manufacturer ID" , "no description available" );
 					// Two levels are given here, Operator and Production, presumably for read and
 					// write access; the same pattern appears on the other locked parameters.
-					aj[ 7 ] = new UserLevelAttribute(ServiceManager.UserLevelEnum.Operator,ServiceManager.UserLevelEnum.Production);
+					aj[ 7 ] = new UserLevelAttribute(1,4);
 
 				 	return aj;
 				}
@@ -91,7 +91,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_1051_0101_8x1B
 					aj[ 5 ] = new EDDStringSizeAttribute(32);
 					aj[ 6 ] = new ConstantLabelAttribute("DeviceModelResources" , "DeviceTag" , "c6e38077-8e99-7618-4635-775a5f3b6d5a","Device tag" , "no description available" );
 					aj[ 7 ] = new ConstantHelpAttribute("DeviceModelResources" , "DeviceTag_TT" , "c2e1cde3-8785-4936-463c-914f4d5e6d5a","Enter tag for measuring point" , "no description available" );
-					aj[ 8 ] = new UserLevelValidityAttribute(ServiceManager.UserLevelEnum.Operator);
+					aj[ 8 ] = new UserLevelValidityAttribute(1);
 
 				 	return aj;
 				}
@@ -109,7 +109,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_1051_0101_8x1B
 					aj[ 4 ] = new ConstraintAttribute(typeof(EDDEnumValidationRule));
 					aj[ 5 ] = new DependencyAttribute(typeof(STD_UDLOperationCode_1_GlobalDep),"STD_LockingState_1");
 					aj[ 6 ] = new ConstantLabelAttribute("DeviceModelResources" , "UDLOperation" , "bdeaf4fe-fd15-c3c5-b956-810b51385741","UDL operation" , "no description available" );
-					aj[ 7 ] = new UserLevelAttribute(ServiceManager.UserLevelEnum.Operator);
+					aj[ 7 ] = new UserLevelAttribute(1);
 
 				 	return aj;
 				}
@@ -130,7 +130,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_1051_0101_8x1B
 					aj[ 5 ] = new ConstantEDDBitEnumeratedListAttribute(typeof(LanguagesSupported_BIT_ENUM32));
 					aj[ 6 ] = new ConstraintAttribute(typeof(EDDBitEnumValidationRule));
 					aj[ 7 ] = new ConstantLabelAttribute("DeviceModelResources" , "LanguagesSupported" , "29ecf5eb-040a-ecc9-acda-eecbe29eeba2","Languages supported" , "no description available" );
-					aj[ 8 ] = new UserLevelValidityAttribute(ServiceManager.UserLevelEnum.Operator);
+					aj[ 8 ] = new UserLevelValidityAttribute(1);
 
 				 	return aj;
 				}
@@ -146,7 +146,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_1051_0101_8x1B
 					// No range attribute is given, so the min and max rule can only fall back to
 					// the limits of the 16 bit type.
 					aj[ 4 ] = new ConstraintAttribute(typeof(U16MinMaxRule));
-					aj[ 5 ] = new UserLevelValidityAttribute(ServiceManager.UserLevelEnum.Operator);
+					aj[ 5 ] = new UserLevelValidityAttribute(1);
 
 				 	return aj;
 				}
@@ -164,7 +164,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_1051_0101_8x1B
 					aj[ 4 ] = new EDDStringSizeAttribute(11);
 					aj[ 5 ] = new DependencyAttribute(typeof(STD_ENPDeviceSerialNumber_1_GlobalDep),"STD_LockingState_1");
 					aj[ 6 ] = new ConstantLabelAttribute("DeviceModelResources" , "SerialNumber" , "96dbd3db-050e-e1b4-a1b4-f4b3bdaf7a65","Serial number" , "no description available" );
-					aj[ 7 ] = new UserLevelAttribute(ServiceManager.UserLevelEnum.Operator,ServiceManager.UserLevelEnum.Production);
+					aj[ 7 ] = new UserLevelAttribute(1,4);
 
 				 	return aj;
 				}
@@ -181,7 +181,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_1051_0101_8x1B
 					aj[ 3 ] = new ConstantU16DefaultAttribute((ushort) 32959 );
 					aj[ 4 ] = new ConstantEDDEnumeratedListAttribute(typeof(UserLevel_ENUM16));
 					aj[ 5 ] = new ConstraintAttribute(typeof(EDDEnumValidationRule));
-					aj[ 6 ] = new UserLevelValidityAttribute(ServiceManager.UserLevelEnum.Operator);
+					aj[ 6 ] = new UserLevelValidityAttribute(1);
 
 				 	return aj;
 				}
@@ -196,7 +196,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_1051_0101_8x1B
 					aj[ 3 ] = new ConstantU16DefaultAttribute((ushort) 33014 );
 					aj[ 4 ] = new ConstantEDDEnumeratedListAttribute(typeof(UserLevel_ENUM16));
 					aj[ 5 ] = new ConstraintAttribute(typeof(EDDEnumValidationRule));
-					aj[ 6 ] = new UserLevelValidityAttribute(ServiceManager.UserLevelEnum.Operator);
+					aj[ 6 ] = new UserLevelValidityAttribute(1);
 
 				 	return aj;
 				}
@@ -212,7 +212,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_1051_0101_8x1B
 					// limits and the initial value comes from the device.
 					aj[ 3 ] = new ConstraintAttribute(typeof(U8MinMaxRule));
 					aj[ 4 ] = new ConstantLabelAttribute("DeviceModelResources" , "Customized" , "d2fcfaec-d593-8b48-4622-6f4e8e7b866c","Customized" , "Flag für Vorhandensein von kundenspezifisch vorbelegten Parametern (im Auslieferzustand)" );
-					aj[ 5 ] = new UserLevelValidityAttribute(ServiceManager.UserLevelEnum.Service);
+					aj[ 5 ] = new UserLevelValidityAttribute(5);
 
 				 	return aj;
 				}
@@ -228,7 +228,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_1051_0101_8x1B
 					aj[ 4 ] = new ConstraintAttribute(typeof(StringRegexValidationMatchRule));
 					aj[ 5 ] = new EDDStringSizeAttribute(8);
 					aj[ 6 ] = new ConstantLabelAttribute("DeviceModelResources" , "FirmwareVersion" , "415f5838-3604-cac7-bad0-ee97cdb3c7de","Firmware version" , "no description available" );
-					aj[ 7 ] = new UserLevelValidityAttribute(ServiceManager.UserLevelEnum.Operator);
+					aj[ 7 ] = new UserLevelValidityAttribute(1);
 
 				 	return aj;
 				}
@@ -247,7 +247,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_1051_0101_8x1B
 					aj[ 4 ] = new ConstantU32DefaultAttribute((uint) 296 );
 					aj[ 5 ] = new ConstraintAttribute(typeof(U32MinMaxRule));
 					aj[ 6 ] = new ConstantLabelAttribute("DeviceModelResources" , "BuildNumberXML" , "bdc4fcf0-e70c-d2be-b9c5-d1babf2e5a1f","XML build number" , "Automatic generated number" );
-					aj[ 7 ] = new UserLevelValidityAttribute(ServiceManager.UserLevelEnum.Production);
+					aj[ 7 ] = new UserLevelValidityAttribute(4);
 
 				 	return aj;
 				}
@@ -266,7 +266,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_1051_0101_8x1B
 					aj[ 6 ] = new ConstantLabelAttribute("DeviceModelResources" , "ExtendedOrderCodeX_3" , "081d441d-706a-15c7-8ec5-da98a98cc0ab","Extended order code 3" , "no description available" );
 					// Access to write this code is granted from the Service level, unlike the
 					// manufacturer ID and serial number, which require Production.
-					aj[ 7 ] = new UserLevelAttribute(ServiceManager.UserLevelEnum.Operator,ServiceManager.UserLevelEnum.Service);
+					aj[ 7 ] = new UserLevelAttribute(1,5);
 
 				 	return aj;
 				}
@@ -281,7 +281,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_1051_0101_8x1B
 					// Module ID has no default, so its value comes only from reading the device.
 					aj[ 3 ] = new ConstraintAttribute(typeof(U16MinMaxRule));
 					aj[ 4 ] = new ConstantLabelAttribute("DeviceModelResources" , "ModuleID" , "455d7a54-8c7f-864b-5c5d-7f4e4e090ff4","Module ID" , "no description available" );
-					aj[ 5 ] = new UserLevelValidityAttribute(ServiceManager.UserLevelEnum.Service);
+					aj[ 5 ] = new UserLevelValidityAttribute(5);
 
 				 	return aj;
 				}
@@ -296,7 +296,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_1051_0101_8x1B
 					aj[ 1 ] = new CommunicationConfigCDIReadWriteAttribute(0x0000 , 0x0049 , (byte) 0 );
 					aj[ 2 ] = new ConstantHelpLinkAttribute("");
 					aj[ 3 ] = new ConstraintAttribute(typeof(U8MinMaxRule));
-					aj[ 4 ] = new UserLevelValidityAttribute(ServiceManager.UserLevelEnum.Service);
+					aj[ 4 ] = new UserLevelValidityAttribute(5);
 
 				 	return aj;
 				}
@@ -317,7 +317,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_1051_0101_8x1B
 					// locking state and which parameters are writable.
 					aj[ 5 ] = new RefreshParametersAttribute("STD_LockingState_1" , "STD_ResetWriteProtection_1" , "STD_SetWriteProtection_1" );
 					aj[ 6 ] = new ConstantLabelAttribute("DeviceModelResources" , "ResetWriteProtectionCode" , "31495e6b-515c-4d32-1bc8-f8b4fad6ea7d","Reset write protection" , "no description available" );
-					aj[ 7 ] = new UserLevelAttribute(ServiceManager.UserLevelEnum.Operator,ServiceManager.UserLevelEnum.Maintenance);
+					aj[ 7 ] = new UserLevelAttribute(1,2);
 
 				 	return aj;
 				}
@@ -326,12 +326,12 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_1051_0101_8x1B
 			/// Its name is passed as a string to the refresh attribute above, so it must stay in
 			/// step with this field name.
 			/// </summary>
-			public EDDU16DataObject STD_ResetWriteProtection_1;
+			public EDDU16DataObject STD_ResetWriteProtection_1 = new EDDU16DataObject(STD_ResetWriteProtection_1_Attrs);
 
 			/// <summary>
 			/// This parameter has no attribute factory in this part of the class, yet it is listed
 			/// by name among the parameters refreshed after a reset write protection write.
 			/// </summary>
-			public EDDU16DataObject STD_SetWriteProtection_1;
+			public EDDU16DataObject STD_SetWriteProtection_1 = new EDDU16DataObject(STD_SetWriteProtection_1_Attrs);
 		}
 }

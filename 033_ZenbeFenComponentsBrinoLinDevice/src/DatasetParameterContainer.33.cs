@@ -26,7 +26,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_1051_0101_8x1B {
         /// <summary>
         /// Parameter, Datenobjekt: STD_CustomizedData
         /// </summary>
-        public global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.EDDU8DataObject STD_CustomizedData_1;
+        public global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.EDDU8DataObject STD_CustomizedData_1 = new global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.EDDU8DataObject(STD_CustomizedData_1_Attrs);
         
         /// <summary>
         /// Parameter, Datenobjekt: STD_ResetWriteProtection
@@ -35,7 +35,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_1051_0101_8x1B {
         /// <summary>
         /// Parameter, Datenobjekt: STD_SWOptionEnabledOverview
         /// </summary>
-        public global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.EDDBitEnumerated32DataObject STD_SWOptionEnabledOverview_1;
+        public global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.EDDBitEnumerated32DataObject STD_SWOptionEnabledOverview_1 = new global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.EDDBitEnumerated32DataObject(STD_SWOptionEnabledOverview_1_Attrs);
         
         /// <summary>
         /// Parameter, Datenobjekt: STD_SetWriteProtection

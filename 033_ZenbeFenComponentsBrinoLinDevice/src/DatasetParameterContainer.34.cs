@@ -19,7 +19,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_1051_0101_8x1B
 			// The value is not persisted, so a reset choice is not stored in a saved dataset and
 			// cannot be replayed by a later download.
 			attrs[0] = new NotPersistentAttribute();
-			attrs[1] = new CommunicationConfigCDIReadWriteAttribute(0, 0x002C, 0);
+			attrs[1] = new CommunicationConfigCDIReadWriteAttribute(0, 0x002C, (byte)0);
 			// The default has to be a member of ResetLevel_ENUM16, or the enum validation rule at
 			// index 4 rejects the untouched value.
 			attrs[2] = new ConstantU16DefaultAttribute(0x8037);
@@ -47,7 +47,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_1051_0101_8x1B
 		private static DataObjectDecoratorAttributeBase[] STD_ENPDeviceName_1_Attrs()
 		{
 			DataObjectDecoratorAttributeBase[] attrs = new DataObjectDecoratorAttributeBase[8];
-			attrs[0] = new CommunicationConfigCDIReadWriteAttribute(0, 0x0014, 0);
+			attrs[0] = new CommunicationConfigCDIReadWriteAttribute(0, 0x0014, (byte)0);
 			// The default is padded with spaces to exactly 16 characters. That matches both the
 			// 16-character regex limit and the EDD string size of 0x10, which is 16. A longer
 			// default would fail its own validation.
@@ -70,7 +70,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_1051_0101_8x1B
 		private static DataObjectDecoratorAttributeBase[] STD_ENPDeviceOrderCodeAPS2_1_Attrs()
 		{
 			DataObjectDecoratorAttributeBase[] attrs = new DataObjectDecoratorAttributeBase[8];
-			attrs[0] = new CommunicationConfigCDIReadWriteAttribute(0, 0x0033, 0);
+			attrs[0] = new CommunicationConfigCDIReadWriteAttribute(0, 0x0033, (byte)0);
 			// The default is 20 characters, which fills the 20-character limit checked by the
 			// regex and the EDD string size.
 			attrs[1] = new ConstantStringDefaultAttribute("--------------------");
@@ -86,7 +86,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_1051_0101_8x1B
 		private static DataObjectDecoratorAttributeBase[] STD_ENPDeviceOrderIdent_1_Attrs()
 		{
 			DataObjectDecoratorAttributeBase[] attrs = new DataObjectDecoratorAttributeBase[8];
-			attrs[0] = new CommunicationConfigCDIReadWriteAttribute(0, 0x001E, 0);
+			attrs[0] = new CommunicationConfigCDIReadWriteAttribute(0, 0x001E, (byte)0);
 			// The default is padded with spaces to the full 20 characters, so it matches the fixed
 			// size of 20.
 			attrs[1] = new ConstantStringDefaultAttribute("- none -            ");
@@ -109,7 +109,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_1051_0101_8x1B
 		{
 			DataObjectDecoratorAttributeBase[] attrs = new DataObjectDecoratorAttributeBase[7];
 			attrs[0] = new global::BrinoLin.Extension.Frameworks.EDDDataObjects.DeviceReadableWritableAttribute(true, false);
-			attrs[1] = new CommunicationConfigCDIReadWriteAttribute(0, 0x0019, 0);
+			attrs[1] = new CommunicationConfigCDIReadWriteAttribute(0, 0x0019, (byte)0);
 			attrs[2] = new ConstantHelpLinkAttribute("");
 			// 0x00002710 is 10000 in decimal. It is checked by the U32 min/max rule.
 			attrs[3] = new ConstantU32DefaultAttribute(0x00002710);
@@ -131,7 +131,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_1051_0101_8x1B
 			DataObjectDecoratorAttributeBase[] attrs = new DataObjectDecoratorAttributeBase[7];
 			// The first address argument 0x23 groups this parameter with the other SPV entries.
 			// Only the second argument differs between them.
-			attrs[0] = new CommunicationConfigCDIReadWriteAttribute(0x23, 0x0063, 0);
+			attrs[0] = new CommunicationConfigCDIReadWriteAttribute(0x23, 0x0063, (byte)0);
 			attrs[1] = new ConstantU8DefaultAttribute(0x02);
 			attrs[2] = new global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDEnumeratedListAttribute(typeof(EventClass_ENUM8));
 			attrs[3] = new ConstraintAttribute(typeof(global::BrinoLin.Extension.Frameworks.EDDDataObjects.RulesAndDependencies.EDDEnumValidationRule));
@@ -150,7 +150,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_1051_0101_8x1B
 		private static DataObjectDecoratorAttributeBase[] SPV_EventClassIncompHWConfiguration_1_Attrs()
 		{
 			DataObjectDecoratorAttributeBase[] attrs = new DataObjectDecoratorAttributeBase[9];
-			attrs[0] = new CommunicationConfigCDIReadWriteAttribute(0x23, 0x002B, 0);
+			attrs[0] = new CommunicationConfigCDIReadWriteAttribute(0x23, 0x002B, (byte)0);
 			attrs[1] = new ConstantHelpLinkAttribute("");
 			// The default has to be a value of EventClass_ENUM16 to pass the enum validation rule
 			// at index 4.

@@ -22,7 +22,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_1051_0101_8x1B
 			return new DataObjectDecoratorAttributeBase[]
 			{
 new DeviceReadableWritableAttribute(true, false)
-			,new CommunicationConfigCDIReadWriteAttribute(0x23, 0x50, 0x0)
+			,new CommunicationConfigCDIReadWriteAttribute(0x23, 0x50, (byte)0x0)
 			,new ConstantU32DefaultAttribute(0x0)
 			,new ConstantEDDEnumeratedListAttribute(typeof(DeviceStates_ENUM32))
 			,new ConstraintAttribute(typeof(EDDEnumValidationRule))
@@ -42,7 +42,7 @@ new DeviceReadableWritableAttribute(true, false)
 			// and not as exact float equality.
 			return new DataObjectDecoratorAttributeBase[]
 			{
-new CommunicationConfigCDIReadWriteAttribute(0x23, 0x43, 0x0)
+new CommunicationConfigCDIReadWriteAttribute(0x23, 0x43, (byte)0x0)
 			,new ConstantHelpLinkAttribute("")
 			,new ConstantFloatDefaultAttribute(0f)
 			,new ConstantRangeAttribute(0f, 50f)
@@ -83,7 +83,7 @@ new DeviceReadableWritableAttribute(true, false)
 			// event class entries.
 			return new DataObjectDecoratorAttributeBase[]
 			{
-new CommunicationConfigCDIReadWriteAttribute(0x23, 0x71, 0x0)
+new CommunicationConfigCDIReadWriteAttribute(0x23, 0x71, (byte)0x0)
 			,new ConstantU8DefaultAttribute(0x2)
 			,new ConstantEDDEnumeratedListAttribute(typeof(EventClass_ENUM8))
 			,new ConstraintAttribute(typeof(EDDEnumValidationRule))
@@ -103,7 +103,7 @@ new CommunicationConfigCDIReadWriteAttribute(0x23, 0x71, 0x0)
 			// locking state.
 			return new DataObjectDecoratorAttributeBase[]
 			{
-new CommunicationConfigCDIReadWriteAttribute(0x23, 0x68, 0x0)
+new CommunicationConfigCDIReadWriteAttribute(0x23, 0x68, (byte)0x0)
 			,new ConstantHelpLinkAttribute("")
 			,new ConstantU16DefaultAttribute(0x8211)
 			,new ConstantEDDEnumeratedListAttribute(typeof(EventClass_ENUM16))
@@ -125,7 +125,7 @@ new CommunicationConfigCDIReadWriteAttribute(0x23, 0x68, 0x0)
 			return new DataObjectDecoratorAttributeBase[]
 			{
 new DeviceReadableWritableAttribute(true, false)
-			,new CommunicationConfigCDIReadWriteAttribute(0x23, 0x31, 0x0)
+			,new CommunicationConfigCDIReadWriteAttribute(0x23, 0x31, (byte)0x0)
 			,new ConstantStringDefaultAttribute("              ")
 			,new ConstantStringValidationRegexAttribute("^.{0,14}$")
 			,new ConstraintAttribute(typeof(StringRegexValidationMatchRule))
@@ -143,7 +143,7 @@ new DeviceReadableWritableAttribute(true, false)
 		{
 			return new DataObjectDecoratorAttributeBase[]
 			{
-new CommunicationConfigCDIReadWriteAttribute(0x23, 0x25, 0x0)
+new CommunicationConfigCDIReadWriteAttribute(0x23, 0x25, (byte)0x0)
 			,new ConstantHelpLinkAttribute("")
 			,new ConstantU16DefaultAttribute(0x8211)
 			,new ConstantEDDEnumeratedListAttribute(typeof(EventClass_ENUM16))
@@ -163,7 +163,7 @@ new CommunicationConfigCDIReadWriteAttribute(0x23, 0x25, 0x0)
 			return new DataObjectDecoratorAttributeBase[]
 			{
 new DeviceReadableWritableAttribute(true, false)
-			,new CommunicationConfigCDIReadWriteAttribute(0x23, 0x4A, 0x0)
+			,new CommunicationConfigCDIReadWriteAttribute(0x23, 0x4A, (byte)0x0)
 			,new ConstantU32DefaultAttribute(0x0)
 			,new ConstantEDDEnumeratedListAttribute(typeof(DeviceStates_ENUM32))
 			,new ConstraintAttribute(typeof(EDDEnumValidationRule))
@@ -181,7 +181,7 @@ new DeviceReadableWritableAttribute(true, false)
 			// resource key Volt_V is the same.
 			return new DataObjectDecoratorAttributeBase[]
 			{
-new CommunicationConfigCDIReadWriteAttribute(0x23, 0x49, 0x0)
+new CommunicationConfigCDIReadWriteAttribute(0x23, 0x49, (byte)0x0)
 			,new ConstantHelpLinkAttribute("")
 			,new ConstantFloatDefaultAttribute(50f)
 			,new ConstantRangeAttribute(0f, 50f)
@@ -204,7 +204,7 @@ new CommunicationConfigCDIReadWriteAttribute(0x23, 0x49, 0x0)
 			return new DataObjectDecoratorAttributeBase[]
 			{
 new NotPersistentAttribute()
-			,new CommunicationConfigCDIReadWriteAttribute(0x23, 0x14, 0x0)
+			,new CommunicationConfigCDIReadWriteAttribute(0x23, 0x14, (byte)0x0)
 			,new ConstantU8DefaultAttribute(0xFF)
 			,new ConstantEDDEnumeratedListAttribute(typeof(FilterOptions_ENUM8))
 			,new ConstraintAttribute(typeof(EDDEnumValidationRule))
@@ -221,7 +221,7 @@ new NotPersistentAttribute()
 		{
 			return new DataObjectDecoratorAttributeBase[]
 			{
-new CommunicationConfigCDIReadWriteAttribute(0x23, 0x70, 0x0)
+new CommunicationConfigCDIReadWriteAttribute(0x23, 0x70, (byte)0x0)
 			,new ConstantU8DefaultAttribute(0x2)
 			,new ConstantEDDEnumeratedListAttribute(typeof(EventClass_ENUM8))
 			,new ConstraintAttribute(typeof(EDDEnumValidationRule))
@@ -239,7 +239,7 @@ new CommunicationConfigCDIReadWriteAttribute(0x23, 0x70, 0x0)
 			return new DataObjectDecoratorAttributeBase[]
 			{
 new DeviceReadableWritableAttribute(true, false)
-			,new CommunicationConfigCDIReadWriteAttribute(0x23, 0x4C, 0x0)
+			,new CommunicationConfigCDIReadWriteAttribute(0x23, 0x4C, (byte)0x0)
 			,new ConstantU32DefaultAttribute(0x0)
 			,new ConstantEDDEnumeratedListAttribute(typeof(DeviceStates_ENUM32))
 			,new ConstraintAttribute(typeof(EDDEnumValidationRule))
@@ -256,7 +256,7 @@ new DeviceReadableWritableAttribute(true, false)
 		{
 			return new DataObjectDecoratorAttributeBase[]
 			{
-new CommunicationConfigCDIReadWriteAttribute(0x23, 0x8, 0x0)
+new CommunicationConfigCDIReadWriteAttribute(0x23, 0x8, (byte)0x0)
 			,new ConstantHelpLinkAttribute("")
 			,new ConstantU8DefaultAttribute(0xFF)
 			,new ConstantEDDEnumeratedListAttribute(typeof(FilterOptions_ENUM8))
@@ -277,7 +277,7 @@ new CommunicationConfigCDIReadWriteAttribute(0x23, 0x8, 0x0)
 			// other writable behaviour entries.
 			return new DataObjectDecoratorAttributeBase[]
 			{
-new CommunicationConfigCDIReadWriteAttribute(0x23, 0xA, 0x0)
+new CommunicationConfigCDIReadWriteAttribute(0x23, 0xA, (byte)0x0)
 			,new ConstantU16DefaultAttribute(0x80EC)
 			,new ConstantEDDEnumeratedListAttribute(typeof(OffOn_ENUM16))
 			,new ConstraintAttribute(typeof(EDDEnumValidationRule))

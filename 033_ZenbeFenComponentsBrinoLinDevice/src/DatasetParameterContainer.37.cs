@@ -31,42 +31,42 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_1051_0101_8x1B
         /// Dataset parameter container definition 
         /// </summary>
 
-        public EDDEnumerated32DataObject Failure_DiagListItem4Union_Local;    
+        public EDDEnumerated32DataObject Failure_DiagListItem4Union_Local = new EDDEnumerated32DataObject(Failure_DiagListItem4Union_Local_Attrs);    
         /// <summary>
         /// Dataset parameter container definition 
         /// </summary>
 
-        public EDDEnumerated32DataObject Failure_DiagListItem4Union_Local_MI;    
+        public EDDEnumerated32DataObject Failure_DiagListItem4Union_Local_MI = new EDDEnumerated32DataObject(Failure_DiagListItem4Union_Local_MI_Attrs);    
         /// <summary>
         /// Dataset parameter container definition 
         /// </summary>
 
-        public EDDEnumerated32DataObject Maintenance_DiagListItem4Union_Local;    
+        public EDDEnumerated32DataObject Maintenance_DiagListItem4Union_Local = new EDDEnumerated32DataObject(Maintenance_DiagListItem4Union_Local_Attrs);    
         /// <summary>
         /// Dataset parameter container definition 
         /// </summary>
 
-        public EDDEnumerated32DataObject Maintenance_DiagListItem4Union_Local_MI;    
+        public EDDEnumerated32DataObject Maintenance_DiagListItem4Union_Local_MI = new EDDEnumerated32DataObject(Maintenance_DiagListItem4Union_Local_MI_Attrs);    
         /// <summary>
         /// Dataset parameter container definition 
         /// </summary>
 
-        public EDDEnumerated32DataObject Check_DiagListItem4Union_Local;    
+        public EDDEnumerated32DataObject Check_DiagListItem4Union_Local = new EDDEnumerated32DataObject(Check_DiagListItem4Union_Local_Attrs);    
         /// <summary>
         /// Dataset parameter container definition 
         /// </summary>
 
-        public EDDEnumerated32DataObject Check_DiagListItem4Union_Local_MI;    
+        public EDDEnumerated32DataObject Check_DiagListItem4Union_Local_MI = new EDDEnumerated32DataObject(Check_DiagListItem4Union_Local_MI_Attrs);    
         /// <summary>
         /// Dataset parameter container definition 
         /// </summary>
 
-        public EDDEnumerated32DataObject Out_Of_Specification_DiagListItem4Union_Local;    
+        public EDDEnumerated32DataObject Out_Of_Specification_DiagListItem4Union_Local = new EDDEnumerated32DataObject(Out_Of_Specification_DiagListItem4Union_Local_Attrs);    
         /// <summary>
         /// Dataset parameter container definition 
         /// </summary>
 
-        public EDDEnumerated32DataObject Out_Of_Specification_DiagListItem4Union_Local_MI;    
+        public EDDEnumerated32DataObject Out_Of_Specification_DiagListItem4Union_Local_MI = new EDDEnumerated32DataObject(Out_Of_Specification_DiagListItem4Union_Local_MI_Attrs);    
         /// <summary>
         /// Dataset parameter container definition 
         /// </summary>
@@ -75,12 +75,12 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_1051_0101_8x1B
         /// Dataset parameter container definition 
         /// </summary>
 
-        public EDDEnumerated8DataObject SPV_DiagItem3EventCategory_1;    
+        public EDDEnumerated8DataObject SPV_DiagItem3EventCategory_1 = new EDDEnumerated8DataObject(SPV_DiagItem3EventCategory_1_Attrs);    
         /// <summary>
         /// Dataset parameter container definition 
         /// </summary>
 
-        public EDDEnumerated32DataObject SPV_DiagListItem3Union_1;    
+        public EDDEnumerated32DataObject SPV_DiagListItem3Union_1 = new EDDEnumerated32DataObject(SPV_DiagListItem3Union_1_Attrs);    
         /// <summary>
         /// Dataset parameter container definition 
         /// </summary>
@@ -96,7 +96,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_1051_0101_8x1B
             return new DataObjectDecoratorAttributeBase[]
             {
                 new DeviceReadableWritableAttribute(true, false),
-                new CommunicationConfigCDIReadWriteAttribute(0x0023, 0x0013, 0x00),
+                new CommunicationConfigCDIReadWriteAttribute(0x0023, 0x0013, (byte)0x00),
                 new ConstantHelpLinkAttribute(@""),
                 new ConstraintAttribute(typeof(U16MinMaxRule)),
                 new ConstantLabelAttribute("DeviceModelResources", "NumEntriesList", "bcf7eddb-e01d-eeba-d2b0-d0e7faac4263", "Entries list", "Anzahl der gefilterten Einträgein in der Ereignisliste"),
@@ -114,7 +114,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_1051_0101_8x1B
             // with the 833 and 835 entries.
             return new DataObjectDecoratorAttributeBase[]
             {
-                new CommunicationConfigCDIReadWriteAttribute(0x0023, 0x0064, 0x00),
+                new CommunicationConfigCDIReadWriteAttribute(0x0023, 0x0064, (byte)0x00),
                 new ConstantU8DefaultAttribute((byte)2),
                 new ConstantEDDEnumeratedListAttribute(typeof(EventClass_ENUM8)),
                 new ConstraintAttribute(typeof(EDDEnumValidationRule)),
@@ -134,7 +134,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_1051_0101_8x1B
             return new DataObjectDecoratorAttributeBase[]
             {
                 new DeviceReadableWritableAttribute(true, false),
-                new CommunicationConfigCDIReadWriteAttribute(0x0023, 0x0056, 0x00),
+                new CommunicationConfigCDIReadWriteAttribute(0x0023, 0x0056, (byte)0x00),
                 new ConstantHelpLinkAttribute(@""),
                 new ConstantU8DefaultAttribute((byte)0),
                 new ConstantEDDEnumeratedListAttribute(typeof(EventCategory_ENUM8)),
@@ -157,7 +157,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_1051_0101_8x1B
             return new DataObjectDecoratorAttributeBase[]
             {
                 new DeviceReadableWritableAttribute(true, false),
-                new CommunicationConfigCDIReadWriteAttribute(0x0023, 0x004F, 0x00),
+                new CommunicationConfigCDIReadWriteAttribute(0x0023, 0x004F, (byte)0x00),
                 new ConstantU32DefaultAttribute(0u),
                 new ConstantEDDEnumeratedListAttribute(typeof(DeviceStates_ENUM32)),
                 new ConstraintAttribute(typeof(EDDEnumValidationRule)),
@@ -177,7 +177,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_1051_0101_8x1B
             // string, so renaming that field would silently cut the link.
             return new DataObjectDecoratorAttributeBase[]
             {
-                new CommunicationConfigCDIReadWriteAttribute(0x0023, 0x005D, 0x00),
+                new CommunicationConfigCDIReadWriteAttribute(0x0023, 0x005D, (byte)0x00),
                 new ConstantHelpLinkAttribute(@""),
                 new ConstantU32DefaultAttribute(0xFFFDu),
                 new ConstantRangeAttribute(0x0u, 0xFFFFFFFFu),
@@ -199,7 +199,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_1051_0101_8x1B
             return new DataObjectDecoratorAttributeBase[]
             {
                 new NotPrintableAttribute(),
-                new CommunicationConfigCDIReadWriteAttribute(0x0023, 0x0053, 0x00),
+                new CommunicationConfigCDIReadWriteAttribute(0x0023, 0x0053, (byte)0x00),
                 new ConstantHelpLinkAttribute(@""),
                 new ConstantRangeAttribute(0x0u, 0xFFFFFFFFu),
                 new ConstraintAttribute(typeof(U32MinMaxRule)),
@@ -219,7 +219,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_1051_0101_8x1B
             return new DataObjectDecoratorAttributeBase[]
             {
                 new DeviceReadableWritableAttribute(true, false),
-                new CommunicationConfigCDIReadWriteAttribute(0x0023, 0x0042, 0x00),
+                new CommunicationConfigCDIReadWriteAttribute(0x0023, 0x0042, (byte)0x00),
                 new ConstantHelpLinkAttribute(@""),
                 new ConstantU8DefaultAttribute((byte)0),
                 new ConstantEDDEnumeratedListAttribute(typeof(EventCategory_ENUM8)),
@@ -241,7 +241,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_1051_0101_8x1B
             return new DataObjectDecoratorAttributeBase[]
             {
                 new DeviceReadableWritableAttribute(true, false),
-                new CommunicationConfigCDIReadWriteAttribute(0x0023, 0x002C, 0x00),
+                new CommunicationConfigCDIReadWriteAttribute(0x0023, 0x002C, (byte)0x00),
                 new ConstantStringDefaultAttribute(@"              "),
                 new ConstantStringValidationRegexAttribute(@"^.{0,14}$"),
                 new ConstraintAttribute(typeof(StringRegexValidationMatchRule)),
@@ -262,7 +262,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_1051_0101_8x1B
             return new DataObjectDecoratorAttributeBase[]
             {
                 new DeviceReadableWritableAttribute(true, false),
-                new CommunicationConfigCDIReadWriteAttribute(0x0023, 0x0016, 0x00),
+                new CommunicationConfigCDIReadWriteAttribute(0x0023, 0x0016, (byte)0x00),
                 new ConstantHelpLinkAttribute(@""),
                 new ConstraintAttribute(typeof(U8MinMaxRule)),
                 new ConstantLabelAttribute("DeviceModelResources", "PrepareState", "c6fef4c9-16f4-00bd-6c50-436b5b747c4c", "Prepare state", "Mit Hilfe des Parameters kann der aktuelle Status der Übertragung gelesen werden."),
@@ -280,7 +280,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_1051_0101_8x1B
             return new DataObjectDecoratorAttributeBase[]
             {
                 new DeviceReadableWritableAttribute(true, false),
-                new CommunicationConfigCDIReadWriteAttribute(0x0023, 0x001C, 0x00),
+                new CommunicationConfigCDIReadWriteAttribute(0x0023, 0x001C, (byte)0x00),
                 new ConstantHelpLinkAttribute(@""),
                 new ConstantU8DefaultAttribute((byte)0),
                 new ConstantEDDEnumeratedListAttribute(typeof(EventCategory_ENUM8)),
@@ -301,7 +301,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_1051_0101_8x1B
             // STD_LockingState_1 by name and belongs to dataset 3 of the up/download parameters.
             return new DataObjectDecoratorAttributeBase[]
             {
-                new CommunicationConfigCDIReadWriteAttribute(0x0023, 0x006C, 0x00),
+                new CommunicationConfigCDIReadWriteAttribute(0x0023, 0x006C, (byte)0x00),
                 new ConstantHelpLinkAttribute(@""),
                 new ConstantU16DefaultAttribute((ushort)0x8211),
                 new ConstantEDDEnumeratedListAttribute(typeof(EventClass_ENUM16)),
@@ -322,7 +322,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_1051_0101_8x1B
             // and label. Keep the two in step when changing either one.
             return new DataObjectDecoratorAttributeBase[]
             {
-                new CommunicationConfigCDIReadWriteAttribute(0x0023, 0x0073, 0x00),
+                new CommunicationConfigCDIReadWriteAttribute(0x0023, 0x0073, (byte)0x00),
                 new ConstantU8DefaultAttribute((byte)2),
                 new ConstantEDDEnumeratedListAttribute(typeof(EventClass_ENUM8)),
                 new ConstraintAttribute(typeof(EDDEnumValidationRule)),
@@ -366,7 +366,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_1051_0101_8x1B
             return new DataObjectDecoratorAttributeBase[]
             {
                 new DeviceReadableWritableAttribute(true, false),
-                new CommunicationConfigCDIReadWriteAttribute(0x0023, 0x0051, 0x00),
+                new CommunicationConfigCDIReadWriteAttribute(0x0023, 0x0051, (byte)0x00),
                 new ConstantHelpLinkAttribute(@""),
                 new DynamicFloatDefaultAttribute(-273.15f),
                 new ConstantEDDEditDisplayFormatAttribute("6.1f"),
@@ -389,7 +389,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_1051_0101_8x1B
             return new DataObjectDecoratorAttributeBase[]
             {
                 new DeviceReadableWritableAttribute(true, false),
-                new CommunicationConfigCDIReadWriteAttribute(0x0023, 0x0052, 0x00),
+                new CommunicationConfigCDIReadWriteAttribute(0x0023, 0x0052, (byte)0x00),
                 new ConstantHelpLinkAttribute(@""),
                 new ConstantEDDEditDisplayFormatAttribute("6.0f"),
                 new ConstantUnitAttribute("DeviceModelResources", "Volt_V", "e2e10400-fbec-da7f-b19a-a26587697e3f", "V", "UNIT"),

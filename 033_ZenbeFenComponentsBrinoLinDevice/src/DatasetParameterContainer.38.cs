@@ -40,7 +40,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_1051_0101_8x1B
         {
             return new DataObjectDecoratorAttributeBase[]
             { 
-                new CommunicationConfigCDIReadWriteAttribute( 35, 85, 0 ) ,
+                new CommunicationConfigCDIReadWriteAttribute( 35, 85, (byte)0 ) ,
                 new ConstantHelpLinkAttribute(string.Empty) ,
                 new ConstantU16DefaultAttribute( 33004 ) ,
                 new ConstantEDDEnumeratedListAttribute( typeof( ResetTrackingPointer_ENUM16 ) ) ,
@@ -56,7 +56,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_1051_0101_8x1B
         {
             return new DataObjectDecoratorAttributeBase[]
             { 
-                new CommunicationConfigCDIReadWriteAttribute( 35, 124, 0 ) ,
+                new CommunicationConfigCDIReadWriteAttribute( 35, 124, (byte)0 ) ,
                 new ConstantU8DefaultAttribute( 2 ) ,
                 new ConstantEDDEnumeratedListAttribute( typeof( EventClass_ENUM8 ) ) ,
                 new ConstraintAttribute( typeof( EDDEnumValidationRule ) ) ,
@@ -70,7 +70,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_1051_0101_8x1B
         {
             return new DataObjectDecoratorAttributeBase[]
             { 
-                new CommunicationConfigCDIReadWriteAttribute( 35, 107, 0 ) ,
+                new CommunicationConfigCDIReadWriteAttribute( 35, 107, (byte)0 ) ,
                 new ConstantHelpLinkAttribute(string.Empty) ,
                 new ConstantU16DefaultAttribute( 33297 ) ,
                 new ConstantEDDEnumeratedListAttribute( typeof( EventClass_ENUM16 ) ) ,
@@ -87,7 +87,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_1051_0101_8x1B
             return new DataObjectDecoratorAttributeBase[]
             { 
                 new DeviceReadableWritableAttribute(true) ,
-                new CommunicationConfigCDIReadWriteAttribute( 35, 64, 0 ) ,
+                new CommunicationConfigCDIReadWriteAttribute( 35, 64, (byte)0 ) ,
                 new ConstantHelpLinkAttribute(string.Empty) ,
                 new ConstantU8DefaultAttribute( 0 ) ,
                 new ConstantEDDEnumeratedListAttribute( typeof( EventCategory_ENUM8 ) ) ,
@@ -101,7 +101,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_1051_0101_8x1B
         {
             return new DataObjectDecoratorAttributeBase[]
             { 
-                new CommunicationConfigCDIReadWriteAttribute( 35, 125, 0 ) ,
+                new CommunicationConfigCDIReadWriteAttribute( 35, 125, (byte)0 ) ,
                 new ConstantU8DefaultAttribute( 2 ) ,
                 new ConstantEDDEnumeratedListAttribute( typeof( EventClass_ENUM8 ) ) ,
                 new ConstraintAttribute( typeof( EDDEnumValidationRule ) ) ,
@@ -115,7 +115,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_1051_0101_8x1B
         {
             return new DataObjectDecoratorAttributeBase[]
             { 
-                new CommunicationConfigCDIReadWriteAttribute( 35, 7, 0 ) ,
+                new CommunicationConfigCDIReadWriteAttribute( 35, 7, (byte)0 ) ,
                 new ConstantHelpLinkAttribute(string.Empty) ,
                 new ConstantRangeAttribute( (byte)0, (byte)255 ) ,
                 new ConstraintAttribute( typeof( U8MinMaxRule ) ) ,
@@ -130,7 +130,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_1051_0101_8x1B
             return new DataObjectDecoratorAttributeBase[]
             { 
                 new DeviceReadableWritableAttribute(true) ,
-                new CommunicationConfigCDIReadWriteAttribute( 35, 78, 0 ) ,
+                new CommunicationConfigCDIReadWriteAttribute( 35, 78, (byte)0 ) ,
                 new ConstantU32DefaultAttribute( 0 ) ,
                 new ConstantEDDEnumeratedListAttribute( typeof( DeviceStates_ENUM32 ) ) ,
                 new ConstraintAttribute( typeof( EDDEnumValidationRule ) ) ,
@@ -144,7 +144,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_1051_0101_8x1B
         {
             return new DataObjectDecoratorAttributeBase[]
             { 
-                new CommunicationConfigCDIReadWriteAttribute( 35, 126, 0 ) ,
+                new CommunicationConfigCDIReadWriteAttribute( 35, 126, (byte)0 ) ,
                 new ConstantU8DefaultAttribute( 2 ) ,
                 new ConstantEDDEnumeratedListAttribute( typeof( EventClass_ENUM8 ) ) ,
                 new ConstraintAttribute( typeof( EDDEnumValidationRule ) ) ,
@@ -159,7 +159,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_1051_0101_8x1B
             return new DataObjectDecoratorAttributeBase[]
             { 
                 new DeviceReadableWritableAttribute(true) ,
-                new CommunicationConfigCDIReadWriteAttribute( 35, 94, 0 ) ,
+                new CommunicationConfigCDIReadWriteAttribute( 35, 94, (byte)0 ) ,
                 new ConstantHelpLinkAttribute(string.Empty) ,
                 new ConstantU8DefaultAttribute( 0 ) ,
                 new ConstantEDDEnumeratedListAttribute( typeof( EventCategory_ENUM8 ) ) ,
@@ -173,7 +173,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_1051_0101_8x1B
         {
             return new DataObjectDecoratorAttributeBase[]
             { 
-                new CommunicationConfigCDIReadWriteAttribute( 35, 110, 0 ) ,
+                new CommunicationConfigCDIReadWriteAttribute( 35, 110, (byte)0 ) ,
                 new ConstantU8DefaultAttribute( 2 ) ,
                 new ConstantEDDEnumeratedListAttribute( typeof( EventClass_ENUM8 ) ) ,
                 new ConstraintAttribute( typeof( EDDEnumValidationRule ) ) ,
@@ -188,7 +188,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_1051_0101_8x1B
             return new DataObjectDecoratorAttributeBase[]
             { 
                 new DeviceReadableWritableAttribute(true) ,
-                new CommunicationConfigCDIReadWriteAttribute( 35, 39, 0 ) ,
+                new CommunicationConfigCDIReadWriteAttribute( 35, 39, (byte)0 ) ,
                 new ConstantStringDefaultAttribute( "              " ) ,
                 new ConstantStringValidationRegexAttribute(@"^.{0,14}$") ,
                 new ConstraintAttribute( typeof( StringRegexValidationMatchRule ) ) ,
@@ -203,7 +203,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_1051_0101_8x1B
         {
             return new DataObjectDecoratorAttributeBase[]
             { 
-                new CommunicationConfigCDIReadWriteAttribute( 35, 111, 0 ) ,
+                new CommunicationConfigCDIReadWriteAttribute( 35, 111, (byte)0 ) ,
                 new ConstantU8DefaultAttribute( 2 ) ,
                 new ConstantEDDEnumeratedListAttribute( typeof( EventClass_ENUM8 ) ) ,
                 new ConstraintAttribute( typeof( EDDEnumValidationRule ) ) ,
@@ -218,7 +218,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_1051_0101_8x1B
             return new DataObjectDecoratorAttributeBase[]
             { 
                 new DeviceReadableWritableAttribute(true) ,
-                new CommunicationConfigCDIReadWriteAttribute( 35, 59, 0 ) ,
+                new CommunicationConfigCDIReadWriteAttribute( 35, 59, (byte)0 ) ,
                 new ConstantStringDefaultAttribute( "              " ) ,
                 new ConstantStringValidationRegexAttribute(@"^.{0,14}$") ,
                 new ConstraintAttribute( typeof( StringRegexValidationMatchRule ) ) ,
@@ -233,7 +233,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_1051_0101_8x1B
         {
             return new DataObjectDecoratorAttributeBase[]
             { 
-                new CommunicationConfigCDIReadWriteAttribute( 35, 123, 0 ) ,
+                new CommunicationConfigCDIReadWriteAttribute( 35, 123, (byte)0 ) ,
                 new ConstantU8DefaultAttribute( 2 ) ,
                 new ConstantEDDEnumeratedListAttribute( typeof( EventClass_ENUM8 ) ) ,
                 new ConstraintAttribute( typeof( EDDEnumValidationRule ) ) ,

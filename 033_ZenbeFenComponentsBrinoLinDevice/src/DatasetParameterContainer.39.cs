@@ -31,7 +31,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_1051_0101_8x1B
 			// The first value is shared by every unit parameter in this container; the second must
 			// stay unique within that first value so that reads and writes reach the right device
 			// field.
-			attrs[2] = new CommunicationConfigCDIReadWriteAttribute(0x001D, 0x0069, 0x00);
+			attrs[2] = new CommunicationConfigCDIReadWriteAttribute(0x001D, 0x0069, (byte)0x00);
 
 			attrs[3] = new ConstantHelpLinkAttribute(String.Empty);
 
@@ -66,7 +66,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_1051_0101_8x1B
 				
 			attrs[1] = new NotPrintableAttribute();
 				
-			attrs[2] = new CommunicationConfigCDIReadWriteAttribute(0x001D, 0x001D, 0x00);
+			attrs[2] = new CommunicationConfigCDIReadWriteAttribute(0x001D, 0x001D, (byte)0x00);
 
 			attrs[3] = new ConstantHelpLinkAttribute(String.Empty);
 
@@ -98,7 +98,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_1051_0101_8x1B
 				
 			attrs[1] = new NotPrintableAttribute();
 				
-			attrs[2] = new CommunicationConfigCDIReadWriteAttribute(0x001D, 0x0018, 0x00);
+			attrs[2] = new CommunicationConfigCDIReadWriteAttribute(0x001D, 0x0018, (byte)0x00);
 
 			attrs[3] = new ConstantHelpLinkAttribute(String.Empty);
 
@@ -125,7 +125,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_1051_0101_8x1B
 				
 			attrs[1] = new NotPrintableAttribute();
 				
-			attrs[2] = new CommunicationConfigCDIReadWriteAttribute(0x001D, 0x002C, 0x00);
+			attrs[2] = new CommunicationConfigCDIReadWriteAttribute(0x001D, 0x002C, (byte)0x00);
 
 			attrs[3] = new ConstantHelpLinkAttribute(String.Empty);
 
@@ -151,7 +151,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_1051_0101_8x1B
 				
 			attrs[1] = new NotPrintableAttribute();
 				
-			attrs[2] = new CommunicationConfigCDIReadWriteAttribute(0x001D, 0x001B, 0x00);
+			attrs[2] = new CommunicationConfigCDIReadWriteAttribute(0x001D, 0x001B, (byte)0x00);
 
 			attrs[3] = new ConstantHelpLinkAttribute(String.Empty);
 
@@ -177,7 +177,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_1051_0101_8x1B
 				
 			attrs[1] = new NotPrintableAttribute();
 				
-			attrs[2] = new CommunicationConfigCDIReadWriteAttribute(0x001D, 0x0032, 0x00);
+			attrs[2] = new CommunicationConfigCDIReadWriteAttribute(0x001D, 0x0032, (byte)0x00);
 
 			attrs[3] = new ConstantHelpLinkAttribute(String.Empty);
 
@@ -203,7 +203,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_1051_0101_8x1B
 		{
 			DataObjectDecoratorAttributeBase[] attrs = new DataObjectDecoratorAttributeBase[11];
 				
-			attrs[0] = new CommunicationConfigCDIReadWriteAttribute(0x001D, 0x000D, 0x00);
+			attrs[0] = new CommunicationConfigCDIReadWriteAttribute(0x001D, 0x000D, (byte)0x00);
 				
 			// The default must equal the one in SU_CorrVolumeFlow_1_Local_Attrs, and it must be a
 			// member of StdVolumeFlow_ENUM16 so that EDDEnumValidationRule accepts it.
@@ -295,7 +295,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_1051_0101_8x1B
 				
 			attrs[1] = new NotPrintableAttribute();
 				
-			attrs[2] = new CommunicationConfigCDIReadWriteAttribute(0x001D, 0x0030, 0x00);
+			attrs[2] = new CommunicationConfigCDIReadWriteAttribute(0x001D, 0x0030, (byte)0x00);
 
 			attrs[3] = new ConstantHelpLinkAttribute(String.Empty);
 
@@ -319,7 +319,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_1051_0101_8x1B
 		{
 			DataObjectDecoratorAttributeBase[] attrs = new DataObjectDecoratorAttributeBase[11];
 				
-			attrs[0] = new CommunicationConfigCDIReadWriteAttribute(0x001D, 0x0020, 0x00);
+			attrs[0] = new CommunicationConfigCDIReadWriteAttribute(0x001D, 0x0020, (byte)0x00);
 				
 			attrs[1] = new ConstantU16DefaultAttribute((ushort)1353);
 
@@ -399,7 +399,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_1051_0101_8x1B
 		{
 			DataObjectDecoratorAttributeBase[] attrs = new DataObjectDecoratorAttributeBase[11];
 				
-			attrs[0] = new CommunicationConfigCDIReadWriteAttribute(0x001D, 0x0056, 0x00);
+			attrs[0] = new CommunicationConfigCDIReadWriteAttribute(0x001D, 0x0056, (byte)0x00);
 				
 			attrs[1] = new NotVisibleAttribute();
 				

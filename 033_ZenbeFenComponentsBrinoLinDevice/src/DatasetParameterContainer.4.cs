@@ -23,11 +23,11 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_1051_0101_8x1B
         /// dependency is recomputed from.
         /// </summary>
         [StatusInfoAffinity("CDIIP_DHCPClientOnOff_1", StatusAffinityFlags.StatusInfo)]
-        public EDDEnumerated8DataObject CDIIP_DHCPClientOnOff_1;
+        public EDDEnumerated8DataObject CDIIP_DHCPClientOnOff_1 = new EDDEnumerated8DataObject(CDIIP_DHCPClientOnOff_1_Attrs);
         [StatusInfoAffinity("EIP_HWIPDipSwitch_1", StatusAffinityFlags.StatusInfo)]
-        public EDDEnumerated8DataObject EIP_HWIPDipSwitch_1;
+        public EDDEnumerated8DataObject EIP_HWIPDipSwitch_1 = new EDDEnumerated8DataObject(EIP_HWIPDipSwitch_1_Attrs);
         [StatusInfoAffinity("STD_LanguagesSupported_1", StatusAffinityFlags.StatusInfo)]
-        public EDDBitEnumerated32DataObject STD_LanguagesSupported_1;  
+        public EDDBitEnumerated32DataObject STD_LanguagesSupported_1 = new EDDBitEnumerated32DataObject(STD_LanguagesSupported_1_Attrs);  
 
         #region Attribute definition helper functions
 
@@ -131,7 +131,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_1051_0101_8x1B
                     new CommunicationConfigCDIReadWriteAttribute(
                         17, 
                         23,
-                        0),
+                        (byte)0),
                     new ConstantHelpLinkAttribute(@""),
                     new ConstantU8DefaultAttribute(
                         39),
@@ -168,7 +168,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_1051_0101_8x1B
                     new CommunicationConfigCDIReadWriteAttribute(
                         17, 
                         20,
-                        0),
+                        (byte)0),
                     new ConstantHelpLinkAttribute(@""),
                     new ConstantU8DefaultAttribute(
                         22),
@@ -196,7 +196,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_1051_0101_8x1B
                     new CommunicationConfigCDIReadWriteAttribute(
                         17, 
                         31,
-                        0),
+                        (byte)0),
                     new ConstantHelpLinkAttribute(@""),
                     new ConstantStringDefaultAttribute(
                         @"0"),
@@ -232,7 +232,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_1051_0101_8x1B
                     new CommunicationConfigCDIReadWriteAttribute(
                         17, 
                         14,
-                        0),
+                        (byte)0),
                     new ConstantU8DefaultAttribute(
                         0),
                     new ConstantEDDEnumeratedListAttribute(
@@ -272,7 +272,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_1051_0101_8x1B
                     new CommunicationConfigCDIReadWriteAttribute(
                         17, 
                         28,
-                        0),
+                        (byte)0),
                     new ConstantHelpLinkAttribute(@""),
                     new global::BrinoLin.Extension.Frameworks.DataObjects.DataObjects.Attributes.ConstantRangeAttribute(
                         0, 
@@ -312,7 +312,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_1051_0101_8x1B
                     new CommunicationConfigCDIReadWriteAttribute(
                         17, 
                         13,
-                        0),
+                        (byte)0),
                     new ConstantHelpLinkAttribute(@""),
                     new ConstantStringDefaultAttribute(
                         @"192.168.1.213"),
@@ -349,7 +349,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_1051_0101_8x1B
                     new CommunicationConfigCDIReadWriteAttribute(
                         17, 
                         35,
-                        0),
+                        (byte)0),
                     new ConstantU16DefaultAttribute(32888),
                     new DynamicEDDEnumeratedListAttribute(
                         typeof(LanguageSelector_ENUM16)),
@@ -395,7 +395,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_1051_0101_8x1B
                     new CommunicationConfigCDIReadWriteAttribute(
                         17, 
                         17,
-                        0),
+                        (byte)0),
                     new ConstantHelpLinkAttribute(@""),
                     new ConstraintAttribute(
                         typeof(U32MinMaxRule)),
@@ -420,7 +420,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_1051_0101_8x1B
                     new CommunicationConfigCDIReadWriteAttribute(
                         17, 
                         11,
-                        0),
+                        (byte)0),
                     new ConstantStringDefaultAttribute(
                         @"255.255.255.0"),
                     new ConstantStringValidationRegexAttribute(
@@ -463,7 +463,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_1051_0101_8x1B
                     new CommunicationConfigCDIReadWriteAttribute(
                         17, 
                         12,
-                        0),
+                        (byte)0),
                     new ConstantStringDefaultAttribute(
                         @"192.168.1.213"),
                     new ConstantStringValidationRegexAttribute(
@@ -506,7 +506,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_1051_0101_8x1B
                     new CommunicationConfigCDIReadWriteAttribute(
                         17, 
                         36,
-                        0),
+                        (byte)0),
                     new ConstantU8DefaultAttribute(
                         1),
                     new ConstantEDDEnumeratedListAttribute(
@@ -547,7 +547,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_1051_0101_8x1B
                     new CommunicationConfigCDIReadWriteAttribute(
                         17, 
                         16,
-                        0),
+                        (byte)0),
                     new ConstantHelpLinkAttribute(@""),
                     new ConstraintAttribute(
                         typeof(U32MinMaxRule)),

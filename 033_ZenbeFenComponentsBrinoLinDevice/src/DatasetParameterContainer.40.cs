@@ -26,7 +26,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_1051_0101_8x1B
             // its first source. Keep both lists in step, or some readings will show a stale unit
             // after the unit changes.
             return new global::BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] {
-                    new CommunicationConfigCDIReadWriteAttribute(CDITypeCodes.ENUM16, (System.UInt16) (29), (System.UInt16) (15), ((System.Byte) (0))),
+                    new CommunicationConfigCDIReadWriteAttribute((System.UInt16) (29), (System.UInt16) (15), ((System.Byte) (0))),
                     new ConstantU16DefaultAttribute(((System.UInt16)(1001))),
                     new ConstantEDDEnumeratedListAttribute(typeof(Temperature_ENUM16)),
                     new ConstraintAttribute(typeof(EDDEnumValidationRule)),
@@ -58,7 +58,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_1051_0101_8x1B
                     new DatasetAffinityAttribute(3, _String_UpDownloadDatasetParameter),
                     new ConstantLabelAttribute("DeviceModelResources", "TemperatureUnit", "e2f3e2f6-f5d7-763c-6753-a268885a8966", "Temperature unit", "no description available"),
                     new ConstantHelpAttribute("DeviceModelResources", "TemperatureUnit_TT", "d2e4f8f6-c5e4-c1ab-6467-9f786c7a7976", "Select temperature unit", "no description available"),
-                    new UserLevelAttribute(UserLevelSelectionContext.Operator_Expert__Maintainance_Expert, UserLevelSelectionContext.Maintainer)};
+                    new UserLevelAttribute(1, 2)};
         }
         
         /// <summary>
@@ -89,13 +89,13 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_1051_0101_8x1B
             return new global::BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] {
                     new DeviceReadableWritableAttribute(true, false),
                     new NotPrintableAttribute(),
-                    new CommunicationConfigCDIReadWriteAttribute(CDITypeCodes.STRING, (System.UInt16) (29), (System.UInt16) (46), ((System.Byte) (0))),
+                    new CommunicationConfigCDIReadWriteAttribute((System.UInt16) (29), (System.UInt16) (46), ((System.Byte) (0))),
                     new ConstantHelpLinkAttribute(""),
                     new ConstantStringDefaultAttribute("User vol./min"),
                     new ConstantStringValidationRegexAttribute("^.{0,14}$"),
                     new ConstraintAttribute(typeof(StringRegexValidationMatchRule)),
                     new EDDStringSizeAttribute(14),
-                    new UserLevelValidityAttribute(UserLevelSelectionContext.Maintainer)};
+                    new UserLevelValidityAttribute(2)};
         }
         
         /// <summary>
@@ -108,7 +108,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_1051_0101_8x1B
             // practice rejects little beyond non-finite input. The extra 1E-05F argument is passed
             // to that rule.
             return new global::BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] {
-                    new CommunicationConfigCDIReadWriteAttribute(CDITypeCodes.FLOATG, (System.UInt16) (29), (System.UInt16) (84), ((System.Byte) (0))),
+                    new CommunicationConfigCDIReadWriteAttribute((System.UInt16) (29), (System.UInt16) (84), ((System.Byte) (0))),
                     new ConstantRangeAttribute(-3.4E+38F, 3.4E+38F),
                     new ConstantEDDEditDisplayFormatAttribute("6.4f"),
                     new ConstraintAttribute(typeof(FloatMinMaxRule), 1E-05F),
@@ -117,7 +117,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_1051_0101_8x1B
                                     "SU_Pressure_1"}),
                     new DatasetAffinityAttribute(3, _String_UpDownloadDatasetParameter),
                     new ConstantLabelAttribute("DeviceModelResources", "UserPressureOffset", "d4fee008-f7f4-f0c3-e7b1-04c0afb6cfdc", "User pressure offset", "This is the conversion offset the user must enter to have the mass values converted in the device used baseunit. Thus the unit of this parameter is the baseunit used by the device for that unit list"),
-                    new UserLevelAttribute(UserLevelSelectionContext.Operator_Expert__Maintainance_Expert, UserLevelSelectionContext.Maintainer)};
+                    new UserLevelAttribute(1, 2)};
         }
         
         /// <summary>
@@ -129,7 +129,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_1051_0101_8x1B
             // NotVisible keeps it out of the display, yet it still takes part in dataset upload
             // and download through DatasetAffinity 3.
             return new global::BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] {
-                    new CommunicationConfigCDIReadWriteAttribute(CDITypeCodes.FLOATG, (System.UInt16) (29), (System.UInt16) (98), ((System.Byte) (0))),
+                    new CommunicationConfigCDIReadWriteAttribute((System.UInt16) (29), (System.UInt16) (98), ((System.Byte) (0))),
                     new NotVisibleAttribute(),
                     new ConstantRangeAttribute(-3.4E+38F, 3.4E+38F),
                     new ConstantEDDEditDisplayFormatAttribute("6.4f"),
@@ -137,7 +137,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_1051_0101_8x1B
                     new DependencyAttribute(typeof(SU_UserKinematicViscosityOffset_1_GlobalDep), "STD_LockingState_1", "STD_SWOptionActiveOverview_1"),
                     new DatasetAffinityAttribute(3, _String_UpDownloadDatasetParameter),
                     new ConstantLabelAttribute("DeviceModelResources", "UserKinematicViscosityOffset", "9bc1c9da-6e4b-0824-2e2d-884a41364319", "User kinematic viscosity  offset_XXX", "This is the conversion offset the user must enter to have the mass values converted in the device used baseunit. Thus the unit of this parameter is the baseunit used by the device for that unit list"),
-                    new UserLevelAttribute(UserLevelSelectionContext.Operator_Expert__Maintainance_Expert, UserLevelSelectionContext.Maintainer)};
+                    new UserLevelAttribute(1, 2)};
         }
         
         /// <summary>
@@ -151,11 +151,11 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_1051_0101_8x1B
             return new global::BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] {
                     new DeviceReadableWritableAttribute(true, false),
                     new NotPrintableAttribute(),
-                    new CommunicationConfigCDIReadWriteAttribute(CDITypeCodes.FLOATG, (System.UInt16) (29), (System.UInt16) (107), ((System.Byte) (0))),
+                    new CommunicationConfigCDIReadWriteAttribute((System.UInt16) (29), (System.UInt16) (107), ((System.Byte) (0))),
                     new ConstantHelpLinkAttribute(""),
                     new ConstantEDDEditDisplayFormatAttribute("6.4f"),
                     new ConstraintAttribute(typeof(FloatMinMaxRule), 1E-05F),
-                    new UserLevelValidityAttribute(UserLevelSelectionContext.Maintainer)};
+                    new UserLevelValidityAttribute(2)};
         }
         
         /// <summary>
@@ -167,7 +167,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_1051_0101_8x1B
             // The default 1573 must be one of the StdVolume_ENUM16 entries, or
             // EDDEnumValidationRule rejects the initial value.
             return new global::BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] {
-                    new CommunicationConfigCDIReadWriteAttribute(CDITypeCodes.ENUM16, (System.UInt16) (29), (System.UInt16) (58), ((System.Byte) (0))),
+                    new CommunicationConfigCDIReadWriteAttribute((System.UInt16) (29), (System.UInt16) (58), ((System.Byte) (0))),
                     new ConstantU16DefaultAttribute(((System.UInt16)(1573))),
                     new DynamicEDDEnumeratedListAttribute(typeof(StdVolume_ENUM16)),
                     new ConstraintAttribute(typeof(EDDEnumValidationRule)),
@@ -175,7 +175,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_1051_0101_8x1B
                     new DatasetAffinityAttribute(3, _String_UpDownloadDatasetParameter),
                     new ConstantLabelAttribute("DeviceModelResources", "CorrVolumeUnit", "c6f4e9f6-5e91-5a57-7447-9277845f7f61", "Corrected volume unit", "no description available"),
                     new ConstantHelpAttribute("DeviceModelResources", "CorrectedVolumeUnit_TT", "d1f7f1c4-d4d7-f1d8-b7ba-f67c61676574", "Select corrected volume unit", "no description available"),
-                    new UserLevelAttribute(UserLevelSelectionContext.Operator_Expert__Maintainance_Expert, UserLevelSelectionContext.Maintainer)};
+                    new UserLevelAttribute(1, 2)};
         }
         
         /// <summary>
@@ -189,13 +189,13 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_1051_0101_8x1B
             return new global::BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] {
                     new DeviceReadableWritableAttribute(true, false),
                     new NotPrintableAttribute(),
-                    new CommunicationConfigCDIReadWriteAttribute(CDITypeCodes.STRING, (System.UInt16) (29), (System.UInt16) (108), ((System.Byte) (0))),
+                    new CommunicationConfigCDIReadWriteAttribute((System.UInt16) (29), (System.UInt16) (108), ((System.Byte) (0))),
                     new ConstantHelpLinkAttribute(""),
                     new ConstantStringDefaultAttribute("User vol/h"),
                     new ConstantStringValidationRegexAttribute("^.{0,14}$"),
                     new ConstraintAttribute(typeof(StringRegexValidationMatchRule)),
                     new EDDStringSizeAttribute(14),
-                    new UserLevelValidityAttribute(UserLevelSelectionContext.Maintainer)};
+                    new UserLevelValidityAttribute(2)};
         }
         
         /// <summary>
@@ -207,7 +207,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_1051_0101_8x1B
             // The regex accepts zero to ten characters, so an empty text is valid. The dot does
             // not match a line break, so a multi-line text fails validation.
             return new global::BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] {
-                    new CommunicationConfigCDIReadWriteAttribute(CDITypeCodes.STRING, (System.UInt16) (29), (System.UInt16) (17), ((System.Byte) (0))),
+                    new CommunicationConfigCDIReadWriteAttribute((System.UInt16) (29), (System.UInt16) (17), ((System.Byte) (0))),
                     new ConstantStringDefaultAttribute("User mass"),
                     new ConstantStringValidationRegexAttribute("^.{0,10}$"),
                     new ConstraintAttribute(typeof(StringRegexValidationMatchRule)),
@@ -230,7 +230,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_1051_0101_8x1B
                                     "SU_UserMassFlowPerSecondOffset_1"}),
                     new DatasetAffinityAttribute(3, _String_UpDownloadDatasetParameter),
                     new ConstantLabelAttribute("DeviceModelResources", "UserMassText", "c3d2f810-a191-4847-575a-a56d65427776", "User mass text", "Parameter that indicates the user specific unit"),
-                    new UserLevelAttribute(UserLevelSelectionContext.Operator_Expert__Maintainance_Expert, UserLevelSelectionContext.Maintainer)};
+                    new UserLevelAttribute(1, 2)};
         }
         
         /// <summary>
@@ -242,7 +242,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_1051_0101_8x1B
             // SU_UserConcentrationText_1 is a dependency source, so editing the user text
             // re-evaluates this parameter.
             return new global::BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] {
-                    new CommunicationConfigCDIReadWriteAttribute(CDITypeCodes.ENUM16, (System.UInt16) (29), (System.UInt16) (89), ((System.Byte) (0))),
+                    new CommunicationConfigCDIReadWriteAttribute((System.UInt16) (29), (System.UInt16) (89), ((System.Byte) (0))),
                     new NotVisibleAttribute(),
                     new ConstantU16DefaultAttribute(((System.UInt16)(1669))),
                     new DynamicEDDEnumeratedListAttribute(typeof(Concentration_ENUM16)),
@@ -250,7 +250,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_1051_0101_8x1B
                     new DependencyAttribute(typeof(SU_Concentration_1_GlobalDep), "STD_LockingState_1", "STD_SWOptionActiveOverview_1", "SU_UserConcentrationText_1"),
                     new DatasetAffinityAttribute(3, _String_UpDownloadDatasetParameter),
                     new ConstantLabelAttribute("DeviceModelResources", "ConcentrationUnit", "e0db04f5-0c0f-cb87-ca8c-ab726c5e7f78", "Concentration unit", "no description available"),
-                    new UserLevelAttribute(UserLevelSelectionContext.Operator_Expert__Maintainance_Expert, UserLevelSelectionContext.Maintainer)};
+                    new UserLevelAttribute(1, 2)};
         }
         
         /// <summary>
@@ -262,7 +262,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_1051_0101_8x1B
             // Only SU_Pressure_1 is refreshed, so a new text shows up at once in the pressure unit
             // selection.
             return new global::BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] {
-                    new CommunicationConfigCDIReadWriteAttribute(CDITypeCodes.STRING, (System.UInt16) (29), (System.UInt16) (82), ((System.Byte) (0))),
+                    new CommunicationConfigCDIReadWriteAttribute((System.UInt16) (29), (System.UInt16) (82), ((System.Byte) (0))),
                     new ConstantStringDefaultAttribute("User pres."),
                     new ConstantStringValidationRegexAttribute("^.{0,10}$"),
                     new ConstraintAttribute(typeof(StringRegexValidationMatchRule)),
@@ -272,7 +272,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_1051_0101_8x1B
                                     "SU_Pressure_1"}),
                     new DatasetAffinityAttribute(3, _String_UpDownloadDatasetParameter),
                     new ConstantLabelAttribute("DeviceModelResources", "UserPressureText", "bffef509-06fb-eec5-caab-e9ce6d577a67", "User pressure text", "Parameter that indicates the user specific unit"),
-                    new UserLevelAttribute(UserLevelSelectionContext.Operator_Expert__Maintainance_Expert, UserLevelSelectionContext.Maintainer)};
+                    new UserLevelAttribute(1, 2)};
         }
     }
 }

@@ -24,7 +24,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_1051_0101_8x1B
             // format, rules, dependencies, refresh, dataset, label, user level.
             return new DataObjectDecoratorAttributeBase[]
             {
-                new CommunicationConfigCDIReadWriteAttribute(0x001D, 0x0039, 0),
+                new CommunicationConfigCDIReadWriteAttribute(0x001D, 0x0039, (byte)0),
                 new ConstantRangeAttribute(-3.4e+38f, 3.4e+38f),
                 new ConstantEDDEditDisplayFormatAttribute("6.4f"),
                 new ConstraintAttribute(typeof(FloatMinMaxRule), 1E-05f),
@@ -44,7 +44,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_1051_0101_8x1B
         {
             return new DataObjectDecoratorAttributeBase[]
             {
-                new CommunicationConfigCDIReadWriteAttribute(0x001D, 0x0055, 0),
+                new CommunicationConfigCDIReadWriteAttribute(0x001D, 0x0055, (byte)0),
                 new NotVisibleAttribute(),
                 new ConstantU16DefaultAttribute(0x0488),
                 new DynamicEDDEnumeratedListAttribute(typeof(KinematicViscosity_ENUM16)),
@@ -80,7 +80,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_1051_0101_8x1B
         {
             return new DataObjectDecoratorAttributeBase[]
             {
-                new CommunicationConfigCDIReadWriteAttribute(0x001D, 0x0021, 0),
+                new CommunicationConfigCDIReadWriteAttribute(0x001D, 0x0021, (byte)0),
                 new ConstantU16DefaultAttribute(0x040A),
                 new DynamicEDDEnumeratedListAttribute(typeof(Volume_ENUM16)),
                 new ConstraintAttribute(typeof(EDDEnumValidationRule)),
@@ -102,7 +102,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_1051_0101_8x1B
             {
                 new DeviceReadableWritableAttribute(true, false),
                 new NotPrintableAttribute(),
-                new CommunicationConfigCDIReadWriteAttribute(0x001D, 0x0035, 0),
+                new CommunicationConfigCDIReadWriteAttribute(0x001D, 0x0035, (byte)0),
                 new ConstantHelpLinkAttribute(""),
                 new ConstantFloatDefaultAttribute(1f),
                 new ConstantEDDEditDisplayFormatAttribute("6.4f"),
@@ -118,7 +118,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_1051_0101_8x1B
         {
             return new DataObjectDecoratorAttributeBase[]
             {
-                new CommunicationConfigCDIReadWriteAttribute(0x001D, 0x0065, 0),
+                new CommunicationConfigCDIReadWriteAttribute(0x001D, 0x0065, (byte)0),
                 new NotVisibleAttribute(),
                 new ConstantRangeAttribute(-3.4e+38f, 3.4e+38f),
                 new ConstantEDDEditDisplayFormatAttribute("6.4f"),
@@ -139,7 +139,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_1051_0101_8x1B
             {
                 new DeviceReadableWritableAttribute(true, false),
                 new NotPrintableAttribute(),
-                new CommunicationConfigCDIReadWriteAttribute(0x001D, 0x001E, 0),
+                new CommunicationConfigCDIReadWriteAttribute(0x001D, 0x001E, (byte)0),
                 new ConstantHelpLinkAttribute(""),
                 new ConstantFloatDefaultAttribute(1f),
                 new ConstantEDDEditDisplayFormatAttribute("6.4f"),
@@ -157,7 +157,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_1051_0101_8x1B
         {
             return new DataObjectDecoratorAttributeBase[]
             {
-                new CommunicationConfigCDIReadWriteAttribute(0x001D, 0x005D, 0),
+                new CommunicationConfigCDIReadWriteAttribute(0x001D, 0x005D, (byte)0),
                 new ConstantStringDefaultAttribute("UserCrVol."),
                 new ConstantStringValidationRegexAttribute("^.{0,10}$"),
                 new ConstraintAttribute(typeof(StringRegexValidationMatchRule)),
@@ -178,7 +178,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_1051_0101_8x1B
         {
             return new DataObjectDecoratorAttributeBase[]
             {
-                new CommunicationConfigCDIReadWriteAttribute(0x001D, 0x005B, 0),
+                new CommunicationConfigCDIReadWriteAttribute(0x001D, 0x005B, (byte)0),
                 new NotVisibleAttribute(),
                 new ConstantFloatDefaultAttribute(1f),
                 new ConstantRangeAttribute(-3.4e+38f, 3.4e+38f),
@@ -199,7 +199,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_1051_0101_8x1B
         {
             return new DataObjectDecoratorAttributeBase[]
             {
-                new CommunicationConfigCDIReadWriteAttribute(0x001D, 0x000E, 0),
+                new CommunicationConfigCDIReadWriteAttribute(0x001D, 0x000E, (byte)0),
                 new ConstantU16DefaultAttribute(32841),
                 new ConstantEDDEnumeratedListAttribute(typeof(StdDensity_ENUM16)),
                 new ConstraintAttribute(typeof(EDDEnumValidationRule)),
@@ -237,7 +237,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_1051_0101_8x1B
             {
                 new DeviceReadableWritableAttribute(true, false),
                 new NotPrintableAttribute(),
-                new CommunicationConfigCDIReadWriteAttribute(0x001D, 0x0015, 0),
+                new CommunicationConfigCDIReadWriteAttribute(0x001D, 0x0015, (byte)0),
                 new ConstantHelpLinkAttribute(""),
                 new ConstantFloatDefaultAttribute(1f),
                 new ConstantEDDEditDisplayFormatAttribute("6.4f"),
@@ -255,7 +255,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_1051_0101_8x1B
             {
                 new DeviceReadableWritableAttribute(true, false),
                 new NotPrintableAttribute(),
-                new CommunicationConfigCDIReadWriteAttribute(0x001D, 0x006D, 0),
+                new CommunicationConfigCDIReadWriteAttribute(0x001D, 0x006D, (byte)0),
                 new ConstantHelpLinkAttribute(""),
                 new ConstantFloatDefaultAttribute(1f),
                 new ConstantEDDEditDisplayFormatAttribute("6.7f"),

@@ -26,7 +26,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_1051_0101_8x1B
 		{
 			return new DataObjectDecoratorAttributeBase[]
 			{
-				/*EDD Shall FF*/new CommunicationConfigCDIReadWriteAttribute(29, 55, 0)  /*CDI read-write config*/,
+				/*EDD Shall FF*/new CommunicationConfigCDIReadWriteAttribute(29, 55, (byte)0)  /*CDI read-write config*/,
 				/*EDD Shall FF*/new ConstantStringDefaultAttribute("User dens.")  /*constant default*/,
 				/*EDD Shall FF*/new ConstantStringValidationRegexAttribute("^.{0,10}$")  /*string validation regex pattern*/,
 				/*EDD Shall FF*/new ConstraintAttribute(typeof(StringRegexValidationMatchRule))  /*EDD default string constraint*/,
@@ -53,7 +53,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_1051_0101_8x1B
 			{
 				/*STD FF*/new DeviceReadableWritableAttribute(true, false)  /*data can be read only by host*/,
 				/*STD FF*/new NotPrintableAttribute()  /*not used by device*/,
-				/*EDD Shall FF*/new CommunicationConfigCDIReadWriteAttribute(29, 52, 0)  /*CDI read-write config*/,
+				/*EDD Shall FF*/new CommunicationConfigCDIReadWriteAttribute(29, 52, (byte)0)  /*CDI read-write config*/,
 				/*EDD Shall FF*/new ConstantHelpLinkAttribute("")  /*help link*/,
 				/*EDD Shall FF*/new ConstantStringDefaultAttribute("User vol./d")  /*constant default*/,
 				/*EDD Shall FF*/new ConstantStringValidationRegexAttribute("^.{0,14}$")  /*string validation regex pattern*/,
@@ -75,7 +75,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_1051_0101_8x1B
 		{
 			return new DataObjectDecoratorAttributeBase[]
 			{
-				/*EDD Shall FF*/new CommunicationConfigCDIReadWriteAttribute(29, 99, 0)  /*CDI read-write config*/,
+				/*EDD Shall FF*/new CommunicationConfigCDIReadWriteAttribute(29, 99, (byte)0)  /*CDI read-write config*/,
 				/*EDD Shall FF*/new NotVisibleAttribute()  /*not visible in ui (parameter use with read/write rights)*/,
 				/*EDD Shall FF*/new ConstantStringDefaultAttribute("UserDynVis")  /*constant default*/,
 				/*EDD Shall FF*/new ConstantStringValidationRegexAttribute("^.{0,10}$")  /*string validation regex pattern*/,
@@ -101,7 +101,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_1051_0101_8x1B
 			{
 				/*STD FF*/new DeviceReadableWritableAttribute(true, false)  /*data can be read only by host*/,
 				/*STD FF*/new NotPrintableAttribute()  /*not used by device*/,
-				/*EDD Shall FF*/new CommunicationConfigCDIReadWriteAttribute(29, 111, 0)  /*CDI read-write config*/,
+				/*EDD Shall FF*/new CommunicationConfigCDIReadWriteAttribute(29, 111, (byte)0)  /*CDI read-write config*/,
 				/*EDD Shall FF*/new ConstantHelpLinkAttribute("")  /*help link*/,
 				/*EDD Shall FF*/new ConstantStringDefaultAttribute("User vol/d")  /*constant default*/,
 				/*EDD Shall FF*/new ConstantStringValidationRegexAttribute("^.{0,14}$")  /*string validation regex pattern*/,
@@ -125,7 +125,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_1051_0101_8x1B
 			{
 				/*STD FF*/new DeviceReadableWritableAttribute(true, false)  /*data can be read only by host*/,
 				/*STD FF*/new NotPrintableAttribute()  /*not used by device*/,
-				/*EDD Shall FF*/new CommunicationConfigCDIReadWriteAttribute(29, 113, 0)  /*CDI read-write config*/,
+				/*EDD Shall FF*/new CommunicationConfigCDIReadWriteAttribute(29, 113, (byte)0)  /*CDI read-write config*/,
 				/*EDD Shall FF*/new ConstantHelpLinkAttribute("")  /*help link*/,
 				new ConstantEDDEditDisplayFormatAttribute("6.4f"),
 				/*EDD Shall FF*/new ConstraintAttribute(typeof(FloatMinMaxRule), 0.00001f)  /*EDD default float constraint*/,
@@ -146,7 +146,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_1051_0101_8x1B
 			{
 				/*STD FF*/new DeviceReadableWritableAttribute(true, false)  /*data can be read only by host*/,
 				/*STD FF*/new NotPrintableAttribute()  /*not used by device*/,
-				/*EDD Shall FF*/new CommunicationConfigCDIReadWriteAttribute(29, 43, 0)  /*CDI read-write config*/,
+				/*EDD Shall FF*/new CommunicationConfigCDIReadWriteAttribute(29, 43, (byte)0)  /*CDI read-write config*/,
 				/*EDD Shall FF*/new ConstantHelpLinkAttribute("")  /*help link*/,
 				/*EDD Shall FF*/new ConstantStringDefaultAttribute("User vol./s")  /*constant default*/,
 				/*EDD Shall FF*/new ConstantStringValidationRegexAttribute("^.{0,14}$")  /*string validation regex pattern*/,
@@ -170,7 +170,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_1051_0101_8x1B
 		{
 			return new DataObjectDecoratorAttributeBase[]
 			{
-				/*EDD Shall FF*/new CommunicationConfigCDIReadWriteAttribute(29, 8, 0)  /*CDI read-write config*/,
+				/*EDD Shall FF*/new CommunicationConfigCDIReadWriteAttribute(29, 8, (byte)0)  /*CDI read-write config*/,
 				/*EDD Shall FF*/new ConstantU16DefaultAttribute((ushort) 1103)  /*constant default*/,
 				/*EDD Shall FF*/new DynamicEDDEnumeratedListAttribute(typeof(Density_ENUM16))  /*EDD enum for user interface*/,
 				/*EDD Shall FF*/new ConstraintAttribute(typeof(EDDEnumValidationRule))  /*EDD enum validation*/,
@@ -215,7 +215,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_1051_0101_8x1B
 		{
 			return new DataObjectDecoratorAttributeBase[]
 			{
-				/*EDD Shall FF*/new CommunicationConfigCDIReadWriteAttribute(30, 13, 0)  /*CDI read-write config*/,
+				/*EDD Shall FF*/new CommunicationConfigCDIReadWriteAttribute(30, 13, (byte)0)  /*CDI read-write config*/,
 				/*EDD Shall FF*/new ConstantHelpLinkAttribute("")  /*help link*/,
 				/*EDD Shall FF*/new DynamicFloatDefaultAttribute(0f)  /*dynamic default*/,
 				/*EDD Shall FF*/new DynamicRangeAttribute(-3e+38f,3e+38f)  /*dynamic valid range*/,
@@ -267,7 +267,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_1051_0101_8x1B
 		{
 			return new DataObjectDecoratorAttributeBase[]
 			{
-				/*EDD Shall FF*/new CommunicationConfigCDIReadWriteAttribute(30, 10, 0)  /*CDI read-write config*/,
+				/*EDD Shall FF*/new CommunicationConfigCDIReadWriteAttribute(30, 10, (byte)0)  /*CDI read-write config*/,
 				/*EDD Shall FF*/new ConstantHelpLinkAttribute("")  /*help link*/,
 				/*EDD Shall FF*/new DynamicFloatDefaultAttribute(3.0e+38f)  /*dynamic default*/,
 				/*EDD Shall FF*/new DynamicRangeAttribute(float.MinValue,float.MaxValue)  /*dynamic valid range*/,
@@ -293,7 +293,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_1051_0101_8x1B
 		{
 			return new DataObjectDecoratorAttributeBase[]
 			{
-				/*EDD Shall FF*/new CommunicationConfigCDIReadWriteAttribute(30, 9, 0)  /*CDI read-write config*/,
+				/*EDD Shall FF*/new CommunicationConfigCDIReadWriteAttribute(30, 9, (byte)0)  /*CDI read-write config*/,
 				/*EDD Shall FF*/new ConstantHelpLinkAttribute("")  /*help link*/,
 				/*EDD Shall FF*/new DynamicFloatDefaultAttribute(3.4e+38f)  /*dynamic default*/,
 				/*EDD Shall FF*/new DynamicRangeAttribute(float.MinValue,3.4e+38f)  /*dynamic valid range*/,

@@ -17,7 +17,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_1051_0101_8x1B
         /// file depend on it for the same reason.
         /// </summary>
         private static DataObjectDecoratorAttributeBase[] TIC_Channel_1_Attrs() { return new DataObjectDecoratorAttributeBase[] { 
-new CommunicationConfigCDIReadWriteAttribute(30, 23, 0) /* address: 30, index: 23, subIndex: 0 */, 
+new CommunicationConfigCDIReadWriteAttribute(30, 23, (byte)0) /* address: 30, index: 23, subIndex: 0 */, 
 new ConstantU16DefaultAttribute(32961), 
 new DynamicEDDEnumeratedListAttribute(typeof(TICInputSelector_ENUM16)), 
 new ConstraintAttribute(typeof(EDDEnumValidationRule)) /* rule type for EnumValidationRule */, 
@@ -51,7 +51,7 @@ new UserLevelAttribute(1, 3)
         /// and offsets. A change to any of those re-evaluates it.
         /// </summary>
         private static DataObjectDecoratorAttributeBase[] TIC_PresetQuantity_1_Attrs() { return new DataObjectDecoratorAttributeBase[] { 
-new CommunicationConfigCDIReadWriteAttribute(30, 18, 0) /* address: 30, index: 18, subIndex: 0 */, 
+new CommunicationConfigCDIReadWriteAttribute(30, 18, (byte)0) /* address: 30, index: 18, subIndex: 0 */, 
 new NotVisibleAttribute(), 
 new DynamicFloatDefaultAttribute(0f), 
 new DynamicRangeAttribute(-3.4E+38f, 3.4E+38f) /* Range: -3,4E+38..3,4E+38 */, 
@@ -72,7 +72,7 @@ new UserLevelAttribute(1)
         /// </summary>
         private static DataObjectDecoratorAttributeBase[] TIC_InternalControl_1_Attrs() { return new DataObjectDecoratorAttributeBase[] { 
 new NotPrintableAttribute() /* NotPrintable Flagged */, 
-new CommunicationConfigCDIReadWriteAttribute(30, 21, 0) /* address: 30, index: 21, subIndex: 0 */, 
+new CommunicationConfigCDIReadWriteAttribute(30, 21, (byte)0) /* address: 30, index: 21, subIndex: 0 */, 
 new ConstantHelpLinkAttribute(""), 
 new ConstantU16DefaultAttribute(33310), 
 new ConstantEDDEnumeratedListAttribute(typeof(TotalizerControlMode_ENUM16)), 
@@ -88,7 +88,7 @@ new UserLevelAttribute(5)
         /// member of TotalizerFailSafeMode_ENUM16, or the enumeration validation rule rejects it.
         /// </summary>
         private static DataObjectDecoratorAttributeBase[] TIC_FailsafeMode_1_Attrs() { return new DataObjectDecoratorAttributeBase[] { 
-new CommunicationConfigCDIReadWriteAttribute(30, 8, 0) /* address: 30, index: 8, subIndex: 0 */, 
+new CommunicationConfigCDIReadWriteAttribute(30, 8, (byte)0) /* address: 30, index: 8, subIndex: 0 */, 
 new NotVisibleAttribute(), 
 new ConstantU16DefaultAttribute(276), 
 new ConstantEDDEnumeratedListAttribute(typeof(TotalizerFailSafeMode_ENUM16)), 
@@ -107,7 +107,7 @@ new UserLevelAttribute(1, 2)
         /// above 3.4E+38.
         /// </summary>
         private static DataObjectDecoratorAttributeBase[] TIC_LoLoLimit_1_Attrs() { return new DataObjectDecoratorAttributeBase[] { 
-new CommunicationConfigCDIReadWriteAttribute(30, 15, 0) /* address: 30, index: 15, subIndex: 0 */, 
+new CommunicationConfigCDIReadWriteAttribute(30, 15, (byte)0) /* address: 30, index: 15, subIndex: 0 */, 
 new ConstantHelpLinkAttribute(""), 
 new DynamicFloatDefaultAttribute(-3.4E+38f), 
 new DynamicRangeAttribute(-3.4E+38f, float.MaxValue) /* Range: -3,4E+38..3,40282346638529E+38 */, 
@@ -127,7 +127,7 @@ new UserLevelAttribute(1, 2)
         /// changes.
         /// </summary>
         private static DataObjectDecoratorAttributeBase[] TIC_TotUnit_1_Attrs() { return new DataObjectDecoratorAttributeBase[] { 
-new CommunicationConfigCDIReadWriteAttribute(30, 27, 0) /* address: 30, index: 27, subIndex: 0 */, 
+new CommunicationConfigCDIReadWriteAttribute(30, 27, (byte)0) /* address: 30, index: 27, subIndex: 0 */, 
 new NotVisibleAttribute(), 
 new ConstantU16DefaultAttribute(1088), 
 new DynamicEDDEnumeratedListAttribute(typeof(TotalizerUnits_ENUM16)), 
@@ -160,7 +160,7 @@ new ConstraintAttribute(typeof(EDDEnumValidationRule)) /* rule type for EnumVali
         /// another.
         /// </summary>
         private static DataObjectDecoratorAttributeBase[] TIC_SumMode_1_Attrs() { return new DataObjectDecoratorAttributeBase[] { 
-new CommunicationConfigCDIReadWriteAttribute(30, 11, 0) /* address: 30, index: 11, subIndex: 0 */, 
+new CommunicationConfigCDIReadWriteAttribute(30, 11, (byte)0) /* address: 30, index: 11, subIndex: 0 */, 
 new NotVisibleAttribute(), 
 new ConstantU16DefaultAttribute(33306), 
 new ConstantEDDEnumeratedListAttribute(typeof(TotalizerMode_ENUM16)), 

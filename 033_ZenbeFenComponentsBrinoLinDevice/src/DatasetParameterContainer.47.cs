@@ -23,20 +23,20 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_1051_0101_8x1B
     /// Field declarations for this part of the container; the *_Attrs methods below refer to other
     /// parameters by these names as strings, so renaming a field silently breaks those references.
     /// </summary>
-    public EDDFloatDataObject SU_UserMassOffset_1;
-    public EDDFloatDataObject SU_UserMassFactor_1;
-    public EDDFloatDataObject SU_UserVolumeOffset_1;
-    public EDDFloatDataObject SU_UserVolumeFactor_1;
-    public EDDFloatDataObject TIC_HiLimit_1;
-    public EDDEnumerated16DataObject TIC_Channel_1;
-    public EDDFloatDataObject TIC_LoLoLimit_1;
-    public EDDEnumerated16DataObject TIC_TotUnit_1;
-    public EDDEnumerated16DataObject TIC_Control_1;
-    public EDDFloatDataObject TIC_HiLimit_2;
-    public EDDFloatDataObject TIC_HiHiLimit_2;
-    public EDDEnumerated16DataObject TIC_Channel_2;
-    public EDDEnumerated16DataObject TIC_TotUnit_2;
-    public EDDFloatDataObject TIC_LoLimit_2;
+    public EDDFloatDataObject SU_UserMassOffset_1 = new EDDFloatDataObject(SU_UserMassOffset_1_Attrs);
+    public EDDFloatDataObject SU_UserMassFactor_1 = new EDDFloatDataObject(SU_UserMassFactor_1_Attrs);
+    public EDDFloatDataObject SU_UserVolumeOffset_1 = new EDDFloatDataObject(SU_UserVolumeOffset_1_Attrs);
+    public EDDFloatDataObject SU_UserVolumeFactor_1 = new EDDFloatDataObject(SU_UserVolumeFactor_1_Attrs);
+    public EDDFloatDataObject TIC_HiLimit_1 = new EDDFloatDataObject(TIC_HiLimit_1_Attrs);
+    public EDDEnumerated16DataObject TIC_Channel_1 = new EDDEnumerated16DataObject(TIC_Channel_1_Attrs);
+    public EDDFloatDataObject TIC_LoLoLimit_1 = new EDDFloatDataObject(TIC_LoLoLimit_1_Attrs);
+    public EDDEnumerated16DataObject TIC_TotUnit_1 = new EDDEnumerated16DataObject(TIC_TotUnit_1_Attrs);
+    public EDDEnumerated16DataObject TIC_Control_1 = new EDDEnumerated16DataObject(TIC_Control_1_Attrs);
+    public EDDFloatDataObject TIC_HiLimit_2 = new EDDFloatDataObject(TIC_HiLimit_2_Attrs);
+    public EDDFloatDataObject TIC_HiHiLimit_2 = new EDDFloatDataObject(TIC_HiHiLimit_2_Attrs);
+    public EDDEnumerated16DataObject TIC_Channel_2 = new EDDEnumerated16DataObject(TIC_Channel_2_Attrs);
+    public EDDEnumerated16DataObject TIC_TotUnit_2 = new EDDEnumerated16DataObject(TIC_TotUnit_2_Attrs);
+    public EDDFloatDataObject TIC_LoLimit_2 = new EDDFloatDataObject(TIC_LoLimit_2_Attrs);
 
 
     #region variables/constants for dependency rule declarations
@@ -163,7 +163,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_1051_0101_8x1B
 			// _2 parameters below use 1 with otherwise matching addresses. Keep that last argument
 			// in step with the name suffix.
 			DataObjectDecoratorAttributeBase[] _TIC_Control_1_Attrs = new DataObjectDecoratorAttributeBase[] {
-				new CommunicationConfigCDIReadWriteAttribute(0x1E, 0x13, 0),
+				new CommunicationConfigCDIReadWriteAttribute(0x1E, 0x13, (byte)0),
 				new NotVisibleAttribute(), 
 				new ConstantU16DefaultAttribute(0x821E), 
 				new ConstantEDDEnumeratedListAttribute(typeof(TotalizerControlMode_ENUM16)),
@@ -173,7 +173,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_1051_0101_8x1B
 				new DatasetAffinityAttribute(0x03, _String_UpDownloadDatasetParameter),
                 new ConstantLabelAttribute("DeviceModelResources","ControlTotalizerX_1","d1f2b1f4-c801-b750-5860-7c59837c766b","Control  Totalizer 1","Previous: SummenzaehlerSteuerung Die Summierfunktion lässt sich durch den Parameter Summenzähler_Steuerung steuern. Es besteht die Mög-lichkeit den Summenzähler zurückzusetzen, mit einem vordefinierten Wert zu initialisieren oder die eigentli-che Summierfunktion durchzuführen."),
                  new ConstantHelpAttribute("DeviceModelResources","ControlTotalizer_TT","d1b3f6d0-e3e9-8148-7141-90738e677e65","Control totalizer value","Previous: SummenzaehlerSteuerung Die Summierfunktion lässt sich durch den Parameter Summenzähler_Steuerung steuern. Es besteht die Mög-lichkeit den Summenzähler zurückzusetzen, mit einem vordefinierten Wert zu initialisieren oder die eigentli-che Summierfunktion durchzuführen."),
-				new UserLevelAttribute(EDDUserLevel.OPERATING_LEVEL)
+				new UserLevelAttribute(1)
 				}; 
 
 			// A new array is built on every call, so callers never share attribute instances.
@@ -191,7 +191,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_1051_0101_8x1B
     private static DataObjectDecoratorAttributeBase[] TIC_LoLimit_1_Attrs()
     {
 			DataObjectDecoratorAttributeBase[] _TIC_LoLimit_1_Attrs = new DataObjectDecoratorAttributeBase[] {
-				new CommunicationConfigCDIReadWriteAttribute(0x1E, 0x0E, 0),
+				new CommunicationConfigCDIReadWriteAttribute(0x1E, 0x0E, (byte)0),
                 new ConstantHelpLinkAttribute(""),
 				new DynamicFloatDefaultAttribute(-3.0E38f), 
 				new DynamicRangeAttribute(float.MinValue, float.MaxValue),
@@ -201,7 +201,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_1051_0101_8x1B
                 new DependencyAttribute(typeof(TIC_LoLimit_1_GlobalDep), "TIC_HiLimit_1", "TIC_LoLoLimit_1", "STD_LockingState_1", "SU_UserMassFactor_1", "SU_UserMassOffset_1", "SU_UserVolumeFactor_1", "SU_UserVolumeOffset_1", "TIC_TotUnit_1"),
 				new DatasetAffinityAttribute(0x03, _String_UpDownloadDatasetParameter),
                 new ConstantLabelAttribute("DeviceModelResources","LoAlarm","70784c82-79a1-5948-4763-8605f1fc10f8","Lo alarm","Zur Überwachung von Grenzwerten werden die Parameter HI_HI_LIM, HI_LIM, LO_LO_LIM und LO_LIM angeboten. Die Grenzwerte der Warnmeldung stellen die Parameter HI_LIM bzw. LO_LIM dar."),
-				new UserLevelAttribute(EDDUserLevel.OPERATING_LEVEL, EDDUserLevel.SERVICE_LEVEL)
+				new UserLevelAttribute(1, 5)
 				}; 
 
 			return _TIC_LoLimit_1_Attrs;
@@ -226,7 +226,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_1051_0101_8x1B
                 new DependencyAttribute(typeof(TIC_LimitHysteresis_2_GlobalDep), "STD_LockingState_1", "SU_UserMassFactor_1", "SU_UserMassOffset_1", "SU_UserVolumeFactor_1", "SU_UserVolumeOffset_1", "TIC_TotUnit_2"),
 				new DatasetAffinityAttribute(0x03, _String_UpDownloadDatasetParameter),
                 new ConstantLabelAttribute("DeviceModelResources","LimitHysteresis","e9d409fb-14fc-fdaa-ccb9-be5e5f668441","Limit hysteresis","Previous: LimitHysterese. Zur Überwachung von Grenzwerten werden die Parameter HI_HI_LIM, HI_LIM, LO_LO_LIM und LO_LIM angeboten. Bei der Über- bzw. Unterschreitung der Grenzen wird ein Hysterese-Wert berücksichtigt.Die Hysterese deckt dabei den Bereich unterhalb von HI_LIM bzw. HI_HI_LIM und den Bereich oberhalb von LO_LIM bzw. LO_LO_LIM ab."),
-				new UserLevelAttribute(EDDUserLevel.OPERATING_LEVEL, EDDUserLevel.SERVICE_LEVEL)
+				new UserLevelAttribute(1, 5)
 				}; 
 
 			return _TIC_LimitHysteresis_2_Attrs;
@@ -252,7 +252,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_1051_0101_8x1B
 				new DynamicUnitAttribute("DeviceModelResources","_unit","79464252-4049-451f-18f6-2cc7050911f8","unit","UNIT"), 
                 new DependencyAttribute(typeof(TIC_Value_2_GlobalDep), "TIC_Channel_2", "STD_LockingState_1", "SU_UserMassFactor_1", "SU_UserMassOffset_1", "SU_UserVolumeFactor_1", "SU_UserVolumeOffset_1", "TIC_TotUnit_2"),
                 new ConstantLabelAttribute("DeviceModelResources","TotalizerValueX_2","86d7a192-a193-8445-6056-954d73757d54","Totalizer value 2","Previous: SummenZaehlerWert, Aufsummierter Wert"),
-				new UserLevelAttribute(EDDUserLevel.OPERATING_LEVEL, EDDUserLevel.MAINTENANCE_LEVEL)
+				new UserLevelAttribute(1, 2)
 				}; 
 
 			return _TIC_Value_2_Attrs;
@@ -277,7 +277,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_1051_0101_8x1B
                 new DependencyAttribute(typeof(TIC_HiLimit_2_GlobalDep), "TIC_HiHiLimit_2", "TIC_LoLimit_2", "STD_LockingState_1", "SU_UserMassFactor_1", "SU_UserMassOffset_1", "SU_UserVolumeFactor_1", "SU_UserVolumeOffset_1", "TIC_TotUnit_2"),
 				new DatasetAffinityAttribute(0x03, _String_UpDownloadDatasetParameter),
                 new ConstantLabelAttribute("DeviceModelResources","HiAlarm","70784d82-759b-5948-4763-82fef1fc10f8","Hi alarm","Zur Überwachung von Grenzwerten werden die Parameter HI_HI_LIM, HI_LIM, LO_LO_LIM und LO_LIM angeboten. Die Grenzwerte der Warnmeldung stellen die Parameter HI_LIM bzw. LO_LIM dar."),
-				new UserLevelAttribute(EDDUserLevel.OPERATING_LEVEL, EDDUserLevel.SERVICE_LEVEL)
+				new UserLevelAttribute(1, 5)
 				}; 
 
 			return _TIC_HiLimit_2_Attrs;
@@ -302,7 +302,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_1051_0101_8x1B
                 new DependencyAttribute(typeof(TIC_HiHiLimit_2_GlobalDep), "TIC_HiLimit_2", "STD_LockingState_1", "SU_UserMassFactor_1", "SU_UserMassOffset_1", "SU_UserVolumeFactor_1", "SU_UserVolumeOffset_1", "TIC_TotUnit_2"),
 				new DatasetAffinityAttribute(0x03, _String_UpDownloadDatasetParameter),
                 new ConstantLabelAttribute("DeviceModelResources","HiHiAlarm","69828f82-5f91-6045-2e5a-566b4f6f5cf8","Hi Hi alarm","Zur Überwachung von Grenzwerten werden die Parameter HI_HI_LIM, HI_LIM, LO_LO_LIM und LO_LIM angeboten. Der Wert von HI_HI_LIM repräsentiert dabei die obere Alarmgrenze. Der digitale Ausgang des Summenzähler wird aktiv falls HI_HI_LIM überschritten oder LO_LO_LIM unter-schritten ist."),
-				new UserLevelAttribute(EDDUserLevel.OPERATING_LEVEL, EDDUserLevel.SERVICE_LEVEL)
+				new UserLevelAttribute(1, 5)
 				}; 
 
 			return _TIC_HiHiLimit_2_Attrs;
@@ -326,7 +326,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_1051_0101_8x1B
 				new DatasetAffinityAttribute(0x03, _String_UpDownloadDatasetParameter),
                 new ConstantLabelAttribute("DeviceModelResources","AssignProcessVariable","dbceaef4-d707-edb1-b25f-607076657668","Assign process variable","no description available"),
                 new ConstantHelpAttribute("DeviceModelResources","AssignProcessVariableTotalizer_TT","20104b2d-f4fc-e2a2-c494-1cc7e3d0f5d4","Select process variable for totalizer","no description available"),
-				new UserLevelAttribute(EDDUserLevel.OPERATING_LEVEL, EDDUserLevel.SERVICE_LEVEL)
+				new UserLevelAttribute(1, 5)
 				}; 
 
 			return _TIC_Channel_2_Attrs;
@@ -349,7 +349,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_1051_0101_8x1B
 				new ConstraintAttribute(typeof(FloatMinMaxRule), 0.00001f),
                 new DependencyAttribute(typeof(TIC_OverflowValue_2_GlobalDep), "TIC_Channel_2", "STD_LockingState_1"), 
                 new ConstantLabelAttribute("DeviceModelResources","TotalizerOverflowX_2","e5f5e3d3-100d-efa1-84bf-e7d3de997565","Totalizer overflow 2","Previous: SummenZaehlerUeberlauf, Wird der Float-Wertebereich des Zählerwertes überschritten wird der Wert des Parameters Summenzählerüberlauf inkrementiert. Bei negativen Überläufen des Wertebereichs wird der Summenzählerüberlauf dekrementiert."),
-				new UserLevelAttribute(EDDUserLevel.OPERATING_LEVEL, EDDUserLevel.MAINTENANCE_LEVEL)
+				new UserLevelAttribute(1, 2)
 				}; 
 
 			return _TIC_OverflowValue_2_Attrs;
@@ -375,7 +375,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_1051_0101_8x1B
 				new DatasetAffinityAttribute(0x03, _String_UpDownloadDatasetParameter),
                 new ConstantLabelAttribute("DeviceModelResources","PresetValueX_2","c1e4ddfd-1701-e4b4-7723-7c587d6c7b69","Preset value 2","Previous: Vorwahlmenge, Die Vorwahlmenge dient zur Vorbelegung des Summenzählerwertes."),
                  new ConstantHelpAttribute("DeviceModelResources","PresetValue_TT","c3df0018-eefa-da89-3441-8f6d7e6c7c55","Specify start value for totalizer","Previous: Vorwahlmenge, Die Vorwahlmenge dient zur Vorbelegung des Summenzählerwertes."),
-				new UserLevelAttribute(EDDUserLevel.OPERATING_LEVEL)
+				new UserLevelAttribute(1)
 				}; 
 
 			return _TIC_PresetQuantity_2_Attrs;

@@ -36,7 +36,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_1051_0101_8x1B
 		private static DataObjectDecoratorAttributeBase[] CDIIP_AutoIPOnOff_1_Attrs() {
 			return new DataObjectDecoratorAttributeBase[]{
 					new NotPrintableAttribute(),
-					new CommunicationConfigCDIReadWriteAttribute(0x11,0x15,0x00),
+					new CommunicationConfigCDIReadWriteAttribute(0x11,0x15,(byte)0x00),
 					new ConstantHelpLinkAttribute(""),
 					new ConstantU8DefaultAttribute(0x00),
 					new ConstantEDDEnumeratedListAttribute(typeof(OffOn_ENUM8)),
@@ -58,7 +58,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_1051_0101_8x1B
 			return new DataObjectDecoratorAttributeBase[]{
 					new DeviceReadableWritableAttribute(true,false),
 					new NotPrintableAttribute(),
-					new CommunicationConfigCDIReadWriteAttribute(0x11,0x12,0x00),
+					new CommunicationConfigCDIReadWriteAttribute(0x11,0x12,(byte)0x00),
 					new ConstantHelpLinkAttribute(""),
 					new ConstantU8DefaultAttribute(0x00),
 					new DynamicEDDEnumeratedListAttribute(typeof(IPMode_ENUM8)),
@@ -77,7 +77,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_1051_0101_8x1B
 		private static DataObjectDecoratorAttributeBase[] CDIIP_DebugFileUpload_1_Attrs() {
 			return new DataObjectDecoratorAttributeBase[]{
 					new NotPrintableAttribute(),
-					new CommunicationConfigCDIReadWriteAttribute(0x11,0x28,0x00),
+					new CommunicationConfigCDIReadWriteAttribute(0x11,0x28,(byte)0x00),
 					new ConstantHelpLinkAttribute(""),
 					new ConstantStringDefaultAttribute("Debugfile.txt"),
 					new ConstantStringValidationRegexAttribute("^.{0,32}$"),
@@ -96,7 +96,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_1051_0101_8x1B
 		/// </summary>
 		private static DataObjectDecoratorAttributeBase[] CDIIP_ScndNameServer_1_Attrs() {
 			return new DataObjectDecoratorAttributeBase[]{
-					new CommunicationConfigCDIReadWriteAttribute(0x11,0x1d,0x00),
+					new CommunicationConfigCDIReadWriteAttribute(0x11,0x1d,(byte)0x00),
 					new ConstantHelpLinkAttribute(""),
 					new ConstantRangeAttribute((uint)0x00000000, (uint)0xFFFFFFFF),
 					new ConstraintAttribute(typeof(U32MinMaxRule)),
@@ -114,7 +114,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_1051_0101_8x1B
 		/// </summary>
 		private static DataObjectDecoratorAttributeBase[] CDIIP_WebserverParameterUpload_1_Attrs() {
 			return new DataObjectDecoratorAttributeBase[]{
-					new CommunicationConfigCDIReadWriteAttribute(0x11,0x25,0x00),
+					new CommunicationConfigCDIReadWriteAttribute(0x11,0x25,(byte)0x00),
 					new ConstantHelpLinkAttribute(""),
 					new ConstantStringDefaultAttribute("ParameterUpload.xml"),
 					new ConstantStringValidationRegexAttribute("^.{0,32}$"),
@@ -136,7 +136,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_1051_0101_8x1B
 			return new DataObjectDecoratorAttributeBase[]{
 					new DeviceReadableWritableAttribute(true,false),
 					new NotPrintableAttribute(),
-					new CommunicationConfigCDIReadWriteAttribute(0x11,0x19,0x00),
+					new CommunicationConfigCDIReadWriteAttribute(0x11,0x19,(byte)0x00),
 					new ConstantHelpLinkAttribute(""),
 					new ConstantU8DefaultAttribute(0x01),
 					new DynamicEDDEnumeratedListAttribute(typeof(PreciseTimeSyncState_ENUM8)),
@@ -156,7 +156,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_1051_0101_8x1B
 		private static DataObjectDecoratorAttributeBase[] CDIIP_PTPSyncValue_1_Attrs() {
 			return new DataObjectDecoratorAttributeBase[]{
 					new NotPrintableAttribute(),
-					new CommunicationConfigCDIReadWriteAttribute(0x11,0x0a,0x00),
+					new CommunicationConfigCDIReadWriteAttribute(0x11,0x0a,(byte)0x00),
 					new ConstantHelpLinkAttribute(""),
 					new ConstantU32DefaultAttribute((uint)0x00000064),
 					new ConstantRangeAttribute((uint)0x00000000, (uint)0x000003E8),
@@ -178,7 +178,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_1051_0101_8x1B
 		private static DataObjectDecoratorAttributeBase[] CDIIP_DeviceIPAddressU32_1_Attrs() {
 			return new DataObjectDecoratorAttributeBase[]{
 					new NotPrintableAttribute(),
-					new CommunicationConfigCDIReadWriteAttribute(0x11,0x0f,0x00),
+					new CommunicationConfigCDIReadWriteAttribute(0x11,0x0f,(byte)0x00),
 					new ConstantHelpLinkAttribute(""),
 					new ConstantRangeAttribute((uint)0x00000000, (uint)0xFFFFFFFF),
 					new ConstraintAttribute(typeof(U32MinMaxRule)),
@@ -197,7 +197,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_1051_0101_8x1B
 			return new DataObjectDecoratorAttributeBase[]{
 					new DeviceReadableWritableAttribute(true,false),
 					new NotPrintableAttribute(),
-					new CommunicationConfigCDIReadWriteAttribute(0x11,0x13,0x00),
+					new CommunicationConfigCDIReadWriteAttribute(0x11,0x13,(byte)0x00),
 					new ConstantHelpLinkAttribute(""),
 					new ConstraintAttribute(typeof(U32MinMaxRule)),
 					new ConstantLabelAttribute("DeviceModelResources", "ActualStandardGateway", "4949e658-4469-570f-39ab-b7cabccaf2c7",
@@ -213,7 +213,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_1051_0101_8x1B
 		private static DataObjectDecoratorAttributeBase[] CDIIP_MACAddress_1_Attrs() {
 			return new DataObjectDecoratorAttributeBase[]{
 					new NotPrintableAttribute(),
-					new CommunicationConfigCDIReadWriteAttribute(0x11,0x21,0x00),
+					new CommunicationConfigCDIReadWriteAttribute(0x11,0x21,(byte)0x00),
 					new ConstantHelpLinkAttribute(""),
 					new ConstantStringDefaultAttribute(new byte[]{0x00,0x00,0x00,0x00,0x00,0x00}),
 					new EDDStringSizeAttribute(6),
@@ -232,7 +232,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_1051_0101_8x1B
 		private static DataObjectDecoratorAttributeBase[] CDIIP_DeviceSubnetMaskU32_1_Attrs() {
 			return new DataObjectDecoratorAttributeBase[]{
 					new NotPrintableAttribute(),
-					new CommunicationConfigCDIReadWriteAttribute(0x11,0x1a,0x00),
+					new CommunicationConfigCDIReadWriteAttribute(0x11,0x1a,(byte)0x00),
 					new ConstantHelpLinkAttribute(""),
 					new ConstantRangeAttribute((uint)0x00000000, (uint)0xFFFFFFFF),
 					new ConstraintAttribute(typeof(U32MinMaxRule)),
@@ -246,7 +246,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_1051_0101_8x1B
 		
 		private static DataObjectDecoratorAttributeBase[] CDIIP_DeviceIPAddress_1_Attrs() {
 			return new DataObjectDecoratorAttributeBase[]{
-					new CommunicationConfigCDIReadWriteAttribute(0x11,0x07,0x00),
+					new CommunicationConfigCDIReadWriteAttribute(0x11,0x07,(byte)0x00),
 					new ConstantStringDefaultAttribute("192.168.1.213"),
 					new ConstantStringValidationRegexAttribute("^.{0,15}$"),
 					new ConstraintAttribute(typeof(StringRegexValidationMatchRule)),
@@ -267,7 +267,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_1051_0101_8x1B
 		private static DataObjectDecoratorAttributeBase[] CDIIP_DeviceStandardGatewayU32_1_Attrs() {
 			return new DataObjectDecoratorAttributeBase[]{
 					new NotPrintableAttribute(),
-					new CommunicationConfigCDIReadWriteAttribute(0x11,0x1b,0x00),
+					new CommunicationConfigCDIReadWriteAttribute(0x11,0x1b,(byte)0x00),
 					new ConstantHelpLinkAttribute(""),
 					new ConstantRangeAttribute((uint)0x00000000, (uint)0xFFFFFFFF),
 					new ConstraintAttribute(typeof(U32MinMaxRule)),

@@ -9,20 +9,20 @@ using BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies;
 
 namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_1051_0101_8x1B {
 	public partial class DatasetParameterContainer : global::BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectContainerBase {
-		public global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.EDDStringASCIIDataObject SU_UserMassText_1;
-		public global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.EDDStringASCIIDataObject SU_UserVolumeText_1;
-		public global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject TIC_LimitHysteresis_1;
-		public global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject TIC_HiHiLimit_1;
-		public global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject TIC_PresetQuantity_1;
-		public global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject TIC_LoLimit_1;
-		public global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject TIC_LimitHysteresis_2;
-		public global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject TIC_PresetQuantity_2;
-		public global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject TIC_LoLoLimit_2;
-		public global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject TIC_LimitHysteresis_3;
-		public global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject TIC_PresetQuantity_3;
-		public global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject TIC_LoLoLimit_3;
-		public global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject TIC_TotUnit_3_Local;
-		public global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject TIC_Control_3;
+		public global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.EDDStringASCIIDataObject SU_UserMassText_1 = new global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.EDDStringASCIIDataObject(SU_UserMassText_1_Attrs);
+		public global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.EDDStringASCIIDataObject SU_UserVolumeText_1 = new global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.EDDStringASCIIDataObject(SU_UserVolumeText_1_Attrs);
+		public global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject TIC_LimitHysteresis_1 = new global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject(TIC_LimitHysteresis_1_Attrs);
+		public global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject TIC_HiHiLimit_1 = new global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject(TIC_HiHiLimit_1_Attrs);
+		public global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject TIC_PresetQuantity_1 = new global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject(TIC_PresetQuantity_1_Attrs);
+		public global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject TIC_LoLimit_1 = new global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject(TIC_LoLimit_1_Attrs);
+		public global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject TIC_LimitHysteresis_2 = new global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject(TIC_LimitHysteresis_2_Attrs);
+		public global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject TIC_PresetQuantity_2 = new global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject(TIC_PresetQuantity_2_Attrs);
+		public global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject TIC_LoLoLimit_2 = new global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject(TIC_LoLoLimit_2_Attrs);
+		public global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject TIC_LimitHysteresis_3 = new global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject(TIC_LimitHysteresis_3_Attrs);
+		public global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject TIC_PresetQuantity_3 = new global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject(TIC_PresetQuantity_3_Attrs);
+		public global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject TIC_LoLoLimit_3 = new global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject(TIC_LoLoLimit_3_Attrs);
+		public global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject TIC_TotUnit_3_Local = new global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject(TIC_TotUnit_3_Local_Attrs);
+		public global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject TIC_Control_3 = new global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject(TIC_Control_3_Attrs);
 
 		#region TIC_TotUnit_3
 
@@ -38,7 +38,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_1051_0101_8x1B {
 			// EDDEnumValidationRule rejects the default itself. The local copy below uses the same
 			// default.
 			return new DataObjectDecoratorAttributeBase[] {
-				new CommunicationConfigCDIReadWriteAttribute(index: 0x001E, subIndex: 0x001B, elementSize: 2),
+				new CommunicationConfigCDIReadWriteAttribute(0x001E, 0x001B, 2),
 				new NotVisibleAttribute(),
 				new ConstantU16DefaultAttribute(0x0440),
 				new DynamicEDDEnumeratedListAttribute(typeof(TotalizerUnits_ENUM16)),
@@ -93,7 +93,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_1051_0101_8x1B {
 		private static DataObjectDecoratorAttributeBase[] TIC_SumMode_3_Attrs()
 		{
 			return new DataObjectDecoratorAttributeBase[] {
-				new CommunicationConfigCDIReadWriteAttribute(index: 0x001E, subIndex: 0x000B, elementSize: 2),
+				new CommunicationConfigCDIReadWriteAttribute(0x001E, 0x000B, 2),
 				new NotVisibleAttribute(),
 				new ConstantU16DefaultAttribute(0x821A),
 				new ConstantEDDEnumeratedListAttribute(typeof(TotalizerMode_ENUM16)),
@@ -122,7 +122,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_1051_0101_8x1B {
 			// The default 0x821E must be a member of TotalizerControlMode_ENUM16 to pass
 			// EDDEnumValidationRule.
 			return new DataObjectDecoratorAttributeBase[] {
-				new CommunicationConfigCDIReadWriteAttribute(index: 0x001E, subIndex: 0x0013, elementSize: 2),
+				new CommunicationConfigCDIReadWriteAttribute(0x001E, 0x0013, 2),
 				new NotVisibleAttribute(),
 				new ConstantU16DefaultAttribute(0x821E),
 				new ConstantEDDEnumeratedListAttribute(typeof(TotalizerControlMode_ENUM16)),
@@ -153,7 +153,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_1051_0101_8x1B {
 			// because its displayed unit follows the totalizer unit. FloatMinMaxRule is given a
 			// tolerance of 0.00001. The edit format "6.5f" shows five decimals.
 			return new DataObjectDecoratorAttributeBase[] {
-				new CommunicationConfigCDIReadWriteAttribute(index: 0x001E, subIndex: 0x000E, elementSize: 2),
+				new CommunicationConfigCDIReadWriteAttribute(0x001E, 0x000E, 2),
 				new ConstantHelpLinkAttribute(""),
 				new DynamicFloatDefaultAttribute(-3E+38f),
 				new DynamicRangeAttribute(float.MinValue, float.MaxValue),

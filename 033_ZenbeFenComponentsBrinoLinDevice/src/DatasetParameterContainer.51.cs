@@ -46,7 +46,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_1051_0101_8x1B
         }
         
         //constants to avoid compiler warning about string vs. constant
-        private static readonly string _String_UpDownloadDatasetParameter = "$.Parameters.UpDownloadDatasetParameter";
+        private const string _String_UpDownloadDatasetParameter = "$.Parameters.UpDownloadDatasetParameter";
         /// <summary>
         /// Every user level attribute in the nested array classes reads the level through this
         /// path. The path must keep matching the LocalUserLevel parameter, or none of those user

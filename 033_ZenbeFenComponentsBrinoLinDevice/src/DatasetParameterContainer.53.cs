@@ -69,7 +69,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_1051_0101_8x1B
 						Placeholder.DimensionOrDeviceData
 				   )
                 , 
-                   new UserLevelAttribute((int)UserLevel.UserAdvanced, DatasetParameterContainer._String_Parameters_LocalUserLevel)
+                   new UserLevelAttribute((int)4, DatasetParameterContainer._String_Parameters_LocalUserLevel)
 				};
             }
 			/// <summary>
@@ -139,7 +139,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_1051_0101_8x1B
 						Placeholder.DimensionOrDeviceData
 				   )
                 , 
-                   new UserLevelAttribute((int)UserLevel.UserTechnician, DatasetParameterContainer._String_Parameters_LocalUserLevel)
+                   new UserLevelAttribute((int)5, DatasetParameterContainer._String_Parameters_LocalUserLevel)
 				};
             }
 			/// <summary>
@@ -206,7 +206,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_1051_0101_8x1B
 						Placeholder.DimensionOrDeviceData
 				   )
                 , 
-                   new UserLevelAttribute((int)UserLevel.UserAdvanced, DatasetParameterContainer._String_Parameters_LocalUserLevel)
+                   new UserLevelAttribute((int)4, DatasetParameterContainer._String_Parameters_LocalUserLevel)
 				};
             }
 			/// <summary>
@@ -261,7 +261,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_1051_0101_8x1B
 						Placeholder.DimensionOrDeviceData
 				   )
                 , 
-                   new UserLevelAttribute((int)UserLevel.UserAdvanced, DatasetParameterContainer._String_Parameters_LocalUserLevel)
+                   new UserLevelAttribute((int)4, DatasetParameterContainer._String_Parameters_LocalUserLevel)
 				};
             }
 			/// <summary>
@@ -326,7 +326,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_1051_0101_8x1B
 						Placeholder.DimensionOrDeviceData
 				   )
                 , 
-                   new UserLevelValidityAttribute((int)UserLevel.UserAdvanced, DatasetParameterContainer._String_Parameters_LocalUserLevel)
+                   new UserLevelValidityAttribute((int)4, DatasetParameterContainer._String_Parameters_LocalUserLevel)
 				};
             }
 			/// <summary>
@@ -385,7 +385,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_1051_0101_8x1B
 						Placeholder.DimensionOrDeviceData
 				   )
                 , 
-                   new UserLevelAttribute((int)UserLevel.UserAdvanced, DatasetParameterContainer._String_Parameters_LocalUserLevel)
+                   new UserLevelAttribute((int)4, DatasetParameterContainer._String_Parameters_LocalUserLevel)
 				};
             }
 			/// <summary>
@@ -449,7 +449,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_1051_0101_8x1B
 						Placeholder.DimensionOrDeviceData
 				   )
                 , 
-                   new UserLevelAttribute((int)UserLevel.UserAdvanced, DatasetParameterContainer._String_Parameters_LocalUserLevel)
+                   new UserLevelAttribute((int)4, DatasetParameterContainer._String_Parameters_LocalUserLevel)
 				};
             }
 			/// <summary>
@@ -518,7 +518,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_1051_0101_8x1B
 						Placeholder.DimensionOrDeviceData
 				   )
                 , 
-                   new UserLevelAttribute((int)UserLevel.UserAdvanced, DatasetParameterContainer._String_Parameters_LocalUserLevel)
+                   new UserLevelAttribute((int)4, DatasetParameterContainer._String_Parameters_LocalUserLevel)
 				};
             }
 			/// <summary>
@@ -582,7 +582,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_1051_0101_8x1B
 						Placeholder.DimensionOrDeviceData
 				   )
                 , 
-                   new UserLevelAttribute((int)UserLevel.UserTechnician, DatasetParameterContainer._String_Parameters_LocalUserLevel)
+                   new UserLevelAttribute((int)5, DatasetParameterContainer._String_Parameters_LocalUserLevel)
 				};
             }
 			/// <summary>

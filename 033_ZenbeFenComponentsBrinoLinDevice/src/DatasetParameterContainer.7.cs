@@ -12,6 +12,8 @@ using BrinoLin.Extension.Frameworks.DataObjects.Attributes;
 using BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies;
 using BrinoLin.Extension.Frameworks.DataObjects.DataObjects.Attributes;
 using BrinoLin.Extension.Frameworks.DataObjects.Constraints;
+using BrinoLin.Extension.Frameworks.DataObjects.Rules;
+using BrinoLin.Extension.Frameworks.EDDDataObjects.RulesAndDependencies;
 using System.ComponentModel;
 using BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific;
 using BrinoLin.Infrastructure;
@@ -26,7 +28,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_1051_0101_8x1B
         /// <summary>
         /// Document Field parameter C4W_GasType_1
         /// </summary>
-        public EDDEnumerated16DataObject C4W_GasType_1;
+        public EDDEnumerated16DataObject C4W_GasType_1 = new EDDEnumerated16DataObject(C4W_GasType_1_Attrs);
 
         /// <summary>
         /// Document Field parameter C4W_Mode2OscillationControl_1
@@ -74,7 +76,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_1051_0101_8x1B
             {
                                     new DeviceReadableWritableAttribute(true, false),
                                     new NotPrintableAttribute(),
-                                    new CommunicationConfigCDIReadWriteAttribute(26, 211, 0),
+                                    new CommunicationConfigCDIReadWriteAttribute(26, 211, (byte)0),
                                     new ConstantHelpLinkAttribute(""),
                                     new ConstantEDDEditDisplayFormatAttribute("6.4f"),
                                     new ConstantUnitAttribute("DeviceModelResources", "Volt_V", "797987a0-9347-571b-613b-3d0ce6e70803", "V", "UNIT"),
@@ -104,7 +106,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_1051_0101_8x1B
             {
                                     new DeviceReadableWritableAttribute(true, false),
                                     new NotPrintableAttribute(),
-                                    new CommunicationConfigCDIReadWriteAttribute(26, 76, 0),
+                                    new CommunicationConfigCDIReadWriteAttribute(26, 76, (byte)0),
                                     new ConstantHelpLinkAttribute(""),
                                     new DynamicFloatDefaultAttribute((float)0.0),
                                     new ConstantEDDEditDisplayFormatAttribute("6.1f"),
@@ -135,7 +137,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_1051_0101_8x1B
             // new input that affects the unit, range or lock must be added to this list.
             return new DataObjectDecoratorAttributeBase[] 
             {
-                                    new CommunicationConfigCDIReadWriteAttribute(26, 17, 0),
+                                    new CommunicationConfigCDIReadWriteAttribute(26, 17, (byte)0),
                                     new ConstantHelpLinkAttribute(""),
                                     new DynamicFloatDefaultAttribute((float)1000.0),
                                     new DynamicRangeAttribute((float)0.0, (float)10000.0),
@@ -167,7 +169,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_1051_0101_8x1B
             // attribute give separate texts for the same description.
             return new DataObjectDecoratorAttributeBase[] 
             {
-                                    new CommunicationConfigCDIReadWriteAttribute(26, 53, 0),
+                                    new CommunicationConfigCDIReadWriteAttribute(26, 53, (byte)0),
                                     new ConstantU16DefaultAttribute(33004),
                                     new ConstantEDDEnumeratedListAttribute(typeof(PressureMode_ENUM16)),
                                     new ConstraintAttribute(typeof(EDDEnumValidationRule)),
@@ -198,7 +200,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_1051_0101_8x1B
             // step.
             return new DataObjectDecoratorAttributeBase[] 
             {
-                                    new CommunicationConfigCDIReadWriteAttribute(26, 58, 0),
+                                    new CommunicationConfigCDIReadWriteAttribute(26, 58, (byte)0),
                                     new NotVisibleAttribute(),
                                     new ConstantFloatDefaultAttribute((float)0.61),
                                     new ConstantRangeAttribute((float)0.0, (float)3.4E38),
@@ -229,7 +231,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_1051_0101_8x1B
             // rejected, and the default 331.5 lies inside the range.
             return new DataObjectDecoratorAttributeBase[] 
             {
-                                    new CommunicationConfigCDIReadWriteAttribute(26, 54, 0),
+                                    new CommunicationConfigCDIReadWriteAttribute(26, 54, (byte)0),
                                     new NotVisibleAttribute(),
                                     new ConstantFloatDefaultAttribute((float)331.5),
                                     new ConstantRangeAttribute((float)1.0, (float)100000.0),
@@ -261,7 +263,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_1051_0101_8x1B
             return new DataObjectDecoratorAttributeBase[] 
             {
                                     new NotPrintableAttribute(),
-                                    new CommunicationConfigCDIReadWriteAttribute(26, 51, 0),
+                                    new CommunicationConfigCDIReadWriteAttribute(26, 51, (byte)0),
                                     new ConstantHelpLinkAttribute(""),
                                     new ConstantFloatDefaultAttribute((float)0.025),
                                     new ConstantRangeAttribute((float)0.0, (float)3.4E38),
@@ -291,7 +293,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_1051_0101_8x1B
             {
                                     new DeviceReadableWritableAttribute(true, false),
                                     new NotPrintableAttribute(),
-                                    new CommunicationConfigCDIReadWriteAttribute(26, 75, 0),
+                                    new CommunicationConfigCDIReadWriteAttribute(26, 75, (byte)0),
                                     new ConstantHelpLinkAttribute(""),
                                     new ConstantEDDEditDisplayFormatAttribute("6.4f"),
                                     new ConstraintAttribute(typeof(FloatMinMaxRule), 0.00001f),
@@ -316,7 +318,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_1051_0101_8x1B
             return new DataObjectDecoratorAttributeBase[] 
             {
                                     new DeviceReadableWritableAttribute(true, false),
-                                    new CommunicationConfigCDIReadWriteAttribute(26, 206, 0),
+                                    new CommunicationConfigCDIReadWriteAttribute(26, 206, (byte)0),
                                     new NotVisibleAttribute(),
                                     new ConstantEDDEditDisplayFormatAttribute("6.1f"),
                                     new ConstantUnitAttribute("DeviceModelResources", "Hertz_Hz", "689f547f-818e-571b-6120-b9fa170908fd", "Hz", "UNIT"),
@@ -342,7 +344,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_1051_0101_8x1B
             return new DataObjectDecoratorAttributeBase[] 
             {
                                     new NotPrintableAttribute(),
-                                    new CommunicationConfigCDIReadWriteAttribute(26, 88, 0),
+                                    new CommunicationConfigCDIReadWriteAttribute(26, 88, (byte)0),
                                     new ConstantHelpLinkAttribute(""),
                                     new ConstantStringValidationRegexAttribute("^.{0,126}$"),
                                     new ConstraintAttribute(typeof(StringRegexValidationMatchRule)),
@@ -367,7 +369,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_1051_0101_8x1B
             return new DataObjectDecoratorAttributeBase[] 
             {
                                     new DeviceReadableWritableAttribute(true, false),
-                                    new CommunicationConfigCDIReadWriteAttribute(26, 93, 0),
+                                    new CommunicationConfigCDIReadWriteAttribute(26, 93, (byte)0),
                                     new ConstantFloatDefaultAttribute((float)100000.0),
                                     new ConstantEDDEditDisplayFormatAttribute("6.1f"),
                                     new ConstantUnitAttribute("DeviceModelResources", "Percent_%", "779f6f9b-8e75-2949-27d2-400f13010804", "%", "UNIT"),
@@ -394,7 +396,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_1051_0101_8x1B
             return new DataObjectDecoratorAttributeBase[] 
             {
                                     new NotPrintableAttribute(),
-                                    new CommunicationConfigCDIReadWriteAttribute(26, 43, 0),
+                                    new CommunicationConfigCDIReadWriteAttribute(26, 43, (byte)0),
                                     new ConstantHelpLinkAttribute(""),
                                     new ConstantFloatDefaultAttribute((float)1.0),
                                     new ConstantRangeAttribute((float)0.0, (float)3.4E38),

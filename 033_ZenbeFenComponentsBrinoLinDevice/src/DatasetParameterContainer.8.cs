@@ -43,7 +43,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_1051_0101_8x1B
             return new DataObjectDecoratorAttributeBase [] { 
                 new DeviceReadableWritableAttribute (true, false),
                 new NotPrintableAttribute (),
-                new CommunicationConfigCDIReadWriteAttribute (26, 77, 0),
+                new CommunicationConfigCDIReadWriteAttribute (26, 77, (byte)0),
                 new ConstantHelpLinkAttribute (""),
                 new ConstantEDDEditDisplayFormatAttribute ("6.1f"),
                 new ConstantUnitAttribute ("DeviceModelResources", "Percent_%", "73878e73-938f-6557-675a-a48279186b1c", "%", "UNIT"),
@@ -89,7 +89,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_1051_0101_8x1B
             // the same for every float entry here.
             return new DataObjectDecoratorAttributeBase [] { 
                 new NotPrintableAttribute (),
-                new CommunicationConfigCDIReadWriteAttribute (26, 35, 0),
+                new CommunicationConfigCDIReadWriteAttribute (26, 35, (byte)0),
                 new ConstantHelpLinkAttribute (""),
                 new ConstantRangeAttribute (-3.4e+38f, 3.4e+38f),
                 new ConstantEDDEditDisplayFormatAttribute ("6.7f"),
@@ -109,7 +109,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_1051_0101_8x1B
         {
             return new DataObjectDecoratorAttributeBase [] { 
                 new NotPrintableAttribute (),
-                new CommunicationConfigCDIReadWriteAttribute (26, 99, 0),
+                new CommunicationConfigCDIReadWriteAttribute (26, 99, (byte)0),
                 new ConstantHelpLinkAttribute (""),
                 new ConstantFloatDefaultAttribute (5600f),
                 new ConstantRangeAttribute (0f, 3.4e+38f),
@@ -133,7 +133,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_1051_0101_8x1B
             // or one check would allow strings the other rejects.
             return new DataObjectDecoratorAttributeBase [] { 
                 new NotPrintableAttribute (),
-                new CommunicationConfigCDIReadWriteAttribute (26, 165, 0),
+                new CommunicationConfigCDIReadWriteAttribute (26, 165, (byte)0),
                 new ConstantHelpLinkAttribute (""),
                 new ConstantStringDefaultAttribute ("29.2031+0.232477*RawResistance2+1.138125E-5*RawResistance2^2"),
                 new ConstantStringValidationRegexAttribute ("^.{0,126}$"),
@@ -153,7 +153,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_1051_0101_8x1B
         {
             return new DataObjectDecoratorAttributeBase [] { 
                 new NotPrintableAttribute (),
-                new CommunicationConfigCDIReadWriteAttribute (26, 137, 0),
+                new CommunicationConfigCDIReadWriteAttribute (26, 137, (byte)0),
                 new ConstantHelpLinkAttribute (""),
                 new ConstantRangeAttribute (-3e+38f, 3e+38f),
                 new ConstantEDDEditDisplayFormatAttribute ("6.5f"),
@@ -173,7 +173,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_1051_0101_8x1B
             // The range is dynamic, so the limits shown are starting values that the
             // SU_Temperature_1 dependency can replace.
             return new DataObjectDecoratorAttributeBase [] { 
-                new CommunicationConfigCDIReadWriteAttribute (26, 47, 0),
+                new CommunicationConfigCDIReadWriteAttribute (26, 47, (byte)0),
                 new DynamicFloatDefaultAttribute (1000f),
                 new DynamicRangeAttribute (-3.4e+38f, 3.4e+38f),
                 new ConstantEDDEditDisplayFormatAttribute ("6.1f"),
@@ -195,7 +195,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_1051_0101_8x1B
             // dynamic, so it can follow the unit that SU_Temperature_1 selects.
             return new DataObjectDecoratorAttributeBase [] { 
                 new NotPrintableAttribute (),
-                new CommunicationConfigCDIReadWriteAttribute (26, 44, 0),
+                new CommunicationConfigCDIReadWriteAttribute (26, 44, (byte)0),
                 new ConstantHelpLinkAttribute (""),
                 new DynamicFloatDefaultAttribute (250f),
                 new DynamicRangeAttribute (-273.15f, 99726.85f),
@@ -218,7 +218,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_1051_0101_8x1B
         {
             return new DataObjectDecoratorAttributeBase [] { 
                 new NotPrintableAttribute (),
-                new CommunicationConfigCDIReadWriteAttribute (26, 85, 0),
+                new CommunicationConfigCDIReadWriteAttribute (26, 85, (byte)0),
                 new ConstantHelpLinkAttribute (""),
                 new ConstantFloatDefaultAttribute (1000f),
                 new ConstantRangeAttribute (0f, 3.4e+38f),
@@ -241,7 +241,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_1051_0101_8x1B
             // is greater than it.
             return new DataObjectDecoratorAttributeBase [] { 
                 new DeviceReadableWritableAttribute (true, false),
-                new CommunicationConfigCDIReadWriteAttribute (26, 208, 0),
+                new CommunicationConfigCDIReadWriteAttribute (26, 208, (byte)0),
                 new NotVisibleAttribute (),
                 new ConstantFloatDefaultAttribute (-3.4e+38f),
                 new ConstantEDDEditDisplayFormatAttribute ("6.1f"),
@@ -261,7 +261,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_1051_0101_8x1B
         {
             return new DataObjectDecoratorAttributeBase [] { 
                 new NotPrintableAttribute (),
-                new CommunicationConfigCDIReadWriteAttribute (26, 180, 0),
+                new CommunicationConfigCDIReadWriteAttribute (26, 180, (byte)0),
                 new ConstantHelpLinkAttribute (""),
                 new ConstantStringValidationRegexAttribute ("^.{0,126}$"),
                 new ConstraintAttribute (typeof (StringRegexValidationMatchRule)),
@@ -280,7 +280,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_1051_0101_8x1B
         {
             return new DataObjectDecoratorAttributeBase [] { 
                 new DeviceReadableWritableAttribute (true, false),
-                new CommunicationConfigCDIReadWriteAttribute (26, 90, 0),
+                new CommunicationConfigCDIReadWriteAttribute (26, 90, (byte)0),
                 new ConstantEDDEditDisplayFormatAttribute ("6.1f"),
                 new ConstantUnitAttribute ("DeviceModelResources", "Hertz_Hz", "689f6f93-9875-2949-4a52-3ffa170908fd", "Hz", "UNIT"),
                 new ConstraintAttribute (typeof (FloatMinMaxRule), 1e-05f),
@@ -296,7 +296,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_1051_0101_8x1B
         {
             return new DataObjectDecoratorAttributeBase [] { 
                 new NotPrintableAttribute (),
-                new CommunicationConfigCDIReadWriteAttribute (26, 186, 0),
+                new CommunicationConfigCDIReadWriteAttribute (26, 186, (byte)0),
                 new ConstantHelpLinkAttribute (""),
                 new ConstantRangeAttribute (-3e+38f, 3e+38f),
                 new ConstantEDDEditDisplayFormatAttribute ("6.4f"),

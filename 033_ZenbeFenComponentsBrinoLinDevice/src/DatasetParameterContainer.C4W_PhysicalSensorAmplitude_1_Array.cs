@@ -2,7 +2,6 @@ using System.Security.Cryptography;
 using BrinoLin.Services.Infrastructure;
 using BrinoLin.Extension.Frameworks.DataObjects.Framework;
 using BrinoLin.Extension.Frameworks.DataObjects;
-using DataObjectIOContainerDefinitionRequest = BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectIOContainerDefinitionRequest;
 using BrinoLin.Extension.Frameworks.DataObjects.Attributes;
 using BrinoLin.Extension.Frameworks.DataObjects.DataObjects.Attributes;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes;

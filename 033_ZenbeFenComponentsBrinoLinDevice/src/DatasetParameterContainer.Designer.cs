@@ -18,7 +18,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_1051_0101_8x1B
         {
             return new DataObjectDecoratorAttributeBase[] 
 		    {
-                new CommunicationConfigCDIReadWriteAttribute(18,95,0),
+                new CommunicationConfigCDIReadWriteAttribute(18,95,(byte)0),
                 new ConstantRangeAttribute(-3.4E+38F, 3.4E+38F),
                 new ConstantEDDEditDisplayFormatAttribute("6.4f"),
                 new ConstantUnitAttribute("DeviceModelResources", "Kelvin_K", "6b9987a6-7f4a-6f2d-f9f0-1c0b1ac9f1f5", "K", "UNIT"),
@@ -35,7 +35,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_1051_0101_8x1B
         {
             return new DataObjectDecoratorAttributeBase[] 
 		    {
-                new CommunicationConfigCDIReadWriteAttribute(18,115,0),
+                new CommunicationConfigCDIReadWriteAttribute(18,115,(byte)0),
                 new NotVisibleAttribute(),
                 new ConstantHelpLinkAttribute(""),
                 new ConstantFloatDefaultAttribute(1),
@@ -55,7 +55,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_1051_0101_8x1B
         {
             return new DataObjectDecoratorAttributeBase[] 
 		    {
-                new CommunicationConfigCDIReadWriteAttribute(18,40,0),
+                new CommunicationConfigCDIReadWriteAttribute(18,40,(byte)0),
                 new NotVisibleAttribute(),
                 new ConstantFloatDefaultAttribute(1),
                 new ConstantRangeAttribute(0, 100),
@@ -76,7 +76,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_1051_0101_8x1B
         {
             return new DataObjectDecoratorAttributeBase[] 
 		    {
-                new CommunicationConfigCDIReadWriteAttribute(18,86,0),
+                new CommunicationConfigCDIReadWriteAttribute(18,86,(byte)0),
                 new ConstantFloatDefaultAttribute(1),
                 new ConstantRangeAttribute(0, 3.4E+38F),
                 new ConstantEDDEditDisplayFormatAttribute("6.4f"),
@@ -93,7 +93,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_1051_0101_8x1B
         {
             return new DataObjectDecoratorAttributeBase[] 
 		    {
-                new CommunicationConfigCDIReadWriteAttribute(18,100,0),
+                new CommunicationConfigCDIReadWriteAttribute(18,100,(byte)0),
                 new ConstantRangeAttribute(0, 999.9F),
                 new ConstantEDDEditDisplayFormatAttribute("6.2f"),
                 new ConstantUnitAttribute("DeviceModelResources", "Second_s", "758f9099-7482-7d47-5922-7577d8d704fc", "s", "UNIT"),
@@ -110,7 +110,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_1051_0101_8x1B
         {
             return new DataObjectDecoratorAttributeBase[] 
 		    {
-                new CommunicationConfigCDIReadWriteAttribute(18,94,0),
+                new CommunicationConfigCDIReadWriteAttribute(18,94,(byte)0),
                 new ConstantRangeAttribute(-3.4E+38F, 3.4E+38F),
                 new ConstantEDDEditDisplayFormatAttribute("6.4f"),
                 new ConstantUnitAttribute("DeviceModelResources", "kiloGramPerNormCubicMeter_kg/Nm³", "6b9987a6-7f4a-6f4d-6120-6a783ac8f1f5", "kg/Nm³", "UNIT"),
@@ -127,7 +127,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_1051_0101_8x1B
         {
             return new DataObjectDecoratorAttributeBase[] 
 		    {
-                new CommunicationConfigCDIReadWriteAttribute(18,42,0),
+                new CommunicationConfigCDIReadWriteAttribute(18,42,(byte)0),
                 new NotVisibleAttribute(),
                 new DynamicFloatDefaultAttribute(0),
                 new DynamicRangeAttribute(float.MinValue, float.MaxValue),
@@ -181,7 +181,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_1051_0101_8x1B
         {
             return new DataObjectDecoratorAttributeBase[] 
 		    {
-                new CommunicationConfigCDIReadWriteAttribute(18,85,0),
+                new CommunicationConfigCDIReadWriteAttribute(18,85,(byte)0),
                 new ConstantFloatDefaultAttribute(1),
                 new ConstantRangeAttribute(0, 3.4E+38F),
                 new ConstantEDDEditDisplayFormatAttribute("6.4f"),
@@ -198,7 +198,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_1051_0101_8x1B
         {
             return new DataObjectDecoratorAttributeBase[] 
 		    {
-                new CommunicationConfigCDIReadWriteAttribute(18,93,0),
+                new CommunicationConfigCDIReadWriteAttribute(18,93,(byte)0),
                 new ConstantRangeAttribute(-3.4E+38F, 3.4E+38F),
                 new ConstantEDDEditDisplayFormatAttribute("6.4f"),
                 new ConstantUnitAttribute("DeviceModelResources", "NormalcubicMeterPerSecond_Nm³/s", "6b9987a6-7f4a-6f30-6711-4b7e1ac7f1f5", "Nm³/s", "UNIT"),
@@ -215,7 +215,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_1051_0101_8x1B
         {
             return new DataObjectDecoratorAttributeBase[] 
 		    {
-                new CommunicationConfigCDIReadWriteAttribute(18,37,0),
+                new CommunicationConfigCDIReadWriteAttribute(18,37,(byte)0),
                 new NotVisibleAttribute(),
                 new DynamicFloatDefaultAttribute(20),
                 new DynamicRangeAttribute(-273.15F, 99999),

@@ -17,16 +17,16 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_1051_0101_8x1B
 		/// The dependency attributes below name these fields by string. Renaming a field without
 		/// updating those strings leaves the dependency pointing at a name that no longer exists.
 		/// </summary>
-		public EDDStringASCIIDataObject SPV_DiagItem1Timestamp_1;
-		public EDDEnumerated32DataObject SPV_DiagListItem2Union_1;
+		public EDDStringASCIIDataObject SPV_DiagItem1Timestamp_1 = new EDDStringASCIIDataObject(SPV_DiagItem1Timestamp_1_Attrs);
+		public EDDEnumerated32DataObject SPV_DiagListItem2Union_1 = new EDDEnumerated32DataObject(SPV_DiagListItem2Union_1_Attrs);
 		/// <summary>
 		/// Event categories are 8-bit enumerations. The union values beside them are 32-bit,
 		/// matching the unsigned 32-bit default of 0 set in each attribute set.
 		/// </summary>
-		public EDDEnumerated8DataObject SPV_DiagItem1EventCategory_1;
-		public EDDStringASCIIDataObject SPV_DiagItem2Timestamp_1;
-		public EDDEnumerated32DataObject SPV_DiagListItem1Union_1;
-		public EDDEnumerated8DataObject SPV_DiagItem2EventCategory_1;
+		public EDDEnumerated8DataObject SPV_DiagItem1EventCategory_1 = new EDDEnumerated8DataObject(SPV_DiagItem1EventCategory_1_Attrs);
+		public EDDStringASCIIDataObject SPV_DiagItem2Timestamp_1 = new EDDStringASCIIDataObject(SPV_DiagItem2Timestamp_1_Attrs);
+		public EDDEnumerated32DataObject SPV_DiagListItem1Union_1 = new EDDEnumerated32DataObject(SPV_DiagListItem1Union_1_Attrs);
+		public EDDEnumerated8DataObject SPV_DiagItem2EventCategory_1 = new EDDEnumerated8DataObject(SPV_DiagItem2EventCategory_1_Attrs);
 
 		/// <summary>
 		/// Attribute set for the failure variant of diagnostic list entry 1. The entry's value is

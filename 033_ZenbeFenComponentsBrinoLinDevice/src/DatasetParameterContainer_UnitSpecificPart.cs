@@ -49,7 +49,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_1051_0101_8x1B
           return new DataObjectDecoratorAttributeBase[]
           {
             new NotPrintableAttribute(),
-            new CommunicationConfigCDIReadWriteAttribute(0x1A, 0xB6, 0x00),
+            new CommunicationConfigCDIReadWriteAttribute(0x1A, 0xB6, (byte)0x00),
             new ConstantHelpLinkAttribute(""),
             new ConstantRangeAttribute(-3e+038f, 3e+038f),
             new ConstantEDDEditDisplayFormatAttribute("6.4f"),
@@ -69,7 +69,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_1051_0101_8x1B
           return new DataObjectDecoratorAttributeBase[]
           {
             new NotPrintableAttribute(),
-            new CommunicationConfigCDIReadWriteAttribute(0x1A, 0xC4, 0x00),
+            new CommunicationConfigCDIReadWriteAttribute(0x1A, 0xC4, (byte)0x00),
             new ConstantHelpLinkAttribute(""),
             new ConstantStringValidationRegexAttribute("^.{0,126}$"),
             new ConstraintAttribute(typeof(StringRegexValidationMatchRule)),
@@ -89,7 +89,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_1051_0101_8x1B
           return new DataObjectDecoratorAttributeBase[]
           {
             new NotPrintableAttribute(),
-            new CommunicationConfigCDIReadWriteAttribute(0x1A, 0x34, 0x00),
+            new CommunicationConfigCDIReadWriteAttribute(0x1A, 0x34, (byte)0x00),
             new ConstantHelpLinkAttribute(""),
             new ConstantFloatDefaultAttribute(1f),
             new ConstantRangeAttribute(0f, 3.4e+038f),
@@ -110,7 +110,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_1051_0101_8x1B
           return new DataObjectDecoratorAttributeBase[]
           {
             new NotPrintableAttribute(),
-            new CommunicationConfigCDIReadWriteAttribute(0x1A, 0xC9, 0x00),
+            new CommunicationConfigCDIReadWriteAttribute(0x1A, 0xC9, (byte)0x00),
             new ConstantHelpLinkAttribute(""),
             new ConstantFloatDefaultAttribute(57.25f),
             new ConstantRangeAttribute(-3e+038f, 3e+038f),
@@ -131,7 +131,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_1051_0101_8x1B
           return new DataObjectDecoratorAttributeBase[]
           {
             new NotPrintableAttribute(),
-            new CommunicationConfigCDIReadWriteAttribute(0x1A, 0x13, 0x00),
+            new CommunicationConfigCDIReadWriteAttribute(0x1A, 0x13, (byte)0x00),
             new ConstantHelpLinkAttribute(""),
             new ConstantRangeAttribute(0f, 3.4e+038f),
             new ConstantEDDEditDisplayFormatAttribute("6.6f"),
@@ -154,7 +154,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_1051_0101_8x1B
           // EDDEnumValidationRule rejects the initial value.
           return new DataObjectDecoratorAttributeBase[]
           {
-            new CommunicationConfigCDIReadWriteAttribute(0x1A, 0x1D, 0x00),
+            new CommunicationConfigCDIReadWriteAttribute(0x1A, 0x1D, (byte)0x00),
             new NotVisibleAttribute(),
             new ConstantU16DefaultAttribute(32793),
             new DynamicEDDEnumeratedListAttribute(typeof(GasType_ENUM16)),
@@ -177,7 +177,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_1051_0101_8x1B
           return new DataObjectDecoratorAttributeBase[]
           {
             new DeviceReadableWritableAttribute(true, false),
-            new CommunicationConfigCDIReadWriteAttribute(0x1A, 0xD1, 0x00),
+            new CommunicationConfigCDIReadWriteAttribute(0x1A, 0xD1, (byte)0x00),
             new NotVisibleAttribute(),
             new ConstantFloatDefaultAttribute(3.4e+038f),
             new ConstantEDDEditDisplayFormatAttribute("6.1f"),
@@ -197,7 +197,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_1051_0101_8x1B
           return new DataObjectDecoratorAttributeBase[]
           {
             new DeviceReadableWritableAttribute(true, false),
-            new CommunicationConfigCDIReadWriteAttribute(0x1A, 0x4E, 0x00),
+            new CommunicationConfigCDIReadWriteAttribute(0x1A, 0x4E, (byte)0x00),
             new ConstantFloatDefaultAttribute(100000f),
             new ConstantEDDEditDisplayFormatAttribute("6.1f"),
             new ConstantUnitAttribute("DeviceModelResources", "Hertz_Hz", "689f6f9b-8e75-2949-4a52-3ffa170908fd", "Hz", "UNIT"),
@@ -216,7 +216,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_1051_0101_8x1B
           return new DataObjectDecoratorAttributeBase[]
           {
             new NotPrintableAttribute(),
-            new CommunicationConfigCDIReadWriteAttribute(0x1A, 0x27, 0x00),
+            new CommunicationConfigCDIReadWriteAttribute(0x1A, 0x27, (byte)0x00),
             new ConstantHelpLinkAttribute(""),
             new ConstantFloatDefaultAttribute(10f),
             new ConstantRangeAttribute(0f, 3.4e+038f),
@@ -238,7 +238,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_1051_0101_8x1B
           return new DataObjectDecoratorAttributeBase[]
           {
             new NotPrintableAttribute(),
-            new CommunicationConfigCDIReadWriteAttribute(0x1A, 0x2D, 0x00),
+            new CommunicationConfigCDIReadWriteAttribute(0x1A, 0x2D, (byte)0x00),
             new ConstantHelpLinkAttribute(""),
             new ConstantFloatDefaultAttribute(5f),
             new ConstantRangeAttribute(0f, 3.4e+038f),
@@ -261,7 +261,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_1051_0101_8x1B
           return new DataObjectDecoratorAttributeBase[]
           {
             new NotPrintableAttribute(),
-            new CommunicationConfigCDIReadWriteAttribute(0x1A, 0x31, 0x00),
+            new CommunicationConfigCDIReadWriteAttribute(0x1A, 0x31, (byte)0x00),
             new ConstantHelpLinkAttribute(""),
             new DynamicFloatDefaultAttribute(-45f),
             new DynamicRangeAttribute(-273.15f, 99726.85f),
@@ -283,7 +283,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_1051_0101_8x1B
           return new DataObjectDecoratorAttributeBase[]
           {
             new NotPrintableAttribute(),
-            new CommunicationConfigCDIReadWriteAttribute(0x1A, 0xDE, 0x00),
+            new CommunicationConfigCDIReadWriteAttribute(0x1A, 0xDE, (byte)0x00),
             new ConstantHelpLinkAttribute(""),
             new ConstantRangeAttribute((byte)0, (byte)255),
             new ConstraintAttribute(typeof(U8MinMaxRule)),
@@ -302,7 +302,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_1051_0101_8x1B
           return new DataObjectDecoratorAttributeBase[]
           {
             new NotPrintableAttribute(),
-            new CommunicationConfigCDIReadWriteAttribute(0x1A, 0x37, 0x00),
+            new CommunicationConfigCDIReadWriteAttribute(0x1A, 0x37, (byte)0x00),
             new ConstantHelpLinkAttribute(""),
             new ConstantFloatDefaultAttribute(10000f),
             new ConstantRangeAttribute(0f, 3.4e+038f),

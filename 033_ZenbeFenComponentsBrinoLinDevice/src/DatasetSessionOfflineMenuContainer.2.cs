@@ -29,7 +29,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_1051_0101_8x1B
                 new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.ReadOnly),
                 new ConstantEDDMenuValueListAttribute(typeof(Offline_EmptyPipeDetection_154751816_1142674156_1_MenuItemsList)),
                 new ConstantLabelAttribute(@"DeviceModelResources", @"PartiallyFilledPipeDetection", @"72b66e82-7a3c-3e01-1830-632b2b2cf812", @"Partially filled pipe detection", "no description available"),
-                new UserLevelValidityAttribute(UserLevelValidityAttribute.EnumExpertModeCategory.Normal, _String_Parameters_LocalUserLevel)
+                new UserLevelValidityAttribute(1, _String_Parameters_LocalUserLevel)
             };
         }
         /// <summary>
@@ -51,7 +51,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_1051_0101_8x1B
                 new DynamicEDDMenuValueListAttribute(typeof(Offline_CarrierTemperature_166425364_882679735_1_MenuItemsList),new bool[]{ false },new bool[]{false}),
                 new DependencyAttribute(typeof(Offline_CarrierTemperature_166425364_882679735_1_MenuItemsList_GlobalDep), new string[] { "Parameters.C4W_MeasCarrTubeTemp_1" }),
                 new ConstantLabelAttribute(@"DeviceModelResources", @"CarrierPipeTemperature", @"1f460900-314a-3a38-1c39-843c392a9a87", @"Carrier pipe temperature", "no description available"),
-                new UserLevelValidityAttribute(UserLevelValidityAttribute.EnumExpertModeCategory.Normal, _String_Parameters_LocalUserLevel)
+                new UserLevelValidityAttribute(1, _String_Parameters_LocalUserLevel)
             };
         }
         /// <summary>
@@ -68,7 +68,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_1051_0101_8x1B
                 new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.ReadOnly),
                 new ConstantEDDMenuValueListAttribute(typeof(Offline_DisplayOperationPage_169684237_1654082446_1_MenuItemsList)),
                 new ConstantLabelAttribute(@"DeviceModelResources", @"DisplayOperation", @"1256eb22-2256-241e-0c17-6477cadbc3cd", @"Display/operation", "no description available"),
-                new UserLevelValidityAttribute(UserLevelValidityAttribute.EnumExpertModeCategory.Normal, _String_Parameters_LocalUserLevel)
+                new UserLevelValidityAttribute(1, _String_Parameters_LocalUserLevel)
             };
         }
         /// <summary>
@@ -84,7 +84,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_1051_0101_8x1B
                 new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.ReadOnly),
                 new ConstantEDDMenuValueListAttribute(typeof(Offline_SpecialFormulas_173873252_324958438_1_MenuItemsList)),
                 new ConstantLabelAttribute(@"DeviceModelResources", @"Predefined", @"b7cd91b4-f8f6-17d2-cada-ed8ea78c7e34", @"Predefined", "no description available"),
-                new UserLevelValidityAttribute(UserLevelValidityAttribute.EnumExpertModeCategory.Expert, _String_Parameters_LocalUserLevel)
+                new UserLevelValidityAttribute(4, _String_Parameters_LocalUserLevel)
             };
         }
         private static DataObjectDecoratorAttributeBase[] Offline_SensorAdjustment_176192172_1645818079_1_Attrs()
@@ -96,7 +96,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_1051_0101_8x1B
                 new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.ReadOnly),
                 new ConstantEDDMenuValueListAttribute(typeof(Offline_SensorAdjustment_176192172_1645818079_1_MenuItemsList)),
                 new ConstantLabelAttribute(@"DeviceModelResources", @"SensorAdjustment", @"3e132915-3954-77c1-cfde-10c09f7389a4", @"Sensor adjustment", "no description available"),
-                new UserLevelValidityAttribute(UserLevelValidityAttribute.EnumExpertModeCategory.Normal, _String_Parameters_LocalUserLevel)
+                new UserLevelValidityAttribute(1, _String_Parameters_LocalUserLevel)
             };
         }
         private static DataObjectDecoratorAttributeBase[] Offline_CorrectedVolFlowCalc_185054369_298270347_1_Attrs()
@@ -108,7 +108,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_1051_0101_8x1B
                 new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.ReadOnly),
                 new ConstantEDDMenuValueListAttribute(typeof(Offline_CorrectedVolFlowCalc_185054369_298270347_1_MenuItemsList)),
                 new ConstantLabelAttribute(@"DeviceModelResources", @"CorrectedVolumeFlowCalc", @"8b401af9-2445-44e8-0e17-4f0451221a2a", @"Corrected volume flow calculation", "no description available"),
-                new UserLevelValidityAttribute(UserLevelValidityAttribute.EnumExpertModeCategory.Normal, _String_Parameters_LocalUserLevel)
+                new UserLevelValidityAttribute(1, _String_Parameters_LocalUserLevel)
             };
         }
         private static DataObjectDecoratorAttributeBase[] Offline_SignalAsymmetry_193647492_882679735_1_Attrs()
@@ -120,7 +120,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_1051_0101_8x1B
                 new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.ReadOnly),
                 new ConstantEDDMenuValueListAttribute(typeof(Offline_SignalAsymmetry_193647492_882679735_1_MenuItemsList)),
                 new ConstantLabelAttribute(@"DeviceModelResources", @"SignalAsymmetry", @"291a3135-f3f9-fddc-e5dc-f36baba08f9b", @"Signal asymmetry", "no description available"),
-                new UserLevelValidityAttribute(UserLevelValidityAttribute.EnumExpertModeCategory.Normal, _String_Parameters_LocalUserLevel)
+                new UserLevelValidityAttribute(1, _String_Parameters_LocalUserLevel)
             };
         }
         /// <summary>
@@ -136,7 +136,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_1051_0101_8x1B
                 new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.ReadOnly),
                 new ConstantEDDMenuValueListAttribute(typeof(Offline_ModuleSensor_198074752_2062307054_1_MenuItemsList)),
                 new ConstantLabelAttribute(@"DeviceModelResources", @"ModuleSensor", @"b8b4dcc8-0a0d-17cc-9c85-c38cac919c32", @"Sensor module", "no description available"),
-                new UserLevelValidityAttribute(UserLevelValidityAttribute.EnumExpertModeCategory.Commissioning, _String_Parameters_LocalUserLevel)
+                new UserLevelValidityAttribute(3, _String_Parameters_LocalUserLevel)
             };
         }
         /// <summary>
@@ -153,7 +153,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_1051_0101_8x1B
                 new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.ReadOnly),
                 new ConstantEDDMenuValueListAttribute(typeof(Offline_SimulationExpertPage1_214148137_1119281749_1_MenuItemsList)),
                 new ConstantLabelAttribute(@"DeviceModelResources", @"SimulationX_1", @"4b342717-3e1f-3802-d2a8-d5a1b4cbc5a8", @"Simulation 1", "no description available"),
-                new UserLevelValidityAttribute(UserLevelValidityAttribute.EnumExpertModeCategory.Normal, _String_Parameters_LocalUserLevel)
+                new UserLevelValidityAttribute(1, _String_Parameters_LocalUserLevel)
             };
         }
         /// <summary>
@@ -170,7 +170,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_1051_0101_8x1B
                 new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.ReadOnly),
                 new ConstantEDDMenuValueListAttribute(typeof(Offline_CommunicationSetup_215073355_1038170593_1_MenuItemsList)),
                 new ConstantLabelAttribute(@"DeviceModelResources", @"Communication", @"2330210f-3b46-d7a2-b7aa-0cc4e3cf8aa4", @"Communication", "no description available"),
-                new UserLevelValidityAttribute(UserLevelValidityAttribute.EnumExpertModeCategory.Normal, _String_Parameters_LocalUserLevel)
+                new UserLevelValidityAttribute(1, _String_Parameters_LocalUserLevel)
             };
         }
         /// <summary>
@@ -185,7 +185,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_1051_0101_8x1B
                 new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.ReadOnly),
                 new ConstantEDDMenuValueListAttribute(typeof(Offline_OutputBandwidths_228712745_490280226_1_MenuItemsList)),
                 new ConstantLabelAttribute(@"DeviceModelResources", @"Bandwidths", @"ca9fabad-c110-dac6-e7ce-13b6a4af86b0", @"Bandwidths", "no description available"),
-                new UserLevelValidityAttribute(UserLevelValidityAttribute.EnumExpertModeCategory.Expert, _String_Parameters_LocalUserLevel)
+                new UserLevelValidityAttribute(4, _String_Parameters_LocalUserLevel)
             };
         }
         /// <summary>
@@ -201,7 +201,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_1051_0101_8x1B
                 new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.ReadOnly),
                 new ConstantEDDMenuValueListAttribute(typeof(Offline_SimulationPage3_232086691_396879129_1_MenuItemsList)),
                 new ConstantLabelAttribute(@"DeviceModelResources", @"SimulationX_3", @"1806b3b5-f4dc-f9d5-dfa1-e899a2a09991", @"Simulation 3", "Tooling Page #103.1"),
-                new UserLevelValidityAttribute(UserLevelValidityAttribute.EnumExpertModeCategory.Normal, _String_Parameters_LocalUserLevel)
+                new UserLevelValidityAttribute(1, _String_Parameters_LocalUserLevel)
             };
         }
         /// <summary>
@@ -217,7 +217,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_1051_0101_8x1B
                 new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.ReadOnly),
                 new ConstantEDDMenuValueListAttribute(typeof(Offline_DeviceInfoExpert_233893268_2062307054_1_MenuItemsList)),
                 new ConstantLabelAttribute(@"DeviceModelResources", @"DeviceInformationX", @"26192b05-401c-7624-28ea-06a5937d8b91", @"Device information ", "no description available"),
-                new UserLevelValidityAttribute(UserLevelValidityAttribute.EnumExpertModeCategory.Normal, _String_Parameters_LocalUserLevel)
+                new UserLevelValidityAttribute(1, _String_Parameters_LocalUserLevel)
             };
         }
         private static DataObjectDecoratorAttributeBase[] Offline_EventHandlingPage_234410917_414131171_1_Attrs()
@@ -229,7 +229,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_1051_0101_8x1B
                 new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.ReadOnly),
                 new ConstantEDDMenuValueListAttribute(typeof(Offline_EventHandlingPage_234410917_414131171_1_MenuItemsList)),
                 new ConstantLabelAttribute(@"DeviceModelResources", @"DiagnosticHandling", @"fa0a1911-2f40-661b-26c4-f6b7db9a91a7", @"Diagnostic handling", "no description available"),
-                new UserLevelValidityAttribute(UserLevelValidityAttribute.EnumExpertModeCategory.Normal, _String_Parameters_LocalUserLevel)
+                new UserLevelValidityAttribute(1, _String_Parameters_LocalUserLevel)
             };
         }
         /// <summary>
@@ -244,7 +244,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_1051_0101_8x1B
                 new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.ReadOnly),
                 new ConstantEDDMenuValueListAttribute(typeof(Offline_TestPoints_235662438_1828870972_1_MenuItemsList)),
                 new ConstantLabelAttribute(@"DeviceModelResources", @"Testpoints", @"eceaebf4-0f09-cfa2-a5ae-d32a2c3a2918", @"Testpoints", "no description available"),
-                new UserLevelValidityAttribute(UserLevelValidityAttribute.EnumExpertModeCategory.Commissioning, _String_Parameters_LocalUserLevel)
+                new UserLevelValidityAttribute(3, _String_Parameters_LocalUserLevel)
             };
         }
         /// <summary>
@@ -260,7 +260,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_1051_0101_8x1B
                 new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.ReadOnly),
                 new ConstantEDDMenuValueListAttribute(typeof(Offline_Operation_241654728_1654082446_1_MenuItemsList)),
                 new ConstantLabelAttribute(@"DeviceModelResources", @"OperationX", @"e107eced-e7de-cea5-a78a-60203b272656", @"Operation ", "no description available"),
-                new UserLevelValidityAttribute(UserLevelValidityAttribute.EnumExpertModeCategory.Normal, _String_Parameters_LocalUserLevel)
+                new UserLevelValidityAttribute(1, _String_Parameters_LocalUserLevel)
             };
         }
         private static DataObjectDecoratorAttributeBase[] Offline_MediumTemperaturePage_253804039_1410721913_1_Attrs()
@@ -272,7 +272,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_1051_0101_8x1B
                 new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.ReadOnly),
                 new ConstantEDDMenuValueListAttribute(typeof(Offline_MediumTemperaturePage_253804039_1410721913_1_MenuItemsList)),
                 new ConstantLabelAttribute(@"DeviceModelResources", @"MediumTemperature", @"60200611-3546-3906-141d-4323feb8b2d9", @"Medium temperature", "no description available"),
-                new UserLevelValidityAttribute(UserLevelValidityAttribute.EnumExpertModeCategory.Normal, _String_Parameters_LocalUserLevel)
+                new UserLevelValidityAttribute(1, _String_Parameters_LocalUserLevel)
             };
         }
     }

@@ -51,7 +51,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_1051_0101_8x1B
             ret[4] = new global::BrinoLin.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute(@"DeviceModelResources", @"OutputSignals", @"3bb0b7d3-e410-10e4-d9a7-b090a7a886ad", @"Output signals", @"no description available");
             // Output signals needs the Service role, which is stricter than the Operator level of
             // the measurement mode and system units pages.
-            ret[5] = new global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute(global::BrinoLin.Extension.EDDDataTypes.EnumUserLevel.Service, _String_Parameters_LocalUserLevel);
+            ret[5] = new global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute(5, _String_Parameters_LocalUserLevel);
             return ret;
         } // End function     
         // Attribute definition for local item.
@@ -76,7 +76,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_1051_0101_8x1B
             ret[3] = new global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuValueListAttribute(typeof(Offline_InputSimulation_497340733_1594876506_1_MenuItemsList));
             ret[4] = new global::BrinoLin.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute(@"DeviceModelResources", @"InputSimulation", @"0a412422-38f9-ecd8-e4e5-fb6ca3a49cae", @"Input simulation", @"no description available");
             // Input simulation is the only page in this file set to the Development role.
-            ret[5] = new global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute(global::BrinoLin.Extension.EDDDataTypes.EnumUserLevel.Development, _String_Parameters_LocalUserLevel);
+            ret[5] = new global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute(5, _String_Parameters_LocalUserLevel);
             return ret;
         } // End function     
         // Attribute definition for local item.
@@ -88,7 +88,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_1051_0101_8x1B
             ret[2] = new global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuAccessAttribute(global::BrinoLin.Extension.EDDDataTypes.EnumMenuMethodAccess.Default);
             ret[3] = new global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuValueListAttribute(typeof(Offline_Formulas_530754070_1635201968_1_MenuItemsList));
             ret[4] = new global::BrinoLin.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute(@"DeviceModelResources", @"Formulas", @"f901f8e1-c4d0-d536-3732-591e3c384a51", @"Formulas", @"no description available");
-            ret[5] = new global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute(global::BrinoLin.Extension.EDDDataTypes.EnumUserLevel.Service, _String_Parameters_LocalUserLevel);
+            ret[5] = new global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute(5, _String_Parameters_LocalUserLevel);
             return ret;
         } // End function     
         // Attribute definition for local item.
@@ -102,7 +102,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_1051_0101_8x1B
             ret[4] = new global::BrinoLin.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute(@"DeviceModelResources", @"SamplingRates", @"33030d27-2d4b-caa5-cba7-eacfe1e1b6ad", @"Sampling rates", @"no description available");
             // Sampling rates requires Service, like output signals. The method name links it to
             // that page through the shared number 490280226.
-            ret[5] = new global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute(global::BrinoLin.Extension.EDDDataTypes.EnumUserLevel.Service, _String_Parameters_LocalUserLevel);
+            ret[5] = new global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute(5, _String_Parameters_LocalUserLevel);
             return ret;
         } // End function     
         // Attribute definition for local item.
@@ -182,7 +182,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_1051_0101_8x1B
             ret[3] = new global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuValueListAttribute(typeof(Offline_MessageFormulas_691475899_324958438_1_MenuItemsList));
             ret[4] = new global::BrinoLin.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute(@"DeviceModelResources", @"MessageFormulas", @"3333f228-f8f3-0ae0-d9d6-ee8474a49c99", @"Message formulas", @"no description available");
             // Message formulas uses the Service role, the same as the Formulas page.
-            ret[5] = new global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute(global::BrinoLin.Extension.EDDDataTypes.EnumUserLevel.Service, _String_Parameters_LocalUserLevel);
+            ret[5] = new global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute(5, _String_Parameters_LocalUserLevel);
             return ret;
         } // End function     
         // Attribute definition for local item.

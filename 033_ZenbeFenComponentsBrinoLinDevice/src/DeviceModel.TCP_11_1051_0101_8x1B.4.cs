@@ -40,7 +40,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_1051_0101_8x1B
         /// <summary>
         /// The constant EDD-stringASCII data object lists the time stamp of the diagnostics message.
         /// </summary>
-        public EDDStringASCIIDataObject SPV_DiagItem3Timestamp_1;
+        public EDDStringASCIIDataObject SPV_DiagItem3Timestamp_1 = new EDDStringASCIIDataObject(SPV_DiagItem3Timestamp_1_Attrs);
 
         /// <summary>
         /// The constant EDD-enumerated data object lists event category.
@@ -75,7 +75,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_1051_0101_8x1B
                 new ConstantU32DefaultAttribute(((uint)(0))),
                 new ConstantEDDEnumeratedListAttribute(typeof(RemedyInformation_ENUM32)),
                 new ConstraintAttribute(typeof(EDDEnumValidationRule)),
-                new UserLevelValidityAttribute(UserLevel.ExtendedLack),
+                new UserLevelValidityAttribute(1),
                 new ConstantLabelAttribute("DeviceModelResources", "RemedyInformation", "86bb4772-2e5b-6c0a-3235-613518305249", "Remedy information", "Remedy information")};
         }
         /// <summary>
@@ -97,7 +97,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_1051_0101_8x1B
                 new ConstantU32DefaultAttribute(((uint)(0))),
                 new ConstantEDDEnumeratedListAttribute(typeof(DeviceStates_ENUM32)),
                 new ConstraintAttribute(typeof(EDDEnumValidationRule)),
-                new UserLevelValidityAttribute(UserLevel.ExtendedLack),
+                new UserLevelValidityAttribute(1),
                 new ConstantLabelAttribute("DeviceModelResources", "DiagnosticsX_2", "432b3753-7035-4654-5309-740d3d0d3200", "Diagnostics 2", "Diagnostics 2")};
         }
         /// <summary>
@@ -116,7 +116,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_1051_0101_8x1B
                 new ConstantU32DefaultAttribute(((uint)(0))),
                 new ConstantEDDEnumeratedListAttribute(typeof(RemedyInformation_ENUM32)),
                 new ConstraintAttribute(typeof(EDDEnumValidationRule)),
-                new UserLevelValidityAttribute(UserLevel.ExtendedLack),
+                new UserLevelValidityAttribute(1),
                 new ConstantLabelAttribute("DeviceModelResources", "RemedyInformation", "86bb4772-2e5b-6c0a-3235-613518305249", "Remedy information", "Remedy information")};
         }
         /// <summary>
@@ -135,7 +135,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_1051_0101_8x1B
                 new ConstantU32DefaultAttribute(((uint)(0))),
                 new ConstantEDDEnumeratedListAttribute(typeof(DeviceStates_ENUM32)),
                 new ConstraintAttribute(typeof(EDDEnumValidationRule)),
-                new UserLevelValidityAttribute(UserLevel.ExtendedLack),
+                new UserLevelValidityAttribute(1),
                 new ConstantLabelAttribute("DeviceModelResources", "DiagnosticsX_3", "20402f4f-3513-b2ac-dacc-dccbe8cfcad0", "Diagnostics 3", "Diagnostics 3")};
         }
         /// <summary>
@@ -153,7 +153,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_1051_0101_8x1B
                 new ConstantU32DefaultAttribute(((uint)(0))),
                 new ConstantEDDEnumeratedListAttribute(typeof(RemedyInformation_ENUM32)),
                 new ConstraintAttribute(typeof(EDDEnumValidationRule)),
-                new UserLevelValidityAttribute(UserLevel.ExtendedLack),
+                new UserLevelValidityAttribute(1),
                 new ConstantLabelAttribute("DeviceModelResources", "RemedyInformation", "86bb4772-2f5b-6c0a-3235-613518305249", "Remedy information", "Remedy information")};
         }
         /// <summary>
@@ -172,7 +172,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_1051_0101_8x1B
                 new ConstantU32DefaultAttribute(((uint)(0))),
                 new ConstantEDDEnumeratedListAttribute(typeof(DeviceStates_ENUM32)),
                 new ConstraintAttribute(typeof(EDDEnumValidationRule)),
-                new UserLevelValidityAttribute(UserLevel.ExtendedLack),
+                new UserLevelValidityAttribute(1),
                 new ConstantLabelAttribute("DeviceModelResources", "DiagnosticsX_3", "3f554364-5159-2520-14e0-e9b3e2c3abb6", "Diagnostics 3", "Diagnostics 3")};
         }
         /// <summary>
@@ -190,7 +190,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_1051_0101_8x1B
                 new ConstantU32DefaultAttribute(((uint)(0))),
                 new ConstantEDDEnumeratedListAttribute(typeof(RemedyInformation_ENUM32)),
                 new ConstraintAttribute(typeof(EDDEnumValidationRule)),
-                new UserLevelValidityAttribute(UserLevel.ExtendedLack),
+                new UserLevelValidityAttribute(1),
                 new ConstantLabelAttribute("DeviceModelResources", "RemedyInformation", "86bb4772-2f5b-6c0a-3235-613518305249", "Remedy information", "Remedy information")};
         }
         /// <summary>
@@ -208,7 +208,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_1051_0101_8x1B
                 new ConstantU32DefaultAttribute(((uint)(0))),
                 new ConstantEDDEnumeratedListAttribute(typeof(DeviceStates_ENUM32)),
                 new ConstraintAttribute(typeof(EDDEnumValidationRule)),
-                new UserLevelValidityAttribute(UserLevel.ExtendedLack),
+                new UserLevelValidityAttribute(1),
                 new ConstantLabelAttribute("DeviceModelResources", "DiagnosticsX_3", "10452304-d5ea-d5c9-a2b8-16d1cdd4c6b6", "Diagnostics 3", "Diagnostics 3")};
         }
         /// <summary>
@@ -226,7 +226,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_1051_0101_8x1B
                 new ConstantU32DefaultAttribute(((uint)(0))),
                 new ConstantEDDEnumeratedListAttribute(typeof(RemedyInformation_ENUM32)),
                 new ConstraintAttribute(typeof(EDDEnumValidationRule)),
-                new UserLevelValidityAttribute(UserLevel.ExtendedLack),
+                new UserLevelValidityAttribute(1),
                 new ConstantLabelAttribute("DeviceModelResources", "RemedyInformation", "86bb4772-2f5b-6c0a-3235-613518305249", "Remedy information", "Remedy information")};
         }
         /// <summary>
@@ -244,7 +244,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_1051_0101_8x1B
                 new ConstantU32DefaultAttribute(((uint)(0))),
                 new ConstantEDDEnumeratedListAttribute(typeof(DeviceStates_ENUM32)),
                 new ConstraintAttribute(typeof(EDDEnumValidationRule)),
-                new UserLevelValidityAttribute(UserLevel.ExtendedLack),
+                new UserLevelValidityAttribute(1),
                 new ConstantLabelAttribute("DeviceModelResources", "DiagnosticsX_3", "432b3753-7036-4654-5309-740d3d0d3201", "Diagnostics 3", "Diagnostics 3")};
         }
         /// <summary>
@@ -262,7 +262,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_1051_0101_8x1B
                 new ConstantU32DefaultAttribute(((uint)(0))),
                 new ConstantEDDEnumeratedListAttribute(typeof(RemedyInformation_ENUM32)),
                 new ConstraintAttribute(typeof(EDDEnumValidationRule)),
-                new UserLevelValidityAttribute(UserLevel.ExtendedLack),
+                new UserLevelValidityAttribute(1),
                 new ConstantLabelAttribute("DeviceModelResources", "RemedyInformation", "86bb4772-2f5b-6c0a-3235-613518305249", "Remedy information", "Remedy information")};
         }
         /// <summary>
@@ -281,7 +281,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_1051_0101_8x1B
                 new ConstantU32DefaultAttribute(((uint)(0))),
                 new ConstantEDDEnumeratedListAttribute(typeof(DeviceStates_ENUM32)),
                 new ConstraintAttribute(typeof(EDDEnumValidationRule)),
-                new UserLevelValidityAttribute(UserLevel.ExtendedLack),
+                new UserLevelValidityAttribute(1),
                 new ConstantLabelAttribute("DeviceModelResources", "DiagnosticsX_4", "20402f4f-3613-b2ac-dacc-ddcbe8cfcad0", "Diagnostics 4", "Diagnostics 4")};
         }
         /// <summary>
@@ -300,7 +300,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_1051_0101_8x1B
                 new ConstantU32DefaultAttribute(((uint)(0))),
                 new ConstantEDDEnumeratedListAttribute(typeof(RemedyInformation_ENUM32)),
                 new ConstraintAttribute(typeof(EDDEnumValidationRule)),
-                new UserLevelValidityAttribute(UserLevel.ExtendedLack),
+                new UserLevelValidityAttribute(1),
                 new ConstantLabelAttribute("DeviceModelResources", "RemedyInformation", "86bb4772-305b-6c0a-3235-613518305249", "Remedy information", "Remedy information")};
         }
         #endregion //Attribute_methods

@@ -40,7 +40,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_1051_0101_8x1B
 
       // Handling is reported to calcInfo only after IsDeviceWritable has been assigned on both
       // branches, so the recorded attribute matches this pass.
-      calcInfo.CheckAttribute(trigger, AttributeNames.Handling);
+      calcInfo.CheckAttribute(trigger, "Handling");
 
 
       Log.Debug(this, "Parameter: EIP_InputAssemblyConfigPos2_1 start IsDynamicEnum Dependency: IsPackageConcentrationMeasAvailable");
@@ -459,7 +459,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_1051_0101_8x1B
       }
       // The enumeration list is checked once, after every SetItemValidity call, so all validity
       // changes made above are covered by this single check.
-      calcInfo.CheckAttribute(trigger, AttributeNames.EDDEnumerationlist);
+      calcInfo.CheckAttribute(trigger, "EDDEnumerationlist");
 
     }
   }

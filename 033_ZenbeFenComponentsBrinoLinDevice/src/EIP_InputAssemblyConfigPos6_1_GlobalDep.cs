@@ -1,5 +1,6 @@
 using BrinoLin.Infrastructure;
 using BrinoLin.Infrastructure.Logging;
+using BrinoLin.Extension.Frameworks.DataObjects;
 using BrinoLin.Extension.Frameworks.DataObjects.Framework;
 using BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;

@@ -65,7 +65,7 @@ public class SU_CorrVolumeFlow_1_OfflineUnitDep : FarValueDependency
 		float baseB = valueB.Default;
 		float baseC = valueC.Default;
 		float baseD = valueD.Default;
-		global::BrinoLin.Extension.Frameworks.DataObjects.Framework.IDataObjectBase unitBase = (global::BrinoLin.Extension.Frameworks.DataObjects.Framework.IDataObjectBase)unit;
+		global::BrinoLin.Extension.Interfaces.Frameworks.DataObjects.Framework.IDataObjectBase unitBase = (global::BrinoLin.Extension.Interfaces.Frameworks.DataObjects.Framework.IDataObjectBase)unit;
 
 		// Argument 3 is converted only outside upload, download and restore, so its value stays as
 		// transferred. The other three values are converted regardless.

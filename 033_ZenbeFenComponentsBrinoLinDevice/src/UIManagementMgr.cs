@@ -41,7 +41,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_1051_0101_8x1B
             new NoConstraintsAttribute(),
             new ConstantEDDMenuStyleAttribute(EnumMenuStyle.Root),
             new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.ReadWrite),
-            new DynamicEDDMenuValueListAttribute(typeof(Download_Root_MenuItemsList), true, true),
+            new DynamicEDDMenuValueListAttribute(typeof(Download_Root_MenuItemsList)),
             new DependencyAttribute(typeof(Download_Root_MenuItemsList_GlobalDep), 
             "Parameters.ConstAnalog_ActInstance",
             "Parameters.BlockTransfer_ActInstance",

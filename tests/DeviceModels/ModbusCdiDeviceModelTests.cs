@@ -1,6 +1,7 @@
 extern alias Model022;
 extern alias Model032;
 extern alias Model034;
+extern alias Model033;
 using System;
 using System.Collections;
 using System.Reflection;
@@ -25,6 +26,7 @@ using RID1x = Model022::ZenbeFen.Components.BrinoLin.DeviceModel.CDI_11_28_0100_
 using CM14CC = ZenbeFen.Components.BrinoLin.DeviceModel.CDI_11_36_0101_CM14CC;
 using TCP103A = Model032::ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_103A_0201_5x1B;
 using TCP844A = Model034::ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_844A_0101_8x1B;
+using TCP1051 = Model033::ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_1051_0101_8x1B;
 
 namespace FieldDevices.Tests.DeviceModels
 {
@@ -95,6 +97,16 @@ namespace FieldDevices.Tests.DeviceModels
         {
             TCP844A.OfflineDeviceModelDataset model = (TCP844A.OfflineDeviceModelDataset)BuildModel(typeof(TCP844A.Dataset), "TCP_11_844A_0101_8x1B");
             Assert.Equal(1f, model.Parameters.SU_UserDensityFactor_1.Value);
+            Assert.NotEmpty(model.Upload_Root.MenuItemsEntries);
+        }
+
+        [Fact]
+        public void CdiModelTcp1051HoldsItsReferenceTemperatureInDegreesCelsiusAndUploadMenu()
+        {
+            TCP1051.OfflineDeviceModelDataset model = (TCP1051.OfflineDeviceModelDataset)BuildModel(typeof(TCP1051.Dataset), "TCP_11_1051_0101_8x1B");
+            ((BrinoLin.Extension.Interfaces.Frameworks.DataObjects.Framework.IDataObjectManagement)model.Parameters.FLOW_ReferenceTemperature_1).InitializeDependencies(false);
+            Assert.Equal(20f, model.Parameters.FLOW_ReferenceTemperature_1.Value);
+            Assert.Equal("°C", model.Parameters.FLOW_ReferenceTemperature_1.Unit.DefaultText);
             Assert.NotEmpty(model.Upload_Root.MenuItemsEntries);
         }
 

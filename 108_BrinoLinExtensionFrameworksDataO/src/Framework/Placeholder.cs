@@ -113,6 +113,14 @@ namespace BrinoLin.Extension.Frameworks.DataObjects.Framework
 		DimensionCount,
 		Index,
 		PlaceholderIsUnknowns,
-		Section
+		Section,
+		// The names the CDI models give the same meanings: a slot or instance number, an array or dimension index.
+		SlotNumber = InstanceId,
+		InstanceIndex = InstanceId,
+		ArrayIndex = ArrayId,
+		DimensionIndex = ArrayId,
+		CDI = InstanceId,
+		Address = InstanceId,
+		None = InstanceId
 	}
 }

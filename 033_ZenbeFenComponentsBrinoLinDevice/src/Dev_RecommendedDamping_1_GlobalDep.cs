@@ -1,0 +1,20 @@
+using BrinoLin.BasicDataTypes;
+using BrinoLin.Extension.EDDDataTypes.ListItem;
+using BrinoLin.Extension.Frameworks.DataObjects.Framework;
+using BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies;
+using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
+
+namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_1051_0101_8x1B
+{
+    /// <summary>
+    /// It is calculated again when Dev_FluctuationLevel_1 changes.
+    /// </summary>
+    public class Dev_RecommendedDamping_1_GlobalDep : AttributeDependency
+    {
+        public override void DoCalculate(CalcInfo calcInfo)
+        {
+            DataObjectBase thisObject = DataObject as DataObjectBase;
+            calcInfo.CheckArguments(_arguments);
+        }
+    }
+}

@@ -1,0 +1,13 @@
+// The module's assembly-level definition. The module builder (ClassCollector.CollectClasses) finds the
+// device model's dataset and ports only through this attribute; the AssemblyInfo that held it is not in the tree.
+using BrinoLin.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.Interfaces.Attributes;
+using ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_1051_0101_8x1B;
+
+[assembly: ModuleDefinition(WellKnownModuleType.DeviceModel, "TCP_11_1051_0101_8x1B",
+	typeof(Dataset),
+	typeof(DirectOfflineDataPort),
+	typeof(DirectOnlineDataPort),
+	typeof(ExtendedCommunicationPort),
+	typeof(OfflineGuiPort),
+	typeof(OnlineGuiPort),
+	typeof(OnlinePrintPort))]

@@ -1,0 +1,22 @@
+using BrinoLin.Extension.EDDDataTypes.ListItem;
+using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
+
+namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_1051_0101_8x1B
+{
+    /// <summary>
+    /// The items of the same menu (by its title) in a sibling model, those this model holds, and the menus that name this one as their parent.
+    /// </summary>
+    internal class Offline_SensProperties_1635201968_1828870972_1_MenuItemsList : IEDDMenuItemsListProvider
+    {
+        public MenuListItem[] GetList()
+        {
+            return new MenuListItem[]
+            {
+                new MenuMenuListItem("Offline_CalfCompensations_2105053900_1635201968_1"),
+                new MenuMenuListItem("Offline_Formulas_530754070_1635201968_1"),
+                new MenuMenuListItem("Offline_Generic_87489591_1635201968_1"),
+                new MenuMenuListItem("Offline_ResistanceMeasurements_54261327_1635201968_1")
+            };
+        }
+    }
+}

@@ -1,0 +1,23 @@
+using BrinoLin.Extension.EDDDataTypes.ListItem;
+using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
+
+namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_1051_0101_8x1B
+{
+    /// <summary>
+    /// The items of the same menu (by its title) in a sibling model, those this model holds, and the menus that name this one as their parent.
+    /// </summary>
+    internal class Online_CommunicationSetup_1038170593_1121424190_1_MenuItemsList : IEDDMenuItemsListProvider
+    {
+        public MenuListItem[] GetList()
+        {
+            return new MenuListItem[]
+            {
+                new ParameterMenuListItem("CDIIP_MACAddressString_1"),
+                new ParameterMenuListItem("EIP_HWIPDipSwitch_1"),
+                new ParameterMenuListItem("CDIIP_DeviceIPAddress_1"),
+                new ParameterMenuListItem("CDIIP_DeviceStandardGateway_1"),
+                new MenuMenuListItem("Online_CommunicationSetup_215073355_1038170593_1")
+            };
+        }
+    }
+}

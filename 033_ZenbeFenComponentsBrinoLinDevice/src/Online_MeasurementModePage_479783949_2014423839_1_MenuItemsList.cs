@@ -1,0 +1,22 @@
+using BrinoLin.Extension.EDDDataTypes.ListItem;
+using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
+
+namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_1051_0101_8x1B
+{
+    /// <summary>
+    /// The items of the same menu (by its title) in a sibling model, those this model holds, and the menus that name this one as their parent.
+    /// </summary>
+    internal class Online_MeasurementModePage_479783949_2014423839_1_MenuItemsList : IEDDMenuItemsListProvider
+    {
+        public MenuListItem[] GetList()
+        {
+            return new MenuListItem[]
+            {
+                new ParameterMenuListItem("C4W_FluidSelection_1"),
+                new ParameterMenuListItem("C4W_GasType_1"),
+                new ParameterMenuListItem("C4W_RefSoundVelocity_1"),
+                new ParameterMenuListItem("C4W_TempCoeffSVel_1")
+            };
+        }
+    }
+}

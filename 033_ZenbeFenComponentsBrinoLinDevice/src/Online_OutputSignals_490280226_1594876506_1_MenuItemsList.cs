@@ -1,0 +1,21 @@
+using BrinoLin.Extension.EDDDataTypes.ListItem;
+using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
+
+namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_1051_0101_8x1B
+{
+    /// <summary>
+    /// The items of the same menu (by its title) in a sibling model, those this model holds, and the menus that name this one as their parent.
+    /// </summary>
+    internal class Online_OutputSignals_490280226_1594876506_1_MenuItemsList : IEDDMenuItemsListProvider
+    {
+        public MenuListItem[] GetList()
+        {
+            return new MenuListItem[]
+            {
+                new MenuMenuListItem("Online_OutputBandwidths_228712745_490280226_1"),
+                new MenuMenuListItem("Online_OutputSamplingRates_555074209_490280226_1"),
+                new MenuMenuListItem("Online_SignalProcessing_1509799949_490280226_1")
+            };
+        }
+    }
+}

@@ -1,0 +1,25 @@
+using BrinoLin.Extension.EDDDataTypes.ListItem;
+using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
+
+namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_1051_0101_8x1B
+{
+    /// <summary>
+    /// The items of the same menu (by its title) in a sibling model, those this model holds, and the menus that name this one as their parent.
+    /// </summary>
+    internal class Online_ProcessValuesPage_1752801226_1135896965_1_MenuItemsList : IEDDMenuItemsListProvider
+    {
+        public MenuListItem[] GetList()
+        {
+            return new MenuListItem[]
+            {
+                new ParameterMenuListItem("FLOW_Out1Value_1"),
+                new ParameterMenuListItem("FLOW_Out2Value_1"),
+                new ParameterMenuListItem("FLOW_Out4Value_1"),
+                new ParameterMenuListItem("FLOW_Out3Value_1"),
+                new ParameterMenuListItem("FLOW_Out5Value_1"),
+                new ParameterMenuListItem("FLOW_Out6Value_1"),
+                new ParameterMenuListItem("C4W_Pressure_1")
+            };
+        }
+    }
+}

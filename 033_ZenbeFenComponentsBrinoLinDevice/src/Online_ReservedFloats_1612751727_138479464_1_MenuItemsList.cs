@@ -1,0 +1,26 @@
+using BrinoLin.Extension.EDDDataTypes.ListItem;
+using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
+
+namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_1051_0101_8x1B
+{
+    /// <summary>
+    /// The items of the same menu (by its title) in a sibling model, those this model holds, and the menus that name this one as their parent.
+    /// </summary>
+    internal class Online_ReservedFloats_1612751727_138479464_1_MenuItemsList : IEDDMenuItemsListProvider
+    {
+        public MenuListItem[] GetList()
+        {
+            return new MenuListItem[]
+            {
+                new ParameterMenuListItem("C4W_ReservedFloat_1"),
+                new ParameterMenuListItem("C4W_ReservedFloat_1"),
+                new ParameterMenuListItem("C4W_ReservedFloat_1"),
+                new ParameterMenuListItem("C4W_ReservedFloat_1"),
+                new ParameterMenuListItem("C4W_ReservedFloat_1"),
+                new ParameterMenuListItem("C4W_ReservedFloat_1"),
+                new ParameterMenuListItem("C4W_ReservedFloat_1"),
+                new ParameterMenuListItem("C4W_ReservedFloat_1")
+            };
+        }
+    }
+}

@@ -1,0 +1,24 @@
+using BrinoLin.Extension.EDDDataTypes.ListItem;
+using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
+
+namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_1051_0101_8x1B
+{
+    /// <summary>
+    /// The items of the same menu (by its title) in a sibling model, those this model holds, and the menus that name this one as their parent.
+    /// </summary>
+    internal class Online_Setup_1121424190_0_1_MenuItemsList : IEDDMenuItemsListProvider
+    {
+        public MenuListItem[] GetList()
+        {
+            return new MenuListItem[]
+            {
+                new MenuMenuListItem("Online_LowFlowCutOffSelection_1652693260_1121424190_1"),
+                new MenuMenuListItem("Online_EmptyPipeDetectionSelection_563428578_1121424190_1"),
+                new MenuMenuListItem("Online_AdvancedSetup_1645818079_1121424190_1"),
+                new MenuMenuListItem("Online_CommunicationSetup_1038170593_1121424190_1"),
+                new MenuMenuListItem("Online_SystemUnits_494523137_1121424190_1"),
+                new MenuMenuListItem("Online_FluidSelection_799557774_1121424190_1")
+            };
+        }
+    }
+}

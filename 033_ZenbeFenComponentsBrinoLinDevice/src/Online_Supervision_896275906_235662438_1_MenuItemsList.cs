@@ -1,0 +1,29 @@
+using BrinoLin.Extension.EDDDataTypes.ListItem;
+using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
+
+namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_1051_0101_8x1B
+{
+    /// <summary>
+    /// The items of the same menu (by its title) in a sibling model, those this model holds, and the menus that name this one as their parent.
+    /// </summary>
+    internal class Online_Supervision_896275906_235662438_1_MenuItemsList : IEDDMenuItemsListProvider
+    {
+        public MenuListItem[] GetList()
+        {
+            return new MenuListItem[]
+            {
+                new ParameterMenuListItem("C4W_SpvASens1_1"),
+                new ParameterMenuListItem("C4W_SpvASens1_1"),
+                new ParameterMenuListItem("C4W_SpvASens2_1"),
+                new ParameterMenuListItem("C4W_SpvASens2_1"),
+                new ParameterMenuListItem("C4W_SpvATestSens1_1"),
+                new ParameterMenuListItem("C4W_SpvExciterCurrent_1"),
+                new ParameterMenuListItem("C4W_SpvExciterCurrent_1"),
+                new ParameterMenuListItem("C4W_SpvFrequency_1"),
+                new ParameterMenuListItem("C4W_SpvFrequency_1"),
+                new ParameterMenuListItem("C4W_SpvULimit_1"),
+                new ParameterMenuListItem("C4W_SpvULimit_1")
+            };
+        }
+    }
+}

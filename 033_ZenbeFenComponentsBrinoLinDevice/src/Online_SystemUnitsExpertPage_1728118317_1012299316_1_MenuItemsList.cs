@@ -1,0 +1,27 @@
+using BrinoLin.Extension.EDDDataTypes.ListItem;
+using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
+
+namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_1051_0101_8x1B
+{
+    /// <summary>
+    /// The items of the same menu (by its title) in a sibling model, those this model holds, and the menus that name this one as their parent.
+    /// </summary>
+    internal class Online_SystemUnitsExpertPage_1728118317_1012299316_1_MenuItemsList : IEDDMenuItemsListProvider
+    {
+        public MenuListItem[] GetList()
+        {
+            return new MenuListItem[]
+            {
+                new ParameterMenuListItem("SU_MassFlow_1"),
+                new ParameterMenuListItem("SU_Mass_1"),
+                new ParameterMenuListItem("SU_VolumeFlow_1"),
+                new ParameterMenuListItem("SU_Volume_1"),
+                new ParameterMenuListItem("SU_CorrVolumeFlow_1"),
+                new ParameterMenuListItem("SU_CorrVolume_1"),
+                new ParameterMenuListItem("SU_Density_1"),
+                new ParameterMenuListItem("SU_Temperature_1"),
+                new ParameterMenuListItem("Dev_DateTimeFormat_1")
+            };
+        }
+    }
+}
