@@ -169,7 +169,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_22_0401_FMP5x {
 			attributes[0] = new EDDDataObjects.DataObjects.Constraints.EDDMenuConstraintAttribute();
 			attributes[1] = new EDDDataObjects.Attributes.ConstantEDDMenuStyleAttribute(EDDDataTypes.EnumMenuStyle.Page);
 			attributes[2] = new EDDDataObjects.Attributes.ConstantEDDMenuAccessAttribute(EDDDataTypes.EnumMenuMethodAccess.Tooling);
-			attributes[3] = new EDDDataObjects.Attributes.ConstantEDDMenuValueListAttribute(typeof(Offline_MappingExpertPage_1633380728_1225973031_1_MenuItemsList));
+			attributes[3] = new EDDDataObjects.Attributes.ConstantEDDMenuValueListAttribute(typeof(Online_MappingExpertPage_1633380728_1225973031_1_MenuItemsList));
 			attributes[4] = new DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "MappingX_1", "acabafd8-eaf3-d0c2-bd9f-8ab8b9882e4f", "Mapping 1", "no description available");
 			attributes[5] = new EDDDataObjects.Attributes.UserLevelValidityAttribute(1, _String_Parameters_LocalUserLevel);
 			return attributes;
@@ -180,7 +180,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_22_0401_FMP5x {
 			attributes[0] = new EDDDataObjects.DataObjects.Constraints.EDDMenuConstraintAttribute();
 			attributes[1] = new EDDDataObjects.Attributes.ConstantEDDMenuStyleAttribute(EDDDataTypes.EnumMenuStyle.Page);
 			attributes[2] = new EDDDataObjects.Attributes.ConstantEDDMenuAccessAttribute(EDDDataTypes.EnumMenuMethodAccess.Tooling);
-			attributes[3] = new EDDDataObjects.Attributes.ConstantEDDMenuValueListAttribute(typeof(Offline_DisplayPage1_1639079679_1923872392_1_MenuItemsList));
+			attributes[3] = new EDDDataObjects.Attributes.ConstantEDDMenuValueListAttribute(typeof(Online_DisplayPage1_1639079679_1923872392_1_MenuItemsList));
 			attributes[4] = new DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "DisplayX_1", "dcebadd0-dfe3-8376-663a-236451626149", "Display 1", "Tooling Page #50.1");
 			attributes[5] = new EDDDataObjects.Attributes.UserLevelValidityAttribute(1, _String_Parameters_LocalUserLevel);
 			return attributes;

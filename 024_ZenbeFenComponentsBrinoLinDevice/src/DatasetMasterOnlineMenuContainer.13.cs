@@ -3,20 +3,11 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_22_0401_FMP5x
    using global::BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.HART;
    using global::BrinoLin.Extension.EDDDataTypes;
    using global::BrinoLin.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.Interfaces;
-   using ModuleBase = global::BrinoLin.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.Infrastructure.DocumentingModules.Structures.ModuleBase;
    using global::BrinoLin.Infrastructure;
-   using CommonDocuServices = global::BrinoLin.Services.CommonDocumentationServices;
-   using DevAppModInfra = global::BrinoLin.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.Infrastructure;
-   using DocuModParam = global::BrinoLin.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.Infrastructure.DocumentingModules;
    using global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints;
-   using DocuBarCodes = global::BrinoLin.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.Infrastructure.DocumentingModules.BarCodes;
-   using DataSetMenuItem = global::BrinoLin.Extension.Frameworks.EDDDataObjects.SpecificDataObjects.DataSets.DataSetMenuItem;
-   using SpecificDataObjects = global::BrinoLin.Extension.Frameworks.EDDDataObjects.SpecificDataObjects;
-   using AnyMenuItem = global::BrinoLin.Extension.Frameworks.EDDDataObjects.SpecificDataObjects.AnyMenuItem;
    using global::BrinoLin.Extension.Services;
    using global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes;
    using global::BrinoLin.Extension.Frameworks.DataObjects.Attributes;
-   using Resources = global::BrinoLin.Extension.Frameworks.EDDDataObjects.Localization.Resources;
    using AppInfra = global::BrinoLin.Extension.Frameworks.DataObjects.Framework;
 
    public partial class DatasetMasterOnlineMenuContainer : HARTOnlineDeviceModelBase
@@ -35,7 +26,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_22_0401_FMP5x
          return new AppInfra::DataObjectDecoratorAttributeBase[]{
             new EDDMenuConstraintAttribute(),
             new ConstantEDDMenuStyleAttribute(EnumMenuStyle.DEVICE_OVERVIEW),
-            new ConstantEDDMenuAccessAttribute((EnumMenuMethodAccess)(0|AccessTypes.read)),
+            new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.READ),
             new ConstantEDDMenuValueListAttribute(typeof(Online_Info_1268405134_1538731136_1_MenuItemsList)),
             new ConstantLabelAttribute("DeviceModelResources","InformationX","9b47413f-a35b-7b63-6c4f-376465424864","Information","no description available"),
             new UserLevelValidityAttribute((long)1,_String_Parameters_LocalUserLevel)
@@ -55,7 +46,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_22_0401_FMP5x
          return new AppInfra::DataObjectDecoratorAttributeBase[]{
             new EDDMenuConstraintAttribute(),
             new ConstantEDDMenuStyleAttribute(EnumMenuStyle.FORM_ELEMENT),
-            new ConstantEDDMenuAccessAttribute((EnumMenuMethodAccess)(0|AccessTypes.read|AccessTypes.write|AccessTypes.print)),
+            new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.READ_WRITE),
             new ConstantEDDMenuValueListAttribute(typeof(Online_Wizard_AdditionalSettings4c_1270258345_100385301_1_MenuItemsList)),
             new UserLevelValidityAttribute((long)1,_String_Parameters_LocalUserLevel),
             new ConstantLabelAttribute("DeviceModelResources","CheckOutputSignal","14222233-62d9-db92-c5a0-a8e1ccaaba9e","Check output / signal","no description available"),
@@ -76,7 +67,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_22_0401_FMP5x
             new EDDMenuConstraintAttribute(),
             new NotPrintableAttribute(),
             new ConstantEDDMenuStyleAttribute(EnumMenuStyle.FORM_ELEMENT),
-            new ConstantEDDMenuAccessAttribute((EnumMenuMethodAccess)(0|AccessTypes.read|AccessTypes.write|AccessTypes.print)),
+            new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.READ_WRITE),
             new ConstantEDDMenuValueListAttribute(typeof(Online_SILChangedParametersExpertMode_1289325942_1987159740_1_MenuItemsList)),
             new ConstantLabelAttribute("DeviceModelResources","SILWHGConfirmation","9a392c1e-220d-f4fa-dbc9-1e51201d4323","SIL/WHG confirmation","no description available"),
             new UserLevelValidityAttribute((long)1,_String_Parameters_LocalUserLevel)
@@ -93,7 +84,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_22_0401_FMP5x
          return new AppInfra::DataObjectDecoratorAttributeBase[]{
             new EDDMenuConstraintAttribute(),
             new ConstantEDDMenuStyleAttribute(EnumMenuStyle.FORM_ELEMENT),
-            new ConstantEDDMenuAccessAttribute((EnumMenuMethodAccess)(0|AccessTypes.read|AccessTypes.write|AccessTypes.print)),
+            new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.READ_WRITE),
             new ConstantEDDMenuValueListAttribute(typeof(Online_ResetSIL_1304079211_1861972313_1_MenuItemsList)),
             new ConstantLabelAttribute("DeviceModelResources","DeactivateSILWHG","a9bbac93-bf9a-8c85-9936-51786d743c71","Deactivate SIL/WHG","no description available"),
             new UserLevelValidityAttribute((long)1,_String_Parameters_LocalUserLevel)
@@ -113,7 +104,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_22_0401_FMP5x
          return new AppInfra::DataObjectDecoratorAttributeBase[]{
             new EDDMenuConstraintAttribute(),
             new ConstantEDDMenuStyleAttribute(EnumMenuStyle.PANELSUBMENUAREA),
-            new ConstantEDDMenuAccessAttribute((EnumMenuMethodAccess)(0|AccessTypes.read)),
+            new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.READ),
             new ConstantEDDMenuValueListAttribute(typeof(Online_HARTDeviceInfoPage2_1305280801_311333020_1_MenuItemsList)),
             new ConstantLabelAttribute("DeviceModelResources","DeviceInformationX_2","27164c0c-634e-e07e-a63e-9ddbc9a9a79d","Device information 2","Tooling Page #36.2      >HART<"),
             new UserLevelValidityAttribute((long)1,_String_Parameters_LocalUserLevel)
@@ -133,7 +124,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_22_0401_FMP5x
          return new AppInfra::DataObjectDecoratorAttributeBase[]{
             new EDDMenuConstraintAttribute(),
             new ConstantEDDMenuStyleAttribute(EnumMenuStyle.PANELSUBMENUAREA),
-            new ConstantEDDMenuAccessAttribute((EnumMenuMethodAccess)(0|AccessTypes.read|AccessTypes.write)),
+            new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.READ_WRITE),
             new ConstantEDDMenuValueListAttribute(typeof(Online_HARTConfigPage_1311954788_201532183_1_MenuItemsList)),
             new ConstantLabelAttribute("DeviceModelResources","Configuration","e1e3dccf-ebb3-7292-7e62-a77457694c82","Configuration","Tooling Page #79"),
             new UserLevelValidityAttribute((long)1,_String_Parameters_LocalUserLevel)
@@ -154,7 +145,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_22_0401_FMP5x
          return new AppInfra::DataObjectDecoratorAttributeBase[]{
             new EDDMenuConstraintAttribute(),
             new ConstantEDDMenuStyleAttribute(EnumMenuStyle.FORM_ELEMENT),
-            new ConstantEDDMenuAccessAttribute((EnumMenuMethodAccess)(0|AccessTypes.read|AccessTypes.write|AccessTypes.print)),
+            new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.READ_WRITE),
             new ConstantEDDMenuValueListAttribute(typeof(Online_Wizard_SILSequenceDistSim_1312380097_879462605_1_MenuItemsList)),
             new UserLevelValidityAttribute((long)1,_String_Parameters_LocalUserLevel),
             new ConstantLabelAttribute("DeviceModelResources","ConfirmationHead","ec43c4ec-06eb-beb4-867b-b7e0c8af83bd","Confirmation","no description available"),
@@ -176,7 +167,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_22_0401_FMP5x
          return new AppInfra::DataObjectDecoratorAttributeBase[]{
             new EDDMenuConstraintAttribute(),
             new ConstantEDDMenuStyleAttribute(EnumMenuStyle.PERSISTENT_FLYOUT),
-            new ConstantEDDMenuAccessAttribute((EnumMenuMethodAccess)(0|AccessTypes.read)),
+            new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.READ),
             new ConstantEDDMenuValueListAttribute(typeof(Online_C2_SimulationMaxLimitBelow_1353361621_879462605_1_MenuItemsList))
          };
       }	
@@ -193,7 +184,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_22_0401_FMP5x
          return new AppInfra::DataObjectDecoratorAttributeBase[]{
             new EDDMenuConstraintAttribute(),
             new ConstantEDDMenuStyleAttribute(EnumMenuStyle.FORM_ELEMENT),
-            new ConstantEDDMenuAccessAttribute((EnumMenuMethodAccess)(0|AccessTypes.read|AccessTypes.write|AccessTypes.print)),
+            new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.READ_WRITE),
             new ConstantEDDMenuValueListAttribute(typeof(Online_Wizard_C2_SimulationMaxLimitBelow_1353361621_879462605_1_MenuItemsList)),
             new UserLevelValidityAttribute((long)1,_String_Parameters_LocalUserLevel),
             new ConstantLabelAttribute("DeviceModelResources","TestProcedureXMAXMonitoring_C","98916371-cf5c-19eb-ccfb-f45b79544772","Test procedure C - MAX monitoring","no description available"),
@@ -212,7 +203,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_22_0401_FMP5x
          return new AppInfra::DataObjectDecoratorAttributeBase[]{
             new EDDMenuConstraintAttribute(),
             new ConstantEDDMenuStyleAttribute(EnumMenuStyle.DEVICE_OVERVIEW),
-            new ConstantEDDMenuAccessAttribute((EnumMenuMethodAccess)(0|AccessTypes.read)),
+            new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.READ),
             new ConstantEDDMenuValueListAttribute(typeof(Online_SafetySettings_1364612372_1939043483_1_MenuItemsList)),
             new ConstantLabelAttribute("DeviceModelResources","SafetySettingsX","e1e3e6dc-eea8-98aa-978f-b3bccea0757f","Safety settings","no description available"),
             new UserLevelValidityAttribute((long)1,_String_Parameters_LocalUserLevel)
@@ -231,7 +222,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_22_0401_FMP5x
             new EDDMenuConstraintAttribute(),
             new NotPrintableAttribute(),
             new ConstantEDDMenuStyleAttribute(EnumMenuStyle.PERSISTENT_FLYOUT),
-            new ConstantEDDMenuAccessAttribute((EnumMenuMethodAccess)(0|AccessTypes.read|AccessTypes.write)),
+            new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.READ_WRITE),
             new ConstantEDDMenuValueListAttribute(typeof(Online_AdditionalSettings5a_1364755399_100385301_1_MenuItemsList))
          };
       }	
@@ -247,7 +238,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_22_0401_FMP5x
          return new AppInfra::DataObjectDecoratorAttributeBase[]{
             new EDDMenuConstraintAttribute(),
             new ConstantEDDMenuStyleAttribute(EnumMenuStyle.FORM_ELEMENT),
-            new ConstantEDDMenuAccessAttribute((EnumMenuMethodAccess)(0|AccessTypes.read|AccessTypes.write|AccessTypes.print)),
+            new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.READ_WRITE),
             new ConstantEDDMenuValueListAttribute(typeof(Online_Wizard_AdditionalSettings5a_1364755399_100385301_1_MenuItemsList)),
             new UserLevelValidityAttribute((long)1,_String_Parameters_LocalUserLevel),
             new ConstantLabelAttribute("DeviceModelResources","DocumentMeasuringPoint","202d1d40-5e31-490f-342b-a1e1a99aa7be","Document measuring point","no description available"),
@@ -266,7 +257,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_22_0401_FMP5x
          return new AppInfra::DataObjectDecoratorAttributeBase[]{
             new EDDMenuConstraintAttribute(),
             new ConstantEDDMenuStyleAttribute(EnumMenuStyle.FORM_ELEMENT),
-            new ConstantEDDMenuAccessAttribute((EnumMenuMethodAccess)(0|AccessTypes.read|AccessTypes.write|AccessTypes.disp|AccessTypes.print)),
+            new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.READ_WRITE),
             new ConstantEDDMenuValueListAttribute(typeof(Online_Wizard_BuildUpDetectionFMPPage2_1392009097_859213255_1_MenuItemsList)),
             new UserLevelValidityAttribute((long)1,_String_Parameters_LocalUserLevel),
             new ConstantLabelAttribute("DeviceModelResources","BuildUpDetectionLimitAmplitude","809a8284-bd55-061e-d822-2c790dfb2c12","Build-up detection - limit amplitude","no description available"),
@@ -286,7 +277,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_22_0401_FMP5x
          return new AppInfra::DataObjectDecoratorAttributeBase[]{
             new EDDMenuConstraintAttribute(),
             new ConstantEDDMenuStyleAttribute(EnumMenuStyle.FORM_ELEMENT),
-            new ConstantEDDMenuAccessAttribute((EnumMenuMethodAccess)(0|AccessTypes.read|AccessTypes.write|AccessTypes.print)),
+            new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.READ_WRITE),
             new ConstantEDDMenuValueListAttribute(typeof(Online_Wizard_SILEmptyConfirm_1405571044_879462605_1_MenuItemsList)),
             new UserLevelValidityAttribute((long)1,_String_Parameters_LocalUserLevel),
             new ConstantLabelAttribute("DeviceModelResources","ConfirmationHead","e7ede6df-16c1-8090-7090-a9c0cc7ad474","Confirmation","no description available"),
@@ -309,7 +300,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_22_0401_FMP5x
          return new AppInfra::DataObjectDecoratorAttributeBase[]{
             new EDDMenuConstraintAttribute(),
             new ConstantEDDMenuStyleAttribute(EnumMenuStyle.DEVICE_OVERVIEW),
-            new ConstantEDDMenuAccessAttribute((EnumMenuMethodAccess)(0|AccessTypes.read)),
+            new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.READ),
             new ConstantEDDMenuValueListAttribute(typeof(Online_ModuleMainboard_1407379264_1744647730_1_MenuItemsList)),
             new ConstantLabelAttribute("DeviceModelResources","ModuleMainboard","cee6e4e2-10ac-9290-a08e-94c1b7afa484","Mainboard module","no description available"),
             new UserLevelValidityAttribute((long)3,_String_Parameters_LocalUserLevel)

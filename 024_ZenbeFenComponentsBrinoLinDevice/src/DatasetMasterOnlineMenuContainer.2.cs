@@ -22,9 +22,9 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_22_0401_FMP5x
                        new ConstantEDDMenuStyleAttribute(EnumMenuStyle.Dialog),
                        new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.Online),
                        new ConstantEDDMenuValueListAttribute(typeof (Online_Wizard_SILMeasurementModeConfirm_50377467_879462605_1_MenuItemsList)),
-                       new UserLevelValidityAttribute(1.0, DatasetMasterOnlineMenuContainer._String_Parameters_LocalUserLevel),
+                       new UserLevelValidityAttribute(1, DatasetMasterOnlineMenuContainer._String_Parameters_LocalUserLevel),
                        new ConstantLabelAttribute("DeviceModelResources", "ConfirmationHead", "103220fb-54fe-e2bc-0e94-cf190ce9d8d5", "Confirmation", "no description available"),
-                       new UserLevelValidityAttribute(1.0, DatasetMasterOnlineMenuContainer._String_Parameters_LocalUserLevel)
+                       new UserLevelValidityAttribute(1, DatasetMasterOnlineMenuContainer._String_Parameters_LocalUserLevel)
         };
         /// <summary>
         /// Heartbeat is a Window whose item list is dynamic. The first flag array has four entries,
@@ -47,7 +47,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_22_0401_FMP5x
                        }, new bool[4]),
                        new DependencyAttribute(typeof (Online_HeartbeatTechnology_50537946_1010250155_1_MenuItemsList_GlobalDep), "Parameters.STD_SWOptionActiveOverview_1"),
                        new ConstantLabelAttribute("DeviceModelResources", "Heartbeat", "a6b3b1d7-f8e5-cce3-d385-90c5c3472b58", "Heartbeat", "no description available"),
-                       new UserLevelValidityAttribute(1.0, DatasetMasterOnlineMenuContainer._String_Parameters_LocalUserLevel)
+                       new UserLevelValidityAttribute(1, DatasetMasterOnlineMenuContainer._String_Parameters_LocalUserLevel)
         };
         /// <summary>
         /// A Dialog-style SIL/WHG confirmation menu with a fixed item list, visible from user level
@@ -60,7 +60,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_22_0401_FMP5x
                        new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.Online),
                        new ConstantEDDMenuValueListAttribute(typeof (Online_SILSequencePreparation_61627523_1987159740_1_MenuItemsList)),
                        new ConstantLabelAttribute("DeviceModelResources", "SILWHGConfirmation", "f9271f1e-3b33-121a-029e-cfea9b8baccd", "SIL/WHG confirmation", "no description available"),
-                       new UserLevelValidityAttribute(1.0, DatasetMasterOnlineMenuContainer._String_Parameters_LocalUserLevel)
+                       new UserLevelValidityAttribute(1, DatasetMasterOnlineMenuContainer._String_Parameters_LocalUserLevel)
         };
         /// <summary>
         /// This page requires user level 3.0, where every other menu here uses 1.0, so it is hidden
@@ -73,7 +73,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_22_0401_FMP5x
                        new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.Online),
                        new ConstantEDDMenuValueListAttribute(typeof (Online_SensorPropertiesPage2_68485814_1880348950_1_MenuItemsList)),
                        new ConstantLabelAttribute("DeviceModelResources", "SensorPropertiesX_2", "1e35250d-4d3f-1131-0792-d9c1b8bab1cb", "Sensor properties 2", "Tooling Page #74.2"),
-                       new UserLevelValidityAttribute(3.0, DatasetMasterOnlineMenuContainer._String_Parameters_LocalUserLevel)
+                       new UserLevelValidityAttribute(3, DatasetMasterOnlineMenuContainer._String_Parameters_LocalUserLevel)
         };
         /// <summary>
         /// A Page-style distance menu visible from user level 1.0. The description is only a
@@ -86,7 +86,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_22_0401_FMP5x
                        new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.Online),
                        new ConstantEDDMenuValueListAttribute(typeof (Online_DistancePage1_72334070_1779676113_1_MenuItemsList)),
                        new ConstantLabelAttribute("DeviceModelResources", "DistanceX_1", "eabbcea8-dea9-999f-6a15-386256504793", "Distance 1", "Tooling Page #59.1"),
-                       new UserLevelValidityAttribute(1.0, DatasetMasterOnlineMenuContainer._String_Parameters_LocalUserLevel)
+                       new UserLevelValidityAttribute(1, DatasetMasterOnlineMenuContainer._String_Parameters_LocalUserLevel)
         };
         /// <summary>
         /// Current output page for instance 1. The resource key and identifier differ from instance
@@ -100,7 +100,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_22_0401_FMP5x
                        new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.Online),
                        new ConstantEDDMenuValueListAttribute(typeof (Online_CurrentOutput_X_Page1_81223318_830124269_1_MenuItemsList)),
                        new ConstantLabelAttribute("DeviceModelResources", "CurrentOutputXY_1", "3131fbf3-62d0-eae2-d779-d4ee8fbbbbd5", "Current output 1", "Tooling Page #16 (CO1) or #17 (CO2)"),
-                       new UserLevelValidityAttribute(1.0, DatasetMasterOnlineMenuContainer._String_Parameters_LocalUserLevel)
+                       new UserLevelValidityAttribute(1, DatasetMasterOnlineMenuContainer._String_Parameters_LocalUserLevel)
         };
         /// <summary>
         /// Current output page for instance 2, mirroring instance 1 apart from the item list, key
@@ -113,7 +113,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_22_0401_FMP5x
                        new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.Online),
                        new ConstantEDDMenuValueListAttribute(typeof (Online_CurrentOutput_X_Page1_81223318_830124269_2_MenuItemsList)),
                        new ConstantLabelAttribute("DeviceModelResources", "CurrentOutputXY_2", "3131fbf3-62d1-eae2-d779-d4ee8fbbbbd5", "Current output 2", "Tooling Page #16 (CO1) or #17 (CO2)"),
-                       new UserLevelValidityAttribute(1.0, DatasetMasterOnlineMenuContainer._String_Parameters_LocalUserLevel)
+                       new UserLevelValidityAttribute(1, DatasetMasterOnlineMenuContainer._String_Parameters_LocalUserLevel)
         };
         private static DataObjectDecoratorAttributeBase[] Online_Wizard_DeviceInformationHeartbeat_99039080_2044722606_1_Attrs() => new DataObjectDecoratorAttributeBase[7]
         {
@@ -121,9 +121,9 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_22_0401_FMP5x
                        new ConstantEDDMenuStyleAttribute(EnumMenuStyle.Dialog),
                        new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.Online),
                        new ConstantEDDMenuValueListAttribute(typeof (Online_Wizard_DeviceInformationHeartbeat_99039080_2044722606_1_MenuItemsList)),
-                       new UserLevelValidityAttribute(1.0, DatasetMasterOnlineMenuContainer._String_Parameters_LocalUserLevel),
+                       new UserLevelValidityAttribute(1, DatasetMasterOnlineMenuContainer._String_Parameters_LocalUserLevel),
                        new ConstantLabelAttribute("DeviceModelResources", "DeviceInformationX", "17f0250d-5a20-eb0a-fcf2-412c4fdeeef7", "Device information", "no description available"),
-                       new UserLevelValidityAttribute(1.0, DatasetMasterOnlineMenuContainer._String_Parameters_LocalUserLevel)
+                       new UserLevelValidityAttribute(1, DatasetMasterOnlineMenuContainer._String_Parameters_LocalUserLevel)
         };
         private static DataObjectDecoratorAttributeBase[] Online_Record_ENPDeviceOrderCodeAPS_375420872_99039080_1_Attrs() => new DataObjectDecoratorAttributeBase[5]
         {
@@ -152,7 +152,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_22_0401_FMP5x
                        new SequenceDependencyAttribute("Sequence_Commissioning_100385301_0_1_Container", typeof (Online_Commissioning_100385301_0_1_SequenceDep), "Parameters.SIL_SilParameterChanged_1", "Parameters.SB_SensorSilParameterChanged_1", "Parameters.Local_ApplicationParameterChanged_1", "Parameters.SB_ApplicationParameterChangedFlags_1", "Parameters.SB_ApplicationParameterChanged_1", "Parameters.STD_UserLevel_1", "Parameters.Local_SensorSilParameterChanged_1", "Parameters.Local_UserLevel_1", "Parameters.Local_SilParameterChanged_1", "Parameters.Local_ApplicationParameterChangedFlags_1", "Parameters.STD_LockingState_1", "Parameters.SB_MediumGroup_1", "Parameters.SB_SpecialProcessCondition_1", "Parameters.Local_TypeOfMedium_1", "Parameters.Local_HeavyBuildUp_1", "Parameters.SB_MediumType_1", "Parameters.STD_SWOptionActiveOverview_1", "Parameters.HO_QVSelector_1", "Parameters.DISP_InputSelector04_1", "Parameters.SB_CalibrationDistanceMode_1", "Parameters.HO_SVSelector_1", "Parameters.HO_TVSelector_1", "Parameters.DISP_InputSelector01_1", "Parameters.DISP_InputSelector02_1", "Parameters.DISP_InputSelector03_1", "Parameters.CO_InputSelector_1", "Parameters.SB_MeasurementMode_1", "Parameters.HO_PVSelector_1", "Parameters.CO_InputSelector_2", "Parameters.CurrentOutput_ActInstance", "Parameters.SB_AntennaProbeType_1", "Parameters.Local_TubeDiameter_1", "Parameters.Local_ProbeLengthModified_1", "Parameters.SB_TubeDiameter_1", "Parameters.SU_Length_1", "Parameters.SB_TankType_1", "Parameters.SB_UpperRestrictedArea_1", "Parameters.SB_HighBlockDistance_1", "Parameters.SB_TankFullnessProperty_1", "Parameters.SB_PresentProbeLengthDrag_1", "Parameters.LE_Full_1", "Parameters.Local_PresentProbeLengthDrag_1", "Parameters.Local_DistanceToMediumSurface_1", "Parameters.Local_IndicatedProbeLength2_1", "Parameters.LE_Empty_1", "Parameters.SB_MappingEndPointCtrl_1", "Parameters.SB_MappingRecordingCtrl_1", "Parameters.Local_RecordMapping_1", "Parameters.Local_DistanceCorrect_1", "Parameters.SB_DistanceSelectionCtrl_1", "Parameters.Local_TankEmpty_1", "Parameters.SB_ZeroDistanceCable_1", "Parameters.SB_EmptyCapacity_1", "Parameters.Local_AssignHartVariables_1", "Parameters.PulseFrequencyState_ActInstance", "Parameters.Local_VerifySettingsSimulation_1", "Parameters.PFS_StateSimulationMode_1", "Parameters.LE_SimulatMode_1", "Parameters.CO_SimulationMode_1", "Parameters.SPV_SimulateDiagCode_1", "Parameters.CO_SimulationMode_2", "Parameters.Local_DeactivateAllSimulation_1", "Parameters.MDI_ModuleAvailable_4", "Parameters.Local_DisplayBackup_1", "Parameters.DISP_BackupAction_1"),
                        new DynamicEDDMenuValueListAttribute("Sequence_Commissioning_100385301_0_1_Container", typeof (Online_Commissioning_100385301_0_1_MenuItemsList)),
                        new ConstantLabelAttribute("DeviceModelResources", "Commissioning", "eee46d39-a34f-7d71-6850-7fb4907f7e95", "Commissioning", "no description available"),
-                       new UserLevelValidityAttribute(1.0, DatasetMasterOnlineMenuContainer._String_Parameters_LocalUserLevel)
+                       new UserLevelValidityAttribute(1, DatasetMasterOnlineMenuContainer._String_Parameters_LocalUserLevel)
         };
         /// <summary>
         /// Burst configuration windows 1 to 3 are identical except for the instance suffix in the
@@ -166,7 +166,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_22_0401_FMP5x
                        new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.Online),
                        new ConstantEDDMenuValueListAttribute(typeof (Online_HARTBurstConfigX_110918657_1624790834_1_MenuItemsList)),
                        new ConstantLabelAttribute("DeviceModelResources", "BurstConfiguration_1", "492e5b42-41e4-548e-825a-aee0d6bf79da", "Burst configuration 1", "no description available"),
-                       new UserLevelValidityAttribute(1.0, DatasetMasterOnlineMenuContainer._String_Parameters_LocalUserLevel)
+                       new UserLevelValidityAttribute(1, DatasetMasterOnlineMenuContainer._String_Parameters_LocalUserLevel)
         };
         private static DataObjectDecoratorAttributeBase[] Online_HARTBurstConfigX_110918657_1624790834_2_Attrs() => new DataObjectDecoratorAttributeBase[6]
         {
@@ -175,7 +175,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_22_0401_FMP5x
                        new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.Online),
                        new ConstantEDDMenuValueListAttribute(typeof (Online_HARTBurstConfigX_110918657_1624790834_2_MenuItemsList)),
                        new ConstantLabelAttribute("DeviceModelResources", "BurstConfiguration_2", "492e5b42-42e4-548e-825a-aee0d6bf79da", "Burst configuration 2", "no description available"),
-                       new UserLevelValidityAttribute(1.0, DatasetMasterOnlineMenuContainer._String_Parameters_LocalUserLevel)
+                       new UserLevelValidityAttribute(1, DatasetMasterOnlineMenuContainer._String_Parameters_LocalUserLevel)
         };
         private static DataObjectDecoratorAttributeBase[] Online_HARTBurstConfigX_110918657_1624790834_3_Attrs() => new DataObjectDecoratorAttributeBase[6]
         {
@@ -184,7 +184,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_22_0401_FMP5x
                        new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.Online),
                        new ConstantEDDMenuValueListAttribute(typeof (Online_HARTBurstConfigX_110918657_1624790834_3_MenuItemsList)),
                        new ConstantLabelAttribute("DeviceModelResources", "BurstConfiguration_3", "492e5b42-43e4-548e-825a-aee0d6bf79da", "Burst configuration 3", "no description available"),
-                       new UserLevelValidityAttribute(1.0, DatasetMasterOnlineMenuContainer._String_Parameters_LocalUserLevel)
+                       new UserLevelValidityAttribute(1, DatasetMasterOnlineMenuContainer._String_Parameters_LocalUserLevel)
         };
         /// <summary>
         /// This uses the same pattern as the other confirmation dialog, with a duplicated
@@ -197,9 +197,9 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_22_0401_FMP5x
                        new ConstantEDDMenuStyleAttribute(EnumMenuStyle.Dialog),
                        new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.Online),
                        new ConstantEDDMenuValueListAttribute(typeof (Online_Wizard_SILStatusCheck_111496612_879462605_1_MenuItemsList)),
-                       new UserLevelValidityAttribute(1.0, DatasetMasterOnlineMenuContainer._String_Parameters_LocalUserLevel),
+                       new UserLevelValidityAttribute(1, DatasetMasterOnlineMenuContainer._String_Parameters_LocalUserLevel),
                        new ConstantLabelAttribute("DeviceModelResources", "ConfirmationHead", "e5dfe2da-e9b4-9580-8692-78d7c9d7289a", "Confirmation", "no description available"),
-                       new UserLevelValidityAttribute(1.0, DatasetMasterOnlineMenuContainer._String_Parameters_LocalUserLevel)
+                       new UserLevelValidityAttribute(1, DatasetMasterOnlineMenuContainer._String_Parameters_LocalUserLevel)
         };
     }
 }

@@ -11,7 +11,6 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_22_0401_FMP5x
     using EDDDataObjects = global::BrinoLin.Extension.Frameworks.EDDDataObjects;
     using DataObjects = global::BrinoLin.Extension.Frameworks.DataObjects;
     using RulesAndDependencies = global::BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies;
-    using Methods = global::BrinoLin.Extension.Frameworks.DataObjects.Methods;
     using Attributes = global::BrinoLin.Extension.Frameworks.DataObjects.Attributes;
     using EDDAttributes = global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes;
     using ProtocolSpecific = global::BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific;
@@ -99,7 +98,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_22_0401_FMP5x
                 new EDDDataObjects.DataObjects.Constraints.EDDMenuConstraintAttribute(),
                 new EDDAttributes.ConstantEDDMenuStyleAttribute((EnumMenuStyle)(7 )),
                 new EDDAttributes.ConstantEDDMenuAccessAttribute((EnumMenuMethodAccess)(0 )),
-                new EDDAttributes.ConstantEDDMenuValueListAttribute(typeof(global::ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_22_0401_FMP5x.Online_Wizard_C6_RangeMonitoring_2142674752_879462605_1_MenuItemsList)),
+                new EDDAttributes.ConstantEDDMenuValueListAttribute(typeof(Online_C6_RangeMonitoring_2142674752_879462605_1_MenuItemsList)),
                 new EDDAttributes.UserLevelValidityAttribute(1, _String_Parameters_LocalUserLevel),
                 new Attributes.ConstantLabelAttribute("DeviceModelResources", "TestProcedureXRangeMonitoring_C", "464b4048-863c-fb36-f0ed-154038011419", "Test procedure C - Range monitoring", "no description available"),
                 new EDDAttributes.UserLevelValidityAttribute(1, _String_Parameters_LocalUserLevel),
@@ -114,7 +113,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_22_0401_FMP5x
                 new EDDDataObjects.DataObjects.Constraints.EDDMenuConstraintAttribute(),
                 new EDDAttributes.ConstantEDDMenuStyleAttribute((EnumMenuStyle)(2 )),
                 new EDDAttributes.ConstantEDDMenuAccessAttribute((EnumMenuMethodAccess)(0 )),
-                new EDDAttributes.ConstantEDDMenuValueListAttribute(typeof(global::ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_22_0401_FMP5x.Online_DiagnosticsExpertPage_2145157927_1744647730_1_MenuItemsList)),
+                new EDDAttributes.ConstantEDDMenuValueListAttribute(typeof(Offline_DiagnosticsExpertPage_2145157927_1744647730_1_MenuItemsList)),
                 new Attributes.ConstantLabelAttribute("DeviceModelResources", "DiagnosticsX", "fe1eb5a1-e6e0-9cc2-bdb8-d5e1dcb2a2cf", "Diagnostics", "no description available"),
                 new EDDAttributes.UserLevelValidityAttribute(1, _String_Parameters_LocalUserLevel),
             };
@@ -128,7 +127,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_22_0401_FMP5x
                 new EDDDataObjects.DataObjects.Constraints.EDDMenuConstraintAttribute(),
                 new EDDAttributes.ConstantEDDMenuStyleAttribute((EnumMenuStyle)(2 )),
                 new EDDAttributes.ConstantEDDMenuAccessAttribute((EnumMenuMethodAccess)(0 )),
-                new EDDAttributes.ConstantEDDMenuValueListAttribute(typeof(global::ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_22_0401_FMP5x.Online_Display_2_2147003624_132785585_1_MenuItemsList)),
+                new EDDAttributes.ConstantEDDMenuValueListAttribute(typeof(Offline_Display_2_2147003624_132785585_1_MenuItemsList)),
                 new Attributes.ConstantLabelAttribute("DeviceModelResources", "DisplayX_2", "9da77741-7942-403f-5d2e-63ba8d3f626d", "Display 2", "Tooling Page #28.2"),
                 new EDDAttributes.UserLevelValidityAttribute(1, _String_Parameters_LocalUserLevel),
             };

@@ -15,6 +15,7 @@ using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints;
 using BrinoLin.Frameworks.DeviceApplicationModules;
 using BrinoLin.Infrastructure;
 using ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_22_0401_FMP5x ;
+using static ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_22_0401_FMP5x.Constants;
 
 #endregion
 
@@ -89,7 +90,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_22_0401_FMP5x
         #region HARTOutput auto generated code
 		[DOHARTCommandInfo(637, 0, null, 34, -1)]
 		[DOMenuCount(1)]
-		[DOLabel(DOStringsResourceTable, OCP_HARTOutput, new Object[] {	new Reference(Constants.Parameters, "CH_AnzAfis_OutputBoard_1")}, "HART Analog Channel 1", new object[] { 
+		[DOLabel(DOStringsResourceTable, OCP_HARTOutput, new Object[] {	Constants.Parameters + ".CH_AnzAfis_OutputBoard_1"}, "HART Analog Channel 1", new object[] { 
 			"String_HARTOutput_Menu_Title_Dialog_1",
 			0 })]
         private static DataObjectDecoratorAttributeBase[] HARTOutput_Menu_Instance_1_Attrs() 
@@ -108,7 +109,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_22_0401_FMP5x
         #region Sensor auto generated code
 		[DOHARTCommandInfo(900, 1, 55, -1, -1)]
 		[DOMenuCount(1)]
-		[DOLabel(DOStringsResourceTable, String_Device_Sensor, new Object[] {	new Reference(Constants.Parameters, "ST_SensorSerialNumber1")}, "Sensor", new object[] { "String_Device_Sensor", 0 })]
+		[DOLabel(DOStringsResourceTable, String_Device_Sensor, new Object[] {	Constants.Parameters + ".ST_SensorSerialNumber1"}, "Sensor", new object[] { "String_Device_Sensor", 0 })]
 
         private static DataObjectDecoratorAttributeBase[] Sensor_Menu_Instance_1_Attrs() 
         {
@@ -144,8 +145,8 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_22_0401_FMP5x
         #region Level auto generated code
 		[DOHARTCommandInfo(1061, 0, 33, -1, -1)]
 		[DOMenuCount(1)]
-		[DOLabel(DOStringsResourceTable, String_Overview_Level, new Object[] {	new Reference(Constants.Parameters, "CH_LevelSignalStrength_1"),
-			new Reference(Constants.Parameters, "CH_LevelSignalQuality_1")}, "Level", new object[] { "String_Overview_Level", 0 })]
+		[DOLabel(DOStringsResourceTable, String_Overview_Level, new Object[] {	Constants.Parameters + ".CH_LevelSignalStrength_1",
+			Constants.Parameters + ".CH_LevelSignalQuality_1"}, "Level", new object[] { "String_Overview_Level", 0 })]
 
         private static DataObjectDecoratorAttributeBase[] Level_Menu_Instance_1_Attrs() 
         {

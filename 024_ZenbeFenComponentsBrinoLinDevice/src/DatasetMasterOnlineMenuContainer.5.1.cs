@@ -192,7 +192,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_22_0401_FMP5x
             return new  global::BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] {       new EDDMenuConstraintAttribute(),
                  new ConstantEDDMenuStyleAttribute(((global::BrinoLin.Extension.EDDDataTypes.EnumMenuStyle)2))
                 , new ConstantEDDMenuAccessAttribute(((global::BrinoLin.Extension.EDDDataTypes.EnumMenuMethodAccess)0))
-                , new ConstantEDDMenuValueListAttribute(typeof(Online_DiagnosticsPage_988653483_1010250155_1_MenuItemsList))
+                , new ConstantEDDMenuValueListAttribute(typeof(Offline_DiagnosticsPage_988653483_1010250155_1_MenuItemsList))
                 , new ConstantLabelAttribute("DeviceModelResources" , "DiagnosticsX" , "a6e0d6d5-12ad-ab9d-8e81-b0c9633f3a95" , "Diagnostics" ,"no description available")
                 , new UserLevelValidityAttribute(1 , _String_Parameters_LocalUserLevel)
             } ;
@@ -237,7 +237,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_22_0401_FMP5x
             return new  global::BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] {       new EDDMenuConstraintAttribute(),
                  new ConstantEDDMenuStyleAttribute(((global::BrinoLin.Extension.EDDDataTypes.EnumMenuStyle)3))
                 , new ConstantEDDMenuAccessAttribute(((global::BrinoLin.Extension.EDDDataTypes.EnumMenuMethodAccess)0))
-                , new ConstantEDDMenuValueListAttribute(typeof(Online_Record_BurstMessage_1690508002_1003254968_1_MenuItemsList))
+                , new ConstantEDDMenuValueListAttribute(typeof(Offline_Record_BurstMessage_1690508002_1003254968_1_MenuItemsList))
                 , new ConstantLabelAttribute("DeviceModelResources" , "BurstMessageX_1" , "dec9a73b-9762-557e-887d-67716d898982" , "Burst message @1" ,"Record")
             } ;
         }
@@ -275,7 +275,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_22_0401_FMP5x
             return new  global::BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] {       new EDDMenuConstraintAttribute(),
                  new ConstantEDDMenuStyleAttribute(((global::BrinoLin.Extension.EDDDataTypes.EnumMenuStyle)3))
                 , new ConstantEDDMenuAccessAttribute(((global::BrinoLin.Extension.EDDDataTypes.EnumMenuMethodAccess)0))
-                , new ConstantEDDMenuValueListAttribute(typeof(Online_Record_BurstMessage_1690508002_1003254968_2_MenuItemsList))
+                , new ConstantEDDMenuValueListAttribute(typeof(Offline_Record_BurstMessage_1690508002_1003254968_2_MenuItemsList))
                 , new ConstantLabelAttribute("DeviceModelResources" , "BurstMessageX_2" , "dec9a73d-9762-557e-887d-67716d898982" , "Burst message @1" ,"Record")
             } ;
         }
@@ -311,7 +311,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_22_0401_FMP5x
             return new  global::BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] {       new EDDMenuConstraintAttribute(),
                  new ConstantEDDMenuStyleAttribute(((global::BrinoLin.Extension.EDDDataTypes.EnumMenuStyle)3))
                 , new ConstantEDDMenuAccessAttribute(((global::BrinoLin.Extension.EDDDataTypes.EnumMenuMethodAccess)0))
-                , new ConstantEDDMenuValueListAttribute(typeof(Online_Record_BurstMessage_1690508002_1003254968_3_MenuItemsList))
+                , new ConstantEDDMenuValueListAttribute(typeof(Offline_Record_BurstMessage_1690508002_1003254968_3_MenuItemsList))
                 , new ConstantLabelAttribute("DeviceModelResources" , "BurstMessageX_3" , "dec9a73f-9762-557e-887d-67716d898982" , "Burst message @1" ,"Record")
             } ;
         }
@@ -332,7 +332,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_22_0401_FMP5x
             return new  global::BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] {       new EDDMenuConstraintAttribute(),
                  new ConstantEDDMenuStyleAttribute(((global::BrinoLin.Extension.EDDDataTypes.EnumMenuStyle)2))
                 , new ConstantEDDMenuAccessAttribute(((global::BrinoLin.Extension.EDDDataTypes.EnumMenuMethodAccess)0))
-                , new ConstantEDDMenuValueListAttribute(typeof(Online_SimulationExpertPage3_1005524136_675763041_1_MenuItemsList))
+                , new ConstantEDDMenuValueListAttribute(typeof(Offline_SimulationExpertPage3_1005524136_675763041_1_MenuItemsList))
                 , new ConstantLabelAttribute("DeviceModelResources" , "SimulationX_3" , "1de9a7ac-18bf-d2d8-dd89-baecc7b4b596" , "Simulation 3" ,"Tooling Page #103.1")
                 , new UserLevelValidityAttribute(1 , _String_Parameters_LocalUserLevel)
             } ;
@@ -374,7 +374,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_22_0401_FMP5x
             return new  global::BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] {       new EDDMenuConstraintAttribute(),
                  new ConstantEDDMenuStyleAttribute(((global::BrinoLin.Extension.EDDDataTypes.EnumMenuStyle)3))
                 , new ConstantEDDMenuAccessAttribute(((global::BrinoLin.Extension.EDDDataTypes.EnumMenuMethodAccess)0))
-                , new ConstantEDDMenuValueListAttribute(typeof(Online_Record_ENPDeviceOrderCodeAPS_375420872_1008974272_1_MenuItemsList))
+                , new ConstantEDDMenuValueListAttribute(typeof(Offline_Record_ENPDeviceOrderCodeAPS_375420872_1008974272_1_MenuItemsList))
                 , new ConstantLabelAttribute("DeviceModelResources" , "ExtendedOrderCodeX" , "f8d5c7c1-d7f3-96bc-988f-d0d79ec9c4d9" , "Extended order code @1" ,"Record")
             } ;
         }

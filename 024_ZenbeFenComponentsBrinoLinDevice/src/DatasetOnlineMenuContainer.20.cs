@@ -138,7 +138,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_22_0401_FMP5x
                 // Generated Specific DataObject Rules
                 new ConstantEDDMenuStyleAttribute(EnumMenuStyle.Wizard),
                 new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.ReadOnly),
-                new ConstantEDDMenuValueListAttribute(typeof(ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_22_0401_FMP5x.Online_Wizard_C6_RangeMonitoring_2142674752_879462605_1_MenuItemsList)),
+                new ConstantEDDMenuValueListAttribute(typeof(Online_C6_RangeMonitoring_2142674752_879462605_1_MenuItemsList)),
                 new UserLevelValidityAttribute(1, _String_Parameters_LocalUserLevel),
                 
                 // Generated DataObject Resources
@@ -164,7 +164,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_22_0401_FMP5x
                 // Generated Specific DataObject Rules
                 new ConstantEDDMenuStyleAttribute(EnumMenuStyle.Diag),
                 new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.ReadOnly),
-                new ConstantEDDMenuValueListAttribute(typeof(ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_22_0401_FMP5x.Online_DiagnosticsExpertPage_2145157927_1744647730_1_MenuItemsList)),
+                new ConstantEDDMenuValueListAttribute(typeof(Offline_DiagnosticsExpertPage_2145157927_1744647730_1_MenuItemsList)),
                 
                 // Generated DataObject Resources
                 new ConstantLabelAttribute("DeviceModelResources", "DiagnosticsX", "fe1eb5a1-e6e0-9cc2-bdb8-d5e1dcb2a2cf", @"Diagnostics", @"no description available"),
@@ -189,7 +189,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_22_0401_FMP5x
                 // Generated Specific DataObject Rules
                 new ConstantEDDMenuStyleAttribute(EnumMenuStyle.Diag),
                 new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.ReadOnly),
-                new ConstantEDDMenuValueListAttribute(typeof(ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_22_0401_FMP5x.Online_Display_2_2147003624_132785585_1_MenuItemsList)),
+                new ConstantEDDMenuValueListAttribute(typeof(Offline_Display_2_2147003624_132785585_1_MenuItemsList)),
                 
                 // Generated DataObject Resources
                 new ConstantLabelAttribute("DeviceModelResources", "DisplayX_2", "9da77741-7942-403f-5d2e-63ba8d3f626d", @"Display 2", @"Tooling Page #28.2"),
@@ -327,7 +327,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_22_0401_FMP5x
 							new NoConstraintsAttribute(),
             
 							// Generated DataObject Resources...
-							new DynamicEDDImagePathAttribute("ImageResources", @"1_0_ProtokollSIL.gif", false) ,
+							new DynamicEDDImagePathAttribute("ImageResources", @"1_0_ProtokollSIL.gif") ,
 							// Generated Dependency to exported/imported global element Parameters.STD_LockingState_1
 							new DependencyAttribute(typeof(SILProofDeviceInformation_12006612_879462605_1_Image_GlobalDep),"Parameters.STD_LockingState_1")
 					   };
@@ -361,7 +361,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_22_0401_FMP5x
 							new NoConstraintsAttribute(),
             
 							// Generated DataObject Resources...
-							new DynamicEDDImagePathAttribute("ImageResources", @"1_2_LockingSIL.gif", false) ,
+							new DynamicEDDImagePathAttribute("ImageResources", @"1_2_LockingSIL.gif") ,
 							// Generated Dependency to exported/imported global element Parameters.STD_LockingState_1
 							new DependencyAttribute(typeof(SILMeasurementModeConfirm_50377467_879462605_1_Image_GlobalDep),"Parameters.STD_LockingState_1", "Parameters.STD_SWOptionEnabledOverview_1")
 					   };
@@ -501,7 +501,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_22_0401_FMP5x
 							new NoConstraintsAttribute(),
             
 							// Generated DataObject Resources...
-							new DynamicEDDImagePathAttribute("ImageResources", @"1_2_Locking.gif", false) ,
+							new DynamicEDDImagePathAttribute("ImageResources", @"1_2_Locking.gif") ,
 							// Generated Dependency to exported/imported global element Parameters.SIL_SILState_1
 							new DependencyAttribute(typeof(SILStatusCheck_111496612_879462605_1_Image_GlobalDep),"Parameters.SIL_SILState_1", "Parameters.STD_SWOptionActiveOverview_1")
 					   };

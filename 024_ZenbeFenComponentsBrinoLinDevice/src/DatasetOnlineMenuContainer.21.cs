@@ -4,16 +4,11 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_22_0401_FMP5x
     using global::BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies;
     using global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes;
     using global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.Attributes;
-    using PD = BrinoLin.Extension.Frameworks.DataObjects.Presentation.Direction;
     using global::BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.HART.Attributes;
     using global::BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.HART;
     using global::BrinoLin.Extension.Frameworks.DataObjects.Framework;
     using global::BrinoLin.Extension.Frameworks.DataObjects;
     using global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
-    using PB = BrinoLin.Extension.Frameworks.DataObjects.Presentation.Browsable;
-    using PM = BrinoLin.Extension.Frameworks.DataObjects.Presentation.Methods;
-    using PW = BrinoLin.Extension.Frameworks.DataObjects.Presentation.Widgets;
-    using PC = BrinoLin.Extension.Frameworks.DataObjects.Presentation.Columns;
     
     
     public partial class DatasetOnlineMenuContainer : HARTOnlineSessionBase

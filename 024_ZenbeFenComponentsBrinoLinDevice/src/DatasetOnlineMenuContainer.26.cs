@@ -1,8 +1,9 @@
+using global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes;
+using global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.Attributes;
 using global::BrinoLin.Extension.Frameworks.DataObjects.Framework;
 using BrinoLin.Extension.Frameworks.DataObjects;
 using BrinoLin.Extension.Frameworks.DataObjects.Attributes;
 using BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.HART;
-using CCL = BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.Common.CommandHandlers.Lists;
 namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_22_0401_FMP5x
 {
         public partial class DatasetOnlineMenuContainer : HARTOnlineSessionBase

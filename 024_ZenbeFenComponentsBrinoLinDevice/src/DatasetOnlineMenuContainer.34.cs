@@ -45,7 +45,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_22_0401_FMP5x
     		tmp[2] =new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.ReadOnly);
     		// The nested list type is referenced by typeof, so renaming or removing it breaks the
     		// build here rather than at run time.
-    		tmp[3] =new ConstantEDDMenuValueListAttribute(typeof(ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_22_0401_FMP5x.DatasetOnlineMenuContainer.HARTBurstMessage_Menu_Instance_2_MenuItemsList));
+    		tmp[3] =new ConstantEDDMenuValueListAttribute(typeof(HARTBurstMessage_Menu_Instance_2_MenuItemsList));
 			return tmp;
 		}
 		static DataObjectDecoratorAttributeBase [] HARTBurstMessage_Menu_Instance_3_Attrs()
@@ -54,7 +54,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_22_0401_FMP5x
     		tmp[0] =new NoConstraintsAttribute();
     		tmp[1] =new ConstantEDDMenuStyleAttribute(EnumMenuStyle.Table);
     		tmp[2] =new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.ReadOnly);
-    		tmp[3] =new ConstantEDDMenuValueListAttribute(typeof(ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_22_0401_FMP5x.DatasetOnlineMenuContainer.HARTBurstMessage_Menu_Instance_3_MenuItemsList));
+    		tmp[3] =new ConstantEDDMenuValueListAttribute(typeof(HARTBurstMessage_Menu_Instance_3_MenuItemsList));
 			return tmp;
 		}
 		#endregion HARTBurstMessage
@@ -65,7 +65,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_22_0401_FMP5x
     		tmp[0] =new NoConstraintsAttribute();
     		tmp[1] =new ConstantEDDMenuStyleAttribute(EnumMenuStyle.Table);
     		tmp[2] =new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.ReadOnly);
-    		tmp[3] =new ConstantEDDMenuValueListAttribute(typeof(ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_22_0401_FMP5x.DatasetOnlineMenuContainer.HARTOutput_Menu_Instance_1_MenuItemsList));
+    		tmp[3] =new ConstantEDDMenuValueListAttribute(typeof(HARTOutput_Menu_Instance_1_MenuItemsList));
 			return tmp;
 		}
 		#endregion HARTOutput
@@ -76,7 +76,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_22_0401_FMP5x
     		tmp[0] =new NoConstraintsAttribute();
     		tmp[1] =new ConstantEDDMenuStyleAttribute(EnumMenuStyle.Table);
     		tmp[2] =new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.ReadOnly);
-    		tmp[3] =new ConstantEDDMenuValueListAttribute(typeof(ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_22_0401_FMP5x.DatasetOnlineMenuContainer.Sensor_Menu_Instance_1_MenuItemsList));
+    		tmp[3] =new ConstantEDDMenuValueListAttribute(typeof(Sensor_Menu_Instance_1_MenuItemsList));
 			return tmp;
 		}
 		#endregion Sensor
@@ -87,7 +87,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_22_0401_FMP5x
     		tmp[0] =new NoConstraintsAttribute();
     		tmp[1] =new ConstantEDDMenuStyleAttribute(EnumMenuStyle.Table);
     		tmp[2] =new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.ReadOnly);
-    		tmp[3] =new ConstantEDDMenuValueListAttribute(typeof(ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_22_0401_FMP5x.DatasetOnlineMenuContainer.Supervision_Menu_Instance_1_MenuItemsList));
+    		tmp[3] =new ConstantEDDMenuValueListAttribute(typeof(Supervision_Menu_Instance_1_MenuItemsList));
 			return tmp;
 		}
 		#endregion Supervision
@@ -98,7 +98,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_22_0401_FMP5x
     		tmp[0] =new NoConstraintsAttribute();
     		tmp[1] =new ConstantEDDMenuStyleAttribute(EnumMenuStyle.Table);
     		tmp[2] =new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.ReadOnly);
-    		tmp[3] =new ConstantEDDMenuValueListAttribute(typeof(ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_22_0401_FMP5x.DatasetOnlineMenuContainer.Level_Menu_Instance_1_MenuItemsList));
+    		tmp[3] =new ConstantEDDMenuValueListAttribute(typeof(Level_Menu_Instance_1_MenuItemsList));
 			return tmp;
 		}
 		#endregion Level
@@ -109,7 +109,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_22_0401_FMP5x
     		tmp[0] =new NoConstraintsAttribute();
     		tmp[1] =new ConstantEDDMenuStyleAttribute(EnumMenuStyle.Table);
     		tmp[2] =new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.ReadOnly);
-    		tmp[3] =new ConstantEDDMenuValueListAttribute(typeof(ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_22_0401_FMP5x.DatasetOnlineMenuContainer.SystemUnit_Menu_Instance_1_MenuItemsList));
+    		tmp[3] =new ConstantEDDMenuValueListAttribute(typeof(SystemUnit_Menu_Instance_1_MenuItemsList));
 			return tmp;
 		}
 		#endregion SystemUnit
@@ -120,7 +120,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_22_0401_FMP5x
     		tmp[0] =new NoConstraintsAttribute();
     		tmp[1] =new ConstantEDDMenuStyleAttribute(EnumMenuStyle.Table);
     		tmp[2] =new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.ReadOnly);
-    		tmp[3] =new ConstantEDDMenuValueListAttribute(typeof(ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_22_0401_FMP5x.DatasetOnlineMenuContainer.Diagnostic_Menu_Instance_1_MenuItemsList));
+    		tmp[3] =new ConstantEDDMenuValueListAttribute(typeof(Diagnostic_Menu_Instance_1_MenuItemsList));
 			return tmp;
 		}
 		static DataObjectDecoratorAttributeBase [] Diagnostic_Menu_Instance_2_Attrs()
@@ -129,7 +129,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_22_0401_FMP5x
     		tmp[0] =new NoConstraintsAttribute();
     		tmp[1] =new ConstantEDDMenuStyleAttribute(EnumMenuStyle.Table);
     		tmp[2] =new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.ReadOnly);
-    		tmp[3] =new ConstantEDDMenuValueListAttribute(typeof(ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_22_0401_FMP5x.DatasetOnlineMenuContainer.Diagnostic_Menu_Instance_2_MenuItemsList));
+    		tmp[3] =new ConstantEDDMenuValueListAttribute(typeof(Diagnostic_Menu_Instance_2_MenuItemsList));
 			return tmp;
 		}
 		#endregion Diagnostic
@@ -140,7 +140,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_22_0401_FMP5x
     		tmp[0] =new NoConstraintsAttribute();
     		tmp[1] =new ConstantEDDMenuStyleAttribute(EnumMenuStyle.Table);
     		tmp[2] =new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.ReadOnly);
-    		tmp[3] =new ConstantEDDMenuValueListAttribute(typeof(ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_22_0401_FMP5x.DatasetOnlineMenuContainer.SIL_Menu_Instance_1_MenuItemsList));
+    		tmp[3] =new ConstantEDDMenuValueListAttribute(typeof(SIL_Menu_Instance_1_MenuItemsList));
 			return tmp;
 		}
 		#endregion SIL
@@ -151,7 +151,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_22_0401_FMP5x
     		tmp[0] =new NoConstraintsAttribute();
     		tmp[1] =new ConstantEDDMenuStyleAttribute(EnumMenuStyle.Table);
     		tmp[2] =new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.ReadOnly);
-    		tmp[3] =new ConstantEDDMenuValueListAttribute(typeof(ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_22_0401_FMP5x.DatasetOnlineMenuContainer.PulseFrequencyState_Menu_Instance_1_MenuItemsList));
+    		tmp[3] =new ConstantEDDMenuValueListAttribute(typeof(PulseFrequencyState_Menu_Instance_1_MenuItemsList));
 			return tmp;
 		}
 		#endregion PulseFrequencyState
@@ -162,7 +162,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_22_0401_FMP5x
     		tmp[0] =new NoConstraintsAttribute();
     		tmp[1] =new ConstantEDDMenuStyleAttribute(EnumMenuStyle.Table);
     		tmp[2] =new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.ReadOnly);
-    		tmp[3] =new ConstantEDDMenuValueListAttribute(typeof(ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_22_0401_FMP5x.DatasetOnlineMenuContainer.Display_Menu_Instance_1_MenuItemsList));
+    		tmp[3] =new ConstantEDDMenuValueListAttribute(typeof(Display_Menu_Instance_1_MenuItemsList));
 			return tmp;
 		}
 		#endregion Display
@@ -173,7 +173,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_22_0401_FMP5x
     		tmp[0] =new NoConstraintsAttribute();
     		tmp[1] =new ConstantEDDMenuStyleAttribute(EnumMenuStyle.Table);
     		tmp[2] =new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.ReadOnly);
-    		tmp[3] =new ConstantEDDMenuValueListAttribute(typeof(ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_22_0401_FMP5x.DatasetOnlineMenuContainer.Trend_Menu_Instance_1_MenuItemsList));
+    		tmp[3] =new ConstantEDDMenuValueListAttribute(typeof(Trend_Menu_Instance_1_MenuItemsList));
 			return tmp;
 		}
 		#endregion Trend
@@ -224,7 +224,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_22_0401_FMP5x
     		// next to the embedded plugin, since both use the same resource key and label text.
     		tmp[1] =new NotVisibleAttribute();
  			tmp[2] =new ConstantEDDMenuStyleAttribute(EnumMenuStyle.Table);
-    		tmp[3] =new ConstantEDDMenuValueListAttribute(typeof(ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_22_0401_FMP5x.DatasetOnlineMenuContainer.Online_NE107_EmbeddedModule_Menu_AutoGenerated_OCP_MenuItemsList));   
+    		tmp[3] =new ConstantEDDMenuValueListAttribute(typeof(Online_NE107_EmbeddedModule_Menu_AutoGenerated_OCP_MenuItemsList));   
 			tmp[4] =new ConstantLabelAttribute("DeviceModelResources", "DiagnosticConfiguration", "e6f6dff9-1ee3-c696-b731-5f949e62b3a5", "Diagnostic configuration", "NE107 Embedded Module");
 			tmp[5] =new UserLevelValidityAttribute(1, _String_Parameters_LocalUserLevel);
 			return tmp;
@@ -241,7 +241,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_22_0401_FMP5x
 			tmp[0] =new EDDMenuConstraintAttribute();
     		tmp[1] =new ConstantEDDMenuStyleAttribute(EnumMenuStyle.Table);
     		tmp[2] =new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.ReadOnly);
-    		tmp[3] =new ConstantEDDMenuValueListAttribute(typeof(ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_22_0401_FMP5x.DatasetOnlineMenuContainer.Online_NE107Configuration_968707491_1624790834_1_MenuItemsList));            
+    		tmp[3] =new ConstantEDDMenuValueListAttribute(typeof(Online_NE107Configuration_968707491_1624790834_1_MenuItemsList));            
 			tmp[4] =new ConstantLabelAttribute("DeviceModelResources", "DiagnosticConfiguration", "e6f6dff9-1ee3-c696-b731-5f949e62b3a5", "Diagnostic configuration", "NE107 Menu");
 			tmp[5] =new UserLevelValidityAttribute(1, _String_Parameters_LocalUserLevel);
 			return tmp;

@@ -135,7 +135,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_22_0401_FMP5x
 			_DataObjectDecoratorAttributeBase[0] = new EDDMenuConstraintAttribute();
 			_DataObjectDecoratorAttributeBase[1] = new ConstantEDDMenuStyleAttribute(EnumMenuStyle.eMethodInvocation);
 			_DataObjectDecoratorAttributeBase[2] = new ConstantEDDMenuAccessAttribute(0);
-			_DataObjectDecoratorAttributeBase[3] = new ConstantEDDMenuValueListAttribute(typeof(Online_Wizard_SILProcessPropertyConfirm_391228809_879462605_1_MenuItemsList));
+			_DataObjectDecoratorAttributeBase[3] = new ConstantEDDMenuValueListAttribute(typeof(Online_SILProcessPropertyConfirm_391228809_879462605_1_MenuItemsList));
 			_DataObjectDecoratorAttributeBase[4] = new UserLevelValidityAttribute(1,_String_Parameters_LocalUserLevel);
 			// The resource key ConfirmationHead gives the fallback text "Confirmation" for this
 			// wizard.
@@ -184,7 +184,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_22_0401_FMP5x
 			_DataObjectDecoratorAttributeBase[0] = new EDDMenuConstraintAttribute();
 			_DataObjectDecoratorAttributeBase[1] = new ConstantEDDMenuStyleAttribute(EnumMenuStyle.eManualInteractionWithData);
 			_DataObjectDecoratorAttributeBase[2] = new ConstantEDDMenuAccessAttribute(0);
-			_DataObjectDecoratorAttributeBase[3] = new ConstantEDDMenuValueListAttribute(typeof(Online_LinearizationPage_AngledBottom_393019966_939484704_1_MenuItemsList));
+			_DataObjectDecoratorAttributeBase[3] = new ConstantEDDMenuValueListAttribute(typeof(Offline_LinearizationPage_AngledBottom_393019966_939484704_1_MenuItemsList));
 			// The last label argument here is a page reference instead of the "no description
 			// available" text that most other labels pass.
 			_DataObjectDecoratorAttributeBase[4] = new ConstantLabelAttribute("DeviceModelResources","AngledBottom","5d60312e-271d-15ee-09e7-aeccd0a3c60f","Angled bottom","Tooling Page #11b");
@@ -201,7 +201,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_22_0401_FMP5x
 			_DataObjectDecoratorAttributeBase[0] = new EDDMenuConstraintAttribute();
 			_DataObjectDecoratorAttributeBase[1] = new ConstantEDDMenuStyleAttribute(EnumMenuStyle.eManualInteractionWithData);
 			_DataObjectDecoratorAttributeBase[2] = new ConstantEDDMenuAccessAttribute(0);
-			_DataObjectDecoratorAttributeBase[3] = new ConstantEDDMenuValueListAttribute(typeof(Online_DistancePage2_395729846_1779676113_1_MenuItemsList));
+			_DataObjectDecoratorAttributeBase[3] = new ConstantEDDMenuValueListAttribute(typeof(Offline_DistancePage2_395729846_1779676113_1_MenuItemsList));
 			// The resource key carries the suffix _2, which matches the fallback text "Distance
 			// 2".
 			_DataObjectDecoratorAttributeBase[4] = new ConstantLabelAttribute("DeviceModelResources","DistanceX_2","eabccea8-dea9-999f-6b15-386256504793","Distance 2","Tooling Page #59.2");
@@ -217,7 +217,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_22_0401_FMP5x
 			_DataObjectDecoratorAttributeBase[0] = new EDDMenuConstraintAttribute();
 			_DataObjectDecoratorAttributeBase[1] = new ConstantEDDMenuStyleAttribute(EnumMenuStyle.eManualInteractionWithData);
 			_DataObjectDecoratorAttributeBase[2] = new ConstantEDDMenuAccessAttribute(0);
-			_DataObjectDecoratorAttributeBase[3] = new ConstantEDDMenuValueListAttribute(typeof(Online_TrendPage_396565691_1171697588_1_MenuItemsList));
+			_DataObjectDecoratorAttributeBase[3] = new ConstantEDDMenuValueListAttribute(typeof(Offline_TrendPage_396565691_1171697588_1_MenuItemsList));
 			// The fallback text "Data logging" is attached to the builder named TrendPage. The
 			// label and the method name do not match.
 			_DataObjectDecoratorAttributeBase[4] = new ConstantLabelAttribute("DeviceModelResources","DataLogging","aab4a8ad-e454-4634-3441-2d9099674d63","Data logging","Tooling Page #43 + #100");

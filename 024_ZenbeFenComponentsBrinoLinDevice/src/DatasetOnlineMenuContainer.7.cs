@@ -224,7 +224,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_22_0401_FMP5x
             attrs[0] = new global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints.EDDMenuConstraintAttribute();
             attrs[1] = new ConstantEDDMenuStyleAttribute(EnumMenuStyle.MenuForm);
             attrs[2] = new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.Get);
-            attrs[3] = new ConstantEDDMenuValueListAttribute(typeof(Online_HARTInfoPage_566737328_2077769341_1_MenuItemsList));
+            attrs[3] = new ConstantEDDMenuValueListAttribute(typeof(Offline_HARTInfoPage_566737328_2077769341_1_MenuItemsList));
 
             
             // Label
@@ -248,7 +248,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_22_0401_FMP5x
             attrs[0] = new global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints.EDDMenuConstraintAttribute();
             attrs[1] = new ConstantEDDMenuStyleAttribute(EnumMenuStyle.MenuForm);
             attrs[2] = new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.Get);
-            attrs[3] = new ConstantEDDMenuValueListAttribute(typeof(Online_AdvancedSetupPage_566814618_1939043483_1_MenuItemsList));
+            attrs[3] = new ConstantEDDMenuValueListAttribute(typeof(Offline_AdvancedSetupPage_566814618_1939043483_1_MenuItemsList));
 
             
             // Label

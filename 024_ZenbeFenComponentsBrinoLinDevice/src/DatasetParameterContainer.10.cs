@@ -14,7 +14,6 @@ using BrinoLin.Extension.Frameworks.DataObjects.Rules;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes;
 using BrinoLin.Extension.Frameworks.DataObjects.Attributes;
 using BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.HART.Attributes;
-using EventType = BrinoLin.Infrastructure.Events.EventType;
 
 namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_22_0401_FMP5x
 {
@@ -49,7 +48,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_22_0401_FMP5x
 				new DatasetAffinityAttribute(DatasetType.WriteOnly, _String_UpDownloadDatasetParameter),
 				new ConstantLabelAttribute("DeviceModelResources","4mAValue","71405127-a06b-787c-7d0a-d5f202e314eb","4 mA value","Input value that yields either 0mA (4-wire only) or 4mA output current "),
 				new ConstantHelpAttribute("DeviceModelResources","4mAValue_TT","395d314c-959b-8371-761a-2e2cd106f024","Enter 4 mA value","Input value that yields either 0mA (4-wire only) or 4mA output current "),
-				new UserLevelAttribute(UserLevelType.Level1, UserLevelType.Level2),
+				new UserLevelAttribute(1, 2),
 			};
 		}
 		/// <summary>
@@ -73,7 +72,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_22_0401_FMP5x
 				new ConstraintAttribute(typeof(FloatMinMaxRule), 1e-05f),
 				new DependencyAttribute(typeof(CO_TrimValueHi_2_GlobalDep), @"$.Parameters.CurrentOutput_ActInstance", @"CO_AdjustMode_2", @"CO_SimulationMode_2", @"STD_LockingState_1"),
 				new ConstantLabelAttribute("DeviceModelResources","TrimValueHigh","713e433a-bc7e-7d56-7158-7c905271648b","Trim value high","Upper trim value for adjustment (around 20mA)"),
-				new UserLevelAttribute(UserLevelType.Level3),
+				new UserLevelAttribute(3),
 			};
 		}
 		/// <summary>
@@ -95,7 +94,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_22_0401_FMP5x
 				new DependencyAttribute(typeof(DIAG_LogicalBlock_1_GlobalDep), @"DIAG_InputSelectorAnalogInput_1", @"DIAG_InputSelectorDigitalInput_1", @"STD_LockingState_1"),
 				new DatasetAffinityAttribute(DatasetType.WriteOnly, _String_UpDownloadDatasetParameter),
 				new ConstantLabelAttribute("DeviceModelResources","76_DigitalOutputXLogic_1","d0e4c4af-d2db-8c65-e0a8-e1ecbeb45892","Linking logic AD1 (76)","Logical Block Selection"),
-				new UserLevelAttribute(UserLevelType.Level1, UserLevelType.Level2),
+				new UserLevelAttribute(1, 2),
 			};
 		}
 		/// <summary>
@@ -116,7 +115,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_22_0401_FMP5x
 				new DependencyAttribute(typeof(DIAG_CheckMode_1_GlobalDep), @"DIAG_InputSelectorAnalogInput_1", @"STD_LockingState_1"),
 				new DatasetAffinityAttribute(DatasetType.WriteOnly, _String_UpDownloadDatasetParameter),
 				new ConstantLabelAttribute("DeviceModelResources","69_CheckModeX_1","d06e4416-6567-4042-705e-747751767e77","Check mode 1 (69)","Check Mode Selection"),
-				new UserLevelAttribute(UserLevelType.Level1, UserLevelType.Level2),
+				new UserLevelAttribute(1, 2),
 			};
 		}
 		/// <summary>
@@ -139,7 +138,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_22_0401_FMP5x
 				new DependencyAttribute(typeof(DIAG_MinThresholdValue_1_GlobalDep), @"DIAG_CheckMode_1", @"DIAG_InputSelectorAnalogInput_1", @"STD_LockingState_1", @"DIAG_Unit_1"),
 				new DatasetAffinityAttribute(DatasetType.WriteOnly, _String_UpDownloadDatasetParameter),
 				new ConstantLabelAttribute("DeviceModelResources","78_LowerLimitX_1","f8ddbb82-f6e1-dbbd-c394-8a5e3f677491","Lower limit 1 (78)","Minimum Thresold Value"),
-				new UserLevelAttribute(UserLevelType.Level1, UserLevelType.Level2),
+				new UserLevelAttribute(1, 2),
 			};
 		}
 		/// <summary>
@@ -163,7 +162,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_22_0401_FMP5x
 				new DependencyAttribute(typeof(DIAG_InputSelectorAnalogInput_1_FarValueDep), @"Local_BuildUpDetectionActive_1", @"Local_FoamDetectionActive_1"),
 				new DatasetAffinityAttribute(DatasetType.WriteOnly, _String_UpDownloadDatasetParameter),
 				new ConstantLabelAttribute("DeviceModelResources","74_AssignDiagnosticSignalX_1","165300ef-300b-3b27-5836-3f3e2110fcec","Assign diagnostic signal 1 (74)","Analog input selector"),
-				new UserLevelAttribute(UserLevelType.Level1, UserLevelType.Level2),
+				new UserLevelAttribute(1, 2),
 			};
 		}
 		/// <summary>
@@ -186,7 +185,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_22_0401_FMP5x
 				new DynamicUnitAttribute("DeviceModelResources","_unit","251a222f-6142-2a0c-08f4-d61e131e253d","unit","UNIT"),
 				new DependencyAttribute(typeof(DIAG_MaxValue_1_GlobalDep), @"DIAG_InputSelectorAnalogInput_1", @"DIAG_Unit_1"),
 				new ConstantLabelAttribute("DeviceModelResources","MaximumValueX_1","746b3241-a471-6a59-7164-5d8c767d7278","Maximum value 1","Maximum Value from the actual reading"),
-				new UserLevelValidityAttribute(UserLevelType.Level1),
+				new UserLevelValidityAttribute(1),
 			};
 		}
 		/// <summary>
@@ -208,7 +207,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_22_0401_FMP5x
 				new RefreshParametersAttribute(@"DIAG_Unit_1"),
 				new DatasetAffinityAttribute(DatasetType.WriteOnly, _String_UpDownloadDatasetParameter),
 				new ConstantLabelAttribute("DeviceModelResources","64_CalculationTypeX_1","f6e693c3-f9dc-ca5f-dca8-a2eba3969586","Calculation type 1 (64)","Calculation Mode Selection"),
-				new UserLevelAttribute(UserLevelType.Level1, UserLevelType.Level2),
+				new UserLevelAttribute(1, 2),
 			};
 		}
 		/// <summary>
@@ -229,7 +228,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_22_0401_FMP5x
 				new DependencyAttribute(typeof(DIAG_ExtDiagAlarmEventClass_1_GlobalDep), @"DIAG_InputSelectorAnalogInput_1", @"DIAG_InputSelectorDigitalInput_1", @"STD_LockingState_1"),
 				new DatasetAffinityAttribute(DatasetType.WriteOnly, _String_UpDownloadDatasetParameter),
 				new ConstantLabelAttribute("DeviceModelResources","81_AssignEventBehaviourX_1","141128cf-8556-4710-2cec-c101d7dd69ea","Assign event behaviour 1 (81)","Select the category of Extended Diagnostic event"),
-				new UserLevelAttribute(UserLevelType.Level1, UserLevelType.Level2),
+				new UserLevelAttribute(1, 2),
 			};
 		}
 		/// <summary>
@@ -253,7 +252,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_22_0401_FMP5x
 				new RefreshParametersAttribute(@"SPV_DiagItem1Timestamp_1", @"SPV_DiagItem3Timestamp_1", @"SPV_DiagItem2Timestamp_1", @"SPV_DiagItem4Timestamp_1", @"SPV_DiagItem5Timestamp_1", @"SPV_DiagListItem3Union_1", @"SPV_DiagListItem4Union_1", @"SPV_DiagListItem2Union_1", @"SPV_CurrentSysConditionUnion_1", @"SPV_DiagListItem1Union_1", @"SPV_PreviousSysConditionUnion_1", @"SPV_DiagListItem5Union_1", @"SPV_DiagItem2EventCategory_1", @"SPV_DiagItem3EventCategory_1", @"SPV_CurrentEventCategorySeparated_1", @"SPV_DiagItem4EventCategory_1", @"SPV_DiagItem5EventCategory_1", @"SPV_DiagItem1EventCategory_1"),
 				new DatasetAffinityAttribute(DatasetType.WriteOnly, _String_UpDownloadDatasetParameter),
 				new ConstantLabelAttribute("DeviceModelResources","80_AssignStatusSignalX_1","ccefb8cd-01ac-af7d-b0c8-b613a3ccc18d","Assign status signal to AD event 1 (80)","Select the category of Extended Diagnostic event"),
-				new UserLevelAttribute(UserLevelType.Level1, UserLevelType.Level2),
+				new UserLevelAttribute(1, 2),
 			};
 		}
 	}

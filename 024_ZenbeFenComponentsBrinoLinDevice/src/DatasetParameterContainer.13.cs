@@ -29,14 +29,14 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_22_0401_FMP5x
     public partial class DatasetParameterContainer : DataObjectContainerBase
     {
         // ---- Disambiguated item references
-        public EDDU32DataObject CurrentOutput_ActInstance;
-        public EDDEnumerated16DataObject DISP_StateOfCompDisplayAndDevice_1;
-        public EDDStringASCIIDataObject DISP_DeviceDateTimestamp_1;
-        public EDDU16DataObject MDI_ModuleID_4;
-        public EDDU8DataObject MDI_ModuleAvailable_4;
-        public EDDEnumerated16DataObject SB_MeasurementMode_1;
-        public EDDBitEnumerated32DataObject STD_LanguagesSupported_1;
-        public EDDBitEnumerated16DataObject STD_LockingState_1;
+        public EDDU32DataObject CurrentOutput_ActInstance = new EDDU32DataObject(new global::BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectBase.AttributesProvider(CurrentOutput_ActInstance_Attrs));
+        public EDDEnumerated16DataObject DISP_StateOfCompDisplayAndDevice_1 = new EDDEnumerated16DataObject(new global::BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectBase.AttributesProvider(DISP_StateOfCompDisplayAndDevice_1_Attrs));
+        public EDDStringASCIIDataObject DISP_DeviceDateTimestamp_1 = new EDDStringASCIIDataObject(new global::BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectBase.AttributesProvider(DISP_DeviceDateTimestamp_1_Attrs));
+        public EDDU16DataObject MDI_ModuleID_4 = new EDDU16DataObject(new global::BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectBase.AttributesProvider(MDI_ModuleID_4_Attrs));
+        public EDDU8DataObject MDI_ModuleAvailable_4 = new EDDU8DataObject(new global::BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectBase.AttributesProvider(MDI_ModuleAvailable_4_Attrs));
+        public EDDEnumerated16DataObject SB_MeasurementMode_1 = new EDDEnumerated16DataObject(new global::BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectBase.AttributesProvider(SB_MeasurementMode_1_Attrs));
+        public EDDBitEnumerated32DataObject STD_LanguagesSupported_1 = new EDDBitEnumerated32DataObject(new global::BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectBase.AttributesProvider(STD_LanguagesSupported_1_Attrs));
+        public EDDBitEnumerated16DataObject STD_LockingState_1 = new EDDBitEnumerated16DataObject(new global::BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectBase.AttributesProvider(STD_LockingState_1_Attrs));
 
         // ---- Attribute creation methods
         private static DataObjectDecoratorAttributeBase[] DISP_BackupStatus_1_Attrs()

@@ -20,7 +20,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_22_0401_FMP5x
     /// The fields below are referenced by name in DependencyAttribute strings, so renaming one
     /// breaks the dependencies that refer to it without a compile error.
     /// </summary>
-    public EDDEnumerated16DataObject DISP_MainMeasDesignation_1;
+    public EDDEnumerated16DataObject DISP_MainMeasDesignation_1 = new EDDEnumerated16DataObject(new global::BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectBase.AttributesProvider(DISP_MainMeasDesignation_1_Attrs));
     #endregion
 
     /// <summary>

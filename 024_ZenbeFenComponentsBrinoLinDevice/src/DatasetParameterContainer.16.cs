@@ -20,9 +20,9 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_22_0401_FMP5x
     public partial class DatasetParameterContainer : DataObjectContainerBase
     {
         #region DataObject Fields
-        public EDDEnumerated16DataObject DIAG_InputSelectorAnalogInput_1;
-        public EDDEnumerated16DataObject DIAG_InputSelectorAnalogInput_2;
-        public EDDEnumerated8DataObject SELDAVIK_BurstCommand_1;
+        public EDDEnumerated16DataObject DIAG_InputSelectorAnalogInput_1 = new EDDEnumerated16DataObject(new global::BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectBase.AttributesProvider(DIAG_InputSelectorAnalogInput_1_Attrs));
+        public EDDEnumerated16DataObject DIAG_InputSelectorAnalogInput_2 = new EDDEnumerated16DataObject(new global::BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectBase.AttributesProvider(DIAG_InputSelectorAnalogInput_2_Attrs));
+        public EDDEnumerated8DataObject SELDAVIK_BurstCommand_1 = new EDDEnumerated8DataObject(new global::BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectBase.AttributesProvider(SELDAVIK_BurstCommand_1_Attrs));
         #endregion
 
         #region Attribute Methods

@@ -27,7 +27,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_22_0401_FMP5x
     /// </summary>
     public partial class DatasetParameterContainer : DataObjectContainerBase
     {
-        public EDDEnumerated8DataObject SELDAVIK_BurstTriggerMode_1;
+        public EDDEnumerated8DataObject SELDAVIK_BurstTriggerMode_1 = new EDDEnumerated8DataObject(new global::BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectBase.AttributesProvider(SELDAVIK_BurstTriggerMode_1_Attrs));
         /// <summary>
         /// The strings passed to each DependencyAttribute must match these field names exactly, so
         /// renaming a field here also means editing every dependency list that names it.

@@ -51,13 +51,13 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_22_0401_FMP5x
 		/// Every second-message variable code depends on this command selection, so changing it can
 		/// re-evaluate all of those codes.
 		/// </summary>
-		public EDDEnumerated8DataObject SELDAVIK_BurstCommand_2;
+		public EDDEnumerated8DataObject SELDAVIK_BurstCommand_2 = new EDDEnumerated8DataObject(new global::BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectBase.AttributesProvider(SELDAVIK_BurstCommand_2_Attrs));
 
 		/// <summary>
 		/// Only the second message's max period lists this trigger mode as a dependency. The min
 		/// period does not.
 		/// </summary>
-		public EDDEnumerated8DataObject SELDAVIK_BurstTriggerMode_2;
+		public EDDEnumerated8DataObject SELDAVIK_BurstTriggerMode_2 = new EDDEnumerated8DataObject(new global::BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectBase.AttributesProvider(SELDAVIK_BurstTriggerMode_2_Attrs));
 
 		/// <summary>
 		/// Listed by name in each second-message variable code dependency.

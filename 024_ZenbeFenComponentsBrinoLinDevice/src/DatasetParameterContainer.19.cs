@@ -19,7 +19,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_22_0401_FMP5x
 /// Fields named in the dependency string arrays below; these names are matched as text, so renaming
 /// a field requires updating every list that mentions it.
 /// </summary>
-public EDDEnumerated8DataObject SELDAVIK_BurstCommand_3;
+public EDDEnumerated8DataObject SELDAVIK_BurstCommand_3 = new EDDEnumerated8DataObject(new global::BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectBase.AttributesProvider(SELDAVIK_BurstCommand_3_Attrs));
 
     /// <summary>
     /// Burst mode switch for message 2, with default 0 and a fixed list from BurstCtrlCodes_ENUM8;

@@ -37,10 +37,10 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_22_0401_FMP5x
 
 
 
-        public EDDEnumerated16DataObject HO_TVSelector_1;
+        public EDDEnumerated16DataObject HO_TVSelector_1 = new EDDEnumerated16DataObject(new global::BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectBase.AttributesProvider(HO_TVSelector_1_Attrs));
 
 
-        public EDDFloatDataObject LE_EmptyScale_1;
+        public EDDFloatDataObject LE_EmptyScale_1 = new EDDFloatDataObject(new global::BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectBase.AttributesProvider(LE_EmptyScale_1_Attrs));
 
 
 

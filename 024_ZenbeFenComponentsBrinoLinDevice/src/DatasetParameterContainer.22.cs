@@ -28,7 +28,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_22_0401_FMP5x
         
         
         
-        public EDDEnumerated16DataObject HO_SVSelector_1;
+        public EDDEnumerated16DataObject HO_SVSelector_1 = new EDDEnumerated16DataObject(new global::BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectBase.AttributesProvider(HO_SVSelector_1_Attrs));
         
         
         

@@ -39,7 +39,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_22_0401_FMP5x
             new DependencyAttribute(typeof(HO_DeviceType_1_GlobalDep), new string[]{"STD_LockingState_1"}),
             new ConstantLabelAttribute("DeviceModelResources", "DeviceType", "436b2d4b-c06e-6672-6072-7b780e131a19", @"Device type", @"The integer returned in bytes 1-2 of Identiy Commands. The Device Type codes are controlled and must be allocated by the HCF."),
             new ConstantHelpAttribute("DeviceModelResources", "DeviceTypeHART_TT", "b88d556c-9889-7954-7f6b-5f80425e7255", @"Shows the device type with which the measuring device is registered with the HART Communication Foundation", @"The integer returned in bytes 1-2 of Identiy Commands. The Device Type codes are controlled and must be allocated by the HCF."),
-            new UserLevelAttribute((int)UserMode.USER, (int)UserMode.SERVICE),
+            new UserLevelAttribute((int)1, (int)3),
         };
         }
         // HO_Longitude_1 Dedicated Attributes
@@ -58,7 +58,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_22_0401_FMP5x
             new DependencyAttribute(typeof(HO_Longitude_1_GlobalDep), new string[]{"STD_LockingState_1"}),
             new DatasetAffinityAttribute((int)_eDatasetAffinityParser.DatasetAffinity_String, _String_UpDownloadDatasetParameter),
             new ConstantLabelAttribute("DeviceModelResources", "Longitude", "71585854-b176-817a-6e64-1a34f80814ea", @"Longitude", @"This is the lungitude of the geo coordiantes used for HART commands 516, 517"),
-            new UserLevelAttribute((int)UserMode.USER, (int)UserMode.CLEANING),
+            new UserLevelAttribute((int)1, (int)2),
         };
         }
         // HO_RevisionHW_1 Dedicated Attributes
@@ -75,7 +75,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_22_0401_FMP5x
             new ConstraintAttribute(typeof(U8MinMaxRule)),           // Accepted rule parameters: (enum string1, ...)
             new DependencyAttribute(typeof(HO_RevisionHW_1_GlobalDep), new string[]{"STD_LockingState_1"}),
             new ConstantLabelAttribute("DeviceModelResources", "HardwareRevision", "b2d93147-bc77-7a6e-7e6e-619379547f82", @"Hardware revision", @"Hardware Revision"),
-            new UserLevelAttribute((int)UserMode.USER, (int)UserMode.SERVICE),
+            new UserLevelAttribute((int)1, (int)3),
         };
         }
         // HO_RevHART_1 Dedicated Attributes
@@ -92,7 +92,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_22_0401_FMP5x
             new ConstantU8DefaultAttribute(0x07),
             new ConstraintAttribute(typeof(U8MinMaxRule)),           // Accepted rule parameters: (enum string1, ...)
             new ConstantLabelAttribute("DeviceModelResources", "HARTRevision", "535e3d38-af89-6c80-5446-6613f3d31402", @"HART revision", @"Universal Command Major Revision"),
-            new UserLevelValidityAttribute((int)UserMode.USER),  // ID is not visible under DD
+            new UserLevelValidityAttribute((int)1),  // ID is not visible under DD
         };
         }
         // LE_CstOutputUnit_1 Dedicated Attributes
@@ -114,7 +114,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_22_0401_FMP5x
             new DependencyAttribute(typeof(LE_CstOutputUnit_1_GlobalDep), new string[]{"LE_CustomUnitText_1"}),
             new RefreshParametersAttribute(new string[]{"PFS_StateSwitchOnValue_1", "CO_Input04mA_1", "CO_Input04mA_2", "HO_QvValue_1", "CO_Input20mA_1", "CO_Input20mA_2", "LE_EmptyScale_1", "HO_TvValue_1", "PFS_StateSwitchOffValue_1", "HO_PvValue_1", "HO_SvValue_1", "LE_FullScale_1"}),
             new ConstantLabelAttribute("DeviceModelResources", "57_UnitAfterLinearization", "edccb57b-0f9a-bad3-c1da-f70dbaeb7e8d", @"Unit after linearization (57)", @"Custom or level unit, whatever is selected by CstLinType"),
-            new UserLevelAttribute((int)UserMode.USER, (int)UserMode.CLEANING),
+            new UserLevelAttribute((int)1, (int)2),
         };
         }
         // LE_PrimMaxLev_Val_1 Dedicated Attributes
@@ -135,7 +135,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_22_0401_FMP5x
             new DynamicUnitAttribute("DeviceModelResources", "_unit", "365c886e-c182-1f2f-0f1b-3c3e14112828", @"unit", "UNIT"),
             new DependencyAttribute(typeof(LE_PrimMaxLev_Val_1_GlobalDep), new string[]{"LE_CstLinType_1", "LE_CustomUnit_1", "SU_DecimalPlacesLength_1", "SU_LevelWithConversion_1", "SU_CustomVolumeOffset_1", "SU_CustomVolumeScale_1"}),
             new ConstantLabelAttribute("DeviceModelResources", "MaxLevelValue", "d4e2be3b-7b70-5d61-882f-6cad4674817a", @"Max. level value", @"Primary Custom Value for the Maximum Level"),
-            new UserLevelAttribute((int)UserMode.USER, (int)UserMode.EXPERT),
+            new UserLevelAttribute((int)1, (int)2),
         };
         }
         // LE_CT_SelectedYpoint_1 Dedicated Attributes
@@ -159,7 +159,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_22_0401_FMP5x
             new DependencyAttribute(typeof(LE_CT_SelectedYpoint_1_GlobalDep), new string[]{"LE_CstLinType_1", "LE_CustomUnit_1", "SU_DecimalPlacesLength_1", "STD_LockingState_1", "SU_CustomVolumeOffset_1", "SU_CustomVolumeScale_1"}),
             new RefreshParametersAttribute(new string[]{"LE_CT_ActTable_1"}),
             new ConstantLabelAttribute("DeviceModelResources", "26_CustomerValue", "dae9c1b7-0fd9-bd9c-ba2d-48833b8c8d92", @"Customer value (26)", @"Access of the Y value (custom) of selected point in the user table"),
-            new UserLevelAttribute((int)UserMode.USER, (int)UserMode.CLEANING),
+            new UserLevelAttribute((int)1, (int)2),
         };
         }
         // LE_ScndBinInValue1_1 Dedicated Attributes
@@ -182,7 +182,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_22_0401_FMP5x
             new DependencyAttribute(typeof(LE_ScndBinInValue1_1_GlobalDep), new string[]{"SU_DecimalPlacesLength_1", "SU_LevelWithConversion_1", "LE_ScndBinInToDo1_1", "STD_LockingState_1"}),
             new DatasetAffinityAttribute((int)_eDatasetAffinityParser.DatasetAffinity_String, _String_UpDownloadDatasetParameter),
             new ConstantLabelAttribute("DeviceModelResources", "CustomValueSecondaryBinaryInputX_1", "6d3014e2-8229-270c-0fbd-fcdeb4d5cdf9", @"Fixed value input 1 interface", @"Custom value to be set if Secondary Binary Input 1 is set and selected Level Setting is 'Fixed Value'"),
-            new UserLevelAttribute((int)UserMode.CLEANING),
+            new UserLevelAttribute((int)2),
         };
         }
         // LE_PrimBinInValue1_1 Dedicated Attributes
@@ -203,7 +203,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_22_0401_FMP5x
             new DependencyAttribute(typeof(LE_PrimBinInValue1_1_GlobalDep), new string[]{"SU_DecimalPlacesLength_1", "SU_LevelWithConversion_1", "LE_PrimBinInToDo1_1", "STD_LockingState_1"}),
             new DatasetAffinityAttribute((int)_eDatasetAffinityParser.DatasetAffinity_String, _String_UpDownloadDatasetParameter),
             new ConstantLabelAttribute("DeviceModelResources", "CustomValueBinaryInputX_1", "f3e69476-18a3-e1bc-ceb9-f312bfbfcbb8", @"Fixed value inp.1", @"Custom value to be set if Primary Binary Input1 is set and selected Level Setting is 'Fixed Value'"),
-            new UserLevelAttribute((int)UserMode.CLEANING),
+            new UserLevelAttribute((int)2),
         };
         }
         // LE_PrimVmaxEmpty_1 Dedicated Attributes
@@ -225,7 +225,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_22_0401_FMP5x
             new DependencyAttribute(typeof(LE_PrimVmaxEmpty_1_GlobalDep), new string[]{"STD_LockingState_1"}),
             new DatasetAffinityAttribute((int)_eDatasetAffinityParser.DatasetAffinity_String_SIL, _String_UpDownloadDatasetParameter),
             new ConstantLabelAttribute("DeviceModelResources", "LevelMaxDrainSpeed", "eff39f7d-0fc2-d976-7558-6081852c948b", @"L max. drain speed", @"Primary level maximum  emptying speed"),
-            new UserLevelAttribute((int)UserMode.MAINTENANCE),
+            new UserLevelAttribute((int)2),
         };
         }
         // SILLockPrimVmaxEmpty_1_Auximiliary Dedicated Attributes
@@ -246,7 +246,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_22_0401_FMP5x
             new ConstantUnitAttribute("DeviceModelResources", "ToFES_LevSpeedUnit_PercPerMin_%/min", "7e581755-6062-746d-6703-0737e21d2c3d", @"%/min", "UNIT"),
             new ConstraintAttribute(typeof(FloatMinMaxRule), 1.00000004749744784e-005f),  // Accepted rule parameters: ((float) minDelta,	...)
             new DependencyAttribute(typeof(SILLockPrimVmaxEmpty_1_Local_GlobalDep), new string[]{"STD_LockingState_1"}),
-            new UserLevelAttribute((int)UserMode.MAINTENANCE),
+            new UserLevelAttribute((int)2),
         };
         }
     }

@@ -13,24 +13,24 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_22_0401_FMP5x
 
     public partial class DatasetParameterContainer : DataObjectContainerBase
     {
-        public EDDEnumerated16DataObject LE_CT_ActTable_1;
+        public EDDEnumerated16DataObject LE_CT_ActTable_1 = new EDDEnumerated16DataObject(new global::BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectBase.AttributesProvider(LE_CT_ActTable_1_Attrs));
         
-        public EDDEnumerated16DataObject LE_CstLinType_1;
+        public EDDEnumerated16DataObject LE_CstLinType_1 = new EDDEnumerated16DataObject(new global::BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectBase.AttributesProvider(LE_CstLinType_1_Attrs));
         
-        public EDDEnumerated16DataObject LE_CustomUnit_1;
+        public EDDEnumerated16DataObject LE_CustomUnit_1 = new EDDEnumerated16DataObject(new global::BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectBase.AttributesProvider(LE_CustomUnit_1_Attrs));
         
-        public EDDEnumerated16DataObject LE_CT_EditMode_1;
+        public EDDEnumerated16DataObject LE_CT_EditMode_1 = new EDDEnumerated16DataObject(new global::BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectBase.AttributesProvider(LE_CT_EditMode_1_Attrs));
         
-        public EDDEnumerated16DataObject LE_ErrorMode_1;
+        public EDDEnumerated16DataObject LE_ErrorMode_1 = new EDDEnumerated16DataObject(new global::BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectBase.AttributesProvider(LE_ErrorMode_1_Attrs));
         
-        public EDDEnumerated16DataObject LE_LimiterMode_1;
-        
-        
-        public EDDEnumerated16DataObject SU_LevelWithConversion_1;
+        public EDDEnumerated16DataObject LE_LimiterMode_1 = new EDDEnumerated16DataObject(new global::BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectBase.AttributesProvider(LE_LimiterMode_1_Attrs));
         
         
+        public EDDEnumerated16DataObject SU_LevelWithConversion_1 = new EDDEnumerated16DataObject(new global::BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectBase.AttributesProvider(SU_LevelWithConversion_1_Attrs));
         
-        public EDDEnumerated16DataObject SU_DecimalPlacesLength_1;
+        
+        
+        public EDDEnumerated16DataObject SU_DecimalPlacesLength_1 = new EDDEnumerated16DataObject(new global::BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectBase.AttributesProvider(SU_DecimalPlacesLength_1_Attrs));
         
         
         /// <summary>

@@ -296,7 +296,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_22_0401_FMP5x
         /// Fields named in dependency and refresh lists elsewhere in this container; each string
         /// there must match a field name exactly.
         /// </summary>
-        public EDDFloatDataObject LE_CstFullValue_1;
+        public EDDFloatDataObject LE_CstFullValue_1 = new EDDFloatDataObject(new global::BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectBase.AttributesProvider(LE_CstFullValue_1_Attrs));
         #endregion DataObjects declaration;
     }
 }

@@ -18,14 +18,14 @@ using BrinoLin.Infrastructure;
 
 namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_22_0401_FMP5x {
 	public partial class DatasetParameterContainer : DataObjectContainerBase {
-		public EDDFloatDataObject CO_Input20mA_1;
-		public EDDFloatDataObject CO_Input04mA_1;
-		public EDDFloatDataObject CO_Input20mA_2;
-		public EDDFloatDataObject CO_Input04mA_2;
-		public EDDFloatDataObject LE_CT_SelectedYpoint_1;
-		public EDDFloatDataObject LE_CT_SelectedXpoint_1;
-		public EDDFloatDataObject LE_CstEmptyValue_1;
-		public EDDEnumerated16DataObject LE_ResetDragInd_1;
+		public EDDFloatDataObject CO_Input20mA_1 = new EDDFloatDataObject(new global::BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectBase.AttributesProvider(CO_Input20mA_1_Attrs));
+		public EDDFloatDataObject CO_Input04mA_1 = new EDDFloatDataObject(new global::BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectBase.AttributesProvider(CO_Input04mA_1_Attrs));
+		public EDDFloatDataObject CO_Input20mA_2 = new EDDFloatDataObject(new global::BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectBase.AttributesProvider(CO_Input20mA_2_Attrs));
+		public EDDFloatDataObject CO_Input04mA_2 = new EDDFloatDataObject(new global::BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectBase.AttributesProvider(CO_Input04mA_2_Attrs));
+		public EDDFloatDataObject LE_CT_SelectedYpoint_1 = new EDDFloatDataObject(new global::BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectBase.AttributesProvider(LE_CT_SelectedYpoint_1_Attrs));
+		public EDDFloatDataObject LE_CT_SelectedXpoint_1 = new EDDFloatDataObject(new global::BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectBase.AttributesProvider(LE_CT_SelectedXpoint_1_Attrs));
+		public EDDFloatDataObject LE_CstEmptyValue_1 = new EDDFloatDataObject(new global::BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectBase.AttributesProvider(LE_CstEmptyValue_1_Attrs));
+		public EDDEnumerated16DataObject LE_ResetDragInd_1 = new EDDEnumerated16DataObject(new global::BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectBase.AttributesProvider(LE_ResetDragInd_1_Attrs));
 
 		/// <summary>
 		/// Builds the attributes for LE_EmptyScale_1. The range spans nearly the whole float span,
@@ -77,7 +77,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_22_0401_FMP5x {
 				new DatasetAffinityAttribute(31, DatasetParameterContainer._String_UpDownloadDatasetParameter),
 
 				// EDDUserLevelAttribute
-				new UserLevelAttribute((short)EDDUserLevel.MAINTENANCE)
+				new UserLevelAttribute((short)2)
 			};
 		}
 
@@ -210,7 +210,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_22_0401_FMP5x {
 				new DatasetAffinityAttribute(23, DatasetParameterContainer._String_UpDownloadDatasetParameter),
 
 				// EDDUserLevelAttribute
-				new UserLevelAttribute((short)EDDUserLevel.OPERATOR, (short)EDDUserLevel.EXPERT)
+				new UserLevelAttribute((short)1, (short)2)
 			};
 		}
 
@@ -263,7 +263,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_22_0401_FMP5x {
 				),
 
 				// UserLevelAttribute
-				new UserLevelAttribute((short)EDDUserLevel.OPERATOR, (short)EDDUserLevel.MAINTENANCE)
+				new UserLevelAttribute((short)1, (short)2)
 			};
 		}
 
@@ -322,7 +322,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_22_0401_FMP5x {
 				),
 
 				// UserLevelAttribute
-				new UserLevelAttribute((short)EDDUserLevel.OPERATOR, (short)EDDUserLevel.MAINTENANCE)
+				new UserLevelAttribute((short)1, (short)2)
 			};
 		}
 
@@ -354,7 +354,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_22_0401_FMP5x {
 				}),
 
 				// EDDUserLevelAttribute
-				new UserLevelAttribute((short)EDDUserLevel.OPERATOR, (short)EDDUserLevel.MAINTENANCE)
+				new UserLevelAttribute((short)1, (short)2)
 			};
 		}
 
@@ -383,7 +383,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_22_0401_FMP5x {
 				}),
 
 				// EDDUserLevelAttribute
-				new UserLevelAttribute((short)EDDUserLevel.OPERATOR, (short)EDDUserLevel.MAINTENANCE)
+				new UserLevelAttribute((short)1, (short)2)
 			};
 		}
 
@@ -435,7 +435,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_22_0401_FMP5x {
 				),
 
 				// UserLevelAttribute
-				new UserLevelAttribute((short)EDDUserLevel.OPERATOR, (short)EDDUserLevel.MAINTENANCE)
+				new UserLevelAttribute((short)1, (short)2)
 			};
 		}
 
@@ -475,7 +475,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_22_0401_FMP5x {
 				}),
 
 				// EDDUserLevelAttribute
-				new UserLevelAttribute((short)EDDUserLevel.OPERATOR, (short)EDDUserLevel.MAINTENANCE)
+				new UserLevelAttribute((short)1, (short)2)
 			};
 		}
 
@@ -505,7 +505,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_22_0401_FMP5x {
 				}),
 
 				// EDDUserLevelAttribute
-				new UserLevelAttribute((short)EDDUserLevel.OPERATOR, (short)EDDUserLevel.MAINTENANCE)
+				new UserLevelAttribute((short)1, (short)2)
 			};
 		}
 

@@ -20,12 +20,12 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_22_0401_FMP5x
 		
         #region Parameter
 		
-        public EDDEnumerated16DataObject Local_BuildUpDetectionActive_1;		
-        public EDDEnumerated16DataObject Local_UserLevel_1;		
-        public EDDEnumerated16DataObject Local_RecordMapping_1;		
-        public EDDEnumerated16DataObject Local_DistanceCorrect_1;		
-        public EDDEnumerated16DataObject Local_TankEmpty_1;		
-        public EDDU16DataObject STD_AccessCode_1;		
+        public EDDEnumerated16DataObject Local_BuildUpDetectionActive_1 = new EDDEnumerated16DataObject(new global::BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectBase.AttributesProvider(Local_BuildUpDetectionActive_1_Attrs));		
+        public EDDEnumerated16DataObject Local_UserLevel_1 = new EDDEnumerated16DataObject(new global::BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectBase.AttributesProvider(Local_UserLevel_1_Attrs));		
+        public EDDEnumerated16DataObject Local_RecordMapping_1 = new EDDEnumerated16DataObject(new global::BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectBase.AttributesProvider(Local_RecordMapping_1_Attrs));		
+        public EDDEnumerated16DataObject Local_DistanceCorrect_1 = new EDDEnumerated16DataObject(new global::BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectBase.AttributesProvider(Local_DistanceCorrect_1_Attrs));		
+        public EDDEnumerated16DataObject Local_TankEmpty_1 = new EDDEnumerated16DataObject(new global::BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectBase.AttributesProvider(Local_TankEmpty_1_Attrs));		
+        public EDDU16DataObject STD_AccessCode_1 = new EDDU16DataObject(new global::BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectBase.AttributesProvider(STD_AccessCode_1_Attrs));		
 		
         #region Local_SecondMaxValueZFAmplitude_1_Local_SecondMaxValueZFAmplitude_1_Attrs
 		private static DataObjectDecoratorAttributeBase[] Local_SecondMaxValueZFAmplitude_1_Attrs()

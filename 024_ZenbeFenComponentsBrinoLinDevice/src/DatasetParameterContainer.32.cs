@@ -9,7 +9,6 @@ using BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.RulesAndDependencies;
 using BrinoLin.Extension.EDDDataTypes;
-using static BrinoLin.Extension.Interfaces.DataObjects.NotifierNotifications.RefreshNotification;
 
 namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_22_0401_FMP5x
 {
@@ -21,33 +20,33 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_22_0401_FMP5x
         /// <summary>
         /// SB_AntennaProbeType_1
         /// </summary>
-        public EDDEnumerated16DataObject SB_AntennaProbeType_1;
+        public EDDEnumerated16DataObject SB_AntennaProbeType_1 = new EDDEnumerated16DataObject(new global::BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectBase.AttributesProvider(SB_AntennaProbeType_1_Attrs));
         /// <summary>
         /// SB_PresentProbeLengthDrag_1
         /// </summary>
         /// <summary>
         /// SB_ResetHistoryCtrl_1
         /// </summary>
-        public EDDEnumerated16DataObject SB_ResetHistoryCtrl_1;
+        public EDDEnumerated16DataObject SB_ResetHistoryCtrl_1 = new EDDEnumerated16DataObject(new global::BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectBase.AttributesProvider(SB_ResetHistoryCtrl_1_Attrs));
         /// <summary>
         /// SB_MeasurementMode_1
         /// </summary>
         /// <summary>
         /// SB_TankType_1
         /// </summary>
-        public EDDEnumerated16DataObject SB_TankType_1;
+        public EDDEnumerated16DataObject SB_TankType_1 = new EDDEnumerated16DataObject(new global::BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectBase.AttributesProvider(SB_TankType_1_Attrs));
         /// <summary>
         /// SB_MediumType_1
         /// </summary>
-        public EDDEnumerated16DataObject SB_MediumType_1;
+        public EDDEnumerated16DataObject SB_MediumType_1 = new EDDEnumerated16DataObject(new global::BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectBase.AttributesProvider(SB_MediumType_1_Attrs));
         /// <summary>
         /// SB_ApplicationParameterChangedFlags_1
         /// </summary>
-        public EDDU16DataObject SB_ApplicationParameterChangedFlags_1;
+        public EDDU16DataObject SB_ApplicationParameterChangedFlags_1 = new EDDU16DataObject(new global::BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectBase.AttributesProvider(SB_ApplicationParameterChangedFlags_1_Attrs));
         /// <summary>
         /// SB_ProbeLengthSelection_1
         /// </summary>
-        public EDDEnumerated16DataObject SB_ProbeLengthSelection_1;
+        public EDDEnumerated16DataObject SB_ProbeLengthSelection_1 = new EDDEnumerated16DataObject(new global::BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectBase.AttributesProvider(SB_ProbeLengthSelection_1_Attrs));
         /// <summary>
         /// STD_LockingState_1
         /// </summary>

@@ -28,13 +28,13 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_22_0401_FMP5x
 
 
 
-        public EDDEnumerated16DataObject Local_ProbeLengthModified_1;
+        public EDDEnumerated16DataObject Local_ProbeLengthModified_1 = new EDDEnumerated16DataObject(new global::BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectBase.AttributesProvider(Local_ProbeLengthModified_1_Attrs));
 
         /// <summary>
         /// The source for the FarValueDep of Local_BuildUpOutSignalInvert_1, referenced there by
         /// this exact name.
         /// </summary>
-        public EDDEnumerated16DataObject PFS_OutSignalInvert_1;
+        public EDDEnumerated16DataObject PFS_OutSignalInvert_1 = new EDDEnumerated16DataObject(new global::BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectBase.AttributesProvider(PFS_OutSignalInvert_1_Attrs));
 
         /// <summary>
         /// The source for the FarValueDep of Local_IndicatedProbeLength2_1, referenced there by

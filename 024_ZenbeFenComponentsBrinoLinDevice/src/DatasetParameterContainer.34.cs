@@ -8,10 +8,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_22_0401_FMP5x
 	using global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes;
 	using global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
 	using ExtensionFrameworks_DataObjects_Constraints = global::BrinoLin.Extension.Frameworks.DataObjects.Constraints;
-	using ExtensionFrameworks_Dataobjects_DataObjects_Attributes_Ranges = global::BrinoLin.Extension.Frameworks.DataObjects.DataObjects.Attributes.Ranges;
 	using ExtensionFrameworks_DataObjects_DataObjects_Attributes = global::BrinoLin.Extension.Frameworks.DataObjects.DataObjects.Attributes;
-	using ExtensionFrameworks_DataObjects_ProtocolSpecific_HART_Attributes_ContentAndCommunication = global::BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.HART.Attributes.ContentAndCommunication;		
-	using ExtensionFrameworks_DataObjects_ProtocolSpecific_HART_Attributes_Containers = global::BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.HART.Attributes.Containers;
 	using ExtensionFrameworks_DataObjects_Rules = global::BrinoLin.Extension.Frameworks.DataObjects.Rules;
 	using EDD_DataObjects_EDDDataObjects_RulesAndDependencies_Rules = global::BrinoLin.Extension.Frameworks.EDDDataObjects.RulesAndDependencies;
 	
@@ -60,7 +57,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_22_0401_FMP5x
 				new ConstraintAttribute(typeof(ExtensionFrameworks_DataObjects_Rules.FloatMinMaxRule), (float)0.00001),
 				new DependencyAttribute(typeof(Local_MaxValueZFAmplitude_1_GlobalDep)),
 				new ConstantLabelAttribute("DeviceModelResources"  , "MaxValueZFAmplitude", "4aa88fdf-34f3-cdb0-a6c8-f3e090e2ece4" , "Max value ZF amplitude", "no description available"),
-				new UserLevelAttribute(UserLevel.Display),		};
+				new UserLevelAttribute(1),		};
 		}
 
 		/// <summary>
@@ -79,7 +76,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_22_0401_FMP5x
 				new ConstantEDDEnumeratedListAttribute(typeof(PassedFailedUnknown_ENUM16)),
 				new ConstraintAttribute(typeof(EDD_DataObjects_EDDDataObjects_RulesAndDependencies_Rules.EDDEnumValidationRule)),
 				new ConstantLabelAttribute("DeviceModelResources", "HFCableDamage", "d5e5b3b1-15e3-d0d0-c43b-1a7f3f555d5f", "HF cable damage", "no description available"),
-				new UserLevelValidityAttribute(UserLevel.Display),		};
+				new UserLevelValidityAttribute(1),		};
 		}
 
 		/// <summary>
@@ -96,7 +93,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_22_0401_FMP5x
 				new ConstantEDDEnumeratedListAttribute(typeof(PassedFailedUnknown_ENUM16)),
 				new ConstraintAttribute(typeof(EDD_DataObjects_EDDDataObjects_RulesAndDependencies_Rules.EDDEnumValidationRule)),
 				new ConstantLabelAttribute("DeviceModelResources", "LogicalProgramRunControl", "48483a4e-7c13-3126-101f-546e40524de8", "Logical program run control", "no description available"),
-				new UserLevelValidityAttribute(UserLevel.Display),		};
+				new UserLevelValidityAttribute(1),		};
 		}
 
 		/// <summary>
@@ -114,7 +111,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_22_0401_FMP5x
 				new ConstraintAttribute(typeof(ExtensionFrameworks_DataObjects_Rules.FloatMinMaxRule), (float)0.00001),
 				new DependencyAttribute(typeof(Local_HFVEchoDistanceRef_1_GlobalDep)),
 				new ConstantLabelAttribute("DeviceModelResources"  , "HFVerificationReferenceEchoDistance", "46602e33-6b4c-392c-fd1b-3dfb1e28332c" , "HF Verification reference echo distance", "no description available"),
-				new UserLevelAttribute(UserLevel.Display),		};
+				new UserLevelAttribute(1),		};
 		}
 
 		/// <summary>
@@ -131,7 +128,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_22_0401_FMP5x
 				new ConstraintAttribute(typeof(ExtensionFrameworks_DataObjects_Rules.FloatMinMaxRule), (float)0.00001),
 				new DependencyAttribute(typeof(Local_RequestedCycleTime_1_GlobalDep)),
 				new ConstantLabelAttribute("DeviceModelResources"  , "RequestCycleTime", "ebb4d9dd-fd01-c1cb-c7b4-dfd2be688e90" , "Request cycle time", "no description available"),
-				new UserLevelAttribute(UserLevel.Display),		};
+				new UserLevelAttribute(1),		};
 		}
 
 		/// <summary>
@@ -148,7 +145,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_22_0401_FMP5x
 				new ConstantEDDEnumeratedListAttribute(typeof(PassedFailedUnknown_ENUM16)),
 				new ConstraintAttribute(typeof(EDD_DataObjects_EDDDataObjects_RulesAndDependencies_Rules.EDDEnumValidationRule)),
 				new ConstantLabelAttribute("DeviceModelResources", "CheckSumRAM", "c9b0a5a2-13dc-cb9b-a86a-708131556d8f", "Check sum RAM", "no description available"),
-				new UserLevelValidityAttribute(UserLevel.Display),		};
+				new UserLevelValidityAttribute(1),		};
 		}
 
 		/// <summary>
@@ -272,7 +269,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_22_0401_FMP5x
 				new ConstantU8DefaultAttribute(1),
 				new ConstraintAttribute(typeof(ExtensionFrameworks_DataObjects_Rules.U8MinMaxRule)),
 				new ConstantLabelAttribute("DeviceModelResources", "ResourceAvailable", "bfe3b1b0-06e0-7ed1-be70-85934b8b7988", "Resource available", "This parameter MUST have Visibility AccessLevel set to Operator since it is used in a lot of dependencies for  making  optional components visible or not, otherwise if the user level is lower some conditionals may not be evaluated dependening on the target system."),
-				new UserLevelValidityAttribute(UserLevel.Display),		};
+				new UserLevelValidityAttribute(1),		};
 		}
 
 		/// <summary>

@@ -18,8 +18,8 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_22_0401_FMP5x
 		/// Dependency attributes refer to these fields by name as strings. Renaming a field without
 		/// updating every matching string breaks the dependency wiring with no compile error.
 		/// </summary>
-		public EDDU8DataObject MDI_ModuleAvailable_2;
-		public EDDU8DataObject MDI_ModuleAvailable_3;
+		public EDDU8DataObject MDI_ModuleAvailable_2 = new EDDU8DataObject(new global::BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectBase.AttributesProvider(MDI_ModuleAvailable_2_Attrs));
+		public EDDU8DataObject MDI_ModuleAvailable_3 = new EDDU8DataObject(new global::BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectBase.AttributesProvider(MDI_ModuleAvailable_3_Attrs));
 		/// <summary>
 		/// The module name, hardware revision and serial number of module 2 depend on this locking
 		/// state as well as on module availability. Keep it listed as the second dependency name.

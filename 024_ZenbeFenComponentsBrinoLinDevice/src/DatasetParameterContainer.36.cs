@@ -17,14 +17,14 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_22_0401_FMP5x
     {
         #region Parameters
 
-        public EDDU8DataObject MDI_ModuleAvailable_5;
+        public EDDU8DataObject MDI_ModuleAvailable_5 = new EDDU8DataObject(new global::BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectBase.AttributesProvider(MDI_ModuleAvailable_5_Attrs));
         /// <summary>
         /// PFS_LimitCheckSelector_1, PFS_StateMode_1 and STD_LockingState_1 are referenced by name
         /// in the DependencyAttribute lists below; renaming a field breaks those string references
         /// without a compile error.
         /// </summary>
-        public EDDEnumerated16DataObject PFS_LimitCheckSelector_1;
-        public EDDEnumerated16DataObject PFS_StateMode_1;
+        public EDDEnumerated16DataObject PFS_LimitCheckSelector_1 = new EDDEnumerated16DataObject(new global::BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectBase.AttributesProvider(PFS_LimitCheckSelector_1_Attrs));
+        public EDDEnumerated16DataObject PFS_StateMode_1 = new EDDEnumerated16DataObject(new global::BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectBase.AttributesProvider(PFS_StateMode_1_Attrs));
         #endregion Parameters
 
         #region Single Variable and Record Member Attributes

@@ -26,14 +26,14 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_22_0401_FMP5x
 
 
 
-        public EDDFloatDataObject PFS_StateSwitchOnValue_1;
+        public EDDFloatDataObject PFS_StateSwitchOnValue_1 = new EDDFloatDataObject(new global::BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectBase.AttributesProvider(PFS_StateSwitchOnValue_1_Attrs));
 
-        public EDDEnumerated16DataObject PFS_StateSimulationMode_1;
+        public EDDEnumerated16DataObject PFS_StateSimulationMode_1 = new EDDEnumerated16DataObject(new global::BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectBase.AttributesProvider(PFS_StateSimulationMode_1_Attrs));
 
 
-        public EDDEnumerated16DataObject PFS_StateSimulationValue_1;
+        public EDDEnumerated16DataObject PFS_StateSimulationValue_1 = new EDDEnumerated16DataObject(new global::BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectBase.AttributesProvider(PFS_StateSimulationValue_1_Attrs));
 
-        public EDDFloatDataObject PFS_StateSwitchOffValue_1;
+        public EDDFloatDataObject PFS_StateSwitchOffValue_1 = new EDDFloatDataObject(new global::BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectBase.AttributesProvider(PFS_StateSwitchOffValue_1_Attrs));
 
 
 

@@ -42,7 +42,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_22_0401_FMP5x
 			toReturn[6] = (DataObjectDecoratorAttributeBase) new DatasetAffinityAttribute((byte) 3, _String_UpDownloadDatasetParameter);
 			toReturn[7] = (DataObjectDecoratorAttributeBase) new ConstantLabelAttribute("DeviceModelResources", "InvertOutputSignal", "f4f2cbc3-06e8-85d9-c1c3-858b75787078", "Invert output signal", "Previous: Invertierung, Bestimmt, ob das Ausgangssignal invertiert ausgegeben wird.");
 			toReturn[8] = (DataObjectDecoratorAttributeBase) new ConstantHelpAttribute("DeviceModelResources", "InvertOutputSignal_TT", "ebd7cdb1-13a8-e0b5-d0d4-c6f366627da7", "Invert the output signal", "Previous: Invertierung, Bestimmt, ob das Ausgangssignal invertiert ausgegeben wird.");
-			toReturn[9] = (DataObjectDecoratorAttributeBase) new UserLevelAttribute(UI_Level.Service, UI_Level.Maintenance);
+			toReturn[9] = (DataObjectDecoratorAttributeBase) new UserLevelAttribute(3, 2);
 			return toReturn;
 		}
         /// <summary>
@@ -80,7 +80,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_22_0401_FMP5x
 			toReturn[9] = (DataObjectDecoratorAttributeBase) new DatasetAffinityAttribute((byte) 3, _String_UpDownloadDatasetParameter);
 			toReturn[10] = (DataObjectDecoratorAttributeBase) new ConstantLabelAttribute("DeviceModelResources", "72_SwitchOffValue", "f1c4cba6-fcd0-c3e6-bfca-a8e6a83e8870", "Switch-off value (72)", "Previous: AusschaltPunkt, Der Ausschaltpunkt ist der (Grenz-)Wert für das Umschalten des Statusausgangs ");
 			toReturn[11] = (DataObjectDecoratorAttributeBase) new ConstantHelpAttribute("DeviceModelResources", "SwitchOffValue_TT", "bcb2b3a6-02e1-f3d2-db8b-acdd71849690", "Enter measured value for the switch-off point ", "Previous: AusschaltPunkt, Der Ausschaltpunkt ist der (Grenz-)Wert für das Umschalten des Statusausgangs ");
-			toReturn[12] = (DataObjectDecoratorAttributeBase) new UserLevelAttribute(UI_Level.Service, UI_Level.Maintenance);
+			toReturn[12] = (DataObjectDecoratorAttributeBase) new UserLevelAttribute(3, 2);
 			return toReturn;
 		}
         /// <summary>
@@ -104,7 +104,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_22_0401_FMP5x
 			});
 			toReturn[7] = (DataObjectDecoratorAttributeBase) new DatasetAffinityAttribute((byte) 3, _String_UpDownloadDatasetParameter);
 			toReturn[8] = (DataObjectDecoratorAttributeBase) new ConstantLabelAttribute("DeviceModelResources", "AssignStatus", "d3c4d1a3-160a-d37d-633b-6a5669829386", "Assign status", "PFS-State: Selector for mode state value.");
-			toReturn[9] = (DataObjectDecoratorAttributeBase) new UserLevelAttribute(UI_Level.Service, UI_Level.Maintenance);
+			toReturn[9] = (DataObjectDecoratorAttributeBase) new UserLevelAttribute(3, 2);
 			return toReturn;
 		}
         /// <summary>
@@ -129,7 +129,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_22_0401_FMP5x
 			toReturn[7] = (DataObjectDecoratorAttributeBase) new DatasetAffinityAttribute((byte) 3, _String_UpDownloadDatasetParameter);
 			toReturn[8] = (DataObjectDecoratorAttributeBase) new ConstantLabelAttribute("DeviceModelResources", "54_AssignDiagnosticClass", "e5b3cead-18ed-8bce-bfa6-c9aad9caf601", "Assign diagnostic behavior (54)", "Message selector");
 			toReturn[9] = (DataObjectDecoratorAttributeBase) new ConstantHelpAttribute("DeviceModelResources", "AssignDiagnosticBehaviorSwitchOutput_TT", "47493a33-86f7-3b02-5f48-4c61101407de", "Select diagnostic behavior for switch output", "Message selector");
-			toReturn[10] = (DataObjectDecoratorAttributeBase) new UserLevelAttribute(UI_Level.Service, UI_Level.Maintenance);
+			toReturn[10] = (DataObjectDecoratorAttributeBase) new UserLevelAttribute(3, 2);
 			return toReturn;
 		}
         /// <summary>
@@ -198,7 +198,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_22_0401_FMP5x
 			});
 			toReturn[8] = (DataObjectDecoratorAttributeBase) new DatasetAffinityAttribute((byte) 3, _String_UpDownloadDatasetParameter);
 			toReturn[9] = (DataObjectDecoratorAttributeBase) new ConstantLabelAttribute("DeviceModelResources", "SensorType", "e7c56d49-af61-3d6a-5b69-829354877895", "Sensor type", "antenna / probe type");
-			toReturn[10] = (DataObjectDecoratorAttributeBase) new UserLevelAttribute(UI_Level.Expert);
+			toReturn[10] = (DataObjectDecoratorAttributeBase) new UserLevelAttribute(2);
 			return toReturn;
 		}
         /// <summary>
@@ -252,7 +252,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_22_0401_FMP5x
 				"STD_LockingState_1"
 			});
 			toReturn[10] = (DataObjectDecoratorAttributeBase) new ConstantLabelAttribute("DeviceModelResources", "SimulationInterfaceDistance", "45241f00-7d48-243f-3154-4585312ff4dc", "Simulation interface distance", "value of simulation interface distance");
-			toReturn[11] = (DataObjectDecoratorAttributeBase) new UserLevelAttribute(UI_Level.Service, UI_Level.Maintenance);
+			toReturn[11] = (DataObjectDecoratorAttributeBase) new UserLevelAttribute(3, 2);
 			return toReturn;
 		}
         /// <summary>
@@ -274,7 +274,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_22_0401_FMP5x
 			toReturn[5] = (DataObjectDecoratorAttributeBase) new ConstantUnitAttribute("DeviceModelResources", "milliVolt_mV", "0500e2f5-3822-0edb-11f9-fe1ece0f291f", "mV", "UNIT");
 			toReturn[6] = (DataObjectDecoratorAttributeBase) new ConstraintAttribute(typeof (FloatMinMaxRule), 1e-05f);
 			toReturn[7] = (DataObjectDecoratorAttributeBase) new ConstantLabelAttribute("DeviceModelResources", "MapEndY", "737c3947-ae67-fe07-e704-0a18f3d31407", "Map end Y", "Map end point y");
-			toReturn[8] = (DataObjectDecoratorAttributeBase) new UserLevelValidityAttribute(UI_Level.Service);
+			toReturn[8] = (DataObjectDecoratorAttributeBase) new UserLevelValidityAttribute(3);
 			return toReturn;
 		}
         /// <summary>
@@ -305,7 +305,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_22_0401_FMP5x
 			toReturn[10] = (DataObjectDecoratorAttributeBase) new ConstantLabelAttribute("DeviceModelResources", "EopRangeUpperArea", "dcd3a5bb-15d9-adaa-b99d-83964c599391", "EOP range upper area", "upper area for EOP evaluation from probe length");
 			// Expert only, as for the sensor type, whereas the switch-output definitions allow
 			// both Service and Maintenance.
-			toReturn[11] = (DataObjectDecoratorAttributeBase) new UserLevelAttribute(UI_Level.Expert);
+			toReturn[11] = (DataObjectDecoratorAttributeBase) new UserLevelAttribute(2);
 			return toReturn;
 		}
         /// <summary>
@@ -327,7 +327,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_22_0401_FMP5x
 			{
 				"SU_Length_1"
 			});
-			toReturn[9] = (DataObjectDecoratorAttributeBase) new UserLevelValidityAttribute(UI_Level.Service);
+			toReturn[9] = (DataObjectDecoratorAttributeBase) new UserLevelValidityAttribute(3);
 			return toReturn;
 		}
 

@@ -24,24 +24,24 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_22_0401_FMP5x
     public partial class DatasetParameterContainer : DataObjectContainerBase
     {
         
-        public EDDEnumerated16DataObject UpDownloadDatasetParameter;
+        public EDDEnumerated16DataObject UpDownloadDatasetParameter = new EDDEnumerated16DataObject(new global::BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectBase.AttributesProvider(UpDownloadDatasetParameter_Attrs));
         
-        public EDDEnumerated16DataObject OfflineConfiguration_DeviceName_Local;
+        public EDDEnumerated16DataObject OfflineConfiguration_DeviceName_Local = new EDDEnumerated16DataObject(new global::BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectBase.AttributesProvider(OfflineConfiguration_DeviceName_Local_Attrs));
         
-        public EDDEnumerated16DataObject OfflineConfiguration_DeviceOutput_Local;
+        public EDDEnumerated16DataObject OfflineConfiguration_DeviceOutput_Local = new EDDEnumerated16DataObject(new global::BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectBase.AttributesProvider(OfflineConfiguration_DeviceOutput_Local_Attrs));
         
-        public EDDEnumerated16DataObject OfflineConfiguration_SelectionOk_Local;
-        
-        
-        
-        public EDDEnumerated16DataObject STD_UserLevel_1;
+        public EDDEnumerated16DataObject OfflineConfiguration_SelectionOk_Local = new EDDEnumerated16DataObject(new global::BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectBase.AttributesProvider(OfflineConfiguration_SelectionOk_Local_Attrs));
         
         
         
+        public EDDEnumerated16DataObject STD_UserLevel_1 = new EDDEnumerated16DataObject(new global::BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectBase.AttributesProvider(STD_UserLevel_1_Attrs));
         
-        public EDDEnumerated16DataObject SB_AntennaProbeType_1_Local;
         
-        public EDDEnumerated16DataObject SB_MeasurementMode_1_Local;
+        
+        
+        public EDDEnumerated16DataObject SB_AntennaProbeType_1_Local = new EDDEnumerated16DataObject(new global::BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectBase.AttributesProvider(SB_AntennaProbeType_1_Local_Attrs));
+        
+        public EDDEnumerated16DataObject SB_MeasurementMode_1_Local = new EDDEnumerated16DataObject(new global::BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectBase.AttributesProvider(SB_MeasurementMode_1_Local_Attrs));
         
         
         /// <summary>

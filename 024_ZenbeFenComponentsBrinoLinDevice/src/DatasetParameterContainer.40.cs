@@ -25,14 +25,14 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_22_0401_FMP5x
 		/// Holds the device's filtered distance locally so that SB_FilteredDistance_1_FarValueDep
 		/// can compare it with the device value; that dependency also watches SU_Length_1.
 		/// </summary>
-		public EDDFloatDataObject	Local_FilteredDistance_1;
+		public EDDFloatDataObject Local_FilteredDistance_1 = new EDDFloatDataObject(new global::BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectBase.AttributesProvider(Local_FilteredDistance_1_Attrs));
 		/// <summary>
 		/// Probe length dependent parameters read this, together with SU_Length_1 and
 		/// SU_DecimalPlacesLength_1, for their dynamic default, range, unit and display format.
 		/// </summary>
-		public EDDEnumerated16DataObject	SB_MappingRecordingCtrl_1;
-		public EDDEnumerated16DataObject	SB_TargetingMode_1;
-		public EDDEnumerated16DataObject	SB_DistanceSelectionCtrl_1;
+		public EDDEnumerated16DataObject SB_MappingRecordingCtrl_1 = new EDDEnumerated16DataObject(new global::BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectBase.AttributesProvider(SB_MappingRecordingCtrl_1_Attrs));
+		public EDDEnumerated16DataObject SB_TargetingMode_1 = new EDDEnumerated16DataObject(new global::BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectBase.AttributesProvider(SB_TargetingMode_1_Attrs));
+		public EDDEnumerated16DataObject SB_DistanceSelectionCtrl_1 = new EDDEnumerated16DataObject(new global::BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectBase.AttributesProvider(SB_DistanceSelectionCtrl_1_Attrs));
 		/// <summary>
 		/// Nearly every writable parameter below lists this locking state as a dependency, so a
 		/// change to it re-evaluates all of them.

@@ -26,7 +26,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_22_0401_FMP5x
         /// <summary>
         /// HighBlockDistance_1
         /// </summary>
-        public EDDFloatDataObject SB_HighBlockDistance_1;
+        public EDDFloatDataObject SB_HighBlockDistance_1 = new EDDFloatDataObject(new global::BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectBase.AttributesProvider(SB_HighBlockDistance_1_Attrs));
 
         /// <summary>
         /// ResetHistoryCtrl_1
@@ -35,7 +35,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_22_0401_FMP5x
         /// <summary>
         /// ICInstallationCheckResult_1
         /// </summary>
-        public EDDEnumerated16DataObject SB_ICInstallationCheckResult_1;
+        public EDDEnumerated16DataObject SB_ICInstallationCheckResult_1 = new EDDEnumerated16DataObject(new global::BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectBase.AttributesProvider(SB_ICInstallationCheckResult_1_Attrs));
 
         /// <summary>
         /// MeasurementMode_1
@@ -52,12 +52,12 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_22_0401_FMP5x
         /// <summary>
         /// BlockDistanceMeasMode_1
         /// </summary>
-        public EDDEnumerated16DataObject SB_BlockDistanceMeasMode_1;
+        public EDDEnumerated16DataObject SB_BlockDistanceMeasMode_1 = new EDDEnumerated16DataObject(new global::BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectBase.AttributesProvider(SB_BlockDistanceMeasMode_1_Attrs));
 
         /// <summary>
         /// FieldbusType_1
         /// </summary>
-        public EDDEnumerated8DataObject STD_FieldbusType_1;
+        public EDDEnumerated8DataObject STD_FieldbusType_1 = new EDDEnumerated8DataObject(new global::BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectBase.AttributesProvider(STD_FieldbusType_1_Attrs));
 
         /// <summary>
         /// LockingState_1

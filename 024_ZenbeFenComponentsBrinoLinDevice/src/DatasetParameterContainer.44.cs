@@ -17,14 +17,14 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_22_0401_FMP5x
     public partial class DatasetParameterContainer : DataObjectContainerBase
     {
         
-        public EDDEnumerated16DataObject Local_VerificationClock_1;
+        public EDDEnumerated16DataObject Local_VerificationClock_1 = new EDDEnumerated16DataObject(new global::BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectBase.AttributesProvider(Local_VerificationClock_1_Attrs));
         
-        public EDDEnumerated16DataObject Local_SensorModuleVoltageVerification_1;
+        public EDDEnumerated16DataObject Local_SensorModuleVoltageVerification_1 = new EDDEnumerated16DataObject(new global::BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectBase.AttributesProvider(Local_SensorModuleVoltageVerification_1_Attrs));
         
-        public EDDEnumerated16DataObject SB_InterfaceMeasuringMode_1;
+        public EDDEnumerated16DataObject SB_InterfaceMeasuringMode_1 = new EDDEnumerated16DataObject(new global::BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectBase.AttributesProvider(SB_InterfaceMeasuringMode_1_Attrs));
         
         
-        public EDDEnumerated16DataObject SB_EchoHoldOn_1;
+        public EDDEnumerated16DataObject SB_EchoHoldOn_1 = new EDDEnumerated16DataObject(new global::BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectBase.AttributesProvider(SB_EchoHoldOn_1_Attrs));
         
         
         

@@ -312,12 +312,12 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_22_0401_FMP5x
 		/// <summary>
 		/// Gets or sets the data object: <em>Local_ICInstallationCheckResult_1</em>.
 		/// </summary>
-		public EDDEnumerated16DataObject Local_ICInstallationCheckResult_1;
+		public EDDEnumerated16DataObject Local_ICInstallationCheckResult_1 = new EDDEnumerated16DataObject(new global::BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectBase.AttributesProvider(Local_ICInstallationCheckResult_1_Attrs));
 
 		/// <summary>
 		/// Gets or sets the data object: <em>SB_IsolatedProbeDiameter_1</em>.
 		/// </summary>
-		public EDDFloatDataObject SB_IsolatedProbeDiameter_1;
+		public EDDFloatDataObject SB_IsolatedProbeDiameter_1 = new EDDFloatDataObject(new global::BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectBase.AttributesProvider(SB_IsolatedProbeDiameter_1_Attrs));
 
 		/// <summary>
 		/// Gets or sets the data object: <em>SB_IsolatedProbeDiameterDrag_1</em>.
@@ -334,7 +334,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_22_0401_FMP5x
 		/// <summary>
 		/// Gets or sets the data object: <em>SB_EmptyCapacity_1</em>.
 		/// </summary>
-		public EDDFloatDataObject SB_EmptyCapacity_1;
+		public EDDFloatDataObject SB_EmptyCapacity_1 = new EDDFloatDataObject(new global::BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectBase.AttributesProvider(SB_EmptyCapacity_1_Attrs));
 
 		/// <summary>
 		/// Gets or sets the data object: <em>SB_TargetingMode_1</em>.
@@ -355,12 +355,12 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_22_0401_FMP5x
 		/// <summary>
 		/// Gets or sets the data object: <em>SB_UpperMediumFixDCRange_1</em>.
 		/// </summary>
-		public EDDEnumerated16DataObject SB_UpperMediumFixDCRange_1;
+		public EDDEnumerated16DataObject SB_UpperMediumFixDCRange_1 = new EDDEnumerated16DataObject(new global::BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectBase.AttributesProvider(SB_UpperMediumFixDCRange_1_Attrs));
 
 		/// <summary>
 		/// Gets or sets the data object: <em>SB_TbrEopOn_1</em>.
 		/// </summary>
-		public EDDEnumerated16DataObject SB_TbrEopOn_1;
+		public EDDEnumerated16DataObject SB_TbrEopOn_1 = new EDDEnumerated16DataObject(new global::BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectBase.AttributesProvider(SB_TbrEopOn_1_Attrs));
 
 		/// <summary>
 		/// Gets or sets the data object: <em>STD_LockingState_1</em>.

@@ -20,7 +20,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_22_0401_FMP5x
         /// so renaming a field means changing every matching string too; the compiler does not
         /// check those strings.
         /// </summary>
-        public EDDEnumerated16DataObject SB_InSafetyDistance_1;
+        public EDDEnumerated16DataObject SB_InSafetyDistance_1 = new EDDEnumerated16DataObject(new global::BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectBase.AttributesProvider(SB_InSafetyDistance_1_Attrs));
 
         /// <summary>
         /// Attributes of the variable SB_LowerMediumConductivity_1.

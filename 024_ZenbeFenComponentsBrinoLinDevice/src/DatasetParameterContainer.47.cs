@@ -30,12 +30,12 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_22_0401_FMP5x {
         /// </summary>
 
 
-        public EDDEnumerated16DataObject SB_ReferenceEnvelopeSave_1;
+        public EDDEnumerated16DataObject SB_ReferenceEnvelopeSave_1 = new EDDEnumerated16DataObject(new global::BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectBase.AttributesProvider(SB_ReferenceEnvelopeSave_1_Attrs));
 
 
 
 
-        public EDDEnumerated16DataObject SB_TankFullnessProperty_1;
+        public EDDEnumerated16DataObject SB_TankFullnessProperty_1 = new EDDEnumerated16DataObject(new global::BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectBase.AttributesProvider(SB_TankFullnessProperty_1_Attrs));
 
 
 

@@ -29,11 +29,11 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_22_0401_FMP5x
         /// This is the local source that SB_AnalogPathTestResult_1 depends on through its
         /// FarValueDep, so renaming it breaks that dependency's string reference.
         /// </summary>
-        public EDDEnumerated16DataObject Local_AnalogPathTestResult_1;
+        public EDDEnumerated16DataObject Local_AnalogPathTestResult_1 = new EDDEnumerated16DataObject(new global::BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectBase.AttributesProvider(Local_AnalogPathTestResult_1_Attrs));
         
         
         
-        public EDDFloatDataObject SB_MinTemperatureCloseToLimit_1;
+        public EDDFloatDataObject SB_MinTemperatureCloseToLimit_1 = new EDDFloatDataObject(new global::BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectBase.AttributesProvider(SB_MinTemperatureCloseToLimit_1_Attrs));
         
         /// <summary>
         /// Almost every editable parameter below lists this field by name in its dependency, so a

@@ -25,7 +25,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_22_0401_FMP5x
 		/// Named in the refresh list of SB_SimulationDistanceOn_1. Renaming this field breaks that
 		/// string reference.
 		/// </summary>
-		public EDDFloatDataObject SB_SimulationInterfaceDistance_1;
+		public EDDFloatDataObject SB_SimulationInterfaceDistance_1 = new EDDFloatDataObject(new global::BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectBase.AttributesProvider(SB_SimulationInterfaceDistance_1_Attrs));
 		#endregion
 		#endregion
 	
@@ -168,7 +168,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_22_0401_FMP5x
 		/// Named in the refresh list of SB_SimulationDistanceOn_1. Renaming this field breaks that
 		/// string reference.
 		/// </summary>
-		public EDDFloatDataObject SB_SimulationDistance_1;
+		public EDDFloatDataObject SB_SimulationDistance_1 = new EDDFloatDataObject(new global::BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectBase.AttributesProvider(SB_SimulationDistance_1_Attrs));
 		#endregion
 		#endregion
 	
@@ -359,16 +359,11 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_22_0401_FMP5x
 		/// Named in the refresh list of SB_CalibrationDistance_1. Renaming this field breaks that
 		/// reference.
 		/// </summary>
-		public EDDFloatDataObject SB_CalibrationWindowSize_1;
+		public EDDFloatDataObject SB_CalibrationWindowSize_1 = new EDDFloatDataObject(new global::BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectBase.AttributesProvider(SB_CalibrationWindowSize_1_Attrs));
 	
 		#endregion
 	
 		#region Members for SB_CalibrationDistanceMode_1
-		/// <summary>
-		/// Listed as a dependency source of SB_CalibrationDistance_1, so a change here re-evaluates
-		/// that parameter's dynamic attributes.
-		/// </summary>
-		public EDDEnumerated16DataObject SB_CalibrationDistanceMode_1;
 	
 		#endregion
 	
@@ -519,33 +514,15 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_22_0401_FMP5x
 		#endregion
 	
 		#region Members for SB_MeasurementMode_1
-		/// <summary>
-		/// Dependency source for SB_ThicknessFromDevice_1.
-		/// </summary>
-		public EDDEnumerated16DataObject SB_MeasurementMode_1;
 		#endregion
 	
 		#region Members for STD_LockingState_1
-		/// <summary>
-		/// Dependency source for nearly every parameter in this container. A change re-evaluates
-		/// their global dependency classes.
-		/// </summary>
-		public EDDBitEnumerated16DataObject STD_LockingState_1;
 		#endregion
 	
 		#region Members for SU_Length_1
-		/// <summary>
-		/// Length unit source. The dynamic unit, range and default of the length parameters are
-		/// recomputed from it.
-		/// </summary>
-		public EDDEnumerated16DataObject SU_Length_1;
 		#endregion
 	
 		#region Members for SU_DecimalPlacesLength_1
-		/// <summary>
-		/// Decimal-places source for the dynamic display formats of the length parameters.
-		/// </summary>
-		public EDDEnumerated16DataObject SU_DecimalPlacesLength_1;
 		#endregion
 	}
 }

@@ -15,10 +15,10 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_22_0401_FMP5x
     {
         #region Data object members
 
-        public EDDEnumerated16DataObject SB_BinType_1;
-        public EDDFloatDataObject SB_UpperMediumFixDCExpert_1;
-        public EDDEnumerated16DataObject SB_RefineMaximaMode_1;
-        public EDDEnumerated16DataObject SB_SimulationDistanceOn_1;
+        public EDDEnumerated16DataObject SB_BinType_1 = new EDDEnumerated16DataObject(new global::BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectBase.AttributesProvider(SB_BinType_1_Attrs));
+        public EDDFloatDataObject SB_UpperMediumFixDCExpert_1 = new EDDFloatDataObject(new global::BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectBase.AttributesProvider(SB_UpperMediumFixDCExpert_1_Attrs));
+        public EDDEnumerated16DataObject SB_RefineMaximaMode_1 = new EDDEnumerated16DataObject(new global::BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectBase.AttributesProvider(SB_RefineMaximaMode_1_Attrs));
+        public EDDEnumerated16DataObject SB_SimulationDistanceOn_1 = new EDDEnumerated16DataObject(new global::BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectBase.AttributesProvider(SB_SimulationDistanceOn_1_Attrs));
         #endregion
 
         #region Data Object Attributes

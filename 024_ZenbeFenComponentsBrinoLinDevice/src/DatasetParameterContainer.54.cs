@@ -351,7 +351,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_22_0401_FMP5x
 		/// Name: SB_AnalogPathTestResult
 		/// </para>
 		/// </summary>
-		public EDDEnumerated16DataObject SB_AnalogPathTestResult_1;
+		public EDDEnumerated16DataObject SB_AnalogPathTestResult_1 = new EDDEnumerated16DataObject(new global::BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectBase.AttributesProvider(SB_AnalogPathTestResult_1_Attrs));
 
 		/// <summary>
 		/// <para>
@@ -367,7 +367,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_22_0401_FMP5x
 		/// Name: SB_AnalogPathTestStart
 		/// </para>
 		/// </summary>
-		public EDDEnumerated16DataObject SB_AnalogPathTestStart_1;
+		public EDDEnumerated16DataObject SB_AnalogPathTestStart_1 = new EDDEnumerated16DataObject(new global::BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectBase.AttributesProvider(SB_AnalogPathTestStart_1_Attrs));
 
 		/// <summary>
 		/// <para>

@@ -24,12 +24,12 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_22_0401_FMP5x
 		/// Dependency lists in the attribute methods below name these fields by string, so renaming
 		/// a field here silently breaks every list that mentions it.
 		/// </summary>
-		public EDDEnumerated16DataObject SB_EcStatisticOn_1;
+		public EDDEnumerated16DataObject SB_EcStatisticOn_1 = new EDDEnumerated16DataObject(new global::BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectBase.AttributesProvider(SB_EcStatisticOn_1_Attrs));
 				
 		/// <summary>
 		/// Listed as a dependency of SB_FixFactFromEwc_1.
 		/// </summary>
-		public EDDEnumerated16DataObject SB_FirstEchoMode_1;
+		public EDDEnumerated16DataObject SB_FirstEchoMode_1 = new EDDEnumerated16DataObject(new global::BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectBase.AttributesProvider(SB_FirstEchoMode_1_Attrs));
 				
 		/// <summary>
 		/// Both SB_TbrEopOn_1 and SB_AbsoluteInterfaceAmplitude_1 depend on this mode.
@@ -43,7 +43,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_22_0401_FMP5x
 		/// SB_MinTemperatureCloseToLimit_1 lists this field as a dependency, with an upper range
 		/// bound of 0.0 and a dynamic default of -38.0.
 		/// </summary>
-		public EDDFloatDataObject SB_MinTemperatureOutOfLimit_1;
+		public EDDFloatDataObject SB_MinTemperatureOutOfLimit_1 = new EDDFloatDataObject(new global::BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectBase.AttributesProvider(SB_MinTemperatureOutOfLimit_1_Attrs));
 				
 		/// <summary>
 		/// Nearly every parameter in this group lists this locking state as a dependency;
@@ -94,7 +94,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_22_0401_FMP5x
 				new DependencyAttribute(typeof( SB_RefineMinimaParabolicFitWindow_1_GlobalDep ), new string[]{"SU_DecimalPlacesLength_1","SU_Length_1","STD_LockingState_1"}),
 				new DatasetAffinityAttribute( 3, _String_UpDownloadDatasetParameter ),
 				new ConstantLabelAttribute( "DeviceModelResources", "MinimaParabolic", "3a3b3914-40d4-bfd2-e3d0-bed6c2c9f9f6", "Minima parabolic", "refine minima parabolic fit window" ),
-				new UserLevelAttribute( DeviceUserLevel.ENUM.expert )
+				new UserLevelAttribute( 2 )
 			};
 			#endregion
 		}
@@ -125,7 +125,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_22_0401_FMP5x
 				new DependencyAttribute(typeof( SB_GasPhaseCompensationFactor_1_GlobalDep ), new string[]{"SB_CalibrationDistanceMode_1","STD_LockingState_1"}),
 				new DatasetAffinityAttribute( 3, _String_UpDownloadDatasetParameter ),
 				new ConstantLabelAttribute( "DeviceModelResources", "GasPhaseCompensationFactor", "27321e17-8e3b-173c-381e-1b77dbc5fbf4", "Gas phase compensation factor", "GasPhaseCompensationFactor" ),
-				new UserLevelAttribute( DeviceUserLevel.ENUM.operatorLevel, DeviceUserLevel.ENUM.specialist )
+				new UserLevelAttribute( 1, 3 )
 			};
 			#endregion
 		}
@@ -157,7 +157,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_22_0401_FMP5x
 				new DependencyAttribute(typeof( SB_FixFactFromEwc_1_GlobalDep ), new string[]{"SB_FirstEchoMode_1","STD_LockingState_1"}),
 				new DatasetAffinityAttribute( 3, _String_UpDownloadDatasetParameter ),
 				new ConstantLabelAttribute( "DeviceModelResources", "FixFactorEWC", "aec65738-7b66-4d78-613d-6a964f84966c", "Fix factor EWC", "first echo factor from EWC" ),
-				new UserLevelAttribute( DeviceUserLevel.ENUM.expert )
+				new UserLevelAttribute( 2 )
 			};
 			#endregion
 		}
@@ -188,7 +188,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_22_0401_FMP5x
 				new ConstraintAttribute( typeof( FloatMinMaxRule ), 1.0E-5F ),
 				new DependencyAttribute(typeof( SB_EchoThresholdNearEE_1_GlobalDep ), new string[]{"STD_LockingState_1"}),
 				new DatasetAffinityAttribute( 1, _String_UpDownloadDatasetParameter ),
-				new UserLevelAttribute( DeviceUserLevel.ENUM.expert )
+				new UserLevelAttribute( 2 )
 			};
 			#endregion
 		}
@@ -221,7 +221,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_22_0401_FMP5x
 				new DependencyAttribute(typeof( SB_TbrEopOn_1_GlobalDep ), new string[]{"SB_MeasurementMode_1","STD_LockingState_1"}),
 				new DatasetAffinityAttribute( 3, _String_UpDownloadDatasetParameter ),
 				new ConstantLabelAttribute( "DeviceModelResources", "EopLevelEvaluation", "c6e96425-af8b-6575-2d7b-777a78635a82", "EOP level evaluation", "tank bottom recognition mode" ),
-				new UserLevelAttribute( DeviceUserLevel.ENUM.expert )
+				new UserLevelAttribute( 2 )
 			};
 			#endregion
 		}
@@ -253,7 +253,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_22_0401_FMP5x
 				new ConstraintAttribute( typeof( FloatMinMaxRule ), 1.0E-5F ),
 				new DynamicUnitAttribute( "DeviceModelResources", "_unit", "dadd9d8a-b3b5-7790-9571-7b924481967a", "unit", "UNIT" ),
 				new DependencyAttribute(typeof( SB_MinTemperatureCloseToLimit_1_GlobalDep ), new string[]{"SB_MinTemperatureOutOfLimit_1","STD_LockingState_1","SU_Temperature_1"}),
-				new UserLevelAttribute( DeviceUserLevel.ENUM.operatorLevel, DeviceUserLevel.ENUM.maintenance )
+				new UserLevelAttribute( 1, 2 )
 			};
 			#endregion
 		}
@@ -283,7 +283,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_22_0401_FMP5x
 				new DependencyAttribute(typeof( SB_EcStatisticDown_1_GlobalDep ), new string[]{"SB_EcStatisticOn_1","STD_LockingState_1"}),
 				new DatasetAffinityAttribute( 3, _String_UpDownloadDatasetParameter ),
 				new ConstantLabelAttribute( "DeviceModelResources", "EnvelopeStatisticsDown", "cadcdfb0-1dab-c992-f8b1-ee0ce5878370", "Envelope statistics down", "statistic down of envelope" ),
-				new UserLevelAttribute( DeviceUserLevel.ENUM.expert )
+				new UserLevelAttribute( 2 )
 			};
 			#endregion
 		}
@@ -315,7 +315,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_22_0401_FMP5x
 				new DependencyAttribute(typeof( SB_MedianFilterDelayTime_1_GlobalDep ), new string[]{"STD_LockingState_1"}),
 				new DatasetAffinityAttribute( 3, _String_UpDownloadDatasetParameter ),
 				new ConstantLabelAttribute( "DeviceModelResources", "DeadTime", "e8a4c2b2-1187-5764-795c-73365d538e80", "Dead time", "median filter delay time" ),
-				new UserLevelAttribute( DeviceUserLevel.ENUM.operatorLevel, DeviceUserLevel.ENUM.specialist )
+				new UserLevelAttribute( 1, 3 )
 			};
 			#endregion
 		}
@@ -348,7 +348,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_22_0401_FMP5x
 				new ConstantUnitAttribute( "DeviceModelResources", "milliVolt_mV", "6a744227-8f9c-6afb-0f05-1624ec16223c", "mV", "UNIT" ),
 				new ConstraintAttribute( typeof( FloatMinMaxRule ), 1.0E-5F ),
 				new ConstantLabelAttribute( "DeviceModelResources", "EnvelopeCurveOffset", "f7e7cd87-e1cb-c4e0-f267-819e6a575e95", "Envelope curve offset", "offset of the envelope curve" ),
-				new UserLevelValidityAttribute( DeviceUserLevel.ENUM.expert )
+				new UserLevelValidityAttribute( 2 )
 			};
 			#endregion
 		}
@@ -379,7 +379,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_22_0401_FMP5x
 				new DependencyAttribute(typeof( SB_InterfaceReflectionFactorFar_1_GlobalDep ), new string[]{"STD_LockingState_1"}),
 				new DatasetAffinityAttribute( 3, _String_UpDownloadDatasetParameter ),
 				new ConstantLabelAttribute( "DeviceModelResources", "InterfaceReflectionFactorFar", "573ded10-7151-5e25-2233-45673f131459", "Interface reflection factor far", "interface reflection factor far" ),
-				new UserLevelAttribute( DeviceUserLevel.ENUM.expert )
+				new UserLevelAttribute( 2 )
 			};
 			#endregion
 		}
@@ -409,7 +409,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_22_0401_FMP5x
 				new ConstraintAttribute( typeof( U16MinMaxRule ) ),
 				new DependencyAttribute(typeof( SB_DebugIndexCtrl_1_GlobalDep ), new string[]{"STD_LockingState_1"}),
 				new ConstantLabelAttribute( "DeviceModelResources", "DebugIndex", "867e6038-7b64-475e-7a72-5676676c9275", "Debug index", "debug index10-AlgoPar;1-AlgoVal2-SysPar;3-SysVal4-Capa; 20-Temperature;" ),
-				new UserLevelAttribute( DeviceUserLevel.ENUM.expert )
+				new UserLevelAttribute( 2 )
 			};
 			#endregion
 		}
@@ -443,7 +443,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_22_0401_FMP5x
 				new ConstraintAttribute( typeof( FloatMinMaxRule ), 1.0E-5F ),
 				new DependencyAttribute(typeof( SB_AbsoluteInterfaceAmplitude_1_GlobalDep ), new string[]{"SB_MeasurementMode_1"}),
 				new ConstantLabelAttribute( "DeviceModelResources", "AbsoluteInterfaceAmplitude", "0a4101dd-8e47-1a56-6b49-327be3b5faf3", "Absolute interface amplitude", "absolute interface amplitude [mV]" ),
-				new UserLevelValidityAttribute( DeviceUserLevel.ENUM.operatorLevel )
+				new UserLevelValidityAttribute( 1 )
 			};
 			#endregion
 		}			

@@ -39,12 +39,12 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_22_0401_FMP5x
 		/// <summary>
 		/// Access to the EDDEnumerated16Dataobject (the EDD-Variable SIL_Commissioning).
 		/// </summary>
-		public global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject SIL_Commissioning_1;
+		public global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject SIL_Commissioning_1 = new global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject(new global::BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectBase.AttributesProvider(SIL_Commissioning_1_Attrs));
 
 		/// <summary>
 		/// Access to the EDDEnumerated8Dataobject (the EDD-Variable SIL_SILState).
 		/// </summary>
-		public global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated8DataObject SIL_SILState_1;
+		public global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated8DataObject SIL_SILState_1 = new global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated8DataObject(new global::BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectBase.AttributesProvider(SIL_SILState_1_Attrs));
 
 		/// <summary>
 		/// Access to the EDDBitEnumerated16Dataobject (the EDD-Variable STD_LockingState).

@@ -23,7 +23,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_22_0401_FMP5x
             // The resource key "Result" is shared by all result pages, but each page has its own
             // identifier. Copying this attribute to a new page requires a new identifier.
             retVal[5] = new global::BrinoLin.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "Result", "865c5547-9c54-4565-435b-57766d8b969a", @"Result", "no description available");
-            retVal[6] = new global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute(global::SigmaSystemCentral.BrinolinInterfaces.UserLevel.User);
+            retVal[6] = new global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute(1);
             return retVal;
         }
 
@@ -38,7 +38,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_22_0401_FMP5x
             // The seals-and-wiring page shares the key and text of the lettered result pages. Only
             // its identifier sets it apart.
             retVal[5] = new global::BrinoLin.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "Result", "efcabca6-cdc3-c7cc-f1e4-b2f35e6d9398", @"Result", "no description available");
-            retVal[6] = new global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute(global::SigmaSystemCentral.BrinolinInterfaces.UserLevel.User);
+            retVal[6] = new global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute(1);
             return retVal;
         }
 
@@ -53,7 +53,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_22_0401_FMP5x
             // This identifier differs from the C5 page by a single digit. Keep each page's
             // identifier distinct when editing.
             retVal[5] = new global::BrinoLin.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "Result", "865c5547-9c53-4565-435b-57766d8b969a", @"Result", "no description available");
-            retVal[6] = new global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute(global::SigmaSystemCentral.BrinolinInterfaces.UserLevel.User);
+            retVal[6] = new global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute(1);
             return retVal;
         }
 
@@ -76,7 +76,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_22_0401_FMP5x
             retVal[6] = new global::BrinoLin.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "FunctionIsTriggered", "4a42faf8-6255-4ad0-ebd7-d9d794e6db17", @"Function is triggered?", "no description available");
             // The trigger flags use the user level attribute, while the result pages use user
             // level validity. Keep the attribute kind matching its group when copying.
-            retVal[7] = new global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelAttribute(global::SigmaSystemCentral.BrinolinInterfaces.UserLevel.User);
+            retVal[7] = new global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelAttribute(1);
             return retVal;
         }
 
@@ -98,7 +98,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_22_0401_FMP5x
             // The tolerance appears only in the label text. Nothing in this attribute list
             // enforces the 2 % limit.
             retVal[7] = new global::BrinoLin.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "MaxToleratedDeviationX_3", "f5360e0a-5a4c-560e-5537-3313cbf8ddfb", @"Max. tolerated deviation < +/- 2%  3", "no description available");
-            retVal[8] = new global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute(global::SigmaSystemCentral.BrinolinInterfaces.UserLevel.User);
+            retVal[8] = new global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute(1);
             return retVal;
         }
 
@@ -116,7 +116,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_22_0401_FMP5x
             // The label text is the same as the "above" flag's, so the two are told apart only by
             // this identifier and their dependencies.
             retVal[6] = new global::BrinoLin.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "FunctionIsTriggered", "5c42faf8-6255-4ad0-ebd7-d9d795e9d810", @"Function is triggered?", "no description available");
-            retVal[7] = new global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelAttribute(global::SigmaSystemCentral.BrinolinInterfaces.UserLevel.User);
+            retVal[7] = new global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelAttribute(1);
             return retVal;
         }
 
@@ -131,7 +131,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_22_0401_FMP5x
             // This is close to the C5 and A2 identifiers but not equal to them, and each page
             // needs its own.
             retVal[5] = new global::BrinoLin.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "Result", "865c5547-9c54-4265-435b-57766d8b969a", @"Result", "no description available");
-            retVal[6] = new global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute(global::SigmaSystemCentral.BrinolinInterfaces.UserLevel.User);
+            retVal[6] = new global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute(1);
             return retVal;
         }
 
@@ -145,7 +145,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_22_0401_FMP5x
             retVal[4] = new global::BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies.ConstraintAttribute(typeof(global::BrinoLin.Extension.Frameworks.EDDDataObjects.RulesAndDependencies.EDDEnumValidationRule));
             // This is the A5 page identifier, one digit away from B5 and A2.
             retVal[5] = new global::BrinoLin.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "Result", "865c5547-9c52-4565-435b-57766d8b969a", @"Result", "no description available");
-            retVal[6] = new global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute(global::SigmaSystemCentral.BrinolinInterfaces.UserLevel.User);
+            retVal[6] = new global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute(1);
             return retVal;
         }
 
@@ -180,7 +180,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_22_0401_FMP5x
             // uses step 4, and the two must not be swapped.
             retVal[8] = new global::BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(global::ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_22_0401_FMP5x.SILProof_SimulationLevel5_1_FarValueDep), "LE_SimulatValue_1", "SILProof_HelpParamUsedForSimulationIssue_1", "SILProof_ReadOutputCurrent5_1");
             retVal[9] = new global::BrinoLin.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "SimulationLevelX_5", "e0f5c9b0-1ac6-e4ea-c3cd-b0d69bc7dcc4", @"Simulation level 5", "no description available");
-            retVal[10] = new global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelAttribute(global::SigmaSystemCentral.BrinolinInterfaces.UserLevel.User);
+            retVal[10] = new global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelAttribute(1);
             return retVal;
         }
 
@@ -202,7 +202,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_22_0401_FMP5x
             // the names are plain strings.
             retVal[6] = new global::BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(global::ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_22_0401_FMP5x.SILProof_ApproachedLevel5_1_FarValueDep), "SILProof_SetPoint5_1", "CO_OutValue_1");
             retVal[7] = new global::BrinoLin.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "ApproachedLevelX_5", "e3e1cba6-fec5-dae0-c3cd-b0c4a2cac7ce", @"Approached level 5?", "no description available");
-            retVal[8] = new global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelAttribute(global::SigmaSystemCentral.BrinolinInterfaces.UserLevel.User);
+            retVal[8] = new global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelAttribute(1);
             return retVal;
         }
 
@@ -222,7 +222,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_22_0401_FMP5x
             retVal[4] = new global::BrinoLin.Extension.Frameworks.DataObjects.Attributes.ConstantUnitAttribute("DeviceModelResources", "mA_mA", "73742e42-6c92-7a47-09f4-f82412002b32", @"mA", "UNIT");
             retVal[5] = new global::BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies.ConstraintAttribute(typeof(global::BrinoLin.Extension.Frameworks.DataObjects.Rules.FloatMinMaxRule), 0.00001f);
             retVal[6] = new global::BrinoLin.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "SetpointX", "7b7a6824-9642-6f59-7770-758163857981", @"Setpoint", "no description available");
-            retVal[7] = new global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute(global::SigmaSystemCentral.BrinolinInterfaces.UserLevel.User);
+            retVal[7] = new global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute(1);
             return retVal;
         }
 
@@ -244,7 +244,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_22_0401_FMP5x
             // same D step. The D suffix must match in all three names.
             retVal[6] = new global::BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(global::ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_22_0401_FMP5x.SILProof_ReadOutputCurrentD_1_FarValueDep), "SILProof_MaxToleratedDeviationD_1", "SILProof_SetPointD_1");
             retVal[7] = new global::BrinoLin.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "ReadOutputCurrentX", "4e3ec5b9-fac9-f9e8-f9d5-b6fab0d5afd6", @"Read output current", "no description available");
-            retVal[8] = new global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelAttribute(global::SigmaSystemCentral.BrinolinInterfaces.UserLevel.User);
+            retVal[8] = new global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelAttribute(1);
             return retVal;
         }
 
@@ -258,7 +258,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_22_0401_FMP5x
             retVal[4] = new global::BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies.ConstraintAttribute(typeof(global::BrinoLin.Extension.Frameworks.EDDDataObjects.RulesAndDependencies.EDDEnumValidationRule));
             // This is the A2 page identifier, one digit away from C2 and A5.
             retVal[5] = new global::BrinoLin.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "Result", "865c5547-9c52-4265-435b-57766d8b969a", @"Result", "no description available");
-            retVal[6] = new global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute(global::SigmaSystemCentral.BrinolinInterfaces.UserLevel.User);
+            retVal[6] = new global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute(1);
             return retVal;
         }
 
@@ -284,7 +284,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_22_0401_FMP5x
             // refers to step 1.
             retVal[8] = new global::BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(global::ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_22_0401_FMP5x.SILProof_SimulationLevel2_1_FarValueDep), "LE_SimulatValue_1", "SILProof_HelpParamUsedForSimulationIssue_1", "SILProof_ReadOutputCurrent2_1");
             retVal[9] = new global::BrinoLin.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "SimulationLevelX_2", "e0f5c9b0-1ac6-e4ea-c3cd-add69bc7dcc1", @"Simulation level 2", "no description available");
-            retVal[10] = new global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelAttribute(global::SigmaSystemCentral.BrinolinInterfaces.UserLevel.User);
+            retVal[10] = new global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelAttribute(1);
             return retVal;
         }
 

@@ -40,8 +40,8 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_22_0401_FMP5x
 			return new DataObjectDecoratorAttributeBase[9]
 			{
 				new NotPersistentAttribute(),
-				new DeviceReadableWritableAttribute(readable: true, writeable: false),
-				new CommunicationConfigHARTAttribute(1848, hasTripleError: true),
+				new DeviceReadableWritableAttribute(readable: true, writable: false),
+				new CommunicationConfigHARTAttribute(1848),
 				new ConstantHelpLinkAttribute(""),
 				new ConstantFloatDefaultAttribute(4f),
 				new ConstantEDDEditDisplayFormatAttribute("6.5f"),
@@ -60,8 +60,8 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_22_0401_FMP5x
 			return new DataObjectDecoratorAttributeBase[12]
 			{
 				new NotPersistentAttribute(),
-				new DeviceReadableWritableAttribute(readable: true, writeable: false),
-				new CommunicationConfigHARTAttribute(1836, hasTripleError: true),
+				new DeviceReadableWritableAttribute(readable: true, writable: false),
+				new CommunicationConfigHARTAttribute(1836),
 				new NotVisibleAttribute(),
 				new ConstantHelpLinkAttribute(""),
 				new ConstantFloatDefaultAttribute(0f),
@@ -83,8 +83,8 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_22_0401_FMP5x
 			return new DataObjectDecoratorAttributeBase[10]
 			{
 				new NotPersistentAttribute(),
-				new DeviceReadableWritableAttribute(readable: true, writeable: false),
-				new CommunicationConfigHARTAttribute(1820, hasTripleError: true),
+				new DeviceReadableWritableAttribute(readable: true, writable: false),
+				new CommunicationConfigHARTAttribute(1820),
 				new ConstantHelpLinkAttribute(""),
 				new ConstantFloatDefaultAttribute(0f),
 				new ConstantEDDEditDisplayFormatAttribute("6.0f"),
@@ -103,8 +103,8 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_22_0401_FMP5x
 			return new DataObjectDecoratorAttributeBase[9]
 			{
 				new NotPersistentAttribute(),
-				new DeviceReadableWritableAttribute(readable: true, writeable: false),
-				new CommunicationConfigHARTAttribute(1835, hasTripleError: true),
+				new DeviceReadableWritableAttribute(readable: true, writable: false),
+				new CommunicationConfigHARTAttribute(1835),
 				new ConstantHelpLinkAttribute(""),
 				new ConstantU16DefaultAttribute(32989),
 				new ConstantEDDEnumeratedListAttribute(typeof(FoundTargets_ENUM16)),
@@ -121,8 +121,8 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_22_0401_FMP5x
 			return new DataObjectDecoratorAttributeBase[11]
 			{
 				new NotPersistentAttribute(),
-				new DeviceReadableWritableAttribute(readable: true, writeable: false),
-				new CommunicationConfigHARTAttribute(1841, hasTripleError: true),
+				new DeviceReadableWritableAttribute(readable: true, writable: false),
+				new CommunicationConfigHARTAttribute(1841),
 				new ConstantHelpLinkAttribute(""),
 				new DynamicFloatDefaultAttribute(0f),
 				new DynamicEDDEditDisplayFormatAttribute("6.0f"),
@@ -143,8 +143,8 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_22_0401_FMP5x
 			return new DataObjectDecoratorAttributeBase[10]
 			{
 				new NotPersistentAttribute(),
-				new DeviceReadableWritableAttribute(readable: true, writeable: false),
-				new CommunicationConfigHARTAttribute(1853, hasTripleError: true),
+				new DeviceReadableWritableAttribute(readable: true, writable: false),
+				new CommunicationConfigHARTAttribute(1853),
 				new ConstantHelpLinkAttribute(""),
 				new DynamicFloatDefaultAttribute(0f),
 				new ConstantEDDEditDisplayFormatAttribute("6.2f"),
@@ -164,8 +164,8 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_22_0401_FMP5x
 			return new DataObjectDecoratorAttributeBase[12]
 			{
 				new NotPersistentAttribute(),
-				new DeviceReadableWritableAttribute(readable: true, writeable: false),
-				new CommunicationConfigHARTAttribute(1832, hasTripleError: true),
+				new DeviceReadableWritableAttribute(readable: true, writable: false),
+				new CommunicationConfigHARTAttribute(1832),
 				new NotVisibleAttribute(),
 				new ConstantHelpLinkAttribute(""),
 				new DynamicFloatDefaultAttribute(0f),
@@ -186,8 +186,8 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_22_0401_FMP5x
 		{
 			return new DataObjectDecoratorAttributeBase[8]
 			{
-				new DeviceReadableWritableAttribute(readable: true, writeable: false),
-				new CommunicationConfigHARTAttribute(1980, hasTripleError: true),
+				new DeviceReadableWritableAttribute(readable: true, writable: false),
+				new CommunicationConfigHARTAttribute(1980),
 				new ConstantHelpLinkAttribute(""),
 				new ConstantFloatDefaultAttribute(0f),
 				new ConstantEDDEditDisplayFormatAttribute("6.0f"),
@@ -205,8 +205,8 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_22_0401_FMP5x
 			return new DataObjectDecoratorAttributeBase[10]
 			{
 				new NotPersistentAttribute(),
-				new DeviceReadableWritableAttribute(readable: true, writeable: false),
-				new CommunicationConfigHARTAttribute(1855, hasTripleError: true),
+				new DeviceReadableWritableAttribute(readable: true, writable: false),
+				new CommunicationConfigHARTAttribute(1855),
 				new ConstantHelpLinkAttribute(""),
 				new DynamicFloatDefaultAttribute(0f),
 				new ConstantEDDEditDisplayFormatAttribute("6.2f"),
@@ -226,8 +226,8 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_22_0401_FMP5x
 			return new DataObjectDecoratorAttributeBase[10]
 			{
 				new NotPersistentAttribute(),
-				new DeviceReadableWritableAttribute(readable: true, writeable: false),
-				new CommunicationConfigHARTAttribute(1845, hasTripleError: true),
+				new DeviceReadableWritableAttribute(readable: true, writable: false),
+				new CommunicationConfigHARTAttribute(1845),
 				new ConstantHelpLinkAttribute(""),
 				new ConstantFloatDefaultAttribute(0f),
 				new ConstantEDDEditDisplayFormatAttribute("6.0f"),
@@ -247,8 +247,8 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_22_0401_FMP5x
 			return new DataObjectDecoratorAttributeBase[10]
 			{
 				new NotPersistentAttribute(),
-				new DeviceReadableWritableAttribute(readable: true, writeable: false),
-				new CommunicationConfigHARTAttribute(1852, hasTripleError: true),
+				new DeviceReadableWritableAttribute(readable: true, writable: false),
+				new CommunicationConfigHARTAttribute(1852),
 				new ConstantHelpLinkAttribute(""),
 				new DynamicFloatDefaultAttribute(0f),
 				new ConstantEDDEditDisplayFormatAttribute("6.2f"),
@@ -266,8 +266,8 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_22_0401_FMP5x
 		{
 			return new DataObjectDecoratorAttributeBase[10]
 			{
-				new DeviceReadableWritableAttribute(readable: true, writeable: false),
-				new CommunicationConfigHARTAttribute(1825, hasTripleError: true),
+				new DeviceReadableWritableAttribute(readable: true, writable: false),
+				new CommunicationConfigHARTAttribute(1825),
 				new ConstantHelpLinkAttribute(""),
 				new DynamicFloatDefaultAttribute(0f),
 				new DynamicEDDEditDisplayFormatAttribute("6.0f"),
@@ -288,8 +288,8 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_22_0401_FMP5x
 			return new DataObjectDecoratorAttributeBase[9]
 			{
 				new NotPersistentAttribute(),
-				new DeviceReadableWritableAttribute(readable: true, writeable: false),
-				new CommunicationConfigHARTAttribute(1839, hasTripleError: true),
+				new DeviceReadableWritableAttribute(readable: true, writable: false),
+				new CommunicationConfigHARTAttribute(1839),
 				new ConstantHelpLinkAttribute(""),
 				new ConstantU16DefaultAttribute(194),
 				new ConstantEDDEnumeratedListAttribute(typeof(SignalQuality_ENUM16)),

@@ -25,11 +25,11 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_22_0401_FMP5x
         /// These fields are the dependency sources named by string in the attribute arrays below.
         /// Renaming a field without updating those strings breaks the dependency lookup.
         /// </summary>
-        public EDDFloatDataObject CO_SimulationValue_1;
-        public EDDEnumerated16DataObject CO_ZoomMode_1;
-        public EDDEnumerated16DataObject CO_AdjustMode_1;
-        public EDDEnumerated16DataObject CO_OperatingMode_1;
-        public EDDEnumerated16DataObject CO_SimulationMode_1;
+        public EDDFloatDataObject CO_SimulationValue_1 = new EDDFloatDataObject(new global::BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectBase.AttributesProvider(CO_SimulationValue_1_Attrs));
+        public EDDEnumerated16DataObject CO_ZoomMode_1 = new EDDEnumerated16DataObject(new global::BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectBase.AttributesProvider(CO_ZoomMode_1_Attrs));
+        public EDDEnumerated16DataObject CO_AdjustMode_1 = new EDDEnumerated16DataObject(new global::BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectBase.AttributesProvider(CO_AdjustMode_1_Attrs));
+        public EDDEnumerated16DataObject CO_OperatingMode_1 = new EDDEnumerated16DataObject(new global::BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectBase.AttributesProvider(CO_OperatingMode_1_Attrs));
+        public EDDEnumerated16DataObject CO_SimulationMode_1 = new EDDEnumerated16DataObject(new global::BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectBase.AttributesProvider(CO_SimulationMode_1_Attrs));
         /// <summary>
         /// Locking state is a bit-enumerated value, and every dependency in this file lists it. Any
         /// lock change therefore re-evaluates all of these parameters.
@@ -57,7 +57,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_22_0401_FMP5x
                                                             new DatasetAffinityAttribute(7, _String_UpDownloadDatasetParameter),
                                                             new ConstantLabelAttribute("DeviceModelResources", "33_FixedCurrent", "b76b1719-a94d-7087-6d5e-3f95738a7f87", "Fixed current (33)", "Value of fixed output current"),
                                                             new ConstantHelpAttribute("DeviceModelResources", "FixedCurrent_TT", "6436596e-968e-5971-795e-6c997a6b724a", "Defines the fixed output current.", "Value of fixed output current"),
-                                                            new UserLevelAttribute(UserLevel.USER, UserLevel.MAINTENANCE) };
+                                                            new UserLevelAttribute(1, UserLevel.MAINTENANCE) };
         }
 
         /// <summary>
@@ -79,7 +79,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_22_0401_FMP5x
                                                             new ConstraintAttribute(typeof(global::BrinoLin.Extension.Frameworks.DataObjects.Rules.FloatMinMaxRule), 0.00001f),
                                                             new ConstantLabelAttribute("DeviceModelResources", "MeasuredCurrentX_1", "f9d6b18b-02ba-9959-8980-8a895d3c8b98", "Measured current 1", "Effective current measured at outupt of IO module (including adjustment)"),
                                                             new ConstantHelpAttribute("DeviceModelResources", "MeasuredCurrentX_TT", "cfbd95ad-e4df-b47d-8d7a-70872a7d9dac", "Shows the current value of the current output which is currently measured", "Effective current measured at outupt of IO module (including adjustment)"),
-                                                            new UserLevelValidityAttribute(UserLevel.USER) };
+                                                            new UserLevelValidityAttribute(1) };
         }
 
         /// <summary>
@@ -101,7 +101,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_22_0401_FMP5x
                                                             new DatasetAffinityAttribute(7, _String_UpDownloadDatasetParameter),
                                                             new ConstantLabelAttribute("DeviceModelResources", "34_FailureMode", "dbd01545-7d3b-5e46-7072-739a6c55718d", "Failure mode (34)", "Failsafe mode (min, max, actual, hold, custom value)"),
                                                             new ConstantHelpAttribute("DeviceModelResources", "FailureModeCurrentOutput_TT", "d693b4aa-07da-e8ec-f8d1-cdf296cf669f", "Select alarm condition for current output value", "Failsafe mode (min, max, actual, hold, custom value)"),
-                                                            new UserLevelAttribute(UserLevel.USER, UserLevel.MAINTENANCE) };
+                                                            new UserLevelAttribute(1, UserLevel.MAINTENANCE) };
         }
 
         /// <summary>
@@ -123,7 +123,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_22_0401_FMP5x
                                                             new RefreshParametersAttribute(new string[] {"CO_SimulationValue_1"}),
                                                             new ConstantLabelAttribute("DeviceModelResources", "46_SimulationCurrentOutputX_1", "433fe888-f0e5-ad9f-e5c9-bf16e7eef9ef", "Current output 1 simulation (46)", "(Off) if simulation is off, (On) if simulation is active."),
                                                             new ConstantHelpAttribute("DeviceModelResources", "SimulationCurrentOutputX_TT", "dec7c18c-0cf1-c3ee-f8d3-f011c1e3cecb", "Switch the simulation of the current output on and off", "(Off) if simulation is off, (On) if simulation is active."),
-                                                            new UserLevelAttribute(UserLevel.USER, UserLevel.MAINTENANCE) };
+                                                            new UserLevelAttribute(1, UserLevel.MAINTENANCE) };
         }
 
         /// <summary>
@@ -142,7 +142,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_22_0401_FMP5x
                                                             new ConstraintAttribute(typeof(global::BrinoLin.Extension.Frameworks.EDDDataObjects.RulesAndDependencies.EDDEnumValidationRule)),
                                                             new ConstantHelpAttribute("DeviceModelResources", "SimulationCurrentOutputX_TT", "dec7c18c-0cf1-c3ee-f8d3-f011c1e3cecb", "Switch the simulation of the current output on and off", "(Off) if simulation is off, (On) if simulation is active."),
                                                             new DependencyAttribute(typeof(SILLockSimulationMode_1_Local_GlobalDep), new string[] {"CO_AdjustMode_1", "STD_LockingState_1"}),
-                                                            new UserLevelAttribute(UserLevel.USER, UserLevel.MAINTENANCE) };
+                                                            new UserLevelAttribute(1, UserLevel.MAINTENANCE) };
         }
 
         /// <summary>
@@ -157,7 +157,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_22_0401_FMP5x
                                                             new ConstantEDDEnumeratedListAttribute(typeof(EqualNotEqual_ENUM16)),
                                                             new ConstraintAttribute(typeof(global::BrinoLin.Extension.Frameworks.EDDDataObjects.RulesAndDependencies.EDDEnumValidationRule)),
                                                             new DependencyAttribute(typeof(SILStatusSimulationMode_1_Local_GlobalDep), new string[] {"CO_AdjustMode_1", "STD_LockingState_1"}),
-                                                            new UserLevelAttribute(UserLevel.USER, UserLevel.MAINTENANCE) };
+                                                            new UserLevelAttribute(1, UserLevel.MAINTENANCE) };
         }
 
         /// <summary>
@@ -179,7 +179,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_22_0401_FMP5x
                                                             new DatasetAffinityAttribute(7, _String_UpDownloadDatasetParameter),
                                                             new ConstantLabelAttribute("DeviceModelResources", "MeasuringMode", "dad64317-a95b-6859-8980-8a9171714f98", "Measuring mode", "Measuring mode (standard, symmetry, pulsating flow, inverse)"),
                                                             new ConstantHelpAttribute("DeviceModelResources", "MeasuringModeOutput_TT", "cf9e96c9-f501-d4dc-e1ce-789b5f419d8d", "Select measuring mode for output", "Measuring mode (standard, symmetry, pulsating flow, inverse)"),
-                                                            new UserLevelAttribute(UserLevel.USER, UserLevel.MAINTENANCE) };
+                                                            new UserLevelAttribute(1, UserLevel.MAINTENANCE) };
         }
 
         /// <summary>
@@ -195,7 +195,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_22_0401_FMP5x
                                                             new ConstraintAttribute(typeof(global::BrinoLin.Extension.Frameworks.EDDDataObjects.RulesAndDependencies.EDDEnumValidationRule)),
                                                             new ConstantHelpAttribute("DeviceModelResources", "MeasuringModeOutput_TT", "cf9e96c9-f501-d4dc-e1ce-789b5f419d8d", "Select measuring mode for output", "Measuring mode (standard, symmetry, pulsating flow, inverse)"),
                                                             new DependencyAttribute(typeof(SILLockMeasuringMode_1_Local_GlobalDep), new string[] {"CO_OperatingMode_1", "STD_LockingState_1"}),
-                                                            new UserLevelAttribute(UserLevel.USER, UserLevel.MAINTENANCE) };
+                                                            new UserLevelAttribute(1, UserLevel.MAINTENANCE) };
         }
 
         /// <summary>
@@ -209,7 +209,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_22_0401_FMP5x
                                                             new ConstantEDDEnumeratedListAttribute(typeof(EqualNotEqual_ENUM16)),
                                                             new ConstraintAttribute(typeof(global::BrinoLin.Extension.Frameworks.EDDDataObjects.RulesAndDependencies.EDDEnumValidationRule)),
                                                             new DependencyAttribute(typeof(SILStatusMeasuringMode_1_Local_GlobalDep), new string[] {"CO_OperatingMode_1", "STD_LockingState_1"}),
-                                                            new UserLevelAttribute(UserLevel.USER, UserLevel.MAINTENANCE) };
+                                                            new UserLevelAttribute(1, UserLevel.MAINTENANCE) };
         }
 
         /// <summary>
@@ -238,12 +238,12 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_22_0401_FMP5x
                                                             new DatasetAffinityAttribute(3, _String_UpDownloadDatasetParameter),
                                                             new ConstantLabelAttribute("DeviceModelResources", "4mAValue", "71405127-a06b-787c-7d0a-d5f202e314ea", "4 mA value", "Input value that yields either 0mA (4-wire only) or 4mA output current "),
                                                             new ConstantHelpAttribute("DeviceModelResources", "4mAValue_TT", "395d314c-959b-8371-761a-2e2cd106ef24", "Enter 4 mA value", "Input value that yields either 0mA (4-wire only) or 4mA output current "),
-                                                            new UserLevelAttribute(UserLevel.USER, UserLevel.MAINTENANCE) };
+                                                            new UserLevelAttribute(1, UserLevel.MAINTENANCE) };
         }
 
         /// <summary>
         /// Upper trim value. It is marked not persistent, so it is never stored in the dataset and
-        /// is only sent to the device. Only UserLevel.SPECIAL may edit it, unlike the
+        /// is only sent to the device. Only 3 may edit it, unlike the
         /// USER/MAINTENANCE parameters around it.
         /// </summary>
         private static DataObjectDecoratorAttributeBase[] CO_TrimValueHi_1_Attrs()
@@ -263,7 +263,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_22_0401_FMP5x
                                                             new ConstraintAttribute(typeof(global::BrinoLin.Extension.Frameworks.DataObjects.Rules.FloatMinMaxRule), 0.00001f),
                                                             new DependencyAttribute(typeof(CO_TrimValueHi_1_GlobalDep), new string[] {"CO_AdjustMode_1", "CO_SimulationMode_1", "STD_LockingState_1"}),
                                                             new ConstantLabelAttribute("DeviceModelResources", "TrimValueHigh", "713d433a-bc7e-7d56-7158-7c905271648b", "Trim value high", "Upper trim value for adjustment (around 20mA)"),
-                                                            new UserLevelAttribute(UserLevel.SPECIAL) };
+                                                            new UserLevelAttribute(3) };
         }
 
 

@@ -3,21 +3,12 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_22_0401_FMP5x {
     using DataObjectsConstraints = global::BrinoLin.Extension.Frameworks.DataObjects.Constraints;
     using DataObjectsDataObjects = global::BrinoLin.Extension.Frameworks.DataObjects.DataObjects;
     using DataObjectsFramework = global::BrinoLin.Extension.Frameworks.DataObjects.Framework;
-    using DataObjectsMessages = global::BrinoLin.Extension.Frameworks.DataObjects.Messages;
-    using DataObjectsResult = global::BrinoLin.Extension.Frameworks.DataObjects.Result;
     using DataObjectsRules = global::BrinoLin.Extension.Frameworks.DataObjects.Rules;
     using DataObjectsRulesAndDependencies = global::BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies;
     using DDTypes = global::BrinoLin.Extension.Frameworks.EDDDataObjects;
     using DDTypesAttributes = global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes;
-    using DDTypesBitEnumerated = global::BrinoLin.Extension.Frameworks.EDDDataObjects.BitEnumerated;
-    using DDTypesEDDItems = global::BrinoLin.Extension.Frameworks.EDDDataObjects.EDDItems;
-    using DDTypesEnumerated = global::BrinoLin.Extension.Frameworks.EDDDataObjects.Enumerated;
-    using DDTypesFramework = global::BrinoLin.Extension.Frameworks.EDDDataObjects.Framework;
     using DDTypesRules = global::BrinoLin.Extension.Frameworks.EDDDataObjects.RulesAndDependencies;
-    using DDTypesTimeValues = global::BrinoLin.Extension.Frameworks.EDDDataObjects.TimeValues;
-    using DDTypesUIUpdate = global::BrinoLin.Extension.Frameworks.EDDDataObjects.EDDUpdate;
     using DataObjectsProtocolHART = global::BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.HART.Attributes;
-    using DataObjectsProtocolProfiNet = global::BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.ProfiNet.Attributes;
     
     
     /// <summary>

@@ -34,11 +34,6 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_22_0401_FMP5x
 
         #region //dataset parameter specific constants
 
-        /// <summary>
-        /// Group name shared by every parameter placed in dataset 3. It must be the same string for
-        /// all of them so they are uploaded and downloaded together.
-        /// </summary>
-        private static readonly string _String_UpDownloadDatasetParameter = "Up/Download parameters";
 
         /// <summary>
         /// Builds the decorators for trend channel 4's input selector. The four selector methods

@@ -1,3 +1,4 @@
+using global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes;
 namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_22_0401_FMP5x
 {
 	using global::BrinoLin.Extension.Frameworks.DataObjects.Framework;
@@ -22,22 +23,22 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_22_0401_FMP5x
 		/// bound. Its dependency reads CO_AdjustMode_2, CO_SimulationMode_2 and the locking state,
 		/// so it can change when any of them changes.
 		/// </summary>
-		public EDDFloatDataObject CO_SimulationValue_2;
+		public EDDFloatDataObject CO_SimulationValue_2 = new EDDFloatDataObject(new global::BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectBase.AttributesProvider(CO_SimulationValue_2_Attrs));
 		
-		public EDDFloatDataObject CO_TrimValueLo_2;
+		public EDDFloatDataObject CO_TrimValueLo_2 = new EDDFloatDataObject(new global::BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectBase.AttributesProvider(CO_TrimValueLo_2_Attrs));
 		
-		public EDDEnumerated16DataObject CO_AdjustMode_2;
+		public EDDEnumerated16DataObject CO_AdjustMode_2 = new EDDEnumerated16DataObject(new global::BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectBase.AttributesProvider(CO_AdjustMode_2_Attrs));
 		
-		public EDDEnumerated16DataObject CO_OperatingMode_2;
+		public EDDEnumerated16DataObject CO_OperatingMode_2 = new EDDEnumerated16DataObject(new global::BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectBase.AttributesProvider(CO_OperatingMode_2_Attrs));
 		
 		
-		public EDDEnumerated16DataObject CO_SimulationMode_2;
+		public EDDEnumerated16DataObject CO_SimulationMode_2 = new EDDEnumerated16DataObject(new global::BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectBase.AttributesProvider(CO_SimulationMode_2_Attrs));
 		
 		
 		/// <summary>
 		/// Upper trim point. It is refreshed whenever CO_AdjustMode_2 changes.
 		/// </summary>
-		public EDDFloatDataObject CO_TrimValueHi_2;
+		public EDDFloatDataObject CO_TrimValueHi_2 = new EDDFloatDataObject(new global::BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectBase.AttributesProvider(CO_TrimValueHi_2_Attrs));
 		
 		
 		

@@ -8,8 +8,6 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_22_0401_FMP5x
     using global::BrinoLin.Extension.Frameworks.DataObjects.Framework;
     using global::BrinoLin.Extension.Frameworks.EDDDataObjects;
     using global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
-    using DD = global::BrinoLin.Extension.DataTypes.DD;
-    using EDD = global::BrinoLin.Extension.DataTypes.EDD;
     using global::BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies;
     using global::BrinoLin.Extension.Frameworks.EDDDataObjects.RulesAndDependencies;
     
@@ -25,14 +23,14 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_22_0401_FMP5x
           /// because the dependencies refer to these fields by name. Renaming a field means
           /// updating every string that names it.
           /// </summary>
-          public EDDStringASCIIDataObject SPV_DiagItem1Timestamp_1;
-          public EDDEnumerated8DataObject SPV_DiagItem1EventCategory_1;
+          public EDDStringASCIIDataObject SPV_DiagItem1Timestamp_1 = new EDDStringASCIIDataObject(new global::BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectBase.AttributesProvider(SPV_DiagItem1Timestamp_1_Attrs));
+          public EDDEnumerated8DataObject SPV_DiagItem1EventCategory_1 = new EDDEnumerated8DataObject(new global::BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectBase.AttributesProvider(SPV_DiagItem1EventCategory_1_Attrs));
           /// <summary>
           /// The diagnostic-list item attributes further down all depend on this field, together
           /// with SPV_DiagItem1Timestamp_1 and SPV_DiagItem1EventCategory_1. A change to any of the
           /// three is a trigger for all six of those parameters.
           /// </summary>
-          public EDDEnumerated32DataObject SPV_DiagListItem1Union_1;
+          public EDDEnumerated32DataObject SPV_DiagListItem1Union_1 = new EDDEnumerated32DataObject(new global::BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectBase.AttributesProvider(SPV_DiagListItem1Union_1_Attrs));
 
 		#region HeartbeatSetup_1 (Local Parameter)
 

@@ -5,7 +5,6 @@ using BrinoLin.Extension.Frameworks.DataObjects.Rules;
 using BrinoLin.Extension.Frameworks.DataObjects.Constraints;
 using BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies;
 #pragma warning disable
-using EDDService = BrinoLin.Infrastructure.BrinoLinMetaInfoSystem.BaseSystem;
 #pragma warning restore
 using BrinoLin.Extension.Frameworks.DataObjects.Attributes;
 using BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.HART.Attributes;

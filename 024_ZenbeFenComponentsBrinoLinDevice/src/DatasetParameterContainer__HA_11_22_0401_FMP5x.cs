@@ -28,7 +28,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_22_0401_FMP5x
 		{
 			var attributes = new DataObjectDecoratorAttributeBase[] 
 			{
-				new DeviceReadableWritableAttribute(readable: true, writeable: false),
+				new DeviceReadableWritableAttribute(readable: true, writable: false),
 				new NotVisibleAttribute(),
 				new ConstantHelpLinkAttribute("SILProof_SetPointBelow_1_1.html"),
 				new ConstantFloatDefaultAttribute(12F),
@@ -51,7 +51,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_22_0401_FMP5x
 		{
 			var attributes = new DataObjectDecoratorAttributeBase[] 
 			{
-				new DeviceReadableWritableAttribute(readable: true, writeable: false),
+				new DeviceReadableWritableAttribute(readable: true, writable: false),
 				new ConstantHelpLinkAttribute(""),
 				new ConstantU16DefaultAttribute(33117),
 				new ConstantEDDEnumeratedListAttribute(typeof(PassedFailedUnknown_ENUM16)),
@@ -72,7 +72,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_22_0401_FMP5x
 			var attributes = new DataObjectDecoratorAttributeBase[] 
 			{
 				new NotPersistentAttribute(),
-				new DeviceReadableWritableAttribute(readable: true, writeable: false),
+				new DeviceReadableWritableAttribute(readable: true, writable: false),
 				new NotVisibleAttribute(),
 				new ConstantHelpLinkAttribute("SILProof_AnalogPathTestResult_1_1.html"),
 				new ConstantU16DefaultAttribute(33117),
@@ -89,7 +89,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_22_0401_FMP5x
 		{
 			var attributes = new DataObjectDecoratorAttributeBase[] 
 			{
-				new DeviceReadableWritableAttribute(readable: true, writeable: false),
+				new DeviceReadableWritableAttribute(readable: true, writable: false),
 				new ConstantHelpLinkAttribute(""),
 				new ConstantU16DefaultAttribute(33117),
 				new ConstantEDDEnumeratedListAttribute(typeof(PassedFailedUnknown_ENUM16)),
@@ -151,7 +151,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_22_0401_FMP5x
 		{
 			var attributes = new DataObjectDecoratorAttributeBase[] 
 			{
-				new DeviceReadableWritableAttribute(readable: true, writeable: false),
+				new DeviceReadableWritableAttribute(readable: true, writable: false),
 				new NotVisibleAttribute(),
 				new ConstantHelpLinkAttribute("SILProof_MaxToleratedDeviation1_1_1.html"),
 				new ConstantU16DefaultAttribute(33117),
@@ -192,7 +192,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_22_0401_FMP5x
 		{
 			var attributes = new DataObjectDecoratorAttributeBase[] 
 			{
-				new DeviceReadableWritableAttribute(readable: true, writeable: false),
+				new DeviceReadableWritableAttribute(readable: true, writable: false),
 				new ConstantHelpLinkAttribute(""),
 				new ConstantU16DefaultAttribute(33117),
 				new ConstantEDDEnumeratedListAttribute(typeof(PassedFailedUnknown_ENUM16)),
@@ -260,7 +260,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_22_0401_FMP5x
 		{
 			var attributes = new DataObjectDecoratorAttributeBase[] 
 			{
-				new DeviceReadableWritableAttribute(readable: true, writeable: false),
+				new DeviceReadableWritableAttribute(readable: true, writable: false),
 				new NotVisibleAttribute(),
 				new ConstantHelpLinkAttribute("SILProof_SetPoint5_1_1.html"),
 				new ConstantEDDEditDisplayFormatAttribute("6.4f"),

@@ -30,7 +30,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_22_0401_FMP5x
         /// <summary>
         /// The max period and trigger level list this field as a dependency.
         /// </summary>
-        public EDDEnumerated8DataObject SELDAVIK_BurstTriggerMode_3;
+        public EDDEnumerated8DataObject SELDAVIK_BurstTriggerMode_3 = new EDDEnumerated8DataObject(new global::BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectBase.AttributesProvider(SELDAVIK_BurstTriggerMode_3_Attrs));
 
 
         /// <summary>
@@ -64,7 +64,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_22_0401_FMP5x
               new DatasetAffinityAttribute((byte)3, _String_UpDownloadDatasetParameter ),
               new ConstantLabelAttribute("DeviceModelResources",@"BurstVariable_6",@"d6a4bfbd-15f5-98d9-ecb5-eac9cbb5dc86",@"Burst variable 6",@"Defines the DV Codes for the Burst Message, if the Cmd include DV" ),
               new ConstantHelpAttribute("DeviceModelResources",@"BurstVariable47_TT",@"f120c7c0-20bb-e0e0-c2da-b0f5a3a38ce8",@"For HART command 33, assign a HART device variable or process variable to burst variable",@"Defines the DV Codes for the Burst Message, if the Cmd include DV" ),
-              new UserLevelAttribute(EddUserLevel.MEMBER, EddUserLevel.EXPERT ),
+              new UserLevelAttribute(1, 2 ),
           };
         }
         /// <summary>attribute list adder for SELDAVIK_BurstCommand_3</summary>
@@ -85,7 +85,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_22_0401_FMP5x
               new DatasetAffinityAttribute((byte)3, _String_UpDownloadDatasetParameter ),
               new ConstantLabelAttribute("DeviceModelResources",@"BurstCommand_3",@"e4cf7b0c-9762-557e-887d-5d71717d8389",@"Burst command 3",@"Define the HART Cmd to be send in the Burst Message" ),
               new ConstantHelpAttribute("DeviceModelResources",@"BurstCommandX_TT",@"c1b36a97-8c78-857c-8a4d-589b6b758e97",@"Select the HART command that is sent to the HART master",@"Define the HART Cmd to be send in the Burst Message" ),
-              new UserLevelAttribute(EddUserLevel.MEMBER, EddUserLevel.EXPERT ),
+              new UserLevelAttribute(1, 2 ),
           };
         }
         /// <summary>attribute list adder for SELDAVIK_BurstDeviceVariableCode3_3</summary>
@@ -113,7 +113,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_22_0401_FMP5x
               new DatasetAffinityAttribute((byte)3, _String_UpDownloadDatasetParameter ),
               new ConstantLabelAttribute("DeviceModelResources",@"BurstVariable_2",@"d6a4bfbd-15f5-98d9-ecb5-eac9cbb1dc82",@"Burst variable 2",@"Definbes the DV Codes for the Burst Message, if the Cmd include DV" ),
               new ConstantHelpAttribute("DeviceModelResources",@"BurstVariable03_TT",@"f120c7c0-20bb-e0e0-c2da-b0f59f9f88e8",@"For HART command 9 and 33, assign a HART device variable or process variable to burst variable",@"Definbes the DV Codes for the Burst Message, if the Cmd include DV" ),
-              new UserLevelAttribute(EddUserLevel.MEMBER, EddUserLevel.EXPERT ),
+              new UserLevelAttribute(1, 2 ),
           };
         }
         /// <summary>attribute list adder for SELDAVIK_BurstMaxPeriod_3</summary>
@@ -138,7 +138,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_22_0401_FMP5x
               new DatasetAffinityAttribute((byte)3, _String_UpDownloadDatasetParameter ),
               new ConstantLabelAttribute("DeviceModelResources",@"MaxUpdatePeriod",@"d4dacaa6-07b7-3f59-7681-6f7c5a7c7984",@"Max. update period",@"no description available" ),
               new ConstantHelpAttribute("DeviceModelResources",@"BurstMaxPeriod_TT",@"e0cdb6a7-dcb6-a97e-887d-676d6a6f749c",@"Enter the maximum time span between two burst responses of one burst message",@"no description available" ),
-              new UserLevelAttribute(EddUserLevel.MEMBER ),
+              new UserLevelAttribute(1 ),
           };
         }
         /// <summary>attribute list adder for SELDAVIK_BurstControl_3</summary>
@@ -158,7 +158,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_22_0401_FMP5x
               new DatasetAffinityAttribute((byte)3, _String_UpDownloadDatasetParameter ),
               new ConstantLabelAttribute("DeviceModelResources",@"BurstMode_3",@"8178480c-9762-557e-887d-67716876885f",@"Burst mode 3",@"Switch the Burst Mode ON/OFF" ),
               new ConstantHelpAttribute("DeviceModelResources",@"BurstControl_TT",@"d0a86a43-8c78-857c-8a4d-589c738da0a0",@"Switch HART burst mode for burst message on",@"Switch the Burst Mode ON/OFF" ),
-              new UserLevelAttribute(EddUserLevel.MEMBER, EddUserLevel.EXPERT ),
+              new UserLevelAttribute(1, 2 ),
           };
         }
         /// <summary>attribute list adder for SELDAVIK_BurstDeviceVariableCode6_3</summary>
@@ -184,7 +184,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_22_0401_FMP5x
               new DatasetAffinityAttribute((byte)3, _String_UpDownloadDatasetParameter ),
               new ConstantLabelAttribute("DeviceModelResources",@"BurstVariable_5",@"d6a4bfbd-15f5-98d9-ecb5-eac9cbb4dc85",@"Burst variable 5",@"Defines the DV Codes for the Burst Message, if the Cmd include DV" ),
               new ConstantHelpAttribute("DeviceModelResources",@"BurstVariable47_TT",@"f120c7c0-20bb-e0e0-c2da-b0f5a2a38ce8",@"For HART command 33, assign a HART device variable or process variable to burst variable",@"Defines the DV Codes for the Burst Message, if the Cmd include DV" ),
-              new UserLevelAttribute(EddUserLevel.MEMBER, EddUserLevel.EXPERT ),
+              new UserLevelAttribute(1, 2 ),
           };
         }
         /// <summary>attribute list adder for SELDAVIK_BurstTriggerMode_3</summary>
@@ -206,7 +206,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_22_0401_FMP5x
               new DatasetAffinityAttribute((byte)1, _String_UpDownloadDatasetParameter ),
               new ConstantLabelAttribute("DeviceModelResources",@"BurstTriggerMode",@"e0e59dad-0fd2-aea3-d94b-8f857a807093",@"Burst trigger mode",@"no description available" ),
               new ConstantHelpAttribute("DeviceModelResources",@"BurstTriggerMode_TT",@"dea9b7ba-fcd1-aacd-b7d3-c0a46e629893",@"Select the event that triggers the burst message",@"no description available" ),
-              new UserLevelAttribute(EddUserLevel.MEMBER, EddUserLevel.EXPERT ),
+              new UserLevelAttribute(1, 2 ),
           };
         }
         /// <summary>attribute list adder for SELDAVIK_BurstDeviceVariableCode2_3</summary>
@@ -233,7 +233,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_22_0401_FMP5x
               new DatasetAffinityAttribute((byte)3, _String_UpDownloadDatasetParameter ),
               new ConstantLabelAttribute("DeviceModelResources",@"BurstVariable_1",@"d6a4bfbd-15f5-98d9-ecb5-eac9cbb0dc81",@"Burst variable 1",@"Definbes the DV Codes for the Burst Message, if the Cmd include DV" ),
               new ConstantHelpAttribute("DeviceModelResources",@"BurstVariable03_TT",@"f120c7c0-20bb-e0e0-c2da-b0f59e9f88e8",@"For HART command 9 and 33, assign a HART device variable or process variable to burst variable",@"Definbes the DV Codes for the Burst Message, if the Cmd include DV" ),
-              new UserLevelAttribute(EddUserLevel.MEMBER, EddUserLevel.EXPERT ),
+              new UserLevelAttribute(1, 2 ),
           };
         }
         /// <summary>attribute list adder for SELDAVIK_BurstTriggerLevel_3</summary>
@@ -259,7 +259,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_22_0401_FMP5x
               new DatasetAffinityAttribute((byte)3, _String_UpDownloadDatasetParameter ),
               new ConstantLabelAttribute("DeviceModelResources",@"BurstTriggerLevel",@"e9e79ca5-14f7-98d0-becd-c888797f9075",@"Burst trigger level",@"no description available" ),
               new ConstantHelpAttribute("DeviceModelResources",@"BurstTriggerLevel_TT",@"e0a8afbf-22bb-d7b2-dab8-cef7c1827a9c",@"Enter the burst trigger value that determines together with the option selected in 'Burst trigger mode' parameter the time of burst message",@"no description available" ),
-              new UserLevelAttribute(EddUserLevel.MEMBER, EddUserLevel.EXPERT ),
+              new UserLevelAttribute(1, 2 ),
           };
         }
         /// <summary>attribute list adder for HO_LocationDescription_1</summary>
@@ -281,7 +281,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_22_0401_FMP5x
               "STD_LockingState_1"),
               new DatasetAffinityAttribute((byte)3, _String_UpDownloadDatasetParameter ),
               new ConstantLabelAttribute("DeviceModelResources",@"LocationDescription",@"deedc09a-24e9-dfda-ccab-e2e3e1b87ba1",@"Location Description",@"This is the description of the geo coordiantes used for HART commands 518, 519" ),
-              new UserLevelAttribute(EddUserLevel.MEMBER, EddUserLevel.EXPERT ),
+              new UserLevelAttribute(1, 2 ),
           };
         }
     }

@@ -10,9 +10,6 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_22_0401_FMP5x
     using global::BrinoLin.Extension.EDDDataTypes;
     using global::BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies;
     using Dependency = global::BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute;
-    using ActionMethodInitDependency = global::BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies.ActionMethodInitDependencyAttribute;
-    using LocalDependency = global::BrinoLin.Extension.Frameworks.DataObjects.Attributes.Dependency;
-    using EDDDisplayControls = global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.DisplayControls;
     using RulesAndDependencies  = global::BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies;
     using global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.Attributes;
     

@@ -12,11 +12,9 @@ using BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.HART;
 using BrinoLin.Extension.Frameworks.DataObjects.Framework;
 using BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies;
 
-using Helpers = BrinoLin.Extension.Frameworks.EDDDataObjects.Helpers;
 
 namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_22_0401_FMP5x
 {
-    using DataObjectTypes = Helpers.GeneratedCachedEDDDataObjectTypes;
 
     #pragma warning disable 0219
     public   partial  class DatasetSessionOfflineMenuContainer : HARTOfflineSessionBase

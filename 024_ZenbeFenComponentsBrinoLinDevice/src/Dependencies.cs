@@ -4,7 +4,6 @@ using DataTypes = BrinoLin.BasicDataTypes;
 using BrinoLin.Infrastructure.Logging;
 using BrinoLin.Extension.Interfaces.Frameworks.DataObjects.Framework;
 
-using DependencyBase = BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies.Dependency;
 using BrinoLin.BasicDataTypes;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
 

@@ -32,9 +32,9 @@ using ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_22_0401_FMP5x;
 		/// Fields the dependency and refresh lists name by string. Renaming a field without
 		/// updating those strings breaks the link.
 		/// </summary>
-		public global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.EDDU16DataObject SB_MaxAssociationCountUnknownTrack_1;
-		public global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.EDDU16DataObject SB_MaxAssociationCountTrack_1;
-		public global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject SB_ProcessProperty_1;
+		public global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.EDDU16DataObject SB_MaxAssociationCountUnknownTrack_1 = new global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.EDDU16DataObject(new global::BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectBase.AttributesProvider(SB_MaxAssociationCountUnknownTrack_1_Attrs));
+		public global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.EDDU16DataObject SB_MaxAssociationCountTrack_1 = new global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.EDDU16DataObject(new global::BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectBase.AttributesProvider(SB_MaxAssociationCountTrack_1_Attrs));
+		public global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject SB_ProcessProperty_1 = new global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject(new global::BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectBase.AttributesProvider(SB_ProcessProperty_1_Attrs));
 		/// <summary>
 		/// Locking state. Every parameter's global dependency in this file reads it, so a change
 		/// here re-evaluates all of them.

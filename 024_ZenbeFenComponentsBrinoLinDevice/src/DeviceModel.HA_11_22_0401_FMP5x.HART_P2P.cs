@@ -6,7 +6,6 @@ using BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific;
 using BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.HART;
 using BrinoLin.Extension.Frameworks.DataObjects.Exceptions;
 using BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies;
-using ParameterDataItems = BrinoLin.Extension.Frameworks.DataObjects.ParameterDataItems;
 using BrinoLin.Extension.Frameworks.DataObjects.Attributes;
 
 namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_22_0401_FMP5x

@@ -116,7 +116,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_22_0401_FMP5x
 				new EDDMenuConstraintAttribute(),
 				new ConstantEDDMenuStyleAttribute(EnumMenuStyle.Menu),
 				new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.MenuOpened),
-				new ConstantEDDMenuValueListAttribute(typeof(Offline_SensorPropertiesPage2_68485814_1880348950_1_MenuItemsList)),
+				new ConstantEDDMenuValueListAttribute(typeof(Online_SensorPropertiesPage2_68485814_1880348950_1_MenuItemsList)),
 				new ConstantLabelAttribute("DeviceModelResources","SensorPropertiesX_2","1c1c1824-6435-0216-062a-f9d9f7aaacbd","Sensor properties 2","Tooling Page #74.2"),
 				new UserLevelValidityAttribute(3,_String_Parameters_LocalUserLevel)
 			};
@@ -130,7 +130,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_22_0401_FMP5x
 				new EDDMenuConstraintAttribute(),
 				new ConstantEDDMenuStyleAttribute(EnumMenuStyle.Menu),
 				new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.MenuOpened),
-				new ConstantEDDMenuValueListAttribute(typeof(Offline_DistancePage1_72334070_1779676113_1_MenuItemsList)),
+				new ConstantEDDMenuValueListAttribute(typeof(Online_DistancePage1_72334070_1779676113_1_MenuItemsList)),
 				new ConstantLabelAttribute("DeviceModelResources","DistanceX_1","b1e3e4aa-0ed0-9380-8e98-5d5c564b4a53","Distance 1","Tooling Page #59.1"),
 				new UserLevelValidityAttribute(1,_String_Parameters_LocalUserLevel)
 			};
@@ -145,7 +145,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_22_0401_FMP5x
 				new EDDMenuConstraintAttribute(),
 				new ConstantEDDMenuStyleAttribute(EnumMenuStyle.Menu),
 				new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.MenuOpened),
-				new ConstantEDDMenuValueListAttribute(typeof(Offline_CurrentOutput_X_Page1_81223318_830124269_1_MenuItemsList)),
+				new ConstantEDDMenuValueListAttribute(typeof(Online_CurrentOutput_X_Page1_81223318_830124269_1_MenuItemsList)),
 				new ConstantLabelAttribute("DeviceModelResources","CurrentOutputXY_1","26262b20-3b1c-17a7-dfdb-cac0f2d783be","Current output 1","Tooling Page #16 (CO1) or #17 (CO2)"),
 				new UserLevelValidityAttribute(1,_String_Parameters_LocalUserLevel)
 			};

@@ -164,7 +164,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_22_0401_FMP5x
             attrs[0] = new EDDMenuConstraintAttribute();
             attrs[1] = new ConstantEDDMenuStyleAttribute(EnumMenuStyle.x2);
             attrs[2] = new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.Read);
-            attrs[3] = new ConstantEDDMenuValueListAttribute(typeof(Online_DiagnosticsPage_988653483_1010250155_1_MenuItemsList));
+            attrs[3] = new ConstantEDDMenuValueListAttribute(typeof(Offline_DiagnosticsPage_988653483_1010250155_1_MenuItemsList));
             attrs[4] = new ConstantLabelAttribute("DeviceModelResources", "DiagnosticsX", "a6e0d6d5-12ad-ab9d-8e81-b0c9633f3a95", "Diagnostics", "no description available");
             attrs[5] = new UserLevelValidityAttribute(1, _String_Parameters_LocalUserLevel);
             return attrs;
@@ -205,7 +205,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_22_0401_FMP5x
             // Each record menu points at its own items-list type. The _1, _2 and _3 suffixes must
             // stay paired with the matching HARTBurstConfigXPage menu, or a page would list the
             // wrong burst message.
-            attrs[3] = new ConstantEDDMenuValueListAttribute(typeof(Online_Record_BurstMessage_1690508002_1003254968_1_MenuItemsList));
+            attrs[3] = new ConstantEDDMenuValueListAttribute(typeof(Offline_Record_BurstMessage_1690508002_1003254968_1_MenuItemsList));
             // The resource key and the id differ per burst message, while the literal text and
             // description are the same for all three.
             attrs[4] = new ConstantLabelAttribute("DeviceModelResources", "BurstMessageX_1", "dec9a73b-9762-557e-887d-67716d898982", "Burst message @1", "Record");
@@ -240,7 +240,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_22_0401_FMP5x
             attrs[0] = new EDDMenuConstraintAttribute();
             attrs[1] = new ConstantEDDMenuStyleAttribute(EnumMenuStyle.x3);
             attrs[2] = new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.Read);
-            attrs[3] = new ConstantEDDMenuValueListAttribute(typeof(Online_Record_BurstMessage_1690508002_1003254968_2_MenuItemsList));
+            attrs[3] = new ConstantEDDMenuValueListAttribute(typeof(Offline_Record_BurstMessage_1690508002_1003254968_2_MenuItemsList));
             // Same shape as the _1 record. Only the items-list type, the resource key and the id
             // change, so edits to one burst message record usually need repeating in the other
             // two.
@@ -276,7 +276,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_22_0401_FMP5x
             attrs[0] = new EDDMenuConstraintAttribute();
             attrs[1] = new ConstantEDDMenuStyleAttribute(EnumMenuStyle.x3);
             attrs[2] = new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.Read);
-            attrs[3] = new ConstantEDDMenuValueListAttribute(typeof(Online_Record_BurstMessage_1690508002_1003254968_3_MenuItemsList));
+            attrs[3] = new ConstantEDDMenuValueListAttribute(typeof(Offline_Record_BurstMessage_1690508002_1003254968_3_MenuItemsList));
             // Third of the three burst message records. Its key and id must stay distinct from _1
             // and _2 so each resolves on its own.
             attrs[4] = new ConstantLabelAttribute("DeviceModelResources", "BurstMessageX_3", "dec9a73f-9762-557e-887d-67716d898982", "Burst message @1", "Record");
@@ -293,7 +293,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_22_0401_FMP5x
             attrs[0] = new EDDMenuConstraintAttribute();
             attrs[1] = new ConstantEDDMenuStyleAttribute(EnumMenuStyle.x2);
             attrs[2] = new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.Read);
-            attrs[3] = new ConstantEDDMenuValueListAttribute(typeof(Online_SimulationExpertPage3_1005524136_675763041_1_MenuItemsList));
+            attrs[3] = new ConstantEDDMenuValueListAttribute(typeof(Offline_SimulationExpertPage3_1005524136_675763041_1_MenuItemsList));
             // The description names a tooling page number, while most other pages carry the "no
             // description available" text.
             attrs[4] = new ConstantLabelAttribute("DeviceModelResources", "SimulationX_3", "1de9a7ac-18bf-d2d8-dd89-baecc7b4b596", "Simulation 3", "Tooling Page #103.1");
@@ -331,7 +331,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_22_0401_FMP5x
             attrs[2] = new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.Read);
             // An order code record, built with the same five-slot record layout and no user-level
             // entry.
-            attrs[3] = new ConstantEDDMenuValueListAttribute(typeof(Online_Record_ENPDeviceOrderCodeAPS_375420872_1008974272_1_MenuItemsList));
+            attrs[3] = new ConstantEDDMenuValueListAttribute(typeof(Offline_Record_ENPDeviceOrderCodeAPS_375420872_1008974272_1_MenuItemsList));
             attrs[4] = new ConstantLabelAttribute("DeviceModelResources", "ExtendedOrderCodeX", "f8d5c7c1-d7f3-96bc-988f-d0d79ec9c4d9", "Extended order code @1", "Record");
             return attrs;
         }

@@ -1,4 +1,3 @@
-using BrinoLinImages = BrinoLin.Extension.Frameworks.DataObjects.ImageReferences;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes;
 using BrinoLin.Extension.EDDDataTypes.List;
 using BrinoLin.Extension.EDDDataTypes.ListItem;

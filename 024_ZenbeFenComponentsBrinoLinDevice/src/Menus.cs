@@ -40,34 +40,34 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_22_0401_FMP5x
                 // Add to next column
                 new ColumnbreakMenuListItem(),
                 //*****<Picture (5sRzU8yLpk+5Kr0SXiXufQ)>*********************************
-                new ImageMenuListItem((uint)0, MenuListItemAttribute.NonSelectable, new global::BrinoLin.BasicDataTypes.DataObjectReferenceValue("B2_MeasurementAdjustmentsSolid_488604109_879462605_1_DistanceToMediumSurface_Instance_1_Image")),
+                new ImageMenuListItem(0, MenuListItemAttribute.NonSelectable, new global::BrinoLin.BasicDataTypes.DataObjectReferenceValue("B2_MeasurementAdjustmentsSolid_488604109_879462605_1_DistanceToMediumSurface_Instance_1_Image")),
                 //*****<Picture (-FspWWsDOk6n92W5RvB6ug)>*********************************
-                new ImageMenuListItem((uint)0, MenuListItemAttribute.NonSelectable, new global::BrinoLin.BasicDataTypes.DataObjectReferenceValue("B2_MeasurementAdjustmentsSolid_488604109_879462605_1_FilteredDistance_Instance_1_Image")),
+                new ImageMenuListItem(0, MenuListItemAttribute.NonSelectable, new global::BrinoLin.BasicDataTypes.DataObjectReferenceValue("B2_MeasurementAdjustmentsSolid_488604109_879462605_1_FilteredDistance_Instance_1_Image")),
                 //*****<Picture (xUc6yb8l+kurChZOPuJxRA)>*********************************
-                new ImageMenuListItem((uint)0, MenuListItemAttribute.NonSelectable, new global::BrinoLin.BasicDataTypes.DataObjectReferenceValue("B2_MeasurementAdjustmentsSolid_488604109_879462605_1_DistanceCorrect_Instance_1_No_Image")),
+                new ImageMenuListItem(0, MenuListItemAttribute.NonSelectable, new global::BrinoLin.BasicDataTypes.DataObjectReferenceValue("B2_MeasurementAdjustmentsSolid_488604109_879462605_1_DistanceCorrect_Instance_1_No_Image")),
                 //*****<Picture (BcWuZKP_+E+rr+e49eJ2MQ)>*********************************
-                new ImageMenuListItem((uint)0, MenuListItemAttribute.NonSelectable, new global::BrinoLin.BasicDataTypes.DataObjectReferenceValue("B2_MeasurementAdjustmentsSolid_488604109_879462605_1_DistanceCorrect_Instance_1_PleaseSelect_Image")),
+                new ImageMenuListItem(0, MenuListItemAttribute.NonSelectable, new global::BrinoLin.BasicDataTypes.DataObjectReferenceValue("B2_MeasurementAdjustmentsSolid_488604109_879462605_1_DistanceCorrect_Instance_1_PleaseSelect_Image")),
                 //*****<Picture (TsexAU1qak+P+HrLG30kQA)>*********************************
-                new ImageMenuListItem((uint)0, MenuListItemAttribute.NonSelectable, new global::BrinoLin.BasicDataTypes.DataObjectReferenceValue("B2_MeasurementAdjustmentsSolid_488604109_879462605_1_DistanceCorrect_Instance_1_Yes_Image")),
+                new ImageMenuListItem(0, MenuListItemAttribute.NonSelectable, new global::BrinoLin.BasicDataTypes.DataObjectReferenceValue("B2_MeasurementAdjustmentsSolid_488604109_879462605_1_DistanceCorrect_Instance_1_Yes_Image")),
                 //*****<Picture (dH6yRz4eOkmFWG9oBU1TsA)>*********************************
-                new ImageMenuListItem((uint)0, MenuListItemAttribute.NonSelectable, new global::BrinoLin.BasicDataTypes.DataObjectReferenceValue("B2_MeasurementAdjustmentsSolid_488604109_879462605_1_RecordMapping_Instance_1_No_Image")),
+                new ImageMenuListItem(0, MenuListItemAttribute.NonSelectable, new global::BrinoLin.BasicDataTypes.DataObjectReferenceValue("B2_MeasurementAdjustmentsSolid_488604109_879462605_1_RecordMapping_Instance_1_No_Image")),
                 //*****<Picture (W.w.7uDKckqmWidOSjlcdg)>*********************************
-                new ImageMenuListItem((uint)0, MenuListItemAttribute.NonSelectable, new global::BrinoLin.BasicDataTypes.DataObjectReferenceValue("B2_MeasurementAdjustmentsSolid_488604109_879462605_1_RecordMapping_Instance_1_PleaseSelect_Image")),
+                new ImageMenuListItem(0, MenuListItemAttribute.NonSelectable, new global::BrinoLin.BasicDataTypes.DataObjectReferenceValue("B2_MeasurementAdjustmentsSolid_488604109_879462605_1_RecordMapping_Instance_1_PleaseSelect_Image")),
                 //*****<Picture (RVPa0GU9xkuYQmSncuk2bg)>*********************************
-                new ImageMenuListItem((uint)0, MenuListItemAttribute.NonSelectable, new global::BrinoLin.BasicDataTypes.DataObjectReferenceValue("B2_MeasurementAdjustmentsSolid_488604109_879462605_1_RecordMapping_Instance_1_Yes_Image")),
+                new ImageMenuListItem(0, MenuListItemAttribute.NonSelectable, new global::BrinoLin.BasicDataTypes.DataObjectReferenceValue("B2_MeasurementAdjustmentsSolid_488604109_879462605_1_RecordMapping_Instance_1_Yes_Image")),
                 //*****<Picture (5zhQj4iLwUCEvSCWv2YOSw)>*********************************
-                new ImageMenuListItem((uint)0, MenuListItemAttribute.NonSelectable, new global::BrinoLin.BasicDataTypes.DataObjectReferenceValue("B2_MeasurementAdjustmentsSolid_488604109_879462605_1_TankEmpty_Instance_1_No_Image")),
+                new ImageMenuListItem(0, MenuListItemAttribute.NonSelectable, new global::BrinoLin.BasicDataTypes.DataObjectReferenceValue("B2_MeasurementAdjustmentsSolid_488604109_879462605_1_TankEmpty_Instance_1_No_Image")),
                 //*****<Picture (ATopGAv_ekyJc7BhRnczIQ)>*********************************
-                new ImageMenuListItem((uint)0, MenuListItemAttribute.NonSelectable, new global::BrinoLin.BasicDataTypes.DataObjectReferenceValue("B2_MeasurementAdjustmentsSolid_488604109_879462605_1_TankEmpty_Instance_1_PleaseSelect_Image")),
+                new ImageMenuListItem(0, MenuListItemAttribute.NonSelectable, new global::BrinoLin.BasicDataTypes.DataObjectReferenceValue("B2_MeasurementAdjustmentsSolid_488604109_879462605_1_TankEmpty_Instance_1_PleaseSelect_Image")),
                 //*****<Picture (PMFGDW8wFkO_iHm0qHsVYQ)>*********************************
-                new ImageMenuListItem((uint)0, MenuListItemAttribute.NonSelectable, new global::BrinoLin.BasicDataTypes.DataObjectReferenceValue("B2_MeasurementAdjustmentsSolid_488604109_879462605_1_TankEmpty_Instance_1_Yes_Image")),
+                new ImageMenuListItem(0, MenuListItemAttribute.NonSelectable, new global::BrinoLin.BasicDataTypes.DataObjectReferenceValue("B2_MeasurementAdjustmentsSolid_488604109_879462605_1_TankEmpty_Instance_1_Yes_Image")),
                 // Add to next column
                 new ColumnbreakMenuListItem(),
                 //*****<String (W.w.7uDKckqmWidOSjlcdg)>**********************************
                 // Single line or multi label
                 new StringMenuListItem(
                     // Horizontal space between ';' and label in pixels
-                    (uint)0,
+                    0,
                     // Label
                     new LocalizedString("DeviceModelResources", "RecordMapping", "807300c7-4a13-03f9-1208-0a0cf5132523", "Record mapping?", "Wizard help text", new System.Object[] {}),
                     // Display attributes
@@ -80,7 +80,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_22_0401_FMP5x
                 // Single line or multi label
                 new StringMenuListItem(
                     // Horizontal space between ';' and label in pixels
-                    (uint)0,
+                    0,
                     // Label
                     new LocalizedString("DeviceModelResources", "RecordMapping_OH", "f2e2b6b2-fe83-624c-776b-797e5d6d9097", "Ideally the mapping should be recorded while the tank is empty.\nIf this is not possible, a preliminary mapping can be recorded with the tank partially filled.\nFor optimization it is recommended to record the mapping again when the tank is empty.\n\nNote:\nIf an agitator is present, make sure that it is rotating while the map is recorded.\n", "Wizard help text", new System.Object[] {}),
                     // Display attributes
@@ -93,7 +93,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_22_0401_FMP5x
                 // Single line or multi label
                 new StringMenuListItem(
                     // Horizontal space between ';' and label in pixels
-                    (uint)0,
+                    0,
                     // Label
                     new LocalizedString("DeviceModelResources", "IsTankEmpty", "120c00c7-4a0a-11ea-0404-110402132933", "Is the tank empty / probe uncovered?", "Wizard help text", new System.Object[] {}),
                     // Display attributes
@@ -106,7 +106,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_22_0401_FMP5x
                 // Single line or multi label
                 new StringMenuListItem(
                     // Horizontal space between ';' and label in pixels
-                    (uint)0,
+                    0,
                     // Label
                     new LocalizedString("DeviceModelResources", "LocalTankEmpty_OH", "c2a6585f-b89d-514c-726f-56717594ac96", "Selection 'yes' will carry out a mapping over the whole measuring range.", "Wizard help text", new System.Object[] {}),
                     // Display attributes
@@ -119,7 +119,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_22_0401_FMP5x
                 // Single line or multi label
                 new StringMenuListItem(
                     // Horizontal space between ';' and label in pixels
-                    (uint)0,
+                    0,
                     // Label
                     new LocalizedString("DeviceModelResources", "DistanceX", "120c00c7-4a05-070a-17f6-1422f9fab4b9", "Distance", "Wizard help text", new System.Object[] {}),
                     // Display attributes
@@ -132,7 +132,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_22_0401_FMP5x
                 // Single line or multi label
                 new StringMenuListItem(
                     // Horizontal space between ';' and label in pixels
-                    (uint)0,
+                    0,
                     // Label
                     new LocalizedString("DeviceModelResources", "FilteredDistance_OH", "c1eed0d1-2703-c5a1-b1ba-ce986f878866", "Distance between lower edge of flange or thread and medium surface.", "Wizard help text", new System.Object[] {}),
                     // Display attributes
@@ -145,7 +145,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_22_0401_FMP5x
                 // Single line or multi label
                 new StringMenuListItem(
                     // Horizontal space between ';' and label in pixels
-                    (uint)0,
+                    0,
                     // Label
                     new LocalizedString("DeviceModelResources", "DisplayedDistanceCorrect", "85806136-ad6a-4a79-8574-6c9b6e07f823", "Displayed distance correct?", "Wizard help text", new System.Object[] {}),
                     // Display attributes
@@ -158,7 +158,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_22_0401_FMP5x
                 // Single line or multi label
                 new StringMenuListItem(
                     // Horizontal space between ';' and label in pixels
-                    (uint)0,
+                    0,
                     // Label
                     new LocalizedString("DeviceModelResources", "DisplayedDistanceCorrect_OH", "1736ced5-1c14-bf84-b8eb-fcfecceffdc4", "'Yes'\nThe map will be recorded from the process connection to the current level.\n\n'No'\nThe actual distance must be specified manually.\n\n", "Wizard help text", new System.Object[] {}),
                     // Display attributes
@@ -171,7 +171,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_22_0401_FMP5x
                 // Single line or multi label
                 new StringMenuListItem(
                     // Horizontal space between ';' and label in pixels
-                    (uint)0,
+                    0,
                     // Label
                     new LocalizedString("DeviceModelResources", "DistanceToMediumSurface", "7770693d-b758-7c7c-7d58-7787f9f62407", "Distance to medium surface?", "Wizard help text", new System.Object[] {}),
                     // Display attributes
@@ -184,7 +184,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_22_0401_FMP5x
                 // Single line or multi label
                 new StringMenuListItem(
                     // Horizontal space between ';' and label in pixels
-                    (uint)0,
+                    0,
                     // Label
                     new LocalizedString("DeviceModelResources", "DistanceToMediumSurface_OH", "62452923-926f-2fd1-39c8-e5e5d2edf0a9", "Enter actual distance between lower end of flange or thread and medium surface.\n\nThe mapping will be recorded up to this distance.", "Wizard help text", new System.Object[] {}),
                     // Display attributes
@@ -223,12 +223,12 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_22_0401_FMP5x
             return new MenuListItem[]
             { 
                 //*****<Picture (470732)>*************************************************
-                new ImageMenuListItem((uint)0, MenuListItemAttribute.NonSelectable, new global::BrinoLin.BasicDataTypes.DataObjectReferenceValue("B2_MeasurementAdjustmentsSolid_488604109_879462605_1_Progress_Image")),
+                new ImageMenuListItem(0, MenuListItemAttribute.NonSelectable, new global::BrinoLin.BasicDataTypes.DataObjectReferenceValue("B2_MeasurementAdjustmentsSolid_488604109_879462605_1_Progress_Image")),
                 //*****<String (0a38783b7b987c48c)>***************************************
                 // Single line or multi label
                 new StringMenuListItem(
                     // Horizontal space between ';' and label in pixels
-                    (uint)0,
+                    0,
                     // Label
                     new LocalizedString("DeviceModelResources", "TestProcedureX_B", "111a1706-4f47-26a3-cfc2-e4f6d0ac999a", "Test procedure B", "Wizard help text", new System.Object[] {}),
                     // Display attributes
@@ -272,14 +272,14 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_22_0401_FMP5x
                 // Add to next column
                 new ColumnbreakMenuListItem(),
                 //*****<Picture (TstB7QPYSEK8y7BtrSmZqA)>*********************************
-                new ImageMenuListItem((uint)0, MenuListItemAttribute.NonSelectable, new global::BrinoLin.BasicDataTypes.DataObjectReferenceValue("VisualInspection_490227646_879462605_1_Image")),
+                new ImageMenuListItem(0, MenuListItemAttribute.NonSelectable, new global::BrinoLin.BasicDataTypes.DataObjectReferenceValue("VisualInspection_490227646_879462605_1_Image")),
                 // Add to next column
                 new ColumnbreakMenuListItem(),
                 //*****<String (d8lGD_kXSE6zvyiaM_2MFQ)>**********************************
                 // Single line or multi label
                 new StringMenuListItem(
                     // Horizontal space between ';' and label in pixels
-                    (uint)0,
+                    0,
                     // Label
                     new LocalizedString("DeviceModelResources", "SealingFunctionChecked", "86756f36-8d7c-685b-7a64-7826da18231d", "Sealing function checked?", "Wizard help text", new System.Object[] {}),
                     // Display attributes
@@ -292,7 +292,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_22_0401_FMP5x
                 // Single line or multi label
                 new StringMenuListItem(
                     // Horizontal space between ';' and label in pixels
-                    (uint)0,
+                    0,
                     // Label
                     new LocalizedString("DeviceModelResources", "SealingFunctionTested_OH", "58472b33-7d2e-b5c0-d0ce-e6fcd8cabd0c", "Have all seals and cable entries been checked for their sealing function?", "Wizard help text", new System.Object[] {}),
                     // Display attributes
@@ -325,12 +325,12 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_22_0401_FMP5x
             return new MenuListItem[]
             { 
                 //*****<Picture (470732)>*************************************************
-                new ImageMenuListItem((uint)0, MenuListItemAttribute.NonSelectable, new global::BrinoLin.BasicDataTypes.DataObjectReferenceValue("VisualInspection_490227646_879462605_1_Progress_Image")),
+                new ImageMenuListItem(0, MenuListItemAttribute.NonSelectable, new global::BrinoLin.BasicDataTypes.DataObjectReferenceValue("VisualInspection_490227646_879462605_1_Progress_Image")),
                 //*****<String (Dv__QXVSUEWr5RcdrIhL.Q)>********************************
                 // Single line or multi label
                 new StringMenuListItem(
                     // Horizontal space between ';' and label in pixels
-                    (uint)0,
+                    0,
                     // Label
                     new LocalizedString("DeviceModelResources", "VisualInspection", "becea5ab-c3e1-abab-c037-76aaa270743f", "Visual inspection", "Wizard help text", new System.Object[] {}),
                     // Display attributes
@@ -372,14 +372,14 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_22_0401_FMP5x
                 // Add to next column
                 new ColumnbreakMenuListItem(),
                 //*****<Picture (iEqcDhxbz0CccwOP4cc1_g)>*********************************
-                new ImageMenuListItem((uint)0, MenuListItemAttribute.NonSelectable, new global::BrinoLin.BasicDataTypes.DataObjectReferenceValue("Welcome_491366361_100385301_1_Image")),
+                new ImageMenuListItem(0, MenuListItemAttribute.NonSelectable, new global::BrinoLin.BasicDataTypes.DataObjectReferenceValue("Welcome_491366361_100385301_1_Image")),
                 // Add to next column
                 new ColumnbreakMenuListItem(),
                 //*****<String (sDjcI1Jq00uAmDW8Zom9pg)>**********************************
                 // Single line or multi label
                 new StringMenuListItem(
                     // Horizontal space between ';' and label in pixels
-                    (uint)0,
+                    0,
                     // Label
                     new LocalizedString("DeviceModelResources", "Welcome_OH", "c3e917ce-461f-0af3-24f1-021e170b0a63", "This wizard guides you through the commissioning procedure for the device.\n\nEnter or select the appropriate value for each parameter. These values are immediately written to the device.\n\nWhen all required values have been entered on a page, click 'Next' to switch to the next page.\n\nAfter finishing the last page, click 'End of sequence' to close the wizard. The setup is now complete.\n\n\nNote:\nIf the wizard is cancelled before all necessary parameters have been set, the device may be in an undefined state. A reset to the default settings is recommended in this case.\n", "Wizard help text", new System.Object[] {}),
                     // Display attributes
@@ -388,7 +388,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_22_0401_FMP5x
                 // Single line or multi label
                 new StringMenuListItem(
                     // Horizontal space between ';' and label in pixels
-                    (uint)0,
+                    0,
                     // Label
                     new LocalizedString("DeviceModelResources", "WizardEmptyLine", "131d1c18-3f2a-11fa-8d87-9cd9a9b3b699", " ", " ", new System.Object[] {}),
                     // Display attributes
@@ -416,12 +416,12 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_22_0401_FMP5x
             return new MenuListItem[]
             { 
                 //*****<Picture (470732)>*************************************************
-                new ImageMenuListItem((uint)0, MenuListItemAttribute.NonSelectable, new global::BrinoLin.BasicDataTypes.DataObjectReferenceValue("Welcome_491366361_100385301_1_Progress_Image")),
+                new ImageMenuListItem(0, MenuListItemAttribute.NonSelectable, new global::BrinoLin.BasicDataTypes.DataObjectReferenceValue("Welcome_491366361_100385301_1_Progress_Image")),
                 //*****<String (xZl0.EjsTkWGD2DeE9H9MA)>**********************************
                 // Single line or multi label
                 new StringMenuListItem(
                     // Horizontal space between ';' and label in pixels
-                    (uint)0,
+                    0,
                     // Label
                     new LocalizedString("DeviceModelResources", "Commissioning", "557f7c7e-b39b-4330-2d1f-3a7158d0da19", "Commissioning", "Wizard help text", new System.Object[] {}),
                     // Display attributes
@@ -469,7 +469,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_22_0401_FMP5x
                 // Add to next column
                 new ColumnbreakMenuListItem(),
                 //*****<Picture (GHE5pV2_FESV2xQfwnV20w)>*********************************
-                new ImageMenuListItem((uint)0, MenuListItemAttribute.NonSelectable, new global::BrinoLin.BasicDataTypes.DataObjectReferenceValue("DisplayInfoPage_495284605_1696499738_1_Image"))
+                new ImageMenuListItem(0, MenuListItemAttribute.NonSelectable, new global::BrinoLin.BasicDataTypes.DataObjectReferenceValue("DisplayInfoPage_495284605_1696499738_1_Image"))
             };
         }
     }

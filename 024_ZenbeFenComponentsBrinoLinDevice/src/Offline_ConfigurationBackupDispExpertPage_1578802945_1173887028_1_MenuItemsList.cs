@@ -25,7 +25,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_22_0401_FMP5x
 			sortedItems[1] = new ParameterMenuListItem("DISP_DeviceDateTimestamp_1");
 			// A single break is used because there is no third column of help text after the
 			// image.
-			sortedItems[2] = new ColumnbreakMenuListItem(colbreakActive: 0);
+			sortedItems[2] = new ColumnbreakMenuListItem(0);
 			sortedItems[3] = new ImageMenuListItem((Int32) 0, MenuListItemAttribute.LabelAreaLeft, new DataObjectReferenceValue("ConfigurationBackupDispExpertPage_1578802945_1173887028_1_Image"), false);
 			return sortedItems;
 		}

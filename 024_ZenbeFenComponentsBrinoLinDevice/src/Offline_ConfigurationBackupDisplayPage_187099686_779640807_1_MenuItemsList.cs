@@ -26,8 +26,8 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_22_0401_FMP5x
 				{
 					new ParameterMenuListItem("SPV_OperationHours_1"),
 					new ParameterMenuListItem("DISP_DeviceDateTimestamp_1"),
-					new ColumnbreakMenuListItem(0u),
-					new ImageMenuListItem(0u, MenuListItemAttribute.IsVisible, new DataObjectReferenceValue("ConfigurationBackupDisplayPage_187099686_779640807_1_Image"), false)
+					new ColumnbreakMenuListItem(0),
+					new ImageMenuListItem(0, MenuListItemAttribute.IsVisible, new DataObjectReferenceValue("ConfigurationBackupDisplayPage_187099686_779640807_1_Image"), false)
 				};
 			}
 		}

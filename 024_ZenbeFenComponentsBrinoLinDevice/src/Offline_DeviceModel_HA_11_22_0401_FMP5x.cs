@@ -108,7 +108,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_22_0401_FMP5x
             {
                 new ParameterMenuListItem("DISP_PrivateCode_1"),
                 new ColumnbreakMenuListItem(),
-                new ImageMenuListItem(Text:(Infrastructure.Localization.LocalizedString)null, Attributes:(MenuListItemAttribute)(MenuListItemAttribute.NoWrap), ImageRef:new DataObjectReferenceValue("AdministrationPage_878029999_441430093_1_Image"))
+                new ImageMenuListItem( (MenuListItemAttribute)(MenuListItemAttribute.NoWrap), new DataObjectReferenceValue("AdministrationPage_878029999_441430093_1_Image"))
             };
         }
                 //<<endmarker_for_GetList>>//
@@ -136,7 +136,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_22_0401_FMP5x
                 new ParameterMenuListItem("SB_FixFactFromHighestEcho_1"),
                 new ParameterMenuListItem("SB_FixFactFromEwc_1"),
                 new ColumnbreakMenuListItem(),
-                new ImageMenuListItem(Text:(Infrastructure.Localization.LocalizedString)null, Attributes:(MenuListItemAttribute)(MenuListItemAttribute.NoWrap), ImageRef:new DataObjectReferenceValue("FirstEchoFactorPage_880311224_2114572128_1_Image"))
+                new ImageMenuListItem( (MenuListItemAttribute)(MenuListItemAttribute.NoWrap), new DataObjectReferenceValue("FirstEchoFactorPage_880311224_2114572128_1_Image"))
             };
         }
                 //<<endmarker_for_GetList>>//
@@ -191,7 +191,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_22_0401_FMP5x
             {
                 new ParameterMenuListItem("SB_MappingGapToLn_1"),
                 new ColumnbreakMenuListItem(),
-                new ImageMenuListItem(Text:(Infrastructure.Localization.LocalizedString)null, Attributes:(MenuListItemAttribute)(MenuListItemAttribute.NoWrap), ImageRef:new DataObjectReferenceValue("MappingExpertPage2_893299165_1225973031_1_Image"))
+                new ImageMenuListItem( (MenuListItemAttribute)(MenuListItemAttribute.NoWrap), new DataObjectReferenceValue("MappingExpertPage2_893299165_1225973031_1_Image"))
             };
         }
                 //<<endmarker_for_GetList>>//
@@ -274,10 +274,10 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_22_0401_FMP5x
                 new ParameterMenuListItem("LE_CT_SelPoint_1"),
                 new ParameterMenuListItem("LE_CT_ActTable_1"),
                 new ColumnbreakMenuListItem(),
-                new ImageMenuListItem(Text:(Infrastructure.Localization.LocalizedString)null, Attributes:(MenuListItemAttribute)(MenuListItemAttribute.NoWrap), ImageRef:new DataObjectReferenceValue("LinPage_TableExpert_928032480_890879634_1_Image")),
+                new ImageMenuListItem( (MenuListItemAttribute)(MenuListItemAttribute.NoWrap), new DataObjectReferenceValue("LinPage_TableExpert_928032480_890879634_1_Image")),
                 new ColumnbreakMenuListItem(),
-                   (new StringMenuListItem( null,new Infrastructure.Localization.LocalizedString("DeviceModelResources","TableMode","120c00c7-4a15-fef8-0ffa-f22ef808b4b9","Table mode","Wizard help text"),fontOptions:(new Font(isBold : true,isItalic : false,underline : true))/* Original font color: [000000] */,boldLabel : true,dependPropertyNames:new String[]{"Parameters.LE_CT_EditMode_1"}))
-                  ,(new StringMenuListItem( null,new Infrastructure.Localization.LocalizedString("DeviceModelResources","CT_EditMode_OH","c077483f-ab90-423e-6069-389265896b7c","Defines the editing mode of the linearization table.\n\n\'Manual\'\nThe level and the associated linearized value are entered manually for each linearization point.\n\n\'Semiautomatic\'\nThe level is measured by the device for each linearization point. The associated linearized value is entered manually.\n\n\'Clear table\'\nDeletes the existing linearization table.\n\n\'Sort table\'\nRearranges the linerization points into an ascending order.\n\n\nNote:\nDeviceCare and FieldCare contain a graphical tool for the easy creation of a linearization table.\nDevice Care: \'Additional functions\' -> \'Linearization table\'\nFieldCare: \'Device Operation\' -> \'Device Functions\' -> \'Additional functions\' -> \'Linearization table\'","Wizard help text"),fontOptions:(new Font(isBold : false,isItalic : false,underline : false))/* Original font color: [000000] */,boldLabel : true,dependPropertyNames:new String[]{"Parameters.LE_CT_EditMode_1"}))
+                   (new StringMenuListItem( null,new Infrastructure.Localization.LocalizedString("DeviceModelResources","TableMode","120c00c7-4a15-fef8-0ffa-f22ef808b4b9","Table mode","Wizard help text"),(new Font(true,false,true, 100, System.Drawing.Color.Black))/* Original font color: [000000] */,true,new String[]{"Parameters.LE_CT_EditMode_1"}))
+                  ,(new StringMenuListItem( null,new Infrastructure.Localization.LocalizedString("DeviceModelResources","CT_EditMode_OH","c077483f-ab90-423e-6069-389265896b7c","Defines the editing mode of the linearization table.\n\n\'Manual\'\nThe level and the associated linearized value are entered manually for each linearization point.\n\n\'Semiautomatic\'\nThe level is measured by the device for each linearization point. The associated linearized value is entered manually.\n\n\'Clear table\'\nDeletes the existing linearization table.\n\n\'Sort table\'\nRearranges the linerization points into an ascending order.\n\n\nNote:\nDeviceCare and FieldCare contain a graphical tool for the easy creation of a linearization table.\nDevice Care: \'Additional functions\' -> \'Linearization table\'\nFieldCare: \'Device Operation\' -> \'Device Functions\' -> \'Additional functions\' -> \'Linearization table\'","Wizard help text"),(new Font(false,false,false, 100, System.Drawing.Color.Black))/* Original font color: [000000] */,true,new String[]{"Parameters.LE_CT_EditMode_1"}))
             };
         }
                 //<<endmarker_for_GetList>>//
@@ -354,7 +354,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_22_0401_FMP5x
                 new ParameterMenuListItem("LE_MaximumScale_1"),
                 new ParameterMenuListItem("LE_Diameter_1"),
                 new ColumnbreakMenuListItem(),
-                new ImageMenuListItem(Text:(Infrastructure.Localization.LocalizedString)null, Attributes:(MenuListItemAttribute)(MenuListItemAttribute.NoWrap), ImageRef:new DataObjectReferenceValue("LinPage_SphereExpert_960193118_890879634_1_Image"))
+                new ImageMenuListItem( (MenuListItemAttribute)(MenuListItemAttribute.NoWrap), new DataObjectReferenceValue("LinPage_SphereExpert_960193118_890879634_1_Image"))
             };
         }
                 //<<endmarker_for_GetList>>//
@@ -408,7 +408,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_22_0401_FMP5x
             {
                 new ParameterMenuListItem("SB_InactiveLength_1"),
                 new ColumnbreakMenuListItem(),
-                new ImageMenuListItem(Text:(Infrastructure.Localization.LocalizedString)null, Attributes:(MenuListItemAttribute)(MenuListItemAttribute.NoWrap), ImageRef:new DataObjectReferenceValue("SensorPropertiesPage4_970523191_1880348950_1_Image"))
+                new ImageMenuListItem( (MenuListItemAttribute)(MenuListItemAttribute.NoWrap), new DataObjectReferenceValue("SensorPropertiesPage4_970523191_1880348950_1_Image"))
             };
         }
                 //<<endmarker_for_GetList>>//
@@ -440,7 +440,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_22_0401_FMP5x
                 new ParameterMenuListItem("SPV_OperationHoursSinceReset_1"),
                 new ParameterMenuListItem("SPV_OperationHours_1"),
                 new ColumnbreakMenuListItem(),
-                new ImageMenuListItem(Text:(Infrastructure.Localization.LocalizedString)null, Attributes:(MenuListItemAttribute)(MenuListItemAttribute.NoWrap), ImageRef:new DataObjectReferenceValue("DiagnosticsPage_988653483_1010250155_1_Image"))
+                new ImageMenuListItem( (MenuListItemAttribute)(MenuListItemAttribute.NoWrap), new DataObjectReferenceValue("DiagnosticsPage_988653483_1010250155_1_Image"))
             };
         }
                 //<<endmarker_for_GetList>>//

@@ -3,7 +3,6 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_22_0401_FMP5x
 	using System.Collections.Generic;
 	using System.Drawing;
 	using global::BrinoLin.Extension.EDDDataTypes.EDDDataTypes;
-	using ResourceManagement = global::BrinoLin.Infrastructure.Localization.ResourceManagement;
 	using global::BrinoLin.BasicDataTypes;
 	using global::BrinoLin.Extension.EDDDataTypes.ListItem;
 	using global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
@@ -38,39 +37,39 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_22_0401_FMP5x
 			// The heading and help text both point at "Parameters.HO_DateCode_1"; renaming that
 			// parameter means changing both strings as well.
 			menuItemsList.Add(new StringMenuListItem(
-				new LocalizedString(
+				0, new LocalizedString(
 					"DeviceModelResources", 
 					"HARTDateCode", 
 					"770c00c7-4a09-dee8-f6d9-0733f9e5241e", 
 					"HART date code", 
 					"Wizard help text"), 
 				new Font(
-					bBold: true, 
-					bItalic: false, 
-					bUnderline: true, 
-					dSize: 100, 
-					colFontColor: Color.Black, 
-					colBackgroundColor: Color.Empty), 
-				bValueInBold: true, 
-				saValueOfProperties: new string[] {"Parameters.HO_DateCode_1"}));
+					true, 
+					false, 
+					true, 
+					100, 
+					Color.Black, 
+					Color.Empty), 
+				true, 
+				new string[] {"Parameters.HO_DateCode_1"}));
 			// The help text gives the yyyy-mm-dd format, so it has to be updated if the date
 			// format changes.
 			menuItemsList.Add(new StringMenuListItem(
-				new LocalizedString(
+				0, new LocalizedString(
 					"DeviceModelResources", 
 					"HARTDateCode_OH", 
 					"5c533b50-9b92-7140-4779-6f6766636c1d", 
 					"Enter date of the last configuration change. Use this format yyyy-mm-dd", 
 					"Wizard help text"), 
 				new Font(
-					bBold: false, 
-					bItalic: false, 
-					bUnderline: false, 
-					dSize: 100, 
-					colFontColor: Color.Black, 
-					colBackgroundColor: Color.Empty), 
-				bValueInBold: true, 
-				saValueOfProperties: new string[] {"Parameters.HO_DateCode_1"}));
+					false, 
+					false, 
+					false, 
+					100, 
+					Color.Black, 
+					Color.Empty), 
+				true, 
+				new string[] {"Parameters.HO_DateCode_1"}));
 			return menuItemsList.ToArray();
 		}
 	}

@@ -3,7 +3,6 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_22_0401_FMP5x
 	using System.Collections.Generic;
 	using System.Drawing;
 	using global::BrinoLin.Extension.EDDDataTypes.EDDDataTypes;
-	using ResourceManagement = global::BrinoLin.Infrastructure.Localization.ResourceManagement;
 	using global::BrinoLin.BasicDataTypes;
 	using global::BrinoLin.Extension.EDDDataTypes.ListItem;
 	using global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;

@@ -3,7 +3,6 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_22_0401_FMP5x
 	using System.Collections.Generic;
 	using System.Drawing;
 	using global::BrinoLin.Extension.EDDDataTypes.EDDDataTypes;
-	using ResourceManagement = global::BrinoLin.Infrastructure.Localization.ResourceManagement;
 	using global::BrinoLin.BasicDataTypes;
 	using global::BrinoLin.Extension.EDDDataTypes.ListItem;
 	using global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
@@ -36,39 +35,39 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_22_0401_FMP5x
 			// SB_ICInstallationCheckResult_1 in saValueOfProperties, which must match a parameter
 			// name with the "Parameters." prefix.
 			menuItemsList.Add(new StringMenuListItem(
-				new LocalizedString(
+				0, new LocalizedString(
 					"DeviceModelResources", 
 					"ResultDeviceCheck", 
 					"774f682d-ad7e-030a-1802-1a03f9191e1d", 
 					"Result device check", 
 					"Wizard help text"), 
 				new Font(
-					bBold: true, 
-					bItalic: false, 
-					bUnderline: true, 
-					dSize: 100, 
-					colFontColor: Color.Black, 
-					colBackgroundColor: Color.Empty), 
-				bValueInBold: true, 
-				saValueOfProperties: new string[] {"Parameters.SB_ICInstallationCheckResult_1"}));
+					true, 
+					false, 
+					true, 
+					100, 
+					Color.Black, 
+					Color.Empty), 
+				true, 
+				new string[] {"Parameters.SB_ICInstallationCheckResult_1"}));
 			// The resource key ends in _OH and uses its own identifier; the English text passed
 			// here is the fallback wording for the key.
 			menuItemsList.Add(new StringMenuListItem(
-				new LocalizedString(
+				0, new LocalizedString(
 					"DeviceModelResources", 
 					"ICInstallationCheckResultDrag_OH", 
 					"8535f820-864d-4d1c-222b-0c7e4a5d6531", 
 					"The device has a function that detects and reports any interference by unfavorable installation situation. Here, the amplitudes of measured signals are monitored, which refer to interference in the near range.", 
 					"Wizard help text"), 
 				new Font(
-					bBold: false, 
-					bItalic: false, 
-					bUnderline: false, 
-					dSize: 100, 
-					colFontColor: Color.Black, 
-					colBackgroundColor: Color.Empty), 
-				bValueInBold: true, 
-				saValueOfProperties: new string[] {"Parameters.SB_ICInstallationCheckResult_1"}));
+					false, 
+					false, 
+					false, 
+					100, 
+					Color.Black, 
+					Color.Empty), 
+				true, 
+				new string[] {"Parameters.SB_ICInstallationCheckResult_1"}));
 			// A new list and array are built on every call, so callers never share one instance.
 			return menuItemsList.ToArray();
 		}

@@ -27,7 +27,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_22_0401_FMP5x
 			sortedItems[2] = new ParameterMenuListItem("SB_CouplingEchoWindowRight_1");
 			sortedItems[3] = new ParameterMenuListItem("SB_MinCouplingEchoAmplitude_1");
 			sortedItems[4] = new ParameterMenuListItem("SB_CouplingEchoCorrection_1");
-			sortedItems[5] = new ColumnbreakMenuListItem(colbreakActive: 0);
+			sortedItems[5] = new ColumnbreakMenuListItem(0);
 			sortedItems[6] = new ImageMenuListItem((Int32) 0, MenuListItemAttribute.LabelAreaLeft, new DataObjectReferenceValue("SensorPropertiesPage3_1593246327_1880348950_1_Image"), false);
 			return sortedItems;
 		}

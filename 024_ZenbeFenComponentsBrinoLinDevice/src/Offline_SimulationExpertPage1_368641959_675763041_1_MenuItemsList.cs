@@ -25,12 +25,12 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_22_0401_FMP5x {
 					global::BrinoLin.Extension.EDDDataTypes.ListItem.MenuListItemAttribute.TransferCyclic), 
 				new ColumnbreakMenuListItem(), 
 				new StringMenuListItem(
-					new LocalizedString(@"DeviceModelResources", "45_AssignMeasurementSimulation", "dceee33a-af62-3864-585c-8295717d6393", "Assign measurement variable (45)"), 
+					0, new LocalizedString(@"DeviceModelResources", "45_AssignMeasurementSimulation", "dceee33a-af62-3864-585c-8295717d6393", "Assign measurement variable (45)"), 
 					new Font(true, false, true, 100d, Color.Black), 
 					true, 
 					new string[] { @"Parameters.LE_SimulatMode_1" }),
 				new StringMenuListItem(
-					new LocalizedString(@"DeviceModelResources", "SimulatMode_OH", "c077484f-c09e-7256-6d77-689a5d896b7c", "Defines the process variable to be simulated."), 
+					0, new LocalizedString(@"DeviceModelResources", "SimulatMode_OH", "c077484f-c09e-7256-6d77-689a5d896b7c", "Defines the process variable to be simulated."), 
 					new Font(false, false, false, 100d, Color.Black), 
 					true, 
 					new string[] { @"Parameters.LE_SimulatMode_1" })

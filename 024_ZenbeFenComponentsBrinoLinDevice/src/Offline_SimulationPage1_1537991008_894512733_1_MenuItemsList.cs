@@ -25,13 +25,13 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_22_0401_FMP5x
 			sortedItems[0] = new ParameterMenuListItem("LE_SimulatMode_1");
 			// These column breaks keep the image apart from the parameter column and from the
 			// help-text column.
-			sortedItems[1] = new ColumnbreakMenuListItem(colbreakActive: 0);
+			sortedItems[1] = new ColumnbreakMenuListItem(0);
 			sortedItems[2] = new ImageMenuListItem((Int32) 0, MenuListItemAttribute.LabelAreaLeft, new DataObjectReferenceValue("SimulationPage1_1537991008_894512733_1_Image"), false);
-			sortedItems[3] = new ColumnbreakMenuListItem(colbreakActive: 0);
+			sortedItems[3] = new ColumnbreakMenuListItem(0);
 			// The heading's parameter path "Parameters.LE_SimulatMode_1" must name the same
 			// parameter as index 0, with the "Parameters." prefix added.
-			sortedItems[4] = new StringMenuListItem((Int32) 0, new LocalizedString("DeviceModelResources", "45_AssignMeasurementSimulation", "dceee33a-af62-3864-585c-8295717d6393", "Assign measurement variable (45)", "Wizard help text", new object[0]), new Font(blFontBold: true, blFontItalic: false, blFontUnderline: true, dblFontSize: 100, System.Drawing.Color.Black, System.Drawing.Color.Empty), blTrim: true, "Parameters.LE_SimulatMode_1");
-			sortedItems[5] = new StringMenuListItem((Int32) 0, new LocalizedString("DeviceModelResources", "SimulatMode_OH", "c077484f-c09e-7256-6d77-689a5d896b7c", "Defines the process variable to be simulated.", "Wizard help text", new object[0]), new Font(blFontBold: false, blFontItalic: false, blFontUnderline: false, dblFontSize: 100, System.Drawing.Color.Black, System.Drawing.Color.Empty), blTrim: true, "Parameters.LE_SimulatMode_1");
+			sortedItems[4] = new StringMenuListItem((Int32) 0, new LocalizedString("DeviceModelResources", "45_AssignMeasurementSimulation", "dceee33a-af62-3864-585c-8295717d6393", "Assign measurement variable (45)", "Wizard help text", new object[0]), new Font(true, false, true, 100, System.Drawing.Color.Black, System.Drawing.Color.Empty), true, "Parameters.LE_SimulatMode_1");
+			sortedItems[5] = new StringMenuListItem((Int32) 0, new LocalizedString("DeviceModelResources", "SimulatMode_OH", "c077484f-c09e-7256-6d77-689a5d896b7c", "Defines the process variable to be simulated.", "Wizard help text", new object[0]), new Font(false, false, false, 100, System.Drawing.Color.Black, System.Drawing.Color.Empty), true, "Parameters.LE_SimulatMode_1");
 			return sortedItems;
 		}
 	}

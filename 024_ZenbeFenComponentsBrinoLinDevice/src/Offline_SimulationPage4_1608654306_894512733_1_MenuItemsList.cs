@@ -24,15 +24,15 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_22_0401_FMP5x
 			sortedItems = new MenuListItem[7];
 			sortedItems[0] = new ParameterMenuListItem("SPV_SimulationFailsafeMode_1");
 			sortedItems[1] = new ParameterMenuListItem("SPV_SimulateDiagCode_1");
-			sortedItems[2] = new ColumnbreakMenuListItem(colbreakActive: 0);
+			sortedItems[2] = new ColumnbreakMenuListItem(0);
 			sortedItems[3] = new ImageMenuListItem((Int32) 0, MenuListItemAttribute.LabelAreaLeft, new DataObjectReferenceValue("SimulationPage4_1608654306_894512733_1_Image"), false);
-			sortedItems[4] = new ColumnbreakMenuListItem(colbreakActive: 0);
+			sortedItems[4] = new ColumnbreakMenuListItem(0);
 			// The heading is tied to SPV_SimulateDiagCode_1 (index 1), not to the failsafe
 			// parameter at index 0.
-			sortedItems[5] = new StringMenuListItem((Int32) 0, new LocalizedString("DeviceModelResources", "SimulationDiagnosticEvent", "7b6d6736-b987-7b6d-7b47-7d986c8623fd", "Diagnostic event simulation", "Wizard help text", new object[0]), new Font(blFontBold: true, blFontItalic: false, blFontUnderline: true, dblFontSize: 100, System.Drawing.Color.Black, System.Drawing.Color.Empty), blTrim: true, "Parameters.SPV_SimulateDiagCode_1");
+			sortedItems[5] = new StringMenuListItem((Int32) 0, new LocalizedString("DeviceModelResources", "SimulationDiagnosticEvent", "7b6d6736-b987-7b6d-7b47-7d986c8623fd", "Diagnostic event simulation", "Wizard help text", new object[0]), new Font(true, false, true, 100, System.Drawing.Color.Black, System.Drawing.Color.Empty), true, "Parameters.SPV_SimulateDiagCode_1");
 			// This help text refers to an 'Off' selection as the way to end the simulation, so
 			// that choice name should stay consistent with it.
-			sortedItems[6] = new StringMenuListItem((Int32) 0, new LocalizedString("DeviceModelResources", "SimulationDiagnosticEventOperator_OH", "6131050e-9a5e-4528-4540-414caafbfdd9", "Select the diagnostic event to be simulated.\n\nNote:\nTo terminate the simulation, select 'Off'.", "Wizard help text", new object[0]), new Font(blFontBold: false, blFontItalic: false, blFontUnderline: false, dblFontSize: 100, System.Drawing.Color.Black, System.Drawing.Color.Empty), blTrim: true, "Parameters.SPV_SimulateDiagCode_1");
+			sortedItems[6] = new StringMenuListItem((Int32) 0, new LocalizedString("DeviceModelResources", "SimulationDiagnosticEventOperator_OH", "6131050e-9a5e-4528-4540-414caafbfdd9", "Select the diagnostic event to be simulated.\n\nNote:\nTo terminate the simulation, select 'Off'.", "Wizard help text", new object[0]), new Font(false, false, false, 100, System.Drawing.Color.Black, System.Drawing.Color.Empty), true, "Parameters.SPV_SimulateDiagCode_1");
 			return sortedItems;
 		}
 	}

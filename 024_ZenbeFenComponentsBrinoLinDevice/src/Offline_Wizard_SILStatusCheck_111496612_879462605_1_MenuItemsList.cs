@@ -25,9 +25,9 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_22_0401_FMP5x
 				// progress image is a different data object from the image on the check page.
 				return new MenuListItem[]
 				{
-					new ImageMenuListItem(0u, MenuListItemAttribute.IsVisible, new DataObjectReferenceValue("SILStatusCheck_111496612_879462605_1_Progress_Image"), false),
-					new StringMenuListItem(0u, new LocalizedString("DeviceModelResources", "ConfirmationHead", "9c9698b0-bed5-a5d6-1a67-548e8b885740", "Confirmation", "Wizard help text"), new Font(true, false, false, 200.0, System.Drawing.Color.FromArgb(0, 89, 122), System.Drawing.Color.Empty)),
-					new RowbreakMenuListItem(0u),
+					new ImageMenuListItem(0, MenuListItemAttribute.IsVisible, new DataObjectReferenceValue("SILStatusCheck_111496612_879462605_1_Progress_Image"), false),
+					new StringMenuListItem(0, new LocalizedString("DeviceModelResources", "ConfirmationHead", "9c9698b0-bed5-a5d6-1a67-548e8b885740", "Confirmation", "Wizard help text"), new Font(true, false, false, 200.0, System.Drawing.Color.FromArgb(0, 89, 122), System.Drawing.Color.Empty)),
+					new RowbreakMenuListItem(0),
 					new MenuMenuListItem("Offline_SILStatusCheck_111496612_879462605_1")
 				};
 			}

@@ -6,6 +6,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_22_0401_FMP5x {
     using global::BrinoLin.BasicDataTypes;
     using global::BrinoLin.Infrastructure.Localization;
     using System.Drawing;
+    using Font = global::BrinoLin.Extension.EDDDataTypes.EDDDataTypes.Font;
     
     
     /// <summary>
@@ -20,15 +21,15 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_22_0401_FMP5x {
             // to change all three strings together.
             MenuListItem[] ret = new MenuListItem[] {
                         new ParameterMenuListItem("SB_ReferenceEnvelopeSave_1"),
-                        new ColumnbreakMenuListItem(default(ModifyListItemConditions)),
-                        new ImageMenuListItem(default(ModifyListItemConditions), MenuListItemAttribute.ViewingPageRelatedContent, new DataObjectReferenceValue<global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.Image>("AdditionalSettings5a_1364755399_100385301_1_Image"), false),
-                        new ColumnbreakMenuListItem(default(ModifyListItemConditions)),
-                        new StringMenuListItem(default(ModifyListItemConditions), new LocalizedString("DeviceModelResources", "SaveReferenceCurve", new System.Guid("7571433d-bc8a-640d-08e7-0b25f9151a28"), "Save reference curve", "Wizard help text"), new Font(fontWeight: true, fontStyleItalic: false, fontDecorationUnderline: true, fontSizeScale: 100D, fontColor: System.Drawing.Color.Black, fontBackColor: System.Drawing.Color.Empty), displayPageRelatedHelpText: true, referencedDataObjectNames: new string[] {
+                        new ColumnbreakMenuListItem(0),
+                        new ImageMenuListItem(0, MenuListItemAttribute.ViewingPageRelatedContent, new DataObjectReferenceValue("AdditionalSettings5a_1364755399_100385301_1_Image"), false),
+                        new ColumnbreakMenuListItem(0),
+                        new StringMenuListItem(0, new LocalizedString("DeviceModelResources", "SaveReferenceCurve", "7571433d-bc8a-640d-08e7-0b25f9151a28", "Save reference curve", "Wizard help text"), new Font(true, false, true, 100D, System.Drawing.Color.Black, System.Drawing.Color.Empty), true, new string[] {
                                     "Parameters.SB_ReferenceEnvelopeSave_1"}),
-                        new StringMenuListItem(default(ModifyListItemConditions), new LocalizedString("DeviceModelResources", "ReferenceEnvelopeSave_OH", new System.Guid("3558241f-6f06-b2bc-d1c2-ed06ccd5daea"), @"Saves the envelope curve of the setup  to be used as a reference for diagnostic purposes  later in the process.
+                        new StringMenuListItem(0, new LocalizedString("DeviceModelResources", "ReferenceEnvelopeSave_OH", "3558241f-6f06-b2bc-d1c2-ed06ccd5daea", @"Saves the envelope curve of the setup  to be used as a reference for diagnostic purposes  later in the process.
 
 Note:
-The reference curve is stored in the device.", "Wizard help text"), new Font(fontWeight: false, fontStyleItalic: false, fontDecorationUnderline: false, fontSizeScale: 100D, fontColor: System.Drawing.Color.Black, fontBackColor: System.Drawing.Color.Empty), displayPageRelatedHelpText: true, referencedDataObjectNames: new string[] {
+The reference curve is stored in the device.", "Wizard help text"), new Font(false, false, false, 100D, System.Drawing.Color.Black, System.Drawing.Color.Empty), true, new string[] {
                                     "Parameters.SB_ReferenceEnvelopeSave_1"})};
             return ret;
         }

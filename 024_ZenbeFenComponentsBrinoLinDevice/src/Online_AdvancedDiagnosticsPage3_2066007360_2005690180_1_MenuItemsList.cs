@@ -1,3 +1,4 @@
+using global::BrinoLin.Extension.EDDDataTypes.EDDDataTypes;
 namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_22_0401_FMP5x
 {
 using global::BrinoLin.BasicDataTypes;
@@ -6,7 +7,6 @@ using global::BrinoLin.Extension.EDDDataTypes.ListItem;
 using global::BrinoLin.Extension.Frameworks.EDDDataObjects;
 using global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
 using global::BrinoLin.Infrastructure.Localization;
-using MenuItemsListExtension = BrinoLin.Extension.EDDDataTypes.Extensions.VectorMenuItemsListExtension;
 
 /// <summary>
 /// Diagnostics page for channel 1: check mode, unit, thresholds, hysteresis, output value, the
@@ -38,11 +38,11 @@ internal class Online_AdvancedDiagnosticsPage3_2066007360_2005690180_1_MenuItems
             new ImageMenuListItem(Online_AdvancedDiagnosticsPage3_2066007360_2005690180_1.Online_AdvancedDiagnosticsPage3_2066007360_2005690180_1_Image),
             new ColumnbreakMenuListItem(),
             new StringMenuListItem(HART6DeviceModelResources.Online_AdvancedDiagnosticsPage3_2066007360_2005690180_1_ResetMinMaxX_1,
-                                   new Font(isBold: true, isItalic: false, isUnderlined: true),
+                                   new Font(true, false, true, 100, System.Drawing.Color.Black),
                                    true /*  I am a parameter name substituted string. If you need more than one substituted parameter you need to write an own value converter class. */,
                                    "Parameters.DIAG_ResetDragValue_1"),
             new StringMenuListItem(HART6DeviceModelResources.Online_AdvancedDiagnosticsPage3_2066007360_2005690180_1_ResetAdvancedDiagnosticDragIndicator_OH,
-                                   new Font(isBold: false, isItalic: false, isUnderlined: false),
+                                   new Font(false, false, false, 100, System.Drawing.Color.Black),
                                    true /*  I am a parameter name substituted string. If you need more than one substituted parameter you need to write an own value converter class. */,
                                    "Parameters.DIAG_ResetDragValue_1")
         };

@@ -4,6 +4,7 @@ using BrinoLin.Extension.EDDDataTypes.ListItem;
 using BrinoLin.Infrastructure.Localization;
 using BrinoLin.BasicDataTypes;
 using System.Drawing;
+using Font = global::BrinoLin.Extension.EDDDataTypes.EDDDataTypes.Font;
 
 namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_22_0401_FMP5x
 {
@@ -20,11 +21,11 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_22_0401_FMP5x
 			MenuListItem[] menuItems = new MenuListItem[]{
 		new ParameterMenuListItem("SB_MeasurementMode_1"), 
 		new ColumnbreakMenuListItem(), 
-		new ImageMenuListItem(MenuListItemAttribute.Normal, MenuListItemAttribute.ConstantSize, new DataObjectReferenceValue("ApplicationAdjustments1_147484502_100385301_1_MeasurementMode_Instance_1_Image")), 
-		new ImageMenuListItem(MenuListItemAttribute.Normal, MenuListItemAttribute.ConstantSize, new DataObjectReferenceValue("ApplicationAdjustments1_147484502_100385301_1_MeasurementMode_Instance_1_Level_Image")), 
+		new ImageMenuListItem((int)MenuListItemAttribute.Normal, MenuListItemAttribute.ConstantSize, new DataObjectReferenceValue("ApplicationAdjustments1_147484502_100385301_1_MeasurementMode_Instance_1_Image")), 
+		new ImageMenuListItem((int)MenuListItemAttribute.Normal, MenuListItemAttribute.ConstantSize, new DataObjectReferenceValue("ApplicationAdjustments1_147484502_100385301_1_MeasurementMode_Instance_1_Level_Image")), 
 		new ColumnbreakMenuListItem(), 
-		new StringMenuListItem(MenuListItemAttribute.Normal, new LocalizedString("DeviceModelResources", "OperatingMode", "767100c7-4a10-0efb-15f6-1a28030a0229", "Operating mode", "Wizard help text"), new Font(true, false, true, 100, Color.Black, Color.Empty), true, "Parameters.SB_MeasurementMode_1"), 
-		new StringMenuListItem(MenuListItemAttribute.Normal, new LocalizedString("DeviceModelResources", "MeasurementMode_OH", "f0fa83da-20fb-bb80-b558-8ca97c7a9988", "Application with one medium (level) or two liquid media (interface)? \n\nIn case of emulsion layers select 'interface + capacitance' (only valid for FMP55).", "Wizard help text"), new Font(false, false, false, 100, Color.Black, Color.Empty), true, "Parameters.SB_MeasurementMode_1")};
+		new StringMenuListItem((int)MenuListItemAttribute.Normal, new LocalizedString("DeviceModelResources", "OperatingMode", "767100c7-4a10-0efb-15f6-1a28030a0229", "Operating mode", "Wizard help text"), new Font(true, false, true, 100, Color.Black, Color.Empty), true, "Parameters.SB_MeasurementMode_1"), 
+		new StringMenuListItem((int)MenuListItemAttribute.Normal, new LocalizedString("DeviceModelResources", "MeasurementMode_OH", "f0fa83da-20fb-bb80-b558-8ca97c7a9988", "Application with one medium (level) or two liquid media (interface)? \n\nIn case of emulsion layers select 'interface + capacitance' (only valid for FMP55).", "Wizard help text"), new Font(false, false, false, 100, Color.Black, Color.Empty), true, "Parameters.SB_MeasurementMode_1")};
 
 			return menuItems;
 		}

@@ -1,4 +1,5 @@
 using System.Drawing;
+using Font = global::BrinoLin.Extension.EDDDataTypes.EDDDataTypes.Font;
 using BrinoLin.BasicDataTypes;
 using BrinoLin.Extension.EDDDataTypes.EDDDataTypes;
 using BrinoLin.Extension.EDDDataTypes.ListItem;

@@ -22,7 +22,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_22_0401_FMP5x
 		new ParameterMenuListItem("DISP_BackupStatus_1"), 
 		new ParameterMenuListItem("DISP_StateOfCompDisplayAndDevice_1"), 
 		new ColumnbreakMenuListItem(), 
-		new ImageMenuListItem(MenuListItemAttribute.Normal, MenuListItemAttribute.ConstantSize, new DataObjectReferenceValue("ConfigurationBackupDisplayPage_187099686_779640807_1_Image"))};
+		new ImageMenuListItem((int)MenuListItemAttribute.Normal, MenuListItemAttribute.ConstantSize, new DataObjectReferenceValue("ConfigurationBackupDisplayPage_187099686_779640807_1_Image"))};
 
 			return menuItems;
 		}

@@ -1,3 +1,4 @@
+using global::BrinoLin.Extension.EDDDataTypes.EDDDataTypes;
 namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_22_0401_FMP5x
 {
 using global::BrinoLin.BasicDataTypes;
@@ -6,7 +7,6 @@ using global::BrinoLin.Extension.EDDDataTypes.ListItem;
 using global::BrinoLin.Extension.Frameworks.EDDDataObjects;
 using global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
 using global::BrinoLin.Infrastructure.Localization;
-using MenuItemsListExtension = BrinoLin.Extension.EDDDataTypes.Extensions.VectorMenuItemsListExtension;
 
 /// <summary>
 /// Lists the locking page items: the locking state, the write protection reset parameter, the
@@ -34,11 +34,11 @@ internal class Online_DeviceInformation1_2029756986_100385301_1_MenuItemsList :
             new StringMenuListItem(HART6DeviceModelResources.Online_DeviceInformation1_2029756986_100385301_1_DeviceInformationLocking_OH), // DeviceInformationLocking
             new StringMenuListItem(HART6DeviceModelResources.WizardEmptyLine),
             new StringMenuListItem(HART6DeviceModelResources.Online_DeviceInformation1_2029756986_100385301_1_ResetWriteProtectionCode,
-                                   new Font(isBold: true, isItalic: false, isUnderlined: true),
+                                   new Font(true, false, true, 100, System.Drawing.Color.Black),
                                    true /*  I am a parameter name substituted string. If you need more than one substituted parameter you need to write an own value converter class. */,
                                    "Parameters.Local_ResetWriteProtection_1"),
             new StringMenuListItem(HART6DeviceModelResources.Online_DeviceInformation1_2029756986_100385301_1_ResetWriteProtectionCodeHART_OH,
-                                   new Font(isBold: false, isItalic: false, isUnderlined: false),
+                                   new Font(false, false, false, 100, System.Drawing.Color.Black),
                                    true /*  I am a parameter name substituted string. If you need more than one substituted parameter you need to write an own value converter class. */,
                                    "Parameters.Local_ResetWriteProtection_1")
         };

@@ -23,8 +23,8 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_22_0401_FMP5x
 			new ParameterMenuListItem ("DISP_UserLevel_1"),
 			new ParameterMenuListItem ("STD_UserLevel_1"),
 			new ParameterMenuListItem ("STD_AccessCode_1"),
-			new ColumnbreakMenuListItem (LayoutInfo.Unspecified), //Columnbreak for wider button
-			new ImageMenuListItem (LayoutInfo.Unspecified, MenuListItemAttribute.ImageRightSide, new DataObjectReferenceValue("ExpertPage_1261946916_962678328_1_Image"), false), //Main image for wizard
+			new ColumnbreakMenuListItem (0), //Columnbreak for wider button
+			new ImageMenuListItem (0, MenuListItemAttribute.ImageRightSide, new DataObjectReferenceValue("ExpertPage_1261946916_962678328_1_Image"), false), //Main image for wizard
 			}
 			; 
 		} 

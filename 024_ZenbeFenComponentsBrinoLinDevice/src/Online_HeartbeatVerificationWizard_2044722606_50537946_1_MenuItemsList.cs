@@ -6,7 +6,6 @@ using global::BrinoLin.Extension.EDDDataTypes.ListItem;
 using global::BrinoLin.Extension.Frameworks.EDDDataObjects;
 using global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
 using global::BrinoLin.Infrastructure.Localization;
-using MenuItemsListExtension = BrinoLin.Extension.EDDDataTypes.Extensions.VectorMenuItemsListExtension;
 
 /// <summary>
 /// Defines the steps of the verification wizard; the array order is the step order.

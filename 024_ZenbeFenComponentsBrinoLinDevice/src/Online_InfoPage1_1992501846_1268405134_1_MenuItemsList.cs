@@ -19,7 +19,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_22_0401_FMP5x
             array[4] = new ParameterMenuListItem("SB_RelativeInterfaceAmplitude_1");
             array[5] = new ParameterMenuListItem("SB_AbsoluteEopAmplitude_1");
             array[6] = new ColumnbreakMenuListItem();
-            array[7] = new ImageMenuListItem(imageReferenceByte: MenuListItemAttribute.ImageReference, imageReferenceValue: new global::BrinoLin.BasicDataTypes.DataObjectReferenceValue("InfoPage1_1992501846_1268405134_1_Image"));
+            array[7] = new ImageMenuListItem(MenuListItemAttribute.ImageReference, new global::BrinoLin.BasicDataTypes.DataObjectReferenceValue("InfoPage1_1992501846_1268405134_1_Image"));
 
             return array;
         }

@@ -1,3 +1,4 @@
+using global::BrinoLin.Extension.EDDDataTypes.EDDDataTypes;
 namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_22_0401_FMP5x
 {
 using global::BrinoLin.BasicDataTypes;
@@ -6,7 +7,6 @@ using global::BrinoLin.Extension.EDDDataTypes.ListItem;
 using global::BrinoLin.Extension.Frameworks.EDDDataObjects;
 using global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
 using global::BrinoLin.Infrastructure.Localization;
-using MenuItemsListExtension = BrinoLin.Extension.EDDDataTypes.Extensions.VectorMenuItemsListExtension;
 
 /// <summary>
 /// Expert page for interface measurement: eleven parameters in the first column, then the image,
@@ -40,11 +40,11 @@ internal class Online_InterfaceExpertPage1_2072379401_1859496719_1_MenuItemsList
             new ImageMenuListItem(Online_InterfaceExpertPage1_2072379401_1859496719_1.Online_InterfaceExpertPage1_2072379401_1859496719_1_Image),
             new ColumnbreakMenuListItem(),
             new StringMenuListItem(HART6DeviceModelResources.Online_InterfaceExpertPage1_2072379401_1859496719_1_TankLevel,
-                                   new Font(isBold: true, isItalic: false, isUnderlined: true),
+                                   new Font(true, false, true, 100, System.Drawing.Color.Black),
                                    true /*  I am a parameter name substituted string. If you need more than one substituted parameter you need to write an own value converter class. */,
                                    "Parameters.SB_TankFullnessProperty_1"),
             new StringMenuListItem(HART6DeviceModelResources.Online_InterfaceExpertPage1_2072379401_1859496719_1_TankFullnessProperty_OH,
-                                   new Font(isBold: false, isItalic: false, isUnderlined: false),
+                                   new Font(false, false, false, 100, System.Drawing.Color.Black),
                                    true /*  I am a parameter name substituted string. If you need more than one substituted parameter you need to write an own value converter class. */,
                                    "Parameters.SB_TankFullnessProperty_1")
         };

@@ -92,7 +92,7 @@ new StringMenuListItem(0,new LocalizedString("DeviceModelResources", @"9_Distanc
 ,
 new StringMenuListItem(0,new LocalizedString("DeviceModelResources", @"FilteredDistance_OH", @"c1eed0d1-2703-c5a1-b1ba-ce986f878866", @"Distance between lower edge of flange or thread and medium surface.", @"Wizard help text"),new Font(false,false,false,100,System.Drawing.Color.Black,System.Drawing.Color.Empty),true,new string[]{"Parameters.SB_FilteredDistance_1"} )
 ,
-new StringMenuListItem(0,new LocalizedString("DeviceModelResources", @"DCCompendium", @"67830f02-4a20-e1d9-e505-132ff515232e", @"DCCompendium", @"DCCompendium"),new Font(true,false,true,100,System.Drawing.Color.FromArgb(0,102,204),System.Drawing.Color.Empty),true,new string[]{"Parameters.SB_MediumGroup_1"},UrlAddress:@"UpperMediumFixDCDocu_{LANG}.pdf")
+new StringMenuListItem(0,new LocalizedString("DeviceModelResources", @"DCCompendium", @"67830f02-4a20-e1d9-e505-132ff515232e", @"DCCompendium", @"DCCompendium"),new Font(true,false,true,100,System.Drawing.Color.FromArgb(0,102,204),System.Drawing.Color.Empty),true,new string[]{"Parameters.SB_MediumGroup_1"},@"UpperMediumFixDCDocu_{LANG}.pdf")
                 };
         }
         #endregion

@@ -6,6 +6,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_22_0401_FMP5x {
     using global::BrinoLin.BasicDataTypes;
     using global::BrinoLin.Infrastructure.Localization;
     using System.Drawing;
+    using Font = global::BrinoLin.Extension.EDDDataTypes.EDDDataTypes.Font;
     
     
     /// <summary>
@@ -20,16 +21,16 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_22_0401_FMP5x {
             // GUID as the build-up page; if either changes, change both places together.
             MenuListItem[] ret = new MenuListItem[] {
                         new ParameterMenuListItem("SIL_ReadBackLEEmpty_1"),
-                        new ColumnbreakMenuListItem(default(ModifyListItemConditions)),
-                        new ImageMenuListItem(default(ModifyListItemConditions), MenuListItemAttribute.ViewingPageRelatedContent, new DataObjectReferenceValue<global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.Image>("SILEmptyConfirm_1405571044_879462605_1_Image"), false),
-                        new ColumnbreakMenuListItem(default(ModifyListItemConditions)),
-                        new StringMenuListItem(default(ModifyListItemConditions), new LocalizedString("DeviceModelResources", "SILConfirm_OH", new System.Guid("4a989276-c29f-7623-0fe0-f81bef232abc"), @"Check the value of the parameter.
+                        new ColumnbreakMenuListItem(0),
+                        new ImageMenuListItem(0, MenuListItemAttribute.ViewingPageRelatedContent, new DataObjectReferenceValue("SILEmptyConfirm_1405571044_879462605_1_Image"), false),
+                        new ColumnbreakMenuListItem(0),
+                        new StringMenuListItem(0, new LocalizedString("DeviceModelResources", "SILConfirm_OH", "4a989276-c29f-7623-0fe0-f81bef232abc", @"Check the value of the parameter.
 
 Click 'Confirm' if the displayed value is correct.
 
 Click 'Cancel' if the displayed value is not correct. SIL or WHG locking is not possible in this case.
-", "Wizard help text"), new Font(fontWeight: false, fontStyleItalic: false, fontDecorationUnderline: false, fontSizeScale: 100D, fontColor: System.Drawing.Color.Black, fontBackColor: System.Drawing.Color.Empty)),
-                        new StringMenuListItem(default(ModifyListItemConditions), new LocalizedString("DeviceModelResources", "WizardEmptyLine", new System.Guid("131d1c18-3f2a-11fa-8d87-9cd9a9b3b699"), " ", " "), new Font(fontWeight: false, fontStyleItalic: false, fontDecorationUnderline: false, fontSizeScale: 100D, fontColor: System.Drawing.Color.Black, fontBackColor: System.Drawing.Color.Empty))};
+", "Wizard help text"), new Font(false, false, false, 100D, System.Drawing.Color.Black, System.Drawing.Color.Empty)),
+                        new StringMenuListItem(0, new LocalizedString("DeviceModelResources", "WizardEmptyLine", "131d1c18-3f2a-11fa-8d87-9cd9a9b3b699", " ", " "), new Font(false, false, false, 100D, System.Drawing.Color.Black, System.Drawing.Color.Empty))};
             return ret;
         }
     }

@@ -25,27 +25,27 @@ internal class Online_SILUppermediumFixedDCRangeConfirm_1096080484_1987159740_1_
             new StringMenuListItem(
                0,
                new LocalizedString(
-                  resourceFileName: "DeviceModelResources",
-                  resourceKey: @"SILConfirm_OH",
-                  resourceKeyDefault: "Check the value of the parameter.\n\nClick 'Confirm' if the displayed value is correct.\n\nClick 'Cancel' if the displayed value is not correct. SIL or WHG locking is not possible in this case.\n",
-                  namespaceKeyDefault: "@@namespacekey@@",
-                  comment: "Wizard help text"),
+                  "DeviceModelResources",
+                  @"SILConfirm_OH",
+                  "@@namespacekey@@",
+                  "Check the value of the parameter.\n\nClick 'Confirm' if the displayed value is correct.\n\nClick 'Cancel' if the displayed value is not correct. SIL or WHG locking is not possible in this case.\n",
+                  "Wizard help text"),
                new Font(
-                  bold: false,
-                  italic: false,
-                  underline: false)),
+                  false,
+                  false,
+                  false, 100, System.Drawing.Color.Black)),
             new StringMenuListItem(
                0,
                new LocalizedString(
-                  resourceFileName: "DeviceModelResources",
-                  resourceKey: @"WizardEmptyLine",
-                  resourceKeyDefault: " ",
-                  namespaceKeyDefault: "@@namespacekey@@",
-                  comment: " "),
+                  "DeviceModelResources",
+                  @"WizardEmptyLine",
+                  "@@namespacekey@@",
+                  " ",
+                  " "),
                new Font(
-                  bold: false,
-                  italic: false,
-                  underline: false))
+                  false,
+                  false,
+                  false, 100, System.Drawing.Color.Black))
          };
 
          return menuList;

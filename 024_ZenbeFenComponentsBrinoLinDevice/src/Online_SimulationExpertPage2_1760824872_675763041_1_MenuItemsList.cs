@@ -4,6 +4,7 @@ using BrinoLin.Extension.EDDDataTypes.ListItem;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
 using BrinoLin.Infrastructure.Localization;
 using System.Drawing;
+using Font = global::BrinoLin.Extension.EDDDataTypes.EDDDataTypes.Font;
 using BrinoLin.BasicDataTypes;
 
 namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_22_0401_FMP5x

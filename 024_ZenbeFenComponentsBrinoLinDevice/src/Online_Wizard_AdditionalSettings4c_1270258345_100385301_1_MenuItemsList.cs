@@ -1,7 +1,6 @@
 using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
 using BrinoLin.Extension.EDDDataTypes.ListItem;
 using BrinoLin.Extension.EDDDataTypes.EDDDataTypes;
-using SC = BrinoLin.Diagnostics.Standard.StandardCode;
 using BrinoLin.BasicDataTypes;
 using BrinoLin.Infrastructure.Localization;
 

@@ -6,6 +6,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_22_0401_FMP5x {
     using global::BrinoLin.BasicDataTypes;
     using global::BrinoLin.Infrastructure.Localization;
     using System.Drawing;
+    using Font = global::BrinoLin.Extension.EDDDataTypes.EDDDataTypes.Font;
     
     
     /// <summary>
@@ -19,10 +20,10 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_22_0401_FMP5x {
             // class name minus _MenuItemsList. The title keeps the 200 scale and RGB (0, 89, 122)
             // styling shared by the wizard titles.
             MenuListItem[] ret = new MenuListItem[] {
-                        new ImageMenuListItem(default(ModifyListItemConditions), MenuListItemAttribute.ViewingPageRelatedContent, new DataObjectReferenceValue<global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.Image>("AdditionalSettings5a_1364755399_100385301_1_Progress_Image"), false),
-                        new StringMenuListItem(default(ModifyListItemConditions), new LocalizedString("DeviceModelResources", "DocumentMeasuringPoint", new System.Guid("1e534dac-f8b4-989c-898b-afdcf4babafe"), "Document measuring point", "Wizard help text"), new Font(fontWeight: true, fontStyleItalic: false, fontDecorationUnderline: false, fontSizeScale: 200D, fontColor: System.Drawing.Color.FromArgb(((int)(((byte)(0)))), ((int)(((byte)(89)))), ((int)(((byte)(122))))), fontBackColor: System.Drawing.Color.Empty)),
-                        new RowbreakMenuListItem(default(ModifyListItemConditions)),
-                        new MenuMenuListItem("Online_AdditionalSettings5a_1364755399_100385301_1", default(TraversalsAllowed), default(MenuListItemAttribute), default(ModifyListItemConditions), default(HideConditions), default(ImageKey), default(string), default(Font))};
+                        new ImageMenuListItem(0, MenuListItemAttribute.ViewingPageRelatedContent, new DataObjectReferenceValue("AdditionalSettings5a_1364755399_100385301_1_Progress_Image"), false),
+                        new StringMenuListItem(0, new LocalizedString("DeviceModelResources", "DocumentMeasuringPoint", "1e534dac-f8b4-989c-898b-afdcf4babafe", "Document measuring point", "Wizard help text"), new Font(true, false, false, 200D, System.Drawing.Color.FromArgb(((int)(((byte)(0)))), ((int)(((byte)(89)))), ((int)(((byte)(122))))), System.Drawing.Color.Empty)),
+                        new RowbreakMenuListItem(0),
+                        new MenuMenuListItem("Online_AdditionalSettings5a_1364755399_100385301_1", default(TraversalsAllowed), default(MenuListItemAttribute), 0, default(HideConditions), default(ImageKey), default(string), default(Font))};
             return ret;
         }
     }

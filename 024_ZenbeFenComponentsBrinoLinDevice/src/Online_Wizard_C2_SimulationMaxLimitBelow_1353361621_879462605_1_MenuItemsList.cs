@@ -6,6 +6,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_22_0401_FMP5x {
     using global::BrinoLin.BasicDataTypes;
     using global::BrinoLin.Infrastructure.Localization;
     using System.Drawing;
+    using Font = global::BrinoLin.Extension.EDDDataTypes.EDDDataTypes.Font;
     
     
     /// <summary>
@@ -20,10 +21,10 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_22_0401_FMP5x {
             // header. The menu name string equals the Edit provider's class name without
             // _MenuItemsList, so keep the two in step when renaming either one.
             MenuListItem[] ret = new MenuListItem[] {
-                        new ImageMenuListItem(default(ModifyListItemConditions), MenuListItemAttribute.ViewingPageRelatedContent, new DataObjectReferenceValue<global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.Image>("C2_SimulationMaxLimitBelow_1353361621_879462605_1_Progress_Image"), false),
-                        new StringMenuListItem(default(ModifyListItemConditions), new LocalizedString("DeviceModelResources", "TestProcedureXMAXMonitoring_C", new System.Guid("faeb1e00-7284-523c-3d04-1423262ce5ce"), "Test procedure C - MAX monitoring", "Wizard help text"), new Font(fontWeight: true, fontStyleItalic: false, fontDecorationUnderline: false, fontSizeScale: 200D, fontColor: System.Drawing.Color.FromArgb(((int)(((byte)(0)))), ((int)(((byte)(89)))), ((int)(((byte)(122))))), fontBackColor: System.Drawing.Color.Empty)),
-                        new RowbreakMenuListItem(default(ModifyListItemConditions)),
-                        new MenuMenuListItem("Online_C2_SimulationMaxLimitBelow_1353361621_879462605_1", default(TraversalsAllowed), default(MenuListItemAttribute), default(ModifyListItemConditions), default(HideConditions), default(ImageKey), default(string), default(Font))};
+                        new ImageMenuListItem(0, MenuListItemAttribute.ViewingPageRelatedContent, new DataObjectReferenceValue("C2_SimulationMaxLimitBelow_1353361621_879462605_1_Progress_Image"), false),
+                        new StringMenuListItem(0, new LocalizedString("DeviceModelResources", "TestProcedureXMAXMonitoring_C", "faeb1e00-7284-523c-3d04-1423262ce5ce", "Test procedure C - MAX monitoring", "Wizard help text"), new Font(true, false, false, 200D, System.Drawing.Color.FromArgb(((int)(((byte)(0)))), ((int)(((byte)(89)))), ((int)(((byte)(122))))), System.Drawing.Color.Empty)),
+                        new RowbreakMenuListItem(0),
+                        new MenuMenuListItem("Online_C2_SimulationMaxLimitBelow_1353361621_879462605_1", default(TraversalsAllowed), default(MenuListItemAttribute), 0, default(HideConditions), default(ImageKey), default(string), default(Font))};
             return ret;
         }
     }

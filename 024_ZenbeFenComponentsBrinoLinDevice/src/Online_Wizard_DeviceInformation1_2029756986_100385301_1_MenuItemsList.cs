@@ -1,3 +1,4 @@
+using global::BrinoLin.Extension.EDDDataTypes.EDDDataTypes;
 namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_22_0401_FMP5x
 {
 using global::BrinoLin.BasicDataTypes;
@@ -6,7 +7,6 @@ using global::BrinoLin.Extension.EDDDataTypes.ListItem;
 using global::BrinoLin.Extension.Frameworks.EDDDataObjects;
 using global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
 using global::BrinoLin.Infrastructure.Localization;
-using MenuItemsListExtension = BrinoLin.Extension.EDDDataTypes.Extensions.VectorMenuItemsListExtension;
 
 /// <summary>
 /// Wizard step that wraps the locking page under a progress image and a bold heading at text size
@@ -26,7 +26,7 @@ IEDDMenuItemsListProvider
         return new MenuListItem[]
         {
             new ImageMenuListItem(Online_Wizard_DeviceInformation1_2029756986_100385301_1.Online_Wizard_DeviceInformation1_2029756986_100385301_1_Progress_Image),
-            new StringMenuListItem(HART6DeviceModelResources.Online_Wizard_DeviceInformation1_2029756986_100385301_1_DeviceInformationX, new Font(isBold: true, textSize: 200), true /* For Heading */),
+            new StringMenuListItem(HART6DeviceModelResources.Online_Wizard_DeviceInformation1_2029756986_100385301_1_DeviceInformationX, new Font(true, false, false, 200, System.Drawing.Color.Black), true /* For Heading */),
             new RowbreakMenuListItem(),
 
             new MenuMenuListItem("Online_DeviceInformation1_2029756986_100385301_1")

@@ -1,3 +1,4 @@
+using global::BrinoLin.Extension.EDDDataTypes.EDDDataTypes;
 namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_22_0401_FMP5x
 {
 using global::BrinoLin.BasicDataTypes;
@@ -6,7 +7,6 @@ using global::BrinoLin.Extension.EDDDataTypes.ListItem;
 using global::BrinoLin.Extension.Frameworks.EDDDataObjects;
 using global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
 using global::BrinoLin.Infrastructure.Localization;
-using MenuItemsListExtension = BrinoLin.Extension.EDDDataTypes.Extensions.VectorMenuItemsListExtension;
 
 /// <summary>
 /// Wizard step for the 2031523818 locking page, laid out like the 2029756986 step.
@@ -25,7 +25,7 @@ IEDDMenuItemsListProvider
         return new MenuListItem[]
         {
             new ImageMenuListItem(Online_Wizard_DeviceInformation1_2031523818_1408545542_1.Online_Wizard_DeviceInformation1_2031523818_1408545542_1_Progress_Image),
-            new StringMenuListItem(HART6DeviceModelResources.Online_Wizard_DeviceInformation1_2031523818_1408545542_1_DeviceInformationX, new Font(isBold: true, textSize: 200), true /* For Heading */),
+            new StringMenuListItem(HART6DeviceModelResources.Online_Wizard_DeviceInformation1_2031523818_1408545542_1_DeviceInformationX, new Font(true, false, false, 200, System.Drawing.Color.Black), true /* For Heading */),
             new RowbreakMenuListItem(),
 
             new MenuMenuListItem("Online_DeviceInformation1_2031523818_1408545542_1")

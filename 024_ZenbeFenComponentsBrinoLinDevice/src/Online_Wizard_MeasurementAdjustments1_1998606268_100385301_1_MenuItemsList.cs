@@ -18,8 +18,8 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_22_0401_FMP5x
         public MenuListItem[] GetList()
         {
             var array = new MenuListItem[4];
-            array[0] = new ImageMenuListItem(imageReferenceByte: MenuListItemAttribute.ImageReference, imageReferenceValue: new global::BrinoLin.BasicDataTypes.DataObjectReferenceValue("MeasurementAdjustments1_1998606268_100385301_1_Progress_Image"));
-            array[1] = new StringMenuListItem(attributes: 0, textValue: new LocalizedString("DeviceModelResources", "MeasurementAdjustments", "2e61506b-657b-9aa2-9760-a9aecaaebaf9", "Measurement adjustments", "Wizard help text"), fontValue: new Font(bold: true, italic: false, underline: false, fontsize: 200.0, fontcolor: Color.FromArgb(0, 89, 122), fontbackcolor: Color.Empty));
+            array[0] = new ImageMenuListItem(MenuListItemAttribute.ImageReference, new global::BrinoLin.BasicDataTypes.DataObjectReferenceValue("MeasurementAdjustments1_1998606268_100385301_1_Progress_Image"));
+            array[1] = new StringMenuListItem(0, new LocalizedString("DeviceModelResources", "MeasurementAdjustments", "2e61506b-657b-9aa2-9760-a9aecaaebaf9", "Measurement adjustments", "Wizard help text"), new Font(true, false, false, 200.0, Color.FromArgb(0, 89, 122), Color.Empty));
             array[2] = new RowbreakMenuListItem();
             array[3] = new MenuMenuListItem("Online_MeasurementAdjustments1_1998606268_100385301_1");
 

@@ -25,9 +25,9 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_22_0401_FMP5x
 			// The row break ends the header row, so the sub-menu starts on its own row below the
 			// title; moving it would put the page beside the title.
 			return new global::BrinoLin.Extension.EDDDataTypes.ListItem.MenuListItem[]{
-			new ImageMenuListItem (LayoutInfo.Unspecified, MenuListItemAttribute.ImageRightSide, new DataObjectReferenceValue("ResetMinMaxValues_1238286010_100385301_1_Progress_Image"), false), //Progress indicator for Wizard
-			new StringMenuListItem (LayoutInfo.Unspecified, new global::BrinoLin.Infrastructure.Localization.LocalizedString("DeviceModelResources", "ResetMinMaxX","b3b09185-fec4-1f28-3733-4c9fa66b8c66","Reset min./max.","Wizard help text", new object[]{}), new Font(true, false, false, 200d, Color.FromArgb(255, 0, 89, 122), Color.Empty)), 
-			new RowbreakMenuListItem (LayoutInfo.Unspecified), //Row-break at end of each page
+			new ImageMenuListItem (0, MenuListItemAttribute.ImageRightSide, new DataObjectReferenceValue("ResetMinMaxValues_1238286010_100385301_1_Progress_Image"), false), //Progress indicator for Wizard
+			new StringMenuListItem (0, new global::BrinoLin.Infrastructure.Localization.LocalizedString("DeviceModelResources", "ResetMinMaxX","b3b09185-fec4-1f28-3733-4c9fa66b8c66","Reset min./max.","Wizard help text", new object[]{}), new Font(true, false, false, 200d, Color.FromArgb(255, 0, 89, 122), Color.Empty)), 
+			new RowbreakMenuListItem (0), //Row-break at end of each page
 			new MenuMenuListItem("Online_ResetMinMaxValues_1238286010_100385301_1"), //Sub-menu reference
 			}
 			// The title reuses the key "ResetMinMaxX" from the reset page, but with its own

@@ -4,9 +4,6 @@ using BrinoLin.Extension.Frameworks.DataObjects.Framework;
 using BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.HART;
 using BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies;
 using BrinoLin.Extension.Frameworks.DataObjects.Attributes;
-using TranslationFramework =BrinoLin.Extension.Frameworks.DataObjects.Page;
-using WebInterfaceFramework=BrinoLin.Extension.Frameworks.WebInterface;
-using PageElements =BrinoLin.Extension.Frameworks.DataObjects.Page.UIItems;
 
 namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_22_0401_FMP5x
 {
@@ -121,7 +118,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_22_0401_FMP5x
             DataObjectDecoratorAttributeBase[] attributes = new DataObjectDecoratorAttributeBase[] {
                         new NoConstraintsAttribute(),
                         new global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.DynamicEDDImagePathAttribute("ImageResources","1_2_LevelLimitMaxAbove.gif"),
-                        new global::BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_22_0401_FMP5x.DatasetSessionOfflineMenuContainer.A3_LevelLimitMaxAbove_718331934_879462605_1_Image_GlobalDep), new string[] {
+                        new global::BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(A3_LevelLimitMaxAbove_718331934_879462605_1_Image_GlobalDep), new string[] {
                              "Parameters.SILProof_ApproachedLevelLimitAbove_1",
                              "Parameters.SILProof_SelectTestProcedure_1",
                              "Parameters.SILProof_SimulationLevelValueAbove_1"
@@ -169,7 +166,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_22_0401_FMP5x
             DataObjectDecoratorAttributeBase[] attributes = new DataObjectDecoratorAttributeBase[] {
                         new NoConstraintsAttribute(),
                         new global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.DynamicEDDImagePathAttribute("ImageResources","1_2_LockingSIL.gif"),
-                        new global::BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_22_0401_FMP5x.DatasetSessionOfflineMenuContainer.SILSequencePreparation_724509588_879462605_1_Image_GlobalDep), new string[] {
+                        new global::BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(SILSequencePreparation_724509588_879462605_1_Image_GlobalDep), new string[] {
                              "Parameters.STD_LockingState_1",
                              "Parameters.STD_SWOptionEnabledOverview_1"
                         })

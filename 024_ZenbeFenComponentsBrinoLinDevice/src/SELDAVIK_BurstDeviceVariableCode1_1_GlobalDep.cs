@@ -87,44 +87,44 @@ calcInfo.CheckArgument( DeviceMode_Arg );
 // Items 3, 4, 5, 6, 12 and 13 are offered only for device modes 0x80AC and 0x80AA.
 if ( DeviceMode_Arg.Value == 0x80AC || DeviceMode_Arg.Value == 0x80AA )
 {
-	DeviceVariableCode_Object.SetItemValidity( (long)3, true);
+	DeviceVariableCode_Object.SetItemValidity(3, true);
 }
 else
 {
-	DeviceVariableCode_Object.SetItemValidity( (long)3, false);
+	DeviceVariableCode_Object.SetItemValidity(3, false);
 }
 
 Log.Debug(this, "Parameter: SELDAVIK_BurstDeviceVariableCode1_1 start IsDynamicEnum Dependency: IsMeasurementModeInterfaceOrInterfaceWithCapacity");
 calcInfo.CheckArgument( DeviceMode_Arg );
 if ( DeviceMode_Arg.Value == 0x80AC || DeviceMode_Arg.Value == 0x80AA )
 {
-	DeviceVariableCode_Object.SetItemValidity( (long)4, true);
+	DeviceVariableCode_Object.SetItemValidity(4, true);
 }
 else
 {
-	DeviceVariableCode_Object.SetItemValidity( (long)4, false);
+	DeviceVariableCode_Object.SetItemValidity(4, false);
 }
 
 Log.Debug(this, "Parameter: SELDAVIK_BurstDeviceVariableCode1_1 start IsDynamicEnum Dependency: IsMeasurementModeInterfaceOrInterfaceWithCapacity");
 calcInfo.CheckArgument( DeviceMode_Arg );
 if ( DeviceMode_Arg.Value == 0x80AC || DeviceMode_Arg.Value == 0x80AA )
 {
-	DeviceVariableCode_Object.SetItemValidity( (long)5, true);
+	DeviceVariableCode_Object.SetItemValidity(5, true);
 }
 else
 {
-	DeviceVariableCode_Object.SetItemValidity( (long)5, false);
+	DeviceVariableCode_Object.SetItemValidity(5, false);
 }
 
 Log.Debug(this, "Parameter: SELDAVIK_BurstDeviceVariableCode1_1 start IsDynamicEnum Dependency: IsMeasurementModeInterfaceOrInterfaceWithCapacity");
 calcInfo.CheckArgument( DeviceMode_Arg );
 if ( DeviceMode_Arg.Value == 0x80AC || DeviceMode_Arg.Value == 0x80AA )
 {
-	DeviceVariableCode_Object.SetItemValidity( (long)6, true);
+	DeviceVariableCode_Object.SetItemValidity(6, true);
 }
 else
 {
-	DeviceVariableCode_Object.SetItemValidity( (long)6, false);
+	DeviceVariableCode_Object.SetItemValidity(6, false);
 }
 
 Log.Debug(this, "Parameter: SELDAVIK_BurstDeviceVariableCode1_1 start IsDynamicEnum Dependency: IsMeasurementModeInterfaceWithCapacity");
@@ -132,33 +132,33 @@ calcInfo.CheckArgument( DeviceMode_Arg );
 // Item 9 is offered only for mode 0x80AC.
 if ( DeviceMode_Arg.Value == 0x80AC )
 {
-	DeviceVariableCode_Object.SetItemValidity( (long)9, true);
+	DeviceVariableCode_Object.SetItemValidity(9, true);
 }
 else
 {
-	DeviceVariableCode_Object.SetItemValidity( (long)9, false);
+	DeviceVariableCode_Object.SetItemValidity(9, false);
 }
 
 Log.Debug(this, "Parameter: SELDAVIK_BurstDeviceVariableCode1_1 start IsDynamicEnum Dependency: IsMeasurementModeInterfaceOrInterfaceWithCapacity");
 calcInfo.CheckArgument( DeviceMode_Arg );
 if ( DeviceMode_Arg.Value == 0x80AC || DeviceMode_Arg.Value == 0x80AA )
 {
-	DeviceVariableCode_Object.SetItemValidity( (long)12, true);
+	DeviceVariableCode_Object.SetItemValidity(12, true);
 }
 else
 {
-	DeviceVariableCode_Object.SetItemValidity( (long)12, false);
+	DeviceVariableCode_Object.SetItemValidity(12, false);
 }
 
 Log.Debug(this, "Parameter: SELDAVIK_BurstDeviceVariableCode1_1 start IsDynamicEnum Dependency: IsMeasurementModeInterfaceOrInterfaceWithCapacity");
 calcInfo.CheckArgument( DeviceMode_Arg );
 if ( DeviceMode_Arg.Value == 0x80AC || DeviceMode_Arg.Value == 0x80AA )
 {
-	DeviceVariableCode_Object.SetItemValidity( (long)13, true);
+	DeviceVariableCode_Object.SetItemValidity(13, true);
 }
 else
 {
-	DeviceVariableCode_Object.SetItemValidity( (long)13, false);
+	DeviceVariableCode_Object.SetItemValidity(13, false);
 }
 
 Log.Debug(this, "Parameter: SELDAVIK_BurstDeviceVariableCode1_1 start IsDynamicEnum Dependency: IsMeasurementModeLevelOrInterfaceWithCapa");
@@ -166,11 +166,11 @@ calcInfo.CheckArgument( DeviceMode_Arg );
 // Item 17 uses modes 0x80AC and 0x80B5, not 0x80AA.
 if ( DeviceMode_Arg.Value == 0x80AC || DeviceMode_Arg.Value == 0x80B5 )
 {
-	DeviceVariableCode_Object.SetItemValidity( (long)17, true);
+	DeviceVariableCode_Object.SetItemValidity(17, true);
 }
 else
 {
-	DeviceVariableCode_Object.SetItemValidity( (long)17, false);
+	DeviceVariableCode_Object.SetItemValidity(17, false);
 }
 
 Log.Debug(this, "Parameter: SELDAVIK_BurstDeviceVariableCode1_1 start IsDynamicEnum Dependency: ");
@@ -180,11 +180,11 @@ calcInfo.CheckArgument( WriteProtection_Arg );
 // item 28.
 if(BurstMessageNumber_Arg.Value >= 3)
 {
-	DeviceVariableCode_Object.SetItemValidity( (long)18, true);
+	DeviceVariableCode_Object.SetItemValidity(18, true);
 }
 else
 {
-	DeviceVariableCode_Object.SetItemValidity( (long)18, false);
+	DeviceVariableCode_Object.SetItemValidity(18, false);
 }
 
 Log.Debug(this, "Parameter: SELDAVIK_BurstDeviceVariableCode1_1 start IsDynamicEnum Dependency: IsEDAnalogInpSelNotNoneInstance1");
@@ -192,33 +192,33 @@ calcInfo.CheckArgument( AnalogueChannel1_Arg );
 // 32989 marks an unselected analogue input, and only then are items 19 and 20 withheld.
 if ( AnalogueChannel1_Arg.Value != 32989 )
 {
-	DeviceVariableCode_Object.SetItemValidity( (long)19, true);
+	DeviceVariableCode_Object.SetItemValidity(19, true);
 }
 else
 {
-	DeviceVariableCode_Object.SetItemValidity( (long)19, false);
+	DeviceVariableCode_Object.SetItemValidity(19, false);
 }
 
 Log.Debug(this, "Parameter: SELDAVIK_BurstDeviceVariableCode1_1 start IsDynamicEnum Dependency: IsEDAnalogInpSelNotNoneInstance2");
 calcInfo.CheckArgument( AnalogueChannel2_Arg );
 if ( AnalogueChannel2_Arg.Value != 32989 )
 {
-	DeviceVariableCode_Object.SetItemValidity( (long)20, true);
+	DeviceVariableCode_Object.SetItemValidity(20, true);
 }
 else
 {
-	DeviceVariableCode_Object.SetItemValidity( (long)20, false);
+	DeviceVariableCode_Object.SetItemValidity(20, false);
 }
 
 Log.Debug(this, "Parameter: SELDAVIK_BurstDeviceVariableCode1_1 start IsDynamicEnum Dependency: ");
 calcInfo.CheckArgument( WriteProtection_Arg );
 if(BurstMessageNumber_Arg.Value >= 4)
 {
-	DeviceVariableCode_Object.SetItemValidity( (long)28, true);
+	DeviceVariableCode_Object.SetItemValidity(28, true);
 }
 else
 {
-	DeviceVariableCode_Object.SetItemValidity( (long)28, false);
+	DeviceVariableCode_Object.SetItemValidity(28, false);
 }
 // Signals after all item updates so the enumeration list is refreshed once.
 calcInfo.CheckAttribute( DeviceVariableCode_Object, "EDDEnumerationlist" );

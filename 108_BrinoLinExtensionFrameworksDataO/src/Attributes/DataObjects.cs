@@ -9,7 +9,7 @@ namespace BrinoLin.Extension.Frameworks.DataObjects.Attributes
     /// Marks a field's data object as always satisfying its constraints and gives it empty error
     /// help texts. Only one may sit on a field.
     /// </summary>
-    [AttributeUsage(AttributeTargets.Field, AllowMultiple = false)]
+    [AttributeUsage(AttributeTargets.Field | AttributeTargets.Method, AllowMultiple = false)]
     public sealed class NoConstraintsAttribute : DataObjectDecoratorAttributeBase
     {
         /// <summary>

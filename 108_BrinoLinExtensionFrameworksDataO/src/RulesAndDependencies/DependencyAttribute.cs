@@ -13,7 +13,7 @@ namespace BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies
     /// the data from the other object so that it always displays the current data as read from the
     /// device.
     /// </summary>
-    [AttributeUsage(AttributeTargets.Field, AllowMultiple = true)]
+    [AttributeUsage(AttributeTargets.Field | AttributeTargets.Method, AllowMultiple = true)]
     public class DependencyAttribute : DependencyAttributeBase
     {
 

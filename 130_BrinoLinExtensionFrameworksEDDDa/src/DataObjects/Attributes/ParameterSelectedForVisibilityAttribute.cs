@@ -10,7 +10,7 @@ namespace BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.Attributes
     /// <summary>
     /// Describes values which will be observed to decide if there is content or not
     /// </summary>
-    [AttributeUsage(AttributeTargets.Field, AllowMultiple = false)]
+    [AttributeUsage(AttributeTargets.Field | AttributeTargets.Method, AllowMultiple = false)]
     public sealed class ParameterSelectedForVisibilityAttribute : ConstantValueInitializerAttributeBase
     {
         /// <summary>

@@ -1,0 +1,35 @@
+using global::BrinoLin.BasicDataTypes;
+using BrinoLin.Extension.Frameworks.DataObjects.Framework;
+using BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies;
+using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
+using BrinoLin.Extension.EDDDataTypes.ListItem;
+using BrinoLin.Extension.Interfaces.Frameworks.DataObjects.Framework;
+
+namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_22_0401_FMP5x
+{
+    /// <summary>
+    /// Chooses the coloured or the grayed maintenance image: coloured while one of the five diagnosis list entries is of event category 4.
+    /// </summary>
+    public class FMCS_Maintenance_DiagnosticImage_DiagnosisDep : AttributeDependency
+    {
+        public override void DoCalculate(CalcInfo calcInfo)
+        {
+            EDDImageDataObject dataObject = this.DataObject as EDDImageDataObject;
+            bool inCategory = false;
+            foreach (IDataObjectBase entry in _arguments)
+            {
+                calcInfo.CheckArgument(entry);
+                inCategory |= ((EDDEnumerated8DataObject)entry).Value == 4;
+            }
+
+            if (inCategory)
+            {
+                dataObject.Path = new LocalizedImageValue("ImageResources", "FMCS_maintenance.gif");
+            }
+            else
+            {
+                dataObject.Path = new LocalizedImageValue("ImageResources", "FMCS_maintenance_gray.gif");
+            }
+        }
+    }
+}

@@ -1,0 +1,26 @@
+using BrinoLin.Extension.Frameworks.DataObjects.Framework;
+using BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies;
+using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
+
+namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_22_0401_FMP5x
+{
+    /// <summary>
+    /// The device write is blocked while the locking state (STD_LockingState_1) has a write protection bit (256, 512, 1024) set.
+    /// It is calculated again when LE_CstLinType_1 changes.
+    /// </summary>
+    public class LE_CT_EditMode_1_GlobalDep : AttributeDependency
+    {
+        public override void DoCalculate(CalcInfo calcInfo)
+        {
+            DataObjectBase thisObject = DataObject as DataObjectBase;
+            EDDBitEnumerated16DataObject lockingState = _arguments[1] as EDDBitEnumerated16DataObject;
+            if (thisObject != null && lockingState != null)
+            {
+                calcInfo.CheckArgument(lockingState);
+                thisObject.IsDeviceWritable = (lockingState.Value & 256) != 256 && (lockingState.Value & 512) != 512 && (lockingState.Value & 1024) != 1024;
+                calcInfo.CheckAttribute(thisObject, "Handling");
+            }
+            calcInfo.CheckArguments(_arguments[0]);
+        }
+    }
+}

@@ -1,0 +1,19 @@
+using BrinoLin.Extension.EDDDataTypes.ListItem;
+using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
+
+namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_22_0401_FMP5x
+{
+    /// <summary>
+    /// The menu's items: the items of Online_ConfigurationBackupDispExpert_1173887028_728164689_1, with the offline menus of this dataset in place of its online ones.
+    /// </summary>
+    internal class Offline_ConfigurationBackupDispExpert_1173887028_728164689_1_MenuItemsList : IEDDMenuItemsListProvider
+    {
+        public MenuListItem[] GetList()
+        {
+            return new MenuListItem[]
+            {
+                new MenuMenuListItem("Offline_ConfigurationBackupDispExpertPage_1578802945_1173887028_1")
+            };
+        }
+    }
+}

@@ -1,0 +1,19 @@
+using BrinoLin.Extension.EDDDataTypes.ListItem;
+using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
+
+namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_22_0401_FMP5x
+{
+    /// <summary>
+    /// The menu's items: the items of Online_DeviceInfoExpert_1437236191_1744647730_1, with the offline menus of this dataset in place of its online ones.
+    /// </summary>
+    internal class Offline_DeviceInfoExpert_1437236191_1744647730_1_MenuItemsList : IEDDMenuItemsListProvider
+    {
+        public MenuListItem[] GetList()
+        {
+            return new MenuListItem[]
+            {
+                new MenuMenuListItem("Offline_DeviceInfoPage_1008974272_1437236191_1")
+            };
+        }
+    }
+}

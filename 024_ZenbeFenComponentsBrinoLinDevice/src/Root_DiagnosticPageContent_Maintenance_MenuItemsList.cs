@@ -1,0 +1,30 @@
+using BrinoLin.Extension.EDDDataTypes.ListItem;
+using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
+
+namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_22_0401_FMP5x
+{
+    /// <summary>
+    /// Diagnostic page for the event category Maintenance: its image and the five diagnosis list entries of that category.
+    /// </summary>
+    internal class Root_DiagnosticPageContent_Maintenance_MenuItemsList : IEDDMenuItemsListProvider
+    {
+        public MenuListItem[] GetList()
+        {
+            return new MenuListItem[]
+            {
+                new ImageMenuListItem("FMCS_Maintenance_DiagnosticImage"),
+                new ColumnbreakMenuListItem(0),
+                new ParameterMenuListItem("Maintenance_DiagListItem1Union_Local"),
+                new ParameterMenuListItem("Maintenance_DiagListItem1Union_Local_MI"),
+                new ParameterMenuListItem("Maintenance_DiagListItem2Union_Local"),
+                new ParameterMenuListItem("Maintenance_DiagListItem2Union_Local_MI"),
+                new ParameterMenuListItem("Maintenance_DiagListItem3Union_Local"),
+                new ParameterMenuListItem("Maintenance_DiagListItem3Union_Local_MI"),
+                new ParameterMenuListItem("Maintenance_DiagListItem4Union_Local"),
+                new ParameterMenuListItem("Maintenance_DiagListItem4Union_Local_MI"),
+                new ParameterMenuListItem("Maintenance_DiagListItem5Union_Local"),
+                new ParameterMenuListItem("Maintenance_DiagListItem5Union_Local_MI")
+            };
+        }
+    }
+}

@@ -1,0 +1,17 @@
+using BrinoLin.Extension.Frameworks.DataObjects.Framework;
+using BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies;
+using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
+
+namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_22_0401_FMP5x
+{
+    /// <summary>
+    /// It is calculated again when SB_FirstEchoMode_1, SB_BlockDistanceMeasMode_1, SB_MediumType_1, SB_TankFullnessProperty_1, SB_PositionGateWindowSize_1, SB_MappingGapToLn_1, SB_AntennaProbeType_1, SU_Length_1 change.
+    /// </summary>
+    public class SB_MeasurementMode_1_OfflineDep : AttributeDependency
+    {
+        public override void DoCalculate(CalcInfo calcInfo)
+        {
+            calcInfo.CheckArguments(_arguments);
+        }
+    }
+}

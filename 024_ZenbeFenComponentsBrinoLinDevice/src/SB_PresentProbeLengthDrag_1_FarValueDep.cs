@@ -1,0 +1,17 @@
+using BrinoLin.Extension.Frameworks.DataObjects.Framework;
+using BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies;
+using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
+
+namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_22_0401_FMP5x
+{
+    /// <summary>
+    /// It is calculated again when Local_PresentProbeLengthDrag_1, SU_Length_1, SB_PresentProbeLengthEE_1 change.
+    /// </summary>
+    public class SB_PresentProbeLengthDrag_1_FarValueDep : FarValueDependency
+    {
+        public override void DoCalculate(CalcInfo calcInfo)
+        {
+            calcInfo.CheckArguments(_arguments);
+        }
+    }
+}

@@ -1,0 +1,17 @@
+using BrinoLin.Extension.Frameworks.DataObjects.Framework;
+using BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies;
+using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
+
+namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_22_0401_FMP5x
+{
+    /// <summary>
+    /// It is calculated again when STD_LockingState_1, STD_SWOptionEnabledOverview_1 change.
+    /// </summary>
+    public class SILSequencePage_1528684803_879462605_1_Image_GlobalDep : AttributeDependency
+    {
+        public override void DoCalculate(CalcInfo calcInfo)
+        {
+            calcInfo.CheckArguments(_arguments);
+        }
+    }
+}
