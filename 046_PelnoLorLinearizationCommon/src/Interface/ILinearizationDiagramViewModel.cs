@@ -2,7 +2,6 @@ using System;
 using System.Drawing;
 using IXRORO.Interface.WinFormBase.ViewModel;
 using IXRORO.Interface.Data;
-using IXRORO.Common.Diagnostic;
 using PelnoLor.BaseLib.GBO.DiagramBase.Scales;
 using PelnoLor.Linearization.Common.Data.Implementation.Datum;
 

@@ -1,12 +1,9 @@
 using BrinoLin.BasicDataTypes;
-using BrinoLin.Infrastructure.LoggingUtility;
 using BrinoLin.Services.Application.UserInteraction.FunctionExecutionService;
-using PelnoLor.Base.BO.Collection;
 using PelnoLor.Base.BO.Common;
 using PelnoLor.Base.BO.ServiceObjects;
 using PelnoLor.Base.BO.ServiceObjects.Enumeration;
 using PelnoLor.Base.BO.FunctionalityManagement;
-using PelnoLor.Base.BO.DataModelFacade;
 using PelnoLor.Base.BO.ServiceObjects.Ocp;
 using PelnoLor.Base.BO.ServiceObjects.States;
 using PelnoLor.Base.BO.FunctionalityManagement.FunctionalityManagers;
@@ -124,7 +121,7 @@ namespace PelnoLor.Linearization.LinearizationModuleCommonBO.FunctionalityManage
             // running the function, so the step continues on the same instance. It is checked
             // first because a step can arrive under any function name, including
             // "LinStartSequence".
-            if (functionExecutionServiceObject != null && functionExecutionServiceObject.State.CurrentState == FunctionExecutionStates.StepCompleted)
+            if (functionExecutionServiceObject != null && functionExecutionServiceObject.State.CurrentState == FunctionExecutionStates.CancelRequest)
             {
                 functionalityManager = this.CancelRequests(functionExecutionServiceObject);
             }
@@ -219,7 +216,7 @@ namespace PelnoLor.Linearization.LinearizationModuleCommonBO.FunctionalityManage
             {
                 FunctionExecutionServiceObject serviceObjectResponse = new FunctionExecutionServiceObject(
                     serviceObject,
-                    new FunctionExecutionState(FunctionExecutionStates.FunctionFinishedError));
+                    new FunctionExecutionState(FunctionExecutionStates.FinishNotification));
 
                 serviceObjectResponse.SetResult(new InvalidFunctionHandleException());
                 

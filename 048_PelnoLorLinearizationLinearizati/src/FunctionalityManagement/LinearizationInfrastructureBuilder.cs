@@ -3,9 +3,6 @@ namespace PelnoLor.Linearization.LinearizationModuleCommonBO.FunctionalityManage
     using global::BrinoLin.Infrastructure.DesignByContract;
     using PelnoLor.Base.BO.FunctionalityManagement;
     using PelnoLor.Base.BO.FunctionalityManagement.FunctionalityManagers;
-    using PelnoLor.Linearization.Common.FunctionalityManagers.Communication;
-    using PelnoLor.Linearization.Common.FunctionalityManagers.DataTableFunctions;
-    using PelnoLor.Linearization.Common.FunctionalityManagers.TankFunctions;
 
     /// <summary>
     /// Builds all linearization infrastructure object needed in the BrinoLin Environment.

@@ -9,9 +9,7 @@ namespace PelnoLor.Linearization.LinearizationModuleCommonBO.FunctionalityManage
     using PelnoLor.Linearization.LinearizationModuleCommonBO.FunctionalityManagement.FunctionalityManagers.Communication;
     using global::BrinoLin.Infrastructure.DesignByContract;
     using global::BrinoLin.Services.Application.UserInteraction.FunctionExecutionService;
-    using PelnoLor.Base.BO.FunctionalityManagement.FunctionalityManagers.DataTableFunctions;
     using PelnoLor.Linearization.LinearizationModuleCommonBO.FunctionalityManagement.FunctionalityManagers.DataTableFunctions;
-    using PelnoLor.Linearization.LinearizationModuleCommonBO.FunctionalityManagement.FunctionalityManagers.TableActions;
     using PelnoLor.Linearization.LinearizationModuleCommonBO.FunctionalityManagement.FunctionalityManagers.TankFunctions;
 
     /// <summary>
@@ -57,7 +55,7 @@ namespace PelnoLor.Linearization.LinearizationModuleCommonBO.FunctionalityManage
             FunctionExecutionServiceObject fES = serviceObject as FunctionExecutionServiceObject;
             // Cancel is checked before the function name, so a cancel for the start sequence never
             // creates a new manager.
-            if ((fES != null) && (fES.State.CurrentState == FunctionExecutionStates.Cancel))
+            if ((fES != null) && (fES.State.CurrentState == FunctionExecutionStates.CancelRequest))
             {
                 dnaMngr = CancelRequests(fES);
             }
@@ -163,7 +161,7 @@ namespace PelnoLor.Linearization.LinearizationModuleCommonBO.FunctionalityManage
             {
                 // A new service object in the Canceled state is built from the request so the
                 // sender gets an answer even though nothing was running.
-                var serviceObject_ = new FunctionExecutionServiceObject(serviceObject, new FunctionExecutionState(FunctionExecutionStates.Canceled));
+                var serviceObject_ = new FunctionExecutionServiceObject(serviceObject, new FunctionExecutionState(FunctionExecutionStates.CancelResponse));
 
                 // The result carries InvalidFunctionHandleException to report that no pending
                 // function matched the cancel handle.
@@ -191,7 +189,7 @@ namespace PelnoLor.Linearization.LinearizationModuleCommonBO.FunctionalityManage
                 // Each case name is the function name sent by the UI; a misspelled name falls to
                 // the default branch.
                 case "ConnectionState":
-                    functionManager = new FunctionalityManagers.Communication.LinearizationModuleConnectionStateFunctionalityManager(this.sink, this.pelnoLorEnvironment, this.dataModelFacade);
+                    functionManager = new FunctionalityManagers.Communication.LinearizationConnectionStateFunctionalityManager(this.sink, this.pelnoLorEnvironment, this.dataModelFacade);
                     break;
                 case "DataTableAnalyze":
                     // These managers share the factory's _createTableStatus, so table creation
@@ -235,7 +233,7 @@ namespace PelnoLor.Linearization.LinearizationModuleCommonBO.FunctionalityManage
                     functionManager = new FunctionalityManagers.Communication.ReadTableFunctionalityManager(this.sink, this.pelnoLorEnvironment, this.dataModelFacade);
                     break;
                 case "StartUpFunctionalityManager":
-                    functionManager = new LinearizationModuleStartUpFunctionalityManager(this.sink, this.pelnoLorEnvironment, this.dataModelFacade, this._createTableStatus);
+                    functionManager = new LinearizationStartUpFunctionalityManager(this.sink, this.pelnoLorEnvironment, this.dataModelFacade, this._createTableStatus);
                     break;
                 case "DescriptionParserFunctionalityManager":
                     functionManager = new DescriptionParserFunctionalityManager(this.sink, this.pelnoLorEnvironment, this.dataModelFacade);

@@ -1,16 +1,11 @@
 using System.Collections;
-using BrinoLin.Infrastructure.Communication;
-using BrinoLin.Infrastructure.DataBufferSystem;
-using BrinoLin.Infrastructure.DataBufferSystem.InputBuffer;
 using BrinoLin.Infrastructure.DesignByContract;
-using PelnoLor.Base.BO.BuilderObjects;
 using PelnoLor.Base.BO.DataModel;
 using PelnoLor.Base.BO.DataModel.Facilities;
 using PelnoLor.Base.BO.FunctionalityManagement;
 using PelnoLor.Base.BO.Helper;
 using PelnoLor.Base.BO.Interfaces;
 using PelnoLor.Base.BO.SessionHandling;
-using PelnoLor.Base.Helper.ExceptionHandling;
 using PelnoLor.Linearization.LinearizationModuleCommonBO.DataModel.Facilities;
 
 namespace PelnoLor.Linearization.LinearizationModuleCommonBO.FunctionalityManagement

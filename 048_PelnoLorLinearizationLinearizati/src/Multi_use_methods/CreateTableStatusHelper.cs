@@ -48,24 +48,24 @@ namespace PelnoLor.Linearization.LinearizationModuleCommonBO.Multi_use_methods
                     linearizationTable.Exception.Message.Equals("LimitBroken"))
                 {
                     _pelnoLorEnvironment.AreaManager.SetAreaEnabledProperty("Write", false);
-                    _pelnoLorEnvironment.UserMessages.UserMessage(linearizationDataContainer, _localization.GetLocalizedString("SensorRange"), BoIncidentSeverity.Alert);
+                    _pelnoLorEnvironment.UserMessages.UserMessage(linearizationDataContainer, _localization.GetLocalizedString("SensorRange"), BoIncidentSeverity.Warning);
 
                 }
                 else if (linearizationTable.Exception != null)
                 {
                     _pelnoLorEnvironment.AreaManager.SetAreaEnabledProperty("Write", false);
-                    _pelnoLorEnvironment.UserMessages.UserMessage(linearizationDataContainer, _localization.GetLocalizedString("MonotonyBroken"), BoIncidentSeverity.Alert);
+                    _pelnoLorEnvironment.UserMessages.UserMessage(linearizationDataContainer, _localization.GetLocalizedString("MonotonyBroken"), BoIncidentSeverity.Warning);
                 }
                 else
                 {
                     _pelnoLorEnvironment.AreaManager.SetAreaEnabledProperty("Write", true);
-                    _pelnoLorEnvironment.UserMessages.UserMessage(linearizationDataContainer, _localization.GetLocalizedString("TableValid"), BoIncidentSeverity.Information);
+                    _pelnoLorEnvironment.UserMessages.UserMessage(linearizationDataContainer, _localization.GetLocalizedString("TableValid"), BoIncidentSeverity.Info);
                 }
             }
             else
             {
                 _pelnoLorEnvironment.AreaManager.SetAreaEnabledProperty("Write", false);
-                _pelnoLorEnvironment.UserMessages.UserMessage(linearizationDataContainer, _localization.GetLocalizedString("DeviceIsNotInTableMode"), BoIncidentSeverity.Alert);
+                _pelnoLorEnvironment.UserMessages.UserMessage(linearizationDataContainer, _localization.GetLocalizedString("DeviceIsNotInTableMode"), BoIncidentSeverity.Warning);
             }
         }
 

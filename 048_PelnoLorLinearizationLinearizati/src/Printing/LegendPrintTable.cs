@@ -1,8 +1,9 @@
+using PelnoLor.BaseLib.GBO.Prinitng;
 using BrinoLin.Frameworks.BasicDataObjects.Framework;
 using BrinoLin.Infrastructure.DesignByContract;
 using PelnoLor.Linearization.Common.Data.Implementation;
 using PelnoLor.Linearization.Common.Data.DescriptionModel;
-using PelnoLor.OCPBase.Interface.Printing;
+using PelnoLor.BaseLib.GBO.Interfaces.Printing;
 using PelnoLor.OCPBase.Printing;
 using PelnoLor.OCPBase;
 using System.Drawing;

@@ -1,7 +1,9 @@
+using OneClickPrintCatalogService = ZenbeFen.Components.BrinoLinBased.EH.OneClickPrint.Services.OneClickPrintCatalogService;
+using PelnoLor.BaseLib.GBO.Prinitng;
 using BrinoLin.Infrastructure.Localization;
 using ZenbeFen.Components.BrinoLinBased.EH.OneClickPrint.Services;
 using BrinoLin.Infrastructure.DesignByContract;
-using PelnoLor.OCPBase.Interface.Printing;
+using PelnoLor.BaseLib.GBO.Interfaces.Printing;
 using PelnoLor.OCPBase.Printing;
 using PelnoLor.Linearization.Common.Data.DescriptionModel;
 using IXRORO.Common;

@@ -1,3 +1,4 @@
+using PelnoLor.BaseLib.GBO.Prinitng;
 using System;
 using System.Drawing;
 using System.ComponentModel;
@@ -5,16 +6,12 @@ using BrinoLin.Frameworks.BasicDataObjects;
 using BrinoLin.Infrastructure;
 using BrinoLin.Infrastructure.DesignByContract;
 using BrinoLin.Infrastructure.Localization;
-using PelnoLor.BaseLib.GBO.Diagram.Model.Diagram;
 using PelnoLor.BaseLib.GBO.Diagram;
 using PelnoLor.BaseLib.GBO.Diagram.PresentationLayer;
 using PelnoLor.Interface;
-using PelnoLor.Interface.ColumnRow;
-using PelnoLor.Interface.Transparency;
 using PelnoLor.Base.BO;
 using PelnoLor.Base.BO.Helper;
 using PelnoLor.Base.BO.Interfaces;
-using PelnoLor.Base.BO.Interfaces.ApplicationInterfaces;
 using PelnoLor.Base.BO.Interfaces.DataModel;
 using PelnoLor.Base.Common.Data.Types.Enumeration;
 using PelnoLor.Base.Common.Data.Types.Implementation;
@@ -27,11 +24,9 @@ using PelnoLor.Linearization.Common.Data.Types;
 using PelnoLor.Linearization.Common.PresentationLayer.Diagram;
 using PelnoLor.Linearization.Common.TankEditor.DataTypes;
 using PelnoLor.Linearization.Common.TankEditor.PresentationLayer;
-using PelnoLor.OCPBase.Interface.Printing;
+using PelnoLor.BaseLib.GBO.Interfaces.Printing;
 using PelnoLor.OCPBase.Printing;
-using PelnoLor.OCPBase.Printing.OneCPrintServiceHandling;
 using IXRORO.Common;
-using IXRORO.Common.BO;
 namespace PelnoLor.Linearization.LinearizationModuleCommonBO.Printing
 {
 	/// <summary>
@@ -230,7 +225,7 @@ namespace PelnoLor.Linearization.LinearizationModuleCommonBO.Printing
 				}
 				else
 				{
-					_Diagram.ClearContent();
+					((LinearizationDiagramPrinter)_Diagram).ClearContent();
 				}
 
 				// recreate the legend print table

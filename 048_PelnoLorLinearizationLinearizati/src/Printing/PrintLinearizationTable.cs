@@ -1,3 +1,4 @@
+using PelnoLor.BaseLib.GBO.Prinitng;
 using System;
 using System.Collections;
 using System.Collections.Generic;
@@ -5,7 +6,6 @@ using System.Globalization;
 using BrinoLin.Frameworks.BasicDataObjects;
 using BrinoLin.Infrastructure.DesignByContract;
 using BrinoLin.Infrastructure.Localization;
-using PelnoLor.BaseLib.GBO.Diagram.Model.Diagram;
 using PelnoLor.Base.BO.Helper;
 using PelnoLor.Base.BO.Interfaces;
 using PelnoLor.Base.Common;
@@ -16,7 +16,7 @@ using PelnoLor.Linearization.Common.Data.DescriptionModel;
 using PelnoLor.Linearization.Common.Data.Implementation;
 using PelnoLor.Linearization.Common.Data.Implementation.Interface;
 using PelnoLor.Linearization.Common.Data.Types;
-using PelnoLor.OCPBase.Interface.Printing;
+using PelnoLor.BaseLib.GBO.Interfaces.Printing;
 using PelnoLor.OCPBase.Printing;
 using IXRORO.Common;
 using PelnoLor.Base.Common.Data.Types;
@@ -161,7 +161,7 @@ namespace PelnoLor.Linearization.LinearizationModuleCommonBO.Printing
 				linearizationTable.DisplayFormats.CopyTo(formats, 0);
 				// Formats are reversed so index 0 is the last stored format; columns beyond the
 				// array fall back to formats[0].
-				Array.Reverse(formats);
+				System.Array.Reverse(formats);
 				// Add Data Row, from high to low Y value:
 				TableRow dataRow = new TableRow(false);
 				// Row numbers are one-based and padded to two digits, for example "01";

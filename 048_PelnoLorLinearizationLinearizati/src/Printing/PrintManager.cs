@@ -1,10 +1,9 @@
 using System;
-using BrinoLin.Infrastructure.Diagnostics;
 using BrinoLin.Infrastructure.Localization;
 using PelnoLor.Base.BO.Helper;
 using PelnoLor.Base.BO.Interfaces.DataModel;
 using PelnoLor.Linearization.Common.Data.DescriptionModel;
-using PelnoLor.OCPBase.Interface.Printing;
+using PelnoLor.BaseLib.GBO.Interfaces.Printing;
 using PelnoLor.OCPBase.Printing;
 using BrinoLin.Infrastructure.DesignByContract;
 

@@ -1,3 +1,4 @@
+using PelnoLor.BaseLib.GBO.Prinitng;
 using System;
 using System.Collections;
 using System.Drawing;
@@ -10,7 +11,7 @@ using BrinoLin.Frameworks.BasicDataObjects;
 using BrinoLin.Infrastructure;
 using BrinoLin.Infrastructure.DesignByContract;
 using PelnoLor.Base.Common.Data.Types.Implementation.Datum;
-using PelnoLor.OCPBase.Interface.Printing;
+using PelnoLor.BaseLib.GBO.Interfaces.Printing;
 using PelnoLor.OCPBase.Printing;
 using IXRORO.Common.SecureXmlParsing;
 
@@ -21,6 +22,11 @@ namespace PelnoLor.Linearization.LinearizationModuleCommonBO.Printing
 	/// </summary>
 	public class TankPrintTable : PrintTableBase
 	{
+		/// <summary>
+		/// Renders the tank picture under the table.
+		/// </summary>
+		private TankVisualizerPrintingHost tankVisualizerHost;
+
 		/// <summary>
 		/// Constructor of the TankPrintTable.
 		/// </summary>

@@ -1,11 +1,11 @@
+using PelnoLor.BaseLib.GBO.Prinitng;
 using ZenbeFen.Components.BrinoLinBased.EH.OneClickPrint.Services.OneClickPrintCatalogService;
-using ZenbeFen.Components.BrinoLinBased.EH.OneClickPrint.Services.OneClickPrintFiles;
 using BrinoLin.BasicDataTypes;
 using BrinoLin.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.Interfaces;
 using BrinoLin.Infrastructure.DesignByContract;
 using PelnoLor.Linearization.Common.Data.DescriptionModel;
 using PelnoLor.Linearization.LinearizationModuleCommonBO.Printing;
-using PelnoLor.OCPBase.Interface.Printing;
+using PelnoLor.BaseLib.GBO.Interfaces.Printing;
 using PelnoLor.OCPBase.Printing;
 using PelnoLor.OCPBase.Server;
 using IXRORO.ComponentLayer;

@@ -7,7 +7,6 @@ using BrinoLin.Services.Application.UserInteraction.FunctionExecutionService;
 
 using PelnoLor.Interface.Port;
 using PelnoLor.Linearization.Common;
-using PelnoLor.Linearization.Common.Services;
 using PelnoLor.Base.BO.Services.Manager;
 using PelnoLor.Base.BO.ServiceObjects;
 using PelnoLor.Base.BO.Interfaces;

@@ -243,7 +243,7 @@ namespace PelnoLor.Base.BO.DataModel
         /// Unlocks the data model elements.
         /// </summary>
         /// <param name="paths">The paths.</param>
-        public void UnlockDataModelElements(string[] paths)
+        public void UnlockDataModelElements(params string[] paths)
         {
             // Paths must be released before waiters are woken. DequeueFacadeParameter re-checks
             // IsPathInUse and would put the head request back to wait if its path were still

@@ -3,10 +3,10 @@ using System.Collections;
 
 using PelnoLor.Linearization.Common.TankEditor.DataTypes;
 using PelnoLor.Linearization.Common.TankEditor.Enumerations;
-using PelnoLor.Linearization.BO.TankEditor.TankCalculation.Implementation;
-using PelnoLor.Linearization.BO.TankEditor.TankManagement.TankForm;
-using PelnoLor.Linearization.BO.TankEditor.TankManagement.TankForm.Enumeration;
-using PelnoLor.Linearization.BO.TankEditor.TankManagement.TankParameters;
+using PelnoLor.Linearization.LinearizationModuleCommonBO.TankEditor.TankCalculation.Implementation;
+using PelnoLor.Linearization.LinearizationModuleCommonBO.TankEditor.TankManagement.TankForm;
+using PelnoLor.Linearization.LinearizationModuleCommonBO.TankEditor.TankManagement.TankForm.Enumeration;
+using PelnoLor.Linearization.LinearizationModuleCommonBO.TankEditor.TankManagement.TankParameters;
 using IXRORO.Common;
 using IXRORO.Common.Converter;
 
@@ -14,7 +14,7 @@ using PelnoLor.Interface.Data.Types.Implementation;
 using System;
 #endregion
 
-namespace PelnoLor.Linearization.BO.TankEditor.TankManagement
+namespace PelnoLor.Linearization.LinearizationModuleCommonBO.TankEditor.TankManagement
 {
 	#region Tank Management - Tank
 

@@ -3,13 +3,13 @@ using System.Collections;
 
 using PelnoLor.Linearization.Common.TankEditor.DataTypes;
 using PelnoLor.Linearization.Common.TankEditor.Enumerations;
-using PelnoLor.Linearization.BO.TankEditor.TankManagement.TankForm;
-using PelnoLor.Linearization.BO.TankEditor.TankCalculation.Implementation;
-using PelnoLor.Linearization.BO.TankEditor.TankManagement.TankParameters;
+using PelnoLor.Linearization.LinearizationModuleCommonBO.TankEditor.TankManagement.TankForm;
+using PelnoLor.Linearization.LinearizationModuleCommonBO.TankEditor.TankCalculation.Implementation;
+using PelnoLor.Linearization.LinearizationModuleCommonBO.TankEditor.TankManagement.TankParameters;
 using System;
 #endregion
 
-namespace PelnoLor.Linearization.BO.TankEditor.TankManagement
+namespace PelnoLor.Linearization.LinearizationModuleCommonBO.TankEditor.TankManagement
 {
 	#region Tank Management - Tank Session
 
@@ -478,13 +478,13 @@ namespace PelnoLor.Linearization.BO.TankEditor.TankManagement
 				// one aspect within a sequence keep only the latest value in the change set.
 				switch( aspectInfo.Attribute )
 				{
-					case BoParameterAttribute.InVisibility:
+					case BoParameterAttribute.Visible:
 					{
 						parameterValue = parameter.IsVisible;
 					    break;
 					}
 
-					case BoParameterAttribute.InValue:
+					case BoParameterAttribute.Value:
 					{
 						// Table item changes report only the single cell value; the cast assumes
 						// that only table parameters raise item aspects.
@@ -495,7 +495,7 @@ namespace PelnoLor.Linearization.BO.TankEditor.TankManagement
 					    break;
 					}
 
-					case BoParameterAttribute.InUnit:
+					case BoParameterAttribute.Unit:
 					{
 					    parameterValue = parameter.Unit;
 					    break;

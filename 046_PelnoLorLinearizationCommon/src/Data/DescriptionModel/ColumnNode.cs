@@ -12,7 +12,7 @@ namespace PelnoLor.Linearization.Common.Data.DescriptionModel
         {
             DataType = string.Empty;
             Label = string.Empty;
-            Monotony = ColumnSortOrder.None;
+            Monotony = ColumnSortOrder.Undefined;
             UnitParameter = string.Empty;
             CellParameter = string.Empty;
         }
@@ -47,13 +47,13 @@ namespace PelnoLor.Linearization.Common.Data.DescriptionModel
             switch (xmlValue)
             {
                 case "increasing":
-                    Monotony = ColumnSortOrder.Ascending;
+                    Monotony = ColumnSortOrder.Increased;
                     break;
                 case "decreasing":
-                    Monotony = ColumnSortOrder.Descending;
+                    Monotony = ColumnSortOrder.Decreased;
                     break;
                 default:
-                    Monotony = ColumnSortOrder.None;
+                    Monotony = ColumnSortOrder.Undefined;
                     break;
             }
         }
@@ -67,13 +67,13 @@ namespace PelnoLor.Linearization.Common.Data.DescriptionModel
             switch (xmlValue)
             {
                 case "x-Axis":
-                    DiagramAxis = DiagramAxis.xAxis;
+                    DiagramAxis = DiagramAxis.XAxis;
                     break;
                 case "y-Axis":
-                    DiagramAxis = DiagramAxis.yAxis;
+                    DiagramAxis = DiagramAxis.YAxis;
                     break;
                 default:
-                    DiagramAxis = DiagramAxis.undefined;
+                    DiagramAxis = DiagramAxis.Undefined;
                     break;
             }
         }

@@ -12,7 +12,7 @@ namespace PelnoLor.Linearization.Common.Data.DescriptionModel
         {
             Roles = SpeciallyColumnRoles.Undefined;
             Label = string.Empty;
-            DiagramAxis = DiagramAxis.undefined;
+            DiagramAxis = DiagramAxis.Undefined;
         }
 
         public string Label { get; set; }
@@ -53,13 +53,13 @@ namespace PelnoLor.Linearization.Common.Data.DescriptionModel
             switch (xmlValue)
             {
                 case "x-Axis":
-                    DiagramAxis = DiagramAxis.xAxis;
+                    DiagramAxis = DiagramAxis.XAxis;
                     break;
                 case "y-Axis":
-                    DiagramAxis = DiagramAxis.yAxis;
+                    DiagramAxis = DiagramAxis.YAxis;
                     break;
                 default:
-                    DiagramAxis = DiagramAxis.undefined;
+                    DiagramAxis = DiagramAxis.Undefined;
                     break;
             }
         }

@@ -101,5 +101,24 @@ namespace PelnoLor.Linearization.Common.Data.Implementation
         }
 
         #endregion
+
+        #region IXmlSerializable Members
+
+        public XmlSchema GetSchema()
+        {
+            throw new NotSupportedException();
+        }
+
+        public void ReadXml(XmlReader reader)
+        {
+            throw new NotSupportedException();
+        }
+
+        public void WriteXml(XmlWriter writer)
+        {
+            throw new NotSupportedException();
+        }
+
+        #endregion
     }
 }

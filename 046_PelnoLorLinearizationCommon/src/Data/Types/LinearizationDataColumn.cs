@@ -29,7 +29,7 @@ namespace PelnoLor.Linearization.Common.Data.Types
             DiagramAxis = diagramAxis;
         }
 
-        internal LinearizationDataColumn(DiagramAxis diagramAxis, string unit, string columnName, int index, bool readOnly):this(diagramAxis, unit, columnName, index, ColumnSortOrder.None, readOnly)
+        internal LinearizationDataColumn(DiagramAxis diagramAxis, string unit, string columnName, int index, bool readOnly):this(diagramAxis, unit, columnName, index, ColumnSortOrder.Undefined, readOnly)
         {
         }
 
@@ -148,13 +148,13 @@ namespace PelnoLor.Linearization.Common.Data.Types
                 }
                 else
                 {
-                    if (columnNodeData.DiagramAxis == DiagramAxis.yAxis)
+                    if (columnNodeData.DiagramAxis == DiagramAxis.YAxis)
                     {
                         columns.Add(new LinearizationDataColumn(columnNodeData.DiagramAxis, string.Empty, columnNodeData.Label, columnNodes.Length, true));
                     }
                     else
                     {
-                        Log.Error(typeof(LinearizationDataColumn), string.Format("SpeciallyColumn was not added due to DiagramAxis is not {0}", DiagramAxis.yAxis));
+                        Log.Error(typeof(LinearizationDataColumn), string.Format("SpeciallyColumn was not added due to DiagramAxis is not {0}", DiagramAxis.YAxis));
                     }
                 }
             }

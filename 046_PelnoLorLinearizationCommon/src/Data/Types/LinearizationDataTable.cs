@@ -297,7 +297,7 @@ namespace PelnoLor.Linearization.Common.Data.Types
                 LinearizationDataColumn col1 = currentTable.GetCell(1, 0).Column;
                 LinearizationDataColumn col2 = currentTable.GetCell(2, 0).Column;
                 LinearizationDataColumn col3 = currentTable.GetCell(3, 0).Column;
-                ColumnSortOrder[] sort = new[] { col1.SortOrder, col2.SortOrder, ColumnSortOrder.UN_SORTED };
+                ColumnSortOrder[] sort = new[] { col1.SortOrder, col2.SortOrder, ColumnSortOrder.Undefined };
                 DiagramAxis[] diagramUnitAxses = new[] { col1.DiagramAxis, col2.DiagramAxis, col3.DiagramAxis };
                 bool[] readOnly = new[] { false, false, true };
                 string[] columnUnits = new[] { col1.Unit, col2.Unit, col3.Unit };
@@ -345,7 +345,7 @@ namespace PelnoLor.Linearization.Common.Data.Types
                 // Only the first column whose caption matches and whose order is not UN_SORTED is
                 // sorted. Any other name leaves the values in their order, but the dip
                 // recalculation and validation still run.
-                if (columnName == column.Caption && (ColumnSortOrder.UN_SORTED) != column.SortOrder)
+                if (columnName == column.Caption && (ColumnSortOrder.Undefined) != column.SortOrder)
                 {
                     SortTableValues(column);
                     break;
@@ -368,7 +368,7 @@ namespace PelnoLor.Linearization.Common.Data.Types
             foreach (LinearizationDataColumn column in tableInfoColumns)
             {
                 // Uses the same match rule as Sort, so a true result means Sort will reorder rows.
-                if (columnName == column.Caption && (ColumnSortOrder.UN_SORTED) != column.SortOrder)
+                if (columnName == column.Caption && (ColumnSortOrder.Undefined) != column.SortOrder)
                 {
                     sortable = true;
                     break;
@@ -858,7 +858,7 @@ namespace PelnoLor.Linearization.Common.Data.Types
             while (swap)
             {
                 swap = false;
-                if (sortColumn.SortOrder == ColumnSortOrder.ASCENDING)
+                if (sortColumn.SortOrder == ColumnSortOrder.Increased)
                 {
                     for (int i = 0; i < last; i++)
                     {
@@ -889,7 +889,7 @@ namespace PelnoLor.Linearization.Common.Data.Types
                         }
                     }
                 } 
-                else if (sortColumn.SortOrder == ColumnSortOrder.DESCENDING)
+                else if (sortColumn.SortOrder == ColumnSortOrder.Decreased)
                 {
                     // The descending pass walks backwards and hands the rows to SortTable in
                     // reverse order. Its "greater than" test then moves the larger value to the

@@ -334,8 +334,8 @@ namespace PelnoLor.Linearization.Common.Data.Types
     {
       var result = new List<PointF>();
       // FirstOrDefault yields column index 0 when no column has the given axis.
-      int xAxisCol = (from w in Columns where w.DiagramAxis == DiagramAxis.X select w.Index).FirstOrDefault();
-      int yAxisCol = (from w in Columns where w.DiagramAxis == DiagramAxis.Y select w.Index).FirstOrDefault();
+      int xAxisCol = (from w in Columns where w.DiagramAxis == DiagramAxis.XAxis select w.Index).FirstOrDefault();
+      int yAxisCol = (from w in Columns where w.DiagramAxis == DiagramAxis.YAxis select w.Index).FirstOrDefault();
 
       foreach (LinearizationDataTableRow row in Rows)
       {
@@ -543,7 +543,7 @@ namespace PelnoLor.Linearization.Common.Data.Types
       {
         // depending on sorting order we need to check next cell or last cell
         LinearizationDataTableCell firstCell, secondCell;
-        if (validColumn.SortOrder == ColumnSortOrder.Descending)
+        if (validColumn.SortOrder == ColumnSortOrder.Decreased)
         {
           firstCell= Rows[index + 1].Cells[validColumn.Index];
           secondCell = Rows[index].Cells[validColumn.Index];
@@ -591,7 +591,7 @@ namespace PelnoLor.Linearization.Common.Data.Types
     {
       // X-axis cells are limited by the configured range; other axes only need to fit in a float,
       // as diagram points are PointF.
-      if (validColumn.DiagramAxis == DiagramAxis.X)
+      if (validColumn.DiagramAxis == DiagramAxis.XAxis)
       {
         if (cell.CellValue > _maxLimitXLine)
         {
@@ -711,7 +711,7 @@ namespace PelnoLor.Linearization.Common.Data.Types
       bool result = false;
       foreach (var column in Columns)
       {
-        if (column.DiagramAxis.Equals(DiagramAxis.X))
+        if (column.DiagramAxis.Equals(DiagramAxis.XAxis))
         {
           // Only the first X-axis column decides; the result is true when it sits at index 1.
           result = column.Index == 1;

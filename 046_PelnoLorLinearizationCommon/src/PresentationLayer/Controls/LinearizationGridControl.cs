@@ -12,11 +12,8 @@ namespace PelnoLor.Linearization.Common.PresentationLayer.Controls
     using PelnoLor.Base.Common.Helper;
     using PelnoLor.Linearization.Common.PresentationLayer.Transport;
     using PelnoLor.Linearization.Common.PresentationLayer.ViewModel;
-    using PelnoLor.Linearization.Common.PresentationLayer.View;
     using PelnoLor.Linearization.Common.Data.Types;
     using IXRORO.ComponentLayer;
-    using IXRORO.DevXPress.Data;
-    using IXRORO.DevXPress.Data.Utils;
     using IXRORO.DevXPress.Utils;
     using IXRORO.DevXPress.XtraBars;
     using IXRORO.DevXPress.XtraEditors;
@@ -26,7 +23,6 @@ namespace PelnoLor.Linearization.Common.PresentationLayer.Controls
     using IXRORO.DevXPress.XtraGrid.Columns;
     using IXRORO.DevXPress.XtraGrid.Views.Base;
     using IXRORO.DevXPress.XtraGrid.Views.Grid;
-    using IXRORO.DevXPress.XtraGrid.Views.Grid.ViewInfo;
     using IXRORO.Interface.Data.Presentation;
     using IXRORO.Interface.WinFormBase.Controls;
     using IXRORO.Interface.WinFormBase.View;

@@ -5,7 +5,6 @@ using PelnoLor.Linearization.Common.PresentationLayer.Diagram.Scales;
 using PelnoLor.BaseLib.GBO.DiagramBase.ViewModel;
 using PelnoLor.BaseLib.GBO.DiagramBase.PresentationLayer;
 using PelnoLor.BaseLib.GBO.DiagramBase.Scales;
-using PelnoLor.BaseLib.GBO.DiagramBase.Base;
 using PelnoLor.Linearization.Common.PresentationLayer.Diagram.ViewModel;
 
 namespace PelnoLor.Linearization.Common.PresentationLayer.Diagram
@@ -59,6 +58,14 @@ namespace PelnoLor.Linearization.Common.PresentationLayer.Diagram
             linearizationDiagramHelper.UpdateDiagram(linearizationPlotData);
         }
         
+        /// <summary>
+        /// Removes the curves of the last table, keeping scales and settings.
+        /// </summary>
+        public void ClearContent()
+        {
+            Core.ClearContent();
+        }
+
         protected override void Dispose(bool disposing)
         {
             if (disposing)

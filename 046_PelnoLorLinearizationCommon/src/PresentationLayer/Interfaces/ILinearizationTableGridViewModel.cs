@@ -1,7 +1,6 @@
 using System;
 using IXRORO.Interface.WinFormBase.ViewModel;
 using IXRORO.Interface.Data;
-using IXRORO.Common.Diagnostic;
 using PelnoLor.Interface.Data.Types.Implementation;
 using PelnoLor.Interface.Data.Types;
 

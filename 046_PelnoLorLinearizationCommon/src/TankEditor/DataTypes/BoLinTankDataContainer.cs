@@ -9,7 +9,6 @@ using PelnoLor.Base.Common.Data.Types.Enumeration;
 using PelnoLor.Base.Common.Data.Types.Implementation;
 using PelnoLor.Base.Common.Data.Types.Implementation.Datum;
 using PelnoLor.Interface.Data.Types.Implementation;
-using BrinoLin.Extension.DataTypes.TankCalculation;
 
 namespace PelnoLor.Linearization.Common.TankEditor.DataTypes
 {
@@ -43,7 +42,7 @@ namespace PelnoLor.Linearization.Common.TankEditor.DataTypes
       Level = new IntegerData("Tank_LevelCalculationViewModelRef", this);
       StartVolume = new IntegerData("Tank_StartVolumeViewModelRef", this);
       TableSteps = new IntegerData("Tank_CalculationStepsViewModelRef", this);
-      SelectionTanks = new ComboBoxDataAndSelectionContainer("Tank_TankFormSelectionViewModelRef", this, ComboboxDataContainerTypes.IntegerDataWithString);
+      SelectionTanks = new ComboBoxDataAndSelectionContainer("Tank_TankFormSelectionViewModelRef", this, ComboboxDataContainerTypes.Hashtable);
       tankMessage = new StringData("Tank_MessageViewModelRef", this);
       LevelUnit = string.Empty;
     }

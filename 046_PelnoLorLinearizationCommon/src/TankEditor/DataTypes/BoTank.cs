@@ -342,5 +342,15 @@ namespace PelnoLor.Linearization.Common.TankEditor.DataTypes
             this.IsCalculationPossible = calcPossible;
         }
         #endregion methods checkParameter
+
+        public override void WriteXml(XmlWriter writer)
+        {
+            throw new NotSupportedException();
+        }
+
+        public override void ReadXml(XmlReader reader)
+        {
+            throw new NotSupportedException();
+        }
     }
 }

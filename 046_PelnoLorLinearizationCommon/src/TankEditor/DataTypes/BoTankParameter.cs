@@ -2,7 +2,6 @@ using BrinoLin.Infrastructure.DesignByContract;
 using PelnoLor.Base.Common.Data.Types.Implementation.Datum;
 using PelnoLor.Interface.Data.Types.Implementation;
 using PelnoLor.Linearization.Common.Data.Implementation.Datum;
-using PelnoLor.Linearization.Common.Data.Implementation.ItemHandleCommands;
 using System;
 using System.Xml;
 

@@ -3,7 +3,6 @@ using BrinoLin.Infrastructure.Exceptions;
 using PelnoLor.Base.Common.Data.Arguments;
 using PelnoLor.Interface.Data.Types.Implementation;
 using PelnoLor.Linearization.Common.Data.Implementation.Datum;
-using PelnoLor.Linearization.Common.Data.Implementation.ItemHandleCommands;
 using System;
 using System.Collections;
 using System.Xml;

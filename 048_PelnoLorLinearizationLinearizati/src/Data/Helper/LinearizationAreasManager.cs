@@ -1,6 +1,5 @@
 using System;
 using PelnoLor.Base.BO.Helper;
-using IXRORO.Common.Service;
 using BrinoLin.Infrastructure.Logging;
 using PelnoLor.Base.Common.Data.Types.Implementation;
 

@@ -2,7 +2,6 @@ using System;
 using System.Collections;
 using System.Collections.Generic;
 using System.Linq;
-using BrinoLin.Frameworks.BasicDataObjects.Gui;
 using BrinoLin.Infrastructure.AsynchronousExecution;
 using BrinoLin.Infrastructure.AsynchronousExecution.Implementation;
 using BrinoLin.Infrastructure.DesignByContract;
@@ -18,11 +17,11 @@ using PelnoLor.Base.BO.Interfaces;
 using PelnoLor.Base.BO.Interfaces.DataModel;
 using PelnoLor.Base.BO.ServiceObjects;
 using PelnoLor.Base.BO.ServiceObjects.States;
+using PelnoLor.Base.BO.ServiceObjects.Enumeration;
+using BaseSubscriptionService = global::BrinoLin.Services.Application.DataAccess.BaseSubscriptionService;
+using FunctionExecutionService = global::BrinoLin.Services.Application.UserInteraction.FunctionExecutionService;
 using BrinoLin.Services.Application.DataAccess;
 using BrinoLin.Services.Application.UserInteraction.FunctionExecutionService;
-using PelnoLor.Base.Common.Data.Enumeration;
-using PelnoLor.Base.Common.Data.Variables;
-using PelnoLor.Base.Common.Data.Variables.EDD.Parameter;
 using PelnoLor.Base.Common.Helper;
 using PelnoLor.Base.Common.UserInteraction.Parameters;
 using PelnoLor.Interface.Data.Types.Implementation;
@@ -124,7 +123,7 @@ namespace PelnoLor.Linearization.LinearizationModuleCommonBO.FunctionalityManage
 
 			// The notification reaches ConnectionStateChanged through the base class, which clears
 			// the device elements and subscribes again.
-			EHNotificationCallback cb = new EHNotificationCallback(ConnectionStateNotification, null, 12341982);
+			EHNotificationCallback cb = new EHNotificationCallback(ConnectionStateNotification, null, new[] { 12341982 });
 
 			DataModelFacade.RegisterOnEnvironmentPropertiesChangedEvent(cb);
 
@@ -199,7 +198,7 @@ namespace PelnoLor.Linearization.LinearizationModuleCommonBO.FunctionalityManage
 					// with none, it is answered INACTIVE right here.
 					if (SubscriptionIds.Count > 0)
 					{
-						foreach (var id in SubscriptionIds)
+						foreach (int id in SubscriptionIds)
 						{
 							UnregisterSubscriptionRequest(id);
 						}
@@ -208,7 +207,7 @@ namespace PelnoLor.Linearization.LinearizationModuleCommonBO.FunctionalityManage
 					}
 					else
 					{
-						var newSo = new DeactivateServiceObject(soDeactivate, new LifeCycleState(LifeCycleStates.INACTIVE));
+						var newSo = new DeactivateServiceObject(soDeactivate, new LifeCycleState(LifeCycleStates.DeActivateResponse));
 						newSo.SetResult(BrinoLinException.Success);
 						Sink.FromFM(newSo);
 						CurrentSo = null;
@@ -433,7 +432,7 @@ namespace PelnoLor.Linearization.LinearizationModuleCommonBO.FunctionalityManage
 			}
 			else if (SubscriptionQueue.Count == 0 && OpenResponses.Count == 0)
 			{
-				var newSo = new DeactivateServiceObject((DeactivateServiceObject)CurrentSo, new LifeCycleState(LifeCycleStates.INACTIVE));
+				var newSo = new DeactivateServiceObject((DeactivateServiceObject)CurrentSo, new LifeCycleState(LifeCycleStates.DeActivateResponse));
 				newSo.SetResult(BrinoLinException.Success);
 				Sink.FromFM(newSo);
 				CurrentSo = null;
@@ -686,7 +685,7 @@ namespace PelnoLor.Linearization.LinearizationModuleCommonBO.FunctionalityManage
 					},
 					WithChildren = false,
 					Online = IsOnline,
-					Response = new EHResponseCallback(requestId, WriteSettingsContainerResponse, container.CurrentTableContainer.HasSettings, requestId, requestId + 1)
+					Response = new EHResponseCallback(requestId, WriteSettingsContainerResponse, container.CurrentTableContainer.HasSettings, new[] { requestId, requestId + 1 })
 				};
 
 				var settings = settingsContainer.Clone() as LinearizationSettingsContainer;
@@ -815,7 +814,7 @@ namespace PelnoLor.Linearization.LinearizationModuleCommonBO.FunctionalityManage
 		{
 			DbC.RequireMemberNotNull(this, new Object[] { subscribedParameters, "Subscribed elements must not be null." });
 
-			foreach (var refId in SubscriptionIds)
+			foreach (int refId in SubscriptionIds)
 			{
 				UnregisterSubscriptionRequest(refId);
 			}
@@ -1056,7 +1055,7 @@ namespace PelnoLor.Linearization.LinearizationModuleCommonBO.FunctionalityManage
 				throw new ExecutionNotStartedException();
 			}
 
-			context.ExecutionState = SequenceContext.SequenceExecutionState.Running;
+			context.ExecutionState = SequenceContext.SequenceExecutionState.Executing;
 
 			string[] readPaths = null;
 
@@ -1151,7 +1150,7 @@ namespace PelnoLor.Linearization.LinearizationModuleCommonBO.FunctionalityManage
 				throw new ExecutionNotStartedException();
 			}
 
-			context.ExecutionState = SequenceContext.SequenceExecutionState.Running;
+			context.ExecutionState = SequenceContext.SequenceExecutionState.Executing;
 
 			var builderCount = 0;
 			var builderIndex = 0;
@@ -1402,7 +1401,7 @@ namespace PelnoLor.Linearization.LinearizationModuleCommonBO.FunctionalityManage
 
 		private static void FinishSequence(SequenceContext context)
 		{
-			context.ExecutionState = SequenceContext.SequenceExecutionState.SuccessfullyFinished;
+			context.ExecutionState = SequenceContext.SequenceExecutionState.Finished;
 		}
 
 		/// <summary>
@@ -1420,7 +1419,7 @@ namespace PelnoLor.Linearization.LinearizationModuleCommonBO.FunctionalityManage
 
 					functionExecutionSo.SetFunctionResults(functionResults, result);
 
-					Sink.FromFM(new FunctionExecutionServiceObject(functionExecutionSo, new FunctionExecutionState(FunctionExecutionStates.FINISHED)));
+					Sink.FromFM(new FunctionExecutionServiceObject(functionExecutionSo, new FunctionExecutionState(FunctionExecutionStates.FinishNotification)));
 
 					CurrentSo = null;
 
@@ -1440,7 +1439,7 @@ namespace PelnoLor.Linearization.LinearizationModuleCommonBO.FunctionalityManage
 
 					functionExecutionSo.SetFunctionResults(functionResults, result);
 
-					Sink.FromFM(new FunctionExecutionServiceObject(functionExecutionSo, new FunctionExecutionState(FunctionExecutionStates.FINISHED)));
+					Sink.FromFM(new FunctionExecutionServiceObject(functionExecutionSo, new FunctionExecutionState(FunctionExecutionStates.FinishNotification)));
 
 					CurrentSo = null;
 
@@ -1455,7 +1454,7 @@ namespace PelnoLor.Linearization.LinearizationModuleCommonBO.FunctionalityManage
 				{
 					activateSo.SetResult(BrinoLinException.Success);
 
-					Sink.FromFM(new ActivateServiceObject(activateSo, new LifeCycleState(LifeCycleStates.ACTIVE)));
+					Sink.FromFM(new ActivateServiceObject(activateSo, new LifeCycleState(LifeCycleStates.ActivateResponse)));
 
 					CurrentSo = null;
 
@@ -1495,7 +1494,7 @@ namespace PelnoLor.Linearization.LinearizationModuleCommonBO.FunctionalityManage
 					}
 					else
 					{
-						guiBuilder.SetCommStateData(GenericState.BAD_WRONGSELECTION);
+						guiBuilder.SetCommStateData(GenericState.UserValueWrong);
 					}
 
 					break;

@@ -11,7 +11,6 @@ using BrinoLin.BasicDataTypes;
 using BrinoLin.Infrastructure.DesignByContract;
 using BrinoLin.Infrastructure.Exceptions;
 using BrinoLin.Infrastructure.Logging;
-using BrinoLin.Infrastructure.Logging.Interfaces;
 using PelnoLor.Base.BO;
 using PelnoLor.Base.BO.DataModel;
 using PelnoLor.Base.BO.DataModel.Callback;
@@ -108,7 +107,7 @@ namespace PelnoLor.Linearization.LinearizationModuleCommonBO.FunctionalityManage
               {
                 ElementPaths = new[] { "ModuleDescription" },
                 WithChildren = true,
-                Response = new EHResponseCallback(CreateAndMemorizedResponseId(), WriteDescriptionResponse),
+                Response = new EHResponseCallback(CreateAndMemorizedResponseId(), WriteDescriptionResponse, null, null),
               };
 
       DataModelFacade.Write(parameter, new object[] { element });
@@ -141,7 +140,7 @@ namespace PelnoLor.Linearization.LinearizationModuleCommonBO.FunctionalityManage
 
       // A copy marked Inactive goes to the sink. CurrentSo is cleared before NextExecute picks up
       // the next memorized service object.
-      Sink.FromFM(new ActivateServiceObject(activateSO, new LifeCycleState(LifeCycleStates.Inactive)));
+      Sink.FromFM(new ActivateServiceObject(activateSO, new LifeCycleState(LifeCycleStates.ActivateResponse)));
       CurrentSo = null;
 
       NextExecute();
@@ -1014,13 +1013,13 @@ namespace PelnoLor.Linearization.LinearizationModuleCommonBO.FunctionalityManage
           switch (node.Name)
           {
             case "XAxis":
-              axis.Direction = AxisNode.AxisDirection.X;
+              axis.Direction = AxisNode.AxisDirection.XDirection;
               break;
             case "YAxis":
-              axis.Direction = AxisNode.AxisDirection.Y;
+              axis.Direction = AxisNode.AxisDirection.YDirection;
               break;
             default:
-              axis.Direction = AxisNode.AxisDirection.NoDirection;
+              axis.Direction = AxisNode.AxisDirection.Undefine;
               break;
           }
 

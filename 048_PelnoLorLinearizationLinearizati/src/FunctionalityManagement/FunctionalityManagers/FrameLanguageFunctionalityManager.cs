@@ -7,7 +7,6 @@ using BrinoLin.Services.Application.DataAccess;
 using PelnoLor.Base.BO.DataModel;
 using PelnoLor.Base.BO.DataModel.Callback;
 using PelnoLor.Base.BO.DataModel.Facilities;
-using PelnoLor.Base.BO.Exceptions;
 using PelnoLor.Base.BO.FunctionalityManagement.FunctionalityManagers;
 using PelnoLor.Base.BO.Helper;
 using PelnoLor.Base.BO.Interfaces;
@@ -15,11 +14,9 @@ using PelnoLor.Base.BO.Interfaces.DataModel;
 using PelnoLor.Base.BO.ServiceObjects;
 using PelnoLor.Base.BO.ServiceObjects.Enumeration;
 using PelnoLor.Base.BO.ServiceObjects.States;
-using PelnoLor.Base.Common.Data.Events;
 using PelnoLor.Base.Common.UserInteraction;
 using PelnoLor.Base.Common.UserInteraction.Parameters;
 using PelnoLor.Linearization.Common.Data.DescriptionModel;
-using BrinoLin.Infrastructure.Log;
 using PelnoLor.Base.BO.Data.Helper;
 using SubscriptionData = BrinoLin.Services.Application.DataAccess.BaseSubscriptionService.SubscriptionData;
 
@@ -126,7 +123,7 @@ namespace PelnoLor.Linearization.LinearizationModuleCommonBO.FunctionalityManage
       if (serviceObject != null)
       {
         serviceObject.SetResult(brinolinExecption);
-        Sink.FromFM(new ActivateServiceObject(serviceObject, new LifeCycleState(LifeCycleStates.InactiveDisconnected)));
+        Sink.FromFM(new ActivateServiceObject(serviceObject, new LifeCycleState(LifeCycleStates.ActivateResponse)));
         CurrentSo = null;
         // Continues with the next queued service object once the current one is done.
         NextExecute();
@@ -237,7 +234,7 @@ namespace PelnoLor.Linearization.LinearizationModuleCommonBO.FunctionalityManage
       // Clears CurrentSo and moves on, so a deactivation must not be finished twice.
       DbC.RequireParameterNotNull(deactivate);
       deactivate.SetResult(BrinoLinException.Success);
-      Sink.FromFM(new DeactivateServiceObject(deactivate, new LifeCycleState(LifeCycleStates.ActiveConnected)));
+      Sink.FromFM(new DeactivateServiceObject(deactivate, new LifeCycleState(LifeCycleStates.DeActivateResponse)));
       CurrentSo = null;
       NextExecute();
     }

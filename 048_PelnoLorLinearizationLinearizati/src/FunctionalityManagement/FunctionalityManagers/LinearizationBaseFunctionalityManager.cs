@@ -385,7 +385,7 @@ namespace PelnoLor.Linearization.LinearizationModuleCommonBO.FunctionalityManage
 				CurrentSo.SetResult( BrinoLinException.Success );
 				//Deactivation can always be finished w/o device communication
 				Sink.FromFM( new DeactivateServiceObject( deactivate,
-				                                          new LifeCycleState( LifeCycleStates.NOT_OPERATIONAL ) ) );
+				                                          new LifeCycleState( LifeCycleStates.DeActivateResponse ) ) );
 				CurrentSo = null;
 				NextExecute();
 			}
@@ -443,7 +443,7 @@ namespace PelnoLor.Linearization.LinearizationModuleCommonBO.FunctionalityManage
 				serviceObject.SetResult( allServiceParameter, result );
 				serviceObject.SetResult( result );
 
-				Sink.FromFM( new FunctionExecutionServiceObject( serviceObject, new FunctionExecutionState( FunctionExecutionStates.FINISH ) ) );
+				Sink.FromFM( new FunctionExecutionServiceObject( serviceObject, new FunctionExecutionState( FunctionExecutionStates.FinishNotification ) ) );
 				CurrentSo = null;
 				NextExecute();
 			}
@@ -455,7 +455,7 @@ namespace PelnoLor.Linearization.LinearizationModuleCommonBO.FunctionalityManage
 
 			activate.SetResult( BrinoLinException.Success );
 			// Activation is reported as operational even though nothing was read.
-			Sink.FromFM( new ActivateServiceObject( activate, new LifeCycleState( LifeCycleStates.OPERATIONAL ) ) );
+			Sink.FromFM( new ActivateServiceObject( activate, new LifeCycleState( LifeCycleStates.ActivateResponse ) ) );
 			CurrentSo = null;
 			NextExecute();
 		}
@@ -465,7 +465,7 @@ namespace PelnoLor.Linearization.LinearizationModuleCommonBO.FunctionalityManage
 			DbC.RequireParameterNotNull( deactivate );
 
 			deactivate.SetResult( BrinoLinException.Success );
-			Sink.FromFM( new DeactivateServiceObject( deactivate, new LifeCycleState( LifeCycleStates.NOT_OPERATIONAL ) ) );
+			Sink.FromFM( new DeactivateServiceObject( deactivate, new LifeCycleState( LifeCycleStates.DeActivateResponse ) ) );
 			CurrentSo = null;
 			NextExecute();
 		}
@@ -480,7 +480,7 @@ namespace PelnoLor.Linearization.LinearizationModuleCommonBO.FunctionalityManage
 			             element != null,
 			             "Should be a DataModelElement!" );
 
-			BoLinearizationDataContainer container = element.ToType() as BoLinearizationDataContainer;
+			BoLinearizationDataContainer container = element.ToType(null, null) as BoLinearizationDataContainer;
 			DbC.Require( this,
 			             container != null,
 			             "This should be the container object!" );
@@ -491,7 +491,7 @@ namespace PelnoLor.Linearization.LinearizationModuleCommonBO.FunctionalityManage
 			             "Should be a DataModelEElement!" );
 
 			// The localization is kept in the field and released in Dispose.
-			localization = element.ToType() as LocalizationNode;
+			localization = element.ToType(null, null) as LocalizationNode;
 			DbC.Require( this,
 			             localization != null,
 			             "This should be the localization object!" );

@@ -23,20 +23,11 @@ using PelnoLor.Linearization.LinearizationModuleCommonBO.Multi_use_methods;
 using PelnoLor.Linearization.Common.Data.Implementation;
 using PelnoLor.Linearization.Common.Data.Implementation.Datum;
 using PelnoLor.Linearization.Common.Data.Types;
-using PelnoLor.Linearization.Common.Enumerations;
-using PelnoLor.Linearization.LinearizationModuleCommonBO.Calculations;
-using PelnoLor.Linearization.LinearizationModuleCommonBO.CaptionsIdentifiers;
-using PelnoLor.Linearization.LinearizationModuleCommonBO.Handling.DataContainer;
-using PelnoLor.Linearization.LinearizationModuleCommonBO.ImportExport;
-using IXRORO.Common.DataModel.Communication;
-using IXRORO.Common.DataModel.Types;
-using IXRORO.Common.DataModel.Types.Result;
 using BrinoLin.Extension.DataTypes;
 using BrinoLin.Extension.EDDDataTypes;
 using BrinoLin.Infrastructure.DesignByContract;
 using BrinoLin.Infrastructure.Exceptions;
 using BrinoLin.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.Interfaces;
-using PelnoLor.Base.BO.Interfaces.DataModel.HistoryManagement;
 
 namespace PelnoLor.Linearization.LinearizationModuleCommonBO.FunctionalityManagement.FunctionalityManagers
 {
@@ -274,7 +265,7 @@ namespace PelnoLor.Linearization.LinearizationModuleCommonBO.FunctionalityManage
             {
                // The reply copies the pending deactivate object with the Inactive state.
                DeactivateServiceObject newSo = new DeactivateServiceObject((DeactivateServiceObject)CurrentSo,
-                                                                           new LifeCycleState(LifeCycleStates.Inactive));
+                                                                           new LifeCycleState(LifeCycleStates.DeActivateResponse));
 
                newSo.SetResult(BrinoLinException.Success);
                Sink.FromFM(newSo);
@@ -379,7 +370,7 @@ namespace PelnoLor.Linearization.LinearizationModuleCommonBO.FunctionalityManage
          // and subscription state no longer carries Localization.
          _startupCompleted = true;
          CurrentSo.SetResult(BrinoLinException.Success);
-         Sink.FromFM(new ActivateServiceObject((ActivateServiceObject)CurrentSo, new LifeCycleState(LifeCycleStates.Active)));
+         Sink.FromFM(new ActivateServiceObject((ActivateServiceObject)CurrentSo, new LifeCycleState(LifeCycleStates.ActivateResponse)));
 
          CurrentSo = null;
          NextExecute();
@@ -457,7 +448,7 @@ namespace PelnoLor.Linearization.LinearizationModuleCommonBO.FunctionalityManage
 
          PelnoLorEnvironment.UserMessages.UserMessage(megaContainer,
                                                      localization.GetLocalizedString("LinearizationModuleInitialize"),
-                                                     BoIncidentSeverity.Information);
+                                                     BoIncidentSeverity.Info);
          WriteContainerRequest(megaContainer, new object[] { mappingsHashTable, evaluationNode});
       }
 
@@ -677,7 +668,7 @@ namespace PelnoLor.Linearization.LinearizationModuleCommonBO.FunctionalityManage
          _EvaluationParameters = new ArrayList();
          foreach (EvaluationNode evalNode in _EvaluationNodes.Nodes)
          {
-            if (EvaluationNode.DoAction.OnGetSettingParameterValue == evalNode.Action)
+            if (EvaluationNode.DoAction.Subscribe == evalNode.Action)
             {
                if (_Mappings.Contains(evalNode.MapId))
                {
@@ -688,7 +679,7 @@ namespace PelnoLor.Linearization.LinearizationModuleCommonBO.FunctionalityManage
                   {
                      mapId = mapId?.Replace(SearchPattern, ReplacePattern);
                   }
-                  if (!PCSW.Common.DtmHelper.IsNullOrEmptyString(mapId))
+                  if (!IXRORO.Common.DtmHelper.IsNullOrEmptyString(mapId))
                      _EvaluationParameters.Insert(0, mapId + ".Handling");
                }
             }

@@ -6,7 +6,6 @@ using PelnoLor.Base.BO.DataModel;
 using PelnoLor.Base.BO.DataModel.Callback;
 using PelnoLor.Base.BO.Interfaces;
 using PelnoLor.Base.BO.Interfaces.DataModel;
-using PelnoLor.Base.BO.Module;
 using PelnoLor.Base.BO.ServiceObjects;
 using PelnoLor.Base.BO.ServiceObjects.States;
 using PelnoLor.Base.BO.ServiceObjects.Enumeration;
@@ -15,25 +14,16 @@ using BrinoLin.Infrastructure.Logging;
 using BrinoLin.Infrastructure.DesignByContract;
 using BrinoLin.Infrastructure.Exceptions;
 using BrinoLin.Services.Application.DataAccess.BaseSubscriptionService;
-using BrinoLin.Services.Launcher;
 using PelnoLor.Base.BO.Helper;
-using BrinoLin.Services.Application.OperationContext;
-using PelnoLor.Linearization.Common.Communication.DataAccess;
 using BrinoLin.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.Interfaces;
 using BrinoLin.Services.Application.DataAccess;
 using BrinoLin.Extension.DataTypes;
 using BrinoLin.Extension.EDDDataTypes;
 using BrinoLin.BasicDataTypes;
 using BrinoLin.Extension.EDDDataTypes.List;
-using BrinoLin.Frameworks.BasicDataObjects.Interfaces.Values;
-using BrinoLin.Frameworks.BasicDataObjects.Types;
-using PelnoLor.Linearization.Common.SFConstants;
-using BrinoLin.Codes.Languages;
 using PelnoLor.Base.BO.Data;
 using PelnoLor.Base.BO.Data.Helper;
-using PelnoLor.Base.BO.FunctionalityManagement.Helpers;
 using PelnoLor.Base.BO.FunctionalityManagement.FunctionalityManagers;
-using PelnoLor.Base.BO.OCPFacilities.OCPFacility;
 using PelnoLor.OCPBase;
 #endregion BrinoLinSpecificUsings
 namespace PelnoLor.Linearization.LinearizationModuleCommonBO.FunctionalityManagement.FunctionalityManagers
@@ -488,7 +478,7 @@ namespace PelnoLor.Linearization.LinearizationModuleCommonBO.FunctionalityManage
                     if (aso != null)
                     {
                         aso.SetResult(BrinoLinException.Success);
-                        Sink.FromFM(new ActivateServiceObject(aso, new LifeCycleState(LifeCycleStates.ACTIVATED)));
+                        Sink.FromFM(new ActivateServiceObject(aso, new LifeCycleState(LifeCycleStates.ActivateResponse)));
                         // CurrentSo is reset before NextExecute so the next queued service object
                         // is not mistaken for this activation.
                         CurrentSo = null;

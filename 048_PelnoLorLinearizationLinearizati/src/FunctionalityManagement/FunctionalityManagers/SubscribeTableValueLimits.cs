@@ -63,7 +63,7 @@ namespace PelnoLor.Linearization.LinearizationModuleCommonBO.FunctionalityManage
         // The second invoke id is derived from the first, e.g. key 7 also subscribes 77.
         int key = CreateAndMemorizedResponseId();
         var subscribedInvokeIds = new[] { key, key * 11 };
-        ReadRequest(key, _elementPaths, subscribedInvokeIds, ReadMappedParameters);
+        ReadRequest(key, _elementPaths, subscribedInvokeIds, ReadMappedParameters, null);
       }
       else
       {
@@ -89,7 +89,7 @@ namespace PelnoLor.Linearization.LinearizationModuleCommonBO.FunctionalityManage
         if (so != null && OpenSubscribeResponses == 0)
         {
             CurrentSo.SetResult(BrinoLinException.Success);
-            Sink.FromFM(new ActivateServiceObject(so, new LifeCycleState(LifeCycleStates.InactiveDisconnected)));
+            Sink.FromFM(new ActivateServiceObject(so, new LifeCycleState(LifeCycleStates.ActivateResponse)));
             CurrentSo = null;
         }
     }
@@ -126,7 +126,7 @@ namespace PelnoLor.Linearization.LinearizationModuleCommonBO.FunctionalityManage
         // Throws through the assertion when no mapping parameters were read; the resulting path is
         // kept for resubscribing after a connection change.
         _xPath = GetRange(mappingTable, "paramXPointsRange", "paramXPoints");
-              RegisterSubscriptionRequest(LimitValue,null, _xPath);
+              RegisterSubscriptionRequest(LimitValue,null, new[] { _xPath });
               // Cleared only after the subscription is registered, opening the way for
               // ConnectionStateChanged to resubscribe.
               connectionStateChanging = false;
@@ -242,7 +242,7 @@ namespace PelnoLor.Linearization.LinearizationModuleCommonBO.FunctionalityManage
         UnsubscribeAll();
         // Previous subscriptions are removed first so only one range subscription is active after
         // reconnecting.
-        RegisterSubscriptionRequest(LimitValue, "Min", _xPath);
+        RegisterSubscriptionRequest(LimitValue, "Min", new[] { _xPath });
         connectionStateChanging = false;
       }
 
@@ -269,7 +269,7 @@ namespace PelnoLor.Linearization.LinearizationModuleCommonBO.FunctionalityManage
       // The status is rebuilt after the limits are set so that it reflects the new range before
       // the container is written.
       _createTableStatus.CreateTableStatus(frameDataContainer);
-      WriteContainerRequest(frameDataContainer); 
+      WriteContainerRequest(frameDataContainer, null); 
     }
   }
 }

@@ -10,7 +10,6 @@ using PelnoLor.Base.BO.Interfaces;
 using PelnoLor.Base.BO.Interfaces.DataModel;
 using PelnoLor.Base.BO.ServiceObjects;
 using PelnoLor.Base.Common;
-using PelnoLor.Base.Common.Data.DescriptionModel;
 using PelnoLor.Base.Common.Data.Types.Enumeration;
 using PelnoLor.Base.Common.Data.Types.Implementation.Datum;
 using PelnoLor.Base.Common.Helper;
@@ -67,10 +66,10 @@ namespace PelnoLor.Linearization.LinearizationModuleCommonBO.FunctionalityManage
 			else
 			{
 				var functionExecutionServiceObject = serviceObject as FunctionExecutionServiceObject;
-				functionExecutionServiceObject.SetResult(new BrinoLinException(ExceptionClassification.Exception,
+				functionExecutionServiceObject.SetResult(new BrinoLinException(ExceptionClassification.Error,
 					"Not passable."));
 				Sink.FromFM(new FunctionExecutionServiceObject(functionExecutionServiceObject,
-					new BrinoLinFunctionExecutionState(FunctionExecutionStates.Completed)));
+					new BrinoLinFunctionExecutionState(FunctionExecutionStates.FinishNotification)));
 			}
 		}
 
@@ -81,12 +80,12 @@ namespace PelnoLor.Linearization.LinearizationModuleCommonBO.FunctionalityManage
 			{
 				PelnoLorEnvironment.UserMessages.UserMessage(container,
 					localization.GetLocalizedString("CSVExportSuccessful") + " " + reqPar.BoxedValue,
-					BoIncidentSeverity.HintText);
+					BoIncidentSeverity.Info);
 				result = BrinoLinException.Success;
 			}
 			else
 			{
-				result = new BrinoLinException(ExceptionClassification.Exception, "No Data");
+				result = new BrinoLinException(ExceptionClassification.Error, "No Data");
 			}
 
 			return result;
@@ -158,7 +157,7 @@ namespace PelnoLor.Linearization.LinearizationModuleCommonBO.FunctionalityManage
 			{
 				// Any failure is shown to the user and gives the "No Data" result. A partly
 				// written file may remain.
-				PelnoLorEnvironment.UserMessages.UserMessage(container, err.Message, BoIncidentSeverity.ProgramError);
+				PelnoLorEnvironment.UserMessages.UserMessage(container, err.Message, BoIncidentSeverity.Error);
 				result = false;
 			}
 

@@ -80,9 +80,9 @@ namespace PelnoLor.Linearization.LinearizationModuleCommonBO.FunctionalityManage
 			}
 			else
 			{
-				functionExecutionServiceObject.SetResult(new BrinoLinException(ExceptionClassification.Exception, "Not possible."));
+				functionExecutionServiceObject.SetResult(new BrinoLinException(ExceptionClassification.Error, "Not possible."));
 				Sink.FromFM(new FunctionExecutionServiceObject(functionExecutionServiceObject,
-					new BrinoLinFunctionExecutionState(FunctionExecutionStates.Completed)));
+					new BrinoLinFunctionExecutionState(FunctionExecutionStates.FinishNotification)));
 			}
 		}
 
@@ -95,12 +95,12 @@ namespace PelnoLor.Linearization.LinearizationModuleCommonBO.FunctionalityManage
 				result = BrinoLinException.Success;
 				PelnoLorEnvironment.UserMessages.UserMessage(container,
 					localization.GetLocalizedString("CSVImportSuccessful") + " " + fileName,
-					BoIncidentSeverity.HintText);
+					BoIncidentSeverity.Info);
 			}
 			else
 			{
 				Log.Warn(this, "Import not Successful");
-				result = new BrinoLinException(ExceptionClassification.Exception, "CSVImportNotSuccessful");
+				result = new BrinoLinException(ExceptionClassification.Error, "CSVImportNotSuccessful");
 				PelnoLorEnvironment.UserMessages.UserMessage(container,
 					localization.GetLocalizedString("CSVImportNotSuccessful") + " " + fileName,
 					BoIncidentSeverity.Error);
@@ -178,7 +178,7 @@ namespace PelnoLor.Linearization.LinearizationModuleCommonBO.FunctionalityManage
 				// Any failure, including a wrong delimiter or an unreadable file, is reported here
 				// and makes the import return false. Container values set before the failure stay
 				// set.
-				PelnoLorEnvironment.UserMessages.UserMessage(container, err.Message, BoIncidentSeverity.ProgramError);
+				PelnoLorEnvironment.UserMessages.UserMessage(container, err.Message, BoIncidentSeverity.Error);
 			}
 
 			return result;
@@ -255,7 +255,7 @@ namespace PelnoLor.Linearization.LinearizationModuleCommonBO.FunctionalityManage
 			{
 				PelnoLorEnvironment.UserMessages.UserMessage(container,
 					Localization.GetLocalizedString("CSVLineWrongData"),
-					BoIncidentSeverity.ProgramError);
+					BoIncidentSeverity.Error);
 			}
 		}
 	}

@@ -8,7 +8,6 @@ using BrinoLin.Extension.EDDDataTypes.ListItem;
 using BrinoLin.Infrastructure.DesignByContract;
 using BrinoLin.Infrastructure.Exceptions;
 using BrinoLin.Infrastructure.Logging;
-using BrinoLin.Infrastructure.ParameterExchange;
 using BrinoLin.Services.Application.DataAccess.BaseSubscriptionService;
 using PelnoLor.Base.BO.Data.Helper;
 using PelnoLor.Base.BO.DataModel;
@@ -18,13 +17,11 @@ using PelnoLor.Base.BO.Helper;
 using PelnoLor.Base.BO.Interfaces;
 using PelnoLor.Base.BO.Interfaces.DataModel;
 using PelnoLor.Base.BO.ServiceObjects;
-using PelnoLor.Base.BO.ServiceObjects.Arguments;
 using PelnoLor.Base.BO.ServiceObjects.Enumeration;
 using PelnoLor.Base.BO.ServiceObjects.States;
 using PelnoLor.Base.Common.Data.Types.Implementation;
 using PelnoLor.Base.Common.Data.Types.Implementation.Datum;
 using PelnoLor.Base.Common.Helper;
-using PelnoLor.Interface.CommonBoMethodInterface;
 using PelnoLor.Interface.Data.Types.Implementation;
 using PelnoLor.Linearization.Common.Data.DescriptionModel;
 using PelnoLor.Linearization.Common.Data.Implementation;
@@ -228,7 +225,7 @@ namespace PelnoLor.Linearization.LinearizationModuleCommonBO.FunctionalityManage
             if (argument != null && (this.OpenSubscribeResponses == 0))
             {
                 argument.SetResult(BrinoLinException.Success);
-                this.Sink.FromFM(new ActivateServiceObject(argument, new LifeCycleState(LifeCycleStates.Activated)));
+                this.Sink.FromFM(new ActivateServiceObject(argument, new LifeCycleState(LifeCycleStates.ActivateResponse)));
                 
                 // Remove CurrentSO when activation is done
                 this.CurrentSo = null;
@@ -407,7 +404,7 @@ namespace PelnoLor.Linearization.LinearizationModuleCommonBO.FunctionalityManage
         private void PrepareTableColumnHeaderUnitSubscriptions(DataModelElement blocksNode, IDictionary mappingParameters, string identifier)
         {
             DataModelElement tableNode = this.GetTableNode(blocksNode);
-            var diagramAxis = identifier == XAxisId ? (int)DiagramAxis.X : (int)DiagramAxis.Y;
+            var diagramAxis = identifier == XAxisId ? (int)DiagramAxis.XAxis : (int)DiagramAxis.YAxis;
 
             // Check for specialy column
             DataModelElement columns = tableNode.GetChildElement("Columns");
@@ -480,11 +477,11 @@ namespace PelnoLor.Linearization.LinearizationModuleCommonBO.FunctionalityManage
             DataModelElement column;
             // The callers shown here pass only X or Y, so the special column branch is not reached
             // from them.
-            if (identifier.Equals((int)DiagramAxis.X))
+            if (identifier.Equals((int)DiagramAxis.XAxis))
             {
                 column = (DataModelElement)columns.Children["Column0"];
             }
-            else if (identifier.Equals((int)DiagramAxis.Y))
+            else if (identifier.Equals((int)DiagramAxis.YAxis))
             {
                 column = (DataModelElement)columns.Children["Column1"];
                 if (columns.Children.Contains("SpeciallyColumn"))
@@ -503,7 +500,7 @@ namespace PelnoLor.Linearization.LinearizationModuleCommonBO.FunctionalityManage
             if (mappingParameters.Contains(columnNode.UnitParameter))
             {
                 // Subscribe for unit parameter of column 0 or 1
-                if ((int)columnNode.DiagramAxis == identifier || (((columnNode.DiagramAxis != DiagramAxis.None) && ((int)DiagramAxis.Y == identifier))))
+                if ((int)columnNode.DiagramAxis == identifier || (((columnNode.DiagramAxis != DiagramAxis.Undefined) && ((int)DiagramAxis.YAxis == identifier))))
                 {
                     this.SubscribeUnitParameter(mappingParameters, columnNode.DiagramAxis, columnNode);
                 }
@@ -1042,10 +1039,10 @@ namespace PelnoLor.Linearization.LinearizationModuleCommonBO.FunctionalityManage
         /// <param name="tmpTableContainer"> tmpTableconatainer needed for diagram / table identification</param>
         private void SetDiagramAndColumnUnit(DiagramAxis diagramAxis, LinearizationDiagramData tmpDiagramData, LinearizationDataColumn column, LinearizationDataTable tmpTable, LinearizationTableContainer tmpTableContainer)
         {
-            if (diagramAxis == DiagramAxis.X)
+            if (diagramAxis == DiagramAxis.XAxis)
             {
                 tmpDiagramData.CurveUnitXAxes = column.Caption;
-                tmpTable.SetDiagramUnitAxse(DiagramAxis.X).Unit = column.Unit;
+                tmpTable.SetDiagramUnitAxse(DiagramAxis.XAxis).Unit = column.Unit;
                 tmpTableContainer.TankDataContainer.LevelUnit = column.Unit;
 
                 // It is a dip table!
@@ -1057,7 +1054,7 @@ namespace PelnoLor.Linearization.LinearizationModuleCommonBO.FunctionalityManage
                     tmpSpeciallyColumn.ColumnName = this.localization.GetLocalizedString(tmpSpeciallyColumn.ColumnName);
                     tmpSpeciallyColumn.Unit = column.Unit;
 
-                    tmpTable.SetDiagramUnitAxse(DiagramAxis.Y).Unit = column.Unit;
+                    tmpTable.SetDiagramUnitAxse(DiagramAxis.YAxis).Unit = column.Unit;
                     // If the table has no display formats, the special column falls back to
                     // "6.2f".
                     tmpTable.SetCellFormatValue(3, tmpTable.DisplayFormats.Count > 0 ? (string)tmpTable.DisplayFormats[0] : "6.2f");
@@ -1071,13 +1068,13 @@ namespace PelnoLor.Linearization.LinearizationModuleCommonBO.FunctionalityManage
                     ((BaseData)tmpTableContainer.DiagramDataContainer).SetValue(tmpDiagramData);
                 }
             }
-            else if (diagramAxis == DiagramAxis.Y)
+            else if (diagramAxis == DiagramAxis.YAxis)
             {
                 if (!tmpTableContainer.IsDipTable)
                 {
                     // Only set unit if it is not a dip table!
                     // By opening the first tab it is taken into account!
-                    tmpTable.SetDiagramUnitAxse(DiagramAxis.Y).Unit = column.Unit;
+                    tmpTable.SetDiagramUnitAxse(DiagramAxis.YAxis).Unit = column.Unit;
                     // For a plain table the Y caption goes to the chart. A dip table keeps the Y
                     // axis unit that the X branch set to the level unit.
                     tmpDiagramData.CurveUnitYAxes = column.Caption;
@@ -1086,7 +1083,7 @@ namespace PelnoLor.Linearization.LinearizationModuleCommonBO.FunctionalityManage
                 {
                     // It is a dip table, so set the column header of the specialyColumn!
                     int specialyColumnIndex = tmpTable.InformationTable.Columns
-                        .Where(c => c.DiagramAxis == DiagramAxis.None)
+                        .Where(c => c.DiagramAxis == DiagramAxis.Undefined)
                         .Select(c => c.Index)
                         .LastOrDefault();
                     tmpTable.GetColumnByIndex(specialyColumnIndex).Unit = column.Unit;

@@ -134,7 +134,7 @@ namespace PelnoLor.Linearization.LinearizationModuleCommonBO.TankEditor.TankMana
                 // Dispose tank form descriptions
                 foreach (TankDescription tankForm in tankForms.Values)
                 {
-                    tankForm.DisposeResources();
+                    tankForm.Dispose();
                 }
                 tankForms.Clear();
             }

@@ -19,7 +19,7 @@ namespace PelnoLor.Base.BO.Interfaces.DataModel
         /// <summary>
         /// unlocks all datamodel elements set in parameter
         /// </summary>
-        void UnlockDataModelElements(string[] paths);
+        void UnlockDataModelElements(params string[] paths);
 
         /// <summary>
         /// deletes the open requests set in parameter

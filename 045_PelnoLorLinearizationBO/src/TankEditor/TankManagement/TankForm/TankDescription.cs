@@ -6,7 +6,7 @@ using IXRORO.Common.SecureXmlParsing;
 using BrinoLin.Infrastructure.DesignByContract;
 using PelnoLor.Linearization.Common.TankEditor.Interface.TankManagement;
 
-namespace PelnoLor.Linearization.BO.TankEditor.TankManagement.TankForm
+namespace PelnoLor.Linearization.LinearizationModuleCommonBO.TankEditor.TankManagement.TankForm
 {
 	/// <summary>
 	/// Representation of a tank as described by a TofES tank form XML description.

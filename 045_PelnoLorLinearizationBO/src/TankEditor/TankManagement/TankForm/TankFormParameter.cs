@@ -1,10 +1,10 @@
 using System;
 using System.Xml;
 using System.Collections;
-using PelnoLor.Linearization.BO.TankEditor.TankCalculation.Interface;
-using PelnoLor.Linearization.BO.TankEditor.TankManagement.TankForm.Enumeration;
+using PelnoLor.Linearization.LinearizationModuleCommonBO.TankEditor.TankCalculation.Interface;
+using PelnoLor.Linearization.LinearizationModuleCommonBO.TankEditor.TankManagement.TankForm.Enumeration;
 
-namespace PelnoLor.Linearization.BO.TankEditor.TankManagement.TankForm
+namespace PelnoLor.Linearization.LinearizationModuleCommonBO.TankEditor.TankManagement.TankForm
 {
 	/// <summary>
 	/// The description of a parameter that is available for user input and manipulation.
@@ -198,7 +198,7 @@ namespace PelnoLor.Linearization.BO.TankEditor.TankManagement.TankForm
         /// </summary>
         ~TankFormParameter()
         {
-            Dispose(false);
+            DisposeResources(false);
         }
 
         /// <summary>
@@ -299,7 +299,7 @@ namespace PelnoLor.Linearization.BO.TankEditor.TankManagement.TankForm
         /// </summary>
         public virtual void Dispose()
         {
-            Dispose(true);
+            DisposeResources(true);
         }
 
         /// <summary>
@@ -309,14 +309,14 @@ namespace PelnoLor.Linearization.BO.TankEditor.TankManagement.TankForm
         /// Is triggert by the public Dispose.
         /// Only runs if true; otherwise only falls down to all inherited dispose-function(s)
         /// </param>
-        protected virtual void Dispose(bool disposing)
+        protected virtual void DisposeResources(bool disposing)
         {
             if (disposing)
             {
                 // remove all conditionals
                 foreach (TankFormConditional conditional in this.conditionals)
                 {
-                    conditional.Dispose();
+                    conditional.DisposeResources();
                 }
                 this.conditionals.Clear();
 

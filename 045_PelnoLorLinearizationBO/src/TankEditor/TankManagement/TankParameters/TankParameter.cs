@@ -3,12 +3,12 @@ using System.Collections;
 using System.Xml;
 using PelnoLor.Linearization.Common.TankEditor.DataTypes;
 using PelnoLor.Linearization.Common.TankEditor.Enumerations;
-using PelnoLor.Linearization.BO.TankEditor.TankCalculation.Interface;
-using PelnoLor.Linearization.BO.TankEditor.TankManagement.TankForm;
+using PelnoLor.Linearization.LinearizationModuleCommonBO.TankEditor.TankCalculation.Interface;
+using PelnoLor.Linearization.LinearizationModuleCommonBO.TankEditor.TankManagement.TankForm;
 using System;
 #endregion
 
-namespace PelnoLor.Linearization.BO.TankEditor.TankManagement.TankParameters
+namespace PelnoLor.Linearization.LinearizationModuleCommonBO.TankEditor.TankManagement.TankParameters
 {
 	#region Tank management - Tank parameter
 
@@ -149,7 +149,7 @@ namespace PelnoLor.Linearization.BO.TankEditor.TankManagement.TankParameters
 				this.visible = value;
 
 				// notify users that we have changed
-				this.OnChanged(new TankParameterAspectInfo(BoParameterAttribute.InVisibility));
+				this.OnChanged(new TankParameterAspectInfo(BoParameterAttribute.Visible));
 			}
 		}
 
@@ -181,7 +181,7 @@ namespace PelnoLor.Linearization.BO.TankEditor.TankManagement.TankParameters
 				this.value = value;
 
 				// notify users that we have changed
-				this.OnChanged(new TankParameterAspectInfo(BoParameterAttribute.InValue));
+				this.OnChanged(new TankParameterAspectInfo(BoParameterAttribute.Value));
 			}
 		}
 
@@ -213,7 +213,7 @@ namespace PelnoLor.Linearization.BO.TankEditor.TankManagement.TankParameters
 				this.unit = value;
 
 				// notify users that we have changed
-				this.OnChanged(new TankParameterAspectInfo(BoParameterAttribute.InUnit));
+				this.OnChanged(new TankParameterAspectInfo(BoParameterAttribute.Unit));
 			}
 		}
 

@@ -1,8 +1,5 @@
-using PelnoLor.Common.DataTypes;
-using IXRORO.PresentationLayer.Common.ViewModel;
 using IXRORO.Interface.WinFormBase.ViewModel;
 using IXRORO.Interface.Data;
-using IXRORO.Common.Diagnostic;
 using PelnoLor.BaseLib.GBO.Diagram.Scales;
 using PelnoLor.BaseLib.GBO.DiagramBase.Scales;
 using PelnoLor.Interface.Data.Types;

@@ -1,6 +1,5 @@
 using System.Collections;
 
-using IXRORO.Common.Diagnostic;
 
 using PelnoLor.BaseLib.GBO.Diagram.Scales;
 using PelnoLor.BaseLib.GBO.DiagramBase.Scales;

@@ -3,7 +3,7 @@ using PelnoLor.Linearization.Common.PresentationLayer.Diagram.Scales;
 using PelnoLor.BaseLib.GBO.Diagram.Model;
 using PelnoLor.BaseLib.GBO.Diagram.Scales;
 using PelnoLor.BaseLib.GBO.DiagramBase.Common;
-using PelnoLor.BaseLib.GBO.DiagramBase.DataModel;
+using PelnoLor.BaseLib.GBO.DiagramBase.Model;
 using PelnoLor.BaseLib.GBO.DiagramBase.Scales;
 
 namespace PelnoLor.Linearization.Common.PresentationLayer.Diagram.Scales

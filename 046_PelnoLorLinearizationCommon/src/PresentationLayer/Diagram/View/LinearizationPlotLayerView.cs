@@ -21,7 +21,7 @@ namespace PelnoLor.Linearization.Common.PresentationLayer.Diagram.View
 		/// LinearizationPlotLayerView constructor.
 		/// </summary>
 		public LinearizationPlotLayerView (BaseContentView parent, LinearizationPlotLayerViewModel model)
-			: base (parent, model, parent.Env.RenderDevice == RenderDeviceKind.Screen)
+			: base (parent, model, parent.Env.RenderDevice == RenderDeviceKind.Display)
 		{
 			// The handler is removed in Dispose; otherwise the view model would keep this view
 			// alive and keep drawing it.

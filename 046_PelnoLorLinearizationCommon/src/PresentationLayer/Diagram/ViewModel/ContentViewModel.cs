@@ -10,7 +10,7 @@ namespace PelnoLor.Linearization.Common.PresentationLayer.Diagram.ViewModel
     {
         //-------------------------------------------------------------------------
 
-        public ContentViewModel(SectionViewModel parent, PelnoLor.BaseLib.GBO.DiagramBase.DataModel.BaseModelRoot model) 
+        public ContentViewModel(SectionViewModel parent, PelnoLor.BaseLib.GBO.DiagramBase.Model.BaseModelRoot model) 
             : base(parent)
         {
             // Builds the plot area with two layers: the grid at index 0, then the curve at index

@@ -17,6 +17,11 @@ namespace PelnoLor.Linearization.Common.PresentationLayer.Diagram.ViewModel
 		/// </summary>
 		public LinearizationDiagramViewModel (LinearizationDiagramViewModel source) : base (source) {}
 
+		/// <summary>
+		/// The root over the diagram's model, scales, cursors and settings.
+		/// </summary>
+		public LinearizationDiagramViewModel (BaseViewModelEnvironment env) : base (env) {}
+
 		#endregion
 
 		#region public override methods

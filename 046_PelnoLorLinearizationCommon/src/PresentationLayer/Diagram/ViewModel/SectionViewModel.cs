@@ -2,7 +2,8 @@ using PelnoLor.Linearization.Common.PresentationLayer.Diagram.DataModel;
 using PelnoLor.Linearization.Common.PresentationLayer.Diagram.Scales;
 using PelnoLor.BaseLib.GBO.Diagram.Model;
 using PelnoLor.BaseLib.GBO.DiagramBase.Common;
-using PelnoLor.BaseLib.GBO.DiagramBase.DataModel;
+using PelnoLor.BaseLib.GBO.DiagramBase.Model;
+using PelnoLor.BaseLib.GBO.DiagramBase;
 using PelnoLor.BaseLib.GBO.DiagramBase.Scales;
 using PelnoLor.BaseLib.GBO.DiagramBase.ViewModel;
 
@@ -34,14 +35,14 @@ namespace PelnoLor.Linearization.Common.PresentationLayer.Diagram.ViewModel
 
 			SetPadVisible(ScaleLocation.Top, true);
 			SetPadExtent(ScaleLocation.Top, 2);
-			SetPadTextPosition(ScaleLocation.Top, new PadTextPosition(PadTextLocation.Beneath, 0, 0.5f));
+			SetPadTextPosition(ScaleLocation.Top, new PadTextPosition(PadTextLocation.Pad, 0, 0.5f));
 			SetSeparatorExtended(false, ScaleLocation.Top, false);
 			SetSeparatorExtended(true, ScaleLocation.Top, false);
 
 			SetPadVisible(ScaleLocation.Bottom, true);
 			SetPadExtent(ScaleLocation.Bottom, 2);
 			// The bottom pad text sits beneath the scale at slot 1, centred at 0.5.
-			SetPadTextPosition(ScaleLocation.Bottom, new PadTextPosition(PadTextLocation.Beneath, 1, 0.5f));
+			SetPadTextPosition(ScaleLocation.Bottom, new PadTextPosition(PadTextLocation.Pad, 1, 0.5f));
 			SetSeparatorExtended(false, ScaleLocation.Bottom, false);
 			SetSeparatorExtended(true, ScaleLocation.Bottom, false);
 

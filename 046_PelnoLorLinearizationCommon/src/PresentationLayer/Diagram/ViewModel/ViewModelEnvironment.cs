@@ -2,7 +2,7 @@ using PelnoLor.BaseLib.GBO.DiagramBase.ViewModel;
 using PelnoLor.BaseLib.GBO.DiagramBase.Scales;
 using PelnoLor.BaseLib.GBO.DiagramBase.Cursors;
 using PelnoLor.BaseLib.GBO.DiagramBase.Settings;
-using PelnoLor.BaseLib.GBO.DiagramBase.DataModel;
+using PelnoLor.BaseLib.GBO.DiagramBase.Model;
 
 namespace PelnoLor.Linearization.Common.PresentationLayer.Diagram.ViewModel
 {

@@ -17,5 +17,17 @@ namespace PelnoLor.Linearization.Common.TankEditor.Common.Cylinder
       /// Tank has a frustum of a cone shaped dome.
       /// </summary>
       TankFrustumDome,
+      /// <summary>
+      /// Torispherical (dished) head of a horizontal module tank.
+      /// </summary>
+      TANK_DOME_Dished,
+      /// <summary>
+      /// Semi-elliptical head of a horizontal module tank.
+      /// </summary>
+      TANK_DOME_SemiElliptical,
+      /// <summary>
+      /// Hemispherical head of a horizontal module tank.
+      /// </summary>
+      TANK_DOME_SemiSpherical,
    }
 }

@@ -6,7 +6,6 @@ using BrinoLin.Infrastructure.Logging;
 using IXRORO.ComponentLayer.Data;
 using IXRORO.ComponentLayer.Data.Arguments;
 using IXRORO.ComponentLayer.Presentation;
-using IXRORO.ComponentLayer.Presentation.Commands;
 using IXRORO.Interface.Data.Arguments;
 
 namespace PelnoLor.Linearization.Common.TankEditor.ComponentLayer.Presentation {

@@ -1,7 +1,6 @@
 using IXRORO.ComponentLayer.Data;
 using IXRORO.ComponentLayer.Data.Arguments;
 using IXRORO.ComponentLayer.Presentation;
-using IXRORO.ComponentLayer.Presentation.Commands;
 using IXRORO.Interface.Data.Arguments;
 
 namespace PelnoLor.Linearization.Common.TankEditor.ComponentLayer.Presentation {

@@ -1,13 +1,11 @@
 using System;
 using System.Windows.Forms;
 
-using IXRORO.DevXPress.Data;
 using IXRORO.DevXPress.Utils;
 using IXRORO.DevXPress.XtraEditors;
 using IXRORO.DevXPress.XtraEditors.Controls;
 using IXRORO.PresentationLayer.WinFormBase.Controls;
 using IXRORO.PresentationLayer.WinFormBase.View;
-using IXRORO.Common.TypeConverter;
 using IXRORO.Interface.WinFormBase.View;
 using IXRORO.Interface.WinFormBase.Controls;
 

@@ -16,8 +16,6 @@ using IXRORO.DevXPress.XtraBars;
 using IXRORO.ComponentLayer.Data;
 using IXRORO.ComponentLayer.Data.Arguments;
 using IXRORO.ComponentLayer.Presentation;
-using IXRORO.Common.TypeConverter;
-using IXRORO.DevXPress.Data;
 
 
 using PelnoLor.Linearization.Common.TankEditor.PresentationLayer.View;

@@ -13,7 +13,6 @@ using IXRORO.DevXPress.XtraEditors;
 using IXRORO.Interface.Data;
 using IXRORO.Interface.WinFormBase.View;
 using IXRORO.PresentationLayer.WinFormBase.Controls;
-using IXRORO.PresentationLayer.WinFormBase.Data;
 using IXRORO.PresentationLayer.WinFormBase.View;
 
 using PelnoLor.Linearization.Common.TankEditor.PresentationLayer.View;

@@ -2,10 +2,8 @@ using System.Drawing;
 using System.Windows.Forms;
 
 using PelnoLor.Base.Common;
-using PelnoLor.Base.Common.ToolSet;
 
 using IXRORO.Interface.Binding;
-using IXRORO.Interface.Common;
 using IXRORO.Interface.WinFormBase.View;
 using IXRORO.Interface.WinFormBase.ViewModel;
 

@@ -3,18 +3,11 @@ using System.Windows.Forms;
 using System.Resources;
 
 using IXRORO.Interface.Data;
-using IXRORO.Interface.Data.Attributes;
-using IXRORO.Interface.Data.Commands;
-using IXRORO.Interface.Data.Delegates;
-using IXRORO.Interface.RuntimeContainer;
 using IXRORO.Interface.WinFormBase.Controls;
-using IXRORO.Interface.WinFormBase.Resource;
 using IXRORO.Interface.WinFormBase.View;
 using IXRORO.ComponentLayer;
 using IXRORO.ComponentLayer.Data;
 using IXRORO.PresentationLayer.WinFormBase.Controls;
-using IXRORO.PresentationLayer.WinFormBase.Utils;
-using IXRORO.PresentationLayer.WinFormBase.Common;
 using IXRORO.PresentationLayer.Binding;
 using IXRORO.PresentationLayer.WinFormBase.ViewModel;
 using IXRORO.PresentationLayer.WinFormBase.View;

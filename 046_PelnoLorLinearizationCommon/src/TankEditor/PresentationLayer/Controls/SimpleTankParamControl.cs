@@ -1,7 +1,6 @@
 using System;
 
 using IXRORO.PresentationLayer.WinFormBase.View;
-using IXRORO.PresentationLayer.WinFormBase.Binding;
 using IXRORO.Interface.WinFormBase.View;
 using IXRORO.Interface.Binding;
 

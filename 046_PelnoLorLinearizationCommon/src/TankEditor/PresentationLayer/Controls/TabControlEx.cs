@@ -1,12 +1,10 @@
 using System.ComponentModel;
 using System.Collections;
 
-using BrinoLin.Services.XmlArtefacts.WinFormBase;
 
 using IXRORO.Controls;
 using IXRORO.DevXPress.XtraTab;
 using IXRORO.Interface.WinFormBase.View;
-using IXRORO.ComponentLayer.Attributes;
 using IXRORO.PresentationLayer.WinFormBase.Controls;
 
 using PelnoLor.Linearization.Common.TankEditor.PresentationLayer.View;

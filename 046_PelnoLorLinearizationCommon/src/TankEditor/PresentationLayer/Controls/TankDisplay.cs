@@ -2,16 +2,13 @@ using System.Windows.Forms;
 using System.ComponentModel;
 using System.Drawing;
 
-using BrinoLin.Services.XmlArtefacts.WinFormBase;
 using IXRORO.DevXPress.XtraGrid;
 using IXRORO.DevXPress.XtraGrid.Columns;
 using IXRORO.Interface.Data;
 using IXRORO.Interface.WinFormBase.View;
 using IXRORO.Common;
 using IXRORO.PresentationLayer.WinFormBase.Controls;
-using IXRORO.Controls.Grid;
 using IXRORO.Controls;
-using IXRORO.ComponentLayer.Attributes;
 
 using PelnoLor.Linearization.Common.TankEditor.PresentationLayer.View;
 using PelnoLor.Linearization.Common.TankEditor.ComponentLayer.Data;

@@ -4,7 +4,6 @@ using System.Collections;
 using System.Drawing;
 using System.Windows.Forms;
 
-using IXRORO.Common.TypeConverter;
 using IXRORO.PresentationLayer.WinFormBase.Controls;
 using IXRORO.Interface.WinFormBase.View;
 

@@ -4,7 +4,6 @@ using IXRORO.PresentationLayer.WinFormBase.Controls;
 using IXRORO.PresentationLayer.WinFormBase.View;
 using IXRORO.Interface.WinFormBase.ViewModel;
 using IXRORO.Interface.WinFormBase.View;
-using IXRORO.PresentationLayer.WinFormBase.Binding;
 using IXRORO.Interface.Binding;
 using IXRORO.Interface.Data;
 

@@ -1,6 +1,5 @@
 using System;
 
-using IXRORO.DevXPress.Data;
 
 using IXRORO.PresentationLayer.WinFormBase.View;
 

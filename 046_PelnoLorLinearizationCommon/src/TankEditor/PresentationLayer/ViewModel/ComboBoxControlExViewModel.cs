@@ -5,12 +5,10 @@ using System.ComponentModel;
 using System.Windows.Forms;
 
 using PelnoLor.Base.Common.Helper;
-using PelnoLor.Base.Common.ToolSet;
 
 using IXRORO.ComponentLayer.Data;
 
 using IXRORO.Interface.Binding;
-using IXRORO.Interface.Common;
 using IXRORO.Interface.Data;
 using IXRORO.Interface.WinFormBase.View;
 using IXRORO.Interface.WinFormBase.ViewModel;

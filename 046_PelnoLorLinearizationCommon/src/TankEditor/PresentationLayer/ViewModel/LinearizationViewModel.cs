@@ -3,18 +3,12 @@ using System.Collections;
 using System.ComponentModel;
 
 using IXRORO.Interface.Data;
-using IXRORO.Interface.Data.Attributes;
-using IXRORO.Interface.Data.Commands;
-using IXRORO.Interface.Data.Delegates;
-using IXRORO.Interface.RuntimeContainer;
 using IXRORO.Interface.WinFormBase.ViewModel;
 using IXRORO.Interface.WinFormBase.View;
 using IXRORO.ComponentLayer;
 using IXRORO.ComponentLayer.Data;
 using IXRORO.ComponentLayer.Presentation;
 using IXRORO.PresentationLayer.WinFormBase.ViewModel;
-using IXRORO.PresentationLayer.WinFormBase.Utils;
-using IXRORO.PresentationLayer.WinFormBase.Common;
 using System.Resources;
 using IXRORO.Interface.WinFormBase.Controls;
 using IXRORO.PresentationLayer.Binding;

@@ -4,22 +4,15 @@ using System.Collections;
 using System.Windows.Forms;
 
 using IXRORO.PresentationLayer.WinFormBase.ViewModel;
-using IXRORO.PresentationLayer.WinFormBase.Data;
 using IXRORO.Interface.WinFormBase.View;
 using IXRORO.Interface.Data;
 using IXRORO.PresentationLayer.Binding;
-using IXRORO.PresentationLayer.WinFormBase.Binding;
 using IXRORO.Interface.Binding;
 using IXRORO.Interface.WinFormBase.ViewModel;
-using IXRORO.PresentationLayer.XtraGrid;
 using IXRORO.PresentationLayer.WinFormBase.Controls;
-using IXRORO.PresentationLayer.Data;
 using IXRORO.DevXPress.XtraGrid.Columns;
 
-using BrinoLin.Services.XmlArtefacts.PresentationLayer;
-using BrinoLin.Services.XmlArtefacts.WinFormBase.ViewModel;
 
-using IXRORO.Interface.Controls;
 using IXRORO.ComponentLayer.Data;
 
 namespace PelnoLor.Linearization.Common.TankEditor.PresentationLayer.ViewModel

@@ -8,9 +8,7 @@ using IXRORO.Interface.Data;
 using IXRORO.Interface.WinFormBase.View;
 using IXRORO.Interface.WinFormBase.ViewModel;
 using IXRORO.PresentationLayer.Binding;
-using IXRORO.PresentationLayer.WinFormBase.Binding;
 using IXRORO.PresentationLayer.WinFormBase.ViewModel;
-using BrinoLin.Services.XmlArtefacts.PresentationLayer;
 
 namespace PelnoLor.Linearization.Common.TankEditor.PresentationLayer.ViewModel
 {

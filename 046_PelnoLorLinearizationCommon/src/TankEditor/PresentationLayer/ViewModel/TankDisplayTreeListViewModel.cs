@@ -3,8 +3,6 @@ using System.Collections;
 using System.ComponentModel;
 using PelnoLor.Linearization.Common.TankEditor.Common;
 using PelnoLor.Linearization.Common.TankEditor.ComponentLayer.Data;
-using PelnoLor.Linearization.Common.TankEditor.ComponentLayer.Data.Grid;
-using PelnoLor.Linearization.Common.TankEditor.Controls;
 using PelnoLor.Linearization.Common.TankEditor.DataTypes;
 using PelnoLor.Linearization.Common.TankEditor.PresentationLayer.View;
 using IXRORO.ComponentLayer.Data;

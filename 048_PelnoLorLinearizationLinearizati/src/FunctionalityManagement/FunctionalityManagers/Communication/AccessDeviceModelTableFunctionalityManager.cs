@@ -1,7 +1,6 @@
 namespace PelnoLor.Linearization.LinearizationModuleCommonBO.FunctionalityManagement.FunctionalityManagers.Communication
 {
     using global::BrinoLin.BasicDataTypes;
-    using global::BrinoLin.Infrastructure.BasicServices.Notification;
     using global::BrinoLin.Infrastructure.DesignByContract;
     using global::BrinoLin.Infrastructure.Exceptions;
     using global::BrinoLin.Infrastructure.Logging;
@@ -17,6 +16,7 @@ namespace PelnoLor.Linearization.LinearizationModuleCommonBO.FunctionalityManage
     using PelnoLor.Base.BO.ServiceObjects.Enumeration;
     using PelnoLor.Base.BO.ServiceObjects.States;
     using PelnoLor.Base.Common.Data.Types.Enumeration;
+    using PelnoLor.Base.Common.Data.Types.Implementation;
     using PelnoLor.Interface.Data.Types.Implementation;
     using PelnoLor.Linearization.Common.Data.DescriptionModel;
     using PelnoLor.Linearization.Common.Data.Implementation;
@@ -222,7 +222,7 @@ namespace PelnoLor.Linearization.LinearizationModuleCommonBO.FunctionalityManage
                 base.PelnoLorEnvironment.UserMessages.UserMessage(linearizationDataContainer,
                                                                     localization.GetLocalizedString(
                                                                         this.GetOnReadWritMessage()),
-                                                                    BoIncidentSeverity.Information);
+                                                                    BoIncidentSeverity.Info);
 
                 //Könnte auch das Descriptionsfile sein.
                 this.IsTableReadOnly = (bool)linearizationDataContainer.CurrentTableContainer.DataTable.ReadOnly.BoxedValue;
@@ -432,13 +432,13 @@ namespace PelnoLor.Linearization.LinearizationModuleCommonBO.FunctionalityManage
                 }
                 case "ProgressNotification":
                 {
-                    fnCurrState = FunctionExecutionStates.ProgressResponse;
+                    fnCurrState = FunctionExecutionStates.ProgressNotification;
                     callForExecution = false;
                     break;
                 }
                 case "FinishNotification":
                 {
-                    fnCurrState = FunctionExecutionStates.FinishResponse;
+                    fnCurrState = FunctionExecutionStates.FinishNotification;
                     // Finish and progress notifications are only acknowledged. They never start an
                     // execution.
                     callForExecution = false;
@@ -447,7 +447,7 @@ namespace PelnoLor.Linearization.LinearizationModuleCommonBO.FunctionalityManage
                 case "InternalFunctionCall":
                 case "FunctionCallRequest":
                 {
-                    fnCurrState = FunctionExecutionStates.ResponseReceived;
+                    fnCurrState = FunctionExecutionStates.FunctionCallResponse;
                     // A new call is refused while an earlier access is still marked as failed.
                     if (this.CurrentAccessState == AccessDeviceModelState.Error)
                     {
@@ -659,7 +659,7 @@ namespace PelnoLor.Linearization.LinearizationModuleCommonBO.FunctionalityManage
             //Gui darüber benachrichtigen, dass der Vorgang beendet ist
             FunctionExecutionServiceObject buttonSo = (FunctionExecutionServiceObject)base.CurrentSo;
             buttonSo.SetResult(BrinoLinException.Success);
-            base.Sink.FromFM(new FunctionExecutionServiceObject(buttonSo, new FunctionExecutionState(FunctionExecutionStates.FinishResponse)));
+            base.Sink.FromFM(new FunctionExecutionServiceObject(buttonSo, new FunctionExecutionState(FunctionExecutionStates.FinishNotification)));
 
             // Everything belonging to the finished call is dropped before the next queued call may
             // run.

@@ -2,14 +2,9 @@ using System;
 using BrinoLin.Extension.DataTypes;
 using BrinoLin.Infrastructure.DesignByContract;
 using BrinoLin.Infrastructure.Exceptions;
-using PelnoLor.Base.BO.BusinessRules;
-using PelnoLor.Base.BO.BusinessRules.Events;
 using PelnoLor.Base.BO.DataModel;
 using PelnoLor.Base.BO.DataModel.Callback;
 using PelnoLor.Base.BO.DataModel.Facilities;
-using PelnoLor.Base.BO.Fm;
-using PelnoLor.Base.BO.Fm.DescriptionObjects;
-using PelnoLor.Base.BO.Fm.FmFacade;
 using PelnoLor.Base.BO.FunctionalityManagement.FunctionalityManagers;
 using PelnoLor.Base.BO.Helper;
 using PelnoLor.Base.BO.Interfaces;
@@ -17,10 +12,7 @@ using PelnoLor.Base.BO.Interfaces.DataModel;
 using PelnoLor.Base.BO.ServiceObjects;
 using PelnoLor.Base.BO.ServiceObjects.Enumeration;
 using PelnoLor.Base.BO.ServiceObjects.States;
-using PelnoLor.Base.Common.Data.DescriptionServiceNodes;
-using PelnoLor.Base.Common.Data.DescriptionServiceNodes.Visiter;
 using PelnoLor.Base.Common.Data.Types.Enumeration;
-using PelnoLor.Base.Common.Data.Types.Implementation.States;
 using PelnoLor.Linearization.Common.Data.DescriptionModel;
 using PelnoLor.Linearization.Common.Data.Implementation;
 using BOProtocolAppENums = IXRORO.ComponentLayer.Data.Enumerations;
@@ -72,7 +64,7 @@ namespace PelnoLor.Linearization.LinearizationModuleCommonBO.FunctionalityManage
             if(deactivate != null)
             {
                 deactivate.SetResult(BrinoLinException.Success);
-                Sink.FromFM(new DeactivateServiceObject(deactivate, new LifeCycleState(LifeCycleStates.FmDeinitializationSucceeded)));
+                Sink.FromFM(new DeactivateServiceObject(deactivate, new LifeCycleState(LifeCycleStates.DeActivateResponse)));
                 NextExecute();
             }
             else
@@ -147,12 +139,12 @@ namespace PelnoLor.Linearization.LinearizationModuleCommonBO.FunctionalityManage
             {
                 case EConnectionState.Connected:
                     container.ConnectionStateContainer.SetValue(
-                        BOProtocolAppENums.ConnectionState.Online);
+                        BOProtocolAppENums.ConnectionState.Connected);
                     // Clear all messages!
                     PelnoLorEnvironment.UserMessages.EmptyUserMessage(container);
                     onlineOffline = "Online";
                     break;
-                case EConnectionState.ConnectionFail:
+                case EConnectionState.Disturbed:
                     PelnoLorEnvironment.UserMessages.UserMessage(container,
                         Localization.GetLocalizedString("ConnectionStateChanged"),
                         BoIncidentSeverity.Error);
@@ -173,18 +165,18 @@ namespace PelnoLor.Linearization.LinearizationModuleCommonBO.FunctionalityManage
                     container.ConnectionStateContainer.SetValue(
                         BOProtocolAppENums.ConnectionState.Disconnected);
                     break;
-                case EConnectionState.InGangLock:
+                case EConnectionState.Standby:
                     container.ConnectionStateContainer.SetValue(
-                        BOProtocolAppENums.ConnectionState.InGangLockMode);
+                        BOProtocolAppENums.ConnectionState.Standby);
                     onlineOffline = "Offline";
                     break;
-                case EConnectionState.InTransition:
+                case EConnectionState.Connecting:
                     container.ConnectionStateContainer.SetValue(
-                        BOProtocolAppENums.ConnectionState.InGangLockModeNotWriteable);
+                        BOProtocolAppENums.ConnectionState.Connecting);
                     break;
-                case EConnectionState.NotConnected:
+                case EConnectionState.NotFound:
                     container.ConnectionStateContainer.SetValue(
-                        BOProtocolAppENums.ConnectionState.Offline);
+                        BOProtocolAppENums.ConnectionState.Disconnected);
                     onlineOffline = "Offline";
                     break;
             }

@@ -1,40 +1,23 @@
 using System;
 using System.Collections;
 using System.Globalization;
-using PelnoLor.Base.BO.BusinessRules;
-using PelnoLor.Base.BO.BusinessRules.Events;
 using PelnoLor.Base.BO.DataModel.Facilities;
-using PelnoLor.Base.BO.Fm;
-using PelnoLor.Base.BO.Fm.DescriptionObjects;
-using PelnoLor.Base.BO.Fm.FmFacade;
 using PelnoLor.Base.BO.FunctionalityManagement.FunctionalityManagers;
 using PelnoLor.Base.BO.Helper;
 using PelnoLor.Base.BO.Interfaces;
 using PelnoLor.Base.BO.Interfaces.DataModel;
 using PelnoLor.Base.BO.ServiceObjects;
 using PelnoLor.Base.BO.ServiceObjects.States;
-using PelnoLor.Base.Common.Data.DescriptionServiceNodes;
-using PelnoLor.Base.Common.Data.DescriptionServiceNodes.Visiter;
 using PelnoLor.Base.Common.Data.Types.Enumeration;
 using PelnoLor.Base.Common.Data.Types.Implementation.Datum;
-using PelnoLor.Base.Common.Data.Types.Implementation.States;
 using PelnoLor.Base.Common.UserInteraction.Parameters;
-using BrinoLin.Extension.EDDDataTypes.Enums;
 using BrinoLin.Infrastructure.DesignByContract;
 using BrinoLin.Infrastructure.Exceptions;
-using PelnoLor.Linearization.Common.Data.Enumerations;
 using PelnoLor.Linearization.Common.Data.Implementation;
-using PelnoLor.Linearization.Common.Data.Implementation.Functional;
 using PelnoLor.Linearization.Common.Data.Implementation.Interface;
 using PelnoLor.Linearization.Common.Data.Types;
 using PelnoLor.Linearization.Common.Data.DescriptionModel;
 using PelnoLor.Linearization.LinearizationModuleCommonBO.Data.Enums;
-using BrinoLin.Services.Communication.Response.Description.UiClientData;
-using BrinoLin.Services.Communication.Response.Write;
-using BrinoLin.Services.Communication.UiClientData.Read.Description;
-using BrinoLin.Services.Communication.UiClientData.Write;
-using BrinoLin.Services.Communication.UiClientData.Write.Description;
-using BrinoLin.Services.Helper.DigitalCommunication.EDDCom;
 
 namespace PelnoLor.Linearization.LinearizationModuleCommonBO.FunctionalityManagement.FunctionalityManagers.Communication
 {
@@ -222,7 +205,7 @@ namespace PelnoLor.Linearization.LinearizationModuleCommonBO.FunctionalityManage
                         {
                             // Device column 0 takes data table column 1, because the data table
                             // column index is one higher than the device column index.
-                            ILinearizationTableCell cell = dataTable.GetCell(_col + 1, _row);
+                            LinearizationDataTableCell cell = dataTable.GetCell(_col + 1, _row);
                             dataValue = cell.CellValue;
                         }
                         catch

@@ -2,13 +2,8 @@ using BrinoLin.BasicDataTypes;
 using BrinoLin.Infrastructure.DesignByContract;
 using BrinoLin.Infrastructure.Exceptions;
 using BrinoLin.Services.Application.UserInteraction.FunctionExecutionService;
-using PelnoLor.Base.BO.BusinessRules;
-using PelnoLor.Base.BO.BusinessRules.Events;
 using PelnoLor.Base.BO.DataModel.Callback;
 using PelnoLor.Base.BO.DataModel.Facilities;
-using PelnoLor.Base.BO.Fm;
-using PelnoLor.Base.BO.Fm.DescriptionObjects;
-using PelnoLor.Base.BO.Fm.FmFacade;
 using PelnoLor.Base.BO.FunctionalityManagement.FunctionalityManagers;
 using PelnoLor.Base.BO.Helper;
 using PelnoLor.Base.BO.Interfaces;
@@ -16,23 +11,13 @@ using PelnoLor.Base.BO.Interfaces.DataModel;
 using PelnoLor.Base.BO.ServiceObjects;
 using PelnoLor.Base.BO.ServiceObjects.Enumeration;
 using PelnoLor.Base.BO.ServiceObjects.States;
-using PelnoLor.Base.Common.Data.DescriptionServiceNodes;
-using PelnoLor.Base.Common.Data.DescriptionServiceNodes.Visiter;
 using PelnoLor.Base.Common.Data.Types.Enumeration;
-using PelnoLor.Base.Common.Data.Types.Implementation.States;
 using PelnoLor.Base.Common.UserInteraction.Parameters;
 using PelnoLor.Interface.Data.Types.Implementation;
-using PelnoLor.Linearization.Common.Data.Enumerations;
 using PelnoLor.Linearization.Common.Data.Implementation;
-using PelnoLor.Linearization.Common.Data.Implementation.Functional;
 using PelnoLor.Linearization.Common.Data.Implementation.Interface;
 using PelnoLor.Linearization.Common.Data.Types;
 using PelnoLor.Linearization.Common.Data.DescriptionModel;
-using BrinoLin.Services.Communication.Response.Description.Device.Function;
-using BrinoLin.Services.Communication.Response.Device.Action;
-using BrinoLin.Services.Communication.UiClientData.Read.Description;
-using BrinoLin.Services.Communication.UiClientData.UI.Action;
-using BrinoLin.Services.Helper.DigitalCommunication.EDDCom;
 
 namespace PelnoLor.Linearization.LinearizationModuleCommonBO.FunctionalityManagement.FunctionalityManagers.DataTableFunctions
 {
@@ -95,10 +80,10 @@ namespace PelnoLor.Linearization.LinearizationModuleCommonBO.FunctionalityManage
             {
                 // When denying, the result and RefRequestDenied state are sent back, and
                 // NextExecute keeps the queue moving.
-                function.SetResult(new BrinoLinException(ExceptionClassification.Fail,
+                function.SetResult(new BrinoLinException(ExceptionClassification.Error,
                     "Not possible."));
                 Sink.FromFM(new FunctionExecutionServiceObject(function,
-                    new FunctionExecutionState(FunctionExecutionStates.RefRequestDenied)));
+                    new FunctionExecutionState(FunctionExecutionStates.FinishNotification)));
                 NextExecute();
             }
         }
@@ -134,7 +119,7 @@ namespace PelnoLor.Linearization.LinearizationModuleCommonBO.FunctionalityManage
                 else
                 {
                     PelnoLorEnvironment.UserMessages.UserMessage(container,
-                        "Table sort.", BoIncidentSeverity.Information);
+                        "Table sort.", BoIncidentSeverity.Info);
                 }
                 PelnoLorEnvironment.AreaManager.
                     SetAreaEnabledProperty("Write", writebale);

@@ -5,10 +5,7 @@ using PelnoLor.Base.BO.Interfaces.DataModel;
 using PelnoLor.Linearization.Common.Data;
 using PelnoLor.Linearization.Common.Data.DescriptionModel;
 using PelnoLor.Linearization.Common.Data.Implementation;
-using PelnoLor.Linearization.LinearizationModuleCommonBO.Data.Helper.Enumerations;
-using PelnoLor.Linearization.LinearizationModuleCommonBO.FunctionalityManagement.FunctionalityManagers.DataEntryFunctions;
 using EHService = PelnoLor.Base.BO.ServiceObjects;
-using Expert = PelnoLor.Base.BO.Expert;
 using PelnoLor.Base.BO.ServiceObjects;
 
 namespace PelnoLor.Linearization.LinearizationModuleCommonBO.FunctionalityManagement.FunctionalityManagers.DataTableFunctions { 

@@ -1,9 +1,9 @@
+using BaseSubscriptionService = global::BrinoLin.Services.Application.DataAccess.BaseSubscriptionService;
 using System;
 using System.Collections;
 using System.Collections.Generic;
 using BrinoLin.Infrastructure.DesignByContract;
 using BrinoLin.Infrastructure.Exceptions;
-using BrinoLin.Infrastructure.Messages;
 using BrinoLin.Services.Application.DataAccess;
 using PelnoLor.Base.BO.Data.Helper;
 using PelnoLor.Base.BO.DataModel;
@@ -202,7 +202,7 @@ namespace PelnoLor.Linearization.LinearizationModuleCommonBO.FunctionalityManage
                   new FunctionExecutionServiceObject(subscriptionServiceObject,
                                                      new FunctionExecutionState(
                                                         FunctionExecutionStates.
-                                                           AcceptedSubscriptionsActivationRequested)));
+                                                           FinishNotification)));
                // CurrentSo is cleared only after its result is set and the accepted state has been
                // sent to the sink.
                CurrentSo = null;

@@ -13,13 +13,10 @@ using PelnoLor.Linearization.Common.Data.Implementation.Interface;
 using PelnoLor.Base.BO.Helper;
 using PelnoLor.Base.BO.Interfaces;
 using PelnoLor.Base.BO.ServiceObjects;
-using PelnoLor.Base.BO.ServiceObjects.Flags;
 using PelnoLor.Base.Common.Data.Types.Enumeration;
 using PelnoLor.Base.Common.Helper;
 using PelnoLor.Base.Common.UserInteraction.Parameters;
-using PelnoLor.Interface.Communication.Enumerations;
 using PelnoLor.Interface.Data.Types.Implementation;
-using PelnoLor.Linearization.Common.TankEditor.Exceptions;
 using PelnoLor.Linearization.LinearizationModuleCommonBO.TankEditor.TankCalculation.Implementation;
 using PelnoLor.Linearization.LinearizationModuleCommonBO.TankEditor.TankManagement;
 using PelnoLor.Linearization.LinearizationModuleCommonBO.TankEditor.TankManagement.TankParameters;
@@ -28,9 +25,7 @@ using IXRORO.Common.Converter;
 using BrinoLin.BasicDataTypes;
 using BrinoLin.Infrastructure.DesignByContract;
 using BrinoLin.Infrastructure.Exceptions;
-using BrinoLin.Services.Application.DataStorageIfc;
 using BrinoLin.Services.Application.UserInteraction.FunctionExecutionService;
-using BrinoLin.Services.Application.UserInteraction.StdExecHistoryService;
 
 #endregion
 
@@ -187,7 +182,7 @@ namespace PelnoLor.Linearization.LinearizationModuleCommonBO.FunctionalityManage
                         }
                     }
 
-                    tank.CalculateAtDistances(PelnoLor.Linearization.Common.TankEditor.Enumerations.BoTankDistanceBase.Level, listDistances, level == 0);
+                    tank.CalculateAtDistances(PelnoLor.Linearization.Common.TankEditor.Enumerations.BoTankDistanceBase.Bottom, listDistances, level == 0);
 
                     tableRowsFinal = tank.CalculationResult.TableRows;
 

@@ -1,3 +1,4 @@
+using DataAccessService = global::BrinoLin.Services.Application.DataAccess.DataAccessService;
 using System;
 using System.Collections;
 using System.Collections.Generic;
@@ -378,11 +379,11 @@ namespace PelnoLor.Linearization.LinearizationModuleCommonBO.FunctionalityManage
                 {
                     // A Y column in percent is skipped so a relative scale never becomes the
                     // distance unit; an empty unit falls back to the diagram X-axis unit.
-                    if (column.DiagramAxis == DiagramAxis.Y && column.Unit != "%")
+                    if (column.DiagramAxis == DiagramAxis.YAxis && column.Unit != "%")
                     {
                         ts.DistanceUnit = string.IsNullOrEmpty(column.Unit) ? defaultUnit : column.Unit;
                     }
-                    else if (column.DiagramAxis == DiagramAxis.X)
+                    else if (column.DiagramAxis == DiagramAxis.XAxis)
                     {
                         ts.CustomUnit = column.Unit;
                     }

@@ -10,7 +10,6 @@ using PelnoLor.Base.BO.Interfaces.DataModel;
 using PelnoLor.Base.BO.ServiceObjects;
 using PelnoLor.Base.BO.ServiceObjects.Enumeration;
 using PelnoLor.Base.Common.Helper;
-using PelnoLor.Base.Common.Helper.DataContainerRead;
 using PelnoLor.Base.Common.UserInteraction.Parameters;
 using PelnoLor.Interface.Data.Types.Implementation;
 using PelnoLor.Linearization.Common.Data.Implementation;
@@ -192,7 +191,7 @@ namespace PelnoLor.Linearization.LinearizationModuleCommonBO.FunctionalityManage
             {
                 if (CurrentSo is FunctionExecutionServiceObject)
                 {
-                    Sink.FromFM(new FunctionExecutionServiceObject((FunctionExecutionServiceObject)CurrentSo, new FunctionExecutionState(FunctionExecutionStates.Done)));
+                    Sink.FromFM(new FunctionExecutionServiceObject((FunctionExecutionServiceObject)CurrentSo, new FunctionExecutionState(FunctionExecutionStates.FinishNotification)));
                 }
 
             	// Cleared only after the Done object has been built from it, and before

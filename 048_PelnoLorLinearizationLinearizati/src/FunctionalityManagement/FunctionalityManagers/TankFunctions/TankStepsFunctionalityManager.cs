@@ -84,8 +84,8 @@ namespace PelnoLor.Linearization.LinearizationModuleCommonBO.FunctionalityManage
             }
             else
             {
-                fm.SetResult(new BrinoLinException(ExceptionClassification.Failure, "Not possible."));
-                Sink.FromFM(new FunctionExecutionServiceObject(fm, new FunctionExecutionState(FunctionExecutionStates.Error)));
+                fm.SetResult(new BrinoLinException(ExceptionClassification.Error, "Not possible."));
+                Sink.FromFM(new FunctionExecutionServiceObject(fm, new FunctionExecutionState(FunctionExecutionStates.FinishNotification)));
             }
         }
 
@@ -142,7 +142,7 @@ namespace PelnoLor.Linearization.LinearizationModuleCommonBO.FunctionalityManage
             else if (steps == dataTable.RowCount)
             {
                 // Same row count: a Failure is returned and no function results are set.
-                result = new BrinoLinException(ExceptionClassification.Failure, "Same Value");
+                result = new BrinoLinException(ExceptionClassification.Error, "Same Value");
             }
             else
             {

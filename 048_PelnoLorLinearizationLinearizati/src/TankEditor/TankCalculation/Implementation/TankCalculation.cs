@@ -2,8 +2,6 @@ using System;
 using System.Collections;
 using PelnoLor.Linearization.LinearizationModuleCommonBO.TankEditor.TankCalculation.Interface;
 using PelnoLor.Linearization.LinearizationModuleCommonBO.TankEditor.TankManagement.TankParameters;
-using PelnoLor.Base.Common.Diagnostics;
-using Ci = PelnoLor.Base.Common.Diagnostics.CiTraces;
 using BoTankDistanceBase = PelnoLor.Linearization.Common.TankEditor.Enumerations.BoTankDistanceBase;
 
 namespace PelnoLor.Linearization.LinearizationModuleCommonBO.TankEditor.TankCalculation.Implementation
@@ -230,14 +228,14 @@ namespace PelnoLor.Linearization.LinearizationModuleCommonBO.TankEditor.TankCalc
                 {
                     // TankLevel values are used as levels directly; the other bases go through
                     // CalculateLevel.
-                    if (distanceBase == BoTankDistanceBase.TankLevel)
+                    if (distanceBase == BoTankDistanceBase.Bottom)
                     {
                         table[i].Level = Convert.ToDouble(distances[i]);
                     }
                     else
                     {
                         double distance;
-                        if (distanceBase == BoTankDistanceBase.TankEmpty)
+                        if (distanceBase == BoTankDistanceBase.Empty)
                         {
                             // TankEmpty values are measured up from the empty point, so they are
                             // turned into distances; for example, 2.5 - 1 gives 1.5.

@@ -72,13 +72,13 @@ namespace PelnoLor.Linearization.LinearizationModuleCommonBO.TankEditor.TankCalc
 			// EmptyDeviceDistance 10 gives 7, 5 and 5.
 			switch(distanceBase)
 			{
-			case BoTankDistanceBase.Tank_Distance_Base_Top:
+			case BoTankDistanceBase.Device:
 				return level;
 			
-			case BoTankDistanceBase.Tank_Distance_Base_Bottom:
+			case BoTankDistanceBase.Bottom:
 				return level - result.EmptyLevel;
 			
-			case BoTankDistanceBase.Tank_Distance_Base_Empty:
+			case BoTankDistanceBase.Empty:
 				return result.EmptyDeviceDistance - (level - result.EmptyLevel);
 			
 			default:

@@ -1,7 +1,6 @@
 using System;
 using System.Xml;
 using System.Text.RegularExpressions;
-using Ci = PelnoLor.Base.Common.Diagnostics.CiTraces;
 using BrinoLin.Infrastructure.DesignByContract;
 using PelnoLor.Base.Common.Helper;
 

@@ -2,7 +2,6 @@ using System;
 using System.Collections;
 using System.Xml;
 using PelnoLor.Linearization.Common.TankEditor.DataTypes;
-using Ci = PelnoLor.Base.Common.Diagnostics.CiTraces;
 
 namespace PelnoLor.Linearization.LinearizationModuleCommonBO.TankEditor.TankManagement.TankForm
 {

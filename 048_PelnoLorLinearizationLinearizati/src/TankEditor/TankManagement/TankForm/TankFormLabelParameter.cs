@@ -1,5 +1,4 @@
 using System.Xml;
-using Ci = PelnoLor.Base.Common.Diagnostics.CiTraces;
 using BoTankParameterDataType = PelnoLor.Linearization.Common.TankEditor.Enumerations.BoTankParameterDataType;
 
 namespace PelnoLor.Linearization.LinearizationModuleCommonBO.TankEditor.TankManagement.TankForm

@@ -1,6 +1,5 @@
 using System;
 using System.Xml;
-using Ci = PelnoLor.Base.Common.Diagnostics.CiTraces;
 using BoTankParameterDataType = PelnoLor.Linearization.Common.TankEditor.Enumerations.BoTankParameterDataType;
 
 namespace PelnoLor.Linearization.LinearizationModuleCommonBO.TankEditor.TankManagement.TankForm

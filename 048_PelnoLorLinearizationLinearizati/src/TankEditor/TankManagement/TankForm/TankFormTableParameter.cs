@@ -3,7 +3,6 @@ using System.Collections;
 using System.Xml;
 using BoTankParameterDataType = PelnoLor.Linearization.Common.TankEditor.Enumerations.BoTankParameterDataType;
 using PelnoLor.Linearization.Common.TankEditor.DataTypes;
-using Ci = PelnoLor.Base.Common.Diagnostics.CiTraces;
 
 namespace PelnoLor.Linearization.LinearizationModuleCommonBO.TankEditor.TankManagement.TankForm
 {

@@ -1,6 +1,4 @@
 using System;
-using PelnoLor.Base.Common.Diagnostics;
-using Ci = PelnoLor.Base.Common.Diagnostics.CiTraces;
 using PelnoLor.Linearization.Common.TankEditor.Enumerations;
 using PelnoLor.Linearization.LinearizationModuleCommonBO.TankEditor.TankManagement.TankForm;
 using PelnoLor.Linearization.Common.TankEditor.DataTypes;

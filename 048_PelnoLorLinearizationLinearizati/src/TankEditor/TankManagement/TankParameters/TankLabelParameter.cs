@@ -1,5 +1,3 @@
-using PelnoLor.Base.Common.Diagnostics;
-using Ci = PelnoLor.Base.Common.Diagnostics.CiTraces;
 using PelnoLor.Linearization.Common.TankEditor.Enumerations;
 using PelnoLor.Linearization.Common.TankEditor.DataTypes;
 using PelnoLor.Linearization.LinearizationModuleCommonBO.TankEditor.TankManagement.TankForm;

@@ -1,10 +1,8 @@
 using System;
 using System.Xml;
-using PelnoLor.Base.Common.Diagnostics;
 using PelnoLor.Linearization.Common.TankEditor.Enumerations;
 using PelnoLor.Linearization.LinearizationModuleCommonBO.TankEditor.TankManagement.TankForm;
 using BoTankParameterDataType = PelnoLor.Linearization.Common.TankEditor.Enumerations.BoTankParameterDataType;
-using Ci = PelnoLor.Base.Common.Diagnostics.CiTraces;
 using PelnoLor.Linearization.Common.TankEditor.DataTypes;
 
 namespace PelnoLor.Linearization.LinearizationModuleCommonBO.TankEditor.TankManagement.TankParameters
@@ -72,7 +70,7 @@ namespace PelnoLor.Linearization.LinearizationModuleCommonBO.TankEditor.TankMana
         {
             Value.SetItemValue(rowIndex, itemIndex, itemValue);
             // Raises a cell-level change carrying the row and column, not a whole-value change.
-            OnChanged(new TankParameterAspectInfo(rowIndex, itemIndex, BoParameterAttribute.Val));
+            OnChanged(new TankParameterAspectInfo(rowIndex, itemIndex, BoParameterAttribute.Value));
         }
         #endregion
         #region - Overridable Workers -

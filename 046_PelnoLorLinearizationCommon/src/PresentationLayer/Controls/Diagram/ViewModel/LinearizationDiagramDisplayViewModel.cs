@@ -9,7 +9,6 @@ using PelnoLor.Linearization.Common.Data.Implementation.Datum;
 using PelnoLor.Linearization.Common.Interface;
 
 using IXRORO.Interface.Binding;
-using IXRORO.Interface.Common;
 using IXRORO.Interface.WinFormBase.View;
 using IXRORO.Interface.WinFormBase.ViewModel;
 

@@ -1,5 +1,4 @@
 using System.Drawing;
-using IXRORO.Common.Diagnostic;
 using IXRORO.ComponentLayer.Data;
 using PelnoLor.Linearization.Common.TankEditor.ComponentLayer.Data;
 using PelnoLor.Linearization.Common.TankEditor.Common;

@@ -1,4 +1,3 @@
-using IXRORO.Common.Diagnostic;
 
 using PelnoLor.Linearization.Common.TankEditor.ComponentLayer.Data;
 using PelnoLor.Linearization.Common.TankEditor.Common;

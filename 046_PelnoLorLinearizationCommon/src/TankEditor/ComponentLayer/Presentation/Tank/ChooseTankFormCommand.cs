@@ -1,6 +1,5 @@
 using System;
 using System.Collections;
-using IXRORO.Common.Diagnostic;
 using PelnoLor.Linearization.Common.TankEditor.DataTypes;
 
 namespace PelnoLor.Linearization.Common.TankEditor.ComponentLayer.Presentation.Tank

@@ -1,7 +1,6 @@
 using System.Drawing;
 using PelnoLor.Linearization.Common.TankEditor.ComponentLayer.Presentation.Tank;
 using PelnoLor.Linearization.Common.TankEditor.Common;
-using IXRORO.ComponentLayer.Presentation.CommandDataTypes;
  
 namespace PelnoLor.Linearization.Common.TankEditor.ComponentLayer.Presentation.Tank
 {

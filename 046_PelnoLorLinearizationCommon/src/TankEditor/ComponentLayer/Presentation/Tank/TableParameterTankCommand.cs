@@ -1,7 +1,6 @@
 using System;
 using System.Collections;
 using System.Drawing;
-using PelnoLor.Linearization.Base.GUI;
 using PelnoLor.Linearization.Common.TankEditor.ComponentLayer.Presentation.Tank;
 using PelnoLor.Linearization.Common.TankEditor.ComponentLayer.Presentation;
 using PelnoLor.Linearization.Common.TankEditor.Common;

@@ -2,9 +2,7 @@ using System;
 using System.Collections;
 using BrinoLin.Infrastructure.Logging;
 
-using PelnoLor.Base.Common.Data.Extensions;
 using PelnoLor.Base.Common.Data.Types.Implementation.Datum;
-using PelnoLor.Base.Common.Exceptions;
 using PelnoLor.Base.Common.Helper;
 using PelnoLor.Linearization.Common.TankEditor.Common;
 using PelnoLor.Linearization.Common.TankEditor.DataTypes;

@@ -5,9 +5,6 @@ using PelnoLor.Linearization.Common.TankEditor.TankVisualization.Interface;
 using PelnoLor.Linearization.Common.TankEditor.TankVisualization.Implementation.Common;
 using PelnoLor.Linearization.Common.TankEditor.Common.Cylinder;
 using PelnoLor.Base.Common.Helper;
-using PelnoLor.Linearization.Common.TankEditor.Interfaces;
-using PelnoLor.Linearization.Common.TankEditor.Metadata;
-using PelnoLor.Interface.Tasks;
 
 namespace PelnoLor.Linearization.Common.TankEditor.TankVisualization.Implementation.Cylinder
 {

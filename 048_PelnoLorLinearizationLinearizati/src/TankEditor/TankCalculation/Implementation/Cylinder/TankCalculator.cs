@@ -104,11 +104,11 @@ namespace PelnoLor.Linearization.LinearizationModuleCommonBO.TankEditor.TankCalc
             m_dRevisedLength = 0;
             m_dAngle = 0;
 
-            m_BaseKind = TankDomeKind.eTankNoDome;
+            m_BaseKind = TankDomeKind.TankNoDome;
             m_dBaseHeight = 0;
             m_dBaseWidth = 0;
 
-            m_LidKind = TankDomeKind.eTankNoDome;
+            m_LidKind = TankDomeKind.TankNoDome;
             m_dLidHeight = 0;
             m_dLidWidth = 0;
 
@@ -259,7 +259,7 @@ namespace PelnoLor.Linearization.LinearizationModuleCommonBO.TankEditor.TankCalc
         {
             // Only round domes change the effective length; flat domes and tanks without a dome
             // add zero.
-            if (m_BaseKind == TankDomeKind.eTankRoundDome)
+            if (m_BaseKind == TankDomeKind.TankRoundDome)
             {
                 double dStandardHeight = SlopedCylinderAlgorithms.CalculateStandardDomeHeight(m_dDiameter, m_dDomeThickness);
 
@@ -267,21 +267,21 @@ namespace PelnoLor.Linearization.LinearizationModuleCommonBO.TankEditor.TankCalc
                 // adjustment be computed independently of the unit.
                 double dLengthUnit = ConvertDistance(1, DistanceUnit, "m");
 
-                dBaseAdjustment = SlopedCylinderAlgorithms.CalculateLengthAdjustment(m_dDiameter, m_dDomeThickness, dStandardHeight, dLengthUnit);
+                dBaseAdjustment = SlopedCylinderAlgorithms.CalculateLengthAdjustment(m_dDiameter, m_dDomeThickness, dStandardHeight, dLengthUnit, ConvertDistance(0, DistanceUnit, "m"));
             }
             else
             {
                 dBaseAdjustment = 0;
             }
 
-            if (m_LidKind == TankDomeKind.eTankRoundDome)
+            if (m_LidKind == TankDomeKind.TankRoundDome)
             {
                 // Standard height
                 double dStandardHeight = SlopedCylinderAlgorithms.CalculateStandardDomeHeight(m_dDiameter, m_dDomeThickness);
 
                 double dLengthUnit = ConvertDistance(1, DistanceUnit, "m");
 
-                dLidAdjustment = SlopedCylinderAlgorithms.CalculateLengthAdjustment(m_dDiameter, m_dDomeThickness, dStandardHeight, dLengthUnit);
+                dLidAdjustment = SlopedCylinderAlgorithms.CalculateLengthAdjustment(m_dDiameter, m_dDomeThickness, dStandardHeight, dLengthUnit, ConvertDistance(0, DistanceUnit, "m"));
             }
             else
             {
@@ -356,7 +356,7 @@ namespace PelnoLor.Linearization.LinearizationModuleCommonBO.TankEditor.TankCalc
 
             // The simple volume is built bottom up: base dome, cylindrical middle, then lid,
             // returning as soon as the level falls inside a section.
-            if (m_BaseKind == TankDomeKind.eTankRoundDome)
+            if (m_BaseKind == TankDomeKind.TankRoundDome)
             {
                 // The value passed on is twice the dome radius, as the sphere cap formula here
                 // expects.
@@ -374,7 +374,7 @@ namespace PelnoLor.Linearization.LinearizationModuleCommonBO.TankEditor.TankCalc
 
                 dVolume += TankAlgorithms.CalculateSphereVolumeAtLevel(dHR, dBaseHeight);
             }
-            else if (m_BaseKind == TankDomeKind.eTankFlatDome)
+            else if (m_BaseKind == TankDomeKind.TankFrustumDome)
             {
                 // The base width is read here, not in OnCalculateLevel, so it is only available on
                 // this flat base path.
@@ -432,7 +432,7 @@ namespace PelnoLor.Linearization.LinearizationModuleCommonBO.TankEditor.TankCalc
             // the lid height
             double dLidHeight = DetermineLidHeight();
 
-            if (m_LidKind == TankDomeKind.eTankRoundDome)
+            if (m_LidKind == TankDomeKind.TankRoundDome)
             {
                 double dHR = 2 * TankAlgorithms.CalculateDomeRadius(m_dDiameter, dLidHeight);
 
@@ -450,7 +450,7 @@ namespace PelnoLor.Linearization.LinearizationModuleCommonBO.TankEditor.TankCalc
 
                 dVolume += dFullVolume;
             }
-            else if (m_LidKind == TankDomeKind.eTankFlatDome)
+            else if (m_LidKind == TankDomeKind.TankFrustumDome)
             {
                 // The level will be overfilled.
                 if (dLevel <= dLidHeight)
@@ -638,7 +638,7 @@ namespace PelnoLor.Linearization.LinearizationModuleCommonBO.TankEditor.TankCalc
                 return;
             }
 
-            if (m_BaseKind != TankDomeKind.eTankRoundDome)
+            if (m_BaseKind != TankDomeKind.TankRoundDome)
             {
                 DbC.Fail(this, "It is not TankRoundDome type");
             }
@@ -707,10 +707,10 @@ namespace PelnoLor.Linearization.LinearizationModuleCommonBO.TankEditor.TankCalc
         {
             switch (m_BaseKind)
             {
-                case TankDomeKind.eTankNoDome:
+                case TankDomeKind.TankNoDome:
                     return 0;
 
-                case TankDomeKind.eTankFlatDome:
+                case TankDomeKind.TankFrustumDome:
                     return GetDistanceParameterValue("bottomHeight");
             }
             // Any dome kind other than none or flat falls through to the standard round dome
@@ -726,10 +726,10 @@ namespace PelnoLor.Linearization.LinearizationModuleCommonBO.TankEditor.TankCalc
         {
             switch (m_LidKind)
             {
-                case TankDomeKind.eTankNoDome:
+                case TankDomeKind.TankNoDome:
 					return 0;
 
-				case TankDomeKind.eTankFlatDome:
+				case TankDomeKind.TankFrustumDome:
 					return m_dLidHeight;
             }
             return SlopedCylinderAlgorithms.CalculateStandardDomeHeight(m_dDiameter, m_dDomeThickness);

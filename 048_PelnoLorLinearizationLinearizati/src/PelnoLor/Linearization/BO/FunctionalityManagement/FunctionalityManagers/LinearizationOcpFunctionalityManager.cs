@@ -20,7 +20,7 @@ using PelnoLor.Linearization.Common.Data.Implementation;
 using PelnoLor.Linearization.LinearizationModuleCommonBO.FunctionalityManagement.FunctionalityManagers.Communication;
 using PelnoLor.Linearization.LinearizationModuleCommonBO.Printing;
 using PelnoLor.Linearization.LinearizationModuleCommonBO.Services;
-using PelnoLor.OCPBase.Interface.Printing;
+using PelnoLor.BaseLib.GBO.Interfaces.Printing;
 using PelnoLor.OCPBase.Interface.Server;
 using System;
 
