@@ -15,13 +15,18 @@ namespace FieldDevices.Tests.Linearization
     {
         private static Tank SphereTank(string distanceUnit)
         {
+            return FormTank("Sphere", distanceUnit);
+        }
+
+        private static Tank FormTank(string form, string distanceUnit)
+        {
             var manager = new TankManagerBO(0, null);
             manager.Language = "en";
             manager.DistanceUnit = distanceUnit;
             manager.CustomUnit = "m³";
-            manager.Initialize(new[] { Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "TankForms", "Sphere") });
+            manager.Initialize(new[] { Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "TankForms", form) });
             TankSession session = manager.CreateSession(manager.TankForms);
-            return session.GetTank(manager.LookupTankDescription("Sphere"));
+            return session.GetTank(manager.LookupTankDescription(form));
         }
 
         [Fact]
@@ -43,6 +48,25 @@ namespace FieldDevices.Tests.Linearization
                 Assert.Equal(Math.PI * h * h * (3 - h) / 3, row.Volume, 6);
             }
             Assert.Equal(4 * Math.PI / 3, tank.CalculationResult.FullVolume, 6);
+        }
+
+        [Fact]
+        public void StandingCylinderGivesItsCrossSectionTimesTheLevel()
+        {
+            Tank tank = FormTank("Cylinder", "m");
+
+            tank.Calculate(5, false);
+
+            // Diameter 2 m, 4 m high, no domes, device 4.5 m above the bottom: levels 0 ... 4 m
+            // hold pi r² h.
+            IList rows = tank.CalculationResult.TableRows;
+            Assert.Equal(5, rows.Count);
+            for (int i = 0; i < rows.Count; i++)
+            {
+                var row = (TankCalculationTableRow)rows[i];
+                Assert.Equal(i, row.Level, 6);
+                Assert.Equal(Math.PI * i, row.Volume, 6);
+            }
         }
 
         [Fact]

@@ -15,6 +15,7 @@ namespace FieldDevices.Tests.Modules
         [InlineData(typeof(ZenbeFen.Components.CoDIAbased.CDIAdapter.Ports.MainPort))]
         [InlineData(typeof(PelnoLor.CommAdapter.HART.Ports.CommAdapterPort))]
         [InlineData(typeof(UploadDownloadManagerBO.Port.UploadDownloadMainPort))]
+        [InlineData(typeof(PelnoLor.Linearization.BO.Ports.LinearizationMainPort))]
         public void ModuleBuilderFindsTheModuleInItsAssembly(Type mainPort)
         {
             IFactory builder = new DeviceApplicationModuleBuilder();

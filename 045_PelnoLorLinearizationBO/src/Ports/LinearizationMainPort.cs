@@ -286,7 +286,7 @@ namespace PelnoLor.Linearization.BO.Ports
         {
             // Activation is started only while the module is running; otherwise the environment
             // notification is ignored.
-            if (lifeTimeManagement.CurrentState == States.Running)
+            if (lifeTimeManagement.CurrentState == States.Active)
             {
                 var parseDescriptions = new BoRefRequestParameters(
                     "ParseDescriptions",
@@ -303,7 +303,7 @@ namespace PelnoLor.Linearization.BO.Ports
                 var connectionStateFunctionality = new ActivateServiceObject(boRefRequestParametersId,
                         new FunctionIdentifier("ConnectionState"),
                         connectionState,
-                        new LifeCycleState(LifeCycleStates.Running),
+                        new LifeCycleState(LifeCycleStates.ActivateRequest),
                         ModuleName,
                         PortInstanceName);
                 CheckNewActivationServiceObject(connectionStateFunctionality);
@@ -314,7 +314,7 @@ namespace PelnoLor.Linearization.BO.Ports
                     new ActivateServiceObject(boRefRequestParametersId,
                         new FunctionIdentifier("DescriptionParserFunctionalityManager"),
                         parseDescriptions,
-                        new LifeCycleState(LifeCycleStates.Running),
+                        new LifeCycleState(LifeCycleStates.ActivateRequest),
                         ModuleName,
                         PortInstanceName);
                 CheckNewActivationServiceObject(createLinearizationDescriptionFunctionality);
@@ -324,7 +324,7 @@ namespace PelnoLor.Linearization.BO.Ports
                     new ActivateServiceObject(boRefRequestParametersId,
                         new FunctionIdentifier("FrameLanguageFunctionalityManager"),
                         language,
-                        new LifeCycleState(LifeCycleStates.Running),
+                        new LifeCycleState(LifeCycleStates.ActivateRequest),
                         ModuleName,
                         PortInstanceName);
                 CheckNewActivationServiceObject(createFrameLanguageFunctionality);
@@ -334,7 +334,7 @@ namespace PelnoLor.Linearization.BO.Ports
                     new ActivateServiceObject(boRefRequestParametersId,
                         new FunctionIdentifier("StartUpFunctionalityManager"),
                         new BoRefRequestParameters("LocalizeLabelsAndCaptions", boRefRequestParametersId),
-                        new LifeCycleState(LifeCycleStates.Running),
+                        new LifeCycleState(LifeCycleStates.ActivateRequest),
                         ModuleName,
                         PortInstanceName);
                 CheckNewActivationServiceObject(createLabelsFunctionality);
@@ -500,7 +500,7 @@ namespace PelnoLor.Linearization.BO.Ports
                         var tankFunctionalityManager = new ActivateServiceObject(tankRequestParametersId,
                                 new FunctionIdentifier("ParseTankDescriptions"),
                                 tankBoRefRequestParameters,
-                                new LifeCycleState(LifeCycleStates.Running),
+                                new LifeCycleState(LifeCycleStates.ActivateRequest),
                                 ModuleName,
                                 PortInstanceName);
 
@@ -528,7 +528,7 @@ namespace PelnoLor.Linearization.BO.Ports
                 new ActivateServiceObject(boRefRequestParametersId,
                     new FunctionIdentifier("UnitFunctionalityManager"),
                     new BoRefRequestParameters("LocalizeLabelsAndCaptions", boRefRequestParametersId),
-                    new LifeCycleState(LifeCycleStates.Running),
+                    new LifeCycleState(LifeCycleStates.ActivateRequest),
                     ModuleName,
                     PortInstanceName);
                     CheckNewActivationServiceObject(startUpFunctionality);
@@ -538,7 +538,7 @@ namespace PelnoLor.Linearization.BO.Ports
                 new ActivateServiceObject(boRefRequestParametersId,
                     new FunctionIdentifier("SubscribeTableValueLimitsFunctionalityManager"),
                     new BoRefRequestParameters("SubscribeTableValueLimitsFunctionalityManager", boRefRequestParametersId),
-                    new LifeCycleState(LifeCycleStates.Running),
+                    new LifeCycleState(LifeCycleStates.ActivateRequest),
                     ModuleName,
                     PortInstanceName);
                     CheckNewActivationServiceObject(subscribeTableValueLimits);

@@ -1,12 +1,6 @@
-using PelnoLor.Linearization.BO.Data.Enums;
-using PelnoLor.Linearization.BO.FunctionalityManagement.Contributors;
-using PelnoLor.Linearization.Common.Constants;
+using PelnoLor.Linearization.LinearizationModuleCommonBO.FunctionalityManagement.FunctionalityManagers;
 using PelnoLor.Linearization.Common.Data.Implementation;
 using BrinoLin.Frameworks.BasicDataObjects;
-using BrinoLin.Frameworks.BasicDataObjects.BaseDataContainers;
-using BrinoLin.Frameworks.BasicDataObjects.Document;
-using BrinoLin.Frameworks.BasicDataObjects.Interfaces;
-using BrinoLin.Frameworks.DeviceApplicationModules.BasicBaseModules.BaseModules;
 
 namespace PelnoLor.Linearization.BO.FunctionalityManagement.FunctionalityManagers
 {

@@ -18,16 +18,17 @@ namespace PelnoLor.Linearization.Common.TankEditor.Common.Cylinder
       /// </summary>
       TankFrustumDome,
       /// <summary>
-      /// Torispherical (dished) head of a horizontal module tank.
+      /// Torispherical (dished) head of a horizontal module tank; the tank form's choice 0, as
+      /// TankNoDome is for a cylinder.
       /// </summary>
-      TANK_DOME_Dished,
+      TANK_DOME_Dished = TankNoDome,
       /// <summary>
-      /// Semi-elliptical head of a horizontal module tank.
+      /// Semi-elliptical head of a horizontal module tank; choice 1.
       /// </summary>
-      TANK_DOME_SemiElliptical,
+      TANK_DOME_SemiElliptical = TankRoundDome,
       /// <summary>
-      /// Hemispherical head of a horizontal module tank.
+      /// Hemispherical head of a horizontal module tank; choice 2.
       /// </summary>
-      TANK_DOME_SemiSpherical,
+      TANK_DOME_SemiSpherical = TankFrustumDome,
    }
 }
