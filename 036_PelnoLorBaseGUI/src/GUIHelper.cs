@@ -1,5 +1,5 @@
 using BrinoLin.Infrastructure.AsynchronousExecution;
-using BrinoLin.Infrastructure.AsynchronousExecution.CoRoutine;
+using static BrinoLin.Infrastructure.AsynchronousExecution.CoRoutine;
 using BrinoLin.Infrastructure.Logging;
 using PelnoLor.Base.Common.Data.Types.Enumeration;
 using PelnoLor.Interface.Port;

@@ -8,7 +8,6 @@ using IXRORO.ComponentLayer.Presentation;
 
 using PelnoLor.Interface;
 using PelnoLor.Interface.Port;
-using PelnoLor.Interface.Port.Presentation;
 using BrinoLin.Infrastructure.AsynchronousExecution;
 using BrinoLin.Infrastructure.DesignByContract;
 

@@ -2,16 +2,11 @@ using System.ComponentModel;
 using System.Windows.Forms;
 
 using IXRORO.Interface;
-using IXRORO.Interface.Collection;
-using IXRORO.Common.Binding;
-using IXRORO.Common.Logging;
-using IXRORO.Common.Tracing;
 using IXRORO.ComponentLayer;
 using IXRORO.ComponentLayer.Presentation;
 
 using PelnoLor.Interface;
 using PelnoLor.Interface.Port;
-using PelnoLor.Interface.Port.Presentation;
 
 namespace PelnoLor.Base.GUI.Presentation
 {

@@ -2,25 +2,18 @@ using System;
 using System.Globalization;
 using System.Diagnostics;
 using BrinoLin.Infrastructure;
-using BrinoLin.Services.Application.FileTransfer;
 using BrinoLin.Services.Application.UserInteraction.MessagingService;
 using BrinoLin.Services.Implementation.Clients.Application.UserInteraction.MessagingService;
 using BrinoLin.BasicDataTypes;
 using BrinoLin.Services.Application.DataAccess;
-using BrinoLin.Services.Application.UserAccount;
 using BrinoLin.Infrastructure.AsynchronousExecution;
 using BrinoLin.Infrastructure.AsynchronousExecution.Implementation;
 using BrinoLin.Infrastructure.Exceptions;
 using BrinoLin.Infrastructure.DesignByContract;
 using BrinoLin.Infrastructure.Logging;
-using BrinoLin.Services.Application.TimeSynchronisation;
-using BrinoLin.Services.Implementation.Clients.Application.Supervision.NetworkStatusService;
-using BrinoLin.Services.Application.CommonData;
-using BrinoLin.Configuration.Data.DataTypes.BrinoLinConf;
 using PelnoLor.Interface.Port;
 using PelnoLor.Base.Common.Port;
 using PelnoLor.Base.Common.Data.Arguments;
-using IXRORO.Common.Data.DataTypes;
 using PelnoLor.Interface.ComponentLayer;
 
 
