@@ -85,6 +85,15 @@ namespace FieldDevices.Tests.GenericUI
             Assert.Equal("OfflineDeviceMenu", bridge.GuiConfiguration.DtmSettings.RootMenu);
             Assert.Equal(EddAccessType.Offline, bridge.GuiConfiguration.DtmSettings.RootMenuAccess);
 
+            // the root menu shows the model's offline menu and its pages
+            var root = new EddMenu(new EddEntityRef("OfflineDeviceMenu", EddEntityType.Menu));
+            root.Initialize(bridge);
+            Settle();
+            Assert.Equal("Micropilot FMR20", root.Label.TrimEnd(':'));
+            Assert.Equal(new[] { "Offline_Setup_1852772994_0_1", "Offline_Diagnostics_1010250155_0_1" },
+                Array.ConvertAll(root.MenuItems, item => ((IEddEntityMenuItem)item).EntityRef.EntityName));
+            Assert.All(root.MenuItems, item => Assert.Equal(EddEntityType.Menu, ((IEddEntityMenuItem)item).EntityRef.EntityType));
+
             var damping = new EddVariable(new EddEntityRef("Parameters.CO_TauDamping_1", EddEntityType.Variable), EddMenuItemQualifiers.None);
             damping.Initialize(bridge);
             damping.BeginEdit();

@@ -1,8 +1,10 @@
 using System;
+using System.Collections;
 using System.Collections.Generic;
 
 using BrinoLin.BasicDataTypes;
 using NumericRange = BrinoLin.Extension.DataTypes.NumericRange;
+using BrinoLin.Extension.EDDDataTypes.ListItem;
 using BrinoLin.Infrastructure.AsynchronousExecution;
 using BrinoLin.Infrastructure.Localization;
 using BrinoLin.Services.Application.DataAccess;
@@ -17,7 +19,7 @@ using ZenbeFen.Frameworks.GenericUI.Observers;
 namespace ZenbeFen.Frameworks.GenericUI.DtmBridge.BrinoLin
 {
     /// <summary>
-    /// Hands out the observers of an entity's label, unit, help, validity, ranges and value. Each
+    /// Hands out the observers of an entity's label, unit, help, validity, ranges, menu items and value. Each
     /// reads the entity's data object (the value) or one of its attributes through the data access
     /// service of the control port, when it is enabled and each time the entity is entered.
     /// </summary>
@@ -65,6 +67,10 @@ namespace ZenbeFen.Frameworks.GenericUI.DtmBridge.BrinoLin
             else if (observerType == typeof(IEddRangesObserver))
             {
                 observer = new BrinolinRangesObserver(this, name, AttributeNames.RangeAttributeName);
+            }
+            else if (observerType == typeof(IEddMenuItemsObserver))
+            {
+                observer = new BrinolinMenuItemsObserver(this, name, "MenuItems");
             }
             else if (observerType == typeof(IEddVariableValueObserver))
             {
@@ -310,6 +316,78 @@ namespace ZenbeFen.Frameworks.GenericUI.DtmBridge.BrinoLin
             }
             SetValue(intervals);
             return true;
+        }
+    }
+
+    /// <summary>
+    /// The items of a menu, from the MenuItems attribute of its data object: each item that refers to
+    /// a data object names the entity of its kind (menu, method, variable, chart, image), the others
+    /// are separators and breaks.
+    /// </summary>
+    internal sealed class BrinolinMenuItemsObserver : BrinolinObserver<IEddMenuItem[]>, IEddMenuItemsObserver
+    {
+        public BrinolinMenuItemsObserver(BrinolinObserverManager manager, string entityName, string attribute) : base(manager, entityName, attribute) { }
+
+        protected override bool Take(BrinoLinValue[] values)
+        {
+            IEnumerable items = (values[0] != null) ? values[0].BoxedValue as IEnumerable : null;
+            if (items == null)
+            {
+                return false;
+            }
+            List<IEddMenuItem> menuItems = new List<IEddMenuItem>();
+            foreach (object item in items)
+            {
+                IEddMenuItem menuItem = ToMenuItem(item as MenuListItem);
+                if (menuItem != null)
+                {
+                    menuItems.Add(menuItem);
+                }
+            }
+            SetValue(menuItems.ToArray());
+            return true;
+        }
+
+        private static IEddMenuItem ToMenuItem(MenuListItem item)
+        {
+            if (item is SeparatorMenuListItem)
+            {
+                return new EddSeparatorMenuItem();
+            }
+            if (item is RowbreakMenuListItem)
+            {
+                return new EddRowBreakMenuItem();
+            }
+            if (item is ColumnbreakMenuListItem)
+            {
+                return new EddColumnBreakMenuItem();
+            }
+            ComplexMenuListItem complex = item as ComplexMenuListItem;
+            if (complex == null)
+            {
+                return null;
+            }
+            EddEntityType entityType = (item is MenuMenuListItem) ? EddEntityType.Menu
+                : (item is MethodMenuListItem) ? EddEntityType.Method
+                : (item is ChartMenuListItem) ? EddEntityType.Chart
+                : (item is ImageMenuListItem) ? EddEntityType.Image
+                : EddEntityType.Variable;
+            // A parameter item names the Base attribute of the data object it refers to.
+            List<string> path = new List<string>(complex.Name.Value);
+            if (path.Count > 1 && path[path.Count - 1] == "Base")
+            {
+                path.RemoveAt(path.Count - 1);
+            }
+            EddMenuItemQualifiers qualifiers = EddMenuItemQualifiers.None;
+            if ((complex.Attributes & MenuListItemAttribute.READ_ONLY) != 0)
+            {
+                qualifiers |= EddMenuItemQualifiers.Readonly;
+            }
+            if ((complex.Attributes & MenuListItemAttribute.HIDDEN) != 0)
+            {
+                qualifiers |= EddMenuItemQualifiers.Hidden;
+            }
+            return new EddEntityMenuItem(new EddEntityRef(String.Join(".", path.ToArray()), entityType), qualifiers);
         }
     }
 
