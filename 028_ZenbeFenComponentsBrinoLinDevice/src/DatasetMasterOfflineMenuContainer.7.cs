@@ -28,13 +28,13 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_48_0101_5x2B {
                 , new
                     ConstantEDDMenuStyleAttribute(
                        (global::BrinoLin.Extension.EDDDataTypes.EnumMenuStyle)
-                        global::BrinoLin.Extension.EDDDataTypes.EnumValues.eenumMenuStyle.MenuStyleHeaderProtected)
+                        global::BrinoLin.Extension.EDDDataTypes.EnumMenuStyle.PAGE)
 
 
                 , new
                     ConstantEDDMenuAccessAttribute(
                        (global::BrinoLin.Extension.EDDDataTypes.EnumMenuMethodAccess)
-                        global::BrinoLin.Extension.EDDDataTypes.EnumValues.eenumMethodAccessType.MethodAccessRead)
+                        global::BrinoLin.Extension.EDDDataTypes.EnumMenuMethodAccess.Read)
 
                 , new
                     ConstantEDDMenuValueListAttribute(
@@ -59,13 +59,13 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_48_0101_5x2B {
                 , new
                     ConstantEDDMenuStyleAttribute(
                        (global::BrinoLin.Extension.EDDDataTypes.EnumMenuStyle)
-                        global::BrinoLin.Extension.EDDDataTypes.EnumValues.eenumMenuStyle.MenuStyleHeaderProtected)
+                        global::BrinoLin.Extension.EDDDataTypes.EnumMenuStyle.PAGE)
 
 
                 , new
                     ConstantEDDMenuAccessAttribute(
                        (global::BrinoLin.Extension.EDDDataTypes.EnumMenuMethodAccess)
-                        global::BrinoLin.Extension.EDDDataTypes.EnumValues.eenumMethodAccessType.MethodAccessRead)
+                        global::BrinoLin.Extension.EDDDataTypes.EnumMenuMethodAccess.Read)
 
                 , new
                     ConstantEDDMenuValueListAttribute(
@@ -93,13 +93,13 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_48_0101_5x2B {
                 , new
                     ConstantEDDMenuStyleAttribute(
                        (global::BrinoLin.Extension.EDDDataTypes.EnumMenuStyle)
-                        global::BrinoLin.Extension.EDDDataTypes.EnumValues.eenumMenuStyle.MenuStyleStandardPage)
+                        global::BrinoLin.Extension.EDDDataTypes.EnumMenuStyle.PAGE)
 
 
                 , new
                     ConstantEDDMenuAccessAttribute(
                        (global::BrinoLin.Extension.EDDDataTypes.EnumMenuMethodAccess)
-                        global::BrinoLin.Extension.EDDDataTypes.EnumValues.eenumMethodAccessType.MethodAccessRead)
+                        global::BrinoLin.Extension.EDDDataTypes.EnumMenuMethodAccess.Read)
 
                 , new
                     DynamicEDDMenuValueListAttribute(
@@ -133,13 +133,13 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_48_0101_5x2B {
                 , new
                     ConstantEDDMenuStyleAttribute(
                        (global::BrinoLin.Extension.EDDDataTypes.EnumMenuStyle)
-                        global::BrinoLin.Extension.EDDDataTypes.EnumValues.eenumMenuStyle.MenuStyleHeaderProtected)
+                        global::BrinoLin.Extension.EDDDataTypes.EnumMenuStyle.PAGE)
 
 
                 , new
                     ConstantEDDMenuAccessAttribute(
                        (global::BrinoLin.Extension.EDDDataTypes.EnumMenuMethodAccess)
-                        global::BrinoLin.Extension.EDDDataTypes.EnumValues.eenumMethodAccessType.MethodAccessRead)
+                        global::BrinoLin.Extension.EDDDataTypes.EnumMenuMethodAccess.Read)
 
                 , new
                     ConstantEDDMenuValueListAttribute(
@@ -163,13 +163,13 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_48_0101_5x2B {
                 , new
                     ConstantEDDMenuStyleAttribute(
                        (global::BrinoLin.Extension.EDDDataTypes.EnumMenuStyle)
-                        global::BrinoLin.Extension.EDDDataTypes.EnumValues.eenumMenuStyle.MenuStyleHeaderProtected)
+                        global::BrinoLin.Extension.EDDDataTypes.EnumMenuStyle.PAGE)
 
 
                 , new
                     ConstantEDDMenuAccessAttribute(
                        (global::BrinoLin.Extension.EDDDataTypes.EnumMenuMethodAccess)
-                        global::BrinoLin.Extension.EDDDataTypes.EnumValues.eenumMethodAccessType.MethodAccessRead)
+                        global::BrinoLin.Extension.EDDDataTypes.EnumMenuMethodAccess.Read)
 
                 , new
                     ConstantEDDMenuValueListAttribute(
@@ -194,13 +194,13 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_48_0101_5x2B {
                 , new
                     ConstantEDDMenuStyleAttribute(
                        (global::BrinoLin.Extension.EDDDataTypes.EnumMenuStyle)
-                        global::BrinoLin.Extension.EDDDataTypes.EnumValues.eenumMenuStyle.MenuStyleStandardPage)
+                        global::BrinoLin.Extension.EDDDataTypes.EnumMenuStyle.PAGE)
 
 
                 , new
                     ConstantEDDMenuAccessAttribute(
                        (global::BrinoLin.Extension.EDDDataTypes.EnumMenuMethodAccess)
-                        global::BrinoLin.Extension.EDDDataTypes.EnumValues.eenumMethodAccessType.MethodAccessRead)
+                        global::BrinoLin.Extension.EDDDataTypes.EnumMenuMethodAccess.Read)
 
                 , new
                     ConstantEDDMenuValueListAttribute(
@@ -224,13 +224,13 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_48_0101_5x2B {
                 , new
                     ConstantEDDMenuStyleAttribute(
                        (global::BrinoLin.Extension.EDDDataTypes.EnumMenuStyle)
-                        global::BrinoLin.Extension.EDDDataTypes.EnumValues.eenumMenuStyle.MenuStyleStandardPage)
+                        global::BrinoLin.Extension.EDDDataTypes.EnumMenuStyle.PAGE)
 
 
                 , new
                     ConstantEDDMenuAccessAttribute(
                        (global::BrinoLin.Extension.EDDDataTypes.EnumMenuMethodAccess)
-                        global::BrinoLin.Extension.EDDDataTypes.EnumValues.eenumMethodAccessType.MethodAccessRead)
+                        global::BrinoLin.Extension.EDDDataTypes.EnumMenuMethodAccess.Read)
 
                 , new
                     ConstantEDDMenuValueListAttribute(
@@ -257,13 +257,13 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_48_0101_5x2B {
                 , new
                     ConstantEDDMenuStyleAttribute(
                        (global::BrinoLin.Extension.EDDDataTypes.EnumMenuStyle)
-                        global::BrinoLin.Extension.EDDDataTypes.EnumValues.eenumMenuStyle.MenuStyleStandardPage)
+                        global::BrinoLin.Extension.EDDDataTypes.EnumMenuStyle.PAGE)
 
 
                 , new
                     ConstantEDDMenuAccessAttribute(
                        (global::BrinoLin.Extension.EDDDataTypes.EnumMenuMethodAccess)
-                        global::BrinoLin.Extension.EDDDataTypes.EnumValues.eenumMethodAccessType.MethodAccessRead)
+                        global::BrinoLin.Extension.EDDDataTypes.EnumMenuMethodAccess.Read)
 
                 , new
                     DynamicEDDMenuValueListAttribute(
@@ -296,13 +296,13 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_48_0101_5x2B {
                 , new
                     ConstantEDDMenuStyleAttribute(
                        (global::BrinoLin.Extension.EDDDataTypes.EnumMenuStyle)
-                        global::BrinoLin.Extension.EDDDataTypes.EnumValues.eenumMenuStyle.MenuStyleStandardPage)
+                        global::BrinoLin.Extension.EDDDataTypes.EnumMenuStyle.PAGE)
 
 
                 , new
                     ConstantEDDMenuAccessAttribute(
                        (global::BrinoLin.Extension.EDDDataTypes.EnumMenuMethodAccess)
-                        global::BrinoLin.Extension.EDDDataTypes.EnumValues.eenumMethodAccessType.MethodAccessRead)
+                        global::BrinoLin.Extension.EDDDataTypes.EnumMenuMethodAccess.Read)
 
                 , new
                     ConstantEDDMenuValueListAttribute(
@@ -327,13 +327,13 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_48_0101_5x2B {
                 , new
                     ConstantEDDMenuStyleAttribute(
                        (global::BrinoLin.Extension.EDDDataTypes.EnumMenuStyle)
-                        global::BrinoLin.Extension.EDDDataTypes.EnumValues.eenumMenuStyle.MenuStyleHeaderProtected)
+                        global::BrinoLin.Extension.EDDDataTypes.EnumMenuStyle.PAGE)
 
 
                 , new
                     ConstantEDDMenuAccessAttribute(
                        (global::BrinoLin.Extension.EDDDataTypes.EnumMenuMethodAccess)
-                        global::BrinoLin.Extension.EDDDataTypes.EnumValues.eenumMethodAccessType.MethodAccessRead)
+                        global::BrinoLin.Extension.EDDDataTypes.EnumMenuMethodAccess.Read)
 
                 , new
                     ConstantEDDMenuValueListAttribute(
@@ -356,13 +356,13 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_48_0101_5x2B {
                 , new
                     ConstantEDDMenuStyleAttribute(
                        (global::BrinoLin.Extension.EDDDataTypes.EnumMenuStyle)
-                        global::BrinoLin.Extension.EDDDataTypes.EnumValues.eenumMenuStyle.MenuStyleStandardPage)
+                        global::BrinoLin.Extension.EDDDataTypes.EnumMenuStyle.PAGE)
 
 
                 , new
                     ConstantEDDMenuAccessAttribute(
                        (global::BrinoLin.Extension.EDDDataTypes.EnumMenuMethodAccess)
-                        global::BrinoLin.Extension.EDDDataTypes.EnumValues.eenumMethodAccessType.MethodAccessRead)
+                        global::BrinoLin.Extension.EDDDataTypes.EnumMenuMethodAccess.Read)
 
                 , new
                     ConstantEDDMenuValueListAttribute(
@@ -385,13 +385,13 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_48_0101_5x2B {
                 , new
                     ConstantEDDMenuStyleAttribute(
                        (global::BrinoLin.Extension.EDDDataTypes.EnumMenuStyle)
-                        global::BrinoLin.Extension.EDDDataTypes.EnumValues.eenumMenuStyle.MenuStyleHeaderProtected)
+                        global::BrinoLin.Extension.EDDDataTypes.EnumMenuStyle.PAGE)
 
 
                 , new
                     ConstantEDDMenuAccessAttribute(
                        (global::BrinoLin.Extension.EDDDataTypes.EnumMenuMethodAccess)
-                        global::BrinoLin.Extension.EDDDataTypes.EnumValues.eenumMethodAccessType.MethodAccessRead)
+                        global::BrinoLin.Extension.EDDDataTypes.EnumMenuMethodAccess.Read)
 
                 , new
                     ConstantEDDMenuValueListAttribute(
@@ -417,13 +417,13 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_48_0101_5x2B {
                 , new
                     ConstantEDDMenuStyleAttribute(
                        (global::BrinoLin.Extension.EDDDataTypes.EnumMenuStyle)
-                        global::BrinoLin.Extension.EDDDataTypes.EnumValues.eenumMenuStyle.MenuStyleStandardPage)
+                        global::BrinoLin.Extension.EDDDataTypes.EnumMenuStyle.PAGE)
 
 
                 , new
                     ConstantEDDMenuAccessAttribute(
                        (global::BrinoLin.Extension.EDDDataTypes.EnumMenuMethodAccess)
-                        global::BrinoLin.Extension.EDDDataTypes.EnumValues.eenumMethodAccessType.MethodAccessRead)
+                        global::BrinoLin.Extension.EDDDataTypes.EnumMenuMethodAccess.Read)
 
                 , new
                     ConstantEDDMenuValueListAttribute(
@@ -447,13 +447,13 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_48_0101_5x2B {
                 , new
                     ConstantEDDMenuStyleAttribute(
                        (global::BrinoLin.Extension.EDDDataTypes.EnumMenuStyle)
-                        global::BrinoLin.Extension.EDDDataTypes.EnumValues.eenumMenuStyle.MenuStyleHeaderProtected)
+                        global::BrinoLin.Extension.EDDDataTypes.EnumMenuStyle.PAGE)
 
 
                 , new
                     ConstantEDDMenuAccessAttribute(
                        (global::BrinoLin.Extension.EDDDataTypes.EnumMenuMethodAccess)
-                        global::BrinoLin.Extension.EDDDataTypes.EnumValues.eenumMethodAccessType.MethodAccessRead)
+                        global::BrinoLin.Extension.EDDDataTypes.EnumMenuMethodAccess.Read)
 
                 , new
                     ConstantEDDMenuValueListAttribute(
@@ -476,13 +476,13 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_48_0101_5x2B {
                 , new
                     ConstantEDDMenuStyleAttribute(
                        (global::BrinoLin.Extension.EDDDataTypes.EnumMenuStyle)
-                        global::BrinoLin.Extension.EDDDataTypes.EnumValues.eenumMenuStyle.MenuStyleHeaderProtected)
+                        global::BrinoLin.Extension.EDDDataTypes.EnumMenuStyle.PAGE)
 
 
                 , new
                     ConstantEDDMenuAccessAttribute(
                        (global::BrinoLin.Extension.EDDDataTypes.EnumMenuMethodAccess)
-                        global::BrinoLin.Extension.EDDDataTypes.EnumValues.eenumMethodAccessType.MethodAccessRead)
+                        global::BrinoLin.Extension.EDDDataTypes.EnumMenuMethodAccess.Read)
 
                 , new
                     ConstantEDDMenuValueListAttribute(
@@ -505,13 +505,13 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_48_0101_5x2B {
                 , new
                     ConstantEDDMenuStyleAttribute(
                        (global::BrinoLin.Extension.EDDDataTypes.EnumMenuStyle)
-                        global::BrinoLin.Extension.EDDDataTypes.EnumValues.eenumMenuStyle.MenuStyleHeaderProtected)
+                        global::BrinoLin.Extension.EDDDataTypes.EnumMenuStyle.PAGE)
 
 
                 , new
                     ConstantEDDMenuAccessAttribute(
                        (global::BrinoLin.Extension.EDDDataTypes.EnumMenuMethodAccess)
-                        global::BrinoLin.Extension.EDDDataTypes.EnumValues.eenumMethodAccessType.MethodAccessRead)
+                        global::BrinoLin.Extension.EDDDataTypes.EnumMenuMethodAccess.Read)
 
                 , new
                     ConstantEDDMenuValueListAttribute(
@@ -535,13 +535,13 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_48_0101_5x2B {
                 , new
                     ConstantEDDMenuStyleAttribute(
                        (global::BrinoLin.Extension.EDDDataTypes.EnumMenuStyle)
-                        global::BrinoLin.Extension.EDDDataTypes.EnumValues.eenumMenuStyle.MenuStyleHeaderProtected)
+                        global::BrinoLin.Extension.EDDDataTypes.EnumMenuStyle.PAGE)
 
 
                 , new
                     ConstantEDDMenuAccessAttribute(
                        (global::BrinoLin.Extension.EDDDataTypes.EnumMenuMethodAccess)
-                        global::BrinoLin.Extension.EDDDataTypes.EnumValues.eenumMethodAccessType.MethodAccessRead)
+                        global::BrinoLin.Extension.EDDDataTypes.EnumMenuMethodAccess.Read)
 
                 , new
                     ConstantEDDMenuValueListAttribute(

@@ -56,7 +56,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_48_0101_5x2B {
             attrs[5] = new ConstantLabelAttribute("DeviceModelResources","CurrentOutputXY_1","5662102c-1d44-0c17-023c-f6d12beace0c","Current output 1","no description available");
             // Every page passes the same local user level parameter string. Only the enum value
             // changes which level is required.
-            attrs[6] = new UserLevelValidityAttribute(EnumUserLevel.UserSessionUserLevel, _String_Parameters_LocalUserLevel);
+            attrs[6] = new UserLevelValidityAttribute(EnumUserLevel.Operator, _String_Parameters_LocalUserLevel);
             return attrs;
         }
         
@@ -76,7 +76,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_48_0101_5x2B {
             // The GUID differs from page 1 in a single character. Keep them distinct when editing,
             // because both labels come from the same resource set.
             attrs[5] = new ConstantLabelAttribute("DeviceModelResources","CurrentOutputXY_2","5662102c-1d44-0c17-023c-f6d12bebce0c","Current output 2","no description available");
-            attrs[6] = new UserLevelValidityAttribute(EnumUserLevel.UserSessionUserLevel, _String_Parameters_LocalUserLevel);
+            attrs[6] = new UserLevelValidityAttribute(EnumUserLevel.Operator, _String_Parameters_LocalUserLevel);
             return attrs;
         }
         
@@ -94,7 +94,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_48_0101_5x2B {
             // is why these methods allocate six slots instead of seven.
             attrs[3] = new ConstantEDDMenuValueListAttribute(typeof(Offline_SystemUnitsExpertPage_1728118317_1012299316_1_MenuItemsList));
             attrs[4] = new ConstantLabelAttribute("DeviceModelResources","SystemUnits","391d151a-3747-dfb1-a8c7-a1c6b0ddcc04","System units","no description available");
-            attrs[5] = new UserLevelValidityAttribute(EnumUserLevel.UserSessionUserLevel, _String_Parameters_LocalUserLevel);
+            attrs[5] = new UserLevelValidityAttribute(EnumUserLevel.Operator, _String_Parameters_LocalUserLevel);
             return attrs;
         }
         
@@ -105,7 +105,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_48_0101_5x2B {
             attrs[2] = new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.ReadWrite);
             attrs[3] = new ConstantEDDMenuValueListAttribute(typeof(Offline_DiagnosticList_1748125528_862378087_1_MenuItemsList));
             attrs[4] = new ConstantLabelAttribute("DeviceModelResources","DiagnosticsList","104841d9-cee2-b8da-e700-a48e98878fb7","Diagnostic list","no description available");
-            attrs[5] = new UserLevelValidityAttribute(EnumUserLevel.UserSessionUserLevel, _String_Parameters_LocalUserLevel);
+            attrs[5] = new UserLevelValidityAttribute(EnumUserLevel.Operator, _String_Parameters_LocalUserLevel);
             return attrs;
         }
         
@@ -116,7 +116,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_48_0101_5x2B {
             attrs[2] = new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.ReadWrite);
             attrs[3] = new ConstantEDDMenuValueListAttribute(typeof(Offline_ProcessValuesPage_1752801226_1135896965_1_MenuItemsList));
             attrs[4] = new ConstantLabelAttribute("DeviceModelResources","ProcessVariables","11471a0a-2f45-ed46-a505-cfb8caa385b3","Process variables","no description available");
-            attrs[5] = new UserLevelValidityAttribute(EnumUserLevel.UserSessionUserLevel, _String_Parameters_LocalUserLevel);
+            attrs[5] = new UserLevelValidityAttribute(EnumUserLevel.Operator, _String_Parameters_LocalUserLevel);
             return attrs;
         }
         
@@ -129,7 +129,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_48_0101_5x2B {
             // Unlike most pages, the description text holds a tooling page reference instead of
             // "no description available". Line 123 follows the same pattern.
             attrs[4] = new ConstantLabelAttribute("DeviceModelResources","SimulationX_2","3430301b-3e13-f601-d3d7-a6a2b1cdc5d8","Simulation 2","Tooling Page #103.1");
-            attrs[5] = new UserLevelValidityAttribute(EnumUserLevel.UserSessionUserLevel, _String_Parameters_LocalUserLevel);
+            attrs[5] = new UserLevelValidityAttribute(EnumUserLevel.Operator, _String_Parameters_LocalUserLevel);
             return attrs;
         }
         
@@ -140,7 +140,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_48_0101_5x2B {
             attrs[2] = new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.ReadWrite);
             attrs[3] = new ConstantEDDMenuValueListAttribute(typeof(Offline_EventClassConfiguration_1767103922_414131171_1_MenuItemsList));
             attrs[4] = new ConstantLabelAttribute("DeviceModelResources","EventLevel","28782e1e-420a-faa1-9ccb-978bdb9bd608","Diagnostic behavior","no description available");
-            attrs[5] = new UserLevelValidityAttribute(EnumUserLevel.UserSessionUserLevel, _String_Parameters_LocalUserLevel);
+            attrs[5] = new UserLevelValidityAttribute(EnumUserLevel.Operator, _String_Parameters_LocalUserLevel);
             return attrs;
         }
         
@@ -154,7 +154,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_48_0101_5x2B {
             // The required level here is the tooling level instead of the session level used by
             // most pages. Together with line 168, these are the only configuration backup display
             // pages, and both are limited this way.
-            attrs[5] = new UserLevelValidityAttribute(EnumUserLevel.ToolingUserLevel, _String_Parameters_LocalUserLevel);
+            attrs[5] = new UserLevelValidityAttribute(EnumUserLevel.Tool, _String_Parameters_LocalUserLevel);
             return attrs;
         }
         
@@ -167,7 +167,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_48_0101_5x2B {
             // The fallback text ends with a space, as do the texts at lines 178 and 211. These
             // strings are passed as written.
             attrs[4] = new ConstantLabelAttribute("DeviceModelResources","PulseFrequencySwitchOutput","8368af71-d1be-9c7f-a3ac-7d7776707043","Pulse-Frequency-Switch output ","no description available");
-            attrs[5] = new UserLevelValidityAttribute(EnumUserLevel.UserSessionUserLevel, _String_Parameters_LocalUserLevel);
+            attrs[5] = new UserLevelValidityAttribute(EnumUserLevel.Operator, _String_Parameters_LocalUserLevel);
             return attrs;
         }
         
@@ -178,7 +178,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_48_0101_5x2B {
             attrs[2] = new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.ReadWrite);
             attrs[3] = new ConstantEDDMenuValueListAttribute(typeof(Offline_FreqOutputPageExpert_1785370404_1292735780_1_MenuItemsList));
             attrs[4] = new ConstantLabelAttribute("DeviceModelResources","FrequencyOutput","133e2e32-2226-f80f-181b-d09cddccd4e8","Frequency output","no description available");
-            attrs[5] = new UserLevelValidityAttribute(EnumUserLevel.UserSessionUserLevel, _String_Parameters_LocalUserLevel);
+            attrs[5] = new UserLevelValidityAttribute(EnumUserLevel.Operator, _String_Parameters_LocalUserLevel);
             return attrs;
         }
         
@@ -189,7 +189,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_48_0101_5x2B {
             attrs[2] = new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.ReadWrite);
             attrs[3] = new ConstantEDDMenuValueListAttribute(typeof(Offline_Sensors_1828870972_2144664700_1_MenuItemsList));
             attrs[4] = new ConstantLabelAttribute("DeviceModelResources","Sensor","e710efb5-5861-2236-3b65-3023295d4499","Sensor","no description available");
-            attrs[5] = new UserLevelValidityAttribute(EnumUserLevel.UserSessionUserLevel, _String_Parameters_LocalUserLevel);
+            attrs[5] = new UserLevelValidityAttribute(EnumUserLevel.Operator, _String_Parameters_LocalUserLevel);
             return attrs;
         }
         
@@ -205,7 +205,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_48_0101_5x2B {
             attrs[4] = new ConstantLabelAttribute("DeviceModelResources","ConfigurationBackupDisplay","82866dad-bae0-ae8d-799e-75626f8ec63c","Configuration backup display","no description available");
             // Tooling user level, matching the other configuration backup display page. If one of
             // the two is changed, consider whether the other should follow.
-            attrs[5] = new UserLevelValidityAttribute(EnumUserLevel.ToolingUserLevel, _String_Parameters_LocalUserLevel);
+            attrs[5] = new UserLevelValidityAttribute(EnumUserLevel.Tool, _String_Parameters_LocalUserLevel);
             return attrs;
         }
         
@@ -216,7 +216,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_48_0101_5x2B {
             attrs[2] = new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.ReadWrite);
             attrs[3] = new ConstantEDDMenuValueListAttribute(typeof(Offline_MeasuredValues_1854475706_862378087_1_MenuItemsList));
             attrs[4] = new ConstantLabelAttribute("DeviceModelResources","MeasuredValueX","0f1fbcc6-d5fe-c4d8-ed03-9687818594e7","Measured values ","no description available");
-            attrs[5] = new UserLevelValidityAttribute(EnumUserLevel.UserSessionUserLevel, _String_Parameters_LocalUserLevel);
+            attrs[5] = new UserLevelValidityAttribute(EnumUserLevel.Operator, _String_Parameters_LocalUserLevel);
             return attrs;
         }
         
@@ -229,7 +229,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_48_0101_5x2B {
             attrs[2] = new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.ReadWrite);
             attrs[3] = new ConstantEDDMenuValueListAttribute(typeof(Offline_SILReenterCode_1871350629_1522234352_1_MenuItemsList));
             attrs[4] = new ConstantLabelAttribute("DeviceModelResources","SILConfirmation","15343a17-f8c3-a6b0-ad00-988e78806fbe","SIL confirmation","no description available");
-            attrs[5] = new UserLevelValidityAttribute(EnumUserLevel.UserSessionUserLevel, _String_Parameters_LocalUserLevel);
+            attrs[5] = new UserLevelValidityAttribute(EnumUserLevel.Operator, _String_Parameters_LocalUserLevel);
             return attrs;
         }
         
@@ -242,7 +242,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_48_0101_5x2B {
             attrs[4] = new ConstantLabelAttribute("DeviceModelResources","ExecutionTime","2431191e-2032-8d9e-d7c6-d2b1d4c986d9","Execution time","no description available");
             // Only this page requires the sensor maintenance level. Every other page here uses
             // either the session level or the tooling level.
-            attrs[5] = new UserLevelValidityAttribute(EnumUserLevel.SensorMaintenanceUserLevel, _String_Parameters_LocalUserLevel);
+            attrs[5] = new UserLevelValidityAttribute(EnumUserLevel.Maintenance, _String_Parameters_LocalUserLevel);
             return attrs;
         }
         
@@ -253,7 +253,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_48_0101_5x2B {
             attrs[2] = new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.ReadWrite);
             attrs[3] = new ConstantEDDMenuValueListAttribute(typeof(Offline_OutputValuesExpertPage2_1898716992_1330342154_1_MenuItemsList));
             attrs[4] = new ConstantLabelAttribute("DeviceModelResources","OutputX","55225723-28c5-9178-b1d3-8f96b1b39e17","Output ","no description available");
-            attrs[5] = new UserLevelValidityAttribute(EnumUserLevel.UserSessionUserLevel, _String_Parameters_LocalUserLevel);
+            attrs[5] = new UserLevelValidityAttribute(EnumUserLevel.Operator, _String_Parameters_LocalUserLevel);
             return attrs;
         }
         
@@ -268,7 +268,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_48_0101_5x2B {
             attrs[2] = new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.ReadWrite);
             attrs[3] = new ConstantEDDMenuValueListAttribute(typeof(Offline_Output2Page_1907335637_359665482_1_MenuItemsList));
             attrs[4] = new ConstantLabelAttribute("DeviceModelResources","OutputX_2","daaae6e6-fe08-c18b-999c-2f253e38266c","Output 2","no description available");
-            attrs[5] = new UserLevelValidityAttribute(EnumUserLevel.UserSessionUserLevel, _String_Parameters_LocalUserLevel);
+            attrs[5] = new UserLevelValidityAttribute(EnumUserLevel.Operator, _String_Parameters_LocalUserLevel);
             return attrs;
         }
         

@@ -246,7 +246,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_48_0101_5x2B {
                     new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.READ_PERMISSION), 
                     new ConstantEDDMenuValueListAttribute(typeof(Online_MainElectronicTempPage_19910118_1377815273_1_MenuItemsList)), 
                     new ConstantLabelAttribute("DeviceModelResources","MainElectronicTemperature","839590b0-463a-f6f3-fb0b-350b2ff84839","Main electronic temperature","no description available"), 
-                    new UserLevelValidityAttribute(UserLevelValidity.SERVICE,_String_Parameters_LocalUserLevel)};
+                    new UserLevelValidityAttribute(UserLevel.SERVICE,_String_Parameters_LocalUserLevel)};
         }
         
         /// <summary>
@@ -261,7 +261,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_48_0101_5x2B {
                     new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.READ_PERMISSION), 
                     new ConstantEDDMenuValueListAttribute(typeof(Online_ArbitraryUnitsPage_23068010_358753815_1_MenuItemsList)), 
                     new ConstantLabelAttribute("DeviceModelResources","UserSpecificUnits","1f23f33e-3578-2cc7-c2e3-c9c88f8aa9cc","User specific units","no description available"), 
-                    new UserLevelValidityAttribute(UserLevelValidity.SERVICE,_String_Parameters_LocalUserLevel)};
+                    new UserLevelValidityAttribute(UserLevel.SERVICE,_String_Parameters_LocalUserLevel)};
         }
         
         /// <summary>
@@ -276,7 +276,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_48_0101_5x2B {
                     new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.READ_PERMISSION), 
                     new ConstantEDDMenuValueListAttribute(typeof(Online_TerminalVoltagePage_29130343_1682547259_1_MenuItemsList)), 
                     new ConstantLabelAttribute("DeviceModelResources","TerminalVoltageX","030e2148-352e-f521-a0e3-dddbc3869bd3","Terminal voltage ","no description available"), 
-                    new UserLevelValidityAttribute(UserLevelValidity.SERVICE,_String_Parameters_LocalUserLevel)};
+                    new UserLevelValidityAttribute(UserLevel.SERVICE,_String_Parameters_LocalUserLevel)};
         }
         
         /// <summary>
@@ -290,7 +290,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_48_0101_5x2B {
                     new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.READ_PERMISSION), 
                     new ConstantEDDMenuValueListAttribute(typeof(Online_DisplayPage_35783678_1153713834_1_MenuItemsList)), 
                     new ConstantLabelAttribute("DeviceModelResources","DisplayX","a2ddeb06-f8c2-9a91-2f44-393d361d2ba6","Display ","no description available"), 
-                    new UserLevelValidityAttribute(UserLevelValidity.SERVICE,_String_Parameters_LocalUserLevel)};
+                    new UserLevelValidityAttribute(UserLevel.SERVICE,_String_Parameters_LocalUserLevel)};
         }
         
         /// <summary>
@@ -305,7 +305,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_48_0101_5x2B {
                     new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.READ_PERMISSION), 
                     new ConstantEDDMenuValueListAttribute(typeof(Online_DisplayInfoPage_45940657_1923762140_1_MenuItemsList)), 
                     new ConstantLabelAttribute("DeviceModelResources","ModuleDisplay","02b5a7fe-ca01-bbde-c7a3-85a5a49199da","Display module ","Tooling Page #49.4"), 
-                    new UserLevelValidityAttribute(UserLevelValidity.MAINTENANCE,_String_Parameters_LocalUserLevel)};
+                    new UserLevelValidityAttribute(UserLevel.MAINTENANCE,_String_Parameters_LocalUserLevel)};
         }
         
         /// <summary>
@@ -320,7 +320,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_48_0101_5x2B {
                     new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.READ_PERMISSION), 
                     new ConstantEDDMenuValueListAttribute(typeof(Online_HARTDeviceInfoPage2_63136101_1961183064_1_MenuItemsList)), 
                     new ConstantLabelAttribute("DeviceModelResources","DeviceInformationX_2","0f17211a-2d41-fc23-1036-1bb6a4587de8","Device information 2","Tooling Page #36.2      >HART<"), 
-                    new UserLevelValidityAttribute(UserLevelValidity.SERVICE,_String_Parameters_LocalUserLevel)};
+                    new UserLevelValidityAttribute(UserLevel.SERVICE,_String_Parameters_LocalUserLevel)};
         }
     }
 }

@@ -172,7 +172,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_48_0101_5x2B
             });
             // This ties the parameter to dataset TopRow3 for upload and download. The value 4
             // selector uses the same dataset entry.
-            attrs[7] = new DatasetAffinityAttribute(DatasetParameter.TopRow3, _String_UpDownloadDatasetParameter);
+            attrs[7] = new DatasetAffinityAttribute(3, _String_UpDownloadDatasetParameter);
             attrs[8] = new ConstantLabelAttribute("DeviceModelResources", "ValueXDisplay_3", "addfe8d0-f90e-a6b9-87bd-bb44705c799f", "Value 3 display", "Selects the block sending data to the display block");
             attrs[9] = new ConstantHelpAttribute("DeviceModelResources", "ValueDisplay_TT", "abc9fc09-05e6-9f8e-85d3-6c64696c8387", "Select the measured value that is shown on the local display", "Selects the block sending data to the display block");
             attrs[10] = new UserLevelAttribute(UserLevels.Staff, 2);
@@ -256,7 +256,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_48_0101_5x2B
                  "TIC_TotUnit_3", 
                  "SU_VolumeFlow_1"
             });
-            attrs[8] = new DatasetAffinityAttribute(DatasetParameter.TopRow3, _String_UpDownloadDatasetParameter);
+            attrs[8] = new DatasetAffinityAttribute(3, _String_UpDownloadDatasetParameter);
             attrs[9] = new ConstantLabelAttribute("DeviceModelResources", "100PercentBargraphValueX_3", "b6e00a0a-2f3e-dffd-361c-a4bceac8bbe4", "100% bargraph value 3", "no description available");
             attrs[10] = new ConstantHelpAttribute("DeviceModelResources", "100PercentBargraphValue_TT", "acfe1134-3824-f51a-1fc7-c3ded5aec890", "Enter 100% value for bar graph display", "no description available");
             attrs[11] = new UserLevelAttribute(UserLevels.Staff, 2);
@@ -279,7 +279,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_48_0101_5x2B
                  "MDI_ModuleAvailable_4", 
                  "STD_LockingState_1"
             });
-            attrs[6] = new DatasetAffinityAttribute(DatasetParameter.TopRow3, _String_UpDownloadDatasetParameter);
+            attrs[6] = new DatasetAffinityAttribute(3, _String_UpDownloadDatasetParameter);
             attrs[7] = new ConstantLabelAttribute("DeviceModelResources", "DecimalPlacesX_3", "afeed500-def5-8db1-8bb7-b46b9a3d718f", "Decimal places 3", "Free settable number of decimal after separator for each input on the main measured value page.");
             attrs[8] = new ConstantHelpAttribute("DeviceModelResources", "DecimalPlaces_TT", "baca07e3-efd1-a27a-99de-67af4a647389", "Select the number of decimal places for the display value", "Free settable number of decimal after separator for each input on the main measured value page.");
             attrs[9] = new UserLevelAttribute(UserLevels.Staff, 2);
@@ -302,7 +302,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_48_0101_5x2B
                  "MDI_ModuleAvailable_4", 
                  "STD_LockingState_1"
             });
-            attrs[6] = new DatasetAffinityAttribute(DatasetParameter.TopRow3, _String_UpDownloadDatasetParameter);
+            attrs[6] = new DatasetAffinityAttribute(3, _String_UpDownloadDatasetParameter);
             attrs[7] = new ConstantLabelAttribute("DeviceModelResources", "Language", "467c8986-5e85-133c-6478-72446b690a34", "Language", "no description available");
             attrs[8] = new ConstantHelpAttribute("DeviceModelResources", "Language_TT", "487e8d63-7f57-2d53-5a95-4b5f765c6c74", "Set display language", "no description available");
             // Only Staff may change the language. Most other display parameters also allow
@@ -327,7 +327,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_48_0101_5x2B
                  "MDI_ModuleAvailable_4", 
                  "STD_LockingState_1"
             });
-            attrs[6] = new DatasetAffinityAttribute(DatasetParameter.TopRow3, _String_UpDownloadDatasetParameter);
+            attrs[6] = new DatasetAffinityAttribute(3, _String_UpDownloadDatasetParameter);
             attrs[7] = new ConstantLabelAttribute("DeviceModelResources", "ValueXDisplay_4", "addfe8d0-f90e-a6b9-87be-bb45705c799f", "Value 4 display", "Selects the block sending data to the display block");
             attrs[8] = new ConstantHelpAttribute("DeviceModelResources", "ValueDisplay_TT", "abc9fc09-05e6-9f8e-86d3-6c64696c8387", "Select the measured value that is shown on the local display", "Selects the block sending data to the display block");
             attrs[9] = new UserLevelAttribute(UserLevels.Staff, 2);

@@ -16,13 +16,13 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_48_0101_5x2B {
     
     public partial class DatasetParameterContainer : DataObjectContainerBase {
         
-        public EDDU32DataObject CurrentOutput_ActInstance;
+        public EDDU32DataObject CurrentOutput_ActInstance = new EDDU32DataObject(new global::BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectBase.AttributesProvider(CurrentOutput_ActInstance_Attrs));
         
-        public EDDEnumerated16DataObject DISP_InputSelector02_1;
+        public EDDEnumerated16DataObject DISP_InputSelector02_1 = new EDDEnumerated16DataObject(new global::BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectBase.AttributesProvider(DISP_InputSelector02_1_Attrs));
         
-        public EDDU8DataObject MDI_ModuleAvailable_4;
+        public EDDU8DataObject MDI_ModuleAvailable_4 = new EDDU8DataObject(new global::BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectBase.AttributesProvider(MDI_ModuleAvailable_4_Attrs));
         
-        public EDDBitEnumerated16DataObject STD_LockingState_1;
+        public EDDBitEnumerated16DataObject STD_LockingState_1 = new EDDBitEnumerated16DataObject(new global::BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectBase.AttributesProvider(STD_LockingState_1_Attrs));
         
         /// <summary>
         /// Decimal places for the first value on the main display page. It is read and written

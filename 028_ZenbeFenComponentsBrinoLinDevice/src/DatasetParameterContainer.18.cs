@@ -22,34 +22,34 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_48_0101_5x2B
         /// <summary>
         /// Typesafe getter for data object CO_InputSelOffVisible_1.
         /// </summary>
-		public EDDU8DataObject CO_InputSelOffVisible_1;
+		public EDDU8DataObject CO_InputSelOffVisible_1 = new EDDU8DataObject(new global::BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectBase.AttributesProvider(CO_InputSelOffVisible_1_Attrs));
         /// <summary>
         /// Typesafe getter for data object CO_InputSelector_1.
         /// </summary>
-		public EDDEnumerated16DataObject CO_InputSelector_1;
+		public EDDEnumerated16DataObject CO_InputSelector_1 = new EDDEnumerated16DataObject(new global::BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectBase.AttributesProvider(CO_InputSelector_1_Attrs));
         /// <summary>
         /// Typesafe getter for data object HO_PVSelector_1.
         /// </summary>
-		public EDDEnumerated16DataObject HO_PVSelector_1;
+		public EDDEnumerated16DataObject HO_PVSelector_1 = new EDDEnumerated16DataObject(new global::BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectBase.AttributesProvider(HO_PVSelector_1_Attrs));
         /// <summary>
         /// Typesafe getter for data object HO_QVSelector_1.
         /// </summary>
-		public EDDEnumerated16DataObject HO_QVSelector_1;
+		public EDDEnumerated16DataObject HO_QVSelector_1 = new EDDEnumerated16DataObject(new global::BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectBase.AttributesProvider(HO_QVSelector_1_Attrs));
         /// <summary>
         /// Typesafe getter for data object HO_SVSelector_1.
         /// </summary>
-		public EDDEnumerated16DataObject HO_SVSelector_1;
+		public EDDEnumerated16DataObject HO_SVSelector_1 = new EDDEnumerated16DataObject(new global::BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectBase.AttributesProvider(HO_SVSelector_1_Attrs));
         /// <summary>
         /// Typesafe getter for data object HO_TVSelector_1.
         /// </summary>
-		public EDDEnumerated16DataObject HO_TVSelector_1;
+		public EDDEnumerated16DataObject HO_TVSelector_1 = new EDDEnumerated16DataObject(new global::BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectBase.AttributesProvider(HO_TVSelector_1_Attrs));
         /// <summary>
         /// Typesafe getter for data object STD_LockingState_1.
         /// </summary>
         /// <summary>
         /// Typesafe getter for data object STD_ENPDeviceTag_1.
         /// </summary>
-		public EDDStringASCIIDataObject STD_ENPDeviceTag_1;
+		public EDDStringASCIIDataObject STD_ENPDeviceTag_1 = new EDDStringASCIIDataObject(new global::BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectBase.AttributesProvider(STD_ENPDeviceTag_1_Attrs));
 		/// <summary>
 		/// Constants used within the attributes of HO_BurstDevVarCode2_1.
 		/// </summary>

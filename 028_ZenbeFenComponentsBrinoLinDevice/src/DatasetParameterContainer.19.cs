@@ -16,19 +16,19 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_48_0101_5x2B
 		/// Each public field below is held in this container; attributes for a field come from the
 		/// static method named after it with the suffix _Attrs.
 		/// </summary>
-		public EDDFloatDataObject IC_Value_1;
+		public EDDFloatDataObject IC_Value_1 = new EDDFloatDataObject(new global::BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectBase.AttributesProvider(IC_Value_1_Attrs));
 		
 		/// <summary>
 		/// Unit of IC_Value_1; DynamicEDDEnumeratedListAttribute lets the offered units change at
 		/// run time instead of staying fixed.
 		/// </summary>
-		public EDDEnumerated16DataObject IC_TotUnit_1;
+		public EDDEnumerated16DataObject IC_TotUnit_1 = new EDDEnumerated16DataObject(new global::BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectBase.AttributesProvider(IC_TotUnit_1_Attrs));
 		
 		/// <summary>
 		/// Paired with IC_TotUnit_1 by IC_TotUnit_1_OfflineUnitDep, which also lists IC_Value_1 and
 		/// the user volume factor and offset as inputs.
 		/// </summary>
-		public EDDEnumerated16DataObject IC_TotUnit_1_Local;
+		public EDDEnumerated16DataObject IC_TotUnit_1_Local = new EDDEnumerated16DataObject(new global::BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectBase.AttributesProvider(IC_TotUnit_1_Local_Attrs));
 		
 		/// <summary>
 		/// Read by every MID_* dependency below, so its value decides how all service parameters
@@ -38,15 +38,15 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_48_0101_5x2B
 		/// <summary>
 		/// Text for the user-defined volume unit; IC_TotUnit_1_GlobalDep takes it as input.
 		/// </summary>
-		public EDDStringASCIIDataObject SU_UserVolumeText_1;
+		public EDDStringASCIIDataObject SU_UserVolumeText_1 = new EDDStringASCIIDataObject(new global::BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectBase.AttributesProvider(SU_UserVolumeText_1_Attrs));
 
 		/// <summary>
 		/// Together with SU_UserVolumeFactor_1, an input to the dependencies of both IC_Value_1 and
 		/// IC_TotUnit_1.
 		/// </summary>
-		public EDDFloatDataObject SU_UserVolumeOffset_1;
+		public EDDFloatDataObject SU_UserVolumeOffset_1 = new EDDFloatDataObject(new global::BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectBase.AttributesProvider(SU_UserVolumeOffset_1_Attrs));
 
-		public EDDFloatDataObject SU_UserVolumeFactor_1;
+		public EDDFloatDataObject SU_UserVolumeFactor_1 = new EDDFloatDataObject(new global::BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectBase.AttributesProvider(SU_UserVolumeFactor_1_Attrs));
 				
 		/// <summary>
 		/// IC_Value_1 is device-readable but not writable, so edits here are not sent back to the

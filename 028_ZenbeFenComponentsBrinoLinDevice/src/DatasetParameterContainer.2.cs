@@ -17,31 +17,31 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_48_0101_5x2B
 		/// an ASCII timestamp. The attribute helpers below tie them together by their field names,
 		/// so renaming any of these fields means updating those name strings too.
 		/// </summary>
-		public EDDEnumerated32DataObject SPV_DiagListItem2Union_1;
+		public EDDEnumerated32DataObject SPV_DiagListItem2Union_1 = new EDDEnumerated32DataObject(new global::BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectBase.AttributesProvider(SPV_DiagListItem2Union_1_Attrs));
 		
 		/// <summary>
 		/// Event category fields are 8-bit enumerations, while the union fields are 32-bit. Their
 		/// defaults therefore use ConstantU32DefaultAttribute with an explicit UInt32 cast of 0.
 		/// </summary>
-		public EDDEnumerated8DataObject SPV_DiagItem4EventCategory_1;
+		public EDDEnumerated8DataObject SPV_DiagItem4EventCategory_1 = new EDDEnumerated8DataObject(new global::BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectBase.AttributesProvider(SPV_DiagItem4EventCategory_1_Attrs));
 		
 		/// <summary>
 		/// Timestamps are kept as ASCII strings, so they are compared and shown as text and not as
 		/// time values.
 		/// </summary>
-		public EDDStringASCIIDataObject SPV_DiagItem2Timestamp_1;
+		public EDDStringASCIIDataObject SPV_DiagItem2Timestamp_1 = new EDDStringASCIIDataObject(new global::BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectBase.AttributesProvider(SPV_DiagItem2Timestamp_1_Attrs));
 		
-		public EDDEnumerated8DataObject SPV_DiagItem3EventCategory_1;
+		public EDDEnumerated8DataObject SPV_DiagItem3EventCategory_1 = new EDDEnumerated8DataObject(new global::BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectBase.AttributesProvider(SPV_DiagItem3EventCategory_1_Attrs));
 		
-		public EDDEnumerated32DataObject SPV_DiagListItem4Union_1;
+		public EDDEnumerated32DataObject SPV_DiagListItem4Union_1 = new EDDEnumerated32DataObject(new global::BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectBase.AttributesProvider(SPV_DiagListItem4Union_1_Attrs));
 		
-		public EDDStringASCIIDataObject SPV_DiagItem3Timestamp_1;
+		public EDDStringASCIIDataObject SPV_DiagItem3Timestamp_1 = new EDDStringASCIIDataObject(new global::BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectBase.AttributesProvider(SPV_DiagItem3Timestamp_1_Attrs));
 		
-		public EDDEnumerated8DataObject SPV_DiagItem2EventCategory_1;
+		public EDDEnumerated8DataObject SPV_DiagItem2EventCategory_1 = new EDDEnumerated8DataObject(new global::BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectBase.AttributesProvider(SPV_DiagItem2EventCategory_1_Attrs));
 		
-		public EDDEnumerated32DataObject SPV_DiagListItem3Union_1;
+		public EDDEnumerated32DataObject SPV_DiagListItem3Union_1 = new EDDEnumerated32DataObject(new global::BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectBase.AttributesProvider(SPV_DiagListItem3Union_1_Attrs));
 		
-		public EDDStringASCIIDataObject SPV_DiagItem4Timestamp_1;
+		public EDDStringASCIIDataObject SPV_DiagItem4Timestamp_1 = new EDDStringASCIIDataObject(new global::BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectBase.AttributesProvider(SPV_DiagItem4Timestamp_1_Attrs));
 		
 		/// <summary>
 		/// The _MI_ variants differ from the plain ones in their choice list and label. They take

@@ -14,10 +14,10 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_48_0101_5x2B
 {
 	public partial class DatasetParameterContainer : DataObjectContainerBase
 	{
-		public EDDI32DataObject LocalUserLevel;
+		public EDDI32DataObject LocalUserLevel = new EDDI32DataObject(new global::BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectBase.AttributesProvider(LocalUserLevel_Attrs));
 
 
-		public EDDEnumerated16DataObject SU_Temperature_1;
+		public EDDEnumerated16DataObject SU_Temperature_1 = new EDDEnumerated16DataObject(new global::BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectBase.AttributesProvider(SU_Temperature_1_Attrs));
 
 		private static DataObjectDecoratorAttributeBase[] MID_MinV55_1_Attrs()
 		{

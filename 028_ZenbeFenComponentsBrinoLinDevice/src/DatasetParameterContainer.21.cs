@@ -22,15 +22,15 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_48_0101_5x2B
 		/// RefreshParametersAttribute lists, so these names must stay as they are.
 		/// </summary>
 		
-		public EDDEnumerated16DataObject FLOW_MeasVarMonitoringSelector_1;
+		public EDDEnumerated16DataObject FLOW_MeasVarMonitoringSelector_1 = new EDDEnumerated16DataObject(new global::BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectBase.AttributesProvider(FLOW_MeasVarMonitoringSelector_1_Attrs));
 
-		public EDDEnumerated16DataObject MID_EmergencyModeValidity_1;
+		public EDDEnumerated16DataObject MID_EmergencyModeValidity_1 = new EDDEnumerated16DataObject(new global::BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectBase.AttributesProvider(MID_EmergencyModeValidity_1_Attrs));
 		
-		public EDDFloatDataObject MID_ElecTempMax_1;
+		public EDDFloatDataObject MID_ElecTempMax_1 = new EDDFloatDataObject(new global::BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectBase.AttributesProvider(MID_ElecTempMax_1_Attrs));
 
-		public EDDEnumerated16DataObject MID_ResetMinMaxRecords_1;
+		public EDDEnumerated16DataObject MID_ResetMinMaxRecords_1 = new EDDEnumerated16DataObject(new global::BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectBase.AttributesProvider(MID_ResetMinMaxRecords_1_Attrs));
 		
-		public EDDFloatDataObject MID_ElecTempMin_1;
+		public EDDFloatDataObject MID_ElecTempMin_1 = new EDDFloatDataObject(new global::BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectBase.AttributesProvider(MID_ElecTempMin_1_Attrs));
 
 
 		/// <summary>

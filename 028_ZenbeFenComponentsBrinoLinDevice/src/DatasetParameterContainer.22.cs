@@ -15,31 +15,31 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_48_0101_5x2B
         /// <summary> STD_LockingState_1 Data object </summary>
         
         /// <summary> SU_UserVolumeFlowPerSecondFactor_1 Data object </summary>
-        public EDDFloatDataObject SU_UserVolumeFlowPerSecondFactor_1;
+        public EDDFloatDataObject SU_UserVolumeFlowPerSecondFactor_1 = new EDDFloatDataObject(new global::BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectBase.AttributesProvider(SU_UserVolumeFlowPerSecondFactor_1_Attrs));
         
         /// <summary> SU_UserVolumeFlowPerHourFactor_1 Data object </summary>
-        public EDDFloatDataObject SU_UserVolumeFlowPerHourFactor_1;
+        public EDDFloatDataObject SU_UserVolumeFlowPerHourFactor_1 = new EDDFloatDataObject(new global::BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectBase.AttributesProvider(SU_UserVolumeFlowPerHourFactor_1_Attrs));
         
         /// <summary> SU_UserVolumeFlowPerMinuteOffset_1 Data object </summary>
-        public EDDFloatDataObject SU_UserVolumeFlowPerMinuteOffset_1;
+        public EDDFloatDataObject SU_UserVolumeFlowPerMinuteOffset_1 = new EDDFloatDataObject(new global::BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectBase.AttributesProvider(SU_UserVolumeFlowPerMinuteOffset_1_Attrs));
         
         /// <summary> SU_VolumeFlow_1 Data object </summary>
-        public EDDEnumerated16DataObject SU_VolumeFlow_1;
+        public EDDEnumerated16DataObject SU_VolumeFlow_1 = new EDDEnumerated16DataObject(new global::BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectBase.AttributesProvider(SU_VolumeFlow_1_Attrs));
         
         /// <summary> SU_UserVolumeFlowPerMinuteFactor_1 Data object </summary>
-        public EDDFloatDataObject SU_UserVolumeFlowPerMinuteFactor_1;
+        public EDDFloatDataObject SU_UserVolumeFlowPerMinuteFactor_1 = new EDDFloatDataObject(new global::BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectBase.AttributesProvider(SU_UserVolumeFlowPerMinuteFactor_1_Attrs));
         
         /// <summary> SU_UserVolumeFlowPerDayOffset_1 Data object </summary>
-        public EDDFloatDataObject SU_UserVolumeFlowPerDayOffset_1;
+        public EDDFloatDataObject SU_UserVolumeFlowPerDayOffset_1 = new EDDFloatDataObject(new global::BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectBase.AttributesProvider(SU_UserVolumeFlowPerDayOffset_1_Attrs));
         
         /// <summary> SU_UserVolumeFlowPerDayFactor_1 Data object </summary>
-        public EDDFloatDataObject SU_UserVolumeFlowPerDayFactor_1;
+        public EDDFloatDataObject SU_UserVolumeFlowPerDayFactor_1 = new EDDFloatDataObject(new global::BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectBase.AttributesProvider(SU_UserVolumeFlowPerDayFactor_1_Attrs));
         
         /// <summary> SU_UserVolumeFlowPerSecondOffset_1 Data object </summary>
-        public EDDFloatDataObject SU_UserVolumeFlowPerSecondOffset_1;
+        public EDDFloatDataObject SU_UserVolumeFlowPerSecondOffset_1 = new EDDFloatDataObject(new global::BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectBase.AttributesProvider(SU_UserVolumeFlowPerSecondOffset_1_Attrs));
         
         /// <summary> SU_UserVolumeFlowPerHourOffset_1 Data object </summary>
-        public EDDFloatDataObject SU_UserVolumeFlowPerHourOffset_1;
+        public EDDFloatDataObject SU_UserVolumeFlowPerHourOffset_1 = new EDDFloatDataObject(new global::BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectBase.AttributesProvider(SU_UserVolumeFlowPerHourOffset_1_Attrs));
 
         #region Data element decorator attribute methods section
         private static DataObjectDecoratorAttributeBase[] MID_ITestCoil2_1_Attrs()
@@ -56,7 +56,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_48_0101_5x2B
             attrs[3] = new global::BrinoLin.Extension.Frameworks.DataObjects.Attributes.ConstantHelpLinkAttribute( "" );
             // The range 0 to 65535 spans every value a 16-bit unsigned field can hold.
             // U16MinMaxRule therefore only has an effect if these bounds are narrowed.
-            attrs[4] = new global::BrinoLin.Extension.Frameworks.DataObjects.DataObjects.Attributes.ConstantRangeAttribute( 0, 65535 );
+            attrs[4] = new global::BrinoLin.Extension.Frameworks.DataObjects.DataObjects.Attributes.ConstantRangeAttribute( (ushort)0, (ushort)65535 );
             attrs[5] = new global::BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies.ConstraintAttribute(typeof(U16MinMaxRule));
             // Dependencies are named by string, so "STD_LockingState_1" must match the field name
             // in this container exactly. A rename that misses this string is not caught by the
@@ -201,7 +201,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_48_0101_5x2B
             attrs[3] = new global::BrinoLin.Extension.Frameworks.DataObjects.Attributes.ConstantHelpLinkAttribute( "" );
             // The default 400 lies inside the full 16-bit range declared on the next line.
             attrs[4] = new global::BrinoLin.Extension.Frameworks.DataObjects.Attributes.ConstantU16DefaultAttribute( 400 );
-            attrs[5] = new global::BrinoLin.Extension.Frameworks.DataObjects.DataObjects.Attributes.ConstantRangeAttribute( 0, 65535 );
+            attrs[5] = new global::BrinoLin.Extension.Frameworks.DataObjects.DataObjects.Attributes.ConstantRangeAttribute( (ushort)0, (ushort)65535 );
             attrs[6] = new global::BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies.ConstraintAttribute(typeof(U16MinMaxRule));
             attrs[7] = new global::BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(MID_WindowPosHigh_1_GlobalDep), new string[]{"STD_LockingState_1"});
             attrs[8] = new global::BrinoLin.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "UniversalFiller_Window pos high", "c8567329-2062-0e07-f2de-a1d7e8d4e620", "Window pos high", "no description available");
@@ -281,7 +281,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_48_0101_5x2B
             attrs[2] = new global::BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.HART.Attributes.CommunicationConfigHARTAttribute( 801 );
             attrs[3] = new global::BrinoLin.Extension.Frameworks.DataObjects.Attributes.ConstantHelpLinkAttribute( "" );
             // Same full 16-bit range as coil 2, and likewise no default is declared.
-            attrs[4] = new global::BrinoLin.Extension.Frameworks.DataObjects.DataObjects.Attributes.ConstantRangeAttribute( 0, 65535 );
+            attrs[4] = new global::BrinoLin.Extension.Frameworks.DataObjects.DataObjects.Attributes.ConstantRangeAttribute( (ushort)0, (ushort)65535 );
             attrs[5] = new global::BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies.ConstraintAttribute(typeof(U16MinMaxRule));
             attrs[6] = new global::BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(MID_ITestCoil1_1_GlobalDep), new string[]{"STD_LockingState_1"});
             attrs[7] = new global::BrinoLin.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "UniversalFiller_ITest coil 1", "07082ec4-f1c9-8e79-a9ee-d0c49adfe7d7", "ITest coil 1", "no description available");

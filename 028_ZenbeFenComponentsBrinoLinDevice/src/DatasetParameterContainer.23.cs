@@ -127,7 +127,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_48_0101_5x2B
 					),
 					new DependencyAttribute(typeof(MID_EPDFullAdjustValue_1_GlobalDep), "FLOW_MeasVarMonitoringSelector_1","STD_LockingState_1"
 					),
-					new DatasetAffinityAttribute((UserLevel)((int)3), _String_UpDownloadDatasetParameter),
+					new DatasetAffinityAttribute(((int)3), _String_UpDownloadDatasetParameter),
 					new ConstantLabelAttribute(@"DeviceModelResources", @"FullPipeAdjustValue", @"3c28f4e1-0c0a-a972-acf6-cdbfba63d8dd", @"Full pipe adjust value", @"Adjust value for the empty pipe detection with full pipe. if possible in Ohm"),
 					new UserLevelAttribute(1, 3)
 				};

@@ -16,7 +16,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_48_0101_5x2B
         /// without updating those string arrays silently detaches the dependencies, because the
         /// names are matched as text rather than checked by the compiler.
         /// </summary>
-        public EDDU8DataObject MDI_ModuleAvailable_1;
+        public EDDU8DataObject MDI_ModuleAvailable_1 = new EDDU8DataObject(new global::BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectBase.AttributesProvider(MDI_ModuleAvailable_1_Attrs));
         /// <summary>
         /// Listed by name as the trigger for most lock-dependent parameters in this container. The
         /// string "STD_LockingState_1" in each DependencyAttribute must match this field name

@@ -22,46 +22,46 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_48_0101_5x2B
 		/// dependency lists of the PFS_ parameters, so a change to it re-evaluates every PFS_
 		/// parameter that lists it.
 		/// </summary>
-		public EDDU32DataObject PulseFrequencyState_ActInstance;
+		public EDDU32DataObject PulseFrequencyState_ActInstance = new EDDU32DataObject(new global::BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectBase.AttributesProvider(PulseFrequencyState_ActInstance_Attrs));
 		/// <summary>
 		/// Dependency source for every MDI_Module*_5 parameter below; its declared default is 1,
 		/// and it is read-only from the device with HART address 151, index 4.
 		/// </summary>
-		public EDDU8DataObject MDI_ModuleAvailable_5;
+		public EDDU8DataObject MDI_ModuleAvailable_5 = new EDDU8DataObject(new global::BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectBase.AttributesProvider(MDI_ModuleAvailable_5_Attrs));
 		/// <summary>
 		/// Listed in its own RefreshParametersAttribute, so writing this value also re-reads it
 		/// together with the frequency, pulse and state simulation parameters named there.
 		/// </summary>
-		public EDDU16DataObject PFS_PulseSimulationValue_1;
+		public EDDU16DataObject PFS_PulseSimulationValue_1 = new EDDU16DataObject(new global::BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectBase.AttributesProvider(PFS_PulseSimulationValue_1_Attrs));
 		/// <summary>
 		/// Gates PFS_PulseSimulationValue_1 through that parameter's dependency list; a change here
 		/// re-evaluates the pulse simulation value.
 		/// </summary>
-		public EDDEnumerated16DataObject PFS_PulseSimulationMode_1;
+		public EDDEnumerated16DataObject PFS_PulseSimulationMode_1 = new EDDEnumerated16DataObject(new global::BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectBase.AttributesProvider(PFS_PulseSimulationMode_1_Attrs));
 		/// <summary>
 		/// Named in the refresh list of PFS_PulseSimulationValue_1, so its shown value is re-read
 		/// whenever the pulse simulation value is written.
 		/// </summary>
-		public EDDFloatDataObject PFS_FrequencySimulationValue_1;
+		public EDDFloatDataObject PFS_FrequencySimulationValue_1 = new EDDFloatDataObject(new global::BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectBase.AttributesProvider(PFS_FrequencySimulationValue_1_Attrs));
 		/// <summary>
 		/// Dependency source for PFS_PulseFailsafeMode_1 only, among the parameters shown.
 		/// </summary>
-		public EDDEnumerated16DataObject PFS_PulseInputSelector_1;
+		public EDDEnumerated16DataObject PFS_PulseInputSelector_1 = new EDDEnumerated16DataObject(new global::BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectBase.AttributesProvider(PFS_PulseInputSelector_1_Attrs));
 		/// <summary>
 		/// Appears only in the refresh list of PFS_PulseSimulationValue_1 here, never as a
 		/// dependency source.
 		/// </summary>
-		public EDDEnumerated16DataObject PFS_StateSimulationMode_1;
+		public EDDEnumerated16DataObject PFS_StateSimulationMode_1 = new EDDEnumerated16DataObject(new global::BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectBase.AttributesProvider(PFS_StateSimulationMode_1_Attrs));
 		/// <summary>
 		/// Appears only in the refresh list of PFS_PulseSimulationValue_1 here, never as a
 		/// dependency source.
 		/// </summary>
-		public EDDEnumerated16DataObject PFS_FrequencySimulationMode_1;
+		public EDDEnumerated16DataObject PFS_FrequencySimulationMode_1 = new EDDEnumerated16DataObject(new global::BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectBase.AttributesProvider(PFS_FrequencySimulationMode_1_Attrs));
 		/// <summary>
 		/// Dependency source for the switch output function, the pulse simulation value and the
 		/// pulse failure mode; the output mode does not list it.
 		/// </summary>
-		public EDDEnumerated16DataObject PFS_OperatingMode_1;
+		public EDDEnumerated16DataObject PFS_OperatingMode_1 = new EDDEnumerated16DataObject(new global::BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectBase.AttributesProvider(PFS_OperatingMode_1_Attrs));
 		/// <summary>
 		/// Bit-enumerated locking state listed by every writable string and PFS_ parameter shown,
 		/// so a lock change re-evaluates all of them; the read-only revision and build parameters

@@ -17,9 +17,9 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_48_0101_5x2B
 		/// below refer to them by these exact strings, so renaming a field means updating every
 		/// string array that names it.
 		/// </summary>
-		public EDDStringASCIIDataObject SPV_DiagItem5Timestamp_1;
-		public EDDEnumerated32DataObject SPV_DiagListItem5Union_1;
-		public EDDEnumerated8DataObject SPV_DiagItem5EventCategory_1;
+		public EDDStringASCIIDataObject SPV_DiagItem5Timestamp_1 = new EDDStringASCIIDataObject(new global::BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectBase.AttributesProvider(SPV_DiagItem5Timestamp_1_Attrs));
+		public EDDEnumerated32DataObject SPV_DiagListItem5Union_1 = new EDDEnumerated32DataObject(new global::BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectBase.AttributesProvider(SPV_DiagListItem5Union_1_Attrs));
+		public EDDEnumerated8DataObject SPV_DiagItem5EventCategory_1 = new EDDEnumerated8DataObject(new global::BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectBase.AttributesProvider(SPV_DiagItem5EventCategory_1_Attrs));
 		
 		
 		

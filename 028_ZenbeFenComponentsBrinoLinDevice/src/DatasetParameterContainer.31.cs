@@ -42,7 +42,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_48_0101_5x2B
                 new DatasetAffinityAttribute(3, _String_UpDownloadDatasetParameter),
                 new ConstantLabelAttribute("DeviceModelResources", "SwitchOnDelay", "d3e70ded-fdc4-af60-c0f8-b3fd633b6765", "Switch-on delay", "Previous: EinschaltVerzoegerung, Die Einschaltverzögerung ist eine Zeitangabe in Sekunden, welche den Einschaltvorgang des Statusausgangs verzögert."),
                 new ConstantHelpAttribute("DeviceModelResources", "SwitchOnDelay_TT", "b302f403-bef3-51af-dad6-05b69cae49ad", "Define delay for the switch-on of status output", "Previous: EinschaltVerzoegerung, Die Einschaltverzögerung ist eine Zeitangabe in Sekunden, welche den Einschaltvorgang des Statusausgangs verzögert."),
-                new UserLevelAttribute(global::BrinoLin.Extension.Frameworks.DataObjects.DataModel.UserLevel.Normal, 3),
+                new UserLevelAttribute(global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.UserLevel.Standard, 3),
             };
         }
 
@@ -66,7 +66,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_48_0101_5x2B
                 new DependencyAttribute(typeof(PFS_StateSimulationValue_1_GlobalDep), "$.Parameters.PulseFrequencyState_ActInstance", "PFS_OperatingMode_1", "PFS_StateSimulationMode_1", "STD_LockingState_1"),
                 new RefreshParametersAttribute("PFS_FrequencySimulationMode_1", "PFS_FrequencySimulationValue_1", "PFS_PulseSimulationMode_1", "PFS_PulseSimulationValue_1", "PFS_StateSimulationMode_1"),
                 new ConstantLabelAttribute("DeviceModelResources", "SwitchStatus", "add511fc-03fd-a49a-d8d7-c6ecec6f6743", "Switch status ", "Previous: WertSimulationSchaltpunkt, Der Parameter bestimmt den Wert, der bei aktiver Simulation auf dem Statusausgang ausgegeben wird."),
-                new UserLevelAttribute(global::BrinoLin.Extension.Frameworks.DataObjects.DataModel.UserLevel.Normal, 3),
+                new UserLevelAttribute(global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.UserLevel.Standard, 3),
             };
         }
 
@@ -88,7 +88,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_48_0101_5x2B
                 new DependencyAttribute(typeof(PFS_DirectionCheckSelector_1_GlobalDep), "$.Parameters.PulseFrequencyState_ActInstance", "PFS_OperatingMode_1", "PFS_StateMode_1", "STD_LockingState_1"),
                 new DatasetAffinityAttribute(3, _String_UpDownloadDatasetParameter),
                 new ConstantLabelAttribute("DeviceModelResources", "AssignFlowDirectionCheck", "13196615-786d-e213-1d2f-26d4efb3de18", "Assign flow direction check", "PFS-State: Selector for mode direction check."),
-                new UserLevelAttribute(global::BrinoLin.Extension.Frameworks.DataObjects.DataModel.UserLevel.Normal, 3),
+                new UserLevelAttribute(global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.UserLevel.Standard, 3),
             };
         }
 
@@ -116,7 +116,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_48_0101_5x2B
                 new DatasetAffinityAttribute(3, _String_UpDownloadDatasetParameter),
                 new ConstantLabelAttribute("DeviceModelResources", "DampingOutputX", "c3e10cd2-dd09-b7b1-d9fb-9b3a674b7991", "Damping output ", "Previous. Zeitkonstante,Die Zeitkonstante gibt die Zeit an, nach der der Ausgang bei einem Sprung am Eingang 63,3 % von 100 % erreicht (PT1 Übertragungsfunktion)."),
                 new ConstantHelpAttribute("DeviceModelResources", "DampingOutput_TT", "ad01d9e2-03fb-a2c8-ddc5-95af586c759d", "Set reaction time for output signal to fluctuations in the measured value", "Previous. Zeitkonstante,Die Zeitkonstante gibt die Zeit an, nach der der Ausgang bei einem Sprung am Eingang 63,3 % von 100 % erreicht (PT1 Übertragungsfunktion)."),
-                new UserLevelAttribute(global::BrinoLin.Extension.Frameworks.DataObjects.DataModel.UserLevel.Normal, 3),
+                new UserLevelAttribute(global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.UserLevel.Standard, 3),
             };
         }
 
@@ -139,7 +139,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_48_0101_5x2B
                 new ConstraintAttribute(typeof(EDDEnumValidationRule)),
                 new DependencyAttribute(typeof(PFS_StateOutValue_1_GlobalDep), "$.Parameters.PulseFrequencyState_ActInstance", "PFS_OperatingMode_1"),
                 new ConstantLabelAttribute("DeviceModelResources", "SwitchStatus", "adfddbfc-0f0f-3837-277f-44826d7e6b76", "Switch status ", "Previous: IstzustandStatus, Aktueller Schaltzustand des Statusausgangs"),
-                new UserLevelValidityAttribute(global::BrinoLin.Extension.Frameworks.DataObjects.DataModel.UserLevel.Normal),
+                new UserLevelValidityAttribute(global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.UserLevel.Standard),
             };
         }
 
@@ -165,7 +165,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_48_0101_5x2B
                 new DatasetAffinityAttribute(3, _String_UpDownloadDatasetParameter),
                 new ConstantLabelAttribute("DeviceModelResources", "PulseWidth", "b679988f-8c57-3228-6b8c-617166726c8a", "Pulse width", "Previous: Impulsbreite, Wird ein Impuls ausgegeben, gibt die Impulsbreite an, wie lange das Ausgangssignal auf '1' ausgegeben wird."),
                 new ConstantHelpAttribute("DeviceModelResources", "PulseWidth_TT", "a4e1ea91-5176-195a-6e84-785a7f5f6e90", "Define time width of the output pulse", "Previous: Impulsbreite, Wird ein Impuls ausgegeben, gibt die Impulsbreite an, wie lange das Ausgangssignal auf '1' ausgegeben wird."),
-                new UserLevelAttribute(global::BrinoLin.Extension.Frameworks.DataObjects.DataModel.UserLevel.Normal, 3),
+                new UserLevelAttribute(global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.UserLevel.Standard, 3),
             };
         }
 
@@ -176,8 +176,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_48_0101_5x2B
         {
             // The count of 8 must match the initializers below. This entry has no default, range,
             // unit or dataset affinity, so it never takes part in the upload/download dataset. It
-            // depends only on the active instance. It is tied to the Normal and Development user
-            // levels, combined as flags.
+            // depends only on the active instance. It is valid from the standard user level on.
             return new DataObjectDecoratorAttributeBase[8]
             {
                 new DeviceReadableWritableAttribute(true, false),
@@ -187,7 +186,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_48_0101_5x2B
                 new ConstraintAttribute(typeof(U16MinMaxRule)),
                 new DependencyAttribute(typeof(PFS_PulsatingFlowTimeoutZeroflow_1_GlobalDep), "$.Parameters.PulseFrequencyState_ActInstance"),
                 new ConstantLabelAttribute("DeviceModelResources", "Timeout", "c0f2f1d9-090d-a95d-bee1-bce8e9ecd30d", "Timeout", "no description available"),
-                new UserLevelValidityAttribute(global::BrinoLin.Extension.Frameworks.DataObjects.DataModel.UserLevel.Normal | global::BrinoLin.Extension.Frameworks.DataObjects.DataModel.UserLevel.Development),
+                new UserLevelValidityAttribute(global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.UserLevel.Standard),
             };
         }
 
@@ -210,7 +209,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_48_0101_5x2B
                 new ConstraintAttribute(typeof(FloatMinMaxRule), 0.00001f),
                 new DependencyAttribute(typeof(PFS_FrequencyOutValue_1_GlobalDep), "$.Parameters.PulseFrequencyState_ActInstance", "PFS_OperatingMode_1"),
                 new ConstantLabelAttribute("DeviceModelResources", "OutputFrequency", "c7e813ea-e80d-8eaa-d7fa-b7cbb2666799", "Output frequency", "Previous: IstwertFrequenz, Anzeige des aktuell rechnerisch ermittelten Istwerts der Ausgangsfrequenz."),
-                new UserLevelValidityAttribute(global::BrinoLin.Extension.Frameworks.DataObjects.DataModel.UserLevel.Normal),
+                new UserLevelValidityAttribute(global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.UserLevel.Standard),
             };
         }
 
@@ -242,7 +241,7 @@ new global::System.String[]{"$.Parameters.PulseFrequencyState_ActInstance", "PFS
                 new DatasetAffinityAttribute(3, _String_UpDownloadDatasetParameter),
                 new ConstantLabelAttribute("DeviceModelResources", "MaximumValueMeasuringRange", "3550723c-5d63-f10b-d7fa-96cd9ad9daf7", "Measuring value at maximum frequency", "Previous: Wert_fmax, Der Wert-fmax stellt den Wert der Führungsgröße dar, bei dem die maximale Frequenz (Endfrequenz) ausgegeben wird."),
                 new ConstantHelpAttribute("DeviceModelResources", "MeasuringValueMeasuringRange_TT", "2a715c64-5936-ee1a-4941-29ced8b9e004", "Enter measured value for maximum frequency", "Previous: Wert_fmax, Der Wert-fmax stellt den Wert der Führungsgröße dar, bei dem die maximale Frequenz (Endfrequenz) ausgegeben wird."),
-                new UserLevelAttribute(global::BrinoLin.Extension.Frameworks.DataObjects.DataModel.UserLevel.Normal, 3),
+                new UserLevelAttribute(global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.UserLevel.Standard, 3),
             };
         }
     }

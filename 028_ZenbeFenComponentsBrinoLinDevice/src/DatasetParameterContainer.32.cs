@@ -10,20 +10,20 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_48_0101_5x2B
     public partial class DatasetParameterContainer : global::BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectContainerBase
     {
 
-        public EDDEnumerated16DataObject Dev_MapMeasuringModePulse_1;
+        public EDDEnumerated16DataObject Dev_MapMeasuringModePulse_1 = new EDDEnumerated16DataObject(new global::BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectBase.AttributesProvider(Dev_MapMeasuringModePulse_1_Attrs));
 
-        public EDDEnumerated16DataObject PFS_StateMode_1;
-
-
+        public EDDEnumerated16DataObject PFS_StateMode_1 = new EDDEnumerated16DataObject(new global::BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectBase.AttributesProvider(PFS_StateMode_1_Attrs));
 
 
 
 
-        public EDDEnumerated16DataObject PFS_PulseMeasuringMode_1;
+
+
+        public EDDEnumerated16DataObject PFS_PulseMeasuringMode_1 = new EDDEnumerated16DataObject(new global::BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectBase.AttributesProvider(PFS_PulseMeasuringMode_1_Attrs));
 
 
 
-        public EDDFloatDataObject PFS_PulseValue_1;
+        public EDDFloatDataObject PFS_PulseValue_1 = new EDDFloatDataObject(new global::BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectBase.AttributesProvider(PFS_PulseValue_1_Attrs));
 
 
         /// <summary>
@@ -85,7 +85,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_48_0101_5x2B
             // DatasetAffinityAttribute with Download puts this parameter in the download dataset.
             // Simulation parameters in this group carry no such attribute and are therefore not
             // part of a dataset download.
-            attributes[7] = new global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.DatasetAffinityAttribute(_String_UpDownloadDatasetParameter, global::BrinoLin.Extension.Frameworks.EDDDataObjects.Enums.LocalizedOperationTypeEnum.Download);
+            attributes[7] = new global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.DatasetAffinityAttribute(3, _String_UpDownloadDatasetParameter);
             attributes[8] = new ConstantLabelAttribute("DeviceModelResources", "AssignPulseOutputX", "1ff80303-eedb-b4a9-ccf9-acf3e2aadcbd", "Assign pulse output ", "Zuordung der führenden Messgrösse.Die Liste wird gerätespezifisch gefüllt!");
             attributes[9] = new global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelAttribute(1, 2);
             return attributes;
@@ -122,7 +122,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_48_0101_5x2B
             // Writing the measuring mode refreshes Dev_MapMeasuringModePulse_1 together with
             // itself, keeping the mapped device value in step with what was written.
             attributes[6] = new RefreshParametersAttribute("Dev_MapMeasuringModePulse_1", "PFS_PulseMeasuringMode_1");
-            attributes[7] = new global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.DatasetAffinityAttribute(_String_UpDownloadDatasetParameter, global::BrinoLin.Extension.Frameworks.EDDDataObjects.Enums.LocalizedOperationTypeEnum.Download);
+            attributes[7] = new global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.DatasetAffinityAttribute(3, _String_UpDownloadDatasetParameter);
             attributes[8] = new ConstantLabelAttribute("DeviceModelResources", "MeasuringMode", "afd70b12-12f8-afa6-90fe-b6d66e3a6759", "Measuring mode", "In dieser Funktion wird der Messmodus für den Impulsausgang bestimmt.Der Messmodus bestimmt ob positive / negative / pulsierende Messgrössen berücksichtigt werden");
             attributes[9] = new ConstantHelpAttribute("DeviceModelResources", "MeasuringModePulse_TT", "03546d17-f2f3-977f-e0d9-ddb2bcc6b0ee", "Select measuring mode for pulse output", "In dieser Funktion wird der Messmodus für den Impulsausgang bestimmt.Der Messmodus bestimmt ob positive / negative / pulsierende Messgrössen berücksichtigt werden");
             attributes[10] = new global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelAttribute(1, 2);
@@ -183,7 +183,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_48_0101_5x2B
             attributes[2] = new global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDEnumeratedListAttribute(typeof(NoYes_ENUM16));
             attributes[3] = new ConstraintAttribute(typeof(global::BrinoLin.Extension.Frameworks.EDDDataObjects.RulesAndDependencies.EDDEnumValidationRule));
             attributes[4] = new DependencyAttribute(typeof(PFS_OutSignalInvert_1_GlobalDep), "$.Parameters.PulseFrequencyState_ActInstance", "STD_LockingState_1");
-            attributes[5] = new global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.DatasetAffinityAttribute(_String_UpDownloadDatasetParameter, global::BrinoLin.Extension.Frameworks.EDDDataObjects.Enums.LocalizedOperationTypeEnum.Download);
+            attributes[5] = new global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.DatasetAffinityAttribute(3, _String_UpDownloadDatasetParameter);
             attributes[6] = new ConstantLabelAttribute("DeviceModelResources", "InvertOutputSignal", "c5eadfe5-100d-adbe-bde8-85d9c1c3828b", "Invert output signal", "Previous: Invertierung, Bestimmt, ob das Ausgangssignal invertiert ausgegeben wird.");
             attributes[7] = new ConstantHelpAttribute("DeviceModelResources", "InvertOutputSignal_TT", "b6d4ec15-07f1-afac-caa8-e0b5d0d4c3f3", "Invert the output signal", "Previous: Invertierung, Bestimmt, ob das Ausgangssignal invertiert ausgegeben wird.");
             attributes[8] = new global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelAttribute(1, 2);
@@ -206,7 +206,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_48_0101_5x2B
             // Changing the operating mode reloads all simulation parameters, since which
             // simulation applies follows from the mode.
             attributes[5] = new RefreshParametersAttribute("PFS_FrequencySimulationMode_1", "PFS_FrequencySimulationValue_1", "PFS_PulseSimulationMode_1", "PFS_PulseSimulationValue_1", "PFS_StateSimulationMode_1");
-            attributes[6] = new global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.DatasetAffinityAttribute(_String_UpDownloadDatasetParameter, global::BrinoLin.Extension.Frameworks.EDDDataObjects.Enums.LocalizedOperationTypeEnum.Download);
+            attributes[6] = new global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.DatasetAffinityAttribute(3, _String_UpDownloadDatasetParameter);
             attributes[7] = new ConstantLabelAttribute("DeviceModelResources", "OperatingMode", "b7f1f2c1-0cee-9d37-277f-3c776d7a65a7", "Operating mode", "Previous: Betriebsart, Betriebsart (P/F/S) des Funktionsblocks");
             attributes[8] = new ConstantHelpAttribute("DeviceModelResources", "OperatingModeOutput_TT", "bde7c811-e8e1-778b-d5cf-f3d5e6acdf91", "Define the output as a pulse, frequency or switch output", "Previous: Betriebsart, Betriebsart (P/F/S) des Funktionsblocks");
             attributes[9] = new global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelAttribute(1, 2);
@@ -228,7 +228,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_48_0101_5x2B
             attributes[3] = new global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDEnumeratedListAttribute(typeof(SFailsafeMode_ENUM16));
             attributes[4] = new ConstraintAttribute(typeof(global::BrinoLin.Extension.Frameworks.EDDDataObjects.RulesAndDependencies.EDDEnumValidationRule));
             attributes[5] = new DependencyAttribute(typeof(PFS_StateFailsafeMode_1_GlobalDep), "$.Parameters.PulseFrequencyState_ActInstance", "PFS_OperatingMode_1", "PFS_StateMode_1", "STD_LockingState_1");
-            attributes[6] = new global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.DatasetAffinityAttribute(_String_UpDownloadDatasetParameter, global::BrinoLin.Extension.Frameworks.EDDDataObjects.Enums.LocalizedOperationTypeEnum.Download);
+            attributes[6] = new global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.DatasetAffinityAttribute(3, _String_UpDownloadDatasetParameter);
             attributes[7] = new ConstantLabelAttribute("DeviceModelResources", "FailureMode", "afea060d-f3d9-a789-ca84-566a35694e66", "Failure mode", "Previous: Fehlerverhalten,Das Fehlerverhalten definiert das Verhalten des Impulsausgangs beim Auftreten einer Statusmeldung welche auf den Statusausgang wirken soll.");
             attributes[8] = new ConstantHelpAttribute("DeviceModelResources", "FailureModeOutputs_TT", "0b4f14f8-d3eb-7ab9-b5ee-e599ebb5bde8", "Define output behavior in alarm condition", "Previous: Fehlerverhalten,Das Fehlerverhalten definiert das Verhalten des Impulsausgangs beim Auftreten einer Statusmeldung welche auf den Statusausgang wirken soll.");
             attributes[9] = new global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelAttribute(1, 2);

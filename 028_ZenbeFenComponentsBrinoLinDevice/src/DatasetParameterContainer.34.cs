@@ -15,16 +15,16 @@ using BrinoLin.Extension.Frameworks.EDDDataObjects;
 namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_48_0101_5x2B {
     public partial class DatasetParameterContainer : DataObjectContainerBase {
 
-        public EDDEnumerated8DataObject SIL_WrongSafetyCode_1;
+        public EDDEnumerated8DataObject SIL_WrongSafetyCode_1 = new EDDEnumerated8DataObject(new global::BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectBase.AttributesProvider(SIL_WrongSafetyCode_1_Attrs));
 
-        public EDDEnumerated16DataObject SIL_Prepare_1;
+        public EDDEnumerated16DataObject SIL_Prepare_1 = new EDDEnumerated16DataObject(new global::BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectBase.AttributesProvider(SIL_Prepare_1_Attrs));
 
-        public EDDEnumerated8DataObject SIL_SILState_1;
+        public EDDEnumerated8DataObject SIL_SILState_1 = new EDDEnumerated8DataObject(new global::BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectBase.AttributesProvider(SIL_SILState_1_Attrs));
 
 
-        public EDDU16DataObject STD_ResetWriteProtection_1;
+        public EDDU16DataObject STD_ResetWriteProtection_1 = new EDDU16DataObject(new global::BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectBase.AttributesProvider(STD_ResetWriteProtection_1_Attrs));
 
-        public EDDU16DataObject STD_SetWriteProtection_1;
+        public EDDU16DataObject STD_SetWriteProtection_1 = new EDDU16DataObject(new global::BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectBase.AttributesProvider(STD_SetWriteProtection_1_Attrs));
 
         /// <summary>
         /// The explicit array length of 10 must equal the number of initializers, or the compiler

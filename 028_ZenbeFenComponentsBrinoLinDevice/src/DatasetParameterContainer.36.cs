@@ -19,9 +19,9 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_48_0101_5x2B
         /// These fields are referenced by name from the dependency and refresh attributes below, so
         /// their identifiers are part of that string contract.
         /// </summary>
-        public EDDEnumerated16DataObject SIL_SilParameterChanged_1;
-        public EDDBitEnumerated32DataObject STD_SWOptionEnabledOverview_1;
-        public EDDBitEnumerated32DataObject STD_SWOptionActiveOverview_1;
+        public EDDEnumerated16DataObject SIL_SilParameterChanged_1 = new EDDEnumerated16DataObject(new global::BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectBase.AttributesProvider(SIL_SilParameterChanged_1_Attrs));
+        public EDDBitEnumerated32DataObject STD_SWOptionEnabledOverview_1 = new EDDBitEnumerated32DataObject(new global::BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectBase.AttributesProvider(STD_SWOptionEnabledOverview_1_Attrs));
+        public EDDBitEnumerated32DataObject STD_SWOptionActiveOverview_1 = new EDDBitEnumerated32DataObject(new global::BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectBase.AttributesProvider(STD_SWOptionActiveOverview_1_Attrs));
 
         private static DataObjectDecoratorAttributeBase[] STD_UDLRevision_1_Attrs()
         {

@@ -365,8 +365,8 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_48_0101_5x2B
 			attrs[7] = new ConstantLabelAttribute("DeviceModelResources", "DeviceReset", "af008993-8c57-352a-4c96-595f7b4d7c7e", "Device reset", "Auswahlparameter für die Resetebene");
 			// Two numbers are given here: the base user level 1 and an extra level 2. The other
 			// string settings in this file use the same form with their own extra level.
-			attrs[8] = new UserLevelAttribute(((byte)(1)), new byte[] {
-                        ((byte)(2))});
+			attrs[8] = new UserLevelAttribute(((byte)(1)), 
+                        ((byte)(2)));
 			return attrs;
 		}
 		
@@ -386,8 +386,8 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_48_0101_5x2B
 			attrs[5] = new DependencyAttribute(typeof(STD_ENPDeviceName_1_GlobalDep), new string[] {
                         "STD_LockingState_1"});
 			attrs[6] = new ConstantLabelAttribute("DeviceModelResources", "DeviceName", "9cd9f6da-8e93-3b45-187f-274a69436b9a", "Device name", "no description available");
-			attrs[7] = new UserLevelAttribute(((byte)(1)), new byte[] {
-                        ((byte)(4))});
+			attrs[7] = new UserLevelAttribute(((byte)(1)), 
+                        ((byte)(4)));
 			return attrs;
 		}
 		
@@ -404,8 +404,8 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_48_0101_5x2B
 			attrs[5] = new DependencyAttribute(typeof(STD_ENPDeviceOrderCodeAPS2_1_GlobalDep), new string[] {
                         "STD_LockingState_1"});
 			attrs[6] = new ConstantLabelAttribute("DeviceModelResources", "ExtendedOrderCodeX_2", "f0194d21-705e-d2c6-8ef4-ab99a68ec0d9", "Extended order code 2", "no description available");
-			attrs[7] = new UserLevelAttribute(((byte)(1)), new byte[] {
-                        ((byte)(3))});
+			attrs[7] = new UserLevelAttribute(((byte)(1)), 
+                        ((byte)(3)));
 			return attrs;
 		}
 		
@@ -420,8 +420,8 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_48_0101_5x2B
 			attrs[5] = new DependencyAttribute(typeof(STD_ENPDeviceOrderIdent_1_GlobalDep), new string[] {
                         "STD_LockingState_1"});
 			attrs[6] = new ConstantLabelAttribute("DeviceModelResources", "OrderCodeX", "9deaeddb-12cd-aabc-95dc-485367393994", "Order code ", "no description available");
-			attrs[7] = new UserLevelAttribute(((byte)(1)), new byte[] {
-                        ((byte)(3))});
+			attrs[7] = new UserLevelAttribute(((byte)(1)), 
+                        ((byte)(3)));
 			return attrs;
 		}
 	}

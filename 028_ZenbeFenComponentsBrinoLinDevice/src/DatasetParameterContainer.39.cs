@@ -17,21 +17,21 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_48_0101_5x2B
     
     public partial class DatasetParameterContainer : DataObjectContainerBase
     {
-        public EDDEnumerated32DataObject Failure_DiagListItem4Union_Local;
+        public EDDEnumerated32DataObject Failure_DiagListItem4Union_Local = new EDDEnumerated32DataObject(new global::BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectBase.AttributesProvider(Failure_DiagListItem4Union_Local_Attrs));
         
-        public EDDEnumerated32DataObject Failure_DiagListItem4Union_Local_MI;
+        public EDDEnumerated32DataObject Failure_DiagListItem4Union_Local_MI = new EDDEnumerated32DataObject(new global::BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectBase.AttributesProvider(Failure_DiagListItem4Union_Local_MI_Attrs));
         
-        public EDDEnumerated32DataObject Maintenance_DiagListItem4Union_Local;
+        public EDDEnumerated32DataObject Maintenance_DiagListItem4Union_Local = new EDDEnumerated32DataObject(new global::BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectBase.AttributesProvider(Maintenance_DiagListItem4Union_Local_Attrs));
         
-        public EDDEnumerated32DataObject Maintenance_DiagListItem4Union_Local_MI;
+        public EDDEnumerated32DataObject Maintenance_DiagListItem4Union_Local_MI = new EDDEnumerated32DataObject(new global::BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectBase.AttributesProvider(Maintenance_DiagListItem4Union_Local_MI_Attrs));
         
-        public EDDEnumerated32DataObject Check_DiagListItem4Union_Local;
+        public EDDEnumerated32DataObject Check_DiagListItem4Union_Local = new EDDEnumerated32DataObject(new global::BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectBase.AttributesProvider(Check_DiagListItem4Union_Local_Attrs));
         
-        public EDDEnumerated32DataObject Check_DiagListItem4Union_Local_MI;
+        public EDDEnumerated32DataObject Check_DiagListItem4Union_Local_MI = new EDDEnumerated32DataObject(new global::BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectBase.AttributesProvider(Check_DiagListItem4Union_Local_MI_Attrs));
         
-        public EDDEnumerated32DataObject Out_Of_Specification_DiagListItem4Union_Local;
+        public EDDEnumerated32DataObject Out_Of_Specification_DiagListItem4Union_Local = new EDDEnumerated32DataObject(new global::BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectBase.AttributesProvider(Out_Of_Specification_DiagListItem4Union_Local_Attrs));
         
-        public EDDEnumerated32DataObject Out_Of_Specification_DiagListItem4Union_Local_MI;
+        public EDDEnumerated32DataObject Out_Of_Specification_DiagListItem4Union_Local_MI = new EDDEnumerated32DataObject(new global::BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectBase.AttributesProvider(Out_Of_Specification_DiagListItem4Union_Local_MI_Attrs));
         
         
         
@@ -53,7 +53,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_48_0101_5x2B
                     new DependencyAttribute(typeof(SPV_DispFilterOption_1_GlobalDep), "STD_LockingState_1"),
                     new DatasetAffinityAttribute(3, _String_UpDownloadDatasetParameter),
                     new ConstantLabelAttribute("DeviceModelResources", "FilterOptions", "c5eefbe8-ec0b-b3ba-d602-4131754c5294", "Filter options", "no description available"),
-                    new UserLevelAttribute(UserLevelAttribute.Access.READWRITE, UserLevelAttribute.Access.NONE)};
+                    new UserLevelAttribute(1, 2)};
         }
         
         /// <summary>
@@ -70,7 +70,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_48_0101_5x2B
                     new ConstraintAttribute(typeof(EDDEnumValidationRule)),
                     new DependencyAttribute(typeof(SPV_SimulationFailsafeMode_1_GlobalDep), "STD_LockingState_1"),
                     new ConstantLabelAttribute("DeviceModelResources", "SimulationDeviceAlarm", "2213582a-4956-2728-cdf5-c0d4cbbed8fb", "Simulation device alarm", "no description available"),
-                    new UserLevelAttribute(UserLevelAttribute.Access.READWRITE, UserLevelAttribute.Access.NONE)};
+                    new UserLevelAttribute(1, 2)};
         }
         
         /// <summary>
@@ -86,7 +86,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_48_0101_5x2B
                     new ConstantHelpLinkAttribute(""),
                     new ConstraintAttribute(typeof(U16MinMaxRule)),
                     new ConstantLabelAttribute("DeviceModelResources", "NumEntriesList", "a5f3f6df-e011-adb9-d2df-a1e8f7ae4292", "Entries list", "Anzahl der gefilterten Einträgein in der Ereignisliste"),
-                    new UserLevelValidityAttribute(UserLevelAttribute.Access.READWRITE)};
+                    new UserLevelValidityAttribute(1)};
         }
         
         /// <summary>
@@ -105,7 +105,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_48_0101_5x2B
                     new DependencyAttribute(typeof(SPV_EventClassRangeFrequencyOut_1_GlobalDep), "PulseFrequencyState_ActInstance", "STD_LockingState_1"),
                     new DatasetAffinityAttribute(3, _String_UpDownloadDatasetParameter),
                     new ConstantLabelAttribute("DeviceModelResources", "AssignLevelOfEventNoX_442", "5d55535f-5a2c-eb0e-0e4e-174b3947fc0a", "Assign behavior of diagnostic no. 442", "no description available"),
-                    new UserLevelAttribute(UserLevelAttribute.Access.READWRITE, UserLevelAttribute.Access.NONE)};
+                    new UserLevelAttribute(1, 2)};
         }
         
         /// <summary>
@@ -123,7 +123,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_48_0101_5x2B
                     new ConstantEDDEnumeratedListAttribute(typeof(EventCategory_ENUM8)),
                     new ConstraintAttribute(typeof(EDDEnumValidationRule)),
                     new ConstantLabelAttribute("DeviceModelResources", "EventCategory_3", "09e6b6b1-1af0-b2ca-7fe2-cacad2dbd026", "Event category 3", "no description available"),
-                    new UserLevelValidityAttribute(UserLevelAttribute.Access.READWRITE)};
+                    new UserLevelValidityAttribute(1)};
         }
         
         /// <summary>
@@ -141,7 +141,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_48_0101_5x2B
                     new ConstantUnitAttribute("DeviceModelResources", "Volt_V", "55789aa2-947b-3a4d-6135-694e10060c2d", "V", "UNIT"),
                     new ConstraintAttribute(typeof(FloatMinMaxRule), 0.00001F),
                     new ConstantLabelAttribute("DeviceModelResources", "TerminalVoltageX_1", "bceadb03-ef0a-a3bd-bfe6-77bab7998595", "Terminal voltage 1", "Aktuelle Klemmenspannung"),
-                    new UserLevelValidityAttribute(UserLevelAttribute.Access.READWRITE)};
+                    new UserLevelValidityAttribute(1)};
         }
         
         /// <summary>
@@ -159,7 +159,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_48_0101_5x2B
                     new ConstraintAttribute(typeof(EDDEnumValidationRule)),
                     new DependencyAttribute(typeof(SPV_DiagListItem4Union_1_DiagnosisDep), "Failure_DiagListItem4Union_Local", "Check_DiagListItem4Union_Local", "Maintenance_DiagListItem4Union_Local", "Out_Of_Specification_DiagListItem4Union_Local", "Failure_DiagListItem4Union_Local_MI", "Check_DiagListItem4Union_Local_MI", "Maintenance_DiagListItem4Union_Local_MI", "Out_Of_Specification_DiagListItem4Union_Local_MI"),
                     new ConstantLabelAttribute("DeviceModelResources", "DiagnosticsX_4", "c1ead40a-0207-7ea0-cafc-a9cd972e4e6c", "Diagnostics 4", "no description available"),
-                    new UserLevelValidityAttribute(UserLevelAttribute.Access.READWRITE)};
+                    new UserLevelValidityAttribute(1)};
         }
         
         /// <summary>
@@ -177,7 +177,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_48_0101_5x2B
                     new ConstraintAttribute(typeof(U32MinMaxRule)),
                     new DependencyAttribute(typeof(SPV_SimulationEvent_1_GlobalDep), "STD_LockingState_1"),
                     new ConstantLabelAttribute("DeviceModelResources", "SimulationDiagnosticEvent", "0b566d6d-560b-7fb9-cee6-90ced6e8e5f8", "Simulation diagnostic event", "no description available"),
-                    new UserLevelAttribute(UserLevelAttribute.Access.READONLY)};
+                    new UserLevelAttribute(3)};
         }
         
         /// <summary>
@@ -194,7 +194,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_48_0101_5x2B
                     new ConstraintAttribute(typeof(U32MinMaxRule)),
                     new DependencyAttribute(typeof(SPV_PowerOnCounter_1_GlobalDep)),
                     new ConstantLabelAttribute("DeviceModelResources", "PowerOn", "a2c6939c-9b9a-3b54-5851-4d5689727a80", "Power on", "no description available"),
-                    new UserLevelAttribute(UserLevelAttribute.Access.READONLY_SERVICE)};
+                    new UserLevelAttribute(5)};
         }
         
         /// <summary>
@@ -211,7 +211,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_48_0101_5x2B
                     new ConstantEDDEnumeratedListAttribute(typeof(EventCategory_ENUM8)),
                     new ConstraintAttribute(typeof(EDDEnumValidationRule)),
                     new ConstantLabelAttribute("DeviceModelResources", "EventCategory", "8be7ae14-f703-be68-bb09-b8d7e6f0fe8d", "Event category ", "no description available"),
-                    new UserLevelValidityAttribute(UserLevelAttribute.Access.READWRITE)};
+                    new UserLevelValidityAttribute(1)};
         }
         
         /// <summary>
@@ -230,7 +230,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_48_0101_5x2B
                     new EDDStringSizeAttribute(14),
                     new RefreshParametersAttribute("SPV_DiagItem3EventCategory_1", "SPV_DiagListItem3Union_1"),
                     new ConstantLabelAttribute("DeviceModelResources", "TimestampX", "b3efbcee-0bf4-a8c5-c581-4f70632e4b87", "Timestamp ", "no description available"),
-                    new UserLevelValidityAttribute(UserLevelAttribute.Access.READWRITE)};
+                    new UserLevelValidityAttribute(1)};
         }
         
         /// <summary>
@@ -245,7 +245,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_48_0101_5x2B
                     new ConstantHelpLinkAttribute(""),
                     new ConstraintAttribute(typeof(U8MinMaxRule)),
                     new ConstantLabelAttribute("DeviceModelResources", "PrepareState", "affafdcd-16e8-bebc-6c7f-146c58767c7b", "Prepare state", "Mit Hilfe des Parameters kann der aktuelle Status der Übertragung gelesen werden."),
-                    new UserLevelValidityAttribute(UserLevelAttribute.Access.READWRITE)};
+                    new UserLevelValidityAttribute(1)};
         }
         
         /// <summary>
@@ -263,7 +263,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_48_0101_5x2B
                     new DependencyAttribute(typeof(SPV_EventClassRangeCurrentOut_1_GlobalDep), "STD_LockingState_1"),
                     new DatasetAffinityAttribute(3, _String_UpDownloadDatasetParameter),
                     new ConstantLabelAttribute("DeviceModelResources", "AssignLevelOfEventNoX_441", "0d3b723f-274c-f331-203c-184dfa032ddb", "Assign behavior of diagnostic no. 441", "no description available"),
-                    new UserLevelAttribute(UserLevelAttribute.Access.READWRITE, UserLevelAttribute.Access.NONE)};
+                    new UserLevelAttribute(1, 2)};
         }
         
         /// <summary>
@@ -280,7 +280,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_48_0101_5x2B
                     new ConstantEDDEnumeratedListAttribute(typeof(EventCategory_ENUM8)),
                     new ConstraintAttribute(typeof(EDDEnumValidationRule)),
                     new ConstantLabelAttribute("DeviceModelResources", "StatusSignal", "b8ad0fed-1010-8c96-d6ec-b6dcf381675e", "Status signal", "no description available"),
-                    new UserLevelValidityAttribute(UserLevelAttribute.Access.READWRITE)};
+                    new UserLevelValidityAttribute(1)};
         }
         
         /// <summary>
@@ -297,7 +297,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_48_0101_5x2B
                     new DependencyAttribute(typeof(SPV_EventClassElectrodeVoltage_1_GlobalDep), "STD_LockingState_1"),
                     new DatasetAffinityAttribute(3, _String_UpDownloadDatasetParameter),
                     new ConstantLabelAttribute("DeviceModelResources", "AssignLevelOfEventNoX_861", "2b444e66-173a-00f4-5554-2b313bde2216", "Assign behavior of diagnostic no. 861", "no description available"),
-                    new UserLevelAttribute(UserLevelAttribute.Access.READWRITE, UserLevelAttribute.Access.NONE)};
+                    new UserLevelAttribute(1, 2)};
         }
     }
 }

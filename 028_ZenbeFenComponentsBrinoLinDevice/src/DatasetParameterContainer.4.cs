@@ -27,14 +27,14 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_48_0101_5x2B
         /// too.
         /// </summary>
         private static DataObjectDecoratorAttributeBase[] Out_Of_Specification_DiagListItem5Union_Local_MI_Attrs() { DataObjectDecoratorAttributeBase[] ret_val = new DataObjectDecoratorAttributeBase[8]; ret_val[0] = new ConstantHelpLinkAttribute(@"SPV_DiagListItem5Union_1.html"); ret_val[1] = new DeviceReadableWritableAttribute(true, false); ret_val[2] = new DependencyAttribute(typeof(ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_48_0101_5x2B.Out_Of_Specification_DiagListItem5Union_Local_MI_DiagnosisDep), "SPV_DiagItem5Timestamp_1", "SPV_DiagItem5EventCategory_1", "SPV_DiagListItem5Union_1"); ret_val[3] = new ConstantU32DefaultAttribute(0); ret_val[4] = new ConstantEDDEnumeratedListAttribute(typeof(RemedyInformation_ENUM32)); ret_val[5] = new ConstraintAttribute(typeof(EDDEnumValidationRule)); ret_val[6] = new UserLevelValidityAttribute(1); ret_val[7] = new ConstantLabelAttribute("DeviceModelResources", "RemedyInformation", "6fb75076-314f-2b09-3264-323615325278", "Remedy information", "Remedy information"); return ret_val; }
-        public EDDStringASCIIDataObject Tag;
+        public EDDStringASCIIDataObject Tag = new EDDStringASCIIDataObject(new global::BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectBase.AttributesProvider(Tag_Attrs));
         /// <summary>
         /// The 36 in the regex and the 36 in EDDStringSizeAttribute describe the same length, so
         /// change them together. ".{1,36}" needs at least one character other than a newline, so an
         /// empty tag does not match. The default "DefaultTag" has 10 characters, well within 36.
         /// </summary>
         private static DataObjectDecoratorAttributeBase[] Tag_Attrs() { DataObjectDecoratorAttributeBase[] ret_val = new DataObjectDecoratorAttributeBase[9]; ret_val[0] = new ConstantHelpLinkAttribute(@""); ret_val[1] = new ConstantStringDefaultAttribute("DefaultTag"); ret_val[2] = new ConstantStringValidationRegexAttribute(".{1,36}"); ret_val[3] = new ConstraintAttribute(typeof(StringRegexValidationMatchRule)); ret_val[4] = new ConstantLabelAttribute("DeviceModelResources", "Tag", "5952ee00-9445-45f1-842c-c2e839ba3b83", "Tag", "DTM Tag"); ret_val[5] = new ConstantHelpAttribute("DeviceModelResources", "TagHelp", "d325091c-85f1-4ab1-bd92-8e14343ba603", "This is the device tag", "Tag of business object"); ret_val[6] = new UserLevelValidityAttribute(1); ret_val[7] = new ConstantEDDVariableStyleAttribute("userspecific style"); ret_val[8] = new EDDStringSizeAttribute(36); return ret_val; }
-        public EDDEnumerated16DataObject UpDownloadDatasetParameter;
+        public EDDEnumerated16DataObject UpDownloadDatasetParameter = new EDDEnumerated16DataObject(new global::BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectBase.AttributesProvider(UpDownloadDatasetParameter_Attrs));
         /// <summary>
         /// This object is not persisted and has no constraints. Its default of 1 matches the
         /// UserLevelValidityAttribute(1) given to Tag and to the remedy-information item. The
@@ -42,7 +42,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_48_0101_5x2B
         /// to UserLevelRule exactly as written.
         /// </summary>
         private static DataObjectDecoratorAttributeBase[] LocalUserLevel_Attrs() { DataObjectDecoratorAttributeBase[] ret_val = new DataObjectDecoratorAttributeBase[6]; ret_val[0] = new ConstantHelpLinkAttribute(@""); ret_val[1] = new NotPersistentAttribute(); ret_val[2] = new NoConstraintsAttribute(); ret_val[3] = new DeviceReadableWritableAttribute(true, false); ret_val[4] = new DependencyAttribute(typeof(ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_48_0101_5x2B.UserLevelRule), "STD_UserLevel_1", "^.UserInformation.UserLevel.Id", "STD_AccessCode_1", "^.DatasetState.DataSetLocked", "^.DatasetState.IsOfflineDataset"); ret_val[5] = new ConstantI32DefaultAttribute(1); return ret_val; }
-        public EDDEnumerated16DataObject OfflineConfiguration_SelectionOk_Local;
+        public EDDEnumerated16DataObject OfflineConfiguration_SelectionOk_Local = new EDDEnumerated16DataObject(new global::BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectBase.AttributesProvider(OfflineConfiguration_SelectionOk_Local_Attrs));
         /// <summary>
         /// Unlike the 16-bit enumerated objects in this container, this one uses an 8-bit default
         /// and an 8-bit enumeration type.
@@ -51,13 +51,13 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_48_0101_5x2B
         /// <summary>
         /// The UpDownloadDatasetParameter dependency refers to this object by its string name.
         /// </summary>
-        public EDDEnumerated16DataObject STD_UDLOperationCode_1;
+        public EDDEnumerated16DataObject STD_UDLOperationCode_1 = new EDDEnumerated16DataObject(new global::BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectBase.AttributesProvider(STD_UDLOperationCode_1_Attrs));
         /// <summary>
         /// STD_AccessCode_1 and STD_UserLevel_1 are named as strings in the LocalUserLevel
         /// dependency.
         /// </summary>
-        public EDDU16DataObject STD_AccessCode_1;
-        public EDDEnumerated16DataObject STD_UserLevel_1;
+        public EDDU16DataObject STD_AccessCode_1 = new EDDU16DataObject(new global::BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectBase.AttributesProvider(STD_AccessCode_1_Attrs));
+        public EDDEnumerated16DataObject STD_UserLevel_1 = new EDDEnumerated16DataObject(new global::BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectBase.AttributesProvider(STD_UserLevel_1_Attrs));
         /// <summary>
         /// The download and upload counts both default to 184. Only the download count is
         /// non-persistent and tied to UpDownloadDatasetParameter through

@@ -351,7 +351,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_48_0101_5x2B
         /// Code generation Part: declaration of the DataObjects used in this container.
         /// </summary>
         
-        public EDDFloatDataObject FLOW_ForcedDensity_1;
+        public EDDFloatDataObject FLOW_ForcedDensity_1 = new EDDFloatDataObject(new global::BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectBase.AttributesProvider(FLOW_ForcedDensity_1_Attrs));
         
         /// <summary>
         /// The locking state is the global dependency for the volume factor, the density unit and
@@ -362,33 +362,33 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_48_0101_5x2B
         
         
         
-        public EDDStringASCIIDataObject SU_UserVolumeFlowPerMinuteText_1;
+        public EDDStringASCIIDataObject SU_UserVolumeFlowPerMinuteText_1 = new EDDStringASCIIDataObject(new global::BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectBase.AttributesProvider(SU_UserVolumeFlowPerMinuteText_1_Attrs));
         
-        public EDDFloatDataObject SU_UserMassOffset_1;
-        
-        
-        
-        public EDDFloatDataObject SU_UserMassFactor_1;
-        
-        
-        public EDDEnumerated16DataObject SU_Volume_1;
-        
-        
-        public EDDStringASCIIDataObject SU_UserVolumeFlowPerHourText_1;
+        public EDDFloatDataObject SU_UserMassOffset_1 = new EDDFloatDataObject(new global::BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectBase.AttributesProvider(SU_UserMassOffset_1_Attrs));
         
         
         
+        public EDDFloatDataObject SU_UserMassFactor_1 = new EDDFloatDataObject(new global::BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectBase.AttributesProvider(SU_UserMassFactor_1_Attrs));
         
-        public EDDStringASCIIDataObject SU_UserVolumeFlowPerDayText_1;
         
-        public EDDStringASCIIDataObject SU_UserVolumeFlowPerSecondText_1;
+        public EDDEnumerated16DataObject SU_Volume_1 = new EDDEnumerated16DataObject(new global::BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectBase.AttributesProvider(SU_Volume_1_Attrs));
         
-        public EDDEnumerated16DataObject SU_Density_1_Local;
+        
+        public EDDStringASCIIDataObject SU_UserVolumeFlowPerHourText_1 = new EDDStringASCIIDataObject(new global::BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectBase.AttributesProvider(SU_UserVolumeFlowPerHourText_1_Attrs));
+        
+        
+        
+        
+        public EDDStringASCIIDataObject SU_UserVolumeFlowPerDayText_1 = new EDDStringASCIIDataObject(new global::BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectBase.AttributesProvider(SU_UserVolumeFlowPerDayText_1_Attrs));
+        
+        public EDDStringASCIIDataObject SU_UserVolumeFlowPerSecondText_1 = new EDDStringASCIIDataObject(new global::BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectBase.AttributesProvider(SU_UserVolumeFlowPerSecondText_1_Attrs));
+        
+        public EDDEnumerated16DataObject SU_Density_1_Local = new EDDEnumerated16DataObject(new global::BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectBase.AttributesProvider(SU_Density_1_Local_Attrs));
         
         /// <summary>
         /// The totalizer unit is one of the inputs to the limit hysteresis, through its dynamic
         /// unit.
         /// </summary>
-        public EDDEnumerated16DataObject TIC_TotUnit_1;
+        public EDDEnumerated16DataObject TIC_TotUnit_1 = new EDDEnumerated16DataObject(new global::BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectBase.AttributesProvider(TIC_TotUnit_1_Attrs));
     }
 }

@@ -34,10 +34,10 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_48_0101_5x2B
         {
             // Value and overflow are the only settings here without a DatasetAffinityAttribute, so
             // they stay out of dataset 3, which every other configurable setting of this totalizer
-            // joins. IsExtension on both bus addresses sets them apart from the plain addresses of
+            // joins. Both bus addresses are read as dynamic values, unlike the plain addresses of
             // the preset, limits and failure mode.
             return new DataObjectDecoratorAttributeBase[] {
-                new CommunicationConfigHARTAttribute(0x1C1) { IsExtension = true},
+                new CommunicationConfigHARTAttribute(0x1C1, true),
                 new NotVisibleAttribute(),
                 new DynamicFloatDefaultAttribute(0.0f),
                 new DynamicRangeAttribute(-3.4E+38f, 3.4E+38f),
@@ -63,7 +63,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_48_0101_5x2B
 
 
     
-        public EDDFloatDataObject TIC_HiLimit_1;
+        public EDDFloatDataObject TIC_HiLimit_1 = new EDDFloatDataObject(new global::BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectBase.AttributesProvider(TIC_HiLimit_1_Attrs));
     
         private static DataObjectDecoratorAttributeBase[] TIC_HiLimit_1_Attrs()
         {
@@ -84,7 +84,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_48_0101_5x2B
                 new UserLevelAttribute(1,2) };
         }
     
-        public EDDFloatDataObject TIC_HiHiLimit_1;
+        public EDDFloatDataObject TIC_HiHiLimit_1 = new EDDFloatDataObject(new global::BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectBase.AttributesProvider(TIC_HiHiLimit_1_Attrs));
     
         private static DataObjectDecoratorAttributeBase[] TIC_HiHiLimit_1_Attrs()
         {
@@ -104,7 +104,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_48_0101_5x2B
                 new UserLevelAttribute(1,2) };
         }
     
-        public EDDEnumerated16DataObject TIC_Channel_1;
+        public EDDEnumerated16DataObject TIC_Channel_1 = new EDDEnumerated16DataObject(new global::BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectBase.AttributesProvider(TIC_Channel_1_Attrs));
     
         private static DataObjectDecoratorAttributeBase[] TIC_Channel_1_Attrs()
         {
@@ -132,7 +132,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_48_0101_5x2B
         /// <summary>
         /// TIC_HiLimit_1 and TIC_LoLoLimit_1 list this field as a dependency by name.
         /// </summary>
-        public EDDFloatDataObject TIC_LoLimit_1;
+        public EDDFloatDataObject TIC_LoLimit_1 = new EDDFloatDataObject(new global::BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectBase.AttributesProvider(TIC_LoLimit_1_Attrs));
     
         private static DataObjectDecoratorAttributeBase[] TIC_OverflowValue_1_Attrs()
         {
@@ -141,7 +141,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_48_0101_5x2B
             // reads as a count rather than a quantity. Its dependencies leave out the user factors
             // and offsets and TIC_TotUnit_1, because there is no unit to convert.
             return new DataObjectDecoratorAttributeBase[] {
-                new CommunicationConfigHARTAttribute(0x1BC) { IsExtension = true},
+                new CommunicationConfigHARTAttribute(0x1BC, true),
                 new NotVisibleAttribute(),
                 new ConstantRangeAttribute(-32000.0f, 32000.0f),
                 new ConstantEDDEditDisplayFormatAttribute("6.0f"),
@@ -178,12 +178,12 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_48_0101_5x2B
         /// </summary>
         private static DataObjectDecoratorAttributeBase[] TIC_InternalControl_1_Attrs()
         {
-            // This setting is the only one marked internal and not printable, and it uses user
+            // This setting is the only one not printable, and it uses user
             // level 5 where every other setting here uses 1. It still has a label, a default and
             // dataset affinity, so it takes part in upload and download like the rest.
             return new DataObjectDecoratorAttributeBase[] {
                 new NotPrintableAttribute(),
-                new CommunicationConfigHARTAttribute(0x1C0) { IsInternal = true},
+                new CommunicationConfigHARTAttribute(0x1C0),
                 new ConstantHelpLinkAttribute(""),
                 new ConstantU16DefaultAttribute(0x822E),
                 new ConstraintAttribute(typeof(EDDEnumValidationRule)),

@@ -14,6 +14,7 @@ using DependencyAttribute = BrinoLin.Extension.Frameworks.DataObjects.RulesAndDe
 using EDDEnumValidationRule = BrinoLin.Extension.Frameworks.EDDDataObjects.RulesAndDependencies.EDDEnumValidationRule;
 using FloatMinMaxRule = BrinoLin.Extension.Frameworks.DataObjects.Rules.FloatMinMaxRule;
 using ConstantRangeAttribute = BrinoLin.Extension.Frameworks.DataObjects.DataObjects.Attributes.ConstantRangeAttribute;
+using i_float32 = System.Single;
 // ReSharper disable InconsistentNaming
 namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_48_0101_5x2B
 {

@@ -14,21 +14,21 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_48_0101_5x2B
 {
 	public partial class DatasetParameterContainer: DataObjectContainerBase
 	{
-		public EDDU32DataObject Dev_CalHistoryCounter_1;
-		public EDDU32DataObject Dev_SelectedLogTimestamp_1;
-		public EDDEnumerated16DataObject Dev_ConfirmCalibration_1;
-		public EDDEnumerated16DataObject Dev_MapMeasuringModeFreq_1;
-		public EDDFloatDataObject Dev_MapDampingFreqOutput_1;
-		public EDDU8DataObject Dev_CalTimeDay_1;
-		public EDDFloatDataObject Dev_CalFactorSelectedEntry_1;
-		public EDDU8DataObject Dev_CalHiLimitDays_1;
-		public EDDStringASCIIDataObject Dev_CalTimeSelectedEntry_1;
-		public EDDU32DataObject Dev_SelectedLogValue_1;
-		public EDDStringASCIIDataObject Dev_CalTimeString_1;
-		public EDDFloatDataObject MID_CalibrationFactor_1;
-		public EDDEnumerated16DataObject PFS_FrequencyMeasuringMode_1;
-		public EDDFloatDataObject PFS_FrequencyDamping_1;
-		public EDDEnumerated16DataObject PFS_FrequencyInputSelector_1;
+		public EDDU32DataObject Dev_CalHistoryCounter_1 = new EDDU32DataObject(new global::BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectBase.AttributesProvider(Dev_CalHistoryCounter_1_Attrs));
+		public EDDU32DataObject Dev_SelectedLogTimestamp_1 = new EDDU32DataObject(new global::BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectBase.AttributesProvider(Dev_SelectedLogTimestamp_1_Attrs));
+		public EDDEnumerated16DataObject Dev_ConfirmCalibration_1 = new EDDEnumerated16DataObject(new global::BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectBase.AttributesProvider(Dev_ConfirmCalibration_1_Attrs));
+		public EDDEnumerated16DataObject Dev_MapMeasuringModeFreq_1 = new EDDEnumerated16DataObject(new global::BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectBase.AttributesProvider(Dev_MapMeasuringModeFreq_1_Attrs));
+		public EDDFloatDataObject Dev_MapDampingFreqOutput_1 = new EDDFloatDataObject(new global::BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectBase.AttributesProvider(Dev_MapDampingFreqOutput_1_Attrs));
+		public EDDU8DataObject Dev_CalTimeDay_1 = new EDDU8DataObject(new global::BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectBase.AttributesProvider(Dev_CalTimeDay_1_Attrs));
+		public EDDFloatDataObject Dev_CalFactorSelectedEntry_1 = new EDDFloatDataObject(new global::BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectBase.AttributesProvider(Dev_CalFactorSelectedEntry_1_Attrs));
+		public EDDU8DataObject Dev_CalHiLimitDays_1 = new EDDU8DataObject(new global::BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectBase.AttributesProvider(Dev_CalHiLimitDays_1_Attrs));
+		public EDDStringASCIIDataObject Dev_CalTimeSelectedEntry_1 = new EDDStringASCIIDataObject(new global::BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectBase.AttributesProvider(Dev_CalTimeSelectedEntry_1_Attrs));
+		public EDDU32DataObject Dev_SelectedLogValue_1 = new EDDU32DataObject(new global::BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectBase.AttributesProvider(Dev_SelectedLogValue_1_Attrs));
+		public EDDStringASCIIDataObject Dev_CalTimeString_1 = new EDDStringASCIIDataObject(new global::BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectBase.AttributesProvider(Dev_CalTimeString_1_Attrs));
+		public EDDFloatDataObject MID_CalibrationFactor_1 = new EDDFloatDataObject(new global::BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectBase.AttributesProvider(MID_CalibrationFactor_1_Attrs));
+		public EDDEnumerated16DataObject PFS_FrequencyMeasuringMode_1 = new EDDEnumerated16DataObject(new global::BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectBase.AttributesProvider(PFS_FrequencyMeasuringMode_1_Attrs));
+		public EDDFloatDataObject PFS_FrequencyDamping_1 = new EDDFloatDataObject(new global::BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectBase.AttributesProvider(PFS_FrequencyDamping_1_Attrs));
+		public EDDEnumerated16DataObject PFS_FrequencyInputSelector_1 = new EDDEnumerated16DataObject(new global::BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectBase.AttributesProvider(PFS_FrequencyInputSelector_1_Attrs));
 
 		/// <summary>
 		/// Month is limited to the Months_ENUM16 list by the enum rule; a write triggers a refresh
@@ -195,7 +195,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_48_0101_5x2B
 				new NotPrintableAttribute (),
 				new CommunicationConfigHARTAttribute (640),
 				new ConstantHelpLinkAttribute (""),
-				new ConstantRangeAttribute (0, 65535),
+				new ConstantRangeAttribute ((ushort)0, (ushort)65535),
 				new ConstraintAttribute (typeof(U16MinMaxRule)),
 				new DependencyAttribute (typeof(Dev_LogEntryIndex_1_GlobalDep)),
 				new RefreshParametersAttribute (new string[] { "Dev_SelectedLogTimestamp_1", "Dev_SelectedLogValue_1" }),
@@ -260,7 +260,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_48_0101_5x2B
 				new CommunicationConfigHARTAttribute (577),
 				new ConstantHelpLinkAttribute (""),
 				new ConstantU8DefaultAttribute (1),
-				new DynamicRangeAttribute (1, 255),
+				new DynamicRangeAttribute ((byte)1, (byte)255),
 				new ConstraintAttribute (typeof(U8MinMaxRule)),
 				new DependencyAttribute (typeof(Dev_CalTimeDay_1_GlobalDep), new string[] { "Dev_CalHiLimitDays_1", "STD_LockingState_1" }),
 				new ConstantLabelAttribute("DeviceModelResources", "CalibrationDay", "b9c7c902-0657-263a-7a8c-4a5a814b8095", "Calibration day", "Day of month used for calibration."),

@@ -242,7 +242,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_48_0101_5x2B
         /// This timestamp is held as an ASCII string object, not a numeric one. It is named in
         /// every item 1 dependency, so a rename must be carried into those arrays.
         /// </summary>
-        public EDDStringASCIIDataObject SPV_DiagItem1Timestamp_1;
+        public EDDStringASCIIDataObject SPV_DiagItem1Timestamp_1 = new EDDStringASCIIDataObject(new global::BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectBase.AttributesProvider(SPV_DiagItem1Timestamp_1_Attrs));
 
         /// <summary>
         /// This is the 32-bit enumerated list entry for item 2. Its name appears in the item 2
@@ -254,7 +254,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_48_0101_5x2B
         /// three names listed in every item 1 dependency, so renaming it also means updating those
         /// string arrays.
         /// </summary>
-        public EDDEnumerated8DataObject SPV_DiagItem1EventCategory_1;
+        public EDDEnumerated8DataObject SPV_DiagItem1EventCategory_1 = new EDDEnumerated8DataObject(new global::BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectBase.AttributesProvider(SPV_DiagItem1EventCategory_1_Attrs));
 
         /// <summary>
         /// This is the item 2 timestamp, held as an ASCII string. It is referenced by name in the
@@ -266,7 +266,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_48_0101_5x2B
         /// enumerated lists set in the attribute arrays. If it moved to a narrower type, the
         /// default and the enum types would have to change with it.
         /// </summary>
-        public EDDEnumerated32DataObject SPV_DiagListItem1Union_1;
+        public EDDEnumerated32DataObject SPV_DiagListItem1Union_1 = new EDDEnumerated32DataObject(new global::BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectBase.AttributesProvider(SPV_DiagListItem1Union_1_Attrs));
 
         /// <summary>
         /// This is the item 2 event category, held as an 8-bit enumerated object. It is referenced

@@ -31,7 +31,7 @@ public partial class DatasetSessionOfflineMenuContainer : HARTOfflineSessionBase
 				new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.Read),
 				new ConstantEDDMenuValueListAttribute(typeof(Offline_InventoryCounterPage_310972542_1963813280_1_MenuItemsList)),
 				new ConstantLabelAttribute("DeviceModelResources", "InventoryCounter", "21413c37-e53d-0c0f-262c-3d82d1e3ad01", "Inventory counter", "no description available"), 
-				new UserLevelValidityAttribute(UserLevel.Manufacturing, _String_Parameters_LocalUserLevel), 
+				new UserLevelValidityAttribute(UserLevel.Factory, _String_Parameters_LocalUserLevel), 
 				};
 
 	} // End Offline_InventoryCounterPage_310972542_1963813280_1_Attrs ()

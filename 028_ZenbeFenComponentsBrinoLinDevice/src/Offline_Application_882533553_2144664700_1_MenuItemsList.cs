@@ -4,7 +4,7 @@ using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
 namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_48_0101_5x2B
 {
     /// <summary>
-    /// The menu's items: the items of Online_Application_882533553_2144664700_1, with the offline menus of this dataset in place of its online ones.
+    /// The menu's items: the items of Online_Application_882533553_2144664700_1, with the offline menus of this dataset in place of its online ones (those the offline dataset holds).
     /// </summary>
     internal class Offline_Application_882533553_2144664700_1_MenuItemsList : IEDDMenuItemsListProvider
     {
@@ -12,7 +12,6 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_48_0101_5x2B
         {
             return new MenuListItem[]
             {
-                new MenuMenuListItem("Offline_ApplicationPage_1589932907_882533553_1"),
                 new MenuMenuListItem("Offline_TotalInventoryCounterExpert_1403155563_882533553_1"),
                 new MenuMenuListItem("Offline_TotalInventoryCounterExpert_1403155563_882533553_2"),
                 new MenuMenuListItem("Offline_TotalInventoryCounterExpert_1403155563_882533553_3"),

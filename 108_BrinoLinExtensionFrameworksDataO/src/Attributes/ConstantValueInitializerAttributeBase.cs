@@ -32,5 +32,26 @@ namespace BrinoLin.Extension.Frameworks.DataObjects.Attributes
       // on a null reference.
       dataObject.Template.GetAttributeDataObject(_name).InitialVariantValue = _value;
     }
+
+    /// <summary>
+    /// The place a generated model gives this attribute among those of its member: it adds to the
+    /// instantiation order, so an attribute of lower order is applied first.
+    /// </summary>
+    public int Order { get; set; }
+
+    public override int GetInstantiationOrder
+    {
+      get { return base.GetInstantiationOrder + Order; }
+    }
+
+    /// <summary>
+    /// Whether the member's label is taken from this attribute, as a generated model marks it.
+    /// </summary>
+    public TriState IsLabelUsed { get; set; }
+
+    /// <summary>
+    /// Whether the member's help is taken from this attribute, as a generated model marks it.
+    /// </summary>
+    public TriState IsHelpUsed { get; set; }
   }
 }

@@ -1,0 +1,12 @@
+using BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes;
+
+namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_48_0101_5x2B
+{
+    /// <summary>
+    /// The level from which the trend parameters are shown.
+    /// </summary>
+    public enum UserLevel_ENUM
+    {
+        Operator = UserLevelAttributeUserLevelNames.Operation
+    }
+}
