@@ -142,6 +142,10 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_48_0101_5x2B
 
     public partial class DatasetMasterOnlineMenuContainer
     {
+        // The wizard containers (buttons, page pointers) the SIL sequences' menus run on, beside
+        // the menus as their sequence dependencies look for them (as model 027 holds its own).
+        public global::BrinoLin.Extension.Frameworks.DataObjects.DefaultTrees.WizardContainer Sequence_SILSequence_1522234352_1645818079_1_Container = new global::BrinoLin.Extension.Frameworks.DataObjects.DefaultTrees.WizardContainer();
+        public global::BrinoLin.Extension.Frameworks.DataObjects.DefaultTrees.WizardContainer Sequence_SILDeactivationSequence_383853077_1645818079_1_Container = new global::BrinoLin.Extension.Frameworks.DataObjects.DefaultTrees.WizardContainer();
         private static DataObjectDecoratorAttributeBase[] Online_AdvancedSetup_1645818079_1121424190_1_Attrs() { return MenuContainerAttrs.Online_AdvancedSetup_1645818079_1121424190_1_Attrs(); }
         private static DataObjectDecoratorAttributeBase[] Online_DiagnosticsExpert_2062307054_2144664700_1_Attrs() { return MenuContainerAttrs.Online_DiagnosticsExpert_2062307054_2144664700_1_Attrs(); }
         private static DataObjectDecoratorAttributeBase[] Online_Setup_1121424190_0_1_Attrs() { return MenuContainerAttrs.Online_Setup_1121424190_0_1_Attrs(); }
@@ -152,6 +156,10 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_48_0101_5x2B
 
     public partial class DatasetOnlineMenuContainer
     {
+        // The wizard containers (buttons, page pointers) the SIL sequences' menus run on, beside
+        // the menus as their sequence dependencies look for them (as model 027 holds its own).
+        public global::BrinoLin.Extension.Frameworks.DataObjects.DefaultTrees.WizardContainer Sequence_SILSequence_1522234352_1645818079_1_Container = new global::BrinoLin.Extension.Frameworks.DataObjects.DefaultTrees.WizardContainer();
+        public global::BrinoLin.Extension.Frameworks.DataObjects.DefaultTrees.WizardContainer Sequence_SILDeactivationSequence_383853077_1645818079_1_Container = new global::BrinoLin.Extension.Frameworks.DataObjects.DefaultTrees.WizardContainer();
         private static DataObjectDecoratorAttributeBase[] Online_AdvancedSetup_1645818079_1121424190_1_Attrs() { return MenuContainerAttrs.Online_AdvancedSetup_1645818079_1121424190_1_Attrs(); }
         private static DataObjectDecoratorAttributeBase[] Online_DiagnosticsExpert_2062307054_2144664700_1_Attrs() { return MenuContainerAttrs.Online_DiagnosticsExpert_2062307054_2144664700_1_Attrs(); }
         private static DataObjectDecoratorAttributeBase[] Online_Setup_1121424190_0_1_Attrs() { return MenuContainerAttrs.Online_Setup_1121424190_0_1_Attrs(); }

@@ -39,5 +39,13 @@ namespace FieldDevices.Tests.DeviceModels
             Assert.Equal("s", ((LocalizedStringValue)model.Parameters.HB_TrendInterval_1.GetAttributeDataObject("Unit").VariantValue).DefaultText);
             Assert.NotEmpty(model.OfflineDeviceMenu.MenuItemsEntries);
         }
+
+        [Fact]
+        public void OnlineDatasetRunsItsSilSequenceOnItsWizardButtons()
+        {
+            var online = new Mag5x2B.OnlineDeviceModelDataset();
+            online.InitializeFull(DeviceType + "-Online", new ModuleConfigAccess(), BrinolinResourceManager.GetResourceManager((string)Registration, "1"));
+            Assert.NotNull(online.ToplevelTreenode.FindDataObject("Sequence_SILSequence_1522234352_1645818079_1_Container.Next"));
+        }
     }
 }
