@@ -697,7 +697,7 @@ namespace PelnoLor.BaseLib.GBO.DiagramBase.PresentationLayer
 				);
 
 				// Add to hashtable
-				myNewGrids[myScale] = new ScaleGrid(newPos, newDist);
+				myNewGrids[myScale] = new Scales.ScaleGrid(newPos, newDist);
 			} // Next object scale
 
 			// Pass to scale manager

@@ -12,6 +12,7 @@ using PelnoLor.BaseLib.GBO.DiagramBase.Model;
 using PelnoLor.BaseLib.GBO.DiagramBase.Scales;
 using PelnoLor.BaseLib.GBO.DiagramBase.View;
 using PelnoLor.BaseLib.GBO.DiagramBase.ViewModel;
+using PelnoLor.BaseLib.GBO.DiagramBase.PresentationLayer;
 using BrinoLin.Infrastructure;
 
 namespace PelnoLor.Linearization.Common.PresentationLayer.Diagram
@@ -243,9 +244,12 @@ namespace PelnoLor.Linearization.Common.PresentationLayer.Diagram
 				ArrayList stripeViews = new ArrayList ();
 
 				// Before the view exists there are no stripe views, and an empty list is applied.
-				if (View != null)
+				// The view is the base root view this core creates, not the envelope curve root
+				// view that DiagramCore's View property casts to.
+				ViewBase rootView = ((BaseDiagramCore)this).View;
+				if (rootView != null)
 				{
-					foreach (ViewBase section in View.ChildViews)
+					foreach (ViewBase section in rootView.ChildViews)
 					{
 						if (!(section is BaseSectionView)) continue;
 						stripeViews.AddRange (CollectStripeViews ((BaseSectionView)section, scales));

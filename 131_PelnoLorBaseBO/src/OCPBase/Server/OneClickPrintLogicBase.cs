@@ -126,7 +126,15 @@ namespace PelnoLor.OCPBase.Server
                 return;
             }
 
-            bool finished = item.State == PrintStatus.Finished || item.State == PrintStatus.Failed || item.State == PrintStatus.Canceled;
+            // A print that has failed on this page is answered as a page that could not be printed.
+            if (item.State == PrintStatus.Failed)
+            {
+                Log.Error(this, "The print has failed", item.Error);
+                this.communicator.Error(requestId, item.Ident);
+                return;
+            }
+
+            bool finished = item.State == PrintStatus.Finished || item.State == PrintStatus.Canceled;
             this.communicator.Success(requestId, item.Ident, null, finished, item.State == PrintStatus.Canceled);
         }
 

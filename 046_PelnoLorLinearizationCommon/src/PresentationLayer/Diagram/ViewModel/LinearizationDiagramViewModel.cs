@@ -18,9 +18,13 @@ namespace PelnoLor.Linearization.Common.PresentationLayer.Diagram.ViewModel
 		public LinearizationDiagramViewModel (LinearizationDiagramViewModel source) : base (source) {}
 
 		/// <summary>
-		/// The root over the diagram's model, scales, cursors and settings.
+		/// The root over the diagram's model, scales, cursors and settings: one cell holding the
+		/// diagram section.
 		/// </summary>
-		public LinearizationDiagramViewModel (BaseViewModelEnvironment env) : base (env) {}
+		public LinearizationDiagramViewModel (BaseViewModelEnvironment env) : base (1, 1, env)
+		{
+			AddSection (new SectionViewModel (this, env.Model));
+		}
 
 		#endregion
 

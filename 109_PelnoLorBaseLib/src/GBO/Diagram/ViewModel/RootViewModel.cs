@@ -538,5 +538,14 @@ namespace PelnoLor.BaseLib.GBO.Diagram.ViewModel
             LevelCursorChanged?.Invoke(this);
         }
         #endregion
+    
+        /// <summary>
+        /// A root of the given cell grid without the envelope curve sections, for a diagram that
+        /// adds its own sections.
+        /// </summary>
+        protected RootViewModel(uint cellGridRowCount, uint cellGridColumnCount, BaseViewModelEnvironment env)
+            : base(cellGridRowCount, cellGridColumnCount, env)
+        {
+        }
     }
 }
