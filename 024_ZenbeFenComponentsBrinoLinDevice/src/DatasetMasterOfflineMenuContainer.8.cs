@@ -34,7 +34,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_22_0401_FMP5x
             // settings; here it follows two parameters, so a change in either one counts. The
             // paths are plain strings, so renaming a parameter still builds and the path must be
             // updated here by hand.
-            currentAttrs[2] = new global::BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(global::ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_22_0401_FMP5x.DatasetMasterOfflineMenuContainer.@SILMeasurementModeConfirm_50377467_879462605_1_Image_GlobalDep), "Parameters.STD_LockingState_1", 
+            currentAttrs[2] = new global::BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(SILMeasurementModeConfirm_50377467_879462605_1_Image_GlobalDep), "Parameters.STD_LockingState_1", 
                     "Parameters.STD_SWOptionEnabledOverview_1");
             return currentAttrs;
         }
@@ -125,7 +125,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_22_0401_FMP5x
             // SIL confirm picture follows STD_LockingState_1 and STD_SWOptionEnabledOverview_1
             // instead, so the two locking pictures react to different settings even though they
             // look alike.
-            currentAttrs[2] = new global::BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(global::ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_22_0401_FMP5x.DatasetMasterOfflineMenuContainer.@SILStatusCheck_111496612_879462605_1_Image_GlobalDep), "Parameters.SIL_SILState_1", 
+            currentAttrs[2] = new global::BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(SILStatusCheck_111496612_879462605_1_Image_GlobalDep), "Parameters.SIL_SILState_1", 
                     "Parameters.STD_SWOptionActiveOverview_1");
             return currentAttrs;
         }
@@ -161,7 +161,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_22_0401_FMP5x
             currentAttrs[1] = new global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.DynamicEDDImagePathAttribute(@"ImageResources", @"1_2_LevelLimitMinBelowSim.gif");
             // The dependency follows the single parameter SILProof_SimulationLevelValueBelow_1. No
             // other setting changes this picture.
-            currentAttrs[2] = new global::BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(global::ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_22_0401_FMP5x.DatasetMasterOfflineMenuContainer.@C5_SimulationMinLimitBelow_141180750_879462605_1_Image_GlobalDep), "Parameters.SILProof_SimulationLevelValueBelow_1");
+            currentAttrs[2] = new global::BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(C5_SimulationMinLimitBelow_141180750_879462605_1_Image_GlobalDep), "Parameters.SILProof_SimulationLevelValueBelow_1");
             return currentAttrs;
         }
         
@@ -250,7 +250,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_22_0401_FMP5x
             // Only STD_LockingState_1 is followed here, which is one of the two paths the SIL
             // confirm picture follows. A change to the option overview parameters does not update
             // this picture.
-            currentAttrs[2] = new global::BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(global::ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_22_0401_FMP5x.DatasetMasterOfflineMenuContainer.@SILProofTestResult_214331890_879462605_1_Image_GlobalDep), "Parameters.STD_LockingState_1");
+            currentAttrs[2] = new global::BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(SILProofTestResult_214331890_879462605_1_Image_GlobalDep), "Parameters.STD_LockingState_1");
             return currentAttrs;
         }
         

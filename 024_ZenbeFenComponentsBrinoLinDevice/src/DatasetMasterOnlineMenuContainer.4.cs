@@ -169,7 +169,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_22_0401_FMP5x
                             new EDDMenuConstraintAttribute(),
                             new ConstantEDDMenuStyleAttribute(EnumMenuStyle.SentenceStyleMenu),
                             new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.Auto),
-                            new ConstantEDDMenuValueListAttribute(  typeof (Online_Wizard_SILProcessPropertyConfirm_391228809_879462605_1_MenuItemsList)),
+                            new ConstantEDDMenuValueListAttribute(  typeof(Online_SILProcessPropertyConfirm_391228809_879462605_1_MenuItemsList)),
                             new UserLevelValidityAttribute(1, _String_Parameters_LocalUserLevel),
                             new ConstantLabelAttribute("DeviceModelResources", "ConfirmationHead", "1d331c14-570f-f6bc-11a1-dd09fbeae6b8", @"Confirmation", @"no description available"),
                             new UserLevelValidityAttribute(1, _String_Parameters_LocalUserLevel)
@@ -231,7 +231,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_22_0401_FMP5x
                             new EDDMenuConstraintAttribute(),
                             new ConstantEDDMenuStyleAttribute(EnumMenuStyle.EditDisplay),
                             new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.Auto),
-                            new ConstantEDDMenuValueListAttribute(  typeof (Online_LinearizationPage_AngledBottom_393019966_939484704_1_MenuItemsList)),
+                            new ConstantEDDMenuValueListAttribute(  typeof(Offline_LinearizationPage_AngledBottom_393019966_939484704_1_MenuItemsList)),
                             new ConstantLabelAttribute("DeviceModelResources", "AngledBottom", "5d60312e-271d-15ee-09e7-aeccd0a3c60f", @"Angled bottom", @"Tooling Page #11b"),
                             new UserLevelValidityAttribute(2, _String_Parameters_LocalUserLevel)
                         };
@@ -253,7 +253,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_22_0401_FMP5x
                             new EDDMenuConstraintAttribute(),
                             new ConstantEDDMenuStyleAttribute(EnumMenuStyle.EditDisplay),
                             new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.Auto),
-                            new ConstantEDDMenuValueListAttribute(  typeof (Online_DistancePage2_395729846_1779676113_1_MenuItemsList)),
+                            new ConstantEDDMenuValueListAttribute(  typeof(Offline_DistancePage2_395729846_1779676113_1_MenuItemsList)),
                             new ConstantLabelAttribute("DeviceModelResources", "DistanceX_2", "eabccea8-dea9-999f-6b15-386256504793", @"Distance 2", @"Tooling Page #59.2"),
                             new UserLevelValidityAttribute(1, _String_Parameters_LocalUserLevel)
                         };
@@ -274,7 +274,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_22_0401_FMP5x
                             new EDDMenuConstraintAttribute(),
                             new ConstantEDDMenuStyleAttribute(EnumMenuStyle.EditDisplay),
                             new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.Auto),
-                            new ConstantEDDMenuValueListAttribute(  typeof (Online_TrendPage_396565691_1171697588_1_MenuItemsList)),
+                            new ConstantEDDMenuValueListAttribute(  typeof(Offline_TrendPage_396565691_1171697588_1_MenuItemsList)),
                             new ConstantLabelAttribute("DeviceModelResources", "DataLogging", "aab4a8ad-e454-4634-3441-2d9099674d63", @"Data logging", @"Tooling Page #43 + #100"),
                             new UserLevelValidityAttribute(1, _String_Parameters_LocalUserLevel)
                         };

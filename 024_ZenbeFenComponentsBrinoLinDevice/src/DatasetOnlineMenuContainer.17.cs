@@ -1,5 +1,4 @@
 namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_22_0401_FMP5x {
-    using System.Runtime.CompilerServices;
     using global::BrinoLin.Frameworks.DeviceApplicationModules;
     using global::BrinoLin.Extension.EDDDataTypes;
     using global::BrinoLin.Extension.Frameworks.DataObjects;

@@ -45,7 +45,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_22_0401_FMP5x
 				new ConstraintAttribute(typeof(FloatMinMaxRule), 1e-05f),
 				new DynamicUnitAttribute("DeviceModelResources","_unit","79162f27-8055-edea-10d6-05f0fc252a32","unit","UNIT"),
 				new DependencyAttribute(typeof(CO_Input04mA_2_GlobalDep), @"$.Parameters.CurrentOutput_ActInstance", @"LE_CstOutputUnit_1", @"LE_EmptyScale_1", @"LE_FullScale_1", @"CO_InputSelector_2", @"SU_Length_1", @"CO_OperatingMode_2", @"SB_PresentProbeLengthDrag_1", @"STD_LockingState_1", @"SU_CustomVolumeOffset_1", @"SU_CustomVolumeScale_1", @"SU_Temperature_1", @"DIAG_Unit_1", @"DIAG_Unit_2", @"CO_ZoomMode_2"),
-				new DatasetAffinityAttribute(DatasetType.WriteOnly, _String_UpDownloadDatasetParameter),
+				new DatasetAffinityAttribute(3, _String_UpDownloadDatasetParameter),
 				new ConstantLabelAttribute("DeviceModelResources","4mAValue","71405127-a06b-787c-7d0a-d5f202e314eb","4 mA value","Input value that yields either 0mA (4-wire only) or 4mA output current "),
 				new ConstantHelpAttribute("DeviceModelResources","4mAValue_TT","395d314c-959b-8371-761a-2e2cd106f024","Enter 4 mA value","Input value that yields either 0mA (4-wire only) or 4mA output current "),
 				new UserLevelAttribute(1, 2),
@@ -92,7 +92,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_22_0401_FMP5x
 				new ConstantEDDEnumeratedListAttribute(typeof(LogicalBlockSelection_ENUM16)),
 				new ConstraintAttribute(typeof(EDDEnumValidationRule)),
 				new DependencyAttribute(typeof(DIAG_LogicalBlock_1_GlobalDep), @"DIAG_InputSelectorAnalogInput_1", @"DIAG_InputSelectorDigitalInput_1", @"STD_LockingState_1"),
-				new DatasetAffinityAttribute(DatasetType.WriteOnly, _String_UpDownloadDatasetParameter),
+				new DatasetAffinityAttribute(3, _String_UpDownloadDatasetParameter),
 				new ConstantLabelAttribute("DeviceModelResources","76_DigitalOutputXLogic_1","d0e4c4af-d2db-8c65-e0a8-e1ecbeb45892","Linking logic AD1 (76)","Logical Block Selection"),
 				new UserLevelAttribute(1, 2),
 			};
@@ -113,7 +113,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_22_0401_FMP5x
 				new ConstantEDDEnumeratedListAttribute(typeof(CheckModeSelection_ENUM16_WithLegend)),
 				new ConstraintAttribute(typeof(EDDEnumValidationRule)),
 				new DependencyAttribute(typeof(DIAG_CheckMode_1_GlobalDep), @"DIAG_InputSelectorAnalogInput_1", @"STD_LockingState_1"),
-				new DatasetAffinityAttribute(DatasetType.WriteOnly, _String_UpDownloadDatasetParameter),
+				new DatasetAffinityAttribute(3, _String_UpDownloadDatasetParameter),
 				new ConstantLabelAttribute("DeviceModelResources","69_CheckModeX_1","d06e4416-6567-4042-705e-747751767e77","Check mode 1 (69)","Check Mode Selection"),
 				new UserLevelAttribute(1, 2),
 			};
@@ -136,7 +136,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_22_0401_FMP5x
 				new ConstraintAttribute(typeof(FloatMinMaxRule), 1e-05f),
 				new DynamicUnitAttribute("DeviceModelResources","_unit","7a5f6936-9e9e-7e65-8a1e-354b22263d55","unit","UNIT"),
 				new DependencyAttribute(typeof(DIAG_MinThresholdValue_1_GlobalDep), @"DIAG_CheckMode_1", @"DIAG_InputSelectorAnalogInput_1", @"STD_LockingState_1", @"DIAG_Unit_1"),
-				new DatasetAffinityAttribute(DatasetType.WriteOnly, _String_UpDownloadDatasetParameter),
+				new DatasetAffinityAttribute(3, _String_UpDownloadDatasetParameter),
 				new ConstantLabelAttribute("DeviceModelResources","78_LowerLimitX_1","f8ddbb82-f6e1-dbbd-c394-8a5e3f677491","Lower limit 1 (78)","Minimum Thresold Value"),
 				new UserLevelAttribute(1, 2),
 			};
@@ -160,7 +160,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_22_0401_FMP5x
 				new DependencyAttribute(typeof(DIAG_InputSelectorAnalogInput_1_GlobalDep), @"LocalUserLevel", @"SB_MeasurementMode_1", @"STD_LockingState_1"),
 				new RefreshParametersAttribute(@"DIAG_Unit_1"),
 				new DependencyAttribute(typeof(DIAG_InputSelectorAnalogInput_1_FarValueDep), @"Local_BuildUpDetectionActive_1", @"Local_FoamDetectionActive_1"),
-				new DatasetAffinityAttribute(DatasetType.WriteOnly, _String_UpDownloadDatasetParameter),
+				new DatasetAffinityAttribute(3, _String_UpDownloadDatasetParameter),
 				new ConstantLabelAttribute("DeviceModelResources","74_AssignDiagnosticSignalX_1","165300ef-300b-3b27-5836-3f3e2110fcec","Assign diagnostic signal 1 (74)","Analog input selector"),
 				new UserLevelAttribute(1, 2),
 			};
@@ -205,7 +205,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_22_0401_FMP5x
 				new ConstraintAttribute(typeof(EDDEnumValidationRule)),
 				new DependencyAttribute(typeof(DIAG_CalculationMode_1_GlobalDep), @"DIAG_InputSelectorAnalogInput_1", @"STD_LockingState_1"),
 				new RefreshParametersAttribute(@"DIAG_Unit_1"),
-				new DatasetAffinityAttribute(DatasetType.WriteOnly, _String_UpDownloadDatasetParameter),
+				new DatasetAffinityAttribute(3, _String_UpDownloadDatasetParameter),
 				new ConstantLabelAttribute("DeviceModelResources","64_CalculationTypeX_1","f6e693c3-f9dc-ca5f-dca8-a2eba3969586","Calculation type 1 (64)","Calculation Mode Selection"),
 				new UserLevelAttribute(1, 2),
 			};
@@ -226,7 +226,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_22_0401_FMP5x
 				new ConstantEDDEnumeratedListAttribute(typeof(EventClass_ENUM16)),
 				new ConstraintAttribute(typeof(EDDEnumValidationRule)),
 				new DependencyAttribute(typeof(DIAG_ExtDiagAlarmEventClass_1_GlobalDep), @"DIAG_InputSelectorAnalogInput_1", @"DIAG_InputSelectorDigitalInput_1", @"STD_LockingState_1"),
-				new DatasetAffinityAttribute(DatasetType.WriteOnly, _String_UpDownloadDatasetParameter),
+				new DatasetAffinityAttribute(3, _String_UpDownloadDatasetParameter),
 				new ConstantLabelAttribute("DeviceModelResources","81_AssignEventBehaviourX_1","141128cf-8556-4710-2cec-c101d7dd69ea","Assign event behaviour 1 (81)","Select the category of Extended Diagnostic event"),
 				new UserLevelAttribute(1, 2),
 			};
@@ -250,7 +250,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_22_0401_FMP5x
 				new ConstraintAttribute(typeof(EDDEnumValidationRule)),
 				new DependencyAttribute(typeof(DIAG_EventCategory_1_GlobalDep), @"DIAG_InputSelectorAnalogInput_1", @"STD_LockingState_1"),
 				new RefreshParametersAttribute(@"SPV_DiagItem1Timestamp_1", @"SPV_DiagItem3Timestamp_1", @"SPV_DiagItem2Timestamp_1", @"SPV_DiagItem4Timestamp_1", @"SPV_DiagItem5Timestamp_1", @"SPV_DiagListItem3Union_1", @"SPV_DiagListItem4Union_1", @"SPV_DiagListItem2Union_1", @"SPV_CurrentSysConditionUnion_1", @"SPV_DiagListItem1Union_1", @"SPV_PreviousSysConditionUnion_1", @"SPV_DiagListItem5Union_1", @"SPV_DiagItem2EventCategory_1", @"SPV_DiagItem3EventCategory_1", @"SPV_CurrentEventCategorySeparated_1", @"SPV_DiagItem4EventCategory_1", @"SPV_DiagItem5EventCategory_1", @"SPV_DiagItem1EventCategory_1"),
-				new DatasetAffinityAttribute(DatasetType.WriteOnly, _String_UpDownloadDatasetParameter),
+				new DatasetAffinityAttribute(3, _String_UpDownloadDatasetParameter),
 				new ConstantLabelAttribute("DeviceModelResources","80_AssignStatusSignalX_1","ccefb8cd-01ac-af7d-b0c8-b613a3ccc18d","Assign status signal to AD event 1 (80)","Select the category of Extended Diagnostic event"),
 				new UserLevelAttribute(1, 2),
 			};

@@ -53,9 +53,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_22_0401_FMP5x
                 new DatasetAffinityAttribute(3, _String_UpDownloadDatasetParameter),
                 new ConstantLabelAttribute("DeviceModelResources", "BurstVariable_3", "d6a4bfbd-15f5-98d9-ecb5-eac9cbb2dc81", "Burst variable 3", "Definbes the DV Codes for the Burst Message, if the Cmd include DV"),
                 new ConstantHelpAttribute("DeviceModelResources", "BurstVariable03_TT", "f120c7c0-20bb-e0e0-c2da-b0f5a09f86e8", "For HART command 9 and 33, assign a HART device variable or process variable to burst variable", "Definbes the DV Codes for the Burst Message, if the Cmd include DV"),
-                new UserLevelAttribute(new[] {
-                        1,
-                        2})
+                new UserLevelAttribute(1, 2)
             };
             return result;
         }
@@ -75,9 +73,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_22_0401_FMP5x
                 new DatasetAffinityAttribute(3, _String_UpDownloadDatasetParameter),
                 new ConstantLabelAttribute("DeviceModelResources", "MinUpdatePeriod", "d4dacaa6-07b5-3f59-7e77-6f7c62727984", "Min. update period", "no description available"),
                 new ConstantHelpAttribute("DeviceModelResources", "BurstMinPeriod_TT", "e0cdb6a7-dab6-a97e-887d-67756865749c", "Enter the minimum time span between two burst responses of one burst message", "no description available"),
-                new UserLevelAttribute(new[] {
-                        1,
-                        2})
+                new UserLevelAttribute(1, 2)
             };
             return result;
         }
@@ -102,9 +98,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_22_0401_FMP5x
                 new DatasetAffinityAttribute(3, _String_UpDownloadDatasetParameter),
                 new ConstantLabelAttribute("DeviceModelResources", "BurstVariable_6", "d6a4bfbd-15f5-98d9-ecb5-eac9cbb5dc84", "Burst variable 6", "Defines the DV Codes for the Burst Message, if the Cmd include DV"),
                 new ConstantHelpAttribute("DeviceModelResources", "BurstVariable47_TT", "f120c7c0-20bb-e0e0-c2da-b0f5a3a38ae8", "For HART command 33, assign a HART device variable or process variable to burst variable", "Defines the DV Codes for the Burst Message, if the Cmd include DV"),
-                new UserLevelAttribute(new[] {
-                        1,
-                        2})
+                new UserLevelAttribute(1, 2)
             };
             return result;
         }
@@ -123,9 +117,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_22_0401_FMP5x
                 new DatasetAffinityAttribute(3, _String_UpDownloadDatasetParameter),
                 new ConstantLabelAttribute("DeviceModelResources", "BurstCommand_1", "e4cf790a-9762-557e-887d-5d71717d8389", "Burst command 1", "Define the HART Cmd to be send in the Burst Message"),
                 new ConstantHelpAttribute("DeviceModelResources", "BurstCommandX_TT", "c1b36897-8c78-857c-8a4d-589b6b758e97", "Select the HART command that is sent to the HART master", "Define the HART Cmd to be send in the Burst Message"),
-                new UserLevelAttribute(new[] {
-                        1,
-                        2})
+                new UserLevelAttribute(1, 2)
             };
             return result;
         }
@@ -150,9 +142,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_22_0401_FMP5x
                 new DatasetAffinityAttribute(3, _String_UpDownloadDatasetParameter),
                 new ConstantLabelAttribute("DeviceModelResources", "BurstVariable_2", "d6a4bfbd-15f5-98d9-ecb5-eac9cbb1dc80", "Burst variable 2", "Definbes the DV Codes for the Burst Message, if the Cmd include DV"),
                 new ConstantHelpAttribute("DeviceModelResources", "BurstVariable03_TT", "f120c7c0-20bb-e0e0-c2da-b0f59f9f86e8", "For HART command 9 and 33, assign a HART device variable or process variable to burst variable", "Definbes the DV Codes for the Burst Message, if the Cmd include DV"),
-                new UserLevelAttribute(new[] {
-                        1,
-                        2})
+                new UserLevelAttribute(1, 2)
             };
             return result;
         }
@@ -174,8 +164,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_22_0401_FMP5x
                 new DatasetAffinityAttribute(3, _String_UpDownloadDatasetParameter),
                 new ConstantLabelAttribute("DeviceModelResources", "MaxUpdatePeriod", "d4dacaa6-07b5-3f59-7681-6f7c5a7c7984", "Max. update period", "no description available"),
                 new ConstantHelpAttribute("DeviceModelResources", "BurstMaxPeriod_TT", "e0cdb6a7-dab6-a97e-887d-676d6a6f749c", "Enter the maximum time span between two burst responses of one burst message", "no description available"),
-                new UserLevelAttribute(new[] {
-                        1})
+                new UserLevelAttribute(1)
             };
             return result;
         }
@@ -194,9 +183,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_22_0401_FMP5x
                 new DatasetAffinityAttribute(3, _String_UpDownloadDatasetParameter),
                 new ConstantLabelAttribute("DeviceModelResources", "BurstMode_1", "8178480a-9762-557e-887d-67716876885d", "Burst mode 1", "Switch the Burst Mode ON/OFF"),
                 new ConstantHelpAttribute("DeviceModelResources", "BurstControl_TT", "d0a86843-8c78-857c-8a4d-589c738da0a0", "Switch HART burst mode for burst message on", "Switch the Burst Mode ON/OFF"),
-                new UserLevelAttribute(new[] {
-                        1,
-                        2})
+                new UserLevelAttribute(1, 2)
             };
             return result;
         }
@@ -221,9 +208,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_22_0401_FMP5x
                 new DatasetAffinityAttribute(3, _String_UpDownloadDatasetParameter),
                 new ConstantLabelAttribute("DeviceModelResources", "BurstVariable_5", "d6a4bfbd-15f5-98d9-ecb5-eac9cbb4dc83", "Burst variable 5", "Defines the DV Codes for the Burst Message, if the Cmd include DV"),
                 new ConstantHelpAttribute("DeviceModelResources", "BurstVariable47_TT", "f120c7c0-20bb-e0e0-c2da-b0f5a2a38ae8", "For HART command 33, assign a HART device variable or process variable to burst variable", "Defines the DV Codes for the Burst Message, if the Cmd include DV"),
-                new UserLevelAttribute(new[] {
-                        1,
-                        2})
+                new UserLevelAttribute(1, 2)
             };
             return result;
         }
@@ -243,9 +228,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_22_0401_FMP5x
                 new DatasetAffinityAttribute(1, _String_UpDownloadDatasetParameter),
                 new ConstantLabelAttribute("DeviceModelResources", "BurstTriggerMode", "e0e59dad-0fd2-aea1-d94b-8f857a807093", "Burst trigger mode", "no description available"),
                 new ConstantHelpAttribute("DeviceModelResources", "BurstTriggerMode_TT", "dea9b7ba-fcd1-a8cd-b7d3-c0a46e629893", "Select the event that triggers the burst message", "no description available"),
-                new UserLevelAttribute(new[] {
-                        1,
-                        2})
+                new UserLevelAttribute(1, 2)
             };
             return result;
         }
@@ -270,9 +253,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_22_0401_FMP5x
                 new DatasetAffinityAttribute(3, _String_UpDownloadDatasetParameter),
                 new ConstantLabelAttribute("DeviceModelResources", "BurstVariable_1", "d6a4bfbd-15f5-98d9-ecb5-eac9cbb0dc7f", "Burst variable 1", "Definbes the DV Codes for the Burst Message, if the Cmd include DV"),
                 new ConstantHelpAttribute("DeviceModelResources", "BurstVariable03_TT", "f120c7c0-20bb-e0e0-c2da-b0f59e9f86e8", "For HART command 9 and 33, assign a HART device variable or process variable to burst variable", "Definbes the DV Codes for the Burst Message, if the Cmd include DV"),
-                new UserLevelAttribute(new[] {
-                        1,
-                        2})
+                new UserLevelAttribute(1, 2)
             };
             return result;
         }

@@ -56,7 +56,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_22_0401_FMP5x
             new ConstantUnitAttribute("DeviceModelResources", "Degree_°", "25f4eff5-3730-0cfd-0c0a-1b23030fec28", "°", "UNIT"),
             new ConstraintAttribute(typeof(FloatMinMaxRule), 1.00000004749744784e-005f),  // Accepted rule parameters: ((float) minDelta,	...)
             new DependencyAttribute(typeof(HO_Longitude_1_GlobalDep), new string[]{"STD_LockingState_1"}),
-            new DatasetAffinityAttribute((int)_eDatasetAffinityParser.DatasetAffinity_String, _String_UpDownloadDatasetParameter),
+            new DatasetAffinityAttribute(3, _String_UpDownloadDatasetParameter),
             new ConstantLabelAttribute("DeviceModelResources", "Longitude", "71585854-b176-817a-6e64-1a34f80814ea", @"Longitude", @"This is the lungitude of the geo coordiantes used for HART commands 516, 517"),
             new UserLevelAttribute((int)1, (int)2),
         };
@@ -180,7 +180,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_22_0401_FMP5x
             new ConstraintAttribute(typeof(FloatMinMaxRule), 1.00000004749744784e-005f),  // Accepted rule parameters: ((float) minDelta,	...)
             new DynamicUnitAttribute("DeviceModelResources", "_unit", "6431637a-bd6c-7b25-0c24-1c402a4521f9", @"unit", "UNIT"),
             new DependencyAttribute(typeof(LE_ScndBinInValue1_1_GlobalDep), new string[]{"SU_DecimalPlacesLength_1", "SU_LevelWithConversion_1", "LE_ScndBinInToDo1_1", "STD_LockingState_1"}),
-            new DatasetAffinityAttribute((int)_eDatasetAffinityParser.DatasetAffinity_String, _String_UpDownloadDatasetParameter),
+            new DatasetAffinityAttribute(3, _String_UpDownloadDatasetParameter),
             new ConstantLabelAttribute("DeviceModelResources", "CustomValueSecondaryBinaryInputX_1", "6d3014e2-8229-270c-0fbd-fcdeb4d5cdf9", @"Fixed value input 1 interface", @"Custom value to be set if Secondary Binary Input 1 is set and selected Level Setting is 'Fixed Value'"),
             new UserLevelAttribute((int)2),
         };
@@ -201,7 +201,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_22_0401_FMP5x
             new ConstraintAttribute(typeof(FloatMinMaxRule), 1.00000004749744784e-005f),  // Accepted rule parameters: ((float) minDelta,	...)
             new DynamicUnitAttribute("DeviceModelResources", "_unit", "642e7275-c66c-7b25-0c24-1c402a4521f9", @"unit", "UNIT"),
             new DependencyAttribute(typeof(LE_PrimBinInValue1_1_GlobalDep), new string[]{"SU_DecimalPlacesLength_1", "SU_LevelWithConversion_1", "LE_PrimBinInToDo1_1", "STD_LockingState_1"}),
-            new DatasetAffinityAttribute((int)_eDatasetAffinityParser.DatasetAffinity_String, _String_UpDownloadDatasetParameter),
+            new DatasetAffinityAttribute(3, _String_UpDownloadDatasetParameter),
             new ConstantLabelAttribute("DeviceModelResources", "CustomValueBinaryInputX_1", "f3e69476-18a3-e1bc-ceb9-f312bfbfcbb8", @"Fixed value inp.1", @"Custom value to be set if Primary Binary Input1 is set and selected Level Setting is 'Fixed Value'"),
             new UserLevelAttribute((int)2),
         };
@@ -218,12 +218,12 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_22_0401_FMP5x
             new CommunicationConfigHARTAttribute(0x1a4),            // hexadecimal representation for reference in the HART family device description file: 0x1A4, decimal 420
             new ConstantHelpLinkAttribute(@""),
             new ConstantFloatDefaultAttribute(0f),
-            new ConstantRangeAttribute(0,50000),
+            new ConstantRangeAttribute(0f,50000f),
             new ConstantEDDEditDisplayFormatAttribute("6.4f"),
             new ConstantUnitAttribute("DeviceModelResources", "ToFES_LevSpeedUnit_PercPerMin_%/min", "7e581755-6062-746d-6703-0737e21d2c3d", @"%/min", "UNIT"),
             new ConstraintAttribute(typeof(FloatMinMaxRule), 1.00000004749744784e-005f),  // Accepted rule parameters: ((float) minDelta,	...)
             new DependencyAttribute(typeof(LE_PrimVmaxEmpty_1_GlobalDep), new string[]{"STD_LockingState_1"}),
-            new DatasetAffinityAttribute((int)_eDatasetAffinityParser.DatasetAffinity_String_SIL, _String_UpDownloadDatasetParameter),
+            new DatasetAffinityAttribute(3, _String_UpDownloadDatasetParameter),
             new ConstantLabelAttribute("DeviceModelResources", "LevelMaxDrainSpeed", "eff39f7d-0fc2-d976-7558-6081852c948b", @"L max. drain speed", @"Primary level maximum  emptying speed"),
             new UserLevelAttribute((int)2),
         };
@@ -241,7 +241,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_22_0401_FMP5x
             new ConstantHelpLinkAttribute(@""),
             new DeviceReadableWritableAttribute(true, false),
             new ConstantFloatDefaultAttribute(0f),
-            new ConstantRangeAttribute(0,50000),
+            new ConstantRangeAttribute(0f,50000f),
             new ConstantEDDEditDisplayFormatAttribute("6.4f"),
             new ConstantUnitAttribute("DeviceModelResources", "ToFES_LevSpeedUnit_PercPerMin_%/min", "7e581755-6062-746d-6703-0737e21d2c3d", @"%/min", "UNIT"),
             new ConstraintAttribute(typeof(FloatMinMaxRule), 1.00000004749744784e-005f),  // Accepted rule parameters: ((float) minDelta,	...)

@@ -207,7 +207,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_22_0401_FMP5x
             returnObject[3] = new ConstantFloatDefaultAttribute(0);
             // Fixed range of 0 to 50000 in %/min with a default of 0, so a stopped or unset speed
             // is valid.
-            returnObject[4] = new ConstantRangeAttribute(0, 50000);
+            returnObject[4] = new ConstantRangeAttribute(0f, 50000f);
             returnObject[5] = new ConstantEDDEditDisplayFormatAttribute("6.4f");
             returnObject[6] = new ConstantUnitAttribute("DeviceModelResources", "ToFES_LevSpeedUnit_PercPerMin_%/min", "642a451b-6d91-7569-f803-0737e3192835", "%/min", "UNIT");
             returnObject[7] = new ConstraintAttribute(typeof(FloatMinMaxRule), 0.00001f);
@@ -230,7 +230,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_22_0401_FMP5x
             returnObject[0] = new ConstantHelpLinkAttribute("");
             returnObject[1] = new DeviceReadableWritableAttribute(true, false);
             returnObject[2] = new ConstantFloatDefaultAttribute(0);
-            returnObject[3] = new ConstantRangeAttribute(0, 50000);
+            returnObject[3] = new ConstantRangeAttribute(0f, 50000f);
             returnObject[4] = new ConstantEDDEditDisplayFormatAttribute("6.4f");
             returnObject[5] = new ConstantUnitAttribute("DeviceModelResources", "ToFES_LevSpeedUnit_PercPerMin_%/min", "642a451b-6d91-7569-f803-0737e3192835", "%/min", "UNIT");
             returnObject[6] = new ConstraintAttribute(typeof(FloatMinMaxRule), 0.00001f);
@@ -266,7 +266,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_22_0401_FMP5x
             returnObject[3] = new DynamicFloatDefaultAttribute(100);
             // The range of -50000 to 50000 is symmetric, so negative maximum values are accepted;
             // the default of 100 lies inside it.
-            returnObject[4] = new DynamicRangeAttribute(-50000, 50000);
+            returnObject[4] = new DynamicRangeAttribute(-50000f, 50000f);
             returnObject[5] = new DynamicEDDEditDisplayFormatAttribute("6.0f");
             returnObject[6] = new ConstraintAttribute(typeof(FloatMinMaxRule), 0.00001f);
             returnObject[7] = new DynamicUnitAttribute("DeviceModelResources", "_unit", "7a686b83-744e-3324-1619-272b030fec28", "unit", "UNIT");

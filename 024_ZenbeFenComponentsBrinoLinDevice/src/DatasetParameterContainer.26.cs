@@ -127,7 +127,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_22_0401_FMP5x {
 				),
 
 				// EDDUserLevelValidityAttribute
-				new UserLevelAttribute((short)EDDUserLevelValidity.OPERATOR, (short)EDDUserLevelValidity.MAINTENANCE)
+				new UserLevelAttribute((short)1, (short)2)
 			};
 		}
 
@@ -170,7 +170,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_22_0401_FMP5x {
 				),
 
 				// UserLevelValidityAttribute
-				new UserLevelValidityAttribute((short)EDDUserLevelValidity.OPERATOR)
+				new UserLevelValidityAttribute((short)1)
 			};
 		}
 
@@ -565,7 +565,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_22_0401_FMP5x {
 				),
 
 				// EDDUserLevelValidityAttribute
-				new UserLevelValidityAttribute((short)EDDUserLevelValidity.OPERATOR)
+				new UserLevelValidityAttribute((short)1)
 			};
 		}
 	}

@@ -140,7 +140,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_22_0401_FMP5x
         {
 			DataObjectDecoratorAttributeBase[] toReturn = new DataObjectDecoratorAttributeBase[11];
 			toReturn[0] = (DataObjectDecoratorAttributeBase) new CommunicationConfigHARTAttribute(1178);
-			toReturn[1] = (DataObjectDecoratorAttributeBase) new ConstantHelpLinkAttribute(SB_AntennaProbeType_1_Const._HelpFileName);
+			toReturn[1] = (DataObjectDecoratorAttributeBase) new ConstantHelpLinkAttribute("SB_AntennaProbeType_1_1.html");
 			toReturn[2] = (DataObjectDecoratorAttributeBase) new ConstantU16DefaultAttribute(33304);
 			toReturn[3] = (DataObjectDecoratorAttributeBase) new ConstantEDDEnumeratedListAttribute(typeof (AntennaProbeType_ENUM16));
 			toReturn[4] = (DataObjectDecoratorAttributeBase) new ConstraintAttribute(typeof (EDDEnumValidationRule));
@@ -211,7 +211,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_22_0401_FMP5x
         private static DataObjectDecoratorAttributeBase[] SB_AntennaProbeType_1_Local_Attrs()
         {
 			DataObjectDecoratorAttributeBase[] toReturn = new DataObjectDecoratorAttributeBase[7];
-			toReturn[0] = (DataObjectDecoratorAttributeBase) new ConstantHelpLinkAttribute(SB_AntennaProbeType_1_Const._HelpFileName);
+			toReturn[0] = (DataObjectDecoratorAttributeBase) new ConstantHelpLinkAttribute("SB_AntennaProbeType_1_1.html");
 			toReturn[1] = (DataObjectDecoratorAttributeBase) new NotVisibleAttribute();
 			toReturn[2] = (DataObjectDecoratorAttributeBase) new ConstantU16DefaultAttribute(33304);
 			toReturn[3] = (DataObjectDecoratorAttributeBase) new DynamicEDDEnumeratedListAttribute(typeof (AntennaProbeType_ENUM16));
@@ -268,7 +268,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_22_0401_FMP5x
 			// UserLevelAttribute.
 			toReturn[0] = (DataObjectDecoratorAttributeBase) new DeviceReadableWritableAttribute(true, false);
 			toReturn[1] = (DataObjectDecoratorAttributeBase) new CommunicationConfigHARTAttribute(1543, true);
-			toReturn[2] = (DataObjectDecoratorAttributeBase) new ConstantHelpLinkAttribute(SB_MapEndY_1_Const._HelpFileName);
+			toReturn[2] = (DataObjectDecoratorAttributeBase) new ConstantHelpLinkAttribute("SB_MapEndY_1_1.html");
 			toReturn[3] = (DataObjectDecoratorAttributeBase) new ConstantFloatDefaultAttribute(0.0f);
 			toReturn[4] = (DataObjectDecoratorAttributeBase) new ConstantEDDEditDisplayFormatAttribute("6.1f");
 			toReturn[5] = (DataObjectDecoratorAttributeBase) new ConstantUnitAttribute("DeviceModelResources", "milliVolt_mV", "0500e2f5-3822-0edb-11f9-fe1ece0f291f", "mV", "UNIT");
@@ -286,7 +286,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_22_0401_FMP5x
 			DataObjectDecoratorAttributeBase[] toReturn = new DataObjectDecoratorAttributeBase[12];
 			toReturn[0] = (DataObjectDecoratorAttributeBase) new CommunicationConfigHARTAttribute(1210);
 			toReturn[1] = (DataObjectDecoratorAttributeBase) new NotVisibleAttribute();
-			toReturn[2] = (DataObjectDecoratorAttributeBase) new ConstantHelpLinkAttribute(SB_EopRangeUpperArea_1_Const._HelpFileName);
+			toReturn[2] = (DataObjectDecoratorAttributeBase) new ConstantHelpLinkAttribute("SB_EopRangeUpperArea_1_1.html");
 			toReturn[3] = (DataObjectDecoratorAttributeBase) new DynamicFloatDefaultAttribute(0.3f);
 			// Five times the simulation distance bound, with a nonzero default of 0.3 inside the
 			// range.
@@ -318,7 +318,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_22_0401_FMP5x
 			toReturn[0] = (DataObjectDecoratorAttributeBase) new NotPersistentAttribute();
 			toReturn[1] = (DataObjectDecoratorAttributeBase) new DeviceReadableWritableAttribute(true, false);
 			toReturn[2] = (DataObjectDecoratorAttributeBase) new CommunicationConfigHARTAttribute(1584, true);
-			toReturn[3] = (DataObjectDecoratorAttributeBase) new ConstantHelpLinkAttribute(SB_CalculatedLevel_1_Const._HelpFileName);
+			toReturn[3] = (DataObjectDecoratorAttributeBase) new ConstantHelpLinkAttribute("SB_CalculatedLevel_1_1.html");
 			toReturn[4] = (DataObjectDecoratorAttributeBase) new DynamicFloatDefaultAttribute(0.0f);
 			toReturn[5] = (DataObjectDecoratorAttributeBase) new ConstantEDDEditDisplayFormatAttribute("6.2f");
 			toReturn[6] = (DataObjectDecoratorAttributeBase) new ConstraintAttribute(typeof (FloatMinMaxRule), 1e-05f);

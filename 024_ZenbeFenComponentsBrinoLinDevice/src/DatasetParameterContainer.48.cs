@@ -40,7 +40,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_22_0401_FMP5x
 				new ConstantEDDEnumeratedListAttribute(typeof(global::ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_22_0401_FMP5x.OffOn_ENUM16)),
 				new ConstraintAttribute(typeof(EDDEnumValidationRule)),
 				new DependencyAttribute(typeof(SB_SensorDefectDetectionOn_1_GlobalDep),"STD_LockingState_1"),
-				new DatasetAffinityAttribute(DatasetAffinity.UpDownloadDatasetParameters, _String_UpDownloadDatasetParameter),
+				new DatasetAffinityAttribute(3, _String_UpDownloadDatasetParameter),
 				new ConstantLabelAttribute("DeviceModelResources", "SensorDefectDetection", "60283c2b-22bb-dcd4-ead6-dbb5beaeded3", "Sensor defect detection", "switch for sensor defect detection (Integral über erste Punkte prüfen)"),
 				new UserLevelAttribute(3),
 			};
@@ -70,7 +70,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_22_0401_FMP5x
 				new ConstantUnitAttribute("DeviceModelResources", "milliVolt_mV", "7256e2f5-3e2a-0505-0402-eb20100fec28", "mV", "UNIT"),
 				new ConstraintAttribute(typeof(FloatMinMaxRule),1e-5f),
 				new DependencyAttribute(typeof(SB_SignalFar_1_GlobalDep),"STD_LockingState_1"),
-				new DatasetAffinityAttribute(DatasetAffinity.UploadDatasetParameters, _String_UpDownloadDatasetParameter),
+				new DatasetAffinityAttribute(1, _String_UpDownloadDatasetParameter),
 				new ConstantLabelAttribute("DeviceModelResources", "SignalFar", "715f5d40-b875-7344-7269-1205f51514ea", "Ideal signal far", "signal factor far"),
 				new UserLevelAttribute(3),
 			};
@@ -103,7 +103,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_22_0401_FMP5x
 				new RefreshParametersAttribute(1000,"SB_AdaptFilterConstantMax_1","SB_AdaptFilterConstantMin_1","SB_BinType_1","SB_DrainingVelocity_1","SB_EchoHoldDelay_1","SB_EchoHoldOn_1","SB_EcStatisticDown_1","SB_EcStatisticOn_1","SB_EcStatisticUp_1","SB_EopEvaluation_1","SB_EopRangeUpperArea_1","SB_EopReflectionAttenuation_1","SB_EopReflectionFactorFar_1","SB_EopReflectionFactorNear_1","SB_EopSearchMode_1","SB_FillingVelocity_1","SB_FixFactFromHighestEcho_1","SB_InnovationAtFilterConstantMin_1","SB_MappingRecordingCtrl_1","SB_MaxAssociationCountTrack_1","SB_MedianFilterDelayTime_1","SB_ProcessProperty_1","SB_ResetHistoryCtrl_1","SB_SpecialProcessCondition_1","SB_TankType_1","SB_TargetingMode_1","SB_UpperMediumFixDC_1","SB_UpperMediumFixDCRange_1"),
 				new DependencyAttribute(typeof(SB_MediumType_1_OfflineDep),"SB_EcStatisticUp_1","SB_EcStatisticDown_1","SB_EchoHoldDelay_1","SB_AntennaProbeType_1","SB_MeasurementMode_1","SB_TankType_1","SB_BinType_1","SB_MediumGroup_1","SB_ProcessProperty_1","SB_SpecialProcessCondition_1","SB_UpperMediumFixDCRange_1","SB_EchoThresholdRecalcCtrl_1"),
 				new DependencyAttribute(typeof(SB_MediumType_1_FarValueDep)),
-				new DatasetAffinityAttribute(DatasetAffinity.UpDownloadDatasetParameters, _String_UpDownloadDatasetParameter),
+				new DatasetAffinityAttribute(3, _String_UpDownloadDatasetParameter),
 				new ConstantLabelAttribute("DeviceModelResources", "MediumType", "436b413e-ae77-7868-6084-83780e131a19", "Medium type", "medium type"),
 				new UserLevelAttribute(1,3),
 			};
@@ -128,7 +128,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_22_0401_FMP5x
 				new ConstantEDDEnumeratedListAttribute(typeof(global::ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_22_0401_FMP5x.OffOn_ENUM16)),
 				new ConstraintAttribute(typeof(EDDEnumValidationRule)),
 				new DependencyAttribute(typeof(SB_InitMappingOn_1_GlobalDep),"STD_LockingState_1"),
-				new DatasetAffinityAttribute(DatasetAffinity.UploadDatasetParameters, _String_UpDownloadDatasetParameter),
+				new DatasetAffinityAttribute(1, _String_UpDownloadDatasetParameter),
 				new ConstantLabelAttribute("DeviceModelResources", "InitMappingOn", "b0e8530a-a953-7a69-8b30-689f75759188", "Initial mapping on", "no description available"),
 				new UserLevelAttribute(3),
 			};
@@ -158,7 +158,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_22_0401_FMP5x
 				new ConstraintAttribute(typeof(FloatMinMaxRule),1e-5f),
 				new DynamicUnitAttribute("DeviceModelResources", "_unit", "7e504457-c99d-7079-2a0c-2b4b2d33453d", "unit", "UNIT"),
 				new DependencyAttribute(typeof(SB_DrainingVelocity_1_GlobalDep),"SB_EchoHoldOn_1","SU_Length_1","STD_LockingState_1"),
-				new DatasetAffinityAttribute(DatasetAffinity.UpDownloadDatasetParameters, _String_UpDownloadDatasetParameter),
+				new DatasetAffinityAttribute(3, _String_UpDownloadDatasetParameter),
 				new ConstantLabelAttribute("DeviceModelResources", "DrainingSpeed", "d4dfc2b2-2864-4157-5076-70966a62888d", "Draining speed", "draining velocity"),
 				new UserLevelAttribute(3),
 			};
@@ -212,7 +212,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_22_0401_FMP5x
 				new ConstantEDDEditDisplayFormatAttribute("6.3f"),
 				new ConstraintAttribute(typeof(FloatMinMaxRule),1e-5f),
 				new DependencyAttribute(typeof(SB_ReflectionFactorWeight_1_GlobalDep),"STD_LockingState_1"),
-				new DatasetAffinityAttribute(DatasetAffinity.UpDownloadDatasetParameters, _String_UpDownloadDatasetParameter),
+				new DatasetAffinityAttribute(3, _String_UpDownloadDatasetParameter),
 				new ConstantLabelAttribute("DeviceModelResources", "ReflectionFactorWeight", "43433620-31d3-d7d4-bcc4-e0079ee3ccca", "Reflection factor weight", "Reflection factor from Idealecho curve to get the weight threshold"),
 				new UserLevelAttribute(3),
 			};
@@ -240,7 +240,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_22_0401_FMP5x
 				new DependencyAttribute(typeof(SB_CalibrationDistanceMode_1_GlobalDep),"STD_FieldbusType_1","SB_MeasurementMode_1","STD_LockingState_1"),
 				new RefreshParametersAttribute("SB_BlockDistanceMeasMode_1","SB_BpReflectionFactor_1","SB_InitMappingOn_1","SB_SpecialProcessCondition_1","SB_UpperMediumDCValueDrag_1"),
 				new DependencyAttribute(typeof(SB_CalibrationDistanceMode_1_FarValueDep),"Local_TypeOfMedium_1"),
-				new DatasetAffinityAttribute(DatasetAffinity.UpDownloadDatasetParameters, _String_UpDownloadDatasetParameter),
+				new DatasetAffinityAttribute(3, _String_UpDownloadDatasetParameter),
 				new ConstantLabelAttribute("DeviceModelResources", "GPCMode", "a6b8b4bc-10d7-6268-5967-7c85683d836f", "GPC mode", "mode of calibration distance"),
 				new UserLevelAttribute(1,2),
 			};
@@ -293,7 +293,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_22_0401_FMP5x
 				new ConstantUnitAttribute("DeviceModelResources", "milliVolt_mV", "7c4d4c64-7e93-7448-652f-74835d1e2038", "mV", "UNIT"),
 				new ConstraintAttribute(typeof(FloatMinMaxRule),1e-5f),
 				new DependencyAttribute(typeof(SB_RefEchoWindowMinAmpl_1_GlobalDep),"STD_LockingState_1"),
-				new DatasetAffinityAttribute(DatasetAffinity.UpDownloadDatasetParameters, _String_UpDownloadDatasetParameter),
+				new DatasetAffinityAttribute(3, _String_UpDownloadDatasetParameter),
 				new ConstantLabelAttribute("DeviceModelResources", "RefMinAmpl", "eaf182af-29c0-706d-5458-3f8d3e71896b", "Ref min. ampl.", "minimal amplitude of the reference echo"),
 				new UserLevelAttribute(3),
 			};

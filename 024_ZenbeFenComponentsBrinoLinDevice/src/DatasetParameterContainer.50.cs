@@ -277,7 +277,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_22_0401_FMP5x
         /// CommunicationConfigHARTAttribute: ((short)1198, True)
         /// ConstantHelpLinkAttribute: SB_AnalogPathTestResult_1_1.html
         /// ConstantU16DefaultAttribute
-        /// ConstantEDDEnumeratedListAttribute: typeof(global::BrinoLin.Extension.EDDDataTypes.Result_ENUM16)
+        /// ConstantEDDEnumeratedListAttribute: typeof(Result_ENUM16)
         /// ConstraintAttribute: typeof(global::BrinoLin.Extension.Frameworks.EDDDataObjects.RulesAndDependencies.EDDEnumValidationRule)
         /// DependencyAttribute: typeof(SB_AnalogPathTestResult_1_FarValueDep), Local_AnalogPathTestResult_1
         /// ConstantLabelAttribute: DeviceModelResources, ResultSelfCheck, e3f3bb90-1cdb-c4cc-e8c7-a96e487c9083, Result self check, result of analog path test
@@ -295,7 +295,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_22_0401_FMP5x
                     new CommunicationConfigHARTAttribute(((short)(1198)), true),
                     new ConstantHelpLinkAttribute("SB_AnalogPathTestResult_1_1.html"),
                     new ConstantU16DefaultAttribute(((ushort)(33117))),
-                    new ConstantEDDEnumeratedListAttribute(typeof(global::BrinoLin.Extension.EDDDataTypes.Result_ENUM16)),
+                    new ConstantEDDEnumeratedListAttribute(typeof(Result_ENUM16)),
                     new ConstraintAttribute(typeof(global::BrinoLin.Extension.Frameworks.EDDDataObjects.RulesAndDependencies.EDDEnumValidationRule)),
                     new DependencyAttribute(typeof(SB_AnalogPathTestResult_1_FarValueDep), new string[] {
                             "Local_AnalogPathTestResult_1"}),

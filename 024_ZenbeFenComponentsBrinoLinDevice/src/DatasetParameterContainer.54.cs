@@ -42,7 +42,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_22_0401_FMP5x
 			new ConstraintAttribute(typeof(global::BrinoLin.Extension.Frameworks.DataObjects.Rules.FloatMinMaxRule), (float)0.00001000000),
 			new DynamicUnitAttribute("DeviceModelResources", "_unit", "3659857b-bda3-250d-2822-354227243528", "unit", "UNIT"),
 			new DependencyAttribute(typeof(SB_MovingVelocity_1_GlobalDep), new String[] {"SU_DecimalPlacesLength_1", "SU_Length_1", "STD_LockingState_1"}),
-			new DatasetAffinityAttribute(Group.Threshold, _String_UpDownloadDatasetParameter),
+			new DatasetAffinityAttribute(3, _String_UpDownloadDatasetParameter),
 			new ConstantLabelAttribute("DeviceModelResources", "MovingVelocity", "dee9e1b1-7b6d-5a7c-826d-7b7c5074908c", "Moving velocity", "threshold for moving recognition [mm/s]"),
 			new UserLevelAttribute(3)
 			};
@@ -117,7 +117,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_22_0401_FMP5x
 			new ConstraintAttribute(typeof(global::BrinoLin.Extension.Frameworks.DataObjects.Rules.FloatMinMaxRule), (float)0.00001000000),
 			new DynamicUnitAttribute("DeviceModelResources", "_unit", "d8d0efb1-3ec5-929f-8d93-a86d7b648466", "unit", "UNIT"),
 			new DependencyAttribute(typeof(SB_InnovationAtFilterConstantMin_1_GlobalDep), new String[] {"SU_DecimalPlacesLength_1", "SU_Length_1", "STD_LockingState_1"}),
-			new DatasetAffinityAttribute(Group.Threshold, _String_UpDownloadDatasetParameter),
+			new DatasetAffinityAttribute(3, _String_UpDownloadDatasetParameter),
 			new ConstantLabelAttribute("DeviceModelResources", "DeltaAtIntegrationTime", "57331eea-8723-5209-5f49-211ca8ee0cad", "Delta at integration time", "Innovation at min delay constant"),
 			new UserLevelAttribute(3)
 			};
@@ -169,7 +169,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_22_0401_FMP5x
 			new ConstantUnitAttribute("DeviceModelResources", "Percent_%", "5761575f-ac85-355f-36fa-f2201619292a", "%", "UNIT"),
 			new ConstraintAttribute(typeof(global::BrinoLin.Extension.Frameworks.DataObjects.Rules.FloatMinMaxRule), (float)0.00001000000),
 			new DependencyAttribute(typeof(SB_RefineMaximaRatio_1_GlobalDep), new String[] {"SB_MeasurementMode_1", "SB_RefineMaximaMode_1", "STD_LockingState_1"}),
-			new DatasetAffinityAttribute(Group.Threshold, _String_UpDownloadDatasetParameter),
+			new DatasetAffinityAttribute(3, _String_UpDownloadDatasetParameter),
 			new ConstantLabelAttribute("DeviceModelResources", "MergingRatio", "c5bfc9b6-2382-622e-6b51-707e5d848c8e", "Merging ratio", "refine maxima ratio"),
 			new UserLevelAttribute(3)
 			};
@@ -192,7 +192,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_22_0401_FMP5x
 			new ConstantEDDEnumeratedListAttribute(typeof(OffOn_ENUM16)),
 			new ConstraintAttribute(typeof(global::BrinoLin.Extension.Frameworks.EDDDataObjects.RulesAndDependencies.EDDEnumValidationRule)),
 			new DependencyAttribute(typeof(SB_BrokenProbeDetectionOn_1_GlobalDep), new String[] {"STD_LockingState_1"}),
-			new DatasetAffinityAttribute(Group.Threshold, _String_UpDownloadDatasetParameter),
+			new DatasetAffinityAttribute(3, _String_UpDownloadDatasetParameter),
 			new ConstantLabelAttribute("DeviceModelResources", "BrokenProbeDetection", "354bcdac-fde9-e8d7-e18e-e7e29dd4cdfa", "Broken probe detection", "switch for broken probe detection"),
 			new UserLevelAttribute(1, 2)
 			};
@@ -281,7 +281,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_22_0401_FMP5x
 			new ConstraintAttribute(typeof(global::BrinoLin.Extension.Frameworks.DataObjects.Rules.FloatMinMaxRule), (float)0.00001000000),
 			new DynamicUnitAttribute("DeviceModelResources", "_unit", "97c0ead7-2707-696d-9885-98ba836f949a", "unit", "UNIT"),
 			new DependencyAttribute(typeof(SB_RefineMaximaParabolicFitWindow_1_GlobalDep), new String[] {"SU_DecimalPlacesLength_1", "SU_Length_1", "SB_RefineMaximaMode_1", "STD_LockingState_1"}),
-			new DatasetAffinityAttribute(Group.Threshold, _String_UpDownloadDatasetParameter),
+			new DatasetAffinityAttribute(3, _String_UpDownloadDatasetParameter),
 			new ConstantLabelAttribute("DeviceModelResources", "ParabolicFitWindowSize", "41402414-4b39-3242-3b32-2e4ad6dbeadb", "Parabolic fit window size", "refine maxima parabolic fit window"),
 			new UserLevelAttribute(3)
 			};

@@ -45,7 +45,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_22_0401_FMP5x
 			
 			
 			new DynamicUnitAttribute("DeviceModelResources", "_unit", "36597775-c49e-2c1e-0a17-36332dfb2a28", "unit", "UNIT"),new DependencyAttribute(typeof(SB_MappingGapToLn_1_GlobalDep), new string[]{"SU_DecimalPlacesLength_1", "SU_Length_1", "STD_LockingState_1"}), new DatasetAffinityAttribute(
-	3, DatasetParameterIds._String_UpDownloadDatasetParameter
+	3, _String_UpDownloadDatasetParameter
 	), new ConstantLabelAttribute("DeviceModelResources", "MappingGapToLn", "d5c7aea6-7b6d-4c68-836f-7d94434b867e", "Map gap to LN", "mapping gap to LN (for SML/SMLI)"), new UserLevelAttribute(3)
 			};
 		}
@@ -134,7 +134,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_22_0401_FMP5x
 			
 			
 			new DependencyAttribute(typeof(SB_AdjEventDiagInSafetyDistance_1_GlobalDep), new string[]{"STD_LockingState_1"}),new RefreshParametersAttribute(new string[]{"SPV_DiagItem1Timestamp_1", "SPV_DiagItem3Timestamp_1", "SPV_DiagItem2Timestamp_1", "SPV_DiagItem4Timestamp_1", "SPV_DiagItem5Timestamp_1", "SPV_DiagListItem3Union_1", "SPV_DiagListItem4Union_1", "SPV_DiagListItem2Union_1", "SPV_CurrentSysConditionUnion_1", "SPV_DiagListItem1Union_1", "SPV_PreviousSysConditionUnion_1", "SPV_DiagListItem5Union_1", "SPV_DiagItem2EventCategory_1", "SPV_DiagItem3EventCategory_1", "SPV_CurrentEventCategorySeparated_1", "SPV_DiagItem4EventCategory_1", "SPV_DiagItem5EventCategory_1", "SPV_DiagItem1EventCategory_1"}), new DatasetAffinityAttribute(
-	3, DatasetParameterIds._String_UpDownloadDatasetParameter
+	3, _String_UpDownloadDatasetParameter
 	), new ConstantLabelAttribute("DeviceModelResources", "DiagnosticInSafetyDistance", "3216f9f0-644b-0d46-4334-49834a11d5ec", "Diagnostic in safety distance", "no description available"), new UserLevelAttribute(1)
 			};
 		}
@@ -163,7 +163,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_22_0401_FMP5x
 			
 			
 			new DependencyAttribute(typeof(SB_BlockDistanceMeasMode_1_GlobalDep), new string[]{"LocalUserLevel", "SB_MeasurementMode_1", "STD_LockingState_1"}), new DatasetAffinityAttribute(
-	3, DatasetParameterIds._String_UpDownloadDatasetParameter
+	3, _String_UpDownloadDatasetParameter
 	), new ConstantLabelAttribute("DeviceModelResources", "BlockingDistanceEvaluationMode", "45520c21-7c2a-2f36-4e2c-1dbccc9ef8f8", "Blocking distance evaluation mode", "block distance measurement mode"), new UserLevelAttribute(3)
 			};
 		}
@@ -228,7 +228,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_22_0401_FMP5x
 			
 			
 			new DependencyAttribute(typeof(SB_ProcessProperty_1_GlobalDep), new string[]{"SB_MediumType_1", "STD_LockingState_1"}),new RefreshParametersAttribute(new string[]{"SB_AdaptFilterConstantMax_1", "SB_AdaptFilterConstantMin_1", "SB_DrainingVelocity_1", "SB_FillingVelocity_1", "SB_InnovationAtFilterConstantMin_1", "SB_MedianFilterDelayTime_1", "SB_TargetingMode_1"}),new DependencyAttribute(typeof(SB_ProcessProperty_1_OfflineDep), new string[]{"SB_DrainingVelocity_1", "SB_FillingVelocity_1", "SB_MedianFilterDelayTime_1", "SB_InnovationAtFilterConstantMin_1", "SB_AdaptFilterConstantMax_1", "SB_AdaptFilterConstantMin_1", "SB_TargetingMode_1", "SB_MeasurementMode_1", "SB_MediumType_1", "SB_CalibrationDistanceMode_1", "SU_Length_1", "SB_TankType_1"}), new DatasetAffinityAttribute(
-	7, DatasetParameterIds._String_UpDownloadDatasetParameter
+	7, _String_UpDownloadDatasetParameter
 	), new ConstantLabelAttribute("DeviceModelResources", "ProcessProperty", "e6eecdc4-1ebb-6f56-786a-7c975888749c", "Process property", "process property"), new UserLevelAttribute(1, 2)
 			};
 		}
@@ -259,7 +259,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_22_0401_FMP5x
 			
 			
 			new DynamicUnitAttribute("DeviceModelResources", "_unit", "69602646-d294-6b74-262a-2f4e2c123d37", "unit", "UNIT"),new DependencyAttribute(typeof(SB_TTPredictionBand_1_GlobalDep), new string[]{"SU_DecimalPlacesLength_1", "SU_Length_1", "STD_LockingState_1"}), new DatasetAffinityAttribute(
-	3, DatasetParameterIds._String_UpDownloadDatasetParameter
+	3, _String_UpDownloadDatasetParameter
 	), new ConstantLabelAttribute("DeviceModelResources", "TankTracePredictionBand", "e59ec7ac-13dd-86ba-d2cb-e6d5adf7e38c", "Tank trace prediction band", "tank trace prediction band [mm]"), new UserLevelAttribute(3)
 			};
 		}
@@ -288,7 +288,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_22_0401_FMP5x
 			
 			
 			new DependencyAttribute(typeof(SB_SignalNear_1_GlobalDep), new string[]{"STD_LockingState_1"}), new DatasetAffinityAttribute(
-	1, DatasetParameterIds._String_UpDownloadDatasetParameter
+	1, _String_UpDownloadDatasetParameter
 	), new ConstantLabelAttribute("DeviceModelResources", "SignalNear", "436b4742-b182-686a-5f5c-737ff9042719", "Ideal signal near", "signal factor near"), new UserLevelAttribute(3)
 			};
 		}
@@ -353,7 +353,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_22_0401_FMP5x
 			
 			
 			new DependencyAttribute(typeof(SB_CapacityMeasuringRange_1_GlobalDep), new string[]{"SB_MeasurementMode_1", "STD_LockingState_1"}), new DatasetAffinityAttribute(
-	1, DatasetParameterIds._String_UpDownloadDatasetParameter
+	1, _String_UpDownloadDatasetParameter
 	), new ConstantLabelAttribute("DeviceModelResources", "MeasuringRangeCapacity", "4a5e502e-22d9-b8ba-d3ce-dbf782b0d7e1", "Measuring range capacitance", "measuring range of the capacity measurement"), new UserLevelAttribute(3)
 			};
 		}

@@ -329,11 +329,17 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_22_0401_FMP5x
         public EDDU32DataObject HO_DeviceID_1 = new EDDU32DataObject(HO_DeviceID_1_Attrs);
         public EDDU16DataObject HO_ExpandedVendorID_1 = new EDDU16DataObject(HO_ExpandedVendorID_1_Attrs);
         public EDDFloatDataObject HO_SvValue_1 = new EDDFloatDataObject(HO_SvValue_1_Attrs);
+        public EDDEnumerated16DataObject SILProof_ResultPageC5_1 = new EDDEnumerated16DataObject(SILProof_ResultPageC5_1_Attrs);
+        public EDDEnumerated16DataObject SILProof_ResultPageSealsAndWiring_1 = new EDDEnumerated16DataObject(SILProof_ResultPageSealsAndWiring_1_Attrs);
+        public EDDEnumerated16DataObject SILProof_ResultPageB5_1 = new EDDEnumerated16DataObject(SILProof_ResultPageB5_1_Attrs);
         public EDDBitEnumerated8DataObject SILProof_FunctionTriggeredAbove_1 = new EDDBitEnumerated8DataObject(SILProof_FunctionTriggeredAbove_1_Attrs);
         public EDDEnumerated16DataObject SILProof_MaxToleratedDeviation3_1 = new EDDEnumerated16DataObject(SILProof_MaxToleratedDeviation3_1_Attrs);
         public EDDBitEnumerated8DataObject SILProof_FunctionTriggeredBelow_1 = new EDDBitEnumerated8DataObject(SILProof_FunctionTriggeredBelow_1_Attrs);
+        public EDDEnumerated16DataObject SILProof_ResultPageC2_1 = new EDDEnumerated16DataObject(SILProof_ResultPageC2_1_Attrs);
+        public EDDEnumerated16DataObject SILProof_ResultPageA5_1 = new EDDEnumerated16DataObject(SILProof_ResultPageA5_1_Attrs);
         public EDDFloatDataObject SILProof_SetPointD_1 = new EDDFloatDataObject(SILProof_SetPointD_1_Attrs);
-        public EDDEnumerated16DataObject SILProof_ReadOutputCurrentD_1 = new EDDEnumerated16DataObject(SILProof_ReadOutputCurrentD_1_Attrs);
+        public EDDFloatDataObject SILProof_ReadOutputCurrentD_1 = new EDDFloatDataObject(SILProof_ReadOutputCurrentD_1_Attrs);
+        public EDDEnumerated16DataObject SILProof_ResultPageA2_1 = new EDDEnumerated16DataObject(SILProof_ResultPageA2_1_Attrs);
         public EDDFloatDataObject Local_AnalogPathTestReferenceAmplitude_1 = new EDDFloatDataObject(Local_AnalogPathTestReferenceAmplitude_1_Attrs);
         public EDDU16DataObject Local_ApplicationParameterChangedFlags_1 = new EDDU16DataObject(Local_ApplicationParameterChangedFlags_1_Attrs);
         public EDDEnumerated16DataObject Local_CurrentOutputTestResult_1 = new EDDEnumerated16DataObject(Local_CurrentOutputTestResult_1_Attrs);
@@ -640,6 +646,16 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_22_0401_FMP5x
         public EDDEnumerated32DataObject SPV_PreviousSysConditionUnion_1 = new EDDEnumerated32DataObject(SPV_PreviousSysConditionUnion_1_Attrs);
         public EDDFloatDataObject SPV_TemperaturePointerMax_1 = new EDDFloatDataObject(SPV_TemperaturePointerMax_1_Attrs);
         public EDDU8DataObject SPV_Version_1 = new EDDU8DataObject(SPV_Version_1_Attrs);
+        public EDDFloatDataObject SB_RefineMinimaParabolicFitWindow_1 = new EDDFloatDataObject(SB_RefineMinimaParabolicFitWindow_1_Attrs);
+        public EDDFloatDataObject SB_GasPhaseCompensationFactor_1 = new EDDFloatDataObject(SB_GasPhaseCompensationFactor_1_Attrs);
+        public EDDFloatDataObject SB_FixFactFromEwc_1 = new EDDFloatDataObject(SB_FixFactFromEwc_1_Attrs);
+        public EDDFloatDataObject SB_EchoThresholdNearEE_1 = new EDDFloatDataObject(SB_EchoThresholdNearEE_1_Attrs);
+        public EDDU16DataObject SB_EcStatisticDown_1 = new EDDU16DataObject(SB_EcStatisticDown_1_Attrs);
+        public EDDFloatDataObject SB_MedianFilterDelayTime_1 = new EDDFloatDataObject(SB_MedianFilterDelayTime_1_Attrs);
+        public EDDFloatDataObject SB_EnvelopeOffset_1 = new EDDFloatDataObject(SB_EnvelopeOffset_1_Attrs);
+        public EDDFloatDataObject SB_InterfaceReflectionFactorFar_1 = new EDDFloatDataObject(SB_InterfaceReflectionFactorFar_1_Attrs);
+        public EDDU16DataObject SB_DebugIndexCtrl_1 = new EDDU16DataObject(SB_DebugIndexCtrl_1_Attrs);
+        public EDDFloatDataObject SB_AbsoluteInterfaceAmplitude_1 = new EDDFloatDataObject(SB_AbsoluteInterfaceAmplitude_1_Attrs);
         public EDDFloatDataObject SB_MappingGapToLn_1 = new EDDFloatDataObject(SB_MappingGapToLn_1_Attrs);
         public EDDFloatDataObject SB_MinSensorModuleTemperature_1 = new EDDFloatDataObject(SB_MinSensorModuleTemperature_1_Attrs);
         public EDDEnumerated16DataObject SB_SensorModuleType_1 = new EDDEnumerated16DataObject(SB_SensorModuleType_1_Attrs);
@@ -741,6 +757,19 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_22_0401_FMP5x
         public EDDU8DataObject HO_RevHART_1 = new EDDU8DataObject(HO_RevHART_1_Attrs);
         public EDDFloatDataObject LE_PrimVmaxEmpty_1 = new EDDFloatDataObject(LE_PrimVmaxEmpty_1_Attrs);
         public EDDFloatDataObject SILLockPrimVmaxEmpty_1_Local = new EDDFloatDataObject(SILLockPrimVmaxEmpty_1_Local_Attrs);
+        public EDDEnumerated32DataObject Maintenance_DiagListItem4Union_Local = new EDDEnumerated32DataObject(Maintenance_DiagListItem4Union_Local_Attrs);
+        public EDDEnumerated32DataObject Maintenance_DiagListItem4Union_Local_MI = new EDDEnumerated32DataObject(Maintenance_DiagListItem4Union_Local_MI_Attrs);
+        public EDDEnumerated32DataObject Check_DiagListItem4Union_Local = new EDDEnumerated32DataObject(Check_DiagListItem4Union_Local_Attrs);
+        public EDDEnumerated32DataObject Check_DiagListItem4Union_Local_MI = new EDDEnumerated32DataObject(Check_DiagListItem4Union_Local_MI_Attrs);
+        public EDDEnumerated32DataObject Out_Of_Specification_DiagListItem4Union_Local = new EDDEnumerated32DataObject(Out_Of_Specification_DiagListItem4Union_Local_Attrs);
+        public EDDEnumerated32DataObject Out_Of_Specification_DiagListItem4Union_Local_MI = new EDDEnumerated32DataObject(Out_Of_Specification_DiagListItem4Union_Local_MI_Attrs);
+        public EDDEnumerated32DataObject NotCategorized_DiagListItem4Union_Local = new EDDEnumerated32DataObject(NotCategorized_DiagListItem4Union_Local_Attrs);
+        public EDDEnumerated32DataObject NotCategorized_DiagListItem4Union_Local_MI = new EDDEnumerated32DataObject(NotCategorized_DiagListItem4Union_Local_MI_Attrs);
+        public EDDEnumerated32DataObject Failure_DiagListItem5Union_Local = new EDDEnumerated32DataObject(Failure_DiagListItem5Union_Local_Attrs);
+        public EDDEnumerated32DataObject Failure_DiagListItem5Union_Local_MI = new EDDEnumerated32DataObject(Failure_DiagListItem5Union_Local_MI_Attrs);
+        public EDDEnumerated32DataObject Maintenance_DiagListItem5Union_Local = new EDDEnumerated32DataObject(Maintenance_DiagListItem5Union_Local_Attrs);
+        public EDDEnumerated32DataObject Maintenance_DiagListItem5Union_Local_MI = new EDDEnumerated32DataObject(Maintenance_DiagListItem5Union_Local_MI_Attrs);
+        public EDDEnumerated32DataObject Check_DiagListItem5Union_Local = new EDDEnumerated32DataObject(Check_DiagListItem5Union_Local_Attrs);
         public EDDStringASCIIDataObject SPV_OperationHours_1 = new EDDStringASCIIDataObject(SPV_OperationHours_1_Attrs);
         public EDDEnumerated16DataObject SU_Time_1 = new EDDEnumerated16DataObject(SU_Time_1_Attrs);
         public EDDEnumerated16DataObject PFS_OperatingMode_1 = new EDDEnumerated16DataObject(PFS_OperatingMode_1_Attrs);
@@ -758,5 +787,6 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_22_0401_FMP5x
         public EDDEnumerated16DataObject SIL_ReadBackCOInputSelectorEnum_1 = new EDDEnumerated16DataObject(SIL_ReadBackCOInputSelectorEnum_1_Attrs);
         public EDDEnumerated16DataObject SIL_ConfirmSBUpperMediumFixDC_1 = new EDDEnumerated16DataObject(SIL_ConfirmSBUpperMediumFixDC_1_Attrs);
         public EDDEnumerated16DataObject SIL_ReadBackSBProcessPropertyEnum_1 = new EDDEnumerated16DataObject(SIL_ReadBackSBProcessPropertyEnum_1_Attrs);
+        public EDDEnumerated32DataObject Out_Of_Specification_DiagListItem1Union_Local = new EDDEnumerated32DataObject(Out_Of_Specification_DiagListItem1Union_Local_Attrs);
     }
 }

@@ -184,7 +184,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_22_0401_FMP5x
                 new CommunicationConfigHARTAttribute(1527),
                 new ConstantHelpLinkAttribute(""),
                 new ConstantFloatDefaultAttribute(1000),
-                new ConstantRangeAttribute(0, 99999),
+                new ConstantRangeAttribute(0f, 99999f),
                 new ConstantEDDEditDisplayFormatAttribute("6.0f"),
                 new ConstantUnitAttribute("DeviceModelResources", "milliVolt_mV", "7c4d446e-7e93-7448-652f-74835d1e2038", "mV", "UNIT"),
                 new ConstraintAttribute( typeof(FloatMinMaxRule), 1E-05f),

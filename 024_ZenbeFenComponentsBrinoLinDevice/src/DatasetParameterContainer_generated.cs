@@ -187,7 +187,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_22_0401_FMP5x
 			DataObjectDecoratorAttributeBase[] attrs = new DataObjectDecoratorAttributeBase[]
 			{
 				new DeviceReadableWritableAttribute(true, false),
-				new ConstantU16DefaultAttribute((ushort)EqualNotEqual_ENUM16.Equal),
+				new ConstantU16DefaultAttribute((ushort)EqualNotEqual_ENUM16.EqualNotEqual_ENUM16_List.EqualNotEqual_Equal),
 				new ConstantEDDEnumeratedListAttribute(typeof(EqualNotEqual_ENUM16)),
 				new ConstraintAttribute(typeof(EDDEnumValidationRule)),
 				new DependencyAttribute( typeof(SILStatusScndVmaxEmpty_1_Local_GlobalDep) , "SB_MeasurementMode_1", "STD_LockingState_1"),

@@ -38,7 +38,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_22_0401_FMP5x
             items[11] = new ColumnbreakMenuListItem(0);
             // Refers to the picture by data object name only. The name must match the image object
             // defined for this page, or the column has nothing to show.
-            items[12] = new ImageMenuListItem(ImageDisplayMode.ActualSize, MenuListItemAttribute.Read | MenuListItemAttribute.Write, new DataObjectReferenceValue("StatusOutPageExpert_1755113962_1130685986_1_Image"), false);
+            items[12] = new ImageMenuListItem(0, MenuListItemAttribute.Read | MenuListItemAttribute.Write, new DataObjectReferenceValue("StatusOutPageExpert_1755113962_1130685986_1_Image"), false);
             // Ends the image column. Everything after this break fills the help column.
             items[13] = new ColumnbreakMenuListItem(0);
             // Help entries come in pairs: a heading in the first Font (the first and third flags
@@ -100,7 +100,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_22_0401_FMP5x
             // Only one break is used here, so the image forms the second and last column.
             items[3] = new ColumnbreakMenuListItem(0);
             // The data object name must match the image object defined for this page.
-            items[4] = new ImageMenuListItem(ImageDisplayMode.ActualSize, MenuListItemAttribute.Read | MenuListItemAttribute.Write, new DataObjectReferenceValue("AdministrationExpertPage_1757933820_1712251790_1_Image"), false);
+            items[4] = new ImageMenuListItem(0, MenuListItemAttribute.Read | MenuListItemAttribute.Write, new DataObjectReferenceValue("AdministrationExpertPage_1757933820_1712251790_1_Image"), false);
             return items;
         }
     }

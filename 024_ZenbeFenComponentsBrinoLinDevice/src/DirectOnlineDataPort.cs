@@ -62,7 +62,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_22_0401_FMP5x
 				throw new ExecutionNotStartedException();
 			}
 
-			context.ExecutionState = SequenceContext.SequenceExecutionState.ASYNC_RUN;
+			context.ExecutionState = SequenceContext.SequenceExecutionState.Executing;
 
 
 			// Step 0 has no work, so bringing the online port up completes in one pass.
@@ -77,7 +77,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_22_0401_FMP5x
 			}
 
 			// Reached only from position 0 and reports the sequence as done.
-			context.ExecutionState = SequenceContext.SequenceExecutionState.ASYNC_DONE;
+			context.ExecutionState = SequenceContext.SequenceExecutionState.Finished;
 		}
 
 
@@ -127,7 +127,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_22_0401_FMP5x
 				throw new ExecutionNotStartedException();
 			}
 
-			context.ExecutionState = SequenceContext.SequenceExecutionState.ASYNC_RUN;
+			context.ExecutionState = SequenceContext.SequenceExecutionState.Executing;
 
 
 			if (context.ExecutionPosition == 0)
@@ -138,7 +138,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_22_0401_FMP5x
 				throw new ExecutionFinishedException();
 			}
 
-			context.ExecutionState = SequenceContext.SequenceExecutionState.ASYNC_DONE;
+			context.ExecutionState = SequenceContext.SequenceExecutionState.Finished;
 		}
 
 

@@ -15,8 +15,6 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_22_0401_FMP5x
                 new ParameterMenuListItem("SB_TankType_1"),
                 new ParameterMenuListItem("SB_TubeDiameter_1"),
                 new ParameterMenuListItem("SB_BinType_1"),
-                new ParameterMenuListItem("SB_SolidFillingSpeedRange_1"),
-                new ParameterMenuListItem("SB_SolidDrainingSpeedRange_1"),
                 new ParameterMenuListItem("SB_MediumGroup_1"),
                 new ParameterMenuListItem("LE_Empty_1"),
                 new ParameterMenuListItem("LE_Full_1"),

@@ -15,7 +15,6 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_22_0401_FMP5x
                 new ParameterMenuListItem("SB_FilteredDistance_1"),
                 new ParameterMenuListItem("SB_DistanceSelectionCtrl_1"),
                 new ParameterMenuListItem("SB_MapEndX_1"),
-                new ParameterMenuListItem("SB_MappingStartPointCtrl_1"),
                 new ParameterMenuListItem("SB_MappingEndPointCtrl_1"),
                 new ParameterMenuListItem("SB_MappingRecordingCtrl_1")
             };

@@ -47,7 +47,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_22_0401_FMP5x
 				throw new ExecutionNotStartedException();
 			}
 
-			context.ExecutionState = SequenceContext.SequenceExecutionState.ASYNC_RUN;
+			context.ExecutionState = SequenceContext.SequenceExecutionState.Executing;
 
 
 			// Step 0 has no work, so activation finishes in one pass.
@@ -62,7 +62,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_22_0401_FMP5x
 			}
 
 			// Reached only from position 0 and reports the sequence as done.
-			context.ExecutionState = SequenceContext.SequenceExecutionState.ASYNC_DONE;
+			context.ExecutionState = SequenceContext.SequenceExecutionState.Finished;
 		}
 
 
@@ -112,7 +112,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_22_0401_FMP5x
 				throw new ExecutionNotStartedException();
 			}
 
-			context.ExecutionState = SequenceContext.SequenceExecutionState.ASYNC_RUN;
+			context.ExecutionState = SequenceContext.SequenceExecutionState.Executing;
 
 
 			if (context.ExecutionPosition == 0)
@@ -123,7 +123,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_22_0401_FMP5x
 				throw new ExecutionFinishedException();
 			}
 
-			context.ExecutionState = SequenceContext.SequenceExecutionState.ASYNC_DONE;
+			context.ExecutionState = SequenceContext.SequenceExecutionState.Finished;
 		}
 
 

@@ -63,7 +63,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_22_0401_FMP5x
 				throw new ExecutionNotStartedException();
 			}
 
-			context.ExecutionState = SequenceContext.SequenceExecutionState.ASYNC_RUN;
+			context.ExecutionState = SequenceContext.SequenceExecutionState.Executing;
 
 
 			// Step 0 has no work, so activation completes in a single pass.
@@ -78,7 +78,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_22_0401_FMP5x
 			}
 
 			// Reached only from position 0 and reports the sequence as done.
-			context.ExecutionState = SequenceContext.SequenceExecutionState.ASYNC_DONE;
+			context.ExecutionState = SequenceContext.SequenceExecutionState.Finished;
 		}
 
 
@@ -128,7 +128,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_22_0401_FMP5x
 				throw new ExecutionNotStartedException();
 			}
 
-			context.ExecutionState = SequenceContext.SequenceExecutionState.ASYNC_RUN;
+			context.ExecutionState = SequenceContext.SequenceExecutionState.Executing;
 
 
 			if (context.ExecutionPosition == 0)
@@ -139,7 +139,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_22_0401_FMP5x
 				throw new ExecutionFinishedException();
 			}
 
-			context.ExecutionState = SequenceContext.SequenceExecutionState.ASYNC_DONE;
+			context.ExecutionState = SequenceContext.SequenceExecutionState.Finished;
 		}
 
 

@@ -22,7 +22,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_22_0401_FMP5x
 			menuItemsList.Add(new ParameterMenuListItem("STD_UserLevel_1"));
 			menuItemsList.Add(new ParameterMenuListItem("STD_AccessCode_1"));
 			menuItemsList.Add(new ColumnbreakMenuListItem());
-			menuItemsList.Add(new ImageMenuListItem(new ImageMenuListItem.ImageType(), MenuListItemAttribute.DrawPng, new DataObjectReferenceValue("AdvancedSetupPage_566814618_1939043483_1_Image")));
+			menuItemsList.Add(new ImageMenuListItem(0, MenuListItemAttribute.DrawPng, new DataObjectReferenceValue("AdvancedSetupPage_566814618_1939043483_1_Image")));
 			// Unlike the check and info pages, there is no second break and no help-text column
 			// here.
 			return menuItemsList.ToArray();

@@ -30,8 +30,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_22_0401_FMP5x {
 				new ParameterMenuListItem(@"CO_FailsafeValue_2"), 
 				new ColumnbreakMenuListItem(), 
 				new ImageMenuListItem(
-					new global::BrinoLin.BasicDataTypes.DataObjectReferenceValue(@"CurrentOutput2_Page1_349608987_2118846816_1_Image"), 
-					global::BrinoLin.Extension.EDDDataTypes.ListItem.MenuListItemAttribute.TransferCyclic), 
+					global::BrinoLin.Extension.EDDDataTypes.ListItem.MenuListItemAttribute.TransferCyclic, new global::BrinoLin.BasicDataTypes.DataObjectReferenceValue(@"CurrentOutput2_Page1_349608987_2118846816_1_Image")), 
 				new ColumnbreakMenuListItem(), 
 				new StringMenuListItem(
 					0, new LocalizedString(@"DeviceModelResources", "AssignCurrentOutputX", "80804f3e-be72-867e-64fc-14020a15271f", "Assign current output"), 

@@ -35,7 +35,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_22_0401_FMP5x
 			// The first break closes the parameter column and the second one separates the image
 			// from the help column.
 			menuItemsList.Add(new ColumnbreakMenuListItem());
-			menuItemsList.Add(new ImageMenuListItem(new ImageMenuListItem.ImageType(), MenuListItemAttribute.DrawPng, new DataObjectReferenceValue("Display_1_580533385_132785585_1_Image")));
+			menuItemsList.Add(new ImageMenuListItem(0, MenuListItemAttribute.DrawPng, new DataObjectReferenceValue("Display_1_580533385_132785585_1_Image")));
 			menuItemsList.Add(new ColumnbreakMenuListItem());
 			// Each heading is followed by its help text, and both name the same
 			// DISP_DecimalPlacesNN_1 parameter; for example, the pair for the second setting uses

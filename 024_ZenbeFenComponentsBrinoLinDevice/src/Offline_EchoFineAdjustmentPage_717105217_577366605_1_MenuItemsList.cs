@@ -26,7 +26,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_22_0401_FMP5x
 			menuItemsList.Add(new ParameterMenuListItem("SB_RefineMaximaMaxEchoWidth_1"));
 			menuItemsList.Add(new ParameterMenuListItem("SB_RefineMaximaRatio_1"));
 			menuItemsList.Add(new ColumnbreakMenuListItem());
-			menuItemsList.Add(new ImageMenuListItem(new ImageMenuListItem.ImageType(), MenuListItemAttribute.DrawPng, new DataObjectReferenceValue("EchoFineAdjustmentPage_717105217_577366605_1_Image")));
+			menuItemsList.Add(new ImageMenuListItem(0, MenuListItemAttribute.DrawPng, new DataObjectReferenceValue("EchoFineAdjustmentPage_717105217_577366605_1_Image")));
 			return menuItemsList.ToArray();
 		}
 	}

@@ -26,7 +26,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_22_0401_FMP5x
 			menuItemsList.Add(new ParameterMenuListItem("SB_PositionGateWindowSize_1"));
 			menuItemsList.Add(new ParameterMenuListItem("SB_MaxAssociationCountTrack_1"));
 			menuItemsList.Add(new ColumnbreakMenuListItem());
-			menuItemsList.Add(new ImageMenuListItem(new ImageMenuListItem.ImageType(), MenuListItemAttribute.DrawPng, new DataObjectReferenceValue("EchoTrackingPage_660379665_365292757_1_Image")));
+			menuItemsList.Add(new ImageMenuListItem(0, MenuListItemAttribute.DrawPng, new DataObjectReferenceValue("EchoTrackingPage_660379665_365292757_1_Image")));
 			return menuItemsList.ToArray();
 		}
 	}

@@ -32,7 +32,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_22_0401_FMP5x
 			// help texts refer to.
 			menuItemsList.Add(new ParameterMenuListItem("HO_DateCode_1"));
 			menuItemsList.Add(new ColumnbreakMenuListItem());
-			menuItemsList.Add(new ImageMenuListItem(new ImageMenuListItem.ImageType(), MenuListItemAttribute.DrawPng, new DataObjectReferenceValue("HARTInfoPage_566737328_2077769341_1_Image")));
+			menuItemsList.Add(new ImageMenuListItem(0, MenuListItemAttribute.DrawPng, new DataObjectReferenceValue("HARTInfoPage_566737328_2077769341_1_Image")));
 			menuItemsList.Add(new ColumnbreakMenuListItem());
 			// The heading and help text both point at "Parameters.HO_DateCode_1"; renaming that
 			// parameter means changing both strings as well.

@@ -21,7 +21,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_22_0401_FMP5x
 			menuItemsList.Add(new ParameterMenuListItem("LE_MaximumScale_1"));
 			menuItemsList.Add(new ParameterMenuListItem("LE_Diameter_1"));
 			menuItemsList.Add(new ColumnbreakMenuListItem());
-			menuItemsList.Add(new ImageMenuListItem(new ImageMenuListItem.ImageType(), MenuListItemAttribute.DrawPng, new DataObjectReferenceValue("LinPage_CylindricalExpert_611582464_890879634_1_Image")));
+			menuItemsList.Add(new ImageMenuListItem(0, MenuListItemAttribute.DrawPng, new DataObjectReferenceValue("LinPage_CylindricalExpert_611582464_890879634_1_Image")));
 			return menuItemsList.ToArray();
 		}
 	}

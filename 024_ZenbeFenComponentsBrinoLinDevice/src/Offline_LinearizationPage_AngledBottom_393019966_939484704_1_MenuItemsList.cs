@@ -16,8 +16,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_22_0401_FMP5x {
 				new ParameterMenuListItem(@"LE_IntMedHeight_1"), 
 				new ColumnbreakMenuListItem(), 
 				new ImageMenuListItem(
-					new global::BrinoLin.BasicDataTypes.DataObjectReferenceValue(@"LinearizationPage_AngledBottom_393019966_939484704_1_Image"), 
-					global::BrinoLin.Extension.EDDDataTypes.ListItem.MenuListItemAttribute.TransferCyclic)
+					global::BrinoLin.Extension.EDDDataTypes.ListItem.MenuListItemAttribute.TransferCyclic, new global::BrinoLin.BasicDataTypes.DataObjectReferenceValue(@"LinearizationPage_AngledBottom_393019966_939484704_1_Image"))
 			};
 		}
 	}

@@ -30,7 +30,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_22_0401_FMP5x
 				new ParameterMenuListItem("SB_CalibrationThreshold_1"),
 				new ParameterMenuListItem("SB_ConstGpcFactor_1"),
 				new ColumnbreakMenuListItem(0),
-				new ImageMenuListItem(Width.Width360px, MenuListItemAttribute.FixedWidth, new DataObjectReferenceValue("GasPhaseCompensationPage_1906984081_175726485_1_Image"), false),
+				new ImageMenuListItem(0, MenuListItemAttribute.FixedWidth, new DataObjectReferenceValue("GasPhaseCompensationPage_1906984081_175726485_1_Image"), false),
 				new ColumnbreakMenuListItem(0),
 				(MenuListItem)new StringMenuListItem(
 					0,
@@ -117,7 +117,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_22_0401_FMP5x
 				new ParameterMenuListItem("LE_CustomUnit_1"),
 				new ParameterMenuListItem("LE_CustomUnitText_1"),
 				new ColumnbreakMenuListItem(0),
-				new ImageMenuListItem(Width.Width360px, MenuListItemAttribute.FixedWidth, new DataObjectReferenceValue("LinearizationPage_Base_1962683640_939484704_1_Image"), false),
+				new ImageMenuListItem(0, MenuListItemAttribute.FixedWidth, new DataObjectReferenceValue("LinearizationPage_Base_1962683640_939484704_1_Image"), false),
 				new ColumnbreakMenuListItem(0),
 				 
 				(MenuListItem)new StringMenuListItem(
@@ -165,7 +165,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_22_0401_FMP5x
 				new ParameterMenuListItem("SB_LowerMediumFixDC_1"),
 				new ParameterMenuListItem("SB_UpperMediumFixDCExpert_1"),
 				new ColumnbreakMenuListItem(0),
-				new ImageMenuListItem(Width.Width360px, MenuListItemAttribute.FixedWidth, new DataObjectReferenceValue("MediumPage_1986554474_2025123233_1_Image"), false),
+				new ImageMenuListItem(0, MenuListItemAttribute.FixedWidth, new DataObjectReferenceValue("MediumPage_1986554474_2025123233_1_Image"), false),
 				new ColumnbreakMenuListItem(0),
 				 
 				(MenuListItem)new StringMenuListItem(
@@ -279,7 +279,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_22_0401_FMP5x
 				new ParameterMenuListItem("DIAG_MinValue_1"),
 				new ParameterMenuListItem("DIAG_ResetDragValue_1"),
 				new ColumnbreakMenuListItem(0),
-				new ImageMenuListItem(Width.Width360px, MenuListItemAttribute.FixedWidth, new DataObjectReferenceValue("AdvancedDiagnosticsPage3_2066007360_2005690180_1_Image"), false),
+				new ImageMenuListItem(0, MenuListItemAttribute.FixedWidth, new DataObjectReferenceValue("AdvancedDiagnosticsPage3_2066007360_2005690180_1_Image"), false),
 				new ColumnbreakMenuListItem(0),
 				(MenuListItem)new StringMenuListItem(
 					0,
@@ -330,7 +330,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_22_0401_FMP5x
 				new ParameterMenuListItem("DIAG_MinValue_2"),
 				new ParameterMenuListItem("DIAG_ResetDragValue_2"),
 				new ColumnbreakMenuListItem(0),
-				new ImageMenuListItem(Width.Width360px, MenuListItemAttribute.FixedWidth, new DataObjectReferenceValue("AdvancedDiagnosticsPage3_2066007360_2005690180_2_Image"), false),
+				new ImageMenuListItem(0, MenuListItemAttribute.FixedWidth, new DataObjectReferenceValue("AdvancedDiagnosticsPage3_2066007360_2005690180_2_Image"), false),
 				new ColumnbreakMenuListItem(0),
 				(MenuListItem)new StringMenuListItem(
 					0,

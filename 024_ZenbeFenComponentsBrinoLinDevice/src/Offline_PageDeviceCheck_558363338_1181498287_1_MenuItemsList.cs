@@ -29,7 +29,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_22_0401_FMP5x
 			// Each ColumnbreakMenuListItem starts a new column, so moving one shifts every later
 			// item into a different column.
 			menuItemsList.Add(new ColumnbreakMenuListItem());
-			menuItemsList.Add(new ImageMenuListItem(new ImageMenuListItem.ImageType(), MenuListItemAttribute.DrawPng, new DataObjectReferenceValue("PageDeviceCheck_558363338_1181498287_1_Image")));
+			menuItemsList.Add(new ImageMenuListItem(0, MenuListItemAttribute.DrawPng, new DataObjectReferenceValue("PageDeviceCheck_558363338_1181498287_1_Image")));
 			menuItemsList.Add(new ColumnbreakMenuListItem());
 			// The heading is bold and underlined, and the help text below it is plain; both name
 			// SB_ICInstallationCheckResult_1 in saValueOfProperties, which must match a parameter

@@ -31,7 +31,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_22_0401_FMP5x
 			menuItemsList.Add(new ParameterMenuListItem("SPV_DiagListItem5Union_1"));
 			menuItemsList.Add(new ParameterMenuListItem("SPV_DiagItem5Timestamp_1"));
 			menuItemsList.Add(new ColumnbreakMenuListItem());
-			menuItemsList.Add(new ImageMenuListItem(new ImageMenuListItem.ImageType(), MenuListItemAttribute.DrawPng, new DataObjectReferenceValue("PageDiagnosticList_629099645_784059548_1_Image")));
+			menuItemsList.Add(new ImageMenuListItem(0, MenuListItemAttribute.DrawPng, new DataObjectReferenceValue("PageDiagnosticList_629099645_784059548_1_Image")));
 			return menuItemsList.ToArray();
 		}
 	}

@@ -26,8 +26,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_22_0401_FMP5x {
 				new ParameterMenuListItem(@"SB_HighBlockDistance_1"), 
 				new ColumnbreakMenuListItem(), 
 				new ImageMenuListItem(
-					new global::BrinoLin.BasicDataTypes.DataObjectReferenceValue(@"SafetySettingsPage_376459515_1364612372_1_Image"), 
-					global::BrinoLin.Extension.EDDDataTypes.ListItem.MenuListItemAttribute.TransferCyclic), 
+					global::BrinoLin.Extension.EDDDataTypes.ListItem.MenuListItemAttribute.TransferCyclic, new global::BrinoLin.BasicDataTypes.DataObjectReferenceValue(@"SafetySettingsPage_376459515_1364612372_1_Image")), 
 				new ColumnbreakMenuListItem(), 
 				new StringMenuListItem(
 					0, new LocalizedString(@"DeviceModelResources", "27_OutputEchoLost", "7a7b4c37-bd67-d4f5-f10b-1a2f0a17f91d", "Output echo lost (27)"), 

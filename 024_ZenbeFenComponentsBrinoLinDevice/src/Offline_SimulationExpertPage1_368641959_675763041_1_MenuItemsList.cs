@@ -21,8 +21,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_22_0401_FMP5x {
 				new ParameterMenuListItem(@"LE_SimulatMode_1"), 
 				new ColumnbreakMenuListItem(), 
 				new ImageMenuListItem(
-					new global::BrinoLin.BasicDataTypes.DataObjectReferenceValue(@"SimulationExpertPage1_368641959_675763041_1_Image"), 
-					global::BrinoLin.Extension.EDDDataTypes.ListItem.MenuListItemAttribute.TransferCyclic), 
+					global::BrinoLin.Extension.EDDDataTypes.ListItem.MenuListItemAttribute.TransferCyclic, new global::BrinoLin.BasicDataTypes.DataObjectReferenceValue(@"SimulationExpertPage1_368641959_675763041_1_Image")), 
 				new ColumnbreakMenuListItem(), 
 				new StringMenuListItem(
 					0, new LocalizedString(@"DeviceModelResources", "45_AssignMeasurementSimulation", "dceee33a-af62-3864-585c-8295717d6393", "Assign measurement variable (45)"), 

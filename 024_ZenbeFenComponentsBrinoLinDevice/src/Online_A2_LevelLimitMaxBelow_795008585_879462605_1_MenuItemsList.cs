@@ -37,7 +37,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_22_0401_FMP5x
                     new ParameterMenuListItem("SILProof_OutputCurrentPlausibleBelow_1"),
                     new ParameterMenuListItem("SILProof_FunctionNotTriggeredBelow_1"),
                     new ColumnbreakMenuListItem(),
-                    new ImageMenuListItem(ImageDisplayMode.Auto, MenuListItemAttribute.DisplayAllways, new DataObjectReferenceValue("A2_LevelLimitMaxBelow_795008585_879462605_1_Image")),
+                    new ImageMenuListItem(0, MenuListItemAttribute.DisplayAllways, new DataObjectReferenceValue("A2_LevelLimitMaxBelow_795008585_879462605_1_Image")),
                     new ColumnbreakMenuListItem(),
                     new StringMenuListItem((int)MenuListItemAttribute.None, new LocalizedString("DeviceModelResources", "LevelLimitBelow_OH", "c2cde4ac-e3a1-ab27-1753-5e959333681f", "This page is used to check the correct behavior if the level is slightly below the switching point.", "Wizard help text"), new Font(false, false, false, 100, Color.Black, Color.Empty)), 
                     new StringMenuListItem((int)MenuListItemAttribute.None, new LocalizedString("DeviceModelResources", "WizardEmptyLine", "131d1c18-3f2a-11fa-8d87-9cd9a9b3b699", " ", " "), new Font(false, false, false, 100, Color.Black, Color.Empty)), 

@@ -22,7 +22,7 @@ internal class Online_AdvancedDiagnosticsPage1_1098531201_2005690180_1_MenuItems
             new ImageMenuListItem(
                2,
                MenuListItemAttribute.CENTER,
-               "AdvancedDiagnosticsPage1_1098531201_2005690180_1_Image")
+               new global::BrinoLin.BasicDataTypes.DataObjectReferenceValue("AdvancedDiagnosticsPage1_1098531201_2005690180_1_Image"))
          };
 
          return menuList;

@@ -28,15 +28,15 @@ internal class Online_DeviceInformation1_2031523818_1408545542_1_MenuItemsList :
             new ParameterMenuListItem("STD_LockingState_1"),
             new ParameterMenuListItem("Local_ResetWriteProtection_1"),
             new ColumnbreakMenuListItem(),
-            new ImageMenuListItem(Online_DeviceInformation1_2031523818_1408545542_1.Online_DeviceInformation1_2031523818_1408545542_1_Image),
+            new ImageMenuListItem("Online_DeviceInformation1_2031523818_1408545542_1_Image"),
             new ColumnbreakMenuListItem(),
-            new StringMenuListItem(HART6DeviceModelResources.Online_DeviceInformation1_2031523818_1408545542_1_DeviceInformationLocking_OH), // DeviceInformationLocking
-            new StringMenuListItem(HART6DeviceModelResources.WizardEmptyLine),
-            new StringMenuListItem(HART6DeviceModelResources.Online_DeviceInformation1_2031523818_1408545542_1_ResetWriteProtectionCode,
+            new StringMenuListItem(0, HART6DeviceModelResources.Online_DeviceInformation1_2031523818_1408545542_1_DeviceInformationLocking_OH), // DeviceInformationLocking
+            new StringMenuListItem(0, HART6DeviceModelResources.WizardEmptyLine),
+            new StringMenuListItem(0, HART6DeviceModelResources.Online_DeviceInformation1_2031523818_1408545542_1_ResetWriteProtectionCode,
                                    new Font(true, false, true, 100, System.Drawing.Color.Black),
                                    true /*  I am a parameter name substituted string. If you need more than one substituted parameter you need to write an own value converter class. */,
                                    "Parameters.Local_ResetWriteProtection_1"),
-            new StringMenuListItem(HART6DeviceModelResources.Online_DeviceInformation1_2031523818_1408545542_1_ResetWriteProtectionCodeHART_OH,
+            new StringMenuListItem(0, HART6DeviceModelResources.Online_DeviceInformation1_2031523818_1408545542_1_ResetWriteProtectionCodeHART_OH,
                                    new Font(false, false, false, 100, System.Drawing.Color.Black),
                                    true /*  I am a parameter name substituted string. If you need more than one substituted parameter you need to write an own value converter class. */,
                                    "Parameters.Local_ResetWriteProtection_1")

@@ -43,7 +43,7 @@ new ParameterMenuListItem("SB_MeasurementQuality_1")
 ,
 new ColumnbreakMenuListItem(){}
 ,
-new ImageMenuListItem(){BorderKind = MenuListItemAttribute.Border3D, Image = new DataObjectReferenceValue(@"LevelSetupPage_717530429_1852772994_1_Image")}
+new ImageMenuListItem(MenuListItemAttribute.Border3D, new DataObjectReferenceValue(@"LevelSetupPage_717530429_1852772994_1_Image"))
 ,
 new ColumnbreakMenuListItem(){}
 ,

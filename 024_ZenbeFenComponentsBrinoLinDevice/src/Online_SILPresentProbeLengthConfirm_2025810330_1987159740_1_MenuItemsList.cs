@@ -25,10 +25,10 @@ internal class Online_SILPresentProbeLengthConfirm_2025810330_1987159740_1_MenuI
         {
             new ParameterMenuListItem("SIL_ReadBackSBPresentProbeLengthDrag_1"),
             new ColumnbreakMenuListItem(),
-            new ImageMenuListItem(Online_SILPresentProbeLengthConfirm_2025810330_1987159740_1.Online_SILPresentProbeLengthConfirm_2025810330_1987159740_1_Image),
+            new ImageMenuListItem("Online_SILPresentProbeLengthConfirm_2025810330_1987159740_1_Image"),
             new ColumnbreakMenuListItem(),
-            new StringMenuListItem(HART6DeviceModelResources.Online_SILPresentProbeLengthConfirm_2025810330_1987159740_1_SILConfirm_OH),
-            new StringMenuListItem(HART6DeviceModelResources.WizardEmptyLine)
+            new StringMenuListItem(0, HART6DeviceModelResources.Online_SILPresentProbeLengthConfirm_2025810330_1987159740_1_SILConfirm_OH),
+            new StringMenuListItem(0, HART6DeviceModelResources.WizardEmptyLine)
         };
     }
 }

@@ -20,7 +20,7 @@ internal class Online_SILUppermediumFixedDCRangeConfirm_1096080484_1987159740_1_
             new ImageMenuListItem(
                2,
                MenuListItemAttribute.CENTER,
-               "SILUppermediumFixedDCRangeConfirm_1096080484_1987159740_1_Image"),
+               new global::BrinoLin.BasicDataTypes.DataObjectReferenceValue("SILUppermediumFixedDCRangeConfirm_1096080484_1987159740_1_Image")),
             new ColumnbreakMenuListItem(2),
             new StringMenuListItem(
                0,

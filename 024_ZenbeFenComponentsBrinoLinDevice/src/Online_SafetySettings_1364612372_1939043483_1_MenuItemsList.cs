@@ -16,7 +16,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_22_0401_FMP5x {
         
         public MenuListItem[] GetList() {
             MenuListItem[] ret = new MenuListItem[] {
-                        new MenuMenuListItem("Online_SafetySettingsPage_376459515_1364612372_1", default(TraversalsAllowed), default(MenuListItemAttribute), 0, default(HideConditions), default(ImageKey), default(string), default(Font))};
+                        new MenuMenuListItem("Online_SafetySettingsPage_376459515_1364612372_1")};
             return ret;
         }
     }

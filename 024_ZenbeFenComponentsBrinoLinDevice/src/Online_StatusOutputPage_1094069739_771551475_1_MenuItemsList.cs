@@ -40,7 +40,7 @@ internal class Online_StatusOutputPage_1094069739_771551475_1_MenuItemsList : IE
             new ImageMenuListItem(
                2,
                MenuListItemAttribute.CENTER,
-               "StatusOutputPage_1094069739_771551475_1_Image"),
+               new global::BrinoLin.BasicDataTypes.DataObjectReferenceValue("StatusOutputPage_1094069739_771551475_1_Image")),
             new ColumnbreakMenuListItem(2),
             new StringMenuListItem(
                0,

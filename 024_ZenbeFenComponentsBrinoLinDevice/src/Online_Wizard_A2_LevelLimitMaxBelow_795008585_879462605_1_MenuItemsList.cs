@@ -23,7 +23,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_22_0401_FMP5x
         public MenuListItem[] GetList()
         {
             return new MenuListItem[] {
-                    new ImageMenuListItem(ImageDisplayMode.Auto, MenuListItemAttribute.DisplayAllways, new DataObjectReferenceValue("A2_LevelLimitMaxBelow_795008585_879462605_1_Progress_Image")), 
+                    new ImageMenuListItem(0, MenuListItemAttribute.DisplayAllways, new DataObjectReferenceValue("A2_LevelLimitMaxBelow_795008585_879462605_1_Progress_Image")), 
                     new StringMenuListItem((int)MenuListItemAttribute.None, new LocalizedString("DeviceModelResources", "TestProcedureXMAXMonitoring_A", "544b3660-6142-f207-0eea-e9a3a1b9829e", "Test procedure A - MAX monitoring", "Wizard help text"), new Font(true, false, false, 200, Color.FromArgb(255, 0, 89, 122), Color.Empty)), 
                     new RowbreakMenuListItem(), 
                     new MenuMenuListItem("Online_A2_LevelLimitMaxBelow_795008585_879462605_1")};

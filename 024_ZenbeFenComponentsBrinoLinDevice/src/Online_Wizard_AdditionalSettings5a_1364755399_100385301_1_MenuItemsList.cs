@@ -23,7 +23,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_22_0401_FMP5x {
                         new ImageMenuListItem(0, MenuListItemAttribute.ViewingPageRelatedContent, new DataObjectReferenceValue("AdditionalSettings5a_1364755399_100385301_1_Progress_Image"), false),
                         new StringMenuListItem(0, new LocalizedString("DeviceModelResources", "DocumentMeasuringPoint", "1e534dac-f8b4-989c-898b-afdcf4babafe", "Document measuring point", "Wizard help text"), new Font(true, false, false, 200D, System.Drawing.Color.FromArgb(((int)(((byte)(0)))), ((int)(((byte)(89)))), ((int)(((byte)(122))))), System.Drawing.Color.Empty)),
                         new RowbreakMenuListItem(0),
-                        new MenuMenuListItem("Online_AdditionalSettings5a_1364755399_100385301_1", default(TraversalsAllowed), default(MenuListItemAttribute), 0, default(HideConditions), default(ImageKey), default(string), default(Font))};
+                        new MenuMenuListItem("Online_AdditionalSettings5a_1364755399_100385301_1")};
             return ret;
         }
     }

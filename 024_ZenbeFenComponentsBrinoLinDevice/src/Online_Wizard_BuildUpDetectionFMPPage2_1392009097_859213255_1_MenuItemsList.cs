@@ -23,7 +23,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_22_0401_FMP5x {
                         new ImageMenuListItem(0, MenuListItemAttribute.ViewingPageRelatedContent, new DataObjectReferenceValue("BuildUpDetectionFMPPage2_1392009097_859213255_1_Progress_Image"), false),
                         new StringMenuListItem(0, new LocalizedString("DeviceModelResources", "BuildUpDetectionLimitAmplitude", "2df74437-9018-f921-dceb-1d42391adebb", "Build-up detection - limit amplitude", "Wizard help text"), new Font(true, false, false, 200D, System.Drawing.Color.FromArgb(((int)(((byte)(0)))), ((int)(((byte)(89)))), ((int)(((byte)(122))))), System.Drawing.Color.Empty)),
                         new RowbreakMenuListItem(0),
-                        new MenuMenuListItem("Online_BuildUpDetectionFMPPage2_1392009097_859213255_1", default(TraversalsAllowed), default(MenuListItemAttribute), 0, default(HideConditions), default(ImageKey), default(string), default(Font))};
+                        new MenuMenuListItem("Online_BuildUpDetectionFMPPage2_1392009097_859213255_1")};
             return ret;
         }
     }

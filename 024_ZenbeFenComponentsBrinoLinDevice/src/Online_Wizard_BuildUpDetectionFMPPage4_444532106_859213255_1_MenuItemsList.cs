@@ -29,7 +29,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_22_0401_FMP5x
         // prefix of its provider class. Renaming either side breaks the link.
         MenuListItem[] ItemsList = new MenuListItem[]
         {
-            new ImageMenuListItem(new DataObjectReferenceValue("BuildUpDetectionFMPPage4_444532106_859213255_1_Progress_Image"),MenuListItemAttribute.ReferenceCheck),
+            new ImageMenuListItem(MenuListItemAttribute.ReferenceCheck, new DataObjectReferenceValue("BuildUpDetectionFMPPage4_444532106_859213255_1_Progress_Image")),
             new StringMenuListItem( 0, new LocalizedString( "DeviceModelResources", "BuildUpDetectionSwitchOutput", "2dfe5233-9b09-2103-e1f3-244338b579bb", "Build-up detection - switch output", "Wizard help text" )                                                                                                                                                                                                                                                                                                 ,new Font(true, false, false, 200, Color.FromArgb(0,89,122), Color.Empty) ),
             new RowbreakMenuListItem(),
             new MenuMenuListItem("Online_BuildUpDetectionFMPPage4_444532106_859213255_1")

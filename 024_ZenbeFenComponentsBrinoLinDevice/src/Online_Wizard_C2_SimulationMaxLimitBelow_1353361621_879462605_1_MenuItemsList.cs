@@ -24,7 +24,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_22_0401_FMP5x {
                         new ImageMenuListItem(0, MenuListItemAttribute.ViewingPageRelatedContent, new DataObjectReferenceValue("C2_SimulationMaxLimitBelow_1353361621_879462605_1_Progress_Image"), false),
                         new StringMenuListItem(0, new LocalizedString("DeviceModelResources", "TestProcedureXMAXMonitoring_C", "faeb1e00-7284-523c-3d04-1423262ce5ce", "Test procedure C - MAX monitoring", "Wizard help text"), new Font(true, false, false, 200D, System.Drawing.Color.FromArgb(((int)(((byte)(0)))), ((int)(((byte)(89)))), ((int)(((byte)(122))))), System.Drawing.Color.Empty)),
                         new RowbreakMenuListItem(0),
-                        new MenuMenuListItem("Online_C2_SimulationMaxLimitBelow_1353361621_879462605_1", default(TraversalsAllowed), default(MenuListItemAttribute), 0, default(HideConditions), default(ImageKey), default(string), default(Font))};
+                        new MenuMenuListItem("Online_C2_SimulationMaxLimitBelow_1353361621_879462605_1")};
             return ret;
         }
     }

@@ -25,8 +25,8 @@ IEDDMenuItemsListProvider
         // exactly, since the menu is looked up by this string.
         return new MenuListItem[]
         {
-            new ImageMenuListItem(Online_Wizard_DeviceInformation1_2029756986_100385301_1.Online_Wizard_DeviceInformation1_2029756986_100385301_1_Progress_Image),
-            new StringMenuListItem(HART6DeviceModelResources.Online_Wizard_DeviceInformation1_2029756986_100385301_1_DeviceInformationX, new Font(true, false, false, 200, System.Drawing.Color.Black), true /* For Heading */),
+            new ImageMenuListItem("Online_Wizard_DeviceInformation1_2029756986_100385301_1_Progress_Image"),
+            new StringMenuListItem(0, HART6DeviceModelResources.Online_Wizard_DeviceInformation1_2029756986_100385301_1_DeviceInformationX, new Font(true, false, false, 200, System.Drawing.Color.Black), true /* For Heading */),
             new RowbreakMenuListItem(),
 
             new MenuMenuListItem("Online_DeviceInformation1_2029756986_100385301_1")

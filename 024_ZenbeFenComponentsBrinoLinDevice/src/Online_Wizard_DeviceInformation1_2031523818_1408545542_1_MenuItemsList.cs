@@ -24,8 +24,8 @@ IEDDMenuItemsListProvider
         // substitution.
         return new MenuListItem[]
         {
-            new ImageMenuListItem(Online_Wizard_DeviceInformation1_2031523818_1408545542_1.Online_Wizard_DeviceInformation1_2031523818_1408545542_1_Progress_Image),
-            new StringMenuListItem(HART6DeviceModelResources.Online_Wizard_DeviceInformation1_2031523818_1408545542_1_DeviceInformationX, new Font(true, false, false, 200, System.Drawing.Color.Black), true /* For Heading */),
+            new ImageMenuListItem("Online_Wizard_DeviceInformation1_2031523818_1408545542_1_Progress_Image"),
+            new StringMenuListItem(0, HART6DeviceModelResources.Online_Wizard_DeviceInformation1_2031523818_1408545542_1_DeviceInformationX, new Font(true, false, false, 200, System.Drawing.Color.Black), true /* For Heading */),
             new RowbreakMenuListItem(),
 
             new MenuMenuListItem("Online_DeviceInformation1_2031523818_1408545542_1")

@@ -22,7 +22,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_22_0401_FMP5x
         public MenuListItem[] GetList()
         {
             return new MenuListItem[] {
-                    new ImageMenuListItem(ImageDisplayMode.Auto, MenuListItemAttribute.DisplayAllways, new DataObjectReferenceValue("SILProofWelcome_797133978_879462605_1_Progress_Image")), 
+                    new ImageMenuListItem(0, MenuListItemAttribute.DisplayAllways, new DataObjectReferenceValue("SILProofWelcome_797133978_879462605_1_Progress_Image")), 
                     new StringMenuListItem((int)MenuListItemAttribute.None, new LocalizedString("DeviceModelResources", "ProofTest", "9f314845-8a5f-2b5b-4a53-77aa89544348", "Proof test", "Wizard help text"), new Font(true, false, false, 200, Color.FromArgb(255, 0, 89, 122), Color.Empty)), 
                     new RowbreakMenuListItem(), 
                     new MenuMenuListItem("Online_SILProofWelcome_797133978_879462605_1")};

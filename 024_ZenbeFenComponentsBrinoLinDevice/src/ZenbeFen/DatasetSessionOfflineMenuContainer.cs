@@ -229,7 +229,7 @@ namespace ZenbeFen
 				new global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints.EDDMenuConstraintAttribute(),
 				new ConstantEDDMenuStyleAttribute(EnumMenuStyle.Menu),
 				new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.ReadWrite),
-				new ConstantEDDMenuValueListAttribute(typeof (Offline_MappingExpertPage_1633380728_1225973031_1_MenuItemsList)),
+				new ConstantEDDMenuValueListAttribute(typeof (Online_MappingExpertPage_1633380728_1225973031_1_MenuItemsList)),
 				new ConstantLabelAttribute("DeviceModelResources", "MappingX_1", "acabafd8-eaf3-d0c2-bd9f-8ab8b9882e4f", "Mapping 1", "no description available"),
 				new UserLevelValidityAttribute(1, _String_Parameters_LocalUserLevel),
 			};
@@ -246,7 +246,7 @@ namespace ZenbeFen
 				new global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints.EDDMenuConstraintAttribute(),
 				new ConstantEDDMenuStyleAttribute(EnumMenuStyle.Menu),
 				new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.ReadWrite),
-				new ConstantEDDMenuValueListAttribute(typeof (Offline_DisplayPage1_1639079679_1923872392_1_MenuItemsList)),
+				new ConstantEDDMenuValueListAttribute(typeof (Online_DisplayPage1_1639079679_1923872392_1_MenuItemsList)),
 				new ConstantLabelAttribute("DeviceModelResources", "DisplayX_1", "dcebadd0-dfe3-8376-663a-236451626149", "Display 1", "Tooling Page #50.1"),
 				new UserLevelValidityAttribute(1, _String_Parameters_LocalUserLevel),
 			};

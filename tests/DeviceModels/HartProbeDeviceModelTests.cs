@@ -1,0 +1,41 @@
+extern alias Model024;
+using BrinoLin.BasicDataTypes;
+using BrinoLin.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder;
+using BrinoLin.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.Interfaces;
+using BrinoLin.Infrastructure.Localization;
+using BrinoLin.Infrastructure.Remoting;
+using Xunit;
+using FMP5x = Model024::ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_22_0401_FMP5x;
+
+namespace FieldDevices.Tests.DeviceModels
+{
+    public class HartProbeDeviceModelTests
+    {
+        private const string DeviceType = "HA_11_22_0401_FMP5x";
+        private static readonly object Registration = RegisterDeviceType();
+
+        private static object RegisterDeviceType()
+        {
+            BrinolinResourceManager.RegisterDeviceType(DeviceType, "1");
+            return DeviceType;
+        }
+
+        [Fact]
+        public void ModuleBuilderTakesTheProbeModelItsSimulationCurrentAndOfflineMenu()
+        {
+            IFactory builder = (IFactory)RemoteObjectActivator.CreateInstance(null, typeof(DeviceApplicationModuleBuilder));
+            builder.SetAssembly(typeof(FMP5x.Dataset).Assembly, null);
+            Assert.NotNull(builder.GetModule());
+
+            FMP5x.Dataset dataset = new FMP5x.Dataset();
+            ((IModuleDataset)dataset).Initialize((string)Registration);
+            // decorated only, as the radar model: the offline menus name master menus no piece declares (README row 024)
+            FMP5x.OfflineDeviceModelDataset model = (FMP5x.OfflineDeviceModelDataset)dataset.DataObjectContainer;
+            model.Decorate(DeviceType + "-Dataset");
+
+            Assert.Equal(3.59f, model.Parameters.CO_SimulationValue_1.Value);
+            Assert.Equal("mA", ((LocalizedStringValue)model.Parameters.CO_SimulationValue_1.GetAttributeDataObject("Unit").VariantValue).DefaultText);
+            Assert.NotEmpty(model.OfflineDeviceMenu.MenuItemsEntries);
+        }
+    }
+}
