@@ -8,6 +8,7 @@ using BrinoLin.Services.Implementation;
 using BrinoLin.Services.Infrastructure.ApplicationLifetimeService;
 using BrinoLin.Services.Infrastructure.Base.ApplicationInitializationService;
 using Xunit;
+using ZenbeFen.Components.CoDIAbased.FDTParameterAdapter;
 
 namespace FieldDevices.Tests.DeviceApplicationServer
 {
@@ -43,11 +44,13 @@ namespace FieldDevices.Tests.DeviceApplicationServer
             Directory.CreateDirectory(Path.Combine(deviceApp, "AppMod.Main"));
             File.WriteAllText(Path.Combine(deviceApp, "ApplicationServerConf.xml"),
                 "<ServerDef xmlns='http://www.ZenbeFen.biz/BrinoLin'><KnownModules><KnownModule Name='Main' IsHostModule='true'/></KnownModules></ServerDef>");
+            // The server starts its host module at once: a real module of the build (the FDT parameter adapter, which opens no model).
             File.WriteAllText(Path.Combine(deviceApp, "AppMod.Main", "ApplicationModuleConf.xml"),
-                "<ModuleDef xmlns='http://www.ZenbeFen.biz/BrinoLin' Name='Main'><ImplementedIn><Assembly Name='MainModule' Class='Main.MainPort'/></ImplementedIn></ModuleDef>");
+                "<ModuleDef xmlns='http://www.ZenbeFen.biz/BrinoLin' Name='Main'><ImplementedIn><Assembly Name='ZenbeFen.Components.CoDIAbased.FDTParameterAdapter' Class='ZenbeFen.Components.CoDIAbased.FDTParameterAdapter.FDTParameterAdapter'/></ImplementedIn>"
+                + "<ConstantAttributes><Attribute Key='DtmKind' Value='DeviceDtm'/><Attribute Key='BusAddress' Value='HART'/><Attribute Key='DataConnection' Value='never'/></ConstantAttributes></ModuleDef>");
             try
             {
-                IApplicationLifetimeServer server = Factory.Create("LifetimeTest", deviceApp, deviceApp, new AssemblyResolver(deviceApp));
+                IApplicationLifetimeServer server = Factory.Create("LifetimeTest", deviceApp, deviceApp, new AssemblyResolver(deviceApp, Path.GetDirectoryName(new Uri(typeof(FDTParameterAdapter).Assembly.CodeBase).LocalPath)));
                 var host = new TestLifetimeHost();
 
                 server.InitializeRequest(1, host);

@@ -31,7 +31,9 @@ namespace BrinoLin.Components.DeviceApplicationServer.ModuleGroupManagement.Appl
             DbC.Require(this, _ModuleInformation != null, "collaborators not set");
 
             try
-            {                
+            {
+                foreach (string moduleName in _ModuleInformation.GetAllCoreModuleNames())
+                    _ModuleInformation.CreateModuleLifetimeClient(moduleName, null);
             }
             catch (Exception ex)
             {

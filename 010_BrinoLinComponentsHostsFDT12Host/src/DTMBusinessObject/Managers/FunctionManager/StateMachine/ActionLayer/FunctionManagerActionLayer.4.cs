@@ -27,7 +27,8 @@ namespace BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.Managers.Functio
         /// functions table keyed by reference text, the id-to-reference table and the top-level
         /// list.
         /// </summary>
-        private void Sequence_ReadFunctions(SequenceContext context)
+        [SynchronousExecutionAllowed]
+        private void Sequence_ReadFunctions_Impl_b0b42160(SequenceContext context)
         {
             bool isFailed = default(bool);
             BrinoLinException responseCode = default(BrinoLinException);
@@ -170,11 +171,27 @@ namespace BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.Managers.Functio
             }
         }
 
+        [SynchronousExecutionAllowed]
+        [SequenceImplementationFound]
+        private void Sequence_ReadFunctions_Proxy_b0b42160(SequenceContext context)
+        {
+            Sequence_ReadFunctions_Impl_b0b42160(context);
+        }
+
+        private void Sequence_ReadFunctions(SequenceContext context)
+        {
+            if (context == null) context = new SequenceContext();
+            if (context.IsDisposed()) throw new ObjectDisposedException("SequenceContext", "Sequence execution is already finished and SequenceContext object is disposed. Re-create the SequenceContext object or set it to null to start sequence again.");
+            context.ContextInformation.SequenceFunction = new SequenceFunction(Sequence_ReadFunctions_Proxy_b0b42160);
+            CoRoutine.ExecuteSequence(context);
+        }
+
         /// <summary>
         /// Simple mode reads the whole functions document as one string instead of individual
         /// function objects; the result array holds that string, or is null when the read fails.
         /// </summary>
-        private void Sequence_ReadFunctionsSimpleMode(SequenceContext context)
+        [SynchronousExecutionAllowed]
+        private void Sequence_ReadFunctionsSimpleMode_Impl_76d4f122(SequenceContext context)
         {
             bool isResultSuccessful = default(bool);
             BrinoLinException responseCode = default(BrinoLinException);
@@ -232,6 +249,21 @@ namespace BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.Managers.Functio
             }
         }
 
+        [SynchronousExecutionAllowed]
+        [SequenceImplementationFound]
+        private void Sequence_ReadFunctionsSimpleMode_Proxy_76d4f122(SequenceContext context)
+        {
+            Sequence_ReadFunctionsSimpleMode_Impl_76d4f122(context);
+        }
+
+        private void Sequence_ReadFunctionsSimpleMode(SequenceContext context)
+        {
+            if (context == null) context = new SequenceContext();
+            if (context.IsDisposed()) throw new ObjectDisposedException("SequenceContext", "Sequence execution is already finished and SequenceContext object is disposed. Re-create the SequenceContext object or set it to null to start sequence again.");
+            context.ContextInformation.SequenceFunction = new SequenceFunction(Sequence_ReadFunctionsSimpleMode_Proxy_76d4f122);
+            CoRoutine.ExecuteSequence(context);
+        }
+
         #region Help Methods
 
         /// <summary>
@@ -282,7 +314,8 @@ namespace BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.Managers.Functio
             _FunctionManagerConnector.RaiseReleasedEvent();
         }
 
-        public void Sequence_Activate(SequenceContext context)
+        [SynchronousExecutionAllowed]
+        private void Sequence_Activate_Impl_3025d236(SequenceContext context)
         {
             bool isResultSuccessfule = default(bool);
             CallRuntimeInformation callRuntimeInformation = default(CallRuntimeInformation);
@@ -353,12 +386,28 @@ namespace BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.Managers.Functio
             }
         }
 
+        [SynchronousExecutionAllowed]
+        [SequenceImplementationFound]
+        private void Sequence_Activate_Proxy_3025d236(SequenceContext context)
+        {
+            Sequence_Activate_Impl_3025d236(context);
+        }
+
+        public void Sequence_Activate(SequenceContext context)
+        {
+            if (context == null) context = new SequenceContext();
+            if (context.IsDisposed()) throw new ObjectDisposedException("SequenceContext", "Sequence execution is already finished and SequenceContext object is disposed. Re-create the SequenceContext object or set it to null to start sequence again.");
+            context.ContextInformation.SequenceFunction = new SequenceFunction(Sequence_Activate_Proxy_3025d236);
+            CoRoutine.ExecuteSequence(context);
+        }
+
         /// <summary>
         /// Subscribes to one object only: the functions document in simple mode, or the change
         /// notification in standard mode. The subscription id is kept so that deactivation can
         /// unsubscribe it.
         /// </summary>
-        private void Sequence_SubscribeFunctions(SequenceContext context)
+        [SynchronousExecutionAllowed]
+        private void Sequence_SubscribeFunctions_Impl_0eaa8989(SequenceContext context)
         {
             bool isFunctionsDocumentSubscriptionResultSuccessfule = default(bool);
             BrinoLinException responseCode = default(BrinoLinException);
@@ -402,7 +451,7 @@ namespace BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.Managers.Functio
 
                     _BaseSubscriptionRequiredService.BaseSubscriptionServer.SubscribeRequest(context.RequestIdentifier, subscribeDataReferences);
                     context.Yield();
-                    if (context.WaitForResponse((int)FunctionManagerSequenceSignals.SubscribeFunctions.FunctionsDocumentSubscriptionResult) == true) { context.PushObject(subscribeResponse); context.PushObject(isSimpleMode); context.PushObject(responseCode); context.PushObject((object)subscribeDataReferences); return; }
+                    if (context.WaitForResponse((int)FunctionManagerSequenceSignals.SubscribeFunctions.FunctionsDocumentSubscriptionResult) == true) { context.PushObject(subscribeResponse); context.PushObject(isSimpleMode); context.PushObject(responseCode); context.PushObject(isFunctionsDocumentSubscriptionResultSuccessfule); context.PushObject((object)subscribeDataReferences); return; }
                     context.BreakAfterYield = true;
                     goto case 1;
                     #endregion
@@ -430,7 +479,23 @@ namespace BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.Managers.Functio
             }
         }
 
-        private void Sequence_UnsubscribeFunctions(SequenceContext context)
+        [SynchronousExecutionAllowed]
+        [SequenceImplementationFound]
+        private void Sequence_SubscribeFunctions_Proxy_0eaa8989(SequenceContext context)
+        {
+            Sequence_SubscribeFunctions_Impl_0eaa8989(context);
+        }
+
+        private void Sequence_SubscribeFunctions(SequenceContext context)
+        {
+            if (context == null) context = new SequenceContext();
+            if (context.IsDisposed()) throw new ObjectDisposedException("SequenceContext", "Sequence execution is already finished and SequenceContext object is disposed. Re-create the SequenceContext object or set it to null to start sequence again.");
+            context.ContextInformation.SequenceFunction = new SequenceFunction(Sequence_SubscribeFunctions_Proxy_0eaa8989);
+            CoRoutine.ExecuteSequence(context);
+        }
+
+        [SynchronousExecutionAllowed]
+        private void Sequence_UnsubscribeFunctions_Impl_71d908b5(SequenceContext context)
         {
             if (context.ExecutionPosition < 0)
                 throw new ExecutionNotStartedException();
@@ -458,10 +523,26 @@ namespace BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.Managers.Functio
             }
         }
 
+        [SynchronousExecutionAllowed]
+        [SequenceImplementationFound]
+        private void Sequence_UnsubscribeFunctions_Proxy_71d908b5(SequenceContext context)
+        {
+            Sequence_UnsubscribeFunctions_Impl_71d908b5(context);
+        }
+
+        private void Sequence_UnsubscribeFunctions(SequenceContext context)
+        {
+            if (context == null) context = new SequenceContext();
+            if (context.IsDisposed()) throw new ObjectDisposedException("SequenceContext", "Sequence execution is already finished and SequenceContext object is disposed. Re-create the SequenceContext object or set it to null to start sequence again.");
+            context.ContextInformation.SequenceFunction = new SequenceFunction(Sequence_UnsubscribeFunctions_Proxy_71d908b5);
+            CoRoutine.ExecuteSequence(context);
+        }
+
         /// <summary>
         /// Deactivates the functions by unsubscribing them.
         /// </summary>
-        public void Sequence_Deactivate(SequenceContext context)
+        [SynchronousExecutionAllowed]
+        private void Sequence_Deactivate_Impl_f7d94ee3(SequenceContext context)
         {
             CallRuntimeInformation callRuntimeInformation = default(CallRuntimeInformation);
             SequenceContext sequenceContext = default(SequenceContext);
@@ -503,6 +584,21 @@ namespace BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.Managers.Functio
                     break;
                 #endregion
             }
+        }
+
+        [SynchronousExecutionAllowed]
+        [SequenceImplementationFound]
+        private void Sequence_Deactivate_Proxy_f7d94ee3(SequenceContext context)
+        {
+            Sequence_Deactivate_Impl_f7d94ee3(context);
+        }
+
+        public void Sequence_Deactivate(SequenceContext context)
+        {
+            if (context == null) context = new SequenceContext();
+            if (context.IsDisposed()) throw new ObjectDisposedException("SequenceContext", "Sequence execution is already finished and SequenceContext object is disposed. Re-create the SequenceContext object or set it to null to start sequence again.");
+            context.ContextInformation.SequenceFunction = new SequenceFunction(Sequence_Deactivate_Proxy_f7d94ee3);
+            CoRoutine.ExecuteSequence(context);
         }
         #endregion
     }

@@ -7,6 +7,7 @@ using BrinoLin.Infrastructure.DesignByContract;
 using BrinoLin.Infrastructure.Logging;
 using BrinoLin.Infrastructure.Threading.ExecutionEngine.Types;
 using BrinoLin.Infrastructure.AsynchronousExecution;
+using BrinoLin.Infrastructure.AsynchronousExecution.Implementation;
 using BrinoLin.Services;
 using BrinoLin.Services.Application.Communication;
 using UploadDownloadService = BrinoLin.Services.Application.Communication.UploadDownloadService;
@@ -63,23 +64,26 @@ namespace BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.Managers.Paramet
 
         internal void HandlePrepareToReleaseCommunicationRequest(int callIdentifier, CallRuntimeInformation callRuntimeInformation)
         {
-            // This is called with a null context, so it only works while the state machine is
-            // already Idle. Otherwise the child context is taken from null.
-            Sequence_PrepareToReleaseCommunicationRequest(null, callIdentifier, callRuntimeInformation);
+            SequenceStarter.Execute(null, context => Sequence_PrepareToReleaseCommunicationRequest(context, callIdentifier, callRuntimeInformation));
         }
 
         [SynchronousExecutionAllowed]
         private void Sequence_PrepareToReleaseCommunicationRequest(SequenceContext context, int callIdentifier,
                                                                    CallRuntimeInformation callRuntimeInformation)
         {
+            if (context.ExecutionPosition < 0) throw new ExecutionNotStartedException();
+            context.ExecutionState = SequenceContext.SequenceExecutionState.Executing;
             var stateMachine = _ParameterManagerConnector.ParameterManagerStateMachine;
             bool                    isIdle = stateMachine.IsInState(ParameterManagerAbstractStateMachine.StateID.Idle);
             string                  stateName = stateMachine.StateIdAsString(stateMachine.CurrentStateID);
-            if (!isIdle)
+            if (!isIdle && context.ExecutionPosition == 0)
             {
                 // Suspends until the state machine enters Idle, so communication is never released
                 // while a transaction is running.
                 _waitForIdleState.Sequence_WaitOne(context.NewChild());
+                context.Yield();
+                if (context.WaitForResponse(1)) return;
+                context.BreakAfterYield = true;
             }
 
             // The response is always true. A caller only receives it once the Idle state has been
@@ -87,6 +91,7 @@ namespace BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.Managers.Paramet
             bool result = true;
             CallRuntimeInformation ret = callRuntimeInformation.CreateResponse(result);
             _FdtOutgoingCallAdapter.Execute(callIdentifier, ret);
+            context.ExecutionState = SequenceContext.SequenceExecutionState.Finished;
         }
 
         internal void Sequence_MakePersistent(SequenceContext context, int callIdentifier,
@@ -144,9 +149,17 @@ namespace BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.Managers.Paramet
             [SynchronousExecutionAllowed]
             public void Sequence_WaitEmptyDomain(SequenceContext context, string domain)
             {
-                // If the domain is already empty, this returns at once without yielding.
+                SequenceStarter.Execute(context, c => WaitEmptyDomain(c, domain));
+            }
+
+            [SynchronousExecutionAllowed]
+            private void WaitEmptyDomain(SequenceContext context, string domain)
+            {
+                if (context.ExecutionPosition < 0) throw new ExecutionNotStartedException();
+                context.ExecutionState = SequenceContext.SequenceExecutionState.Executing;
+                // If the domain is already empty, this finishes at once without yielding.
                 int count = CoRoutine.SequenceDomains.GetSequencesCount(domain);
-                if (count > 0)
+                if (count > 0 && context.ExecutionPosition == 0)
                 {
                     // Only one waiter is held, so a second concurrent wait would overwrite the
                     // first one's request id.
@@ -156,12 +169,18 @@ namespace BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.Managers.Paramet
                     _waitSequenceDomain = domain;
                     CoRoutine.SequenceDomains.OnDomainEmpty += SequenceDomains_OnDomainEmpty;
                     context.Yield();
+                    if (context.WaitForResponse(1)) return;
+                    context.BreakAfterYield = true;
+                }
+                if (_waitSequenceDomain != null)
+                {
                     // The handler is unsubscribed and the state is reset after resuming, so that a
                     // later wait starts clean.
                     CoRoutine.SequenceDomains.OnDomainEmpty -= SequenceDomains_OnDomainEmpty;
                     _waitOnDomainEmpty = CoRoutine.UndefinedRequestIdentifier;
                     _waitSequenceDomain = null;
                 }
+                context.ExecutionState = SequenceContext.SequenceExecutionState.Finished;
             }
 
             private int _waitOnDomainEmpty = CoRoutine.UndefinedRequestIdentifier;

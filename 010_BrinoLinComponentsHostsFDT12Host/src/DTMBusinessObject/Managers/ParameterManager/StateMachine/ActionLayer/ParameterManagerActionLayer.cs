@@ -162,7 +162,8 @@ namespace BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.Managers.Paramet
         /// Runs as a resumable sequence: position 0 is the first entry and position 1 the resume
         /// after the access-mode response; any higher position means it already finished.
         /// </summary>
-        public void Sequence_Activate(SequenceContext context) {
+        [SynchronousExecutionAllowed]
+        private void Sequence_Activate_Impl_3025d236(SequenceContext context) {
             // ActivateResult({AsyncResult}result) when ParameterManager is in state ParameterManagerStates.Created sends ParameterManagerSequenceSignals.Activate
             
             if(context.ExecutionPosition < 0) throw new ExecutionNotStartedException();
@@ -210,11 +211,25 @@ namespace BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.Managers.Paramet
 
         }
 
+        [SynchronousExecutionAllowed]
+        [SequenceImplementationFound]
+        private void Sequence_Activate_Proxy_3025d236(SequenceContext context) {
+            Sequence_Activate_Impl_3025d236(context);
+        }
+
+        public void Sequence_Activate(SequenceContext context) {
+            if (context == null) context = new SequenceContext();
+            if (context.IsDisposed()) throw new ObjectDisposedException("SequenceContext", "Sequence execution is already finished and SequenceContext object is disposed. Re-create the SequenceContext object or set it to null to start sequence again.");
+            context.ContextInformation.SequenceFunction = new SequenceFunction(Sequence_Activate_Proxy_3025d236);
+            CoRoutine.ExecuteSequence(context, new object[0]);
+        }
+
         /// <summary>
         /// Follows the same position scheme as Sequence_Activate: 0 starts, 1 resumes after the
         /// wait, and anything above 1 has already finished.
         /// </summary>
-        public void Sequence_Deactivate(SequenceContext context) {
+        [SynchronousExecutionAllowed]
+        private void Sequence_Deactivate_Impl_f7d94ee3(SequenceContext context) {
         // DeactivateResult({AsyncResult}result) when ParameterManager is in state ParameterManagerStates.Active sends ParameterManagerSequenceSignals.Deactivate
 
             if(context.ExecutionPosition < 0) throw new ExecutionNotStartedException();
@@ -245,11 +260,25 @@ namespace BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.Managers.Paramet
             context.ExecutionState = SequenceContext.SequenceExecutionState.Finished;
         }
 
+        [SynchronousExecutionAllowed]
+        [SequenceImplementationFound]
+        private void Sequence_Deactivate_Proxy_f7d94ee3(SequenceContext context) {
+            Sequence_Deactivate_Impl_f7d94ee3(context);
+        }
+
+        public void Sequence_Deactivate(SequenceContext context) {
+            if (context == null) context = new SequenceContext();
+            if (context.IsDisposed()) throw new ObjectDisposedException("SequenceContext", "Sequence execution is already finished and SequenceContext object is disposed. Re-create the SequenceContext object or set it to null to start sequence again.");
+            context.ContextInformation.SequenceFunction = new SequenceFunction(Sequence_Deactivate_Proxy_f7d94ee3);
+            CoRoutine.ExecuteSequence(context, new object[0]);
+        }
+
         /// <summary>
         /// Completes in a single pass, so any position above 0 is treated as already finished. The
         /// pops below mirror a five-value saved state in reverse order.
         /// </summary>
-        public void Sequence_Disposing(SequenceContext context, Queue enqueuedSignals) {
+        [SynchronousExecutionAllowed]
+        private void Sequence_Disposing_Impl_caedbd53(SequenceContext context, Queue enqueuedSignals) {
         // ConnectorDisposeResult({AsyncResult}result) when ParameterManager is in state ParameterManagerStates.* sends ParameterManagerSequenceSignals.Disposing
 
             if (context.ExecutionPosition < 0)  throw new ExecutionNotStartedException();
@@ -294,6 +323,19 @@ namespace BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.Managers.Paramet
             }
             _ParameterManagerConnector.Execute(context.RequestIdentifier, call);
             context.ExecutionState = SequenceContext.SequenceExecutionState.Finished;
+        }
+
+        [SynchronousExecutionAllowed]
+        [SequenceImplementationFound]
+        private void Sequence_Disposing_Proxy_caedbd53(SequenceContext context) {
+            Sequence_Disposing_Impl_caedbd53(context, (Queue)context.SequenceParameters[0]);
+        }
+
+        public void Sequence_Disposing(SequenceContext context, Queue enqueuedSignals) {
+            if (context == null) context = new SequenceContext();
+            if (context.IsDisposed()) throw new ObjectDisposedException("SequenceContext", "Sequence execution is already finished and SequenceContext object is disposed. Re-create the SequenceContext object or set it to null to start sequence again.");
+            context.ContextInformation.SequenceFunction = new SequenceFunction(Sequence_Disposing_Proxy_caedbd53);
+            CoRoutine.ExecuteSequence(context, new object[] { enqueuedSignals });
         }
 
         //=====================================================
