@@ -14,6 +14,8 @@ namespace FieldDevices.Tests.Modules
         [InlineData(typeof(BrinoLin.Components.FunctionManager.MainPort))]
         [InlineData(typeof(ZenbeFen.Components.CoDIAbased.CDIAdapter.Ports.MainPort))]
         [InlineData(typeof(PelnoLor.CommAdapter.HART.Ports.CommAdapterPort))]
+        [InlineData(typeof(PelnoLor.CommAdapter.CDI.Ports.CommAdapterPort))]
+        [InlineData(typeof(PelnoLor.CommAdapter.MB.Ports.CommAdapterPort))]
         [InlineData(typeof(UploadDownloadManagerBO.Port.UploadDownloadMainPort))]
         public void ModuleBuilderFindsTheModuleInItsAssembly(Type mainPort)
         {

@@ -71,6 +71,7 @@ namespace PelnoLor.CommAdapter.Base.Decorators {
 
 
         [SynchronousExecutionAllowed()]
+        [SequenceImplementationFound(SequenceSynchronizationType.NotRequired)]
         private void Sequence_ReadParameter_Proxy_a9e87213(SequenceContext context) {
             object[] sequenceParameters = context.SequenceParameters;
             Sequence_ReadParameter_Impl_a9e87213(context, ((string[])(sequenceParameters[0])), ((Hashtable)(sequenceParameters[1])));

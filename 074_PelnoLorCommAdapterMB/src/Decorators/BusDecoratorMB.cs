@@ -159,12 +159,13 @@ namespace PelnoLor.CommAdapter.MB.Decorators
             ushort uInt16Value = PelnoLor.CommAdapter.Base.Environment.CaArguments.GetUInt16Value(this.ResponseData, this.commands, commandName);
 
             // Padded copy taken before the swap. An odd length is padded to even with a trailing
-            // zero, and even-length data comes back as the same instance. ChangeByteOrder returns
-            // a new array, so this copy keeps the device-independent order for the workaround
-            // below.
+            // zero, so the data fill whole registers, and even-length data comes back as the same
+            // instance. ChangeByteOrder returns a new array, so this copy keeps the
+            // device-independent order for the workaround below.
             byte[] communicationOriginal = ExpandCommunicationDataToModulo(communicationData);
 
             PelnoLor.CommAdapter.Base.Helper.Logger.WriteInfo(this, "Transaction Write Request original: " + GetCommandString(uInt16Value.ToString("0"), communicationOriginal));
+            communicationData = communicationOriginal;
             ChangeByteOrder(ref communicationData, true);
 
             // The workaround only depends on the argument existing; its value is not read.

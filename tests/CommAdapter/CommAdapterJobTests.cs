@@ -1,0 +1,180 @@
+using System;
+using System.Collections;
+using System.Collections.Generic;
+using System.Linq;
+using System.Runtime.Remoting.Messaging;
+using BrinoLin.BasicDataTypes;
+using BrinoLin.Extension.Services.Implementation.Application.Communication.TransactionManagementService.CDI;
+using BrinoLin.Extension.Services.Implementation.Application.Communication.TransactionManagementService.Modbus.Transaction;
+using BrinoLin.Infrastructure.Exceptions;
+using BrinoLin.Services.Application.Communication;
+using BrinoLin.Services.Application.Communication.TransactionManagementService;
+using BrinoLin.Services.Application.DataAccess;
+using BrinoLin.Services.Application.DataAccess.DataAccessService;
+using BrinoLin.Services.Implementation.Clients.Application.DataAccess.DataAccessService;
+using FieldDevices.Tests.Gateway;
+using PelnoLor.CommAdapter.Base;
+using PelnoLor.CommAdapter.Base.Enumerations;
+using PelnoLor.DataTypes.Implementations;
+using PelnoLor.Interface.Port;
+using PelnoLor.Services.Implementations.Clients;
+using Xunit;
+
+namespace FieldDevices.Tests.CommAdapter
+{
+    /// <summary>
+    /// Jobs as the comm adapter runs them: its bus variant's job factory builds the tasks from the
+    /// request (as the HistoROM BO builds it: trend and event list), the job locks the connection,
+    /// the decorated tasks talk to a device stand-in, the job unlocks.
+    /// </summary>
+    public class CommAdapterJobTests
+    {
+        private sealed class Queue : IRequestQueue
+        {
+            public bool AddRequestToQueue(string uniqueIdentifier) { return true; }
+            public void RemoveRequestFromQueue(string uniqueIdentifier) { }
+            public void Dispose() { }
+        }
+
+        /// <summary>Four trend values of two channels, as the device stores them (big-endian floats).</summary>
+        private static readonly byte[] Trend = new[] { 1.5f, 2.5f, 3.5f, 4.5f }.SelectMany(v => Enumerable.Reverse(BitConverter.GetBytes(v))).ToArray();
+
+        private static Hashtable Arguments(params object[] pairs)
+        {
+            var arguments = new Hashtable
+            {
+                { "TransactionIdReadTrendCurve", (byte)0x8C }, { "TransactionIdReadEventBuffer", (byte)0x8D }, { "TransactionIdHistoROM", (byte)0x8D },
+                { "versionTrendDataCurve", (byte)1 }, { "versionTrendDataEvent", (byte)1 }, { "hbFilterOption", (byte)5 }, { "maxFrameSize", (byte)6 },
+                { "hbInputSelectorOffValue", (ushort)0 }, { "sWOptionActivated", true },
+                { "paramHBMaxTrendEntries", "HB.MaxTrendEntries" }, { "paramHBInputSelector1", "HB.Selector1" }, { "paramHBInputSelector2", "HB.Selector2" },
+                { "paramHBInputSelector3", "HB.Selector3" }, { "paramHBInputSelector4", "HB.Selector4" }, { "paramSWOptionEnabledOverview", "SW.Options" },
+                { "paramUserRole", "User.Role" }, { "paramHBOperationHours", "HB.OperationHours" },
+                { "paramSPVFilterOptions", "SPV.FilterOptions" }, { "paramSPVOperationHours", "SPV.OperationHours" }, { "paramSPVOperationHoursSinceReset", "SPV.SinceReset" },
+            };
+            for (int i = 0; i < pairs.Length; i += 2) arguments[pairs[i]] = pairs[i + 1];
+            return arguments;
+        }
+
+        /// <summary>The device's parameters, answered by path through the data access client.</summary>
+        private static readonly Dictionary<string, string> DeviceParameters = new Dictionary<string, string>
+        {
+            { "HB.MaxTrendEntries", "4" }, { "HB.Selector1", "1" }, { "HB.Selector2", "2" }, { "HB.Selector3", "0" }, { "HB.Selector4", "0" },
+            { "SW.Options", "0" }, { "User.Role", "0" }, { "HB.OperationHours", "3600" },
+            { "SPV.FilterOptions", "0" }, { "SPV.OperationHours", "100" }, { "SPV.SinceReset", "50" },
+        };
+
+        /// <summary>
+        /// Runs a trend and event list read as the factory creates it; the device answers each bus
+        /// transaction through the given function, in the response array of its bus adapter.
+        /// </summary>
+        private static CaJob Run(CaJobFactory factory, Hashtable arguments, Func<TransactionRequestBase, TransactionResponseBase[]> device)
+        {
+            var handle = new ConnectionHandle("device", 1);
+            var connection = new GatewayTests.Recorder<ITransactionManagementServer>();
+            connection.OnCall = call =>
+            {
+                int id = (int)call.Args[0];
+                var client = new CaTransactionManagementClient();
+                if (call.MethodName == "LockConnectionRequest") client.LockConnectionResponse(id, BrinoLinException.Success, handle, "lock");
+                else if (call.MethodName == "UnlockConnectionRequest") client.UnlockConnectionResponse(id, BrinoLinException.Success, handle);
+                else if (call.MethodName == "ExecuteTransactionsRequest")
+                    client.ExecuteTransactionsResponse(id, BrinoLinException.Success, handle, device(((TransactionRequestBase[])call.Args[3])[0]));
+            };
+            var parameters = new GatewayTests.Recorder<IDataAccessServer>();
+            parameters.OnCall = call =>
+            {
+                if (call.MethodName != "ReadDataObjectsRequest") return;
+                new DataAccessClient().ReadDataObjectsResponse((int)call.Args[0], BrinoLinException.Success, ((DataReference[])call.Args[1])
+                    .Select(r => new ReadResponseData(null, r.ClientReference, new StringValue(DeviceParameters[r.DataObjectReference.ToString()]))).ToArray());
+            };
+            var environment = new CaServiceEnvironment(null, new Queue())
+            {
+                ConnHandle = handle, CmTransactionManagementServer = connection.Object, CmDataAccessServer = parameters.Object
+            };
+
+            var request = new CaBinaryTransferRequestDataRead { Arguments = arguments, Parameters = new[] {
+                "paramHBMaxTrendEntries", "paramHBInputSelector1", "paramHBInputSelector2", "paramHBInputSelector3", "paramHBInputSelector4",
+                "paramSWOptionEnabledOverview", "paramUserRole", "paramHBOperationHours" } };
+            ((CaBinaryTransferRequestData)request).Add(new CaBinaryTransferPropertySetHistoRom());
+            ((CaBinaryTransferRequestData)request).Add(new CaBinaryTransferPropertySetHistoROMEvents());
+
+            var job = (CaJob)factory.CreateJob(new CaJobRequestData(environment, 1, Guid.NewGuid(), request));
+            job.Execute();
+            return job;
+        }
+
+        /// <summary>
+        /// The device side of prepare and status: the prepare answer echoes the first five bytes
+        /// written (transaction id, version, block size, filter) with status 0 (success); the status
+        /// answer is ready (100) with no events, 3600 s operation hours and 7200 s storage time.
+        /// </summary>
+        private static byte[] Prepared(byte[] written) { return written.Concat(new byte[6]).Take(5).Concat(new byte[1]).ToArray(); }
+
+        private static byte[] Ready(byte transactionId) { return new byte[] { transactionId, 100, 0, 0, 0x0E, 0x10, 0, 0, 0x1C, 0x20 }; }
+
+        private static void AssertTrendReassembled(CaJob job)
+        {
+            Assert.Equal(CaResult.Success, job.Result);
+            var trend = job.ResponseData.OfType<CaBinaryTransferResultDataHistoRom>().Single().HistoRomData;
+            Assert.Equal(new[] { 2.5f, 1.5f }, trend.Channel1Data);
+            Assert.Equal(new[] { 4.5f, 3.5f }, trend.Channel2Data);
+            Assert.Equal(7200u, trend.TrendStorageTimeInSeconds);
+            Assert.NotNull(job.ResponseData.OfType<CaBinaryTransferResultDataEventList>().Single().EventListData);
+        }
+
+        [Fact]
+        public void CdiTrendIsReadInBlocksAndReassembledIntoItsChannels()
+        {
+            // CDI parameters: 1 prepare, 2 status, 3 block configuration, 4 block read.
+            var arguments = Arguments("cdiLongAddressBlockID", (ushort)0x28, "cdiLongAddressInstance", (byte)1, "cdiLongAddressArrayID", (byte)0,
+                "prepareCommand", (byte)1, "statusCommand", (byte)2, "cfgReadWrite", (byte)3, "transferCommandRead", (byte)4);
+            byte[] prepare = null, status = null;
+            int offset = 0, blocks = 0;
+            CaJob job = Run(new PelnoLor.CommAdapter.CDI.CaJobFactoryCDI(), arguments, sent =>
+            {
+                var request = (CDITransactionRequest)sent;
+                byte[] answer = new byte[0];
+                bool write = request.Command.Type == CDICommand.CommandType.Write;
+                switch (request.Command.LongAddress.RelParamID)
+                {
+                    case 1: if (write) prepare = request.CommunicationData; else answer = Prepared(prepare); break;
+                    case 2: if (write) status = request.CommunicationData; else answer = Ready(status[0]); break;
+                    case 3: if (write) offset = BitConverter.ToInt32(request.CommunicationData, 1); else answer = new byte[] { 100 }; break;
+                    case 4: if (!write) { blocks++; answer = new byte[] { 100 }.Concat(Trend.Skip(offset).Take(6)).ToArray(); } break;
+                }
+                return new[] { new CDITransactionResponse(request.Command, new CDITransactionResponse.TransactionStatus(0, 0, 0), answer) };
+            });
+
+            AssertTrendReassembled(job);
+            Assert.Equal(3, blocks);
+        }
+
+        [Fact]
+        public void ModbusTrendIsReadInBlocksAndReassembledIntoItsChannels()
+        {
+            // Modbus registers: 100 prepare, 200 status, 300 block offset, 400 block data (3 registers).
+            var arguments = Arguments("prepareCommand", (ushort)100, "prepareCommandLength", (byte)3, "statusCommand", (ushort)200, "statusCommandLength", (byte)5,
+                "cfgReadWrite", (ushort)300, "transferCommand", (ushort)400, "transferCommandLength", (byte)3);
+            var registers = new Dictionary<ushort, byte[]>();
+            int blocks = 0;
+            CaJob job = Run(new PelnoLor.CommAdapter.MB.CaJobFactoryMB(), arguments, sent =>
+            {
+                var write = sent as WriteMultipleRegistersRequest;
+                if (write != null)
+                {
+                    registers[write.outputAddress] = write.registerValues;
+                    return new TransactionResponseBase[] { new WriteMultipleRegistersResponse() };
+                }
+                var read = (ReadInputRegistersRequest)sent;
+                if (read.startAddress == 100) return new TransactionResponseBase[] { new ReadInputRegistersResponse(Prepared(registers[100])) };
+                if (read.startAddress == 200) return new TransactionResponseBase[] { new ReadInputRegistersResponse(Ready(registers[200][0])) };
+                blocks++;
+                int offset = registers[300][0] << 24 | registers[300][1] << 16 | registers[300][2] << 8 | registers[300][3];
+                return new TransactionResponseBase[] { new ReadInputRegistersResponse(Trend.Skip(offset).Take(6).ToArray()) };
+            });
+
+            AssertTrendReassembled(job);
+            Assert.Equal(3, blocks);
+        }
+    }
+}
