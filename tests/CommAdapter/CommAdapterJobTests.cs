@@ -122,14 +122,16 @@ namespace FieldDevices.Tests.CommAdapter
             Assert.NotNull(job.ResponseData.OfType<CaBinaryTransferResultDataEventList>().Single().EventListData);
         }
 
-        [Fact]
-        public void CdiTrendIsReadInBlocksAndReassembledIntoItsChannels()
+        /// <summary>
+        /// A CDI device (parameters 1 prepare, 2 status, 3 block configuration, 4 block read) whose
+        /// block answers carry the given status byte before the trend bytes.
+        /// </summary>
+        private static CaJob RunCdi(byte blockStatus, out int blocks)
         {
-            // CDI parameters: 1 prepare, 2 status, 3 block configuration, 4 block read.
             var arguments = Arguments("cdiLongAddressBlockID", (ushort)0x28, "cdiLongAddressInstance", (byte)1, "cdiLongAddressArrayID", (byte)0,
                 "prepareCommand", (byte)1, "statusCommand", (byte)2, "cfgReadWrite", (byte)3, "transferCommandRead", (byte)4);
             byte[] prepare = null, status = null;
-            int offset = 0, blocks = 0;
+            int offset = 0, count = 0;
             CaJob job = Run(new PelnoLor.CommAdapter.CDI.CaJobFactoryCDI(), arguments, sent =>
             {
                 var request = (CDITransactionRequest)sent;
@@ -140,13 +142,35 @@ namespace FieldDevices.Tests.CommAdapter
                     case 1: if (write) prepare = request.CommunicationData; else answer = Prepared(prepare); break;
                     case 2: if (write) status = request.CommunicationData; else answer = Ready(status[0]); break;
                     case 3: if (write) offset = BitConverter.ToInt32(request.CommunicationData, 1); else answer = new byte[] { 100 }; break;
-                    case 4: if (!write) { blocks++; answer = new byte[] { 100 }.Concat(Trend.Skip(offset).Take(6)).ToArray(); } break;
+                    case 4: if (!write) { count++; answer = new[] { blockStatus }.Concat(Trend.Skip(offset).Take(6)).ToArray(); } break;
                 }
                 return new[] { new CDITransactionResponse(request.Command, new CDITransactionResponse.TransactionStatus(0, 0, 0), answer) };
             });
+            blocks = count;
+            return job;
+        }
+
+        [Fact]
+        public void CdiTrendIsReadInBlocksAndReassembledIntoItsChannels()
+        {
+            int blocks;
+            CaJob job = RunCdi(100, out blocks);
 
             AssertTrendReassembled(job);
             Assert.Equal(3, blocks);
+        }
+
+        [Fact]
+        public void CdiBlockRefusedByTheDeviceEndsTheTrendWithItsErrorWhileTheEventListIsStillRead()
+        {
+            int blocks;
+            CaJob job = RunCdi(0x80, out blocks);
+
+            Assert.Equal(1, blocks);
+            var trend = job.ResponseData.OfType<CaBinaryTransferResultDataHistoRom>().Single();
+            Assert.Equal("BDT_READ read status error: 128", trend.Error.Message);
+            Assert.Null(trend.HistoRomData.Channel1Data);
+            Assert.NotNull(job.ResponseData.OfType<CaBinaryTransferResultDataEventList>().Single().EventListData);
         }
 
         [Fact]
