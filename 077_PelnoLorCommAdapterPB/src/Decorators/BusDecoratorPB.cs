@@ -97,7 +97,7 @@ namespace PelnoLor.CommAdapter.PB.Decorators
             {
                 msg = string.Format("response of {0}: unexpected system answer: {1}", commandName, ex.Result.ResponseCode);
                 Logger.WriteError(this, base.ResponseData, msg);
-                return (byte)CaDeviceStatusCode.NotYetDefinedCommunicationError;
+                return (byte)CaDeviceStatusCode.ERROR;
             }
             ProfibusTransactionResponse[] ptr3 = (ProfibusTransactionResponse[])ex.Result.ResponseParameters;
             // Exactly one transaction is sent per request, so the response must hold exactly one
@@ -106,7 +106,7 @@ namespace PelnoLor.CommAdapter.PB.Decorators
             {
                 msg = "response of " + commandName + ": unexpected ProfibusTransactionResponse length";
                 Logger.WriteError(this, base.ResponseData, msg);
-                return (byte)CaDeviceStatusCode.NotYetDefinedCommunicationError;
+                return (byte)CaDeviceStatusCode.ERROR;
             }
             ProfibusTransactionResponse ptr = ptr3[0];
             if (!ptr.Exception.IsSuccess())
@@ -114,14 +114,14 @@ namespace PelnoLor.CommAdapter.PB.Decorators
                 msg = "response of " + commandName + ": ";
                 try
                 {
-                    msg += ptr.Exception.CommunicationError + ", ";
+                    msg += ptr.ErrorCode + ", ";
                 }
                 finally
                 {
                     msg += ptr.Exception.Message;
                 }
                 Logger.WriteError(this, base.ResponseData, msg);
-                return (byte)CaDeviceStatusCode.NotYetDefinedCommunicationError;
+                return (byte)CaDeviceStatusCode.ERROR;
             }
             responseData = ptr.CommunicationData;
             // Code1 is the value the sequences switch on (Success, Busy, Currently_not_possible or
@@ -159,7 +159,7 @@ namespace PelnoLor.CommAdapter.PB.Decorators
             // A negative position means the coroutine runner has not started this sequence.
             if( context.ExecutionPosition < 0 )
                 throw new ExecutionNotStartedException();
-            context.ExecutionState = SequenceContext.SequenceExecutionState.Active;
+            context.ExecutionState = SequenceContext.SequenceExecutionState.Executing;
             // Position 0 is the first entry and position 1 is the resume after the transaction
             // response; only a resume has saved locals to restore.
             if (context.ExecutionPosition != 0)
@@ -196,7 +196,7 @@ namespace PelnoLor.CommAdapter.PB.Decorators
             
             switch (statusHasChanged)
             {
-                case ProfibusTransactionResponse.AnalyzedErrorCode.ErrorCode1.Success:
+                case ProfibusTransactionResponse.AnalyzedErrorCode.ErrorCode1.noError:
                     {
                         // return the sucessfullly read status data    
                         if (bufferOfStatus.Length >= 1)
@@ -209,12 +209,12 @@ namespace PelnoLor.CommAdapter.PB.Decorators
                         }
                         break;
                     }
-                case ProfibusTransactionResponse.AnalyzedErrorCode.ErrorCode1.Busy:
-                case ProfibusTransactionResponse.AnalyzedErrorCode.ErrorCode1.Currently_not_possible:
+                case ProfibusTransactionResponse.AnalyzedErrorCode.ErrorCode1.application_Busy:
+                case ProfibusTransactionResponse.AnalyzedErrorCode.ErrorCode1.resource_Busy:
                     // Busy and Currently_not_possible mark the result Pending and start the same
                     // command again, so the retry repeats for as long as the device keeps
                     // answering this way.
-                    base.Result = (CaResult)StatusResult.Pending;
+                    base.Result = CaResult.Busy;
                     // The retry runs in a child of the current context, so this run can still be
                     // marked Done below.
                     this.Sequence_GetStatus(context.NewChild());
@@ -226,7 +226,7 @@ namespace PelnoLor.CommAdapter.PB.Decorators
                     break;
             }
 
-            context.ExecutionState = SequenceContext.SequenceExecutionState.Done;
+            context.ExecutionState = SequenceContext.SequenceExecutionState.Finished;
         }
 
         [SynchronousExecutionAllowed]
@@ -266,7 +266,7 @@ namespace PelnoLor.CommAdapter.PB.Decorators
 
             if( context.ExecutionPosition < 0 )
                 throw new ExecutionNotStartedException();
-            context.ExecutionState = SequenceContext.SequenceExecutionState.Active;
+            context.ExecutionState = SequenceContext.SequenceExecutionState.Executing;
             // On resume, the status code is popped first and then the buffer, the reverse of the
             // push order below.
             if (context.ExecutionPosition != 0)
@@ -293,7 +293,7 @@ namespace PelnoLor.CommAdapter.PB.Decorators
             
             switch (statusHasChanged)
             {
-                case ProfibusTransactionResponse.AnalyzedErrorCode.ErrorCode1.Success:
+                case ProfibusTransactionResponse.AnalyzedErrorCode.ErrorCode1.noError:
                     {
                         // A prepare read counts as valid only if it returns at least 6 bytes; a
                         // shorter or missing payload is reported as an error.
@@ -308,11 +308,11 @@ namespace PelnoLor.CommAdapter.PB.Decorators
                         }
                         break;
                     }
-                case ProfibusTransactionResponse.AnalyzedErrorCode.ErrorCode1.Busy:
-                case ProfibusTransactionResponse.AnalyzedErrorCode.ErrorCode1.Currently_not_possible:
+                case ProfibusTransactionResponse.AnalyzedErrorCode.ErrorCode1.application_Busy:
+                case ProfibusTransactionResponse.AnalyzedErrorCode.ErrorCode1.resource_Busy:
                     // The retry starts a fresh sequence with a new context rather than a child of
                     // this one.
-                    base.Result = (CaResult)StatusResult.Pending;
+                    base.Result = CaResult.Busy;
                     this.Sequence_PrepareRead(null);
                     break;
 
@@ -322,7 +322,7 @@ namespace PelnoLor.CommAdapter.PB.Decorators
                     break;
             }
 
-            context.ExecutionState = SequenceContext.SequenceExecutionState.Done;
+            context.ExecutionState = SequenceContext.SequenceExecutionState.Finished;
         }
 
         [SynchronousExecutionAllowed]
@@ -357,7 +357,7 @@ namespace PelnoLor.CommAdapter.PB.Decorators
             FinishedWriteDelegate temp = null;
             if( context.ExecutionPosition < 0 )
                 throw new ExecutionNotStartedException();
-            context.ExecutionState = SequenceContext.SequenceExecutionState.Active;
+            context.ExecutionState = SequenceContext.SequenceExecutionState.Executing;
             // On resume, values come off the stack in the reverse of the push order below
             // (delegate, code, buffer); changing one order without the other breaks the casts.
             if (context.ExecutionPosition != 0)
@@ -389,7 +389,7 @@ namespace PelnoLor.CommAdapter.PB.Decorators
             
             switch (relevantReturnCode)
             {
-                case ProfibusTransactionResponse.AnalyzedErrorCode.ErrorCode1.Success:
+                case ProfibusTransactionResponse.AnalyzedErrorCode.ErrorCode1.noError:
                     {
                         // A successful prepare write must answer without data; any returned
                         // payload counts as an error, so the read-back step is not started.
@@ -415,9 +415,9 @@ namespace PelnoLor.CommAdapter.PB.Decorators
                         }
                         break;
                     }
-                case ProfibusTransactionResponse.AnalyzedErrorCode.ErrorCode1.Busy:
-                case ProfibusTransactionResponse.AnalyzedErrorCode.ErrorCode1.Currently_not_possible:
-                    base.Result = (CaResult)StatusResult.Pending;
+                case ProfibusTransactionResponse.AnalyzedErrorCode.ErrorCode1.application_Busy:
+                case ProfibusTransactionResponse.AnalyzedErrorCode.ErrorCode1.resource_Busy:
+                    base.Result = CaResult.Busy;
                     this.Sequence_PrepareRead(null);
                     break;
 
@@ -427,7 +427,7 @@ namespace PelnoLor.CommAdapter.PB.Decorators
                     break;
             }
 
-            context.ExecutionState = SequenceContext.SequenceExecutionState.Done;
+            context.ExecutionState = SequenceContext.SequenceExecutionState.Finished;
         }
 
         [SynchronousExecutionAllowed]

@@ -592,7 +592,7 @@ namespace PelnoLor.CommAdapter.PB.Decorators
                 throw new global::BrinoLin.Infrastructure.AsynchronousExecution.Implementation.ExecutionNotStartedException();
             }
 
-            context.ExecutionState = (global::BrinoLin.Infrastructure.AsynchronousExecution.SequenceContext.SequenceExecutionState.Running);
+            context.ExecutionState = (global::BrinoLin.Infrastructure.AsynchronousExecution.SequenceContext.SequenceExecutionState.Executing);
             byte[] commandData = default;
             byte[] responseData = default;
             global::BrinoLin.Services.Implementation.ServiceData.Application.Communication.TransactionManagementService.PROFIBUS.ProfibusTransactionResponse.AnalyzedErrorCode.ErrorCode1 analyzedErrorCode = default;
@@ -631,7 +631,7 @@ namespace PelnoLor.CommAdapter.PB.Decorators
             analyzedErrorCode = ((global::BrinoLin.Services.Implementation.ServiceData.Application.Communication.TransactionManagementService.PROFIBUS.ProfibusTransactionResponse.AnalyzedErrorCode.ErrorCode1)(this.busTask.GetValidateResponse(context.ExecutionResult, "cfgReadWrite", out responseData)));
             switch (analyzedErrorCode)
             {
-                case ProfibusTransactionResponse.AnalyzedErrorCode.ErrorCode1.NoError:
+                case ProfibusTransactionResponse.AnalyzedErrorCode.ErrorCode1.noError:
                     // The configure step succeeds only with an empty reply. Any reply data is
                     // treated as a failed step and ends the transfer as a timeout.
                     if (IsNullOrEmpty(responseData))
@@ -643,8 +643,8 @@ namespace PelnoLor.CommAdapter.PB.Decorators
                         Execute(SMCurveStateResult.TimeoutRetry);
                     }
                     break;
-                case ProfibusTransactionResponse.AnalyzedErrorCode.ErrorCode1.TimeOut:
-                case ProfibusTransactionResponse.AnalyzedErrorCode.ErrorCode1.ServiceTemporarilyNotAvailable:
+                case ProfibusTransactionResponse.AnalyzedErrorCode.ErrorCode1.application_Busy:
+                case ProfibusTransactionResponse.AnalyzedErrorCode.ErrorCode1.resource_Busy:
                     // A bus timeout is passed on as BusyRetry. In the ReadData state this repeats
                     // the read at the same offset rather than ending the transfer.
                     Execute(SMCurveStateResult.BusyRetry);
@@ -712,7 +712,7 @@ namespace PelnoLor.CommAdapter.PB.Decorators
                 throw new global::BrinoLin.Infrastructure.AsynchronousExecution.Implementation.ExecutionNotStartedException();
             }
 
-            context.ExecutionState = (global::BrinoLin.Infrastructure.AsynchronousExecution.SequenceContext.SequenceExecutionState.Running);
+            context.ExecutionState = (global::BrinoLin.Infrastructure.AsynchronousExecution.SequenceContext.SequenceExecutionState.Executing);
             if ((context.ExecutionPosition != 0))
             {
                 requestData = ((int)(context.PopObject()));
@@ -759,14 +759,14 @@ namespace PelnoLor.CommAdapter.PB.Decorators
             analyzedErrorCode = ((global::BrinoLin.Services.Implementation.ServiceData.Application.Communication.TransactionManagementService.PROFIBUS.ProfibusTransactionResponse.AnalyzedErrorCode.ErrorCode1)(this.busTask.GetValidateResponse(context.ExecutionResult, "dataTransferred", out responseData)));
             switch (analyzedErrorCode)
             {
-                case ProfibusTransactionResponse.AnalyzedErrorCode.ErrorCode1.NoError:
+                case ProfibusTransactionResponse.AnalyzedErrorCode.ErrorCode1.noError:
                     // A successful end-of-transfer always reports through the Error state with OK,
                     // which sets Result noError.
                     state = SMCurveState.Error;
                     this.Execute(SMCurveStateResult.OK);
                     break;
-                case ProfibusTransactionResponse.AnalyzedErrorCode.ErrorCode1.TimeOut:
-                case ProfibusTransactionResponse.AnalyzedErrorCode.ErrorCode1.ServiceTemporarilyNotAvailable:
+                case ProfibusTransactionResponse.AnalyzedErrorCode.ErrorCode1.application_Busy:
+                case ProfibusTransactionResponse.AnalyzedErrorCode.ErrorCode1.resource_Busy:
                     // Busy and failed attempts share one counter. Until it reaches the limit, the
                     // state stays Answer, Timeout or InterfaceStop, so Execute sends the
                     // end-of-transfer command again.
@@ -844,7 +844,7 @@ namespace PelnoLor.CommAdapter.PB.Decorators
                 throw new global::BrinoLin.Infrastructure.AsynchronousExecution.Implementation.ExecutionNotStartedException();
             }
 
-            context.ExecutionState = (global::BrinoLin.Infrastructure.AsynchronousExecution.SequenceContext.SequenceExecutionState.Running);
+            context.ExecutionState = (global::BrinoLin.Infrastructure.AsynchronousExecution.SequenceContext.SequenceExecutionState.Executing);
             if ((context.ExecutionPosition != 0))
             {
                 data = ((byte[])(context.PopObject()));
@@ -881,7 +881,7 @@ namespace PelnoLor.CommAdapter.PB.Decorators
             errorMsg = String.Empty;
             switch (analyzedErrorCode)
             {
-                case ProfibusTransactionResponse.AnalyzedErrorCode.ErrorCode1.NoError:
+                case ProfibusTransactionResponse.AnalyzedErrorCode.ErrorCode1.noError:
                     // An empty reply is logged with an empty message and ends the transfer as a
                     // timeout.
                     if (commandData.Length < 1)
@@ -911,8 +911,8 @@ namespace PelnoLor.CommAdapter.PB.Decorators
                         this.Execute(SMCurveStateResult.OK);
                     }
                     break;
-                case ProfibusTransactionResponse.AnalyzedErrorCode.ErrorCode1.TimeOut:
-                case ProfibusTransactionResponse.AnalyzedErrorCode.ErrorCode1.ServiceTemporarilyNotAvailable:
+                case ProfibusTransactionResponse.AnalyzedErrorCode.ErrorCode1.application_Busy:
+                case ProfibusTransactionResponse.AnalyzedErrorCode.ErrorCode1.resource_Busy:
                     // A busy or timed-out frame read is retried at the same offset, because the
                     // offset was not advanced.
                     this.Execute(SMCurveStateResult.BusyRetry);

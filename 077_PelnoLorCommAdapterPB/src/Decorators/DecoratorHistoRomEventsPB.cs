@@ -167,10 +167,10 @@ namespace PelnoLor.CommAdapter.PB.Decorators
             ushort readDataDeviceOffset)
         {
             if (context.ExecutionPosition < 0) throw new ExecutionNotStartedException();
-            context.ExecutionState = SequenceContext.SequenceExecutionState.ExecutingSynchronousStartAsynchronous;
+            context.ExecutionState = SequenceContext.SequenceExecutionState.Executing;
             byte[] deviceResponse = null;
             byte[] args;
-            var errorCode = ProfibusTransactionResponse.AnalyzedErrorCode.ErrorCode1.Null;
+            var errorCode = ProfibusTransactionResponse.AnalyzedErrorCode.ErrorCode1.noError;
             // Same resume scheme as the other sequences: the three locals come back in reverse
             // push order once the response has arrived.
             if (context.ExecutionPosition != 0)
@@ -206,7 +206,7 @@ namespace PelnoLor.CommAdapter.PB.Decorators
 
             switch (errorCode)
             {
-                case ProfibusTransactionResponse.AnalyzedErrorCode.ErrorCode1.Null:
+                case ProfibusTransactionResponse.AnalyzedErrorCode.ErrorCode1.noError:
                     // Success is only accepted with an empty payload; only then does reading start
                     // at the configured offset, in a child context.
                     if (IsNullOrEmpty(deviceResponse))
@@ -220,8 +220,8 @@ namespace PelnoLor.CommAdapter.PB.Decorators
                     break;
                 // On a transient bus error the configuration request is sent again at once with
                 // the same offset, in a new child context.
-                case ProfibusTransactionResponse.AnalyzedErrorCode.ErrorCode1.DataLinkLayerStateNok:
-                case ProfibusTransactionResponse.AnalyzedErrorCode.ErrorCode1.ResourceTemporarilyNotAccessible:
+                case ProfibusTransactionResponse.AnalyzedErrorCode.ErrorCode1.application_Busy:
+                case ProfibusTransactionResponse.AnalyzedErrorCode.ErrorCode1.resource_Busy:
                     Sequence_CfgReadData(context.NewChild(), readDataDeviceOffset);
                     break;
                 default:
@@ -265,10 +265,10 @@ namespace PelnoLor.CommAdapter.PB.Decorators
         private void Sequence_EndOfTransfer_Impl(SequenceContext context)
         {
             if (context.ExecutionPosition < 0) throw new ExecutionNotStartedException();
-            context.ExecutionState = SequenceContext.SequenceExecutionState.ExecutingSynchronousStartAsynchronous;
+            context.ExecutionState = SequenceContext.SequenceExecutionState.Executing;
             byte[] deviceResponse = null;
             byte[] args;
-            var errorCode = ProfibusTransactionResponse.AnalyzedErrorCode.ErrorCode1.Null;
+            var errorCode = ProfibusTransactionResponse.AnalyzedErrorCode.ErrorCode1.noError;
             if (context.ExecutionPosition != 0)
             {
                 errorCode = (ProfibusTransactionResponse.AnalyzedErrorCode.ErrorCode1)context.PopObject();
@@ -303,14 +303,14 @@ namespace PelnoLor.CommAdapter.PB.Decorators
                 // On success and on hard errors the state is set to SetWatchdogIdle before the
                 // result is reported; a transient error only reports NoSuccess and leaves the
                 // state as it is.
-                case ProfibusTransactionResponse.AnalyzedErrorCode.ErrorCode1.Null:
+                case ProfibusTransactionResponse.AnalyzedErrorCode.ErrorCode1.noError:
                     state = SMCurveState.SetWatchdogIdle;  
                     // An answer that carries data is treated as a failure even though the bus
                     // reported no error.
                     this.Execute(IsNullOrEmpty(deviceResponse)?SMCurveStateResult.Success:SMCurveStateResult.Failed);
                     break;
-                case ProfibusTransactionResponse.AnalyzedErrorCode.ErrorCode1.DataLinkLayerStateNok:
-                case ProfibusTransactionResponse.AnalyzedErrorCode.ErrorCode1.ResourceTemporarilyNotAccessible:
+                case ProfibusTransactionResponse.AnalyzedErrorCode.ErrorCode1.application_Busy:
+                case ProfibusTransactionResponse.AnalyzedErrorCode.ErrorCode1.resource_Busy:
                     Execute(SMCurveStateResult.NoSuccess);
                     break;
                 default:
@@ -348,9 +348,9 @@ namespace PelnoLor.CommAdapter.PB.Decorators
             ushort readDataDeviceOffset)
         {
             if (context.ExecutionPosition < 0) throw new ExecutionNotStartedException();
-            context.ExecutionState = SequenceContext.SequenceExecutionState.ExecutingSynchronousStartAsynchronous;
+            context.ExecutionState = SequenceContext.SequenceExecutionState.Executing;
             byte[] deviceResponse = null;
-            ProfibusTransactionResponse.AnalyzedErrorCode.ErrorCode1 errorCode = ProfibusTransactionResponse.AnalyzedErrorCode.ErrorCode1.Null;
+            ProfibusTransactionResponse.AnalyzedErrorCode.ErrorCode1 errorCode = ProfibusTransactionResponse.AnalyzedErrorCode.ErrorCode1.noError;
             byte[] muuu = null;
             int loadedSize = 0;
             byte[] LastMessage = null;
@@ -398,7 +398,7 @@ namespace PelnoLor.CommAdapter.PB.Decorators
             errorCode = (ProfibusTransactionResponse.AnalyzedErrorCode.ErrorCode1)busTask.GetValidateResponse(context.ExecutionResult, "transferCommand", out deviceResponse);
             switch (errorCode)
             {
-                case ProfibusTransactionResponse.AnalyzedErrorCode.ErrorCode1.Null:
+                case ProfibusTransactionResponse.AnalyzedErrorCode.ErrorCode1.noError:
                     // An empty frame is logged as an error and fails the read unless the
                     // simulation argument is present.
                     if (deviceResponse.Length < 1)
@@ -460,8 +460,8 @@ namespace PelnoLor.CommAdapter.PB.Decorators
                     break;
                 // Link-layer and temporary-resource errors report NoSuccess instead of Failed, so
                 // the state machine can try this step again.
-                case ProfibusTransactionResponse.AnalyzedErrorCode.ErrorCode1.DataLinkLayerStateNok:
-                case ProfibusTransactionResponse.AnalyzedErrorCode.ErrorCode1.ResourceTemporarilyNotAccessible:
+                case ProfibusTransactionResponse.AnalyzedErrorCode.ErrorCode1.application_Busy:
+                case ProfibusTransactionResponse.AnalyzedErrorCode.ErrorCode1.resource_Busy:
                     Execute(SMCurveStateResult.NoSuccess);
                     break;
                 default:

@@ -21,6 +21,11 @@ namespace PelnoLor.CommAdapter.PB.Decorators
     public class DecoratorHistoRomPB : DecoratorHistoRom
     {
         /// <summary>
+        /// Progress step of the trend read: prepare 10, status 20, blocks from 40, end 99.
+        /// </summary>
+        private const uint ProgressBarFrequency = 10;
+
+        /// <summary>
         /// Initializes a new instance of the <see cref="DecoratorHistoRomPB"/> class.
         /// </summary>
         /// <param name="task">The task.</param>
@@ -508,7 +513,7 @@ namespace PelnoLor.CommAdapter.PB.Decorators
                 throw new ExecutionNotStartedException();
             }
 
-            context.ExecutionState = SequenceContext.SequenceExecutionState.Resumed;
+            context.ExecutionState = SequenceContext.SequenceExecutionState.Executing;
             Byte[] commandDataRequest;
             Byte[] responseData = null;
             ErrorCode1 responseStatus = default(ErrorCode1);
@@ -553,7 +558,7 @@ namespace PelnoLor.CommAdapter.PB.Decorators
             responseStatus = (ErrorCode1)busTask.GetValidateResponse(context.ExecutionResult, "cfgReadWrite", out responseData);
             switch (responseStatus)
             {
-                case ErrorCode1.NO_ERROR:
+                case ErrorCode1.noError:
                     // Only an empty answer confirms the configuration; any payload counts as an
                     // error.
                     if (IsNullOrEmpty(responseData))
@@ -567,8 +572,8 @@ namespace PelnoLor.CommAdapter.PB.Decorators
                         Execute(SMCurveStateResult.Error);
                     }
                     break;
-                case ErrorCode1.RESPONSE_YET_TO_BE_PROVIDED:
-                case ErrorCode1.CONFIRMATION_ERROR_OCCURRED:
+                case ErrorCode1.application_Busy:
+                case ErrorCode1.resource_Busy:
                     // Busy or confirmation errors send the same configuration again as a child
                     // sequence. No retry limit is visible here.
                     Sequence_CfgReadData(context.NewChild(), readDataDeviceOffset);
@@ -611,7 +616,7 @@ namespace PelnoLor.CommAdapter.PB.Decorators
             {
                 throw new ExecutionNotStartedException();
             }
-            context.ExecutionState = SequenceContext.SequenceExecutionState.Resumed;
+            context.ExecutionState = SequenceContext.SequenceExecutionState.Executing;
             Byte[] commandDataRequest;
             Byte[] responseData = null;
             ErrorCode1 responseStatus = default(ErrorCode1);
@@ -654,7 +659,7 @@ namespace PelnoLor.CommAdapter.PB.Decorators
             responseStatus = (ErrorCode1)busTask.GetValidateResponse(context.ExecutionResult, "dataTransferred", out responseData);
             switch (responseStatus)
             {
-                case ErrorCode1.NO_ERROR:
+                case ErrorCode1.noError:
                     if (IsNullOrEmpty(responseData))
                     {
                         Result = CaResult.CompletedSuccessfully;
@@ -665,8 +670,8 @@ namespace PelnoLor.CommAdapter.PB.Decorators
                         Result = CaResult.ErrorDevice;
                     }
                     break;
-                case ErrorCode1.RESPONSE_YET_TO_BE_PROVIDED:
-                case ErrorCode1.CONFIRMATION_ERROR_OCCURRED:
+                case ErrorCode1.application_Busy:
+                case ErrorCode1.resource_Busy:
                     // A busy device gets the close command again; the child sequence finishes the
                     // state change, so this one returns without going to Cleanup2.
                     Sequence_EndOfTransfer(context.NewChild());
@@ -718,7 +723,7 @@ namespace PelnoLor.CommAdapter.PB.Decorators
             {
                 throw new ExecutionNotStartedException();
             }
-            context.ExecutionState = SequenceContext.SequenceExecutionState.Resumed;
+            context.ExecutionState = SequenceContext.SequenceExecutionState.Executing;
             Byte[] responseData = null;
             ErrorCode1 responseStatus = default(ErrorCode1);
             Int32 defaultFrameSize = default(Int32);
@@ -766,7 +771,7 @@ namespace PelnoLor.CommAdapter.PB.Decorators
             responseStatus = (ErrorCode1)busTask.GetValidateResponse(context.ExecutionResult, "transferCommand", out responseData);
             switch (responseStatus)
             {
-                case ErrorCode1.NO_ERROR:
+                case ErrorCode1.noError:
                     // Byte 0 of the answer is skipped, and the block data start at byte 1.
                     if (responseData.Length < 1)
                     {
@@ -793,8 +798,8 @@ namespace PelnoLor.CommAdapter.PB.Decorators
                     }
                     break;
 
-                case ErrorCode1.RESPONSE_YET_TO_BE_PROVIDED:
-                case ErrorCode1.CONFIRMATION_ERROR_OCCURRED:
+                case ErrorCode1.application_Busy:
+                case ErrorCode1.resource_Busy:
                     // A busy device gives Restart. In Execute1 that is not an error, so
                     // IsDataReadComplete or the next ReadData runs again from the unchanged
                     // offset.

@@ -142,7 +142,7 @@ namespace PelnoLor.CommAdapter.PB.Decorators
             {
                 throw new ExecutionNotStartedException();
             }
-            context.ExecutionState = SequenceContext.SequenceExecutionState.Synchronous;
+            context.ExecutionState = SequenceContext.SequenceExecutionState.Executing;
             byte[] requestData;
             // Position 0 is the first entry, so there is nothing on the stack to pop yet.
             if (context.ExecutionPosition != 0)
@@ -190,7 +190,7 @@ namespace PelnoLor.CommAdapter.PB.Decorators
             analyzedErrorCode = (ProfibusTransactionResponse.AnalyzedErrorCode.ErrorCode1)this.busTask.GetValidateResponse(context.ExecutionResult, "cfgReadWrite", out responseData);
             switch (analyzedErrorCode)
             {
-                case ProfibusTransactionResponse.AnalyzedErrorCode.ErrorCode1.OK:
+                case ProfibusTransactionResponse.AnalyzedErrorCode.ErrorCode1.noError:
                     // For the configure step, an OK status counts as success only when the
                     // response carries no payload. Only then is the data frame read as a child
                     // sequence at the same offset. A non-empty response is reported as an error.
@@ -203,8 +203,8 @@ namespace PelnoLor.CommAdapter.PB.Decorators
                     break;
                 // A timeout and a Repeat status both map to Retry rather than Error, so the state
                 // machine can reissue the step.
-                case ProfibusTransactionResponse.AnalyzedErrorCode.ErrorCode1.TransactionTimeExpired:
-                case ProfibusTransactionResponse.AnalyzedErrorCode.ErrorCode1.Repeat:
+                case ProfibusTransactionResponse.AnalyzedErrorCode.ErrorCode1.application_Busy:
+                case ProfibusTransactionResponse.AnalyzedErrorCode.ErrorCode1.resource_Busy:
                     this.Execute(SMCurveStateResult.Retry);
                     break;
                 default:
@@ -254,7 +254,7 @@ namespace PelnoLor.CommAdapter.PB.Decorators
             {
                 throw new ExecutionNotStartedException();
             }
-            context.ExecutionState = SequenceContext.SequenceExecutionState.Synchronous;
+            context.ExecutionState = SequenceContext.SequenceExecutionState.Executing;
             byte[] requestData;
             if (context.ExecutionPosition != 0)
             {
@@ -294,13 +294,13 @@ namespace PelnoLor.CommAdapter.PB.Decorators
             analyzedErrorCode = (ProfibusTransactionResponse.AnalyzedErrorCode.ErrorCode1)this.busTask.GetValidateResponse(context.ExecutionResult, "dataTransferred", out responseData);
             switch (analyzedErrorCode)
             {
-                case ProfibusTransactionResponse.AnalyzedErrorCode.ErrorCode1.OK:
+                case ProfibusTransactionResponse.AnalyzedErrorCode.ErrorCode1.noError:
                     // Ending the transfer succeeds only with an empty OK response. Any payload
                     // counts as an error.
                     this.Execute(base.IsNullOrEmpty(responseData) ? SMCurveStateResult.Success : SMCurveStateResult.Error);
                     break;
-                case ProfibusTransactionResponse.AnalyzedErrorCode.ErrorCode1.TransactionTimeExpired:
-                case ProfibusTransactionResponse.AnalyzedErrorCode.ErrorCode1.Repeat:
+                case ProfibusTransactionResponse.AnalyzedErrorCode.ErrorCode1.application_Busy:
+                case ProfibusTransactionResponse.AnalyzedErrorCode.ErrorCode1.resource_Busy:
                     this.Execute(SMCurveStateResult.Retry);
                     break;
                 default:
@@ -346,7 +346,7 @@ namespace PelnoLor.CommAdapter.PB.Decorators
             {
                 throw new ExecutionNotStartedException();
             }
-            context.ExecutionState = SequenceContext.SequenceExecutionState.Synchronous;
+            context.ExecutionState = SequenceContext.SequenceExecutionState.Executing;
             if (context.ExecutionPosition != 0)
             {
                 // The locals are popped in the reverse of the push order used at step 0.
@@ -387,7 +387,7 @@ namespace PelnoLor.CommAdapter.PB.Decorators
             analyzedErrorCode = (ProfibusTransactionResponse.AnalyzedErrorCode.ErrorCode1)this.busTask.GetValidateResponse(context.ExecutionResult, "transferCommand", out responseData);
             switch (analyzedErrorCode)
             {
-                case ProfibusTransactionResponse.AnalyzedErrorCode.ErrorCode1.OK:
+                case ProfibusTransactionResponse.AnalyzedErrorCode.ErrorCode1.noError:
                     // An empty OK response cannot carry the leading byte plus data, so it is
                     // treated as an error.
                     if (responseData.Length < 1)
@@ -422,8 +422,8 @@ namespace PelnoLor.CommAdapter.PB.Decorators
                     this.Execute(SMCurveStateResult.Success);
                     break;
 
-                case ProfibusTransactionResponse.AnalyzedErrorCode.ErrorCode1.TransactionTimeExpired:
-                case ProfibusTransactionResponse.AnalyzedErrorCode.ErrorCode1.Repeat:
+                case ProfibusTransactionResponse.AnalyzedErrorCode.ErrorCode1.application_Busy:
+                case ProfibusTransactionResponse.AnalyzedErrorCode.ErrorCode1.resource_Busy:
                     this.Execute(SMCurveStateResult.Retry);
                     break;
 

@@ -90,7 +90,7 @@ namespace PelnoLor.CommAdapter.PB.Decorators
                 throw new global::BrinoLin.Infrastructure.AsynchronousExecution.Implementation.ExecutionNotStartedException();
             }
             
-            context.ExecutionState = global::BrinoLin.Infrastructure.AsynchronousExecution.SequenceContext.SequenceExecutionState.ExecutionRunning;
+            context.ExecutionState = global::BrinoLin.Infrastructure.AsynchronousExecution.SequenceContext.SequenceExecutionState.Executing;
             // Get local variables from stack
             byte[] transactionData = default(byte[]);
             // When resuming, the locals are restored from the context stack. They are popped in
@@ -171,7 +171,7 @@ namespace PelnoLor.CommAdapter.PB.Decorators
             // restart the exchange. Every other code is logged and recorded as an error.
             switch(ec)
             {
-                case BrinoLinServicesTransactionService.PROFIBUS.ProfibusTransactionResponse.AnalyzedErrorCode.ErrorCode1.PBA:
+                case BrinoLinServicesTransactionService.PROFIBUS.ProfibusTransactionResponse.AnalyzedErrorCode.ErrorCode1.noError:
                     // PBA without response data still counts as an unspecified error. Status still
                     // becomes Done below.
                     if (ResponseData == null)
@@ -179,15 +179,15 @@ namespace PelnoLor.CommAdapter.PB.Decorators
                         Result = CaResult.ErrorUnspecified;
                     }
                     break;
-                case BrinoLinServicesTransactionService.PROFIBUS.ProfibusTransactionResponse.AnalyzedErrorCode.ErrorCode1.DlUe:
-                case BrinoLinServicesTransactionService.PROFIBUS.ProfibusTransactionResponse.AnalyzedErrorCode.ErrorCode1.DlSTime:
+                case BrinoLinServicesTransactionService.PROFIBUS.ProfibusTransactionResponse.AnalyzedErrorCode.ErrorCode1.application_Busy:
+                case BrinoLinServicesTransactionService.PROFIBUS.ProfibusTransactionResponse.AnalyzedErrorCode.ErrorCode1.resource_Busy:
                     // DlUe and DlSTime restart the whole sequence in a child context, which sends
                     // the request again. There is no retry limit here, so a code that keeps
                     // repeating keeps resending.
                     Sequence_EndOfTransfer(context.NewChild());
                     // This context is finished without reaching the Done status and progress lines
                     // below. Only the child run reports those.
-                    context.ExecutionState = global::BrinoLin.Infrastructure.AsynchronousExecution.SequenceContext.SequenceExecutionState.ExecutionFinished;
+                    context.ExecutionState = global::BrinoLin.Infrastructure.AsynchronousExecution.SequenceContext.SequenceExecutionState.Finished;
                     return;
                 default:
                     // Whatever the code, the result is reported as DataTransferNotEnoughMemory.
@@ -207,7 +207,7 @@ namespace PelnoLor.CommAdapter.PB.Decorators
             
             
             // Signal that function is ready
-            context.ExecutionState = global::BrinoLin.Infrastructure.AsynchronousExecution.SequenceContext.SequenceExecutionState.ExecutionFinished;
+            context.ExecutionState = global::BrinoLin.Infrastructure.AsynchronousExecution.SequenceContext.SequenceExecutionState.Finished;
          }
 
         //---------------------------------------------------------------------------------------------------------   

@@ -250,7 +250,7 @@ namespace PelnoLor.CommAdapter.PB.Decorators
             {
                 throw new ExecutionNotStartedException();
             }
-            context.ExecutionState = SequenceContext.SequenceExecutionState.Synchronous;
+            context.ExecutionState = SequenceContext.SequenceExecutionState.Executing;
 
             // A position other than zero means the body is being resumed after a yield, so the
             // locals saved before returning are restored first. They are popped in the reverse of
@@ -302,7 +302,7 @@ namespace PelnoLor.CommAdapter.PB.Decorators
             errorCode1 = (ProfibusTransactionResponse.AnalyzedErrorCode.ErrorCode1)busTask.GetValidateResponse(context.ExecutionResult, "cfgReadWrite", out responseData);
             switch (errorCode1)
             {
-                case ProfibusTransactionResponse.AnalyzedErrorCode.ErrorCode1.OK:
+                case ProfibusTransactionResponse.AnalyzedErrorCode.ErrorCode1.noError:
 
                     // On success this command must answer with no payload. Only then is the frame
                     // read started, in a child context so this sequence can still finish. Any
@@ -319,8 +319,8 @@ namespace PelnoLor.CommAdapter.PB.Decorators
                 // A telegram timeout or loss, or three unanswered repetitions, is reported as Busy
                 // so the state machine can retry. Every other code ends the transfer with an
                 // error.
-                case ProfibusTransactionResponse.AnalyzedErrorCode.ErrorCode1.ProfibusError3_TimeoutOrLossOfTelegram:
-                case ProfibusTransactionResponse.AnalyzedErrorCode.ErrorCode1.ProfibusError3_3TimesNoRepetition:
+                case ProfibusTransactionResponse.AnalyzedErrorCode.ErrorCode1.application_Busy:
+                case ProfibusTransactionResponse.AnalyzedErrorCode.ErrorCode1.resource_Busy:
                     this.Execute(SMCurveStateResult.Busy);
                     break;
                 default:
@@ -377,7 +377,7 @@ namespace PelnoLor.CommAdapter.PB.Decorators
             {
                 throw new ExecutionNotStartedException();
             }
-            context.ExecutionState = SequenceContext.SequenceExecutionState.Synchronous;
+            context.ExecutionState = SequenceContext.SequenceExecutionState.Executing;
 
             if (context.ExecutionPosition != 0)
             {
@@ -417,14 +417,14 @@ namespace PelnoLor.CommAdapter.PB.Decorators
             errorCode1 = (ProfibusTransactionResponse.AnalyzedErrorCode.ErrorCode1)busTask.GetValidateResponse(context.ExecutionResult, "dataTransferred", out responseData);
             switch (errorCode1)
             {
-                case ProfibusTransactionResponse.AnalyzedErrorCode.ErrorCode1.OK:
+                case ProfibusTransactionResponse.AnalyzedErrorCode.ErrorCode1.noError:
 
                     // An OK status with a non-empty payload is still treated as a failed end of
                     // transfer.
                     this.Execute(IsNullOrEmpty(responseData) ? SMCurveStateResult.Finished : SMCurveStateResult.CommunicationError);
                     break;
-                case ProfibusTransactionResponse.AnalyzedErrorCode.ErrorCode1.ProfibusError3_TimeoutOrLossOfTelegram:
-                case ProfibusTransactionResponse.AnalyzedErrorCode.ErrorCode1.ProfibusError3_3TimesNoRepetition:
+                case ProfibusTransactionResponse.AnalyzedErrorCode.ErrorCode1.application_Busy:
+                case ProfibusTransactionResponse.AnalyzedErrorCode.ErrorCode1.resource_Busy:
                     this.Execute(SMCurveStateResult.Busy);
                     break;
                 default:
@@ -476,7 +476,7 @@ namespace PelnoLor.CommAdapter.PB.Decorators
             {
                 throw new ExecutionNotStartedException();
             }
-            context.ExecutionState = SequenceContext.SequenceExecutionState.Synchronous;
+            context.ExecutionState = SequenceContext.SequenceExecutionState.Executing;
 
             // Restores the six locals in the reverse of the push order used before the early
             // return below.
@@ -522,7 +522,7 @@ namespace PelnoLor.CommAdapter.PB.Decorators
             errorCode1 = (ProfibusTransactionResponse.AnalyzedErrorCode.ErrorCode1)busTask.GetValidateResponse(context.ExecutionResult, "transferCommand", out responseData);
             switch (errorCode1)
             {
-                case ProfibusTransactionResponse.AnalyzedErrorCode.ErrorCode1.OK:
+                case ProfibusTransactionResponse.AnalyzedErrorCode.ErrorCode1.noError:
 
                     // Byte 0 of a frame is not curve data and the payload starts at byte 1, so an
                     // empty response cannot carry a frame.
@@ -551,8 +551,8 @@ namespace PelnoLor.CommAdapter.PB.Decorators
                         this.Execute(SMCurveStateResult.Finished);
                     }
                     break;
-                case ProfibusTransactionResponse.AnalyzedErrorCode.ErrorCode1.ProfibusError3_TimeoutOrLossOfTelegram:
-                case ProfibusTransactionResponse.AnalyzedErrorCode.ErrorCode1.ProfibusError3_3TimesNoRepetition:
+                case ProfibusTransactionResponse.AnalyzedErrorCode.ErrorCode1.application_Busy:
+                case ProfibusTransactionResponse.AnalyzedErrorCode.ErrorCode1.resource_Busy:
                     this.Execute(SMCurveStateResult.Busy);
                     break;
                 default:

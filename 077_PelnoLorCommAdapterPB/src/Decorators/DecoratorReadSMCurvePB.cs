@@ -243,7 +243,7 @@ namespace PelnoLor.CommAdapter.PB.Decorators
          {
             throw new global::BrinoLin.Infrastructure.AsynchronousExecution.Implementation.ExecutionNotStartedException();
          }
-         context.ExecutionState = global::BrinoLin.Infrastructure.AsynchronousExecution.SequenceContext.SequenceExecutionState.Yield;
+         context.ExecutionState = global::BrinoLin.Infrastructure.AsynchronousExecution.SequenceContext.SequenceExecutionState.Executing;
          byte[] rawData;
          // Position 0 is the first entry and nothing has been saved yet; any later position means
          // the sequence is resuming and must restore its locals first.
@@ -287,7 +287,7 @@ namespace PelnoLor.CommAdapter.PB.Decorators
          errorCode = (global::BrinoLin.Services.Implementation.ServiceData.Application.Communication.TransactionManagementService.PROFIBUS.ProfibusTransactionResponse.AnalyzedErrorCode.ErrorCode1)busTask.GetValidateResponse(context.ExecutionResult, "cfgReadWrite", out readData);
          switch (errorCode)
          {
-            case global::BrinoLin.Services.Implementation.ServiceData.Application.Communication.TransactionManagementService.PROFIBUS.ProfibusTransactionResponse.AnalyzedErrorCode.ErrorCode1.OK:
+            case global::BrinoLin.Services.Implementation.ServiceData.Application.Communication.TransactionManagementService.PROFIBUS.ProfibusTransactionResponse.AnalyzedErrorCode.ErrorCode1.noError:
                // The configuration write expects an empty reply. Only then does the frame read
                // start, as a child of this context. Any returned data counts as an error.
                if (IsNullOrEmpty(readData))
@@ -301,8 +301,8 @@ namespace PelnoLor.CommAdapter.PB.Decorators
                break;
             // Partial access and range errors are not final. They put the state machine into the
             // in-progress state so the step can be polled again.
-            case global::BrinoLin.Services.Implementation.ServiceData.Application.Communication.TransactionManagementService.PROFIBUS.ProfibusTransactionResponse.AnalyzedErrorCode.ErrorCode1.Accessiblepartial:
-            case global::BrinoLin.Services.Implementation.ServiceData.Application.Communication.TransactionManagementService.PROFIBUS.ProfibusTransactionResponse.AnalyzedErrorCode.ErrorCode1.ErrorRange:
+            case global::BrinoLin.Services.Implementation.ServiceData.Application.Communication.TransactionManagementService.PROFIBUS.ProfibusTransactionResponse.AnalyzedErrorCode.ErrorCode1.application_Busy:
+            case global::BrinoLin.Services.Implementation.ServiceData.Application.Communication.TransactionManagementService.PROFIBUS.ProfibusTransactionResponse.AnalyzedErrorCode.ErrorCode1.resource_Busy:
                Execute(SMCurveStateResult.StateinProgress);
                break;
             default:
@@ -346,7 +346,7 @@ namespace PelnoLor.CommAdapter.PB.Decorators
          {
             throw new global::BrinoLin.Infrastructure.AsynchronousExecution.Implementation.ExecutionNotStartedException();
          }
-         context.ExecutionState = global::BrinoLin.Infrastructure.AsynchronousExecution.SequenceContext.SequenceExecutionState.Yield;
+         context.ExecutionState = global::BrinoLin.Infrastructure.AsynchronousExecution.SequenceContext.SequenceExecutionState.Executing;
          byte[] rawData;
          if (context.ExecutionPosition != 0)
          {
@@ -382,12 +382,12 @@ namespace PelnoLor.CommAdapter.PB.Decorators
          errorCode = (global::BrinoLin.Services.Implementation.ServiceData.Application.Communication.TransactionManagementService.PROFIBUS.ProfibusTransactionResponse.AnalyzedErrorCode.ErrorCode1)busTask.GetValidateResponse(context.ExecutionResult, "dataTransferred", out readData);
          switch (errorCode)
          {
-            case global::BrinoLin.Services.Implementation.ServiceData.Application.Communication.TransactionManagementService.PROFIBUS.ProfibusTransactionResponse.AnalyzedErrorCode.ErrorCode1.OK:
+            case global::BrinoLin.Services.Implementation.ServiceData.Application.Communication.TransactionManagementService.PROFIBUS.ProfibusTransactionResponse.AnalyzedErrorCode.ErrorCode1.noError:
                // The end-of-transfer reply must also be empty to count as success.
                Execute(IsNullOrEmpty(readData) ? SMCurveStateResult.Stateok : SMCurveStateResult.Stateerror);
                break;
-            case global::BrinoLin.Services.Implementation.ServiceData.Application.Communication.TransactionManagementService.PROFIBUS.ProfibusTransactionResponse.AnalyzedErrorCode.ErrorCode1.Accessiblepartial:
-            case global::BrinoLin.Services.Implementation.ServiceData.Application.Communication.TransactionManagementService.PROFIBUS.ProfibusTransactionResponse.AnalyzedErrorCode.ErrorCode1.ErrorRange:
+            case global::BrinoLin.Services.Implementation.ServiceData.Application.Communication.TransactionManagementService.PROFIBUS.ProfibusTransactionResponse.AnalyzedErrorCode.ErrorCode1.application_Busy:
+            case global::BrinoLin.Services.Implementation.ServiceData.Application.Communication.TransactionManagementService.PROFIBUS.ProfibusTransactionResponse.AnalyzedErrorCode.ErrorCode1.resource_Busy:
                Execute(SMCurveStateResult.StateinProgress);
                break;
             default:
@@ -433,7 +433,7 @@ namespace PelnoLor.CommAdapter.PB.Decorators
          {
             throw new global::BrinoLin.Infrastructure.AsynchronousExecution.Implementation.ExecutionNotStartedException();
          }
-         context.ExecutionState = global::BrinoLin.Infrastructure.AsynchronousExecution.SequenceContext.SequenceExecutionState.Yield;
+         context.ExecutionState = global::BrinoLin.Infrastructure.AsynchronousExecution.SequenceContext.SequenceExecutionState.Executing;
          if (context.ExecutionPosition != 0)
          {
             devicePart = (byte[])context.PopObject();
@@ -473,7 +473,7 @@ namespace PelnoLor.CommAdapter.PB.Decorators
          errorCode = (global::BrinoLin.Services.Implementation.ServiceData.Application.Communication.TransactionManagementService.PROFIBUS.ProfibusTransactionResponse.AnalyzedErrorCode.ErrorCode1)busTask.GetValidateResponse(context.ExecutionResult, "transferCommand", out readData);
          switch (errorCode)
          {
-            case global::BrinoLin.Services.Implementation.ServiceData.Application.Communication.TransactionManagementService.PROFIBUS.ProfibusTransactionResponse.AnalyzedErrorCode.ErrorCode1.OK:
+            case global::BrinoLin.Services.Implementation.ServiceData.Application.Communication.TransactionManagementService.PROFIBUS.ProfibusTransactionResponse.AnalyzedErrorCode.ErrorCode1.noError:
                // An OK response with no bytes at all carries no payload, so it is treated as an
                // error instead of being copied.
                if (readData.Length < 1)
@@ -499,8 +499,8 @@ namespace PelnoLor.CommAdapter.PB.Decorators
                InternalReadDataOffset = (UInt16)(readDataDeviceOffset + errorLength);
                Execute(SMCurveStateResult.Stateok);
                break;
-            case global::BrinoLin.Services.Implementation.ServiceData.Application.Communication.TransactionManagementService.PROFIBUS.ProfibusTransactionResponse.AnalyzedErrorCode.ErrorCode1.Accessiblepartial:
-            case global::BrinoLin.Services.Implementation.ServiceData.Application.Communication.TransactionManagementService.PROFIBUS.ProfibusTransactionResponse.AnalyzedErrorCode.ErrorCode1.ErrorRange:
+            case global::BrinoLin.Services.Implementation.ServiceData.Application.Communication.TransactionManagementService.PROFIBUS.ProfibusTransactionResponse.AnalyzedErrorCode.ErrorCode1.application_Busy:
+            case global::BrinoLin.Services.Implementation.ServiceData.Application.Communication.TransactionManagementService.PROFIBUS.ProfibusTransactionResponse.AnalyzedErrorCode.ErrorCode1.resource_Busy:
                Execute(SMCurveStateResult.StateinProgress);
                break;
             default:

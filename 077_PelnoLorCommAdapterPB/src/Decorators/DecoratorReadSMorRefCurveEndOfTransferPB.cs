@@ -57,7 +57,7 @@ namespace PelnoLor.CommAdapter.PB.Decorators
                 throw new ExecutionNotStartedException();
             }
 
-            context.ExecutionState = SequenceContext.SequenceExecutionState.Running;
+            context.ExecutionState = SequenceContext.SequenceExecutionState.Executing;
 
             if (context.ExecutionPosition != 0)
             {
@@ -105,7 +105,7 @@ namespace PelnoLor.CommAdapter.PB.Decorators
             validateResponseResult = (ProfibusTransactionResponse.AnalyzedErrorCode.ErrorCode1)busTask.GetValidateResponse(context.ExecutionResult, "dataTransferred", out result);
             switch (validateResponseResult)
             {
-                case ProfibusTransactionResponse.AnalyzedErrorCode.ErrorCode1.OK:
+                case ProfibusTransactionResponse.AnalyzedErrorCode.ErrorCode1.noError:
                     // On OK, only a null reply changes Result; a non-null reply leaves Result as
                     // it was.
                     if (result == null)
@@ -113,8 +113,8 @@ namespace PelnoLor.CommAdapter.PB.Decorators
                         Result = CaResult.EmptyResponseReceived;
                     }
                     break;
-                case ProfibusTransactionResponse.AnalyzedErrorCode.ErrorCode1.DLLBusyWithDD:
-                case ProfibusTransactionResponse.AnalyzedErrorCode.ErrorCode1.DLLBusyViaDDTask:
+                case ProfibusTransactionResponse.AnalyzedErrorCode.ErrorCode1.application_Busy:
+                case ProfibusTransactionResponse.AnalyzedErrorCode.ErrorCode1.resource_Busy:
                     // When busy, the command is reissued as a child sequence instead of failing.
                     // The lines after the switch then still run in this instance.
                     Sequence_EndOfTransfer(context.NewChild());

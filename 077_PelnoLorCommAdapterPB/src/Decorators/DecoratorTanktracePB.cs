@@ -448,8 +448,8 @@ namespace PelnoLor.CommAdapter.PB.Decorators
                         this.Execute(PelnoLor.CommAdapter.Base.Enumerations.SMCurveStateResult.FAILED);
                     }
                     break;
-                case ProfibusTransactionResponse.AnalyzedErrorCode.ErrorCode1.ANA_CHS_NOK:
-                case ProfibusTransactionResponse.AnalyzedErrorCode.ErrorCode1.ANA_OFFSET_NOK:
+                case ProfibusTransactionResponse.AnalyzedErrorCode.ErrorCode1.application_Busy:
+                case ProfibusTransactionResponse.AnalyzedErrorCode.ErrorCode1.resource_Busy:
                     Execute(PelnoLor.CommAdapter.Base.Enumerations.SMCurveStateResult.WAITANDRETRY);
                     break;
                 default:
@@ -499,8 +499,8 @@ namespace PelnoLor.CommAdapter.PB.Decorators
                     this.state = SMCurveState.CloseComState;
                     Execute(PelnoLor.CommAdapter.Base.Enumerations.SMCurveStateResult.OK);
                     break;
-                case ProfibusTransactionResponse.AnalyzedErrorCode.ErrorCode1.ANA_CHS_NOK:
-                case ProfibusTransactionResponse.AnalyzedErrorCode.ErrorCode1.ANA_OFFSET_NOK:
+                case ProfibusTransactionResponse.AnalyzedErrorCode.ErrorCode1.application_Busy:
+                case ProfibusTransactionResponse.AnalyzedErrorCode.ErrorCode1.resource_Busy:
                     // Retries of the end-of-transfer command are counted across the whole task and
                     // never reset, and the counter starts at 0. The tenth failure switches the
                     // state to CloseComState before re-entering Execute, so the WAITANDRETRY or
@@ -567,8 +567,8 @@ namespace PelnoLor.CommAdapter.PB.Decorators
                         Execute(PelnoLor.CommAdapter.Base.Enumerations.SMCurveStateResult.OK);
                     }
                     break;
-                case ProfibusTransactionResponse.AnalyzedErrorCode.ErrorCode1.ANA_CHS_NOK:
-                case ProfibusTransactionResponse.AnalyzedErrorCode.ErrorCode1.ANA_OFFSET_NOK:
+                case ProfibusTransactionResponse.AnalyzedErrorCode.ErrorCode1.application_Busy:
+                case ProfibusTransactionResponse.AnalyzedErrorCode.ErrorCode1.resource_Busy:
                     Execute(PelnoLor.CommAdapter.Base.Enumerations.SMCurveStateResult.WAITANDRETRY);
                     break;
                 default:

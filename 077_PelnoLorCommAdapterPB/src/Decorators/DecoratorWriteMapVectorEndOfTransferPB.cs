@@ -89,7 +89,7 @@ namespace PelnoLor.CommAdapter.PB.Decorators
                 throw new global::BrinoLin.Infrastructure.AsynchronousExecution.Implementation.ExecutionNotStartedException();
             }
             
-            context.ExecutionState = global::BrinoLin.Infrastructure.AsynchronousExecution.SequenceContext.SequenceExecutionState.ExecutionRunning;
+            context.ExecutionState = global::BrinoLin.Infrastructure.AsynchronousExecution.SequenceContext.SequenceExecutionState.Executing;
             // Get local variables from stack
             byte[] transactionData = default(byte[]);
             // When resuming, the locals are popped in the reverse order of the pushes below
@@ -176,19 +176,19 @@ namespace PelnoLor.CommAdapter.PB.Decorators
             // logged.
             switch(ec)
             {
-                case BrinoLinServicesTransactionService.PROFIBUS.ProfibusTransactionResponse.AnalyzedErrorCode.ErrorCode1.PBA:
+                case BrinoLinServicesTransactionService.PROFIBUS.ProfibusTransactionResponse.AnalyzedErrorCode.ErrorCode1.noError:
                     // PBA without response data is recorded as an unspecified error.
                     if (ResponseData == null)
                     {
                         Result = CaResult.ErrorUnspecified;
                     }
                     break;
-                case BrinoLinServicesTransactionService.PROFIBUS.ProfibusTransactionResponse.AnalyzedErrorCode.ErrorCode1.DlUe:
-                case BrinoLinServicesTransactionService.PROFIBUS.ProfibusTransactionResponse.AnalyzedErrorCode.ErrorCode1.DlSTime:
+                case BrinoLinServicesTransactionService.PROFIBUS.ProfibusTransactionResponse.AnalyzedErrorCode.ErrorCode1.application_Busy:
+                case BrinoLinServicesTransactionService.PROFIBUS.ProfibusTransactionResponse.AnalyzedErrorCode.ErrorCode1.resource_Busy:
                     // DlUe and DlSTime resend the request in a child context with no retry limit.
                     // The parent then finishes without setting Done itself.
                     Sequence_EndOfTransfer(context.NewChild());
-                    context.ExecutionState = global::BrinoLin.Infrastructure.AsynchronousExecution.SequenceContext.SequenceExecutionState.ExecutionFinished;
+                    context.ExecutionState = global::BrinoLin.Infrastructure.AsynchronousExecution.SequenceContext.SequenceExecutionState.Finished;
                     return;
                 default:
                     // Unlike the read variant, no Result is set here. After an unexpected code the
@@ -206,7 +206,7 @@ namespace PelnoLor.CommAdapter.PB.Decorators
             
             
             // Signal that function is ready
-            context.ExecutionState = global::BrinoLin.Infrastructure.AsynchronousExecution.SequenceContext.SequenceExecutionState.ExecutionFinished;
+            context.ExecutionState = global::BrinoLin.Infrastructure.AsynchronousExecution.SequenceContext.SequenceExecutionState.Finished;
          }
 
         //---------------------------------------------------------------------------------------------------------   

@@ -92,7 +92,7 @@ namespace PelnoLor.CommAdapter.PB.Decorators
                 throw new ExecutionNotStartedException();
             }
 
-            context.ExecutionState = SequenceContext.SequenceExecutionState.Running;
+            context.ExecutionState = SequenceContext.SequenceExecutionState.Executing;
 
             // The pop order must mirror the push order below, or the casts fail or values get
             // swapped.
@@ -136,7 +136,7 @@ namespace PelnoLor.CommAdapter.PB.Decorators
 
             switch (validateResponseResult)
             {
-                case ProfibusTransactionResponse.AnalyzedErrorCode.ErrorCode1.OK:
+                case ProfibusTransactionResponse.AnalyzedErrorCode.ErrorCode1.noError:
                     // An OK status still counts as an error if the device returned payload data;
                     // only an empty reply lets the data frame go out.
                     if (IsNullOrEmpty(result))
@@ -151,8 +151,8 @@ namespace PelnoLor.CommAdapter.PB.Decorators
                     }
                     break;
                 // Both busy codes map to Busy rather than Error so the caller can retry the step.
-                case ProfibusTransactionResponse.AnalyzedErrorCode.ErrorCode1.DLLBusyWithDD:
-                case ProfibusTransactionResponse.AnalyzedErrorCode.ErrorCode1.DLLBusyViaDDTask:
+                case ProfibusTransactionResponse.AnalyzedErrorCode.ErrorCode1.application_Busy:
+                case ProfibusTransactionResponse.AnalyzedErrorCode.ErrorCode1.resource_Busy:
                     Execute(SMCurveStateResult.Busy);
                     break;
                 default:
@@ -200,7 +200,7 @@ namespace PelnoLor.CommAdapter.PB.Decorators
                 throw new ExecutionNotStartedException();
             }
 
-            context.ExecutionState = SequenceContext.SequenceExecutionState.Running;
+            context.ExecutionState = SequenceContext.SequenceExecutionState.Executing;
 
             if (context.ExecutionPosition != 0)
             {
@@ -241,7 +241,7 @@ namespace PelnoLor.CommAdapter.PB.Decorators
 
             switch (validateResponseResult)
             {
-                case ProfibusTransactionResponse.AnalyzedErrorCode.ErrorCode1.OK:
+                case ProfibusTransactionResponse.AnalyzedErrorCode.ErrorCode1.noError:
                     if (IsNullOrEmpty(result))
                     {
                         Execute(SMCurveStateResult.Ok);
@@ -251,8 +251,8 @@ namespace PelnoLor.CommAdapter.PB.Decorators
                         Execute(SMCurveStateResult.Error);
                     }
                     break;
-                case ProfibusTransactionResponse.AnalyzedErrorCode.ErrorCode1.DLLBusyWithDD:
-                case ProfibusTransactionResponse.AnalyzedErrorCode.ErrorCode1.DLLBusyViaDDTask:
+                case ProfibusTransactionResponse.AnalyzedErrorCode.ErrorCode1.application_Busy:
+                case ProfibusTransactionResponse.AnalyzedErrorCode.ErrorCode1.resource_Busy:
                     Execute(SMCurveStateResult.Busy);
                     break;
                 default:
@@ -298,7 +298,7 @@ namespace PelnoLor.CommAdapter.PB.Decorators
                 throw new ExecutionNotStartedException();
             }
 
-            context.ExecutionState = SequenceContext.SequenceExecutionState.Running;
+            context.ExecutionState = SequenceContext.SequenceExecutionState.Executing;
 
             if (context.ExecutionPosition != 0)
             {
@@ -360,7 +360,7 @@ namespace PelnoLor.CommAdapter.PB.Decorators
             validateResponseResult = (ProfibusTransactionResponse.AnalyzedErrorCode.ErrorCode1)busTask.GetValidateResponse(context.ExecutionResult, "transferCommand", out result);
             switch (validateResponseResult)
             {
-                case ProfibusTransactionResponse.AnalyzedErrorCode.ErrorCode1.OK:
+                case ProfibusTransactionResponse.AnalyzedErrorCode.ErrorCode1.noError:
                     if (IsNullOrEmpty(result))
                     {
                         // Only an empty OK reply advances the field offset, by the bytes actually
@@ -374,8 +374,8 @@ namespace PelnoLor.CommAdapter.PB.Decorators
                         Execute(SMCurveStateResult.Error);
                     }
                     break;
-                case ProfibusTransactionResponse.AnalyzedErrorCode.ErrorCode1.DLLBusyWithDD:
-                case ProfibusTransactionResponse.AnalyzedErrorCode.ErrorCode1.DLLBusyViaDDTask:
+                case ProfibusTransactionResponse.AnalyzedErrorCode.ErrorCode1.application_Busy:
+                case ProfibusTransactionResponse.AnalyzedErrorCode.ErrorCode1.resource_Busy:
                     Execute(SMCurveStateResult.Busy);
                     break;
                 default:
