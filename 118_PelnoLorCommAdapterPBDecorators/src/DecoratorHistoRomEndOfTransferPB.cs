@@ -8,7 +8,7 @@ namespace PelnoLor.CommAdapter.PB.Decorators
         public DecoratorHistoRomEndOfTransferPB(ICaTaskBus task) : base(task)
         {
             // Starts as Processing until Actions marks it Processed.
-            Status = Base.Enumerations.CaStatus.Processing;
+            Status = Base.Enumerations.CaStatus.Running;
         }
 
         protected override void Prepare()
@@ -28,7 +28,7 @@ namespace PelnoLor.CommAdapter.PB.Decorators
         protected override void Actions()
         {
             Result = Base.Enumerations.CaResult.Success;
-            Status = Base.Enumerations.CaStatus.Processed;
+            Status = Base.Enumerations.CaStatus.Finished;
         }
     }
 }

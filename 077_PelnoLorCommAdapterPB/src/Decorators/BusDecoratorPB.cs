@@ -201,7 +201,7 @@ namespace PelnoLor.CommAdapter.PB.Decorators
                         // return the sucessfullly read status data    
                         if (bufferOfStatus.Length >= 1)
                         {
-                            base.GetStatusFinishedTrigger(bufferOfStatus, CaResult.Ok);
+                            base.GetStatusFinishedTrigger(bufferOfStatus, CaResult.Success);
                         }
                         else
                         {
@@ -304,7 +304,7 @@ namespace PelnoLor.CommAdapter.PB.Decorators
                         else
                         {
                             // return the sucessfullly read status data    
-                            base.PrepareFinishedTrigger(bufferOfReadData, CaResult.Ok);
+                            base.PrepareFinishedTrigger(bufferOfReadData, CaResult.Success);
                         }
                         break;
                     }

@@ -76,7 +76,7 @@ namespace PelnoLor.CommAdapter.PB.Decorators
         {
             // An abort overrides whatever state the machine is in. The Error state then reports
             // escape, because Status is still aborting there.
-            if (this.Status == CaStatus.aborting)
+            if (this.Status == CaStatus.Aborting)
             {
                 this.state = SMCurveState.Error;
             }
@@ -110,7 +110,7 @@ namespace PelnoLor.CommAdapter.PB.Decorators
                 // names the step that just ran. The branches below therefore read the outcome of
                 // that step.
                 case SMCurveState.Prepare:
-                    if (this.Status == CaStatus.driverLost)
+                    if (this.Status == CaStatus.Aborting)
                     {
                         this.state = SMCurveState.InterfaceStop;
                         this.Execute(SMCurveStateResult.Abort);
@@ -139,7 +139,7 @@ namespace PelnoLor.CommAdapter.PB.Decorators
                     break;
 
                 case SMCurveState.GetStatus:
-                    if (this.Status == CaStatus.driverLost)
+                    if (this.Status == CaStatus.Aborting)
                     {
                         this.state = SMCurveState.InterfaceStop;
                         this.Execute(SMCurveStateResult.Abort);
@@ -177,7 +177,7 @@ namespace PelnoLor.CommAdapter.PB.Decorators
                 // Re-entered after each frame. OK or BusyRetry both fall to the default branch, so
                 // a busy frame read is retried at the same offset rather than aborting.
                 case SMCurveState.ReadData:
-                    if (this.Status == CaStatus.driverLost)
+                    if (this.Status == CaStatus.Aborting)
                     {
                         this.state = SMCurveState.InterfaceStop;
                         this.Execute(SMCurveStateResult.BusyRetry);
@@ -229,17 +229,17 @@ namespace PelnoLor.CommAdapter.PB.Decorators
                 case SMCurveState.Error:
                     // Abort and driver loss take priority over the incoming result and always
                     // report escape.
-                    if (this.Status == CaStatus.aborting || this.Status == CaStatus.driverLost)
+                    if (this.Status == CaStatus.Aborting || this.Status == CaStatus.Aborting)
                     {
-                        this.Result = CaResult.escape;
+                        this.Result = CaResult.Canceled;
                     }
                     else if (sensorModuleResult == SMCurveStateResult.TimeoutRetry)
                     {
-                        this.Result = CaResult.timeoutError;
+                        this.Result = CaResult.Error;
                     }
                     else if (sensorModuleResult == SMCurveStateResult.OK)
                     {
-                        this.Result = CaResult.noError;
+                        this.Result = CaResult.Success;
                         // The downloaded bytes are published only when no error was recorded on
                         // the response, even though Result is already noError.
                         if (ResponseData.Error == null || ResponseData.Error.IsSuccess())
@@ -247,7 +247,7 @@ namespace PelnoLor.CommAdapter.PB.Decorators
                             this.ResponseData.ErrorDocData.array = internalCommData.RawDataStream;
                         }
                     }
-                    this.Status = CaStatus.ready;
+                    this.Status = CaStatus.Finished;
                     break;
 
                 default:
@@ -284,7 +284,7 @@ namespace PelnoLor.CommAdapter.PB.Decorators
         {
             // A missing response is handled like a timeout. The Execute call made from the
             // GetStatus state then ends the transfer.
-            if ((commResult == CaResult.timeoutError) ||
+            if ((commResult == CaResult.Error) ||
                 (responseData == null))
             {
                 Logger.WriteError(this, ResponseData, String.Format("{0}.GetStatus result: {1}", this.GetType(), commResult));
@@ -506,7 +506,7 @@ namespace PelnoLor.CommAdapter.PB.Decorators
             // prepare timed out.
             this.ProgressChange(7, "Prepare received");
 
-            if (commResult == CaResult.timeoutError)
+            if (commResult == CaResult.Error)
             {
                 Logger.WriteError(this, ResponseData, String.Format("{0}.Prepare result: {1}", this.GetType(), commResult));
                 Execute(SMCurveStateResult.TimeoutRetry);

@@ -54,7 +54,7 @@ namespace PelnoLor.CommAdapter.PB.Decorators
         {
             //#OP538988 #OP538650
             //Function: -
-            if (Status == CaStatus.CaExecutedAbort)
+            if (Status == CaStatus.Aborting)
             {
                 // An abort overrides whatever state was reached, so the next pass only sets Result
                 // and Status and skips end-of-transfer.
@@ -94,7 +94,7 @@ namespace PelnoLor.CommAdapter.PB.Decorators
                     {
                         //#OP538988 #OP538650
                         //Function: Hart notifies / HistoRom notifies      
-                        if (Status == CaStatus.Failure)
+                        if (Status == CaStatus.Cancelling)
                         {
                             state = SMCurveState.Cleanup2;
                             Execute(SMCurveStateResult.PrepareError);
@@ -145,7 +145,7 @@ namespace PelnoLor.CommAdapter.PB.Decorators
                     {
                         //#OP538988 #OP538650
                         //Function: Hart notifies / HistoRom notifies      
-                        if (Status == CaStatus.Failure)
+                        if (Status == CaStatus.Cancelling)
                         {
                             state = SMCurveState.Cleanup2;
                             Execute(SMCurveStateResult.PrepareError);
@@ -179,7 +179,7 @@ namespace PelnoLor.CommAdapter.PB.Decorators
 
                 case SMCurveState.Execute:
                     {
-                        if (Status == CaStatus.Failure)
+                        if (Status == CaStatus.Cancelling)
                         {
                             state = SMCurveState.Error;
                             Execute(SMCurveStateResult.PrepareError);
@@ -229,7 +229,7 @@ namespace PelnoLor.CommAdapter.PB.Decorators
 
                 case SMCurveState.Execute1:
                     {
-                        if (Status != CaStatus.Failure)
+                        if (Status != CaStatus.Cancelling)
                         {
                             if (sensorModuleResult == SMCurveStateResult.Error)
                             {
@@ -277,17 +277,17 @@ namespace PelnoLor.CommAdapter.PB.Decorators
                 case SMCurveState.Cleanup2:
                     // An abort or failure status wins over the result passed in and reports
                     // CaResult.Error.
-                    if (Status == CaStatus.CaExecutedAbort || Status == CaStatus.Failure)
+                    if (Status == CaStatus.Aborting || Status == CaStatus.Cancelling)
                     {
                         Result = CaResult.Error;
                     }
                     else if (sensorModuleResult == SMCurveStateResult.Error)
                     {
-                        Result = CaResult.ErrorTransport;
+                        Result = CaResult.Error;
                     }
                     else if (sensorModuleResult == SMCurveStateResult.Success)
                     {
-                        Result = CaResult.CompletedSuccessfully;
+                        Result = CaResult.Success;
                         //#OP595436 Hardware revision 1 dependent system error after DR ONOFF on SV
                         //#OP595482 Device specific behaviour on ReadHistoRom on hardware revision dependent devices
                         if (((CaBinaryTransferResultData)ResponseData).Error == null ||
@@ -298,7 +298,7 @@ namespace PelnoLor.CommAdapter.PB.Decorators
                         }
                     }
                     // The task is always marked as executed at the end, whatever Result holds.
-                    Status = CaStatus.CaExecutedSuccess;
+                    Status = CaStatus.Finished;
                     break;
 
                 default:
@@ -327,7 +327,7 @@ namespace PelnoLor.CommAdapter.PB.Decorators
         //Function: Hart notifies / HistoRom notifies      
         protected override void GetStatusFinished_BusTask(byte[] responseData, CaResult commResult)
         {
-            if (commResult == CaResult.ErrorTransport)
+            if (commResult == CaResult.Error)
             {
                 Logger.WriteError(this, ResponseData, string.Format("{0}.GetStatus result: {1}", GetType(), commResult));
                 Execute(SMCurveStateResult.Error);
@@ -418,7 +418,7 @@ namespace PelnoLor.CommAdapter.PB.Decorators
         {
             //#OP538988 #OP538650
             //Function: Hart notifies / HistoRom notifies      
-            if (commResult == CaResult.ErrorTransport)
+            if (commResult == CaResult.Error)
             {
                 // This reads Error.Message and expects Error to be set whenever the result is
                 // ErrorTransport. The fixed device message is replaced by a shorter text for the
@@ -662,12 +662,12 @@ namespace PelnoLor.CommAdapter.PB.Decorators
                 case ErrorCode1.noError:
                     if (IsNullOrEmpty(responseData))
                     {
-                        Result = CaResult.CompletedSuccessfully;
+                        Result = CaResult.Success;
                     }
                     else
                     {
                         Logger.WriteError(this, null, "EndOfTransferDecoratorReadDecoratorReadHR responseData: " + responseData);
-                        Result = CaResult.ErrorDevice;
+                        Result = CaResult.Error;
                     }
                     break;
                 case ErrorCode1.application_Busy:
@@ -680,7 +680,7 @@ namespace PelnoLor.CommAdapter.PB.Decorators
 
                 default:
                     Logger.WriteError(this, ResponseData, "DecoratorReadHistoRom DataTransferred response status: {0}.", responseStatus);
-                    Result = CaResult.ErrorDevice;
+                    Result = CaResult.Error;
                     break;
             }
             //#OP538988 #OP538650

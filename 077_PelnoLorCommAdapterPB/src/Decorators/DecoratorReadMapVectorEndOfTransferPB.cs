@@ -37,7 +37,7 @@ namespace PelnoLor.CommAdapter.PB.Decorators
             // Any status other than DataAvailable, including a fresh task, starts the bus
             // end-of-transfer exchange. Data that is already there needs no exchange and the task
             // is marked done straight away.
-            if (Status != CaStatus.DataAvailable)
+            if (Status != CaStatus.Initialized)
             {                
                     // A null context makes Sequence_EndOfTransfer create a new SequenceContext, so
                     // each call from here starts the sequence at position zero.
@@ -45,7 +45,7 @@ namespace PelnoLor.CommAdapter.PB.Decorators
             }
             else
             {
-                Status = CaStatus.Done;
+                Status = CaStatus.Finished;
             }
         }
 
@@ -176,7 +176,7 @@ namespace PelnoLor.CommAdapter.PB.Decorators
                     // becomes Done below.
                     if (ResponseData == null)
                     {
-                        Result = CaResult.ErrorUnspecified;
+                        Result = CaResult.Error;
                     }
                     break;
                 case BrinoLinServicesTransactionService.PROFIBUS.ProfibusTransactionResponse.AnalyzedErrorCode.ErrorCode1.application_Busy:
@@ -193,14 +193,14 @@ namespace PelnoLor.CommAdapter.PB.Decorators
                     // Whatever the code, the result is reported as DataTransferNotEnoughMemory.
                     // The log text keeps the actual code.
                     Logger.WriteError(this, null, String.Concat("EndOfTransferDecoratorReadVectorMapPB DataTransferred status: ", ec.ToString()));
-                    Result = CaResult.DataTransferNotEnoughMemory;
+                    Result = CaResult.Error;
                     break;
             }
 
             ProgressChange(90, "EndOfTransfer RMV4");
             // Done is set even after an error result, so callers need to check Result as well as
             // Status.
-            Status = CaStatus.Done;
+            Status = CaStatus.Finished;
             
             ProgressChange(99, "EndOfTransfer RMV5");
             

@@ -54,7 +54,7 @@ namespace PelnoLor.CommAdapter.PB.Decorators
 
         protected override void GetStatusFinished_BusTask(byte[] responseData, CaResult commResult)
         {
-            if (commResult.Equals(CaResult.CommunicationError) || responseData == null)
+            if (commResult.Equals(CaResult.Error) || responseData == null)
             {
                 HelperLogger.WriteError(this, this.ResponseData, String.Format("{0}.GetStatus result: {1}", this.GetType(), commResult));
                 Execute(SMCurveStateResult.CommunicationError);
@@ -189,7 +189,7 @@ namespace PelnoLor.CommAdapter.PB.Decorators
         protected override void PrepareCallFinished_BusTask(byte[] responseData, CaResult commResult)
         {
             ProgressChange(3, "Prepare finished RefCPB2");
-            if (commResult.Equals(CaResult.CommunicationError))
+            if (commResult.Equals(CaResult.Error))
             {
                 HelperLogger.WriteError(this, this.ResponseData, String.Format("{0}.Prepare result: {1}", this.GetType(), commResult));
                 Execute(SMCurveStateResult.CommunicationError);

@@ -63,7 +63,7 @@ namespace PelnoLor.CommAdapter.PB.Decorators
       {
          // A null payload is handled like an invalid result, so the indexing below never runs
          // without data.
-         if (commResult == CaResult.Invalid || responseData == null)
+         if (commResult == CaResult.Error || responseData == null)
          {
             Logger.WriteError(this, (CaBinaryTransferResultData)ResponseData, String.Format("{0}.GetStatus result: {1}", GetType(), commResult));
             Execute(SMCurveStateResult.Stateerror);
@@ -186,7 +186,7 @@ namespace PelnoLor.CommAdapter.PB.Decorators
       protected override void PrepareCallFinished_BusTask (Byte[] responseData, CaResult commResult)
       {
          ProgressChange(3, "Prepare finished SMCPB2");
-         if (commResult == CaResult.Invalid)
+         if (commResult == CaResult.Error)
          {
             Logger.WriteError(this, (CaBinaryTransferResultData)ResponseData, String.Format("{0}.Prepare result: {1}", GetType(), commResult));
             Execute(SMCurveStateResult.Stateerror);

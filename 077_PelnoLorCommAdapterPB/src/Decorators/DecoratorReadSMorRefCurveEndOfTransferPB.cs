@@ -25,9 +25,9 @@ namespace PelnoLor.CommAdapter.PB.Decorators
         {
             // The first call only switches the status from NonAilable to Available; the command is
             // sent on the next call.
-            if (Status == CaStatus.NonAilable)
+            if (Status == CaStatus.Initialized)
             {
-                Status = CaStatus.Available;
+                Status = CaStatus.Finished;
             }
             else
             {
@@ -110,7 +110,7 @@ namespace PelnoLor.CommAdapter.PB.Decorators
                     // it was.
                     if (result == null)
                     {
-                        Result = CaResult.EmptyResponseReceived;
+                        Result = CaResult.Error;
                     }
                     break;
                 case ProfibusTransactionResponse.AnalyzedErrorCode.ErrorCode1.application_Busy:
@@ -123,7 +123,7 @@ namespace PelnoLor.CommAdapter.PB.Decorators
                     Logger.WriteError(this, null,
                         String.Format("EndOfTransferDecoratorReadSMCurvePB DataTransferred status: {0}",
                                       validateResponseResult));
-                    Result = CaResult.InvalidResponseReceived;
+                    Result = CaResult.Error;
                     break;
             }
 
@@ -131,7 +131,7 @@ namespace PelnoLor.CommAdapter.PB.Decorators
 
             // Status becomes Available on every path, including errors, so callers must check
             // Result to know whether the transfer ended well.
-            Status = CaStatus.Available;
+            Status = CaStatus.Finished;
 
             ProgressChange(99, "EndOfTransferPB SMC3");
 

@@ -50,7 +50,7 @@ namespace PelnoLor.CommAdapter.PB.Decorators
         {
             // Cancellation takes priority over every state. The next Execute always falls through
             // to CloseComState, whatever result was passed in.
-            if (Status == CaStatus.Canceled) this.state = SMCurveState.CloseComState;
+            if (Status == CaStatus.Aborting) this.state = SMCurveState.CloseComState;
 
             switch (this.state)
             {
@@ -79,7 +79,7 @@ namespace PelnoLor.CommAdapter.PB.Decorators
                     break;
 
                 case SMCurveState.ConfigurationMultiechoReliableCountState:
-                    if (this.Status == CaStatus.Failed)
+                    if (this.Status == CaStatus.Cancelling)
                     {
                         this.state = SMCurveState.CloseComState;
                         Execute(SMCurveStateResult.NEXT);
@@ -101,7 +101,7 @@ namespace PelnoLor.CommAdapter.PB.Decorators
                     break;
 
                 case SMCurveState.PreConditionState:
-                    if (this.Status == CaStatus.Failed)
+                    if (this.Status == CaStatus.Cancelling)
                     {
                         this.state = SMCurveState.ClosePortState;
                         Execute(SMCurveStateResult.NEXT);
@@ -126,7 +126,7 @@ namespace PelnoLor.CommAdapter.PB.Decorators
                     break;
 
                 case SMCurveState.StatusState:
-                    if (this.Status == CaStatus.Failed)
+                    if (this.Status == CaStatus.Cancelling)
                     {
                         this.state = SMCurveState.ClosePortState;
                         Execute(SMCurveStateResult.NEXT);
@@ -169,7 +169,7 @@ namespace PelnoLor.CommAdapter.PB.Decorators
                     break;
 
                 case SMCurveState.DataTransferState:
-                    if (this.Status == CaStatus.Failed)
+                    if (this.Status == CaStatus.Cancelling)
                     {
                         // A failed bus status still tries to end the transfer so the device is not
                         // left in transfer mode.
@@ -222,19 +222,19 @@ namespace PelnoLor.CommAdapter.PB.Decorators
                     // A failed status is reported as Canceled, not as FAILED. Every path through
                     // this branch sets Status to Success, so callers must read Result to see the
                     // outcome.
-                    if (this.Status == CaStatus.Canceled || this.Status == CaStatus.Failed)
+                    if (this.Status == CaStatus.Aborting || this.Status == CaStatus.Cancelling)
                         this.Result = CaResult.Canceled;
                     else if (sensorModuleResult == SMCurveStateResult.FAILED)
-                        this.Result = CaResult.FAILED;
+                        this.Result = CaResult.Error;
                     else if (sensorModuleResult == SMCurveStateResult.OK)
                     {
-                        this.Result = CaResult.OK;
+                        this.Result = CaResult.Success;
                         // ConcentrateData runs only when no error is recorded on the response.
                         // Otherwise Result stays OK even though the data is not evaluated.
                         if (this.ResponseData.Error == null || this.ResponseData.Error.IsSuccess())
                             this.Result = this.ConcentrateData(this.internalCommData, this.ResponseData);
                     }
-                    this.Status = CaStatus.Success;
+                    this.Status = CaStatus.Finished;
                     break;
 
                 default:
@@ -256,7 +256,7 @@ namespace PelnoLor.CommAdapter.PB.Decorators
 
         protected override void GetStatusFinished_BusTask(byte[] responseData, CaResult commResult)
         {
-            if (commResult == CaResult.FAILED || responseData == null)
+            if (commResult == CaResult.Error || responseData == null)
             {
                 Logger.WriteError(this, this.ResponseData, string.Format("{0}.GetStatus result: {1}", this.GetType(), commResult));
                 Execute(PelnoLor.CommAdapter.Base.Enumerations.SMCurveStateResult.FAILED);
@@ -353,7 +353,7 @@ namespace PelnoLor.CommAdapter.PB.Decorators
         {
             this.ProgressChange(7, "Prepare received");
 
-            if (commResult == CaResult.FAILED)
+            if (commResult == CaResult.Error)
             {
                 Logger.WriteError(this, this.ResponseData, string.Format("{0}.Prepare result: {1}", this.GetType(), commResult));
                 Execute(PelnoLor.CommAdapter.Base.Enumerations.SMCurveStateResult.FAILED);

@@ -35,7 +35,7 @@ namespace PelnoLor.CommAdapter.PB.Decorators
         {
             // Any status other than DataAvailable starts the bus end-of-transfer exchange. Data
             // that is already there only marks the task as done.
-            if (Status != CaStatus.DataAvailable)
+            if (Status != CaStatus.Initialized)
             {
                 // A null context makes Sequence_EndOfTransfer start a fresh sequence at position
                 // zero.
@@ -43,7 +43,7 @@ namespace PelnoLor.CommAdapter.PB.Decorators
             }
             else
             {
-                Status = CaStatus.Done;
+                Status = CaStatus.Finished;
             }
         }
 
@@ -180,7 +180,7 @@ namespace PelnoLor.CommAdapter.PB.Decorators
                     // PBA without response data is recorded as an unspecified error.
                     if (ResponseData == null)
                     {
-                        Result = CaResult.ErrorUnspecified;
+                        Result = CaResult.Error;
                     }
                     break;
                 case BrinoLinServicesTransactionService.PROFIBUS.ProfibusTransactionResponse.AnalyzedErrorCode.ErrorCode1.application_Busy:
@@ -199,7 +199,7 @@ namespace PelnoLor.CommAdapter.PB.Decorators
 
             ProgressChange(90, "EndOfTransfer WMV4");
             // Done is set whatever the outcome, so callers need to check Result as well.
-            Status = CaStatus.Done;
+            Status = CaStatus.Finished;
             
             ProgressChange(99, "EndOfTransfer WMV5");
             
