@@ -30,7 +30,6 @@ namespace PelnoLor.CommAdapter.Base.Enumerations
         ErrorState,
         AfterPrepareReadParamGSF2,
         MakeCall,
-        Initial,
         OpenClosePort,
         EndState,
         Exception,
@@ -75,6 +74,27 @@ namespace PelnoLor.CommAdapter.Base.Enumerations
         State0_StartGatewayTransfer,
         State2_GetStatus,
         CheckStatus,
-        CA_WAIT_WRITE
+        CA_WAIT_WRITE,
+        Cleanup,
+        Cleanup2,
+        Execute,
+        Execute1,
+        ParameterRead,
+        ParametersRead,
+        CloseComState,
+        ConfigurationMultiechoReliableCountState,
+        DataTransferState,
+        EvalDataState,
+        FallBackState,
+        PreConditionState,
+        Answer,
+        Cancel,
+        InterfaceStop,
+        Timeout,
+        // The first states of the HART trend read and of the PB trend, error documentation and tank trace reads: the state a
+        // decorator starts in.
+        Initial = NONE,
+        Start = NONE,
+        CfgState = NONE
     }
 }

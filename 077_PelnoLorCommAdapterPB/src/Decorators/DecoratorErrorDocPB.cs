@@ -78,7 +78,7 @@ namespace PelnoLor.CommAdapter.PB.Decorators
             // escape, because Status is still aborting there.
             if (this.Status == CaStatus.Aborting)
             {
-                this.state = SMCurveState.Error;
+                this.state = SMCurveState.ERROR;
             }
             switch (this.state)
             {
@@ -96,20 +96,20 @@ namespace PelnoLor.CommAdapter.PB.Decorators
                     catch (Exception ex)
                     {
                         Logger.WriteError(this, ResponseData, "Argument of ecDescription doesn't exist: " + ex.Message);
-                        this.state = SMCurveState.Error;
+                        this.state = SMCurveState.ERROR;
                         // TimeoutRetry in the Error state gives Result timeoutError, so a missing
                         // argument is reported as a timeout.
                         this.Execute(SMCurveStateResult.TimeoutRetry);
                         break;
                     }
-                    this.state = SMCurveState.Prepare;
+                    this.state = SMCurveState.PREPARE;
                     PrepareCall();
                     break;
 
                 // Each completion callback re-enters Execute with its result while the state still
                 // names the step that just ran. The branches below therefore read the outcome of
                 // that step.
-                case SMCurveState.Prepare:
+                case SMCurveState.PREPARE:
                     if (this.Status == CaStatus.Aborting)
                     {
                         this.state = SMCurveState.InterfaceStop;
@@ -133,12 +133,12 @@ namespace PelnoLor.CommAdapter.PB.Decorators
                         // This is also the re-entry point of the status poll. A busy status from
                         // GetStatus comes back here with Abort and lands in this branch, which
                         // polls again.
-                        this.state = SMCurveState.GetStatus;
+                        this.state = SMCurveState.GETSTATUS;
                         this.GetStatus();
                     }
                     break;
 
-                case SMCurveState.GetStatus:
+                case SMCurveState.GETSTATUS:
                     if (this.Status == CaStatus.Aborting)
                     {
                         this.state = SMCurveState.InterfaceStop;
@@ -159,24 +159,24 @@ namespace PelnoLor.CommAdapter.PB.Decorators
                         // Busy device: the call goes back through Prepare only to fall into its
                         // final branch, which re-issues GetStatus. Prepare is not sent again, and
                         // the poll repeats as long as the device reports busy.
-                        this.state = SMCurveState.Prepare;
+                        this.state = SMCurveState.PREPARE;
                         this.Execute(SMCurveStateResult.Abort);
                     }
                     else if (internalCommData.DataLengthResponse == 0)
                     {
-                        this.state = SMCurveState.Error;
+                        this.state = SMCurveState.ERROR;
                         this.Execute(SMCurveStateResult.OK);
                     }
                     else
                     {
-                        this.state = SMCurveState.ReadData;
+                        this.state = SMCurveState.READDATA;
                         this.Actions();
                     }
                     break;
 
                 // Re-entered after each frame. OK or BusyRetry both fall to the default branch, so
                 // a busy frame read is retried at the same offset rather than aborting.
-                case SMCurveState.ReadData:
+                case SMCurveState.READDATA:
                     if (this.Status == CaStatus.Aborting)
                     {
                         this.state = SMCurveState.InterfaceStop;
@@ -200,7 +200,7 @@ namespace PelnoLor.CommAdapter.PB.Decorators
                             default:
                                 if (!IsDataReadComplete())
                                 {
-                                    this.state = SMCurveState.ReadData;
+                                    this.state = SMCurveState.READDATA;
                                     // ReadDataDeviceOffset has already been advanced by the
                                     // previous frame, so each pass asks for the next block.
                                     this.ReadData(internalCommData.ReadDataDeviceOffset);
@@ -226,7 +226,7 @@ namespace PelnoLor.CommAdapter.PB.Decorators
                 // the incoming result is BusyRetry or Abort, and the status is not aborting or
                 // driverLost. This is the case after ten failed end-of-transfer attempts that
                 // ended busy.
-                case SMCurveState.Error:
+                case SMCurveState.ERROR:
                     // Abort and driver loss take priority over the incoming result and always
                     // report escape.
                     if (this.Status == CaStatus.Aborting || this.Status == CaStatus.Aborting)
@@ -762,7 +762,7 @@ namespace PelnoLor.CommAdapter.PB.Decorators
                 case ProfibusTransactionResponse.AnalyzedErrorCode.ErrorCode1.noError:
                     // A successful end-of-transfer always reports through the Error state with OK,
                     // which sets Result noError.
-                    state = SMCurveState.Error;
+                    state = SMCurveState.ERROR;
                     this.Execute(SMCurveStateResult.OK);
                     break;
                 case ProfibusTransactionResponse.AnalyzedErrorCode.ErrorCode1.application_Busy:
@@ -775,7 +775,7 @@ namespace PelnoLor.CommAdapter.PB.Decorators
                     // end-of-transfer is sent.
                     if (endoftransfertrails == endoftransfertrailsMax)
                     {
-                        state = SMCurveState.Error;
+                        state = SMCurveState.ERROR;
                     }
                     Execute(SMCurveStateResult.BusyRetry);
                     break;
@@ -783,7 +783,7 @@ namespace PelnoLor.CommAdapter.PB.Decorators
                     endoftransfertrails += 1;
                     if (endoftransfertrails == endoftransfertrailsMax)
                     {
-                        state = SMCurveState.Error;
+                        state = SMCurveState.ERROR;
                     }
                     Execute(SMCurveStateResult.TimeoutRetry);
                     break;

@@ -304,7 +304,7 @@ namespace PelnoLor.CommAdapter.PB.Decorators
                 // result is reported; a transient error only reports NoSuccess and leaves the
                 // state as it is.
                 case ProfibusTransactionResponse.AnalyzedErrorCode.ErrorCode1.noError:
-                    state = SMCurveState.SetWatchdogIdle;  
+                    state = SMCurveState.END;  
                     // An answer that carries data is treated as a failure even though the bus
                     // reported no error.
                     this.Execute(IsNullOrEmpty(deviceResponse)?SMCurveStateResult.Success:SMCurveStateResult.Failed);
@@ -314,7 +314,7 @@ namespace PelnoLor.CommAdapter.PB.Decorators
                     Execute(SMCurveStateResult.NoSuccess);
                     break;
                 default:
-                    state = SMCurveState.SetWatchdogIdle;  
+                    state = SMCurveState.END;  
                     this.Execute(SMCurveStateResult.Failed);
                     break;
             }

@@ -101,7 +101,7 @@ namespace PelnoLor.CommAdapter.PB.Decorators
                         }
                         else if (sensorModuleResult == SMCurveStateResult.Error)
                         {
-                            state = SMCurveState.Error;
+                            state = SMCurveState.ERROR;
                             Execute(SMCurveStateResult.Error);
                         }
                         else
@@ -121,7 +121,7 @@ namespace PelnoLor.CommAdapter.PB.Decorators
                             {
                                 ((CaBinaryTransferResultData)ResponseData).Error =
                                     new BrinoLinException("Software option Extended HistoRom is not active.");
-                                state = SMCurveState.Error;
+                                state = SMCurveState.ERROR;
                                 Execute(SMCurveStateResult.Error);
                                 return;
                             }
@@ -152,7 +152,7 @@ namespace PelnoLor.CommAdapter.PB.Decorators
                         }
                         else if (sensorModuleResult == SMCurveStateResult.Error)
                         {
-                            state = SMCurveState.Error;
+                            state = SMCurveState.ERROR;
                             // An error while preparing goes to the Error state with Restart, which
                             // runs end-of-transfer and then finishes through Cleanup2.
                             Execute(SMCurveStateResult.Restart);
@@ -181,7 +181,7 @@ namespace PelnoLor.CommAdapter.PB.Decorators
                     {
                         if (Status == CaStatus.Cancelling)
                         {
-                            state = SMCurveState.Error;
+                            state = SMCurveState.ERROR;
                             Execute(SMCurveStateResult.PrepareError);
                         }
                         else
@@ -189,7 +189,7 @@ namespace PelnoLor.CommAdapter.PB.Decorators
                             switch (sensorModuleResult)
                             {
                                 case SMCurveStateResult.Error:
-                                    state = SMCurveState.Error;
+                                    state = SMCurveState.ERROR;
                                     Execute(SMCurveStateResult.Error);
                                     break;
                                 case SMCurveStateResult.PrepareError:
@@ -233,12 +233,12 @@ namespace PelnoLor.CommAdapter.PB.Decorators
                         {
                             if (sensorModuleResult == SMCurveStateResult.Error)
                             {
-                                state = SMCurveState.Error;
+                                state = SMCurveState.ERROR;
                                 Execute(SMCurveStateResult.Error);
                             }
                             else if (sensorModuleResult == SMCurveStateResult.PrepareError)
                             {
-                                state = SMCurveState.Error;
+                                state = SMCurveState.ERROR;
                                 Execute(SMCurveStateResult.Error);
                             }
                             else if (IsDataReadComplete())
@@ -267,7 +267,7 @@ namespace PelnoLor.CommAdapter.PB.Decorators
 
 
                 case SMCurveState.Cleanup:
-                case SMCurveState.Error:
+                case SMCurveState.ERROR:
                     // Both states send the close command. EndOfTransfer_Sequence then moves to
                     // Cleanup2 with Success whatever the device answered, so an earlier error
                     // remains only in Result and ResponseData.Error.
