@@ -99,7 +99,7 @@ namespace PelnoLor.CommAdapter.PB.Decorators
                         this.state = SMCurveState.ERROR;
                         // TimeoutRetry in the Error state gives Result timeoutError, so a missing
                         // argument is reported as a timeout.
-                        this.Execute(SMCurveStateResult.TimeoutRetry);
+                        this.Execute(SMCurveStateResult.TIMEOUT);
                         break;
                     }
                     this.state = SMCurveState.PREPARE;
@@ -113,20 +113,20 @@ namespace PelnoLor.CommAdapter.PB.Decorators
                     if (this.Status == CaStatus.Aborting)
                     {
                         this.state = SMCurveState.InterfaceStop;
-                        this.Execute(SMCurveStateResult.Abort);
+                        this.Execute(SMCurveStateResult.Aborting);
                     }
-                    else if (sensorModuleResult == SMCurveStateResult.TimeoutRetry)
+                    else if (sensorModuleResult == SMCurveStateResult.TIMEOUT)
                     {
                         // The Timeout state ignores the result value and always sends the
                         // end-of-transfer command, so the device is told to end the transfer even
                         // after a failed prepare.
                         this.state = SMCurveState.Timeout;
-                        this.Execute(SMCurveStateResult.BusyRetry);
+                        this.Execute(SMCurveStateResult.Busy);
                     }
-                    else if (sensorModuleResult == SMCurveStateResult.BusyRetry)
+                    else if (sensorModuleResult == SMCurveStateResult.Busy)
                     {
                         this.state = SMCurveState.Cancel;
-                        this.Execute(SMCurveStateResult.BusyRetry);
+                        this.Execute(SMCurveStateResult.Busy);
                     }
                     else
                     {
@@ -142,25 +142,25 @@ namespace PelnoLor.CommAdapter.PB.Decorators
                     if (this.Status == CaStatus.Aborting)
                     {
                         this.state = SMCurveState.InterfaceStop;
-                        this.Execute(SMCurveStateResult.Abort);
+                        this.Execute(SMCurveStateResult.Aborting);
                     }
-                    else if (sensorModuleResult == SMCurveStateResult.TimeoutRetry)
+                    else if (sensorModuleResult == SMCurveStateResult.TIMEOUT)
                     {
                         this.state = SMCurveState.Timeout;
-                        this.Execute(SMCurveStateResult.TimeoutRetry);
+                        this.Execute(SMCurveStateResult.TIMEOUT);
                     }
-                    else if (sensorModuleResult == SMCurveStateResult.Abort)
+                    else if (sensorModuleResult == SMCurveStateResult.Aborting)
                     {
                         this.state = SMCurveState.Start;
-                        this.Execute(SMCurveStateResult.Abort);
+                        this.Execute(SMCurveStateResult.Aborting);
                     }
-                    else if (sensorModuleResult == SMCurveStateResult.BusyRetry)
+                    else if (sensorModuleResult == SMCurveStateResult.Busy)
                     {
                         // Busy device: the call goes back through Prepare only to fall into its
                         // final branch, which re-issues GetStatus. Prepare is not sent again, and
                         // the poll repeats as long as the device reports busy.
                         this.state = SMCurveState.PREPARE;
-                        this.Execute(SMCurveStateResult.Abort);
+                        this.Execute(SMCurveStateResult.Aborting);
                     }
                     else if (internalCommData.DataLengthResponse == 0)
                     {
@@ -180,21 +180,21 @@ namespace PelnoLor.CommAdapter.PB.Decorators
                     if (this.Status == CaStatus.Aborting)
                     {
                         this.state = SMCurveState.InterfaceStop;
-                        this.Execute(SMCurveStateResult.BusyRetry);
+                        this.Execute(SMCurveStateResult.Busy);
                     }
                     else
                         switch (sensorModuleResult)
                         {
-                            case SMCurveStateResult.TimeoutRetry:
+                            case SMCurveStateResult.TIMEOUT:
                                 this.state = SMCurveState.Timeout;
-                                this.Execute(SMCurveStateResult.TimeoutRetry);
+                                this.Execute(SMCurveStateResult.TIMEOUT);
                                 break;
 
-                            case SMCurveStateResult.Abort:
+                            case SMCurveStateResult.Aborting:
                                 // A frame read that returns Abort is handled like a timeout and
                                 // still ends the transfer on the device.
                                 this.state = SMCurveState.Timeout;
-                                this.Execute(SMCurveStateResult.TimeoutRetry);
+                                this.Execute(SMCurveStateResult.TIMEOUT);
                                 break;
 
                             default:
@@ -233,7 +233,7 @@ namespace PelnoLor.CommAdapter.PB.Decorators
                     {
                         this.Result = CaResult.Canceled;
                     }
-                    else if (sensorModuleResult == SMCurveStateResult.TimeoutRetry)
+                    else if (sensorModuleResult == SMCurveStateResult.TIMEOUT)
                     {
                         this.Result = CaResult.Error;
                     }
@@ -288,7 +288,7 @@ namespace PelnoLor.CommAdapter.PB.Decorators
                 (responseData == null))
             {
                 Logger.WriteError(this, ResponseData, String.Format("{0}.GetStatus result: {1}", this.GetType(), commResult));
-                this.Execute(SMCurveStateResult.TimeoutRetry);
+                this.Execute(SMCurveStateResult.TIMEOUT);
                 return;
             }
 
@@ -311,7 +311,7 @@ namespace PelnoLor.CommAdapter.PB.Decorators
                           this.Validate(responseData[2], internalCommData.ItemId, ref errorMessage, "GetStatus ItemId were wrong.")))
                     {
                         Logger.WriteError(this, ResponseData, errorMessage);
-                        this.Execute(SMCurveStateResult.TimeoutRetry);
+                        this.Execute(SMCurveStateResult.TIMEOUT);
                         return;
                     }
 
@@ -443,16 +443,16 @@ namespace PelnoLor.CommAdapter.PB.Decorators
                 case 97:
                 case 98:
                 case 99:
-                    Execute(SMCurveStateResult.BusyRetry);
+                    Execute(SMCurveStateResult.Busy);
                     break;
 
                 case 255:
-                    Execute(SMCurveStateResult.BusyRetry);
+                    Execute(SMCurveStateResult.Busy);
                     break;
 
                 default:
                     Logger.WriteError(this, ResponseData, "unexpected get status errorcode: " + errorCode.ToString());
-                    this.Execute(SMCurveStateResult.TimeoutRetry);
+                    this.Execute(SMCurveStateResult.TIMEOUT);
                     break;
             }
         }
@@ -509,7 +509,7 @@ namespace PelnoLor.CommAdapter.PB.Decorators
             if (commResult == CaResult.Error)
             {
                 Logger.WriteError(this, ResponseData, String.Format("{0}.Prepare result: {1}", this.GetType(), commResult));
-                Execute(SMCurveStateResult.TimeoutRetry);
+                Execute(SMCurveStateResult.TIMEOUT);
                 return;
             }
 
@@ -537,7 +537,7 @@ namespace PelnoLor.CommAdapter.PB.Decorators
                             if (this.state != SMCurveState.InterfaceStop)
                             {
                                 Logger.WriteError(this, ResponseData, errorMessage);
-                                Execute(SMCurveStateResult.TimeoutRetry);
+                                Execute(SMCurveStateResult.TIMEOUT);
                             }
                             return;
                         }
@@ -565,7 +565,7 @@ namespace PelnoLor.CommAdapter.PB.Decorators
             // Reached for an unknown prepare status and for a null response that is not a timeout.
             // Both end the transfer as a timeout.
             Logger.WriteError(this, null, String.Format("{0}.Prepare result: {1}", this.GetType(), commResult));
-            Execute(SMCurveStateResult.TimeoutRetry);
+            Execute(SMCurveStateResult.TIMEOUT);
         }
 
         /// <summary>
@@ -640,18 +640,18 @@ namespace PelnoLor.CommAdapter.PB.Decorators
                     }
                     else
                     {
-                        Execute(SMCurveStateResult.TimeoutRetry);
+                        Execute(SMCurveStateResult.TIMEOUT);
                     }
                     break;
                 case ProfibusTransactionResponse.AnalyzedErrorCode.ErrorCode1.application_Busy:
                 case ProfibusTransactionResponse.AnalyzedErrorCode.ErrorCode1.resource_Busy:
                     // A bus timeout is passed on as BusyRetry. In the ReadData state this repeats
                     // the read at the same offset rather than ending the transfer.
-                    Execute(SMCurveStateResult.BusyRetry);
+                    Execute(SMCurveStateResult.Busy);
                     break;
                 default:
                     Logger.WriteError(this, ResponseData, "ConfigReadData status: " + analyzedErrorCode.ToString());
-                    Execute(SMCurveStateResult.TimeoutRetry);
+                    Execute(SMCurveStateResult.TIMEOUT);
                     break;
             }
 
@@ -777,7 +777,7 @@ namespace PelnoLor.CommAdapter.PB.Decorators
                     {
                         state = SMCurveState.ERROR;
                     }
-                    Execute(SMCurveStateResult.BusyRetry);
+                    Execute(SMCurveStateResult.Busy);
                     break;
                 default:
                     endoftransfertrails += 1;
@@ -785,7 +785,7 @@ namespace PelnoLor.CommAdapter.PB.Decorators
                     {
                         state = SMCurveState.ERROR;
                     }
-                    Execute(SMCurveStateResult.TimeoutRetry);
+                    Execute(SMCurveStateResult.TIMEOUT);
                     break;
             }
 
@@ -887,7 +887,7 @@ namespace PelnoLor.CommAdapter.PB.Decorators
                     if (commandData.Length < 1)
                     {
                         Logger.WriteError(this, ResponseData, errorMsg);
-                        this.Execute(SMCurveStateResult.TimeoutRetry);
+                        this.Execute(SMCurveStateResult.TIMEOUT);
                     }
                     else
                     {
@@ -915,11 +915,11 @@ namespace PelnoLor.CommAdapter.PB.Decorators
                 case ProfibusTransactionResponse.AnalyzedErrorCode.ErrorCode1.resource_Busy:
                     // A busy or timed-out frame read is retried at the same offset, because the
                     // offset was not advanced.
-                    this.Execute(SMCurveStateResult.BusyRetry);
+                    this.Execute(SMCurveStateResult.Busy);
                     break;
                 default:
                     Logger.WriteError(this, ResponseData, "ReadData status: " + analyzedErrorCode.ToString());
-                    this.Execute(SMCurveStateResult.TimeoutRetry);
+                    this.Execute(SMCurveStateResult.TIMEOUT);
                     break;
             }
 

@@ -59,7 +59,7 @@ namespace PelnoLor.CommAdapter.PB.Decorators
             if (commResult == CaResult.Error)
             {
                 Logger.WriteError(this, ResponseData, string.Format("{0}.GetStatus result: {1}", this.GetType(), commResult));
-                this.Execute(SMCurveStateResult.Failed);
+                this.Execute(SMCurveStateResult.ERROR);
                 return;
             }
 
@@ -70,32 +70,32 @@ namespace PelnoLor.CommAdapter.PB.Decorators
             {
                 // 0 means the command is still running, so polling continues; 1 means it is done.
                 case 0:
-                    this.Execute(SMCurveStateResult.Executing);
+                    this.Execute(SMCurveStateResult.NONE);
                     break;
                 case 1:
-                    this.Execute(SMCurveStateResult.Success);
+                    this.Execute(SMCurveStateResult.SUCCESS);
                     break;
                 // 100 means the event list header is present, so the internal event list is built
                 // from this answer before reporting success.
                 case 100:
                     base.CreateInternalEventListData(responseData);
                     this.ProgressChange(27, "get Status finished");
-                    this.Execute(SMCurveStateResult.Success);
+                    this.Execute(SMCurveStateResult.SUCCESS);
                     break;
                 default:
                     // 2 to 99 and 255 give NoSuccess, so the step can run again; every other value
                     // is a hard failure.
                     if ((responseData[actCommandIndex] >= 2) && (responseData[actCommandIndex] < 100))
                     {
-                        this.Execute(SMCurveStateResult.NoSuccess);
+                        this.Execute(SMCurveStateResult.NOTREADY);
                         break;
                     }
                     if (responseData[actCommandIndex] == 255)
                     {
-                        this.Execute(SMCurveStateResult.NoSuccess);
+                        this.Execute(SMCurveStateResult.NOTREADY);
                         break;
                     }
-                    this.Execute(SMCurveStateResult.Failed);
+                    this.Execute(SMCurveStateResult.ERROR);
                     break;
             }
 
@@ -104,7 +104,7 @@ namespace PelnoLor.CommAdapter.PB.Decorators
         protected override void Prepare()
         {
             this.ProgressChange(10, "Prepare");
-            this.Execute(SMCurveStateResult.Executing);
+            this.Execute(SMCurveStateResult.NONE);
         }
 
 
@@ -127,7 +127,7 @@ namespace PelnoLor.CommAdapter.PB.Decorators
             if (commResult == CaResult.Error)
             {
                 Logger.WriteError(this, ResponseData, string.Format("{0}.Prepare result: {1}", this.GetType(), commResult));
-                this.Execute(SMCurveStateResult.Failed);
+                this.Execute(SMCurveStateResult.ERROR);
                 return;
             }
             this.ProgressChange(17, "Prepare finished");
@@ -141,7 +141,7 @@ namespace PelnoLor.CommAdapter.PB.Decorators
                     case CaDevicePrepareCmdStatus.NotInUse:
                     case CaDevicePrepareCmdStatus.NewDataFound:
                     case CaDevicePrepareCmdStatus.Null:
-                        this.Execute(SMCurveStateResult.Success);
+                        this.Execute(SMCurveStateResult.SUCCESS);
                         return;
                     // When the device reports no new data, the PROFIBUS decorator's prepare-read
                     // sequence is started instead of reporting a result here.
@@ -154,7 +154,7 @@ namespace PelnoLor.CommAdapter.PB.Decorators
                 Logger.WriteError(this, ResponseData, "HREventPrepare Response unexpected status: " + errorCode.ToString());
             }
             Logger.WriteError(this, ResponseData, "Prepare result: " + commResult.ToString());
-            this.Execute(SMCurveStateResult.Failed);
+            this.Execute(SMCurveStateResult.ERROR);
         }            		
 
         protected override void ReadData(ushort readDataDeviceOffset)
@@ -215,7 +215,7 @@ namespace PelnoLor.CommAdapter.PB.Decorators
                     }
                     else
                     {
-                        this.Execute(SMCurveStateResult.Failed);
+                        this.Execute(SMCurveStateResult.ERROR);
                     }
                     break;
                 // On a transient bus error the configuration request is sent again at once with
@@ -226,7 +226,7 @@ namespace PelnoLor.CommAdapter.PB.Decorators
                     break;
                 default:
                     Logger.WriteError(this, ResponseData, "DecoratorHRE ConfigReadData status: " + errorCode.ToString());
-                    this.Execute(SMCurveStateResult.Failed);
+                    this.Execute(SMCurveStateResult.ERROR);
                     break;            
             }
             context.ExecutionState = SequenceContext.SequenceExecutionState.Finished;
@@ -307,15 +307,15 @@ namespace PelnoLor.CommAdapter.PB.Decorators
                     state = SMCurveState.END;  
                     // An answer that carries data is treated as a failure even though the bus
                     // reported no error.
-                    this.Execute(IsNullOrEmpty(deviceResponse)?SMCurveStateResult.Success:SMCurveStateResult.Failed);
+                    this.Execute(IsNullOrEmpty(deviceResponse)?SMCurveStateResult.SUCCESS:SMCurveStateResult.ERROR);
                     break;
                 case ProfibusTransactionResponse.AnalyzedErrorCode.ErrorCode1.application_Busy:
                 case ProfibusTransactionResponse.AnalyzedErrorCode.ErrorCode1.resource_Busy:
-                    Execute(SMCurveStateResult.NoSuccess);
+                    Execute(SMCurveStateResult.NOTREADY);
                     break;
                 default:
                     state = SMCurveState.END;  
-                    this.Execute(SMCurveStateResult.Failed);
+                    this.Execute(SMCurveStateResult.ERROR);
                     break;
             }
             context.ExecutionState = SequenceContext.SequenceExecutionState.Finished;
@@ -419,14 +419,14 @@ namespace PelnoLor.CommAdapter.PB.Decorators
                             }
                             _readDataDeviceOffsetRawExtension = (ushort)EventListData.RawDataExtensionFinalLength;
                             
-                            Execute(SMCurveStateResult.Success);
+                            Execute(SMCurveStateResult.SUCCESS);
 
                         }
 #endregion
                         else
                         {
                             this.ProgressChange(87, "ReadData");
-                            Execute(SMCurveStateResult.Failed);
+                            Execute(SMCurveStateResult.ERROR);
                         }
 
                     }
@@ -454,7 +454,7 @@ namespace PelnoLor.CommAdapter.PB.Decorators
                             _readDataDeviceOffsetRaw = readDataDeviceOffset;
                         }
 
-                        Execute(SMCurveStateResult.Success);
+                        Execute(SMCurveStateResult.SUCCESS);
                     }
                     
                     break;
@@ -462,12 +462,12 @@ namespace PelnoLor.CommAdapter.PB.Decorators
                 // the state machine can try this step again.
                 case ProfibusTransactionResponse.AnalyzedErrorCode.ErrorCode1.application_Busy:
                 case ProfibusTransactionResponse.AnalyzedErrorCode.ErrorCode1.resource_Busy:
-                    Execute(SMCurveStateResult.NoSuccess);
+                    Execute(SMCurveStateResult.NOTREADY);
                     break;
                 default:
                     this.ProgressChange(87, "ReadData");
                     Logger.WriteError(this, ResponseData, "DecoratorHREvent ReadData status: " + errorCode.ToString());
-                    Execute(SMCurveStateResult.Failed);
+                    Execute(SMCurveStateResult.ERROR);
                     break;
             }
             context.ExecutionState = SequenceContext.SequenceExecutionState.Finished;

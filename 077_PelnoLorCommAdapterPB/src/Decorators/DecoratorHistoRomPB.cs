@@ -78,7 +78,7 @@ namespace PelnoLor.CommAdapter.PB.Decorators
                             // ConcentrateData only while Error is null or IsSuccess(), so the
                             // message set here decides whether the data are passed on.
                             state = SMCurveState.Cleanup2;
-                            Execute(SMCurveStateResult.Success);
+                            Execute(SMCurveStateResult.SUCCESS);
                             return;
                         }
                         //#OP538988 #OP538650
@@ -97,12 +97,12 @@ namespace PelnoLor.CommAdapter.PB.Decorators
                         if (Status == CaStatus.Cancelling)
                         {
                             state = SMCurveState.Cleanup2;
-                            Execute(SMCurveStateResult.PrepareError);
+                            Execute(SMCurveStateResult.NOTREADY);
                         }
-                        else if (sensorModuleResult == SMCurveStateResult.Error)
+                        else if (sensorModuleResult == SMCurveStateResult.ERROR)
                         {
                             state = SMCurveState.ERROR;
-                            Execute(SMCurveStateResult.Error);
+                            Execute(SMCurveStateResult.ERROR);
                         }
                         else
                         {
@@ -122,7 +122,7 @@ namespace PelnoLor.CommAdapter.PB.Decorators
                                 ((CaBinaryTransferResultData)ResponseData).Error =
                                     new BrinoLinException("Software option Extended HistoRom is not active.");
                                 state = SMCurveState.ERROR;
-                                Execute(SMCurveStateResult.Error);
+                                Execute(SMCurveStateResult.ERROR);
                                 return;
                             }
                             //#793178
@@ -130,7 +130,7 @@ namespace PelnoLor.CommAdapter.PB.Decorators
                             {
                                 ((CaBinaryTransferResultData)ResponseData).Error = new BrinoLinException("All channels are disabled.");
                                 state = SMCurveState.Cleanup2;
-                                Execute(SMCurveStateResult.Success);
+                                Execute(SMCurveStateResult.SUCCESS);
                                 return;
                             }
 
@@ -148,16 +148,16 @@ namespace PelnoLor.CommAdapter.PB.Decorators
                         if (Status == CaStatus.Cancelling)
                         {
                             state = SMCurveState.Cleanup2;
-                            Execute(SMCurveStateResult.PrepareError);
+                            Execute(SMCurveStateResult.NOTREADY);
                         }
-                        else if (sensorModuleResult == SMCurveStateResult.Error)
+                        else if (sensorModuleResult == SMCurveStateResult.ERROR)
                         {
                             state = SMCurveState.ERROR;
                             // An error while preparing goes to the Error state with Restart, which
                             // runs end-of-transfer and then finishes through Cleanup2.
-                            Execute(SMCurveStateResult.Restart);
+                            Execute(SMCurveStateResult.Retry);
                         }
-                        else if (sensorModuleResult == SMCurveStateResult.Restart)
+                        else if (sensorModuleResult == SMCurveStateResult.Retry)
                         {
                             //Function: correct problem with old sensmod2
                             //This restart the same function with new context information.
@@ -182,36 +182,36 @@ namespace PelnoLor.CommAdapter.PB.Decorators
                         if (Status == CaStatus.Cancelling)
                         {
                             state = SMCurveState.ERROR;
-                            Execute(SMCurveStateResult.PrepareError);
+                            Execute(SMCurveStateResult.NOTREADY);
                         }
                         else
                         {
                             switch (sensorModuleResult)
                             {
-                                case SMCurveStateResult.Error:
+                                case SMCurveStateResult.ERROR:
                                     state = SMCurveState.ERROR;
-                                    Execute(SMCurveStateResult.Error);
+                                    Execute(SMCurveStateResult.ERROR);
                                     break;
-                                case SMCurveStateResult.PrepareError:
+                                case SMCurveStateResult.NOTREADY:
                                     // PrepareError goes back to Start, so the whole sequence from
                                     // the parameter read is run again. No retry limit is visible
                                     // here.
                                     state = SMCurveState.Start;
                                     Execute(sensorModuleResult);
                                     break;
-                                case SMCurveStateResult.Restart:
+                                case SMCurveStateResult.Retry:
                                     state = SMCurveState.ParametersRead;
                                     // Restart is passed on as PrepareError to ParametersRead. That
                                     // state has no PrepareError branch, so it falls into its else
                                     // branch and asks for the status again.
-                                    Execute(SMCurveStateResult.PrepareError);
+                                    Execute(SMCurveStateResult.NOTREADY);
                                     break;
                                 default:
                                     //#104799 DecoratorReadHistoRomPB no trend response.
                                     if (internalCommData.BlockSize_res == 0)
                                     {
                                         state = SMCurveState.Cleanup2;
-                                        Execute(SMCurveStateResult.Success);
+                                        Execute(SMCurveStateResult.SUCCESS);
                                     }
                                     else
                                     {
@@ -231,20 +231,20 @@ namespace PelnoLor.CommAdapter.PB.Decorators
                     {
                         if (Status != CaStatus.Cancelling)
                         {
-                            if (sensorModuleResult == SMCurveStateResult.Error)
+                            if (sensorModuleResult == SMCurveStateResult.ERROR)
                             {
                                 state = SMCurveState.ERROR;
-                                Execute(SMCurveStateResult.Error);
+                                Execute(SMCurveStateResult.ERROR);
                             }
-                            else if (sensorModuleResult == SMCurveStateResult.PrepareError)
+                            else if (sensorModuleResult == SMCurveStateResult.NOTREADY)
                             {
                                 state = SMCurveState.ERROR;
-                                Execute(SMCurveStateResult.Error);
+                                Execute(SMCurveStateResult.ERROR);
                             }
                             else if (IsDataReadComplete())
                             {
                                 state = SMCurveState.Cleanup;
-                                Execute(SMCurveStateResult.Success);
+                                Execute(SMCurveStateResult.SUCCESS);
                             }
                             else
                             {
@@ -260,7 +260,7 @@ namespace PelnoLor.CommAdapter.PB.Decorators
                             // A failure during the block reads still closes the transfer through
                             // Cleanup, so the device receives the close command.
                             state = SMCurveState.Cleanup;
-                            Execute(SMCurveStateResult.Restart);
+                            Execute(SMCurveStateResult.Retry);
                         }
                         break;
                     }
@@ -281,11 +281,11 @@ namespace PelnoLor.CommAdapter.PB.Decorators
                     {
                         Result = CaResult.Error;
                     }
-                    else if (sensorModuleResult == SMCurveStateResult.Error)
+                    else if (sensorModuleResult == SMCurveStateResult.ERROR)
                     {
                         Result = CaResult.Error;
                     }
-                    else if (sensorModuleResult == SMCurveStateResult.Success)
+                    else if (sensorModuleResult == SMCurveStateResult.SUCCESS)
                     {
                         Result = CaResult.Success;
                         //#OP595436 Hardware revision 1 dependent system error after DR ONOFF on SV
@@ -330,7 +330,7 @@ namespace PelnoLor.CommAdapter.PB.Decorators
             if (commResult == CaResult.Error)
             {
                 Logger.WriteError(this, ResponseData, string.Format("{0}.GetStatus result: {1}", GetType(), commResult));
-                Execute(SMCurveStateResult.Error);
+                Execute(SMCurveStateResult.ERROR);
                 return;
             }
 
@@ -341,7 +341,7 @@ namespace PelnoLor.CommAdapter.PB.Decorators
             switch (responseStatus)
             {
                 case 1:
-                    Execute(SMCurveStateResult.Success);
+                    Execute(SMCurveStateResult.SUCCESS);
                     break;
 
                 case 100:
@@ -351,7 +351,7 @@ namespace PelnoLor.CommAdapter.PB.Decorators
                     // bytes long.
                     internalCommData.operationHourInSeconds_res = BigBitConverter.ToUInt32(responseData, 2);
                     internalCommData.trendStorageTimeInSeconds_res = BigBitConverter.ToUInt32(responseData, 6);
-                    Execute(SMCurveStateResult.Success);
+                    Execute(SMCurveStateResult.SUCCESS);
                     break;
 
                 default:
@@ -362,15 +362,15 @@ namespace PelnoLor.CommAdapter.PB.Decorators
                         // Both this range and 255 map to Restart, which in the ParametersRead
                         // state re-enters ParameterRead and so re-reads the parameters before
                         // asking for the status again.
-                        Execute(SMCurveStateResult.Restart);
+                        Execute(SMCurveStateResult.Retry);
                     }
                     else if (responseStatus == 255)
                     {
-                        Execute(SMCurveStateResult.Restart);
+                        Execute(SMCurveStateResult.Retry);
                     }
                     else
                     {
-                        Execute(SMCurveStateResult.Error);
+                        Execute(SMCurveStateResult.ERROR);
                     }
                     break;
             }
@@ -379,7 +379,7 @@ namespace PelnoLor.CommAdapter.PB.Decorators
         protected override void Prepare()
         {
             ProgressChange(1 * ProgressBarFrequency, "Prepare");
-            Execute(SMCurveStateResult.PrepareError);
+            Execute(SMCurveStateResult.NOTREADY);
         }
 
 
@@ -428,7 +428,7 @@ namespace PelnoLor.CommAdapter.PB.Decorators
                     ((CaBinaryTransferResultData)ResponseData).Error = new BrinoLinException("access isn't allowed or not available.");
                 }
                 Logger.WriteError(this, ResponseData, String.Format("{0}.Prepare result: {1}", GetType(), commResult));
-                Execute(SMCurveStateResult.Error);
+                Execute(SMCurveStateResult.ERROR);
                 return;
             }
 
@@ -455,7 +455,7 @@ namespace PelnoLor.CommAdapter.PB.Decorators
                         if ((internalCommData.Version != responseData[1]) || (internalCommData.FilterOptionRequest != responseData[4]))
                         {
                             Log.Error(this, "prepare response values inconsistent related to request");
-                            Execute(SMCurveStateResult.Error);
+                            Execute(SMCurveStateResult.ERROR);
                             return;
                         }
                         else
@@ -473,11 +473,11 @@ namespace PelnoLor.CommAdapter.PB.Decorators
                             if (internalCommData.InitialRawDataStream(true) == 0)
                             {
                                 Logger.WriteError(this, ResponseData, "There are no active channels currently available.");
-                                Execute(SMCurveStateResult.Error);
+                                Execute(SMCurveStateResult.ERROR);
                             }
                             else
                             {
-                                Execute(SMCurveStateResult.Success);
+                                Execute(SMCurveStateResult.SUCCESS);
                             }
                             return;
                         }
@@ -495,7 +495,7 @@ namespace PelnoLor.CommAdapter.PB.Decorators
             }
             // A null response with a non-transport result also ends here as an error.
             Logger.WriteError(this, ResponseData, "Prepare result: " + commResult.ToString());
-            Execute(SMCurveStateResult.Error);
+            Execute(SMCurveStateResult.ERROR);
         }
 
         protected void ReadData(UInt16 readDataDeviceOffset)
@@ -569,7 +569,7 @@ namespace PelnoLor.CommAdapter.PB.Decorators
                     }
                     else
                     {
-                        Execute(SMCurveStateResult.Error);
+                        Execute(SMCurveStateResult.ERROR);
                     }
                     break;
                 case ErrorCode1.application_Busy:
@@ -580,7 +580,7 @@ namespace PelnoLor.CommAdapter.PB.Decorators
                     break;
                 default:
                     Logger.WriteError(this, ResponseData, "DecoratorHR ConfigReadData status: " + responseStatus.ToString());
-                    Execute(SMCurveStateResult.Error);
+                    Execute(SMCurveStateResult.ERROR);
                     break;
             }
 
@@ -690,7 +690,7 @@ namespace PelnoLor.CommAdapter.PB.Decorators
             // Success is passed on even after a device error; Cleanup2 then overwrites Result with
             // CompletedSuccessfully.
             state = SMCurveState.Cleanup2;
-            Execute(SMCurveStateResult.Success);
+            Execute(SMCurveStateResult.SUCCESS);
 
             context.ExecutionState = SequenceContext.SequenceExecutionState.Finished;
         }
@@ -775,7 +775,7 @@ namespace PelnoLor.CommAdapter.PB.Decorators
                     // Byte 0 of the answer is skipped, and the block data start at byte 1.
                     if (responseData.Length < 1)
                     {
-                        Execute(SMCurveStateResult.Error);
+                        Execute(SMCurveStateResult.ERROR);
                         //#OP126659 various open items
                         ProgressChange(87, "ReadData");
                     }
@@ -794,7 +794,7 @@ namespace PelnoLor.CommAdapter.PB.Decorators
                         // The new offset counts from the requested device offset. The cast to
                         // UInt16 wraps above 65535.
                         internalReadDataOffset = (UInt16)(readDataDeviceOffset + numberOfTrendDataToBeRead);
-                        Execute(SMCurveStateResult.Success);
+                        Execute(SMCurveStateResult.SUCCESS);
                     }
                     break;
 
@@ -803,7 +803,7 @@ namespace PelnoLor.CommAdapter.PB.Decorators
                     // A busy device gives Restart. In Execute1 that is not an error, so
                     // IsDataReadComplete or the next ReadData runs again from the unchanged
                     // offset.
-                    Execute(SMCurveStateResult.Restart);
+                    Execute(SMCurveStateResult.Retry);
                     break;
                 default:
                     //#OP538988 #OP538650
@@ -811,7 +811,7 @@ namespace PelnoLor.CommAdapter.PB.Decorators
                     //#OP126659 various open items
                     ProgressChange(87, "ReadData");
                     Logger.WriteError(this, ResponseData, "DecoratorHistoRom ReadData status: " + responseStatus.ToString());
-                    Execute(SMCurveStateResult.Error);
+                    Execute(SMCurveStateResult.ERROR);
                     break;
             }
             context.ExecutionState = SequenceContext.SequenceExecutionState.Finished;

@@ -53,7 +53,7 @@ namespace PelnoLor.CommAdapter.PB.Decorators
         protected override void OpenPort()
         {
             // No bus action is needed to open the port. The state machine is simply advanced.
-            this.Execute(SMCurveStateResult.Success);
+            this.Execute(SMCurveStateResult.SUCCESS);
         }
 
         /// <summary>
@@ -87,7 +87,7 @@ namespace PelnoLor.CommAdapter.PB.Decorators
             {
                 Logger.WriteError(this, ResponseData, string.Format("{0}.Prepare result: {1}", this.GetType(), commResult));
 
-                this.Execute(SMCurveStateResult.Error);
+                this.Execute(SMCurveStateResult.ERROR);
 
                 return;
             }
@@ -104,7 +104,7 @@ namespace PelnoLor.CommAdapter.PB.Decorators
                 case CaDevicePrepareCmdStatus.NotValidResponsePending:
                     this.SetResponseForSuccessOrQueuedStatus(responseData);
 
-                    this.Execute(SMCurveStateResult.Success);
+                    this.Execute(SMCurveStateResult.SUCCESS);
                     break;
 
                 // On Error_OtherError no state result is executed here. Control passes to the bus
@@ -117,7 +117,7 @@ namespace PelnoLor.CommAdapter.PB.Decorators
                 default:
                     Logger.WriteError(this, ResponseData, "Prepare ReadMapVector RMV3 response: unexpected CmdStatus: " + cmdStatus.ToString());
 
-                    this.Execute(SMCurveStateResult.Error);
+                    this.Execute(SMCurveStateResult.ERROR);
                     break;
             }
         }
@@ -199,7 +199,7 @@ namespace PelnoLor.CommAdapter.PB.Decorators
                         this.Sequence_ReadData(context.NewChild(), readDataDeviceOffset);
                         break;
                     }
-                    this.Execute(SMCurveStateResult.Error);
+                    this.Execute(SMCurveStateResult.ERROR);
                     break;
                 // A timeout and a Repeat status both map to Retry rather than Error, so the state
                 // machine can reissue the step.
@@ -209,7 +209,7 @@ namespace PelnoLor.CommAdapter.PB.Decorators
                     break;
                 default:
                     Logger.WriteError(this, ResponseData, "DecoratorReadMapVector ConfigReadData status: " + analyzedErrorCode.ToString());
-                    this.Execute(SMCurveStateResult.Error);
+                    this.Execute(SMCurveStateResult.ERROR);
                     break;
             }
             context.ExecutionState = SequenceContext.SequenceExecutionState.Finished;
@@ -297,14 +297,14 @@ namespace PelnoLor.CommAdapter.PB.Decorators
                 case ProfibusTransactionResponse.AnalyzedErrorCode.ErrorCode1.noError:
                     // Ending the transfer succeeds only with an empty OK response. Any payload
                     // counts as an error.
-                    this.Execute(base.IsNullOrEmpty(responseData) ? SMCurveStateResult.Success : SMCurveStateResult.Error);
+                    this.Execute(base.IsNullOrEmpty(responseData) ? SMCurveStateResult.SUCCESS : SMCurveStateResult.ERROR);
                     break;
                 case ProfibusTransactionResponse.AnalyzedErrorCode.ErrorCode1.application_Busy:
                 case ProfibusTransactionResponse.AnalyzedErrorCode.ErrorCode1.resource_Busy:
                     this.Execute(SMCurveStateResult.Retry);
                     break;
                 default:
-                    this.Execute(SMCurveStateResult.Error);
+                    this.Execute(SMCurveStateResult.ERROR);
                     break;
             }
             context.ExecutionState = SequenceContext.SequenceExecutionState.Finished;
@@ -392,7 +392,7 @@ namespace PelnoLor.CommAdapter.PB.Decorators
                     // treated as an error.
                     if (responseData.Length < 1)
                     {
-                        this.Execute(SMCurveStateResult.Error);
+                        this.Execute(SMCurveStateResult.ERROR);
                         // Progress is moved to 0x4d when reading ends in error, matching the total
                         // passed to ProgressChange at step 0.
                         this.ProgressChange((uint)0x4d, "ReadData");
@@ -419,7 +419,7 @@ namespace PelnoLor.CommAdapter.PB.Decorators
 
                     // The next offset is stored as a ushort, so a sum above 65535 wraps around.
                     _readDataDeviceOffset = (ushort)(readDataDeviceOffset + readDataFrameLength);
-                    this.Execute(SMCurveStateResult.Success);
+                    this.Execute(SMCurveStateResult.SUCCESS);
                     break;
 
                 case ProfibusTransactionResponse.AnalyzedErrorCode.ErrorCode1.application_Busy:
@@ -430,7 +430,7 @@ namespace PelnoLor.CommAdapter.PB.Decorators
                 default:
                     this.ProgressChange((uint)0x4d, "ReadData");
                     Logger.WriteError(this, ResponseData, "DecoratorReadMapVector ReadData status: " + analyzedErrorCode.ToString());
-                    this.Execute(SMCurveStateResult.Error);
+                    this.Execute(SMCurveStateResult.ERROR);
                     break;
             }
             context.ExecutionState = SequenceContext.SequenceExecutionState.Finished;

@@ -31,7 +31,7 @@ namespace PelnoLor.CommAdapter.PB.Decorators
         {
             // Without its own actions this decorator just reports Finished and lets the base state
             // machine move on.
-            Execute(SMCurveStateResult.Finished);
+            Execute(SMCurveStateResult.SUCCESS);
         }
 
         protected override void ClosePort()
@@ -57,7 +57,7 @@ namespace PelnoLor.CommAdapter.PB.Decorators
             if (commResult.Equals(CaResult.Error) || responseData == null)
             {
                 HelperLogger.WriteError(this, this.ResponseData, String.Format("{0}.GetStatus result: {1}", this.GetType(), commResult));
-                Execute(SMCurveStateResult.CommunicationError);
+                Execute(SMCurveStateResult.ERROR);
             }
             else
             {
@@ -66,7 +66,7 @@ namespace PelnoLor.CommAdapter.PB.Decorators
                 switch (responseData[3])
                 {
                     case ((byte)CaDeviceStatusCmdStatus.BusyNoRespY):
-                        Execute(SMCurveStateResult.Finished);
+                        Execute(SMCurveStateResult.SUCCESS);
                         break;
 
                     // Continue with reading data
@@ -99,11 +99,11 @@ namespace PelnoLor.CommAdapter.PB.Decorators
                             {
                                 string errMsg = string.Format("BDT GetStatus BitResolution responded value = {0} isn't valid.", bitResolution);
                                 ResponseData.Error = new BrinoLinException(errMsg);
-                                Execute(SMCurveStateResult.CommunicationError);
+                                Execute(SMCurveStateResult.ERROR);
                                 return;
                             }
                         }
-                        Execute(SMCurveStateResult.Finished);
+                        Execute(SMCurveStateResult.SUCCESS);
                         break;
 
                     // Data access locked
@@ -138,7 +138,7 @@ namespace PelnoLor.CommAdapter.PB.Decorators
                                     break;
                             }
                             ResponseData.Error = new BrinoLinException(errMsg);
-                            Execute(SMCurveStateResult.CommunicationError);
+                            Execute(SMCurveStateResult.ERROR);
                         }
                         break;
                 }
@@ -192,7 +192,7 @@ namespace PelnoLor.CommAdapter.PB.Decorators
             if (commResult.Equals(CaResult.Error))
             {
                 HelperLogger.WriteError(this, this.ResponseData, String.Format("{0}.Prepare result: {1}", this.GetType(), commResult));
-                Execute(SMCurveStateResult.CommunicationError);
+                Execute(SMCurveStateResult.ERROR);
             }
 
             else
@@ -214,7 +214,7 @@ namespace PelnoLor.CommAdapter.PB.Decorators
                         this.ResponseData.Curve.YUnit = BigBitConverter.ToUInt16(responseData, 6);
                         this.ResponseData.Curve.XMin = RequestData.XMin;
                         this.ResponseData.Curve.XMax = RequestData.XMax;
-                        Execute(SMCurveStateResult.Finished);
+                        Execute(SMCurveStateResult.SUCCESS);
                         break;
 
                     // Retry Prepare 
@@ -226,7 +226,7 @@ namespace PelnoLor.CommAdapter.PB.Decorators
                     default:
                         HelperLogger.WriteError(this, this.ResponseData, "Prepare Response unexpected CmdStatus: " + ((CaDevicePrepareCmdStatus)responseData[3]).ToString());
                         HelperLogger.WriteError(this, this.ResponseData, "Prepare result: " + ((CaResult)commResult).ToString());
-                        Execute(SMCurveStateResult.CommunicationError);
+                        Execute(SMCurveStateResult.ERROR);
                         break;
                 }
             }
@@ -313,7 +313,7 @@ namespace PelnoLor.CommAdapter.PB.Decorators
                     }
                     else
                     {
-                        this.Execute(SMCurveStateResult.CommunicationError);
+                        this.Execute(SMCurveStateResult.ERROR);
                     }
                     break;
                 // A telegram timeout or loss, or three unanswered repetitions, is reported as Busy
@@ -325,7 +325,7 @@ namespace PelnoLor.CommAdapter.PB.Decorators
                     break;
                 default:
                     HelperLogger.WriteError(this, this.ResponseData, "DecoratorReadRefCurve ConfigReadData status: " + errorCode1.ToString());
-                    this.Execute(SMCurveStateResult.CommunicationError);
+                    this.Execute(SMCurveStateResult.ERROR);
                     break;
             }
 
@@ -421,14 +421,14 @@ namespace PelnoLor.CommAdapter.PB.Decorators
 
                     // An OK status with a non-empty payload is still treated as a failed end of
                     // transfer.
-                    this.Execute(IsNullOrEmpty(responseData) ? SMCurveStateResult.Finished : SMCurveStateResult.CommunicationError);
+                    this.Execute(IsNullOrEmpty(responseData) ? SMCurveStateResult.SUCCESS : SMCurveStateResult.ERROR);
                     break;
                 case ProfibusTransactionResponse.AnalyzedErrorCode.ErrorCode1.application_Busy:
                 case ProfibusTransactionResponse.AnalyzedErrorCode.ErrorCode1.resource_Busy:
                     this.Execute(SMCurveStateResult.Busy);
                     break;
                 default:
-                    this.Execute(SMCurveStateResult.CommunicationError);
+                    this.Execute(SMCurveStateResult.ERROR);
                     break;
             }
 
@@ -528,7 +528,7 @@ namespace PelnoLor.CommAdapter.PB.Decorators
                     // empty response cannot carry a frame.
                     if (responseData.Length < 1)
                     {
-                        this.Execute(SMCurveStateResult.CommunicationError);
+                        this.Execute(SMCurveStateResult.ERROR);
                         this.ProgressChange(77, "ReadData");
                     }
                     else
@@ -548,7 +548,7 @@ namespace PelnoLor.CommAdapter.PB.Decorators
                         // The next frame offset is this frame's device offset plus the bytes
                         // taken. It is stored as ushort, so curves past 65535 bytes would wrap.
                         InternalReadDataOffset = (ushort)(readDataDeviceOffset + length);
-                        this.Execute(SMCurveStateResult.Finished);
+                        this.Execute(SMCurveStateResult.SUCCESS);
                     }
                     break;
                 case ProfibusTransactionResponse.AnalyzedErrorCode.ErrorCode1.application_Busy:
@@ -558,7 +558,7 @@ namespace PelnoLor.CommAdapter.PB.Decorators
                 default:
                     this.ProgressChange(77, "ReadData");
                     HelperLogger.WriteError(this, this.ResponseData, "DecoratorReadRefCurvePB ReadData status: " + errorCode1.ToString());
-                    this.Execute(SMCurveStateResult.CommunicationError);
+                    this.Execute(SMCurveStateResult.ERROR);
                     break;
             }
 

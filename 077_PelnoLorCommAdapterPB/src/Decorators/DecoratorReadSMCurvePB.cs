@@ -33,7 +33,7 @@ namespace PelnoLor.CommAdapter.PB.Decorators
       #region Actions
       protected override void Actions ()
       {
-         Execute(SMCurveStateResult.Stateok);
+         Execute(SMCurveStateResult.SUCCESS);
       }
       
       
@@ -66,7 +66,7 @@ namespace PelnoLor.CommAdapter.PB.Decorators
          if (commResult == CaResult.Error || responseData == null)
          {
             Logger.WriteError(this, (CaBinaryTransferResultData)ResponseData, String.Format("{0}.GetStatus result: {1}", GetType(), commResult));
-            Execute(SMCurveStateResult.Stateerror);
+            Execute(SMCurveStateResult.ERROR);
             return;
          }
          // Byte 3 of the status response is the command status. 1 and 100 are finished, 2 to 99
@@ -74,7 +74,7 @@ namespace PelnoLor.CommAdapter.PB.Decorators
          switch (responseData[3])
          {
             case 1:
-               Execute(SMCurveStateResult.Stateok);
+               Execute(SMCurveStateResult.SUCCESS);
                break;
             case 100:
                // The curve metadata is taken only when the status did not end through the timeout
@@ -104,19 +104,19 @@ namespace PelnoLor.CommAdapter.PB.Decorators
                   {
                      String errorText = String.Format("BDT GetStatus BitResolution responded value = {0} isn't valid.", bitResolution);
                      ((CaBinaryTransferResultData)ResponseData).Error = new global::BrinoLin.Infrastructure.Exceptions.BrinoLinException(errorText);
-                     Execute(SMCurveStateResult.Stateerror);
+                     Execute(SMCurveStateResult.ERROR);
                      return;
                   }
                }
-               Execute(SMCurveStateResult.Stateok);
+               Execute(SMCurveStateResult.SUCCESS);
                break;
             case 255:
-               Execute(SMCurveStateResult.StateinProgress);
+               Execute(SMCurveStateResult.NOTREADY);
                break;
             default:
                if (responseData[3] >= 2 && responseData[3] < 100)
                {
-                  Execute(SMCurveStateResult.StateinProgress);
+                  Execute(SMCurveStateResult.NOTREADY);
                }
                else
                {
@@ -137,7 +137,7 @@ namespace PelnoLor.CommAdapter.PB.Decorators
                         break;
                   }
                   ((CaBinaryTransferResultData)ResponseData).Error = new global::BrinoLin.Infrastructure.Exceptions.BrinoLinException(statusText);
-                  Execute(SMCurveStateResult.Stateerror);
+                  Execute(SMCurveStateResult.ERROR);
                }
                break;
          }
@@ -189,7 +189,7 @@ namespace PelnoLor.CommAdapter.PB.Decorators
          if (commResult == CaResult.Error)
          {
             Logger.WriteError(this, (CaBinaryTransferResultData)ResponseData, String.Format("{0}.Prepare result: {1}", GetType(), commResult));
-            Execute(SMCurveStateResult.Stateerror);
+            Execute(SMCurveStateResult.ERROR);
             return;
          }
          // Unlike GetStatus, responseData is not checked for null here. Only the Invalid result is
@@ -209,7 +209,7 @@ namespace PelnoLor.CommAdapter.PB.Decorators
                ((CaBinaryTransferResultDataRead)ResponseData).Curve.YUnit = BigBitConverter.ToUInt16(responseData, 6);
                ((CaBinaryTransferResultDataRead)ResponseData).Curve.XMin = ((CaBinaryTransferPropertySet)RequestData).XMin;
                ((CaBinaryTransferResultDataRead)ResponseData).Curve.XMax = ((CaBinaryTransferPropertySet)RequestData).XMax;
-               Execute(SMCurveStateResult.Stateok);
+               Execute(SMCurveStateResult.SUCCESS);
                break;
             // On a prepare timeout the prepare read is issued again, and no state transition
             // happens here.
@@ -219,7 +219,7 @@ namespace PelnoLor.CommAdapter.PB.Decorators
             default:
                Logger.WriteError(this, (CaBinaryTransferResultData)ResponseData, "Prepare Response unexpected CmdStatus: " + ((CaDevicePrepareCmdStatus)responseData[3]));
                Logger.WriteError(this, (CaBinaryTransferResultData)ResponseData, "Prepare result: " + commResult);
-               Execute(SMCurveStateResult.Stateerror);
+               Execute(SMCurveStateResult.ERROR);
                break;
          }
       }
@@ -296,18 +296,18 @@ namespace PelnoLor.CommAdapter.PB.Decorators
                }
                else
                {
-                  Execute(SMCurveStateResult.Stateerror);
+                  Execute(SMCurveStateResult.ERROR);
                }
                break;
             // Partial access and range errors are not final. They put the state machine into the
             // in-progress state so the step can be polled again.
             case global::BrinoLin.Services.Implementation.ServiceData.Application.Communication.TransactionManagementService.PROFIBUS.ProfibusTransactionResponse.AnalyzedErrorCode.ErrorCode1.application_Busy:
             case global::BrinoLin.Services.Implementation.ServiceData.Application.Communication.TransactionManagementService.PROFIBUS.ProfibusTransactionResponse.AnalyzedErrorCode.ErrorCode1.resource_Busy:
-               Execute(SMCurveStateResult.StateinProgress);
+               Execute(SMCurveStateResult.NOTREADY);
                break;
             default:
                Logger.WriteError(this, (CaBinaryTransferResultData)ResponseData, "DecoratorReadSMCurve ConfigReadData status: " + errorCode);
-               Execute(SMCurveStateResult.Stateerror);
+               Execute(SMCurveStateResult.ERROR);
                break;
          }
          context.ExecutionState = global::BrinoLin.Infrastructure.AsynchronousExecution.SequenceContext.SequenceExecutionState.Finished;
@@ -384,14 +384,14 @@ namespace PelnoLor.CommAdapter.PB.Decorators
          {
             case global::BrinoLin.Services.Implementation.ServiceData.Application.Communication.TransactionManagementService.PROFIBUS.ProfibusTransactionResponse.AnalyzedErrorCode.ErrorCode1.noError:
                // The end-of-transfer reply must also be empty to count as success.
-               Execute(IsNullOrEmpty(readData) ? SMCurveStateResult.Stateok : SMCurveStateResult.Stateerror);
+               Execute(IsNullOrEmpty(readData) ? SMCurveStateResult.SUCCESS : SMCurveStateResult.ERROR);
                break;
             case global::BrinoLin.Services.Implementation.ServiceData.Application.Communication.TransactionManagementService.PROFIBUS.ProfibusTransactionResponse.AnalyzedErrorCode.ErrorCode1.application_Busy:
             case global::BrinoLin.Services.Implementation.ServiceData.Application.Communication.TransactionManagementService.PROFIBUS.ProfibusTransactionResponse.AnalyzedErrorCode.ErrorCode1.resource_Busy:
-               Execute(SMCurveStateResult.StateinProgress);
+               Execute(SMCurveStateResult.NOTREADY);
                break;
             default:
-               Execute(SMCurveStateResult.Stateerror);
+               Execute(SMCurveStateResult.ERROR);
                break;
          }
          context.ExecutionState = global::BrinoLin.Infrastructure.AsynchronousExecution.SequenceContext.SequenceExecutionState.Finished;
@@ -478,7 +478,7 @@ namespace PelnoLor.CommAdapter.PB.Decorators
                // error instead of being copied.
                if (readData.Length < 1)
                {
-                  Execute(SMCurveStateResult.Stateerror);
+                  Execute(SMCurveStateResult.ERROR);
                   ProgressChange(77, "ReadData");
                   break;
                }
@@ -497,16 +497,16 @@ namespace PelnoLor.CommAdapter.PB.Decorators
                // This is the next device offset to request, the frame start plus the bytes
                // actually stored; for example 64 + 32 gives 96.
                InternalReadDataOffset = (UInt16)(readDataDeviceOffset + errorLength);
-               Execute(SMCurveStateResult.Stateok);
+               Execute(SMCurveStateResult.SUCCESS);
                break;
             case global::BrinoLin.Services.Implementation.ServiceData.Application.Communication.TransactionManagementService.PROFIBUS.ProfibusTransactionResponse.AnalyzedErrorCode.ErrorCode1.application_Busy:
             case global::BrinoLin.Services.Implementation.ServiceData.Application.Communication.TransactionManagementService.PROFIBUS.ProfibusTransactionResponse.AnalyzedErrorCode.ErrorCode1.resource_Busy:
-               Execute(SMCurveStateResult.StateinProgress);
+               Execute(SMCurveStateResult.NOTREADY);
                break;
             default:
                ProgressChange(77, "ReadData");
                Logger.WriteError(this, (CaBinaryTransferResultData)ResponseData, "DecoratorReadSMCurve ReadData status: " + errorCode);
-               Execute(SMCurveStateResult.Stateerror);
+               Execute(SMCurveStateResult.ERROR);
                break;
          }
          context.ExecutionState = global::BrinoLin.Infrastructure.AsynchronousExecution.SequenceContext.SequenceExecutionState.Finished;

@@ -66,7 +66,7 @@ namespace PelnoLor.CommAdapter.PB.Decorators
                     {
                         Logger.WriteError(this, ResponseData, "Argument of ecDescription doesn't exist: " + exception.Message);
                         this.state = SMCurveState.CloseComState;
-                        Execute(SMCurveStateResult.FAILED);
+                        Execute(SMCurveStateResult.ERROR);
                         break;
                     }
 
@@ -82,12 +82,12 @@ namespace PelnoLor.CommAdapter.PB.Decorators
                     if (this.Status == CaStatus.Cancelling)
                     {
                         this.state = SMCurveState.CloseComState;
-                        Execute(SMCurveStateResult.NEXT);
+                        Execute(SMCurveStateResult.Done);
                     }
-                    else if (sensorModuleResult == SMCurveStateResult.FAILED)
+                    else if (sensorModuleResult == SMCurveStateResult.ERROR)
                     {
                         this.state = SMCurveState.FallBackState;
-                        Execute(SMCurveStateResult.FAILED);
+                        Execute(SMCurveStateResult.ERROR);
                     }
                     else
                     {
@@ -104,14 +104,14 @@ namespace PelnoLor.CommAdapter.PB.Decorators
                     if (this.Status == CaStatus.Cancelling)
                     {
                         this.state = SMCurveState.ClosePortState;
-                        Execute(SMCurveStateResult.NEXT);
+                        Execute(SMCurveStateResult.Done);
                     }
-                    else if (sensorModuleResult == SMCurveStateResult.FAILED)
+                    else if (sensorModuleResult == SMCurveStateResult.ERROR)
                     {
                         this.state = SMCurveState.FallBackState;
-                        Execute(SMCurveStateResult.WAITANDRETRY);
+                        Execute(SMCurveStateResult.Retry);
                     }
-                    else if (sensorModuleResult == SMCurveStateResult.WAITANDRETRY)
+                    else if (sensorModuleResult == SMCurveStateResult.Retry)
                     {
                         // WAITANDRETRY goes back one state. There, a non-failed result reparses
                         // the echo parameters and sends the prepare again.
@@ -129,14 +129,14 @@ namespace PelnoLor.CommAdapter.PB.Decorators
                     if (this.Status == CaStatus.Cancelling)
                     {
                         this.state = SMCurveState.ClosePortState;
-                        Execute(SMCurveStateResult.NEXT);
+                        Execute(SMCurveStateResult.Done);
                     }
-                    else if (sensorModuleResult == SMCurveStateResult.FAILED)
+                    else if (sensorModuleResult == SMCurveStateResult.ERROR)
                     {
                         this.state = SMCurveState.FallBackState;
-                        Execute(SMCurveStateResult.FAILED);
+                        Execute(SMCurveStateResult.ERROR);
                     }
-                    else if (sensorModuleResult == SMCurveStateResult.NEXT)
+                    else if (sensorModuleResult == SMCurveStateResult.Done)
                     {
                         // NEXT from the status step starts the whole sequence again from
                         // configuration. The transaction ID and arguments are reloaded before a
@@ -144,12 +144,12 @@ namespace PelnoLor.CommAdapter.PB.Decorators
                         this.state = SMCurveState.CfgState;
                         Execute(sensorModuleResult);
                     }
-                    else if (sensorModuleResult == SMCurveStateResult.WAITANDRETRY)
+                    else if (sensorModuleResult == SMCurveStateResult.Retry)
                     {
                         // PreConditionState is re-entered with NEXT. Its final branch then polls
                         // the status again without sending a new prepare.
                         this.state = SMCurveState.PreConditionState;
-                        Execute(SMCurveStateResult.NEXT);
+                        Execute(SMCurveStateResult.Done);
                     }
                     else
                     {
@@ -174,19 +174,19 @@ namespace PelnoLor.CommAdapter.PB.Decorators
                         // A failed bus status still tries to end the transfer so the device is not
                         // left in transfer mode.
                         this.state = SMCurveState.ClosePortState;
-                        Execute(SMCurveStateResult.WAITANDRETRY);
+                        Execute(SMCurveStateResult.Retry);
                     }
-                    else if (sensorModuleResult == SMCurveStateResult.FAILED)
+                    else if (sensorModuleResult == SMCurveStateResult.ERROR)
                     {
                         this.state = SMCurveState.FallBackState;
-                        Execute(SMCurveStateResult.FAILED);
+                        Execute(SMCurveStateResult.ERROR);
                     }
-                    else if (sensorModuleResult == SMCurveStateResult.NEXT)
+                    else if (sensorModuleResult == SMCurveStateResult.Done)
                     {
                         // NEXT is not expected during data transfer, so it is treated as a failure
                         // and falls back to ending the transfer.
                         this.state = SMCurveState.FallBackState;
-                        Execute(SMCurveStateResult.FAILED);
+                        Execute(SMCurveStateResult.ERROR);
                     }
                     else
                     {
@@ -224,7 +224,7 @@ namespace PelnoLor.CommAdapter.PB.Decorators
                     // outcome.
                     if (this.Status == CaStatus.Aborting || this.Status == CaStatus.Cancelling)
                         this.Result = CaResult.Canceled;
-                    else if (sensorModuleResult == SMCurveStateResult.FAILED)
+                    else if (sensorModuleResult == SMCurveStateResult.ERROR)
                         this.Result = CaResult.Error;
                     else if (sensorModuleResult == SMCurveStateResult.OK)
                     {
@@ -259,7 +259,7 @@ namespace PelnoLor.CommAdapter.PB.Decorators
             if (commResult == CaResult.Error || responseData == null)
             {
                 Logger.WriteError(this, this.ResponseData, string.Format("{0}.GetStatus result: {1}", this.GetType(), commResult));
-                Execute(PelnoLor.CommAdapter.Base.Enumerations.SMCurveStateResult.FAILED);
+                Execute(PelnoLor.CommAdapter.Base.Enumerations.SMCurveStateResult.ERROR);
             }
             else
             {
@@ -277,7 +277,7 @@ namespace PelnoLor.CommAdapter.PB.Decorators
                        )
                     {
                         Logger.WriteError(this, this.ResponseData, errorText);
-                        Execute(PelnoLor.CommAdapter.Base.Enumerations.SMCurveStateResult.FAILED);
+                        Execute(PelnoLor.CommAdapter.Base.Enumerations.SMCurveStateResult.ERROR);
                     }
                     else
                     {
@@ -302,16 +302,16 @@ namespace PelnoLor.CommAdapter.PB.Decorators
                 }
                 else if (deviceStatus >= (byte)CaDevicePrepareCmdStatus.WARN_STARTUP && deviceStatus < (byte)CaDevicePrepareCmdStatus.OK)
                 {
-                    Execute(PelnoLor.CommAdapter.Base.Enumerations.SMCurveStateResult.WAITANDRETRY);
+                    Execute(PelnoLor.CommAdapter.Base.Enumerations.SMCurveStateResult.Retry);
                 }
                 else if (deviceStatus == (byte)CaDevicePrepareCmdStatus.NOT_SUPPORTED)
                 {
-                    Execute(PelnoLor.CommAdapter.Base.Enumerations.SMCurveStateResult.WAITANDRETRY);
+                    Execute(PelnoLor.CommAdapter.Base.Enumerations.SMCurveStateResult.Retry);
                 }
                 else
                 {
                     Logger.WriteError(this, ResponseData, "unexpected get status errorcode: " + deviceStatus.ToString());
-                    Execute(PelnoLor.CommAdapter.Base.Enumerations.SMCurveStateResult.FAILED);
+                    Execute(PelnoLor.CommAdapter.Base.Enumerations.SMCurveStateResult.ERROR);
                 }
             }
         }
@@ -356,7 +356,7 @@ namespace PelnoLor.CommAdapter.PB.Decorators
             if (commResult == CaResult.Error)
             {
                 Logger.WriteError(this, this.ResponseData, string.Format("{0}.Prepare result: {1}", this.GetType(), commResult));
-                Execute(PelnoLor.CommAdapter.Base.Enumerations.SMCurveStateResult.FAILED);
+                Execute(PelnoLor.CommAdapter.Base.Enumerations.SMCurveStateResult.ERROR);
             }
             else
             {
@@ -379,7 +379,7 @@ namespace PelnoLor.CommAdapter.PB.Decorators
                                 if (this.state != SMCurveState.ClosePortState)
                                 {
                                     Logger.WriteError(this, this.ResponseData, errorText);
-                                    Execute(PelnoLor.CommAdapter.Base.Enumerations.SMCurveStateResult.FAILED);
+                                    Execute(PelnoLor.CommAdapter.Base.Enumerations.SMCurveStateResult.ERROR);
                                 }
                             }
                             else
@@ -411,7 +411,7 @@ namespace PelnoLor.CommAdapter.PB.Decorators
                 // FAILED.
                 Logger.WriteError(this, null, string.Format("{0}.Prepare result: {1}", this.GetType(), commResult));
 
-                Execute(PelnoLor.CommAdapter.Base.Enumerations.SMCurveStateResult.FAILED);
+                Execute(PelnoLor.CommAdapter.Base.Enumerations.SMCurveStateResult.ERROR);
             }
         }
 
@@ -445,16 +445,16 @@ namespace PelnoLor.CommAdapter.PB.Decorators
                     else
                     {
                         // config read data response error
-                        this.Execute(PelnoLor.CommAdapter.Base.Enumerations.SMCurveStateResult.FAILED);
+                        this.Execute(PelnoLor.CommAdapter.Base.Enumerations.SMCurveStateResult.ERROR);
                     }
                     break;
                 case ProfibusTransactionResponse.AnalyzedErrorCode.ErrorCode1.application_Busy:
                 case ProfibusTransactionResponse.AnalyzedErrorCode.ErrorCode1.resource_Busy:
-                    Execute(PelnoLor.CommAdapter.Base.Enumerations.SMCurveStateResult.WAITANDRETRY);
+                    Execute(PelnoLor.CommAdapter.Base.Enumerations.SMCurveStateResult.Retry);
                     break;
                 default:
                     Logger.WriteError(this, this.ResponseData, "ConfigReadData status: " + anaErrorCode.ToString());
-                    this.Execute(PelnoLor.CommAdapter.Base.Enumerations.SMCurveStateResult.FAILED);
+                    this.Execute(PelnoLor.CommAdapter.Base.Enumerations.SMCurveStateResult.ERROR);
                     break;
             }
         }
@@ -507,13 +507,13 @@ namespace PelnoLor.CommAdapter.PB.Decorators
                     // FAILED result is then handled by the close branch and not by another
                     // end-of-transfer attempt.
                     if (++this.endOfTransferTrails == endOfTransferTrailsMax) this.state = SMCurveState.CloseComState;// prevent endless loop
-                    Execute(PelnoLor.CommAdapter.Base.Enumerations.SMCurveStateResult.WAITANDRETRY);
+                    Execute(PelnoLor.CommAdapter.Base.Enumerations.SMCurveStateResult.Retry);
                     break;
                 default:
                     // This uses the same shared counter as the checksum/offset branch, so a mix of
                     // both kinds of failure together reaches the limit of ten.
                     if (++this.endOfTransferTrails == endOfTransferTrailsMax) this.state = SMCurveState.CloseComState;// prevent endless loop
-                    Execute(PelnoLor.CommAdapter.Base.Enumerations.SMCurveStateResult.FAILED);
+                    Execute(PelnoLor.CommAdapter.Base.Enumerations.SMCurveStateResult.ERROR);
                     break;
             }
         }
@@ -543,7 +543,7 @@ namespace PelnoLor.CommAdapter.PB.Decorators
                     if (responseData.Length < 1)
                     {
                         Logger.WriteError(this, this.ResponseData, errorText);
-                        Execute(PelnoLor.CommAdapter.Base.Enumerations.SMCurveStateResult.FAILED);
+                        Execute(PelnoLor.CommAdapter.Base.Enumerations.SMCurveStateResult.ERROR);
                     }
                     else
                     {
@@ -569,11 +569,11 @@ namespace PelnoLor.CommAdapter.PB.Decorators
                     break;
                 case ProfibusTransactionResponse.AnalyzedErrorCode.ErrorCode1.application_Busy:
                 case ProfibusTransactionResponse.AnalyzedErrorCode.ErrorCode1.resource_Busy:
-                    Execute(PelnoLor.CommAdapter.Base.Enumerations.SMCurveStateResult.WAITANDRETRY);
+                    Execute(PelnoLor.CommAdapter.Base.Enumerations.SMCurveStateResult.Retry);
                     break;
                 default:
                     Logger.WriteError(this, this.ResponseData, "ReadData status: " + anaErrorCode.ToString());
-                    Execute(PelnoLor.CommAdapter.Base.Enumerations.SMCurveStateResult.FAILED);
+                    Execute(PelnoLor.CommAdapter.Base.Enumerations.SMCurveStateResult.ERROR);
                     break;
             }
         }

@@ -147,7 +147,7 @@ namespace PelnoLor.CommAdapter.PB.Decorators
                     }
                     else
                     {
-                        Execute(SMCurveStateResult.Error);
+                        Execute(SMCurveStateResult.ERROR);
                     }
                     break;
                 // Both busy codes map to Busy rather than Error so the caller can retry the step.
@@ -157,7 +157,7 @@ namespace PelnoLor.CommAdapter.PB.Decorators
                     break;
                 default:
                     Logger.WriteError(this, ResponseData, String.Format("DecoratorWriteMapVectorPB ConfigReadData status: {0}", validateResponseResult));
-                    Execute(SMCurveStateResult.Error);
+                    Execute(SMCurveStateResult.ERROR);
                     break;
             }
             context.ExecutionState = SequenceContext.SequenceExecutionState.Finished;
@@ -248,7 +248,7 @@ namespace PelnoLor.CommAdapter.PB.Decorators
                     }
                     else
                     {
-                        Execute(SMCurveStateResult.Error);
+                        Execute(SMCurveStateResult.ERROR);
                     }
                     break;
                 case ProfibusTransactionResponse.AnalyzedErrorCode.ErrorCode1.application_Busy:
@@ -256,7 +256,7 @@ namespace PelnoLor.CommAdapter.PB.Decorators
                     Execute(SMCurveStateResult.Busy);
                     break;
                 default:
-                    Execute(SMCurveStateResult.Error);
+                    Execute(SMCurveStateResult.ERROR);
                     break;
             }
             context.ExecutionState = SequenceContext.SequenceExecutionState.Finished;
@@ -371,7 +371,7 @@ namespace PelnoLor.CommAdapter.PB.Decorators
                     }
                     else
                     {
-                        Execute(SMCurveStateResult.Error);
+                        Execute(SMCurveStateResult.ERROR);
                     }
                     break;
                 case ProfibusTransactionResponse.AnalyzedErrorCode.ErrorCode1.application_Busy:
@@ -380,7 +380,7 @@ namespace PelnoLor.CommAdapter.PB.Decorators
                     break;
                 default:
                     Logger.WriteError(this, ResponseData, String.Format("DecoratorWriteMapVectorPB WriteData status: {0}", validateResponseResult));
-                    Execute(SMCurveStateResult.Error);
+                    Execute(SMCurveStateResult.ERROR);
                     break;
             }
             context.ExecutionState = SequenceContext.SequenceExecutionState.Finished;
