@@ -76,9 +76,9 @@ namespace PelnoLor.CommAdapter.PB.Decorators
         {
             // An abort overrides whatever state the machine is in. The Error state then reports
             // escape, because Status is still aborting there.
-            if (this.Status == CaStatus.aborting)
+            if (this.Status == CaStatus.Aborting)
             {
-                this.state = SMCurveState.Error;
+                this.state = SMCurveState.ERROR;
             }
             switch (this.state)
             {
@@ -96,111 +96,111 @@ namespace PelnoLor.CommAdapter.PB.Decorators
                     catch (Exception ex)
                     {
                         Logger.WriteError(this, ResponseData, "Argument of ecDescription doesn't exist: " + ex.Message);
-                        this.state = SMCurveState.Error;
+                        this.state = SMCurveState.ERROR;
                         // TimeoutRetry in the Error state gives Result timeoutError, so a missing
                         // argument is reported as a timeout.
-                        this.Execute(SMCurveStateResult.TimeoutRetry);
+                        this.Execute(SMCurveStateResult.TIMEOUT);
                         break;
                     }
-                    this.state = SMCurveState.Prepare;
+                    this.state = SMCurveState.PREPARE;
                     PrepareCall();
                     break;
 
                 // Each completion callback re-enters Execute with its result while the state still
                 // names the step that just ran. The branches below therefore read the outcome of
                 // that step.
-                case SMCurveState.Prepare:
-                    if (this.Status == CaStatus.driverLost)
+                case SMCurveState.PREPARE:
+                    if (this.Status == CaStatus.Aborting)
                     {
                         this.state = SMCurveState.InterfaceStop;
-                        this.Execute(SMCurveStateResult.Abort);
+                        this.Execute(SMCurveStateResult.Aborting);
                     }
-                    else if (sensorModuleResult == SMCurveStateResult.TimeoutRetry)
+                    else if (sensorModuleResult == SMCurveStateResult.TIMEOUT)
                     {
                         // The Timeout state ignores the result value and always sends the
                         // end-of-transfer command, so the device is told to end the transfer even
                         // after a failed prepare.
                         this.state = SMCurveState.Timeout;
-                        this.Execute(SMCurveStateResult.BusyRetry);
+                        this.Execute(SMCurveStateResult.Busy);
                     }
-                    else if (sensorModuleResult == SMCurveStateResult.BusyRetry)
+                    else if (sensorModuleResult == SMCurveStateResult.Busy)
                     {
                         this.state = SMCurveState.Cancel;
-                        this.Execute(SMCurveStateResult.BusyRetry);
+                        this.Execute(SMCurveStateResult.Busy);
                     }
                     else
                     {
                         // This is also the re-entry point of the status poll. A busy status from
                         // GetStatus comes back here with Abort and lands in this branch, which
                         // polls again.
-                        this.state = SMCurveState.GetStatus;
+                        this.state = SMCurveState.GETSTATUS;
                         this.GetStatus();
                     }
                     break;
 
-                case SMCurveState.GetStatus:
-                    if (this.Status == CaStatus.driverLost)
+                case SMCurveState.GETSTATUS:
+                    if (this.Status == CaStatus.Aborting)
                     {
                         this.state = SMCurveState.InterfaceStop;
-                        this.Execute(SMCurveStateResult.Abort);
+                        this.Execute(SMCurveStateResult.Aborting);
                     }
-                    else if (sensorModuleResult == SMCurveStateResult.TimeoutRetry)
+                    else if (sensorModuleResult == SMCurveStateResult.TIMEOUT)
                     {
                         this.state = SMCurveState.Timeout;
-                        this.Execute(SMCurveStateResult.TimeoutRetry);
+                        this.Execute(SMCurveStateResult.TIMEOUT);
                     }
-                    else if (sensorModuleResult == SMCurveStateResult.Abort)
+                    else if (sensorModuleResult == SMCurveStateResult.Aborting)
                     {
                         this.state = SMCurveState.Start;
-                        this.Execute(SMCurveStateResult.Abort);
+                        this.Execute(SMCurveStateResult.Aborting);
                     }
-                    else if (sensorModuleResult == SMCurveStateResult.BusyRetry)
+                    else if (sensorModuleResult == SMCurveStateResult.Busy)
                     {
                         // Busy device: the call goes back through Prepare only to fall into its
                         // final branch, which re-issues GetStatus. Prepare is not sent again, and
                         // the poll repeats as long as the device reports busy.
-                        this.state = SMCurveState.Prepare;
-                        this.Execute(SMCurveStateResult.Abort);
+                        this.state = SMCurveState.PREPARE;
+                        this.Execute(SMCurveStateResult.Aborting);
                     }
                     else if (internalCommData.DataLengthResponse == 0)
                     {
-                        this.state = SMCurveState.Error;
+                        this.state = SMCurveState.ERROR;
                         this.Execute(SMCurveStateResult.OK);
                     }
                     else
                     {
-                        this.state = SMCurveState.ReadData;
+                        this.state = SMCurveState.READDATA;
                         this.Actions();
                     }
                     break;
 
                 // Re-entered after each frame. OK or BusyRetry both fall to the default branch, so
                 // a busy frame read is retried at the same offset rather than aborting.
-                case SMCurveState.ReadData:
-                    if (this.Status == CaStatus.driverLost)
+                case SMCurveState.READDATA:
+                    if (this.Status == CaStatus.Aborting)
                     {
                         this.state = SMCurveState.InterfaceStop;
-                        this.Execute(SMCurveStateResult.BusyRetry);
+                        this.Execute(SMCurveStateResult.Busy);
                     }
                     else
                         switch (sensorModuleResult)
                         {
-                            case SMCurveStateResult.TimeoutRetry:
+                            case SMCurveStateResult.TIMEOUT:
                                 this.state = SMCurveState.Timeout;
-                                this.Execute(SMCurveStateResult.TimeoutRetry);
+                                this.Execute(SMCurveStateResult.TIMEOUT);
                                 break;
 
-                            case SMCurveStateResult.Abort:
+                            case SMCurveStateResult.Aborting:
                                 // A frame read that returns Abort is handled like a timeout and
                                 // still ends the transfer on the device.
                                 this.state = SMCurveState.Timeout;
-                                this.Execute(SMCurveStateResult.TimeoutRetry);
+                                this.Execute(SMCurveStateResult.TIMEOUT);
                                 break;
 
                             default:
                                 if (!IsDataReadComplete())
                                 {
-                                    this.state = SMCurveState.ReadData;
+                                    this.state = SMCurveState.READDATA;
                                     // ReadDataDeviceOffset has already been advanced by the
                                     // previous frame, so each pass asks for the next block.
                                     this.ReadData(internalCommData.ReadDataDeviceOffset);
@@ -226,20 +226,20 @@ namespace PelnoLor.CommAdapter.PB.Decorators
                 // the incoming result is BusyRetry or Abort, and the status is not aborting or
                 // driverLost. This is the case after ten failed end-of-transfer attempts that
                 // ended busy.
-                case SMCurveState.Error:
+                case SMCurveState.ERROR:
                     // Abort and driver loss take priority over the incoming result and always
                     // report escape.
-                    if (this.Status == CaStatus.aborting || this.Status == CaStatus.driverLost)
+                    if (this.Status == CaStatus.Aborting || this.Status == CaStatus.Aborting)
                     {
-                        this.Result = CaResult.escape;
+                        this.Result = CaResult.Canceled;
                     }
-                    else if (sensorModuleResult == SMCurveStateResult.TimeoutRetry)
+                    else if (sensorModuleResult == SMCurveStateResult.TIMEOUT)
                     {
-                        this.Result = CaResult.timeoutError;
+                        this.Result = CaResult.Error;
                     }
                     else if (sensorModuleResult == SMCurveStateResult.OK)
                     {
-                        this.Result = CaResult.noError;
+                        this.Result = CaResult.Success;
                         // The downloaded bytes are published only when no error was recorded on
                         // the response, even though Result is already noError.
                         if (ResponseData.Error == null || ResponseData.Error.IsSuccess())
@@ -247,7 +247,7 @@ namespace PelnoLor.CommAdapter.PB.Decorators
                             this.ResponseData.ErrorDocData.array = internalCommData.RawDataStream;
                         }
                     }
-                    this.Status = CaStatus.ready;
+                    this.Status = CaStatus.Finished;
                     break;
 
                 default:
@@ -284,11 +284,11 @@ namespace PelnoLor.CommAdapter.PB.Decorators
         {
             // A missing response is handled like a timeout. The Execute call made from the
             // GetStatus state then ends the transfer.
-            if ((commResult == CaResult.timeoutError) ||
+            if ((commResult == CaResult.Error) ||
                 (responseData == null))
             {
                 Logger.WriteError(this, ResponseData, String.Format("{0}.GetStatus result: {1}", this.GetType(), commResult));
-                this.Execute(SMCurveStateResult.TimeoutRetry);
+                this.Execute(SMCurveStateResult.TIMEOUT);
                 return;
             }
 
@@ -311,7 +311,7 @@ namespace PelnoLor.CommAdapter.PB.Decorators
                           this.Validate(responseData[2], internalCommData.ItemId, ref errorMessage, "GetStatus ItemId were wrong.")))
                     {
                         Logger.WriteError(this, ResponseData, errorMessage);
-                        this.Execute(SMCurveStateResult.TimeoutRetry);
+                        this.Execute(SMCurveStateResult.TIMEOUT);
                         return;
                     }
 
@@ -443,16 +443,16 @@ namespace PelnoLor.CommAdapter.PB.Decorators
                 case 97:
                 case 98:
                 case 99:
-                    Execute(SMCurveStateResult.BusyRetry);
+                    Execute(SMCurveStateResult.Busy);
                     break;
 
                 case 255:
-                    Execute(SMCurveStateResult.BusyRetry);
+                    Execute(SMCurveStateResult.Busy);
                     break;
 
                 default:
                     Logger.WriteError(this, ResponseData, "unexpected get status errorcode: " + errorCode.ToString());
-                    this.Execute(SMCurveStateResult.TimeoutRetry);
+                    this.Execute(SMCurveStateResult.TIMEOUT);
                     break;
             }
         }
@@ -506,10 +506,10 @@ namespace PelnoLor.CommAdapter.PB.Decorators
             // prepare timed out.
             this.ProgressChange(7, "Prepare received");
 
-            if (commResult == CaResult.timeoutError)
+            if (commResult == CaResult.Error)
             {
                 Logger.WriteError(this, ResponseData, String.Format("{0}.Prepare result: {1}", this.GetType(), commResult));
-                Execute(SMCurveStateResult.TimeoutRetry);
+                Execute(SMCurveStateResult.TIMEOUT);
                 return;
             }
 
@@ -537,7 +537,7 @@ namespace PelnoLor.CommAdapter.PB.Decorators
                             if (this.state != SMCurveState.InterfaceStop)
                             {
                                 Logger.WriteError(this, ResponseData, errorMessage);
-                                Execute(SMCurveStateResult.TimeoutRetry);
+                                Execute(SMCurveStateResult.TIMEOUT);
                             }
                             return;
                         }
@@ -565,7 +565,7 @@ namespace PelnoLor.CommAdapter.PB.Decorators
             // Reached for an unknown prepare status and for a null response that is not a timeout.
             // Both end the transfer as a timeout.
             Logger.WriteError(this, null, String.Format("{0}.Prepare result: {1}", this.GetType(), commResult));
-            Execute(SMCurveStateResult.TimeoutRetry);
+            Execute(SMCurveStateResult.TIMEOUT);
         }
 
         /// <summary>
@@ -592,7 +592,7 @@ namespace PelnoLor.CommAdapter.PB.Decorators
                 throw new global::BrinoLin.Infrastructure.AsynchronousExecution.Implementation.ExecutionNotStartedException();
             }
 
-            context.ExecutionState = (global::BrinoLin.Infrastructure.AsynchronousExecution.SequenceContext.SequenceExecutionState.Running);
+            context.ExecutionState = (global::BrinoLin.Infrastructure.AsynchronousExecution.SequenceContext.SequenceExecutionState.Executing);
             byte[] commandData = default;
             byte[] responseData = default;
             global::BrinoLin.Services.Implementation.ServiceData.Application.Communication.TransactionManagementService.PROFIBUS.ProfibusTransactionResponse.AnalyzedErrorCode.ErrorCode1 analyzedErrorCode = default;
@@ -631,7 +631,7 @@ namespace PelnoLor.CommAdapter.PB.Decorators
             analyzedErrorCode = ((global::BrinoLin.Services.Implementation.ServiceData.Application.Communication.TransactionManagementService.PROFIBUS.ProfibusTransactionResponse.AnalyzedErrorCode.ErrorCode1)(this.busTask.GetValidateResponse(context.ExecutionResult, "cfgReadWrite", out responseData)));
             switch (analyzedErrorCode)
             {
-                case ProfibusTransactionResponse.AnalyzedErrorCode.ErrorCode1.NoError:
+                case ProfibusTransactionResponse.AnalyzedErrorCode.ErrorCode1.noError:
                     // The configure step succeeds only with an empty reply. Any reply data is
                     // treated as a failed step and ends the transfer as a timeout.
                     if (IsNullOrEmpty(responseData))
@@ -640,18 +640,18 @@ namespace PelnoLor.CommAdapter.PB.Decorators
                     }
                     else
                     {
-                        Execute(SMCurveStateResult.TimeoutRetry);
+                        Execute(SMCurveStateResult.TIMEOUT);
                     }
                     break;
-                case ProfibusTransactionResponse.AnalyzedErrorCode.ErrorCode1.TimeOut:
-                case ProfibusTransactionResponse.AnalyzedErrorCode.ErrorCode1.ServiceTemporarilyNotAvailable:
+                case ProfibusTransactionResponse.AnalyzedErrorCode.ErrorCode1.application_Busy:
+                case ProfibusTransactionResponse.AnalyzedErrorCode.ErrorCode1.resource_Busy:
                     // A bus timeout is passed on as BusyRetry. In the ReadData state this repeats
                     // the read at the same offset rather than ending the transfer.
-                    Execute(SMCurveStateResult.BusyRetry);
+                    Execute(SMCurveStateResult.Busy);
                     break;
                 default:
                     Logger.WriteError(this, ResponseData, "ConfigReadData status: " + analyzedErrorCode.ToString());
-                    Execute(SMCurveStateResult.TimeoutRetry);
+                    Execute(SMCurveStateResult.TIMEOUT);
                     break;
             }
 
@@ -712,7 +712,7 @@ namespace PelnoLor.CommAdapter.PB.Decorators
                 throw new global::BrinoLin.Infrastructure.AsynchronousExecution.Implementation.ExecutionNotStartedException();
             }
 
-            context.ExecutionState = (global::BrinoLin.Infrastructure.AsynchronousExecution.SequenceContext.SequenceExecutionState.Running);
+            context.ExecutionState = (global::BrinoLin.Infrastructure.AsynchronousExecution.SequenceContext.SequenceExecutionState.Executing);
             if ((context.ExecutionPosition != 0))
             {
                 requestData = ((int)(context.PopObject()));
@@ -759,14 +759,14 @@ namespace PelnoLor.CommAdapter.PB.Decorators
             analyzedErrorCode = ((global::BrinoLin.Services.Implementation.ServiceData.Application.Communication.TransactionManagementService.PROFIBUS.ProfibusTransactionResponse.AnalyzedErrorCode.ErrorCode1)(this.busTask.GetValidateResponse(context.ExecutionResult, "dataTransferred", out responseData)));
             switch (analyzedErrorCode)
             {
-                case ProfibusTransactionResponse.AnalyzedErrorCode.ErrorCode1.NoError:
+                case ProfibusTransactionResponse.AnalyzedErrorCode.ErrorCode1.noError:
                     // A successful end-of-transfer always reports through the Error state with OK,
                     // which sets Result noError.
-                    state = SMCurveState.Error;
+                    state = SMCurveState.ERROR;
                     this.Execute(SMCurveStateResult.OK);
                     break;
-                case ProfibusTransactionResponse.AnalyzedErrorCode.ErrorCode1.TimeOut:
-                case ProfibusTransactionResponse.AnalyzedErrorCode.ErrorCode1.ServiceTemporarilyNotAvailable:
+                case ProfibusTransactionResponse.AnalyzedErrorCode.ErrorCode1.application_Busy:
+                case ProfibusTransactionResponse.AnalyzedErrorCode.ErrorCode1.resource_Busy:
                     // Busy and failed attempts share one counter. Until it reaches the limit, the
                     // state stays Answer, Timeout or InterfaceStop, so Execute sends the
                     // end-of-transfer command again.
@@ -775,17 +775,17 @@ namespace PelnoLor.CommAdapter.PB.Decorators
                     // end-of-transfer is sent.
                     if (endoftransfertrails == endoftransfertrailsMax)
                     {
-                        state = SMCurveState.Error;
+                        state = SMCurveState.ERROR;
                     }
-                    Execute(SMCurveStateResult.BusyRetry);
+                    Execute(SMCurveStateResult.Busy);
                     break;
                 default:
                     endoftransfertrails += 1;
                     if (endoftransfertrails == endoftransfertrailsMax)
                     {
-                        state = SMCurveState.Error;
+                        state = SMCurveState.ERROR;
                     }
-                    Execute(SMCurveStateResult.TimeoutRetry);
+                    Execute(SMCurveStateResult.TIMEOUT);
                     break;
             }
 
@@ -844,7 +844,7 @@ namespace PelnoLor.CommAdapter.PB.Decorators
                 throw new global::BrinoLin.Infrastructure.AsynchronousExecution.Implementation.ExecutionNotStartedException();
             }
 
-            context.ExecutionState = (global::BrinoLin.Infrastructure.AsynchronousExecution.SequenceContext.SequenceExecutionState.Running);
+            context.ExecutionState = (global::BrinoLin.Infrastructure.AsynchronousExecution.SequenceContext.SequenceExecutionState.Executing);
             if ((context.ExecutionPosition != 0))
             {
                 data = ((byte[])(context.PopObject()));
@@ -881,13 +881,13 @@ namespace PelnoLor.CommAdapter.PB.Decorators
             errorMsg = String.Empty;
             switch (analyzedErrorCode)
             {
-                case ProfibusTransactionResponse.AnalyzedErrorCode.ErrorCode1.NoError:
+                case ProfibusTransactionResponse.AnalyzedErrorCode.ErrorCode1.noError:
                     // An empty reply is logged with an empty message and ends the transfer as a
                     // timeout.
                     if (commandData.Length < 1)
                     {
                         Logger.WriteError(this, ResponseData, errorMsg);
-                        this.Execute(SMCurveStateResult.TimeoutRetry);
+                        this.Execute(SMCurveStateResult.TIMEOUT);
                     }
                     else
                     {
@@ -911,15 +911,15 @@ namespace PelnoLor.CommAdapter.PB.Decorators
                         this.Execute(SMCurveStateResult.OK);
                     }
                     break;
-                case ProfibusTransactionResponse.AnalyzedErrorCode.ErrorCode1.TimeOut:
-                case ProfibusTransactionResponse.AnalyzedErrorCode.ErrorCode1.ServiceTemporarilyNotAvailable:
+                case ProfibusTransactionResponse.AnalyzedErrorCode.ErrorCode1.application_Busy:
+                case ProfibusTransactionResponse.AnalyzedErrorCode.ErrorCode1.resource_Busy:
                     // A busy or timed-out frame read is retried at the same offset, because the
                     // offset was not advanced.
-                    this.Execute(SMCurveStateResult.BusyRetry);
+                    this.Execute(SMCurveStateResult.Busy);
                     break;
                 default:
                     Logger.WriteError(this, ResponseData, "ReadData status: " + analyzedErrorCode.ToString());
-                    this.Execute(SMCurveStateResult.TimeoutRetry);
+                    this.Execute(SMCurveStateResult.TIMEOUT);
                     break;
             }
 

@@ -56,10 +56,10 @@ namespace PelnoLor.CommAdapter.PB.Decorators
 
         protected override void GetStatusFinished_BusTask(byte[] responseData, CaResult commResult)
         {
-            if (commResult == CaResult.ServerError)
+            if (commResult == CaResult.Error)
             {
                 Logger.WriteError(this, ResponseData, string.Format("{0}.GetStatus result: {1}", this.GetType(), commResult));
-                this.Execute(SMCurveStateResult.Failed);
+                this.Execute(SMCurveStateResult.ERROR);
                 return;
             }
 
@@ -70,32 +70,32 @@ namespace PelnoLor.CommAdapter.PB.Decorators
             {
                 // 0 means the command is still running, so polling continues; 1 means it is done.
                 case 0:
-                    this.Execute(SMCurveStateResult.Executing);
+                    this.Execute(SMCurveStateResult.NONE);
                     break;
                 case 1:
-                    this.Execute(SMCurveStateResult.Success);
+                    this.Execute(SMCurveStateResult.SUCCESS);
                     break;
                 // 100 means the event list header is present, so the internal event list is built
                 // from this answer before reporting success.
                 case 100:
                     base.CreateInternalEventListData(responseData);
                     this.ProgressChange(27, "get Status finished");
-                    this.Execute(SMCurveStateResult.Success);
+                    this.Execute(SMCurveStateResult.SUCCESS);
                     break;
                 default:
                     // 2 to 99 and 255 give NoSuccess, so the step can run again; every other value
                     // is a hard failure.
                     if ((responseData[actCommandIndex] >= 2) && (responseData[actCommandIndex] < 100))
                     {
-                        this.Execute(SMCurveStateResult.NoSuccess);
+                        this.Execute(SMCurveStateResult.NOTREADY);
                         break;
                     }
                     if (responseData[actCommandIndex] == 255)
                     {
-                        this.Execute(SMCurveStateResult.NoSuccess);
+                        this.Execute(SMCurveStateResult.NOTREADY);
                         break;
                     }
-                    this.Execute(SMCurveStateResult.Failed);
+                    this.Execute(SMCurveStateResult.ERROR);
                     break;
             }
 
@@ -104,7 +104,7 @@ namespace PelnoLor.CommAdapter.PB.Decorators
         protected override void Prepare()
         {
             this.ProgressChange(10, "Prepare");
-            this.Execute(SMCurveStateResult.Executing);
+            this.Execute(SMCurveStateResult.NONE);
         }
 
 
@@ -124,10 +124,10 @@ namespace PelnoLor.CommAdapter.PB.Decorators
 
         protected override void PrepareCallFinished_BusTask(byte[] responseData, CaResult commResult)
         {
-            if (commResult == CaResult.ServerError)
+            if (commResult == CaResult.Error)
             {
                 Logger.WriteError(this, ResponseData, string.Format("{0}.Prepare result: {1}", this.GetType(), commResult));
-                this.Execute(SMCurveStateResult.Failed);
+                this.Execute(SMCurveStateResult.ERROR);
                 return;
             }
             this.ProgressChange(17, "Prepare finished");
@@ -141,7 +141,7 @@ namespace PelnoLor.CommAdapter.PB.Decorators
                     case CaDevicePrepareCmdStatus.NotInUse:
                     case CaDevicePrepareCmdStatus.NewDataFound:
                     case CaDevicePrepareCmdStatus.Null:
-                        this.Execute(SMCurveStateResult.Success);
+                        this.Execute(SMCurveStateResult.SUCCESS);
                         return;
                     // When the device reports no new data, the PROFIBUS decorator's prepare-read
                     // sequence is started instead of reporting a result here.
@@ -154,7 +154,7 @@ namespace PelnoLor.CommAdapter.PB.Decorators
                 Logger.WriteError(this, ResponseData, "HREventPrepare Response unexpected status: " + errorCode.ToString());
             }
             Logger.WriteError(this, ResponseData, "Prepare result: " + commResult.ToString());
-            this.Execute(SMCurveStateResult.Failed);
+            this.Execute(SMCurveStateResult.ERROR);
         }            		
 
         protected override void ReadData(ushort readDataDeviceOffset)
@@ -167,10 +167,10 @@ namespace PelnoLor.CommAdapter.PB.Decorators
             ushort readDataDeviceOffset)
         {
             if (context.ExecutionPosition < 0) throw new ExecutionNotStartedException();
-            context.ExecutionState = SequenceContext.SequenceExecutionState.ExecutingSynchronousStartAsynchronous;
+            context.ExecutionState = SequenceContext.SequenceExecutionState.Executing;
             byte[] deviceResponse = null;
             byte[] args;
-            var errorCode = ProfibusTransactionResponse.AnalyzedErrorCode.ErrorCode1.Null;
+            var errorCode = ProfibusTransactionResponse.AnalyzedErrorCode.ErrorCode1.noError;
             // Same resume scheme as the other sequences: the three locals come back in reverse
             // push order once the response has arrived.
             if (context.ExecutionPosition != 0)
@@ -206,7 +206,7 @@ namespace PelnoLor.CommAdapter.PB.Decorators
 
             switch (errorCode)
             {
-                case ProfibusTransactionResponse.AnalyzedErrorCode.ErrorCode1.Null:
+                case ProfibusTransactionResponse.AnalyzedErrorCode.ErrorCode1.noError:
                     // Success is only accepted with an empty payload; only then does reading start
                     // at the configured offset, in a child context.
                     if (IsNullOrEmpty(deviceResponse))
@@ -215,18 +215,18 @@ namespace PelnoLor.CommAdapter.PB.Decorators
                     }
                     else
                     {
-                        this.Execute(SMCurveStateResult.Failed);
+                        this.Execute(SMCurveStateResult.ERROR);
                     }
                     break;
                 // On a transient bus error the configuration request is sent again at once with
                 // the same offset, in a new child context.
-                case ProfibusTransactionResponse.AnalyzedErrorCode.ErrorCode1.DataLinkLayerStateNok:
-                case ProfibusTransactionResponse.AnalyzedErrorCode.ErrorCode1.ResourceTemporarilyNotAccessible:
+                case ProfibusTransactionResponse.AnalyzedErrorCode.ErrorCode1.application_Busy:
+                case ProfibusTransactionResponse.AnalyzedErrorCode.ErrorCode1.resource_Busy:
                     Sequence_CfgReadData(context.NewChild(), readDataDeviceOffset);
                     break;
                 default:
                     Logger.WriteError(this, ResponseData, "DecoratorHRE ConfigReadData status: " + errorCode.ToString());
-                    this.Execute(SMCurveStateResult.Failed);
+                    this.Execute(SMCurveStateResult.ERROR);
                     break;            
             }
             context.ExecutionState = SequenceContext.SequenceExecutionState.Finished;
@@ -265,10 +265,10 @@ namespace PelnoLor.CommAdapter.PB.Decorators
         private void Sequence_EndOfTransfer_Impl(SequenceContext context)
         {
             if (context.ExecutionPosition < 0) throw new ExecutionNotStartedException();
-            context.ExecutionState = SequenceContext.SequenceExecutionState.ExecutingSynchronousStartAsynchronous;
+            context.ExecutionState = SequenceContext.SequenceExecutionState.Executing;
             byte[] deviceResponse = null;
             byte[] args;
-            var errorCode = ProfibusTransactionResponse.AnalyzedErrorCode.ErrorCode1.Null;
+            var errorCode = ProfibusTransactionResponse.AnalyzedErrorCode.ErrorCode1.noError;
             if (context.ExecutionPosition != 0)
             {
                 errorCode = (ProfibusTransactionResponse.AnalyzedErrorCode.ErrorCode1)context.PopObject();
@@ -303,19 +303,19 @@ namespace PelnoLor.CommAdapter.PB.Decorators
                 // On success and on hard errors the state is set to SetWatchdogIdle before the
                 // result is reported; a transient error only reports NoSuccess and leaves the
                 // state as it is.
-                case ProfibusTransactionResponse.AnalyzedErrorCode.ErrorCode1.Null:
-                    state = SMCurveState.SetWatchdogIdle;  
+                case ProfibusTransactionResponse.AnalyzedErrorCode.ErrorCode1.noError:
+                    state = SMCurveState.END;  
                     // An answer that carries data is treated as a failure even though the bus
                     // reported no error.
-                    this.Execute(IsNullOrEmpty(deviceResponse)?SMCurveStateResult.Success:SMCurveStateResult.Failed);
+                    this.Execute(IsNullOrEmpty(deviceResponse)?SMCurveStateResult.SUCCESS:SMCurveStateResult.ERROR);
                     break;
-                case ProfibusTransactionResponse.AnalyzedErrorCode.ErrorCode1.DataLinkLayerStateNok:
-                case ProfibusTransactionResponse.AnalyzedErrorCode.ErrorCode1.ResourceTemporarilyNotAccessible:
-                    Execute(SMCurveStateResult.NoSuccess);
+                case ProfibusTransactionResponse.AnalyzedErrorCode.ErrorCode1.application_Busy:
+                case ProfibusTransactionResponse.AnalyzedErrorCode.ErrorCode1.resource_Busy:
+                    Execute(SMCurveStateResult.NOTREADY);
                     break;
                 default:
-                    state = SMCurveState.SetWatchdogIdle;  
-                    this.Execute(SMCurveStateResult.Failed);
+                    state = SMCurveState.END;  
+                    this.Execute(SMCurveStateResult.ERROR);
                     break;
             }
             context.ExecutionState = SequenceContext.SequenceExecutionState.Finished;
@@ -348,9 +348,9 @@ namespace PelnoLor.CommAdapter.PB.Decorators
             ushort readDataDeviceOffset)
         {
             if (context.ExecutionPosition < 0) throw new ExecutionNotStartedException();
-            context.ExecutionState = SequenceContext.SequenceExecutionState.ExecutingSynchronousStartAsynchronous;
+            context.ExecutionState = SequenceContext.SequenceExecutionState.Executing;
             byte[] deviceResponse = null;
-            ProfibusTransactionResponse.AnalyzedErrorCode.ErrorCode1 errorCode = ProfibusTransactionResponse.AnalyzedErrorCode.ErrorCode1.Null;
+            ProfibusTransactionResponse.AnalyzedErrorCode.ErrorCode1 errorCode = ProfibusTransactionResponse.AnalyzedErrorCode.ErrorCode1.noError;
             byte[] muuu = null;
             int loadedSize = 0;
             byte[] LastMessage = null;
@@ -398,7 +398,7 @@ namespace PelnoLor.CommAdapter.PB.Decorators
             errorCode = (ProfibusTransactionResponse.AnalyzedErrorCode.ErrorCode1)busTask.GetValidateResponse(context.ExecutionResult, "transferCommand", out deviceResponse);
             switch (errorCode)
             {
-                case ProfibusTransactionResponse.AnalyzedErrorCode.ErrorCode1.Null:
+                case ProfibusTransactionResponse.AnalyzedErrorCode.ErrorCode1.noError:
                     // An empty frame is logged as an error and fails the read unless the
                     // simulation argument is present.
                     if (deviceResponse.Length < 1)
@@ -419,14 +419,14 @@ namespace PelnoLor.CommAdapter.PB.Decorators
                             }
                             _readDataDeviceOffsetRawExtension = (ushort)EventListData.RawDataExtensionFinalLength;
                             
-                            Execute(SMCurveStateResult.Success);
+                            Execute(SMCurveStateResult.SUCCESS);
 
                         }
 #endregion
                         else
                         {
                             this.ProgressChange(87, "ReadData");
-                            Execute(SMCurveStateResult.Failed);
+                            Execute(SMCurveStateResult.ERROR);
                         }
 
                     }
@@ -454,20 +454,20 @@ namespace PelnoLor.CommAdapter.PB.Decorators
                             _readDataDeviceOffsetRaw = readDataDeviceOffset;
                         }
 
-                        Execute(SMCurveStateResult.Success);
+                        Execute(SMCurveStateResult.SUCCESS);
                     }
                     
                     break;
                 // Link-layer and temporary-resource errors report NoSuccess instead of Failed, so
                 // the state machine can try this step again.
-                case ProfibusTransactionResponse.AnalyzedErrorCode.ErrorCode1.DataLinkLayerStateNok:
-                case ProfibusTransactionResponse.AnalyzedErrorCode.ErrorCode1.ResourceTemporarilyNotAccessible:
-                    Execute(SMCurveStateResult.NoSuccess);
+                case ProfibusTransactionResponse.AnalyzedErrorCode.ErrorCode1.application_Busy:
+                case ProfibusTransactionResponse.AnalyzedErrorCode.ErrorCode1.resource_Busy:
+                    Execute(SMCurveStateResult.NOTREADY);
                     break;
                 default:
                     this.ProgressChange(87, "ReadData");
                     Logger.WriteError(this, ResponseData, "DecoratorHREvent ReadData status: " + errorCode.ToString());
-                    Execute(SMCurveStateResult.Failed);
+                    Execute(SMCurveStateResult.ERROR);
                     break;
             }
             context.ExecutionState = SequenceContext.SequenceExecutionState.Finished;

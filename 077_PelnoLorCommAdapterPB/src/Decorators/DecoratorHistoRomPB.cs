@@ -21,6 +21,11 @@ namespace PelnoLor.CommAdapter.PB.Decorators
     public class DecoratorHistoRomPB : DecoratorHistoRom
     {
         /// <summary>
+        /// Progress step of the trend read: prepare 10, status 20, blocks from 40, end 99.
+        /// </summary>
+        private const uint ProgressBarFrequency = 10;
+
+        /// <summary>
         /// Initializes a new instance of the <see cref="DecoratorHistoRomPB"/> class.
         /// </summary>
         /// <param name="task">The task.</param>
@@ -49,7 +54,7 @@ namespace PelnoLor.CommAdapter.PB.Decorators
         {
             //#OP538988 #OP538650
             //Function: -
-            if (Status == CaStatus.CaExecutedAbort)
+            if (Status == CaStatus.Aborting)
             {
                 // An abort overrides whatever state was reached, so the next pass only sets Result
                 // and Status and skips end-of-transfer.
@@ -73,7 +78,7 @@ namespace PelnoLor.CommAdapter.PB.Decorators
                             // ConcentrateData only while Error is null or IsSuccess(), so the
                             // message set here decides whether the data are passed on.
                             state = SMCurveState.Cleanup2;
-                            Execute(SMCurveStateResult.Success);
+                            Execute(SMCurveStateResult.SUCCESS);
                             return;
                         }
                         //#OP538988 #OP538650
@@ -89,15 +94,15 @@ namespace PelnoLor.CommAdapter.PB.Decorators
                     {
                         //#OP538988 #OP538650
                         //Function: Hart notifies / HistoRom notifies      
-                        if (Status == CaStatus.Failure)
+                        if (Status == CaStatus.Cancelling)
                         {
                             state = SMCurveState.Cleanup2;
-                            Execute(SMCurveStateResult.PrepareError);
+                            Execute(SMCurveStateResult.NOTREADY);
                         }
-                        else if (sensorModuleResult == SMCurveStateResult.Error)
+                        else if (sensorModuleResult == SMCurveStateResult.ERROR)
                         {
-                            state = SMCurveState.Error;
-                            Execute(SMCurveStateResult.Error);
+                            state = SMCurveState.ERROR;
+                            Execute(SMCurveStateResult.ERROR);
                         }
                         else
                         {
@@ -116,8 +121,8 @@ namespace PelnoLor.CommAdapter.PB.Decorators
                             {
                                 ((CaBinaryTransferResultData)ResponseData).Error =
                                     new BrinoLinException("Software option Extended HistoRom is not active.");
-                                state = SMCurveState.Error;
-                                Execute(SMCurveStateResult.Error);
+                                state = SMCurveState.ERROR;
+                                Execute(SMCurveStateResult.ERROR);
                                 return;
                             }
                             //#793178
@@ -125,7 +130,7 @@ namespace PelnoLor.CommAdapter.PB.Decorators
                             {
                                 ((CaBinaryTransferResultData)ResponseData).Error = new BrinoLinException("All channels are disabled.");
                                 state = SMCurveState.Cleanup2;
-                                Execute(SMCurveStateResult.Success);
+                                Execute(SMCurveStateResult.SUCCESS);
                                 return;
                             }
 
@@ -140,19 +145,19 @@ namespace PelnoLor.CommAdapter.PB.Decorators
                     {
                         //#OP538988 #OP538650
                         //Function: Hart notifies / HistoRom notifies      
-                        if (Status == CaStatus.Failure)
+                        if (Status == CaStatus.Cancelling)
                         {
                             state = SMCurveState.Cleanup2;
-                            Execute(SMCurveStateResult.PrepareError);
+                            Execute(SMCurveStateResult.NOTREADY);
                         }
-                        else if (sensorModuleResult == SMCurveStateResult.Error)
+                        else if (sensorModuleResult == SMCurveStateResult.ERROR)
                         {
-                            state = SMCurveState.Error;
+                            state = SMCurveState.ERROR;
                             // An error while preparing goes to the Error state with Restart, which
                             // runs end-of-transfer and then finishes through Cleanup2.
-                            Execute(SMCurveStateResult.Restart);
+                            Execute(SMCurveStateResult.Retry);
                         }
-                        else if (sensorModuleResult == SMCurveStateResult.Restart)
+                        else if (sensorModuleResult == SMCurveStateResult.Retry)
                         {
                             //Function: correct problem with old sensmod2
                             //This restart the same function with new context information.
@@ -174,39 +179,39 @@ namespace PelnoLor.CommAdapter.PB.Decorators
 
                 case SMCurveState.Execute:
                     {
-                        if (Status == CaStatus.Failure)
+                        if (Status == CaStatus.Cancelling)
                         {
-                            state = SMCurveState.Error;
-                            Execute(SMCurveStateResult.PrepareError);
+                            state = SMCurveState.ERROR;
+                            Execute(SMCurveStateResult.NOTREADY);
                         }
                         else
                         {
                             switch (sensorModuleResult)
                             {
-                                case SMCurveStateResult.Error:
-                                    state = SMCurveState.Error;
-                                    Execute(SMCurveStateResult.Error);
+                                case SMCurveStateResult.ERROR:
+                                    state = SMCurveState.ERROR;
+                                    Execute(SMCurveStateResult.ERROR);
                                     break;
-                                case SMCurveStateResult.PrepareError:
+                                case SMCurveStateResult.NOTREADY:
                                     // PrepareError goes back to Start, so the whole sequence from
                                     // the parameter read is run again. No retry limit is visible
                                     // here.
                                     state = SMCurveState.Start;
                                     Execute(sensorModuleResult);
                                     break;
-                                case SMCurveStateResult.Restart:
+                                case SMCurveStateResult.Retry:
                                     state = SMCurveState.ParametersRead;
                                     // Restart is passed on as PrepareError to ParametersRead. That
                                     // state has no PrepareError branch, so it falls into its else
                                     // branch and asks for the status again.
-                                    Execute(SMCurveStateResult.PrepareError);
+                                    Execute(SMCurveStateResult.NOTREADY);
                                     break;
                                 default:
                                     //#104799 DecoratorReadHistoRomPB no trend response.
                                     if (internalCommData.BlockSize_res == 0)
                                     {
                                         state = SMCurveState.Cleanup2;
-                                        Execute(SMCurveStateResult.Success);
+                                        Execute(SMCurveStateResult.SUCCESS);
                                     }
                                     else
                                     {
@@ -224,22 +229,22 @@ namespace PelnoLor.CommAdapter.PB.Decorators
 
                 case SMCurveState.Execute1:
                     {
-                        if (Status != CaStatus.Failure)
+                        if (Status != CaStatus.Cancelling)
                         {
-                            if (sensorModuleResult == SMCurveStateResult.Error)
+                            if (sensorModuleResult == SMCurveStateResult.ERROR)
                             {
-                                state = SMCurveState.Error;
-                                Execute(SMCurveStateResult.Error);
+                                state = SMCurveState.ERROR;
+                                Execute(SMCurveStateResult.ERROR);
                             }
-                            else if (sensorModuleResult == SMCurveStateResult.PrepareError)
+                            else if (sensorModuleResult == SMCurveStateResult.NOTREADY)
                             {
-                                state = SMCurveState.Error;
-                                Execute(SMCurveStateResult.Error);
+                                state = SMCurveState.ERROR;
+                                Execute(SMCurveStateResult.ERROR);
                             }
                             else if (IsDataReadComplete())
                             {
                                 state = SMCurveState.Cleanup;
-                                Execute(SMCurveStateResult.Success);
+                                Execute(SMCurveStateResult.SUCCESS);
                             }
                             else
                             {
@@ -255,14 +260,14 @@ namespace PelnoLor.CommAdapter.PB.Decorators
                             // A failure during the block reads still closes the transfer through
                             // Cleanup, so the device receives the close command.
                             state = SMCurveState.Cleanup;
-                            Execute(SMCurveStateResult.Restart);
+                            Execute(SMCurveStateResult.Retry);
                         }
                         break;
                     }
 
 
                 case SMCurveState.Cleanup:
-                case SMCurveState.Error:
+                case SMCurveState.ERROR:
                     // Both states send the close command. EndOfTransfer_Sequence then moves to
                     // Cleanup2 with Success whatever the device answered, so an earlier error
                     // remains only in Result and ResponseData.Error.
@@ -272,17 +277,17 @@ namespace PelnoLor.CommAdapter.PB.Decorators
                 case SMCurveState.Cleanup2:
                     // An abort or failure status wins over the result passed in and reports
                     // CaResult.Error.
-                    if (Status == CaStatus.CaExecutedAbort || Status == CaStatus.Failure)
+                    if (Status == CaStatus.Aborting || Status == CaStatus.Cancelling)
                     {
                         Result = CaResult.Error;
                     }
-                    else if (sensorModuleResult == SMCurveStateResult.Error)
+                    else if (sensorModuleResult == SMCurveStateResult.ERROR)
                     {
-                        Result = CaResult.ErrorTransport;
+                        Result = CaResult.Error;
                     }
-                    else if (sensorModuleResult == SMCurveStateResult.Success)
+                    else if (sensorModuleResult == SMCurveStateResult.SUCCESS)
                     {
-                        Result = CaResult.CompletedSuccessfully;
+                        Result = CaResult.Success;
                         //#OP595436 Hardware revision 1 dependent system error after DR ONOFF on SV
                         //#OP595482 Device specific behaviour on ReadHistoRom on hardware revision dependent devices
                         if (((CaBinaryTransferResultData)ResponseData).Error == null ||
@@ -293,7 +298,7 @@ namespace PelnoLor.CommAdapter.PB.Decorators
                         }
                     }
                     // The task is always marked as executed at the end, whatever Result holds.
-                    Status = CaStatus.CaExecutedSuccess;
+                    Status = CaStatus.Finished;
                     break;
 
                 default:
@@ -322,10 +327,10 @@ namespace PelnoLor.CommAdapter.PB.Decorators
         //Function: Hart notifies / HistoRom notifies      
         protected override void GetStatusFinished_BusTask(byte[] responseData, CaResult commResult)
         {
-            if (commResult == CaResult.ErrorTransport)
+            if (commResult == CaResult.Error)
             {
                 Logger.WriteError(this, ResponseData, string.Format("{0}.GetStatus result: {1}", GetType(), commResult));
-                Execute(SMCurveStateResult.Error);
+                Execute(SMCurveStateResult.ERROR);
                 return;
             }
 
@@ -336,7 +341,7 @@ namespace PelnoLor.CommAdapter.PB.Decorators
             switch (responseStatus)
             {
                 case 1:
-                    Execute(SMCurveStateResult.Success);
+                    Execute(SMCurveStateResult.SUCCESS);
                     break;
 
                 case 100:
@@ -346,7 +351,7 @@ namespace PelnoLor.CommAdapter.PB.Decorators
                     // bytes long.
                     internalCommData.operationHourInSeconds_res = BigBitConverter.ToUInt32(responseData, 2);
                     internalCommData.trendStorageTimeInSeconds_res = BigBitConverter.ToUInt32(responseData, 6);
-                    Execute(SMCurveStateResult.Success);
+                    Execute(SMCurveStateResult.SUCCESS);
                     break;
 
                 default:
@@ -357,15 +362,15 @@ namespace PelnoLor.CommAdapter.PB.Decorators
                         // Both this range and 255 map to Restart, which in the ParametersRead
                         // state re-enters ParameterRead and so re-reads the parameters before
                         // asking for the status again.
-                        Execute(SMCurveStateResult.Restart);
+                        Execute(SMCurveStateResult.Retry);
                     }
                     else if (responseStatus == 255)
                     {
-                        Execute(SMCurveStateResult.Restart);
+                        Execute(SMCurveStateResult.Retry);
                     }
                     else
                     {
-                        Execute(SMCurveStateResult.Error);
+                        Execute(SMCurveStateResult.ERROR);
                     }
                     break;
             }
@@ -374,7 +379,7 @@ namespace PelnoLor.CommAdapter.PB.Decorators
         protected override void Prepare()
         {
             ProgressChange(1 * ProgressBarFrequency, "Prepare");
-            Execute(SMCurveStateResult.PrepareError);
+            Execute(SMCurveStateResult.NOTREADY);
         }
 
 
@@ -413,7 +418,7 @@ namespace PelnoLor.CommAdapter.PB.Decorators
         {
             //#OP538988 #OP538650
             //Function: Hart notifies / HistoRom notifies      
-            if (commResult == CaResult.ErrorTransport)
+            if (commResult == CaResult.Error)
             {
                 // This reads Error.Message and expects Error to be set whenever the result is
                 // ErrorTransport. The fixed device message is replaced by a shorter text for the
@@ -423,7 +428,7 @@ namespace PelnoLor.CommAdapter.PB.Decorators
                     ((CaBinaryTransferResultData)ResponseData).Error = new BrinoLinException("access isn't allowed or not available.");
                 }
                 Logger.WriteError(this, ResponseData, String.Format("{0}.Prepare result: {1}", GetType(), commResult));
-                Execute(SMCurveStateResult.Error);
+                Execute(SMCurveStateResult.ERROR);
                 return;
             }
 
@@ -450,7 +455,7 @@ namespace PelnoLor.CommAdapter.PB.Decorators
                         if ((internalCommData.Version != responseData[1]) || (internalCommData.FilterOptionRequest != responseData[4]))
                         {
                             Log.Error(this, "prepare response values inconsistent related to request");
-                            Execute(SMCurveStateResult.Error);
+                            Execute(SMCurveStateResult.ERROR);
                             return;
                         }
                         else
@@ -468,11 +473,11 @@ namespace PelnoLor.CommAdapter.PB.Decorators
                             if (internalCommData.InitialRawDataStream(true) == 0)
                             {
                                 Logger.WriteError(this, ResponseData, "There are no active channels currently available.");
-                                Execute(SMCurveStateResult.Error);
+                                Execute(SMCurveStateResult.ERROR);
                             }
                             else
                             {
-                                Execute(SMCurveStateResult.Success);
+                                Execute(SMCurveStateResult.SUCCESS);
                             }
                             return;
                         }
@@ -490,7 +495,7 @@ namespace PelnoLor.CommAdapter.PB.Decorators
             }
             // A null response with a non-transport result also ends here as an error.
             Logger.WriteError(this, ResponseData, "Prepare result: " + commResult.ToString());
-            Execute(SMCurveStateResult.Error);
+            Execute(SMCurveStateResult.ERROR);
         }
 
         protected void ReadData(UInt16 readDataDeviceOffset)
@@ -508,7 +513,7 @@ namespace PelnoLor.CommAdapter.PB.Decorators
                 throw new ExecutionNotStartedException();
             }
 
-            context.ExecutionState = SequenceContext.SequenceExecutionState.Resumed;
+            context.ExecutionState = SequenceContext.SequenceExecutionState.Executing;
             Byte[] commandDataRequest;
             Byte[] responseData = null;
             ErrorCode1 responseStatus = default(ErrorCode1);
@@ -553,7 +558,7 @@ namespace PelnoLor.CommAdapter.PB.Decorators
             responseStatus = (ErrorCode1)busTask.GetValidateResponse(context.ExecutionResult, "cfgReadWrite", out responseData);
             switch (responseStatus)
             {
-                case ErrorCode1.NO_ERROR:
+                case ErrorCode1.noError:
                     // Only an empty answer confirms the configuration; any payload counts as an
                     // error.
                     if (IsNullOrEmpty(responseData))
@@ -564,18 +569,18 @@ namespace PelnoLor.CommAdapter.PB.Decorators
                     }
                     else
                     {
-                        Execute(SMCurveStateResult.Error);
+                        Execute(SMCurveStateResult.ERROR);
                     }
                     break;
-                case ErrorCode1.RESPONSE_YET_TO_BE_PROVIDED:
-                case ErrorCode1.CONFIRMATION_ERROR_OCCURRED:
+                case ErrorCode1.application_Busy:
+                case ErrorCode1.resource_Busy:
                     // Busy or confirmation errors send the same configuration again as a child
                     // sequence. No retry limit is visible here.
                     Sequence_CfgReadData(context.NewChild(), readDataDeviceOffset);
                     break;
                 default:
                     Logger.WriteError(this, ResponseData, "DecoratorHR ConfigReadData status: " + responseStatus.ToString());
-                    Execute(SMCurveStateResult.Error);
+                    Execute(SMCurveStateResult.ERROR);
                     break;
             }
 
@@ -611,7 +616,7 @@ namespace PelnoLor.CommAdapter.PB.Decorators
             {
                 throw new ExecutionNotStartedException();
             }
-            context.ExecutionState = SequenceContext.SequenceExecutionState.Resumed;
+            context.ExecutionState = SequenceContext.SequenceExecutionState.Executing;
             Byte[] commandDataRequest;
             Byte[] responseData = null;
             ErrorCode1 responseStatus = default(ErrorCode1);
@@ -654,19 +659,19 @@ namespace PelnoLor.CommAdapter.PB.Decorators
             responseStatus = (ErrorCode1)busTask.GetValidateResponse(context.ExecutionResult, "dataTransferred", out responseData);
             switch (responseStatus)
             {
-                case ErrorCode1.NO_ERROR:
+                case ErrorCode1.noError:
                     if (IsNullOrEmpty(responseData))
                     {
-                        Result = CaResult.CompletedSuccessfully;
+                        Result = CaResult.Success;
                     }
                     else
                     {
                         Logger.WriteError(this, null, "EndOfTransferDecoratorReadDecoratorReadHR responseData: " + responseData);
-                        Result = CaResult.ErrorDevice;
+                        Result = CaResult.Error;
                     }
                     break;
-                case ErrorCode1.RESPONSE_YET_TO_BE_PROVIDED:
-                case ErrorCode1.CONFIRMATION_ERROR_OCCURRED:
+                case ErrorCode1.application_Busy:
+                case ErrorCode1.resource_Busy:
                     // A busy device gets the close command again; the child sequence finishes the
                     // state change, so this one returns without going to Cleanup2.
                     Sequence_EndOfTransfer(context.NewChild());
@@ -675,7 +680,7 @@ namespace PelnoLor.CommAdapter.PB.Decorators
 
                 default:
                     Logger.WriteError(this, ResponseData, "DecoratorReadHistoRom DataTransferred response status: {0}.", responseStatus);
-                    Result = CaResult.ErrorDevice;
+                    Result = CaResult.Error;
                     break;
             }
             //#OP538988 #OP538650
@@ -685,7 +690,7 @@ namespace PelnoLor.CommAdapter.PB.Decorators
             // Success is passed on even after a device error; Cleanup2 then overwrites Result with
             // CompletedSuccessfully.
             state = SMCurveState.Cleanup2;
-            Execute(SMCurveStateResult.Success);
+            Execute(SMCurveStateResult.SUCCESS);
 
             context.ExecutionState = SequenceContext.SequenceExecutionState.Finished;
         }
@@ -718,7 +723,7 @@ namespace PelnoLor.CommAdapter.PB.Decorators
             {
                 throw new ExecutionNotStartedException();
             }
-            context.ExecutionState = SequenceContext.SequenceExecutionState.Resumed;
+            context.ExecutionState = SequenceContext.SequenceExecutionState.Executing;
             Byte[] responseData = null;
             ErrorCode1 responseStatus = default(ErrorCode1);
             Int32 defaultFrameSize = default(Int32);
@@ -766,11 +771,11 @@ namespace PelnoLor.CommAdapter.PB.Decorators
             responseStatus = (ErrorCode1)busTask.GetValidateResponse(context.ExecutionResult, "transferCommand", out responseData);
             switch (responseStatus)
             {
-                case ErrorCode1.NO_ERROR:
+                case ErrorCode1.noError:
                     // Byte 0 of the answer is skipped, and the block data start at byte 1.
                     if (responseData.Length < 1)
                     {
-                        Execute(SMCurveStateResult.Error);
+                        Execute(SMCurveStateResult.ERROR);
                         //#OP126659 various open items
                         ProgressChange(87, "ReadData");
                     }
@@ -789,16 +794,16 @@ namespace PelnoLor.CommAdapter.PB.Decorators
                         // The new offset counts from the requested device offset. The cast to
                         // UInt16 wraps above 65535.
                         internalReadDataOffset = (UInt16)(readDataDeviceOffset + numberOfTrendDataToBeRead);
-                        Execute(SMCurveStateResult.Success);
+                        Execute(SMCurveStateResult.SUCCESS);
                     }
                     break;
 
-                case ErrorCode1.RESPONSE_YET_TO_BE_PROVIDED:
-                case ErrorCode1.CONFIRMATION_ERROR_OCCURRED:
+                case ErrorCode1.application_Busy:
+                case ErrorCode1.resource_Busy:
                     // A busy device gives Restart. In Execute1 that is not an error, so
                     // IsDataReadComplete or the next ReadData runs again from the unchanged
                     // offset.
-                    Execute(SMCurveStateResult.Restart);
+                    Execute(SMCurveStateResult.Retry);
                     break;
                 default:
                     //#OP538988 #OP538650
@@ -806,7 +811,7 @@ namespace PelnoLor.CommAdapter.PB.Decorators
                     //#OP126659 various open items
                     ProgressChange(87, "ReadData");
                     Logger.WriteError(this, ResponseData, "DecoratorHistoRom ReadData status: " + responseStatus.ToString());
-                    Execute(SMCurveStateResult.Error);
+                    Execute(SMCurveStateResult.ERROR);
                     break;
             }
             context.ExecutionState = SequenceContext.SequenceExecutionState.Finished;

@@ -37,7 +37,7 @@ namespace PelnoLor.CommAdapter.PB.Decorators
             // Any status other than DataAvailable, including a fresh task, starts the bus
             // end-of-transfer exchange. Data that is already there needs no exchange and the task
             // is marked done straight away.
-            if (Status != CaStatus.DataAvailable)
+            if (Status != CaStatus.Initialized)
             {                
                     // A null context makes Sequence_EndOfTransfer create a new SequenceContext, so
                     // each call from here starts the sequence at position zero.
@@ -45,7 +45,7 @@ namespace PelnoLor.CommAdapter.PB.Decorators
             }
             else
             {
-                Status = CaStatus.Done;
+                Status = CaStatus.Finished;
             }
         }
 
@@ -90,7 +90,7 @@ namespace PelnoLor.CommAdapter.PB.Decorators
                 throw new global::BrinoLin.Infrastructure.AsynchronousExecution.Implementation.ExecutionNotStartedException();
             }
             
-            context.ExecutionState = global::BrinoLin.Infrastructure.AsynchronousExecution.SequenceContext.SequenceExecutionState.ExecutionRunning;
+            context.ExecutionState = global::BrinoLin.Infrastructure.AsynchronousExecution.SequenceContext.SequenceExecutionState.Executing;
             // Get local variables from stack
             byte[] transactionData = default(byte[]);
             // When resuming, the locals are restored from the context stack. They are popped in
@@ -171,43 +171,43 @@ namespace PelnoLor.CommAdapter.PB.Decorators
             // restart the exchange. Every other code is logged and recorded as an error.
             switch(ec)
             {
-                case BrinoLinServicesTransactionService.PROFIBUS.ProfibusTransactionResponse.AnalyzedErrorCode.ErrorCode1.PBA:
+                case BrinoLinServicesTransactionService.PROFIBUS.ProfibusTransactionResponse.AnalyzedErrorCode.ErrorCode1.noError:
                     // PBA without response data still counts as an unspecified error. Status still
                     // becomes Done below.
                     if (ResponseData == null)
                     {
-                        Result = CaResult.ErrorUnspecified;
+                        Result = CaResult.Error;
                     }
                     break;
-                case BrinoLinServicesTransactionService.PROFIBUS.ProfibusTransactionResponse.AnalyzedErrorCode.ErrorCode1.DlUe:
-                case BrinoLinServicesTransactionService.PROFIBUS.ProfibusTransactionResponse.AnalyzedErrorCode.ErrorCode1.DlSTime:
+                case BrinoLinServicesTransactionService.PROFIBUS.ProfibusTransactionResponse.AnalyzedErrorCode.ErrorCode1.application_Busy:
+                case BrinoLinServicesTransactionService.PROFIBUS.ProfibusTransactionResponse.AnalyzedErrorCode.ErrorCode1.resource_Busy:
                     // DlUe and DlSTime restart the whole sequence in a child context, which sends
                     // the request again. There is no retry limit here, so a code that keeps
                     // repeating keeps resending.
                     Sequence_EndOfTransfer(context.NewChild());
                     // This context is finished without reaching the Done status and progress lines
                     // below. Only the child run reports those.
-                    context.ExecutionState = global::BrinoLin.Infrastructure.AsynchronousExecution.SequenceContext.SequenceExecutionState.ExecutionFinished;
+                    context.ExecutionState = global::BrinoLin.Infrastructure.AsynchronousExecution.SequenceContext.SequenceExecutionState.Finished;
                     return;
                 default:
                     // Whatever the code, the result is reported as DataTransferNotEnoughMemory.
                     // The log text keeps the actual code.
                     Logger.WriteError(this, null, String.Concat("EndOfTransferDecoratorReadVectorMapPB DataTransferred status: ", ec.ToString()));
-                    Result = CaResult.DataTransferNotEnoughMemory;
+                    Result = CaResult.Error;
                     break;
             }
 
             ProgressChange(90, "EndOfTransfer RMV4");
             // Done is set even after an error result, so callers need to check Result as well as
             // Status.
-            Status = CaStatus.Done;
+            Status = CaStatus.Finished;
             
             ProgressChange(99, "EndOfTransfer RMV5");
             
             
             
             // Signal that function is ready
-            context.ExecutionState = global::BrinoLin.Infrastructure.AsynchronousExecution.SequenceContext.SequenceExecutionState.ExecutionFinished;
+            context.ExecutionState = global::BrinoLin.Infrastructure.AsynchronousExecution.SequenceContext.SequenceExecutionState.Finished;
          }
 
         //---------------------------------------------------------------------------------------------------------   

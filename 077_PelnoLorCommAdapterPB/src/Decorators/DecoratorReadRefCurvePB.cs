@@ -31,7 +31,7 @@ namespace PelnoLor.CommAdapter.PB.Decorators
         {
             // Without its own actions this decorator just reports Finished and lets the base state
             // machine move on.
-            Execute(SMCurveStateResult.Finished);
+            Execute(SMCurveStateResult.SUCCESS);
         }
 
         protected override void ClosePort()
@@ -54,10 +54,10 @@ namespace PelnoLor.CommAdapter.PB.Decorators
 
         protected override void GetStatusFinished_BusTask(byte[] responseData, CaResult commResult)
         {
-            if (commResult.Equals(CaResult.CommunicationError) || responseData == null)
+            if (commResult.Equals(CaResult.Error) || responseData == null)
             {
                 HelperLogger.WriteError(this, this.ResponseData, String.Format("{0}.GetStatus result: {1}", this.GetType(), commResult));
-                Execute(SMCurveStateResult.CommunicationError);
+                Execute(SMCurveStateResult.ERROR);
             }
             else
             {
@@ -66,7 +66,7 @@ namespace PelnoLor.CommAdapter.PB.Decorators
                 switch (responseData[3])
                 {
                     case ((byte)CaDeviceStatusCmdStatus.BusyNoRespY):
-                        Execute(SMCurveStateResult.Finished);
+                        Execute(SMCurveStateResult.SUCCESS);
                         break;
 
                     // Continue with reading data
@@ -99,11 +99,11 @@ namespace PelnoLor.CommAdapter.PB.Decorators
                             {
                                 string errMsg = string.Format("BDT GetStatus BitResolution responded value = {0} isn't valid.", bitResolution);
                                 ResponseData.Error = new BrinoLinException(errMsg);
-                                Execute(SMCurveStateResult.CommunicationError);
+                                Execute(SMCurveStateResult.ERROR);
                                 return;
                             }
                         }
-                        Execute(SMCurveStateResult.Finished);
+                        Execute(SMCurveStateResult.SUCCESS);
                         break;
 
                     // Data access locked
@@ -138,7 +138,7 @@ namespace PelnoLor.CommAdapter.PB.Decorators
                                     break;
                             }
                             ResponseData.Error = new BrinoLinException(errMsg);
-                            Execute(SMCurveStateResult.CommunicationError);
+                            Execute(SMCurveStateResult.ERROR);
                         }
                         break;
                 }
@@ -189,10 +189,10 @@ namespace PelnoLor.CommAdapter.PB.Decorators
         protected override void PrepareCallFinished_BusTask(byte[] responseData, CaResult commResult)
         {
             ProgressChange(3, "Prepare finished RefCPB2");
-            if (commResult.Equals(CaResult.CommunicationError))
+            if (commResult.Equals(CaResult.Error))
             {
                 HelperLogger.WriteError(this, this.ResponseData, String.Format("{0}.Prepare result: {1}", this.GetType(), commResult));
-                Execute(SMCurveStateResult.CommunicationError);
+                Execute(SMCurveStateResult.ERROR);
             }
 
             else
@@ -214,7 +214,7 @@ namespace PelnoLor.CommAdapter.PB.Decorators
                         this.ResponseData.Curve.YUnit = BigBitConverter.ToUInt16(responseData, 6);
                         this.ResponseData.Curve.XMin = RequestData.XMin;
                         this.ResponseData.Curve.XMax = RequestData.XMax;
-                        Execute(SMCurveStateResult.Finished);
+                        Execute(SMCurveStateResult.SUCCESS);
                         break;
 
                     // Retry Prepare 
@@ -226,7 +226,7 @@ namespace PelnoLor.CommAdapter.PB.Decorators
                     default:
                         HelperLogger.WriteError(this, this.ResponseData, "Prepare Response unexpected CmdStatus: " + ((CaDevicePrepareCmdStatus)responseData[3]).ToString());
                         HelperLogger.WriteError(this, this.ResponseData, "Prepare result: " + ((CaResult)commResult).ToString());
-                        Execute(SMCurveStateResult.CommunicationError);
+                        Execute(SMCurveStateResult.ERROR);
                         break;
                 }
             }
@@ -250,7 +250,7 @@ namespace PelnoLor.CommAdapter.PB.Decorators
             {
                 throw new ExecutionNotStartedException();
             }
-            context.ExecutionState = SequenceContext.SequenceExecutionState.Synchronous;
+            context.ExecutionState = SequenceContext.SequenceExecutionState.Executing;
 
             // A position other than zero means the body is being resumed after a yield, so the
             // locals saved before returning are restored first. They are popped in the reverse of
@@ -302,7 +302,7 @@ namespace PelnoLor.CommAdapter.PB.Decorators
             errorCode1 = (ProfibusTransactionResponse.AnalyzedErrorCode.ErrorCode1)busTask.GetValidateResponse(context.ExecutionResult, "cfgReadWrite", out responseData);
             switch (errorCode1)
             {
-                case ProfibusTransactionResponse.AnalyzedErrorCode.ErrorCode1.OK:
+                case ProfibusTransactionResponse.AnalyzedErrorCode.ErrorCode1.noError:
 
                     // On success this command must answer with no payload. Only then is the frame
                     // read started, in a child context so this sequence can still finish. Any
@@ -313,19 +313,19 @@ namespace PelnoLor.CommAdapter.PB.Decorators
                     }
                     else
                     {
-                        this.Execute(SMCurveStateResult.CommunicationError);
+                        this.Execute(SMCurveStateResult.ERROR);
                     }
                     break;
                 // A telegram timeout or loss, or three unanswered repetitions, is reported as Busy
                 // so the state machine can retry. Every other code ends the transfer with an
                 // error.
-                case ProfibusTransactionResponse.AnalyzedErrorCode.ErrorCode1.ProfibusError3_TimeoutOrLossOfTelegram:
-                case ProfibusTransactionResponse.AnalyzedErrorCode.ErrorCode1.ProfibusError3_3TimesNoRepetition:
+                case ProfibusTransactionResponse.AnalyzedErrorCode.ErrorCode1.application_Busy:
+                case ProfibusTransactionResponse.AnalyzedErrorCode.ErrorCode1.resource_Busy:
                     this.Execute(SMCurveStateResult.Busy);
                     break;
                 default:
                     HelperLogger.WriteError(this, this.ResponseData, "DecoratorReadRefCurve ConfigReadData status: " + errorCode1.ToString());
-                    this.Execute(SMCurveStateResult.CommunicationError);
+                    this.Execute(SMCurveStateResult.ERROR);
                     break;
             }
 
@@ -377,7 +377,7 @@ namespace PelnoLor.CommAdapter.PB.Decorators
             {
                 throw new ExecutionNotStartedException();
             }
-            context.ExecutionState = SequenceContext.SequenceExecutionState.Synchronous;
+            context.ExecutionState = SequenceContext.SequenceExecutionState.Executing;
 
             if (context.ExecutionPosition != 0)
             {
@@ -417,18 +417,18 @@ namespace PelnoLor.CommAdapter.PB.Decorators
             errorCode1 = (ProfibusTransactionResponse.AnalyzedErrorCode.ErrorCode1)busTask.GetValidateResponse(context.ExecutionResult, "dataTransferred", out responseData);
             switch (errorCode1)
             {
-                case ProfibusTransactionResponse.AnalyzedErrorCode.ErrorCode1.OK:
+                case ProfibusTransactionResponse.AnalyzedErrorCode.ErrorCode1.noError:
 
                     // An OK status with a non-empty payload is still treated as a failed end of
                     // transfer.
-                    this.Execute(IsNullOrEmpty(responseData) ? SMCurveStateResult.Finished : SMCurveStateResult.CommunicationError);
+                    this.Execute(IsNullOrEmpty(responseData) ? SMCurveStateResult.SUCCESS : SMCurveStateResult.ERROR);
                     break;
-                case ProfibusTransactionResponse.AnalyzedErrorCode.ErrorCode1.ProfibusError3_TimeoutOrLossOfTelegram:
-                case ProfibusTransactionResponse.AnalyzedErrorCode.ErrorCode1.ProfibusError3_3TimesNoRepetition:
+                case ProfibusTransactionResponse.AnalyzedErrorCode.ErrorCode1.application_Busy:
+                case ProfibusTransactionResponse.AnalyzedErrorCode.ErrorCode1.resource_Busy:
                     this.Execute(SMCurveStateResult.Busy);
                     break;
                 default:
-                    this.Execute(SMCurveStateResult.CommunicationError);
+                    this.Execute(SMCurveStateResult.ERROR);
                     break;
             }
 
@@ -476,7 +476,7 @@ namespace PelnoLor.CommAdapter.PB.Decorators
             {
                 throw new ExecutionNotStartedException();
             }
-            context.ExecutionState = SequenceContext.SequenceExecutionState.Synchronous;
+            context.ExecutionState = SequenceContext.SequenceExecutionState.Executing;
 
             // Restores the six locals in the reverse of the push order used before the early
             // return below.
@@ -522,13 +522,13 @@ namespace PelnoLor.CommAdapter.PB.Decorators
             errorCode1 = (ProfibusTransactionResponse.AnalyzedErrorCode.ErrorCode1)busTask.GetValidateResponse(context.ExecutionResult, "transferCommand", out responseData);
             switch (errorCode1)
             {
-                case ProfibusTransactionResponse.AnalyzedErrorCode.ErrorCode1.OK:
+                case ProfibusTransactionResponse.AnalyzedErrorCode.ErrorCode1.noError:
 
                     // Byte 0 of a frame is not curve data and the payload starts at byte 1, so an
                     // empty response cannot carry a frame.
                     if (responseData.Length < 1)
                     {
-                        this.Execute(SMCurveStateResult.CommunicationError);
+                        this.Execute(SMCurveStateResult.ERROR);
                         this.ProgressChange(77, "ReadData");
                     }
                     else
@@ -548,17 +548,17 @@ namespace PelnoLor.CommAdapter.PB.Decorators
                         // The next frame offset is this frame's device offset plus the bytes
                         // taken. It is stored as ushort, so curves past 65535 bytes would wrap.
                         InternalReadDataOffset = (ushort)(readDataDeviceOffset + length);
-                        this.Execute(SMCurveStateResult.Finished);
+                        this.Execute(SMCurveStateResult.SUCCESS);
                     }
                     break;
-                case ProfibusTransactionResponse.AnalyzedErrorCode.ErrorCode1.ProfibusError3_TimeoutOrLossOfTelegram:
-                case ProfibusTransactionResponse.AnalyzedErrorCode.ErrorCode1.ProfibusError3_3TimesNoRepetition:
+                case ProfibusTransactionResponse.AnalyzedErrorCode.ErrorCode1.application_Busy:
+                case ProfibusTransactionResponse.AnalyzedErrorCode.ErrorCode1.resource_Busy:
                     this.Execute(SMCurveStateResult.Busy);
                     break;
                 default:
                     this.ProgressChange(77, "ReadData");
                     HelperLogger.WriteError(this, this.ResponseData, "DecoratorReadRefCurvePB ReadData status: " + errorCode1.ToString());
-                    this.Execute(SMCurveStateResult.CommunicationError);
+                    this.Execute(SMCurveStateResult.ERROR);
                     break;
             }
 

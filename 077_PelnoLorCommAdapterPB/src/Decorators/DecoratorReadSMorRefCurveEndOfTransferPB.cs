@@ -25,9 +25,9 @@ namespace PelnoLor.CommAdapter.PB.Decorators
         {
             // The first call only switches the status from NonAilable to Available; the command is
             // sent on the next call.
-            if (Status == CaStatus.NonAilable)
+            if (Status == CaStatus.Initialized)
             {
-                Status = CaStatus.Available;
+                Status = CaStatus.Finished;
             }
             else
             {
@@ -57,7 +57,7 @@ namespace PelnoLor.CommAdapter.PB.Decorators
                 throw new ExecutionNotStartedException();
             }
 
-            context.ExecutionState = SequenceContext.SequenceExecutionState.Running;
+            context.ExecutionState = SequenceContext.SequenceExecutionState.Executing;
 
             if (context.ExecutionPosition != 0)
             {
@@ -105,16 +105,16 @@ namespace PelnoLor.CommAdapter.PB.Decorators
             validateResponseResult = (ProfibusTransactionResponse.AnalyzedErrorCode.ErrorCode1)busTask.GetValidateResponse(context.ExecutionResult, "dataTransferred", out result);
             switch (validateResponseResult)
             {
-                case ProfibusTransactionResponse.AnalyzedErrorCode.ErrorCode1.OK:
+                case ProfibusTransactionResponse.AnalyzedErrorCode.ErrorCode1.noError:
                     // On OK, only a null reply changes Result; a non-null reply leaves Result as
                     // it was.
                     if (result == null)
                     {
-                        Result = CaResult.EmptyResponseReceived;
+                        Result = CaResult.Error;
                     }
                     break;
-                case ProfibusTransactionResponse.AnalyzedErrorCode.ErrorCode1.DLLBusyWithDD:
-                case ProfibusTransactionResponse.AnalyzedErrorCode.ErrorCode1.DLLBusyViaDDTask:
+                case ProfibusTransactionResponse.AnalyzedErrorCode.ErrorCode1.application_Busy:
+                case ProfibusTransactionResponse.AnalyzedErrorCode.ErrorCode1.resource_Busy:
                     // When busy, the command is reissued as a child sequence instead of failing.
                     // The lines after the switch then still run in this instance.
                     Sequence_EndOfTransfer(context.NewChild());
@@ -123,7 +123,7 @@ namespace PelnoLor.CommAdapter.PB.Decorators
                     Logger.WriteError(this, null,
                         String.Format("EndOfTransferDecoratorReadSMCurvePB DataTransferred status: {0}",
                                       validateResponseResult));
-                    Result = CaResult.InvalidResponseReceived;
+                    Result = CaResult.Error;
                     break;
             }
 
@@ -131,7 +131,7 @@ namespace PelnoLor.CommAdapter.PB.Decorators
 
             // Status becomes Available on every path, including errors, so callers must check
             // Result to know whether the transfer ended well.
-            Status = CaStatus.Available;
+            Status = CaStatus.Finished;
 
             ProgressChange(99, "EndOfTransferPB SMC3");
 

@@ -50,7 +50,7 @@ namespace PelnoLor.CommAdapter.PB.Decorators
         {
             // Cancellation takes priority over every state. The next Execute always falls through
             // to CloseComState, whatever result was passed in.
-            if (Status == CaStatus.Canceled) this.state = SMCurveState.CloseComState;
+            if (Status == CaStatus.Aborting) this.state = SMCurveState.CloseComState;
 
             switch (this.state)
             {
@@ -66,7 +66,7 @@ namespace PelnoLor.CommAdapter.PB.Decorators
                     {
                         Logger.WriteError(this, ResponseData, "Argument of ecDescription doesn't exist: " + exception.Message);
                         this.state = SMCurveState.CloseComState;
-                        Execute(SMCurveStateResult.FAILED);
+                        Execute(SMCurveStateResult.ERROR);
                         break;
                     }
 
@@ -79,15 +79,15 @@ namespace PelnoLor.CommAdapter.PB.Decorators
                     break;
 
                 case SMCurveState.ConfigurationMultiechoReliableCountState:
-                    if (this.Status == CaStatus.Failed)
+                    if (this.Status == CaStatus.Cancelling)
                     {
                         this.state = SMCurveState.CloseComState;
-                        Execute(SMCurveStateResult.NEXT);
+                        Execute(SMCurveStateResult.Done);
                     }
-                    else if (sensorModuleResult == SMCurveStateResult.FAILED)
+                    else if (sensorModuleResult == SMCurveStateResult.ERROR)
                     {
                         this.state = SMCurveState.FallBackState;
-                        Execute(SMCurveStateResult.FAILED);
+                        Execute(SMCurveStateResult.ERROR);
                     }
                     else
                     {
@@ -101,17 +101,17 @@ namespace PelnoLor.CommAdapter.PB.Decorators
                     break;
 
                 case SMCurveState.PreConditionState:
-                    if (this.Status == CaStatus.Failed)
+                    if (this.Status == CaStatus.Cancelling)
                     {
                         this.state = SMCurveState.ClosePortState;
-                        Execute(SMCurveStateResult.NEXT);
+                        Execute(SMCurveStateResult.Done);
                     }
-                    else if (sensorModuleResult == SMCurveStateResult.FAILED)
+                    else if (sensorModuleResult == SMCurveStateResult.ERROR)
                     {
                         this.state = SMCurveState.FallBackState;
-                        Execute(SMCurveStateResult.WAITANDRETRY);
+                        Execute(SMCurveStateResult.Retry);
                     }
-                    else if (sensorModuleResult == SMCurveStateResult.WAITANDRETRY)
+                    else if (sensorModuleResult == SMCurveStateResult.Retry)
                     {
                         // WAITANDRETRY goes back one state. There, a non-failed result reparses
                         // the echo parameters and sends the prepare again.
@@ -126,17 +126,17 @@ namespace PelnoLor.CommAdapter.PB.Decorators
                     break;
 
                 case SMCurveState.StatusState:
-                    if (this.Status == CaStatus.Failed)
+                    if (this.Status == CaStatus.Cancelling)
                     {
                         this.state = SMCurveState.ClosePortState;
-                        Execute(SMCurveStateResult.NEXT);
+                        Execute(SMCurveStateResult.Done);
                     }
-                    else if (sensorModuleResult == SMCurveStateResult.FAILED)
+                    else if (sensorModuleResult == SMCurveStateResult.ERROR)
                     {
                         this.state = SMCurveState.FallBackState;
-                        Execute(SMCurveStateResult.FAILED);
+                        Execute(SMCurveStateResult.ERROR);
                     }
-                    else if (sensorModuleResult == SMCurveStateResult.NEXT)
+                    else if (sensorModuleResult == SMCurveStateResult.Done)
                     {
                         // NEXT from the status step starts the whole sequence again from
                         // configuration. The transaction ID and arguments are reloaded before a
@@ -144,12 +144,12 @@ namespace PelnoLor.CommAdapter.PB.Decorators
                         this.state = SMCurveState.CfgState;
                         Execute(sensorModuleResult);
                     }
-                    else if (sensorModuleResult == SMCurveStateResult.WAITANDRETRY)
+                    else if (sensorModuleResult == SMCurveStateResult.Retry)
                     {
                         // PreConditionState is re-entered with NEXT. Its final branch then polls
                         // the status again without sending a new prepare.
                         this.state = SMCurveState.PreConditionState;
-                        Execute(SMCurveStateResult.NEXT);
+                        Execute(SMCurveStateResult.Done);
                     }
                     else
                     {
@@ -169,24 +169,24 @@ namespace PelnoLor.CommAdapter.PB.Decorators
                     break;
 
                 case SMCurveState.DataTransferState:
-                    if (this.Status == CaStatus.Failed)
+                    if (this.Status == CaStatus.Cancelling)
                     {
                         // A failed bus status still tries to end the transfer so the device is not
                         // left in transfer mode.
                         this.state = SMCurveState.ClosePortState;
-                        Execute(SMCurveStateResult.WAITANDRETRY);
+                        Execute(SMCurveStateResult.Retry);
                     }
-                    else if (sensorModuleResult == SMCurveStateResult.FAILED)
+                    else if (sensorModuleResult == SMCurveStateResult.ERROR)
                     {
                         this.state = SMCurveState.FallBackState;
-                        Execute(SMCurveStateResult.FAILED);
+                        Execute(SMCurveStateResult.ERROR);
                     }
-                    else if (sensorModuleResult == SMCurveStateResult.NEXT)
+                    else if (sensorModuleResult == SMCurveStateResult.Done)
                     {
                         // NEXT is not expected during data transfer, so it is treated as a failure
                         // and falls back to ending the transfer.
                         this.state = SMCurveState.FallBackState;
-                        Execute(SMCurveStateResult.FAILED);
+                        Execute(SMCurveStateResult.ERROR);
                     }
                     else
                     {
@@ -222,19 +222,19 @@ namespace PelnoLor.CommAdapter.PB.Decorators
                     // A failed status is reported as Canceled, not as FAILED. Every path through
                     // this branch sets Status to Success, so callers must read Result to see the
                     // outcome.
-                    if (this.Status == CaStatus.Canceled || this.Status == CaStatus.Failed)
+                    if (this.Status == CaStatus.Aborting || this.Status == CaStatus.Cancelling)
                         this.Result = CaResult.Canceled;
-                    else if (sensorModuleResult == SMCurveStateResult.FAILED)
-                        this.Result = CaResult.FAILED;
+                    else if (sensorModuleResult == SMCurveStateResult.ERROR)
+                        this.Result = CaResult.Error;
                     else if (sensorModuleResult == SMCurveStateResult.OK)
                     {
-                        this.Result = CaResult.OK;
+                        this.Result = CaResult.Success;
                         // ConcentrateData runs only when no error is recorded on the response.
                         // Otherwise Result stays OK even though the data is not evaluated.
                         if (this.ResponseData.Error == null || this.ResponseData.Error.IsSuccess())
                             this.Result = this.ConcentrateData(this.internalCommData, this.ResponseData);
                     }
-                    this.Status = CaStatus.Success;
+                    this.Status = CaStatus.Finished;
                     break;
 
                 default:
@@ -256,10 +256,10 @@ namespace PelnoLor.CommAdapter.PB.Decorators
 
         protected override void GetStatusFinished_BusTask(byte[] responseData, CaResult commResult)
         {
-            if (commResult == CaResult.FAILED || responseData == null)
+            if (commResult == CaResult.Error || responseData == null)
             {
                 Logger.WriteError(this, this.ResponseData, string.Format("{0}.GetStatus result: {1}", this.GetType(), commResult));
-                Execute(PelnoLor.CommAdapter.Base.Enumerations.SMCurveStateResult.FAILED);
+                Execute(PelnoLor.CommAdapter.Base.Enumerations.SMCurveStateResult.ERROR);
             }
             else
             {
@@ -277,7 +277,7 @@ namespace PelnoLor.CommAdapter.PB.Decorators
                        )
                     {
                         Logger.WriteError(this, this.ResponseData, errorText);
-                        Execute(PelnoLor.CommAdapter.Base.Enumerations.SMCurveStateResult.FAILED);
+                        Execute(PelnoLor.CommAdapter.Base.Enumerations.SMCurveStateResult.ERROR);
                     }
                     else
                     {
@@ -302,16 +302,16 @@ namespace PelnoLor.CommAdapter.PB.Decorators
                 }
                 else if (deviceStatus >= (byte)CaDevicePrepareCmdStatus.WARN_STARTUP && deviceStatus < (byte)CaDevicePrepareCmdStatus.OK)
                 {
-                    Execute(PelnoLor.CommAdapter.Base.Enumerations.SMCurveStateResult.WAITANDRETRY);
+                    Execute(PelnoLor.CommAdapter.Base.Enumerations.SMCurveStateResult.Retry);
                 }
                 else if (deviceStatus == (byte)CaDevicePrepareCmdStatus.NOT_SUPPORTED)
                 {
-                    Execute(PelnoLor.CommAdapter.Base.Enumerations.SMCurveStateResult.WAITANDRETRY);
+                    Execute(PelnoLor.CommAdapter.Base.Enumerations.SMCurveStateResult.Retry);
                 }
                 else
                 {
                     Logger.WriteError(this, ResponseData, "unexpected get status errorcode: " + deviceStatus.ToString());
-                    Execute(PelnoLor.CommAdapter.Base.Enumerations.SMCurveStateResult.FAILED);
+                    Execute(PelnoLor.CommAdapter.Base.Enumerations.SMCurveStateResult.ERROR);
                 }
             }
         }
@@ -353,10 +353,10 @@ namespace PelnoLor.CommAdapter.PB.Decorators
         {
             this.ProgressChange(7, "Prepare received");
 
-            if (commResult == CaResult.FAILED)
+            if (commResult == CaResult.Error)
             {
                 Logger.WriteError(this, this.ResponseData, string.Format("{0}.Prepare result: {1}", this.GetType(), commResult));
-                Execute(PelnoLor.CommAdapter.Base.Enumerations.SMCurveStateResult.FAILED);
+                Execute(PelnoLor.CommAdapter.Base.Enumerations.SMCurveStateResult.ERROR);
             }
             else
             {
@@ -379,7 +379,7 @@ namespace PelnoLor.CommAdapter.PB.Decorators
                                 if (this.state != SMCurveState.ClosePortState)
                                 {
                                     Logger.WriteError(this, this.ResponseData, errorText);
-                                    Execute(PelnoLor.CommAdapter.Base.Enumerations.SMCurveStateResult.FAILED);
+                                    Execute(PelnoLor.CommAdapter.Base.Enumerations.SMCurveStateResult.ERROR);
                                 }
                             }
                             else
@@ -411,7 +411,7 @@ namespace PelnoLor.CommAdapter.PB.Decorators
                 // FAILED.
                 Logger.WriteError(this, null, string.Format("{0}.Prepare result: {1}", this.GetType(), commResult));
 
-                Execute(PelnoLor.CommAdapter.Base.Enumerations.SMCurveStateResult.FAILED);
+                Execute(PelnoLor.CommAdapter.Base.Enumerations.SMCurveStateResult.ERROR);
             }
         }
 
@@ -445,16 +445,16 @@ namespace PelnoLor.CommAdapter.PB.Decorators
                     else
                     {
                         // config read data response error
-                        this.Execute(PelnoLor.CommAdapter.Base.Enumerations.SMCurveStateResult.FAILED);
+                        this.Execute(PelnoLor.CommAdapter.Base.Enumerations.SMCurveStateResult.ERROR);
                     }
                     break;
-                case ProfibusTransactionResponse.AnalyzedErrorCode.ErrorCode1.ANA_CHS_NOK:
-                case ProfibusTransactionResponse.AnalyzedErrorCode.ErrorCode1.ANA_OFFSET_NOK:
-                    Execute(PelnoLor.CommAdapter.Base.Enumerations.SMCurveStateResult.WAITANDRETRY);
+                case ProfibusTransactionResponse.AnalyzedErrorCode.ErrorCode1.application_Busy:
+                case ProfibusTransactionResponse.AnalyzedErrorCode.ErrorCode1.resource_Busy:
+                    Execute(PelnoLor.CommAdapter.Base.Enumerations.SMCurveStateResult.Retry);
                     break;
                 default:
                     Logger.WriteError(this, this.ResponseData, "ConfigReadData status: " + anaErrorCode.ToString());
-                    this.Execute(PelnoLor.CommAdapter.Base.Enumerations.SMCurveStateResult.FAILED);
+                    this.Execute(PelnoLor.CommAdapter.Base.Enumerations.SMCurveStateResult.ERROR);
                     break;
             }
         }
@@ -499,21 +499,21 @@ namespace PelnoLor.CommAdapter.PB.Decorators
                     this.state = SMCurveState.CloseComState;
                     Execute(PelnoLor.CommAdapter.Base.Enumerations.SMCurveStateResult.OK);
                     break;
-                case ProfibusTransactionResponse.AnalyzedErrorCode.ErrorCode1.ANA_CHS_NOK:
-                case ProfibusTransactionResponse.AnalyzedErrorCode.ErrorCode1.ANA_OFFSET_NOK:
+                case ProfibusTransactionResponse.AnalyzedErrorCode.ErrorCode1.application_Busy:
+                case ProfibusTransactionResponse.AnalyzedErrorCode.ErrorCode1.resource_Busy:
                     // Retries of the end-of-transfer command are counted across the whole task and
                     // never reset, and the counter starts at 0. The tenth failure switches the
                     // state to CloseComState before re-entering Execute, so the WAITANDRETRY or
                     // FAILED result is then handled by the close branch and not by another
                     // end-of-transfer attempt.
                     if (++this.endOfTransferTrails == endOfTransferTrailsMax) this.state = SMCurveState.CloseComState;// prevent endless loop
-                    Execute(PelnoLor.CommAdapter.Base.Enumerations.SMCurveStateResult.WAITANDRETRY);
+                    Execute(PelnoLor.CommAdapter.Base.Enumerations.SMCurveStateResult.Retry);
                     break;
                 default:
                     // This uses the same shared counter as the checksum/offset branch, so a mix of
                     // both kinds of failure together reaches the limit of ten.
                     if (++this.endOfTransferTrails == endOfTransferTrailsMax) this.state = SMCurveState.CloseComState;// prevent endless loop
-                    Execute(PelnoLor.CommAdapter.Base.Enumerations.SMCurveStateResult.FAILED);
+                    Execute(PelnoLor.CommAdapter.Base.Enumerations.SMCurveStateResult.ERROR);
                     break;
             }
         }
@@ -543,7 +543,7 @@ namespace PelnoLor.CommAdapter.PB.Decorators
                     if (responseData.Length < 1)
                     {
                         Logger.WriteError(this, this.ResponseData, errorText);
-                        Execute(PelnoLor.CommAdapter.Base.Enumerations.SMCurveStateResult.FAILED);
+                        Execute(PelnoLor.CommAdapter.Base.Enumerations.SMCurveStateResult.ERROR);
                     }
                     else
                     {
@@ -567,13 +567,13 @@ namespace PelnoLor.CommAdapter.PB.Decorators
                         Execute(PelnoLor.CommAdapter.Base.Enumerations.SMCurveStateResult.OK);
                     }
                     break;
-                case ProfibusTransactionResponse.AnalyzedErrorCode.ErrorCode1.ANA_CHS_NOK:
-                case ProfibusTransactionResponse.AnalyzedErrorCode.ErrorCode1.ANA_OFFSET_NOK:
-                    Execute(PelnoLor.CommAdapter.Base.Enumerations.SMCurveStateResult.WAITANDRETRY);
+                case ProfibusTransactionResponse.AnalyzedErrorCode.ErrorCode1.application_Busy:
+                case ProfibusTransactionResponse.AnalyzedErrorCode.ErrorCode1.resource_Busy:
+                    Execute(PelnoLor.CommAdapter.Base.Enumerations.SMCurveStateResult.Retry);
                     break;
                 default:
                     Logger.WriteError(this, this.ResponseData, "ReadData status: " + anaErrorCode.ToString());
-                    Execute(PelnoLor.CommAdapter.Base.Enumerations.SMCurveStateResult.FAILED);
+                    Execute(PelnoLor.CommAdapter.Base.Enumerations.SMCurveStateResult.ERROR);
                     break;
             }
         }
