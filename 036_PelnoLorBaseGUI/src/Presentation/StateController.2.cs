@@ -1,3 +1,5 @@
+using PelnoLor.Interface;
+using PelnoLor.Interface.Data;
 using System;
 using System.Data;
 using System.Collections;

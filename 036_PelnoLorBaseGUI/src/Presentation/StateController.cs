@@ -169,7 +169,7 @@ namespace PelnoLor.Base.GUI.Presentation
 			return;
         } // Sequence_ReadDataObjectsRequest_Impl_077c8ab6
 
-		[SequenceImplementationFound(global::BrinoLin.Infrastructure.AsynchronousExecution.SequenceSynchronizationType.SynchronizationDisabled)]
+		[SequenceImplementationFound(global::BrinoLin.Infrastructure.AsynchronousExecution.SequenceSynchronizationType.NotRequired)]
 		[SynchronousExecutionAllowedAttribute]
 		private void Sequence_ReadDataObjectsRequest_Proxy_077c8ab6(global::BrinoLin.Infrastructure.AsynchronousExecution.SequenceContext context) 
 		{
@@ -394,7 +394,7 @@ namespace PelnoLor.Base.GUI.Presentation
 			return;
         } // Sequence_ReadMultiDataObjectsRequest_Impl_5465bd72
 
-		[SequenceImplementationFound(global::BrinoLin.Infrastructure.AsynchronousExecution.SequenceSynchronizationType.SynchronizationDisabled)]
+		[SequenceImplementationFound(global::BrinoLin.Infrastructure.AsynchronousExecution.SequenceSynchronizationType.NotRequired)]
 		[SynchronousExecutionAllowedAttribute]
 		private void Sequence_ReadMultiDataObjectsRequest_Proxy_5465bd72(global::BrinoLin.Infrastructure.AsynchronousExecution.SequenceContext context) 
 		{
@@ -542,7 +542,7 @@ namespace PelnoLor.Base.GUI.Presentation
 			return;
         } // Sequence_ShowErrorMessageRequest_Impl_9da69ee6
 
-		[SequenceImplementationFound(global::BrinoLin.Infrastructure.AsynchronousExecution.SequenceSynchronizationType.SynchronizationDisabled)]
+		[SequenceImplementationFound(global::BrinoLin.Infrastructure.AsynchronousExecution.SequenceSynchronizationType.NotRequired)]
 		[SynchronousExecutionAllowedAttribute]
 		private void Sequence_ShowErrorMessageRequest_Proxy_9da69ee6(global::BrinoLin.Infrastructure.AsynchronousExecution.SequenceContext context) 
 		{
@@ -691,7 +691,7 @@ namespace PelnoLor.Base.GUI.Presentation
 			return;
         } // Sequence_ShowInputDialogRequest_Impl_e4895abc
 
-		[SequenceImplementationFound(global::BrinoLin.Infrastructure.AsynchronousExecution.SequenceSynchronizationType.SynchronizationDisabled)]
+		[SequenceImplementationFound(global::BrinoLin.Infrastructure.AsynchronousExecution.SequenceSynchronizationType.NotRequired)]
 		[SynchronousExecutionAllowedAttribute]
 		private void Sequence_ShowInputDialogRequest_Proxy_e4895abc(global::BrinoLin.Infrastructure.AsynchronousExecution.SequenceContext context) 
 		{

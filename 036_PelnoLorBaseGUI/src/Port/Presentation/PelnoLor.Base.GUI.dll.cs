@@ -36,7 +36,7 @@ using IXRORO.Interface.Data.Enumerations;
 using IXRORO.Interface.WinFormBase.Controls;
 
 namespace PelnoLor.Base.GUI.Port.Presentation {
-	abstract public class ControlPortBase : DynamicPortNextGen, IGuiAccessInfrastructure, IGuiConfiguration {
+	abstract public class ControlPortBase : PelnoLor.Base.BO.Common.Port.DynamicPort, IGuiAccessInfrastructure, IGuiConfiguration {
 		public const string MessagingPortAlias = "MessagingPortAlias";
 		public const string DataDefaultPortAlias = "DataDefaultPortAlias";
 		public const string FunctionExecutionPortAlias = "FunctionExecutionPortAlias";
