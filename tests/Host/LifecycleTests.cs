@@ -86,9 +86,29 @@ namespace FieldDevices.Tests.Host
 
         /// <summary>
         /// Creates the DTM through its class factory, loads it from the bag (or starts it new), runs the frame's
-        /// calls through the FDT interfaces and releases it.
+        /// calls through the FDT interfaces and releases it, on a frame thread of its own: a DTM that does not
+        /// answer within two minutes fails the test instead of blocking the run.
         /// </summary>
         private static bool RunDtm(PropertyBag load, Func<object, Frame, bool> calls)
+        {
+            bool result = false;
+            Exception error = null;
+            Thread frameThread = new Thread(() =>
+            {
+                try { result = RunDtmOnFrameThread(load, calls); }
+                catch (Exception e) { error = e; }
+            }) { IsBackground = true };
+            frameThread.SetApartmentState(ApartmentState.STA);
+            frameThread.Start();
+            Assert.True(frameThread.Join(TimeSpan.FromMinutes(2)), "The DTM did not answer within two minutes.");
+            if (error != null)
+            {
+                throw new TargetInvocationException(error);
+            }
+            return result;
+        }
+
+        private static bool RunDtmOnFrameThread(PropertyBag load, Func<object, Frame, bool> calls)
         {
             Frame frame = new Frame();
             object dtm = CreateDtm("Test.Lifecycle." + Guid.NewGuid().ToString("N"));
