@@ -34,7 +34,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.NORNETOR
             ____tmp[2] = new global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuAccessAttribute(global::BrinoLin.Extension.EDDDataTypes.EnumMenuMethodAccess.enMenuAccess_Maintenance);
             // The item list type is nested in this class and named after the page with the suffix
             // _MenuItemsList. Renaming a page means renaming its list type together with it.
-            ____tmp[3] = new global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuValueListAttribute(typeof(DatasetMasterOfflineMenuContainer.Offline_SetupPageNoFieldbus_691753715_1121424190_1_MenuItemsList));
+            ____tmp[3] = new global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuValueListAttribute(typeof(Offline_SetupPageNoFieldbus_691753715_1121424190_1_MenuItemsList));
             // The label arguments are the resource set, the resource key, an identifier, the
             // fallback text and the description. The key "SetupX" is looked up in
             // DeviceModelResources, and "Setup" is the text given alongside it.
@@ -57,7 +57,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.NORNETOR
             ____tmp[0] = new global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints.EDDMenuConstraintAttribute();
             ____tmp[1] = new global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuStyleAttribute(global::BrinoLin.Extension.EDDDataTypes.EnumMenuStyle.enMenuStyle_Dialog);
             ____tmp[2] = new global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuAccessAttribute(global::BrinoLin.Extension.EDDDataTypes.EnumMenuMethodAccess.enMenuAccess_Maintenance);
-            ____tmp[3] = new global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuValueListAttribute(typeof(DatasetMasterOfflineMenuContainer.Offline_ManagementPage_693853669_1978406533_1_MenuItemsList));
+            ____tmp[3] = new global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuValueListAttribute(typeof(Offline_ManagementPage_693853669_1978406533_1_MenuItemsList));
             // This is the only page here whose description is not "no description available",
             // "Page for Totalizer setup menu" or "Record".
             ____tmp[4] = new global::BrinoLin.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "Administration", "fb392fad-07b8-e804-d3d2-9198a2d791c0", "Administration", "Tooling Page #52");
@@ -75,7 +75,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.NORNETOR
             ____tmp[0] = new global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints.EDDMenuConstraintAttribute();
             ____tmp[1] = new global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuStyleAttribute(global::BrinoLin.Extension.EDDDataTypes.EnumMenuStyle.enMenuStyle_Template4);
             ____tmp[2] = new global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuAccessAttribute(global::BrinoLin.Extension.EDDDataTypes.EnumMenuMethodAccess.enMenuAccess_Maintenance);
-            ____tmp[3] = new global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuValueListAttribute(typeof(DatasetMasterOfflineMenuContainer.Offline_BatchOutput_697021231_1121424190_1_MenuItemsList));
+            ____tmp[3] = new global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuValueListAttribute(typeof(Offline_BatchOutput_697021231_1121424190_1_MenuItemsList));
             ____tmp[4] = new global::BrinoLin.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "BatchOutput", "76fbdedd-1dfe-eaaf-abab-988a9d672f56", "Batch output", "no description available");
             ____tmp[5] = new global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute(1, _String_Parameters_LocalUserLevel);
             return ____tmp;
@@ -93,7 +93,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.NORNETOR
             ____tmp[0] = new global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints.EDDMenuConstraintAttribute();
             ____tmp[1] = new global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuStyleAttribute(global::BrinoLin.Extension.EDDDataTypes.EnumMenuStyle.enMenuStyle_Dialog);
             ____tmp[2] = new global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuAccessAttribute(global::BrinoLin.Extension.EDDDataTypes.EnumMenuMethodAccess.enMenuAccess_Maintenance);
-            ____tmp[3] = new global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuValueListAttribute(typeof(DatasetMasterOfflineMenuContainer.Offline_TotalInventoryCounterPage_697036366_902103066_1_MenuItemsList));
+            ____tmp[3] = new global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuValueListAttribute(typeof(Offline_TotalInventoryCounterPage_697036366_902103066_1_MenuItemsList));
             // The key suffix _1 matches the trailing _1 in the method name and the text "Totalizer
             // 1".
             ____tmp[4] = new global::BrinoLin.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "TotalizerX_1", "006b6743-6a4f-2846-08d7-ca98a9ddc0e7", "Totalizer 1", "Page for Totalizer setup menu");
@@ -108,7 +108,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.NORNETOR
             ____tmp[0] = new global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints.EDDMenuConstraintAttribute();
             ____tmp[1] = new global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuStyleAttribute(global::BrinoLin.Extension.EDDDataTypes.EnumMenuStyle.enMenuStyle_Dialog);
             ____tmp[2] = new global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuAccessAttribute(global::BrinoLin.Extension.EDDDataTypes.EnumMenuMethodAccess.enMenuAccess_Maintenance);
-            ____tmp[3] = new global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuValueListAttribute(typeof(DatasetMasterOfflineMenuContainer.Offline_TotalInventoryCounterPage_697036366_902103066_2_MenuItemsList));
+            ____tmp[3] = new global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuValueListAttribute(typeof(Offline_TotalInventoryCounterPage_697036366_902103066_2_MenuItemsList));
             // The identifier differs from the first totalizer's only inside its fourth group. Each
             // page keeps its own identifier.
             ____tmp[4] = new global::BrinoLin.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "TotalizerX_2", "006b6743-6a4f-2846-08d7-cb98a9ddc0e7", "Totalizer 2", "Page for Totalizer setup menu");
@@ -123,7 +123,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.NORNETOR
             ____tmp[0] = new global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints.EDDMenuConstraintAttribute();
             ____tmp[1] = new global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuStyleAttribute(global::BrinoLin.Extension.EDDDataTypes.EnumMenuStyle.enMenuStyle_Dialog);
             ____tmp[2] = new global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuAccessAttribute(global::BrinoLin.Extension.EDDDataTypes.EnumMenuMethodAccess.enMenuAccess_Maintenance);
-            ____tmp[3] = new global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuValueListAttribute(typeof(DatasetMasterOfflineMenuContainer.Offline_TotalInventoryCounterPage_697036366_902103066_3_MenuItemsList));
+            ____tmp[3] = new global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuValueListAttribute(typeof(Offline_TotalInventoryCounterPage_697036366_902103066_3_MenuItemsList));
             // The third totalizer, with the key suffix _3 and its own identifier.
             ____tmp[4] = new global::BrinoLin.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "TotalizerX_3", "006b6743-6a4f-2846-08d7-cc98a9ddc0e7", "Totalizer 3", "Page for Totalizer setup menu");
             ____tmp[5] = new global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute(1, _String_Parameters_LocalUserLevel);
@@ -141,7 +141,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.NORNETOR
             ____tmp[0] = new global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints.EDDMenuConstraintAttribute();
             ____tmp[1] = new global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuStyleAttribute(global::BrinoLin.Extension.EDDDataTypes.EnumMenuStyle.enMenuStyle_Dialog);
             ____tmp[2] = new global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuAccessAttribute(global::BrinoLin.Extension.EDDDataTypes.EnumMenuMethodAccess.enMenuAccess_Maintenance);
-            ____tmp[3] = new global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuValueListAttribute(typeof(DatasetMasterOfflineMenuContainer.Offline_CalibrationHistoryPage_702886861_690891200_1_MenuItemsList));
+            ____tmp[3] = new global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuValueListAttribute(typeof(Offline_CalibrationHistoryPage_702886861_690891200_1_MenuItemsList));
             ____tmp[4] = new global::BrinoLin.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "Logbook", "3e573eae-d2cd-a4c9-aaa9-96b3bceacce0", "Logbook", "no description available");
             // The Logbook is the only page here whose user-level rule takes 3 instead of 1. The
             // batch-profile pages take 2. Every other page that has the rule takes 1. The second
@@ -161,7 +161,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.NORNETOR
             ____tmp[0] = new global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints.EDDMenuConstraintAttribute();
             ____tmp[1] = new global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuStyleAttribute(global::BrinoLin.Extension.EDDDataTypes.EnumMenuStyle.enMenuStyle_Template4);
             ____tmp[2] = new global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuAccessAttribute(global::BrinoLin.Extension.EDDDataTypes.EnumMenuMethodAccess.enMenuAccess_Maintenance);
-            ____tmp[3] = new global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuValueListAttribute(typeof(DatasetMasterOfflineMenuContainer.Offline_SensorAdjustmentExpert_732696324_1828870972_1_MenuItemsList));
+            ____tmp[3] = new global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuValueListAttribute(typeof(Offline_SensorAdjustmentExpert_732696324_1828870972_1_MenuItemsList));
             // The key "SensorAdjustment" is shared with the sensor adjustment page below, but each
             // carries a different identifier, so both show the same resource text.
             ____tmp[4] = new global::BrinoLin.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "SensorAdjustment", "513730ef-3f3d-4547-0f1a-08d747f0d805", "Sensor adjustment", "no description available");
@@ -179,7 +179,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.NORNETOR
             ____tmp[0] = new global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints.EDDMenuConstraintAttribute();
             ____tmp[1] = new global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuStyleAttribute(global::BrinoLin.Extension.EDDDataTypes.EnumMenuStyle.enMenuStyle_Dialog);
             ____tmp[2] = new global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuAccessAttribute(global::BrinoLin.Extension.EDDDataTypes.EnumMenuMethodAccess.enMenuAccess_Maintenance);
-            ____tmp[3] = new global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuValueListAttribute(typeof(DatasetMasterOfflineMenuContainer.Offline_SensorAdjustmentPage_753900842_176192172_1_MenuItemsList));
+            ____tmp[3] = new global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuValueListAttribute(typeof(Offline_SensorAdjustmentPage_753900842_176192172_1_MenuItemsList));
             ____tmp[4] = new global::BrinoLin.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "SensorAdjustment", "db042d1d-5541-3639-0b47-bea7ca08e2f5", "Sensor adjustment", "no description available");
             ____tmp[5] = new global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute(1, _String_Parameters_LocalUserLevel);
             return ____tmp;
@@ -197,7 +197,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.NORNETOR
             ____tmp[0] = new global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints.EDDMenuConstraintAttribute();
             ____tmp[1] = new global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuStyleAttribute(global::BrinoLin.Extension.EDDDataTypes.EnumMenuStyle.enMenuStyle_Dialog);
             ____tmp[2] = new global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuAccessAttribute(global::BrinoLin.Extension.EDDDataTypes.EnumMenuMethodAccess.enMenuAccess_Maintenance);
-            ____tmp[3] = new global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuValueListAttribute(typeof(DatasetMasterOfflineMenuContainer.Offline_DiagnosticsExpertPage_775692139_2062307054_1_MenuItemsList));
+            ____tmp[3] = new global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuValueListAttribute(typeof(Offline_DiagnosticsExpertPage_775692139_2062307054_1_MenuItemsList));
             ____tmp[4] = new global::BrinoLin.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "DiagnosticsX", "343c4020-3231-0c37-a59f-9db693eacaef", "Diagnostics", "no description available");
             ____tmp[5] = new global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute(1, _String_Parameters_LocalUserLevel);
             return ____tmp;
@@ -216,7 +216,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.NORNETOR
             ____tmp[0] = new global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints.EDDMenuConstraintAttribute();
             ____tmp[1] = new global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuStyleAttribute(global::BrinoLin.Extension.EDDDataTypes.EnumMenuStyle.enMenuStyle_Record);
             ____tmp[2] = new global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuAccessAttribute(global::BrinoLin.Extension.EDDDataTypes.EnumMenuMethodAccess.enMenuAccess_Maintenance);
-            ____tmp[3] = new global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuValueListAttribute(typeof(DatasetMasterOfflineMenuContainer.Offline_Record_CurrentSysCondition_2126000976_775692139_1_MenuItemsList));
+            ____tmp[3] = new global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuValueListAttribute(typeof(Offline_Record_CurrentSysCondition_2126000976_775692139_1_MenuItemsList));
             ____tmp[4] = new global::BrinoLin.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "ActualDiagnostics", "fdc9190b-ddfb-bdde-c3cf-b6e9f80bbfdf", "Actual diagnostics", "Record");
             return ____tmp;
         }
@@ -233,7 +233,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.NORNETOR
             ____tmp[0] = new global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints.EDDMenuConstraintAttribute();
             ____tmp[1] = new global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuStyleAttribute(global::BrinoLin.Extension.EDDDataTypes.EnumMenuStyle.enMenuStyle_Record);
             ____tmp[2] = new global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuAccessAttribute(global::BrinoLin.Extension.EDDDataTypes.EnumMenuMethodAccess.enMenuAccess_Maintenance);
-            ____tmp[3] = new global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuValueListAttribute(typeof(DatasetMasterOfflineMenuContainer.Offline_Record_PreviousSysCondition_478932341_775692139_1_MenuItemsList));
+            ____tmp[3] = new global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuValueListAttribute(typeof(Offline_Record_PreviousSysCondition_478932341_775692139_1_MenuItemsList));
             ____tmp[4] = new global::BrinoLin.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "PreviousDiagnostics", "1e405474-23cc-e9f4-d0a1-c9d2e018f7c2", "Previous diagnostics", "Record");
             return ____tmp;
         }
@@ -257,14 +257,14 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.NORNETOR
             // two single-entry bool arrays each hold one flag per entry of the item list type, so
             // both arrays must stay the same length as that list. Adding an item to the Input list
             // means adding a matching flag to each array.
-            ____tmp[3] = new global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.DynamicEDDMenuValueListAttribute(typeof(DatasetMasterOfflineMenuContainer.Offline_Input_791339652_2144664700_1_MenuItemsList), new bool[] {
+            ____tmp[3] = new global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.DynamicEDDMenuValueListAttribute(typeof(Offline_Input_791339652_2144664700_1_MenuItemsList), new bool[] {
                         false}, new bool[] {
                         false});
             // Makes the Input page's item list depend on Parameters.STD_FieldbusType_1, so a
             // change to that parameter is what leads the framework to re-evaluate the dynamic list
             // above. The string is a parameter path, not a label, so renaming the parameter
             // elsewhere requires changing it here too.
-            ____tmp[4] = new global::BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(DatasetMasterOfflineMenuContainer.Offline_Input_791339652_2144664700_1_MenuItemsList_GlobalDep), new string[] {
+            ____tmp[4] = new global::BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(Offline_Input_791339652_2144664700_1_MenuItemsList_GlobalDep), new string[] {
                         "Parameters.STD_FieldbusType_1"});
             ____tmp[5] = new global::BrinoLin.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "InputX", "cab15940-675d-5963-3c35-27474d9d809e", "Input", "no description available");
             ____tmp[6] = new global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute(1, _String_Parameters_LocalUserLevel);
@@ -281,7 +281,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.NORNETOR
             ____tmp[0] = new global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints.EDDMenuConstraintAttribute();
             ____tmp[1] = new global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuStyleAttribute(global::BrinoLin.Extension.EDDDataTypes.EnumMenuStyle.enMenuStyle_Dialog);
             ____tmp[2] = new global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuAccessAttribute(global::BrinoLin.Extension.EDDDataTypes.EnumMenuMethodAccess.enMenuAccess_Maintenance);
-            ____tmp[3] = new global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuValueListAttribute(typeof(DatasetMasterOfflineMenuContainer.Offline_StateInputExpertPage_842275860_1761517460_1_MenuItemsList));
+            ____tmp[3] = new global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuValueListAttribute(typeof(Offline_StateInputExpertPage_842275860_1761517460_1_MenuItemsList));
             ____tmp[4] = new global::BrinoLin.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "StatusInput", "e4163d23-5212-d2d3-a0a7-ca95dfe8e8ee", "Status input", "no description available");
             ____tmp[5] = new global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute(1, _String_Parameters_LocalUserLevel);
             return ____tmp;
@@ -298,7 +298,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.NORNETOR
             ____tmp[0] = new global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints.EDDMenuConstraintAttribute();
             ____tmp[1] = new global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuStyleAttribute(global::BrinoLin.Extension.EDDDataTypes.EnumMenuStyle.enMenuStyle_Template4);
             ____tmp[2] = new global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuAccessAttribute(global::BrinoLin.Extension.EDDDataTypes.EnumMenuMethodAccess.enMenuAccess_Maintenance);
-            ____tmp[3] = new global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuValueListAttribute(typeof(DatasetMasterOfflineMenuContainer.Offline_Diagnostics_862378087_0_1_MenuItemsList));
+            ____tmp[3] = new global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuValueListAttribute(typeof(Offline_Diagnostics_862378087_0_1_MenuItemsList));
             // This reuses the "DiagnosticsX" key from the diagnostics expert page, with a separate
             // identifier.
             ____tmp[4] = new global::BrinoLin.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "DiagnosticsX", "da0400e8-ee9a-825f-6449-6044668e7196", "Diagnostics", "no description available");
@@ -318,7 +318,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.NORNETOR
             ____tmp[0] = new global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints.EDDMenuConstraintAttribute();
             ____tmp[1] = new global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuStyleAttribute(global::BrinoLin.Extension.EDDDataTypes.EnumMenuStyle.enMenuStyle_Template4);
             ____tmp[2] = new global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuAccessAttribute(global::BrinoLin.Extension.EDDDataTypes.EnumMenuMethodAccess.enMenuAccess_Maintenance);
-            ____tmp[3] = new global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuValueListAttribute(typeof(DatasetMasterOfflineMenuContainer.Offline_BatchingProfileXExpert_870742792_1619173272_1_MenuItemsList));
+            ____tmp[3] = new global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuValueListAttribute(typeof(Offline_BatchingProfileXExpert_870742792_1619173272_1_MenuItemsList));
             // The key suffix _1 and the text "Settings batch profile 1" match the trailing _1 in
             // the method name.
             ____tmp[4] = new global::BrinoLin.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "SettingsBatchProfileX_1", "aeb68e2b-4a12-1c44-0805-d6ca3e5d3270", "Settings batch profile 1", "no description available");
@@ -336,7 +336,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.NORNETOR
             ____tmp[0] = new global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints.EDDMenuConstraintAttribute();
             ____tmp[1] = new global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuStyleAttribute(global::BrinoLin.Extension.EDDDataTypes.EnumMenuStyle.enMenuStyle_Template4);
             ____tmp[2] = new global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuAccessAttribute(global::BrinoLin.Extension.EDDDataTypes.EnumMenuMethodAccess.enMenuAccess_Maintenance);
-            ____tmp[3] = new global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuValueListAttribute(typeof(DatasetMasterOfflineMenuContainer.Offline_BatchingProfileXExpert_870742792_1619173272_2_MenuItemsList));
+            ____tmp[3] = new global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuValueListAttribute(typeof(Offline_BatchingProfileXExpert_870742792_1619173272_2_MenuItemsList));
             // The identifier differs from profile 1's only in its first group. Keep each profile's
             // identifier distinct.
             ____tmp[4] = new global::BrinoLin.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "SettingsBatchProfileX_2", "aeb68e2c-4a12-1c44-0805-d6ca3e5d3270", "Settings batch profile 2", "no description available");
@@ -351,7 +351,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.NORNETOR
             ____tmp[0] = new global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints.EDDMenuConstraintAttribute();
             ____tmp[1] = new global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuStyleAttribute(global::BrinoLin.Extension.EDDDataTypes.EnumMenuStyle.enMenuStyle_Template4);
             ____tmp[2] = new global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuAccessAttribute(global::BrinoLin.Extension.EDDDataTypes.EnumMenuMethodAccess.enMenuAccess_Maintenance);
-            ____tmp[3] = new global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuValueListAttribute(typeof(DatasetMasterOfflineMenuContainer.Offline_BatchingProfileXExpert_870742792_1619173272_3_MenuItemsList));
+            ____tmp[3] = new global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDMenuValueListAttribute(typeof(Offline_BatchingProfileXExpert_870742792_1619173272_3_MenuItemsList));
             // Profile 3 follows the same pattern, with the suffix _3.
             ____tmp[4] = new global::BrinoLin.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "SettingsBatchProfileX_3", "aeb68e2d-4a12-1c44-0805-d6ca3e5d3270", "Settings batch profile 3", "no description available");
             ____tmp[5] = new global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute(2, _String_Parameters_LocalUserLevel);

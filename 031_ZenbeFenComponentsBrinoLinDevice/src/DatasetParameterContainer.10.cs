@@ -21,11 +21,11 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.NORNETOR
             // instance, input selector, stage count or option overview changes.
             return new DataObjectDecoratorAttributeBase[]{new CommunicationConfigModbusReadInputRegistersAttribute((ushort)0xefb), new CommunicationConfigModbusWriteMultipleRegistersAttribute((ushort)0xefb), new NotVisibleAttribute(), 
             new ConstantHelpLinkAttribute("BATCHP_StopStage2_3_1.html"), new ConstantFloatDefaultAttribute(100f), new ConstantRangeAttribute(0f, 100f), 
-            new ConstantEDDEditDisplayFormatAttribute("6.4f"), new ConstantUnitAttribute("DeviceModelResources", "Percent_%", "31949398-9135-5848-4502-ebf4f7392f1f", "%"), new ConstraintAttribute(typeof(FloatMinMaxRule), 0.00001f), new DependencyAttribute(typeof(BATCHP_StopStage2_3_GlobalDep), new string[]{
+            new ConstantEDDEditDisplayFormatAttribute("6.4f"), new ConstantUnitAttribute("DeviceModelResources", "Percent_%", "31949398-9135-5848-4502-ebf4f7392f1f", "%", "no description available"), new ConstraintAttribute(typeof(FloatMinMaxRule), 0.00001f), new DependencyAttribute(typeof(BATCHP_StopStage2_3_GlobalDep), new string[]{
             "$.Parameters.BatchProfile_ActInstance", 
             "BATCHP_BatchInputSelector_3", 
             "BATCHP_BatchStages_3", 
-            "STD_SWOptionActiveOverview_1"}), new DatasetAffinityAttribute(3, _String_UpDownloadDatasetParameter), new ConstantLabelAttribute("DeviceModelResources", "StopLevelX_2", "bbcb0cdb-00b7-2c61-2a37-375a73888083", "Stop level 2"), 
+            "STD_SWOptionActiveOverview_1"}), new DatasetAffinityAttribute(3, _String_UpDownloadDatasetParameter), new ConstantLabelAttribute("DeviceModelResources", "StopLevelX_2", "bbcb0cdb-00b7-2c61-2a37-375a73888083", "Stop level 2", "no description available"), 
             new UserLevelAttribute(1, 2)};
         }
 

@@ -13,46 +13,46 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.NORNETOR
     public partial class DatasetParameterContainer : DataObjectContainerBase
     {
         // local user level
-        public EDDI32DataObject LocalUserLevel;
+        public EDDI32DataObject LocalUserLevel = new EDDI32DataObject(LocalUserLevel_Attrs);
 
         // actual application instance
-	    public EDDU32DataObject BatchProfile_ActInstance;
+	    public EDDU32DataObject BatchProfile_ActInstance = new EDDU32DataObject(BatchProfile_ActInstance_Attrs);
 
 	    #region Start current process
 
         // batch unit
-	    public EDDEnumerated16DataObject BATCH_BatchUnit_1;
+	    public EDDEnumerated16DataObject BATCH_BatchUnit_1 = new EDDEnumerated16DataObject(BATCH_BatchUnit_1_Attrs);
 
         // batch sum
-	    public EDDFloatDataObject BATCH_BatchSum_1;
+	    public EDDFloatDataObject BATCH_BatchSum_1 = new EDDFloatDataObject(BATCH_BatchSum_1_Attrs);
 
         // last batch sum
-        public EDDFloatDataObject BATCH_LastBatchSum_1;
+        public EDDFloatDataObject BATCH_LastBatchSum_1 = new EDDFloatDataObject(BATCH_LastBatchSum_1_Attrs);
 
         // current drip quantity
-        public EDDFloatDataObject BATCH_CurrentDripQuantity_1;
+        public EDDFloatDataObject BATCH_CurrentDripQuantity_1 = new EDDFloatDataObject(BATCH_CurrentDripQuantity_1_Attrs);
 
         // last drip quantity
-        public EDDFloatDataObject BATCH_LastDripQuantity_1;
+        public EDDFloatDataObject BATCH_LastDripQuantity_1 = new EDDFloatDataObject(BATCH_LastDripQuantity_1_Attrs);
 
 	    #endregion
 
 	    #region Batches
 
             // batch quantity batch 1
-	        public EDDFloatDataObject BATCHP_BatchQuantity_1;
+	        public EDDFloatDataObject BATCHP_BatchQuantity_1 = new EDDFloatDataObject(BATCHP_BatchQuantity_1_Attrs);
 
             // batch quantity batch 2
-            public EDDFloatDataObject BATCHP_BatchQuantity_2;
+            public EDDFloatDataObject BATCHP_BatchQuantity_2 = new EDDFloatDataObject(BATCHP_BatchQuantity_2_Attrs);
 
             // batch quantity batch 3
-            public EDDFloatDataObject BATCHP_BatchQuantity_3; 
+            public EDDFloatDataObject BATCHP_BatchQuantity_3 = new EDDFloatDataObject(BATCHP_BatchQuantity_3_Attrs); 
 
             // batch quantity batch 4
-            public EDDFloatDataObject BATCHP_BatchQuantity_4;
+            public EDDFloatDataObject BATCHP_BatchQuantity_4 = new EDDFloatDataObject(BATCHP_BatchQuantity_4_Attrs);
 
             // batch quantity batch 5
-            public EDDFloatDataObject BATCHP_BatchQuantity_5;             
+            public EDDFloatDataObject BATCHP_BatchQuantity_5 = new EDDFloatDataObject(BATCHP_BatchQuantity_5_Attrs);             
 
             // fix compensation quantity 5
             [CommunicationConfigModbusReadInputRegisters(3641)]
@@ -69,7 +69,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.NORNETOR
             [DatasetAffinity((int)DatasetType.Download, DatasetParameterContainer._String_UpDownloadDatasetParameter)]
             [ConstantLabel(Group = "DeviceModelResources", Key = "FixedCompensationQuantity", Guid = "f15a806d-722d-3c18-262f-1a270d596c7f", Value = "Fixed compensation quantity", DescriptionKey = "no description available")]
             [UserLevel(1, 2)]
-            public EDDFloatDataObject BATCHP_FixCompensationQuantity_5;
+            public EDDFloatDataObject BATCHP_FixCompensationQuantity_5 = new EDDFloatDataObject(BATCHP_FixCompensationQuantity_5_Attrs);
 
             // fix drip correction time 5
             [CommunicationConfigModbusReadInputRegisters(3653)]
@@ -86,7 +86,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.NORNETOR
             [DatasetAffinity((int)DatasetType.Download, DatasetParameterContainer._String_UpDownloadDatasetParameter)]
             [ConstantLabel(Group = "DeviceModelResources", Key = "MeasuringTimeDripQuantity", Guid = "f350383a-454d-234b-311f-3f22565ad1f9", Value = "Measuring time drip quantity", DescriptionKey = "no description available")]
             [UserLevel(1, 2)]
-            public EDDFloatDataObject BATCHP_FixDripCorrectionTime_5;
+            public EDDFloatDataObject BATCHP_FixDripCorrectionTime_5 = new EDDFloatDataObject(BATCHP_FixDripCorrectionTime_5_Attrs);
 
             // Time pressure shock supression off 5
             [CommunicationConfigModbusReadInputRegisters(3941)]
@@ -102,7 +102,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.NORNETOR
             [DatasetAffinity((int)DatasetType.Download, DatasetParameterContainer._String_UpDownloadDatasetParameter)]
             [ConstantLabel(Group = "DeviceModelResources", Key = "DisableTimePressureShockSuppression", Guid = "f51bc4b7-fbcf-98a0-ad50-73a091a0c2b4", Value = "Disable time pressure shock suppression", DescriptionKey = "no description available")]
             [UserLevel(1, 2)]
-            public EDDFloatDataObject BATCHP_TimePressureShockSuppressionOff_5;
+            public EDDFloatDataObject BATCHP_TimePressureShockSuppressionOff_5 = new EDDFloatDataObject(BATCHP_TimePressureShockSuppressionOff_5_Attrs);
 
             // max. batch time 5
             [CommunicationConfigModbusReadInputRegisters(3857)]
@@ -118,7 +118,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.NORNETOR
             [DatasetAffinity((int)DatasetType.Download, DatasetParameterContainer._String_UpDownloadDatasetParameter)]
             [ConstantLabel(Group = "DeviceModelResources", Key = "MaximumBatchTime", Guid = "84e90dc7-03e8-c6d7-b0a0-86aa51739990", Value = "Maximum batch time", DescriptionKey = "no description available")]
             [UserLevel(1, 2)]
-            public EDDFloatDataObject BATCHP_MaxBatchTime_5;
+            public EDDFloatDataObject BATCHP_MaxBatchTime_5 = new EDDFloatDataObject(BATCHP_MaxBatchTime_5_Attrs);
 
             // drip correction mode 5
             [CommunicationConfigModbusReadInputRegisters(3883)]
@@ -134,7 +134,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.NORNETOR
             [ConstantLabel(Group = "DeviceModelResources", Key = "DripCorrectionMode", Guid = "c725436c-15f5-a0e5-d2b9-b796e7d607e5", Value = "Drip correction mode", DescriptionKey = "no description available")]
             [ConstantHelp(Group = "DeviceModelResources", Key = "DripCorrectionMode_TT", Guid = "e22f7f68-56fd-dcf0-c7b0-9cd8b60cf6a1", Value = "Select a drip correction", DescriptionKey = "no description available")]
             [UserLevel(1, 2)]
-            public EDDEnumerated16DataObject BATCHP_DripCorrectionMode_5;
+            public EDDEnumerated16DataObject BATCHP_DripCorrectionMode_5 = new EDDEnumerated16DataObject(BATCHP_DripCorrectionMode_5_Attrs);
 
             // drip averaging 5
             [CommunicationConfigModbusReadInputRegisters(3661)]
@@ -149,7 +149,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.NORNETOR
             [DatasetAffinity((int)DatasetType.Download, DatasetParameterContainer._String_UpDownloadDatasetParameter)]
             [ConstantLabel(Group = "DeviceModelResources", Key = "AverageDripCorrectionQuantity", Guid = "27245a62-5162-3f45-1d28-b58dc8ad1de6", Value = "Average drip correction quantity", DescriptionKey = "no description available")]
             [UserLevel(1, 2)]
-            public EDDU8DataObject BATCHP_DripAveraging_5;
+            public EDDU8DataObject BATCHP_DripAveraging_5 = new EDDU8DataObject(BATCHP_DripAveraging_5_Attrs);
 
 
 		// output unit 5
@@ -178,7 +178,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.NORNETOR
 		[ConstantLabel(Group = "DeviceModelResources", Key = "BatchUnit", Guid = "a1ef8090-a294-5937-561a-455a676f7691", Value = "Batch unit", DescriptionKey = "no description available")]
 		[ConstantHelp(Group = "DeviceModelResources", Key = "BatchUnit_TT", Guid = "adcbf7ea-a062-2e74-283e-60584f7ba27b", Value = "Select unit for process variable of the batch profile", DescriptionKey = "no description available")]
         [UserLevel(1, 2)]
-        public EDDEnumerated16DataObject BATCHP_BatchUnit_5;
+        public EDDEnumerated16DataObject BATCHP_BatchUnit_5 = new EDDEnumerated16DataObject(BATCHP_BatchUnit_5_Attrs);
 
 
 		// output unit local 5
@@ -186,7 +186,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.NORNETOR
 		[ConstantU16Default((ushort)BatchProfileUnits_ENUM16.LOCAL)]
 		[DynamicEDDEnumeratedList(typeof(BatchProfileUnits_ENUM16))]
 		[Constraint(typeof(EDDEnumValidationRule))]
-		public EDDEnumerated16DataObject BATCHP_BatchUnit_5_Local;
+		public EDDEnumerated16DataObject BATCHP_BatchUnit_5_Local = new EDDEnumerated16DataObject(BATCHP_BatchUnit_5_Local_Attrs);
             
             // select input process variable 5
             [CommunicationConfigModbusReadInputRegisters(3583)]
@@ -206,13 +206,13 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.NORNETOR
             [ConstantLabel(Group = "DeviceModelResources", Key = "InputSelectorX", Guid = "6ddabdfe-1a0b-e2a8-c1b0-aeacece506da", Value = "Input selector", DescriptionKey = "no description available")]
             [ConstantHelp(Group = "DeviceModelResources", Key = "InputSelector_TT", Guid = "eca9120e-17eb-9fdf-bea7-b2ddc50bf29b", Value = "Select a process variable for batch profile", DescriptionKey = "no description available")]
             [UserLevel(2)]
-            public EDDEnumerated16DataObject BATCHP_BatchInputSelector_5;
+            public EDDEnumerated16DataObject BATCHP_BatchInputSelector_5 = new EDDEnumerated16DataObject(BATCHP_BatchInputSelector_5_Attrs);
             
             // batch quantity 6
-            public EDDFloatDataObject BATCHP_BatchQuantity_6;
+            public EDDFloatDataObject BATCHP_BatchQuantity_6 = new EDDFloatDataObject(BATCHP_BatchQuantity_6_Attrs);
 
             // fix compensation quantity 6
-            public EDDFloatDataObject BATCHP_FixCompensationQuantity_6;
+            public EDDFloatDataObject BATCHP_FixCompensationQuantity_6 = new EDDFloatDataObject(BATCHP_FixCompensationQuantity_6_Attrs);
 
 	    #endregion
 
@@ -221,14 +221,14 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.NORNETOR
 		    // dataobject is created for parameter reduction ...
 		    // ... instead of BitEnum16DataObject, because direct read values is not possible ...
 		    // from modbus slave
-	        public EDDBitEnumerated32DataObject STD_SWOptionActiveOverview_1;
+	        public EDDBitEnumerated32DataObject STD_SWOptionActiveOverview_1 = new EDDBitEnumerated32DataObject(STD_SWOptionActiveOverview_1_Attrs);
 
         #endregion
 
 	    // user volume text 1
-        public EDDStringASCIIDataObject SU_UserVolumeText_1;
+        public EDDStringASCIIDataObject SU_UserVolumeText_1 = new EDDStringASCIIDataObject(SU_UserVolumeText_1_Attrs);
 
 	    // user volume factor 1
-        public EDDFloatDataObject SU_UserVolumeFactor_1;
+        public EDDFloatDataObject SU_UserVolumeFactor_1 = new EDDFloatDataObject(SU_UserVolumeFactor_1_Attrs);
     }
 }

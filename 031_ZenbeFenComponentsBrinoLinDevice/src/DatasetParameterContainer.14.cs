@@ -31,9 +31,9 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.NORNETOR
 				new ConstantUnitAttribute("DeviceModelResources", "Second_s", "b5e8d8d3-0f75-6b7a-4951-55645982a160", "s", "UNIT"),
 				new ConstraintAttribute(typeof(FloatMinMaxRule), (float)0.00001F), 
 				new DependencyAttribute(typeof(BATCHP_FixDripCorrectionTime_6_GlobalDep), "$.Parameters.BatchProfile_ActInstance", "BATCHP_BatchInputSelector_6", "STD_SWOptionActiveOverview_1"),
-				new DatasetAffinityAttribute((_DatasetType)3, _String_UpDownloadDatasetParameter),
+				new DatasetAffinityAttribute(3, _String_UpDownloadDatasetParameter),
 				new ConstantLabelAttribute("DeviceModelResources", "MeasuringTimeDripQuantity", "f350383b-454d-234b-311f-3f22565ad1f9", "Measuring time drip quantity", "no description available"),
-				new UserLevelAttribute(Enumeration_UserLevel.Operator, Enumeration_UserLevel.Administrator),
+				new UserLevelAttribute(1, 4),
 };
         }
 
@@ -52,9 +52,9 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.NORNETOR
 				new ConstantUnitAttribute("DeviceModelResources", "Second_s", "9e05fc18-13e1-dae8-88ab-c1b79ae01684", "s", "UNIT"),
 				new ConstraintAttribute(typeof(FloatMinMaxRule), (float)0.00001F), 
 				new DependencyAttribute(typeof(BATCHP_TimePressureShockSuppressionOff_6_GlobalDep), "$.Parameters.BatchProfile_ActInstance", "BATCHP_BatchInputSelector_6", "STD_SWOptionActiveOverview_1"),
-				new DatasetAffinityAttribute((_DatasetType)3, _String_UpDownloadDatasetParameter),
+				new DatasetAffinityAttribute(3, _String_UpDownloadDatasetParameter),
 				new ConstantLabelAttribute("DeviceModelResources", "DisableTimePressureShockSuppression", "f51bc4b7-fbcf-98a0-ad50-73a091a1c2b4", "Disable time pressure shock suppression", "no description available"),
-				new UserLevelAttribute(Enumeration_UserLevel.Operator, Enumeration_UserLevel.Administrator),
+				new UserLevelAttribute(1, 4),
 };
         }
 
@@ -74,9 +74,9 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.NORNETOR
 				new ConstantUnitAttribute("DeviceModelResources", "Second_s", "3f949599-806c-667a-4513-4b68f12638f0", "s", "UNIT"),
 				new ConstraintAttribute(typeof(FloatMinMaxRule), (float)0.00001F), 
 				new DependencyAttribute(typeof(BATCHP_MaxBatchTime_6_GlobalDep), "$.Parameters.BatchProfile_ActInstance", "BATCHP_BatchInputSelector_6", "STD_SWOptionActiveOverview_1"),
-				new DatasetAffinityAttribute((_DatasetType)3, _String_UpDownloadDatasetParameter),
+				new DatasetAffinityAttribute(3, _String_UpDownloadDatasetParameter),
 				new ConstantLabelAttribute("DeviceModelResources", "MaximumBatchTime", "84e90dc7-03e8-c6d7-b0a0-87aa51739990", "Maximum batch time", "no description available"),
-				new UserLevelAttribute(Enumeration_UserLevel.Operator, Enumeration_UserLevel.Administrator),
+				new UserLevelAttribute(1, 4),
 };
         }
 
@@ -95,10 +95,10 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.NORNETOR
 				new DynamicEDDEnumeratedListAttribute(typeof(DripCorrectionMode_ENUM16)),
 				new ConstraintAttribute(typeof(EDDEnumValidationRule)), 
 				new DependencyAttribute(typeof(BATCHP_DripCorrectionMode_6_GlobalDep), "$.Parameters.BatchProfile_ActInstance", "BATCHP_BatchInputSelector_6", "LocalUserLevel", "STD_SWOptionActiveOverview_1"),
-				new DatasetAffinityAttribute((_DatasetType)3, _String_UpDownloadDatasetParameter),
+				new DatasetAffinityAttribute(3, _String_UpDownloadDatasetParameter),
 				new ConstantLabelAttribute("DeviceModelResources", "DripCorrectionMode", "c825436c-15f5-a0e5-d2b9-b796e7d607e5", "Drip correction mode", "no description available"),
 				new ConstantHelpAttribute("DeviceModelResources", "DripCorrectionMode_TT", "e22f7f68-56fd-dcf0-c7b0-9cd8b60cf6a2", "Select a drip correction", "no description available"),
-				new UserLevelAttribute(Enumeration_UserLevel.Operator, Enumeration_UserLevel.Administrator),
+				new UserLevelAttribute(1, 4),
 };
         }
 
@@ -117,9 +117,9 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.NORNETOR
 				new ConstantRangeAttribute((byte)1, (byte)100),
 				new ConstraintAttribute(typeof(U8MinMaxRule)), 
 				new DependencyAttribute(typeof(BATCHP_DripAveraging_6_GlobalDep), "$.Parameters.BatchProfile_ActInstance", "BATCHP_BatchInputSelector_6", "BATCHP_DripCorrectionMode_6", "STD_SWOptionActiveOverview_1"),
-				new DatasetAffinityAttribute((_DatasetType)3, _String_UpDownloadDatasetParameter),
+				new DatasetAffinityAttribute(3, _String_UpDownloadDatasetParameter),
 				new ConstantLabelAttribute("DeviceModelResources", "AverageDripCorrectionQuantity", "27245a62-5162-3f45-1d28-b58ec8ad1de6", "Average drip correction quantity", "no description available"),
-				new UserLevelAttribute(Enumeration_UserLevel.Operator, Enumeration_UserLevel.Administrator),
+				new UserLevelAttribute(1, 4),
 };
         }
 
@@ -143,11 +143,11 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.NORNETOR
 				new ConstraintAttribute(typeof(EDDEnumValidationRule)), 
 				new DependencyAttribute(typeof(BATCHP_BatchUnit_6_GlobalDep), "$.Parameters.BatchProfile_ActInstance", "BATCHP_BatchInputSelector_6", "STD_SWOptionActiveOverview_1", "SU_UserVolumeText_1"),
 				new RefreshParametersAttribute("BATCHP_BatchQuantity_6", "BATCH_BatchSum_1", "BATCH_BatchUnit_1", "BATCH_CurrentDripQuantity_1", "BATCHP_FixCompensationQuantity_6", "BATCH_LastBatchSum_1", "BATCH_LastDripQuantity_1"), 
-				new DependencyAttribute(typeof(BATCHP_BatchUnit_6_OfflineUnitDep), _Placeholder.Local, "BATCHP_BatchUnit_6_Local", "BATCHP_BatchQuantity_6", "BATCHP_FixCompensationQuantity_6", "SU_UserVolumeFactor_1"), 
-				new DatasetAffinityAttribute((_DatasetType)3, _String_UpDownloadDatasetParameter),
+				new DependencyAttribute(typeof(BATCHP_BatchUnit_6_OfflineUnitDep), Placeholder.LocalParameter, "BATCHP_BatchUnit_6_Local", "BATCHP_BatchQuantity_6", "BATCHP_FixCompensationQuantity_6", "SU_UserVolumeFactor_1"), 
+				new DatasetAffinityAttribute(3, _String_UpDownloadDatasetParameter),
 				new ConstantLabelAttribute("DeviceModelResources", "BatchUnit", "a1ef8090-a294-5938-561a-455a676f7691", "Batch unit", "no description available"),
 				new ConstantHelpAttribute("DeviceModelResources", "BatchUnit_TT", "adcbf7ea-a062-2f74-283e-60584f7ba27b", "Select unit for process variable of the batch profile", "no description available"),
-				new UserLevelAttribute(Enumeration_UserLevel.Operator, Enumeration_UserLevel.Administrator),
+				new UserLevelAttribute(1, 4),
 };
         }
 
@@ -186,10 +186,10 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.NORNETOR
 				new ConstraintAttribute(typeof(EDDEnumValidationRule)), 
 				new DependencyAttribute(typeof(BATCHP_BatchInputSelector_6_GlobalDep), "$.Parameters.BatchProfile_ActInstance", "STD_SWOptionActiveOverview_1"),
 				new RefreshParametersAttribute("BATCHP_BatchQuantity_1", "BATCHP_BatchQuantity_2", "BATCHP_BatchQuantity_3", "BATCHP_BatchQuantity_4", "BATCHP_BatchQuantity_5", "BATCHP_BatchQuantity_6", "BATCH_BatchSum_1", "BATCH_BatchUnit_1", "BATCHP_BatchUnit_6", "BATCH_CurrentDripQuantity_1", "BATCHP_FixCompensationQuantity_6", "BATCH_LastBatchSum_1", "BATCH_LastDripQuantity_1"), 
-				new DatasetAffinityAttribute((_DatasetType)3, _String_UpDownloadDatasetParameter),
+				new DatasetAffinityAttribute(3, _String_UpDownloadDatasetParameter),
 				new ConstantLabelAttribute("DeviceModelResources", "InputSelectorX", "6edabdfe-1a0b-e2a8-c1b0-aeacece506da", "Input selector", "no description available"),
 				new ConstantHelpAttribute("DeviceModelResources", "InputSelector_TT", "eca9120e-17eb-9fdf-bea7-b2ddc50bf29c", "Select a process variable for batch profile", "no description available"),
-				new UserLevelAttribute(Enumeration_UserLevel.Administrator),
+				new UserLevelAttribute(4),
 };
         }
 
@@ -213,9 +213,9 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.NORNETOR
 				new ConstraintAttribute(typeof(FloatMinMaxRule), (float)0.00001F), 
 				new DynamicUnitAttribute("DeviceModelResources", "_unit", "3d5691a6-9a77-8d59-0921-2b2d17463414", "unit", "UNIT"),
 				new DependencyAttribute(typeof(BATCHP_MaxFlowRate_6_GlobalDep), "$.Parameters.BatchProfile_ActInstance", "BATCHP_BatchInputSelector_6", "SU_UserVolumeFlowPerDayFactor_1", "SU_UserVolumeFlowPerHourFactor_1", "SU_UserVolumeFlowPerMinuteFactor_1", "SU_UserVolumeFlowPerSecondFactor_1", "STD_SWOptionActiveOverview_1", "SU_VolumeFlow_1"),
-				new DatasetAffinityAttribute((_DatasetType)3, _String_UpDownloadDatasetParameter),
+				new DatasetAffinityAttribute(3, _String_UpDownloadDatasetParameter),
 				new ConstantLabelAttribute("DeviceModelResources", "MaximumFlowRate", "90ece006-faf8-c0c8-ca73-4333658a8a94", "Maximum flow rate exceeded", "no description available"),
-				new UserLevelAttribute(Enumeration_UserLevel.Operator, Enumeration_UserLevel.Administrator),
+				new UserLevelAttribute(1, 4),
 };
         }
     }

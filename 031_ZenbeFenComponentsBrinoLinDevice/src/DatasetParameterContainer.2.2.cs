@@ -22,13 +22,13 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.NORNETOR
             return new DataObjectDecoratorAttributeBase[]{new CommunicationConfigModbusReadInputRegistersAttribute((ushort)0xe05), new CommunicationConfigModbusWriteMultipleRegistersAttribute((ushort)0xe05), new NotVisibleAttribute(), 
             new ConstantHelpLinkAttribute("BATCHP_BatchQuantity_3_1.html"), new DynamicFloatDefaultAttribute(
                  0.0f), new DynamicRangeAttribute(-3E+38f, 3E+38f), new ConstantEDDEditDisplayFormatAttribute("6.4f"), new ConstraintAttribute(typeof(FloatMinMaxRule), 0.00001f), 
-            new DynamicUnitAttribute("DeviceModelResources", "_unit", "52999164-8b78-879e-7a1d-0d2b26535438", "unit"), new DependencyAttribute(typeof(BATCHP_BatchQuantity_3_GlobalDep), new string[]{
+            new DynamicUnitAttribute("DeviceModelResources", "_unit", "52999164-8b78-879e-7a1d-0d2b26535438", "unit", "no description available"), new DependencyAttribute(typeof(BATCHP_BatchQuantity_3_GlobalDep), new string[]{
             "$.Parameters.BatchProfile_ActInstance", 
             "BATCHP_BatchInputSelector_3", 
             "BATCHP_BatchUnit_3", 
             "SU_UserVolumeFactor_1", 
-            "STD_SWOptionActiveOverview_1"}), new DatasetAffinityAttribute(3, _String_UpDownloadDatasetParameter), new ConstantLabelAttribute("DeviceModelResources", "BatchQuantity", "9be3cd0d-fbfc-e2d4-dfca-431963498297", "Batch quantity"), 
-            new ConstantHelpAttribute("DeviceModelResources", "BatchQuantity_TT", "a1b920ef-09eb-cbfd-d89b-73a82987a875", "Enter a quantity of selected process variable for batch profile"), new UserLevelAttribute(1, 2)};
+            "STD_SWOptionActiveOverview_1"}), new DatasetAffinityAttribute(3, _String_UpDownloadDatasetParameter), new ConstantLabelAttribute("DeviceModelResources", "BatchQuantity", "9be3cd0d-fbfc-e2d4-dfca-431963498297", "Batch quantity", "no description available"), 
+            new ConstantHelpAttribute("DeviceModelResources", "BatchQuantity_TT", "a1b920ef-09eb-cbfd-d89b-73a82987a875", "Enter a quantity of selected process variable for batch profile", "no description available"), new UserLevelAttribute(1, 2)};
         }
 
     }

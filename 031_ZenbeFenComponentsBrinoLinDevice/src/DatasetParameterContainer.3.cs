@@ -77,7 +77,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.NORNETOR
                 new ConstantU32DefaultAttribute(0),
                 new ConstantEDDEnumeratedListAttribute(typeof(RemedyInformation_ENUM32)),
                 new ConstraintAttribute(typeof(global::BrinoLin.Extension.Frameworks.EDDDataObjects.RulesAndDependencies.EDDEnumValidationRule)),
-                new UserLevelValidityAttribute(global::BrinoLin.Extension.Frameworks.EDDDataObjects.UserLevel.Operator),
+                new UserLevelValidityAttribute(1),
                 new ConstantLabelAttribute("DeviceModelResources", "RemedyInformation", "5fb55771-3c49-6038-3238-303517616f68", "Remedy information", "Remedy information"),
             //end_NotCategorized_DiagListItem4Union_Local_MI_Attrs
             };
@@ -116,7 +116,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.NORNETOR
                 new ConstantU32DefaultAttribute(0),
                 new ConstantEDDEnumeratedListAttribute(typeof(DeviceStates_ENUM32)),
                 new ConstraintAttribute(typeof(global::BrinoLin.Extension.Frameworks.EDDDataObjects.RulesAndDependencies.EDDEnumValidationRule)),
-                new UserLevelValidityAttribute(global::BrinoLin.Extension.Frameworks.EDDDataObjects.UserLevel.Operator),
+                new UserLevelValidityAttribute(1),
                 new ConstantLabelAttribute("DeviceModelResources", "DiagnosticsX_5", "f83a3f4e-4301-a6da-dacf-adcbe701e7ef", "Diagnostics 5", "Diagnostics 5"),
             //end_Failure_DiagListItem5Union_Local_Attrs
             };
@@ -153,7 +153,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.NORNETOR
                 new ConstantU32DefaultAttribute(0),
                 new ConstantEDDEnumeratedListAttribute(typeof(RemedyInformation_ENUM32)),
                 new ConstraintAttribute(typeof(global::BrinoLin.Extension.Frameworks.EDDDataObjects.RulesAndDependencies.EDDEnumValidationRule)),
-                new UserLevelValidityAttribute(global::BrinoLin.Extension.Frameworks.EDDDataObjects.UserLevel.Operator),
+                new UserLevelValidityAttribute(1),
                 new ConstantLabelAttribute("DeviceModelResources", "RemedyInformation", "5fb55771-3d49-6038-3238-303517616f68", "Remedy information", "Remedy information"),
             //end_Failure_DiagListItem5Union_Local_MI_Attrs
             };
@@ -190,7 +190,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.NORNETOR
                 new ConstantU32DefaultAttribute(0),
                 new ConstantEDDEnumeratedListAttribute(typeof(DeviceStates_ENUM32)),
                 new ConstraintAttribute(typeof(global::BrinoLin.Extension.Frameworks.EDDDataObjects.RulesAndDependencies.EDDEnumValidationRule)),
-                new UserLevelValidityAttribute(global::BrinoLin.Extension.Frameworks.EDDDataObjects.UserLevel.Operator),
+                new UserLevelValidityAttribute(1),
                 new ConstantLabelAttribute("DeviceModelResources", "DiagnosticsX_5", "184f5363-5d47-194e-16e3-b8b3e1f4cad5", "Diagnostics 5", "Diagnostics 5"),
             //end_Maintenance_DiagListItem5Union_Local_Attrs
             };
@@ -227,7 +227,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.NORNETOR
                 new ConstantU32DefaultAttribute(0),
                 new ConstantEDDEnumeratedListAttribute(typeof(RemedyInformation_ENUM32)),
                 new ConstraintAttribute(typeof(global::BrinoLin.Extension.Frameworks.EDDDataObjects.RulesAndDependencies.EDDEnumValidationRule)),
-                new UserLevelValidityAttribute(global::BrinoLin.Extension.Frameworks.EDDDataObjects.UserLevel.Operator),
+                new UserLevelValidityAttribute(1),
                 new ConstantLabelAttribute("DeviceModelResources", "RemedyInformation", "5fb55771-3d49-6038-3238-303517616f68", "Remedy information", "Remedy information"),
             //end_Maintenance_DiagListItem5Union_Local_MI_Attrs
             };
@@ -264,7 +264,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.NORNETOR
                 new ConstantU32DefaultAttribute(0),
                 new ConstantEDDEnumeratedListAttribute(typeof(DeviceStates_ENUM32)),
                 new ConstraintAttribute(typeof(global::BrinoLin.Extension.Frameworks.EDDDataObjects.RulesAndDependencies.EDDEnumValidationRule)),
-                new UserLevelValidityAttribute(global::BrinoLin.Extension.Frameworks.EDDDataObjects.UserLevel.Operator),
+                new UserLevelValidityAttribute(1),
                 new ConstantLabelAttribute("DeviceModelResources", "DiagnosticsX_5", "e83f3503-e1d8-c9f7-a4bb-e4d1cc06e3d5", "Diagnostics 5", "Diagnostics 5"),
             //end_Check_DiagListItem5Union_Local_Attrs
             };
@@ -301,7 +301,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.NORNETOR
                 new ConstantU32DefaultAttribute(0),
                 new ConstantEDDEnumeratedListAttribute(typeof(RemedyInformation_ENUM32)),
                 new ConstraintAttribute(typeof(global::BrinoLin.Extension.Frameworks.EDDDataObjects.RulesAndDependencies.EDDEnumValidationRule)),
-                new UserLevelValidityAttribute(global::BrinoLin.Extension.Frameworks.EDDDataObjects.UserLevel.Operator),
+                new UserLevelValidityAttribute(1),
                 new ConstantLabelAttribute("DeviceModelResources", "RemedyInformation", "5fb55771-3d49-6038-3238-303517616f68", "Remedy information", "Remedy information"),
             //end_Check_DiagListItem5Union_Local_MI_Attrs
             };
@@ -338,7 +338,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.NORNETOR
                 new ConstantU32DefaultAttribute(0),
                 new ConstantEDDEnumeratedListAttribute(typeof(DeviceStates_ENUM32)),
                 new ConstraintAttribute(typeof(global::BrinoLin.Extension.Frameworks.EDDDataObjects.RulesAndDependencies.EDDEnumValidationRule)),
-                new UserLevelValidityAttribute(global::BrinoLin.Extension.Frameworks.EDDDataObjects.UserLevel.Operator),
+                new UserLevelValidityAttribute(1),
                 new ConstantLabelAttribute("DeviceModelResources", "DiagnosticsX_5", "1c254752-7c26-3a82-530c-430d3c3e4f22", "Diagnostics 5", "Diagnostics 5"),
             //end_Out_Of_Specification_DiagListItem5Union_Local_Attrs
             };
@@ -374,7 +374,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.NORNETOR
                 new ConstantU32DefaultAttribute(0),
                 new ConstantEDDEnumeratedListAttribute(typeof(RemedyInformation_ENUM32)),
                 new ConstraintAttribute(typeof(global::BrinoLin.Extension.Frameworks.EDDDataObjects.RulesAndDependencies.EDDEnumValidationRule)),
-                new UserLevelValidityAttribute(global::BrinoLin.Extension.Frameworks.EDDDataObjects.UserLevel.Operator),
+                new UserLevelValidityAttribute(1),
                 new ConstantLabelAttribute("DeviceModelResources", "RemedyInformation", "5fb55771-3d49-6038-3238-303517616f68", "Remedy information", "Remedy information"),
             //end_Out_Of_Specification_DiagListItem5Union_Local_MI_Attrs
             };
@@ -411,7 +411,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.NORNETOR
                 new ConstantU32DefaultAttribute(0),
                 new ConstantEDDEnumeratedListAttribute(typeof(DeviceStates_ENUM32)),
                 new ConstraintAttribute(typeof(global::BrinoLin.Extension.Frameworks.EDDDataObjects.RulesAndDependencies.EDDEnumValidationRule)),
-                new UserLevelValidityAttribute(global::BrinoLin.Extension.Frameworks.EDDDataObjects.UserLevel.Operator),
+                new UserLevelValidityAttribute(1),
                 new ConstantLabelAttribute("DeviceModelResources", "DiagnosticsX_5", "0d2a5464-7548-4754-3eeb-2914ead4e7ef", "Diagnostics 5", "Diagnostics 5"),
             //end_NotCategorized_DiagListItem5Union_Local_Attrs
             };
@@ -449,7 +449,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.NORNETOR
                 new ConstantU32DefaultAttribute(0),
                 new ConstantEDDEnumeratedListAttribute(typeof(RemedyInformation_ENUM32)),
                 new ConstraintAttribute(typeof(global::BrinoLin.Extension.Frameworks.EDDDataObjects.RulesAndDependencies.EDDEnumValidationRule)),
-                new UserLevelValidityAttribute(global::BrinoLin.Extension.Frameworks.EDDDataObjects.UserLevel.Operator),
+                new UserLevelValidityAttribute(1),
                 new ConstantLabelAttribute("DeviceModelResources", "RemedyInformation", "5fb55771-3d49-6038-3238-303517616f68", "Remedy information", "Remedy information"),
             //end_NotCategorized_DiagListItem5Union_Local_MI_Attrs
             };
@@ -483,7 +483,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.NORNETOR
                 new ConstraintAttribute(typeof(global::BrinoLin.Extension.Frameworks.DataObjects.Constraints.StringRegexValidationMatchRule)),
                 new ConstantLabelAttribute("DeviceModelResources", "Tag", "5952ee00-9445-45f1-842c-c2e839ba3b83", "Tag", "DTM Tag"),
                 new ConstantHelpAttribute("DeviceModelResources", "TagHelp", "d325091c-85f1-4ab1-bd92-8e14343ba603", "This is the device tag", "Tag of business object"),
-                new UserLevelValidityAttribute(global::BrinoLin.Extension.Frameworks.EDDDataObjects.UserLevel.Operator),
+                new UserLevelValidityAttribute(1),
                 new ConstantEDDVariableStyleAttribute("userspecific style"),
                 new EDDStringSizeAttribute(36),
             //end_Tag_Attrs

@@ -59,7 +59,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.NORNETOR
 							"SPV_DiagItem3EventCategory_1",
 							"SPV_DiagListItem3Union_1"}),
 					new ConstantLabelAttribute("DeviceModelResources", "TimestampX", "a3edc3e9-17ee-ddf4-c555-4d6f655d6877", "Timestamp", "no description available"),
-					new UserLevelValidityAttribute(UserLevelEnum.VISIBLE)
+					new UserLevelValidityAttribute(1)
 				};
 		}
 
@@ -78,7 +78,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.NORNETOR
 					new ConstantEDDEnumeratedListAttribute(typeof(EventCategory_ENUM8)),
 					new ConstraintAttribute(typeof(EDDEnumValidationRule)),
 					new ConstantLabelAttribute("DeviceModelResources", "StatusSignal", "a8ab16e8-1c0a-c1c5-d6c0-b4dbf5b0844e", "Status signal", "no description available"),
-					new UserLevelValidityAttribute(UserLevelEnum.VISIBLE)
+					new UserLevelValidityAttribute(1)
 				};
 		}
 
@@ -121,7 +121,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.NORNETOR
 					new ConstantHelpLinkAttribute(""),
 					new ConstraintAttribute(typeof(U8MinMaxRule)),
 					new ConstantLabelAttribute("DeviceModelResources", "PreviousDiagXChannel", "0d622a3b-384f-3e45-343c-b8e0e518d0cb", "Previous diag  channel", "no description available"),
-					new UserLevelValidityAttribute(UserLevelEnum.VISIBLE)
+					new UserLevelValidityAttribute(1)
 				};
 		}
 
@@ -186,7 +186,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.NORNETOR
 					new ConstantEDDEnumeratedListAttribute(typeof(EventCategory_ENUM8)),
 					new ConstraintAttribute(typeof(EDDEnumValidationRule)),
 					new ConstantLabelAttribute("DeviceModelResources", "StatusSignal", "0d237b57-7d66-b2d1-9eb8-99eeea25edf5", "Status signal", "es wurde für ProTof entschieden im Header AMS, PDM, DTM den Timestamp für die CurrentCategory zu entfernen. Dieser neuer Parameter ersetzt SPV_Current Timestamp  und  SPV_CurrentEventCategory"),
-					new UserLevelValidityAttribute(UserLevelEnum.VISIBLE)
+					new UserLevelValidityAttribute(1)
 				};
 		}
 
@@ -203,7 +203,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.NORNETOR
 					new ConstantHelpLinkAttribute(""),
 					new ConstraintAttribute(typeof(U8MinMaxRule)),
 					new ConstantLabelAttribute("DeviceModelResources", "DiagnosticsXChannel_1", "e155290c-7718-4738-1b32-0c02de06e6ef", "Diagnostics 1 channel", "no description available"),
-					new UserLevelValidityAttribute(UserLevelEnum.VISIBLE)
+					new UserLevelValidityAttribute(1)
 				};
 		}
 
@@ -221,7 +221,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.NORNETOR
 					new ConstantHelpLinkAttribute("SPV_CurrentEventId_1_1.html"),
 					new ConstraintAttribute(typeof(U16MinMaxRule)),
 					new ConstantLabelAttribute("DeviceModelResources", "ActualDiagnostics", "b59c0be8-0f03-c3e8-cc8e-a1bf7aab9a7e", "Actual diagnostics", "no description available"),
-					new UserLevelValidityAttribute(UserLevelEnum.VISIBLE)
+					new UserLevelValidityAttribute(1)
 				};
 		}
 
@@ -238,7 +238,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.NORNETOR
 					new ConstantHelpLinkAttribute("SPV_PreviousEventId_1_1.html"),
 					new ConstraintAttribute(typeof(U16MinMaxRule)),
 					new ConstantLabelAttribute("DeviceModelResources", "PreviousDiagnostics", "b3f5e50c-e2f7-e0c1-cbc2-90dbc3110294", "Previous diagnostics", "no description available"),
-					new UserLevelValidityAttribute(UserLevelEnum.VISIBLE)
+					new UserLevelValidityAttribute(1)
 				};
 		}
 
@@ -254,7 +254,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.NORNETOR
 					new ConstantHelpLinkAttribute(""),
 					new ConstraintAttribute(typeof(U8MinMaxRule)),
 					new ConstantLabelAttribute("DeviceModelResources", "DiagnosticsXChannel_3", "e1552b0c-7718-4738-1b32-0c04de06e6ef", "Diagnostics 3 channel", "no description available"),
-					new UserLevelValidityAttribute(UserLevelEnum.VISIBLE)
+					new UserLevelValidityAttribute(1)
 				};
 		}
 
@@ -281,7 +281,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.NORNETOR
 							"SPV_DiagItem4Timestamp_1",
 							"SPV_DiagItem5Timestamp_1",
 							"SPV_PreviousTimestamp_1"}),
-					new UserLevelValidityAttribute(UserLevelEnum.VISIBLE)
+					new UserLevelValidityAttribute(1)
 				};
 		}
 
@@ -300,7 +300,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.NORNETOR
 					new ConstantEDDEnumeratedListAttribute(typeof(EventClass_ENUM8)),
 					new ConstraintAttribute(typeof(EDDEnumValidationRule)),
 					new ConstantLabelAttribute("DeviceModelResources", "EventClassX", "7ff6c2d5-24c8-e5e6-afd3-9972798b3a82", "Event class", "no description available"),
-					new UserLevelValidityAttribute(UserLevelEnum.VISIBLE)
+					new UserLevelValidityAttribute(1)
 				};
 		}
 
@@ -316,7 +316,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.NORNETOR
 					new ConstantHelpLinkAttribute(""),
 					new ConstraintAttribute(typeof(U8MinMaxRule)),
 					new ConstantLabelAttribute("DeviceModelResources", "DiagnosticsXChannel_5", "e1552d0c-7718-4738-1b32-0c06de06e6ef", "Diagnostics 5 channel", "no description available"),
-					new UserLevelValidityAttribute(UserLevelEnum.VISIBLE)
+					new UserLevelValidityAttribute(1)
 				};
 		}
 	}

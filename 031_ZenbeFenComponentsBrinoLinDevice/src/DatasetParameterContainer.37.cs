@@ -39,7 +39,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.NORNETOR
                    new DatasetAffinityAttribute(3, _String_UpDownloadDatasetParameter),
                    new ConstantLabelAttribute("DeviceModelResources","TotalizerOperationMode","acd3d0ea-fcfd-cdda-b6c2-697084619f78","Totalizer operation mode","Previous: SummenZaehlerModus Die Auswahl der zu nutzenden Signalwerte für die eigentliche Summierungsfunktion wird über den Parameter Summenzählermodus definiert."),
                    new ConstantHelpAttribute("DeviceModelResources","TotalizerOperatingMode_TT","91bcfdef-03d6-d1d4-d0c1-cac941a48986","Select totalizer calculation mode","Previous: SummenZaehlerModus Die Auswahl der zu nutzenden Signalwerte für die eigentliche Summierungsfunktion wird über den Parameter Summenzählermodus definiert."),
-                   new UserLevelAttribute(UILevelInt.MaintenanceLevel, UILevelInt.ExpertLevel) };
+                   new UserLevelAttribute(2, 4) };
         }
 
         private static DataObjectDecoratorAttributeBase[] TIC_Control_1_Attrs()
@@ -62,7 +62,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.NORNETOR
                    new DatasetAffinityAttribute(3, _String_UpDownloadDatasetParameter),
                    new ConstantLabelAttribute("DeviceModelResources","ControlTotalizerX_1","aaecc1f3-d4ee-ab7e-5863-4b5982ad938a","Control Totalizer 1","Previous: SummenzaehlerSteuerung Die Summierfunktion lässt sich durch den Parameter Summenzähler_Steuerung steuern. Es besteht die Mög-lichkeit den Summenzähler zurückzusetzen, mit einem vordefinierten Wert zu initialisieren oder die eigentli-che Summierfunktion durchzuführen."),
                    new ConstantHelpAttribute("DeviceModelResources","ControlTotalizer_TT","aaad07cf-efd7-7576-7144-5f738d989b84","Control totalizer value","Previous: SummenzaehlerSteuerung Die Summierfunktion lässt sich durch den Parameter Summenzähler_Steuerung steuern. Es besteht die Mög-lichkeit den Summenzähler zurückzusetzen, mit einem vordefinierten Wert zu initialisieren oder die eigentli-che Summierfunktion durchzuführen."),
-                   new UserLevelAttribute(UILevelInt.MaintenanceLevel) };
+                   new UserLevelAttribute(2) };
         }
 
         private static DataObjectDecoratorAttributeBase[] TIC_Value_2_Attrs()
@@ -87,7 +87,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.NORNETOR
                    new DependencyAttribute(typeof (TIC_Value_2_GlobalDep), "TIC_Channel_2", "STD_LockingState_1", "SU_UserVolumeFactor_1","TIC_VolumeUnit_2"),
                    new ConstantLabelAttribute("DeviceModelResources","TotalizerValueX_2","5fd1b191-ad81-7873-6059-644d72a69a73","Totalizer value 2","Previous: SummenZaehlerWert, Aufsummierter Wert"),
                    new ConstantHelpAttribute("DeviceModelResources","TotalizerValueX_TT","8fbff8a1-8d81-6a7e-675d-5363869f8439","Shows the current totalizer counter value","Previous: SummenZaehlerWert, Aufsummierter Wert"),
-                   new UserLevelAttribute(UILevelInt.MaintenanceLevel,UILevelInt.SpecialtExpertLevel) };
+                   new UserLevelAttribute(2,5) };
         }
 
         private static DataObjectDecoratorAttributeBase[] TIC_Channel_2_Attrs()
@@ -108,7 +108,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.NORNETOR
                    new DatasetAffinityAttribute(3, _String_UpDownloadDatasetParameter),
                    new ConstantLabelAttribute("DeviceModelResources","AssignProcessVariable","b4c8bef3-e3f4-e1df-b262-2f7075969387","Assign process variable","no description available"),
                    new ConstantHelpAttribute("DeviceModelResources","AssignProcessVariableTotalizer_TT","f80a5b2c-01ea-d6d0-c497-eac7e20213f3","Select process variable for totalizer","no description available"),
-                   new UserLevelAttribute(UILevelInt.MaintenanceLevel,UILevelInt.ExpertLevel) };
+                   new UserLevelAttribute(2,4) };
         }
 
         private static DataObjectDecoratorAttributeBase[] TIC_OverflowValue_2_Attrs()
@@ -129,7 +129,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.NORNETOR
                    new DependencyAttribute(typeof (TIC_OverflowValue_2_GlobalDep), "TIC_Channel_2", "STD_LockingState_1"),
                    new ConstantLabelAttribute("DeviceModelResources","TotalizerOverflowX_2","beeff3d2-1cfa-e3cf-84c2-b6d3ddca9284","Totalizer overflow 2","Previous: SummenZaehlerUeberlauf, Wird der Float-Wertebereich des Zählerwertes überschritten wird der Wert des Parameters Summenzählerüberlauf inkrementiert. Bei negativen Überläufen des Wertebereichs wird der Summenzählerüberlauf dekrementiert."),
                    new ConstantHelpAttribute("DeviceModelResources","TotalizerOverflowX_TT","addfe510-07ec-c6a2-d0af-d9cecceb9598","Shows the current totalizer overflow","Previous: SummenZaehlerUeberlauf, Wird der Float-Wertebereich des Zählerwertes überschritten wird der Wert des Parameters Summenzählerüberlauf inkrementiert. Bei negativen Überläufen des Wertebereichs wird der Summenzählerüberlauf dekrementiert."),
-                   new UserLevelAttribute(UILevelInt.MaintenanceLevel,UILevelInt.SpecialtExpertLevel) };
+                   new UserLevelAttribute(2,5) };
         }
 
         private static DataObjectDecoratorAttributeBase[] TIC_PresetQuantity_2_Attrs()
@@ -153,7 +153,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.NORNETOR
                    new DatasetAffinityAttribute(3, _String_UpDownloadDatasetParameter),
                    new ConstantLabelAttribute("DeviceModelResources","PresetValueX_2","9adeedfc-23ee-d8e2-7726-4b587c9d9888","Preset value 2","Previous: Vorwahlmenge, Die Vorwahlmenge dient zur Vorbelegung des Summenzählerwertes."),
                    new ConstantHelpAttribute("DeviceModelResources","PresetValue_TT","9cd91017-fae8-ceb7-3444-5e6d7d9d9974","Specify start value for totalizer","Previous: Vorwahlmenge, Die Vorwahlmenge dient zur Vorbelegung des Summenzählerwertes."),
-                   new UserLevelAttribute(UILevelInt.MaintenanceLevel) };
+                   new UserLevelAttribute(2) };
         }
 
         private static DataObjectDecoratorAttributeBase[] TIC_FailsafeMode_2_Attrs()
@@ -172,7 +172,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.NORNETOR
                    new DatasetAffinityAttribute(3, _String_UpDownloadDatasetParameter),
                    new ConstantLabelAttribute("DeviceModelResources","FailureMode","88e7dcf6-9d85-6b3c-453a-43607aa6a575","Failure mode","Previous: Fehlerbehandlung, Falls ein Fehler am Eingang vorliegt, wird der Summenzähler gemäß der Einstellung der Fehlerbe-handlung behandelt."),
                    new ConstantHelpAttribute("DeviceModelResources","FailureModeTotalizer_TT","a5c80ae5-01e8-94cf-b1b6-cbdde5feda62","Define totalizer behavior in alarm condition","Previous: Fehlerbehandlung, Falls ein Fehler am Eingang vorliegt, wird der Summenzähler gemäß der Einstellung der Fehlerbe-handlung behandelt."),
-                   new UserLevelAttribute(UILevelInt.MaintenanceLevel,UILevelInt.ExpertLevel) };
+                   new UserLevelAttribute(2,4) };
         }
 
         private static DataObjectDecoratorAttributeBase[] TIC_VolumeUnit_2_Attrs()
@@ -199,7 +199,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.NORNETOR
                    new DatasetAffinityAttribute(3, _String_UpDownloadDatasetParameter),
                    new ConstantLabelAttribute("DeviceModelResources","VolumeUnit","9e819496-9852-6b60-5560-6772768f9b7d","Volume unit","no description available"),
                    new ConstantHelpAttribute("DeviceModelResources","VolumeUnit_TT","9ed4fd8c-5e74-5773-6e60-78676fa08e78","Select volume unit","no description available"),
-                   new UserLevelAttribute(UILevelInt.MaintenanceLevel,UILevelInt.ExpertLevel) };
+                   new UserLevelAttribute(2,4) };
         }
 
         private static DataObjectDecoratorAttributeBase[] TIC_VolumeUnit_2_Local_Attrs()

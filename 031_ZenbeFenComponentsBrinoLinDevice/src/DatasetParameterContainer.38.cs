@@ -30,10 +30,10 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.NORNETOR {
 				new ConstantEDDEnumeratedListAttribute(typeof(TotalizerMode_ENUM16)),
 				new ConstraintAttribute(typeof(EDDEnumValidationRule)),
 				new DependencyAttribute(typeof(TIC_SumMode_2_GlobalDep), nameof(TIC_Channel_2), nameof(STD_LockingState_1)),
-				new DatasetAffinityAttribute((uint) DatasetTypes.Factory, _String_UpDownloadDatasetParameter),
-				new ConstantLabelAttribute(nameof(DeviceModelResources), nameof(DeviceModelResources.TotalizerOperationMode), "acd3d1ea-fcfd-cdda-b6c2-697084619f78", "Totalizer operation mode", "Previous: SummenZaehlerModus Die Auswahl der zu nutzenden Signalwerte für die eigentliche Summierungsfunktion wird über den Parameter Summenzählermodus definiert."),
-				new ConstantHelpAttribute(nameof(DeviceModelResources), nameof(DeviceModelResources.TotalizerOperatingMode_TT), "91bdfdef-03d6-d1d4-d0c1-cac941a48986", "Select totalizer calculation mode", "Previous: SummenZaehlerModus Die Auswahl der zu nutzenden Signalwerte für die eigentliche Summierungsfunktion wird über den Parameter Summenzählermodus definiert."),
-				new UserLevelAttribute(UserLevel.PreMaintenance, 2),
+				new DatasetAffinityAttribute(3, _String_UpDownloadDatasetParameter),
+				new ConstantLabelAttribute("DeviceModelResources", "TotalizerOperationMode", "acd3d1ea-fcfd-cdda-b6c2-697084619f78", "Totalizer operation mode", "Previous: SummenZaehlerModus Die Auswahl der zu nutzenden Signalwerte für die eigentliche Summierungsfunktion wird über den Parameter Summenzählermodus definiert."),
+				new ConstantHelpAttribute("DeviceModelResources", "TotalizerOperatingMode_TT", "91bdfdef-03d6-d1d4-d0c1-cac941a48986", "Select totalizer calculation mode", "Previous: SummenZaehlerModus Die Auswahl der zu nutzenden Signalwerte für die eigentliche Summierungsfunktion wird über den Parameter Summenzählermodus definiert."),
+				new UserLevelAttribute(2, 2),
 			};
 		}
 
@@ -49,15 +49,15 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.NORNETOR {
 				new CommunicationConfigModbusWriteMultipleRegistersAttribute(2807),
 				new NotVisibleAttribute(),
 				new ConstantHelpLinkAttribute("TIC_Control_2_1.html"),
-				new ConstantU16DefaultAttribute((ushort) TotalizerControlMode_ENUM16.NormalTotalize),
+				new ConstantU16DefaultAttribute((ushort) TotalizerControlMode_ENUM16.TotalizerControlMode_ENUM16_List.TotalizerControlMode_Totalize),
 				new ConstantEDDEnumeratedListAttribute(typeof(TotalizerControlMode_ENUM16)),
 				new ConstraintAttribute(typeof(EDDEnumValidationRule)),
 				new DependencyAttribute(typeof(TIC_Control_2_GlobalDep), nameof(TIC_Channel_2), nameof(STD_LockingState_1)),
 				new RefreshParametersAttribute(nameof(TIC_Control_2), nameof(TIC_Value_2)),
-				new DatasetAffinityAttribute((uint) DatasetTypes.Factory, _String_UpDownloadDatasetParameter),
-				new ConstantLabelAttribute(nameof(DeviceModelResources), nameof(DeviceModelResources.ControlTotalizerX_2), "aaecc2f3-d4ee-ac7e-5863-4b5982ad938a", "Control Totalizer 2", "Previous: SummenzaehlerSteuerung Die Summierfunktion lässt sich durch den Parameter Summenzähler_Steuerung steuern. Es besteht die Mög-lichkeit den Summenzähler zurückzusetzen, mit einem vordefinierten Wert zu initialisieren oder die eigentli-che Summierfunktion durchzuführen."),
-				new ConstantHelpAttribute(nameof(DeviceModelResources), nameof(DeviceModelResources.ControlTotalizer_TT), "aaae07cf-efd7-7576-7144-5f738d989b84", "Control totalizer value", "Previous: SummenzaehlerSteuerung Die Summierfunktion lässt sich durch den Parameter Summenzähler_Steuerung steuern. Es besteht die Mög-lichkeit den Summenzähler zurückzusetzen, mit einem vordefinierten Wert zu initialisieren oder die eigentli-che Summierfunktion durchzuführen."),
-				new UserLevelAttribute(UserLevel.PreMaintenance),
+				new DatasetAffinityAttribute(3, _String_UpDownloadDatasetParameter),
+				new ConstantLabelAttribute("DeviceModelResources", "ControlTotalizerX_2", "aaecc2f3-d4ee-ac7e-5863-4b5982ad938a", "Control Totalizer 2", "Previous: SummenzaehlerSteuerung Die Summierfunktion lässt sich durch den Parameter Summenzähler_Steuerung steuern. Es besteht die Mög-lichkeit den Summenzähler zurückzusetzen, mit einem vordefinierten Wert zu initialisieren oder die eigentli-che Summierfunktion durchzuführen."),
+				new ConstantHelpAttribute("DeviceModelResources", "ControlTotalizer_TT", "aaae07cf-efd7-7576-7144-5f738d989b84", "Control totalizer value", "Previous: SummenzaehlerSteuerung Die Summierfunktion lässt sich durch den Parameter Summenzähler_Steuerung steuern. Es besteht die Mög-lichkeit den Summenzähler zurückzusetzen, mit einem vordefinierten Wert zu initialisieren oder die eigentli-che Summierfunktion durchzuführen."),
+				new UserLevelAttribute(2),
 			};
 		}
 
@@ -81,11 +81,11 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.NORNETOR {
 				new DynamicRangeAttribute(float.MinValue, float.MaxValue),
 				new ConstantEDDEditDisplayFormatAttribute("6.5f"),
 				new ConstraintAttribute(typeof(FloatMinMaxRule), 0.00001f),
-				new DynamicUnitAttribute(nameof(DeviceModelResources), "_unit", "52405251-4c37-394d-18f9-fac8043a2e18", "unit", "UNIT"),
+				new DynamicUnitAttribute("DeviceModelResources", "_unit", "52405251-4c37-394d-18f9-fac8043a2e18", "unit", "UNIT"),
 				new DependencyAttribute(typeof(TIC_Value_3_GlobalDep), nameof(TIC_Channel_3), nameof(STD_LockingState_1), nameof(SU_UserVolumeFactor_1), nameof(TIC_VolumeUnit_3)),
-				new ConstantLabelAttribute(nameof(DeviceModelResources), nameof(DeviceModelResources.TotalizerValueX_3), "60d1b291-ad81-7873-6059-644d72a69a73", "Totalizer value 3", "Previous: SummenZaehlerWert, Aufsummierter Wert"),
-				new ConstantHelpAttribute(nameof(DeviceModelResources), nameof(DeviceModelResources.TotalizerValueX_TT), "8fbff8a1-8d81-6a7e-675d-5363869f843a", "Shows the current totalizer counter value", "Previous: SummenZaehlerWert, Aufsummierter Wert"),
-				new UserLevelAttribute(UserLevel.PreMaintenance, 3),
+				new ConstantLabelAttribute("DeviceModelResources", "TotalizerValueX_3", "60d1b291-ad81-7873-6059-644d72a69a73", "Totalizer value 3", "Previous: SummenZaehlerWert, Aufsummierter Wert"),
+				new ConstantHelpAttribute("DeviceModelResources", "TotalizerValueX_TT", "8fbff8a1-8d81-6a7e-675d-5363869f843a", "Shows the current totalizer counter value", "Previous: SummenZaehlerWert, Aufsummierter Wert"),
+				new UserLevelAttribute(2, 3),
 			};
 		}
 
@@ -101,15 +101,15 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.NORNETOR {
 				new CommunicationConfigModbusReadInputRegistersAttribute(3000),
 				new CommunicationConfigModbusWriteMultipleRegistersAttribute(3000),
 				new ConstantHelpLinkAttribute("TIC_Channel_3_1.html"),
-				new ConstantU16DefaultAttribute((ushort) TICInputSelector_ENUM16.FlowVolume),
+				new ConstantU16DefaultAttribute((ushort) TICInputSelector_ENUM16.TICInputSelector_ENUM16_List.TICInputSelector_VolumeFlow),
 				new ConstantEDDEnumeratedListAttribute(typeof(TICInputSelector_ENUM16)),
 				new ConstraintAttribute(typeof(EDDEnumValidationRule)),
 				new DependencyAttribute(typeof(TIC_Channel_3_GlobalDep), nameof(STD_LockingState_1)),
 				new RefreshParametersAttribute(nameof(TIC_VolumeUnit_3)),
-				new DatasetAffinityAttribute((uint) DatasetTypes.Factory, _String_UpDownloadDatasetParameter),
-				new ConstantLabelAttribute(nameof(DeviceModelResources), nameof(DeviceModelResources.AssignProcessVariable), "b4c8bff3-e3f4-e1df-b262-2f7075969387", "Assign process variable", "no description available"),
-				new ConstantHelpAttribute(nameof(DeviceModelResources), nameof(DeviceModelResources.AssignProcessVariableTotalizer_TT), "f80b5b2c-01ea-d6d0-c497-eac7e20213f3", "Select process variable for totalizer", "no description available"),
-				new UserLevelAttribute(UserLevel.PreMaintenance, 2),
+				new DatasetAffinityAttribute(3, _String_UpDownloadDatasetParameter),
+				new ConstantLabelAttribute("DeviceModelResources", "AssignProcessVariable", "b4c8bff3-e3f4-e1df-b262-2f7075969387", "Assign process variable", "no description available"),
+				new ConstantHelpAttribute("DeviceModelResources", "AssignProcessVariableTotalizer_TT", "f80b5b2c-01ea-d6d0-c497-eac7e20213f3", "Select process variable for totalizer", "no description available"),
+				new UserLevelAttribute(2, 2),
 			};
 		}
 
@@ -130,9 +130,9 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.NORNETOR {
 				new ConstantEDDEditDisplayFormatAttribute("6.0f"),
 				new ConstraintAttribute(typeof(FloatMinMaxRule), 0.00001f),
 				new DependencyAttribute(typeof(TIC_OverflowValue_3_GlobalDep), nameof(TIC_Channel_3), nameof(STD_LockingState_1)),
-				new ConstantLabelAttribute(nameof(DeviceModelResources), nameof(DeviceModelResources.TotalizerOverflowX_3), "beeff3d2-1cfa-e3cf-85c2-b6d3ddcb9284", "Totalizer overflow 3", "Previous: SummenZaehlerUeberlauf, Wird der Float-Wertebereich des Zählerwertes überschritten wird der Wert des Parameters Summenzählerüberlauf inkrementiert. Bei negativen Überläufen des Wertebereichs wird der Summenzählerüberlauf dekrementiert."),
-				new ConstantHelpAttribute(nameof(DeviceModelResources), nameof(DeviceModelResources.TotalizerOverflowX_TT), "addfe510-07ec-c6a3-d0af-d9cecceb9598", "Shows the current totalizer overflow", "Previous: SummenZaehlerUeberlauf, Wird der Float-Wertebereich des Zählerwertes überschritten wird der Wert des Parameters Summenzählerüberlauf inkrementiert. Bei negativen Überläufen des Wertebereichs wird der Summenzählerüberlauf dekrementiert."),
-				new UserLevelAttribute(UserLevel.PreMaintenance, 3),
+				new ConstantLabelAttribute("DeviceModelResources", "TotalizerOverflowX_3", "beeff3d2-1cfa-e3cf-85c2-b6d3ddcb9284", "Totalizer overflow 3", "Previous: SummenZaehlerUeberlauf, Wird der Float-Wertebereich des Zählerwertes überschritten wird der Wert des Parameters Summenzählerüberlauf inkrementiert. Bei negativen Überläufen des Wertebereichs wird der Summenzählerüberlauf dekrementiert."),
+				new ConstantHelpAttribute("DeviceModelResources", "TotalizerOverflowX_TT", "addfe510-07ec-c6a3-d0af-d9cecceb9598", "Shows the current totalizer overflow", "Previous: SummenZaehlerUeberlauf, Wird der Float-Wertebereich des Zählerwertes überschritten wird der Wert des Parameters Summenzählerüberlauf inkrementiert. Bei negativen Überläufen des Wertebereichs wird der Summenzählerüberlauf dekrementiert."),
+				new UserLevelAttribute(2, 3),
 			};
 		}
 
@@ -153,12 +153,12 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.NORNETOR {
 				new DynamicRangeAttribute(float.MinValue, float.MaxValue),
 				new ConstantEDDEditDisplayFormatAttribute("6.5f"),
 				new ConstraintAttribute(typeof(FloatMinMaxRule), 0.00001f),
-				new DynamicUnitAttribute(nameof(DeviceModelResources), "_unit", "6794ab90-5f70-9f94-7f6e-30073a464e43", "unit", "UNIT"),
+				new DynamicUnitAttribute("DeviceModelResources", "_unit", "6794ab90-5f70-9f94-7f6e-30073a464e43", "unit", "UNIT"),
 				new DependencyAttribute(typeof(TIC_PresetQuantity_3_GlobalDep), nameof(TIC_Channel_3), nameof(STD_LockingState_1), nameof(SU_UserVolumeFactor_1), nameof(TIC_VolumeUnit_3)),
-				new DatasetAffinityAttribute((uint) DatasetTypes.Factory, _String_UpDownloadDatasetParameter),
-				new ConstantLabelAttribute(nameof(DeviceModelResources), nameof(DeviceModelResources.PresetValueX_3), "9adeedfc-23ee-d8e2-7827-4b587c9d9888", "Preset value 3", "Previous: Vorwahlmenge, Die Vorwahlmenge dient zur Vorbelegung des Summenzählerwertes."),
-				new ConstantHelpAttribute(nameof(DeviceModelResources), nameof(DeviceModelResources.PresetValue_TT), "9cd91017-fae8-ceb7-3544-5e6d7d9d9974", "Specify start value for totalizer", "Previous: Vorwahlmenge, Die Vorwahlmenge dient zur Vorbelegung des Summenzählerwertes."),
-				new UserLevelAttribute(UserLevel.PreMaintenance),
+				new DatasetAffinityAttribute(3, _String_UpDownloadDatasetParameter),
+				new ConstantLabelAttribute("DeviceModelResources", "PresetValueX_3", "9adeedfc-23ee-d8e2-7827-4b587c9d9888", "Preset value 3", "Previous: Vorwahlmenge, Die Vorwahlmenge dient zur Vorbelegung des Summenzählerwertes."),
+				new ConstantHelpAttribute("DeviceModelResources", "PresetValue_TT", "9cd91017-fae8-ceb7-3544-5e6d7d9d9974", "Specify start value for totalizer", "Previous: Vorwahlmenge, Die Vorwahlmenge dient zur Vorbelegung des Summenzählerwertes."),
+				new UserLevelAttribute(2),
 			};
 		}
 
@@ -172,14 +172,14 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.NORNETOR {
 				new CommunicationConfigModbusWriteMultipleRegistersAttribute(3005),
 				new NotVisibleAttribute(),
 				new ConstantHelpLinkAttribute("TIC_FailsafeMode_3_1.html"),
-				new ConstantU16DefaultAttribute((ushort) TotalizerFailSafeMode_ENUM16.Stop),
+				new ConstantU16DefaultAttribute((ushort) TotalizerFailSafeMode_ENUM16.TotalizerFailSafeMode_ENUM16_List.TotalizerFailSafeMode_FailHold),
 				new ConstantEDDEnumeratedListAttribute(typeof(TotalizerFailSafeMode_ENUM16)),
 				new ConstraintAttribute(typeof(EDDEnumValidationRule)),
 				new DependencyAttribute(typeof(TIC_FailsafeMode_3_GlobalDep), nameof(TIC_Channel_3), nameof(STD_LockingState_1)),
-				new DatasetAffinityAttribute((uint) DatasetTypes.Factory, _String_UpDownloadDatasetParameter),
-				new ConstantLabelAttribute(nameof(DeviceModelResources), nameof(DeviceModelResources.FailureMode), "88e7dcf6-9d85-6b3d-453a-43607aa6a575", "Failure mode", "Previous: Fehlerbehandlung, Falls ein Fehler am Eingang vorliegt, wird der Summenzähler gemäß der Einstellung der Fehlerbe-handlung behandelt."),
-				new ConstantHelpAttribute(nameof(DeviceModelResources), nameof(DeviceModelResources.FailureModeTotalizer_TT), "a5c80ae5-01e8-95cf-b1b6-cbdde5feda62", "Define totalizer behavior in alarm condition", "Previous: Fehlerbehandlung, Falls ein Fehler am Eingang vorliegt, wird der Summenzähler gemäß der Einstellung der Fehlerbe-handlung behandelt."),
-				new UserLevelAttribute(UserLevel.PreMaintenance, 2),
+				new DatasetAffinityAttribute(3, _String_UpDownloadDatasetParameter),
+				new ConstantLabelAttribute("DeviceModelResources", "FailureMode", "88e7dcf6-9d85-6b3d-453a-43607aa6a575", "Failure mode", "Previous: Fehlerbehandlung, Falls ein Fehler am Eingang vorliegt, wird der Summenzähler gemäß der Einstellung der Fehlerbe-handlung behandelt."),
+				new ConstantHelpAttribute("DeviceModelResources", "FailureModeTotalizer_TT", "a5c80ae5-01e8-95cf-b1b6-cbdde5feda62", "Define totalizer behavior in alarm condition", "Previous: Fehlerbehandlung, Falls ein Fehler am Eingang vorliegt, wird der Summenzähler gemäß der Einstellung der Fehlerbe-handlung behandelt."),
+				new UserLevelAttribute(2, 2),
 			};
 		}
 
@@ -199,16 +199,16 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.NORNETOR {
 				new CommunicationConfigModbusWriteMultipleRegistersAttribute(3002),
 				new NotVisibleAttribute(),
 				new ConstantHelpLinkAttribute("TIC_VolumeUnit_3_1.html"),
-				new ConstantU16DefaultAttribute((ushort) Volume_ENUM16.ml),
+				new ConstantU16DefaultAttribute((ushort) Volume_ENUM16.Volume_ENUM16_List.Volume_milliLiter),
 				new DynamicEDDEnumeratedListAttribute(typeof(Volume_ENUM16)),
 				new ConstraintAttribute(typeof(EDDEnumValidationRule)),
 				new DependencyAttribute(typeof(TIC_VolumeUnit_3_GlobalDep), nameof(TIC_Channel_3), nameof(STD_LockingState_1), nameof(SU_UserVolumeText_1)),
 				new RefreshParametersAttribute(nameof(TIC_Value_3), nameof(TIC_PresetQuantity_3)),
-				new DependencyAttribute(typeof(TIC_VolumeUnit_3_OfflineUnitDep), nameof(TIC_VolumeUnit_3_Local), null, nameof(TIC_Value_3), nameof(TIC_PresetQuantity_3), nameof(SU_UserVolumeFactor_1), nameof(TIC_Channel_3)),
-				new DatasetAffinityAttribute((uint) DatasetTypes.Factory, _String_UpDownloadDatasetParameter),
-				new ConstantLabelAttribute(nameof(DeviceModelResources), nameof(DeviceModelResources.VolumeUnit), "9e819496-9853-6b60-5560-6772768f9b7d", "Volume unit", "no description available"),
-				new ConstantHelpAttribute(nameof(DeviceModelResources), nameof(DeviceModelResources.VolumeUnit_TT), "9ed4fd8c-5f74-5773-6e60-78676fa08e78", "Select volume unit", "no description available"),
-				new UserLevelAttribute(UserLevel.PreMaintenance, 2),
+				new DependencyAttribute(typeof(TIC_VolumeUnit_3_OfflineUnitDep), Placeholder.Self, nameof(TIC_VolumeUnit_3_Local), nameof(TIC_Value_3), nameof(TIC_PresetQuantity_3), nameof(SU_UserVolumeFactor_1), nameof(TIC_Channel_3)),
+				new DatasetAffinityAttribute(3, _String_UpDownloadDatasetParameter),
+				new ConstantLabelAttribute("DeviceModelResources", "VolumeUnit", "9e819496-9853-6b60-5560-6772768f9b7d", "Volume unit", "no description available"),
+				new ConstantHelpAttribute("DeviceModelResources", "VolumeUnit_TT", "9ed4fd8c-5f74-5773-6e60-78676fa08e78", "Select volume unit", "no description available"),
+				new UserLevelAttribute(2, 2),
 			};
 		}
 
@@ -223,7 +223,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.NORNETOR {
 			return new DataObjectDecoratorAttributeBase[]
 			{
 				new ConstantHelpLinkAttribute(""),
-				new ConstantU16DefaultAttribute((ushort) Volume_ENUM16.ml),
+				new ConstantU16DefaultAttribute((ushort) Volume_ENUM16.Volume_ENUM16_List.Volume_milliLiter),
 				new DynamicEDDEnumeratedListAttribute(typeof(Volume_ENUM16)),
 				new ConstraintAttribute(typeof(EDDEnumValidationRule)),
 			};

@@ -30,10 +30,10 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.NORNETOR
                     new ConstantEDDEnumeratedListAttribute(typeof(TotalizerControlMode_ENUM16)),
                     new ConstraintAttribute(typeof(EDDEnumValidationRule)),
                     new global::BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(TIC_Control_3_GlobalDep), "TIC_Channel_3", "STD_LockingState_1"),
-                    new RefreshParametersAttribute("TIC_Control_3", "TIC_Value_3"), new DatasetAffinityAttribute((int)DatasetOptionsDefault.Parameter, _String_UpDownloadDatasetParameter),
+                    new RefreshParametersAttribute("TIC_Control_3", "TIC_Value_3"), new DatasetAffinityAttribute(3, _String_UpDownloadDatasetParameter),
                     new ConstantLabelAttribute("DeviceModelResources", "ControlTotalizerX_3", "aaecc3f3-d4ee-ad7e-5863-4b5982ad938a", "Control Totalizer 3", "Previous: SummenzaehlerSteuerung Die Summierfunktion lässt sich durch den Parameter Summenzähler_Steuerung steuern. Es besteht die Mög-lichkeit den Summenzähler zurückzusetzen, mit einem vordefinierten Wert zu initialisieren oder die eigentli-che Summierfunktion durchzuführen."),
                     new ConstantHelpAttribute("DeviceModelResources", "ControlTotalizer_TT", "aaaf07cf-efd7-7576-7144-5f738d989b84", "Control totalizer value", "Previous: SummenzaehlerSteuerung Die Summierfunktion lässt sich durch den Parameter Summenzähler_Steuerung steuern. Es besteht die Mög-lichkeit den Summenzähler zurückzusetzen, mit einem vordefinierten Wert zu initialisieren oder die eigentli-che Summierfunktion durchzuführen."),
-                    new UserLevelAttribute((int)MMIOperatorGroup.All)}
+                    new UserLevelAttribute(1)}
             ;
         }
         /// <summary>
@@ -52,14 +52,14 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.NORNETOR
                                   new ConstantEDDEnumeratedListAttribute(typeof(TotalizerMode_ENUM16)),
                                   new ConstraintAttribute(typeof(EDDEnumValidationRule)),
                                   new global::BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(TIC_SumMode_3_GlobalDep), "TIC_Channel_3", "STD_LockingState_1"),
-                                  new DatasetAffinityAttribute((int)DatasetOptionsDefault.Parameter, _String_UpDownloadDatasetParameter),
+                                  new DatasetAffinityAttribute(3, _String_UpDownloadDatasetParameter),
                                   new ConstantLabelAttribute("DeviceModelResources", "TotalizerOperationMode", "acd3d2ea-fcfd-cdda-b6c2-697084619f78", "Totalizer operation mode", "Previous: SummenZaehlerModus Die Auswahl der zu nutzenden Signalwerte für die eigentliche Summierungsfunktion wird über den Parameter Summenzählermodus definiert."),
                                   new ConstantHelpAttribute("DeviceModelResources",
                                                             "TotalizerOperatingMode_TT",
                                                             "91befdef-03d6-d1d4-d0c1-cac941a48986",
                                                             "Select totalizer calculation mode",
                                                             "Previous: SummenZaehlerModus Die Auswahl der zu nutzenden Signalwerte für die eigentliche Summierungsfunktion wird über den Parameter Summenzählermodus definiert."),
-                                  new UserLevelAttribute((int)MMIOperatorGroup.All, (int)GlobalMenuLockLevel.ServiceLevel)}
+                                  new UserLevelAttribute(1, 5)}
             ;
         }
     }

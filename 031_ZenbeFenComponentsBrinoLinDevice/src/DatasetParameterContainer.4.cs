@@ -44,11 +44,11 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.NORNETOR
 		private static DataObjectDecoratorAttributeBase[] UpDownloadDatasetParameter_Attrs() => [
 			new NoConstraintsAttribute(),
 			new NotPersistentAttribute(),
-			new DeviceReadableWritableAttribute(isReadable:true, isWritable:false),
+			new DeviceReadableWritableAttribute(true, false),
 			new AutoSynchronizeOnlineOfflineAttribute(),
 			new DependencyAttribute(typeof(UpDownloadDatasetParameter_GlobalDep), "STD_UDLOperationCode_1", "OfflineConfiguration_SelectionOk_Local"),
 			new DynamicU16DefaultAttribute(0),
-			new DynamicEDDEnumeratedListAttribute(new DownloadDataset_ENUM16().GetList().GetCompleteList(), true, true),
+			new DynamicEDDEnumeratedListAttribute(new DownloadDataset_ENUM16().GetList().GetCompleteList()),
 			new ConstraintAttribute(typeof(EDDEnumValidationRule)),
 		];
 
@@ -77,7 +77,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.NORNETOR
 		/// device has been read.
 		/// </summary>
 		private static DataObjectDecoratorAttributeBase[] PowerFailSaver_ActInstance_Attrs() => [
-			new DeviceReadableWritableAttribute(isReadable:true, isWritable:false),
+			new DeviceReadableWritableAttribute(true, false),
 			new NoConstraintsAttribute(),
 			new ConstantU32DefaultAttribute(1u),
 			new CommunicationConfigModbusReadInputRegistersAttribute(3123, 0xFFFF0000u),
@@ -85,7 +85,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.NORNETOR
 		];
 
 		private static DataObjectDecoratorAttributeBase[] BlockTransfer_ActInstance_Attrs() => [
-			new DeviceReadableWritableAttribute(isReadable:true, isWritable:false),
+			new DeviceReadableWritableAttribute(true, false),
 			new NoConstraintsAttribute(),
 			new ConstantU32DefaultAttribute(1u),
 			new CommunicationConfigModbusReadInputRegistersAttribute(3117, 0xFFFF0000u),
@@ -93,7 +93,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.NORNETOR
 		];
 
 		private static DataObjectDecoratorAttributeBase[] BatchProfile_ActInstance_Attrs() => [
-			new DeviceReadableWritableAttribute(isReadable:true, isWritable:false),
+			new DeviceReadableWritableAttribute(true, false),
 			new NoConstraintsAttribute(),
 			new ConstantU32DefaultAttribute(6u),
 			new CommunicationConfigModbusReadInputRegistersAttribute(3131, 0xFFFF0000u),
@@ -101,7 +101,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.NORNETOR
 		];
 
 		private static DataObjectDecoratorAttributeBase[] ModuleInfo_ActInstance_Attrs() => [
-			new DeviceReadableWritableAttribute(isReadable:true, isWritable:false),
+			new DeviceReadableWritableAttribute(true, false),
 			new NoConstraintsAttribute(),
 			new ConstantU32DefaultAttribute(2u),
 			new CommunicationConfigModbusReadInputRegistersAttribute(3105, 0xFFFF0000u),
@@ -114,7 +114,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.NORNETOR
 		/// error.
 		/// </summary>
 		private static DataObjectDecoratorAttributeBase[] Batch_ActInstance_Attrs() => [
-			new DeviceReadableWritableAttribute(isReadable:true, isWritable:false),
+			new DeviceReadableWritableAttribute(true, false),
 			new NoConstraintsAttribute(),
 			new ConstantU32DefaultAttribute(1u),
 			new CommunicationConfigModbusReadInputRegistersAttribute(3129, 0xFFFF0000u),
@@ -122,7 +122,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.NORNETOR
 		];
 
 		private static DataObjectDecoratorAttributeBase[] PulseFrequencyState_ActInstance_Attrs() => [
-			new DeviceReadableWritableAttribute(isReadable:true, isWritable:false),
+			new DeviceReadableWritableAttribute(true, false),
 			new NoConstraintsAttribute(),
 			new ConstantU32DefaultAttribute(2u),
 			new CommunicationConfigModbusReadInputRegistersAttribute(3103, 0xFFFF0000u),
@@ -130,7 +130,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.NORNETOR
 		];
 
 		private static DataObjectDecoratorAttributeBase[] NonVolatileMemory_ActInstance_Attrs() => [
-			new DeviceReadableWritableAttribute(isReadable:true, isWritable:false),
+			new DeviceReadableWritableAttribute(true, false),
 			new NoConstraintsAttribute(),
 			new ConstantU32DefaultAttribute(2u),
 			new CommunicationConfigModbusReadInputRegistersAttribute(3121, 0xFFFF0000u),
@@ -144,7 +144,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.NORNETOR
 		/// registers would overlap a neighbour's.
 		/// </summary>
 		private static DataObjectDecoratorAttributeBase[] TotalInventoryCounter_ActInstance_Attrs() => [
-			new DeviceReadableWritableAttribute(isReadable:true, isWritable:false),
+			new DeviceReadableWritableAttribute(true, false),
 			new NoConstraintsAttribute(),
 			new ConstantU32DefaultAttribute(3u),
 			new CommunicationConfigModbusReadInputRegistersAttribute(3101, 0xFFFF0000u),
@@ -152,7 +152,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.NORNETOR
 		];
 
 		private static DataObjectDecoratorAttributeBase[] StateInput_ActInstance_Attrs() => [
-			new DeviceReadableWritableAttribute(isReadable:true, isWritable:false),
+			new DeviceReadableWritableAttribute(true, false),
 			new NoConstraintsAttribute(),
 			new ConstantU32DefaultAttribute(1u),
 			new CommunicationConfigModbusReadInputRegistersAttribute(3127, 0xFFFF0000u),
@@ -160,7 +160,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.NORNETOR
 		];
 
 		private static DataObjectDecoratorAttributeBase[] SwitchOutput_ActInstance_Attrs() => [
-			new DeviceReadableWritableAttribute(isReadable:true, isWritable:false),
+			new DeviceReadableWritableAttribute(true, false),
 			new NoConstraintsAttribute(),
 			new ConstantU32DefaultAttribute(2u),
 			new CommunicationConfigModbusReadInputRegistersAttribute(3133, 0xFFFF0000u),
@@ -168,7 +168,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.NORNETOR
 		];
 
 		private static DataObjectDecoratorAttributeBase[] Supervision_ActInstance_Attrs() => [
-			new DeviceReadableWritableAttribute(isReadable:true, isWritable:false),
+			new DeviceReadableWritableAttribute(true, false),
 			new NoConstraintsAttribute(),
 			new ConstantU32DefaultAttribute(1u),
 			new CommunicationConfigModbusReadInputRegistersAttribute(3113, 0xFFFF0000u),
@@ -176,7 +176,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.NORNETOR
 		];
 
 		private static DataObjectDecoratorAttributeBase[] Standard_ActInstance_Attrs() => [
-			new DeviceReadableWritableAttribute(isReadable:true, isWritable:false),
+			new DeviceReadableWritableAttribute(true, false),
 			new NoConstraintsAttribute(),
 			new ConstantU32DefaultAttribute(1u),
 			new CommunicationConfigModbusReadInputRegistersAttribute(3109, 0xFFFF0000u),
@@ -184,7 +184,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.NORNETOR
 		];
 
 		private static DataObjectDecoratorAttributeBase[] Device_ActInstance_Attrs() => [
-			new DeviceReadableWritableAttribute(isReadable:true, isWritable:false),
+			new DeviceReadableWritableAttribute(true, false),
 			new NoConstraintsAttribute(),
 			new ConstantU32DefaultAttribute(1u),
 			new CommunicationConfigModbusReadInputRegistersAttribute(3115, 0xFFFF0000u),
@@ -192,7 +192,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.NORNETOR
 		];
 
 		private static DataObjectDecoratorAttributeBase[] Flow_ActInstance_Attrs() => [
-			new DeviceReadableWritableAttribute(isReadable:true, isWritable:false),
+			new DeviceReadableWritableAttribute(true, false),
 			new NoConstraintsAttribute(),
 			new ConstantU32DefaultAttribute(1u),
 			new CommunicationConfigModbusReadInputRegistersAttribute(3111, 0xFFFF0000u),
@@ -200,7 +200,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.NORNETOR
 		];
 
 		private static DataObjectDecoratorAttributeBase[] MIDSensor_ActInstance_Attrs() => [
-			new DeviceReadableWritableAttribute(isReadable:true, isWritable:false),
+			new DeviceReadableWritableAttribute(true, false),
 			new NoConstraintsAttribute(),
 			new ConstantU32DefaultAttribute(1u),
 			new CommunicationConfigModbusReadInputRegistersAttribute(3125, 0xFFFF0000u),
@@ -208,7 +208,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.NORNETOR
 		];
 
 		private static DataObjectDecoratorAttributeBase[] Modbus_ActInstance_Attrs() => [
-			new DeviceReadableWritableAttribute(isReadable:true, isWritable:false),
+			new DeviceReadableWritableAttribute(true, false),
 			new NoConstraintsAttribute(),
 			new ConstantU32DefaultAttribute(1u),
 			new CommunicationConfigModbusReadInputRegistersAttribute(3119, 0xFFFF0000u),
@@ -216,7 +216,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.NORNETOR
 		];
 
 		private static DataObjectDecoratorAttributeBase[] SystemUnit_ActInstance_Attrs() => [
-			new DeviceReadableWritableAttribute(isReadable:true, isWritable:false),
+			new DeviceReadableWritableAttribute(true, false),
 			new NoConstraintsAttribute(),
 			new ConstantU32DefaultAttribute(1u),
 			new CommunicationConfigModbusReadInputRegistersAttribute(3107, 0xFFFF0000u),

@@ -74,7 +74,7 @@ global::BrinoLin.Extension.Frameworks.DataObjects.Attributes.ConstantHelpLinkAtt
 global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDEditDisplayFormatAttribute("6.5f"), 
 																												 new global::BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies.ConstraintAttribute(typeof(global::BrinoLin.Extension.Frameworks.DataObjects.Rules.FloatMinMaxRule), 0.00001f), 
 																												 new 
-global::BrinoLin.Extension.Frameworks.DataObjects.Attributes.DynamicLabelAttribute(@"DeviceModelResources", "CalibrationFactor_Array", "14558051-5044-0e5e-3127-ed474f5072dc", @"Calibration factor {0}", "no description available", 7), 
+global::BrinoLin.Extension.Frameworks.DataObjects.Attributes.DynamicLabelAttribute(@"DeviceModelResources", "CalibrationFactor_Array", "14558051-5044-0e5e-3127-ed474f5072dc", @"Calibration factor {0}", "no description available", Placeholder.ID_7), 
 new global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute(3, _String_Parameters_LocalUserLevel)};
                 return attribs;
             }
@@ -114,7 +114,7 @@ global::BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies.Constrain
 																												 new 
 global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.EDDStringSizeAttribute(16), 
 																												 new 
-global::BrinoLin.Extension.Frameworks.DataObjects.Attributes.DynamicLabelAttribute(@"DeviceModelResources", "CalibrationDateTime_Array", "913d6c48-7663-0553-0b31-25321e637045", @"Calibration date/time {0}", "no description available", 7), 
+global::BrinoLin.Extension.Frameworks.DataObjects.Attributes.DynamicLabelAttribute(@"DeviceModelResources", "CalibrationDateTime_Array", "913d6c48-7663-0553-0b31-25321e637045", @"Calibration date/time {0}", "no description available", Placeholder.ID_7), 
 new global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute(3, _String_Parameters_LocalUserLevel)};
                 return attribs;
             }
@@ -147,7 +147,7 @@ global::BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.Modbus.Attrib
 global::BrinoLin.Extension.Frameworks.DataObjects.Attributes.ConstantHelpLinkAttribute(""), 
 																												 new global::BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies.ConstraintAttribute(typeof(global::BrinoLin.Extension.Frameworks.DataObjects.Rules.U32MinMaxRule)), 
 																												 new 
-global::BrinoLin.Extension.Frameworks.DataObjects.Attributes.DynamicLabelAttribute(@"DeviceModelResources", "UniversalFillerWithDimension_MemCheckAddress_Array", "729fa9ba-efa7-ade7-b747-649175cc5f32", @"MemCheckAddress {0}", "no description available", 7), 
+global::BrinoLin.Extension.Frameworks.DataObjects.Attributes.DynamicLabelAttribute(@"DeviceModelResources", "UniversalFillerWithDimension_MemCheckAddress_Array", "729fa9ba-efa7-ade7-b747-649175cc5f32", @"MemCheckAddress {0}", "no description available", Placeholder.ID_7), 
 new global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute(5, _String_Parameters_LocalUserLevel)};
                 return attribs;
             }
@@ -184,7 +184,7 @@ global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDEditD
 global::BrinoLin.Extension.Frameworks.DataObjects.Attributes.ConstantUnitAttribute(@"DeviceModelResources", "Volt_V", "3d763231-2c0e-0105-02e9-e30511291fdf", @"V", "UNIT"), 
 																												 new global::BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies.ConstraintAttribute(typeof(global::BrinoLin.Extension.Frameworks.DataObjects.Rules.FloatMinMaxRule), 0.00001f), 
 																												 new 
-global::BrinoLin.Extension.Frameworks.DataObjects.Attributes.DynamicLabelAttribute(@"DeviceModelResources", "UniversalFillerWithDimension_UHold_Array", "c0395669-6a1c-465c-213d-d08dec0cefc8", @"UHold {0}", "Hold Voltage H-Bridge", 7), 
+global::BrinoLin.Extension.Frameworks.DataObjects.Attributes.DynamicLabelAttribute(@"DeviceModelResources", "UniversalFillerWithDimension_UHold_Array", "c0395669-6a1c-465c-213d-d08dec0cefc8", @"UHold {0}", "Hold Voltage H-Bridge", Placeholder.ID_7), 
 new global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute(4, _String_Parameters_LocalUserLevel)};
                 return attribs;
             }
@@ -221,7 +221,7 @@ global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDEditD
 global::BrinoLin.Extension.Frameworks.DataObjects.Attributes.ConstantUnitAttribute(@"DeviceModelResources", "milliSecond_ms", "3d8da531-2c0e-0105-02e8-eefd14391fdf", @"ms", "UNIT"), 
 																												 new global::BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies.ConstraintAttribute(typeof(global::BrinoLin.Extension.Frameworks.DataObjects.Rules.FloatMinMaxRule), 0.00001f), 
 																												 new 
-global::BrinoLin.Extension.Frameworks.DataObjects.Attributes.DynamicLabelAttribute(@"DeviceModelResources", "UniversalFillerWithDimension_TShot _Array", "cb325979-2b3a-155c-3225-4998e50f00c7", @"TShot  {0}", "Shot time", 7), 
+global::BrinoLin.Extension.Frameworks.DataObjects.Attributes.DynamicLabelAttribute(@"DeviceModelResources", "UniversalFillerWithDimension_TShot _Array", "cb325979-2b3a-155c-3225-4998e50f00c7", @"TShot  {0}", "Shot time", Placeholder.ID_7), 
 new global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute(4, _String_Parameters_LocalUserLevel)};
                 return attribs;
             }
@@ -257,7 +257,7 @@ global::BrinoLin.Extension.Frameworks.DataObjects.DataObjects.Attributes.Constan
 																												 new 
 global::BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(MID_SelectTestPoint_1_GlobalDep), @"$.Parameters.STD_LockingState_1"), 
 																												 new 
-global::BrinoLin.Extension.Frameworks.DataObjects.Attributes.DynamicLabelAttribute(@"DeviceModelResources", "UniversalFillerWithDimension_SelectTestPoint_Array", "5dcbebb6-d8a8-b5c7-864d-6a9096e96932", @"SelectTestPoint {0}", "Selection parameter for Testpoint Selector object.", 7), 
+global::BrinoLin.Extension.Frameworks.DataObjects.Attributes.DynamicLabelAttribute(@"DeviceModelResources", "UniversalFillerWithDimension_SelectTestPoint_Array", "5dcbebb6-d8a8-b5c7-864d-6a9096e96932", @"SelectTestPoint {0}", "Selection parameter for Testpoint Selector object.", Placeholder.ID_7), 
 new global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelAttribute(4, _String_Parameters_LocalUserLevel)};
                 return attribs;
             }
@@ -293,7 +293,7 @@ global::BrinoLin.Extension.Frameworks.DataObjects.Attributes.ConstantFloatDefaul
 global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDEditDisplayFormatAttribute("6.0f"), 
 																												 new global::BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies.ConstraintAttribute(typeof(global::BrinoLin.Extension.Frameworks.DataObjects.Rules.FloatMinMaxRule), 0.00001f), 
 																												 new 
-global::BrinoLin.Extension.Frameworks.DataObjects.Attributes.DynamicLabelAttribute(@"DeviceModelResources", "UniversalFillerWithDimension_Testpoint_Array", "78d56b3b-424a-385d-2818-2d4f504a8240", @"Testpoint {0}", "variableTestpoint selected by TestpointSelector object.", 7), 
+global::BrinoLin.Extension.Frameworks.DataObjects.Attributes.DynamicLabelAttribute(@"DeviceModelResources", "UniversalFillerWithDimension_Testpoint_Array", "78d56b3b-424a-385d-2818-2d4f504a8240", @"Testpoint {0}", "variableTestpoint selected by TestpointSelector object.", Placeholder.ID_7), 
 new global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute(4, _String_Parameters_LocalUserLevel)};
                 return attribs;
             }
@@ -332,7 +332,7 @@ global::BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies.Dependenc
 																												 new 
 global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.DatasetAffinityAttribute(3, _String_UpDownloadDatasetParameter), 
 																												 new 
-global::BrinoLin.Extension.Frameworks.DataObjects.Attributes.DynamicLabelAttribute(@"DeviceModelResources", "ScanListRegisterX_Array", "08307dfd-f4f8-e0d1-e7bb-95c8bed3cb03", @"Scan list register {0}", "no description available", 7), 
+global::BrinoLin.Extension.Frameworks.DataObjects.Attributes.DynamicLabelAttribute(@"DeviceModelResources", "ScanListRegisterX_Array", "08307dfd-f4f8-e0d1-e7bb-95c8bed3cb03", @"Scan list register {0}", "no description available", Placeholder.ID_7), 
 new global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelAttribute(1, 2, _String_Parameters_LocalUserLevel)};
                 return attribs;
             }
@@ -365,7 +365,7 @@ global::BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.Modbus.Attrib
 global::BrinoLin.Extension.Frameworks.DataObjects.Attributes.ConstantHelpLinkAttribute(""), 
 																												 new global::BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies.ConstraintAttribute(typeof(global::BrinoLin.Extension.Frameworks.DataObjects.Rules.U16MinMaxRule)), 
 																												 new 
-global::BrinoLin.Extension.Frameworks.DataObjects.Attributes.DynamicLabelAttribute(@"DeviceModelResources", "UniversalFillerWithInstanceAndDimension_FreeMemory_1_Array", "7898ccb0-8eaf-a4d8-a13f-aa91d2a6a7b1", @"FreeMemory 1 {0}", "no description available", 7), 
+global::BrinoLin.Extension.Frameworks.DataObjects.Attributes.DynamicLabelAttribute(@"DeviceModelResources", "UniversalFillerWithInstanceAndDimension_FreeMemory_1_Array", "7898ccb0-8eaf-a4d8-a13f-aa91d2a6a7b1", @"FreeMemory 1 {0}", "no description available", Placeholder.ID_7), 
 new global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelValidityAttribute(5, _String_Parameters_LocalUserLevel)};
                 return attribs;
             }

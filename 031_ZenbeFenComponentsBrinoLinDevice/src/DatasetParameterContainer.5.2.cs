@@ -20,10 +20,10 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.NORNETOR
             // unit is a constant.
             return new DataObjectDecoratorAttributeBase[]{new CommunicationConfigModbusReadInputRegistersAttribute((ushort)0xe41), new CommunicationConfigModbusWriteMultipleRegistersAttribute((ushort)0xe41), new NotVisibleAttribute(), 
             new ConstantHelpLinkAttribute("BATCHP_FixDripCorrectionTime_3_1.html"), new ConstantFloatDefaultAttribute(1f), new ConstantRangeAttribute(0.01f, 100f), 
-            new ConstantEDDEditDisplayFormatAttribute("6.4f"), new ConstantUnitAttribute("DeviceModelResources", "Second_s", "b5e8d5d3-0f75-6b7a-4951-55645982a160", "s"), new ConstraintAttribute(typeof(FloatMinMaxRule), 0.00001f), new DependencyAttribute(typeof(BATCHP_FixDripCorrectionTime_3_GlobalDep), new string[]{
+            new ConstantEDDEditDisplayFormatAttribute("6.4f"), new ConstantUnitAttribute("DeviceModelResources", "Second_s", "b5e8d5d3-0f75-6b7a-4951-55645982a160", "s", "no description available"), new ConstraintAttribute(typeof(FloatMinMaxRule), 0.00001f), new DependencyAttribute(typeof(BATCHP_FixDripCorrectionTime_3_GlobalDep), new string[]{
             "$.Parameters.BatchProfile_ActInstance", 
             "BATCHP_BatchInputSelector_3", 
-            "STD_SWOptionActiveOverview_1"}), new DatasetAffinityAttribute(3, _String_UpDownloadDatasetParameter), new ConstantLabelAttribute("DeviceModelResources", "MeasuringTimeDripQuantity", "f3503838-454d-234b-311f-3f22565ad1f9", "Measuring time drip quantity"), 
+            "STD_SWOptionActiveOverview_1"}), new DatasetAffinityAttribute(3, _String_UpDownloadDatasetParameter), new ConstantLabelAttribute("DeviceModelResources", "MeasuringTimeDripQuantity", "f3503838-454d-234b-311f-3f22565ad1f9", "Measuring time drip quantity", "no description available"), 
             new UserLevelAttribute(1, 2)};
         }
 

@@ -33,7 +33,7 @@ public partial class DatasetParameterContainer : DataObjectContainerBase {
                 localAttrs[7] = new global::BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(BATCHP_DripCorrectionMode_1_GlobalDep), new string[]{"$.Parameters.BatchProfile_ActInstance", "BATCHP_BatchInputSelector_1", "LocalUserLevel", "STD_SWOptionActiveOverview_1"});
             }
             // locale-dependent attributes that are used for localized variable names and variable object hierarchy
-            attrs[8] = new global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.DatasetAffinityAttribute((CrIntegerType)3, _String_UpDownloadDatasetParameter);
+            attrs[8] = new global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.DatasetAffinityAttribute(3, _String_UpDownloadDatasetParameter);
             attrs[9] = new global::BrinoLin.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "DripCorrectionMode", "c325436c-15f5-a0e5-d2b9-b796e7d607e5", "Drip correction mode", "no description available");
             
             attrs[10] = new global::BrinoLin.Extension.Frameworks.DataObjects.Attributes.ConstantHelpAttribute("DeviceModelResources", "DripCorrectionMode_TT", "e22f7f68-56fd-dcf0-c7b0-9cd8b60cf69d", "Select a drip correction", "no description available");
@@ -68,7 +68,7 @@ public partial class DatasetParameterContainer : DataObjectContainerBase {
                 localAttrs[7] = new global::BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(BATCHP_DripAveraging_1_GlobalDep), new string[]{"$.Parameters.BatchProfile_ActInstance", "BATCHP_BatchInputSelector_1", "BATCHP_DripCorrectionMode_1", "STD_SWOptionActiveOverview_1"});
             }
             // locale-dependent attributes that are used for localized variable names and variable object hierarchy
-            attrs[8] = new global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.DatasetAffinityAttribute((CrIntegerType)3, _String_UpDownloadDatasetParameter);
+            attrs[8] = new global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.DatasetAffinityAttribute(3, _String_UpDownloadDatasetParameter);
             attrs[9] = new global::BrinoLin.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "AverageDripCorrectionQuantity", "27245a62-5162-3f45-1d28-b589c8ad1de6", "Average drip correction quantity", "no description available");
             
             // other attributes
@@ -111,7 +111,7 @@ public partial class DatasetParameterContainer : DataObjectContainerBase {
                 localAttrs[9] = new global::BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(BATCHP_BatchUnit_1_OfflineUnitDep), Placeholder.Offline, new string[]{"BATCHP_BatchUnit_1_Local", "BATCHP_BatchQuantity_1", "BATCHP_BatchQuantity_2", "BATCHP_BatchQuantity_3", "BATCHP_BatchQuantity_4", "BATCHP_BatchQuantity_5", "BATCHP_BatchQuantity_6", "BATCHP_FixCompensationQuantity_1", "BATCHP_FixCompensationQuantity_2", "BATCHP_FixCompensationQuantity_3", "BATCHP_FixCompensationQuantity_4", "BATCHP_FixCompensationQuantity_5", "BATCHP_FixCompensationQuantity_6", "SU_UserVolumeFactor_1"});
             }
             // locale-dependent attributes that are used for localized variable names and variable object hierarchy
-            attrs[10] = new global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.DatasetAffinityAttribute((CrIntegerType)3, _String_UpDownloadDatasetParameter);
+            attrs[10] = new global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.DatasetAffinityAttribute(3, _String_UpDownloadDatasetParameter);
             attrs[11] = new global::BrinoLin.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "BatchUnit", "a1ef8090-a294-5933-561a-455a676f7691", "Batch unit", "no description available");
             
             attrs[12] = new global::BrinoLin.Extension.Frameworks.DataObjects.Attributes.ConstantHelpAttribute("DeviceModelResources", "BatchUnit_TT", "adcbf7ea-a062-2a74-283e-60584f7ba27b", "Select unit for process variable of the batch profile", "no description available");
@@ -174,7 +174,7 @@ public partial class DatasetParameterContainer : DataObjectContainerBase {
                 localAttrs[8] = new global::BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies.RefreshParametersAttribute(new string[]{"BATCHP_BatchQuantity_1", "BATCHP_BatchQuantity_2", "BATCHP_BatchQuantity_3", "BATCHP_BatchQuantity_4", "BATCHP_BatchQuantity_5", "BATCHP_BatchQuantity_6", "BATCH_BatchSum_1", "BATCH_BatchUnit_1", "BATCHP_BatchUnit_1", "BATCH_CurrentDripQuantity_1", "BATCHP_FixCompensationQuantity_1", "BATCH_LastBatchSum_1", "BATCH_LastDripQuantity_1"});
             }
             // locale-dependent attributes that are used for localized variable names and variable object hierarchy
-            attrs[9] = new global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.DatasetAffinityAttribute((CrIntegerType)3, _String_UpDownloadDatasetParameter);
+            attrs[9] = new global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.DatasetAffinityAttribute(3, _String_UpDownloadDatasetParameter);
             attrs[10] = new global::BrinoLin.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "InputSelectorX", "69dabdfe-1a0b-e2a8-c1b0-aeacece506da", "Input selector", "no description available");
             
             attrs[11] = new global::BrinoLin.Extension.Frameworks.DataObjects.Attributes.ConstantHelpAttribute("DeviceModelResources", "InputSelector_TT", "eca9120e-17eb-9fdf-bea7-b2ddc50bf297", "Select a process variable for batch profile", "no description available");
@@ -215,7 +215,7 @@ public partial class DatasetParameterContainer : DataObjectContainerBase {
                 localAttrs[9] = new global::BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(BATCHP_MaxFlowRate_1_GlobalDep), new string[]{"$.Parameters.BatchProfile_ActInstance", "BATCHP_BatchInputSelector_1", "SU_UserVolumeFlowPerDayFactor_1", "SU_UserVolumeFlowPerHourFactor_1", "SU_UserVolumeFlowPerMinuteFactor_1", "SU_UserVolumeFlowPerSecondFactor_1", "STD_SWOptionActiveOverview_1", "SU_VolumeFlow_1"});
             }
             // locale-dependent attributes that are used for localized variable names and variable object hierarchy
-            attrs[10] = new global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.DatasetAffinityAttribute((CrIntegerType)3, _String_UpDownloadDatasetParameter);
+            attrs[10] = new global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.DatasetAffinityAttribute(3, _String_UpDownloadDatasetParameter);
             attrs[11] = new global::BrinoLin.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "MaximumFlowRate", "90ece006-faf8-c0c8-ca6e-4333658a8a94", "Maximum flow rate exceeded", "no description available");
             
             // other attributes
@@ -248,7 +248,7 @@ public partial class DatasetParameterContainer : DataObjectContainerBase {
                 localAttrs[9] = new global::BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(BATCHP_DurationBlowdown_1_GlobalDep), new string[]{"$.Parameters.BatchProfile_ActInstance", "BATCHP_BatchInputSelector_1", "BATCHP_BatchStages_1", "STD_SWOptionActiveOverview_1"});
             }
             // locale-dependent attributes that are used for localized variable names and variable object hierarchy
-            attrs[10] = new global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.DatasetAffinityAttribute((CrIntegerType)3, _String_UpDownloadDatasetParameter);
+            attrs[10] = new global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.DatasetAffinityAttribute(3, _String_UpDownloadDatasetParameter);
             attrs[11] = new global::BrinoLin.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "BlowOutDuration", "78f30409-f6d7-dab5-e3ae-b4d1dbd7d480", "Blow out duration", "no description available");
             
             // other attributes
@@ -278,7 +278,7 @@ public partial class DatasetParameterContainer : DataObjectContainerBase {
                 localAttrs[8] = new global::BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(BATCHP_DelayBlowdown_1_GlobalDep), new string[]{"$.Parameters.BatchProfile_ActInstance", "BATCHP_BatchInputSelector_1", "BATCHP_BatchStages_1", "STD_SWOptionActiveOverview_1"});
             }
             // locale-dependent attributes that are used for localized variable names and variable object hierarchy
-            attrs[9] = new global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.DatasetAffinityAttribute((CrIntegerType)3, _String_UpDownloadDatasetParameter);
+            attrs[9] = new global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.DatasetAffinityAttribute(3, _String_UpDownloadDatasetParameter);
             attrs[10] = new global::BrinoLin.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "BlowOutDelay", "addbe203-ecfc-cad2-e746-4317634b918a", "Blow out delay", "no description available");
             
             // other attributes
@@ -311,7 +311,7 @@ public partial class DatasetParameterContainer : DataObjectContainerBase {
                 localAttrs[7] = new global::BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(BATCHP_DripMedianFilterDepth_1_GlobalDep), new string[]{"$.Parameters.BatchProfile_ActInstance", "BATCHP_BatchInputSelector_1", "BATCHP_DripCorrectionMode_1", "LocalUserLevel", "STD_SWOptionActiveOverview_1"});
             }
             // locale-dependent attributes that are used for localized variable names and variable object hierarchy
-            attrs[8] = new global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.DatasetAffinityAttribute((CrIntegerType)3, _String_UpDownloadDatasetParameter);
+            attrs[8] = new global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.DatasetAffinityAttribute(3, _String_UpDownloadDatasetParameter);
             attrs[9] = new global::BrinoLin.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "FilterDepthDripMedian", "fd3b5928-4f2d-361e-3618-ca8fdbbd0cf0", "Filter depth drip median", "no description available");
             
             // other attributes

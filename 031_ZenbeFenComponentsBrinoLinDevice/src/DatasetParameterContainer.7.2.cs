@@ -20,11 +20,11 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.NORNETOR
             // 0.00001, and the entry depends only on the profile instance, input selector and
             // option overview.
             return new DataObjectDecoratorAttributeBase[]{new CommunicationConfigModbusReadInputRegistersAttribute((ushort)0xf0d), new CommunicationConfigModbusWriteMultipleRegistersAttribute((ushort)0xf0d), new NotVisibleAttribute(), 
-            new ConstantHelpLinkAttribute("BATCHP_MaxBatchTime_3_1.html"), new ConstantRangeAttribute(0f, 1E+06f), new ConstantEDDEditDisplayFormatAttribute("6.4f"), new ConstantUnitAttribute("DeviceModelResources", "Second_s", "3f949599-806c-667a-4510-4b68f12638f0", "s"), new ConstraintAttribute(typeof(FloatMinMaxRule), 0.00001f), 
+            new ConstantHelpLinkAttribute("BATCHP_MaxBatchTime_3_1.html"), new ConstantRangeAttribute(0f, 1E+06f), new ConstantEDDEditDisplayFormatAttribute("6.4f"), new ConstantUnitAttribute("DeviceModelResources", "Second_s", "3f949599-806c-667a-4510-4b68f12638f0", "s", "no description available"), new ConstraintAttribute(typeof(FloatMinMaxRule), 0.00001f), 
             new DependencyAttribute(typeof(BATCHP_MaxBatchTime_3_GlobalDep), new string[]{
             "$.Parameters.BatchProfile_ActInstance", 
             "BATCHP_BatchInputSelector_3", 
-            "STD_SWOptionActiveOverview_1"}), new DatasetAffinityAttribute(3, _String_UpDownloadDatasetParameter), new ConstantLabelAttribute("DeviceModelResources", "MaximumBatchTime", "84e90dc7-03e8-c6d7-b0a0-84aa51739990", "Maximum batch time"), 
+            "STD_SWOptionActiveOverview_1"}), new DatasetAffinityAttribute(3, _String_UpDownloadDatasetParameter), new ConstantLabelAttribute("DeviceModelResources", "MaximumBatchTime", "84e90dc7-03e8-c6d7-b0a0-84aa51739990", "Maximum batch time", "no description available"), 
             new UserLevelAttribute(1, 2)};
         }
 

@@ -25,8 +25,8 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.NORNETOR
             "$.Parameters.BatchProfile_ActInstance", 
             "BATCHP_BatchInputSelector_3", 
             "LocalUserLevel", 
-            "STD_SWOptionActiveOverview_1"}), new DatasetAffinityAttribute(3, _String_UpDownloadDatasetParameter), new ConstantLabelAttribute("DeviceModelResources", "DripCorrectionMode", "c525436c-15f5-a0e5-d2b9-b796e7d607e5", "Drip correction mode"), 
-            new ConstantHelpAttribute("DeviceModelResources", "DripCorrectionMode_TT", "e22f7f68-56fd-dcf0-c7b0-9cd8b60cf69f", "Select a drip correction"), new UserLevelAttribute(1, 2)};
+            "STD_SWOptionActiveOverview_1"}), new DatasetAffinityAttribute(3, _String_UpDownloadDatasetParameter), new ConstantLabelAttribute("DeviceModelResources", "DripCorrectionMode", "c525436c-15f5-a0e5-d2b9-b796e7d607e5", "Drip correction mode", "no description available"), 
+            new ConstantHelpAttribute("DeviceModelResources", "DripCorrectionMode_TT", "e22f7f68-56fd-dcf0-c7b0-9cd8b60cf69f", "Select a drip correction", "no description available"), new UserLevelAttribute(1, 2)};
         }
 
     }

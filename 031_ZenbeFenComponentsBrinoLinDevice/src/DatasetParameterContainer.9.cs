@@ -23,7 +23,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.NORNETOR
             "$.Parameters.BatchProfile_ActInstance", 
             "BATCHP_BatchInputSelector_3", 
             "BATCHP_DripCorrectionMode_3", 
-            "STD_SWOptionActiveOverview_1"}), new DatasetAffinityAttribute(3, _String_UpDownloadDatasetParameter), new ConstantLabelAttribute("DeviceModelResources", "AverageDripCorrectionQuantity", "27245a62-5162-3f45-1d28-b58bc8ad1de6", "Average drip correction quantity"), 
+            "STD_SWOptionActiveOverview_1"}), new DatasetAffinityAttribute(3, _String_UpDownloadDatasetParameter), new ConstantLabelAttribute("DeviceModelResources", "AverageDripCorrectionQuantity", "27245a62-5162-3f45-1d28-b58bc8ad1de6", "Average drip correction quantity", "no description available"), 
             new UserLevelAttribute(1, 2)};
         }
 

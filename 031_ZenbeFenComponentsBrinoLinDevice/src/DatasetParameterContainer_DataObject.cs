@@ -60,7 +60,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.NORNETOR
             attributes[5] = new ConstraintAttribute(typeof(EDDEnumValidationRule));
             // Level_1 is used for every entry in this class, so all diagnostic entries are offered
             // at the same user level.
-            attributes[6] = new UserLevelValidityAttribute(UserLevel.Level_1);
+            attributes[6] = new UserLevelValidityAttribute(1);
             // The resource key "DiagnosticsX_1" and the two "Diagnostics 1" texts are shared by
             // all item 1 categories. The identifier string is different for each category.
             attributes[7] = new ConstantLabelAttribute("DeviceModelResources", "DiagnosticsX_1", "f83a3f4e-3f01-a6da-dacf-a9cbe701e7ef", "Diagnostics 1", "Diagnostics 1");
@@ -86,7 +86,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.NORNETOR
             // The MI variant lists remedy information rather than device states.
             attributes[4] = new ConstantEDDEnumeratedListAttribute(typeof(RemedyInformation_ENUM32));
             attributes[5] = new ConstraintAttribute(typeof(EDDEnumValidationRule));
-            attributes[6] = new UserLevelValidityAttribute(UserLevel.Level_1);
+            attributes[6] = new UserLevelValidityAttribute(1);
             // All four item 1 MI methods pass the same identifier string here, unlike the plain
             // variants, which each use a different one.
             attributes[7] = new ConstantLabelAttribute("DeviceModelResources", "RemedyInformation", "5fb55771-3949-6038-3238-303517616f68", "Remedy information", "Remedy information");
@@ -109,7 +109,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.NORNETOR
             attributes[3] = new ConstantU32DefaultAttribute(0);
             attributes[4] = new ConstantEDDEnumeratedListAttribute(typeof(DeviceStates_ENUM32));
             attributes[5] = new ConstraintAttribute(typeof(EDDEnumValidationRule));
-            attributes[6] = new UserLevelValidityAttribute(UserLevel.Level_1);
+            attributes[6] = new UserLevelValidityAttribute(1);
             attributes[7] = new ConstantLabelAttribute("DeviceModelResources", "DiagnosticsX_1", "184f5363-5d47-194e-12e3-b8b3e1f4c6d5", "Diagnostics 1", "Diagnostics 1");
 			
             return attributes;
@@ -128,7 +128,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.NORNETOR
             attributes[3] = new ConstantU32DefaultAttribute(0);
             attributes[4] = new ConstantEDDEnumeratedListAttribute(typeof(RemedyInformation_ENUM32));
             attributes[5] = new ConstraintAttribute(typeof(EDDEnumValidationRule));
-            attributes[6] = new UserLevelValidityAttribute(UserLevel.Level_1);
+            attributes[6] = new UserLevelValidityAttribute(1);
             attributes[7] = new ConstantLabelAttribute("DeviceModelResources", "RemedyInformation", "5fb55771-3949-6038-3238-303517616f68", "Remedy information", "Remedy information");
 			
             return attributes;
@@ -149,7 +149,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.NORNETOR
             attributes[3] = new ConstantU32DefaultAttribute(0);
             attributes[4] = new ConstantEDDEnumeratedListAttribute(typeof(DeviceStates_ENUM32));
             attributes[5] = new ConstraintAttribute(typeof(EDDEnumValidationRule));
-            attributes[6] = new UserLevelValidityAttribute(UserLevel.Level_1);
+            attributes[6] = new UserLevelValidityAttribute(1);
             attributes[7] = new ConstantLabelAttribute("DeviceModelResources", "DiagnosticsX_1", "e83f3103-e1d8-c9f7-a0bb-e4d1cc06e3d5", "Diagnostics 1", "Diagnostics 1");
 			
             return attributes;
@@ -168,7 +168,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.NORNETOR
             attributes[3] = new ConstantU32DefaultAttribute(0);
             attributes[4] = new ConstantEDDEnumeratedListAttribute(typeof(RemedyInformation_ENUM32));
             attributes[5] = new ConstraintAttribute(typeof(EDDEnumValidationRule));
-            attributes[6] = new UserLevelValidityAttribute(UserLevel.Level_1);
+            attributes[6] = new UserLevelValidityAttribute(1);
             attributes[7] = new ConstantLabelAttribute("DeviceModelResources", "RemedyInformation", "5fb55771-3949-6038-3238-303517616f68", "Remedy information", "Remedy information");
 			
             return attributes;
@@ -189,7 +189,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.NORNETOR
             attributes[3] = new ConstantU32DefaultAttribute(0);
             attributes[4] = new ConstantEDDEnumeratedListAttribute(typeof(DeviceStates_ENUM32));
             attributes[5] = new ConstraintAttribute(typeof(EDDEnumValidationRule));
-            attributes[6] = new UserLevelValidityAttribute(UserLevel.Level_1);
+            attributes[6] = new UserLevelValidityAttribute(1);
             attributes[7] = new ConstantLabelAttribute("DeviceModelResources", "DiagnosticsX_1", "1c254752-7c22-3a82-530c-430d3c3e4f1e", "Diagnostics 1", "Diagnostics 1");
 			
             return attributes;
@@ -208,7 +208,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.NORNETOR
             attributes[3] = new ConstantU32DefaultAttribute(0);
             attributes[4] = new ConstantEDDEnumeratedListAttribute(typeof(RemedyInformation_ENUM32));
             attributes[5] = new ConstraintAttribute(typeof(EDDEnumValidationRule));
-            attributes[6] = new UserLevelValidityAttribute(UserLevel.Level_1);
+            attributes[6] = new UserLevelValidityAttribute(1);
             attributes[7] = new ConstantLabelAttribute("DeviceModelResources", "RemedyInformation", "5fb55771-3949-6038-3238-303517616f68", "Remedy information", "Remedy information");
 			
             return attributes;
@@ -229,7 +229,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.NORNETOR
             attributes[3] = new ConstantU32DefaultAttribute(0);
             attributes[4] = new ConstantEDDEnumeratedListAttribute(typeof(DeviceStates_ENUM32));
             attributes[5] = new ConstraintAttribute(typeof(EDDEnumValidationRule));
-            attributes[6] = new UserLevelValidityAttribute(UserLevel.Level_1);
+            attributes[6] = new UserLevelValidityAttribute(1);
             attributes[7] = new ConstantLabelAttribute("DeviceModelResources", "DiagnosticsX_1", "0d265464-7548-4754-3eeb-2910ead4e7ef", "Diagnostics 1", "Diagnostics 1");
 			
             return attributes;
@@ -248,7 +248,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.NORNETOR
             attributes[3] = new ConstantU32DefaultAttribute(0);
             attributes[4] = new ConstantEDDEnumeratedListAttribute(typeof(RemedyInformation_ENUM32));
             attributes[5] = new ConstraintAttribute(typeof(EDDEnumValidationRule));
-            attributes[6] = new UserLevelValidityAttribute(UserLevel.Level_1);
+            attributes[6] = new UserLevelValidityAttribute(1);
             attributes[7] = new ConstantLabelAttribute("DeviceModelResources", "RemedyInformation", "5fb55771-3949-6038-3238-303517616f68", "Remedy information", "Remedy information");
 			
             return attributes;
@@ -272,7 +272,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.NORNETOR
             attributes[3] = new ConstantU32DefaultAttribute(0);
             attributes[4] = new ConstantEDDEnumeratedListAttribute(typeof(DeviceStates_ENUM32));
             attributes[5] = new ConstraintAttribute(typeof(EDDEnumValidationRule));
-            attributes[6] = new UserLevelValidityAttribute(UserLevel.Level_1);
+            attributes[6] = new UserLevelValidityAttribute(1);
             // The item 2 label uses the key "DiagnosticsX_2" and the texts "Diagnostics 2". The
             // identifier string differs from the item 1 Failure label.
             attributes[7] = new ConstantLabelAttribute("DeviceModelResources", "DiagnosticsX_2", "f83a3f4e-4001-a6da-dacf-aacbe701e7ef", "Diagnostics 2", "Diagnostics 2");
@@ -295,7 +295,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.NORNETOR
             attributes[3] = new ConstantU32DefaultAttribute(0);
             attributes[4] = new ConstantEDDEnumeratedListAttribute(typeof(RemedyInformation_ENUM32));
             attributes[5] = new ConstraintAttribute(typeof(EDDEnumValidationRule));
-            attributes[6] = new UserLevelValidityAttribute(UserLevel.Level_1);
+            attributes[6] = new UserLevelValidityAttribute(1);
             // The identifier string here differs from the one the item 1 MI methods share, while
             // the resource key and texts stay the same.
             attributes[7] = new ConstantLabelAttribute("DeviceModelResources", "RemedyInformation", "5fb55771-3a49-6038-3238-303517616f68", "Remedy information", "Remedy information");
@@ -318,7 +318,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.NORNETOR
             attributes[3] = new ConstantU32DefaultAttribute(0);
             attributes[4] = new ConstantEDDEnumeratedListAttribute(typeof(DeviceStates_ENUM32));
             attributes[5] = new ConstraintAttribute(typeof(EDDEnumValidationRule));
-            attributes[6] = new UserLevelValidityAttribute(UserLevel.Level_1);
+            attributes[6] = new UserLevelValidityAttribute(1);
             attributes[7] = new ConstantLabelAttribute("DeviceModelResources", "DiagnosticsX_2", "184f5363-5d47-194e-13e3-b8b3e1f4c7d5", "Diagnostics 2", "Diagnostics 2");
 			
             return attributes;

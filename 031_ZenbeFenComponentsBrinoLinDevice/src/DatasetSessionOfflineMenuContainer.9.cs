@@ -27,7 +27,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.NORNETOR
             attributes[2] = new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.DOA_Read);
             attributes[3] = new ConstantEDDMenuValueListAttribute(typeof(Offline_OperationTotPage_2014832959_241654728_1_MenuItemsList));
             attributes[4] = new ConstantLabelAttribute("DeviceModelResources", "TotalizerX", "a0c4ceac-bff5-ebee-dacd-c8b6b2bdb0a4", "Totalizer", "no description available");
-            attributes[5] = new UserLevelValidityAttribute(UserLevel.LocalUser, _String_Parameters_LocalUserLevel);
+            attributes[5] = new UserLevelValidityAttribute(1, _String_Parameters_LocalUserLevel);
             return attributes;
         }
         
@@ -44,7 +44,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.NORNETOR
             attributes[2] = new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.DOA_Read);
             attributes[3] = new ConstantEDDMenuValueListAttribute(typeof(Offline_BatchingExpert_2035255737_882533553_1_MenuItemsList));
             attributes[4] = new ConstantLabelAttribute("DeviceModelResources", "Batching", "95cac2b0-edf8-fc05-e1cd-9d8029683150", "Batching", "no description available");
-            attributes[5] = new UserLevelValidityAttribute(UserLevel.LocalUser, _String_Parameters_LocalUserLevel);
+            attributes[5] = new UserLevelValidityAttribute(1, _String_Parameters_LocalUserLevel);
             return attributes;
         }
         
@@ -60,7 +60,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.NORNETOR
             attributes[2] = new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.DOA_Read);
             attributes[3] = new ConstantEDDMenuValueListAttribute(typeof(Offline_DiagnosticsExpert_2062307054_2144664700_1_MenuItemsList));
             attributes[4] = new ConstantLabelAttribute("DeviceModelResources", "DiagnosticsX", "04344602-cdca-9807-b9d3-cabeccc1a6cb", "Diagnostics", "no description available");
-            attributes[5] = new UserLevelValidityAttribute(UserLevel.LocalUser, _String_Parameters_LocalUserLevel);
+            attributes[5] = new UserLevelValidityAttribute(1, _String_Parameters_LocalUserLevel);
             return attributes;
         }
         
@@ -77,7 +77,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.NORNETOR
             attributes[2] = new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.DOA_Read);
             attributes[3] = new ConstantEDDMenuValueListAttribute(typeof(Offline_MODBUSInfo_2103788851_1342548974_1_MenuItemsList));
             attributes[4] = new ConstantLabelAttribute("DeviceModelResources", "ModbusInformation", "192c06d6-05fb-c7ab-a79d-9b928a9d88a7", "Modbus information", "no description available");
-            attributes[5] = new UserLevelValidityAttribute(UserLevel.LocalUser, _String_Parameters_LocalUserLevel);
+            attributes[5] = new UserLevelValidityAttribute(1, _String_Parameters_LocalUserLevel);
             return attributes;
         }
         

@@ -29,7 +29,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.NORNETOR
             // throws. If the entry at 0 or at 2 to 6 is of another type, the cast yields null and
             // reading its Value below throws.
             var Primary1ClassID_MenuF = _arguments[0] as EDDU32DataObject;
-            var Primary1UnitTag_Menu = _arguments[1] as EDDIndexedStringDataObject;
+            var Primary1UnitTag_Menu = _arguments[1] as global::BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectBase;
             var Primary2ClassID_MenuF = _arguments[2] as EDDU32DataObject;
             var Primary3ClassID_MenuF = _arguments[3] as EDDU32DataObject;
             var VectorGroupSecondLevelParameters_MenuF = _arguments[4] as EDDU32DataObject;

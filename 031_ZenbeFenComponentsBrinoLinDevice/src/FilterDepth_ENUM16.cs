@@ -35,13 +35,13 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.NORNETOR
 			
 			IEnumListItem[] enumListItemList = new IEnumListItem[]
 			{
-				new EnumListItem(index: 0, value: 0u, label: new LocalizedString("DeviceModelResources", "Off", "6284a06f-a676-8d9b-7255-4f746269628e", "Off", "no description available", new object[0])),
+				new EnumListItem(0, 0u, new LocalizedString("DeviceModelResources", "Off", "6284a06f-a676-8d9b-7255-4f746269628e", "Off", "no description available", new object[0])),
 
-				new EnumListItem(index: 1, value: 1u, label: new LocalizedString("DeviceModelResources", "MedianX_3", "c7e80ad0-15a9-ece8-d7b0-bbdbe5d7cda8", "Median 3", "no description available", new object[0])),
+				new EnumListItem(1, 1u, new LocalizedString("DeviceModelResources", "MedianX_3", "c7e80ad0-15a9-ece8-d7b0-bbdbe5d7cda8", "Median 3", "no description available", new object[0])),
 
-				new EnumListItem(index: 2, value: 2u, label: new LocalizedString("DeviceModelResources", "MedianX_5", "c7e80ad0-15ab-ece8-d7b0-bbdbe5d7cdaa", "Median 5", "no description available", new object[0])),
+				new EnumListItem(2, 2u, new LocalizedString("DeviceModelResources", "MedianX_5", "c7e80ad0-15ab-ece8-d7b0-bbdbe5d7cdaa", "Median 5", "no description available", new object[0])),
 
-				new EnumListItem(index: 3, value: 3u, label: new LocalizedString("DeviceModelResources", "MedianX_7", "c7e80ad0-15ad-ece8-d7b0-bbdbe5d7cdac", "Median 7", "no description available", new object[0]))
+				new EnumListItem(3, 3u, new LocalizedString("DeviceModelResources", "MedianX_7", "c7e80ad0-15ad-ece8-d7b0-bbdbe5d7cdac", "Median 7", "no description available", new object[0]))
 			};
 
 			enumItemsList = new EnumItemsList(enumListItemList);

@@ -38,17 +38,17 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.NORNETOR
 			
 			IEnumListItem[] enumListItemList = new IEnumListItem[]
 			{
-				new EnumListItem(index: 0, value: 255u, label: new LocalizedString("DeviceModelResources", "All", "d1f61abb-1ee6-e1e3-ede5-4851648e618f", "All", "no description available", new object[0])),
+				new EnumListItem(0, 255u, new LocalizedString("DeviceModelResources", "All", "d1f61abb-1ee6-e1e3-ede5-4851648e618f", "All", "no description available", new object[0])),
 
-				new EnumListItem(index: 1, value: 0u, label: new LocalizedString("DeviceModelResources", "Failure", "d1f61ac0-11c0-e30c-edee-bab6648e618f", "Failure (F)", "no description available", new object[0])),
+				new EnumListItem(1, 0u, new LocalizedString("DeviceModelResources", "Failure", "d1f61ac0-11c0-e30c-edee-bab6648e618f", "Failure (F)", "no description available", new object[0])),
 
-				new EnumListItem(index: 2, value: 8u, label: new LocalizedString("DeviceModelResources", "FunctionCheck", "35621abd-11c0-f711-e4ed-b1c0d2d1c9f4", "Function check (C)", "no description available", new object[0])),
+				new EnumListItem(2, 8u, new LocalizedString("DeviceModelResources", "FunctionCheck", "35621abd-11c0-f711-e4ed-b1c0d2d1c9f4", "Function check (C)", "no description available", new object[0])),
 
-				new EnumListItem(index: 3, value: 12u, label: new LocalizedString("DeviceModelResources", "OutOfSpecification", "3b5a7b42-7a39-6617-d0df-9bc1c9f1caf5", "Out of specification (S)", "no description available", new object[0])),
+				new EnumListItem(3, 12u, new LocalizedString("DeviceModelResources", "OutOfSpecification", "3b5a7b42-7a39-6617-d0df-9bc1c9f1caf5", "Out of specification (S)", "no description available", new object[0])),
 
-				new EnumListItem(index: 4, value: 4u, label: new LocalizedString("DeviceModelResources", "MaintenanceRequired", "245c8b3d-7a3a-4970-efed-adbfc5fcc4f4", "Maintenance required (M)", "no description available", new object[0])),
+				new EnumListItem(4, 4u, new LocalizedString("DeviceModelResources", "MaintenanceRequired", "245c8b3d-7a3a-4970-efed-adbfc5fcc4f4", "Maintenance required (M)", "no description available", new object[0])),
 
-				new EnumListItem(index: 5, value: 16u, label: new LocalizedString("DeviceModelResources", "InformationX_I", "2a5663c3-11c3-f009-f0eb-b5b2d8f7d0fd", "Information (I)", "no description available", new object[0]))
+				new EnumListItem(5, 16u, new LocalizedString("DeviceModelResources", "InformationX_I", "2a5663c3-11c3-f009-f0eb-b5b2d8f7d0fd", "Information (I)", "no description available", new object[0]))
 			};
 
 			enumItemsList = new EnumItemsList(enumListItemList);

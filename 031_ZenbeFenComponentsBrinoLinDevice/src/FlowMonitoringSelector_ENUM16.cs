@@ -32,9 +32,9 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.NORNETOR
 			
 			IEnumListItem[] enumListItemList = new IEnumListItem[]
 			{
-				new EnumListItem(index: 0, value: 0u, label: new LocalizedString("DeviceModelResources", "Off", "d9db10f8-f9e0-ee05-cbda-b6616886648e", "Off", "no description available", new object[0])),
+				new EnumListItem(0, 0u, new LocalizedString("DeviceModelResources", "Off", "d9db10f8-f9e0-ee05-cbda-b6616886648e", "Off", "no description available", new object[0])),
 
-				new EnumListItem(index: 1, value: 1u, label: new LocalizedString("DeviceModelResources", "VolumeFlow", "49488566-6630-618a-61d9-96cdd7fdc3e4", "Volume flow", "no description available", new object[0]))
+				new EnumListItem(1, 1u, new LocalizedString("DeviceModelResources", "VolumeFlow", "49488566-6630-618a-61d9-96cdd7fdc3e4", "Volume flow", "no description available", new object[0]))
 			};
 
 			enumItemsList = new EnumItemsList(enumListItemList);

@@ -32,9 +32,9 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.NORNETOR
 			
 			IEnumListItem[] enumListItemList = new IEnumListItem[]
 			{
-				new EnumListItem(index: 0, value: 0u, label: new LocalizedString("DeviceModelResources", "Off", "d30406f8-f3e5-c801-d2e1-c36168866a84", "Off", "no description available", new object[0])),
+				new EnumListItem(0, 0u, new LocalizedString("DeviceModelResources", "Off", "d30406f8-f3e5-c801-d2e1-c36168866a84", "Off", "no description available", new object[0])),
 
-				new EnumListItem(index: 1, value: 1u, label: new LocalizedString("DeviceModelResources", "VolumeFlow", "43707b66-6035-3b86-68e0-a3cdd7fdc9da", "Volume flow", "no description available", new object[0]))
+				new EnumListItem(1, 1u, new LocalizedString("DeviceModelResources", "VolumeFlow", "43707b66-6035-3b86-68e0-a3cdd7fdc9da", "Volume flow", "no description available", new object[0]))
 			};
 
 			enumItemsList = new EnumItemsList(enumListItemList);

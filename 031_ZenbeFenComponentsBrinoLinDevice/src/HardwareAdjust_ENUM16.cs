@@ -38,17 +38,17 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.NORNETOR
 			
 			IEnumListItem[] enumListItemList = new IEnumListItem[]
 			{
-				new EnumListItem(index: 0, value: 0u, label: new LocalizedString("DeviceModelResources", "Cancel", "b703eee0-08b5-e003-f479-5d6d467d6291", "Cancel", "no description available", new object[0])),
+				new EnumListItem(0, 0u, new LocalizedString("DeviceModelResources", "Cancel", "b703eee0-08b5-e003-f479-5d6d467d6291", "Cancel", "no description available", new object[0])),
 
-				new EnumListItem(index: 1, value: 0u, label: new LocalizedString("DeviceModelResources", "ToStop", "b1eafef0-1bb6-ed9d-8879-5d6d5690639e", "Stop", "no description available", new object[0])),
+				new EnumListItem(1, 0u, new LocalizedString("DeviceModelResources", "ToStop", "b1eafef0-1bb6-ed9d-8879-5d6d5690639e", "Stop", "no description available", new object[0])),
 
-				new EnumListItem(index: 2, value: 3u, label: new LocalizedString("DeviceModelResources", "UniversalFiller_GainLow", "0b6b795c-4317-5082-3a5b-48ceb6c3c609", "GainLow", "no description available", new object[0])),
+				new EnumListItem(2, 3u, new LocalizedString("DeviceModelResources", "UniversalFiller_GainLow", "0b6b795c-4317-5082-3a5b-48ceb6c3c609", "GainLow", "no description available", new object[0])),
 
-				new EnumListItem(index: 3, value: 4u, label: new LocalizedString("DeviceModelResources", "UniversalFiller_GainHigh", "076c5c78-65e3-4d70-6d27-394814e9a306", "GainHigh", "no description available", new object[0])),
+				new EnumListItem(3, 4u, new LocalizedString("DeviceModelResources", "UniversalFiller_GainHigh", "076c5c78-65e3-4d70-6d27-394814e9a306", "GainHigh", "no description available", new object[0])),
 
-				new EnumListItem(index: 4, value: 11u, label: new LocalizedString("DeviceModelResources", "UniversalFiller_CoilWindowLow", "8bc5d9bf-cb9a-ad72-7238-f54b196e1a76", "CoilWindowLow", "no description available", new object[0])),
+				new EnumListItem(4, 11u, new LocalizedString("DeviceModelResources", "UniversalFiller_CoilWindowLow", "8bc5d9bf-cb9a-ad72-7238-f54b196e1a76", "CoilWindowLow", "no description available", new object[0])),
 
-				new EnumListItem(index: 5, value: 9u, label: new LocalizedString("DeviceModelResources", "UniversalFiller_CoilLow", "0b6b795c-3f25-5080-3a5b-48ceb2d1c607", "CoilLow", "no description available", new object[0]))
+				new EnumListItem(5, 9u, new LocalizedString("DeviceModelResources", "UniversalFiller_CoilLow", "0b6b795c-3f25-5080-3a5b-48ceb2d1c607", "CoilLow", "no description available", new object[0]))
 			};
 
 			enumItemsList = new EnumItemsList(enumListItemList);

@@ -33,9 +33,9 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.NORNETOR
 			
 			IEnumListItem[] enumListItemList = new IEnumListItem[]
 			{
-				new EnumListItem(index: 0, value: 0u, label: new LocalizedString("DeviceModelResources", "FlowWithArrow", "46573b58-845c-6704-eda9-98ecd7f7cc02", "Flow in arrow direction", "no description available", new object[0])),
+				new EnumListItem(0, 0u, new LocalizedString("DeviceModelResources", "FlowWithArrow", "46573b58-845c-6704-eda9-98ecd7f7cc02", "Flow in arrow direction", "no description available", new object[0])),
 
-				new EnumListItem(index: 1, value: 1u, label: new LocalizedString("DeviceModelResources", "FlowAgainstArrow", "39506358-7b65-2987-671f-29c6d4efecd9", "Flow against arrow direction", "no description available", new object[0]))
+				new EnumListItem(1, 1u, new LocalizedString("DeviceModelResources", "FlowAgainstArrow", "39506358-7b65-2987-671f-29c6d4efecd9", "Flow against arrow direction", "no description available", new object[0]))
 			};
 
 			enumItemsList = new EnumItemsList(enumListItemList);

@@ -32,9 +32,9 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.NORNETOR
 			
 			IEnumListItem[] enumListItemList = new IEnumListItem[]
 			{
-				new EnumListItem(index: 0, value: 0u, label: new LocalizedString("DeviceModelResources", "Standard", "c1f50010-0bd9-d11a-c1e3-b1d4d4d47591", "Standard", "-", new object[0])),
+				new EnumListItem(0, 0u, new LocalizedString("DeviceModelResources", "Standard", "c1f50010-0bd9-d11a-c1e3-b1d4d4d47591", "Standard", "-", new object[0])),
 
-				new EnumListItem(index: 1, value: 1u, label: new LocalizedString("DeviceModelResources", "Opcode", "a3d40e02-0cd9-cd16-c3e4-b1d8625f7a7f", "Ignore surplus bytes", "no description available", new object[0]))
+				new EnumListItem(1, 1u, new LocalizedString("DeviceModelResources", "Opcode", "a3d40e02-0cd9-cd16-c3e4-b1d8625f7a7f", "Ignore surplus bytes", "no description available", new object[0]))
 			};
 
 			enumItemsList = new EnumItemsList(enumListItemList);

@@ -32,7 +32,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.NORNETOR
 			
 			IEnumListItem[] enumListItemList = new IEnumListItem[]
 			{
-				new EnumListItem(index: 0, value: 1u, label: new LocalizedString("DeviceModelResources", "VolumeFlow", "13494a78-8bce-caf2-e7e9-adc7e6fbe3f5", "Volume flow", "no description available", new object[0]))
+				new EnumListItem(0, 1u, new LocalizedString("DeviceModelResources", "VolumeFlow", "13494a78-8bce-caf2-e7e9-adc7e6fbe3f5", "Volume flow", "no description available", new object[0]))
 			};
 
 			enumItemsList = new EnumItemsList(enumListItemList);

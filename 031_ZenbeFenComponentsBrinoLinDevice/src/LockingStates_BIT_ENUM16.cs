@@ -34,9 +34,9 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.NORNETOR
 			
 			IBitEnumListItem[] bitEnumListItemList = new IBitEnumListItem[]
 			{
-				new BitEnumListItem(index: 0, value: 256u, label: new LocalizedString("DeviceModelResources", "HardwareLocked", "2d604e4e-6749-4b71-dcd8-90b7d6f6ddf7", "Hardware locked", "no description available", new object[0])),
+				new BitEnumListItem(0, 256u, new LocalizedString("DeviceModelResources", "HardwareLocked", "2d604e4e-6749-4b71-dcd8-90b7d6f6ddf7", "Hardware locked", "no description available", new object[0])),
 
-				new BitEnumListItem(index: 1, value: 512u, label: new LocalizedString("DeviceModelResources", "TemporarilyLocked", "1c6d6b4b-7d2a-5570-483e-01c6dff6e509", "Temporarily locked", "no description available", new object[0]))
+				new BitEnumListItem(1, 512u, new LocalizedString("DeviceModelResources", "TemporarilyLocked", "1c6d6b4b-7d2a-5570-483e-01c6dff6e509", "Temporarily locked", "no description available", new object[0]))
 			};
 
 			bitEnumItemsList = new BitEnumItemsList(bitEnumListItemList);

@@ -34,9 +34,9 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.NORNETOR
 			
 			IEnumListItem[] enumListItemList = new IEnumListItem[]
 			{
-				new EnumListItem(index: 0, value: 10u, label: new LocalizedString("DeviceModelResources", "High", "36889593-a052-617b-7c6d-516d4b89699b", "High", "no description available", new object[0])),
+				new EnumListItem(0, 10u, new LocalizedString("DeviceModelResources", "High", "36889593-a052-617b-7c6d-516d4b89699b", "High", "no description available", new object[0])),
 
-				new EnumListItem(index: 1, value: 9u, label: new LocalizedString("DeviceModelResources", "Low", "36889593-a052-617f-827d-485a72970233", "Low", "no description available", new object[0]))
+				new EnumListItem(1, 9u, new LocalizedString("DeviceModelResources", "Low", "36889593-a052-617f-827d-485a72970233", "Low", "no description available", new object[0]))
 			};
 
 			enumItemsList = new EnumItemsList(enumListItemList);

@@ -33,9 +33,9 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.NORNETOR
 			
 			IEnumListItem[] enumListItemList = new IEnumListItem[]
 			{
-				new EnumListItem(index: 0, value: 0u, label: new LocalizedString("DeviceModelResources", "NANValue", "aed6dbcc-f8cd-eaf5-e76a-4e6d56954472", "NaN value", "no description available", new object[0])),
+				new EnumListItem(0, 0u, new LocalizedString("DeviceModelResources", "NANValue", "aed6dbcc-f8cd-eaf5-e76a-4e6d56954472", "NaN value", "no description available", new object[0])),
 
-				new EnumListItem(index: 1, value: 1u, label: new LocalizedString("DeviceModelResources", "LastValidValue", "07567c59-08cb-cae1-f5de-a4ceb7f9a5bc", "Last valid value", "no description available", new object[0]))
+				new EnumListItem(1, 1u, new LocalizedString("DeviceModelResources", "LastValidValue", "07567c59-08cb-cae1-f5de-a4ceb7f9a5bc", "Last valid value", "no description available", new object[0]))
 			};
 
 			enumItemsList = new EnumItemsList(enumListItemList);

@@ -36,13 +36,13 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.NORNETOR
 			
 			IEnumListItem[] enumListItemList = new IEnumListItem[]
 			{
-				new EnumListItem(index: 0, value: 0u, label: new LocalizedString("DeviceModelResources", "Off", "c302f9cd-09d2-ddd5-deda-5c77778a4b6b", "Off", "no description available", new object[0])),
+				new EnumListItem(0, 0u, new LocalizedString("DeviceModelResources", "Off", "c302f9cd-09d2-ddd5-deda-5c77778a4b6b", "Off", "no description available", new object[0])),
 
-				new EnumListItem(index: 1, value: 3u, label: new LocalizedString("DeviceModelResources", "AlarmAndWarning", "a0d05905-8140-6066-fa51-25263a6f283e", "Alarm or warning", "no description available", new object[0])),
+				new EnumListItem(1, 3u, new LocalizedString("DeviceModelResources", "AlarmAndWarning", "a0d05905-8140-6066-fa51-25263a6f283e", "Alarm or warning", "no description available", new object[0])),
 
-				new EnumListItem(index: 2, value: 1u, label: new LocalizedString("DeviceModelResources", "Warning", "3269f9d5-04de-ecef-e6db-bbced8fcb9d4", "Warning", "-", new object[0])),
+				new EnumListItem(2, 1u, new LocalizedString("DeviceModelResources", "Warning", "3269f9d5-04de-ecef-e6db-bbced8fcb9d4", "Warning", "-", new object[0])),
 
-				new EnumListItem(index: 3, value: 2u, label: new LocalizedString("DeviceModelResources", "Alarm", "c302f9c3-15de-edf8-d7b5-c8d8e9f74b6b", "Alarm", "no description available", new object[0]))
+				new EnumListItem(3, 2u, new LocalizedString("DeviceModelResources", "Alarm", "c302f9c3-15de-edf8-d7b5-c8d8e9f74b6b", "Alarm", "no description available", new object[0]))
 			};
 
 			enumItemsList = new EnumItemsList(enumListItemList);

@@ -30,7 +30,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.NORNETOR {
   #endregion
 
 
-  public class OfflineDeviceModelDataset : ModbusOfflineMasterBase {
+  public class OfflineDeviceModelDataset : DatasetMasterOfflineMenuContainer {
     /// <summary>
     /// The Parameters.
     /// </summary>
@@ -41,7 +41,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.NORNETOR {
   }
 
 
-  public class OfflineDeviceModelDatasetSession : ModbusOfflineSessionBase {
+  public class OfflineDeviceModelDatasetSession : DatasetSessionOfflineMenuContainer {
     /// <summary>
     /// The Parameters.
     /// </summary>

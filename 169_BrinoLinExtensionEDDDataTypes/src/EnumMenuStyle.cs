@@ -118,6 +118,7 @@ namespace BrinoLin.Extension.EDDDataTypes
 		Menu = MENU, Menu_ = MENU, MENU_STYLE_DIALOG = DIALOG, MENU_STYLE_MENU = MENU, MENU_STYLE_PAGE = PAGE,
 		MENU_STYLE_TABLE = TABLE, MENU_STYLE_WINDOW = WINDOW, MenuStyle_Window = WINDOW, MenuStyleDialog = DIALOG,
 		MenuStyleMenu = MENU, MenuStyleWindow = WINDOW, Page = PAGE, Table = TABLE, WAO = wao, Wao = wao, Window = WINDOW,
-		window = WINDOW, enumPage = PAGE, enumComponentNavigation = NavigationMenu
+		window = WINDOW, enumPage = PAGE, enumComponentNavigation = NavigationMenu,
+		SYSTEM_COMMAND, VERTICAL_LIST
 	}
 }

@@ -2,6 +2,7 @@ extern alias Model022;
 extern alias Model032;
 extern alias Model034;
 extern alias Model033;
+extern alias Model031;
 using System;
 using System.Collections;
 using System.Reflection;
@@ -27,6 +28,7 @@ using CM14CC = ZenbeFen.Components.BrinoLin.DeviceModel.CDI_11_36_0101_CM14CC;
 using TCP103A = Model032::ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_103A_0201_5x1B;
 using TCP844A = Model034::ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_844A_0101_8x1B;
 using TCP1051 = Model033::ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_1051_0101_8x1B;
+using NORNETOR = Model031::ZenbeFen.Components.BrinoLin.DeviceModel.NORNETOR;
 
 namespace FieldDevices.Tests.DeviceModels
 {
@@ -53,6 +55,15 @@ namespace FieldDevices.Tests.DeviceModels
         {
             BeldeVik.OfflineDeviceModelDataset model = (BeldeVik.OfflineDeviceModelDataset)BuildModel(typeof(BeldeVik.Dataset), "BeldeVik");
             Assert.Equal("DefaultTag", model.Parameters.Tag.Value);
+            Assert.NotEmpty(model.Upload_Root.MenuItemsEntries);
+        }
+
+        [Fact]
+        public void ModbusModelNornetorHoldsItsBlowOutDurationInSecondsAndOfflineUploadMenu()
+        {
+            NORNETOR.OfflineDeviceModelDataset model = (NORNETOR.OfflineDeviceModelDataset)BuildModel(typeof(NORNETOR.Dataset), "NORNETOR");
+            Assert.Equal(1f, model.Parameters.BATCHP_DurationBlowdown_4.Value);
+            Assert.Equal("s", model.Parameters.BATCHP_DurationBlowdown_4.Unit.DefaultText);
             Assert.NotEmpty(model.Upload_Root.MenuItemsEntries);
         }
 

@@ -1,0 +1,10 @@
+// The module's assembly-level definition. The module builder (ClassCollector.CollectClasses) finds the
+// device model's dataset and ports only through this attribute; the AssemblyInfo that held it is not in the tree.
+using BrinoLin.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.Interfaces.Attributes;
+using ZenbeFen.Components.BrinoLin.DeviceModel.NORNETOR;
+
+[assembly: ModuleDefinition(WellKnownModuleType.DeviceModel, "NORNETOR",
+	typeof(Dataset),
+	typeof(DirectOfflineDataPort),
+	typeof(DirectOnlineDataPort),
+	typeof(ExtendedCommunicationPort))]

@@ -1,0 +1,34 @@
+using BrinoLin.BasicDataTypes;
+using BrinoLin.Extension.EDDDataTypes.ListItem;
+using BrinoLin.Extension.Frameworks.DataObjects.Framework;
+using BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies;
+using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
+
+namespace ZenbeFen.Components.BrinoLin.DeviceModel.NORNETOR
+{
+    /// <summary>
+    /// Shows the diagnostic event of list entry 1 on the local notcategorized entry only while the
+    /// entry's event category (SPV_DiagItem1EventCategory_1) is 32; the entry then carries the event (SPV_DiagListItem1Union_1).
+    /// </summary>
+    public class NotCategorized_DiagListItem1Union_Local_MI_DiagnosisDep : AttributeDependency
+    {
+        public override void DoCalculate(CalcInfo calcInfo)
+        {
+            EDDEnumerated32DataObject dataObject = this.DataObject as EDDEnumerated32DataObject;
+            EDDEnumerated8DataObject category = _arguments[1] as EDDEnumerated8DataObject;
+            EDDEnumerated32DataObject diagnostics = _arguments[2] as EDDEnumerated32DataObject;
+
+            calcInfo.RequireArgumentRefresh(category);
+            calcInfo.CheckArgument(category);
+            calcInfo.CheckArgument(diagnostics);
+
+            bool inCategory = category.Value == 32;
+            if (inCategory)
+            {
+                dataObject.Value = diagnostics.Value;
+            }
+            dataObject.IsVisible = inCategory;
+            dataObject.IsPrintable = inCategory;
+        }
+    }
+}

@@ -1,0 +1,24 @@
+using BrinoLin.Extension.EDDDataTypes.ListItem;
+using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
+
+namespace ZenbeFen.Components.BrinoLin.DeviceModel.NORNETOR
+{
+    /// <summary>
+    /// The menus that name this one (355499975) as their parent.
+    /// </summary>
+    internal class Offline_BatchProfileX_355499975_697021231_1_MenuItemsList : IEDDMenuItemsListProvider
+    {
+        public MenuListItem[] GetList()
+        {
+            return new MenuListItem[]
+            {
+                new MenuMenuListItem("Offline_BatchProfile_402553494_355499975_1"),
+                new MenuMenuListItem("Offline_BatchProfile_402553494_355499975_2"),
+                new MenuMenuListItem("Offline_BatchProfile_402553494_355499975_3"),
+                new MenuMenuListItem("Offline_BatchProfile_402553494_355499975_4"),
+                new MenuMenuListItem("Offline_BatchProfile_402553494_355499975_5"),
+                new MenuMenuListItem("Offline_BatchProfile_402553494_355499975_6")
+            };
+        }
+    }
+}

@@ -1,0 +1,22 @@
+using BrinoLin.Extension.EDDDataTypes.ListItem;
+using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
+
+namespace ZenbeFen.Components.BrinoLin.DeviceModel.NORNETOR
+{
+    /// <summary>
+    /// The items of the same menu (by its title) in a sibling model, those this model holds, and the menus that name this one as their parent.
+    /// </summary>
+    internal class Offline_Sensors_1828870972_2144664700_1_MenuItemsList : IEDDMenuItemsListProvider
+    {
+        public MenuListItem[] GetList()
+        {
+            return new MenuListItem[]
+            {
+                new MenuMenuListItem("Offline_SystemUnitsExpert_1012299316_1828870972_1"),
+                new MenuMenuListItem("Offline_ProcessParameters_1142674156_1828870972_1"),
+                new MenuMenuListItem("Offline_SensorAdjustmentExpert_732696324_1828870972_1"),
+                new MenuMenuListItem("Offline_Calibration_588563044_1828870972_1")
+            };
+        }
+    }
+}

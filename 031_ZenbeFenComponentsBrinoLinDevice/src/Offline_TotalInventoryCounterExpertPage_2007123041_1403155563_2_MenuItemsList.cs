@@ -1,0 +1,23 @@
+using BrinoLin.Extension.EDDDataTypes.ListItem;
+using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
+
+namespace ZenbeFen.Components.BrinoLin.DeviceModel.NORNETOR
+{
+    /// <summary>
+    /// The items of the same menu (by its title) in a sibling model, those this model holds, and the menus that name this one as their parent.
+    /// </summary>
+    internal class Offline_TotalInventoryCounterExpertPage_2007123041_1403155563_2_MenuItemsList : IEDDMenuItemsListProvider
+    {
+        public MenuListItem[] GetList()
+        {
+            return new MenuListItem[]
+            {
+                new ParameterMenuListItem("TIC_Channel_2"),
+                new ParameterMenuListItem("TIC_SumMode_2"),
+                new ParameterMenuListItem("TIC_Control_2"),
+                new ParameterMenuListItem("TIC_PresetQuantity_2"),
+                new ParameterMenuListItem("TIC_FailsafeMode_2")
+            };
+        }
+    }
+}

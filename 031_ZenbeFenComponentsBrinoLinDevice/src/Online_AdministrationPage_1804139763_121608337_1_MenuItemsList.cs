@@ -1,0 +1,18 @@
+using BrinoLin.Extension.EDDDataTypes.ListItem;
+using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
+
+namespace ZenbeFen.Components.BrinoLin.DeviceModel.NORNETOR
+{
+    /// <summary>
+    /// The items of the same menu (by its title) in a sibling model, those this model holds, and the menus that name this one as their parent.
+    /// </summary>
+    internal class Online_AdministrationPage_1804139763_121608337_1_MenuItemsList : IEDDMenuItemsListProvider
+    {
+        public MenuListItem[] GetList()
+        {
+            return new MenuListItem[]
+            {
+            };
+        }
+    }
+}
