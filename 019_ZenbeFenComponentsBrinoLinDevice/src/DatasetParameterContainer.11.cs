@@ -31,7 +31,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.CDI_11_0101_5BH
             // EDDEnumValidationRule would reject the value the tool starts with.
             return new DataObjectDecoratorAttributeBase[]
             {
-                new CommunicationConfigCDIReadWriteAttribute(71, 11, 0x00),
+                new CommunicationConfigCDIReadWriteAttribute(71, 11, (byte)0x00),
                 new ConstantHelpLinkAttribute("MB_FailSafeSensitivity_1_1.html"),
                 new ConstantU16DefaultAttribute(0xF8),
                 new ConstantEDDEnumeratedListAttribute(typeof(MBFailSafeSensitivity_ENUM16)),
@@ -51,7 +51,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.CDI_11_0101_5BH
         {
             return new DataObjectDecoratorAttributeBase[]
             {
-                new CommunicationConfigCDIReadWriteAttribute(71, 10, 0x00),
+                new CommunicationConfigCDIReadWriteAttribute(71, 10, (byte)0x00),
                 new ConstantHelpLinkAttribute("MB_InterpreterMode_1_1.html"),
                 new ConstantU16DefaultAttribute(0x8152),
                 new ConstantEDDEnumeratedListAttribute(typeof(InterpreterMode_ENUM16)),
@@ -70,7 +70,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.CDI_11_0101_5BH
         {
             return new DataObjectDecoratorAttributeBase[]
             {
-                new CommunicationConfigCDIReadWriteAttribute(71, 17, 0x00),
+                new CommunicationConfigCDIReadWriteAttribute(71, 17, (byte)0x00),
                 new ConstantHelpLinkAttribute("MB_TelegramDelay_1_1.html"),
                 new ConstantFloatDefaultAttribute(6.0f),
                 new ConstantRangeAttribute(0.0f,100.0f),
@@ -91,7 +91,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.CDI_11_0101_5BH
         {
             return new DataObjectDecoratorAttributeBase[]
             {
-                new CommunicationConfigCDIReadWriteAttribute(71, 39, 0x00),
+                new CommunicationConfigCDIReadWriteAttribute(71, 39, (byte)0x00),
                 new ConstantHelpLinkAttribute(""),
                 new ConstantU16DefaultAttribute(0x0001),
                 new ConstantRangeAttribute((ushort) 0x0000,(ushort) 0xFFFF),
@@ -110,7 +110,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.CDI_11_0101_5BH
         {
             return new DataObjectDecoratorAttributeBase[]
             {
-                new CommunicationConfigCDIReadWriteAttribute(71, 35, 0x00),
+                new CommunicationConfigCDIReadWriteAttribute(71, 35, (byte)0x00),
                 new ConstantHelpLinkAttribute(""),
                 new ConstantU16DefaultAttribute(0x0001),
                 new ConstantRangeAttribute((ushort) 0x0000,(ushort) 0xFFFF),
@@ -134,7 +134,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.CDI_11_0101_5BH
             return new DataObjectDecoratorAttributeBase[]
             {
                 new DeviceReadableWritableAttribute(true,false),
-                new CommunicationConfigCDIReadWriteAttribute(71, 54, 0x00),
+                new CommunicationConfigCDIReadWriteAttribute(71, 54, (byte)0x00),
                 new ConstantHelpLinkAttribute("MB_IdentityMajorMinorRevision_1_1.html"),
                 new ConstantU16DefaultAttribute(0x0101),
                 new ConstantEDDEditFormatAttribute("#x"),
@@ -157,7 +157,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.CDI_11_0101_5BH
             // tag is marked not visible.
             return new DataObjectDecoratorAttributeBase[]
             {
-                new CommunicationConfigCDIReadWriteAttribute(71, 20, 0x00),
+                new CommunicationConfigCDIReadWriteAttribute(71, 20, (byte)0x00),
                 new NotVisibleAttribute(),
                 new ConstantHelpLinkAttribute("MB_TagName_1_1.html"),
                 new ConstantStringDefaultAttribute("Dosimag"),
@@ -179,7 +179,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.CDI_11_0101_5BH
         {
             return new DataObjectDecoratorAttributeBase[]
             {
-                new CommunicationConfigCDIReadWriteAttribute(71, 16, 0x00),
+                new CommunicationConfigCDIReadWriteAttribute(71, 16, (byte)0x00),
                 new ConstantHelpLinkAttribute("MB_BusAddress_1_1.html"),
                 new ConstantU8DefaultAttribute(0xF7),
                 new ConstantRangeAttribute((byte) 0x01,(byte) 0xF7),
@@ -203,7 +203,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.CDI_11_0101_5BH
             // can offer.
             return new DataObjectDecoratorAttributeBase[]
             {
-                new CommunicationConfigCDIReadWriteAttribute(71, 14, 0x00),
+                new CommunicationConfigCDIReadWriteAttribute(71, 14, (byte)0x00),
                 new ConstantHelpLinkAttribute(""),
                 new ConstantU16DefaultAttribute(0x026B),
                 new DynamicEDDEnumeratedListAttribute(typeof(StringByteOrder_ENUM16)),
@@ -225,7 +225,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.CDI_11_0101_5BH
             return new DataObjectDecoratorAttributeBase[]
             {
                 new DeviceReadableWritableAttribute(true,false),
-                new CommunicationConfigCDIReadWriteAttribute(71, 53, 0x00),
+                new CommunicationConfigCDIReadWriteAttribute(71, 53, (byte)0x00),
                 new ConstantHelpLinkAttribute("MB_IdentityProductCode_1_1.html"),
                 new ConstantU16DefaultAttribute(0x6475),
                 new ConstantEDDEditFormatAttribute("#x"),
@@ -244,7 +244,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.CDI_11_0101_5BH
         {
             return new DataObjectDecoratorAttributeBase[]
             {
-                new CommunicationConfigCDIReadWriteAttribute(71, 45, 0x00),
+                new CommunicationConfigCDIReadWriteAttribute(71, 45, (byte)0x00),
                 new ConstantHelpLinkAttribute(""),
                 new ConstantU16DefaultAttribute(0x8000),
                 new ConstantRangeAttribute((ushort) 0x0000,(ushort) 0xFFFF),
@@ -265,7 +265,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.CDI_11_0101_5BH
             // share the higher user level.
             return new DataObjectDecoratorAttributeBase[]
             {
-                new CommunicationConfigCDIReadWriteAttribute(71, 15, 0x00),
+                new CommunicationConfigCDIReadWriteAttribute(71, 15, (byte)0x00),
                 new ConstantHelpLinkAttribute(""),
                 new ConstantU16DefaultAttribute(0x03E1),
                 new ConstantEDDEnumeratedListAttribute(typeof(ByteOrder_ENUM16)),

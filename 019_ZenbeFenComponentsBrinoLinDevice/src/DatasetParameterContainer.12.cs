@@ -41,7 +41,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.CDI_11_0101_5BH
             // The label text says the build number keeps counting across version changes. The U16
             // rule therefore caps it at the ushort range.
             attributeBaseArr[6] = new ConstantLabelAttribute("DeviceModelResources", "BuildNumberSoftware", "ef357f55-5758-1b52-fcd5-b6bfe2f504e6", "Build no. software", "This number must be incremented each time a new firmware is compiled. At release time the last used value for that parameter must be documented on the SW checklist. A version change does not affect this counter it is incremented countinously.");
-            attributeBaseArr[7] = new UserLevelValidityAttribute(((EDDUserLevelUsage)(3)));
+            attributeBaseArr[7] = new UserLevelValidityAttribute(3);
             return attributeBaseArr;
         }
         
@@ -58,7 +58,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.CDI_11_0101_5BH
             // For example, 2.5.13 is stored as 20513. That is why it needs a U32 rule rather than
             // U16: Main 7 already gives 70000, more than 65535.
             attributeBaseArr[6] = new ConstantLabelAttribute("DeviceModelResources", "SoftwareRevision", "e31e6be2-20e7-ebe1-9fcb-c4c0e11a05f5", "Software revision", "Main *10000 + Major *100 + Minor");
-            attributeBaseArr[7] = new UserLevelValidityAttribute(((EDDUserLevelUsage)(3)));
+            attributeBaseArr[7] = new UserLevelValidityAttribute(3);
             return attributeBaseArr;
         }
         
@@ -84,7 +84,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.CDI_11_0101_5BH
             attributeBaseArr[6] = new EDDStringSizeAttribute(((ushort)(16)));
             attributeBaseArr[7] = new DependencyAttribute(typeof(MDI_ModuleSerialNumber_2_GlobalDep), "$.Parameters.ModuleInfo_ActInstance", "MDI_ModuleAvailable_2", "STD_LockingState_1");
             attributeBaseArr[8] = new ConstantLabelAttribute("DeviceModelResources", "SerialNumber", "8dea07ec-07da-c8e7-bbbb-c077686c8b67", "Serial number", "no description available");
-            attributeBaseArr[9] = new UserLevelAttribute(((EDDUserLevelUsage)(3)), ((EDDUserLevelUsage)(4)));
+            attributeBaseArr[9] = new UserLevelAttribute(3, 4);
             return attributeBaseArr;
         }
         
@@ -103,7 +103,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.CDI_11_0101_5BH
             attributeBaseArr[3] = new ConstantHelpLinkAttribute("NV_ConfigChangedCounter_1_1.html");
             attributeBaseArr[4] = new ConstraintAttribute(typeof(U16MinMaxRule));
             attributeBaseArr[5] = new ConstantLabelAttribute("DeviceModelResources", "ConfigurationCounter", "ee586d62-08eb-bef8-d8ba-e8d8ebd0c7c6", "Configuration counter", "The Configuration Changed Counter will be incremented on every Parameter Changed Event.");
-            attributeBaseArr[6] = new UserLevelValidityAttribute(((EDDUserLevelUsage)(1)));
+            attributeBaseArr[6] = new UserLevelValidityAttribute(1);
             return attributeBaseArr;
         }
         
@@ -118,7 +118,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.CDI_11_0101_5BH
             // The resource key matches the _1 counter, but the GUID differs. Each label keeps its
             // own GUID even when the text is identical.
             attributeBaseArr[5] = new ConstantLabelAttribute("DeviceModelResources", "ConfigurationCounter", "ee586d62-08eb-bef8-d8ba-e8d8ebd0c8c6", "Configuration counter", "The Configuration Changed Counter will be incremented on every Parameter Changed Event.");
-            attributeBaseArr[6] = new UserLevelValidityAttribute(((EDDUserLevelUsage)(1)));
+            attributeBaseArr[6] = new UserLevelValidityAttribute(1);
             return attributeBaseArr;
         }
         
@@ -133,7 +133,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.CDI_11_0101_5BH
             attributeBaseArr[3] = new ConstantHelpLinkAttribute("");
             attributeBaseArr[4] = new ConstraintAttribute(typeof(U8MinMaxRule));
             attributeBaseArr[5] = new ConstantLabelAttribute("DeviceModelResources", "UniversalFiller_NumberCorruptedFRamSlots", "69d6c79c-b386-c1c1-7971-9097c3594a6f", "NumberCorruptedFRamSlots", "no description available");
-            attributeBaseArr[6] = new UserLevelValidityAttribute(((EDDUserLevelUsage)(4)));
+            attributeBaseArr[6] = new UserLevelValidityAttribute(4);
             return attributeBaseArr;
         }
         
@@ -158,10 +158,10 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.CDI_11_0101_5BH
             attributeBaseArr[6] = new DependencyAttribute(typeof(PFS_StateMode_1_GlobalDep), "$.Parameters.PulseFrequencyState_ActInstance", "STD_FieldbusType_1", "PFS_OperatingMode_1", "STD_LockingState_1");
             // DatasetAffinity puts this parameter in the upload/download dataset shared by all PFS
             // parameters below. Leaving it out would drop the value from transfers.
-            attributeBaseArr[7] = new DatasetAffinityAttribute(((EDDDatasetGroup)(3)), _String_UpDownloadDatasetParameter);
+            attributeBaseArr[7] = new DatasetAffinityAttribute(3, _String_UpDownloadDatasetParameter);
             attributeBaseArr[8] = new ConstantLabelAttribute("DeviceModelResources", "SwitchOutputFunction", "b9ebd6f6-d8e2-cfe7-ced6-527255ae996c", "Switch output function", "no description available");
             attributeBaseArr[9] = new ConstantHelpAttribute("DeviceModelResources", "SwitchOutputFunction_TT", "a9c20acc-eed8-deec-e4aa-cc9a8e9e7d93", "Select function for switch output", "no description available");
-            attributeBaseArr[10] = new UserLevelAttribute(((EDDUserLevelUsage)(1)), ((EDDUserLevelUsage)(2)));
+            attributeBaseArr[10] = new UserLevelAttribute(1, 2);
             return attributeBaseArr;
         }
         
@@ -178,12 +178,12 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.CDI_11_0101_5BH
             // on PFS_FrequencyInputSelector_1. Each failsafe mode follows only its own input
             // selector.
             attributeBaseArr[6] = new DependencyAttribute(typeof(PFS_PulseFailsafeMode_1_GlobalDep), "$.Parameters.PulseFrequencyState_ActInstance", "STD_FieldbusType_1", "PFS_OperatingMode_1", "PFS_PulseInputSelector_1", "STD_LockingState_1");
-            attributeBaseArr[7] = new DatasetAffinityAttribute(((EDDDatasetGroup)(3)), _String_UpDownloadDatasetParameter);
+            attributeBaseArr[7] = new DatasetAffinityAttribute(3, _String_UpDownloadDatasetParameter);
             // The pulse and frequency failure modes share the resource keys FailureMode and
             // FailureModeOutputs_TT but have separate GUIDs. Editing the shared text affects both.
             attributeBaseArr[8] = new ConstantLabelAttribute("DeviceModelResources", "FailureMode", "9fe80d08-00d3-dcb8-ca58-516a42976b56", "Failure mode", "Previous: Fehlerverhalten,Das Fehlerverhalten definiert das Verhalten des Impulsausgangs beim Auftreten einer Statusmeldung welche auf den Impulsausgang wirken soll.");
             attributeBaseArr[9] = new ConstantHelpAttribute("DeviceModelResources", "FailureModeOutputs_TT", "fa4d1bf3-dfe5-afe8-b5bf-e4a3ece4dad8", "Define output behavior in alarm condition", "Previous: Fehlerverhalten,Das Fehlerverhalten definiert das Verhalten des Impulsausgangs beim Auftreten einer Statusmeldung welche auf den Impulsausgang wirken soll.");
-            attributeBaseArr[10] = new UserLevelAttribute(((EDDUserLevelUsage)(1)), ((EDDUserLevelUsage)(2)));
+            attributeBaseArr[10] = new UserLevelAttribute(1, 2);
             return attributeBaseArr;
         }
         
@@ -200,10 +200,10 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.CDI_11_0101_5BH
             attributeBaseArr[4] = new ConstantEDDEnumeratedListAttribute(typeof(FFailsafeMode_ENUM16));
             attributeBaseArr[5] = new ConstraintAttribute(typeof(EDDEnumValidationRule));
             attributeBaseArr[6] = new DependencyAttribute(typeof(PFS_FrequencyFailsafeMode_1_GlobalDep), "$.Parameters.PulseFrequencyState_ActInstance", "STD_FieldbusType_1", "PFS_FrequencyInputSelector_1", "PFS_OperatingMode_1", "STD_LockingState_1");
-            attributeBaseArr[7] = new DatasetAffinityAttribute(((EDDDatasetGroup)(3)), _String_UpDownloadDatasetParameter);
+            attributeBaseArr[7] = new DatasetAffinityAttribute(3, _String_UpDownloadDatasetParameter);
             attributeBaseArr[8] = new ConstantLabelAttribute("DeviceModelResources", "FailureMode", "74d5eac9-04f5-e9ec-bca7-b6b9de9a9a73", "Failure mode", "Previous: Fehlerverhalten,Das Fehlerverhalten definiert das Verhalten des Impulsausgangs beim Auftreten einer Statusmeldung welche auf den Impulsausgang wirken soll.");
             attributeBaseArr[9] = new ConstantHelpAttribute("DeviceModelResources", "FailureModeOutputs_TT", "094b5057-5647-e3da-b5af-bfcfc915f8be", "Define output behavior in alarm condition", "Previous: Fehlerverhalten,Das Fehlerverhalten definiert das Verhalten des Impulsausgangs beim Auftreten einer Statusmeldung welche auf den Impulsausgang wirken soll.");
-            attributeBaseArr[10] = new UserLevelAttribute(((EDDUserLevelUsage)(1)), ((EDDUserLevelUsage)(2)));
+            attributeBaseArr[10] = new UserLevelAttribute(1, 2);
             return attributeBaseArr;
         }
         
@@ -221,11 +221,11 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.CDI_11_0101_5BH
             // values, since those refer to the selected process variable. Any new value that
             // depends on the selector belongs in this list.
             attributeBaseArr[7] = new RefreshParametersAttribute("PFS_StateSwitchOffValue_1", "PFS_StateSwitchOnValue_1");
-            attributeBaseArr[8] = new DatasetAffinityAttribute(((EDDDatasetGroup)(3)), _String_UpDownloadDatasetParameter);
+            attributeBaseArr[8] = new DatasetAffinityAttribute(3, _String_UpDownloadDatasetParameter);
             // The label text carries a trailing space. Matching on it must take that into account.
             attributeBaseArr[9] = new ConstantLabelAttribute("DeviceModelResources", "AssignLimit", "b0ebf7f4-fad1-ddd9-c2dc-5771715f9333", "Assign limit ", "PFS-State: Selector for mode limit check.");
             attributeBaseArr[10] = new ConstantHelpAttribute("DeviceModelResources", "AssignLimit_TT", "a9e308ee-dde6-d0e0-eaaf-cbb63f98448a", "Select process variable for limit function", "PFS-State: Selector for mode limit check.");
-            attributeBaseArr[11] = new UserLevelAttribute(((EDDUserLevelUsage)(1)), ((EDDUserLevelUsage)(2)));
+            attributeBaseArr[11] = new UserLevelAttribute(1, 2);
             return attributeBaseArr;
         }
         
@@ -241,9 +241,9 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.CDI_11_0101_5BH
             // The measuring mode shares its dependency list with the frequency failsafe mode. Both
             // react to the frequency input selector, the operating mode and the locking state.
             attributeBaseArr[6] = new DependencyAttribute(typeof(PFS_FrequencyMeasuringMode_1_GlobalDep), "$.Parameters.PulseFrequencyState_ActInstance", "STD_FieldbusType_1", "PFS_FrequencyInputSelector_1", "PFS_OperatingMode_1", "STD_LockingState_1");
-            attributeBaseArr[7] = new DatasetAffinityAttribute(((EDDDatasetGroup)(3)), _String_UpDownloadDatasetParameter);
+            attributeBaseArr[7] = new DatasetAffinityAttribute(3, _String_UpDownloadDatasetParameter);
             attributeBaseArr[8] = new ConstantLabelAttribute("DeviceModelResources", "MeasuringMode", "a2a704bc-04e2-eef1-dac6-bed6a415fdde", "Measuring mode", "In dieser Funktion wird der Messmodus für den Frequenzausgang bestimmt.Der Messmodus bestimmt ob positive / negative / positive und negative / pulsierende Messgrössen berücksichtigt werden");
-            attributeBaseArr[9] = new UserLevelAttribute(((EDDUserLevelUsage)(1)), ((EDDUserLevelUsage)(2)));
+            attributeBaseArr[9] = new UserLevelAttribute(1, 2);
             return attributeBaseArr;
         }
     }

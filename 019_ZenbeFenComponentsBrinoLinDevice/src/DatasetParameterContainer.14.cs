@@ -28,7 +28,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.CDI_11_0101_5BH
 			// followed by a fresh maximum value.
 			var lAttributes = new DataObjectDecoratorAttributeBase[]
 				{
-					new CommunicationConfigCDIReadWriteAttribute(27, 10, 0),
+					new CommunicationConfigCDIReadWriteAttribute(27, 10, (byte)0),
 					new NotVisibleAttribute(),
 					new ConstantHelpLinkAttribute("PFS_FrequencyInputSelector_1_1.html"),
 					new ConstantU16DefaultAttribute(33004),
@@ -36,7 +36,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.CDI_11_0101_5BH
 					new ConstraintAttribute(typeof(global::BrinoLin.Extension.Frameworks.EDDDataObjects.RulesAndDependencies.EDDEnumValidationRule)),
 					new DependencyAttribute(typeof(PFS_FrequencyInputSelector_1_GlobalDep),new string[]{"$.Parameters.PulseFrequencyState_ActInstance","STD_FieldbusType_1","PFS_OperatingMode_1","STD_LockingState_1"}),
 					new RefreshParametersAttribute(new string[]{"PFS_FrequencyMaxValue_1"}),
-					new DatasetAffinityAttribute((EDDDataset)0x00000003, _String_UpDownloadDatasetParameter),
+					new DatasetAffinityAttribute(0x00000003, _String_UpDownloadDatasetParameter),
 					new ConstantLabelAttribute("DeviceModelResources","AssignFrequencyOutput","06215322-8f74-5c57-b79f-c0d2de200af4","Assign frequency output","Previous: ZuordnungFrequenz, Zuordung der führenden Messgrösse.Die Liste wird gerätespezifisch gefüllt!"),
 					new ConstantHelpAttribute("DeviceModelResources","AssignFrequencyOutput_TT","de3f3583-8065-4e35-020e-d8cf000f06df","Select process variable for frequency output","Previous: ZuordnungFrequenz, Zuordung der führenden Messgrösse.Die Liste wird gerätespezifisch gefüllt!"),
 					new UserLevelAttribute(UserLevel.Standard, UserLevel.Advanced),
@@ -58,7 +58,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.CDI_11_0101_5BH
 			// along with the rule type.
 			var lAttributes = new DataObjectDecoratorAttributeBase[]
 				{
-					new CommunicationConfigCDIReadWriteAttribute(27, 9, 0),
+					new CommunicationConfigCDIReadWriteAttribute(27, 9, (byte)0),
 					new NotVisibleAttribute(),
 					new ConstantHelpLinkAttribute("PFS_FrequencyFailsafeValue_1_1.html"),
 					new ConstantFloatDefaultAttribute(0f),
@@ -67,7 +67,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.CDI_11_0101_5BH
 					new ConstantUnitAttribute("DeviceModelResources","Hertz_Hz","72f8c00d-957d-7175-6840-645c82af8a7c",@"Hz", @"UNIT"),
 					new ConstraintAttribute(typeof(FloatMinMaxRule),0.00001f),
 					new DependencyAttribute(typeof(PFS_FrequencyFailsafeValue_1_GlobalDep),new string[]{"$.Parameters.PulseFrequencyState_ActInstance","STD_FieldbusType_1","PFS_FrequencyFailsafeMode_1","PFS_FrequencyInputSelector_1","PFS_OperatingMode_1","STD_LockingState_1"}),
-					new DatasetAffinityAttribute((EDDDataset)0x00000003, _String_UpDownloadDatasetParameter),
+					new DatasetAffinityAttribute(0x00000003, _String_UpDownloadDatasetParameter),
 					new ConstantLabelAttribute("DeviceModelResources","FailureFrequencyValue","110b7d05-5d5f-5655-c9bf-8dd0d01420de","Failure frequency","Previous: WertStoerpegel, Wert Störpegel ist eine Fehlerfrequenz, die der Frequenzausgang in einer Alarmsituation ausgibt, wenn das Fehlerverhalten „STÖRPEGEL“ gewählt wurde."),
 					new ConstantHelpAttribute("DeviceModelResources","FailureFrequency_TT","c8692144-53e9-e6e7-cd86-d6c1f325efea","Enter frequency output value in alarm condition","Previous: WertStoerpegel, Wert Störpegel ist eine Fehlerfrequenz, die der Frequenzausgang in einer Alarmsituation ausgibt, wenn das Fehlerverhalten „STÖRPEGEL“ gewählt wurde."),
 					new UserLevelAttribute(UserLevel.Standard, UserLevel.Advanced),
@@ -89,7 +89,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.CDI_11_0101_5BH
 			// so a change there re-runs PFS_PulseValue_1_GlobalDep.
 			var lAttributes = new DataObjectDecoratorAttributeBase[]
 				{
-					new CommunicationConfigCDIReadWriteAttribute(27, 28, 0),
+					new CommunicationConfigCDIReadWriteAttribute(27, 28, (byte)0),
 					new NotVisibleAttribute(),
 					new ConstantHelpLinkAttribute("PFS_PulseValue_1_1.html"),
 					new DynamicFloatDefaultAttribute(0f),
@@ -98,7 +98,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.CDI_11_0101_5BH
 					new ConstraintAttribute(typeof(FloatMinMaxRule),0.00001f),
 					new DynamicUnitAttribute("DeviceModelResources","_unit","0f7fa79f-9585-4d4d-361a-1217313a250e",@"unit", @"UNIT"),
 					new DependencyAttribute(typeof(PFS_PulseValue_1_GlobalDep),new string[]{"$.Parameters.PulseFrequencyState_ActInstance","STD_FieldbusType_1","PFS_OperatingMode_1","PFS_PulseInputSelector_1","STD_LockingState_1","SU_UserVolumeFactor_1","SU_Volume_1"}),
-					new DatasetAffinityAttribute((EDDDataset)0x00000003, _String_UpDownloadDatasetParameter),
+					new DatasetAffinityAttribute(0x00000003, _String_UpDownloadDatasetParameter),
 					new ConstantLabelAttribute("DeviceModelResources","ValuePerPulse","abeb14ec-9851-675d-5760-6170619d9755","Value per pulse","Previous: Impulswertigkeit, Dem Parameter wird der Wert der Führungsgröße zugewiesen, bei deren Erreichen jeweils ein Impuls ausgegeben wird."),
 					new ConstantHelpAttribute("DeviceModelResources","ValuePerPulse_TT","a90000eb-b1c4-5475-6e5a-76527d9c6685","Enter measured value at which a pulse is output","Previous: Impulswertigkeit, Dem Parameter wird der Wert der Führungsgröße zugewiesen, bei deren Erreichen jeweils ein Impuls ausgegeben wird."),
 					new UserLevelAttribute(UserLevel.Standard, UserLevel.Advanced),
@@ -118,7 +118,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.CDI_11_0101_5BH
 			// range as the failsafe frequency, so both share one Hz scale.
 			var lAttributes = new DataObjectDecoratorAttributeBase[]
 				{
-					new CommunicationConfigCDIReadWriteAttribute(27, 11, 0),
+					new CommunicationConfigCDIReadWriteAttribute(27, 11, (byte)0),
 					new NotVisibleAttribute(),
 					new ConstantHelpLinkAttribute("PFS_FrequencyMaxFrequency_1_1.html"),
 					new ConstantFloatDefaultAttribute(10000f),
@@ -127,7 +127,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.CDI_11_0101_5BH
 					new ConstantUnitAttribute("DeviceModelResources","Hertz_Hz","a0e1f992-a457-7079-7350-736979b3844e",@"Hz", @"UNIT"),
 					new ConstraintAttribute(typeof(FloatMinMaxRule),0.00001f),
 					new DependencyAttribute(typeof(PFS_FrequencyMaxFrequency_1_GlobalDep),new string[]{"$.Parameters.PulseFrequencyState_ActInstance","STD_FieldbusType_1","PFS_FrequencyInputSelector_1","PFS_OperatingMode_1","STD_LockingState_1"}),
-					new DatasetAffinityAttribute((EDDDataset)0x00000003, _String_UpDownloadDatasetParameter),
+					new DatasetAffinityAttribute(0x00000003, _String_UpDownloadDatasetParameter),
 					new ConstantLabelAttribute("DeviceModelResources","MaximumValueFrequencyRange","d9476736-8165-3541-2a2a-203fedfef4e5","Maximum frequency value","Previous: EndFrequenz, Mit dem Parameter wird für den Frequenzausgang eine Endfrequenz festgelegt."),
 					new ConstantHelpAttribute("DeviceModelResources","MaximumFrequencyValue_TT","0d344573-832a-453b-0ec2-d8daee19f2b1","Enter maximum frequency","Previous: EndFrequenz, Mit dem Parameter wird für den Frequenzausgang eine Endfrequenz festgelegt."),
 					new UserLevelAttribute(UserLevel.Standard, UserLevel.Advanced),
@@ -154,7 +154,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.CDI_11_0101_5BH
 					new ConstantEDDEnumeratedListAttribute(typeof(StateMode_ENUM16)),
 					new ConstraintAttribute(typeof(global::BrinoLin.Extension.Frameworks.EDDDataObjects.RulesAndDependencies.EDDEnumValidationRule)),
 					new DependencyAttribute(typeof(PFS_StateMode_2_GlobalDep),new string[]{"$.Parameters.PulseFrequencyState_ActInstance","STD_FieldbusType_1","PFS_OperatingMode_2","STD_LockingState_1"}),
-					new DatasetAffinityAttribute((EDDDataset)0x00000003, _String_UpDownloadDatasetParameter),
+					new DatasetAffinityAttribute(0x00000003, _String_UpDownloadDatasetParameter),
 					new ConstantLabelAttribute("DeviceModelResources","SwitchOutputFunction","b9ebd6f6-d9e2-cfe7-ced6-527255ae996c","Switch output function","no description available"),
 					new ConstantHelpAttribute("DeviceModelResources","SwitchOutputFunction_TT","a9c20acd-eed8-deec-e4aa-cc9a8e9e7d93","Select function for switch output","no description available"),
 					new UserLevelAttribute(UserLevel.Standard, UserLevel.Advanced),
@@ -179,7 +179,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.CDI_11_0101_5BH
 					new ConstantEDDEnumeratedListAttribute(typeof(PFailsafeMode_ENUM16)),
 					new ConstraintAttribute(typeof(global::BrinoLin.Extension.Frameworks.EDDDataObjects.RulesAndDependencies.EDDEnumValidationRule)),
 					new DependencyAttribute(typeof(PFS_PulseFailsafeMode_2_GlobalDep),new string[]{"$.Parameters.PulseFrequencyState_ActInstance","STD_FieldbusType_1","PFS_OperatingMode_2","PFS_PulseInputSelector_2","STD_LockingState_1"}),
-					new DatasetAffinityAttribute((EDDDataset)0x00000003, _String_UpDownloadDatasetParameter),
+					new DatasetAffinityAttribute(0x00000003, _String_UpDownloadDatasetParameter),
 					new ConstantLabelAttribute("DeviceModelResources","FailureMode","9fe80d08-00d3-dcb8-ca58-516a43976b56","Failure mode","Previous: Fehlerverhalten,Das Fehlerverhalten definiert das Verhalten des Impulsausgangs beim Auftreten einer Statusmeldung welche auf den Impulsausgang wirken soll."),
 					new ConstantHelpAttribute("DeviceModelResources","FailureModeOutputs_TT","fa4d1bf3-dfe5-afe8-b5bf-e4a4ece4dad8","Define output behavior in alarm condition","Previous: Fehlerverhalten,Das Fehlerverhalten definiert das Verhalten des Impulsausgangs beim Auftreten einer Statusmeldung welche auf den Impulsausgang wirken soll."),
 					new UserLevelAttribute(UserLevel.Standard, UserLevel.Advanced),
@@ -206,7 +206,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.CDI_11_0101_5BH
 					new ConstantEDDEnumeratedListAttribute(typeof(FFailsafeMode_ENUM16)),
 					new ConstraintAttribute(typeof(global::BrinoLin.Extension.Frameworks.EDDDataObjects.RulesAndDependencies.EDDEnumValidationRule)),
 					new DependencyAttribute(typeof(PFS_FrequencyFailsafeMode_2_GlobalDep),new string[]{"$.Parameters.PulseFrequencyState_ActInstance","STD_FieldbusType_1","PFS_FrequencyInputSelector_2","PFS_OperatingMode_2","STD_LockingState_1"}),
-					new DatasetAffinityAttribute((EDDDataset)0x00000003, _String_UpDownloadDatasetParameter),
+					new DatasetAffinityAttribute(0x00000003, _String_UpDownloadDatasetParameter),
 					new ConstantLabelAttribute("DeviceModelResources","FailureMode","75d5eac9-04f5-e9ec-bca7-b6b9de9a9a73","Failure mode","Previous: Fehlerverhalten,Das Fehlerverhalten definiert das Verhalten des Impulsausgangs beim Auftreten einer Statusmeldung welche auf den Impulsausgang wirken soll."),
 					new ConstantHelpAttribute("DeviceModelResources","FailureModeOutputs_TT","094b5057-5647-e3da-b5af-bfcfc915f8bf","Define output behavior in alarm condition","Previous: Fehlerverhalten,Das Fehlerverhalten definiert das Verhalten des Impulsausgangs beim Auftreten einer Statusmeldung welche auf den Impulsausgang wirken soll."),
 					new UserLevelAttribute(UserLevel.Standard, UserLevel.Advanced),
@@ -234,7 +234,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.CDI_11_0101_5BH
 					new ConstraintAttribute(typeof(global::BrinoLin.Extension.Frameworks.EDDDataObjects.RulesAndDependencies.EDDEnumValidationRule)),
 					new DependencyAttribute(typeof(PFS_LimitCheckSelector_2_GlobalDep),new string[]{"$.Parameters.PulseFrequencyState_ActInstance","STD_FieldbusType_1","PFS_OperatingMode_2","PFS_StateMode_2","STD_LockingState_1"}),
 					new RefreshParametersAttribute(new string[]{"PFS_StateSwitchOffValue_2","PFS_StateSwitchOnValue_2"}),
-					new DatasetAffinityAttribute((EDDDataset)0x00000003, _String_UpDownloadDatasetParameter),
+					new DatasetAffinityAttribute(0x00000003, _String_UpDownloadDatasetParameter),
 					new ConstantLabelAttribute("DeviceModelResources","AssignLimit","b0ebf7f4-fad1-ddd9-c2dc-577171609333","Assign limit ",@"PFS-State: Selector for mode limit check."),
 					new ConstantHelpAttribute("DeviceModelResources","AssignLimit_TT","a9e308ee-dde6-d0e0-eaaf-cbb64098448a","Select process variable for limit function",@"PFS-State: Selector for mode limit check."),
 					new UserLevelAttribute(UserLevel.Standard, UserLevel.Advanced),

@@ -38,10 +38,10 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.CDI_11_0101_5BH
                     new ConstantEDDEnumeratedListAttribute(typeof(StateValueSelector_ENUM16)),
                     new ConstraintAttribute(typeof(EDDEnumValidationRule)),
                     new DependencyAttribute(typeof(PFS_StateValueSelector_2_GlobalDep), "$.Parameters.PulseFrequencyState_ActInstance", "STD_FieldbusType_1", "PFS_OperatingMode_2", "PFS_StateMode_2", "STD_LockingState_1"),
-                    new DatasetAffinityAttribute(DeviceAccess.ReadWrite, _String_UpDownloadDatasetParameter),
+                    new DatasetAffinityAttribute(3, _String_UpDownloadDatasetParameter),
                     new ConstantLabelAttribute("DeviceModelResources", "AssignStatus", "a9f20aee-fad8-e8cd-cddd-d17c656b8446", "Assign status", "PFS-State: Selector for mode state value."),
                     new ConstantHelpAttribute("DeviceModelResources", "AssignStatus_TT", "b0f502ee-e4f1-c4eb-ebca-e1aa9f895783", "Select device status for switch output", "PFS-State: Selector for mode state value."),
-                    new UserLevelAttribute(UserLevels.Operator, UserLevels.Expert)};
+                    new UserLevelAttribute(1, 4)};
         }
 
 
@@ -64,10 +64,10 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.CDI_11_0101_5BH
                     new DependencyAttribute(typeof(PFS_FrequencyInputSelector_2_GlobalDep), "$.Parameters.PulseFrequencyState_ActInstance", "STD_FieldbusType_1", "PFS_OperatingMode_2", "STD_LockingState_1"),
                     new RefreshParametersAttribute(new string[] {
                             "PFS_FrequencyMaxValue_2"}),
-                    new DatasetAffinityAttribute(DeviceAccess.ReadWrite, _String_UpDownloadDatasetParameter),
+                    new DatasetAffinityAttribute(3, _String_UpDownloadDatasetParameter),
                     new ConstantLabelAttribute("DeviceModelResources", "AssignFrequencyOutput", "06225322-8f74-5c57-b79f-c0d2de200af4", "Assign frequency output", "Previous: ZuordnungFrequenz, Zuordung der führenden Messgrösse.Die Liste wird gerätespezifisch gefüllt!"),
                     new ConstantHelpAttribute("DeviceModelResources", "AssignFrequencyOutput_TT", "df3f3583-8065-4e35-020e-d8cf000f06df", "Select process variable for frequency output", "Previous: ZuordnungFrequenz, Zuordung der führenden Messgrösse.Die Liste wird gerätespezifisch gefüllt!"),
-                    new UserLevelAttribute(UserLevels.Operator, UserLevels.Expert)};
+                    new UserLevelAttribute(1, 4)};
         }
         
         /// <summary>
@@ -89,12 +89,12 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.CDI_11_0101_5BH
                     new ConstantUnitAttribute("DeviceModelResources", "Hertz_Hz", "73f8c00d-957d-7175-6840-645c82af8a7c", "Hz", "UNIT"),
                     new ConstraintAttribute(typeof(FloatMinMaxRule), (Single)1E-05F),
                     new DependencyAttribute(typeof(PFS_FrequencyFailsafeValue_2_GlobalDep), "$.Parameters.PulseFrequencyState_ActInstance", "STD_FieldbusType_1", "PFS_FrequencyFailsafeMode_2", "PFS_FrequencyInputSelector_2", "PFS_OperatingMode_2", "STD_LockingState_1"),
-                    new DatasetAffinityAttribute(DeviceAccess.ReadWrite, _String_UpDownloadDatasetParameter),
+                    new DatasetAffinityAttribute(3, _String_UpDownloadDatasetParameter),
                     new ConstantLabelAttribute("DeviceModelResources", "FailureFrequencyValue", "110c7d05-5d5f-5655-c9bf-8dd0d01420de", "Failure frequency", "Previous: WertStoerpegel, Wert Störpegel ist eine Fehlerfrequenz, die der Frequenzausgang in einer Alarmsituation ausgibt, wenn das Fehlerverhalten „STÖRPEGEL"+
                         "“ gewählt wurde."),
                     new ConstantHelpAttribute("DeviceModelResources", "FailureFrequency_TT", "c9692144-53e9-e6e7-cd86-d6c1f325efea", "Enter frequency output value in alarm condition", "Previous: WertStoerpegel, Wert Störpegel ist eine Fehlerfrequenz, die der Frequenzausgang in einer Alarmsituation ausgibt, wenn das Fehlerverhalten „STÖRPEGEL"+
                         "“ gewählt wurde."),
-                    new UserLevelAttribute(UserLevels.Operator, UserLevels.Expert)};
+                    new UserLevelAttribute(1, 4)};
         }
         
         /// <summary>
@@ -116,12 +116,12 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.CDI_11_0101_5BH
                     new ConstraintAttribute(typeof(FloatMinMaxRule), (Single)1E-05F),
                     new DynamicUnitAttribute("DeviceModelResources", "_unit", "107fa79f-9585-4d4d-361a-1217313a250e", "unit", "UNIT"),
                     new DependencyAttribute(typeof(PFS_PulseValue_2_GlobalDep), "$.Parameters.PulseFrequencyState_ActInstance", "STD_FieldbusType_1", "PFS_OperatingMode_2", "PFS_PulseInputSelector_2", "STD_LockingState_1", "SU_UserVolumeFactor_1", "SU_Volume_1"),
-                    new DatasetAffinityAttribute(DeviceAccess.ReadWrite, _String_UpDownloadDatasetParameter),
+                    new DatasetAffinityAttribute(3, _String_UpDownloadDatasetParameter),
                     new ConstantLabelAttribute("DeviceModelResources", "ValuePerPulse", "abeb14ec-9852-675d-5760-6170619d9755", "Value per pulse", "Previous: Impulswertigkeit, Dem Parameter wird der Wert der Führungsgröße zugewiesen, bei deren Erreichen jeweils ein Impuls ausgegeben wird."+
                         ""),
                     new ConstantHelpAttribute("DeviceModelResources", "ValuePerPulse_TT", "a90000eb-b2c4-5475-6e5a-76527d9c6685", "Enter measured value at which a pulse is output", "Previous: Impulswertigkeit, Dem Parameter wird der Wert der Führungsgröße zugewiesen, bei deren Erreichen jeweils ein Impuls ausgegeben wird."+
                         ""),
-                    new UserLevelAttribute(UserLevels.Operator, UserLevels.Expert)};
+                    new UserLevelAttribute(1, 4)};
         }
 
         
@@ -142,12 +142,12 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.CDI_11_0101_5BH
                     new ConstantUnitAttribute("DeviceModelResources", "Hertz_Hz", "a0e1f992-a457-7079-7350-736979b3844f", "Hz", "UNIT"),
                     new ConstraintAttribute(typeof(FloatMinMaxRule), (Single)1E-05F),
                     new DependencyAttribute(typeof(PFS_FrequencyMaxFrequency_2_GlobalDep), "$.Parameters.PulseFrequencyState_ActInstance", "STD_FieldbusType_1", "PFS_FrequencyInputSelector_2", "PFS_OperatingMode_2", "STD_LockingState_1"),
-                    new DatasetAffinityAttribute(DeviceAccess.ReadWrite, _String_UpDownloadDatasetParameter),
+                    new DatasetAffinityAttribute(3, _String_UpDownloadDatasetParameter),
                     new ConstantLabelAttribute("DeviceModelResources", "MaximumValueFrequencyRange", "da476736-8165-3541-2a2a-203fedfef4e5", "Maximum frequency value", "Previous: EndFrequenz, Mit dem Parameter wird für den Frequenzausgang eine Endfrequenz festgelegt."+
                         ""),
                     new ConstantHelpAttribute("DeviceModelResources", "MaximumFrequencyValue_TT", "0d344573-832a-453b-0ec2-d8daee19f2b2", "Enter maximum frequency", "Previous: EndFrequenz, Mit dem Parameter wird für den Frequenzausgang eine Endfrequenz festgelegt."+
                         ""),
-                    new UserLevelAttribute(UserLevels.Operator, UserLevels.Expert)};
+                    new UserLevelAttribute(1, 4)};
         }
         
         /// <summary>
@@ -169,7 +169,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.CDI_11_0101_5BH
                     new ConstraintAttribute(typeof(EDDBitEnumValidationRule)),
                     new ConstantLabelAttribute("DeviceModelResources", "LockingStatus", "8fda01f7-23f8-6a46-4640-576873999784", "Locking status", "Gibt den Zustand des von den Benutzerrollen unabhängigen Schreibschutzes an."),
                     new ConstantHelpAttribute("DeviceModelResources", "LockingStatus_TT", "98ec0b17-05d2-91b8-4e50-6e64799c9569", "Indicates the write protection with the highest priority that is currently active", "Gibt den Zustand des von den Benutzerrollen unabhängigen Schreibschutzes an."),
-                    new UserLevelValidityAttribute(UserLevels.Operator)};
+                    new UserLevelValidityAttribute(1)};
         }
         
         /// <summary>
@@ -189,7 +189,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.CDI_11_0101_5BH
                     new ConstraintAttribute(typeof(StringRegexValidationMatchRule)),
                     new EDDStringSizeAttribute(16),
                     new ConstantLabelAttribute("DeviceModelResources", "ENPVersion", "b67c9a90-9851-6a5a-3544-3749678e8e90", "ENP version", "no description available"),
-                    new UserLevelValidityAttribute(UserLevels.Operator)};
+                    new UserLevelValidityAttribute(1)};
         }
         
         /// <summary>
@@ -207,7 +207,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.CDI_11_0101_5BH
                     new ConstraintAttribute(typeof(U16MinMaxRule)),
                     new DependencyAttribute(typeof(STD_ManufacturerID_1_GlobalDep), "STD_LockingState_1"),
                     new ConstantLabelAttribute("DeviceModelResources", "ManufacturerID", "99ea150a-11f7-c6a2-8a25-484474a89b76", "Manufacturer ID", "no description available"),
-                    new UserLevelAttribute(UserLevels.Operator, UserLevels.Service)};
+                    new UserLevelAttribute(1, 5)};
         }
         
         /// <summary>
@@ -226,10 +226,10 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.CDI_11_0101_5BH
                     new ConstraintAttribute(typeof(StringRegexValidationMatchRule)),
                     new EDDStringSizeAttribute(32),
                     new DependencyAttribute(typeof(STD_ENPDeviceTag_1_GlobalDep), "STD_FieldbusType_1"),
-                    new DatasetAffinityAttribute(DeviceAccess.Read, _String_UpDownloadDatasetParameter),
+                    new DatasetAffinityAttribute(1, _String_UpDownloadDatasetParameter),
                     new ConstantLabelAttribute("DeviceModelResources", "DeviceTag", "9fdd9076-9a87-6a46-4638-465a5e6c8a79", "Device tag", "no description available"),
                     new ConstantHelpAttribute("DeviceModelResources", "DeviceTag_TT", "9bdbdde2-9373-3d64-463f-604f4c8f8a79", "Enter tag for measuring point", "no description available"),
-                    new UserLevelAttribute(UserLevels.Operator, UserLevels.Expert)};
+                    new UserLevelAttribute(1, 4)};
         }
         
         /// <summary>
@@ -248,7 +248,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.CDI_11_0101_5BH
                     new ConstraintAttribute(typeof(EDDEnumValidationRule)),
                     new DependencyAttribute(typeof(STD_UDLOperationCode_1_GlobalDep), "STD_LockingState_1"),
                     new ConstantLabelAttribute("DeviceModelResources", "UDLOperation", "96e405fd-0a03-b7f3-b959-500b50697460", "UDL operation", "no description available"),
-                    new UserLevelAttribute(UserLevels.Operator)};
+                    new UserLevelAttribute(1)};
         }
         
         /// <summary>
@@ -263,7 +263,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.CDI_11_0101_5BH
                     new ConstantHelpLinkAttribute(""),
                     new ConstantU16DefaultAttribute((ushort)1),
                     new ConstraintAttribute(typeof(U16MinMaxRule)),
-                    new UserLevelValidityAttribute(UserLevels.Operator)};
+                    new UserLevelValidityAttribute(1)};
         }
     }
 }

@@ -37,7 +37,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.CDI_11_0101_5BH
             // means checking the default against it again.
             return new DataObjectDecoratorAttributeBase[]
             {
-                new CommunicationConfigCDIReadWriteAttribute(0x35, 0x08, 0),
+                new CommunicationConfigCDIReadWriteAttribute(0x35, 0x08, (byte)0),
                 new NotVisibleAttribute(),
                 new ConstantHelpLinkAttribute("SI_MinPulseWidth_1_1.html"),
                 new ConstantFloatDefaultAttribute(50.0F),
@@ -61,7 +61,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.CDI_11_0101_5BH
             // same default and list, so the two stay consistent.
             return new DataObjectDecoratorAttributeBase[]
             {
-                new CommunicationConfigCDIReadWriteAttribute(0x35, 0x09, 0),
+                new CommunicationConfigCDIReadWriteAttribute(0x35, 0x09, (byte)0),
                 new NotVisibleAttribute(),
                 new ConstantHelpLinkAttribute("SI_EventLevel_1_1.html"),
                 new ConstantU16DefaultAttribute(0x3B3),
@@ -87,7 +87,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.CDI_11_0101_5BH
             // the active instance.
             return new DataObjectDecoratorAttributeBase[]
             {
-                new CommunicationConfigCDIReadWriteAttribute(0x35, 0x07, 0),
+                new CommunicationConfigCDIReadWriteAttribute(0x35, 0x07, (byte)0),
                 new NotVisibleAttribute(),
                 new ConstantHelpLinkAttribute("SI_InputSelector_1_1.html"),
                 new ConstantU16DefaultAttribute(0x80EC),
@@ -112,7 +112,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.CDI_11_0101_5BH
             // Its dependency also reads SI_SimulationMode_1.
             return new DataObjectDecoratorAttributeBase[]
             {
-                new CommunicationConfigCDIReadWriteAttribute(0x35, 0x0B, 0),
+                new CommunicationConfigCDIReadWriteAttribute(0x35, 0x0B, (byte)0),
                 new NotVisibleAttribute(),
                 new ConstantHelpLinkAttribute(""),
                 new ConstantU16DefaultAttribute(0x3B3),
@@ -137,7 +137,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.CDI_11_0101_5BH
             return new DataObjectDecoratorAttributeBase[]
             {
                 new DeviceReadableWritableAttribute(true, false),
-                new CommunicationConfigCDIReadWriteAttribute(0x23, 0x0F, 0),
+                new CommunicationConfigCDIReadWriteAttribute(0x23, 0x0F, (byte)0),
                 new ConstantHelpLinkAttribute("SPV_PreviousEventClass_1_1.html"),
                 new ConstantU8DefaultAttribute(0x00),
                 new ConstantEDDEnumeratedListAttribute(typeof(EventClass_ENUM8)),
@@ -155,7 +155,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.CDI_11_0101_5BH
             return new DataObjectDecoratorAttributeBase[]
             {
                 new DeviceReadableWritableAttribute(true, false),
-                new CommunicationConfigCDIReadWriteAttribute(0x23, 0x39, 0),
+                new CommunicationConfigCDIReadWriteAttribute(0x23, 0x39, (byte)0),
                 new ConstantHelpLinkAttribute("SPV_DiagItem1EventClass_1_1.html"),
                 new ConstantU8DefaultAttribute(0x00),
                 new ConstantEDDEnumeratedListAttribute(typeof(EventClass_ENUM8)),
@@ -200,7 +200,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.CDI_11_0101_5BH
             {
                 new DeviceReadableWritableAttribute(true, false),
                 new NotPrintableAttribute(),
-                new CommunicationConfigCDIReadWriteAttribute(0x23, 0x74, 0),
+                new CommunicationConfigCDIReadWriteAttribute(0x23, 0x74, (byte)0),
                 new ConstantHelpLinkAttribute("SPV_ExtendedErrorInformation_1_1.html"),
                 new ConstantStringValidationRegexAttribute(@"^.{0,128}$"),
                 new ConstraintAttribute(typeof(StringRegexValidationMatchRule)),
@@ -219,7 +219,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.CDI_11_0101_5BH
             // locking state, and its default 0x02 must be an EventClass_ENUM8 value.
             return new DataObjectDecoratorAttributeBase[]
             {
-                new CommunicationConfigCDIReadWriteAttribute(0x23, 0x72, 0),
+                new CommunicationConfigCDIReadWriteAttribute(0x23, 0x72, (byte)0),
                 new ConstantHelpLinkAttribute("SPV_Diag834_SevStatusClass_1_1.html"),
                 new ConstantU8DefaultAttribute(0x02),
                 new ConstantEDDEnumeratedListAttribute(typeof(EventClass_ENUM8)),
@@ -242,7 +242,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.CDI_11_0101_5BH
             return new DataObjectDecoratorAttributeBase[]
             {
                 new DeviceReadableWritableAttribute(true, false),
-                new CommunicationConfigCDIReadWriteAttribute(0x23, 0x36, 0),
+                new CommunicationConfigCDIReadWriteAttribute(0x23, 0x36, (byte)0),
                 new ConstantHelpLinkAttribute("SPV_DiagItem1Timestamp_1_1.html"),
                 new ConstantStringDefaultAttribute("              "),
                 new ConstantStringValidationRegexAttribute(@"^.{0,14}$"),
@@ -266,7 +266,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.CDI_11_0101_5BH
             // writable entries give two.
             return new DataObjectDecoratorAttributeBase[]
             {
-                new CommunicationConfigCDIReadWriteAttribute(0x23, 0x09, 0),
+                new CommunicationConfigCDIReadWriteAttribute(0x23, 0x09, (byte)0),
                 new ConstantHelpLinkAttribute("SPV_ClearEventList_1_1.html"),
                 new ConstantU16DefaultAttribute(0x8037),
                 new ConstantEDDEnumeratedListAttribute(typeof(DeleteData_ENUM16)),
@@ -288,7 +288,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.CDI_11_0101_5BH
             return new DataObjectDecoratorAttributeBase[]
             {
                 new DeviceReadableWritableAttribute(true, false),
-                new CommunicationConfigCDIReadWriteAttribute(0x23, 0x38, 0),
+                new CommunicationConfigCDIReadWriteAttribute(0x23, 0x38, (byte)0),
                 new ConstantHelpLinkAttribute("SPV_DiagItem1EventId_1_1.html"),
                 new ConstraintAttribute(typeof(U16MinMaxRule)),
                 new ConstantLabelAttribute("DeviceModelResources", "DiagnosticsX_1", "a1eecbda-24ee-dcf8-9ab7-703065707284", "Diagnostics 1", "no description available"),

@@ -21,7 +21,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.CDI_11_0101_5BH
             // any default outside that enumeration fails its own EDDEnumValidationRule.
             return new DataObjectDecoratorAttributeBase[] {
                 new DeviceReadableWritableAttribute(true, false),
-                new CommunicationConfigCDIReadWriteAttribute(0x0023, 0x0034, 0x00),
+                new CommunicationConfigCDIReadWriteAttribute(0x0023, 0x0034, (byte)0x00),
                 new ConstantHelpLinkAttribute(""),
                 new ConstantU8DefaultAttribute(0),
                 new ConstantEDDEnumeratedListAttribute(typeof(EventClass_ENUM8)),
@@ -43,7 +43,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.CDI_11_0101_5BH
         {
             return new DataObjectDecoratorAttributeBase[] {
                 new DeviceReadableWritableAttribute(true, false),
-                new CommunicationConfigCDIReadWriteAttribute(0x0023, 0x0023, 0x00),
+                new CommunicationConfigCDIReadWriteAttribute(0x0023, 0x0023, (byte)0x00),
                 new ConstantHelpLinkAttribute(""),
                 new ConstraintAttribute(typeof(U8MinMaxRule)),
                 new ConstantLabelAttribute(
@@ -63,7 +63,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.CDI_11_0101_5BH
         {
             return new DataObjectDecoratorAttributeBase[] {
                 new DeviceReadableWritableAttribute(true, false),
-                new CommunicationConfigCDIReadWriteAttribute(0x0023, 0x002E, 0x00),
+                new CommunicationConfigCDIReadWriteAttribute(0x0023, 0x002E, (byte)0x00),
                 new ConstantHelpLinkAttribute("SPV_DiagItem3EventId_1_1.html"),
                 new ConstraintAttribute(typeof(U16MinMaxRule)),
                 new ConstantLabelAttribute(
@@ -83,7 +83,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.CDI_11_0101_5BH
         {
             return new DataObjectDecoratorAttributeBase[] {
                 new DeviceReadableWritableAttribute(true, false),
-                new CommunicationConfigCDIReadWriteAttribute(0x0023, 0x0040, 0x00),
+                new CommunicationConfigCDIReadWriteAttribute(0x0023, 0x0040, (byte)0x00),
                 new ConstantHelpLinkAttribute(""),
                 new ConstantU8DefaultAttribute(16),
                 new ConstantEDDEnumeratedListAttribute(typeof(EventCategory_ENUM8)),
@@ -105,7 +105,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.CDI_11_0101_5BH
         {
             return new DataObjectDecoratorAttributeBase[] {
                 new DeviceReadableWritableAttribute(true, false),
-                new CommunicationConfigCDIReadWriteAttribute(0x0023, 0x003D, 0x00),
+                new CommunicationConfigCDIReadWriteAttribute(0x0023, 0x003D, (byte)0x00),
                 new ConstantHelpLinkAttribute(""),
                 new ConstraintAttribute(typeof(U8MinMaxRule)),
                 new ConstantLabelAttribute(
@@ -125,7 +125,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.CDI_11_0101_5BH
         {
             return new DataObjectDecoratorAttributeBase[] {
                 new DeviceReadableWritableAttribute(true, false),
-                new CommunicationConfigCDIReadWriteAttribute(0x0023, 0x003F, 0x00),
+                new CommunicationConfigCDIReadWriteAttribute(0x0023, 0x003F, (byte)0x00),
                 new ConstantHelpLinkAttribute(""),
                 new ConstantU8DefaultAttribute(0),
                 new ConstantEDDEnumeratedListAttribute(typeof(EventClass_ENUM8)),
@@ -147,7 +147,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.CDI_11_0101_5BH
             // member.
             return new DataObjectDecoratorAttributeBase[] {
                 new DeviceReadableWritableAttribute(true, false),
-                new CommunicationConfigCDIReadWriteAttribute(0x0023, 0x004E, 0x00),
+                new CommunicationConfigCDIReadWriteAttribute(0x0023, 0x004E, (byte)0x00),
                 new ConstantHelpLinkAttribute("SPV_DiagListItem3Union_1_1.html"),
                 new ConstantU32DefaultAttribute(0x00000000),
                 new ConstantEDDEnumeratedListAttribute(typeof(DeviceStates_ENUM32)),
@@ -170,7 +170,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.CDI_11_0101_5BH
         {
             return new DataObjectDecoratorAttributeBase[] {
                 new DeviceReadableWritableAttribute(true, false),
-                new CommunicationConfigCDIReadWriteAttribute(0x0023, 0x005E, 0x00),
+                new CommunicationConfigCDIReadWriteAttribute(0x0023, 0x005E, (byte)0x00),
                 new ConstantHelpLinkAttribute(""),
                 new ConstantU8DefaultAttribute(16),
                 new ConstantEDDEnumeratedListAttribute(typeof(EventCategory_ENUM8)),
@@ -191,7 +191,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.CDI_11_0101_5BH
             // longer values. Changing the timestamp refreshes item 4's category and union entries.
             return new DataObjectDecoratorAttributeBase[] {
                 new DeviceReadableWritableAttribute(true, false),
-                new CommunicationConfigCDIReadWriteAttribute(0x0023, 0x0027, 0x00),
+                new CommunicationConfigCDIReadWriteAttribute(0x0023, 0x0027, (byte)0x00),
                 new ConstantHelpLinkAttribute("SPV_DiagItem4Timestamp_1_1.html"),
                 new ConstantStringDefaultAttribute("              "),
                 new ConstantStringValidationRegexAttribute("^.{0,14}$"),
@@ -213,7 +213,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.CDI_11_0101_5BH
             // the current event category and the current system condition union.
             return new DataObjectDecoratorAttributeBase[] {
                 new DeviceReadableWritableAttribute(true, false),
-                new CommunicationConfigCDIReadWriteAttribute(0x0023, 0x003B, 0x00),
+                new CommunicationConfigCDIReadWriteAttribute(0x0023, 0x003B, (byte)0x00),
                 new ConstantHelpLinkAttribute("SPV_CurrentTimestamp_1_1.html"),
                 new ConstantStringDefaultAttribute("              "),
                 new ConstantStringValidationRegexAttribute("^.{0,14}$"),
@@ -260,7 +260,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.CDI_11_0101_5BH
             // UserLevelValidityAttribute; keep that set together when editing, because it is what
             // separates the selectors from the read-only status entries.
             return new DataObjectDecoratorAttributeBase[] {
-                new CommunicationConfigCDIReadWriteAttribute(0x00A8, 0x0007, 0x00),
+                new CommunicationConfigCDIReadWriteAttribute(0x00A8, 0x0007, (byte)0x00),
                 new NotVisibleAttribute(),
                 new ConstantHelpLinkAttribute("SO_InputSelector_1_1.html"),
                 new ConstantU16DefaultAttribute(0x80DC),

@@ -26,7 +26,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.CDI_11_0101_5BH
             return new DataObjectDecoratorAttributeBase[]
             {
                 new DeviceReadableWritableAttribute(true, false),
-                new CommunicationConfigCDIReadWriteAttribute(165, 12, 0),
+                new CommunicationConfigCDIReadWriteAttribute(165, 12, (byte)0),
                 new NotVisibleAttribute(),
                 new ConstantHelpLinkAttribute("BATCH_CurrentDripQuantity_1_1.html"),
                 new DynamicFloatDefaultAttribute(0.0f),
@@ -49,7 +49,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.CDI_11_0101_5BH
             return new DataObjectDecoratorAttributeBase[]
             {
                 new DeviceReadableWritableAttribute(true, false),
-                new CommunicationConfigCDIReadWriteAttribute(165, 11, 0),
+                new CommunicationConfigCDIReadWriteAttribute(165, 11, (byte)0),
                 new NotVisibleAttribute(),
                 new ConstantHelpLinkAttribute("BATCH_LastDripQuantity_1_1.html"),
                 new DynamicFloatDefaultAttribute(0.0f),
@@ -73,7 +73,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.CDI_11_0101_5BH
             return new DataObjectDecoratorAttributeBase[]
             {
                 new DeviceReadableWritableAttribute(true, false),
-                new CommunicationConfigCDIReadWriteAttribute(165, 9, 0),
+                new CommunicationConfigCDIReadWriteAttribute(165, 9, (byte)0),
                 new NotVisibleAttribute(),
                 new ConstantHelpLinkAttribute("BATCH_LastBatchTime_1_1.html"),
                 new ConstantEDDEditDisplayFormatAttribute("6.4f"),
@@ -96,7 +96,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.CDI_11_0101_5BH
         {
             return new DataObjectDecoratorAttributeBase[]
             {
-                new CommunicationConfigCDIReadWriteAttribute(166, 16, 0),
+                new CommunicationConfigCDIReadWriteAttribute(166, 16, (byte)0),
                 new NotVisibleAttribute(),
                 new ConstantHelpLinkAttribute("BATCHP_StopStage2_1_1.html"),
                 new ConstantFloatDefaultAttribute(100.0f),
@@ -120,7 +120,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.CDI_11_0101_5BH
         {
             return new DataObjectDecoratorAttributeBase[]
             {
-                new CommunicationConfigCDIReadWriteAttribute(166, 8, 0),
+                new CommunicationConfigCDIReadWriteAttribute(166, 8, (byte)0),
                 new NotVisibleAttribute(),
                 new ConstantHelpLinkAttribute("BATCHP_BatchQuantity_1_1.html"),
                 new DynamicFloatDefaultAttribute(0.0f),
@@ -145,7 +145,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.CDI_11_0101_5BH
         {
             return new DataObjectDecoratorAttributeBase[]
             {
-                new CommunicationConfigCDIReadWriteAttribute(166, 14, 0),
+                new CommunicationConfigCDIReadWriteAttribute(166, 14, (byte)0),
                 new NotVisibleAttribute(),
                 new ConstantHelpLinkAttribute("BATCHP_BatchStages_1_1.html"),
                 new ConstantU16DefaultAttribute(1672),
@@ -166,7 +166,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.CDI_11_0101_5BH
         {
             return new DataObjectDecoratorAttributeBase[]
             {
-                new CommunicationConfigCDIReadWriteAttribute(166, 9, 0),
+                new CommunicationConfigCDIReadWriteAttribute(166, 9, (byte)0),
                 new NotVisibleAttribute(),
                 new ConstantHelpLinkAttribute("BATCHP_FixCompensationQuantity_1_1.html"),
                 new DynamicFloatDefaultAttribute(0.0f),
@@ -190,7 +190,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.CDI_11_0101_5BH
         {
             return new DataObjectDecoratorAttributeBase[]
             {
-                new CommunicationConfigCDIReadWriteAttribute(166, 11, 0),
+                new CommunicationConfigCDIReadWriteAttribute(166, 11, (byte)0),
                 new NotVisibleAttribute(),
                 new ConstantHelpLinkAttribute("BATCHP_FixDripCorrectionTime_1_1.html"),
                 new ConstantFloatDefaultAttribute(1.0f),
@@ -213,7 +213,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.CDI_11_0101_5BH
         {
             return new DataObjectDecoratorAttributeBase[]
             {
-                new CommunicationConfigCDIReadWriteAttribute(166, 21, 0),
+                new CommunicationConfigCDIReadWriteAttribute(166, 21, (byte)0),
                 new NotVisibleAttribute(),
                 new ConstantHelpLinkAttribute("BATCHP_TimePressureShockSuppressionOff_1_1.html"),
                 new ConstantRangeAttribute(0.0f, 100.0f),
@@ -238,7 +238,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.CDI_11_0101_5BH
         {
             return new DataObjectDecoratorAttributeBase[]
             {
-                new CommunicationConfigCDIReadWriteAttribute(166, 19, 0),
+                new CommunicationConfigCDIReadWriteAttribute(166, 19, (byte)0),
                 new NotVisibleAttribute(),
                 new ConstantHelpLinkAttribute("BATCHP_MaxBatchTime_1_1.html"),
                 new ConstantRangeAttribute(0.0f, 1000000.0f),

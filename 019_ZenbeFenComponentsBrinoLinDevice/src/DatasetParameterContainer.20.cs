@@ -60,8 +60,8 @@ new UserLevelAttribute(1)
 new CommunicationConfigCDIReadWriteAttribute(true,30,22,2),
 new NotVisibleAttribute(),
 new ConstantHelpLinkAttribute("TIC_Value_3_1.html"),
-new DynamicFloatDefaultAttribute(){ NominalFunc = (AttributeArgs _0) => 0f},
-new DynamicRangeAttribute( _0 => float.MinValue, _0 => float.MaxValue),
+new DynamicFloatDefaultAttribute(0f),
+new DynamicRangeAttribute(float.MinValue, float.MaxValue),
 new ConstantEDDEditDisplayFormatAttribute("6.5f"),
 new ConstraintAttribute(typeof(FloatMinMaxRule), 0.00001F),
 new DynamicUnitAttribute("DeviceModelResources", "_unit", "52405251-4c37-394d-18f9-fac8043a2e18", "unit", "UNIT"),
@@ -137,8 +137,8 @@ new UserLevelAttribute(1, 3)
 new CommunicationConfigCDIReadWriteAttribute(30,18,2),
 new NotVisibleAttribute(),
 new ConstantHelpLinkAttribute("TIC_PresetQuantity_3_1.html"),
-new DynamicFloatDefaultAttribute(){ NominalFunc = (AttributeArgs _0) => 0f},
-new DynamicRangeAttribute( _0 => float.MinValue, _0 => float.MaxValue),
+new DynamicFloatDefaultAttribute(0f),
+new DynamicRangeAttribute(float.MinValue, float.MaxValue),
 new ConstantEDDEditDisplayFormatAttribute("6.5f"),
 new ConstraintAttribute(typeof(FloatMinMaxRule), 0.00001F),
 new DynamicUnitAttribute("DeviceModelResources", "_unit", "6794ab90-5f70-9f94-7f6e-30073a464e43", "unit", "UNIT"),
@@ -202,7 +202,7 @@ new DependencyAttribute(typeof(TIC_VolumeUnit_3_GlobalDep), new string[]
 new RefreshParametersAttribute(new string[] 
 {
 	"TIC_Value_3","TIC_PresetQuantity_3"	}),
-new DependencyAttribute(typeof(TIC_VolumeUnit_3_OfflineUnitDep), (HistoryKeys)7, new string[] 
+new DependencyAttribute(typeof(TIC_VolumeUnit_3_OfflineUnitDep), (Placeholder)7, new string[] 
 {
 	"TIC_VolumeUnit_3_Local","TIC_Value_3","TIC_PresetQuantity_3","SU_UserVolumeFactor_1","TIC_Channel_3"	}),
 new DatasetAffinityAttribute(3,_String_UpDownloadDatasetParameter),

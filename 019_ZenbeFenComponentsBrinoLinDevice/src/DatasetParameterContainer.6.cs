@@ -48,7 +48,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.CDI_11_0101_5BH
                 // second argument tells the parameters apart: 73 here, with 72, 74 and 78 for the
                 // other load figures. Two parameters given the same pair would address the same
                 // device value, so keep the second number unique.
-                attrs[2] = /*[ProtocolSpecific.CDI.Attributes.CommunicationConfigCDIReadWriteAttribute(55, 73, 0)]*/ new CommunicationConfigCDIReadWriteAttribute (55, 73, 0);
+                attrs[2] = /*[ProtocolSpecific.CDI.Attributes.CommunicationConfigCDIReadWriteAttribute(55, 73, (byte)0)]*/ new CommunicationConfigCDIReadWriteAttribute (55, 73, (byte)0);
                 attrs[3] = /*[ConstantHelpLinkAttribute("")]*/ new ConstantHelpLinkAttribute ("");
 
                 // Edit display format "6.4f" shows the percentage with four decimals. The timing
@@ -80,7 +80,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.CDI_11_0101_5BH
                  DataObjectDecoratorAttributeBase[] attrs = new DataObjectDecoratorAttributeBase[9];
 
 
-                attrs[0] = /*[ProtocolSpecific.CDI.Attributes.CommunicationConfigCDIReadWriteAttribute(55, 45, 0)]*/ new CommunicationConfigCDIReadWriteAttribute (55, 45, 0);
+                attrs[0] = /*[ProtocolSpecific.CDI.Attributes.CommunicationConfigCDIReadWriteAttribute(55, 45, (byte)0)]*/ new CommunicationConfigCDIReadWriteAttribute (55, 45, (byte)0);
                 attrs[1] = /*[ConstantHelpLinkAttribute("Dev_NominalDiameter_1_1.html")]*/ new ConstantHelpLinkAttribute ("Dev_NominalDiameter_1_1.html");
 
 
@@ -119,7 +119,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.CDI_11_0101_5BH
                  DataObjectDecoratorAttributeBase[] attrs = new DataObjectDecoratorAttributeBase[9];
 
 
-                attrs[0] = /*[ProtocolSpecific.CDI.Attributes.CommunicationConfigCDIReadWriteAttribute(55, 85, 0)]*/ new CommunicationConfigCDIReadWriteAttribute (55, 85, 0);
+                attrs[0] = /*[ProtocolSpecific.CDI.Attributes.CommunicationConfigCDIReadWriteAttribute(55, 85, (byte)0)]*/ new CommunicationConfigCDIReadWriteAttribute (55, 85, (byte)0);
                 attrs[1] = /*[ConstantHelpLinkAttribute("")]*/ new ConstantHelpLinkAttribute ("");
 
 
@@ -157,7 +157,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.CDI_11_0101_5BH
                 attrs[1] = /*[NotPrintableAttribute()]*/ new NotPrintableAttribute ();
 
 
-                attrs[2] = /*[ProtocolSpecific.CDI.Attributes.CommunicationConfigCDIReadWriteAttribute(55, 97, 0)]*/ new CommunicationConfigCDIReadWriteAttribute (55, 97, 0);
+                attrs[2] = /*[ProtocolSpecific.CDI.Attributes.CommunicationConfigCDIReadWriteAttribute(55, 97, (byte)0)]*/ new CommunicationConfigCDIReadWriteAttribute (55, 97, (byte)0);
                 attrs[3] = /*[ConstantHelpLinkAttribute("")]*/ new ConstantHelpLinkAttribute ("");
 
                 // "6.8f" gives eight decimals, since times in seconds can be very small.
@@ -181,7 +181,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.CDI_11_0101_5BH
                  DataObjectDecoratorAttributeBase[] attrs = new DataObjectDecoratorAttributeBase[10];
 
 
-                attrs[0] = /*[ProtocolSpecific.CDI.Attributes.CommunicationConfigCDIReadWriteAttribute(55, 7, 0)]*/ new CommunicationConfigCDIReadWriteAttribute (55, 7, 0);
+                attrs[0] = /*[ProtocolSpecific.CDI.Attributes.CommunicationConfigCDIReadWriteAttribute(55, 7, (byte)0)]*/ new CommunicationConfigCDIReadWriteAttribute (55, 7, (byte)0);
                 attrs[1] = /*[ConstantHelpLinkAttribute("Dev_DateTimeFormat_1_1.html")]*/ new ConstantHelpLinkAttribute ("Dev_DateTimeFormat_1_1.html");
 
 
@@ -220,7 +220,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.CDI_11_0101_5BH
 
 
                 attrs[0] = /*[NotPrintableAttribute()]*/ new NotPrintableAttribute ();
-                attrs[1] = /*[ProtocolSpecific.CDI.Attributes.CommunicationConfigCDIReadWriteAttribute(55, 62, 0)]*/ new CommunicationConfigCDIReadWriteAttribute (55, 62, 0);
+                attrs[1] = /*[ProtocolSpecific.CDI.Attributes.CommunicationConfigCDIReadWriteAttribute(55, 62, (byte)0)]*/ new CommunicationConfigCDIReadWriteAttribute (55, 62, (byte)0);
                 attrs[2] = /*[ConstantHelpLinkAttribute("")]*/ new ConstantHelpLinkAttribute ("");
 
                 // The range 0 to 4294967295 covers every uint value, so U32MinMaxRule accepts any
@@ -253,7 +253,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.CDI_11_0101_5BH
 
                 // Second argument 72, next to 73 for the low-priority load and 74 for the config
                 // event load.
-                attrs[2] = /*[ProtocolSpecific.CDI.Attributes.CommunicationConfigCDIReadWriteAttribute(55, 72, 0)]*/ new CommunicationConfigCDIReadWriteAttribute (55, 72, 0);
+                attrs[2] = /*[ProtocolSpecific.CDI.Attributes.CommunicationConfigCDIReadWriteAttribute(55, 72, (byte)0)]*/ new CommunicationConfigCDIReadWriteAttribute (55, 72, (byte)0);
                 attrs[3] = /*[ConstantHelpLinkAttribute("")]*/ new ConstantHelpLinkAttribute ("");
 
                 attrs[4] = /*[ConstantEDDEditDisplayFormatAttribute("6.4f")]*/ new ConstantEDDEditDisplayFormatAttribute ("6.4f");
@@ -280,7 +280,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.CDI_11_0101_5BH
                 attrs[1] = /*[NotPrintableAttribute()]*/ new NotPrintableAttribute ();
 
 
-                attrs[2] = /*[ProtocolSpecific.CDI.Attributes.CommunicationConfigCDIReadWriteAttribute(55, 78, 0)]*/ new CommunicationConfigCDIReadWriteAttribute (55, 78, 0);
+                attrs[2] = /*[ProtocolSpecific.CDI.Attributes.CommunicationConfigCDIReadWriteAttribute(55, 78, (byte)0)]*/ new CommunicationConfigCDIReadWriteAttribute (55, 78, (byte)0);
                 attrs[3] = /*[ConstantHelpLinkAttribute("")]*/ new ConstantHelpLinkAttribute ("");
 
                 attrs[4] = /*[ConstantEDDEditDisplayFormatAttribute("6.4f")]*/ new ConstantEDDEditDisplayFormatAttribute ("6.4f");
@@ -305,7 +305,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.CDI_11_0101_5BH
 
 
                 attrs[0] = /*[NotPrintableAttribute()]*/ new NotPrintableAttribute ();
-                attrs[1] = /*[ProtocolSpecific.CDI.Attributes.CommunicationConfigCDIReadWriteAttribute(55, 58, 0)]*/ new CommunicationConfigCDIReadWriteAttribute (55, 58, 0);
+                attrs[1] = /*[ProtocolSpecific.CDI.Attributes.CommunicationConfigCDIReadWriteAttribute(55, 58, (byte)0)]*/ new CommunicationConfigCDIReadWriteAttribute (55, 58, (byte)0);
                 attrs[2] = /*[ConstantHelpLinkAttribute("")]*/ new ConstantHelpLinkAttribute ("");
 
                 // The range covers every byte value, so U8MinMaxRule never rejects a value of the
@@ -337,7 +337,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.CDI_11_0101_5BH
                 attrs[1] = /*[NotPrintableAttribute()]*/ new NotPrintableAttribute ();
 
 
-                attrs[2] = /*[ProtocolSpecific.CDI.Attributes.CommunicationConfigCDIReadWriteAttribute(55, 88, 0)]*/ new CommunicationConfigCDIReadWriteAttribute (55, 88, 0);
+                attrs[2] = /*[ProtocolSpecific.CDI.Attributes.CommunicationConfigCDIReadWriteAttribute(55, 88, (byte)0)]*/ new CommunicationConfigCDIReadWriteAttribute (55, 88, (byte)0);
                 attrs[3] = /*[ConstantHelpLinkAttribute("")]*/ new ConstantHelpLinkAttribute ("");
 
                 attrs[4] = /*[ConstantEDDEditDisplayFormatAttribute("6.8f")]*/ new ConstantEDDEditDisplayFormatAttribute ("6.8f");
@@ -365,7 +365,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.CDI_11_0101_5BH
                 attrs[1] = /*[NotPrintableAttribute()]*/ new NotPrintableAttribute ();
 
 
-                attrs[2] = /*[ProtocolSpecific.CDI.Attributes.CommunicationConfigCDIReadWriteAttribute(55, 80, 0)]*/ new CommunicationConfigCDIReadWriteAttribute (55, 80, 0);
+                attrs[2] = /*[ProtocolSpecific.CDI.Attributes.CommunicationConfigCDIReadWriteAttribute(55, 80, (byte)0)]*/ new CommunicationConfigCDIReadWriteAttribute (55, 80, (byte)0);
                 attrs[3] = /*[ConstantHelpLinkAttribute("")]*/ new ConstantHelpLinkAttribute ("");
 
 
@@ -394,7 +394,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.CDI_11_0101_5BH
                 attrs[1] = /*[NotPrintableAttribute()]*/ new NotPrintableAttribute ();
 
 
-                attrs[2] = /*[ProtocolSpecific.CDI.Attributes.CommunicationConfigCDIReadWriteAttribute(55, 74, 0)]*/ new CommunicationConfigCDIReadWriteAttribute (55, 74, 0);
+                attrs[2] = /*[ProtocolSpecific.CDI.Attributes.CommunicationConfigCDIReadWriteAttribute(55, 74, (byte)0)]*/ new CommunicationConfigCDIReadWriteAttribute (55, 74, (byte)0);
                 attrs[3] = /*[ConstantHelpLinkAttribute("")]*/ new ConstantHelpLinkAttribute ("");
 
                 attrs[4] = /*[ConstantEDDEditDisplayFormatAttribute("6.4f")]*/ new ConstantEDDEditDisplayFormatAttribute ("6.4f");
@@ -419,7 +419,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.CDI_11_0101_5BH
 
 
                 attrs[0] = /*[NotPrintableAttribute()]*/ new NotPrintableAttribute ();
-                attrs[1] = /*[ProtocolSpecific.CDI.Attributes.CommunicationConfigCDIReadWriteAttribute(55, 60, 0)]*/ new CommunicationConfigCDIReadWriteAttribute (55, 60, 0);
+                attrs[1] = /*[ProtocolSpecific.CDI.Attributes.CommunicationConfigCDIReadWriteAttribute(55, 60, (byte)0)]*/ new CommunicationConfigCDIReadWriteAttribute (55, 60, (byte)0);
                 attrs[2] = /*[ConstantHelpLinkAttribute("")]*/ new ConstantHelpLinkAttribute ("");
 
                 // The default 32823 must stay a valid entry of SaveDelivery_ENUM16, or the enum

@@ -28,7 +28,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.CDI_11_0101_5BH
             // not shown. The 0.00001 passed to the min/max rule is the float tolerance used when
             // checking limits.
             return new DataObjectDecoratorAttributeBase[] {
-                new global::BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.CDI.Attributes.CommunicationConfigCDIReadWriteAttribute(18, 59, 0),
+                new global::BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.CDI.Attributes.CommunicationConfigCDIReadWriteAttribute(18, 59, (byte)0),
                 new NotVisibleAttribute(),
                 new ConstantHelpLinkAttribute(@"FLOW_LowFlowLimit_1_1.html"),
                 new DynamicFloatDefaultAttribute(0f),
@@ -40,7 +40,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.CDI_11_0101_5BH
                 new DatasetAffinityAttribute(3, _String_UpDownloadDatasetParameter),
                 new global::BrinoLin.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute(@"DeviceModelResources", "OnValueLowFlowCutoff", @"a9d6e603-ecf5-e1e3-66c0-bebfd0047290", "On value low flow cutoff", "no description available"),
                 new global::BrinoLin.Extension.Frameworks.DataObjects.Attributes.ConstantHelpAttribute(@"DeviceModelResources", "OnValueLowFlowCutoff_TT", @"94d216e0-02ea-da84-ceb7-c5c1e3d6f5d7", "Enter on value for low flow cut off", "no description available"),
-                new UserLevelAttribute(global::BrinoLin.Extension.Frameworks.EDDDataObjects.UserLevelEnum.Operator, global::BrinoLin.Extension.Frameworks.EDDDataObjects.UserLevelEnum.Maintenance),
+                new UserLevelAttribute(1, 2),
             };
         }
 
@@ -52,12 +52,12 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.CDI_11_0101_5BH
             // editable whatever the lock state. The byte range 0..32 includes 0.
             return new DataObjectDecoratorAttributeBase[] {
                 new NotPersistentAttribute(),
-                new global::BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.CDI.Attributes.CommunicationConfigCDIReadWriteAttribute(91, 106, 0),
+                new global::BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.CDI.Attributes.CommunicationConfigCDIReadWriteAttribute(91, 106, (byte)0),
                 new ConstantHelpLinkAttribute(@""),
                 new global::BrinoLin.Extension.Frameworks.DataObjects.DataObjects.Attributes.ConstantRangeAttribute((byte)0, (byte)32),
                 new ConstraintAttribute(typeof(global::BrinoLin.Extension.Frameworks.DataObjects.Rules.U8MinMaxRule)),
                 new global::BrinoLin.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute(@"DeviceModelResources", "FilterDepthMedian", @"85ec0109-e5d2-dae2-b8a2-b5c2abf9d98a", "Median filter depth ", "no description available"),
-                new UserLevelAttribute(global::BrinoLin.Extension.Frameworks.EDDDataObjects.UserLevelEnum.Service),
+                new UserLevelAttribute(5),
             };
         }
 
@@ -71,7 +71,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.CDI_11_0101_5BH
             return new DataObjectDecoratorAttributeBase[] {
                 new NotPersistentAttribute(),
                 new NotPrintableAttribute(),
-                new global::BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.CDI.Attributes.CommunicationConfigCDIReadWriteAttribute(91, 138, 0),
+                new global::BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.CDI.Attributes.CommunicationConfigCDIReadWriteAttribute(91, 138, (byte)0),
                 new ConstantHelpLinkAttribute(@""),
                 new ConstantFloatDefaultAttribute(1f),
                 new global::BrinoLin.Extension.Frameworks.DataObjects.DataObjects.Attributes.ConstantRangeAttribute(0f, 3E+38f),
@@ -79,7 +79,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.CDI_11_0101_5BH
                 new ConstraintAttribute(typeof(global::BrinoLin.Extension.Frameworks.DataObjects.Rules.FloatMinMaxRule), 0.00001f),
                 new DependencyAttribute(typeof(MID_GainLowDifference_1_GlobalDep), @"STD_LockingState_1"),
                 new global::BrinoLin.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute(@"DeviceModelResources", "UniversalFiller_Gain low diff.", @"1f3c1a67-825e-041a-282a-1be9b1f1a8ed", "Gain low diff.", "no description available"),
-                new UserLevelAttribute(global::BrinoLin.Extension.Frameworks.EDDDataObjects.UserLevelEnum.Development),
+                new UserLevelAttribute(5),
             };
         }
 
@@ -90,14 +90,14 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.CDI_11_0101_5BH
             // lock state, which the median depth does not.
             return new DataObjectDecoratorAttributeBase[] {
                 new NotPersistentAttribute(),
-                new global::BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.CDI.Attributes.CommunicationConfigCDIReadWriteAttribute(91, 105, 0),
+                new global::BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.CDI.Attributes.CommunicationConfigCDIReadWriteAttribute(91, 105, (byte)0),
                 new ConstantHelpLinkAttribute(@""),
                 new ConstantU8DefaultAttribute(4),
                 new global::BrinoLin.Extension.Frameworks.DataObjects.DataObjects.Attributes.ConstantRangeAttribute((byte)0, (byte)32),
                 new ConstraintAttribute(typeof(global::BrinoLin.Extension.Frameworks.DataObjects.Rules.U8MinMaxRule)),
                 new DependencyAttribute(typeof(MID_FilterDepthBinomial_1_GlobalDep), @"STD_LockingState_1"),
                 new global::BrinoLin.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute(@"DeviceModelResources", "FilterDepthBinomial", @"c843740b-07d4-b2dd-c6d5-b3a2e607c5ed", "Binomial filter depth ", "no description available"),
-                new UserLevelAttribute(global::BrinoLin.Extension.Frameworks.EDDDataObjects.UserLevelEnum.Service),
+                new UserLevelAttribute(5),
             };
         }
 
@@ -109,14 +109,14 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.CDI_11_0101_5BH
             // settings, it depends only on STD_LockingState_1.
             return new DataObjectDecoratorAttributeBase[] {
                 new NotPrintableAttribute(),
-                new global::BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.CDI.Attributes.CommunicationConfigCDIReadWriteAttribute(91, 85, 0),
+                new global::BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.CDI.Attributes.CommunicationConfigCDIReadWriteAttribute(91, 85, (byte)0),
                 new ConstantHelpLinkAttribute(@""),
                 new ConstantU16DefaultAttribute(32809),
                 new ConstantEDDEnumeratedListAttribute(typeof(AmplifierGainMode_ENUM16)),
                 new ConstraintAttribute(typeof(global::BrinoLin.Extension.Frameworks.EDDDataObjects.RulesAndDependencies.EDDEnumValidationRule)),
                 new DependencyAttribute(typeof(MID_GainMode_1_GlobalDep), @"STD_LockingState_1"),
                 new global::BrinoLin.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute(@"DeviceModelResources", "UniversalFiller_Gain mode", @"a5e4efc5-f7bc-d4dc-cb79-c2d9d3055387", "Gain mode", "setzt den mode für die analoge vorverstärkung "),
-                new UserLevelAttribute(global::BrinoLin.Extension.Frameworks.EDDDataObjects.UserLevelEnum.Development),
+                new UserLevelAttribute(5),
             };
         }
 
@@ -128,7 +128,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.CDI_11_0101_5BH
             // step if either changes.
             return new DataObjectDecoratorAttributeBase[] {
                 new NotPrintableAttribute(),
-                new global::BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.CDI.Attributes.CommunicationConfigCDIReadWriteAttribute(91, 143, 0),
+                new global::BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.CDI.Attributes.CommunicationConfigCDIReadWriteAttribute(91, 143, (byte)0),
                 new ConstantHelpLinkAttribute(@""),
                 new ConstantFloatDefaultAttribute(1f),
                 new global::BrinoLin.Extension.Frameworks.DataObjects.DataObjects.Attributes.ConstantRangeAttribute(0f, 3E+38f),
@@ -136,7 +136,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.CDI_11_0101_5BH
                 new ConstraintAttribute(typeof(global::BrinoLin.Extension.Frameworks.DataObjects.Rules.FloatMinMaxRule), 0.00001f),
                 new DependencyAttribute(typeof(MID_GainHighDifference_1_GlobalDep), @"STD_LockingState_1"),
                 new global::BrinoLin.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute(@"DeviceModelResources", "UniversalFiller_Gain high diff.", @"0c4e5411-7a63-3351-b230-1c2f3905c6b4", "Gain high diff.", "no description available"),
-                new UserLevelAttribute(global::BrinoLin.Extension.Frameworks.EDDDataObjects.UserLevelEnum.Development),
+                new UserLevelAttribute(5),
             };
         }
 
@@ -148,7 +148,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.CDI_11_0101_5BH
             // here has its own resource GUID, separate from the inner diameter's "m", so they must
             // be relabelled separately.
             return new DataObjectDecoratorAttributeBase[] {
-                new global::BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.CDI.Attributes.CommunicationConfigCDIReadWriteAttribute(91, 78, 0),
+                new global::BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.CDI.Attributes.CommunicationConfigCDIReadWriteAttribute(91, 78, (byte)0),
                 new ConstantHelpLinkAttribute(@""),
                 new ConstantFloatDefaultAttribute(0.08f),
                 new global::BrinoLin.Extension.Frameworks.DataObjects.DataObjects.Attributes.ConstantRangeAttribute(0.001f, 3E+38f),
@@ -157,7 +157,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.CDI_11_0101_5BH
                 new ConstraintAttribute(typeof(global::BrinoLin.Extension.Frameworks.DataObjects.Rules.FloatMinMaxRule), 0.00001f),
                 new DependencyAttribute(typeof(MID_NominalDiameter_1_GlobalDep), @"STD_LockingState_1"),
                 new global::BrinoLin.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute(@"DeviceModelResources", "NominalDiameter", @"afb801c7-10e6-e6d4-cdb8-8d64609d9b79", "Nominal diameter", "Nominal diameter of the sensor tube. used to calculate flow values."),
-                new UserLevelAttribute(global::BrinoLin.Extension.Frameworks.EDDDataObjects.UserLevelEnum.Service, global::BrinoLin.Extension.Frameworks.EDDDataObjects.UserLevelEnum.Development),
+                new UserLevelAttribute(5, 5),
             };
         }
 
@@ -168,14 +168,14 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.CDI_11_0101_5BH
             // taken as read from the device. The 6.0f display format shows it without decimal
             // places, even though the stored value is a float.
             return new DataObjectDecoratorAttributeBase[] {
-                new global::BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.CDI.Attributes.CommunicationConfigCDIReadWriteAttribute(91, 26, 0),
+                new global::BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.CDI.Attributes.CommunicationConfigCDIReadWriteAttribute(91, 26, (byte)0),
                 new ConstantHelpLinkAttribute(@"MID_ZeroPoint_1_1.html"),
                 new global::BrinoLin.Extension.Frameworks.DataObjects.DataObjects.Attributes.ConstantRangeAttribute(-3.4E+38f, 3.4E+38f),
                 new ConstantEDDEditDisplayFormatAttribute(@"6.0f"),
                 new ConstraintAttribute(typeof(global::BrinoLin.Extension.Frameworks.DataObjects.Rules.FloatMinMaxRule), 0.00001f),
                 new DependencyAttribute(typeof(MID_ZeroPoint_1_GlobalDep), @"STD_LockingState_1"),
                 new global::BrinoLin.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute(@"DeviceModelResources", "ZeroPoint", @"3e819f81-6a7f-5f6f-5963-466a80a2841e", "Zero point", "Sensor Zeropoint in PIPO."),
-                new UserLevelAttribute(global::BrinoLin.Extension.Frameworks.EDDDataObjects.UserLevelEnum.Operator, global::BrinoLin.Extension.Frameworks.EDDDataObjects.UserLevelEnum.Service),
+                new UserLevelAttribute(1, 5),
             };
         }
 
@@ -185,7 +185,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.CDI_11_0101_5BH
             // The filter time constant is limited to 0..100 s and has no default. A value of 0
             // passes the range check.
             return new DataObjectDecoratorAttributeBase[] {
-                new global::BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.CDI.Attributes.CommunicationConfigCDIReadWriteAttribute(91, 229, 0),
+                new global::BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.CDI.Attributes.CommunicationConfigCDIReadWriteAttribute(91, 229, (byte)0),
                 new ConstantHelpLinkAttribute(@""),
                 new global::BrinoLin.Extension.Frameworks.DataObjects.DataObjects.Attributes.ConstantRangeAttribute(0f, 100f),
                 new ConstantEDDEditDisplayFormatAttribute(@"6.4f"),
@@ -193,7 +193,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.CDI_11_0101_5BH
                 new ConstraintAttribute(typeof(global::BrinoLin.Extension.Frameworks.DataObjects.Rules.FloatMinMaxRule), 0.00001f),
                 new DependencyAttribute(typeof(MID_FilterTimeConstant_1_GlobalDep), @"STD_LockingState_1"),
                 new global::BrinoLin.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute(@"DeviceModelResources", "FilterTimeConstant", @"07e80dec-eee3-dcea-c098-bfe1e3dee5d5", "Filter time constant", "no description available"),
-                new UserLevelAttribute(global::BrinoLin.Extension.Frameworks.EDDDataObjects.UserLevelEnum.Service),
+                new UserLevelAttribute(5),
             };
         }
 
@@ -207,14 +207,14 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.CDI_11_0101_5BH
             return new DataObjectDecoratorAttributeBase[] {
                 new NotPersistentAttribute(),
                 new NotPrintableAttribute(),
-                new global::BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.CDI.Attributes.CommunicationConfigCDIReadWriteAttribute(91, 133, 0),
+                new global::BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.CDI.Attributes.CommunicationConfigCDIReadWriteAttribute(91, 133, (byte)0),
                 new ConstantHelpLinkAttribute(@""),
                 new ConstantU16DefaultAttribute(32823),
                 new ConstantEDDEnumeratedListAttribute(typeof(HardwareAdjust_ENUM16)),
                 new ConstraintAttribute(typeof(global::BrinoLin.Extension.Frameworks.EDDDataObjects.RulesAndDependencies.EDDEnumValidationRule)),
                 new DependencyAttribute(typeof(MID_HardwareAdjust_1_GlobalDep), @"STD_LockingState_1"),
                 new global::BrinoLin.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute(@"DeviceModelResources", "UniversalFiller_Hardware adjust", @"1b5e3313-4b63-4f60-1f0c-a294e60512ec", "Hardware adjust", "production parameter to trigger the hardware adjust."),
-                new UserLevelAttribute(global::BrinoLin.Extension.Frameworks.EDDDataObjects.UserLevelEnum.Development),
+                new UserLevelAttribute(5),
             };
         }
 
@@ -224,7 +224,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.CDI_11_0101_5BH
             // The inner diameter mirrors the nominal diameter: 0.08 m default, 0.001 m minimum. A
             // change to the limits or default of one should be matched in the other.
             return new DataObjectDecoratorAttributeBase[] {
-                new global::BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.CDI.Attributes.CommunicationConfigCDIReadWriteAttribute(91, 21, 0),
+                new global::BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.CDI.Attributes.CommunicationConfigCDIReadWriteAttribute(91, 21, (byte)0),
                 new ConstantHelpLinkAttribute(@""),
                 new ConstantFloatDefaultAttribute(0.08f),
                 new global::BrinoLin.Extension.Frameworks.DataObjects.DataObjects.Attributes.ConstantRangeAttribute(0.001f, 3E+38f),
@@ -233,7 +233,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.CDI_11_0101_5BH
                 new ConstraintAttribute(typeof(global::BrinoLin.Extension.Frameworks.DataObjects.Rules.FloatMinMaxRule), 0.00001f),
                 new DependencyAttribute(typeof(MID_InnerDiameter_1_GlobalDep), @"STD_LockingState_1"),
                 new global::BrinoLin.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute(@"DeviceModelResources", "InnerTubeDiameter", @"b3d6fdcb-17e6-e4ce-8cb8-a072818fa447", "Tube inner diameter", "inner diameter of the sensor tube. used to calculate flow values."),
-                new UserLevelAttribute(global::BrinoLin.Extension.Frameworks.EDDDataObjects.UserLevelEnum.Service, global::BrinoLin.Extension.Frameworks.EDDDataObjects.UserLevelEnum.Development),
+                new UserLevelAttribute(5, 5),
             };
         }
 
@@ -246,13 +246,13 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.CDI_11_0101_5BH
             // UserLevelValidity rather than UserLevel, which makes it a Service-only read-out.
             return new DataObjectDecoratorAttributeBase[] {
                 new DeviceReadableWritableAttribute(true, false),
-                new global::BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.CDI.Attributes.CommunicationConfigCDIReadWriteAttribute(91, 8, 0),
+                new global::BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.CDI.Attributes.CommunicationConfigCDIReadWriteAttribute(91, 8, (byte)0),
                 new ConstantHelpLinkAttribute(@""),
                 new ConstantEDDEditDisplayFormatAttribute(@"6.4f"),
                 new global::BrinoLin.Extension.Frameworks.DataObjects.Attributes.ConstantUnitAttribute(@"DeviceModelResources", "Meter_per_Second_m/s", @"5776939d-a173-6036-6158-307514282923", "m/s", "UNIT"),
                 new ConstraintAttribute(typeof(global::BrinoLin.Extension.Frameworks.DataObjects.Rules.FloatMinMaxRule), 0.00001f),
                 new global::BrinoLin.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute(@"DeviceModelResources", "FlowVelocity", @"b5fbe4ec-1a0f-6a69-1853-386780ab797d", "Flow velocity", "Measured flow velocity"),
-                new UserLevelValidityAttribute(global::BrinoLin.Extension.Frameworks.EDDDataObjects.UserLevelEnum.Service),
+                new UserLevelValidityAttribute(5),
             };
         }
     }

@@ -31,7 +31,7 @@ public partial class DatasetParameterContainer : DataObjectContainerBase
                        {
                        	 new EDDDataObjects.DeviceReadableWritableAttribute(true,false),
                          new NotPrintableAttribute(),
-                         new CommunicationConfigCDIReadWriteAttribute(0x5B, 0xAF, 0),
+                         new CommunicationConfigCDIReadWriteAttribute(0x5B, 0xAF, (byte)0),
                          new ConstantHelpLinkAttribute(""),
                          new DynamicFloatDefaultAttribute(0.0f),
                          new ConstantEDDEditDisplayFormatAttribute("6.4f"),
@@ -53,7 +53,7 @@ public partial class DatasetParameterContainer : DataObjectContainerBase
             return new DataObjectDecoratorAttributeBase[]
                        {
                        	 new EDDDataObjects.DeviceReadableWritableAttribute(true,false),
-                         new CommunicationConfigCDIReadWriteAttribute(0x5B, 0xA2, 0),
+                         new CommunicationConfigCDIReadWriteAttribute(0x5B, 0xA2, (byte)0),
                          new ConstantHelpLinkAttribute(""),
                          new ConstantEDDEditDisplayFormatAttribute("6.4f"),
                          new ConstantUnitAttribute("DeviceModelResources", "Volt_V", "8bea05f6-c2df-bc73-653d-61778b8f9c97", "V", "UNIT"),
@@ -75,7 +75,7 @@ public partial class DatasetParameterContainer : DataObjectContainerBase
                        {
                          new NotPersistentAttribute(),
                          new NotPrintableAttribute(),
-                         new CommunicationConfigCDIReadWriteAttribute(0x5B, 0x98, 0),
+                         new CommunicationConfigCDIReadWriteAttribute(0x5B, 0x98, (byte)0),
                          new ConstantHelpLinkAttribute(""),
                          new ConstantU16DefaultAttribute(0x190),
                          new ConstantRangeAttribute((ushort)(0x000000), (ushort)0xFFFF),
@@ -97,7 +97,7 @@ public partial class DatasetParameterContainer : DataObjectContainerBase
             return new DataObjectDecoratorAttributeBase[]
                        {
                          new NotPrintableAttribute(),
-                         new CommunicationConfigCDIReadWriteAttribute(0x5B, 0x0104, 0),
+                         new CommunicationConfigCDIReadWriteAttribute(0x5B, 0x0104, (byte)0),
                          new ConstantHelpLinkAttribute(""),
                          new ConstantFloatDefaultAttribute(0.001f),
                          new ConstantRangeAttribute((float)(-3.0E+38), (float)(3.0E+38)),
@@ -122,7 +122,7 @@ public partial class DatasetParameterContainer : DataObjectContainerBase
                        	 new NotPersistentAttribute(),
                        	 new EDDDataObjects.DeviceReadableWritableAttribute(true,false),
                          new NotPrintableAttribute(),
-                         new CommunicationConfigCDIReadWriteAttribute(0x5B, 0x97, 0),
+                         new CommunicationConfigCDIReadWriteAttribute(0x5B, 0x97, (byte)0),
                          new ConstantHelpLinkAttribute(""),
                          new ConstraintAttribute(typeof( U16MinMaxRule )),
                          new ConstantLabelAttribute("DeviceModelResources", "UniversalFiller_Curr. full coil", "dceb7a65-7e16-fd43-2f22-eec9af1b0106", "Curr. full coil", "no description available"),
@@ -141,7 +141,7 @@ public partial class DatasetParameterContainer : DataObjectContainerBase
             return new DataObjectDecoratorAttributeBase[]
                        {
                          new NotPrintableAttribute(),
-                         new CommunicationConfigCDIReadWriteAttribute(0x5B, 0x0106, 0),
+                         new CommunicationConfigCDIReadWriteAttribute(0x5B, 0x0106, (byte)0),
                          new ConstantHelpLinkAttribute(""),
                          new ConstantFloatDefaultAttribute(1f),
                          new ConstantRangeAttribute((float)(-3.0E+38), (float)(3.0E+38)),
@@ -163,7 +163,7 @@ public partial class DatasetParameterContainer : DataObjectContainerBase
             return new DataObjectDecoratorAttributeBase[]
                        {
                          new NotPrintableAttribute(),
-                         new CommunicationConfigCDIReadWriteAttribute(0x5B, 0x9C, 0),
+                         new CommunicationConfigCDIReadWriteAttribute(0x5B, 0x9C, (byte)0),
                          new ConstantHelpLinkAttribute(""),
                          new ConstantU16DefaultAttribute(0xAE14),
                          new ConstantRangeAttribute((ushort)(0x000000), (ushort)0xFFFF),
@@ -184,7 +184,7 @@ public partial class DatasetParameterContainer : DataObjectContainerBase
             // re-evaluate when STD_LockingState_1 changes.
             return new DataObjectDecoratorAttributeBase[]
                        {
-                         new CommunicationConfigCDIReadWriteAttribute(0x5B, 0x16, 0),
+                         new CommunicationConfigCDIReadWriteAttribute(0x5B, 0x16, (byte)0),
                          new ConstantHelpLinkAttribute("MID_MeasuringPeriod_1_1.html"),
                          new ConstantFloatDefaultAttribute(12.5f),
                          new ConstantRangeAttribute((float)(6), (float)(80)),
@@ -207,7 +207,7 @@ public partial class DatasetParameterContainer : DataObjectContainerBase
                        {
                        	 new NotPersistentAttribute(),
                          new NotPrintableAttribute(),
-                         new CommunicationConfigCDIReadWriteAttribute(0x5B, 0x96, 0),
+                         new CommunicationConfigCDIReadWriteAttribute(0x5B, 0x96, (byte)0),
                          new ConstantHelpLinkAttribute(""),
                          new ConstantRangeAttribute((ushort)(0x000000), (ushort)0xFFFF),
                          new ConstraintAttribute(typeof( U16MinMaxRule )),
@@ -226,7 +226,7 @@ public partial class DatasetParameterContainer : DataObjectContainerBase
             return new DataObjectDecoratorAttributeBase[]
                        {
                          new NotPrintableAttribute(),
-                         new CommunicationConfigCDIReadWriteAttribute(0x5B, 0x0103, 0),
+                         new CommunicationConfigCDIReadWriteAttribute(0x5B, 0x0103, (byte)0),
                          new ConstantHelpLinkAttribute(""),
                          new ConstantU16DefaultAttribute(0x80D3),
                          new ConstantEDDEnumeratedListAttribute(typeof( NoYes_ENUM16 )),
@@ -246,7 +246,7 @@ public partial class DatasetParameterContainer : DataObjectContainerBase
             // the measuring period, although both show "ms".
             return new DataObjectDecoratorAttributeBase[]
                        {
-                         new CommunicationConfigCDIReadWriteAttribute(0x5B, 0x17, 0),
+                         new CommunicationConfigCDIReadWriteAttribute(0x5B, 0x17, (byte)0),
                          new ConstantHelpLinkAttribute("MID_IntegrationTime_1_1.html"),
                          new ConstantFloatDefaultAttribute(5f),
                          new ConstantRangeAttribute((float)(1), (float)(65)),
@@ -271,7 +271,7 @@ public partial class DatasetParameterContainer : DataObjectContainerBase
             return new DataObjectDecoratorAttributeBase[]
                        {
                        	 new EDDDataObjects.DeviceReadableWritableAttribute(true,false),
-                         new CommunicationConfigCDIReadWriteAttribute(0x5B, 0xB0, 0),
+                         new CommunicationConfigCDIReadWriteAttribute(0x5B, 0xB0, (byte)0),
                          new ConstantHelpLinkAttribute(""),
                          new DynamicFloatDefaultAttribute(0.0f),
                          new ConstantEDDEditDisplayFormatAttribute("6.4f"),
@@ -293,7 +293,7 @@ public partial class DatasetParameterContainer : DataObjectContainerBase
                        {
                        	 new EDDDataObjects.DeviceReadableWritableAttribute(true,false),
                          new NotPrintableAttribute(),
-                         new CommunicationConfigCDIReadWriteAttribute(0x5B, 0xF5, 0),
+                         new CommunicationConfigCDIReadWriteAttribute(0x5B, 0xF5, (byte)0),
                          new ConstantHelpLinkAttribute(""),
                          new ConstraintAttribute(typeof( U16MinMaxRule )),
                          new ConstantLabelAttribute("DeviceModelResources", "UniversalFiller_Curr. coil", "1f0904f7-12e4-a8c8-7fd7-baf3aac9fbed", "Curr. coil", "used to adjust the coil current system"),

@@ -19,7 +19,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.CDI_11_0101_5BH
             // The dependency rule reads TIC_Channel_1 and STD_LockingState_1. It is the only
             // setting here with user level 1 and nothing else.
             return new DataObjectDecoratorAttributeBase[] {
-                new CommunicationConfigCDIReadWriteAttribute(30, 19, 0),
+                new CommunicationConfigCDIReadWriteAttribute(30, 19, (byte)0),
                 new NotVisibleAttribute(),
                 new ConstantHelpLinkAttribute("TIC_Control_1_1.html"),
                 new ConstantU16DefaultAttribute(33310),

@@ -3,6 +3,7 @@ extern alias Model032;
 extern alias Model034;
 extern alias Model033;
 extern alias Model031;
+extern alias Model019;
 using System;
 using System.Collections;
 using System.Reflection;
@@ -29,6 +30,7 @@ using TCP103A = Model032::ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_103A_0
 using TCP844A = Model034::ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_844A_0101_8x1B;
 using TCP1051 = Model033::ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_1051_0101_8x1B;
 using NORNETOR = Model031::ZenbeFen.Components.BrinoLin.DeviceModel.NORNETOR;
+using CDI5BH = Model019::ZenbeFen.Components.BrinoLin.DeviceModel.CDI_11_0101_5BH;
 
 namespace FieldDevices.Tests.DeviceModels
 {
@@ -119,6 +121,15 @@ namespace FieldDevices.Tests.DeviceModels
             Assert.Equal(20f, model.Parameters.FLOW_ReferenceTemperature_1.Value);
             Assert.Equal("°C", model.Parameters.FLOW_ReferenceTemperature_1.Unit.DefaultText);
             Assert.NotEmpty(model.Upload_Root.MenuItemsEntries);
+        }
+
+        [Fact]
+        public void CdiModel5BHHoldsItsTelegramDelayInMillisecondsAndModbusMenu()
+        {
+            CDI5BH.OfflineDeviceModelDataset model = (CDI5BH.OfflineDeviceModelDataset)BuildModel(typeof(CDI5BH.Dataset), "CDI_11_0101_5BH");
+            Assert.Equal(6f, model.Parameters.MB_TelegramDelay_1.Value);
+            Assert.Equal("ms", model.Parameters.MB_TelegramDelay_1.Unit.DefaultText);
+            Assert.NotEmpty(model.Modbus_Menu_Instance_1.MenuItemsEntries);
         }
 
         [Fact]

@@ -1,0 +1,20 @@
+using BrinoLin.BasicDataTypes;
+using BrinoLin.Extension.EDDDataTypes.ListItem;
+using BrinoLin.Extension.Frameworks.DataObjects.Framework;
+using BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies;
+using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
+
+namespace ZenbeFen.Components.BrinoLin.DeviceModel.CDI_11_0101_5BH
+{
+    /// <summary>
+    /// It is calculated again when BatchProfile_ActInstance, BATCHP_BatchInputSelector_1, BATCHP_BatchStages_1, STD_SWOptionActiveOverview_1 change.
+    /// </summary>
+    public class BATCHP_StopStage2_1_GlobalDep : AttributeDependency
+    {
+        public override void DoCalculate(CalcInfo calcInfo)
+        {
+            DataObjectBase thisObject = DataObject as DataObjectBase;
+            calcInfo.CheckArguments(_arguments);
+        }
+    }
+}

@@ -1,0 +1,19 @@
+using BrinoLin.BasicDataTypes;
+using BrinoLin.Extension.EDDDataTypes.ListItem;
+using BrinoLin.Extension.Frameworks.DataObjects.Framework;
+using BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies;
+using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
+
+namespace ZenbeFen.Components.BrinoLin.DeviceModel.CDI_11_0101_5BH
+{
+    /// <summary>
+    /// It names no argument, so nothing is calculated.
+    /// </summary>
+    public class Dev_DATVersion_1_GlobalDep : AttributeDependency
+    {
+        public override void DoCalculate(CalcInfo calcInfo)
+        {
+            DataObjectBase thisObject = DataObject as DataObjectBase;
+        }
+    }
+}

@@ -1,0 +1,19 @@
+using BrinoLin.Extension.EDDDataTypes.ListItem;
+using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
+
+namespace ZenbeFen.Components.BrinoLin.DeviceModel.CDI_11_0101_5BH
+{
+    /// <summary>
+    /// The items of the same menu (by its title) in a sibling model, those this model holds.
+    /// </summary>
+    internal class SwitchOutput_Menu_Instance_1_MenuItemsList : IEDDMenuItemsListProvider
+    {
+        public MenuListItem[] GetList()
+        {
+            return new MenuListItem[]
+            {
+                new ParameterMenuListItem("SO_InputSelector_1")
+            };
+        }
+    }
+}

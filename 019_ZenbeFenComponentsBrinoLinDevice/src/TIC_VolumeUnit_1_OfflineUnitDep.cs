@@ -1,0 +1,25 @@
+using BrinoLin.BasicDataTypes;
+using BrinoLin.Extension.EDDDataTypes.ListItem;
+using BrinoLin.Extension.Frameworks.DataObjects.Framework;
+using BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies;
+using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
+
+namespace ZenbeFen.Components.BrinoLin.DeviceModel.CDI_11_0101_5BH
+{
+    /// <summary>
+    /// Offline, the unit the dependent values are stored in (argument 0, the local copy) follows the
+    /// selected unit, as its siblings record it after converting.
+    /// </summary>
+    public class TIC_VolumeUnit_1_OfflineUnitDep : FarValueDependency
+    {
+        public override void DoCalculate(CalcInfo calcInfo)
+        {
+            EDDEnumerated16DataObject unit = DataObject as EDDEnumerated16DataObject;
+            EDDEnumerated16DataObject storedUnit = _arguments[0] as EDDEnumerated16DataObject;
+            if (unit != null && storedUnit != null && !calcInfo.IsParameterOnline(unit))
+            {
+                storedUnit.Value = unit.Value;
+            }
+        }
+    }
+}
