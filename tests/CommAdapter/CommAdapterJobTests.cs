@@ -12,6 +12,7 @@ using BrinoLin.Services.Application.Communication.TransactionManagementService;
 using BrinoLin.Services.Application.DataAccess;
 using BrinoLin.Services.Application.DataAccess.DataAccessService;
 using BrinoLin.Services.Implementation.Clients.Application.DataAccess.DataAccessService;
+using BrinoLin.Services.Implementation.ServiceData.Application.Communication.TransactionManagementService.PROFIBUS;
 using FieldDevices.Tests.Gateway;
 using PelnoLor.CommAdapter.Base;
 using PelnoLor.CommAdapter.Base.Enumerations;
@@ -199,6 +200,43 @@ namespace FieldDevices.Tests.CommAdapter
 
             AssertTrendReassembled(job);
             Assert.Equal(3, blocks);
+        }
+
+        [Fact]
+        public void ProfibusTrendIsReadInBlocksAndReassembledIntoItsChannels()
+        {
+            // PROFIBUS indexes on slot 1: 10 prepare, 11 status, 12 block offset, 13 block data, 14 end of transfer.
+            var arguments = Arguments("slot", (byte)1, "prepareCommand", (byte)10, "prepareCommandLength", (byte)6, "statusCommand", (byte)11,
+                "cfgReadWrite", (byte)12, "cfgReadWriteLength", (byte)3, "transferCommand", (byte)13, "defaultFrameSize", (byte)6,
+                "dataTransferred", (byte)14, "dataTransferredLength", (byte)2, "closeFunctionCodeRequest", (byte)2);
+            var written = new Dictionary<byte, byte[]>();
+            int blocks = 0, closed = 0;
+            CaJob job = Run(new PelnoLor.CommAdapter.PB.CaJobFactoryPB(), arguments, sent =>
+            {
+                var request = (ProfibusTransactionRequest)sent;
+                byte[] answer = null;
+                if (request.CommunicationData != null)
+                {
+                    written[request.Index] = request.CommunicationData;
+                    if (request.Index == 14) closed++;
+                }
+                else if (request.Index == 10)
+                {
+                    // The prepare answer also gives the trend interval (bytes 6-9) and the four input selectors (11-18).
+                    answer = Prepared(written[10]).Take(5).Concat(new byte[] { written[10][5], 0, 0, 0, 0, 0, 0, 1, 0, 2, 0, 0, 0, 0 }).ToArray();
+                }
+                else if (request.Index == 11) answer = Ready(0x8C);
+                else
+                {
+                    blocks++;
+                    answer = new byte[] { 0 }.Concat(Trend.Skip(written[12][1] << 8 | written[12][2]).Take(6)).ToArray();
+                }
+                return new[] { answer == null ? new ProfibusTransactionResponse(1, request.Index) : new ProfibusTransactionResponse(1, request.Index, answer) };
+            });
+
+            AssertTrendReassembled(job);
+            Assert.Equal(3, blocks);
+            Assert.Equal(2, closed);
         }
     }
 }

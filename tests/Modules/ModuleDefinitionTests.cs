@@ -16,6 +16,7 @@ namespace FieldDevices.Tests.Modules
         [InlineData(typeof(PelnoLor.CommAdapter.HART.Ports.CommAdapterPort))]
         [InlineData(typeof(PelnoLor.CommAdapter.CDI.Ports.CommAdapterPort))]
         [InlineData(typeof(PelnoLor.CommAdapter.MB.Ports.CommAdapterPort))]
+        [InlineData(typeof(PelnoLor.CommAdapter.PB.Ports.CommAdapterPort))]
         [InlineData(typeof(UploadDownloadManagerBO.Port.UploadDownloadMainPort))]
         public void ModuleBuilderFindsTheModuleInItsAssembly(Type mainPort)
         {

@@ -522,11 +522,11 @@ namespace PelnoLor.CommAdapter.PB.Decorators
                 string errorMessage = String.Empty;
                 switch (internalCommData.PrepareStatus_res)
                 {
-                    case CaDevicePrepareCmdStatus.commandOk:
+                    case CaDevicePrepareCmdStatus.Success:
                     // Both dataRequested and operationInProgress count as accepted. Readiness of
                     // the data is checked later by the GetStatus poll.
-                    case CaDevicePrepareCmdStatus.dataRequested:
-                    case CaDevicePrepareCmdStatus.operationInProgress:
+                    case CaDevicePrepareCmdStatus.Queued:
+                    case CaDevicePrepareCmdStatus.Ready:
                         if (!(this.Validate(responseData[0], internalCommData.TransactionID, ref errorMessage, String.Format("{0}.Prepare TransactionID were wrong.", this.GetType())) &&
                             this.Validate(responseData[1], internalCommData.BlockInstance, ref errorMessage, String.Format("{0}.Prepare BlockInstance were wrong.", this.GetType())) &&
                             this.Validate(responseData[2], internalCommData.ItemId, ref errorMessage, String.Format("{0}.Prepare ItemId were wrong.", this.GetType()))))
@@ -552,7 +552,7 @@ namespace PelnoLor.CommAdapter.PB.Decorators
 
                     // This status hands control to the bus task's prepare-read sequence and does
                     // not re-enter Execute here.
-                    case CaDevicePrepareCmdStatus.bioError:
+                    case CaDevicePrepareCmdStatus.Busy:
                         ((IBusDecoratorPB)busTask).Sequence_PrepareRead(null);
                         return;
 
@@ -735,7 +735,7 @@ namespace PelnoLor.CommAdapter.PB.Decorators
                 commandData = new byte[CaArguments.GetCommand(ResponseData, this.Arguments, "prepareCommandLength")];
                 commandData[0] = internalCommData.TransactionID; // Transaction id
                 commandData[1] = this.ParentCaJob.RequestData.RequestData.BlockInstance;
-                commandData[2] = CaArguments.GetTransactionIDValue(ResponseData, Arguments, CaTransactionIdTag.DataTransferred);
+                commandData[2] = CaArguments.GetTransactionIDValue(ResponseData, Arguments, CaTransactionIdTag.EndOfTransfer);
                 commandData[3] = internalCommData.Version;
 
                 commandData[4] = internalCommData.BitResolution;

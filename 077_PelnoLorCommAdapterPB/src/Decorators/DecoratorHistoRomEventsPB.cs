@@ -138,14 +138,14 @@ namespace PelnoLor.CommAdapter.PB.Decorators
                 CaDevicePrepareCmdStatus errorCode = (CaDevicePrepareCmdStatus)responseData[4];
                 switch (errorCode)
                 {
-                    case CaDevicePrepareCmdStatus.NotInUse:
-                    case CaDevicePrepareCmdStatus.NewDataFound:
-                    case CaDevicePrepareCmdStatus.Null:
+                    case CaDevicePrepareCmdStatus.Success:
+                    case CaDevicePrepareCmdStatus.Queued:
+                    case CaDevicePrepareCmdStatus.Ready:
                         this.Execute(SMCurveStateResult.SUCCESS);
                         return;
                     // When the device reports no new data, the PROFIBUS decorator's prepare-read
                     // sequence is started instead of reporting a result here.
-                    case CaDevicePrepareCmdStatus.NoNewData:
+                    case CaDevicePrepareCmdStatus.Busy:
                         ((BusDecoratorPB)busTask).Sequence_PrepareRead(null);
                         return;
                 }

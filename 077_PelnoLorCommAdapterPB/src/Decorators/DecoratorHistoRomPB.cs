@@ -445,11 +445,11 @@ namespace PelnoLor.CommAdapter.PB.Decorators
                 {
                     // PREPARE_OK, RESPONSE_YET_TO_BE_PROVIDED and PREPARE_UPDATE all fall through
                     // to the same checks and decoding.
-                    case CaDevicePrepareCmdStatus.PREPARE_OK:
+                    case CaDevicePrepareCmdStatus.Success:
                         //#OP538988 #OP538650
                         //Function: Hart notifies / HistoRom notifies      
-                    case CaDevicePrepareCmdStatus.RESPONSE_YET_TO_BE_PROVIDED:
-                    case CaDevicePrepareCmdStatus.PREPARE_UPDATE:
+                    case CaDevicePrepareCmdStatus.Queued:
+                    case CaDevicePrepareCmdStatus.Ready:
                         // The device echoes the version in byte 1 and the filter option in byte 4.
                         // A mismatch means the response does not belong to this request.
                         if ((internalCommData.Version != responseData[1]) || (internalCommData.FilterOptionRequest != responseData[4]))
@@ -481,7 +481,7 @@ namespace PelnoLor.CommAdapter.PB.Decorators
                             }
                             return;
                         }
-                    case CaDevicePrepareCmdStatus.PRECEDING_COMMAND_STILL_EXECUTABLE:
+                    case CaDevicePrepareCmdStatus.Busy:
                         ((BusDecoratorPB)busTask).Sequence_PrepareRead(null);
                         return;
                     default:
@@ -642,7 +642,7 @@ namespace PelnoLor.CommAdapter.PB.Decorators
                 commandDataRequest = new Byte[CaArguments.GetCommand(ResponseData, Arguments, "dataTransferredLength")];
                 // The close command is the command transaction ID followed by the close function
                 // code, so dataTransferredLength must be at least 2.
-                commandDataRequest[0] = CaArguments.GetTransactionIDValue(ResponseData, Arguments, CaTransactionIdTag.Commmand);
+                commandDataRequest[0] = CaArguments.GetTransactionIDValue(ResponseData, Arguments, CaTransactionIdTag.HistoROM);
                 commandDataRequest[1] = CaArguments.GetCommand(ResponseData, Arguments, "closeFunctionCodeRequest");
                 ExecuteTransactionsRequest(context, commandDataRequest, "dataTransferred");
                 context.Yield();

@@ -100,8 +100,8 @@ namespace PelnoLor.CommAdapter.PB.Decorators
                 case CaDevicePrepareCmdStatus.Success:
                 // Busy and response-pending are handled the same way as success. The response is
                 // stored and the state machine moves on, so polling via GetStatus can follow.
-                case CaDevicePrepareCmdStatus.DeviceBusy:
-                case CaDevicePrepareCmdStatus.NotValidResponsePending:
+                case CaDevicePrepareCmdStatus.Queued:
+                case CaDevicePrepareCmdStatus.Ready:
                     this.SetResponseForSuccessOrQueuedStatus(responseData);
 
                     this.Execute(SMCurveStateResult.SUCCESS);
@@ -109,7 +109,7 @@ namespace PelnoLor.CommAdapter.PB.Decorators
 
                 // On Error_OtherError no state result is executed here. Control passes to the bus
                 // task's prepare-read sequence instead.
-                case CaDevicePrepareCmdStatus.Error_OtherError:
+                case CaDevicePrepareCmdStatus.Busy:
                     ((IBusDecoratorPB)busTask).Sequence_PrepareRead(null);
                     // Sequence_PrepareRead
                     break;

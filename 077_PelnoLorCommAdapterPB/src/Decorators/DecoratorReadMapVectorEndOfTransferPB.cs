@@ -126,11 +126,11 @@ namespace PelnoLor.CommAdapter.PB.Decorators
                     // Indexes 0 to 5 are written below, so a value under 6 throws
                     // IndexOutOfRangeException.
                     transactionData = new byte[(byte)CaArguments.GetCommand(base.ResponseData, Arguments, "prepareCommandLength")];
-                    transactionData[0] = CaArguments.GetTransactionIDValue(base.ResponseData, Arguments, PelnoLor.DataTypes.Enumerations.CaTransactionIdTag.READ_ID);
+                    transactionData[0] = CaArguments.GetTransactionIDValue(base.ResponseData, Arguments, PelnoLor.DataTypes.Enumerations.CaTransactionIdTag.ReadMapVector);
                     // Convert.ToByte throws OverflowException if BlockInstance is outside 0 to
                     // 255.
                     transactionData[1] = Convert.ToByte(ParentCaJob.RequestData.RequestData.BlockInstance);
-                    transactionData[2] = CaArguments.GetTransactionIDValue(base.ResponseData, Arguments, PelnoLor.DataTypes.Enumerations.CaTransactionIdTag.READ_IMMEDIATELY_ID);
+                    transactionData[2] = CaArguments.GetTransactionIDValue(base.ResponseData, Arguments, PelnoLor.DataTypes.Enumerations.CaTransactionIdTag.EndOfTransfer);
                     transactionData[3] = CaArguments.GetCommand(base.ResponseData, Arguments, "versionEndOfTransfer");
                     transactionData[4] = 0;
                     transactionData[5] = (byte)CaArguments.GetCommand(base.ResponseData, Arguments, "defaultFrameSize");

@@ -4,6 +4,7 @@ using PelnoLor.CommAdapter.Base.Enumerations;
 using PelnoLor.CommAdapter.Base.Environment;
 using PelnoLor.CommAdapter.Base.Helper;
 using PelnoLor.DataTypes.EC.Enumerations;
+using CaDevicePrepareCmdStatus = PelnoLor.CommAdapter.Base.Enumerations.CaDevicePrepareCmdStatus;
 using PelnoLor.DataTypes.EC.Implementations;
 using PelnoLor.DataTypes.Enumerations;
 using PelnoLor.DataTypes.Implementations;
@@ -21,7 +22,7 @@ namespace PelnoLor.CommAdapter.PB.Decorators
     public class DecoratorReadRefCurvePB : DecoratorReadSMorRefCurve
     {
         public DecoratorReadRefCurvePB(ICaTaskBus task)
-            : base(task, CaTransactionIdTag.RefCurve)
+            : base(task, CaTransactionIdTag.ReadRefCurve)
         {
         }
 
@@ -65,12 +66,12 @@ namespace PelnoLor.CommAdapter.PB.Decorators
                 // machine.
                 switch (responseData[3])
                 {
-                    case ((byte)CaDeviceStatusCmdStatus.BusyNoRespY):
+                    case ((byte)CaDeviceStatusCmdStatus.Wait4FUT):
                         Execute(SMCurveStateResult.SUCCESS);
                         break;
 
                     // Continue with reading data
-                    case ((byte)CaDeviceStatusCmdStatus.IdleValidResp):  //0x64
+                    case ((byte)CaDeviceStatusCmdStatus.Ready):  //0x64
                         // Curve settings are only parsed and stored when this status poll did not
                         // time out.
                         if (!GetStatusAsTimeOutDelayBool)
@@ -89,9 +90,9 @@ namespace PelnoLor.CommAdapter.PB.Decorators
                             ResponseData.Curve.CorrXMin = xmin;
                             ResponseData.Curve.CorrXMax = xmax;
                             ResponseData.Curve.Delta = delta;
-                            ResponseData.Curve.Resolution = bitResolution;
-                            ResponseData.Curve.SetPoints((uint)unit, (uint)noOfPoints);
-                            ResponseData.Curve.SetCompressionType(typeOfCompression);
+                            ((CaCurve)ResponseData.Curve).Resolution = bitResolution;
+                            ((CaCurve)ResponseData.Curve).SetPoints((uint)unit, (uint)noOfPoints);
+                            ((CaCurve)ResponseData.Curve).SetCompressionType(typeOfCompression);
                             // Only 1 to 16 bits per point are accepted. The settings above are
                             // already stored when this check fails, but the error state stops the
                             // transfer.
@@ -107,7 +108,7 @@ namespace PelnoLor.CommAdapter.PB.Decorators
                         break;
 
                     // Data access locked
-                    case ((byte)CaDeviceStatusCmdStatus.DeviceDataAcceessLock):
+                    case ((byte)CaDeviceStatusCmdStatus.Busy):
                         Execute(SMCurveStateResult.Busy);
                         break;
 
@@ -130,7 +131,7 @@ namespace PelnoLor.CommAdapter.PB.Decorators
                                 case (byte)CaDeviceStatusCmdStatus.InvalidRange:
                                     errMsg = "get Status Response: InvalidRange";
                                     break;
-                                case (byte)CaDeviceStatusCmdStatus.Timeout:
+                                case (byte)CaDeviceStatusCmdStatus.ResResourceUnavailable:
                                     errMsg = "get Status Response: Timeout";
                                     break;
                                 default:
@@ -202,14 +203,14 @@ namespace PelnoLor.CommAdapter.PB.Decorators
                 switch (responseData[3])
                 {
                     // Continue with config read data
-                    case ((byte)CaDevicePrepareCmdStatus.BusyNoRespY):
-                    case ((byte)CaDevicePrepareCmdStatus.IdleValidResp):
-                    case ((byte)CaDevicePrepareCmdStatus.ReadOnly):
+                    case ((byte)CaDevicePrepareCmdStatus.Success):
+                    case ((byte)CaDevicePrepareCmdStatus.Queued):
+                    case ((byte)CaDevicePrepareCmdStatus.Ready):
                         CaCurveDataType dataType = (CaCurveDataType)responseData[8];
                         // The result object is replaced here, so anything stored on the previous
                         // ResponseData is dropped. XMin and XMax are taken from the request rather
                         // than the device.
-                        this.ResponseData = new CaBinaryTransferResultDataReadSMorRefData(this.RequestData.ItemId, new CaCurve(dataType, this.RequestData.Uncompressed), CaTransactionIdTag.RefCurve);
+                        this.ResponseData = new CaBinaryTransferResultDataReadSMorRefData(this.RequestData.ItemId, new CaCurve(dataType, this.RequestData.Uncompressed), CaTransactionIdTag.ReadRefCurve);
                         this.ResponseData.Curve.XUnit = BigBitConverter.ToUInt16(responseData, 4);
                         this.ResponseData.Curve.YUnit = BigBitConverter.ToUInt16(responseData, 6);
                         this.ResponseData.Curve.XMin = RequestData.XMin;
@@ -218,7 +219,7 @@ namespace PelnoLor.CommAdapter.PB.Decorators
                         break;
 
                     // Retry Prepare 
-                    case ((byte)CaDevicePrepareCmdStatus.DataLocked):
+                    case ((byte)CaDevicePrepareCmdStatus.Busy):
                         ((IBusDecoratorPB)busTask).Sequence_PrepareRead(null);
                         break;
 
@@ -544,7 +545,7 @@ namespace PelnoLor.CommAdapter.PB.Decorators
                         // frame throws instead of being padded.
                         Array.Copy(responseData, 1, data, 0, length);
                         WriteDataLogFromReadData(data);
-                        this.ResponseData.Curve.SetRawData((int)readDataDeviceOffset, data);
+                        ((CaCurve)this.ResponseData.Curve).SetRawData((int)readDataDeviceOffset, data);
                         // The next frame offset is this frame's device offset plus the bytes
                         // taken. It is stored as ushort, so curves past 65535 bytes would wrap.
                         InternalReadDataOffset = (ushort)(readDataDeviceOffset + length);

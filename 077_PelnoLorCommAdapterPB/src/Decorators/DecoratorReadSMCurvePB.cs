@@ -5,6 +5,7 @@ using PelnoLor.DataTypes.Implementations;
 using static BrinoLin.Services.Implementation.ServiceData.Application.Communication.TransactionManagementService.PROFIBUS.ProfibusTransactionResponse.AnalyzedErrorCode;
 using PelnoLor.DataTypes.Enumerations;
 using PelnoLor.DataTypes.EC.Enumerations;
+using CaDevicePrepareCmdStatus = PelnoLor.CommAdapter.Base.Enumerations.CaDevicePrepareCmdStatus;
 using PelnoLor.DataTypes.Helper;
 using PelnoLor.CommAdapter.Base;
 using PelnoLor.CommAdapter.Base.Decorators;
@@ -26,7 +27,7 @@ namespace PelnoLor.CommAdapter.PB.Decorators
       /// All transactions of this read use the NoAckRequired transaction id tag.
       /// </summary>
       public DecoratorReadSMCurvePB (ICaTaskBus task)
-         : base(task, CaTransactionIdTag.NoAckRequired)
+         : base(task, CaTransactionIdTag.ReadSMData)
       {
       }
       
@@ -198,13 +199,13 @@ namespace PelnoLor.CommAdapter.PB.Decorators
          {
             // These three statuses all count as a successful prepare. Units come from response
             // offsets 4 and 6, and the data type comes from offset 8.
-            case (Byte) CaDevicePrepareCmdStatus.Notaccessible:
-            case (Byte) CaDevicePrepareCmdStatus.AccessibleDataNotRelevanted:
-            case (Byte) CaDevicePrepareCmdStatus.ManufSpecCmd:
+            case (Byte) CaDevicePrepareCmdStatus.Success:
+            case (Byte) CaDevicePrepareCmdStatus.Queued:
+            case (Byte) CaDevicePrepareCmdStatus.Ready:
                CaCurveDataType curveDataType = (CaCurveDataType) responseData[8];
                // ResponseData is replaced with a new curve result here. The later steps all cast
                // it to the read result type, so this must run before GetStatus and ReadData.
-               ResponseData = new CaBinaryTransferResultDataReadSMorRefData(RequestData.ItemId, new PelnoLor.DataTypes.EC.Implementations.CaCurve(curveDataType, ((CaBinaryTransferPropertySet)RequestData).Uncompressed), CaTransactionIdTag.NoAckRequired);
+               ResponseData = new CaBinaryTransferResultDataReadSMorRefData(RequestData.ItemId, new PelnoLor.DataTypes.EC.Implementations.CaCurve(curveDataType, ((CaBinaryTransferPropertySet)RequestData).Uncompressed), CaTransactionIdTag.ReadSMData);
                ((CaBinaryTransferResultDataRead)ResponseData).Curve.XUnit = BigBitConverter.ToUInt16(responseData, 4);
                ((CaBinaryTransferResultDataRead)ResponseData).Curve.YUnit = BigBitConverter.ToUInt16(responseData, 6);
                ((CaBinaryTransferResultDataRead)ResponseData).Curve.XMin = ((CaBinaryTransferPropertySet)RequestData).XMin;
@@ -213,7 +214,7 @@ namespace PelnoLor.CommAdapter.PB.Decorators
                break;
             // On a prepare timeout the prepare read is issued again, and no state transition
             // happens here.
-            case (Byte) CaDevicePrepareCmdStatus.Timeout:
+            case (Byte) CaDevicePrepareCmdStatus.Busy:
                ((IBusDecoratorPB)busTask).Sequence_PrepareRead(null);
                break;
             default:

@@ -81,7 +81,7 @@ namespace PelnoLor.CommAdapter.PB.Decorators
                 requestData = new Byte[CaArguments.GetCommand(ResponseData, Arguments, "prepareCommandLength")];
                 requestData[0] = CaArguments.GetTransactionIDValue(ResponseData, Arguments, 0);
                 requestData[1] = Convert.ToByte(ParentCaJob.RequestData.RequestData.BlockInstance);
-                requestData[2] = CaArguments.GetTransactionIDValue(ResponseData, Arguments, CaTransactionIdTag.RequestTransactionCodeValue);
+                requestData[2] = CaArguments.GetTransactionIDValue(ResponseData, Arguments, CaTransactionIdTag.EndOfTransfer);
                 requestData[3] = CaArguments.GetCommand(ResponseData, Arguments, "versionEndOfTransfer");
                 requestData[4] = CaArguments.GetCommand(ResponseData, Arguments, "bitResolutionDefault");
                 BigBitConverter.GetBytes((UInt16)1010).CopyTo(requestData, 5);

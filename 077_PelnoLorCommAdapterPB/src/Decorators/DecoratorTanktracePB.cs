@@ -268,7 +268,7 @@ namespace PelnoLor.CommAdapter.PB.Decorators
                 // WARN_STARTUP up to just below OK mean the device is still busy and the poll is
                 // retried, and NOT_SUPPORTED is also retried.
                 byte deviceStatus = responseData[(int)PelnoLor.CommAdapter.Base.Enumerations.ReceiveBlockOffset.GetStatus.ECERRORCODE];
-                if (deviceStatus == (byte)CaDevicePrepareCmdStatus.OK)
+                if (deviceStatus == (byte)CaDevicePrepareCmdStatus.Ready)
                 {
                     this.ProgressChange(17, "GetStatus finished");
                     if (!this.Validate(responseData[(int)PelnoLor.CommAdapter.Base.Enumerations.ReceiveBlockOffset.GetStatus.TRANSACTIONID], internalCommData.TransactionID, ref errorText, "GetStatus TransactionID were wrong.") ||
@@ -300,11 +300,11 @@ namespace PelnoLor.CommAdapter.PB.Decorators
                         Execute(PelnoLor.CommAdapter.Base.Enumerations.SMCurveStateResult.OK);
                     }
                 }
-                else if (deviceStatus >= (byte)CaDevicePrepareCmdStatus.WARN_STARTUP && deviceStatus < (byte)CaDevicePrepareCmdStatus.OK)
+                else if (deviceStatus >= (byte)CaDevicePrepareCmdStatus.Queued && deviceStatus < (byte)CaDevicePrepareCmdStatus.Ready)
                 {
                     Execute(PelnoLor.CommAdapter.Base.Enumerations.SMCurveStateResult.Retry);
                 }
-                else if (deviceStatus == (byte)CaDevicePrepareCmdStatus.NOT_SUPPORTED)
+                else if (deviceStatus == (byte)CaDevicePrepareCmdStatus.Busy)
                 {
                     Execute(PelnoLor.CommAdapter.Base.Enumerations.SMCurveStateResult.Retry);
                 }
@@ -318,7 +318,7 @@ namespace PelnoLor.CommAdapter.PB.Decorators
 
         protected void PrepareCall()
         {
-            this.internalCommData.CompressionTypeValue = (byte)CaCompressionType.COMPRESSION_NOT_VALUE;
+            this.internalCommData.CompressionTypeValue = (byte)PelnoLor.DataTypes.Helper.EN_CompressionType.None;
 
             this.internalCommData.XUnit = ((PelnoLor.DataTypes.Implementations.CaBinaryTransferPropertySet)this.RequestData).XUnit;
             this.internalCommData.XMin = ((PelnoLor.DataTypes.Implementations.CaBinaryTransferPropertySet)this.RequestData).XMin;
@@ -367,9 +367,9 @@ namespace PelnoLor.CommAdapter.PB.Decorators
 
                     switch (this.internalCommData.PrepareStatus_res)
                     {
-                        case PelnoLor.CommAdapter.Base.Enumerations.CaDevicePrepareCmdStatus.OK:
-                        case PelnoLor.CommAdapter.Base.Enumerations.CaDevicePrepareCmdStatus.WARN_OK_TRANSFER_STOPPED_COMPRESSION_ERROR:
-                        case PelnoLor.CommAdapter.Base.Enumerations.CaDevicePrepareCmdStatus.WARN_OK_COMPRESSION_NOT_POSSIBLE:
+                        case PelnoLor.CommAdapter.Base.Enumerations.CaDevicePrepareCmdStatus.Ready:
+                        case PelnoLor.CommAdapter.Base.Enumerations.CaDevicePrepareCmdStatus.Success:
+                        case PelnoLor.CommAdapter.Base.Enumerations.CaDevicePrepareCmdStatus.Queued:
                             if (!this.Validate(responseData[(int)PelnoLor.CommAdapter.Base.Enumerations.ReceiveBlockOffset.Prepare.TRANSACTIONID], internalCommData.TransactionID, ref errorText, string.Format("{0}.Prepare TransactionID were wrong.", this.GetType())) ||
                                 !this.Validate(responseData[(int)PelnoLor.CommAdapter.Base.Enumerations.ReceiveBlockOffset.Prepare.BLOCKINSTANCE], internalCommData.BlockInstance, ref errorText, string.Format("{0}.Prepare BlockInstance were wrong.", this.GetType())) ||
                                 !this.Validate(responseData[(int)PelnoLor.CommAdapter.Base.Enumerations.ReceiveBlockOffset.Prepare.ITEM], internalCommData.ItemId, ref errorText, string.Format("{0}.Prepare ItemId were wrong.", this.GetType()))
@@ -394,7 +394,7 @@ namespace PelnoLor.CommAdapter.PB.Decorators
                         // On BUFFEROVERFLOW the bus is told to start its prepare-read sequence
                         // again instead of failing. Per the comment below, the device answers a
                         // reset this way.
-                        case CaDevicePrepareCmdStatus.BUFFEROVERFLOW:
+                        case CaDevicePrepareCmdStatus.Busy:
                             // reset device --> result of 'perform_reset' affirmative = BUFFER_OVERFLOW!!
                             ((IBusDecoratorPB)this.busTask).Sequence_PrepareRead(null);
                             return;
@@ -475,7 +475,7 @@ namespace PelnoLor.CommAdapter.PB.Decorators
             // The block instance is read again from the parent job, not from internalCommData.
             // This lets the command be built even when the task closes before PrepareCall has run.
             cmdList[1] = ParentCaJob.RequestData.RequestData.BlockInstance;
-            cmdList[2] = PelnoLor.CommAdapter.Base.Environment.CaArguments.GetTransactionIDValue(ResponseData, Arguments, CaTransactionIdTag.FIRSTTRANSACTIONID);
+            cmdList[2] = PelnoLor.CommAdapter.Base.Environment.CaArguments.GetTransactionIDValue(ResponseData, Arguments, CaTransactionIdTag.ReadTankTraces);
             cmdList[3] = this.internalCommData.Version;
 
             cmdList[4] = this.internalCommData.BitResolution;

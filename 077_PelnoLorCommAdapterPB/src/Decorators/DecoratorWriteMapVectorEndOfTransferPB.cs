@@ -124,11 +124,11 @@ namespace PelnoLor.CommAdapter.PB.Decorators
                     // The request needs at least 10 bytes, since indexes 0 to 9 are written. A
                     // smaller "prepareCommandLength" value throws IndexOutOfRangeException.
                     transactionData = new byte[(byte)CaArguments.GetCommand(base.ResponseData, Arguments, "prepareCommandLength")];
-                    transactionData[0] = CaArguments.GetTransactionIDValue(base.ResponseData, Arguments, PelnoLor.DataTypes.Enumerations.CaTransactionIdTag.WRITE_ID);
+                    transactionData[0] = CaArguments.GetTransactionIDValue(base.ResponseData, Arguments, PelnoLor.DataTypes.Enumerations.CaTransactionIdTag.WriteMapVector);
                     // Convert.ToByte throws OverflowException if BlockInstance is outside 0 to
                     // 255.
                     transactionData[1] = Convert.ToByte(ParentCaJob.RequestData.RequestData.BlockInstance);
-                    transactionData[2] = CaArguments.GetTransactionIDValue(base.ResponseData, Arguments, PelnoLor.DataTypes.Enumerations.CaTransactionIdTag.WRITE_IMMEDIATELY_ID);
+                    transactionData[2] = CaArguments.GetTransactionIDValue(base.ResponseData, Arguments, PelnoLor.DataTypes.Enumerations.CaTransactionIdTag.EndOfTransfer);
                     transactionData[3] = CaArguments.GetCommand(base.ResponseData, Arguments, "versionEndOfTransfer");
                     transactionData[4] = 0;
                     // Bytes 4 to 8 are fixed values in the write request. The read variant writes
@@ -168,7 +168,7 @@ namespace PelnoLor.CommAdapter.PB.Decorators
             // 
             // Get validated response code string
             //
-            transactionIDType = PelnoLor.DataTypes.Enumerations.CaTransactionIdTag.WRITE_IMMEDIATELY_ID;
+            transactionIDType = PelnoLor.DataTypes.Enumerations.CaTransactionIdTag.EndOfTransfer;
             // The response is validated under the key "WRITE_IMMEDIATELY_ID", which is the enum
             // name. The read variant uses "dataTransferred" instead.
             ec = (BrinoLinServicesTransactionService.PROFIBUS.ProfibusTransactionResponse.AnalyzedErrorCode.ErrorCode1) busTask.GetValidateResponse(context.ExecutionResult, transactionIDType.ToString(), out ResponseData);
