@@ -467,7 +467,7 @@ namespace PelnoLor.CommAdapter.FF.Decorators
         /// closes a diagnostic thread that this context owns, so none is left running.
         /// </summary>
         [BrinoLin.Infrastructure.AsynchronousExecution.SynchronousExecutionAllowed()]
-        [BrinoLin.Infrastructure.AsynchronousExecution.Implementation.SequenceImplementationFound(BrinoLin.Infrastructure.AsynchronousExecution.SequenceSynchronizationType.Suspending)]
+        [BrinoLin.Infrastructure.AsynchronousExecution.Implementation.SequenceImplementationFound(BrinoLin.Infrastructure.AsynchronousExecution.SequenceSynchronizationType.NotRequired)]
         private void Sequence_CfgReadData_Proxy_79124d18(BrinoLin.Infrastructure.AsynchronousExecution.SequenceContext context)
         {
             object[] sequenceParameters = context.SequenceParameters;
@@ -643,7 +643,7 @@ namespace PelnoLor.CommAdapter.FF.Decorators
 
         #region Sequence Task Data Get
         [BrinoLin.Infrastructure.AsynchronousExecution.SynchronousExecutionAllowed()]
-        [BrinoLin.Infrastructure.AsynchronousExecution.Implementation.SequenceImplementationFound(BrinoLin.Infrastructure.AsynchronousExecution.SequenceSynchronizationType.Suspending)]
+        [BrinoLin.Infrastructure.AsynchronousExecution.Implementation.SequenceImplementationFound(BrinoLin.Infrastructure.AsynchronousExecution.SequenceSynchronizationType.NotRequired)]
         private void Sequence_ReadData_Proxy_944dda36(BrinoLin.Infrastructure.AsynchronousExecution.SequenceContext context)
         {
             object[] sequenceParameters = context.SequenceParameters;
@@ -850,7 +850,7 @@ namespace PelnoLor.CommAdapter.FF.Decorators
 
         #region Sequence Task End of Transfer
         [BrinoLin.Infrastructure.AsynchronousExecution.SynchronousExecutionAllowed()]
-        [BrinoLin.Infrastructure.AsynchronousExecution.Implementation.SequenceImplementationFound(BrinoLin.Infrastructure.AsynchronousExecution.SequenceSynchronizationType.Suspending)]
+        [BrinoLin.Infrastructure.AsynchronousExecution.Implementation.SequenceImplementationFound(BrinoLin.Infrastructure.AsynchronousExecution.SequenceSynchronizationType.NotRequired)]
         private void Sequence_EndOfTransfer_Proxy_6d83e83b(BrinoLin.Infrastructure.AsynchronousExecution.SequenceContext context)
         {
             object[] sequenceParameters = context.SequenceParameters;

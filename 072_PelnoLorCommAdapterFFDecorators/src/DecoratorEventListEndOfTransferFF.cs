@@ -189,7 +189,7 @@ namespace PelnoLor.CommAdapter.FF.Decorators
             context.ExecutionState = SequenceContext.SequenceExecutionState.eExecutionFinished;
         }
 
-        [SequenceImplementationFound(SequenceSynchronizationType.ExecuteAsynchronously)]
+        [SequenceImplementationFound(SequenceSynchronizationType.NotRequired)]
         [SynchronousExecutionAllowed]
         private void Sequence_EndOfTransfer_Proxy_daf96657(SequenceContext context)
         {

@@ -538,7 +538,7 @@ namespace PelnoLor.CommAdapter.FF.Decorators
             context.ExecutionState = BrinoLin.Infrastructure.AsynchronousExecution.SequenceContext.SequenceExecutionState.Finished;
         }
 
-        [SequenceImplementationFound(SequenceSynchronizationType.Single)]
+        [SequenceImplementationFound(SequenceSynchronizationType.NotRequired)]
         [SynchronousExecutionAllowedAttribute]
         private void Sequence_CfgReadData_Proxy_f134057f(SequenceContext context) {
             object[] sequenceParameters = context.SequenceParameters;
@@ -710,7 +710,7 @@ namespace PelnoLor.CommAdapter.FF.Decorators
             context.ExecutionState = BrinoLin.Infrastructure.AsynchronousExecution.SequenceContext.SequenceExecutionState.Finished;
         }
 
-        [SequenceImplementationFound(SequenceSynchronizationType.Single)]
+        [SequenceImplementationFound(SequenceSynchronizationType.NotRequired)]
         [SynchronousExecutionAllowedAttribute]
         private void Sequence_ReadData_Proxy_6e1468be(SequenceContext context) {
             object[] sequenceParameters = context.SequenceParameters;
@@ -860,7 +860,7 @@ namespace PelnoLor.CommAdapter.FF.Decorators
             context.ExecutionState = BrinoLin.Infrastructure.AsynchronousExecution.SequenceContext.SequenceExecutionState.Finished;
         }
 
-        [SequenceImplementationFound(SequenceSynchronizationType.Single)]
+        [SequenceImplementationFound(SequenceSynchronizationType.NotRequired)]
         [SynchronousExecutionAllowedAttribute]
         private void Sequence_EndOfTransfer_Proxy_02f7ebe6(SequenceContext context) {
             object[] sequenceParameters = context.SequenceParameters;

@@ -44,7 +44,7 @@ namespace PelnoLor.CommAdapter.FF.Decorators
         /// position 1 checks the answer and starts the frame read. Any later position throws.
         /// </summary>
         [CoroutineSequenceDiagnostic(
-            SynchronizationType=SequenceSynchronizationType.SynchronousExecutionAllowed,
+            SynchronizationType=SequenceSynchronizationType.NotRequired,
             SequenceImplementationFound=SequenceImplementationFound.ByConvention
         )]
         [Sequence_CfgReadData]
@@ -114,7 +114,7 @@ namespace PelnoLor.CommAdapter.FF.Decorators
         /// read loop continues.
         /// </summary>
         [CoroutineSequenceDiagnostic(
-            SynchronizationType=SequenceSynchronizationType.SynchronousExecutionAllowed,
+            SynchronizationType=SequenceSynchronizationType.NotRequired,
             SequenceImplementationFound=SequenceImplementationFound.ByConvention
         )]
         [Sequence_ReadData]
@@ -192,7 +192,7 @@ namespace PelnoLor.CommAdapter.FF.Decorators
         /// and ResponseData.Error, not by the result passed in.
         /// </summary>
         [CoroutineSequenceDiagnostic(
-            SynchronizationType=SequenceSynchronizationType.SynchronousExecutionAllowed,
+            SynchronizationType=SequenceSynchronizationType.NotRequired,
             SequenceImplementationFound=SequenceImplementationFound.ByConvention
         )]
         [Sequence_EndOfTransfer]

@@ -354,7 +354,7 @@ namespace PelnoLor.CommAdapter.FF.Decorators
             context.ExecutionState = BrinoLin.Infrastructure.AsynchronousExecution.SequenceContext.SequenceExecutionState.Done;
         }
 
-        [BrinoLin.Infrastructure.AsynchronousExecution.Implementation.SequenceImplementationFoundAttribute(BrinoLin.Infrastructure.AsynchronousExecution.SequenceSynchronizationType.Parallel)]
+        [BrinoLin.Infrastructure.AsynchronousExecution.Implementation.SequenceImplementationFoundAttribute(BrinoLin.Infrastructure.AsynchronousExecution.SequenceSynchronizationType.NotRequired)]
         [BrinoLin.Infrastructure.AsynchronousExecution.SynchronousExecutionAllowedAttribute]
         private void Sequence_CfgReadData_Proxy_a78b22ee(BrinoLin.Infrastructure.AsynchronousExecution.SequenceContext context)
         {
@@ -539,7 +539,7 @@ namespace PelnoLor.CommAdapter.FF.Decorators
         }
 
         [BrinoLin.Infrastructure.AsynchronousExecution.SynchronousExecutionAllowedAttribute]
-        [BrinoLin.Infrastructure.AsynchronousExecution.Implementation.SequenceImplementationFoundAttribute(BrinoLin.Infrastructure.AsynchronousExecution.SequenceSynchronizationType.Parallel)]
+        [BrinoLin.Infrastructure.AsynchronousExecution.Implementation.SequenceImplementationFoundAttribute(BrinoLin.Infrastructure.AsynchronousExecution.SequenceSynchronizationType.NotRequired)]
         private void Sequence_ReadData_Proxy_3aaf9e9a(BrinoLin.Infrastructure.AsynchronousExecution.SequenceContext context)
         {
             object[] sequenceParams = context.SequenceParameters;
@@ -690,7 +690,7 @@ namespace PelnoLor.CommAdapter.FF.Decorators
         }
 
         [BrinoLin.Infrastructure.AsynchronousExecution.SynchronousExecutionAllowedAttribute]
-        [BrinoLin.Infrastructure.AsynchronousExecution.Implementation.SequenceImplementationFoundAttribute(BrinoLin.Infrastructure.AsynchronousExecution.SequenceSynchronizationType.Parallel)]
+        [BrinoLin.Infrastructure.AsynchronousExecution.Implementation.SequenceImplementationFoundAttribute(BrinoLin.Infrastructure.AsynchronousExecution.SequenceSynchronizationType.NotRequired)]
         private void Sequence_EndOfTransfer_Proxy_4a25e3ed(BrinoLin.Infrastructure.AsynchronousExecution.SequenceContext context)
         {
             // The parameter array is read here but is always empty for this sequence.

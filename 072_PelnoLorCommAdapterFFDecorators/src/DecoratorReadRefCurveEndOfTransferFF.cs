@@ -345,7 +345,7 @@ namespace PelnoLor.CommAdapter.FF.Decorators
 
 
 
-        [SequenceImplementationFound(SequenceSynchronizationType.NoSynchronization)]
+        [SequenceImplementationFound(SequenceSynchronizationType.NotRequired)]
 
         [SynchronousExecutionAllowed]
 

@@ -451,7 +451,7 @@ namespace PelnoLor.CommAdapter.FF.Decorators
             }
         }
 
-        [SequenceImplementationFound(SequenceSynchronizationType.ASynchronous)]
+        [SequenceImplementationFound(SequenceSynchronizationType.NotRequired)]
         [SynchronousExecutionAllowed]
         private void Sequence_CfgReadData_Proxy_78a802da( SequenceContext context )
         {
@@ -688,7 +688,7 @@ namespace PelnoLor.CommAdapter.FF.Decorators
             }
         }
 
-        [SequenceImplementationFound(SequenceSynchronizationType.ASynchronous)]
+        [SequenceImplementationFound(SequenceSynchronizationType.NotRequired)]
         [SynchronousExecutionAllowed]
         private void Sequence_ReadData_Proxy_fc7073ec( SequenceContext context )
         {
@@ -869,7 +869,7 @@ namespace PelnoLor.CommAdapter.FF.Decorators
             }
         }
 
-        [SequenceImplementationFound(SequenceSynchronizationType.ASynchronous)]
+        [SequenceImplementationFound(SequenceSynchronizationType.NotRequired)]
         [SynchronousExecutionAllowed]
         private void Sequence_EndOfTransfer_Proxy_e25c69df( SequenceContext context )
         {

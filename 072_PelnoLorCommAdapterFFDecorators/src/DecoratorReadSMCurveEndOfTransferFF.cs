@@ -83,7 +83,7 @@ namespace PelnoLor.CommAdapter.FF.Decorators
 
         /// <<sequence proxy>>
         [SynchronousExecutionAllowed]
-        [SequenceImplementationFound(SequenceSynchronizationType.SynchronizationNotImplemented)]
+        [SequenceImplementationFound(SequenceSynchronizationType.NotRequired)]
         private void Sequence_EndOfTransfer_Proxy_615b3eb2(SequenceContext context)
         {
             // The parameter array is read for this sequence, which takes no parameters.

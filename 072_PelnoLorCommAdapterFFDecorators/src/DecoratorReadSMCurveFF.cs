@@ -448,7 +448,7 @@ namespace PelnoLor.CommAdapter.FF.Decorators
         /// the diagnostic thread on an exception or when the sequence finishes. The exception is
         /// always rethrown.
         /// </summary>
-        [SequenceImplementationFoundAttribute(SequenceSynchronizationType.AsyncSendReceive)]
+        [SequenceImplementationFoundAttribute(SequenceSynchronizationType.NotRequired)]
         [SynchronousExecutionAllowedAttribute]
         private void Sequence_CfgReadData_Proxy_a2e3a8cd(SequenceContext context)
         {
@@ -645,7 +645,7 @@ namespace PelnoLor.CommAdapter.FF.Decorators
         /// Runtime entry point for the frame read. The diagnostic thread is cleaned up the same way
         /// as in the configure proxy.
         /// </summary>
-        [SequenceImplementationFoundAttribute(SequenceSynchronizationType.AsyncSendReceive)]
+        [SequenceImplementationFoundAttribute(SequenceSynchronizationType.NotRequired)]
         [SynchronousExecutionAllowedAttribute]
         private void Sequence_ReadData_Proxy_33fb35b9(SequenceContext context)
         {
@@ -799,7 +799,7 @@ namespace PelnoLor.CommAdapter.FF.Decorators
             context.ExecutionState = SequenceContext.SequenceExecutionState.Finished;
         }
 
-        [SequenceImplementationFoundAttribute(SequenceSynchronizationType.AsyncSendReceive)]
+        [SequenceImplementationFoundAttribute(SequenceSynchronizationType.NotRequired)]
         [SynchronousExecutionAllowedAttribute]
         private void Sequence_EndOfTransfer_Proxy_91eb1dea(SequenceContext context)
         {

@@ -651,7 +651,7 @@ namespace PelnoLor.CommAdapter.FF.Decorators
 		/// and closes the diagnostic thread once the sequence finishes or throws.
 		/// </summary>
 		[BrinoLin.Infrastructure.AsynchronousExecution.SynchronousExecutionAllowed]
-		[BrinoLin.Infrastructure.AsynchronousExecution.Implementation.SequenceImplementationFound(SequenceSynchronizationType.NotSynchronized)]
+		[BrinoLin.Infrastructure.AsynchronousExecution.Implementation.SequenceImplementationFound(SequenceSynchronizationType.NotRequired)]
 		private void Sequence_CfgReadData_Proxy_dbd18ea3(SequenceContext context)
 		{
 			object[] sequenceParameters =  context.SequenceParameters;
@@ -895,7 +895,7 @@ namespace PelnoLor.CommAdapter.FF.Decorators
         }
 
         [BrinoLin.Infrastructure.AsynchronousExecution.SynchronousExecutionAllowed]
-		[BrinoLin.Infrastructure.AsynchronousExecution.Implementation.SequenceImplementationFound(SequenceSynchronizationType.NotSynchronized)]
+		[BrinoLin.Infrastructure.AsynchronousExecution.Implementation.SequenceImplementationFound(SequenceSynchronizationType.NotRequired)]
 		private void Sequence_ReadData_Proxy_0547319d(SequenceContext context)
 		{
 			object[] sequenceParameters =  context.SequenceParameters;
@@ -1104,7 +1104,7 @@ namespace PelnoLor.CommAdapter.FF.Decorators
         }
 
         [BrinoLin.Infrastructure.AsynchronousExecution.SynchronousExecutionAllowed]
-		[BrinoLin.Infrastructure.AsynchronousExecution.Implementation.SequenceImplementationFound(SequenceSynchronizationType.NotSynchronized)]
+		[BrinoLin.Infrastructure.AsynchronousExecution.Implementation.SequenceImplementationFound(SequenceSynchronizationType.NotRequired)]
 		private void Sequence_EndOfTransfer_Proxy_567fb77e(SequenceContext context)
 		{
 			object[] sequenceParameters =  context.SequenceParameters;

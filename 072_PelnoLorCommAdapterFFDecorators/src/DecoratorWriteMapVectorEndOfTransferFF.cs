@@ -209,7 +209,7 @@ namespace PelnoLor.CommAdapter.FF.Decorators
             context.ExecutionState = BrinoLin.Infrastructure.AsynchronousExecution.SequenceContext.SequenceExecutionState.Finished;
         }
 
-        [BrinoLin.Infrastructure.AsynchronousExecution.Implementation.SequenceImplementationFound(BrinoLin.Infrastructure.AsynchronousExecution.SequenceSynchronizationType.SequenceProxyMethod)]
+        [BrinoLin.Infrastructure.AsynchronousExecution.Implementation.SequenceImplementationFound(BrinoLin.Infrastructure.AsynchronousExecution.SequenceSynchronizationType.NotRequired)]
         [BrinoLin.Infrastructure.AsynchronousExecution.SynchronousExecutionAllowedAttribute]
         private void Sequence_EndOfTransfer_Proxy_69c99764(BrinoLin.Infrastructure.AsynchronousExecution.SequenceContext context) 
         {
