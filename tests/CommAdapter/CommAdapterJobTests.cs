@@ -68,7 +68,7 @@ namespace FieldDevices.Tests.CommAdapter
         /// Runs a trend and event list read as the factory creates it; the device answers each bus
         /// transaction through the given function, in the response array of its bus adapter.
         /// </summary>
-        private static CaJob Run(CaJobFactory factory, Hashtable arguments, Func<TransactionRequestBase, TransactionResponseBase[]> device)
+        private static CaJob Run(CaJobFactory factory, Hashtable arguments, Func<TransactionRequestBase, TransactionResponseBase[]> device, Action<CaJob> created = null)
         {
             var handle = new ConnectionHandle("device", 1);
             var connection = new GatewayTests.Recorder<ITransactionManagementServer>();
@@ -100,6 +100,7 @@ namespace FieldDevices.Tests.CommAdapter
             ((CaBinaryTransferRequestData)request).Add(new CaBinaryTransferPropertySetHistoROMEvents());
 
             var job = (CaJob)factory.CreateJob(new CaJobRequestData(environment, 1, Guid.NewGuid(), request));
+            created?.Invoke(job);
             job.Execute();
             return job;
         }
@@ -125,14 +126,16 @@ namespace FieldDevices.Tests.CommAdapter
 
         /// <summary>
         /// A CDI device (parameters 1 prepare, 2 status, 3 block configuration, 4 block read) whose
-        /// block answers carry the given status byte before the trend bytes.
+        /// block answers carry the given status byte before the trend bytes; the job can be cancelled
+        /// while the device answers its first block.
         /// </summary>
-        private static CaJob RunCdi(byte blockStatus, out int blocks)
+        private static CaJob RunCdi(byte blockStatus, out int blocks, bool cancelAtFirstBlock = false)
         {
             var arguments = Arguments("cdiLongAddressBlockID", (ushort)0x28, "cdiLongAddressInstance", (byte)1, "cdiLongAddressArrayID", (byte)0,
                 "prepareCommand", (byte)1, "statusCommand", (byte)2, "cfgReadWrite", (byte)3, "transferCommandRead", (byte)4);
             byte[] prepare = null, status = null;
             int offset = 0, count = 0;
+            CaJob running = null;
             CaJob job = Run(new PelnoLor.CommAdapter.CDI.CaJobFactoryCDI(), arguments, sent =>
             {
                 var request = (CDITransactionRequest)sent;
@@ -145,8 +148,9 @@ namespace FieldDevices.Tests.CommAdapter
                     case 3: if (write) offset = BitConverter.ToInt32(request.CommunicationData, 1); else answer = new byte[] { 100 }; break;
                     case 4: if (!write) { count++; answer = new[] { blockStatus }.Concat(Trend.Skip(offset).Take(6)).ToArray(); } break;
                 }
+                if (cancelAtFirstBlock && count == 1) running.Cancel(7);
                 return new[] { new CDITransactionResponse(request.Command, new CDITransactionResponse.TransactionStatus(0, 0, 0), answer) };
-            });
+            }, created => running = created);
             blocks = count;
             return job;
         }
@@ -172,6 +176,18 @@ namespace FieldDevices.Tests.CommAdapter
             Assert.Equal("BDT_READ read status error: 128", trend.Error.Message);
             Assert.Null(trend.HistoRomData.Channel1Data);
             Assert.NotNull(job.ResponseData.OfType<CaBinaryTransferResultDataEventList>().Single().EventListData);
+        }
+
+        [Fact]
+        public void CdiJobCancelledDuringTheTrendStopsTheTrendAndLeavesTheEventListUnread()
+        {
+            int blocks;
+            CaJob job = RunCdi(100, out blocks, true);
+
+            Assert.Equal(CaResult.Canceled, job.Result);
+            Assert.Equal(1, blocks);
+            Assert.Null(job.ResponseData.OfType<CaBinaryTransferResultDataHistoRom>().Single().HistoRomData.Channel1Data);
+            Assert.Empty(job.ResponseData.OfType<CaBinaryTransferResultDataEventList>());
         }
 
         [Fact]
