@@ -12,6 +12,7 @@ using BrinoLin.Services.Application.Communication.TransactionManagementService;
 using BrinoLin.Services.Application.DataAccess;
 using BrinoLin.Services.Application.DataAccess.DataAccessService;
 using BrinoLin.Services.Implementation.Clients.Application.DataAccess.DataAccessService;
+using BrinoLin.Services.Implementation.ServiceData.Application.Communication.TransactionManagementService.PROFIBUS;
 using FieldDevices.Tests.Gateway;
 using PelnoLor.CommAdapter.Base;
 using PelnoLor.CommAdapter.Base.Enumerations;
@@ -67,7 +68,7 @@ namespace FieldDevices.Tests.CommAdapter
         /// Runs a trend and event list read as the factory creates it; the device answers each bus
         /// transaction through the given function, in the response array of its bus adapter.
         /// </summary>
-        private static CaJob Run(CaJobFactory factory, Hashtable arguments, Func<TransactionRequestBase, TransactionResponseBase[]> device)
+        private static CaJob Run(CaJobFactory factory, Hashtable arguments, Func<TransactionRequestBase, TransactionResponseBase[]> device, Action<CaJob> created = null)
         {
             var handle = new ConnectionHandle("device", 1);
             var connection = new GatewayTests.Recorder<ITransactionManagementServer>();
@@ -99,6 +100,7 @@ namespace FieldDevices.Tests.CommAdapter
             ((CaBinaryTransferRequestData)request).Add(new CaBinaryTransferPropertySetHistoROMEvents());
 
             var job = (CaJob)factory.CreateJob(new CaJobRequestData(environment, 1, Guid.NewGuid(), request));
+            created?.Invoke(job);
             job.Execute();
             return job;
         }
@@ -124,14 +126,16 @@ namespace FieldDevices.Tests.CommAdapter
 
         /// <summary>
         /// A CDI device (parameters 1 prepare, 2 status, 3 block configuration, 4 block read) whose
-        /// block answers carry the given status byte before the trend bytes.
+        /// block answers carry the given status byte before the trend bytes; the job can be cancelled
+        /// while the device answers its first block.
         /// </summary>
-        private static CaJob RunCdi(byte blockStatus, out int blocks)
+        private static CaJob RunCdi(byte blockStatus, out int blocks, bool cancelAtFirstBlock = false)
         {
             var arguments = Arguments("cdiLongAddressBlockID", (ushort)0x28, "cdiLongAddressInstance", (byte)1, "cdiLongAddressArrayID", (byte)0,
                 "prepareCommand", (byte)1, "statusCommand", (byte)2, "cfgReadWrite", (byte)3, "transferCommandRead", (byte)4);
             byte[] prepare = null, status = null;
             int offset = 0, count = 0;
+            CaJob running = null;
             CaJob job = Run(new PelnoLor.CommAdapter.CDI.CaJobFactoryCDI(), arguments, sent =>
             {
                 var request = (CDITransactionRequest)sent;
@@ -144,8 +148,9 @@ namespace FieldDevices.Tests.CommAdapter
                     case 3: if (write) offset = BitConverter.ToInt32(request.CommunicationData, 1); else answer = new byte[] { 100 }; break;
                     case 4: if (!write) { count++; answer = new[] { blockStatus }.Concat(Trend.Skip(offset).Take(6)).ToArray(); } break;
                 }
+                if (cancelAtFirstBlock && count == 1) running.Cancel(7);
                 return new[] { new CDITransactionResponse(request.Command, new CDITransactionResponse.TransactionStatus(0, 0, 0), answer) };
-            });
+            }, created => running = created);
             blocks = count;
             return job;
         }
@@ -174,6 +179,18 @@ namespace FieldDevices.Tests.CommAdapter
         }
 
         [Fact]
+        public void CdiJobCancelledDuringTheTrendStopsTheTrendAndLeavesTheEventListUnread()
+        {
+            int blocks;
+            CaJob job = RunCdi(100, out blocks, true);
+
+            Assert.Equal(CaResult.Canceled, job.Result);
+            Assert.Equal(1, blocks);
+            Assert.Null(job.ResponseData.OfType<CaBinaryTransferResultDataHistoRom>().Single().HistoRomData.Channel1Data);
+            Assert.Empty(job.ResponseData.OfType<CaBinaryTransferResultDataEventList>());
+        }
+
+        [Fact]
         public void ModbusTrendIsReadInBlocksAndReassembledIntoItsChannels()
         {
             // Modbus registers: 100 prepare, 200 status, 300 block offset, 400 block data (3 registers).
@@ -199,6 +216,43 @@ namespace FieldDevices.Tests.CommAdapter
 
             AssertTrendReassembled(job);
             Assert.Equal(3, blocks);
+        }
+
+        [Fact]
+        public void ProfibusTrendIsReadInBlocksAndReassembledIntoItsChannels()
+        {
+            // PROFIBUS indexes on slot 1: 10 prepare, 11 status, 12 block offset, 13 block data, 14 end of transfer.
+            var arguments = Arguments("slot", (byte)1, "prepareCommand", (byte)10, "prepareCommandLength", (byte)6, "statusCommand", (byte)11,
+                "cfgReadWrite", (byte)12, "cfgReadWriteLength", (byte)3, "transferCommand", (byte)13, "defaultFrameSize", (byte)6,
+                "dataTransferred", (byte)14, "dataTransferredLength", (byte)2, "closeFunctionCodeRequest", (byte)2);
+            var written = new Dictionary<byte, byte[]>();
+            int blocks = 0, closed = 0;
+            CaJob job = Run(new PelnoLor.CommAdapter.PB.CaJobFactoryPB(), arguments, sent =>
+            {
+                var request = (ProfibusTransactionRequest)sent;
+                byte[] answer = null;
+                if (request.CommunicationData != null)
+                {
+                    written[request.Index] = request.CommunicationData;
+                    if (request.Index == 14) closed++;
+                }
+                else if (request.Index == 10)
+                {
+                    // The prepare answer also gives the trend interval (bytes 6-9) and the four input selectors (11-18).
+                    answer = Prepared(written[10]).Take(5).Concat(new byte[] { written[10][5], 0, 0, 0, 0, 0, 0, 1, 0, 2, 0, 0, 0, 0 }).ToArray();
+                }
+                else if (request.Index == 11) answer = Ready(0x8C);
+                else
+                {
+                    blocks++;
+                    answer = new byte[] { 0 }.Concat(Trend.Skip(written[12][1] << 8 | written[12][2]).Take(6)).ToArray();
+                }
+                return new[] { answer == null ? new ProfibusTransactionResponse(1, request.Index) : new ProfibusTransactionResponse(1, request.Index, answer) };
+            });
+
+            AssertTrendReassembled(job);
+            Assert.Equal(3, blocks);
+            Assert.Equal(2, closed);
         }
     }
 }
