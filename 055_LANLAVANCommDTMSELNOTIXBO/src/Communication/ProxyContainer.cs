@@ -306,7 +306,7 @@ namespace LANLAVAN.CommDTM.SELNOTIX.BO.Communication
 			{
 				ElementPaths = new String[] { "Parameter_SELNOTIX_CommunicationState" },
 				WithChildren = false,
-				Response = new EHResponseCallback(-1, this.WriteResponseCommunicationState)
+				Response = new EHResponseCallback(-1, this.WriteResponseCommunicationState, null, null)
 			};
 			this.dataModelAccess.Write(parameter, element);
 		}
@@ -318,17 +318,17 @@ namespace LANLAVAN.CommDTM.SELNOTIX.BO.Communication
 
 			switch (communicationState)
 			{
-				case (CommunicationState.HSE_DS_COMMUNICATION_STATE_AUTOSCAN):
+				case (CommunicationState.Connecting):
 				{
 					value	= new U32Value(4u);
 					break;
 				}
-				case (CommunicationState.HSE_DS_COMMUNICATION_STATE_MANUALSCAN):
+				case (CommunicationState.Connected):
 				{
 					value	= new U32Value(6u);
 					break;
 				}
-				case (CommunicationState.HSE_DS_COMMUNICATION_STATE_PENDING):
+				case (CommunicationState.Disconnected):
 				{
 					value	= new U32Value(1u);
 					break;
@@ -427,7 +427,7 @@ namespace LANLAVAN.CommDTM.SELNOTIX.BO.Communication
             Byte defaultChannel = 0x01;
 
             // Check if the HART ChannelIdentifier String parameter is correct
-            DbC.Assert(this, !DataHelper.IsNullOrEmptyString(channelIdentifier), "HART Channel Identifier cannot be null or empty!");
+            DbC.Assert(this, !IXRORO.Common.DtmHelper.IsNullOrEmptyString(channelIdentifier), "HART Channel Identifier cannot be null or empty!");
             // The identifier must have exactly the five space-separated tokens "Slot", number,
             // "/", "Channel", number. Any other spacing changes the token count and fails the
             // format assert.
@@ -588,6 +588,20 @@ namespace LANLAVAN.CommDTM.SELNOTIX.BO.Communication
 		}
 
 
+		/// <summary>
+		/// Reads the gateway configuration from the data model; ReadConfigurationParameterResponse
+		/// creates the communication with it and continues the waiting sequence.
+		/// </summary>
+		private void ReadConfigurationParameters(int requestIdentifier)
+		{
+			DataModelFacadeParameter parameters = new DataModelFacadeParameter();
+			parameters.ElementPaths  = new String[] { "Parameter_SELNOTIX_Address", "Parameter_SELNOTIX_Port",
+				"Parameter_SELNOTIX_FirstScanAddress", "Parameter_SELNOTIX_LastScanAddress", "Parameter_SELNOTIX_TimeoutValue" };
+			parameters.WithChildren  = false;
+			parameters.Response      = new EHResponseCallback(requestIdentifier, ReadConfigurationParameterResponse, null, new int[] { 0, 1, 2, 3, 4 });
+			dataModelAccess.Read(parameters, false);
+		}
+
 		private void ReadDevicesList(EHResponseCallback responseCallback)
 		{
             String[] elementPaths = new String[] { "Parameter_SELNOTIX_DeviceList", "Parameter_SELNOTIX_OnlineDeviceList" };
@@ -705,7 +719,7 @@ namespace LANLAVAN.CommDTM.SELNOTIX.BO.Communication
 			{
 				ElementPaths = new String[] { "Parameter_SELNOTIX_DeviceList" },
 				WithChildren = false,
-				Response = new EHResponseCallback(requestIdentifier, WriteResponseDeviceList)
+				Response = new EHResponseCallback(requestIdentifier, WriteResponseDeviceList, null, null)
 			};
 			this.dataModelAccess.Write(parameter, element);
 		}
@@ -719,7 +733,7 @@ namespace LANLAVAN.CommDTM.SELNOTIX.BO.Communication
 			{
 				ElementPaths = new String[] { "Parameter_SELNOTIX_OnlineDeviceList" },
 				WithChildren = false,
-				Response = new EHResponseCallback(requestIdentifier, WriteResponseOnlineDevices)
+				Response = new EHResponseCallback(requestIdentifier, WriteResponseOnlineDevices, null, null)
 			};
 			this.dataModelAccess.Write(parameter, element);
 		}

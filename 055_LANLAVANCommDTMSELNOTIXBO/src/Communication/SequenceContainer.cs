@@ -33,6 +33,8 @@ using CDL = BrinoLin.Infrastructure.Localization;
 using CommunicationManagementClientData = BrinoLin.Services.Implementation.Clients.Application.Communication.CommunicationManagementService.CommunicationManagementClientData;
 using InternalSignalHardwareConnectedOpenRequestParameter = BrinoLin.Services.Implementation.Clients.Extension.Fdt.Communication.CommunicationManagementService.InternalSignalHardwareConnectedOpenRequestParameter;
 using InternalSignalHardwareDisconnectedCloseRequestParameter = BrinoLin.Services.Implementation.Clients.Extension.Fdt.Communication.CommunicationManagementService.InternalSignalHardwareDisconnectedCloseRequestParameter;
+using CommunicationErrorException = BrinoLin.Services.Application.Communication.TransactionManagementService.CommunicationErrorException;
+using BrinoLin.Services.Implementation.ServiceData.Application.Communication.ScanningService.HART;
 
 namespace LANLAVAN.CommDTM.SELNOTIX.BO.Communication
 {
@@ -1542,7 +1544,7 @@ namespace LANLAVAN.CommDTM.SELNOTIX.BO.Communication
                     if (!this.IsValidHandle(handle))
                     {
                         // response TransactionResponse
-                        this.CommunicationClient.OnExecuteTransactionsResponse(new ExecuteTransactionsResponseEventArgs(requestId, new InvalidConnectionHandleException("ConnectionHandle not found"), handle, new HartTransactionResponse[1] { new HartTransactionResponse(0, HartTransactionResponse.eStatusType.Bad, 0, 0, new byte[0]) }));
+                        this.CommunicationClient.OnExecuteTransactionsResponse(new ExecuteTransactionsResponseEventArgs(requestId, new InvalidConnectionHandleException("ConnectionHandle not found"), handle, new HartTransactionResponse[1] { new HartTransactionResponse(0, HartTransactionResponse.eStatusType.CommunicationStatus, 0, 0, new byte[0]) }));
 
                         context.ExecutionState = SequenceContext.SequenceExecutionState.Finished;
                         return;
@@ -1550,7 +1552,7 @@ namespace LANLAVAN.CommDTM.SELNOTIX.BO.Communication
                     else if (!this.ProxyContainer.CommunicationEstablished)
                     {
                         // response TransactionResponse
-                        this.CommunicationClient.OnExecuteTransactionsResponse(new ExecuteTransactionsResponseEventArgs(requestId, new CommunicationErrorException("Communication interrupted"), handle, new HartTransactionResponse[1] { new HartTransactionResponse(0, HartTransactionResponse.eStatusType.Bad, 0, 0, new byte[0]) }));
+                        this.CommunicationClient.OnExecuteTransactionsResponse(new ExecuteTransactionsResponseEventArgs(requestId, new CommunicationErrorException("Communication interrupted"), handle, new HartTransactionResponse[1] { new HartTransactionResponse(0, HartTransactionResponse.eStatusType.CommunicationStatus, 0, 0, new byte[0]) }));
 
                         context.ExecutionState = SequenceContext.SequenceExecutionState.Finished;
                         return;
@@ -1615,7 +1617,7 @@ namespace LANLAVAN.CommDTM.SELNOTIX.BO.Communication
                     if (this.ConnectionHandleCollection.HasAborted(handle))
                     {
                         this.ConnectionHandleCollection.RemoveAbortedHandle(handle);
-                        this.CommunicationClient.OnExecuteTransactionsResponse(new ExecuteTransactionsResponseEventArgs(requestId, new TransactionAbortedException(handle.ConnectionName), handle, new HartTransactionResponse[1] { new HartTransactionResponse(0, HartTransactionResponse.eStatusType.Bad, 0, 0, new byte[0]) }));
+                        this.CommunicationClient.OnExecuteTransactionsResponse(new ExecuteTransactionsResponseEventArgs(requestId, new TransactionAbortedException(handle.ConnectionName), handle, new HartTransactionResponse[1] { new HartTransactionResponse(0, HartTransactionResponse.eStatusType.CommunicationStatus, 0, 0, new byte[0]) }));
                     }
                     else if (transactionData.ResultCode == CommunicationErrorIds.Success)
                     {
@@ -1625,14 +1627,14 @@ namespace LANLAVAN.CommDTM.SELNOTIX.BO.Communication
                         // since otherwise the as-cast gives null and CommandNumber throws.
                         hartResponse = transactionData.ResponseData as HartResponse;
                         if (hartResponse != null)
-                            this.CommunicationClient.OnExecuteTransactionsResponse(new ExecuteTransactionsResponseEventArgs(requestId, BrinoLinException.Success, handle, new HartTransactionResponse[1] { new HartTransactionResponse(hartTransactionRequest1.CommandNumber, HartTransactionResponse.eStatusType.Good, hartResponse.CommunicationStatus, hartResponse.DeviceStatus, hartResponse.ResponseData) }));
+                            this.CommunicationClient.OnExecuteTransactionsResponse(new ExecuteTransactionsResponseEventArgs(requestId, BrinoLinException.Success, handle, new HartTransactionResponse[1] { new HartTransactionResponse(hartTransactionRequest1.CommandNumber, HartTransactionResponse.eStatusType.CommandResponse, hartResponse.CommunicationStatus, hartResponse.DeviceStatus, hartResponse.ResponseData) }));
                         else
                             DbC.Fail((object)this, "Sequence_ExecuteTransactionRequest: good response result but null response data");
                     }
                     else
                     {
                         this.LogFdtErrorMessage(transactionData.ResultCode);
-                        this.CommunicationClient.OnExecuteTransactionsResponse(new ExecuteTransactionsResponseEventArgs(requestId, new CommunicationErrorException(transactionData.ErrorMessage), handle, new HartTransactionResponse[1] { new HartTransactionResponse(0, HartTransactionResponse.eStatusType.Bad, 0, 0, new byte[0]) }));
+                        this.CommunicationClient.OnExecuteTransactionsResponse(new ExecuteTransactionsResponseEventArgs(requestId, new CommunicationErrorException(transactionData.ErrorMessage), handle, new HartTransactionResponse[1] { new HartTransactionResponse(0, HartTransactionResponse.eStatusType.CommunicationStatus, 0, 0, new byte[0]) }));
                     }
                 }
                 else
@@ -1825,6 +1827,204 @@ namespace LANLAVAN.CommDTM.SELNOTIX.BO.Communication
             }
         }
 
+
+        /// <summary>
+        /// Implementation of the sequence StartScan
+        /// </summary>
+        /// <param name="requestId">request id</param>
+        /// <param name="parameters">ScanParameters</param>
+        private void Sequence_StartScanRequest_Impl(SequenceContext context, int requestId, ScanParameters parameters)
+        {
+            SequenceWaitEvent seqWait = null;
+            int handleRequestId = 0;
+            TransactionData transactionData = null;
+            HartScanningHandle scanningHandle = null;
+            HartFoundDevicesInformation foundDevices = null;
+
+            while (true)
+            {
+                if (context.ExecutionPosition < 0)
+                    throw new ExecutionNotStartedException();
+                if ((context.ContextInformation.DiagnosticThread == null) || (!context.ContextInformation.DiagnosticThread.IsDiagThreadContext))
+                {
+                    context.ExecutionState = SequenceContext.SequenceExecutionState.SuspendedAfterYield;
+                    if (context.ExecutionPosition != 0)
+                    {
+                        foundDevices = (HartFoundDevicesInformation)context.PopObject();
+                        scanningHandle = (HartScanningHandle)context.PopObject();
+                        transactionData = (TransactionData)context.PopObject();
+                        handleRequestId = (int)context.PopObject();
+                        seqWait = (SequenceWaitEvent)context.PopObject();
+                    }
+                }
+
+                if (context.ExecutionPosition > 4)
+                    throw new ExecutionFinishedException();
+
+                if ((context.ContextInformation.DiagnosticThread == null) || (!context.ContextInformation.DiagnosticThread.IsDiagThreadContext))
+                    break;
+
+                if (context.ExecutionPosition != 0)
+                {
+                    context.ContextInformation.DiagnosticThread.TempLocals = context.PeekObjects();
+                    seqWait = (SequenceWaitEvent)((object[])context.ContextInformation.DiagnosticThread.TempLocals)[0];
+                    handleRequestId = (int)((object[])context.ContextInformation.DiagnosticThread.TempLocals)[1];
+                    transactionData = (TransactionData)((object[])context.ContextInformation.DiagnosticThread.TempLocals)[2];
+                    scanningHandle = (HartScanningHandle)((object[])context.ContextInformation.DiagnosticThread.TempLocals)[3];
+                    foundDevices = (HartFoundDevicesInformation)((object[])context.ContextInformation.DiagnosticThread.TempLocals)[4];
+                    context.ContextInformation.DiagnosticThread.TempLocals = null;
+                }
+
+                context.ContextInformation.DiagnosticThread.DiagThreadReady();
+                context.ContextInformation.DiagnosticThread.GetWaitEvent().WaitOne();
+                if (!context.ContextInformation.DiagnosticThread.GoOn)
+                    return;
+            }
+
+            int position = context.ExecutionPosition;
+            if ((position == 0) && SequenceDiagnosticThread.AreDiagThreadsEnabled)
+            {
+                context.ContextInformation.DiagnosticThread = new SequenceDiagnosticThread(context.ToString(), new SequenceFunction(this.Sequence_StartScanRequest_Proxy), context);
+                context.ContextInformation.DiagnosticThread.Start();
+            }
+
+            if (AutomaticBreakpoints.ProcessAtomaticBreak(context))
+                System.Diagnostics.Debugger.Break();
+
+            do
+            {
+                if (position == 0)
+                {
+                    // create Communication
+                    if (!this.ProxyContainer.IsCommunicationCreated())
+                    {
+                        this.ProxyContainer.CreateCommunication(context.RequestIdentifier);
+
+                        context.Yield();
+
+                        if (context.WaitForResponse(1))
+                            break;
+                        context.BreakAfterYield = true;
+
+                        if (AutomaticBreakpoints.ProcessAtomaticBreak(context))
+                            System.Diagnostics.Debugger.Break();
+                    }
+
+                    position = 1;
+                }
+
+                // The scan is accepted at once; its devices come with the finished notification.
+                // The gateway's progress notifications find their handle in the transaction data.
+                if (position == 1)
+                {
+                    scanningHandle = new HartScanningHandle();
+                    seqWait = new SequenceWaitEvent();
+                    seqWait.Sequence_WaitOneMultithread(context.NewChild());
+                    handleRequestId = this.RequestId;
+
+                    // register LifeTimeManagement
+                    this.LifeTimeManagement.AddRequestToQueue(
+                        string.Concat("Sequence_StartScanRequest", context.RequestIdentifier));
+
+                    transactionData = new TransactionData(seqWait);
+                    transactionData.ProgressInformationHandle = new ProgressInformationHandle(
+                        new LocalizedStringValue(new UnlocalizedString(((HartScanParameters)parameters).ChannelIdentifier)));
+                    this.TransactionDataCollection.Add(handleRequestId, transactionData);
+                    this.CreateProgressInformation(transactionData.ProgressInformationHandle.Name);
+
+                    this.CommunicationClient.OnStartScanResponse(new StartScanResponseEventArgs(requestId, BrinoLinException.Success, scanningHandle));
+                    this.ProxyContainer.StartScanRequest(seqWait, handleRequestId, parameters as HartScanParameters);
+
+                    context.Yield();
+
+                    if (context.WaitForResponse(2))
+                        break;
+                    context.BreakAfterYield = true;
+
+                    if (AutomaticBreakpoints.ProcessAtomaticBreak(context))
+                        System.Diagnostics.Debugger.Break();
+
+                    position = 2;
+                }
+
+                if (position == 2)
+                {
+                    // unregister LifeTimeManagement
+                    this.LifeTimeManagement.RemoveRequestFromQueue(string.Concat("Sequence_StartScanRequest", context.RequestIdentifier));
+                    this.LifeTimeManagement.AddRequestToQueue(string.Concat("Sequence_StartScanRequest", context.RequestIdentifier));
+                    this.MainPort.ApplicationServer.SynchronizeRequest(context.RequestIdentifier, this.MainPort.ModuleName);
+
+                    context.Yield();
+
+                    if (context.WaitForResponse(3))
+                        break;
+                    context.BreakAfterYield = true;
+
+                    if (AutomaticBreakpoints.ProcessAtomaticBreak(context))
+                        System.Diagnostics.Debugger.Break();
+
+                    position = 3;
+                }
+
+                // The found devices replace the scanned channel's entries in the device lists;
+                // the list write continues the sequence at position 4.
+                if (position == 3)
+                {
+                    this.LifeTimeManagement.RemoveRequestFromQueue(string.Concat("Sequence_StartScanRequest", context.RequestIdentifier));
+                    this.CloseProgressInformation(transactionData.ProgressInformationHandle);
+                    if (this.TransactionDataCollection.TryGetValue(handleRequestId, out transactionData, true)
+                        && (transactionData.ResultCode == CommunicationErrorIds.Success))
+                    {
+                        HartScanParameters hartScanParameters = (HartScanParameters)parameters;
+                        DeviceBaseCollection devices = new DeviceBaseCollection();
+                        foundDevices = new HartFoundDevicesInformation();
+                        foreach (HartDeviceInformation device in (System.Collections.ArrayList)transactionData.ResponseData)
+                        {
+                            devices.Add(new Device(hartScanParameters.ChannelIdentifier, device.ShortAddress, device.ManufacturerId, device.DeviceTypeId,
+                                device.DeviceRevisionLevel, device.SoftwareRevisionLevel, device.LongAddress1, device.LongAddress2, device.LongAddress3, device.Tag));
+                            foundDevices.Add(new HartFoundDeviceInformation(device.Tag, device.ManufacturerId, device.DeviceTypeId, device.ShortAddress,
+                                device.LongAddress1, device.LongAddress2, device.LongAddress3, device.SubDeviceType));
+                        }
+                        this.ProxyContainer.UpdateDevicesList(devices, hartScanParameters, context.RequestIdentifier);
+
+                        context.Yield();
+
+                        if (context.WaitForResponse(4))
+                            break;
+                        context.BreakAfterYield = true;
+
+                        if (AutomaticBreakpoints.ProcessAtomaticBreak(context))
+                            System.Diagnostics.Debugger.Break();
+                    }
+                }
+
+                if (foundDevices != null)
+                    this.CommunicationClient.OnScanFinishedNotification(new ScanFinishedNotificationEventArgs(BrinoLinException.Success, scanningHandle, foundDevices));
+                else
+                {
+                    this.LogFdtErrorMessage(transactionData.ResultCode);
+                    this.CommunicationClient.OnScanFinishedNotification(new ScanFinishedNotificationEventArgs(
+                        new BrinoLin.Services.Application.Communication.ScanningService.CommunicationErrorException(transactionData.ErrorMessage), scanningHandle, null));
+                }
+
+                this.ProxyContainer.DestroyCommunication(false, this.ConnectionHandleCollection.Count);
+
+                context.ExecutionState = SequenceContext.SequenceExecutionState.Finished;
+                return;
+            }
+            while (false);
+
+            // waiting for the response: keep locals and parameters for the next step
+            context.PushObject(seqWait);
+            context.PushObject(handleRequestId);
+            context.PushObject(transactionData);
+            context.PushObject(scanningHandle);
+            context.PushObject(foundDevices);
+            context.SequenceParameters[0] = requestId;
+            context.SequenceParameters[1] = parameters;
+            if (context.ContextInformation.DiagnosticThread != null)
+                context.ContextInformation.DiagnosticThread.GotoNextYield();
+        }
         /// <summary>
         /// Implementation proxy of the sequence StartScan
         /// </summary>
@@ -2840,7 +3040,7 @@ namespace LANLAVAN.CommDTM.SELNOTIX.BO.Communication
                                 new MessagingServiceObject(
                                 identifierFactory.CreateIdentifier(),
                                 arguments,
-                                new MessagingState(MessagingStates.Visible),
+                                new MessagingState(MessagingStates.ShowErrorMessageRequest),
                                 this.componentName,
                                 this.sessionId);
 
@@ -2864,7 +3064,7 @@ namespace LANLAVAN.CommDTM.SELNOTIX.BO.Communication
                     new ProgressInformationServiceObject(
                     identifierFactory.CreateIdentifier(),
                     new ServiceParameterBase[2] { (ServiceParameterBase)handle, (ServiceParameterBase)text },
-                    new ProgressInformationState(ProgressInformationStates.Create),
+                    new ProgressInformationState(ProgressInformationStates.CreateProgressRequest),
                     this.componentName,
                     this.sessionId);
 
@@ -2888,7 +3088,7 @@ namespace LANLAVAN.CommDTM.SELNOTIX.BO.Communication
                     new ProgressInformationServiceObject(
                     identifierFactory.CreateIdentifier(),
                     new ServiceParameterBase[3] { (ServiceParameterBase)handle, (ServiceParameterBase)text, (ServiceParameterBase)percent },
-                    new ProgressInformationState(ProgressInformationStates.Update),
+                    new ProgressInformationState(ProgressInformationStates.UpdateProgressRequest),
                     this.componentName,
                     this.sessionId);
 
@@ -2911,7 +3111,7 @@ namespace LANLAVAN.CommDTM.SELNOTIX.BO.Communication
                     new ProgressInformationServiceObject(
                     identifierFactory.CreateIdentifier(),
                     new ServiceParameterBase[1] { (ServiceParameterBase)handle },
-                    new ProgressInformationState(ProgressInformationStates.Close),
+                    new ProgressInformationState(ProgressInformationStates.CloseProgressRequest),
                     this.componentName,
                     this.sessionId);
 

@@ -462,7 +462,7 @@ namespace LANLAVAN.CommDTM.SELNOTIX.BO.Ports
 				commDtmParams,
 				new LifeCycleState(LifeCycleStates.ActivateRequest),
 				base.ModuleName, 
-				base.PortInstanceName);
+				base.PortInstanceName, null);
 			
 			base.moduleInfrastructureBuilder.MainPortSession.ToFM(serviceObject);
 		}
@@ -485,7 +485,7 @@ namespace LANLAVAN.CommDTM.SELNOTIX.BO.Ports
 					commDtmParams,
 					new LifeCycleState(LifeCycleStates.ActivateRequest),
 					base.ModuleName, 
-					base.PortInstanceName);
+					base.PortInstanceName, null);
 
 			base.moduleInfrastructureBuilder.MainPortSession.ToFM(serviceObject);
 		}
@@ -558,7 +558,7 @@ namespace LANLAVAN.CommDTM.SELNOTIX.BO.Ports
 									fileParameters, 
 									new LifeCycleState(LifeCycleStates.ActivateRequest),
 									base.ModuleName, 
-									base.PortInstanceName);
+									base.PortInstanceName, null);
 
 			base.moduleInfrastructureBuilder.MainPortSession.ToFM(functionExecServiceObject);
 		}
@@ -574,7 +574,7 @@ namespace LANLAVAN.CommDTM.SELNOTIX.BO.Ports
 				fileParameters, 
 				new LifeCycleState(LifeCycleStates.ActivateRequest),
 				base.ModuleName, 
-				base.PortInstanceName);
+				base.PortInstanceName, null);
 
 			base.moduleInfrastructureBuilder.MainPortSession.ToFM(functionExecServiceObject);
 		}

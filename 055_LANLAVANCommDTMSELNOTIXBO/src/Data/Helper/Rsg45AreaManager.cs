@@ -31,9 +31,9 @@ namespace LANLAVAN.CommDTM.SELNOTIX.BO.Data.Helper
    Log.Notice(this, "MethodEnter: SetAreaEnabledProperty ");
    // Only AreaContainer entries are changed; an entry of any other type is silently left
    // unchanged, and no warning is logged.
-   if (areaContainer.Areas.Contains(key))
+   if (AreaContainer.Areas.Contains(key))
    {
-    object area = areaContainer.Areas[key];
+    object area = AreaContainer.Areas[key];
 
     if (area is AreaContainer)
     {

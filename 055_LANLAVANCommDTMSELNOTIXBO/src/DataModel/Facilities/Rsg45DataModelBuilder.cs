@@ -53,7 +53,7 @@ namespace LANLAVAN.CommDTM.SELNOTIX.BO.DataModel.Facilities
    BrinoLinValue userLevel = new U8Value((byte)0);
    string cultureInformation = "en-US";
    string onlineHelpPath = @"C:\Temp";
-   BrinoLinValue state = new U32Value((uint)CommunicationState.Offline);
+   BrinoLinValue state = new U32Value((uint)BrinoLin.Extension.DataTypes.EConnectionState.Disconnected);
    //
    // Create Data Extension Objects
    DataModelElement boSelnotix = new DataModelElement(boContainer, "Rsg45MegaContainer");

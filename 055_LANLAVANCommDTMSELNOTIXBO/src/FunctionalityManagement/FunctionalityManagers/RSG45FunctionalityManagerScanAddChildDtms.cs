@@ -239,7 +239,7 @@ namespace LANLAVAN.CommDTM.SELNOTIX.BO.FunctionalityManagement.FunctionalityMana
          if ((serviceObject is DtmAccessServiceObject == false) && (serviceObject is TopologyManagementServiceObject == false) && (serviceObject is TopologyEventsServiceObject == false))
          {
             serviceObject.SetResult(BrinoLinException.Success);
-            Sink.FromFM(new FunctionExecutionServiceObject((serviceObject as FunctionExecutionServiceObject), new FunctionExecutionState(FunctionExecutionStates.CanBeExecuted)));
+            Sink.FromFM(new FunctionExecutionServiceObject((serviceObject as FunctionExecutionServiceObject), new FunctionExecutionState(FunctionExecutionStates.FunctionCallResponse)));
          }
 
          NextExecute();
@@ -278,7 +278,7 @@ namespace LANLAVAN.CommDTM.SELNOTIX.BO.FunctionalityManagement.FunctionalityMana
             var brinoLinServiceObject = serviceObject as BrinoLinServiceObject;
 
             //Get the function name
-            FunctionIdentifier function = brinoLinServiceObject.GetFunctionIdentifier();
+            FunctionIdentifier function = brinoLinServiceObject.FunctionIdentifier;
             DbC.Require(this, function != null, "First data object should be a FunctionIdentifier!");
 
             if (function.FunctionName == "FunctionScanAddChildDtms")
@@ -330,7 +330,7 @@ namespace LANLAVAN.CommDTM.SELNOTIX.BO.FunctionalityManagement.FunctionalityMana
 
                      Sink.FromFM(new DtmAccessServiceObject(identifierFactory.CreateIdentifier(),
                                                                        data,
-                                                                       new DtmAccessState(DtmAccessStates.GetDtmChannels),
+                                                                       new DtmAccessState(DtmAccessStates.GetDtmChannelsRequest),
                                                                        topologyEventsPortComponentName,
                                                                        topologyEventsPortSessionId));
                      // Each request clears currentSO and disposes the incoming response before
@@ -347,7 +347,7 @@ namespace LANLAVAN.CommDTM.SELNOTIX.BO.FunctionalityManagement.FunctionalityMana
 
                      Sink.FromFM(new DtmAccessServiceObject(identifierFactory.CreateIdentifier(),
                                                                        data,
-                                                                       new DtmAccessState(DtmAccessStates.SetTransparentModeFor_ConnectToPc),
+                                                                       new DtmAccessState(DtmAccessStates.ExecuteDirectRequest),
                                                                        topologyEventsPortComponentName,
                                                                        topologyEventsPortSessionId));
                      CurrentSo = null;
@@ -381,7 +381,7 @@ namespace LANLAVAN.CommDTM.SELNOTIX.BO.FunctionalityManagement.FunctionalityMana
 
                   Sink.FromFM(new DtmAccessServiceObject(identifierFactory.CreateIdentifier(),
                                                                     data3,
-                                                                    new DtmAccessState(DtmAccessStates.ReleaseDtmInstance),
+                                                                    new DtmAccessState(DtmAccessStates.ReleaseDtmInstanceRequest),
                                                                     topologyEventsPortComponentName,
                                                                     topologyEventsPortSessionId));
                   CurrentSo = null;
@@ -397,7 +397,7 @@ namespace LANLAVAN.CommDTM.SELNOTIX.BO.FunctionalityManagement.FunctionalityMana
 
                   Sink.FromFM(new DtmAccessServiceObject(identifierFactory.CreateIdentifier(),
                                                                     data2,
-                                                                    new DtmAccessState(DtmAccessStates.ReleaseDtmInstance),
+                                                                    new DtmAccessState(DtmAccessStates.ReleaseDtmInstanceRequest),
                                                                     topologyEventsPortComponentName,
                                                                     topologyEventsPortSessionId));
                   CurrentSo = null;
@@ -555,7 +555,7 @@ namespace LANLAVAN.CommDTM.SELNOTIX.BO.FunctionalityManagement.FunctionalityMana
 
          Sink.FromFM(new DtmAccessServiceObject(identifierFactory.CreateIdentifier(),
                                                            data,
-                                                           new DtmAccessState(DtmAccessStates.AllocateDtmInstance),
+                                                           new DtmAccessState(DtmAccessStates.AllocateDtmInstanceRequest),
                                                            topologyEventsPortComponentName,
                                                            topologyEventsPortSessionId));
          CurrentSo = null;
@@ -628,7 +628,7 @@ namespace LANLAVAN.CommDTM.SELNOTIX.BO.FunctionalityManagement.FunctionalityMana
          //set result response in service object
          functionExecutionServiceObjectChangeDtmAddress.SetResult(BrinoLinException.Success);
          //send finish notification to fm above
-         Sink.FromFM(new FunctionExecutionServiceObject(functionExecutionServiceObjectChangeDtmAddress as FunctionExecutionServiceObject, new FunctionExecutionState(FunctionExecutionStates.ExecutedSuccessfully)));
+         Sink.FromFM(new FunctionExecutionServiceObject(functionExecutionServiceObjectChangeDtmAddress as FunctionExecutionServiceObject, new FunctionExecutionState(FunctionExecutionStates.FinishNotification)));
          CurrentSo = null;
 
          // Lets the manager continue with any queued work once the finish notification has been
@@ -651,7 +651,7 @@ namespace LANLAVAN.CommDTM.SELNOTIX.BO.FunctionalityManagement.FunctionalityMana
 
          Sink.FromFM(new TopologyManagementServiceObject(identifierFactory.CreateIdentifier(),
                                                                     data,
-                                                                    new TopologyManagementState(TopologyManagementStates.GetChildDtms),
+                                                                    new TopologyManagementState(TopologyManagementStates.GetChildDtmsRequest),
                                                                     topologyEventsPortComponentName,
                                                                     topologyEventsPortSessionId));
          CurrentSo = null;
@@ -776,7 +776,7 @@ namespace LANLAVAN.CommDTM.SELNOTIX.BO.FunctionalityManagement.FunctionalityMana
 
          Sink.FromFM(new DtmAccessServiceObject(identifierFactory.CreateIdentifier(),
                                                            data,
-                                                           new DtmAccessState(DtmAccessStates.AllocateDtmInstance),
+                                                           new DtmAccessState(DtmAccessStates.AllocateDtmInstanceRequest),
                                                            topologyEventsPortComponentName,
                                                            topologyEventsPortSessionId));
          CurrentSo = null;

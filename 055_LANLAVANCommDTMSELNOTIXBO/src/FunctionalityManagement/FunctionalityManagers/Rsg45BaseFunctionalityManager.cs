@@ -167,7 +167,7 @@ namespace LANLAVAN.CommDTM.SELNOTIX.BO.FunctionalityManagement.FunctionalityMana
             // The finished state is reported to the sink before the current object is cleared and
             // the next queued object runs.
             this.Sink.FromFM(new FunctionExecutionServiceObject(funExSo,
-                new FunctionExecutionState(FunctionExecutionStates.FunctionExecutionFinished)));
+                new FunctionExecutionState(FunctionExecutionStates.FinishNotification)));
             this.CurrentSo = null;
 
             this.NextExecute();

@@ -14,6 +14,8 @@ using BrinoLin.Services.Application.UserInteraction.FunctionExecutionService;
 using BrinoLin.Services.Extension.Fdt;
 
 using PelnoLor.Base.BO.DataModel.Facilities;
+using PelnoLor.Base.BO.DataModel;
+using PelnoLor.Base.BO.DataModel.Callback;
 using PelnoLor.Base.BO.FunctionalityManagement.FunctionalityManagers;
 using PelnoLor.Base.BO.Helper;
 using PelnoLor.Base.BO.Interfaces;
@@ -223,7 +225,7 @@ namespace LANLAVAN.CommDTM.SELNOTIX.BO.FunctionalityManagement.FunctionalityMana
             // still null.
             Sink.FromFM(new FunctionExecutionServiceObject(invokeIdUpdate, serviceParameters,
                                                                                   new FunctionExecutionState(
-                                                                                      FunctionExecutionStates.Send),
+                                                                                      FunctionExecutionStates.FunctionCallRequest),
                                                                                   rsg45MainPortComponentName,
                                                                                   rsg45MainPortSessionId, BrinoLinException.Success));
 
@@ -232,7 +234,7 @@ namespace LANLAVAN.CommDTM.SELNOTIX.BO.FunctionalityManagement.FunctionalityMana
             serviceObject.SetResult(BrinoLinException.Success);
             Sink.FromFM(new FunctionExecutionServiceObject(serviceObject,
                                                                                   new FunctionExecutionState(
-                                                                                      FunctionExecutionStates.Completed)));
+                                                                                      FunctionExecutionStates.FinishNotification)));
             serviceObject.Dispose();
             // Clearing currentSO before NextExecute lets the next memorized service object become
             // current.
@@ -263,6 +265,27 @@ namespace LANLAVAN.CommDTM.SELNOTIX.BO.FunctionalityManagement.FunctionalityMana
             {
                 return false;
             }
+        }
+
+        /// <summary>
+        /// Reads the configuration, the port and module table and the dirty flag back from the
+        /// data model; ReadParameterResponse completes the service object with them.
+        /// </summary>
+        /// <param name="serviceObject">The function request being applied.</param>
+        protected void ReadParameters(FunctionExecutionServiceObject serviceObject)
+        {
+            Log.Notice(this, "MethodEnter: ReadParameters");
+
+            // These paths must match the names checked in ReadParameterResponse.
+            var facadeParameter = new DataModelFacadeParameter
+            {
+                ElementPaths = new string[] { "Parameter_SELNOTIX_Address", "Parameter_SELNOTIX_Port",
+                    "Parameter_SELNOTIX_FirstScanAddress", "Parameter_SELNOTIX_LastScanAddress", "Parameter_SELNOTIX_TimeoutValue",
+                    "SetPortASetPortAndModulNameFunctionalityManagerndModulName", "IsDirtyFlag" },
+                WithChildren = false,
+                Response = new EHResponseCallback(serviceObject.requestId, ReadParameterResponse, serviceObject, new int[] { 0, 1, 2, 3, 4, 5, 6 })
+            };
+            DataModelFacade.Read(facadeParameter, false);
         }
 
         #region UpdateConfiguration
@@ -355,7 +378,7 @@ namespace LANLAVAN.CommDTM.SELNOTIX.BO.FunctionalityManagement.FunctionalityMana
             //Rsg45FunctionalityManager can always execute
             Sink.FromFM(new FunctionExecutionServiceObject((serviceObject as FunctionExecutionServiceObject),
                                                                                   new FunctionExecutionState(
-                                                                                      FunctionExecutionStates.Executing)));
+                                                                                      FunctionExecutionStates.FunctionCallResponse)));
             NextExecute();
         }
         #endregion
@@ -440,7 +463,7 @@ namespace LANLAVAN.CommDTM.SELNOTIX.BO.FunctionalityManagement.FunctionalityMana
                 serviceObject.SetResult(BrinoLinException.Success);
                 Sink.FromFM(new FunctionExecutionServiceObject((serviceObject as FunctionExecutionServiceObject),
                                                                                   new FunctionExecutionState(
-                                                                                      FunctionExecutionStates.Completed)));
+                                                                                      FunctionExecutionStates.FinishNotification)));
                 serviceObject.Dispose();
                 CurrentSo = null;
                 NextExecute();

@@ -78,8 +78,8 @@ namespace LANLAVAN.CommDTM.SELNOTIX.BO.FunctionalityManagement.FunctionalityMana
                 {
                     // Only lock and unlock responses touch the data model; a Changed state or a
                     // failed result just clears the current object and moves on.
-                    if ((dataSynchronizationState == DataSynchronizationStates.LockDatasetResponse) ||
-                        (dataSynchronizationState == DataSynchronizationStates.UnlockDatasetResponse))
+                    if ((dataSynchronizationState == DataSynchronizationStates.Lock) ||
+                        (dataSynchronizationState == DataSynchronizationStates.Unlock))
                     {
                         // The dataset write and the user level read are both issued here without
                         // waiting for each other's response; the enable flag is computed from the
@@ -139,7 +139,7 @@ namespace LANLAVAN.CommDTM.SELNOTIX.BO.FunctionalityManagement.FunctionalityMana
             Log.Notice(this, "MethodEnter: EnableGuiFlag");
             // The screen is enabled only when the dataset is locked and the user level is above
             // zero; level 0 or an unlocked or None state gives false.
-            if (dataSetLocked == (byte) DataSynchronizationStates.LockDatasetResponse &&
+            if (dataSetLocked == (byte) DataSynchronizationStates.Lock &&
                 userLevelId > 0)
             {
                 return true;
@@ -223,7 +223,7 @@ namespace LANLAVAN.CommDTM.SELNOTIX.BO.FunctionalityManagement.FunctionalityMana
         {
             Log.Notice(this, "MethodEnter: SetState");
 
-            newState = DataSynchronizationStates.None;
+            newState = DataSynchronizationStates.Undefined;
 
             // Matching is done on the state's string form, so renaming an enum member on either
             // side silently yields None.
@@ -233,11 +233,11 @@ namespace LANLAVAN.CommDTM.SELNOTIX.BO.FunctionalityManagement.FunctionalityMana
             }
             else if (serviceObject.state.ToString() == "UnlockDatasetResponse")
             {
-                newState = DataSynchronizationStates.UnlockDatasetResponse;
+                newState = DataSynchronizationStates.Unlock;
             }
             else if (serviceObject.state.ToString() == "LockDatasetResponse")
             {
-                newState = DataSynchronizationStates.LockDatasetResponse;
+                newState = DataSynchronizationStates.Lock;
             }
         }
         

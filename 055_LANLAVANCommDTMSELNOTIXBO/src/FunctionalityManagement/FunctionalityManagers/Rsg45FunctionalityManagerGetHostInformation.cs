@@ -121,7 +121,7 @@ namespace LANLAVAN.CommDTM.SELNOTIX.BO.FunctionalityManagement.FunctionalityMana
             {
                 serviceObject.SetResult(BrinoLinException.Success);
                 Sink.FromFM(new FunctionExecutionServiceObject(serviceObject as FunctionExecutionServiceObject,
-                  new FunctionExecutionState(FunctionExecutionStates.Completed)));
+                  new FunctionExecutionState(FunctionExecutionStates.FinishNotification)));
                 CurrentSo = null;
             }
             NextExecute();
@@ -252,14 +252,14 @@ namespace LANLAVAN.CommDTM.SELNOTIX.BO.FunctionalityManagement.FunctionalityMana
             // present in only one of them makes Add throw on the tooltips.
             if (boRsg45DataContainer.LabelsAndCaptions.Contains(keyAppendixLabel))
             {
-                boRsg45DataContainer.LabelsAndCaptions[keyAppendixLabel] = unitParameter;
+                boRsg45DataContainer.LabelsAndCaptions.UpdateLabelOrCaption(keyAppendixLabel, unitParameter);
                 // Tooltips receive the same translated text as the label.
-                boRsg45DataContainer.ToolTips[keyAppendixLabel] = unitParameter;
+                boRsg45DataContainer.ToolTips.UpdateLabelOrCaption(keyAppendixLabel, unitParameter);
             }
             else
             {
-                boRsg45DataContainer.LabelsAndCaptions.Add(keyAppendixLabel, unitParameter);
-                boRsg45DataContainer.ToolTips.Add(keyAppendixLabel, unitParameter);
+                boRsg45DataContainer.LabelsAndCaptions.UpdateLabelOrCaption(keyAppendixLabel, unitParameter);
+                boRsg45DataContainer.ToolTips.UpdateLabelOrCaption(keyAppendixLabel, unitParameter);
             }
            
         }
@@ -311,7 +311,7 @@ namespace LANLAVAN.CommDTM.SELNOTIX.BO.FunctionalityManagement.FunctionalityMana
                         string newCultureInfoName = newCultureInfo.Name;
                         // An empty culture name is not written to the data model, but the labels
                         // are still re-translated below with the current resource manager.
-                        if (!DataHelper.IsNullOrEmptyString(newCultureInfo.Name))
+                        if (!IXRORO.Common.DtmHelper.IsNullOrEmptyString(newCultureInfo.Name))
                         {
                             var dptCultureInfoName = new DataModelFacadeParameter
                                                {
@@ -351,7 +351,7 @@ namespace LANLAVAN.CommDTM.SELNOTIX.BO.FunctionalityManagement.FunctionalityMana
             subscriptionId = -1;
 
             Sink.FromFM(
-              new BaseSubscriptionServiceObject(identifierFactory.CreateIdentifier(), subscriptionItems, new BaseSubscriptionState(BaseSubscriptionStates.Subscribe), portComponentName,
+              new BaseSubscriptionServiceObject(identifierFactory.CreateIdentifier(), subscriptionItems, new BaseSubscriptionState(BaseSubscriptionStates.SubscribeRequest), portComponentName,
               portSessionId));
             CurrentSo = null;
             this.NextExecute();
@@ -359,7 +359,7 @@ namespace LANLAVAN.CommDTM.SELNOTIX.BO.FunctionalityManagement.FunctionalityMana
             // The function execution is reported as Running, not Completed, because the
             // subscription keeps delivering values after this call returns.
             functionExecutionServiceObjectGetHostInformation.SetResult(BrinoLinException.Success);
-            Sink.FromFM(new FunctionExecutionServiceObject(functionExecutionServiceObjectGetHostInformation, new FunctionExecutionState(FunctionExecutionStates.Running)));
+            Sink.FromFM(new FunctionExecutionServiceObject(functionExecutionServiceObjectGetHostInformation, new FunctionExecutionState(FunctionExecutionStates.FunctionCallResponse)));
             CurrentSo = null;
             this.NextExecute();
         }
@@ -371,13 +371,13 @@ namespace LANLAVAN.CommDTM.SELNOTIX.BO.FunctionalityManagement.FunctionalityMana
             // DoSubscribeRequest.
             Sink.FromFM(
               new BaseSubscriptionServiceObject(this.identifierFactory.CreateIdentifier(), this.subscriptionId,
-                                                new BaseSubscriptionState(BaseSubscriptionStates.UnSubscribe), this.portComponentName,
+                                                new BaseSubscriptionState(BaseSubscriptionStates.UnSubscribeRequest), this.portComponentName,
                                                 this.portSessionId));
             CurrentSo = null;
             this.NextExecute();
 
             this.functionExecutionServiceObjectGetHostInformation.SetResult(BrinoLinException.Success);
-            this.Sink.FromFM(new FunctionExecutionServiceObject(this.functionExecutionServiceObjectGetHostInformation, new FunctionExecutionState(FunctionExecutionStates.Running)));
+            this.Sink.FromFM(new FunctionExecutionServiceObject(this.functionExecutionServiceObjectGetHostInformation, new FunctionExecutionState(FunctionExecutionStates.FunctionCallResponse)));
             CurrentSo = null;
             this.NextExecute();
         }

@@ -169,7 +169,7 @@ namespace LANLAVAN.CommDTM.SELNOTIX.BO.FunctionalityManagement.FunctionalityMana
 
       MemorizeServiceObject(serviceObject);
 
-      var fs = new FunctionExecutionServiceObject(serviceObject as FunctionExecutionServiceObject, new FunctionExecutionState(FunctionExecutionStates.FunctionExecuting));
+      var fs = new FunctionExecutionServiceObject(serviceObject as FunctionExecutionServiceObject, new FunctionExecutionState(FunctionExecutionStates.FunctionCallResponse));
       fs.SetResult(BrinoLinException.Success);
 
       Sink.FromFM(fs);
@@ -322,7 +322,7 @@ namespace LANLAVAN.CommDTM.SELNOTIX.BO.FunctionalityManagement.FunctionalityMana
       Log.Notice(this, "MethodEnter: InitializeResponse");
       serviceObject.SetResult(BrinoLinException.Success);
 
-      Sink.FromFM(new FunctionExecutionServiceObject(serviceObject as FunctionExecutionServiceObject, new FunctionExecutionState(FunctionExecutionStates.FunctionExecuted)));
+      Sink.FromFM(new FunctionExecutionServiceObject(serviceObject as FunctionExecutionServiceObject, new FunctionExecutionState(FunctionExecutionStates.FinishNotification)));
 
       CurrentSo = null;
       serviceObject.Dispose();
@@ -353,7 +353,7 @@ namespace LANLAVAN.CommDTM.SELNOTIX.BO.FunctionalityManagement.FunctionalityMana
       // finish, so the notice may be added only after the function has already been reported as
       // executed.
       functionExecutionServiceObjectChangeDeviceAddress.SetResult(e.Result);
-      Sink.FromFM(new FunctionExecutionServiceObject(functionExecutionServiceObjectChangeDeviceAddress, new FunctionExecutionState(FunctionExecutionStates.FunctionExecuted)));
+      Sink.FromFM(new FunctionExecutionServiceObject(functionExecutionServiceObjectChangeDeviceAddress, new FunctionExecutionState(FunctionExecutionStates.FinishNotification)));
       CurrentSo = null;
       functionExecutionServiceObjectChangeDeviceAddress.Dispose();
       NextExecute();
@@ -417,7 +417,7 @@ namespace LANLAVAN.CommDTM.SELNOTIX.BO.FunctionalityManagement.FunctionalityMana
           message = x.GetString(RsgBOResources.DeviceAddressChangeFailure);
 
         functionExecutionServiceObjectChangeDeviceAddress.SetResult(new BrinoLinException(ExceptionClassification.Error, message));
-        Sink.FromFM(new FunctionExecutionServiceObject(functionExecutionServiceObjectChangeDeviceAddress, new FunctionExecutionState(FunctionExecutionStates.FunctionExecuted)));
+        Sink.FromFM(new FunctionExecutionServiceObject(functionExecutionServiceObjectChangeDeviceAddress, new FunctionExecutionState(FunctionExecutionStates.FinishNotification)));
         CurrentSo = null;
         
         NextExecute();

@@ -165,7 +165,7 @@ namespace LANLAVAN.CommDTM.SELNOTIX.BO.FunctionalityManagement.FunctionalityMana
             if( !(serviceObject is DtmAccessServiceObject))
             {
                 serviceObject.SetResult(BrinoLinException.Success);
-                this.Sink.FromFM(new FunctionExecutionServiceObject((serviceObject as FunctionExecutionServiceObject), new FunctionExecutionState(FunctionExecutionStates.Started)));
+                this.Sink.FromFM(new FunctionExecutionServiceObject((serviceObject as FunctionExecutionServiceObject), new FunctionExecutionState(FunctionExecutionStates.FunctionCallResponse)));
             }
             
             NextExecute();
@@ -219,7 +219,7 @@ namespace LANLAVAN.CommDTM.SELNOTIX.BO.FunctionalityManagement.FunctionalityMana
                     functionExecutionServiceObjectChangeDtmAddress = functionExecutionServiceObject;                    
                     DataModelFacadeParameter dataModelParameter = new DataModelFacadeParameter
                     { ElementPaths = new[] { "SetPortASetPortAndModulNameFunctionalityManagerndModulName" }, WithChildren = false,
-                        Response = new EHResponseCallback(-1, ReadPortAndModuleNameResponse, serviceObject, 42) };
+                        Response = new EHResponseCallback(-1, ReadPortAndModuleNameResponse, serviceObject, new int[] { 42 }) };
                     // This read starts the asynchronous chain. ReadPortAndModuleNameResponse
                     // stores the session id, then ReadDtmList, then ReadParameterResponse fills
                     // Dtms, then SetChildSlaveAddress allocates the DTM instance.
@@ -245,7 +245,7 @@ namespace LANLAVAN.CommDTM.SELNOTIX.BO.FunctionalityManagement.FunctionalityMana
                         // the same instance.
                         dtmInstance = ((object[])dtmAccessServiceObject.Data)[0] as DtmInstance;                       
                         object[] dataObjects4 = new object[] { dtmInstance, "FDT", new FunctionIdentifier("FunctionChangeDtmAddress")};
-                        Sink.FromFM(new DtmAccessServiceObject(identifierFactory.CreateIdentifier(), dataObjects4, new DtmAccessState(DtmAccessStates.GetDtmParameters), topologyEventsPortComponentName, topologyEventsPortSessionId));
+                        Sink.FromFM(new DtmAccessServiceObject(identifierFactory.CreateIdentifier(), dataObjects4, new DtmAccessState(DtmAccessStates.GetDtmParametersRequest), topologyEventsPortComponentName, topologyEventsPortSessionId));
                         // The response has been fully consumed and a new request has been sent for
                         // the next step. The current service object is therefore cleared and
                         // disposed before NextExecute runs.
@@ -259,7 +259,7 @@ namespace LANLAVAN.CommDTM.SELNOTIX.BO.FunctionalityManagement.FunctionalityMana
                         // rest of the document read from the DTM is written back as received.
                         string fdtDtmParametersDocumentChangedDocument = DtmParameterHandler.SetChildSlaveAddress(fdtDtmParametersDocumentChildParameters, slaveAddress);
                         object[] dataObjects1 = new object[] { dtmInstance, fdtDtmParametersDocumentChangedDocument, new FunctionIdentifier("FunctionChangeDtmAddress") };
-                        Sink.FromFM(new DtmAccessServiceObject(identifierFactory.CreateIdentifier(), dataObjects1, new DtmAccessState(DtmAccessStates.SetDtmParameters), topologyEventsPortComponentName, topologyEventsPortSessionId));
+                        Sink.FromFM(new DtmAccessServiceObject(identifierFactory.CreateIdentifier(), dataObjects1, new DtmAccessState(DtmAccessStates.SetDtmParametersRequest), topologyEventsPortComponentName, topologyEventsPortSessionId));
                         CurrentSo = null;
                         serviceObject.Dispose();
                         NextExecute();
@@ -268,7 +268,7 @@ namespace LANLAVAN.CommDTM.SELNOTIX.BO.FunctionalityManagement.FunctionalityMana
                     // reported. Success is reported only after ReleaseDtmInstanceResponse arrives.
                     case "SetDtmParametersResponse":
                         object[] dataObjects2 = new object[] { dtmInstance, new FunctionIdentifier("FunctionChangeDtmAddress") };
-                        Sink.FromFM(new DtmAccessServiceObject(identifierFactory.CreateIdentifier(), dataObjects2, new DtmAccessState(DtmAccessStates.ReleaseDtmInstance), topologyEventsPortComponentName, topologyEventsPortSessionId));
+                        Sink.FromFM(new DtmAccessServiceObject(identifierFactory.CreateIdentifier(), dataObjects2, new DtmAccessState(DtmAccessStates.ReleaseDtmInstanceRequest), topologyEventsPortComponentName, topologyEventsPortSessionId));
                         CurrentSo = null;
                         serviceObject.Dispose();
                         NextExecute();
@@ -281,12 +281,12 @@ namespace LANLAVAN.CommDTM.SELNOTIX.BO.FunctionalityManagement.FunctionalityMana
                         // The Success classification travels in the callback state.
                         // ReadRsg45MegaContainerResponse uses it to choose between the success and
                         // failure incidents.
-                        parameter.Response = new EHResponseCallback(-1, ReadRsg45MegaContainerResponse, exceptionSuccess, 42); 
+                        parameter.Response = new EHResponseCallback(-1, ReadRsg45MegaContainerResponse, exceptionSuccess, new int[] { 42 }); 
                         DataModelFacade.Read(parameter, false);                        
                         // The Done result is sent right after the container read is issued,
                         // without waiting for the incident to be written.
                         functionExecutionServiceObjectChangeDtmAddress.SetResult(BrinoLinException.Success);
-                        this.Sink.FromFM(new FunctionExecutionServiceObject(functionExecutionServiceObjectChangeDtmAddress, new FunctionExecutionState(FunctionExecutionStates.Done)));
+                        this.Sink.FromFM(new FunctionExecutionServiceObject(functionExecutionServiceObjectChangeDtmAddress, new FunctionExecutionState(FunctionExecutionStates.FinishNotification)));
                         CurrentSo = null;
                         serviceObject.Dispose();
                         NextExecute();
@@ -363,7 +363,7 @@ namespace LANLAVAN.CommDTM.SELNOTIX.BO.FunctionalityManagement.FunctionalityMana
             DataModelFacadeParameter parameter = new DataModelFacadeParameter();
             parameter.ElementPaths = new string[] { "Parameter_SELNOTIX_DtmList" };
             parameter.WithChildren = false;            
-            parameter.Response = new EHResponseCallback(-1, ReadParameterResponse, null, 42);            
+            parameter.Response = new EHResponseCallback(-1, ReadParameterResponse, null, new int[] { 42 });            
             DataModelFacade.Read(parameter, false);            
         }
         
@@ -561,7 +561,7 @@ namespace LANLAVAN.CommDTM.SELNOTIX.BO.FunctionalityManagement.FunctionalityMana
                     {
                         // Success and failure incidents differ only in severity and message text.
                         // Both are attached to the same data container parameter.
-                        Rsg45Incidence rsg45Incidence = new Rsg45Incidence(BrinoLin.Base.Common.Data.Types.Enumeration.BoIncidentSeverity.Success, 100, "Parameters_PelnoLor_RSG45Dtms_DataContainer");
+                        Rsg45Incidence rsg45Incidence = new Rsg45Incidence(PelnoLor.Base.Common.Data.Types.Enumeration.BoIncidentSeverity.Success, 100, "Parameters_PelnoLor_RSG45Dtms_DataContainer");
                         rsg45Incidence.Error = new Exception(resourceManager.GetString(LANLAVAN.CommDTM.SELNOTIX.BO.Resources.RsgBOResources.DtmAddressChangeSuccess));
 
                         Image incidentIcon = GetIncidentIcon(rsg45Incidence.Severity);
@@ -572,7 +572,7 @@ namespace LANLAVAN.CommDTM.SELNOTIX.BO.FunctionalityManagement.FunctionalityMana
                     }
                     else
                     {
-                        Rsg45Incidence rsg45Incidence = new Rsg45Incidence(BrinoLin.Base.Common.Data.Types.Enumeration.BoIncidentSeverity.Error, 100, "Parameters_PelnoLor_RSG45Dtms_DataContainer");
+                        Rsg45Incidence rsg45Incidence = new Rsg45Incidence(PelnoLor.Base.Common.Data.Types.Enumeration.BoIncidentSeverity.Error, 100, "Parameters_PelnoLor_RSG45Dtms_DataContainer");
                         rsg45Incidence.Error = new Exception(resourceManager.GetString(LANLAVAN.CommDTM.SELNOTIX.BO.Resources.RsgBOResources.DtmAddressChangeFailure));
 
                         Image incidentIcon = GetIncidentIcon(rsg45Incidence.Severity);
@@ -606,7 +606,7 @@ namespace LANLAVAN.CommDTM.SELNOTIX.BO.FunctionalityManagement.FunctionalityMana
                 BrinoLinException exceptionResult = new BrinoLinException(ExceptionClassification.Error, "Change Failure");
                 parameter.ElementPaths = new string[] { "Rsg45MegaContainer" };
                 parameter.WithChildren = false;
-                parameter.Response = new EHResponseCallback(-1, ReadRsg45MegaContainerResponse, exceptionResult, 42);
+                parameter.Response = new EHResponseCallback(-1, ReadRsg45MegaContainerResponse, exceptionResult, new int[] { 42 });
                 DataModelFacade.Read(parameter, false);
 
                 DbC.Require(this, this.PelnoLorEnvironment.ResourceManager != null, "FunctionalityManager needs the ResourceManager to execute the desired function!");
@@ -619,7 +619,7 @@ namespace LANLAVAN.CommDTM.SELNOTIX.BO.FunctionalityManagement.FunctionalityMana
                 // The request is finished here with an error. No DTM access request is sent in
                 // this branch.
                 this.functionExecutionServiceObjectChangeDtmAddress.SetResult(new BrinoLinException(ExceptionClassification.Error, errString));
-                this.Sink.FromFM(new FunctionExecutionServiceObject(this.functionExecutionServiceObjectChangeDtmAddress, new FunctionExecutionState(FunctionExecutionStates.Done)));
+                this.Sink.FromFM(new FunctionExecutionServiceObject(this.functionExecutionServiceObjectChangeDtmAddress, new FunctionExecutionState(FunctionExecutionStates.FinishNotification)));
                 CurrentSo = null;
                 NextExecute();
             }
@@ -633,7 +633,7 @@ namespace LANLAVAN.CommDTM.SELNOTIX.BO.FunctionalityManagement.FunctionalityMana
                 // The DTM reference from the list identifies which DTM instance to allocate. The
                 // AllocateDtmInstanceResponse case continues from there.
                 ServiceParameter[] dataObjects = new ServiceParameter[] { nestedCallHandle, dtm.DtmReference, new FunctionIdentifier("FunctionChangeDtmAddress") };
-                Sink.FromFM(new DtmAccessServiceObject(identifierFactory.CreateIdentifier(), dataObjects, new DtmAccessState(DtmAccessStates.AllocateDtmInstance), topologyEventsPortComponentName, topologyEventsPortSessionId));
+                Sink.FromFM(new DtmAccessServiceObject(identifierFactory.CreateIdentifier(), dataObjects, new DtmAccessState(DtmAccessStates.AllocateDtmInstanceRequest), topologyEventsPortComponentName, topologyEventsPortSessionId));
                 CurrentSo = null;
                 NextExecute();
             }

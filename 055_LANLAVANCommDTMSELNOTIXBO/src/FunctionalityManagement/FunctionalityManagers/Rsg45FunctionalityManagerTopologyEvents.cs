@@ -302,7 +302,7 @@ namespace LANLAVAN.CommDTM.SELNOTIX.BO.FunctionalityManagement.FunctionalityMana
                                              {
                                                ElementPaths = new[] {"SetPortASetPortAndModulNameFunctionalityManagerndModulName"},
                                                WithChildren = false,
-                                               Response = new EHResponseCallback(-1, ReadPortAndModuleNameResponse, serviceObject, 42)
+                                               Response = new EHResponseCallback(-1, ReadPortAndModuleNameResponse, serviceObject, new int[] { 42 })
                                              };
               DataModelFacade.Read(dataModelFacadeParameter, false);
 
@@ -515,7 +515,7 @@ namespace LANLAVAN.CommDTM.SELNOTIX.BO.FunctionalityManagement.FunctionalityMana
                                      {
                                        ElementPaths = new[] {"Parameter_SELNOTIX_DtmList"},
                                        WithChildren = false,
-                                       Response = new EHResponseCallback(-1, ReadParameterResponse, null, 42)
+                                       Response = new EHResponseCallback(-1, ReadParameterResponse, null, new int[] { 42 })
                                      };
       DataModelFacade.Read(dataModelFacadeParameter, false);
     }
@@ -676,7 +676,7 @@ namespace LANLAVAN.CommDTM.SELNOTIX.BO.FunctionalityManagement.FunctionalityMana
                                      {
                                        ElementPaths = new[] {"Parameter_SELNOTIX_Address"},
                                        WithChildren = false,
-                                       Response = new EHResponseCallback(-1, ReadConfigurationDataResponse, null, 0)
+                                       Response = new EHResponseCallback(-1, ReadConfigurationDataResponse, null, new int[] { 0 })
                                      };
       DataModelFacade.Read(dataModelFacadeParameter, false);
     }
@@ -718,7 +718,7 @@ namespace LANLAVAN.CommDTM.SELNOTIX.BO.FunctionalityManagement.FunctionalityMana
         localizableString[0] = new LocalizedStringValue(new UnlocalizedString("Test_Title_AddDeviceDtm"));
         localizableString[1] = new LocalizedStringValue(new UnlocalizedString(" Configuration Address is 0.0.0.0"));
 
-        var question = new MessagingServiceObject(identifierFactory.CreateIdentifier(), localizableString, new MessagingState(MessagingStates.MessageIndication), mainPortComponentName, mainPortSessionId);
+        var question = new MessagingServiceObject(identifierFactory.CreateIdentifier(), localizableString, new MessagingState(MessagingStates.ShowErrorMessageRequest), mainPortComponentName, mainPortSessionId);
         Sink.FromFM(question);
       }
     }

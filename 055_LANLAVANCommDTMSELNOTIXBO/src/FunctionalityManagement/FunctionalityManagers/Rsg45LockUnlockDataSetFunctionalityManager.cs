@@ -14,6 +14,8 @@ using PelnoLor.Base.BO.Helper;
 using PelnoLor.Base.BO.ServiceObjects;
 using PelnoLor.Base.BO.ServiceObjects.Enumeration;
 using PelnoLor.Base.BO.ServiceObjects.States;
+using PelnoLor.Base.BO.DataModel.Callback;
+using LANLAVAN.CommDTM.Base.ServiceObjects.States;
 using BrinoLin.Infrastructure.Logging;
 using BrinoLin.BasicDataTypes;
 using PelnoLor.Base.BO.FunctionalityManagement.FunctionalityManagers;
@@ -85,7 +87,7 @@ namespace LANLAVAN.CommDTM.SELNOTIX.BO.FunctionalityManagement.FunctionalityMana
             MemorizeServiceObject(functionExecutionServiceObject);
             // The can-execute check always answers Success and Finished. The next queued request
             // is started only after the current one is cleared.
-            Sink.FromFM(new FunctionExecutionServiceObject(functionExecutionServiceObject, new FunctionExecutionState(FunctionExecutionStates.Finished)));
+            Sink.FromFM(new FunctionExecutionServiceObject(functionExecutionServiceObject, new FunctionExecutionState(FunctionExecutionStates.FinishNotification)));
             CurrentSo = null;
             NextExecute();
         }
@@ -150,7 +152,7 @@ namespace LANLAVAN.CommDTM.SELNOTIX.BO.FunctionalityManagement.FunctionalityMana
             {
                 ElementPaths = new[] { "SetPortASetPortAndModulNameFunctionalityManagerndModulName" },
                 WithChildren = false,
-                Response = new Callback.EHResponseCallback(-1, ReadPortAndModuleNameResponse, serviceObject, new int[] { 42 })
+                Response = new EHResponseCallback(-1, ReadPortAndModuleNameResponse, serviceObject, new int[] { 42 })
             };
             DataModelFacade.Read(dataModelFacadeParameter, false);
         }
@@ -161,7 +163,7 @@ namespace LANLAVAN.CommDTM.SELNOTIX.BO.FunctionalityManagement.FunctionalityMana
             functionExecutionServiceObject.SetResult(BrinoLinException.Success);
             // Both this path and the one after the data set response report CancelSucceeded rather
             // than Finished, with a Success result.
-            Sink.FromFM(new FunctionExecutionServiceObject(functionExecutionServiceObject, new FunctionExecutionState(FunctionExecutionStates.CancelSucceeded)));
+            Sink.FromFM(new FunctionExecutionServiceObject(functionExecutionServiceObject, new FunctionExecutionState(FunctionExecutionStates.CancelResponse)));
             CurrentSo = null;
             NextExecute();
         }
@@ -232,7 +234,7 @@ namespace LANLAVAN.CommDTM.SELNOTIX.BO.FunctionalityManagement.FunctionalityMana
             {
                 ElementPaths = new[] { "DataSet" },
                 WithChildren = false,
-                Response = new Callback.EHResponseCallback(-1, ReadDataSetResponse, functionExecutionServiceObject, new int[] { 42 })
+                Response = new EHResponseCallback(-1, ReadDataSetResponse, functionExecutionServiceObject, new int[] { 42 })
             };
 
             DataModelFacade.Read(dataModelFacadeParameter, false);
@@ -257,7 +259,7 @@ namespace LANLAVAN.CommDTM.SELNOTIX.BO.FunctionalityManagement.FunctionalityMana
                 if (parameters != null)
                     requestId = parameters.RequestId;
             }
-            var serviceState = DataSynchronizationStates.None;
+            var serviceState = DataSynchronizationStates.Undefined;
             if (requestId == 123)
                 serviceState = DataSynchronizationStates.Lock;
             else if (requestId == 124)
@@ -266,9 +268,9 @@ namespace LANLAVAN.CommDTM.SELNOTIX.BO.FunctionalityManagement.FunctionalityMana
             // unlock only once no view remains and it reads 1. In every other case nothing is
             // sent, but the request is still finished below.
             if (guiCounter > 0 && dataSetValue == 2 && serviceState == DataSynchronizationStates.Lock)
-                Sink.FromFM(CreateDataSynchronizationServiceObject(serviceState));
+                Sink.FromFM(CreateDataSynchronizationServiceObject(DataSynchronizationStates.LockDatasetRequest));
             else if (guiCounter == 0 && dataSetValue == 1 && serviceState == DataSynchronizationStates.Unlock)
-                Sink.FromFM(CreateDataSynchronizationServiceObject(serviceState));
+                Sink.FromFM(CreateDataSynchronizationServiceObject(DataSynchronizationStates.UnlockDatasetRequest));
 
             // Every path through the data set response ends here, so the current request is
             // released and the next queued one can start.

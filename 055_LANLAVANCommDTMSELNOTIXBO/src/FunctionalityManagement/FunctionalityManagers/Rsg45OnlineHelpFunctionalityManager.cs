@@ -158,7 +158,7 @@ namespace LANLAVAN.CommDTM.SELNOTIX.BO.FunctionalityManagement.FunctionalityMana
             // stored.
             this.CurrentSo.SetResult(result);
 
-            Sink.FromFM(new FunctionExecutionServiceObject(this.CurrentSo as FunctionExecutionServiceObject, new FunctionExecutionState(FunctionExecutionStates.Finished)));
+            Sink.FromFM(new FunctionExecutionServiceObject(this.CurrentSo as FunctionExecutionServiceObject, new FunctionExecutionState(FunctionExecutionStates.FinishNotification)));
 
             // The current object is cleared only after Finished has been sent, so the next request
             // does not overwrite it while it is still in use.
@@ -204,7 +204,7 @@ namespace LANLAVAN.CommDTM.SELNOTIX.BO.FunctionalityManagement.FunctionalityMana
                 ServiceObjects.CancelOrder(waitingRequestSO as BrinoLinServiceObject);
 
                 functionExecutionSO.SetResult((Exception)BrinoLinException.Success);
-                Sink.FromFM(new FunctionExecutionServiceObject(functionExecutionSO, new FunctionExecutionState(FunctionExecutionStates.Canceled)));
+                Sink.FromFM(new FunctionExecutionServiceObject(functionExecutionSO, new FunctionExecutionState(FunctionExecutionStates.CancelResponse)));
 
             }
             else
@@ -214,7 +214,7 @@ namespace LANLAVAN.CommDTM.SELNOTIX.BO.FunctionalityManagement.FunctionalityMana
                 // The object is kept so the later execution step can pick it up; the host is told
                 // it is Running before DoExecute is run.
                 this.MemorizeServiceObject(functionExecutionSO);
-                Sink.FromFM(new FunctionExecutionServiceObject(functionExecutionSO, new FunctionExecutionState(FunctionExecutionStates.Running)));
+                Sink.FromFM(new FunctionExecutionServiceObject(functionExecutionSO, new FunctionExecutionState(FunctionExecutionStates.FunctionCallResponse)));
             }
 
             // Clearing the current object and pulling the next request keeps the queue processing
@@ -357,8 +357,8 @@ namespace LANLAVAN.CommDTM.SELNOTIX.BO.FunctionalityManagement.FunctionalityMana
 
             // Both values must be present and non-empty, otherwise the contract fails before
             // anything is opened or reported.
-            DbC.Require(this, !DataHelper.IsNullOrEmptyString(cultureInfoName), "No valid cultureInfoName");
-            DbC.Require(this, !DataHelper.IsNullOrEmptyString(onlineHelpPath), "No valid onlineHelpPath");
+            DbC.Require(this, !IXRORO.Common.DtmHelper.IsNullOrEmptyString(cultureInfoName), "No valid cultureInfoName");
+            DbC.Require(this, !IXRORO.Common.DtmHelper.IsNullOrEmptyString(onlineHelpPath), "No valid onlineHelpPath");
 
             StartOnlineHelp(CreateOnlineHelpFile(cultureInfoName), onlineHelpPath);
             SendFinishedNotification(functionExecutionServiceObject);
@@ -404,7 +404,7 @@ namespace LANLAVAN.CommDTM.SELNOTIX.BO.FunctionalityManagement.FunctionalityMana
 
             // Success is always reported, whether or not the help file could be opened.
             functionExecutionServiceObject.SetResult((Exception)BrinoLinException.Success);
-            Sink.FromFM(new FunctionExecutionServiceObject(functionExecutionServiceObject, new FunctionExecutionState(FunctionExecutionStates.Finished)));
+            Sink.FromFM(new FunctionExecutionServiceObject(functionExecutionServiceObject, new FunctionExecutionState(FunctionExecutionStates.FinishNotification)));
 
             // Clearing before NextExecute lets the next queued request become current.
             this.CurrentSo = null;
@@ -428,7 +428,7 @@ namespace LANLAVAN.CommDTM.SELNOTIX.BO.FunctionalityManagement.FunctionalityMana
 
             // An empty path skips the write entirely, so no callback follows and no Finished state
             // is sent for this request.
-            if (!DataHelper.IsNullOrEmptyString(onlineHelpPath))
+            if (!IXRORO.Common.DtmHelper.IsNullOrEmptyString(onlineHelpPath))
             {
                 var parameter = new DataModelFacadeParameter();
                 parameter.ElementPaths = new string[] { "OnlineHelpPath" };

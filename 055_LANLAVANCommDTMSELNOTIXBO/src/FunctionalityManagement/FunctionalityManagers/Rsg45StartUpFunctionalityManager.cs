@@ -77,7 +77,7 @@ namespace LANLAVAN.CommDTM.SELNOTIX.BO.FunctionalityManagement.FunctionalityMana
                     serviceObject.SetResult(BrinoLinException.Success);
 
                     Sink.FromFM(new FunctionExecutionServiceObject(serviceObject as FunctionExecutionServiceObject,
-                                                                   new FunctionExecutionState(FunctionExecutionStates.ExecuteRequest)));
+                                                                   new FunctionExecutionState(FunctionExecutionStates.FunctionCallResponse)));
                 }
             }
 
@@ -119,7 +119,7 @@ namespace LANLAVAN.CommDTM.SELNOTIX.BO.FunctionalityManagement.FunctionalityMana
                 CurrentSo.SetResult(BrinoLinException.Success);
 
                 Sink.FromFM(new DeactivateServiceObject(CurrentSo as DeactivateServiceObject,
-                                                        new LifeCycleState(LifeCycleStates.Activated))); 
+                                                        new LifeCycleState(LifeCycleStates.ActivateResponse))); 
 
                 CurrentSo = null;
 
@@ -179,7 +179,7 @@ namespace LANLAVAN.CommDTM.SELNOTIX.BO.FunctionalityManagement.FunctionalityMana
 
             CurrentSo.SetResult(BrinoLinException.Success);
             Sink.FromFM(new ActivateServiceObject(CurrentSo as ActivateServiceObject,
-                                                  new LifeCycleState(LifeCycleStates.Deactivated)));
+                                                  new LifeCycleState(LifeCycleStates.DeActivateResponse)));
 
             CurrentSo = null;
             NextExecute();
@@ -196,13 +196,13 @@ namespace LANLAVAN.CommDTM.SELNOTIX.BO.FunctionalityManagement.FunctionalityMana
 
             if (BoRsg45DataContainer.LabelsAndCaptions.Contains(keyAppendixLabel))
             {
-                BoRsg45DataContainer.LabelsAndCaptions[keyAppendixLabel] = unit;
-                BoRsg45DataContainer.ToolTips[keyAppendixLabel] = unit;
+                BoRsg45DataContainer.LabelsAndCaptions.UpdateLabelOrCaption(keyAppendixLabel, unit);
+                BoRsg45DataContainer.ToolTips.UpdateLabelOrCaption(keyAppendixLabel, unit);
             }
             else
             {
-                BoRsg45DataContainer.LabelsAndCaptions.Add(keyAppendixLabel, unit);
-                BoRsg45DataContainer.ToolTips.Add(keyAppendixLabel, unit);
+                BoRsg45DataContainer.LabelsAndCaptions.UpdateLabelOrCaption(keyAppendixLabel, unit);
+                BoRsg45DataContainer.ToolTips.UpdateLabelOrCaption(keyAppendixLabel, unit);
             }
         }
 
