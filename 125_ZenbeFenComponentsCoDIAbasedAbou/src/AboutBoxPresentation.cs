@@ -10,7 +10,6 @@ using BrinoLin.BasicDataTypes;
 using ZenbeFen.Frameworks.GenericUI.DtmBridge;
 using ZenbeFen.Frameworks.GenericUI.DtmBridge.BrinoLin;
 using ZenbeFen.Frameworks.GenericUI.DtmBridge.BrinoLin.BrinolinLayer;
-using ZenbeFen.Frameworks.GenericUI.DtmBridge.BrinoLin.BrinolinLayer.ModuleConfig;
 using ZenbeFen.Frameworks.GenericUI.Presentation;
 using ZenbeFen.Frameworks.GenericUI.Presentation.BrinoLin;
 using ZenbeFen.Frameworks.GenericUI.Presentation.Controls;
@@ -22,7 +21,7 @@ using ZenbeFen.Components.CoDIAbased.AboutBoxDialog.Delegates;
 
 namespace ZenbeFen.Components.CoDIAbased.AboutBoxDialog
 {
-	public class AboutBoxPresentation : System.Windows.Forms.UserControl, IGuiControl
+	public class AboutBoxPresentation : System.Windows.Forms.UserControl, IGuiControl, IGuiInteractionClient
 	{
 		//
 		// constructor, event and message processing

@@ -18,6 +18,7 @@ using BrinoLin.Infrastructure.Localization;
 using BrinoLin.Infrastructure.Logging;
 
 using IXRORO.DevXPress.XtraEditors;
+using DevExpress = IXRORO.DevXPress;
 
 using ZenbeFen.Components.CoDIAbased.AboutBoxDialog.Resources;
 using ZenbeFen.Components.CoDIAbased.AboutBoxDialog.InfoFileReader;
@@ -914,7 +915,7 @@ namespace ZenbeFen.Components.CoDIAbased.AboutBoxDialog
             {
                 throw new BrinoLin.Infrastructure.AsynchronousExecution.Implementation.ExecutionNotStartedException();
             }
-            context.ExecutionState = BrinoLin.Infrastructure.AsynchronousExecution.SequenceContext.SequenceExecutionState.Active;
+            context.ExecutionState = BrinoLin.Infrastructure.AsynchronousExecution.SequenceContext.SequenceExecutionState.Executing;
             // A non-zero position means this is a resume after a wait. Values are popped in
             // exactly the reverse of the push order at Branch_1, so adding, removing or reordering
             // a local means changing both blocks together, or the casts will fail or swap values.
@@ -969,7 +970,7 @@ namespace ZenbeFen.Components.CoDIAbased.AboutBoxDialog
                     {
                         goto Branch_0;
                     }
-                    _BODataAccessServer.SetAccessModeRequest(context.RequestIdentifier, BrinoLin.Services.Application.DataAccess.DataAccessService.DataAccessMode.BasicDataAccess);
+                    _BODataAccessServer.SetAccessModeRequest(context.RequestIdentifier, BrinoLin.Services.Application.DataAccess.DataAccessService.DataAccessMode.DirectMode);
                     context.Yield();
                     // If a response is still pending, the locals are saved at Branch_1 and the
                     // method returns. The sequence resumes at case 1 once the response arrives.
@@ -1117,7 +1118,7 @@ namespace ZenbeFen.Components.CoDIAbased.AboutBoxDialog
             }
             return;
             // Branch_1 saves every local in declaration order so the next resume can pop them back
-            // in reverse.
+            // in reverse; an array is pushed as one object, as it is popped.
             Branch_1:
             context.PushObject(deviceNameDataObjectReference);
             context.PushObject(versionStringDataObjectReference);
@@ -1126,12 +1127,12 @@ namespace ZenbeFen.Components.CoDIAbased.AboutBoxDialog
             context.PushObject(productDate);
             context.PushObject(deviceApplicicationRessourceString);
             context.PushObject(success);
-            context.PushObject(dataReferences);
+            context.PushObject((object)dataReferences);
             context.PushObject(breakAfterBranch);
             context.PushObject(matchResponseData);
-            context.PushObject(readResponseDataArray);
+            context.PushObject((object)readResponseDataArray);
             context.PushObject(length);
-            context.PushObject(readResponseDataList);
+            context.PushObject((object)readResponseDataList);
             context.PushObject(iTerator);
             context.PushObject(readResponseData);
             context.PushObject(deviceNameStringValue);

@@ -6,6 +6,8 @@ using BrinoLin.Extension.Frameworks.DataObjects.Framework;
 using BrinoLin.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.Interfaces;
 using BrinoLin.Infrastructure.Exceptions;
 using BrinoLin.Infrastructure.Localization;
+using BrinoLin.BasicDataTypes;
+using BrinoLin.Services.Application.DataAccess;
 using BrinoLin.Services.Application.DataAccess.DataAccessService;
 using FieldDevices.Tests.ModuleBuilder;
 using Xunit;
@@ -17,6 +19,7 @@ using ZenbeFen.Frameworks.GenericUI.Logic.EddEntities;
 using ZenbeFen.Frameworks.GenericUI.Logic.StateMachines;
 using FMR20 = ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_2C_0101_FMR20;
 using Offline = ZenbeFen.Components.CoDIAbased.EH.EddUserInterface.Offline;
+using AboutBox = ZenbeFen.Components.CoDIAbased.AboutBoxDialog;
 
 namespace FieldDevices.Tests.GenericUI
 {
@@ -45,27 +48,72 @@ namespace FieldDevices.Tests.GenericUI
             public void PortDeactivateResponse(int requestId, BrinoLinException response) { }
         }
 
-        // The offline module's control port, initialized as the module builder does it, takes the data access
-        // service of the FMR20 model's offline data; the Core user interface it is handed reaches it by its bridge.
-        private static DtmUserInterface OfflineUserInterface(Hashtable moduleConfig)
+        // A module's control port, initialized as the module builder does it, with the given services; the user
+        // interface that the module creates for it reaches them by its bridge.
+        private static void InitializePort(IPortConnectServer port, Control ui, Hashtable moduleConfig, RequiredServices services)
+        {
+            var module = new Module();
+            port.PortInitializeInternals(module, null, null, ui, ResourceManager, moduleConfig, "Module", "Port", DeviceType, 1);
+            port.PortInitializeRequest(1, services, new TestApplicationServer(), module);
+            Assert.True(module.Initialized.IsSuccess());
+        }
+
+        private static readonly IResourceManager ResourceManager = RegisterDeviceType();
+
+        private static IResourceManager RegisterDeviceType()
         {
             BrinolinResourceManager.RegisterDeviceType(DeviceType, "EddUserInterface");
-            IResourceManager resourceManager = BrinolinResourceManager.GetResourceManager(DeviceType, "EddUserInterface");
+            return BrinolinResourceManager.GetResourceManager(DeviceType, "EddUserInterface");
+        }
+
+        // The offline module's port takes the data access service of the FMR20 model's offline data.
+        private static DtmUserInterface OfflineUserInterface(Hashtable moduleConfig)
+        {
             var dataset = new FMR20.Dataset();
             ((IModuleDataset)dataset).Initialize(DeviceType);
-            dataset.InitializeTree(new ModuleConfigAccess(), resourceManager);
+            dataset.InitializeTree(new ModuleConfigAccess(), ResourceManager);
             var manager = new DatasetManagerWithoutSession(DataObjectSession.SessionType.Offline, dataset.DataObjectContainer.ToplevelTreenode, DeviceType, 1);
 
             var ui = new DtmUserInterface();
             var port = new Offline.DtmUserInterfacePort();
-            var module = new Module();
-            IPortConnectServer server = port;
-            server.PortInitializeInternals(module, null, null, ui, resourceManager, moduleConfig, "Parameters_Offline", "Parameters_Offline", DeviceType, 1);
             var services = new RequiredServices(1, null, null);
             services.AddService("OfflineDataPort", typeof(IDataAccessServer), manager.CreateDataAccessServer((IDataAccessClient)port.GetServiceClient("OfflineDataPort", typeof(IDataAccessServer))), false);
-            server.PortInitializeRequest(1, services, new TestApplicationServer(), module);
-            Assert.True(module.Initialized.IsSuccess());
+            InitializePort(port, ui, moduleConfig, services);
             return ui;
+        }
+
+        // The host information of the DTM business object, as its data access service answers the about box.
+        private sealed class HostInformation : IDataAccessServer
+        {
+            public IDataAccessClient Client;
+            public void SetAccessModeRequest(int requestId, DataAccessMode accessMode)
+            {
+                Client.SetAccessModeResponse(requestId, BrinoLinException.Success);
+            }
+            public void ReadDataObjectsRequest(int requestId, DataReference[] dataReferences)
+            {
+                BrinoLinValue[] values = { new StringValue("FMR20"), new StringValue("1.0"), new DateTimeValue(new DateTime(2020, 1, 1)),
+                    new StringValue("1.2.88.15736"), new DateTimeValue(new DateTime(2021, 1, 1)), new StringValue("missing.xml") };
+                Client.ReadDataObjectsResponse(requestId, BrinoLinException.Success,
+                    Array.ConvertAll(dataReferences, r => new ReadResponseData(null, r.ClientReference, values[r.ClientReference])));
+            }
+            public void WriteDataObjectsRequest(int requestId, WriteRequestData[] writeRequestDatas) { }
+            public void CommitRequest(int requestId) { }
+            public void RollbackRequest(int requestId) { }
+            public void FreezeRequest(int requestId) { }
+        }
+
+        private static Control Find(Control parent, Func<Control, bool> match)
+        {
+            foreach (Control child in parent.Controls)
+            {
+                Control found = match(child) ? child : Find(child, match);
+                if (found != null)
+                {
+                    return found;
+                }
+            }
+            return null;
         }
 
         private static void Settle()
@@ -114,6 +162,28 @@ namespace FieldDevices.Tests.GenericUI
             again.BeginEdit();
             Settle();
             Assert.Equal(2.5f, again.VariableValue.NativeValue);
+        }
+    
+
+        // The about box module builds its user interface from its own layout: the about box, which shows the
+        // module's name from its configuration, its captions from the resources, and asks the DTM business object's
+        // host information for the versions.
+        [Fact]
+        public void TheAboutBoxShowsTheModuleName()
+        {
+            var ui = new AboutBox.UserInterface.DtmUserInterface();
+            var port = new AboutBox.UserInterface.DtmUserInterfacePort();
+            var host = new HostInformation { Client = (IDataAccessClient)port.GetServiceClient("GuiBODataPort", typeof(IDataAccessServer)) };
+            var services = new RequiredServices(1, null, null);
+            services.AddService("GuiBODataPort", typeof(IDataAccessServer), host, false);
+            InitializePort(port, ui, new Hashtable { { "DtmUserInterfaceLayout", "CustomModule" }, { "AB.DtmNameValue", "Micropilot DTM" } }, services);
+
+            ui.InitializeUserInterface();
+            Settle();
+
+            Assert.IsType<AboutBox.AboutBoxPresentation>(Find(ui, c => c.Name == "AboutBox"));
+            Assert.NotNull(Find(ui, c => c.Text == "Micropilot DTM"));
+            Assert.NotNull(Find(ui, c => c.Name == "_DtmInfoVersionLabel" && c.Text == "Version"));
         }
     }
 }

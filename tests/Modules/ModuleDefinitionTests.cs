@@ -18,6 +18,7 @@ namespace FieldDevices.Tests.Modules
         [InlineData(typeof(ZenbeFen.Components.CoDIAbased.EH.EddUserInterface.Online.MainPort))]
         [InlineData(typeof(ZenbeFen.Components.CoDIAbased.EH.EddUserInterface.Offline.DtmUserInterfacePort))]
         [InlineData(typeof(ZenbeFen.Components.CoDIAbased.EH.EddUserInterface.MeasuredValues.DtmUserInterfacePort))]
+        [InlineData(typeof(ZenbeFen.Components.CoDIAbased.AboutBoxDialog.UserInterface.DtmUserInterfacePort))]
         public void ModuleBuilderFindsTheModuleInItsAssembly(Type mainPort)
         {
             IFactory builder = new DeviceApplicationModuleBuilder();

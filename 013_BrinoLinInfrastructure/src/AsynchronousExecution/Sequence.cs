@@ -35,7 +35,8 @@ namespace BrinoLin.Infrastructure.AsynchronousExecution
 		QueuedAsynchronous,
 		FunctionGenerator,
 		Interleaved,
-		Asynchronous
+		Asynchronous,
+		NoWaitPoints
 	}
 
 	namespace Implementation

@@ -198,10 +198,10 @@ namespace ZenbeFen.Components.CoDIAbased.AboutBoxDialog.EnvironmentInformation
 				// Start of the execution
 				case 0:
 				{
-					// Request asynchronous data access mode
-					_BoDataAccessServer.SetAccessModeRequest( context.RequestIdentifier, BrinoLin.Services.Application.DataAccess.DataAccessService.DataAccessMode.Asynchronous );
-					// Access mode must be set before the read request, so that the read runs under
-					// asynchronous mode.
+					// Request direct data access mode
+					_BoDataAccessServer.SetAccessModeRequest( context.RequestIdentifier, BrinoLin.Services.Application.DataAccess.DataAccessService.DataAccessMode.DirectMode );
+					// Access mode must be set before the read request, so that the read runs in
+					// direct mode.
 					context.Yield();
 					if( ! context.WaitForResponse( 1 ) )
 					{

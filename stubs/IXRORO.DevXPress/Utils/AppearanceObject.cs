@@ -26,5 +26,7 @@ namespace IXRORO.DevXPress.Utils
         public bool UseForeColor { get; set; }
 
         public bool UseFont { get; set; }
+
+        public bool UseTextOptions { get; set; }
     }
 }

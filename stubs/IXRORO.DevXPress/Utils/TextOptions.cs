@@ -4,5 +4,9 @@ namespace IXRORO.DevXPress.Utils
     public class TextOptions
     {
         public HorzAlignment HAlignment { get; set; }
+
+        public VertAlignment VAlignment { get; set; }
+
+        public WordWrap WordWrap { get; set; }
     }
 }

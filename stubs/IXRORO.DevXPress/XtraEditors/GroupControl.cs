@@ -1,9 +1,20 @@
-// Stand-in for GroupControl of the control suite, which no registry serves: a group box.
+// Stand-in for GroupControl of the control suite, which no registry serves: a group box; between BeginInit and
+// EndInit its layout is suspended.
+using System.ComponentModel;
 using System.Windows.Forms;
 
 namespace IXRORO.DevXPress.XtraEditors
 {
-    public class GroupControl : GroupBox
+    public class GroupControl : GroupBox, ISupportInitialize
     {
+        public void BeginInit()
+        {
+            SuspendLayout();
+        }
+
+        public void EndInit()
+        {
+            ResumeLayout();
+        }
     }
 }

@@ -26,7 +26,7 @@ namespace ZenbeFen.Frameworks.GenericUI.DtmBridge.BrinoLin.BrinolinLayer
     /// services named by its mapping (device data, messaging, function execution) and hands them,
     /// with itself, to the user interface's DTM bridge.
     /// </summary>
-    public abstract class BrinolinControlPort : DynamicPortBase
+    public abstract class BrinolinControlPort : DynamicPortBase, IBrinolinControlPort
     {
         private readonly BrinolinDefaultServicesMapping _ServicesMapping;
         private readonly DataAccessClient _DataAccessClient = new DataAccessClient();
