@@ -147,7 +147,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_28_0101_FMR5x
 			// Set the help link attribute
 			attrs[2] = new ConstantHelpLinkAttribute("");
 			// Set Range 
-			attrs[3] = new ConstantRangeAttribute(0, 65535);
+			attrs[3] = new ConstantRangeAttribute((ushort)0, (ushort)65535);
 			// Rule 
 			attrs[4] = new ConstraintAttribute(typeof(global::BrinoLin.Extension.Frameworks.DataObjects.Rules.U16MinMaxRule));
 			// Global dependency 
@@ -169,7 +169,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_28_0101_FMR5x
 			// Set the help link attribute
 			attrs[2] = new ConstantHelpLinkAttribute("");
 			// Set Range 
-			attrs[3] = new ConstantRangeAttribute(0, 65535);
+			attrs[3] = new ConstantRangeAttribute((ushort)0, (ushort)65535);
 			// Rule 
 			attrs[4] = new ConstraintAttribute(typeof(global::BrinoLin.Extension.Frameworks.DataObjects.Rules.U16MinMaxRule));
 			// Global dependency 
