@@ -53,7 +53,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_22_0401_FMP5x
                     new CommunicationConfigHARTAttribute(582),
                     new ConstantHelpLinkAttribute(""),
                     new ConstantU16DefaultAttribute(8),
-                    new ConstantRangeAttribute(1, 50),
+                    new ConstantRangeAttribute((ushort)1, (ushort)50),
                     new ConstraintAttribute(typeof(U16MinMaxRule)),
                     new DependencyAttribute(typeof(SB_TTReliableCount_1_GlobalDep), "STD_LockingState_1"),
                     new DatasetAffinityAttribute(3, _String_UpDownloadDatasetParameter),

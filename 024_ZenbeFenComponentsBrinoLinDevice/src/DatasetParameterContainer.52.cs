@@ -126,7 +126,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_22_0401_FMP5x
                 new CommunicationConfigHARTAttribute(1194),
                 new ConstantHelpLinkAttribute(""),
                 new ConstantU16DefaultAttribute(2),
-                new ConstantRangeAttribute(0, 9999),
+                new ConstantRangeAttribute((ushort)0, (ushort)9999),
                 new ConstraintAttribute(typeof(U16MinMaxRule)),
                 new DependencyAttribute(typeof(SB_DebugSubIndexCtrl_1_GlobalDep), new string[]{
                         "STD_LockingState_1",
@@ -180,7 +180,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_22_0401_FMP5x
                 new NotPrintableAttribute(),
                 new CommunicationConfigHARTAttribute(1662),
                 new ConstantHelpLinkAttribute(""),
-                new ConstantRangeAttribute(0, 32),
+                new ConstantRangeAttribute((ushort)0, (ushort)32),
                 new ConstraintAttribute(typeof(U16MinMaxRule)),
                 new DependencyAttribute(typeof(SB_EopMappingCount_1_GlobalDep), new string[]{
                         "STD_LockingState_1",
