@@ -35,7 +35,7 @@ namespace PelnoLor.Base.GUI
             switch (logType)
             {
                 // DEBUG and WARN only build the text and never write an entry.
-                case LogType.DEBUG:
+                case LogType.Debug:
                     foreach (var param in parameters)
                     {
                         logMessage.Append(Environment.NewLine);
@@ -43,7 +43,7 @@ namespace PelnoLor.Base.GUI
                     }
                     break;
 
-                case LogType.WARN:
+                case LogType.Warn:
                     foreach (var param in parameters)
                     {
                         logMessage.Append(Environment.NewLine);
@@ -52,7 +52,7 @@ namespace PelnoLor.Base.GUI
 
                     break;
 
-                case LogType.ERROR:
+                case LogType.Error:
                     foreach (var param in parameters)
                     {
                         logMessage.Append(Environment.NewLine);

@@ -197,7 +197,7 @@ namespace PelnoLor.Base.GUI.Presentation
         /// <summary>
         /// Defines the connectionState.
         /// </summary>
-        protected EConnectionState connectionState = EConnectionState.NotConnected;
+        protected EConnectionState connectionState = EConnectionState.Disconnected;
 
         /// <summary>
         /// Defines the communicationInProgressAnimationCnt.
@@ -1744,7 +1744,7 @@ namespace PelnoLor.Base.GUI.Presentation
                                                 global::BrinoLin.Infrastructure.Exceptions.BrinoLinException.Success,
                                                 item.ReferenceId,
                                                 item.BoxedValue.ToString(),
-                                                LocalizedTextType.LabelText));
+                                                LocalizedTextType.Label));
                                     }
                                 }
                             }
@@ -1762,7 +1762,7 @@ namespace PelnoLor.Base.GUI.Presentation
                                                 global::BrinoLin.Infrastructure.Exceptions.BrinoLinException.Success,
                                                 item.ReferenceId,
                                                 item.BoxedValue.ToString(),
-                                                LocalizedTextType.ToolTipText));
+                                                LocalizedTextType.Tooltip));
                                     }
                                 }
                             }
@@ -1786,7 +1786,7 @@ namespace PelnoLor.Base.GUI.Presentation
                                                 global::BrinoLin.Infrastructure.Exceptions.BrinoLinException.Success,
                                                 item.ReferenceId,
                                                 item.BoxedValue.ToString(),
-                                                LocalizedTextType.LabelText));
+                                                LocalizedTextType.Label));
                                     }
                                 }
                             }
@@ -1804,7 +1804,7 @@ namespace PelnoLor.Base.GUI.Presentation
                                                 global::BrinoLin.Infrastructure.Exceptions.BrinoLinException.Success,
                                                 item.ReferenceId,
                                                 item.BoxedValue.ToString(),
-                                                LocalizedTextType.ToolTipText));
+                                                LocalizedTextType.Tooltip));
                                     }
                                 }
                             }

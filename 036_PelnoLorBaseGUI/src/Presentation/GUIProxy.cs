@@ -64,26 +64,68 @@ namespace PelnoLor.Base.GUI.Presentation
             // forwarded.
             if (accessorToBrinoLinInfrastructure != null && accessorToBrinoLinInfrastructure.IsActive)
             {
-                // A null context is passed here; the sequencing attribute is relied on to supply
-                // the real one, since the sequence dereferences it directly.
+                // A null context starts the sequence on a new one.
                 Sequence_SwitchToCoDIAPCSWCommandReceiver(null, sender, args);
             }
         }
 
         [SynchronousExecutionAllowed]
-        private void Sequence_SwitchToCoDIAPCSWCommandReceiver(SequenceContext context, object sender, IPCSWEventArgs args)
+        private void Sequence_SwitchToCoDIAPCSWCommandReceiver_Impl_5c2e91d4(SequenceContext context, object sender, IPCSWEventArgs args)
         {
-            DbC.RequireParameterNotNull(this, accessorToBrinoLinInfrastructure);
-            // The request is queued under a name built from this context's identifier, so the
-            // removal below must build the identical string to take the same entry off the queue.
-            accessorToBrinoLinInfrastructure.AddRequestToQueue("Sequence_SwitchToCoDIAPCSWCommandReceiver" + context.RequestIdentifier.ToString());
-            accessorToBrinoLinInfrastructure.Sequence_SwitchToBrinoLinThread(context.NewChild());
-            // Execution resumes after this point on the infrastructure's thread, so the forwarding
-            // below runs there rather than on the caller's thread.
-            context.Yield();
+            if (context.ExecutionPosition < 0)
+            {
+                throw new global::BrinoLin.Infrastructure.AsynchronousExecution.Implementation.ExecutionNotStartedException();
+            }
+            context.ExecutionState = SequenceContext.SequenceExecutionState.Executing;
+            // sequence entry
+            if (context.ExecutionPosition != 1)
+            {
+                if (context.ExecutionPosition > 1)
+                {
+                    throw new global::BrinoLin.Infrastructure.AsynchronousExecution.Implementation.ExecutionFinishedException();
+                }
+                DbC.RequireParameterNotNull(this, accessorToBrinoLinInfrastructure);
+                // The request is queued under a name built from this context's identifier, so the
+                // removal below must build the identical string to take the same entry off the queue.
+                accessorToBrinoLinInfrastructure.AddRequestToQueue("Sequence_SwitchToCoDIAPCSWCommandReceiver" + context.RequestIdentifier.ToString());
+                accessorToBrinoLinInfrastructure.Sequence_SwitchToBrinoLinThread(context.NewChild());
+                // Execution resumes after this point on the infrastructure's thread, so the forwarding
+                // below runs there rather than on the caller's thread.
+                context.Yield();
+                if (!context.WaitForResponse(1))
+                {
+                    context.BreakAfterYield = true;
+                }
+                else
+                {
+                    context.SequenceParameters[0] = sender;
+                    context.SequenceParameters[1] = args;
+                    return;
+                }
+            }
 
             accessorToBrinoLinInfrastructure.RemoveRequestFromQueue("Sequence_SwitchToCoDIAPCSWCommandReceiver" + context.RequestIdentifier.ToString());
             base.OnPCSWCommandReceiver(sender, args);
+            context.ExecutionState = SequenceContext.SequenceExecutionState.Finished;
+        }
+
+        [global::BrinoLin.Infrastructure.AsynchronousExecution.Implementation.SequenceImplementationFound(SequenceSynchronizationType.NotRequired)]
+        [SynchronousExecutionAllowed]
+        private void Sequence_SwitchToCoDIAPCSWCommandReceiver_Proxy_5c2e91d4(SequenceContext context)
+        {
+            object[] parameterList = context.SequenceParameters;
+            Sequence_SwitchToCoDIAPCSWCommandReceiver_Impl_5c2e91d4(context, parameterList[0], (IPCSWEventArgs)parameterList[1]);
+        }
+
+        private void Sequence_SwitchToCoDIAPCSWCommandReceiver(SequenceContext context, object sender, IPCSWEventArgs args)
+        {
+            // A null context starts a fresh sequence.
+            if (context == null)
+            {
+                context = new SequenceContext();
+            }
+            context.ContextInformation.SequenceFunction = new global::BrinoLin.Infrastructure.AsynchronousExecution.Implementation.SequenceFunction(this.Sequence_SwitchToCoDIAPCSWCommandReceiver_Proxy_5c2e91d4);
+            CoRoutine.ExecuteSequence(context, sender, args);
         }
     }
 }

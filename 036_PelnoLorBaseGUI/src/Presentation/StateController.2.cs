@@ -25,6 +25,7 @@ using IXRORO.ComponentLayer;
 using IXRORO.ComponentLayer.Data;
 using IXRORO.ComponentLayer.Data.Arguments;
 using IXRORO.ComponentLayer.Data.Enumerations;
+using ConnectionState = IXRORO.ComponentLayer.Data.Enumerations.ConnectionState;
 using IXRORO.ComponentLayer.Presentation;
 using IXRORO.Interface.Data;
 using IXRORO.Interface.Data.Arguments;
@@ -221,17 +222,17 @@ namespace PelnoLor.Base.GUI.Presentation
 			resoureTable.Clear();
 
             // The empty state has no tooltip text, only a blank image.
-            resoureTable.Add(StateIconIdentifier.Empty, new DictionaryEntry(
+            resoureTable.Add(StateIconIdentifier.ValueEmpty, new DictionaryEntry(
                 accessorToBrinoLinInfrastructure.ResManager.GetImage(BaseImageResources.Common.Empty), String.Empty));
             // Both dynamic states share the same text and differ only in image, so the
             // communication indicator can alternate between two frames.
-            resoureTable.Add(StateIconIdentifier.ValueDynamic, new DictionaryEntry(
+            resoureTable.Add(StateIconIdentifier.ValueDynamic1, new DictionaryEntry(
                 accessorToBrinoLinInfrastructure.ResManager.GetImage(BaseImageResources.DtmCommunicationState.CommunicationState1), accessorToBrinoLinInfrastructure.ResManager.GetString(BaseTextResources.DtmDatasetState.Dynamic)));
             resoureTable.Add(StateIconIdentifier.ValueDynamic2, new DictionaryEntry(
                 accessorToBrinoLinInfrastructure.ResManager.GetImage(BaseImageResources.DtmCommunicationState.CommunicationState2), accessorToBrinoLinInfrastructure.ResManager.GetString(BaseTextResources.DtmDatasetState.Dynamic)));
             resoureTable.Add(StateIconIdentifier.ValueModified, new DictionaryEntry(
                 accessorToBrinoLinInfrastructure.ResManager.GetImage(BaseImageResources.DtmDatasetState.Modified), accessorToBrinoLinInfrastructure.ResManager.GetString(BaseTextResources.DtmDatasetState.Modified)));
-            resoureTable.Add(StateIconIdentifier.ValueInvalid, new DictionaryEntry(
+            resoureTable.Add(StateIconIdentifier.ValueModifiedInvalid, new DictionaryEntry(
                 accessorToBrinoLinInfrastructure.ResManager.GetImage(BaseImageResources.DtmDatasetState.Invalid), accessorToBrinoLinInfrastructure.ResManager.GetString(BaseTextResources.DtmDatasetState.Invalid)));
             resoureTable.Add(StateIconIdentifier.ValueInsecure, new DictionaryEntry(
                 accessorToBrinoLinInfrastructure.ResManager.GetImage(BaseImageResources.DtmDatasetState.ValueInsecure), accessorToBrinoLinInfrastructure.ResManager.GetString(BaseTextResources.DtmDatasetState.Insecure)));
@@ -371,7 +372,7 @@ namespace PelnoLor.Base.GUI.Presentation
         private void ToggleCommunicationInProgressState()
         {
             // Online is sent as 0 and every other connection state as -1.
-            I32Value idValue = new I32Value(uiConnectionState == ConnectionState.Online ? 0 : -1);
+            I32Value idValue = new I32Value(uiConnectionState == ConnectionState.Connected ? 0 : -1);
             // Notification id 113 is sent with a success result and no extra data.
             SendNotification(this, new BrinoLinDataEventArgs(113, BrinoLinException.Success, idValue, null));
         }

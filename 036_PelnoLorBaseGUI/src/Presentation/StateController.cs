@@ -22,6 +22,107 @@ namespace PelnoLor.Base.GUI.Presentation
 {
     public abstract partial class StateController : IXRORO.ComponentLayer.Presentation.StateControllerBase, PelnoLor.Interface.ComponentLayer.IStateController
     {
+		protected IAccessInfrastructure accessorToBrinoLinInfrastructure;
+		protected IServiceManager serviceManager;
+		protected IXRORO.ComponentLayer.Data.Enumerations.ConnectionState uiConnectionState;
+		protected bool datasetLockedState;
+		private PelnoLor.Interface.IBrinoLinNotification brinoLinNotifier;
+
+		protected StateController(IAccessInfrastructure infrastructure, IServiceManager manager)
+		{
+			accessorToBrinoLinInfrastructure = infrastructure;
+			serviceManager = manager;
+		}
+
+		public event PelnoLor.Interface.Data.BrinoLinEventHandler BrinoLinNotify;
+
+		public global::BrinoLin.Infrastructure.Localization.IResourceManager ResourceManager
+		{
+			get { return accessorToBrinoLinInfrastructure.ResManager; }
+		}
+
+		public void SendNotification(object sender, PelnoLor.Interface.Data.IBrinoLinEventArgs args)
+		{
+			BrinoLinNotify?.Invoke(sender, args);
+		}
+
+		public void AttachBrinoLinNotifier(PelnoLor.Interface.IBrinoLinNotification notifier)
+		{
+			if (brinoLinNotifier == null)
+			{
+				brinoLinNotifier = notifier;
+				brinoLinNotifier.BrinoLinNotify += OnDataChangedHandler;
+			}
+		}
+
+		public void DetachBrinoLinNotifier()
+		{
+			if (brinoLinNotifier != null)
+			{
+				brinoLinNotifier.BrinoLinNotify -= OnDataChangedHandler;
+				brinoLinNotifier = null;
+			}
+		}
+
+		protected override IXRORO.ComponentLayer.Presentation.GUIProxyCreatorBase OnCreateProxyCreator()
+		{
+			GUIProxyCreator creator = new GUIProxyCreator();
+			creator.SetBrinoLinInfrastructure(accessorToBrinoLinInfrastructure);
+			return creator;
+		}
+
+		protected override void OnActivate()
+		{
+			RegisterProgressChange();
+		}
+
+		protected override void OnDeactivate()
+		{
+			UnregisterProgressChange();
+		}
+
+		/// <summary>
+		/// Answers of the data model, by the reference id that it gives back: each reaches the GUI
+		/// as a notification, sent on with the next update.
+		/// </summary>
+		protected virtual void OnDataChangedHandler(object sender, PelnoLor.Interface.Data.IBrinoLinEventArgs args)
+		{
+			if (args == null)
+			{
+				return;
+			}
+			switch (args.ClientReferenceId)
+			{
+				case 16: GetTableDataSource(args); break;
+				case 18: GetSelectionChangedData(args); break;
+				case 19: GetSelectedChangedKeyData(args); break;
+				case 30: GetUpdateBoContainer(args); break;
+				case 33: GetSoftwareOptionsChanged(args); break;
+				case 34: GetProposePersistFilename(args); break;
+				case 100: GetLockingState(args); break;
+				case 110: GetPermitModalDialogsState(args); break;
+				default: return;
+			}
+			FireUpdate();
+		}
+
+		protected override void OnPCSWCommandReceiver(object sender, IXRORO.Interface.Data.Arguments.IPCSWEventArgs args)
+		{
+		}
+
+		protected virtual void OnGetProposePersistFilename(string directoryPath, string fileName) { }
+		protected virtual void OnGetSelectedChangedKeyData(string modelReferenceId, object key) { }
+		protected virtual void OnGetSelectionChangedData(string modelReferenceId, int selection, object data) { }
+		protected virtual void OnGetSetRepository(PelnoLor.Interface.Data.IBrinoLinEventArgs args) { }
+		protected virtual void OnGetSoftwareOptionsChanged(bool enable, IXRORO.ComponentLayer.Data.Enumerations.ConnectionState connectionState, string modelReferenceId) { }
+		protected virtual void OnGetTableDataSource(string name, System.Data.DataTable table) { }
+		protected virtual void OnUpdateBoContainer(PelnoLor.Interface.Data.Types.Implementation.IBoDataContainer container) { }
+		protected virtual void OnGenericWriteValue(string referenceId, IXRORO.Interface.Data.Generic.IGenericDataElement dataElement) { }
+		protected virtual void OnRemoveRepository(PelnoLor.Interface.Data.IBrinoLinEventArgs args) { }
+		protected virtual void OnSetLanguageForListReference(string modelReferenceId, System.Reflection.FieldInfo[] fields) { }
+		protected virtual void OnSetLanguageForTextReference(string modelReferenceId, string text) { }
+		protected virtual void OnProgressChanged(global::BrinoLin.Services.Application.UserInteraction.ProgressInformationService.ProgressInformationHandle handle, uint percent) { }
+
 		#region Sequences
      	/// <summary>
      	/// Coroutine body for a single read. The coroutine enters it once with ExecutionPosition 0

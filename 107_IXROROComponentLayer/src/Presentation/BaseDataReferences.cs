@@ -12,29 +12,29 @@ namespace IXRORO.ComponentLayer.Presentation
 		private const string MenuBarReferenceId = "MenuBarViewModel";
 		private const string ToolBarReferenceId = "ToolBarViewModel";
 
-		public static string BuildReferencePath(string referenceId, string property)
+		public static string BuildReferencePath(string referenceId, params string[] properties)
 		{
-			return referenceId + Separator + property;
+			return referenceId + Separator + string.Join(Separator.ToString(), properties);
 		}
 
-		public static string BuildRootModelReferencePath(string property)
+		public static string BuildRootModelReferencePath(params string[] properties)
 		{
-			return BuildReferencePath(RootModelReferenceId, property);
+			return BuildReferencePath(RootModelReferenceId, properties);
 		}
 
-		public static string BuildStatusBarReferencePath(string property)
+		public static string BuildStatusBarReferencePath(params string[] properties)
 		{
-			return BuildReferencePath(StatusBarReferenceId, property);
+			return BuildReferencePath(StatusBarReferenceId, properties);
 		}
 
-		public static string BuildMenuBarReferencePath(string property)
+		public static string BuildMenuBarReferencePath(params string[] properties)
 		{
-			return BuildReferencePath(MenuBarReferenceId, property);
+			return BuildReferencePath(MenuBarReferenceId, properties);
 		}
 
-		public static string BuildToolBarReferencePath(string property)
+		public static string BuildToolBarReferencePath(params string[] properties)
 		{
-			return BuildReferencePath(ToolBarReferenceId, property);
+			return BuildReferencePath(ToolBarReferenceId, properties);
 		}
 	}
 }

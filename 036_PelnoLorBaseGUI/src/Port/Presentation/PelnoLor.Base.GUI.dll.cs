@@ -219,7 +219,7 @@ namespace PelnoLor.Base.GUI.Port.Presentation {
                     case 1:
                         requestIdentifier = context.RequestIdentifier;
                         RemoveRequestFromQueue("DynamicPortNextGen.SequenceTimer" + requestIdentifier);
-                        context.ExecutionState = SequenceContext.SequenceExecutionState.Finishing;
+                        context.ExecutionState = SequenceContext.SequenceExecutionState.Finished;
                         break;
                     default:
                         throw new global::BrinoLin.Infrastructure.AsynchronousExecution.Implementation.ExecutionFinishedException();
@@ -286,7 +286,7 @@ namespace PelnoLor.Base.GUI.Port.Presentation {
                     case 1:
                         requestIdentifier = context.RequestIdentifier;
                         RemoveRequestFromQueue("Sequence_SwitchToBrinoLinThread " + requestIdentifier);
-                        context.ExecutionState = SequenceContext.SequenceExecutionState.Finishing;
+                        context.ExecutionState = SequenceContext.SequenceExecutionState.Finished;
                         break;
                     default:
                         throw new global::BrinoLin.Infrastructure.AsynchronousExecution.Implementation.ExecutionFinishedException();
@@ -394,7 +394,7 @@ namespace PelnoLor.Base.GUI.Port.Presentation {
 			// attach our state controller to the dataModel
 			this.stateController.AttachBrinoLinNotifier(this.dataModel);
 
-			this.FinalizeState();
+			this.FinalizeState(-1);
 		}
 
 		override public void InitializingServices(RequiredServices requiredServices) {
@@ -406,11 +406,11 @@ namespace PelnoLor.Base.GUI.Port.Presentation {
 			DbC.Assert(this, this.functionHandle != null, "Didn't get function handle.");
 			this.serviceManager.Initialize(requiredServices);
 
-			this.FinalizeState();
+			this.FinalizeState(-1);
 		}
 
 		override public void Inactive() {
-			this.FinalizeState();
+			this.FinalizeState(-1);
 		}
 
 		override public void Activating(int requestId) {
@@ -422,7 +422,7 @@ namespace PelnoLor.Base.GUI.Port.Presentation {
 		override public void Active() {
 			this.stateController.Activate(this._control);
 
-			this.FinalizeState();
+			this.FinalizeState(-1);
 		}
 
 		override public void Deactivating(int requestId) {
@@ -552,29 +552,28 @@ namespace PelnoLor.Base.GUI.Generic.Management.Behavior {
     
 			switch (state)
 			{
-				case EStatus.Available:
-					newState = GenericState.PoweredOn;
+				case EStatus.Insecure:
+					newState = GenericState.Insecure;
 					break;
-				case EStatus.Initialized:
-					newState = GenericState.Initialized;
+				case EStatus.Invalid:
+					newState = GenericState.Invalid;
 					break;
-				case EStatus.Inactive:
-					newState = GenericState.Deinitialized;
+				case EStatus.Valid:
+					newState = GenericState.Valid;
 					break;
-				case EStatus.Initializing:
-					newState = GenericState.Initializing;
+				case EStatus.Modified:
+					newState = GenericState.Modified;
 					break;
-				case EStatus.ReInitializing:
-					newState = GenericState.ReInitializing;
+				case EStatus.Dynamic1:
+					newState = GenericState.Dynamic1;
 					break;
-				case EStatus.Deinitializing:
-					newState = GenericState.Deinitializing;
+				case EStatus.Dynamic2:
+					newState = GenericState.Dynamic2;
 					break;
 				default:
-					newState = GenericState.PoweredOff;
+					newState = GenericState.None;
 					break;
 			}
-			newState |= GenericState.NotVerified;
 
 			return newState;
 		}

@@ -16,6 +16,11 @@ namespace IXRORO.ComponentLayer.Data.Enumerations
 		/// The dataset has been changed and is not valid. 
 		/// (Invalid dataset is not meant as a command or interpretation is not valid)
 		/// </summary>
-		InvalidModified
+		InvalidModified,
+
+		/// <summary>
+		/// The dataset is unchanged and valid.
+		/// </summary>
+		Valid
 	}
 }

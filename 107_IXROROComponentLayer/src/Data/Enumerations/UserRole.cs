@@ -28,6 +28,10 @@ namespace IXRORO.ComponentLayer.Data.Enumerations
 		/// <summary>
 		/// Engineering Personel without ong awes see and change parameter in XXXX
 		/// </summary>
-		PlanningEngineer = 3
+		PlanningEngineer = 3,
+
+		OperatorAdvanced = 4,
+
+		ForcedMaintenance = 5
 	}
 }

@@ -23,7 +23,16 @@ namespace IXRORO.ComponentLayer.Data.Presentation
 			Function = function ?? string.Empty;
 		}
 
+		public FMTokenizer(int id, bool data, string function, string[] checkedModules)
+			: this(id, data, function)
+		{
+			CheckedModules = checkedModules;
+		}
+
 		public int Id { get; private set; }
+
+		/// <summary>The modules whose functions the function manager checked with this one.</summary>
+		public string[] CheckedModules { get; private set; }
 
 		public bool Data { get; private set; }
 

@@ -8,6 +8,7 @@ namespace PelnoLor.Base.Common.Data.Types.Enumeration
         Info,
         Trace,
         Error,
-        Debug
+        Debug,
+        Warn
     }
 }
