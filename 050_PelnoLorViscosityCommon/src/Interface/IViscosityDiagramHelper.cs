@@ -14,6 +14,6 @@ namespace PelnoLor.Viscosity.Common.Interface
 		/// NOTE: the state of the data changes to modified.
 		/// </summary>
 		/// <param name="viscosityPlotData">ViscosityPlotData-Object, which contains all the data for the viscosity calculation</param>
-		void UpdateDiagram(BrinoLinIF.IBaseDiagramData viscosityPlotData);
+		void UpdateDiagram(BrinoLinIF.IBaseDiagrammData viscosityPlotData);
 	}
 }

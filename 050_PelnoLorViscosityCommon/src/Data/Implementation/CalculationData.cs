@@ -508,5 +508,11 @@ namespace PelnoLor.Viscosity.Common.Data.Implementation
                 }
             }
         }
+
+		/// <summary>
+		/// Gets or sets whether a value of the container changed.
+		/// </summary>
+		[System.Xml.Serialization.XmlIgnore]
+		public bool IsDirty { get; set; }
 	}
 }

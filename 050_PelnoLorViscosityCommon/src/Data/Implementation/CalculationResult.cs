@@ -4,7 +4,7 @@ using BrinoLin.Infrastructure.DesignByContract;
 using PelnoLor.Interface.Data.Types.Implementation;
 using System.Xml.Schema;
 using PelnoLor.Base.Common.Data.Types.Implementation;
-using PelnoLor.Base.Common.Data.Types.Implementation.Datum;
+using PelnoLor.Viscosity.Common.Data.Implementation.Datum;
 using PelnoLor.Base.Common;
 using System.Xml;
 using System.Xml.Serialization;
@@ -27,7 +27,7 @@ namespace PelnoLor.Viscosity.Common.Data.Implementation
         private int calcTypeEnumValue;
 
         [XmlIgnore]
-        private DiagramDataContainer diagramDataContainer;
+        private DiagrammDataContainer diagramDataContainer;
 
         #region Properties
 
@@ -60,7 +60,7 @@ namespace PelnoLor.Viscosity.Common.Data.Implementation
         }
 
         [XmlElement]
-        public DiagramDataContainer DiagramDataContainer
+        public DiagrammDataContainer DiagramDataContainer
         {
             get { return diagramDataContainer; }
             set { diagramDataContainer = value; }
@@ -124,9 +124,9 @@ namespace PelnoLor.Viscosity.Common.Data.Implementation
         public CalculationResult()
         {
             Log.Notice(this, "MethodEnter: CalculationResult");
-            diagramDataContainer = new DiagramDataContainer("viscosityDiagramViewRef", this);
+            diagramDataContainer = new DiagrammDataContainer("viscosityDiagramViewRef", this);
             // Starts the container with an empty DiagramData value rather than none.
-            diagramDataContainer.SetValue(new DiagramData());
+            diagramDataContainer.SetValue(new Datum.DiagrammData());
             x1 = new DoubleData("tabResultsEditCoefficientX1ViewRef", this);
             x2 = new DoubleData("tabResultsEditCoefficientX2ViewRef", this);
             calcType = new StringData("tabResultsEditCalculationModelViewRef", this);
@@ -157,7 +157,7 @@ namespace PelnoLor.Viscosity.Common.Data.Implementation
             x2 = clone.x2.Clone() as DoubleData;
             calcType = clone.calcType.Clone() as StringData;
             calcTypeEnumValue = clone.calcTypeEnumValue;
-            diagramDataContainer = clone.diagramDataContainer.Clone() as DiagramDataContainer;
+            diagramDataContainer = clone.diagramDataContainer.Clone() as DiagrammDataContainer;
         }
 
         #region ICloneable Members
@@ -251,5 +251,11 @@ namespace PelnoLor.Viscosity.Common.Data.Implementation
         }
 
         #endregion
+
+        /// <summary>
+        /// Gets or sets whether a value of the container changed.
+        /// </summary>
+        [System.Xml.Serialization.XmlIgnore]
+        public bool IsDirty { get; set; }
     }
 }

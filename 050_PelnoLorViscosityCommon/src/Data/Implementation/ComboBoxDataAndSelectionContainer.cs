@@ -163,7 +163,7 @@ namespace PelnoLor.Viscosity.Common.Data.Implementation
             parentControl = parent;
             // Clone() passes an empty string, so a copy keeps the source's ID unless the source
             // has none.
-            if (DataHelper.IsNullOrEmptyString(clone.referenceID))
+            if (IXRORO.Common.DtmHelper.IsNullOrEmptyString(clone.referenceID))
                 referenceID = referID;
             else
                 referenceID = clone.referenceID;

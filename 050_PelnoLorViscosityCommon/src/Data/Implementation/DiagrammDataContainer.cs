@@ -131,6 +131,33 @@ namespace PelnoLor.Viscosity.Common.Data.Implementation
         }
 
         /// <summary>
+        /// Reads the points that WritePoints wrote, after the count element; empty points were
+        /// not written, so fewer than size may follow.
+        /// </summary>
+        /// <param name="size">number of points counted</param>
+        /// <param name="reader">XmlReader on the end of the count element</param>
+        /// <param name="points">array the points are read into</param>
+        /// <returns>the points</returns>
+        private PointF[] ReadPoints(int size, System.Xml.XmlReader reader, PointF[] points)
+        {
+            Log.Notice(this, "MethodeEnter: ReadPoints");
+            reader.ReadEndElement();
+            for (int i = 0; i < size && reader.IsStartElement("Point"); i++)
+            {
+                reader.ReadStartElement("Point");
+                reader.ReadStartElement("X");
+                float x = Convert.ToSingle(reader.ReadElementString("X"));
+                reader.ReadEndElement();
+                reader.ReadStartElement("Y");
+                float y = Convert.ToSingle(reader.ReadElementString("Y"));
+                reader.ReadEndElement();
+                reader.ReadEndElement();
+                points[i] = new PointF(x, y);
+            }
+            return points;
+        }
+
+        /// <summary>
         /// Schreibt die SubContainer in den XML Stream
         /// </summary>
         /// <param name="writer">aktueller XMLstream</param>

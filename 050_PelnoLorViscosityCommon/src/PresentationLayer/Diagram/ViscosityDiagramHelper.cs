@@ -49,7 +49,7 @@ namespace PelnoLor.Viscosity.Common.PresentationLayer.Diagram
         /// <summary>
         /// Null data leaves the diagram unchanged.
         /// </summary>
-        public void UpdateDiagram(IBaseDiagramData viscosityPlotData)
+        public void UpdateDiagram(IBaseDiagrammData viscosityPlotData)
         {
             if (viscosityPlotData != null)
             {
@@ -72,7 +72,7 @@ namespace PelnoLor.Viscosity.Common.PresentationLayer.Diagram
             }
         }
 
-        private void SetCurvePoints(ViscosityPlotLayerViewModel viscosityPlotLayerViewModel, IBaseDiagramData viscosityPlotData)
+        private void SetCurvePoints(ViscosityPlotLayerViewModel viscosityPlotLayerViewModel, IBaseDiagrammData viscosityPlotData)
         {
             BaseScaleManager scaleManager=((PelnoLor.BaseLib.GBO.DiagramBase.ViewModel.ViewModelBase)viscosityPlotLayerViewModel).ScaleManager;
 
@@ -136,7 +136,7 @@ namespace PelnoLor.Viscosity.Common.PresentationLayer.Diagram
         /// Gives the first stripe of the left and bottom scale groups the same tick format and
         /// label width; other stripes are skipped.
         /// </summary>
-        public void SetScaleInfo(IBaseDiagramData viscosityPlotData)
+        public void SetScaleInfo(IBaseDiagrammData viscosityPlotData)
         {
             if (viscosityPlotData != null && Core.ViewModel != null)
             {

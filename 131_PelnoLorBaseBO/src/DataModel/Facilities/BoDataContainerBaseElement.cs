@@ -522,5 +522,11 @@ namespace PelnoLor.Base.BO.DataModel.Facilities
 
         #endregion
 
+
+        /// <summary>
+        /// Gets or sets whether a value of the container changed.
+        /// </summary>
+        [System.Xml.Serialization.XmlIgnore]
+        public bool IsDirty { get; set; }
     }
 }

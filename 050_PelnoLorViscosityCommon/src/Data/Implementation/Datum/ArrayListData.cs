@@ -142,7 +142,7 @@ namespace PelnoLor.Viscosity.Common.Data.Implementation.Datum
                 reader.MoveToNextAttribute();
                 string serializationValueType = reader.GetAttribute(val);
 
-                if (!DataHelper.IsNullOrEmptyString(serializationKeyValue) && !DataHelper.IsNullOrEmptyString(serializationValueType))
+                if (!IXRORO.Common.DtmHelper.IsNullOrEmptyString(serializationKeyValue) && !IXRORO.Common.DtmHelper.IsNullOrEmptyString(serializationValueType))
                 {
                     reader.Read();
                     reader.ReadStartElement(key);

@@ -108,7 +108,7 @@ namespace PelnoLor.Viscosity.Common.Data.Implementation.Datum
 			
 			// An empty string still replaces the value but leaves the parent's dirty flag as it
 			// was.
-			if (!DataHelper.IsNullOrEmptyString(newValue.ToString()))
+			if (!IXRORO.Common.DtmHelper.IsNullOrEmptyString(newValue.ToString()))
 				this.parentControl.IsDirty = true;
 		}
 	

@@ -29,7 +29,7 @@ namespace PelnoLor.Viscosity.Common.PresentationLayer.Diagram.ViewModel
 					scaleGroup = LeftScaleGroup = new BaseScaleGroupViewModel(this);
 					stripe = new ScaleStripeViewModel("Y1", (BaseScale)ScaleManager.LookupScale("Y1"), scaleGroup);
 					// Tick labels on the value axis are aligned to the far side.
-					stripe.TickTextAlignment = PelnoLor.BaseLib.GBO.DiagramBase.Common.TickTextAlignment.Far;
+					stripe.TickTextAlignment = PelnoLor.BaseLib.GBO.DiagramBase.TickTextAlignment.Far;
 					scaleGroup.AddStripe(scaleGroup.Stripes.Count, stripe);
 				}
 			// Content is created last because its grid and layers read the stripes set up above.

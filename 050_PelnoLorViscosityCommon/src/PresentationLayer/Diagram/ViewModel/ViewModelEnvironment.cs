@@ -14,10 +14,10 @@ namespace PelnoLor.Viscosity.Common.PresentationLayer.Diagram.ViewModel
     {
         public ViewModelEnvironment(BaseModelRoot model, BaseScaleManager scaleManager, BaseCursorManager cursorManager, BaseSettingsRoot settings) : base (model, scaleManager, cursorManager, settings)
         {
-            _Model = model;
-            _ScaleManager = scaleManager;
-            _CursorManager = cursorManager;
-            _Settings = settings;
+            Model = model;
+            MyScaleManager = scaleManager;
+            CursorManager = cursorManager;
+            Settings = settings;
         }
     }
 }

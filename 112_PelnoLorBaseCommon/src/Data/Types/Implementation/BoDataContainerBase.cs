@@ -672,5 +672,11 @@ namespace PelnoLor.Base.Common.Data.Types.Implementation
         }  
         
         #endregion IXmlSerializable Members
+
+        /// <summary>
+        /// Gets or sets whether a value of the container changed.
+        /// </summary>
+        [System.Xml.Serialization.XmlIgnore]
+        public bool IsDirty { get; set; }
     }
 }

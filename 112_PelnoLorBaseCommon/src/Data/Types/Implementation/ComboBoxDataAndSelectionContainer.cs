@@ -374,5 +374,11 @@ namespace PelnoLor.Base.Common.Data.Types.Implementation
                 }
             }
         }
+
+        /// <summary>
+        /// Gets or sets whether a value of the container changed.
+        /// </summary>
+        [System.Xml.Serialization.XmlIgnore]
+        public bool IsDirty { get; set; }
     }
 }

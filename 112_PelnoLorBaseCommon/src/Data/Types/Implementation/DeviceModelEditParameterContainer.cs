@@ -243,5 +243,11 @@ namespace PelnoLor.Base.Common.Data.Types.Implementation
         }
 
         #endregion
+
+        /// <summary>
+        /// Gets or sets whether a value of the container changed.
+        /// </summary>
+        [System.Xml.Serialization.XmlIgnore]
+        public bool IsDirty { get; set; }
     }
 }

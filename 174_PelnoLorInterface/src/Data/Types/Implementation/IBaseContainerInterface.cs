@@ -12,5 +12,10 @@ namespace PelnoLor.Interface.Data.Types.Implementation
         /// </summary>
         /// <returns>The copy.</returns>
         object Clone();
+
+        /// <summary>
+        /// Gets or sets whether a value of the container changed; the values it holds set it.
+        /// </summary>
+        bool IsDirty { get; set; }
     }
 }

@@ -1,0 +1,46 @@
+using System.Drawing;
+using System.IO;
+using System.Xml;
+using PelnoLor.Viscosity.Common.Data.Implementation;
+using PelnoLor.Viscosity.Common.Data.Implementation.Datum;
+using Xunit;
+
+namespace FieldDevices.Tests.Viscosity
+{
+    /// <summary>
+    /// The viscosity result that the module saves with its data: the fitted curve and its bounds
+    /// are written as XML and read back into a new result.
+    /// </summary>
+    public class ViscosityDataTests
+    {
+        [Fact]
+        public void CalculationResultReadsBackTheCurvesItWrote()
+        {
+            var result = new CalculationResult();
+            var data = (DiagrammData)result.DiagramDataContainer.BoxedValue;
+            data.CurveDataMax = new[] { new PointF(20f, 11.5f), new PointF(40f, 6.25f) };
+            data.CurveData = new[] { new PointF(20f, 10f), new PointF(30f, 7.5f), new PointF(40f, 5.5f) };
+            data.CurveDataMin = new[] { new PointF(20f, 8.5f), new PointF(40f, 4.75f) };
+
+            var text = new StringWriter();
+            using (XmlWriter writer = XmlWriter.Create(text, new XmlWriterSettings { ConformanceLevel = ConformanceLevel.Fragment }))
+            {
+                writer.WriteStartElement("Data");
+                result.WriteXml(writer);
+                writer.WriteEndElement();
+            }
+
+            var read = new CalculationResult();
+            using (XmlReader reader = XmlReader.Create(new StringReader(text.ToString())))
+            {
+                reader.MoveToContent();
+                read.ReadXml(reader);
+            }
+
+            var readData = (DiagrammData)read.DiagramDataContainer.BoxedValue;
+            Assert.Equal(data.CurveDataMax, readData.CurveDataMax);
+            Assert.Equal(data.CurveData, readData.CurveData);
+            Assert.Equal(data.CurveDataMin, readData.CurveDataMin);
+        }
+    }
+}
