@@ -1,7 +1,7 @@
 using System;
 using System.Windows.Forms;
 using PelnoLor.BaseLib.GUI.CompositeControls.PresentationLayer.Interfaces;
-using IXRORO.DevXPress.Utils.XtraEditors;
+using IXRORO.DevXPress.XtraEditors;
 
 namespace PelnoLor.BaseLib.GUI.CompositeControls.PresentationLayer
 {

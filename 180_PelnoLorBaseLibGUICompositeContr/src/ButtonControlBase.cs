@@ -1,6 +1,7 @@
 using System;
 
 using PelnoLor.BaseLib.GUI.CompositeControls.PresentationLayer.Interfaces;
+using PelnoLor.BaseLib.GUI.CompositeControls.Interfaces;
 using IXRORO.DevXPress.XtraEditors.ViewInfo;
 
 namespace PelnoLor.BaseLib.GUI.CompositeControls.PresentationLayer

@@ -2,7 +2,6 @@ using PelnoLor.BaseLib.GBO.DiagramBase.Common;
 using PelnoLor.BaseLib.GBO.Diagram.Common;
 using PelnoLor.BaseLib.GBO.Diagram.ViewModel;
 using PelnoLor.BaseLib.GBO.Diagram.PresentationLayer;
-using PelnoLor.BaseLib.GBO.Diagram.DataLayer;
 using PelnoLor.BaseLib.GUI.CompositeControls.PresentationLayer.Interfaces;
 
 namespace PelnoLor.BaseLib.GUI.CompositeControls.PresentationLayer

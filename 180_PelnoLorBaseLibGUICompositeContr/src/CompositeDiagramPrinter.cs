@@ -1,5 +1,4 @@
 using System.Drawing.Printing;
-using PelnoLor.BaseLib.GBO.Diagram.DataLayer;
 using PelnoLor.BaseLib.GBO.Diagram.ViewModel;
 using PelnoLor.BaseLib.GBO.DiagramBase.PresentationLayer;
 using PelnoLor.BaseLib.GUI.CompositeControls.PresentationLayer.Interfaces;

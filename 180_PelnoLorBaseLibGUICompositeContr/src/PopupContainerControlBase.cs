@@ -3,7 +3,6 @@ using System.Drawing.Drawing2D;
 using System.Windows.Forms;
 
 using IXRORO.DevXPress.XtraLayout;
-using IXRORO.DevXPress.XtraBars.Docking;
 using IXRORO.DevXPress.XtraEditors;
 
 using PelnoLor.BaseLib.GUI.CompositeControls.PresentationLayer.Interfaces;

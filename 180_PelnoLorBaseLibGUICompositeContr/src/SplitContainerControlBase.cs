@@ -3,8 +3,7 @@ using System.Drawing.Drawing2D;
 using System.Windows.Forms;
 
 using IXRORO.DevXPress.XtraLayout;
-using IXRORO.DevXPress.XtraBars.Docking;
-using IXRORO.DevXPress.Utils.XtraEditors;
+using IXRORO.DevXPress.XtraEditors;
 
 using PelnoLor.BaseLib.GUI.CompositeControls.PresentationLayer.Interfaces;
 using PelnoLor.BaseLib.GUI.CompositeControls.Interfaces;

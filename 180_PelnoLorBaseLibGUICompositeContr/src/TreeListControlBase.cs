@@ -3,10 +3,10 @@ using System.Drawing.Drawing2D;
 using System.Windows.Forms;
 
 using IXRORO.DevXPress.XtraLayout;
-using IXRORO.DevXPress.XtraBars.Docking;
 using IXRORO.DevXPress.XtraTreeList;
 
 using PelnoLor.BaseLib.GUI.CompositeControls.PresentationLayer.Interfaces;
+using PelnoLor.BaseLib.GUI.CompositeControls.Interfaces;
 
 namespace PelnoLor.BaseLib.GUI.CompositeControls.PresentationLayer
 {

@@ -26,6 +26,9 @@ namespace IXRORO.DevXPress.XtraTreeList
 
         public event EventHandler SelectionChanged;
 
+        /// <summary>Asks for a node's state image (of StateImageList) before the node is drawn.</summary>
+        public event GetStateImageEventHandler GetStateImage;
+
         public event CustomDrawNodeCellEventHandler CustomDrawNodeCell
         {
             add { customDrawNodeCell += value; DrawMode = TreeViewDrawMode.OwnerDrawText; }
@@ -138,6 +141,12 @@ namespace IXRORO.DevXPress.XtraTreeList
         {
             base.OnDrawNode(e);
             TreeListNode node = e.Node as TreeListNode;
+            if (GetStateImage != null && node != null)
+            {
+                GetStateImageEventArgs stateImage = new GetStateImageEventArgs(node);
+                GetStateImage(this, stateImage);
+                if (node.StateImageIndex != stateImage.NodeImageIndex) { node.StateImageIndex = stateImage.NodeImageIndex; }
+            }
             if (customDrawNodeCell == null || node == null)
             {
                 e.DrawDefault = true;

@@ -65,4 +65,19 @@ namespace IXRORO.DevXPress.XtraTreeList
         Solid,
         Dot
     }
+
+    public class GetStateImageEventArgs : EventArgs
+    {
+        public GetStateImageEventArgs(TreeListNode node)
+        {
+            Node = node;
+            NodeImageIndex = node.StateImageIndex;
+        }
+
+        public TreeListNode Node { get; private set; }
+
+        public int NodeImageIndex { get; set; }
+    }
+
+    public delegate void GetStateImageEventHandler(object sender, GetStateImageEventArgs e);
 }
