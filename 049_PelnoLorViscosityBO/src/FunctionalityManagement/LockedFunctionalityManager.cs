@@ -4,11 +4,9 @@ using PelnoLor.Viscosity.BO.FunctionalityManagement.FunctionalityManagers;
 using PelnoLor.Base.BO.ServiceObjects;
 using PelnoLor.Base.BO.ServiceObjects.States;
 using PelnoLor.Base.BO.Interfaces.DataModel;
-using PelnoLor.Base.BO.Interfaces.PresentationController;
 using PelnoLor.Base.BO.Helper;
 using PelnoLor.Base.BO.DataModel.Callback;
 using PelnoLor.Base.BO.DataModel;
-using PelnoLor.Base.BO.Helper.Component;
 using PelnoLor.Interface.Data.Types.Implementation;
 
 using BrinoLin.Infrastructure.DesignByContract;
@@ -23,8 +21,6 @@ using PelnoLor.Viscosity.Common.Data.Implementation;
 using PelnoLor.Viscosity.BO.Data.Helper;
 using BrinoLin.Services.Application.UserInteraction.FunctionExecutionService;
 using PelnoLor.Base.Common.Helper;
-using BrinoLin.Services.Application.UserInteraction.DialogService;
-using PelnoLor.Base.Common.XmlData.Deserialisation;
 using PelnoLor.Viscosity.BO.Data.DescriptionModel;
 
 namespace PelnoLor.Viscosity.BO.FunctionalityManagement

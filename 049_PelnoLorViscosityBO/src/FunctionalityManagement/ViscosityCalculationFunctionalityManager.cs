@@ -11,21 +11,18 @@ using PelnoLor.Base.BO.ServiceObjects.Enumeration;
 using PelnoLor.Base.BO.ServiceObjects.States;
 using PelnoLor.Base.Common.Data.Types.Enumeration;
 using BrinoLin.Infrastructure.Exceptions;
-using PelnoLor.Base.BO.DataModel.Container.Description.ModuleDescriptions;
 using PelnoLor.Base.BO.Helper;
 using PelnoLor.Base.Common.Helper;
 using BrinoLin.BasicDataTypes;
 
 using IXRORO.ComponentLayer;
 
-using IXRORO.Calculation;
 
 using PelnoLor.Viscosity.Common.Data.Implementation.Datum;
 using PelnoLor.Viscosity.BO.Data.DescriptionModel;
-using PelnoLor.Viscosity.BO.Data.ContainerModel.DataContainer;
 using PelnoLor.Viscosity.BO.ApproximationAlgorithm;
 using PelnoLor.Viscosity.BO.Data.Processors;
-using PelnoLor.Common.Data.Types.Implementation;
+using PelnoLor.Base.Common.Data.Types.Implementation;
 using PelnoLor.Interface.Data.Types.Implementation;
 using BrinoLin.Extension.EDDDataTypes.List;
 

@@ -7,7 +7,6 @@ using BrinoLin.Infrastructure.Exceptions;
 using BrinoLin.Infrastructure.Logging;
 using PelnoLor.Base.BO.DataModel.Callback;
 using PelnoLor.Base.BO.FunctionalityManagement.FunctionalityManagers;
-using PelnoLor.Base.BO.FunctionalityManagement.FunctionalityManagers.Area;
 using PelnoLor.Base.BO.Helper;
 using PelnoLor.Base.BO.Interfaces;
 using PelnoLor.Base.BO.Interfaces.DataModel;

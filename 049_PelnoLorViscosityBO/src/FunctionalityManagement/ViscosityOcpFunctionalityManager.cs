@@ -6,14 +6,11 @@ using PelnoLor.Base.BO.FunctionalityManagement.FunctionalityManagers.Ocp;
 using PelnoLor.Base.BO.Helper;
 using PelnoLor.Base.BO.Interfaces;
 using PelnoLor.Base.BO.Interfaces.DataModel;
-using PelnoLor.Base.BO.Printing;
 using PelnoLor.Base.BO.Services;
 using PelnoLor.Viscosity.BO.Printing;
-using PelnoLor.Base.BO.Models;
 using PelnoLor.Viscosity.BO.Services;
-using BrinoLin.Infrastructure.Xml;
 using PelnoLor.Base.BO.Converter.Client.Ocp;
-using PelnoLor.OCPBase.Interface.Printing;
+using PelnoLor.BaseLib.GBO.Interfaces.Printing;
 using PelnoLor.OCPBase.Interface.Server;
 
 namespace PelnoLor.Viscosity.BO.FunctionalityManagement

@@ -4,14 +4,11 @@ using System.Data;
 
 using BrinoLin.BasicDataTypes;
 using BrinoLin.Frameworks.BasicDataObjects;
-using OneClickPrint.Services;
+using ZenbeFen.Components.BrinoLinBased.EH.OneClickPrint.Services;
 using System.Collections;
 
 using PelnoLor.Base.BO.DataModel;
-using PelnoLor.Base.BO.DataModel.DataAccess;
-using PelnoLor.Base.BO.DataModel.DataAccess.DataTable;
 using PelnoLor.Base.BO.DataModel.Callback;
-using PelnoLor.Base.BO.DataModel.RequestProcessors;
 using PelnoLor.Base.BO.FunctionalityManagement.FunctionalityManagers;
 using PelnoLor.Base.BO.Helper;
 using PelnoLor.Base.BO.Interfaces;
@@ -19,24 +16,12 @@ using PelnoLor.Base.BO.Interfaces.DataModel;
 using PelnoLor.Base.BO.ServiceObjects;
 using PelnoLor.Base.BO.ServiceObjects.Enumeration;
 using PelnoLor.Base.BO.ServiceObjects.States;
-using PelnoLor.Base.Common.Data.Container;
-using PelnoLor.Base.Common.Data.Types.Implementation.DataTable;
 using PelnoLor.Base.Common.Data.Types.Implementation.Datum;
-using PelnoLor.Base.Common.DataModel;
-using PelnoLor.Base.Common.DataModel.Helper;
-using PelnoLor.Base.Common.DataModel.Info;
 using PelnoLor.Base.Common.Helper;
 using PelnoLor.Base.Common.UserInteraction.Parameters;
-using PelnoLor.Common.Data.Types.Implementation.CalculationResult;
-using PelnoLor.Interface.Data.Presentation.Enumeration;
-using PelnoLor.Viscosity.BO.Data.Container;
-using PelnoLor.Viscosity.BO.Data.Presentation;
 using PelnoLor.Viscosity.BO.Data.Processors;
-using PelnoLor.Viscosity.BO.Diagram;
 using PelnoLor.Viscosity.Common;
-using PelnoLor.Viscosity.Common.Data.Implementation.CalculationResult;
-using PelnoLor.Viscosity.Common.Data.Implementation.Container;
-using PelnoLor.Viscosity.Common.Data.Implementation.DataTable;
+using static PelnoLor.Viscosity.Common.Data.Implementation.CalculationResult;
 using PelnoLor.Viscosity.Common.Data.Implementation.Datum;
 using BrinoLin.Services.Application.UserInteraction.FunctionExecutionService;
 using BrinoLin.Infrastructure.Logging;
@@ -45,22 +30,7 @@ using BrinoLin.Services.Application;
 using BrinoLin.Infrastructure.DesignByContract;
 
 using IXRORO.ComponentLayer;
-using IXRORO.ComponentLayer.BO.Data.DataTable;
-using IXRORO.ComponentLayer.Common.Data.Container;
-using IXRORO.ComponentLayer.Common.Data.DataTable;
-using IXRORO.ComponentLayer.Common.Data.Datum;
-using IXRORO.ComponentLayer.Common.DataModel;
-using IXRORO.ComponentLayer.Common.DataModel.Management;
-using IXRORO.ComponentLayer.Data.Datum;
-using IXRORO.ComponentLayer.Data.Helper;
-using IXRORO.ComponentLayer.Data.Private.Helper;
-using IXRORO.ComponentLayer.DataModel;
 using IXRORO.ComponentLayer.Data.Implementation;
-using IXRORO.ComponentLayer.Data.Implementation.Datum;
-using IXRORO.ComponentLayer.Data.Implementation.DataTable;
-using IXRORO.ComponentLayer.Data.Implementation.CalculationResult;
-using IXRORO.ComponentLayer.Diagram.Private.Request.Execution.Layers.Data;
-using IXRORO.ComponentLayer.Diagram.Private.Request.Execution.Layers.Data.Initialization;
 
 namespace PelnoLor.Viscosity.BO.FunctionalityManagement
 {

@@ -18,8 +18,6 @@ using PelnoLor.Interface.Data.Types.Implementation;
 
 using PelnoLor.Viscosity.BO.Resources;
 using PelnoLor.Viscosity.BO;
-using PelnoLor.Viscosity.Common.Helper;
-using PelnoLor.Viscosity.Common.DataStructures;
 using PelnoLor.Base.BO.DataModel.Callback;
 using IXRORO.ComponentLayer;
 using BrinoLin.Infrastructure.Exceptions;

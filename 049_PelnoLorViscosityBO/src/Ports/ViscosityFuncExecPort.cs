@@ -3,13 +3,9 @@ using BrinoLin.Infrastructure.Logging;
 using BrinoLin.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.Interfaces;
 using BrinoLin.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.Interfaces.Attributes;
 using PelnoLor.Base.BO.Ports;
-using BrinoLin.Services.Application.Common.Contracts.Application.Security.IERUsernamePasswordFacility;
 using BrinoLin.Services.Application.UserInteraction.FunctionExecutionService;
 using BrinoLin.Services.Application.UserInteraction.ProgressInformationService;
-using BrinoLin.Services.Application.UserInteraction.StoreService;
-using PelnoLor.Interface.RBU;
 using PelnoLor.Viscosity.BO.FunctionalityManagement;
-using PelnoLor.Viscosity.Common.BrinoLin;
   
 namespace PelnoLor.Viscosity.BO.Ports
 {

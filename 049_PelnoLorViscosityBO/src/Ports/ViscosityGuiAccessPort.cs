@@ -3,16 +3,12 @@ using BrinoLin.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilde
 using BrinoLin.Infrastructure.DesignByContract;
 using BrinoLin.Infrastructure.Logging;
 using PelnoLor.Base.BO.Ports;
-using BrinoLin.Services.Application.Common.Contracts.Application.Security.IERUsernamePasswordFacility;
 using BrinoLin.Services.Application.DataAccess.BaseSubscriptionService;
 using BrinoLin.Services.Application.DataAccess.DataAccessService;
 using BrinoLin.Services.Application.UserInteraction.FunctionExecutionService;
 using BrinoLin.Services.Application.UserInteraction.ProgressInformationService;
-using BrinoLin.Services.Application.UserInteraction.StoreService;
 using PelnoLor.Interface.Port;
-using PelnoLor.Interface.RBU;
 using PelnoLor.Viscosity.BO.FunctionalityManagement;
-using PelnoLor.Viscosity.Common.BrinoLin;
 
 namespace PelnoLor.Viscosity.BO.Ports
 {

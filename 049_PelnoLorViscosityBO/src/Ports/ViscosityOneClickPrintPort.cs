@@ -8,9 +8,7 @@ using PelnoLor.Base.BO.Ports;
 using ZenbeFen.Components.BrinoLinBased.EH.OneClickPrint.Services.OneClickPrintService;
 using ZenbeFen.Components.BrinoLinBased.EH.OneClickPrint.Services.OneClickPrintCatalogService;
 
-using BrinoLin.Services.Application.Common.Contracts.Application.Security.IERUsernamePasswordFacility;
 using BrinoLin.Services.Application.UserInteraction.FunctionExecutionService;
-using BrinoLin.Services.Application.UserInteraction.StoreService;
 
 namespace PelnoLor.Viscosity.BO.Ports
 { 

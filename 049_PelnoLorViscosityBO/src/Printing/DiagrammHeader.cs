@@ -2,7 +2,7 @@ using System.Collections;
 using BrinoLin.Frameworks.BasicDataObjects.Framework;
 using BrinoLin.Infrastructure.Logging;
 using PelnoLor.Viscosity.BO.FunctionalityManagement;
-using PelnoLor.OCPBase.Interface.Printing;
+using PelnoLor.BaseLib.GBO.Interfaces.Printing;
 using PelnoLor.OCPBase.Printing;
 
 namespace PelnoLor.Viscosity.BO.Printing

@@ -6,8 +6,8 @@ using BrinoLin.Infrastructure.DesignByContract;
 using BrinoLin.Infrastructure.Localization;
 using BrinoLin.Infrastructure.Logging;
 
-using PelnoLor.Common.Data.Types.Implementation;
-using PelnoLor.OCPBase.Interface.Printing;
+using PelnoLor.Base.Common.Data.Types.Implementation;
+using PelnoLor.BaseLib.GBO.Interfaces.Printing;
 using PelnoLor.OCPBase.Printing;
 
 using PelnoLor.Viscosity.Common.Data.Implementation;

@@ -3,8 +3,10 @@ using ZenbeFen.Components.BrinoLinBased.EH.OneClickPrint.Services;
 using BrinoLin.Infrastructure.DesignByContract;
 using BrinoLin.Infrastructure.Logging;
 
-using PelnoLor.OCPBase.Interface.Printing;
+using PelnoLor.BaseLib.GBO.Interfaces.Printing;
 using PelnoLor.OCPBase.Printing;
+using PelnoLor.BaseLib.GBO.Prinitng;
+using OneClickPrintCatalogService = ZenbeFen.Components.BrinoLinBased.EH.OneClickPrint.Services.OneClickPrintCatalogService;
 using PelnoLor.Viscosity.BO.Resources;
 
 namespace PelnoLor.Viscosity.BO.Printing

@@ -13,7 +13,7 @@ using PelnoLor.Base.BO.DataModel.Facilities;
 using PelnoLor.Base.BO.Interfaces.DataModel;
 
 using PelnoLor.OCPBase.Printing;
-using PelnoLor.OCPBase.Interface.Printing;
+using PelnoLor.BaseLib.GBO.Interfaces.Printing;
 
 using PelnoLor.Viscosity.BO.Resources;
 using PelnoLor.Viscosity.Common.Data.Implementation;

@@ -4,7 +4,7 @@ namespace PelnoLor.Viscosity.BO.Services
     using global::BrinoLin.Infrastructure.Logging;
     using global::BrinoLin.Infrastructure.DesignByContract;
     using PelnoLor.OCPBase.Server;
-    using PelnoLor.OCPBase.Interface.Printing;
+    using PelnoLor.BaseLib.GBO.Interfaces.Printing;
     #endregion
 
     /// <summary>
@@ -28,7 +28,7 @@ namespace PelnoLor.Viscosity.BO.Services
         /// field, replacing any earlier one. A null printManager fails the contract check before
         /// anything is built.
         /// </summary>
-        protected override PelnoLor.OCPBase.Printing.PrintItemBase CreatePrintItem(IPrintManagerBase printManager)
+        protected override PelnoLor.BaseLib.GBO.Prinitng.PrintItemBase CreatePrintItem(IPrintManagerBase printManager)
         {
             Log.Notice(this, "MethodEnter: CreatePrintItem");
             DbC.RequireParameterNotNull(this, printManager);

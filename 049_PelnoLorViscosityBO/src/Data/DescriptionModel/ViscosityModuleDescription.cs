@@ -5,9 +5,7 @@ using System;
 using PelnoLor.Base.Common.Data.Types.Implementation;
 using PelnoLor.Base.Common.Data.Types.Enumeration;
 using PelnoLor.Interface.Data.Types.Implementation;
-using PelnoLor.Base.BO.Data.Gbo;
 using BrinoLin.Frameworks.BasicDataObjects;
-using IXRORO.Calculation;
 using IXRORO.ComponentLayer;
 
 namespace PelnoLor.Viscosity.BO.Data.DescriptionModel

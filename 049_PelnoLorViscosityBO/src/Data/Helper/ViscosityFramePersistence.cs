@@ -3,16 +3,10 @@ using BrinoLin.Infrastructure.Logging;
 using PelnoLor.Base.BO.Common.Data.Processors;
 using BrinoLin.BasicDataTypes;
 using BrinoLin.Infrastructure.DesignByContract;
-using PelnoLor.OCPBase.BO.Data.FL7;
 using PelnoLor.Base.Common.Data.Types.Enumeration;
-using PelnoLor.OCPBase.BO;
-using PelnoLor.OCPBase.BO.Data.OCP;
 using PelnoLor.Viscosity.BO.Data.Processors;
-using PelnoLor.OCPBase.BO.Data.Exceptions;
-using PelnoLor.OCPBase.BO.Data.Exceptions.Data;
-using PelnoLor.Interface.Data.Types.ResultMessage;
 using PelnoLor.Interface.Data.Types.Implementation;
-using PelnoLor.Common.Data.Types.Implementation;
+using PelnoLor.Base.Common.Data.Types.Implementation;
 using PelnoLor.Viscosity.Common.Data.Implementation;
 
 namespace PelnoLor.Viscosity.BO.Data.Helper

@@ -6,7 +6,6 @@ namespace PelnoLor.Viscosity.BO.DataModel.Controller {
     using BrinoLin.Infrastructure.Logging;
     using BrinoLin.Infrastructure.DesignByContract;
 
-    using BrinoLin.Services.BaseApplicationServices.ControlService;
 
     using BrinoLin.Services.Application.DataAccess;
 
@@ -16,7 +15,6 @@ namespace PelnoLor.Viscosity.BO.DataModel.Controller {
     using PelnoLor.Base.BO.DataModel.DeviceModelServiceConsumer;
     using PelnoLor.Base.BO.DataModel.DeviceModelServiceConsumer.Interface;
     using PelnoLor.Base.BO.DataModel.Callback;
-    using PelnoLor.Viscosity.BO.DataModel.Callback;
     using PelnoLor.Base.BO.Interfaces.DataModel;
     using PelnoLor.Viscosity.BO.DataModel.Enums;
 

@@ -15,22 +15,17 @@ using PelnoLor.Base.BO.ServiceObjects.States;
 using PelnoLor.Base.BO.ServiceObjects.Enumeration;
 using PelnoLor.Base.BO.Interfaces;
 using PelnoLor.Base.BO.Interfaces.DataModel;
-using PelnoLor.Common.Data.Types.Implementation;
 using PelnoLor.Base.BO.DataModel.Callback;
-using PelnoLor.Base.BO.Enumeration;
-using PelnoLor.Viscosity.BO.Enum;
 using PelnoLor.Viscosity.BO.Data.DescriptionModel;
 using PelnoLor.Base.BO.Helper;
 using PelnoLor.Viscosity.Common.Data.Implementation;
 using BrinoLin.BasicDataTypes;
 using PelnoLor.Base.Common.UserInteraction.Parameters;
 using PelnoLor.Base.Common.Helper;
-using BrinoLin.Extension.DataTypes.Implementation.XmlStructuredData.XmlStructuredDataEntrySet;
 using BrinoLin.Extension.EDDDataTypes.List;
 using PelnoLor.Interface.Data.Types.Implementation;
 using PelnoLor.Base.Common.Data.Types.Implementation;
 using PelnoLor.Base.Common.Data.Types.Implementation.Datum;
-using PelnoLor.Base.Common.Data.Types.Implementation.UserMessage;
 #endregion
 
 namespace PelnoLor.Viscosity.BO.FunctionalityManagement.FunctionalityManagers

@@ -25,14 +25,13 @@ namespace PelnoLor.Viscosity.BO.FunctionalityManagement.FunctionalityManagers
   using PelnoLor.Viscosity.BO.Data.Enums;
 
   using PelnoLor.Base.Common.Helper;
-  using PelnoLor.Base.Common.Presentation.Resources.BaseImageResources;
+  using static PelnoLor.Base.Common.Presentation.Resources.BaseImageResources;
   using PelnoLor.Viscosity.Common.Data.Implementation;
   using PelnoLor.Base.Common.Data.Types.Implementation.Datum;
   using PelnoLor.Base.Common.Data.Types.Enumeration;
   using PelnoLor.Base.Common.Data.Types.Implementation;
-  using PelnoLor.Common.Data.Types.Implementation;
   using PelnoLor.Interface.Data.Types.Implementation;
-  using PelnoLor.Viscosity.BO.Resources.ViscosityBOResources.Presentation.UserMessages;
+  using static PelnoLor.Viscosity.BO.Resources.ViscosityBOResources.Presentation.UserMessages;
 
   #region ViscosityCommunicationToDeviceFunctionalityManager
 
