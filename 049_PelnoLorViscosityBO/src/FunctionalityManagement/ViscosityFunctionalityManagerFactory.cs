@@ -39,6 +39,20 @@ namespace PelnoLor.Viscosity.BO.FunctionalityManagement
 
       #region Public and protected methods
       /// <summary>
+      /// Hands activation, deactivation and function execution service objects to their getters.
+      /// </summary>
+      /// <param name="serviceServiceObject">The service object with data and FunctionIdentifier.</param>
+      /// <returns>The FunctionalityManager.</returns>
+      protected override FunctionalityManagerBase GetFunctionalityManagerByFunctionId( BrinoLinServiceObject serviceServiceObject )
+      {
+         if (serviceServiceObject is ActivateServiceObject)
+            return GetActivationFunctionalityManager( (ActivateServiceObject)serviceServiceObject );
+         if (serviceServiceObject is DeactivateServiceObject)
+            return GetDeactivationFunctionalityManager( (DeactivateServiceObject)serviceServiceObject );
+         return GetFunctionalityExecutionManager( serviceServiceObject as FunctionExecutionServiceObject );
+      }
+
+      /// <summary>
       /// Get FunctionalityManager for OCP.
       /// </summary>
       /// <param name="serviceObject">The service object with data and FunctionIdentifier.</param>
@@ -69,7 +83,7 @@ namespace PelnoLor.Viscosity.BO.FunctionalityManagement
       /// </summary>
       /// <param name="serviceServiceObject">The service object with data and FunctionIdentifier.</param>
       /// <returns>The FunctionalityManager.</returns>
-      protected override FunctionalityManagerBase GetFunctionalityExecutionManager( FunctionExecutionServiceObject serviceServiceObject )
+      protected virtual FunctionalityManagerBase GetFunctionalityExecutionManager( FunctionExecutionServiceObject serviceServiceObject )
       {
          // Only handlers for the viscosity function names below are built here. Any other name is
          // passed to the base factory.
@@ -265,7 +279,7 @@ namespace PelnoLor.Viscosity.BO.FunctionalityManagement
             default:
                // Any name not listed above goes to the base factory, and no viscosity handler is
                // created for it.
-               functionalityManagerForCommand = base.GetFunctionalityExecutionManager(serviceServiceObject);
+               functionalityManagerForCommand = base.GetFunctionalityManagerByFunctionId(serviceServiceObject);
                break;
          }
 
@@ -278,7 +292,7 @@ namespace PelnoLor.Viscosity.BO.FunctionalityManagement
       /// </summary>
       /// <param name="serviceObject">The service object with data and FunctionIdentifier.</param>
       /// <returns>The FunctionalityManager.</returns>
-      protected override FunctionalityManagerBase GetActivationFunctionalityManager( ActivateServiceObject serviceObject )
+      protected virtual FunctionalityManagerBase GetActivationFunctionalityManager( ActivateServiceObject serviceObject )
       {
          Log.Notice( this, "MethodEnter: GetActivationFunctionalityManager" );
 
@@ -348,7 +362,7 @@ namespace PelnoLor.Viscosity.BO.FunctionalityManagement
          // Names not matched by the switch leave the variable null and are resolved by the base
          // factory. The cases above always leave it set.
          if(functionalityManagerForCommand == null)
-            functionalityManagerForCommand = base.GetActivationFunctionalityManager(serviceObject);
+            functionalityManagerForCommand = base.GetFunctionalityManagerByFunctionId(serviceObject);
 
          return functionalityManagerForCommand;
       } // GetActivationFunctionalityManager()
@@ -365,7 +379,7 @@ namespace PelnoLor.Viscosity.BO.FunctionalityManagement
       /// </remarks>
       /// <param name="serviceObject">The service object with data and FunctionIdentifier.</param>
       /// <returns>The FunctionalityManager.</returns>
-      protected override FunctionalityManagerBase GetDeactivationFunctionalityManager( DeactivateServiceObject serviceObject )
+      protected virtual FunctionalityManagerBase GetDeactivationFunctionalityManager( DeactivateServiceObject serviceObject )
       {
          Log.Notice( this, "MethodEnter: GetDeactivationFunctionalityManager" );
 
@@ -399,7 +413,7 @@ namespace PelnoLor.Viscosity.BO.FunctionalityManagement
          // GetDeactivationFunctionalityManager() is used as fallback.
          // If used correctly it will return the LifetimeFunctionalityManager.
          if(functionalityManagerForCommand == null)
-            functionalityManagerForCommand = base.GetDeactivationFunctionalityManager(serviceObject);
+            functionalityManagerForCommand = base.GetFunctionalityManagerByFunctionId(serviceObject);
 
          // If both lookups fail, the contract fails here instead of returning null to the caller.
          DbC.Require( this, functionalityManagerForCommand != null,
