@@ -479,6 +479,12 @@ namespace PelnoLor.Concentration.Common.Data.Implementation
         }
 
         #endregion
+
+        /// <summary>
+        /// Gets or sets whether a value of the container changed.
+        /// </summary>
+        [System.Xml.Serialization.XmlIgnore]
+        public bool IsDirty { get; set; }
     }
 
 }

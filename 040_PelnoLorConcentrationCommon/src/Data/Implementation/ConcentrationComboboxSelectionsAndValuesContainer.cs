@@ -259,5 +259,11 @@ namespace PelnoLor.Concentration.Common.Data.Implementation
             this.fieldDensityCalibration.WriteXml(writer);
             writer.WriteEndElement();
         }
+
+        /// <summary>
+        /// Gets or sets whether a value of the container changed.
+        /// </summary>
+        [System.Xml.Serialization.XmlIgnore]
+        public bool IsDirty { get; set; }
     }
 }
