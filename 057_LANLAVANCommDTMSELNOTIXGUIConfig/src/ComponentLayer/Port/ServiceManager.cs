@@ -3,7 +3,6 @@ using PelnoLor.Base.Common.Port;
 using BrinoLin.Infrastructure.DesignByContract;
 using BrinoLin.Services.Application.UserInteraction.FunctionExecutionService;
 using PelnoLor.Base.Common.Port.BrinoLinLayer;
-using LANLAVAN.CommDTM.SELNOTIX.Common.Port;
 #endregion █  using ...
 
 namespace LANLAVAN.CommDTM.SELNOTIX.GUI.Config.ComponentLayer.Port

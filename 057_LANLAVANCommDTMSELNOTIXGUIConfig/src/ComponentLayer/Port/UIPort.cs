@@ -2,12 +2,11 @@ namespace LANLAVAN.CommDTM.SELNOTIX.GUI.Config.ComponentLayer.Port
 {
     #region █ using ...
 
-    using BrinoLin.Infrastructure.EventManagement;
     using BrinoLin.Services.Application.UserInteraction.MessagingService;
     using BrinoLin.Services.Application.DataAccess.DataAccessService;
     using BrinoLin.Services.Application.UserInteraction.FunctionExecutionService;
 	using PelnoLor.Base.GUI.Port.Presentation;
-    using PelnoLor.Base.GUI.Port.BrinoLinLayer;
+    using PelnoLor.Base.GUI.Port.Presentation;
     using PelnoLor.Base.GUI.Port;
     using PelnoLor.Interface.ComponentLayer;
     using PelnoLor.Base.Common.Port;

@@ -5,7 +5,6 @@ using System.Text.RegularExpressions;
 using System.Windows.Forms;
 
 using LANLAVAN.CommDTM.Base;
-using LANLAVAN.CommDTM.Base.Consistency;
 using BrinoLin.Infrastructure.Logging;
 using BrinoLin.Infrastructure.Exceptions;
 using LANLAVAN.CommDTM.Base.Parameters;
@@ -26,21 +25,14 @@ using IXRORO.ComponentLayer.Data.Arguments;
 using IXRORO.ComponentLayer.Data.Enumerations;
 using IXRORO.ComponentLayer.Data.Presentation;
 using IXRORO.Interface.Data;
-using IXRORO.Interface.Data.Types;
-using IXRORO.Interface.Data.Validation;
 using IXRORO.Interface.Data.Presentation;
-using IXRORO.Interface.Data.Presentation.Keys;
-using IXRORO.DevXPress.UserInteraction.XtraMessageBox.Manager;
 
 using PelnoLor.Interface.Data;
 using PelnoLor.Interface.Data.Observer;
-using PelnoLor.Common.Data.Types.Implementation;
 using LANLAVAN.CommDTM.SELNOTIX.GUI.Config.Data;
-using LANLAVAN.CommDTM.SELNOTIX.Common.Constant;
 using LANLAVAN.CommDTM.SELNOTIX.Common.Data;
 
 using BrinoLin.Extension.DataTypes;
-using IXRORO.DevXPress.UserInteraction.XtraMessageBox.PCSWMessageBoxServices;
 using PelnoLor.Base.Common.Presentation.Resources;
 
 namespace LANLAVAN.CommDTM.SELNOTIX.GUI.Config.ComponentLayer.Presentation {

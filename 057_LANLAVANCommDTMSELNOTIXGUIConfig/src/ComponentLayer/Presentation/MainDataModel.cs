@@ -3,7 +3,6 @@ using PelnoLor.Base.GUI.Presentation;
 
 using IXRORO.ComponentLayer.Presentation;
 using IXRORO.ComponentLayer.Data.Presentation;
-using IXRORO.Interface.Data.Presentation.Keys;
 using LANLAVAN.CommDTM.SELNOTIX.GUI.Config;
 
 namespace LANLAVAN.CommDTM.SELNOTIX.GUI.Config.ComponentLayer.Presentation {
