@@ -74,10 +74,16 @@ namespace PelnoLor.Base.GUI.Presentation
 		protected override void OnActivate()
 		{
 			RegisterProgressChange();
+			OnInitialize();
+			OnSubscribeStandardDeviceModelParameter();
+			OnSubscribeCustomParameter();
 		}
 
 		protected override void OnDeactivate()
 		{
+			OnUnsubscribeCustomParameter();
+			OnUnsubscribeStandardDeviceModelParameter();
+			OnUnsubscribeFunctionManagerParameter();
 			UnregisterProgressChange();
 		}
 
@@ -106,9 +112,37 @@ namespace PelnoLor.Base.GUI.Presentation
 			FireUpdate();
 		}
 
+		/// <summary>
+		/// Commands of the screen: those the module accepts reach its enter and select-key hooks.
+		/// </summary>
 		protected override void OnPCSWCommandReceiver(object sender, IXRORO.Interface.Data.Arguments.IPCSWEventArgs args)
 		{
+			if (args == null || !OnValidatePCSWCommands(sender, args))
+			{
+				return;
+			}
+			if (IXRORO.ComponentLayer.Presentation.CommandResolverBase.IsEnterCommand(args))
+			{
+				OnReceiveEnterCommand(args.PCSWValue);
+			}
+			else if (IXRORO.ComponentLayer.Presentation.CommandResolverBase.IsSelectKeyChangeCommand(args))
+			{
+				OnReceiveSelectKeyChangeCommand(args.PCSWValue);
+			}
 		}
+
+		protected virtual void OnInitialize() { }
+		protected virtual string OnGetContainerParameter() { return null; }
+		protected virtual System.Type OnGetResourceClassType() { return null; }
+		protected virtual void OnSubscribeStandardDeviceModelParameter() { }
+		protected virtual void OnSubscribeCustomParameter() { }
+		protected virtual void OnSubscribeFunctionManagerParameter(PelnoLor.Interface.Data.IBrinoLinEventArgs args) { }
+		protected virtual void OnUnsubscribeCustomParameter() { }
+		protected virtual void OnUnsubscribeStandardDeviceModelParameter() { }
+		protected virtual void OnUnsubscribeFunctionManagerParameter() { }
+		protected virtual bool OnValidatePCSWCommands(object sender, IXRORO.Interface.Data.Arguments.IPCSWEventArgs args) { return true; }
+		protected virtual void OnReceiveEnterCommand(IXRORO.Interface.Data.IPCSWValue data) { }
+		protected virtual void OnReceiveSelectKeyChangeCommand(IXRORO.Interface.Data.IPCSWValue data) { }
 
 		protected virtual void OnGetProposePersistFilename(string directoryPath, string fileName) { }
 		protected virtual void OnGetSelectedChangedKeyData(string modelReferenceId, object key) { }

@@ -11,6 +11,13 @@ namespace LANLAVAN.CommDTM.SELNOTIX.GUI.Config.ComponentLayer.Presentation {
 	/// </summary>
 	public class MainDataModel : DataModel {
 
+    public override String InstanceName => "RSG45CommDTM";
+
+    // The BO opens the help from its module configuration's OnlineHelpPath.
+    public override String OnlineHelpFileName => null;
+
+    protected override PelnoLor.Interface.Data.Types.Implementation.IBoDataContainer Container { get; set; }
+
     protected override void OnSetLanguageTextData( String modelRefId, String locString ) {
 		}
 
