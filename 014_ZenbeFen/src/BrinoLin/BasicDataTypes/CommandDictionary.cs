@@ -1,5 +1,7 @@
 namespace BrinoLin.BasicDataTypes {
 	using System.Xml.Serialization;
+	using FieldBusServer.FDI.Client;
+	using ZenbeFen.Frameworks.HMIGUI.LogicComponents;
 
 	/// <remarks/>
 	[System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "2.0.50727.3038")]

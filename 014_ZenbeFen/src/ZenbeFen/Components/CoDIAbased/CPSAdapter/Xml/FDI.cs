@@ -1,3 +1,7 @@
+using FieldBusServer.FDI.Client;
+using ZenbeFen.Frameworks.HMIGUI.LogicComponents;
+using MenuT = BrinoLin.BasicDataTypes.MenuT;
+using ParameterListT = BrinoLin.BasicDataTypes.ParameterListT;
 using BrinoLin.Infrastructure.Logging;
 using System;
 using System.Collections;

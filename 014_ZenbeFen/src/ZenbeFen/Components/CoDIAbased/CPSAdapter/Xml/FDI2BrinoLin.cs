@@ -1,3 +1,5 @@
+using FieldBusServer.FDI.Client;
+using ZenbeFen.Frameworks.HMIGUI.LogicComponents;
 using System;
 using System.Text;
 
