@@ -5,6 +5,7 @@ using System.Globalization;
 namespace ZenbeFen.Components.CoDIAbased.CPSAdapter.Manager
 {
     using BrinoLin.Services.Application.DataAccess;
+    using ZenbeFen.Components.CoDIAbased.CPSAdapter.Xml;
     using BrinoLin.Infrastructure.Localization;
     using BrinoLin.Infrastructure.DesignByContract;
     using WriteRequestData = BrinoLin.Services.Application.DataAccess.DataAccessService.WriteRequestData;
