@@ -28,7 +28,7 @@ namespace ZenbeFen.Components.CoDIAbased.CPSAdapter.Functions
             Sequence_Execute(null);
         }
 
-        [SequenceImplementation]
+        [BrinoLin.Infrastructure.AsynchronousExecution.Implementation.SequenceImplementationFound]
         private void Sequence_Execute(SequenceContext context)
         {
             BrinoLinException exCpsResult = BrinoLinException.Success;

@@ -1,7 +1,6 @@
 using System;
 using BrinoLin.Infrastructure.DesignByContract;
 using BrinoLin.Services;
-using BrinoLin.Infrastructure.Routing.Addressing.SystemAddressing;
 using BrinoLin.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.Interfaces;
 using BrinoLin.Frameworks.DeviceApplicationModules.BasicBaseModules;
 

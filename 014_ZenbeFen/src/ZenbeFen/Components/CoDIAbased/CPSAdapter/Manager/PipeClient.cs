@@ -7,6 +7,7 @@ using BrinoLin.Infrastructure.Logging;
 using BrinoLin.Infrastructure.Exceptions;
 using ZenbeFen.Components.CoDIAbased.CPSAdapter.Xml;
 using BrinoLin.Infrastructure.Remoting.Channels.InteropChannel;
+using PelnoLor.EnvelopeCurve.Remoting.Channels.InteropChannel;
 
 namespace ZenbeFen.Components.CoDIAbased.CPSAdapter.Manager
 {
