@@ -1,0 +1,11 @@
+namespace BrinoLin.Infrastructure.Exceptions
+{
+	/// <summary>
+	/// The result codes that a sequence declares.
+	/// </summary>
+	public enum BrinoLinExceptionCode
+	{
+		/// <summary> No error occurred. </summary>
+		BrinoLin_Ok,
+	}
+}
