@@ -95,7 +95,7 @@ namespace ZenbeFen.Components.CoDIAbased.CPSAdapter.Functions
             {
                 throw new BrinoLin.Infrastructure.AsynchronousExecution.Implementation.ExecutionNotStartedException();
             }
-            context.ExecutionState = BrinoLin.Infrastructure.AsynchronousExecution.SequenceContext.SequenceExecutionState.Running;
+            context.ExecutionState = BrinoLin.Infrastructure.AsynchronousExecution.SequenceContext.SequenceExecutionState.Executing;
             if ((context.ExecutionPosition != 0))
             {
                 call10isSuccessful = ((bool)(context.PopObject()));

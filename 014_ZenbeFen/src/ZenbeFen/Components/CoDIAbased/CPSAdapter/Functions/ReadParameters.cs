@@ -82,7 +82,7 @@ namespace ZenbeFen.Components.CoDIAbased.CPSAdapter.Functions
                 // ExecuteSequence.
                 throw new BrinoLin.Infrastructure.AsynchronousExecution.Implementation.ExecutionNotStartedException();
             }
-            context.ExecutionState = BrinoLin.Infrastructure.AsynchronousExecution.SequenceContext.SequenceExecutionState.Running;
+            context.ExecutionState = BrinoLin.Infrastructure.AsynchronousExecution.SequenceContext.SequenceExecutionState.Executing;
             if ((context.ExecutionPosition != 0))
             {
                 // Resuming after a suspension: locals come back from the context stack in the

@@ -89,7 +89,7 @@ namespace ZenbeFen.Components.CoDIAbased.CPSAdapter.Functions
             {
                 throw new BrinoLin.Infrastructure.AsynchronousExecution.Implementation.ExecutionNotStartedException();
             }
-            context.ExecutionState = BrinoLin.Infrastructure.AsynchronousExecution.SequenceContext.SequenceExecutionState.Running;
+            context.ExecutionState = BrinoLin.Infrastructure.AsynchronousExecution.SequenceContext.SequenceExecutionState.Executing;
             if ((context.ExecutionPosition != 0))
             {
                 // Restores locals in the reverse of the push order at the end of the method.

@@ -87,7 +87,7 @@ namespace ZenbeFen.Components.CoDIAbased.CPSAdapter.Functions
             }
             // Unlike ReadParameters, this sequence has two resume points: 1 after the write, 2
             // after the re-read.
-            context.ExecutionState = BrinoLin.Infrastructure.AsynchronousExecution.SequenceContext.SequenceExecutionState.Running;
+            context.ExecutionState = BrinoLin.Infrastructure.AsynchronousExecution.SequenceContext.SequenceExecutionState.Executing;
             if ((context.ExecutionPosition != 0))
             {
                 // Pop order is the reverse of the push order at the end of the method; keep both

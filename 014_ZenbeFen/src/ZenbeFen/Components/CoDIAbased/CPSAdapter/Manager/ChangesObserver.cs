@@ -86,7 +86,7 @@ namespace ZenbeFen.Components.CoDIAbased.CPSAdapter.Manager
             // ExecutionPosition is the resume point: 0 is the first entry and 1 is the return
             // after the subscribe response.
             if (context.ExecutionPosition < 0) throw new ExecutionNotStartedException();
-            context.ExecutionState = SequenceContext.SequenceExecutionState.SequenceExecutionStateExecuting;
+            context.ExecutionState = SequenceContext.SequenceExecutionState.Executing;
             DataReference[] dataref_1_ = default(DataReference[]);
             bool m_success_0_ = default(bool);
             SubscribeResponse m_response_55_17_ = default(SubscribeResponse);
@@ -129,7 +129,7 @@ namespace ZenbeFen.Components.CoDIAbased.CPSAdapter.Manager
                 m_response_55_17_ = SubscribeResponse.FromResult(context.ExecutionResult);
                 _SubscriptionId = m_response_55_17_.SubscriptionId;
             }
-            context.ExecutionState = SequenceContext.SequenceExecutionState.SequenceExecutionStateFinished;
+            context.ExecutionState = SequenceContext.SequenceExecutionState.Finished;
         }
         #endregion
 
@@ -161,7 +161,7 @@ namespace ZenbeFen.Components.CoDIAbased.CPSAdapter.Manager
         private void Sequence_StopObservingChanges_Impl_19d3acdf(SequenceContext context, List<WriteRequestData> writeList)
         {
             if (context.ExecutionPosition < 0) throw new ExecutionNotStartedException();
-            context.ExecutionState = SequenceContext.SequenceExecutionState.SequenceExecutionStateExecuting;
+            context.ExecutionState = SequenceContext.SequenceExecutionState.Executing;
             bool m_success_0_ = default(bool);
             PublishResponse m_response_69_17_ = default(PublishResponse);
             if (context.ExecutionPosition != 0)
@@ -211,7 +211,7 @@ namespace ZenbeFen.Components.CoDIAbased.CPSAdapter.Manager
             AddChangesTo(writeList);
             _References = new string[0];
             _Values = new BrinoLinValue[0];
-            context.ExecutionState = SequenceContext.SequenceExecutionState.SequenceExecutionStateFinished;
+            context.ExecutionState = SequenceContext.SequenceExecutionState.Finished;
         }
 
         private void SuspendStopObservingChanges(SequenceContext context, bool success, PublishResponse response, List<WriteRequestData> writeList)

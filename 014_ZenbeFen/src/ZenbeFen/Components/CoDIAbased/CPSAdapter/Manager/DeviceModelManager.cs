@@ -146,7 +146,7 @@ namespace ZenbeFen.Components.CoDIAbased.CPSAdapter.Manager
         {
             // A negative position means ExecutionSequence has not started this context.
             if (context.ExecutionPosition < 0) throw new BrinoLin.Infrastructure.AsynchronousExecution.Implementation.ExecutionNotStartedException();
-            context.ExecutionState = BrinoLin.Infrastructure.AsynchronousExecution.SequenceContext.SequenceExecutionState.Active;
+            context.ExecutionState = BrinoLin.Infrastructure.AsynchronousExecution.SequenceContext.SequenceExecutionState.Executing;
             // Position 1 means the child Terminate has already answered, so resuming skips
             // straight to finishing.
             if (context.ExecutionPosition != 1)
@@ -226,7 +226,7 @@ namespace ZenbeFen.Components.CoDIAbased.CPSAdapter.Manager
             bool lInitialized = default(bool);
 
             if (context.ExecutionPosition < 0) throw new BrinoLin.Infrastructure.AsynchronousExecution.Implementation.ExecutionNotStartedException();
-            context.ExecutionState = BrinoLin.Infrastructure.AsynchronousExecution.SequenceContext.SequenceExecutionState.Active;
+            context.ExecutionState = BrinoLin.Infrastructure.AsynchronousExecution.SequenceContext.SequenceExecutionState.Executing;
             // Locals are popped in the exact reverse of the push order in LcontinueSequence.
             // Reordering one list without the other mixes up values or breaks the casts.
             if (context.ExecutionPosition != 0)
@@ -668,7 +668,7 @@ namespace ZenbeFen.Components.CoDIAbased.CPSAdapter.Manager
             bool lCheckMenuResult = default(bool);
 
             if (context.ExecutionPosition < 0) throw new BrinoLin.Infrastructure.AsynchronousExecution.Implementation.ExecutionNotStartedException();
-            context.ExecutionState = BrinoLin.Infrastructure.AsynchronousExecution.SequenceContext.SequenceExecutionState.Active;
+            context.ExecutionState = BrinoLin.Infrastructure.AsynchronousExecution.SequenceContext.SequenceExecutionState.Executing;
             if (context.ExecutionPosition != 0)
             {
                 // Restore Local Variables
@@ -806,7 +806,7 @@ namespace ZenbeFen.Components.CoDIAbased.CPSAdapter.Manager
             bool lResult = default(bool);
 
             if (context.ExecutionPosition < 0) throw new BrinoLin.Infrastructure.AsynchronousExecution.Implementation.ExecutionNotStartedException();
-            context.ExecutionState = BrinoLin.Infrastructure.AsynchronousExecution.SequenceContext.SequenceExecutionState.Active;
+            context.ExecutionState = BrinoLin.Infrastructure.AsynchronousExecution.SequenceContext.SequenceExecutionState.Executing;
             if (context.ExecutionPosition != 0)
             {
                 // Restore Local Variables
@@ -961,7 +961,7 @@ namespace ZenbeFen.Components.CoDIAbased.CPSAdapter.Manager
             bool lStopObservingChanges = default(bool);
 
             if (context.ExecutionPosition < 0) throw new BrinoLin.Infrastructure.AsynchronousExecution.Implementation.ExecutionNotStartedException();
-            context.ExecutionState = BrinoLin.Infrastructure.AsynchronousExecution.SequenceContext.SequenceExecutionState.Active;
+            context.ExecutionState = BrinoLin.Infrastructure.AsynchronousExecution.SequenceContext.SequenceExecutionState.Executing;
             if (context.ExecutionPosition != 0)
             {
                 // Restore Local Variables
@@ -1244,7 +1244,7 @@ namespace ZenbeFen.Components.CoDIAbased.CPSAdapter.Manager
             bool lTypeResult = default(bool);
 
             if (context.ExecutionPosition < 0) throw new BrinoLin.Infrastructure.AsynchronousExecution.Implementation.ExecutionNotStartedException();
-            context.ExecutionState = BrinoLin.Infrastructure.AsynchronousExecution.SequenceContext.SequenceExecutionState.Active;
+            context.ExecutionState = BrinoLin.Infrastructure.AsynchronousExecution.SequenceContext.SequenceExecutionState.Executing;
             if (context.ExecutionPosition != 0)
             {
                 // Restore Local Variables
@@ -1370,7 +1370,7 @@ namespace ZenbeFen.Components.CoDIAbased.CPSAdapter.Manager
             bool lResult = default(bool);
 
             if (context.ExecutionPosition < 0) throw new BrinoLin.Infrastructure.AsynchronousExecution.Implementation.ExecutionNotStartedException();
-            context.ExecutionState = BrinoLin.Infrastructure.AsynchronousExecution.SequenceContext.SequenceExecutionState.Active;
+            context.ExecutionState = BrinoLin.Infrastructure.AsynchronousExecution.SequenceContext.SequenceExecutionState.Executing;
             if (context.ExecutionPosition != 0)
             {
                 // Restore Local Variables

@@ -38,7 +38,7 @@ namespace ZenbeFen.Components.CoDIAbased.CPSAdapter.Manager
 
          // Parameter: deviceModelManager
 
-         context.ExecutionState = SequenceContext.SequenceExecutionState.Running;
+         context.ExecutionState = SequenceContext.SequenceExecutionState.Executing;
 
          if (0 != context.ExecutionPosition)
          {
@@ -84,7 +84,7 @@ namespace ZenbeFen.Components.CoDIAbased.CPSAdapter.Manager
       [Sequence(BreakAfterYield = true)]
       internal void Sequence_Terminate(SequenceContext context, DataAccessManager dataAccess)
       {
-         context.ExecutionState = SequenceContext.SequenceExecutionState.Running;
+         context.ExecutionState = SequenceContext.SequenceExecutionState.Executing;
 
          if (0 != context.ExecutionPosition)
          {
@@ -118,7 +118,7 @@ namespace ZenbeFen.Components.CoDIAbased.CPSAdapter.Manager
          SubscribeResponse response = default(SubscribeResponse);
          Boolean subscribe = default(Boolean);
 
-         context.ExecutionState = SequenceContext.SequenceExecutionState.Running;
+         context.ExecutionState = SequenceContext.SequenceExecutionState.Executing;
 
          if (0 != context.ExecutionPosition)
          {
@@ -187,7 +187,7 @@ namespace ZenbeFen.Components.CoDIAbased.CPSAdapter.Manager
          Boolean haveWizard = default(Boolean);
          Int32 pointer = default(Int32);
 
-         context.ExecutionState = SequenceContext.SequenceExecutionState.Running;
+         context.ExecutionState = SequenceContext.SequenceExecutionState.Executing;
 
          if (0 != context.ExecutionPosition)
          {
@@ -279,7 +279,7 @@ namespace ZenbeFen.Components.CoDIAbased.CPSAdapter.Manager
          Boolean response2 = default(Boolean);
          Boolean response3 = default(Boolean);
 
-         context.ExecutionState = SequenceContext.SequenceExecutionState.Running;
+         context.ExecutionState = SequenceContext.SequenceExecutionState.Executing;
 
          if (0 != context.ExecutionPosition)
          {
