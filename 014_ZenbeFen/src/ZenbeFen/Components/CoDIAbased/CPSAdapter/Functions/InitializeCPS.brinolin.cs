@@ -46,7 +46,7 @@ namespace ZenbeFen.Components.CoDIAbased.CPSAdapter.Functions
             if (!context.ExecutionResult.IsSuccessful())
             {
                 cpsResponse.ErrorResponse = new Xml.XmlElements.ErrorResponse("Cannot open the own port. Function \"InitializeCPS\" was already called.");
-                result = new BrinoLinException(cpsResponse.ErrorResponse.ErrorText,context.ExecutionResult.Result.ResponseCode);
+                result = new BrinoLinException(cpsResponse.ErrorResponse.Description,context.ExecutionResult.Result.ResponseCode);
             }
             else
             {  
@@ -56,7 +56,7 @@ namespace ZenbeFen.Components.CoDIAbased.CPSAdapter.Functions
                 {
                     contactedSuccessful = false;
                     cpsResponse.ErrorResponse = new Xml.XmlElements.ErrorResponse("IntializeCPS: Cannot connect to the pipe \"" + InitialPipeName + "\"");
-                    result = new BrinoLinException(cpsResponse.ErrorResponse.ErrorText, establishPipeResult);
+                    result = new BrinoLinException(cpsResponse.ErrorResponse.Description, establishPipeResult);
                 }
                 else
                 {
@@ -71,7 +71,7 @@ namespace ZenbeFen.Components.CoDIAbased.CPSAdapter.Functions
                     if (pipeName == null)
                     {
                         cpsResponse.ErrorResponse = new Xml.XmlElements.ErrorResponse("Cannot get PipeName from intial pipe");
-                        result = new BrinoLinException(cpsResponse.ErrorResponse.ErrorText);
+                        result = new BrinoLinException(cpsResponse.ErrorResponse.Description);
                     }
                     else
                     {
@@ -80,7 +80,7 @@ namespace ZenbeFen.Components.CoDIAbased.CPSAdapter.Functions
                         {
                             contactedSuccessful = false;
                             cpsResponse.ErrorResponse = new Xml.XmlElements.ErrorResponse("IntializeCPS: Cannot connect to the pipe \"" + pipeName + "\"");
-                            result = new BrinoLinException(cpsResponse.ErrorResponse.ErrorText, clientResult);
+                            result = new BrinoLinException(cpsResponse.ErrorResponse.Description, clientResult);
                         }
                         else
                         {
@@ -92,7 +92,7 @@ namespace ZenbeFen.Components.CoDIAbased.CPSAdapter.Functions
                             if (request == null || request.InitializeCPSRequest==null)
                             {
                                 cpsResponse.ErrorResponse = new Xml.XmlElements.ErrorResponse("Cannot get InitializeCPSRequest arguments from pipe");
-                                result = new BrinoLinException(cpsResponse.ErrorResponse.ErrorText);
+                                result = new BrinoLinException(cpsResponse.ErrorResponse.Description);
                             }
                             else
                             {
@@ -104,7 +104,7 @@ namespace ZenbeFen.Components.CoDIAbased.CPSAdapter.Functions
                                 {
                                     cpsResponse.ErrorResponse = new Xml.XmlElements.ErrorResponse("IntializeCPS: Error during initialization of the device model"
                                     , context.ExecutionResult.Result.ResponseCode);                                    
-                                    result = new BrinoLinException(cpsResponse.ErrorResponse.ErrorText, context.ExecutionResult.Result.ResponseCode);
+                                    result = new BrinoLinException(cpsResponse.ErrorResponse.Description, context.ExecutionResult.Result.ResponseCode);
                                 }
                                 else
                                 {
@@ -119,7 +119,7 @@ namespace ZenbeFen.Components.CoDIAbased.CPSAdapter.Functions
                                     {
                                         cpsResponse.ErrorResponse = new Xml.XmlElements.ErrorResponse("IntializeCPS: Error during reading the device model"
                                         , context.ExecutionResult.Result.ResponseCode);
-                                        result = new BrinoLinException(cpsResponse.ErrorResponse.ErrorText, context.ExecutionResult.Result.ResponseCode);
+                                        result = new BrinoLinException(cpsResponse.ErrorResponse.Description, context.ExecutionResult.Result.ResponseCode);
                                     }
                                     else
                                     {
