@@ -34,7 +34,7 @@ namespace BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.Managers.Functio
         /// selects where execution continues.
         /// </summary>
         [SynchronousExecutionAllowed]
-        public void Sequence_InternalCloseGUIFunction(SequenceContext context, int callIdentifier, CallRuntimeInformation call)
+        private void Sequence_InternalCloseGUIFunction_Impl(SequenceContext context, int callIdentifier, CallRuntimeInformation call)
         {
             if (context.ExecutionPosition < 0) throw new ExecutionNotStartedException();
             context.ExecutionState = SequenceContext.SequenceExecutionState.Executing;
@@ -391,12 +391,30 @@ namespace BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.Managers.Functio
             context.ExecutionState = SequenceContext.SequenceExecutionState.Finished;
         }
 
+        [SynchronousExecutionAllowed]
+        [SequenceImplementationFound]
+        private void Sequence_InternalCloseGUIFunction_Proxy(SequenceContext context)
+        {
+            object[] parameters = context.SequenceParameters;
+            Sequence_InternalCloseGUIFunction_Impl(context, (int)parameters[0], (CallRuntimeInformation)parameters[1]);
+        }
+
+        public void Sequence_InternalCloseGUIFunction(SequenceContext context, int callIdentifier, CallRuntimeInformation call)
+        {
+            SequenceFunction sequenceFunction = new SequenceFunction(Sequence_InternalCloseGUIFunction_Proxy);
+            if (context == null) context = new SequenceContext();
+            if (context.IsDisposed()) throw new ObjectDisposedException("SequenceContext", "Sequence execution is already finished and SequenceContext object is disposed. Re-create the SequenceContext object or set it to null to start sequence again.");
+            context.ContextInformation.SequenceFunction = sequenceFunction;
+            CoRoutine.ExecuteSequence(context, new object[] { callIdentifier, call });
+        }
+
         /// <summary>
         /// Nested part of the close that is started before the device close request. It closes the
         /// function's port, tells the service the function finished, and only then lets the device
         /// software know that the application closed.
         /// </summary>
-        private void Sequence_InternalNestedCloseGUIFunction(SequenceContext context, ISignalConnector serviceConnector, int exeternalCancelRequestCallIdentifier, CallRuntimeInformation externalCancelRequest, FunctionInstance functionInstance)
+        [SynchronousExecutionAllowed]
+        private void Sequence_InternalNestedCloseGUIFunction_Impl(SequenceContext context, ISignalConnector serviceConnector, int exeternalCancelRequestCallIdentifier, CallRuntimeInformation externalCancelRequest, FunctionInstance functionInstance)
         {
             if (context.ExecutionPosition < 0) throw new ExecutionNotStartedException();
             context.ExecutionState = SequenceContext.SequenceExecutionState.Executing;
@@ -559,6 +577,23 @@ namespace BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.Managers.Functio
             context.SetSequenceResult(exception, success);
 
             context.ExecutionState = SequenceContext.SequenceExecutionState.Finished;
+        }
+
+        [SynchronousExecutionAllowed]
+        [SequenceImplementationFound]
+        private void Sequence_InternalNestedCloseGUIFunction_Proxy(SequenceContext context)
+        {
+            object[] parameters = context.SequenceParameters;
+            Sequence_InternalNestedCloseGUIFunction_Impl(context, (ISignalConnector)parameters[0], (int)parameters[1], (CallRuntimeInformation)parameters[2], (FunctionInstance)parameters[3]);
+        }
+
+        private void Sequence_InternalNestedCloseGUIFunction(SequenceContext context, ISignalConnector serviceConnector, int exeternalCancelRequestCallIdentifier, CallRuntimeInformation externalCancelRequest, FunctionInstance functionInstance)
+        {
+            SequenceFunction sequenceFunction = new SequenceFunction(Sequence_InternalNestedCloseGUIFunction_Proxy);
+            if (context == null) context = new SequenceContext();
+            if (context.IsDisposed()) throw new ObjectDisposedException("SequenceContext", "Sequence execution is already finished and SequenceContext object is disposed. Re-create the SequenceContext object or set it to null to start sequence again.");
+            context.ContextInformation.SequenceFunction = sequenceFunction;
+            CoRoutine.ExecuteSequence(context, new object[] { serviceConnector, exeternalCancelRequestCallIdentifier, externalCancelRequest, functionInstance });
         }
 
         /// <summary>

@@ -1,3 +1,4 @@
+using System;
 using BrinoLin.Infrastructure.Logging;
 using BrinoLin.Infrastructure.Exceptions;
 using BrinoLin.Services;
@@ -33,7 +34,8 @@ namespace BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.Managers.Topolog
         /// method is re-entrant: it is called once to start and once more to resume after the wait.
         /// </summary>
         [SequenceImplementationFound]
-        public void Sequence_Action_SetDtmParametersRequest(SequenceContext context, int callIdentifier, CallRuntimeInformation call)
+        [SynchronousExecutionAllowed]
+        private void Sequence_Action_SetDtmParametersRequest_Impl(SequenceContext context, int callIdentifier, CallRuntimeInformation call)
         {
             // A negative position means the engine has not started this sequence yet.
             if (context.ExecutionPosition < 0)
@@ -185,13 +187,31 @@ namespace BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.Managers.Topolog
             context.ExecutionState = SequenceContext.SequenceExecutionState.Finished;
         }
 
+        [SynchronousExecutionAllowed]
+        [SequenceImplementationFound]
+        private void Sequence_Action_SetDtmParametersRequest_Proxy(SequenceContext context)
+        {
+            object[] parameters = context.SequenceParameters;
+            Sequence_Action_SetDtmParametersRequest_Impl(context, (int)parameters[0], (CallRuntimeInformation)parameters[1]);
+        }
+
+        public void Sequence_Action_SetDtmParametersRequest(SequenceContext context, int callIdentifier, CallRuntimeInformation call)
+        {
+            SequenceFunction sequenceFunction = new SequenceFunction(Sequence_Action_SetDtmParametersRequest_Proxy);
+            if (context == null) context = new SequenceContext();
+            if (context.IsDisposed()) throw new ObjectDisposedException("SequenceContext", "Sequence execution is already finished and SequenceContext object is disposed. Re-create the SequenceContext object or set it to null to start sequence again.");
+            context.ContextInformation.SequenceFunction = sequenceFunction;
+            CoRoutine.ExecuteSequence(context, new object[] { callIdentifier, call });
+        }
+
         /// <summary>
         /// Asks the frame application to release a DTM instance and reports the outcome to the
         /// client. On every completed path it also updates the count of allocated DTMs for that
         /// instance's system tag.
         /// </summary>
         [SequenceImplementationFound]
-        public void Sequence_Action_ReleaseDtmInstanceRequest(SequenceContext context, int callIdentifier, CallRuntimeInformation call)
+        [SynchronousExecutionAllowed]
+        private void Sequence_Action_ReleaseDtmInstanceRequest_Impl(SequenceContext context, int callIdentifier, CallRuntimeInformation call)
         {
             if (context.ExecutionPosition < 0)
             {
@@ -294,12 +314,30 @@ namespace BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.Managers.Topolog
             context.ExecutionState = SequenceContext.SequenceExecutionState.Finished;
         }
 
+        [SynchronousExecutionAllowed]
+        [SequenceImplementationFound]
+        private void Sequence_Action_ReleaseDtmInstanceRequest_Proxy(SequenceContext context)
+        {
+            object[] parameters = context.SequenceParameters;
+            Sequence_Action_ReleaseDtmInstanceRequest_Impl(context, (int)parameters[0], (CallRuntimeInformation)parameters[1]);
+        }
+
+        public void Sequence_Action_ReleaseDtmInstanceRequest(SequenceContext context, int callIdentifier, CallRuntimeInformation call)
+        {
+            SequenceFunction sequenceFunction = new SequenceFunction(Sequence_Action_ReleaseDtmInstanceRequest_Proxy);
+            if (context == null) context = new SequenceContext();
+            if (context.IsDisposed()) throw new ObjectDisposedException("SequenceContext", "Sequence execution is already finished and SequenceContext object is disposed. Re-create the SequenceContext object or set it to null to start sequence again.");
+            context.ContextInformation.SequenceFunction = sequenceFunction;
+            CoRoutine.ExecuteSequence(context, new object[] { callIdentifier, call });
+        }
+
         /// <summary>
         /// Answers synchronously with the host's own DTM reference. There is no wait point, so only
         /// position 0 is valid.
         /// </summary>
         [SequenceImplementationFound]
-        public void Sequence_Action_GetCurrentDtm(SequenceContext context, int callIdentifier, CallRuntimeInformation call)
+        [SynchronousExecutionAllowed]
+        private void Sequence_Action_GetCurrentDtm_Impl(SequenceContext context, int callIdentifier, CallRuntimeInformation call)
         {
             if (context.ExecutionPosition < 0)
             {
@@ -344,12 +382,30 @@ namespace BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.Managers.Topolog
             context.ExecutionState = SequenceContext.SequenceExecutionState.Finished;
         }
 
+        [SynchronousExecutionAllowed]
+        [SequenceImplementationFound]
+        private void Sequence_Action_GetCurrentDtm_Proxy(SequenceContext context)
+        {
+            object[] parameters = context.SequenceParameters;
+            Sequence_Action_GetCurrentDtm_Impl(context, (int)parameters[0], (CallRuntimeInformation)parameters[1]);
+        }
+
+        public void Sequence_Action_GetCurrentDtm(SequenceContext context, int callIdentifier, CallRuntimeInformation call)
+        {
+            SequenceFunction sequenceFunction = new SequenceFunction(Sequence_Action_GetCurrentDtm_Proxy);
+            if (context == null) context = new SequenceContext();
+            if (context.IsDisposed()) throw new ObjectDisposedException("SequenceContext", "Sequence execution is already finished and SequenceContext object is disposed. Re-create the SequenceContext object or set it to null to start sequence again.");
+            context.ContextInformation.SequenceFunction = sequenceFunction;
+            CoRoutine.ExecuteSequence(context, new object[] { callIdentifier, call });
+        }
+
         /// <summary>
         /// Requests the list of available DTM types from the frame application. It then returns
         /// them to the TopologyManagementProvidedService client.
         /// </summary>
         [SequenceImplementationFound]
-        public void Sequence_Action_GetDtmTypes(SequenceContext context, int callIdentifier, CallRuntimeInformation call)
+        [SynchronousExecutionAllowed]
+        private void Sequence_Action_GetDtmTypes_Impl(SequenceContext context, int callIdentifier, CallRuntimeInformation call)
         {
             if (context.ExecutionPosition < 0)
             {
@@ -438,6 +494,23 @@ namespace BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.Managers.Topolog
             }
 
             context.ExecutionState = SequenceContext.SequenceExecutionState.Finished;
+        }
+
+        [SynchronousExecutionAllowed]
+        [SequenceImplementationFound]
+        private void Sequence_Action_GetDtmTypes_Proxy(SequenceContext context)
+        {
+            object[] parameters = context.SequenceParameters;
+            Sequence_Action_GetDtmTypes_Impl(context, (int)parameters[0], (CallRuntimeInformation)parameters[1]);
+        }
+
+        public void Sequence_Action_GetDtmTypes(SequenceContext context, int callIdentifier, CallRuntimeInformation call)
+        {
+            SequenceFunction sequenceFunction = new SequenceFunction(Sequence_Action_GetDtmTypes_Proxy);
+            if (context == null) context = new SequenceContext();
+            if (context.IsDisposed()) throw new ObjectDisposedException("SequenceContext", "Sequence execution is already finished and SequenceContext object is disposed. Re-create the SequenceContext object or set it to null to start sequence again.");
+            context.ContextInformation.SequenceFunction = sequenceFunction;
+            CoRoutine.ExecuteSequence(context, new object[] { callIdentifier, call });
         }
 
         #endregion
