@@ -11,7 +11,7 @@ namespace PelnoLor.Linearization.GUI.ComponentLayer.Presentation
            /// <summary>
            /// Wraps the linearization diagram data as the boxed value of the base class.
            /// </summary>
-           public PCSWValueLinearizationDiagramContainer(string refId, LinearizationDiagramData diagramData) : base(refId, diagramData)
+           public PCSWValueLinearizationDiagramContainer(string refId, LinearizationDiagramData diagramData) : base(refId, diagramData, null)
         {
         }
 
