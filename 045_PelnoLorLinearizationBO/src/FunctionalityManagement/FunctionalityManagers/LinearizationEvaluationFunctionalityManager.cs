@@ -7,6 +7,8 @@ using PelnoLor.Base.BO.Helper;
 using PelnoLor.Base.BO.Interfaces.DataModel;
 using PelnoLor.Base.BO.ServiceObjects;
 using PelnoLor.Linearization.Common.Data.Implementation;
+using PelnoLor.Linearization.LinearizationModuleCommonBO.FunctionalityManagement.FunctionalityManagers;
+using PelnoLor.Linearization.LinearizationModuleCommonBO.Multi_use_methods;
 using BrinoLin.Infrastructure.Exceptions;
 using BrinoLin.Infrastructure.Logging;
 
@@ -18,7 +20,7 @@ namespace PelnoLor.Linearization.BO.FunctionalityManagement.FunctionalityManager
     /// </summary>
     public class LinearizationEvaluationFunctionalityManager : LinearizationStartUpFunctionalityManager
     {
-        public LinearizationEvaluationFunctionalityManager(IServiceObjectFromFm sink, PelnoLorEnvironment brinolinEnvironment, IDataModelFacade dataModelAccess) : base(sink, brinolinEnvironment, dataModelAccess)
+        public LinearizationEvaluationFunctionalityManager(IServiceObjectFromFm sink, PelnoLorEnvironment brinolinEnvironment, IDataModelFacade dataModelAccess, ICreateTableStatus createTableStatus) : base(sink, brinolinEnvironment, dataModelAccess, createTableStatus)
         {
             Log.Info(this, "MethodEnter:  ctor LinearizationEvaluationFunctionalityManager");
         }
@@ -88,7 +90,7 @@ namespace PelnoLor.Linearization.BO.FunctionalityManagement.FunctionalityManager
             {
                 // The localization entries are unlocked before the container write so that they
                 // can be written with it.
-                this.dataModelFacade.UnlockDataModelElements("ModuleDescription.Localizations");
+                this.DataModelFacade.UnlockDataModelElements("ModuleDescription.Localizations");
                 this.WriteContainerRequest(megaContainer, null);
             }
         }
