@@ -23,7 +23,7 @@ namespace PelnoLor.Concentration.Common.Parameters
     /// <param name="cells"> The grid cells </param>
     /// <param name="instanceName"> The instance of the module </param>
     public GridCellsRequestParameters(IGridCells cells, string instanceName)
-      : base(instanceName, RequestType.RequestGridCells)
+      : base(instanceName, (int)RequestType.RequestGridCells)
     {
       // The cells passed in are wrapped in an ExtractRangeData instead of being stored directly,
       // so the request holds its own object rather than the caller's.

@@ -44,12 +44,12 @@ namespace PelnoLor.Concentration.Common.Data.Implementation
         public ConcentrationComboboxSelectionsAndValuesContainer()
         {
             Log.Info(this, string.Format("MethodEnter: {0}", MethodBase.GetCurrentMethod().Name));
-            this.calculationBase = new ComboBoxDataAndSelectionContainer("tpSettingsCbCalcType", this, ComboboxDataContainerTypes.FFDensityCalc);
-            this.sensorSelection = new ComboBoxDataAndSelectionContainer("tpResultCbSelectSensor", this, ComboboxDataContainerTypes.FFDensityCalc);
-            this.fluid = new ComboBoxDataAndSelectionContainer("tpSettingsCbFluid", this, ComboboxDataContainerTypes.CalculationBase);
-            this.diagramSelectedData = new ComboBoxDataAndSelectionContainer("TpResultDetailsCbErrorPlot", this, ComboboxDataContainerTypes.FFDensityCalc);
-            this.userProfile = new ComboBoxDataAndSelectionContainer("tpSettingsCbProfile", this, ComboboxDataContainerTypes.FFDensityCalc);
-            this.densityCalibration = new ComboBoxDataAndSelectionContainer("tpResultCbDensityCalibration", this, ComboboxDataContainerTypes.FFDensityCalc);
+            this.calculationBase = new ComboBoxDataAndSelectionContainer("tpSettingsCbCalcType", this, ComboboxDataContainerTypes.Hashtable);
+            this.sensorSelection = new ComboBoxDataAndSelectionContainer("tpResultCbSelectSensor", this, ComboboxDataContainerTypes.Hashtable);
+            this.fluid = new ComboBoxDataAndSelectionContainer("tpSettingsCbFluid", this, ComboboxDataContainerTypes.Hashtable);
+            this.diagramSelectedData = new ComboBoxDataAndSelectionContainer("TpResultDetailsCbErrorPlot", this, ComboboxDataContainerTypes.Hashtable);
+            this.userProfile = new ComboBoxDataAndSelectionContainer("tpSettingsCbProfile", this, ComboboxDataContainerTypes.Hashtable);
+            this.densityCalibration = new ComboBoxDataAndSelectionContainer("tpResultCbDensityCalibration", this, ComboboxDataContainerTypes.Hashtable);
             this.fieldDensityCalibration = new BooleanData("tpResultRcFieldDensityViewModel", this);
         }
 

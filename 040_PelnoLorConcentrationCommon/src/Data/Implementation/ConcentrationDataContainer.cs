@@ -316,28 +316,28 @@ namespace PelnoLor.Concentration.Common.Data.Implementation
             // null. That way the result still lists every part as differing.
             if (container is ConcentrationDataContainer concentrationDataContainer)
             {
-                result = result.SetResultArray(comboboxDatas.Comparable(concentrationDataContainer.ComboboxDatas));
-                result = result.SetResultArray(range.Comparable(concentrationDataContainer.range));
-                result = result.SetResultArray(CalculationCoefficientsData.Comparable(concentrationDataContainer.CalculationCoefficientsData));
-                result = result.SetResultArray(DeviceCoefficientsData.Comparable(concentrationDataContainer.DeviceCoefficientsData));
-                result = result.SetResultArray(referenceValueContainer.Comparable(concentrationDataContainer.referenceValueContainer));
+                result = ComparableHelper.SetResultArray(result, comboboxDatas.Comparable(concentrationDataContainer.ComboboxDatas));
+                result = ComparableHelper.SetResultArray(result, range.Comparable(concentrationDataContainer.range));
+                result = ComparableHelper.SetResultArray(result, CalculationCoefficientsData.Comparable(concentrationDataContainer.CalculationCoefficientsData));
+                result = ComparableHelper.SetResultArray(result, DeviceCoefficientsData.Comparable(concentrationDataContainer.DeviceCoefficientsData));
+                result = ComparableHelper.SetResultArray(result, referenceValueContainer.Comparable(concentrationDataContainer.referenceValueContainer));
                 // DeviceCoefficientsData is compared even though it is never written to or read
                 // from XML, so a reloaded container may differ here.
-                result = result.SetResultArray(dataTableContainer.Compare(concentrationDataContainer.dataTableContainer));
-                result = result.SetResultArray(TableSelection.Comparable(concentrationDataContainer.TableSelection));
+                result = ComparableHelper.SetResultArray(result, dataTableContainer.Compare(concentrationDataContainer.dataTableContainer));
+                result = ComparableHelper.SetResultArray(result, TableSelection.Comparable(concentrationDataContainer.TableSelection));
 
-                result = result.SetResultArray(DiagramDataContainer.Compare(concentrationDataContainer.DiagramDataContainer));
+                result = ComparableHelper.SetResultArray(result, DiagramDataContainer.Compare(concentrationDataContainer.DiagramDataContainer));
             }
             else
             {
-                result = result.SetResultArray(comboboxDatas.Comparable(null));
-                result = result.SetResultArray(range.Comparable(null));
-                result = result.SetResultArray(CalculationCoefficientsData.Comparable(null));
-                result = result.SetResultArray(DeviceCoefficientsData.Comparable(null));
-                result = result.SetResultArray(referenceValueContainer.Comparable(null));
-                result = result.SetResultArray(dataTableContainer.Compare(null));
-                result = result.SetResultArray(TableSelection.Comparable(null));
-                result = result.SetResultArray(DiagramDataContainer.Compare(null));
+                result = ComparableHelper.SetResultArray(result, comboboxDatas.Comparable(null));
+                result = ComparableHelper.SetResultArray(result, range.Comparable(null));
+                result = ComparableHelper.SetResultArray(result, CalculationCoefficientsData.Comparable(null));
+                result = ComparableHelper.SetResultArray(result, DeviceCoefficientsData.Comparable(null));
+                result = ComparableHelper.SetResultArray(result, referenceValueContainer.Comparable(null));
+                result = ComparableHelper.SetResultArray(result, dataTableContainer.Compare(null));
+                result = ComparableHelper.SetResultArray(result, TableSelection.Comparable(null));
+                result = ComparableHelper.SetResultArray(result, DiagramDataContainer.Compare(null));
             }
 
             return result;

@@ -316,12 +316,12 @@ namespace PelnoLor.Concentration.Common.Data.Implementation
       this.refDensityCarData = (DoubleData)copyContainer.refDensityCarData.Clone();
       this.mineralContent = (DoubleData)copyContainer.mineralContent.Clone();
       this.waterBased = (BooleanData)copyContainer.waterBased.Clone();
-
-        /// <summary>
-        /// Gets or sets whether a value of the container changed.
-        /// </summary>
-        [System.Xml.Serialization.XmlIgnore]
-        public bool IsDirty { get; set; }
     }
+
+    /// <summary>
+    /// Gets or sets whether a value of the container changed.
+    /// </summary>
+    [System.Xml.Serialization.XmlIgnore]
+    public bool IsDirty { get; set; }
   }
 }

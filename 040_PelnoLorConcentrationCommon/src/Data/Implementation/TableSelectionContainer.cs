@@ -28,8 +28,8 @@ namespace PelnoLor.Concentration.Common.Data.Implementation
         #region constructors & cloning
         public TableSelectionContainer()
         {
-            inputFormat = new ComboBoxDataAndSelectionContainer("tpTableCbInputFormat", this, ComboboxDataContainerTypes.DataIndex);
-            worksheets = new ComboBoxDataAndSelectionContainer("tpTableCbWks", this, ComboboxDataContainerTypes.DataIndex);
+            inputFormat = new ComboBoxDataAndSelectionContainer("tpTableCbInputFormat", this, ComboboxDataContainerTypes.Hashtable);
+            worksheets = new ComboBoxDataAndSelectionContainer("tpTableCbWks", this, ComboboxDataContainerTypes.Hashtable);
 
             // Preselects the first input format. Worksheets get no initial selection.
             inputFormat.Selection.SetValue(0);

@@ -24,7 +24,7 @@ namespace PelnoLor.Concentration.Common.PresentationLayer.Diagram.View
 
 
         public ErrorPlotLayerView(BaseContentView parent, ErrorPlotLayerViewModel model)
-            : base(parent, model, parent.Env.RenderDevice == RenderDeviceKind.Screen)
+            : base(parent, model, parent.Env.RenderDevice == RenderDeviceKind.Display)
         {
             model.DataChanged += new PelnoLor.Concentration.Common.PresentationLayer.Diagram.ViewModel.ViewModelDataChangedHandler(OnDataChanged);
             helperFont = new Font("Arial", 10.0f);
@@ -36,10 +36,10 @@ namespace PelnoLor.Concentration.Common.PresentationLayer.Diagram.View
         /// This overload also redraws whenever the manager reports a new current element.
         /// </summary>
         public ErrorPlotLayerView(BaseContentView parent, ErrorPlotLayerViewModel model, ErrorPlotManager aErrorPlotManager)
-            : base(parent, model, parent.Env.RenderDevice == RenderDeviceKind.Screen)
+            : base(parent, model, parent.Env.RenderDevice == RenderDeviceKind.Display)
         {
             errorPlotManager = aErrorPlotManager;
-            errorPlotManager.CurrentErrorPlotElementChanged += new ErrorPlotManager_CurrentErrorPlotValueChangedHandler(this.CurrentDeviceEventValueChangedHandler);
+            errorPlotManager.CurrentErrorPlotElementChanged += new ErrorPlotManager.CurrentErrorPlotValueChangedHandler(this.CurrentDeviceEventValueChangedHandler);
 
             model.DataChanged += new PelnoLor.Concentration.Common.PresentationLayer.Diagram.ViewModel.ViewModelDataChangedHandler(OnDataChanged);
             helperFont = new Font("Arial", 10.0f);

@@ -39,7 +39,7 @@ namespace PelnoLor.Concentration.Common.PresentationLayer.Diagram.ViewModel
 
             ScaleStripeViewModel syA = new ScaleStripeViewModel(
               "ScaleYAxis", aScaleManager.LookupScale("ScaleYAxis"), leftScaleGroup);
-            syA.TickTextAlignment = TickTextAlignment.Center;
+            syA.TickTextAlignment = PelnoLor.BaseLib.GBO.DiagramBase.TickTextAlignment.Centered;
             leftScaleGroup.AddStripe(leftScaleGroup.Stripes.Count, syA);
 
             // Content is created last, after both scale groups are in place.

@@ -19,11 +19,11 @@ namespace PelnoLor.Concentration.Common.PresentationLayer.Diagram.ViewModel
         )
             : base(model, scaleManager,cursorManager,settings)
         {
-            _Model = model;
-            _ScaleManager = scaleManager;
-            _CursorManager = cursorManager;
+            Model = model;
+            MyScaleManager = scaleManager;
+            CursorManager = cursorManager;
             _ErrorPlotManager = errorPlotManager;
-            _Settings = settings;
+            Settings = settings;
 
         }
 
