@@ -6,7 +6,6 @@ using System.Windows.Forms;
 using IXRORO.DevXPress.Utils;
 using IXRORO.DevXPress.XtraEditors;
 using LANLAVAN.DeviceModel.DataAccess.Common;
-using EH.UploadDownloadManager.RemoteEnums;
 using BrinoLin.Infrastructure.Logging;
 using BrinoLin.Infrastructure.DesignByContract;
 using BrinoLin.Infrastructure.AsynchronousExecution;
@@ -19,9 +18,9 @@ using ZenbeFen.Frameworks.GenericUI.Presentation;
 using ZenbeFen.Frameworks.GenericUI.Presentation.Controls;
 using ZenbeFen.Frameworks.GenericUI.Presentation.Messages;
 using ZenbeFen.Frameworks.GenericUI.DtmDataTypes;
+using ZenbeFen.Frameworks.GenericUI.Communication;
 using BrinoLin.Extension.EDDDataTypes.List;
 using BrinoLin.Extension.EDDDataTypes.ListItem;
-using BrinoLin.Services.FunctionExecution;
 using BrinoLin.Infrastructure.Localization;
 using UploadDownloadManagerGui.RemakeControls;
 using UploadDownloadManagerGui.UserInterface;
@@ -868,7 +867,7 @@ internal InfoTextClassification UDLInfoClassification
       // A negative position means CoRoutine.ExecuteSequence has not started this context yet.
       if( context.ExecutionPosition < 0 )
         throw new ExecutionNotStartedException();
-      context.ExecutionState = SequenceContext.SequenceExecutionState.Active;
+      context.ExecutionState = SequenceContext.SequenceExecutionState.Executing;
 
       if( context.ExecutionPosition != 2 )
       {
@@ -879,7 +878,7 @@ internal InfoTextClassification UDLInfoClassification
           if( context.ExecutionPosition > 2 )
             throw new ExecutionFinishedException();
 
-          _DtmBridge.ControlPort.Sequence_SwitchToBrinoLinThread(context.NewChild());
+          _DtmBridge.ControlPort.Sequence_SynchronizeToBrinoLinThread(context.NewChild());
           context.Yield();      
           if( context.WaitForResponse( 1 ) )
             return;
@@ -899,7 +898,7 @@ internal InfoTextClassification UDLInfoClassification
       context.ExecutionState = SequenceContext.SequenceExecutionState.Finished;
     }
 
-    [SequenceImplementationFound( SequenceSynchronizationType.UserInterface )]
+    [SequenceImplementationFound( SequenceSynchronizationType.ApplicationThreadInvoke )]
     private void Sequence_CloseGUI_Proxy( SequenceContext context )
     {
       object[] args = (object[]) context.SequenceParameters;

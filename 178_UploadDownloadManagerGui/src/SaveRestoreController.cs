@@ -20,7 +20,6 @@ using BrinoLin.Frameworks.DeviceApplicationModules.BasicBaseModules;
 using UploadDownloadManagerGui.Managers;
 using BrinoLin.BasicDataTypes;
 using UploadDownloadManagerGui.Port;
-using UploadDownloadManagerGui.Common;
 using BrinoLin.Infrastructure.AsynchronousExecution;
 using BrinoLin.Infrastructure.AsynchronousExecution.Implementation;
 using BrinoLin.Infrastructure.Exceptions;
@@ -336,7 +335,7 @@ namespace UploadDownloadManagerGui
         private static void BeginSequenceStep(SequenceContext context)
         {
             if (context.ExecutionPosition < 0) throw new ExecutionNotStartedException();
-            context.ExecutionState = SequenceContext.SequenceExecutionState.Running;
+            context.ExecutionState = SequenceContext.SequenceExecutionState.Executing;
         }
         #endregion sequence helper
         #region Initialize / Deactivate
@@ -359,7 +358,7 @@ namespace UploadDownloadManagerGui
         /// ExecuteSequence. The Impl writes them back before every suspension so a resumed step
         /// sees the same values.
         /// </summary>
-        [SequenceImplementationFound(SequenceSynchronizationType.NotExactlyOneSynchronizationPoint), SynchronousExecutionAllowed]
+        [SequenceImplementationFound(SequenceSynchronizationType.NotRequired), SynchronousExecutionAllowed]
         private void Sequence_ActivatePort_Proxy_d027b14b(SequenceContext context) { object[] parameters = context.SequenceParameters;
             Sequence_ActivatePort_Impl_d027b14b(context ,(Int32)parameters[0]);
         }
@@ -386,7 +385,7 @@ namespace UploadDownloadManagerGui
                 // Stays Success unless a later step replaces it. This value is what the
                 // port-activate request is finally completed with.
                 Exception = BrinoLinException.Success;
-                _ControlPort.Sequence_SwitchToBrinoLinThread(context.NewChild());
+                _ControlPort.Sequence_SynchronizeToBrinoLinThread(context.NewChild());
                 waiting = YieldAndWaitForResponse(context, 1);
             }
             // The steps run in order. A step runs only if no earlier step in this call is still
@@ -396,7 +395,7 @@ namespace UploadDownloadManagerGui
                 ConfigurationManager.Initialize(_ControlPort as IAbstractPort);
                 // Must succeed before any read or subscribe is sent. The next step checks the
                 // response and stops the sequence on failure.
-                _BODataAccessServer.SetAccessModeRequest(context.RequestIdentifier, BrinoLin.Services.Application.DataAccess.DataAccessService.DataAccessMode.ServerAccessWithSynchronousResponse);
+                _BODataAccessServer.SetAccessModeRequest(context.RequestIdentifier, BrinoLin.Services.Application.DataAccess.DataAccessService.DataAccessMode.DirectMode);
                 waiting = YieldAndWaitForResponse(context, 2);
             }
             if (!waiting && position <= 2)
@@ -634,7 +633,7 @@ namespace UploadDownloadManagerGui
             context.ContextInformation.SequenceFunction = Sequence_Save_Proxy_ebad5530;
             CoRoutine.ExecuteSequence(context, dialog);
         }
-        [SequenceImplementationFound(SequenceSynchronizationType.NotExactlyOneSynchronizationPoint)]
+        [SequenceImplementationFound(SequenceSynchronizationType.NotRequired)]
         private void Sequence_Save_Proxy_ebad5530(SequenceContext context) { object[] parameters = context.SequenceParameters;
             Sequence_Save_Impl_ebad5530(context ,(SaveRestoreControl)parameters[0]);
         }
@@ -656,7 +655,7 @@ namespace UploadDownloadManagerGui
                 CurrentFunctionState = FunctionState.Started;
                 Cursor.Current = Cursors.WaitCursor;
                 dialog.UpdatePageButtonState();
-                _ControlPort.Sequence_SwitchToBrinoLinThread(context.NewChild());
+                _ControlPort.Sequence_SynchronizeToBrinoLinThread(context.NewChild());
                 waiting = YieldAndWaitForResponse(context, 1);
             }
             if (!waiting && position <= 1)
@@ -717,7 +716,7 @@ namespace UploadDownloadManagerGui
                     CurrentFunctionState = FunctionState.FinishedError;
                 }
                 dialog.UpdatePageButtonState();
-                _ControlPort.Sequence_SwitchToBrinoLinThread(context.NewChild());
+                _ControlPort.Sequence_SynchronizeToBrinoLinThread(context.NewChild());
                 waiting = YieldAndWaitForResponse(context, 5);
             }
 
@@ -757,7 +756,7 @@ namespace UploadDownloadManagerGui
             context.ContextInformation.SequenceFunction = Sequence_SetLoadFilePath_Proxy_b70aeb86;
             CoRoutine.ExecuteSequence(context, filename, dirname);
         }
-        [SequenceImplementationFound(SequenceSynchronizationType.NotExactlyOneSynchronizationPoint)]
+        [SequenceImplementationFound(SequenceSynchronizationType.NotRequired)]
         private void Sequence_SetLoadFilePath_Proxy_b70aeb86(SequenceContext context) { object[] parameters = context.SequenceParameters;
             Sequence_SetLoadFilePath_Impl_b70aeb86(context ,(String)parameters[0],( String)parameters[1]);
         }
@@ -773,7 +772,7 @@ namespace UploadDownloadManagerGui
 
             if (position == 0)
             {
-                _ControlPort.Sequence_SwitchToBrinoLinThread(context.NewChild());
+                _ControlPort.Sequence_SynchronizeToBrinoLinThread(context.NewChild());
                 waiting = YieldAndWaitForResponse(context, 1);
             }
             if (!waiting && position <= 1)
@@ -821,7 +820,7 @@ namespace UploadDownloadManagerGui
             context.ContextInformation.SequenceFunction = Sequence_SetUploadDownloadRequired_Proxy_26ba802c;
             CoRoutine.ExecuteSequence(context, upload, download);
         }
-        [SequenceImplementationFound(SequenceSynchronizationType.NotExactlyOneSynchronizationPoint)]
+        [SequenceImplementationFound(SequenceSynchronizationType.NotRequired)]
         private void Sequence_SetUploadDownloadRequired_Proxy_26ba802c(SequenceContext context) { object[] parameters = context.SequenceParameters;
             Sequence_SetUploadDownloadRequired_Impl_26ba802c(context ,(Boolean)parameters[0],(Boolean)parameters[1]);
         }
@@ -837,7 +836,7 @@ namespace UploadDownloadManagerGui
 
             if (position == 0)
             {
-                _ControlPort.Sequence_SwitchToBrinoLinThread(context.NewChild());
+                _ControlPort.Sequence_SynchronizeToBrinoLinThread(context.NewChild());
                 waiting = YieldAndWaitForResponse(context, 1);
             }
             if (!waiting && position <= 1)
@@ -872,7 +871,7 @@ namespace UploadDownloadManagerGui
             context.ContextInformation.SequenceFunction = Sequence_Restore_Proxy_806f520e;
             CoRoutine.ExecuteSequence(context, dialog);
         }
-        [SequenceImplementationFound(SequenceSynchronizationType.NotExactlyOneSynchronizationPoint)]
+        [SequenceImplementationFound(SequenceSynchronizationType.NotRequired)]
         private void Sequence_Restore_Proxy_806f520e(SequenceContext context) { object[] parameters = context.SequenceParameters;
             Sequence_Restore_Impl_806f520e(context ,(SaveRestoreControl)parameters[0]);
         }
@@ -892,7 +891,7 @@ namespace UploadDownloadManagerGui
                 CurrentFunctionState = FunctionState.Started;
                 Cursor.Current = Cursors.WaitCursor;
                 dialog.UpdatePageButtonState();
-                _ControlPort.Sequence_SwitchToBrinoLinThread(context.NewChild());
+                _ControlPort.Sequence_SynchronizeToBrinoLinThread(context.NewChild());
                 waiting = YieldAndWaitForResponse(context, 1);
             }
             if (!waiting && position <= 1)
@@ -929,7 +928,7 @@ namespace UploadDownloadManagerGui
                     CurrentFunctionState = FunctionState.FinishedError;
                 }
                 dialog.UpdatePageButtonState();
-                _ControlPort.Sequence_SwitchToBrinoLinThread(context.NewChild());
+                _ControlPort.Sequence_SynchronizeToBrinoLinThread(context.NewChild());
                 waiting = YieldAndWaitForResponse(context, 4);
             }
 
@@ -964,7 +963,7 @@ namespace UploadDownloadManagerGui
             context.ContextInformation.SequenceFunction = Sequence_ConfirmDownload_Proxy_40d45e62;
             CoRoutine.ExecuteSequence(context, dialog);
         }
-        [SequenceImplementationFound(SequenceSynchronizationType.NotExactlyOneSynchronizationPoint)]
+        [SequenceImplementationFound(SequenceSynchronizationType.NotRequired)]
         private void Sequence_ConfirmDownload_Proxy_40d45e62(SequenceContext context) { object[] parameters = context.SequenceParameters;
             Sequence_ConfirmDownload_Impl_40d45e62(context ,(SaveRestoreControl)parameters[0]);
         }
@@ -980,7 +979,7 @@ namespace UploadDownloadManagerGui
 
             if (position == 0)
             {
-                _ControlPort.Sequence_SwitchToBrinoLinThread(context.NewChild());
+                _ControlPort.Sequence_SynchronizeToBrinoLinThread(context.NewChild());
                 waiting = YieldAndWaitForResponse(context, 1);
             }
             if (!waiting && position <= 1)
@@ -1015,7 +1014,7 @@ namespace UploadDownloadManagerGui
             context.ContextInformation.SequenceFunction = Sequence_WriteDownloadMode_Proxy_382e66e7;
             CoRoutine.ExecuteSequence(context, value);
         }
-        [SequenceImplementationFound(SequenceSynchronizationType.NotExactlyOneSynchronizationPoint)]
+        [SequenceImplementationFound(SequenceSynchronizationType.NotRequired)]
         private void Sequence_WriteDownloadMode_Proxy_382e66e7(SequenceContext context) { object[] parameters = context.SequenceParameters;
             Sequence_WriteDownloadMode_Impl_382e66e7(context ,(BrinoLinValue)parameters[0]);
         }
@@ -1032,7 +1031,7 @@ namespace UploadDownloadManagerGui
 
             if (position == 0)
             {
-                _ControlPort.Sequence_SwitchToBrinoLinThread(context.NewChild());
+                _ControlPort.Sequence_SynchronizeToBrinoLinThread(context.NewChild());
                 waiting = YieldAndWaitForResponse(context, 1);
             }
             if (!waiting && position <= 1)
@@ -1073,7 +1072,7 @@ namespace UploadDownloadManagerGui
             context.ContextInformation.SequenceFunction = Sequence_WriteDatasetSelection_Proxy_3d404f3b;
             CoRoutine.ExecuteSequence(context, value);
         }
-        [SequenceImplementationFound(SequenceSynchronizationType.NotExactlyOneSynchronizationPoint)]
+        [SequenceImplementationFound(SequenceSynchronizationType.NotRequired)]
         private void Sequence_WriteDatasetSelection_Proxy_3d404f3b(SequenceContext context) { object[] parameters = context.SequenceParameters;
             Sequence_WriteDatasetSelection_Impl_3d404f3b(context ,(BrinoLinValue)parameters[0]);
         }
@@ -1086,7 +1085,7 @@ namespace UploadDownloadManagerGui
 
             if (position == 0)
             {
-                _ControlPort.Sequence_SwitchToBrinoLinThread(context.NewChild());
+                _ControlPort.Sequence_SynchronizeToBrinoLinThread(context.NewChild());
                 waiting = YieldAndWaitForResponse(context, 1);
             }
             if (!waiting && position <= 1)

@@ -17,7 +17,7 @@ namespace ZenbeFen.Frameworks.GenericUI.DtmBridge.BrinoLin
     /// device model and the function manager through the services of the module's control port,
     /// which hands itself to the user interface when it is initialized.
     /// </summary>
-    public class BrinolinDtmBridge : IDtmBridge, IDisposable
+    public class BrinolinDtmBridge : IBrinolinDtmBridge, IDisposable
     {
         private readonly BrinolinDtmUserInterfaceBase _DtmUserInterface;
         private readonly BrinolinObserverManager _ObserverManager;
@@ -42,6 +42,8 @@ namespace ZenbeFen.Frameworks.GenericUI.DtmBridge.BrinoLin
         /// Gets the control port of the module, or null before the port is initialized.
         /// </summary>
         public BrinolinControlPort ControlPort { get { return _DtmUserInterface.ControlPort; } }
+
+        public BrinolinServiceManager ServiceManager { get { return ControlPort.ServiceManager; } }
 
         public bool Disposing { get { return _Disposing; } }
 

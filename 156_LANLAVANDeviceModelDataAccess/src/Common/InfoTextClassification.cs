@@ -9,6 +9,7 @@ namespace LANLAVAN.DeviceModel.DataAccess.Common
         Undefined,
         Info,
         Warning,
-        Error
+        Error,
+        None = Undefined
     }
 }

@@ -1,3 +1,4 @@
+using BrinoLin.Services.AbstractService;
 using BrinoLin.Frameworks.DeviceApplicationModules.BasicBaseModules;
 using BrinoLin.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.Interfaces;
 
@@ -12,6 +13,10 @@ namespace UploadDownloadManagerGui.Port
         { }
 
         protected override void Initialize()
+        {
+        }
+
+        protected override void InitializeServicesRequest(RequiredServices requiredServices)
         {
         }
     }

@@ -12,6 +12,10 @@ namespace UploadDownloadManagerGui.Port
         public UDMGUIHostInformationPort() : base(false)
         { }
 
+        protected override void Initialize()
+        {
+        }
+
         protected override void InitializeServicesRequest(RequiredServices requiredServices)
         {
         }

@@ -1,3 +1,4 @@
+using DevExpress = IXRORO.DevXPress;
 using System.Windows.Forms;
 using System;
 using System.ComponentModel;

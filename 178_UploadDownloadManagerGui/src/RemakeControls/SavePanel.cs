@@ -1,6 +1,7 @@
 namespace UploadDownloadManagerGui.RemakeControls
 {
 	using System;
+	using DevExpress = IXRORO.DevXPress;
 	using System.Drawing;
 	using System.Windows.Forms;
 	/// <summary>

@@ -1,6 +1,7 @@
 namespace UploadDownloadManagerGui.RemakeControls
 {
 	using System;
+	using DevExpress = IXRORO.DevXPress;
 	using System.ComponentModel;
 	using System.Windows.Forms;
 

@@ -1,6 +1,6 @@
+using DevExpress = IXRORO.DevXPress;
 using System;
 using BrinoLin.Extension.EDDDataTypes.List;
-using BrinoLin.Extension.EDDDataTypes.Type;
 using IXRORO.DevXPress.XtraEditors.Controls;
 
 using BrinoLin.BasicDataTypes;

@@ -1,8 +1,6 @@
 using BrinoLin.Services.AbstractService;
 using BrinoLin.Services.Application.DataAccess.DataAccessService;
-using ZenbeFen.Frameworks.GenericUI.Service;
 using BrinoLin.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.Interfaces;
-using LANLAVAN.DeviceModel.SharedDefines;
 
 namespace UploadDownloadManagerGui.UserInterface
 {

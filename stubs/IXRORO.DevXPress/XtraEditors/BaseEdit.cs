@@ -1,6 +1,8 @@
 // Stand-in for BaseEdit of the control suite, which no registry serves: an editor of one value (EditValue) with its
 // settings (Properties).
 using System;
+using System.Windows.Forms;
+using IXRORO.DevXPress.XtraEditors.Controls;
 using IXRORO.DevXPress.XtraEditors.Repository;
 
 namespace IXRORO.DevXPress.XtraEditors
@@ -11,7 +13,50 @@ namespace IXRORO.DevXPress.XtraEditors
         private int updateCount;
         private readonly System.Collections.Generic.List<RepositoryItem> listening = new System.Collections.Generic.List<RepositoryItem>();
 
+        private ErrorProvider errorProvider;
+        private string errorText;
+        private System.Drawing.Icon errorIcon = DefaultErrorIcon;
+
         public event EventHandler EditValueChanged;
+
+        /// <summary>The icon that an editor shows beside an error text unless it is given another.</summary>
+        public static System.Drawing.Icon DefaultErrorIcon
+        {
+            get { return System.Drawing.SystemIcons.Error; }
+        }
+
+        /// <summary>A border of NoBorder draws none; the default draws a single line.</summary>
+        public BorderStyles BorderStyle { get; set; }
+
+        /// <summary>The error shown beside the editor with the error icon; null or empty shows none.</summary>
+        public string ErrorText
+        {
+            get { return errorText; }
+            set { errorText = value; ShowError(); }
+        }
+
+        /// <summary>The icon shown with the error text; null shows the text with no icon.</summary>
+        public System.Drawing.Icon ErrorIcon
+        {
+            get { return errorIcon; }
+            set { errorIcon = value; ShowError(); }
+        }
+
+        private void ShowError()
+        {
+            if (errorProvider == null) { errorProvider = new ErrorProvider(); }
+            if (errorIcon != null) { errorProvider.Icon = errorIcon; }
+            errorProvider.SetError(this, errorIcon == null ? string.Empty : errorText ?? string.Empty);
+        }
+
+        protected override void OnPaint(PaintEventArgs e)
+        {
+            base.OnPaint(e);
+            if (BorderStyle != BorderStyles.NoBorder)
+            {
+                ControlPaint.DrawBorder(e.Graphics, ClientRectangle, System.Drawing.SystemColors.ControlDark, ButtonBorderStyle.Solid);
+            }
+        }
 
         public virtual object EditValue
         {

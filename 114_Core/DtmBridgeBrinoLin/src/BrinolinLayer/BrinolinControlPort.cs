@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 
 using BrinoLin.Frameworks.DeviceApplicationModules.BasicBaseModules;
 using BrinoLin.Infrastructure.AsynchronousExecution;
@@ -26,7 +27,7 @@ namespace ZenbeFen.Frameworks.GenericUI.DtmBridge.BrinoLin.BrinolinLayer
     /// services named by its mapping (device data, messaging, function execution) and hands them,
     /// with itself, to the user interface's DTM bridge.
     /// </summary>
-    public abstract class BrinolinControlPort : DynamicPortBase
+    public abstract class BrinolinControlPort : DynamicPortBase, IBrinolinControlPort
     {
         private readonly BrinolinDefaultServicesMapping _ServicesMapping;
         private readonly DataAccessClient _DataAccessClient = new DataAccessClient();
@@ -39,6 +40,8 @@ namespace ZenbeFen.Frameworks.GenericUI.DtmBridge.BrinoLin.BrinolinLayer
         private IMessagingServer _MessagingServer;
         private IFunctionExecutionServer _FunctionExecutionServer;
         private IBaseSubscriptionServer _FunctionSubscriptionServer;
+        private readonly Dictionary<string, IAbstractClient> _OtherClients = new Dictionary<string, IAbstractClient>();
+        private RequiredServices _RequiredServices;
 
         /// <summary>
         /// Initializes a new instance of the <see cref="BrinolinControlPort"/> class.
@@ -71,7 +74,23 @@ namespace ZenbeFen.Frameworks.GenericUI.DtmBridge.BrinoLin.BrinolinLayer
         /// <summary>
         /// Gets the DTM bridge of the user interface.
         /// </summary>
-        public IDtmBridge DtmBridge { get { return DtmUserInterface.GetDtmBridge(); } }
+        public IBrinolinDtmBridge DtmBridge { get { return DtmUserInterface.GetDtmBridge() as IBrinolinDtmBridge; } }
+
+        /// <summary>
+        /// Gets the required services by their port aliases.
+        /// </summary>
+        public BrinolinServiceManager ServiceManager { get { return new BrinolinServiceManager(this); } }
+
+        /// <summary>
+        /// Gets or sets the function that the user interface was opened for.
+        /// </summary>
+        public BrinolinFunctionData FunctionData { get; set; }
+
+        /// <summary>
+        /// Gets or sets whether the module's own logic answers the activation: then OnPortActivate
+        /// does not end the sequence it is given, the logic continues that sequence's request.
+        /// </summary>
+        protected bool PostponePortActivateResponse { get; set; }
 
         public DataAccessClient DataAccessClient { get { return _DataAccessClient; } }
         public BaseSubscriptionClient DataSubscriptionClient { get { return _DataSubscriptionClient; } }
@@ -98,6 +117,7 @@ namespace ZenbeFen.Frameworks.GenericUI.DtmBridge.BrinoLin.BrinolinLayer
         /// </summary>
         protected override void InitializeServicesRequest(RequiredServices requiredServices)
         {
+            _RequiredServices = requiredServices;
             _DataAccessServer = requiredServices.GetService(_ServicesMapping.DataAccessPortAlias, typeof(IDataAccessServer), true) as IDataAccessServer;
             _DataSubscriptionServer = requiredServices.GetService(_ServicesMapping.DataAccessPortAlias, typeof(IBaseSubscriptionServer), true) as IBaseSubscriptionServer;
             _MessagingServer = requiredServices.GetService(_ServicesMapping.MessagingPortAlias, typeof(IMessagingServer), true) as IMessagingServer;
@@ -131,7 +151,28 @@ namespace ZenbeFen.Frameworks.GenericUI.DtmBridge.BrinoLin.BrinolinLayer
             {
                 return _FunctionSubscriptionClient;
             }
+            // Data access and subscriptions of other aliases (another module's data) get a client
+            // of their own, the same one each time.
+            if (requestedService == typeof(IDataAccessServer) || requestedService == typeof(IBaseSubscriptionServer))
+            {
+                string key = portAliasName + "|" + requestedService.FullName;
+                IAbstractClient client;
+                if (!_OtherClients.TryGetValue(key, out client))
+                {
+                    client = requestedService == typeof(IDataAccessServer) ? (IAbstractClient)new DataAccessClient() : new BaseSubscriptionClient();
+                    _OtherClients[key] = client;
+                }
+                return client;
+            }
             return base.GetServiceClient(portAliasName, requestedService);
+        }
+
+        /// <summary>
+        /// Gets the server of a required service by its alias and type, null before the services came.
+        /// </summary>
+        public object GetRequiredServer(string portAliasName, Type requestedService)
+        {
+            return _RequiredServices == null ? null : _RequiredServices.GetService(portAliasName, requestedService, true);
         }
 
         /// <summary>

@@ -9,6 +9,16 @@ namespace IXRORO.DevXPress.XtraEditors.Controls
     {
         public event EventHandler CollectionChanged;
 
+        /// <summary>The index of the first item whose value equals the given one, -1 if none does.</summary>
+        public int GetItemIndexByValue(object value)
+        {
+            for (int i = 0; i < Count; i++)
+            {
+                if (Equals(this[i].Value, value)) { return i; }
+            }
+            return -1;
+        }
+
         protected override void InsertItem(int index, RadioGroupItem item)
         {
             base.InsertItem(index, item);

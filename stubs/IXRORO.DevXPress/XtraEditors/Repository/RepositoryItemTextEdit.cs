@@ -3,5 +3,7 @@ namespace IXRORO.DevXPress.XtraEditors.Repository
 {
     public class RepositoryItemTextEdit : RepositoryItem
     {
+        /// <summary>The appearance of the editor while it is disabled.</summary>
+        public IXRORO.DevXPress.Utils.AppearanceObject AppearanceDisabled { get; } = new IXRORO.DevXPress.Utils.AppearanceObject();
     }
 }
