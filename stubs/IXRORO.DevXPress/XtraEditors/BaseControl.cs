@@ -8,6 +8,12 @@ namespace IXRORO.DevXPress.XtraEditors
 {
     public class BaseControl : Control
     {
+        public BaseControl()
+        {
+            // the suite's controls may be given a transparent background, drawn by their parent
+            SetStyle(ControlStyles.SupportsTransparentBackColor, true);
+        }
+
         protected virtual BaseControlPainter Painter
         {
             get { return null; }
