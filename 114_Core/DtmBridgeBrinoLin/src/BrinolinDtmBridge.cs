@@ -43,7 +43,12 @@ namespace ZenbeFen.Frameworks.GenericUI.DtmBridge.BrinoLin
         /// </summary>
         public BrinolinControlPort ControlPort { get { return _DtmUserInterface.ControlPort; } }
 
-        public BrinolinServiceManager ServiceManager { get { return ControlPort.ServiceManager; } }
+        IBrinolinControlPort IBrinolinDtmBridge.ControlPort { get { return ControlPort; } }
+
+        /// <summary>
+        /// Gets the services that the control port took.
+        /// </summary>
+        public BrinolinServiceManager ServiceManager { get { return new BrinolinServiceManager(ControlPort); } }
 
         public bool Disposing { get { return _Disposing; } }
 

@@ -3,21 +3,13 @@ using ZenbeFen.Frameworks.GenericUI.DtmBridge.BrinoLin.BrinolinLayer;
 namespace ZenbeFen.Frameworks.GenericUI.DtmBridge.BrinoLin
 {
     /// <summary>
-    /// The DTM bridge of a BrinoLin module's user interface: beside the generic bridge it gives the
-    /// module's control port and the services that port requires.
+    /// The DTM bridge of a user interface that a BrinoLin module shows: it knows the module's control
+    /// port and the services the port took.
     /// </summary>
     public interface IBrinolinDtmBridge : IDtmBridge
     {
-        /// <summary>
-        /// Gets the control port of the module that shows the user interface.
-        /// </summary>
-        BrinolinControlPort ControlPort { get; }
+        IBrinolinControlPort ControlPort { get; }
 
-        /// <summary>
-        /// Gets the services that the control port requires, by their port aliases.
-        /// </summary>
         BrinolinServiceManager ServiceManager { get; }
-
-        bool IsDisposed { get; }
     }
 }

@@ -3,7 +3,6 @@ using PelnoLor.Base.GUI.Presentation;
 
 using IXRORO.ComponentLayer.Presentation;
 using IXRORO.ComponentLayer.Data.Presentation;
-using IXRORO.Interface.Data.Presentation.Keys;
 using LANLAVAN.CommDTM.SELNOTIX.GUI.Config;
 
 namespace LANLAVAN.CommDTM.SELNOTIX.GUI.Config.ComponentLayer.Presentation {
@@ -11,6 +10,13 @@ namespace LANLAVAN.CommDTM.SELNOTIX.GUI.Config.ComponentLayer.Presentation {
 	/// No language texts are applied; the override is empty.
 	/// </summary>
 	public class MainDataModel : DataModel {
+
+    public override String InstanceName => "RSG45CommDTM";
+
+    // The BO opens the help from its module configuration's OnlineHelpPath.
+    public override String OnlineHelpFileName => null;
+
+    protected override PelnoLor.Interface.Data.Types.Implementation.IBoDataContainer Container { get; set; }
 
     protected override void OnSetLanguageTextData( String modelRefId, String locString ) {
 		}

@@ -77,11 +77,6 @@ namespace ZenbeFen.Frameworks.GenericUI.DtmBridge.BrinoLin.BrinolinLayer
         public IBrinolinDtmBridge DtmBridge { get { return DtmUserInterface.GetDtmBridge() as IBrinolinDtmBridge; } }
 
         /// <summary>
-        /// Gets the required services by their port aliases.
-        /// </summary>
-        public BrinolinServiceManager ServiceManager { get { return new BrinolinServiceManager(this); } }
-
-        /// <summary>
         /// Gets or sets the function that the user interface was opened for.
         /// </summary>
         public BrinolinFunctionData FunctionData { get; set; }

@@ -8,8 +8,8 @@ using BrinoLin.Services.Implementation.Clients.Application.UserInteraction.Funct
 namespace ZenbeFen.Frameworks.GenericUI.DtmBridge.BrinoLin.BrinolinLayer
 {
     /// <summary>
-    /// The services that a control port requires, each as the server it took and the client the
-    /// port answers for it, found by the port alias of the port's RequiredService attributes.
+    /// The services that a control port took, each as the server it calls and the client that
+    /// receives the responses.
     /// </summary>
     public class BrinolinServiceManager
     {
@@ -20,27 +20,27 @@ namespace ZenbeFen.Frameworks.GenericUI.DtmBridge.BrinoLin.BrinolinLayer
             _ControlPort = controlPort;
         }
 
-        /// <summary>
-        /// Gets the data access service of the mapping's data access alias.
-        /// </summary>
-        public BrinolinService<IDataAccessServer, DataAccessClient> DataAccessService
+        public BrinolinService<IDataAccessServer, IDataAccessClient> DataAccessService
         {
-            get { return GetDataAccessService(_ControlPort.ServicesMapping.DataAccessPortAlias); }
+            get { return new BrinolinService<IDataAccessServer, IDataAccessClient>(_ControlPort.DataAccessServer, _ControlPort.DataAccessClient); }
         }
 
-        /// <summary>
-        /// Gets the function execution service of the mapping's function execution alias.
-        /// </summary>
         public BrinolinService<IFunctionExecutionServer, FunctionExecutionClient> FunctionExecutionService
         {
-            get { return GetService<IFunctionExecutionServer, FunctionExecutionClient>(_ControlPort.ServicesMapping.FunctionExecutionPortAlias); }
+            get { return new BrinolinService<IFunctionExecutionServer, FunctionExecutionClient>(_ControlPort.FunctionExecutionServer, _ControlPort.FunctionExecutionClient); }
         }
 
+        /// <summary>
+        /// Gets the data access service that the port requires under the given alias.
+        /// </summary>
         public BrinolinService<IDataAccessServer, DataAccessClient> GetDataAccessService(string portAliasName)
         {
             return GetService<IDataAccessServer, DataAccessClient>(portAliasName);
         }
 
+        /// <summary>
+        /// Gets the subscription service that the port requires under the given alias.
+        /// </summary>
         public BrinolinService<IBaseSubscriptionServer, BaseSubscriptionClient> GetBaseSubscriptionService(string portAliasName)
         {
             return GetService<IBaseSubscriptionServer, BaseSubscriptionClient>(portAliasName);
@@ -57,7 +57,7 @@ namespace ZenbeFen.Frameworks.GenericUI.DtmBridge.BrinoLin.BrinolinLayer
     }
 
     /// <summary>
-    /// One required service: the server and the port's client of it.
+    /// A service's server and the client of its responses.
     /// </summary>
     public class BrinolinService<TServer, TClient>
     {

@@ -1,17 +1,20 @@
-using BrinoLin.Frameworks.DeviceApplicationModules.BasicBaseModules;
+using System.Collections;
+
 using BrinoLin.Infrastructure.AsynchronousExecution;
-using BrinoLin.Services.Application.UserInteraction.FunctionExecutionService;
 
 namespace ZenbeFen.Frameworks.GenericUI.DtmBridge.BrinoLin.BrinolinLayer
 {
     /// <summary>
-    /// The control port of a BrinoLin module's user interface as the module's own logic sees it.
+    /// The control port of a generic EDD user interface as the user interface's components see it:
+    /// whether it is still there, and the configuration of its module.
     /// </summary>
-    public interface IBrinolinControlPort : IModuleConfigAccess
+    public interface IBrinolinControlPort
     {
         bool IsDisposed { get; }
 
-        System.Collections.Hashtable ModuleConfig { get; }
+        Hashtable ModuleConfig { get; }
+
+        string GetConfigAttribute(string name);
 
         /// <summary>
         /// Gets the function that the user interface was opened for (its instance handle), null
