@@ -15,7 +15,6 @@ using IXRORO.Interface.WinFormBase.View;
 using IXRORO.PresentationLayer.WinFormBase.View;
 using IXRORO.PresentationLayer.WinFormBase.ViewModel.Dtm;
 using IXRORO.PresentationLayer.WinFormBase.ViewModel;
-using IXRORO.PresentationLayer.WinFormBase.Resources;
 using IXRORO.PresentationLayer.WinFormBase.Controls;
 using IXRORO.PresentationLayer.WinFormBase.Controls.Dtm;
 using IXRORO.PresentationLayer.WinFormBase.Controls.Composite;

@@ -100,8 +100,8 @@ namespace IXRORO.PresentationLayer.Binding
           this.controlPropertyInfo = GetPropertyInfo(Control.GetType(), controlProperty);
         }
 
-        // Convert.ChangeType needs an IConvertible value, so a type it cannot convert throws here.
-        object controlVal = (value == null) ? null : Convert.ChangeType(value, this.controlPropertyInfo.PropertyType);
+        // A value that already is of the property's type (a repository, an image) is set as it is.
+        object controlVal = (value == null || this.controlPropertyInfo.PropertyType.IsInstanceOfType(value)) ? value : Convert.ChangeType(value, this.controlPropertyInfo.PropertyType);
         this.controlPropertyInfo.SetValue(this.Control, controlVal, null);
       }
     }

@@ -7,17 +7,11 @@ using IXRORO.PresentationLayer.WinFormBase.View;
 namespace IXRORO.PresentationLayer.WinFormBase.Controls
 {
     /// <summary>
-    /// The default button: a click is sent through its view to the view model.
+    /// The default button: the form sends its click through its view to the view model.
     /// </summary>
     public class ButtonControl : ButtonControlBase, IControl
     {
         protected ButtonView View { get; set; }
-
-        protected override void OnClick(EventArgs e)
-        {
-            base.OnClick(e);
-            View?.Click();
-        }
 
         public bool GetIsHandleCreated()
         {
