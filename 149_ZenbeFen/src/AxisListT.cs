@@ -1,3 +1,4 @@
+using FieldBusServer.FDI.Client;
 using System.Xml.Serialization;
 
 /// <remarks/>
@@ -6,4 +7,7 @@ using System.Xml.Serialization;
 [System.Xml.Serialization.XmlTypeAttribute(Namespace = "http://fdi.org/2010/client")]
 public class AxisListT
 {
+    /// <remarks/>
+    [System.Xml.Serialization.XmlElementAttribute("Axis")]
+    public AxisT[] Axis { get; set; }
 }

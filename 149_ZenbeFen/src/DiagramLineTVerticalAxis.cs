@@ -6,4 +6,7 @@ using System.Xml.Serialization;
 [System.Xml.Serialization.XmlTypeAttribute(Namespace = "http://fdi.org/2010/client")]
 public class DiagramLineTVerticalAxis
 {
+    /// <remarks/>
+    [System.Xml.Serialization.XmlAttributeAttribute()]
+    public string AxisRef { get; set; }
 }

@@ -8,4 +8,7 @@ public class NumericTemplateT
 {
     /// <remarks/>
     public NumericDataT DataType { get; set; }
+
+    /// <remarks/>
+    public VariantOptionListT Options { get; set; }
 }

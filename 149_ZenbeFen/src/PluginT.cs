@@ -7,4 +7,6 @@ using System.Xml.Serialization;
 [System.Xml.Serialization.XmlTypeAttribute(Namespace = "http://fdi.org/2010/client")]
 public class PluginT : UiElementT
 {
+    /// <remarks/>
+    public string Identifier { get; set; }
 }

@@ -6,4 +6,7 @@ using System.Xml.Serialization;
 [System.Xml.Serialization.XmlTypeAttribute(Namespace = "http://fdi.org/2010/client")]
 public class SourceListT
 {
+    /// <remarks/>
+    [System.Xml.Serialization.XmlElementAttribute("Source")]
+    public SourceT[] Source { get; set; }
 }

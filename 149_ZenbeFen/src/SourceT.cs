@@ -7,4 +7,6 @@ using System.Xml.Serialization;
 [System.Xml.Serialization.XmlTypeAttribute(Namespace = "http://fdi.org/2010/client")]
 public class SourceT : DiagramLineT
 {
+    /// <remarks/>
+    public BrinoLin.BasicDataTypes.ParameterListT ParameterList { get; set; }
 }

@@ -8,4 +8,7 @@ public class StringTemplateT
 {
     /// <remarks/>
     public StringDataT DataType { get; set; }
+
+    /// <remarks/>
+    public StringOptionListT Options { get; set; }
 }

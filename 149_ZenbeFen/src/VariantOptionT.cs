@@ -1,3 +1,4 @@
+using ZenbeFen.Frameworks.HMIGUI.LogicComponents;
 using FieldBusServer.FDI.Client;
 using System.Xml.Serialization;
 
@@ -7,4 +8,6 @@ using System.Xml.Serialization;
 [System.Xml.Serialization.XmlTypeAttribute(Namespace = "http://fdi.org/2010/client")]
 public class VariantOptionT : LabelHelpT
 {
+    /// <remarks/>
+    public VariantT Value { get; set; }
 }

@@ -6,4 +6,7 @@ using System.Xml.Serialization;
 [System.Xml.Serialization.XmlTypeAttribute(Namespace = "http://fdi.org/2010/client")]
 public class VectorListT
 {
+    /// <remarks/>
+    [System.Xml.Serialization.XmlElementAttribute("Vector")]
+    public VectorT[] Vector { get; set; }
 }

@@ -7,4 +7,9 @@ using System.Xml.Serialization;
 [System.Xml.Serialization.XmlTypeAttribute(Namespace = "http://fdi.org/2010/client")]
 public class WaveformKeyPointListT : WaveformTypeT
 {
+    /// <remarks/>
+    public WaveformVectorT Xvalues { get; set; }
+
+    /// <remarks/>
+    public WaveformVectorT Yvalues { get; set; }
 }

@@ -940,7 +940,7 @@ namespace BribeVik
                     Log.Error (this, "GetMenustructure: " + error);
                 }
             } else {
-                Log.Error (this, "GetMenustructure: missing file: " + Constants.Schema_MenuStructure);
+                Log.Error (this, "GetMenustructure: missing file: " + Infrastructure.Constants.Schema_MenuStructure);
             }
             return returnValue;
         }

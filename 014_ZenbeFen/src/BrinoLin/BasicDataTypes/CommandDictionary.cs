@@ -2,7 +2,10 @@ namespace BrinoLin.BasicDataTypes {
 	using System.Xml.Serialization;
 	using FieldBusServer.FDI.Client;
 	using ZenbeFen.Frameworks.HMIGUI.LogicComponents;
+	using ParameterT = ZenbeFen.Frameworks.HMIGUI.LogicComponents.ParameterT1;
+	using ImageT = global::ImageT1;
 
+#if FDI_CLIENT_SCHEMA_COPY // built once, in ZenbeFen.Frameworks.HMIGUI.LogicComponents (149)
 	/// <remarks/>
 	[System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "2.0.50727.3038")]
 	[System.SerializableAttribute()]
@@ -91,11 +94,12 @@ namespace BrinoLin.BasicDataTypes {
 			}
 		}
 	}
+#endif
 
 	/// <remarks/>
 	[System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "2.0.50727.3038")]
 	[System.SerializableAttribute()]
-	[System.Xml.Serialization.XmlTypeAttribute(Namespace="http://fdi.org/2010/client")]
+	[System.Xml.Serialization.XmlTypeAttribute(TypeName="CPSMenuT", Namespace="http://fdi.org/2010/client")]
 	[System.Diagnostics.DebuggerStepThroughAttribute()]
 	[System.ComponentModel.DesignerCategoryAttribute("code")]
 	public class MenuT : UiElementT {
@@ -237,6 +241,7 @@ namespace BrinoLin.BasicDataTypes {
 		}
 	}
 
+#if FDI_CLIENT_SCHEMA_COPY // built once, in ZenbeFen.Frameworks.HMIGUI.LogicComponents (149)
 	/// <remarks/>
 	[System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "2.0.50727.3038")]
 	[System.SerializableAttribute()]
@@ -564,6 +569,7 @@ namespace BrinoLin.BasicDataTypes {
 			}
 		}
 	}
+#endif
 
 	/// <remarks/>
 	[System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "2.0.50727.3038")]
@@ -587,6 +593,7 @@ namespace BrinoLin.BasicDataTypes {
 		}
 	}
 
+#if FDI_CLIENT_SCHEMA_COPY // built once, in ZenbeFen.Frameworks.HMIGUI.LogicComponents (149)
 	/// <remarks/>
 	[System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "2.0.50727.3038")]
 	[System.SerializableAttribute()]
@@ -851,4 +858,5 @@ namespace BrinoLin.BasicDataTypes {
 			}
 		}
 	}
+#endif
 }

@@ -36,6 +36,46 @@ namespace ZenbeFen.Frameworks.HMIGUI.LogicComponents {
             }
         }
 
+        /// <summary>
+        /// The choice of the wrapped variant, as a range of the FDI client schema names it.
+        /// </summary>
+        [System.Xml.Serialization.XmlIgnore]
+        public ItemChoiceType ItemElementName {
+            get {
+                return this.variantTField.ItemElementName;
+            }
+            set {
+                this.variantTField.ItemElementName = value;
+            }
+        }
+
+        /// <summary>
+        /// The value of the wrapped variant.
+        /// </summary>
+        [System.Xml.Serialization.XmlIgnore]
+        public object Item {
+            get {
+                return this.variantTField.Item;
+            }
+            set {
+                this.variantTField.Item = value;
+            }
+        }
+
+        /// <summary>
+        /// A range bound given as a variant wraps it.
+        /// </summary>
+        public static implicit operator RangeValueT(VariantT variant) {
+            return variant == null ? null : new RangeValueT() { VariantTField = variant };
+        }
+
+        /// <summary>
+        /// A range bound read as a variant is the variant it wraps.
+        /// </summary>
+        public static implicit operator VariantT(RangeValueT value) {
+            return value == null ? null : value.VariantTField;
+        }
+
         public System.Xml.Schema.XmlSchema GetSchema() {
             return null;
         }

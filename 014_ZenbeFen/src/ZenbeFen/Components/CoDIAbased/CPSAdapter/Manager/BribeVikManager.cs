@@ -11,6 +11,7 @@ using BrinoLin.Infrastructure.Exceptions;
 using LANLAVAN.DeviceModel.DataAccess.Data.FileStructure;
 using BribeVik;
 using xDEH = BribeVik.xDEH;
+using BribeVik.xDEH.Helper;
 using BribeVik.Infrastructure;
 using LANLAVAN.DeviceModel.DataAccess.Data.BinaryHeader;
 
@@ -73,7 +74,7 @@ namespace ZenbeFen.Components.CoDIAbased.CPSAdapter.Manager
             {
                 if (_BribeVik.Error.NoError())
                 {
-                    if (_BribeVik.FileFormat == FileType.xDeh)
+                    if (_BribeVik.FileFormat == FileType.xDEH)
                     {
                         xDEH.Schemas.DEH_MenuStructure.MenuStructureType menuStructure = new xDEH.Schemas.DEH_MenuStructure.MenuStructureType();
 

@@ -368,7 +368,7 @@ namespace ZenbeFen.Components.CoDIAbased.CPSAdapter.Manager
             if (!lLoadInitFile) goto LsetLanguages;
 
             lBribeVik = global::BribeVik.LoadFrom.ByteArray(initializeCPSRequest.DeviceDataFile);
-            lDataSetList = lBribeVik.GetParameters(global::BribeVik.eReferenceList.ProcessVariables);
+            lDataSetList = lBribeVik.GetParameters(global::BribeVik.eReferenceList.WriteList);
             // A file with no process variables writes nothing and goes straight to the languages.
             lUploadData = lDataSetList != null && lDataSetList.Count > 0;
             if (!lUploadData) goto LsetLanguages;
@@ -1295,7 +1295,7 @@ namespace ZenbeFen.Components.CoDIAbased.CPSAdapter.Manager
             DbC.Require(this, _WaitForFinishedFunction == BrinoLin.Infrastructure.AsynchronousExecution.CoRoutine.UndefinedRequestIdentifier, "There is a waiting function");
             _WaitForFinishedFunction = context.RequestIdentifier;
             _DEHAccess.FunctionExecutionClient.FunctionFinished += new BrinoLin.Services.Implementation.Clients.Application.UserInteraction.FunctionExecutionService.FunctionExecutionClient.FunctionFinishedEventHandler(FunctionExecutionClient_FunctionFinished);
-            _DEHAccess.FunctionExecutionServer.InvokeFunctionRequest(context.RequestIdentifier, new BrinoLin.Services.Application.UserInteraction.FunctionExecutionService.FunctionIdentifier("SaveFile", 0, null, null), new LANLAVAN.DeviceModel.DataAccess.Data.UDMFunctionParameters(LANLAVAN.DeviceModel.DataAccess.Data.BinaryHeader.FileType.XMLType));
+            _DEHAccess.FunctionExecutionServer.InvokeFunctionRequest(context.RequestIdentifier, new BrinoLin.Services.Application.UserInteraction.FunctionExecutionService.FunctionIdentifier("SaveFile", 0, null, null), new LANLAVAN.DeviceModel.DataAccess.Data.UDMFunctionParameters(LANLAVAN.DeviceModel.DataAccess.Data.BinaryHeader.FileType.xDEH));
             context.Yield();
             if (context.WaitForResponse(3)) goto LcontinueSequence;
             context.BreakAfterYield = true;

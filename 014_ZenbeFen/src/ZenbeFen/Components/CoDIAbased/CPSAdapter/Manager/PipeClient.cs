@@ -66,7 +66,7 @@ namespace ZenbeFen.Components.CoDIAbased.CPSAdapter.Manager
                 Byte[] toReceiveSize = BitConverter.GetBytes(Int32.MaxValue);
 
                 //Receive the number of bytes of the next message from the server
-                _Pipe.receive(toReceiveSize, 0, toReceiveSize.Length);
+                _Pipe.Receive(toReceiveSize, 0, toReceiveSize.Length);
 
                 //and translate it to an int
                 int toReceiveSizeInt = BitConverter.ToInt32(toReceiveSize, 0);
@@ -90,7 +90,7 @@ namespace ZenbeFen.Components.CoDIAbased.CPSAdapter.Manager
                         // For example, a 150000-byte message is read in pieces of 65536, 65536 and
                         // 18928 bytes.
                         int count = Math.Min(remaining, chunk.Length);
-                        _Pipe.receive(chunk, 0, count);
+                        _Pipe.Receive(chunk, 0, count);
                         received.Write(chunk, 0, count);
                         remaining -= count;
                     }
@@ -121,10 +121,10 @@ namespace ZenbeFen.Components.CoDIAbased.CPSAdapter.Manager
 
             try
             {
-                _Pipe.send(toSendSize, 0, toSendSize.Length); //send the number of bytes of the message
+                _Pipe.Send(toSendSize, 0, toSendSize.Length); //send the number of bytes of the message
 
                 //send the message to the server
-                _Pipe.send(sendRequest, 0, sendRequest.Length);   
+                _Pipe.Send(sendRequest, 0, sendRequest.Length);   
             }
             catch (Exception ex)
             {

@@ -218,6 +218,16 @@ namespace ZenbeFen.Components.CoDIAbased.CPSAdapter.Ports
 		[ExceptionSpecification(typeof(SequenceExecutionException))]
 		public void Sequence_PreventShutdown(SequenceContext context)
 		{
+			SequenceStarter.Execute(context, Sequence_PreventShutdown_Impl);
+		}
+
+		/// <summary>
+		/// Position 1 after the dynamic services are got.
+		/// </summary>
+		private void Sequence_PreventShutdown_Impl(SequenceContext context)
+		{
+			context.ExecutionState = SequenceContext.SequenceExecutionState.Executing;
+			if (context.ExecutionPosition != 0) goto LafterGetDynamicServices;
 			// A second call before AllowShutdown is reported through the sequence result, not
 			// thrown.
 			if(_PreventShutDown != null)
@@ -225,16 +235,21 @@ namespace ZenbeFen.Components.CoDIAbased.CPSAdapter.Ports
 				string strErr = "Sequence_PreventShutdown was called already.";
 				Log.Error(this, strErr);
 				context.SetSequenceResult(new BrinoLin.Infrastructure.Exceptions.BrinoLinException(strErr));
+				context.ExecutionState = SequenceContext.SequenceExecutionState.Finished;
 				return;
 			}
 
 			
-			SendRequest(this.Sequence_GetDynamicServices(context.NewChild()));
-
-			if(!WaitForResponse(context))
+			this.Sequence_GetDynamicServices(context.NewChild());
+			context.Yield();
+			if (context.WaitForResponse(1)) return;
+			context.BreakAfterYield = true;
+			LafterGetDynamicServices:
+			if(!context.ExecutionResult.IsSuccessful())
 			{
-				return; 
+				context.SetSequenceResult(context.ExecutionResult.Result.ResponseCode);
 			}
+			context.ExecutionState = SequenceContext.SequenceExecutionState.Finished;
 		}
 
 		[Sequence(Name="AllowShutdown",
@@ -244,27 +259,45 @@ namespace ZenbeFen.Components.CoDIAbased.CPSAdapter.Ports
 		[ExceptionSpecification(typeof(SequenceExecutionException))]
 		public void Sequence_AllowShutdown(SequenceContext context)
 		{
+			SequenceStarter.Execute(context, Sequence_AllowShutdown_Impl);
+		}
+
+		/// <summary>
+		/// Position 1 after the dynamic services are released.
+		/// </summary>
+		private void Sequence_AllowShutdown_Impl(SequenceContext context)
+		{
+			context.ExecutionState = SequenceContext.SequenceExecutionState.Executing;
+			if (context.ExecutionPosition != 0) goto LafterReleaseDynamicServices;
 			// Without an earlier PreventShutdown, nothing is released and an error result is set.
 			if (_PreventShutDown != null)
 			{
 				
-				SendRequest(this.Sequence_ReleaseDynamicServices(context.NewChild()));
-
-				if(!WaitForResponse(context))
-				{
-					return; 
-				}
-
+				this.Sequence_ReleaseDynamicServices(context.NewChild());
+				context.Yield();
+				if (context.WaitForResponse(1)) return;
+				context.BreakAfterYield = true;
+				goto LafterReleaseDynamicServices;
 			}
 			else
 			{
 				context.SetSequenceResult(new BrinoLin.Infrastructure.Exceptions.BrinoLinException("Sequence_PreventShutdown was not called before."));
 			}
+			goto LreleaseClient;
 
+			LafterReleaseDynamicServices:
+			if(!context.ExecutionResult.IsSuccessful())
+			{
+				context.SetSequenceResult(context.ExecutionResult.Result.ResponseCode);
+				context.ExecutionState = SequenceContext.SequenceExecutionState.Finished;
+				return; 
+			}
 
-			// This is skipped when WaitForResponse fails, so the field stays set and AllowShutdown
+			// This is skipped when the release fails, so the field stays set and AllowShutdown
 			// can be called again.
+			LreleaseClient:
 			_PreventShutDown = null;
+			context.ExecutionState = SequenceContext.SequenceExecutionState.Finished;
 		}
 
 		#endregion Sequences

@@ -16,6 +16,9 @@ using System.Xml;
 
 namespace ZenbeFen.Components.CoDIAbased.CPSAdapter.Xml
 {
+    using ParameterT = ZenbeFen.Frameworks.HMIGUI.LogicComponents.ParameterT1;
+    using ImageT = global::ImageT1;
+
     /// <summary>
     /// This class is used to convert BrinoLin object to FDI types
     /// Note this is a partial implementation: only simple cases (no parameter list etc...) are supported
@@ -48,7 +51,7 @@ namespace ZenbeFen.Components.CoDIAbased.CPSAdapter.Xml
                 // The root element is passed with no parent menu; only a menu root gets a
                 // reference-free entry, other root kinds depend on the overload called.
                 FillCPSTelegramItems(value.Value, items, null, resourceManager);
-                telegram.Items = items.ToArray(typeof(object));
+                telegram.Items = (object[])items.ToArray(typeof(object));
             }
             return telegram;
         }
@@ -522,16 +525,16 @@ namespace ZenbeFen.Components.CoDIAbased.CPSAdapter.Xml
                 bool flag = false;
                 switch (param.ValueType)
                 {
-                    case eValueType.UInt8:
-                    case eValueType.UInt16:
-                    case eValueType.UInt32:
+                    case eValueType.U8:
+                    case eValueType.U16:
+                    case eValueType.U32:
                         type = ItemChoiceType.UnsignedInteger;
                         flag = true;
                         break;
 
-                    case eValueType.Int8:
-                    case eValueType.Int16:
-                    case eValueType.Int32:
+                    case eValueType.I8:
+                    case eValueType.I16:
+                    case eValueType.I32:
                         type = ItemChoiceType.Integer;
                         flag = true;
                         break;

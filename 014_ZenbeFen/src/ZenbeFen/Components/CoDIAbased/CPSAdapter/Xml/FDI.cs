@@ -8,6 +8,9 @@ using System.Collections;
 
 namespace ZenbeFen.Components.CoDIAbased.CPSAdapter.Xml
 {
+    using ParameterT = ZenbeFen.Frameworks.HMIGUI.LogicComponents.ParameterT1;
+    using ImageT = global::ImageT1;
+
     /// <summary>
     /// This class compares FDI telegrams.
     /// </summary>
