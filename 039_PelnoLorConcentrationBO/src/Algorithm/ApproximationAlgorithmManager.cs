@@ -5,7 +5,6 @@ using BrinoLin.Infrastructure.Logging;
 using PelnoLor.Concentration.BO.Algorithm.ErrorCalc;
 using PelnoLor.Concentration.BO.Sensor;
 using PelnoLor.Concentration.Common.Data.Implementation;
-using IXRORO.Calculation;
 
 namespace PelnoLor.Concentration.BO.Algorithm
 {

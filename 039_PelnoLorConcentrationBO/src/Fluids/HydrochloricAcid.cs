@@ -2,7 +2,6 @@ using System;
 
 using BrinoLin.Infrastructure.Logging;
 using BrinoLin.Infrastructure.DesignByContract;
-using PelnoLor.Concentration.BO.FluidData;
 
 namespace PelnoLor.Concentration.BO.Fluids
 {

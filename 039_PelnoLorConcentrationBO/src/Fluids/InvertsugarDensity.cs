@@ -1,5 +1,4 @@
 using BrinoLin.Infrastructure.DesignByContract;
-using PelnoLor.FluidCommon.Interface;
 using PelnoLor.Concentration.Common.Enumeration;
 
 namespace PelnoLor.Concentration.BO.Fluids

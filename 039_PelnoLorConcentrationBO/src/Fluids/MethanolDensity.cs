@@ -1,9 +1,7 @@
 using System;
 using BrinoLin.Infrastructure.Logging;
 using BrinoLin.Infrastructure.DesignByContract;
-using PelnoLor.Concentration.Common.Data.Interface;
 using PelnoLor.Concentration.Common.Data.Implementation;
-using PelnoLor.Concentration.BO.FluidData;
 
 namespace PelnoLor.Concentration.BO.Fluids
 {

@@ -1,6 +1,4 @@
 using BrinoLin.Infrastructure.Logging;
-using PelnoLor.Concentration.BO.FluidData;
-using PelnoLor.FluidCommon.Interface;
 using PelnoLor.Concentration.Common.Enumeration;
 
 namespace PelnoLor.Concentration.BO.Fluids

@@ -1,5 +1,3 @@
-using BrinoLin.Frameworks.BasicDataTypes;
-using BrinoLin.Extension.BasicDataTypes;
 
 namespace PelnoLor.Concentration.BO.Fluids
 {

@@ -2,16 +2,9 @@ using System;
 
 using BrinoLin.Infrastructure.Logging;
 using BrinoLin.Infrastructure.DesignByContract;
-using BrinoLin.Frameworks.DeviceApplicationModules.LogicalLayer.ValueProvider;
-using BrinoLin.Frameworks.DeviceApplicationModules.LogicalLayer.FunctionComponents;
-using BrinoLin.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.Interface;
-using BrinoLin.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.Implementation;
 
-using BrinoLin.Frameworks.DeviceApplicationModules.VisualLayer.FunctionalUnits;
-using BrinoLin.Frameworks.DeviceApplicationModules.LogicalLayer.DataBase;
 
 using PelnoLor.Base.BO.FunctionalityManagement;
-using PelnoLor.Base.BO.ServiceObjects.Cip;
 using PelnoLor.Base.BO.ServiceObjects.Ocp;
 using PelnoLor.Base.BO.FunctionalityManagement.FunctionalityManagers;
 using PelnoLor.Concentration.BO.FunctionalityManagement.FunctionalityManagers;

@@ -5,38 +5,23 @@ using BrinoLin.BasicDataTypes;
 using BrinoLin.Infrastructure;
 using BrinoLin.Infrastructure.DesignByContract;
 using BrinoLin.Infrastructure.Logging;
-using BrinoLin.Services.Application.BaseApplicationServices.ServiceInterfacesBaseApplicationServices;
 using BrinoLin.Services.Application.DataAccess.BaseSubscriptionService;
 using BrinoLin.Services.Application.DataAccess.DataAccessService;
 using BrinoLin.Services.Application.UserInteraction.FunctionExecutionService;
 using BrinoLin.Services.Application.UserInteraction.ProgressInformationService;
-using BrinoLin.Services.System.Frameworks.FrameworksAbstractPort;
-using BrinoLin.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.ApModuleServices.UserInteraction;
-using BrinoLin.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.DampBase;
 using BrinoLin.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.Interfaces;
 using BrinoLin.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.Interfaces.Attributes;
-using PelnoLor.Base.BO.DataModel.Actions;
 using PelnoLor.Base.BO.DataModel.Callback;
-using PelnoLor.Base.BO.DataModel.Component.Enums;
-using PelnoLor.Base.BO.DataModel.Implementation;
 using PelnoLor.Base.BO.Helper;
 using PelnoLor.Base.BO.Interfaces;
 using PelnoLor.Base.BO.Ports;
-using PelnoLor.Base.BO.Resources.BaseBoResources.Common;
-using PelnoLor.Base.Common.Data.Interfaces;
 using PelnoLor.Base.Common.Data.Types.Enumeration;
-using PelnoLor.Common.Data.Enums;
 using PelnoLor.Concentration.BO.DataModel;
 using PelnoLor.Concentration.BO.FunctionalityManagement;
-using PelnoLor.Concentration.BO.Resources.ConcentrationBOResources.Common;
 using PelnoLor.Concentration.Common.Data.Implementation;
-using PelnoLor.Concentration.Common.Data.Implementation.Validation;
-using BrinoLin.Services.System.BrinolinServicesMetaInfo.Description;
 using BrinolinDatatypes = BrinoLin.BasicDataTypes;
 using BrinoLinInfrastructure = BrinoLin.Infrastructure;
-using PelnoLor.Base.BO.IO;
 using PelnoLor.Interface.Port;
-using PelnoLor.Interface.Service;
 
 #endregion
 

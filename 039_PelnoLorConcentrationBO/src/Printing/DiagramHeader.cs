@@ -1,5 +1,5 @@
 using System.Collections;
-using PelnoLor.OCPBase.Interface.Printing;
+using PelnoLor.BaseLib.GBO.Interfaces.Printing;
 using PelnoLor.OCPBase.Printing;
 using BrinoLin.Infrastructure.Logging;
 

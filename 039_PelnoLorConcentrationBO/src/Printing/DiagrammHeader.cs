@@ -1,7 +1,6 @@
 using BrinoLin.Frameworks.BasicDataObjects.Framework;
 using BrinoLin.Infrastructure.Logging;
-using BrinoLin.Infrastructure.Support;
-using PelnoLor.OCPBase.Interface.Printing;
+using PelnoLor.BaseLib.GBO.Interfaces.Printing;
 using PelnoLor.OCPBase.Printing;
 
 namespace PelnoLor.Concentration.BO.Printing

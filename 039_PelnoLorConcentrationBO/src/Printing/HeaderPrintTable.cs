@@ -12,7 +12,7 @@ using PelnoLor.Concentration.BO.Resources;
 using PelnoLor.Concentration.Common.Data;
 using PelnoLor.Concentration.Common.Data.Implementation;
 using PelnoLor.Concentration.Common.Enumeration;
-using PelnoLor.OCPBase.Interface.Printing;
+using PelnoLor.BaseLib.GBO.Interfaces.Printing;
 using PelnoLor.OCPBase.Printing;
 using IXRORO.Common;
 

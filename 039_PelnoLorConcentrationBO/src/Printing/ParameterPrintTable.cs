@@ -2,7 +2,7 @@ using System.Text;
 
 using PelnoLor.Concentration.Common.Data.Implementation;
 using PelnoLor.OCPBase.Printing;
-using PelnoLor.OCPBase.Interface.Printing;
+using PelnoLor.BaseLib.GBO.Interfaces.Printing;
 
 using BrinoLin;
 using BrinoLin.Infrastructure.Logging;

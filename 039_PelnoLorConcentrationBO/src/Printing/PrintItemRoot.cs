@@ -1,7 +1,8 @@
 using PelnoLor.Base.Common.Data.Types.Implementation.Datum;
 using PelnoLor.OCPBase;
-using ZenbeFen.Components.BrinoLinBased.EH.OneClickPrint.Services.OneClickPrintCatalogService;
-using PelnoLor.OCPBase.Interface.Printing;
+using OneClickPrintCatalogService = ZenbeFen.Components.BrinoLinBased.EH.OneClickPrint.Services.OneClickPrintCatalogService;
+using PelnoLor.BaseLib.GBO.Prinitng;
+using PelnoLor.BaseLib.GBO.Interfaces.Printing;
 using PelnoLor.OCPBase.Printing;
 using BrinoLin;
 using BrinoLin.Infrastructure.Logging;

@@ -10,7 +10,7 @@ using PelnoLor.Base.Common.Data.Types.Implementation.Datum;
 using PelnoLor.Base.BO.Helper;
 using PelnoLor.Base.Common.Data.Types.Implementation;
 
-using PelnoLor.OCPBase.Interface.Printing;
+using PelnoLor.BaseLib.GBO.Interfaces.Printing;
 using PelnoLor.OCPBase.Printing;
 using PelnoLor.Base.BO.Interfaces.DataModel;
 using PelnoLor.Base.BO.DataModel;

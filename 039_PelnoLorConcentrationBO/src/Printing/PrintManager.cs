@@ -47,7 +47,7 @@ namespace PelnoLor.Concentration.BO.Printing
     /// <summary>
     /// See base class.
     /// </summary>
-    protected override OCPBase.Interface.Printing.IPrintJobBase OnCreateJob( bool colored, bool landscape, params object[] parameter )
+    protected override PelnoLor.BaseLib.GBO.Interfaces.Printing.IPrintJobBase OnCreateJob( bool colored, bool landscape, params object[] parameter )
     {
       Log.Info( this, "MethodEnter: OnCreateJob" );
             

@@ -1,10 +1,10 @@
 using BrinoLin.Infrastructure.DesignByContract;
 using BrinoLin.Infrastructure.Logging;
-using ZenbeFen.Components.BrinoLinBased.EH.OneClickPrint.Services.OneClickPrintCatalogService;
+using OneClickPrintCatalogService = ZenbeFen.Components.BrinoLinBased.EH.OneClickPrint.Services.OneClickPrintCatalogService;
 using PelnoLor.Concentration.BO.Printing;
-using PelnoLor.OCPBase.Interface.Printing;
+using PelnoLor.BaseLib.GBO.Interfaces.Printing;
 using PelnoLor.OCPBase.Printing;
-using PelnoLor.OCPBase.Services;
+using PelnoLor.BaseLib.GBO.Prinitng;
 using PelnoLor.OCPBase.Server;
 using ZenbeFen.Components.BrinoLinBased.EH.OneClickPrint.Services;
 

@@ -1,5 +1,3 @@
-using BrinoLin.Infrastructure.Logging.Model.Interface;
-using BrinoLin.Infrastructure.Resource;
 using BrinoLin.Services.Application.UserInteraction.FunctionExecutionService;
 using PelnoLor.Base.BO.Interfaces;
 using PelnoLor.Base.BO.Interfaces.DataModel;
@@ -8,7 +6,7 @@ using PelnoLor.Base.Common.Data.Types.Implementation;
 using PelnoLor.Base.Common.UserInteraction.Parameters;
 using PelnoLor.Concentration.BO.DataModel.Data.Helper;
 using PelnoLor.Concentration.BO.Fluids;
-using PelnoLor.Concentration.BO.Resources.ConcentrationBOResources.Presentation.ErrorMessages;
+using static PelnoLor.Concentration.BO.Resources.ConcentrationBOResources.Presentation.ErrorMessages;
 using PelnoLor.Concentration.Common.Data.Implementation;
 using PelnoLor.Concentration.Common.Enumeration;
 using IXRORO.Common;
@@ -58,10 +56,10 @@ namespace PelnoLor.Concentration.BO.FunctionalityManagement.FunctionalityManager
             }
             else
             {
-                pelnoLorEnvironment.AreaManager.AreaContainer.SetEnable("TpTableBtCalculation", (bool)container.TableSelection.IsInputFormatOk.BoxedValue);
+                PelnoLorEnvironment.AreaManager.AreaContainer.SetEnable("TpTableBtCalculation", (bool)container.TableSelection.IsInputFormatOk.BoxedValue);
                 // A snapshot of the area container is attached to the data container and marked
                 // dirty, so the enabled state set above travels back with this request.
-                container.AreaContainerListItem = (AreaContainerList)pelnoLorEnvironment.AreaManager.AreaContainer.Clone();
+                container.AreaContainerListItem = (AreaContainerList)PelnoLorEnvironment.AreaManager.AreaContainer.Clone();
                 container.AreaContainerListItem.IsDirty = true;
                 fluidDensity = new NaturalLimit();
             }
@@ -234,8 +232,8 @@ namespace PelnoLor.Concentration.BO.FunctionalityManagement.FunctionalityManager
             } while (false);
             // The calculation button follows the table input-format flag, and the resulting area
             // state is copied into the container for the client.
-            pelnoLorEnvironment.AreaManager.SetAreaEnabledProperty("TpTableBtCalculation", (bool)container.TableSelection.IsInputFormatOk.BoxedValue);
-            container.AreasList = pelnoLorEnvironment.AreaManager.AreaContainer.Clone() as PelnoLor.Interface.Data.Types.Implementation.IAreaContainerList;
+            PelnoLorEnvironment.AreaManager.SetAreaEnabledProperty("TpTableBtCalculation", (bool)container.TableSelection.IsInputFormatOk.BoxedValue);
+            container.AreasList = PelnoLorEnvironment.AreaManager.AreaContainer.Clone() as PelnoLor.Interface.Data.Types.Implementation.IAreaContainerList;
             #endregion
         }
 

@@ -85,7 +85,7 @@ namespace PelnoLor.Concentration.BO.FunctionalityManagement.FunctionalityManager
             {
                 so.SetResult(BrinoLinException.Success);
                 sendserviceObject = new FunctionExecutionServiceObject(so, new FunctionExecutionState(FunctionExecutionStates.FunctionCanBeExecuted));
-                sink.FromFM(sendserviceObject);
+                Sink.FromFM(sendserviceObject);
             }
 
             // Memorizing and NextExecute run for every service object, so one that is not a
@@ -94,7 +94,7 @@ namespace PelnoLor.Concentration.BO.FunctionalityManagement.FunctionalityManager
             NextExecute();
         }
 
-        protected override void OnReadedContainer(BoDataContainerBase container, object state)
+        protected override void OnReadContainerResponse(BoDataContainerBase container, object state)
         {
             Log.Info(this, "MethodEnter: OnReadedContainer");
             // Hard cast: a container that is not a ConcentrationDataContainer throws here, before
@@ -104,8 +104,8 @@ namespace PelnoLor.Concentration.BO.FunctionalityManagement.FunctionalityManager
             // AnalyzeServiceObjectTag use currentSO's parameters and function identifier.
             if (state != null && state.ToString().Equals(AnalyzeServiceObjectTag))
             {
-                BoRefRequestParameters reqParameters = this.currentSO.Parameter as BoRefRequestParameters;
-                FunctionIdentifier funcIdent = this.currentSO.FunctionIdentifier;
+                BoRefRequestParameters reqParameters = this.CurrentSo.Parameter as BoRefRequestParameters;
+                FunctionIdentifier funcIdent = this.CurrentSo.FunctionIdentifier;
 
                 // These checks run after the casts, so a null parameter is reported by contract
                 // rather than as a later null reference inside ExecuteFunction.
@@ -168,13 +168,13 @@ namespace PelnoLor.Concentration.BO.FunctionalityManagement.FunctionalityManager
         protected void SetToolBarAndControlsEnabled(bool enabled)
         {
             Log.Info(this, "MethodEnter: SetToolBarAndControlsEnabled");
-            this.pelnoLorEnvironment.AreaManager.AreaContainer.SetEnable("tcConcentration", enabled);
-            this.pelnoLorEnvironment.AreaManager.AreaContainer.SetEnable("Calculate", enabled);
-            this.pelnoLorEnvironment.AreaManager.AreaContainer.SetEnable("Import", enabled);
-            this.pelnoLorEnvironment.AreaManager.AreaContainer.SetEnable("NotVirgin", enabled);
-            this.pelnoLorEnvironment.AreaManager.AreaContainer.SetEnable("ReadFromDevice", enabled);
-            this.pelnoLorEnvironment.AreaManager.AreaContainer.SetEnable("ToolBar.WriteToDeviceArea", enabled);
-            this.pelnoLorEnvironment.AreaManager.AreaContainer.SetEnable("Export", enabled);
+            this.PelnoLorEnvironment.AreaManager.AreaContainer.SetEnable("tcConcentration", enabled);
+            this.PelnoLorEnvironment.AreaManager.AreaContainer.SetEnable("Calculate", enabled);
+            this.PelnoLorEnvironment.AreaManager.AreaContainer.SetEnable("Import", enabled);
+            this.PelnoLorEnvironment.AreaManager.AreaContainer.SetEnable("NotVirgin", enabled);
+            this.PelnoLorEnvironment.AreaManager.AreaContainer.SetEnable("ReadFromDevice", enabled);
+            this.PelnoLorEnvironment.AreaManager.AreaContainer.SetEnable("ToolBar.WriteToDeviceArea", enabled);
+            this.PelnoLorEnvironment.AreaManager.AreaContainer.SetEnable("Export", enabled);
         }
         /// <summary>
         /// The enum values are cast to int and passed to the shared converter, so the TempUnits
@@ -198,20 +198,20 @@ namespace PelnoLor.Concentration.BO.FunctionalityManagement.FunctionalityManager
             // Area visibility follows the calculation base; the extra enabling rules below apply
             // only to TEDF.
             CalcTypes selectedCalculationMethod = container.ComboboxDatas.CalculationBase.Selection.BoxedValue;
-            ((ConcentrationAreasManager)this.pelnoLorEnvironment.AreaManager).SetVisibility(selectedCalculationMethod);
+            ((ConcentrationAreasManager)this.PelnoLorEnvironment.AreaManager).SetVisibility(selectedCalculationMethod);
             if (selectedCalculationMethod == CalcTypes.TEDF)
             {
                 // Under TEDF the expansion reference values can be edited only for crude oil, and
                 // the general reference values only when the fluid is not water based.
-                this.pelnoLorEnvironment.AreaManager.AreaContainer.SetEnable("referenceValuesExpansion",
+                this.PelnoLorEnvironment.AreaManager.AreaContainer.SetEnable("referenceValuesExpansion",
                     (Fluid)container.ComboboxDatas.SelectFluid.Selection.BoxedValue == Fluid.CrudeOil);
-                this.pelnoLorEnvironment.AreaManager.AreaContainer.SetEnable("referenceValues",
+                this.PelnoLorEnvironment.AreaManager.AreaContainer.SetEnable("referenceValues",
                     !container.ReferenceValueContainer.WaterBased.BoxedValue);
             }
 
             // The container receives a clone of the current area state, with every change flag
             // set, so the view reapplies all enable and visibility settings.
-            container.AreasList = this.pelnoLorEnvironment.AreaManager.AreaContainer.Clone() as IAreaContainerList;
+            container.AreasList = this.PelnoLorEnvironment.AreaManager.AreaContainer.Clone() as IAreaContainerList;
             container.AreasList.IsDirty = true;
             container.AreasList.SetAllChangedFlags(true);
         }

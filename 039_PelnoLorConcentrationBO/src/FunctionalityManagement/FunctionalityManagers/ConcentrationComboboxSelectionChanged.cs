@@ -7,18 +7,13 @@ using PelnoLor.Base.BO.Interfaces;
 using PelnoLor.Base.BO.Interfaces.DataModel;
 using PelnoLor.Base.Common.Data.Types.Enumeration;
 using PelnoLor.Base.Common.Data.Types.Implementation;
-using PelnoLor.Base.Common.Datum;
-using PelnoLor.Base.Common.Datum.Enumeration;
-using PelnoLor.Base.Common.Datum.Extensions;
-using PelnoLor.Base.Common.Exceptions;
 using PelnoLor.Base.Common.Helper;
 using PelnoLor.Base.Common.UserInteraction.Parameters;
-using PelnoLor.Base.Common.UserInteractionService;
 using PelnoLor.Concentration.BO.DataModel.Data.Helper;
 using PelnoLor.Concentration.BO.Fluids;
 using PelnoLor.Concentration.BO.Resources;
-using PelnoLor.Concentration.BO.Resources.ConcentrationBOResources;
-using PelnoLor.Concentration.BO.Resources.ConcentrationBOResources.Presentation.Units;
+using static PelnoLor.Concentration.BO.Resources.ConcentrationBOResources;
+using static PelnoLor.Concentration.BO.Resources.ConcentrationBOResources.Presentation.Units;
 using PelnoLor.Concentration.Common.Data;
 using PelnoLor.Concentration.Common.Data.Implementation;
 using PelnoLor.Concentration.Common.Enumeration;
@@ -28,7 +23,6 @@ using BrinoLin.Infrastructure.DesignByContract;
 using BrinoLin.Infrastructure.Localization;
 using BrinoLin.Infrastructure.Logging;
 using PelnoLor.Base.BO.DataModel;
-using DataPoint = PelnoLor.Concentration.Common.Data.Implementation.DataPoint;
 
 #endregion
 
@@ -92,13 +86,13 @@ namespace PelnoLor.Concentration.BO.FunctionalityManagement.FunctionalityManager
       if (currentType == CalcTypes.FunctionLimits)
         {
         container.Range.SetLabelsConcentrationUnit("%");
-        StaticFunctionalityHelper.SetLabelNamesForFineTuning(container, pelnoLorEnvironment.ResourceManager);
-        container.DataTableContainer.SetValue(StaticFunctionalityHelper.CreateDataTableForFineTuning(pelnoLorEnvironment.ResourceManager));
+        StaticFunctionalityHelper.SetLabelNamesForFineTuning(container, PelnoLorEnvironment.ResourceManager);
+        container.DataTableContainer.SetValue(StaticFunctionalityHelper.CreateDataTableForFineTuning(PelnoLorEnvironment.ResourceManager));
         container.ComboboxDatas.DiagramSelectedData.Selection.SetValue(0);
         container.TableSelection.InputFormat.Selection.SetValue(InputFormat.TripleValue);
         container.Range.TemperatureUnit.Selection.SetValue(TempUnits.Kelvin);
         // If no "Calculate" area exists or it is not an AreaContainer, nothing is disabled here.
-        AreaContainer calculateArea = pelnoLorEnvironment.AreaManager.AreaContainer.Areas["Calculate"] as AreaContainer;
+        AreaContainer calculateArea = PelnoLorEnvironment.AreaManager.AreaContainer.Areas["Calculate"] as AreaContainer;
         if (calculateArea != null) calculateArea.IsEnable = false;
         }
       else if (currentType == CalcTypes.Temperature)
@@ -107,8 +101,8 @@ namespace PelnoLor.Concentration.BO.FunctionalityManagement.FunctionalityManager
         // Same default as in the Concentration branch. The labels and table that follow are built
         // for Matrix to match.
         container.TableSelection.InputFormat.Selection.SetValue(0);
-        StaticFunctionalityHelper.SetLableNamesForMatrixInputFormat(container, pelnoLorEnvironment.ResourceManager);
-        container.DataTableContainer.SetValue(StaticFunctionalityHelper.CreateDataTable(InputFormat.Matrix, pelnoLorEnvironment.ResourceManager));
+        StaticFunctionalityHelper.SetLableNamesForMatrixInputFormat(container, PelnoLorEnvironment.ResourceManager);
+        container.DataTableContainer.SetValue(StaticFunctionalityHelper.CreateDataTable(InputFormat.Matrix, PelnoLorEnvironment.ResourceManager));
         NaturalLimit naturalLimits = new NaturalLimit();
         StaticFunctionalityHelper.SetRangeLimits(container, naturalLimits);
         // Density and temperature units are reset to fixed indexes, so values from the previous
@@ -117,18 +111,18 @@ namespace PelnoLor.Concentration.BO.FunctionalityManagement.FunctionalityManager
         container.Range.TemperatureUnit.Selection.SetValue(0);
         // The concentration unit list is replaced with one holding only Percent, so the selection
         // set below is an entry that exists in the list.
-        container.Range.ConcentrationUnit.Data.SetValue(PelnoLor.Base.Common.Helper.Helper.CopyDictionary(ConcUnits.GetConcUnits(pelnoLorEnvironment.ResourceManager, new[] { ConcentrationUnits.Percent }))); //Reset
+        container.Range.ConcentrationUnit.Data.SetValue(PelnoLor.Base.Common.Helper.Helper.CopyDictionary(ConcUnits.GetConcUnits(PelnoLorEnvironment.ResourceManager, new[] { ConcentrationUnits.Percent }))); //Reset
         container.Range.MinConcItem.SetValue(0.0);
         container.Range.ConcentrationUnit.Selection.SetValue(ConcentrationUnits.Percent); //Set Percentage Units
-        pelnoLorEnvironment.AreaManager.AreaContainer.SetEnable("Calculate", false);
+        PelnoLorEnvironment.AreaManager.AreaContainer.SetEnable("Calculate", false);
         }
       else if (currentType == CalcTypes.Concentration)
         {
         //Matrix Input Format as default
         container.TableSelection.InputFormat.Selection.SetValue(0);
-        StaticFunctionalityHelper.SetLableNamesForMatrixInputFormat(container, pelnoLorEnvironment.ResourceManager);
-        container.DataTableContainer.SetValue(StaticFunctionalityHelper.CreateDataTable(InputFormat.Matrix, pelnoLorEnvironment.ResourceManager));
-        pelnoLorEnvironment.AreaManager.AreaContainer.SetEnable("Calculate", true);
+        StaticFunctionalityHelper.SetLableNamesForMatrixInputFormat(container, PelnoLorEnvironment.ResourceManager);
+        container.DataTableContainer.SetValue(StaticFunctionalityHelper.CreateDataTable(InputFormat.Matrix, PelnoLorEnvironment.ResourceManager));
+        PelnoLorEnvironment.AreaManager.AreaContainer.SetEnable("Calculate", true);
         // The fluid lookup key is the boxed int index of the fluid combo box.
         int selectedFluidIndex = (int)container.ComboboxDatas.SelectFluid.Selection.BoxedValue;
         Hashtable fluids = StaticFunctionalityHelper.GetFluids();
@@ -140,7 +134,7 @@ namespace PelnoLor.Concentration.BO.FunctionalityManagement.FunctionalityManager
 
       // The table calculation button is disabled for every type, including types handled by none
       // of the branches above.
-      pelnoLorEnvironment.AreaManager.AreaContainer.SetEnable("TpTableBtCalculation", false);
+      PelnoLorEnvironment.AreaManager.AreaContainer.SetEnable("TpTableBtCalculation", false);
 
       // This runs last so that it sees the selections and areas already set for the new type.
       SetEnabledState(container);

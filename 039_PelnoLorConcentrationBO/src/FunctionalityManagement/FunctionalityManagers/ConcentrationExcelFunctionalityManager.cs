@@ -49,14 +49,14 @@ namespace PelnoLor.Concentration.BO.FunctionalityManagement.FunctionalityManager
         /// Overrided
         /// only calls for MethodName: LoadExcelSheet, LoadExcelFile and SaveExcelFile. 
         /// </summary>
-        protected override void OnReadedContainer(BoDataContainerBase container, object state)
+        protected override void OnReadContainerResponse(BoDataContainerBase container, object state)
         {
             Log.Info(this, "MethodEnter: OnReadedContainer");
 
             // The service object and its parameter must be set before a container is read; both
             // are checked non-null before any branch runs.
-            var parameter = currentSO.Parameter as BoRefRequestParameters;
-            var functionId = currentSO.FunctionIdentifier;
+            var parameter = CurrentSo.Parameter as BoRefRequestParameters;
+            var functionId = CurrentSo.FunctionIdentifier;
 
             DbC.RequireParameterNotNull(this, parameter);
             DbC.RequireParameterNotNull(this, functionId);
@@ -78,21 +78,21 @@ namespace PelnoLor.Concentration.BO.FunctionalityManagement.FunctionalityManager
                     //Check TpTableInputFormatAreal only (and related)
                     if (cContainer.TripleDataPoints.Length > 13)
                     {
-                        StaticFunctionalityHelper.CreateDataTableWithTripleDataPoints(cContainer, pelnoLorEnvironment.ResourceManager);
+                        StaticFunctionalityHelper.CreateDataTableWithTripleDataPoints(cContainer, PelnoLorEnvironment.ResourceManager);
                         cContainer.TableSelection.IsInputFormatOk.SetValue(true);
 
-                        pelnoLorEnvironment.AreaManager.AreaContainer.SetEnable("TpTableInputFormatAreal", true);
+                        PelnoLorEnvironment.AreaManager.AreaContainer.SetEnable("TpTableInputFormatAreal", true);
                     }
                     else
                     {
                         cContainer.TableSelection.IsInputFormatOk.SetValue(false);
-                        pelnoLorEnvironment.AreaManager.AreaContainer.SetEnable("TpTableInputFormatAreal", false);
+                        PelnoLorEnvironment.AreaManager.AreaContainer.SetEnable("TpTableInputFormatAreal", false);
                     }
                 }
 
                 // A clone is sent back so later changes to the live area container do not alter
                 // what the caller received.
-                cContainer.AreaContainerListItem = (AreaContainerList)pelnoLorEnvironment.AreaManager.AreaContainer.Clone();
+                cContainer.AreaContainerListItem = (AreaContainerList)PelnoLorEnvironment.AreaManager.AreaContainer.Clone();
                 cContainer.AreaContainerListItem.IsDirty = true;
 
                 WriteContainerRequest(cContainer, "SendServiceObjectBack");
@@ -113,7 +113,7 @@ namespace PelnoLor.Concentration.BO.FunctionalityManagement.FunctionalityManager
                     if (container != null)
                     {
                         UserMessage(container, ConcentrationBOResources.Presentation.ErrorMessages.MessageControl.ExcelImportNotSuccessful, BoIncidentSeverity.Standard, this.fileName);
-                        currentSO.SetResult(BrinoLinException.Success);
+                        CurrentSo.SetResult(BrinoLinException.Success);
                         WriteContainerRequest(container, "SendServiceObjectBack");
                     }
                 }
@@ -140,7 +140,7 @@ namespace PelnoLor.Concentration.BO.FunctionalityManagement.FunctionalityManager
                     UserMessage(container, ConcentrationBOResources.Presentation.ErrorMessages.SaveLoad.SaveNotSuccessful, BoIncidentSeverity.Warning, " " + this.fileName + " " + ex.Message);
                 }
 
-                currentSO.SetResult(BrinoLinException.Success);
+                CurrentSo.SetResult(BrinoLinException.Success);
                 WriteContainerRequest(container, "SendServiceObjectBack");
             }
         }
@@ -163,9 +163,9 @@ namespace PelnoLor.Concentration.BO.FunctionalityManagement.FunctionalityManager
                 StaticFunctionalityHelper.CheckAreaFromTabLiquidProperties(container, true);
                 StaticFunctionalityHelper.SetRangeWithtripleDataPoints(container);
 
-                pelnoLorEnvironment.AreaManager.SetAreaEnabledProperty("Export", true);
-                pelnoLorEnvironment.AreaManager.SetAreaEnabledProperty("TpTableBtCalculation", true);
-                pelnoLorEnvironment.AreaManager.SetAreaEnabledProperty("tTableWksArealRef", true);
+                PelnoLorEnvironment.AreaManager.SetAreaEnabledProperty("Export", true);
+                PelnoLorEnvironment.AreaManager.SetAreaEnabledProperty("TpTableBtCalculation", true);
+                PelnoLorEnvironment.AreaManager.SetAreaEnabledProperty("tTableWksArealRef", true);
             }
             else
             {
@@ -181,18 +181,18 @@ namespace PelnoLor.Concentration.BO.FunctionalityManagement.FunctionalityManager
                     UserMessage(container, ConcentrationBOResources.Presentation.ErrorMessages.MessageControl.ExcelImportNotSuccessful, BoIncidentSeverity.Warning, this.fileName);
                 }
 
-                pelnoLorEnvironment.AreaManager.SetAreaEnabledProperty("Export", false);
-                pelnoLorEnvironment.AreaManager.SetAreaEnabledProperty("TpTableBtCalculation", false);
-                pelnoLorEnvironment.AreaManager.SetAreaEnabledProperty("tTableWksArealRef", false);
+                PelnoLorEnvironment.AreaManager.SetAreaEnabledProperty("Export", false);
+                PelnoLorEnvironment.AreaManager.SetAreaEnabledProperty("TpTableBtCalculation", false);
+                PelnoLorEnvironment.AreaManager.SetAreaEnabledProperty("tTableWksArealRef", false);
             }
 
             // The area state is always sent back, after success or failure, as a dirty clone with
             // every changed flag set so the screen refreshes all areas.
-            container.AreasList = pelnoLorEnvironment.AreaManager.AreaContainer.Clone() as IAreaContainerList;
+            container.AreasList = PelnoLorEnvironment.AreaManager.AreaContainer.Clone() as IAreaContainerList;
             container.AreasList.IsDirty = true;
             container.AreasList.SetAllChangedFlags(true);
 
-            currentSO.SetResult(BrinoLinException.Success);
+            CurrentSo.SetResult(BrinoLinException.Success);
             WriteContainerRequest(container, "SendServiceObjectBack");
         }
 
@@ -300,12 +300,12 @@ namespace PelnoLor.Concentration.BO.FunctionalityManagement.FunctionalityManager
                     if (sheetIsOk && (CalcTypes)container.ComboboxDatas.CalculationBase.Selection.BoxedValue != CalcTypes.TABLE4195_TABLE_WITH_FLUID_TEMPERATURE
                         && container.TripleDataPoints.Length > 13)
                     {
-                        StaticFunctionalityHelper.CreateDataTableWithTripleDataPoints(container, pelnoLorEnvironment.ResourceManager);
+                        StaticFunctionalityHelper.CreateDataTableWithTripleDataPoints(container, PelnoLorEnvironment.ResourceManager);
                     }
                     else if (sheetIsOk && (CalcTypes)container.ComboboxDatas.CalculationBase.Selection.BoxedValue == CalcTypes.TABLE4195_TABLE_WITH_FLUID_TEMPERATURE
                          && container.TripleDataPointsFineTuning.Length > 6)
                     {
-                        StaticFunctionalityHelper.BuildDataTableFromTripleDatapointsFineTuning(container, pelnoLorEnvironment.ResourceManager);
+                        StaticFunctionalityHelper.BuildDataTableFromTripleDatapointsFineTuning(container, PelnoLorEnvironment.ResourceManager);
                     }
 
 
@@ -322,7 +322,7 @@ namespace PelnoLor.Concentration.BO.FunctionalityManagement.FunctionalityManager
                 // not rethrown.
                 errorWasHandled = true;
                 BoIncident incident = new BoIncident(BoIncidentSeverity.Fatal, 7);
-                incident.Icon = pelnoLorEnvironment.ResourceManager.GetImage(BaseImageResources.Icons.Tree.Fatal16);
+                incident.Icon = PelnoLorEnvironment.ResourceManager.GetImage(BaseImageResources.Icons.Tree.Fatal16);
                 incident.Error = ex;
                 container.Incidents.AddIncident(incident);
             }
@@ -350,7 +350,7 @@ namespace PelnoLor.Concentration.BO.FunctionalityManagement.FunctionalityManager
             catch (OleDbException exOleDb)
             {
                 UserMessage(container, exOleDb.Message, BoIncidentSeverity.Error);
-                currentSO.SetResult(BrinoLinException.Success);
+                CurrentSo.SetResult(BrinoLinException.Success);
                 WriteContainerRequest(container, "SendServiceObjectBack");
             }
 

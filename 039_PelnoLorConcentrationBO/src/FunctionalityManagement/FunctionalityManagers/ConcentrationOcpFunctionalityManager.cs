@@ -8,7 +8,7 @@ using PelnoLor.Base.BO.Interfaces;
 using PelnoLor.Base.BO.Interfaces.DataModel;
 using PelnoLor.Concentration.BO.Printing;
 using PelnoLor.Concentration.BO.Services;
-using PelnoLor.OCPBase.Interface.Printing;
+using PelnoLor.BaseLib.GBO.Interfaces.Printing;
 
 namespace PelnoLor.Concentration.BO.FunctionalityManagement.FunctionalityManagers
 {
@@ -39,7 +39,7 @@ namespace PelnoLor.Concentration.BO.FunctionalityManagement.FunctionalityManager
 
         protected override IPrintManagerBase CreatePrintManager()
         {
-            return new PrintManager(this.pelnoLorEnvironment, this.dataModelFacade);
+            return new PrintManager(this.PelnoLorEnvironment, this.DataModelFacade);
         }
     }
 }

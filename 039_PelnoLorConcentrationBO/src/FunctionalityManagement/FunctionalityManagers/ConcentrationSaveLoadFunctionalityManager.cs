@@ -1,3 +1,4 @@
+using PelnoLor.Concentration.BO.Data.Processors;
 using System;
 using System.Collections;
 using System.Collections.Generic;
@@ -12,9 +13,8 @@ using PelnoLor.Base.Common.Data.Types.Implementation;
 using PelnoLor.Base.Common.Data.Types.Implementation.Datum;
 using PelnoLor.Base.Common.UserInteraction.Parameters;
 using PelnoLor.Concentration.BO.DataModel.DescriptionModel;
-using PelnoLor.Concentration.BO.DataModel.Data.Processors;
 using PelnoLor.Concentration.BO.DataModel.Data.Helper;
-using PelnoLor.Concentration.BO.Resources.ConcentrationBOResources.Presentation;
+using static PelnoLor.Concentration.BO.Resources.ConcentrationBOResources.Presentation;
 using PelnoLor.Concentration.BO.Sensor;
 using PelnoLor.Concentration.Common.Data.Implementation;
 using PelnoLor.Concentration.Common.Enumeration;
@@ -40,7 +40,7 @@ namespace PelnoLor.Concentration.BO.FunctionalityManagement.FunctionalityManager
             : base(responseSink, pelnoLorEnvironment, dataModelAccess)
         {
             Log.Info(this, "MethodEnter: ctor ConcentrationSaveLoadFunctionalityManager");
-            _saveLoadManager = new SaveLoadManagerConc(pelnoLorEnvironment.ResourceManager);
+            _saveLoadManager = new SaveLoadManagerConc(PelnoLorEnvironment.ResourceManager);
         }
         #endregion constructor
         
@@ -134,12 +134,12 @@ namespace PelnoLor.Concentration.BO.FunctionalityManagement.FunctionalityManager
                         // back to its own point format before building the table.
                         if (((CalcTypes)container.ComboboxDatas.CalculationBase.Selection.BoxedValue) != CalcTypes.FineTuningXDatapointOnly)
                         {
-                            StaticFunctionalityHelper.CreateDataTableWithTripleDataPoints(container, pelnoLorEnvironment.ResourceManager);
+                            StaticFunctionalityHelper.CreateDataTableWithTripleDataPoints(container, PelnoLorEnvironment.ResourceManager);
                         }
                         else
                         {
                             StaticFunctionalityHelper.ConvertTripleDataPointsToFineTuning(container);
-                            StaticFunctionalityHelper.BuildDataTableFromTripleDatapointsFineTuning(container, pelnoLorEnvironment.ResourceManager);
+                            StaticFunctionalityHelper.BuildDataTableFromTripleDatapointsFineTuning(container, PelnoLorEnvironment.ResourceManager);
                         }
 
                         // Diagram curves, including min and max, are switched visible so loaded
@@ -148,7 +148,7 @@ namespace PelnoLor.Concentration.BO.FunctionalityManagement.FunctionalityManager
                         SetToolBarAndControlsEnabled(true);
                         // The area list comes from the environment's area manager rather than the
                         // file, and is marked dirty so it is sent back with the container.
-                        container.AreasList = pelnoLorEnvironment.AreaManager.AreaContainer.Clone() as IAreaContainerList;
+                        container.AreasList = PelnoLorEnvironment.AreaManager.AreaContainer.Clone() as IAreaContainerList;
                         container.AreasList.IsDirty = true;
 
                         UserMessage(container, ConcentrationBOResources.Presentation.ErrorMessages.SaveLoad.LoadSuccessful, BoIncidentSeverity.information, _knownFile);
@@ -220,25 +220,25 @@ namespace PelnoLor.Concentration.BO.FunctionalityManagement.FunctionalityManager
         {
             Log.Info(this, "MethodEnter: SetComboBoxData");
 
-            container.Range.TemperatureUnit.Data.SetValue(ConcentrationBOResources.Presentation.Units.TempUnits.GetTempUnits(pelnoLorEnvironment.ResourceManager));
-            container.Range.DensityUnit.Data.SetValue(ConcentrationBOResources.Presentation.Units.DensityUnits.GetDensityUnits(pelnoLorEnvironment.ResourceManager));
+            container.Range.TemperatureUnit.Data.SetValue(ConcentrationBOResources.Presentation.Units.TempUnits.GetTempUnits(PelnoLorEnvironment.ResourceManager));
+            container.Range.DensityUnit.Data.SetValue(ConcentrationBOResources.Presentation.Units.DensityUnits.GetDensityUnits(PelnoLorEnvironment.ResourceManager));
 
-            container.ComboboxDatas.UserProfile.Data.SetValue(ConcentrationBOResources.Presentation.Lists.GetUserProfiles(pelnoLorEnvironment.ResourceManager));
-            container.ComboboxDatas.CalculationBase.Data.SetValue(ConcentrationBOResources.Presentation.CalcType.GetCalcTypes(pelnoLorEnvironment.ResourceManager));
-            container.ComboboxDatas.DensityCalibration.Data.SetValue(ConcentrationBOResources.Presentation.Lists.GetDensityCalibrations(pelnoLorEnvironment.ResourceManager));
+            container.ComboboxDatas.UserProfile.Data.SetValue(ConcentrationBOResources.Presentation.Lists.GetUserProfiles(PelnoLorEnvironment.ResourceManager));
+            container.ComboboxDatas.CalculationBase.Data.SetValue(ConcentrationBOResources.Presentation.CalcType.GetCalcTypes(PelnoLorEnvironment.ResourceManager));
+            container.ComboboxDatas.DensityCalibration.Data.SetValue(ConcentrationBOResources.Presentation.Lists.GetDensityCalibrations(PelnoLorEnvironment.ResourceManager));
 
             SensorManager sManager = new SensorManager();
             container.ComboboxDatas.SensorSelection.Data.SetValue(sManager.GetAllSensors());
-            container.ComboboxDatas.DiagramSelectedData.Data.SetValue(ConcentrationBOResources.Presentation.CalcType.ErrorPlotData.GetErrorPlotData(pelnoLorEnvironment.ResourceManager));
+            container.ComboboxDatas.DiagramSelectedData.Data.SetValue(ConcentrationBOResources.Presentation.CalcType.ErrorPlotData.GetErrorPlotData(PelnoLorEnvironment.ResourceManager));
 
-            container.TableSelection.InputFormat.Data.SetValue(ConcentrationBOResources.Presentation.Lists.InputFormat.GetImputFormats(pelnoLorEnvironment.ResourceManager));
+            container.TableSelection.InputFormat.Data.SetValue(ConcentrationBOResources.Presentation.Lists.InputFormat.GetImputFormats(PelnoLorEnvironment.ResourceManager));
             
             // Row and column share the same independent-data dictionary instance.
-            IDictionary dictionary = ConcentrationBOResources.Presentation.CalcType.IndependentDatas.GetIndependentData(pelnoLorEnvironment.ResourceManager);
+            IDictionary dictionary = ConcentrationBOResources.Presentation.CalcType.IndependentDatas.GetIndependentData(PelnoLorEnvironment.ResourceManager);
             container.Range.Row.Data.SetValue(dictionary);
             container.Range.Column.Data.SetValue(dictionary);
 
-            IDictionary densityDictionary = ConcentrationBOResources.Presentation.CalcType.IndependentDatas.GetDensity(pelnoLorEnvironment.ResourceManager);
+            IDictionary densityDictionary = ConcentrationBOResources.Presentation.CalcType.IndependentDatas.GetDensity(PelnoLorEnvironment.ResourceManager);
             container.Range.Data.Data.SetValue(densityDictionary);
         }
 

@@ -1,3 +1,4 @@
+using PelnoLor.Concentration.BO.Data.Processors;
 using System.Collections;
 using System.Data;
 
@@ -6,7 +7,6 @@ using BrinoLin.Infrastructure.Exceptions;
 using BrinoLin.Infrastructure.Logging;
 using BrinoLin.Infrastructure.Localization;
 using BrinoLin.Services.Application.UserInteraction.FunctionExecutionService;
-using BrinoLin.Infrastructure.Persistence;
 
 using PelnoLor.Base.BO.FunctionalityManagement.FunctionalityManagers;
 using PelnoLor.Base.BO.Interfaces;
@@ -20,13 +20,8 @@ using PelnoLor.Concentration.Common.Data.Implementation;
 using PelnoLor.Base.BO.Helper;
 using PelnoLor.Concentration.BO.Sensor;
 using PelnoLor.Interface.Data.Types.Implementation;
-using PelnoLor.Concentration.Common.Data.Implementation.DataReference;
-using PelnoLor.Concentration.BO.DataModel.Data.Processors;
 using PelnoLor.Concentration.BO.Resources;
 using PelnoLor.Concentration.BO.DataModel.Data.Helper;
-using PelnoLor.Base.BO.ServiceObjects.Container;
-using PelnoLor.Concentration.Common.Persistence;
-using PelnoLor.Interface.Public;
 
 namespace PelnoLor.Concentration.BO.FunctionalityManagement.FunctionalityManagers
 {
@@ -62,7 +57,7 @@ namespace PelnoLor.Concentration.BO.FunctionalityManagement.FunctionalityManager
             Log.Info(this, "MethodEnter: ctor ConcentrationStartUpFunctionalityManager");
             // The save/load manager uses the environment's resource manager and lives until
             // Dispose.
-            this.saveLoadManager = new SaveLoadManagerConc(pelnoLorEnvironment.ResourceManager);
+            this.saveLoadManager = new SaveLoadManagerConc(PelnoLorEnvironment.ResourceManager);
             // No container is loaded until an activation request brings persisted bytes.
             this.containerLoaded = false;
             this.sensorManager = new SensorManager();
@@ -96,11 +91,11 @@ namespace PelnoLor.Concentration.BO.FunctionalityManagement.FunctionalityManager
 
             // Without a resource manager nothing is localized and the dirty flags below are not
             // set.
-            if (this.pelnoLorEnvironment.ResourceManager != null)
+            if (this.PelnoLorEnvironment.ResourceManager != null)
             {
                 foreach (LocalizedString labelCaption in labelCaptionsStrings)
                 {
-                    StringData textStr = new StringData(labelCaption.Id, this.pelnoLorEnvironment.ResourceManager.GetString(labelCaption));
+                    StringData textStr = new StringData(labelCaption.Id, this.PelnoLorEnvironment.ResourceManager.GetString(labelCaption));
                     container.LabelsAndCaptions.SetLabelOrCaption(textStr);
                 }
 
@@ -116,12 +111,12 @@ namespace PelnoLor.Concentration.BO.FunctionalityManagement.FunctionalityManager
                         // duplicate keys do not create a second entry.
                         if (container.ToolTips.Contains(toolTip) == false)
                         {
-                            StringData textStr = new StringData(toolTip, this.pelnoLorEnvironment.ResourceManager.GetString(labelCaption));
+                            StringData textStr = new StringData(toolTip, this.PelnoLorEnvironment.ResourceManager.GetString(labelCaption));
                             container.ToolTips.SetLabelOrCaption(textStr);
                         }
                         else
                         {
-                            container.ToolTips.UpdateLabelOrCaption(toolTip, this.pelnoLorEnvironment.ResourceManager.GetString(labelCaption));
+                            container.ToolTips.UpdateLabelOrCaption(toolTip, this.PelnoLorEnvironment.ResourceManager.GetString(labelCaption));
                         }
                     }
                 }
@@ -193,18 +188,18 @@ namespace PelnoLor.Concentration.BO.FunctionalityManagement.FunctionalityManager
             DeactivateServiceObject deactivateServiceObject =
                 new DeactivateServiceObject(
                     new DeactivateServiceObject(
-                        this.currentSO.requestId,
-                        this.currentSO.FunctionIdentifier,
+                        this.CurrentSo.requestId,
+                        this.CurrentSo.FunctionIdentifier,
                         requestParams,
-                        this.currentSO.ComponentName,
-                        this.currentSO.SessionCookie),
+                        this.CurrentSo.ComponentName,
+                        this.CurrentSo.SessionCookie),
                     new LifeCycleState(LifeCycleStates.CAN_DEACTIVATE));
 
             deactivateServiceObject.SetResult(BrinoLinException.Success);
-            this.sink.FromFM(deactivateServiceObject);
+            this.Sink.FromFM(deactivateServiceObject);
             // The current service object is cleared before NextExecute so the next queued request
             // can be taken up.
-            this.currentSO = null;
+            this.CurrentSo = null;
             this.NextExecute();
         }
 
@@ -279,7 +274,7 @@ namespace PelnoLor.Concentration.BO.FunctionalityManagement.FunctionalityManager
                     // A function execution request is answered at once with success and the
                     // POST_EXECUTE state.
                     serviceObject.SetResult(BrinoLinException.Success);
-                    this.sink.FromFM(
+                    this.Sink.FromFM(
                         new FunctionExecutionServiceObject(
                             serviceObject as FunctionExecutionServiceObject,
                             new FunctionExecutionState(FunctionExecutionStates.POST_EXECUTE)));
@@ -365,13 +360,13 @@ namespace PelnoLor.Concentration.BO.FunctionalityManagement.FunctionalityManager
             // Create
             if ((int)container.ComboboxDatas.CalculationBase.Selection.BoxedValue != 2)
             {
-                StaticFunctionalityHelper.CreateDataTableWithTripleDataPoints(container, this.pelnoLorEnvironment.ResourceManager);
+                StaticFunctionalityHelper.CreateDataTableWithTripleDataPoints(container, this.PelnoLorEnvironment.ResourceManager);
             }
 
             // Fill data containers
             else
             {
-                container.DataTableContainer.SetValue(StaticFunctionalityHelper.CreateDataTableForFineTuning(this.pelnoLorEnvironment.ResourceManager));
+                container.DataTableContainer.SetValue(StaticFunctionalityHelper.CreateDataTableForFineTuning(this.PelnoLorEnvironment.ResourceManager));
             }
         }
 
@@ -399,7 +394,7 @@ namespace PelnoLor.Concentration.BO.FunctionalityManagement.FunctionalityManager
 
             // start data table
             DataTable dataTable = StaticFunctionalityHelper.CreateDataTable(
-                (Concentration.Common.Enumeration.InputFormat)container.TableSelection.InputFormat.Selection.BoxedValue, this.pelnoLorEnvironment.ResourceManager);
+                (Concentration.Common.Enumeration.InputFormat)container.TableSelection.InputFormat.Selection.BoxedValue, this.PelnoLorEnvironment.ResourceManager);
             container.DataTableContainer.SetValue(dataTable);
 
             // input enabling
@@ -415,20 +410,20 @@ namespace PelnoLor.Concentration.BO.FunctionalityManagement.FunctionalityManager
         {
             Log.Info(this, "MethodEnter: SetComboBoxData");
 
-            container.ComboboxDatas.UserProfile.Data.SetValue(ConcentrationBOResources.Presentation.Lists.GetUserProfiles(this.pelnoLorEnvironment.ResourceManager));
-            container.ComboboxDatas.CalculationBase.Data.SetValue(ConcentrationBOResources.Presentation.CalcType.GetCalcTypes(this.pelnoLorEnvironment.ResourceManager));
-            container.ComboboxDatas.DensityCalibration.Data.SetValue(ConcentrationBOResources.Presentation.Lists.GetDensityCalibrations(this.pelnoLorEnvironment.ResourceManager));
+            container.ComboboxDatas.UserProfile.Data.SetValue(ConcentrationBOResources.Presentation.Lists.GetUserProfiles(this.PelnoLorEnvironment.ResourceManager));
+            container.ComboboxDatas.CalculationBase.Data.SetValue(ConcentrationBOResources.Presentation.CalcType.GetCalcTypes(this.PelnoLorEnvironment.ResourceManager));
+            container.ComboboxDatas.DensityCalibration.Data.SetValue(ConcentrationBOResources.Presentation.Lists.GetDensityCalibrations(this.PelnoLorEnvironment.ResourceManager));
             container.ComboboxDatas.SensorSelection.Data.SetValue(this.sensorManager.GetAllSensors());
-            container.ComboboxDatas.DiagramSelectedData.Data.SetValue(ConcentrationBOResources.Presentation.CalcType.ErrorPlotData.GetErrorPlotData(this.pelnoLorEnvironment.ResourceManager));
+            container.ComboboxDatas.DiagramSelectedData.Data.SetValue(ConcentrationBOResources.Presentation.CalcType.ErrorPlotData.GetErrorPlotData(this.PelnoLorEnvironment.ResourceManager));
 
-            container.TableSelection.InputFormat.Data.SetValue(ConcentrationBOResources.Presentation.Lists.InputFormat.GetImputFormats(this.pelnoLorEnvironment.ResourceManager));
+            container.TableSelection.InputFormat.Data.SetValue(ConcentrationBOResources.Presentation.Lists.InputFormat.GetImputFormats(this.PelnoLorEnvironment.ResourceManager));
 
             // Row and column offer the same list of independent quantities, so one dictionary
             // serves both.
-            IDictionary independentDataDictionary = ConcentrationBOResources.Presentation.CalcType.IndependentDatas.GetIndependentData(this.pelnoLorEnvironment.ResourceManager);
+            IDictionary independentDataDictionary = ConcentrationBOResources.Presentation.CalcType.IndependentDatas.GetIndependentData(this.PelnoLorEnvironment.ResourceManager);
             container.Range.Row.Data.SetValue(independentDataDictionary);
             container.Range.Column.Data.SetValue(independentDataDictionary);
-            IDictionary densityDictionary = ConcentrationBOResources.Presentation.CalcType.IndependentDatas.GetDensity(this.pelnoLorEnvironment.ResourceManager);
+            IDictionary densityDictionary = ConcentrationBOResources.Presentation.CalcType.IndependentDatas.GetDensity(this.PelnoLorEnvironment.ResourceManager);
             container.Range.Data.Data.SetValue(densityDictionary);
         }
 
@@ -447,7 +442,7 @@ namespace PelnoLor.Concentration.BO.FunctionalityManagement.FunctionalityManager
             container.ComboboxDatas.DensityCalibration.Selection.SetValue(PelnoLor.Concentration.Common.Enumeration.CalibrationSatus.NONE);
 
             // area methods
-            this.pelnoLorEnvironment.AreaManager.SetAreaEnabledProperty("TpSettingsFieldDensityAdjustment", false);
+            this.PelnoLorEnvironment.AreaManager.SetAreaEnabledProperty("TpSettingsFieldDensityAdjustment", false);
         }
 
         /// <summary>

@@ -90,7 +90,7 @@ namespace PelnoLor.Concentration.BO.FunctionalityManagement.FunctionalityManager
                     // A table that parses cleanly still counts as invalid with 13 or fewer points;
                     // this standard calculation needs at least 14.
                     dataTableValid = newTriplePoints.Count > 13;
-                    StaticFunctionalityHelper.CreateDataTableWithTripleDataPoints(container, this.pelnoLorEnvironment.ResourceManager);
+                    StaticFunctionalityHelper.CreateDataTableWithTripleDataPoints(container, this.PelnoLorEnvironment.ResourceManager);
                 }
                 else
                 {
@@ -101,7 +101,7 @@ namespace PelnoLor.Concentration.BO.FunctionalityManagement.FunctionalityManager
                     }
                     // Fine tuning needs fewer points: at least 7, so 6 or fewer rejects the table.
                     dataTableValid = newTriplePoints.Count > 6;
-                    StaticFunctionalityHelper.BuildDataTableFromTripleDatapointsFineTuning(container, this.pelnoLorEnvironment.ResourceManager);
+                    StaticFunctionalityHelper.BuildDataTableFromTripleDatapointsFineTuning(container, this.PelnoLorEnvironment.ResourceManager);
                 }
             }
 
@@ -117,12 +117,12 @@ namespace PelnoLor.Concentration.BO.FunctionalityManagement.FunctionalityManager
             container.TableSelection.IsInputFormatOk.SetValue(dataTableValid);
 
             //Set Areas in AreaContainer enabled
-            this.pelnoLorEnvironment.AreaManager.AreaContainer.SetEnable("Export", dataTableValid);
-            this.pelnoLorEnvironment.AreaManager.AreaContainer.SetEnable("TpTableInputFormatAreal", dataTableValid);
-            this.pelnoLorEnvironment.AreaManager.AreaContainer.SetEnable("TpTableBtCalculation", dataTableValid);
+            this.PelnoLorEnvironment.AreaManager.AreaContainer.SetEnable("Export", dataTableValid);
+            this.PelnoLorEnvironment.AreaManager.AreaContainer.SetEnable("TpTableInputFormatAreal", dataTableValid);
+            this.PelnoLorEnvironment.AreaManager.AreaContainer.SetEnable("TpTableBtCalculation", dataTableValid);
             // A clone of the area state goes into the container and is marked dirty, so the enable
             // changes are sent back with it.
-            container.AreaContainerListItem = (AreaContainerList)this.pelnoLorEnvironment.AreaManager.AreaContainer.Clone();
+            container.AreaContainerListItem = (AreaContainerList)this.PelnoLorEnvironment.AreaManager.AreaContainer.Clone();
             container.AreaContainerListItem.IsDirty = true;
             this.WriteContainerRequest(container, "SendServiceObjectBack");
         }
@@ -467,7 +467,7 @@ namespace PelnoLor.Concentration.BO.FunctionalityManagement.FunctionalityManager
                     dataTable.Clear();
                     dataTable.Dispose();
                     container.DataTableContainer.SetValue(
-                        StaticFunctionalityHelper.CreateDataTable(InputFormat.List, this.pelnoLorEnvironment.ResourceManager));
+                        StaticFunctionalityHelper.CreateDataTable(InputFormat.List, this.PelnoLorEnvironment.ResourceManager));
                 }
                 
             }
@@ -480,7 +480,7 @@ namespace PelnoLor.Concentration.BO.FunctionalityManagement.FunctionalityManager
                     var i = column + 1;
                     StaticFunctionalityHelper.CreateColumnAndAddToTable(
                         dataTable,
-                        this.pelnoLorEnvironment.ResourceManager.GetString(
+                        this.PelnoLorEnvironment.ResourceManager.GetString(
                             PelnoLor.Concentration.BO.Resources.ConcentrationBOResources.Presentation.ErrorMessages
                                 .MessageControl.Column) + " " + i);
                 }

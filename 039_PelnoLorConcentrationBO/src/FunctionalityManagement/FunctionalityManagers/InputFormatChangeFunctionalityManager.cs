@@ -42,11 +42,11 @@ namespace PelnoLor.Concentration.BO.FunctionalityManagement.FunctionalityManager
             // The format is stored before the labels and the table are rebuilt, so both helpers
             // see the new selection.
             container.TableSelection.InputFormat.Selection.SetValue(requestParameters.BoxedValue);
-            if ((InputFormat)requestParameters.BoxedValue == InputFormat.List) StaticFunctionalityHelper.SetLableNamesForList(container, this.pelnoLorEnvironment.ResourceManager);
-            else StaticFunctionalityHelper.SetLableNamesForMatrixInputFormat(container, this.pelnoLorEnvironment.ResourceManager);
+            if ((InputFormat)requestParameters.BoxedValue == InputFormat.List) StaticFunctionalityHelper.SetLableNamesForList(container, this.PelnoLorEnvironment.ResourceManager);
+            else StaticFunctionalityHelper.SetLableNamesForMatrixInputFormat(container, this.PelnoLorEnvironment.ResourceManager);
             // The table is always rebuilt from the stored triple points, whichever format is
             // chosen, so the data entered is kept when the layout changes.
-            StaticFunctionalityHelper.CreateDataTableWithTripleDataPoints(container, this.pelnoLorEnvironment.ResourceManager);
+            StaticFunctionalityHelper.CreateDataTableWithTripleDataPoints(container, this.PelnoLorEnvironment.ResourceManager);
             // The updated container is written back with the same request as the table analysis
             // uses.
             this.WriteContainerRequest(container, "SendServiceObjectBack");

@@ -71,7 +71,7 @@ namespace PelnoLor.Concentration.BO.FunctionalityManagement.FunctionalityManager
         if (((DataTable)container.DataTableContainer.BoxedValue) == null)
         {
           dataTable = StaticFunctionalityHelper.CreateDataTable((InputFormat)container.TableSelection.InputFormat.Selection.BoxedValue,
-            pelnoLorEnvironment.ResourceManager);
+            PelnoLorEnvironment.ResourceManager);
           container.DataTableContainer.SetValue(dataTable);
         }
         else
@@ -177,7 +177,7 @@ namespace PelnoLor.Concentration.BO.FunctionalityManagement.FunctionalityManager
 
       // Completion is reported for both outcomes, but execution only continues after a positive
       // answer, once the service object is memorized.
-      sink.FromFM(new FunctionExecutionServiceObject(FESO, new FunctionExecutionState(FunctionExecutionStates.completed)));
+      Sink.FromFM(new FunctionExecutionServiceObject(FESO, new FunctionExecutionState(FunctionExecutionStates.completed)));
       if (possible)
         NextExecute();
     }
@@ -188,7 +188,7 @@ namespace PelnoLor.Concentration.BO.FunctionalityManagement.FunctionalityManager
     /// </summary>
     /// <param name="container">The con.</param>
     /// <param name="state">The state.</param>
-    protected override void OnReadedContainer(BoDataContainerBase container, object state)
+    protected override void OnReadContainerResponse(BoDataContainerBase container, object state)
     {
       Log.Info(this, "MethodEnter: OnReadedContainer");
       ConcentrationDataContainer con = (ConcentrationDataContainer)container;
@@ -201,7 +201,7 @@ namespace PelnoLor.Concentration.BO.FunctionalityManagement.FunctionalityManager
     protected override void ExecuteFunction(ConcentrationDataContainer container)
     {
       // Works on the service object memorized by CanExecute, not on one passed in.
-      ServiceParameter[] pList = ((ServiceObject)currentSO).Data as ServiceParameter[];
+      ServiceParameter[] pList = ((ServiceObject)CurrentSo).Data as ServiceParameter[];
 
       ClipboardRequestParameters requestparameters = null;
       FunctionIdentifier functionidentifier = null;
@@ -264,7 +264,7 @@ namespace PelnoLor.Concentration.BO.FunctionalityManagement.FunctionalityManager
           int colNumber = dataTable.Columns.Count + 1;
           StaticFunctionalityHelper.CreateColumnAndAddToTable
             (dataTable,
-             pelnoLorEnvironment.ResourceManager.GetString(PelnoLor.Concentration.BO.Resources.ConcentrationBOResources.Presentation.ErrorMessages.MessageControl.Column) + " " + colNumber);
+             PelnoLorEnvironment.ResourceManager.GetString(PelnoLor.Concentration.BO.Resources.ConcentrationBOResources.Presentation.ErrorMessages.MessageControl.Column) + " " + colNumber);
         }
 
         for (int l = 0; l < dataArrayList.Count; l++)

@@ -81,7 +81,7 @@ namespace PelnoLor.Concentration.BO.FunctionalityManagement.FunctionalityManager
             parameter.WithChildren = false;
             parameter.Response = callback;
             parameter.Online = IsOnline;
-            dataModelFacade.Read(parameter, false);
+            DataModelFacade.Read(parameter, false);
         }
 
         /// <summary>
@@ -105,42 +105,42 @@ namespace PelnoLor.Concentration.BO.FunctionalityManagement.FunctionalityManager
                     // Case 0 has no earlier value to store; it only starts the chain with A0. A0
                     // to A4 are stored unscaled.
                     ReadCoefficientsRequest(container, userProfile.ParameterStringA0, 1);
-                    SendProgress(10, currentSO);
+                    SendProgress(10, CurrentSo);
                     break;
 
                 // Reading coefficient A1
                 case 1:
                     container.DeviceCoefficientsData.A0.SetValue(readedValue);
                     ReadCoefficientsRequest(container, userProfile.ParameterStringA1, 2);
-                    SendProgress(18, currentSO);
+                    SendProgress(18, CurrentSo);
                     break;
 
                 // Reading coefficient A2
                 case 2:
                     container.DeviceCoefficientsData.A1.SetValue(readedValue);
                     ReadCoefficientsRequest(container, userProfile.ParameterStringA2, 3);
-                    SendProgress(26, currentSO);
+                    SendProgress(26, CurrentSo);
                     break;
 
                 // Reading coefficient A3
                 case 3:
                     container.DeviceCoefficientsData.A2.SetValue(readedValue);
                     ReadCoefficientsRequest(container, userProfile.ParameterStringA3, 4);
-                    SendProgress(34, currentSO);
+                    SendProgress(34, CurrentSo);
                     break;
 
                 // Reading coefficient A4
                 case 4:
                     container.DeviceCoefficientsData.A3.SetValue(readedValue);
                     ReadCoefficientsRequest(container, userProfile.ParameterStringA4, 5);
-                    SendProgress(42, currentSO);
+                    SendProgress(42, CurrentSo);
                     break;
 
                 // Reading coefficient B1
                 case 5:
                     container.DeviceCoefficientsData.A4.SetValue(readedValue);
                     ReadCoefficientsRequest(container, userProfile.ParameterStringB1, 6);
-                    SendProgress(50, currentSO);
+                    SendProgress(50, CurrentSo);
                     break;
 
                 // Reading coefficient B2
@@ -150,21 +150,21 @@ namespace PelnoLor.Concentration.BO.FunctionalityManagement.FunctionalityManager
                     // B2.
                     container.DeviceCoefficientsData.B1.SetValue(readedValue / Math.Pow(10, 3));
                     ReadCoefficientsRequest(container, userProfile.ParameterStringB2, 7);
-                    SendProgress(58, currentSO);
+                    SendProgress(58, CurrentSo);
                     break;
 
                 // Reading coefficient B3
                 case 7:
                     container.DeviceCoefficientsData.B2.SetValue(readedValue / Math.Pow(10, 6));
                     ReadCoefficientsRequest(container, userProfile.ParameterStringB3, 8);
-                    SendProgress(66, currentSO);
+                    SendProgress(66, CurrentSo);
                     break;
 
                 // Reading coefficient D1
                 case 8:
                     container.DeviceCoefficientsData.B3.SetValue(readedValue / Math.Pow(10, 9));
                     ReadCoefficientsRequest(container, userProfile.ParameterStringD1, 9);
-                    SendProgress(74, currentSO);
+                    SendProgress(74, CurrentSo);
                     break;
 
                 // Reading coefficient D2
@@ -174,29 +174,29 @@ namespace PelnoLor.Concentration.BO.FunctionalityManagement.FunctionalityManager
                     // order and must stay paired with their coefficient.
                     container.DeviceCoefficientsData.D1.SetValue(readedValue / Math.Pow(10, 2));
                     ReadCoefficientsRequest(container, userProfile.ParameterStringD2, 10);
-                    SendProgress(82, currentSO);
+                    SendProgress(82, CurrentSo);
                     break;
 
                 // Reading coefficient D3
                 case 10:
                     container.DeviceCoefficientsData.D2.SetValue(readedValue / Math.Pow(10, 4));
                     ReadCoefficientsRequest(container, userProfile.ParameterStringD3, 11);
-                    SendProgress(88, currentSO);
+                    SendProgress(88, CurrentSo);
                     break;
 
                 // Reading coefficient D4
                 case 11:
                     container.DeviceCoefficientsData.D3.SetValue(readedValue / Math.Pow(10, 3));
                     ReadCoefficientsRequest(container, userProfile.ParameterStringD4, 12);
-                    SendProgress(95, currentSO);
+                    SendProgress(95, CurrentSo);
                     break;
 
                 // Progress reaches 100 before D4 is stored and the user is told; no further
                 // request is made, which ends the chain.
                 case 12:
-                    SendProgress(100, currentSO);
+                    SendProgress(100, CurrentSo);
                     container.DeviceCoefficientsData.D4.SetValue(readedValue / Math.Pow(10, 5));
-                    this.UserMessage(container, this.pelnoLorEnvironment.ResourceManager.GetString(PelnoLor.Concentration.BO.Resources.ConcentrationBOResources.Presentation.ErrorMessages.SaveLoad.ReadingToDeviceComplete), BrinoLin.Base.Common.Data.Types.Enumeration.BoIncidentSeverity.Information);
+                    this.UserMessage(container, this.PelnoLorEnvironment.ResourceManager.GetString(PelnoLor.Concentration.BO.Resources.ConcentrationBOResources.Presentation.ErrorMessages.SaveLoad.ReadingToDeviceComplete), BrinoLin.Base.Common.Data.Types.Enumeration.BoIncidentSeverity.Information);
                     this.SetUnitDependentControlsEnabled(container);
                     break;
             }
@@ -242,7 +242,7 @@ namespace PelnoLor.Concentration.BO.FunctionalityManagement.FunctionalityManager
                 // chain before the action is cancelled.
                 this.currentAccessState = ParameterWriteReadStates.Error;
                
-                this.UserMessage(container, this.pelnoLorEnvironment.ResourceManager.GetString(PelnoLor.Concentration.BO.Resources.ConcentrationBOResources.Presentation.ErrorMessages.SaveLoad.ReadingToDeviceNotComplete), BrinoLin.Base.Common.Data.Types.Enumeration.BoIncidentSeverity.Error);
+                this.UserMessage(container, this.PelnoLorEnvironment.ResourceManager.GetString(PelnoLor.Concentration.BO.Resources.ConcentrationBOResources.Presentation.ErrorMessages.SaveLoad.ReadingToDeviceNotComplete), BrinoLin.Base.Common.Data.Types.Enumeration.BoIncidentSeverity.Error);
                 this.CancelAction(container);
             }
         }

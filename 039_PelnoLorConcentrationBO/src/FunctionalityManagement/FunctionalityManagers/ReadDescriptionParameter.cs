@@ -1,8 +1,6 @@
-using BrinoLin.Infrastructure.BasicOperations.Basic.IO;
 using BrinoLin.Infrastructure.DesignByContract;
 using BrinoLin.Infrastructure.Logging;
 using BrinoLin.Services.Application.DataAccess.DataAccessService;
-using BrinoLin.Services.Application.DataAccess.DataAccessService.ValuesCoding;
 using BrinoLin.Services.Application.UserInteraction.FunctionExecutionService;
 using PelnoLor.Base.BO.Data.Helper;
 using PelnoLor.Base.BO.DataModel;
@@ -11,47 +9,15 @@ using PelnoLor.Base.BO.Helper;
 using PelnoLor.Base.BO.Interfaces;
 using PelnoLor.Base.BO.Interfaces.DataModel;
 using PelnoLor.Base.BO.ServiceObjects;
-using PelnoLor.Base.Common.Data.Enumeration;
 using PelnoLor.Base.Common.Data.Types.Implementation;
-using PelnoLor.Base.Common.Data.Types.Interfaces.Basics.Datum.Collection;
-using PelnoLor.Base.Common.Data.Types.Interfaces.Datum;
-using PelnoLor.Base.Common.Enumeration;
 using PelnoLor.Base.Common.UserInteraction.Parameters;
-using PelnoLor.Core.ServiceObjects;
-using PelnoLor.OCPBase.BO.CommonModuleCompatibility;
-using PelnoLor.OCPBase.Data.Enumerations;
-using PelnoLor.OCPBase.Data.Types.Interfaces.Basics;
-using PelnoLor.OCPBase.Data.Types.Interfaces.Basics.Base.DataItems;
-using PelnoLor.OCPBase.Data.Types.Interfaces.Datum;
-using PelnoLor.OCPBase.Data.Types.Interfaces.Datum.Collection;
-using PelnoLor.OCPBase.Data.Types.Interfaces.Datum.Collection.DeviceInformation;
-using PelnoLor.OCPBase.Data.Types.Interfaces.Datum.Collection.ProcessValues;
-using PelnoLor.OCPBase.Data.Types.Interfaces.Datum.Document;
-using PelnoLor.OCPBase.Data.Types.Interfaces.Datum.Implementation.DiagramEditor;
-using PelnoLor.OCPBase.Data.Types.Interfaces.Datum.Implementation.DiagramEditor.Area;
-using PelnoLor.OCPBase.Data.Types.Interfaces.Datum.Implementation.Selection;
-using IXRORO.Calculation.FluidType.DewPoint;
-using IXRORO.Common.FieldUnit;
 using IXRORO.Common;
-using IXRORO.Common.FluidType.Calculation;
-using IXRORO.Common.FunctionalityManagement.FunctionalityManagrs;
-using IXRORO.Common.SilNumberConverter.DDD;
-using IXRORO.Common.UI.Grid;
-using IXRORO.ComponentLayer.BO.DataContainers.Grid;
-using IXRORO.ComponentLayer.BO.DataContainers.Selection;
-using IXRORO.ComponentLayer.BO.DataContainers.SimpleDataTypes;
 using IXRORO.Interface;
 using PelnoLor.Concentration.BO.DataModel.Data;
-using PelnoLor.Concentration.BO.DataModel.Data.Helper.FineTuning;
 using PelnoLor.Concentration.BO.DataModel.Data.Helper;
 using PelnoLor.Concentration.BO.DataModel.DescriptionModel;
-using PelnoLor.Concentration.BO.FunctionalityManagement.Data;
-using PelnoLor.Concentration.BO.FunctionalityManagement.Helper;
-using PelnoLor.Concentration.BO.FunctionalityManagement.Interfaces;
-using PelnoLor.Concentration.BO.FunctionalityManagement.Message;
 using PelnoLor.Concentration.Common.Data.Implementation;
 using PelnoLor.Concentration.Common.Enumeration;
-using PelnoLor.Interface.Data.Types.Interfaces.Datum.Implementation;
 using System;
 using System.Collections;
 
@@ -82,7 +48,7 @@ namespace PelnoLor.Concentration.BO.FunctionalityManagement.FunctionalityManager
 			Log.Notice(this, string.Format("DoExecute: {0}", serviceObject));
 			if (serviceObject as FunctionExecutionServiceObject != null)
 			{
-				currentSO = (FunctionExecutionServiceObject)serviceObject;
+				CurrentSo = (FunctionExecutionServiceObject)serviceObject;
 				// Values from an earlier run are dropped before a new read starts.
 				deviceModelParameter.Clear();
 				// The description is read first; its response then starts the container read that
@@ -169,7 +135,7 @@ namespace PelnoLor.Concentration.BO.FunctionalityManagement.FunctionalityManager
 			parameter.WithChildren = false;
 			parameter.Response = callback;
 			parameter.Online = IsOnline;
-			((IDataModelController)dataModelFacade).Read(parameter, false);
+			((IDataModelController)DataModelFacade).Read(parameter, false);
 		}
 
 		private void ReadDataAccessResponse(int invokeId, object[] values, Exception resultCodes, object state)
@@ -208,14 +174,14 @@ namespace PelnoLor.Concentration.BO.FunctionalityManagement.FunctionalityManager
 					deviceModelParameter.Add(parameterVariable, deviceModelControlDataEDD);
 
 				// Progress
-				if (currentSO as FunctionExecutionServiceObject != null)
+				if (CurrentSo as FunctionExecutionServiceObject != null)
 				{
 					// Progress is the share of description parameters that have answered at least
 					// once, e.g. 3 of 12 answered gives 25.0, sent as 25; a repeated answer for
 					// the same parameter does not raise it.
 					double progress = (100.0 * parameterQueue.Count / description.Parameters.Parameters.Count);
 					uint progress2 = System.Convert.ToUInt32(progress);
-					SendProgress(progress2, currentSO);
+					SendProgress(progress2, CurrentSo);
 				}
 
 				// Set devicemodeldata
@@ -237,15 +203,15 @@ namespace PelnoLor.Concentration.BO.FunctionalityManagement.FunctionalityManager
 			Log.Info(this, "MethodEnter: ExecuteFunction");
 			// Only the new command, arriving during a function execution, resets the container;
 			// any other data reference is ignored.
-			if (this.currentSO as FunctionExecutionServiceObject != null && requestParameters.DataReferences.Equals("fmNewButton"))
+			if (this.CurrentSo as FunctionExecutionServiceObject != null && requestParameters.DataReferences.Equals("fmNewButton"))
 			{
 				// The queue is emptied first so progress and the completion check start again from
 				// zero for the read that follows.
 				this.parameterQueue.Clear();
-				this.pelnoLorEnvironment.AreaManager.SetAreaEnabledProperty("TpTableBtCalculation", false);
+				this.PelnoLorEnvironment.AreaManager.SetAreaEnabledProperty("TpTableBtCalculation", false);
 				// A clone of the area container is taken so later edits to the container do not
 				// change the manager's own areas.
-				container.AreasList = (((ICloneable)this.pelnoLorEnvironment.AreaManager.AreaContainer).Clone() as IAreaContainerList);
+				container.AreasList = (((ICloneable)this.PelnoLorEnvironment.AreaManager.AreaContainer).Clone() as IAreaContainerList);
 				container.AreasList.IsDirty = true;
 				container.AreaContainerListItem.IsDirty = true;
 				
@@ -265,7 +231,7 @@ namespace PelnoLor.Concentration.BO.FunctionalityManagement.FunctionalityManager
 				//save data
 				System.Data.DataTable dt = StaticFunctionalityHelper.CreateDataTable(
 					(InputFormat)container.TableSelection.InputFormat.Selection.BoxedValue,
-					pelnoLorEnvironment.ResourceManager);
+					PelnoLorEnvironment.ResourceManager);
 				container.DataTableContainer.SetValue(dt);
 
 				// After the reset, all parameters are read again from the device into the fresh

@@ -49,7 +49,7 @@ namespace PelnoLor.Concentration.BO.FunctionalityManagement.FunctionalityManager
             // during a transfer.
             EHNotification notify = new EHNotification(ConnectionStateNotification);
             EHNotificationCallback notifyCall = new EHNotificationCallback(notify,null, 12341982);
-            dataModelFacade.RegisterOnEnvironmentPropertiesChangedEvent(notifyCall);
+            DataModelFacade.RegisterOnEnvironmentPropertiesChangedEvent(notifyCall);
 
 
             currentAccessState = Concentration.BO.DataModel.Data.Enums.ParameterWriteReadStates.Idle;
@@ -70,7 +70,7 @@ namespace PelnoLor.Concentration.BO.FunctionalityManagement.FunctionalityManager
             Log.Info(this, "MethodEnter: CancelAction");
 
             // Cancelling with no operation in progress does nothing.
-            if (currentSO != null)
+            if (CurrentSo != null)
             {
                 // Error is set first, so a description response still pending sends the container
                 // back instead of starting the coefficient transfer.
@@ -81,7 +81,7 @@ namespace PelnoLor.Concentration.BO.FunctionalityManagement.FunctionalityManager
                 SetUnitDependentControlsEnabled(container);
 
                 // Progress is reported as 100 even on cancel, so the progress display closes.
-                SendProgress(100, currentSO);
+                SendProgress(100, CurrentSo);
                 WriteContainerRequest(container, "SendServiceObjectBack");
             }
         }
@@ -100,9 +100,9 @@ namespace PelnoLor.Concentration.BO.FunctionalityManagement.FunctionalityManager
                 case ConcentrationUnits.diaperWidthDimensionlessDrySAP_concentrationDimensions:
                 case ConcentrationUnits.diaperWidth1_ConcentrationDimensions:
                 case ConcentrationUnits.diaperWidth1_dimensionlessDrySAP:
-                    pelnoLorEnvironment.AreaManager.SetAreaEnabledProperty("Calculate", false);
-                    pelnoLorEnvironment.AreaManager.SetAreaEnabledProperty("tpSettingsOpRange", false);
-                    pelnoLorEnvironment.AreaManager.SetAreaEnabledProperty("CalculationPrecondition", false);
+                    PelnoLorEnvironment.AreaManager.SetAreaEnabledProperty("Calculate", false);
+                    PelnoLorEnvironment.AreaManager.SetAreaEnabledProperty("tpSettingsOpRange", false);
+                    PelnoLorEnvironment.AreaManager.SetAreaEnabledProperty("CalculationPrecondition", false);
                     break;
                 case ConcentrationUnits.Off:
                 case ConcentrationUnits.pH_concentrationDimensions:
@@ -116,7 +116,7 @@ namespace PelnoLor.Concentration.BO.FunctionalityManagement.FunctionalityManager
             }
             // The container gets a clone of the current area state, marked dirty and changed, so
             // the enable flags set above are written back with it.
-            container.AreasList = ((ICloneable)pelnoLorEnvironment.AreaManager.AreaContainer).Clone() as IAreaContainerList;
+            container.AreasList = ((ICloneable)PelnoLorEnvironment.AreaManager.AreaContainer).Clone() as IAreaContainerList;
             container.AreasList.IsDirty = true;
             container.AreasList.SetAllChangedFlags(true);
 
@@ -143,9 +143,9 @@ namespace PelnoLor.Concentration.BO.FunctionalityManagement.FunctionalityManager
             // Sequence: remember the service object, mark Start, report 2%, read the container,
             // disable the UI and write it back (4%), complete the request, then execute (8%), read
             // the description and read or write coefficients.
-            currentSO = (BrinoLinServiceObject)serviceObject;
+            CurrentSo = (BrinoLinServiceObject)serviceObject;
             currentAccessState = ParameterWriteReadStates.Start;
-            SendProgress(2, currentSO);
+            SendProgress(2, CurrentSo);
             ReadBeforeContainerRequest(null);
         }
 
@@ -162,7 +162,7 @@ namespace PelnoLor.Concentration.BO.FunctionalityManagement.FunctionalityManager
             // user cannot change settings during the transfer.
             SetToolBarAndControlsEnabled(false);
 
-            container.AreasList = ((ICloneable)pelnoLorEnvironment.AreaManager.AreaContainer).Clone() as IAreaContainerList;
+            container.AreasList = ((ICloneable)PelnoLorEnvironment.AreaManager.AreaContainer).Clone() as IAreaContainerList;
             container.AreasList.IsDirty = true;
             container.AreaContainerListItem.IsDirty = true;
             WriteContainerBeforeRequest(container,null);
@@ -182,7 +182,7 @@ namespace PelnoLor.Concentration.BO.FunctionalityManagement.FunctionalityManager
 
             // A clone is written, so later changes to the local container are not part of this
             // request.
-            dataModelFacade.Write(parameters,
+            DataModelFacade.Write(parameters,
                                   new BoDataContainerBaseElement(container.Clone() as BoDataContainerBase,
                                                                  "MegaDataContainer"));
         }
@@ -191,18 +191,18 @@ namespace PelnoLor.Concentration.BO.FunctionalityManagement.FunctionalityManager
         {
             Log.Info(this, "MethodEnter: OnWriteContainerResponse");
 
-            SendProgress(4, currentSO);
+            SendProgress(4, CurrentSo);
 
-            FunctionExecutionServiceObject FESO = currentSO as FunctionExecutionServiceObject;
+            FunctionExecutionServiceObject FESO = CurrentSo as FunctionExecutionServiceObject;
             if (FESO != null)
             {
                 FESO.SetResult(BrinoLinException.Success);
-                this.sink.FromFM(new FunctionExecutionServiceObject(FESO, new FunctionExecutionState(FunctionExecutionStates.completed)));
+                this.Sink.FromFM(new FunctionExecutionServiceObject(FESO, new FunctionExecutionState(FunctionExecutionStates.completed)));
             }
             // The service object is memorized before currentSO is cleared, so NextExecute can
             // still run the function for it.
-            this.MemorizeServiceObject(currentSO);
-            currentSO = null;
+            this.MemorizeServiceObject(CurrentSo);
+            CurrentSo = null;
 
             // The response id is released before the next step issues new requests.
             RemoveInvokeId(invokeId);
@@ -217,7 +217,7 @@ namespace PelnoLor.Concentration.BO.FunctionalityManagement.FunctionalityManager
         {
             Log.Info(this, "MethodEnter: ExecuteFunction");
 
-            SendProgress(8, currentSO);
+            SendProgress(8, CurrentSo);
             ReadDescriptionDataModel(ReadDescriptionResponse, container);
         }
 
@@ -250,7 +250,7 @@ namespace PelnoLor.Concentration.BO.FunctionalityManagement.FunctionalityManager
                                                       Response = distanceReference,
                                                       Online = IsOnline
                                                   };
-            dataModelFacade.Read(parameters, true);
+            DataModelFacade.Read(parameters, true);
         }
 
         /// <summary>

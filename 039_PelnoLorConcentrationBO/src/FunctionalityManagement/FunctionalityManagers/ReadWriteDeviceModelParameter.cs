@@ -1,3 +1,4 @@
+using BaseSubscriptionService = global::BrinoLin.Services.Application.DataAccess.BaseSubscriptionService;
 using System;
 using System.Collections;
 
@@ -6,25 +7,20 @@ using BrinoLin.Infrastructure.Logging;
 using BrinoLin.Infrastructure.Exceptions;
 
 using BrinoLin.BasicDataTypes;
-using BrinoLin.BasicDataTypes.ValueTypes;
 using BrinoLin.Services;
-using BrinoLin.Services.Area.Facilities;
 using BrinoLin.Services.Application.DataAccess;
 
-using BrinoLin.Base.Exceptions;
 
 using BrinoLin.Extension.EDDDataTypes.List;
 using BrinoLin.Extension.EDDDataTypes.ListItem;
 
 using PelnoLor.Interface.Data;
 using PelnoLor.Interface.Data.Types.Implementation;
-using PelnoLor.Interface.Data.Types.Implementation.Datum;
 using PelnoLor.Base.Common;
 using PelnoLor.Base.Common.Data;
 using PelnoLor.Base.Common.Data.Types.Implementation;
 using PelnoLor.Base.Common.Data.Types.Implementation.Datum;
 using PelnoLor.Base.Common.UserInteraction.Parameters;
-using PelnoLor.Base.Common.UserInteraction.Parameters.Facilities;
 
 using PelnoLor.Base.BO.Interfaces;
 using PelnoLor.Base.BO.Interfaces.DataModel;
@@ -32,13 +28,10 @@ using PelnoLor.Base.BO.Helper;
 using PelnoLor.Base.BO.ServiceObjects;
 using PelnoLor.Base.BO.ServiceObjects.Enumeration;
 using PelnoLor.Base.BO.ServiceObjects.States;
-using PelnoLor.Base.BO.BoDataContainerMapping;
 using PelnoLor.Base.BO.DataModel;
 using PelnoLor.Base.BO.DataModel.Callback;
-using PelnoLor.Base.BO.DataModel.Data.Helper;
 using PelnoLor.Base.BO.DataModel.Facilities;
 using PelnoLor.Base.BO.Data.Helper;
-using PelnoLor.Base.BO.Interfaces.Device;
 
 using PelnoLor.Concentration.Common;
 using PelnoLor.Concentration.Common.Data.Implementation;
@@ -46,7 +39,6 @@ using PelnoLor.Concentration.Common.Enumeration;
 using PelnoLor.Concentration.BO.Resources;
 using PelnoLor.Concentration.BO.Fluids;
 using PelnoLor.Concentration.BO.DataModel.Data.Helper;
-using PelnoLor.Concentration.BO.UserInteraction.Parameters;
 using PelnoLor.Concentration.BO.DataModel.DescriptionModel;
 
 using IXRORO.Common;
@@ -102,7 +94,7 @@ namespace PelnoLor.Concentration.BO.FunctionalityManagement.FunctionalityManager
 			// Subscribes to environment property changes so ConnectionStateNotification runs when
 			// the connection state changes.
 			var notificationCallback = new EHNotificationCallback(new EHNotification(ConnectionStateNotification), null, new int[] { 12341982 });
-			dataModelFacade.RegisterOnEnvironmentPropertiesChangedEvent(notificationCallback);
+			DataModelFacade.RegisterOnEnvironmentPropertiesChangedEvent(notificationCallback);
 			connectionStateChanging = false;
 			parameterQueue = new Hashtable();
 		}
@@ -123,7 +115,7 @@ namespace PelnoLor.Concentration.BO.FunctionalityManagement.FunctionalityManager
 				{
 					// This is stored before the read starts, because the write response completes
 					// this service object asynchronously.
-					currentSO = soExecution;
+					CurrentSo = soExecution;
 					ReadBeforeContainerRequest(null);
 				}
 				else
@@ -148,7 +140,7 @@ namespace PelnoLor.Concentration.BO.FunctionalityManagement.FunctionalityManager
 			// The container gets a clone of the current areas, so later changes to the live area
 			// container do not reach it.
 			container.AreasList =
-				pelnoLorEnvironment.AreaManager.AreaContainer.Clone() as IAreaContainerList;
+				PelnoLorEnvironment.AreaManager.AreaContainer.Clone() as IAreaContainerList;
 
 			// Both dirty flags are set so the write below carries the area data.
 			container.AreasList.IsDirty = true;
@@ -171,7 +163,7 @@ namespace PelnoLor.Concentration.BO.FunctionalityManagement.FunctionalityManager
 				dataModelParam.Online = IsOnline;
 			}
 			// A clone is written, so the caller's container is not shared with the data model.
-			dataModelFacade.Write(dataModelParam,
+			DataModelFacade.Write(dataModelParam,
 				new BoDataContainerBaseElement(container.Clone() as BoDataContainerBase, "MegaDataContainer"));
 		}
 
@@ -183,18 +175,18 @@ namespace PelnoLor.Concentration.BO.FunctionalityManagement.FunctionalityManager
 		{
 			Log.Info(this, "MethodEnter: OnWriteContainerResponse");
 
-			var soExec = currentSO as FunctionExecutionServiceObject;
+			var soExec = CurrentSo as FunctionExecutionServiceObject;
 
 			if (soExec != null)
 			{
 				soExec.SetResult(BrinoLinException.Success);
-				sink.FromFM(new FunctionExecutionServiceObject(soExec, new FunctionExecutionState(FunctionExecutionStates.Success)));
+				Sink.FromFM(new FunctionExecutionServiceObject(soExec, new FunctionExecutionState(FunctionExecutionStates.Success)));
 			}
 
 			// The service object is memorized and then cleared before NextExecute, so the next
 			// execution starts with no pending object.
-			MemorizeServiceObject(currentSO);
-			currentSO = null;
+			MemorizeServiceObject(CurrentSo);
+			CurrentSo = null;
 
 			RemoveInvokeId(invokeId);
 			NextExecute();
@@ -213,7 +205,7 @@ namespace PelnoLor.Concentration.BO.FunctionalityManagement.FunctionalityManager
 				DbC.Require(this, ((object[])activateSO.Data).Length > 1,
 							"There should be something inside Data!");
 
-				currentSO = activateSO;
+				CurrentSo = activateSO;
 
 				this.ReadDescriptionDataModel(this.ReadDescriptionResponse, null);
 			}
@@ -237,7 +229,7 @@ namespace PelnoLor.Concentration.BO.FunctionalityManagement.FunctionalityManager
 				dataModelParam.Response = response;
 				dataModelParam.Online = IsOnline;
 			}
-			dataModelFacade.Read(dataModelParam, true);
+			DataModelFacade.Read(dataModelParam, true);
 		}
 
 		protected void ReadBeforeContainerResponse(int invokeId, object[] values, Exception resultCodes, object state)
@@ -558,43 +550,43 @@ namespace PelnoLor.Concentration.BO.FunctionalityManagement.FunctionalityManager
 					{
 						case "SpecificGravityUnitUnitOrParam":
 							returnValues.Add(ConcentrationUnits.SpecificGravity,
-											 this.pelnoLorEnvironment.ResourceManager.GetString(unit.Description));
+											 this.PelnoLorEnvironment.ResourceManager.GetString(unit.Description));
 							break;
 						case "AlcoholByVolume_20degCelsiusUnitOrParam":
 							returnValues.Add(ConcentrationUnits.AlcoholByVolume,
-											 this.pelnoLorEnvironment.ResourceManager.GetString(unit.Description));
+											 this.PelnoLorEnvironment.ResourceManager.GetString(unit.Description));
 							break;
 						case "degBallingUnitOrParam":
 							returnValues.Add(ConcentrationUnits.DegBelling,
-											 this.pelnoLorEnvironment.ResourceManager.GetString(unit.Description));
+											 this.PelnoLorEnvironment.ResourceManager.GetString(unit.Description));
 							break;
 						case "degBrixUnitOrParam":
 							returnValues.Add(ConcentrationUnits.DegBrix,
-											 this.pelnoLorEnvironment.ResourceManager.GetString(unit.Description));
+											 this.PelnoLorEnvironment.ResourceManager.GetString(unit.Description));
 							break;
 						case "PercentMassUnitOrParam":
 							returnValues.Add(ConcentrationUnits.PercentMass,
-											 this.pelnoLorEnvironment.ResourceManager.GetString(unit.Description));
+											 this.PelnoLorEnvironment.ResourceManager.GetString(unit.Description));
 							break;
 						case "Mole_per_LiterUnitOrParam":
 							returnValues.Add(ConcentrationUnits.MolPerLiter,
-											 this.pelnoLorEnvironment.ResourceManager.GetString(unit.Description));
+											 this.PelnoLorEnvironment.ResourceManager.GetString(unit.Description));
 							break;
 						case "degPlatoUnitOrParam":
 							returnValues.Add(ConcentrationUnits.DegPlato,
-											 this.pelnoLorEnvironment.ResourceManager.GetString(unit.Description));
+											 this.PelnoLorEnvironment.ResourceManager.GetString(unit.Description));
 							break;
 						case "Proof_per_VolumeUnitOrParam":
 							returnValues.Add(ConcentrationUnits.ProofPerVolume,
-											 this.pelnoLorEnvironment.ResourceManager.GetString(unit.Description));
+											 this.PelnoLorEnvironment.ResourceManager.GetString(unit.Description));
 							break;
 						case "PercentVolumeUnitOrParam":
 							returnValues.Add(ConcentrationUnits.PercentVolume,
-											 this.pelnoLorEnvironment.ResourceManager.GetString(unit.Description));
+											 this.PelnoLorEnvironment.ResourceManager.GetString(unit.Description));
 							break;
 						case "PercentStdVolumeUnitOrParam":
 							returnValues.Add(ConcentrationUnits.PercentStdVolume,
-											 this.pelnoLorEnvironment.ResourceManager.GetString(unit.Description));
+											 this.PelnoLorEnvironment.ResourceManager.GetString(unit.Description));
 							break;
 					}
 				}
@@ -617,83 +609,83 @@ namespace PelnoLor.Concentration.BO.FunctionalityManagement.FunctionalityManager
 				{
 					case "FructoseInWater":
 						returnValues.Add(new DictionaryEntry(Fluid.FructoseSolution,
-															 pelnoLorEnvironment.ResourceManager.GetString(fluid.Description)));
+															 PelnoLorEnvironment.ResourceManager.GetString(fluid.Description)));
 						break;
 					case "GlucoseInWater":
 						returnValues.Add(new DictionaryEntry(Fluid.GlucoseSolution,
-															 pelnoLorEnvironment.ResourceManager.GetString(fluid.Description)));
+															 PelnoLorEnvironment.ResourceManager.GetString(fluid.Description)));
 						break;
 					case "HydrochloricAcid":
 						returnValues.Add(new DictionaryEntry(Fluid.HydrochloricAcid,
-															 pelnoLorEnvironment.ResourceManager.GetString(fluid.Description)));
+															 PelnoLorEnvironment.ResourceManager.GetString(fluid.Description)));
 						break;
 					case "HydrogenPeroxideInWater":
 						returnValues.Add(new DictionaryEntry(Fluid.HydrogenPeroxideSolution,
-															 pelnoLorEnvironment.ResourceManager.GetString(fluid.Description)));
+															 PelnoLorEnvironment.ResourceManager.GetString(fluid.Description)));
 						break;
 					case "SulfuricAcid":
 						returnValues.Add(new DictionaryEntry(Fluid.SulfuricAcid,
-															 pelnoLorEnvironment.ResourceManager.GetString(fluid.Description)));
+															 PelnoLorEnvironment.ResourceManager.GetString(fluid.Description)));
 						break;
 					case "SucroseInWater":
 						returnValues.Add(new DictionaryEntry(Fluid.SucroseSolution,
-															 pelnoLorEnvironment.ResourceManager.GetString(fluid.Description)));
+															 PelnoLorEnvironment.ResourceManager.GetString(fluid.Description)));
 						break;
 					case "InvertSugarInWater":
 						returnValues.Add(new DictionaryEntry(Fluid.InvertSugarSolution,
-															 pelnoLorEnvironment.ResourceManager.GetString(fluid.Description)));
+															 PelnoLorEnvironment.ResourceManager.GetString(fluid.Description)));
 						break;
 					case "NitricAcid":
 						returnValues.Add(new DictionaryEntry(Fluid.NitricAcid,
-															 pelnoLorEnvironment.ResourceManager.GetString(fluid.Description)));
+															 PelnoLorEnvironment.ResourceManager.GetString(fluid.Description)));
 						break;
 					case "PhosphoricAcid":
 						returnValues.Add(new DictionaryEntry(Fluid.PhosphoricAcid,
-															 pelnoLorEnvironment.ResourceManager.GetString(fluid.Description)));
+															 PelnoLorEnvironment.ResourceManager.GetString(fluid.Description)));
 						break;
 					case "PotassiumHydroxide":
 						returnValues.Add(new DictionaryEntry(Fluid.PotassiumHydroxide,
-															 pelnoLorEnvironment.ResourceManager.GetString(fluid.Description)));
+															 PelnoLorEnvironment.ResourceManager.GetString(fluid.Description)));
 						break;
 					case "SodiumHydroxide":
 						returnValues.Add(new DictionaryEntry(Fluid.SodiumHydroxide,
-															 pelnoLorEnvironment.ResourceManager.GetString(fluid.Description)));
+															 PelnoLorEnvironment.ResourceManager.GetString(fluid.Description)));
 						break;
 					case "EthanolInWater":
 						returnValues.Add(new DictionaryEntry(Fluid.Ethanol,
-															 pelnoLorEnvironment.ResourceManager.GetString(fluid.Description)));
+															 PelnoLorEnvironment.ResourceManager.GetString(fluid.Description)));
 						break;
 					case "MethanolInWater":
 						returnValues.Add(new DictionaryEntry(Fluid.Methanol,
-															 pelnoLorEnvironment.ResourceManager.GetString(fluid.Description)));
+															 PelnoLorEnvironment.ResourceManager.GetString(fluid.Description)));
 						break;
 					case "AmmoniumNitrateInWater":
 						returnValues.Add(new DictionaryEntry(Fluid.AmmoniumNitrate,
-															 pelnoLorEnvironment.ResourceManager.GetString(fluid.Description)));
+															 PelnoLorEnvironment.ResourceManager.GetString(fluid.Description)));
 						break;
 					case "IronIIIchlorideInWater":
 						returnValues.Add(new DictionaryEntry(Fluid.Iron3Chloride,
-															 pelnoLorEnvironment.ResourceManager.GetString(fluid.Description)));
+															 PelnoLorEnvironment.ResourceManager.GetString(fluid.Description)));
 						break;
 					case "HFCS42":
 						returnValues.Add(new DictionaryEntry(Fluid.Hfcs42,
-															 pelnoLorEnvironment.ResourceManager.GetString(fluid.Description)));
+															 PelnoLorEnvironment.ResourceManager.GetString(fluid.Description)));
 						break;
 					case "HFCS55":
 						returnValues.Add(new DictionaryEntry(Fluid.Hfcs55,
-															 pelnoLorEnvironment.ResourceManager.GetString(fluid.Description)));
+															 PelnoLorEnvironment.ResourceManager.GetString(fluid.Description)));
 						break;
 					case "HFCS90":
 						returnValues.Add(new DictionaryEntry(Fluid.Hfcs90,
-															 pelnoLorEnvironment.ResourceManager.GetString(fluid.Description)));
+															 PelnoLorEnvironment.ResourceManager.GetString(fluid.Description)));
 						break;
 					case "PercentMassPercentVolume":
 						returnValues.Add(new DictionaryEntry(Fluid.Pmpv,
-															 pelnoLorEnvironment.ResourceManager.GetString(fluid.Description)));
+															 PelnoLorEnvironment.ResourceManager.GetString(fluid.Description)));
 						break;
 					case "Wort":
 						returnValues.Add(new DictionaryEntry(Fluid.Wort,
-															 pelnoLorEnvironment.ResourceManager.GetString(fluid.Description)));
+															 PelnoLorEnvironment.ResourceManager.GetString(fluid.Description)));
 						break;
 				}
 			}
@@ -772,46 +764,46 @@ namespace PelnoLor.Concentration.BO.FunctionalityManagement.FunctionalityManager
                     break;
                 case "paramRefDensCarrier":
                     container.ReferenceValueContainer.ReferenceDensityCarrier.SetValue(subscriptionData.FloatValue);
-                    container.LabelsAndCaptions.SetLabelOrCaption(new StringData("tpReferenceValuesLaReferenceDensityCarrierFluid", this.pelnoLorEnvironment.ResourceManager.GetString(subscriptionData.Label)));
+                    container.LabelsAndCaptions.SetLabelOrCaption(new StringData("tpReferenceValuesLaReferenceDensityCarrierFluid", this.PelnoLorEnvironment.ResourceManager.GetString(subscriptionData.Label)));
                     break;
                 case "paramExpCoefLinCarrier":
                     container.ReferenceValueContainer.LinearExpansionCoefficientCarrier.SetValue(subscriptionData.FloatValue);
-                    container.LabelsAndCaptions.SetLabelOrCaption(new StringData("tpReferenceValuesLaLinearExpansionCoefficientCarrier", this.pelnoLorEnvironment.ResourceManager.GetString(subscriptionData.Label)));
+                    container.LabelsAndCaptions.SetLabelOrCaption(new StringData("tpReferenceValuesLaLinearExpansionCoefficientCarrier", this.PelnoLorEnvironment.ResourceManager.GetString(subscriptionData.Label)));
                     break;
                 case "paramExpCoefSqrCarrier":
                     container.ReferenceValueContainer.SquareExpansionCoefficientCarrier.SetValue(subscriptionData.FloatValue);
-                    container.LabelsAndCaptions.SetLabelOrCaption(new StringData("tpReferenceValuesLaSquareExpansionCoefficientCarrier", this.pelnoLorEnvironment.ResourceManager.GetString(subscriptionData.Label)));
+                    container.LabelsAndCaptions.SetLabelOrCaption(new StringData("tpReferenceValuesLaSquareExpansionCoefficientCarrier", this.PelnoLorEnvironment.ResourceManager.GetString(subscriptionData.Label)));
                     break;
                 case "paramRefDensTarget":
                     container.ReferenceValueContainer.ReferenceDensityTarget.SetValue(subscriptionData.FloatValue);
-                    container.LabelsAndCaptions.SetLabelOrCaption(new StringData("tpReferenceValuesLaReferenceDensityTargetFluid", this.pelnoLorEnvironment.ResourceManager.GetString(subscriptionData.Label)));
+                    container.LabelsAndCaptions.SetLabelOrCaption(new StringData("tpReferenceValuesLaReferenceDensityTargetFluid", this.PelnoLorEnvironment.ResourceManager.GetString(subscriptionData.Label)));
                     break;
                 case "paramExpCoefLinTarget":
                     container.ReferenceValueContainer.LinearExpansionCoefficientTarget.SetValue(subscriptionData.FloatValue);
-                    container.LabelsAndCaptions.SetLabelOrCaption(new StringData("tpReferenceValuesLaLinearExpansionCoefficientTarget", this.pelnoLorEnvironment.ResourceManager.GetString(subscriptionData.Label)));
+                    container.LabelsAndCaptions.SetLabelOrCaption(new StringData("tpReferenceValuesLaLinearExpansionCoefficientTarget", this.PelnoLorEnvironment.ResourceManager.GetString(subscriptionData.Label)));
                     break;
                 case "paramExpCoefSqrTarget":
                     container.ReferenceValueContainer.SquareExpansionCoefficientTarget.SetValue(subscriptionData.FloatValue);
-                    container.LabelsAndCaptions.SetLabelOrCaption(new StringData("tpReferenceValuesLaSquareExpansionCoefficientTarget", this.pelnoLorEnvironment.ResourceManager.GetString(subscriptionData.Label)));
+                    container.LabelsAndCaptions.SetLabelOrCaption(new StringData("tpReferenceValuesLaSquareExpansionCoefficientTarget", this.PelnoLorEnvironment.ResourceManager.GetString(subscriptionData.Label)));
                     break;
                 case "paramReferenceTemperatureExpansion":
                     container.ReferenceValueContainer.ReferenceTemperatureExpansion.SetValue(subscriptionData.FloatValue);
-                    container.LabelsAndCaptions.SetLabelOrCaption(new StringData("tpReferenceValuesLaReferenceTemperatureFluid", this.pelnoLorEnvironment.ResourceManager.GetString(subscriptionData.Label)));
+                    container.LabelsAndCaptions.SetLabelOrCaption(new StringData("tpReferenceValuesLaReferenceTemperatureFluid", this.PelnoLorEnvironment.ResourceManager.GetString(subscriptionData.Label)));
                     break;
                 case "paramReferenceTemperatureScaling":
                     container.ReferenceValueContainer.ReferenceTemperatureScaling.SetValue(subscriptionData.FloatValue);
-                    container.LabelsAndCaptions.SetLabelOrCaption(new StringData("tpSettingsLaReferenceTemperatureFluid", this.pelnoLorEnvironment.ResourceManager.GetString(subscriptionData.Label)));
+                    container.LabelsAndCaptions.SetLabelOrCaption(new StringData("tpSettingsLaReferenceTemperatureFluid", this.PelnoLorEnvironment.ResourceManager.GetString(subscriptionData.Label)));
                     break;
                 case "paramMineralContent":
                     container.ReferenceValueContainer.MineralContent.SetValue(subscriptionData.FloatValue);
-                    container.LabelsAndCaptions.SetLabelOrCaption(new StringData("tpSettingsLaMineralContent", this.pelnoLorEnvironment.ResourceManager.GetString(subscriptionData.Label)));
+                    container.LabelsAndCaptions.SetLabelOrCaption(new StringData("tpSettingsLaMineralContent", this.PelnoLorEnvironment.ResourceManager.GetString(subscriptionData.Label)));
                     break;
                 case "paramCarrierMediumType":
                     IEnumListItem[] possibleFluids2 = subscriptionData.AllPossibleUnits.GetCompleteList();
                     var count = 0;
                     foreach (IEnumListItem unit in possibleFluids2)
                     {
-                        string unitString = this.pelnoLorEnvironment.ResourceManager.GetString(unit.Description);
+                        string unitString = this.PelnoLorEnvironment.ResourceManager.GetString(unit.Description);
                         // Every possible carrier medium gets its own caption key, numbered in list
                         // order: "tpReferenceValuesRBWaterBase0", "tpReferenceValuesRBWaterBase1",
                         // and so on. If the device list changes order, the captions move with it.
@@ -825,22 +817,22 @@ namespace PelnoLor.Concentration.BO.FunctionalityManagement.FunctionalityManager
                             bool value = unit.GlobalPosition == 0;
                             container.ReferenceValueContainer.WaterBased.SetValue(value);
 
-                            this.pelnoLorEnvironment.AreaManager.AreaContainer.SetEnable("referenceValuesExpansion", value);                            
+                            this.PelnoLorEnvironment.AreaManager.AreaContainer.SetEnable("referenceValuesExpansion", value);                            
 
                             if (value)
-                                container.LabelsAndCaptions.UpdateLabelOrCaption("tpReferenceValuesGbWaterBased",this.pelnoLorEnvironment.ResourceManager.GetString(ConcentrationBOResources.Presentation.Labels.TpReferenceValuesGbWaterBased));
+                                container.LabelsAndCaptions.UpdateLabelOrCaption("tpReferenceValuesGbWaterBased",this.PelnoLorEnvironment.ResourceManager.GetString(ConcentrationBOResources.Presentation.Labels.TpReferenceValuesGbWaterBased));
                             else
                                 container.LabelsAndCaptions.UpdateLabelOrCaption("tpReferenceValuesGbWaterBased",string.Empty);
 
                             // The area container is cloned after the enable state has changed and
                             // every flag is marked changed, so the view receives the new area
                             // state in full rather than only a difference.
-                            container.AreasList = pelnoLorEnvironment.AreaManager.AreaContainer.Clone() as IAreaContainerList;
+                            container.AreasList = PelnoLorEnvironment.AreaManager.AreaContainer.Clone() as IAreaContainerList;
                             container.AreasList.IsDirty = true;
                             container.AreasList.SetAllChangedFlags(true);
                         }
                     }
-                    container.LabelsAndCaptions.SetLabelOrCaption(new StringData("tpReferenceValuesLaWaterBase", this.pelnoLorEnvironment.ResourceManager.GetString(subscriptionData.Label)));
+                    container.LabelsAndCaptions.SetLabelOrCaption(new StringData("tpReferenceValuesLaWaterBase", this.PelnoLorEnvironment.ResourceManager.GetString(subscriptionData.Label)));
                     break;
                 case "paramUnitConcentration":
                     IEnumListItem[] possibleConcentrations = subscriptionData.AllPossibleUnits.GetCompleteList();
@@ -862,7 +854,7 @@ namespace PelnoLor.Concentration.BO.FunctionalityManagement.FunctionalityManager
                             break;
                         }
                     }
-                    container.LabelsAndCaptions.SetLabelOrCaption(new StringData("tpSettingsLaPressureUnit", this.pelnoLorEnvironment.ResourceManager.GetString(subscriptionData.Label)));
+                    container.LabelsAndCaptions.SetLabelOrCaption(new StringData("tpSettingsLaPressureUnit", this.PelnoLorEnvironment.ResourceManager.GetString(subscriptionData.Label)));
                     break;
                 case "paramUnitDensity":
                     {
@@ -878,7 +870,7 @@ namespace PelnoLor.Concentration.BO.FunctionalityManagement.FunctionalityManager
                                 break;
                             }
                         }
-                        container.LabelsAndCaptions.SetLabelOrCaption(new StringData("tpReferenceValuesLaReferenceDensityUnit", this.pelnoLorEnvironment.ResourceManager.GetString(subscriptionData.Label)));
+                        container.LabelsAndCaptions.SetLabelOrCaption(new StringData("tpReferenceValuesLaReferenceDensityUnit", this.PelnoLorEnvironment.ResourceManager.GetString(subscriptionData.Label)));
                     }
                     break;
                 case "paramUnitTemperature":
@@ -999,71 +991,71 @@ namespace PelnoLor.Concentration.BO.FunctionalityManagement.FunctionalityManager
 					{
 						case "Gram_per_cubiccentiMeterUnitOrParam":
 							returnValues.Add(DensityUnits.GramPerCubiccenti,
-											 this.pelnoLorEnvironment.ResourceManager.GetString(unit.Description));
+											 this.PelnoLorEnvironment.ResourceManager.GetString(unit.Description));
 							break;
 						case "Gram_per_cubicMeterUnitOrParam":
 							returnValues.Add(DensityUnits.GramPerCubic,
-											 this.pelnoLorEnvironment.ResourceManager.GetString(unit.Description));
+											 this.PelnoLorEnvironment.ResourceManager.GetString(unit.Description));
 							break;
 						case "Gram_per_milliLiterUnitOrParam":
 							returnValues.Add(DensityUnits.GramPerMilliLiter,
-											 this.pelnoLorEnvironment.ResourceManager.GetString(unit.Description));
+											 this.PelnoLorEnvironment.ResourceManager.GetString(unit.Description));
 							break;
 						case "kiloGram_per_cubicMeterUnitOrParam":
 							returnValues.Add(DensityUnits.KgPerCubic,
-											 this.pelnoLorEnvironment.ResourceManager.GetString(unit.Description));
+											 this.PelnoLorEnvironment.ResourceManager.GetString(unit.Description));
 							break;
 						case "kiloGram_per_LiterUnitOrParam":
 							returnValues.Add(DensityUnits.KgPerLiter,
-											 this.pelnoLorEnvironment.ResourceManager.GetString(unit.Description));
+											 this.PelnoLorEnvironment.ResourceManager.GetString(unit.Description));
 							break;
 						case "PoundPerBarrelFederalUnitOrParam":
 							returnValues.Add(DensityUnits.PoundPerBarrelFederal,
-											 this.pelnoLorEnvironment.ResourceManager.GetString(unit.Description));
+											 this.PelnoLorEnvironment.ResourceManager.GetString(unit.Description));
 							break;
 						case "PoundPerBarrelLiquidUnitOrParam":
 							returnValues.Add(DensityUnits.PoundPerBarrelLiquid,
-											 this.pelnoLorEnvironment.ResourceManager.GetString(unit.Description));
+											 this.PelnoLorEnvironment.ResourceManager.GetString(unit.Description));
 							break;
 						case "PoundPerBarrelOilUnitOrParam":
 							returnValues.Add(DensityUnits.PoundPerBarrelOil,
-											 this.pelnoLorEnvironment.ResourceManager.GetString(unit.Description));
+											 this.PelnoLorEnvironment.ResourceManager.GetString(unit.Description));
 							break;
 						case "PoundPerBarrelTankUnitOrParam":
 							returnValues.Add(DensityUnits.PoundPerBarrelTank,
-											 this.pelnoLorEnvironment.ResourceManager.GetString(unit.Description));
+											 this.PelnoLorEnvironment.ResourceManager.GetString(unit.Description));
 							break;
 						case "PoundPerCubicfootUnitOrParam":
 							returnValues.Add(DensityUnits.PoundPerCubicfoot,
-											 this.pelnoLorEnvironment.ResourceManager.GetString(unit.Description));
+											 this.PelnoLorEnvironment.ResourceManager.GetString(unit.Description));
 							break;
 						case "SD15degCUnitOrParam":
 							returnValues.Add(DensityUnits.SdAt15degC,
-											 this.pelnoLorEnvironment.ResourceManager.GetString(unit.Description));
+											 this.PelnoLorEnvironment.ResourceManager.GetString(unit.Description));
 							break;
 						case "SD4degCUnitOrParam":
 							returnValues.Add(DensityUnits.SdAt4degC,
-											 this.pelnoLorEnvironment.ResourceManager.GetString(unit.Description));
+											 this.PelnoLorEnvironment.ResourceManager.GetString(unit.Description));
 							break;
 						case "SD20degCUnitOrParam":
 							returnValues.Add(DensityUnits.SdAt20degC,
-											 this.pelnoLorEnvironment.ResourceManager.GetString(unit.Description));
+											 this.PelnoLorEnvironment.ResourceManager.GetString(unit.Description));
 							break;
 						case "SG15degCUnitOrParam":
 							returnValues.Add(DensityUnits.SgAt15degC,
-											 this.pelnoLorEnvironment.ResourceManager.GetString(unit.Description));
+											 this.PelnoLorEnvironment.ResourceManager.GetString(unit.Description));
 							break;
 						case "SG4degCUnitOrParam":
 							returnValues.Add(DensityUnits.SgAt4degC,
-											 this.pelnoLorEnvironment.ResourceManager.GetString(unit.Description));
+											 this.PelnoLorEnvironment.ResourceManager.GetString(unit.Description));
 							break;
 						case "SG20degCUnitOrParam":
 							returnValues.Add(DensityUnits.SgAt20degC,
-											 this.pelnoLorEnvironment.ResourceManager.GetString(unit.Description));
+											 this.PelnoLorEnvironment.ResourceManager.GetString(unit.Description));
 							break;
 						case "SG60degFUnitOrParam":
 							returnValues.Add(DensityUnits.SgAt60degF,
-											 this.pelnoLorEnvironment.ResourceManager.GetString(unit.Description));
+											 this.PelnoLorEnvironment.ResourceManager.GetString(unit.Description));
 							break;
 					}
 				}
@@ -1085,43 +1077,43 @@ namespace PelnoLor.Concentration.BO.FunctionalityManagement.FunctionalityManager
 					{
 						case "BarUnitOrParam":
 							returnValues.Add(PressureUnits.Bar,
-											 this.pelnoLorEnvironment.ResourceManager.GetString(unit.Description));
+											 this.PelnoLorEnvironment.ResourceManager.GetString(unit.Description));
 							break;
 						case "BarGaugeUnitOrParam":
 							returnValues.Add(PressureUnits.BarGauge,
-											 this.pelnoLorEnvironment.ResourceManager.GetString(unit.Description));
+											 this.PelnoLorEnvironment.ResourceManager.GetString(unit.Description));
 							break;
 						case "MegaPascalAbsoluteUnitOrParam":
 							returnValues.Add(PressureUnits.MegaPascalAbsolute,
-											 this.pelnoLorEnvironment.ResourceManager.GetString(unit.Description));
+											 this.PelnoLorEnvironment.ResourceManager.GetString(unit.Description));
 							break;
 						case "MegaPascalGaugeUnitOrParam":
 							returnValues.Add(PressureUnits.MegaPascalGauge,
-											 this.pelnoLorEnvironment.ResourceManager.GetString(unit.Description));
+											 this.PelnoLorEnvironment.ResourceManager.GetString(unit.Description));
 							break;
 						case "PascalAbsoluteUnitOrParam":
 							returnValues.Add(PressureUnits.PascalAbsolute,
-											 this.pelnoLorEnvironment.ResourceManager.GetString(unit.Description));
+											 this.PelnoLorEnvironment.ResourceManager.GetString(unit.Description));
 							break;
 						case "PascalGaugeUnitOrParam":
 							returnValues.Add(PressureUnits.PascalGauge,
-											 this.pelnoLorEnvironment.ResourceManager.GetString(unit.Description));
+											 this.PelnoLorEnvironment.ResourceManager.GetString(unit.Description));
 							break;
 						case "PsiAbsoluteUnitOrParam":
 							returnValues.Add(PressureUnits.PsiAbsolute,
-											 this.pelnoLorEnvironment.ResourceManager.GetString(unit.Description));
+											 this.PelnoLorEnvironment.ResourceManager.GetString(unit.Description));
 							break;
 						case "PsiGaugeUnitOrParam":
 							returnValues.Add(PressureUnits.PsiGauge,
-											 this.pelnoLorEnvironment.ResourceManager.GetString(unit.Description));
+											 this.PelnoLorEnvironment.ResourceManager.GetString(unit.Description));
 							break;
 						case "KiloPascalAbsoluteUnitOrParam":
 							returnValues.Add(PressureUnits.KiloPascalAbsolute,
-											 this.pelnoLorEnvironment.ResourceManager.GetString(unit.Description));
+											 this.PelnoLorEnvironment.ResourceManager.GetString(unit.Description));
 							break;
 						case "KiloPascalGaugeUnitOrParam":
 							returnValues.Add(PressureUnits.KiloPascalGauge,
-											 this.pelnoLorEnvironment.ResourceManager.GetString(unit.Description));
+											 this.PelnoLorEnvironment.ResourceManager.GetString(unit.Description));
 							break;
 					}
 				}
@@ -1142,19 +1134,19 @@ namespace PelnoLor.Concentration.BO.FunctionalityManagement.FunctionalityManager
 					{
 						case "CelsiusUnitOrParam":
 							returnValues.Add(TempUnits.Celsius,
-											 this.pelnoLorEnvironment.ResourceManager.GetString(unit.Description));
+											 this.PelnoLorEnvironment.ResourceManager.GetString(unit.Description));
 							break;
 						case "FahrenheitUnitOrParam":
 							returnValues.Add(TempUnits.Fahrenheit,
-											 this.pelnoLorEnvironment.ResourceManager.GetString(unit.Description));
+											 this.PelnoLorEnvironment.ResourceManager.GetString(unit.Description));
 							break;
 						case "KelvinUnitOrParam":
 							returnValues.Add(TempUnits.Kelvin,
-											 this.pelnoLorEnvironment.ResourceManager.GetString(unit.Description));
+											 this.PelnoLorEnvironment.ResourceManager.GetString(unit.Description));
 							break;
 						case "RankineUnitOrParam":
 							returnValues.Add(TempUnits.Rankine,
-											 this.pelnoLorEnvironment.ResourceManager.GetString(unit.Description));
+											 this.PelnoLorEnvironment.ResourceManager.GetString(unit.Description));
 							break;
 					}
 				}

@@ -4,7 +4,6 @@ namespace PelnoLor.Concentration.BO.FunctionalityManagement.FunctionalityManager
   using System.Collections;
   using BrinoLin.BasicDataTypes;
   using BrinoLin.Extension.EDDDataTypes.ListItem;
-  using BrinoLin.Frameworks.BasicDataObjects.Streamable;
   using BrinoLin.Frameworks.DeviceApplicationModules.BasicBaseModules;
   using BrinoLin.Infrastructure.DesignByContract;
   using BrinoLin.Infrastructure.Exceptions;
@@ -12,8 +11,6 @@ namespace PelnoLor.Concentration.BO.FunctionalityManagement.FunctionalityManager
   using BrinoLin.Services;
   using BrinoLin.Services.Application.DataAccess.DataAccessService;
   using BrinoLin.Services.Application.UserInteraction.FunctionExecutionService;
-  using BrinoLin.Services.Framework.DataAccessService.UnitIntegration;
-  using BrinoLin.Services.Frameworks.DataAccessService;
   using PelnoLor.Base.BO;
   using PelnoLor.Base.BO.Data.Helper;
   using PelnoLor.Base.BO.DataModel;
@@ -26,7 +23,6 @@ namespace PelnoLor.Concentration.BO.FunctionalityManagement.FunctionalityManager
   using PelnoLor.Base.BO.ServiceObjects.States;
   using PelnoLor.Base.Common.Data.Types;
   using PelnoLor.Base.Common.Data.Types.Implementation.Datum;
-  using PelnoLor.Base.Common.Enumeration;
   using PelnoLor.Base.Common.UserInteraction.Parameters;
   using PelnoLor.Concentration.BO.DataModel.Data.Helper;
   using PelnoLor.Concentration.BO.DataModel.DescriptionModel;
@@ -65,7 +61,7 @@ namespace PelnoLor.Concentration.BO.FunctionalityManagement.FunctionalityManager
 
       // The cast assumes the service object is always a FunctionExecutionServiceObject; any other
       // type throws InvalidCastException here.
-      this.currentSO = (FunctionExecutionServiceObject)serviceObject;
+      this.CurrentSo = (FunctionExecutionServiceObject)serviceObject;
 
       this.unitSubscriptionData = this.ReadDescriptionParameter.deviceModelParameter;
       // The description is read only once and then reused; the container is read either here or
@@ -107,7 +103,7 @@ namespace PelnoLor.Concentration.BO.FunctionalityManagement.FunctionalityManager
       var response = new EHResponseCallback(invokeId, new EHAsyncResponse(this.RegisterConcentrationUnitsResponse), state, iids);
 
       var input = new DataModelFacadeParameter() { ElementPaths = parameters, WithChildren = false, Response = response, Online = this.IsOnline };
-      this.dataModelFacade.Read(input, false);
+      this.DataModelFacade.Read(input, false);
     }
 
     /// <summary>
@@ -147,16 +143,16 @@ namespace PelnoLor.Concentration.BO.FunctionalityManagement.FunctionalityManager
       container.Range.SetLabelsConcentrationUnit("%");
       this.SetEnabledStateWriteContainerAndSendServiceObjectBach(container);
 
-      ((ServiceObject)this.currentSO).SetResult(BrinoLinException.Success);
+      ((ServiceObject)this.CurrentSo).SetResult(BrinoLinException.Success);
 
       // The hint-timeout state is reported to the sink before currentSO is cleared; after this
       // point no further results can be sent for this service object.
-      if (this.currentSO is FunctionExecutionServiceObject)
+      if (this.CurrentSo is FunctionExecutionServiceObject)
       {
-        this.sink.FromFM(new FunctionExecutionServiceObject((FunctionExecutionServiceObject)this.currentSO, new FunctionExecutionState(FunctionExecutionStates.HINT_TIMEOUT)));
+        this.Sink.FromFM(new FunctionExecutionServiceObject((FunctionExecutionServiceObject)this.CurrentSo, new FunctionExecutionState(FunctionExecutionStates.HINT_TIMEOUT)));
       }
 
-      this.currentSO = null;
+      this.CurrentSo = null;
 
       // This continues with the next queued execution only after the fluid write and the unit
       // re-read have both finished.
@@ -175,7 +171,7 @@ namespace PelnoLor.Concentration.BO.FunctionalityManagement.FunctionalityManager
 
       // Changes are applied only while a function execution service object is active; otherwise
       // the request is silently dropped.
-      if (this.currentSO is FunctionExecutionServiceObject)
+      if (this.CurrentSo is FunctionExecutionServiceObject)
       {
         this.ChangeAndWriteParameterRequest(container, requestParameters);
       }
@@ -293,7 +289,7 @@ namespace PelnoLor.Concentration.BO.FunctionalityManagement.FunctionalityManager
           container.ReferenceValueContainer.WaterBased.SetValue(isWaterbased);
           if (isWaterbased)
           {
-            container.LabelsAndCaptions.UpdateLabelOrCaption("tpReferenceValuesGbWaterBased", this.pelnoLorEnvironment.ResourceManager.GetString(ConcentrationBOResources.Presentation.Labels.TpReferenceValuesGbWaterBased));
+            container.LabelsAndCaptions.UpdateLabelOrCaption("tpReferenceValuesGbWaterBased", this.PelnoLorEnvironment.ResourceManager.GetString(ConcentrationBOResources.Presentation.Labels.TpReferenceValuesGbWaterBased));
           }
           else
           {
@@ -384,28 +380,28 @@ namespace PelnoLor.Concentration.BO.FunctionalityManagement.FunctionalityManager
       // editable only when the fluid is not water-based.
       if (fluidObject is GenericFluid)
       {
-        this.pelnoLorEnvironment.AreaManager.AreaContainer.SetEnable("referenceValuesExpansion", true);
+        this.PelnoLorEnvironment.AreaManager.AreaContainer.SetEnable("referenceValuesExpansion", true);
 
         if ((bool)container.ReferenceValueContainer.WaterBased.BoxedValue)
         {
-          this.pelnoLorEnvironment.AreaManager.AreaContainer.SetEnable("referenceValues", false);
-          container.LabelsAndCaptions.UpdateLabelOrCaption("tpReferenceValuesGbWaterBased", this.pelnoLorEnvironment.ResourceManager.GetString(ConcentrationBOResources.Presentation.Labels.TpReferenceValuesGbWaterBased));
+          this.PelnoLorEnvironment.AreaManager.AreaContainer.SetEnable("referenceValues", false);
+          container.LabelsAndCaptions.UpdateLabelOrCaption("tpReferenceValuesGbWaterBased", this.PelnoLorEnvironment.ResourceManager.GetString(ConcentrationBOResources.Presentation.Labels.TpReferenceValuesGbWaterBased));
         }
         else
         {
-          this.pelnoLorEnvironment.AreaManager.AreaContainer.SetEnable("referenceValues", true);
+          this.PelnoLorEnvironment.AreaManager.AreaContainer.SetEnable("referenceValues", true);
           container.LabelsAndCaptions.UpdateLabelOrCaption("tpReferenceValuesGbWaterBased", string.Empty);
         }
       }
       else
       {
-        this.pelnoLorEnvironment.AreaManager.AreaContainer.SetEnable("referenceValuesExpansion", false);
-        this.pelnoLorEnvironment.AreaManager.AreaContainer.SetEnable("referenceValues", false);
+        this.PelnoLorEnvironment.AreaManager.AreaContainer.SetEnable("referenceValuesExpansion", false);
+        this.PelnoLorEnvironment.AreaManager.AreaContainer.SetEnable("referenceValues", false);
       }
 
       // The container receives a clone, flagged dirty with all changes set, so the whole area
       // state is sent to the UI instead of only the differences.
-      container.AreasList = this.pelnoLorEnvironment.AreaManager.AreaContainer.Clone() as IAreaContainerList;
+      container.AreasList = this.PelnoLorEnvironment.AreaManager.AreaContainer.Clone() as IAreaContainerList;
       container.AreasList.IsDirty = true;
       container.AreasList.SetAllChangedFlags(true);
 
@@ -473,7 +469,7 @@ namespace PelnoLor.Concentration.BO.FunctionalityManagement.FunctionalityManager
       // Unlike the unit read, writes include children of the element paths.
       DataModelFacadeParameter input = new DataModelFacadeParameter() { ElementPaths = elementPaths, WithChildren = true, Response = response, Online = this.IsOnline };
 
-      this.dataModelFacade.Write(input, values);
+      this.DataModelFacade.Write(input, values);
     }
 
     /// <summary>

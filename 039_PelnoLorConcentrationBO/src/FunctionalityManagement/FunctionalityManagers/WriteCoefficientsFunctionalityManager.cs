@@ -8,15 +8,12 @@ using PelnoLor.Base.BO.Interfaces.DataModel;
 using PelnoLor.Base.Common.Data.Types.Enumeration;
 
 using PelnoLor.Concentration.BO.DataModel;
-using PelnoLor.Concentration.BO.DataModel.DataModelCommon;
 using PelnoLor.Concentration.BO.DataModel.DescriptionModel;
 using PelnoLor.Concentration.BO.DataModel.Data.Enums;
-using PelnoLor.Concentration.BO.Resources.ConcentrationBOResources.Presentation.ConstantsResources;
 using PelnoLor.Concentration.Common.Data.Implementation;
 
 using BrinoLin.BasicDataTypes;
 using BrinoLin.Infrastructure.DesignByContract;
-using BrinoLin.Infrastructure.Globalization;
 using BrinoLin.Infrastructure.Exceptions;
 
 using System;
@@ -66,27 +63,27 @@ namespace PelnoLor.Concentration.BO.FunctionalityManagement.FunctionalityManager
                     // Progress is sent once the request is queued, not once the device confirms
                     // it. The percentages rise from 10 to 95 so that only the final step reports
                     // 100.
-                    SendProgress(10, currentSO);
+                    SendProgress(10, CurrentSo);
                     break;
                 case 1:
                     WriteCoefficientsRequest(container, (double)container.CalculationCoefficientsData.A1.BoxedValue,
                                              profile.ParameterStringA1, 2);
-                    SendProgress(18, currentSO);
+                    SendProgress(18, CurrentSo);
                     break;
                 case 2:
                     WriteCoefficientsRequest(container, (double)container.CalculationCoefficientsData.A2.BoxedValue,
                                              profile.ParameterStringA2, 3);
-                    SendProgress(26, currentSO);
+                    SendProgress(26, CurrentSo);
                     break;
                 case 3:
                     WriteCoefficientsRequest(container, (double)container.CalculationCoefficientsData.A3.BoxedValue,
                                              profile.ParameterStringA3, 4);
-                    SendProgress(34, currentSO);
+                    SendProgress(34, CurrentSo);
                     break;
                 case 4:
                     WriteCoefficientsRequest(container, (double)container.CalculationCoefficientsData.A4.BoxedValue,
                                              profile.ParameterStringA4, 5);
-                    SendProgress(42, currentSO);
+                    SendProgress(42, CurrentSo);
                     break;
                 case 5:
                     // B1 to B3 are multiplied by 10^3, 10^6 and 10^9 before they are written. For
@@ -95,21 +92,21 @@ namespace PelnoLor.Concentration.BO.FunctionalityManagement.FunctionalityManager
                                              (double)container.CalculationCoefficientsData.B1.BoxedValue
                                              * Math.Pow(10, 3),
                                              profile.ParameterStringB1, 6);
-                    SendProgress(50, currentSO);
+                    SendProgress(50, CurrentSo);
                     break;
                 case 6:
                     WriteCoefficientsRequest(container,
                                              (double)container.CalculationCoefficientsData.B2.BoxedValue
                                              * Math.Pow(10, 6),
                                              profile.ParameterStringB2, 7);
-                    SendProgress(58, currentSO);
+                    SendProgress(58, CurrentSo);
                     break;
                 case 7:
                     WriteCoefficientsRequest(container,
                                              (double)container.CalculationCoefficientsData.B3.BoxedValue
                                              * Math.Pow(10, 9),
                                              profile.ParameterStringB3, 8);
-                    SendProgress(66, currentSO);
+                    SendProgress(66, CurrentSo);
                     break;
                 case 8:
                     // D1 to D4 use their own exponents: 2, 4, 3 and 5. For example, D1 = 0.015 is
@@ -118,33 +115,33 @@ namespace PelnoLor.Concentration.BO.FunctionalityManagement.FunctionalityManager
                                              (double)container.CalculationCoefficientsData.D1.BoxedValue
                                              * Math.Pow(10, 2),
                                              profile.ParameterStringD1, 9);
-                    SendProgress(74, currentSO);
+                    SendProgress(74, CurrentSo);
                     break;
                 case 9:
                     WriteCoefficientsRequest(container,
                                              (double)container.CalculationCoefficientsData.D2.BoxedValue
                                              * Math.Pow(10, 4),
                                              profile.ParameterStringD2, 10);
-                    SendProgress(82, currentSO);
+                    SendProgress(82, CurrentSo);
                     break;
                 case 10:
                     WriteCoefficientsRequest(container,
                                              (double)container.CalculationCoefficientsData.D3.BoxedValue
                                              * Math.Pow(10, 3),
                                              profile.ParameterStringD3, 11);
-                    SendProgress(88, currentSO);
+                    SendProgress(88, CurrentSo);
                     break;
                 case 11:
                     WriteCoefficientsRequest(container,
                                              (double)container.CalculationCoefficientsData.D4.BoxedValue
                                              * Math.Pow(10, 5),
                                              profile.ParameterStringD4, 12);
-                    SendProgress(95, currentSO);
+                    SendProgress(95, CurrentSo);
                     break;
                 case 12:
                     // Index 12 is reached only after the write for index 11 has reported success.
-                    SendProgress(100, currentSO);
-                    UserMessage(container, pelnoLorEnvironment.ResourceManager
+                    SendProgress(100, CurrentSo);
+                    UserMessage(container, PelnoLorEnvironment.ResourceManager
                                                .GetString(Resources.ConcentrationBOResources.Presentation.ErrorMessages
                                                                     .SaveLoad.WritingToDeviceComplete
                                                ), BoIncidentSeverity.OK);
@@ -181,7 +178,7 @@ namespace PelnoLor.Concentration.BO.FunctionalityManagement.FunctionalityManager
             EHResponseCallback statusCallback = new EHResponseCallback(requestId, writeResponse, state);
             // Whether the write goes to the device or to the offline model depends on IsOnline at
             // the moment of the call.
-            dataModelFacade.Write(new DataModelFacadeParameter()
+            DataModelFacade.Write(new DataModelFacadeParameter()
                                   {
                                       ElementPaths = elementPaths,
                                       WithChildren = true,
@@ -223,7 +220,7 @@ namespace PelnoLor.Concentration.BO.FunctionalityManagement.FunctionalityManager
             {
                 // Setting Error makes any response still in flight take this branch as well.
                 currentAccessState = ParameterWriteReadStates.Error;
-                UserMessage(container, pelnoLorEnvironment.ResourceManager
+                UserMessage(container, PelnoLorEnvironment.ResourceManager
                                            .GetString(Resources.ConcentrationBOResources.Presentation.ErrorMessages
                                                                 .SaveLoad.WritingToDeviceNotComplete
                                            ), BoIncidentSeverity.Warning);

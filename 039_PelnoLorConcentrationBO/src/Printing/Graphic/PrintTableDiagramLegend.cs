@@ -10,7 +10,7 @@ using PelnoLor.Concentration.BO.FunctionalityManagement.FunctionalityManagers.Ca
 using PelnoLor.Concentration.BO.Resources;
 using PelnoLor.Concentration.Common.Data.Implementation;
 using PelnoLor.Concentration.Common.Enumeration;
-using PelnoLor.OCPBase.Interface.Printing;
+using PelnoLor.BaseLib.GBO.Interfaces.Printing;
 using PelnoLor.OCPBase.Printing;
 
 namespace PelnoLor.Concentration.BO.Printing.Graphic {

@@ -21,7 +21,6 @@ using BrinoLin.Services.Application.UserInteraction.FunctionExecutionService;
 using PelnoLor.Base.Common.Data.Types.Enumeration;
 using PelnoLor.Base.Common.Data.Types.Implementation;
 using System.Drawing;
-using PelnoLor.Base.Common.Data.Types.Enumeration.Diagram;
 using PelnoLor.Base.Common.UserInteraction.Parameters;
 using PelnoLor.Concentration.Common.Data;
 using PelnoLor.Concentration.Common.UnitConverters;
@@ -106,10 +105,10 @@ namespace PelnoLor.Concentration.BO.FunctionalityManagement.FunctionalityManager
 
             // Area state is snapshotted after Calculate, so it includes the write-to-device
             // enabling done on success.
-            container.AreasList = this.pelnoLorEnvironment.AreaManager.AreaContainer.Clone() as IAreaContainerList;
+            container.AreasList = this.PelnoLorEnvironment.AreaManager.AreaContainer.Clone() as IAreaContainerList;
             container.AreasList.IsDirty = true;
             container.AreasList.SetAllChangedFlags(true);
-            SendProgress(100, this.currentSO);
+            SendProgress(100, this.CurrentSo);
 
             // The tag passed here tells the write handler to return the service object once the
             // container is stored.
@@ -145,7 +144,7 @@ namespace PelnoLor.Concentration.BO.FunctionalityManagement.FunctionalityManager
 			if (points != null && points.Length > 13)
 			{
 				DbC.RequireMemberNotNull(this, algorithmManager);
-				SendProgress(80, this.currentSO);
+				SendProgress(80, this.CurrentSo);
 				algorithmManager.StartAlgorithms(points);
 				if (algorithmManager.AlgoSucceeded)
 				{
@@ -155,11 +154,11 @@ namespace PelnoLor.Concentration.BO.FunctionalityManagement.FunctionalityManager
 					container.CalculationCoefficientsData.SetTemperatureCoefficient(algorithmManager.CalculationModel.GetCoefficentenTemperature());
 					container.CalculationCoefficientsData.SetMixedCoefficient(algorithmManager.CalculationModel.GetCoefficientsMixed());
 					SetDiagramData(container);
-					this.pelnoLorEnvironment.AreaManager.SetAreaEnabledProperty("ToolBar.WriteToDeviceArea", true);
+					this.PelnoLorEnvironment.AreaManager.SetAreaEnabledProperty("ToolBar.WriteToDeviceArea", true);
 					// The successful model is kept in a shared static, so SetDiagramData can still
 					// plot when this manager's own model is null.
 					StaticFunctionalityHelper.CalculationModel = algorithmManager.CalculationModel;
-				    SendProgress(90, this.currentSO);
+				    SendProgress(90, this.CurrentSo);
 				}
 				else
                     this.UserMessage(container, ConcentrationBOResources.Presentation.ErrorMessages.MessageControl.AlgoNotSuccessful, BoIncidentSeverity.WARNING);

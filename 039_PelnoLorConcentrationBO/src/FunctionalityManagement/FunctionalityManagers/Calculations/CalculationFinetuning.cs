@@ -1,25 +1,17 @@
 using System;
 using System.Collections;
-using BrinoLin.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.BaseTypes;
 using BrinoLin.Infrastructure.DesignByContract;
 using BrinoLin.Infrastructure.Logging;
-using BrinoLin.Services.Logging;
-using PelnoLor.Base.BO.FunctionalityManagement.DataManagment;
 using PelnoLor.Base.BO.Helper;
 using PelnoLor.Base.BO.Interfaces;
 using PelnoLor.Base.BO.Interfaces.DataModel;
-using PelnoLor.Base.BO.UI.DataAccess.Rules;
 using PelnoLor.Base.Common.Data.Types.Enumeration;
 using PelnoLor.Base.Common.Data.Types.Implementation;
 using PelnoLor.Base.Common.Data.Types.Implementation.Datum;
-using PelnoLor.Base.Common.Data.Types.Implementation.Item;
-using PelnoLor.Base.Common.Enumeration;
 using PelnoLor.Concentration.BO.Algorithm.FineTuning;
-using PelnoLor.Concentration.BO.FunctionalityManagement.DataManagment;
 using PelnoLor.Concentration.BO.Resources;
 using PelnoLor.Concentration.Common.Data.Implementation;
 using PelnoLor.Concentration.Common.Enumeration;
-using PelnoLor.Concentration.Common.Interfaces;
 using IXRORO.Common;
 
 namespace PelnoLor.Concentration.BO.FunctionalityManagement.FunctionalityManagers.Calculations
@@ -58,7 +50,7 @@ namespace PelnoLor.Concentration.BO.FunctionalityManagement.FunctionalityManager
         protected override void Calculate(ConcentrationDataContainer container)
         {
             Log.Info(this, "MethodEnter: Calculate");
-            base.SendProgress(5, currentSO);
+            base.SendProgress(5, CurrentSo);
 
             SetEnabledState(container);
 
@@ -90,9 +82,9 @@ namespace PelnoLor.Concentration.BO.FunctionalityManagement.FunctionalityManager
                         // areas.
                         container.Range.SetLabelsConcentrationUnit(
                             ((IDictionary)container.Range.ConcentrationUnit.Data.BoxedValue)[container.Range.ConcentrationUnit.Selection.BoxedValue].ToString());
-                        pelnoLorEnvironment.AreaManager.SetAreaEnabledProperty("Calculate", false);
-                        pelnoLorEnvironment.AreaManager.SetAreaEnabledProperty("tpSettingsOpRange", false);
-                        pelnoLorEnvironment.AreaManager.SetAreaEnabledProperty("CalculationPrecondition", false);
+                        PelnoLorEnvironment.AreaManager.SetAreaEnabledProperty("Calculate", false);
+                        PelnoLorEnvironment.AreaManager.SetAreaEnabledProperty("tpSettingsOpRange", false);
+                        PelnoLorEnvironment.AreaManager.SetAreaEnabledProperty("CalculationPrecondition", false);
                         break;
 
                     // Any unit not listed here aborts the calculation with an exception.
@@ -101,14 +93,14 @@ namespace PelnoLor.Concentration.BO.FunctionalityManagement.FunctionalityManager
                 }
             }
             // enable tabs 
-            pelnoLorEnvironment.AreaManager.SetAreaEnabledProperty("tpTable", true);
-            pelnoLorEnvironment.AreaManager.SetAreaEnabledProperty("tpTableOpRange", true);
-            pelnoLorEnvironment.AreaManager.SetAreaEnabledProperty("TpTableBtCalculation", false);
+            PelnoLorEnvironment.AreaManager.SetAreaEnabledProperty("tpTable", true);
+            PelnoLorEnvironment.AreaManager.SetAreaEnabledProperty("tpTableOpRange", true);
+            PelnoLorEnvironment.AreaManager.SetAreaEnabledProperty("TpTableBtCalculation", false);
             
             // The independent-temperature table tab is only enabled for the Classic_IndepenTemp
             // calculation.
             if((CalcTypes)container.ComboboxDatas.CalculationBase.Selection.BoxedValue == CalcTypes.Classic_IndepenTemp)
-                pelnoLorEnvironment.AreaManager.SetAreaEnabledProperty("tpTableIndependes", true);
+                PelnoLorEnvironment.AreaManager.SetAreaEnabledProperty("tpTableIndependes", true);
 
         }
 
@@ -311,7 +303,7 @@ namespace PelnoLor.Concentration.BO.FunctionalityManagement.FunctionalityManager
             double tempB2, double tempB3, double[] temperature)
         {
             Log.Info(this, "MethodEnter: CalculateNewCoefficients");
-            base.SendProgress(50, currentSO);
+            base.SendProgress(50, CurrentSo);
             try
             {
                 bool notRealNullPoint = false;
@@ -432,14 +424,14 @@ namespace PelnoLor.Concentration.BO.FunctionalityManagement.FunctionalityManager
                 {
                     algorithmManager.StartAlgorithmsFineTuning(concWithoutTempRatio, densFineTuning, temperature,
                                                                densityCoeffs, tempCoeffs, mixedCoeffs);
-                    base.SendProgress(75,currentSO);
+                    base.SendProgress(75,CurrentSo);
                     
                     // On failure the calculated coefficients and the diagram are left untouched.
                     if (algorithmManager.AlgoSucceeded)
                     {
                         // Stores the result of Clone rather than the live AreaContainer reference,
                         // and IsDirty marks it as changed.
-                        container.AreaContainerListItem = (AreaContainerList)pelnoLorEnvironment.AreaManager.AreaContainer.Clone();
+                        container.AreaContainerListItem = (AreaContainerList)PelnoLorEnvironment.AreaManager.AreaContainer.Clone();
                         container.AreaContainerListItem.IsDirty = true;
                         // the calculation was successful
                         base.UserMessage(container, ConcentrationBOResources.Presentation.ErrorMessages.MessageControl.AlgoSuccessful, BoIncidentSeverity.Transaction);
@@ -459,8 +451,8 @@ namespace PelnoLor.Concentration.BO.FunctionalityManagement.FunctionalityManager
                                                         (double) container.DeviceCoefficientsData.B3.BoxedValue});
                         // Writing to the device becomes possible only after a successful
                         // fine-tuning.
-                        pelnoLorEnvironment.AreaManager.SetAreaEnabledProperty("ToolBar.WriteToDeviceArea", true);
-                        base.SendProgress(95, currentSO);
+                        PelnoLorEnvironment.AreaManager.SetAreaEnabledProperty("ToolBar.WriteToDeviceArea", true);
+                        base.SendProgress(95, CurrentSo);
 
                         // update fine-tuning diagram in area
                         SetFineTuningDiagram(container);

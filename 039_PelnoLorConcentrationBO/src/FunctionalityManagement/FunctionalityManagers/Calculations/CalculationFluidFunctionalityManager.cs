@@ -52,7 +52,7 @@ namespace PelnoLor.Concentration.BO.FunctionalityManagement.FunctionalityManager
         {
             Log.Info(this, "MethodEnter: Calculate");
 
-            SendProgress(5, currentSO);
+            SendProgress(5, CurrentSo);
             // The argument is evaluated first, so DefinedFluidCalculation completes before
             // StartCalculation receives its result.
             StartCalculation(container, DefinedFluidCalculation(container));
@@ -97,9 +97,9 @@ namespace PelnoLor.Concentration.BO.FunctionalityManagement.FunctionalityManager
                             .ConcentrationUnit
                             .Data
                             .BoxedValue)[container.Range.ConcentrationUnit.Selection.BoxedValue].ToString());
-                    pelnoLorEnvironment.AreaManager.SetAreaEnabledProperty("Calculate", false);
-                    pelnoLorEnvironment.AreaManager.SetAreaEnabledProperty("tpSettingsOpRange", false);
-                    pelnoLorEnvironment.AreaManager.SetAreaEnabledProperty("CalculationPrecondition", false);
+                    PelnoLorEnvironment.AreaManager.SetAreaEnabledProperty("Calculate", false);
+                    PelnoLorEnvironment.AreaManager.SetAreaEnabledProperty("tpSettingsOpRange", false);
+                    PelnoLorEnvironment.AreaManager.SetAreaEnabledProperty("CalculationPrecondition", false);
                     break;
                 case ConcentrationUnits.Mass:
                 case ConcentrationUnits.MassCorr:
@@ -116,15 +116,15 @@ namespace PelnoLor.Concentration.BO.FunctionalityManagement.FunctionalityManager
             }
             // The table is created after the scaling and conversion loop. Moving it earlier would
             // fill it with fractions and Kelvin.
-            StaticFunctionalityHelper.CreateDataTableWithTripleDataPoints(container, pelnoLorEnvironment.ResourceManager);
+            StaticFunctionalityHelper.CreateDataTableWithTripleDataPoints(container, PelnoLorEnvironment.ResourceManager);
             // Unlocks the result table, its operating range and export. The independent-variable
             // tabs stay disabled.
-            pelnoLorEnvironment.AreaManager.SetAreaEnabledProperty("TpTableBtCalculation", true);
-            pelnoLorEnvironment.AreaManager.SetAreaEnabledProperty("tpTable", true);
-            pelnoLorEnvironment.AreaManager.SetAreaEnabledProperty("tpTableOpRange", true);
-            pelnoLorEnvironment.AreaManager.SetAreaEnabledProperty("tpTableIndependes", false);
-            pelnoLorEnvironment.AreaManager.SetAreaEnabledProperty("Export", true);
-            pelnoLorEnvironment.AreaManager.SetAreaEnabledProperty("tpTableIndependesUnit", false);
+            PelnoLorEnvironment.AreaManager.SetAreaEnabledProperty("TpTableBtCalculation", true);
+            PelnoLorEnvironment.AreaManager.SetAreaEnabledProperty("tpTable", true);
+            PelnoLorEnvironment.AreaManager.SetAreaEnabledProperty("tpTableOpRange", true);
+            PelnoLorEnvironment.AreaManager.SetAreaEnabledProperty("tpTableIndependes", false);
+            PelnoLorEnvironment.AreaManager.SetAreaEnabledProperty("Export", true);
+            PelnoLorEnvironment.AreaManager.SetAreaEnabledProperty("tpTableIndependesUnit", false);
         }
 
         /// <summary>
@@ -187,7 +187,7 @@ namespace PelnoLor.Concentration.BO.FunctionalityManagement.FunctionalityManager
             BaseDensity fluidDensity, double[] temp, double[] concCopy, double pressureValue)
         {
             Log.Info(this, "MethodEnter: StandardFluids");
-            SendProgress(20, currentSO);
+            SendProgress(20, CurrentSo);
             TripleDataPoint[] tripleDataPoints;
 
             var density = fluidDensity as DensityLaliberteCooper;
@@ -325,7 +325,7 @@ namespace PelnoLor.Concentration.BO.FunctionalityManagement.FunctionalityManager
         /// <returns>The triple with the calculated temperature, concentration and density</returns>
         private TripleDataPoint[] CalculateEthanol(ConcentrationDataContainer container,  double pressureValue)
         {
-            SendProgress(20, currentSO);
+            SendProgress(20, CurrentSo);
             double minValue;
             double maxValue;
             EthanolDensity fluidDensity = new EthanolDensity();
@@ -355,14 +355,14 @@ namespace PelnoLor.Concentration.BO.FunctionalityManagement.FunctionalityManager
             DeleteNotValidPoints(out concCopy, temp, concCopy, out tempValueCopy);
            
             //calculate density
-            SendProgress(30, currentSO);
+            SendProgress(30, CurrentSo);
             fluidDensity.CalculationDensity(tempValueCopy, concCopy,
                 (double) container.ReferenceValueContainer.MineralContent.BoxedValue, pressureValue);
 
             //Calculate the concentration in the given unit
             if ((int)container.Range.ConcentrationUnit.Selection.BoxedValue != 0)
             {
-                SendProgress(40, currentSO);
+                SendProgress(40, CurrentSo);
                 // Codes other than 1, 2, 3 and 6 call no approximation but still read the points
                 // below.
                 switch ((int)container.Range.ConcentrationUnit.Selection.BoxedValue)
@@ -404,7 +404,7 @@ namespace PelnoLor.Concentration.BO.FunctionalityManagement.FunctionalityManager
             else
                 tripleDataPoints = fluidDensity.GetTripleDataPoints();
             
-            SendProgress(50, currentSO);
+            SendProgress(50, CurrentSo);
             return tripleDataPoints;
         }
 

@@ -94,12 +94,12 @@ namespace PelnoLor.Concentration.BO.FunctionalityManagement.FunctionalityManager
 
             // save data to DataContainer
            
-            StaticFunctionalityHelper.CreateDataTableWithTripleDataPoints(container, pelnoLorEnvironment.ResourceManager);
+            StaticFunctionalityHelper.CreateDataTableWithTripleDataPoints(container, PelnoLorEnvironment.ResourceManager);
 
 
             // The area list is cloned again here so the legend path also sends refreshed areas;
             // all flags are marked changed so the whole screen is redrawn.
-            container.AreasList = pelnoLorEnvironment.AreaManager.AreaContainer.Clone() as IAreaContainerList;
+            container.AreasList = PelnoLorEnvironment.AreaManager.AreaContainer.Clone() as IAreaContainerList;
             container.AreasList.IsDirty = true;
             container.AreasList.SetAllChangedFlags(true);
             WriteContainerRequest(container, "SendServiceObjectBack");
@@ -139,11 +139,11 @@ namespace PelnoLor.Concentration.BO.FunctionalityManagement.FunctionalityManager
                     container.ComboboxDatas.DensityCalibration.Selection.SetValue(requestParameters.BoxedValue);
                     // The field density adjustment area stays enabled for every calibration status
                     // except NotExists.
-                    pelnoLorEnvironment.AreaManager.SetAreaEnabledProperty("TpSettingsFieldDensityAdjustment", !((CalibrationSatus)requestParameters.BoxedValue == CalibrationSatus.NotExists));
+                    PelnoLorEnvironment.AreaManager.SetAreaEnabledProperty("TpSettingsFieldDensityAdjustment", !((CalibrationSatus)requestParameters.BoxedValue == CalibrationSatus.NotExists));
                     CalibrationStatus = (CalibrationSatus)requestParameters.BoxedValue;
                     // The area list is cloned after the enabled state changes so the copy sent
                     // back carries the new state.
-                    container.AreasList = pelnoLorEnvironment.AreaManager.AreaContainer.Clone() as IAreaContainerList;
+                    container.AreasList = PelnoLorEnvironment.AreaManager.AreaContainer.Clone() as IAreaContainerList;
                     container.AreasList.IsDirty = true;
                     container.AreasList.SetAllChangedFlags(true);
                     break;
