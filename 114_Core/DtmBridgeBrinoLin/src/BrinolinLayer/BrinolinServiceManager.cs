@@ -1,4 +1,9 @@
+using BrinoLin.Services.Application.DataAccess.BaseSubscriptionService;
 using BrinoLin.Services.Application.DataAccess.DataAccessService;
+using BrinoLin.Services.Application.UserInteraction.FunctionExecutionService;
+using BrinoLin.Services.Implementation.Clients.Application.DataAccess.BaseSubscriptionService;
+using BrinoLin.Services.Implementation.Clients.Application.DataAccess.DataAccessService;
+using BrinoLin.Services.Implementation.Clients.Application.UserInteraction.FunctionExecutionService;
 
 namespace ZenbeFen.Frameworks.GenericUI.DtmBridge.BrinoLin.BrinolinLayer
 {
@@ -18,6 +23,36 @@ namespace ZenbeFen.Frameworks.GenericUI.DtmBridge.BrinoLin.BrinolinLayer
         public BrinolinService<IDataAccessServer, IDataAccessClient> DataAccessService
         {
             get { return new BrinolinService<IDataAccessServer, IDataAccessClient>(_ControlPort.DataAccessServer, _ControlPort.DataAccessClient); }
+        }
+
+        public BrinolinService<IFunctionExecutionServer, FunctionExecutionClient> FunctionExecutionService
+        {
+            get { return new BrinolinService<IFunctionExecutionServer, FunctionExecutionClient>(_ControlPort.FunctionExecutionServer, _ControlPort.FunctionExecutionClient); }
+        }
+
+        /// <summary>
+        /// Gets the data access service that the port requires under the given alias.
+        /// </summary>
+        public BrinolinService<IDataAccessServer, DataAccessClient> GetDataAccessService(string portAliasName)
+        {
+            return GetService<IDataAccessServer, DataAccessClient>(portAliasName);
+        }
+
+        /// <summary>
+        /// Gets the subscription service that the port requires under the given alias.
+        /// </summary>
+        public BrinolinService<IBaseSubscriptionServer, BaseSubscriptionClient> GetBaseSubscriptionService(string portAliasName)
+        {
+            return GetService<IBaseSubscriptionServer, BaseSubscriptionClient>(portAliasName);
+        }
+
+        private BrinolinService<TServer, TClient> GetService<TServer, TClient>(string portAliasName)
+            where TServer : class
+            where TClient : class
+        {
+            return new BrinolinService<TServer, TClient>(
+                _ControlPort.GetRequiredServer(portAliasName, typeof(TServer)) as TServer,
+                _ControlPort.GetServiceClient(portAliasName, typeof(TServer)) as TClient);
         }
     }
 

@@ -1,5 +1,7 @@
 using System.Collections;
 
+using BrinoLin.Infrastructure.AsynchronousExecution;
+
 namespace ZenbeFen.Frameworks.GenericUI.DtmBridge.BrinoLin.BrinolinLayer
 {
     /// <summary>
@@ -13,5 +15,16 @@ namespace ZenbeFen.Frameworks.GenericUI.DtmBridge.BrinoLin.BrinolinLayer
         Hashtable ModuleConfig { get; }
 
         string GetConfigAttribute(string name);
+
+        /// <summary>
+        /// Gets the function that the user interface was opened for (its instance handle), null
+        /// until the function manager has given it.
+        /// </summary>
+        BrinolinFunctionData FunctionData { get; }
+
+        /// <summary>
+        /// Continues the given sequence on the thread of the module's sequence domain.
+        /// </summary>
+        void Sequence_SynchronizeToBrinoLinThread(SequenceContext context);
     }
 }
