@@ -113,11 +113,12 @@ namespace PelnoLor.Base.GUI.Presentation
 		}
 
 		/// <summary>
-		/// Commands of the screen: those the module accepts reach its enter and select-key hooks.
+		/// Commands of the screen: those the module accepts reach its enter, select-key, select, grid
+		/// data source, sort and paste hooks.
 		/// </summary>
 		protected override void OnPCSWCommandReceiver(object sender, IXRORO.Interface.Data.Arguments.IPCSWEventArgs args)
 		{
-			if (args == null || !OnValidatePCSWCommands(sender, args))
+			if (args == null || !ValidatePCSWCommands(sender, args))
 			{
 				return;
 			}
@@ -128,6 +129,22 @@ namespace PelnoLor.Base.GUI.Presentation
 			else if (IXRORO.ComponentLayer.Presentation.CommandResolverBase.IsSelectKeyChangeCommand(args))
 			{
 				OnReceiveSelectKeyChangeCommand(args.PCSWValue);
+			}
+			else if (IXRORO.ComponentLayer.Presentation.CommandResolverBase.IsSelectChangeCommand(args))
+			{
+				OnReceiveSelectChangeCommand(args.PCSWValue);
+			}
+			else if (IXRORO.ComponentLayer.Presentation.CommandResolverBase.IsDataSourceChanged(args))
+			{
+				OnReceiveDataSourceChangeCommand(args.PCSWValue);
+			}
+			else if (IXRORO.ComponentLayer.Presentation.CommandResolverBase.IsDataSort(args))
+			{
+				OnReceiveDataSortCommand(args.PCSWValue as IXRORO.ComponentLayer.Data.PCSWValueString);
+			}
+			else if (IXRORO.ComponentLayer.Presentation.CommandResolverBase.IsPasteClipboard(args))
+			{
+				OnReceivePasteClipboardCommand(args.PCSWValue?.BoxedValue as IXRORO.Interface.Data.Presentation.IClipboardContent);
 			}
 		}
 
@@ -143,6 +160,29 @@ namespace PelnoLor.Base.GUI.Presentation
 		protected virtual bool OnValidatePCSWCommands(object sender, IXRORO.Interface.Data.Arguments.IPCSWEventArgs args) { return true; }
 		protected virtual void OnReceiveEnterCommand(IXRORO.Interface.Data.IPCSWValue data) { }
 		protected virtual void OnReceiveSelectKeyChangeCommand(IXRORO.Interface.Data.IPCSWValue data) { }
+		protected virtual IXRORO.Interface.Data.Presentation.IBarRepository OnCreateMenuBarRepository() { return null; }
+		protected virtual IXRORO.Interface.Data.Presentation.IBarRepository OnCreateToolBarRepository() { return null; }
+		protected virtual System.Collections.Hashtable CreateLocalizedBarCaptions(string referenceId, System.Type resourceType, System.Collections.IDictionary captions) { return null; }
+		protected virtual System.Collections.Hashtable CreateLocalizedBarHints(System.Type resourceType, System.Collections.IDictionary hints) { return null; }
+		protected virtual string OnGetLocalizedBarStrings(System.Type resourceType, int itemId, string searchString) { return searchString; }
+		protected virtual void OnReceiveClickBarCommand(int itemId, object args) { }
+		protected virtual void OnReceiveCheckBarCommand(int itemId, bool isChecked, object args) { }
+		protected virtual void OnReceiveSelectChangeCommand(IXRORO.Interface.Data.IPCSWValue data) { }
+		protected virtual void OnReceiveDataSourceChangeCommand(IXRORO.Interface.Data.IPCSWValue data) { }
+		protected virtual void OnReceiveDataSortCommand(IXRORO.ComponentLayer.Data.PCSWValueString data) { }
+		protected virtual void OnReceivePasteClipboardCommand(IXRORO.Interface.Data.Presentation.IClipboardContent clipboardData) { }
+		protected virtual bool ValidatePCSWCommands(object sender, IXRORO.Interface.Data.Arguments.IPCSWEventArgs args) { return OnValidatePCSWCommands(sender, args); }
+		protected virtual string[] OnGetFMFunctions() { return new string[0]; }
+		protected virtual void OnGetFMCommand(IXRORO.Interface.Data.IPCSWValue data) { }
+		protected virtual void OnGetEnterChangedData(string modelReferenceId, object data) { }
+		protected virtual void OnPerformContainerChanges(object sender, PelnoLor.Interface.Data.Observer.IObserver observer) { }
+		protected virtual void FunctionFinished(global::BrinoLin.Infrastructure.Exceptions.BrinoLinException result, global::BrinoLin.Services.Application.UserInteraction.FunctionExecutionService.FunctionInstanceHandle functionHandle, global::BrinoLin.Services.Application.UserInteraction.FunctionExecutionService.FunctionResult functionResult) { }
+		protected virtual void SetAreaProperties(PelnoLor.Interface.Data.IBrinoLinEventArgs args) { }
+		protected virtual void SetToolBarDefaults(PelnoLor.Interface.Data.IBrinoLinEventArgs args) { }
+		protected virtual void UpdateToolbarRepository(PelnoLor.Interface.Data.IBrinoLinEventArgs args) { }
+		protected virtual void UpdateToolbarSelection(PelnoLor.Interface.Data.IBrinoLinEventArgs args) { }
+		protected virtual void SendComboBoxValuesToControl(PelnoLor.Interface.Data.Types.Implementation.IDataReference data) { }
+		protected virtual void UpdateControls(PelnoLor.Interface.Data.Types.Implementation.IDataReference data) { }
 
 		protected virtual void OnGetProposePersistFilename(string directoryPath, string fileName) { }
 		protected virtual void OnGetSelectedChangedKeyData(string modelReferenceId, object key) { }

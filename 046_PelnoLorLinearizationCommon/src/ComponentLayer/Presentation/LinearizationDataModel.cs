@@ -5,6 +5,7 @@ using PelnoLor.Base.Common.Data.Types.Implementation;
 using PelnoLor.Base.Common.Data.Types.Implementation.Datum;
 using PelnoLor.Interface.Data;
 using PelnoLor.Interface.Data.Types.Implementation;
+using PelnoLor.Base.GUI.Presentation;
 using PelnoLor.Linearization.Common.Data.Implementation;
 using PelnoLor.Linearization.Common.Data.Implementation.Datum;
 using PelnoLor.Linearization.Common.Data.Implementation.Interface;

@@ -24,6 +24,7 @@ using PelnoLor.Base.Common.Port;
 using PelnoLor.Base.Common.Presentation.Resources;
 using PelnoLor.Base.Common.UserInteraction;
 using PelnoLor.Base.Common.UserInteraction.Parameters;
+using PelnoLor.Base.GUI.Presentation;
 using PelnoLor.Interface.Data;
 using PelnoLor.Interface.Data.Observer;
 using PelnoLor.Interface.Data.Types.Implementation;
@@ -689,7 +690,7 @@ namespace PelnoLor.Linearization.Common.ComponentLayer.Presentation {
 		}
 
 		/// <summary>Management of sendSettingsPageRequest</summary>
-		[Sequence(SequenceSynchronizationType.SynchronousWaitable)]
+		[Sequence(SequenceSynchronizationType.Synchronous)]
 		public void Sequence_DelayedUpdateSettingsPage(SequenceContext context, TimeSpan milliSeconds) {
 			// sleepingActive stays true for the whole delay. This keeps repeated unlock
 			// notifications from starting a second delayed request.

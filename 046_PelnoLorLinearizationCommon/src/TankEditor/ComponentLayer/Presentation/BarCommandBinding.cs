@@ -6,6 +6,7 @@ using BrinoLin.Infrastructure.Logging;
 using IXRORO.ComponentLayer.Data;
 using IXRORO.ComponentLayer.Data.Arguments;
 using IXRORO.ComponentLayer.Presentation;
+using static IXRORO.ComponentLayer.Presentation.Commands;
 using IXRORO.Interface.Data.Arguments;
 
 namespace PelnoLor.Linearization.Common.TankEditor.ComponentLayer.Presentation {

@@ -7,7 +7,7 @@ namespace PelnoLor.Linearization.Common.TankEditor.ComponentLayer.Presentation
 	public class LabelCommandBinding : TextCommandBinding
 	{
 		#region Constructors
-		public LabelCommandBinding(string viewModelRef, TankCommand command, IXRORO.ComponentLayer.Presentation.IDataChangeNotification dataChangeSink)
+		public LabelCommandBinding(string viewModelRef, TankCommand command, IDataChangeNotification dataChangeSink)
 			: base(viewModelRef,(TextTankCommand)command, dataChangeSink)
 		{
 		}

@@ -5,6 +5,7 @@ using BrinoLin.Infrastructure.Logging;
 using PelnoLor.Base.Common.Data.Types.Implementation.Datum;
 using PelnoLor.Base.Common.Helper;
 using PelnoLor.Linearization.Common.TankEditor.Common;
+using Helper = PelnoLor.Base.Common.Helper.Helper;
 using PelnoLor.Linearization.Common.TankEditor.DataTypes;
 using PelnoLor.Linearization.Common.TankEditor.Enumerations;
 using IXRORO.Common;
