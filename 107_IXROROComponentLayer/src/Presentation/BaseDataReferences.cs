@@ -36,5 +36,27 @@ namespace IXRORO.ComponentLayer.Presentation
 		{
 			return BuildReferencePath(ToolBarReferenceId, properties);
 		}
+
+		/// <summary>
+		/// True when the reference is the tool bar's model or one of its paths.
+		/// </summary>
+		public static bool IsToolBarReference(string referenceId)
+		{
+			return IsReferenceOf(ToolBarReferenceId, referenceId);
+		}
+
+		/// <summary>
+		/// True when the reference is the menu bar's model or one of its paths.
+		/// </summary>
+		public static bool IsMenuBarReference(string referenceId)
+		{
+			return IsReferenceOf(MenuBarReferenceId, referenceId);
+		}
+
+		private static bool IsReferenceOf(string modelReferenceId, string referenceId)
+		{
+			return referenceId != null
+				&& (referenceId == modelReferenceId || referenceId.StartsWith(modelReferenceId + Separator));
+		}
 	}
 }

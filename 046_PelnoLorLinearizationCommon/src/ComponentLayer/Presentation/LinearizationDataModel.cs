@@ -127,7 +127,7 @@ namespace PelnoLor.Linearization.Common.ComponentLayer.Presentation {
             }
 
             //After all properties are updated, set locking state for the grid control
-            var stateData = new BooleanData("GridControl");
+            var stateData = new BooleanData("GridControl", null);
             stateData.SetValue(DeviceLocked);
             SendNotification(this, new BrinoLinResultEventArgs(ClientRefId.LIN_ON_SET_ENABLED_STATE_FOR_GRID_CONTROL, BrinoLinException.Success, new object[] { stateData }));
 
@@ -261,7 +261,7 @@ namespace PelnoLor.Linearization.Common.ComponentLayer.Presentation {
                                     SendNotification(this, new BrinoLinResultEventArgs(ClientRefId.LIN_DEVICE_ELEMENTS, BrinoLinException.Success, new object[] { dictEntry }));
                                 }
 
-                                DictionaryData theData = new DictionaryData(referenceKey);
+                                DictionaryData theData = new DictionaryData(referenceKey, null);
                                 // Assumes each dictionary value is a DictionaryData. Any other
                                 // type throws an InvalidCastException here.
                                 theData.SetValue(((DictionaryData)item.Value).BoxedValue);

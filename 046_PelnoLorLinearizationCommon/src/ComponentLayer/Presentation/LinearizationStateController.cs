@@ -25,6 +25,10 @@ using PelnoLor.Base.Common.Presentation.Resources;
 using PelnoLor.Base.Common.UserInteraction;
 using PelnoLor.Base.Common.UserInteraction.Parameters;
 using PelnoLor.Base.GUI.Presentation;
+using PelnoLor.Base.GUI.Generic.Management.Behavior;
+using PelnoLor.Linearization.GUI.ComponentLayer.Presentation;
+using BaseSubscriptionService = BrinoLin.Services.Application.DataAccess.BaseSubscriptionService;
+using Helper = PelnoLor.Base.Common.Helper.Helper;
 using PelnoLor.Interface.Data;
 using PelnoLor.Interface.Data.Observer;
 using PelnoLor.Interface.Data.Types.Implementation;
@@ -73,7 +77,7 @@ namespace PelnoLor.Linearization.Common.ComponentLayer.Presentation {
 		/// </summary>
 		private bool sleepingActive;
 		protected BoRefRequestParameters boRefRequestParameters;
-		protected ConnectionState connectionState = ConnectionState.NotConnected;
+		protected ConnectionState connectionState = ConnectionState.Disconnected;
 		
 		/// <summary>The command manager</summary>
 		private CommandManager commandManager;
@@ -609,11 +613,11 @@ namespace PelnoLor.Linearization.Common.ComponentLayer.Presentation {
 		protected void OnConnectionStateChanged(ConnectionState newConnectionState) {
 			bool readingNecessary = false;
 			// A read is needed on two transitions only: from any state other than Connected into
-			// Connected, or from any state other than NotConnected into NotConnected. For example,
-			// NotConnected to Connected gives !(false || false) = true, while Connected to
+			// Connected, or from any state other than Disconnected into Disconnected. For example,
+			// Disconnected to Connected gives !(false || false) = true, while Connected to
 			// Connected gives !(true || false) = false and no read.
 			if (!(connectionState == ConnectionState.Connected || newConnectionState != ConnectionState.Connected) ||
-					(connectionState != ConnectionState.NotConnected && newConnectionState == ConnectionState.NotConnected)) {
+					(connectionState != ConnectionState.Disconnected && newConnectionState == ConnectionState.Disconnected)) {
 				readingNecessary = true;
 			}
 			// The stored state has to be updated before the request is made. The next call then

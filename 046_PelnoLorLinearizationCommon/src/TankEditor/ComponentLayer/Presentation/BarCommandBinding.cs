@@ -58,7 +58,7 @@ namespace PelnoLor.Linearization.Common.TankEditor.ComponentLayer.Presentation {
                 = (eventArgs as PCSWEventArgsCommand)?.Command;
 
             if (cmd is Bar) {
-                if ((Bar)cmd == Bar.ItemClick) {
+                if ((Bar)cmd == Bar.Click) {
                     // The event value is expected to carry the item id as an Int32; any other
                     // value type throws on the cast.
                     int itemId

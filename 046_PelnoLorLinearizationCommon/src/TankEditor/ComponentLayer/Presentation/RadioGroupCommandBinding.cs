@@ -27,7 +27,7 @@ namespace PelnoLor.Linearization.Common.TankEditor.ComponentLayer.Presentation {
             object cmd
                 = (eventArgs as PCSWEventArgsCommand)?.Command;
             if (cmd is RadioGroup) {
-                if ((RadioGroup)cmd == RadioGroup.Select) {
+                if ((RadioGroup)cmd == RadioGroup.SelectChange) {
                     MultipleChoiceTankCommand multipleChoiceCommand
                         = this.TankCommand as MultipleChoiceTankCommand;
                     if (multipleChoiceCommand != null) {
