@@ -89,7 +89,8 @@ namespace PelnoLor.Base.GUI.Presentation
 
 		/// <summary>
 		/// Answers of the data model, by the reference id that it gives back: each reaches the GUI
-		/// as a notification, sent on with the next update.
+		/// as a notification, sent on with the next update; the areas that the data model sets (24)
+		/// reach the module's area hook.
 		/// </summary>
 		protected virtual void OnDataChangedHandler(object sender, PelnoLor.Interface.Data.IBrinoLinEventArgs args)
 		{
@@ -102,6 +103,7 @@ namespace PelnoLor.Base.GUI.Presentation
 				case 16: GetTableDataSource(args); break;
 				case 18: GetSelectionChangedData(args); break;
 				case 19: GetSelectedChangedKeyData(args); break;
+				case 24: SetAreaProperties(args); break;
 				case 30: GetUpdateBoContainer(args); break;
 				case 33: GetSoftwareOptionsChanged(args); break;
 				case 34: GetProposePersistFilename(args); break;
@@ -183,6 +185,17 @@ namespace PelnoLor.Base.GUI.Presentation
 		protected virtual void UpdateToolbarSelection(PelnoLor.Interface.Data.IBrinoLinEventArgs args) { }
 		protected virtual void SendComboBoxValuesToControl(PelnoLor.Interface.Data.Types.Implementation.IDataReference data) { }
 		protected virtual void UpdateControls(PelnoLor.Interface.Data.Types.Implementation.IDataReference data) { }
+		protected virtual void OnReceiveClickTreeListCommand(string referenceId, IXRORO.Interface.Data.Presentation.ITreeListRepository repository) { }
+
+		/// <summary>
+		/// Enables or disables a tool bar item: the entry's key is the item id, its value whether
+		/// the item is enabled.
+		/// </summary>
+		protected void UpdateToolbarArea(System.Collections.DictionaryEntry item)
+		{
+			SendNotification(this, new IXRORO.ComponentLayer.Data.Arguments.PCSWEventArgsNotification(null,
+				new IXRORO.ComponentLayer.Data.PCSWValueDictionaryEntry(IXRORO.ComponentLayer.Presentation.BaseDataReferences.BuildToolBarReferencePath("EnableItem"), item)));
+		}
 
 		protected virtual void OnGetProposePersistFilename(string directoryPath, string fileName) { }
 		protected virtual void OnGetSelectedChangedKeyData(string modelReferenceId, object key) { }
