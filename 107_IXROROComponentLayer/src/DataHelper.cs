@@ -16,6 +16,14 @@ namespace IXRORO.ComponentLayer
 		public const int WM_SETREDRAW = 0x000B;
 
 		/// <summary>
+		/// True when the string is null or empty.
+		/// </summary>
+		public static bool IsNullOrEmptyString(string value)
+		{
+			return IXRORO.Common.DtmHelper.IsNullOrEmptyString(value);
+		}
+
+		/// <summary>
 		/// True when the arguments are a command whose code is a member of the given command enum.
 		/// </summary>
 		public static bool IsCommandType(IPCSWEventArgs args, Type commandType)

@@ -157,6 +157,75 @@ namespace PelnoLor.Base.GUI.Presentation
 		protected virtual void OnSetLanguageForTextReference(string modelReferenceId, string text) { }
 		protected virtual void OnProgressChanged(global::BrinoLin.Services.Application.UserInteraction.ProgressInformationService.ProgressInformationHandle handle, uint percent) { }
 
+		/// <summary>
+		/// Reference ids of the answers that a controller hands to the data model itself: the user role and the
+		/// connection state it learns from its subscriptions (the data model keeps them for the status bar).
+		/// </summary>
+		protected enum MethodType
+		{
+			GetUserRole = 103,
+			GetConnectionState = 105
+		}
+
+		/// <summary>
+		/// Reference id of a changed BO container that a controller hands to the data model.
+		/// </summary>
+		protected enum EventArgsType
+		{
+			DataContainerChange = 30
+		}
+
+		private PelnoLor.Base.Common.Data.Observer.BrinolinObserverManager observerManager;
+
+		/// <summary>
+		/// Invokes a function of the function manager, or of the business object directly; the answer comes back
+		/// with the request id.
+		/// </summary>
+		protected virtual void FunctionManagerRequest(int requestId, global::BrinoLin.Services.Application.UserInteraction.FunctionExecutionService.FunctionIdentifier identifier,
+			global::BrinoLin.Services.Application.UserInteraction.FunctionExecutionService.FunctionParameters parameters, bool directToBusinessObject)
+		{
+			GetFunctionService(directToBusinessObject).InvokeFunctionRequest(requestId, identifier, parameters);
+		}
+
+		protected global::BrinoLin.Services.Application.UserInteraction.FunctionExecutionService.IFunctionExecutionServer GetFunctionService(bool directToBusinessObject)
+		{
+			return directToBusinessObject ? serviceManager.GetDirectFunctionExecutionService() : serviceManager.GetFunctionExecutionService();
+		}
+
+		/// <summary>
+		/// Subscribes the variable on the port of the alias; the callback learns each change.
+		/// </summary>
+		protected bool RegisterSubscriptions(string portAlias, string variableName, PelnoLor.Interface.Data.Observer.ObserverEventHandler callback,
+			params PelnoLor.Interface.Data.Observer.AttributeSubscribeIDs[] attributes)
+		{
+			if (observerManager == null)
+			{
+				observerManager = new PelnoLor.Base.Common.Data.Observer.BrinolinObserverManager(serviceManager, accessorToBrinoLinInfrastructure.ResManager);
+			}
+			return observerManager.GetObserver(accessorToBrinoLinInfrastructure, portAlias, variableName, callback, attributes) != null;
+		}
+
+		protected void UnregisterSubscriptions(string variableName)
+		{
+			observerManager?.RemoveObserver(accessorToBrinoLinInfrastructure, variableName);
+		}
+
+		/// <summary>
+		/// The connection state that the controller learned: handed to the data model.
+		/// </summary>
+		protected void GetConnectionState(PelnoLor.Interface.Data.IBrinoLinEventArgs args)
+		{
+			SendNotification(this, args);
+		}
+
+		/// <summary>
+		/// The user role that the controller learned: handed to the data model.
+		/// </summary>
+		protected void GetUserRole(PelnoLor.Interface.Data.IBrinoLinEventArgs args)
+		{
+			SendNotification(this, args);
+		}
+
 		#region Sequences
      	/// <summary>
      	/// Coroutine body for a single read. The coroutine enters it once with ExecutionPosition 0

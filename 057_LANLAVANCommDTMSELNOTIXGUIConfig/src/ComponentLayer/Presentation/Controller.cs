@@ -34,6 +34,7 @@ using LANLAVAN.CommDTM.SELNOTIX.Common.Data;
 
 using BrinoLin.Extension.DataTypes;
 using PelnoLor.Base.Common.Presentation.Resources;
+using PelnoLor.Base.Common.Data.Types.Implementation;
 
 namespace LANLAVAN.CommDTM.SELNOTIX.GUI.Config.ComponentLayer.Presentation {
 
@@ -281,7 +282,7 @@ namespace LANLAVAN.CommDTM.SELNOTIX.GUI.Config.ComponentLayer.Presentation {
         // assertion there requires.
         configurationData.AddOriginal( "Parameter_SELNOTIX_Address", subData.Value.ToString() );
        SendNotification( this, new PCSWEventArgsNotification( null, new PCSWValueString( 
-         BaseDataReferences.BuildReferencePath( "AddressLabelViewModelRef", " SetNodeText" ), "Test_1" ) ) );
+         BaseDataReferences.BuildReferencePath( "AddressLabelViewModelRef", " SetNodeText" ), String.Empty, "Test_1" ) ) );
       }
     }
 
@@ -308,7 +309,7 @@ namespace LANLAVAN.CommDTM.SELNOTIX.GUI.Config.ComponentLayer.Presentation {
           FireUpdate();
 
           SendNotification( this, new PCSWEventArgsNotification( null, new PCSWValueGeneric( 
-            BaseDataReferences.BuildReferencePath( referencePath, "SelectedByKey" ), value.SelectedKey ) ) );
+            BaseDataReferences.BuildReferencePath( referencePath, "SelectedByKey" ), String.Empty, value.SelectedKey ) ) );
           FireUpdate();
 
         } else if( referencePath.Equals( "Parameter_SELNOTIX_CommunicationState" ) ) {
@@ -335,7 +336,7 @@ namespace LANLAVAN.CommDTM.SELNOTIX.GUI.Config.ComponentLayer.Presentation {
         } else {
           // Fallback for text boxes: the value is shown as text.
           SendNotification( this, new PCSWEventArgsNotification( null, new PCSWValueString( 
-            BaseDataReferences.BuildReferencePath( referencePath, "Text" ), subData.Value.ToString() ) ) );
+            BaseDataReferences.BuildReferencePath( referencePath, "Text" ), String.Empty, subData.Value.ToString() ) ) );
           FireUpdate();
         }
         return true;

@@ -11,6 +11,10 @@ namespace LANLAVAN.CommDTM.SELNOTIX.GUI.Config.ComponentLayer.Presentation {
 	/// </summary>
 	public class MainDataModel : DataModel {
 
+    // The communication DTM has no device type directory.
+    public MainDataModel() : base( String.Empty ) {
+    }
+
     public override String InstanceName => "RSG45CommDTM";
 
     // The BO opens the help from its module configuration's OnlineHelpPath.

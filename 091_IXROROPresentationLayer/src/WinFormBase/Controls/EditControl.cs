@@ -24,7 +24,7 @@ namespace IXRORO.PresentationLayer.WinFormBase.Controls
         }
 
         /// <summary>
-        /// Assigned only by AttachView; Enter and focus loss use it without a null check.
+        /// Assigned by AttachView; an edit without its own view commits nothing on Enter or focus loss.
         /// </summary>
         protected TextBoxView View { get; set; }
 
@@ -80,7 +80,7 @@ namespace IXRORO.PresentationLayer.WinFormBase.Controls
                 if (IsValid && ReadOnly == false)
                 {
                     SelectAll();
-                    View.Enter();
+                    View?.Enter();
                 }
             }
         }
@@ -92,7 +92,7 @@ namespace IXRORO.PresentationLayer.WinFormBase.Controls
                 if (!ReadOnly)
                 {
                     SelectAll();
-                    View.Enter();
+                    View?.Enter();
                 }
             }
         }

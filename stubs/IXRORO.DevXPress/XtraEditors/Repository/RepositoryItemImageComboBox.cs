@@ -1,10 +1,10 @@
 // Stand-in for RepositoryItemImageComboBox of the control suite, which no registry serves: the entries of an image
-// combo box.
+// combo box and its buttons.
 using IXRORO.DevXPress.XtraEditors.Controls;
 
 namespace IXRORO.DevXPress.XtraEditors.Repository
 {
-    public class RepositoryItemImageComboBox : RepositoryItem
+    public class RepositoryItemImageComboBox : RepositoryItemButtonEdit
     {
         public ImageComboBoxItemCollection Items { get; } = new ImageComboBoxItemCollection();
     }

@@ -1,6 +1,8 @@
 using System.Drawing;
 using System.Windows.Forms;
 using IXRORO.Interface.Data.Presentation;
+using IXRORO.Interface.WinFormBase.View;
+using IXRORO.PresentationLayer.WinFormBase.View.Composite;
 
 namespace IXRORO.PresentationLayer.WinFormBase.Controls.Composite
 {
@@ -15,6 +17,16 @@ namespace IXRORO.PresentationLayer.WinFormBase.Controls.Composite
         public ImageEditControl()
         {
             Controls.Add(stateImage);
+        }
+
+        /// <summary>
+        /// Binds the edit through an ImageEditView, whose model also carries the state image.
+        /// </summary>
+        public override void AttachView(IRootView rootView, string viewModelRef, string areaId, bool supportTooltip)
+        {
+            View = new ImageEditView(GetType(), viewModelRef, areaId, supportTooltip);
+            View.AttachComponent(this);
+            rootView.AttachToModel(View);
         }
 
         public IPCSWImageRepository StateImage

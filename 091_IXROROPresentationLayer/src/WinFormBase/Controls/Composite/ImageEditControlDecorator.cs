@@ -3,7 +3,6 @@ using System.Windows.Forms;
 using IXRORO.Interface.WinFormBase.Controls.Composite;
 using IXRORO.Interface.WinFormBase.Controls.Generic.Management;
 using IXRORO.Interface.WinFormBase.View;
-using IXRORO.PresentationLayer.WinFormBase.View.Composite;
 
 namespace IXRORO.PresentationLayer.WinFormBase.Controls.Composite
 {
@@ -14,7 +13,7 @@ namespace IXRORO.PresentationLayer.WinFormBase.Controls.Composite
     public class ImageEditControlDecorator : IImageEditControlDecorator
     {
         private readonly ImageEditControl imageEdit = new ImageEditControl();
-        private ImageEditView imageEditView;
+        private IView imageEditView;
 
         /// <summary>
         /// Creates the decorator, adds its control to the parent and attaches it to the view model.
@@ -50,16 +49,15 @@ namespace IXRORO.PresentationLayer.WinFormBase.Controls.Composite
 
         public void AttachView(IRootView rootView, string modelRefId, string areaId, bool supportTooltip)
         {
-            imageEditView = new ImageEditView(modelRefId, areaId, supportTooltip);
-            imageEditView.AttachComponent(imageEdit);
-            rootView.AttachToModel(imageEditView);
+            imageEdit.AttachView(rootView, modelRefId, areaId, supportTooltip);
+            imageEditView = rootView.FindViewByComponent(imageEdit);
         }
 
         public void DetachView(IRootView rootView)
         {
             if (imageEditView != null)
             {
-                rootView.DetachFromModel(imageEditView);
+                imageEdit.DetachView(rootView);
                 imageEditView = null;
             }
         }
