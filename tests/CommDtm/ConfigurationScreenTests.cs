@@ -1,78 +1,64 @@
-using System;
-using System.Collections.Generic;
 using System.Linq;
 using System.Reflection;
-using System.Threading;
 using System.Windows.Forms;
-using IXRORO.ComponentLayer.Data;
-using IXRORO.ComponentLayer.Data.Arguments;
-using IXRORO.ComponentLayer.Presentation;
-using IXRORO.Interface.Data.Arguments;
+using BrinoLin.BasicDataTypes;
 using IXRORO.PresentationLayer.WinFormBase.Controls;
 using IXRORO.PresentationLayer.WinFormBase.Controls.Composite;
+using LANLAVAN.CommDTM.SELNOTIX.GUI.Config.ComponentLayer.Presentation;
 using LANLAVAN.CommDTM.SELNOTIX.GUI.Config.PresentationLayer;
 using Xunit;
+using static FieldDevices.Tests.CommDtm.ControllerStandIns;
 
 namespace FieldDevices.Tests.CommDtm
 {
     /// <summary>
-    /// The comm DTM's configuration screen on the DTM form layer: its state controller activates it through the GUI
-    /// proxy, an address typed into the screen reaches the controller, and the controller's answer reaches the
-    /// screen's controls.
+    /// The comm DTM's configuration screen with its controller: the gateway's address from the BO is shown, and an
+    /// address entered is checked; only a well-formed one lets the configuration be applied.
     /// </summary>
     public class ConfigurationScreenTests
     {
-        /// <summary>The controller's side: it records the screen's commands and sends notifications.</summary>
-        private class Controller : StateControllerBase
+        private static void Enter(ImageEditControl edit, string text)
         {
-            public readonly List<IPCSWEventArgs> Commands = new List<IPCSWEventArgs>();
-
-            protected override void OnPCSWCommandReceiver(object sender, IPCSWEventArgs args)
-            {
-                Commands.Add(args);
-            }
-
-            public void Enable(string viewModelReference, bool enable)
-            {
-                SendNotification(this, new PCSWEventArgsNotification(null, new PCSWValueBoolean(BaseDataReferences.BuildReferencePath(viewModelReference, "Enabled"), enable)));
-                FireUpdate();
-            }
-        }
-
-        private static void Pump(Func<bool> done)
-        {
-            DateTime end = DateTime.Now.AddSeconds(10);
-            while (!done() && DateTime.Now < end)
-            {
-                Application.DoEvents();
-                Thread.Sleep(10);
-            }
+            edit.Text = text;
+            typeof(Control).GetMethod("OnKeyPress", BindingFlags.Instance | BindingFlags.NonPublic)
+                .Invoke(edit, new object[] { new KeyPressEventArgs('\r') });
         }
 
         [Fact]
-        public void AnAddressEnteredReachesTheControllerAndItsAnswerDisablesApply()
+        public void OnlyAWellFormedAddressCanBeApplied()
         {
+            Subscriptions subscriptions = new Subscriptions();
+            Controller controller = new Controller(new PortInfrastructure(), new ScreenServices(subscriptions, new Functions()));
+            MainDataModel model = new MainDataModel();
             using (Form host = new Form())
             {
                 ContainerForm screen = new ContainerForm();
                 host.Controls.Add(screen);
                 host.Show();
-                Controller controller = new Controller();
+                model.AttachBrinoLinNotifier(controller);
+                controller.AttachBrinoLinNotifier(model);
                 controller.Activate(screen);
+                Pump(() => subscriptions.Has("Parameter_SELNOTIX_Address") && subscriptions.Has("Parameter_SELNOTIX_EnableGui"));
 
                 ImageEditControl address = screen.Controls.OfType<ImageEditControl>().Single(c => c.Name == "addressEdit");
                 ButtonControl apply = screen.Controls.OfType<ButtonControl>().Single();
-                address.Text = "192.168.1.300";
-                typeof(Control).GetMethod("OnKeyPress", BindingFlags.Instance | BindingFlags.NonPublic)
-                    .Invoke(address, new object[] { new KeyPressEventArgs('\r') });
-                Pump(() => controller.Commands.Any(c => ((PCSWEventArgsCommand)c).Command.Equals(Commands.TextBox.Enter)));
+                subscriptions.Publish("Parameter_SELNOTIX_EnableGui", new BooleanValue(true));
+                subscriptions.Publish("Parameter_SELNOTIX_Address", new StringValue("192.168.1.10"));
+                Pump(() => address.Text == "192.168.1.10" && !apply.Enabled);
+                Assert.Equal("192.168.1.10", address.Text);
+                Assert.False(apply.Enabled);
 
-                IPCSWEventArgs entered = controller.Commands.Last();
-                Assert.True(entered.PCSWValue.EqualReferenceId("IpAddressTextBoxViewModelRef"));
-                Assert.Equal("192.168.1.300", entered.PCSWValue.BoxedValue);
-
+                Enter(address, "10.0.0.7");
+                Pump(() => apply.Enabled);
                 Assert.True(apply.Enabled);
-                controller.Enable("ApplyButtonViewModelRef", false);
+
+                Enter(address, "10.0.0.300");
+                Pump(() => !apply.Enabled);
+                Assert.False(apply.Enabled);
+
+                Enter(address, "10.0.0.8");
+                Pump(() => apply.Enabled);
+                Enter(address, string.Empty);
                 Pump(() => !apply.Enabled);
                 Assert.False(apply.Enabled);
 

@@ -193,7 +193,8 @@ namespace PelnoLor.Base.GUI.Presentation
 		}
 
 		/// <summary>
-		/// Subscribes the variable on the port of the alias; the callback learns each change.
+		/// Subscribes the variable on the port of the alias; the callback learns each change of the attributes, of
+		/// the value when none are named.
 		/// </summary>
 		protected bool RegisterSubscriptions(string portAlias, string variableName, PelnoLor.Interface.Data.Observer.ObserverEventHandler callback,
 			params PelnoLor.Interface.Data.Observer.AttributeSubscribeIDs[] attributes)
@@ -201,6 +202,10 @@ namespace PelnoLor.Base.GUI.Presentation
 			if (observerManager == null)
 			{
 				observerManager = new PelnoLor.Base.Common.Data.Observer.BrinolinObserverManager(serviceManager, accessorToBrinoLinInfrastructure.ResManager);
+			}
+			if (attributes.Length == 0)
+			{
+				attributes = new[] { PelnoLor.Interface.Data.Observer.AttributeSubscribeIDs.Value };
 			}
 			return observerManager.GetObserver(accessorToBrinoLinInfrastructure, portAlias, variableName, callback, attributes) != null;
 		}

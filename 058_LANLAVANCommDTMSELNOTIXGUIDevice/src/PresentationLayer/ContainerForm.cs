@@ -2,8 +2,8 @@ using System;
 using System.ComponentModel;
 using System.Diagnostics.CodeAnalysis;
 using System.Windows.Forms;
+using BrinoLin.Infrastructure.Logging;
 
-using LANLAVAN.CommDTM.SELNOTIX.GUI.Devices.ComponentLayer.Presentation.Commands;
 using IXRORO;
 using IXRORO.ComponentLayer.Data.Arguments;
 using IXRORO.DevXPress.XtraEditors;
@@ -22,7 +22,6 @@ using CommonCommands = IXRORO.ComponentLayer.Presentation.Commands;
 using ViewCtrl = IXRORO.PresentationLayer.WinFormBase.Controls;
 
 using LabelControl = IXRORO.PresentationLayer.WinFormBase.Controls.LabelControl;
-using BaseStyleControl = IXRORO.DevXPress.XtraEditors.BaseStyleControl;
 using BaseControl = IXRORO.DevXPress.XtraEditors.BaseControl;
 using ImageComboBoxEdit = IXRORO.DevXPress.XtraEditors.ImageComboBoxEdit;
 using EditorButtonCollection = IXRORO.DevXPress.XtraEditors.Controls.EditorButtonCollection;
@@ -112,7 +111,7 @@ namespace LANLAVAN.CommDTM.SELNOTIX.GUI.Devices.PresentationLayer {
 
                 ComboBoxView comboBoxView = RootView.FindViewByComponent(comboBoxControl as IComponent) as ComboBoxView;
                 if (comboBoxView != null) {
-                    comboBoxView.SelectedEnumKey();
+                    comboBoxView.UpdateEnumKey();
                 }
             }
         }

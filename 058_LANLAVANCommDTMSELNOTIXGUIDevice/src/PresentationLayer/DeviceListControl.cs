@@ -4,12 +4,12 @@ namespace LANLAVAN.CommDTM.SELNOTIX.GUI.Devices.PresentationLayer
   using Common.Data;
   using Common.Interfaces;
   using global::BrinoLin.Infrastructure.DesignByContract;
-  using PCSW.DevXPress.Utils;
-  using PCSW.DevXPress.XtraTreeList;
-  using PCSW.DevXPress.XtraTreeList.Columns;
-  using PCSW.DevXPress.XtraTreeList.Nodes;
-  using PCSW.Controls;
-  using PCSW.Interface.Data.Presentation;
+  using IXRORO.DevXPress.Utils;
+  using IXRORO.DevXPress.XtraTreeList;
+  using IXRORO.DevXPress.XtraTreeList.Columns;
+  using IXRORO.DevXPress.XtraTreeList.Nodes;
+  using IXRORO.Controls;
+  using IXRORO.Interface.Data.Presentation;
 
   /// <summary>
   /// Provides a communication device list. Each communication device is shown as a list item together with the

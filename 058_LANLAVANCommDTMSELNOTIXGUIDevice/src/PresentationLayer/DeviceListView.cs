@@ -5,8 +5,6 @@ using IXRORO.Interface.Data.Presentation;
 using IXRORO.Interface.WinFormBase.ViewModel;
 using IXRORO.PresentationLayer.WinFormBase.View;
 using IXRORO.PresentationLayer.WinFormBase.ViewModel;
-using NodeEventArgs = IXRORO.DevXPress.XtraTreeList.NodeEventArgs;
-using IXRORO.ComponentLayer.Presentation.Commands;
 using IXRORO.ComponentLayer.Data.Arguments;
 using LANLAVAN.CommDTM.SELNOTIX.GUI.Devices.ComponentLayer.Presentation;
 using IXRORO.ComponentLayer.Data.Presentation;
@@ -44,7 +42,7 @@ namespace LANLAVAN.CommDTM.SELNOTIX.GUI.Devices.PresentationLayer {
                 // tag of another type becomes null.
                 this.InvokePCSWCommand(
                      new PCSWEventArgsCommand(
-                         PCSWCommands.TreeList.SetFocusedNode,
+                         PCSWCommands.TreeList.Select,
                          new PCSWValueTreeListRepository("Select" + vm.ReferenceId, e.Node.Tag as ITreeListRepository),
                          vm.ExecuteClick,
                          vm.CanClick));

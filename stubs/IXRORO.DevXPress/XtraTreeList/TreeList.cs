@@ -48,6 +48,8 @@ namespace IXRORO.DevXPress.XtraTreeList
             get { return FocusedNode == null ? new List<TreeListNode>() : new List<TreeListNode> { FocusedNode }; }
         }
 
+        public TreeListAppearanceCollection Appearance { get; } = new TreeListAppearanceCollection();
+
         public TreeListOptionsBehavior OptionsBehavior { get; } = new TreeListOptionsBehavior();
 
         public TreeListOptionsSelection OptionsSelection { get; } = new TreeListOptionsSelection();
@@ -98,6 +100,22 @@ namespace IXRORO.DevXPress.XtraTreeList
             }
             (parentNode != null ? parentNode.Nodes : Nodes).Add(node);
             return node;
+        }
+
+        /// <summary>Appends a node under the node of the id, or at the root for -1.</summary>
+        public TreeListNode AppendNode(object nodeData, int parentNodeId)
+        {
+            return AppendNode(nodeData, parentNodeId < 0 ? null : FindNodeById(Nodes, parentNodeId));
+        }
+
+        private static TreeListNode FindNodeById(TreeListNodes nodes, int id)
+        {
+            foreach (TreeListNode node in nodes)
+            {
+                TreeListNode found = node.Id == id ? node : FindNodeById(node.Nodes, id);
+                if (found != null) { return found; }
+            }
+            return null;
         }
 
         public void ClearNodes()

@@ -1,15 +1,6 @@
-using BrinoLin.Infrastructure;
-using BrinoLin.Infrastructure.Assertion;
 using BrinoLin.Infrastructure.DesignByContract;
 
-using BrinoLin.Services.DataManagement.DataStorage.DefaultDataPort;
-using BrinoLin.Services.DataManagement.DataStorage.PortManagement;
-using BrinoLin.Services.Framework.DomainServices.MessagingService.Port;
 using BrinoLin.Services.Application.UserInteraction.FunctionExecutionService;
-using BrinoLin.Services.Framework.DomainServices.MessagingService;
-using BrinoLin.Services.Framework.DomainServices;
-using BrinoLin.Services.Tools.LogService;
-using BrinoLin.Services.Tools.ParameterManagementService;
 
 
 namespace LANLAVAN.CommDTM.SELNOTIX.GUI.Devices.ComponentLayer.Port
@@ -26,7 +17,7 @@ namespace LANLAVAN.CommDTM.SELNOTIX.GUI.Devices.ComponentLayer.Port
         }
 
         /// <summary>
-        /// <see cref="BrinoLin.Base.Common.Port.ServiceManagerBase.OnInitialize"/>
+        /// <see cref="PelnoLor.Base.Common.Port.ServiceManagerBase.OnInitialize"/>
         /// </summary>
         /// <param name="requiredServices"></param>        
         protected override void OnInitialize(PelnoLor.Base.Common.Port.BrinoLinLayer.BrinolinRequiredServicesProvider requiredServices)
@@ -36,14 +27,14 @@ namespace LANLAVAN.CommDTM.SELNOTIX.GUI.Devices.ComponentLayer.Port
             base.OnInitialize(requiredServices);
             //execute
             //code to access the function execution service in the data management port
-            BrinoLin.Base.Common.Port.BrinoLinLayer.BrinolinService service = GetService("DataDefaultPortAlias",
+            PelnoLor.Base.Common.Port.BrinoLinLayer.BrinolinService service = GetService("DataDefaultPortAlias",
                                                                                         typeof(
                                                                                             IFunctionExecutionServer)
                                                                                     );
             // Stop initialization here if no service is registered under this alias for the
             // function execution server type.
             DbC.RequireParameterNotNull(this, service);
-            BrinoLin.Base.Common.Port.BrinoLinLayer.BrinolinFunctionExecutionService serviceFctExec =
+            PelnoLor.Base.Common.Port.BrinoLinLayer.BrinolinFunctionExecutionService serviceFctExec =
                                                                 service
                                                                 as PelnoLor.Base.Common.Port.BrinoLinLayer.
                                                                                     BrinolinFunctionExecutionService;

@@ -3,12 +3,10 @@ using BrinoLin.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilde
 using PelnoLor.Base.GUI.Port.Presentation;
 using PelnoLor.Base.Common.Port;
 using PelnoLor.Interface.ComponentLayer;
-using PelnoLor.Interface.ComponentLayer.Presentation.Port;
 using BrinoLin.Services.Application.DataAccess.BaseSubscriptionService;
 using BrinoLin.Services.Application.DataAccess.DataAccessService;
 using BrinoLin.Services.Application.UserInteraction.MessagingService;
 using BrinoLin.Services.Application.UserInteraction.FunctionExecutionService;
-using BrinoLin.Base.DataTypes;
 using LANLAVAN.CommDTM.SELNOTIX.GUI.Devices.ComponentLayer.Presentation;
 using LANLAVAN.CommDTM.SELNOTIX.GUI.Devices.ComponentLayer.Port;
 using LANLAVAN.CommDTM.SELNOTIX.Common;

@@ -17,7 +17,7 @@ using PelnoLor.Base.Common;
 using PelnoLor.Base.Common.Data.Arguments;
 using PelnoLor.Base.Common.Port;
 using PelnoLor.Base.GUI.Presentation;
-using PelnoLor.Common.Data.Types.Implementation;
+using PelnoLor.Base.Common.Data.Types.Implementation;
 using PelnoLor.Interface.Data;
 using PelnoLor.Interface.Data.Observer;
 using PelnoLor.Interface.Data.Types.Implementation;
@@ -415,7 +415,7 @@ namespace LANLAVAN.CommDTM.SELNOTIX.GUI.Devices.ComponentLayer.Presentation
 			// The repository is initialized first, so the TreeNodes sent to the view match the new
 			// device list.
 			_DeviceRepositoryManager.Initialize(deviceElementList);
-			SendNotification(this, new PCSWEventArgsNotification(null, new PCSWValueGeneric(BaseDataReferences.BuildReferencePath("DeviceListViewModelRef", "InitNodes"), _DeviceRepositoryManager.TreeNodes)));
+			SendNotification(this, new PCSWEventArgsNotification(null, new PCSWValueGeneric(BaseDataReferences.BuildReferencePath("DeviceListViewModelRef", "InitNodes"), string.Empty, _DeviceRepositoryManager.TreeNodes)));
 
 			FireUpdate();
 
@@ -439,7 +439,7 @@ namespace LANLAVAN.CommDTM.SELNOTIX.GUI.Devices.ComponentLayer.Presentation
 			devColumns[3] = new ListColumnRepository(3, string.Empty, "Loop", 80, 80, 3);
 			devColumns[4] = new ListColumnRepository(4, string.Empty, "BusAddress", 16, 16, 4);
 
-			SendNotification(this, new PCSWEventArgsNotification(null, new PCSWValueGeneric(BaseDataReferences.BuildReferencePath("DeviceListViewModelRef", "InitColumns"), devColumns)));
+			SendNotification(this, new PCSWEventArgsNotification(null, new PCSWValueGeneric(BaseDataReferences.BuildReferencePath("DeviceListViewModelRef", "InitColumns"), string.Empty, devColumns)));
 			FireUpdate();
 		}
 
@@ -613,17 +613,17 @@ namespace LANLAVAN.CommDTM.SELNOTIX.GUI.Devices.ComponentLayer.Presentation
 		/// Updates the column captions.
 		/// </summary>
 		/// <param name="labelsAndCaptions">The labels and captions.</param>
-		private void UpdateColumnCaptions(IDictionary labelsAndCaptions)
+		private void UpdateColumnCaptions(ILabelAndCaptionContainer labelsAndCaptions)
 		{
 			Log.Notice(this, string.Format("MethodEnter: {0}", MethodBase.GetCurrentMethod().Name));
             DbC.RequireParameterNotNull(this, labelsAndCaptions);
 
             var columns = new IListColumnRepository[5]; columns.Initialize();
-			String typeCaption = labelsAndCaptions["DeviceTypeCaptionRef"] as String;
-            String manuCaption = labelsAndCaptions["ManufacturerCaptionRef"] as String;
-            String tagCaption = labelsAndCaptions["DeviceTagCaptionRef"] as String;
-            String addressCaption = labelsAndCaptions["BusAddressCaptionRef"] as String;
-            String channelCaption = labelsAndCaptions["DeviceChannelCaptionRef"] as String;
+			String typeCaption = labelsAndCaptions.GetString("DeviceTypeCaptionRef");
+            String manuCaption = labelsAndCaptions.GetString("ManufacturerCaptionRef");
+            String tagCaption = labelsAndCaptions.GetString("DeviceTagCaptionRef");
+            String addressCaption = labelsAndCaptions.GetString("BusAddressCaptionRef");
+            String channelCaption = labelsAndCaptions.GetString("DeviceChannelCaptionRef");
 
             // Columns are addressed by index, so assignment order does not matter. Index 3
             // receives the channel caption.
@@ -654,7 +654,7 @@ namespace LANLAVAN.CommDTM.SELNOTIX.GUI.Devices.ComponentLayer.Presentation
 			SendNotification(this, new PCSWEventArgsNotification(null, new PCSWValueHashtable(BaseDataReferences.BuildReferencePath("ChangeDeviceAddressComboViewModelRef", "InitList"), data.Table)));
 			FireUpdate();
 
-			SendNotification(this, new PCSWEventArgsNotification(null, new PCSWValueGeneric(BaseDataReferences.BuildReferencePath("ChangeDeviceAddressComboViewModelRef", "SelectedByKey"), data.SelectedKey)));
+			SendNotification(this, new PCSWEventArgsNotification(null, new PCSWValueGeneric(BaseDataReferences.BuildReferencePath("ChangeDeviceAddressComboViewModelRef", "SelectedByKey"), string.Empty, data.SelectedKey)));
 			FireUpdate();
 		}
 
@@ -701,7 +701,7 @@ namespace LANLAVAN.CommDTM.SELNOTIX.GUI.Devices.ComponentLayer.Presentation
             }
 
             // Sent even when there is no incident, so the empty text replaces any earlier message.
-            SendNotification(this, new PCSWEventArgsNotification(null, new PCSWValueString(BaseDataReferences.BuildReferencePath("DtmMessageListViewModelRef", "Text"), text)));
+            SendNotification(this, new PCSWEventArgsNotification(null, new PCSWValueString(BaseDataReferences.BuildReferencePath("DtmMessageListViewModelRef", "Text"), string.Empty, text)));
             FireUpdate();
 		}
 

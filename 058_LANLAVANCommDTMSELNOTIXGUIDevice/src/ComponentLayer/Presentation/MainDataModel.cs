@@ -1,17 +1,28 @@
 namespace LANLAVAN.CommDTM.SELNOTIX.GUI.Devices.ComponentLayer.Presentation
 {
   using Common.Data.Implements;
-  using BrinoLin.Base.Common.Data.Arguments;
-  using BrinoLin.Base.GUI.Presentation;
+  using PelnoLor.Base.Common.Data.Arguments;
+  using PelnoLor.Base.GUI.Presentation;
   using global::BrinoLin.Infrastructure.Exceptions;
-  using BrinoLin.Interface.Data;
-  using BrinoLin.Interface.Data.Types.Implementation;
+  using PelnoLor.Interface.Data;
+  using PelnoLor.Interface.Data.Types.Implementation;
 
   /// <summary>
   /// Provides a <see cref="DataModel"/> to show information about communication interface cards and devices.
   /// </summary>
   public class MainDataModel : DataModel
   {
+    // The communication DTM has no device type directory.
+    public MainDataModel() : base(string.Empty)
+    { }
+
+    public override string InstanceName => "RSG45CommDTM";
+
+    // The BO opens the help from its module configuration's OnlineHelpPath.
+    public override string OnlineHelpFileName => null;
+
+    protected override IBoDataContainer Container { get; set; }
+
     #region Protected Methods
 
     /// <inheritdoc/>
@@ -27,7 +38,7 @@ namespace LANLAVAN.CommDTM.SELNOTIX.GUI.Devices.ComponentLayer.Presentation
       if (lastIncident is Rsg45Incidence && (lastIncident as Rsg45Incidence).ToThisGui == Rsg45Incidence.Rsg45GuiContainerId)
       {
         // The whole incident list is forwarded, not just the newest entry.
-        SendNotification(this, new BrinoLinResultEventArgs(UpdateMessageData, BrinoLinException.Success, new object[] { "UpdateMessageData", incidents }));
+        SendNotification(this, new BrinoLinResultEventArgs(23, BrinoLinException.Success, new object[] { "UpdateMessageData", incidents }));
       }
     }
 

@@ -173,9 +173,9 @@ namespace IXRORO.PresentationLayer.WinFormBase.View
                         // UpdateEnumKey call raised while the command runs sees the key as already
                         // handled.
                         viewModel.UpdateInsertedKey = component.SelectedByKey;
-                        // Unlike SelectIndex, this path does not call SelectEnumKeyChange first,
-                        // so AccessSelectedByKey holds whatever the model already has at this
-                        // point.
+                        // As in SelectIndex, the selected key is committed first, so the command
+                        // carries it.
+                        this.SelectEnumKeyChange();
                         this.InvokePCSWCommand(new PCSWEventArgsCommand(IXRORO.ComponentLayer.Presentation.Commands.ComboBox.SelectEnumKey, 
                             new PCSWValueGeneric(viewModel.ReferenceId, viewModel.AreaRefId, viewModel.AccessSelectedByKey), new EhAction(viewModel.ExecuteSelectedEnumKey), new Func(viewModel.CanExecuteSelectedEnumKey)));
                     }

@@ -377,6 +377,7 @@ public class SubscriptionConsumer : IDisposable
     /// Adapter that unpacks the object array stored in the context into the typed parameters of the
     /// implementation; the index order must match the array built in the public entry point.
     /// </summary>
+    [SequenceImplementationFound]
     [SynchronousExecutionAllowed]
     private void Sequence_BaseSubscriptionContainerSubscribeData_Proxy(SequenceContext context)
     {
@@ -482,6 +483,7 @@ public class SubscriptionConsumer : IDisposable
         context.ExecutionState = SequenceContext.SequenceExecutionState.Finished;
     }
     
+    [SequenceImplementationFound]
     [SynchronousExecutionAllowed]
     private void Sequence_BaseSubscriptionContainerResubscribeData_Proxy(SequenceContext context)
     {
@@ -580,6 +582,7 @@ public class SubscriptionConsumer : IDisposable
         context.ExecutionState = SequenceContext.SequenceExecutionState.Finished;
     }
     
+    [SequenceImplementationFound]
     [SynchronousExecutionAllowed]
     private void Sequence_BaseSubscriptionContainerReleaseSubscription_Proxy(SequenceContext context)
     {

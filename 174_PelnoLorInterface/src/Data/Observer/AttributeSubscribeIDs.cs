@@ -111,6 +111,9 @@ namespace PelnoLor.Interface.Data.Observer
         /// </summary>
         SubnodesListNode,
 
-        None
+        /// <summary>
+        /// The value itself, without attribute path: the reference that every subscription holds first
+        /// </summary>
+        None = Value
     }
 }

@@ -1,9 +1,15 @@
 // Stand-in for TreeListColumn of the control suite, which no registry serves: a column of a tree list.
+using IXRORO.DevXPress.Utils;
+
 namespace IXRORO.DevXPress.XtraTreeList.Columns
 {
     public class TreeListColumn
     {
         public string Caption { get; set; }
+
+        public string Name { get; set; }
+
+        public AppearanceObject AppearanceCell { get; } = new AppearanceObject();
 
         public string FieldName { get; set; }
 
