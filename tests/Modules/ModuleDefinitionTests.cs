@@ -22,6 +22,7 @@ namespace FieldDevices.Tests.Modules
         [InlineData(typeof(ZenbeFen.Components.CoDIAbased.EH.EddUserInterface.Offline.DtmUserInterfacePort))]
         [InlineData(typeof(ZenbeFen.Components.CoDIAbased.EH.EddUserInterface.MeasuredValues.DtmUserInterfacePort))]
         [InlineData(typeof(PelnoLor.Linearization.BO.Ports.LinearizationMainPort))]
+        [InlineData(typeof(PelnoLor.Linearization.GUI.ComponentLayer.Port.LinearizationPort))]
         [InlineData(typeof(UploadDownloadManagerGui.UserInterface.DtmUserInterfacePort))]
         [InlineData(typeof(ZenbeFen.Components.CoDIAbased.AboutBoxDialog.UserInterface.DtmUserInterfacePort))]
         public void ModuleBuilderFindsTheModuleInItsAssembly(Type mainPort)

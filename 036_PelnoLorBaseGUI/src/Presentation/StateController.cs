@@ -90,7 +90,7 @@ namespace PelnoLor.Base.GUI.Presentation
 		/// <summary>
 		/// Answers of the data model, by the reference id that it gives back: each reaches the GUI
 		/// as a notification, sent on with the next update; the areas that the data model sets (24)
-		/// reach the module's area hook.
+		/// and the tool bar's defaults (25), items (27) and selection (28) reach the module's hooks.
 		/// </summary>
 		protected virtual void OnDataChangedHandler(object sender, PelnoLor.Interface.Data.IBrinoLinEventArgs args)
 		{
@@ -104,6 +104,9 @@ namespace PelnoLor.Base.GUI.Presentation
 				case 18: GetSelectionChangedData(args); break;
 				case 19: GetSelectedChangedKeyData(args); break;
 				case 24: SetAreaProperties(args); break;
+				case 25: SetToolBarDefaults(args); break;
+				case 27: UpdateToolbarRepository(args); break;
+				case 28: UpdateToolbarSelection(args); break;
 				case 30: GetUpdateBoContainer(args); break;
 				case 33: GetSoftwareOptionsChanged(args); break;
 				case 34: GetProposePersistFilename(args); break;
@@ -195,6 +198,80 @@ namespace PelnoLor.Base.GUI.Presentation
 		{
 			SendNotification(this, new IXRORO.ComponentLayer.Data.Arguments.PCSWEventArgsNotification(null,
 				new IXRORO.ComponentLayer.Data.PCSWValueDictionaryEntry(IXRORO.ComponentLayer.Presentation.BaseDataReferences.BuildToolBarReferencePath("EnableItem"), item)));
+		}
+
+		/// <summary>
+		/// Request id of a paste: its answer comes as the function's finished notification.
+		/// </summary>
+		private const int PasteClipboardDataRequestId = 21;
+
+		/// <summary>
+		/// Hands the pasted clipboard content to the module's business object, as its function
+		/// "PasteClipboardData".
+		/// </summary>
+		protected void StartPasteClipboardData(string moduleName, IXRORO.Interface.Data.Presentation.IClipboardContent clipboardData)
+		{
+			if (clipboardData == null)
+			{
+				return;
+			}
+			FunctionManagerRequest(PasteClipboardDataRequestId,
+				new global::BrinoLin.Services.Application.UserInteraction.FunctionExecutionService.FunctionIdentifier("PasteClipboardData", 0),
+				new PelnoLor.Base.Common.UserInteraction.Parameters.BoRefRequestParameters(moduleName, string.Empty, PasteClipboardDataRequestId, clipboardData),
+				true);
+		}
+
+		/// <summary>
+		/// The function instance that the module runs, while it runs: what a cancel asks to stop.
+		/// </summary>
+		protected global::BrinoLin.Services.Application.UserInteraction.FunctionExecutionService.FunctionInstanceHandle functionInstanceHandle;
+
+		/// <summary>
+		/// Asks the function execution server to cancel the function instance; the function's end
+		/// comes as its finished notification.
+		/// </summary>
+		protected void Sequence_CancelFunction(SequenceContext context,
+			global::BrinoLin.Services.Application.UserInteraction.FunctionExecutionService.IFunctionExecutionServer server,
+			global::BrinoLin.Services.Application.UserInteraction.FunctionExecutionService.FunctionInstanceHandle functionHandle)
+		{
+			if (context == null)
+			{
+				context = new SequenceContext();
+			}
+			server.CancelRequest(context.RequestIdentifier, functionHandle);
+		}
+
+		/// <summary>
+		/// Reads a bar's description and its image strip from a resource file embedded in the
+		/// controller's assembly; the strip is cut into 16x16 images with the mask color made
+		/// transparent. Without the resource file both stay empty.
+		/// </summary>
+		protected bool LoadBarDescription(System.Type controller, string resourceName, string descriptionName, string imageName,
+			System.Drawing.Color maskColor, out string descriptionContent, out IXRORO.DevXPress.Utils.ImageCollection imageCollection)
+		{
+			descriptionContent = string.Empty;
+			imageCollection = new IXRORO.DevXPress.Utils.ImageCollection();
+			System.IO.Stream manifest = controller.Assembly.GetManifestResourceStream(resourceName);
+			if (manifest == null)
+			{
+				Log.Warn(this, "Bar resources not found: " + resourceName);
+				return false;
+			}
+			using (var resources = new System.Resources.ResourceSet(manifest))
+			{
+				descriptionContent = resources.GetString(descriptionName) ?? string.Empty;
+				var strip = resources.GetObject(imageName) as System.Drawing.Bitmap;
+				if (strip != null)
+				{
+					for (int x = 0; x + imageCollection.ImageSize.Width <= strip.Width; x += imageCollection.ImageSize.Width)
+					{
+						var image = strip.Clone(new System.Drawing.Rectangle(new System.Drawing.Point(x, 0), imageCollection.ImageSize), strip.PixelFormat);
+						image.MakeTransparent(maskColor);
+						imageCollection.AddImage(image);
+					}
+				}
+			}
+			return true;
 		}
 
 		protected virtual void OnGetProposePersistFilename(string directoryPath, string fileName) { }

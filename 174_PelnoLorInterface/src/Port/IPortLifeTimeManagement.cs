@@ -65,5 +65,11 @@ namespace PelnoLor.Interface.Port
         /// Develop port is deactivated.
         /// </summary>
         void SynchronizedPortDeactivateFinished();
+
+        /// <summary>
+        /// Raised at the end of the pre-shutdown, when the port is asked to deactivate: ports end
+        /// what their controllers still run.
+        /// </summary>
+        event ShutdownHandler PreShutdownEndEvent;
     }
 }
