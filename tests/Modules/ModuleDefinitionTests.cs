@@ -22,6 +22,7 @@ namespace FieldDevices.Tests.Modules
         [InlineData(typeof(ZenbeFen.Components.CoDIAbased.EH.EddUserInterface.Offline.DtmUserInterfacePort))]
         [InlineData(typeof(ZenbeFen.Components.CoDIAbased.EH.EddUserInterface.MeasuredValues.DtmUserInterfacePort))]
         [InlineData(typeof(PelnoLor.Linearization.BO.Ports.LinearizationMainPort))]
+        [InlineData(typeof(PelnoLor.Viscosity.BO.Ports.ViscosityMainPort))]
         [InlineData(typeof(ZenbeFen.Components.CoDIAbased.AboutBoxDialog.UserInterface.DtmUserInterfacePort))]
         public void ModuleBuilderFindsTheModuleInItsAssembly(Type mainPort)
         {

@@ -1,3 +1,4 @@
+using PelnoLor.Base.BO.DataModel;
 using PelnoLor.Base.BO.DataModel.Facilities;
 using PelnoLor.Viscosity.Common.Data.Implementation;
 using BrinoLin.Infrastructure.DesignByContract;
@@ -10,10 +11,10 @@ namespace PelnoLor.Viscosity.BO.DataModel
     /// </summary>
     public class ViscosityDataModelBuilder : BaseDataModelBuilder
     {
-        protected override void BuildExtendedDataModel()
+        protected override DataModelElement[] BuildExtendedDataModel()
         {
             // dataElementSetter must have been provided before the build runs.
-            DbC.RequireParameterNotNull(this, this.dataElementSetter);
+            DbC.RequireParameterNotNull(this, this.DataElementSetter);
 
             const string strParameters        = "Parameters";
             const string strParameters_PelnoLor = strParameters + ".PelnoLor";
@@ -29,11 +30,11 @@ namespace PelnoLor.Viscosity.BO.DataModel
             
             // Parent nodes are registered before their children, from the root "Parameters" down
             // to the container.
-            this.dataElementSetter.SetElement(false, strParameters, elementParameters);
-            this.dataElementSetter.SetElement(false, strParameters_PelnoLor, elementParameters_PelnoLor);
-            this.dataElementSetter.SetElement(false, strParameters_PelnoLor_Viscosity, elementParameters_PelnoLor_Viscosity);
-            this.dataElementSetter.SetElement(false, "Parameters.PelnoLor.Viscosity.DataContainer", DataContainer);
-            
+            this.DataElementSetter.SetElement(false, false, strParameters, elementParameters);
+            this.DataElementSetter.SetElement(false, false, strParameters_PelnoLor, elementParameters_PelnoLor);
+            this.DataElementSetter.SetElement(false, false, strParameters_PelnoLor_Viscosity, elementParameters_PelnoLor_Viscosity);
+            this.DataElementSetter.SetElement(false, false, "Parameters.PelnoLor.Viscosity.DataContainer", DataContainer);
+            return null;
         }
 
 

@@ -95,12 +95,12 @@ namespace PelnoLor.Viscosity.BO.FunctionalityManagement
                 // Only an accepted object is memorized, so currentSO is set for
                 // ReadContainerResponse; a rejected one is answered but not kept.
                 MemorizeServiceObject(funEx);
-                sink.FromFM(new FunctionExecutionServiceObject(funEx, (uint)0, new FunctionExecutionState(FunctionExecutionStates.CanExecuteFinished)));                
+                Sink.FromFM(new FunctionExecutionServiceObject(funEx, (uint)0, new FunctionExecutionState(FunctionExecutionStates.FunctionCallResponse)));                
             }
             else 
             {
                 funEx.SetResult(new BrinoLinException(ExceptionClassification.Error, "Not possible."));
-                sink.FromFM(new FunctionExecutionServiceObject(funEx, (uint)0, new FunctionExecutionState(FunctionExecutionStates.CanExecuteFinished)));
+                Sink.FromFM(new FunctionExecutionServiceObject(funEx, (uint)0, new FunctionExecutionState(FunctionExecutionStates.FunctionCallResponse)));
             }
             // try to execute again. There could be more serviceObjects waiting now
             if (isDataTableValid) NextExecute();
@@ -119,7 +119,7 @@ namespace PelnoLor.Viscosity.BO.FunctionalityManagement
             ParseResultForContainer(invokeId, values, resultCodes, state);
             // Relies on currentSO memorized in CanExecute; the response runs after DoExecute for
             // that same object.
-            FunctionExecutionServiceObject funExSO = currentSO as FunctionExecutionServiceObject;
+            FunctionExecutionServiceObject funExSO = CurrentSo as FunctionExecutionServiceObject;
             ServiceParameter[] parameters = funExSO.Data as ServiceParameter[];
             BoRefRequestParameters refRequest = null;
             FunctionIdentifier fnId = null;
@@ -145,7 +145,7 @@ namespace PelnoLor.Viscosity.BO.FunctionalityManagement
                     AnalyseDataTable(refRequest.BoxedValue as DataTable);
                     // Enables the calculation step once pasted data has been analysed, even if the
                     // table check failed.
-                    pelnoLorEnvironment.areaManager.SetAreaEnabledProperty("Calculate", true);
+                    PelnoLorEnvironment.AreaManager.SetAreaEnabledProperty("Calculate", true);
                     container.CalculationData.ViscosityReferenceData.SetValue(Double.NaN);
                     result = BrinoLinException.Success;
                 }

@@ -49,7 +49,7 @@ namespace PelnoLor.Viscosity.BO.FunctionalityManagement
             DbC.RequireParameterNotNull(this, dataTable);
             // The check may return a different table and sets isCorrect; the container must
             // already be loaded because it is passed in.
-            DataTable checkedTable = FMHelper.CheckDataTableOfCorrectFormAndData(dataTable, out isCorrect, pelnoLorEnvironment, container);
+            DataTable checkedTable = FMHelper.CheckDataTableOfCorrectFormAndData(dataTable, out isCorrect, PelnoLorEnvironment, container);
             // One TupleData per row of the checked table; the first two columns are read as x and
             // y.
             data = new TupleData[checkedTable.Rows.Count];
@@ -63,7 +63,7 @@ namespace PelnoLor.Viscosity.BO.FunctionalityManagement
             // If the table failed the check, the user's original table is returned so their input
             // is shown unchanged, while data still holds the points built from the checked table.
             if (!isCorrect) checkedTable = dataTable;
-            checkedTable = FMHelper.AddEmptyRowAndEmptyColumnToDataDatble(checkedTable, pelnoLorEnvironment, container);
+            checkedTable = FMHelper.AddEmptyRowAndEmptyColumnToDataDatble(checkedTable, PelnoLorEnvironment, container);
             return checkedTable;
         }
 
@@ -85,13 +85,13 @@ namespace PelnoLor.Viscosity.BO.FunctionalityManagement
                 // SetValue below then overwrites it with the bounded table.
                 if (isCorrect)
                     // Container schreiben eine korrekte datatabl
-                    container.CalculationData.DataTable.SetValue(FMHelper.DeleteEmptyRowsAndColumn(FMHelper.CheckDataTableOfCorrectFormAndData(boundedTable, out isCorrect, pelnoLorEnvironment, container), pelnoLorEnvironment.ResourceManager));
+                    container.CalculationData.DataTable.SetValue(FMHelper.DeleteEmptyRowsAndColumn(FMHelper.CheckDataTableOfCorrectFormAndData(boundedTable, out isCorrect, PelnoLorEnvironment, container), PelnoLorEnvironment.ResourceManager));
                 // Status bar Anzeigt
-                FMHelper.SetToolBarCalcDataChanged(isCorrect, tupleData, pelnoLorEnvironment, container);
+                FMHelper.SetToolBarCalcDataChanged(isCorrect, tupleData, PelnoLorEnvironment, container);
                 // Aktiviere Images in GUI
-                container.AreasList = pelnoLorEnvironment.areaManager.AreaContainer.Clone() as IAreaContainerList;
+                container.AreasList = PelnoLorEnvironment.AreaManager.AreaContainer.Clone() as IAreaContainerList;
                 // Container schreiben
-                container.CalculationData.DataTable.SetValue(FMHelper.DeleteEmptyRowsAndColumn(boundedTable, pelnoLorEnvironment.ResourceManager));
+                container.CalculationData.DataTable.SetValue(FMHelper.DeleteEmptyRowsAndColumn(boundedTable, PelnoLorEnvironment.ResourceManager));
                 // Tupel schreiben
                 container.CalculationData.TupleData = tupleData;
                 // New data invalidates the reference value and both results X1 and X2, so old
@@ -100,7 +100,7 @@ namespace PelnoLor.Viscosity.BO.FunctionalityManagement
                 container.CalculationResult.X1.SetValue(null);
                 container.CalculationResult.X2.SetValue(null);
                 // Da die Bilder in GUI aktiviert sind, muss das in BoViscosityDataContainer übertragen werden.
-                container.AreasList = pelnoLorEnvironment.areaManager.AreaContainer.Clone() as IAreaContainerList;
+                container.AreasList = PelnoLorEnvironment.AreaManager.AreaContainer.Clone() as IAreaContainerList;
             }
         }
         /// <summary>

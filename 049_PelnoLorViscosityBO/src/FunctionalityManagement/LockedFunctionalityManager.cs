@@ -85,8 +85,8 @@ namespace PelnoLor.Viscosity.BO.FunctionalityManagement
             // The result is set on the incoming object before the CanExecute state object is built
             // from it.
             fesoCanExecute.SetResult(BrinoLinException.Success);
-            sink.FromFM(new FunctionExecutionServiceObject(fesoCanExecute,
-                0, new FunctionExecutionState(PelnoLor.Base.BO.ServiceObjects.Enumeration.FunctionExecutionStates.CanExecute)));
+            Sink.FromFM(new FunctionExecutionServiceObject(fesoCanExecute,
+                0, new FunctionExecutionState(PelnoLor.Base.BO.ServiceObjects.Enumeration.FunctionExecutionStates.FunctionCallResponse)));
 
             NextExecute();
         }
@@ -99,7 +99,7 @@ namespace PelnoLor.Viscosity.BO.FunctionalityManagement
             Log.Notice(this, "MethodEnter: DoExecute");        
 
             // Request the container:
-            this.ReadContainer(new EHResponseCallback(requestId: -1, response: ReadContainerResponse, stateInformation: serviceObject, dataModelArray: new int[] { 42 }));
+            this.ReadContainer(new EHResponseCallback(newInvokeId: -1, response: ReadContainerResponse, senderState: serviceObject, references: new int[] { 42 }));
 
         }
 
@@ -119,7 +119,7 @@ namespace PelnoLor.Viscosity.BO.FunctionalityManagement
             ParseResultForContainer(invokeId, values, resultCodes, state);
 
             // Parameters come from the memorized service object, not from the callback state.
-            object[] ParaArr = currentSO.Data as object[];
+            object[] ParaArr = CurrentSo.Data as object[];
             BoRefRequestParameters actuallRequestParam = null;
             FunctionIdentifier funcIdRequest = null;
             // Each element is cast to ServiceParameter, so every entry of the array must be one.
@@ -136,13 +136,13 @@ namespace PelnoLor.Viscosity.BO.FunctionalityManagement
             if (actuallRequestParam.BoxedValue is ZENNETRATokenizer)
                 busBlocking = actuallRequestParam.BoxedValue as ZENNETRATokenizer;
             DbC.RequireParameterNotNull(this, busBlocking);
-            (this.pelnoLorEnvironment.areaManager as ViscosityAreasManager).SetBusBlocked(busBlocking);            
+            (this.PelnoLorEnvironment.AreaManager as ViscosityAreasManager).SetBusBlocked(busBlocking);            
             // The container gets a clone of the updated area list, so later changes to the manager
             // do not reach this result.
-            container.AreasList = this.pelnoLorEnvironment.areaManager.AreaContainer.Clone() as IAreaContainerList;
+            container.AreasList = this.PelnoLorEnvironment.AreaManager.AreaContainer.Clone() as IAreaContainerList;
 
             //Return the calculation result to the GUI.
-            FinishExecute(new FunctionResultNextGen(container, funcIdRequest), currentSO as FunctionExecutionServiceObject, BrinoLinException.Success);
+            FinishExecute(new FunctionResultNextGen(container, funcIdRequest), CurrentSo as FunctionExecutionServiceObject, BrinoLinException.Success);
         }
         #endregion
     }

@@ -67,7 +67,7 @@ namespace PelnoLor.Viscosity.BO.FunctionalityManagement
             // AssignmentColumn1 is read after the swap. A value of 0 means column 0 holds
             // temperature.
             this.SetTuplePoints(this.ChangeTupleData(container.CalculationData.TupleData), Convert.ToInt32(this.container.AssignmentColumn1.Selection.BoxedValue));
-            this.container.AreasList = this.pelnoLorEnvironment.areaManager.AreaContainer.Clone() as IAreaContainerList;
+            this.container.AreasList = this.PelnoLorEnvironment.AreaManager.AreaContainer.Clone() as IAreaContainerList;
         }
 
         /// <summary>
@@ -92,9 +92,9 @@ namespace PelnoLor.Viscosity.BO.FunctionalityManagement
         {
             Log.Notice(this, "MethodEnter: SetTuplePoints");
             #region Init DataTable
-            DataTable dt = FMHelper.CreateNewDataTable(this.pelnoLorEnvironment, this.container);
+            DataTable dt = FMHelper.CreateNewDataTable(this.PelnoLorEnvironment, this.container);
             bool isNewDataTable;
-            FMHelper.CheckDataTableOfCorrectFormAndData(dt, out isNewDataTable, this.pelnoLorEnvironment, this.container);
+            FMHelper.CheckDataTableOfCorrectFormAndData(dt, out isNewDataTable, this.PelnoLorEnvironment, this.container);
             #endregion
 
             #region Tuple Points
@@ -154,28 +154,28 @@ namespace PelnoLor.Viscosity.BO.FunctionalityManagement
             }
             #endregion
 
-            FMHelper.AddEmptyRowAndEmptyColumnToDataDatble(dt, this.pelnoLorEnvironment, this.container);
-            FMHelper.SetToolBarCalcDataChanged(isNewDataTable, data, this.pelnoLorEnvironment, this.container);
+            FMHelper.AddEmptyRowAndEmptyColumnToDataDatble(dt, this.PelnoLorEnvironment, this.container);
+            FMHelper.SetToolBarCalcDataChanged(isNewDataTable, data, this.PelnoLorEnvironment, this.container);
 
             #region Set Toolbar Buttons
             // --- enable toolstripbuttonopenresult
-            this.pelnoLorEnvironment.areaManager.SetAreaEnabledProperty("NotVirgin", true);
+            this.PelnoLorEnvironment.AreaManager.SetAreaEnabledProperty("NotVirgin", true);
             #endregion
 
             #region Update AreaContainer
             // --- update the tool and menu strip visibilities
-            this.container.AreasList = this.pelnoLorEnvironment.areaManager.AreaContainer.Clone() as IAreaContainerList;
+            this.container.AreasList = this.PelnoLorEnvironment.AreaManager.AreaContainer.Clone() as IAreaContainerList;
             #endregion
 
             // Earlier results no longer match the swapped data. They are cleared: the reference
             // viscosity becomes NaN, and X1 and X2 are set to null.
-            this.container.CalculationData.DataTable.SetValue(FMHelper.DeleteEmptyRowsAndColumn(dt, this.pelnoLorEnvironment.ResourceManager));
+            this.container.CalculationData.DataTable.SetValue(FMHelper.DeleteEmptyRowsAndColumn(dt, this.PelnoLorEnvironment.ResourceManager));
             this.container.CalculationData.ViscosityReferenceData.SetValue(double.NaN);
             this.container.CalculationResult.X1.SetValue(null);
             this.container.CalculationResult.X2.SetValue(null);
             // Stores the swapped tuples so that later changes start from the current orientation.
             this.container.CalculationData.TupleData = data;
-            this.container.AreasList = this.pelnoLorEnvironment.areaManager.AreaContainer.Clone() as IAreaContainerList;
+            this.container.AreasList = this.PelnoLorEnvironment.AreaManager.AreaContainer.Clone() as IAreaContainerList;
         }
 
         public void ReadContainerResponseCanExecute(int invokeId, object[] values, Exception resultCodes, object state)
@@ -208,14 +208,14 @@ namespace PelnoLor.Viscosity.BO.FunctionalityManagement
             {
                 // The INFORM result "Can ToFM" marks the change as allowed. The object is
                 // memorized so that NextExecute can continue with it.
-                funExSO.SetResult(new BrinoLinException(global::BrinoLin.Infrastructure.Exceptions.ExceptionClassification.INFORM, "Can ToFM"));
+                funExSO.SetResult(new BrinoLinException(global::BrinoLin.Infrastructure.Exceptions.ExceptionClassification.Success, "Can ToFM"));
                 MemorizeServiceObject(funExSO);
-                this.sink.FromFM(new FunctionExecutionServiceObject(funExSO, 0, new BrinoLin.Base.BO.ServiceObjects.States.FunctionExecutionState(BrinoLin.Base.BO.ServiceObjects.Enumeration.FunctionExecutionStates.SUCCESS)));
+                this.Sink.FromFM(new FunctionExecutionServiceObject(funExSO, 0, new PelnoLor.Base.BO.ServiceObjects.States.FunctionExecutionState(PelnoLor.Base.BO.ServiceObjects.Enumeration.FunctionExecutionStates.FinishNotification)));
             }
             else
             {
-                funExSO.SetResult(new BrinoLinException(ExceptionClassification.BREAK, "Not possable to change value."));
-                this.sink.FromFM(new FunctionExecutionServiceObject(funExSO, 0, new BrinoLin.Base.BO.ServiceObjects.States.FunctionExecutionState(BrinoLin.Base.BO.ServiceObjects.Enumeration.FunctionExecutionStates.SUCCESS)));
+                funExSO.SetResult(new BrinoLinException(ExceptionClassification.Error, "Not possable to change value."));
+                this.Sink.FromFM(new FunctionExecutionServiceObject(funExSO, 0, new PelnoLor.Base.BO.ServiceObjects.States.FunctionExecutionState(PelnoLor.Base.BO.ServiceObjects.Enumeration.FunctionExecutionStates.FinishNotification)));
             }
             // NextExecute runs only after the SUCCESS response with the INFORM result has been
             // sent to the sink. On the BREAK path the service object is not memorized and
@@ -230,7 +230,7 @@ namespace PelnoLor.Viscosity.BO.FunctionalityManagement
 
             // The service object comes from currentSO rather than from state. It is set by the
             // base class before DoExecute.
-            ServiceParameter[] serviceParameters = this.currentSO.Data as ServiceParameter[];
+            ServiceParameter[] serviceParameters = this.CurrentSo.Data as ServiceParameter[];
             BoRefRequestParameters reqBoRefPar = null;
             FunctionIdentifier functionIdentifier = null;
 
@@ -245,13 +245,13 @@ namespace PelnoLor.Viscosity.BO.FunctionalityManagement
             {
                 // Any other function name skips the swap but still finishes with a success result.
                 case "AssignmentChange":
-                    this.AssigmentChange(this.currentSO as FunctionExecutionServiceObject, reqBoRefPar);
+                    this.AssigmentChange(this.CurrentSo as FunctionExecutionServiceObject, reqBoRefPar);
                     break;
             }
 
             FunctionResultNextGen fr = new FunctionResultNextGen(this.container, functionIdentifier);
             EmptyUserMessage();
-            this.FinishExecute(fr, this.currentSO as FunctionExecutionServiceObject, BrinoLinException.Success);
+            this.FinishExecute(fr, this.CurrentSo as FunctionExecutionServiceObject, BrinoLinException.Success);
 
         }
 

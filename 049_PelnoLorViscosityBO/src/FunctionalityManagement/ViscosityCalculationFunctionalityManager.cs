@@ -126,9 +126,9 @@ namespace PelnoLor.Viscosity.BO.FunctionalityManagement
                 double referenceTemperature = Convert.ToDouble(container.CalculationData.TemperatureReferenceData.BoxedValue);
 
                 //Farbwechsel buttons
-                this.sink.FromFM(new FunctionExecutionServiceObject(funexSO
+                this.Sink.FromFM(new FunctionExecutionServiceObject(funexSO
                     , 15
-                    , new FunctionExecutionState(FunctionExecutionStates.AnnouncePending)
+                    , new FunctionExecutionState(FunctionExecutionStates.ProgressNotification)
                     ));
                 //approx. Berechnungen über die datenpunkte mit errechnung des Normierungswerts
                 double normViscosity, maxRefTemperature, minRefTemperature;
@@ -145,7 +145,7 @@ namespace PelnoLor.Viscosity.BO.FunctionalityManagement
                     else if (referenceTemperature < minRefTemperature)
                         this.UserMessage(global::PelnoLor.Base.Common.Presentation.Resources.BaseImageResources.Icons.Tree.Error16,
                                          global::PelnoLor.Viscosity.BO.Resources.ViscosityBOResources.Presentation.MessageControl.ReferenceTemperatureToSmall, 5, BoIncidentSeverity.Error, false, " "+Math.Round(minRefTemperature, 2));
-                    this.pelnoLorEnvironment.areaManager.SetAreaEnabledProperty("Calculate", false);
+                    this.PelnoLorEnvironment.AreaManager.SetAreaEnabledProperty("Calculate", false);
                 }
                 else
                 {
@@ -155,9 +155,9 @@ namespace PelnoLor.Viscosity.BO.FunctionalityManagement
                     this.container.CalculationData.ViscosityReferenceData.SetValue(normViscosity);
 
                     //Farbwechsel buttons
-                    this.sink.FromFM(new FunctionExecutionServiceObject(funexSO
+                    this.Sink.FromFM(new FunctionExecutionServiceObject(funexSO
                         , 35
-                        , new FunctionExecutionState(FunctionExecutionStates.AnnouncePending)
+                        , new FunctionExecutionState(FunctionExecutionStates.ProgressNotification)
                         ));
 
                     // The reference point, made of the reference temperature and the norm
@@ -166,14 +166,14 @@ namespace PelnoLor.Viscosity.BO.FunctionalityManagement
                 }
 
                 //Farbwechsel buttons
-                this.sink.FromFM(new FunctionExecutionServiceObject(funexSO
+                this.Sink.FromFM(new FunctionExecutionServiceObject(funexSO
                     , 100
-                    , new FunctionExecutionState(FunctionExecutionStates.AnnouncePending)
+                    , new FunctionExecutionState(FunctionExecutionStates.ProgressNotification)
                     ));
             }
         }
 
-        private int SetCalcModel(TupleData[] data, IBaseDiagramData diagramData, double errorExponential, double errorPolynomial, double errorPower, double refTemperature, ViscosityModuleDescription description,
+        private int SetCalcModel(TupleData[] data, IBaseDiagrammData diagramData, double errorExponential, double errorPolynomial, double errorPower, double refTemperature, ViscosityModuleDescription description,
             out double x1, out double x2, out string calcModel, out bool succes)
         {
             Log.Notice(this, "MethodEnter: SetCalcModel");
@@ -205,7 +205,7 @@ namespace PelnoLor.Viscosity.BO.FunctionalityManagement
             {
                 succes = true;
                 UserMessage(global::PelnoLor.Base.Common.Presentation.Resources.BaseImageResources.Icons.Tree.Success16,
-                            global::PelnoLor.Viscosity.BO.Resources.ViscosityBOResources.Presentation.MessageControl.AlgoSuccessful, 2, BoIncidentSeverity.Sucess, false);
+                            global::PelnoLor.Viscosity.BO.Resources.ViscosityBOResources.Presentation.MessageControl.AlgoSuccessful, 2, BoIncidentSeverity.Success, false);
             }
 
             // The comparisons are strict, so ties go to the later branch. When exponential equals
@@ -272,7 +272,7 @@ namespace PelnoLor.Viscosity.BO.FunctionalityManagement
             string retval = string.Empty;
             foreach (EnumListItem enumListIt in enumList)
                 if (enumListIt.Value == enumValue)
-                    retval = this.pelnoLorEnvironment.ResourceManager.GetString(enumListIt.Description);
+                    retval = this.PelnoLorEnvironment.ResourceManager.GetString(enumListIt.Description);
             return retval;
         }
         private double CalcPowerFunction(TupleData[] datas, decimal scale, int counterDifferenceScale) 
@@ -1097,14 +1097,14 @@ namespace PelnoLor.Viscosity.BO.FunctionalityManagement
             //Finish
             FunctionExecutionServiceObject fes = so as FunctionExecutionServiceObject;
             //Set all output parameters to container
-            base.container.AreasList = this.pelnoLorEnvironment.areaManager.AreaContainer.Clone() as IAreaContainerList;
+            base.container.AreasList = this.PelnoLorEnvironment.AreaManager.AreaContainer.Clone() as IAreaContainerList;
             FunctionResultNextGen fr = new FunctionResultNextGen(base.container as BoDataContainerBase, fi);
             // Both outcomes finish with classification Fertig. Only the message text reports
             // whether the calculation succeeded.
             if (succes)
-                base.FinishExecute(fr, fes, new BrinoLinException(ExceptionClassification.Fertig, "Calculation success"));
+                base.FinishExecute(fr, fes, new BrinoLinException(ExceptionClassification.Success, "Calculation success"));
             else
-                base.FinishExecute(fr, fes, new BrinoLinException(ExceptionClassification.Fertig, "Calculation not successful, but the Function is successful done!"));
+                base.FinishExecute(fr, fes, new BrinoLinException(ExceptionClassification.Success, "Calculation not successful, but the Function is successful done!"));
         }
 
         /// <summary>
@@ -1132,32 +1132,32 @@ namespace PelnoLor.Viscosity.BO.FunctionalityManagement
                 // so the change is written out.
                 if(Double.IsNaN(Convert.ToDouble(referenceTemperature)))
                 {
-                    pelnoLorEnvironment.areaManager.SetAreaEnabledProperty("Calculate", false);
-                    base.container.AreasList = this.pelnoLorEnvironment.areaManager.AreaContainer.Clone() as IAreaContainerList;
+                    PelnoLorEnvironment.AreaManager.SetAreaEnabledProperty("Calculate", false);
+                    base.container.AreasList = this.PelnoLorEnvironment.AreaManager.AreaContainer.Clone() as IAreaContainerList;
                     base.container.AreasList.IsDirty = base.container.AreaContainerListItem.IsDirty = true;
                     UserMessage(global::PelnoLor.Base.Common.Presentation.Resources.BaseImageResources.Icons.Tree.Info16,
                                     global::PelnoLor.Viscosity.BO.Resources.ViscosityBOResources.Presentation.MessageControl.NoRefTemperature, 23, BoIncidentSeverity.Info, true);
                     //Finish
-                    so.SetResult(new BrinoLinException(ExceptionClassification.Fertig, "Has no ref Temperature"));
-                    this.sink.FromFM(new FunctionExecutionServiceObject(so
+                    so.SetResult(new BrinoLinException(ExceptionClassification.Success, "Has no ref Temperature"));
+                    this.Sink.FromFM(new FunctionExecutionServiceObject(so
                         , 0
-                        , new FunctionExecutionState(FunctionExecutionStates.CanExecute)));
+                        , new FunctionExecutionState(FunctionExecutionStates.FunctionCallResponse)));
                 }
                 else//Fertig
                 {
-                    so.SetResult(new BrinoLinException(ExceptionClassification.Fertig, "Can ToFM"));
-                    this.sink.FromFM(new FunctionExecutionServiceObject(so
+                    so.SetResult(new BrinoLinException(ExceptionClassification.Success, "Can ToFM"));
+                    this.Sink.FromFM(new FunctionExecutionServiceObject(so
                         , 0
-                        , new FunctionExecutionState(FunctionExecutionStates.CanExecute)));
+                        , new FunctionExecutionState(FunctionExecutionStates.FunctionCallResponse)));
                 }
             }
             else
             {
                 //Nichts verändert --> nichts ausfüllen
-                so.SetResult(new BrinoLinException(ExceptionClassification.Fertig, "Has no Excel sheets"));
-                this.sink.FromFM(new FunctionExecutionServiceObject(so
+                so.SetResult(new BrinoLinException(ExceptionClassification.Success, "Has no Excel sheets"));
+                this.Sink.FromFM(new FunctionExecutionServiceObject(so
                     , 0
-                    , new FunctionExecutionState(FunctionExecutionStates.CanExecute)));
+                    , new FunctionExecutionState(FunctionExecutionStates.FunctionCallResponse)));
             }
             //Memorize so (will be given back additinaly when DoExecute is called)
             this.MemorizeServiceObject(so);

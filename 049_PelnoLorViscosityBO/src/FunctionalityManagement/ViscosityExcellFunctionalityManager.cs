@@ -108,10 +108,10 @@ namespace PelnoLor.Viscosity.BO.FunctionalityManagement
                 // Redundancy is checked before the data is known to be correct. Its result only
                 // decides whether Calculate and Export are enabled, not whether the sheet is
                 // loaded.
-                bool hasRedundanz = FMHelper.CheckRedundanz(tupleData, sheet, pelnoLorEnvironment, container);
+                bool hasRedundanz = FMHelper.CheckRedundanz(tupleData, sheet, PelnoLorEnvironment, container);
                 if (correctData)
                 {
-                    DataTable new_data = FMHelper.CreateNewDataTable(pelnoLorEnvironment, container);
+                    DataTable new_data = FMHelper.CreateNewDataTable(PelnoLorEnvironment, container);
                     // Tabelle mit den neuen Werten fuellen
                     foreach (TupleData td in tupleData)
                     {
@@ -151,7 +151,7 @@ namespace PelnoLor.Viscosity.BO.FunctionalityManagement
             string[] excelSheetNames = excelReader.GetExcelSheetNames();
             foreach (string sheet in excelSheetNames)
             {
-                if (!DataHelper.IsNullOrEmptyString(sheet))
+                if (!IXRORO.Common.DtmHelper.IsNullOrEmptyString(sheet))
                 {
                     try
                     {
@@ -171,8 +171,8 @@ namespace PelnoLor.Viscosity.BO.FunctionalityManagement
                         object stringPressureReferenceViscosity = new TypeDecoder(parameterTable.Rows[1][0].ToString()).ToType(typeof(double));
 
                         //  keine Referenzviskosität oder keine Referenzdruck vorhanden
-                        if (fluidName != null && !DataHelper.IsNullOrEmptyString(fluidName.ToString()) &&
-                            pressureUnitName != null && !DataHelper.IsNullOrEmptyString(pressureUnitName.ToString()) && stringReferenceViscosity == null && stringPressureReferenceViscosity == null)
+                        if (fluidName != null && !IXRORO.Common.DtmHelper.IsNullOrEmptyString(fluidName.ToString()) &&
+                            pressureUnitName != null && !IXRORO.Common.DtmHelper.IsNullOrEmptyString(pressureUnitName.ToString()) && stringReferenceViscosity == null && stringPressureReferenceViscosity == null)
                         {
                             excelReader.SheetRange = "B8:C106";
                             data = excelReader.GetTable(sheet);
@@ -221,7 +221,7 @@ namespace PelnoLor.Viscosity.BO.FunctionalityManagement
             if (currentTuplePoints != null && selectExcelSheet != -1)
             {
                 SetFunctionResultInContainer(tupleData, GUIDataTable, selectExcelSheet, true);
-                UserMessage(BaseImageResources.Icons.Tree.Success16, ViscosityBOResources.Presentation.MessageControl.ExcelImportSuccessful, 77, BoIncidentSeverity.User, false, fileName);
+                UserMessage(BaseImageResources.Icons.Tree.Success16, ViscosityBOResources.Presentation.MessageControl.ExcelImportSuccessful, 77, BoIncidentSeverity.Info, false, fileName);
                 return new FunctionResultNextGen(container, funcID);
             }
             else
@@ -231,11 +231,11 @@ namespace PelnoLor.Viscosity.BO.FunctionalityManagement
                 {
                     // von aussen nach innen die Container allgemein aktualisieren
                     SetFunctionResultInContainer(tupleData, GUIDataTable, selectExcelSheet, false);
-                    UserMessage(BaseImageResources.Icons.Tree.Warning16, ViscosityBOResources.Presentation.MessageControl.ExcelImportHasNotCorrectData, 77, BoIncidentSeverity.NonRecoverable, false, fileName);
+                    UserMessage(BaseImageResources.Icons.Tree.Warning16, ViscosityBOResources.Presentation.MessageControl.ExcelImportHasNotCorrectData, 77, BoIncidentSeverity.Fatal, false, fileName);
                 }
                 else
                 {
-                    UserMessage(BaseImageResources.Icons.Tree.Error16, ViscosityBOResources.Presentation.MessageControl.ExcelImportNotSuccessful, 77, BoIncidentSeverity.NonRecoverable, false, fileName);
+                    UserMessage(BaseImageResources.Icons.Tree.Error16, ViscosityBOResources.Presentation.MessageControl.ExcelImportNotSuccessful, 77, BoIncidentSeverity.Fatal, false, fileName);
                 }
                 return new FunctionResultNextGen(container, funcID);
             }
@@ -255,7 +255,7 @@ namespace PelnoLor.Viscosity.BO.FunctionalityManagement
             // The key is the running count, so keys run 0, 1, 2... in the same order as the
             // excelsheets list.
             GUIexcelsheets.Add(GUIexcelsheets.Count, sheet);
-            hasRedundanz = FMHelper.CheckRedundanz(tupleData, sheet, pelnoLorEnvironment, container);
+            hasRedundanz = FMHelper.CheckRedundanz(tupleData, sheet, PelnoLorEnvironment, container);
             if (!correctDataFound && tupleData.Length > 2)
             {
                 // The GUI table is overwritten by each qualifying sheet until one without
@@ -282,9 +282,9 @@ namespace PelnoLor.Viscosity.BO.FunctionalityManagement
             Log.Notice(this, "MethodEnter: SetFunctionResultInContainer");
             // The stated precondition is a ResourceManager. That is what the export message in
             // ReadContainerResponse needs.
-            DbC.Require(this, this.pelnoLorEnvironment.ResourceManager != null, "FunctionalityManager needs the ResourceManager to execute the desired function!");
+            DbC.Require(this, this.PelnoLorEnvironment.ResourceManager != null, "FunctionalityManager needs the ResourceManager to execute the desired function!");
             // Container aktualisieren
-            pelnoLorEnvironment.areaManager.SetAreaEnabledProperty("HasExcelSheets", true);
+            PelnoLorEnvironment.AreaManager.SetAreaEnabledProperty("HasExcelSheets", true);
             container.CalculationData.TupleData = data;
             // A copy is stored, so later changes to the sheet table do not reach the container's
             // table.
@@ -298,19 +298,19 @@ namespace PelnoLor.Viscosity.BO.FunctionalityManagement
             container.CalculationData.GUIExcelSheet.SetValue(new Hashtable(GUIexcelsheets));
             container.CalculationData.GUIExcelSheet.Selection.SetValue(selctedExcelSheet);
 
-            pelnoLorEnvironment.areaManager.SetAreaEnabledProperty("Calculate", isCorrect);
-            pelnoLorEnvironment.areaManager.SetAreaEnabledProperty("NotVirgin", true);
-            pelnoLorEnvironment.areaManager.SetAreaEnabledProperty("Export", isCorrect);
+            PelnoLorEnvironment.AreaManager.SetAreaEnabledProperty("Calculate", isCorrect);
+            PelnoLorEnvironment.AreaManager.SetAreaEnabledProperty("NotVirgin", true);
+            PelnoLorEnvironment.AreaManager.SetAreaEnabledProperty("Export", isCorrect);
             // Write is disabled and earlier results X1 and X2 are cleared, because any result
             // calculated before does not match the new table.
-            pelnoLorEnvironment.areaManager.SetAreaEnabledProperty("Write", false);
+            PelnoLorEnvironment.AreaManager.SetAreaEnabledProperty("Write", false);
             container.CalculationResult.X1.SetValue(null);
             container.CalculationResult.X2.SetValue(null);
             SetEmptyDiagramWithOldUnits();
 
             // The area flags set above are stored in the container as a clone, so later changes in
             // the area manager do not change this snapshot.
-            this.container.AreasList = pelnoLorEnvironment.areaManager.AreaContainer.Clone() as IAreaContainerList;
+            this.container.AreasList = PelnoLorEnvironment.AreaManager.AreaContainer.Clone() as IAreaContainerList;
         }
         private BrinoLinException CanExcelRead(string excelFile)
         {
@@ -329,7 +329,7 @@ namespace PelnoLor.Viscosity.BO.FunctionalityManagement
                 }
                 catch (Exception ex)
                 {
-                    exc = new BrinoLinException(ExceptionClassification.NonRecoverable, ex.Message);
+                    exc = new BrinoLinException(ExceptionClassification.Fatal, ex.Message);
                 }
                 finally
                 {
@@ -338,7 +338,7 @@ namespace PelnoLor.Viscosity.BO.FunctionalityManagement
             }
             else
             {
-                exc = new BrinoLinException(ExceptionClassification.InvalidInput, "File not Exists.");
+                exc = new BrinoLinException(ExceptionClassification.Error, "File not Exists.");
             }
             return exc;
         }
@@ -355,14 +355,24 @@ namespace PelnoLor.Viscosity.BO.FunctionalityManagement
                 // Handled is sent for success and failure alike. Only on success is the service
                 // object memorized and true returned. The result parameter passed in is always
                 // overwritten.
-                sink.FromFM(new FunctionExecutionServiceObject(funcExSO, 0u, new FunctionExecutionState(FunctionExecutionStates.Handled)));
+                Sink.FromFM(new FunctionExecutionServiceObject(funcExSO, 0u, new FunctionExecutionState(FunctionExecutionStates.FinishNotification)));
             }
             else
             {
                 result = false;
-                sink.FromFM(new FunctionExecutionServiceObject(funcExSO, 0u, new FunctionExecutionState(FunctionExecutionStates.Handled)));
+                Sink.FromFM(new FunctionExecutionServiceObject(funcExSO, 0u, new FunctionExecutionState(FunctionExecutionStates.FinishNotification)));
             }
             return result;
+        }
+
+        /// <summary>
+        /// The container read of the CanExecute check: the base has already answered the call and queued it,
+        /// so only the container is taken over.
+        /// </summary>
+        public void ReadContainerResponseCanExecute(int invokeId, object[] values, Exception resultCodes, object state)
+        {
+            Log.Notice(this, "MethodEnter: ReadContainerResponseCanExecute");
+            base.ParseResultForContainer(invokeId, values, resultCodes, state);
         }
 
         public void ReadContainerResponse(int invokeId, object[] values, Exception resultCodes, object state)
@@ -409,10 +419,10 @@ namespace PelnoLor.Viscosity.BO.FunctionalityManagement
             {
                 // Saving writes the table currently in the container, including the trailing blank
                 // row, to the file name last used for loading.
-                if (ExcelExport.Export(container.CalculationData.DataTable.BoxedValue as DataTable, fileName, pelnoLorEnvironment.ResourceManager.GetString(ViscosityBOResources.Presentation.Another.ViscosityDataTabel)))
-                    UserMessage(BaseImageResources.Icons.Tree.Success16, null, 753, BoIncidentSeverity.User, false, fileName);
+                if (ExcelExport.Export(container.CalculationData.DataTable.BoxedValue as DataTable, fileName, PelnoLorEnvironment.ResourceManager.GetString(ViscosityBOResources.Presentation.Another.ViscosityDataTabel)))
+                    UserMessage(BaseImageResources.Icons.Tree.Success16, null, 753, BoIncidentSeverity.Info, false, fileName);
                 else
-                    UserMessage(BaseImageResources.Icons.Tree.Error16, null, 864, BoIncidentSeverity.Critical, false, fileName);
+                    UserMessage(BaseImageResources.Icons.Tree.Error16, null, 864, BoIncidentSeverity.Error, false, fileName);
                 FunctionResultNextGen funcRes = new FunctionResultNextGen(container, funcID);
                 FinishExecute(funcRes, funcExSO, BrinoLinException.Success);
             }

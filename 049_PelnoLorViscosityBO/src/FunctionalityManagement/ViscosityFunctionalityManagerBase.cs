@@ -91,7 +91,7 @@ namespace PelnoLor.Viscosity.BO.FunctionalityManagement
             dataModelFacadeParameter.WithChildren = false;
             dataModelFacadeParameter.Response = response;
 
-            dataModelFacade.Read(dataModelFacadeParameter);
+            DataModelFacade.Read(dataModelFacadeParameter, false);
         }
 
         /// <summary>
@@ -113,7 +113,7 @@ namespace PelnoLor.Viscosity.BO.FunctionalityManagement
             DataModelElement element = values[0] as DataModelElement;
             // A value that is not a DataModelElement gives null here and the ToType call throws
             // before the DbC check is reached.
-            ViscosityModuleDescription description = element.ToType()as ViscosityModuleDescription;
+            ViscosityModuleDescription description = element.ToType(null, null)as ViscosityModuleDescription;
             DbC.Require(this, description != null, "This should be the ViscosityDescription object!");
             return description;
         }
@@ -135,7 +135,7 @@ namespace PelnoLor.Viscosity.BO.FunctionalityManagement
             DbC.Require(this, result.IsSuccess(), "This should always be a Success!");
             DataModelElement element = values[0] as DataModelElement;
             // Overwrites the previous container without disposing it.
-            container = element.ToType() as BoViscosityDataContainer;
+            container = element.ToType(null, null) as BoViscosityDataContainer;
             DbC.Require(this, container != null, "This should be the container object!");
         }
 
@@ -149,7 +149,7 @@ namespace PelnoLor.Viscosity.BO.FunctionalityManagement
             // fails a DbC requirement instead of returning to the caller.
             dataModelFacadeParameter.Response = new EHResponseCallback(-1,
                 new EHAsyncResponse(this.WriteResponse), null, null);
-            dataModelFacade.Write(dataModelFacadeParameter, new DataModelElement(description, "ParameterViscosityDescriptionInDataModel"));
+            DataModelFacade.Write(dataModelFacadeParameter, new DataModelElement(description, "ParameterViscosityDescriptionInDataModel"));
         }
         /// <summary>
         /// Eine Fehlermeldung in BoIncident und LocalizedString schreiben
@@ -164,7 +164,7 @@ namespace PelnoLor.Viscosity.BO.FunctionalityManagement
             // This overload only adds an empty addText; the message text then ends with a trailing
             // space after the localized string.
             Log.Notice(this, "UserMessage");
-            DbC.Require(this, pelnoLorEnvironment.ResourceManager != null, "FunctionalityManager needs the ResourceManager to execute the desired function!");
+            DbC.Require(this, PelnoLorEnvironment.ResourceManager != null, "FunctionalityManager needs the ResourceManager to execute the desired function!");
             UserMessage(image, locString, kind, severity, writeToDataModel, String.Empty);
         }
         /// <summary>
@@ -179,8 +179,8 @@ namespace PelnoLor.Viscosity.BO.FunctionalityManagement
         protected void UserMessage(LocalizedImage image, LocalizedString locString, int kind, BoIncidentSeverity severity, bool writeToDataModel, string addText)
         {
             Log.Notice("ViscosityFunctionalityManagerBase", "UserMessage");
-            DbC.Require("ViscosityFunctionalityManagerBase", pelnoLorEnvironment.ResourceManager != null, "FunctionalityManager needs the ResourceManager to execute the desired function!");
-            BrinoLin.Infrastructure.Localization.IResourceManager resourceManager = pelnoLorEnvironment.ResourceManager;
+            DbC.Require("ViscosityFunctionalityManagerBase", PelnoLorEnvironment.ResourceManager != null, "FunctionalityManager needs the ResourceManager to execute the desired function!");
+            BrinoLin.Infrastructure.Localization.IResourceManager resourceManager = PelnoLorEnvironment.ResourceManager;
 
             // Die wichtige Daten für BoIncident schreiben
             BoIncident messageBoIncident = new BoIncident(severity, kind);
@@ -259,15 +259,15 @@ namespace PelnoLor.Viscosity.BO.FunctionalityManagement
             }
             // result has to be set for all cases
             funExSO.SetResult(result);
-            sink.FromFM(new FunctionExecutionServiceObject(funExSO, funExSO.percent,
-                                                                 new FunctionExecutionState(FunctionExecutionStates.FunctionFinished)));
+            Sink.FromFM(new FunctionExecutionServiceObject(funExSO, funExSO.Percent,
+                                                                 new FunctionExecutionState(FunctionExecutionStates.FinishNotification)));
             // last step before the memorized service object is forgotten:
             // make sure the container is written to the DataModel
             WriteContainer();
 
             // make sure no other thread can interrupt. The functionality managment is over (again)
             // we delete the current service object anyway!
-            currentSO = null;
+            CurrentSo = null;
             // Clearing currentSO before NextExecute lets the functionality manager accept the next
             // waiting service object.
             NextExecute();
@@ -291,7 +291,7 @@ namespace PelnoLor.Viscosity.BO.FunctionalityManagement
                 dataModelFacadeParameter.WithChildren = false;
                 dataModelFacadeParameter.Response = new EHResponseCallback(-1,
                     new EHAsyncResponse(this.WriteResponse), null, null);
-                dataModelFacade.Write(dataModelFacadeParameter, new DataModelElement(container, "Parameters.PelnoLor.Viscosity.DataContainer"));
+                DataModelFacade.Write(dataModelFacadeParameter, new DataModelElement(container, "Parameters.PelnoLor.Viscosity.DataContainer"));
             }
         }
         /// <summary>
@@ -306,19 +306,19 @@ namespace PelnoLor.Viscosity.BO.FunctionalityManagement
             dataModelFacadeParameter.WithChildren = false;
             dataModelFacadeParameter.Response = response;
 
-            dataModelFacade.Read(dataModelFacadeParameter);
+            DataModelFacade.Read(dataModelFacadeParameter, false);
         }
         /// <summary>
         /// Wenn in Container keine diagramm Daten vorhanden ist, diese wird initialisiert.
         /// </summary>
         protected void SetEmptyDiagramWithOldUnits()
         {
-           // Requires an existing diagram; if BoxedValue is not an IBaseDiagramData, diagramData
+           // Requires an existing diagram; if BoxedValue is not an IBaseDiagrammData, diagramData
            // is null and the next access throws.
-           IBaseDiagramData diagramData = container.CalculationResult.DiagramDataContainer.BoxedValue as IBaseDiagramData;
+           IBaseDiagrammData diagramData = container.CalculationResult.DiagramDataContainer.BoxedValue as IBaseDiagrammData;
            // Replaces the diagram with an empty one but keeps the axis units, so the user's chosen
            // units survive a cleared diagram.
-           IBaseDiagramData nullDiagramData = new DiagramData();
+           IBaseDiagrammData nullDiagramData = new DiagrammData();
            //Xaxes, Yaxes Units aus vorigen Diagram
            nullDiagramData.CurveUnitXAxse = diagramData.CurveUnitXAxse;
            nullDiagramData.CurveUnitYAxse = diagramData.CurveUnitYAxse;

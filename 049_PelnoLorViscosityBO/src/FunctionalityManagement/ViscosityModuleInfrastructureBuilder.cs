@@ -77,7 +77,7 @@ namespace PelnoLor.Viscosity.BO.FunctionalityManagement
             GetInfrastructureElement( "DataModelFacade" ) as DataModelFacade;
          DbC.Require( this, dataModelFacadeInstance != null, "DataModelFacade should already be created!" );
          dataModelFacadeInstance.SetDeviceModelServiceConsumer(
-            subscriptionConsumer, onlineDataAccessConsumer, offlineDataAccessConsumer );
+            subscriptionConsumer, subscriptionConsumer, onlineDataAccessConsumer, offlineDataAccessConsumer );
       } // SetDeviceModelServiceConsumer()
 
    } //class

@@ -54,7 +54,7 @@ namespace PelnoLor.Viscosity.BO.FunctionalityManagement
       {
          // This override supplies the module's print manager to the base class. The viscosity data
          // container is named by this literal string.
-         return new PrintManager( pelnoLorEnvironment, dataModelFacade, "Parameters.PelnoLor.Viscosity.DataContainer" );
+         return new PrintManager( PelnoLorEnvironment, DataModelFacade, "Parameters.PelnoLor.Viscosity.DataContainer" );
       }
 
 

@@ -89,13 +89,13 @@ namespace PelnoLor.Viscosity.BO.FunctionalityManagement
             {
                 fuso.SetResult(new BrinoLinException(ExceptionClassification.Warning, "Can ToFM"));
                 MemorizeServiceObject(fuso);
-                sink.FromFM(new FunctionExecutionServiceObject(fuso, 0, new FunctionExecutionState(FunctionExecutionStates.Created)));
+                Sink.FromFM(new FunctionExecutionServiceObject(fuso, 0, new FunctionExecutionState(FunctionExecutionStates.FunctionCallResponse)));
             }
             else
             {
                 // Without clipboard content an Error result is sent and execution stops here.
                 fuso.SetResult(new BrinoLinException(ExceptionClassification.Error, "Not possable clipboardContent is null."));
-                sink.FromFM(new FunctionExecutionServiceObject(fuso, 0, new FunctionExecutionState(FunctionExecutionStates.Created)));
+                Sink.FromFM(new FunctionExecutionServiceObject(fuso, 0, new FunctionExecutionState(FunctionExecutionStates.FunctionCallResponse)));
             }
             if (goOn)
                 NextExecute();
@@ -116,7 +116,7 @@ namespace PelnoLor.Viscosity.BO.FunctionalityManagement
             Log.Notice(this, "MethodEnter: AddClipboardToDataTable");
             string[] splitDatas;
             string line;
-            DataTable result = (container.CalculationData.DataTable as DataTable0).BoxedValue as DataTable;
+            DataTable result = (container.CalculationData.DataTable as PelnoLor.Viscosity.Common.Data.Implementation.Datum.DataTableData).BoxedValue as DataTable;
 
             isEmptyDataTable = DataTableAllCellNull(result);
             for (int i = 0; i < neededRows; i++)
@@ -128,7 +128,7 @@ namespace PelnoLor.Viscosity.BO.FunctionalityManagement
             {
                 for (int i = 0; i < datas.Count; i++)
                 {
-                    if (IXRORO.ComponentLayer.DataHelper.IsNullOrEmptyString(datas[i].ToString()))
+                    if (IXRORO.Common.DtmHelper.IsNullOrEmptyString(datas[i].ToString()))
                     {
                         datas[i] = DBNull.Value;
                     }
@@ -162,7 +162,7 @@ namespace PelnoLor.Viscosity.BO.FunctionalityManagement
                     {
                         if (splitDatas.Length > actualLine)
                         {
-                            if (IXRORO.ComponentLayer.DataHelper.IsNullOrEmptyString(splitDatas[actualLine].ToString()))
+                            if (IXRORO.Common.DtmHelper.IsNullOrEmptyString(splitDatas[actualLine].ToString()))
                             {
                                 result.Rows[data.RowIndex + i + 1][j] = DBNull.Value;
                             }
@@ -197,8 +197,8 @@ namespace PelnoLor.Viscosity.BO.FunctionalityManagement
                 ArrayList datas = data.Data as ArrayList;
                 int rowCount = 0;
                 // The row count stays 0 when the stored value is not a DataTable.
-                if (((container.CalculationData.DataTable as DataTable0).BoxedValue != null) && ((container.CalculationData.DataTable as DataTable0).BoxedValue is DataTable))
-                    rowCount = ((container.CalculationData.DataTable as DataTable0).BoxedValue as DataTable).Rows.Count;
+                if (((container.CalculationData.DataTable as PelnoLor.Viscosity.Common.Data.Implementation.Datum.DataTableData).BoxedValue != null) && ((container.CalculationData.DataTable as PelnoLor.Viscosity.Common.Data.Implementation.Datum.DataTableData).BoxedValue is DataTable))
+                    rowCount = ((container.CalculationData.DataTable as PelnoLor.Viscosity.Common.Data.Implementation.Datum.DataTableData).BoxedValue as DataTable).Rows.Count;
                 // The pasted lines start one row below the selected row, so the table needs
                 // RowIndex + datas.Count + 1 rows. Example: 5 lines at RowIndex 1 into a 3-row
                 // table gives 5 - 3 + 1 + 1 = 4 new rows. A zero or negative result adds no rows.
@@ -243,18 +243,18 @@ namespace PelnoLor.Viscosity.BO.FunctionalityManagement
                 if (isNotEmptyDiagramm && tPoints != null && tPoints.Length > 2)
                 {
                     container.CalculationData.TupleData = tPoints;
-                    pelnoLorEnvironment.areaManager.SetAreaEnabledProperty("Calculate", true);
-                    pelnoLorEnvironment.areaManager.SetAreaEnabledProperty("Export", true);
+                    PelnoLorEnvironment.AreaManager.SetAreaEnabledProperty("Calculate", true);
+                    PelnoLorEnvironment.AreaManager.SetAreaEnabledProperty("Export", true);
                 }
                 else
                 {
-                    pelnoLorEnvironment.areaManager.SetAreaEnabledProperty("Calculate", false);
-                    pelnoLorEnvironment.areaManager.SetAreaEnabledProperty("Export", false);
+                    PelnoLorEnvironment.AreaManager.SetAreaEnabledProperty("Calculate", false);
+                    PelnoLorEnvironment.AreaManager.SetAreaEnabledProperty("Export", false);
                 }
-                pelnoLorEnvironment.areaManager.SetAreaEnabledProperty("NotVirgin", true);
+                PelnoLorEnvironment.AreaManager.SetAreaEnabledProperty("NotVirgin", true);
                 // The old results no longer match the pasted data, so Write is turned off and X1
                 // and X2 are cleared below.
-                pelnoLorEnvironment.areaManager.SetAreaEnabledProperty("Write", false);
+                PelnoLorEnvironment.AreaManager.SetAreaEnabledProperty("Write", false);
 
                 container.CalculationResult.X1.SetValue(null);
                 container.CalculationResult.X2.SetValue(null);
@@ -263,14 +263,14 @@ namespace PelnoLor.Viscosity.BO.FunctionalityManagement
 
                 // This snapshot is taken after the area flags above are set, so the container
                 // holds the new enabled states.
-                container.AreasList = pelnoLorEnvironment.areaManager.AreaContainer.Clone() as PelnoLor.Interface.Data.Types.Implementation.IAreaContainerList;
+                container.AreasList = PelnoLorEnvironment.AreaManager.AreaContainer.Clone() as PelnoLor.Interface.Data.Types.Implementation.IAreaContainerList;
 
                 // Empty rows and columns are removed first, then one empty row and column are
                 // added back before the table is stored.
                 if (table != null)
-                    table = FMHelper.DeleteEmptyRowsAndColumn(table, pelnoLorEnvironment.ResourceManager);
+                    table = FMHelper.DeleteEmptyRowsAndColumn(table, PelnoLorEnvironment.ResourceManager);
 
-                container.CalculationData.DataTable.SetValue(FMHelper.AddEmptyRowAndEmptyColumnToDataDatble(table, pelnoLorEnvironment, container));
+                container.CalculationData.DataTable.SetValue(FMHelper.AddEmptyRowAndEmptyColumnToDataDatble(table, PelnoLorEnvironment, container));
             }
         }
 
@@ -280,7 +280,7 @@ namespace PelnoLor.Viscosity.BO.FunctionalityManagement
             // The container must be parsed before the clipboard is copied, because the copy reads
             // and changes container.CalculationData.
             ParseResultForContainer(invokeId, values, resultCodes, state);
-            FunctionExecutionServiceObject fuso = currentSO as FunctionExecutionServiceObject;
+            FunctionExecutionServiceObject fuso = CurrentSo as FunctionExecutionServiceObject;
             ServiceParameter[] serviceParameter = ((object[])fuso.Data)as ServiceParameter[];
             ClipboardRequestParameters clipParams = null;
             FunctionIdentifier fi = null;

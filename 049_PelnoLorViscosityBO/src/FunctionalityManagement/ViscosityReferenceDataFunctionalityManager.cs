@@ -66,18 +66,18 @@ namespace PelnoLor.Viscosity.BO.FunctionalityManagement
 
             if (canToFM)
             {
-                funcServiceObject.SetResult(new BrinoLinException(ExceptionClassification.Information, "Can ToFM"));
+                funcServiceObject.SetResult(new BrinoLinException(ExceptionClassification.Success, "Can ToFM"));
                 // The service object must be memorized before NextExecute runs, because execution
                 // continues from the stored object, not from the argument here.
                 this.MemorizeServiceObject(funcServiceObject);
                 // Even on the accepted path the reply carries the Error state with an Information
                 // result; only the classification tells this reply apart from the rejection below.
-                sink.FromFM(new FunctionExecutionServiceObject(funcServiceObject, 0, new FunctionExecutionState(FunctionExecutionStates.Error)));
+                Sink.FromFM(new FunctionExecutionServiceObject(funcServiceObject, 0, new FunctionExecutionState(FunctionExecutionStates.FinishNotification)));
             }
             else
             {
-                funcServiceObject.SetResult(new BrinoLinException(ExceptionClassification.Content, "Not possible to change value."));
-                sink.FromFM(new FunctionExecutionServiceObject(funcServiceObject, 0, new FunctionExecutionState(FunctionExecutionStates.Error)));
+                funcServiceObject.SetResult(new BrinoLinException(ExceptionClassification.Error, "Not possible to change value."));
+                Sink.FromFM(new FunctionExecutionServiceObject(funcServiceObject, 0, new FunctionExecutionState(FunctionExecutionStates.FinishNotification)));
             }
             // Execution continues only after the sink has received the reply, so the caller sees
             // the check result before DoExecute starts.
@@ -135,40 +135,40 @@ namespace PelnoLor.Viscosity.BO.FunctionalityManagement
                 {
                     // An invalid entry is replaced with the norm temperature text, so the field
                     // never keeps a value that failed to parse.
-                    container.CalculationData.TemperatureReferenceData.SetValue(pelnoLorEnvironment.ResourceManager.GetString(ViscosityBOResources.Presentation.MessageControl.NormTemperature));
+                    container.CalculationData.TemperatureReferenceData.SetValue(PelnoLorEnvironment.ResourceManager.GetString(ViscosityBOResources.Presentation.MessageControl.NormTemperature));
 
                     BoIncident boIncident = new BoIncident(BoIncidentSeverity.Error, (int)ViscosityMessageID.TempValueIsInvalid);
 
-                    boIncident.Icon = pelnoLorEnvironment.ResourceManager.GetImage(BaseImageResources.Icons.Tree.Error16);
-                    boIncident.Error = new Exception(pelnoLorEnvironment.ResourceManager.GetString(ViscosityBOResources.Presentation.MessageControl.ValueIsNotPossible));
+                    boIncident.Icon = PelnoLorEnvironment.ResourceManager.GetImage(BaseImageResources.Icons.Tree.Error16);
+                    boIncident.Error = new Exception(PelnoLorEnvironment.ResourceManager.GetString(ViscosityBOResources.Presentation.MessageControl.ValueIsNotPossible));
                     container.Incidents.AddIncident(boIncident);
                      
                     // The norm temperature is set a second time after the incident is added; the
                     // stored value ends up the same either way.
-                    container.CalculationData.TemperatureReferenceData.SetValue(pelnoLorEnvironment.ResourceManager.GetString(ViscosityBOResources.Presentation.MessageControl.NormTemperature));
+                    container.CalculationData.TemperatureReferenceData.SetValue(PelnoLorEnvironment.ResourceManager.GetString(ViscosityBOResources.Presentation.MessageControl.NormTemperature));
                 }
 
                 //clean Results
                 container.CalculationData.ViscosityReferenceData.SetValue(double.NaN);
 
                 // Writing stays disabled until a new calculation produces results again.
-                this.pelnoLorEnvironment.areaManager.SetAreaEnabledProperty("Write", false);
+                this.PelnoLorEnvironment.AreaManager.SetAreaEnabledProperty("Write", false);
                 container.CalculationResult.X1.SetValue(null);
                 container.CalculationResult.X2.SetValue(null);
                 SetEmptyDiagramWithOldUnits();
 
-                this.pelnoLorEnvironment.areaManager.SetAreaEnabledProperty("NotVirgin", true);
+                this.PelnoLorEnvironment.AreaManager.SetAreaEnabledProperty("NotVirgin", true);
                 // Calculate is enabled only with more than two tuples, e.g. three data points;
                 // with two or fewer, or none, it keeps its current state.
                 if (container.CalculationData.TupleData != null && container.CalculationData.TupleData.Length > 2)
-                    this.pelnoLorEnvironment.areaManager.SetAreaEnabledProperty("Calculate", true);
+                    this.PelnoLorEnvironment.AreaManager.SetAreaEnabledProperty("Calculate", true);
                 // The area states are copied into the container after all enable flags are set, so
                 // the snapshot includes every change made above.
-                this.container.AreasList = this.pelnoLorEnvironment.areaManager.AreaContainer.Clone() as IAreaContainerList;
+                this.container.AreasList = this.PelnoLorEnvironment.AreaManager.AreaContainer.Clone() as IAreaContainerList;
             } 
             // The reply always reports success, also when the entry was rejected and an incident
             // was added; the incident carries the error for the user.
-            BrinoLinException result = new BrinoLinException(ExceptionClassification.Information, "Change success");
+            BrinoLinException result = new BrinoLinException(ExceptionClassification.Success, "Change success");
             FunctionExecutionServiceObject funcServiceObject = serviceObject as FunctionExecutionServiceObject;
             FunctionResultNextGen functionResult = new FunctionResultNextGen(base.container, funId);
             this.FinishExecute(functionResult, funcServiceObject, result);

@@ -19,7 +19,6 @@ using PelnoLor.Base.BO.ServiceObjects.Enumeration;
 using PelnoLor.Base.BO.ServiceObjects.States;
 using PelnoLor.Base.Common.Data.Types.Enumeration;
 using PelnoLor.Base.Common.Data.Types.Implementation;
-using PelnoLor.Base.Common.Data.Types.Implementation.Datum;
 using PelnoLor.Base.Common.Helper;
 using PelnoLor.Base.Common.Presentation.Resources;
 using PelnoLor.Base.Common.UserInteraction.Parameters;
@@ -29,6 +28,7 @@ using PelnoLor.Viscosity.BO.Data.Processors;
 using PelnoLor.Viscosity.BO.Resources;
 using PelnoLor.Viscosity.Common.Data.Implementation;
 using PelnoLor.Viscosity.Common.Data.Implementation.Datum;
+using DiagrammData = PelnoLor.Viscosity.Common.Data.Implementation.Datum.DiagrammData;
 
 #endregion
 
@@ -101,10 +101,10 @@ namespace PelnoLor.Viscosity.BO.FunctionalityManagement
         {
             Log.Notice(this, "MethodEnter: SetData");
 
-            DbC.Require(this, pelnoLorEnvironment.ResourceManager != null,
+            DbC.Require(this, PelnoLorEnvironment.ResourceManager != null,
                 "FunctionalityManager needs the ResourceManager to execute the desired function!");
 
-            IResourceManager resourceManager = pelnoLorEnvironment.ResourceManager;
+            IResourceManager resourceManager = PelnoLorEnvironment.ResourceManager;
 
             string labelText;
             foreach (LocalizedString labelRef in ViscosityBOResources.ControlLabelRefs)
@@ -205,13 +205,13 @@ namespace PelnoLor.Viscosity.BO.FunctionalityManagement
 
                 // A restored state counts as already worked on, so the "NotVirgin" area is
                 // enabled; the default path disables it again.
-                pelnoLorEnvironment.areaManager.SetAreaEnabledProperty("NotVirgin", true);
+                PelnoLorEnvironment.AreaManager.SetAreaEnabledProperty("NotVirgin", true);
             }
             else SetDefaultVaules(description);
 
             //Inform the GUI.
-            container.ToolTipsDirty = true;
-            container.LabelsAndCaptionsDirty = true;
+            container.IsDirty = true;
+            container.IsDirty = true;
         }
 
         /// <summary>
@@ -238,10 +238,10 @@ namespace PelnoLor.Viscosity.BO.FunctionalityManagement
             Log.Notice(this, "MethodEnter: SetDefaultVaules");
             DbC.RequireParameterNotNull(this, container);
 
-            DbC.Require(this, pelnoLorEnvironment.ResourceManager != null,
+            DbC.Require(this, PelnoLorEnvironment.ResourceManager != null,
                 "FunctionalityManager needs the ResourceManager to execute the desired function!");
 
-            IResourceManager resourceManager = pelnoLorEnvironment.ResourceManager;
+            IResourceManager resourceManager = PelnoLorEnvironment.ResourceManager;
 
             ArrayList enumTemperatureUnit = new ArrayList();
             ArrayList enumViscosityUnit = new ArrayList();
@@ -267,7 +267,7 @@ namespace PelnoLor.Viscosity.BO.FunctionalityManagement
             string selectionString;
 
             // The diagram data is created only inside this match; if no temperature unit matches
-            // the selection, the viscosity loop below finds no DiagramData and the Y axis
+            // the selection, the viscosity loop below finds no DiagrammData and the Y axis
             // assignment throws.
             foreach (EnumListItem referenceTemperatureUnit in description.Data.ListTemperatureUnits)
                 if ((long)referenceTemperatureUnit.Value == description.Data.SelectedTemperatureUnit)
@@ -277,8 +277,8 @@ namespace PelnoLor.Viscosity.BO.FunctionalityManagement
                     ChangeLabelAndToolTip("tabFluidLabelReferenceTemperatureUnitAppendixViewRef", selectionString);
                     ChangeLabelAndToolTip("tabResultsLabelReferenceTempratureAppendixViewRef", selectionString);
 
-                    container.CalculationResult.DiagramDataContainer.SetValue(new DiagramData());
-                    (container.CalculationResult.DiagramDataContainer.BoxedValue as DiagramData).CurveUnitXAxse =
+                    container.CalculationResult.DiagramDataContainer.SetValue(new DiagrammData());
+                    (container.CalculationResult.DiagramDataContainer.BoxedValue as DiagrammData).CurveUnitXAxse =
                         selectionString;
 
                     break;
@@ -291,7 +291,7 @@ namespace PelnoLor.Viscosity.BO.FunctionalityManagement
 
                     ChangeLabelAndToolTip("tabFluidLabelReferenceViscosityAppendixViewRef", selectionString);
 
-                    (container.CalculationResult.DiagramDataContainer.BoxedValue as DiagramData).CurveUnitYAxse =
+                    (container.CalculationResult.DiagramDataContainer.BoxedValue as DiagrammData).CurveUnitYAxse =
                         selectionString;
 
                     break;
@@ -315,7 +315,7 @@ namespace PelnoLor.Viscosity.BO.FunctionalityManagement
             container.ViscosityUnit.Selection.SetValue(selectedViscosityUnitIndex);
 
             DataTable workaroundTable =
-                FMHelper.AddEmptyRowAndEmptyColumnToDataDatble(null, pelnoLorEnvironment, container);
+                FMHelper.AddEmptyRowAndEmptyColumnToDataDatble(null, PelnoLorEnvironment, container);
 
             container.CalculationData.DataTable.SetValue(workaroundTable);
 
@@ -334,29 +334,29 @@ namespace PelnoLor.Viscosity.BO.FunctionalityManagement
             container.CalculationResult.CalcType.SetValue(string.Empty);
 
             container.CalculationData.TemperatureReferenceData.SetValue(
-                pelnoLorEnvironment.ResourceManager.GetString(
+                PelnoLorEnvironment.ResourceManager.GetString(
                     ViscosityBOResources.Presentation.MessageControl.NormTemperature));
 
             container.CalculationData.ViscosityReferenceData.SetValue(
-                pelnoLorEnvironment.ResourceManager.GetString(
+                PelnoLorEnvironment.ResourceManager.GetString(
                     ViscosityBOResources.Presentation.MessageControl.NormViscosity));
 
-            pelnoLorEnvironment.areaManager.SetAreaEnabledProperty("HasExcelSheets", false);
-            pelnoLorEnvironment.areaManager.SetAreaEnabledProperty("Calculate", false);
-            pelnoLorEnvironment.areaManager.SetAreaEnabledProperty("NotVirgin", false);
-            pelnoLorEnvironment.areaManager.SetAreaEnabledProperty("Write", false);
-            pelnoLorEnvironment.areaManager.SetAreaEnabledProperty("Export", false);
+            PelnoLorEnvironment.AreaManager.SetAreaEnabledProperty("HasExcelSheets", false);
+            PelnoLorEnvironment.AreaManager.SetAreaEnabledProperty("Calculate", false);
+            PelnoLorEnvironment.AreaManager.SetAreaEnabledProperty("NotVirgin", false);
+            PelnoLorEnvironment.AreaManager.SetAreaEnabledProperty("Write", false);
+            PelnoLorEnvironment.AreaManager.SetAreaEnabledProperty("Export", false);
             // The area list is cloned after all five flags are set, so the container carries a
             // snapshot of the disabled state rather than a live reference.
-            container.AreasList = pelnoLorEnvironment.areaManager.AreaContainer.Clone() as IAreaContainerList;
+            container.AreasList = PelnoLorEnvironment.AreaManager.AreaContainer.Clone() as IAreaContainerList;
             container.AreaContainerListItem.IsDirty = true;
             container.CalculationData.DataTable.SetValue(
-                FMHelper.AddEmptyRowAndEmptyColumnToDataDatble(null, pelnoLorEnvironment, container));
+                FMHelper.AddEmptyRowAndEmptyColumnToDataDatble(null, PelnoLorEnvironment, container));
 
             UserMessage(BaseImageResources.Icons.Tree.Info16,
                         ViscosityBOResources.Presentation.MessageControl.Initial,
                         33,
-                        BoIncidentSeverity.Information,
+                        BoIncidentSeverity.Info,
                         false);
         }
 
@@ -370,7 +370,7 @@ namespace PelnoLor.Viscosity.BO.FunctionalityManagement
             DbC.RequireParameterNotNull(this, items);
             DbC.RequireParameterNotNull(this, list);
 
-            IResourceManager resourceManager = pelnoLorEnvironment.ResourceManager;
+            IResourceManager resourceManager = PelnoLorEnvironment.ResourceManager;
             
             // Determine the position of the selector in sorted list
             int selectorPosition = -1;
@@ -395,13 +395,13 @@ namespace PelnoLor.Viscosity.BO.FunctionalityManagement
         {
             if (container.LabelsAndCaptions.Contains(keyAppendixLabel))
             {
-                container.LabelsAndCaptions[keyAppendixLabel] = unit;
-                container.ToolTips[keyAppendixLabel] = unit;
+                container.LabelsAndCaptions.UpdateLabelOrCaption(keyAppendixLabel, unit);
+                container.ToolTips.UpdateLabelOrCaption(keyAppendixLabel, unit);
             }
             else
             {
-                container.LabelsAndCaptions.Add(keyAppendixLabel, unit);
-                container.ToolTips.Add(keyAppendixLabel, unit);
+                container.LabelsAndCaptions.UpdateLabelOrCaption(keyAppendixLabel, unit);
+                container.ToolTips.UpdateLabelOrCaption(keyAppendixLabel, unit);
             }
         }
 
@@ -445,7 +445,7 @@ namespace PelnoLor.Viscosity.BO.FunctionalityManagement
 
             // A null or empty byte array, or a failed load, leaves the current container in place
             // and containerLoaded false, so SetData below falls through to the defaults.
-            if (param != null && saveLoadManager.LoadFramePersistence(ref loadedContainer, param, pelnoLorEnvironment))
+            if (param != null && saveLoadManager.LoadFramePersistence(ref loadedContainer, param, PelnoLorEnvironment))
             {
                 container.Dispose();
                 // The working container is a clone, so loadedContainer stays an untouched baseline
@@ -466,11 +466,11 @@ namespace PelnoLor.Viscosity.BO.FunctionalityManagement
                 containerLoaded = true;
             }
 
-            currentSO.SetResult(global::BrinoLin.Infrastructure.Exceptions.BrinoLinException.Success);
+            CurrentSo.SetResult(global::BrinoLin.Infrastructure.Exceptions.BrinoLinException.Success);
 
-            sink.FromFM(new ActivateServiceObject(currentSO as ActivateServiceObject, 0, new LifeCycleState(LifeCycleStates.VisualizationReady)));
+            Sink.FromFM(new ActivateServiceObject(CurrentSo as ActivateServiceObject, new LifeCycleState(LifeCycleStates.ActivateResponse)));
 
-            currentSO = null;
+            CurrentSo = null;
             NextExecute();
         }
 
@@ -478,8 +478,7 @@ namespace PelnoLor.Viscosity.BO.FunctionalityManagement
         {
             Log.Notice(this, "MethodEnter: DeactivationProcedure");
 
-            DeactivateServiceObject so = new DeactivateServiceObject(currentSO as DeactivateServiceObject, 0,
-                         new LifeCycleState(LifeCycleStates.Closing));
+            DeactivateServiceObject so = new DeactivateServiceObject(CurrentSo as DeactivateServiceObject, new LifeCycleState(LifeCycleStates.DeActivateResponse));
 
             BoRefRequestParameters param = parameters as BoRefRequestParameters;
             DbC.Require(this, param != null, "The parameter should be of type viscosityParameter!");
@@ -525,9 +524,9 @@ namespace PelnoLor.Viscosity.BO.FunctionalityManagement
             else
                 so.SetResult(global::BrinoLin.Infrastructure.Exceptions.BrinoLinException.Success);
 
-            sink.FromFM(so);
+            Sink.FromFM(so);
 
-            currentSO = null;
+            CurrentSo = null;
             NextExecute();
         }
 
@@ -570,15 +569,15 @@ namespace PelnoLor.Viscosity.BO.FunctionalityManagement
                     serviceObject is FunctionExecutionServiceObject)
                 {
                     serviceObject.SetResult(global::BrinoLin.Infrastructure.Exceptions.BrinoLinException.Success);
-                    sink.FromFM(new FunctionExecutionServiceObject(serviceObject as FunctionExecutionServiceObject, 0,
-                                 new FunctionExecutionState(FunctionExecutionStates.Closed)));
+                    Sink.FromFM(new FunctionExecutionServiceObject(serviceObject as FunctionExecutionServiceObject, 0,
+                                 new FunctionExecutionState(FunctionExecutionStates.FinishNotification)));
                 }
             } // if (serviceObject is FunctionExecutionServiceObject)
 
             if (nextXecution) NextExecute();
         }
 
-        protected override void MemorizeServiceObject(ServiceObject serviceObject)
+        protected new void MemorizeServiceObject(ServiceObject serviceObject)
         {
             Log.Notice(this, "MethodEnter: MemorizeServiceObject");
 
@@ -586,8 +585,8 @@ namespace PelnoLor.Viscosity.BO.FunctionalityManagement
 
             // The same service object must not be queued twice, since it would then be executed
             // and answered twice.
-            if (!serviceObjects.Contains(serviceObject))
-                serviceObjects.Enqueue(serviceObject);
+            if (!ServiceObjects.Contains(serviceObject))
+                ServiceObjects.Enqueue(serviceObject);
             else
                 DbC.Fail(this, "ServiceObject is already memorized");
         }

@@ -32,7 +32,7 @@ namespace PelnoLor.Viscosity.BO.Ports
 		{
 			Log.Notice(this, "MethodEnter: InfrastructureEstablished");
 			base.InfrastructureEstablished(); 
-			FinalizeState();
+			FinalizeState(-1);
 		} 
 
 		/// <summary>
@@ -43,12 +43,12 @@ namespace PelnoLor.Viscosity.BO.Ports
 		{
 			Log.Notice(this, "MethodEnter: InitializingServices");
 			base.InitializingServices(requiredServices);
-			FinalizeState();
+			FinalizeState(-1);
 		}
 
 		public override void Inactive()
 		{
-			FinalizeState(); 
+			FinalizeState(-1); 
 		}
 
 		/// <summary>
@@ -62,7 +62,7 @@ namespace PelnoLor.Viscosity.BO.Ports
 
 		public override void Active()
 		{ 
-			FinalizeState();
+			FinalizeState(-1);
 		}
 
 		public override void Deactivating(int requestId)

@@ -61,7 +61,7 @@ namespace PelnoLor.Viscosity.BO.Ports
 		public override void InfrastructureEstablished()
 		{
 			base.InfrastructureEstablished();  
-			FinalizeState();
+			FinalizeState(-1);
 		} 
 
 		/// <summary>
@@ -72,13 +72,13 @@ namespace PelnoLor.Viscosity.BO.Ports
 		{
 			Log.Notice(this, "MethodEnter: InitializingServices"); 
 
-			FinalizeState(); 
+			FinalizeState(-1); 
 		}
 
 		public override void Inactive()
 		{
 			Log.Notice(this, "MethodEnter: Inactive");
-			FinalizeState(); 
+			FinalizeState(-1); 
 		}
 
 		public override void Activating(int requestId)
@@ -90,7 +90,7 @@ namespace PelnoLor.Viscosity.BO.Ports
 		public override void Active()
 		{
 			Log.Notice(this, "MethodEnter: Active");
-			FinalizeState(); 
+			FinalizeState(-1); 
 		}
 
 		public override void Deactivating(int requestId)

@@ -68,7 +68,7 @@ namespace PelnoLor.Viscosity.BO.Ports
 		{
 			Log.Notice(this, "MethodEnter: InfrastructureEstablished");
 			base.InfrastructureEstablished();          
-			FinalizeState();
+			FinalizeState(-1);
 		}
 
 		public override void InitializingServices(RequiredServices requiredServices)
@@ -84,13 +84,13 @@ namespace PelnoLor.Viscosity.BO.Ports
 			pelnoLorEnvironment.Initialize((ITimerServer)ApplicationServer,ResourceManager,ModuleName,areaManager);
 			
 			base.InitializingServices(requiredServices);
-			FinalizeState();
+			FinalizeState(-1);
 		} 
 
 		public override void Inactive()
 		{
 			Log.Notice(this, "MethodEnter: Inactive");
-			FinalizeState();
+			FinalizeState(-1);
 		}
 
 		public override void Activating(int requestId)
@@ -126,7 +126,7 @@ namespace PelnoLor.Viscosity.BO.Ports
 				new ActivateServiceObject(SendingFM.DescriptionParser,
 				new FunctionIdentifier("DescriptionParserFunctionalityManager"),
 				requestParameters,
-				new LifeCycleState(LifeCycleStates.active),
+				new LifeCycleState(LifeCycleStates.ActivateRequest),
 				ModuleName,
 				PortInstanceName);
 			CheckNewActivationServiceObject(aso1);
@@ -135,7 +135,7 @@ namespace PelnoLor.Viscosity.BO.Ports
 				new ActivateServiceObject(SendingFM.DefaultDataDeviceModel,
 				new FunctionIdentifier("DefaultDataDeviceModelFunctionalityManager"),
 				requestParameters,
-				new LifeCycleState(LifeCycleStates.active),
+				new LifeCycleState(LifeCycleStates.ActivateRequest),
 				ModuleName,
 				PortInstanceName);
 			CheckNewActivationServiceObject(aso2);
@@ -145,7 +145,7 @@ namespace PelnoLor.Viscosity.BO.Ports
 				new ActivateServiceObject(SendingFM.SoftwareOptions,
 				new FunctionIdentifier("SoftwareOptionsFunctionalityManager"),
 				requestParameters,
-				new LifeCycleState(LifeCycleStates.active),
+				new LifeCycleState(LifeCycleStates.ActivateRequest),
 				ModuleName,
 				PortInstanceName);
 			CheckNewActivationServiceObject(aso3);
@@ -155,7 +155,7 @@ namespace PelnoLor.Viscosity.BO.Ports
 				new ActivateServiceObject(SendingFM.StartUp,
 				new FunctionIdentifier("StartUpFunctionalityManager"),
 				new BoRefRequestParameters("LocalizeLabelsAndCaptions", null, SendingFM.StartUp, (object)framePersistence),
-				new LifeCycleState(LifeCycleStates.active),
+				new LifeCycleState(LifeCycleStates.ActivateRequest),
 				ModuleName,
 				PortInstanceName);
 			CheckNewActivationServiceObject(aso4);
@@ -180,7 +180,7 @@ namespace PelnoLor.Viscosity.BO.Ports
 		public override void Active()
 		{
 			Log.Notice(this, "MethodEnter: Active");
-			FinalizeState();
+			FinalizeState(-1);
 		}
 
 		/// <summary>
@@ -228,7 +228,7 @@ namespace PelnoLor.Viscosity.BO.Ports
 		public override void Stopped()
 		{
 			Log.Notice(this, "MethodEnter: Stopped");
-			FinalizeState();
+			FinalizeState(-1);
 		}
 
 		/// <summary>
@@ -366,7 +366,7 @@ namespace PelnoLor.Viscosity.BO.Ports
 			DbC.RequireParameterNotNull(this,serviceObject);
 			if (serviceObject.Result != BrinoLinException.Success)
 				DbC.Fail(this, "DeactivateServiceObject was not executed auccessfully!");
-			if (serviceObject.state.ToString() != "DeactivateResponse")
+			if (serviceObject.state.ToString() != "DeActivateResponse")
 				DbC.Fail(this, "DeactivateServiceObject has not a response state!");
 		}
 
@@ -384,7 +384,7 @@ namespace PelnoLor.Viscosity.BO.Ports
 		/// Enforces the shape FromFM relies on: a non-empty object array whose first element is a
 		/// FunctionIdentifier.
 		/// </summary>
-		private void CheckServiceObject(FunctionExecutionServiceObject serviceObject)
+		private void CheckServiceObject(BrinoLinServiceObject serviceObject)
 		{
 			Log.Notice(this, string.Format("ServiceObject created: {0}", serviceObject.ToString()));
 			// check ServiceObject

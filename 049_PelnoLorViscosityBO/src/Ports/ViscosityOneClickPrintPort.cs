@@ -35,19 +35,19 @@ namespace PelnoLor.Viscosity.BO.Ports
 		{
 			Log.Notice(this, "MethodEnter: InitializingServices"); 
 			base.InitializingServices(requiredServices);
-			FinalizeState();
+			FinalizeState(-1);
 		}
 
 		public override void InfrastructureEstablished()
 		{
 			base.InfrastructureEstablished();  
-			FinalizeState();
+			FinalizeState(-1);
 		} 
 
 		public override void Inactive()
 		{
 			base.Inactive();  
-			FinalizeState();
+			FinalizeState(-1);
 		}
 
 		public override void Activating(int requestId)
@@ -59,7 +59,7 @@ namespace PelnoLor.Viscosity.BO.Ports
 		public override void Active()
 		{
 			base.Active();  
-			FinalizeState();
+			FinalizeState(-1);
 		}
 
 		/// <summary>

@@ -1,6 +1,7 @@
 using System.Collections;
 
-using PelnoLor.Base.Common.Data.Types.Implementation.Datum;
+using PelnoLor.Viscosity.Common.Data.Implementation.Datum;
+using PelnoLor.BaseLib.GBO.Prinitng;
 using BrinoLin.Frameworks.BasicDataObjects.Framework;
 using BrinoLin.Infrastructure.DesignByContract;
 using BrinoLin.Infrastructure.Localization;
@@ -100,7 +101,7 @@ namespace PelnoLor.Viscosity.BO.Printing
 
 			TableRow row = new TableRow(false);
 
-			label = boViscosityDataContainer.LabelsAndCaptions["tabResultsLabelCalculationModelViewRef"] as string;
+			label = boViscosityDataContainer.LabelsAndCaptions.GetString("tabResultsLabelCalculationModelViewRef");
 			row.AddItem (new TableItem(label));
 			label = ((BaseData)boViscosityDataContainer.CalculationResult.CalcType).BoxedValue as string;
 			row.AddItem (new TableItem(label));
@@ -108,23 +109,23 @@ namespace PelnoLor.Viscosity.BO.Printing
 
 			row = new TableRow (false);
 
-			label = boViscosityDataContainer.LabelsAndCaptions["tabResultsLabelCoefficientX1ViewRef"] as string;
+			label = boViscosityDataContainer.LabelsAndCaptions.GetString("tabResultsLabelCoefficientX1ViewRef");
 			row.AddItem (new TableItem(label));
 			// Coefficients use four decimals; the padding from width 6 is trimmed, so 1.5 prints
 			// as "1.5000".
-			label = DataHelper.Sprintf ("%6.4f", ((BaseData)(boViscosityDataContainer.CalculationResult.X1)).BoxedValue).Trim ();
+			label = IXRORO.Common.CPlusPlus.Sprintf ("%6.4f", ((BaseData)(boViscosityDataContainer.CalculationResult.X1)).BoxedValue).Trim ();
 			row.AddItem (new TableItem(label));
 			_Rows.Add (row);
 
 			row = new TableRow (false);
-			label = boViscosityDataContainer.LabelsAndCaptions["tabResultsLabelCoefficientX2ViewRef"] as string;
+			label = boViscosityDataContainer.LabelsAndCaptions.GetString("tabResultsLabelCoefficientX2ViewRef");
 			row.AddItem (new TableItem(label));
-			label = DataHelper.Sprintf ("%6.4f", ((BaseData)(boViscosityDataContainer.CalculationResult.X2)).BoxedValue).Trim ();
+			label = IXRORO.Common.CPlusPlus.Sprintf ("%6.4f", ((BaseData)(boViscosityDataContainer.CalculationResult.X2)).BoxedValue).Trim ();
 			row.AddItem (new TableItem(label));
 			_Rows.Add (row);
 
 			row = new TableRow (false);
-			label = boViscosityDataContainer.LabelsAndCaptions["tabResultsLabelReferenceTempratureViewRef"] as string;
+			label = boViscosityDataContainer.LabelsAndCaptions.GetString("tabResultsLabelReferenceTempratureViewRef");
 			row.AddItem (new TableItem(label));
 			alData = boViscosityDataContainer.TemperatureUnit.Data as ArrayListData;
 			// The unit selection is an index into the unit list; an index outside the list throws
@@ -136,13 +137,13 @@ namespace PelnoLor.Viscosity.BO.Printing
 			// Reference temperature uses two decimals followed by the unit, e.g. 20 with unit "°C"
 			// gives "20.00 °C".
 			label = string.Format ("{0} {1}", 
-				DataHelper.Sprintf ("%6.2f", ((BaseData)(boViscosityDataContainer.CalculationData.TemperatureReferenceData)).BoxedValue).Trim (),
+				IXRORO.Common.CPlusPlus.Sprintf ("%6.2f", ((BaseData)(boViscosityDataContainer.CalculationData.TemperatureReferenceData)).BoxedValue).Trim (),
 				sITemValue);
 			row.AddItem (new TableItem(label));
 			_Rows.Add (row);
 
 			row = new TableRow (false);
-			label = boViscosityDataContainer.LabelsAndCaptions["tabResultsLabelTempratureUnitViewRef"] as string;
+			label = boViscosityDataContainer.LabelsAndCaptions.GetString("tabResultsLabelTempratureUnitViewRef");
 			row.AddItem (new TableItem(label));
 			// Repeats the temperature unit resolved for the row above, so this row must stay after
 			// it.
@@ -151,7 +152,7 @@ namespace PelnoLor.Viscosity.BO.Printing
 			_Rows.Add (row);
 
 			row = new TableRow (false);
-			label = boViscosityDataContainer.LabelsAndCaptions["tabResultsLabelViscosityUnitViewRef"] as string;
+			label = boViscosityDataContainer.LabelsAndCaptions.GetString("tabResultsLabelViscosityUnitViewRef");
 			row.AddItem (new TableItem(label));
 			// The viscosity unit is resolved the same way, by selection index into its own list.
 			alData = boViscosityDataContainer.ViscosityUnit.Data as ArrayListData;

@@ -6,7 +6,8 @@ using BrinoLin.Infrastructure.Exceptions;
 using BrinoLin.Infrastructure.Localization;
 using BrinoLin.Infrastructure.Logging;
 
-using PelnoLor.Base.Common.Data.Types.Implementation.Datum;
+using PelnoLor.Viscosity.Common.Data.Implementation.Datum;
+using PelnoLor.BaseLib.GBO.Prinitng;
 using PelnoLor.Interface.Data.Types.Implementation;
 using PelnoLor.Base.BO.Helper;
 using PelnoLor.Base.BO.DataModel;
@@ -191,8 +192,8 @@ namespace PelnoLor.Viscosity.BO.Printing
             {
                 // take the viscosity range
 
-                IBaseDiagramData diagramData =
-                    ((BaseData)readDataContainer.CalculationResult.DiagramDataContainer).BoxedValue as IBaseDiagramData;
+                IBaseDiagrammData diagramData =
+                    ((BaseData)readDataContainer.CalculationResult.DiagramDataContainer).BoxedValue as IBaseDiagrammData;
 
                 // update the viscosity diagram
                 (_Diagram as ViscosityDiagramPrinter).UpdateDiagram(diagramData);
@@ -454,9 +455,9 @@ namespace PelnoLor.Viscosity.BO.Printing
                     headerTable = new HeaderPrintTable(readDataContainer, environment.ResourceManager);
                     // The results table takes its caption from the container's label map; a
                     // missing key or a value that is not a string leaves the caption null.
-                    headerTable.Caption = readDataContainer.LabelsAndCaptions[
-                                          ViscosityBOResources.Presentation.Tabs.TabPageResultsCaption]
-                                          as string;
+                    headerTable.Caption = readDataContainer.LabelsAndCaptions.GetString(
+                                          ViscosityBOResources.Presentation.Tabs.TabPageResultsCaption.Id)
+                                          ;
 
                     // diagram header
                     diagramHeader = new DiagrammHeader();
@@ -565,7 +566,7 @@ namespace PelnoLor.Viscosity.BO.Printing
 
             // The call returns at once, and the result arrives later through the callback stored
             // in Response.
-            modelAccess.Read(readParams);
+            modelAccess.Read(readParams, false);
         }
 
         #endregion

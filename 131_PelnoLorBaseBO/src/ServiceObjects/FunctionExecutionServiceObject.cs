@@ -99,6 +99,18 @@ namespace PelnoLor.Base.BO.ServiceObjects
         }
 
         /// <summary>
+        /// Copies the service object with a new state and the progress in percent that the state reports.
+        /// </summary>
+        /// <param name="serviceObject">The <see cref="FunctionExecutionServiceObject"/> Object to be copied.</param>
+        /// <param name="percent">The progress of the function in percent.</param>
+        /// <param name="newState">The new State of the copied object.</param>
+        public FunctionExecutionServiceObject(FunctionExecutionServiceObject serviceObject, uint percent, FunctionExecutionState newState)
+            : this(serviceObject, newState)
+        {
+            this.Percent = percent;
+        }
+
+        /// <summary>
         /// Initializes a new instance of the <see cref="FunctionExecutionServiceObject"/> class and copies 
         /// the content of the constructor with parameter -serviceObject- and changes the state to
         /// internal progressInformation.

@@ -53,25 +53,25 @@ namespace PelnoLor.Viscosity.BO.Data.Helper
 
       // Only the keys registered here are acted on by SetAreaEnabledProperty. Any other key just
       // logs a warning.
-      areaContainer.Areas.Add("HasExcelSheets", new AreaContainer("HasExcelSheets", true, false, areaContainer));
+      AreaContainer.Areas.Add("HasExcelSheets", new AreaContainer("HasExcelSheets", true, false, AreaContainer));
 
       // Register for the Calculate Areas
-      areaContainer.Areas.Add("Calculate", new AreaContainer("Calculate", true, false, areaContainer));
+      AreaContainer.Areas.Add("Calculate", new AreaContainer("Calculate", true, false, AreaContainer));
 
       // register for the write areas
-      areaContainer.Areas.Add("Write", new AreaContainer("Write", true, false, areaContainer));
+      AreaContainer.Areas.Add("Write", new AreaContainer("Write", true, false, AreaContainer));
 
       // register for the areas which are otherwise turned off, but not on virgin screen
-      areaContainer.Areas.Add("NotVirgin", new AreaContainer("NotVirgin", true, false, areaContainer));
+      AreaContainer.Areas.Add("NotVirgin", new AreaContainer("NotVirgin", true, false, AreaContainer));
 
       // register for the Export areas
-      areaContainer.Areas.Add("Export", new AreaContainer("Export", true, false, areaContainer));
+      AreaContainer.Areas.Add("Export", new AreaContainer("Export", true, false, AreaContainer));
 
       // register the controls which should activate the Tooblar WriteToDevice Button
-      areaContainer.Areas.Add("WriteToDeviceArea", new AreaContainer("WriteToDeviceArea", true, true, areaContainer));
+      AreaContainer.Areas.Add("WriteToDeviceArea", new AreaContainer("WriteToDeviceArea", true, true, AreaContainer));
 
       // register for the Tooblar WriteToDevice Button
-      areaContainer.Areas.Add("ToolBar.WriteToDeviceArea", new AreaContainer("ToolBar.WriteToDeviceArea", true, true, areaContainer));
+      AreaContainer.Areas.Add("ToolBar.WriteToDeviceArea", new AreaContainer("ToolBar.WriteToDeviceArea", true, true, AreaContainer));
     }
 
     /// <summary>
@@ -83,9 +83,9 @@ namespace PelnoLor.Viscosity.BO.Data.Helper
     public override void SetAreaEnabledProperty(string key, bool enabled)
     {
       Log.Notice(this, "MethoodeEnter: SetAreaEnabledProperty ");
-      if (areaContainer.Areas.Contains(key))
+      if (AreaContainer.Areas.Contains(key))
       {
-        object temp = areaContainer.Areas[key];
+        object temp = AreaContainer.Areas[key];
         if (temp is AreaContainer)
         {
           // special treatment because setting a device element is prohibited if bus is locked

@@ -9,7 +9,6 @@ using PelnoLor.Interface.Data.Types.Implementation;
 using PelnoLor.Viscosity.Common.Data.Implementation.Datum;
 using PelnoLor.Viscosity.BO.Resources;
 using PelnoLor.Base.Common.Data.Types.Implementation;
-using PelnoLor.Base.Common.Data.Types.Implementation.Datum;
 using PelnoLor.Base.Common.Presentation.Resources;
 using System.Drawing;
 using System.Collections;
@@ -30,9 +29,9 @@ namespace PelnoLor.Viscosity.BO.Data.Processors
     /// Sets the range of the given diagram, so that the defined points can be seen
     /// The minimum and maximum for the y and x axes are determined by the points
     /// </summary>
-    /// <param name="diagramData">IBaseDiagramData object for the range adjustment</param>
+    /// <param name="diagramData">IBaseDiagrammData object for the range adjustment</param>
     /// <param name="points">TupleData-array (consists of two floating point values per tuple) to adjust the range for the diagram</param>
-    internal static void SetDiagramRange(IBaseDiagramData diagramData, TupleData[] points)
+    internal static void SetDiagramRange(IBaseDiagrammData diagramData, TupleData[] points)
     {
       Log.Notice("FMHelper", "MethodEnter: SetDiagramRange");
       // Temperature goes on x and viscosity on y. Values are narrowed to float, and each point can
@@ -45,9 +44,9 @@ namespace PelnoLor.Viscosity.BO.Data.Processors
     /// Sets the range of the given diagram, so that the defined points can be seen
     /// The minimum and maximum for the y and x axes are determined by the points
     /// </summary>
-    /// <param name="diagramData">IBaseDiagramData object for the range adjustment</param>
+    /// <param name="diagramData">IBaseDiagrammData object for the range adjustment</param>
     /// <param name="points">PointF-array (consists of two floating point values per point) to adjust the range for the diagram</param>
-    internal static void SetDiagramRange(IBaseDiagramData diagramData, PointF[] points)
+    internal static void SetDiagramRange(IBaseDiagrammData diagramData, PointF[] points)
     {
       Log.Notice("FMHelper", "MethodEnter: SetDiagramRange");
       // X goes on the horizontal axis and Y on the vertical one. The same widen-only rule applies.
@@ -227,30 +226,30 @@ namespace PelnoLor.Viscosity.BO.Data.Processors
       if ((isCorrect) && (!CheckRedundanz(tupleData, string.Empty, pelnoLorEnvironment, container)))
       {
         // set calculate and export buttons enabled
-        pelnoLorEnvironment.areaManager.SetAreaEnabledProperty("Calculate", true);
-        pelnoLorEnvironment.areaManager.SetAreaEnabledProperty("Export", true);
+        pelnoLorEnvironment.AreaManager.SetAreaEnabledProperty("Calculate", true);
+        pelnoLorEnvironment.AreaManager.SetAreaEnabledProperty("Export", true);
       }
       else
       {
         // set calculate and export buttons disabled
-        pelnoLorEnvironment.areaManager.SetAreaEnabledProperty("Calculate", false);
+        pelnoLorEnvironment.AreaManager.SetAreaEnabledProperty("Calculate", false);
         // "HasExcelSheets" is enabled only for a non-null, non-empty ExcelSheet, and "NotVirgin"
         // is always enabled here.
-        pelnoLorEnvironment.areaManager.SetAreaEnabledProperty("Export", false);
+        pelnoLorEnvironment.AreaManager.SetAreaEnabledProperty("Export", false);
       }
 
       // should the Sheets Button and Diagrams Button be enabled or disabled
       if (container.CalculationData.ExcelSheet != null && container.CalculationData.ExcelSheet.Count > 0)
-        pelnoLorEnvironment.areaManager.SetAreaEnabledProperty("HasExcelSheets", true);
+        pelnoLorEnvironment.AreaManager.SetAreaEnabledProperty("HasExcelSheets", true);
       else
-        pelnoLorEnvironment.areaManager.SetAreaEnabledProperty("HasExcelSheets", false);
+        pelnoLorEnvironment.AreaManager.SetAreaEnabledProperty("HasExcelSheets", false);
 
       // the JumpControl should be always there, except on user input or new read from device
-      pelnoLorEnvironment.areaManager.SetAreaEnabledProperty("NotVirgin", true);
+      pelnoLorEnvironment.AreaManager.SetAreaEnabledProperty("NotVirgin", true);
 
       // The clone is taken after every area update above, so it reflects them. An area change
       // moved below this line would be missing from container.AreasList.
-      container.AreasList = ((IBaseContainerInterface)pelnoLorEnvironment.areaManager.AreaContainer).Clone() as IAreaContainerList;
+      container.AreasList = ((IBaseContainerInterface)pelnoLorEnvironment.AreaManager.AreaContainer).Clone() as IAreaContainerList;
     }
 
     /// <summary>
@@ -470,10 +469,10 @@ namespace PelnoLor.Viscosity.BO.Data.Processors
     /// <summary>
     /// Checks if a data points need to be changed the range of the diagram
     /// </summary>
-    /// <param name="diagramData">IBaseDiagramData object for the range adjustment</param>
+    /// <param name="diagramData">IBaseDiagrammData object for the range adjustment</param>
     /// <param name="xAchse">point xValue</param>
     /// <param name="yAchse">point yValue</param>
-    private static void CheckRange(IBaseDiagramData diagramData, float xAchse, float yAchse)
+    private static void CheckRange(IBaseDiagrammData diagramData, float xAchse, float yAchse)
     {
       Log.Notice("FMHelper", "MethodEnter: CheckRange");
       // The y margin is max(0.05, y/25). Example: y = 100 gives a margin of 4 and a span of 96 to

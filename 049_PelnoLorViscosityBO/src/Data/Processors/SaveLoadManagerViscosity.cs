@@ -9,13 +9,13 @@ using PelnoLor.Viscosity.BO.Data;
 using PelnoLor.Viscosity.BO.FunctionalityManagement.FunctionalityManagers;
 using PelnoLor.Viscosity.Common.Data.Implementation;
 using System.Xml.Serialization;
-using PelnoLor.Base.Common.Data.Types.Implementation.Datum;
 using System.Collections;
 using IXRORO.ComponentLayer;
 using System.Drawing;
 using PelnoLor.Viscosity.Common.Data.Implementation.Datum;
 using PelnoLor.Interface.Data.Types.Implementation;
 using PelnoLor.Base.Common.Data.Types.Implementation;
+using DiagrammData = PelnoLor.Viscosity.Common.Data.Implementation.Datum.DiagrammData;
 
 namespace PelnoLor.Viscosity.BO.Data.Processors
 {
@@ -286,7 +286,7 @@ namespace PelnoLor.Viscosity.BO.Data.Processors
             // rebuilt, because it stores the table the view shows.
             CreateDataTable(boData, pelnoLorEnvironment);
            
-            DiagramData oldData = boData.CalculationResult.DiagramDataContainer.BoxedValue as DiagramData;
+            DiagrammData oldData = boData.CalculationResult.DiagramDataContainer.BoxedValue as DiagrammData;
             oldData.CurveUnitXAxse = temperatureUnit;
             oldData.CurveUnitYAxse = viscosityUnit;
             if (oldData.CurveData != null)
@@ -328,14 +328,14 @@ namespace PelnoLor.Viscosity.BO.Data.Processors
 
                 // The range is extended by the max and min curves after the single-point range is
                 // set, so those curves stay visible.
-                FMHelper.SetDiagramRange((IBaseDiagramData)oldData, oldData.CurveDataMax);
-                FMHelper.SetDiagramRange((IBaseDiagramData)oldData, oldData.CurveDataMin);
+                FMHelper.SetDiagramRange((IBaseDiagrammData)oldData, oldData.CurveDataMax);
+                FMHelper.SetDiagramRange((IBaseDiagrammData)oldData, oldData.CurveDataMin);
                 // The modified diagram is written back through SetValue so the container registers
                 // the change rather than relying on the in-place edits alone.
                 boData.CalculationResult.DiagramDataContainer.SetValue(oldData);
             }
             // Forces labels and captions to refresh after a load.
-            boData.LabelsAndCaptionsDirty = true;
+            boData.IsDirty = true;
         }
 
         private void CreateDataTable(BoViscosityDataContainer boData, PelnoLorEnvironment pelnoLorEnvironment)

@@ -20,6 +20,9 @@ using BrinoLin.Infrastructure.Logging;
 using BrinoLin.Services.Application.DataAccess;
 using BrinoLin.Infrastructure.Exceptions;
 
+using DataAccessService = global::BrinoLin.Services.Application.DataAccess.DataAccessService;
+using BaseSubscriptionService = global::BrinoLin.Services.Application.DataAccess.BaseSubscriptionService;
+
 namespace PelnoLor.Viscosity.BO.FunctionalityManagement.FunctionalityManagers
 {
     /// <summary>
@@ -68,16 +71,16 @@ namespace PelnoLor.Viscosity.BO.FunctionalityManagement.FunctionalityManagers
         /// serviceObject is a reference to the ServiceObject which to be memorized. 
         /// </summary>
         /// <param name="serviceObject">serviceObject is a reference to the ServiceObject which to be memorized. </param>
-        protected override void MemorizeServiceObject(ServiceObject serviceObject)
+        protected new void MemorizeServiceObject(ServiceObject serviceObject)
         {
             Log.Notice(this, "MethodEnter: MemorizeServiceObject");
             DbC.RequireParameterNotNull(this, serviceObject);
             DbC.Require(this, serviceObject is ActivateServiceObject, "Wrong Type of ServiceObject");
             // Queuing the same service object twice would run it twice, so a repeat is a contract
             // failure rather than being silently ignored.
-            if (!serviceObjects.Contains(serviceObject))
+            if (!ServiceObjects.Contains(serviceObject))
             {
-                serviceObjects.Enqueue(serviceObject);
+                ServiceObjects.Enqueue(serviceObject);
             }
             else
             {
@@ -118,7 +121,7 @@ namespace PelnoLor.Viscosity.BO.FunctionalityManagement.FunctionalityManagers
             int[] clientReferences = new int[] { 42 };
             // DoNothing marks this read as needing no further correlation; the callback and state
             // carry what the response needs.
-            int invokeId = (int)MethodInvocationCorrelation.DoNothing;
+            int invokeId = -1;
             EHAsyncResponse callback = new EHAsyncResponse(this.ReadDescriptionResponse);
             // The service object travels as the callback state so ReadResponse can complete it and
             // report it back to the sink.
@@ -220,10 +223,9 @@ namespace PelnoLor.Viscosity.BO.FunctionalityManagement.FunctionalityManagers
             // Success is set on the original object and then wrapped in a new Activated object
             // sent to the sink.
             serviceObject.SetResult(BrinoLinException.Success);
-            sink.FromFM(new ActivateServiceObject(serviceObject, 0u,
-                                            new LifeCycleState(LifeCycleStates.Activated)));
+            Sink.FromFM(new ActivateServiceObject(serviceObject, new LifeCycleState(LifeCycleStates.ActivateResponse)));
             // reset currentSO to be able to execute the next SO.
-            currentSO = null;
+            CurrentSo = null;
             // Process has been finished and next service object should be handled.
             NextExecute();
         }

@@ -91,9 +91,9 @@ namespace PelnoLor.Viscosity.BO.FunctionalityManagement.FunctionalityManagers
             Log.Notice(this, "MethodEnter: MemorizeServiceObject");
             DbC.RequireParameterNotNull(this, serviceObject);
             DbC.Require(this, serviceObject is ActivateServiceObject, "Wrong Type of ServiceObject");
-            if (!serviceObjects.Contains(serviceObject))
+            if (!ServiceObjects.Contains(serviceObject))
             {
-                serviceObjects.Enqueue(serviceObject);
+                ServiceObjects.Enqueue(serviceObject);
             }
             else
             {
@@ -159,11 +159,11 @@ namespace PelnoLor.Viscosity.BO.FunctionalityManagement.FunctionalityManagers
             parameter.ElementPaths = new[] { "ParameterViscosityDescriptionInDataModel" };
             parameter.WithChildren = false;
             parameter.Response = new EHResponseCallback(
-                (int)MethodInvocationCorrelation.DoNothing,
+                -1,
                 new EHAsyncResponse(this.AddResponse), null, null);
             DataModelElement parentElement = new DataModelElement(description, "ParameterViscosityDescriptionInDataModel");
             // The add finishes asynchronously; AddResponse completes the current service object.
-            dataModelFacade.Add(parameter, parentElement);    
+            DataModelFacade.Add(parameter, new[] { parentElement });    
         }
 
         private void ParseNodeDevice(ViscosityModuleDescription description, XmlDocument descriptionDocument, XmlNamespaceManager namespaceManager)
@@ -384,13 +384,12 @@ namespace PelnoLor.Viscosity.BO.FunctionalityManagement.FunctionalityManagers
             DbC.Require(this, brinolinEx.IsSuccess(), "This should always be a Success!");
             // currentSO is the object being run; the add carries no state of its own, so the
             // result is attached to it.
-            currentSO.SetResult(brinolinEx);
-            ActivateServiceObject serviceObject = currentSO as ActivateServiceObject;
+            CurrentSo.SetResult(brinolinEx);
+            ActivateServiceObject serviceObject = CurrentSo as ActivateServiceObject;
             DbC.Require(this, serviceObject != null, "This should be a ActivateServiceObject!");
-            sink.FromFM(new ActivateServiceObject(serviceObject, 0u,
-                                               new LifeCycleState(LifeCycleStates.Activated)));
+            Sink.FromFM(new ActivateServiceObject(serviceObject, new LifeCycleState(LifeCycleStates.ActivateResponse)));
             // reset currentSO to be able to execute the next SO.
-            currentSO = null;
+            CurrentSo = null;
             // Process has been finished and next service object should be handled.
             NextExecute();
         }

@@ -29,6 +29,9 @@ using PelnoLor.Base.BO.DataModel.Callback;
 using PelnoLor.Base.BO.Helper;
 #endregion
 
+using DataAccessService = global::BrinoLin.Services.Application.DataAccess.DataAccessService;
+using BaseSubscriptionService = global::BrinoLin.Services.Application.DataAccess.BaseSubscriptionService;
+
 namespace PelnoLor.Viscosity.BO.FunctionalityManagement.FunctionalityManagers
 {
 	/// <summary>
@@ -119,7 +122,7 @@ namespace PelnoLor.Viscosity.BO.FunctionalityManagement.FunctionalityManagers
 		/// leaves the state <code>INIT</code>
 		/// </summary>
 		/// <param name="serviceObject">Service object to memorize</param>
-		protected override void MemorizeServiceObject(ServiceObject serviceObject)
+		protected new void MemorizeServiceObject(ServiceObject serviceObject)
 		{
 			Log.Notice(this, "MethodEnter: MemorizeServiceObject");
 			DbC.RequireParameterNotNull(this, serviceObject);
@@ -129,9 +132,9 @@ namespace PelnoLor.Viscosity.BO.FunctionalityManagement.FunctionalityManagers
 			DbC.Require(this, serviceObject is ActivateServiceObject || serviceObject is DeactivateServiceObject, "Wrong Type of ServiceObject");
 			// A service object already queued is reported as a failure instead of being queued
 			// twice, so each request is executed at most once.
-			if (!serviceObjects.Contains(serviceObject))
+			if (!ServiceObjects.Contains(serviceObject))
 			{
-				serviceObjects.Enqueue(serviceObject);
+				ServiceObjects.Enqueue(serviceObject);
 			}
 			else
 			{
@@ -182,15 +185,15 @@ namespace PelnoLor.Viscosity.BO.FunctionalityManagement.FunctionalityManagers
 			{
 				// Starts the activation chain. The description must be read first because every
 				// later step takes its element paths from viDescription.
-				ReadDescriptionDataModel(new EHResponseCallback(-1, new EHAsyncResponse(ReadDescriptionResponse), serviceObject, SoODStates.REQUEST_VAL));
+				ReadDescriptionDataModel(new EHResponseCallback(-1, new EHAsyncResponse(ReadDescriptionResponse), serviceObject, new int[] { 0 }));
 			}
 			else if (serviceObject is DeactivateServiceObject)
 			{
 				// Now can it shutdown
-				EHResponseCallback response = new EHResponseCallback(currentSO.requestId, new EHAsyncResponse(UnsubscribeAsyncResponse), currentSO, 0);
+				EHResponseCallback response = new EHResponseCallback(CurrentSo.requestId, new EHAsyncResponse(UnsubscribeAsyncResponse), CurrentSo, new int[] { 0 });
 				// Uses the identifier stored by SubscriptionAsyncResponse. If deactivation arrives
 				// before that response, the identifier is still -1.
-				dataModelFacade.Unsubscribe(softwareOptionSubscriptionID, response);
+				DataModelFacade.Unsubscribe(softwareOptionSubscriptionID, response);
 			}
 			else
 				DbC.Fail(this, "The received service object has the wrong type!");
@@ -202,7 +205,7 @@ namespace PelnoLor.Viscosity.BO.FunctionalityManagement.FunctionalityManagers
 		/// <summary>
 		/// Finish the current service object by sending a response FromFM.
 		/// </summary>
-		private void FinishCurrentServiceObject(FunctionExecutionServiceObject serviceObject)
+		private void FinishCurrentServiceObject(BrinoLinServiceObject serviceObject)
 		{
 			DbC.RequireParameterNotNull(this, serviceObject);
 
@@ -210,11 +213,11 @@ namespace PelnoLor.Viscosity.BO.FunctionalityManagement.FunctionalityManagers
 			// not through this result.
 			serviceObject.SetResult(BrinoLinException.Success);
 			
-			sink.FromFM(serviceObject);
+			Sink.FromFM(serviceObject);
 			
 			// The reference must be cleared before NextExecute so the next queued object can
 			// become current.
-			currentSO = null;	// delete reference
+			CurrentSo = null;	// delete reference
 			NextExecute();		// start next service object if available
 		}
 		#endregion
@@ -258,7 +261,7 @@ namespace PelnoLor.Viscosity.BO.FunctionalityManagement.FunctionalityManagers
 			if(container != null)
 				container = null;
 
-			ReadContainer(new EHResponseCallback(-1, new EHAsyncResponse(ReadContainerResponse), optionsValue, SoODStates.REQUEST_VAL));
+			ReadContainer(new EHResponseCallback(-1, new EHAsyncResponse(ReadContainerResponse), optionsValue, new int[] { 0 }));
 		}//SubscriptionNotifications
 
 		#endregion
@@ -304,7 +307,7 @@ namespace PelnoLor.Viscosity.BO.FunctionalityManagement.FunctionalityManagers
 		{
 			Log.Notice(this, "MethodEnter: UnsubscribeAsyncResponse");
 			DbC.RequireParameterNotNull(this, resultCodes);
-			DeactivateServiceObject newSO = new DeactivateServiceObject(currentSO as DeactivateServiceObject, 0u, new LifeCycleState(LifeCycleStates.TERMINATED));
+			DeactivateServiceObject newSO = new DeactivateServiceObject(CurrentSo as DeactivateServiceObject, new LifeCycleState(LifeCycleStates.DeActivateResponse));
 			FinishCurrentServiceObject(newSO);
 		}
 		#endregion
@@ -344,14 +347,14 @@ namespace PelnoLor.Viscosity.BO.FunctionalityManagement.FunctionalityManagers
 			DbC.Require(this, activationList != null, "Read response should containe exactly one data container!");
 
 			// Setup Subscription
-			EHResponseCallback subscriptionResponse = new EHResponseCallback(currentSO.requestId, new EHAsyncResponse(SubscriptionAsyncResponse), currentSO, 0);
-			EHNotificationCallback subscriptionNotification = new EHNotificationCallback(new EHNotification(SubscriptionNotifications), null, 0);
+			EHResponseCallback subscriptionResponse = new EHResponseCallback(CurrentSo.requestId, new EHAsyncResponse(SubscriptionAsyncResponse), CurrentSo, new int[] { 0 });
+			EHNotificationCallback subscriptionNotification = new EHNotificationCallback(new EHNotification(SubscriptionNotifications), null, new int[] { 0 });
 			DataModelFacadeParameter dataModelParameter = new DataModelFacadeParameter();
 			dataModelParameter.ElementPaths = new String[] {viDescription.SoftwareOption.ParameterSwOptionEnabled};
 			dataModelParameter.WithChildren = false;
 			dataModelParameter.Response = subscriptionResponse;
 			
-			dataModelFacade.Subscribe(dataModelParameter, subscriptionNotification);
+			DataModelFacade.Subscribe(dataModelParameter, subscriptionNotification);
 		}
 		#endregion
 
@@ -372,15 +375,15 @@ namespace PelnoLor.Viscosity.BO.FunctionalityManagement.FunctionalityManagers
 			this.viDescription = ParseResultForDescription(invokeId, values, resultCodes, state);
 
 			//Afetr reading the description we can read all the necessary paths
-			this.viscosityDeactivatedMessage = pelnoLorEnvironment.ResourceManager.GetString(ViscosityBOResources.Presentation.UserMessages.SoftwareOption.SoftwareOptionNotEnabled);
+			this.viscosityDeactivatedMessage = PelnoLorEnvironment.ResourceManager.GetString(ViscosityBOResources.Presentation.UserMessages.SoftwareOption.SoftwareOptionNotEnabled);
 
 			DataModelFacadeParameter dataModelParameter = new DataModelFacadeParameter();
 			dataModelParameter.ElementPaths = new String[] { viDescription.SoftwareOption.ParameterSwOptionEnabledList };
 			dataModelParameter.WithChildren = false;
 			// The response keeps currentSO as its state; ReadResponse continues the same
 			// activation request.
-			dataModelParameter.Response =  new EHResponseCallback(currentSO.requestId, new EHAsyncResponse(ReadResponse), currentSO, 0);
-			this.dataModelFacade.Read(dataModelParameter);
+			dataModelParameter.Response =  new EHResponseCallback(CurrentSo.requestId, new EHAsyncResponse(ReadResponse), CurrentSo, new int[] { 0 });
+			this.DataModelFacade.Read(dataModelParameter, false);
 		}
 		#endregion
 
@@ -409,7 +412,7 @@ namespace PelnoLor.Viscosity.BO.FunctionalityManagement.FunctionalityManagers
 
 			// Defaults to inactive with the message set, so a zero value or an empty list leaves
 			// the module marked not enabled.
-			container.IsSoftwareOptionActive = false;
+			container.IsSoftwareOptionActive.SetValue(false);
 			container.softwareDeactivatedMessage = viscosityDeactivatedMessage;
 
 			// A zero value means no option bits are set, so the list is not scanned.
@@ -423,7 +426,7 @@ namespace PelnoLor.Viscosity.BO.FunctionalityManagement.FunctionalityManagers
 					// enabled value is also 0x4.
 					if ((value & activationListElement.Value) == viDescription.SoftwareOption.ValueSwOptionViscosityEnabled)
 					{
-						container.IsSoftwareOptionActive = true;
+						container.IsSoftwareOptionActive.SetValue(true);
 						break;
 					}
 				}
@@ -436,10 +439,10 @@ namespace PelnoLor.Viscosity.BO.FunctionalityManagement.FunctionalityManagers
 			// Only the first evaluation during activation finishes the service object with
 			// STARTUP_COMPLETE. Later notifications arrive with no activate object current and
 			// just update the container.
-			if (currentSO != null && currentSO is ActivateServiceObject)
+			if (CurrentSo != null && CurrentSo is ActivateServiceObject)
 			{
 				// notify PCSW consistently by using the response pattern of the command design pattern
-				this.FinishCurrentServiceObject(new ActivateServiceObject(currentSO as ActivateServiceObject, 0u, new LifeCycleState(LifeCycleStates.STARTUP_COMPLETE)));
+				this.FinishCurrentServiceObject(new ActivateServiceObject(CurrentSo as ActivateServiceObject, new LifeCycleState(LifeCycleStates.ActivateResponse)));
 			}
 		}
 		#endregion

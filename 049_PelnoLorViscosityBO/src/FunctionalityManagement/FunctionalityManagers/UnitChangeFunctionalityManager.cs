@@ -25,7 +25,6 @@ using PelnoLor.Base.Common.Helper;
 using BrinoLin.Extension.EDDDataTypes.List;
 using PelnoLor.Interface.Data.Types.Implementation;
 using PelnoLor.Base.Common.Data.Types.Implementation;
-using PelnoLor.Base.Common.Data.Types.Implementation.Datum;
 #endregion
 
 namespace PelnoLor.Viscosity.BO.FunctionalityManagement.FunctionalityManagers
@@ -66,9 +65,9 @@ namespace PelnoLor.Viscosity.BO.FunctionalityManagement.FunctionalityManagers
 			MemorizeServiceObject(serviceObject);
 			// Replies IDLE with success at once, before execution. The actual work happens later
 			// in DoExecute once NextExecute dequeues the object.
-			FunctionExecutionServiceObject resultServiceObject = new FunctionExecutionServiceObject(serviceObject as FunctionExecutionServiceObject, 0u, new FunctionExecutionState(FunctionExecutionStates.IDLE));
+			FunctionExecutionServiceObject resultServiceObject = new FunctionExecutionServiceObject(serviceObject as FunctionExecutionServiceObject, 0u, new FunctionExecutionState(FunctionExecutionStates.FinishNotification));
 			resultServiceObject.SetResult(BrinoLinException.Success);
-			sink.FromFM(resultServiceObject);
+			Sink.FromFM(resultServiceObject);
 			NextExecute();
 
 		}
@@ -86,7 +85,7 @@ namespace PelnoLor.Viscosity.BO.FunctionalityManagement.FunctionalityManagers
 
 			Log.Notice(this, string.Format("DoExecute: {0}", serviceObject.ToString()));
 
-			ReadContainer(new EHResponseCallback(-1, new EHAsyncResponse(ReadContainerResponse), serviceObject, SoODStates.REQUEST_VAL));
+			ReadContainer(new EHResponseCallback(-1, new EHAsyncResponse(ReadContainerResponse), serviceObject, new int[] { 0 }));
 
 		}
 		#endregion
@@ -144,7 +143,7 @@ namespace PelnoLor.Viscosity.BO.FunctionalityManagement.FunctionalityManagers
 			}
 
 			//copy environment's areaManager.AreaContainer in container.ListAreas.
-			container.AreasList = pelnoLorEnvironment.areaManager.AreaContainer.Clone() as IAreaContainerList;
+			container.AreasList = PelnoLorEnvironment.AreaManager.AreaContainer.Clone() as IAreaContainerList;
 
 			//delete all User Messages
 			EmptyUserMessage();
@@ -172,11 +171,11 @@ namespace PelnoLor.Viscosity.BO.FunctionalityManagement.FunctionalityManagers
 		private void SetViscosityLabels(int newIndex)
 		{
 			this.container.ViscosityUnit.Selection.SetValue(newIndex);
-			ArrayList tmpList = (this.container.ViscosityUnit.Data as ArrayListData).BoxedValue as ArrayList;
+			ArrayList tmpList = (this.container.ViscosityUnit.Data as PelnoLor.Viscosity.Common.Data.Implementation.Datum.ArrayListData).BoxedValue as ArrayList;
 			string labelAndToolTip = ((DictionaryEntry)tmpList[newIndex]).Value as string;
 
 			ChangeLabelAndToolTip("tabFluidLabelReferenceViscosityAppendixViewRef", this.container, labelAndToolTip);
-			(this.container.CalculationResult.DiagramDataContainer.BoxedValue as DiagramData).CurveUnitYAxse = labelAndToolTip;
+			(this.container.CalculationResult.DiagramDataContainer.BoxedValue as DiagrammData).CurveUnitYAxse = labelAndToolTip;
 		}
 		/// <summary>
 		/// A temperature unit change updates two labels, one on the fluid tab and one on the
@@ -185,12 +184,12 @@ namespace PelnoLor.Viscosity.BO.FunctionalityManagement.FunctionalityManagers
 		private void SetTemperatureLabels(int newIndex)
 		{
 			this.container.TemperatureUnit.Selection.SetValue(newIndex);
-			ArrayList tmpList = (this.container.TemperatureUnit.Data as ArrayListData).BoxedValue as ArrayList;
+			ArrayList tmpList = (this.container.TemperatureUnit.Data as PelnoLor.Viscosity.Common.Data.Implementation.Datum.ArrayListData).BoxedValue as ArrayList;
 			string labelAndToolTip = ((DictionaryEntry)tmpList[newIndex]).Value as string;
 
 			ChangeLabelAndToolTip("tabFluidLabelReferenceTemperatureUnitAppendixViewRef", this.container, labelAndToolTip);
 			ChangeLabelAndToolTip("tabResultsLabelReferenceTempratureAppendixViewRef", this.container, labelAndToolTip);
-			(this.container.CalculationResult.DiagramDataContainer.BoxedValue as DiagramData).CurveUnitXAxse = labelAndToolTip;
+			(this.container.CalculationResult.DiagramDataContainer.BoxedValue as DiagrammData).CurveUnitXAxse = labelAndToolTip;
 
 		}
 		/// <summary>
@@ -202,13 +201,13 @@ namespace PelnoLor.Viscosity.BO.FunctionalityManagement.FunctionalityManagers
 		{
 			if (megaContainer.LabelsAndCaptions.Contains(keyAppendixLabel))
 			{
-				megaContainer.LabelsAndCaptions[keyAppendixLabel] = unit;
-				megaContainer.ToolTips[keyAppendixLabel] = unit;
+				megaContainer.LabelsAndCaptions.UpdateLabelOrCaption(keyAppendixLabel, unit);
+				megaContainer.ToolTips.UpdateLabelOrCaption(keyAppendixLabel, unit);
 			}
 			else
 			{
-				megaContainer.LabelsAndCaptions.Add(keyAppendixLabel, unit);
-				megaContainer.ToolTips.Add(keyAppendixLabel, unit);
+				megaContainer.LabelsAndCaptions.UpdateLabelOrCaption(keyAppendixLabel, unit);
+				megaContainer.ToolTips.UpdateLabelOrCaption(keyAppendixLabel, unit);
 			}
 		}
 		#endregion

@@ -27,8 +27,7 @@ namespace PelnoLor.Viscosity.BO.FunctionalityManagement.FunctionalityManagers
   using PelnoLor.Base.Common.Helper;
   using static PelnoLor.Base.Common.Presentation.Resources.BaseImageResources;
   using PelnoLor.Viscosity.Common.Data.Implementation;
-  using PelnoLor.Base.Common.Data.Types.Implementation.Datum;
-  using PelnoLor.Base.Common.Data.Types.Enumeration;
+    using PelnoLor.Base.Common.Data.Types.Enumeration;
   using PelnoLor.Base.Common.Data.Types.Implementation;
   using PelnoLor.Interface.Data.Types.Implementation;
   using static PelnoLor.Viscosity.BO.Resources.ViscosityBOResources.Presentation.UserMessages;
@@ -119,7 +118,7 @@ namespace PelnoLor.Viscosity.BO.FunctionalityManagement.FunctionalityManagers
       this.currentIndexParameterList = -1;
       this.countSendParameters = 0;
       this.currentWriteState = ParameterWriteStates.Idle;
-      this.oldConnectionState = EConnectionState.ConnectionStateUndefined;
+      this.oldConnectionState = EConnectionState.Disconnected;
       this.viscosityUnitNotWritten = true;
       this.factory = new ManagedRequestIdentifierFactory();
     }
@@ -177,8 +176,8 @@ namespace PelnoLor.Viscosity.BO.FunctionalityManagement.FunctionalityManagers
       Log.Notice(this, "MethodEnter: AreCoefficientsWritable");
       DbC.RequireMemberNotNull(this, this.container, "MegaContainer should already be set!");
 
-      DoubleData x1 = this.container.CalculationResult.X1;
-      DoubleData x2 = this.container.CalculationResult.X2;
+      PelnoLor.Viscosity.Common.Data.Implementation.Datum.DoubleData x1 = this.container.CalculationResult.X1;
+      PelnoLor.Viscosity.Common.Data.Implementation.Datum.DoubleData x2 = this.container.CalculationResult.X2;
       // Both coefficients must be present, must not be an empty string, and must not be NaN. A
       // value that cannot be cast to double throws and counts as not writable.
       bool areValuesModify = x1.BoxedValue != null && x2.BoxedValue != null;
@@ -325,14 +324,14 @@ namespace PelnoLor.Viscosity.BO.FunctionalityManagement.FunctionalityManagers
           // Writes go online only when the connection was online at start. Any other state writes
           // offline.
           parameter.Online =
-            (this.oldConnectionState == EConnectionState.ConnectionStateOnline) ? true : false;
+            (this.oldConnectionState == EConnectionState.Connected) ? true : false;
           parameter.WithChildren = false;
           parameter.Response = new EHResponseCallback(
             this.factory.CreateIdentifier(),
             this.WriteResponse,
             null,
             new int[1]);
-          this.dataModelFacade.Write(parameter, new object[] { writeValue });
+          this.DataModelFacade.Write(parameter, new object[] { writeValue });
         }
         else
         {
@@ -408,13 +407,13 @@ namespace PelnoLor.Viscosity.BO.FunctionalityManagement.FunctionalityManagers
       this.SendProgress(100);
 
       EHResponseCallback responseCallback = new EHResponseCallback(
-        this.currentSO.requestId,
+        this.CurrentSo.requestId,
         this.UnsubscribeAsyncResponse,
-        this.currentSO,
+        this.CurrentSo,
         this.connectionClientReference);
 
       // Unsubscribe from the connection state.
-      this.dataModelFacade.Unsubscribe(
+      this.DataModelFacade.Unsubscribe(
         this.connectionSubscriptionId,
         responseCallback);
     }
@@ -427,7 +426,7 @@ namespace PelnoLor.Viscosity.BO.FunctionalityManagement.FunctionalityManagers
     {
       // The client reference is released only when no queued service objects remain, so a queued
       // request still finds an active run.
-      if (this.serviceObjects.Count == 0)
+      if (this.ServiceObjects.Count == 0)
       {
         this.connectionClientReference = null;
       }
@@ -481,9 +480,9 @@ namespace PelnoLor.Viscosity.BO.FunctionalityManagement.FunctionalityManagers
         new FunctionExecutionServiceObject(
         serviceObject as FunctionExecutionServiceObject,
         0,
-        new FunctionExecutionState(FunctionExecutionStates.Running));
+        new FunctionExecutionState(FunctionExecutionStates.ProgressNotification));
       progressInformation.SetResult(BrinoLinException.Success);
-      this.sink.FromFM(progressInformation);
+      this.Sink.FromFM(progressInformation);
 
       if (serviceObjectModified)
       {
@@ -523,11 +522,11 @@ namespace PelnoLor.Viscosity.BO.FunctionalityManagement.FunctionalityManagers
       FunctionExecutionServiceObject progressInformation = null;
       progressInformation =
         new FunctionExecutionServiceObject(
-        this.currentSO as FunctionExecutionServiceObject,
+        this.CurrentSo as FunctionExecutionServiceObject,
         percentage,
-        new FunctionExecutionState(FunctionExecutionStates.Processing));
+        new FunctionExecutionState(FunctionExecutionStates.ProgressNotification));
       progressInformation.SetResult(BrinoLinException.Success);
-      this.sink.FromFM(progressInformation);
+      this.Sink.FromFM(progressInformation);
     }
 
     /// <summary>
@@ -541,7 +540,7 @@ namespace PelnoLor.Viscosity.BO.FunctionalityManagement.FunctionalityManagers
       Log.Notice(this, "MethodEnter: Sequence_SynchronizeBeforeWriting");
       // This yields until the timer server answers. Only after that is the connection state
       // subscribed.
-      this.pelnoLorEnvironment.TimerServer.SynchronizeRequest(context.RequestIdentifier, serviceObject.ComponentName);
+      this.PelnoLorEnvironment.TimerServer.SynchronizeRequest(context.RequestIdentifier, serviceObject.ComponentName);
       context.Yield();
       context.WaitForResponse(1);
 
@@ -560,7 +559,7 @@ namespace PelnoLor.Viscosity.BO.FunctionalityManagement.FunctionalityManagers
       parameter.ElementPaths = new string[] { "CommunicationInformation.ConnectionState" };
       parameter.WithChildren = false;
       parameter.Response = responseCallback;
-      this.dataModelFacade.Subscribe(parameter, notificationCallback);
+      this.DataModelFacade.Subscribe(parameter, notificationCallback);
     }
 
     #endregion
@@ -666,11 +665,11 @@ namespace PelnoLor.Viscosity.BO.FunctionalityManagement.FunctionalityManagers
       // How end the writing process? Notify the user via messages.
       if (this.currentWriteState != ParameterWriteStates.Error)
       {
-        this.UserMessage(BaseImageResources.Icons.Tree.Success16, SaveLoad.WritingToDeviceComplete, 20, BoIncidentSeverity.Info, false);
+        this.UserMessage(global::PelnoLor.Base.Common.Presentation.Resources.BaseImageResources.Icons.Tree.Success16, SaveLoad.WritingToDeviceComplete, 20, BoIncidentSeverity.Info, false);
       }
       else
       {
-        this.UserMessage(BaseImageResources.Icons.Tree.Error16, SaveLoad.WritingToDeviceNotComplete, 23, BoIncidentSeverity.Critical, false);
+        this.UserMessage(global::PelnoLor.Base.Common.Presentation.Resources.BaseImageResources.Icons.Tree.Error16, SaveLoad.WritingToDeviceNotComplete, 23, BoIncidentSeverity.Error, false);
       }
 
       // These fields are reset so the next run passes the null checks in StartWritingParameters
@@ -681,7 +680,7 @@ namespace PelnoLor.Viscosity.BO.FunctionalityManagement.FunctionalityManagers
       this.currentWriteState = ParameterWriteStates.Idle;
 
       // A fresh clone of the area container replaces the list that was disabled during writing.
-      this.container.AreasList = this.pelnoLorEnvironment.areaManager.AreaContainer.Clone() as IAreaContainerList;
+      this.container.AreasList = this.PelnoLorEnvironment.AreaManager.AreaContainer.Clone() as IAreaContainerList;
       this.container.AreasList.IsDirty = true;
       this.container.AreaContainerListItem.IsDirty = true;
       this.FinishSuccessfulExecution(serviceObject);
@@ -773,10 +772,10 @@ namespace PelnoLor.Viscosity.BO.FunctionalityManagement.FunctionalityManagers
       this.container = this.container.Clone() as BoViscosityDataContainer;
       if (this.AreCoefficientsWritable())
       {
-        if (this.container.IsSoftwareOptionActive)
+        if ((bool)this.container.IsSoftwareOptionActive.BoxedValue)
         {
           this.currentWriteState = ParameterWriteStates.Start;
-          IAreaContainerList clonedAreaList = this.pelnoLorEnvironment.areaManager.AreaContainer.Clone() as IAreaContainerList;
+          IAreaContainerList clonedAreaList = this.PelnoLorEnvironment.AreaManager.AreaContainer.Clone() as IAreaContainerList;
           ArrayList keys = new ArrayList(clonedAreaList.Areas.Keys);
           // Every area of the cloned list is disabled while writing. The areas are restored from a
           // fresh clone in UnsubscribeAsyncResponse.
@@ -798,7 +797,7 @@ namespace PelnoLor.Viscosity.BO.FunctionalityManagement.FunctionalityManagers
         {
           // Inform the user with the right error message.
           BoIncident incident = new BoIncident(BoIncidentSeverity.Warning, 4711);
-          incident.Icon = this.pelnoLorEnvironment.ResourceManager.GetImage(BaseImageResources.Icons.Tree.Warning16);
+          incident.Icon = this.PelnoLorEnvironment.ResourceManager.GetImage(global::PelnoLor.Base.Common.Presentation.Resources.BaseImageResources.Icons.Tree.Warning16);
           incident.Error = new Exception(this.container.softwareDeactivatedMessage);
           this.container.Incidents.AddIncident(incident);
           this.container.Incidents.IsDirty = true;
@@ -811,7 +810,7 @@ namespace PelnoLor.Viscosity.BO.FunctionalityManagement.FunctionalityManagers
         // The reference is released before finishing with CannotExecuteFunctionException, so a
         // later request can start a run.
         this.connectionClientReference = null;
-        this.UserMessage(BaseImageResources.Icons.Tree.Error16, SaveLoad.WritingToDeviceNotComplete, 23, BoIncidentSeverity.Critical, false);
+        this.UserMessage(global::PelnoLor.Base.Common.Presentation.Resources.BaseImageResources.Icons.Tree.Error16, SaveLoad.WritingToDeviceNotComplete, 23, BoIncidentSeverity.Error, false);
         this.FinishExecute(
           new FunctionResultNextGen(
           this.container,

@@ -75,7 +75,7 @@ namespace PelnoLor.Viscosity.BO.FunctionalityManagement.FunctionalityManagers
 
             // Searches the memorized service object for the function identifier; it stays null if
             // none is present and is passed on as is.
-            ServiceParameter[] ParaArr = currentSO.Data as object[] as ServiceParameter[];
+            ServiceParameter[] ParaArr = CurrentSo.Data as object[] as ServiceParameter[];
             FunctionIdentifier funcIdRequest = null;
             foreach (ServiceParameter parameter in ParaArr)
             {
@@ -103,10 +103,10 @@ namespace PelnoLor.Viscosity.BO.FunctionalityManagement.FunctionalityManagers
             container.PersistFilename = saveFilename + "_" + value0 + "_" + value1;
             // The dirty flag is raised only while the clone is taken, so the result alone carries
             // the proposed name; the live container gets the flag and name cleared again.
-            container.PersistFilenameDirty = true;
+            container.IsDirty = true;
             FunctionResultNextGen functionResult = new FunctionResultNextGen(container.Clone() as BoViscosityDataContainer, funcIdRequest);
-            container.PersistFilenameDirty = false;
-            FinishExecute(functionResult, currentSO as FunctionExecutionServiceObject, BrinoLinException.Success);
+            container.IsDirty = false;
+            FinishExecute(functionResult, CurrentSo as FunctionExecutionServiceObject, BrinoLinException.Success);
             container.PersistFilename = string.Empty;
         }
         #endregion
@@ -123,9 +123,9 @@ namespace PelnoLor.Viscosity.BO.FunctionalityManagement.FunctionalityManagers
             MemorizeServiceObject(serviceObject);
 
             FunctionExecutionServiceObject fesoCanExecute = new FunctionExecutionServiceObject(serviceObject as FunctionExecutionServiceObject,
-                0, new FunctionExecutionState(PelnoLor.Base.BO.ServiceObjects.Enumeration.FunctionExecutionStates.CanExecute));
+                0, new FunctionExecutionState(PelnoLor.Base.BO.ServiceObjects.Enumeration.FunctionExecutionStates.FunctionCallResponse));
             fesoCanExecute.SetResult(BrinoLinException.Success);
-            sink.FromFM(fesoCanExecute);
+            Sink.FromFM(fesoCanExecute);
 
             NextExecute();
         }
@@ -140,7 +140,7 @@ namespace PelnoLor.Viscosity.BO.FunctionalityManagement.FunctionalityManagers
             Log.Notice(this, string.Format("DoExecute: {0}", serviceObject.ToString()));
 
             // Request the container:
-            this.ReadContainer(new EHResponseCallback(requestId: -1, response: ReadContainerResponse, stateInformation: serviceObject, dataModelArray: new int[] { 42 }));
+            this.ReadContainer(new EHResponseCallback(newInvokeId: -1, response: ReadContainerResponse, senderState: serviceObject, references: new int[] { 42 }));
 
         }
         /// <summary>
@@ -161,10 +161,10 @@ namespace PelnoLor.Viscosity.BO.FunctionalityManagement.FunctionalityManagers
 
             // Requests 0 and 1 tie the two element paths below to data[0] and data[1] in
             // ReadResponse.
-            var ehResponseCallback = new EHResponseCallback(requestId: currentSO.requestId,
+            var ehResponseCallback = new EHResponseCallback(newInvokeId: currentSO.requestId,
                                                             response: ReadResponse,
-                                                            stateInformation: currentSO,
-                                                            dataModelArray: new int[] { 0, 1 });
+                                                            senderState: currentSO,
+                                                            references: new int[] { 0, 1 });
 
             DataModelFacadeParameter parameter = new DataModelFacadeParameter();
 
@@ -177,7 +177,7 @@ namespace PelnoLor.Viscosity.BO.FunctionalityManagement.FunctionalityManagers
             parameter.Response = ehResponseCallback;
 
             // read the module data model:
-            dataModelFacade.Read(parameter);
+            DataModelFacade.Read(parameter, false);
         }
         /// <summary>
         /// This method handles the read callback.
@@ -215,7 +215,7 @@ namespace PelnoLor.Viscosity.BO.FunctionalityManagement.FunctionalityManagers
             if (actuallRequestParam.RequestId == 118)
             {
                 if (this.saveLoadManager.Save(container, actuallRequestParam.BoxedValue as String))
-                    UserMessage(PelnoLor.Base.Common.Presentation.Resources.BaseImageResources.Icons.Tree.Success16, Resources.ViscosityBOResources.Presentation.UserMessages.SaveLoad.SaveSuccessfull, 234, BoIncidentSeverity.Information, true, " " + actuallRequestParam.BoxedValue);
+                    UserMessage(PelnoLor.Base.Common.Presentation.Resources.BaseImageResources.Icons.Tree.Success16, Resources.ViscosityBOResources.Presentation.UserMessages.SaveLoad.SaveSuccessfull, 234, BoIncidentSeverity.Info, true, " " + actuallRequestParam.BoxedValue);
                 else
                     UserMessage(PelnoLor.Base.Common.Presentation.Resources.BaseImageResources.Icons.Tree.Error16, Resources.ViscosityBOResources.Presentation.UserMessages.SaveLoad.SaveNotSuccessfull, 432, BoIncidentSeverity.Error, true, " " + actuallRequestParam.BoxedValue);
 
@@ -227,10 +227,10 @@ namespace PelnoLor.Viscosity.BO.FunctionalityManagement.FunctionalityManagers
             // ReadResponse finishes the execution.
             if (actuallRequestParam.RequestId == 117)
             {
-                this.ReadDescriptionDataModel(new EHResponseCallback(requestId: -1,
+                this.ReadDescriptionDataModel(new EHResponseCallback(newInvokeId: -1,
                                                                                                          response: ReadDescriptionResponse,
-                                                                                                         stateInformation: currentSO,
-                                                                                                         dataModelArray: new int[] { 42 }));
+                                                                                                         senderState: currentSO,
+                                                                                                         references: new int[] { 42 }));
             }
             else if (actuallRequestParam.RequestId == 119)
             {
@@ -238,7 +238,7 @@ namespace PelnoLor.Viscosity.BO.FunctionalityManagement.FunctionalityManagers
                 BoViscosityDataContainer loadContainer = new BoViscosityDataContainer();
                 // The file is read into a fresh container so a failed load leaves the current
                 // container unchanged.
-                if (this.saveLoadManager.Load(ref loadContainer, actuallRequestParam.BoxedValue as String,pelnoLorEnvironment))
+                if (this.saveLoadManager.Load(ref loadContainer, actuallRequestParam.BoxedValue as String,PelnoLorEnvironment))
                 {                    
                     // The software option state is taken from the running container, not from the
                     // file.
@@ -247,7 +247,7 @@ namespace PelnoLor.Viscosity.BO.FunctionalityManagement.FunctionalityManagers
                     // disposed data.
                     container = loadContainer.Clone() as BoViscosityDataContainer;
                     loadContainer.Dispose();
-                    UserMessage(PelnoLor.Base.Common.Presentation.Resources.BaseImageResources.Icons.Tree.Success16, Resources.ViscosityBOResources.Presentation.UserMessages.SaveLoad.LoadSuccessfull, 123, BoIncidentSeverity.Information, true, " " + actuallRequestParam.BoxedValue);
+                    UserMessage(PelnoLor.Base.Common.Presentation.Resources.BaseImageResources.Icons.Tree.Success16, Resources.ViscosityBOResources.Presentation.UserMessages.SaveLoad.LoadSuccessfull, 123, BoIncidentSeverity.Info, true, " " + actuallRequestParam.BoxedValue);
                 }
                 else
                     UserMessage(PelnoLor.Base.Common.Presentation.Resources.BaseImageResources.Icons.Tree.Error16, Resources.ViscosityBOResources.Presentation.UserMessages.SaveLoad.LoadNotSuccessfull, 321, BoIncidentSeverity.Error, true, " " + actuallRequestParam.BoxedValue);
@@ -256,7 +256,7 @@ namespace PelnoLor.Viscosity.BO.FunctionalityManagement.FunctionalityManagers
                 // The result is cloned before LabelsAndCaptionsDirty is cleared, so the GUI still
                 // sees the dirty flag of the loaded data.
                 FunctionResultNextGen functionResult = new FunctionResultNextGen(container.Clone() as BoViscosityDataContainer, funcIdRequest);
-                container.LabelsAndCaptionsDirty = false;
+                container.IsDirty = false;
                 //Return the calculation result to the GUI.
                 FinishExecute(functionResult, currentSO, BrinoLinException.Success);
             }

@@ -9,6 +9,7 @@ using BrinoLin.Infrastructure.Logging;
 
 using PelnoLor.BaseLib.GBO.Interfaces.Printing;
 using PelnoLor.OCPBase.Printing;
+using PelnoLor.BaseLib.GBO.Prinitng;
 using PelnoLor.Viscosity.BO.Resources;
 using PelnoLor.Viscosity.Common.Data.Implementation;
 

@@ -97,7 +97,7 @@ namespace PelnoLor.Viscosity.BO.Printing.Graphic
 		/// Both the data and the helper must be non-null; a call after Dispose violates the helper
 		/// check.
 		/// </summary>
-		public void UpdateDiagram (IBaseDiagramData diagramData)
+		public void UpdateDiagram (IBaseDiagrammData diagramData)
 			{
 			Log.Notice (this, "MethodEnter: UpdateDiagram");
 			DbC.RequireParameterNotNull (this, diagramData);

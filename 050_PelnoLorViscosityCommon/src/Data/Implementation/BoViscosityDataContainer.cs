@@ -49,6 +49,12 @@ namespace PelnoLor.Viscosity.Common.Data.Implementation
 		[XmlIgnore]
 		private bool isAlgoActive;
 
+		/// <summary>
+		/// The message shown while the device does not report the viscosity software option active.
+		/// </summary>
+		[XmlIgnore]
+		public string softwareDeactivatedMessage;
+
 		#region Properties
 		/// <summary>
 		/// gets/sets AssignmentColumn1
@@ -172,6 +178,7 @@ namespace PelnoLor.Viscosity.Common.Data.Implementation
 
 			// Clone Data
 			isAlgoActive = boViscosityDataContainer.isAlgoActive;
+			softwareDeactivatedMessage = boViscosityDataContainer.softwareDeactivatedMessage;
 			// A null member in the source is left unset, so the copy keeps null instead of a fresh
 			// default object.
 			if (boViscosityDataContainer.calculationData != null)

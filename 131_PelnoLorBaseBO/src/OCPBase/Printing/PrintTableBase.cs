@@ -44,6 +44,11 @@ namespace PelnoLor.OCPBase.Printing
         /// </summary>
         protected bool splitLine = true;
 
+        /// <summary>
+        /// The table starts right at the current position, without the vertical line gap above it.
+        /// </summary>
+        protected bool omitInitialGap;
+
         private readonly Color shadingColor;
 
         private Font font = new Font(FontFamily.GenericSansSerif, 8f);
@@ -79,6 +84,11 @@ namespace PelnoLor.OCPBase.Printing
         /// </summary>
         public bool Print(IPrintContextBase context)
         {
+            if (this.nextRow == 0 && !this.omitInitialGap)
+            {
+                context.LogYPos += this._VertLineGap;
+            }
+
             if (this.nextRow == 0 && this._Caption.Length > 0)
             {
                 context.Pad.DrawString(this._Caption, this.boldFont, this._Brush, context.MapLogPoint(0, context.LogYPos));
