@@ -974,13 +974,13 @@ namespace ZenbeFen.Components.CoDIAbased.AboutBoxDialog
                     context.Yield();
                     // If a response is still pending, the locals are saved at Branch_1 and the
                     // method returns. The sequence resumes at case 1 once the response arrives.
-                    // Otherwise BreakAfterYield ends this pass.
+                    // Otherwise the response is already there and the sequence goes on at case 1.
                     if (context.WaitForResponse(1))
                     {
                         goto Branch_1;
                     }
                     context.BreakAfterYield = true;
-                    break;
+                    goto case 1;
                 case 1:
                     success = context.ExecutionResult.IsSuccessful();
                     // Branch_0 is also reached from case 0 when there is no server. In that case
@@ -1008,7 +1008,7 @@ namespace ZenbeFen.Components.CoDIAbased.AboutBoxDialog
                         goto Branch_1;
                     }
                     context.BreakAfterYield = true;
-                    break;
+                    goto case 2;
                 case 2:
                     success = context.ExecutionResult.IsSuccessful();
                     // Branch_2 is reached either after the read response or directly when the read

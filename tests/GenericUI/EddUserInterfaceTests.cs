@@ -167,7 +167,7 @@ namespace FieldDevices.Tests.GenericUI
 
         // The about box module builds its user interface from its own layout: the about box, which shows the
         // module's name from its configuration, its captions from the resources, and asks the DTM business object's
-        // host information for the versions.
+        // host information for the versions, and shows the DTM version it answers.
         [Fact]
         public void TheAboutBoxShowsTheModuleName()
         {
@@ -184,6 +184,7 @@ namespace FieldDevices.Tests.GenericUI
             Assert.IsType<AboutBox.AboutBoxPresentation>(Find(ui, c => c.Name == "AboutBox"));
             Assert.NotNull(Find(ui, c => c.Text == "Micropilot DTM"));
             Assert.NotNull(Find(ui, c => c.Name == "_DtmInfoVersionLabel" && c.Text == "Version"));
+            Assert.Equal("1.2.88.15736", Find(ui, c => c.Name == "_DtmInfoVersionDisplay").Text);
         }
     }
 }

@@ -8,5 +8,7 @@ namespace IXRORO.DevXPress.Utils
         public VertAlignment VAlignment { get; set; }
 
         public WordWrap WordWrap { get; set; }
+
+        public Trimming Trimming { get; set; }
     }
 }

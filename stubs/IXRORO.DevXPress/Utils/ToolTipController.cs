@@ -65,6 +65,17 @@ namespace IXRORO.DevXPress.Utils
             toolTip.Show(text, form, position.X + 16, position.Y + 16);
         }
 
+        public void SetSuperTip(Control control, SuperToolTip superTip)
+        {
+            if (superTip == null) { toolTip.SetToolTip(control, null); }
+        }
+
+        /// <summary>Shows the text as the tool tip of the control (a label or an editor that names this controller).</summary>
+        internal void SetToolTip(Control control, string text)
+        {
+            toolTip.SetToolTip(control, text);
+        }
+
         public void HideHint()
         {
             if (shownOn != null) { toolTip.Hide(shownOn); }

@@ -1,5 +1,6 @@
 // Stand-in for LabelControl of the control suite, which no registry serves: a label; where its appearance says
-// so, its text is aligned and wrapped as the text options give it.
+// so, its text is aligned and wrapped as the text options give it. Its tool tip is shown by the tool tip controller
+// it names; it sizes itself to its text only where its auto size mode is Horizontal.
 using System.Drawing;
 using System.Windows.Forms;
 using IXRORO.DevXPress.Utils;
@@ -8,7 +9,29 @@ namespace IXRORO.DevXPress.XtraEditors
 {
     public class LabelControl : Label
     {
+        private string toolTip;
+        private ToolTipController toolTipController;
+        private LabelAutoSizeMode autoSizeMode;
+
         public AppearanceObject Appearance { get; } = new AppearanceObject();
+
+        public string ToolTip
+        {
+            get { return toolTip; }
+            set { toolTip = value; toolTipController?.SetToolTip(this, value); }
+        }
+
+        public ToolTipController ToolTipController
+        {
+            get { return toolTipController; }
+            set { toolTipController = value; toolTipController?.SetToolTip(this, toolTip); }
+        }
+
+        public LabelAutoSizeMode AutoSizeMode
+        {
+            get { return autoSizeMode; }
+            set { autoSizeMode = value; AutoSize = value == LabelAutoSizeMode.Horizontal; }
+        }
 
         protected override void OnLayout(LayoutEventArgs levent)
         {

@@ -5,7 +5,7 @@ using System.Windows.Forms;
 
 namespace IXRORO.DevXPress.XtraTab
 {
-    public class XtraTabControl : TabControl
+    public class XtraTabControl : TabControl, System.ComponentModel.ISupportInitialize
     {
         private XtraTabPage previousPage;
 
@@ -21,6 +21,33 @@ namespace IXRORO.DevXPress.XtraTab
         {
             get { return SelectedIndex; }
             set { SelectedIndex = value; }
+        }
+
+        public void BeginInit()
+        {
+            SuspendLayout();
+        }
+
+        public void EndInit()
+        {
+            ResumeLayout();
+        }
+
+        public void BeginUpdate()
+        {
+            SuspendLayout();
+        }
+
+        public void EndUpdate()
+        {
+            ResumeLayout();
+        }
+
+        protected override void OnControlAdded(ControlEventArgs e)
+        {
+            base.OnControlAdded(e);
+            XtraTabPage page = e.Control as XtraTabPage;
+            if (page != null && !page.PageVisible) { page.HideFrom(this); }
         }
 
         protected override void OnSelectedIndexChanged(EventArgs e)

@@ -1,9 +1,42 @@
-// Stand-in for XtraTabPage of the control suite, which no registry serves: a tab page.
+// Stand-in for XtraTabPage of the control suite, which no registry serves: a tab page. A page that is not visible
+// (PageVisible) is taken out of its tab control (also when it is added hidden) and put back at its place when it is
+// shown again.
 using System.Windows.Forms;
 
 namespace IXRORO.DevXPress.XtraTab
 {
     public class XtraTabPage : TabPage
     {
+        private bool pageVisible = true;
+        private TabControl hiddenFrom;
+        private int hiddenIndex;
+
+        public bool PageVisible
+        {
+            get { return pageVisible; }
+            set
+            {
+                pageVisible = value;
+                if (!value)
+                {
+                    HideFrom(Parent as TabControl);
+                }
+                else if (hiddenFrom != null)
+                {
+                    TabControl from = hiddenFrom;
+                    hiddenFrom = null;
+                    from.TabPages.Insert(System.Math.Min(hiddenIndex, from.TabPages.Count), this);
+                }
+            }
+        }
+
+        /// <summary>Takes the hidden page out of the tab control that holds it.</summary>
+        internal void HideFrom(TabControl owner)
+        {
+            if (owner == null || hiddenFrom != null) { return; }
+            hiddenIndex = owner.TabPages.IndexOf(this);
+            hiddenFrom = owner;
+            owner.TabPages.Remove(this);
+        }
     }
 }

@@ -28,10 +28,10 @@ namespace NE107Diagnostic.Connectors
             EDDHandling handling = (EDDHandling)value;
 
             // Consider only read-only/write flags
-            Parameter.ReadOnly = (handling.Value & EDDHandling.Dimension.WRITE) == 0;
+            Parameter.ReadOnly = (handling.Value & EnumVariableHandling.WRITE) == 0;
 
             // If no READ is present - log a warning!
-            if ((handling.Value & EDDHandling.Dimension.READ) == 0)
+            if ((handling.Value & EnumVariableHandling.READ) == 0)
             {
                 Log.Warn(this, "Unexpected EDD handling value - READ is not set!");
             }

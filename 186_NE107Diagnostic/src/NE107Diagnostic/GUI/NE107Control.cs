@@ -1101,7 +1101,7 @@ namespace NE107Diagnostic.GUI
 					comboBox7.Name=panelNameForID +".";
 					
                     comboBox7.Properties.Buttons.AddRange(new IXRORO.DevXPress.XtraEditors.Controls.EditorButton[] {
-															  new IXRORO.DevXPress.XtraEditors.Controls.EditorButton(IXRORO.DevXPress.XtraEditors.Controls.ButtonPredefines.Combo)});
+															  new IXRORO.DevXPress.XtraEditors.Controls.EditorButton(IXRORO.DevXPress.Utils.XtraEditors.Controls.ButtonPredefines.Combo)});
 					comboBox7.Size = new System.Drawing.Size(220, 20);
 					comboBox7.Properties.TextEditStyle = IXRORO.DevXPress.XtraEditors.Controls.TextEditStyles.DisableTextEditor;
 					comboBox7.SelectedText.Trim();

@@ -9,6 +9,7 @@ namespace IXRORO.DevXPress.XtraEditors.Repository
     public class RepositoryItem : Component, ISupportInitialize
     {
         private bool readOnly;
+        private int updateCount;
 
         public event EventHandler PropertiesChanged;
 
@@ -21,6 +22,8 @@ namespace IXRORO.DevXPress.XtraEditors.Repository
         public FormatInfo DisplayFormat { get; } = new FormatInfo();
 
         public string Name { get; set; }
+
+        public bool AllowFocused { get; set; } = true;
 
         public void BeginInit()
         {
@@ -39,7 +42,17 @@ namespace IXRORO.DevXPress.XtraEditors.Repository
 
         protected void OnPropertiesChanged()
         {
-            PropertiesChanged?.Invoke(this, EventArgs.Empty);
+            if (updateCount == 0) { PropertiesChanged?.Invoke(this, EventArgs.Empty); }
+        }
+
+        public void BeginUpdate()
+        {
+            updateCount++;
+        }
+
+        public void EndUpdate()
+        {
+            if (updateCount > 0 && --updateCount == 0) { OnPropertiesChanged(); }
         }
     }
 }
