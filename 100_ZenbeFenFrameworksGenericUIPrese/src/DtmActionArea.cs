@@ -13,6 +13,7 @@ using BrinoLin.Infrastructure.DesignByContract;
 using ZenbeFen.Frameworks.GenericUI.Data.Items;
 using ZenbeFen.Frameworks.GenericUI.DtmBridge;
 using ZenbeFen.Frameworks.GenericUI.Presentation.Messages;
+using DevExpress = IXRORO.DevXPress;
 
 namespace ZenbeFen.Frameworks.GenericUI.Presentation.DxControls
 {

@@ -7,7 +7,8 @@ using ZenbeFen.Frameworks.GenericUI.Logic.Controls;
 using ZenbeFen.Frameworks.GenericUI.Presentation.Components;
 using ZenbeFen.Frameworks.GenericUI.Presentation.Controls;
 
-using EddCustomStyle;
+using ZenbeFen.EddCustomStyle;
+using DevExpress = IXRORO.DevXPress;
 
 namespace ZenbeFen.Frameworks.GenericUI.Presentation.DxControls
 {

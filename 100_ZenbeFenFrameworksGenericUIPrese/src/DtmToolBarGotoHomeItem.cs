@@ -8,6 +8,7 @@ using ZenbeFen.Frameworks.GenericUI.GenericInterfaces.Common;
 using ZenbeFen.Frameworks.GenericUI.Logic.Messages;
 using ZenbeFen.Frameworks.GenericUI.Presentation.Controls;
 using System.Drawing;
+using DevExpress = IXRORO.DevXPress;
 
 namespace ZenbeFen.Frameworks.GenericUI.Presentation.DxControls
 {

@@ -1,7 +1,6 @@
 using ZenbeFen.Frameworks.GenericUI.Data;
 using ZenbeFen.Frameworks.GenericUI.Core;
 using ZenbeFen.Frameworks.GenericUI.EddDataTypes;
-using ZenbeFen.Frameworks.GenericUI.Logic.TaskManagement;
 using System;
 using System.Text;
 

@@ -7,7 +7,6 @@ using System.Drawing;
 using System.Diagnostics;
 using ZenbeFen.Frameworks.GenericUI.Configuration;
 using ZenbeFen.Frameworks.GenericUI.Core;
-using BrinoLin.Infrastructure.Assumptions;
 using BrinoLin.Infrastructure.DesignByContract;
 using BrinoLin.Infrastructure.Logging;
 using ZenbeFen.Frameworks.GenericUI.Commands;
@@ -26,6 +25,7 @@ using RowStyle = ZenbeFen.Frameworks.GenericUI.Presentation.DxControls.Controls.
 using ColumnStyle = ZenbeFen.Frameworks.GenericUI.Presentation.DxControls.Controls.ColumnStyle;
 using SizeType = ZenbeFen.Frameworks.GenericUI.Presentation.DxControls.Controls.SizeType;
 using TableLayoutPanelCellPosition = ZenbeFen.Frameworks.GenericUI.Presentation.DxControls.Controls.TableLayoutPanelCellPosition;
+using DevExpress = IXRORO.DevXPress;
 
 namespace ZenbeFen.Frameworks.GenericUI.Presentation.DxControls
 {

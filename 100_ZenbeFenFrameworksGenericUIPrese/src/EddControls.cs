@@ -15,6 +15,7 @@ using ZenbeFen.Frameworks.GenericUI.Logic.Components.Images;
 using ZenbeFen.Frameworks.GenericUI.Presentation.Controls;
 using ZenbeFen.Frameworks.GenericUI.Core;
 using BrinoLin.Infrastructure.DesignByContract;
+using DevExpress = IXRORO.DevXPress;
 
 namespace ZenbeFen.Frameworks.GenericUI.Presentation.DxControls
 {

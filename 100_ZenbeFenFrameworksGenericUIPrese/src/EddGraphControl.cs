@@ -20,6 +20,7 @@ using ZenbeFen.Frameworks.GenericUI.Configuration;
 using IXRORO.DevXPress.XtraEditors.Controls;
 using Iocomp.Classes;
 using BrinoLin.Infrastructure.DesignByContract;
+using DevExpress = IXRORO.DevXPress;
 
 namespace ZenbeFen.Frameworks.GenericUI.Presentation.DxControls {
 

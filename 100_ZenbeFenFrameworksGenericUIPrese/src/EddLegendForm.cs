@@ -1,5 +1,6 @@
 using System;
 using BrinoLin.Infrastructure.DesignByContract;
+using DevExpress = IXRORO.DevXPress;
 
 namespace ZenbeFen.Frameworks.GenericUI.Presentation.DxControls
 {

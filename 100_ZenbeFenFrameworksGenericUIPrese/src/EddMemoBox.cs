@@ -11,6 +11,7 @@ using ZenbeFen.Frameworks.GenericUI.Core;
 using ZenbeFen.Frameworks.GenericUI.Presentation.Controls;
 using ZenbeFen.Frameworks.GenericUI.Presentation.DxControls.Controls;
 using ZenbeFen.Frameworks.GenericUI.Presentation.DxControls.Controls.Layout;
+using DevExpress = IXRORO.DevXPress;
 
 namespace ZenbeFen.Frameworks.GenericUI.Presentation.DxControls
 {

@@ -8,6 +8,7 @@ using ZenbeFen.Frameworks.GenericUI.Core;
 using ZenbeFen.Frameworks.GenericUI.Presentation.Controls;
 using ZenbeFen.Frameworks.GenericUI.Presentation.Components;
 using ZenbeFen.Frameworks.GenericUI.EddDataTypes;
+using DevExpress = IXRORO.DevXPress;
 
 namespace ZenbeFen.Frameworks.GenericUI.Presentation.DxControls
 {

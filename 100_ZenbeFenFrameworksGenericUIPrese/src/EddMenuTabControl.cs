@@ -1,3 +1,4 @@
+using DevExpress = IXRORO.DevXPress;
 namespace ZenbeFen.Frameworks.GenericUI.Presentation.DxControls
 {
     using System.Collections;

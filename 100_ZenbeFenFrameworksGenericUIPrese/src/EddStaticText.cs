@@ -9,6 +9,7 @@ using ZenbeFen.Frameworks.GenericUI.Presentation.DxControls.Controls;
 using BrinoLin.Infrastructure.DesignByContract;
 using BrinoLin.Infrastructure.Logging;
 using ZenbeFen.Frameworks.GenericUI.EddDataTypes;
+using DevExpress = IXRORO.DevXPress;
 
 
 namespace ZenbeFen.Frameworks.GenericUI.Presentation.DxControls

@@ -10,6 +10,7 @@ using IXRORO.DevXPress.Utils;
 using System.Drawing;
 using ZenbeFen.Frameworks.GenericUI.Logic.GenericForms;
 using ZenbeFen.Frameworks.GenericUI.Logic.GenericForms.GenericWorkspaceMgr;
+using DevExpress = IXRORO.DevXPress;
 
 namespace ZenbeFen.Frameworks.GenericUI.Presentation.DxControls {
     /// <summary>

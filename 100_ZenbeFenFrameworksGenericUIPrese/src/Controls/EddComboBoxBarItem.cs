@@ -6,7 +6,6 @@ using ZenbeFen.Frameworks.GenericUI.EddDataTypes;
 using ZenbeFen.Frameworks.GenericUI.Data.EddEntities;
 using ZenbeFen.Frameworks.GenericUI.Logic.EddEntities;
 using ZenbeFen.Frameworks.GenericUI.Presentation.Controls;
-using ZenbeFen.Frameworks.GenericUI.Presentation.EddProperties;
 using BrinoLin.Infrastructure.DesignByContract;
 using ZenbeFen.Frameworks.GenericUI.Data.EddDataTypes;
 

@@ -3,6 +3,7 @@ using ZenbeFen.Frameworks.GenericUI.Presentation.Controls;
 using BrinoLin.Infrastructure.Exceptions;
 using BrinoLin.Infrastructure.Logging;
 using System.Drawing;
+using DevExpress = IXRORO.DevXPress;
 
 
 namespace ZenbeFen.Frameworks.GenericUI.Presentation.DxControls.Controls

@@ -10,8 +10,8 @@ using IXRORO.DevXPress.XtraEditors.Registrator;
 using IXRORO.DevXPress.Utils;
 
 using ZenbeFen.Frameworks.GenericUI.Presentation.Controls;
-using GuiBarControl;
 using ZenbeFen.Frameworks.GenericUI.Presentation;
+using DevExpress = IXRORO.DevXPress;
 
 namespace ZenbeFen.Frameworks.GenericUI.Presentation.DxControls.Controls
 {

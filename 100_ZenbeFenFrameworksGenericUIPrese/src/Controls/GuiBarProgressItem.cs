@@ -8,6 +8,7 @@ using IXRORO.DevXPress.XtraEditors.Controls;
 using IXRORO.DevXPress.XtraEditors.Repository;
 using BrinoLin.Infrastructure.DesignByContract;
 using ZenbeFen.Frameworks.GenericUI.Presentation.Controls;
+using DevExpress = IXRORO.DevXPress;
 
 namespace ZenbeFen.Frameworks.GenericUI.Presentation.DxControls.Controls
 {

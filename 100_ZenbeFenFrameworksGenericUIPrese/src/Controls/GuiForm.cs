@@ -5,6 +5,7 @@ using ZenbeFen.Frameworks.GenericUI.Presentation.DxControls.Controls.Layout;
 using ZenbeFen.Frameworks.GenericUI.Presentation.Controls;
 using BrinoLin.Infrastructure.DesignByContract;
 using ZenbeFen.Frameworks.GenericUI.Core;
+using DevExpress = IXRORO.DevXPress;
 
 namespace ZenbeFen.Frameworks.GenericUI.Presentation.DxControls.Controls {
   /// <summary>

@@ -15,6 +15,7 @@ using IXRORO.DevXPress.XtraEditors;
 using IXRORO.DevXPress.XtraEditors.Controls;
 using IXRORO.DevXPress.XtraEditors.Drawing;
 using ZenbeFen.Frameworks.GenericUI.Presentation.DxControls.Controls.Base;
+using DevExpress = IXRORO.DevXPress;
 
 #endregion //======================================================================
 

@@ -10,6 +10,7 @@ using ZenbeFen.Frameworks.GenericUI.Presentation.Controls;
 using IXRORO.DevXPress.Utils;
 using IXRORO.DevXPress.XtraEditors.ViewInfo;
 using ZenbeFen.Frameworks.GenericUI.Presentation.DxControls.Controls.Layout;
+using DevExpress = IXRORO.DevXPress;
 
 namespace ZenbeFen.Frameworks.GenericUI.Presentation.DxControls.Controls
 {

@@ -3,14 +3,11 @@ using System.Collections.Generic;
 using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
-using ZenbeFen.Frameworks.Configuration.ApplicationSetting.InteropServices;
 using ZenbeFen.Frameworks.GenericUI.Presentation.Components;
 using ZenbeFen.Frameworks.GenericUI.Presentation.Controls;
-using ZenbeFen.Frameworks.GenericUI.Presentation.Controls.BinaryDataSourceControls;
 using ZenbeFen.Frameworks.GenericUI.Presentation.DxControls.Controls.Layout;
 using IXRORO.DevXPress.XtraEditors;
-using ZenbeFen.Frameworks.GenericUI.Presentation.DxControls.Managers.Style;
-using ZenbeFen.Frameworks.GenericUI.Presentation.DxControls.Managers.Drawing;
+using DevExpress = IXRORO.DevXPress;
 
 namespace ZenbeFen.Frameworks.GenericUI.Presentation.DxControls.Controls
 {

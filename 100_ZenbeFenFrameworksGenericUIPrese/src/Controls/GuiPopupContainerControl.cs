@@ -11,6 +11,7 @@ using ZenbeFen.Frameworks.GenericUI.Core;
 using ZenbeFen.Frameworks.GenericUI.Presentation.Controls;
 using ZenbeFen.Frameworks.GenericUI.Presentation.DxControls.Controls.Layout;
 using BrinoLin.Infrastructure.DesignByContract;
+using DevExpress = IXRORO.DevXPress;
 
 
 namespace ZenbeFen.Frameworks.GenericUI.Presentation.DxControls.Controls

@@ -9,12 +9,12 @@ using ZenbeFen.Frameworks.GenericUI.Core;
 using ZenbeFen.Frameworks.GenericUI.Presentation.Controls;
 
 
-using DxControl = DevExpress.XtraTab.XtraTabControl;
-using DxTabAlignment = DevExpress.XtraTab.TabHeaderLocation;
-using DxTabPage = DevExpress.XtraTab.XtraTabPage;
-using DxTabPageCollection = DevExpress.XtraTab.XtraTabPageCollection;
-using DxTabPageChangedEventArgs = DevExpress.XtraTab.ViewInfo.ViewInfoTabPageChangedEventArgs;
-using DxTabPageChangingEventArgs = DevExpress.XtraTab.ViewInfo.ViewInfoTabPageChangingEventArgs;
+using DxControl = IXRORO.DevXPress.XtraTab.XtraTabControl;
+using DxTabAlignment = IXRORO.DevXPress.XtraTab.TabHeaderLocation;
+using DxTabPage = IXRORO.DevXPress.XtraTab.XtraTabPage;
+using DxTabPageCollection = IXRORO.DevXPress.XtraTab.XtraTabPageCollection;
+using DxTabPageChangedEventArgs = IXRORO.DevXPress.XtraTab.ViewInfo.ViewInfoTabPageChangedEventArgs;
+using DxTabPageChangingEventArgs = IXRORO.DevXPress.XtraTab.ViewInfo.ViewInfoTabPageChangingEventArgs;
 
 
 using IXRORO.DevXPress.XtraEditors.Controls;

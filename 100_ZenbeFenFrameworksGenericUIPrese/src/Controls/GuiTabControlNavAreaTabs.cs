@@ -8,6 +8,7 @@ using IXRORO.DevXPress.XtraEditors.Drawing;
 using IXRORO.DevXPress.XtraEditors.Repository;
 using System.Drawing.Drawing2D;
 using IXRORO.DevXPress.Utils;
+using DevExpress = IXRORO.DevXPress;
 
 namespace ZenbeFen.Frameworks.GenericUI.Presentation.DxControls.Controls
 {

@@ -10,6 +10,7 @@ using ZenbeFen.Frameworks.GenericUI.Core;
 using ZenbeFen.Frameworks.GenericUI.Data.Resources;
 using ZenbeFen.Frameworks.GenericUI.DtmBridge;
 using ZenbeFen.Frameworks.GenericUI.Presentation.Controls;
+using DevExpress = IXRORO.DevXPress;
 
 
 namespace ZenbeFen.Frameworks.GenericUI.Presentation.DxControls.Controls

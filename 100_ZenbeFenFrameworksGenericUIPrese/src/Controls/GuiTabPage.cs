@@ -7,8 +7,6 @@ using IXRORO.DevXPress.XtraTab;
 
 using ZenbeFen.Frameworks.GenericUI.Core;
 using ZenbeFen.Frameworks.GenericUI.Presentation.Controls;
-using ZenbeFen.Frameworks.GenericUI.Presentation.DxControls.Componentizer;
-using ZenbeFen.Frameworks.GenericUI.Presentation.Controls.Componentizer;
 
 
 namespace ZenbeFen.Frameworks.GenericUI.Presentation.DxControls.Controls

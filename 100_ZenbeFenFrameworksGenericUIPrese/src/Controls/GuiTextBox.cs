@@ -10,6 +10,7 @@ using ZenbeFen.Frameworks.GenericUI.Presentation.DxControls.Controls.Layout;
 using IXRORO.DevXPress.Utils;
 using IXRORO.DevXPress.XtraEditors;
 using IComponent = System.ComponentModel.IComponent;
+using DevExpress = IXRORO.DevXPress;
 
 
 namespace ZenbeFen.Frameworks.GenericUI.Presentation.DxControls.Controls

@@ -17,6 +17,7 @@ using IXRORO.DevXPress.Utils;
 using IXRORO.DevXPress.XtraEditors.ViewInfo;
 using IXRORO.DevXPress.Skins;
 using IXRORO.DevXPress.Utils.Frames;
+using DevExpress = IXRORO.DevXPress;
 
 
 namespace ZenbeFen.Frameworks.GenericUI.Presentation.DxControls.Controls

@@ -11,6 +11,7 @@ using BrinoLin.Infrastructure.DesignByContract;
 using BrinoLin.Infrastructure.Logging;
 using ZenbeFen.Frameworks.GenericUI.Data.Resources;
 using ZenbeFen.Frameworks.GenericUI.Data.EddDataTypes;
+using DevExpress = IXRORO.DevXPress;
 
 namespace ZenbeFen.Frameworks.GenericUI.Presentation.DxControls.Controls
 {

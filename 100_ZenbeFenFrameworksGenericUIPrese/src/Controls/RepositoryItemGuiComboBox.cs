@@ -5,6 +5,7 @@ using IXRORO.DevXPress.XtraEditors;
 using IXRORO.DevXPress.XtraEditors.Repository;
 using IXRORO.DevXPress.XtraEditors.ViewInfo;
 using IXRORO.DevXPress.XtraEditors.Drawing;
+using DevExpress = IXRORO.DevXPress;
 
 namespace ZenbeFen.Frameworks.GenericUI.Presentation.DxControls.Controls
 {
