@@ -1,6 +1,6 @@
 // Stand-in for LabelControl of the control suite, which no registry serves: a label; where its appearance says
 // so, its text is aligned and wrapped as the text options give it; its auto size mode fits its width or height
-// to its text.
+// to its text. Its tool tip is shown by the tool tip controller it names.
 using System.Drawing;
 using System.Windows.Forms;
 using IXRORO.DevXPress.Utils;
@@ -9,6 +9,8 @@ namespace IXRORO.DevXPress.XtraEditors
 {
     public class LabelControl : Label
     {
+        private string toolTip;
+        private ToolTipController toolTipController;
         private LabelAutoSizeMode autoSizeMode;
 
         /// <summary>Horizontal: the label takes the width of its text; Vertical: it keeps its width and
@@ -44,6 +46,18 @@ namespace IXRORO.DevXPress.XtraEditors
         }
 
         public AppearanceObject Appearance { get; } = new AppearanceObject();
+
+        public string ToolTip
+        {
+            get { return toolTip; }
+            set { toolTip = value; toolTipController?.SetToolTip(this, value); }
+        }
+
+        public ToolTipController ToolTipController
+        {
+            get { return toolTipController; }
+            set { toolTipController = value; toolTipController?.SetToolTip(this, toolTip); }
+        }
 
         protected override void OnLayout(LayoutEventArgs levent)
         {
