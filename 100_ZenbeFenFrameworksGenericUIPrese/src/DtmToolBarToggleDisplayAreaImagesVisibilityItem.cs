@@ -36,7 +36,7 @@ namespace ZenbeFen.Frameworks.GenericUI.Presentation.DxControls
             DbC.RequireParameterNotNull(this, dtmBridge);
             // A check button whose Checked state is the visibility flag. It starts checked,
             // meaning images are shown.
-            ButtonStyle = GuiBarButtonStyle.Check;
+            ButtonStyle = GuiBarButtonStyle.CheckButton;
             Checked = true;
             _DtmBridge = dtmBridge;
 

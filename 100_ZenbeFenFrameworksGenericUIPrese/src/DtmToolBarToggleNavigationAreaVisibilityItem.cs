@@ -35,7 +35,7 @@ namespace ZenbeFen.Frameworks.GenericUI.Presentation.DxControls
             DbC.RequireParameterNotNull(this, dtmBridge);
 			// A check button whose Checked state is the visibility flag. It starts checked,
 			// meaning the panel is shown.
-			ButtonStyle = GuiBarButtonStyle.Check;
+			ButtonStyle = GuiBarButtonStyle.CheckButton;
 			Checked = true;
 			_DtmBridge = dtmBridge;
 

@@ -12,5 +12,7 @@ namespace ZenbeFen.Frameworks.GenericUI.Presentation.Controls
 
 		bool AutoSize { get; set; }
 
+		GuiDialogResult DialogResult { get; set; }
+
 	}
 }

@@ -7,5 +7,6 @@ namespace ZenbeFen.Frameworks.GenericUI.Presentation.Controls
 	/// </summary>
 	public interface IGuiTabControl : IGuiContainer
 	{
+		IGuiTabPageCollection TabPages { get; }
 	}
 }
