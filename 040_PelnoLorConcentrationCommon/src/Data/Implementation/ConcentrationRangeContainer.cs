@@ -200,21 +200,19 @@ namespace PelnoLor.Concentration.Common.Data.Implementation
         }
 
         /// <summary>
-        /// Reads what <see cref="WriteXml"/> writes. Elements written before the range container
-        /// (the data table of the module container) are stepped over.
+        /// Reads what <see cref="WriteXml"/> writes. What the module container writes before the
+        /// range container (its start and its data table) is read past.
         /// </summary>
         public void ReadXml(XmlReader reader)
         {
             Log.Info(this, "MethodEnter: ReadXml");
-            reader.MoveToContent();
-            while (reader.NodeType == XmlNodeType.Element && reader.Name != "ConcentrationRangeContainer")
-                reader.Skip();
+            if (reader.NodeType != XmlNodeType.Element || reader.Name != "ConcentrationRangeContainer")
+                reader.ReadToFollowing("ConcentrationRangeContainer");
             reader.ReadStartElement("ConcentrationRangeContainer");
             foreach (DoubleData value in new[] { this.minConcItem, this.maxConcItem, this.minTempItem, this.maxTempItem, this.minDensityItem, this.maxDensityItem, this.pressure })
             {
                 reader.MoveToContent();
                 value.ReadXml(reader);
-                reader.Read();
             }
             foreach (ComboBoxDataAndSelectionContainer selection in new[] { this.concentrationUnit, this.temperatureUnit, this.densityUnit, this.pressureUnit, this.row, this.column, this.data })
             {

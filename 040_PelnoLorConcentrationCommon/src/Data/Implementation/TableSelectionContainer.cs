@@ -150,8 +150,10 @@ namespace PelnoLor.Concentration.Common.Data.Implementation
             if (reader.Name == "TableSelectionContainer") { reader.ReadStartElement("TableSelectionContainer"); }
             // Only the input format is restored here; worksheets and the format-ok flag keep the
             // values set by the constructor. The wrapper start tag is consumed only when the
-            // reader sits on it, so a reader already positioned inside it is also accepted.
+            // reader sits on it, so a reader already positioned inside it is also accepted; its
+            // end tag is read past, as the sibling containers do.
             this.InputFormat.ReadXml(reader);
+            reader.ReadEndElement();
         }
 
         public void WriteXml(XmlWriter writer)

@@ -304,6 +304,10 @@ namespace PelnoLor.Base.Common.Data.Types.Implementation
                         selection.ReadXml(reader);
                     }
                 } while (reader.Name != "ComboBoxDataAndSelectionContainer");
+
+                // Steps past the end element, so containers written one after another are read
+                // one after another.
+                reader.ReadEndElement();
             }
         }
 

@@ -63,7 +63,7 @@ namespace PelnoLor.Base.Common.Data.Types.Implementation.Datum
       public override void ReadXml(XmlReader reader)
       {
       // Only a reader positioned on a DoubleData element is read; otherwise nothing changes, and
-      // the reader is never advanced here.
+      // the reader is not advanced.
       if (reader.Name.Equals("DoubleData"))
       {
         this.ReferenceId = reader.GetAttribute("ReferenceID");
@@ -91,6 +91,11 @@ namespace PelnoLor.Base.Common.Data.Types.Implementation.Datum
           }
           
         }
+        // Steps past the element, as StringData does, so values written one after another are
+        // read one after another.
+        reader.Read();
+        if (reader.NodeType == XmlNodeType.EndElement && reader.Name == "DoubleData")
+          reader.ReadEndElement();
       }
       }
 
