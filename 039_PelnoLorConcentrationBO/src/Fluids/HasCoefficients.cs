@@ -1,3 +1,4 @@
+using BrinoLin.Infrastructure.Logging;
 using IXRORO.Common;
 
 namespace PelnoLor.Concentration.BO.Fluids
@@ -8,10 +9,10 @@ namespace PelnoLor.Concentration.BO.Fluids
     /// </summary>
     public abstract class HasCoefficients : BaseDensity
     {
-        protected HasCoefficients(double minTemperature, double maxTemperature, double minConcentrationValues,
-            double maxConcentrationValues)
+        protected HasCoefficients(double min_temp, double max_temp, double min_conc,
+            double max_conc)
             : base(
-                minTemperature, maxTemperature, minConcentrationValues, maxConcentrationValues)
+                min_temp, max_temp, min_conc, max_conc)
         {
         }
 
@@ -20,7 +21,7 @@ namespace PelnoLor.Concentration.BO.Fluids
         public override void CalculationDensity(double[] temperature, double[] concentration,
                                                 double mineralContentWater, double pressure)
         {
-            PCSW.Log.Info(this, "MethodEnter: CalculationDensity");
+            Log.Info(this, "MethodEnter: CalculationDensity");
             // Parts per million turned into a factor applied to the whole mixture density, not
             // only to the water share.
             mineralContent = 1 + mineralContentWater/1000000;
