@@ -1,3 +1,4 @@
+using PelnoLor.BaseLib.GBO.Prinitng;
 using System;
 using System.Text;
 
@@ -64,9 +65,9 @@ namespace PelnoLor.Concentration.BO.Printing
 			_Columns = new System.Collections.ArrayList();
 			// Column widths 30, 8 and 8 with left, centre and left alignment are the same as in
 			// ParameterPrintTable, so both tables line up.
-			_Columns.Add(new TableColumn(30, false, 0, 0, false, TableColumnAlignment.TCA_LEFT));
-			_Columns.Add(new TableColumn(8, false, 0, 0, false, TableColumnAlignment.TCA_CENTER));
-			_Columns.Add(new TableColumn(8, false, 0, 0, false, TableColumnAlignment.TCA_LEFT));
+			_Columns.Add(new TableColumn(30, false, 0, 0, false, TableColumnAlignment.Left));
+			_Columns.Add(new TableColumn(8, false, 0, 0, false, TableColumnAlignment.Center));
+			_Columns.Add(new TableColumn(8, false, 0, 0, false, TableColumnAlignment.Left));
 
 			_Rows = new System.Collections.ArrayList();
 			TableRow row = new TableRow(false);

@@ -1,3 +1,4 @@
+using PelnoLor.BaseLib.GBO.Prinitng;
 using System.Text;
 
 using PelnoLor.Concentration.Common.Data.Implementation;
@@ -63,9 +64,9 @@ namespace PelnoLor.Concentration.BO.Printing
 			DbC.Require(this, myCoeffsDevice.Length == 12, @"Insufficient amount of coefficients for printing in Concentration.");
 
 			_Columns = new System.Collections.ArrayList();
-            _Columns.Add(new TableColumn(30, false, 0, 0, false, TableColumnAlignment.TCA_LEFT));
-            _Columns.Add(new TableColumn(8, false, 0, 0, false, TableColumnAlignment.TCA_CENTER));
-            _Columns.Add(new TableColumn(8, false, 0, 0, false, TableColumnAlignment.TCA_LEFT));
+            _Columns.Add(new TableColumn(30, false, 0, 0, false, TableColumnAlignment.Left));
+            _Columns.Add(new TableColumn(8, false, 0, 0, false, TableColumnAlignment.Center));
+            _Columns.Add(new TableColumn(8, false, 0, 0, false, TableColumnAlignment.Left));
             _Rows = new System.Collections.ArrayList();
 			// Rows follow the array order: indices 0 to 4 are A0 to A4, 5 to 7 are B1 to B3, 8 to
 			// 11 are D1 to D4.

@@ -55,7 +55,7 @@ namespace PelnoLor.Concentration.BO.Printing
       // The first parameter selects the kind of job and must be a LocalizedString.
       DbC.Require( this, parameter[0] is LocalizedString, "The first parameter element must be a string." );
 
-      OCPBase.Interface.Printing.IPrintJobBase result = null;
+      PelnoLor.BaseLib.GBO.Interfaces.Printing.IPrintJobBase result = null;
 
       // The job is created only for the root label; any other label returns null, which the base
       // must handle.

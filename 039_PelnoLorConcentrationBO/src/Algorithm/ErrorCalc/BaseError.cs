@@ -460,8 +460,8 @@ namespace PelnoLor.Concentration.BO.Algorithm.ErrorCalc
                     // Each term is the absolute value of uncertainty times derivative, summed;
                     // e.g. errorDensity 0.001 with derivative 2 and errorTemp 0.1 with derivative
                     // 0.05 gives 0.002 + 0.005 = 0.007.
-                    sensorError = Math.Sqrt((double)Helper.Expo((this.sensor.errorDensity * this.derivationDensityValues[i]), 2)) +
-                        Math.Sqrt((double)Helper.Expo((this.sensor.errorTemp * this.derivationTempValues[i]), 2));
+                    sensorError = Math.Sqrt((double)Helper.Expo(((decimal)this.sensor.errorDensity * this.derivationDensityValues[i]), 2)) +
+                        Math.Sqrt((double)Helper.Expo(((decimal)this.sensor.errorTemp * this.derivationTempValues[i]), 2));
 
                     percentError = (float)(sensorError * 100);
                     // Relative band divides by the measured concentration; a zero concentration

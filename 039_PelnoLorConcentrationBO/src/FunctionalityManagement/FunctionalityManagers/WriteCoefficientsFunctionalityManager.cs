@@ -144,7 +144,7 @@ namespace PelnoLor.Concentration.BO.FunctionalityManagement.FunctionalityManager
                     UserMessage(container, PelnoLorEnvironment.ResourceManager
                                                .GetString(Resources.ConcentrationBOResources.Presentation.ErrorMessages
                                                                     .SaveLoad.WritingToDeviceComplete
-                                               ), BoIncidentSeverity.OK);
+                                               ), BoIncidentSeverity.Success);
                     // This runs only on the success path. The error path calls CancelAction
                     // instead.
                     SetUnitDependentControlsEnabled(container);
