@@ -49,7 +49,7 @@ namespace PelnoLor.Concentration.BO.FunctionalityManagement.FunctionalityManager
             // Fluid-based calculation checks entered limits against the chosen fluid's definition;
             // any other calculation base uses NaturalLimit instead. The table calculation button's
             // enabled state is refreshed on that path only.
-            if ((CalcTypes)container.ComboboxDatas.CalculationBase.Selection.BoxedValue == CalcTypes.Fluid)
+            if ((CalcTypes)container.ComboboxDatas.CalculationBase.Selection.BoxedValue == CalcTypes.Fluids)
             {
                 Hashtable fluids = StaticFunctionalityHelper.GetFluids();
                 fluidDensity = fluids[selectedFluid] as BaseDensity;
@@ -249,7 +249,7 @@ namespace PelnoLor.Concentration.BO.FunctionalityManagement.FunctionalityManager
             //because there is no density file yet, set density limits to these values (future: maybe density file bigger range?)
             if (0 > newValue)
             {
-                UserMessage(container, MessageControl.NotInFluidDefinitionValue, BoIncidentSeverity.Info);
+                PelnoLorEnvironment.UserMessages.UserMessage(container, MessageControl.NotInFluidDefinitionValue, BoIncidentSeverity.Info);
                 double temp = (double)container.Range.MinDensityItem.BoxedValue;
                 container.Range.MinDensityItem.SetValue(newValue);
                 WriteContainerRequest(container, null);
@@ -258,7 +258,7 @@ namespace PelnoLor.Concentration.BO.FunctionalityManagement.FunctionalityManager
             else
                 if (newValue > oldValue)
                 {
-                    UserMessage(container, MessageControl.MinBiggerMax, BoIncidentSeverity.Info);
+                    PelnoLorEnvironment.UserMessages.UserMessage(container, MessageControl.MinBiggerMax, BoIncidentSeverity.Info);
                     double temp = (double)container.Range.MinDensityItem.BoxedValue;
                     container.Range.MinDensityItem.SetValue(newValue);
                     WriteContainerRequest(container, null);
@@ -280,7 +280,7 @@ namespace PelnoLor.Concentration.BO.FunctionalityManagement.FunctionalityManager
             //because there is no density file yet, set density limits to these values (future: maybe density file bigger range?)
             if (100000000 < newValue)
             {
-                UserMessage(container, MessageControl.NotInFluidDefinitionValue, BoIncidentSeverity.Info);
+                PelnoLorEnvironment.UserMessages.UserMessage(container, MessageControl.NotInFluidDefinitionValue, BoIncidentSeverity.Info);
                 double temp = (double)container.Range.MaxDensityItem.BoxedValue;
                 container.Range.MaxDensityItem.SetValue(newValue);
                 WriteContainerRequest(container, null);
@@ -289,7 +289,7 @@ namespace PelnoLor.Concentration.BO.FunctionalityManagement.FunctionalityManager
             else
                 if (newValue < oldValue)
                 {
-                    UserMessage(container, MessageControl.MinBiggerMax, BoIncidentSeverity.Info);
+                    PelnoLorEnvironment.UserMessages.UserMessage(container, MessageControl.MinBiggerMax, BoIncidentSeverity.Info);
                     double temp = (double)container.Range.MaxDensityItem.BoxedValue;
                     container.Range.MaxDensityItem.SetValue(newValue);
                     WriteContainerRequest(container, null);
@@ -313,7 +313,7 @@ namespace PelnoLor.Concentration.BO.FunctionalityManagement.FunctionalityManager
             // NotInFluidDefinitionValue.
             if (fluidDensity.minTemperature > newValue)
             {
-                UserMessage(container, MessageControl.NotInFluidDefinitionValue, BoIncidentSeverity.Info);
+                PelnoLorEnvironment.UserMessages.UserMessage(container, MessageControl.NotInFluidDefinitionValue, BoIncidentSeverity.Info);
                 // The previous minimum is kept so it can be restored after the rejected value has
                 // been sent back with the message.
                 double temp = (double)container.Range.MinTempItem.BoxedValue;
@@ -325,7 +325,7 @@ namespace PelnoLor.Concentration.BO.FunctionalityManagement.FunctionalityManager
             else
                 if (newValue > oldValue)
                 {
-                    UserMessage(container, MessageControl.MinBiggerMax, BoIncidentSeverity.Info);
+                    PelnoLorEnvironment.UserMessages.UserMessage(container, MessageControl.MinBiggerMax, BoIncidentSeverity.Info);
                     double temp = (double)container.Range.MinTempItem.BoxedValue;
                     container.Range.MinTempItem.SetValue(newValue);
                     WriteContainerRequest(container, null);
@@ -348,7 +348,7 @@ namespace PelnoLor.Concentration.BO.FunctionalityManagement.FunctionalityManager
             // shown per edit.
             if (fluidDensity.maxConcentrationValues < newValue)
             {
-                UserMessage(container, MessageControl.NotInFluidDefinitionValue, BoIncidentSeverity.Info);
+                PelnoLorEnvironment.UserMessages.UserMessage(container, MessageControl.NotInFluidDefinitionValue, BoIncidentSeverity.Info);
                 double temp = (double)container.Range.MaxConcItem.BoxedValue;
                 container.Range.MaxConcItem.SetValue(newValue);
                 WriteContainerRequest(container, null);
@@ -358,7 +358,7 @@ namespace PelnoLor.Concentration.BO.FunctionalityManagement.FunctionalityManager
             else
                 if (newValue < oldValue)
                 {
-                    UserMessage(container, MessageControl.MinBiggerMax, BoIncidentSeverity.Info);
+                    PelnoLorEnvironment.UserMessages.UserMessage(container, MessageControl.MinBiggerMax, BoIncidentSeverity.Info);
                     double temp = (double)container.Range.MaxConcItem.BoxedValue;
                     container.Range.MaxConcItem.SetValue(newValue);
                     WriteContainerRequest(container, null);
@@ -379,7 +379,7 @@ namespace PelnoLor.Concentration.BO.FunctionalityManagement.FunctionalityManager
             double newValue = (double)requestParameters.BoxedValue;
             if (fluidDensity.minConcentrationValues > newValue)
             {
-                UserMessage(container, MessageControl.NotInFluidDefinitionValue, BoIncidentSeverity.Info);
+                PelnoLorEnvironment.UserMessages.UserMessage(container, MessageControl.NotInFluidDefinitionValue, BoIncidentSeverity.Info);
                 double temp = (double)container.Range.MinConcItem.BoxedValue;
                 container.Range.MinConcItem.SetValue(newValue);
                 WriteContainerRequest(container, null);
@@ -389,7 +389,7 @@ namespace PelnoLor.Concentration.BO.FunctionalityManagement.FunctionalityManager
             else
                 if (newValue > oldValue)
                 {
-                    UserMessage(container, MessageControl.MinBiggerMax, BoIncidentSeverity.Info);
+                    PelnoLorEnvironment.UserMessages.UserMessage(container, MessageControl.MinBiggerMax, BoIncidentSeverity.Info);
                     double temp = (double)container.Range.MinConcItem.BoxedValue;
                     container.Range.MinConcItem.SetValue(newValue);
                     WriteContainerRequest(container, null);
@@ -413,7 +413,7 @@ namespace PelnoLor.Concentration.BO.FunctionalityManagement.FunctionalityManager
 
             if (fluidDensity.maxTemperature < newValue)
             {
-                UserMessage(container, MessageControl.NotInFluidDefinitionValue, BoIncidentSeverity.Info);
+                PelnoLorEnvironment.UserMessages.UserMessage(container, MessageControl.NotInFluidDefinitionValue, BoIncidentSeverity.Info);
                 double temp = (double)container.Range.MaxTempItem.BoxedValue;
                 container.Range.MaxTempItem.SetValue(newValue);
                 WriteContainerRequest(container, null);
@@ -424,7 +424,7 @@ namespace PelnoLor.Concentration.BO.FunctionalityManagement.FunctionalityManager
                 {
                     // The temperature maximum reports MaxSmallerMin here, while the other maximum
                     // setters report MinBiggerMax.
-                    UserMessage(container, MessageControl.MaxSmallerMin, BoIncidentSeverity.Info);
+                    PelnoLorEnvironment.UserMessages.UserMessage(container, MessageControl.MaxSmallerMin, BoIncidentSeverity.Info);
                     double temp = (double)container.Range.MaxTempItem.BoxedValue;
                     container.Range.MaxTempItem.SetValue(newValue);
                     WriteContainerRequest(container, null);
@@ -442,7 +442,7 @@ namespace PelnoLor.Concentration.BO.FunctionalityManagement.FunctionalityManager
         private void SetTableOperatingUnits(ConcentrationDataContainer container, BoRefRequestParameters requestParameters)
         {
             Log.Info(this, "MethodEnter: SetTableOperatingUnits");
-            if ((CalcTypes)container.ComboboxDatas.CalculationBase.Selection.BoxedValue != CalcTypes.Fluid)
+            if ((CalcTypes)container.ComboboxDatas.CalculationBase.Selection.BoxedValue != CalcTypes.Fluids)
                 do
                 {
                     switch (requestParameters.DataReferences)

@@ -112,7 +112,7 @@ namespace PelnoLor.Concentration.BO.FunctionalityManagement.FunctionalityManager
                     // written back.
                     if (container != null)
                     {
-                        UserMessage(container, ConcentrationBOResources.Presentation.ErrorMessages.MessageControl.ExcelImportNotSuccessful, BoIncidentSeverity.Standard, this.fileName);
+                        PelnoLorEnvironment.UserMessages.UserMessage(container, ConcentrationBOResources.Presentation.ErrorMessages.MessageControl.ExcelImportNotSuccessful, BoIncidentSeverity.Standard, this.fileName);
                         CurrentSo.SetResult(BrinoLinException.Success);
                         WriteContainerRequest(container, "SendServiceObjectBack");
                     }
@@ -133,11 +133,11 @@ namespace PelnoLor.Concentration.BO.FunctionalityManagement.FunctionalityManager
                 try
                 {
                     ExcelExport.Export(table, parameter.BoxedValue.ToString(), table.TableName);
-                    UserMessage(container, ConcentrationBOResources.Presentation.ErrorMessages.SaveLoad.SaveSuccessful, BoIncidentSeverity.Standard, this.fileName);
+                    PelnoLorEnvironment.UserMessages.UserMessage(container, ConcentrationBOResources.Presentation.ErrorMessages.SaveLoad.SaveSuccessful, BoIncidentSeverity.Standard, this.fileName);
                 }
                 catch (Exception ex)
                 {
-                    UserMessage(container, ConcentrationBOResources.Presentation.ErrorMessages.SaveLoad.SaveNotSuccessful, BoIncidentSeverity.Warning, " " + this.fileName + " " + ex.Message);
+                    PelnoLorEnvironment.UserMessages.UserMessage(container, ConcentrationBOResources.Presentation.ErrorMessages.SaveLoad.SaveNotSuccessful, BoIncidentSeverity.Warning, " " + this.fileName + " " + ex.Message);
                 }
 
                 CurrentSo.SetResult(BrinoLinException.Success);
@@ -159,7 +159,7 @@ namespace PelnoLor.Concentration.BO.FunctionalityManagement.FunctionalityManager
             //do initialisation
             if (InitializeExcelReaderConfiguration(container, out success))
             {
-                UserMessage(container, ConcentrationBOResources.Presentation.ErrorMessages.MessageControl.ExcelImportSuccessful, BoIncidentSeverity.Standard, this.fileName);
+                PelnoLorEnvironment.UserMessages.UserMessage(container, ConcentrationBOResources.Presentation.ErrorMessages.MessageControl.ExcelImportSuccessful, BoIncidentSeverity.Standard, this.fileName);
                 StaticFunctionalityHelper.CheckAreaFromTabLiquidProperties(container, true);
                 StaticFunctionalityHelper.SetRangeWithtripleDataPoints(container);
 
@@ -178,7 +178,7 @@ namespace PelnoLor.Concentration.BO.FunctionalityManagement.FunctionalityManager
                 {
                     //NOTE: Sheet in Excel could be NullOrEmpty or wrong. User can define with dialog the right sheet. 
                     //      Therefore the incident "ExcelImportNotSuccessful" should not be visualized when opening another message is going to be shown.
-                    UserMessage(container, ConcentrationBOResources.Presentation.ErrorMessages.MessageControl.ExcelImportNotSuccessful, BoIncidentSeverity.Warning, this.fileName);
+                    PelnoLorEnvironment.UserMessages.UserMessage(container, ConcentrationBOResources.Presentation.ErrorMessages.MessageControl.ExcelImportNotSuccessful, BoIncidentSeverity.Warning, this.fileName);
                 }
 
                 PelnoLorEnvironment.AreaManager.SetAreaEnabledProperty("Export", false);
@@ -283,7 +283,7 @@ namespace PelnoLor.Concentration.BO.FunctionalityManagement.FunctionalityManager
                         if (!excelReader.ValidateSheetName(sheet))
                         {
                             errorWasHandled = true;
-                            UserMessage(container, ConcentrationBOResources.Presentation.ErrorMessages.MessageControl.ExcelSheetNameInvalid, BoIncidentSeverity.Error, sheet);
+                            PelnoLorEnvironment.UserMessages.UserMessage(container, ConcentrationBOResources.Presentation.ErrorMessages.MessageControl.ExcelSheetNameInvalid, BoIncidentSeverity.Error, sheet);
                             break;
                         }
 
@@ -349,7 +349,7 @@ namespace PelnoLor.Concentration.BO.FunctionalityManagement.FunctionalityManager
             }
             catch (OleDbException exOleDb)
             {
-                UserMessage(container, exOleDb.Message, BoIncidentSeverity.Error);
+                PelnoLorEnvironment.UserMessages.UserMessage(container, exOleDb.Message, BoIncidentSeverity.Error);
                 CurrentSo.SetResult(BrinoLinException.Success);
                 WriteContainerRequest(container, "SendServiceObjectBack");
             }

@@ -76,12 +76,12 @@ namespace PelnoLor.Concentration.BO.FunctionalityManagement.FunctionalityManager
                     if (isEverythingSaved)
                     {
                         Log.Info(this, "Saving was succesfull");
-                        UserMessage(container, ConcentrationBOResources.Presentation.ErrorMessages.SaveLoad.SaveSuccessful, BoIncidentSeverity.Info, _knownFile);
+                        PelnoLorEnvironment.UserMessages.UserMessage(container, ConcentrationBOResources.Presentation.ErrorMessages.SaveLoad.SaveSuccessful, BoIncidentSeverity.Info, _knownFile);
                     }
                     else
                     {
                         Log.Error(this, "Saving was not succesfull");
-                        UserMessage(container, ConcentrationBOResources.Presentation.ErrorMessages.SaveLoad.SaveNotSuccessful, BoIncidentSeverity.Warning, requestParameters.BoxedValue.ToString());
+                        PelnoLorEnvironment.UserMessages.UserMessage(container, ConcentrationBOResources.Presentation.ErrorMessages.SaveLoad.SaveNotSuccessful, BoIncidentSeverity.Warning, requestParameters.BoxedValue.ToString());
                     }
                     WriteContainerRequest(container, ConcentrationBOResources.Presentation.EventNames.SendServiceObjectBack);
                     break;
@@ -151,13 +151,13 @@ namespace PelnoLor.Concentration.BO.FunctionalityManagement.FunctionalityManager
                         container.AreasList = PelnoLorEnvironment.AreaManager.AreaContainer.Clone() as IAreaContainerList;
                         container.AreasList.IsDirty = true;
 
-                        UserMessage(container, ConcentrationBOResources.Presentation.ErrorMessages.SaveLoad.LoadSuccessful, BoIncidentSeverity.Info, _knownFile);
+                        PelnoLorEnvironment.UserMessages.UserMessage(container, ConcentrationBOResources.Presentation.ErrorMessages.SaveLoad.LoadSuccessful, BoIncidentSeverity.Info, _knownFile);
                         SetEnabledState(container);
                     }
                     else
                     {
                         Log.Error(this, "Loading was not successful");
-                        UserMessage(container, ConcentrationBOResources.Presentation.ErrorMessages.SaveLoad.LoadNotSuccessful, BoIncidentSeverity.Warning, requestParameters.BoxedValue.ToString());
+                        PelnoLorEnvironment.UserMessages.UserMessage(container, ConcentrationBOResources.Presentation.ErrorMessages.SaveLoad.LoadNotSuccessful, BoIncidentSeverity.Warning, requestParameters.BoxedValue.ToString());
                     }
 
                     WriteContainerRequest(container, ConcentrationBOResources.Presentation.EventNames.SendServiceObjectBack);
@@ -197,12 +197,12 @@ namespace PelnoLor.Concentration.BO.FunctionalityManagement.FunctionalityManager
             if (isEverythingSaved)
             {
                 Log.Info(this, "Saving was successful");
-                UserMessage(container, ConcentrationBOResources.Presentation.ErrorMessages.SaveLoad.SaveSuccessful, BoIncidentSeverity.Info, _knownFile);
+                PelnoLorEnvironment.UserMessages.UserMessage(container, ConcentrationBOResources.Presentation.ErrorMessages.SaveLoad.SaveSuccessful, BoIncidentSeverity.Info, _knownFile);
             }
             else
             {
                 Log.Error(this, "Saving was not successful");
-                UserMessage(container, ConcentrationBOResources.Presentation.ErrorMessages.SaveLoad.SaveNotSuccessful, BoIncidentSeverity.Warning, _knownFile);
+                PelnoLorEnvironment.UserMessages.UserMessage(container, ConcentrationBOResources.Presentation.ErrorMessages.SaveLoad.SaveNotSuccessful, BoIncidentSeverity.Warning, _knownFile);
             }
 
             WriteContainerRequest(container, ConcentrationBOResources.Presentation.EventNames.SendServiceObjectBack);

@@ -91,7 +91,7 @@ namespace PelnoLor.Concentration.BO.FunctionalityManagement.FunctionalityManager
         int minAdditionalRows = 1;
 
         // No fine tuning
-        if ((CalcTypes)container.ComboboxDatas.CalculationBase.Selection.BoxedValue != CalcTypes.FineTuning)
+        if ((CalcTypes)container.ComboboxDatas.CalculationBase.Selection.BoxedValue != CalcTypes.Finetuning)
         {
           // take only the biggest number of columns because Concentration can only handle one cell more than the row
           // also add one empty column (at least) for countering over-calculating columns caused by an additional column by the user while pasting

@@ -141,7 +141,7 @@ namespace PelnoLor.Concentration.BO.FunctionalityManagement.FunctionalityManager
                 case 12:
                     // Index 12 is reached only after the write for index 11 has reported success.
                     SendProgress(100, CurrentSo);
-                    UserMessage(container, PelnoLorEnvironment.ResourceManager
+                    PelnoLorEnvironment.UserMessages.UserMessage(container, PelnoLorEnvironment.ResourceManager
                                                .GetString(Resources.ConcentrationBOResources.Presentation.ErrorMessages
                                                                     .SaveLoad.WritingToDeviceComplete
                                                ), BoIncidentSeverity.Success);
@@ -220,7 +220,7 @@ namespace PelnoLor.Concentration.BO.FunctionalityManagement.FunctionalityManager
             {
                 // Setting Error makes any response still in flight take this branch as well.
                 currentAccessState = ParameterWriteReadStates.Error;
-                UserMessage(container, PelnoLorEnvironment.ResourceManager
+                PelnoLorEnvironment.UserMessages.UserMessage(container, PelnoLorEnvironment.ResourceManager
                                            .GetString(Resources.ConcentrationBOResources.Presentation.ErrorMessages
                                                                 .SaveLoad.WritingToDeviceNotComplete
                                            ), BoIncidentSeverity.Warning);

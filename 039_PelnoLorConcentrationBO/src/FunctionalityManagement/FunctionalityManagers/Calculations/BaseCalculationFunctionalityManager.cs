@@ -148,7 +148,7 @@ namespace PelnoLor.Concentration.BO.FunctionalityManagement.FunctionalityManager
 				algorithmManager.StartAlgorithms(points);
 				if (algorithmManager.AlgoSucceeded)
 				{
-                    this.UserMessage(container, ConcentrationBOResources.Presentation.ErrorMessages.MessageControl.AlgoSuccessful, BoIncidentSeverity.Info);
+                    PelnoLorEnvironment.UserMessages.UserMessage(container, ConcentrationBOResources.Presentation.ErrorMessages.MessageControl.AlgoSuccessful, BoIncidentSeverity.Info);
 
 					container.CalculationCoefficientsData.SetDensityCoefficient(algorithmManager.CalculationModel.GetCoefficentenDensity());
 					container.CalculationCoefficientsData.SetTemperatureCoefficient(algorithmManager.CalculationModel.GetCoefficentenTemperature());
@@ -161,10 +161,10 @@ namespace PelnoLor.Concentration.BO.FunctionalityManagement.FunctionalityManager
 				    SendProgress(90, this.CurrentSo);
 				}
 				else
-                    this.UserMessage(container, ConcentrationBOResources.Presentation.ErrorMessages.MessageControl.AlgoNotSuccessful, BoIncidentSeverity.Warning);
+                    PelnoLorEnvironment.UserMessages.UserMessage(container, ConcentrationBOResources.Presentation.ErrorMessages.MessageControl.AlgoNotSuccessful, BoIncidentSeverity.Warning);
 			}
             else
-                this.UserMessage(container, ConcentrationBOResources.Presentation.ErrorMessages.MessageControl.NotEnoughTripleDataInTheRang, BoIncidentSeverity.Error);
+                PelnoLorEnvironment.UserMessages.UserMessage(container, ConcentrationBOResources.Presentation.ErrorMessages.MessageControl.NotEnoughTripleDataInTheRang, BoIncidentSeverity.Error);
 		}
 
         /// <summary>

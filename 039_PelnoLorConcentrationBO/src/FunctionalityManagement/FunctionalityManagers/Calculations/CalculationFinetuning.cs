@@ -56,7 +56,7 @@ namespace PelnoLor.Concentration.BO.FunctionalityManagement.FunctionalityManager
 
             // Fine-tuning skips the table calculation and the unit switch; the tab enabling below
             // runs for both paths.
-            if (((CalcTypes)container.ComboboxDatas.CalculationBase.Selection.BoxedValue == CalcTypes.FineTuning))
+            if (((CalcTypes)container.ComboboxDatas.CalculationBase.Selection.BoxedValue == CalcTypes.Finetuning))
                 CalculationFineTuning(container);
             else
             {
