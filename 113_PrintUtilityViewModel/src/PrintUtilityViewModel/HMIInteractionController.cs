@@ -1,4 +1,5 @@
 using IO.Swagger.Models;
+using System;
 using BrinoLin.BasicDataTypes;
 using BrinoLin.Infrastructure.AsynchronousExecution;
 using BrinoLin.Infrastructure.AsynchronousExecution.Implementation;
@@ -107,10 +108,10 @@ namespace PrintUtilityViewModel
                 InlineMode = InlineMode,
             };
 
-            this.Sequence_SendHMITelegram(
-                context.NewChild(),
+            RunSequence(context, child => this.Sequence_SendHMITelegram(
+                child,
                 typeof(PrintUtilityShowMessage).ToString(),
-                message.ToJson());
+                message.ToJson()));
         }
 
         /// <summary>
@@ -127,10 +128,10 @@ namespace PrintUtilityViewModel
                 InstanceId = instanceId
             };
 
-            this.Sequence_SendHMITelegram(
-                context.NewChild(),
+            RunSequence(context, child => this.Sequence_SendHMITelegram(
+                child,
                 typeof(PrintUtilityHideMessage).ToString(),
-                message.ToJson());
+                message.ToJson()));
         }
 
         /// <summary>
@@ -160,10 +161,10 @@ namespace PrintUtilityViewModel
                 InstanceId = instanceId
             };
 
-            this.Sequence_SendHMITelegram(
-                context.NewChild(),
+            RunSequence(context, child => this.Sequence_SendHMITelegram(
+                child,
                 typeof(PrintUtilityResponseWithProgressData).ToString(),
-                message.ToJson());
+                message.ToJson()));
         }
 
         /// <summary>
@@ -183,10 +184,10 @@ namespace PrintUtilityViewModel
                 InstanceId = instanceId
             };
 
-            this.Sequence_SendHMITelegram(
-                context.NewChild(),
+            RunSequence(context, child => this.Sequence_SendHMITelegram(
+                child,
                 typeof(PrintUtilityLockParameterMessage).ToString(),
-                message.ToJson());
+                message.ToJson()));
         }
 
         /// <summary>
@@ -208,10 +209,10 @@ namespace PrintUtilityViewModel
                 InstanceId = instanceId
             };
 
-            this.Sequence_SendHMITelegram(
-                context.NewChild(),
+            RunSequence(context, child => this.Sequence_SendHMITelegram(
+                child,
                 typeof(PrintUtilityConfigParameterMessage).ToString(),
-                message.ToJson());
+                message.ToJson()));
         }
 
         /// <summary>
@@ -238,12 +239,47 @@ namespace PrintUtilityViewModel
             var writeRequest = new WriteRequestData(commObjectRefValue, CommObjectClientRef, new StringValue(dataString));
 
             // After Shutdown the server is null, so telegrams are dropped without an error.
-            if (dataAccessServer != null)
+            IDataAccessServer server = dataAccessServer;
+            SequenceStarter.Execute(context, sequence =>
             {
-                dataAccessServer.WriteDataObjectsRequest(
-                    context.RequestIdentifier,
-                    new WriteRequestData[] { writeRequest });
-            }
+                sequence.ExecutionState = SequenceContext.SequenceExecutionState.Executing;
+                if (sequence.ExecutionPosition == 0 && server != null)
+                {
+                    server.WriteDataObjectsRequest(
+                        sequence.RequestIdentifier,
+                        new WriteRequestData[] { writeRequest });
+                    sequence.Yield();
+                    if (sequence.WaitForResponse(1))
+                    {
+                        return;
+                    }
+                    sequence.BreakAfterYield = true;
+                }
+                sequence.ExecutionState = SequenceContext.SequenceExecutionState.Finished;
+            });
+        }
+
+        /// <summary>
+        /// Runs the given steps as one sequence (a null context starts a new one): each step starts
+        /// a child sequence, and the next step starts when that child has ended.
+        /// </summary>
+        private static void RunSequence(SequenceContext context, params Action<SequenceContext>[] steps)
+        {
+            SequenceStarter.Execute(context, sequence =>
+            {
+                sequence.ExecutionState = SequenceContext.SequenceExecutionState.Executing;
+                for (int position = sequence.ExecutionPosition; position < steps.Length; position++)
+                {
+                    steps[position](sequence.NewChild());
+                    sequence.Yield();
+                    if (sequence.WaitForResponse(position + 1))
+                    {
+                        return;
+                    }
+                    sequence.BreakAfterYield = true;
+                }
+                sequence.ExecutionState = SequenceContext.SequenceExecutionState.Finished;
+            });
         }
 
         public void OnCancel(PrintUtilityCancelMessage message)
@@ -264,7 +300,7 @@ namespace PrintUtilityViewModel
         [SequenceEntity]
         private void Sequence_OnSave(SequenceContext context, string fileName)
         {
-            logic.Sequence_Start(context.NewChild(), fileName);
+            RunSequence(context, child => logic.Sequence_Start(child, fileName));
         }
 
         private void ReleaseLogic()
@@ -307,8 +343,9 @@ namespace PrintUtilityViewModel
         {
             // The show request goes out before the configuration with the target file and
             // extensions.
-            Sequence_SendHMIShowMessage(context.NewChild());
-            Sequence_SendHMIConfigMessage(context.NewChild(), targetFile, targetExtensions);
+            RunSequence(context,
+                child => Sequence_SendHMIShowMessage(child),
+                child => Sequence_SendHMIConfigMessage(child, targetFile, targetExtensions));
         }
 
         private void Logic_ProgressChanged(double progress)

@@ -1,4 +1,5 @@
 using BrinoLin.Infrastructure.AsynchronousExecution;
+using BrinoLin.Infrastructure.AsynchronousExecution.Implementation;
 using BrinoLin.Infrastructure.DesignByContract;
 using BrinoLin.Infrastructure.Logging;
 using BrinoLin.Services.Application.DataAccess;
@@ -54,10 +55,19 @@ namespace PrintUtilityViewModel
     [SynchronousExecutionAllowed]
     internal void Sequence_StartObserveHMIInteraction(SequenceContext context)
     {
+      SequenceStarter.Execute(context, Sequence_StartObserveHMIInteraction_Impl);
+    }
+
+    /// <summary>
+    /// Position 0 sends the subscribe request; position 1 takes its response.
+    /// </summary>
+    private void Sequence_StartObserveHMIInteraction_Impl(SequenceContext context)
+    {
       bool success = false;
+      context.ExecutionState = SequenceContext.SequenceExecutionState.Executing;
       // A second start while subscribed only logs an error, so the handler is never attached
       // twice.
-      if (subscriptionId == -1)
+      if (context.ExecutionPosition == 0 && subscriptionId == -1)
       {
         DbC.RequireMemberNotNull(this, new object[] { baseSubscriptionServer, baseSubscriptionClient });
         DbC.Assert(this, subscriptionId == -1, "observer already started");
@@ -68,25 +78,30 @@ namespace PrintUtilityViewModel
         context.Yield();
         if (context.WaitForResponse(ClientReference))
         {
-          BaseSubscriptionClientData.SubscribeResponse response = BaseSubscriptionClientData.SubscribeResponse.FromResult(context.ExecutionResult);
-          success = response.IsSuccessful();
-          if (success)
-          {
-            subscriptionId = response.SubscriptionId;
-            // The handler is attached only after the id is stored, so the id filter in the handler
-            // already holds the right value.
-            this.baseSubscriptionClient.Published += BaseSubscriptionClient_Published;
-          }
-          else
-          {
-            Log.Error(this, "Could not subscribe to HMI GUI Observer");
-          }
+          return;
         }
+        context.BreakAfterYield = true;
+      }
+      else if (context.ExecutionPosition == 0)
+      {
+        Log.Error(this, $"Sequence_StartObserveHMIInteraction was started but HMIInteraction is already being observed with subscription id {subscriptionId}");
+        context.ExecutionState = SequenceContext.SequenceExecutionState.Finished;
+        return;
+      }
+      BaseSubscriptionClientData.SubscribeResponse response = BaseSubscriptionClientData.SubscribeResponse.FromResult(context.ExecutionResult);
+      success = response.IsSuccessful();
+      if (success)
+      {
+        subscriptionId = response.SubscriptionId;
+        // The handler is attached only after the id is stored, so the id filter in the handler
+        // already holds the right value.
+        this.baseSubscriptionClient.Published += BaseSubscriptionClient_Published;
       }
       else
       {
-        Log.Error(this, $"Sequence_StartObserveHMIInteraction was started but HMIInteraction is already being observed with subscription id {subscriptionId}");
+        Log.Error(this, "Could not subscribe to HMI GUI Observer");
       }
+      context.ExecutionState = SequenceContext.SequenceExecutionState.Finished;
     }
 
     /// <summary>
@@ -95,7 +110,16 @@ namespace PrintUtilityViewModel
     [SynchronousExecutionAllowed]
     internal void Sequence_StopObserveHMIInteraction(SequenceContext context)
     {
-      if (subscriptionId != -1)
+      SequenceStarter.Execute(context, Sequence_StopObserveHMIInteraction_Impl);
+    }
+
+    /// <summary>
+    /// Position 0 sends the unsubscribe request; position 1 takes its response.
+    /// </summary>
+    private void Sequence_StopObserveHMIInteraction_Impl(SequenceContext context)
+    {
+      context.ExecutionState = SequenceContext.SequenceExecutionState.Executing;
+      if (context.ExecutionPosition == 0 && subscriptionId != -1)
       {
         DbC.RequireMemberNotNull(this, new object[] { baseSubscriptionServer, baseSubscriptionClient });
         // Detach first so no messages are dispatched while the unsubscribe is pending.
@@ -104,12 +128,17 @@ namespace PrintUtilityViewModel
         context.Yield();
         if (context.WaitForResponse(ClientReference))
         {
-          BaseSubscriptionClientData.UnsubscribeResponse response = BaseSubscriptionClientData.UnsubscribeResponse.FromResult(context.ExecutionResult);
-          DbC.Assert(this, response.IsSuccessful(), "could not successful unsubscribe SubscriptionId: " + subscriptionId);
-          // If no response arrives, the id stays set and a later stop will try again.
-          subscriptionId = -1;
+          return;
         }
+        context.BreakAfterYield = true;
       }
+      if (subscriptionId != -1)
+      {
+        BaseSubscriptionClientData.UnsubscribeResponse response = BaseSubscriptionClientData.UnsubscribeResponse.FromResult(context.ExecutionResult);
+        DbC.Assert(this, response.IsSuccessful(), "could not successful unsubscribe SubscriptionId: " + subscriptionId);
+        subscriptionId = -1;
+      }
+      context.ExecutionState = SequenceContext.SequenceExecutionState.Finished;
     }
     #endregion
 

@@ -1,4 +1,5 @@
 using BrinoLin.Infrastructure.AsynchronousExecution;
+using BrinoLin.Infrastructure.AsynchronousExecution.Implementation;
 using BrinoLin.Infrastructure.DesignByContract;
 
 namespace PrintUtilityViewModel
@@ -30,16 +31,30 @@ namespace PrintUtilityViewModel
     /// </param>
     public void Sequence_Shutdown(SequenceContext context)
     {
-      // shut down controller
-      this.Controller.Shutdown();
+      SequenceStarter.Execute(context, Sequence_Shutdown_Impl);
+    }
 
-      // shut down observer
-      this.Observer.Sequence_StopObserveHMIInteraction(context.NewChild());
+    private void Sequence_Shutdown_Impl(SequenceContext context)
+    {
+      context.ExecutionState = SequenceContext.SequenceExecutionState.Executing;
+      if (context.ExecutionPosition == 0)
+      {
+        // shut down controller
+        this.Controller.Shutdown();
 
-      // Waits for the child stop sequence, which answers on reference 1, the same reference the
-      // observer uses.
-      context.Yield();
-      context.WaitForResponse(1);
+        // shut down observer
+        this.Observer.Sequence_StopObserveHMIInteraction(context.NewChild());
+
+        // Waits for the child stop sequence, which answers on reference 1, the same reference the
+        // observer uses.
+        context.Yield();
+        if (context.WaitForResponse(1))
+        {
+          return;
+        }
+        context.BreakAfterYield = true;
+      }
+      context.ExecutionState = SequenceContext.SequenceExecutionState.Finished;
     }
   }
 }
