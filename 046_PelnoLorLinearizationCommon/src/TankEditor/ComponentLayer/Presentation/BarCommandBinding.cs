@@ -6,6 +6,7 @@ using BrinoLin.Infrastructure.Logging;
 using IXRORO.ComponentLayer.Data;
 using IXRORO.ComponentLayer.Data.Arguments;
 using IXRORO.ComponentLayer.Presentation;
+using static IXRORO.ComponentLayer.Presentation.Commands;
 using IXRORO.Interface.Data.Arguments;
 
 namespace PelnoLor.Linearization.Common.TankEditor.ComponentLayer.Presentation {
@@ -57,7 +58,7 @@ namespace PelnoLor.Linearization.Common.TankEditor.ComponentLayer.Presentation {
                 = (eventArgs as PCSWEventArgsCommand)?.Command;
 
             if (cmd is Bar) {
-                if ((Bar)cmd == Bar.ItemClick) {
+                if ((Bar)cmd == Bar.Click) {
                     // The event value is expected to carry the item id as an Int32; any other
                     // value type throws on the cast.
                     int itemId

@@ -1,6 +1,7 @@
 using IXRORO.ComponentLayer.Data;
 using IXRORO.ComponentLayer.Data.Arguments;
 using IXRORO.ComponentLayer.Presentation;
+using static IXRORO.ComponentLayer.Presentation.Commands;
 using IXRORO.Interface.Data.Arguments;
 
 namespace PelnoLor.Linearization.Common.TankEditor.ComponentLayer.Presentation {
@@ -26,7 +27,7 @@ namespace PelnoLor.Linearization.Common.TankEditor.ComponentLayer.Presentation {
             object cmd
                 = (eventArgs as PCSWEventArgsCommand)?.Command;
             if (cmd is RadioGroup) {
-                if ((RadioGroup)cmd == RadioGroup.Select) {
+                if ((RadioGroup)cmd == RadioGroup.SelectChange) {
                     MultipleChoiceTankCommand multipleChoiceCommand
                         = this.TankCommand as MultipleChoiceTankCommand;
                     if (multipleChoiceCommand != null) {
