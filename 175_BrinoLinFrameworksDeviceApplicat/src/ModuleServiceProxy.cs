@@ -2,13 +2,16 @@ using System;
 using System.Runtime.Remoting;
 using System.Runtime.Remoting.Messaging;
 using System.Runtime.Remoting.Proxies;
+using BrinoLin.Infrastructure.Remoting;
 
 namespace BrinoLin.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder
 {
 	/// <summary>
 	/// Hands a module a transparent proxy in place of a service object that crosses the module
 	/// border. Every call goes through the proxy to the wrapped object, so the module holds no
-	/// direct reference to the other side's instance.
+	/// direct reference to the other side's instance. A service object that has a call provider (the
+	/// queue of the module it belongs to, set by the device application server) gets its calls through
+	/// that provider: they run later on that module's turn, not nested in the caller.
 	/// </summary>
 	internal sealed class ModuleServiceProxy : RealProxy
 	{
@@ -35,7 +38,14 @@ namespace BrinoLin.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBu
 
 		public override IMessage Invoke(IMessage msg)
 		{
-			return RemotingServices.ExecuteMessage(_Target, (IMethodCallMessage)msg);
+			IMethodCallMessage methodCallMessage = (IMethodCallMessage)msg;
+			IRemoteServiceSupport service = _Target as IRemoteServiceSupport;
+			if (service == null || service.RemoteServiceCallProvider == null)
+			{
+				return RemotingServices.ExecuteMessage(_Target, methodCallMessage);
+			}
+			service.RemoteServiceCallProvider.Invoke(_Target, methodCallMessage);
+			return new ReturnMessage(null, null, 0, methodCallMessage.LogicalCallContext, methodCallMessage);
 		}
 	}
 }

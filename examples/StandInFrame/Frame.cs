@@ -69,4 +69,20 @@ namespace StandInFrame
         // IDtmScanEvents
         public void OnScanHardwareResponse(string invokeId, string response) { Trace("OnScanHardwareResponse", invokeId, response); }
     }
+
+    /// <summary>
+    /// The frame's communication channel that the DTM gets as its parent: it writes each call and carries no
+    /// transaction (there is no device behind it).
+    /// </summary>
+    internal sealed class Channel : IFdtCommunication
+    {
+        public bool SequenceStart(string fieldbusFrame) { Console.WriteLine("channel <- SequenceStart"); return false; }
+        public bool SequenceEnd(string fieldbusFrame) { Console.WriteLine("channel <- SequenceEnd"); return false; }
+        public bool ConnectRequest(IFdtCommunicationEvents callback, string invokeId, string protocolId, string fieldbusFrame) { Console.WriteLine("channel <- ConnectRequest({0})", invokeId); return false; }
+        public bool SequenceBegin(string fieldbusFrame) { Console.WriteLine("channel <- SequenceBegin"); return false; }
+        public bool DisconnectRequest(string invokeId, string fieldbusFrame) { Console.WriteLine("channel <- DisconnectRequest({0})", invokeId); return false; }
+        public void Abort(string fieldbusFrame) { Console.WriteLine("channel <- Abort"); }
+        public string GetSupportedProtocols() { Console.WriteLine("channel <- GetSupportedProtocols"); return null; }
+        public bool TransactionRequest(string invokeId, string fieldbusFrame) { Console.WriteLine("channel <- TransactionRequest({0})", invokeId); return false; }
+    }
 }

@@ -104,6 +104,15 @@ namespace StandInFrame
             }
             string parameters = ((IDtmParameter)dtm).GetParameters("");
             Console.WriteLine("GetParameters: {0}", parameters == null ? "null" : parameters.Length + " characters");
+            if (load == null)
+            {
+                // Online: the frame's channel as the DTM's parent, the parameters again, and the channel released.
+                Console.WriteLine("SetCommunication: {0}", idtm.SetCommunication(new Channel()));
+                parameters = ((IDtmParameter)dtm).GetParameters("");
+                Console.WriteLine("GetParameters: {0}", parameters == null ? "null" : parameters.Length + " characters");
+                Console.WriteLine("PrepareToReleaseCommunication: {0}", idtm.PrepareToReleaseCommunication());
+                Console.WriteLine("ReleaseCommunication: {0}", idtm.ReleaseCommunication());
+            }
             ((IPersistPropertyBag)dtm).Save(save, true, true);
             Console.WriteLine("IPersistPropertyBag.Save: {0} bytes", save.Size);
             Console.WriteLine("PrepareToRelease: {0}", idtm.PrepareToRelease());

@@ -27,6 +27,7 @@ namespace FieldDevices.Tests.Host
         private sealed class Frame : IFdtContainer, IDtmEvents
         {
             public readonly ManualResetEvent PreparedToRelease = new ManualResetEvent(false);
+            public string ErrorMessage;
             public bool SaveRequest(string systemTag) { return true; }
             public bool LockDataSet(string systemTag) { return true; }
             public bool UnlockDataSet(string systemTag) { return true; }
@@ -40,7 +41,7 @@ namespace FieldDevices.Tests.Host
             public void OnPrint(string systemTag, string functionCall) { }
             public void OnProgress(string systemTag, string title, short percent, bool show) { }
             public void OnNavigation(string systemTag) { }
-            public void OnErrorMessage(string systemTag, string errorMessage) { }
+            public void OnErrorMessage(string systemTag, string errorMessage) { ErrorMessage = errorMessage; }
             public void OnInvokedFunctionFinished(string invokeId, bool success) { }
             public void OnPreparedToRelease(string systemTag) { PreparedToRelease.Set(); }
             public void OnUploadFinished(string invokeId, bool success) { }
@@ -62,7 +63,7 @@ namespace FieldDevices.Tests.Host
                 { "ProgId", progId }, { "ClassId", classId }, { "Version", "1.0" }, { "Date", "01/01/2026" },
                 { "AssemblyPath", new Uri(typeof(FDT12Host).Assembly.CodeBase).LocalPath },
                 { "ProxyClass", factoryType.FullName }, { "ProxyCodeBase", new Uri(factoryType.Assembly.CodeBase).LocalPath },
-                { "FDT12OptionalInterfaces", "IDtmParameter;IDtmChannel;IFdtCommunicationEvents" }
+                { "FDT12OptionalInterfaces", "IDtmParameter;IDtmChannel;IFdtCommunicationEvents;IDtmOnlineParameter" }
             });
             Assert.Equal(ActionResult.Success, CustomActions.WriteFDTHOSTToRegistry(session));
             try
@@ -131,6 +132,19 @@ namespace FieldDevices.Tests.Host
             return result;
         }
 
+        /// <summary>The frame's communication channel, the DTM's parent: it carries no transaction.</summary>
+        private sealed class Channel : IFdtCommunication
+        {
+            public bool SequenceStart(string fieldbusFrame) { return false; }
+            public bool SequenceEnd(string fieldbusFrame) { return false; }
+            public bool ConnectRequest(IFdtCommunicationEvents callback, string invokeId, string protocolId, string fieldbusFrame) { return false; }
+            public bool SequenceBegin(string fieldbusFrame) { return false; }
+            public bool DisconnectRequest(string invokeId, string fieldbusFrame) { return false; }
+            public void Abort(string fieldbusFrame) { }
+            public string GetSupportedProtocols() { return null; }
+            public bool TransactionRequest(string invokeId, string fieldbusFrame) { return false; }
+        }
+
         /// <summary>The frame's property bag.</summary>
         private sealed class PropertyBag : UCOMIPropertyBag
         {
@@ -184,6 +198,44 @@ namespace FieldDevices.Tests.Host
                 Assert.True(((IDtm)dtm).Environment("TAG4", frame));
                 Assert.True(((IDtm)dtm).InitNew(DeviceApplication));
                 return ((IDtm)dtm).InitNew(DeviceApplication);
+            }));
+        }
+
+        [Fact]
+        public void SetCommunicationEnablesTheOnlineFunctionAndIsAnswered()
+        {
+            Assert.True(RunDtm(null, (dtm, frame) =>
+            {
+                Assert.True(((IDtm)dtm).Environment("TAG5", frame));
+                Assert.True(((IDtm)dtm).InitNew(DeviceApplication));
+                bool answer = ((IDtm)dtm).SetCommunication(new Channel());
+                // The communication is released again before the DTM is.
+                Assert.True(((IDtm)dtm).PrepareToReleaseCommunication());
+                Assert.True(((IDtm)dtm).ReleaseCommunication());
+                return answer;
+            }));
+        }
+    
+        [Fact]
+        public void UploadWithoutUploadServerIsRefusedWithAMessageAndTheDtmGoesOn()
+        {
+            Assert.True(RunDtm(null, (dtm, frame) =>
+            {
+                Assert.True(((IDtm)dtm).Environment("TAG6", frame));
+                Assert.True(((IDtm)dtm).InitNew(DeviceApplication));
+                Assert.True(((IDtm)dtm).SetCommunication(new Channel()));
+                // Device.Example connects no upload/download server: the request is refused and the user told so.
+                Assert.False(((IDtmOnlineParameter)dtm).UploadRequest("upload1", ""));
+                DateTime end = DateTime.Now.AddSeconds(30);
+                while (frame.ErrorMessage == null && DateTime.Now < end)
+                {
+                    Application.DoEvents();
+                }
+                Assert.Contains("Upload function", frame.ErrorMessage);
+                // A cancel for an up/download that does not run is refused.
+                Assert.False(((IDtmOnlineParameter)dtm).CancelAction("upload2"));
+                Assert.True(((IDtm)dtm).PrepareToReleaseCommunication());
+                return ((IDtm)dtm).ReleaseCommunication();
             }));
         }
     }

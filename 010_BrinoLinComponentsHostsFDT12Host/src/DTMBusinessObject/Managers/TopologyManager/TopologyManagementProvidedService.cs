@@ -188,8 +188,9 @@ namespace BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.Managers.Topolog
 #region [ Automatic Code Section ]
 
 		
-		[Sequence]
-		private void Sequence_GetChildDtmRequest(SequenceContext context, int requestId, NestedCallHandle nestedCallHandle, DtmChannel parentChannel)
+		[SequenceImplementationFound]
+		[SynchronousExecutionAllowed]
+		private void Sequence_GetChildDtmRequest_Impl(SequenceContext context, int requestId, NestedCallHandle nestedCallHandle, DtmChannel parentChannel)
 		{
 			// A negative execution position means the sequence was invoked directly rather than
 			// started by the coroutine runtime, so there is no state to run or resume from.
@@ -202,7 +203,7 @@ namespace BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.Managers.Topolog
 
 			CallRuntimeInformation __runtimeInformation;
 			NestedCallHandle __nestedCallHandle;
-			GetChildDtmsResponse __responseHandler;
+			GetChildDtmsResponse __responseHandler = null;
 			bool __abort;
 
 			// A position of 1 or more means this is a resume after a yield. The locals are
@@ -241,10 +242,15 @@ namespace BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.Managers.Topolog
 				
 				// WaitForResponse(1) fixes 1 as the resume position. If the answer is not there
 				// yet, the method returns after the yield and is re-entered later.
-				if (!context.WaitForResponse(1))
+				if (context.WaitForResponse(1))
 				{
-					context.BreakAfterYield = true;
+					context.PushObject((object)__nestedCallHandle);
+					context.PushObject((object)__runtimeInformation);
+					context.PushObject((object)__responseHandler);
+					context.PushObject((object)__abort);
+					return;
 				}
+				context.BreakAfterYield = true;
 			}
 
 			
@@ -258,9 +264,27 @@ _TopologyManagementServiceClient.GetChildDtmsResponse(requestId, __responseHandl
 			context.ExecutionState = SequenceContext.SequenceExecutionState.Finished;
 		}
 
+		[SynchronousExecutionAllowed]
+		[SequenceImplementationFound]
+		private void Sequence_GetChildDtmRequest_Proxy(SequenceContext context)
+		{
+			object[] parameters = context.SequenceParameters;
+			Sequence_GetChildDtmRequest_Impl(context, (int)parameters[0], (NestedCallHandle)parameters[1], (DtmChannel)parameters[2]);
+		}
 
-		[Sequence]
-		private void Sequence_GetDtmTypesRequest(SequenceContext context, int requestId, NestedCallHandle nestedCallHandle)
+		private void Sequence_GetChildDtmRequest(SequenceContext context, int requestId, NestedCallHandle nestedCallHandle, DtmChannel parentChannel)
+		{
+			SequenceFunction sequenceFunction = new SequenceFunction(Sequence_GetChildDtmRequest_Proxy);
+			if (context == null) context = new SequenceContext();
+			if (context.IsDisposed()) throw new System.ObjectDisposedException("SequenceContext", "Sequence execution is already finished and SequenceContext object is disposed. Re-create the SequenceContext object or set it to null to start sequence again.");
+			context.ContextInformation.SequenceFunction = sequenceFunction;
+			CoRoutine.ExecuteSequence(context, new object[] { requestId, nestedCallHandle, parentChannel });
+		}
+
+
+		[SequenceImplementationFound]
+		[SynchronousExecutionAllowed]
+		private void Sequence_GetDtmTypesRequest_Impl(SequenceContext context, int requestId, NestedCallHandle nestedCallHandle)
 		{
 			if (context.ExecutionPosition < 0)
 				throw new ExecutionNotStartedException();
@@ -269,7 +293,7 @@ _TopologyManagementServiceClient.GetChildDtmsResponse(requestId, __responseHandl
 
 			CallRuntimeInformation __runtimeInformation;
 			NestedCallHandle __nestedCallHandle;
-			GetDtmTypesResponse __responseHandler;
+			GetDtmTypesResponse __responseHandler = null;
 			bool __abort;
 
 			if (context.ExecutionPosition >= 1)
@@ -298,10 +322,15 @@ _TopologyManagementServiceClient.GetChildDtmsResponse(requestId, __responseHandl
 				_TopologyManagerConnector.Execute(context.RequestIdentifier, __runtimeInformation);
 				context.Yield();
 				
-				if (!context.WaitForResponse(1))
+				if (context.WaitForResponse(1))
 				{
-					context.BreakAfterYield = true;
+					context.PushObject((object)__nestedCallHandle);
+					context.PushObject((object)__runtimeInformation);
+					context.PushObject((object)__responseHandler);
+					context.PushObject((object)__abort);
+					return;
 				}
+				context.BreakAfterYield = true;
 			}
 
 			
@@ -313,9 +342,27 @@ _TopologyManagementServiceClient.GetDtmTypesResponse(requestId, __responseHandle
 			context.ExecutionState = SequenceContext.SequenceExecutionState.Finished;
 		}
 
+		[SynchronousExecutionAllowed]
+		[SequenceImplementationFound]
+		private void Sequence_GetDtmTypesRequest_Proxy(SequenceContext context)
+		{
+			object[] parameters = context.SequenceParameters;
+			Sequence_GetDtmTypesRequest_Impl(context, (int)parameters[0], (NestedCallHandle)parameters[1]);
+		}
 
-		[Sequence]
-		private void Sequence_MoveChildDtmRequest(SequenceContext context, int requestId, NestedCallHandle nestedCallHandle, DtmReference dtmReference, DtmChannel path)
+		private void Sequence_GetDtmTypesRequest(SequenceContext context, int requestId, NestedCallHandle nestedCallHandle)
+		{
+			SequenceFunction sequenceFunction = new SequenceFunction(Sequence_GetDtmTypesRequest_Proxy);
+			if (context == null) context = new SequenceContext();
+			if (context.IsDisposed()) throw new System.ObjectDisposedException("SequenceContext", "Sequence execution is already finished and SequenceContext object is disposed. Re-create the SequenceContext object or set it to null to start sequence again.");
+			context.ContextInformation.SequenceFunction = sequenceFunction;
+			CoRoutine.ExecuteSequence(context, new object[] { requestId, nestedCallHandle });
+		}
+
+
+		[SequenceImplementationFound]
+		[SynchronousExecutionAllowed]
+		private void Sequence_MoveChildDtmRequest_Impl(SequenceContext context, int requestId, NestedCallHandle nestedCallHandle, DtmReference dtmReference, DtmChannel path)
 		{
 			if (context.ExecutionPosition < 0)
 				throw new ExecutionNotStartedException();
@@ -373,10 +420,19 @@ _TopologyManagementServiceClient.GetDtmTypesResponse(requestId, __responseHandle
 					Sequence_GetCurrentDtmRequest(new SequenceContext(context), __nestedCallHandle);
 					context.Yield();
 					
-					if (!context.WaitForResponse(1))
+					if (context.WaitForResponse(1))
 					{
-						context.BreakAfterYield = true;
+						context.PushObject((object)__nestedCallHandle);
+						context.PushObject((object)__dtmReference);
+						context.PushObject((object)__runtimeInformation);
+						context.PushObject((object)__responseHandler);
+						context.PushObject((object)__isNestedCallHandleNull);
+						context.PushObject((object)__dtmReferenceCurrentDtm);
+						context.PushObject((object)__operationSuccessful);
+						context.PushObject((object)__returnedAsyncResult);
+						return;
 					}
+					context.BreakAfterYield = true;
 				}
 			}
 
@@ -409,12 +465,21 @@ _TopologyManagementServiceClient.GetDtmTypesResponse(requestId, __responseHandle
 				context.Yield();
 				
 				// Position 2 marks the resume point after the move request. If the response has
-				// not arrived yet, BreakAfterYield makes the sequence return now and continue
+				// not arrived yet, the locals are saved and the sequence returns now to continue
 				// later from this point.
-				if (!context.WaitForResponse(2))
+				if (context.WaitForResponse(2))
 				{
-					context.BreakAfterYield = true;
+					context.PushObject((object)__nestedCallHandle);
+					context.PushObject((object)__dtmReference);
+					context.PushObject((object)__runtimeInformation);
+					context.PushObject((object)__responseHandler);
+					context.PushObject((object)__isNestedCallHandleNull);
+					context.PushObject((object)__dtmReferenceCurrentDtm);
+					context.PushObject((object)__operationSuccessful);
+					context.PushObject((object)__returnedAsyncResult);
+					return;
 				}
+				context.BreakAfterYield = true;
 			}
 
 			
@@ -426,9 +491,27 @@ _TopologyManagementServiceClient.MoveChildDtmsResponse(requestId, __responseHand
 			context.ExecutionState = SequenceContext.SequenceExecutionState.Finished;
 		}
 
+		[SynchronousExecutionAllowed]
+		[SequenceImplementationFound]
+		private void Sequence_MoveChildDtmRequest_Proxy(SequenceContext context)
+		{
+			object[] parameters = context.SequenceParameters;
+			Sequence_MoveChildDtmRequest_Impl(context, (int)parameters[0], (NestedCallHandle)parameters[1], (DtmReference)parameters[2], (DtmChannel)parameters[3]);
+		}
 
-		[Sequence]
-		private void Sequence_GetParentDtmsRequest(SequenceContext context, int requestId, NestedCallHandle nestedCallHandle, DtmReference dtmReference)
+		private void Sequence_MoveChildDtmRequest(SequenceContext context, int requestId, NestedCallHandle nestedCallHandle, DtmReference dtmReference, DtmChannel path)
+		{
+			SequenceFunction sequenceFunction = new SequenceFunction(Sequence_MoveChildDtmRequest_Proxy);
+			if (context == null) context = new SequenceContext();
+			if (context.IsDisposed()) throw new System.ObjectDisposedException("SequenceContext", "Sequence execution is already finished and SequenceContext object is disposed. Re-create the SequenceContext object or set it to null to start sequence again.");
+			context.ContextInformation.SequenceFunction = sequenceFunction;
+			CoRoutine.ExecuteSequence(context, new object[] { requestId, nestedCallHandle, dtmReference, path });
+		}
+
+
+		[SequenceImplementationFound]
+		[SynchronousExecutionAllowed]
+		private void Sequence_GetParentDtmsRequest_Impl(SequenceContext context, int requestId, NestedCallHandle nestedCallHandle, DtmReference dtmReference)
 		{
 			if (context.ExecutionPosition < 0)
 				throw new ExecutionNotStartedException();
@@ -464,10 +547,16 @@ _TopologyManagementServiceClient.MoveChildDtmsResponse(requestId, __responseHand
 					Sequence_GetCurrentDtmRequest(new SequenceContext(context), nestedCallHandle);
 					context.Yield();
 					
-					if (!context.WaitForResponse(1))
+					if (context.WaitForResponse(1))
 					{
-						context.BreakAfterYield = true;
+						context.PushObject((object)__runtimeInformation);
+						context.PushObject((object)__responseHandler);
+						context.PushObject((object)__dtmReferenceCurrentDtm);
+						context.PushObject((object)__operationSuccessful);
+						context.PushObject((object)__returnedAsyncResult);
+						return;
 					}
+					context.BreakAfterYield = true;
 				}
 			}
 
@@ -495,10 +584,16 @@ _TopologyManagementServiceClient.MoveChildDtmsResponse(requestId, __responseHand
 				_TopologyManagerConnector.Execute(context.RequestIdentifier, __runtimeInformation);
 				context.Yield();
 				
-				if (!context.WaitForResponse(2))
+				if (context.WaitForResponse(2))
 				{
-					context.BreakAfterYield = true;
+					context.PushObject((object)__runtimeInformation);
+					context.PushObject((object)__responseHandler);
+					context.PushObject((object)__dtmReferenceCurrentDtm);
+					context.PushObject((object)__operationSuccessful);
+					context.PushObject((object)__returnedAsyncResult);
+					return;
 				}
+				context.BreakAfterYield = true;
 			}
 
 			
@@ -510,9 +605,27 @@ _TopologyManagementServiceClient.GetParentDtmResponse(requestId, __responseHandl
 			context.ExecutionState = SequenceContext.SequenceExecutionState.Finished;
 		}
 
+		[SynchronousExecutionAllowed]
+		[SequenceImplementationFound]
+		private void Sequence_GetParentDtmsRequest_Proxy(SequenceContext context)
+		{
+			object[] parameters = context.SequenceParameters;
+			Sequence_GetParentDtmsRequest_Impl(context, (int)parameters[0], (NestedCallHandle)parameters[1], (DtmReference)parameters[2]);
+		}
 
-		[Sequence]
-		private void Sequence_CreateChildDtmRequest(SequenceContext context, int requestId, NestedCallHandle nestedCallHandle, DtmChannel dtmChannel, DtmType dtmType)
+		private void Sequence_GetParentDtmsRequest(SequenceContext context, int requestId, NestedCallHandle nestedCallHandle, DtmReference dtmReference)
+		{
+			SequenceFunction sequenceFunction = new SequenceFunction(Sequence_GetParentDtmsRequest_Proxy);
+			if (context == null) context = new SequenceContext();
+			if (context.IsDisposed()) throw new System.ObjectDisposedException("SequenceContext", "Sequence execution is already finished and SequenceContext object is disposed. Re-create the SequenceContext object or set it to null to start sequence again.");
+			context.ContextInformation.SequenceFunction = sequenceFunction;
+			CoRoutine.ExecuteSequence(context, new object[] { requestId, nestedCallHandle, dtmReference });
+		}
+
+
+		[SequenceImplementationFound]
+		[SynchronousExecutionAllowed]
+		private void Sequence_CreateChildDtmRequest_Impl(SequenceContext context, int requestId, NestedCallHandle nestedCallHandle, DtmChannel dtmChannel, DtmType dtmType)
 		{
 			if (context.ExecutionPosition < 0)
 				throw new ExecutionNotStartedException();
@@ -521,7 +634,7 @@ _TopologyManagementServiceClient.GetParentDtmResponse(requestId, __responseHandl
 
 			CallRuntimeInformation __runtimeInformation;
 			NestedCallHandle __nestedCallHandle;
-			CreateChildDtmResponse __responseHandler;
+			CreateChildDtmResponse __responseHandler = null;
 			bool __abort;
 
 			if (context.ExecutionPosition >= 1)
@@ -552,10 +665,15 @@ _TopologyManagementServiceClient.GetParentDtmResponse(requestId, __responseHandl
 				_TopologyManagerConnector.Execute(context.RequestIdentifier, __runtimeInformation);
 				context.Yield();
 				
-				if (!context.WaitForResponse(1))
+				if (context.WaitForResponse(1))
 				{
-					context.BreakAfterYield = true;
+					context.PushObject((object)__nestedCallHandle);
+					context.PushObject((object)__runtimeInformation);
+					context.PushObject((object)__responseHandler);
+					context.PushObject((object)__abort);
+					return;
 				}
+				context.BreakAfterYield = true;
 			}
 
 			
@@ -567,9 +685,27 @@ _TopologyManagementServiceClient.CreateChildDtmResponse(requestId, __responseHan
 			context.ExecutionState = SequenceContext.SequenceExecutionState.Finished;
 		}
 
+		[SynchronousExecutionAllowed]
+		[SequenceImplementationFound]
+		private void Sequence_CreateChildDtmRequest_Proxy(SequenceContext context)
+		{
+			object[] parameters = context.SequenceParameters;
+			Sequence_CreateChildDtmRequest_Impl(context, (int)parameters[0], (NestedCallHandle)parameters[1], (DtmChannel)parameters[2], (DtmType)parameters[3]);
+		}
 
-		[Sequence]
-		private void Sequence_DeleteChildDtmRequest(SequenceContext context, int requestId, NestedCallHandle nestedCallHandle, DtmReference dtmReference, DtmChannel dtmChannel)
+		private void Sequence_CreateChildDtmRequest(SequenceContext context, int requestId, NestedCallHandle nestedCallHandle, DtmChannel dtmChannel, DtmType dtmType)
+		{
+			SequenceFunction sequenceFunction = new SequenceFunction(Sequence_CreateChildDtmRequest_Proxy);
+			if (context == null) context = new SequenceContext();
+			if (context.IsDisposed()) throw new System.ObjectDisposedException("SequenceContext", "Sequence execution is already finished and SequenceContext object is disposed. Re-create the SequenceContext object or set it to null to start sequence again.");
+			context.ContextInformation.SequenceFunction = sequenceFunction;
+			CoRoutine.ExecuteSequence(context, new object[] { requestId, nestedCallHandle, dtmChannel, dtmType });
+		}
+
+
+		[SequenceImplementationFound]
+		[SynchronousExecutionAllowed]
+		private void Sequence_DeleteChildDtmRequest_Impl(SequenceContext context, int requestId, NestedCallHandle nestedCallHandle, DtmReference dtmReference, DtmChannel dtmChannel)
 		{
 			if (context.ExecutionPosition < 0)
 				throw new ExecutionNotStartedException();
@@ -618,10 +754,19 @@ _TopologyManagementServiceClient.CreateChildDtmResponse(requestId, __responseHan
 					Sequence_GetCurrentDtmRequest(new SequenceContext(context), __nestedCallHandle);
 					context.Yield();
 					
-					if (!context.WaitForResponse(1))
+					if (context.WaitForResponse(1))
 					{
-						context.BreakAfterYield = true;
+						context.PushObject((object)__nestedCallHandle);
+						context.PushObject((object)__dtmReference);
+						context.PushObject((object)__runtimeInformation);
+						context.PushObject((object)__responseHandler);
+						context.PushObject((object)__isNestedCallHandleNull);
+						context.PushObject((object)__dtmReferenceCurrentDtm);
+						context.PushObject((object)__operationSuccessful);
+						context.PushObject((object)__returnedAsyncResult);
+						return;
 					}
+					context.BreakAfterYield = true;
 				}
 			}
 
@@ -646,10 +791,19 @@ _TopologyManagementServiceClient.CreateChildDtmResponse(requestId, __responseHan
 				_TopologyManagerConnector.Execute(context.RequestIdentifier, __runtimeInformation);
 				context.Yield();
 				
-				if (!context.WaitForResponse(2))
+				if (context.WaitForResponse(2))
 				{
-					context.BreakAfterYield = true;
+					context.PushObject((object)__nestedCallHandle);
+					context.PushObject((object)__dtmReference);
+					context.PushObject((object)__runtimeInformation);
+					context.PushObject((object)__responseHandler);
+					context.PushObject((object)__isNestedCallHandleNull);
+					context.PushObject((object)__dtmReferenceCurrentDtm);
+					context.PushObject((object)__operationSuccessful);
+					context.PushObject((object)__returnedAsyncResult);
+					return;
 				}
+				context.BreakAfterYield = true;
 			}
 
 			
@@ -661,15 +815,32 @@ _TopologyManagementServiceClient.DeleteChildDtmResponse(requestId, __responseHan
 			context.ExecutionState = SequenceContext.SequenceExecutionState.Finished;
 		}
 
+		[SynchronousExecutionAllowed]
+		[SequenceImplementationFound]
+		private void Sequence_DeleteChildDtmRequest_Proxy(SequenceContext context)
+		{
+			object[] parameters = context.SequenceParameters;
+			Sequence_DeleteChildDtmRequest_Impl(context, (int)parameters[0], (NestedCallHandle)parameters[1], (DtmReference)parameters[2], (DtmChannel)parameters[3]);
+		}
+
+		private void Sequence_DeleteChildDtmRequest(SequenceContext context, int requestId, NestedCallHandle nestedCallHandle, DtmReference dtmReference, DtmChannel dtmChannel)
+		{
+			SequenceFunction sequenceFunction = new SequenceFunction(Sequence_DeleteChildDtmRequest_Proxy);
+			if (context == null) context = new SequenceContext();
+			if (context.IsDisposed()) throw new System.ObjectDisposedException("SequenceContext", "Sequence execution is already finished and SequenceContext object is disposed. Re-create the SequenceContext object or set it to null to start sequence again.");
+			context.ContextInformation.SequenceFunction = sequenceFunction;
+			CoRoutine.ExecuteSequence(context, new object[] { requestId, nestedCallHandle, dtmReference, dtmChannel });
+		}
+
 
 		/// <summary>
 		/// This sequence may also complete synchronously. It is run as a child of the Move, Delete,
 		/// GetParents and Navigation sequences to turn the current-device placeholder into a
 		/// concrete reference.
 		/// </summary>
+		[SequenceImplementationFound]
 		[SynchronousExecutionAllowed]
-		[Sequence]
-		private void Sequence_GetCurrentDtmRequest(SequenceContext context, NestedCallHandle nestedCallHandle)
+		private void Sequence_GetCurrentDtmRequest_Impl(SequenceContext context, NestedCallHandle nestedCallHandle)
 		{
 			if (context.ExecutionPosition < 0)
 				throw new ExecutionNotStartedException();
@@ -706,10 +877,14 @@ _TopologyManagementServiceClient.DeleteChildDtmResponse(requestId, __responseHan
 				_TopologyManagerConnector.Execute(context.RequestIdentifier, __runtimeInformation);
 				context.Yield();
 				
-				if (!context.WaitForResponse(1))
+				if (context.WaitForResponse(1))
 				{
-					context.BreakAfterYield = true;
+					context.PushObject((object)__nestedCallHandle);
+					context.PushObject((object)__runtimeInformation);
+					context.PushObject((object)__abort);
+					return;
 				}
+				context.BreakAfterYield = true;
 			}
 
 			
@@ -721,13 +896,30 @@ _TopologyManagementServiceClient.DeleteChildDtmResponse(requestId, __responseHan
 			context.ExecutionState = SequenceContext.SequenceExecutionState.Finished;
 		}
 
+		[SynchronousExecutionAllowed]
+		[SequenceImplementationFound]
+		private void Sequence_GetCurrentDtmRequest_Proxy(SequenceContext context)
+		{
+			object[] parameters = context.SequenceParameters;
+			Sequence_GetCurrentDtmRequest_Impl(context, (NestedCallHandle)parameters[0]);
+		}
+
+		private void Sequence_GetCurrentDtmRequest(SequenceContext context, NestedCallHandle nestedCallHandle)
+		{
+			SequenceFunction sequenceFunction = new SequenceFunction(Sequence_GetCurrentDtmRequest_Proxy);
+			if (context == null) context = new SequenceContext();
+			if (context.IsDisposed()) throw new System.ObjectDisposedException("SequenceContext", "Sequence execution is already finished and SequenceContext object is disposed. Re-create the SequenceContext object or set it to null to start sequence again.");
+			context.ContextInformation.SequenceFunction = sequenceFunction;
+			CoRoutine.ExecuteSequence(context, new object[] { nestedCallHandle });
+		}
+
 		/// <summary>
 		/// Navigation may complete synchronously. The driver receives only a response code, and no
 		/// device data.
 		/// </summary>
+		[SequenceImplementationFound]
 		[SynchronousExecutionAllowed]
-		[Sequence]
-		private void Sequence_NavigationRequest(SequenceContext context, int requestId, NestedCallHandle nestedCallHandle, DtmReference dtmReference)
+		private void Sequence_NavigationRequest_Impl(SequenceContext context, int requestId, NestedCallHandle nestedCallHandle, DtmReference dtmReference)
 		{
 			if (context.ExecutionPosition < 0)
 				throw new ExecutionNotStartedException();
@@ -774,10 +966,19 @@ _TopologyManagementServiceClient.DeleteChildDtmResponse(requestId, __responseHan
 					Sequence_GetCurrentDtmRequest(new SequenceContext(context), __nestedCallHandle);
 					context.Yield();
 					
-					if (!context.WaitForResponse(1))
+					if (context.WaitForResponse(1))
 					{
-						context.BreakAfterYield = true;
+						context.PushObject((object)__nestedCallHandle);
+						context.PushObject((object)__dtmReference);
+						context.PushObject((object)__runtimeInformation);
+						context.PushObject((object)__responseHandler);
+						context.PushObject((object)__isNestedCallHandleNull);
+						context.PushObject((object)__dtmReferenceCurrentDtm);
+						context.PushObject((object)__operationSuccessful);
+						context.PushObject((object)__returnedAsyncResult);
+						return;
 					}
+					context.BreakAfterYield = true;
 				}
 			}
 
@@ -802,10 +1003,19 @@ _TopologyManagementServiceClient.DeleteChildDtmResponse(requestId, __responseHan
 				_TopologyManagerConnector.Execute(context.RequestIdentifier, __runtimeInformation);
 				context.Yield();
 				
-				if (!context.WaitForResponse(2))
+				if (context.WaitForResponse(2))
 				{
-					context.BreakAfterYield = true;
+					context.PushObject((object)__nestedCallHandle);
+					context.PushObject((object)__dtmReference);
+					context.PushObject((object)__runtimeInformation);
+					context.PushObject((object)__responseHandler);
+					context.PushObject((object)__isNestedCallHandleNull);
+					context.PushObject((object)__dtmReferenceCurrentDtm);
+					context.PushObject((object)__operationSuccessful);
+					context.PushObject((object)__returnedAsyncResult);
+					return;
 				}
+				context.BreakAfterYield = true;
 			}
 
 			
@@ -815,6 +1025,23 @@ _TopologyManagementServiceClient.NavigationResponse(requestId, __responseHandler
 
 
 			context.ExecutionState = SequenceContext.SequenceExecutionState.Finished;
+		}
+
+		[SynchronousExecutionAllowed]
+		[SequenceImplementationFound]
+		private void Sequence_NavigationRequest_Proxy(SequenceContext context)
+		{
+			object[] parameters = context.SequenceParameters;
+			Sequence_NavigationRequest_Impl(context, (int)parameters[0], (NestedCallHandle)parameters[1], (DtmReference)parameters[2]);
+		}
+
+		private void Sequence_NavigationRequest(SequenceContext context, int requestId, NestedCallHandle nestedCallHandle, DtmReference dtmReference)
+		{
+			SequenceFunction sequenceFunction = new SequenceFunction(Sequence_NavigationRequest_Proxy);
+			if (context == null) context = new SequenceContext();
+			if (context.IsDisposed()) throw new System.ObjectDisposedException("SequenceContext", "Sequence execution is already finished and SequenceContext object is disposed. Re-create the SequenceContext object or set it to null to start sequence again.");
+			context.ContextInformation.SequenceFunction = sequenceFunction;
+			CoRoutine.ExecuteSequence(context, new object[] { requestId, nestedCallHandle, dtmReference });
 		}
 		#endregion
 

@@ -66,6 +66,11 @@ namespace ZenbeFen.Components.CoDIAbased.FDTParameterAdapter
                 {
                     value = new StringValue(Store.FDTTag.Value);
                 }
+                else if (name == ModuleInformation.Device && !Main.HasConnection)
+                {
+                    // Without a device model behind the data access port there are no variables to export.
+                    value = new StringValue("");
+                }
                 else
                 {
                     SequenceContext child = new SequenceContext(context);

@@ -1,4 +1,5 @@
 using System;
+using System.Collections;
 using BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.DTMStateMachine.Signals;
 using BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.FDTOutgoingCallAdapter;
 using BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.Types;
@@ -24,19 +25,26 @@ namespace BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.Managers.Paramet
         /// </summary>
         public void Sequence_CancelAction(SequenceContext context, int id, CallRuntimeInformation call)
         {
+            SequenceSteps.Start(context, c => CancelActionSteps(c, id, call));
+        }
+
+        private IEnumerator CancelActionSteps(SequenceContext context, int id, CallRuntimeInformation call)
+        {
             string sessionId = (string)call.DestinationMethodParameters[0];
             UploadDownloadService.UploadDownloadHandle handle = _UploadDownloadHandle[sessionId] as UploadDownloadService.UploadDownloadHandle;
             if (handle != null)
             {
                 // The cancel runs as a child sequence, and its outcome is read from this context's
-                // execution result right after it returns.
+                // execution result once it has finished.
                 Sequence_CancelRequest(new SequenceContext(context), handle);
+                context.Yield();
+                yield return null;
                 Ced.CancelResponse cancelResponse = context.ExecutionResult.Result as Ced.CancelResponse;
                 // The session is marked cancelled so that later steps of the transfer can see it
                 // was stopped while active.
                 _UploadDownloadCancelled.Add(sessionId, "cancelled during active up/download");
                 Respond(id, call, cancelResponse.IsSuccessful());
-                return;
+                yield break;
             }
             if (_UploadDownloadSequence.Contains(sessionId))
             {
@@ -47,7 +55,7 @@ namespace BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.Managers.Paramet
                 // handle.
                 _UploadDownloadCancelled.Add(sessionId, "cancelled before handle is known");
                 Respond(id, call, true);
-                return;
+                yield break;
             }
             Log.Error("FDT.Violation", "Unknown InvokeId of cancel request for up/download: " + sessionId);
             Respond(id, call, false);

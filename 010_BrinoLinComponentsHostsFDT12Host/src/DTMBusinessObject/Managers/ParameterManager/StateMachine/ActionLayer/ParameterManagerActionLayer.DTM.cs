@@ -1,4 +1,5 @@
 using System;
+using System.Collections;
 using System.Windows.Forms;
 using BrinoLin.BasicDataTypes;
 using BrinoLin.Infrastructure;
@@ -23,12 +24,18 @@ namespace BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.Managers.Paramet
     /// </summary>
     public void Sequence_UploadRequest(SequenceContext context, int callIdentifier, CallRuntimeInformation call)
     {
+      SequenceSteps.Start(context, c => UploadRequestSteps(c, callIdentifier, call));
+    }
+
+    private IEnumerator UploadRequestSteps(SequenceContext context, int callIdentifier, CallRuntimeInformation call)
+    {
       _ParameterManagerConnector.ParameterManagerStateMachine.IncrementWriteBusyCounter();
 
       if (_CachedParametersDocument == null)
       {
         Sequence_CreateParametersDocument(context.NewChild());
         context.Yield();
+        yield return null;
       }
 
       if (_UploadDownloadRequiredService != null && _UploadDownloadRequiredService.UploadDownloadServer != null)
@@ -43,6 +50,7 @@ namespace BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.Managers.Paramet
         CallRuntimeInformation lockCall = new CallRuntimeInformation(_ParameterManagerConnector, BrinoLinSignals.FDTParametersPort.DataSynchronizationService.LockDataset.Request, null);
         _ParameterManagerConnector.Execute(context.RequestIdentifier, lockCall);
         context.Yield();
+        yield return null;
         // The unlock later is sent only if this lock succeeded, so a failed lock is never paired
         // with an unlock.
         bool datasetLocked = context.ExecutionResult.Result.ToBoolean();
@@ -53,6 +61,7 @@ namespace BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.Managers.Paramet
         _UploadDownloadRequiredService.Sequence_WaitForResponse(waitContext, context.RequestIdentifier, BrinoLinSignals.FDTParametersPort.UploadDownloadService.StartUpload.Response);
         _UploadDownloadRequiredService.UploadDownloadServer.StartUploadRequest(waitContext.RequestIdentifier);
         context.Yield();
+        yield return null;
 
         StartUploadResponse startResponse = context.ExecutionResult.Result as StartUploadResponse;
         bool success = startResponse.IsSuccessful();
@@ -72,6 +81,7 @@ namespace BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.Managers.Paramet
           {
             Sequence_CancelRequest(context.NewChild(), startResponse.Handle);
             context.Yield();
+            yield return null;
           }
         }
 
@@ -83,6 +93,7 @@ namespace BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.Managers.Paramet
           _UploadDownloadHandle.Add(functionKey, startResponse.Handle);
           _UploadDownloadSequence.Add(startResponse.Handle, context.RequestIdentifier);
           context.Yield();
+          yield return null;
           _UploadDownloadHandle.Remove(functionKey);
           _UploadDownloadSequence.Remove(startResponse.Handle);
 
@@ -101,6 +112,7 @@ namespace BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.Managers.Paramet
           CallRuntimeInformation unlockCall = new CallRuntimeInformation(_ParameterManagerConnector, BrinoLinSignals.FDTParametersPort.DataSynchronizationService.UnlockDataset.Request, null);
           _ParameterManagerConnector.Execute(context.RequestIdentifier, unlockCall);
           context.Yield();
+          yield return null;
         }
 
         if (!success)
@@ -109,16 +121,19 @@ namespace BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.Managers.Paramet
           {
             Sequence_ShowUploadCanceledMessage(context.NewChild());
             context.Yield();
+            yield return null;
           }
           else if (notStarted)
           {
             Sequence_ShowUploadNotStartedError(context.NewChild());
             context.Yield();
+            yield return null;
           }
           else
           {
             Sequence_ShowUploadError(context.NewChild());
             context.Yield();
+            yield return null;
           }
         }
 
@@ -129,6 +144,7 @@ namespace BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.Managers.Paramet
           NestedHandleObject nestedHandle = null;
           _FdtOutgoingCallAdapter.FrameApplicationCallbacks.OnUploadFinishedRequest(_ParameterManagerConnector, nestedHandle, context.RequestIdentifier, functionKey, success);
           context.Yield();
+          yield return null;
         }
       }
       else
@@ -140,6 +156,7 @@ namespace BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.Managers.Paramet
           new LocalizedStringValue("BrinoLin.DTMBusinessObject", "Upload_Request", "27c6eaa6-aec3-4447-8239-fd8ab11fc7d9", "Upload Request", "Upload not available title"),
           new LocalizedStringValue("BrinoLin.DTMBusinessObject", "The_Upload_function_is_in_this_version_of_DTM_not_available", "2d9e23dd-bb99-4467-86c7-337b87c2bf8d", "The Upload function is in this version of DTM not available.", "Upload not available text."));
         context.Yield();
+        yield return null;
       }
 
       _ParameterManagerConnector.ParameterManagerStateMachine.DecrementWriteBusyCounter();
@@ -153,12 +170,18 @@ namespace BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.Managers.Paramet
     /// </summary>
     public void Sequence_DownloadRequest(SequenceContext context, int callIdentifier, CallRuntimeInformation call)
     {
+      SequenceSteps.Start(context, c => DownloadRequestSteps(c, callIdentifier, call));
+    }
+
+    private IEnumerator DownloadRequestSteps(SequenceContext context, int callIdentifier, CallRuntimeInformation call)
+    {
       _ParameterManagerConnector.ParameterManagerStateMachine.IncrementWriteBusyCounter();
 
       if (_CachedParametersDocument == null)
       {
         Sequence_CreateParametersDocument(context.NewChild());
         context.Yield();
+        yield return null;
       }
 
       if (_UploadDownloadRequiredService != null && _UploadDownloadRequiredService.UploadDownloadServer != null)
@@ -172,6 +195,7 @@ namespace BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.Managers.Paramet
         CallRuntimeInformation lockCall = new CallRuntimeInformation(_ParameterManagerConnector, BrinoLinSignals.FDTParametersPort.DataSynchronizationService.LockDataset.Request, null);
         _ParameterManagerConnector.Execute(context.RequestIdentifier, lockCall);
         context.Yield();
+        yield return null;
         bool datasetLocked = context.ExecutionResult.Result.ToBoolean();
 
         // The wait is registered before the start request goes out, so the response is not missed.
@@ -179,6 +203,7 @@ namespace BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.Managers.Paramet
         _UploadDownloadRequiredService.Sequence_WaitForResponse(waitContext, context.RequestIdentifier, BrinoLinSignals.FDTParametersPort.UploadDownloadService.StartDownload.Response);
         _UploadDownloadRequiredService.UploadDownloadServer.StartDownloadRequest(waitContext.RequestIdentifier);
         context.Yield();
+        yield return null;
 
         StartDownloadResponse startResponse = context.ExecutionResult.Result as StartDownloadResponse;
         bool success = startResponse.IsSuccessful();
@@ -194,6 +219,7 @@ namespace BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.Managers.Paramet
           {
             Sequence_CancelRequest(context.NewChild(), startResponse.Handle);
             context.Yield();
+            yield return null;
           }
         }
 
@@ -203,6 +229,7 @@ namespace BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.Managers.Paramet
           _UploadDownloadSequence.Add(startResponse.Handle, context.RequestIdentifier);
           // Suspends until the download finished notification arrives for this handle.
           context.Yield();
+          yield return null;
           _UploadDownloadHandle.Remove(functionKey);
           _UploadDownloadSequence.Remove(startResponse.Handle);
 
@@ -218,6 +245,7 @@ namespace BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.Managers.Paramet
           CallRuntimeInformation unlockCall = new CallRuntimeInformation(_ParameterManagerConnector, BrinoLinSignals.FDTParametersPort.DataSynchronizationService.UnlockDataset.Request, null);
           _ParameterManagerConnector.Execute(context.RequestIdentifier, unlockCall);
           context.Yield();
+          yield return null;
         }
 
         if (!success)
@@ -226,11 +254,13 @@ namespace BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.Managers.Paramet
           {
             Sequence_ShowDownloadCanceledMessage(context.NewChild());
             context.Yield();
+            yield return null;
           }
           else
           {
             Sequence_ShowDownloadError(context.NewChild());
             context.Yield();
+            yield return null;
           }
         }
 
@@ -239,6 +269,7 @@ namespace BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.Managers.Paramet
           NestedHandleObject nestedHandle = null;
           _FdtOutgoingCallAdapter.FrameApplicationCallbacks.OnDownloadFinishedRequest(_ParameterManagerConnector, nestedHandle, context.RequestIdentifier, functionKey, success);
           context.Yield();
+          yield return null;
         }
       }
       else
@@ -248,6 +279,7 @@ namespace BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.Managers.Paramet
           new LocalizedStringValue("BrinoLin.DTMBusinessObject", "Download_Request", "82d79bf1-2d1e-4550-ae54-c038b47c1599", "Download Request", "Download not available title"),
           new LocalizedStringValue("BrinoLin.DTMBusinessObject", "The_Download_function_is_in_this_version_of_DTM_not_available", "9439be63-de70-4401-8f49-d16ab56968f2", "The Download function is in this version of DTM not available.", "Download not available text."));
         context.Yield();
+        yield return null;
       }
 
       _ParameterManagerConnector.ParameterManagerStateMachine.DecrementWriteBusyCounter();
@@ -260,10 +292,16 @@ namespace BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.Managers.Paramet
     /// </summary>
     public void Sequence_CancelRequest(SequenceContext context, UploadDownloadHandle handle)
     {
+      SequenceSteps.Start(context, c => CancelRequestSteps(c, handle));
+    }
+
+    private IEnumerator CancelRequestSteps(SequenceContext context, UploadDownloadHandle handle)
+    {
       SequenceContext waitContext = new SequenceContext();
       _UploadDownloadRequiredService.Sequence_WaitForResponse(waitContext, context.RequestIdentifier, BrinoLinSignals.FDTParametersPort.UploadDownloadService.Cancel.Response);
       _UploadDownloadRequiredService.UploadDownloadServer.CancelRequest(waitContext.RequestIdentifier, handle);
       context.Yield();
+      yield return null;
     }
   }
 }
