@@ -5,6 +5,7 @@ using BrinoLin.BasicDataTypes;
 using BrinoLin.Extension.EDDDataTypes;
 using BrinoLin.Extension.EDDDataTypes.Structure;
 using BrinoLin.Infrastructure.AsynchronousExecution;
+using BrinoLin.Infrastructure.AsynchronousExecution.Implementation;
 using BrinoLin.Infrastructure.Exceptions;
 using BrinoLin.Infrastructure.Logging;
 using BrinoLin.Services.Application.DataAccess;
@@ -29,8 +30,13 @@ namespace ZenbeFen.Components.CoDIAbased.CPSAdapter.Manager
       }
 
       #region Initialize
-      [Sequence(BreakAfterYield = true)]
       internal void Sequence_Initialize(SequenceContext context, DeviceModelManager deviceModelManager, DataAccessManager dataAccess)
+      {
+         SequenceStarter.Execute(context, c => Sequence_Initialize_Impl(c, deviceModelManager, dataAccess));
+      }
+
+      [Sequence(BreakAfterYield = true)]
+      private void Sequence_Initialize_Impl(SequenceContext context, DeviceModelManager deviceModelManager, DataAccessManager dataAccess)
       {
          Boolean success = default(Boolean);
          Boolean subscribe = default(Boolean);
@@ -52,7 +58,8 @@ namespace ZenbeFen.Components.CoDIAbased.CPSAdapter.Manager
             case 0:
                deviceModelManager.Sequence_ReadDeviceModel(context.NewChild());
                context.Yield();
-               if (context.WaitForResponse(1)) { return; }
+               if (context.WaitForResponse(1)) { goto LcontinueSequence; }
+               context.BreakAfterYield = true;
                goto case 1;
             case 1:
                success = context.ExecutionResult.IsSuccessful();
@@ -60,7 +67,8 @@ namespace ZenbeFen.Components.CoDIAbased.CPSAdapter.Manager
                {
                   this.Sequence_SubscribePagePointers(context.NewChild(), deviceModelManager.CPSMenu, dataAccess);
                   context.Yield();
-                  if (context.WaitForResponse(2)) { return; }
+                  if (context.WaitForResponse(2)) { goto LcontinueSequence; }
+                  context.BreakAfterYield = true;
                   goto case 2;
                }
                break;
@@ -77,12 +85,23 @@ namespace ZenbeFen.Components.CoDIAbased.CPSAdapter.Manager
          }
 
          context.ExecutionState = SequenceContext.SequenceExecutionState.Finished;
+         return;
+
+         LcontinueSequence:
+         context.PushObject(success);
+         context.PushObject(subscribe);
+         context.PushObject(result);
       }
       #endregion
 
       #region Terminate
-      [Sequence(BreakAfterYield = true)]
       internal void Sequence_Terminate(SequenceContext context, DataAccessManager dataAccess)
+      {
+         SequenceStarter.Execute(context, c => Sequence_Terminate_Impl(c, dataAccess));
+      }
+
+      [Sequence(BreakAfterYield = true)]
+      private void Sequence_Terminate_Impl(SequenceContext context, DataAccessManager dataAccess)
       {
          context.ExecutionState = SequenceContext.SequenceExecutionState.Executing;
 
@@ -96,6 +115,7 @@ namespace ZenbeFen.Components.CoDIAbased.CPSAdapter.Manager
                this.Sequence_UnsubscribePagePointers(context.NewChild(), dataAccess);
                context.Yield();
                if (context.WaitForResponse(1)) { return; }
+               context.BreakAfterYield = true;
                break;
             default:
                break;
@@ -106,8 +126,13 @@ namespace ZenbeFen.Components.CoDIAbased.CPSAdapter.Manager
       #endregion
 
       #region SubscribePagePointers
-      [Sequence(BreakAfterYield = true, AllowSynchronousExecution = true)]
       private void Sequence_SubscribePagePointers(SequenceContext context, StructureValue deviceModel, DataAccessManager dataAccess)
+      {
+         SequenceStarter.Execute(context, c => Sequence_SubscribePagePointers_Impl(c, deviceModel, dataAccess));
+      }
+
+      [Sequence(BreakAfterYield = true, AllowSynchronousExecution = true)]
+      private void Sequence_SubscribePagePointers_Impl(SequenceContext context, StructureValue deviceModel, DataAccessManager dataAccess)
       {
          Boolean isOnlyHost = default(Boolean);
          String[] pagePointers = default(String[]);
@@ -151,7 +176,8 @@ namespace ZenbeFen.Components.CoDIAbased.CPSAdapter.Manager
                      }
                      dataAccess.BaseSubscriptionServer.SubscribeRequest(context.RequestIdentifier, dataReferences);
                      context.Yield();
-                     if (context.WaitForResponse(1)) { return; }
+                     if (context.WaitForResponse(1)) { goto LcontinueSequence; }
+                     context.BreakAfterYield = true;
                      goto case 1;
                   }
                }
@@ -177,12 +203,29 @@ namespace ZenbeFen.Components.CoDIAbased.CPSAdapter.Manager
          }
 
          context.ExecutionState = SequenceContext.SequenceExecutionState.Finished;
+         return;
+
+         LcontinueSequence:
+         context.PushObject(isOnlyHost);
+         context.PushObject(pagePointers);
+         context.PushObject(haveWizard);
+         context.PushObject(dataReferences);
+         context.PushObject(index);
+         context.PushObject(haveWizard);
+         context.PushObject(success);
+         context.PushObject(response);
+         context.PushObject(subscribe);
       }
       #endregion
 
       #region UnSubscribePagePointers
-      [Sequence(BreakAfterYield = true, AllowSynchronousExecution = true)]
       private void Sequence_UnsubscribePagePointers(SequenceContext context, DataAccessManager dataAccess)
+      {
+         SequenceStarter.Execute(context, c => Sequence_UnsubscribePagePointers_Impl(c, dataAccess));
+      }
+
+      [Sequence(BreakAfterYield = true, AllowSynchronousExecution = true)]
+      private void Sequence_UnsubscribePagePointers_Impl(SequenceContext context, DataAccessManager dataAccess)
       {
          Boolean haveWizard = default(Boolean);
          Int32 pointer = default(Int32);
@@ -205,7 +248,8 @@ namespace ZenbeFen.Components.CoDIAbased.CPSAdapter.Manager
                   _SubcriptionIDPagePointers = NOTINITIALIZED;
                   dataAccess.BaseSubscriptionServer.UnsubscribeRequest(context.RequestIdentifier, pointer);
                   context.Yield();
-                  if (context.WaitForResponse(1)) { return; }
+                  if (context.WaitForResponse(1)) { goto LcontinueSequence; }
+                  context.BreakAfterYield = true;
                }
                break;
             default:
@@ -213,6 +257,11 @@ namespace ZenbeFen.Components.CoDIAbased.CPSAdapter.Manager
          }
 
          context.ExecutionState = SequenceContext.SequenceExecutionState.Finished;
+         return;
+
+         LcontinueSequence:
+         context.PushObject(haveWizard);
+         context.PushObject(pointer);
       }
       #endregion
 
@@ -254,8 +303,13 @@ namespace ZenbeFen.Components.CoDIAbased.CPSAdapter.Manager
       #endregion
 
       #region Validity
-      [Sequence(BreakAfterYield = true, AllowSynchronousExecution = true)]
       internal void Sequence_CorrectWizardButtonVisibility(SequenceContext context, StructureValue deviceModel, DataAccessManager dataAccess)
+      {
+         SequenceStarter.Execute(context, c => Sequence_CorrectWizardButtonVisibility_Impl(c, deviceModel, dataAccess));
+      }
+
+      [Sequence(BreakAfterYield = true, AllowSynchronousExecution = true)]
+      private void Sequence_CorrectWizardButtonVisibility_Impl(SequenceContext context, StructureValue deviceModel, DataAccessManager dataAccess)
       {
          // Parameter: deviceModel, dataAccess
 
@@ -325,7 +379,8 @@ namespace ZenbeFen.Components.CoDIAbased.CPSAdapter.Manager
                   }
                   dataAccess.DataAccessServer.ReadDataObjectsRequest(context.RequestIdentifier, references);
                   context.Yield();
-                  if (context.WaitForResponse(1)) { return; }
+                  if (context.WaitForResponse(1)) { goto LcontinueSequence; }
+                  context.BreakAfterYield = true;
                   goto case 1;
                }
                break;
@@ -366,6 +421,28 @@ namespace ZenbeFen.Components.CoDIAbased.CPSAdapter.Manager
          }
 
          context.ExecutionState = SequenceContext.SequenceExecutionState.Finished;
+         return;
+
+         LcontinueSequence:
+         context.PushObject(wizardButton1);
+         context.PushObject(deviceModelChanged);
+         context.PushObject(useEnumList);
+         context.PushObject(references);
+         context.PushObject(index);
+         context.PushObject(button1);
+         context.PushObject(button2);
+         context.PushObject(button3);
+         context.PushObject(loop);
+         context.PushObject(success);
+         context.PushObject(response);
+         context.PushObject(index2);
+         context.PushObject(validityButton1);
+         context.PushObject(validityButton2);
+         context.PushObject(validityButton3);
+         context.PushObject(check);
+         context.PushObject(update);
+         context.PushObject(response2);
+         context.PushObject(response3);
       }
 
       private void UpdateValidity(StructureValue deviceModel, String button, Boolean validityButton1, Boolean validityButton2, Boolean validityButton3)
