@@ -74,7 +74,7 @@ namespace PelnoLor.Viscosity.BO.FunctionalityManagement
 
          // update
          DataModelFacade dataModelFacadeInstance =
-            GetInfrastructureElement( "DataModelFacade" ) as DataModelFacade;
+            GetInfrastructureElement( "controllerBase" ) as DataModelFacade;
          DbC.Require( this, dataModelFacadeInstance != null, "DataModelFacade should already be created!" );
          dataModelFacadeInstance.SetDeviceModelServiceConsumer(
             subscriptionConsumer, subscriptionConsumer, onlineDataAccessConsumer, offlineDataAccessConsumer );
