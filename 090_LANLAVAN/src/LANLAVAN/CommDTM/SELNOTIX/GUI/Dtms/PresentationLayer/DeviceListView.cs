@@ -4,7 +4,7 @@ using LANLAVAN.CommDTM.SELNOTIX.GUI.Dtms.ComponentLayer.Presentation;
 using LANLAVAN.CommDTM.SELNOTIX.GUI.Dtms.PresentationLayer.DeviceList;
 using IXRORO.ComponentLayer.Data.Arguments;
 using IXRORO.ComponentLayer.Data.Presentation;
-using IXRORO.ComponentLayer.Presentation.Commands;
+using IXRORO.ComponentLayer.Presentation;
 using IXRORO.DevXPress.XtraTreeList;
 using IXRORO.Interface.Data;
 using IXRORO.Interface.Data.Presentation;
@@ -41,7 +41,7 @@ namespace LANLAVAN.CommDTM.SELNOTIX.GUI.Dtms.PresentationLayer
                 // ReferenceId.
                 InvokePCSWCommand(
                     new PCSWEventArgsCommand(
-                        TreeList.Select,
+                        Commands.TreeList.Select,
                         new PCSWValueTreeListRepository(
                             "Select" + model.ReferenceId,
                             e.Node.Tag as ITreeListRepository),

@@ -17,7 +17,7 @@ namespace LANLAVAN.CommDTM.SELNOTIX.GUI.Dtms.ComponentLayer.Presentation
    using PelnoLor.Base.Common.Data.Arguments;
    using PelnoLor.Base.Common.Port;
    using PelnoLor.Base.GUI.Presentation;
-   using PelnoLor.Common.Data.Types.Implementation;
+   using PelnoLor.Base.Common.Data.Types.Implementation;
    using PelnoLor.Interface.Data;
    using PelnoLor.Interface.Data.Observer;
    using PelnoLor.Interface.Data.Types.Implementation;
@@ -64,7 +64,7 @@ namespace LANLAVAN.CommDTM.SELNOTIX.GUI.Dtms.ComponentLayer.Presentation
 
       protected override void OnDataChangedHandler(object sender, IBrinoLinEventArgs args)
       {
-         Log.Notice(this, "MethodEnter: {0}".FormatString(MethodInfo.GetCurrentMethod().Name));
+         Log.Notice(this, string.Format("MethodEnter: {0}", MethodInfo.GetCurrentMethod().Name));
 
          base.OnDataChangedHandler(sender, args);
 
@@ -110,7 +110,7 @@ namespace LANLAVAN.CommDTM.SELNOTIX.GUI.Dtms.ComponentLayer.Presentation
          FunctionManagerRequest(
              (int) ERequestId.ScanRequest,
              new FunctionIdentifier("FunctionScanAddChildDtms"),
-             new CommDtmRequestParameters("RSG45CommDTM", null, null, (int) ERequestId.ScanRequest));
+             new CommDtmRequestParameters("RSG45CommDTM", null, null, (int) ERequestId.ScanRequest), true);
 
       }
 
@@ -125,7 +125,7 @@ namespace LANLAVAN.CommDTM.SELNOTIX.GUI.Dtms.ComponentLayer.Presentation
             null,
             requestId);
 
-         FunctionManagerRequest(requestId, new FunctionIdentifier("FunctionUpdateLockUnlockDataSet"), parameter);
+         FunctionManagerRequest(requestId, new FunctionIdentifier("FunctionUpdateLockUnlockDataSet"), parameter, true);
       }
 
       protected override void OnPCSWCommandReceiver(object sender, IPCSWEventArgs args)
@@ -163,7 +163,7 @@ namespace LANLAVAN.CommDTM.SELNOTIX.GUI.Dtms.ComponentLayer.Presentation
                (int) ERequestId.ChangeBusAddressRequest,
                new FunctionIdentifier("FunctionChangeDtmAddress"),
                new CommDtmRequestParameters("RSG45CommDTM", parameters, parameterValues,
-                  (int) ERequestId.ChangeBusAddressRequest));
+                  (int) ERequestId.ChangeBusAddressRequest), true);
          }
       }
 
@@ -353,7 +353,7 @@ namespace LANLAVAN.CommDTM.SELNOTIX.GUI.Dtms.ComponentLayer.Presentation
             new PCSWEventArgsNotification(
                null,
                new PCSWValueGeneric(
-                  BaseDataReferences.BuildReferencePath("DtmListViewModelRef", "InitNodes"), 
+                  BaseDataReferences.BuildReferencePath("DtmListViewModelRef", "InitNodes"), string.Empty,
                   this._DeviceRepositoryManager.TreeNodes)));
 
          FireUpdate();
@@ -364,7 +364,7 @@ namespace LANLAVAN.CommDTM.SELNOTIX.GUI.Dtms.ComponentLayer.Presentation
 
       private void InitListColumns()
       {
-         Log.Notice(this, "MethodEnter: {0}".FormatString(MethodInfo.GetCurrentMethod().Name));
+         Log.Notice(this, string.Format("MethodEnter: {0}", MethodInfo.GetCurrentMethod().Name));
          IListColumnRepository[] columns = new IListColumnRepository[5];
 
          columns.Initialize();
@@ -379,7 +379,7 @@ namespace LANLAVAN.CommDTM.SELNOTIX.GUI.Dtms.ComponentLayer.Presentation
          this.SendNotification(
             this,
             new PCSWEventArgsNotification(null,
-               new PCSWValueGeneric(BaseDataReferences.BuildReferencePath("DtmListViewModelRef", "InitColumns"),
+               new PCSWValueGeneric(BaseDataReferences.BuildReferencePath("DtmListViewModelRef", "InitColumns"), string.Empty,
                   columns)));
 
          this.FireUpdate();
@@ -414,7 +414,7 @@ namespace LANLAVAN.CommDTM.SELNOTIX.GUI.Dtms.ComponentLayer.Presentation
 
       private void OnPerformContainerChanges(object sender, IObserver observer)
       {
-         Log.Notice(this, "MethodEnter: {0}".FormatString(MethodInfo.GetCurrentMethod().Name));
+         Log.Notice(this, string.Format("MethodEnter: {0}", MethodInfo.GetCurrentMethod().Name));
          DbC.RequireParameterNotNull(observer);
          if (observer.Enabled)
          {
@@ -531,9 +531,9 @@ namespace LANLAVAN.CommDTM.SELNOTIX.GUI.Dtms.ComponentLayer.Presentation
          this.EnableCombo(true);
       }
 
-      private void UpdateColumnCaptions(IDictionary labelsAndCaptions)
+      private void UpdateColumnCaptions(ILabelAndCaptionContainer labelsAndCaptions)
       {
-         Log.Notice(this, "MethodEnter: {0}".FormatString(MethodInfo.GetCurrentMethod().Name));
+         Log.Notice(this, string.Format("MethodEnter: {0}", MethodInfo.GetCurrentMethod().Name));
          DbC.RequireParameterNotNull(this, labelsAndCaptions);
 
          IListColumnRepository[] columns = new IListColumnRepository[5];
@@ -541,11 +541,11 @@ namespace LANLAVAN.CommDTM.SELNOTIX.GUI.Dtms.ComponentLayer.Presentation
          columns.Initialize();
 
          // A key missing from the dictionary yields a null caption for that column.
-         string deviceType = labelsAndCaptions["DeviceTypeCaptionRef"] as string;
-         string manufacturer = labelsAndCaptions["ManufacturerCaptionRef"] as string;
-         string deviceTag = labelsAndCaptions["DeviceTagCaptionRef"] as string;
-         string busAddress = labelsAndCaptions["BusAddressCaptionRef"] as string;
-         string channel = labelsAndCaptions["DtmChannelCaptionRef"] as string;
+         string deviceType = labelsAndCaptions.GetString("DeviceTypeCaptionRef");
+         string manufacturer = labelsAndCaptions.GetString("ManufacturerCaptionRef");
+         string deviceTag = labelsAndCaptions.GetString("DeviceTagCaptionRef");
+         string busAddress = labelsAndCaptions.GetString("BusAddressCaptionRef");
+         string channel = labelsAndCaptions.GetString("DtmChannelCaptionRef");
 
          columns[0] = new ListColumnRepository(0, deviceType);
          columns[1] = new ListColumnRepository(1, manufacturer);
@@ -591,7 +591,7 @@ namespace LANLAVAN.CommDTM.SELNOTIX.GUI.Dtms.ComponentLayer.Presentation
             new PCSWEventArgsNotification(
                null,
                new PCSWValueGeneric(
-                  BaseDataReferences.BuildReferencePath("ChangeDtmAddressComboViewModelRef", "SelectedByKey"),
+                  BaseDataReferences.BuildReferencePath("ChangeDtmAddressComboViewModelRef", "SelectedByKey"), string.Empty,
                   data.SelectedKey)));
 
          FireUpdate();
@@ -627,7 +627,7 @@ namespace LANLAVAN.CommDTM.SELNOTIX.GUI.Dtms.ComponentLayer.Presentation
 
       private void UpdateIncidentMessages(IBoIncidentList incidents)
       {
-         Log.Notice(this, "MethodEnter: {0}".FormatString(MethodInfo.GetCurrentMethod().Name));
+         Log.Notice(this, string.Format("MethodEnter: {0}", MethodInfo.GetCurrentMethod().Name));
          DbC.RequireParameterNotNull(this, incidents);
 
          string errorMessage = String.Empty;
@@ -659,9 +659,9 @@ namespace LANLAVAN.CommDTM.SELNOTIX.GUI.Dtms.ComponentLayer.Presentation
                      new PCSWValueDictionaryEntry(
                         BaseDataReferences.BuildRootModelReferencePath("SetToolTip"),
                         new DictionaryEntry("DtmMessageListViewModelRef",
-                           "{0}: {1}".FormatString(lastIncidentInfo.Kind, lastIncidentInfo.Error.Message)))));
+                           string.Format("{0}: {1}", lastIncidentInfo.Kind, lastIncidentInfo.Error.Message)))));
 
-               errorMessage = "{0}".FormatString(lastIncidentInfo.Error.Message);
+               errorMessage = string.Format("{0}", lastIncidentInfo.Error.Message);
             }
          }
 
@@ -670,7 +670,7 @@ namespace LANLAVAN.CommDTM.SELNOTIX.GUI.Dtms.ComponentLayer.Presentation
             new PCSWEventArgsNotification(
                null,
                new PCSWValueString(
-                  BaseDataReferences.BuildReferencePath("DtmMessageListViewModelRef", "Text"), errorMessage)));
+                  BaseDataReferences.BuildReferencePath("DtmMessageListViewModelRef", "Text"), string.Empty, errorMessage)));
 
          FireUpdate();
       }
