@@ -21,6 +21,12 @@ namespace IXRORO.DevXPress.XtraTreeList.Columns
 
         public int MinWidth { get; set; }
 
+        /// <summary>The width the column takes in the list: none while it is hidden.</summary>
+        public int VisibleWidth
+        {
+            get { return VisibleIndex >= 0 ? Width : 0; }
+        }
+
         public TreeList TreeList { get; internal set; }
 
         public TreeListOptionsColumn OptionsColumn { get; } = new TreeListOptionsColumn();
