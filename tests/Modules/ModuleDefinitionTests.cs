@@ -24,6 +24,7 @@ namespace FieldDevices.Tests.Modules
         [InlineData(typeof(PelnoLor.Linearization.BO.Ports.LinearizationMainPort))]
         [InlineData(typeof(PelnoLor.Linearization.GUI.ComponentLayer.Port.LinearizationPort))]
         [InlineData(typeof(UploadDownloadManagerGui.UserInterface.DtmUserInterfacePort))]
+        [InlineData(typeof(PelnoLor.Viscosity.BO.Ports.ViscosityMainPort))]
         [InlineData(typeof(ZenbeFen.Components.CoDIAbased.AboutBoxDialog.UserInterface.DtmUserInterfacePort))]
         public void ModuleBuilderFindsTheModuleInItsAssembly(Type mainPort)
         {

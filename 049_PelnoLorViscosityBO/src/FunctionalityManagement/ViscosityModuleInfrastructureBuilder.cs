@@ -74,10 +74,10 @@ namespace PelnoLor.Viscosity.BO.FunctionalityManagement
 
          // update
          DataModelFacade dataModelFacadeInstance =
-            GetInfrastructureElement( "DataModelFacade" ) as DataModelFacade;
+            GetInfrastructureElement( "controllerBase" ) as DataModelFacade;
          DbC.Require( this, dataModelFacadeInstance != null, "DataModelFacade should already be created!" );
          dataModelFacadeInstance.SetDeviceModelServiceConsumer(
-            subscriptionConsumer, onlineDataAccessConsumer, offlineDataAccessConsumer );
+            subscriptionConsumer, subscriptionConsumer, onlineDataAccessConsumer, offlineDataAccessConsumer );
       } // SetDeviceModelServiceConsumer()
 
    } //class
