@@ -2,6 +2,7 @@ extern alias Model001;
 using System;
 using System.Collections;
 using System.Collections.Generic;
+using System.Linq;
 using BrinoLin.BasicDataTypes;
 using BrinoLin.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder;
 using BrinoLin.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.Interfaces;
@@ -52,7 +53,7 @@ namespace FieldDevices.Tests.Modules
             public void OpenPortRequest(int requestId, string requesterModuleId, string portName) { _answers.Enqueue(() => _application.OpenPortResponse(requestId, BrinoLinException.Success, 1)); }
             public void OpenPortRequest(int requestId, string requesterModuleId, string portName, PortInitializationData portInitData) { OpenPortRequest(requestId, requesterModuleId, portName); }
             /// <summary>The device model's offline data, as its offline data port serves it.</summary>
-            public DatasetManagerWithoutSession DeviceModel;
+            public IDatasetSessionManager DeviceModel;
             public void GetServiceRequest(int requestId, int portId, string requesterModuleId, string portName, Type service, IAbstractClient serviceClient)
             {
                 IAbstractServer server = this;
@@ -82,7 +83,7 @@ namespace FieldDevices.Tests.Modules
             return ParameterPort(client, new DtmBusinessObject(), "never", out module);
         }
 
-        private static IDataAccessServer ParameterPort(ParameterClient client, DtmBusinessObject dtm, string dataConnection, out IModuleLifetimeServer module)
+        private static IDataAccessServer ParameterPort(ParameterClient client, DtmBusinessObject dtm, string dataConnection, out IModuleLifetimeServer module, string exportedVariables = null)
         {
             IFactory builder = new DeviceApplicationModuleBuilder();
             builder.SetAssembly(typeof(FDTParameterAdapter).Assembly);
@@ -90,7 +91,7 @@ namespace FieldDevices.Tests.Modules
 
             string instance = Guid.NewGuid().ToString("N");
             BrinolinResourceManager.RegisterDeviceType("FDTParameterAdapterTest", instance);
-            var config = new Hashtable { { "DtmKind", "DeviceDtm" }, { "BusAddress", "HART" }, { "DataConnection", dataConnection } };
+            var config = new Hashtable { { "DtmKind", "DeviceDtm" }, { "BusAddress", "HART" }, { "DataConnection", dataConnection }, { "ExportedVariables", exportedVariables } };
             module.InitializeModuleRequest(1, dtm, dtm, ModuleInformation.Name, "FDTParameterAdapterTest", 1, config,
                 BrinolinResourceManager.GetResourceManager("FDTParameterAdapterTest", instance));
             module.InitializeRequest(2);
@@ -197,6 +198,52 @@ namespace FieldDevices.Tests.Modules
             port.WriteDataObjectsRequest(7, new[] { new WriteRequestData(new DataObjectReferenceValue("FDTExportedVariables"), 3, new StringValue("<ExportedVariables>")) });
             dtm.Pump();
             Assert.IsType<CannotWriteDataObjectException>(client.WriteResult);
+        }
+
+        /// <summary>The exported variable of the given node in the adapter's FDT parameter XML.</summary>
+        private static System.Xml.Linq.XElement ExportedVariable(ParameterClient client, string nodeId)
+        {
+            System.Xml.Linq.XNamespace fdt = "x-schema:FDTDataTypesSchema.xml";
+            return System.Xml.Linq.XDocument.Parse(((StringValue)client.Read[0].Value).Value).Descendants(fdt + "Variable").First(v => (string)v.Attribute("nodeId") == nodeId);
+        }
+
+        [Fact]
+        public void HostReadsTheDeviceModelsParametersAsFdtXmlAndAWrittenOneBack()
+        {
+            // The device model's offline data port: a session on the model's dataset, as its session ports serve it.
+            string instance = Guid.NewGuid().ToString("N");
+            BrinolinResourceManager.RegisterDeviceType("FDTParameterAdapterRadar", instance);
+            var datasets = new ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_2C_0101_FMR20.Dataset[2];
+            for (int i = 0; i < datasets.Length; i++)
+            {
+                datasets[i] = new ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_2C_0101_FMR20.Dataset();
+                ((IModuleDataset)datasets[i]).Initialize("DeviceModel");
+                datasets[i].InitializeTree(new Config(), BrinolinResourceManager.GetResourceManager("FDTParameterAdapterRadar", instance));
+            }
+            var session = new DatasetSessionManager(DataObjectSession.SessionType.Offline, datasets[1].DatasetManager.Treenode, "app", 1);
+            session.Connect(datasets[0].DatasetManager.Treenode);
+            var dtm = new DtmBusinessObject { DeviceModel = session };
+            var client = new ParameterClient();
+            IModuleLifetimeServer module;
+            IDataAccessServer port = ParameterPort(client, dtm, "dynamic", out module, "Download_Root");
+            var exported = new[] { new DataReference(new DataObjectReferenceValue("FDTExportedVariables"), 3) };
+
+            port.ReadDataObjectsRequest(5, exported);
+            dtm.Pump();
+            Assert.True(client.ReadResult.IsSuccess(), "" + client.ReadResult);
+            System.Xml.Linq.XElement empty = ExportedVariable(client, "Parameters.LE_Empty_1");
+            Assert.Equal("20.000", (string)empty.Attribute("value"));
+            Assert.Equal("m", (string)empty.Elements().Single(e => e.Name.LocalName == "Unit").Attribute("name"));
+            System.Xml.Linq.XElement range = empty.Descendants().Single(e => e.Name.LocalName == "Range");
+            Assert.Equal(new[] { "0", "20" }, range.Elements().Select(e => (string)e.Attribute("value")));
+
+            const string Variables = "<ExportedVariables xmlns:fdt=\"x-schema:FDTDataTypesSchema.xml\"><fdt:Variable name=\"Empty calibration\" nodeId=\"Parameters.LE_Empty_1\" value=\"{0}\"/></ExportedVariables>";
+            port.WriteDataObjectsRequest(6, new[] { new WriteRequestData(new DataObjectReferenceValue("FDTExportedVariables"), 3, new StringValue(string.Format(Variables, "15"))) });
+            dtm.Pump();
+            Assert.True(client.WriteResult.IsSuccess(), "" + client.WriteResult);
+            port.ReadDataObjectsRequest(7, exported);
+            dtm.Pump();
+            Assert.Equal("15.000", (string)ExportedVariable(client, "Parameters.LE_Empty_1").Attribute("value"));
         }
     }
 }
