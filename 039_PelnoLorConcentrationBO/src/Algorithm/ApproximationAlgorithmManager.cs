@@ -2,6 +2,7 @@ using System;
 using System.Reflection;
 using BrinoLin.Infrastructure.DesignByContract;
 using BrinoLin.Infrastructure.Logging;
+using IXRORO.Calculation;
 using PelnoLor.Concentration.BO.Algorithm.ErrorCalc;
 using PelnoLor.Concentration.BO.Sensor;
 using PelnoLor.Concentration.Common.Data.Implementation;

@@ -63,9 +63,9 @@ namespace PelnoLor.Concentration.BO.Fluids
         {
             var units = new Common.Enumeration.ConcentrationUnits[] 
             {
-                Common.Enumeration.ConcentrationUnits.Mass, 
-                Common.Enumeration.ConcentrationUnits.VolumeReference, 
-                Common.Enumeration.ConcentrationUnits.Volume, 
+                Common.Enumeration.ConcentrationUnits.MassTarget, 
+                Common.Enumeration.ConcentrationUnits.RefVolumeTarget, 
+                Common.Enumeration.ConcentrationUnits.VolumeTarget, 
                 Common.Enumeration.ConcentrationUnits.Abv, 
                 Common.Enumeration.ConcentrationUnits.ProofF, 
             };

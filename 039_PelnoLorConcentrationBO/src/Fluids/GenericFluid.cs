@@ -82,9 +82,9 @@ namespace PelnoLor.Concentration.BO.Fluids
         {
             var units = new Common.Enumeration.ConcentrationUnits[]
                 {
-                    Common.Enumeration.ConcentrationUnits.VolumeReference,
-                    Common.Enumeration.ConcentrationUnits.Mass,
-                    Common.Enumeration.ConcentrationUnits.Volume,
+                    Common.Enumeration.ConcentrationUnits.RefVolumeTarget,
+                    Common.Enumeration.ConcentrationUnits.MassTarget,
+                    Common.Enumeration.ConcentrationUnits.VolumeTarget,
                 };
             return units;
         }

@@ -105,7 +105,7 @@ namespace PelnoLor.Concentration.BO.Printing {
             string newCalibration = resourceManager.GetString(ConcentrationBOResources.Presentation.RadioButtonItems.No);
             string densCalibText = string.Empty;
 
-            if ((DensityCalibrations)concentrationDataContainer.ComboboxDatas.DensityCalibration.Selection.BoxedValue == DensityCalibrations.Standard) {
+            if ((DensityCalibrations)concentrationDataContainer.ComboboxDatas.DensityCalibration.Selection.BoxedValue == DensityCalibrations.StandardCalibration) {
                 densCalibText = resourceManager.GetString(ConcentrationBOResources.Presentation.Lists.StandardCalibration);
             } else {
                 bool newCalibrationWasSuccessful = DiagramFunctionalityManager.CalibrationStatus == CalibrationSatus.CompleteSuccessful;

@@ -315,10 +315,10 @@ namespace PelnoLor.Concentration.BO.Resources
                     // Keys are the enum values cast to int, and values are the captions already
                     // resolved through the resource manager. Hashtable.Add throws
                     // ArgumentException if two enum members share the same int value.
-                    dic.Add((int)DensityCalibrations.Standard, ressourceManager.GetString(StandardCalibration));
+                    dic.Add((int)DensityCalibrations.StandardCalibration, ressourceManager.GetString(StandardCalibration));
                     // Two entries only: every DensityCalibrations value the combo should offer
                     // must be added here, or it cannot be chosen.
-                    dic.Add((int)DensityCalibrations.Special, ressourceManager.GetString(SpecialDensityCalibration));
+                    dic.Add((int)DensityCalibrations.SpecialDensityCalibration, ressourceManager.GetString(SpecialDensityCalibration));
                     // A new Hashtable is built on every call, so callers may change the returned
                     // dictionary without affecting later calls.
                     return dic;
@@ -335,13 +335,13 @@ namespace PelnoLor.Concentration.BO.Resources
                     // The int value of each UserProfile member becomes the key. Adding a fourth
                     // profile needs a new member, a new LocalizedString above and a new Add line
                     // here.
-                    dic.Add((int)UserProfile.UserProfile1, ressourceManager.GetString(UserProfile1));
+                    dic.Add((int)Common.Enumeration.UserProfiles.UserProfile1, ressourceManager.GetString(UserProfile1));
                     // Add rather than the indexer is used, so a repeated key throws instead of
                     // overwriting the caption silently.
-                    dic.Add((int)UserProfile.UserProfile2, ressourceManager.GetString(UserProfile2));
+                    dic.Add((int)Common.Enumeration.UserProfiles.UserProfile2, ressourceManager.GetString(UserProfile2));
                     // The third and last profile. The default captions "Coef. set. no. 1" to "no.
                     // 3" line up with UserProfile1 to UserProfile3.
-                    dic.Add((int)UserProfile.UserProfile3, ressourceManager.GetString(UserProfile3));
+                    dic.Add((int)Common.Enumeration.UserProfiles.UserProfile3, ressourceManager.GetString(UserProfile3));
 
                     // Always returns three entries, provided the three enum values are distinct.
                     return dic;
@@ -375,10 +375,10 @@ namespace PelnoLor.Concentration.BO.Resources
 
                         // The int value of InputFormatType.MatrixInputFormat is the key that the
                         // combo selection maps back to.
-                        dic.Add((int)InputFormatType.MatrixInputFormat, ressourceManager.GetString(Matrix));
+                        dic.Add((int)Common.Enumeration.InputFormat.Matrix, ressourceManager.GetString(Matrix));
                         // If the two InputFormatType members ever had the same value, this Add
                         // would throw ArgumentException.
-                        dic.Add((int)InputFormatType.ListInputFormat, ressourceManager.GetString(List));
+                        dic.Add((int)Common.Enumeration.InputFormat.List, ressourceManager.GetString(List));
 
                         // Always two entries.
                         return dic;
@@ -1089,9 +1089,9 @@ namespace PelnoLor.Concentration.BO.Resources
 
                     // Keys are the int values of CalcTypes, so the selected key can be cast
                     // straight back to CalcTypes.
-                    dic.Add((int)CalcTypes.FineTuning, ressourceManager.GetString(FineTuning));
+                    dic.Add((int)CalcTypes.Finetuning, ressourceManager.GetString(FineTuning));
                     // "Defined liquid" entry.
-                    dic.Add((int)CalcTypes.Fluid, ressourceManager.GetString(Fluid));
+                    dic.Add((int)CalcTypes.Fluids, ressourceManager.GetString(Fluid));
                     // "Liquid properties" entry. Three entries in all; a duplicate enum value
                     // would make Add throw.
                     dic.Add((int)CalcTypes.Table, ressourceManager.GetString(Table));
@@ -1132,10 +1132,10 @@ namespace PelnoLor.Concentration.BO.Resources
 
 						// Only Concentration and Temperature are added here. Density is left out
 						// on purpose and offered by GetDensity instead.
-						idc.Add((int)IndependentData.Concentration, resourceManager.GetString(Concentration));
+						idc.Add((int)Common.Enumeration.IndependentDatas.Concentration, resourceManager.GetString(Concentration));
 						// Keys are the int values of IndependentData, so the caller can cast a
 						// selected key back to the enum.
-						idc.Add((int)IndependentData.Temperature, resourceManager.GetString(Temperature));
+						idc.Add((int)Common.Enumeration.IndependentDatas.Temperature, resourceManager.GetString(Temperature));
 
 						// Always two entries.
 						return idc;
@@ -1151,7 +1151,7 @@ namespace PelnoLor.Concentration.BO.Resources
 
 						// The only entry. The key is the int value of IndependentData.Density, so
 						// it stays consistent with GetIndependentData's keys.
-						idc.Add((int)IndependentData.Density, resourceManager.GetString(Density));
+						idc.Add((int)Common.Enumeration.IndependentDatas.Density, resourceManager.GetString(Density));
 
 						// Always exactly one entry.
 						return idc;
@@ -1218,19 +1218,19 @@ namespace PelnoLor.Concentration.BO.Resources
 
 						// Absolute concentration error view. The key is the enum's int value, so
 						// the plot code can cast the selected key back.
-						dic.Add((int)CurrentCalculationModelErrorData.AbsConc, ressourceManager.GetString(ErrorConc));
+						dic.Add((int)Common.Enumeration.ErrorPlotDatas.ErrorConc, ressourceManager.GetString(ErrorConc));
 						// Absolute against density is added before absolute against temperature.
 						// Since this is a Hashtable, that order is not the display order.
-						dic.Add((int)CurrentCalculationModelErrorData.AbsDensity, ressourceManager.GetString(ErrorDensity));
+						dic.Add((int)Common.Enumeration.ErrorPlotDatas.ErrorDens, ressourceManager.GetString(ErrorDensity));
 						// Absolute against temperature.
-						dic.Add((int)CurrentCalculationModelErrorData.AbsTemp, ressourceManager.GetString(ErrorTemp));
+						dic.Add((int)Common.Enumeration.ErrorPlotDatas.ErrorTemp, ressourceManager.GetString(ErrorTemp));
 						// Relative against concentration uses the ErrorConcReal caption.
-						dic.Add((int)CurrentCalculationModelErrorData.RelConc, ressourceManager.GetString(ErrorConcReal));				
+						dic.Add((int)Common.Enumeration.ErrorPlotDatas.ErrorConcReal, ressourceManager.GetString(ErrorConcReal));				
 						// Relative against density.
-						dic.Add((int)CurrentCalculationModelErrorData.RelDensity, ressourceManager.GetString(ErrorDensityReal));
+						dic.Add((int)Common.Enumeration.ErrorPlotDatas.ErrorDensReal, ressourceManager.GetString(ErrorDensityReal));
 						// Relative against temperature. Six distinct enum values are needed, or
 						// Add throws ArgumentException.
-						dic.Add((int)CurrentCalculationModelErrorData.RelTemp, ressourceManager.GetString(ErrorTempReal));
+						dic.Add((int)Common.Enumeration.ErrorPlotDatas.ErrorTempReal, ressourceManager.GetString(ErrorTempReal));
 						
 					
 						// Always six entries.
@@ -1288,15 +1288,15 @@ namespace PelnoLor.Concentration.BO.Resources
                         // cast to int.
                         IDictionary dic = new Hashtable();
                         // °C entry.
-                        dic.Add((int)TemperatureUnit.C, ressourceManager.GetString(Celsius));
+                        dic.Add((int)Common.Enumeration.TempUnits.Celsius, ressourceManager.GetString(Celsius));
                         // °F entry.
-                        dic.Add((int)TemperatureUnit.F, ressourceManager.GetString(Fahrenheit));
+                        dic.Add((int)Common.Enumeration.TempUnits.Fahrenheit, ressourceManager.GetString(Fahrenheit));
                         // Kelvin carries no degree sign, both in the enum member K and in the
                         // caption "K".
-                        dic.Add((int)TemperatureUnit.K, ressourceManager.GetString(Kelvin));
+                        dic.Add((int)Common.Enumeration.TempUnits.Kelvin, ressourceManager.GetString(Kelvin));
                         // Rankine, shown as "°R". Four units in all; a duplicate enum value would
                         // throw.
-                        dic.Add((int)TemperatureUnit.R, ressourceManager.GetString(Rankine));
+                        dic.Add((int)Common.Enumeration.TempUnits.Rankine, ressourceManager.GetString(Rankine));
                         // Always four entries, in undefined enumeration order.
                         return dic;
                     }
@@ -1338,29 +1338,29 @@ namespace PelnoLor.Concentration.BO.Resources
                                 // These captions are fixed literals and are not looked up through
                                 // the resource manager. The ressourceManager parameter is not used
                                 // in this method, so the captions are the same in every language.
-                                case ConcentrationUnits.GewProz:
+                                case ConcentrationUnits.MassTarget:
                                     // GewProz is shown as "%", while the Percentage resource above
                                     // reads "%mass". The combo uses this literal.
-                                    dic.Add((int)ConcentrationUnits.GewProz, "%");
+                                    dic.Add((int)ConcentrationUnits.MassTarget, "%");
                                     break;
                                    
 
                                 // Volume percent, shown as "%vol".
-                                case ConcentrationUnits.VolProz:
-                                    dic.Add((int)ConcentrationUnits.VolProz, "%vol");
+                                case ConcentrationUnits.VolumeTarget:
+                                    dic.Add((int)ConcentrationUnits.VolumeTarget, "%vol");
                                     break;
                                     
 
                                 // Reference volume percent, shown as "ref%vol".
-                                case ConcentrationUnits.RefVolProz:                                   
-                                    dic.Add((int)ConcentrationUnits.RefVolProz, "ref%vol");                                        
+                                case ConcentrationUnits.RefVolumeTarget:                                   
+                                    dic.Add((int)ConcentrationUnits.RefVolumeTarget, "ref%vol");                                        
                                     break;
                                     
 
                                 // The Proof member is shown as "%ABV@20"; the separate Proof60
                                 // member below is shown as "Proof60F".
-                                case ConcentrationUnits.Proof:                                    
-                                    dic.Add((int)ConcentrationUnits.Proof, "%ABV@20"); 
+                                case ConcentrationUnits.ABV20GradC:                                    
+                                    dic.Add((int)ConcentrationUnits.ABV20GradC, "%ABV@20"); 
                                     break;
                                    
                                 // °Brix entry.
@@ -1371,14 +1371,14 @@ namespace PelnoLor.Concentration.BO.Resources
 
                                 // SolProz is shown as "mol/l". The display text comes from this
                                 // case, not from the member name.
-                                case ConcentrationUnits.SolProz:                                   
-                                    dic.Add((int)ConcentrationUnits.SolProz, "mol/l");
+                                case ConcentrationUnits.MolProLiter:                                   
+                                    dic.Add((int)ConcentrationUnits.MolProLiter, "mol/l");
                                     break;
                                     
 
                                 // Proof60 entry.
-                                case ConcentrationUnits.Proof60:                                   
-                                    dic.Add((int)ConcentrationUnits.Proof60, "Proof60F");
+                                case ConcentrationUnits.Proof60F:                                   
+                                    dic.Add((int)ConcentrationUnits.Proof60F, "Proof60F");
                                     break;
                                    
 
@@ -1389,16 +1389,16 @@ namespace PelnoLor.Concentration.BO.Resources
                                     
 
                                 // Baume is shown as "°Bg".
-                                case ConcentrationUnits.Baume:                                   
-                                    dic.Add((int)ConcentrationUnits.Baume, "°Bg");
+                                case ConcentrationUnits.Balling:                                   
+                                    dic.Add((int)ConcentrationUnits.Balling, "°Bg");
                                     break;
                                    
 
                                 // Specific gravity, shown as "Sg". The last case, so any
                                 // ConcentrationUnits value after it falls through the switch and
                                 // is dropped.
-                                case ConcentrationUnits.Sg:                                   
-                                    dic.Add((int)ConcentrationUnits.Sg, "Sg");
+                                case ConcentrationUnits.SG:                                   
+                                    dic.Add((int)ConcentrationUnits.SG, "Sg");
                                     break; 
                             }
                         }
@@ -1547,54 +1547,54 @@ namespace PelnoLor.Concentration.BO.Resources
 
                         // SI base unit entry. The rest follow in a mixed metric, US and imperial
                         // order; Hashtable will not keep that order anyway.
-                        dic.Add((int)DensityUnit.kgpm3, ressourceManager.GetString(KiloGramPerCubicMeter));
+                        dic.Add((int)Common.Enumeration.DensityUnits.KiloGramPerCubicMeter, ressourceManager.GetString(KiloGramPerCubicMeter));
                         // kg/l entry.
-                        dic.Add((int)DensityUnit.kgpl, ressourceManager.GetString(KiloGramPerLiter));
+                        dic.Add((int)Common.Enumeration.DensityUnits.KiloGramPerLiter, ressourceManager.GetString(KiloGramPerLiter));
                         // kg/dm³ is a separate enum member and caption from kg/l, even though the
                         // two are numerically equal.
-                        dic.Add((int)DensityUnit.kgpdm3, ressourceManager.GetString(KiloGramPerCubicDeciMeter));
+                        dic.Add((int)Common.Enumeration.DensityUnits.KiloGramPerCubicDeciMeter, ressourceManager.GetString(KiloGramPerCubicDeciMeter));
                         // g/cm³ entry.
-                        dic.Add((int)DensityUnit.gpcm3, ressourceManager.GetString(GramPerCubicCentiMeter));
+                        dic.Add((int)Common.Enumeration.DensityUnits.GramPerCubicCentiMeter, ressourceManager.GetString(GramPerCubicCentiMeter));
                         // g/m³ entry.
-                        dic.Add((int)DensityUnit.gpm3, ressourceManager.GetString(GramPerCubicMeter));
+                        dic.Add((int)Common.Enumeration.DensityUnits.GramPerCubicMeter, ressourceManager.GetString(GramPerCubicMeter));
                         // DensityUnit.lbpft3 is shown with the caption "lb/cf".
-                        dic.Add((int)DensityUnit.lbpft3, ressourceManager.GetString(PoundPerCubicFoot));
+                        dic.Add((int)Common.Enumeration.DensityUnits.PoundPerCubicFoot, ressourceManager.GetString(PoundPerCubicFoot));
                         // The US gallon. The imperial gallon is added further down as lbpgalimp.
-                        dic.Add((int)DensityUnit.lbpgalus, ressourceManager.GetString(PoundPerGallon));
+                        dic.Add((int)Common.Enumeration.DensityUnits.PoundPerGallon, ressourceManager.GetString(PoundPerGallon));
                         // US tank barrel.
-                        dic.Add((int)DensityUnit.lbpbblustank, ressourceManager.GetString(PoundPerBarrelTank));
+                        dic.Add((int)Common.Enumeration.DensityUnits.PoundPerBarrelTank, ressourceManager.GetString(PoundPerBarrelTank));
                         // US liquid barrel.
-                        dic.Add((int)DensityUnit.lbpbblusliq, ressourceManager.GetString(PoundPerBarrelLiquid));
+                        dic.Add((int)Common.Enumeration.DensityUnits.PoundPerBarrelLiquid, ressourceManager.GetString(PoundPerBarrelLiquid));
                         // The enum member lbpbblusbeer is paired with the resource named
                         // PoundPerBarrelFederal, whose caption is "lb/bbl (us;beer)".
-                        dic.Add((int)DensityUnit.lbpbblusbeer, ressourceManager.GetString(PoundPerBarrelFederal));
+                        dic.Add((int)Common.Enumeration.DensityUnits.PoundPerBarrelFederal, ressourceManager.GetString(PoundPerBarrelFederal));
                         // US oil barrel.
-                        dic.Add((int)DensityUnit.lbpbblusoil, ressourceManager.GetString(PoundPerBarrelOil));
+                        dic.Add((int)Common.Enumeration.DensityUnits.PoundPerBarrelOil, ressourceManager.GetString(PoundPerBarrelOil));
                         // Imperial beer barrel. The resource name PoundPerImpBarrelFederal again
                         // stands for "beer".
-                        dic.Add((int)DensityUnit.lbpbblimpbeer, ressourceManager.GetString(PoundPerImpBarrelFederal));
+                        dic.Add((int)Common.Enumeration.DensityUnits.PoundPerImpBarrelFederal, ressourceManager.GetString(PoundPerImpBarrelFederal));
                         // Imperial gallon.
-                        dic.Add((int)DensityUnit.lbpgalimp, ressourceManager.GetString(PoundPerImpGallon));
+                        dic.Add((int)Common.Enumeration.DensityUnits.PoundPerImpGallon, ressourceManager.GetString(PoundPerImpGallon));
                         // The SD units are fixed to a reference temperature in °C: 4, 15 and 20.
-                        dic.Add((int)DensityUnit.SD4, ressourceManager.GetString(SD4degC));
+                        dic.Add((int)Common.Enumeration.DensityUnits.SD4degC, ressourceManager.GetString(SD4degC));
                         // SD at 15 °C.
-                        dic.Add((int)DensityUnit.SD15, ressourceManager.GetString(SD15degC));
+                        dic.Add((int)Common.Enumeration.DensityUnits.SD15degC, ressourceManager.GetString(SD15degC));
                         // SD at 20 °C.
-                        dic.Add((int)DensityUnit.SD20, ressourceManager.GetString(SD20degC));
+                        dic.Add((int)Common.Enumeration.DensityUnits.SD20degC, ressourceManager.GetString(SD20degC));
                         // The SG units use the same three reference temperatures as the SD units.
-                        dic.Add((int)DensityUnit.SG4, ressourceManager.GetString(SG4degC));
+                        dic.Add((int)Common.Enumeration.DensityUnits.SG4degC, ressourceManager.GetString(SG4degC));
                         // SG at 15 °C.
-                        dic.Add((int)DensityUnit.SG15, ressourceManager.GetString(SG15degC));
+                        dic.Add((int)Common.Enumeration.DensityUnits.SG15degC, ressourceManager.GetString(SG15degC));
                         // SG20 uses the resource SG20degC, whose key is
                         // "tpSettingsCbDensityUnit.SGU" rather than one that follows the naming
                         // pattern. That key must stay as it is for stored translations to be
                         // found.
-                        dic.Add((int)DensityUnit.SG20, ressourceManager.GetString(SG20degC));                       
+                        dic.Add((int)Common.Enumeration.DensityUnits.SG20degC, ressourceManager.GetString(SG20degC));                       
                         // Imperial oil barrel, added after the SG units.
-                        dic.Add((int)DensityUnit.lbpbblimpoil, ressourceManager.GetString(PoundPerImpBarrelOil));
+                        dic.Add((int)Common.Enumeration.DensityUnits.PoundPerImpBarrelOil, ressourceManager.GetString(PoundPerImpBarrelOil));
                         // g/ml is the last entry. Any new DensityUnit member needs its own
                         // LocalizedString and Add line, or it will not be offered.
-                        dic.Add((int)DensityUnit.gpml, ressourceManager.GetString(GramPerMilliLiter));
+                        dic.Add((int)Common.Enumeration.DensityUnits.GramPerMilliLiter, ressourceManager.GetString(GramPerMilliLiter));
 
                         // Always twenty-one entries when all DensityUnit values used are distinct.
                         return dic;

@@ -30,19 +30,19 @@ namespace PelnoLor.Concentration.BO.Sensor
         public virtual void DensityCalibrationChange(CalibrationSatus selection)
         {
             Log.Notice(this, string.Format("MethodEnter: {0}", System.Reflection.MethodBase.GetCurrentMethod().Name));
-            if (selection == CalibrationSatus.StandardForDensityAndConcentration)
+            if (selection == CalibrationSatus.Standard)
             {
                 errorDensity = standardErrorDensity;
                 IsFieldDensity = false;
             }
-            if (selection == CalibrationSatus.ReferenceForDensity)
+            if (selection == CalibrationSatus.Special)
             {
                 // Reference calibration narrows the error tenfold, e.g. a baseline of 0.02 gives
                 // 0.002.
                 errorDensity = standardErrorDensity / 10;
                 IsFieldDensity = false;
             }
-            if (selection == CalibrationSatus.FieldForDensity)
+            if (selection == CalibrationSatus.Field)
             {
                 // Field calibration uses a fixed error that does not depend on the model's
                 // baseline.
@@ -74,17 +74,17 @@ namespace PelnoLor.Concentration.BO.Sensor
         public override void DensityCalibrationChange(CalibrationSatus selection)
         {
             Log.Notice(this, string.Format("MethodEnter: {0}", System.Reflection.MethodBase.GetCurrentMethod().Name));
-            if (selection == CalibrationSatus.StandardForDensityAndConcentration)
+            if (selection == CalibrationSatus.Standard)
             {
                 errorDensity = standardErrorDensity;
                 IsFieldDensity = false;
             }
-            if (selection == CalibrationSatus.ReferenceForDensity)
+            if (selection == CalibrationSatus.Special)
             {
                 errorDensity = standardErrorDensity / 10;
                 IsFieldDensity = false;
             }
-            if (selection == CalibrationSatus.FieldForDensity)
+            if (selection == CalibrationSatus.Field)
             {
                 errorDensity = 0.001;
                 IsFieldDensity = true;
@@ -125,12 +125,12 @@ namespace PelnoLor.Concentration.BO.Sensor
         public override void DensityCalibrationChange(CalibrationSatus selection)
         {
             Log.Notice(this, string.Format("MethodEnter: {0}", System.Reflection.MethodBase.GetCurrentMethod().Name));
-            if (selection == CalibrationSatus.StandardForDensityAndConcentration)
+            if (selection == CalibrationSatus.Standard)
             {
                 errorDensity = standardErrorDensity;
                 IsFieldDensity = false;
             }
-            if (selection == CalibrationSatus.FieldForDensity)
+            if (selection == CalibrationSatus.Field)
             {
                 errorDensity = 0.0005;
                 IsFieldDensity = true;
@@ -187,17 +187,17 @@ namespace PelnoLor.Concentration.BO.Sensor
         public override void DensityCalibrationChange(CalibrationSatus selection)
         {
             Log.Notice(this, string.Format("MethodEnter: {0}", System.Reflection.MethodBase.GetCurrentMethod().Name));
-            if (selection == CalibrationSatus.StandardForDensityAndConcentration)
+            if (selection == CalibrationSatus.Standard)
             {
                 errorDensity = standardErrorDensity;
                 IsFieldDensity = false;
             }
-            if (selection == CalibrationSatus.ReferenceForDensity)
+            if (selection == CalibrationSatus.Special)
             {
                 errorDensity = standardErrorDensity / 2.5;
                 IsFieldDensity = false;
             }
-            if (selection == CalibrationSatus.FieldForDensity)
+            if (selection == CalibrationSatus.Field)
             {
                 errorDensity = 0.0005;
                 IsFieldDensity = true;
@@ -224,17 +224,17 @@ namespace PelnoLor.Concentration.BO.Sensor
         public override void DensityCalibrationChange(CalibrationSatus selection)
         {
             Log.Notice(this, string.Format("MethodEnter: {0}", System.Reflection.MethodBase.GetCurrentMethod().Name));
-            if (selection == CalibrationSatus.StandardForDensityAndConcentration)
+            if (selection == CalibrationSatus.Standard)
             {
                 errorDensity = standardErrorDensity;
                 IsFieldDensity = false;
             }
-            if (selection == CalibrationSatus.ReferenceForDensity)
+            if (selection == CalibrationSatus.Special)
             {
                 errorDensity = standardErrorDensity / 10;
                 IsFieldDensity = false;
             }
-            if (selection == CalibrationSatus.FieldForDensity)
+            if (selection == CalibrationSatus.Field)
             {
                 errorDensity = 0.001;
                 IsFieldDensity = true;
@@ -276,17 +276,17 @@ namespace PelnoLor.Concentration.BO.Sensor
         public override void DensityCalibrationChange(CalibrationSatus selection)
         {
             Log.Notice(this, string.Format("MethodEnter: {0}", System.Reflection.MethodBase.GetCurrentMethod().Name));
-            if (selection == CalibrationSatus.StandardForDensityAndConcentration)
+            if (selection == CalibrationSatus.Standard)
             {
                 errorDensity = standardErrorDensity;
                 IsFieldDensity = false;
             }
-            if (selection == CalibrationSatus.ReferenceForDensity)
+            if (selection == CalibrationSatus.Special)
             {
                 errorDensity = standardErrorDensity / 5;
                 IsFieldDensity = false;
             }
-            if (selection == CalibrationSatus.FieldForDensity)
+            if (selection == CalibrationSatus.Field)
             {
                 errorDensity = 0.0005;
                 IsFieldDensity = true;
@@ -315,12 +315,12 @@ namespace PelnoLor.Concentration.BO.Sensor
         public override void DensityCalibrationChange(CalibrationSatus selection)
         {
             IXRORO.Log.Info(this, "MethodEnter: DensityCalibrationChange");
-            if (selection == CalibrationSatus.StandardForDensityAndConcentration)
+            if (selection == CalibrationSatus.Standard)
             {
                 errorDensity = standardErrorDensity;
                 IsFieldDensity = false;
             }
-            if (selection == CalibrationSatus.FieldForDensity)
+            if (selection == CalibrationSatus.Field)
             {
                 errorDensity = 0.0002;
                 IsFieldDensity = true;
@@ -349,17 +349,17 @@ namespace PelnoLor.Concentration.BO.Sensor
         public override void DensityCalibrationChange(CalibrationSatus selection)
         {
             Log.Notice(this, string.Format("MethodEnter: {0}", System.Reflection.MethodBase.GetCurrentMethod().Name));
-            if (selection == CalibrationSatus.StandardForDensityAndConcentration)
+            if (selection == CalibrationSatus.Standard)
             {
                 errorDensity = standardErrorDensity;
                 IsFieldDensity = false;
             }
-            if (selection == CalibrationSatus.ReferenceForDensity)
+            if (selection == CalibrationSatus.Special)
             {
                 errorDensity = standardErrorDensity / 5;
                 IsFieldDensity = false;
             }
-            if (selection == CalibrationSatus.FieldForDensity)
+            if (selection == CalibrationSatus.Field)
             {
                 errorDensity = 0.0005;
                 IsFieldDensity = true;
@@ -407,18 +407,18 @@ namespace PelnoLor.Concentration.BO.Sensor
             PromassO promassO = new PromassO();
             PromassQ promassQ = new PromassQ();
 
-            SensorName.Add(SensorTypes.Cubemass, promassC.ToString());
-            SensorName.Add(SensorTypes.PromassF, promassF.ToString());
-            SensorName.Add(SensorTypes.PromassS, proasassS.ToString());
-            SensorName.Add(SensorTypes.PromassP, promassP.ToString());
-            SensorName.Add(SensorTypes.PromassA, promassA.ToString());
-            SensorName.Add(SensorTypes.PromassM, promassM.ToString());
-            SensorName.Add(SensorTypes.PromassE, promassE.ToString());
-            SensorName.Add(SensorTypes.PromassH, promassH.ToString());
-            SensorName.Add(SensorTypes.PromassI, promassI.ToString());
-            SensorName.Add(SensorTypes.PromassX, promassX.ToString());
-            SensorName.Add(SensorTypes.PromassO, promassO.ToString());
-            SensorName.Add(SensorTypes.PromassQ, promassQ.ToString());
+            SensorName.Add(Common.Enumeration.Sensor.Cubemass, promassC.ToString());
+            SensorName.Add(Common.Enumeration.Sensor.PromassF, promassF.ToString());
+            SensorName.Add(Common.Enumeration.Sensor.PromassS, proasassS.ToString());
+            SensorName.Add(Common.Enumeration.Sensor.PromassP, promassP.ToString());
+            SensorName.Add(Common.Enumeration.Sensor.PromassA, promassA.ToString());
+            SensorName.Add(Common.Enumeration.Sensor.PromassM, promassM.ToString());
+            SensorName.Add(Common.Enumeration.Sensor.PromassE, promassE.ToString());
+            SensorName.Add(Common.Enumeration.Sensor.PromassH, promassH.ToString());
+            SensorName.Add(Common.Enumeration.Sensor.PromassI, promassI.ToString());
+            SensorName.Add(Common.Enumeration.Sensor.PromassX, promassX.ToString());
+            SensorName.Add(Common.Enumeration.Sensor.PromassO, promassO.ToString());
+            SensorName.Add(Common.Enumeration.Sensor.PromassQ, promassQ.ToString());
         }
 
         /// <summary>

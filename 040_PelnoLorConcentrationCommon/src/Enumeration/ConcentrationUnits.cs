@@ -17,7 +17,14 @@ namespace PelnoLor.Concentration.Common.Enumeration
         Proof60F = 6,
         Plato = 7,
         Balling = 8,
-        SG = 9
-        
+        SG = 9,
+        MassCorr = 10,
+        Expansion = 11,
+        MassMineralContent = 12,
+        MolWater = 13,
+        MolKg = 14,
+        DegB20 = 15,
+        DegSG20 = 16,
+        DegAPI = 17
     }
 }

@@ -56,6 +56,18 @@ namespace PelnoLor.Concentration.Common.Enumeration
         /// <summary>
         /// PsiAbsolute
         /// </summary>
-        PsiAbsolute = 9
+        PsiAbsolute = 9,
+        /// <summary>
+        /// Meter water column (gauge)
+        /// </summary>
+        mWc = 10,
+        /// <summary>
+        /// Meter water column (absolute)
+        /// </summary>
+        mWcAbs = 11,
+        /// <summary>
+        /// Millibar (absolute)
+        /// </summary>
+        mbarAbs = 12
     }
 }

@@ -227,19 +227,19 @@ namespace PelnoLor.Concentration.BO.FunctionalityManagement.FunctionalityManager
 
             // Each branch maps from the unit given to bar with a fixed factor and/or the 1.01325
             // atmospheric offset; an unknown unit is returned unchanged.
-            if (PressureUnits.BarAbsolut == newUnit)
+            if (PressureUnits.Bar == newUnit)
                 result = oldValue + 1.01325;
-            else if (PressureUnits.kPa == newUnit)
+            else if (PressureUnits.kiloPascalGauge == newUnit)
                 result = oldValue * 10;
-            else if (PressureUnits.kPaAbs == newUnit)
+            else if (PressureUnits.kiloPascalAbsolute == newUnit)
                 result = (oldValue + 1.01325) * 10;
             else if (PressureUnits.mWc == newUnit)
                 result = oldValue / Math.Pow(10, 5);
-            else if (PressureUnits.psiG == newUnit)
+            else if (PressureUnits.PsiGauge == newUnit)
                 result = oldValue * 0.689475729;
             else if (PressureUnits.mWcAbs == newUnit)
                 result = oldValue / Math.Pow(10, 5) + 1.01325;
-            else if (PressureUnits.psiGAbs == newUnit)
+            else if (PressureUnits.PsiAbsolute == newUnit)
                 result = oldValue * 0.689475729 + 0.689475729;
             else if (PressureUnits.BarGauge == newUnit)
                 result = oldValue / 100;
@@ -261,19 +261,19 @@ namespace PelnoLor.Concentration.BO.FunctionalityManagement.FunctionalityManager
             double result;
             // These branches are meant to undo PressureToBarConverter for the same unit; an
             // unlisted unit passes through unchanged.
-            if (PressureUnits.BarAbsolut == newUnit)
+            if (PressureUnits.Bar == newUnit)
                 result = oldValue - 1.01325;
-            else if (PressureUnits.kPa == newUnit)
+            else if (PressureUnits.kiloPascalGauge == newUnit)
                 result = oldValue / 10;
-            else if (PressureUnits.kPaAbs == newUnit)
+            else if (PressureUnits.kiloPascalAbsolute == newUnit)
                 result = (oldValue / 10) - 1.01325;
             else if (PressureUnits.mWc == newUnit)
                 result = oldValue * Math.Pow(10, 5);
-            else if (PressureUnits.psiG == newUnit)
+            else if (PressureUnits.PsiGauge == newUnit)
                 result = oldValue / 0.689475729;
             else if (PressureUnits.mWcAbs == newUnit)
                 result = oldValue * Math.Pow(10, 5) / 1.01325;
-            else if (PressureUnits.psiGAbs == newUnit)
+            else if (PressureUnits.PsiAbsolute == newUnit)
                 result = oldValue / 0.689475729 - 0.689475729;
             else if (PressureUnits.BarGauge == newUnit)
                 result = oldValue * 100;

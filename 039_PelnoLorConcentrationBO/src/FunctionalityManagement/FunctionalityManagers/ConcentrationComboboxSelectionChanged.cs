@@ -83,7 +83,7 @@ namespace PelnoLor.Concentration.BO.FunctionalityManagement.FunctionalityManager
       container.DiagramDataContainer.SetValue(new MeasurementDiagramData());
 
       //Special Case for "fine-tuning" where range limits are defined
-      if (currentType == CalcTypes.FunctionLimits)
+      if (currentType == CalcTypes.Finetuning)
         {
         container.Range.SetLabelsConcentrationUnit("%");
         StaticFunctionalityHelper.SetLabelNamesForFineTuning(container, PelnoLorEnvironment.ResourceManager);
@@ -111,9 +111,9 @@ namespace PelnoLor.Concentration.BO.FunctionalityManagement.FunctionalityManager
         container.Range.TemperatureUnit.Selection.SetValue(0);
         // The concentration unit list is replaced with one holding only Percent, so the selection
         // set below is an entry that exists in the list.
-        container.Range.ConcentrationUnit.Data.SetValue(PelnoLor.Base.Common.Helper.Helper.CopyDictionary(ConcUnits.GetConcUnits(PelnoLorEnvironment.ResourceManager, new[] { ConcentrationUnits.Percent }))); //Reset
+        container.Range.ConcentrationUnit.Data.SetValue(PelnoLor.Base.Common.Helper.Helper.CopyDictionary(ConcUnits.GetConcUnits(PelnoLorEnvironment.ResourceManager, new[] { ConcentrationUnits.MassTarget }))); //Reset
         container.Range.MinConcItem.SetValue(0.0);
-        container.Range.ConcentrationUnit.Selection.SetValue(ConcentrationUnits.Percent); //Set Percentage Units
+        container.Range.ConcentrationUnit.Selection.SetValue(ConcentrationUnits.MassTarget); //Set Percentage Units
         PelnoLorEnvironment.AreaManager.AreaContainer.SetEnable("Calculate", false);
         }
       else if (currentType == CalcTypes.Concentration)

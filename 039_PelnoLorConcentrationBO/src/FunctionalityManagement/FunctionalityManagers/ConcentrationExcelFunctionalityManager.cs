@@ -102,7 +102,7 @@ namespace PelnoLor.Concentration.BO.FunctionalityManagement.FunctionalityManager
             {
                 // The file name is kept in a field because CanExcelRead, LoadExcelFile and the
                 // messages all read it from there.
-                fileName = parameter.BoxedValue as string;
+                FileName = parameter.BoxedValue as string;
 
                 // If the file is missing or cannot be opened, the user is told, yet the result is
                 // still set to Success so the service object goes back as handled.
@@ -112,7 +112,7 @@ namespace PelnoLor.Concentration.BO.FunctionalityManagement.FunctionalityManager
                     // written back.
                     if (container != null)
                     {
-                        PelnoLorEnvironment.UserMessages.UserMessage(container, ConcentrationBOResources.Presentation.ErrorMessages.MessageControl.ExcelImportNotSuccessful, BoIncidentSeverity.Standard, this.fileName);
+                        PelnoLorEnvironment.UserMessages.UserMessage(container, ConcentrationBOResources.Presentation.ErrorMessages.MessageControl.ExcelImportNotSuccessful, BoIncidentSeverity.Info, this.FileName);
                         CurrentSo.SetResult(BrinoLinException.Success);
                         WriteContainerRequest(container, "SendServiceObjectBack");
                     }
@@ -133,11 +133,11 @@ namespace PelnoLor.Concentration.BO.FunctionalityManagement.FunctionalityManager
                 try
                 {
                     ExcelExport.Export(table, parameter.BoxedValue.ToString(), table.TableName);
-                    PelnoLorEnvironment.UserMessages.UserMessage(container, ConcentrationBOResources.Presentation.ErrorMessages.SaveLoad.SaveSuccessful, BoIncidentSeverity.Standard, this.fileName);
+                    PelnoLorEnvironment.UserMessages.UserMessage(container, ConcentrationBOResources.Presentation.ErrorMessages.SaveLoad.SaveSuccessful, BoIncidentSeverity.Info, this.FileName);
                 }
                 catch (Exception ex)
                 {
-                    PelnoLorEnvironment.UserMessages.UserMessage(container, ConcentrationBOResources.Presentation.ErrorMessages.SaveLoad.SaveNotSuccessful, BoIncidentSeverity.Warning, " " + this.fileName + " " + ex.Message);
+                    PelnoLorEnvironment.UserMessages.UserMessage(container, ConcentrationBOResources.Presentation.ErrorMessages.SaveLoad.SaveNotSuccessful, BoIncidentSeverity.Warning, " " + this.FileName + " " + ex.Message);
                 }
 
                 CurrentSo.SetResult(BrinoLinException.Success);
@@ -159,7 +159,7 @@ namespace PelnoLor.Concentration.BO.FunctionalityManagement.FunctionalityManager
             //do initialisation
             if (InitializeExcelReaderConfiguration(container, out success))
             {
-                PelnoLorEnvironment.UserMessages.UserMessage(container, ConcentrationBOResources.Presentation.ErrorMessages.MessageControl.ExcelImportSuccessful, BoIncidentSeverity.Standard, this.fileName);
+                PelnoLorEnvironment.UserMessages.UserMessage(container, ConcentrationBOResources.Presentation.ErrorMessages.MessageControl.ExcelImportSuccessful, BoIncidentSeverity.Info, this.FileName);
                 StaticFunctionalityHelper.CheckAreaFromTabLiquidProperties(container, true);
                 StaticFunctionalityHelper.SetRangeWithtripleDataPoints(container);
 
@@ -178,7 +178,7 @@ namespace PelnoLor.Concentration.BO.FunctionalityManagement.FunctionalityManager
                 {
                     //NOTE: Sheet in Excel could be NullOrEmpty or wrong. User can define with dialog the right sheet. 
                     //      Therefore the incident "ExcelImportNotSuccessful" should not be visualized when opening another message is going to be shown.
-                    PelnoLorEnvironment.UserMessages.UserMessage(container, ConcentrationBOResources.Presentation.ErrorMessages.MessageControl.ExcelImportNotSuccessful, BoIncidentSeverity.Warning, this.fileName);
+                    PelnoLorEnvironment.UserMessages.UserMessage(container, ConcentrationBOResources.Presentation.ErrorMessages.MessageControl.ExcelImportNotSuccessful, BoIncidentSeverity.Warning, this.FileName);
                 }
 
                 PelnoLorEnvironment.AreaManager.SetAreaEnabledProperty("Export", false);
@@ -209,16 +209,16 @@ namespace PelnoLor.Concentration.BO.FunctionalityManagement.FunctionalityManager
             BrinoLinException returnValue;
 
             // A missing file is returned as a warning instead of raising an exception.
-            if (File.Exists(fileName))
+            if (File.Exists(FileName))
             {
-                excelReader.ExcelFilename = fileName;
+                ExcelReader.ExcelFilename = FileName;
                 // The outer finally closes the reader whether Open succeeded or threw, so this
                 // check never leaves the file open.
                 try
                 {
                     try
                     {
-                        excelReader.Open();
+                        ExcelReader.Open();
                         returnValue = BrinoLinException.Success;
                     }
                     catch (Exception ex)
@@ -228,7 +228,7 @@ namespace PelnoLor.Concentration.BO.FunctionalityManagement.FunctionalityManager
                 }
                 finally
                 {
-                    excelReader.Close();
+                    ExcelReader.Close();
                 }
             }
             else
@@ -253,21 +253,21 @@ namespace PelnoLor.Concentration.BO.FunctionalityManagement.FunctionalityManager
             try
             {
                 Log.Notice(this, String.Format("MethodEnter: {0}", MethodBase.GetCurrentMethod().Name));
-                DbC.RequireMemberNotNull(this, excelReader);
+                DbC.RequireMemberNotNull(this, ExcelReader);
 
-                if (!DtmHelper.IsNullOrEmptyString(fileName))
+                if (!DtmHelper.IsNullOrEmptyString(FileName))
                 {
                     // Data is read without headers as mixed types over a fixed range of A1:CA5000,
                     // so cells outside that range are ignored.
-                    excelReader.Headers = false;
-                    excelReader.MixedData = true;
+                    ExcelReader.Headers = false;
+                    ExcelReader.MixedData = true;
                     // The connection stays open because each sheet is then read one after another
                     // through ValidateSheet.
-                    excelReader.KeepConnectionOpen = true;
-                    excelReader.SheetRange = "A1:CA5000";
+                    ExcelReader.KeepConnectionOpen = true;
+                    ExcelReader.SheetRange = "A1:CA5000";
 
                     // Get list of Excel sheets.
-                    string[] sheetsFromExcelWorkbook = excelReader.GetExcelSheetNames();
+                    string[] sheetsFromExcelWorkbook = ExcelReader.GetExcelSheetNames();
                     // The worksheet list is rebuilt on every import, so sheets from an earlier
                     // file never remain.
                     container.TableSelection.Worksheets = new ComboBoxDataAndSelectionContainer("tpTableCbWks", container.ComboboxDatas, ComboboxDataContainerTypes.DropDown);
@@ -280,7 +280,7 @@ namespace PelnoLor.Concentration.BO.FunctionalityManagement.FunctionalityManager
 
                         // One invalid sheet name stops the whole loop, so any sheets after it are
                         // not checked.
-                        if (!excelReader.ValidateSheetName(sheet))
+                        if (!ExcelReader.ValidateSheetName(sheet))
                         {
                             errorWasHandled = true;
                             PelnoLorEnvironment.UserMessages.UserMessage(container, ConcentrationBOResources.Presentation.ErrorMessages.MessageControl.ExcelSheetNameInvalid, BoIncidentSeverity.Error, sheet);
@@ -340,11 +340,11 @@ namespace PelnoLor.Concentration.BO.FunctionalityManagement.FunctionalityManager
 
             // The previous sheet name is saved so that validating one sheet leaves the reader's
             // selection unchanged.
-            string oldWorksheet = excelReader.SheetName;
-            excelReader.SheetName = sheet;
+            string oldWorksheet = ExcelReader.SheetName;
+            ExcelReader.SheetName = sheet;
             try
             {
-                tableSource = excelReader.GetTable("Data");
+                tableSource = ExcelReader.GetTable("Data");
                 isSheetValid = StaticFunctionalityHelper.ValidateDataTable(container, tableSource);
             }
             catch (OleDbException exOleDb)
@@ -356,7 +356,7 @@ namespace PelnoLor.Concentration.BO.FunctionalityManagement.FunctionalityManager
 
             // This runs only after a success or an OleDbException; any other exception skips the
             // restore.
-            excelReader.SheetName = oldWorksheet;
+            ExcelReader.SheetName = oldWorksheet;
 
             return isSheetValid;
         }

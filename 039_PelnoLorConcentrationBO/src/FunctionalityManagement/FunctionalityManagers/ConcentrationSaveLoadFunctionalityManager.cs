@@ -15,6 +15,7 @@ using PelnoLor.Base.Common.UserInteraction.Parameters;
 using PelnoLor.Concentration.BO.DataModel.DescriptionModel;
 using PelnoLor.Concentration.BO.DataModel.Data.Helper;
 using static PelnoLor.Concentration.BO.Resources.ConcentrationBOResources.Presentation;
+using PelnoLor.Concentration.BO.Resources;
 using PelnoLor.Concentration.BO.Sensor;
 using PelnoLor.Concentration.Common.Data.Implementation;
 using PelnoLor.Concentration.Common.Enumeration;
@@ -62,7 +63,7 @@ namespace PelnoLor.Concentration.BO.FunctionalityManagement.FunctionalityManager
 
                     // Fine-tuning points are converted to triples before saving, because the file
                     // format stores triple data points; loading performs the reverse conversion.
-                    if (((CalcTypes)container.ComboboxDatas.CalculationBase.Selection.BoxedValue) == CalcTypes.FineTuningXDatapointOnly)
+                    if (((CalcTypes)container.ComboboxDatas.CalculationBase.Selection.BoxedValue) == CalcTypes.Finetuning)
                     {
                         Log.Info(this, "requestParameters.DataReferences = FineTuningXDatapointOnly");
                         StaticFunctionalityHelper.ConvertFineTuningPointsToTriple(container);
@@ -132,7 +133,7 @@ namespace PelnoLor.Concentration.BO.FunctionalityManagement.FunctionalityManager
 
                         // Files always hold triple data points; the fine-tuning mode converts them
                         // back to its own point format before building the table.
-                        if (((CalcTypes)container.ComboboxDatas.CalculationBase.Selection.BoxedValue) != CalcTypes.FineTuningXDatapointOnly)
+                        if (((CalcTypes)container.ComboboxDatas.CalculationBase.Selection.BoxedValue) != CalcTypes.Finetuning)
                         {
                             StaticFunctionalityHelper.CreateDataTableWithTripleDataPoints(container, PelnoLorEnvironment.ResourceManager);
                         }

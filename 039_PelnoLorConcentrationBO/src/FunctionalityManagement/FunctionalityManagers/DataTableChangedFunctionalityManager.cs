@@ -80,7 +80,7 @@ namespace PelnoLor.Concentration.BO.FunctionalityManagement.FunctionalityManager
                 var element = 0;
                 // The parsed points are copied in insertion order, because the Hashtable keys run
                 // 0..Count-1 from the order in which points were added.
-                if ((CalcTypes)container.ComboboxDatas.CalculationBase.Selection.BoxedValue != CalcTypes.TpTableFineTuning)
+                if ((CalcTypes)container.ComboboxDatas.CalculationBase.Selection.BoxedValue != CalcTypes.Finetuning)
                 {
                     container.TripleDataPoints = new TripleDataPoint[newTriplePoints.Count];
                     foreach (TripleDataPoint tripleDataPoint in newTriplePoints.Values)
@@ -451,7 +451,7 @@ namespace PelnoLor.Concentration.BO.FunctionalityManagement.FunctionalityManager
             if (countRows < 6) countRows = 6;
             if (countColumns < 6) countColumns = 6;
 
-            if (((InputFormat)container.TableSelection.InputFormat.Selection.BoxedValue) == InputFormat.List || (CalcTypes)container.ComboboxDatas.CalculationBase.Selection.BoxedValue == CalcTypes.TpTableFineTuning)
+            if (((InputFormat)container.TableSelection.InputFormat.Selection.BoxedValue) == InputFormat.List || (CalcTypes)container.ComboboxDatas.CalculationBase.Selection.BoxedValue == CalcTypes.Finetuning)
             {
                 // A three-column list table is kept as it is and sent back. Any other shape is
                 // thrown away and replaced with a fresh list table.

@@ -177,7 +177,7 @@ namespace PelnoLor.Concentration.BO.FunctionalityManagement.FunctionalityManager
 
       // Completion is reported for both outcomes, but execution only continues after a positive
       // answer, once the service object is memorized.
-      Sink.FromFM(new FunctionExecutionServiceObject(FESO, new FunctionExecutionState(FunctionExecutionStates.completed)));
+      Sink.FromFM(new FunctionExecutionServiceObject(FESO, new FunctionExecutionState(FunctionExecutionStates.FinishNotification)));
       if (possible)
         NextExecute();
     }

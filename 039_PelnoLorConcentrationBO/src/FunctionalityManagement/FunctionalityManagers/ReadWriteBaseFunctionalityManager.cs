@@ -197,7 +197,7 @@ namespace PelnoLor.Concentration.BO.FunctionalityManagement.FunctionalityManager
             if (FESO != null)
             {
                 FESO.SetResult(BrinoLinException.Success);
-                this.Sink.FromFM(new FunctionExecutionServiceObject(FESO, new FunctionExecutionState(FunctionExecutionStates.completed)));
+                this.Sink.FromFM(new FunctionExecutionServiceObject(FESO, new FunctionExecutionState(FunctionExecutionStates.FinishNotification)));
             }
             // The service object is memorized before currentSO is cleared, so NextExecute can
             // still run the function for it.
@@ -341,13 +341,13 @@ namespace PelnoLor.Concentration.BO.FunctionalityManagement.FunctionalityManager
             UserProfile profile = null;
             switch ((UserProfiles)container.ComboboxDatas.UserProfile.Selection.BoxedValue)
             {
-                case UserProfiles.Profile1:
+                case UserProfiles.UserProfile1:
                     profile = description.Profile1;
                     break;
-                case UserProfiles.Profile2:
+                case UserProfiles.UserProfile2:
                     profile = description.Profile2;
                     break;
-                case UserProfiles.Profile3:
+                case UserProfiles.UserProfile3:
                     profile = description.Profile3;
                     break;
             }

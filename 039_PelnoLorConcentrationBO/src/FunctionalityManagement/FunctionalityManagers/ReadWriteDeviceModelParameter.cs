@@ -258,28 +258,28 @@ namespace PelnoLor.Concentration.BO.FunctionalityManagement.FunctionalityManager
 			switch (unit.Description.Id)
 			{
 				case "SpecificGravityUnitUnitOrParam":
-					return ConcentrationUnits.SpecificGravity;
+					return ConcentrationUnits.SG;
 				case "degBallingUnitOrParam":
-					return ConcentrationUnits.DegBelling;
+					return ConcentrationUnits.Balling;
 				case "degBrixUnitOrParam":
-					return ConcentrationUnits.DegBrix;
+					return ConcentrationUnits.Brix;
 				case "PercentMassUnitOrParam":
-					return ConcentrationUnits.PercentMass;
+					return ConcentrationUnits.MassTarget;
 				case "Mole_per_LiterUnitOrParam":
-					return ConcentrationUnits.MolPerLiter;
+					return ConcentrationUnits.MolProLiter;
 				case "degPlatoUnitOrParam":
-					return ConcentrationUnits.DegPlato;
+					return ConcentrationUnits.Plato;
 				case "Proof_per_VolumeUnitOrParam":
-					return ConcentrationUnits.ProofPerVolume;
+					return ConcentrationUnits.Proof60F;
 				case "PercentVolumeUnitOrParam":
-					return ConcentrationUnits.PercentVolume;
+					return ConcentrationUnits.VolumeTarget;
 				case "PercentStdVolumeUnitOrParam":
-					return ConcentrationUnits.PercentStdVolume;
+					return ConcentrationUnits.RefVolumeTarget;
 				// The alcohol-by-volume id has no case here, so it and any unknown id come out as
 				// PercentMass. IsSameConcentration, by contrast, does map that id to
 				// AlcoholByVolume.
 				default:
-					return ConcentrationUnits.PercentMass;
+					return ConcentrationUnits.MassTarget;
 			}
 		}
 
@@ -316,30 +316,30 @@ namespace PelnoLor.Concentration.BO.FunctionalityManagement.FunctionalityManager
 			switch (unit.Description.Id)
 			{
 				case "SpecificGravityUnitUnitOrParam":
-					return internUnit == ConcentrationUnits.SpecificGravity;
+					return internUnit == ConcentrationUnits.SG;
 				case "degBallingUnitOrParam":
-					return internUnit == ConcentrationUnits.DegBelling;
+					return internUnit == ConcentrationUnits.Balling;
 				case "degBrixUnitOrParam":
-					return internUnit == ConcentrationUnits.DegBrix;
+					return internUnit == ConcentrationUnits.Brix;
 				case "PercentMassUnitOrParam":
-					return internUnit == ConcentrationUnits.PercentMass;
+					return internUnit == ConcentrationUnits.MassTarget;
 				case "Mole_per_LiterUnitOrParam":
-					return internUnit == ConcentrationUnits.MolPerLiter;
+					return internUnit == ConcentrationUnits.MolProLiter;
 				case "degPlatoUnitOrParam":
-					return internUnit == ConcentrationUnits.DegPlato;
+					return internUnit == ConcentrationUnits.Plato;
 				case "Proof_per_VolumeUnitOrParam":
-					return internUnit == ConcentrationUnits.ProofPerVolume;
+					return internUnit == ConcentrationUnits.Proof60F;
 				case "PercentVolumeUnitOrParam":
-					return internUnit == ConcentrationUnits.PercentVolume;
+					return internUnit == ConcentrationUnits.VolumeTarget;
 				case "PercentStdVolumeUnitOrParam":
-					return internUnit == ConcentrationUnits.PercentStdVolume;
+					return internUnit == ConcentrationUnits.RefVolumeTarget;
 				case "AlcoholByVolume_20degCelsiusUnitOrParam":
-					return internUnit == ConcentrationUnits.AlcoholByVolume;
+					return internUnit == ConcentrationUnits.ABV20GradC;
 				// Any description id not listed here, including the Bar-style ids, is compared
 				// against PercentMass. An unknown item therefore matches when the internal unit is
 				// PercentMass.
 				default:
-					return internUnit == ConcentrationUnits.PercentMass;
+					return internUnit == ConcentrationUnits.MassTarget;
 			}
 		}
 
@@ -353,19 +353,19 @@ namespace PelnoLor.Concentration.BO.FunctionalityManagement.FunctionalityManager
 			switch (fluid.Description.Id)
 			{
 				case "FructoseInWater":
-					return Fluid.FructoseSolution;
+					return Fluid.Fructose;
 				case "GlucoseInWater":
-					return Fluid.GlucoseSolution;
+					return Fluid.Glucose;
 				case "HydrochloricAcid":
 					return Fluid.HydrochloricAcid;
 				case "HydrogenPeroxideInWater":
-					return Fluid.HydrogenPeroxideSolution;
+					return Fluid.HydrogenPeroxide;
 				case "SulfuricAcid":
 					return Fluid.SulfuricAcid;
 				case "SucroseInWater":
-					return Fluid.SucroseSolution;
+					return Fluid.Sucrose;
 				case "InvertSugarInWater":
-					return Fluid.InvertSugarSolution;
+					return Fluid.Invertsugar;
 				case "NitricAcid":
 					return Fluid.NitricAcid;
 				case "PhosphoricAcid":
@@ -377,26 +377,26 @@ namespace PelnoLor.Concentration.BO.FunctionalityManagement.FunctionalityManager
 				case "EthanolInWater":
 					return Fluid.Ethanol;
 				case "MethanolInWater":
-					return Fluid.Methanol;
+					return Fluid.MethanolDensity;
 				case "AmmoniumNitrateInWater":
 					return Fluid.AmmoniumNitrate;
 				case "IronIIIchlorideInWater":
-					return Fluid.Iron3Chloride;
+					return Fluid.FerricChloride;
 				case "HFCS42":
-					return Fluid.Hfcs42;
+					return Fluid.HFCS42;
 				case "HFCS55":
-					return Fluid.Hfcs55;
+					return Fluid.HFCS55;
 				case "HFCS90":
-					return Fluid.Hfcs90;
+					return Fluid.HFCS90;
 				case "PercentMassPercentVolume":
-					return Fluid.Pmpv;
+					return Fluid.GenericFluid;
 				case "Wort":
 					return Fluid.Wort;
 				// Unknown fluid ids come out as Pmpv, the same as "PercentMassPercentVolume". This
 				// means the reverse lookup in GetFluid(list, fluid) cannot tell these two cases
 				// apart.
 				default:
-					return Fluid.Pmpv;
+					return Fluid.GenericFluid;
 			}
 		}
 
@@ -465,9 +465,9 @@ namespace PelnoLor.Concentration.BO.FunctionalityManagement.FunctionalityManager
 				case "PsiGaugeUnitOrParam":
 					return internPressure == PressureUnits.PsiGauge;
 				case "KiloPascalAbsoluteUnitOrParam":
-					return internPressure == PressureUnits.KiloPascalAbsolute;
+					return internPressure == PressureUnits.kiloPascalAbsolute;
 				case "KiloPascalGaugeUnitOrParam":
-					return internPressure == PressureUnits.KiloPascalGauge;
+					return internPressure == PressureUnits.kiloPascalGauge;
 				// "BarUnitOrParam" has no case of its own and reaches this default, so it matches
 				// Bar. Any other unknown id also matches Bar.
 				default:
@@ -521,9 +521,9 @@ namespace PelnoLor.Concentration.BO.FunctionalityManagement.FunctionalityManager
 				case "PsiGaugeUnitOrParam":
 					return PressureUnits.PsiGauge;
 				case "KiloPascalAbsoluteUnitOrParam":
-					return PressureUnits.KiloPascalAbsolute;
+					return PressureUnits.kiloPascalAbsolute;
 				case "KiloPascalGaugeUnitOrParam":
-					return PressureUnits.KiloPascalGauge;
+					return PressureUnits.kiloPascalGauge;
 				// "BarUnitOrParam" and any unknown id both come out as Bar.
 				default:
 					return PressureUnits.Bar;
@@ -549,43 +549,43 @@ namespace PelnoLor.Concentration.BO.FunctionalityManagement.FunctionalityManager
 					switch (unit.Description.Id)
 					{
 						case "SpecificGravityUnitUnitOrParam":
-							returnValues.Add(ConcentrationUnits.SpecificGravity,
+							returnValues.Add(ConcentrationUnits.SG,
 											 this.PelnoLorEnvironment.ResourceManager.GetString(unit.Description));
 							break;
 						case "AlcoholByVolume_20degCelsiusUnitOrParam":
-							returnValues.Add(ConcentrationUnits.AlcoholByVolume,
+							returnValues.Add(ConcentrationUnits.ABV20GradC,
 											 this.PelnoLorEnvironment.ResourceManager.GetString(unit.Description));
 							break;
 						case "degBallingUnitOrParam":
-							returnValues.Add(ConcentrationUnits.DegBelling,
+							returnValues.Add(ConcentrationUnits.Balling,
 											 this.PelnoLorEnvironment.ResourceManager.GetString(unit.Description));
 							break;
 						case "degBrixUnitOrParam":
-							returnValues.Add(ConcentrationUnits.DegBrix,
+							returnValues.Add(ConcentrationUnits.Brix,
 											 this.PelnoLorEnvironment.ResourceManager.GetString(unit.Description));
 							break;
 						case "PercentMassUnitOrParam":
-							returnValues.Add(ConcentrationUnits.PercentMass,
+							returnValues.Add(ConcentrationUnits.MassTarget,
 											 this.PelnoLorEnvironment.ResourceManager.GetString(unit.Description));
 							break;
 						case "Mole_per_LiterUnitOrParam":
-							returnValues.Add(ConcentrationUnits.MolPerLiter,
+							returnValues.Add(ConcentrationUnits.MolProLiter,
 											 this.PelnoLorEnvironment.ResourceManager.GetString(unit.Description));
 							break;
 						case "degPlatoUnitOrParam":
-							returnValues.Add(ConcentrationUnits.DegPlato,
+							returnValues.Add(ConcentrationUnits.Plato,
 											 this.PelnoLorEnvironment.ResourceManager.GetString(unit.Description));
 							break;
 						case "Proof_per_VolumeUnitOrParam":
-							returnValues.Add(ConcentrationUnits.ProofPerVolume,
+							returnValues.Add(ConcentrationUnits.Proof60F,
 											 this.PelnoLorEnvironment.ResourceManager.GetString(unit.Description));
 							break;
 						case "PercentVolumeUnitOrParam":
-							returnValues.Add(ConcentrationUnits.PercentVolume,
+							returnValues.Add(ConcentrationUnits.VolumeTarget,
 											 this.PelnoLorEnvironment.ResourceManager.GetString(unit.Description));
 							break;
 						case "PercentStdVolumeUnitOrParam":
-							returnValues.Add(ConcentrationUnits.PercentStdVolume,
+							returnValues.Add(ConcentrationUnits.RefVolumeTarget,
 											 this.PelnoLorEnvironment.ResourceManager.GetString(unit.Description));
 							break;
 					}
@@ -608,11 +608,11 @@ namespace PelnoLor.Concentration.BO.FunctionalityManagement.FunctionalityManager
 				switch (fluid.Description.Id)
 				{
 					case "FructoseInWater":
-						returnValues.Add(new DictionaryEntry(Fluid.FructoseSolution,
+						returnValues.Add(new DictionaryEntry(Fluid.Fructose,
 															 PelnoLorEnvironment.ResourceManager.GetString(fluid.Description)));
 						break;
 					case "GlucoseInWater":
-						returnValues.Add(new DictionaryEntry(Fluid.GlucoseSolution,
+						returnValues.Add(new DictionaryEntry(Fluid.Glucose,
 															 PelnoLorEnvironment.ResourceManager.GetString(fluid.Description)));
 						break;
 					case "HydrochloricAcid":
@@ -620,7 +620,7 @@ namespace PelnoLor.Concentration.BO.FunctionalityManagement.FunctionalityManager
 															 PelnoLorEnvironment.ResourceManager.GetString(fluid.Description)));
 						break;
 					case "HydrogenPeroxideInWater":
-						returnValues.Add(new DictionaryEntry(Fluid.HydrogenPeroxideSolution,
+						returnValues.Add(new DictionaryEntry(Fluid.HydrogenPeroxide,
 															 PelnoLorEnvironment.ResourceManager.GetString(fluid.Description)));
 						break;
 					case "SulfuricAcid":
@@ -628,11 +628,11 @@ namespace PelnoLor.Concentration.BO.FunctionalityManagement.FunctionalityManager
 															 PelnoLorEnvironment.ResourceManager.GetString(fluid.Description)));
 						break;
 					case "SucroseInWater":
-						returnValues.Add(new DictionaryEntry(Fluid.SucroseSolution,
+						returnValues.Add(new DictionaryEntry(Fluid.Sucrose,
 															 PelnoLorEnvironment.ResourceManager.GetString(fluid.Description)));
 						break;
 					case "InvertSugarInWater":
-						returnValues.Add(new DictionaryEntry(Fluid.InvertSugarSolution,
+						returnValues.Add(new DictionaryEntry(Fluid.Invertsugar,
 															 PelnoLorEnvironment.ResourceManager.GetString(fluid.Description)));
 						break;
 					case "NitricAcid":
@@ -656,7 +656,7 @@ namespace PelnoLor.Concentration.BO.FunctionalityManagement.FunctionalityManager
 															 PelnoLorEnvironment.ResourceManager.GetString(fluid.Description)));
 						break;
 					case "MethanolInWater":
-						returnValues.Add(new DictionaryEntry(Fluid.Methanol,
+						returnValues.Add(new DictionaryEntry(Fluid.MethanolDensity,
 															 PelnoLorEnvironment.ResourceManager.GetString(fluid.Description)));
 						break;
 					case "AmmoniumNitrateInWater":
@@ -664,23 +664,23 @@ namespace PelnoLor.Concentration.BO.FunctionalityManagement.FunctionalityManager
 															 PelnoLorEnvironment.ResourceManager.GetString(fluid.Description)));
 						break;
 					case "IronIIIchlorideInWater":
-						returnValues.Add(new DictionaryEntry(Fluid.Iron3Chloride,
+						returnValues.Add(new DictionaryEntry(Fluid.FerricChloride,
 															 PelnoLorEnvironment.ResourceManager.GetString(fluid.Description)));
 						break;
 					case "HFCS42":
-						returnValues.Add(new DictionaryEntry(Fluid.Hfcs42,
+						returnValues.Add(new DictionaryEntry(Fluid.HFCS42,
 															 PelnoLorEnvironment.ResourceManager.GetString(fluid.Description)));
 						break;
 					case "HFCS55":
-						returnValues.Add(new DictionaryEntry(Fluid.Hfcs55,
+						returnValues.Add(new DictionaryEntry(Fluid.HFCS55,
 															 PelnoLorEnvironment.ResourceManager.GetString(fluid.Description)));
 						break;
 					case "HFCS90":
-						returnValues.Add(new DictionaryEntry(Fluid.Hfcs90,
+						returnValues.Add(new DictionaryEntry(Fluid.HFCS90,
 															 PelnoLorEnvironment.ResourceManager.GetString(fluid.Description)));
 						break;
 					case "PercentMassPercentVolume":
-						returnValues.Add(new DictionaryEntry(Fluid.Pmpv,
+						returnValues.Add(new DictionaryEntry(Fluid.GenericFluid,
 															 PelnoLorEnvironment.ResourceManager.GetString(fluid.Description)));
 						break;
 					case "Wort":
@@ -841,7 +841,7 @@ namespace PelnoLor.Concentration.BO.FunctionalityManagement.FunctionalityManager
                     // The selection is always reset to PercentMass, whatever unit value the device
                     // reports. If the device list contains no valid PercentMass item, the
                     // selection points at a key that is not in the data.
-                    container.Range.ConcentrationUnit.Selection.SetValue(ConcentrationUnits.PercentMass);
+                    container.Range.ConcentrationUnit.Selection.SetValue(ConcentrationUnits.MassTarget);
                     break;
                 case "paramUnitPressure":
                     IEnumListItem[] possiblePressures = subscriptionData.AllPossibleUnits.GetCompleteList();
@@ -862,7 +862,7 @@ namespace PelnoLor.Concentration.BO.FunctionalityManagement.FunctionalityManager
                         container.Range.DensityUnit.Data.SetValue((this.MappedDensityUnits(possibleDensities)));
                         // The selection is always KgPerLiter here; the device's own unit value
                         // does not change it.
-                        container.Range.DensityUnit.Selection.SetValue(DensityUnits.KgPerLiter);
+                        container.Range.DensityUnit.Selection.SetValue(DensityUnits.KiloGramPerLiter);
                         foreach (IEnumListItem density in possibleDensities)
                         {
                             if (density.Value == subscriptionData.UnitValue)
@@ -910,25 +910,25 @@ namespace PelnoLor.Concentration.BO.FunctionalityManagement.FunctionalityManager
 			switch (fluid.Description.Id)
 			{
 				case "FructoseInWater":
-					returnValue = internFluid == Fluid.FructoseSolution;
+					returnValue = internFluid == Fluid.Fructose;
 					break;
 				case "GlucoseInWater":
-					returnValue = internFluid == Fluid.GlucoseSolution;
+					returnValue = internFluid == Fluid.Glucose;
 					break;
 				case "HydrochloricAcid":
 					returnValue = internFluid == Fluid.HydrochloricAcid;
 					break;
 				case "HydrogenPeroxideInWater":
-					returnValue = internFluid == Fluid.HydrogenPeroxideSolution;
+					returnValue = internFluid == Fluid.HydrogenPeroxide;
 					break;
 				case "SulfuricAcid":
 					returnValue = internFluid == Fluid.SulfuricAcid;
 					break;
 				case "SucroseInWater":
-					returnValue = internFluid == Fluid.SucroseSolution;
+					returnValue = internFluid == Fluid.Sucrose;
 					break;
 				case "InvertSugarInWater":
-					returnValue = internFluid == Fluid.InvertSugarSolution;
+					returnValue = internFluid == Fluid.Invertsugar;
 					break;
 				case "NitricAcid":
 					returnValue = internFluid == Fluid.NitricAcid;
@@ -946,25 +946,25 @@ namespace PelnoLor.Concentration.BO.FunctionalityManagement.FunctionalityManager
 					returnValue = internFluid == Fluid.Ethanol;
 					break;
 				case "MethanolInWater":
-					returnValue = internFluid == Fluid.Methanol;
+					returnValue = internFluid == Fluid.MethanolDensity;
 					break;
 				case "AmmoniumNitrateInWater":
 					returnValue = internFluid == Fluid.AmmoniumNitrate;
 					break;
 				case "IronIIIchlorideInWater":
-					returnValue = internFluid == Fluid.Iron3Chloride;
+					returnValue = internFluid == Fluid.FerricChloride;
 					break;
 				case "HFCS42":
-					returnValue = internFluid == Fluid.Hfcs42;
+					returnValue = internFluid == Fluid.HFCS42;
 					break;
 				case "HFCS55":
-					returnValue = internFluid == Fluid.Hfcs55;
+					returnValue = internFluid == Fluid.HFCS55;
 					break;
 				case "HFCS90":
-					returnValue = internFluid == Fluid.Hfcs90;
+					returnValue = internFluid == Fluid.HFCS90;
 					break;
 				case "PercentMassPercentVolume":
-					returnValue = internFluid == Fluid.Pmpv;
+					returnValue = internFluid == Fluid.GenericFluid;
 					break;
 				case "Wort":
 					returnValue = internFluid == Fluid.Wort;
@@ -990,11 +990,11 @@ namespace PelnoLor.Concentration.BO.FunctionalityManagement.FunctionalityManager
 					switch (unit.Description.Id)
 					{
 						case "Gram_per_cubiccentiMeterUnitOrParam":
-							returnValues.Add(DensityUnits.GramPerCubiccenti,
+							returnValues.Add(DensityUnits.GramPerCubicCentiMeter,
 											 this.PelnoLorEnvironment.ResourceManager.GetString(unit.Description));
 							break;
 						case "Gram_per_cubicMeterUnitOrParam":
-							returnValues.Add(DensityUnits.GramPerCubic,
+							returnValues.Add(DensityUnits.GramPerCubicMeter,
 											 this.PelnoLorEnvironment.ResourceManager.GetString(unit.Description));
 							break;
 						case "Gram_per_milliLiterUnitOrParam":
@@ -1002,11 +1002,11 @@ namespace PelnoLor.Concentration.BO.FunctionalityManagement.FunctionalityManager
 											 this.PelnoLorEnvironment.ResourceManager.GetString(unit.Description));
 							break;
 						case "kiloGram_per_cubicMeterUnitOrParam":
-							returnValues.Add(DensityUnits.KgPerCubic,
+							returnValues.Add(DensityUnits.KiloGramPerCubicMeter,
 											 this.PelnoLorEnvironment.ResourceManager.GetString(unit.Description));
 							break;
 						case "kiloGram_per_LiterUnitOrParam":
-							returnValues.Add(DensityUnits.KgPerLiter,
+							returnValues.Add(DensityUnits.KiloGramPerLiter,
 											 this.PelnoLorEnvironment.ResourceManager.GetString(unit.Description));
 							break;
 						case "PoundPerBarrelFederalUnitOrParam":
@@ -1026,35 +1026,35 @@ namespace PelnoLor.Concentration.BO.FunctionalityManagement.FunctionalityManager
 											 this.PelnoLorEnvironment.ResourceManager.GetString(unit.Description));
 							break;
 						case "PoundPerCubicfootUnitOrParam":
-							returnValues.Add(DensityUnits.PoundPerCubicfoot,
+							returnValues.Add(DensityUnits.PoundPerCubicFoot,
 											 this.PelnoLorEnvironment.ResourceManager.GetString(unit.Description));
 							break;
 						case "SD15degCUnitOrParam":
-							returnValues.Add(DensityUnits.SdAt15degC,
+							returnValues.Add(DensityUnits.SD15degC,
 											 this.PelnoLorEnvironment.ResourceManager.GetString(unit.Description));
 							break;
 						case "SD4degCUnitOrParam":
-							returnValues.Add(DensityUnits.SdAt4degC,
+							returnValues.Add(DensityUnits.SD4degC,
 											 this.PelnoLorEnvironment.ResourceManager.GetString(unit.Description));
 							break;
 						case "SD20degCUnitOrParam":
-							returnValues.Add(DensityUnits.SdAt20degC,
+							returnValues.Add(DensityUnits.SD20degC,
 											 this.PelnoLorEnvironment.ResourceManager.GetString(unit.Description));
 							break;
 						case "SG15degCUnitOrParam":
-							returnValues.Add(DensityUnits.SgAt15degC,
+							returnValues.Add(DensityUnits.SG15degC,
 											 this.PelnoLorEnvironment.ResourceManager.GetString(unit.Description));
 							break;
 						case "SG4degCUnitOrParam":
-							returnValues.Add(DensityUnits.SgAt4degC,
+							returnValues.Add(DensityUnits.SG4degC,
 											 this.PelnoLorEnvironment.ResourceManager.GetString(unit.Description));
 							break;
 						case "SG20degCUnitOrParam":
-							returnValues.Add(DensityUnits.SgAt20degC,
+							returnValues.Add(DensityUnits.SG20degC,
 											 this.PelnoLorEnvironment.ResourceManager.GetString(unit.Description));
 							break;
 						case "SG60degFUnitOrParam":
-							returnValues.Add(DensityUnits.SgAt60degF,
+							returnValues.Add(DensityUnits.SG60degF,
 											 this.PelnoLorEnvironment.ResourceManager.GetString(unit.Description));
 							break;
 					}
@@ -1108,11 +1108,11 @@ namespace PelnoLor.Concentration.BO.FunctionalityManagement.FunctionalityManager
 											 this.PelnoLorEnvironment.ResourceManager.GetString(unit.Description));
 							break;
 						case "KiloPascalAbsoluteUnitOrParam":
-							returnValues.Add(PressureUnits.KiloPascalAbsolute,
+							returnValues.Add(PressureUnits.kiloPascalAbsolute,
 											 this.PelnoLorEnvironment.ResourceManager.GetString(unit.Description));
 							break;
 						case "KiloPascalGaugeUnitOrParam":
-							returnValues.Add(PressureUnits.KiloPascalGauge,
+							returnValues.Add(PressureUnits.kiloPascalGauge,
 											 this.PelnoLorEnvironment.ResourceManager.GetString(unit.Description));
 							break;
 					}

@@ -104,31 +104,31 @@ namespace PelnoLor.Concentration.BO.Printing.Graphic {
             // empty cells.
             unit = string.Empty;
             // Check how you display the diagram, because each one uses other units, it is easier to show the user what is the ordinate variable
-            switch ((DiagramSelection)concentrationDataContainer.ComboboxDatas.DiagramSelectedData.Selection.BoxedValue)
+            switch ((ErrorPlotDatas)concentrationDataContainer.ComboboxDatas.DiagramSelectedData.Selection.BoxedValue)
             {
-                case DiagramSelection.ConcTime:
+                case ErrorPlotDatas.ErrorConc:
                     unit = resourceManager.GetString(ConcentrationBOResources.Presentation.Labels.TpResultDetailsLaDiagramXAxseConc);
                     break;
 
                 // The error-versus-time diagram is labelled with the density text, the same as the
                 // density-versus-cycle diagram.
-                case DiagramSelection.ErrorCalibratedTime:
+                case ErrorPlotDatas.ErrorDens:
                     unit = resourceManager.GetString(ConcentrationBOResources.Presentation.Labels.TpResultDetailsLaDiagramXAxseDensity);
                     break;
 
-                case DiagramSelection.TempTime:
+                case ErrorPlotDatas.ErrorTemp:
                     unit = resourceManager.GetString(ConcentrationBOResources.Presentation.Labels.TpResultDetailsLaDiagramXAxseTemp);
                     break;
 
-                case DiagramSelection.ConcCyclenr:
+                case ErrorPlotDatas.ErrorConcReal:
                     unit = resourceManager.GetString(ConcentrationBOResources.Presentation.Labels.TpResultDetailsLaDiagramXAxseConc);
                     break;
 
-                case DiagramSelection.TempCyclenr:
+                case ErrorPlotDatas.ErrorTempReal:
                     unit = resourceManager.GetString(ConcentrationBOResources.Presentation.Labels.TpResultDetailsLaDiagramXAxseTemp);
                     break;
 
-                case DiagramSelection.DensityCyclenr:
+                case ErrorPlotDatas.ErrorDensReal:
                     unit = resourceManager.GetString(ConcentrationBOResources.Presentation.Labels.TpResultDetailsLaDiagramXAxseDensity);
                     break;
 

@@ -100,16 +100,16 @@ namespace PelnoLor.Concentration.BO.DataModel.Data.Helper
             Log.Info(this, "MethodEnter: SetVisibility");
             switch (calcTypes)
             {
-                case CalcTypes.CalcTypeCalcModFluid:
+                case CalcTypes.Fluids:
                     this.SetVisibilityCalcModFluid();
                     break;
 
                 // CalcTypeBasic selects the table fine-tuning layout, not a separate basic layout.
-                case CalcTypes.CalcTypeBasic:
+                case CalcTypes.Finetuning:
                     this.SetVisibilityTabTableForFineTuning();
                     break;
 
-                case CalcTypes.CalcTypeTabTable:
+                case CalcTypes.Table:
                     this.SetVisibilityTabTable();
                     break;
             }

@@ -190,14 +190,14 @@ namespace PelnoLor.Concentration.BO.FunctionalityManagement.FunctionalityManager
 
 				switch (errorPlotDatas)
 				{
-					case ErrorPlotDatas.ErrorAbsoluteConcentration:
-					case ErrorPlotDatas.ErrorRelativeConcentration:
+					case ErrorPlotDatas.ErrorConc:
+					case ErrorPlotDatas.ErrorConcReal:
                         // The axis label is set only if the selected unit has an entry in the unit
                         // dictionary; otherwise the new diagram object keeps its default label.
                         IDictionary tempDictionary = container.Range.ConcentrationUnit.Data.BoxedValue;
 						if (tempDictionary.Contains(container.Range.ConcentrationUnit.Selection.BoxedValue))
 							this.plotDataContainer.CurveUnitXAxse = tempDictionary[container.Range.ConcentrationUnit.Selection.BoxedValue].ToString();
-						if (errorPlotDatas == ErrorPlotDatas.ErrorAbsoluteConcentration)
+						if (errorPlotDatas == ErrorPlotDatas.ErrorConc)
 						{
 							calcError = currentBaseCalculationModel.GetErrorValuesConcPercentageAbsolute();
 							relative = false;
@@ -205,9 +205,9 @@ namespace PelnoLor.Concentration.BO.FunctionalityManagement.FunctionalityManager
 						else
 							calcError = currentBaseCalculationModel.GetErrorValuesConcPercentageReal();
 						break;
-					case ErrorPlotDatas.ErrorAbsoluteTemperature:
-					case ErrorPlotDatas.ErrorRelativeTemperature:
-						if (errorPlotDatas == ErrorPlotDatas.ErrorAbsoluteTemperature)
+					case ErrorPlotDatas.ErrorTemp:
+					case ErrorPlotDatas.ErrorTempReal:
+						if (errorPlotDatas == ErrorPlotDatas.ErrorTemp)
 						{
 							calcError = currentBaseCalculationModel.GetErrorValuesTempPercentageAbsolute();
 							relative = false;
@@ -221,14 +221,14 @@ namespace PelnoLor.Concentration.BO.FunctionalityManagement.FunctionalityManager
 						// The model delivers temperatures in kelvin; they are converted to the
 						// selected unit in place, before CalculateDiagramPoints applies factor 1.
 						for (int i = 0; i < calcError.Length; i++)
-							calcError[i].X = (float)TemperatureConverter(TempUnits.K, container.Range.TemperatureUnit.Selection.BoxedValue, calcError[i].X);
+							calcError[i].X = (float)TemperatureConverter(TempUnits.Kelvin, container.Range.TemperatureUnit.Selection.BoxedValue, calcError[i].X);
 						break;
-					case ErrorPlotDatas.ErrorAbsoluteDensity:
-					case ErrorPlotDatas.ErrorRelativeDensity:
+					case ErrorPlotDatas.ErrorDens:
+					case ErrorPlotDatas.ErrorDensReal:
 					// Any other selection, including an unknown value, is plotted as a density
 					// error.
 					default:
-						if (errorPlotDatas == ErrorPlotDatas.ErrorAbsoluteDensity)
+						if (errorPlotDatas == ErrorPlotDatas.ErrorDens)
 						{
 							calcError = currentBaseCalculationModel.GetErrorValuesDensityPercentageAbsolute();
 							relative = false;
@@ -237,7 +237,7 @@ namespace PelnoLor.Concentration.BO.FunctionalityManagement.FunctionalityManager
 							calcError = currentBaseCalculationModel.GetErrorValuesDensityPercentageReal();
 						// Converting 1 unit of the selected density unit to kg/m³ gives the
 						// scaling factor; for example, g/cm³ gives 1000.
-						factor = (float)DensityConverter(container.Range.DensityUnit.Selection.BoxedValue, DensityUnits.KgPerM3, 1);
+						factor = (float)DensityConverter(container.Range.DensityUnit.Selection.BoxedValue, DensityUnits.KiloGramPerCubicMeter, 1);
 						IDictionary tempTDictionary = container.Range.DensityUnit.Data.BoxedValue;
 						if (tempTDictionary.Contains(container.Range.DensityUnit.Selection.BoxedValue))
 							this.plotDataContainer.CurveUnitXAxse = tempTDictionary[container.Range.DensityUnit.Selection.BoxedValue].ToString();

@@ -64,18 +64,18 @@ namespace PelnoLor.Concentration.BO.FunctionalityManagement.FunctionalityManager
                 switch ((ConcentrationUnits)container.Range.ConcentrationUnit.Selection.BoxedValue)
                 {
                     //Conc-View
-                    case ConcentrationUnits.WtP:
-                    case ConcentrationUnits.VolP:
+                    case ConcentrationUnits.MassTarget:
+                    case ConcentrationUnits.VolumeTarget:
                     case ConcentrationUnits.MolKg:
                     case ConcentrationUnits.DegB20:
-                    case ConcentrationUnits.DegSG:
+                    case ConcentrationUnits.SG:
                     case ConcentrationUnits.DegSG20:
-                    case ConcentrationUnits.DegP:
+                    case ConcentrationUnits.Plato:
                         break;
 
                     //Brix, Baume, Api
-                    case ConcentrationUnits.DegBA:
-                    case ConcentrationUnits.DegBX:
+                    case ConcentrationUnits.Balling:
+                    case ConcentrationUnits.Brix:
                     case ConcentrationUnits.DegAPI:
                         // Brix, Baume and API results take their label from the unit's display
                         // dictionary and lock the calculation, operating range and precondition
@@ -126,8 +126,8 @@ namespace PelnoLor.Concentration.BO.FunctionalityManagement.FunctionalityManager
                 {
                     // Percent-based units are divided by 100 before fitting, e.g. 12.5 becomes
                     // 0.125.
-                    case ConcentrationUnits.WtP:
-                    case ConcentrationUnits.VolP:
+                    case ConcentrationUnits.MassTarget:
+                    case ConcentrationUnits.VolumeTarget:
                     case ConcentrationUnits.MolKg:
 
                         // Hashtable does not enumerate in key order, so the output points may come
@@ -137,24 +137,24 @@ namespace PelnoLor.Concentration.BO.FunctionalityManagement.FunctionalityManager
                                 tmp.Concentration / 100.0,
                                 TemperatureConverter(
                                     (TempUnits)container.Range.TemperatureUnit.Selection.BoxedValue,
-                                    TempUnits.DegC,
+                                    TempUnits.Celsius,
                                     tmp.Temperature),
                                 DensityConverter(
                                     (DensityUnits)container.Range.DensityUnit.Selection.BoxedValue,
-                                    DensityUnits.GrPerCubCentimeter,
+                                    DensityUnits.GramPerCubicCentiMeter,
                                     tmp.Density)
                                 );
 
                         break;
 
                     case ConcentrationUnits.DegB20:
-                    case ConcentrationUnits.DegBA:
-                    case ConcentrationUnits.DegBX:
+                    case ConcentrationUnits.Balling:
+                    case ConcentrationUnits.Brix:
                     case ConcentrationUnits.DegAPI:
-                    case ConcentrationUnits.DegSG:
+                    case ConcentrationUnits.SG:
                     case ConcentrationUnits.DegSG20:
                     // These units are passed through with the concentration unchanged.
-                    case ConcentrationUnits.DegP:
+                    case ConcentrationUnits.Plato:
 
                         // No change in table needed
                         foreach (TripleDataPoint tmp in hst.Values)
@@ -162,11 +162,11 @@ namespace PelnoLor.Concentration.BO.FunctionalityManagement.FunctionalityManager
                                 tmp.Concentration,
                                 TemperatureConverter(
                                     (TempUnits)container.Range.TemperatureUnit.Selection.BoxedValue,
-                                    TempUnits.DegC,
+                                    TempUnits.Celsius,
                                     tmp.Temperature),
                                 DensityConverter(
                                     (DensityUnits)container.Range.DensityUnit.Selection.BoxedValue,
-                                    DensityUnits.GrPerCubCentimeter,
+                                    DensityUnits.GramPerCubicCentiMeter,
                                     tmp.Density)
                                 );
 
@@ -324,7 +324,7 @@ namespace PelnoLor.Concentration.BO.FunctionalityManagement.FunctionalityManager
                         calcDensity = new CalcDensityForOrder4(densityCoeffs, mixedCoeffs, tempCoeffs, container.TripleDataPointsFineTuning[i].ConcentrationDevice / 100.0,
                                                                   TemperatureConverter(
                                                                       (TempUnits)container.Range.TemperatureUnit.Selection.BoxedValue,
-                                                                      TempUnits.DegC,
+                                                                      TempUnits.Celsius,
                                                                       container.TripleDataPointsFineTuning[i].Temperature));
                         densFineTuning[i] = calcDensity.GetResult();
 
@@ -346,7 +346,7 @@ namespace PelnoLor.Concentration.BO.FunctionalityManagement.FunctionalityManager
                         calcDensity = new CalcDensityForOrder3(densityCoeffs, tempCoeffs, mixedCoeffs, container.TripleDataPointsFineTuning[i].ConcentrationDevice,
                                                                           TemperatureConverter(
                                                                               (TempUnits)container.Range.TemperatureUnit.Selection.BoxedValue,
-                                                                              TempUnits.DegC,
+                                                                              TempUnits.Celsius,
                                                                               container.TripleDataPointsFineTuning[i].Temperature));
 
                         densFineTuning[i] = calcDensity.GetResult();
@@ -371,7 +371,7 @@ namespace PelnoLor.Concentration.BO.FunctionalityManagement.FunctionalityManager
                         calcDensity = new CalcDensityForOrder2(densityCoeffs, tempCoeffs, container.TripleDataPointsFineTuning[i].ConcentrationDevice,
                                                                           TemperatureConverter(
                                                                               (TempUnits)container.Range.TemperatureUnit.Selection.BoxedValue,
-                                                                              TempUnits.DegC,
+                                                                              TempUnits.Celsius,
                                                                               container.TripleDataPointsFineTuning[i].Temperature));
 
                         densFineTuning[i] = calcDensity.GetResult();

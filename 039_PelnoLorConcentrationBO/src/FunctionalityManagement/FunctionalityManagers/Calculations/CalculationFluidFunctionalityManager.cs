@@ -65,9 +65,9 @@ namespace PelnoLor.Concentration.BO.FunctionalityManagement.FunctionalityManager
             {
                 switch ((ConcentrationUnits)container.Range.ConcentrationUnit.Selection.BoxedValue)
                 {
-                    case ConcentrationUnits.Mass:
+                    case ConcentrationUnits.MassTarget:
                     case ConcentrationUnits.MassCorr:
-                    case ConcentrationUnits.Volume:
+                    case ConcentrationUnits.VolumeTarget:
                     case ConcentrationUnits.Expansion:
                     case ConcentrationUnits.MassMineralContent:
                     case ConcentrationUnits.Proof60F:
@@ -85,7 +85,7 @@ namespace PelnoLor.Concentration.BO.FunctionalityManagement.FunctionalityManager
 
             switch ((ConcentrationUnits)container.Range.ConcentrationUnit.Selection.BoxedValue)
             {
-                case ConcentrationUnits.MolConcentration:
+                case ConcentrationUnits.MolProLiter:
                 case ConcentrationUnits.Proof60F:
                 case ConcentrationUnits.MolWater:
                     // For these units the column label is the display name looked up in the unit
@@ -101,13 +101,13 @@ namespace PelnoLor.Concentration.BO.FunctionalityManagement.FunctionalityManager
                     PelnoLorEnvironment.AreaManager.SetAreaEnabledProperty("tpSettingsOpRange", false);
                     PelnoLorEnvironment.AreaManager.SetAreaEnabledProperty("CalculationPrecondition", false);
                     break;
-                case ConcentrationUnits.Mass:
+                case ConcentrationUnits.MassTarget:
                 case ConcentrationUnits.MassCorr:
-                case ConcentrationUnits.Volume:
+                case ConcentrationUnits.VolumeTarget:
                 case ConcentrationUnits.Expansion:
                 case ConcentrationUnits.MassMineralContent:
-                case ConcentrationUnits.AbvInPercent:
-                case ConcentrationUnits.VolAtRefTemperature:
+                case ConcentrationUnits.ABV20GradC:
+                case ConcentrationUnits.RefVolumeTarget:
                     break;
                 default:
                     // Every unit the tool offers is listed above, so only a selection outside the
@@ -202,7 +202,7 @@ namespace PelnoLor.Concentration.BO.FunctionalityManagement.FunctionalityManager
                     pressureValue);
                 // Mol concentration is computed after the density, and GetTripleDataPoints below
                 // is read only after both calls.
-                if (( ConcentrationUnits ) container.Range.ConcentrationUnit.Selection.BoxedValue == ConcentrationUnits.MolConcentration)
+                if (( ConcentrationUnits ) container.Range.ConcentrationUnit.Selection.BoxedValue == ConcentrationUnits.MolProLiter)
                     density.CalculationMolConcentration(temp, concCopy, (double)container.ReferenceValueContainer.MineralContent.BoxedValue,
                         pressureValue);
 
@@ -286,13 +286,13 @@ namespace PelnoLor.Concentration.BO.FunctionalityManagement.FunctionalityManager
                 switch ((ConcentrationUnits)container.Range.ConcentrationUnit.Selection.BoxedValue)
                 {
 
-                    case ConcentrationUnits.Mass:
+                    case ConcentrationUnits.MassTarget:
                         // Mixes carrier and target density using concCopy[i] as a mass fraction.
                         tripleDataPoints[i].Density = density.CalculateMixedDensity(concCopy[i], densityFluid, densityTarget);
                         break;
                     case ConcentrationUnits.MassCorr:
                         break;
-                    case ConcentrationUnits.Volume:
+                    case ConcentrationUnits.VolumeTarget:
                         // Mixes carrier and target density using concCopy[i] as a volume fraction.
                         tripleDataPoints[i].Density = density.CalculateVolumeConcentration(concCopy[i], densityFluid, densityTarget);
                         break;
@@ -302,13 +302,13 @@ namespace PelnoLor.Concentration.BO.FunctionalityManagement.FunctionalityManager
                         break;
                     case ConcentrationUnits.MolWater:
                         break;
-                    case ConcentrationUnits.MolConcentration:
+                    case ConcentrationUnits.MolProLiter:
                         break;
-                    case ConcentrationUnits.AbvInPercent:
+                    case ConcentrationUnits.ABV20GradC:
                         break;
                     case ConcentrationUnits.Proof60F:
                         break;
-                    case ConcentrationUnits.VolAtRefTemperature:
+                    case ConcentrationUnits.RefVolumeTarget:
                         break;
                     default:
                         throw new ArgumentOutOfRangeException();

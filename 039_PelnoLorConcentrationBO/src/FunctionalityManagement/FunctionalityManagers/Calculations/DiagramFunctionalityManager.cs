@@ -127,7 +127,7 @@ namespace PelnoLor.Concentration.BO.FunctionalityManagement.FunctionalityManager
                         if ((int)requestParameters.BoxedValue == 0)
                         {
                             container.ComboboxDatas.FieldDensityCalibration.SetValue(true);
-                            CalibrationStatus = CalibrationSatus.FleldCalibration;
+                            CalibrationStatus = CalibrationSatus.Field;
                         }
                         else
                         {

@@ -81,6 +81,30 @@ namespace IXRORO.Calculation
         }
 
         /// <summary>
+        /// Computes one plain (undamped) step of the parameters in the double form of the concentration fit.
+        /// </summary>
+        /// <param name="derivations">One array a parameter, holding its partial derivation at each point.</param>
+        /// <param name="errors">The error at each point, one row a point, one column.</param>
+        /// <returns>The step of each parameter, one row a parameter, one column.</returns>
+        public double[,] Calculate(Array[] derivations, double[,] errors)
+        {
+            DbC.RequireParameterNotNull(this, errors);
+            decimal[,] decimalErrors = new decimal[errors.GetLength(0), 1];
+            for (int i = 0; i < errors.GetLength(0); i++)
+            {
+                decimalErrors[i, 0] = Convert.ToDecimal(errors[i, 0]);
+            }
+            decimal error;
+            decimal[,] step = Calc(derivations, decimalErrors, 1, 0, out error);
+            double[,] result = new double[step.GetLength(0), 1];
+            for (int j = 0; j < step.GetLength(0); j++)
+            {
+                result[j, 0] = Convert.ToDouble(step[j, 0]);
+            }
+            return result;
+        }
+
+        /// <summary>
         /// Solves the normal equations by Gaussian elimination with partial pivoting.
         /// </summary>
         private decimal[,] Solve(decimal[,] normal, int parameters)
