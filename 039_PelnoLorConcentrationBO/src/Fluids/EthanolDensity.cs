@@ -66,8 +66,8 @@ namespace PelnoLor.Concentration.BO.Fluids
                 Common.Enumeration.ConcentrationUnits.MassTarget, 
                 Common.Enumeration.ConcentrationUnits.RefVolumeTarget, 
                 Common.Enumeration.ConcentrationUnits.VolumeTarget, 
-                Common.Enumeration.ConcentrationUnits.Abv, 
-                Common.Enumeration.ConcentrationUnits.ProofF, 
+                Common.Enumeration.ConcentrationUnits.ABV20GradC, 
+                Common.Enumeration.ConcentrationUnits.Proof60F, 
             };
             return units;
         }

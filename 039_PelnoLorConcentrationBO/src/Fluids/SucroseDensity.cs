@@ -94,7 +94,7 @@ namespace PelnoLor.Concentration.BO.Fluids
 			// Only slots 0 and 2 are set. Slot 1 keeps the enum's default value, and callers see
 			// three entries.
 			PelnoLor.Concentration.Common.Enumeration.ConcentrationUnits[] units = new PelnoLor.Concentration.Common.Enumeration.ConcentrationUnits[3];
-			units[0] = PelnoLor.Concentration.Common.Enumeration.ConcentrationUnits.StandardBrix;
+			units[0] = PelnoLor.Concentration.Common.Enumeration.ConcentrationUnits.Brix;
 			units[2] = PelnoLor.Concentration.Common.Enumeration.ConcentrationUnits.DemiBrix;
 			return units;
 		}

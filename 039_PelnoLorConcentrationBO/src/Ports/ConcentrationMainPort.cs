@@ -430,7 +430,7 @@ namespace PelnoLor.Concentration.BO.Ports
 
             // Subscription callbacks outside the Starting state are ignored, so activation
             // requests are built only once per start.
-            if (lifeTimeManagement.CurrentState == States.Starting)
+            if (lifeTimeManagement.CurrentState == States.WaitForFinalizeActivate)
             {
                 Byte[] dataset = null;
 
@@ -447,21 +447,21 @@ namespace PelnoLor.Concentration.BO.Ports
                 BoRefRequestParameters parameterDescriptionParser = new BoRefRequestParameters("ParseDescriptions",	null, 77270, GetConfigAttribute("SpecificConfigurationFile"));
 
                 int requestId = idFactory.CreateIdentifier();
-                ActivateServiceObject connectionStateService = new ActivateServiceObject(requestId, new FunctionIdentifier("ConnectionState"), new BoRefRequestParameters("ConnectionState", 12138), new PelnoLor.Base.BO.ServiceObjects.States.LifeCycleState(PelnoLor.Base.BO.ServiceObjects.Enumeration.LifeCycleStates.Active), ModuleName, PortInstanceName);
+                ActivateServiceObject connectionStateService = new ActivateServiceObject(requestId, new FunctionIdentifier("ConnectionState"), new BoRefRequestParameters("ConnectionState", 12138), new PelnoLor.Base.BO.ServiceObjects.States.LifeCycleState(PelnoLor.Base.BO.ServiceObjects.Enumeration.LifeCycleStates.ActivateRequest), ModuleName, PortInstanceName);
                 CheckNewActivationServiceObject(connectionStateService);
 
                 requestId = idFactory.CreateIdentifier();
-                ActivateServiceObject descriptionParserService = new ActivateServiceObject(requestId, new FunctionIdentifier("DescriptionParserFunctionalityManager"), parameterDescriptionParser, new PelnoLor.Base.BO.ServiceObjects.States.LifeCycleState(PelnoLor.Base.BO.ServiceObjects.Enumeration.LifeCycleStates.Active), ModuleName, PortInstanceName);
+                ActivateServiceObject descriptionParserService = new ActivateServiceObject(requestId, new FunctionIdentifier("DescriptionParserFunctionalityManager"), parameterDescriptionParser, new PelnoLor.Base.BO.ServiceObjects.States.LifeCycleState(PelnoLor.Base.BO.ServiceObjects.Enumeration.LifeCycleStates.ActivateRequest), ModuleName, PortInstanceName);
                 CheckNewActivationServiceObject(descriptionParserService);
                 
                 requestId = idFactory.CreateIdentifier();
-                ActivateServiceObject startupService = new ActivateServiceObject(requestId, new FunctionIdentifier("StartUpFunctionalityManager"), new BoRefRequestParameters("LocalizeLabelsAndCaptions", "LocalizeLabelsAndCaptions", requestId, dataset), new PelnoLor.Base.BO.ServiceObjects.States.LifeCycleState(PelnoLor.Base.BO.ServiceObjects.Enumeration.LifeCycleStates.Active), ModuleName, PortInstanceName);
+                ActivateServiceObject startupService = new ActivateServiceObject(requestId, new FunctionIdentifier("StartUpFunctionalityManager"), new BoRefRequestParameters("LocalizeLabelsAndCaptions", "LocalizeLabelsAndCaptions", requestId, dataset), new PelnoLor.Base.BO.ServiceObjects.States.LifeCycleState(PelnoLor.Base.BO.ServiceObjects.Enumeration.LifeCycleStates.ActivateRequest), ModuleName, PortInstanceName);
                 CheckNewActivationServiceObject(startupService);
 
                 requestId = idFactory.CreateIdentifier();
                 // Unlike the other three, this request is not run through
                 // CheckNewActivationServiceObject before being queued.
-                ActivateServiceObject parameterService = new ActivateServiceObject(requestId, new FunctionIdentifier("CM_ReadDescriptionParameter"), new BoRefRequestParameters("CM_ReadDescriptionParameter", requestId), new PelnoLor.Base.BO.ServiceObjects.States.LifeCycleState(PelnoLor.Base.BO.ServiceObjects.Enumeration.LifeCycleStates.Active), ModuleName, PortInstanceName);
+                ActivateServiceObject parameterService = new ActivateServiceObject(requestId, new FunctionIdentifier("CM_ReadDescriptionParameter"), new BoRefRequestParameters("CM_ReadDescriptionParameter", requestId), new PelnoLor.Base.BO.ServiceObjects.States.LifeCycleState(PelnoLor.Base.BO.ServiceObjects.Enumeration.LifeCycleStates.ActivateRequest), ModuleName, PortInstanceName);
 
                 // Data[0] is the FunctionIdentifier that FromFM looks up; adding the same function
                 // twice would throw from Hashtable.Add.

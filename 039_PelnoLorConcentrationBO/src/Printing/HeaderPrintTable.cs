@@ -219,7 +219,7 @@ namespace PelnoLor.Concentration.BO.Printing {
             tableRow.AddItem(new TableItem(resourceManager.GetString(ConcentrationBOResources.Printing.General.NumberValuesTable)));
             // When there are no data points the row has only its label, and the count cell is
             // missing.
-            if (concentrationDataContainer.TripleDataPoints != null) tableRow.AddItem(new TableItem(concentrationDataContainer.TripleDataPoints.Length));
+            if (concentrationDataContainer.TripleDataPoints != null) tableRow.AddItem(new TableItem(concentrationDataContainer.TripleDataPoints.Length.ToString()));
             tableRow.Columns = tableColumns;
             this._Rows.Add(tableRow);
         }

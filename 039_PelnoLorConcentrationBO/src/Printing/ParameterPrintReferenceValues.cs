@@ -29,7 +29,7 @@ namespace PelnoLor.Concentration.BO.Printing
 				ReferenceValueContainer refValueContainer,
 				string densityUnit,
 				ILabelAndCaptionContainer labels
-			)
+			) : base(null)
 		{
             Log.Info(this, "MethodEnter: ParameterPrintTable");
 			// Rows are printed whole and without extra spacing between them.

@@ -20,7 +20,7 @@ namespace PelnoLor.Concentration.BO.Printing
 	{
         protected ConcentrationDataContainer concentrationDataContainer;
         
-		public ParameterPrintTable(ConcentrationDataContainer allConcentrationData)
+		public ParameterPrintTable(ConcentrationDataContainer allConcentrationData) : base(null)
 		{
             Log.Info(this, "MethodEnter: ParameterPrintTable");
 			splitLine = false;
@@ -78,7 +78,7 @@ namespace PelnoLor.Concentration.BO.Printing
 			row = new TableRow(false);
 			row.AddItem(new TableItem(string.Format(@"{0}", "A1")));
 			row.AddItem(new TableItem(myCoeffsCalculation[1]));
-			row.AddItem(new TableItem(new TableItem(string.Empty)));
+			row.AddItem(new TableItem(string.Empty));
 			_Rows.Add(row);
 			row = new TableRow(false);
 			row.AddItem(new TableItem(string.Format(@"{0}", "A2")));

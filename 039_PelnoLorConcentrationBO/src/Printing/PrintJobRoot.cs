@@ -12,6 +12,7 @@ using PelnoLor.Base.Common.Data.Types.Implementation;
 
 using PelnoLor.BaseLib.GBO.Interfaces.Printing;
 using PelnoLor.OCPBase.Printing;
+using PelnoLor.BaseLib.GBO.Prinitng;
 using PelnoLor.Base.BO.Interfaces.DataModel;
 using PelnoLor.Base.BO.DataModel;
 using PelnoLor.Base.BO.DataModel.Callback;

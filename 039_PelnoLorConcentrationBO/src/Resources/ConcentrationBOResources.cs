@@ -239,6 +239,17 @@ namespace PelnoLor.Concentration.BO.Resources
         /// </summary>
         public class Presentation
         {
+            /// <summary>
+            /// Names of the events sent with a container write
+            /// </summary>
+            public class EventNames
+            {
+                /// <summary>
+                /// The written container is followed by the service object back to the GUI
+                /// </summary>
+                public const string SendServiceObjectBack = "SendServiceObjectBack";
+            }
+
             #region 2.1 Lists
             /// <summary>
             /// all lists tokens 

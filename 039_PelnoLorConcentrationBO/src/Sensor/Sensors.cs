@@ -314,7 +314,7 @@ namespace PelnoLor.Concentration.BO.Sensor
         /// </summary>
         public override void DensityCalibrationChange(CalibrationSatus selection)
         {
-            IXRORO.Log.Info(this, "MethodEnter: DensityCalibrationChange");
+            Log.Info(this, "MethodEnter: DensityCalibrationChange");
             if (selection == CalibrationSatus.Standard)
             {
                 errorDensity = standardErrorDensity;

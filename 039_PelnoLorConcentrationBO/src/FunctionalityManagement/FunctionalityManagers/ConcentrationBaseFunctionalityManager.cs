@@ -84,7 +84,7 @@ namespace PelnoLor.Concentration.BO.FunctionalityManagement.FunctionalityManager
             if (so != null)
             {
                 so.SetResult(BrinoLinException.Success);
-                sendserviceObject = new FunctionExecutionServiceObject(so, new FunctionExecutionState(FunctionExecutionStates.FunctionCanBeExecuted));
+                sendserviceObject = new FunctionExecutionServiceObject(so, new FunctionExecutionState(FunctionExecutionStates.FunctionCallResponse));
                 Sink.FromFM(sendserviceObject);
             }
 
@@ -126,7 +126,7 @@ namespace PelnoLor.Concentration.BO.FunctionalityManagement.FunctionalityManager
             Log.Info(this, "MethodEnter: DoExecute");
             // currentSO must be set before the read request, because OnReadedContainer reads its
             // Parameter and FunctionIdentifier once the container arrives.
-            base.currentSO = (BrinoLinServiceObject)serviceObject;
+            CurrentSo = (BrinoLinServiceObject)serviceObject;
             ReadContainerRequest(AnalyzeServiceObjectTag);
         }
 
@@ -143,14 +143,14 @@ namespace PelnoLor.Concentration.BO.FunctionalityManagement.FunctionalityManager
         {
             // The previous unit has to be read before the selection is overwritten; afterwards
             // each stored temperature can no longer be converted from its old unit.
-            TempUnits previousTemperature = container.Range.TemperatureUnit.Selection.BoxedValue;
+            TempUnits previousTemperature = (TempUnits)container.Range.TemperatureUnit.Selection.BoxedValue;
             container.Range.TemperatureUnit.Selection.SetValue(newSelection);
             // Every temperature that is stored in the selected unit is converted with the same
             // old/new pair, so the range limits and reference temperatures stay consistent.
-            container.Range.MaxTempItem.SetValue(TemperatureConverter(previousTemperature, newSelection, container.Range.MaxTempItem.BoxedValue));
-            container.Range.MinTempItem.SetValue(TemperatureConverter(previousTemperature, newSelection, container.Range.MinTempItem.BoxedValue));
-            container.ReferenceValueContainer.ReferenceTemperatureExpansion.SetValue(TemperatureConverter(previousTemperature, newSelection, container.ReferenceValueContainer.ReferenceTemperatureExpansion.BoxedValue));
-            container.ReferenceValueContainer.ReferenceTemperatureScaling.SetValue(TemperatureConverter(previousTemperature, newSelection, container.ReferenceValueContainer.ReferenceTemperatureScaling.BoxedValue));
+            container.Range.MaxTempItem.SetValue(TemperatureConverter(previousTemperature, newSelection, (double)container.Range.MaxTempItem.BoxedValue));
+            container.Range.MinTempItem.SetValue(TemperatureConverter(previousTemperature, newSelection, (double)container.Range.MinTempItem.BoxedValue));
+            container.ReferenceValueContainer.ReferenceTemperatureExpansion.SetValue(TemperatureConverter(previousTemperature, newSelection, (double)container.ReferenceValueContainer.ReferenceTemperatureExpansion.BoxedValue));
+            container.ReferenceValueContainer.ReferenceTemperatureScaling.SetValue(TemperatureConverter(previousTemperature, newSelection, (double)container.ReferenceValueContainer.ReferenceTemperatureScaling.BoxedValue));
         }
         protected virtual void ExecuteFunction(ConcentrationDataContainer container, FunctionIdentifier functionIdentifier, BoRefRequestParameters requestParameters)
         {
@@ -197,7 +197,7 @@ namespace PelnoLor.Concentration.BO.FunctionalityManagement.FunctionalityManager
         {
             // Area visibility follows the calculation base; the extra enabling rules below apply
             // only to TEDF.
-            CalcTypes selectedCalculationMethod = container.ComboboxDatas.CalculationBase.Selection.BoxedValue;
+            CalcTypes selectedCalculationMethod = (CalcTypes)container.ComboboxDatas.CalculationBase.Selection.BoxedValue;
             ((ConcentrationAreasManager)this.PelnoLorEnvironment.AreaManager).SetVisibility(selectedCalculationMethod);
             if (selectedCalculationMethod == CalcTypes.TEDF)
             {
@@ -206,7 +206,7 @@ namespace PelnoLor.Concentration.BO.FunctionalityManagement.FunctionalityManager
                 this.PelnoLorEnvironment.AreaManager.AreaContainer.SetEnable("referenceValuesExpansion",
                     (Fluid)container.ComboboxDatas.SelectFluid.Selection.BoxedValue == Fluid.CrudeOil);
                 this.PelnoLorEnvironment.AreaManager.AreaContainer.SetEnable("referenceValues",
-                    !container.ReferenceValueContainer.WaterBased.BoxedValue);
+                    !(bool)container.ReferenceValueContainer.WaterBased.BoxedValue);
             }
 
             // The container receives a clone of the current area state, with every change flag

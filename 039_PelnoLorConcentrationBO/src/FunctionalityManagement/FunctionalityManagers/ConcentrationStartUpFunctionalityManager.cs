@@ -14,6 +14,7 @@ using PelnoLor.Base.BO.ServiceObjects;
 using PelnoLor.Base.BO.ServiceObjects.Enumeration;
 using PelnoLor.Base.BO.ServiceObjects.States;
 using PelnoLor.Base.BO.Interfaces.DataModel;
+using PelnoLor.Base.Common.Data.Types.Implementation;
 using PelnoLor.Base.Common.Data.Types.Implementation.Datum;
 using PelnoLor.Base.Common.UserInteraction.Parameters;
 using PelnoLor.Concentration.Common.Data.Implementation;
@@ -272,12 +273,12 @@ namespace PelnoLor.Concentration.BO.FunctionalityManagement.FunctionalityManager
                 if (serviceObject is FunctionExecutionServiceObject)
                 {
                     // A function execution request is answered at once with success and the
-                    // POST_EXECUTE state.
+                    // FinishNotification state.
                     serviceObject.SetResult(BrinoLinException.Success);
                     this.Sink.FromFM(
                         new FunctionExecutionServiceObject(
                             serviceObject as FunctionExecutionServiceObject,
-                            new FunctionExecutionState(FunctionExecutionStates.POST_EXECUTE)));
+                            new FunctionExecutionState(FunctionExecutionStates.FinishNotification)));
                 }
             }
 

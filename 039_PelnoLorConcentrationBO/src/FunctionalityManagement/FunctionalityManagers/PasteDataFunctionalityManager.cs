@@ -169,7 +169,7 @@ namespace PelnoLor.Concentration.BO.FunctionalityManagement.FunctionalityManager
 
       if (possible)
       {
-        FESO.SetResult(new BrinoLinException(ExceptionClassification.Ok, "Can ToFM"));
+        FESO.SetResult(BrinoLinException.Success);
         MemorizeServiceObject(FESO);
       }
       else

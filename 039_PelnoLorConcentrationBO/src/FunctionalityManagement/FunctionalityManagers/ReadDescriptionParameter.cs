@@ -10,6 +10,7 @@ using PelnoLor.Base.BO.Interfaces;
 using PelnoLor.Base.BO.Interfaces.DataModel;
 using PelnoLor.Base.BO.ServiceObjects;
 using PelnoLor.Base.Common.Data.Types.Implementation;
+using PelnoLor.Interface.Data.Types.Implementation;
 using PelnoLor.Base.Common.UserInteraction.Parameters;
 using IXRORO.Common;
 using IXRORO.Interface;
@@ -53,7 +54,7 @@ namespace PelnoLor.Concentration.BO.FunctionalityManagement.FunctionalityManager
 				deviceModelParameter.Clear();
 				// The description is read first; its response then starts the container read that
 				// leads to the parameter requests.
-				ReadContainerRequest(this.AnalyzeServiceObjectTag);
+				ReadContainerRequest(AnalyzeServiceObjectTag);
 			}
 			else
 			{
@@ -256,7 +257,7 @@ namespace PelnoLor.Concentration.BO.FunctionalityManagement.FunctionalityManager
 		{
 			Log.Info(this, "MethodEnter: SetDefaultSelections");
 			container.ComboboxDatas.CalculationBase.Selection.SetValue(0);
-			container.ComboboxDatas.SensorSelection.Selection.SetValue((Sensor)0);
+			container.ComboboxDatas.SensorSelection.Selection.SetValue((Common.Enumeration.Sensor)0);
 			container.Range.Row.Selection.SetValue((IndependentDatas)2);
 			container.Range.Column.Selection.SetValue((IndependentDatas)0);
 			container.Range.Data.Selection.SetValue((IndependentDatas)1);

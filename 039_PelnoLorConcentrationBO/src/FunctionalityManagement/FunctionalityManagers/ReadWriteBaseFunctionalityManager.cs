@@ -48,7 +48,7 @@ namespace PelnoLor.Concentration.BO.FunctionalityManagement.FunctionalityManager
             // Registers for environment property changes so a connection change can be noticed
             // during a transfer.
             EHNotification notify = new EHNotification(ConnectionStateNotification);
-            EHNotificationCallback notifyCall = new EHNotificationCallback(notify,null, 12341982);
+            EHNotificationCallback notifyCall = new EHNotificationCallback(notify,null, new[] { 12341982 });
             DataModelFacade.RegisterOnEnvironmentPropertiesChangedEvent(notifyCall);
 
 
@@ -176,7 +176,7 @@ namespace PelnoLor.Concentration.BO.FunctionalityManagement.FunctionalityManager
                                                   {
                                                       ElementPaths = new[] { "MegaDataContainer" },
                                                       WithChildren = false,
-                                                      Response = new EHResponseCallback(CreateAndMemorizedResponseId(),new EHAsyncResponse(WriteContainerBeforeResponse), state, containerReferenceId),
+                                                      Response = new EHResponseCallback(CreateAndMemorizedResponseId(),new EHAsyncResponse(WriteContainerBeforeResponse), state, ContainerReferenceId),
                                                       Online = IsOnline
                                                   };
 
@@ -241,7 +241,7 @@ namespace PelnoLor.Concentration.BO.FunctionalityManagement.FunctionalityManager
         {
             Log.Info(this, "MethodEnter: ReadContainerRequest");
 
-            EHResponseCallback distanceReference = new EHResponseCallback(CreateAndMemorizedResponseId(), new EHAsyncResponse(ReadBeforeContainerResponse), status, containerReferenceId);
+            EHResponseCallback distanceReference = new EHResponseCallback(CreateAndMemorizedResponseId(), new EHAsyncResponse(ReadBeforeContainerResponse), status, ContainerReferenceId);
 
             DataModelFacadeParameter parameters = new DataModelFacadeParameter
                                                   {
@@ -264,7 +264,7 @@ namespace PelnoLor.Concentration.BO.FunctionalityManagement.FunctionalityManager
             Log.Info(this, "MethodEnter: ReadContainerResponse");
 
             // Exactly one element, the container, is expected from the read.
-            DataModelElement element = AnalyzeDataModelReadResponse(values, resultCodes, 1)[0];
+            DataModelElement element = AnalyzeDataModelReadResponse(values, resultCodes)[0];
 
 
             BoDataContainerBase container = element.ToType(null, null) as BoDataContainerBase;

@@ -159,7 +159,7 @@ namespace PelnoLor.Concentration.BO.FunctionalityManagement.FunctionalityManager
 				dataModelParam.WithChildren = false;
 				// The id is memorized so the response can be matched and then removed in
 				// WriteContainerBeforeResponse.
-				dataModelParam.Response = new EHResponseCallback(CreateAndMemorizedResponseId(), WriteContainerBeforeResponse, state, containerReferenceId);
+				dataModelParam.Response = new EHResponseCallback(CreateAndMemorizedResponseId(), WriteContainerBeforeResponse, state, ContainerReferenceId);
 				dataModelParam.Online = IsOnline;
 			}
 			// A clone is written, so the caller's container is not shared with the data model.
@@ -180,7 +180,7 @@ namespace PelnoLor.Concentration.BO.FunctionalityManagement.FunctionalityManager
 			if (soExec != null)
 			{
 				soExec.SetResult(BrinoLinException.Success);
-				Sink.FromFM(new FunctionExecutionServiceObject(soExec, new FunctionExecutionState(FunctionExecutionStates.Success)));
+				Sink.FromFM(new FunctionExecutionServiceObject(soExec, new FunctionExecutionState(FunctionExecutionStates.FinishNotification)));
 			}
 
 			// The service object is memorized and then cleared before NextExecute, so the next
@@ -220,7 +220,7 @@ namespace PelnoLor.Concentration.BO.FunctionalityManagement.FunctionalityManager
 			Log.Info(this, "MethodEnter: ReadContainerRequest");
 
 			var responseId = CreateAndMemorizedResponseId();
-			var response = new EHResponseCallback(responseId, ReadBeforeContainerResponse, status, containerReferenceId);
+			var response = new EHResponseCallback(responseId, ReadBeforeContainerResponse, status, ContainerReferenceId);
 
 			var dataModelParam = new DataModelFacadeParameter();
 			{
@@ -237,7 +237,7 @@ namespace PelnoLor.Concentration.BO.FunctionalityManagement.FunctionalityManager
 			Log.Info(this, "MethodEnter: ReadContainerResponse");
 
 			// Exactly one element is expected. The first is taken as the container.
-			DataModelElement[] resultElement = AnalyzeDataModelReadResponse(values, resultCodes, 1);
+			DataModelElement[] resultElement = AnalyzeDataModelReadResponse(values, resultCodes);
 
 			BoDataContainerBase container = resultElement[0].ToType(null, null) as BoDataContainerBase;
 			DbC.Require(this, (container != null), "This should be the container object!");

@@ -72,7 +72,7 @@ namespace PelnoLor.Concentration.BO.FunctionalityManagement.FunctionalityManager
       }
       else
       {
-        this.ReadContainerRequest(this.AnalyzeServiceObjectTag);
+        this.ReadContainerRequest(AnalyzeServiceObjectTag);
       }
     }
 
@@ -149,7 +149,7 @@ namespace PelnoLor.Concentration.BO.FunctionalityManagement.FunctionalityManager
       // point no further results can be sent for this service object.
       if (this.CurrentSo is FunctionExecutionServiceObject)
       {
-        this.Sink.FromFM(new FunctionExecutionServiceObject((FunctionExecutionServiceObject)this.CurrentSo, new FunctionExecutionState(FunctionExecutionStates.HINT_TIMEOUT)));
+        this.Sink.FromFM(new FunctionExecutionServiceObject((FunctionExecutionServiceObject)this.CurrentSo, new FunctionExecutionState(FunctionExecutionStates.ProgressNotification)));
       }
 
       this.CurrentSo = null;
@@ -485,7 +485,7 @@ namespace PelnoLor.Concentration.BO.FunctionalityManagement.FunctionalityManager
 
       this.description = (ConcentrationModuleDescription)this.ParseResultForDescription(invokeId, values, resultCodes, state);
 
-      this.ReadContainerRequest(this.AnalyzeServiceObjectTag);
+      this.ReadContainerRequest(AnalyzeServiceObjectTag);
     }
   }
 }

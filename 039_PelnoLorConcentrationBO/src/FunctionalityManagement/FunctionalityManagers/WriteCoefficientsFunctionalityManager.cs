@@ -175,7 +175,7 @@ namespace PelnoLor.Concentration.BO.FunctionalityManagement.FunctionalityManager
         {
             Log.Info(this, "MethodEnter: WriteDeviceModelRequest");
             DbC.RequireParameterNotNull(this, elementPaths != null);
-            EHResponseCallback statusCallback = new EHResponseCallback(requestId, writeResponse, state);
+            EHResponseCallback statusCallback = new EHResponseCallback(requestId, writeResponse, state, new[] { requestId });
             // Whether the write goes to the device or to the offline model depends on IsOnline at
             // the moment of the call.
             DataModelFacade.Write(new DataModelFacadeParameter()

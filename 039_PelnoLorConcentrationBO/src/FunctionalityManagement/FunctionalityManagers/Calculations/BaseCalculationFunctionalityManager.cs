@@ -20,6 +20,7 @@ using BrinoLin.Infrastructure.Logging;
 using BrinoLin.Services.Application.UserInteraction.FunctionExecutionService;
 using PelnoLor.Base.Common.Data.Types.Enumeration;
 using PelnoLor.Base.Common.Data.Types.Implementation;
+using PelnoLor.Interface.Data.Types.Implementation;
 using System.Drawing;
 using PelnoLor.Base.Common.UserInteraction.Parameters;
 using PelnoLor.Concentration.Common.Data;
@@ -92,7 +93,7 @@ namespace PelnoLor.Concentration.BO.FunctionalityManagement.FunctionalityManager
             Log.Info(this, "MethodEnter: ExecuteFunction");
             // Works on a clone of the stored diagram data, so changes stay local until
             // SetDiagramData writes a new object back through SetValue.
-            this.plotDataContainer = (MeasurementDiagramData) container.DiagramDataContainer.BoxedValue.Clone();
+            this.plotDataContainer = (MeasurementDiagramData) ((MeasurementDiagramData) container.DiagramDataContainer.BoxedValue).Clone();
 
             // The user's curve visibility choices are captured before Calculate runs, because
             // SetDiagramData replaces plotDataContainer and copies them back from these fields.
@@ -174,7 +175,7 @@ namespace PelnoLor.Concentration.BO.FunctionalityManagement.FunctionalityManager
 		protected void SetDiagramData(ConcentrationDataContainer container)
 		{
 			Log.Info(this, "MethodEnter: SetDiagramData");
-            ErrorPlotDatas errorPlotDatas = container.ComboboxDatas.DiagramSelectedData.Selection.BoxedValue;
+            ErrorPlotDatas errorPlotDatas = (ErrorPlotDatas)container.ComboboxDatas.DiagramSelectedData.Selection.BoxedValue;
 			this.plotDataContainer = new MeasurementDiagramData();
 			// Falls back to the shared model from an earlier successful calculation when this
 			// manager has none.
@@ -194,7 +195,7 @@ namespace PelnoLor.Concentration.BO.FunctionalityManagement.FunctionalityManager
 					case ErrorPlotDatas.ErrorConcReal:
                         // The axis label is set only if the selected unit has an entry in the unit
                         // dictionary; otherwise the new diagram object keeps its default label.
-                        IDictionary tempDictionary = container.Range.ConcentrationUnit.Data.BoxedValue;
+                        IDictionary tempDictionary = (IDictionary)container.Range.ConcentrationUnit.Data.BoxedValue;
 						if (tempDictionary.Contains(container.Range.ConcentrationUnit.Selection.BoxedValue))
 							this.plotDataContainer.CurveUnitXAxse = tempDictionary[container.Range.ConcentrationUnit.Selection.BoxedValue].ToString();
 						if (errorPlotDatas == ErrorPlotDatas.ErrorConc)
@@ -215,13 +216,13 @@ namespace PelnoLor.Concentration.BO.FunctionalityManagement.FunctionalityManager
 						else
 							calcError = currentBaseCalculationModel.GetErrorValuesTempPercentageReal();
 						factor = 1;
-						IDictionary tempTempDictionary = container.Range.TemperatureUnit.Data.BoxedValue;
+						IDictionary tempTempDictionary = (IDictionary)container.Range.TemperatureUnit.Data.BoxedValue;
 						if (tempTempDictionary.Contains(container.Range.TemperatureUnit.Selection.BoxedValue))
 							this.plotDataContainer.CurveUnitXAxse = tempTempDictionary[container.Range.TemperatureUnit.Selection.BoxedValue].ToString();
 						// The model delivers temperatures in kelvin; they are converted to the
 						// selected unit in place, before CalculateDiagramPoints applies factor 1.
 						for (int i = 0; i < calcError.Length; i++)
-							calcError[i].X = (float)TemperatureConverter(TempUnits.Kelvin, container.Range.TemperatureUnit.Selection.BoxedValue, calcError[i].X);
+							calcError[i].X = (float)TemperatureConverter(TempUnits.Kelvin, (TempUnits)container.Range.TemperatureUnit.Selection.BoxedValue, calcError[i].X);
 						break;
 					case ErrorPlotDatas.ErrorDens:
 					case ErrorPlotDatas.ErrorDensReal:
@@ -237,8 +238,8 @@ namespace PelnoLor.Concentration.BO.FunctionalityManagement.FunctionalityManager
 							calcError = currentBaseCalculationModel.GetErrorValuesDensityPercentageReal();
 						// Converting 1 unit of the selected density unit to kg/m³ gives the
 						// scaling factor; for example, g/cm³ gives 1000.
-						factor = (float)DensityConverter(container.Range.DensityUnit.Selection.BoxedValue, DensityUnits.KiloGramPerCubicMeter, 1);
-						IDictionary tempTDictionary = container.Range.DensityUnit.Data.BoxedValue;
+						factor = (float)DensityConverter((DensityUnits)container.Range.DensityUnit.Selection.BoxedValue, DensityUnits.KiloGramPerCubicMeter, 1);
+						IDictionary tempTDictionary = (IDictionary)container.Range.DensityUnit.Data.BoxedValue;
 						if (tempTDictionary.Contains(container.Range.DensityUnit.Selection.BoxedValue))
 							this.plotDataContainer.CurveUnitXAxse = tempTDictionary[container.Range.DensityUnit.Selection.BoxedValue].ToString();
 						break;
