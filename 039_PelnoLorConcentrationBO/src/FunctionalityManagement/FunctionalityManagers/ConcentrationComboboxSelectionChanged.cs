@@ -90,7 +90,7 @@ namespace PelnoLor.Concentration.BO.FunctionalityManagement.FunctionalityManager
         container.DataTableContainer.SetValue(StaticFunctionalityHelper.CreateDataTableForFineTuning(PelnoLorEnvironment.ResourceManager));
         container.ComboboxDatas.DiagramSelectedData.Selection.SetValue(0);
         container.TableSelection.InputFormat.Selection.SetValue(InputFormat.TripleValue);
-        container.Range.TemperatureUnit.Selection.SetValue(TempUnits.Kelvin);
+        container.Range.TemperatureUnit.Selection.SetValue(Common.Enumeration.TempUnits.Kelvin);
         // If no "Calculate" area exists or it is not an AreaContainer, nothing is disabled here.
         AreaContainer calculateArea = PelnoLorEnvironment.AreaManager.AreaContainer.Areas["Calculate"] as AreaContainer;
         if (calculateArea != null) calculateArea.IsEnable = false;

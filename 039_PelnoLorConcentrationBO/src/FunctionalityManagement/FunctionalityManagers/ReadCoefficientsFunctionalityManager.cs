@@ -196,7 +196,7 @@ namespace PelnoLor.Concentration.BO.FunctionalityManagement.FunctionalityManager
                 case 12:
                     SendProgress(100, CurrentSo);
                     container.DeviceCoefficientsData.D4.SetValue(readedValue / Math.Pow(10, 5));
-                    PelnoLorEnvironment.UserMessages.UserMessage(container, this.PelnoLorEnvironment.ResourceManager.GetString(PelnoLor.Concentration.BO.Resources.ConcentrationBOResources.Presentation.ErrorMessages.SaveLoad.ReadingToDeviceComplete), BrinoLin.Base.Common.Data.Types.Enumeration.BoIncidentSeverity.Info);
+                    PelnoLorEnvironment.UserMessages.UserMessage(container, this.PelnoLorEnvironment.ResourceManager.GetString(PelnoLor.Concentration.BO.Resources.ConcentrationBOResources.Presentation.ErrorMessages.SaveLoad.ReadingToDeviceComplete), PelnoLor.Base.Common.Data.Types.Enumeration.BoIncidentSeverity.Info);
                     this.SetUnitDependentControlsEnabled(container);
                     break;
             }
@@ -242,7 +242,7 @@ namespace PelnoLor.Concentration.BO.FunctionalityManagement.FunctionalityManager
                 // chain before the action is cancelled.
                 this.currentAccessState = ParameterWriteReadStates.Error;
                
-                PelnoLorEnvironment.UserMessages.UserMessage(container, this.PelnoLorEnvironment.ResourceManager.GetString(PelnoLor.Concentration.BO.Resources.ConcentrationBOResources.Presentation.ErrorMessages.SaveLoad.ReadingToDeviceNotComplete), BrinoLin.Base.Common.Data.Types.Enumeration.BoIncidentSeverity.Error);
+                PelnoLorEnvironment.UserMessages.UserMessage(container, this.PelnoLorEnvironment.ResourceManager.GetString(PelnoLor.Concentration.BO.Resources.ConcentrationBOResources.Presentation.ErrorMessages.SaveLoad.ReadingToDeviceNotComplete), PelnoLor.Base.Common.Data.Types.Enumeration.BoIncidentSeverity.Error);
                 this.CancelAction(container);
             }
         }

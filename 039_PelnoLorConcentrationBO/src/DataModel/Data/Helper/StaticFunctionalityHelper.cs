@@ -1,7 +1,12 @@
 namespace PelnoLor.Concentration.BO.DataModel.Data.Helper
 {
+    using System;
+    using System.Data;
+    using System.Linq;
     using BrinoLin.Infrastructure.Logging;
+    using PelnoLor.Concentration.BO.Algorithm.ErrorCalc;
     using PelnoLor.Concentration.BO.Fluids;
+    using PelnoLor.Concentration.BO.Sensor;
     using PelnoLor.Concentration.Common.Data.Implementation;
     using PelnoLor.Concentration.Common.Enumeration;
     using System.Collections;
@@ -55,6 +60,89 @@ namespace PelnoLor.Concentration.BO.DataModel.Data.Helper
             container.Range.MinConcItem.SetValue(fluid.minConcentrationValues);
             container.Range.MaxConcItem.SetValue(fluid.maxConcentrationValues);
             container.Range.IsDirty = true;
+        }
+
+        /// <summary>
+        /// The model of the last successful calculation; the diagrams fall back to it when their
+        /// manager holds none.
+        /// </summary>
+        public static BaseCalculationModel CalculationModel { get; set; }
+
+        /// <summary>
+        /// The name of the fluid as its density class gives it; a fluid outside the library keeps
+        /// its enumeration name.
+        /// </summary>
+        public static string GetFluidName(Fluid fluid)
+        {
+            object density = GetFluids()[(int)fluid];
+            return density != null ? density.ToString() : fluid.ToString();
+        }
+
+        /// <summary>
+        /// The sensor selected in the container, whose measuring error the diagrams and the print
+        /// show.
+        /// </summary>
+        public static BaseSensor GetSensorError(ConcentrationDataContainer container)
+        {
+            switch ((Common.Enumeration.Sensor)Convert.ToInt32(container.ComboboxDatas.SensorSelection.Selection.BoxedValue))
+            {
+                case Common.Enumeration.Sensor.PromassF: return new PromassF();
+                case Common.Enumeration.Sensor.PromassS: return new PromassS();
+                case Common.Enumeration.Sensor.PromassP: return new PromassP();
+                case Common.Enumeration.Sensor.PromassA: return new PromassA();
+                case Common.Enumeration.Sensor.PromassM: return new PromassM();
+                case Common.Enumeration.Sensor.PromassE: return new PromassE();
+                case Common.Enumeration.Sensor.PromassH: return new PromassH();
+                case Common.Enumeration.Sensor.PromassI: return new PromassI();
+                case Common.Enumeration.Sensor.PromassX: return new PromassX();
+                case Common.Enumeration.Sensor.PromassO: return new PromassO();
+                case Common.Enumeration.Sensor.PromassQ: return new PromassQ();
+                default: return new Cubemass();
+            }
+        }
+
+        /// <summary>
+        /// The fine-tuning points as triple points (the form the file stores).
+        /// </summary>
+        public static void ConvertFineTuningPointsToTriple(ConcentrationDataContainer container)
+        {
+            if (container.TripleDataPointsFineTuning != null)
+                container.TripleDataPoints = Array.ConvertAll(container.TripleDataPointsFineTuning, TripleDataPointFineTuning.ChangeTripleDataPointFineTuningToTripleDataPoint);
+        }
+
+        /// <summary>
+        /// The triple points read from a file back as fine-tuning points.
+        /// </summary>
+        public static void ConvertTripleDataPointsToFineTuning(ConcentrationDataContainer container)
+        {
+            if (container.TripleDataPoints != null)
+                container.TripleDataPointsFineTuning = Array.ConvertAll(container.TripleDataPoints, TripleDataPoint.ChangeTripleDataPointToTripleDataPointFineTuning);
+        }
+
+        /// <summary>
+        /// Sets the operating range to the smallest and largest concentration, temperature and
+        /// density of the reference points; without points the range stays as it is.
+        /// </summary>
+        public static void SetRangeWithtripleDataPoints(ConcentrationDataContainer container)
+        {
+            TripleDataPoint[] points = container.TripleDataPoints;
+            if (points == null || points.Length == 0)
+                return;
+            container.Range.MinConcItem.SetValue(points.Min(point => point.Concentration));
+            container.Range.MaxConcItem.SetValue(points.Max(point => point.Concentration));
+            container.Range.MinTempItem.SetValue(points.Min(point => point.Temperature));
+            container.Range.MaxTempItem.SetValue(points.Max(point => point.Temperature));
+            container.Range.MinDensityItem.SetValue(points.Min(point => point.Density));
+            container.Range.MaxDensityItem.SetValue(points.Max(point => point.Density));
+            container.Range.IsDirty = true;
+        }
+
+        /// <summary>
+        /// Adds a text column with the caption to the table.
+        /// </summary>
+        public static void CreateColumnAndAddToTable(DataTable table, string caption)
+        {
+            table.Columns.Add(caption, typeof(string));
         }
     }
 }

@@ -276,7 +276,7 @@ namespace PelnoLor.Concentration.BO.FunctionalityManagement.FunctionalityManager
             // Only A0 is checked; a NaN there means no device coefficients are loaded, so a
             // warning is shown and nothing is calculated.
             if (double.IsNaN(deviceMixedCoeffs[0]))
-                base.UserMessage(container, ConcentrationBOResources.Presentation.ErrorMessages.MessageControl.NoDeviceCoeffs, BoIncidentSeverity.Warning);
+                PelnoLorEnvironment.UserMessages.UserMessage(container, ConcentrationBOResources.Presentation.ErrorMessages.MessageControl.NoDeviceCoeffs, BoIncidentSeverity.Warning);
             else
                 // calculating the new coefficients with the finetuning points.
                 CalculateNewCoefficients(container, deviceMixedCoeffs, length, deviceDensityCoeffs, deviceTemperatureCoeffs,
@@ -416,10 +416,10 @@ namespace PelnoLor.Concentration.BO.FunctionalityManagement.FunctionalityManager
                     }
                 }
                 else
-                    base.UserMessage(container, ConcentrationBOResources.Presentation.ErrorMessages.MessageControl.ListNotValid, BoIncidentSeverity.Error);
+                    PelnoLorEnvironment.UserMessages.UserMessage(container, ConcentrationBOResources.Presentation.ErrorMessages.MessageControl.ListNotValid, BoIncidentSeverity.Error);
 
                 if (notRealNullPoint)
-                    base.UserMessage(container, ConcentrationBOResources.Presentation.ErrorMessages.MessageControl.NotRealNullPoint, BoIncidentSeverity.Error);
+                    PelnoLorEnvironment.UserMessages.UserMessage(container, ConcentrationBOResources.Presentation.ErrorMessages.MessageControl.NotRealNullPoint, BoIncidentSeverity.Error);
                 else
                 {
                     algorithmManager.StartAlgorithmsFineTuning(concWithoutTempRatio, densFineTuning, temperature,
@@ -434,7 +434,7 @@ namespace PelnoLor.Concentration.BO.FunctionalityManagement.FunctionalityManager
                         container.AreaContainerListItem = (AreaContainerList)PelnoLorEnvironment.AreaManager.AreaContainer.Clone();
                         container.AreaContainerListItem.IsDirty = true;
                         // the calculation was successful
-                        base.UserMessage(container, ConcentrationBOResources.Presentation.ErrorMessages.MessageControl.AlgoSuccessful, BoIncidentSeverity.Transaction);
+                        PelnoLorEnvironment.UserMessages.UserMessage(container, ConcentrationBOResources.Presentation.ErrorMessages.MessageControl.AlgoSuccessful, BoIncidentSeverity.Success);
 
                         // updating container
                         container.CalculationCoefficientsData.SetDensityCoefficient(algorithmManager.CalculationModel.GetCoefficentenDensity());
@@ -460,7 +460,7 @@ namespace PelnoLor.Concentration.BO.FunctionalityManagement.FunctionalityManager
                     else
                     {
                         // no solution found for calculation
-                        base.UserMessage(container, ConcentrationBOResources.Presentation.ErrorMessages.MessageControl.AlgoNotSuccessful, BoIncidentSeverity.Error);
+                        PelnoLorEnvironment.UserMessages.UserMessage(container, ConcentrationBOResources.Presentation.ErrorMessages.MessageControl.AlgoNotSuccessful, BoIncidentSeverity.Error);
                     }
                 }
             }
@@ -468,7 +468,7 @@ namespace PelnoLor.Concentration.BO.FunctionalityManagement.FunctionalityManager
             {
                 // Any exception from the density calculation or the algorithm is shown to the user
                 // as an error and not rethrown.
-                base.UserMessage(container, e.Message, BoIncidentSeverity.Error);
+                PelnoLorEnvironment.UserMessages.UserMessage(container, e.Message, BoIncidentSeverity.Error);
             }
         }
     }
