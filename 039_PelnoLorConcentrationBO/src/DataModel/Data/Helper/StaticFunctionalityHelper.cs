@@ -3,10 +3,12 @@ namespace PelnoLor.Concentration.BO.DataModel.Data.Helper
     using System;
     using System.Data;
     using System.Linq;
+    using BrinoLin.Infrastructure.Localization;
     using BrinoLin.Infrastructure.Logging;
     using PelnoLor.Concentration.BO.Algorithm.ErrorCalc;
     using PelnoLor.Concentration.BO.Fluids;
     using PelnoLor.Concentration.BO.Sensor;
+    using static PelnoLor.Concentration.BO.Resources.ConcentrationBOResources.Presentation;
     using PelnoLor.Concentration.Common.Data.Implementation;
     using PelnoLor.Concentration.Common.Enumeration;
     using System.Collections;
@@ -143,6 +145,50 @@ namespace PelnoLor.Concentration.BO.DataModel.Data.Helper
         public static void CreateColumnAndAddToTable(DataTable table, string caption)
         {
             table.Columns.Add(caption, typeof(string));
+        }
+
+        /// <summary>
+        /// The captions of the table input screen for the list format (in list mode the column
+        /// caption is the "2nd" label and the row caption the "1st").
+        /// </summary>
+        public static void SetLableNamesForList(ConcentrationDataContainer container, IResourceManager resManager)
+        {
+            Log.Notice("Concentration StaticHelper", "MethodEnter: SetLableNamesForList");
+            container.LabelsAndCaptions.UpdateLabelOrCaption("tpTableLaColumn", resManager.GetString(Labels.TpTableLa2nd));
+            container.LabelsAndCaptions.UpdateLabelOrCaption("tpTableLaRow", resManager.GetString(Labels.TpTableLa1st));
+            container.LabelsAndCaptions.UpdateLabelOrCaption("tpTableLaData", resManager.GetString(Labels.TpTableLa3th));
+            container.LabelsAndCaptions.UpdateLabelOrCaption("tpTableLaInputFormat", resManager.GetString(Labels.TpTableLaInputFormat));
+        }
+
+        /// <summary>
+        /// The captions of the table input screen for the matrix format; they replace those of
+        /// the list format under the same keys.
+        /// </summary>
+        public static void SetLableNamesForMatrixInputFormat(ConcentrationDataContainer container, IResourceManager resManager)
+        {
+            Log.Notice("Concentration StaticHelper", "MethodEnter: SetLableNamesForMatrixInputFormat");
+            container.LabelsAndCaptions.UpdateLabelOrCaption("tpTableLaColumn", resManager.GetString(Labels.TpTableLaColumn));
+            container.LabelsAndCaptions.UpdateLabelOrCaption("tpTableLaRow", resManager.GetString(Labels.TpTableLaRow));
+            container.LabelsAndCaptions.UpdateLabelOrCaption("tpTableLaData", resManager.GetString(Labels.TpTableLaData));
+            container.LabelsAndCaptions.UpdateLabelOrCaption("tpTableLaInputFormat", resManager.GetString(Labels.TpTableLaInputFormat));
+        }
+
+        /// <summary>
+        /// The captions of the fine-tuning table: the device's and the reference concentration and
+        /// the temperature, both concentrations in percent; the input format has no caption there.
+        /// </summary>
+        public static void SetLabelNamesForFineTuning(ConcentrationDataContainer container, IResourceManager resManager)
+        {
+            Log.Info("StaticFunctionalityHelper", "MethodEnter: SetLabelNamesForFineTuning");
+            container.LabelsAndCaptions.UpdateLabelOrCaption("tpTableLaColumn1FineTunig", resManager.GetString(Labels.TpTableLa1st) + "    " + resManager.GetString(FineTuningTableCaptions.Caption2));
+            container.LabelsAndCaptions.UpdateLabelOrCaption("tpTableLaColumn2FineTunig", resManager.GetString(Labels.TpTableLa2nd) + "    " + resManager.GetString(FineTuningTableCaptions.Caption1));
+            container.LabelsAndCaptions.UpdateLabelOrCaption("tpTableLaColumn3FineTunig", resManager.GetString(Labels.TpTableLa3th) + "    " + resManager.GetString(Labels.TpSettingsLaTemp));
+            container.LabelsAndCaptions.UpdateLabelOrCaption("tpTableTeColumn1UnitFineTunig", "%");
+            container.LabelsAndCaptions.UpdateLabelOrCaption("tpTableTeColumn2UnitFineTunig", "%");
+            container.LabelsAndCaptions.UpdateLabelOrCaption("tpTableLaColumn", resManager.GetString(Labels.TpTableLa2nd));
+            container.LabelsAndCaptions.UpdateLabelOrCaption("tpTableLaInputFormat", string.Empty);
+            container.LabelsAndCaptions.UpdateLabelOrCaption("tpTableLaRow", resManager.GetString(Labels.TpTableLa1st));
+            container.LabelsAndCaptions.UpdateLabelOrCaption("tpTableLaData", resManager.GetString(Labels.TpTableLa3th));
         }
     }
 }
