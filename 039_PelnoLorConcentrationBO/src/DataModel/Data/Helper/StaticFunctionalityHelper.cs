@@ -190,5 +190,124 @@ namespace PelnoLor.Concentration.BO.DataModel.Data.Helper
             container.LabelsAndCaptions.UpdateLabelOrCaption("tpTableLaRow", resManager.GetString(Labels.TpTableLa1st));
             container.LabelsAndCaptions.UpdateLabelOrCaption("tpTableLaData", resManager.GetString(Labels.TpTableLa3th));
         }
+
+        /// <summary>
+        /// The cells of the reference values in the list format: the first column holds the
+        /// values of the row variable, the second those of the column variable (as the captions
+        /// "1st"/"2nd" stand for row and column), the third the density. c is 0 when the column
+        /// variable is the concentration, else 1, and t the other; the table analysis reads the
+        /// concentration from t and the temperature from c.
+        /// </summary>
+        public static void SetColumnToTheUnitList(ConcentrationDataContainer container, ref int c, ref int t, ref int d)
+        {
+            c = ColumnIsConcentration(container) ? 0 : 1;
+            t = 1 - c;
+            d = 2;
+        }
+
+        /// <summary>
+        /// The places of concentration and temperature in the matrix format: c and t index the
+        /// header row's value (0) and the first column's value (1), the density is the cell.
+        /// </summary>
+        public static void SetColumnToTheUnitMatrix(ConcentrationDataContainer container, ref int c, ref int t, ref int d)
+        {
+            SetColumnToTheUnitList(container, ref c, ref t, ref d);
+        }
+
+        /// <summary>
+        /// An empty table of the input format, its columns named "Column 1" ... as the paste and
+        /// the table analysis name the columns they add: three for the list, six for the matrix,
+        /// six empty rows.
+        /// </summary>
+        public static DataTable CreateDataTable(InputFormat inputFormat, IResourceManager resManager)
+        {
+            Log.Info("StaticFunctionalityHelper", "MethodEnter: CreateDataTable");
+            DataTable table = new DataTable("Data");
+            int columns = inputFormat == InputFormat.List ? 3 : 6;
+            for (int column = 1; column <= columns; column++)
+                CreateColumnAndAddToTable(table, resManager.GetString(ErrorMessages.MessageControl.Column) + " " + column);
+            for (int row = 0; row < 6; row++)
+                table.Rows.Add(table.NewRow());
+            return table;
+        }
+
+        /// <summary>
+        /// An empty table of the fine-tuning points (a list of three columns).
+        /// </summary>
+        public static DataTable CreateDataTableForFineTuning(IResourceManager resManager)
+        {
+            return CreateDataTable(InputFormat.List, resManager);
+        }
+
+        /// <summary>
+        /// The reference points as the table of the selected input format, the form the table
+        /// analysis reads back: the list one point a row; the matrix the column variable's values
+        /// in the header row, the row variable's down the first column and the densities in the
+        /// cells, with an empty last row and column as the analysis expects.
+        /// </summary>
+        public static void CreateDataTableWithTripleDataPoints(ConcentrationDataContainer container, IResourceManager resManager)
+        {
+            Log.Info("StaticFunctionalityHelper", "MethodEnter: CreateDataTableWithTripleDataPoints");
+            TripleDataPoint[] points = container.TripleDataPoints ?? new TripleDataPoint[0];
+            bool columnIsConcentration = ColumnIsConcentration(container);
+            Func<TripleDataPoint, double> columnValue = point => columnIsConcentration ? point.Concentration : point.Temperature;
+            Func<TripleDataPoint, double> rowValue = point => columnIsConcentration ? point.Temperature : point.Concentration;
+            InputFormat inputFormat = (InputFormat)Convert.ToInt32(container.TableSelection.InputFormat.Selection.BoxedValue);
+            DataTable table;
+            if (inputFormat == InputFormat.List)
+            {
+                table = CreateDataTable(InputFormat.List, resManager);
+                table.Rows.Clear();
+                foreach (TripleDataPoint point in points)
+                    table.Rows.Add(rowValue(point).ToString(), columnValue(point).ToString(), point.Density.ToString());
+                table.Rows.Add(table.NewRow());
+            }
+            else
+            {
+                double[] columnValues = points.Select(columnValue).Distinct().OrderBy(value => value).ToArray();
+                double[] rowValues = points.Select(rowValue).Distinct().OrderBy(value => value).ToArray();
+                table = new DataTable("Data");
+                for (int column = 1; column <= columnValues.Length + 2; column++)
+                    CreateColumnAndAddToTable(table, resManager.GetString(ErrorMessages.MessageControl.Column) + " " + column);
+                DataRow header = table.NewRow();
+                for (int column = 0; column < columnValues.Length; column++)
+                    header[column + 1] = columnValues[column].ToString();
+                table.Rows.Add(header);
+                foreach (double value in rowValues)
+                {
+                    DataRow row = table.NewRow();
+                    row[0] = value.ToString();
+                    foreach (TripleDataPoint point in points.Where(point => rowValue(point) == value))
+                        row[Array.IndexOf(columnValues, columnValue(point)) + 1] = point.Density.ToString();
+                    table.Rows.Add(row);
+                }
+                table.Rows.Add(table.NewRow());
+            }
+            container.DataTableContainer.SetValue(table);
+        }
+
+        /// <summary>
+        /// The fine-tuning points as their list table: the device's concentration, the reference
+        /// concentration and the temperature, as the fine-tuning captions name the columns.
+        /// </summary>
+        public static void BuildDataTableFromTripleDatapointsFineTuning(ConcentrationDataContainer container, IResourceManager resManager)
+        {
+            Log.Info("StaticFunctionalityHelper", "MethodEnter: BuildDataTableFromTripleDatapointsFineTuning");
+            DataTable table = CreateDataTableForFineTuning(resManager);
+            table.Rows.Clear();
+            foreach (TripleDataPointFineTuning point in container.TripleDataPointsFineTuning ?? new TripleDataPointFineTuning[0])
+                table.Rows.Add(point.ConcentrationDevice.ToString(), point.ConcentrationLab.ToString(), point.Temperature.ToString());
+            table.Rows.Add(table.NewRow());
+            container.DataTableContainer.SetValue(table);
+        }
+
+        /// <summary>
+        /// Whether the table's column variable (the operating range's column selection) is the
+        /// concentration; otherwise it is the temperature.
+        /// </summary>
+        private static bool ColumnIsConcentration(ConcentrationDataContainer container)
+        {
+            return Convert.ToInt32(container.Range.Column.Selection.BoxedValue) == (int)IndependentDatas.Concentration;
+        }
     }
 }
