@@ -108,7 +108,7 @@ namespace PelnoLor.Concentration.BO.Printing {
             if ((DensityCalibrations)concentrationDataContainer.ComboboxDatas.DensityCalibration.Selection.BoxedValue == DensityCalibrations.StandardCalibration) {
                 densCalibText = resourceManager.GetString(ConcentrationBOResources.Presentation.Lists.StandardCalibration);
             } else {
-                bool newCalibrationWasSuccessful = DiagramFunctionalityManager.CalibrationStatus == CalibrationSatus.CompleteSuccessful;
+                bool newCalibrationWasSuccessful = DiagramFunctionalityManager.CalibrationStatus == CalibrationSatus.Field;
                 densCalibText = resourceManager.GetString(ConcentrationBOResources.Presentation.Lists.SpecialDensityCalibration);
                 if (newCalibrationWasSuccessful) {
                     newCalibration = resourceManager.GetString(ConcentrationBOResources.Presentation.RadioButtonItems.Yes);

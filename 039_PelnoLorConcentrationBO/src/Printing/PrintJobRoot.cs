@@ -189,7 +189,7 @@ namespace PelnoLor.Concentration.BO.Printing
         // once the tables have been handed to the printer, even when the parameter table did not
         // fit completely.
         var measurementType = (CalcTypes)( (BaseData)readDataContainer.ComboboxDatas.CalculationBase.Selection ).BoxedValue;
-        if( measurementType == CalcTypes.Measurement )
+        if( measurementType == CalcTypes.Fluids )
         {
           // Reference values are printed only for a measurement calculation with sodium hydroxide;
           // in every other case the reference table is skipped and the job moves on to the diagram
@@ -372,9 +372,9 @@ namespace PelnoLor.Concentration.BO.Printing
           // create table
           string fluid = String.Empty;
           Fluid fluidEnum;
-          // The fluid name stays empty unless the calculation base is Measurement, so the header
+          // The fluid name stays empty unless the calculation base is the fluid, so the header
           // shows no fluid for other calculation types.
-          if( (CalcTypes)( (BaseData)readDataContainer.ComboboxDatas.CalculationBase.Selection ).BoxedValue == CalcTypes.Measurement)
+          if( (CalcTypes)( (BaseData)readDataContainer.ComboboxDatas.CalculationBase.Selection ).BoxedValue == CalcTypes.Fluids)
           {
             fluidEnum = (Fluid)( (BaseData)readDataContainer.ComboboxDatas.SelectFluid.Selection ).BoxedValue;
             fluid = StaticFunctionalityHelper.GetFluidName( fluidEnum );

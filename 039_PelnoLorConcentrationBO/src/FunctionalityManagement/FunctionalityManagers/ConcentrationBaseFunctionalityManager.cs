@@ -196,12 +196,12 @@ namespace PelnoLor.Concentration.BO.FunctionalityManagement.FunctionalityManager
         protected void SetEnabledState(ConcentrationDataContainer container)
         {
             // Area visibility follows the calculation base; the extra enabling rules below apply
-            // only to TEDF.
+            // only to the fluid calculation.
             CalcTypes selectedCalculationMethod = (CalcTypes)container.ComboboxDatas.CalculationBase.Selection.BoxedValue;
             ((ConcentrationAreasManager)this.PelnoLorEnvironment.AreaManager).SetVisibility(selectedCalculationMethod);
-            if (selectedCalculationMethod == CalcTypes.TEDF)
+            if (selectedCalculationMethod == CalcTypes.Fluids)
             {
-                // Under TEDF the expansion reference values can be edited only for crude oil, and
+                // For a fluid the expansion reference values can be edited only for crude oil, and
                 // the general reference values only when the fluid is not water based.
                 this.PelnoLorEnvironment.AreaManager.AreaContainer.SetEnable("referenceValuesExpansion",
                     (Fluid)container.ComboboxDatas.SelectFluid.Selection.BoxedValue == Fluid.CrudeOil);

@@ -89,13 +89,13 @@ namespace PelnoLor.Concentration.BO.FunctionalityManagement.FunctionalityManager
         StaticFunctionalityHelper.SetLabelNamesForFineTuning(container, PelnoLorEnvironment.ResourceManager);
         container.DataTableContainer.SetValue(StaticFunctionalityHelper.CreateDataTableForFineTuning(PelnoLorEnvironment.ResourceManager));
         container.ComboboxDatas.DiagramSelectedData.Selection.SetValue(0);
-        container.TableSelection.InputFormat.Selection.SetValue(InputFormat.TripleValue);
+        container.TableSelection.InputFormat.Selection.SetValue(InputFormat.List);
         container.Range.TemperatureUnit.Selection.SetValue(Common.Enumeration.TempUnits.Kelvin);
         // If no "Calculate" area exists or it is not an AreaContainer, nothing is disabled here.
         AreaContainer calculateArea = PelnoLorEnvironment.AreaManager.AreaContainer.Areas["Calculate"] as AreaContainer;
         if (calculateArea != null) calculateArea.IsEnable = false;
         }
-      else if (currentType == CalcTypes.Temperature)
+      else if (currentType == CalcTypes.Table)
         {
         container.Range.SetLabelsConcentrationUnit("%");
         // Same default as in the Concentration branch. The labels and table that follow are built
@@ -116,7 +116,7 @@ namespace PelnoLor.Concentration.BO.FunctionalityManagement.FunctionalityManager
         container.Range.ConcentrationUnit.Selection.SetValue(ConcentrationUnits.MassTarget); //Set Percentage Units
         PelnoLorEnvironment.AreaManager.AreaContainer.SetEnable("Calculate", false);
         }
-      else if (currentType == CalcTypes.Concentration)
+      else if (currentType == CalcTypes.Fluids)
         {
         //Matrix Input Format as default
         container.TableSelection.InputFormat.Selection.SetValue(0);

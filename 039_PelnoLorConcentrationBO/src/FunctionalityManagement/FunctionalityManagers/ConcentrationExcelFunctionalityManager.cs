@@ -297,12 +297,12 @@ namespace PelnoLor.Concentration.BO.FunctionalityManagement.FunctionalityManager
                     }
 
                     //if calculation type is not fluid temperature there is no validation for tripledatapoints necessary
-                    if (sheetIsOk && (CalcTypes)container.ComboboxDatas.CalculationBase.Selection.BoxedValue != CalcTypes.TABLE4195_TABLE_WITH_FLUID_TEMPERATURE
+                    if (sheetIsOk && (CalcTypes)container.ComboboxDatas.CalculationBase.Selection.BoxedValue != CalcTypes.Finetuning
                         && container.TripleDataPoints.Length > 13)
                     {
                         StaticFunctionalityHelper.CreateDataTableWithTripleDataPoints(container, PelnoLorEnvironment.ResourceManager);
                     }
-                    else if (sheetIsOk && (CalcTypes)container.ComboboxDatas.CalculationBase.Selection.BoxedValue == CalcTypes.TABLE4195_TABLE_WITH_FLUID_TEMPERATURE
+                    else if (sheetIsOk && (CalcTypes)container.ComboboxDatas.CalculationBase.Selection.BoxedValue == CalcTypes.Finetuning
                          && container.TripleDataPointsFineTuning.Length > 6)
                     {
                         StaticFunctionalityHelper.BuildDataTableFromTripleDatapointsFineTuning(container, PelnoLorEnvironment.ResourceManager);

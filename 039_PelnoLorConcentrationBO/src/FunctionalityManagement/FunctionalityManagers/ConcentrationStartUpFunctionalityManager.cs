@@ -194,7 +194,7 @@ namespace PelnoLor.Concentration.BO.FunctionalityManagement.FunctionalityManager
                         requestParams,
                         this.CurrentSo.ComponentName,
                         this.CurrentSo.SessionCookie),
-                    new LifeCycleState(LifeCycleStates.CAN_DEACTIVATE));
+                    new LifeCycleState(LifeCycleStates.DeActivateResponse));
 
             deactivateServiceObject.SetResult(BrinoLinException.Success);
             this.Sink.FromFM(deactivateServiceObject);
@@ -432,15 +432,15 @@ namespace PelnoLor.Concentration.BO.FunctionalityManagement.FunctionalityManager
         {
             Log.Info(this, "MethodEnter: SetDefaultSelections");
 
-            container.ComboboxDatas.SensorSelection.Selection.SetValue(PelnoLor.Concentration.Common.Enumeration.Sensor.LIQUIPHANT);
-            container.Range.Row.Selection.SetValue(Concentration.Common.Enumeration.IndependentDatas.OPTICALCONCENTRATION);
-            container.Range.Column.Selection.SetValue(Concentration.Common.Enumeration.IndependentDatas.RANGES);
-            container.Range.Data.Selection.SetValue(Concentration.Common.Enumeration.IndependentDatas.DENSITY);
-            container.ComboboxDatas.UserProfile.Selection.SetValue(PelnoLor.Concentration.Common.Enumeration.UserProfiles.EXPERT);
+            container.ComboboxDatas.SensorSelection.Selection.SetValue(PelnoLor.Concentration.Common.Enumeration.Sensor.Cubemass);
+            container.Range.Row.Selection.SetValue(Concentration.Common.Enumeration.IndependentDatas.Temperature);
+            container.Range.Column.Selection.SetValue(Concentration.Common.Enumeration.IndependentDatas.Concentration);
+            container.Range.Data.Selection.SetValue(Concentration.Common.Enumeration.IndependentDatas.Density);
+            container.ComboboxDatas.UserProfile.Selection.SetValue(PelnoLor.Concentration.Common.Enumeration.UserProfiles.UserProfile3);
             // Picks the entry with key 1 in the error plot list.
             container.ComboboxDatas.DiagramSelectedData.Selection.SetValue(1);
 
-            container.ComboboxDatas.DensityCalibration.Selection.SetValue(PelnoLor.Concentration.Common.Enumeration.CalibrationSatus.NONE);
+            container.ComboboxDatas.DensityCalibration.Selection.SetValue(PelnoLor.Concentration.Common.Enumeration.CalibrationSatus.Standard);
 
             // area methods
             this.PelnoLorEnvironment.AreaManager.SetAreaEnabledProperty("TpSettingsFieldDensityAdjustment", false);

@@ -251,7 +251,7 @@ namespace PelnoLor.Concentration.BO.FunctionalityManagement.FunctionalityManager
         dataTable.Rows.Add(row);
 
       //adapt number of columns in datatable to clipboard
-      if ((InputFormat)container.TableSelection.InputFormat.Selection.BoxedValue == InputFormat.WithoutWeight)
+      if ((InputFormat)container.TableSelection.InputFormat.Selection.BoxedValue == InputFormat.Matrix)
       {
         // Columns added in the without-weight format: pasted width plus paste start column, minus
         // existing columns.

@@ -1,5 +1,6 @@
 using BaseSubscriptionService = global::BrinoLin.Services.Application.DataAccess.BaseSubscriptionService;
 using System;
+using System.Linq;
 using System.Collections;
 
 using BrinoLin.Infrastructure.DesignByContract;
@@ -237,7 +238,7 @@ namespace PelnoLor.Concentration.BO.FunctionalityManagement.FunctionalityManager
 			Log.Info(this, "MethodEnter: ReadContainerResponse");
 
 			// Exactly one element is expected. The first is taken as the container.
-			DataModelElement[] resultElement = AnalyzeDataModelReadResponse(values, resultCodes);
+			DataModelElement[] resultElement = AnalyzeDataModelReadResponse(values, resultCodes).ToArray();
 
 			BoDataContainerBase container = resultElement[0].ToType(null, null) as BoDataContainerBase;
 			DbC.Require(this, (container != null), "This should be the container object!");

@@ -24,7 +24,7 @@ namespace PelnoLor.Concentration.BO.FunctionalityManagement.FunctionalityManager
         /// Static, so the last chosen calibration status is shared by all instances rather than
         /// held per manager.
         /// </summary>
-        internal static CalibrationSatus CalibrationStatus = CalibrationSatus.NotExists;
+        internal static CalibrationSatus CalibrationStatus = CalibrationSatus.Standard;
 
         /// <summary>
         /// Initializes a new instance of the <see cref="DiagramFunctionalityManager"/> class.
@@ -132,14 +132,14 @@ namespace PelnoLor.Concentration.BO.FunctionalityManagement.FunctionalityManager
                         else
                         {
                             container.ComboboxDatas.FieldDensityCalibration.SetValue(false);
-                            CalibrationStatus = CalibrationSatus.NotPerformed;
+                            CalibrationStatus = CalibrationSatus.Special;
                         }
                     break;
                 case "tpResultCbDensityCalibration":
                     container.ComboboxDatas.DensityCalibration.Selection.SetValue(requestParameters.BoxedValue);
                     // The field density adjustment area stays enabled for every calibration status
-                    // except NotExists.
-                    PelnoLorEnvironment.AreaManager.SetAreaEnabledProperty("TpSettingsFieldDensityAdjustment", !((CalibrationSatus)requestParameters.BoxedValue == CalibrationSatus.NotExists));
+                    // except Standard.
+                    PelnoLorEnvironment.AreaManager.SetAreaEnabledProperty("TpSettingsFieldDensityAdjustment", !((CalibrationSatus)requestParameters.BoxedValue == CalibrationSatus.Standard));
                     CalibrationStatus = (CalibrationSatus)requestParameters.BoxedValue;
                     // The area list is cloned after the enabled state changes so the copy sent
                     // back carries the new state.
