@@ -22,7 +22,7 @@ namespace PelnoLor.Concentration.BO.Data.Processors
         public SaveLoadManagerConc(IResourceManager resManager)
         {
             Log.Info(this, "MethodEnter: SaveLoadManagerConc");
-            serializer = new XmlSerializer(typeof(BoConcentrationDataContainer));
+            serializer = new XmlSerializer(typeof(ConcentrationDataContainer));
             // Files newer than version 3 are not loadable; older ones go through the
             // transformation registered below, which covers versions 1 up to 3.
             HighestLoadableVersion = 3;
@@ -55,15 +55,15 @@ namespace PelnoLor.Concentration.BO.Data.Processors
         /// Saves the specified bo data.
         /// </summary>
         /// <param name="boData">The boData object to be serialized and written in the file </param>
-        /// <param name="filePath">The file path.</param>
+        /// <param name="QsPath">The file path.</param>
         /// <returns>
         ///     true, if data are Save successfully.
         /// </returns>
-        public bool Save(BoConcentrationDataContainer boData, string filePath)
+        public bool Save(ConcentrationDataContainer container, string QsPath)
         {
             Log.Info(this, "MethodEnter: Save");
 
-            DbC.RequireParameterNotNull(this, boData);
+            DbC.RequireParameterNotNull(this, container);
 
             bool returnValue;
 
@@ -71,11 +71,11 @@ namespace PelnoLor.Concentration.BO.Data.Processors
             {
                 using (MemoryStream memStream = new MemoryStream())
                 {
-                    serializer.Serialize(memStream, boData);
+                    serializer.Serialize(memStream, container);
                     // The version is set after serialization but before the write, so the header
                     // written by the base class carries the current save version.
                     FileVersion = saveFileVersion;
-                    returnValue = SaveXmlToFile(filePath, memStream);
+                    returnValue = SaveXmlToFile(QsPath, memStream);
                     // On failure the base class error text is logged; the caller only sees false.
                     if (!returnValue)
                         Log.Error(this, String.Format("SaveLoadManager was not able to save Concentration file. Possible error message is: {0}", this.LastErrorMessage));
@@ -93,12 +93,12 @@ namespace PelnoLor.Concentration.BO.Data.Processors
         /// <summary>
         /// Loads the specified bo data.
         /// </summary>
-        /// <param name="boData">The boData object to put out the serialized data in the file</param>
+        /// <param name="container">The container object to put out the serialized data in the file</param>
         /// <param name="filePath">The file path.</param>
         /// <returns>
         ///     true, if data are Loaded successfully.
         /// </returns>
-        public bool Load(ref BoConcentrationDataContainer boData, string filePath)
+        public bool Load(ref ConcentrationDataContainer boData, string filePath)
         {
             Log.Info(this, "MethodEnter: Load");
 
@@ -117,7 +117,7 @@ namespace PelnoLor.Concentration.BO.Data.Processors
                             // The "as" cast yields null on a mismatched root type, and the
                             // completeness check then rejects it instead of letting the caller
                             // receive null.
-                            boData = serializer.Deserialize(memReader) as BoConcentrationDataContainer;
+                            boData = serializer.Deserialize(memReader) as ConcentrationDataContainer;
                             // A file that parses but lacks any required part is reported as a
                             // failed load, although boData has already been replaced.
                             returnValue = CheckisBoContainerCorrect(boData);
@@ -140,7 +140,7 @@ namespace PelnoLor.Concentration.BO.Data.Processors
         /// </summary>
         /// <param name="boData">The bo data.</param>
         /// <param name="framePersistence">The frame persistence.</param>
-        public bool LoadFramePersistence(ref BoConcentrationDataContainer boData, Byte[] framePersistence)
+        public bool LoadFramePersistence(ref ConcentrationDataContainer boData, Byte[] framePersistence)
         {
             Log.Info(this, "MethodEnter: LoadFramePersistence");
 
@@ -154,12 +154,12 @@ namespace PelnoLor.Concentration.BO.Data.Processors
                     {
                         using (StreamReader memReader = new StreamReader(memStream))
                         {
-                            boData = serializer.Deserialize(memReader) as BoConcentrationDataContainer;
+                            boData = serializer.Deserialize(memReader) as ConcentrationDataContainer;
                             // Device coefficients are never taken from a project block: they are
                             // always replaced with a fresh empty instance. This must run before
                             // the check, or a block without them would fail it. A null
                             // deserialization result throws here and is caught as a load failure.
-                            boData.DeviceCoeffData = new ConcentrationCoeffData();
+                            boData.DeviceCoefficientsData.ResetValues();
                             returnValue = CheckisBoContainerCorrect(boData);
                         }
                     }
@@ -181,7 +181,7 @@ namespace PelnoLor.Concentration.BO.Data.Processors
         /// </summary>
         /// <param name="boData">The bo data.</param>
         /// <param name="framePersistence">The frame persistence.</param>
-        public bool SaveFramePersistence(BoConcentrationDataContainer boData, out Byte[] framePersistence)
+        public bool SaveFramePersistence(ConcentrationDataContainer boData, out Byte[] framePersistence)
         {
             Log.Info(this, "MethodEnter: SaveFramePersistence");
 
@@ -218,16 +218,15 @@ namespace PelnoLor.Concentration.BO.Data.Processors
         /// Checks the is bo container correct.
         /// </summary>
         /// <param name="boContainer">The bo container.</param>
-        private bool CheckisBoContainerCorrect(BoConcentrationDataContainer boContainer)
+        private bool CheckisBoContainerCorrect(ConcentrationDataContainer boContainer)
         {
             // A container counts as loaded only when every part the screens use is present; any
             // null part makes the whole load fail.
             return (boContainer != null
-                && boContainer.CalcCoeffData != null
-                && boContainer.ComboboxSelectiosValue != null
-                && boContainer.DeviceCoeffData != null
+                && boContainer.CalculationCoefficientsData != null
+                && boContainer.ComboboxDatas != null
+                && boContainer.DeviceCoefficientsData != null
                 && boContainer.Range != null
-                && boContainer.ListData != null
                 && boContainer.TableSelection != null);
         }
     }

@@ -231,7 +231,7 @@ namespace PelnoLor.Concentration.BO.FunctionalityManagement.FunctionalityManager
                 case "fmNewButton":
                     this.CreateDefaultConcentrationData(container);
 
-                    this.EmptyUserMessage(container);
+                    this.PelnoLorEnvironment.UserMessages.EmptyUserMessage(container);
                     this.SetDefaultSelections(container);
                     this.WriteContainerRequest((BoDataContainerBase)container, "SendServiceObjectBack");
 
@@ -327,9 +327,9 @@ namespace PelnoLor.Concentration.BO.FunctionalityManagement.FunctionalityManager
                 container.ReferenceValueContainer = refContainer;
 
                 // The diagram curves are always shown after a load, whatever visibility was saved.
-                container.DiagramDataContainer.BoxedValue.VisibilityMin = true;
-                container.DiagramDataContainer.BoxedValue.Visibility = true;
-                container.DiagramDataContainer.BoxedValue.VisibilityMax = true;
+                ((MeasurementDiagramData)container.DiagramDataContainer.BoxedValue).VisibilityMin = true;
+                ((MeasurementDiagramData)container.DiagramDataContainer.BoxedValue).Visibility = true;
+                ((MeasurementDiagramData)container.DiagramDataContainer.BoxedValue).VisibilityMax = true;
                 container.ToolTips = toolTipContainer;
 
                 this.containerLoaded = true;
