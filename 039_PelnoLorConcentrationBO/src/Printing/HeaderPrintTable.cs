@@ -105,10 +105,10 @@ namespace PelnoLor.Concentration.BO.Printing {
             string newCalibration = resourceManager.GetString(ConcentrationBOResources.Presentation.RadioButtonItems.No);
             string densCalibText = string.Empty;
 
-            if ((DensityCalibrations)concentrationDataContainer.ComboboxDatas.DensityCalibration.Selection.BoxedValue == DensityCalibrations.Standard) {
+            if ((DensityCalibrations)concentrationDataContainer.ComboboxDatas.DensityCalibration.Selection.BoxedValue == DensityCalibrations.StandardCalibration) {
                 densCalibText = resourceManager.GetString(ConcentrationBOResources.Presentation.Lists.StandardCalibration);
             } else {
-                bool newCalibrationWasSuccessful = DiagramFunctionalityManager.CalibrationStatus == CalibrationSatus.CompleteSuccessful;
+                bool newCalibrationWasSuccessful = DiagramFunctionalityManager.CalibrationStatus == CalibrationSatus.Field;
                 densCalibText = resourceManager.GetString(ConcentrationBOResources.Presentation.Lists.SpecialDensityCalibration);
                 if (newCalibrationWasSuccessful) {
                     newCalibration = resourceManager.GetString(ConcentrationBOResources.Presentation.RadioButtonItems.Yes);
@@ -219,7 +219,7 @@ namespace PelnoLor.Concentration.BO.Printing {
             tableRow.AddItem(new TableItem(resourceManager.GetString(ConcentrationBOResources.Printing.General.NumberValuesTable)));
             // When there are no data points the row has only its label, and the count cell is
             // missing.
-            if (concentrationDataContainer.TripleDataPoints != null) tableRow.AddItem(new TableItem(concentrationDataContainer.TripleDataPoints.Length));
+            if (concentrationDataContainer.TripleDataPoints != null) tableRow.AddItem(new TableItem(concentrationDataContainer.TripleDataPoints.Length.ToString()));
             tableRow.Columns = tableColumns;
             this._Rows.Add(tableRow);
         }

@@ -84,7 +84,7 @@ namespace PelnoLor.Concentration.BO.FunctionalityManagement.FunctionalityManager
             if (so != null)
             {
                 so.SetResult(BrinoLinException.Success);
-                sendserviceObject = new FunctionExecutionServiceObject(so, new FunctionExecutionState(FunctionExecutionStates.FunctionCanBeExecuted));
+                sendserviceObject = new FunctionExecutionServiceObject(so, new FunctionExecutionState(FunctionExecutionStates.FunctionCallResponse));
                 Sink.FromFM(sendserviceObject);
             }
 
@@ -126,7 +126,7 @@ namespace PelnoLor.Concentration.BO.FunctionalityManagement.FunctionalityManager
             Log.Info(this, "MethodEnter: DoExecute");
             // currentSO must be set before the read request, because OnReadedContainer reads its
             // Parameter and FunctionIdentifier once the container arrives.
-            base.currentSO = (BrinoLinServiceObject)serviceObject;
+            CurrentSo = (BrinoLinServiceObject)serviceObject;
             ReadContainerRequest(AnalyzeServiceObjectTag);
         }
 
@@ -143,14 +143,14 @@ namespace PelnoLor.Concentration.BO.FunctionalityManagement.FunctionalityManager
         {
             // The previous unit has to be read before the selection is overwritten; afterwards
             // each stored temperature can no longer be converted from its old unit.
-            TempUnits previousTemperature = container.Range.TemperatureUnit.Selection.BoxedValue;
+            TempUnits previousTemperature = (TempUnits)container.Range.TemperatureUnit.Selection.BoxedValue;
             container.Range.TemperatureUnit.Selection.SetValue(newSelection);
             // Every temperature that is stored in the selected unit is converted with the same
             // old/new pair, so the range limits and reference temperatures stay consistent.
-            container.Range.MaxTempItem.SetValue(TemperatureConverter(previousTemperature, newSelection, container.Range.MaxTempItem.BoxedValue));
-            container.Range.MinTempItem.SetValue(TemperatureConverter(previousTemperature, newSelection, container.Range.MinTempItem.BoxedValue));
-            container.ReferenceValueContainer.ReferenceTemperatureExpansion.SetValue(TemperatureConverter(previousTemperature, newSelection, container.ReferenceValueContainer.ReferenceTemperatureExpansion.BoxedValue));
-            container.ReferenceValueContainer.ReferenceTemperatureScaling.SetValue(TemperatureConverter(previousTemperature, newSelection, container.ReferenceValueContainer.ReferenceTemperatureScaling.BoxedValue));
+            container.Range.MaxTempItem.SetValue(TemperatureConverter(previousTemperature, newSelection, (double)container.Range.MaxTempItem.BoxedValue));
+            container.Range.MinTempItem.SetValue(TemperatureConverter(previousTemperature, newSelection, (double)container.Range.MinTempItem.BoxedValue));
+            container.ReferenceValueContainer.ReferenceTemperatureExpansion.SetValue(TemperatureConverter(previousTemperature, newSelection, (double)container.ReferenceValueContainer.ReferenceTemperatureExpansion.BoxedValue));
+            container.ReferenceValueContainer.ReferenceTemperatureScaling.SetValue(TemperatureConverter(previousTemperature, newSelection, (double)container.ReferenceValueContainer.ReferenceTemperatureScaling.BoxedValue));
         }
         protected virtual void ExecuteFunction(ConcentrationDataContainer container, FunctionIdentifier functionIdentifier, BoRefRequestParameters requestParameters)
         {
@@ -196,17 +196,17 @@ namespace PelnoLor.Concentration.BO.FunctionalityManagement.FunctionalityManager
         protected void SetEnabledState(ConcentrationDataContainer container)
         {
             // Area visibility follows the calculation base; the extra enabling rules below apply
-            // only to TEDF.
-            CalcTypes selectedCalculationMethod = container.ComboboxDatas.CalculationBase.Selection.BoxedValue;
+            // only to the fluid calculation.
+            CalcTypes selectedCalculationMethod = (CalcTypes)container.ComboboxDatas.CalculationBase.Selection.BoxedValue;
             ((ConcentrationAreasManager)this.PelnoLorEnvironment.AreaManager).SetVisibility(selectedCalculationMethod);
-            if (selectedCalculationMethod == CalcTypes.TEDF)
+            if (selectedCalculationMethod == CalcTypes.Fluids)
             {
-                // Under TEDF the expansion reference values can be edited only for crude oil, and
+                // For a fluid the expansion reference values can be edited only for crude oil, and
                 // the general reference values only when the fluid is not water based.
                 this.PelnoLorEnvironment.AreaManager.AreaContainer.SetEnable("referenceValuesExpansion",
                     (Fluid)container.ComboboxDatas.SelectFluid.Selection.BoxedValue == Fluid.CrudeOil);
                 this.PelnoLorEnvironment.AreaManager.AreaContainer.SetEnable("referenceValues",
-                    !container.ReferenceValueContainer.WaterBased.BoxedValue);
+                    !(bool)container.ReferenceValueContainer.WaterBased.BoxedValue);
             }
 
             // The container receives a clone of the current area state, with every change flag
@@ -227,19 +227,19 @@ namespace PelnoLor.Concentration.BO.FunctionalityManagement.FunctionalityManager
 
             // Each branch maps from the unit given to bar with a fixed factor and/or the 1.01325
             // atmospheric offset; an unknown unit is returned unchanged.
-            if (PressureUnits.BarAbsolut == newUnit)
+            if (PressureUnits.Bar == newUnit)
                 result = oldValue + 1.01325;
-            else if (PressureUnits.kPa == newUnit)
+            else if (PressureUnits.kiloPascalGauge == newUnit)
                 result = oldValue * 10;
-            else if (PressureUnits.kPaAbs == newUnit)
+            else if (PressureUnits.kiloPascalAbsolute == newUnit)
                 result = (oldValue + 1.01325) * 10;
             else if (PressureUnits.mWc == newUnit)
                 result = oldValue / Math.Pow(10, 5);
-            else if (PressureUnits.psiG == newUnit)
+            else if (PressureUnits.PsiGauge == newUnit)
                 result = oldValue * 0.689475729;
             else if (PressureUnits.mWcAbs == newUnit)
                 result = oldValue / Math.Pow(10, 5) + 1.01325;
-            else if (PressureUnits.psiGAbs == newUnit)
+            else if (PressureUnits.PsiAbsolute == newUnit)
                 result = oldValue * 0.689475729 + 0.689475729;
             else if (PressureUnits.BarGauge == newUnit)
                 result = oldValue / 100;
@@ -261,19 +261,19 @@ namespace PelnoLor.Concentration.BO.FunctionalityManagement.FunctionalityManager
             double result;
             // These branches are meant to undo PressureToBarConverter for the same unit; an
             // unlisted unit passes through unchanged.
-            if (PressureUnits.BarAbsolut == newUnit)
+            if (PressureUnits.Bar == newUnit)
                 result = oldValue - 1.01325;
-            else if (PressureUnits.kPa == newUnit)
+            else if (PressureUnits.kiloPascalGauge == newUnit)
                 result = oldValue / 10;
-            else if (PressureUnits.kPaAbs == newUnit)
+            else if (PressureUnits.kiloPascalAbsolute == newUnit)
                 result = (oldValue / 10) - 1.01325;
             else if (PressureUnits.mWc == newUnit)
                 result = oldValue * Math.Pow(10, 5);
-            else if (PressureUnits.psiG == newUnit)
+            else if (PressureUnits.PsiGauge == newUnit)
                 result = oldValue / 0.689475729;
             else if (PressureUnits.mWcAbs == newUnit)
                 result = oldValue * Math.Pow(10, 5) / 1.01325;
-            else if (PressureUnits.psiGAbs == newUnit)
+            else if (PressureUnits.PsiAbsolute == newUnit)
                 result = oldValue / 0.689475729 - 0.689475729;
             else if (PressureUnits.BarGauge == newUnit)
                 result = oldValue * 100;

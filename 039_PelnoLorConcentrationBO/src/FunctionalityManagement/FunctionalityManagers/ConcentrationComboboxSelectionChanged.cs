@@ -83,19 +83,19 @@ namespace PelnoLor.Concentration.BO.FunctionalityManagement.FunctionalityManager
       container.DiagramDataContainer.SetValue(new MeasurementDiagramData());
 
       //Special Case for "fine-tuning" where range limits are defined
-      if (currentType == CalcTypes.FunctionLimits)
+      if (currentType == CalcTypes.Finetuning)
         {
         container.Range.SetLabelsConcentrationUnit("%");
         StaticFunctionalityHelper.SetLabelNamesForFineTuning(container, PelnoLorEnvironment.ResourceManager);
         container.DataTableContainer.SetValue(StaticFunctionalityHelper.CreateDataTableForFineTuning(PelnoLorEnvironment.ResourceManager));
         container.ComboboxDatas.DiagramSelectedData.Selection.SetValue(0);
-        container.TableSelection.InputFormat.Selection.SetValue(InputFormat.TripleValue);
-        container.Range.TemperatureUnit.Selection.SetValue(TempUnits.Kelvin);
+        container.TableSelection.InputFormat.Selection.SetValue(InputFormat.List);
+        container.Range.TemperatureUnit.Selection.SetValue(Common.Enumeration.TempUnits.Kelvin);
         // If no "Calculate" area exists or it is not an AreaContainer, nothing is disabled here.
         AreaContainer calculateArea = PelnoLorEnvironment.AreaManager.AreaContainer.Areas["Calculate"] as AreaContainer;
         if (calculateArea != null) calculateArea.IsEnable = false;
         }
-      else if (currentType == CalcTypes.Temperature)
+      else if (currentType == CalcTypes.Table)
         {
         container.Range.SetLabelsConcentrationUnit("%");
         // Same default as in the Concentration branch. The labels and table that follow are built
@@ -111,12 +111,12 @@ namespace PelnoLor.Concentration.BO.FunctionalityManagement.FunctionalityManager
         container.Range.TemperatureUnit.Selection.SetValue(0);
         // The concentration unit list is replaced with one holding only Percent, so the selection
         // set below is an entry that exists in the list.
-        container.Range.ConcentrationUnit.Data.SetValue(PelnoLor.Base.Common.Helper.Helper.CopyDictionary(ConcUnits.GetConcUnits(PelnoLorEnvironment.ResourceManager, new[] { ConcentrationUnits.Percent }))); //Reset
+        container.Range.ConcentrationUnit.Data.SetValue(PelnoLor.Base.Common.Helper.Helper.CopyDictionary(ConcUnits.GetConcUnits(PelnoLorEnvironment.ResourceManager, new[] { ConcentrationUnits.MassTarget }))); //Reset
         container.Range.MinConcItem.SetValue(0.0);
-        container.Range.ConcentrationUnit.Selection.SetValue(ConcentrationUnits.Percent); //Set Percentage Units
+        container.Range.ConcentrationUnit.Selection.SetValue(ConcentrationUnits.MassTarget); //Set Percentage Units
         PelnoLorEnvironment.AreaManager.AreaContainer.SetEnable("Calculate", false);
         }
-      else if (currentType == CalcTypes.Concentration)
+      else if (currentType == CalcTypes.Fluids)
         {
         //Matrix Input Format as default
         container.TableSelection.InputFormat.Selection.SetValue(0);

@@ -14,6 +14,7 @@ using PelnoLor.Base.BO.ServiceObjects;
 using PelnoLor.Base.BO.ServiceObjects.Enumeration;
 using PelnoLor.Base.BO.ServiceObjects.States;
 using PelnoLor.Base.BO.Interfaces.DataModel;
+using PelnoLor.Base.Common.Data.Types.Implementation;
 using PelnoLor.Base.Common.Data.Types.Implementation.Datum;
 using PelnoLor.Base.Common.UserInteraction.Parameters;
 using PelnoLor.Concentration.Common.Data.Implementation;
@@ -193,7 +194,7 @@ namespace PelnoLor.Concentration.BO.FunctionalityManagement.FunctionalityManager
                         requestParams,
                         this.CurrentSo.ComponentName,
                         this.CurrentSo.SessionCookie),
-                    new LifeCycleState(LifeCycleStates.CAN_DEACTIVATE));
+                    new LifeCycleState(LifeCycleStates.DeActivateResponse));
 
             deactivateServiceObject.SetResult(BrinoLinException.Success);
             this.Sink.FromFM(deactivateServiceObject);
@@ -230,7 +231,7 @@ namespace PelnoLor.Concentration.BO.FunctionalityManagement.FunctionalityManager
                 case "fmNewButton":
                     this.CreateDefaultConcentrationData(container);
 
-                    this.EmptyUserMessage(container);
+                    this.PelnoLorEnvironment.UserMessages.EmptyUserMessage(container);
                     this.SetDefaultSelections(container);
                     this.WriteContainerRequest((BoDataContainerBase)container, "SendServiceObjectBack");
 
@@ -272,12 +273,12 @@ namespace PelnoLor.Concentration.BO.FunctionalityManagement.FunctionalityManager
                 if (serviceObject is FunctionExecutionServiceObject)
                 {
                     // A function execution request is answered at once with success and the
-                    // POST_EXECUTE state.
+                    // FinishNotification state.
                     serviceObject.SetResult(BrinoLinException.Success);
                     this.Sink.FromFM(
                         new FunctionExecutionServiceObject(
                             serviceObject as FunctionExecutionServiceObject,
-                            new FunctionExecutionState(FunctionExecutionStates.POST_EXECUTE)));
+                            new FunctionExecutionState(FunctionExecutionStates.FinishNotification)));
                 }
             }
 
@@ -326,9 +327,9 @@ namespace PelnoLor.Concentration.BO.FunctionalityManagement.FunctionalityManager
                 container.ReferenceValueContainer = refContainer;
 
                 // The diagram curves are always shown after a load, whatever visibility was saved.
-                container.DiagramDataContainer.BoxedValue.VisibilityMin = true;
-                container.DiagramDataContainer.BoxedValue.Visibility = true;
-                container.DiagramDataContainer.BoxedValue.VisibilityMax = true;
+                ((MeasurementDiagramData)container.DiagramDataContainer.BoxedValue).VisibilityMin = true;
+                ((MeasurementDiagramData)container.DiagramDataContainer.BoxedValue).Visibility = true;
+                ((MeasurementDiagramData)container.DiagramDataContainer.BoxedValue).VisibilityMax = true;
                 container.ToolTips = toolTipContainer;
 
                 this.containerLoaded = true;
@@ -431,15 +432,15 @@ namespace PelnoLor.Concentration.BO.FunctionalityManagement.FunctionalityManager
         {
             Log.Info(this, "MethodEnter: SetDefaultSelections");
 
-            container.ComboboxDatas.SensorSelection.Selection.SetValue(PelnoLor.Concentration.Common.Enumeration.Sensor.LIQUIPHANT);
-            container.Range.Row.Selection.SetValue(Concentration.Common.Enumeration.IndependentDatas.OPTICALCONCENTRATION);
-            container.Range.Column.Selection.SetValue(Concentration.Common.Enumeration.IndependentDatas.RANGES);
-            container.Range.Data.Selection.SetValue(Concentration.Common.Enumeration.IndependentDatas.DENSITY);
-            container.ComboboxDatas.UserProfile.Selection.SetValue(PelnoLor.Concentration.Common.Enumeration.UserProfiles.EXPERT);
+            container.ComboboxDatas.SensorSelection.Selection.SetValue(PelnoLor.Concentration.Common.Enumeration.Sensor.Cubemass);
+            container.Range.Row.Selection.SetValue(Concentration.Common.Enumeration.IndependentDatas.Temperature);
+            container.Range.Column.Selection.SetValue(Concentration.Common.Enumeration.IndependentDatas.Concentration);
+            container.Range.Data.Selection.SetValue(Concentration.Common.Enumeration.IndependentDatas.Density);
+            container.ComboboxDatas.UserProfile.Selection.SetValue(PelnoLor.Concentration.Common.Enumeration.UserProfiles.UserProfile3);
             // Picks the entry with key 1 in the error plot list.
             container.ComboboxDatas.DiagramSelectedData.Selection.SetValue(1);
 
-            container.ComboboxDatas.DensityCalibration.Selection.SetValue(PelnoLor.Concentration.Common.Enumeration.CalibrationSatus.NONE);
+            container.ComboboxDatas.DensityCalibration.Selection.SetValue(PelnoLor.Concentration.Common.Enumeration.CalibrationSatus.Standard);
 
             // area methods
             this.PelnoLorEnvironment.AreaManager.SetAreaEnabledProperty("TpSettingsFieldDensityAdjustment", false);

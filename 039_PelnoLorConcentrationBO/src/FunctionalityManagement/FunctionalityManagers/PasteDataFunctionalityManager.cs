@@ -169,7 +169,7 @@ namespace PelnoLor.Concentration.BO.FunctionalityManagement.FunctionalityManager
 
       if (possible)
       {
-        FESO.SetResult(new BrinoLinException(ExceptionClassification.Ok, "Can ToFM"));
+        FESO.SetResult(BrinoLinException.Success);
         MemorizeServiceObject(FESO);
       }
       else
@@ -177,7 +177,7 @@ namespace PelnoLor.Concentration.BO.FunctionalityManagement.FunctionalityManager
 
       // Completion is reported for both outcomes, but execution only continues after a positive
       // answer, once the service object is memorized.
-      Sink.FromFM(new FunctionExecutionServiceObject(FESO, new FunctionExecutionState(FunctionExecutionStates.completed)));
+      Sink.FromFM(new FunctionExecutionServiceObject(FESO, new FunctionExecutionState(FunctionExecutionStates.FinishNotification)));
       if (possible)
         NextExecute();
     }
@@ -251,7 +251,7 @@ namespace PelnoLor.Concentration.BO.FunctionalityManagement.FunctionalityManager
         dataTable.Rows.Add(row);
 
       //adapt number of columns in datatable to clipboard
-      if ((InputFormat)container.TableSelection.InputFormat.Selection.BoxedValue == InputFormat.WithoutWeight)
+      if ((InputFormat)container.TableSelection.InputFormat.Selection.BoxedValue == InputFormat.Matrix)
       {
         // Columns added in the without-weight format: pasted width plus paste start column, minus
         // existing columns.

@@ -1,7 +1,14 @@
 namespace PelnoLor.Concentration.BO.DataModel.Data.Helper
 {
+    using System;
+    using System.Data;
+    using System.Linq;
+    using BrinoLin.Infrastructure.Localization;
     using BrinoLin.Infrastructure.Logging;
+    using PelnoLor.Concentration.BO.Algorithm.ErrorCalc;
     using PelnoLor.Concentration.BO.Fluids;
+    using PelnoLor.Concentration.BO.Sensor;
+    using static PelnoLor.Concentration.BO.Resources.ConcentrationBOResources.Presentation;
     using PelnoLor.Concentration.Common.Data.Implementation;
     using PelnoLor.Concentration.Common.Enumeration;
     using System.Collections;
@@ -55,6 +62,252 @@ namespace PelnoLor.Concentration.BO.DataModel.Data.Helper
             container.Range.MinConcItem.SetValue(fluid.minConcentrationValues);
             container.Range.MaxConcItem.SetValue(fluid.maxConcentrationValues);
             container.Range.IsDirty = true;
+        }
+
+        /// <summary>
+        /// The model of the last successful calculation; the diagrams fall back to it when their
+        /// manager holds none.
+        /// </summary>
+        public static BaseCalculationModel CalculationModel { get; set; }
+
+        /// <summary>
+        /// The name of the fluid as its density class gives it; a fluid outside the library keeps
+        /// its enumeration name.
+        /// </summary>
+        public static string GetFluidName(Fluid fluid)
+        {
+            object density = GetFluids()[(int)fluid];
+            return density != null ? density.ToString() : fluid.ToString();
+        }
+
+        /// <summary>
+        /// The sensor selected in the container, whose measuring error the diagrams and the print
+        /// show.
+        /// </summary>
+        public static BaseSensor GetSensorError(ConcentrationDataContainer container)
+        {
+            switch ((Common.Enumeration.Sensor)Convert.ToInt32(container.ComboboxDatas.SensorSelection.Selection.BoxedValue))
+            {
+                case Common.Enumeration.Sensor.PromassF: return new PromassF();
+                case Common.Enumeration.Sensor.PromassS: return new PromassS();
+                case Common.Enumeration.Sensor.PromassP: return new PromassP();
+                case Common.Enumeration.Sensor.PromassA: return new PromassA();
+                case Common.Enumeration.Sensor.PromassM: return new PromassM();
+                case Common.Enumeration.Sensor.PromassE: return new PromassE();
+                case Common.Enumeration.Sensor.PromassH: return new PromassH();
+                case Common.Enumeration.Sensor.PromassI: return new PromassI();
+                case Common.Enumeration.Sensor.PromassX: return new PromassX();
+                case Common.Enumeration.Sensor.PromassO: return new PromassO();
+                case Common.Enumeration.Sensor.PromassQ: return new PromassQ();
+                default: return new Cubemass();
+            }
+        }
+
+        /// <summary>
+        /// The fine-tuning points as triple points (the form the file stores).
+        /// </summary>
+        public static void ConvertFineTuningPointsToTriple(ConcentrationDataContainer container)
+        {
+            if (container.TripleDataPointsFineTuning != null)
+                container.TripleDataPoints = Array.ConvertAll(container.TripleDataPointsFineTuning, TripleDataPointFineTuning.ChangeTripleDataPointFineTuningToTripleDataPoint);
+        }
+
+        /// <summary>
+        /// The triple points read from a file back as fine-tuning points.
+        /// </summary>
+        public static void ConvertTripleDataPointsToFineTuning(ConcentrationDataContainer container)
+        {
+            if (container.TripleDataPoints != null)
+                container.TripleDataPointsFineTuning = Array.ConvertAll(container.TripleDataPoints, TripleDataPoint.ChangeTripleDataPointToTripleDataPointFineTuning);
+        }
+
+        /// <summary>
+        /// Sets the operating range to the smallest and largest concentration, temperature and
+        /// density of the reference points; without points the range stays as it is.
+        /// </summary>
+        public static void SetRangeWithtripleDataPoints(ConcentrationDataContainer container)
+        {
+            TripleDataPoint[] points = container.TripleDataPoints;
+            if (points == null || points.Length == 0)
+                return;
+            container.Range.MinConcItem.SetValue(points.Min(point => point.Concentration));
+            container.Range.MaxConcItem.SetValue(points.Max(point => point.Concentration));
+            container.Range.MinTempItem.SetValue(points.Min(point => point.Temperature));
+            container.Range.MaxTempItem.SetValue(points.Max(point => point.Temperature));
+            container.Range.MinDensityItem.SetValue(points.Min(point => point.Density));
+            container.Range.MaxDensityItem.SetValue(points.Max(point => point.Density));
+            container.Range.IsDirty = true;
+        }
+
+        /// <summary>
+        /// Adds a text column with the caption to the table.
+        /// </summary>
+        public static void CreateColumnAndAddToTable(DataTable table, string caption)
+        {
+            table.Columns.Add(caption, typeof(string));
+        }
+
+        /// <summary>
+        /// The captions of the table input screen for the list format (in list mode the column
+        /// caption is the "2nd" label and the row caption the "1st").
+        /// </summary>
+        public static void SetLableNamesForList(ConcentrationDataContainer container, IResourceManager resManager)
+        {
+            Log.Notice("Concentration StaticHelper", "MethodEnter: SetLableNamesForList");
+            container.LabelsAndCaptions.UpdateLabelOrCaption("tpTableLaColumn", resManager.GetString(Labels.TpTableLa2nd));
+            container.LabelsAndCaptions.UpdateLabelOrCaption("tpTableLaRow", resManager.GetString(Labels.TpTableLa1st));
+            container.LabelsAndCaptions.UpdateLabelOrCaption("tpTableLaData", resManager.GetString(Labels.TpTableLa3th));
+            container.LabelsAndCaptions.UpdateLabelOrCaption("tpTableLaInputFormat", resManager.GetString(Labels.TpTableLaInputFormat));
+        }
+
+        /// <summary>
+        /// The captions of the table input screen for the matrix format; they replace those of
+        /// the list format under the same keys.
+        /// </summary>
+        public static void SetLableNamesForMatrixInputFormat(ConcentrationDataContainer container, IResourceManager resManager)
+        {
+            Log.Notice("Concentration StaticHelper", "MethodEnter: SetLableNamesForMatrixInputFormat");
+            container.LabelsAndCaptions.UpdateLabelOrCaption("tpTableLaColumn", resManager.GetString(Labels.TpTableLaColumn));
+            container.LabelsAndCaptions.UpdateLabelOrCaption("tpTableLaRow", resManager.GetString(Labels.TpTableLaRow));
+            container.LabelsAndCaptions.UpdateLabelOrCaption("tpTableLaData", resManager.GetString(Labels.TpTableLaData));
+            container.LabelsAndCaptions.UpdateLabelOrCaption("tpTableLaInputFormat", resManager.GetString(Labels.TpTableLaInputFormat));
+        }
+
+        /// <summary>
+        /// The captions of the fine-tuning table: the device's and the reference concentration and
+        /// the temperature, both concentrations in percent; the input format has no caption there.
+        /// </summary>
+        public static void SetLabelNamesForFineTuning(ConcentrationDataContainer container, IResourceManager resManager)
+        {
+            Log.Info("StaticFunctionalityHelper", "MethodEnter: SetLabelNamesForFineTuning");
+            container.LabelsAndCaptions.UpdateLabelOrCaption("tpTableLaColumn1FineTunig", resManager.GetString(Labels.TpTableLa1st) + "    " + resManager.GetString(FineTuningTableCaptions.Caption2));
+            container.LabelsAndCaptions.UpdateLabelOrCaption("tpTableLaColumn2FineTunig", resManager.GetString(Labels.TpTableLa2nd) + "    " + resManager.GetString(FineTuningTableCaptions.Caption1));
+            container.LabelsAndCaptions.UpdateLabelOrCaption("tpTableLaColumn3FineTunig", resManager.GetString(Labels.TpTableLa3th) + "    " + resManager.GetString(Labels.TpSettingsLaTemp));
+            container.LabelsAndCaptions.UpdateLabelOrCaption("tpTableTeColumn1UnitFineTunig", "%");
+            container.LabelsAndCaptions.UpdateLabelOrCaption("tpTableTeColumn2UnitFineTunig", "%");
+            container.LabelsAndCaptions.UpdateLabelOrCaption("tpTableLaColumn", resManager.GetString(Labels.TpTableLa2nd));
+            container.LabelsAndCaptions.UpdateLabelOrCaption("tpTableLaInputFormat", string.Empty);
+            container.LabelsAndCaptions.UpdateLabelOrCaption("tpTableLaRow", resManager.GetString(Labels.TpTableLa1st));
+            container.LabelsAndCaptions.UpdateLabelOrCaption("tpTableLaData", resManager.GetString(Labels.TpTableLa3th));
+        }
+
+        /// <summary>
+        /// The cells of the reference values in the list format: the first column holds the
+        /// values of the row variable, the second those of the column variable (as the captions
+        /// "1st"/"2nd" stand for row and column), the third the density. c is 0 when the column
+        /// variable is the concentration, else 1, and t the other; the table analysis reads the
+        /// concentration from t and the temperature from c.
+        /// </summary>
+        public static void SetColumnToTheUnitList(ConcentrationDataContainer container, ref int c, ref int t, ref int d)
+        {
+            c = ColumnIsConcentration(container) ? 0 : 1;
+            t = 1 - c;
+            d = 2;
+        }
+
+        /// <summary>
+        /// The places of concentration and temperature in the matrix format: c and t index the
+        /// header row's value (0) and the first column's value (1), the density is the cell.
+        /// </summary>
+        public static void SetColumnToTheUnitMatrix(ConcentrationDataContainer container, ref int c, ref int t, ref int d)
+        {
+            SetColumnToTheUnitList(container, ref c, ref t, ref d);
+        }
+
+        /// <summary>
+        /// An empty table of the input format, its columns named "Column 1" ... as the paste and
+        /// the table analysis name the columns they add: three for the list, six for the matrix,
+        /// six empty rows.
+        /// </summary>
+        public static DataTable CreateDataTable(InputFormat inputFormat, IResourceManager resManager)
+        {
+            Log.Info("StaticFunctionalityHelper", "MethodEnter: CreateDataTable");
+            DataTable table = new DataTable("Data");
+            int columns = inputFormat == InputFormat.List ? 3 : 6;
+            for (int column = 1; column <= columns; column++)
+                CreateColumnAndAddToTable(table, resManager.GetString(ErrorMessages.MessageControl.Column) + " " + column);
+            for (int row = 0; row < 6; row++)
+                table.Rows.Add(table.NewRow());
+            return table;
+        }
+
+        /// <summary>
+        /// An empty table of the fine-tuning points (a list of three columns).
+        /// </summary>
+        public static DataTable CreateDataTableForFineTuning(IResourceManager resManager)
+        {
+            return CreateDataTable(InputFormat.List, resManager);
+        }
+
+        /// <summary>
+        /// The reference points as the table of the selected input format, the form the table
+        /// analysis reads back: the list one point a row; the matrix the column variable's values
+        /// in the header row, the row variable's down the first column and the densities in the
+        /// cells, with an empty last row and column as the analysis expects.
+        /// </summary>
+        public static void CreateDataTableWithTripleDataPoints(ConcentrationDataContainer container, IResourceManager resManager)
+        {
+            Log.Info("StaticFunctionalityHelper", "MethodEnter: CreateDataTableWithTripleDataPoints");
+            TripleDataPoint[] points = container.TripleDataPoints ?? new TripleDataPoint[0];
+            bool columnIsConcentration = ColumnIsConcentration(container);
+            Func<TripleDataPoint, double> columnValue = point => columnIsConcentration ? point.Concentration : point.Temperature;
+            Func<TripleDataPoint, double> rowValue = point => columnIsConcentration ? point.Temperature : point.Concentration;
+            InputFormat inputFormat = (InputFormat)Convert.ToInt32(container.TableSelection.InputFormat.Selection.BoxedValue);
+            DataTable table;
+            if (inputFormat == InputFormat.List)
+            {
+                table = CreateDataTable(InputFormat.List, resManager);
+                table.Rows.Clear();
+                foreach (TripleDataPoint point in points)
+                    table.Rows.Add(rowValue(point).ToString(), columnValue(point).ToString(), point.Density.ToString());
+                table.Rows.Add(table.NewRow());
+            }
+            else
+            {
+                double[] columnValues = points.Select(columnValue).Distinct().OrderBy(value => value).ToArray();
+                double[] rowValues = points.Select(rowValue).Distinct().OrderBy(value => value).ToArray();
+                table = new DataTable("Data");
+                for (int column = 1; column <= columnValues.Length + 2; column++)
+                    CreateColumnAndAddToTable(table, resManager.GetString(ErrorMessages.MessageControl.Column) + " " + column);
+                DataRow header = table.NewRow();
+                for (int column = 0; column < columnValues.Length; column++)
+                    header[column + 1] = columnValues[column].ToString();
+                table.Rows.Add(header);
+                foreach (double value in rowValues)
+                {
+                    DataRow row = table.NewRow();
+                    row[0] = value.ToString();
+                    foreach (TripleDataPoint point in points.Where(point => rowValue(point) == value))
+                        row[Array.IndexOf(columnValues, columnValue(point)) + 1] = point.Density.ToString();
+                    table.Rows.Add(row);
+                }
+                table.Rows.Add(table.NewRow());
+            }
+            container.DataTableContainer.SetValue(table);
+        }
+
+        /// <summary>
+        /// The fine-tuning points as their list table: the device's concentration, the reference
+        /// concentration and the temperature, as the fine-tuning captions name the columns.
+        /// </summary>
+        public static void BuildDataTableFromTripleDatapointsFineTuning(ConcentrationDataContainer container, IResourceManager resManager)
+        {
+            Log.Info("StaticFunctionalityHelper", "MethodEnter: BuildDataTableFromTripleDatapointsFineTuning");
+            DataTable table = CreateDataTableForFineTuning(resManager);
+            table.Rows.Clear();
+            foreach (TripleDataPointFineTuning point in container.TripleDataPointsFineTuning ?? new TripleDataPointFineTuning[0])
+                table.Rows.Add(point.ConcentrationDevice.ToString(), point.ConcentrationLab.ToString(), point.Temperature.ToString());
+            table.Rows.Add(table.NewRow());
+            container.DataTableContainer.SetValue(table);
+        }
+
+        /// <summary>
+        /// Whether the table's column variable (the operating range's column selection) is the
+        /// concentration; otherwise it is the temperature.
+        /// </summary>
+        private static bool ColumnIsConcentration(ConcentrationDataContainer container)
+        {
+            return Convert.ToInt32(container.Range.Column.Selection.BoxedValue) == (int)IndependentDatas.Concentration;
         }
     }
 }
