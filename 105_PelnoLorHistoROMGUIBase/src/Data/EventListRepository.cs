@@ -2,16 +2,12 @@ using System;
 using System.Drawing;
 using System.Windows.Forms;
 using BrinoLin.Infrastructure.DesignByContract;
-using BrinoLin.Infrastructure.ParameterReflection;
-using BrinoLin.Infrastructure.SetupLocator;
 using PelnoLor.Base.Common;
-using PelnoLor.Base.GUI.ComponentLayer.Presentation;
 using PelnoLor.HistoROM.GUI.Base;
 using PelnoLor.HistoROM.Common.Data.Types.Transport;
 using PelnoLor.HistoROM.Common.Enumerations;
 using PelnoLor.HistoROM.GUI.Base.ComponentLayer.Presentation;
 using PelnoLor.HistoROM.GUI.Base.Interface;
-using PelnoLor.Extension.ServiceReference;
 using IXRORO.ComponentLayer.Data.Presentation;
 using IXRORO.Interface.Data.Presentation;
 

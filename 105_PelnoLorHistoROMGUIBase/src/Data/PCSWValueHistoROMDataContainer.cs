@@ -5,20 +5,12 @@ using System.Windows.Forms;
 
 using PelnoLor.HistoROM.GUI.Base;
 using BrinoLin.Infrastructure.DesignByContract;
-using BrinoLin.Infrastructure.ParameterReflection;
 using PelnoLor.Base.Common;
-using PelnoLor.Base.Common.Types;
-using PelnoLor.Base.GUI.ComponentLayer.Presentation;
-using PelnoLor.Base.Interface;
 using PelnoLor.HistoROM.Common.Data.Types.Transport;
-using PelnoLor.Extension.ServiceReference;
 using IXRORO.Common;
 using IXRORO.ComponentLayer.Data;
 using IXRORO.ComponentLayer.Data.Presentation;
-using IXRORO.ComponentLayer.Data.Matrix;
-using IXRORO.ComponentLayer.Data.Matrix.DataElement;
 using IXRORO.Interface.Data.Presentation;
-using IXRORO.Interface.Data.Matrix;
 
 namespace PelnoLor.HistoROM.GUI.Base.Data
 {

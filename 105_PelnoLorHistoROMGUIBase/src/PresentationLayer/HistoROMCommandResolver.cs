@@ -1,4 +1,3 @@
-using IXRORO.Common.Constants;
 using IXRORO.ComponentLayer;
 using IXRORO.ComponentLayer.Data.Arguments;
 using IXRORO.ComponentLayer.Presentation;

@@ -11,13 +11,10 @@ using BrinoLin.BasicDataTypes;
 using IXRORO.PresentationLayer.WinFormBase.Controls.Dtm;
 using IXRORO.PresentationLayer.WinFormBase.Controls;
 using IXRORO.ComponentLayer;
-using IXRORO.ComponentLayer.Dtm;
-using IXRORO.ComponentLayer.BusinessProcess;
 using IXRORO.PresentationLayer;
 using IXRORO.Interface;
 using IXRORO.Interface.WinFormBase.Controls;
 using IXRORO.Interface.WinFormBase.Controls.Dtm;
-using IXRORO.DevXPress.XtraEditors.Container;
 using IXRORO.DevXPress.XtraTreeList;
 
 using PelnoLor.Base.Common;

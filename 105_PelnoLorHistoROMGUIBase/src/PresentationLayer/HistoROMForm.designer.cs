@@ -6,13 +6,11 @@ namespace PelnoLor.HistoROM.GUI.Base.PresentationLayer
     using System.Windows.Forms;
     using global::BrinoLin.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.Interfaces.Attributes;
     using IXRORO.DevXPress.Utils;
-    using PelnoLor.HistoROM.GUI.Base.PresentationLayer.Controls.Diagram;
+    using PelnoLor.HistoROM.GUI.PresentationLayer.Controls.Diagram;
     using PelnoLor.HistoROM.GUI.Base.PresentationLayer.Controls.Generic;
     using PelnoLor.HistoROM.GUI.Base.PresentationLayer.View;
-    using PelnoLor.HistoROM.GUI.Base.Properties;
     using IXRORO.Controls;
     using IXRORO.PresentationLayer;
-    using IXRORO.PresentationLayer.Style;
     using IXRORO.PresentationLayer.WinFormBase.Controls;
     using IXRORO.Interface.WinFormBase.View;
     using IXRORO.PresentationLayer.WinFormBase.Controls.Dtm;
@@ -56,7 +54,7 @@ namespace PelnoLor.HistoROM.GUI.Base.PresentationLayer
         private IXRORO.PresentationLayer.WinFormBase.Controls.LabelControl LabelFooterDateTimeText;
         private IXRORO.PresentationLayer.WinFormBase.Controls.MessageControl cmbMessages;
         private PelnoLor.HistoROM.GUI.Base.PresentationLayer.Controls.EventList.DeviceEventListControl deviceEventListControl;
-        private PelnoLor.HistoROM.GUI.Base.PresentationLayer.Controls.Diagram.DiagramControl diagramControl;
+        private PelnoLor.HistoROM.GUI.PresentationLayer.Controls.Diagram.DiagramControl diagramControl;
         private PelnoLor.HistoROM.GUI.Base.PresentationLayer.Controls.HistoROMFilterListControl filterEventList;
         private PelnoLor.HistoROM.GUI.Base.PresentationLayer.Controls.HistoROMFilterListControl filterMeasureList;
         private IXRORO.PresentationLayer.WinFormBase.Controls.GroupControl gbCursorData;

@@ -1,5 +1,4 @@
 namespace PelnoLor.HistoROM.GUI.Base.PresentationLayer {
-    [global::BrinoLin.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.Interfaces.Attributes.ControlAttribute()]
     public partial class HistoROMForm : IXRORO.PresentationLayer.WinFormBase.Controls.Dtm.DtmFormControl {
         /// <summary>
         /// Keys go to the active tab's view first, and base.ProcessCmdKey still runs afterwards, so
@@ -144,7 +143,7 @@ namespace PelnoLor.HistoROM.GUI.Base.PresentationLayer {
         /// The clicked x position on the axis becomes the new selection. The false argument is
         /// passed through to the view unchanged.
         /// </summary>
-        private void DiagramControl_SectionContentLeftClick(object sender, Controls.Diagram.DiagramControl.SectionContentLeftClickEventArgs e) {
+        private void DiagramControl_SectionContentLeftClick(object sender, PelnoLor.HistoROM.GUI.PresentationLayer.Controls.Diagram.DiagramControl.SectionContentLeftClickEventArgs e) {
             View.DiagramView diagramView = this.GetDiagramView();
             if (diagramView != null) {
                 diagramView.SelectionChanged(e.AxisPositionX, false);

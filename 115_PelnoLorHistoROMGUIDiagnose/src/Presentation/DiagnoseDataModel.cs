@@ -1,6 +1,5 @@
 using System;
 using PelnoLor.Base.Common;
-using PelnoLor.Enumerations;
 using PelnoLor.HistoROM.Common.Data;
 using PelnoLor.HistoROM.Common;
 using PelnoLor.HistoROM.Common.Enumerations;

@@ -1,9 +1,7 @@
-using BrinoLin.Frameworks.DeviceApplicationModules.ComponentLayer;
 
 using PelnoLor.BaseLib.GBO.DiagramBase;
 using PelnoLor.Interface.Data;
 using PelnoLor.Interface.Data.Types.Implementation;
-using PelnoLor.Interface.Data.Types.Contract;
 using PelnoLor.Base.GUI.Presentation;
 
 using PelnoLor.Base.Common;
@@ -13,7 +11,6 @@ using PelnoLor.HistoROM.GUI.Base;
 using PelnoLor.HistoROM.Common.Data.Types.Transport;
 using PelnoLor.Base.Common.Data.Types.Enumeration;
 using PelnoLor.Base.Common.Data.Arguments;
-using PelnoLor.HistoROM.Common.Data.Types.Implementation;
 using BrinoLin.Extension.DataTypes;
 
 using PelnoLor.Base.Common.Data.Types.Implementation;

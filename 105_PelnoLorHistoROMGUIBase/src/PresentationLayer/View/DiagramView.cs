@@ -9,7 +9,7 @@ using IXRORO.PresentationLayer.WinFormBase.View;
 using IXRORO.Interface.WinFormBase.ViewModel;
 
 using PelnoLor.HistoROM.GUI.Base.Interface;
-using PelnoLor.HistoROM.GUI.Base.PresentationLayer.Controls.Diagram;
+using PelnoLor.HistoROM.GUI.PresentationLayer.Controls.Diagram;
 using PelnoLor.HistoROM.GUI.Base.PresentationLayer.ViewModel;
 
 using PelnoLor.HistoROM.Common.Data.Types.Transport;

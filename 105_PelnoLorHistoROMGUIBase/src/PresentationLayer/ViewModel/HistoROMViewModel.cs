@@ -3,34 +3,17 @@ using System;
 
 
 using System.Drawing;
-using PelnoLor.Base.Common.DescriptionTypes;
-using PelnoLor.Base.GUI.Data;
-using PelnoLor.Base.GUI.PresentationLater.ViewModel;
 using PelnoLor.HistoROM.Common.Data.Types.Transport;
-using PelnoLor.HistoROM.Common.Definition;
 using PelnoLor.HistoROM.GUI.Base.Interface;
 using PelnoLor.Interface.Data;
-using IXRORO.Common.Event.Functions;
-using IXRORO.Common.Event.Message;
 using IXRORO.Interface.Data;
 using IXRORO.Interface.Data.Arguments;
 using IXRORO.Interface.WinFormBase.ViewModel;
 using IXRORO.PresentationLayer.WinFormBase.ViewModel.Dtm;
 using BrinoLin.Extension.DataTypes;
-using BrinoLin.Infrastructure.Base;
-using BrinoLin.Infrastructure.Chain;
 using BrinoLin.Infrastructure.Logging;
-using BrinoLin.Services.ActionHandler;
-using BrinoLin.Services.Logic;
 using BrinoLin.BasicDataTypes;
 using BrinoLin.Services;
-using BrinoLin.Services.Device;
-using BrinoLin.Extension.DataTypes.DataAccessLog;
-using BrinoLin.Extension.DataTypes.Diagnostic;
-using BrinoLin.Services.Device.Data.DtmData;
-using BrinoLin.Services.Logic.DeviceArticulation;
-using BrinoLin.Services.Logic.DeviceContext;
-using PelnoLor.Base.GUI.Data.DtmData;
 
 
 

@@ -12,28 +12,16 @@ using System.Security.Permissions;
 
 using System.Windows.Forms;
 using BrinoLin.Infrastructure.DesignByContract;
-using BrinoLin.Presentation.Interaction;
-using BrinoLin.Presentation.Interaction.BasicBaseModules;
-using BrinoLin.Presentation.RuntimeInteraction;
-using PelnoLor.Base.Common.DataTypes;
-using PelnoLor.Base.Common.PresentationLayer.Events;
-using PelnoLor.Base.Common.PresentationLayer.Support;
-using PelnoLor.Base.GUI.PresentationLayer.Controls;
-using PelnoLor.Base.GUI.PresentationLayer.Controls.WellKnownViewSupport;
 using PelnoLor.BaseLib.GBO.DiagramBase.PresentationLayer;
 using PelnoLor.BaseLib.GBO.DiagramBase.Scales;
 using PelnoLor.BaseLib.GBO.DiagramBase.View;
 using PelnoLor.BaseLib.GBO.DiagramBase.OperationControl;
 using PelnoLor.BaseLib.GBO.DiagramBase.ViewModel;
-using PelnoLor.Extension.DataTypes;
 using PelnoLor.HistoROM.Common.Data.Types.Transport;
 using PelnoLor.HistoROM.Common.Interfaces;
-using PelnoLor.HistoROM.Common.Interfaces.UseCases;
-using PelnoLor.HistoROM.Common.Interfaces.Views.Diagram;
 using PelnoLor.HistoROM.Common.PresentationLayer.Diagram;
 using PelnoLor.HistoROM.Common.PresentationLayer.Diagram.Scales;
-using PelnoLor.HistoROM.GUI.Properties;
-using PelnoLor.HistoROM.GUI.PresentationLayer.View;
+using PelnoLor.HistoROM.GUI.Base.PresentationLayer.View;
 
 using DDMB = BrinoLin.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder;
 using IXRORO;
@@ -42,7 +30,6 @@ using IXRORO.Controls.Accessibility;
 using IXRORO.Interface.WinFormBase;
 using IXRORO.Interface.WinFormBase.Controls;
 using IXRORO.Interface.WinFormBase.View;
-using Captions = PelnoLor.HistoROM.GUI.Properties.Captions;
 
 #endregion
 

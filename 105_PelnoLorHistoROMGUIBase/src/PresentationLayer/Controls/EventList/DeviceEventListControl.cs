@@ -5,14 +5,8 @@ using System.Drawing;
 using System.Windows.Forms;
 using BrinoLin.Infrastructure.DesignByContract;
 using BrinoLin.Infrastructure.Logging;
-using BrinoLin.Infrastructure.SetupLocator;
 using PelnoLor.Base.Common;
 using PelnoLor.Base.GUI;
-using PelnoLor.Base.GUI.ComponentLayer.Presentation;
-using PelnoLor.Base.GUI.Helper;
-using PelnoLor.Base.GUI.PresentationLayer.Controls.Table;
-using PelnoLor.Base.Interface;
-using PelnoLor.Extension.ServiceReference;
 using PelnoLor.HistoROM.GUI.Base;
 using PelnoLor.HistoROM.Common.Data.Types.Transport;
 using PelnoLor.HistoROM.Common.Enumerations;
@@ -29,7 +23,6 @@ using IXRORO.DevXPress.XtraTreeList.Nodes;
 using IXRORO.ComponentLayer.Data.Presentation;
 using IXRORO.Interface.Data.Presentation;
 using IXRORO.Interface.WinFormBase.View;
-using IXRORO.PresentationLayer.WinFormBase.BrinolinBaseLib;
 using IXRORO.PresentationLayer.WinFormBase.Controls;
 
 namespace PelnoLor.HistoROM.GUI.Base.PresentationLayer.Controls.EventList

@@ -5,8 +5,6 @@ using System.Windows.Forms;
 using IXRORO.Interface.WinFormBase.Controls.Generic.Management;
 using IXRORO.Interface.WinFormBase.Controls.Generic.Management.Decorator;
 using IXRORO.Interface.WinFormBase.View;
-using IXRORO.PresentationLayer.WinFormBase.Controls.Generic.Management;
-using IXRORO.PresentationLayer.WinFormBase.Controls.Generic.Management.Decorator;
 using BrinoLin.Infrastructure.DesignByContract;
 using BrinoLin.Infrastructure.Logging;
 
