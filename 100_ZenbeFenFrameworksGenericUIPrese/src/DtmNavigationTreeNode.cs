@@ -690,7 +690,7 @@ namespace ZenbeFen.Frameworks.GenericUI.Presentation.DxControls
 
                 // Yields false when there is no tree, no bridge, or the bridge is not initialized
                 // yet.
-                DtmBridge bridge = this._NavTree != null ? this._NavTree.DtmBridge : null;
+                DtmBridge.IDtmBridge bridge = this._NavTree != null ? this._NavTree.DtmBridge : null;
                 if (bridge != null && bridge.IsInitialized == true)
                 {
                     isSynchronizationSelectedNode = this._NavTree.DtmBridge.GuiConfiguration.PresentationSettings.NavigationTreeDisplayAreaSelectionSynchronization;

@@ -15,15 +15,7 @@ namespace ZenbeFen.Frameworks.GenericUI.Presentation
 
 		bool UseTabPagesNavigator { get; set; }
 
-		bool IsNavigationAreaUpdate { get; }
-
-		IEddMenuPresentationComponent RootItemPresentation { get; }
-
 		IGuiLayoutController GetLayoutController();
-
-		IEddMenuControl GetRootItemControl();
-
-		IGuiTabControlPagesNavigator GetRootItemPagesNavigator();
 
 	}
 }

@@ -7,7 +7,7 @@ namespace ZenbeFen.Frameworks.GenericUI.Presentation
 	/// <summary>
 	/// A menu shown as a button that opens it.
 	/// </summary>
-	public interface IEddMenuButton : IEddMenuControl
+	public interface IEddMenuButton : IEddMenuControl, Controls.IGuiButton
 	{
 	}
 }

@@ -51,6 +51,30 @@ namespace IXRORO.DevXPress.XtraBars
             set { visible = value; Place(); }
         }
 
+        /// <summary>Adds a link to the item at the end of the bar; the bar is built with it when no update is pending.</summary>
+        public BarItemLink AddItem(BarItem item)
+        {
+            return InsertLink(LinksPersistInfo.Count, item);
+        }
+
+        /// <summary>Adds a link to the item before the given link of this bar (at the end when it is not one).</summary>
+        public BarItemLink InsertItem(BarItemLink before, BarItem item)
+        {
+            int index = LinksPersistInfo.Count;
+            for (int i = 0; i < LinksPersistInfo.Count; i++)
+            {
+                if (LinksPersistInfo[i].Link == before) { index = i; break; }
+            }
+            return InsertLink(index, item);
+        }
+
+        private BarItemLink InsertLink(int index, BarItem item)
+        {
+            LinkPersistInfo persist = new LinkPersistInfo(item) { Link = new BarItemLink(item, false) };
+            LinksPersistInfo.Insert(index, persist);
+            return persist.Link;
+        }
+
         public ToolStrip GetBarControl()
         {
             if (strip == null) { Rebuild(); }

@@ -80,7 +80,11 @@ namespace IXRORO.DevXPress.XtraBars
 
         internal BarItemLink CreateLink(bool beginGroup, bool inMenu)
         {
-            BarItemLink link = new BarItemLink(this, beginGroup);
+            return AttachLink(new BarItemLink(this, beginGroup), inMenu);
+        }
+
+        internal BarItemLink AttachLink(BarItemLink link, bool inMenu)
+        {
             link.ToolStripItem = CreateToolStripItem(inMenu);
             link.ToolStripItem.Click += (s, e) => OnClick(link);
             links.Add(link);

@@ -16,7 +16,10 @@ namespace IXRORO.DevXPress.XtraBars
             {
                 if (persist.Item == null) { continue; }
                 if (persist.BeginGroup && target.Count > 0) { target.Add(new ToolStripSeparator()); }
-                BarItemLink link = persist.Item.CreateLink(persist.BeginGroup, inMenu);
+                // A link handed out before the bar was built (Bar.AddItem, Bar.InsertItem) is kept and gets its tool strip item.
+                BarItemLink link = persist.Link != null && persist.Link.Item == persist.Item
+                    ? persist.Item.AttachLink(persist.Link, inMenu)
+                    : persist.Item.CreateLink(persist.BeginGroup, inMenu);
                 persist.Link = link;
                 links.Add(link);
                 target.Add(link.ToolStripItem);

@@ -7,6 +7,9 @@ namespace IXRORO.DevXPress.XtraEditors
 {
     public class GroupControl : GroupBox, ISupportInitialize
     {
+        /// <summary>Whether the caption is shown; read by the group boxes that paint their caption.</summary>
+        public bool ShowCaption { get; set; } = true;
+
         public void BeginInit()
         {
             SuspendLayout();

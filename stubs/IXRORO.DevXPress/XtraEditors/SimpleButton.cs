@@ -1,4 +1,4 @@
-// Stand-in for SimpleButton of the control suite, which no registry serves: a push button.
+// Stand-in for SimpleButton of the control suite, which no registry serves: a push button with a tool tip.
 using System.Windows.Forms;
 
 namespace IXRORO.DevXPress.XtraEditors
@@ -6,5 +6,20 @@ namespace IXRORO.DevXPress.XtraEditors
     public class SimpleButton : Button
     {
         public IXRORO.DevXPress.Utils.LookAndFeel.UserLookAndFeel LookAndFeel { get; } = new IXRORO.DevXPress.Utils.LookAndFeel.UserLookAndFeel();
+
+        private ToolTip toolTipWindow;
+        private string toolTip;
+
+        /// <summary>The text shown when the pointer rests on the control.</summary>
+        public string ToolTip
+        {
+            get { return toolTip; }
+            set
+            {
+                toolTip = value;
+                if (toolTipWindow == null) { toolTipWindow = new ToolTip(); }
+                toolTipWindow.SetToolTip(this, value);
+            }
+        }
     }
 }

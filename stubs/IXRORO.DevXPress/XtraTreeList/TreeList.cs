@@ -100,6 +100,26 @@ namespace IXRORO.DevXPress.XtraTreeList
             return node;
         }
 
+        public void BeginDataUpdate()
+        {
+            BeginUpdate();
+        }
+
+        public void EndDataUpdate()
+        {
+            EndUpdate();
+        }
+
+        public void DeleteNode(TreeListNode node)
+        {
+            node?.Remove();
+        }
+
+        public void SetFocusedNode(TreeListNode node)
+        {
+            FocusedNode = node;
+        }
+
         public void ClearNodes()
         {
             base.Nodes.Clear();

@@ -7,7 +7,7 @@ namespace ZenbeFen.Frameworks.GenericUI.Presentation.Controls
 	/// </summary>
 	public interface IEddChartControl : IGuiControl
 	{
-		Components.IEddChartPresentationComponent PresentationComponent { get; set; }
+		Components.IEddPresentationComponent PresentationComponent { get; set; }
 
 	}
 }

@@ -7,7 +7,7 @@ namespace ZenbeFen.Frameworks.GenericUI.Presentation.Controls
 	/// </summary>
 	public interface IEddGraphControl : IGuiControl
 	{
-		Components.IEddGraphPresentationComponent PresentationComponent { get; set; }
+		Components.IEddPresentationComponent PresentationComponent { get; set; }
 
 	}
 }

@@ -17,7 +17,7 @@ namespace ZenbeFen.Frameworks.GenericUI.Presentation.Controls
 
 		bool ReadOnly { get; set; }
 
-		Components.IEddGridPresentationComponent PresentationComponent { get; set; }
+		Components.IEddPresentationComponent PresentationComponent { get; set; }
 
 	}
 }

@@ -7,9 +7,6 @@ namespace ZenbeFen.Frameworks.GenericUI.Presentation.Controls
 	/// </summary>
 	public interface IGuiLayoutController
 	{
-		void SuspendLayout();
-
-		void ResumeLayout();
 		event EventHandler PerformLayout;
 
 		void RequestLayoutUpdate();

@@ -14,5 +14,7 @@ namespace ZenbeFen.Frameworks.GenericUI.Presentation.Controls
 
 		string ToolTip { get; set; }
 
+		event EventHandler SizeModeChanged;
+
 	}
 }

@@ -58,6 +58,18 @@ namespace IXRORO.DevXPress.XtraTreeList.Nodes
             }
         }
 
+        /// <summary>The value of a column (a TreeListColumn); null for anything else.</summary>
+        public object this[object columnID]
+        {
+            get { return GetValue(columnID as TreeListColumn); }
+            set { SetValue(columnID as TreeListColumn, value); }
+        }
+
+        public bool Focused
+        {
+            get { return TreeList != null && TreeList.FocusedNode == this; }
+        }
+
         public object GetValue(TreeListColumn column)
         {
             return column == null ? null : values[column];
