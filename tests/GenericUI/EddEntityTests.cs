@@ -57,6 +57,7 @@ namespace FieldDevices.Tests.GenericUI
             public ZenbeFen.Frameworks.GenericUI.GenericInterfaces.Common.IDtmFunction DtmFunction(string functionId) { return null; }
             public IObserver GetObserver(Type observerType, object owner) { return observerType == typeof(IEddLabelObserver) ? Label : null; }
             public void ReleaseObserver(IObserver observer, object owner) { }
+            public ZenbeFen.Frameworks.GenericUI.Core.ProducerConsumerSyncObject GetObserverUpdatesConsumerSynchronizingObject() { return null; }
         }
 
         private sealed class Command : IEddEnterCommand, IEddLeaveCommand, IEddWriteCommand

@@ -14,6 +14,7 @@ using ZenbeFen.Frameworks.GenericUI.Data.EddDataTypes;
 using ZenbeFen.Frameworks.GenericUI.DtmBridge.BrinoLin.BrinolinLayer;
 using ZenbeFen.Frameworks.GenericUI.EddDataTypes;
 using ZenbeFen.Frameworks.GenericUI.EddEntities;
+using ZenbeFen.Frameworks.GenericUI.Core;
 using ZenbeFen.Frameworks.GenericUI.Observers;
 
 namespace ZenbeFen.Frameworks.GenericUI.DtmBridge.BrinoLin
@@ -27,6 +28,7 @@ namespace ZenbeFen.Frameworks.GenericUI.DtmBridge.BrinoLin
     {
         private readonly BrinolinDtmBridge _DtmBridge;
         private readonly List<BrinolinObserver> _Observers = new List<BrinolinObserver>();
+        private readonly ProducerConsumerSyncObject _SyncObject = new ProducerConsumerSyncObject();
 
         /// <summary>
         /// Initializes a new instance of the <see cref="BrinolinObserverManager"/> class.
@@ -99,6 +101,14 @@ namespace ZenbeFen.Frameworks.GenericUI.DtmBridge.BrinoLin
         /// <summary>
         /// Reads again what the enabled observers of the named entity show.
         /// </summary>
+        /// <summary>
+        /// Observers hand on what they read while holding its producer lock.
+        /// </summary>
+        public ProducerConsumerSyncObject GetObserverUpdatesConsumerSynchronizingObject()
+        {
+            return _SyncObject;
+        }
+
         public void Refresh(string entityName)
         {
             foreach (BrinolinObserver observer in _Observers.ToArray())
@@ -218,9 +228,18 @@ namespace ZenbeFen.Frameworks.GenericUI.DtmBridge.BrinoLin
             }
             _Manager.Read(references, delegate(BrinoLinValue[] values)
             {
-                if (!_IsDisposed && Take(values))
+                ProducerConsumerSyncObject syncObject = _Manager.GetObserverUpdatesConsumerSynchronizingObject();
+                syncObject.GetProducerLock();
+                try
                 {
-                    PerformValueChanged();
+                    if (!_IsDisposed && Take(values))
+                    {
+                        PerformValueChanged();
+                    }
+                }
+                finally
+                {
+                    syncObject.ReleaseProducerLock();
                 }
             });
         }

@@ -10,5 +10,10 @@ namespace ZenbeFen.Frameworks.GenericUI.Observers
 		IObserver GetObserver(Type observerType, object owner);
 
 		void ReleaseObserver(IObserver observer, object owner);
+
+		/// <summary>
+		/// The lock that keeps the screens' layout (the consumer) from running while observer updates are handed on.
+		/// </summary>
+		Core.ProducerConsumerSyncObject GetObserverUpdatesConsumerSynchronizingObject();
 	}
 }
