@@ -114,6 +114,9 @@ namespace ZenbeFen.Frameworks.GenericUI.Presentation.DxControls.Controls
 
 		private void OnBarLayout(object sender, LayoutEventArgs e)
 		{
+			// The dock control is added before the bar is made.
+			if (_Bar == null)
+				return;
 			Size preferred = GetPreferredSize(Size.Empty);
 			if (_BarBehaviour == GuiBarBehaviour.AutoSizeLeftAligned ? preferred != Size : preferred.Height != Height)
 			{
