@@ -1,12 +1,6 @@
 using System;
 
 using BrinoLin.Infrastructure.Logging;
-using BrinoLin.Infrastructure.Service.Excel;
-using BrinoLin.Frameworks.DeviceApplicationModules.LogicalLayer.ValueProvider;
-using BrinoLin.Frameworks.DeviceApplicationModules.LogicalLayer.FunctionComponents;
-using BrinoLin.Frameworks.DeviceApplicationModules.VisualLayer.FunctionalUnits;
-using BrinoLin.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.Interface;
-using BrinoLin.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.Implementation;
 
 namespace PelnoLor.Concentration.BO
 {

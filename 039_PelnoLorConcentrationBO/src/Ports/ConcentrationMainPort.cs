@@ -14,6 +14,7 @@ using PelnoLor.Base.BO.Helper;
 using PelnoLor.Base.BO.ServiceObjects;
 using PelnoLor.Base.BO.Ports;
 using PelnoLor.Base.Common.UserInteraction.Parameters;
+using PelnoLor.Concentration.BO.Data.Processors;
 using PelnoLor.Concentration.BO.DataModel.Data.Helper;
 using PelnoLor.Interface.Data.Processors;
 using PelnoLor.Interface.Port;
