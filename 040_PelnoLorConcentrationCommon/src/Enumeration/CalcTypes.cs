@@ -10,6 +10,8 @@ namespace PelnoLor.Concentration.Common.Enumeration
     {
         Fluids = 0,
         Table = 1,
-        Finetuning = 2
+        Finetuning = 2,
+        Enthalpy = 3,
+        Classic_IndepenTemp = 4
     }
 }

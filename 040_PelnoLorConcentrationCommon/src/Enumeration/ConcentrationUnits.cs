@@ -25,6 +25,7 @@ namespace PelnoLor.Concentration.Common.Enumeration
         MolKg = 14,
         DegB20 = 15,
         DegSG20 = 16,
-        DegAPI = 17
+        DegAPI = 17,
+        DemiBrix = 18
     }
 }

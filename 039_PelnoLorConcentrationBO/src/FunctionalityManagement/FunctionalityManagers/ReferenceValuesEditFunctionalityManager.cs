@@ -63,7 +63,7 @@ namespace PelnoLor.Concentration.BO.FunctionalityManagement.FunctionalityManager
       // type throws InvalidCastException here.
       this.CurrentSo = (FunctionExecutionServiceObject)serviceObject;
 
-      this.unitSubscriptionData = this.ReadDescriptionParameter.deviceModelParameter;
+      this.unitSubscriptionData = ReadDescriptionParameter.deviceModelParameter;
       // The description is read only once and then reused; the container is read either here or
       // after the description response arrives, so the same analysis step runs in both cases.
       if (this.description == null)

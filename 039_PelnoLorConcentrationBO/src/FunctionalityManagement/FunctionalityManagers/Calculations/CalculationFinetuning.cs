@@ -455,7 +455,7 @@ namespace PelnoLor.Concentration.BO.FunctionalityManagement.FunctionalityManager
                         base.SendProgress(95, CurrentSo);
 
                         // update fine-tuning diagram in area
-                        SetFineTuningDiagram(container);
+                        SetDiagramData(container);
                     }
                     else
                     {
