@@ -72,7 +72,7 @@ namespace PelnoLor.Concentration.BO.FunctionalityManagement.FunctionalityManager
       {
       Log.Info(this, string.Format("MethodEnter: {0}", MethodBase.GetCurrentMethod().Name));
       // The worksheet combo box is rebuilt from the current combo box data on every type change.
-      container.TableSelection.Worksheets = new ComboBoxDataAndSelectionContainer("tpTableCbWks", container.ComboboxDatas, ComboboxDataContainerTypes.Worksheets);
+      container.TableSelection.Worksheets = new ComboBoxDataAndSelectionContainer("tpTableCbWks", container.ComboboxDatas, ComboboxDataContainerTypes.Hashtable);
       CalcTypes currentType = (CalcTypes)container.ComboboxDatas.CalculationBase.Selection.BoxedValue;
 
       //Reset some unused values

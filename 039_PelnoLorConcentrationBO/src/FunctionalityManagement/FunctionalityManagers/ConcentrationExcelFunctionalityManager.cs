@@ -270,7 +270,7 @@ namespace PelnoLor.Concentration.BO.FunctionalityManagement.FunctionalityManager
                     string[] sheetsFromExcelWorkbook = ExcelReader.GetExcelSheetNames();
                     // The worksheet list is rebuilt on every import, so sheets from an earlier
                     // file never remain.
-                    container.TableSelection.Worksheets = new ComboBoxDataAndSelectionContainer("tpTableCbWks", container.ComboboxDatas, ComboboxDataContainerTypes.DropDown);
+                    container.TableSelection.Worksheets = new ComboBoxDataAndSelectionContainer("tpTableCbWks", container.ComboboxDatas, ComboboxDataContainerTypes.Hashtable);
                     foreach (var sheet in sheetsFromExcelWorkbook)
                     {
                         if (DtmHelper.IsNullOrEmptyString(sheet))
