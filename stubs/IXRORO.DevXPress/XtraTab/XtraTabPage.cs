@@ -11,6 +11,13 @@ namespace IXRORO.DevXPress.XtraTab
         private TabControl hiddenFrom;
         private int hiddenIndex;
 
+        /// <summary>Whether the page can be used (its controls take input).</summary>
+        public bool PageEnabled
+        {
+            get { return Enabled; }
+            set { Enabled = value; }
+        }
+
         public bool PageVisible
         {
             get { return pageVisible; }

@@ -334,29 +334,29 @@ namespace PelnoLor.HistoROM.GUI.Base.ComponentLayer.Presentation
                     {
                         if (filterMeasure[0].IsChecked)
                         {
-                            histoRomFilter |= HistoROMFilters.Channel1Curve;
+                            histoRomFilter |= HistoROMFilters.ChannnelOneVisible;
                         }
                         if (filterMeasure[1].IsChecked)
                         {
-                            histoRomFilter |= HistoROMFilters.Channel2Curve;
+                            histoRomFilter |= HistoROMFilters.ChannnelTwoVisible;
                         }
                         if (filterMeasure[2].IsChecked)
                         {
-                            histoRomFilter |= HistoROMFilters.Channel3Curve;
+                            histoRomFilter |= HistoROMFilters.ChannnelThreeVisible;
                         }
                         if (filterMeasure[3].IsChecked)
                         {
-                            histoRomFilter |= HistoROMFilters.Channel4Curve;
+                            histoRomFilter |= HistoROMFilters.ChannnelFourVisible;
                         }
                     }
 
                     // Example: with channels 1 and 3 checked, the mask is Channel1Curve |
                     // Channel3Curve plus all five event flags.
-                    histoRomFilter |= HistoROMFilters.Failure |
-                                      HistoROMFilters.FunctionCheck |
-                                      HistoROMFilters.Additional |
-                                      HistoROMFilters.MaintenanceRequired |
-                                      HistoROMFilters.OutOfSpecification;
+                    histoRomFilter |= HistoROMFilters.EventFailureVisible |
+                                      HistoROMFilters.EventFunctionCheckVisible |
+                                      HistoROMFilters.EventInformationVisible |
+                                      HistoROMFilters.EventMaintenanceRequiredVisible |
+                                      HistoROMFilters.EventOutOfSpecificationVisible;
 
                     FireUpdateVisibleFilters(histoRomFilter);
                 }
@@ -374,43 +374,43 @@ namespace PelnoLor.HistoROM.GUI.Base.ComponentLayer.Presentation
                     {
                         if (filterEvents[0].IsChecked)
                         {
-                            histoRomFilters |= HistoROMFilters.Failure;
+                            histoRomFilters |= HistoROMFilters.EventFailureVisible;
                         }
                         if (filterEvents[1].IsChecked)
                         {
-                            histoRomFilters |= HistoROMFilters.MaintenanceRequired;
+                            histoRomFilters |= HistoROMFilters.EventMaintenanceRequiredVisible;
                         }
                         if (filterEvents[2].IsChecked)
                         {
-                            histoRomFilters |= HistoROMFilters.FunctionCheck;
+                            histoRomFilters |= HistoROMFilters.EventFunctionCheckVisible;
                         }
                         if (filterEvents[3].IsChecked)
                         {
-                            histoRomFilters |= HistoROMFilters.OutOfSpecification;
+                            histoRomFilters |= HistoROMFilters.EventOutOfSpecificationVisible;
                         }
                         if (filterEvents[4].IsChecked)
                         {
-                            histoRomFilters |= HistoROMFilters.Additional;
+                            histoRomFilters |= HistoROMFilters.EventInformationVisible;
                         }
                     }
 
                     // historomDataContainer must have been received before an event filter command
                     // arrives, because it is read here without a null check.
-                    if ((historomDataContainer.HistoROMFilterVisible & HistoROMFilters.Channel1Curve) != 0)
+                    if ((historomDataContainer.HistoROMFilterVisible & HistoROMFilters.ChannnelOneVisible) != 0)
                     {
-                        histoRomFilters |= HistoROMFilters.Channel1Curve;
+                        histoRomFilters |= HistoROMFilters.ChannnelOneVisible;
                     }
-                    if ((historomDataContainer.HistoROMFilterVisible & HistoROMFilters.Channel2Curve) != 0)
+                    if ((historomDataContainer.HistoROMFilterVisible & HistoROMFilters.ChannnelTwoVisible) != 0)
                     {
-                        histoRomFilters |= HistoROMFilters.Channel2Curve;
+                        histoRomFilters |= HistoROMFilters.ChannnelTwoVisible;
                     }
-                    if ((historomDataContainer.HistoROMFilterVisible & HistoROMFilters.Channel3Curve) != 0)
+                    if ((historomDataContainer.HistoROMFilterVisible & HistoROMFilters.ChannnelThreeVisible) != 0)
                     {
-                        histoRomFilters |= HistoROMFilters.Channel3Curve;
+                        histoRomFilters |= HistoROMFilters.ChannnelThreeVisible;
                     }
-                    if ((historomDataContainer.HistoROMFilterVisible & HistoROMFilters.Channel4Curve) != 0)
+                    if ((historomDataContainer.HistoROMFilterVisible & HistoROMFilters.ChannnelFourVisible) != 0)
                     {
-                        histoRomFilters |= HistoROMFilters.Channel4Curve;
+                        histoRomFilters |= HistoROMFilters.ChannnelFourVisible;
                     }
 
                     FireUpdateVisibleFilters(histoRomFilters);
@@ -1227,8 +1227,8 @@ namespace PelnoLor.HistoROM.GUI.Base.ComponentLayer.Presentation
                         case "X":
                             possibleValues.AddRange(new[]
                                                     {
-                                                        UpdateViewRequests.SetXRangeMin,
-                                                        UpdateViewRequests.SetXRangeMax
+                                                        UpdateViewRequests.MinX,
+                                                        UpdateViewRequests.MaxX
                                                     });
                             parameters.AddRange(new[]
                                                 {
@@ -1239,8 +1239,8 @@ namespace PelnoLor.HistoROM.GUI.Base.ComponentLayer.Presentation
                         case "Y1":
                             possibleValues.AddRange(new[]
                                                     {
-                                                        UpdateViewRequests.SetY1RangeMin,
-                                                        UpdateViewRequests.SetY1RangeMax
+                                                        UpdateViewRequests.MinY1,
+                                                        UpdateViewRequests.MaxY1
                                                     });
                             parameters.AddRange(new[]
                                                 {
@@ -1251,8 +1251,8 @@ namespace PelnoLor.HistoROM.GUI.Base.ComponentLayer.Presentation
                         case "Y2":
                             possibleValues.AddRange(new[]
                                                     {
-                                                        UpdateViewRequests.SetY2RangeMin,
-                                                        UpdateViewRequests.SetY2RangeMax
+                                                        UpdateViewRequests.MinY2,
+                                                        UpdateViewRequests.MaxY2
                                                     });
                             parameters.AddRange(new[]
                                                 {
@@ -1263,8 +1263,8 @@ namespace PelnoLor.HistoROM.GUI.Base.ComponentLayer.Presentation
                         case "Y3":
                             possibleValues.AddRange(new[]
                                                     {
-                                                        UpdateViewRequests.SetY3RangeMin,
-                                                        UpdateViewRequests.SetY3RangeMax
+                                                        UpdateViewRequests.MinY3,
+                                                        UpdateViewRequests.MaxY3
                                                     });
                             parameters.AddRange(new[]
                                                 {
@@ -1275,8 +1275,8 @@ namespace PelnoLor.HistoROM.GUI.Base.ComponentLayer.Presentation
                         case "Y4":
                             possibleValues.AddRange(new[]
                                                     {
-                                                        UpdateViewRequests.SetY4RangeMin,
-                                                        UpdateViewRequests.SetY4RangeMax
+                                                        UpdateViewRequests.MinY4,
+                                                        UpdateViewRequests.MaxY4
                                                     });
                             parameters.AddRange(new[]
                                                 {
@@ -1319,8 +1319,8 @@ namespace PelnoLor.HistoROM.GUI.Base.ComponentLayer.Presentation
                 case "X":
                     possibleValues.AddRange(new[]
                                                     {
-                                                        UpdateViewRequests.SetXRangeMin,
-                                                        UpdateViewRequests.SetXRangeMax
+                                                        UpdateViewRequests.MinX,
+                                                        UpdateViewRequests.MaxX
                                                     });
                     parameters.AddRange(new[]
                                                 {
@@ -1331,8 +1331,8 @@ namespace PelnoLor.HistoROM.GUI.Base.ComponentLayer.Presentation
                 case "Y1":
                     possibleValues.AddRange(new[]
                                                     {
-                                                        UpdateViewRequests.SetY1RangeMin,
-                                                        UpdateViewRequests.SetY1RangeMax
+                                                        UpdateViewRequests.MinY1,
+                                                        UpdateViewRequests.MaxY1
                                                     });
                     parameters.AddRange(new[]
                                                 {
@@ -1343,8 +1343,8 @@ namespace PelnoLor.HistoROM.GUI.Base.ComponentLayer.Presentation
                 case "Y2":
                     possibleValues.AddRange(new[]
                                                     {
-                                                        UpdateViewRequests.SetY2RangeMin,
-                                                        UpdateViewRequests.SetY2RangeMax
+                                                        UpdateViewRequests.MinY2,
+                                                        UpdateViewRequests.MaxY2
                                                     });
                     parameters.AddRange(new[]
                                                 {
@@ -1355,8 +1355,8 @@ namespace PelnoLor.HistoROM.GUI.Base.ComponentLayer.Presentation
                 case "Y3":
                     possibleValues.AddRange(new[]
                                                     {
-                                                        UpdateViewRequests.SetY3RangeMin,
-                                                        UpdateViewRequests.SetY3RangeMax
+                                                        UpdateViewRequests.MinY3,
+                                                        UpdateViewRequests.MaxY3
                                                     });
                     parameters.AddRange(new[]
                                                 {
@@ -1367,8 +1367,8 @@ namespace PelnoLor.HistoROM.GUI.Base.ComponentLayer.Presentation
                 case "Y4":
                     possibleValues.AddRange(new[]
                                                     {
-                                                        UpdateViewRequests.SetY4RangeMin,
-                                                        UpdateViewRequests.SetY4RangeMax
+                                                        UpdateViewRequests.MinY4,
+                                                        UpdateViewRequests.MaxY4
                                                     });
                     parameters.AddRange(new[]
                                                 {
@@ -1956,38 +1956,38 @@ namespace PelnoLor.HistoROM.GUI.Base.ComponentLayer.Presentation
                 histoRomFilter.Initialize();
                 // The "all" node is shown only when every channel is visible, and it is never a
                 // checkable child.
-                bool visible = IsHistoromViewFilterVisible(guiDataContainer.HistoROMFilterVisible, HistoROMFilters.Channel1Curve)
-                               && IsHistoromViewFilterVisible(guiDataContainer.HistoROMFilterVisible, HistoROMFilters.Channel2Curve)
-                               && IsHistoromViewFilterVisible(guiDataContainer.HistoROMFilterVisible, HistoROMFilters.Channel3Curve)
-                               && IsHistoromViewFilterVisible(guiDataContainer.HistoROMFilterVisible, HistoROMFilters.Channel4Curve);
+                bool visible = IsHistoromViewFilterVisible(guiDataContainer.HistoROMFilterVisible, HistoROMFilters.ChannnelOneVisible)
+                               && IsHistoromViewFilterVisible(guiDataContainer.HistoROMFilterVisible, HistoROMFilters.ChannnelTwoVisible)
+                               && IsHistoromViewFilterVisible(guiDataContainer.HistoROMFilterVisible, HistoROMFilters.ChannnelThreeVisible)
+                               && IsHistoromViewFilterVisible(guiDataContainer.HistoROMFilterVisible, HistoROMFilters.ChannnelFourVisible);
                 histoRomFilter[(int)HistoROMMeasuringChannels.All] =
                     new TreeListRepository((int)HistoROMMeasuringChannels.All, guiDataContainer.LabelsAndCaptions["Label.AllChannels"] as string, Color.Empty, null, visible,
                            true, true, false);
 
-                visible = IsHistoromViewFilterVisible(guiDataContainer.HistoROMFilterVisible, HistoROMFilters.Channel1Curve);
+                visible = IsHistoromViewFilterVisible(guiDataContainer.HistoROMFilterVisible, HistoROMFilters.ChannnelOneVisible);
                 bool isChecked = IsHistoromViewFilterVisible(guiDataContainer.HistoROMFilterEnabled,
-                                                             HistoROMFilters.Channel1Curve);
+                                                             HistoROMFilters.ChannnelOneVisible);
                 histoRomFilter[(int)HistoROMMeasuringChannels.Channel1] =
                     new TreeListRepository((int)HistoROMMeasuringChannels.Channel1, guiDataContainer.LabelsAndCaptions["LabelChannelOne"] as string, histoROMFilterView.CurveColorY1, null, visible,
                            isChecked, true, true);
 
-                visible = IsHistoromViewFilterVisible(guiDataContainer.HistoROMFilterVisible, HistoROMFilters.Channel2Curve);
+                visible = IsHistoromViewFilterVisible(guiDataContainer.HistoROMFilterVisible, HistoROMFilters.ChannnelTwoVisible);
                 isChecked = IsHistoromViewFilterVisible(guiDataContainer.HistoROMFilterEnabled,
-                                                        HistoROMFilters.Channel2Curve);
+                                                        HistoROMFilters.ChannnelTwoVisible);
                 histoRomFilter[(int)HistoROMMeasuringChannels.Channel2] =
                     new TreeListRepository((int)HistoROMMeasuringChannels.Channel2, guiDataContainer.LabelsAndCaptions["LabelChannelTwo"] as string, histoROMFilterView.CurveColorY2, null, visible,
                            isChecked, true, true);
 
-                visible = IsHistoromViewFilterVisible(guiDataContainer.HistoROMFilterVisible, HistoROMFilters.Channel3Curve);
+                visible = IsHistoromViewFilterVisible(guiDataContainer.HistoROMFilterVisible, HistoROMFilters.ChannnelThreeVisible);
                 isChecked = IsHistoromViewFilterVisible(guiDataContainer.HistoROMFilterEnabled,
-                                                        HistoROMFilters.Channel3Curve);
+                                                        HistoROMFilters.ChannnelThreeVisible);
                 histoRomFilter[(int)HistoROMMeasuringChannels.Channel3] =
                     new TreeListRepository((int)HistoROMMeasuringChannels.Channel3, guiDataContainer.LabelsAndCaptions["LabelChannelThree"] as string, histoROMFilterView.CurveColorY3, null, visible,
                            isChecked, true, true);
 
-                visible = IsHistoromViewFilterVisible(guiDataContainer.HistoROMFilterVisible, HistoROMFilters.Channel4Curve);
+                visible = IsHistoromViewFilterVisible(guiDataContainer.HistoROMFilterVisible, HistoROMFilters.ChannnelFourVisible);
                 isChecked = IsHistoromViewFilterVisible(guiDataContainer.HistoROMFilterEnabled,
-                                                        HistoROMFilters.Channel4Curve);
+                                                        HistoROMFilters.ChannnelFourVisible);
                 histoRomFilter[(int)HistoROMMeasuringChannels.Channel4] =
                     new TreeListRepository((int)HistoROMMeasuringChannels.Channel4, guiDataContainer.LabelsAndCaptions["LabelChannelFour"] as string, histoROMFilterView.CurveColorY4, null, visible,
                            isChecked, true, true);
@@ -2011,39 +2011,39 @@ namespace PelnoLor.HistoROM.GUI.Base.ComponentLayer.Presentation
 
                 BoHistoROMIcons icons = guiDataContainer.HistoROMIcons;
 
-                visible = IsHistoromViewFilterVisible(guiDataContainer.HistoROMFilterVisible, HistoROMFilters.Failure) &&
-                          IsHistoromViewFilterVisible(guiDataContainer.HistoROMFilterVisible, HistoROMFilters.FunctionCheck) &&
-                          IsHistoromViewFilterVisible(guiDataContainer.HistoROMFilterVisible, HistoROMFilters.Additional) &&
-                          IsHistoromViewFilterVisible(guiDataContainer.HistoROMFilterVisible, HistoROMFilters.MaintenanceRequired) &&
-                          IsHistoromViewFilterVisible(guiDataContainer.HistoROMFilterVisible, HistoROMFilters.OutOfSpecification);
+                visible = IsHistoromViewFilterVisible(guiDataContainer.HistoROMFilterVisible, HistoROMFilters.EventFailureVisible) &&
+                          IsHistoromViewFilterVisible(guiDataContainer.HistoROMFilterVisible, HistoROMFilters.EventFunctionCheckVisible) &&
+                          IsHistoromViewFilterVisible(guiDataContainer.HistoROMFilterVisible, HistoROMFilters.EventInformationVisible) &&
+                          IsHistoromViewFilterVisible(guiDataContainer.HistoROMFilterVisible, HistoROMFilters.EventMaintenanceRequiredVisible) &&
+                          IsHistoromViewFilterVisible(guiDataContainer.HistoROMFilterVisible, HistoROMFilters.EventOutOfSpecificationVisible);
                 histoRomFilterEvent[(int)HistoROMEventEntries.All] =
                     new TreeListRepository((int)HistoROMEventEntries.All, guiDataContainer.LabelsAndCaptions["LabelDeviceEventFilterAll"] as string, Color.Empty,
                                                    null, visible, true, true, false);
 
-                visible = IsHistoromViewFilterVisible(guiDataContainer.HistoROMFilterVisible, HistoROMFilters.Failure);
-                isChecked = IsHistoromViewFilterVisible(guiDataContainer.HistoROMFilterEnabled, HistoROMFilters.Failure);
+                visible = IsHistoromViewFilterVisible(guiDataContainer.HistoROMFilterVisible, HistoROMFilters.EventFailureVisible);
+                isChecked = IsHistoromViewFilterVisible(guiDataContainer.HistoROMFilterEnabled, HistoROMFilters.EventFailureVisible);
                 histoRomFilterEvent[(int)HistoROMEventEntries.Failure] =
                     new TreeListRepository((int)HistoROMEventEntries.Failure, guiDataContainer.LabelsAndCaptions["LabelDeviceEventFilterFailure"] as string, Color.Empty,
                                                    icons.IconDeviceEventFilterFailure, visible, isChecked, true,
                                                    true);
 
-                visible = IsHistoromViewFilterVisible(guiDataContainer.HistoROMFilterVisible, HistoROMFilters.MaintenanceRequired);
-                isChecked = IsHistoromViewFilterVisible(guiDataContainer.HistoROMFilterEnabled, HistoROMFilters.MaintenanceRequired);
+                visible = IsHistoromViewFilterVisible(guiDataContainer.HistoROMFilterVisible, HistoROMFilters.EventMaintenanceRequiredVisible);
+                isChecked = IsHistoromViewFilterVisible(guiDataContainer.HistoROMFilterEnabled, HistoROMFilters.EventMaintenanceRequiredVisible);
                 histoRomFilterEvent[(int)HistoROMEventEntries.MaintenanceRequired] =
                     new TreeListRepository((int)HistoROMEventEntries.MaintenanceRequired, guiDataContainer.LabelsAndCaptions["LabelDeviceEventFilterMaintenanceRequired"] as string, Color.Empty,
                                                    icons.IconDeviceEventFilterMaintenanceRequired, visible, isChecked,
                                                    true, true);
 
-                visible = IsHistoromViewFilterVisible(guiDataContainer.HistoROMFilterVisible, HistoROMFilters.FunctionCheck);
-                isChecked = IsHistoromViewFilterVisible(guiDataContainer.HistoROMFilterEnabled, HistoROMFilters.FunctionCheck);
+                visible = IsHistoromViewFilterVisible(guiDataContainer.HistoROMFilterVisible, HistoROMFilters.EventFunctionCheckVisible);
+                isChecked = IsHistoromViewFilterVisible(guiDataContainer.HistoROMFilterEnabled, HistoROMFilters.EventFunctionCheckVisible);
                 histoRomFilterEvent[(int)HistoROMEventEntries.FunctionCheck] = new TreeListRepository((int)HistoROMEventEntries.FunctionCheck, guiDataContainer.LabelsAndCaptions["LabelDeviceEventFilterFunctionCheck"] as string, Color.Empty, icons.IconDeviceEventFilterFunctionCheck, visible, isChecked, true, true);
 
-                visible = IsHistoromViewFilterVisible(guiDataContainer.HistoROMFilterVisible, HistoROMFilters.OutOfSpecification);
-                isChecked = IsHistoromViewFilterVisible(guiDataContainer.HistoROMFilterEnabled, HistoROMFilters.OutOfSpecification);
+                visible = IsHistoromViewFilterVisible(guiDataContainer.HistoROMFilterVisible, HistoROMFilters.EventOutOfSpecificationVisible);
+                isChecked = IsHistoromViewFilterVisible(guiDataContainer.HistoROMFilterEnabled, HistoROMFilters.EventOutOfSpecificationVisible);
                 histoRomFilterEvent[(int)HistoROMEventEntries.OutOfSpecification] = new TreeListRepository((int)HistoROMEventEntries.OutOfSpecification, guiDataContainer.LabelsAndCaptions["LabelDeviceEventFilterOutOfSpecification"] as string, Color.Empty, icons.IconDeviceEventFilterOutOfSpecification, visible, isChecked, true, true);
 
-                visible = IsHistoromViewFilterVisible(guiDataContainer.HistoROMFilterVisible, HistoROMFilters.Additional);
-                isChecked = IsHistoromViewFilterVisible(guiDataContainer.HistoROMFilterEnabled, HistoROMFilters.Additional);
+                visible = IsHistoromViewFilterVisible(guiDataContainer.HistoROMFilterVisible, HistoROMFilters.EventInformationVisible);
+                isChecked = IsHistoromViewFilterVisible(guiDataContainer.HistoROMFilterEnabled, HistoROMFilters.EventInformationVisible);
                 histoRomFilterEvent[(int)HistoROMEventEntries.Additional] =
                 new TreeListRepository((int)HistoROMEventEntries.Additional, guiDataContainer.LabelsAndCaptions["LabelDeviceEventFilterInformation"] as string, Color.Empty,
                                                    icons.IconDeviceEventFilterInformation, visible, isChecked, true, true);

@@ -11,6 +11,7 @@ using PelnoLor.HistoROM.GUI.Base;
 using PelnoLor.HistoROM.Common.Data.Types.Transport;
 using PelnoLor.HistoROM.Common.Enumerations;
 using PelnoLor.HistoROM.GUI.Base.ComponentLayer.Presentation;
+using PelnoLor.HistoROM.GUI.ComponentLayer.Presentation;
 using PelnoLor.HistoROM.GUI.Base.Data;
 using PelnoLor.HistoROM.GUI.Base.Interface;
 using PelnoLor.HistoROM.GUI.Base.PresentationLayer.View;
@@ -335,10 +336,10 @@ namespace PelnoLor.HistoROM.GUI.Base.PresentationLayer.Controls.EventList
       string oldValue = string.Empty;
 
       // A channel whose filter bit is missing is shown as empty text.
-      channelOneIfNotNull = IsHistoromViewFilterVisible(repository.HistoROMFilters, HistoROMFilters.Field1) ? repository.ChannelOne : string.Empty;
-      channelTwoIfNotNull = IsHistoromViewFilterVisible(repository.HistoROMFilters, HistoROMFilters.Field2) ? repository.ChannelTwo : string.Empty;
-      channelThreeIfNotNull = IsHistoromViewFilterVisible(repository.HistoROMFilters, HistoROMFilters.Field3) ? repository.ChannelThree : string.Empty;
-      channelFourIfNotNull = IsHistoromViewFilterVisible(repository.HistoROMFilters, HistoROMFilters.Field4) ? repository.ChannelFour : string.Empty;
+      channelOneIfNotNull = IsHistoromViewFilterVisible(repository.HistoROMFilters, HistoROMFilters.ChannnelOneVisible) ? repository.ChannelOne : string.Empty;
+      channelTwoIfNotNull = IsHistoromViewFilterVisible(repository.HistoROMFilters, HistoROMFilters.ChannnelTwoVisible) ? repository.ChannelTwo : string.Empty;
+      channelThreeIfNotNull = IsHistoromViewFilterVisible(repository.HistoROMFilters, HistoROMFilters.ChannnelThreeVisible) ? repository.ChannelThree : string.Empty;
+      channelFourIfNotNull = IsHistoromViewFilterVisible(repository.HistoROMFilters, HistoROMFilters.ChannnelFourVisible) ? repository.ChannelFour : string.Empty;
       // The event counts as visible when at least one shown channel holds text. With all four
       // empty or filtered out, it is hidden.
       bool isSensorFilterVisible = !DtmHelper.IsNullOrEmptyString(channelOneIfNotNull) ||
