@@ -1200,7 +1200,7 @@ namespace PelnoLor.HistoROM.GUI.Base.ComponentLayer.Presentation
 
         private void FireResetRequest()
         {
-            SmartFunctionManagerRequest(HistoROMModuleActionsId.BoReset, "HRReset", "HRSetCursorData", "HistoROM", HistoROMModuleActionsId.BoUpdate, null, null, true);
+            SmartFunctionManagerRequest(HistoROMModuleActionsId.ResetHistoROM, "HRReset", "HRSetCursorData", "HistoROM", HistoROMModuleActionsId.UpdateHistoROM, null, null, true);
         }
 
         /// <summary>
@@ -1291,10 +1291,10 @@ namespace PelnoLor.HistoROM.GUI.Base.ComponentLayer.Presentation
                 // request uses the BoReset action ID.
                 if (possibleValues.Count > 0)
                 {
-                    SmartFunctionManagerRequest(HistoROMModuleActionsId.BoReset,
+                    SmartFunctionManagerRequest(HistoROMModuleActionsId.ResetHistoROM,
                                                 "HR_Update_BoHistoROMView",
                                                 "HRSetCursorData", "HistoROM",
-                                                HistoROMModuleActionsId.EventUpdate,
+                                                HistoROMModuleActionsId.UpdateHistoROMData,
                                                 possibleValues, parameters,
                                                 true);
                 }
@@ -1380,10 +1380,10 @@ namespace PelnoLor.HistoROM.GUI.Base.ComponentLayer.Presentation
 
             if (possibleValues.Count > 0)
             {
-                SmartFunctionManagerRequest(HistoROMModuleActionsId.BoUpdate,
+                SmartFunctionManagerRequest(HistoROMModuleActionsId.UpdateHistoROM,
                                             "HR_Update_BoHistoROMView",
                                             "HRSetCursorData", "HistoROM",
-                                            HistoROMModuleActionsId.EventUpdate,
+                                            HistoROMModuleActionsId.UpdateHistoROMData,
                                             possibleValues, parameters,
                                             true);
             }
@@ -1398,13 +1398,13 @@ namespace PelnoLor.HistoROM.GUI.Base.ComponentLayer.Presentation
             ArrayList possibleValues = new ArrayList();
             ArrayList parameters = new ArrayList();
 
-            possibleValues.Add(CursorRequests.ActionCursor);
+            possibleValues.Add(CursorRequests.ActivCursor);
             parameters.Add(string.Empty);
 
             possibleValues.Add(cursor);
             parameters.Add(visible);
 
-            FunctionManagerRequest((int)HistoROMModuleActionsId.BoUpdate,
+            FunctionManagerRequest((int)HistoROMModuleActionsId.UpdateHistoROM,
                                    new FunctionIdentifier("HRSetCursorData",
                                                           new DataReference(
                                                               new DataObjectReferenceValue("HRSetCursorData"),
@@ -1429,7 +1429,7 @@ namespace PelnoLor.HistoROM.GUI.Base.ComponentLayer.Presentation
             possibleValues.Add(cursor);
             parameters.Add(visible);
 
-            FunctionManagerRequest((int)HistoROMModuleActionsId.BoUpdate,
+            FunctionManagerRequest((int)HistoROMModuleActionsId.UpdateHistoROM,
                                    new FunctionIdentifier("HRSetCursorData",
                                                           new DataReference(
                                                               new DataObjectReferenceValue("HRSetCursorData"),
@@ -1455,13 +1455,13 @@ namespace PelnoLor.HistoROM.GUI.Base.ComponentLayer.Presentation
             ArrayList possibleValues = new ArrayList();
             ArrayList parameters = new ArrayList();
 
-            possibleValues.Add(CursorRequests.PreviousCursor);
+            possibleValues.Add(CursorRequests.PreviousPosition);
             // When a cursor is given, possibleValues has one entry and parameters has one.
             // Otherwise parameters is empty.
             if (cursor != -1)
                 parameters.Add(cursor);
 
-            FunctionManagerRequestUniqueQueue((int)HistoROMModuleActionsId.BoUpdate, new FunctionIdentifier("HRSetCursorData",
+            FunctionManagerRequestUniqueQueue((int)HistoROMModuleActionsId.UpdateHistoROM, new FunctionIdentifier("HRSetCursorData",
                                                         new DataReference(
                                                             new DataObjectReferenceValue("HRSetCursorData"),
                                                             128), 0,
@@ -1480,11 +1480,11 @@ namespace PelnoLor.HistoROM.GUI.Base.ComponentLayer.Presentation
             ArrayList possibleValues = new ArrayList();
             ArrayList parameters = new ArrayList();
 
-            possibleValues.Add(CursorRequests.NextCursor);
+            possibleValues.Add(CursorRequests.NextPosition);
             if (cursor != -1)
                 parameters.Add(cursor);
 
-            FunctionManagerRequestUniqueQueue((int)HistoROMModuleActionsId.BoUpdate, new FunctionIdentifier("HRSetCursorData",
+            FunctionManagerRequestUniqueQueue((int)HistoROMModuleActionsId.UpdateHistoROM, new FunctionIdentifier("HRSetCursorData",
                                                         new DataReference(
                                                             new DataObjectReferenceValue("HRSetCursorData"),
                                                             127), 0,
@@ -1501,10 +1501,10 @@ namespace PelnoLor.HistoROM.GUI.Base.ComponentLayer.Presentation
             ArrayList possibleValues = new ArrayList();
             ArrayList parameters = new ArrayList();
 
-            possibleValues.Add(CursorRequests.SelectViaSequenceID);
+            possibleValues.Add(CursorRequests.PositionList);
             parameters.Add(sequenceId);
 
-            FunctionManagerRequestUniqueQueue((int)HistoROMModuleActionsId.BoUpdate, new FunctionIdentifier("HRSetCursorData",
+            FunctionManagerRequestUniqueQueue((int)HistoROMModuleActionsId.UpdateHistoROM, new FunctionIdentifier("HRSetCursorData",
                                                         new DataReference(
                                                             new DataObjectReferenceValue("HRSetCursorData"),
                                                             126), 0,
@@ -1522,13 +1522,13 @@ namespace PelnoLor.HistoROM.GUI.Base.ComponentLayer.Presentation
             ArrayList possibleValues = new ArrayList();
             ArrayList parameters = new ArrayList();
 
-            possibleValues.Add(CursorRequests.SelectViaClick);
+            possibleValues.Add(CursorRequests.PositionDiagram);
             parameters.Add(position);
 
-            possibleValues.Add(CursorRequests.SelectClickOnShape);
+            possibleValues.Add(CursorRequests.ClickedOnShape);
             parameters.Add(clickedOnShape);
 
-            FunctionManagerRequestUniqueQueue((int)HistoROMModuleActionsId.BoUpdate, new FunctionIdentifier("HRSetCursorData",
+            FunctionManagerRequestUniqueQueue((int)HistoROMModuleActionsId.UpdateHistoROM, new FunctionIdentifier("HRSetCursorData",
                                                         new DataReference(
                                                             new DataObjectReferenceValue("HRSetCursorData"),
                                                             126), 0,
@@ -1546,7 +1546,7 @@ namespace PelnoLor.HistoROM.GUI.Base.ComponentLayer.Presentation
             // HistoROMFilters is a value type, so this check cannot fail.
             DbC.RequireParameterNotNull(this, histoRomFilters);
 
-            FunctionManagerRequest((int)HistoROMModuleActionsId.BoUpdate, new FunctionIdentifier("HR_Visible_Filter",
+            FunctionManagerRequest((int)HistoROMModuleActionsId.UpdateHistoROM, new FunctionIdentifier("HR_Visible_Filter",
                                                         new DataReference(
                                                             new DataObjectReferenceValue("HRSetCursorData"),
                                                             118), 0,
@@ -1563,7 +1563,7 @@ namespace PelnoLor.HistoROM.GUI.Base.ComponentLayer.Presentation
 
             possibleValues.Add(filePath);
 
-            FunctionManagerRequest((int)HistoROMModuleActionsId.BoExport, new FunctionIdentifier("HRExportExcel",
+            FunctionManagerRequest((int)HistoROMModuleActionsId.ExportToExcel, new FunctionIdentifier("HRExportExcel",
                                                         new DataReference(
                                                             new DataObjectReferenceValue("HRSetCursorData"),
                                                             120), 0,
@@ -1574,7 +1574,7 @@ namespace PelnoLor.HistoROM.GUI.Base.ComponentLayer.Presentation
 
         private void FireNew()
         {
-            FunctionManagerRequest((int)HistoROMModuleActionsId.BoNewData, new FunctionIdentifier("HRNew",
+            FunctionManagerRequest((int)HistoROMModuleActionsId.NewHistoROM, new FunctionIdentifier("HRNew",
                 new DataReference(new DataObjectReferenceValue("HRSetCursorData"), 124), 0,
                                         null, null),
                                         new HstoROMRequestParameters("HistoROM", null, null, 115), true);
@@ -1596,20 +1596,20 @@ namespace PelnoLor.HistoROM.GUI.Base.ComponentLayer.Presentation
 
                         possibleValues.Add(filePath);
 
-                        FunctionManagerRequest((int)HistoROMModuleActionsId.BoLoadFromFile, new FunctionIdentifier("HRLoadFromFile",
+                        FunctionManagerRequest((int)HistoROMModuleActionsId.LoadHistoROM, new FunctionIdentifier("HRLoadFromFile",
                                                         new DataReference(
                                                             new DataObjectReferenceValue("HRSetCursorData"),
-                                               (int)HistoROMModuleActionsId.BoLoadFromFile), 0,
+                                               (int)HistoROMModuleActionsId.LoadHistoROM), 0,
                                                         null, null),
                                                         new HstoROMRequestParameters("HistoROM", null,
                                                                                      possibleValues, 115), true);
                     }
                     else
                     {
-                        FunctionManagerRequest((int)HistoROMModuleActionsId.BoLoadFromFile, new FunctionIdentifier("HRLoadFromFile",
+                        FunctionManagerRequest((int)HistoROMModuleActionsId.LoadHistoROM, new FunctionIdentifier("HRLoadFromFile",
                                                         new DataReference(
                                                             new DataObjectReferenceValue("HRSetCursorData"),
-                                                            (int)HistoROMModuleActionsId.BoLoadFromFile), 0,
+                                                            (int)HistoROMModuleActionsId.LoadHistoROM), 0,
                                                         null, null),
                                                         new HstoROMRequestParameters("HistoROM", 115), true);
                     }
@@ -1626,10 +1626,10 @@ namespace PelnoLor.HistoROM.GUI.Base.ComponentLayer.Presentation
             switch (itemId)
             {
                 case (int)BarCommands.Save:
-                    FunctionManagerRequest((int)HistoROMModuleActionsId.BoSaveToFile, new FunctionIdentifier("HRSaveToFile",
+                    FunctionManagerRequest((int)HistoROMModuleActionsId.SaveHistoROM, new FunctionIdentifier("HRSaveToFile",
                                        new DataReference(
                                            new DataObjectReferenceValue("HRSetCursorData"),
-                                           (int)HistoROMModuleActionsId.BoSaveToFile), 0,
+                                           (int)HistoROMModuleActionsId.SaveHistoROM), 0,
                                        null, null),
                                        new HstoROMRequestParameters("HistoROM", 115), true);
                     break;
@@ -1641,20 +1641,20 @@ namespace PelnoLor.HistoROM.GUI.Base.ComponentLayer.Presentation
 
                         list.Add(filePath);
 
-                        FunctionManagerRequest((int)HistoROMModuleActionsId.BoSaveToFile, new FunctionIdentifier("HRSaveToFile",
+                        FunctionManagerRequest((int)HistoROMModuleActionsId.SaveHistoROM, new FunctionIdentifier("HRSaveToFile",
                                                         new DataReference(
                                                             new DataObjectReferenceValue("HRSetCursorData"),
-                                                            (int)HistoROMModuleActionsId.BoSaveToFile), 0,
+                                                            (int)HistoROMModuleActionsId.SaveHistoROM), 0,
                                                         null, null),
                                                         new HstoROMRequestParameters("HistoROM", null,
                                                                                      list, 115), true);
                     }
                     else
                     {
-                        FunctionManagerRequest((int)HistoROMModuleActionsId.BoSaveToFile, new FunctionIdentifier("HRSaveAsToFile",
+                        FunctionManagerRequest((int)HistoROMModuleActionsId.SaveHistoROM, new FunctionIdentifier("HRSaveAsToFile",
                                                        new DataReference(
                                                           new DataObjectReferenceValue("HRSetCursorData"),
-                                                           (int)HistoROMModuleActionsId.BoSaveToFile), 0,
+                                                           (int)HistoROMModuleActionsId.SaveHistoROM), 0,
                                                        null, null),
                                                        new HstoROMRequestParameters("HistoROM", 115), true);
 
@@ -1673,7 +1673,7 @@ namespace PelnoLor.HistoROM.GUI.Base.ComponentLayer.Presentation
 
             possibleValues.Add(enable);
 
-            FunctionManagerRequest((int)HistoROMModuleActionsId.BoSetEnable, new FunctionIdentifier("HREnableGui",
+            FunctionManagerRequest((int)HistoROMModuleActionsId.EnableGUI, new FunctionIdentifier("HREnableGui",
                                                         new DataReference(
                                                             new DataObjectReferenceValue("HRSetCursorData"),
                                                             131), 0,
