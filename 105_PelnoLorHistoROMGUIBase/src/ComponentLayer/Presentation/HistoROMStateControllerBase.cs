@@ -350,8 +350,8 @@ namespace PelnoLor.HistoROM.GUI.Base.ComponentLayer.Presentation
                         }
                     }
 
-                    // Example: with channels 1 and 3 checked, the mask is Channel1Curve |
-                    // Channel3Curve plus all five event flags.
+                    // Example: with channels 1 and 3 checked, the mask is ChannnelOneVisible |
+                    // ChannnelThreeVisible plus all five event flags.
                     histoRomFilter |= HistoROMFilters.EventFailureVisible |
                                       HistoROMFilters.EventFunctionCheckVisible |
                                       HistoROMFilters.EventInformationVisible |
