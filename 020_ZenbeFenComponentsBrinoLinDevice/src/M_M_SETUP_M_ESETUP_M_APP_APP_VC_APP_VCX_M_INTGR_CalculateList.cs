@@ -1,0 +1,23 @@
+using BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies;
+
+namespace ZenbeFen.Components.BrinoLin.DeviceModel
+{
+    /// <summary>
+    /// CalculateList rule of M_M_SETUP_M_ESETUP_M_APP_APP_VC_APP_VCX_M_INTGR: its condition stands in no file, so it keeps the rule kind's
+    /// default (the menu keeps its entries).
+    /// </summary>
+    public class M_M_SETUP_M_ESETUP_M_APP_APP_VC_APP_VCX_M_INTGR_CalculateList : DependencyBase
+    {
+        public override void ForceCalculate()
+        {
+        }
+
+        public override void Init()
+        {
+        }
+
+        public override void PerformDbCChecks()
+        {
+        }
+    }
+}

@@ -1,0 +1,10 @@
+namespace ZenbeFen.Components.BrinoLin.DeviceModel
+{
+    /// <summary>
+    /// Visibility rule of M_M_UM_USER_X_UM_OLDPW: its condition stands in no file, so it keeps the rule kind's
+    /// default (the object stays shown).
+    /// </summary>
+    public class M_M_UM_USER_X_UM_OLDPW_Visibility : DeviceAttributeDependency
+    {
+    }
+}

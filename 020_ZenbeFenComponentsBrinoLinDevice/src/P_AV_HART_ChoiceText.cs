@@ -1,0 +1,10 @@
+namespace ZenbeFen.Components.BrinoLin.DeviceModel
+{
+    /// <summary>
+    /// ChoiceText rule of P_AV_HART: its condition stands in no file, so it keeps the rule kind's
+    /// default (every choice keeps its text).
+    /// </summary>
+    public class P_AV_HART_ChoiceText : DeviceAttributeDependency
+    {
+    }
+}

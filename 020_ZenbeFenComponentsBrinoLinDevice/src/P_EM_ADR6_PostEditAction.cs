@@ -1,0 +1,10 @@
+namespace ZenbeFen.Components.BrinoLin.DeviceModel
+{
+    /// <summary>
+    /// PostEditAction rule of P_EM_ADR6: its condition stands in no file, so it keeps the rule kind's
+    /// default (an edit changes no other parameter).
+    /// </summary>
+    public class P_EM_ADR6_PostEditAction : DeviceFarValueDependency
+    {
+    }
+}

@@ -1,0 +1,10 @@
+namespace ZenbeFen.Components.BrinoLin.DeviceModel
+{
+    /// <summary>
+    /// Visibility rule of P_LMT_TXT0: its condition stands in no file, so it keeps the rule kind's
+    /// default (the object stays shown).
+    /// </summary>
+    public class P_LMT_TXT0_Visibility : DeviceAttributeDependency
+    {
+    }
+}

@@ -1,0 +1,10 @@
+namespace ZenbeFen.Components.BrinoLin.DeviceModel
+{
+    /// <summary>
+    /// ChoiceVisibility rule of P_M_DENS: its condition stands in no file, so it keeps the rule kind's
+    /// default (every choice stays valid).
+    /// </summary>
+    public class P_M_DENS_ChoiceVisibility : DeviceAttributeDependency
+    {
+    }
+}

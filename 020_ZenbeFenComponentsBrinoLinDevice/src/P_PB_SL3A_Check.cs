@@ -1,0 +1,16 @@
+using BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies;
+
+namespace ZenbeFen.Components.BrinoLin.DeviceModel
+{
+    /// <summary>
+    /// Check rule of P_PB_SL3A: its condition stands in no file, so it keeps the rule kind's
+    /// default (every value passes).
+    /// </summary>
+    public class P_PB_SL3A_Check : ValueConstraintBase
+    {
+        public override bool DoCalculate(CalcInfo calcInfo)
+        {
+            return true;
+        }
+    }
+}

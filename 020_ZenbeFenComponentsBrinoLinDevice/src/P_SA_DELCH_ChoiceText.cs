@@ -1,0 +1,10 @@
+namespace ZenbeFen.Components.BrinoLin.DeviceModel
+{
+    /// <summary>
+    /// ChoiceText rule of P_SA_DELCH: its condition stands in no file, so it keeps the rule kind's
+    /// default (every choice keeps its text).
+    /// </summary>
+    public class P_SA_DELCH_ChoiceText : DeviceAttributeDependency
+    {
+    }
+}
