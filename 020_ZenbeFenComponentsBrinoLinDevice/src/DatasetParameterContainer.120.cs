@@ -43,7 +43,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
  				    new DependencyAttribute( typeof( IsLockedParameter )),
 
                     new global::BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.CDI.Attributes.
-                        CommunicationConfigCDIReadWriteAttribute( 48, 117,  Placeholders.AccessRZPanel),
+                        CommunicationConfigCDIReadWriteAttribute( 48, 117,  Placeholder.Index),
 
 					new ConstantEDDVariableClassAttribute(VariableClass.LOCAL),
 					new ConstantU8DefaultAttribute(0),
@@ -67,20 +67,20 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
 					new EvvavexUserLevelValidityAttribute(32959, "$.Parameters.P_FCACTLEV"),
 
                     new DependencyAttribute( typeof(P_PB_SL4_PostEditAction),
-                                            Placeholders.AccessRZPanel,
+                                            Placeholder.Index,
                                             "$.Parameters.P_PB_INOUT[{0}].Value",
                                             "$.Parameters.P_PB_SL4A[{0}].Value"
                                             ),
 
                     new DependencyAttribute( typeof(P_PB_SL4_Visibility),
-                                             Placeholders.AccessRZPanel,
+                                             Placeholder.Index,
                                             "$.Parameters.P_PB_INOUT[{0}].Value" ),
 
 					
 					new DependencyAttribute( typeof( P_PB_SL4_ChoiceVisibility )),
 
 					new DependencyAttribute( typeof(P_PB_SL4_DynamicLabel),
-                                             Placeholders.AccessRZPanel,
+                                             Placeholder.Index,
 						                     "$.Parameters.P_PB_INOUT[{0}].Value"),
 
 
@@ -260,7 +260,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
  					new DependencyAttribute(typeof(IsLockedParameter)),
 
 					new global::BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.CDI.Attributes.
-                        CommunicationConfigCDIReadWriteAttribute( 48, 118,  Placeholders.AccessRZPanel),
+                        CommunicationConfigCDIReadWriteAttribute( 48, 118,  Placeholder.Index),
 
 					new ConstantEDDVariableClassAttribute(VariableClass.LOCAL),
 
@@ -286,7 +286,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
 					new EvvavexUserLevelValidityAttribute(32959, "$.Parameters.P_FCACTLEV"),
 
 					new DependencyAttribute( typeof(P_PB_SL4A_Visibility),
-                                             Placeholders.AccessRZPanel,
+                                             Placeholder.Index,
                                             "$.Parameters.P_PB_INOUT[{0}].Value",
                                             "$.Parameters.P_PB_SL4[{0}].Value" ),
 

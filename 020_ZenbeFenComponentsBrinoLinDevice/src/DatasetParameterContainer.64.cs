@@ -47,7 +47,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
                 return new DataObjectDecoratorAttributeBase[] 
                 {
                     new DependencyAttribute(typeof(IsLockedParameter)) ,
-                    new CommunicationConfigCDIReadWriteAttribute(25, 2, new object[]{CStringPlaceholders.PLC_INDEX}),
+                    new CommunicationConfigCDIReadWriteAttribute(25, 2, new object[]{Placeholder.Index}),
                     new ConstantEDDVariableClassAttribute(VariableClass.Initial),
                     new EDDStringSizeAttribute(6),
                     new ConstantStringDefaultAttribute(""),
@@ -56,7 +56,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
                     new ConstantHelpAttribute("DeviceModelResources", "39", "5ee301d2-0b8a-4814-b810-1858ca6468f2", "Technische Einheit des Zähleingangs, z.B. Liter, m³, ... .", "39"),
                     new ConstantLabelAttribute("DeviceModelResources", "860", "8f9b5d8e-9f94-447b-b4cd-56710e10bdff", "Einheit/Dimension", "860"),
                     new EvvavexUserLevelValidityAttribute(32959, "$.Parameters.P_FCACTLEV"),
-                    new DependencyAttribute(typeof(P_D_DIM_Visibility), CStringPlaceholders.SIGN_INDEX, "$.Parameters.P_D_SIGNAL[{0}].Value"),
+                    new DependencyAttribute(typeof(P_D_DIM_Visibility), Placeholder.Index, "$.Parameters.P_D_SIGNAL[{0}].Value"),
                 };
             }
 
@@ -87,7 +87,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
                 return new DataObjectDecoratorAttributeBase[] 
                 {
                     new DependencyAttribute(typeof(IsLockedParameter)) ,
-                    new CommunicationConfigCDIReadWriteAttribute(25, 19, new object[]{CStringPlaceholders.PLC_INDEX}),
+                    new CommunicationConfigCDIReadWriteAttribute(25, 19, new object[]{Placeholder.Index}),
                     new ConstantEDDVariableClassAttribute(VariableClass.Initial),
                     new ConstantU8DefaultAttribute((byte)0),
                     new DynamicEDDEnumeratedListAttribute(typeof(EN_QFT_Factor_List)),
@@ -95,7 +95,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
                     new ConstantHelpAttribute("DeviceModelResources", "999", "e5093f18-4360-4a9e-945c-badccd6db473", "Legt fest, ob der eingegebene Faktor bezogen auf 1 Sekunde oder auf 1 Stunde eingegeben wurde.", "999"),
                     new ConstantLabelAttribute("DeviceModelResources", "1093", "1b96debd-a1a0-4ce4-a864-664e2588f192", "Eingabe Faktor in", "1093"),
                     new EvvavexUserLevelValidityAttribute(32959, "$.Parameters.P_FCACTLEV"),
-                    new DependencyAttribute(typeof(P_D_FACTM_Visibility), CStringPlaceholders.SIGN_INDEX, "$.Parameters.P_D_SIGNAL[{0}].Value"),
+                    new DependencyAttribute(typeof(P_D_FACTM_Visibility), Placeholder.Index, "$.Parameters.P_D_SIGNAL[{0}].Value"),
                 };
             }
 
@@ -127,7 +127,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
                 return new DataObjectDecoratorAttributeBase[] 
                 {
                     new DependencyAttribute(typeof(IsLockedParameter)) ,
-                    new CommunicationConfigCDIReadWriteAttribute(25, 0, new object[]{CStringPlaceholders.PLC_INDEX}),
+                    new CommunicationConfigCDIReadWriteAttribute(25, 0, new object[]{Placeholder.Index}),
                     new ConstantEDDVariableClassAttribute(VariableClass.Initial),
                     new ConstantU8DefaultAttribute((byte)0),
                     new DynamicEDDEnumeratedListAttribute(typeof(EN_DigFunction_List)),
@@ -135,7 +135,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
                     new ConstantHelpAttribute("DeviceModelResources", "1518", "ebea009e-3633-452c-95a6-4f1047a30652", "Auswahl der gewünschten Funktion. Digitaleingänge sind High-aktiv, d.h. die beschriebene Wirkung erfolgt durch Ansteuerung mit High.Low = -3...+5 VHigh = +12...+30 V", "1518"),
                     new ConstantLabelAttribute("DeviceModelResources", "840", "429b398a-9904-41f3-b8aa-039b378a0927", "Funktion", "840"),
                     new EvvavexUserLevelValidityAttribute(32959, "$.Parameters.P_FCACTLEV"),
-                    new DependencyAttribute(typeof(P_D_FCTN_PostEditAction), CStringPlaceholders.SIGN_INDEX, "$.Parameters.P_D_ACTV[{0}].Value", "$.Parameters.P_D_COMMA[{0}].Value", "$.Parameters.P_D_CTRL[{0}].Value", "$.Parameters.P_D_DIM[{0}].Value", "$.Parameters.P_D_PULSE[{0}].Value", "$.Parameters.P_D_SIGNAL[{0}].Value"),
+                    new DependencyAttribute(typeof(P_D_FCTN_PostEditAction), Placeholder.Index, "$.Parameters.P_D_ACTV[{0}].Value", "$.Parameters.P_D_COMMA[{0}].Value", "$.Parameters.P_D_CTRL[{0}].Value", "$.Parameters.P_D_DIM[{0}].Value", "$.Parameters.P_D_PULSE[{0}].Value", "$.Parameters.P_D_SIGNAL[{0}].Value"),
                     new DependencyAttribute(typeof(P_D_FCTN_ChoiceVisibility), "$.Parameters.P_OPT_FB", "$.Parameters.P_OPT_SLT5"),
                     new ConstraintAttribute(typeof(P_D_FCTN_Check), "$.Parameters.P_OPT_FB", "$.Parameters.P_OPT_SLT5"),
                 };
@@ -168,7 +168,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
                 return new DataObjectDecoratorAttributeBase[] 
                 {
                     new DependencyAttribute(typeof(IsLockedParameter)) ,
-                    new CommunicationConfigCDIReadWriteAttribute(25, 15, new object[]{CStringPlaceholders.PLC_INDEX}),
+                    new CommunicationConfigCDIReadWriteAttribute(25, 15, new object[]{Placeholder.Index}),
                     new ConstantEDDVariableClassAttribute(VariableClass.Initial),
                     new ConstantU8DefaultAttribute((byte)0),
                     new DynamicEDDEnumeratedListAttribute(typeof(EN_ChangeGroup_List)),
@@ -176,7 +176,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
                     new ConstantHelpAttribute("DeviceModelResources", "1983", "07cda167-b2dd-41de-badd-20455fa11e9c", "Wählen Sie aus, welche Gruppe beim Flankenwechsel Low->High angezeigt werden soll. Alternativ kann auch die nächste aktive Gruppe angezeigt werden.", "1983"),
                     new ConstantLabelAttribute("DeviceModelResources", "1799", "ed4567f9-563d-49f1-a5e5-97fd786fc024", "Gruppe", "1799"),
                     new EvvavexUserLevelValidityAttribute(32959, "$.Parameters.P_FCACTLEV"),
-                    new DependencyAttribute(typeof(P_D_GROUP_Visibility), CStringPlaceholders.SIGN_INDEX, "$.Parameters.P_D_CTRL[{0}].Value", "$.Parameters.P_D_SIGNAL[{0}].Value"),
+                    new DependencyAttribute(typeof(P_D_GROUP_Visibility), Placeholder.Index, "$.Parameters.P_D_CTRL[{0}].Value", "$.Parameters.P_D_SIGNAL[{0}].Value"),
                     new DependencyAttribute(typeof(P_D_GROUP_ChoiceVisibility)),
                     new DependencyAttribute(typeof(P_D_GROUP_ChoiceText), "$.Parameters.P_GP_NAME[0].Value", "$.Parameters.P_GP_NAME[1].Value", "$.Parameters.P_GP_NAME[2].Value", "$.Parameters.P_GP_NAME[3].Value", "$.Parameters.P_GP_NAME[4].Value", "$.Parameters.P_GP_NAME[5].Value", "$.Parameters.P_GP_NAME[6].Value", "$.Parameters.P_GP_NAME[7].Value", "$.Parameters.P_GP_NAME[8].Value", "$.Parameters.P_GP_NAME[9].Value"),
                 };
@@ -208,7 +208,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
                 return new DataObjectDecoratorAttributeBase[] 
                 {
                     new DependencyAttribute(typeof(IsLockedParameter)) ,
-                    new CommunicationConfigCDIReadWriteAttribute(25, 7, new object[]{CStringPlaceholders.PLC_INDEX}),
+                    new CommunicationConfigCDIReadWriteAttribute(25, 7, new object[]{Placeholder.Index}),
                     new ConstantEDDVariableClassAttribute(VariableClass.Initial),
                     new EDDStringSizeAttribute(6),
                     new ConstantStringDefaultAttribute("on"),
@@ -217,7 +217,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
                     new ConstantHelpAttribute("DeviceModelResources", "1520", "d266063e-0911-4c11-96ec-d3da075b8f50", "Beschreibung des Zustands, wenn der Digitaleingang aktiviert ist. Dieser Text wird in der Anzeige eingeblendet bzw. gespeichert.", "1520"),
                     new ConstantLabelAttribute("DeviceModelResources", "853", "550b662b-6524-4c59-bb77-9a205d1bc38e", "Bezeichnung `H`", "853"),
                     new EvvavexUserLevelValidityAttribute(32959, "$.Parameters.P_FCACTLEV"),
-                    new DependencyAttribute(typeof(P_D_RELAY_Visibility), CStringPlaceholders.SIGN_INDEX, "$.Parameters.P_D_SIGNAL[{0}].Value"),
+                    new DependencyAttribute(typeof(P_D_RELAY_Visibility), Placeholder.Index, "$.Parameters.P_D_SIGNAL[{0}].Value"),
                     new ConstraintAttribute(typeof(P_ENP_TAG_Check)),
                 };
             }
@@ -247,7 +247,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
                 return new DataObjectDecoratorAttributeBase[] 
                 {
                     new DependencyAttribute(typeof(IsLockedParameter)) ,
-                    new CommunicationConfigCDIReadWriteAttribute(25, 11, new object[]{CStringPlaceholders.PLC_INDEX}),
+                    new CommunicationConfigCDIReadWriteAttribute(25, 11, new object[]{Placeholder.Index}),
                     new ConstantEDDVariableClassAttribute(VariableClass.Initial),
                     new EDDStringSizeAttribute(22),
                     new ConstantStringDefaultAttribute(""),
@@ -256,7 +256,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
                     new ConstantHelpAttribute("DeviceModelResources", "1525", "0dac7a6e-df48-4b61-b7c5-1c47669a0251", "Beschreibung bei Zustandsänderung von High auf Low. Meldetext wird gespeichert (z.B. Stopp Befüllung).", "1525"),
                     new ConstantLabelAttribute("DeviceModelResources", "858", "7d3a37c1-ea1a-444c-b528-842c003799f7", "Meldetext H->L", "858"),
                     new EvvavexUserLevelValidityAttribute(32959, "$.Parameters.P_FCACTLEV"),
-                    new DependencyAttribute(typeof(P_D_LH_Visibility), CStringPlaceholders.SIGN_INDEX, "$.Parameters.P_D_SHWMSG[{0}].Value", "$.Parameters.P_D_SIGNAL[{0}].Value", "$.Parameters.P_D_STORE[{0}].Value"),
+                    new DependencyAttribute(typeof(P_D_LH_Visibility), Placeholder.Index, "$.Parameters.P_D_SHWMSG[{0}].Value", "$.Parameters.P_D_SIGNAL[{0}].Value", "$.Parameters.P_D_STORE[{0}].Value"),
                 };
             }
 
@@ -284,7 +284,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
                 return new DataObjectDecoratorAttributeBase[] 
                 {
                     new DependencyAttribute(typeof(IsLockedParameter)) ,
-                    new CommunicationConfigCDIReadWriteAttribute(25, 10, new object[]{CStringPlaceholders.PLC_INDEX}),
+                    new CommunicationConfigCDIReadWriteAttribute(25, 10, new object[]{Placeholder.Index}),
                     new ConstantEDDVariableClassAttribute(VariableClass.Initial),
                     new EDDStringSizeAttribute(22),
                     new ConstantStringDefaultAttribute(""),
@@ -293,7 +293,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
                     new ConstantHelpAttribute("DeviceModelResources", "1524", "ece8d8ca-0804-4ee5-8e5d-974976b1ef43", "Beschreibung bei Zustandsänderung von Low auf High. Meldetext wird gespeichert (z.B. Start Befüllung).", "1524"),
                     new ConstantLabelAttribute("DeviceModelResources", "857", "1bdc48d3-d989-44ea-8108-f36d5ce54d73", "Meldetext L->H", "857"),
                     new EvvavexUserLevelValidityAttribute(32959, "$.Parameters.P_FCACTLEV"),
-                    new DependencyAttribute(typeof(P_D_LH_Visibility), CStringPlaceholders.SIGN_INDEX, "$.Parameters.P_D_SHWMSG[{0}].Value", "$.Parameters.P_D_SIGNAL[{0}].Value", "$.Parameters.P_D_STORE[{0}].Value"),
+                    new DependencyAttribute(typeof(P_D_LH_Visibility), Placeholder.Index, "$.Parameters.P_D_SHWMSG[{0}].Value", "$.Parameters.P_D_SIGNAL[{0}].Value", "$.Parameters.P_D_STORE[{0}].Value"),
                 };
             }
 
