@@ -47,6 +47,21 @@ namespace IXRORO.DevXPress.XtraTreeList
 
     public delegate void CustomDrawNodeCellEventHandler(object sender, CustomDrawNodeCellEventArgs e);
 
+    public class NodeClickEventArgs : EventArgs
+    {
+        public NodeClickEventArgs(TreeListNode node, Point point)
+        {
+            Node = node;
+            Point = point;
+        }
+
+        public TreeListNode Node { get; }
+
+        public Point Point { get; }
+    }
+
+    public delegate void NodeClickEventHandler(object sender, NodeClickEventArgs e);
+
     public class TreeListHitInfo
     {
         public TreeListHitInfo(TreeListNode node)
