@@ -37,10 +37,10 @@ namespace PelnoLor.EnvelopeCurve.GUI.Common
 			var kind = string.Empty;
 			switch (logicalExpr)
 			{
-				case BoExpressionLogicalKind.AND:
+				case BoExpressionLogicalKind.And:
 					kind = "AND";
 					break;
-				case BoExpressionLogicalKind.OR:
+				case BoExpressionLogicalKind.Or:
 					kind = "OR";
 					break;
 			}
@@ -52,27 +52,27 @@ namespace PelnoLor.EnvelopeCurve.GUI.Common
 			var kind = string.Empty;
 			switch (relationalExpr)
 			{
-				case BoExpressionRelationalKind.EQUAL:
+				case BoExpressionRelationalKind.Equal:
 					kind = "==";
 					break;
 
-				case BoExpressionRelationalKind.NOT_EQUAL:
+				case BoExpressionRelationalKind.Unequal:
 					kind = "!=";
 					break;
 
-				case BoExpressionRelationalKind.LESS_THAN:
+				case BoExpressionRelationalKind.Less:
 					kind = "<";
 					break;
 
-				case BoExpressionRelationalKind.LESS_THAN_OR_EQUAL:
+				case BoExpressionRelationalKind.LessEqual:
 					kind = "<=";
 					break;
 
-				case BoExpressionRelationalKind.GREATER_THAN:
+				case BoExpressionRelationalKind.Greater:
 					kind = ">";
 					break;
 
-				case BoExpressionRelationalKind.GREATER_THAN_OR_EQUAL:
+				case BoExpressionRelationalKind.GreaterEqual:
 					kind = ">=";
 					break;
 			}
@@ -190,22 +190,22 @@ namespace PelnoLor.EnvelopeCurve.GUI.Common
 			switch (relationExpr)
 			{
 				case "==":
-					return BoExpressionRelationalKind.EQUAL;
+					return BoExpressionRelationalKind.Equal;
 
 				case "!=":
-					return BoExpressionRelationalKind.NOT_EQUAL;
+					return BoExpressionRelationalKind.Unequal;
 
 				case "<":
-					return BoExpressionRelationalKind.LESS_THAN;
+					return BoExpressionRelationalKind.Less;
 
 				case "<=":
-					return BoExpressionRelationalKind.LESS_THAN_OR_EQUAL;
+					return BoExpressionRelationalKind.LessEqual;
 
 				case ">":
-					return BoExpressionRelationalKind.GREATER_THAN;
+					return BoExpressionRelationalKind.Greater;
 
 				case ">=":
-					return BoExpressionRelationalKind.GREATER_THAN_OR_EQUAL;
+					return BoExpressionRelationalKind.GreaterEqual;
 			}
 			throw new ArgumentException("Expression relation '" + relationExpr + "' is not defined");
 		}
