@@ -1,8 +1,6 @@
 using System;
 using System.Reflection;
-using BrinoLin.Infrastructure.Domain;
 using BrinoLin.Infrastructure.Exceptions;
-using BrinoLin.Infrastructure.ExecutionContext;
 using BrinoLin.Infrastructure.Logging;
 using BrinoLin.Infrastructure.AsynchronousExecution;
 using BrinoLin.Infrastructure.AsynchronousExecution.Implementation;
@@ -14,8 +12,6 @@ using PelnoLor.CommAdapter.Base.Helper;
 using PelnoLor.DataTypes;
 using PelnoLor.DataTypes.Enumerations;
 using PelnoLor.DataTypes.Implementations;
-using BrinoLin.Extension.EmbeddedEDD.Execution.Annotations;
-using CoroutineSequenceDiagnosticAttribute = BrinoLin.Infrastructure.AsynchronousExecution.CoRoutine.Diagnostic.SequenceDiagnosticAttribute;
 using ErrorClassCodes = BrinoLin.Extension.Services.Implementation.Application.Communication.TransactionManagementService.FF.FmsServiceErrorResponse.ErrorClassCodes;
 
 namespace PelnoLor.CommAdapter.FF.Decorators
@@ -43,11 +39,7 @@ namespace PelnoLor.CommAdapter.FF.Decorators
         /// Runs in two steps: position 0 sends the configuration write holding the read offset,
         /// position 1 checks the answer and starts the frame read. Any later position throws.
         /// </summary>
-        [CoroutineSequenceDiagnostic(
-            SynchronizationType=SequenceSynchronizationType.NotRequired,
-            SequenceImplementationFound=SequenceImplementationFound.ByConvention
-        )]
-        [Sequence_CfgReadData]
+        [Sequence()]
         protected void Sequence_CfgReadData(SequenceContext context, ushort readDataDeviceOffset)
         {
             byte[] responseData;
@@ -113,11 +105,7 @@ namespace PelnoLor.CommAdapter.FF.Decorators
         /// offset against the stream length; position 1 stores the frame and returns success so the
         /// read loop continues.
         /// </summary>
-        [CoroutineSequenceDiagnostic(
-            SynchronizationType=SequenceSynchronizationType.NotRequired,
-            SequenceImplementationFound=SequenceImplementationFound.ByConvention
-        )]
-        [Sequence_ReadData]
+        [Sequence()]
         protected void Sequence_ReadData(SequenceContext context, ushort readDataDeviceOffset)
         {
             byte[] responseData;
@@ -191,11 +179,7 @@ namespace PelnoLor.CommAdapter.FF.Decorators
         /// the machine in SMCRequestError with success, so the final outcome is decided by Result
         /// and ResponseData.Error, not by the result passed in.
         /// </summary>
-        [CoroutineSequenceDiagnostic(
-            SynchronizationType=SequenceSynchronizationType.NotRequired,
-            SequenceImplementationFound=SequenceImplementationFound.ByConvention
-        )]
-        [Sequence_EndOfTransfer]
+        [Sequence()]
         protected void Sequence_EndOfTransfer(SequenceContext context)
         {
             byte[] responseData;

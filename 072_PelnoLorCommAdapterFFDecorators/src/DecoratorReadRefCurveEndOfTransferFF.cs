@@ -11,11 +11,9 @@ using BrinoLin.Infrastructure.AsynchronousExecution;
 
 using BrinoLin.Infrastructure.AsynchronousExecution.Implementation;
 
-using BrinoLin.Frameworks.DeviceApplicationModules.BasicModules;
 
 using BrinoLin.Extension.Services.Implementation.Application.Communication.TransactionManagementService.FF;
 
-using BrinoLin.Extension.Services.Core.Application.Communication.TransactionManagementService.FF.Objects.Transactions;
 
 
 

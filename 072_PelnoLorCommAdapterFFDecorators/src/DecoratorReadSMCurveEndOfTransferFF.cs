@@ -1,7 +1,6 @@
 using System;
 using BrinoLin.Infrastructure.AsynchronousExecution;
 using BrinoLin.Infrastructure.AsynchronousExecution.Implementation;
-using BrinoLin.Extension.Services.Implementation.Application.Communication;
 using PelnoLor.CommAdapter.Base.Helper;
 using PelnoLor.CommAdapter.Base.Environment;
 using PelnoLor.CommAdapter.Base.Enumerations;

@@ -3,15 +3,12 @@ using System.Reflection;
 using BrinoLin.Infrastructure.AsynchronousExecution;
 using BrinoLin.Infrastructure.AsynchronousExecution.Implementation;
 using PelnoLor.CommAdapter.Base.Decorators;
-using PelnoLor.CommAdapter.Base.Decorators.Interfaces;
 using PelnoLor.CommAdapter.Base.Enumerations;
 using PelnoLor.CommAdapter.Base.Helper;
 using PelnoLor.DataTypes.Implementations;
 using PelnoLor.DataTypes.Enumerations;
 using BrinoLin.Infrastructure.Logging;
 using PelnoLor.CommAdapter.Base.Environment;
-using PelnoLor.CommAdapter.FF.DE_FF;
-using BrinoLin.Services.DataExchange;
 
 namespace PelnoLor.CommAdapter.FF.Decorators
 {

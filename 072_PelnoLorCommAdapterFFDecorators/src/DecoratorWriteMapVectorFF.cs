@@ -5,7 +5,6 @@ using System.Reflection;
 
 using BrinoLin.Infrastructure.AsynchronousExecution;
 using BrinoLin.Infrastructure.AsynchronousExecution.Implementation;
-using BrinoLin.Infrastructure.AsynchronousExecution.CoRoutine.Diagnostic;
 using BrinoLin.Extension.Services.Implementation.Application.Communication.TransactionManagementService.FF;
 
 using PelnoLor.CommAdapter.Base.Enumerations;
