@@ -7,7 +7,7 @@ using IXRORO.DevXPress.XtraTreeList.Columns;
 using IXRORO.DevXPress.XtraTreeList.Nodes;
 using IXRORO.DevXPress.Utils.XtraEditors.Controls;
 using IXRORO.DevXPress.XtraEditors;
-using IXRORO.DevXPress.Utils.XtraEditors.Controls;
+using IXRORO.DevXPress.XtraEditors.Controls;
 using IXRORO.Common;
 
 namespace PelnoLor.BaseLib.GUI.CompositeControls.PresentationLayer

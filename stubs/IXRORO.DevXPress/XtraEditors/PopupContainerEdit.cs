@@ -28,6 +28,7 @@ namespace IXRORO.DevXPress.XtraEditors
             {
                 dropDown = new ToolStripDropDown { Padding = Padding.Empty };
                 dropDown.Items.Add(new ToolStripControlHost(popup) { Margin = Padding.Empty, AutoSize = false, Size = popup.Size });
+                dropDown.Closed += (s, e) => QueryResultValue?.Invoke(this, new Controls.QueryResultValueEventArgs());
             }
             dropDown.Show(this, 0, Height);
         }
@@ -36,6 +37,12 @@ namespace IXRORO.DevXPress.XtraEditors
         {
             dropDown?.Close();
         }
+
+        /// <summary>Raised when the popup closes, for the value the editor takes from it.</summary>
+        public event Controls.QueryResultValueEventHandler QueryResultValue;
+
+        /// <summary>The title of the editor's tool tip.</summary>
+        public string ToolTipTitle { get; set; }
 
         protected override RepositoryItem CreateRepositoryItem()
         {

@@ -130,7 +130,16 @@ namespace IXRORO.DevXPress.XtraTreeList
 
         public TreeListHitInfo CalcHitInfo(Point point)
         {
-            return new TreeListHitInfo(GetNodeAt(point) as TreeListNode);
+            TreeViewHitTestInfo hit = HitTest(point);
+            TreeListHitInfo info = new TreeListHitInfo(GetNodeAt(point) as TreeListNode);
+            switch (hit.Location)
+            {
+                case TreeViewHitTestLocations.StateImage: info.HitInfoType = HitInfoType.StateImage; break;
+                case TreeViewHitTestLocations.Image: info.HitInfoType = HitInfoType.SelectImage; break;
+                case TreeViewHitTestLocations.PlusMinus: info.HitInfoType = HitInfoType.Button; break;
+                case TreeViewHitTestLocations.Label: info.HitInfoType = HitInfoType.Cell; break;
+            }
+            return info;
         }
 
         public void BeginInit()
@@ -177,6 +186,26 @@ namespace IXRORO.DevXPress.XtraTreeList
                 e.DrawDefault = args.CellText == node.Text;
                 if (!e.DrawDefault) { TextRenderer.DrawText(e.Graphics, args.CellText, Font, e.Bounds, node.ForeColor.IsEmpty ? ForeColor : node.ForeColor); }
             }
+        }
+    
+        /// <summary>The field whose value is a node's image index.</summary>
+        public string ImageIndexFieldName { get; set; }
+
+        /// <summary>The images of the nodes: the tree view's image list.</summary>
+        public ImageList SelectImageList
+        {
+            get { return ImageList; }
+            set { ImageList = value; }
+        }
+
+        /// <summary>Moves the node to the index among its siblings.</summary>
+        public void SetNodeIndex(TreeListNode node, int index)
+        {
+            TreeNodeCollection siblings = node.Parent != null ? node.Parent.Nodes : base.Nodes;
+            bool selected = SelectedNode == node;
+            siblings.Remove(node);
+            siblings.Insert(Math.Max(0, Math.Min(index, siblings.Count)), node);
+            if (selected) { SelectedNode = node; }
         }
     }
 }

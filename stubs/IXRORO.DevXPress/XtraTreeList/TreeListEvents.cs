@@ -55,6 +55,18 @@ namespace IXRORO.DevXPress.XtraTreeList
         }
 
         public TreeListNode Node { get; }
+
+        /// <summary>The part of the tree list at the point.</summary>
+        public HitInfoType HitInfoType { get; set; } = HitInfoType.None;
+    }
+
+    public enum HitInfoType
+    {
+        None,
+        Cell,
+        StateImage,
+        SelectImage,
+        Button
     }
 
     public enum LineStyle

@@ -31,5 +31,7 @@ namespace IXRORO.DevXPress.XtraTreeList
         public bool ShowRoot { get; set; } = true;
 
         public bool ShowVertLines { get; set; } = true;
+
+        public bool AutoWidth { get; set; } = true;
     }
 }

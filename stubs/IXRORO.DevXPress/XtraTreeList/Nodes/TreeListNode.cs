@@ -45,6 +45,7 @@ namespace IXRORO.DevXPress.XtraTreeList.Nodes
         public bool Selected
         {
             get { return IsSelected; }
+            set { if (TreeView != null) { TreeView.SelectedNode = value ? this : (IsSelected ? null : TreeView.SelectedNode); } }
         }
 
         /// <summary>A hidden node keeps its place and values; the tree view draws it greyed.</summary>
@@ -87,6 +88,35 @@ namespace IXRORO.DevXPress.XtraTreeList.Nodes
         {
             object value = GetValue(column);
             Text = value == null ? string.Empty : value.ToString();
+        }
+    
+        /// <summary>Whether the node shows its expand button: a tree view shows it while the node has child nodes.</summary>
+        public bool HasChildren { get; set; }
+
+        public void SetValue(int columnIndex, object value)
+        {
+            TreeList owner = TreeList;
+            if (owner != null && columnIndex >= 0 && columnIndex < owner.Columns.Count) { SetValue(owner.Columns[columnIndex], value); }
+        }
+
+        public object GetValue(string fieldName)
+        {
+            return GetValue(ColumnOf(fieldName));
+        }
+
+        public void SetValue(string fieldName, object value)
+        {
+            SetValue(ColumnOf(fieldName), value);
+        }
+
+        private TreeListColumn ColumnOf(string fieldName)
+        {
+            if (TreeList == null) { return null; }
+            foreach (TreeListColumn column in TreeList.Columns)
+            {
+                if (column.FieldName == fieldName) { return column; }
+            }
+            return null;
         }
     }
 }
