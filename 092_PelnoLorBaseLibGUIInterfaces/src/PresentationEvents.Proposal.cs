@@ -422,6 +422,9 @@ namespace PelnoLor.BaseLib.GUI.Core.Interfaces
 namespace PelnoLor.BaseLib.GUI.PresentationModel.Interfaces
 {
     using BrinoLin.Services.Application.DataAccess;
+    using DataAccessService = BrinoLin.Services.Application.DataAccess.DataAccessService;
+    using FunctionExecutionService = BrinoLin.Services.Application.UserInteraction.FunctionExecutionService;
+    using MessagingService = BrinoLin.Services.Application.UserInteraction.MessagingService;
     using BrinoLin.Services.Application.UserInteraction;
     using IXRORO.Common.Configuration.Interface;
 
@@ -567,6 +570,7 @@ namespace PelnoLor.BaseLib.GUI.PresentationModel.Interfaces
 namespace PelnoLor.BaseLib.GUI.Interfaces.PresentationModel
 {
     using BrinoLin.Services.Application.DataAccess;
+    using DataAccessService = BrinoLin.Services.Application.DataAccess.DataAccessService;
     using IXRORO.Common.Configuration.Interface;
 
     using BrinoLin.Extension.DataTypes;

@@ -1,0 +1,16 @@
+namespace PelnoLor.BaseLib.GBO.Interfaces
+{
+    /// <summary>
+    /// The instance specific configuration of a module: the paths and extensions of its data files.
+    /// </summary>
+    public interface ISupportConfiguration
+    {
+        string EnvelopeCurveFilePath { get; set; }
+
+        string IdealEchoCurveFilePath { get; set; }
+
+        string ExportFileExtension { get; }
+
+        string CurvesFileExtension { get; }
+    }
+}
