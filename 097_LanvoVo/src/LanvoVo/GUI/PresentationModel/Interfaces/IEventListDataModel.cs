@@ -1,5 +1,6 @@
 namespace LanvoVo.GUI.PresentationModel.Interfaces
 {
+    using PelnoLor.BaseLib.GUI.Interfaces.PresentationModel;
     using PelnoLor.BaseLib.GUI.PresentationModel.Interfaces;
     using PelnoLor.DataTypes;
     using PelnoLor.DataTypes.EL;
