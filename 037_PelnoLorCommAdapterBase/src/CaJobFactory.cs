@@ -237,7 +237,7 @@ namespace PelnoLor.CommAdapter.Base
       Type endOfTransferTypeLocal = null;
       if (requestData.Count > 0)
       {
-        endOfTransferTypeLocal = requestData.Current.GetType();
+        endOfTransferTypeLocal = requestData[0].GetType();
         if (requestData.Count > 1)
         {
           foreach (Implementations.CaBinaryTransferPropertySet item in requestData)

@@ -12,6 +12,7 @@ using BrinoLin.Services.Application.Communication.TransactionManagementService;
 using BrinoLin.Services.Application.DataAccess;
 using BrinoLin.Services.Application.DataAccess.DataAccessService;
 using BrinoLin.Services.Implementation.Clients.Application.DataAccess.DataAccessService;
+using BrinoLin.Services.Implementation.ServiceData.Application.Communication.TransactionManagementService.HART;
 using BrinoLin.Services.Implementation.ServiceData.Application.Communication.TransactionManagementService.PROFIBUS;
 using FieldDevices.Tests.Gateway;
 using PelnoLor.CommAdapter.Base;
@@ -49,7 +50,7 @@ namespace FieldDevices.Tests.CommAdapter
                 { "hbInputSelectorOffValue", (ushort)0 }, { "sWOptionActivated", true },
                 { "paramHBMaxTrendEntries", "HB.MaxTrendEntries" }, { "paramHBInputSelector1", "HB.Selector1" }, { "paramHBInputSelector2", "HB.Selector2" },
                 { "paramHBInputSelector3", "HB.Selector3" }, { "paramHBInputSelector4", "HB.Selector4" }, { "paramSWOptionEnabledOverview", "SW.Options" },
-                { "paramUserRole", "User.Role" }, { "paramHBOperationHours", "HB.OperationHours" },
+                { "paramUserRole", "User.Role" }, { "paramHBOperationHours", "HB.OperationHours" }, { "paramHBTrendInterval", "HB.TrendInterval" },
                 { "paramSPVFilterOptions", "SPV.FilterOptions" }, { "paramSPVOperationHours", "SPV.OperationHours" }, { "paramSPVOperationHoursSinceReset", "SPV.SinceReset" },
             };
             for (int i = 0; i < pairs.Length; i += 2) arguments[pairs[i]] = pairs[i + 1];
@@ -61,14 +62,14 @@ namespace FieldDevices.Tests.CommAdapter
         {
             { "HB.MaxTrendEntries", "4" }, { "HB.Selector1", "1" }, { "HB.Selector2", "2" }, { "HB.Selector3", "0" }, { "HB.Selector4", "0" },
             { "SW.Options", "0" }, { "User.Role", "0" }, { "HB.OperationHours", "3600" },
-            { "SPV.FilterOptions", "0" }, { "SPV.OperationHours", "100" }, { "SPV.SinceReset", "50" },
+            { "SPV.FilterOptions", "0" }, { "SPV.OperationHours", "100" }, { "SPV.SinceReset", "50" }, { "HB.StorageTime", "7200" }, { "HB.TrendInterval", "10" },
         };
 
         /// <summary>
         /// Runs a trend and event list read as the factory creates it; the device answers each bus
         /// transaction through the given function, in the response array of its bus adapter.
         /// </summary>
-        private static CaJob Run(CaJobFactory factory, Hashtable arguments, Func<TransactionRequestBase, TransactionResponseBase[]> device, Action<CaJob> created = null)
+        private static CaJob Run(CaJobFactory factory, Hashtable arguments, Func<TransactionRequestBase, TransactionResponseBase[]> device, Action<CaJob> created = null, bool events = true)
         {
             var handle = new ConnectionHandle("device", 1);
             var connection = new GatewayTests.Recorder<ITransactionManagementServer>();
@@ -95,9 +96,9 @@ namespace FieldDevices.Tests.CommAdapter
 
             var request = new CaBinaryTransferRequestDataRead { Arguments = arguments, Parameters = new[] {
                 "paramHBMaxTrendEntries", "paramHBInputSelector1", "paramHBInputSelector2", "paramHBInputSelector3", "paramHBInputSelector4",
-                "paramSWOptionEnabledOverview", "paramUserRole", "paramHBOperationHours" } };
+                "paramSWOptionEnabledOverview", "paramUserRole", "paramHBOperationHours", "paramHBTrendInterval" } };
             ((CaBinaryTransferRequestData)request).Add(new CaBinaryTransferPropertySetHistoRom());
-            ((CaBinaryTransferRequestData)request).Add(new CaBinaryTransferPropertySetHistoROMEvents());
+            if (events) ((CaBinaryTransferRequestData)request).Add(new CaBinaryTransferPropertySetHistoROMEvents());
 
             var job = (CaJob)factory.CreateJob(new CaJobRequestData(environment, 1, Guid.NewGuid(), request));
             created?.Invoke(job);
@@ -188,6 +189,47 @@ namespace FieldDevices.Tests.CommAdapter
             Assert.Equal(1, blocks);
             Assert.Null(job.ResponseData.OfType<CaBinaryTransferResultDataHistoRom>().Single().HistoRomData.Channel1Data);
             Assert.Empty(job.ResponseData.OfType<CaBinaryTransferResultDataEventList>());
+        }
+
+        [Fact]
+        public void HartTrendIsReadInBlocksThroughAnOpenedPortAndReassembledIntoItsChannels()
+        {
+            // HART commands: 1 prepare, 2 status, 3 open/close (function codes 1 open, 2 close), 4 block read.
+            var arguments = Arguments("prepareCommand", (byte)1, "statusCommand", (byte)2, "openCloseCommand", (byte)3, "transferCommand", (byte)4,
+                "openFunctionCodeRequest", (byte)1, "closeFunctionCodeRequest", (byte)2,
+                "afterPrepareHBTrendStorageTime", "HB.StorageTime", "afterPrepareHBOperationHours", "HB.OperationHours");
+            int blocks = 0, opened = 0, closed = 0;
+            CaJob job = Run(new PelnoLor.CommAdapter.HART.CaJobFactoryHART(), arguments, sent =>
+            {
+                var request = (HartTransactionRequest)sent;
+                byte[] written = request.CommunicationData, answer;
+                switch (request.CommandNumber)
+                {
+                    case 1: answer = Prepared(written); break;
+                    case 2: answer = Ready(written[0]); break;
+                    case 3:
+                        if (written[1] == 1) opened++; else closed++;
+                        answer = written.Concat(new byte[written[1] == 1 ? 2 : 0]).ToArray();
+                        break;
+                    default:
+                        blocks++;
+                        byte[] block = Trend.Skip(written[5] << 8 | written[6]).Take(6).ToArray();
+                        answer = written.Take(7).ToArray();
+                        answer[2] = (byte)block.Length;
+                        answer = answer.Concat(block).ToArray();
+                        break;
+                }
+                return new[] { new HartTransactionResponse(request.CommandNumber, HartTransactionResponse.eStatusType.CommandResponse, 0, 0, answer) };
+            }, events: false);
+
+            Assert.Equal(CaResult.Success, job.Result);
+            var trend = job.ResponseData.OfType<CaBinaryTransferResultDataHistoRom>().Single().HistoRomData;
+            Assert.Equal(new[] { 2.5f, 1.5f }, trend.Channel1Data);
+            Assert.Equal(new[] { 4.5f, 3.5f }, trend.Channel2Data);
+            Assert.Equal(7200u, trend.TrendStorageTimeInSeconds);
+            Assert.Equal(3, blocks);
+            Assert.Equal(1, opened);
+            Assert.Equal(1, closed);
         }
 
         [Fact]
