@@ -69,7 +69,7 @@ namespace FieldDevices.Tests.CommAdapter
         /// Runs a trend and event list read as the factory creates it; the device answers each bus
         /// transaction through the given function, in the response array of its bus adapter.
         /// </summary>
-        private static CaJob Run(CaJobFactory factory, Hashtable arguments, Func<TransactionRequestBase, TransactionResponseBase[]> device, Action<CaJob> created = null, bool events = true)
+        private static CaJob Run(CaJobFactory factory, Hashtable arguments, Func<TransactionRequestBase, TransactionResponseBase[]> device, Action<CaJob> created = null)
         {
             var handle = new ConnectionHandle("device", 1);
             var connection = new GatewayTests.Recorder<ITransactionManagementServer>();
@@ -98,7 +98,7 @@ namespace FieldDevices.Tests.CommAdapter
                 "paramHBMaxTrendEntries", "paramHBInputSelector1", "paramHBInputSelector2", "paramHBInputSelector3", "paramHBInputSelector4",
                 "paramSWOptionEnabledOverview", "paramUserRole", "paramHBOperationHours", "paramHBTrendInterval" } };
             ((CaBinaryTransferRequestData)request).Add(new CaBinaryTransferPropertySetHistoRom());
-            if (events) ((CaBinaryTransferRequestData)request).Add(new CaBinaryTransferPropertySetHistoROMEvents());
+            ((CaBinaryTransferRequestData)request).Add(new CaBinaryTransferPropertySetHistoROMEvents());
 
             var job = (CaJob)factory.CreateJob(new CaJobRequestData(environment, 1, Guid.NewGuid(), request));
             created?.Invoke(job);
@@ -194,9 +194,10 @@ namespace FieldDevices.Tests.CommAdapter
         [Fact]
         public void HartTrendIsReadInBlocksThroughAnOpenedPortAndReassembledIntoItsChannels()
         {
-            // HART commands: 1 prepare, 2 status, 3 open/close (function codes 1 open, 2 close), 4 block read.
+            // HART commands: 1 prepare, 2 status, 3 open/close (function codes 1 open, 2 close), 4 block read;
+            // the trend and the event list each open and close the port.
             var arguments = Arguments("prepareCommand", (byte)1, "statusCommand", (byte)2, "openCloseCommand", (byte)3, "transferCommand", (byte)4,
-                "openFunctionCodeRequest", (byte)1, "closeFunctionCodeRequest", (byte)2,
+                "openFunctionCodeRequest", (byte)1, "closeFunctionCodeRequest", (byte)2, "TransactionIdEndOfTransfer", (byte)0x8E, "openFunctionCodeResponse", (byte)1, "closeFunctionCodeResponse", (byte)2,
                 "afterPrepareHBTrendStorageTime", "HB.StorageTime", "afterPrepareHBOperationHours", "HB.OperationHours");
             int blocks = 0, opened = 0, closed = 0;
             CaJob job = Run(new PelnoLor.CommAdapter.HART.CaJobFactoryHART(), arguments, sent =>
@@ -209,7 +210,7 @@ namespace FieldDevices.Tests.CommAdapter
                     case 2: answer = Ready(written[0]); break;
                     case 3:
                         if (written[1] == 1) opened++; else closed++;
-                        answer = written.Concat(new byte[written[1] == 1 ? 2 : 0]).ToArray();
+                        answer = written.Concat(new byte[7]).Take(7).ToArray();
                         break;
                     default:
                         blocks++;
@@ -220,16 +221,12 @@ namespace FieldDevices.Tests.CommAdapter
                         break;
                 }
                 return new[] { new HartTransactionResponse(request.CommandNumber, HartTransactionResponse.eStatusType.CommandResponse, 0, 0, answer) };
-            }, events: false);
+            });
 
-            Assert.Equal(CaResult.Success, job.Result);
-            var trend = job.ResponseData.OfType<CaBinaryTransferResultDataHistoRom>().Single().HistoRomData;
-            Assert.Equal(new[] { 2.5f, 1.5f }, trend.Channel1Data);
-            Assert.Equal(new[] { 4.5f, 3.5f }, trend.Channel2Data);
-            Assert.Equal(7200u, trend.TrendStorageTimeInSeconds);
+            AssertTrendReassembled(job);
             Assert.Equal(3, blocks);
-            Assert.Equal(1, opened);
-            Assert.Equal(1, closed);
+            Assert.Equal(2, opened);
+            Assert.Equal(2, closed);
         }
 
         [Fact]

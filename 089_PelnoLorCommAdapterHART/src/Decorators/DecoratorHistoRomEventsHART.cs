@@ -49,23 +49,23 @@ namespace PelnoLor.CommAdapter.HART.Decorators
             // Abort.
             if (Status == CaStatus.Aborting)
             {
-                state = SMCurveState.StatusState;
+                state = SMCurveState.CLOSEPORT;
                 Execute(SMCurveStateResult.Busy);
             }
             else if (sensorModuleResult == SMCurveStateResult.Failure)
             {
-                state = SMCurveState.StatusState;
+                state = SMCurveState.CLOSEPORT;
                 Execute(SMCurveStateResult.Failure);
             }
             else if (sensorModuleResult == SMCurveStateResult.NotYetFinished)
             {
-                state = SMCurveState.StatusState;
+                state = SMCurveState.CLOSEPORT;
                 Execute(SMCurveStateResult.Failure);
             }
             else if (!IsDataReadComplete())
             {
                 // Achtung falscher state          
-                state = SMCurveState.ReadDataState;
+                state = SMCurveState.READDATA;
                 // The next device offset is the raw offset plus the extension offset. For example,
                 // with _readDataDeviceOffsetRaw 0 and _readDataDeviceOffsetRawExtension 230, the
                 // next request asks for offset 230.
@@ -73,7 +73,7 @@ namespace PelnoLor.CommAdapter.HART.Decorators
             }
             else
             {
-                state = SMCurveState.StatusState;
+                state = SMCurveState.CLOSEPORT;
                 Execute(SMCurveStateResult.SUCCESS);
             }
         }
@@ -87,32 +87,32 @@ namespace PelnoLor.CommAdapter.HART.Decorators
         {
             if (Status == CaStatus.Aborting)
             {
-                state = SMCurveState.StatusState;
+                state = SMCurveState.CLOSEPORT;
                 Execute(SMCurveStateResult.NotYetFinished);
             }
             else if (sensorModuleResult == SMCurveStateResult.Failure)
             {
-                state = SMCurveState.OpenPortState;
+                state = SMCurveState.OPENPORT;
                 Execute(SMCurveStateResult.Failure);
             }
             else if (sensorModuleResult == SMCurveStateResult.NotYetFinished)
             {
-                state = SMCurveState.PrepareState;
+                state = SMCurveState.PREPARE;
                 Execute(sensorModuleResult);
             }
             else if (sensorModuleResult == SMCurveStateResult.Busy)
             {
-                state = SMCurveState.CommandState;
+                state = SMCurveState.GETSTATUS;
                 Execute(SMCurveStateResult.NotYetFinished);
             }
             else if (EventListData.Count == 0)
             {
-                state = SMCurveState.OpenPortState;
+                state = SMCurveState.OPENPORT;
                 Execute(SMCurveStateResult.Failure);
             }
             else
             {
-                state = SMCurveState.OpenPortState;
+                state = SMCurveState.OPENPORT;
                 Actions();
             }
         }
@@ -124,22 +124,22 @@ namespace PelnoLor.CommAdapter.HART.Decorators
         {
             if (Status == CaStatus.Aborting)
             {
-                state = SMCurveState.StatusState;
+                state = SMCurveState.CLOSEPORT;
                 Execute(SMCurveStateResult.NotYetFinished);
             }
             else if (sensorModuleResult == SMCurveStateResult.Failure)
             {
-                state = SMCurveState.StatusState;
+                state = SMCurveState.CLOSEPORT;
                 Execute(SMCurveStateResult.Busy);
             }
             else if (sensorModuleResult == SMCurveStateResult.Busy)
             {
-                state = SMCurveState.DoneState;
+                state = SMCurveState.END;
                 Execute(sensorModuleResult);
             }
             else
             {
-                state = SMCurveState.GetStatusState;
+                state = SMCurveState.GETSTATUS;
                 GetStatus();
             }
         }
@@ -157,22 +157,22 @@ namespace PelnoLor.CommAdapter.HART.Decorators
         {
             if (Status == CaStatus.Aborting)
             {
-                state = SMCurveState.StatusState;
+                state = SMCurveState.CLOSEPORT;
                 Execute(SMCurveStateResult.Busy);
             }
             else if (sensorModuleResult == SMCurveStateResult.Failure)
             {
-                state = SMCurveState.StatusState;
+                state = SMCurveState.CLOSEPORT;
                 Sequence_OpenPort();
             }
             else if (sensorModuleResult == SMCurveStateResult.Busy)
             {
-                state = SMCurveState.OpenPortState;
+                state = SMCurveState.OPENPORT;
                 Sequence_OpenPort();
             }
             else
             {
-                state = SMCurveState.ReadDataState;
+                state = SMCurveState.READDATA;
                 // Reading always starts at offset 0 after the port has been opened.
                 ReadData((ushort)0);
             }
@@ -389,7 +389,7 @@ namespace PelnoLor.CommAdapter.HART.Decorators
                     (validateCloseCommandResponse_FirstCommand_Acc1[0] != closeCommandRequest[0] &&
                     validateCloseCommandResponse_FirstCommand_Acc1[1] != CaArguments.GetCommand(ResponseData, BinaryTransferRequestDataRead.Arguments, "closeFunctionCodeResponse")) && validateCloseCommandResponse_FirstCommand_Acc1[1] != 0)
                         Logger.WriteError(this, base.ResponseData, "Sequence_ClosePort response data are inconsistent");
-                    state = SMCurveState.ClosePortState;
+                    state = SMCurveState.ENDOFTRANSFER;
                     Execute(SMCurveStateResult.SUCCESS);
                     break;
 
@@ -402,7 +402,7 @@ namespace PelnoLor.CommAdapter.HART.Decorators
                 // machine, so the flow ends instead of retrying the close.
                 default:
                     Logger.WriteError(this, base.ResponseData, "DecoratorHistoRomEventsHART ClosePort response status: {0}.", deviceStatus);
-                    state = SMCurveState.ClosePortState;
+                    state = SMCurveState.ENDOFTRANSFER;
                     Result = CaResult.Error;
                     Execute(SMCurveStateResult.SUCCESS);
                     break;
