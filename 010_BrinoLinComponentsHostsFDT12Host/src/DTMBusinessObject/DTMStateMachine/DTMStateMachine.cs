@@ -2250,6 +2250,8 @@ namespace BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.DTMStateMachine
         protected override void EntryEnvironmentProcessing_new_created()
         {
             Normal = false;
+            // A kept response is re-queued while processing, as in InitNew_Processing.
+            InitNew_Processing = true;
         }
 
        	
@@ -2276,6 +2278,8 @@ namespace BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.DTMStateMachine
         protected override void EntryEnvironmentProcessing_existing_created()
         {
             Normal = false;
+            // A kept response is re-queued while processing, as in InitNew_Processing.
+            InitNew_Processing = true;
         }
 
        	

@@ -66,10 +66,22 @@ namespace BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.DTMStateMachine
             stateEnvironmentProcessing_new_created.Transitions.Add((int)FDTSignals.IDtm.Environment.Response, transition);
 
             transition = new Transition(guardSignalCounter_notNull, null);
-            transition.Actions.Add(actionExceptionFatalError);
+            transition.Actions.Add(actionStoreSignal);
             stateEnvironmentProcessing_new_created.Transitions.Add((int)FDTSignals.IDtm.Environment.Response, transition);
 
+            transition = new Transition(guardEnvironmentResponseSuccess, stateNewEnabled);
+            transition.Actions.Add(actionInternalSignals_ContinueResponse);
+            transition.Actions.Add(actionRemoveSignal);
+            stateEnvironmentProcessing_new_created.Transitions.Add((int)InternalSignals.DTMStatemachine.Processing, transition);
+
+            transition = new Transition(guardEnvironmentResponseFail, statenew_created_normal);
+            transition.Actions.Add(actionInternalSignals_ContinueResponse);
+            transition.Actions.Add(actionRemoveSignal);
+            stateEnvironmentProcessing_new_created.Transitions.Add((int)InternalSignals.DTMStatemachine.Processing, transition);
+
             // Environment of a loaded instance leads straight to configured.
+            // A response that finds a signal of the call still outstanding (the function manager's OnFunctionChanged
+            // to the frame) is kept, as InitNew's is, and judged again as Processing once the counter is back at zero.
             // A lifecycle call waits in its request state until no other signal is outstanding: the stored
             // signal comes back as Processing whenever a response has decremented the counter.
             transition = new Transition(null, stateEnvironment_existing_created);
@@ -94,8 +106,18 @@ namespace BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.DTMStateMachine
             stateEnvironmentProcessing_existing_created.Transitions.Add((int)FDTSignals.IDtm.Environment.Response, transition);
 
             transition = new Transition(guardSignalCounter_notNull, null);
-            transition.Actions.Add(actionExceptionFatalError);
+            transition.Actions.Add(actionStoreSignal);
             stateEnvironmentProcessing_existing_created.Transitions.Add((int)FDTSignals.IDtm.Environment.Response, transition);
+
+            transition = new Transition(guardEnvironmentResponseSuccess, stateConfigured);
+            transition.Actions.Add(actionInternalSignals_ContinueResponse);
+            transition.Actions.Add(actionRemoveSignal);
+            stateEnvironmentProcessing_existing_created.Transitions.Add((int)InternalSignals.DTMStatemachine.Processing, transition);
+
+            transition = new Transition(guardEnvironmentResponseFail, stateexisting_created_normal);
+            transition.Actions.Add(actionInternalSignals_ContinueResponse);
+            transition.Actions.Add(actionRemoveSignal);
+            stateEnvironmentProcessing_existing_created.Transitions.Add((int)InternalSignals.DTMStatemachine.Processing, transition);
 
             // InitNew (IDtm) of a new-enabled instance leads to configured.
             transition = new Transition(null, stateInitNew_new_enabled);
