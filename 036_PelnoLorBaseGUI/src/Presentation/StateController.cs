@@ -119,7 +119,8 @@ namespace PelnoLor.Base.GUI.Presentation
 
 		/// <summary>
 		/// Commands of the screen: those the module accepts reach its enter, select-key, select, grid
-		/// data source, sort and paste hooks.
+		/// data source, sort and paste hooks, and its bar click and check hooks; a bar's init is answered
+		/// with the module's bar repository.
 		/// </summary>
 		protected override void OnPCSWCommandReceiver(object sender, IXRORO.Interface.Data.Arguments.IPCSWEventArgs args)
 		{
@@ -150,6 +151,38 @@ namespace PelnoLor.Base.GUI.Presentation
 			else if (IXRORO.ComponentLayer.Presentation.CommandResolverBase.IsPasteClipboard(args))
 			{
 				OnReceivePasteClipboardCommand(args.PCSWValue?.BoxedValue as IXRORO.Interface.Data.Presentation.IClipboardContent);
+			}
+			else if (IXRORO.ComponentLayer.Presentation.CommandResolverBase.IsBarInitCommand(args))
+			{
+				SendBarRepository(args.PCSWValue.ReferenceID);
+			}
+			else if (IXRORO.ComponentLayer.Presentation.CommandResolverBase.IsBarClickCommand(args) && args.PCSWValue?.BoxedValue is System.Collections.DictionaryEntry)
+			{
+				var click = (System.Collections.DictionaryEntry)args.PCSWValue.BoxedValue;
+				OnReceiveClickBarCommand(Convert.ToInt32(click.Key, CultureInfo.InvariantCulture), click.Value);
+			}
+			else if (IXRORO.ComponentLayer.Presentation.CommandResolverBase.IsBarCheckCommand(args) && args.PCSWValue?.BoxedValue is System.Collections.DictionaryEntry)
+			{
+				var check = (System.Collections.DictionaryEntry)args.PCSWValue.BoxedValue;
+				var state = check.Value is System.Collections.DictionaryEntry ? (System.Collections.DictionaryEntry)check.Value : new System.Collections.DictionaryEntry(false, null);
+				OnReceiveCheckBarCommand(Convert.ToInt32(check.Key, CultureInfo.InvariantCulture), Convert.ToBoolean(state.Key, CultureInfo.InvariantCulture), state.Value);
+			}
+		}
+
+		/// <summary>
+		/// A bar of the screen asks for its description: the tool bar's or the menu bar's repository of the module
+		/// is sent to it, if the module has one.
+		/// </summary>
+		private void SendBarRepository(string referenceId)
+		{
+			IXRORO.Interface.Data.Presentation.IBarRepository repository =
+				IXRORO.ComponentLayer.Presentation.BaseDataReferences.IsToolBarReference(referenceId) ? OnCreateToolBarRepository()
+				: IXRORO.ComponentLayer.Presentation.BaseDataReferences.IsMenuBarReference(referenceId) ? OnCreateMenuBarRepository() : null;
+			if (repository != null)
+			{
+				SendNotification(this, new IXRORO.ComponentLayer.Data.Arguments.PCSWEventArgsNotification(null,
+					new IXRORO.ComponentLayer.Data.PCSWValueBarRepository(IXRORO.ComponentLayer.Presentation.BaseDataReferences.BuildReferencePath(referenceId, "InitBar"), repository)));
+				FireUpdate();
 			}
 		}
 

@@ -15,6 +15,8 @@ namespace IXRORO.DevXPress.XtraBars
         private int updateCount;
         private Bar mainMenu;
 
+        private readonly Dictionary<Control, PopupMenu> popupContextMenus = new Dictionary<Control, PopupMenu>();
+
         public BarManager()
         {
             Items = new BarManagerItems(this);
@@ -70,6 +72,19 @@ namespace IXRORO.DevXPress.XtraBars
                 }
                 return null;
             }
+        }
+
+        /// <summary>The context menu that the control shows (set by SetPopupContextMenu), or null.</summary>
+        public PopupMenu GetPopupContextMenu(Control control)
+        {
+            PopupMenu menu;
+            return control != null && popupContextMenus.TryGetValue(control, out menu) ? menu : null;
+        }
+
+        /// <summary>Makes the popup the context menu of the control (null removes it).</summary>
+        public void SetPopupContextMenu(Control control, PopupMenu menu)
+        {
+            if (menu == null) { popupContextMenus.Remove(control); } else { popupContextMenus[control] = menu; }
         }
 
         internal bool IsUpdating

@@ -1,4 +1,5 @@
 // Stand-in for PopupMenu of the control suite, which no registry serves: a context menu built from its links.
+using System;
 using System.Collections.Generic;
 using System.ComponentModel;
 using System.Drawing;
@@ -14,7 +15,11 @@ namespace IXRORO.DevXPress.XtraBars
         public PopupMenu()
         {
             LinksPersistInfo.Changed += (s, e) => LinkBuilder.Build(LinksPersistInfo, menu.Items, links, true);
+            menu.Opening += (s, e) => Popup?.Invoke(this, EventArgs.Empty);
         }
+
+        /// <summary>Raised before the menu shows.</summary>
+        public event EventHandler Popup;
 
         public LinksInfo LinksPersistInfo { get; } = new LinksInfo();
 

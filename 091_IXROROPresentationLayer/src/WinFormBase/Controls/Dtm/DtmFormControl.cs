@@ -2,7 +2,9 @@ using System;
 using System.Collections;
 using System.ComponentModel;
 using System.Windows.Forms;
+using IXRORO.ComponentLayer.Data.Enumerations;
 using IXRORO.Controls;
+using IXRORO.DevXPress.XtraBars;
 using IXRORO.Interface;
 using IXRORO.Interface.WinFormBase.Controls;
 using IXRORO.Interface.WinFormBase.View;
@@ -15,10 +17,16 @@ namespace IXRORO.PresentationLayer.WinFormBase.Controls.Dtm
     /// <summary>
     /// The form of a DTM screen. It creates its root view (OnCreateRootView) before the derived form builds its
     /// controls, hands the root model to the GUI proxy of the state controller and then activates the root view,
-    /// and passes the clicks of its buttons and the selections of its combo boxes to their views.
+    /// and passes the clicks of its buttons and the selections of its combo boxes and radio groups to their views.
+    /// Its bars (menu bar with the context menus, tool bar, status bar) are created by the OnCreate...Bar hooks and
+    /// bound to the bar models "MenuBarViewModel" and "ToolBarViewModel"; once the root model is attached they ask
+    /// the state controller for their descriptions, and their clicks and checks go to it through their views.
     /// </summary>
-    public class DtmFormControl : FormControl, IForm
+    public class DtmFormControl : FormControl, IForm, IFormControl
     {
+        private const string MenuBarReferenceId = "MenuBarViewModel";
+        private const string ToolBarReferenceId = "ToolBarViewModel";
+
         /// <summary>
         /// Designer components of the derived form; the derived form disposes them.
         /// </summary>
@@ -28,9 +36,136 @@ namespace IXRORO.PresentationLayer.WinFormBase.Controls.Dtm
 
         private readonly ToolTip toolTip = new ToolTip();
 
+        private IXRORO.PresentationLayer.Layout.LayoutManager layoutManager;
+
+        private Control contextMenuParent;
+
         public DtmFormControl()
         {
+            layoutManager = new IXRORO.PresentationLayer.Layout.LayoutManager();
+            layoutManager.Initialize(this);
             rootView = OnCreateRootView();
+            CreateBars();
+        }
+
+        /// <summary>
+        /// The designer components of the derived form.
+        /// </summary>
+        protected IContainer Components
+        {
+            get { return components; }
+        }
+
+        /// <summary>
+        /// The menu bar; its context popups make the context menu of the control that GetContextMenuParent names.
+        /// </summary>
+        [Browsable(false)]
+        public MenuBarControl MenuBar { get; protected set; }
+
+        [Browsable(false)]
+        public ToolBarControl ToolBar { get; protected set; }
+
+        [Browsable(false)]
+        public StatusBarControl StatusBar { get; protected set; }
+
+        [Browsable(false)]
+        public MenuBarAdapterBase MenuBarAdapter { get; protected set; }
+
+        [Browsable(false)]
+        public bool HasMenuBar
+        {
+            get { return MenuBar != null; }
+        }
+
+        [Browsable(false)]
+        public bool HasToolBar
+        {
+            get { return ToolBar != null; }
+        }
+
+        /// <summary>
+        /// The height of the client area that the module's controls may take.
+        /// </summary>
+        [Browsable(false)]
+        public virtual int VisibleClientHeight
+        {
+            get { return ClientSize.Height; }
+        }
+
+        /// <summary>
+        /// Root model property: the areas of the bars (Key the area, Value whether it is enabled).
+        /// </summary>
+        [Browsable(false)]
+        [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
+        public DictionaryEntry EnableAreas
+        {
+            get { return new DictionaryEntry(); }
+            set
+            {
+                if (HasMenuBar) { MenuBar.EnableArea = value; }
+                if (HasToolBar) { ToolBar.EnableArea = value; }
+            }
+        }
+
+        /// <summary>
+        /// Root model property: the areas of the bars (Key the area, Value whether it is visible).
+        /// </summary>
+        [Browsable(false)]
+        [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
+        public DictionaryEntry VisibleAreas
+        {
+            get { return new DictionaryEntry(); }
+            set
+            {
+                if (HasMenuBar) { MenuBar.VisibleArea = value; }
+                if (HasToolBar) { ToolBar.VisibleArea = value; }
+            }
+        }
+
+        public bool HasStatusBar()
+        {
+            return StatusBar != null;
+        }
+
+        public IView GetMenuBarView()
+        {
+            return HasMenuBar ? rootView?.FindViewByComponent(MenuBar) : null;
+        }
+
+        public IView GetToolBarView()
+        {
+            return HasToolBar ? rootView?.FindViewByComponent(ToolBar) : null;
+        }
+
+        /// <summary>
+        /// Shows the menu bar (after its description was read).
+        /// </summary>
+        public void VisibleMenuBar()
+        {
+            if (HasMenuBar) { MenuBar.Visible = true; }
+        }
+
+        /// <summary>
+        /// Shows the tool bar (after its description was read).
+        /// </summary>
+        public void VisibleToolBar()
+        {
+            if (HasToolBar) { ToolBar.Visible = true; }
+        }
+
+        public virtual void AddToLayoutMgr(IControl ctrl, uint leftAdjustPct, uint topAdjustPct, uint rightAdjustPct, uint bottomAdjustPct)
+        {
+            IXRORO.PresentationLayer.Layout.LayoutManager.AddToLayoutMgr(layoutManager, ctrl, leftAdjustPct, topAdjustPct, rightAdjustPct, bottomAdjustPct, -1);
+        }
+
+        public virtual bool RemoveFromLayoutMgr(IControl ctrl)
+        {
+            return IXRORO.PresentationLayer.Layout.LayoutManager.RemoveFromLayoutMgr(layoutManager, ctrl);
+        }
+
+        void IFormControl.OnCheckToolBar(int itemId, bool isChecked, object args)
+        {
+            OnCheckToolBar(itemId, isChecked, args);
         }
 
         [Browsable(false)]
@@ -87,6 +222,8 @@ namespace IXRORO.PresentationLayer.WinFormBase.Controls.Dtm
             {
                 rootModel.AttachToProxy(uiProxy);
                 rootView.Activate();
+                (GetMenuBarView() as BarView)?.InitBar();
+                (GetToolBarView() as BarView)?.InitBar();
             }
         }
 
@@ -96,6 +233,164 @@ namespace IXRORO.PresentationLayer.WinFormBase.Controls.Dtm
         protected virtual IRootView OnCreateRootView()
         {
             return new DtmRootView(GetType(), this);
+        }
+
+        /// <summary>
+        /// Creates the menu bar. Without one of the form's own, the form keeps a hidden one: it holds the context
+        /// menus of the description.
+        /// </summary>
+        protected virtual bool OnCreateMenuBar()
+        {
+            if (MenuBar == null)
+            {
+                MenuBar = GuiControlFactory.CreateMenuBar();
+                MenuBar.Visible = false;
+            }
+            return true;
+        }
+
+        /// <summary>
+        /// Creates the tool bar (ToolBar); a form without one returns false.
+        /// </summary>
+        protected virtual bool OnCreateToolBar()
+        {
+            return ToolBar != null;
+        }
+
+        /// <summary>
+        /// Creates the status bar (StatusBar); a form without one returns false.
+        /// </summary>
+        protected virtual bool OnCreateStatusBar()
+        {
+            return StatusBar != null;
+        }
+
+        protected virtual MenuBarAdapterBase OnCreateMenuBarAdapter(MenuBarControl thisMenuBar)
+        {
+            return new MenuBarAdapterBase(thisMenuBar);
+        }
+
+        /// <summary>
+        /// The control whose context menu the menu bar's context popup is; none by default.
+        /// </summary>
+        protected virtual Control GetContextMenuParent()
+        {
+            return null;
+        }
+
+        /// <summary>
+        /// The menu bar was built from its description: the captions, hints and repository entries of its items go
+        /// to the state controller (which answers with the localized ones), and the context menu takes its links.
+        /// </summary>
+        protected virtual void OnFinishedInitializedMenuBar(object sender, Hashtable captions, Hashtable hints, Hashtable repositoryEntries)
+        {
+            UpdateBar(GetMenuBarView() as BarView, captions, hints, repositoryEntries);
+            if (MenuBarAdapter != null)
+            {
+                Control parent = GetContextMenuParent();
+                if (parent != null && parent != contextMenuParent)
+                {
+                    contextMenuParent = parent;
+                    parent.MouseDown += ContextMenuParentMouseDown;
+                    MenuBarAdapter.ContextMenu.Popup += ContextMenuPopup;
+                }
+                MenuBarAdapter.AttachContextMenu(parent);
+            }
+        }
+
+        /// <summary>
+        /// The tool bar was built from its description: the captions, hints and repository entries of its items go
+        /// to the state controller (which answers with the localized ones).
+        /// </summary>
+        protected virtual void OnFinishedInitializedToolBar(object sender, Hashtable captions, Hashtable hints, Hashtable repositoryEntries)
+        {
+            UpdateBar(GetToolBarView() as BarView, captions, hints, repositoryEntries);
+        }
+
+        /// <summary>
+        /// A click on a menu bar item (also of its context menu): its view sends it to the state controller.
+        /// </summary>
+        protected virtual void OnMenuBarClickEvent(object sender, ItemClickEventArgs args)
+        {
+            (GetMenuBarView() as BarView)?.Click(args.Item.Id);
+        }
+
+        /// <summary>
+        /// A click on a tool bar item: its view sends the item id (and the argument, if any) to the state controller.
+        /// </summary>
+        protected virtual void OnClickToolBar(int itemId, object args)
+        {
+            BarView view = GetToolBarView() as BarView;
+            if (view != null)
+            {
+                if (args == null) { view.Click(itemId); } else { view.Click(itemId, args); }
+            }
+        }
+
+        /// <summary>
+        /// A check of a tool bar item: its view sends the item id and state to the state controller.
+        /// </summary>
+        protected virtual void OnCheckToolBar(int itemId, bool isChecked, object args)
+        {
+            BarView view = GetToolBarView() as BarView;
+            if (view != null)
+            {
+                if (args == null) { view.Check(itemId, isChecked); } else { view.Check(itemId, isChecked, args); }
+            }
+        }
+
+        /// <summary>
+        /// The context menu is about to show.
+        /// </summary>
+        protected virtual void OnContextMenuPopup(object sender, EventArgs args)
+        {
+        }
+
+        /// <summary>
+        /// A mouse button went down in the control of the context menu: the right one shows the context menu.
+        /// </summary>
+        protected virtual void OnMouseDown(object sender, MouseEventArgs args)
+        {
+            if (args.Button == MouseButtons.Right && MenuBarAdapter != null && MenuBarAdapter.ContextMenu.LinksPersistInfo.Count > 0)
+            {
+                MenuBarAdapter.ContextMenu.ShowPopup(MousePosition);
+            }
+        }
+
+        /// <summary>
+        /// The state controller proposes a file of the folder to load (no file name) or to save to.
+        /// </summary>
+        protected virtual void OnProposePersistFilename(string folder, string filename)
+        {
+        }
+
+        /// <summary>
+        /// The module content was laid out anew.
+        /// </summary>
+        protected virtual void OnRelayoutModuleContent()
+        {
+        }
+
+        /// <summary>
+        /// The software option of the module was activated or deactivated, in the connection state, with the message
+        /// to show.
+        /// </summary>
+        protected virtual void OnSoftwareOptionChanged(bool activated, ConnectionState state, string message)
+        {
+        }
+
+        protected override void OnResize(EventArgs e)
+        {
+            base.OnResize(e);
+            if (IsHandleCreated && layoutManager != null)
+            {
+                layoutManager.AlignItems();
+            }
+        }
+
+        protected override void OnSelectedIndexChanged(IRadioGroupControl radioGroupControl)
+        {
+            (rootView?.FindViewByComponent(radioGroupControl as IComponent) as RadioGroupView)?.SelectIndex();
         }
 
         /// <summary>
@@ -147,8 +442,94 @@ namespace IXRORO.PresentationLayer.WinFormBase.Controls.Dtm
                 (rootView as IDisposable)?.Dispose();
                 rootView = null;
                 toolTip.Dispose();
+                if (contextMenuParent != null)
+                {
+                    contextMenuParent.MouseDown -= ContextMenuParentMouseDown;
+                    contextMenuParent = null;
+                }
+                MenuBarAdapter?.Dispose();
+                MenuBarAdapter = null;
+                layoutManager?.Dispose();
+                layoutManager = null;
             }
             base.Dispose(disposing);
+        }
+
+        private void CreateBars()
+        {
+            if (OnCreateMenuBar() && MenuBar != null)
+            {
+                AddBar(MenuBar);
+                MenuBar.AttachView(rootView, MenuBarReferenceId, string.Empty, false);
+                MenuBar.InitFinishedEvent += OnFinishedInitializedMenuBar;
+                MenuBar.CustomClickEvent += OnMenuBarClickEvent;
+                MenuBarAdapter = OnCreateMenuBarAdapter(MenuBar);
+            }
+            if (OnCreateToolBar() && ToolBar != null)
+            {
+                AddBar(ToolBar);
+                ToolBar.AttachView(rootView, ToolBarReferenceId, string.Empty, false);
+                ToolBar.InitFinishedEvent += OnFinishedInitializedToolBar;
+                ToolBar.CustomClickEvent += ToolBarClick;
+                ToolBar.CustomCheckEvent += ToolBarCheck;
+                ToolBar.CustomSelectedChangedEvent += ToolBarSelectedChanged;
+            }
+            if (OnCreateStatusBar() && StatusBar != null)
+            {
+                AddBar(StatusBar);
+            }
+        }
+
+        private void AddBar(Control bar)
+        {
+            if (bar.Parent == null)
+            {
+                Controls.Add(bar);
+            }
+        }
+
+        private static void UpdateBar(BarView view, Hashtable captions, Hashtable hints, Hashtable repositoryEntries)
+        {
+            if (view == null)
+            {
+                return;
+            }
+            if (captions != null) { view.UpdateBarCaptions(captions); }
+            if (hints != null) { view.UpdateBarHints(hints); }
+            if (repositoryEntries != null && repositoryEntries.Count > 0) { view.UpdateBarRepositoryItems(repositoryEntries); }
+        }
+
+        private void ToolBarClick(object sender, ItemClickEventArgs args)
+        {
+            OnClickToolBar(args.Item.Id, null);
+        }
+
+        private void ToolBarCheck(object sender, ItemClickEventArgs args)
+        {
+            BarCheckItem item = args.Item as BarCheckItem;
+            if (item != null)
+            {
+                OnCheckToolBar(item.Id, item.Checked, null);
+            }
+        }
+
+        private void ToolBarSelectedChanged(object sender, EventArgs args)
+        {
+            BarEditItem item = sender as BarEditItem;
+            if (item != null)
+            {
+                (GetToolBarView() as BarView)?.SelectedChanged(item.Id, item.EditValue);
+            }
+        }
+
+        private void ContextMenuParentMouseDown(object sender, MouseEventArgs args)
+        {
+            OnMouseDown(sender, args);
+        }
+
+        private void ContextMenuPopup(object sender, EventArgs args)
+        {
+            OnContextMenuPopup(sender, args);
         }
 
         private void ComboBoxSelectedIndexChanged(object sender, EventArgs e)
