@@ -1,8 +1,8 @@
 using System;
 using System.Xml;
 using System.Collections;
-using DevExpress.Utils;
-using DevExpress.XtraBars;
+using IXRORO.DevXPress.Utils;
+using IXRORO.DevXPress.XtraBars;
 using PelnoLor.BaseLib.GUI.CompositeControls.PresentationLayer.Interfaces;
 
 

@@ -36,7 +36,11 @@ namespace PelnoLor.BaseLib.GUI.Interfaces.Enumerations
 	{
 		Unknown,
 		ValidModified,
-		InvalidModified
+		InvalidModified,
+		NoUserData,
+		UserDataEqual,
+		UserDataNotEqual,
+		Valid
 	}
 
 	public enum DtmUserRole
@@ -44,7 +48,10 @@ namespace PelnoLor.BaseLib.GUI.Interfaces.Enumerations
 		Observer,
 		Operator,
 		Maintenance,
-		planningEngineer
+		planningEngineer,
+		Desinger,
+		Developer,
+		Administrator
 	}
 
 	public enum DeviceDiagnosisStatus

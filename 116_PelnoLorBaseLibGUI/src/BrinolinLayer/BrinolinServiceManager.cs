@@ -10,6 +10,8 @@ using BrinoLin.Services.Application.UserInteraction.ProgressInformationService;
 using BrinoLin.Infrastructure.DesignByContract;
 using BrinoLin.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.Interfaces;
 using IXRORO.Common;
+using PelnoLor.Base.Common.Port.BrinoLinLayer;
+using BrinolinMessagingService = PelnoLor.Base.BO.Common.Port.BrinoLinLayer.BrinolinMessagingService;
 
 #endregion
 

@@ -26,6 +26,9 @@ namespace PelnoLor.BaseLib.GUI.Controls
 	using BrinoLin.Infrastructure.Logging;
 	using BrinoLin.Infrastructure.DesignByContract;
 
+	using BarTree = IXRORO.Controls.BarContentTree;
+	using TypeDecoder = IXRORO.ComponentLayer.TypeDecoder;
+
 	/// <summary>
 	/// Summary description for BarControlBase.
 	/// </summary>
@@ -1043,8 +1046,8 @@ namespace PelnoLor.BaseLib.GUI.Controls
 								
 								// The element name picks a type of the same name from the
 								// BarComponents namespace of this assembly.
-								if( (handle = Activator.CreateInstance( typeof(BarControlBase).Assembly.FullName.ToString(), 
-									new StringBuilder("PelnoLor.BaseLib.GUI.Presentation.BarComponents")
+								if( (handle = Activator.CreateInstance( typeof(IXRORO.Controls.BarComponents.BarButtonItemExtension).Assembly.FullName.ToString(), 
+									new StringBuilder("IXRORO.Controls.BarComponents")
 									.AppendFormat(".{0}", tag).ToString()))!=null) 
 								{
 									item = handle.Unwrap();

@@ -4,9 +4,9 @@ using System.Drawing;
 using System.Globalization;
 using System.Text;
 using System.Windows.Forms;
-using IXRORO.Common.Interface;
+using IXRORO.Common.Configuration.Interface;
 using IXRORO.DevXPress.Utils;
-using IXRORO.DevXPress.Utils.XtraEditors.Controls;
+using IXRORO.DevXPress.XtraEditors.Controls;
 using IXRORO.DevXPress.XtraBars;
 using IXRORO.DevXPress.XtraEditors.Repository;
 using PelnoLor.BaseLib.GUI.Interfaces;
@@ -27,19 +27,19 @@ namespace PelnoLor.BaseLib.GUI.Controls
         /// </summary>
         private static int _Switcher;
 
-        private Presentation.BarComponents.BarStaticItemExtension _AnimatedItem = null;
-        private Presentation.BarComponents.BarStaticItemExtension _ConnectionStateBarItem;
-        private Presentation.BarComponents.BarStaticItemExtension _CommunicationInProgressBarItem;
-        private Presentation.BarComponents.BarStaticItemExtension _DataSourceBarItem;
-        private Presentation.BarComponents.BarStaticItemExtension _SecondDataSourceBarItem;
-        private Presentation.BarComponents.BarStaticItemExtension _DatasetStateBarItem;
-        private Presentation.BarComponents.BarStaticItemExtension _DirectEditModeBarItem;
-        private Presentation.BarComponents.BarStaticItemExtension _DeviceDiagnosisStatusBarItem;
-        private Presentation.BarComponents.BarStaticItemExtension _UserRoleBarItem;
-        private Presentation.BarComponents.BarEditItemExtension _OperationProgressBarItem;
+        private IXRORO.Controls.BarComponents.BarStaticItemExtension _AnimatedItem = null;
+        private IXRORO.Controls.BarComponents.BarStaticItemExtension _ConnectionStateBarItem;
+        private IXRORO.Controls.BarComponents.BarStaticItemExtension _CommunicationInProgressBarItem;
+        private IXRORO.Controls.BarComponents.BarStaticItemExtension _DataSourceBarItem;
+        private IXRORO.Controls.BarComponents.BarStaticItemExtension _SecondDataSourceBarItem;
+        private IXRORO.Controls.BarComponents.BarStaticItemExtension _DatasetStateBarItem;
+        private IXRORO.Controls.BarComponents.BarStaticItemExtension _DirectEditModeBarItem;
+        private IXRORO.Controls.BarComponents.BarStaticItemExtension _DeviceDiagnosisStatusBarItem;
+        private IXRORO.Controls.BarComponents.BarStaticItemExtension _UserRoleBarItem;
+        private IXRORO.Controls.BarComponents.BarEditItemExtension _OperationProgressBarItem;
         private bool _ShowValidation;
         
-        private Presentation.BarComponents.RepositoryItemExtensionProgressBar _OperationStatusBarProgressBar;
+        private IXRORO.Controls.BarComponents.ProgressBarRepositoryItemExtension _OperationStatusBarProgressBar;
 
         #endregion
 
@@ -76,44 +76,44 @@ namespace PelnoLor.BaseLib.GUI.Controls
         /// </summary>
         protected virtual void InitializeItems()
         {
-            _ConnectionStateBarItem = new Presentation.BarComponents.BarStaticItemExtension();
+            _ConnectionStateBarItem = new IXRORO.Controls.BarComponents.BarStaticItemExtension();
             // enables dispose
             components.Add(_ConnectionStateBarItem);
             
-            _CommunicationInProgressBarItem = new Presentation.BarComponents.BarStaticItemExtension();
+            _CommunicationInProgressBarItem = new IXRORO.Controls.BarComponents.BarStaticItemExtension();
             // enables dispose
             components.Add(_CommunicationInProgressBarItem);
             
-            _DataSourceBarItem = new Presentation.BarComponents.BarStaticItemExtension();
+            _DataSourceBarItem = new IXRORO.Controls.BarComponents.BarStaticItemExtension();
             // enables dispose
             components.Add(_DataSourceBarItem);
 
-            _SecondDataSourceBarItem = new Presentation.BarComponents.BarStaticItemExtension();
+            _SecondDataSourceBarItem = new IXRORO.Controls.BarComponents.BarStaticItemExtension();
             // enables dispose
             components.Add(_SecondDataSourceBarItem);
 
-            _DatasetStateBarItem = new Presentation.BarComponents.BarStaticItemExtension();
+            _DatasetStateBarItem = new IXRORO.Controls.BarComponents.BarStaticItemExtension();
             // enables dispose
             components.Add(_DatasetStateBarItem);
             
-            _DirectEditModeBarItem = new Presentation.BarComponents.BarStaticItemExtension();
+            _DirectEditModeBarItem = new IXRORO.Controls.BarComponents.BarStaticItemExtension();
             // enables dispose
             components.Add(_DirectEditModeBarItem);
             
-            _DeviceDiagnosisStatusBarItem = new Presentation.BarComponents.BarStaticItemExtension();
+            _DeviceDiagnosisStatusBarItem = new IXRORO.Controls.BarComponents.BarStaticItemExtension();
             // enables dispose
             components.Add(_DeviceDiagnosisStatusBarItem);
             
-            _UserRoleBarItem = new Presentation.BarComponents.BarStaticItemExtension();
+            _UserRoleBarItem = new IXRORO.Controls.BarComponents.BarStaticItemExtension();
             // enables dispose
             components.Add(_UserRoleBarItem);
             
-            _OperationProgressBarItem = new Presentation.BarComponents.BarEditItemExtension();
+            _OperationProgressBarItem = new IXRORO.Controls.BarComponents.BarEditItemExtension();
             // enables dispose
             components.Add(_OperationProgressBarItem);
                         
 
-            _OperationStatusBarProgressBar = new Presentation.BarComponents.RepositoryItemExtensionProgressBar();
+            _OperationStatusBarProgressBar = new IXRORO.Controls.BarComponents.ProgressBarRepositoryItemExtension();
             // enables dispose
             components.Add(_OperationStatusBarProgressBar);
 
@@ -333,18 +333,18 @@ namespace PelnoLor.BaseLib.GUI.Controls
             switch (GetUserInterface().UserInteractionProxy.ConnectionState)
             {
                 // These states keep whatever the item showed from the previous state.
-                case EConnectionState.ConnectionEstablished:
-                case EConnectionState.Connecting_DownloadDataSets:
+                case EConnectionState.Identifying:
+                case EConnectionState.Standby:
                     UpdateCommunicationInProgressBarItem(false);
                     // don't modify image or text
                     break;
-                case EConnectionState.UndefinedTransition:
+                case EConnectionState.Connecting:
                     UpdateCommunicationInProgressBarItem(false);
                     _ConnectionStateBarItem.Glyph = GetUserInterface().UserInteractionProxy.ResourceManager.GetImage(GuiBaseImageResources.DtmConnectionState.Connecting);
                     _ConnectionStateBarItem.Caption = GetUserInterface().UserInteractionProxy.ResourceManager.GetString(GuiResources.DtmConnectionStates.ConnectingCaption);
                     _ConnectionStateBarItem.Hint = GetUserInterface().UserInteractionProxy.ResourceManager.GetString(GuiResources.DtmConnectionStates.ConnectingTooltip);
                     break;
-                case EConnectionState.StableConnection:
+                case EConnectionState.Connected:
                     UpdateCommunicationInProgressBarItem(false);
                     _ConnectionStateBarItem.Glyph = GetUserInterface().UserInteractionProxy.ResourceManager.GetImage(GuiBaseImageResources.DtmConnectionState.Connected);
                     _ConnectionStateBarItem.Caption = GetUserInterface().UserInteractionProxy.ResourceManager.GetString(GuiResources.DtmConnectionStates.ConnectedCaption);
@@ -356,13 +356,13 @@ namespace PelnoLor.BaseLib.GUI.Controls
                     _ConnectionStateBarItem.Caption = GetUserInterface().UserInteractionProxy.ResourceManager.GetString(GuiResources.DtmConnectionStates.DisturbedCaption);
                     _ConnectionStateBarItem.Hint = GetUserInterface().UserInteractionProxy.ResourceManager.GetString(GuiResources.DtmConnectionStates.DisconnectedDisturbedTooltip);
                     break;
-                case EConnectionState.Connecting_CloseDataSources:
+                case EConnectionState.Disconnecting:
                     UpdateCommunicationInProgressBarItem(false);
                     _ConnectionStateBarItem.Glyph = GetUserInterface().UserInteractionProxy.ResourceManager.GetImage(GuiBaseImageResources.DtmConnectionState.Disconnecting);
                     _ConnectionStateBarItem.Caption = GetUserInterface().UserInteractionProxy.ResourceManager.GetString(GuiResources.DtmConnectionStates.DisconnectingCaption);
                     _ConnectionStateBarItem.Hint = GetUserInterface().UserInteractionProxy.ResourceManager.GetString(GuiResources.DtmConnectionStates.DisconnectingTooltip);
                     break;
-                case EConnectionState.NotConnected:
+                case EConnectionState.Disconnected:
                     UpdateCommunicationInProgressBarItem(false);
                     _ConnectionStateBarItem.Glyph = GetUserInterface().UserInteractionProxy.ResourceManager.GetImage(GuiBaseImageResources.DtmConnectionState.Disconnected);
                     _ConnectionStateBarItem.Caption = GetUserInterface().UserInteractionProxy.ResourceManager.GetString(GuiResources.DtmConnectionStates.DisconnectedCaption);
@@ -508,7 +508,7 @@ namespace PelnoLor.BaseLib.GUI.Controls
                 case Interfaces.Enumerations.DtmUserRole.Maintenance:
                     s = GetUserInterface().UserInteractionProxy.ResourceManager.GetString(GuiResources.UserRoleTitles.Maintenance);
                     break;
-                case Interfaces.Enumerations.DtmUserRole.PlanningEngineer:
+                case Interfaces.Enumerations.DtmUserRole.planningEngineer:
                     s = GetUserInterface().UserInteractionProxy.ResourceManager.GetString(GuiResources.UserRoleTitles.PlanningEngineer);
                     break;
             }

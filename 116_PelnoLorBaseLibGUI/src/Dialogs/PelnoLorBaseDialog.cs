@@ -315,28 +315,28 @@ public class PelnoLorBaseDialog : XtraForm, IPresentationBaseDialog
         {
             switch (clientRefId)
             {
-                case GuiResources.Events.UpdateUI:
+                case (int)BaseGUIActionIds.UpdateUI:
                     // data[0] is the sender and data[1] the event arguments. The Lock message
                     // carries its text in data[1].
                     this.OnUpdateUI(data[0], (UpdateEventArgsBase)data[1]);
                     break;
 
-                case GuiResources.Events.Lock:
+                case (int)BaseGUIActionIds.LockDialog:
                     this.Lock(Convert.ToString(data[1]));
                     break;
 
-                case GuiResources.Events.Unlock:
+                case (int)BaseGUIActionIds.UnlockDialog:
                     this.Unlock();
                     break;
 
-                case GuiResources.Events.ShowMessageBox:
+                case (int)BaseGUIActionIds.ShowFdtMessageBox:
                     if (data[0] is EventHandler)
                     {
                         (data[0] as EventHandler).Invoke(data[1], (EventArgs)data[2]);
                     }
                     break;
 
-                case GuiResources.Events.ApplicationLanguageChanged:
+                case (int)BaseGUIActionIds.LanguageUpdate:
                     // data[0] must be an ICultureInfoDataType. Any other type throws here.
                     this.OnLanguage((data[0] as ICultureInfoDataType).Value); 
                     break;

@@ -16,7 +16,6 @@ using BrinoLin.Services.Application.UserInteraction.FunctionExecutionService;
 
 using IXRORO.Common;
 using IXRORO.Common.SecureXmlParsing;
-using IXRORO.DevXPress.Data;
 using IXRORO.DevXPress.Utils;
 using IXRORO.DevXPress.XtraBars;
 using PelnoLor.BaseLib.GUI.CompositeControls.PresentationLayer;
@@ -30,6 +29,8 @@ using PelnoLor.BaseLib.GUI.Interfaces.Presentation.Controls;
 using PelnoLor.BaseLib.GUI.Presentation;
 using PelnoLor.BaseLib.GUI.Presentation.Interfaces;
 using PelnoLor.BaseLib.GUI.PresentationModel.Interfaces;
+using IBarControl = PelnoLor.BaseLib.GUI.Interfaces.Presentation.Controls.IBarControl;
+using IGuiControlFactory = PelnoLor.BaseLib.GUI.Interfaces.Presentation.IGuiControlFactory;
 
 
 namespace PelnoLor.BaseLib.GUI.Forms
@@ -310,7 +311,7 @@ namespace PelnoLor.BaseLib.GUI.Forms
 						{
 							UserInteractionProxy.SendMessage(
 								  this													// sender        - mandatory
-								, (int)FuncProxMessages.StartFunctions					// reference Id  - mandatory
+								, (int)BaseGUIActionIds.InvokeFunction					// reference Id  - mandatory
 								, BrinoLinException.Success								// ok - mandatory
 								, new ResultEventHandler(OnStartModule)
 								, new FunctionIdentifier("UDM_Dialog")
@@ -321,7 +322,7 @@ namespace PelnoLor.BaseLib.GUI.Forms
 						{
 							UserInteractionProxy.SendMessage(
 								  this													// sender        - mandatory
-								, (int)FuncProxMessages.StartFunctions					// reference Id  - mandatory
+								, (int)BaseGUIActionIds.InvokeFunction					// reference Id  - mandatory
 								, BrinoLinException.Success								// ok - mandatory
 								, new ResultEventHandler(OnStartModule)
 								, new FunctionIdentifier("Linearization_Dialog")
@@ -332,7 +333,7 @@ namespace PelnoLor.BaseLib.GUI.Forms
 						{
 							UserInteractionProxy.SendMessage(
 								  this													// sender        - mandatory
-								, (int)FuncProxMessages.StartFunctions					// reference Id  - mandatory
+								, (int)BaseGUIActionIds.InvokeFunction					// reference Id  - mandatory
 								, BrinoLinException.Success								// ok - mandatory
 								, new ResultEventHandler(OnStartModule)
 								, new FunctionIdentifier("EC_Dialog")
@@ -343,7 +344,7 @@ namespace PelnoLor.BaseLib.GUI.Forms
 						{
 							UserInteractionProxy.SendMessage(
 								  this													// sender        - mandatory
-								, (int)FuncProxMessages.StartFunctions					// reference Id  - mandatory
+								, (int)BaseGUIActionIds.InvokeFunction					// reference Id  - mandatory
 								, BrinoLinException.Success								// ok - mandatory
 								, new ResultEventHandler(OnStartModule)
 								, new FunctionIdentifier("EV_Dialog")
@@ -354,7 +355,7 @@ namespace PelnoLor.BaseLib.GUI.Forms
 						{
 							UserInteractionProxy.SendMessage(
 								  this													// sender        - mandatory
-								, (int)FuncProxMessages.StartFunctions					// reference Id  - mandatory
+								, (int)BaseGUIActionIds.InvokeFunction					// reference Id  - mandatory
 								, BrinoLinException.Success								// ok - mandatory
 								, new ResultEventHandler(OnStartModule)
 								, new FunctionIdentifier("OneClickPrint_GUI")
@@ -365,7 +366,7 @@ namespace PelnoLor.BaseLib.GUI.Forms
 						{
 							UserInteractionProxy.SendMessage(
 								  this													// sender        - mandatory
-								, (int)FuncProxMessages.StartFunctions					// reference Id  - mandatory
+								, (int)BaseGUIActionIds.InvokeFunction					// reference Id  - mandatory
 								, BrinoLinException.Success								// ok - mandatory
 								, new ResultEventHandler(OnStartModule)
 								, new FunctionIdentifier("Compare_Dialog")
@@ -376,7 +377,7 @@ namespace PelnoLor.BaseLib.GUI.Forms
 						{
 							UserInteractionProxy.SendMessage(
 								  this														// sender        - mandatory
-								, (int)FuncProxMessages.StartFunctions						// reference Id  - mandatory
+								, (int)BaseGUIActionIds.InvokeFunction						// reference Id  - mandatory
 								, BrinoLinException.Success									// ok - mandatory
 								, new ResultEventHandler(OnStartModule)
 								, new FunctionIdentifier("HistoROM_Dialog")
@@ -387,7 +388,7 @@ namespace PelnoLor.BaseLib.GUI.Forms
 						{
 							UserInteractionProxy.SendMessage(
 								  this														// sender        - mandatory
-								, (int)FuncProxMessages.StartFunctions						// reference Id  - mandatory
+								, (int)BaseGUIActionIds.InvokeFunction						// reference Id  - mandatory
 								, BrinoLinException.Success									// ok - mandatory
 								, new ResultEventHandler(OnStartModule)
 								, new FunctionIdentifier("Concentration_Dialog")
@@ -398,7 +399,7 @@ namespace PelnoLor.BaseLib.GUI.Forms
 						{
 							UserInteractionProxy.SendMessage(
 								  this														// sender        - mandatory
-								, (int)FuncProxMessages.StartFunctions						// reference Id  - mandatory
+								, (int)BaseGUIActionIds.InvokeFunction						// reference Id  - mandatory
 								, BrinoLinException.Success									// ok - mandatory
 								, new ResultEventHandler(OnStartModule)
 								, new FunctionIdentifier("Viscosity_Dialog")
@@ -409,7 +410,7 @@ namespace PelnoLor.BaseLib.GUI.Forms
 						{
 							UserInteractionProxy.SendMessage(
 								  this														// sender        - mandatory
-								, (int)FuncProxMessages.StartFunctions						// reference Id  - mandatory
+								, (int)BaseGUIActionIds.InvokeFunction						// reference Id  - mandatory
 								, BrinoLinException.Success									// ok - mandatory
 								, new ResultEventHandler(OnStartModule)
 								, new FunctionIdentifier("AboutBox_Dialog")
@@ -813,74 +814,74 @@ namespace PelnoLor.BaseLib.GUI.Forms
 
 			switch (clientRefId)
 			{
-				case (int)ModelProxMessages.InitializePresentation:
+				case (int)BaseGUIActionIds.InitPresentation:
 				{
 					OnInitializePresentation(Convert.ToBoolean(data[(int)PositionInData.First]));
 				}
 				break;
 
-				case (int)ModelProxMessages.UIStateUpdate:
+				case (int)BaseGUIActionIds.UpdateUI:
 				{
 					OnUpdateUI(data[(int)PositionInData.First]
 								   , (UpdateEventArgsBase)data[(int)PositionInData.Second]);
 				}
 				break;
 
-				case (int)ModelProxMessages.CanExit:
+				case (int)BaseGUIActionIds.CanTerminateUI:
 				{
 					OnCanTerminate(sender);
 				}
 				break;
 
-				case (int)ModelProxMessages.FMModelUpdate:
+				case (int)BaseGUIActionIds.FunctionManagerUpdate:
 				{
 					FMFunctionUpdate((FMTokenizer)data[(int)PositionInData.First]);
 				}
 				break;
 
-				case (int)ModelProxMessages.OnlineState:
+				case (int)BaseGUIActionIds.ConnectionStateUpdate:
 				{
 					OnChangeOnlineMode(Convert.ToBoolean(data[(int)PositionInData.First]));
 				}
 				break;
 
-				case (int)ModelProxMessages.DatasetState:
+				case (int)BaseGUIActionIds.LockDatasetUpdate:
 				{
 					OnDatasetLocked(Convert.ToBoolean(data[(int)PositionInData.First]));
 				}
 				break;
 
-				case (int)ModelProxMessages.ModifiedState:
+				case (int)BaseGUIActionIds.DatasetUpdate:
 				{
 					OnDatasetModifiedInDevice(Convert.ToBoolean(data[(int)PositionInData.First]));
 				}
 				break;
 
-				case (int)ModelProxMessages.ModalDialogsState:
+				case (int)BaseGUIActionIds.PermitModalDialogsUpdate:
 				{
 					OnPermitModalDialogs(Convert.ToBoolean(data[(int)PositionInData.First]));
 				}
 				break;
 
-				case (int)ModelProxMessages.DeviceAppData:
+				case (int)BaseGUIActionIds.DeviceApplicationDataUpdate:
 				{
 				   OnDeviceApplicationData(Convert.ToString(data[(int)PositionInData.First]));
 				}
 				break;
 
-				case (int)ModelProxMessages.LockingState:
+				case (int)BaseGUIActionIds.DeviceLockingStateUpdate:
 				{
 					OnLockingStateChanged(Convert.ToBoolean(data[(int)PositionInData.First]));
 				}
 				break;
 
-				case (int)ModelProxMessages.UserRole:
+				case (int)BaseGUIActionIds.UserroleUpdate:
 				{
 					OnUserRole((DtmUserRole)(data[(int)PositionInData.First]));
 				}
 				break;
 
-				case (int)ModelProxMessages.UserAdmin:
+				case (int)BaseGUIActionIds.AdministratorUpdate:
 				{
 					OnAdministrator(Convert.ToBoolean(data[(int)PositionInData.First]));
 				}
@@ -888,13 +889,13 @@ namespace PelnoLor.BaseLib.GUI.Forms
 
 				// The Language message calls AdaptLanguage directly, so an override of OnLanguage
 				// is not reached by it.
-				case (int)ModelProxMessages.Language:
+				case (int)BaseGUIActionIds.LanguageUpdate:
 				{
 					AdaptLanguage(this, ((ICultureInfoDataType)data[(int)PositionInData.First]).Value);
 				}
 				break;
 
-				case (int)ModelProxMessages.GetBrinoLinValue:
+				case (int)BaseGUIActionIds.SingleReaderEvent:
 				{
 					if (data[(int)PositionInData.First] is BrinoLinValueReaderCallback)
 					{
@@ -926,7 +927,7 @@ namespace PelnoLor.BaseLib.GUI.Forms
 					}
 				}
 				break;
-				case (int)ModelProxMessages.GetBrinoLinValues:
+				case (int)BaseGUIActionIds.MultiReaderEvent:
 				{
 				    if (data[(int)PositionInData.First] is BrinoLinValueMultiReaderCallback)
 				    {
@@ -960,7 +961,7 @@ namespace PelnoLor.BaseLib.GUI.Forms
 				}
 				break;
 
-				case (int)ModelProxMessages.ResultEvent:
+				case (int)BaseGUIActionIds.StringResultEvent:
 				{
 					if (data[(int)PositionInData.First] is ResultEventHandler)
 					{
@@ -991,7 +992,7 @@ namespace PelnoLor.BaseLib.GUI.Forms
 				}
 				break;
 
-				case (int)ModelProxMessages.ResultReturnEvent:
+				case (int)BaseGUIActionIds.ObjectResultEvent:
 				{
 					if (data[(int)PositionInData.First] is ResultReturnEventHandler)
 					{
@@ -1437,7 +1438,7 @@ namespace PelnoLor.BaseLib.GUI.Forms
 						// take new id as key in automationhash - this value is used for identification
 						parent.Name = automationId;
 						// set automationId only if control implements automationId interface
-						ITestAutomation ctlToAut = parent as ITestAutomation;
+						CompositeControls.PresentationLayer.Interfaces.ITestAutomation ctlToAut = parent as CompositeControls.PresentationLayer.Interfaces.ITestAutomation;
 						if (ctlToAut != null)
 						{
 							ctlToAut.AutomationID = automationId;

@@ -191,7 +191,7 @@ namespace PelnoLor.BaseLib.GUI.PresentationModel
 				// CoRoutine.ExecuteSequence.
 				throw new ExecutionNotStartedException(); 
 			} 
-			context.ExecutionState = SequenceContext.SequenceExecutionState.Running; 
+			context.ExecutionState = SequenceContext.SequenceExecutionState.Executing; 
 			// Post sequence execution: restore all context variables 
 			if (context.ExecutionPosition != 0)
 			{ 
@@ -264,7 +264,7 @@ namespace PelnoLor.BaseLib.GUI.PresentationModel
 		}
 
 		[SynchronousExecutionAllowed]
-		[SequenceImplementationFound(SequenceSynchronizationType.ActionQueueing)]
+		[SequenceImplementationFound(SequenceSynchronizationType.QueuedAsynchronous)]
 		private void Sequence_BaseSubscriptionContainerSubscribeData_Proxy_841487c1(SequenceContext context)
 		{
 			object[] args = context.SequenceParameters;
@@ -311,7 +311,7 @@ namespace PelnoLor.BaseLib.GUI.PresentationModel
 			{ 
 				throw new ExecutionNotStartedException(); 
 			} 
-			context.ExecutionState = SequenceContext.SequenceExecutionState.Running; 
+			context.ExecutionState = SequenceContext.SequenceExecutionState.Executing; 
 			// Post sequence execution: restore all context variables 
 			if (context.ExecutionPosition != 0)
 			{ 
@@ -363,7 +363,7 @@ namespace PelnoLor.BaseLib.GUI.PresentationModel
 		}
 
 		[SynchronousExecutionAllowed]
-		[SequenceImplementationFound(SequenceSynchronizationType.ActionQueueing)]
+		[SequenceImplementationFound(SequenceSynchronizationType.QueuedAsynchronous)]
 		private void Sequence_BaseSubscriptionContainerResubscribeData_Proxy_4007feea(SequenceContext context)
 		{
 			object[] args = context.SequenceParameters;
@@ -408,7 +408,7 @@ namespace PelnoLor.BaseLib.GUI.PresentationModel
 			{
 				throw new ExecutionNotStartedException();
 			}
-			context.ExecutionState = SequenceContext.SequenceExecutionState.Running;
+			context.ExecutionState = SequenceContext.SequenceExecutionState.Executing;
 			if (context.ExecutionPosition != 0)
 			{
 				idx = (int)context.PopObject();
@@ -453,7 +453,7 @@ namespace PelnoLor.BaseLib.GUI.PresentationModel
 			context.ExecutionState = SequenceContext.SequenceExecutionState.Finished;
 		}
 
-		[SequenceImplementationFound(SequenceSynchronizationType.ActionQueueing)]
+		[SequenceImplementationFound(SequenceSynchronizationType.QueuedAsynchronous)]
 		[SynchronousExecutionAllowed]
 		private void Sequence_BaseSubscriptionContainerReleaseSubscription_Proxy_6761df9b(SequenceContext context)
 		{

@@ -378,7 +378,7 @@ namespace PelnoLor.BaseLib.GUI.PresentationModel
                 // once per alias and cached, so later calls reuse it. If InitializeService does
                 // not yield a BrinolinBaseSubscriptionService the cast gives null and reading Client
                 // throws.
-                client = ((InitializeService(portAlias, typeof(BrinoLin.Services.Application.DataAccess.BaseSubscriptionService.IBaseSubscriptionServer), portAlias.Equals(DefaultDataPortAlias)) as BrinolinLayer.BrinolinBaseSubscriptionService).Client);
+                client = ((InitializeService(portAlias, typeof(BrinoLin.Services.Application.DataAccess.BaseSubscriptionService.IBaseSubscriptionServer), portAlias.Equals(DefaultDataPortAlias)) as PelnoLor.Base.Common.Port.BrinoLinLayer.BrinolinBaseSubscriptionService).Client);
                 // Add throws on a duplicate key, but this line is reached only when no client is
                 // cached under the alias.
                 _BaseSubscriptionClientDictionary.Add(portAlias, client);
@@ -410,7 +410,7 @@ namespace PelnoLor.BaseLib.GUI.PresentationModel
             {
                 // Same caching scheme as the subscription client: one data access client per
                 // alias, created on first request.
-                client = ((InitializeService(portAlias, typeof(BrinoLin.Services.Application.DataAccess.DataAccessService.IDataAccessServer), portAlias.Equals(DefaultDataPortAlias)) as BrinolinLayer.BrinolinDataAccessService).Client);
+                client = ((InitializeService(portAlias, typeof(BrinoLin.Services.Application.DataAccess.DataAccessService.IDataAccessServer), portAlias.Equals(DefaultDataPortAlias)) as PelnoLor.Base.Common.Port.BrinoLinLayer.BrinolinDataAccessService).Client) as BrinoLin.Services.Implementation.Clients.Application.DataAccess.DataAccessService.DataAccessClient;
                 _DataAccessServiceClientDictionary.Add(portAlias, client);
             }
             return client;
@@ -432,8 +432,8 @@ namespace PelnoLor.BaseLib.GUI.PresentationModel
             {
                 // The messaging client is created once on first request and then cached in the
                 // field.
-                BrinolinLayer.BrinolinService service = InitializeService(this.MessagingPortAlias, typeof(BrinoLin.Services.Application.UserInteraction.MessagingService.IMessagingServer), true);
-                _MessagingServiceClient = (service as BrinolinLayer.BrinolinMessagingService).Client;
+                PelnoLor.Base.Common.Port.BrinoLinLayer.BrinolinService service = InitializeService(this.MessagingPortAlias, typeof(BrinoLin.Services.Application.UserInteraction.MessagingService.IMessagingServer), true);
+                _MessagingServiceClient = (service as PelnoLor.Base.BO.Common.Port.BrinoLinLayer.BrinolinMessagingService).Client;
             }
             return _MessagingServiceClient;
         }
@@ -452,8 +452,8 @@ namespace PelnoLor.BaseLib.GUI.PresentationModel
         {
             if (_FunctionExecutionServiceClient == null)
             {
-                BrinolinLayer.BrinolinService service = InitializeService(FunctionExecutionPortAlias, typeof(BrinoLin.Services.Application.UserInteraction.FunctionExecutionService.IFunctionExecutionServer), true);
-                _FunctionExecutionServiceClient = (service as BrinolinLayer.BrinolinFunctionExecutionService).Client;
+                PelnoLor.Base.Common.Port.BrinoLinLayer.BrinolinService service = InitializeService(FunctionExecutionPortAlias, typeof(BrinoLin.Services.Application.UserInteraction.FunctionExecutionService.IFunctionExecutionServer), true);
+                _FunctionExecutionServiceClient = (service as PelnoLor.Base.Common.Port.BrinoLinLayer.BrinolinFunctionExecutionService).Client;
             }
             return _FunctionExecutionServiceClient;
         }
@@ -474,8 +474,8 @@ namespace PelnoLor.BaseLib.GUI.PresentationModel
             {
                 // Progress information is fetched over the default data alias, not a dedicated
                 // one.
-                BrinolinLayer.BrinolinService service = InitializeService(this.DefaultDataPortAlias, typeof(BrinoLin.Services.Application.UserInteraction.ProgressInformationService.IProgressInformationServer), true);
-                _ProgressInformationClient = (service as BrinolinLayer.BrinolinProgressInformationService).Client;
+                PelnoLor.Base.Common.Port.BrinoLinLayer.BrinolinService service = InitializeService(this.DefaultDataPortAlias, typeof(BrinoLin.Services.Application.UserInteraction.ProgressInformationService.IProgressInformationServer), true);
+                _ProgressInformationClient = (service as PelnoLor.Base.Common.Port.BrinoLinLayer.BrinolinProgressInformationService).Client;
             }
             return _ProgressInformationClient;
         }
@@ -547,26 +547,26 @@ namespace PelnoLor.BaseLib.GUI.PresentationModel
 
             // The base layer must be set up with the required services before GetService can
             // resolve anything below.
-            base.Initialize(new BrinolinLayer.BrinolinRequiredServicesProvider(requiredServices));
+            base.Initialize(new PelnoLor.Base.Common.Port.BrinoLinLayer.BrinolinRequiredServicesProvider(requiredServices));
             //initial services
-            BrinoLin.Services.Application.DataAccess.DataAccessService.IDataAccessServer serv = (GetService(DefaultDataPortAlias, typeof(BrinoLin.Services.Application.DataAccess.DataAccessService.IDataAccessServer)) as BrinolinLayer.BrinolinDataAccessService).Server;
+            BrinoLin.Services.Application.DataAccess.DataAccessService.IDataAccessServer serv = (GetService(DefaultDataPortAlias, typeof(BrinoLin.Services.Application.DataAccess.DataAccessService.IDataAccessServer)) as PelnoLor.Base.Common.Port.BrinoLinLayer.BrinolinDataAccessService).Server;
             StoreDataAccessService(DefaultDataPortAlias, serv);
 
-            BrinoLin.Services.Application.DataAccess.BaseSubscriptionService.IBaseSubscriptionServer baseSer = (GetService(DefaultDataPortAlias, typeof(BrinoLin.Services.Application.DataAccess.BaseSubscriptionService.IBaseSubscriptionServer)) as BrinolinLayer.BrinolinBaseSubscriptionService).Server;
+            BrinoLin.Services.Application.DataAccess.BaseSubscriptionService.IBaseSubscriptionServer baseSer = (GetService(DefaultDataPortAlias, typeof(BrinoLin.Services.Application.DataAccess.BaseSubscriptionService.IBaseSubscriptionServer)) as PelnoLor.Base.Common.Port.BrinoLinLayer.BrinolinBaseSubscriptionService).Server;
             StoreBaseSubscriptionService(DefaultDataPortAlias, baseSer);
 
-            BrinoLin.Services.Application.UserInteraction.ProgressInformationService.IProgressInformationServer proSer = (GetService(DefaultDataPortAlias, typeof(BrinoLin.Services.Application.UserInteraction.ProgressInformationService.IProgressInformationServer)) as BrinolinLayer.BrinolinProgressInformationService).Server;
+            BrinoLin.Services.Application.UserInteraction.ProgressInformationService.IProgressInformationServer proSer = (GetService(DefaultDataPortAlias, typeof(BrinoLin.Services.Application.UserInteraction.ProgressInformationService.IProgressInformationServer)) as PelnoLor.Base.Common.Port.BrinoLinLayer.BrinolinProgressInformationService).Server;
             StoreProgressInformationService(proSer);
 
-            BrinoLin.Services.Application.UserInteraction.MessagingService.IMessagingServer msgSer = (GetService(MessagingPortAlias, typeof(BrinoLin.Services.Application.UserInteraction.MessagingService.IMessagingServer)) as BrinolinLayer.BrinolinMessagingService).Server;
+            BrinoLin.Services.Application.UserInteraction.MessagingService.IMessagingServer msgSer = (GetService(MessagingPortAlias, typeof(BrinoLin.Services.Application.UserInteraction.MessagingService.IMessagingServer)) as PelnoLor.Base.BO.Common.Port.BrinoLinLayer.BrinolinMessagingService).Server;
             StoreMessagingService(msgSer);
 
-            BrinoLin.Services.Application.UserInteraction.FunctionExecutionService.IFunctionExecutionServer funSer = (GetService(FunctionExecutionPortAlias, typeof(BrinoLin.Services.Application.UserInteraction.FunctionExecutionService.IFunctionExecutionServer)) as BrinolinLayer.BrinolinFunctionExecutionService).Server;
+            BrinoLin.Services.Application.UserInteraction.FunctionExecutionService.IFunctionExecutionServer funSer = (GetService(FunctionExecutionPortAlias, typeof(BrinoLin.Services.Application.UserInteraction.FunctionExecutionService.IFunctionExecutionServer)) as PelnoLor.Base.Common.Port.BrinoLinLayer.BrinolinFunctionExecutionService).Server;
             StoreFunctionExecutionService(funSer);
 
             // The function execution alias may also offer data access and subscription services;
             // these are optional and stored only when present.
-            serv = (GetService(FunctionExecutionPortAlias, typeof(BrinoLin.Services.Application.DataAccess.DataAccessService.IDataAccessServer)) as BrinolinLayer.BrinolinDataAccessService).Server;
+            serv = (GetService(FunctionExecutionPortAlias, typeof(BrinoLin.Services.Application.DataAccess.DataAccessService.IDataAccessServer)) as PelnoLor.Base.Common.Port.BrinoLinLayer.BrinolinDataAccessService).Server;
             if (serv != null)
             {
                 // If the function execution alias equals the default data alias, this Add throws
@@ -574,7 +574,7 @@ namespace PelnoLor.BaseLib.GUI.PresentationModel
                 StoreDataAccessService(FunctionExecutionPortAlias, serv);
             }
 
-            baseSer = (GetService(FunctionExecutionPortAlias, typeof(BrinoLin.Services.Application.DataAccess.BaseSubscriptionService.IBaseSubscriptionServer)) as BrinolinLayer.BrinolinBaseSubscriptionService).Server;
+            baseSer = (GetService(FunctionExecutionPortAlias, typeof(BrinoLin.Services.Application.DataAccess.BaseSubscriptionService.IBaseSubscriptionServer)) as PelnoLor.Base.Common.Port.BrinoLinLayer.BrinolinBaseSubscriptionService).Server;
             if (baseSer != null)
             {
                 StoreBaseSubscriptionService(FunctionExecutionPortAlias, baseSer);

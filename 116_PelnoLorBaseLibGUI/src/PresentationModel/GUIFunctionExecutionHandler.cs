@@ -6,6 +6,8 @@ using BrinoLin.Infrastructure.Exceptions;
 using BrinoLin.Services.Application.UserInteraction.FunctionExecutionService;
 using BrinoLin.Frameworks.DeviceApplicationModules.BasicBaseModules;
 using PelnoLor.BaseLib.GBO.UserInteraction;
+using FunctionExecutionManager = PelnoLor.Base.BO.Common.UserInteraction.FunctionExecutionManager;
+using LogType = PelnoLor.Base.Common.Data.Types.Enumeration.LogType;
 
 #endregion
 

@@ -1,7 +1,7 @@
 #region Using
 
 using System;
-using IXRORO.Common.Interface;
+using IXRORO.Common.Configuration.Interface;
 
 using BrinoLin.Extension.DataTypes;
 using BrinoLin.Infrastructure.Exceptions;
@@ -14,7 +14,7 @@ using PelnoLor.BaseLib.GUI.Core.Interfaces;
 
 using PelnoLor.BaseLib.GUI.PresentationModel.Interfaces;
 
-using PresentationSettings = IXRORO.Common.Interface.IPresentationSettings;
+using PresentationSettings = IXRORO.Common.Configuration.Interface.IPresentationSettings;
 
 #endregion
 
@@ -200,7 +200,7 @@ namespace PelnoLor.BaseLib.GUI.PresentationModel
         /// <summary>
         /// Gets the status of the actual showed device diagnosis information.
         /// </summary>
-        public Interfaces.Enumerations.DeviceDiagnosisStatus DeviceDiagnosisState
+        public GUI.Interfaces.Enumerations.DeviceDiagnosisStatus DeviceDiagnosisState
         {
             get { return _PresentationModel.DeviceDiagnosisState; }
         }
@@ -216,7 +216,7 @@ namespace PelnoLor.BaseLib.GUI.PresentationModel
         /// <summary>
         /// Provides the current role of the actual user Administrator, Engineer or Operator.
         /// </summary>
-        public Interfaces.Enumerations.DtmUserRole UserRole
+        public GUI.Interfaces.Enumerations.DtmUserRole UserRole
         {
             get { return _PresentationModel.UserRole; }
         }

@@ -39,6 +39,12 @@ namespace IXRORO.DevXPress.XtraBars
 
         public LinksInfo LinksPersistInfo { get; } = new LinksInfo();
 
+        /// <summary>The links of the bar.</summary>
+        public LinksInfo ItemLinks
+        {
+            get { return LinksPersistInfo; }
+        }
+
         public BarDockStyle DockStyle
         {
             get { return dockStyle; }

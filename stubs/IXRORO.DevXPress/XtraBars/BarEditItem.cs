@@ -18,6 +18,10 @@ namespace IXRORO.DevXPress.XtraBars
 
         public int Width { get; set; } = 100;
 
+        public bool CanOpenEdit { get; set; } = true;
+
+        public bool AutoFillWidth { get; set; }
+
         public object EditValue
         {
             get { return editValue; }

@@ -34,6 +34,13 @@ namespace IXRORO.DevXPress.XtraBars
         All = 63
     }
 
+    public enum BarStaticItemSize
+    {
+        None,
+        Content,
+        Spring
+    }
+
     public enum BarItemPaintStyle
     {
         Standard,

@@ -17,6 +17,7 @@ namespace IXRORO.DevXPress.XtraBars
         private int imageIndex = -1;
         private BarItemVisibility visibility = BarItemVisibility.Always;
         private int updateCount;
+        private System.Drawing.Image glyph;
 
         public event ItemClickEventHandler ItemClick;
 
@@ -63,6 +64,17 @@ namespace IXRORO.DevXPress.XtraBars
             set { visibility = value; Refresh(); }
         }
 
+        /// <summary>The image shown on the item's links; an image of the manager's collection when none is set.</summary>
+        public System.Drawing.Image Glyph
+        {
+            get { return glyph; }
+            set { glyph = value; Refresh(); }
+        }
+
+        public IXRORO.DevXPress.XtraEditors.Controls.BorderStyles Border { get; set; }
+
+        public BarItemPaintStyle PaintStyle { get; set; }
+
         public void BeginUpdate()
         {
             updateCount++;
@@ -104,7 +116,11 @@ namespace IXRORO.DevXPress.XtraBars
             toolStripItem.Enabled = enabled;
             toolStripItem.AccessibleName = AccessibleName;
             toolStripItem.Visible = visibility == BarItemVisibility.Always || visibility == BarItemVisibility.OnlyInRuntime;
-            if (Manager != null && Manager.Images != null && imageIndex >= 0 && imageIndex < Manager.Images.Images.Count)
+            if (glyph != null)
+            {
+                toolStripItem.Image = glyph;
+            }
+            else if (Manager != null && Manager.Images != null && imageIndex >= 0 && imageIndex < Manager.Images.Images.Count)
             {
                 toolStripItem.Image = Manager.Images.Images[imageIndex];
             }

@@ -14,7 +14,13 @@ namespace IXRORO.DevXPress.XtraBars
 
         public BarItem Item { get; }
 
-        public bool BeginGroup { get; }
+        public bool BeginGroup { get; set; }
+
+        /// <summary>The id of the linked item.</summary>
+        public int ItemId
+        {
+            get { return Item.Id; }
+        }
 
         public ToolStripItem ToolStripItem { get; internal set; }
 

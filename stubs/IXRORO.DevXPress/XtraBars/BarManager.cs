@@ -45,6 +45,9 @@ namespace IXRORO.DevXPress.XtraBars
 
         public ImageCollection Images { get; set; }
 
+        /// <summary>The editor settings that the manager's edit items use.</summary>
+        public IXRORO.DevXPress.XtraEditors.Repository.RepositoryItemCollection RepositoryItems { get; } = new IXRORO.DevXPress.XtraEditors.Repository.RepositoryItemCollection();
+
         public int MaxItemId { get; set; }
 
         public bool AllowCustomization { get; set; } = true;

@@ -5,6 +5,10 @@ namespace IXRORO.DevXPress.XtraBars
 {
     public class BarStaticItem : BarItem
     {
+        public BarStaticItemSize AutoSize { get; set; } = BarStaticItemSize.Content;
+
+        public System.Drawing.StringAlignment TextAlignment { get; set; }
+
         protected override ToolStripItem CreateToolStripItem(bool inMenu)
         {
             return new ToolStripLabel();

@@ -15,6 +15,25 @@ namespace IXRORO.DevXPress.XtraBars
 
         public LinksInfo LinksPersistInfo { get; } = new LinksInfo();
 
+        /// <summary>Adds a link to the item at the end of the menu.</summary>
+        public BarItemLink AddItem(BarItem item)
+        {
+            return InsertItem(null, item);
+        }
+
+        /// <summary>Adds a link to the item before the given link of this menu (at the end when it is not one).</summary>
+        public BarItemLink InsertItem(BarItemLink before, BarItem item)
+        {
+            int index = LinksPersistInfo.Count;
+            for (int i = 0; i < LinksPersistInfo.Count; i++)
+            {
+                if (before != null && LinksPersistInfo[i].Link == before) { index = i; break; }
+            }
+            LinkPersistInfo persist = new LinkPersistInfo(item) { Link = new BarItemLink(item, false) };
+            LinksPersistInfo.Insert(index, persist);
+            return persist.Link;
+        }
+
         protected override ToolStripItem CreateToolStripItem(bool inMenu)
         {
             ToolStripDropDownItem item = inMenu ? (ToolStripDropDownItem)new ToolStripMenuItem() : new ToolStripDropDownButton();

@@ -4,7 +4,7 @@ using IXRORO.DevXPress.Utils;
 
 namespace IXRORO.DevXPress.XtraEditors
 {
-    public class SimpleButton : Button
+    public class SimpleButton : BaseButton
     {
         public AppearanceObject Appearance { get; } = new AppearanceObject();
 

@@ -83,6 +83,11 @@ namespace IXRORO.DevXPress.XtraEditors
             maskBox.SelectAll();
         }
 
+        public void ScrollToCaret()
+        {
+            maskBox.ScrollToCaret();
+        }
+
         /// <summary>Shows the edit value again, in the display format when it is numeric.</summary>
         public void UpdateDisplayText()
         {

@@ -1,4 +1,4 @@
-using DevExpress.Utils;
+using IXRORO.DevXPress.Utils;
 using PelnoLor.BaseLib.GUI.Interfaces;
 
 namespace PelnoLor.BaseLib.GUI.Presentation.Interfaces

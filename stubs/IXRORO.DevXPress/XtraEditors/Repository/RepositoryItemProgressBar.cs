@@ -6,5 +6,9 @@ namespace IXRORO.DevXPress.XtraEditors.Repository
         public int Minimum { get; set; }
 
         public int Maximum { get; set; } = 100;
+
+        public int Step { get; set; } = 10;
+
+        public bool ShowTitle { get; set; }
     }
 }

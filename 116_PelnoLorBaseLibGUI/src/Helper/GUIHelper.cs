@@ -1,0 +1,63 @@
+namespace PelnoLor.BaseLib.GUI.Helper
+{
+	using System;
+	using System.Reflection;
+
+	/// <summary>
+	/// Reflection helpers of the screens: they find the localized strings that a bar item's resource
+	/// name ("type|field or property|string name") points at.
+	/// </summary>
+	public static class GUIHelper
+	{
+		private const BindingFlags StaticMember = BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static;
+		private const BindingFlags AnyMember = StaticMember | BindingFlags.Instance;
+
+		/// <summary>
+		/// Returns the value of the static field or property named by the second part, when the type
+		/// is the one the first part names (by name or full name); otherwise null.
+		/// </summary>
+		public static object FindReflectedField(Type type, string[] resourceParts)
+		{
+			if (type == null || resourceParts == null || resourceParts.Length < 2)
+			{
+				return null;
+			}
+			if (type.Name != resourceParts[0] && type.FullName != resourceParts[0])
+			{
+				return null;
+			}
+			return GetMemberValue(type, null, resourceParts[1], StaticMember);
+		}
+
+		/// <summary>
+		/// Returns the member of the given name of the object found by <see cref="FindReflectedField"/>;
+		/// the object itself when it has no such member.
+		/// </summary>
+		public static object FetchLocalizedField(object fieldOrProperty, string name)
+		{
+			if (fieldOrProperty == null)
+			{
+				return null;
+			}
+			Type type = fieldOrProperty as Type ?? fieldOrProperty.GetType();
+			object target = fieldOrProperty is Type ? null : fieldOrProperty;
+			return GetMemberValue(type, target, name, AnyMember) ?? fieldOrProperty;
+		}
+
+		private static object GetMemberValue(Type type, object target, string name, BindingFlags flags)
+		{
+			FieldInfo field = type.GetField(name, flags);
+			if (field != null)
+			{
+				return field.GetValue(target);
+			}
+			PropertyInfo property = type.GetProperty(name, flags);
+			if (property != null && property.GetIndexParameters().Length == 0)
+			{
+				return property.GetValue(target, null);
+			}
+			Type nested = type.GetNestedType(name, BindingFlags.Public | BindingFlags.NonPublic);
+			return nested;
+		}
+	}
+}
