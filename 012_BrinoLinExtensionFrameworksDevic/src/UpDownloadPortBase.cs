@@ -21,6 +21,7 @@ using BrinoLin.Extension.Services.Infrastructure.ModuleTimerService;
 using BrinoLin.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.Interfaces;
 using BrinoLin.Frameworks.DeviceApplicationModules.BasicBaseModules;
 using BrinoLin.Infrastructure.AsynchronousExecution;
+using BrinoLin.Infrastructure.AsynchronousExecution.Implementation;
 using BrinoLin.Infrastructure.DesignByContract;
 using BrinoLin.Infrastructure.Exceptions;
 using BrinoLin.Infrastructure.Logging;
@@ -618,8 +619,31 @@ namespace BrinoLin.Extension.Frameworks.DeviceApplicationModules.BaseModules
 		[Sequence]
 		protected sealed override void Sequence_ActivateOnlinePort(SequenceContext context)
 		{
-			this.MainPort.Sequence_AddOfflinePort(context.NewChild(), this);
-			context.Yield();
+			SequenceStarter.Execute(context, Sequence_ActivateOnlinePort_Impl);
+		}
+
+		/// <summary>
+		/// Position 1: the port is added to the main port.
+		/// </summary>
+		private void Sequence_ActivateOnlinePort_Impl(SequenceContext context)
+		{
+			context.ExecutionState = SequenceContext.SequenceExecutionState.Executing;
+			switch (context.ExecutionPosition)
+			{
+				default: throw new ExecutionFinishedException();
+
+				case 0:
+					this.MainPort.Sequence_AddOfflinePort(context.NewChild(), this);
+					context.Yield();
+					if (context.WaitForResponse(1))
+						return;
+					context.BreakAfterYield = true;
+					break;
+
+				case 1:
+					break;
+			}
+			context.ExecutionState = SequenceContext.SequenceExecutionState.Finished;
 		}
 
 		/// <summary>
@@ -630,16 +654,48 @@ namespace BrinoLin.Extension.Frameworks.DeviceApplicationModules.BaseModules
 		[Sequence]
 		protected sealed override void Sequence_DeactivateOnlinePort(SequenceContext context)
 		{
-			// Only yields when an up/download was running, in which case the server continues this
-			// request once the transfer finishes.
-			bool wasUploadDownloadActive = _uploadDownloadServer.WaitForFinishedUpDownload(context.RequestIdentifier);
-			if (wasUploadDownloadActive)
+			SequenceStarter.Execute(context, Sequence_DeactivateOnlinePort_Impl);
+		}
+
+		/// <summary>
+		/// Positions: 1 the running up/download finished, 2 the port is removed from the main port.
+		/// </summary>
+		private void Sequence_DeactivateOnlinePort_Impl(SequenceContext context)
+		{
+			context.ExecutionState = SequenceContext.SequenceExecutionState.Executing;
+			switch (context.ExecutionPosition)
 			{
-				context.Yield();
+				default: throw new ExecutionFinishedException();
+
+				case 0:
+					// Only yields when an up/download was running, in which case the server continues this
+					// request once the transfer finishes.
+					bool wasUploadDownloadActive = _uploadDownloadServer.WaitForFinishedUpDownload(context.RequestIdentifier);
+					if (wasUploadDownloadActive)
+					{
+						context.Yield();
+						if (context.WaitForResponse(1))
+							return;
+						context.BreakAfterYield = true;
+					}
+					goto UpDownloadFinished;
+
+				case 1:
+					goto UpDownloadFinished;
+
+				case 2:
+					goto Removed;
 			}
 
+			UpDownloadFinished:
 			this.MainPort.Sequence_RemoveOfflinePort(context.NewChild(), this);
 			context.Yield();
+			if (context.WaitForResponse(2))
+				return;
+			context.BreakAfterYield = true;
+
+			Removed:
+			context.ExecutionState = SequenceContext.SequenceExecutionState.Finished;
 		}
 
         /// <summary>
@@ -1016,8 +1072,31 @@ namespace BrinoLin.Extension.Frameworks.DeviceApplicationModules.BaseModules
 		[Sequence]
 		private void Sequence_WaitConnectionEstablished(SequenceContext context)
 		{
-			Sequence_WaitConnectionEstablished(context.NewChild(), this._AllowedReconnectRetries, false);
-			context.Yield();
+			SequenceStarter.Execute(context, Sequence_WaitConnectionEstablished_Impl);
+		}
+
+		/// <summary>
+		/// Position 1: the connection is established or the wait failed.
+		/// </summary>
+		private void Sequence_WaitConnectionEstablished_Impl(SequenceContext context)
+		{
+			context.ExecutionState = SequenceContext.SequenceExecutionState.Executing;
+			switch (context.ExecutionPosition)
+			{
+				default: throw new ExecutionFinishedException();
+
+				case 0:
+					Sequence_WaitConnectionEstablished(context.NewChild(), this._AllowedReconnectRetries, false);
+					context.Yield();
+					if (context.WaitForResponse(1))
+						return;
+					context.BreakAfterYield = true;
+					break;
+
+				case 1:
+					break;
+			}
+			context.ExecutionState = SequenceContext.SequenceExecutionState.Finished;
 		}
 		
 		/// <summary>
@@ -1032,23 +1111,45 @@ namespace BrinoLin.Extension.Frameworks.DeviceApplicationModules.BaseModules
 		private void Sequence_WaitConnectionEstablished(SequenceContext context, 
 				int allowedReconnectRetries, bool sendProgress)
 		{
+			SequenceStarter.Execute(context, c => Sequence_WaitConnectionEstablished_Impl(c, allowedReconnectRetries, sendProgress));
+		}
+
+		/// <summary>
+		/// Position 1: the connection state changed or a cancel arrived; the trials counted survive the wait.
+		/// </summary>
+		private void Sequence_WaitConnectionEstablished_Impl(SequenceContext context,
+				int allowedReconnectRetries, bool sendProgress)
+		{
 			BrinoLinException result;
+			int countTrials;
 
-			// Only one waiter may be registered at a time, because the connection-state and cancel
-			// handlers resume exactly the request id stored here.
-			DbC.Require(this, this._waitingConnectionStateChangedCoRoutine == CoRoutine.UndefinedRequestIdentifier,
-				"already active");
-			this._waitingConnectionStateChangedCoRoutine = context.RequestIdentifier;
+			context.ExecutionState = SequenceContext.SequenceExecutionState.Executing;
+			switch (context.ExecutionPosition)
+			{
+				default: throw new ExecutionFinishedException();
 
-			// Subscribing to OnCancel lets a cancel resume the yield below, so the loop sees
-			// IsCancelingRequested without waiting for a connection change.
-			this._uploadDownloadServer.OnCancel += UploadDownloadServer_OnCancel;
+				case 0:
+					// Only one waiter may be registered at a time, because the connection-state and cancel
+					// handlers resume exactly the request id stored here.
+					DbC.Require(this, this._waitingConnectionStateChangedCoRoutine == CoRoutine.UndefinedRequestIdentifier,
+						"already active");
+					this._waitingConnectionStateChangedCoRoutine = context.RequestIdentifier;
 
-			int countTrials = 0;
+					// Subscribing to OnCancel lets a cancel resume the yield below, so the loop sees
+					// IsCancelingRequested without waiting for a connection change.
+					this._uploadDownloadServer.OnCancel += UploadDownloadServer_OnCancel;
+
+					countTrials = 0;
+					goto Check;
+
+				case 1:
+					countTrials = (int)context.PopObject();
+					goto Changed;
+			}
 
 			// Each pass yields until the connection state changes or a cancel arrives; cancel is
 			// checked first so it wins over an already-connected state.
-			while (true)
+			Check:
 			{
 				EConnectionState connectionState = Dataset.CommunicationInformation.ConnectionState.Value;
 
@@ -1056,14 +1157,14 @@ namespace BrinoLin.Extension.Frameworks.DeviceApplicationModules.BaseModules
 				if (isCanceling)
 				{
 					result = new UploadDownloadCanceledException();
-					break;
+					goto Done;
 				}
 
 				bool connectionEstablished = (connectionState == EConnectionState.Connected);
 				if (connectionEstablished)
 				{
 					result = BrinoLinException.Success;
-					break;
+					goto Done;
 				}
 
 				bool connecting = connectionState == EConnectionState.Connecting;
@@ -1080,22 +1181,33 @@ namespace BrinoLin.Extension.Frameworks.DeviceApplicationModules.BaseModules
 				if (maximumReached)
 				{
 					result = new CannotOpenConnectionException();
-					break;
+					goto Done;
 				}
 
 				context.Yield();
-
-				if (sendProgress)
-				{
-					ResendProgress("WaitConnectionEstablished");
-				}
+				if (context.WaitForResponse(1))
+					goto Suspend;
+				context.BreakAfterYield = true;
 			}
 
+			Changed:
+			if (sendProgress)
+			{
+				ResendProgress("WaitConnectionEstablished");
+			}
+			goto Check;
+
+			Done:
 			// Cleared before setting the result so a later wait can register; leaving it set would
 			// trip the "already active" precondition.
 			this._waitingConnectionStateChangedCoRoutine = CoRoutine.UndefinedRequestIdentifier;
 			this._uploadDownloadServer.OnCancel -= UploadDownloadServer_OnCancel;
 			context.SetSequenceResult(result);
+			context.ExecutionState = SequenceContext.SequenceExecutionState.Finished;
+			return;
+
+			Suspend:
+			context.PushObject(countTrials);
 		}
 
 		#endregion
@@ -1120,73 +1232,144 @@ namespace BrinoLin.Extension.Frameworks.DeviceApplicationModules.BaseModules
 				bool exclusiveCommunication, 
 				DEHUploadParameters dehParameters,
 				DataObjectReferenceValue[] uploadParams)
-	    {
+		{
 			// A DEH file upload and a parameter list are mutually exclusive; with a list only the
 			// standard reader/writer is used.
 			DbC.Require(this, dehParameters == null || uploadParams == null,
 				"Not supported: Upload of DEH file plus specific parameters.");
 
-			IReaderWriter readerWriter = (uploadParams == null) ? this.Reader : this.StandardReaderWriter;
+			SequenceStarter.Execute(context, c => Sequence_StartUploadFromDevice_Impl(c, handle, exclusiveCommunication, dehParameters, uploadParams));
+		}
 
-			readerWriter.Sequence_Initialize(context.NewChild(), handle, this._uploadDownloadClient, true);
+		/// <summary>
+		/// Locals of the up/download sequences that survive a wait.
+		/// </summary>
+		private sealed class UpDownloadState
+		{
+			public BrinoLinException Result = BrinoLinException.Success;
+			public IReaderWriter ReaderWriter;
+			public bool ExclusiveCommunication;
+			public int Index;
+			public DEHUploadDownloadServer DehServer;
+		}
+
+		/// <summary>
+		/// Positions: 1 reader initialized, 2 communication begun, 3 main port told, 4 exclusive
+		/// communication requested, 5 parameters uploaded, 6 exclusive communication released,
+		/// 7 main port told the end.
+		/// </summary>
+		private void Sequence_StartUploadFromDevice_Impl(SequenceContext context, UploadDownloadHandle handle,
+				bool exclusiveCommunication,
+				DEHUploadParameters dehParameters,
+				DataObjectReferenceValue[] uploadParams)
+		{
+			UpDownloadState state;
+			context.ExecutionState = SequenceContext.SequenceExecutionState.Executing;
+			if (context.ExecutionPosition > 7) throw new ExecutionFinishedException();
+			if (context.ExecutionPosition == 0)
+			{
+				state = new UpDownloadState();
+				state.ExclusiveCommunication = exclusiveCommunication;
+			}
+			else
+			{
+				state = (UpDownloadState)context.PopObject();
+			}
+			switch (context.ExecutionPosition)
+			{
+				case 1: goto Initialized;
+				case 2: goto CommunicationBegun;
+				case 3: goto UploadStarted;
+				case 4: goto ExclusiveRequested;
+				case 5: goto Uploaded;
+				case 6: goto Released;
+				case 7: goto Finished;
+			}
+
+			state.ReaderWriter = (uploadParams == null) ? this.Reader : this.StandardReaderWriter;
+
+			state.ReaderWriter.Sequence_Initialize(context.NewChild(), handle, this._uploadDownloadClient, true);
 			context.Yield();
+			if (context.WaitForResponse(1))
+				goto Suspend;
+			context.BreakAfterYield = true;
 
+			Initialized:
 			Sequence_BeginCommunication(context.NewChild());
 			context.Yield();
+			if (context.WaitForResponse(2))
+				goto Suspend;
+			context.BreakAfterYield = true;
 
-			BrinoLinException result = context.ExecutionResult.Result.ResponseCode;
-			mainPortHandler.Sequence_UploadStarts(context.NewChild(), result, this.MainPort);
+			CommunicationBegun:
+			state.Result = context.ExecutionResult.Result.ResponseCode;
+			mainPortHandler.Sequence_UploadStarts(context.NewChild(), state.Result, this.MainPort);
 			context.Yield();
+			if (context.WaitForResponse(3))
+				goto Suspend;
+			context.BreakAfterYield = true;
 
-			result = context.ExecutionResult.Result.ResponseCode;
+			UploadStarted:
+			state.Result = context.ExecutionResult.Result.ResponseCode;
 			// Exclusive access is requested only after the connection is up and the main port
 			// accepted the start.
-			bool wantExlusiveCommunication = (exclusiveCommunication && result.IsSuccess());
-			if (wantExlusiveCommunication)
-			{
-				// Request port locking
-				this._portLock.Sequence_RequestExclusiveCommunication(context.NewChild(), false);
-				context.Yield();
+			bool wantExlusiveCommunication = (state.ExclusiveCommunication && state.Result.IsSuccess());
+			if (!wantExlusiveCommunication)
+				goto ExclusiveDecided;
 
-				if (!context.ExecutionResult.IsSuccessful())
-				{
-					// Cleared so the release below is skipped for a lock that was never granted.
-					exclusiveCommunication = false;
-					result = new UploadDownloadFailedException("Can not get the exclusive communication.", context.ExecutionResult.Result.ResponseCode);
-				}
+			// Request port locking
+			this._portLock.Sequence_RequestExclusiveCommunication(context.NewChild(), false);
+			context.Yield();
+			if (context.WaitForResponse(4))
+				goto Suspend;
+			context.BreakAfterYield = true;
+
+			ExclusiveRequested:
+			if (!context.ExecutionResult.IsSuccessful())
+			{
+				// Cleared so the release below is skipped for a lock that was never granted.
+				state.ExclusiveCommunication = false;
+				state.Result = new UploadDownloadFailedException("Can not get the exclusive communication.", context.ExecutionResult.Result.ResponseCode);
 			}
 
-			if (result.IsSuccess())
+			ExclusiveDecided:
+			if (!state.Result.IsSuccess())
+				goto TransferDone;
+
+			state.ReaderWriter.SetProgressPhase(this.ProgressReadingParameters);
+
+			if (uploadParams == null)
 			{
-				readerWriter.SetProgressPhase(this.ProgressReadingParameters);
-
-				if (uploadParams == null)
-				{
-					Sequence_PerformUploadFromDevice(context.NewChild(), handle, this._uploadDownloadClient, dehParameters);
-					context.Yield();
-
-					result = context.ExecutionResult.Result.ResponseCode;
-				}
-				else
-				{
-					Sequence_UploadParameters(context.NewChild(), uploadParams, readerWriter);
-					context.Yield();
-
-					result = context.ExecutionResult.Result.ResponseCode;
-				}
+				Sequence_PerformUploadFromDevice(context.NewChild(), handle, this._uploadDownloadClient, dehParameters);
 			}
+			else
+			{
+				Sequence_UploadParameters(context.NewChild(), uploadParams, state.ReaderWriter);
+			}
+			context.Yield();
+			if (context.WaitForResponse(5))
+				goto Suspend;
+			context.BreakAfterYield = true;
 
+			Uploaded:
+			state.Result = context.ExecutionResult.Result.ResponseCode;
+
+			TransferDone:
 			// Released before the dataset flags and finish notifications, so other ports can
 			// communicate again while the finish handling runs.
-			if (exclusiveCommunication)
-			{
-				this._portLock.Sequence_ReleaseExclusiveCommunication(context.NewChild());
-				context.Yield();
-			}
+			if (!state.ExclusiveCommunication)
+				goto Released;
 
+			this._portLock.Sequence_ReleaseExclusiveCommunication(context.NewChild());
+			context.Yield();
+			if (context.WaitForResponse(6))
+				goto Suspend;
+			context.BreakAfterYield = true;
+
+			Released:
 			// Only a successful upload marks device and offline dataset as in sync, on both this
 			// dataset and the main port's online model.
-			if (result.IsSuccess())
+			if (state.Result.IsSuccess())
 			{
 				Dataset.DatasetState.ModifiedInDevice.Value = false;
 				MainPort.OnlineDeviceModel.DatasetState.ModifiedInDevice.Value = false;
@@ -1194,16 +1377,25 @@ namespace BrinoLin.Extension.Frameworks.DeviceApplicationModules.BaseModules
 				MainPort.OnlineDeviceModel.DatasetState.OfflineDatasetChangedSinceLastUpDownload.Value = false;
 			}
 
-			mainPortHandler.Sequence_UploadFinished(context.NewChild(), result, this.MainPort);
+			mainPortHandler.Sequence_UploadFinished(context.NewChild(), state.Result, this.MainPort);
 			context.Yield();
+			if (context.WaitForResponse(7))
+				goto Suspend;
+			context.BreakAfterYield = true;
 
+			Finished:
 			// Subscribed in Sequence_BeginCommunication; unsubscribed on every path, including
 			// failed connection. The ConnectedDisconnected handler is not removed here.
 			this.MainPort.DeviceModelCommunicationManager.ConnectionStateChangedEvent -= DeviceModelCommunicationManager_ConnectionStateChangedEvent;
 			this._uploadDownloadServer.UpDownloadFinished();
-			this._uploadDownloadClient.UploadFinishedNotification(result, handle);
+			this._uploadDownloadClient.UploadFinishedNotification(state.Result, handle);
 
-			context.SetSequenceResult(result);
+			context.SetSequenceResult(state.Result);
+			context.ExecutionState = SequenceContext.SequenceExecutionState.Finished;
+			return;
+
+			Suspend:
+			context.PushObject(state);
 		}
 
 		#endregion
@@ -1215,14 +1407,36 @@ namespace BrinoLin.Extension.Frameworks.DeviceApplicationModules.BaseModules
 		[Sequence]
 		private void Sequence_BeginCommunication(SequenceContext context)
 		{
+			SequenceStarter.Execute(context, Sequence_BeginCommunication_Impl);
+		}
+
+		/// <summary>
+		/// Position 1: the wait for the connection ended.
+		/// </summary>
+		private void Sequence_BeginCommunication_Impl(SequenceContext context)
+		{
+			context.ExecutionState = SequenceContext.SequenceExecutionState.Executing;
+			switch (context.ExecutionPosition)
+			{
+				default: throw new ExecutionFinishedException();
+
+				case 0:
+					this.MainPort.DeviceModelCommunicationManager.ConnectionStateChangedEvent += DeviceModelCommunicationManager_ConnectionStateChangedEvent;
+
+					Sequence_WaitConnectionEstablished(context.NewChild(), this._AllowedReconnectRetries, true);
+					context.Yield();
+					if (context.WaitForResponse(1))
+						return;
+					context.BreakAfterYield = true;
+					break;
+
+				case 1:
+					break;
+			}
+
 			// The connection-state handler is subscribed before waiting, so a change during the
 			// wait resumes Sequence_WaitConnectionEstablished.
 			BrinoLinException result = BrinoLinException.Success;
-
-			this.MainPort.DeviceModelCommunicationManager.ConnectionStateChangedEvent += DeviceModelCommunicationManager_ConnectionStateChangedEvent;
-
-			Sequence_WaitConnectionEstablished(context.NewChild(), this._AllowedReconnectRetries, true);
-			context.Yield();
 
 			if (!context.ExecutionResult.IsSuccessful())
 			{
@@ -1247,6 +1461,7 @@ namespace BrinoLin.Extension.Frameworks.DeviceApplicationModules.BaseModules
 			}
 
 			context.SetSequenceResult(result);
+			context.ExecutionState = SequenceContext.SequenceExecutionState.Finished;
 		}
 
 		/// <summary>
@@ -1256,39 +1471,75 @@ namespace BrinoLin.Extension.Frameworks.DeviceApplicationModules.BaseModules
 		[Sequence]
 		private void Sequence_UploadParameters(SequenceContext context, DataObjectReferenceValue[] uploadParams, IReaderWriter reader)
 		{
-			BrinoLinException result = BrinoLinException.Success;
+			SequenceStarter.Execute(context, c => Sequence_UploadParameters_Impl(c, uploadParams, reader));
+		}
 
-			foreach (DataObjectReferenceValue parameter in uploadParams)
+		/// <summary>
+		/// Position 1: a parameter read; the index and the result survive the wait.
+		/// </summary>
+		private void Sequence_UploadParameters_Impl(SequenceContext context, DataObjectReferenceValue[] uploadParams, IReaderWriter reader)
+		{
+			UpDownloadState state;
+			context.ExecutionState = SequenceContext.SequenceExecutionState.Executing;
+			switch (context.ExecutionPosition)
 			{
+				default: throw new ExecutionFinishedException();
+
+				case 0:
+					state = new UpDownloadState();
+					goto Next;
+
+				case 1:
+					state = (UpDownloadState)context.PopObject();
+					goto Read;
+			}
+
+			Next:
+			if (state.Index >= uploadParams.Length)
+				goto Done;
+			{
+				DataObjectReferenceValue parameter = uploadParams[state.Index];
 				// Cancel and disconnect are checked before each parameter; one already in progress
 				// completes first.
 				if (reader.Canceled)
 				{
-					result = new UploadDownloadCanceledException();
+					state.Result = new UploadDownloadCanceledException();
 					Log.Error(this._loggername, "Upload was canceled.");
-					break;
+					goto Done;
 				}
 
 				if (AbortUpDownload)
 				{
-					result = new UploadDownloadFailedException("Abort upload because disconnected.");
+					state.Result = new UploadDownloadFailedException("Abort upload because disconnected.");
 					Log.Error(this._loggername, "Abort upload because disconnected.");
-					break;
+					goto Done;
 				}
 
 				DbC.RequireParameterNotNull(this, parameter);
 				reader.Sequence_CopyParameterFromOnlineToOffline(context.NewChild(), parameter, false);
 				context.Yield();
-
-				// A failed parameter sets the result but the loop goes on, so the last failure is
-				// the one reported.
-				if (!context.ExecutionResult.IsSuccessful())
-				{
-					result = new UploadDownloadFailedException("Can not read " + parameter, context.ExecutionResult.Result.ResponseCode);
-				}
+				if (context.WaitForResponse(1))
+					goto Suspend;
+				context.BreakAfterYield = true;
 			}
 
-			context.SetSequenceResult(result);
+			Read:
+			// A failed parameter sets the result but the loop goes on, so the last failure is
+			// the one reported.
+			if (!context.ExecutionResult.IsSuccessful())
+			{
+				state.Result = new UploadDownloadFailedException("Can not read " + uploadParams[state.Index], context.ExecutionResult.Result.ResponseCode);
+			}
+			state.Index++;
+			goto Next;
+
+			Done:
+			context.SetSequenceResult(state.Result);
+			context.ExecutionState = SequenceContext.SequenceExecutionState.Finished;
+			return;
+
+			Suspend:
+			context.PushObject(state);
 		}
 
 		/// <summary>
@@ -1299,38 +1550,85 @@ namespace BrinoLin.Extension.Frameworks.DeviceApplicationModules.BaseModules
 		private void Sequence_PerformUploadFromDevice(SequenceContext context, UploadDownloadHandle handle,
 				IUploadDownloadClient progressClient, DEHUploadParameters dehParameters)
 		{
+			SequenceStarter.Execute(context, c => Sequence_PerformUploadDownload_Impl(c, true, handle, progressClient, dehParameters, null));
+		}
+
+		/// <summary>
+		/// All steps of a complete upload or download. Positions: 1 to 6 the steps done.
+		/// </summary>
+		private void Sequence_PerformUploadDownload_Impl(SequenceContext context, bool isUpload, UploadDownloadHandle handle,
+				IUploadDownloadClient progressClient, DEHUploadParameters dehParametersUpload, DEHDownloadParameters dehParametersDownload)
+		{
 			BrinoLinException result = BrinoLinException.Success;
+
+			context.ExecutionState = SequenceContext.SequenceExecutionState.Executing;
+			switch (context.ExecutionPosition)
+			{
+				default: throw new ExecutionFinishedException();
+				case 0: break;
+				case 1: goto Step1Done;
+				case 2: goto Step2Done;
+				case 3: goto Step3Done;
+				case 4: goto Step4Done;
+				case 5: goto Step5Done;
+				case 6: goto Step6Done;
+			}
 
 			// Steps 4 to 6 always run, even after a failed or canceled step 2 or 3, so dataset
 			// flags are reset and post sequences see the outcome.
-			Sequence_Step1_PrepareUploadDownload(context.NewChild(), true);
+			Sequence_Step1_PrepareUploadDownload(context.NewChild(), isUpload);
 			context.Yield();
+			if (context.WaitForResponse(1))
+				return;
+			context.BreakAfterYield = true;
 
-			Sequence_Step2_PreUploadDownload(context.NewChild(), true);
+			Step1Done:
+			Sequence_Step2_PreUploadDownload(context.NewChild(), isUpload);
 			context.Yield();
+			if (context.WaitForResponse(2))
+				return;
+			context.BreakAfterYield = true;
 
+			Step2Done:
 			result = context.ExecutionResult.Result.ResponseCode;
-			if (result.IsSuccess())
-			{
-				Sequence_Step3_DoUploadDownload(context.NewChild(), true, handle, progressClient, dehParameters, null);
-				context.Yield();
+			if (!result.IsSuccess())
+				goto Step3Done;
 
-				result = context.ExecutionResult.Result.ResponseCode;
-			}
-
-			Sequence_Step4_ValidateUploadDownload(context.NewChild(), true, result);
+			Sequence_Step3_DoUploadDownload(context.NewChild(), isUpload, handle, progressClient, dehParametersUpload, dehParametersDownload);
 			context.Yield();
+			if (context.WaitForResponse(3))
+				return;
+			context.BreakAfterYield = true;
 
+			Step3Done:
+			// The result of step 2 or step 3 is the child's last result.
 			result = context.ExecutionResult.Result.ResponseCode;
-			Sequence_Step5_PostUploadDownload(context.NewChild(), true, result);
+			Sequence_Step4_ValidateUploadDownload(context.NewChild(), isUpload, result);
 			context.Yield();
+			if (context.WaitForResponse(4))
+				return;
+			context.BreakAfterYield = true;
 
+			Step4Done:
 			result = context.ExecutionResult.Result.ResponseCode;
-			Sequence_Step6_FinalizeUploadDownload(context.NewChild(), true, result);
+			Sequence_Step5_PostUploadDownload(context.NewChild(), isUpload, result);
 			context.Yield();
+			if (context.WaitForResponse(5))
+				return;
+			context.BreakAfterYield = true;
 
+			Step5Done:
+			result = context.ExecutionResult.Result.ResponseCode;
+			Sequence_Step6_FinalizeUploadDownload(context.NewChild(), isUpload, result);
+			context.Yield();
+			if (context.WaitForResponse(6))
+				return;
+			context.BreakAfterYield = true;
+
+			Step6Done:
 			result = context.ExecutionResult.Result.ResponseCode;
 			context.SetSequenceResult(result);
+			context.ExecutionState = SequenceContext.SequenceExecutionState.Finished;
 		}
 
 		private BrinoLinException CanUploadBeStarted(bool isCancelingRequested, bool abortUpDownload, SequenceContext context)
@@ -1372,6 +1670,28 @@ namespace BrinoLin.Extension.Frameworks.DeviceApplicationModules.BaseModules
 		[Sequence]
 		private void Sequence_Step1_PrepareUploadDownload(SequenceContext context, bool isUpload)
 		{
+			SequenceStarter.Execute(context, c => Sequence_Step1_PrepareUploadDownload_Impl(c, isUpload));
+		}
+
+		/// <summary>
+		/// Positions: 1 online access mode set, 2 offline access mode set, 3 offline dataset frozen.
+		/// </summary>
+		private void Sequence_Step1_PrepareUploadDownload_Impl(SequenceContext context, bool isUpload)
+		{
+			BrinoLin.Services.Application.DataAccess.DataAccessService.DataAccessMode offlineMode = isUpload
+				? this._offlineModeUpload
+				: BrinoLin.Services.Application.DataAccess.DataAccessService.DataAccessMode.DirectMode;
+
+			context.ExecutionState = SequenceContext.SequenceExecutionState.Executing;
+			switch (context.ExecutionPosition)
+			{
+				default: throw new ExecutionFinishedException();
+				case 0: break;
+				case 1: goto OnlineModeSet;
+				case 2: goto OfflineModeSet;
+				case 3: goto Frozen;
+			}
+
 			if (isUpload)
 			{
 				// Set on both datasets; cleared again only in Step6, which is why Step6 runs
@@ -1391,20 +1711,31 @@ namespace BrinoLin.Extension.Frameworks.DeviceApplicationModules.BaseModules
 			DataAccessServerOnline.SetAccessModeRequest(context.RequestIdentifier,
 				BrinoLin.Services.Application.DataAccess.DataAccessService.DataAccessMode.DirectMode);
 			context.Yield();
+			if (context.WaitForResponse(1))
+				return;
+			context.BreakAfterYield = true;
 
-			BrinoLin.Services.Application.DataAccess.DataAccessService.DataAccessMode offlineMode = isUpload
-				? this._offlineModeUpload
-				: BrinoLin.Services.Application.DataAccess.DataAccessService.DataAccessMode.DirectMode;
+			OnlineModeSet:
 			DataAccessServerOffline.SetAccessModeRequest(context.RequestIdentifier, offlineMode);
 			context.Yield();
+			if (context.WaitForResponse(2))
+				return;
+			context.BreakAfterYield = true;
 
+			OfflineModeSet:
 			// In BlockMode the offline dataset is frozen so uploaded values stay
 			// uncommitted until Step6 commits them on success.
 			if (offlineMode == BrinoLin.Services.Application.DataAccess.DataAccessService.DataAccessMode.BlockMode)
 			{
 				DataAccessServerOffline.FreezeRequest(context.RequestIdentifier);
 				context.Yield();
+				if (context.WaitForResponse(3))
+					return;
+				context.BreakAfterYield = true;
 			}
+
+			Frozen:
+			context.ExecutionState = SequenceContext.SequenceExecutionState.Finished;
 		}
 
 		/// <summary>
@@ -1414,33 +1745,54 @@ namespace BrinoLin.Extension.Frameworks.DeviceApplicationModules.BaseModules
 		[Sequence]
 		private void Sequence_Step2_PreUploadDownload(SequenceContext context, bool isUpload)
 		{
-			// Used for downloads too, so a download canceled before its pre sequence also carries
-			// the "Upload canceled" message.
-			BrinoLinException result = CanUploadBeStarted(this._uploadDownloadServer.IsCancelingRequested, AbortUpDownload, context);
+			SequenceStarter.Execute(context, c => Sequence_Step2_PreUploadDownload_Impl(c, isUpload));
+		}
 
-			if (result.IsSuccess())
+		/// <summary>
+		/// Position 1: the device specific pre sequence done.
+		/// </summary>
+		private void Sequence_Step2_PreUploadDownload_Impl(SequenceContext context, bool isUpload)
+		{
+			string methodName = isUpload ? "Sequence_PreUploadFromDevice" : "Sequence_PreDownloadToDevice";
+			BrinoLinException result = BrinoLinException.Success;
+
+			context.ExecutionState = SequenceContext.SequenceExecutionState.Executing;
+			switch (context.ExecutionPosition)
 			{
-				string methodName = isUpload ? "Sequence_PreUploadFromDevice" : "Sequence_PreDownloadToDevice";
-
-				if (isUpload)
-				{
-					Sequence_PreUploadFromDevice(context.NewChild());
-					context.Yield();
-				}
-				else
-				{
-					Sequence_PreDownloadToDevice(context.NewChild());
-					context.Yield();
-				}
-
-				if (!context.ExecutionResult.Result.IsSuccessful())
-				{
-					Log.Error(this._loggername, "Execution of " + methodName + " finished with error.", context.ExecutionResult.Result.ResponseCode);
-					result = new UploadDownloadFailedException("Execution of " + methodName + " finished with error.", context.ExecutionResult.Result.ResponseCode);
-				}
+				default: throw new ExecutionFinishedException();
+				case 0: break;
+				case 1: goto PreDone;
 			}
 
+			// Used for downloads too, so a download canceled before its pre sequence also carries
+			// the "Upload canceled" message.
+			result = CanUploadBeStarted(this._uploadDownloadServer.IsCancelingRequested, AbortUpDownload, context);
+			if (!result.IsSuccess())
+				goto Done;
+
+			if (isUpload)
+			{
+				Sequence_PreUploadFromDevice(context.NewChild());
+			}
+			else
+			{
+				Sequence_PreDownloadToDevice(context.NewChild());
+			}
+			context.Yield();
+			if (context.WaitForResponse(1))
+				return;
+			context.BreakAfterYield = true;
+
+			PreDone:
+			if (!context.ExecutionResult.Result.IsSuccessful())
+			{
+				Log.Error(this._loggername, "Execution of " + methodName + " finished with error.", context.ExecutionResult.Result.ResponseCode);
+				result = new UploadDownloadFailedException("Execution of " + methodName + " finished with error.", context.ExecutionResult.Result.ResponseCode);
+			}
+
+			Done:
 			context.SetSequenceResult(result);
+			context.ExecutionState = SequenceContext.SequenceExecutionState.Finished;
 		}
 
 		/// <summary>
@@ -1451,37 +1803,61 @@ namespace BrinoLin.Extension.Frameworks.DeviceApplicationModules.BaseModules
 		private void Sequence_Step3_DoUploadDownload(SequenceContext context, bool isUpload, UploadDownloadHandle handle,
 				IUploadDownloadClient progressClient, DEHUploadParameters dehParametersUpload, DEHDownloadParameters dehParametersDownload)
 		{
+			SequenceStarter.Execute(context, c => Sequence_Step3_DoUploadDownload_Impl(c, isUpload, handle, progressClient, dehParametersUpload, dehParametersDownload));
+		}
+
+		/// <summary>
+		/// Positions: 1 communication locked, 2 the upload or download done.
+		/// </summary>
+		private void Sequence_Step3_DoUploadDownload_Impl(SequenceContext context, bool isUpload, UploadDownloadHandle handle,
+				IUploadDownloadClient progressClient, DEHUploadParameters dehParametersUpload, DEHDownloadParameters dehParametersDownload)
+		{
 			BrinoLinException result = BrinoLinException.Success;
+
+			context.ExecutionState = SequenceContext.SequenceExecutionState.Executing;
+			switch (context.ExecutionPosition)
+			{
+				default: throw new ExecutionFinishedException();
+				case 0: break;
+				case 1: goto Locked;
+				case 2: goto Transferred;
+			}
 
 			// Communication is locked around the transfer itself only; pre and post sequences run
 			// outside this lock.
 			this.MainPort.ExplicitDataObjectCommunicationServer.Sequence_BeginLockedCommunication(context.NewChild());
 			context.Yield();
+			if (context.WaitForResponse(1))
+				return;
+			context.BreakAfterYield = true;
 
-			if (context.ExecutionResult.Result.IsSuccessful())
-			{
-				if (isUpload)
-				{
-					Sequence_Step3a_DoUpload(context.NewChild(), handle, progressClient, dehParametersUpload);
-					context.Yield();
-
-					result = context.ExecutionResult.Result.ResponseCode;
-				}
-				else
-				{
-					Sequence_Step3b_DoDownload(context.NewChild(), handle, progressClient, dehParametersDownload);
-					context.Yield();
-
-					result = context.ExecutionResult.Result.ResponseCode;
-				}
-			}
-			else
+			Locked:
+			if (!context.ExecutionResult.Result.IsSuccessful())
 			{
 				result = new UploadDownloadFailedException("Communication cannot be locked.", context.ExecutionResult.Result.ResponseCode);
 				Log.Error(this._loggername, "Communication cannot be locked.", result);
+				goto Done;
 			}
 
+			if (isUpload)
+			{
+				Sequence_Step3a_DoUpload(context.NewChild(), handle, progressClient, dehParametersUpload);
+			}
+			else
+			{
+				Sequence_Step3b_DoDownload(context.NewChild(), handle, progressClient, dehParametersDownload);
+			}
+			context.Yield();
+			if (context.WaitForResponse(2))
+				return;
+			context.BreakAfterYield = true;
+
+			Transferred:
+			result = context.ExecutionResult.Result.ResponseCode;
+
+			Done:
 			context.SetSequenceResult(result);
+			context.ExecutionState = SequenceContext.SequenceExecutionState.Finished;
 		}
 
 		/// <summary>
@@ -1492,7 +1868,25 @@ namespace BrinoLin.Extension.Frameworks.DeviceApplicationModules.BaseModules
 		private void Sequence_Step3a_DoUpload(SequenceContext context, UploadDownloadHandle handle,
 				IUploadDownloadClient progressClient, DEHUploadParameters dehParametersUpload)
 		{
-			BrinoLinException result = BrinoLinException.Success;
+			SequenceStarter.Execute(context, c => Sequence_Step3a_DoUpload_Impl(c, handle, progressClient, dehParametersUpload));
+		}
+
+		/// <summary>
+		/// Positions: 1 reader initialized, 2 upload menu read, 3 DEH file uploaded.
+		/// </summary>
+		private void Sequence_Step3a_DoUpload_Impl(SequenceContext context, UploadDownloadHandle handle,
+				IUploadDownloadClient progressClient, DEHUploadParameters dehParametersUpload)
+		{
+			UpDownloadState state;
+			context.ExecutionState = SequenceContext.SequenceExecutionState.Executing;
+			switch (context.ExecutionPosition)
+			{
+				default: throw new ExecutionFinishedException();
+				case 0: state = new UpDownloadState(); break;
+				case 1: state = (UpDownloadState)context.PopObject(); goto Initialized;
+				case 2: state = (UpDownloadState)context.PopObject(); goto MenuRead;
+				case 3: state = (UpDownloadState)context.PopObject(); goto DehUploaded;
+			}
 
 			if (dehParametersUpload == null)
 			{
@@ -1500,23 +1894,10 @@ namespace BrinoLin.Extension.Frameworks.DeviceApplicationModules.BaseModules
 				// Sequence_StartUploadFromDevice already initialized it.
 				this.Reader.Sequence_Initialize(context.NewChild(), handle, progressClient, true);
 				context.Yield();
-
-				this.Reader.Sequence_ReadMenu(context.NewChild(), new DataObjectReferenceValue(UploadMenuName));
-				context.Yield();
-
-				if (!context.ExecutionResult.Result.IsSuccessful())
-				{
-					if (context.ExecutionResult.Result.ResponseCode is UploadDownloadCanceledException)
-					{
-						result = new UploadDownloadCanceledException("Upload was canceled.", context.ExecutionResult.Result.ResponseCode);
-						Log.Error(this._loggername, "Upload canceled.", result);
-					}
-					else
-					{
-						result = new UploadDownloadFailedException("Upload was executed with errors", context.ExecutionResult.Result.ResponseCode);
-						Log.Error(this._loggername, "Upload failed. Upload was executed with errors.", result);
-					}
-				}
+				if (context.WaitForResponse(1))
+					goto Suspend;
+				context.BreakAfterYield = true;
+				goto Initialized;
 			}
 			else
 			{
@@ -1527,16 +1908,50 @@ namespace BrinoLin.Extension.Frameworks.DeviceApplicationModules.BaseModules
 				DbC.Require(this, portAliasName != null,
 					"Missing key \"" + portAliasKey + "\" in the Device Model configuration in ApplicationServerConf.xml");
 
-				DEHUploadDownloadServer dehServer = new DEHUploadDownloadServer(this.MainPort.ApplicationServer, this.ModuleName, portAliasName,
+				state.DehServer = new DEHUploadDownloadServer(this.MainPort.ApplicationServer, this.ModuleName, portAliasName,
 					this._uploadDownloadServer, this.MainPort.OfflineDatasetToplevelTreenode, this.MainPort.OnlineDatasetToplevelTreenode);
-				dehServer.Sequence_PerformUploadFromDevice(context.NewChild(), dehParametersUpload, this._uploadDownloadClient, handle);
+				state.DehServer.Sequence_PerformUploadFromDevice(context.NewChild(), dehParametersUpload, this._uploadDownloadClient, handle);
 				context.Yield();
-
-				dehServer.Dispose();
-				result = context.ExecutionResult.Result.ResponseCode;
+				if (context.WaitForResponse(3))
+					goto Suspend;
+				context.BreakAfterYield = true;
+				goto DehUploaded;
 			}
 
-			context.SetSequenceResult(result);
+			Initialized:
+			this.Reader.Sequence_ReadMenu(context.NewChild(), new DataObjectReferenceValue(UploadMenuName));
+			context.Yield();
+			if (context.WaitForResponse(2))
+				goto Suspend;
+			context.BreakAfterYield = true;
+
+			MenuRead:
+			if (!context.ExecutionResult.Result.IsSuccessful())
+			{
+				if (context.ExecutionResult.Result.ResponseCode is UploadDownloadCanceledException)
+				{
+					state.Result = new UploadDownloadCanceledException("Upload was canceled.", context.ExecutionResult.Result.ResponseCode);
+					Log.Error(this._loggername, "Upload canceled.", state.Result);
+				}
+				else
+				{
+					state.Result = new UploadDownloadFailedException("Upload was executed with errors", context.ExecutionResult.Result.ResponseCode);
+					Log.Error(this._loggername, "Upload failed. Upload was executed with errors.", state.Result);
+				}
+			}
+			goto Done;
+
+			DehUploaded:
+			state.DehServer.Dispose();
+			state.Result = context.ExecutionResult.Result.ResponseCode;
+
+			Done:
+			context.SetSequenceResult(state.Result);
+			context.ExecutionState = SequenceContext.SequenceExecutionState.Finished;
+			return;
+
+			Suspend:
+			context.PushObject(state);
 		}
 
 		/// <summary>
@@ -1547,7 +1962,24 @@ namespace BrinoLin.Extension.Frameworks.DeviceApplicationModules.BaseModules
 		private void Sequence_Step3b_DoDownload(SequenceContext context, UploadDownloadHandle handle,
 				IUploadDownloadClient progressClient, DEHDownloadParameters dehParametersDownload)
 		{
-			BrinoLinException result = BrinoLinException.Success;
+			SequenceStarter.Execute(context, c => Sequence_Step3b_DoDownload_Impl(c, handle, progressClient, dehParametersDownload));
+		}
+
+		/// <summary>
+		/// Positions: 1 download menu written, 2 DEH file downloaded.
+		/// </summary>
+		private void Sequence_Step3b_DoDownload_Impl(SequenceContext context, UploadDownloadHandle handle,
+				IUploadDownloadClient progressClient, DEHDownloadParameters dehParametersDownload)
+		{
+			UpDownloadState state;
+			context.ExecutionState = SequenceContext.SequenceExecutionState.Executing;
+			switch (context.ExecutionPosition)
+			{
+				default: throw new ExecutionFinishedException();
+				case 0: state = new UpDownloadState(); break;
+				case 1: state = (UpDownloadState)context.PopObject(); goto MenuWritten;
+				case 2: state = (UpDownloadState)context.PopObject(); goto DehDownloaded;
+			}
 
 			if (dehParametersDownload == null)
 			{
@@ -1558,20 +1990,10 @@ namespace BrinoLin.Extension.Frameworks.DeviceApplicationModules.BaseModules
 				this.Writer.SetProgressPhase(this.ProgressWritingParameters);
 				this.Writer.Sequence_WriteMenu(context.NewChild(), new DataObjectReferenceValue(DownloadMenuName));
 				context.Yield();
-
-				if (!context.ExecutionResult.Result.IsSuccessful())
-				{
-					if (context.ExecutionResult.Result.ResponseCode is UploadDownloadCanceledException)
-					{
-						result = new UploadDownloadCanceledException("Download was canceled.", context.ExecutionResult.Result.ResponseCode);
-						Log.Error(this._loggername, "Download canceled.", result);
-					}
-					else
-					{
-						result = new UploadDownloadFailedException("Download was executed with errors", context.ExecutionResult.Result.ResponseCode);
-						Log.Error(this._loggername, "Download failed. Download was executed with errors.", result);
-					}
-				}
+				if (context.WaitForResponse(1))
+					goto Suspend;
+				context.BreakAfterYield = true;
+				goto MenuWritten;
 			}
 			else
 			{
@@ -1580,16 +2002,43 @@ namespace BrinoLin.Extension.Frameworks.DeviceApplicationModules.BaseModules
 				DbC.Require(this, portAliasName != null,
 					"Missing key \"" + portAliasKey + "\" in the Device Model configuration in ApplicationServerConf.xml");
 
-				DEHUploadDownloadServer dehServer = new DEHUploadDownloadServer(this.MainPort.ApplicationServer, this.ModuleName, portAliasName,
+				state.DehServer = new DEHUploadDownloadServer(this.MainPort.ApplicationServer, this.ModuleName, portAliasName,
 					this._uploadDownloadServer, this.MainPort.OfflineDatasetToplevelTreenode, this.MainPort.OnlineDatasetToplevelTreenode);
-				dehServer.Sequence_PerformDownloadToDevice(context.NewChild(), dehParametersDownload, this._uploadDownloadClient, handle);
+				state.DehServer.Sequence_PerformDownloadToDevice(context.NewChild(), dehParametersDownload, this._uploadDownloadClient, handle);
 				context.Yield();
-
-				dehServer.Dispose();
-				result = context.ExecutionResult.Result.ResponseCode;
+				if (context.WaitForResponse(2))
+					goto Suspend;
+				context.BreakAfterYield = true;
+				goto DehDownloaded;
 			}
 
-			context.SetSequenceResult(result);
+			MenuWritten:
+			if (!context.ExecutionResult.Result.IsSuccessful())
+			{
+				if (context.ExecutionResult.Result.ResponseCode is UploadDownloadCanceledException)
+				{
+					state.Result = new UploadDownloadCanceledException("Download was canceled.", context.ExecutionResult.Result.ResponseCode);
+					Log.Error(this._loggername, "Download canceled.", state.Result);
+				}
+				else
+				{
+					state.Result = new UploadDownloadFailedException("Download was executed with errors", context.ExecutionResult.Result.ResponseCode);
+					Log.Error(this._loggername, "Download failed. Download was executed with errors.", state.Result);
+				}
+			}
+			goto Done;
+
+			DehDownloaded:
+			state.DehServer.Dispose();
+			state.Result = context.ExecutionResult.Result.ResponseCode;
+
+			Done:
+			context.SetSequenceResult(state.Result);
+			context.ExecutionState = SequenceContext.SequenceExecutionState.Finished;
+			return;
+
+			Suspend:
+			context.PushObject(state);
 		}
 
 		/// <summary>
@@ -1599,6 +2048,23 @@ namespace BrinoLin.Extension.Frameworks.DeviceApplicationModules.BaseModules
 		[Sequence]
 		private void Sequence_Step4_ValidateUploadDownload(SequenceContext context, bool isUpload, BrinoLinException result)
 		{
+			SequenceStarter.Execute(context, c => Sequence_Step4_ValidateUploadDownload_Impl(c, isUpload, result));
+		}
+
+		/// <summary>
+		/// Position 1: the user was told the parameters that could not be read or written; the
+		/// result survives the wait.
+		/// </summary>
+		private void Sequence_Step4_ValidateUploadDownload_Impl(SequenceContext context, bool isUpload, BrinoLinException result)
+		{
+			context.ExecutionState = SequenceContext.SequenceExecutionState.Executing;
+			switch (context.ExecutionPosition)
+			{
+				default: throw new ExecutionFinishedException();
+				case 0: break;
+				case 1: result = (BrinoLinException)context.PopObject(); goto Done;
+			}
+
 			if (isUpload)
 			{
 				DumpInvalidDataObjects();
@@ -1636,6 +2102,9 @@ namespace BrinoLin.Extension.Frameworks.DeviceApplicationModules.BaseModules
 						new LocalizedStringValue("BrinoLin.Extension.BaseModules.Strings",
 							"UploadError", "c782167e-2969-4a49-a102-ef47b7bb8b3e", "Could not read these parameters: {0}", "-", parameterNames));
 					context.Yield();
+					if (context.WaitForResponse(1))
+						goto Suspend;
+					context.BreakAfterYield = true;
 				}
 			}
 			else
@@ -1672,10 +2141,19 @@ namespace BrinoLin.Extension.Frameworks.DeviceApplicationModules.BaseModules
 						new LocalizedStringValue("BrinoLin.Extension.BaseModules.Strings",
 							"DownloadError", "92b0e233-236c-4b3f-bcf8-21676c34660b", "Could not write these parameters: {0}", "-", parameterNames));
 					context.Yield();
+					if (context.WaitForResponse(1))
+						goto Suspend;
+					context.BreakAfterYield = true;
 				}
 			}
 
+			Done:
 			context.SetSequenceResult(result);
+			context.ExecutionState = SequenceContext.SequenceExecutionState.Finished;
+			return;
+
+			Suspend:
+			context.PushObject(result);
 		}
 
 		/// <summary>
@@ -1685,14 +2163,29 @@ namespace BrinoLin.Extension.Frameworks.DeviceApplicationModules.BaseModules
 		[Sequence]
 		private void Sequence_Step5_PostUploadDownload(SequenceContext context, bool isUpload, BrinoLinException result)
 		{
+			SequenceStarter.Execute(context, c => Sequence_Step5_PostUploadDownload_Impl(c, isUpload, result));
+		}
+
+		/// <summary>
+		/// Position 1: the device specific post sequence done.
+		/// </summary>
+		private void Sequence_Step5_PostUploadDownload_Impl(SequenceContext context, bool isUpload, BrinoLinException result)
+		{
 			string methodName = isUpload ? "Sequence_PostUploadFromDevice" : "Sequence_PostDownloadToDevice";
+
+			context.ExecutionState = SequenceContext.SequenceExecutionState.Executing;
+			switch (context.ExecutionPosition)
+			{
+				default: throw new ExecutionFinishedException();
+				case 0: break;
+				case 1: goto PostDone;
+			}
 
 			if (isUpload)
 			{
 				// The post sequence always runs, told whether the transfer was canceled or
 				// successful, so the device can be restored after a failure.
 				Sequence_PostUploadFromDevice(context.NewChild(), result is UploadDownloadCanceledException, result.IsSuccess());
-				context.Yield();
 			}
 			else
 			{
@@ -1700,9 +2193,13 @@ namespace BrinoLin.Extension.Frameworks.DeviceApplicationModules.BaseModules
 				// a device reboot.
 				this.Writer.SetProgressPhase(this.ProgressRebootingDevice);
 				Sequence_PostDownloadToDevice(context.NewChild(), result is UploadDownloadCanceledException, result.IsSuccess());
-				context.Yield();
 			}
+			context.Yield();
+			if (context.WaitForResponse(1))
+				return;
+			context.BreakAfterYield = true;
 
+			PostDone:
 			if (!context.ExecutionResult.Result.IsSuccessful())
 			{
 				Log.Error(this._loggername, "Execution of " + methodName + " failed.", context.ExecutionResult.Result.ResponseCode);
@@ -1716,6 +2213,7 @@ namespace BrinoLin.Extension.Frameworks.DeviceApplicationModules.BaseModules
 			}
 
 			context.SetSequenceResult(result);
+			context.ExecutionState = SequenceContext.SequenceExecutionState.Finished;
 		}
 
 		/// <summary>
@@ -1725,31 +2223,50 @@ namespace BrinoLin.Extension.Frameworks.DeviceApplicationModules.BaseModules
 		[Sequence]
 		private void Sequence_Step6_FinalizeUploadDownload(SequenceContext context, bool isUpload, BrinoLinException result)
 		{
-			if (isUpload)
-			{
-				// context.ExecutionResult here is the result of the Step5 child just finished, so
-				// a failed post sequence also blocks the commit.
-				if (result.IsSuccess() && context.ExecutionResult.Result.IsSuccessful())
-				{
-					if (this._offlineModeUpload == BrinoLin.Services.Application.DataAccess.DataAccessService.DataAccessMode.BlockMode)
-					{
-						DataAccessServerOffline.CommitRequest(context.RequestIdentifier);
-						context.Yield();
-					}
+			SequenceStarter.Execute(context, c => Sequence_Step6_FinalizeUploadDownload_Impl(c, isUpload, result));
+		}
 
-					// In DirectMode no commit request is made, and this check re-reads the
-					// previous child result.
-					if (!context.ExecutionResult.Result.IsSuccessful())
-					{
-						result = new UploadDownloadFailedException("Upload failed. Could not commit data to the offline dataset.", context.ExecutionResult.Result.ResponseCode);
-					}
-				}
-				else
-				{
-					Log.Error(this._loggername, "Upload data not committed", result);
-				}
+		/// <summary>
+		/// Position 1: the uploaded data committed to the offline dataset.
+		/// </summary>
+		private void Sequence_Step6_FinalizeUploadDownload_Impl(SequenceContext context, bool isUpload, BrinoLinException result)
+		{
+			context.ExecutionState = SequenceContext.SequenceExecutionState.Executing;
+			switch (context.ExecutionPosition)
+			{
+				default: throw new ExecutionFinishedException();
+				case 0: break;
+				case 1: goto Committed;
 			}
 
+			if (!isUpload)
+				goto Reset;
+
+			// The result of step 5 is the argument, so a failed post sequence also blocks the
+			// commit; this sequence's own context holds no result before the commit.
+			if (!(result.IsSuccess() && context.ExecutionResult.IsSuccessful()))
+			{
+				Log.Error(this._loggername, "Upload data not committed", result);
+				goto Reset;
+			}
+
+			if (this._offlineModeUpload == BrinoLin.Services.Application.DataAccess.DataAccessService.DataAccessMode.BlockMode)
+			{
+				DataAccessServerOffline.CommitRequest(context.RequestIdentifier);
+				context.Yield();
+				if (context.WaitForResponse(1))
+					return;
+				context.BreakAfterYield = true;
+			}
+
+			Committed:
+			// In DirectMode no commit request is made, and the context holds no result.
+			if (!context.ExecutionResult.IsSuccessful())
+			{
+				result = new UploadDownloadFailedException("Upload failed. Could not commit data to the offline dataset.", context.ExecutionResult.Result.ResponseCode);
+			}
+
+			Reset:
 			if (isUpload)
 			{
 				Dataset.DatasetState.IsUploadFromDeviceActive.Value = false;
@@ -1762,6 +2279,7 @@ namespace BrinoLin.Extension.Frameworks.DeviceApplicationModules.BaseModules
 			}
 
 			context.SetSequenceResult(result);
+			context.ExecutionState = SequenceContext.SequenceExecutionState.Finished;
 		}
 
 		#region Sequence_StartDownloadToDevice
@@ -1784,68 +2302,130 @@ namespace BrinoLin.Extension.Frameworks.DeviceApplicationModules.BaseModules
 			DbC.Require(this, dehParameters == null || downloadParams == null,
 				"Not supported: DOwnload of DEH file plus specific parameters.");
 
+			SequenceStarter.Execute(context, c => Sequence_StartDownloadToDevice_Impl(c, handle, exclusiveCommunication, dehParameters, downloadParams));
+		}
+
+		/// <summary>
+		/// Positions: 1 writer initialized, 2 communication begun, 3 main port told, 4 exclusive
+		/// communication requested, 5 parameters downloaded, 6 exclusive communication released,
+		/// 7 main port told the end.
+		/// </summary>
+		private void Sequence_StartDownloadToDevice_Impl(SequenceContext context, UploadDownloadHandle handle,
+				bool exclusiveCommunication,
+				DEHDownloadParameters dehParameters,
+				DataObjectReferenceValue[] downloadParams)
+		{
+			UpDownloadState state;
+			context.ExecutionState = SequenceContext.SequenceExecutionState.Executing;
+			if (context.ExecutionPosition > 7) throw new ExecutionFinishedException();
+			if (context.ExecutionPosition == 0)
+			{
+				state = new UpDownloadState();
+				state.ExclusiveCommunication = exclusiveCommunication;
+			}
+			else
+			{
+				state = (UpDownloadState)context.PopObject();
+			}
+			switch (context.ExecutionPosition)
+			{
+				case 1: goto Initialized;
+				case 2: goto CommunicationBegun;
+				case 3: goto DownloadStarted;
+				case 4: goto ExclusiveRequested;
+				case 5: goto Downloaded;
+				case 6: goto Released;
+				case 7: goto Finished;
+			}
+
 			// A parameter list uses the standard reader/writer, which Sequence_DownloadParameters
 			// initializes again with no progress client.
-			IReaderWriter readerWriter = (downloadParams == null) ? this.Writer : this.StandardReaderWriter;
-			BrinoLinException result = BrinoLinException.Success;
+			state.ReaderWriter = (downloadParams == null) ? this.Writer : this.StandardReaderWriter;
 
-			readerWriter.Sequence_Initialize(context.NewChild(), handle, this._uploadDownloadClient, false);
+			state.ReaderWriter.Sequence_Initialize(context.NewChild(), handle, this._uploadDownloadClient, false);
 			context.Yield();
+			if (context.WaitForResponse(1))
+				goto Suspend;
+			context.BreakAfterYield = true;
 
+			Initialized:
 			Sequence_BeginCommunication(context.NewChild());
 			context.Yield();
+			if (context.WaitForResponse(2))
+				goto Suspend;
+			context.BreakAfterYield = true;
 
-			result = context.ExecutionResult.Result.ResponseCode;
-			mainPortHandler.Sequence_DownloadStarts(context.NewChild(), result, this.MainPort);
+			CommunicationBegun:
+			state.Result = context.ExecutionResult.Result.ResponseCode;
+			mainPortHandler.Sequence_DownloadStarts(context.NewChild(), state.Result, this.MainPort);
 			context.Yield();
+			if (context.WaitForResponse(3))
+				goto Suspend;
+			context.BreakAfterYield = true;
 
-			result = context.ExecutionResult.Result.ResponseCode;
-			bool wantExlusiveCommunication = (exclusiveCommunication && result.IsSuccess());
-			if (wantExlusiveCommunication)
-			{
-				// Request port locking
-				this._portLock.Sequence_RequestExclusiveCommunication(context.NewChild(), false);
-				context.Yield();
+			DownloadStarted:
+			state.Result = context.ExecutionResult.Result.ResponseCode;
+			bool wantExlusiveCommunication = (state.ExclusiveCommunication && state.Result.IsSuccess());
+			if (!wantExlusiveCommunication)
+				goto ExclusiveDecided;
 
-				if (!context.ExecutionResult.IsSuccessful())
-				{
-					exclusiveCommunication = false;
-					result = new UploadDownloadFailedException("Can not get the exclusive communication.", context.ExecutionResult.Result.ResponseCode);
-				}
-			}
-
-			if (result.IsSuccess())
-			{
-				if (downloadParams == null)
-				{
-					Sequence_PerformDownloadToDevice(context.NewChild(), dehParameters, handle);
-					context.Yield();
-
-					result = context.ExecutionResult.Result.ResponseCode;
-				}
-				else
-				{
-					Sequence_DownloadParameters(context.NewChild(), downloadParams, readerWriter, handle);
-					context.Yield();
-
-					result = context.ExecutionResult.Result.ResponseCode;
-				}
-			}
-
-			if (exclusiveCommunication)
-			{
-				this._portLock.Sequence_ReleaseExclusiveCommunication(context.NewChild());
-				context.Yield();
-			}
-
-			mainPortHandler.Sequence_DownloadFinished(context.NewChild(), result, this.MainPort);
+			// Request port locking
+			this._portLock.Sequence_RequestExclusiveCommunication(context.NewChild(), false);
 			context.Yield();
+			if (context.WaitForResponse(4))
+				goto Suspend;
+			context.BreakAfterYield = true;
 
+			ExclusiveRequested:
+			if (!context.ExecutionResult.IsSuccessful())
+			{
+				state.ExclusiveCommunication = false;
+				state.Result = new UploadDownloadFailedException("Can not get the exclusive communication.", context.ExecutionResult.Result.ResponseCode);
+			}
+
+			ExclusiveDecided:
+			if (!state.Result.IsSuccess())
+				goto TransferDone;
+
+			if (downloadParams == null)
+			{
+				Sequence_PerformDownloadToDevice(context.NewChild(), dehParameters, handle);
+			}
+			else
+			{
+				Sequence_DownloadParameters(context.NewChild(), downloadParams, state.ReaderWriter, handle);
+			}
+			context.Yield();
+			if (context.WaitForResponse(5))
+				goto Suspend;
+			context.BreakAfterYield = true;
+
+			Downloaded:
+			state.Result = context.ExecutionResult.Result.ResponseCode;
+
+			TransferDone:
+			if (!state.ExclusiveCommunication)
+				goto Released;
+
+			this._portLock.Sequence_ReleaseExclusiveCommunication(context.NewChild());
+			context.Yield();
+			if (context.WaitForResponse(6))
+				goto Suspend;
+			context.BreakAfterYield = true;
+
+			Released:
+			mainPortHandler.Sequence_DownloadFinished(context.NewChild(), state.Result, this.MainPort);
+			context.Yield();
+			if (context.WaitForResponse(7))
+				goto Suspend;
+			context.BreakAfterYield = true;
+
+			Finished:
 			// The ConnectionStateChanged handler is removed before the finish notifications, so it
 			// cannot resume a later waiter for this run.
 			this.MainPort.DeviceModelCommunicationManager.ConnectionStateChangedEvent -= DeviceModelCommunicationManager_ConnectionStateChangedEvent;
 
-			if (result.IsSuccess())
+			if (state.Result.IsSuccess())
 			{
 				Dataset.DatasetState.ModifiedInDevice.Value = false;
 				MainPort.OnlineDeviceModel.DatasetState.ModifiedInDevice.Value = false;
@@ -1854,7 +2434,7 @@ namespace BrinoLin.Extension.Frameworks.DeviceApplicationModules.BaseModules
 			}
 
 			this._uploadDownloadServer.UpDownloadFinished();
-			this._uploadDownloadClient.DownloadFinishedNotification(result, handle);
+			this._uploadDownloadClient.DownloadFinishedNotification(state.Result, handle);
 
 			// After a full download all online parameters are refreshed so they show the device
 			// values; a partial download does not.
@@ -1863,7 +2443,12 @@ namespace BrinoLin.Extension.Frameworks.DeviceApplicationModules.BaseModules
 				RefreshAllParameters();
 			}
 
-			context.SetSequenceResult(result);
+			context.SetSequenceResult(state.Result);
+			context.ExecutionState = SequenceContext.SequenceExecutionState.Finished;
+			return;
+
+			Suspend:
+			context.PushObject(state);
 		}
 
 		#endregion
@@ -1876,38 +2461,73 @@ namespace BrinoLin.Extension.Frameworks.DeviceApplicationModules.BaseModules
 		private void Sequence_DownloadParameters(SequenceContext context, DataObjectReferenceValue[] downloadParams,
 				IReaderWriter writer, UploadDownloadHandle handle)
 		{
-			BrinoLinException result = BrinoLinException.Success;
+			SequenceStarter.Execute(context, c => Sequence_DownloadParameters_Impl(c, downloadParams, writer, handle));
+		}
+
+		/// <summary>
+		/// Positions: 1 writer initialized, 2 a parameter written; the index and the result survive the wait.
+		/// </summary>
+		private void Sequence_DownloadParameters_Impl(SequenceContext context, DataObjectReferenceValue[] downloadParams,
+				IReaderWriter writer, UploadDownloadHandle handle)
+		{
+			UpDownloadState state;
+			context.ExecutionState = SequenceContext.SequenceExecutionState.Executing;
+			switch (context.ExecutionPosition)
+			{
+				default: throw new ExecutionFinishedException();
+				case 0: state = new UpDownloadState(); break;
+				case 1: state = (UpDownloadState)context.PopObject(); goto Next;
+				case 2: state = (UpDownloadState)context.PopObject(); goto Written;
+			}
 
 			writer.Sequence_Initialize(context.NewChild(), handle, null, false);
 			context.Yield();
+			if (context.WaitForResponse(1))
+				goto Suspend;
+			context.BreakAfterYield = true;
 
-			foreach (DataObjectReferenceValue parameter in downloadParams)
+			Next:
+			if (state.Index >= downloadParams.Length)
+				goto Done;
 			{
+				DataObjectReferenceValue parameter = downloadParams[state.Index];
 				if (writer.Canceled)
 				{
-					result = new UploadDownloadCanceledException();
+					state.Result = new UploadDownloadCanceledException();
 					Log.Error(this._loggername, "Download was canceled.");
-					break;
+					goto Done;
 				}
 
 				if (AbortUpDownload)
 				{
-					result = new UploadDownloadFailedException("Abort download because disconnected.");
+					state.Result = new UploadDownloadFailedException("Abort download because disconnected.");
 					Log.Error(this._loggername, "Abort download because disconnected.");
-					break;
+					goto Done;
 				}
 
 				DbC.RequireParameterNotNull(this, parameter);
 				writer.Sequence_CopyParameterFromOfflineToOnline(context.NewChild(), parameter);
 				context.Yield();
-
-				if (!context.ExecutionResult.IsSuccessful())
-				{
-					result = new UploadDownloadFailedException("Can not write " + parameter, context.ExecutionResult.Result.ResponseCode);
-				}
+				if (context.WaitForResponse(2))
+					goto Suspend;
+				context.BreakAfterYield = true;
 			}
 
-			context.SetSequenceResult(result);
+			Written:
+			if (!context.ExecutionResult.IsSuccessful())
+			{
+				state.Result = new UploadDownloadFailedException("Can not write " + downloadParams[state.Index], context.ExecutionResult.Result.ResponseCode);
+			}
+			state.Index++;
+			goto Next;
+
+			Done:
+			context.SetSequenceResult(state.Result);
+			context.ExecutionState = SequenceContext.SequenceExecutionState.Finished;
+			return;
+
+			Suspend:
+			context.PushObject(state);
 		}
 
 		/// <summary>
@@ -1917,34 +2537,7 @@ namespace BrinoLin.Extension.Frameworks.DeviceApplicationModules.BaseModules
 		[Sequence]
 		private void Sequence_PerformDownloadToDevice(SequenceContext context, DEHDownloadParameters dehParameters, UploadDownloadHandle handle)
 		{
-			Sequence_Step1_PrepareUploadDownload(context.NewChild(), false);
-			context.Yield();
-
-			Sequence_Step2_PreUploadDownload(context.NewChild(), false);
-			context.Yield();
-
-			BrinoLinException result = context.ExecutionResult.Result.ResponseCode;
-			if (result.IsSuccess())
-			{
-				Sequence_Step3_DoUploadDownload(context.NewChild(), false, handle, null, null, dehParameters);
-				context.Yield();
-
-				result = context.ExecutionResult.Result.ResponseCode;
-			}
-
-			Sequence_Step4_ValidateUploadDownload(context.NewChild(), false, result);
-			context.Yield();
-
-			result = context.ExecutionResult.Result.ResponseCode;
-			Sequence_Step5_PostUploadDownload(context.NewChild(), false, result);
-			context.Yield();
-
-			result = context.ExecutionResult.Result.ResponseCode;
-			Sequence_Step6_FinalizeUploadDownload(context.NewChild(), false, result);
-			context.Yield();
-
-			result = context.ExecutionResult.Result.ResponseCode;
-			context.SetSequenceResult(result);
+			SequenceStarter.Execute(context, c => Sequence_PerformUploadDownload_Impl(c, false, handle, null, null, dehParameters));
 		}
 
 		#endregion

@@ -6,6 +6,7 @@ using BrinoLin.Extension.EDDDataTypes.List;
 using BrinoLin.Extension.Frameworks.DataObjects.DataAccessServiceProvider;
 using BrinoLin.Extension.Interfaces.Frameworks.DataObjects.Framework;
 using BrinoLin.Infrastructure.AsynchronousExecution;
+using BrinoLin.Infrastructure.AsynchronousExecution.Implementation;
 using BrinoLin.Infrastructure.Exceptions;
 using BrinoLin.Infrastructure.Logging;
 using BrinoLin.Services.Application.Communication.UploadDownloadService;
@@ -103,8 +104,30 @@ namespace BrinoLin.Extension.Frameworks.DeviceApplicationModules.BaseModules.Upl
         [SynchronousExecutionAllowed]
         public void Sequence_Initialize(SequenceContext context, UploadDownloadHandle handle, IUploadDownloadClient progressClient, bool isUpload)
         {
-            _upDownloadPort.Sequence_WaitUntilPortIsActivated(context.NewChild());
-            context.Yield();
+            SequenceStarter.Execute(context, c => Sequence_Initialize_Impl(c, handle, progressClient, isUpload));
+        }
+
+        /// <summary>
+        /// Position 1: the port is active.
+        /// </summary>
+        private void Sequence_Initialize_Impl(SequenceContext context, UploadDownloadHandle handle, IUploadDownloadClient progressClient, bool isUpload)
+        {
+            context.ExecutionState = SequenceContext.SequenceExecutionState.Executing;
+            switch (context.ExecutionPosition)
+            {
+                default: throw new ExecutionFinishedException();
+
+                case 0:
+                    _upDownloadPort.Sequence_WaitUntilPortIsActivated(context.NewChild());
+                    context.Yield();
+                    if (context.WaitForResponse(1))
+                        return;
+                    context.BreakAfterYield = true;
+                    break;
+
+                case 1:
+                    break;
+            }
 
             _handle = handle;
             _progressClient = progressClient;
@@ -113,6 +136,7 @@ namespace BrinoLin.Extension.Frameworks.DeviceApplicationModules.BaseModules.Upl
             _lastProgress = 0;
             _itemsWithReadError.Clear();
             _itemsWithWriteError.Clear();
+            context.ExecutionState = SequenceContext.SequenceExecutionState.Finished;
         }
 
         /// <summary>
@@ -143,10 +167,7 @@ namespace BrinoLin.Extension.Frameworks.DeviceApplicationModules.BaseModules.Upl
         [SynchronousExecutionAllowed]
         public virtual void Sequence_CopyParameterFromOnlineToOffline(SequenceContext context, DataObjectReferenceValue parameter, bool useCachedReader)
         {
-            Sequence_ReadDataObject(context.NewChild(), useCachedReader ? _dataAccessServerOnline : _dataAccessServerOnlineDirect, parameter);
-            context.Yield();
-
-            Sequence_CopyReadValue(context, _dataAccessServerOffline, parameter);
+            SequenceStarter.Execute(context, c => Sequence_CopyParameter_Impl(c, useCachedReader ? _dataAccessServerOnline : _dataAccessServerOnlineDirect, _dataAccessServerOffline, parameter));
         }
 
         /// <summary>
@@ -160,37 +181,70 @@ namespace BrinoLin.Extension.Frameworks.DeviceApplicationModules.BaseModules.Upl
             IDataObjectBase dataObject = FindDataObject(false, parameter);
             if (dataObject != null && !dataObject.Writable && !Configuration.DownloadReadOnlyParameters)
             {
-                IncreaseProgress(1, "Omit: " + parameter);
+                SequenceStarter.Execute(context, c => Sequence_OmitParameter_Impl(c, parameter));
                 return;
             }
 
-            Sequence_ReadDataObject(context.NewChild(), _dataAccessServerOffline, parameter);
-            context.Yield();
+            SequenceStarter.Execute(context, c => Sequence_CopyParameter_Impl(c, _dataAccessServerOffline, _dataAccessServerOnline, parameter));
+        }
 
-            Sequence_CopyReadValue(context, _dataAccessServerOnline, parameter);
+        /// <summary>
+        /// The parameter left out counts as processed.
+        /// </summary>
+        private void Sequence_OmitParameter_Impl(SequenceContext context, DataObjectReferenceValue parameter)
+        {
+            context.ExecutionState = SequenceContext.SequenceExecutionState.Executing;
+            IncreaseProgress(1, "Omit: " + parameter);
+            context.ExecutionState = SequenceContext.SequenceExecutionState.Finished;
         }
 
         #endregion
 
         /// <summary>
-        /// Writes the value of the last read response to the target server.
+        /// Reads the parameter from the source and writes the value of the read response to the
+        /// target server. Positions: 1 read, 2 written.
         /// </summary>
-        [SynchronousExecutionAllowed]
-        private void Sequence_CopyReadValue(SequenceContext context, IDataAccessServer target, DataObjectReferenceValue parameter)
+        private void Sequence_CopyParameter_Impl(SequenceContext context, IDataAccessServer source, IDataAccessServer target, DataObjectReferenceValue parameter)
         {
+            context.ExecutionState = SequenceContext.SequenceExecutionState.Executing;
+            switch (context.ExecutionPosition)
+            {
+                default: throw new ExecutionFinishedException();
+
+                case 0:
+                    Sequence_ReadDataObject(context.NewChild(), source, parameter);
+                    context.Yield();
+                    if (context.WaitForResponse(1))
+                        return;
+                    context.BreakAfterYield = true;
+                    goto Read;
+
+                case 1:
+                    goto Read;
+
+                case 2:
+                    goto Written;
+            }
+
+            Read:
             ReadResponseData data = GetReadResponseData(context, 0);
             if (context.ExecutionResult.IsSuccessful() && data != null)
             {
                 target.WriteDataObjectsRequest(context.RequestIdentifier, new WriteRequestData[] { new WriteRequestData(parameter, 0, data.Value) });
                 context.Yield();
+                if (context.WaitForResponse(2))
+                    return;
+                context.BreakAfterYield = true;
             }
             else if (context.ExecutionResult.IsSuccessful())
             {
                 context.SetSequenceResult(new CannotReadDataObjectException("No value read for " + parameter));
             }
 
+            Written:
             IncreaseProgress(1, parameter);
             CheckForCancel(context);
+            context.ExecutionState = SequenceContext.SequenceExecutionState.Finished;
         }
 
         /// <summary>
@@ -199,8 +253,31 @@ namespace BrinoLin.Extension.Frameworks.DeviceApplicationModules.BaseModules.Upl
         [SynchronousExecutionAllowed]
         protected void Sequence_ReadDataObject(SequenceContext context, IDataAccessServer server, DataObjectReferenceValue reference)
         {
-            server.ReadDataObjectsRequest(context.RequestIdentifier, new DataReference[] { new DataReference(reference, 0) });
-            context.Yield();
+            SequenceStarter.Execute(context, c => Sequence_ReadDataObject_Impl(c, server, reference));
+        }
+
+        /// <summary>
+        /// Position 1: the read response.
+        /// </summary>
+        private void Sequence_ReadDataObject_Impl(SequenceContext context, IDataAccessServer server, DataObjectReferenceValue reference)
+        {
+            context.ExecutionState = SequenceContext.SequenceExecutionState.Executing;
+            switch (context.ExecutionPosition)
+            {
+                default: throw new ExecutionFinishedException();
+
+                case 0:
+                    server.ReadDataObjectsRequest(context.RequestIdentifier, new DataReference[] { new DataReference(reference, 0) });
+                    context.Yield();
+                    if (context.WaitForResponse(1))
+                        return;
+                    context.BreakAfterYield = true;
+                    break;
+
+                case 1:
+                    break;
+            }
+            context.ExecutionState = SequenceContext.SequenceExecutionState.Finished;
         }
 
         /// <summary>

@@ -51,78 +51,147 @@ namespace BrinoLin.Extension.Frameworks.DeviceApplicationModules.BaseModules.Upl
         public override void Sequence_ReadMenu(SequenceContext context, DataObjectReferenceValue menu)
         {
             _log.Debug("Sequence_ReadMenu called (overridable function)");
+            SequenceStarter.Execute(context, c => Sequence_ReadMenu_Impl(c, menu));
+        }
+
+        /// <summary>
+        /// Locals of Sequence_ReadMenu and Sequence_WriteMenu that survive a wait.
+        /// </summary>
+        private sealed class MenuState
+        {
+            public EDDMenu EddMenu;
+            public bool EddMenuValidity;
+        }
+
+        /// <summary>
+        /// Positions: 1 menu read, 2 validity read, 3 items read, 4 items walked.
+        /// </summary>
+        private void Sequence_ReadMenu_Impl(SequenceContext context, DataObjectReferenceValue menu)
+        {
+            MenuState state;
+            context.ExecutionState = SequenceContext.SequenceExecutionState.Executing;
+            switch (context.ExecutionPosition)
+            {
+                default: throw new ExecutionFinishedException();
+
+                case 0:
+                    state = new MenuState();
+                    goto Start;
+
+                case 1:
+                    state = (MenuState)context.PopObject();
+                    goto MenuRead;
+
+                case 2:
+                    state = (MenuState)context.PopObject();
+                    goto ValidityRead;
+
+                case 3:
+                    state = (MenuState)context.PopObject();
+                    goto ItemsRead;
+
+                case 4:
+                    state = (MenuState)context.PopObject();
+                    goto Checked;
+            }
+
+            Start:
 
             // Using this derivation method, we need to create the sequence ourselves instead of returning "true" in the TerminalDataDataSequenceUploadingOverride. The override is only consulted when the sequence solely in terms deriving from the original baseclass's sequence (without the _Proxy method invocation first). This solution has however the benefit that the StandardReaderWriter can read the EDD Description and retrieve additional information like validity parameter and dynamic value ranges from the EDD description.
             // This time, we read the menu first
             {
-                EDDMenu eddMenu = null;
-                bool eddMenuValidity, readOk;
-                BooleanValue eddMenuValidityBoolean;
-
                 // Read the menu itself
                 Sequence_ReadDataObject((SequenceContext)context.NewChild(), _dataAccessServerOnline, menu);
                 // After the yield the child's result is on the context.
                 context.Yield();
-
-                eddMenu = GetEDDMenuFromReadResponse(context, menu);
-                eddMenuValidity = false;
-                readOk = context.ExecutionResult.IsSuccessful();
-
-                if (readOk)
-                {
-                    // Read menu validity
-                    Sequence_ReadDataObject((SequenceContext)context.NewChild(), _dataAccessServerOnline, eddMenu.Validity);
-                    context.Yield();
-                    // An unreadable validity variable falls back to false through GetValue, so the
-                    // menu is treated as invalid and only counted.
-                    eddMenuValidityBoolean = GetBoolVariableFromReadResponse(context, eddMenu.Validity, default);
-                    eddMenuValidity = GetValue(eddMenuValidityBoolean, false);
-                }
-
-                // Now, only continue with the detail parameters if menu read ok and menu is valid
-                if (context.ExecutionResult.IsSuccessful() & eddMenuValidity)
-                {
-                    // read all items of the menu using an inner function
-                    Sequence_ReadDataObject((SequenceContext)context.NewChild(), _dataAccessServerOnline, eddMenu.Items);
-                    context.Yield();
-                    MenuItemsList allMenuItems = GetMenuItemsListFromReadResponse(context, eddMenu.Items);
-                    // GetCompleteList yields the items that are walked; a null list means nothing
-                    // is read and no progress is added for this menu.
-                    MenuListItem[] menuItemlist = allMenuItems?.GetCompleteList();
-
-                    // go through all list items and read them
-                    if (menuItemlist != null)
-                    {
-                        // The overload that takes the item array walks the items synchronously;
-                        // submenus recurse back into Sequence_ReadMenu through
-                        // Sequence_ReadMenuItem.
-                        Sequence_ReadMenu(
-                            (SequenceContext)context.NewChild(), menuItemlist,
-                            menu);
-                        context.Yield();
-                    }
-                }
-                else
-                {
-                    // We have to count the submenu parameters manually
-                    EDDMenuDataObject menuDataObject = _onlineSessionManager.Treenode.FindDataObject(menu) as EDDMenuDataObject;
-                    // An invalid or unreadable menu still has to advance progress by all its
-                    // parameters, so the total stays consistent. For example, a skipped menu
-                    // holding 12 parameters adds 12 in one step.
-                    int menuParameterCount = menuDataObject.ParameterCount;
-
-                    // Add up the record with the menu processing count
-                    IncreaseProgress(menuParameterCount, menu);
-
-                }
-
-                // Check if this operation is canceled and need to be terminated
-                CheckForCancel(context);
-                // Marking the context Completed tells the sequence engine that this sequence will
-                // not be called again.
-                context.ExecutionState = SequenceContext.SequenceExecutionState.Finished;
+                if (context.WaitForResponse(1))
+                    goto Suspend;
+                context.BreakAfterYield = true;
             }
 
+            MenuRead:
+            {
+                state.EddMenu = GetEDDMenuFromReadResponse(context, menu);
+                state.EddMenuValidity = false;
+                bool readOk = context.ExecutionResult.IsSuccessful();
+
+                if (!readOk)
+                    goto Validated;
+
+                // Read menu validity
+                Sequence_ReadDataObject((SequenceContext)context.NewChild(), _dataAccessServerOnline, state.EddMenu.Validity);
+                context.Yield();
+                if (context.WaitForResponse(2))
+                    goto Suspend;
+                context.BreakAfterYield = true;
+            }
+
+            ValidityRead:
+            {
+                // An unreadable validity variable falls back to false through GetValue, so the
+                // menu is treated as invalid and only counted.
+                BooleanValue eddMenuValidityBoolean = GetBoolVariableFromReadResponse(context, state.EddMenu.Validity, default);
+                state.EddMenuValidity = GetValue(eddMenuValidityBoolean, false);
+            }
+
+            Validated:
+            // Now, only continue with the detail parameters if menu read ok and menu is valid
+            if (context.ExecutionResult.IsSuccessful() & state.EddMenuValidity)
+            {
+                // read all items of the menu using an inner function
+                Sequence_ReadDataObject((SequenceContext)context.NewChild(), _dataAccessServerOnline, state.EddMenu.Items);
+                context.Yield();
+                if (context.WaitForResponse(3))
+                    goto Suspend;
+                context.BreakAfterYield = true;
+                goto ItemsRead;
+            }
+            else
+            {
+                // We have to count the submenu parameters manually
+                EDDMenuDataObject menuDataObject = _onlineSessionManager.Treenode.FindDataObject(menu) as EDDMenuDataObject;
+                // An invalid or unreadable menu still has to advance progress by all its
+                // parameters, so the total stays consistent. For example, a skipped menu
+                // holding 12 parameters adds 12 in one step.
+                int menuParameterCount = menuDataObject.ParameterCount;
+
+                // Add up the record with the menu processing count
+                IncreaseProgress(menuParameterCount, menu);
+                goto Checked;
+            }
+
+            ItemsRead:
+            {
+                MenuItemsList allMenuItems = GetMenuItemsListFromReadResponse(context, state.EddMenu.Items);
+                // GetCompleteList yields the items that are walked; a null list means nothing
+                // is read and no progress is added for this menu.
+                MenuListItem[] menuItemlist = allMenuItems?.GetCompleteList();
+
+                // go through all list items and read them
+                if (menuItemlist != null)
+                {
+                    // The overload that takes the item array walks the items; submenus recurse
+                    // back into Sequence_ReadMenu through Sequence_ReadMenuItem.
+                    Sequence_ReadMenu(
+                        (SequenceContext)context.NewChild(), menuItemlist,
+                        menu);
+                    context.Yield();
+                    if (context.WaitForResponse(4))
+                        goto Suspend;
+                    context.BreakAfterYield = true;
+                }
+            }
+
+            Checked:
+            // Check if this operation is canceled and need to be terminated
+            CheckForCancel(context);
+            // Marking the context Completed tells the sequence engine that this sequence will
+            // not be called again.
+            context.ExecutionState = SequenceContext.SequenceExecutionState.Finished;
+            return;
+
+            Suspend:
+            context.PushObject(state);
         }
 
         #region Inner sequences for detailled menuitem iteration
@@ -138,7 +207,32 @@ namespace BrinoLin.Extension.Frameworks.DeviceApplicationModules.BaseModules.Upl
         [SynchronousExecutionAllowed]
         private void Sequence_ReadMenu(SequenceContext context, MenuListItem[] allMenuItems, DataObjectReferenceValue menu)
         {
-            for (int itemIndex = 0; itemIndex < allMenuItems.Length; itemIndex++)
+            SequenceStarter.Execute(context, c => Sequence_ReadMenuItems_Impl(c, allMenuItems, menu));
+        }
+
+        /// <summary>
+        /// Position 1: an item read; the item index survives the wait.
+        /// </summary>
+        private void Sequence_ReadMenuItems_Impl(SequenceContext context, MenuListItem[] allMenuItems, DataObjectReferenceValue menu)
+        {
+            int itemIndex;
+            context.ExecutionState = SequenceContext.SequenceExecutionState.Executing;
+            switch (context.ExecutionPosition)
+            {
+                default: throw new ExecutionFinishedException();
+
+                case 0:
+                    itemIndex = 0;
+                    goto NextItem;
+
+                case 1:
+                    itemIndex = (int)context.PopObject();
+                    goto ItemRead;
+            }
+
+            NextItem:
+            if (itemIndex >= allMenuItems.Length)
+                goto Done;
             {
                 // AbortUpDownload is checked before every item so a disconnect stops the walk
                 // between items instead of after the whole menu.
@@ -146,39 +240,47 @@ namespace BrinoLin.Extension.Frameworks.DeviceApplicationModules.BaseModules.Upl
                 {
                     Log.Error(_loggername, "Abort upload because disconnected.");
                     context.SetSequenceResult(new UploadDownloadFailedException("Abort upload because disconnected."));
-                    break;
+                    goto Done;
                 }
                 MenuListItem item = allMenuItems[itemIndex];
                 // Once any child fails (and its error was not swallowed), the remaining items are
                 // skipped and the failure is passed on to the parent sequence.
-                if (context.ExecutionResult.IsSuccessful())
+                if (!context.ExecutionResult.IsSuccessful())
+                    goto Done;
+
+                // Call the algorithm for reading menu items
+                if (item is MenuMenuListItem)
                 {
-                    // Call the algorithm for reading menu items
-                    if (item is MenuMenuListItem)
-                    {
-                        Sequence_ReadMenuItem((SequenceContext)context.NewChild(), item as MenuMenuListItem, menu);
-                        context.Yield();
-                    }
-                    else if (item is ParameterMenuListItem)
-                    {
-                        Sequence_ReadMenuItem((SequenceContext)context.NewChild(), item as ParameterMenuListItem, menu);
-                        context.Yield();
-                    }
-                    else
-                    {
-                        // The item should be an other kind e.g. a VariableListItem, but read only should be possible, so we just ignore this... But we log it
-                        Log.Error(_loggername, "Cannot upload: unsupported menu list item in the menu " + menu + " at global position " + item.GlobalPosition);
-                    }
+                    Sequence_ReadMenuItem((SequenceContext)context.NewChild(), item as MenuMenuListItem, menu);
+                }
+                else if (item is ParameterMenuListItem)
+                {
+                    Sequence_ReadMenuItem((SequenceContext)context.NewChild(), item as ParameterMenuListItem, menu);
                 }
                 else
                 {
-                    break;
+                    // The item should be an other kind e.g. a VariableListItem, but read only should be possible, so we just ignore this... But we log it
+                    Log.Error(_loggername, "Cannot upload: unsupported menu list item in the menu " + menu + " at global position " + item.GlobalPosition);
+                    goto ItemRead;
                 }
+                context.Yield();
+                if (context.WaitForResponse(1))
+                    goto Suspend;
+                context.BreakAfterYield = true;
             }
 
+            ItemRead:
+            itemIndex++;
+            goto NextItem;
+
+            Done:
             // Completed is also set after an abort or a failure break, and the failure result
             // stays on the context for the caller.
             context.ExecutionState = SequenceContext.SequenceExecutionState.Finished;
+            return;
+
+            Suspend:
+            context.PushObject(itemIndex);
         }
 
         /// <summary>
@@ -192,13 +294,46 @@ namespace BrinoLin.Extension.Frameworks.DeviceApplicationModules.BaseModules.Upl
         [SynchronousExecutionAllowed]
         private void Sequence_ReadMenuItem(SequenceContext context, ParameterMenuListItem item, DataObjectReferenceValue menu)
         {
+            SequenceStarter.Execute(context, c => Sequence_ReadParameterItem_Impl(c, item, menu));
+        }
+
+        /// <summary>
+        /// Position 1: the parameter copied.
+        /// </summary>
+        private void Sequence_ReadParameterItem_Impl(SequenceContext context, ParameterMenuListItem item, DataObjectReferenceValue menu)
+        {
+            context.ExecutionState = SequenceContext.SequenceExecutionState.Executing;
+            switch (context.ExecutionPosition)
+            {
+                default: throw new ExecutionFinishedException();
+
+                case 0:
+                    break;
+
+                case 1:
+                    goto Copied;
+            }
+
             // Here we test the validity inside this function as shown below, instead in Sequence_ReadMenu()
             if (item.Validity)
             {
                 // Read the parameter to the local treenode
                 Sequence_CopyParameterFromOnlineToOffline((SequenceContext)context.NewChild(), item.Name, true);
                 context.Yield();
+                if (context.WaitForResponse(1))
+                    return;
+                context.BreakAfterYield = true;
+                goto Copied;
+            }
+            else
+            {
+                // Add up the record with the parameter processing
+                IncreaseProgress(1, menu);
+                goto Done;
+            }
 
+            Copied:
+            {
                 // It is necessary to handle read errors
                 if (!context.ExecutionResult.IsSuccessful())
                 {
@@ -217,12 +352,8 @@ namespace BrinoLin.Extension.Frameworks.DeviceApplicationModules.BaseModules.Upl
                     }
                 }
             }
-            else
-            {
-                // Add up the record with the parameter processing
-                IncreaseProgress(1, menu);
 
-            }
+            Done:
             context.ExecutionState = SequenceContext.SequenceExecutionState.Finished;
         }
 
@@ -237,6 +368,26 @@ namespace BrinoLin.Extension.Frameworks.DeviceApplicationModules.BaseModules.Upl
         [SynchronousExecutionAllowed]
         private void Sequence_ReadMenuItem(SequenceContext context, MenuMenuListItem item, DataObjectReferenceValue menu)
         {
+            SequenceStarter.Execute(context, c => Sequence_ReadSubmenuItem_Impl(c, item, menu));
+        }
+
+        /// <summary>
+        /// Position 1: the submenu read.
+        /// </summary>
+        private void Sequence_ReadSubmenuItem_Impl(SequenceContext context, MenuMenuListItem item, DataObjectReferenceValue menu)
+        {
+            context.ExecutionState = SequenceContext.SequenceExecutionState.Executing;
+            switch (context.ExecutionPosition)
+            {
+                default: throw new ExecutionFinishedException();
+
+                case 0:
+                    break;
+
+                case 1:
+                    goto SubmenuRead;
+            }
+
             // Here we test the validity inside this function as shown below, instead in Sequence_ReadMenu()
             if (item.Validity)
             {
@@ -245,11 +396,10 @@ namespace BrinoLin.Extension.Frameworks.DeviceApplicationModules.BaseModules.Upl
                 // A failed submenu is logged here, but its result stays on the context, so the
                 // parent loop stops at this item.
                 context.Yield();
-
-                if (!context.ExecutionResult.IsSuccessful())
-                {
-                    Log.Error(_loggername, "Read error for menu " + item.Name, context.ExecutionResult.Result.ResponseCode);
-                }
+                if (context.WaitForResponse(1))
+                    return;
+                context.BreakAfterYield = true;
+                goto SubmenuRead;
             }
             else
             {
@@ -262,7 +412,18 @@ namespace BrinoLin.Extension.Frameworks.DeviceApplicationModules.BaseModules.Upl
                 int menuParameterCount = menuDataObject.ParameterCount;
                 // Add up the record with the menu processing count
                 IncreaseProgress(menuParameterCount, menu);
+                goto Done;
             }
+
+            SubmenuRead:
+            {
+                if (!context.ExecutionResult.IsSuccessful())
+                {
+                    Log.Error(_loggername, "Read error for menu " + item.Name, context.ExecutionResult.Result.ResponseCode);
+                }
+            }
+
+            Done:
             context.ExecutionState = SequenceContext.SequenceExecutionState.Finished;
         }
         #endregion
@@ -277,54 +438,115 @@ namespace BrinoLin.Extension.Frameworks.DeviceApplicationModules.BaseModules.Upl
         public override void Sequence_WriteMenu(SequenceContext context, DataObjectReferenceValue menu)
         {
             _log.Debug("Sequence_WriteMenu called (overridable function)");
+            SequenceStarter.Execute(context, c => Sequence_WriteMenu_Impl(c, menu));
+        }
+
+        /// <summary>
+        /// Positions: 1 menu read, 2 validity read, 3 items read, 4 items written.
+        /// </summary>
+        private void Sequence_WriteMenu_Impl(SequenceContext context, DataObjectReferenceValue menu)
+        {
+            MenuState state;
+            context.ExecutionState = SequenceContext.SequenceExecutionState.Executing;
+            switch (context.ExecutionPosition)
+            {
+                default: throw new ExecutionFinishedException();
+
+                case 0:
+                    state = new MenuState();
+                    goto Start;
+
+                case 1:
+                    state = (MenuState)context.PopObject();
+                    goto MenuRead;
+
+                case 2:
+                    state = (MenuState)context.PopObject();
+                    goto ValidityRead;
+
+                case 3:
+                    state = (MenuState)context.PopObject();
+                    goto ItemsRead;
+
+                case 4:
+                    state = (MenuState)context.PopObject();
+                    goto Checked;
+            }
+
+            Start:
 
             // Using this derivation method, we need to create the sequence ourselves instead of returning "true" in the TerminalDataDataSequenceUploadingOverride. The override is only consulted when the sequence solely in terms deriving from the original baseclass's sequence (without the _Proxy method invocation first). This solution has however the benefit that the StandardReaderWriter can read the EDD Description and retrieve additional information like validity parameter and dynamic value ranges from the EDD description.
             // This time, we read the menu first
             {
-                EDDMenu eddMenu = null;
-                bool eddMenuValidity, readOk;
-                BooleanValue eddMenuValidityBoolean;
-
                 // Read the menu itself
                 Sequence_ReadDataObject((SequenceContext)context.NewChild(), _dataAccessServerOffline, menu);
                 context.Yield();
-
-                eddMenu = GetEDDMenuFromReadResponse(context, menu);
-                eddMenuValidity = false;
-                readOk = context.ExecutionResult.IsSuccessful();
-
-                if (readOk)
-                {
-                    // Read menu validity
-                    Sequence_ReadDataObject((SequenceContext)context.NewChild(), _dataAccessServerOffline, eddMenu.Validity);
-                    context.Yield();
-                    eddMenuValidityBoolean = GetBoolVariableFromReadResponse(context, eddMenu.Validity, default);
-                    eddMenuValidity = GetValue(eddMenuValidityBoolean, false);
-                }
-
-                // Now, only continue with the detail parameters if menu read ok and menu is valid
-                if (context.ExecutionResult.IsSuccessful() & eddMenuValidity)
-                {
-                    // read all items of the menu and write them using an inner function
-                    Sequence_ReadDataObject((SequenceContext)context.NewChild(), _dataAccessServerOffline, eddMenu.Items);
-                    context.Yield();
-                    MenuItemsList allMenuItems = GetMenuItemsListFromReadResponse(context, eddMenu.Items);
-                    MenuListItem[] menuItemlist = allMenuItems?.GetCompleteList();
-
-                    // go through all list items and write them
-                    if (menuItemlist != null)
-                    {
-                        Sequence_WriteMenu(
-                            (SequenceContext)context.NewChild(), menuItemlist,
-                            menu);
-                        context.Yield();
-                    }
-                }
-
-                // Check if this operation is canceled and need to be terminated
-                CheckForCancel(context);
-                context.ExecutionState = SequenceContext.SequenceExecutionState.Finished;
+                if (context.WaitForResponse(1))
+                    goto Suspend;
+                context.BreakAfterYield = true;
             }
+
+            MenuRead:
+            {
+                state.EddMenu = GetEDDMenuFromReadResponse(context, menu);
+                state.EddMenuValidity = false;
+                bool readOk = context.ExecutionResult.IsSuccessful();
+
+                if (!readOk)
+                    goto Validated;
+
+                // Read menu validity
+                Sequence_ReadDataObject((SequenceContext)context.NewChild(), _dataAccessServerOffline, state.EddMenu.Validity);
+                context.Yield();
+                if (context.WaitForResponse(2))
+                    goto Suspend;
+                context.BreakAfterYield = true;
+            }
+
+            ValidityRead:
+            {
+                BooleanValue eddMenuValidityBoolean = GetBoolVariableFromReadResponse(context, state.EddMenu.Validity, default);
+                state.EddMenuValidity = GetValue(eddMenuValidityBoolean, false);
+            }
+
+            Validated:
+            // Now, only continue with the detail parameters if menu read ok and menu is valid
+            if (!(context.ExecutionResult.IsSuccessful() & state.EddMenuValidity))
+                goto Checked;
+
+            // read all items of the menu and write them using an inner function
+            Sequence_ReadDataObject((SequenceContext)context.NewChild(), _dataAccessServerOffline, state.EddMenu.Items);
+            context.Yield();
+            if (context.WaitForResponse(3))
+                goto Suspend;
+            context.BreakAfterYield = true;
+
+            ItemsRead:
+            {
+                MenuItemsList allMenuItems = GetMenuItemsListFromReadResponse(context, state.EddMenu.Items);
+                MenuListItem[] menuItemlist = allMenuItems?.GetCompleteList();
+
+                // go through all list items and write them
+                if (menuItemlist != null)
+                {
+                    Sequence_WriteMenu(
+                        (SequenceContext)context.NewChild(), menuItemlist,
+                        menu);
+                    context.Yield();
+                    if (context.WaitForResponse(4))
+                        goto Suspend;
+                    context.BreakAfterYield = true;
+                }
+            }
+
+            Checked:
+            // Check if this operation is canceled and need to be terminated
+            CheckForCancel(context);
+            context.ExecutionState = SequenceContext.SequenceExecutionState.Finished;
+            return;
+
+            Suspend:
+            context.PushObject(state);
         }
 
 
@@ -341,7 +563,32 @@ namespace BrinoLin.Extension.Frameworks.DeviceApplicationModules.BaseModules.Upl
         [SynchronousExecutionAllowed]
         private void Sequence_WriteMenu(SequenceContext context, MenuListItem[] menuItems, DataObjectReferenceValue menu)
         {
-            for (int itemIndex = 0; itemIndex < menuItems.Length; itemIndex++)
+            SequenceStarter.Execute(context, c => Sequence_WriteMenuItems_Impl(c, menuItems, menu));
+        }
+
+        /// <summary>
+        /// Position 1: an item written; the item index survives the wait.
+        /// </summary>
+        private void Sequence_WriteMenuItems_Impl(SequenceContext context, MenuListItem[] menuItems, DataObjectReferenceValue menu)
+        {
+            int itemIndex;
+            context.ExecutionState = SequenceContext.SequenceExecutionState.Executing;
+            switch (context.ExecutionPosition)
+            {
+                default: throw new ExecutionFinishedException();
+
+                case 0:
+                    itemIndex = 0;
+                    goto NextItem;
+
+                case 1:
+                    itemIndex = (int)context.PopObject();
+                    goto ItemWritten;
+            }
+
+            NextItem:
+            if (itemIndex >= menuItems.Length)
+                goto Done;
             {
                 if (AbortUpDownload)
                 {
@@ -349,37 +596,45 @@ namespace BrinoLin.Extension.Frameworks.DeviceApplicationModules.BaseModules.Upl
                     // A disconnect sets a failure result and breaks out of the loop; the items
                     // still pending are neither written nor counted.
                     context.SetSequenceResult(new UploadDownloadFailedException("Abort download because disconnected."));
-                    break;
+                    goto Done;
                 }
                 MenuListItem item = menuItems[itemIndex];
-                if (context.ExecutionResult.IsSuccessful())
+                if (!context.ExecutionResult.IsSuccessful())
+                    goto Done;
+
+                // Call the algorithm for writing menu items
+                if (item is MenuMenuListItem)
                 {
-                    // Call the algorithm for writing menu items
-                    if (item is MenuMenuListItem)
-                    {
-                        Sequence_WriteMenuItem((SequenceContext)context.NewChild(), item as MenuMenuListItem);
-                        context.Yield();
-                    }
-                    else if (item is ParameterMenuListItem)
-                    {
-                        // Write errors are not collected or reset. A failed parameter write stops
-                        // the remaining items of this menu.
-                        Sequence_WriteMenuItem((SequenceContext)context.NewChild(), item as ParameterMenuListItem);
-                        context.Yield();
-                    }
-                    else
-                    {
-                        // The item should be an other kind e.g. a VariableListItem, but write should be possible, so we just ignore this... But we log it
-                        Log.Error(_loggername, "Cannot download: unsupported menu list item in the menu " + menu + " at global position " + item.GlobalPosition);
-                    }
+                    Sequence_WriteMenuItem((SequenceContext)context.NewChild(), item as MenuMenuListItem);
+                }
+                else if (item is ParameterMenuListItem)
+                {
+                    // Write errors are not collected or reset. A failed parameter write stops
+                    // the remaining items of this menu.
+                    Sequence_WriteMenuItem((SequenceContext)context.NewChild(), item as ParameterMenuListItem);
                 }
                 else
                 {
-                    break;
+                    // The item should be an other kind e.g. a VariableListItem, but write should be possible, so we just ignore this... But we log it
+                    Log.Error(_loggername, "Cannot download: unsupported menu list item in the menu " + menu + " at global position " + item.GlobalPosition);
+                    goto ItemWritten;
                 }
+                context.Yield();
+                if (context.WaitForResponse(1))
+                    goto Suspend;
+                context.BreakAfterYield = true;
             }
 
+            ItemWritten:
+            itemIndex++;
+            goto NextItem;
+
+            Done:
             context.ExecutionState = SequenceContext.SequenceExecutionState.Finished;
+            return;
+
+            Suspend:
+            context.PushObject(itemIndex);
         }
 
 
@@ -393,12 +648,28 @@ namespace BrinoLin.Extension.Frameworks.DeviceApplicationModules.BaseModules.Upl
         [SynchronousExecutionAllowed]
         private void Sequence_WriteMenuItem(SequenceContext context, ParameterMenuListItem item)
         {
+            SequenceStarter.Execute(context, c => Sequence_WriteParameterItem_Impl(c, item));
+        }
+
+        /// <summary>
+        /// Position 1: the parameter copied.
+        /// </summary>
+        private void Sequence_WriteParameterItem_Impl(SequenceContext context, ParameterMenuListItem item)
+        {
+            context.ExecutionState = SequenceContext.SequenceExecutionState.Executing;
+            if (context.ExecutionPosition > 1) throw new ExecutionFinishedException();
             // Here we test the validity inside this function as shown below, instead in Sequence_WriteMenu()
-            if (item.Validity)
+            if (context.ExecutionPosition == 1)
+            {
+            }
+            else if (item.Validity)
             {
                 // Write the parameter from the offline to the online treenode
                 Sequence_CopyParameterFromOfflineToOnline((SequenceContext)context.NewChild(), item.Name);
                 context.Yield();
+                if (context.WaitForResponse(1))
+                    return;
+                context.BreakAfterYield = true;
             }
             else
             {
@@ -418,12 +689,28 @@ namespace BrinoLin.Extension.Frameworks.DeviceApplicationModules.BaseModules.Upl
         [SynchronousExecutionAllowed]
         private void Sequence_WriteMenuItem(SequenceContext context, MenuMenuListItem item)
         {
+            SequenceStarter.Execute(context, c => Sequence_WriteSubmenuItem_Impl(c, item));
+        }
+
+        /// <summary>
+        /// Position 1: the submenu written.
+        /// </summary>
+        private void Sequence_WriteSubmenuItem_Impl(SequenceContext context, MenuMenuListItem item)
+        {
+            context.ExecutionState = SequenceContext.SequenceExecutionState.Executing;
+            if (context.ExecutionPosition > 1) throw new ExecutionFinishedException();
             // Here we test the validity inside this function as shown below, instead in Sequence_WriteMenu()
-            if (item.Validity)
+            if (context.ExecutionPosition == 1)
+            {
+            }
+            else if (item.Validity)
             {
                 // Write, which writes all children again...
                 Sequence_WriteMenu((SequenceContext)context.NewChild(), item.Name);
                 context.Yield();
+                if (context.WaitForResponse(1))
+                    return;
+                context.BreakAfterYield = true;
             }
             else
             {
