@@ -144,6 +144,21 @@ namespace FieldDevices.Tests.DeviceModels
             Assert.True(model.Parameters.DISP_Contrast_1.IsDeviceWritable);
         }
 
+        [Fact]
+        public void NornetorClonePageShowsOneBatchProfileEntryPerActiveInstance()
+        {
+            NORNETOR.OfflineDeviceModelDataset model = (NORNETOR.OfflineDeviceModelDataset)BuildModel(typeof(NORNETOR.Dataset), "NORNETOR-Batching");
+            // The Modbus registers find their byte order parameters through the module's configuration.
+            ((DataObjectTreeNode)model.Parameters.BatchProfile_ActInstance.Parent).ModuleConfig = new FieldDevices.Tests.Modules.FDTParameterAdapterTests.Config();
+            ((BrinoLin.Extension.Interfaces.Frameworks.DataObjects.Framework.IDataObjectManagement)model.Download_Dataset_Clone).InitializeDependencies(false);
+
+            model.Parameters.BatchProfile_ActInstance.Value = 2;
+            Assert.True(model.Download_Dataset_Clone.GetItemValidity(1));
+            Assert.False(model.Download_Dataset_Clone.GetItemValidity(2));
+            model.Parameters.BatchProfile_ActInstance.Value = 1;
+            Assert.False(model.Download_Dataset_Clone.GetItemValidity(1));
+        }
+
         /// <summary>Counts the error messages the port shows.</summary>
         private sealed class Messages : IMessagingServer
         {

@@ -24,7 +24,7 @@ namespace FieldDevices.Tests.Host
         private const string DeviceApplication = "Device.Example";
 
         /// <summary>The frame's side: answers plainly and records OnPreparedToRelease.</summary>
-        private sealed class Frame : IFdtContainer, IDtmEvents
+        internal sealed class Frame : IFdtContainer, IDtmEvents
         {
             public readonly ManualResetEvent PreparedToRelease = new ManualResetEvent(false);
             public string ErrorMessage;
@@ -90,7 +90,7 @@ namespace FieldDevices.Tests.Host
         /// calls through the FDT interfaces and releases it, on a frame thread of its own: a DTM that does not
         /// answer within two minutes fails the test instead of blocking the run.
         /// </summary>
-        private static bool RunDtm(PropertyBag load, Func<object, Frame, bool> calls)
+        internal static bool RunDtm(PropertyBag load, Func<object, Frame, bool> calls)
         {
             bool result = false;
             Exception error = null;
@@ -146,7 +146,7 @@ namespace FieldDevices.Tests.Host
         }
 
         /// <summary>The frame's property bag.</summary>
-        private sealed class PropertyBag : UCOMIPropertyBag
+        internal sealed class PropertyBag : UCOMIPropertyBag
         {
             public object Data;
             public void Read(string propertyName, out object value, UCOMIErrorLog errorLog) { value = Data; }

@@ -162,7 +162,7 @@ namespace FieldDevices.Tests.Modules
             Assert.IsType<CannotReadDataObjectException>(client.ReadResult);
         }
 
-        private class Config : IModuleConfigAccess
+        internal class Config : IModuleConfigAccess
         {
             public string GetConfigAttribute(string name) { return null; }
             public LocalizedString GetLocalizedConfigAttribute(string name) { return null; }
