@@ -44,7 +44,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
 				{
 					new DependencyAttribute(typeof(IsLockedParameter)),
 					new CommunicationConfigCDIReadWriteAttribute(40, 3, Placeholder.Index),
-					new ConstantEDDVariableClassAttribute(VariableClass.Process),
+					new ConstantEDDVariableClassAttribute(VariableClass.Measured),
 					new ConstantU8DefaultAttribute(0),
 					new DynamicEDDEnumeratedListAttribute(typeof(EN_MathResult_List)),
 					new ConstraintAttribute(typeof(EDDEnumValidationRule)),
@@ -83,7 +83,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
 				{
 					new DependencyAttribute(typeof(IsLockedParameter)),
 					new CommunicationConfigCDIReadWriteAttribute(40, 18, Placeholder.Index),
-					new ConstantEDDVariableClassAttribute(VariableClass.Process),
+					new ConstantEDDVariableClassAttribute(VariableClass.Measured),
 					new ConstantU8DefaultAttribute(0),
 					new DynamicEDDEnumeratedListAttribute(typeof(EN_LimitMsg_List)),
 					new ConstraintAttribute(typeof(EDDEnumValidationRule)),
@@ -123,7 +123,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
 				{
 					new DependencyAttribute(typeof(IsLockedParameter)),
 					new CommunicationConfigCDIReadWriteAttribute(40, 10, Placeholder.Index),
-					new ConstantEDDVariableClassAttribute(VariableClass.Process),
+					new ConstantEDDVariableClassAttribute(VariableClass.Measured),
 					new ConstantU8DefaultAttribute(1),
 					new DynamicEDDEnumeratedListAttribute(typeof(EN_YesNo_List)),
 					new ConstraintAttribute(typeof(EDDEnumValidationRule)),

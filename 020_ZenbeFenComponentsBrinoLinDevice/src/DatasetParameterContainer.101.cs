@@ -39,7 +39,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel {
                 // protocol index from the dependencies.
                 result[1] = new CommunicationConfigCDIReadWriteAttribute(0x17, 0x9B, new object[] {
                             ((Placeholder)(7))});
-                result[2] = new ConstantEDDVariableClassAttribute(VariableClass.Process);
+                result[2] = new ConstantEDDVariableClassAttribute(VariableClass.Measured);
                 result[3] = new ValueLengthConstraint(8u);
                 result[4] = new ConstantKFloat32DefaultAttribute(0.0F, ((byte)(0u)));
                 result[5] = new ConstraintAttribute(typeof(KFloat32MinMaxRule));
@@ -79,7 +79,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel {
                 // Point 29 sits at 0x9D, two above point 28.
                 result[1] = new CommunicationConfigCDIReadWriteAttribute(0x17, 0x9D, new object[] {
                             ((Placeholder)(7))});
-                result[2] = new ConstantEDDVariableClassAttribute(VariableClass.Process);
+                result[2] = new ConstantEDDVariableClassAttribute(VariableClass.Measured);
                 result[3] = new ValueLengthConstraint(8u);
                 result[4] = new ConstantKFloat32DefaultAttribute(0.0F, ((byte)(0u)));
                 result[5] = new ConstraintAttribute(typeof(KFloat32MinMaxRule));
@@ -109,7 +109,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel {
                 // Point 30 sits at 0x9F.
                 result[1] = new CommunicationConfigCDIReadWriteAttribute(0x17, 0x9F, new object[] {
                             ((Placeholder)(7))});
-                result[2] = new ConstantEDDVariableClassAttribute(VariableClass.Process);
+                result[2] = new ConstantEDDVariableClassAttribute(VariableClass.Measured);
                 result[3] = new ValueLengthConstraint(8u);
                 result[4] = new ConstantKFloat32DefaultAttribute(0.0F, ((byte)(0u)));
                 result[5] = new ConstraintAttribute(typeof(KFloat32MinMaxRule));
@@ -138,7 +138,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel {
                 // Point 31 sits at 0xA1.
                 result[1] = new CommunicationConfigCDIReadWriteAttribute(0x17, 0xA1, new object[] {
                             ((Placeholder)(7))});
-                result[2] = new ConstantEDDVariableClassAttribute(VariableClass.Process);
+                result[2] = new ConstantEDDVariableClassAttribute(VariableClass.Measured);
                 result[3] = new ValueLengthConstraint(8u);
                 result[4] = new ConstantKFloat32DefaultAttribute(0.0F, ((byte)(0u)));
                 result[5] = new ConstraintAttribute(typeof(KFloat32MinMaxRule));
@@ -167,7 +167,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel {
                 // Point 32 sits at 0xA3, the top of the y-point block.
                 result[1] = new CommunicationConfigCDIReadWriteAttribute(0x17, 0xA3, new object[] {
                             ((Placeholder)(7))});
-                result[2] = new ConstantEDDVariableClassAttribute(VariableClass.Process);
+                result[2] = new ConstantEDDVariableClassAttribute(VariableClass.Measured);
                 result[3] = new ValueLengthConstraint(8u);
                 result[4] = new ConstantKFloat32DefaultAttribute(0.0F, ((byte)(0u)));
                 result[5] = new ConstraintAttribute(typeof(KFloat32MinMaxRule));
@@ -197,7 +197,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel {
                 // their 0x9B to 0xA3 block.
                 result[1] = new CommunicationConfigCDIReadWriteAttribute(0x17, 4, new object[] {
                             ((Placeholder)(7))});
-                result[2] = new ConstantEDDVariableClassAttribute(VariableClass.Process);
+                result[2] = new ConstantEDDVariableClassAttribute(VariableClass.Measured);
                 result[3] = new ValueLengthConstraint(8u);
                 // Defaults to 100.0, unlike the y-points, which start at 0.0.
                 result[4] = new ConstantKFloat32DefaultAttribute(100.0F, ((byte)(0u)));

@@ -70,7 +70,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
                 attributes[0] = new DependencyAttribute(typeof(IsLockedParameter));
                 // This address has no placeholder, so the setting is not indexed like the zoom
                 // value.
-                attributes[1] = new CommunicationConfigCDIReadWriteAttribute(45, 302 );
+                attributes[1] = new CommunicationConfigCDIReadWriteAttribute(45, 302, (byte)0);
                 attributes[2] = new ConstantEDDVariableClassAttribute(global::BrinoLin.Extension.EDDDataTypes.VariableClass.DYNAMIC);
                 attributes[3] = new ConstantU8DefaultAttribute(0);
                 attributes[4] = new ConstantHelpAttribute("DeviceModelResources", "1000173", "061a74a9-518e-4bbe-860d-0fe0da684020", "Grenzwert anzeigen", "1000173");

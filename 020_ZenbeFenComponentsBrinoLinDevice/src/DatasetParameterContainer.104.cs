@@ -37,7 +37,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
                 {
                     new global::BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(IsLockedParameter)),
                     new  global::BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.CDI.Attributes.CommunicationConfigCDIReadWriteAttribute( 0x2D, 5, new object[]{ (Placeholder)7 } ),
-                    new  global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDVariableClassAttribute( VariableClass.DEFAULT ),
+                    new  global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDVariableClassAttribute( VariableClass.DEVICE ),
                     new global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints.ValueLengthConstraint(5),
                     new global::BrinoLin.Extension.Frameworks.DataObjects.Attributes.ConstantU32DefaultAttribute( 0u ),
                     new global::BrinoLin.Extension.Frameworks.DataObjects.Attributes.ConstantU32MinAttribute( 0u ),
@@ -77,7 +77,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
                 return new DataObjectDecoratorAttributeBase[]
                 {
                     new  global::BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.CDI.Attributes.CommunicationConfigCDIReadWriteAttribute( 0x2D, 2, new object[]{ (Placeholder)7 } ),
-                    new  global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDVariableClassAttribute( VariableClass.DEFAULT ),
+                    new  global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDVariableClassAttribute( VariableClass.DEVICE ),
                     new  global::BrinoLin.Extension.Frameworks.DataObjects.Attributes.NotPrintableAttribute(),
                     new  global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.EDDStringSizeAttribute( 6 ),
                     new global::BrinoLin.Extension.Frameworks.DataObjects.Attributes.ConstantStringDefaultAttribute( @"" ),
@@ -113,7 +113,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
                 {
                     new global::BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(IsLockedParameter)),
                     new  global::BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.CDI.Attributes.CommunicationConfigCDIReadWriteAttribute( 0x2D, 6, new object[]{ (Placeholder)7 } ),
-                    new  global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDVariableClassAttribute( VariableClass.DEFAULT ),
+                    new  global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDVariableClassAttribute( VariableClass.DEVICE ),
                     new  global::BrinoLin.Extension.Frameworks.DataObjects.Attributes.ConstantU8DefaultAttribute( 0 ),
                     new  global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.DynamicEDDEnumeratedListAttribute(typeof(EN_DigitalOutput_List)),
                     new global::BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies.ConstraintAttribute( typeof(global::BrinoLin.Extension.Frameworks.EDDDataObjects.RulesAndDependencies.EDDEnumValidationRule) ),
@@ -149,7 +149,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
                 {
                     new global::BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(IsLockedParameter)),
                     new  global::BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.CDI.Attributes.CommunicationConfigCDIReadWriteAttribute( 0x2D, 11, new object[]{ (Placeholder)7 } ),
-                    new  global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDVariableClassAttribute( VariableClass.DEFAULT ),
+                    new  global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDVariableClassAttribute( VariableClass.DEVICE ),
                     new  global::BrinoLin.Extension.Frameworks.DataObjects.Attributes.ConstantU8DefaultAttribute( 0 ),
                     new  global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.DynamicEDDEnumeratedListAttribute(typeof(EN_YesNo_List)),
                     new global::BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies.ConstraintAttribute( typeof(global::BrinoLin.Extension.Frameworks.EDDDataObjects.RulesAndDependencies.EDDEnumValidationRule) ),
@@ -185,7 +185,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
                 {
                     new global::BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(IsLockedParameter)),
                     new  global::BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.CDI.Attributes.CommunicationConfigCDIReadWriteAttribute( 0x2D, 4, new object[]{ (Placeholder)7 } ),
-                    new  global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDVariableClassAttribute( VariableClass.DEFAULT ),
+                    new  global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDVariableClassAttribute( VariableClass.DEVICE ),
                     new global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints.ValueLengthConstraint(8),
                     new  global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.ConstantKFloat32DefaultAttribute( 0f, 0 ),
                     new  global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.ConstantKFloat32MinAttribute( 0f ),
@@ -221,7 +221,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
                 {
                     new global::BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(IsLockedParameter)),
                     new  global::BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.CDI.Attributes.CommunicationConfigCDIReadWriteAttribute( 0x2D, 13, new object[]{ (Placeholder)7 } ),
-                    new  global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDVariableClassAttribute( VariableClass.DEFAULT ),
+                    new  global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDVariableClassAttribute( VariableClass.DEVICE ),
                     new  global::BrinoLin.Extension.Frameworks.DataObjects.Attributes.ConstantU8DefaultAttribute( 0 ),
                     new  global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.DynamicEDDEnumeratedListAttribute(typeof(EN_YesNo_List)),
                     new global::BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies.ConstraintAttribute( typeof(global::BrinoLin.Extension.Frameworks.EDDDataObjects.RulesAndDependencies.EDDEnumValidationRule) ),
@@ -252,7 +252,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
                 {
                     new global::BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(IsLockedParameter)),
                     new  global::BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.CDI.Attributes.CommunicationConfigCDIReadWriteAttribute( 0x2D, 15, new object[]{ (Placeholder)7 } ),
-                    new  global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDVariableClassAttribute( VariableClass.DEFAULT ),
+                    new  global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDVariableClassAttribute( VariableClass.DEVICE ),
                     new  global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.EDDStringSizeAttribute( 16 ),
                     new global::BrinoLin.Extension.Frameworks.DataObjects.Attributes.ConstantStringDefaultAttribute( @"Limit %%d" ),
                     new global::BrinoLin.Extension.Frameworks.DataObjects.Attributes.ConstantStringValidationRegexAttribute( @"[ABCDEFGHIJKLMNOPQRSTUVWXYZ abcdefghijklmnopqrstuvwxyz0123456789=\+\-\*/²³¼½¾\(\)\[\]<>\{\}\'\x22\`\^.,;:\?!%µ€\$@#\\\|~&_°]{0,16}" ),

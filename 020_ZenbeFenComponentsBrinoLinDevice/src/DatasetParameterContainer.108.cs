@@ -31,7 +31,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
 			return new DataObjectDecoratorAttributeBase[] {
 				new DependencyAttribute(typeof(IsLockedParameter)),
 				new CommunicationConfigCDIReadWriteAttribute((ushort)0x28, (ushort)0x74, new object[] {(Placeholder)7}),
-				new ConstantEDDVariableClassAttribute(VariableClass.Constant),
+				new ConstantEDDVariableClassAttribute(VariableClass.Static),
 				new ConstantU8DefaultAttribute((byte)0),
 				new DynamicEDDEnumeratedListAttribute(typeof(EN_EnergyDP_List)),
 				new ConstraintAttribute(typeof(EDDEnumValidationRule)),
@@ -51,7 +51,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
 			return new DataObjectDecoratorAttributeBase[] {
 				new DependencyAttribute(typeof(IsLockedParameter)),
 				new CommunicationConfigCDIReadWriteAttribute((ushort)0x28, (ushort)0x66, new object[] {(Placeholder)7}),
-				new ConstantEDDVariableClassAttribute(VariableClass.Constant),
+				new ConstantEDDVariableClassAttribute(VariableClass.Static),
 				new ConstantU8DefaultAttribute((byte)0),
 				new DynamicEDDEnumeratedListAttribute(typeof(EN_EnergyFlow_List)),
 				new ConstraintAttribute(typeof(EDDEnumValidationRule)),
@@ -72,7 +72,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
 			return new DataObjectDecoratorAttributeBase[] {
 				new DependencyAttribute(typeof(IsLockedParameter)),
 				new CommunicationConfigCDIReadWriteAttribute((ushort)0x28, (ushort)0x69, new object[] {(Placeholder)7}),
-				new ConstantEDDVariableClassAttribute(VariableClass.Constant),
+				new ConstantEDDVariableClassAttribute(VariableClass.Static),
 				new ConstantU8DefaultAttribute((byte)0),
 				new DynamicEDDEnumeratedListAttribute(typeof(EN_EnergyPressure_List)),
 				new ConstraintAttribute(typeof(EDDEnumValidationRule)),
@@ -92,7 +92,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
 			return new DataObjectDecoratorAttributeBase[] {
 				new DependencyAttribute(typeof(IsLockedParameter)),
 				new CommunicationConfigCDIReadWriteAttribute((ushort)0x28, (ushort)0x6C, new object[] {(Placeholder)7}),
-				new ConstantEDDVariableClassAttribute(VariableClass.Constant),
+				new ConstantEDDVariableClassAttribute(VariableClass.Static),
 				new ConstantU8DefaultAttribute((byte)0),
 				new DynamicEDDEnumeratedListAttribute(typeof(EN_TempDim_List)),
 				new ConstraintAttribute(typeof(EDDEnumValidationRule)),
@@ -112,7 +112,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
 			return new DataObjectDecoratorAttributeBase[] {
 				new DependencyAttribute(typeof(IsLockedParameter)),
 				new CommunicationConfigCDIReadWriteAttribute((ushort)0x28, (ushort)0x6F, new object[] {(Placeholder)7}),
-				new ConstantEDDVariableClassAttribute(VariableClass.Constant),
+				new ConstantEDDVariableClassAttribute(VariableClass.Static),
 				new ConstantU8DefaultAttribute((byte)0),
 				new DynamicEDDEnumeratedListAttribute(typeof(EN_EnergyDim_List)),
 				new ConstraintAttribute(typeof(EDDEnumValidationRule)),
@@ -139,7 +139,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
 			return new DataObjectDecoratorAttributeBase[] {
 				new DependencyAttribute(typeof(IsLockedParameter)),
 				new CommunicationConfigCDIReadWriteAttribute((ushort)0x28, (ushort)0x7D, new object[] {(Placeholder)7}),
-				new ConstantEDDVariableClassAttribute(VariableClass.Constant),
+				new ConstantEDDVariableClassAttribute(VariableClass.Static),
 				new ValueLengthConstraint((uint)8U),
 				new ConstantKFloat32DefaultAttribute((float)1000, (byte)0),
 				new ConstantKFloat32MinAttribute((float)0),
@@ -166,7 +166,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
 			return new DataObjectDecoratorAttributeBase[] {
 				new DependencyAttribute(typeof(IsLockedParameter)),
 				new CommunicationConfigCDIReadWriteAttribute((ushort)0x28, (ushort)0x78, new object[] {(Placeholder)7}),
-				new ConstantEDDVariableClassAttribute(VariableClass.Constant),
+				new ConstantEDDVariableClassAttribute(VariableClass.Static),
 				new ValueLengthConstraint((uint)8U),
 				new ConstantKFloat32DefaultAttribute((float)70, (byte)0),
 				new ConstantKFloat32MinAttribute((float)0),

@@ -43,7 +43,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
 				{
 					new DependencyAttribute(typeof(IsLockedParameter)),
 					new CommunicationConfigCDIReadWriteAttribute(40, 109, Placeholder.Self),
-					new ConstantEDDVariableClassAttribute(VariableClass.DeviceSpecific),
+					new ConstantEDDVariableClassAttribute(VariableClass.DEVICE),
 					new ValueLengthConstraint(2),
 					new ConstantU8DefaultAttribute((byte)20),
 					new ConstantU8MinAttribute((byte)0),
@@ -86,7 +86,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
 				{
 					new DependencyAttribute(typeof(IsLockedParameter)),
 					new CommunicationConfigCDIReadWriteAttribute(40, 8, Placeholder.Self),
-					new ConstantEDDVariableClassAttribute(VariableClass.DeviceSpecific),
+					new ConstantEDDVariableClassAttribute(VariableClass.DEVICE),
 					new EDDStringSizeAttribute(6),
 					new ConstantStringDefaultAttribute("on"),
 					new ConstantStringValidationRegexAttribute(@"[ABCDEFGHIJKLMNOPQRSTUVWXYZ abcdefghijklmnopqrstuvwxyz0123456789=\+\-\*/²³¼½¾\(\)\[\]<>\{\}\'\x22\`\^.,;:\?!%µ€\$@#\\\|~&_°]{0,6}"),
@@ -129,7 +129,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
 				{
 					new DependencyAttribute(typeof(IsLockedParameter)),
 					new CommunicationConfigCDIReadWriteAttribute(40, 12, Placeholder.Self),
-					new ConstantEDDVariableClassAttribute(VariableClass.DeviceSpecific),
+					new ConstantEDDVariableClassAttribute(VariableClass.DEVICE),
 					new EDDStringSizeAttribute(22),
 					new ConstantStringDefaultAttribute(""),
 					new ConstantStringValidationRegexAttribute(@"[ABCDEFGHIJKLMNOPQRSTUVWXYZ abcdefghijklmnopqrstuvwxyz0123456789=\+\-\*/²³¼½¾\(\)\[\]<>\{\}\'\x22\`\^.,;:\?!%µ€\$@#\\\|~&_°]{0,22}"),
@@ -166,7 +166,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
 				{
 					new DependencyAttribute(typeof(IsLockedParameter)),
 					new CommunicationConfigCDIReadWriteAttribute(40, 11, Placeholder.Self),
-					new ConstantEDDVariableClassAttribute(VariableClass.DeviceSpecific),
+					new ConstantEDDVariableClassAttribute(VariableClass.DEVICE),
 					new EDDStringSizeAttribute(22),
 					new ConstantStringDefaultAttribute(""),
 					new ConstantStringValidationRegexAttribute(@"[ABCDEFGHIJKLMNOPQRSTUVWXYZ abcdefghijklmnopqrstuvwxyz0123456789=\+\-\*/²³¼½¾\(\)\[\]<>\{\}\'\x22\`\^.,;:\?!%µ€\$@#\\\|~&_°]{0,22}"),
@@ -201,7 +201,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
 				{
 					new DependencyAttribute(typeof(IsLockedParameter)),
 					new CommunicationConfigCDIReadWriteAttribute(40, 19, Placeholder.Self),
-					new ConstantEDDVariableClassAttribute(VariableClass.DeviceSpecific),
+					new ConstantEDDVariableClassAttribute(VariableClass.DEVICE),
 					new ConstantU8DefaultAttribute((byte)0),
 					new DynamicEDDEnumeratedListAttribute(typeof(EN_AppChannels_List)),
 					new ConstraintAttribute(typeof(global::BrinoLin.Extension.Frameworks.EDDDataObjects.RulesAndDependencies.EDDEnumValidationRule)),

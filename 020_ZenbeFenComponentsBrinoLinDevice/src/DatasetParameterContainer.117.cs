@@ -40,7 +40,7 @@ public partial class DatasetParameterContainer : DataObjectContainerBase
 			// Unlike the cutoff, no minimum attribute is set here.
 			return new DataObjectDecoratorAttributeBase[] { new DependencyAttribute( typeof(IsLockedParameter) ),
 								new CommunicationConfigCDIReadWriteAttribute( 40, 16, Placeholder.DatasetIndex ),
-								new ConstantEDDVariableClassAttribute( global::BrinoLin.Extension.EDDDataTypes.VariableClass.Process ),
+								new ConstantEDDVariableClassAttribute( global::BrinoLin.Extension.EDDDataTypes.VariableClass.Measured ),
 								new global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints.ValueLengthConstraint( 8 ),
 								new ConstantKFloat32DefaultAttribute( 0f, 0 ),
 								new ConstraintAttribute( typeof(KFloat32MinMaxRule) ),
@@ -91,7 +91,7 @@ public partial class DatasetParameterContainer : DataObjectContainerBase
 			// unit, so ml/s takes seconds and m³/h takes hours.
 			return new DataObjectDecoratorAttributeBase[] { new DependencyAttribute( typeof(IsLockedParameter) ),
 								new CommunicationConfigCDIReadWriteAttribute( 40, 51, Placeholder.DatasetIndex ),
-								new ConstantEDDVariableClassAttribute( global::BrinoLin.Extension.EDDDataTypes.VariableClass.Process ),
+								new ConstantEDDVariableClassAttribute( global::BrinoLin.Extension.EDDDataTypes.VariableClass.Measured ),
 								new ConstantU8DefaultAttribute( 0 ),
 								new DynamicEDDEnumeratedListAttribute( typeof(EN_IntegrBase_List) ),
 								new ConstraintAttribute( typeof(EDDEnumValidationRule) ),
@@ -138,7 +138,7 @@ public partial class DatasetParameterContainer : DataObjectContainerBase
 			// inputs, so unit, time base and factor show or hide as one group.
 			return new DataObjectDecoratorAttributeBase[] { new DependencyAttribute( typeof(IsLockedParameter) ),
 								new CommunicationConfigCDIReadWriteAttribute( 40, 52, Placeholder.DatasetIndex ),
-								new ConstantEDDVariableClassAttribute( global::BrinoLin.Extension.EDDDataTypes.VariableClass.Process ),
+								new ConstantEDDVariableClassAttribute( global::BrinoLin.Extension.EDDDataTypes.VariableClass.Measured ),
 								new EDDStringSizeAttribute( 6 ),
 								new ConstantStringDefaultAttribute( @"" ),
 								new ConstantStringValidationRegexAttribute( @"[ABCDEFGHIJKLMNOPQRSTUVWXYZ abcdefghijklmnopqrstuvwxyz0123456789=\+\-\*/²³¼½¾\(\)\[\]<>\{\}\'\x22\`\^.,;:\?!%µ€\$@#\\\|~&_°]{0,6}" ),
@@ -185,7 +185,7 @@ public partial class DatasetParameterContainer : DataObjectContainerBase
 			// action is bound to the free-text unit P_MI_DIM of the same channel.
 			return new DataObjectDecoratorAttributeBase[] { new DependencyAttribute( typeof(IsLockedParameter) ),
 								new CommunicationConfigCDIReadWriteAttribute( 40, 112, Placeholder.DatasetIndex ),
-								new ConstantEDDVariableClassAttribute( global::BrinoLin.Extension.EDDDataTypes.VariableClass.Process ),
+								new ConstantEDDVariableClassAttribute( global::BrinoLin.Extension.EDDDataTypes.VariableClass.Measured ),
 								new ConstantU8DefaultAttribute( 0 ),
 								new DynamicEDDEnumeratedListAttribute( typeof(EN_EnergyDimIntegr_List) ),
 								new ConstraintAttribute( typeof(EDDEnumValidationRule) ),
@@ -234,7 +234,7 @@ public partial class DatasetParameterContainer : DataObjectContainerBase
 			// well as the min/max rule.
 			return new DataObjectDecoratorAttributeBase[] { new DependencyAttribute( typeof(IsLockedParameter) ),
 								new CommunicationConfigCDIReadWriteAttribute( 40, 54, Placeholder.DatasetIndex ),
-								new ConstantEDDVariableClassAttribute( global::BrinoLin.Extension.EDDDataTypes.VariableClass.Process ),
+								new ConstantEDDVariableClassAttribute( global::BrinoLin.Extension.EDDDataTypes.VariableClass.Measured ),
 								new global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints.ValueLengthConstraint( 8 ),
 								new ConstantKFloat32DefaultAttribute( 1f, 1 ),
 								new ConstraintAttribute( typeof(KFloat32MinMaxRule) ),
@@ -280,7 +280,7 @@ public partial class DatasetParameterContainer : DataObjectContainerBase
 			// cutoff each read P_MI_MODE for theirs, so changing this list affects all four.
 			return new DataObjectDecoratorAttributeBase[] { new DependencyAttribute( typeof(IsLockedParameter) ),
 								new CommunicationConfigCDIReadWriteAttribute( 40, 50, Placeholder.DatasetIndex ),
-								new ConstantEDDVariableClassAttribute( global::BrinoLin.Extension.EDDDataTypes.VariableClass.Process ),
+								new ConstantEDDVariableClassAttribute( global::BrinoLin.Extension.EDDDataTypes.VariableClass.Measured ),
 								new ConstantU8DefaultAttribute( 0 ),
 								new DynamicEDDEnumeratedListAttribute( typeof(EN_YesNo_List) ),
 								new ConstraintAttribute( typeof(EDDEnumValidationRule) ),
@@ -327,7 +327,7 @@ public partial class DatasetParameterContainer : DataObjectContainerBase
 			// alone, not P_M_FCTN.
 			return new DataObjectDecoratorAttributeBase[] { new DependencyAttribute( typeof(IsLockedParameter) ),
 								new CommunicationConfigCDIReadWriteAttribute( 40, 53, Placeholder.DatasetIndex ),
-								new ConstantEDDVariableClassAttribute( global::BrinoLin.Extension.EDDDataTypes.VariableClass.Process ),
+								new ConstantEDDVariableClassAttribute( global::BrinoLin.Extension.EDDDataTypes.VariableClass.Measured ),
 								new global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints.ValueLengthConstraint( 8 ),
 								new ConstantKFloat32DefaultAttribute( 0f, 0 ),
 								new ConstantKFloat32MinAttribute( 0 ),

@@ -42,7 +42,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
 				{
 					new DependencyAttribute(typeof(IsLockedParameter)),
 					new CommunicationConfigCDIReadWriteAttribute( 22,  2001,  (byte)0 ),
-					new ConstantEDDVariableClassAttribute( VariableClass.Operation ),
+					new ConstantEDDVariableClassAttribute( VariableClass.OPERATE ),
 					new NotPrintableAttribute(),
 					new ConstantU8DefaultAttribute( 0 ),
 					new DynamicEDDEnumeratedListAttribute(typeof(EN_AppChannels_List)),
@@ -278,7 +278,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
 				{
 					new DependencyAttribute(typeof(IsLockedParameter)),
 					new CommunicationConfigCDIReadWriteAttribute( 52,  0,  (byte)0 ),
-					new ConstantEDDVariableClassAttribute( VariableClass.Operation ),
+					new ConstantEDDVariableClassAttribute( VariableClass.OPERATE ),
 					new ConstantU8DefaultAttribute( 0 ),
 					new DynamicEDDEnumeratedListAttribute(typeof(EN_Softkey_List)),
 					new ConstraintAttribute(typeof(EDDEnumValidationRule)),
@@ -314,7 +314,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
 				{
 					new DependencyAttribute(typeof(IsLockedParameter)),
 					new CommunicationConfigCDIReadWriteAttribute( 52,  1,  (byte)0 ),
-					new ConstantEDDVariableClassAttribute( VariableClass.Operation ),
+					new ConstantEDDVariableClassAttribute( VariableClass.OPERATE ),
 					new ConstantU8DefaultAttribute( 0 ),
 					new DynamicEDDEnumeratedListAttribute(typeof(EN_Softkey_List)),
 					new ConstraintAttribute(typeof(EDDEnumValidationRule)),
@@ -350,7 +350,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
 				{
 					new DependencyAttribute(typeof(IsLockedParameter)),
 					new CommunicationConfigCDIReadWriteAttribute( 52,  2,  (byte)0 ),
-					new ConstantEDDVariableClassAttribute( VariableClass.Operation ),
+					new ConstantEDDVariableClassAttribute( VariableClass.OPERATE ),
 					new ConstantU8DefaultAttribute( 0 ),
 					new DynamicEDDEnumeratedListAttribute(typeof(EN_Softkey_List)),
 					new ConstraintAttribute(typeof(EDDEnumValidationRule)),

@@ -26,7 +26,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
             // The CDI address here is 0x31 with index 2. The batch settings on 0x31 use indexes 2,
             // 5, 6, 7 and 8, so each address pair must remain unique.
             ret[1] = (DataObjectDecoratorAttributeBase)new CommunicationConfigCDIReadWriteAttribute(0x31, 2, (byte)0x00);
-            ret[2] = (DataObjectDecoratorAttributeBase)new ConstantEDDVariableClassAttribute(VariableClass.VariableClassByte.VariableClassLocalParameter);
+            ret[2] = (DataObjectDecoratorAttributeBase)new ConstantEDDVariableClassAttribute(VariableClass.LOCAL);
             ret[3] = (DataObjectDecoratorAttributeBase)new ConstantU8DefaultAttribute(0);
             ret[4] = (DataObjectDecoratorAttributeBase)new DynamicEDDEnumeratedListAttribute(typeof(EN_YesNo_List));
             ret[5] = (DataObjectDecoratorAttributeBase)new ConstraintAttribute(typeof(EDDEnumValidationRule));
@@ -47,7 +47,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
             DataObjectDecoratorAttributeBase [] ret = new DataObjectDecoratorAttributeBase[10];
             ret[0] = (DataObjectDecoratorAttributeBase)new DependencyAttribute(typeof(IsLockedParameter));
             ret[1] = (DataObjectDecoratorAttributeBase)new CommunicationConfigCDIReadWriteAttribute(0x31, 5, (byte)0x00);
-            ret[2] = (DataObjectDecoratorAttributeBase)new ConstantEDDVariableClassAttribute(VariableClass.VariableClassByte.VariableClassLocalParameter);
+            ret[2] = (DataObjectDecoratorAttributeBase)new ConstantEDDVariableClassAttribute(VariableClass.LOCAL);
             ret[3] = (DataObjectDecoratorAttributeBase)new ConstantU8DefaultAttribute(0);
             ret[4] = (DataObjectDecoratorAttributeBase)new DynamicEDDEnumeratedListAttribute(typeof(EN_YesNo_List));
             ret[5] = (DataObjectDecoratorAttributeBase)new ConstraintAttribute(typeof(EDDEnumValidationRule));
@@ -66,7 +66,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
             DataObjectDecoratorAttributeBase [] ret = new DataObjectDecoratorAttributeBase[10];
             ret[0] = (DataObjectDecoratorAttributeBase)new DependencyAttribute(typeof(IsLockedParameter));
             ret[1] = (DataObjectDecoratorAttributeBase)new CommunicationConfigCDIReadWriteAttribute(0x31, 6, (byte)0x00);
-            ret[2] = (DataObjectDecoratorAttributeBase)new ConstantEDDVariableClassAttribute(VariableClass.VariableClassByte.VariableClassLocalParameter);
+            ret[2] = (DataObjectDecoratorAttributeBase)new ConstantEDDVariableClassAttribute(VariableClass.LOCAL);
             ret[3] = (DataObjectDecoratorAttributeBase)new ConstantU8DefaultAttribute(0);
             ret[4] = (DataObjectDecoratorAttributeBase)new DynamicEDDEnumeratedListAttribute(typeof(EN_YesNo_List));
             ret[5] = (DataObjectDecoratorAttributeBase)new ConstraintAttribute(typeof(EDDEnumValidationRule));
@@ -81,7 +81,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
             DataObjectDecoratorAttributeBase [] ret = new DataObjectDecoratorAttributeBase[10];
             ret[0] = (DataObjectDecoratorAttributeBase)new DependencyAttribute(typeof(IsLockedParameter));
             ret[1] = (DataObjectDecoratorAttributeBase)new CommunicationConfigCDIReadWriteAttribute(0x31, 7, (byte)0x00);
-            ret[2] = (DataObjectDecoratorAttributeBase)new ConstantEDDVariableClassAttribute(VariableClass.VariableClassByte.VariableClassLocalParameter);
+            ret[2] = (DataObjectDecoratorAttributeBase)new ConstantEDDVariableClassAttribute(VariableClass.LOCAL);
             ret[3] = (DataObjectDecoratorAttributeBase)new ConstantU8DefaultAttribute(0);
             ret[4] = (DataObjectDecoratorAttributeBase)new DynamicEDDEnumeratedListAttribute(typeof(EN_YesNo_List));
             ret[5] = (DataObjectDecoratorAttributeBase)new ConstraintAttribute(typeof(EDDEnumValidationRule));
@@ -98,7 +98,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
             DataObjectDecoratorAttributeBase [] ret = new DataObjectDecoratorAttributeBase[10];
             ret[0] = (DataObjectDecoratorAttributeBase)new DependencyAttribute(typeof(IsLockedParameter));
             ret[1] = (DataObjectDecoratorAttributeBase)new CommunicationConfigCDIReadWriteAttribute(0x31, 8, (byte)0x00);
-            ret[2] = (DataObjectDecoratorAttributeBase)new ConstantEDDVariableClassAttribute(VariableClass.VariableClassByte.VariableClassLocalParameter);
+            ret[2] = (DataObjectDecoratorAttributeBase)new ConstantEDDVariableClassAttribute(VariableClass.LOCAL);
             ret[3] = (DataObjectDecoratorAttributeBase)new ConstantU8DefaultAttribute(0);
             ret[4] = (DataObjectDecoratorAttributeBase)new DynamicEDDEnumeratedListAttribute(typeof(EN_YesNo_List));
             ret[5] = (DataObjectDecoratorAttributeBase)new ConstraintAttribute(typeof(EDDEnumValidationRule));
@@ -116,7 +116,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
             ret[0] = (DataObjectDecoratorAttributeBase)new DependencyAttribute(typeof(IsLockedParameter));
             // Barcode reader settings sit on 0x0a at indexes 0x15, 0x16 and 0x17.
             ret[1] = (DataObjectDecoratorAttributeBase)new CommunicationConfigCDIReadWriteAttribute(0x0a, 0x16, (byte)0x00);
-            ret[2] = (DataObjectDecoratorAttributeBase)new ConstantEDDVariableClassAttribute(VariableClass.VariableClassByte.VariableClassLocalParameter);
+            ret[2] = (DataObjectDecoratorAttributeBase)new ConstantEDDVariableClassAttribute(VariableClass.LOCAL);
             ret[3] = (DataObjectDecoratorAttributeBase)new ConstantU8DefaultAttribute(0);
             ret[4] = (DataObjectDecoratorAttributeBase)new DynamicEDDEnumeratedListAttribute(typeof(EN_YesNo_List));
             ret[5] = (DataObjectDecoratorAttributeBase)new ConstraintAttribute(typeof(EDDEnumValidationRule));
@@ -130,7 +130,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
             DataObjectDecoratorAttributeBase [] ret = new DataObjectDecoratorAttributeBase[9];
             ret[0] = (DataObjectDecoratorAttributeBase)new DependencyAttribute(typeof(IsLockedParameter));
             ret[1] = (DataObjectDecoratorAttributeBase)new CommunicationConfigCDIReadWriteAttribute(0x0a, 0x15, (byte)0x00);
-            ret[2] = (DataObjectDecoratorAttributeBase)new ConstantEDDVariableClassAttribute(VariableClass.VariableClassByte.VariableClassLocalParameter);
+            ret[2] = (DataObjectDecoratorAttributeBase)new ConstantEDDVariableClassAttribute(VariableClass.LOCAL);
             ret[3] = (DataObjectDecoratorAttributeBase)new ConstantU8DefaultAttribute(0);
             // This reuses the enumeration-validation pattern of the yes/no settings, but with a
             // keyboard layout list. Default 0 must be a valid entry of EN_KeyboardLayout_List.
@@ -146,7 +146,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
             DataObjectDecoratorAttributeBase [] ret = new DataObjectDecoratorAttributeBase[12];
             ret[0] = (DataObjectDecoratorAttributeBase)new DependencyAttribute(typeof(IsLockedParameter));
             ret[1] = (DataObjectDecoratorAttributeBase)new CommunicationConfigCDIReadWriteAttribute(0x0a, 0x17, (byte)0x00);
-            ret[2] = (DataObjectDecoratorAttributeBase)new ConstantEDDVariableClassAttribute(VariableClass.VariableClassByte.VariableClassLocalParameter);
+            ret[2] = (DataObjectDecoratorAttributeBase)new ConstantEDDVariableClassAttribute(VariableClass.LOCAL);
             // ValueLengthConstraint(3) allows three digits, which is enough for the maximum of 180
             // seconds; raising the maximum to 1000 or more would also need a longer length here.
             ret[3] = (DataObjectDecoratorAttributeBase)new ValueLengthConstraint(3);
@@ -174,7 +174,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
             ret[2] = (DataObjectDecoratorAttributeBase)new CommunicationConfigCDIReadWriteAttribute(0x0c, 0x270f, (byte)0x00);
             // This is the only setting in this file classed as device data instead of a local
             // parameter, which matches its being read from the device rather than configured.
-            ret[3] = (DataObjectDecoratorAttributeBase)new ConstantEDDVariableClassAttribute(VariableClass.VariableClassByte.VariableClassDeviceData);
+            ret[3] = (DataObjectDecoratorAttributeBase)new ConstantEDDVariableClassAttribute(VariableClass.DEVICE);
             ret[4] = (DataObjectDecoratorAttributeBase)new NotPrintableAttribute();
             ret[5] = (DataObjectDecoratorAttributeBase)new ConstantU8DefaultAttribute(0);
             ret[6] = (DataObjectDecoratorAttributeBase)new DynamicEDDEnumeratedListAttribute(typeof(EN_YesNo_List));
@@ -192,7 +192,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
             // they are shown only while online. They use address 0x00 with indexes 0x157c, 0x157f
             // and 0x1581.
             ret[0] = (DataObjectDecoratorAttributeBase)new CommunicationConfigCDIReadWriteAttribute(0x00, 0x157f, (byte)0x00);
-            ret[1] = (DataObjectDecoratorAttributeBase)new ConstantEDDVariableClassAttribute(VariableClass.VariableClassByte.VariableClassLocalParameter);
+            ret[1] = (DataObjectDecoratorAttributeBase)new ConstantEDDVariableClassAttribute(VariableClass.LOCAL);
             ret[2] = (DataObjectDecoratorAttributeBase)new NotPrintableAttribute();
             ret[3] = (DataObjectDecoratorAttributeBase)new EDDStringSizeAttribute(12);
             // An empty default is allowed by the {0,12} quantifier.
@@ -214,7 +214,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
         {
             DataObjectDecoratorAttributeBase [] ret = new DataObjectDecoratorAttributeBase[11];
             ret[0] = (DataObjectDecoratorAttributeBase)new CommunicationConfigCDIReadWriteAttribute(0x00, 0x1581, (byte)0x00);
-            ret[1] = (DataObjectDecoratorAttributeBase)new ConstantEDDVariableClassAttribute(VariableClass.VariableClassByte.VariableClassLocalParameter);
+            ret[1] = (DataObjectDecoratorAttributeBase)new ConstantEDDVariableClassAttribute(VariableClass.LOCAL);
             ret[2] = (DataObjectDecoratorAttributeBase)new NotPrintableAttribute();
             // Three digits cover the full U8 range 0 to 255 set by the min and max attributes
             // below.
@@ -234,7 +234,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
         {
             DataObjectDecoratorAttributeBase [] ret = new DataObjectDecoratorAttributeBase[10];
             ret[0] = (DataObjectDecoratorAttributeBase)new CommunicationConfigCDIReadWriteAttribute(0x00, 0x157c, (byte)0x00);
-            ret[1] = (DataObjectDecoratorAttributeBase)new ConstantEDDVariableClassAttribute(VariableClass.VariableClassByte.VariableClassLocalParameter);
+            ret[1] = (DataObjectDecoratorAttributeBase)new ConstantEDDVariableClassAttribute(VariableClass.LOCAL);
             ret[2] = (DataObjectDecoratorAttributeBase)new NotPrintableAttribute();
             ret[3] = (DataObjectDecoratorAttributeBase)new EDDStringSizeAttribute(8);
             ret[4] = (DataObjectDecoratorAttributeBase)new ConstantStringDefaultAttribute("");

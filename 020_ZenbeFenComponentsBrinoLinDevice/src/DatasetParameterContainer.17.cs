@@ -39,7 +39,7 @@ public partial class DatasetParameterContainer : DataObjectContainerBase
 		p_Attributes[0] = new CommunicationConfigCDIReadWriteAttribute(0, 5502, (byte)0);
 		#endregion
 
-		p_Attributes[1] = new ConstantEDDVariableClassAttribute(VariableClass.StandardDynamicContained);
+		p_Attributes[1] = new ConstantEDDVariableClassAttribute(VariableClass.DYNAMIC | VariableClass.CONTAINED);
 		// Passwords are marked not printable, so they are left out of printouts.
 		p_Attributes[2] = new NotPrintableAttribute();
 		p_Attributes[3] = new EDDStringSizeAttribute(12);
@@ -77,7 +77,7 @@ public partial class DatasetParameterContainer : DataObjectContainerBase
 		p_Attributes[0] = new CommunicationConfigCDIReadWriteAttribute(0, 5501, (byte)0);
 		#endregion
 
-		p_Attributes[1] = new ConstantEDDVariableClassAttribute(VariableClass.StandardDynamicContained);
+		p_Attributes[1] = new ConstantEDDVariableClassAttribute(VariableClass.DYNAMIC | VariableClass.CONTAINED);
 		p_Attributes[2] = new NotPrintableAttribute();
 		p_Attributes[3] = new EDDStringSizeAttribute(12);
 		p_Attributes[4] = new ConstantStringDefaultAttribute("");
@@ -117,7 +117,7 @@ public partial class DatasetParameterContainer : DataObjectContainerBase
 		p_Attributes[2] = new CommunicationConfigCDIReadWriteAttribute(0, 9, (byte)0);
 		#endregion
 
-		p_Attributes[3] = new ConstantEDDVariableClassAttribute(VariableClass.StandardDynamicContained);
+		p_Attributes[3] = new ConstantEDDVariableClassAttribute(VariableClass.DYNAMIC | VariableClass.CONTAINED);
 		p_Attributes[4] = new NotPrintableAttribute();
 		// The default 38 must be one of the entries of EN_DeviceIDs_List, because
 		// EDDEnumValidationRule checks the value against that list.
@@ -152,7 +152,7 @@ public partial class DatasetParameterContainer : DataObjectContainerBase
 		p_Attributes[0] = new CommunicationConfigCDIReadWriteAttribute(0, 38, (byte)0);
 		#endregion
 
-		p_Attributes[1] = new ConstantEDDVariableClassAttribute(VariableClass.StandardDynamicContained);
+		p_Attributes[1] = new ConstantEDDVariableClassAttribute(VariableClass.DYNAMIC | VariableClass.CONTAINED);
 		p_Attributes[2] = new NotPrintableAttribute();
 		// Five digits hold the U16 maximum 65535, so the length, the minimum and the maximum below
 		// form one consistent range.
@@ -187,7 +187,7 @@ public partial class DatasetParameterContainer : DataObjectContainerBase
 		p_Attributes[2] = new CommunicationConfigCDIReadWriteAttribute(0, 41, (byte)0);
 		#endregion
 
-		p_Attributes[3] = new ConstantEDDVariableClassAttribute(VariableClass.SERVICE | VariableClass.StandardDynamicContained);
+		p_Attributes[3] = new ConstantEDDVariableClassAttribute(VariableClass.SERVICE | VariableClass.DYNAMIC | VariableClass.CONTAINED);
 		p_Attributes[4] = new NotPrintableAttribute();
 		// Same five-digit length and 0 to 65535 range as CDI38; the flag VariableClass.SERVICE is
 		// also set on this entry.
@@ -223,7 +223,7 @@ public partial class DatasetParameterContainer : DataObjectContainerBase
 		p_Attributes[2] = new CommunicationConfigCDIReadWriteAttribute(0, 45, (byte)0);
 		#endregion
 
-		p_Attributes[3] = new ConstantEDDVariableClassAttribute(VariableClass.StandardDynamicContained);
+		p_Attributes[3] = new ConstantEDDVariableClassAttribute(VariableClass.DYNAMIC | VariableClass.CONTAINED);
 		p_Attributes[4] = new NotPrintableAttribute();
 		// The default 0 must exist in EN_YesNo_List to pass EDDEnumValidationRule.
 		p_Attributes[5] = new ConstantU8DefaultAttribute(0);
@@ -260,7 +260,7 @@ public partial class DatasetParameterContainer : DataObjectContainerBase
 		p_Attributes[2] = new CommunicationConfigCDIReadWriteAttribute(0, 5000, (byte)0);
 		#endregion
 
-		p_Attributes[3] = new ConstantEDDVariableClassAttribute(VariableClass.StandardDynamicContained);
+		p_Attributes[3] = new ConstantEDDVariableClassAttribute(VariableClass.DYNAMIC | VariableClass.CONTAINED);
 		p_Attributes[4] = new NotPrintableAttribute();
 		// Six bytes are read from the device and turned into a date and time by the filter
 		// ByteArrayToEvvavexDateTime; the size must fit what that filter expects.
@@ -293,7 +293,7 @@ public partial class DatasetParameterContainer : DataObjectContainerBase
 		p_Attributes[0] = new CommunicationConfigCDIReadWriteAttribute(0, 54, (byte)0);
 		#endregion
 
-		p_Attributes[1] = new ConstantEDDVariableClassAttribute(VariableClass.StandardDynamicContained);
+		p_Attributes[1] = new ConstantEDDVariableClassAttribute(VariableClass.DYNAMIC | VariableClass.CONTAINED);
 		p_Attributes[2] = new NotPrintableAttribute();
 		// Same five-digit length and full U16 range as CDI38.
 		p_Attributes[3] = new ValueLengthConstraint(5);
@@ -331,7 +331,7 @@ public partial class DatasetParameterContainer : DataObjectContainerBase
 		p_Attributes[1] = new CommunicationConfigCDIReadWriteAttribute(15, 201, (byte)0);
 		#endregion
 
-		p_Attributes[2] = new ConstantEDDVariableClassAttribute(VariableClass.StandardDynamicContained);
+		p_Attributes[2] = new ConstantEDDVariableClassAttribute(VariableClass.DYNAMIC | VariableClass.CONTAINED);
 		// The default 0 must exist in EN_DigitalOutput_List.
 		p_Attributes[3] = new ConstantU8DefaultAttribute(0);
 
@@ -376,7 +376,7 @@ public partial class DatasetParameterContainer : DataObjectContainerBase
 		p_Attributes[1] = new CommunicationConfigCDIReadWriteAttribute(15, 200, (byte)0);
 		#endregion
 
-		p_Attributes[2] = new ConstantEDDVariableClassAttribute(VariableClass.StandardDynamicContained);
+		p_Attributes[2] = new ConstantEDDVariableClassAttribute(VariableClass.DYNAMIC | VariableClass.CONTAINED);
 		// Two digits are enough for 0 to 99.
 		p_Attributes[3] = new ValueLengthConstraint(2);
 		p_Attributes[4] = new ConstantU8DefaultAttribute(0);
@@ -414,7 +414,7 @@ public partial class DatasetParameterContainer : DataObjectContainerBase
 		p_Attributes[1] = new CommunicationConfigCDIReadWriteAttribute(14, 3, (byte)0);
 		#endregion
 
-		p_Attributes[2] = new ConstantEDDVariableClassAttribute(VariableClass.StandardDynamicContained);
+		p_Attributes[2] = new ConstantEDDVariableClassAttribute(VariableClass.DYNAMIC | VariableClass.CONTAINED);
 		// The default 1 must exist in EN_CSVDateTime_List; the help text says the list selects
 		// between date and time in one shared CSV column or in two separate columns.
 		p_Attributes[3] = new ConstantU8DefaultAttribute(1);
@@ -451,7 +451,7 @@ public partial class DatasetParameterContainer : DataObjectContainerBase
 		p_Attributes[2] = new CommunicationConfigCDIReadWriteAttribute(5, 0, (byte)0);
 		#endregion
 
-		p_Attributes[3] = new ConstantEDDVariableClassAttribute(VariableClass.SERVICE | VariableClass.StandardDynamicContained);
+		p_Attributes[3] = new ConstantEDDVariableClassAttribute(VariableClass.SERVICE | VariableClass.DYNAMIC | VariableClass.CONTAINED);
 		p_Attributes[4] = new NotPrintableAttribute();
 		// The diagnostic message can hold up to 120 characters.
 		p_Attributes[5] = new EDDStringSizeAttribute(120);

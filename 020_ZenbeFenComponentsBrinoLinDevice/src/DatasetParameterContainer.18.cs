@@ -47,7 +47,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
 				new DeviceReadableWritableAttribute(true,false),
 				new DependencyAttribute(typeof(ReadOnlyParameter)),
 				new CommunicationConfigCDIReadWriteAttribute(5, 5, (byte)0),
-				new ConstantEDDVariableClassAttribute(VariableClass.SERVICE|VariableClass.Display),
+				new ConstantEDDVariableClassAttribute(VariableClass.SERVICE|VariableClass.LOCAL_DISPLAY),
 				new NotPrintableAttribute(),
 				new EDDStringSizeAttribute(120),
 				new ConstantStringDefaultAttribute(""),

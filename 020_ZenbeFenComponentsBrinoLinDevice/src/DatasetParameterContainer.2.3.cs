@@ -24,7 +24,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
 			// CDI address 49/21 with the per-batch placeholder, so each batch has its own maximum
 			// preset.
 			attributesLocal[1] = new global::BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.CDI.Attributes.CommunicationConfigCDIReadWriteAttribute(49, 21, new object[]{(Placeholder)7});
-			attributesLocal[2] = new global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDVariableClassAttribute(VariableClass.PreviousMergedClassEmpty);
+			attributesLocal[2] = new global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDVariableClassAttribute(VariableClass.VariableClassUndefined);
 			// Eight is the value length in bytes this constraint enforces for the stored value.
 			attributesLocal[3] = new global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints.ValueLengthConstraint(8u);
 			// Default is 0 with 0 decimal places, the lower bound, so a new dataset already passes

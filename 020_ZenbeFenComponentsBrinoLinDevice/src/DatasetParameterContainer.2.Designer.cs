@@ -26,7 +26,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
                 {
                     new DependencyAttribute(typeof(IsLockedParameter)),
                     new CommunicationConfigCDIReadWriteAttribute(34, 2, Placeholder.Input),
-                    new ConstantEDDVariableClassAttribute(VariableClass.Display),
+                    new ConstantEDDVariableClassAttribute(VariableClass.LOCAL_DISPLAY),
                     new NotPrintableAttribute(),
                     new EDDStringSizeAttribute(6),
                     new ConstantStringDefaultAttribute(""),
@@ -319,7 +319,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
                 {
                     new DependencyAttribute(typeof(IsLockedParameter)),
                     new CommunicationConfigCDIReadWriteAttribute(34, 4, Placeholder.Input),
-                    new ConstantEDDVariableClassAttribute(VariableClass.Display),
+                    new ConstantEDDVariableClassAttribute(VariableClass.LOCAL_DISPLAY),
                     new ValueLengthConstraint(8),
                     new ConstantKFloat32DefaultAttribute(100.0f, 0),
                     new ConstraintAttribute(typeof(global::BrinoLin.Extension.Frameworks.EDDDataObjects.RulesAndDependencies.KFloat32MinMaxRule)),
@@ -353,7 +353,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
                 {
                     new DependencyAttribute(typeof(IsLockedParameter)),
                     new CommunicationConfigCDIReadWriteAttribute(34, 16, Placeholder.Input),
-                    new ConstantEDDVariableClassAttribute(VariableClass.Display),
+                    new ConstantEDDVariableClassAttribute(VariableClass.LOCAL_DISPLAY),
                     new ConstantU8DefaultAttribute(0),
                     new DynamicEDDEnumeratedListAttribute(typeof(EN_AIErrMode_List)),
                     new ConstraintAttribute(typeof(global::BrinoLin.Extension.Frameworks.EDDDataObjects.RulesAndDependencies.EDDEnumValidationRule)),

@@ -31,7 +31,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
             DataObjectDecoratorAttributeBase[] attributes = new DataObjectDecoratorAttributeBase[14];
             attributes[0] = new DependencyAttribute(typeof(IsLockedParameter));
             attributes[1] = new CommunicationConfigCDIReadWriteAttribute(0x33, 0x5C, (byte)0x0);
-            attributes[2] = new ConstantEDDVariableClassAttribute(VariableClass.OPERATION);
+            attributes[2] = new ConstantEDDVariableClassAttribute(VariableClass.OPERATE);
             // This is the device string length that the regex bound above has to match.
             attributes[3] = new EDDStringSizeAttribute((ushort)60);
             // The empty default is within the 0 to 60 length allowed by the regex.
@@ -75,7 +75,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
             DataObjectDecoratorAttributeBase[] attributes = new DataObjectDecoratorAttributeBase[14];
             attributes[0] = new DependencyAttribute(typeof(IsLockedParameter));
             attributes[1] = new CommunicationConfigCDIReadWriteAttribute(0x33, 0x5D, (byte)0x0);
-            attributes[2] = new ConstantEDDVariableClassAttribute(VariableClass.OPERATION);
+            attributes[2] = new ConstantEDDVariableClassAttribute(VariableClass.OPERATE);
             attributes[3] = new EDDStringSizeAttribute((ushort)60);
             attributes[4] = new ConstantStringDefaultAttribute("");
             attributes[5] = new ConstantStringValidationRegexAttribute("[ABCDEFGHIJKLMNOPQRSTUVWXYZ abcdefghijklmnopqrstuvwxyz0123456789=\\+\\-\\*/" +
@@ -99,7 +99,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
             DataObjectDecoratorAttributeBase[] attributes = new DataObjectDecoratorAttributeBase[14];
             attributes[0] = new DependencyAttribute(typeof(IsLockedParameter));
             attributes[1] = new CommunicationConfigCDIReadWriteAttribute(0x33, 0x5E, (byte)0x0);
-            attributes[2] = new ConstantEDDVariableClassAttribute(VariableClass.OPERATION);
+            attributes[2] = new ConstantEDDVariableClassAttribute(VariableClass.OPERATE);
             attributes[3] = new EDDStringSizeAttribute((ushort)60);
             attributes[4] = new ConstantStringDefaultAttribute("");
             attributes[5] = new ConstantStringValidationRegexAttribute("[ABCDEFGHIJKLMNOPQRSTUVWXYZ abcdefghijklmnopqrstuvwxyz0123456789=\\+\\-\\*/" +
@@ -123,7 +123,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
             DataObjectDecoratorAttributeBase[] attributes = new DataObjectDecoratorAttributeBase[14];
             attributes[0] = new DependencyAttribute(typeof(IsLockedParameter));
             attributes[1] = new CommunicationConfigCDIReadWriteAttribute(0x33, 0x5F, (byte)0x0);
-            attributes[2] = new ConstantEDDVariableClassAttribute(VariableClass.OPERATION);
+            attributes[2] = new ConstantEDDVariableClassAttribute(VariableClass.OPERATE);
             attributes[3] = new EDDStringSizeAttribute((ushort)60);
             attributes[4] = new ConstantStringDefaultAttribute("");
             attributes[5] = new ConstantStringValidationRegexAttribute("[ABCDEFGHIJKLMNOPQRSTUVWXYZ abcdefghijklmnopqrstuvwxyz0123456789=\\+\\-\\*/" +
@@ -147,7 +147,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
             DataObjectDecoratorAttributeBase[] attributes = new DataObjectDecoratorAttributeBase[14];
             attributes[0] = new DependencyAttribute(typeof(IsLockedParameter));
             attributes[1] = new CommunicationConfigCDIReadWriteAttribute(0x33, 0x60, (byte)0x0);
-            attributes[2] = new ConstantEDDVariableClassAttribute(VariableClass.OPERATION);
+            attributes[2] = new ConstantEDDVariableClassAttribute(VariableClass.OPERATE);
             attributes[3] = new EDDStringSizeAttribute((ushort)60);
             attributes[4] = new ConstantStringDefaultAttribute("");
             attributes[5] = new ConstantStringValidationRegexAttribute("[ABCDEFGHIJKLMNOPQRSTUVWXYZ abcdefghijklmnopqrstuvwxyz0123456789=\\+\\-\\*/" +
@@ -171,7 +171,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
             DataObjectDecoratorAttributeBase[] attributes = new DataObjectDecoratorAttributeBase[14];
             attributes[0] = new DependencyAttribute(typeof(IsLockedParameter));
             attributes[1] = new CommunicationConfigCDIReadWriteAttribute(0x33, 0x61, (byte)0x0);
-            attributes[2] = new ConstantEDDVariableClassAttribute(VariableClass.OPERATION);
+            attributes[2] = new ConstantEDDVariableClassAttribute(VariableClass.OPERATE);
             attributes[3] = new EDDStringSizeAttribute((ushort)60);
             attributes[4] = new ConstantStringDefaultAttribute("");
             attributes[5] = new ConstantStringValidationRegexAttribute("[ABCDEFGHIJKLMNOPQRSTUVWXYZ abcdefghijklmnopqrstuvwxyz0123456789=\\+\\-\\*/" +
@@ -195,7 +195,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
             DataObjectDecoratorAttributeBase[] attributes = new DataObjectDecoratorAttributeBase[14];
             attributes[0] = new DependencyAttribute(typeof(IsLockedParameter));
             attributes[1] = new CommunicationConfigCDIReadWriteAttribute(0x33, 0x62, (byte)0x0);
-            attributes[2] = new ConstantEDDVariableClassAttribute(VariableClass.OPERATION);
+            attributes[2] = new ConstantEDDVariableClassAttribute(VariableClass.OPERATE);
             attributes[3] = new EDDStringSizeAttribute((ushort)60);
             attributes[4] = new ConstantStringDefaultAttribute("");
             attributes[5] = new ConstantStringValidationRegexAttribute("[ABCDEFGHIJKLMNOPQRSTUVWXYZ abcdefghijklmnopqrstuvwxyz0123456789=\\+\\-\\*/" +
@@ -227,7 +227,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
             // 0x51. For EM_ADR13 it is 0x51 + 11 = 0x5C, and for EM_ADR20 it is 0x51 + 18 = 0x63.
             // Two parameters given the same slot would read and write the same device value.
             attributes[1] = new CommunicationConfigCDIReadWriteAttribute(0x33, 0x51, (byte)0x0);
-            attributes[2] = new ConstantEDDVariableClassAttribute(VariableClass.OPERATION);
+            attributes[2] = new ConstantEDDVariableClassAttribute(VariableClass.OPERATE);
             attributes[3] = new EDDStringSizeAttribute((ushort)60);
             attributes[4] = new ConstantStringDefaultAttribute("");
             attributes[5] = new ConstantStringValidationRegexAttribute("[ABCDEFGHIJKLMNOPQRSTUVWXYZ abcdefghijklmnopqrstuvwxyz0123456789=\\+\\-\\*/" +
@@ -250,7 +250,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
             DataObjectDecoratorAttributeBase[] attributes = new DataObjectDecoratorAttributeBase[14];
             attributes[0] = new DependencyAttribute(typeof(IsLockedParameter));
             attributes[1] = new CommunicationConfigCDIReadWriteAttribute(0x33, 0x63, (byte)0x0);
-            attributes[2] = new ConstantEDDVariableClassAttribute(VariableClass.OPERATION);
+            attributes[2] = new ConstantEDDVariableClassAttribute(VariableClass.OPERATE);
             attributes[3] = new EDDStringSizeAttribute((ushort)60);
             attributes[4] = new ConstantStringDefaultAttribute("");
             attributes[5] = new ConstantStringValidationRegexAttribute("[ABCDEFGHIJKLMNOPQRSTUVWXYZ abcdefghijklmnopqrstuvwxyz0123456789=\\+\\-\\*/" +

@@ -27,7 +27,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
             {
                 new DependencyAttribute(typeof(IsLockedParameter)),
                 new CommunicationConfigCDIReadWriteAttribute(51, 120, (byte)0),
-                new ConstantEDDVariableClassAttribute(VariableClass.ConstantEnum),
+                new ConstantEDDVariableClassAttribute(VariableClass.Static),
                 new ConstantU8DefaultAttribute(0),
                 new DynamicEDDEnumeratedListAttribute(typeof(EN_SendTo_List)),
                 new ConstraintAttribute(typeof(EDDEnumValidationRule)),
@@ -65,7 +65,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
             {
                 new DependencyAttribute(typeof(IsLockedParameter)),
                 new CommunicationConfigCDIReadWriteAttribute(51, 121, (byte)0),
-                new ConstantEDDVariableClassAttribute(VariableClass.ConstantEnum),
+                new ConstantEDDVariableClassAttribute(VariableClass.Static),
                 new ConstantU8DefaultAttribute(0),
                 new DynamicEDDEnumeratedListAttribute(typeof(EN_SendTo_List)),
                 new ConstraintAttribute(typeof(EDDEnumValidationRule)),
@@ -104,7 +104,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
             {
                 new DependencyAttribute(typeof(IsLockedParameter)),
                 new CommunicationConfigCDIReadWriteAttribute(51, 110, (byte)0),
-                new ConstantEDDVariableClassAttribute(VariableClass.ConstantEnum),
+                new ConstantEDDVariableClassAttribute(VariableClass.Static),
                 new ConstantU8DefaultAttribute(0),
                 new DynamicEDDEnumeratedListAttribute(typeof(EN_SendTo_List)),
                 new ConstraintAttribute(typeof(EDDEnumValidationRule)),
@@ -144,7 +144,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
             {
                 new DependencyAttribute(typeof(IsLockedParameter)),
                 new CommunicationConfigCDIReadWriteAttribute(51, 111, (byte)0),
-                new ConstantEDDVariableClassAttribute(VariableClass.ConstantEnum),
+                new ConstantEDDVariableClassAttribute(VariableClass.Static),
                 new ConstantU8DefaultAttribute(0),
                 new DynamicEDDEnumeratedListAttribute(typeof(EN_SendTo_List)),
                 new ConstraintAttribute(typeof(EDDEnumValidationRule)),

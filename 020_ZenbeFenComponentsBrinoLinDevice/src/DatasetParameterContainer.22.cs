@@ -27,7 +27,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
 			DataObjectDecoratorAttributeBase[] Attrs = new DataObjectDecoratorAttributeBase[]{
 	new DependencyAttribute(typeof(IsLockedParameter)),
 	new CommunicationConfigCDIReadWriteAttribute((ushort)51, (ushort)130, (byte)0),
-	new ConstantEDDVariableClassAttribute(global::BrinoLin.Extension.EDDDataTypes.VariableClass.CONFIGURATION),
+	new ConstantEDDVariableClassAttribute(global::BrinoLin.Extension.EDDDataTypes.VariableClass.ConfigurationAdjustment),
 	new ConstantU8DefaultAttribute((byte)0),
 	new DynamicEDDEnumeratedListAttribute(typeof(global::ZenbeFen.Components.BrinoLin.DeviceModel.EN_SendTo_List)),
 	new ConstraintAttribute(typeof(global::BrinoLin.Extension.Frameworks.EDDDataObjects.RulesAndDependencies.EDDEnumValidationRule)),
@@ -58,7 +58,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
 			DataObjectDecoratorAttributeBase[] Attrs = new DataObjectDecoratorAttributeBase[]{
 	new DependencyAttribute(typeof(IsLockedParameter)),
 	new CommunicationConfigCDIReadWriteAttribute((ushort)51, (ushort)131, (byte)0),
-	new ConstantEDDVariableClassAttribute(global::BrinoLin.Extension.EDDDataTypes.VariableClass.CONFIGURATION),
+	new ConstantEDDVariableClassAttribute(global::BrinoLin.Extension.EDDDataTypes.VariableClass.ConfigurationAdjustment),
 	new ConstantU8DefaultAttribute((byte)0),
 	new DynamicEDDEnumeratedListAttribute(typeof(global::ZenbeFen.Components.BrinoLin.DeviceModel.EN_SendTo_List)),
 	new ConstraintAttribute(typeof(global::BrinoLin.Extension.Frameworks.EDDDataObjects.RulesAndDependencies.EDDEnumValidationRule)),
@@ -87,7 +87,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
 			DataObjectDecoratorAttributeBase[] Attrs = new DataObjectDecoratorAttributeBase[]{
 	new DependencyAttribute(typeof(IsLockedParameter)),
 	new CommunicationConfigCDIReadWriteAttribute((ushort)51, (ushort)115, (byte)0),
-	new ConstantEDDVariableClassAttribute(global::BrinoLin.Extension.EDDDataTypes.VariableClass.CONFIGURATION),
+	new ConstantEDDVariableClassAttribute(global::BrinoLin.Extension.EDDDataTypes.VariableClass.ConfigurationAdjustment),
 	new ConstantU8DefaultAttribute((byte)0),
 	new DynamicEDDEnumeratedListAttribute(typeof(global::ZenbeFen.Components.BrinoLin.DeviceModel.EN_SendTo_List)),
 	new ConstraintAttribute(typeof(global::BrinoLin.Extension.Frameworks.EDDDataObjects.RulesAndDependencies.EDDEnumValidationRule)),
@@ -114,7 +114,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
 			DataObjectDecoratorAttributeBase[] Attrs = new DataObjectDecoratorAttributeBase[]{
 	new DependencyAttribute(typeof(IsLockedParameter)),
 	new CommunicationConfigCDIReadWriteAttribute((ushort)51, (ushort)116, (byte)0),
-	new ConstantEDDVariableClassAttribute(global::BrinoLin.Extension.EDDDataTypes.VariableClass.CONFIGURATION),
+	new ConstantEDDVariableClassAttribute(global::BrinoLin.Extension.EDDDataTypes.VariableClass.ConfigurationAdjustment),
 	new ConstantU8DefaultAttribute((byte)0),
 	new DynamicEDDEnumeratedListAttribute(typeof(global::ZenbeFen.Components.BrinoLin.DeviceModel.EN_SendTo_List)),
 	new ConstraintAttribute(typeof(global::BrinoLin.Extension.Frameworks.EDDDataObjects.RulesAndDependencies.EDDEnumValidationRule)),
@@ -143,7 +143,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
 			DataObjectDecoratorAttributeBase[] Attrs = new DataObjectDecoratorAttributeBase[]{
 	new DependencyAttribute(typeof(IsLockedParameter)),
 	new CommunicationConfigCDIReadWriteAttribute((ushort)51, (ushort)67, (byte)0),
-	new ConstantEDDVariableClassAttribute(global::BrinoLin.Extension.EDDDataTypes.VariableClass.CONFIGURATION),
+	new ConstantEDDVariableClassAttribute(global::BrinoLin.Extension.EDDDataTypes.VariableClass.ConfigurationAdjustment),
 	new EDDStringSizeAttribute(22),
 	new ConstantStringDefaultAttribute(@""),
 	new ConstantStringValidationRegexAttribute(@"[ABCDEFGHIJKLMNOPQRSTUVWXYZ abcdefghijklmnopqrstuvwxyz0123456789=\+\-\*/²³¼½¾\(\)\[\]<>\{\}\'\x22\`\^.,;:\?!%µ€\$@#\\\|~&_°]{0,22}"),

@@ -16,7 +16,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel {
             DataObjectDecoratorAttributeBase[] result = new DataObjectDecoratorAttributeBase[11];
             result[0] = new global::BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(IsLockedParameter));
             result[1] = new CommunicationConfigCDIReadWriteAttribute(((ushort)(0)), ((ushort)(31)), ((byte)(0)));
-            result[2] = new ConstantEDDVariableClassAttribute(VariableClass.Operational);
+            result[2] = new ConstantEDDVariableClassAttribute(VariableClass.OPERATE);
             result[3] = new EDDStringSizeAttribute(32);
             // The default "Unit 1" uses only listed characters and is 6 long, so it passes the
             // pattern.
@@ -45,7 +45,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel {
             result[0] = new DeviceReadableWritableAttribute(true, false);
             result[1] = new global::BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(ReadOnlyParameter));
             result[2] = new CommunicationConfigCDIReadWriteAttribute(((ushort)(0)), ((ushort)(32)), ((byte)(0)));
-            result[3] = new ConstantEDDVariableClassAttribute(VariableClass.Operational);
+            result[3] = new ConstantEDDVariableClassAttribute(VariableClass.OPERATE);
             result[4] = new global::BrinoLin.Extension.Frameworks.DataObjects.Attributes.NotPrintableAttribute();
             result[5] = new EDDStringSizeAttribute(8);
             // "2.02.00" is 7 characters and fits the size of 8.
@@ -65,7 +65,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel {
             DataObjectDecoratorAttributeBase[] result = new DataObjectDecoratorAttributeBase[10];
             result[0] = new global::BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(IsLockedParameter));
             result[1] = new CommunicationConfigCDIReadWriteAttribute(((ushort)(15)), ((ushort)(20)), ((byte)(0)));
-            result[2] = new ConstantEDDVariableClassAttribute(VariableClass.Operational);
+            result[2] = new ConstantEDDVariableClassAttribute(VariableClass.OPERATE);
             // A default of 0 sets no bit, so no port is selected.
             result[3] = new global::BrinoLin.Extension.Frameworks.DataObjects.Attributes.ConstantU16DefaultAttribute(((ushort)(0)));
             result[4] = new DynamicEDDBitEnumeratedListAttribute(typeof(EN_EthLockPort_List));
@@ -87,7 +87,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel {
             DataObjectDecoratorAttributeBase[] result = new DataObjectDecoratorAttributeBase[12];
             result[0] = new global::BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(IsLockedParameter));
             result[1] = new CommunicationConfigCDIReadWriteAttribute(((ushort)(10)), ((ushort)(2)), ((byte)(0)));
-            result[2] = new ConstantEDDVariableClassAttribute(VariableClass.Operational);
+            result[2] = new ConstantEDDVariableClassAttribute(VariableClass.OPERATE);
             // The default 1 has to be a member of EN_DigitalOutput_List to pass the enum rule in
             // slot 5.
             result[3] = new global::BrinoLin.Extension.Frameworks.DataObjects.Attributes.ConstantU8DefaultAttribute(((byte)(1)));
@@ -121,7 +121,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel {
             result[2] = new CommunicationConfigCDIReadWriteAttribute(((ushort)(99)), ((ushort)(111)), ((byte)(0)));
             // VariableClass is combined as flags, so this entry counts as both Operational and
             // Calibration.
-            result[3] = new ConstantEDDVariableClassAttribute(VariableClass.Operational | VariableClass.Calibration);
+            result[3] = new ConstantEDDVariableClassAttribute(VariableClass.OPERATE | VariableClass.CORRECTION);
             result[4] = new global::BrinoLin.Extension.Frameworks.DataObjects.Attributes.NotPrintableAttribute();
             // A length limit of 8 sits beside an I32 default of 65535, which has five digits.
             result[5] = new global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints.ValueLengthConstraint(8);
@@ -140,7 +140,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel {
             DataObjectDecoratorAttributeBase[] result = new DataObjectDecoratorAttributeBase[9];
             result[0] = new global::BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(IsLockedParameter));
             result[1] = new CommunicationConfigCDIReadWriteAttribute(((ushort)(14)), ((ushort)(4)), ((byte)(0)));
-            result[2] = new ConstantEDDVariableClassAttribute(VariableClass.Operational);
+            result[2] = new ConstantEDDVariableClassAttribute(VariableClass.OPERATE);
             // The default 3 has to be a member of EN_CSVOpTime_List.
             result[3] = new global::BrinoLin.Extension.Frameworks.DataObjects.Attributes.ConstantU8DefaultAttribute(((byte)(3)));
             result[4] = new DynamicEDDEnumeratedListAttribute(typeof(EN_CSVOpTime_List));
@@ -157,7 +157,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel {
             DataObjectDecoratorAttributeBase[] result = new DataObjectDecoratorAttributeBase[9];
             result[0] = new global::BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(IsLockedParameter));
             result[1] = new CommunicationConfigCDIReadWriteAttribute(((ushort)(15)), ((ushort)(5)), ((byte)(0)));
-            result[2] = new ConstantEDDVariableClassAttribute(VariableClass.Operational);
+            result[2] = new ConstantEDDVariableClassAttribute(VariableClass.OPERATE);
             result[3] = new ConstantIP4DefaultAttribute(((byte)(0)), ((byte)(0)), ((byte)(0)), ((byte)(0)));
             result[4] = new global::BrinoLin.Extension.Frameworks.DataObjects.Attributes.NoConstraintsAttribute();
             result[5] = new global::BrinoLin.Extension.Frameworks.DataObjects.Attributes.ConstantHelpAttribute("DeviceModelResources", "981", "8ea5fa65-d68a-440b-bab1-4fe942cbb6ec", "Geben Sie das Gateway ein (dieses erhalten Sie von Ihrem Netzwerkadministrator).", "981");
@@ -175,7 +175,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel {
             DataObjectDecoratorAttributeBase[] result = new DataObjectDecoratorAttributeBase[11];
             result[0] = new global::BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(IsLockedParameter));
             result[1] = new CommunicationConfigCDIReadWriteAttribute(((ushort)(10)), ((ushort)(31)), ((byte)(0)));
-            result[2] = new ConstantEDDVariableClassAttribute(VariableClass.Operational);
+            result[2] = new ConstantEDDVariableClassAttribute(VariableClass.OPERATE);
             result[3] = new EDDStringSizeAttribute(4);
             result[4] = new global::BrinoLin.Extension.Frameworks.DataObjects.Attributes.ConstantStringDefaultAttribute("");
             // The {0,4} bound matches the string size of 4; changing one without the other lets
@@ -205,7 +205,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel {
             // This shares the first address value 10 with GW_CDFC and FAIL_RLY. Only the second
             // value, 30 here and 31 in GW_CDFC, tells the two code entries apart.
             result[1] = new CommunicationConfigCDIReadWriteAttribute(((ushort)(10)), ((ushort)(30)), ((byte)(0)));
-            result[2] = new ConstantEDDVariableClassAttribute(VariableClass.Operational);
+            result[2] = new ConstantEDDVariableClassAttribute(VariableClass.OPERATE);
             result[3] = new global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints.ValueLengthConstraint(4);
             result[4] = new global::BrinoLin.Extension.Frameworks.DataObjects.Attributes.ConstantU16DefaultAttribute(((ushort)(0)));
             result[5] = new global::BrinoLin.Extension.Frameworks.DataObjects.Attributes.ConstantU16MinAttribute(((ushort)(0)));

@@ -30,7 +30,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
 			// type at 55/10/0. Changing a number here points the read/write at a different device
 			// parameter.
 			list[1] = new global::BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.CDI.Attributes.CommunicationConfigCDIReadWriteAttribute(55,300,(byte)0);
-			list[2] = new global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDVariableClassAttribute(global::BrinoLin.Extension.EDDDataTypes.VariableClass.Display);
+			list[2] = new global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDVariableClassAttribute(global::BrinoLin.Extension.EDDDataTypes.VariableClass.LOCAL_DISPLAY);
 			list[3] = new global::BrinoLin.Extension.Frameworks.DataObjects.Attributes.NotPrintableAttribute();
 			// The default value 0 has to be a valid member of EN_YesNo_List, because
 			// EDDEnumValidationRule in slot 6 checks values against that list.
@@ -65,7 +65,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
 			DataObjectDecoratorAttributeBase[] list = new DataObjectDecoratorAttributeBase[14];
 			list[0] = new global::BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(IsLockedParameter));
 			list[1] = new global::BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.CDI.Attributes.CommunicationConfigCDIReadWriteAttribute(55,301,(byte)0);
-			list[2] = new global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDVariableClassAttribute(global::BrinoLin.Extension.EDDDataTypes.VariableClass.Display);
+			list[2] = new global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDVariableClassAttribute(global::BrinoLin.Extension.EDDDataTypes.VariableClass.LOCAL_DISPLAY);
 			list[3] = new global::BrinoLin.Extension.Frameworks.DataObjects.Attributes.NotPrintableAttribute();
 			// The default value 0 has to exist in EN_HartChannel_List for the enum validation in
 			// slot 6 to pass.
@@ -102,7 +102,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
 			DataObjectDecoratorAttributeBase[] list = new DataObjectDecoratorAttributeBase[9];
 			list[0] = new global::BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(IsLockedParameter));
 			list[1] = new global::BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.CDI.Attributes.CommunicationConfigCDIReadWriteAttribute(55,10,(byte)0);
-			list[2] = new global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDVariableClassAttribute(global::BrinoLin.Extension.EDDDataTypes.VariableClass.Display);
+			list[2] = new global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDVariableClassAttribute(global::BrinoLin.Extension.EDDDataTypes.VariableClass.LOCAL_DISPLAY);
 			// The default value 0 has to exist in EN_HART_Master_List, because slot 5 validates
 			// against it.
 			list[3] = new global::BrinoLin.Extension.Frameworks.DataObjects.Attributes.ConstantU8DefaultAttribute(0);

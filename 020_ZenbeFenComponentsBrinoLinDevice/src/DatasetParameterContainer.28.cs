@@ -32,7 +32,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
             return new DataObjectDecoratorAttributeBase[] {
                     new DependencyAttribute(typeof(IsLockedParameter)),
                     new CommunicationConfigCDIReadWriteAttribute(48, 4, (byte)0),
-                    new ConstantEDDVariableClassAttribute(VariableClass.UserInterface),
+                    new ConstantEDDVariableClassAttribute(VariableClass.LOCAL_DISPLAY),
                     new ValueLengthConstraint(5),
                     new ConstantU16DefaultAttribute(502),
                     new ConstantU16MinAttribute(0),
@@ -55,7 +55,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
             return new DataObjectDecoratorAttributeBase[] {
                     new DependencyAttribute(typeof(IsLockedParameter)),
                     new CommunicationConfigCDIReadWriteAttribute(48, 1, (byte)0),
-                    new ConstantEDDVariableClassAttribute(VariableClass.UserInterface),
+                    new ConstantEDDVariableClassAttribute(VariableClass.LOCAL_DISPLAY),
                     new ValueLengthConstraint(3),
                     new ConstantU8DefaultAttribute(1),
                     new ConstantU8MinAttribute(1),
@@ -78,7 +78,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
             return new DataObjectDecoratorAttributeBase[] {
                     new DependencyAttribute(typeof(IsLockedParameter)),
                     new CommunicationConfigCDIReadWriteAttribute(48, 0, (byte)0),
-                    new ConstantEDDVariableClassAttribute(VariableClass.UserInterface),
+                    new ConstantEDDVariableClassAttribute(VariableClass.LOCAL_DISPLAY),
                     new ConstantU8DefaultAttribute(0),
                     new DynamicEDDEnumeratedListAttribute(typeof(EN_Modbus_List)),
                     new ConstraintAttribute(typeof(EDDEnumValidationRule)),
@@ -99,7 +99,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
             return new DataObjectDecoratorAttributeBase[] {
                     new DependencyAttribute(typeof(IsLockedParameter)),
                     new CommunicationConfigCDIReadWriteAttribute(16, 0, (byte)0),
-                    new ConstantEDDVariableClassAttribute(VariableClass.UserInterface),
+                    new ConstantEDDVariableClassAttribute(VariableClass.LOCAL_DISPLAY),
                     new ConstantU8DefaultAttribute(0),
                     new DynamicEDDEnumeratedListAttribute(typeof(EN_ScreenSaverMode_List)),
                     new ConstraintAttribute(typeof(EDDEnumValidationRule)),
@@ -119,7 +119,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
             return new DataObjectDecoratorAttributeBase[] {
                     new DependencyAttribute(typeof(IsLockedParameter)),
                     new CommunicationConfigCDIReadWriteAttribute(10, 50, (byte)0),
-                    new ConstantEDDVariableClassAttribute(VariableClass.UserInterface),
+                    new ConstantEDDVariableClassAttribute(VariableClass.LOCAL_DISPLAY),
                     new ConstantU8DefaultAttribute(0),
                     new DynamicEDDEnumeratedListAttribute(typeof(EN_YesNo_List)),
                     new ConstraintAttribute(typeof(EDDEnumValidationRule)),
@@ -136,7 +136,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
             return new DataObjectDecoratorAttributeBase[] {
                     new DependencyAttribute(typeof(IsLockedParameter)),
                     new CommunicationConfigCDIReadWriteAttribute(10, 40, (byte)0),
-                    new ConstantEDDVariableClassAttribute(VariableClass.UserInterface),
+                    new ConstantEDDVariableClassAttribute(VariableClass.LOCAL_DISPLAY),
                     new ConstantU8DefaultAttribute(0),
                     new DynamicEDDEnumeratedListAttribute(typeof(EN_MessageConfirm_List)),
                     new ConstraintAttribute(typeof(EDDEnumValidationRule)),
@@ -156,7 +156,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
             return new DataObjectDecoratorAttributeBase[] {
                     new DependencyAttribute(typeof(IsLockedParameter)),
                     new CommunicationConfigCDIReadWriteAttribute(10, 42, (byte)0),
-                    new ConstantEDDVariableClassAttribute(VariableClass.UserInterface),
+                    new ConstantEDDVariableClassAttribute(VariableClass.LOCAL_DISPLAY),
                     new ConstantU8DefaultAttribute(0),
                     new DynamicEDDEnumeratedListAttribute(typeof(EN_DigitalOutput_List)),
                     new ConstraintAttribute(typeof(EDDEnumValidationRule)),
@@ -180,7 +180,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
                     new DeviceReadableWritableAttribute(true, false),
                     new DependencyAttribute(typeof(ReadOnlyParameter)),
                     new CommunicationConfigCDIReadWriteAttribute(11, 14, (byte)0),
-                    new ConstantEDDVariableClassAttribute(VariableClass.UserInterface),
+                    new ConstantEDDVariableClassAttribute(VariableClass.LOCAL_DISPLAY),
                     new NotPrintableAttribute(),
                     new CommunicationSizeAttribute(6),
                     new ConstantDeviceFilterAttribute(0, typeof(ByteArrayToEvvavexDate)),
@@ -203,7 +203,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
             return new DataObjectDecoratorAttributeBase[] {
                     new DependencyAttribute(typeof(IsLockedParameter)),
                     new CommunicationConfigCDIReadWriteAttribute(11, 12, (byte)0),
-                    new ConstantEDDVariableClassAttribute(VariableClass.UserInterface),
+                    new ConstantEDDVariableClassAttribute(VariableClass.LOCAL_DISPLAY),
                     new ConstantU8DefaultAttribute(0),
                     new DynamicEDDEnumeratedListAttribute(typeof(EN_DayOfWeek2_List)),
                     new ConstraintAttribute(typeof(EDDEnumValidationRule)),
@@ -218,7 +218,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
             return new DataObjectDecoratorAttributeBase[] {
                     new DependencyAttribute(typeof(IsLockedParameter)),
                     new CommunicationConfigCDIReadWriteAttribute(11, 13, (byte)0),
-                    new ConstantEDDVariableClassAttribute(VariableClass.UserInterface),
+                    new ConstantEDDVariableClassAttribute(VariableClass.LOCAL_DISPLAY),
                     new ConstantU8DefaultAttribute(0),
                     new DynamicEDDEnumeratedListAttribute(typeof(EN_Month2_List)),
                     new ConstraintAttribute(typeof(EDDEnumValidationRule)),

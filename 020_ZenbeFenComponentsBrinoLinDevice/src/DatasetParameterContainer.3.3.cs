@@ -21,7 +21,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
 			attributesLocal[0] = new global::BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(IsLockedParameter));
 			// CDI address 49/14, indexed per batch like the other batch parameters.
 			attributesLocal[1] = new global::BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.CDI.Attributes.CommunicationConfigCDIReadWriteAttribute(49, 14, new object[]{(Placeholder)7});
-			attributesLocal[2] = new global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDVariableClassAttribute(VariableClass.PreviousMergedClassEmpty);
+			attributesLocal[2] = new global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDVariableClassAttribute(VariableClass.VariableClassUndefined);
 			// Sixteen characters fit on the device; the regex below allows the same 0 to 16
 			// length.
 			attributesLocal[3] = new global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.EDDStringSizeAttribute(16);

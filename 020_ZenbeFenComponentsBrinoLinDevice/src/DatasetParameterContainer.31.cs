@@ -32,7 +32,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
             {
                     new DependencyAttribute(typeof(IsLockedParameter)),
                     new CommunicationConfigCDIReadWriteAttribute(15, 1, (byte)0),
-                    new ConstantEDDVariableClassAttribute(VariableClass.CLASS_ADJUSTMENT),
+                    new ConstantEDDVariableClassAttribute(VariableClass.ConfigurationAdjustment),
                     new ValueLengthConstraint(5),
                     new ConstantU16DefaultAttribute(8000),
                     new ConstantU16MinAttribute(0),
@@ -57,7 +57,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
             {
                     new DependencyAttribute(typeof(IsLockedParameter)),
                     new CommunicationConfigCDIReadWriteAttribute(15, 30, (byte)0),
-                    new ConstantEDDVariableClassAttribute(VariableClass.CLASS_ADJUSTMENT),
+                    new ConstantEDDVariableClassAttribute(VariableClass.ConfigurationAdjustment),
                     new ValueLengthConstraint(5),
                     new ConstantU16DefaultAttribute(5094),
                     new ConstantU16MinAttribute(0),
@@ -84,7 +84,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
             {
                     new DependencyAttribute(typeof(IsLockedParameter)),
                     new CommunicationConfigCDIReadWriteAttribute(15, 10, (byte)0),
-                    new ConstantEDDVariableClassAttribute(VariableClass.CLASS_ADJUSTMENT),
+                    new ConstantEDDVariableClassAttribute(VariableClass.ConfigurationAdjustment),
                     new ValueLengthConstraint(5),
                     new ConstantU16DefaultAttribute(8002),
                     new ConstantU16MinAttribute(0),
@@ -110,7 +110,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
             {
                     new DependencyAttribute(typeof(IsLockedParameter)),
                     new CommunicationConfigCDIReadWriteAttribute(0, 44, (byte)0),
-                    new ConstantEDDVariableClassAttribute(VariableClass.CLASS_ADJUSTMENT),
+                    new ConstantEDDVariableClassAttribute(VariableClass.ConfigurationAdjustment),
                     new NotPrintableAttribute(),
                     new ConstantU16DefaultAttribute(0),
                     new DynamicEDDEnumeratedListAttribute(typeof(EN_Preset_List)),
@@ -138,7 +138,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
             {
                     new DependencyAttribute(typeof(IsLockedParameter)),
                     new CommunicationConfigCDIReadWriteAttribute(54, 7, (byte)0),
-                    new ConstantEDDVariableClassAttribute(VariableClass.CLASS_ADJUSTMENT),
+                    new ConstantEDDVariableClassAttribute(VariableClass.ConfigurationAdjustment),
                     new ValueLengthConstraint(2),
                     new ConstantU8DefaultAttribute(40),
                     new ConstantU8MinAttribute(30),
@@ -161,7 +161,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
             {
                     new DependencyAttribute(typeof(IsLockedParameter)),
                     new CommunicationConfigCDIReadWriteAttribute(54, 3, (byte)0),
-                    new ConstantEDDVariableClassAttribute(VariableClass.CLASS_ADJUSTMENT),
+                    new ConstantEDDVariableClassAttribute(VariableClass.ConfigurationAdjustment),
                     new ConstantU8DefaultAttribute(0),
                     new DynamicEDDEnumeratedListAttribute(typeof(EN_YesNo_List)),
                     new ConstraintAttribute(typeof(EDDEnumValidationRule)),
@@ -182,7 +182,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
             {
                     new DependencyAttribute(typeof(IsLockedParameter)),
                     new CommunicationConfigCDIReadWriteAttribute(54, 6, (byte)0),
-                    new ConstantEDDVariableClassAttribute(VariableClass.CLASS_ADJUSTMENT),
+                    new ConstantEDDVariableClassAttribute(VariableClass.ConfigurationAdjustment),
                     new ConstantU8DefaultAttribute(0),
                     new DynamicEDDEnumeratedListAttribute(typeof(EN_PrinterDir_List)),
                     new ConstraintAttribute(typeof(EDDEnumValidationRule)),
@@ -203,7 +203,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
             {
                     new DependencyAttribute(typeof(IsLockedParameter)),
                     new CommunicationConfigCDIReadWriteAttribute(54, 8, (byte)0),
-                    new ConstantEDDVariableClassAttribute(VariableClass.CLASS_ADJUSTMENT),
+                    new ConstantEDDVariableClassAttribute(VariableClass.ConfigurationAdjustment),
                     new ValueLengthConstraint(2),
                     new ConstantU8DefaultAttribute(0),
                     new ConstantU8MinAttribute(0),
@@ -227,7 +227,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
             {
                     new DependencyAttribute(typeof(IsLockedParameter)),
                     new CommunicationConfigCDIReadWriteAttribute(54, 1, (byte)0),
-                    new ConstantEDDVariableClassAttribute(VariableClass.CLASS_ADJUSTMENT),
+                    new ConstantEDDVariableClassAttribute(VariableClass.ConfigurationAdjustment),
                     new EDDStringSizeAttribute(40),
                     new ConstantStringDefaultAttribute("0.0.0.0"),
                     new ConstantStringValidationRegexAttribute("[ABCDEFGHIJKLMNOPQRSTUVWXYZ abcdefghijklmnopqrstuvwxyz0123456789=\\+\\-\\*/²³¼½¾\\(\\)\\[\\]<>\\{\\}\\'\\x22\\`\\^.,;:\\?!%µ€\\$@#\\\\\\|~&_°]{0,40}"),
@@ -252,7 +252,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
             {
                     new DependencyAttribute(typeof(IsLockedParameter)),
                     new CommunicationConfigCDIReadWriteAttribute(54, 4, (byte)0),
-                    new ConstantEDDVariableClassAttribute(VariableClass.CLASS_ADJUSTMENT),
+                    new ConstantEDDVariableClassAttribute(VariableClass.ConfigurationAdjustment),
                     new ConstantU8DefaultAttribute(0),
                     new DynamicEDDEnumeratedListAttribute(typeof(EN_Paper_List)),
                     new ConstraintAttribute(typeof(EDDEnumValidationRule)),

@@ -36,7 +36,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
                 {
                     new DependencyAttribute(typeof(IsLockedParameter)),
                     new CommunicationConfigCDIReadWriteAttribute(15, 100, (byte)0),
-                    new ConstantEDDVariableClassAttribute(VariableClass.Config),
+                    new ConstantEDDVariableClassAttribute(VariableClass.ConfigurationAdjustment),
                     new ConstantU8DefaultAttribute(0),
                     new DynamicEDDEnumeratedListAttribute(typeof(EN_RSxxx_List)),
                     new ConstraintAttribute(typeof(EDDEnumValidationRule)),
@@ -75,7 +75,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
                 {
                     new DependencyAttribute(typeof(IsLockedParameter)),
                     new CommunicationConfigCDIReadWriteAttribute(44, 6, (byte)0),
-                    new ConstantEDDVariableClassAttribute(VariableClass.Config),
+                    new ConstantEDDVariableClassAttribute(VariableClass.ConfigurationAdjustment),
                     new ConstantU8DefaultAttribute(0),
                     new DynamicEDDEnumeratedListAttribute(typeof (EN_YesNo_List)),
                     new ConstraintAttribute(typeof(EDDEnumValidationRule)),
@@ -178,7 +178,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
                 {
                     new DependencyAttribute(typeof(IsLockedParameter)),
                     new CommunicationConfigCDIReadWriteAttribute(44, 8, (byte)0),
-                    new ConstantEDDVariableClassAttribute(VariableClass.Config),
+                    new ConstantEDDVariableClassAttribute(VariableClass.ConfigurationAdjustment),
                     new ConstantU8DefaultAttribute(0),
                     new DynamicEDDEnumeratedListAttribute(typeof (EN_YesNo_List)),
                     new ConstraintAttribute(typeof(EDDEnumValidationRule)),

@@ -285,7 +285,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
                 // Constant Factory type attribute for      
                 // 'ByteArrayToEvvavexDuration'              
                 new CommunicationSizeAttribute(4),
-                new ConstantDeviceFilterAttribute((UInt32) 0x00000000, typeof(ByteArrayToEvvavexDuration)),
+                new ConstantDeviceFilterAttribute((int) 0x00000000, typeof(ByteArrayToEvvavexDuration)),
                 // EDD Duration                             
                 // constant default value.
                 new ConstantEDDDurationDefaultAttribute((UInt32) 0,            

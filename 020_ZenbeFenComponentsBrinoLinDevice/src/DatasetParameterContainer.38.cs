@@ -28,7 +28,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
             {
                 new DependencyAttribute(typeof(IsLockedParameter)),
                 new CommunicationConfigCDIReadWriteAttribute(11,20,(byte)0),
-                new ConstantEDDVariableClassAttribute(VariableClass.Setup),
+                new ConstantEDDVariableClassAttribute(VariableClass.ConfigurationAdjustment),
                 new ConstantU8DefaultAttribute(0),
                 new DynamicEDDEnumeratedListAttribute(typeof(EN_YesNo_List)),
                 new ConstraintAttribute(typeof(EDDEnumValidationRule)),
@@ -52,7 +52,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
             {
                 new DependencyAttribute(typeof(IsLockedParameter)),
                 new CommunicationConfigCDIReadWriteAttribute(11,21,(byte)0),
-                new ConstantEDDVariableClassAttribute(VariableClass.Setup),
+                new ConstantEDDVariableClassAttribute(VariableClass.ConfigurationAdjustment),
                 new EDDStringSizeAttribute(60),
                 new ConstantStringDefaultAttribute(""),
                 new ConstantStringValidationRegexAttribute("[ABCDEFGHIJKLMNOPQRSTUVWXYZ abcdefghijklmnopqrstuvwxyz0123456789=\\+\\-\\*/²³¼½¾\\(\\)\\[\\]<>\\{\\}\\'\\x22\\`\\^.,;:\\?!%µ€\\$@#\\\\\\|~&_°]{0,60}"),
@@ -77,7 +77,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
                 new DeviceReadableWritableAttribute(true, false),
                 new DependencyAttribute(typeof(ReadOnlyParameter)),
                 new CommunicationConfigCDIReadWriteAttribute(11,25,(byte)0),
-                new ConstantEDDVariableClassAttribute(VariableClass.Setup|VariableClass.Constant|VariableClass.COMPUTATION),
+                new ConstantEDDVariableClassAttribute(VariableClass.ConfigurationAdjustment|VariableClass.Static|VariableClass.COMPUTATION),
                 new NotPrintableAttribute(),
                 new ConstantIP4DefaultAttribute(0,0,0,0),
                 new NoConstraintsAttribute(),
@@ -101,7 +101,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
             {
                 new DependencyAttribute(typeof(IsLockedParameter)),
                 new CommunicationConfigCDIReadWriteAttribute(15,4,(byte)0),
-                new ConstantEDDVariableClassAttribute(VariableClass.Setup),
+                new ConstantEDDVariableClassAttribute(VariableClass.ConfigurationAdjustment),
                 new ConstantIP4DefaultAttribute(255,255,255,0),
                 new NoConstraintsAttribute(),
                 new ConstantHelpAttribute("DeviceModelResources","979","4d1833ac-c99a-4666-bff5-fb5e223eb429","Geben Sie die Subnetmask ein (diese erhalten Sie von Ihrem Netzwerkadministrator).","979"),
@@ -128,7 +128,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
                 new DeviceReadableWritableAttribute(true,false),
                 new DependencyAttribute(typeof(ReadOnlyParameter)),
                 new CommunicationConfigCDIReadWriteAttribute(11,8,(byte)0),
-                new ConstantEDDVariableClassAttribute(VariableClass.Setup),
+                new ConstantEDDVariableClassAttribute(VariableClass.ConfigurationAdjustment),
                 new NotPrintableAttribute(),
                 new CommunicationSizeAttribute(6),
                 new ConstantDeviceFilterAttribute(0,typeof(ByteArrayToEvvavexDate)),
@@ -152,7 +152,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
             {
                 new DependencyAttribute(typeof(IsLockedParameter)),
                 new CommunicationConfigCDIReadWriteAttribute(11,6,(byte)0),
-                new ConstantEDDVariableClassAttribute(VariableClass.Setup),
+                new ConstantEDDVariableClassAttribute(VariableClass.ConfigurationAdjustment),
                 new ConstantU8DefaultAttribute(0),
                 new DynamicEDDEnumeratedListAttribute(typeof(EN_DayOfWeek2_List)),
                 new ConstraintAttribute(typeof(EDDEnumValidationRule)),
@@ -174,7 +174,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
             {
                 new DependencyAttribute(typeof(IsLockedParameter)),
                 new CommunicationConfigCDIReadWriteAttribute(11,7,(byte)0),
-                new ConstantEDDVariableClassAttribute(VariableClass.Setup),
+                new ConstantEDDVariableClassAttribute(VariableClass.ConfigurationAdjustment),
                 new ConstantU8DefaultAttribute(0),
                 new DynamicEDDEnumeratedListAttribute(typeof(EN_Month2_List)),
                 new ConstraintAttribute(typeof(EDDEnumValidationRule)),
@@ -197,7 +197,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
             return new DataObjectDecoratorAttributeBase[]
             {
                 new CommunicationConfigCDIReadWriteAttribute(11,9,(byte)0),
-                new ConstantEDDVariableClassAttribute(VariableClass.Setup),
+                new ConstantEDDVariableClassAttribute(VariableClass.ConfigurationAdjustment),
                 new CommunicationSizeAttribute(4),
                 new ConstantDeviceFilterAttribute(0,typeof(ByteArrayToEvvavexDuration)),
                 new ConstantEDDDurationDefaultAttribute(0,0),
@@ -220,7 +220,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
             {
                 new DependencyAttribute(typeof(IsLockedParameter)),
                 new CommunicationConfigCDIReadWriteAttribute(11,5,(byte)0),
-                new ConstantEDDVariableClassAttribute(VariableClass.Setup),
+                new ConstantEDDVariableClassAttribute(VariableClass.ConfigurationAdjustment),
                 new ConstantU8DefaultAttribute(0),
                 new DynamicEDDEnumeratedListAttribute(typeof(EN_C_VORKOM_List)),
                 new ConstraintAttribute(typeof(EDDEnumValidationRule)),
@@ -246,7 +246,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
             {
                 new DependencyAttribute(typeof(IsLockedParameter)),
                 new CommunicationConfigCDIReadWriteAttribute(11,2,(byte)0),
-                new ConstantEDDVariableClassAttribute(VariableClass.Setup),
+                new ConstantEDDVariableClassAttribute(VariableClass.ConfigurationAdjustment),
                 new ConstantU8DefaultAttribute(2),
                 new DynamicEDDEnumeratedListAttribute(typeof(EN_SZNZ_Mode_List)),
                 new ConstraintAttribute(typeof(EDDEnumValidationRule)),
@@ -271,7 +271,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
             {
                 new DependencyAttribute(typeof(IsLockedParameter)),
                 new CommunicationConfigCDIReadWriteAttribute(11,3,(byte)0),
-                new ConstantEDDVariableClassAttribute(VariableClass.Setup),
+                new ConstantEDDVariableClassAttribute(VariableClass.ConfigurationAdjustment),
                 new ConstantU8DefaultAttribute(0),
                 new DynamicEDDEnumeratedListAttribute(typeof(EN_SZNZ_Region2_List)),
                 new ConstraintAttribute(typeof(EDDEnumValidationRule)),

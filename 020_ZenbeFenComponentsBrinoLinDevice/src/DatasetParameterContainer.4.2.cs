@@ -24,7 +24,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
 			// and LocalUserLevel and can change which service parameters become visible.
 			return new DataObjectDecoratorAttributeBase[]
 			{
-				new ConstantEDDVariableClassAttribute(VariableClass.Operation),
+				new ConstantEDDVariableClassAttribute(VariableClass.OPERATE),
 				new NotPrintableAttribute(),
 				new ValueLengthConstraint(4),
 				new ConstantU16DefaultAttribute(0),

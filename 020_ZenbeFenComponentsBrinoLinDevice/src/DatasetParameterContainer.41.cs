@@ -36,7 +36,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
             // TEL10 uses 39, and each next suffix adds one, up to TEL18 at 47 (18 + 29 = 47). The
             // first value 51 and the trailing 0 are the same in all entries.
             attributes[1] = new CommunicationConfigCDIReadWriteAttribute((ushort)51, (ushort)39, (byte)0);
-            attributes[2] = new ConstantEDDVariableClassAttribute(VariableClass.Std);
+            attributes[2] = new ConstantEDDVariableClassAttribute(VariableClass.Standard);
             // 22 is also the upper bound of the {0,22} quantifier in the pattern below. Change the
             // two together, or the field size and the validated length disagree.
             attributes[3] = new EDDStringSizeAttribute(22);
@@ -87,7 +87,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
             attributes[0] = new DependencyAttribute(typeof(IsLockedParameter));
             // Address 40 for TEL11 (11 + 29).
             attributes[1] = new CommunicationConfigCDIReadWriteAttribute((ushort)51, (ushort)40, (byte)0);
-            attributes[2] = new ConstantEDDVariableClassAttribute(VariableClass.Std);
+            attributes[2] = new ConstantEDDVariableClassAttribute(VariableClass.Standard);
             attributes[3] = new EDDStringSizeAttribute(22);
             attributes[4] = new ConstantStringDefaultAttribute("");
             attributes[5] = new ConstantStringValidationRegexAttribute(@"[ABCDEFGHIJKLMNOPQRSTUVWXYZ abcdefghijklmnopqrstuvwxyz" + 
@@ -117,7 +117,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
             attributes[0] = new DependencyAttribute(typeof(IsLockedParameter));
             // Address 41 for TEL12 (12 + 29).
             attributes[1] = new CommunicationConfigCDIReadWriteAttribute((ushort)51, (ushort)41, (byte)0);
-            attributes[2] = new ConstantEDDVariableClassAttribute(VariableClass.Std);
+            attributes[2] = new ConstantEDDVariableClassAttribute(VariableClass.Standard);
             attributes[3] = new EDDStringSizeAttribute(22);
             attributes[4] = new ConstantStringDefaultAttribute("");
             attributes[5] = new ConstantStringValidationRegexAttribute(@"[ABCDEFGHIJKLMNOPQRSTUVWXYZ abcdefghijklmnopqrstuvwxyz" + 
@@ -147,7 +147,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
             attributes[0] = new DependencyAttribute(typeof(IsLockedParameter));
             // Address 42 for TEL13 (13 + 29).
             attributes[1] = new CommunicationConfigCDIReadWriteAttribute((ushort)51, (ushort)42, (byte)0);
-            attributes[2] = new ConstantEDDVariableClassAttribute(VariableClass.Std);
+            attributes[2] = new ConstantEDDVariableClassAttribute(VariableClass.Standard);
             attributes[3] = new EDDStringSizeAttribute(22);
             attributes[4] = new ConstantStringDefaultAttribute("");
             attributes[5] = new ConstantStringValidationRegexAttribute(@"[ABCDEFGHIJKLMNOPQRSTUVWXYZ abcdefghijklmnopqrstuvwxyz" + 
@@ -176,7 +176,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
             attributes[0] = new DependencyAttribute(typeof(IsLockedParameter));
             // Address 43 for TEL14 (14 + 29).
             attributes[1] = new CommunicationConfigCDIReadWriteAttribute((ushort)51, (ushort)43, (byte)0);
-            attributes[2] = new ConstantEDDVariableClassAttribute(VariableClass.Std);
+            attributes[2] = new ConstantEDDVariableClassAttribute(VariableClass.Standard);
             attributes[3] = new EDDStringSizeAttribute(22);
             attributes[4] = new ConstantStringDefaultAttribute("");
             attributes[5] = new ConstantStringValidationRegexAttribute(@"[ABCDEFGHIJKLMNOPQRSTUVWXYZ abcdefghijklmnopqrstuvwxyz" + 
@@ -205,7 +205,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
             attributes[0] = new DependencyAttribute(typeof(IsLockedParameter));
             // Address 44 for TEL15 (15 + 29).
             attributes[1] = new CommunicationConfigCDIReadWriteAttribute((ushort)51, (ushort)44, (byte)0);
-            attributes[2] = new ConstantEDDVariableClassAttribute(VariableClass.Std);
+            attributes[2] = new ConstantEDDVariableClassAttribute(VariableClass.Standard);
             attributes[3] = new EDDStringSizeAttribute(22);
             attributes[4] = new ConstantStringDefaultAttribute("");
             attributes[5] = new ConstantStringValidationRegexAttribute(@"[ABCDEFGHIJKLMNOPQRSTUVWXYZ abcdefghijklmnopqrstuvwxyz" + 
@@ -234,7 +234,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
             attributes[0] = new DependencyAttribute(typeof(IsLockedParameter));
             // Address 45 for TEL16 (16 + 29).
             attributes[1] = new CommunicationConfigCDIReadWriteAttribute((ushort)51, (ushort)45, (byte)0);
-            attributes[2] = new ConstantEDDVariableClassAttribute(VariableClass.Std);
+            attributes[2] = new ConstantEDDVariableClassAttribute(VariableClass.Standard);
             attributes[3] = new EDDStringSizeAttribute(22);
             attributes[4] = new ConstantStringDefaultAttribute("");
             attributes[5] = new ConstantStringValidationRegexAttribute(@"[ABCDEFGHIJKLMNOPQRSTUVWXYZ abcdefghijklmnopqrstuvwxyz" + 
@@ -263,7 +263,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
             attributes[0] = new DependencyAttribute(typeof(IsLockedParameter));
             // Address 46 for TEL17 (17 + 29).
             attributes[1] = new CommunicationConfigCDIReadWriteAttribute((ushort)51, (ushort)46, (byte)0);
-            attributes[2] = new ConstantEDDVariableClassAttribute(VariableClass.Std);
+            attributes[2] = new ConstantEDDVariableClassAttribute(VariableClass.Standard);
             attributes[3] = new EDDStringSizeAttribute(22);
             attributes[4] = new ConstantStringDefaultAttribute("");
             attributes[5] = new ConstantStringValidationRegexAttribute(@"[ABCDEFGHIJKLMNOPQRSTUVWXYZ abcdefghijklmnopqrstuvwxyz" + 
@@ -292,7 +292,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
             attributes[0] = new DependencyAttribute(typeof(IsLockedParameter));
             // Address 47 for TEL18 (18 + 29), the last one used by these entries.
             attributes[1] = new CommunicationConfigCDIReadWriteAttribute((ushort)51, (ushort)47, (byte)0);
-            attributes[2] = new ConstantEDDVariableClassAttribute(VariableClass.Std);
+            attributes[2] = new ConstantEDDVariableClassAttribute(VariableClass.Standard);
             attributes[3] = new EDDStringSizeAttribute(22);
             attributes[4] = new ConstantStringDefaultAttribute("");
             attributes[5] = new ConstantStringValidationRegexAttribute(@"[ABCDEFGHIJKLMNOPQRSTUVWXYZ abcdefghijklmnopqrstuvwxyz" + 

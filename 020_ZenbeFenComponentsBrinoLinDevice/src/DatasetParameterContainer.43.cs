@@ -36,7 +36,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
 
                 new global::BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies.DependencyAttribute(typeof(IsLockedParameter)),
                 new CommunicationConfigCDIReadWriteAttribute( 13,54,(byte)0 ),
-                new ConstantEDDVariableClassAttribute(VariableClass.Properties.LocalVariable),
+                new ConstantEDDVariableClassAttribute(VariableClass.LOCAL),
                 new EDDStringSizeAttribute( 30 ),
                 new ConstantStringDefaultAttribute("0.0.0.0"),
                 new ConstantStringValidationRegexAttribute("[ABCDEFGHIJKLMNOPQRSTUVWXYZ abcdefghijklmnopqrstuvwxyz0123456789=\\+\\-\\*/²³¼½¾\\(\\)\\[\\]<>\\{\\}\\'\\x22\\`\\^.,;:\\?!%µ€\\$@#\\\\\\|~&_°]{0,30}"), 
@@ -56,7 +56,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
         {
             return new DataObjectDecoratorAttributeBase[] {
                 new CommunicationConfigCDIReadWriteAttribute( 13,58,(byte)0 ),
-                new ConstantEDDVariableClassAttribute(VariableClass.Properties.LocalVariable),
+                new ConstantEDDVariableClassAttribute(VariableClass.LOCAL),
                 new NotPrintableAttribute(),
                 new ConstantU8DefaultAttribute(0),
                 new DynamicEDDEnumeratedListAttribute(typeof(EN_SecuMsgQuit_List)),
@@ -78,7 +78,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
 
                 new DependencyAttribute(typeof(IsLockedParameter)),
                 new CommunicationConfigCDIReadWriteAttribute( 13,55,(byte)0 ),
-                new ConstantEDDVariableClassAttribute(VariableClass.Properties.LocalVariable),
+                new ConstantEDDVariableClassAttribute(VariableClass.LOCAL),
                 new ValueLengthConstraint(5),
                 new ConstantU16DefaultAttribute(8010),
                 new ConstantU16MinAttribute(0),
@@ -98,7 +98,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
             // are accepted.
             return new DataObjectDecoratorAttributeBase[] {
                 new CommunicationConfigCDIReadWriteAttribute( 13,57,(byte)0 ),
-                new ConstantEDDVariableClassAttribute(VariableClass.Properties.LocalVariable),
+                new ConstantEDDVariableClassAttribute(VariableClass.LOCAL),
                 new NotPrintableAttribute(),
                 new ConstantU8DefaultAttribute(0),
                 new DynamicEDDEnumeratedListAttribute(typeof(EN_DigitalOutput_List)),
@@ -121,7 +121,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
             // IsDevice2_Visibility carried by the neighbouring user settings.
             return new DataObjectDecoratorAttributeBase[] {
                 new CommunicationConfigCDIReadWriteAttribute( 13,99,(byte)0 ),
-                new ConstantEDDVariableClassAttribute(VariableClass.Properties.LocalVariable),
+                new ConstantEDDVariableClassAttribute(VariableClass.LOCAL),
                 new NotPrintableAttribute(),
                 new ConstantU8DefaultAttribute(0),
                 new DynamicEDDEnumeratedListAttribute(typeof(EN_YesNo_List)),
@@ -141,7 +141,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
         {
             return new DataObjectDecoratorAttributeBase[] {
                 new CommunicationConfigCDIReadWriteAttribute( 14,17,(byte)0 ),
-                new ConstantEDDVariableClassAttribute(VariableClass.Properties.LocalVariable),
+                new ConstantEDDVariableClassAttribute(VariableClass.LOCAL),
                 new NotPrintableAttribute(),
                 new ConstantU8DefaultAttribute(0),
                 new DynamicEDDEnumeratedListAttribute(typeof(EN_LockAccount_List)),
@@ -162,7 +162,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
             // or more would also need a longer length constraint.
             return new DataObjectDecoratorAttributeBase[] {
                 new CommunicationConfigCDIReadWriteAttribute( 14,15,(byte)0 ),
-                new ConstantEDDVariableClassAttribute(VariableClass.Properties.LocalVariable),
+                new ConstantEDDVariableClassAttribute(VariableClass.LOCAL),
                 new NotPrintableAttribute(),
                 new ValueLengthConstraint(2),
                 new ConstantU8DefaultAttribute(5),
@@ -185,7 +185,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
         private static DataObjectDecoratorAttributeBase[] USR_VALD_Attributes() {
             return new DataObjectDecoratorAttributeBase[] {
                 new CommunicationConfigCDIReadWriteAttribute( 14,16,(byte)0 ),
-                new ConstantEDDVariableClassAttribute(VariableClass.Properties.LocalVariable),
+                new ConstantEDDVariableClassAttribute(VariableClass.LOCAL),
                 new NotPrintableAttribute(),
                 new ConstantU8DefaultAttribute(0),
                 new DynamicEDDEnumeratedListAttribute(typeof(EN_PasswordExpire_List)),
@@ -205,10 +205,10 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
             // default 14 has to be a value offered by EN_UTC_List, or EDDEnumValidationRule
             // rejects it.
             return new DataObjectDecoratorAttributeBase[] {
-                new EDDDeviceReadableWritableAttribute(true, false),
+                new global::BrinoLin.Extension.Frameworks.EDDDataObjects.DeviceReadableWritableAttribute(true, false),
                 new DependencyAttribute(typeof(ReadOnlyParameter)),
                 new CommunicationConfigCDIReadWriteAttribute( 12,0,(byte)0 ),
-                new ConstantEDDVariableClassAttribute(VariableClass.Properties.LocalVariable),
+                new ConstantEDDVariableClassAttribute(VariableClass.LOCAL),
                 new NotPrintableAttribute(),
                 new ConstantU8DefaultAttribute(14),
                 new DynamicEDDEnumeratedListAttribute(typeof(EN_UTC_List)),
@@ -228,7 +228,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
             // same resource id and text.
             return new DataObjectDecoratorAttributeBase[] {
                 new CommunicationConfigCDIReadWriteAttribute( 0,7001,(byte)0 ),
-                new ConstantEDDVariableClassAttribute(VariableClass.Properties.LocalVariable),
+                new ConstantEDDVariableClassAttribute(VariableClass.LOCAL),
                 new NotPrintableAttribute(),
                 new ConstantU8DefaultAttribute(0),
                 new DynamicEDDEnumeratedListAttribute(typeof(EN_SetupLock_List)),

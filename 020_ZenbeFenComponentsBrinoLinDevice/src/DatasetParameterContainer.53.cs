@@ -53,7 +53,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel {
         return new DataObjectDecoratorAttributeBase[] {
           new DependencyAttribute(typeof(IsLockedParameter)),
           new CommunicationConfigCDIReadWriteAttribute(22, 0x0408, Placeholder.Index),
-          new ConstantEDDVariableClassAttribute(VariableClass.STANDARD),
+          new ConstantEDDVariableClassAttribute(VariableClass.Standard),
           new EDDStringSizeAttribute(6),
           new ConstantStringDefaultAttribute(""),
           new ConstantStringValidationRegexAttribute("[ABCDEFGHIJKLMNOPQRSTUVWXYZ abcdefghijklmnopqrstuvwxyz0123456789=\\+\\-\\*/²³¼½¾\\(\\)\\[\\]<>\\{\\}\\'\\x22\\`\\^.,;:\\?!%µ€\\$@#\\\\\\|~&_°]{0,6}"),
@@ -95,7 +95,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel {
         return new DataObjectDecoratorAttributeBase[] {
           new DependencyAttribute(typeof(IsLockedParameter)),
           new CommunicationConfigCDIReadWriteAttribute(22, 0x040A, Placeholder.Index),
-          new ConstantEDDVariableClassAttribute(VariableClass.STANDARD),
+          new ConstantEDDVariableClassAttribute(VariableClass.Standard),
           new ValueLengthConstraint(8),
           new ConstantKFloat32DefaultAttribute(1, 1),
           new ConstraintAttribute(typeof(KFloat32MinMaxRule)),
@@ -137,7 +137,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel {
         return new DataObjectDecoratorAttributeBase[] {
           new DependencyAttribute(typeof(IsLockedParameter)),
           new CommunicationConfigCDIReadWriteAttribute(22, 0x0406, Placeholder.Index),
-          new ConstantEDDVariableClassAttribute(VariableClass.STANDARD),
+          new ConstantEDDVariableClassAttribute(VariableClass.Standard),
           new ConstantU8DefaultAttribute(0),
           new DynamicEDDEnumeratedListAttribute(typeof(EN_YesNo_List)),
           new ConstraintAttribute(typeof(EDDEnumValidationRule)),
@@ -178,7 +178,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel {
         return new DataObjectDecoratorAttributeBase[] {
           new DependencyAttribute(typeof(IsLockedParameter)),
           new CommunicationConfigCDIReadWriteAttribute(22, 0x0409, Placeholder.Index),
-          new ConstantEDDVariableClassAttribute(VariableClass.STANDARD),
+          new ConstantEDDVariableClassAttribute(VariableClass.Standard),
           new ValueLengthConstraint(8),
           new ConstantKFloat32DefaultAttribute(0.0f, 0),
           new ConstantKFloat32MinAttribute(0.0f),
@@ -222,7 +222,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel {
         return new DataObjectDecoratorAttributeBase[] {
           new DependencyAttribute(typeof(IsLockedParameter)),
           new CommunicationConfigCDIReadWriteAttribute(22, 0x040B, Placeholder.Index),
-          new ConstantEDDVariableClassAttribute(VariableClass.STANDARD),
+          new ConstantEDDVariableClassAttribute(VariableClass.Standard),
           new NotPrintableAttribute(),
           new ValueLengthConstraint(15),
           new ConstantKFloat64DefaultAttribute(0.0, 0),
@@ -265,7 +265,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel {
         return new DataObjectDecoratorAttributeBase[] {
           new DependencyAttribute(typeof(IsLockedParameter)),
           new CommunicationConfigCDIReadWriteAttribute(22, 0x07D2, Placeholder.Index),
-          new ConstantEDDVariableClassAttribute(VariableClass.STANDARD),
+          new ConstantEDDVariableClassAttribute(VariableClass.Standard),
           new ConstantU8DefaultAttribute(0),
           new ConstantHelpAttribute("DeviceModelResources", "1000142", "061a74a9-518e-4bbe-860d-0fe0da684020", "Eingang anzeigen", "1000142"),
           new ConstantLabelAttribute("DeviceModelResources", "1000142", "16cc4ddd-dd4b-4cf5-8373-6918e4f4c8e2", "Eingang anzeigen", "1000142"),
@@ -303,7 +303,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel {
         return new DataObjectDecoratorAttributeBase[] {
           new DependencyAttribute(typeof(IsLockedParameter)),
           new CommunicationConfigCDIReadWriteAttribute(22, 0x0005, Placeholder.Index),
-          new ConstantEDDVariableClassAttribute(VariableClass.STANDARD),
+          new ConstantEDDVariableClassAttribute(VariableClass.Standard),
           new ConstantU8DefaultAttribute(1),
           new DynamicEDDEnumeratedListAttribute(typeof(EN_Comma_List)),
           new ConstraintAttribute(typeof(EDDEnumValidationRule)),
@@ -331,7 +331,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel {
         return new DataObjectDecoratorAttributeBase[] {
           new DependencyAttribute(typeof(IsLockedParameter)),
           new CommunicationConfigCDIReadWriteAttribute(22, 0x0002, Placeholder.Index),
-          new ConstantEDDVariableClassAttribute(VariableClass.STANDARD),
+          new ConstantEDDVariableClassAttribute(VariableClass.Standard),
           new ConstantU8DefaultAttribute(2),
           new DynamicEDDEnumeratedListAttribute(typeof(EN_RTD_Connection_List)),
           new ConstraintAttribute(typeof(EDDEnumValidationRule)),

@@ -34,7 +34,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
                 return new DataObjectDecoratorAttributeBase[]{
                     new DependencyAttribute(typeof(IsLockedParameter)),
                     new CommunicationConfigCDIReadWriteAttribute( 0x0016,  0x0013, Placeholder.ValueOfMe ),
-                    new ConstantEDDVariableClassAttribute( VariableClass.DeviceSpecific ),
+                    new ConstantEDDVariableClassAttribute( VariableClass.DEVICE ),
                     new ValueLengthConstraint( 8 ),
                     new ConstantKFloat32DefaultAttribute( 1000F, 0 ),
                     new ConstantKFloat32MinAttribute( 0 ),
@@ -72,7 +72,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
                 return new DataObjectDecoratorAttributeBase[]{
                     new DependencyAttribute(typeof(IsLockedParameter)),
                     new CommunicationConfigCDIReadWriteAttribute( 0x0016,  0x0012, Placeholder.ValueOfMe ),
-                    new ConstantEDDVariableClassAttribute( VariableClass.DeviceSpecific ),
+                    new ConstantEDDVariableClassAttribute( VariableClass.DEVICE ),
                     new ValueLengthConstraint( 8 ),
                     new ConstantKFloat32DefaultAttribute( 5F, 0 ),
                     new ConstantKFloat32MinAttribute( 0 ),
@@ -106,7 +106,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
                 return new DataObjectDecoratorAttributeBase[]{
                     new DependencyAttribute(typeof(IsLockedParameter)),
                     new CommunicationConfigCDIReadWriteAttribute( 0x0016,  0x0017, Placeholder.ValueOfMe ),
-                    new ConstantEDDVariableClassAttribute( VariableClass.DeviceSpecific ),
+                    new ConstantEDDVariableClassAttribute( VariableClass.DEVICE ),
                     new ConstantU8DefaultAttribute( 0x00 ),
                     new DynamicEDDEnumeratedListAttribute(typeof(EN_HartChannel_List)),
                     new ConstraintAttribute(typeof(EDDEnumValidationRule)),
@@ -138,7 +138,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
                 return new DataObjectDecoratorAttributeBase[]{
                     new DependencyAttribute(typeof(IsLockedParameter)),
                     new CommunicationConfigCDIReadWriteAttribute( 0x0016,  0x0015, Placeholder.ValueOfMe ),
-                    new ConstantEDDVariableClassAttribute( VariableClass.DeviceSpecific ),
+                    new ConstantEDDVariableClassAttribute( VariableClass.DEVICE ),
                     new ConstantU8DefaultAttribute( 0x00 ),
                     new DynamicEDDEnumeratedListAttribute(typeof(EN_SignalAnalog_List)),
                     new ConstraintAttribute(typeof(EDDEnumValidationRule)),
@@ -164,7 +164,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
                 return new DataObjectDecoratorAttributeBase[]{
                     new DependencyAttribute(typeof(IsLockedParameter)),
                     new CommunicationConfigCDIReadWriteAttribute( 0x0016,  0x0014, Placeholder.ValueOfMe ),
-                    new ConstantEDDVariableClassAttribute( VariableClass.DeviceSpecific ),
+                    new ConstantEDDVariableClassAttribute( VariableClass.DEVICE ),
                     new ConstantU8DefaultAttribute( 0x00 ),
                     new DynamicEDDEnumeratedListAttribute(typeof(EN_SignalKind_List)),
                     new ConstraintAttribute(typeof(EDDEnumValidationRule)),

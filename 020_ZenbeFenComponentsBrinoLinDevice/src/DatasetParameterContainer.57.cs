@@ -39,7 +39,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
             {
                 new DependencyAttribute(typeof(IsLockedParameter)),
                 new CommunicationConfigCDIReadWriteAttribute(22, 17, Placeholder.DatasetIndex),
-                new ConstantEDDVariableClassAttribute(VariableClass.DynamicVariableList),
+                new ConstantEDDVariableClassAttribute(VariableClass.DYNAMIC),
                 new ConstantU8DefaultAttribute(0),
                 new DynamicEDDEnumeratedListAttribute(typeof(EN_MaxPulseFreq_List)), 
                 new ConstraintAttribute(typeof(EDDEnumValidationRule)),
@@ -62,7 +62,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
             {
                 new DependencyAttribute(typeof(IsLockedParameter)),
                 new CommunicationConfigCDIReadWriteAttribute(22, 22, Placeholder.DatasetIndex),
-                new ConstantEDDVariableClassAttribute(VariableClass.DynamicVariableList),
+                new ConstantEDDVariableClassAttribute(VariableClass.DYNAMIC),
                 new ConstantU8DefaultAttribute(0),
                 new DynamicEDDEnumeratedListAttribute(typeof(EN_MM_Typ_List)), 
                 new ConstraintAttribute(typeof(EDDEnumValidationRule)),
@@ -87,7 +87,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
             {
                 new DependencyAttribute(typeof(IsLockedParameter)),
                 new CommunicationConfigCDIReadWriteAttribute(22, 3, Placeholder.DatasetIndex),
-                new ConstantEDDVariableClassAttribute(VariableClass.DynamicVariableList),
+                new ConstantEDDVariableClassAttribute(VariableClass.DYNAMIC),
                 new EDDStringSizeAttribute(16),
                 new ConstantStringDefaultAttribute("Channel %%d"),
                 new ConstantStringValidationRegexAttribute(@"[ABCDEFGHIJKLMNOPQRSTUVWXYZ abcdefghijklmnopqrstuvwxyz0123456789=\+\-\*/²³¼½¾\(\)\[\]<>\{\}\'\x22\`\^.,;:\?!%µ€\$@#\\\|~&_°]{0,16}"),
@@ -113,7 +113,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
             {
                 new DependencyAttribute(typeof(IsLockedParameter)),
                 new CommunicationConfigCDIReadWriteAttribute(22, 60, Placeholder.DatasetIndex),
-                new ConstantEDDVariableClassAttribute(VariableClass.DynamicVariableList),
+                new ConstantEDDVariableClassAttribute(VariableClass.DYNAMIC),
                 new ConstantU8DefaultAttribute(1),
                 new DynamicEDDEnumeratedListAttribute(typeof(EN_OnOff_List)),
                 new ConstraintAttribute(typeof(EDDEnumValidationRule)),
@@ -139,7 +139,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
             {
                 new DependencyAttribute(typeof(IsLockedParameter)),
                 new CommunicationConfigCDIReadWriteAttribute(22, 64, Placeholder.DatasetIndex),
-                new ConstantEDDVariableClassAttribute(VariableClass.DynamicVariableList),
+                new ConstantEDDVariableClassAttribute(VariableClass.DYNAMIC),
                 new ValueLengthConstraint(2),
                 new ConstantU8DefaultAttribute(0),
                 new ConstantU8MinAttribute(0),
@@ -166,7 +166,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
             {
                 new DependencyAttribute(typeof(IsLockedParameter)),
                 new CommunicationConfigCDIReadWriteAttribute(22, 50, Placeholder.DatasetIndex),
-                new ConstantEDDVariableClassAttribute(VariableClass.DynamicVariableList),
+                new ConstantEDDVariableClassAttribute(VariableClass.DYNAMIC),
                 new ValueLengthConstraint(8),
                 new ConstantKFloat32DefaultAttribute(0, 0),
                 new ConstraintAttribute(typeof(KFloat32MinMaxRule)),
@@ -190,7 +190,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
             {
                 new DependencyAttribute(typeof(IsLockedParameter)),
                 new CommunicationConfigCDIReadWriteAttribute(22, 61, Placeholder.DatasetIndex),
-                new ConstantEDDVariableClassAttribute(VariableClass.DynamicVariableList),
+                new ConstantEDDVariableClassAttribute(VariableClass.DYNAMIC),
                 new ConstantU8DefaultAttribute(0),
                 new DynamicEDDEnumeratedListAttribute(typeof(EN_AIErrMode_List)), 
                 new ConstraintAttribute(typeof(EDDEnumValidationRule)),

@@ -1,5 +1,6 @@
 using BrinoLin.BasicDataTypes;
 using BrinoLin.Extension.DataTypes;
+using BrinoLin.Extension.EDDDataTypes;
 using BrinoLin.Extension.Frameworks.DataObjects.Attributes;
 using BrinoLin.Extension.Frameworks.DataObjects.Framework;
 using BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.CDI.Attributes;

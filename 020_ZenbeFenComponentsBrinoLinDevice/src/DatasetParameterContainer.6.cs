@@ -22,15 +22,15 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
 				  )
 				  // Communication config
 				  , new CommunicationConfigCDIReadWriteAttribute(
-					index_:50, subindex_:1, typecode_:0
+					50, 1, (byte)0
 				  )
 				  // Classes
 				  , new ConstantEDDVariableClassAttribute ( 
-					variableClass_:VariableClass.Access 
+					VariableClass.Access 
 				  )
 				  // Data restrictions
 				  , new ConstantU8DefaultAttribute(
-					default_:0
+					0
 				  )
 				  // Enumeration with Available
 				  , new DynamicEDDEnumeratedListAttribute(typeof(EN_AppChannels_List))

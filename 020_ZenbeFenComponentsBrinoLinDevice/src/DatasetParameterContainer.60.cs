@@ -43,7 +43,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
 	                // *** Communication section ***
 	                new CommunicationConfigCDIReadWriteAttribute(22, 33, Placeholder.Index),
 	                // *** EDD: Modifiers Level ***
-	                new ConstantEDDVariableClassAttribute(VariableClass.eddClassFlow),
+	                new ConstantEDDVariableClassAttribute(VariableClass.Flow),
 	                // *** Local variable/parameter properties Level ***
 	                new ValueLengthConstraint(8),
 	                new ConstantKFloat32DefaultAttribute(0, 0),
@@ -94,7 +94,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
 	                // *** Communication section ***
 	                new CommunicationConfigCDIReadWriteAttribute(22, 35, Placeholder.Index),
 	                // *** EDD: Modifiers Level ***
-	                new ConstantEDDVariableClassAttribute(VariableClass.eddClassFlow),
+	                new ConstantEDDVariableClassAttribute(VariableClass.Flow),
 	                // *** Local variable/parameter properties Level ***
 	                new NotPrintableAttribute(),
 	                new ValueLengthConstraint(15),
@@ -132,7 +132,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
 	                // *** Communication section ***
 	                new CommunicationConfigCDIReadWriteAttribute(49, 20, Placeholder.Index),
 	                // *** EDD: Modifiers Level ***
-	                new ConstantEDDVariableClassAttribute(VariableClass.eddClassFlow),
+	                new ConstantEDDVariableClassAttribute(VariableClass.Flow),
 	                // *** Local variable/parameter properties Level ***
 	                new ConstantU8DefaultAttribute(0),
 	                new DynamicEDDEnumeratedListAttribute(typeof(EN_AppChannels_List)),

@@ -27,7 +27,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
 			attributesLocal[1] = new global::BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.CDI.Attributes.CommunicationConfigCDIReadWriteAttribute(49, 16, new object[]{(Placeholder)7});
 			// The value is a single byte, so the default below is cast to byte to match the U8
 			// storage and a wider literal would not fit the type.
-			attributesLocal[2] = new global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDVariableClassAttribute(VariableClass.PreviousMergedClassEmpty);
+			attributesLocal[2] = new global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDVariableClassAttribute(VariableClass.VariableClassUndefined);
 			// Zero is the default selection; it must exist in the enumerated list, or a fresh
 			// dataset fails the enum validation rule that follows.
 			attributesLocal[3] = new global::BrinoLin.Extension.Frameworks.DataObjects.Attributes.ConstantU8DefaultAttribute((byte)0);

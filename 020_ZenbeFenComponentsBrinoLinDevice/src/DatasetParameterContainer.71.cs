@@ -33,7 +33,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
                 return new DataObjectDecoratorAttributeBase[]{
                     new DependencyAttribute(typeof(IsLockedParameter)),
                     new CommunicationConfigCDIReadWriteAttribute((ushort)46, (ushort)6, (Placeholder)7),
-                    new ConstantEDDVariableClassAttribute(VariableClass.ConfigureData),
+                    new ConstantEDDVariableClassAttribute(VariableClass.ConfigurationAdjustment),
                     new ConstantU8DefaultAttribute((byte)0),
                     new DynamicEDDEnumeratedListAttribute(typeof(EN_ChannelMode_List)),
                     new ConstraintAttribute(typeof(EDDEnumValidationRule)),
@@ -66,7 +66,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
                 return new DataObjectDecoratorAttributeBase[]{
                     new DependencyAttribute(typeof(IsLockedParameter)),
                     new CommunicationConfigCDIReadWriteAttribute((ushort)46, (ushort)8, (Placeholder)7),
-                    new ConstantEDDVariableClassAttribute(VariableClass.ConfigureData),
+                    new ConstantEDDVariableClassAttribute(VariableClass.ConfigurationAdjustment),
                     new ConstantU8DefaultAttribute((byte)0),
                     new DynamicEDDEnumeratedListAttribute(typeof(EN_ChannelMode_List)),
                     new ConstraintAttribute(typeof(EDDEnumValidationRule)),
@@ -94,7 +94,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
                 return new DataObjectDecoratorAttributeBase[]{
                     new DependencyAttribute(typeof(IsLockedParameter)),
                     new CommunicationConfigCDIReadWriteAttribute((ushort)46, (ushort)10, (Placeholder)7),
-                    new ConstantEDDVariableClassAttribute(VariableClass.ConfigureData),
+                    new ConstantEDDVariableClassAttribute(VariableClass.ConfigurationAdjustment),
                     new ConstantU8DefaultAttribute((byte)0),
                     new DynamicEDDEnumeratedListAttribute(typeof(EN_ChannelMode_List)),
                     new ConstraintAttribute(typeof(EDDEnumValidationRule)),
@@ -122,7 +122,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
                 return new DataObjectDecoratorAttributeBase[]{
                     new DependencyAttribute(typeof(IsLockedParameter)),
                     new CommunicationConfigCDIReadWriteAttribute((ushort)46, (ushort)12, (Placeholder)7),
-                    new ConstantEDDVariableClassAttribute(VariableClass.ConfigureData),
+                    new ConstantEDDVariableClassAttribute(VariableClass.ConfigurationAdjustment),
                     new ConstantU8DefaultAttribute((byte)0),
                     new DynamicEDDEnumeratedListAttribute(typeof(EN_ChannelMode_List)),
                     new ConstraintAttribute(typeof(EDDEnumValidationRule)),
@@ -150,7 +150,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
                 return new DataObjectDecoratorAttributeBase[]{
                     new DependencyAttribute(typeof(IsLockedParameter)),
                     new CommunicationConfigCDIReadWriteAttribute((ushort)46, (ushort)14, (Placeholder)7),
-                    new ConstantEDDVariableClassAttribute(VariableClass.ConfigureData),
+                    new ConstantEDDVariableClassAttribute(VariableClass.ConfigurationAdjustment),
                     new ConstantU8DefaultAttribute((byte)0),
                     new DynamicEDDEnumeratedListAttribute(typeof(EN_ChannelMode_List)),
                     new ConstraintAttribute(typeof(EDDEnumValidationRule)),
@@ -178,7 +178,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
                 return new DataObjectDecoratorAttributeBase[]{
                     new DependencyAttribute(typeof(IsLockedParameter)),
                     new CommunicationConfigCDIReadWriteAttribute((ushort)46, (ushort)16, (Placeholder)7),
-                    new ConstantEDDVariableClassAttribute(VariableClass.ConfigureData),
+                    new ConstantEDDVariableClassAttribute(VariableClass.ConfigurationAdjustment),
                     new ConstantU8DefaultAttribute((byte)0),
                     new DynamicEDDEnumeratedListAttribute(typeof(EN_ChannelMode_List)),
                     new ConstraintAttribute(typeof(EDDEnumValidationRule)),

@@ -38,7 +38,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
                 { 
                     new DependencyAttribute(typeof(IsLockedParameter)),
 new CommunicationConfigCDIReadWriteAttribute(0x002E, 0x0012, Placeholder.Index),
-new ConstantEDDVariableClassAttribute(VariableClass.Constant),
+new ConstantEDDVariableClassAttribute(VariableClass.Static),
 new ConstantU8DefaultAttribute(0),
 new DynamicEDDEnumeratedListAttribute(typeof(EN_ChannelMode_List)),
 new ConstraintAttribute(typeof(EDDEnumValidationRule)),
@@ -76,7 +76,7 @@ new DependencyAttribute(typeof(P_GP_KIND1_ChoiceText), "$.Parameters.P_SA_MODE1"
                 { 
                     new DependencyAttribute(typeof(IsLockedParameter)),
 new CommunicationConfigCDIReadWriteAttribute(0x002E, 0x0015, Placeholder.Index),
-new ConstantEDDVariableClassAttribute(VariableClass.Constant),
+new ConstantEDDVariableClassAttribute(VariableClass.Static),
 new ConstantU8DefaultAttribute(4),
 new DynamicEDDEnumeratedListAttribute(typeof(EN_Decade_List)),
 new ConstraintAttribute(typeof(EDDEnumValidationRule)),
@@ -100,7 +100,7 @@ new DependencyAttribute(typeof(P_GP_MIN_Visibility), Placeholder.Index, "$.Param
                 { 
                     new DependencyAttribute(typeof(IsLockedParameter)),
 new CommunicationConfigCDIReadWriteAttribute(0x002E, 0x0014, Placeholder.Index),
-new ConstantEDDVariableClassAttribute(VariableClass.Constant),
+new ConstantEDDVariableClassAttribute(VariableClass.Static),
 new ConstantU8DefaultAttribute(0),
 new DynamicEDDEnumeratedListAttribute(typeof(EN_Decade_List)),
 new ConstraintAttribute(typeof(EDDEnumValidationRule)),
@@ -133,7 +133,7 @@ new DependencyAttribute(typeof(P_GP_MIN_Visibility), Placeholder.Index, "$.Param
                 { 
                     new DependencyAttribute(typeof(IsLockedParameter)),
 new CommunicationConfigCDIReadWriteAttribute(0x002E, 0x0000, Placeholder.Index),
-new ConstantEDDVariableClassAttribute(VariableClass.Constant),
+new ConstantEDDVariableClassAttribute(VariableClass.Static),
 new EDDStringSizeAttribute(20),
 new ConstantStringDefaultAttribute("Group %%d"),
 new ConstantStringValidationRegexAttribute("[ABCDEFGHIJKLMNOPQRSTUVWXYZ abcdefghijklmnopqrstuvwxyz0123456789=\\+\\-\\*/²³¼½¾\\(\\)\\[\\]<>\\{\\}\\'\\x22\\`\\^.,;:\\?!%µ€\\$@#\\\\\\|~&_°]{0,20}"),
@@ -164,7 +164,7 @@ new ConstraintAttribute(typeof(P_ENP_TAG_Check))
                 { 
                     new DependencyAttribute(typeof(IsLockedParameter)),
 new CommunicationConfigCDIReadWriteAttribute(0x002E, 0x0013, Placeholder.Index),
-new ConstantEDDVariableClassAttribute(VariableClass.Constant),
+new ConstantEDDVariableClassAttribute(VariableClass.Static),
 new ConstantU8DefaultAttribute(10),
 new DynamicEDDEnumeratedListAttribute(typeof(EN_DispGrid_List)),
 new ConstraintAttribute(typeof(EDDEnumValidationRule)),
@@ -197,7 +197,7 @@ new DependencyAttribute(typeof(P_GP_RAST_ChoiceVisibility))
                 { 
                     new DependencyAttribute(typeof(IsLockedParameter)),
 new CommunicationConfigCDIReadWriteAttribute(0x002E, 0x001A, Placeholder.Index),
-new ConstantEDDVariableClassAttribute(VariableClass.Constant),
+new ConstantEDDVariableClassAttribute(VariableClass.Static),
 new ConstantU8DefaultAttribute(1),
 new DynamicEDDEnumeratedListAttribute(typeof(EN_SaveGroup_List)),
 new ConstraintAttribute(typeof(EDDEnumValidationRule)),

@@ -41,7 +41,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
 		               new ConstantHelpAttribute(DeviceModelUINamesAndDescriptions.DeviceModelResources, DeviceModelUINamesAndDescriptions.ID_P_L_DIM__Help.ToString(), DeviceModelUINamesAndDescriptions.ID_P_L_DIM__Help_InvariantCultureString, DeviceModelUINamesAndDescriptions.ID_P_L_DIM__Help_DefaultCultureInvariant, DeviceModelUINamesAndDescriptions.ID_P_L_DIM__Help_DefaultCultureInvariantInLatin1SupplementFormat),
 		               new ConstantLabelAttribute(DeviceModelUINamesAndDescriptions.DeviceModelResources, DeviceModelUINamesAndDescriptions.ID_P_L_DIM__Label.ToString(), DeviceModelUINamesAndDescriptions.ID_P_L_DIM__Label_InvariantCultureString, DeviceModelUINamesAndDescriptions.ID_P_L_DIM__Label_DefaultCultureInvariant),
 		               new EvvavexUserLevelValidityAttribute(32959, "$.Parameters.P_FCACTLEV"),
-		               new DependencyAttribute(typeof(P_L_COUNT_Visibility), 7, "$.Parameters.P_L_LINEAR[{0}].Value"),
+		               new DependencyAttribute(typeof(P_L_COUNT_Visibility), Placeholder.Index, "$.Parameters.P_L_LINEAR[{0}].Value"),
 		           };
 		    }
 			// Value P_L_DIM; DS-315-950L2201112050458;
@@ -102,7 +102,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
 		               new ConstantLabelAttribute(DeviceModelUINamesAndDescriptions.DeviceModelResources, DeviceModelUINamesAndDescriptions.ID_P_L_MCHECK__Label.ToString(), DeviceModelUINamesAndDescriptions.ID_P_L_MCHECK__Label_InvariantCultureString, DeviceModelUINamesAndDescriptions.ID_P_L_MCHECK__Label_DefaultCultureInvariant),
 		               new EvvavexUserLevelValidityAttribute(32959, "$.Parameters.P_FCACTLEV"),
 		               new DependencyAttribute(typeof(P_L_MCHECK_PostEditAction)),
-		               new DependencyAttribute(typeof(P_L_MCHECK_Visibility), 7, "$.Parameters.P_L_MLIN[{0}].Value"),
+		               new DependencyAttribute(typeof(P_L_MCHECK_Visibility), Placeholder.Index, "$.Parameters.P_L_MLIN[{0}].Value"),
 		               new ConstraintAttribute(typeof(P_L_MCHECK_Check)),
 		           };
 		    }
@@ -134,7 +134,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
 		               new ConstantHelpAttribute(DeviceModelUINamesAndDescriptions.DeviceModelResources, DeviceModelUINamesAndDescriptions.ID_P_L_MCNT__Help.ToString(), DeviceModelUINamesAndDescriptions.ID_P_L_MCNT__Help_InvariantCultureString, @"Legen Sie fest, wie viele Stützstellen Ihre Linearisierungstabelle besitzt.Hinweis: die erste bzw. letzte Stützstelle muss immer dem Messbereichsanfang bzw. -ende entsprechen.", DeviceModelUINamesAndDescriptions.ID_P_L_MCNT__Help_DefaultCultureInvariantInLatin1SupplementFormat),
 		               new ConstantLabelAttribute(DeviceModelUINamesAndDescriptions.DeviceModelResources, DeviceModelUINamesAndDescriptions.ID_P_L_MCNT__Label.ToString(), DeviceModelUINamesAndDescriptions.ID_P_L_MCNT__Label_InvariantCultureString, DeviceModelUINamesAndDescriptions.ID_P_L_MCNT__Label_DefaultCultureInvariant),
 		               new EvvavexUserLevelValidityAttribute(32959, "$.Parameters.P_FCACTLEV"),
-		               new DependencyAttribute(typeof(P_L_MCNT_Visibility), 7, "$.Parameters.P_L_MLIN[{0}].Value"),
+		               new DependencyAttribute(typeof(P_L_MCNT_Visibility), Placeholder.Index, "$.Parameters.P_L_MLIN[{0}].Value"),
 		           };
 		    }
 			/// <summary>
@@ -166,7 +166,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
 		               new ConstantHelpAttribute(DeviceModelUINamesAndDescriptions.DeviceModelResources, DeviceModelUINamesAndDescriptions.ID_P_L_MDIM__Help.ToString(), DeviceModelUINamesAndDescriptions.ID_P_L_MDIM__Help_InvariantCultureString, DeviceModelUINamesAndDescriptions.ID_P_L_MDIM__Help_DefaultCultureInvariant, DeviceModelUINamesAndDescriptions.ID_P_L_MDIM__Help_DefaultCultureInvariantInLatin1SupplementFormat),
 		               new ConstantLabelAttribute(DeviceModelUINamesAndDescriptions.DeviceModelResources, DeviceModelUINamesAndDescriptions.ID_P_L_MDIM__Label.ToString(), DeviceModelUINamesAndDescriptions.ID_P_L_MDIM__Label_InvariantCultureString, DeviceModelUINamesAndDescriptions.ID_P_L_MDIM__Label_DefaultCultureInvariant),
 		               new EvvavexUserLevelValidityAttribute(32959, "$.Parameters.P_FCACTLEV"),
-		               new DependencyAttribute(typeof(P_L_MCNT_Visibility), 7, "$.Parameters.P_L_MLIN[{0}].Value"),
+		               new DependencyAttribute(typeof(P_L_MCNT_Visibility), Placeholder.Index, "$.Parameters.P_L_MLIN[{0}].Value"),
 		           };
 		    }
 			// Value P_L_MDIM; DS-315-950L2201112050458;
@@ -226,7 +226,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
 		               new ConstantLabelAttribute(DeviceModelUINamesAndDescriptions.DeviceModelResources, DeviceModelUINamesAndDescriptions.ID_P_L_MSORT__Label.ToString(), DeviceModelUINamesAndDescriptions.ID_P_L_MSORT__Label_InvariantCultureString, DeviceModelUINamesAndDescriptions.ID_P_L_MSORT__Label_DefaultCultureInvariant),
 		               new EvvavexUserLevelValidityAttribute(32959, "$.Parameters.P_FCACTLEV"),
 		               new DependencyAttribute(typeof(P_L_MSORT_PostEditAction)),
-		               new DependencyAttribute(typeof(P_L_MCNT_Visibility), 7, "$.Parameters.P_L_MLIN[{0}].Value"),
+		               new DependencyAttribute(typeof(P_L_MCNT_Visibility), Placeholder.Index, "$.Parameters.P_L_MLIN[{0}].Value"),
 		           };
 		    }
 			// Value P_L_MSORT; DS-315-950L2201112050458;

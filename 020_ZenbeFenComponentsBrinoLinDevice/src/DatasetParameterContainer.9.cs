@@ -2,6 +2,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
 {
 	using System.Windows.Forms;
 	using global::BrinoLin.Extension.DataTypes;
+	using global::BrinoLin.Extension.EDDDataTypes;
 	using global::BrinoLin.Extension.Interfaces;
 	using global::BrinoLin.Extension.Frameworks.DataObjects.Framework;
 	using global::BrinoLin.Extension.Frameworks.DataObjects;

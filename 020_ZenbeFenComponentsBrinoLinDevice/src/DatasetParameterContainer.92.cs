@@ -23,7 +23,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel {
                 // each following point sits 2 higher: 0x0171, 0x0173, 0x0175. Visibility uses the
                 // x-value rule P_L_MVLX29_Visibility keyed on P_L_MCNT of the channel, so the
                 // y-value appears and disappears with its x partner. The {0} in the parameter
-                // paths is the channel index. The default is 0, flagged KFloat32Types.Undefined.
+                // paths is the channel index. The default is 0, with no decimal places.
                 // Help and label resource ids 2022 and 4474 are shared by all four y-values, so
                 // changing that text changes every point. The label "y-Wert {0}" is filled in by
                 // P_L_MVLY29_DynamicLabel. Per the help text, if 10 cm corresponds to 20 liters,
@@ -35,11 +35,11 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel {
                     //TransportAttribute
                     new CommunicationConfigCDIReadWriteAttribute(40,0x016F,Placeholder.None),
                     //VariableAttribute
-                    new ConstantEDDVariableClassAttribute(VariableClass.Process),
+                    new ConstantEDDVariableClassAttribute(VariableClass.Measured),
                     //ConstraintsAttribute
                     new ValueLengthConstraint(8),
                     //ValueAttribute
-                    new ConstantKFloat32DefaultAttribute(0, (byte)KFloat32Types.Undefined),
+                    new ConstantKFloat32DefaultAttribute(0, (byte)0),
                     new ConstraintAttribute(typeof(KFloat32MinMaxRule)),
                     new DependencyAttribute(typeof(CalculateKFloatUnitText),Placeholder.None,new string[]{"$.Parameters.P_L_MDIM[{0}].Value"}),
                     new DynamicUnitAttribute(),
@@ -75,11 +75,11 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel {
                     //TransportAttribute
                     new CommunicationConfigCDIReadWriteAttribute(40,0x0171,Placeholder.None),
                     //VariableAttribute
-                    new ConstantEDDVariableClassAttribute(VariableClass.Process),
+                    new ConstantEDDVariableClassAttribute(VariableClass.Measured),
                     //ConstraintsAttribute
                     new ValueLengthConstraint(8),
                     //ValueAttribute
-                    new ConstantKFloat32DefaultAttribute(0, (byte)KFloat32Types.Undefined),
+                    new ConstantKFloat32DefaultAttribute(0, (byte)0),
                     new ConstraintAttribute(typeof(KFloat32MinMaxRule)),
                     new DependencyAttribute(typeof(CalculateKFloatUnitText),Placeholder.None,new string[]{"$.Parameters.P_L_MDIM[{0}].Value"}),
                     new DynamicUnitAttribute(),
@@ -114,11 +114,11 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel {
                     //TransportAttribute
                     new CommunicationConfigCDIReadWriteAttribute(40,0x0173,Placeholder.None),
                     //VariableAttribute
-                    new ConstantEDDVariableClassAttribute(VariableClass.Process),
+                    new ConstantEDDVariableClassAttribute(VariableClass.Measured),
                     //ConstraintsAttribute
                     new ValueLengthConstraint(8),
                     //ValueAttribute
-                    new ConstantKFloat32DefaultAttribute(0, (byte)KFloat32Types.Undefined),
+                    new ConstantKFloat32DefaultAttribute(0, (byte)0),
                     new ConstraintAttribute(typeof(KFloat32MinMaxRule)),
                     new DependencyAttribute(typeof(CalculateKFloatUnitText),Placeholder.None,new string[]{"$.Parameters.P_L_MDIM[{0}].Value"}),
                     new DynamicUnitAttribute(),
@@ -154,11 +154,11 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel {
                     //TransportAttribute
                     new CommunicationConfigCDIReadWriteAttribute(40,0x0175,Placeholder.None),
                     //VariableAttribute
-                    new ConstantEDDVariableClassAttribute(VariableClass.Process),
+                    new ConstantEDDVariableClassAttribute(VariableClass.Measured),
                     //ConstraintsAttribute
                     new ValueLengthConstraint(8),
                     //ValueAttribute
-                    new ConstantKFloat32DefaultAttribute(0, (byte)KFloat32Types.Undefined),
+                    new ConstantKFloat32DefaultAttribute(0, (byte)0),
                     new ConstraintAttribute(typeof(KFloat32MinMaxRule)),
                     new DependencyAttribute(typeof(CalculateKFloatUnitText),Placeholder.None,new string[]{"$.Parameters.P_L_MDIM[{0}].Value"}),
                     new DynamicUnitAttribute(),
@@ -197,11 +197,11 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel {
                     //TransportAttribute
                     new CommunicationConfigCDIReadWriteAttribute(40,0x0131,Placeholder.None),
                     //VariableAttribute
-                    new ConstantEDDVariableClassAttribute(VariableClass.Process),
+                    new ConstantEDDVariableClassAttribute(VariableClass.Measured),
                     //ConstraintsAttribute
                     new ValueLengthConstraint(8),
                     //ValueAttribute
-                    new ConstantKFloat32DefaultAttribute(100, (byte)KFloat32Types.Undefined),
+                    new ConstantKFloat32DefaultAttribute(100, (byte)0),
                     new ConstraintAttribute(typeof(KFloat32MinMaxRule)),
                     new DependencyAttribute(typeof(CalculateKFloatUnitText),Placeholder.None,new string[]{"$.Parameters.P_L_MDIM[{0}].Value"}),
                     new DynamicUnitAttribute(),
@@ -243,11 +243,11 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel {
                     //TransportAttribute
                     new CommunicationConfigCDIReadWriteAttribute(40,0x0130,Placeholder.None),
                     //VariableAttribute
-                    new ConstantEDDVariableClassAttribute(VariableClass.Process),
+                    new ConstantEDDVariableClassAttribute(VariableClass.Measured),
                     //ConstraintsAttribute
                     new ValueLengthConstraint(8),
                     //ValueAttribute
-                    new ConstantKFloat32DefaultAttribute(0, (byte)KFloat32Types.Undefined),
+                    new ConstantKFloat32DefaultAttribute(0, (byte)0),
                     new ConstraintAttribute(typeof(KFloat32MinMaxRule)),
                     new DependencyAttribute(typeof(CalculateKFloatUnitText),Placeholder.None,new string[]{"$.Parameters.P_L_MDIM[{0}].Value"}),
                     new DynamicUnitAttribute(),

@@ -32,7 +32,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
         // only. Unlike the x-values, this switch has no IsLockedParameter dependency.
         return new DataObjectDecoratorAttributeBase[11]
         {
-          (DataObjectDecoratorAttributeBase) new CommunicationConfigCDIReadWriteAttribute((ushort) 23, (ushort) 20, (object) Placeholder.DatensatzNummer),
+          (DataObjectDecoratorAttributeBase) new CommunicationConfigCDIReadWriteAttribute((ushort) 23, (ushort) 20, Placeholder.DatensatzNummer),
           (DataObjectDecoratorAttributeBase) new ConstantEDDVariableClassAttribute(VariableClass.Dynamic),
           (DataObjectDecoratorAttributeBase) new NotPrintableAttribute(),
           (DataObjectDecoratorAttributeBase) new ConstantU8DefaultAttribute((byte) 0),
@@ -71,7 +71,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
         return new DataObjectDecoratorAttributeBase[13]
         {
           (DataObjectDecoratorAttributeBase) new DependencyAttribute(typeof (IsLockedParameter)),
-          (DataObjectDecoratorAttributeBase) new CommunicationConfigCDIReadWriteAttribute((ushort) 23, (ushort) 100, (object) Placeholder.DatensatzNummer),
+          (DataObjectDecoratorAttributeBase) new CommunicationConfigCDIReadWriteAttribute((ushort) 23, (ushort) 100, Placeholder.DatensatzNummer),
           (DataObjectDecoratorAttributeBase) new ConstantEDDVariableClassAttribute(VariableClass.Dynamic),
           (DataObjectDecoratorAttributeBase) new ValueLengthConstraint(8U),
           (DataObjectDecoratorAttributeBase) new ConstantKFloat32DefaultAttribute(0.0f, (byte) 0),
@@ -102,7 +102,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
         return new DataObjectDecoratorAttributeBase[13]
         {
           (DataObjectDecoratorAttributeBase) new DependencyAttribute(typeof (IsLockedParameter)),
-          (DataObjectDecoratorAttributeBase) new CommunicationConfigCDIReadWriteAttribute((ushort) 23, (ushort) 102, (object) Placeholder.DatensatzNummer),
+          (DataObjectDecoratorAttributeBase) new CommunicationConfigCDIReadWriteAttribute((ushort) 23, (ushort) 102, Placeholder.DatensatzNummer),
           (DataObjectDecoratorAttributeBase) new ConstantEDDVariableClassAttribute(VariableClass.Dynamic),
           (DataObjectDecoratorAttributeBase) new ValueLengthConstraint(8U),
           (DataObjectDecoratorAttributeBase) new ConstantKFloat32DefaultAttribute(0.0f, (byte) 0),
@@ -129,7 +129,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
         return new DataObjectDecoratorAttributeBase[13]
         {
           (DataObjectDecoratorAttributeBase) new DependencyAttribute(typeof (IsLockedParameter)),
-          (DataObjectDecoratorAttributeBase) new CommunicationConfigCDIReadWriteAttribute((ushort) 23, (ushort) 104, (object) Placeholder.DatensatzNummer),
+          (DataObjectDecoratorAttributeBase) new CommunicationConfigCDIReadWriteAttribute((ushort) 23, (ushort) 104, Placeholder.DatensatzNummer),
           (DataObjectDecoratorAttributeBase) new ConstantEDDVariableClassAttribute(VariableClass.Dynamic),
           (DataObjectDecoratorAttributeBase) new ValueLengthConstraint(8U),
           (DataObjectDecoratorAttributeBase) new ConstantKFloat32DefaultAttribute(0.0f, (byte) 0),
@@ -156,7 +156,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
         return new DataObjectDecoratorAttributeBase[13]
         {
           (DataObjectDecoratorAttributeBase) new DependencyAttribute(typeof (IsLockedParameter)),
-          (DataObjectDecoratorAttributeBase) new CommunicationConfigCDIReadWriteAttribute((ushort) 23, (ushort) 106, (object) Placeholder.DatensatzNummer),
+          (DataObjectDecoratorAttributeBase) new CommunicationConfigCDIReadWriteAttribute((ushort) 23, (ushort) 106, Placeholder.DatensatzNummer),
           (DataObjectDecoratorAttributeBase) new ConstantEDDVariableClassAttribute(VariableClass.Dynamic),
           (DataObjectDecoratorAttributeBase) new ValueLengthConstraint(8U),
           (DataObjectDecoratorAttributeBase) new ConstantKFloat32DefaultAttribute(0.0f, (byte) 0),
@@ -183,7 +183,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
         return new DataObjectDecoratorAttributeBase[13]
         {
           (DataObjectDecoratorAttributeBase) new DependencyAttribute(typeof (IsLockedParameter)),
-          (DataObjectDecoratorAttributeBase) new CommunicationConfigCDIReadWriteAttribute((ushort) 23, (ushort) 108, (object) Placeholder.DatensatzNummer),
+          (DataObjectDecoratorAttributeBase) new CommunicationConfigCDIReadWriteAttribute((ushort) 23, (ushort) 108, Placeholder.DatensatzNummer),
           (DataObjectDecoratorAttributeBase) new ConstantEDDVariableClassAttribute(VariableClass.Dynamic),
           (DataObjectDecoratorAttributeBase) new ValueLengthConstraint(8U),
           (DataObjectDecoratorAttributeBase) new ConstantKFloat32DefaultAttribute(0.0f, (byte) 0),

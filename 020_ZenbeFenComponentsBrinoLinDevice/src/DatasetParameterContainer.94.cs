@@ -32,7 +32,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel {
 		{
 			new DependencyAttribute(typeof(IsLockedParameter)), 
 			new CommunicationConfigCDIReadWriteAttribute(23, 110, Placeholder.Self), 
-			new ConstantEDDVariableClassAttribute(VariableClass.StaticParameter), 
+			new ConstantEDDVariableClassAttribute(VariableClass.Static), 
 			new ValueLengthConstraint(8), 
 			new ConstantKFloat32DefaultAttribute(0,0), 
 			new ConstraintAttribute(typeof(KFloat32MinMaxRule)), 
@@ -67,7 +67,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel {
 		{
 			new DependencyAttribute(typeof(IsLockedParameter)), 
 			new CommunicationConfigCDIReadWriteAttribute(23, 112, Placeholder.Self), 
-			new ConstantEDDVariableClassAttribute(VariableClass.StaticParameter), 
+			new ConstantEDDVariableClassAttribute(VariableClass.Static), 
 			new ValueLengthConstraint(8), 
 			new ConstantKFloat32DefaultAttribute(0,0), 
 			new ConstraintAttribute(typeof(KFloat32MinMaxRule)), 
@@ -101,7 +101,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel {
 		{
 			new DependencyAttribute(typeof(IsLockedParameter)), 
 			new CommunicationConfigCDIReadWriteAttribute(23, 114, Placeholder.Self), 
-			new ConstantEDDVariableClassAttribute(VariableClass.StaticParameter), 
+			new ConstantEDDVariableClassAttribute(VariableClass.Static), 
 			new ValueLengthConstraint(8), 
 			new ConstantKFloat32DefaultAttribute(0,0), 
 			new ConstraintAttribute(typeof(KFloat32MinMaxRule)), 
@@ -134,7 +134,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel {
 		{
 			new DependencyAttribute(typeof(IsLockedParameter)), 
 			new CommunicationConfigCDIReadWriteAttribute(23, 116, Placeholder.Self), 
-			new ConstantEDDVariableClassAttribute(VariableClass.StaticParameter), 
+			new ConstantEDDVariableClassAttribute(VariableClass.Static), 
 			new ValueLengthConstraint(8), 
 			new ConstantKFloat32DefaultAttribute(0,0), 
 			new ConstraintAttribute(typeof(KFloat32MinMaxRule)), 
@@ -167,7 +167,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel {
 		{
 			new DependencyAttribute(typeof(IsLockedParameter)), 
 			new CommunicationConfigCDIReadWriteAttribute(23, 118, Placeholder.Self), 
-			new ConstantEDDVariableClassAttribute(VariableClass.StaticParameter), 
+			new ConstantEDDVariableClassAttribute(VariableClass.Static), 
 			new ValueLengthConstraint(8), 
 			new ConstantKFloat32DefaultAttribute(0,0), 
 			new ConstraintAttribute(typeof(KFloat32MinMaxRule)), 
@@ -199,7 +199,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel {
 		{
 			new DependencyAttribute(typeof(IsLockedParameter)), 
 			new CommunicationConfigCDIReadWriteAttribute(23, 120, Placeholder.Self), 
-			new ConstantEDDVariableClassAttribute(VariableClass.StaticParameter), 
+			new ConstantEDDVariableClassAttribute(VariableClass.Static), 
 			new ValueLengthConstraint(8), 
 			new ConstantKFloat32DefaultAttribute(0,0), 
 			new ConstraintAttribute(typeof(KFloat32MinMaxRule)), 

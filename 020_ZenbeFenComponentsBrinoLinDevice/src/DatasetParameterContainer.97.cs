@@ -35,7 +35,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
                          //CommunicationConfigCDIReadWriteAttribute
                          new CommunicationConfigCDIReadWriteAttribute(23, 107, new object[]{Placeholder.Index0}),
                          //ConstantEDDVariableClassAttribute
-                         new ConstantEDDVariableClassAttribute(VariableClass.DynamicValue),
+                         new ConstantEDDVariableClassAttribute(VariableClass.DYNAMIC),
                          //ValueLengthConstraint
                          new ValueLengthConstraint(8),
                          //ConstantKFloat32DefaultAttribute
@@ -83,7 +83,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
                          //CommunicationConfigCDIReadWriteAttribute
                          new CommunicationConfigCDIReadWriteAttribute(23, 109, new object[]{Placeholder.Index0}),
                          //ConstantEDDVariableClassAttribute
-                         new ConstantEDDVariableClassAttribute(VariableClass.DynamicValue),
+                         new ConstantEDDVariableClassAttribute(VariableClass.DYNAMIC),
                          //ValueLengthConstraint
                          new ValueLengthConstraint(8),
                          //ConstantKFloat32DefaultAttribute
@@ -130,7 +130,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
                          //CommunicationConfigCDIReadWriteAttribute
                          new CommunicationConfigCDIReadWriteAttribute(23, 111, new object[]{Placeholder.Index0}),
                          //ConstantEDDVariableClassAttribute
-                         new ConstantEDDVariableClassAttribute(VariableClass.DynamicValue),
+                         new ConstantEDDVariableClassAttribute(VariableClass.DYNAMIC),
                          //ValueLengthConstraint
                          new ValueLengthConstraint(8),
                          //ConstantKFloat32DefaultAttribute
@@ -177,7 +177,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
                          //CommunicationConfigCDIReadWriteAttribute
                          new CommunicationConfigCDIReadWriteAttribute(23, 113, new object[]{Placeholder.Index0}),
                          //ConstantEDDVariableClassAttribute
-                         new ConstantEDDVariableClassAttribute(VariableClass.DynamicValue),
+                         new ConstantEDDVariableClassAttribute(VariableClass.DYNAMIC),
                          //ValueLengthConstraint
                          new ValueLengthConstraint(8),
                          //ConstantKFloat32DefaultAttribute
@@ -223,7 +223,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
                          //CommunicationConfigCDIReadWriteAttribute
                          new CommunicationConfigCDIReadWriteAttribute(23, 115, new object[]{Placeholder.Index0}),
                          //ConstantEDDVariableClassAttribute
-                         new ConstantEDDVariableClassAttribute(VariableClass.DynamicValue),
+                         new ConstantEDDVariableClassAttribute(VariableClass.DYNAMIC),
                          //ValueLengthConstraint
                          new ValueLengthConstraint(8),
                          //ConstantKFloat32DefaultAttribute
@@ -271,7 +271,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
                          //CommunicationConfigCDIReadWriteAttribute
                          new CommunicationConfigCDIReadWriteAttribute(23, 117, new object[]{Placeholder.Index0}),
                          //ConstantEDDVariableClassAttribute
-                         new ConstantEDDVariableClassAttribute(VariableClass.DynamicValue),
+                         new ConstantEDDVariableClassAttribute(VariableClass.DYNAMIC),
                          //ValueLengthConstraint
                          new ValueLengthConstraint(8),
                          //ConstantKFloat32DefaultAttribute

@@ -44,7 +44,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
 				new DependencyAttribute(
 				  typeof(IsLockedParameter)),
 				new CommunicationConfigCDIReadWriteAttribute(48, 113, Placeholder.Index),
-				new ConstantEDDVariableClassAttribute(VariableClass.OutputInformation),
+				new ConstantEDDVariableClassAttribute(VariableClass.OUTPUT),
 				new ConstantU8DefaultAttribute(0),
 				new DynamicEDDEnumeratedListAttribute(typeof(EN_AppChannels_List)),
 				new ConstraintAttribute(typeof(EDDEnumValidationRule)),
@@ -108,7 +108,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
 				new DependencyAttribute(
 				  typeof(IsLockedParameter)),
 				new CommunicationConfigCDIReadWriteAttribute(48, 114, Placeholder.Index),
-				new ConstantEDDVariableClassAttribute(VariableClass.OutputInformation),
+				new ConstantEDDVariableClassAttribute(VariableClass.OUTPUT),
 				new ConstantU8DefaultAttribute(0),
 				new DynamicEDDEnumeratedListAttribute(typeof(EN_PB_Datatyp_List)),
 				new ConstraintAttribute(typeof(EDDEnumValidationRule)),

@@ -28,7 +28,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
           /* 00 */ new DeviceReadableWritableAttribute(true, false),
           /* 01 */ new DependencyAttribute(typeof(ReadOnlyParameter)),
           /* 02 */ new CommunicationConfigCDIReadWriteAttribute(0x0009, 0x00EF, 7),
-          /* 03 */ new ConstantEDDVariableClassAttribute(VariableClass.DEVICE_PARAM),
+          /* 03 */ new ConstantEDDVariableClassAttribute(VariableClass.DEVICE),
           /* 04 */ new NotPrintableAttribute(),
           /* 05 */ new EDDStringSizeAttribute(10),
           /* 06 */ new ConstantStringDefaultAttribute(""),

@@ -29,7 +29,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
         DataObjectDecoratorAttributeBase[] returnAttributes = new DataObjectDecoratorAttributeBase[]
         {
           /* 00 */ new CommunicationConfigCDIReadWriteAttribute(0x0008, 0x0019, 7),
-          /* 01 */ new ConstantEDDVariableClassAttribute(VariableClass.DEVICE_CMND),
+          /* 01 */ new ConstantEDDVariableClassAttribute(VariableClass.DEVICE),
           /* 02 */ new NotPrintableAttribute(),
           /* 03 */ new ConstantU8DefaultAttribute(0),
           /* 04 */ new DynamicEDDEnumeratedListAttribute(typeof(EN_YesNo_List)),

@@ -44,7 +44,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
                     new ConstraintAttribute(typeof(EDDEnumValidationRule)),
                     new ConstantHelpAttribute("DeviceModelResources", "2158", "72a273af-2f92-4179-91ee-dc0fb8ba0487", "Legen Sie fest, welcher Grenzwert oder Kanal die Alarmierung steuert.", "2158"),
                     new ConstantLabelAttribute("DeviceModelResources", "2157", "fed9be9b-becb-4a07-90eb-68cca129c4af", "Auslösung", "2157"),                    
-                    new EvvavexUserLevelValidityAttribute((ushort)UserLevel.Manager1, "$.Parameters.P_FCACTLEV"),
+                    new EvvavexUserLevelValidityAttribute((ushort)0x80BF, "$.Parameters.P_FCACTLEV"),
                     new DependencyAttribute(typeof(IsDevice2_Visibility)),
                     new DependencyAttribute(
                         typeof(P_TA_AUSL_ChoiceVisibility),
@@ -326,7 +326,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
                     new ConstraintAttribute(typeof(EDDEnumValidationRule)),
                     new ConstantHelpAttribute("DeviceModelResources", "1005", "850f4b02-d627-4abc-9099-e36b541b59bd", "Alarmierung bei Einschalten (L->H) oder Ausschalten (H->L) des Digitaleingangs.", "1005"),
                     new ConstantLabelAttribute("DeviceModelResources", "1098", "e8f853e2-069d-4c39-8cd5-b4c6ba636712", "Auslösung bei", "1098"),                    
-                    new EvvavexUserLevelValidityAttribute((ushort)UserLevel.Manager1, "$.Parameters.P_FCACTLEV"),
+                    new EvvavexUserLevelValidityAttribute((ushort)0x80BF, "$.Parameters.P_FCACTLEV"),
                     new DependencyAttribute(typeof(P_TA_AUSLB_Visibility), (Placeholder)7, "$.Parameters.P_TA_AUSL[{0}].Value")
                 };
             }
@@ -367,7 +367,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
                     new ConstraintAttribute(typeof(EDDEnumValidationRule)),
                     new ConstantHelpAttribute("DeviceModelResources", "4449", "17114f78-b773-4a11-9a64-5ee573391193", "Wählen Sie aus, an wen eine Meldung gesendet werden soll (E-Mail oder Mobilfunk-Provider).", "4449"),
                     new DynamicLabelAttribute("DeviceModelResources", "1904", "38dfcfbd-f967-4e11-a476-243910f75fad", "Empfänger {0}", "1904"),                    
-                    new EvvavexUserLevelValidityAttribute((ushort)UserLevel.Manager1, "$.Parameters.P_FCACTLEV"),
+                    new EvvavexUserLevelValidityAttribute((ushort)0x80BF, "$.Parameters.P_FCACTLEV"),
                     new DependencyAttribute(typeof(P_TARVR01_PostEditAction), (Placeholder)7, "$.Parameters.P_TARVRN01[{0}].Value"),
                     new DependencyAttribute(typeof(P_TA_ALLAL_Visibility), (Placeholder)7, "$.Parameters.P_TA_AUSL[{0}].Value"),
                     new DependencyAttribute(typeof(P_TARVR01_DynamicLabel))

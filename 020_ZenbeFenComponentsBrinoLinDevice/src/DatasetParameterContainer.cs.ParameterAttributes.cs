@@ -31,7 +31,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
             // and so on up to address 9 at 88, so address n maps to 79 + n. Reusing a value would
             // make two recipients read and write the same device slot.
             decorators[1] = new CommunicationConfigCDIReadWriteAttribute(51, 82, (byte)0);
-            decorators[2] = new ConstantEDDVariableClassAttribute(VariableClass.VAR_CLASS_COMMUNICATION);
+            decorators[2] = new ConstantEDDVariableClassAttribute(VariableClass.Communication);
             // This 60 and the {0,60} quantifier in the regex below must stay equal. Otherwise the
             // editor accepts text that does not fit the field, or rejects text that does.
             decorators[3] = new EDDStringSizeAttribute(60);
@@ -65,7 +65,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
             DataObjectDecoratorAttributeBase[] decorators = new DataObjectDecoratorAttributeBase[13];
             decorators[0] = new DependencyAttribute(typeof(IsLockedParameter));
             decorators[1] = new CommunicationConfigCDIReadWriteAttribute(51, 83, (byte)0);
-            decorators[2] = new ConstantEDDVariableClassAttribute(VariableClass.VAR_CLASS_COMMUNICATION);
+            decorators[2] = new ConstantEDDVariableClassAttribute(VariableClass.Communication);
             decorators[3] = new EDDStringSizeAttribute(60);
             decorators[4] = new ConstantStringDefaultAttribute(@"");
             decorators[5] = new ConstantStringValidationRegexAttribute(@"[ABCDEFGHIJKLMNOPQRSTUVWXYZ abcdefghijklmnopqrstuvwxyz0123456789=\+\-\*/²³¼½¾\(\)\[\]<>\{\}\'\x22\`\^.,;:\?!%µ€\$@#\\\|~&_°]{0,60}");
@@ -84,7 +84,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
             DataObjectDecoratorAttributeBase[] decorators = new DataObjectDecoratorAttributeBase[13];
             decorators[0] = new DependencyAttribute(typeof(IsLockedParameter));
             decorators[1] = new CommunicationConfigCDIReadWriteAttribute(51, 84, (byte)0);
-            decorators[2] = new ConstantEDDVariableClassAttribute(VariableClass.VAR_CLASS_COMMUNICATION);
+            decorators[2] = new ConstantEDDVariableClassAttribute(VariableClass.Communication);
             decorators[3] = new EDDStringSizeAttribute(60);
             decorators[4] = new ConstantStringDefaultAttribute(@"");
             decorators[5] = new ConstantStringValidationRegexAttribute(@"[ABCDEFGHIJKLMNOPQRSTUVWXYZ abcdefghijklmnopqrstuvwxyz0123456789=\+\-\*/²³¼½¾\(\)\[\]<>\{\}\'\x22\`\^.,;:\?!%µ€\$@#\\\|~&_°]{0,60}");
@@ -107,7 +107,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
             DataObjectDecoratorAttributeBase[] decorators = new DataObjectDecoratorAttributeBase[14];
             decorators[0] = new DependencyAttribute(typeof(IsLockedParameter));
             decorators[1] = new CommunicationConfigCDIReadWriteAttribute(51, 85, (byte)0);
-            decorators[2] = new ConstantEDDVariableClassAttribute(VariableClass.VAR_CLASS_COMMUNICATION);
+            decorators[2] = new ConstantEDDVariableClassAttribute(VariableClass.Communication);
             decorators[3] = new EDDStringSizeAttribute(60);
             decorators[4] = new ConstantStringDefaultAttribute(@"");
             decorators[5] = new ConstantStringValidationRegexAttribute(@"[ABCDEFGHIJKLMNOPQRSTUVWXYZ abcdefghijklmnopqrstuvwxyz0123456789=\+\-\*/²³¼½¾\(\)\[\]<>\{\}\'\x22\`\^.,;:\?!%µ€\$@#\\\|~&_°]{0,60}");
@@ -130,7 +130,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
             DataObjectDecoratorAttributeBase[] decorators = new DataObjectDecoratorAttributeBase[14];
             decorators[0] = new DependencyAttribute(typeof(IsLockedParameter));
             decorators[1] = new CommunicationConfigCDIReadWriteAttribute(51, 86, (byte)0);
-            decorators[2] = new ConstantEDDVariableClassAttribute(VariableClass.VAR_CLASS_COMMUNICATION);
+            decorators[2] = new ConstantEDDVariableClassAttribute(VariableClass.Communication);
             decorators[3] = new EDDStringSizeAttribute(60);
             decorators[4] = new ConstantStringDefaultAttribute(@"");
             decorators[5] = new ConstantStringValidationRegexAttribute(@"[ABCDEFGHIJKLMNOPQRSTUVWXYZ abcdefghijklmnopqrstuvwxyz0123456789=\+\-\*/²³¼½¾\(\)\[\]<>\{\}\'\x22\`\^.,;:\?!%µ€\$@#\\\|~&_°]{0,60}");
@@ -150,7 +150,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
             DataObjectDecoratorAttributeBase[] decorators = new DataObjectDecoratorAttributeBase[14];
             decorators[0] = new DependencyAttribute(typeof(IsLockedParameter));
             decorators[1] = new CommunicationConfigCDIReadWriteAttribute(51, 87, (byte)0);
-            decorators[2] = new ConstantEDDVariableClassAttribute(VariableClass.VAR_CLASS_COMMUNICATION);
+            decorators[2] = new ConstantEDDVariableClassAttribute(VariableClass.Communication);
             decorators[3] = new EDDStringSizeAttribute(60);
             decorators[4] = new ConstantStringDefaultAttribute(@"");
             decorators[5] = new ConstantStringValidationRegexAttribute(@"[ABCDEFGHIJKLMNOPQRSTUVWXYZ abcdefghijklmnopqrstuvwxyz0123456789=\+\-\*/²³¼½¾\(\)\[\]<>\{\}\'\x22\`\^.,;:\?!%µ€\$@#\\\|~&_°]{0,60}");
@@ -170,7 +170,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
             DataObjectDecoratorAttributeBase[] decorators = new DataObjectDecoratorAttributeBase[14];
             decorators[0] = new DependencyAttribute(typeof(IsLockedParameter));
             decorators[1] = new CommunicationConfigCDIReadWriteAttribute(51, 88, (byte)0);
-            decorators[2] = new ConstantEDDVariableClassAttribute(VariableClass.VAR_CLASS_COMMUNICATION);
+            decorators[2] = new ConstantEDDVariableClassAttribute(VariableClass.Communication);
             decorators[3] = new EDDStringSizeAttribute(60);
             decorators[4] = new ConstantStringDefaultAttribute(@"");
             decorators[5] = new ConstantStringValidationRegexAttribute(@"[ABCDEFGHIJKLMNOPQRSTUVWXYZ abcdefghijklmnopqrstuvwxyz0123456789=\+\-\*/²³¼½¾\(\)\[\]<>\{\}\'\x22\`\^.,;:\?!%µ€\$@#\\\|~&_°]{0,60}");
@@ -194,7 +194,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
             // The SMTP host uses 62, well below the recipient block from 82 to 88, so adding
             // recipients there does not collide with it.
             decorators[1] = new CommunicationConfigCDIReadWriteAttribute(51, 62, (byte)0);
-            decorators[2] = new ConstantEDDVariableClassAttribute(VariableClass.VAR_CLASS_COMMUNICATION);
+            decorators[2] = new ConstantEDDVariableClassAttribute(VariableClass.Communication);
             // The host field is limited to 40 characters, not 60. The {0,40} quantifier below must
             // track this value.
             decorators[3] = new EDDStringSizeAttribute(40);

@@ -57,7 +57,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
                     {
                         Placeholder.ThisArray
                     }),
-                    new ConstantEDDVariableClassAttribute                (KnownEDDVariableClasses.EnumValue),
+                    new ConstantEDDVariableClassAttribute                (VariableClass.CAT_ENUMERATED),
                     new ValueLengthConstraint
                     (
                         8 
@@ -146,7 +146,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
                     {
                         Placeholder.ThisArray
                     }),
-                    new ConstantEDDVariableClassAttribute                (KnownEDDVariableClasses.EnumValue),
+                    new ConstantEDDVariableClassAttribute                (VariableClass.CAT_ENUMERATED),
                     new ValueLengthConstraint
                     (
                         8 
@@ -235,7 +235,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
                     {
                         Placeholder.ThisArray
                     }),
-                    new ConstantEDDVariableClassAttribute                (KnownEDDVariableClasses.EnumValue),
+                    new ConstantEDDVariableClassAttribute                (VariableClass.CAT_ENUMERATED),
                     new ValueLengthConstraint
                     (
                         8 
@@ -324,7 +324,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
                     {
                         Placeholder.ThisArray
                     }),
-                    new ConstantEDDVariableClassAttribute                (KnownEDDVariableClasses.EnumValue),
+                    new ConstantEDDVariableClassAttribute                (VariableClass.CAT_ENUMERATED),
                     new ValueLengthConstraint
                     (
                         8 
@@ -413,7 +413,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
                     {
                         Placeholder.ThisArray
                     }),
-                    new ConstantEDDVariableClassAttribute                (KnownEDDVariableClasses.EnumValue),
+                    new ConstantEDDVariableClassAttribute                (VariableClass.CAT_ENUMERATED),
                     new ValueLengthConstraint
                     (
                         8 
@@ -502,7 +502,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
                     {
                         Placeholder.ThisArray
                     }),
-                    new ConstantEDDVariableClassAttribute                (KnownEDDVariableClasses.EnumValue),
+                    new ConstantEDDVariableClassAttribute                (VariableClass.CAT_ENUMERATED),
                     new ValueLengthConstraint
                     (
                         8 

@@ -72,7 +72,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
                 new DeviceReadableWritableAttribute(true, false),
                 new DependencyAttribute( typeof(ReadOnlyParameter) ),
                 new CommunicationConfigCDIReadWriteAttribute((ushort)(15), (ushort)8, (byte)0x00),
-                new ConstantEDDVariableClassAttribute(global::BrinoLin.Extension.EDDDataTypes.VariableClass.CONTAINED | global::BrinoLin.Extension.EDDDataTypes.VariableClass.DYNAMIC_CLASS_MEASUREMENT | global::BrinoLin.Extension.EDDDataTypes.VariableClass.DYNAMIC_CLASS_INPUT),
+                new ConstantEDDVariableClassAttribute(global::BrinoLin.Extension.EDDDataTypes.VariableClass.CONTAINED | global::BrinoLin.Extension.EDDDataTypes.VariableClass.DYNAMIC | global::BrinoLin.Extension.EDDDataTypes.VariableClass.Measured | global::BrinoLin.Extension.EDDDataTypes.VariableClass.DYNAMIC | global::BrinoLin.Extension.EDDDataTypes.VariableClass.INPUT),
                 new NotPrintableAttribute(),
                 new ConstantIP4DefaultAttribute((byte)(0), (byte)(0), (byte)(0), (byte)(0)),
             
@@ -113,7 +113,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
                 new DeviceReadableWritableAttribute(true, false),
                 new DependencyAttribute( typeof(ReadOnlyParameter) ),
                 new CommunicationConfigCDIReadWriteAttribute((ushort)(15), (ushort)6, (byte)0x00),
-                new ConstantEDDVariableClassAttribute(global::BrinoLin.Extension.EDDDataTypes.VariableClass.CONTAINED | global::BrinoLin.Extension.EDDDataTypes.VariableClass.DYNAMIC_CLASS_MEASUREMENT | global::BrinoLin.Extension.EDDDataTypes.VariableClass.DYNAMIC_CLASS_INPUT),
+                new ConstantEDDVariableClassAttribute(global::BrinoLin.Extension.EDDDataTypes.VariableClass.CONTAINED | global::BrinoLin.Extension.EDDDataTypes.VariableClass.DYNAMIC | global::BrinoLin.Extension.EDDDataTypes.VariableClass.Measured | global::BrinoLin.Extension.EDDDataTypes.VariableClass.DYNAMIC | global::BrinoLin.Extension.EDDDataTypes.VariableClass.INPUT),
                 new NotPrintableAttribute(),
                 new ConstantIP4DefaultAttribute((byte)(0), (byte)(0), (byte)(0), (byte)(0)),
             
@@ -149,7 +149,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
                 new DeviceReadableWritableAttribute(true, false),
                 new DependencyAttribute( typeof(ReadOnlyParameter) ),
                 new CommunicationConfigCDIReadWriteAttribute((ushort)(15), (ushort)7, (byte)0x00),
-                new ConstantEDDVariableClassAttribute(global::BrinoLin.Extension.EDDDataTypes.VariableClass.CONTAINED | global::BrinoLin.Extension.EDDDataTypes.VariableClass.DYNAMIC_CLASS_MEASUREMENT | global::BrinoLin.Extension.EDDDataTypes.VariableClass.DYNAMIC_CLASS_INPUT),
+                new ConstantEDDVariableClassAttribute(global::BrinoLin.Extension.EDDDataTypes.VariableClass.CONTAINED | global::BrinoLin.Extension.EDDDataTypes.VariableClass.DYNAMIC | global::BrinoLin.Extension.EDDDataTypes.VariableClass.Measured | global::BrinoLin.Extension.EDDDataTypes.VariableClass.DYNAMIC | global::BrinoLin.Extension.EDDDataTypes.VariableClass.INPUT),
                 new NotPrintableAttribute(),
                 new ConstantIP4DefaultAttribute((byte)(0), (byte)(0), (byte)(0), (byte)(0)),
             

@@ -44,7 +44,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel {
           return new DataObjectDecoratorAttributeBase[] {
             new DependencyAttribute(typeof(IsLockedParameter)),
             new CDI.Attributes.CommunicationConfigCDIReadWriteAttribute(25, 16, Placeholder.Param7),
-            new EDDDataObjects.Attributes.ConstantEDDVariableClassAttribute(VariableClass.configuration),
+            new EDDDataObjects.Attributes.ConstantEDDVariableClassAttribute(VariableClass.ConfigurationAdjustment),
             new ConstantU8DefaultAttribute(0),
             new EDDDataObjects.Attributes.DynamicEDDEnumeratedListAttribute(typeof(EN_AppChannels_List)),
             new ConstraintAttribute(typeof(EDDDataObjects.RulesAndDependencies.EDDEnumValidationRule)),
@@ -90,7 +90,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel {
           return new DataObjectDecoratorAttributeBase[] {
             new DependencyAttribute(typeof(IsLockedParameter)),
             new CDI.Attributes.CommunicationConfigCDIReadWriteAttribute(25, 8, Placeholder.Param7),
-            new EDDDataObjects.Attributes.ConstantEDDVariableClassAttribute(VariableClass.configuration),
+            new EDDDataObjects.Attributes.ConstantEDDVariableClassAttribute(VariableClass.ConfigurationAdjustment),
             new EDDDataObjects.Attributes.EDDStringSizeAttribute(6),
             new ConstantStringDefaultAttribute("off"),
             new ConstantStringValidationRegexAttribute("[ABCDEFGHIJKLMNOPQRSTUVWXYZ abcdefghijklmnopqrstuvwxyz0123456789=\\+\\-\\*/²³¼½¾\\(\\)\\[\\]<>\\{\\}\\'\\x22\\`\\^.,;:\\?!%µ€\\$@#\\\\\\|~&_°]{0,6}"),
@@ -134,7 +134,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel {
           return new DataObjectDecoratorAttributeBase[] {
             new DependencyAttribute(typeof(IsLockedParameter)),
             new CDI.Attributes.CommunicationConfigCDIReadWriteAttribute(25, 48, Placeholder.Param7),
-            new EDDDataObjects.Attributes.ConstantEDDVariableClassAttribute(VariableClass.configuration),
+            new EDDDataObjects.Attributes.ConstantEDDVariableClassAttribute(VariableClass.ConfigurationAdjustment),
             new EDDDataObjects.DataObjects.Constraints.ValueLengthConstraint(5),
             new ConstantU16DefaultAttribute(502),
             new ConstantU16MinAttribute(0),
@@ -177,7 +177,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel {
           return new DataObjectDecoratorAttributeBase[] {
             new DependencyAttribute(typeof(IsLockedParameter)),
             new CDI.Attributes.CommunicationConfigCDIReadWriteAttribute(25, 40, Placeholder.Param7),
-            new EDDDataObjects.Attributes.ConstantEDDVariableClassAttribute(VariableClass.configuration),
+            new EDDDataObjects.Attributes.ConstantEDDVariableClassAttribute(VariableClass.ConfigurationAdjustment),
             new EDDDataObjects.DataObjects.Constraints.ValueLengthConstraint(3),
             new ConstantU8DefaultAttribute(1),
             new ConstantU8MinAttribute(1),
@@ -218,7 +218,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel {
           return new DataObjectDecoratorAttributeBase[] {
             new DependencyAttribute(typeof(IsLockedParameter)),
             new CDI.Attributes.CommunicationConfigCDIReadWriteAttribute(25, 41, Placeholder.Param7),
-            new EDDDataObjects.Attributes.ConstantEDDVariableClassAttribute(VariableClass.configuration),
+            new EDDDataObjects.Attributes.ConstantEDDVariableClassAttribute(VariableClass.ConfigurationAdjustment),
             new EDDDataObjects.Attributes.ConstantIP4DefaultAttribute(0, 0, 0, 0),
             new NoConstraintsAttribute(),
             new ConstantHelpAttribute("DeviceModelResources", "4356", "2010c44a-5118-4f14-9b19-d8743d07d312", "Adresse des Modbus-Slaves", "4356"),

@@ -17,6 +17,8 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
 	/// </summary>
 	public abstract class DeviceAttributeDependencyBase : AttributeDependency
 	{
+		private ArrayList _linkedattributes = new ArrayList();
+
 		public override void Init()
 		{
 			// if there is no argument list we listen at the data object

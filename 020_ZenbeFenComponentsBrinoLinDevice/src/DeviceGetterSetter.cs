@@ -1,4 +1,8 @@
+using BrinoLin.BasicDataTypes;
+using BrinoLin.Extension.EDDDataTypes.ListItem;
 using BrinoLin.Extension.Frameworks.DataObjects.Framework;
+using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
+using BrinoLin.Infrastructure.Localization;
 using BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies;
 
 namespace ZenbeFen.Components.BrinoLin.DeviceModel
@@ -30,6 +34,16 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
         public EnVisibility GP_KINDx_ChoiceVisibility(int groupValue, int kindValue)
         {
             return EnVisibility.vs_Enabled;
+        }
+
+        /// <summary>
+        /// The format text of a choice given as the list item itself: the item at its position,
+        /// null while the target has no list (as the family's form).
+        /// </summary>
+        public LocalizedString GetFormatChoiceText(EDDEnumerated8DataObject target, IEnumListItem item, int value)
+        {
+            LocalizedStringValue text = GetFormatChoiceText(target, item.GlobalPosition, value);
+            return text == null ? null : text.Value;
         }
 
         public bool IsDevice2()

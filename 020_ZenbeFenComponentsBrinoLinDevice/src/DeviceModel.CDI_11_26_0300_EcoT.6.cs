@@ -22,7 +22,7 @@ private static global::BrinoLin.Extension.Frameworks.DataObjects.Framework.DataO
             // Changing them points reads and writes at a different device location.
             attributeBaseArray[1] = new global::BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.CDI.Attributes.CommunicationConfigCDIReadWriteAttribute((ushort) 50, (ushort) 3, (byte) 0);
             // As an OpDispList variable class, the entry is presented as a selection list.
-            attributeBaseArray[2] = new global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDVariableClassAttribute(global::BrinoLin.Extension.EDDDataTypes.VariableClass.OpDispList);
+            attributeBaseArray[2] = new global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDVariableClassAttribute(global::BrinoLin.Extension.EDDDataTypes.VariableClass.LOCAL_DISPLAY);
             // The default of 0 is a single byte. The type and value have to stay consistent with
             // the enumeration and the CDI access declared here.
             attributeBaseArray[3] = new global::BrinoLin.Extension.Frameworks.DataObjects.Attributes.ConstantU8DefaultAttribute((byte) 0);

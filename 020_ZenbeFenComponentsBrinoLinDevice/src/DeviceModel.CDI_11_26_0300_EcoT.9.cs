@@ -48,7 +48,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
                 attributes[1] = new global::BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.CDI.Attributes.CommunicationConfigCDIReadWriteAttribute(46, 13, global::BrinoLin.Extension.Frameworks.DataObjects.Framework.Placeholder.Index);
 
                 // EDD.
-                attributes[2] = new global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDVariableClassAttribute(global::BrinoLin.Extension.EDDDataTypes.VariableClass.OperationalVariable);
+                attributes[2] = new global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.ConstantEDDVariableClassAttribute(global::BrinoLin.Extension.EDDDataTypes.VariableClass.OPERATE);
 
                 // The default of 0 must be a member of EN_AppChannels_List, or the enumeration
                 // constraint will flag the default itself.

@@ -23,7 +23,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
 		protected LocalizedString GetItemText(
 			int value,
 			int index,
-			EnumListItem item,
+			IEnumListItem item,
 			DataObjectBase target,
 			EDDStringEUCDataObject BV_ACT_NAME)
 		{

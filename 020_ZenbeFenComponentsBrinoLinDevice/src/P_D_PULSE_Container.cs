@@ -41,7 +41,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
 					new ConstraintAttribute(typeof(KFloat32MinMaxRule)), 
 					new DependencyAttribute(typeof(CalculateKFloatUnitText), Placeholder.Dataset, "$.Parameters.P_D_DIM[{0}].Value"), 
 					new DynamicUnitAttribute(), 
-					new ConstantHelpAttribute("DeviceModelResources", "1967", "1de994a9-288c-4e6c-a103-54b90d6462a2", "Faktor, der multipliziert mit einem Eingangsimpuls/Betriebszeit den physikalischen Wert ergibt.Beispiele:\r\n\r\n1 Impuls entspricht 5 m³ -> geben Sie hier \"5\" ein.\r\n\r\n1 Sekunde entspricht 8 Liter -> geben Sie hier \"8\" ein.", "1967"), new DynamicLabelAttribute("DeviceModelResources", "2103", "e295aa19-f0a5-4755-ab43-4f953be1a2ba", "Impulswertigkeit", "2103", global::BrinoLin.BasicDataTypes.Types.GeneratedObjectNameType.DynamicLabel, global::BrinoLin.Extension.Frameworks.DataObjects.Attributes.DynamicLabelAttribute.InitialisationPropertyName.UseDefaultLabel), 
+					new ConstantHelpAttribute("DeviceModelResources", "1967", "1de994a9-288c-4e6c-a103-54b90d6462a2", "Faktor, der multipliziert mit einem Eingangsimpuls/Betriebszeit den physikalischen Wert ergibt.Beispiele:\r\n\r\n1 Impuls entspricht 5 m³ -> geben Sie hier \"5\" ein.\r\n\r\n1 Sekunde entspricht 8 Liter -> geben Sie hier \"8\" ein.", "1967"), new DynamicLabelAttribute("DeviceModelResources", "2103", "e295aa19-f0a5-4755-ab43-4f953be1a2ba", "Impulswertigkeit", "2103"), 
 					new EvvavexUserLevelValidityAttribute(0x80FF, "$.Parameters.P_FCACTLEV"),  
 					new DependencyAttribute(typeof(P_D_DIM_Visibility), Placeholder.Dataset, "$.Parameters.P_D_SIGNAL[{0}].Value"), 
 					new DependencyAttribute(typeof(P_D_PULSE_DynamicLabel), Placeholder.Dataset, "$.Parameters.P_D_FACTM[{0}].Value", "$.Parameters.P_D_SIGNAL[{0}].Value")

@@ -23,7 +23,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
         /// </summary>
         protected LocalizedString GetItemText(int value,
                                               int index,
-                                              EnumListItem item,
+                                              IEnumListItem item,
                                               DataObjectBase target,
                                               EDDEnumerated8DataObject BV_SA_MODE1,
                                               EDDEnumerated8DataObject BV_SA_MODE2,

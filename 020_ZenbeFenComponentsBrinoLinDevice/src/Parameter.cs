@@ -40,7 +40,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
         return new DataObjectDecoratorAttributeBase[]
         {
           new DependencyAttribute(typeof(IsLockedParameter)),
-          new CommunicationConfigCDIReadWriteAttribute(0x0028U, 0x014BU, Placeholder.Instance),
+          new CommunicationConfigCDIReadWriteAttribute(0x0028, 0x014B, Placeholder.Instance),
           new ConstantEDDVariableClassAttribute((VariableClass)64U),
           new ValueLengthConstraint(8U),
           new ConstantKFloat32DefaultAttribute(0.0f, (byte)0),
@@ -69,7 +69,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
         return new DataObjectDecoratorAttributeBase[]
         {
           new DependencyAttribute(typeof(IsLockedParameter)),
-          new CommunicationConfigCDIReadWriteAttribute(0x0028U, 0x014DU, Placeholder.Instance),
+          new CommunicationConfigCDIReadWriteAttribute(0x0028, 0x014D, Placeholder.Instance),
           new ConstantEDDVariableClassAttribute((VariableClass)64U),
           new ValueLengthConstraint(8U),
           new ConstantKFloat32DefaultAttribute(0.0f, (byte)0),
@@ -98,7 +98,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
         return new DataObjectDecoratorAttributeBase[]
         {
           new DependencyAttribute(typeof(IsLockedParameter)),
-          new CommunicationConfigCDIReadWriteAttribute(0x0028U, 0x014FU, Placeholder.Instance),
+          new CommunicationConfigCDIReadWriteAttribute(0x0028, 0x014F, Placeholder.Instance),
           new ConstantEDDVariableClassAttribute((VariableClass)64U),
           new ValueLengthConstraint(8U),
           new ConstantKFloat32DefaultAttribute(0.0f, (byte)0),
@@ -127,7 +127,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
         return new DataObjectDecoratorAttributeBase[]
         {
           new DependencyAttribute(typeof(IsLockedParameter)),
-          new CommunicationConfigCDIReadWriteAttribute(0x0028U, 0x0151U, Placeholder.Instance),
+          new CommunicationConfigCDIReadWriteAttribute(0x0028, 0x0151, Placeholder.Instance),
           new ConstantEDDVariableClassAttribute((VariableClass)64U),
           new ValueLengthConstraint(8U),
           new ConstantKFloat32DefaultAttribute(0.0f, (byte)0),
@@ -156,7 +156,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
         return new DataObjectDecoratorAttributeBase[]
         {
           new DependencyAttribute(typeof(IsLockedParameter)),
-          new CommunicationConfigCDIReadWriteAttribute(0x0028U, 0x0153U, Placeholder.Instance),
+          new CommunicationConfigCDIReadWriteAttribute(0x0028, 0x0153, Placeholder.Instance),
           new ConstantEDDVariableClassAttribute((VariableClass)64U),
           new ValueLengthConstraint(8U),
           new ConstantKFloat32DefaultAttribute(0.0f, (byte)0),
@@ -187,7 +187,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
         return new DataObjectDecoratorAttributeBase[]
         {
           new DependencyAttribute(typeof(IsLockedParameter)),
-          new CommunicationConfigCDIReadWriteAttribute(0x0028U, 0x0155U, Placeholder.Instance),
+          new CommunicationConfigCDIReadWriteAttribute(0x0028, 0x0155, Placeholder.Instance),
           new ConstantEDDVariableClassAttribute((VariableClass)64U),
           new ValueLengthConstraint(8U),
           new ConstantKFloat32DefaultAttribute(0.0f, (byte)0),

@@ -23,7 +23,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.CDI_11_26_0300_EcoT
         /// <summary>
         /// Menükomponenten- und Parameterzugriff für BrinoLin Offline- und Datenbank-Zugriff
         /// </summary>
-        public DatasetParameterContainer Parameters = null;
+        public DatasetParameterContainer Parameters = new DatasetParameterContainer(CommonContainerAttrProviders.NoAttribute);
     }
     #endregion
 

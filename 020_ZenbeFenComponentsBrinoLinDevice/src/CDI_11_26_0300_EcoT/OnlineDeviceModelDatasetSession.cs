@@ -8,6 +8,6 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.CDI_11_26_0300_EcoT
         /// <summary>
         /// Create a parameter instance for the dataset session.
         /// </summary>
-        public DatasetParameterContainer Parameters = null;
+        public DatasetParameterContainer Parameters = new DatasetParameterContainer(global::BrinoLin.Extension.Frameworks.DataObjects.DataObjects.Framework.CommonContainerAttrProviders.NoAttribute);
     }
 }

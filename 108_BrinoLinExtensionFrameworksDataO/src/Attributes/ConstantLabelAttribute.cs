@@ -19,5 +19,13 @@ namespace BrinoLin.Extension.Frameworks.DataObjects.Attributes
             new LocalizedStringValue(ns, id, uuid, defaultText, metaInfo))
         {
         }
+
+        /// <summary>
+        /// Without a meta text the id stands for it, as the generated labels pass it.
+        /// </summary>
+        public ConstantLabelAttribute(string ns, string id, string uuid, string defaultText)
+            : this(ns, id, uuid, defaultText, id)
+        {
+        }
     }
 }

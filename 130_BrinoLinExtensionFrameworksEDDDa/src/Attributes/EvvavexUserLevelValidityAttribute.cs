@@ -21,6 +21,11 @@ namespace BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes
             _accessMask = accessMask;
         }
 
+        public EvvavexUserLevelValidityAttribute(uint accessMask, string accessRightsParameter)
+            : this((int)accessMask, accessRightsParameter)
+        {
+        }
+
         public override void ApplyToDataObject(IDataObjectBase dataObject)
         {
             base.ApplyToDataObject(dataObject);

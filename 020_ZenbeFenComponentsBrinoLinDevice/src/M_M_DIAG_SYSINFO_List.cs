@@ -1,0 +1,33 @@
+using BrinoLin.Extension.EDDDataTypes.ListItem;
+using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
+
+namespace ZenbeFen.Components.BrinoLin.DeviceModel
+{
+    /// <summary>
+    /// Menu list of M_M_DIAG_SYSINFO: the DMC model's list of the same name, then the submenus declared
+    /// under its name; entries of parameters or menus this model does not hold left out.
+    /// </summary>
+    class M_M_DIAG_SYSINFO_List : IEDDMenuItemsListProvider
+    {
+        public MenuListItem[] GetList()
+        {
+            return new MenuListItem[]
+            {
+                new ParameterMenuListItem("P_ENP_TAG"),
+                new ParameterMenuListItem("P_ENP_SNO"),
+                new ParameterMenuListItem("P_ENP_ORDR"),
+                new ParameterMenuListItem("P_ENP_FVER"),
+                new ParameterMenuListItem("P_ENP_VER"),
+                new ParameterMenuListItem("P_ENP_DNMS"),
+                new ParameterMenuListItem("P_ENP_DNML"),
+                new ParameterMenuListItem("P_ENP_MFID"),
+                new ParameterMenuListItem("P_ENP_MFNM"),
+                new ParameterMenuListItem("P_ENP_PRG"),
+                new MenuMenuListItem("M_M_DIAG_SYSINFO_OPTIONS"),
+                new MenuMenuListItem("M_M_DIAG_SYSINFO_ACT_USER"),
+                new MenuMenuListItem("M_M_DIAG_SYSINFO_DIAG_ETH"),
+                new MenuMenuListItem("M_M_DIAG_SYSINFO_MEMINFO"),
+            };
+        }
+    }
+}

@@ -1,0 +1,19 @@
+using BrinoLin.Extension.EDDDataTypes.ListItem;
+using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
+
+namespace ZenbeFen.Components.BrinoLin.DeviceModel
+{
+    /// <summary>
+    /// Menu list of M_M_EXPERT_M_APP_APP_VC_APP_VCX_M_MLIN: the submenus declared under its name.
+    /// </summary>
+    class M_M_EXPERT_M_APP_APP_VC_APP_VCX_M_MLIN_List : IEDDMenuItemsListProvider
+    {
+        public MenuListItem[] GetList()
+        {
+            return new MenuListItem[]
+            {
+                new MenuMenuListItem("M_M_EXPERT_M_APP_APP_VC_APP_VCX_M_MLIN_M_M_STUE"),
+            };
+        }
+    }
+}

@@ -1,0 +1,19 @@
+using BrinoLin.Extension.EDDDataTypes.ListItem;
+using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
+
+namespace ZenbeFen.Components.BrinoLin.DeviceModel
+{
+    /// <summary>
+    /// Menu list of M_M_EXPERT_M_COMM_APP_MODM: the submenus declared under its name.
+    /// </summary>
+    class M_M_EXPERT_M_COMM_APP_MODM_List : IEDDMenuItemsListProvider
+    {
+        public MenuListItem[] GetList()
+        {
+            return new MenuListItem[]
+            {
+                new MenuMenuListItem("M_M_EXPERT_M_COMM_APP_MODM_M_RS_MM"),
+            };
+        }
+    }
+}

@@ -1,0 +1,23 @@
+using BrinoLin.Extension.EDDDataTypes.ListItem;
+using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
+
+namespace ZenbeFen.Components.BrinoLin.DeviceModel
+{
+    /// <summary>
+    /// Menu list of M_M_EXPERT_M_SYSTEM_M_DATTIM: the DMC model's list of the same name, then the
+    /// submenus declared under its name; entries of parameters or menus this model does not hold left
+    /// out.
+    /// </summary>
+    class M_M_EXPERT_M_SYSTEM_M_DATTIM_List : IEDDMenuItemsListProvider
+    {
+        public MenuListItem[] GetList()
+        {
+            return new MenuListItem[]
+            {
+                new MenuMenuListItem("M_M_EXPERT_M_SYSTEM_M_DATTIM_M_DATI"),
+                new MenuMenuListItem("M_M_EXPERT_M_SYSTEM_M_DATTIM_M_SNTP"),
+                new MenuMenuListItem("M_M_EXPERT_M_SYSTEM_M_DATTIM_M_SZNZ"),
+            };
+        }
+    }
+}

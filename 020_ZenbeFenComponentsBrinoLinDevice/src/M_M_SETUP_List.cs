@@ -1,0 +1,21 @@
+using BrinoLin.Extension.EDDDataTypes.ListItem;
+using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
+
+namespace ZenbeFen.Components.BrinoLin.DeviceModel
+{
+    /// <summary>
+    /// Menu list of M_M_SETUP: the DMC model's list of the same name, then the submenus declared under
+    /// its name; entries of parameters or menus this model does not hold left out.
+    /// </summary>
+    class M_M_SETUP_List : IEDDMenuItemsListProvider
+    {
+        public MenuListItem[] GetList()
+        {
+            return new MenuListItem[]
+            {
+                new MenuMenuListItem("M_M_SETUP_M_ESETUP"),
+                new MenuMenuListItem("M_M_SETUP_SEQ_DATI"),
+            };
+        }
+    }
+}

@@ -1,0 +1,21 @@
+using BrinoLin.Extension.EDDDataTypes.ListItem;
+using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
+
+namespace ZenbeFen.Components.BrinoLin.DeviceModel
+{
+    /// <summary>
+    /// Menu list of M_M_SETUP_M_ESETUP_M_APP_APP_VC_APP_VCX: its expert twin
+    /// M_M_EXPERT_M_APP_APP_VC_APP_VCX_List (same entries, submenus of the setup branch).
+    /// </summary>
+    class M_M_SETUP_M_ESETUP_M_APP_APP_VC_APP_VCX_List : IEDDMenuItemsListProvider
+    {
+        public MenuListItem[] GetList()
+        {
+            return new MenuListItem[]
+            {
+                new MenuMenuListItem("M_M_SETUP_M_ESETUP_M_APP_APP_VC_APP_VCX_M_DPFLOW"),
+                new MenuMenuListItem("M_M_SETUP_M_ESETUP_M_APP_APP_VC_APP_VCX_M_INTGR"),
+            };
+        }
+    }
+}

@@ -1,0 +1,23 @@
+using BrinoLin.Extension.EDDDataTypes.ListItem;
+using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
+
+namespace ZenbeFen.Components.BrinoLin.DeviceModel
+{
+    /// <summary>
+    /// Menu list of M_M_SETUP_M_ESETUP_M_OUT_M_AO: the DMC model's list of the same name; entries of
+    /// parameters or menus this model does not hold left out.
+    /// </summary>
+    class M_M_SETUP_M_ESETUP_M_OUT_M_AO_List : IEDDMenuItemsListProvider
+    {
+        public MenuListItem[] GetList()
+        {
+            return new MenuListItem[]
+            {
+                new ParameterMenuListItem("P_AO_CH"),
+                new ParameterMenuListItem("P_AO_START"),
+                new ParameterMenuListItem("P_AO_END"),
+                new ParameterMenuListItem("P_AO_DAMP"),
+            };
+        }
+    }
+}

@@ -1,0 +1,17 @@
+using BrinoLin.Extension.EDDDataTypes.ListItem;
+using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
+
+namespace ZenbeFen.Components.BrinoLin.DeviceModel
+{
+    /// <summary>
+    /// Menu list of M_ROOTONLINE: the DMC model's list of the same name; entries of parameters or menus
+    /// this model does not hold left out.
+    /// </summary>
+    class M_ROOTONLINE_List : IEDDMenuItemsListProvider
+    {
+        public MenuListItem[] GetList()
+        {
+            return new MenuListItem[0];
+        }
+    }
+}
