@@ -26,6 +26,7 @@ namespace FieldDevices.Tests.CommDtm
         internal class PortInfrastructure : IGuiAccessInfrastructure
         {
             private static readonly IResourceManager Resources = RegisterDeviceType();
+            private readonly Action<Action> post = OnTestThread();
 
             private static IResourceManager RegisterDeviceType()
             {
@@ -41,7 +42,7 @@ namespace FieldDevices.Tests.CommDtm
             public void Sequence_SwitchToBrinoLinThread(SequenceContext context)
             {
                 int waiting = context.ContextInformation.ParentSequenceContext.RequestIdentifier;
-                ThreadPool.QueueUserWorkItem(_ => CoRoutine.ContinueSequence(waiting, new AsyncResult(waiting)));
+                post(() => CoRoutine.ContinueSequence(waiting, new AsyncResult(waiting)));
             }
             public void Sequence_DelayRequest(SequenceContext context, TimeSpan milliSeconds) { }
             public bool AddRequestToQueue(string uniqueIdentifier) { return true; }
@@ -54,6 +55,7 @@ namespace FieldDevices.Tests.CommDtm
             public readonly BaseSubscriptionClient Client = new BaseSubscriptionClient();
             private readonly Dictionary<string, int> subscriptions = new Dictionary<string, int>();
             private readonly HashSet<string> answered = new HashSet<string>();
+            private readonly Action<Action> post = OnTestThread();
 
             /// <summary>True once the subscription of the name is answered.</summary>
             public bool Has(string name) { lock (subscriptions) return answered.Contains(name); }
@@ -68,7 +70,7 @@ namespace FieldDevices.Tests.CommDtm
                     subscriptions[name] = id;
                 }
                 int[] references = dataReferences.Select(reference => reference.ClientReference).ToArray();
-                ThreadPool.QueueUserWorkItem(_ =>
+                post(() =>
                 {
                     Client.SubscribeResponse(requestId, BrinoLinException.Success, references, id);
                     lock (subscriptions) answered.Add(name);
@@ -108,6 +110,17 @@ namespace FieldDevices.Tests.CommDtm
                 _FunctionExecutionService = functions;
                 _DirectFunctionExecutionService = functions;
             }
+        }
+
+        /// <summary>
+        /// Answers later on the test's own thread (while it pumps), as the module's queue answers on the module's: the
+        /// sequence that waits has returned from its yield before the answer continues it.
+        /// </summary>
+        private static Action<Action> OnTestThread()
+        {
+            Control invoker = new Control();
+            IntPtr handle = invoker.Handle;
+            return action => invoker.BeginInvoke(action);
         }
 
         internal static void Pump(Func<bool> done)
