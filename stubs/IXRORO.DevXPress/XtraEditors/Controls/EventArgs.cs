@@ -1,5 +1,5 @@
 // Stand-in for the event arguments of the control suite, which no registry serves, that the delegates of the suite
-// copy in IXRORO.DevXPress.XtraEditors.Controls name; no caller of the program reads their members.
+// copy in IXRORO.DevXPress.XtraEditors.Controls name; the program reads only the members of the editor validation.
 using System;
 using System.ComponentModel;
 
@@ -9,8 +9,19 @@ namespace IXRORO.DevXPress.XtraEditors.Controls
     {
     }
 
+    /// <summary>The value of an editor to validate: a handler may change it, or reject it (Valid false).</summary>
     public class BaseContainerValidateEditorEventArgs : EventArgs
     {
+        public BaseContainerValidateEditorEventArgs(object value)
+        {
+            Value = value;
+        }
+
+        public object Value { get; set; }
+
+        public bool Valid { get; set; } = true;
+
+        public string ErrorText { get; set; }
     }
 
     public class ButtonPressedEventArgs : EventArgs

@@ -1,8 +1,10 @@
 using System;
 using System.Collections;
 using System.ComponentModel;
+using DataView = System.Data.DataView;
 using System.Windows.Forms;
 using IXRORO.ComponentLayer.Data.Enumerations;
+using IXRORO.ComponentLayer.Data.Implementation;
 using IXRORO.Controls;
 using IXRORO.DevXPress.XtraBars;
 using IXRORO.Interface;
@@ -386,6 +388,27 @@ namespace IXRORO.PresentationLayer.WinFormBase.Controls.Dtm
             {
                 layoutManager.AlignItems();
             }
+        }
+
+        /// <summary>
+        /// The table of a grid changed: its view sends the table to the state controller.
+        /// </summary>
+        protected override void OnDataSourceChanged(IGridControl gridControl)
+        {
+            DataView table = (gridControl as TableGridControl)?.DataSource as DataView;
+            if (table != null)
+            {
+                (rootView?.FindViewByComponent(gridControl as IComponent) as TableGridView)?.DataSource(table.Table);
+            }
+        }
+
+        /// <summary>
+        /// Cells were pasted into a grid: its view sends them (from the start cell on) to the state controller.
+        /// </summary>
+        protected override void PasteGridContent(IGridControl gridControl, int startRowIndex, int startColumnIndex, object data)
+        {
+            (rootView?.FindViewByComponent(gridControl as IComponent) as TableGridView)?.PasteClipboardData(
+                new GridClipboardData(startRowIndex, startColumnIndex, data as IList));
         }
 
         protected override void OnSelectedIndexChanged(IRadioGroupControl radioGroupControl)
