@@ -307,11 +307,31 @@ namespace PelnoLor.Base.GUI.Presentation
 			return true;
 		}
 
-		protected virtual void OnGetProposePersistFilename(string directoryPath, string fileName) { }
+		/// <summary>
+		/// The data model proposes the file to persist to (or, without a file name, the folder to load from):
+		/// handed to the screen.
+		/// </summary>
+		protected virtual void OnGetProposePersistFilename(string directoryPath, string fileName)
+		{
+			SendNotification(this, new IXRORO.ComponentLayer.Data.Arguments.PCSWEventArgsNotification(null,
+				new IXRORO.ComponentLayer.Data.PCSWValueDictionaryEntry(IXRORO.ComponentLayer.Presentation.BaseDataReferences.BuildRootModelReferencePath("ProposePersistFilename"),
+					new System.Collections.DictionaryEntry(directoryPath, fileName))));
+			FireUpdate();
+		}
 		protected virtual void OnGetSelectedChangedKeyData(string modelReferenceId, object key) { }
 		protected virtual void OnGetSelectionChangedData(string modelReferenceId, int selection, object data) { }
 		protected virtual void OnGetSetRepository(PelnoLor.Interface.Data.IBrinoLinEventArgs args) { }
-		protected virtual void OnGetSoftwareOptionsChanged(bool enable, IXRORO.ComponentLayer.Data.Enumerations.ConnectionState connectionState, string modelReferenceId) { }
+		/// <summary>
+		/// The module's software option was activated or deactivated (with the message the data model gives): handed
+		/// to the screen with the connection state.
+		/// </summary>
+		protected virtual void OnGetSoftwareOptionsChanged(bool enable, IXRORO.ComponentLayer.Data.Enumerations.ConnectionState connectionState, string modelReferenceId)
+		{
+			SendNotification(this, new IXRORO.ComponentLayer.Data.Arguments.PCSWEventArgsNotification(null,
+				new IXRORO.ComponentLayer.Data.PCSWValueGeneric(IXRORO.ComponentLayer.Presentation.BaseDataReferences.BuildRootModelReferencePath("SoftwareOptionChanged"), string.Empty,
+					new object[] { enable, connectionState, modelReferenceId })));
+			FireUpdate();
+		}
 		protected virtual void OnGetTableDataSource(string name, System.Data.DataTable table) { }
 		protected virtual void OnUpdateBoContainer(PelnoLor.Interface.Data.Types.Implementation.IBoDataContainer container) { }
 		protected virtual void OnGenericWriteValue(string referenceId, IXRORO.Interface.Data.Generic.IGenericDataElement dataElement) { }

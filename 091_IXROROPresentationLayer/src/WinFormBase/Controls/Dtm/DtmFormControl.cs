@@ -124,6 +124,35 @@ namespace IXRORO.PresentationLayer.WinFormBase.Controls.Dtm
             }
         }
 
+        /// <summary>
+        /// Root model property: the file (Key the folder, Value the file name; none to load one) that the state
+        /// controller proposes to persist to or load from.
+        /// </summary>
+        [Browsable(false)]
+        [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
+        public DictionaryEntry ProposePersistFilename
+        {
+            get { return new DictionaryEntry(); }
+            set { OnProposePersistFilename(value.Key as string, value.Value as string); }
+        }
+
+        /// <summary>
+        /// Root model property: the module's software option (activated, connection state, message).
+        /// </summary>
+        [Browsable(false)]
+        [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
+        public object[] SoftwareOptionChanged
+        {
+            get { return null; }
+            set
+            {
+                if (value != null && value.Length == 3 && value[0] is bool && value[1] is ConnectionState)
+                {
+                    OnSoftwareOptionChanged((bool)value[0], (ConnectionState)value[1], value[2] as string);
+                }
+            }
+        }
+
         public bool HasStatusBar()
         {
             return StatusBar != null;
@@ -360,7 +389,8 @@ namespace IXRORO.PresentationLayer.WinFormBase.Controls.Dtm
         }
 
         /// <summary>
-        /// The state controller proposes a file of the folder to load (no file name) or to save to.
+        /// The state controller proposes a file of the folder to load (no file name) or to save to (root model's
+        /// ProposePersistFilename).
         /// </summary>
         protected virtual void OnProposePersistFilename(string folder, string filename)
         {
@@ -375,7 +405,7 @@ namespace IXRORO.PresentationLayer.WinFormBase.Controls.Dtm
 
         /// <summary>
         /// The software option of the module was activated or deactivated, in the connection state, with the message
-        /// to show.
+        /// to show (root model's SoftwareOptionChanged).
         /// </summary>
         protected virtual void OnSoftwareOptionChanged(bool activated, ConnectionState state, string message)
         {
