@@ -73,6 +73,13 @@ namespace IXRORO.PresentationLayer.WinFormBase.Controls.Dtm
         [Browsable(false)]
         public MenuBarAdapterBase MenuBarAdapter { get; protected set; }
 
+        /// <summary>
+        /// The picture of the form that is not switched on with its controls when the form is activated; none by
+        /// default.
+        /// </summary>
+        [Browsable(false)]
+        public PictureBox PictureBox { get; protected set; }
+
         [Browsable(false)]
         public bool HasMenuBar
         {
