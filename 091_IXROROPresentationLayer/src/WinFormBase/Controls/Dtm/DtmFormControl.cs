@@ -1,8 +1,10 @@
 using System;
 using System.Collections;
 using System.ComponentModel;
+using DataView = System.Data.DataView;
 using System.Windows.Forms;
 using IXRORO.ComponentLayer.Data.Enumerations;
+using IXRORO.ComponentLayer.Data.Implementation;
 using IXRORO.Controls;
 using IXRORO.DevXPress.XtraBars;
 using IXRORO.Interface;
@@ -71,6 +73,13 @@ namespace IXRORO.PresentationLayer.WinFormBase.Controls.Dtm
         [Browsable(false)]
         public MenuBarAdapterBase MenuBarAdapter { get; protected set; }
 
+        /// <summary>
+        /// The picture of the form that is not switched on with its controls when the form is activated; none by
+        /// default.
+        /// </summary>
+        [Browsable(false)]
+        public PictureBox PictureBox { get; protected set; }
+
         [Browsable(false)]
         public bool HasMenuBar
         {
@@ -119,6 +128,35 @@ namespace IXRORO.PresentationLayer.WinFormBase.Controls.Dtm
             {
                 if (HasMenuBar) { MenuBar.VisibleArea = value; }
                 if (HasToolBar) { ToolBar.VisibleArea = value; }
+            }
+        }
+
+        /// <summary>
+        /// Root model property: the file (Key the folder, Value the file name; none to load one) that the state
+        /// controller proposes to persist to or load from.
+        /// </summary>
+        [Browsable(false)]
+        [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
+        public DictionaryEntry ProposePersistFilename
+        {
+            get { return new DictionaryEntry(); }
+            set { OnProposePersistFilename(value.Key as string, value.Value as string); }
+        }
+
+        /// <summary>
+        /// Root model property: the module's software option (activated, connection state, message).
+        /// </summary>
+        [Browsable(false)]
+        [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
+        public object[] SoftwareOptionChanged
+        {
+            get { return null; }
+            set
+            {
+                if (value != null && value.Length == 3 && value[0] is bool && value[1] is ConnectionState)
+                {
+                    OnSoftwareOptionChanged((bool)value[0], (ConnectionState)value[1], value[2] as string);
+                }
             }
         }
 
@@ -358,7 +396,8 @@ namespace IXRORO.PresentationLayer.WinFormBase.Controls.Dtm
         }
 
         /// <summary>
-        /// The state controller proposes a file of the folder to load (no file name) or to save to.
+        /// The state controller proposes a file of the folder to load (no file name) or to save to (root model's
+        /// ProposePersistFilename).
         /// </summary>
         protected virtual void OnProposePersistFilename(string folder, string filename)
         {
@@ -373,7 +412,7 @@ namespace IXRORO.PresentationLayer.WinFormBase.Controls.Dtm
 
         /// <summary>
         /// The software option of the module was activated or deactivated, in the connection state, with the message
-        /// to show.
+        /// to show (root model's SoftwareOptionChanged).
         /// </summary>
         protected virtual void OnSoftwareOptionChanged(bool activated, ConnectionState state, string message)
         {
@@ -386,6 +425,27 @@ namespace IXRORO.PresentationLayer.WinFormBase.Controls.Dtm
             {
                 layoutManager.AlignItems();
             }
+        }
+
+        /// <summary>
+        /// The table of a grid changed: its view sends the table to the state controller.
+        /// </summary>
+        protected override void OnDataSourceChanged(IGridControl gridControl)
+        {
+            DataView table = (gridControl as TableGridControl)?.DataSource as DataView;
+            if (table != null)
+            {
+                (rootView?.FindViewByComponent(gridControl as IComponent) as TableGridView)?.DataSource(table.Table);
+            }
+        }
+
+        /// <summary>
+        /// Cells were pasted into a grid: its view sends them (from the start cell on) to the state controller.
+        /// </summary>
+        protected override void PasteGridContent(IGridControl gridControl, int startRowIndex, int startColumnIndex, object data)
+        {
+            (rootView?.FindViewByComponent(gridControl as IComponent) as TableGridView)?.PasteClipboardData(
+                new GridClipboardData(startRowIndex, startColumnIndex, data as IList));
         }
 
         protected override void OnSelectedIndexChanged(IRadioGroupControl radioGroupControl)
