@@ -25,6 +25,7 @@ namespace FieldDevices.Tests.Modules
         [InlineData(typeof(PelnoLor.Linearization.GUI.ComponentLayer.Port.LinearizationPort))]
         [InlineData(typeof(UploadDownloadManagerGui.UserInterface.DtmUserInterfacePort))]
         [InlineData(typeof(PelnoLor.Viscosity.BO.Ports.ViscosityMainPort))]
+        [InlineData(typeof(PelnoLor.Concentration.BO.Ports.ConcentrationMainPort))]
         [InlineData(typeof(ZenbeFen.Components.CoDIAbased.AboutBoxDialog.UserInterface.DtmUserInterfacePort))]
         public void ModuleBuilderFindsTheModuleInItsAssembly(Type mainPort)
         {

@@ -331,6 +331,17 @@ namespace PelnoLor.Concentration.BO.FunctionalityManagement.FunctionalityManager
         }
 
         /// <summary>
+        /// Adds the sheet to the worksheet list, under the next index, and selects it.
+        /// </summary>
+        private void SetSheetInContainer(ConcentrationDataContainer container, string sheet)
+        {
+            var worksheets = new System.Collections.Hashtable((System.Collections.IDictionary)container.TableSelection.Worksheets.Data.BoxedValue);
+            worksheets.Add(worksheets.Count, sheet);
+            container.TableSelection.Worksheets.Data.SetValue(worksheets);
+            container.TableSelection.Worksheets.Selection.SetValue(worksheets.Count - 1);
+        }
+
+        /// <summary>
         /// Validate table and divided the former table depend on the category type
         /// </summary>
         private bool ValidateSheet(ConcentrationDataContainer container, string sheet)

@@ -73,7 +73,7 @@ namespace PelnoLor.Concentration.BO.FunctionalityManagement.FunctionalityManager
             container.Range.Data.Selection.SetValue(1);
             // The table is copied so parsing never touches the caller's table; the original is
             // what gets padded below when the data is rejected.
-            var newTriplePoints = this.SetDataTableToTripleDataPoints(container, table.Copy(), out var dataTableValid);
+            var newTriplePoints = SetDataTableToTripleDataPoints(container, table.Copy(), out var dataTableValid);
             
             if (dataTableValid)
             {
@@ -162,13 +162,13 @@ namespace PelnoLor.Concentration.BO.FunctionalityManagement.FunctionalityManager
         /// <returns>
         /// Returns Hashtable&lt;int, TripleDataPoint&gt;.
         /// </returns>
-        private Hashtable SetDataTableToTripleDataPoints(
+        internal static Hashtable SetDataTableToTripleDataPoints(
             ConcentrationDataContainer container,
             DataTable originalTable,
             out bool dataTableValid)
         {
 
-            Log.Info(this, "MethodEnter: SetDataTableToTripleDataPoints");
+            Log.Info("DataTableChangedFunctionalityManager", "MethodEnter: SetDataTableToTripleDataPoints");
             dataTableValid = true;
             var dataCorrect = true;
 
@@ -229,7 +229,7 @@ namespace PelnoLor.Concentration.BO.FunctionalityManagement.FunctionalityManager
                 {
                     // The column indices are zero here; the matrix path sets them itself from the
                     // unit selection.
-                    dataTableValid = this.ValidMatrixFormat(container, originalTable, c, t, d, triplePoints);
+                    dataTableValid = ValidMatrixFormat(container, originalTable, c, t, d, triplePoints);
                 }
             }
 
@@ -237,7 +237,7 @@ namespace PelnoLor.Concentration.BO.FunctionalityManagement.FunctionalityManager
             return triplePoints;
         }
 
-        private bool ValidMatrixFormat(
+        private static bool ValidMatrixFormat(
             ConcentrationDataContainer container,
             DataTable originalTable,
             int c,
@@ -245,7 +245,7 @@ namespace PelnoLor.Concentration.BO.FunctionalityManagement.FunctionalityManager
             int d,
             Hashtable triplePoints)
         {
-            Log.Info(this, "MethodEnter: ValidMatrixFormat");
+            Log.Info("DataTableChangedFunctionalityManager", "MethodEnter: ValidMatrixFormat");
             // Here c and t index unitArr: slot 0 holds the header-row value and slot 1 holds the
             // first-column value. d is not used in matrix mode.
             StaticFunctionalityHelper.SetColumnToTheUnitMatrix(container, ref c, ref t, ref d);

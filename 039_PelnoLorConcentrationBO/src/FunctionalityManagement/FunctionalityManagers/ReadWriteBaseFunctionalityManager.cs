@@ -92,24 +92,25 @@ namespace PelnoLor.Concentration.BO.FunctionalityManagement.FunctionalityManager
             SetToolBarAndControlsEnabled(true);
 
             SetEnabledState(container);
-            // The diaper-width units disable calculation, operating range and preconditions. The
-            // listed other units leave them enabled, and any unlisted unit throws.
+            // The units the fluid calculation disables calculation, operating range and
+            // preconditions for (as its own unit switch does) disable them here too. The listed
+            // other units leave them enabled, and any unlisted unit throws.
             switch ((ConcentrationUnits)container.Range.ConcentrationUnit.Selection.BoxedValue)
             {
-                case ConcentrationUnits.diaperWidthDimensionlessDrySAP_concentrationDimensionsFORM:
-                case ConcentrationUnits.diaperWidthDimensionlessDrySAP_concentrationDimensions:
-                case ConcentrationUnits.diaperWidth1_ConcentrationDimensions:
-                case ConcentrationUnits.diaperWidth1_dimensionlessDrySAP:
+                case ConcentrationUnits.MolProLiter:
+                case ConcentrationUnits.Proof60F:
+                case ConcentrationUnits.MolWater:
                     PelnoLorEnvironment.AreaManager.SetAreaEnabledProperty("Calculate", false);
                     PelnoLorEnvironment.AreaManager.SetAreaEnabledProperty("tpSettingsOpRange", false);
                     PelnoLorEnvironment.AreaManager.SetAreaEnabledProperty("CalculationPrecondition", false);
                     break;
-                case ConcentrationUnits.Off:
-                case ConcentrationUnits.pH_concentrationDimensions:
-                case ConcentrationUnits.pH_osmoticDimensions:
-                case ConcentrationUnits.osmoticDimensions_concentrationDimensions:
-                case ConcentrationUnits.osmoticDimensions_concentrationDimensionsFORM:
-                case ConcentrationUnits.osmoticDimensions_dimensionlessDrySAP:
+                case ConcentrationUnits.MassTarget:
+                case ConcentrationUnits.MassCorr:
+                case ConcentrationUnits.VolumeTarget:
+                case ConcentrationUnits.Expansion:
+                case ConcentrationUnits.MassMineralContent:
+                case ConcentrationUnits.ABV20GradC:
+                case ConcentrationUnits.RefVolumeTarget:
                     break;
                 default:
                     throw new ArgumentOutOfRangeException();

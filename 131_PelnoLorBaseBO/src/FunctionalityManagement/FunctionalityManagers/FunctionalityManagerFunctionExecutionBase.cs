@@ -789,6 +789,15 @@ namespace PelnoLor.Base.BO.FunctionalityManagement.FunctionalityManagers
         }
 
         /// <summary>
+        /// Drops this manager's data model requests that still wait in the facade's queue; their
+        /// ids leave the open responses, as no response comes for them.
+        /// </summary>
+        protected void DeleteAllOpenDataModelRequests()
+        {
+            DataModelFacade.DeleteRequests(OpenResponses);
+        }
+
+        /// <summary>
         /// This method is to anaylize the DataModelCallback.
         /// </summary>
         /// <param name="values">represents values.</param>

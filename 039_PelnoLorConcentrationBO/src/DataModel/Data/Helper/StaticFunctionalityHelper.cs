@@ -12,6 +12,8 @@ namespace PelnoLor.Concentration.BO.DataModel.Data.Helper
     using PelnoLor.Concentration.Common.Data.Implementation;
     using PelnoLor.Concentration.Common.Enumeration;
     using System.Collections;
+    using IXRORO.ComponentLayer;
+    using PelnoLor.Concentration.BO.FunctionalityManagement.FunctionalityManagers;
 
     /// <summary>
     /// Helpers the functionality managers and the printing share.
@@ -299,6 +301,47 @@ namespace PelnoLor.Concentration.BO.DataModel.Data.Helper
                 table.Rows.Add(point.ConcentrationDevice.ToString(), point.ConcentrationLab.ToString(), point.Temperature.ToString());
             table.Rows.Add(table.NewRow());
             container.DataTableContainer.SetValue(table);
+        }
+
+        /// <summary>
+        /// The points of an earlier table dropped before a new table is read: none stands until
+        /// the new one has been read.
+        /// </summary>
+        public static void SetDataTableOfInitial(ConcentrationDataContainer container)
+        {
+            container.TripleDataPoints = new TripleDataPoint[0];
+            container.TripleDataPointsFineTuning = new TripleDataPointFineTuning[0];
+        }
+
+        /// <summary>
+        /// Whether the table tab's input is accepted after an import; the tab's calculation button
+        /// follows this flag.
+        /// </summary>
+        public static void CheckAreaFromTabLiquidProperties(ConcentrationDataContainer container, bool inputFormatOk)
+        {
+            container.TableSelection.IsInputFormatOk.SetValue(inputFormatOk);
+        }
+
+        /// <summary>
+        /// Reads the reference points of a sheet in the selected input format, as the table
+        /// analysis reads a pasted table, into the container: as fine-tuning points when
+        /// fine-tuning is the calculation base. A first row that holds no number is the column
+        /// captions (the export writes the columns' names there) and is skipped. False if a value
+        /// does not read.
+        /// </summary>
+        public static bool ValidateDataTable(ConcentrationDataContainer container, DataTable table)
+        {
+            Log.Info("StaticFunctionalityHelper", "MethodEnter: ValidateDataTable");
+            if (table.Rows.Count > 1 && !table.Rows[0].ItemArray.Any(cell => new TypeDecoder(cell.ToString()).IsTypeOf(typeof(double))))
+                table.Rows.RemoveAt(0);
+            SetDataTableOfInitial(container);
+            Hashtable points = DataTableChangedFunctionalityManager.SetDataTableToTripleDataPoints(container, table, out bool valid);
+            TripleDataPoint[] read = Enumerable.Range(0, points.Count).Select(i => (TripleDataPoint)points[i]).ToArray();
+            if ((CalcTypes)container.ComboboxDatas.CalculationBase.Selection.BoxedValue == CalcTypes.Finetuning)
+                container.TripleDataPointsFineTuning = read.Select(point => new TripleDataPointFineTuning(point.Temperature, point.Concentration, point.Density)).ToArray();
+            else
+                container.TripleDataPoints = read;
+            return valid;
         }
 
         /// <summary>

@@ -98,7 +98,8 @@ namespace PelnoLor.Base.BO.Common.Data.Excel
         }
 
         /// <summary>
-        /// Reads the given sheet, restricted to SheetRange if one is set.
+        /// Reads the sheet that SheetName selects (else the given one) into a table of the given name,
+        /// restricted to SheetRange if one is set.
         /// </summary>
         public DataTable GetTable(string sheet)
         {
@@ -106,7 +107,7 @@ namespace PelnoLor.Base.BO.Common.Data.Excel
             this.Open();
             try
             {
-                string name = sheet.Trim('\'').TrimEnd('$') + "$" + (this.SheetRange ?? string.Empty);
+                string name = (this.SheetName ?? sheet).Trim('\'').TrimEnd('$') + "$" + (this.SheetRange ?? string.Empty);
                 DataTable table = new DataTable(sheet);
                 using (OleDbDataAdapter adapter = new OleDbDataAdapter("SELECT * FROM [" + name + "]", this.connection))
                 {
@@ -124,6 +125,15 @@ namespace PelnoLor.Base.BO.Common.Data.Excel
             {
                 this.CloseUnlessKept();
             }
+        }
+
+        /// <summary>
+        /// Whether the provider can address the sheet by its name: none of the characters it cannot take
+        /// in a table name (".", "!", "[", "]", "`") stands in it.
+        /// </summary>
+        public bool ValidateSheetName(string sheet)
+        {
+            return sheet.Trim('\'').TrimEnd('$').IndexOfAny(new[] { '.', '!', '[', ']', '`' }) < 0;
         }
 
         public void Dispose()
