@@ -17,6 +17,15 @@ namespace IXRORO.DevXPress.Utils
         public AppearanceOptions Options { get; } = new AppearanceOptions();
 
         public TextOptions TextOptions { get; } = new TextOptions();
+
+        /// <summary>Draws the text in the bounds with this appearance's font and fore colour.</summary>
+        public void DrawString(IXRORO.DevXPress.Utils.Drawing.GraphicsCache cache, string text, Rectangle bounds)
+        {
+            using (Brush brush = new SolidBrush(ForeColor.IsEmpty ? SystemColors.WindowText : ForeColor))
+            {
+                cache.Graphics.DrawString(text, Font ?? SystemFonts.DefaultFont, brush, bounds);
+            }
+        }
     }
 
     public class AppearanceOptions

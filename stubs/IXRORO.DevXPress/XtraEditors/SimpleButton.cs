@@ -10,6 +10,9 @@ namespace IXRORO.DevXPress.XtraEditors
 
         public IXRORO.DevXPress.Utils.LookAndFeel.UserLookAndFeel LookAndFeel { get; } = new IXRORO.DevXPress.Utils.LookAndFeel.UserLookAndFeel();
 
+        /// <summary>The shared look of the button and other editors.</summary>
+        public IStyleController StyleController { get; set; }
+
         private ToolTip toolTipWindow;
         private string toolTip;
 

@@ -3,7 +3,25 @@ using System.ComponentModel;
 
 namespace IXRORO.DevXPress.XtraEditors
 {
-    public class StyleController : Component, IStyleController
+    public class StyleController : Component, IStyleController, ISupportInitialize
     {
+        public StyleController()
+        {
+        }
+
+        public StyleController(IContainer container)
+        {
+            container?.Add(this);
+        }
+
+        public IXRORO.DevXPress.Utils.LookAndFeel.UserLookAndFeel LookAndFeel { get; } = new IXRORO.DevXPress.Utils.LookAndFeel.UserLookAndFeel();
+
+        public void BeginInit()
+        {
+        }
+
+        public void EndInit()
+        {
+        }
     }
 }

@@ -43,6 +43,15 @@ namespace IXRORO.DevXPress.XtraTreeList
         public string CellText { get; set; }
 
         public bool Handled { get; set; }
+
+        /// <summary>The look the cell is drawn with.</summary>
+        public IXRORO.DevXPress.Utils.AppearanceObject Appearance { get; } = new IXRORO.DevXPress.Utils.AppearanceObject();
+
+        /// <summary>The drawing surface of the cell.</summary>
+        public IXRORO.DevXPress.Utils.Drawing.GraphicsCache Cache
+        {
+            get { return new IXRORO.DevXPress.Utils.Drawing.GraphicsCache(Graphics); }
+        }
     }
 
     public delegate void CustomDrawNodeCellEventHandler(object sender, CustomDrawNodeCellEventArgs e);

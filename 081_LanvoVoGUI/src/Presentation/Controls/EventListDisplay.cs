@@ -23,6 +23,7 @@ using PelnoLor.BaseLib.GUI.Presentation;
 using PelnoLor.BaseLib.GUI.Presentation.Interfaces;
 using PelnoLor.DataTypes.EC.Implementations;
 using LanvoVo.GUI.Presentation.Interfaces;
+using DevExpress = IXRORO.DevXPress;
 
 namespace LanvoVo.GUI.Presentation.Controls {
 	/// <summary>
@@ -514,7 +515,7 @@ namespace LanvoVo.GUI.Presentation.Controls {
 			IResourceManager resManager = this.GetUserInterface().UserInteractionProxy.ResourceManager;
 			// Severities that have no case here get no icon (null).
 			switch (obj.Severity) {
-				case PelnoLor.DataTypes.EC.Enumerations.BoIncidentSeverity.Debug : {
+				case PelnoLor.DataTypes.EC.Enumerations.BoIncidentSeverity.Info : {
 					return resManager.GetImage(PelnoLor.BaseLib.GUI.GuiBaseImageResources.Icons.Tree.Info16);
 				}
 				case PelnoLor.DataTypes.EC.Enumerations.BoIncidentSeverity.Fatal : {

@@ -3,6 +3,7 @@ using System;
 using LanvoVo.GUI.PresentationModel.Interfaces;
 using PelnoLor.BaseLib.GUI.PresentationModel;
 using PelnoLor.BaseLib.GUI.PresentationModel.Interfaces;
+using PelnoLor.BaseLib.GUI.Interfaces.PresentationModel;
 using PelnoLor.BaseLib.GBO.Interfaces;
 
 namespace LanvoVo.GUI.PresentationModel.Interfaces

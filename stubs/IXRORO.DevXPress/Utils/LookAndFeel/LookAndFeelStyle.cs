@@ -7,6 +7,7 @@ namespace IXRORO.DevXPress.Utils.LookAndFeel
         UltraFlat,
         Style3D,
         Office,
-        Skin
+        Skin,
+        Office2003
     }
 }
