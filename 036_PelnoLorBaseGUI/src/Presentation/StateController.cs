@@ -189,6 +189,8 @@ namespace PelnoLor.Base.GUI.Presentation
 		protected virtual void SendComboBoxValuesToControl(PelnoLor.Interface.Data.Types.Implementation.IDataReference data) { }
 		protected virtual void UpdateControls(PelnoLor.Interface.Data.Types.Implementation.IDataReference data) { }
 		protected virtual void OnReceiveClickTreeListCommand(string referenceId, IXRORO.Interface.Data.Presentation.ITreeListRepository repository) { }
+		protected virtual void OnReceiveStateCheckTreeListCommand(string referenceId, IXRORO.Interface.Data.Presentation.ITreeListRepository[] treeNodes) { }
+		protected virtual void UpdateGenericData() { }
 
 		/// <summary>
 		/// Enables or disables a tool bar item: the entry's key is the item id, its value whether

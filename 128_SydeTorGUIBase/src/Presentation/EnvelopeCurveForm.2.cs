@@ -1,4 +1,5 @@
 using System;
+using DevExpress = IXRORO.DevXPress;
 using System.Windows.Forms;
 
 using IXRORO.DevXPress.XtraBars;
@@ -6,13 +7,10 @@ using IXRORO.DevXPress.XtraBars;
 using BrinoLin.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.Interfaces.Attributes;
 using BrinoLin.Infrastructure.Logging;
 using BrinoLin.Infrastructure.Exceptions;
-using BrinoLin.Services.Application.ServiceModel;
 using BrinoLin.Services.Application.UserInteraction.MessagingService;
 
-using PelnoLor.Services.EnvCurveService;
 
 using PelnoLor.BaseLib.GUI.Interfaces;
-using PelnoLor.BaseLib.GUI.Presentation.Old.Interfaces;
 using PelnoLor.BaseLib.GUI.Forms;
 using PelnoLor.BaseLib.GUI.Core.Interfaces;
 using PelnoLor.BaseLib.GUI.CompositeControls.PresentationLayer.Interfaces;

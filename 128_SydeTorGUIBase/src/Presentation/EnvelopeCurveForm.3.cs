@@ -4,17 +4,11 @@ using System.IO;
 using System.Windows.Forms;
 using IXRORO.DevXPress.XtraEditors;
 using PelnoLor.BaseLib.GUI.Core.Interfaces;
-using PelnoLor.BaseLib.GUI.CustomGuiControls;
 using PelnoLor.BaseLib.GUI.Forms;
 using PelnoLor.BaseLib.GUI.PresentationModel.Interfaces;
-using PelnoLor.BaseLib.GUI.Utils;
 using PelnoLor.DataTypes.EC.Enumerations;
 using PelnoLor.DataTypes.EC.Implementations;
-using SydeTor.GUI.Base.Properties;
 using SydeTor.GUI.Interfaces.Core;
-using BrinoLin.Extension.EDDDataTypes.AbstractBuildingBlocks;
-using BrinoLin.Extension.EDDDataTypes.Base;
-using BrinoLin.Extension.EDDDataTypes.Instances;
 using SydeTor.GUI.Interfaces.Presentation;
 using SydeTor.GUI.Interfaces.PresentationModel;
 using BrinoLin.Infrastructure;
@@ -22,11 +16,9 @@ using BrinoLin.Infrastructure.Exceptions;
 using BrinoLin.Infrastructure.Logging;
 using BrinoLin.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.Interfaces.Attributes;
 using BrinoLin.Services.Application.UserInteraction.MessagingService;
-using BrinoLin.Utilities.Xml;
 using PelnoLor.BaseLib.GUI.CompositeControls.DataLayer;
 using IXRORO.DevXPress.Utils;
 using SydeTor.GUI.Base.Presentation.Controls;
-using PelnoLor.BaseLib.GUI.Forms.Helper;
 
 namespace SydeTor.GUI.Base.Presentation
 {

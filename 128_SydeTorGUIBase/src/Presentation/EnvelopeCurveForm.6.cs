@@ -4,25 +4,12 @@ namespace SydeTor.GUI.Base.Presentation
   using System.Diagnostics.CodeAnalysis;
   using System.Windows.Forms;
   using IXRORO.Common;
-  using BrinoLin.Infrastructure.Client;
-  using BrinoLin.Infrastructure.Constants;
   using BrinoLin.Infrastructure.Exceptions;
   using BrinoLin.Infrastructure.Localization;
   using BrinoLin.Infrastructure.Logging;
   using BrinoLin.Infrastructure.Serialization;
-  using BrinoLin.Infrastructure.Services;
   using BrinoLin.Services.Application.UserInteraction.MessagingService;
-  using BrinoLin.Extension.EDD.DataTypes.EDDINetConfig.Helper;
-  using BrinoLin.Extension.EDD.DataTypes.EDDINetConfig.Types.BlockConfigTypes;
-  using BrinoLin.Extension.EDD.DataTypes.ToEDD.Implementations;
-  using BrinoLin.Extension.EDD.DataTypes.ToEDD.Interfaces.Contracts;
-  using BrinoLin.Extension.EDD.DataTypes.ToEDD.Interfaces.Types;
-  using BrinoLin.Extension.EDD.DataTypes.ToEDD.Types.Core;
   using BrinoLin.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.Interfaces.Attributes;
-  using BrinoLin.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.DataTypes.Online.Interfaces;
-  using BrinoLin.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.DataTypes.Online.Online;
-  using BrinoLin.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.DataTypes.Services.Communication;
-  using BrinoLin.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.DataTypes.Services.InterfaceAdapter;
   using PelnoLor.BaseLib.GUI;
   using PelnoLor.BaseLib.GUI.CompositeControls.PresentationLayer.Interfaces;
   using PelnoLor.BaseLib.GUI.CompositeControls.PresentationLayer;
@@ -31,26 +18,14 @@ namespace SydeTor.GUI.Base.Presentation
   using SydeTor.GUI.Base.Presentation.Controls;
   using SydeTor.GUI.Base.Presentation.Dialogs;
   using SydeTor.GUI.Base.PresentationModel;
-  using PelnoLor.BaseLib.GUI.Presentation.Managers;
   using SydeTor.GUI.Interfaces.Presentation;
   using SydeTor.GUI.Interfaces.Presentation.Dialogs;
   using SydeTor.GUI.Interfaces.PresentationModel;
-  using BrinoLin.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.Interfaces.Contracts;
   using PelnoLor.DataTypes.EC.Implementations;
-  using PelnoLor.Helper.EC.Helpers;
-  using PelnoLor.Service.EC.Services;
-  using SydeTor.GUI.Base.Logic;
   using System.Xml;
-  using SydeTor.GUI.Interfaces.Logic;
   using System.IO;
-  using PelnoLor.BaseLib.GUI.Presentation.Helpers;
   using IXRORO.DevXPress.XtraTreeList.Nodes;
   using IXRORO.DevXPress.XtraBars;
-  using BrinoLin.Infrastructure.Security;
-  using BrinoLin.Infrastructure.Validation;
-  using SydeTor.GUI.Base.Models;
-  using SydeTor.GUI.Base.Parser.Xslt;
-  using BrinoLin.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.DataTypes.Services;
 
   /// <summary>
   /// Envelope curve base form class

@@ -5,16 +5,12 @@ using IXRORO.DevXPress.XtraEditors;
 
 using BrinoLin.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.Interfaces.Attributes;
 
-using PelnoLor.BaseLib.GUI.Controls.Graph;
 using PelnoLor.BaseLib.GUI.CompositeControls.DataLayer;
 using PelnoLor.BaseLib.GUI.CompositeControls.PresentationLayer.Interfaces;
 using PelnoLor.BaseLib.GUI.Forms;
-using PelnoLor.BaseLib.GUI.Message.PresentationTask.DataLayer;
 using PelnoLor.BaseLib.GUI.PresentationModel.Interfaces;
 
 using PelnoLor.DataTypes.EC.Implementations;
-using PelnoLor.DataTypes.EC.Implementations.Curves;
-using PelnoLor.DataTypes.EC.Implementations.UCs;
 
 using SydeTor.GUI.Base;
 using SydeTor.GUI.Base.Presentation.Controls;

@@ -4,23 +4,16 @@ using System.Xml;
 using System.Drawing;
 using IXRORO.DevXPress.Utils;
 using IXRORO.DevXPress.XtraBars;
-using IXRORO.DevXPress.XtraLayout.Customization;
 
 using BrinoLin.BasicDataTypes;
 using BrinoLin.Services;
 using BrinoLin.Infrastructure;
-using BrinoLin.Extension.EDDDataTypes.DataItems;
 using BrinoLin.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.Interfaces.Attributes;
 
-using BrinoLin.Frameworks.DeviceApplicationModules.BasicBaseModules.GUIModules.Presentation;
-using BrinoLin.Frameworks.DeviceApplicationModules.BasicBaseModules.GUIModules.Control.Interfaces;
 
 using SydeTor.GUI.Interfaces.Presentation;
 using SydeTor.GUI.Interfaces.PresentationModel;
-using SydeTor.GUI.Interfaces.ControlModel;
 
-using PelnoLor.BaseLib.GUI.Forms.MessageModule.Interfaces;
-using PelnoLor.BaseLib.GUI.CompositeControls.PresentationLayer.Controls;
 using PelnoLor.BaseLib.GUI.CompositeControls.DataLayer;
 
 using PelnoLor.BaseLib.GUI.Interfaces;
@@ -31,9 +24,6 @@ using PelnoLor.BaseLib.GUI.Presentation;
 // work with this types, that's why we must declare them as using
 using Point = System.Drawing.Point;
 using Size = System.Drawing.Size;
-using PelnoLor.BaseLib.GBO.Diagram.Combined;
-using PelnoLor.BaseLib.GBO.Diagram.Primitives;
-using PelnoLor.BaseLib.GBO.Diagram.Shape;
 
 namespace SydeTor.GUI.Base.Presentation
 {

@@ -1,4 +1,5 @@
 using System;
+using DevExpress = IXRORO.DevXPress;
 using System.ComponentModel;
 using System.Drawing;
 using System.IO;
@@ -9,15 +10,12 @@ using BrinoLin.Infrastructure.Exceptions;
 using BrinoLin.Infrastructure.Localization;
 using BrinoLin.Infrastructure.Logging;
 using IXRORO.DevXPress.Utils;
-using PelnoLor.BaseLib.GBO.DiagramBase.Interfaces;
-using PelnoLor.BaseLib.GUI.CustomControl;
 using PelnoLor.BaseLib.GUI.Forms;
 using PelnoLor.BaseLib.GUI.Helper;
 using PelnoLor.BaseLib.GUI.Interfaces;
 using PelnoLor.BaseLib.GUI.PresentationModel.Interfaces;
 using SydeTor.GUI.Interfaces.Presentation;
 using SydeTor.GUI.Interfaces.PresentationModel;
-using PelnoLor.BaseLib.GUI.CompositeControls.BaseControl.Interfaces;
 using PelnoLor.BaseLib.GUI.CompositeControls.DataLayer;
 using PelnoLor.BaseLib.GUI.CompositeControls.PresentationLayer;
 using PelnoLor.BaseLib.GUI.CompositeControls.PresentationLayer.Interfaces;
@@ -26,7 +24,6 @@ using PelnoLor.BaseLib.GUI.Presentation.Interfaces;
 using PelnoLor.DataTypes.EC.Enumerations;
 using PelnoLor.ResultTypes;
 using SydeTor.GUI.Base.Presentation.Controls;
-using PelnoLor.BaseLib.GUI.CompositeControls.BaseControl;
 using LayoutEventHandler = PelnoLor.BaseLib.GUI.CompositeControls.PresentationLayer.CurveDisplay.LayoutEventHandler;
 
 namespace SydeTor.GUI.Base.Presentation

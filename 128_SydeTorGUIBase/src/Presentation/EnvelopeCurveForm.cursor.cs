@@ -1,4 +1,5 @@
 using System;
+using DevExpress = IXRORO.DevXPress;
 
 using IXRORO.DevXPress.XtraBars;
 using IXRORO.DevXPress.XtraEditors;

@@ -1,4 +1,5 @@
 using System;
+using DevExpress = IXRORO.DevXPress;
 
 using IXRORO.DevXPress.Utils;
 using IXRORO.DevXPress.XtraBars;
@@ -7,7 +8,6 @@ using IXRORO.DevXPress.XtraEditors.Controls;
 using IXRORO.DevXPress.XtraLayout;
 using IXRORO.DevXPress.XtraTreeList;
 
-using PelnoLor.BaseLib.GUI.AbstractGuiObjectLayer;
 using PelnoLor.BaseLib.GUI.CompositeControls.DataLayer;
 using PelnoLor.BaseLib.GUI.CompositeControls.PresentationLayer.Interfaces;
 using PelnoLor.BaseLib.GUI.Interfaces;

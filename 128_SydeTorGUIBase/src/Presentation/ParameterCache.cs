@@ -1,7 +1,6 @@
 using System;
 using System.Collections;
 using BrinoLin.BasicDataTypes;
-using PelnoLor.BaseLib.GUI.CompositeControls.DataLayer.Model;
 
 namespace SydeTor.GUI.Base.Presentation
 {

@@ -11,7 +11,6 @@ using SydeTor.GUI.Interfaces.PresentationModel;
 using PelnoLor.BaseLib.GUI.Helper;
 using PelnoLor.BaseLib.GUI.Presentation;
 using PelnoLor.BaseLib.GUI.Presentation.Interfaces;
-using PelnoLor.BaseLib.GUI.CompositeControls.PresentationLayer.Controls;
 using PelnoLor.BaseLib.GUI.CompositeControls.DataLayer;
 
 

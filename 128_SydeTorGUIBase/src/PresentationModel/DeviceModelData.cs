@@ -9,7 +9,6 @@ using IXRORO.Common;
 using SydeTor.GUI.Interfaces.Core;
 using PelnoLor.BaseLib.GUI.PresentationModel.Interfaces;
 using PelnoLor.BaseLib.GUI.Interfaces.PresentationModel;
-using PelnoLor.BaseLib.GUI.Layout.Interfaces;
 using PelnoLor.BaseLib.GUI.Interfaces;
 using PelnoLor.BaseLib.GUI.Core.Interfaces;
 using SydeTor.GUI.Interfaces.PresentationModel;

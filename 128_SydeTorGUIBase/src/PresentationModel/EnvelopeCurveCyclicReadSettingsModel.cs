@@ -3,16 +3,11 @@ using System.Globalization;
 
 
 using BrinoLin.Infrastructure.Exceptions;
-using BrinoLin.Infrastructure.Exceptions.Codes;
 
 using PelnoLor.BaseLib.GUI.Core.Interfaces;
 using PelnoLor.BaseLib.GUI.PresentationModel.Interfaces;
-using PelnoLor.BaseLib.GUI.Presentation.ViewModel;
 using PelnoLor.BaseLib.GUI.PresentationModel;
-using PelnoLor.BaseLib.GUI.GBO;
-using PelnoLor.BaseLib.GUI.GBO.Commands;
 using PelnoLor.DataTypes.EC.Implementations;
-using PelnoLor.DataTypes.EC.Events;
 using SydeTor.GUI.Interfaces.PresentationModel;
 using SydeTor.GUI.Interfaces.Core;
 using PelnoLor.DataTypes.EC;

@@ -7,7 +7,6 @@ using BrinoLin.Infrastructure.Logging;
 using BrinoLin.Services.AbstractService;
 using BrinoLin.Services.Application.DataAccess.DataAccessService;
 
-using BrinoLin.Services.Application.DataAccess.MessageDialogService;
 using BrinoLin.Services.Application.UserInteraction.FunctionExecutionService;
 
 
@@ -18,7 +17,6 @@ using PelnoLor.BaseLib.GUI.DataAccess;
 using PelnoLor.BaseLib.GUI.Interfaces;
 using PelnoLor.BaseLib.GUI.PresentationModel;
 using PelnoLor.BaseLib.GUI.PresentationModel.Interfaces;
-using PelnoLor.BaseLib.GBO.UserInteraction.Parameters;
 using PelnoLor.Services.EC.Interfaces;
 
 using SydeTor.GUI.Interfaces.Core;
@@ -28,10 +26,8 @@ using SydeTor.GUI.Interfaces.PresentationModel;
 using BrinoLin.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.Interfaces;
 
 using PelnoLor.BaseLib.GBO.Diagram;
-using PelnoLor.BaseLib.GUI.Interfaces.PresentationModel.DataAccessTransfers;
 
 using PelnoLor.ResultTypes;
-using PelnoLor.ResultTypes.Device;
 using PelnoLor.Services;
 
 using PelnoLor.DataTypes.EC;
@@ -46,10 +42,8 @@ using BrinoLin.Infrastructure.Exceptions;
 using BrinoLin.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder;
 using System.Collections;
 using System.Drawing;
-using PelnoLor.BaseLib.GUI.PresentationModel.Interfaces.Callback;
 using BrinoLin.Infrastructure.DesignByContract;
 using PelnoLor.BaseLib.GUI.Core;
-using SydeTor.GUI.Interfaces.Core.Callback;
 
 
 

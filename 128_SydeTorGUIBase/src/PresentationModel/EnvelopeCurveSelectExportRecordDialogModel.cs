@@ -7,7 +7,6 @@ using BrinoLin.Infrastructure.Logging ;
 using BrinoLin.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.Interfaces;
 using PelnoLor.BaseLib.GBO.Interfaces ;
 using PelnoLor.BaseLib.GUI.PresentationModel.Interfaces ;
-using SydeTor.GUI.Interfaces.Services;
 
 namespace SydeTor.GUI.Base.PresentationModel
 {

@@ -9,7 +9,6 @@ using IXRORO.DevXPress.Utils.LookAndFeel;
 using IXRORO.DevXPress.XtraBars;
 using IXRORO.DevXPress.XtraTreeList.Nodes;
 using IXRORO.Common;
-using SydeTor.GUI.Base.Presentation.Converter;
 using SydeTor.GUI.Base.PresentationModel;
 using SydeTor.GUI.Interfaces.Core;
 using SydeTor.GUI.Interfaces.Presentation;

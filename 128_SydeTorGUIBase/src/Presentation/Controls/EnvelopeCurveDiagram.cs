@@ -9,7 +9,6 @@ using PelnoLor.BaseLib.GUI.CompositeControls.PresentationLayer.Interfaces;
 using PelnoLor.BaseLib.GUI.Controls;
 using PelnoLor.BaseLib.GUI.Core;
 using PelnoLor.BaseLib.GUI.Helper;
-using PelnoLor.BaseLib.Presentation.Controls.Framework;
 
 namespace SydeTor.GUI.Base.Presentation.Controls
 {

@@ -1,4 +1,5 @@
 using System;
+using DevExpress = IXRORO.DevXPress;
 using System.Drawing;
 using System.Windows.Forms;
 using IXRORO.DevXPress.XtraTreeList.Nodes;
@@ -12,7 +13,6 @@ using PelnoLor.BaseLib.GUI.Helper;
 using PelnoLor.DataTypes;
 using PelnoLor.DataTypes.EC.Implementations;
 using PelnoLor.Services;
-using PelnoLor.Services.Configuration.Enums;
 
 namespace SydeTor.GUI.Base.Presentation.Controls
 {

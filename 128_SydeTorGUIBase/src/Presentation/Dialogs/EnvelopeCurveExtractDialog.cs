@@ -2,7 +2,6 @@ using BrinoLin.Infrastructure.Localization;
 using IXRORO.DevXPress.Utils.LookAndFeel;
 using IXRORO.DevXPress.XtraEditors;
 using PelnoLor.BaseLib.GUI.Dialogs;
-using PelnoLor.BaseLib.GUI.GUInterface;
 using PelnoLor.BaseLib.GUI.Presentation.Interfaces;
 using SydeTor.GUI.Base.Presentation.Controls;
 using SydeTor.GUI.Interfaces;

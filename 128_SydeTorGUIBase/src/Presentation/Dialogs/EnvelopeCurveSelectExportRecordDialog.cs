@@ -1,4 +1,5 @@
 using System;
+using DevExpress = IXRORO.DevXPress;
 using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
