@@ -1,22 +1,18 @@
 using BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes;
 using BrinoLin.Extension.EDDDataTypes.List;
 using BrinoLin.Extension.EDDDataTypes.ListItem;
-using BrinoLin.Infrastructure.Localization;
 
 namespace ZenbeFen.Components.BrinoLin.DeviceModel
 {
     /// <summary>
-    /// Choices of EN_DisableFunction: the value its parameters take by default, as no file holds its
-    /// items; the text is the device value, as its resource ids stand in no file.
+    /// The device functions and interfaces that can be switched off (P_SEC_DISA), a bit list: its
+    /// bits stand in no file, so it holds none and the default (0, nothing switched off) stands.
     /// </summary>
-    public class EN_DisableFunction_List : IEDDEnumerationListProvider
+    public class EN_DisableFunction_List : IEDDBitEnumerationListProvider
     {
-        public EnumItemsList GetList()
+        public BitEnumItemsList GetList()
         {
-            IEnumListItem[] itemArray = {
-                new EnumListItem(0, 0, new LocalizedString("DeviceModelResources", "", "", "0", "-")),
-            };
-            return new EnumItemsList(itemArray);
+            return new BitEnumItemsList(new IBitEnumListItem[0]);
         }
     }
 }
