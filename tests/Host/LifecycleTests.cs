@@ -238,5 +238,39 @@ namespace FieldDevices.Tests.Host
                 return ((IDtm)dtm).ReleaseCommunication();
             }));
         }
+
+        [Fact]
+        public void GetFunctionsAfterInitNewAnswersTheFunctionsOfTheDeviceApplication()
+        {
+            string functions = null;
+            RunDtm(null, (dtm, frame) =>
+            {
+                Assert.True(((IDtm)dtm).Environment("TAG7", frame));
+                Assert.True(((IDtm)dtm).InitNew(DeviceApplication));
+                // The operation state is an FDT operation phase document (the function manager parses it).
+                functions = ((IDtm)dtm).GetFunctions("<FDT xmlns=\"x-schema:FDTOperationPhaseSchema.xml\" operationPhase=\"engineering\"/>");
+                return true;
+            });
+            // The FDT functions document of Device.Example: the online parameterization and the about box.
+            Assert.Contains("<DTMFunctions>", functions);
+            Assert.Contains("fdt:label=\"Online parameterization\"", functions);
+            Assert.Contains("fdt:name=\"About\"", functions);
+        }
+
+        [Fact]
+        public void GetParametersAfterInitNewAnswersTheParametersOfTheDeviceApplication()
+        {
+            string parameters = null;
+            RunDtm(null, (dtm, frame) =>
+            {
+                Assert.True(((IDtm)dtm).Environment("TAG8", frame));
+                Assert.True(((IDtm)dtm).InitNew(DeviceApplication));
+                parameters = ((IDtmParameter)dtm).GetParameters("");
+                return true;
+            });
+            // The DTM parameter document with the part the FDT parameter adapter answers (its HART bus information).
+            Assert.StartsWith("<DTMParameter", parameters);
+            Assert.Contains("<BusInformation><SlaveAddress slaveAddress=\"0\" /></BusInformation>", parameters);
+        }
     }
 }
