@@ -33,7 +33,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel {
                     //RuleAttributes
                     new DependencyAttribute(typeof(IsLockedParameter)),
                     //TransportAttribute
-                    new CommunicationConfigCDIReadWriteAttribute(40,0x016F,Placeholder.None),
+                    new CommunicationConfigCDIReadWriteAttribute(40,0x016F,Placeholder.Index),
                     //VariableAttribute
                     new ConstantEDDVariableClassAttribute(VariableClass.Measured),
                     //ConstraintsAttribute
@@ -41,13 +41,13 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel {
                     //ValueAttribute
                     new ConstantKFloat32DefaultAttribute(0, (byte)0),
                     new ConstraintAttribute(typeof(KFloat32MinMaxRule)),
-                    new DependencyAttribute(typeof(CalculateKFloatUnitText),Placeholder.None,new string[]{"$.Parameters.P_L_MDIM[{0}].Value"}),
+                    new DependencyAttribute(typeof(CalculateKFloatUnitText),Placeholder.Index,new string[]{"$.Parameters.P_L_MDIM[{0}].Value"}),
                     new DynamicUnitAttribute(),
                     //MetaInformationAttribute
                     new ConstantHelpAttribute("DeviceModelResources", "2022", "909108c9-57f6-4dcb-8d43-ab8c4f1091ec", "Geben Sie hier den y-Wert ein, dem der gemessene x-Wert entspricht.z.B. 10cm entspricht 20 Liter --> geben Sie 20 ein.", "2022"),
                     new DynamicLabelAttribute("DeviceModelResources", "4474", "ea5b24cd-fb76-4c1c-9208-51fd888a7379", "y-Wert {0}", "4474"),
                     new EvvavexUserLevelValidityAttribute(0x80BF,"$.Parameters.P_FCACTLEV"),
-                    new DependencyAttribute(typeof(P_L_MVLX29_Visibility),Placeholder.None,new string[]{"$.Parameters.P_L_MCNT[{0}].Value"}),
+                    new DependencyAttribute(typeof(P_L_MVLX29_Visibility),Placeholder.Index,new string[]{"$.Parameters.P_L_MCNT[{0}].Value"}),
                     new DependencyAttribute(typeof(P_L_MVLY29_DynamicLabel))
                 };
             }
@@ -73,7 +73,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel {
                     //RuleAttributes
                     new DependencyAttribute(typeof(IsLockedParameter)),
                     //TransportAttribute
-                    new CommunicationConfigCDIReadWriteAttribute(40,0x0171,Placeholder.None),
+                    new CommunicationConfigCDIReadWriteAttribute(40,0x0171,Placeholder.Index),
                     //VariableAttribute
                     new ConstantEDDVariableClassAttribute(VariableClass.Measured),
                     //ConstraintsAttribute
@@ -81,13 +81,13 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel {
                     //ValueAttribute
                     new ConstantKFloat32DefaultAttribute(0, (byte)0),
                     new ConstraintAttribute(typeof(KFloat32MinMaxRule)),
-                    new DependencyAttribute(typeof(CalculateKFloatUnitText),Placeholder.None,new string[]{"$.Parameters.P_L_MDIM[{0}].Value"}),
+                    new DependencyAttribute(typeof(CalculateKFloatUnitText),Placeholder.Index,new string[]{"$.Parameters.P_L_MDIM[{0}].Value"}),
                     new DynamicUnitAttribute(),
                     //MetaInformationAttribute
                     new ConstantHelpAttribute("DeviceModelResources", "2022", "909108c9-57f6-4dcb-8d43-ab8c4f1091ec", "Geben Sie hier den y-Wert ein, dem der gemessene x-Wert entspricht.z.B. 10cm entspricht 20 Liter --> geben Sie 20 ein.", "2022"),
                     new DynamicLabelAttribute("DeviceModelResources", "4474", "ea5b24cd-fb76-4c1c-9208-51fd888a7379", "y-Wert {0}", "4474"),
                     new EvvavexUserLevelValidityAttribute(0x80BF,"$.Parameters.P_FCACTLEV"),
-                    new DependencyAttribute(typeof(P_L_MVLX30_Visibility),Placeholder.None,new string[]{"$.Parameters.P_L_MCNT[{0}].Value"}),
+                    new DependencyAttribute(typeof(P_L_MVLX30_Visibility),Placeholder.Index,new string[]{"$.Parameters.P_L_MCNT[{0}].Value"}),
                     new DependencyAttribute(typeof(P_L_MVLY30_DynamicLabel))
                 };
             }
@@ -112,7 +112,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel {
                     //RuleAttributes
                     new DependencyAttribute(typeof(IsLockedParameter)),
                     //TransportAttribute
-                    new CommunicationConfigCDIReadWriteAttribute(40,0x0173,Placeholder.None),
+                    new CommunicationConfigCDIReadWriteAttribute(40,0x0173,Placeholder.Index),
                     //VariableAttribute
                     new ConstantEDDVariableClassAttribute(VariableClass.Measured),
                     //ConstraintsAttribute
@@ -120,13 +120,13 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel {
                     //ValueAttribute
                     new ConstantKFloat32DefaultAttribute(0, (byte)0),
                     new ConstraintAttribute(typeof(KFloat32MinMaxRule)),
-                    new DependencyAttribute(typeof(CalculateKFloatUnitText),Placeholder.None,new string[]{"$.Parameters.P_L_MDIM[{0}].Value"}),
+                    new DependencyAttribute(typeof(CalculateKFloatUnitText),Placeholder.Index,new string[]{"$.Parameters.P_L_MDIM[{0}].Value"}),
                     new DynamicUnitAttribute(),
                     //MetaInformationAttribute
                     new ConstantHelpAttribute("DeviceModelResources", "2022", "909108c9-57f6-4dcb-8d43-ab8c4f1091ec", "Geben Sie hier den y-Wert ein, dem der gemessene x-Wert entspricht.z.B. 10cm entspricht 20 Liter --> geben Sie 20 ein.", "2022"),
                     new DynamicLabelAttribute("DeviceModelResources", "4474", "ea5b24cd-fb76-4c1c-9208-51fd888a7379", "y-Wert {0}", "4474"),
                     new EvvavexUserLevelValidityAttribute(0x80BF,"$.Parameters.P_FCACTLEV"),
-                    new DependencyAttribute(typeof(P_L_MVLX31_Visibility),Placeholder.None,new string[]{"$.Parameters.P_L_MCNT[{0}].Value"}),
+                    new DependencyAttribute(typeof(P_L_MVLX31_Visibility),Placeholder.Index,new string[]{"$.Parameters.P_L_MCNT[{0}].Value"}),
                     new DependencyAttribute(typeof(P_L_MVLY31_DynamicLabel))
                 };
             }
@@ -152,7 +152,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel {
                     //RuleAttributes
                     new DependencyAttribute(typeof(IsLockedParameter)),
                     //TransportAttribute
-                    new CommunicationConfigCDIReadWriteAttribute(40,0x0175,Placeholder.None),
+                    new CommunicationConfigCDIReadWriteAttribute(40,0x0175,Placeholder.Index),
                     //VariableAttribute
                     new ConstantEDDVariableClassAttribute(VariableClass.Measured),
                     //ConstraintsAttribute
@@ -160,13 +160,13 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel {
                     //ValueAttribute
                     new ConstantKFloat32DefaultAttribute(0, (byte)0),
                     new ConstraintAttribute(typeof(KFloat32MinMaxRule)),
-                    new DependencyAttribute(typeof(CalculateKFloatUnitText),Placeholder.None,new string[]{"$.Parameters.P_L_MDIM[{0}].Value"}),
+                    new DependencyAttribute(typeof(CalculateKFloatUnitText),Placeholder.Index,new string[]{"$.Parameters.P_L_MDIM[{0}].Value"}),
                     new DynamicUnitAttribute(),
                     //MetaInformationAttribute
                     new ConstantHelpAttribute("DeviceModelResources", "2022", "909108c9-57f6-4dcb-8d43-ab8c4f1091ec", "Geben Sie hier den y-Wert ein, dem der gemessene x-Wert entspricht.z.B. 10cm entspricht 20 Liter --> geben Sie 20 ein.", "2022"),
                     new DynamicLabelAttribute("DeviceModelResources", "4474", "ea5b24cd-fb76-4c1c-9208-51fd888a7379", "y-Wert {0}", "4474"),
                     new EvvavexUserLevelValidityAttribute(0x80BF,"$.Parameters.P_FCACTLEV"),
-                    new DependencyAttribute(typeof(P_L_MVLX32_Visibility),Placeholder.None,new string[]{"$.Parameters.P_L_MCNT[{0}].Value"}),
+                    new DependencyAttribute(typeof(P_L_MVLX32_Visibility),Placeholder.Index,new string[]{"$.Parameters.P_L_MCNT[{0}].Value"}),
                     new DependencyAttribute(typeof(P_L_MVLY32_DynamicLabel))
                 };
             }
@@ -195,7 +195,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel {
                     //RuleAttributes
                     new DependencyAttribute(typeof(IsLockedParameter)),
                     //TransportAttribute
-                    new CommunicationConfigCDIReadWriteAttribute(40,0x0131,Placeholder.None),
+                    new CommunicationConfigCDIReadWriteAttribute(40,0x0131,Placeholder.Index),
                     //VariableAttribute
                     new ConstantEDDVariableClassAttribute(VariableClass.Measured),
                     //ConstraintsAttribute
@@ -203,14 +203,14 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel {
                     //ValueAttribute
                     new ConstantKFloat32DefaultAttribute(100, (byte)0),
                     new ConstraintAttribute(typeof(KFloat32MinMaxRule)),
-                    new DependencyAttribute(typeof(CalculateKFloatUnitText),Placeholder.None,new string[]{"$.Parameters.P_L_MDIM[{0}].Value"}),
+                    new DependencyAttribute(typeof(CalculateKFloatUnitText),Placeholder.Index,new string[]{"$.Parameters.P_L_MDIM[{0}].Value"}),
                     new DynamicUnitAttribute(),
                     //MetaInformationAttribute
                     new ConstantHelpAttribute("DeviceModelResources", "469", "90fb1ffd-0d52-40c8-8f2f-c8bd158e58ad", "Wie \"Zoom Anfang\". Geben Sie hier aber den oberen Wert des benötigten Ausschnitts ein. Beispiel: Messumformer 0-14 pH, benötigter Ausschnitt: 5-9 pH. Eingabe hier: \"9\".", "469"),
                     new ConstantLabelAttribute("DeviceModelResources", "691", "a5b7be7e-3218-4598-8421-fccaba412cc6", "Zoom Ende", "691"),
                     new EvvavexUserLevelValidityAttribute(0x80BF,"$.Parameters.P_FCACTLEV"),
-                    new DependencyAttribute(typeof(P_L_MCNT_Visibility),Placeholder.None,new string[]{"$.Parameters.P_L_MLIN[{0}].Value"}),
-                    new ConstraintAttribute(typeof(P_L_MZOOMH_Check),Placeholder.None,new string[]{"$.Parameters.P_L_MZOOML[{0}].Value"})
+                    new DependencyAttribute(typeof(P_L_MCNT_Visibility),Placeholder.Index,new string[]{"$.Parameters.P_L_MLIN[{0}].Value"}),
+                    new ConstraintAttribute(typeof(P_L_MZOOMH_Check),Placeholder.Index,new string[]{"$.Parameters.P_L_MZOOML[{0}].Value"})
                 };
             }
             /// <summary>
@@ -241,7 +241,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel {
                     //RuleAttributes
                     new DependencyAttribute(typeof(IsLockedParameter)),
                     //TransportAttribute
-                    new CommunicationConfigCDIReadWriteAttribute(40,0x0130,Placeholder.None),
+                    new CommunicationConfigCDIReadWriteAttribute(40,0x0130,Placeholder.Index),
                     //VariableAttribute
                     new ConstantEDDVariableClassAttribute(VariableClass.Measured),
                     //ConstraintsAttribute
@@ -249,14 +249,14 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel {
                     //ValueAttribute
                     new ConstantKFloat32DefaultAttribute(0, (byte)0),
                     new ConstraintAttribute(typeof(KFloat32MinMaxRule)),
-                    new DependencyAttribute(typeof(CalculateKFloatUnitText),Placeholder.None,new string[]{"$.Parameters.P_L_MDIM[{0}].Value"}),
+                    new DependencyAttribute(typeof(CalculateKFloatUnitText),Placeholder.Index,new string[]{"$.Parameters.P_L_MDIM[{0}].Value"}),
                     new DynamicUnitAttribute(),
                     //MetaInformationAttribute
                     new ConstantHelpAttribute("DeviceModelResources", "1513", "4b925213-0cb9-4a6c-927a-e010953131b1", "Wird nicht der gesamte Messumformerbereich genutzt, können Sie hier den unteren Wert des benötigten Ausschnitts vorgeben (höhere Auflösung). Beispiel: Messumformer 0-14 pH, benötigter Ausschnitt: 5-9 pH. Stellen Sie hier \"5\" ein. Der Zoom hat keine Auswirkung auf die Speicherung.", "1513"),
                     new ConstantLabelAttribute("DeviceModelResources", "690", "6631bcd3-ed15-4ac4-873f-8e8a9316d390", "Zoom Anfang", "690"),
                     new EvvavexUserLevelValidityAttribute(0x80BF,"$.Parameters.P_FCACTLEV"),
-                    new DependencyAttribute(typeof(P_L_MCNT_Visibility),Placeholder.None,new string[]{"$.Parameters.P_L_MLIN[{0}].Value"}),
-                    new ConstraintAttribute(typeof(P_L_MZOOML_Check),Placeholder.None,new string[]{"$.Parameters.P_L_MZOOMH[{0}].Value"})
+                    new DependencyAttribute(typeof(P_L_MCNT_Visibility),Placeholder.Index,new string[]{"$.Parameters.P_L_MLIN[{0}].Value"}),
+                    new ConstraintAttribute(typeof(P_L_MZOOML_Check),Placeholder.Index,new string[]{"$.Parameters.P_L_MZOOMH[{0}].Value"})
                 };
             }
             /// <summary>
