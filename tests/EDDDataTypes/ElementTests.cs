@@ -73,6 +73,10 @@ namespace FieldDevices.Tests.EDDDataTypes
             Assert.True(new StructureValue(root).IsEqualTo(new StructureValue(Tree("Root.Sub"))));
             Assert.False(new StructureValue(root).IsEqualTo(new StructureValue(Tree("Root.Other"))));
             Assert.False(new StructureValue(root).IsEqualTo(new StructureValue()));
+
+            // A menu entry naming a parameter the model lacks stays an empty slot (the EDD menu element leaves it null).
+            Menu partial = new Menu(null, true, new Element[] { null, new Separator(false) }, null, null, "Root", null, false, null, null, null);
+            Assert.Same(partial, partial.Children[1].Parent);
         }
     }
 }

@@ -41,9 +41,10 @@ namespace BrinoLin.Extension.EDDDataTypes.Structure
       if(children != null)
       {
         // Each child gets this menu as its parent; a child placed in a second menu takes the last
-        // menu as its parent.
+        // menu as its parent. An entry naming a data object the model lacks is an empty slot.
         for(int i = 0 ; i < children.Length ; ++i)
-          children[i]._Parent = this;
+          if(children[i] != null)
+            children[i]._Parent = this;
       }
 		}
 
