@@ -1,15 +1,25 @@
 namespace PelnoLor.BaseLib.GUI.PresentationModel
 {
+	using System;
+
+	using BrinoLin.Frameworks.DeviceApplicationModules.BasicBaseModules;
 	using BrinoLin.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.Interfaces;
+	using BrinoLin.Infrastructure.AsynchronousExecution;
+	using BrinoLin.Services.AbstractService;
+	using BrinoLin.Services.Application.DataAccess.BaseSubscriptionService;
+	using BrinoLin.Services.Application.DataAccess.DataAccessService;
+	using BrinoLin.Services.Application.UserInteraction.FunctionExecutionService;
+	using BrinoLin.Services.Application.UserInteraction.MessagingService;
+	using BrinoLin.Services.Application.UserInteraction.ProgressInformationService;
 
 	using PelnoLor.BaseLib.GUI.PresentationModel.Interfaces;
 
 	/// <summary>
 	/// The port of a module screen's presentation model: it creates the module's service manager on the
-	/// port aliases that its module names, initializes the manager with the services the module requires
-	/// and hands on the manager's service events.
+	/// port aliases that its module names, hands the manager's clients to the services the module
+	/// requires, initializes the manager with them and hands on the manager's service events.
 	/// </summary>
-	public abstract class ControlPortBase : PelnoLor.Base.BO.Common.Port.DynamicPort
+	public abstract class ControlPortBase : DynamicPortBase
 	{
 		private readonly ControlPortServiceManagerBase serviceManager;
 
@@ -33,34 +43,57 @@ namespace PelnoLor.BaseLib.GUI.PresentationModel
 			get { return serviceManager.GetEventHandler; }
 		}
 
-		public override void InfrastructureEstablished()
+		protected override void Initialize()
 		{
 		}
 
-		public override void InitializingServices(RequiredServices requiredServices)
+		/// <summary>The client of the service manager for each service that the module requires.</summary>
+		public override IAbstractClient GetServiceClient(string portAliasName, Type requestedService)
+		{
+			if (requestedService == typeof(IDataAccessServer))
+			{
+				return serviceManager.GetDataAccessServiceClient(portAliasName);
+			}
+			if (requestedService == typeof(IBaseSubscriptionServer))
+			{
+				return serviceManager.GetBaseSubscriptionClient(portAliasName);
+			}
+			if (requestedService == typeof(IMessagingServer))
+			{
+				return serviceManager.GetMessagingServiceClient();
+			}
+			if (requestedService == typeof(IFunctionExecutionServer))
+			{
+				return serviceManager.GetFunctionExecutionServiceClient();
+			}
+			if (requestedService == typeof(IProgressInformationServer))
+			{
+				return serviceManager.GetProgressInformationClient();
+			}
+			return base.GetServiceClient(portAliasName, requestedService);
+		}
+
+		protected override void InitializeServicesRequest(RequiredServices requiredServices)
 		{
 			serviceManager.Initialize(requiredServices);
+			InitializeServicesResponse();
 		}
 
-		public override void Inactive()
+		protected override void Sequence_ActivatePort(SequenceContext context)
+		{
+			OnPortActivated();
+			base.Sequence_ActivatePort(context);
+		}
+
+		/// <summary>Called when the module's port is activated.</summary>
+		protected virtual void OnPortActivated()
 		{
 		}
 
-		public override void Activating(int requestId)
-		{
-		}
-
-		public override void Active()
-		{
-		}
-
-		public override void Deactivating(int requestId)
-		{
-		}
-
-		public override void Disposing(int handle)
+		public override void BeginDispose(int handle)
 		{
 			serviceManager.ReleaseServices();
+			base.BeginDispose(handle);
 		}
 	}
 }
