@@ -24,7 +24,7 @@ namespace FieldDevices.Tests.Host
         private const string DeviceApplication = "Device.Example";
 
         /// <summary>The frame's side: answers plainly and records OnPreparedToRelease.</summary>
-        private sealed class Frame : IFdtContainer, IDtmEvents
+        internal sealed class Frame : IFdtContainer, IDtmEvents
         {
             public readonly ManualResetEvent PreparedToRelease = new ManualResetEvent(false);
             public string ErrorMessage;
@@ -90,7 +90,7 @@ namespace FieldDevices.Tests.Host
         /// calls through the FDT interfaces and releases it, on a frame thread of its own: a DTM that does not
         /// answer within two minutes fails the test instead of blocking the run.
         /// </summary>
-        private static bool RunDtm(PropertyBag load, Func<object, Frame, bool> calls)
+        internal static bool RunDtm(PropertyBag load, Func<object, Frame, bool> calls)
         {
             bool result = false;
             Exception error = null;
@@ -146,7 +146,7 @@ namespace FieldDevices.Tests.Host
         }
 
         /// <summary>The frame's property bag.</summary>
-        private sealed class PropertyBag : UCOMIPropertyBag
+        internal sealed class PropertyBag : UCOMIPropertyBag
         {
             public object Data;
             public void Read(string propertyName, out object value, UCOMIErrorLog errorLog) { value = Data; }
@@ -237,6 +237,40 @@ namespace FieldDevices.Tests.Host
                 Assert.True(((IDtm)dtm).PrepareToReleaseCommunication());
                 return ((IDtm)dtm).ReleaseCommunication();
             }));
+        }
+
+        [Fact]
+        public void GetFunctionsAfterInitNewAnswersTheFunctionsOfTheDeviceApplication()
+        {
+            string functions = null;
+            RunDtm(null, (dtm, frame) =>
+            {
+                Assert.True(((IDtm)dtm).Environment("TAG7", frame));
+                Assert.True(((IDtm)dtm).InitNew(DeviceApplication));
+                // The operation state is an FDT operation phase document (the function manager parses it).
+                functions = ((IDtm)dtm).GetFunctions("<FDT xmlns=\"x-schema:FDTOperationPhaseSchema.xml\" operationPhase=\"engineering\"/>");
+                return true;
+            });
+            // The FDT functions document of Device.Example: the online parameterization and the about box.
+            Assert.Contains("<DTMFunctions>", functions);
+            Assert.Contains("fdt:label=\"Online parameterization\"", functions);
+            Assert.Contains("fdt:name=\"About\"", functions);
+        }
+
+        [Fact]
+        public void GetParametersAfterInitNewAnswersTheParametersOfTheDeviceApplication()
+        {
+            string parameters = null;
+            RunDtm(null, (dtm, frame) =>
+            {
+                Assert.True(((IDtm)dtm).Environment("TAG8", frame));
+                Assert.True(((IDtm)dtm).InitNew(DeviceApplication));
+                parameters = ((IDtmParameter)dtm).GetParameters("");
+                return true;
+            });
+            // The DTM parameter document with the part the FDT parameter adapter answers (its HART bus information).
+            Assert.StartsWith("<DTMParameter", parameters);
+            Assert.Contains("<BusInformation><SlaveAddress slaveAddress=\"0\" /></BusInformation>", parameters);
         }
     }
 }
