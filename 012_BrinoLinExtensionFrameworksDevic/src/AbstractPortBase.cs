@@ -460,32 +460,55 @@ namespace BrinoLin.Extension.Frameworks.DeviceApplicationModules.BaseModules
     [SynchronousExecutionAllowed]
     protected void Sequence_WaitSequenceDomainEmpty( SequenceContext context, string sequenceDomain)  
     {
-      // If the domain is already empty the routine finishes at once without registering for the
-      // event.
-      bool waitingRequired = CoRoutine.SequenceDomains.GetSequencesCount( sequenceDomain ) != 0;
+      SequenceStarter.Execute( context, c => Sequence_WaitSequenceDomainEmpty_Impl( c, sequenceDomain ) );
+    }
 
-      if( waitingRequired ) 
-      { 
-        // are we already waiting for another domain to empty ?
-        DbC.Assert( this, _waitNoRunningCoRoutineId == CoRoutine.UndefinedRequestIdentifier, 
-                    "Waiting for a sequence domain to become empty cannot be nested" 
-                  );
+    /// <summary>
+    /// Position 1: the domain became empty.
+    /// </summary>
+    private void Sequence_WaitSequenceDomainEmpty_Impl( SequenceContext context, string sequenceDomain )
+    {
+      context.ExecutionState = SequenceContext.SequenceExecutionState.Executing;
+      switch( context.ExecutionPosition )
+      {
+        default: throw new ExecutionFinishedException();
 
-        // save ids for notifications
-        _waitNoRunningCoRoutineId = context.RequestIdentifier;
-        _waitNoRunningCoRoutineDomain = sequenceDomain;
+        case 0:
+          // If the domain is already empty the routine finishes at once without registering for the
+          // event.
+          bool waitingRequired = CoRoutine.SequenceDomains.GetSequencesCount( sequenceDomain ) != 0;
 
-        // register notification
-        CoRoutine.SequenceDomains.OnDomainEmpty += new SequenceDomains.EmptyDomainEventHandler( 
-                                                        SequenceDomains_SequenceDomainEmptyEvent );
+          if( waitingRequired ) 
+          { 
+            // are we already waiting for another domain to empty ?
+            DbC.Assert( this, _waitNoRunningCoRoutineId == CoRoutine.UndefinedRequestIdentifier, 
+                        "Waiting for a sequence domain to become empty cannot be nested" 
+                      );
 
-        // Suspends this routine until SequenceDomains_SequenceDomainEmptyEvent continues it by the
-        // saved request identifier.
-        context.Yield();
+            // save ids for notifications
+            _waitNoRunningCoRoutineId = context.RequestIdentifier;
+            _waitNoRunningCoRoutineDomain = sequenceDomain;
 
-        // Reset after resuming, so the next wait passes the nesting assertion above.
-        _waitNoRunningCoRoutineId = CoRoutine.UndefinedRequestIdentifier;
+            // register notification
+            CoRoutine.SequenceDomains.OnDomainEmpty += new SequenceDomains.EmptyDomainEventHandler( 
+                                                            SequenceDomains_SequenceDomainEmptyEvent );
+
+            // Suspends this routine until SequenceDomains_SequenceDomainEmptyEvent continues it by the
+            // saved request identifier.
+            context.Yield();
+            if( context.WaitForResponse( 1 ) )
+              return;
+            context.BreakAfterYield = true;
+            goto case 1;
+          }
+          break;
+
+        case 1:
+          // Reset after resuming, so the next wait passes the nesting assertion above.
+          _waitNoRunningCoRoutineId = CoRoutine.UndefinedRequestIdentifier;
+          break;
       }
+      context.ExecutionState = SequenceContext.SequenceExecutionState.Finished;
     }
 
     private void SequenceDomains_SequenceDomainEmptyEvent( string domainName )
@@ -527,12 +550,44 @@ namespace BrinoLin.Extension.Frameworks.DeviceApplicationModules.BaseModules
     [SynchronousExecutionAllowed]
     protected void Sequence_GetDynamicServices( SequenceContext context ) 
     {
+      SequenceStarter.Execute( context, Sequence_GetDynamicServices_Impl );
+    }
+
+    /// <summary>
+    /// Locals of Sequence_GetDynamicServices and Sequence_ReleaseDynamicServices that survive a wait.
+    /// </summary>
+    private sealed class DynamicServicesState
+    {
+      public DynamicRequiredServiceAttribute[] DynamicRequiredServices;
+      public RequiredServices DynamicServices;
+      public string[] PortNames;
+      public Type[] ServiceServers;
+      public int Index;
+      public int ServiceIndex;
+    }
+
+    /// <summary>
+    /// Positions: 1 port opened, 2 service got; the services asked for so far survive the wait.
+    /// </summary>
+    private void Sequence_GetDynamicServices_Impl( SequenceContext context )
+    {
+      DynamicServicesState state;
+      DynamicRequiredServiceAttribute dynamicRequiredService;
+      context.ExecutionState = SequenceContext.SequenceExecutionState.Executing;
+      switch( context.ExecutionPosition )
+      {
+        default: throw new ExecutionFinishedException();
+        case 0: state = new DynamicServicesState(); break;
+        case 1: state = (DynamicServicesState)context.PopObject(); goto PortOpened;
+        case 2: state = (DynamicServicesState)context.PopObject(); goto ServiceGot;
+      }
+
       // retrieve the dynamic services from the custom attribute
-      DynamicRequiredServiceAttribute[] dynamicRequiredServices = 
+      state.DynamicRequiredServices = 
            GetType().GetCustomAttributes( typeof( DynamicRequiredServiceAttribute ), false ) as DynamicRequiredServiceAttribute[];
 
 
-      DbC.Require( this, dynamicRequiredServices.Length != 0, 
+      DbC.Require( this, state.DynamicRequiredServices.Length != 0, 
                     "It makes only sense to call this function if your port actually requires dynamic services (DynamicRequiredServiceAttribute)" 
                  );
 
@@ -545,46 +600,61 @@ namespace BrinoLin.Extension.Frameworks.DeviceApplicationModules.BaseModules
       _dynamicServiceServers      = new Hashtable();
       // The result collects each alias, service type and server, and is passed back as the single
       // sequence result object.
-      RequiredServices dynamicServices = new RequiredServices( dynamicRequiredServices.Length, null, null );
+      state.DynamicServices = new RequiredServices( state.DynamicRequiredServices.Length, null, null );
 
       // get the services inside a loop
-      foreach( DynamicRequiredServiceAttribute dynamicRequiredService in dynamicRequiredServices ) 
+      NextService:
+      if( state.Index >= state.DynamicRequiredServices.Length )
+        goto Done;
+      dynamicRequiredService = state.DynamicRequiredServices[state.Index];
       {
         // on each portAlias we should first ask for a port
         bool requestPortIdNecessary = !_dynamicServicesPortIds.ContainsKey( dynamicRequiredService.PortAliasName );
 
-        if( requestPortIdNecessary )
-        {
+        if( !requestPortIdNecessary )
+          goto PortKnown;
 
-          _applicationServer.OpenPortRequest( context.RequestIdentifier,
-                                              ModuleName,
-                                              dynamicRequiredService.PortAliasName );
+        _applicationServer.OpenPortRequest( context.RequestIdentifier,
+                                            ModuleName,
+                                            dynamicRequiredService.PortAliasName );
 
-          context.Yield();
-
-          // A failed or mistyped response is only asserted; the cast below then yields null and
-          // the next member access fails.
-          DbC.Assert( this, context.ExecutionResult.Result.IsSuccessful( ), "OpenPortRequest failed" );
-          DbC.Assert( this, context.ExecutionResult.Result is OpenPortResponse, "Wrong response type" );
-          OpenPortResponse openPortResponse = context.ExecutionResult.Result as OpenPortResponse;
-
-          _dynamicServicesPortIds[dynamicRequiredService.PortAliasName] = ( openPortResponse).PortId;
-          // Each alias gets a list of acquired service types so Sequence_ReleaseDynamicServices
-          // can release exactly these before closing the port.
-          _dynamicServiceServers[dynamicRequiredService.PortAliasName] = new ArrayList();
-        }
-
-
-
-        _applicationServer.GetServiceRequest( context.RequestIdentifier,
-                                              (int)_dynamicServicesPortIds[dynamicRequiredService.PortAliasName],
-                                              ModuleName,
-                                              dynamicRequiredService.PortAliasName,
-                                              dynamicRequiredService.RequiredService,
-                                              GetServiceClient( dynamicRequiredService.PortAliasName,  dynamicRequiredService.RequiredService ) );
-        
         context.Yield();
-      
+        if( context.WaitForResponse( 1 ) )
+          goto Suspend;
+        context.BreakAfterYield = true;
+      }
+
+      PortOpened:
+      dynamicRequiredService = state.DynamicRequiredServices[state.Index];
+      {
+        // A failed or mistyped response is only asserted; the cast below then yields null and
+        // the next member access fails.
+        DbC.Assert( this, context.ExecutionResult.Result.IsSuccessful( ), "OpenPortRequest failed" );
+        DbC.Assert( this, context.ExecutionResult.Result is OpenPortResponse, "Wrong response type" );
+        OpenPortResponse openPortResponse = context.ExecutionResult.Result as OpenPortResponse;
+
+        _dynamicServicesPortIds[dynamicRequiredService.PortAliasName] = ( openPortResponse).PortId;
+        // Each alias gets a list of acquired service types so Sequence_ReleaseDynamicServices
+        // can release exactly these before closing the port.
+        _dynamicServiceServers[dynamicRequiredService.PortAliasName] = new ArrayList();
+      }
+
+      PortKnown:
+      _applicationServer.GetServiceRequest( context.RequestIdentifier,
+                                            (int)_dynamicServicesPortIds[dynamicRequiredService.PortAliasName],
+                                            ModuleName,
+                                            dynamicRequiredService.PortAliasName,
+                                            dynamicRequiredService.RequiredService,
+                                            GetServiceClient( dynamicRequiredService.PortAliasName,  dynamicRequiredService.RequiredService ) );
+        
+      context.Yield();
+      if( context.WaitForResponse( 2 ) )
+        goto Suspend;
+      context.BreakAfterYield = true;
+
+      ServiceGot:
+      dynamicRequiredService = state.DynamicRequiredServices[state.Index];
+      {
         DbC.Assert( this, context.ExecutionResult.Result.IsSuccessful( ), "GetServiceRequest failed" );
         DbC.Assert( this, context.ExecutionResult.Result is GetServiceResponse, "Wrong response type" );
 
@@ -593,12 +663,20 @@ namespace BrinoLin.Extension.Frameworks.DeviceApplicationModules.BaseModules
         ArrayList serviceServerList = _dynamicServiceServers[dynamicRequiredService.PortAliasName] as ArrayList;
         serviceServerList.Add( dynamicRequiredService.RequiredService );
 
-        dynamicServices.AddService( dynamicRequiredService.PortAliasName,
-                                    dynamicRequiredService.RequiredService, 
-                                    getServiceResponse.ServiceServer, false );
+        state.DynamicServices.AddService( dynamicRequiredService.PortAliasName,
+                                          dynamicRequiredService.RequiredService, 
+                                          getServiceResponse.ServiceServer, false );
       }
+      state.Index++;
+      goto NextService;
 
-      context.SetSequenceResult( BrinoLinException.Success, new object[]{ dynamicServices } );
+      Done:
+      context.SetSequenceResult( BrinoLinException.Success, new object[]{ state.DynamicServices } );
+      context.ExecutionState = SequenceContext.SequenceExecutionState.Finished;
+      return;
+
+      Suspend:
+      context.PushObject( state );
     }
 
     [Sequence]
@@ -606,51 +684,88 @@ namespace BrinoLin.Extension.Frameworks.DeviceApplicationModules.BaseModules
     [SynchronousExecutionAllowed]
     protected void Sequence_ReleaseDynamicServices( SequenceContext context ) 
     {
-      DbC.Require( this, _dynamicServiceServers != null, "You can only release dynamic services if you required them before" );
+      SequenceStarter.Execute( context, Sequence_ReleaseDynamicServices_Impl );
+    }
 
-      string[] portNames;
-      // Keys are copied into an array first so the tables are not enumerated while requests yield
-      // and other code runs.
-      portNames = new string[ _dynamicServiceServers.Keys.Count ];
-      _dynamicServiceServers.Keys.CopyTo( portNames, 0 );
-
-      foreach( string portName in portNames )
+    /// <summary>
+    /// Positions: 1 service released, 2 port closed; the port and service reached survive the wait.
+    /// </summary>
+    private void Sequence_ReleaseDynamicServices_Impl( SequenceContext context ) 
+    {
+      DynamicServicesState state;
+      context.ExecutionState = SequenceContext.SequenceExecutionState.Executing;
+      switch( context.ExecutionPosition )
       {
-        ArrayList serviceServerList = _dynamicServiceServers[portName] as ArrayList;
-        Type[] serviceServers = new Type[serviceServerList.Count];
-        serviceServerList.CopyTo( serviceServers );
-
-        foreach( Type service in serviceServers )
-        {
-
-          // All services of a port are released before ClosePortRequest for that port, as the port
-          // must outlive its services.
-          _applicationServer.ReleaseServiceRequest( context.RequestIdentifier,
-                                                    (int)_dynamicServicesPortIds[portName],
-                                                    ModuleName,
-                                                    portName,
-                                                    service );
-          context.Yield();
-
-          DbC.Assert( this, context.ExecutionResult.Result.IsSuccessful( ), "ReleaseServiceRequest failed" );
-          DbC.Assert( this, context.ExecutionResult.Result is ReleaseServiceResponse, "Wrong response type" );
-        }
-        
-        // arrived here after serviceServers loop --> all services for this port are released now
-
-       _applicationServer.ClosePortRequest( context.RequestIdentifier, 
-                                           (int)_dynamicServicesPortIds[portName] );
-        
-        context.Yield();
-
-        DbC.Assert( this, context.ExecutionResult.Result.IsSuccessful( ), "ClosePortRequest failed" );
-        DbC.Assert( this, context.ExecutionResult.Result is ClosePortResponse, "Wrong response type" );
+        default: throw new ExecutionFinishedException();
+        case 0: state = new DynamicServicesState(); break;
+        case 1: state = (DynamicServicesState)context.PopObject(); goto ServiceReleased;
+        case 2: state = (DynamicServicesState)context.PopObject(); goto PortClosed;
       }
 
-      // arrived here after port loop --> all services and ports for this module are released
+      DbC.Require( this, _dynamicServiceServers != null, "You can only release dynamic services if you required them before" );
 
+      // Keys are copied into an array first so the tables are not enumerated while requests yield
+      // and other code runs.
+      state.PortNames = new string[ _dynamicServiceServers.Keys.Count ];
+      _dynamicServiceServers.Keys.CopyTo( state.PortNames, 0 );
+
+      NextPort:
+      if( state.Index >= state.PortNames.Length )
+        goto Done;
+      {
+        ArrayList serviceServerList = _dynamicServiceServers[state.PortNames[state.Index]] as ArrayList;
+        state.ServiceServers = new Type[serviceServerList.Count];
+        serviceServerList.CopyTo( state.ServiceServers );
+        state.ServiceIndex = 0;
+      }
+
+      NextService:
+      if( state.ServiceIndex >= state.ServiceServers.Length )
+        goto ServicesReleased;
+
+      // All services of a port are released before ClosePortRequest for that port, as the port
+      // must outlive its services.
+      _applicationServer.ReleaseServiceRequest( context.RequestIdentifier,
+                                                (int)_dynamicServicesPortIds[state.PortNames[state.Index]],
+                                                ModuleName,
+                                                state.PortNames[state.Index],
+                                                state.ServiceServers[state.ServiceIndex] );
+      context.Yield();
+      if( context.WaitForResponse( 1 ) )
+        goto Suspend;
+      context.BreakAfterYield = true;
+
+      ServiceReleased:
+      DbC.Assert( this, context.ExecutionResult.Result.IsSuccessful( ), "ReleaseServiceRequest failed" );
+      DbC.Assert( this, context.ExecutionResult.Result is ReleaseServiceResponse, "Wrong response type" );
+      state.ServiceIndex++;
+      goto NextService;
+
+      // arrived here after serviceServers loop --> all services for this port are released now
+      ServicesReleased:
+      _applicationServer.ClosePortRequest( context.RequestIdentifier, 
+                                           (int)_dynamicServicesPortIds[state.PortNames[state.Index]] );
+        
+      context.Yield();
+      if( context.WaitForResponse( 2 ) )
+        goto Suspend;
+      context.BreakAfterYield = true;
+
+      PortClosed:
+      DbC.Assert( this, context.ExecutionResult.Result.IsSuccessful( ), "ClosePortRequest failed" );
+      DbC.Assert( this, context.ExecutionResult.Result is ClosePortResponse, "Wrong response type" );
+      state.Index++;
+      goto NextPort;
+
+      // arrived here after port loop --> all services and ports for this module are released
+      Done:
       _dynamicServiceServers = null;
       _dynamicServicesPortIds = null;
+      context.ExecutionState = SequenceContext.SequenceExecutionState.Finished;
+      return;
+
+      Suspend:
+      context.PushObject( state );
     }
 
 

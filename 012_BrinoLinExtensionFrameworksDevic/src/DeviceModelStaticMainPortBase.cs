@@ -14,6 +14,7 @@ using BrinoLin.Extension.Interfaces.Frameworks;
 using BrinoLin.Extension.Interfaces.Frameworks.DataObjects.Framework;
 using BrinoLin.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.Interfaces;
 using BrinoLin.Infrastructure.AsynchronousExecution;
+using BrinoLin.Infrastructure.AsynchronousExecution.Implementation;
 using BrinoLin.Infrastructure.DesignByContract;
 using BrinoLin.Infrastructure.Exceptions;
 using BrinoLin.Infrastructure.Logging;
@@ -1034,9 +1035,30 @@ namespace BrinoLin.Extension.Frameworks.DeviceApplicationModules.BaseModules
         private void Sequence_StatemachineContribution_ActivatePortRequest(SequenceContext context, int requestId)
         {
             LogPerformance pw = new LogPerformance("DeviceModel" + PerformanceLogger.MainPortCounter);
+            SequenceStarter.Execute(context, c => Sequence_StatemachineContribution_ActivatePortRequest_Impl(c, requestId, pw));
+        }
 
-            Sequence_ActivateModule(context.NewChild());
-            context.Yield();
+        /// <summary>
+        /// Position 1: the derived activation finished.
+        /// </summary>
+        private void Sequence_StatemachineContribution_ActivatePortRequest_Impl(SequenceContext context, int requestId, LogPerformance pw)
+        {
+            context.ExecutionState = SequenceContext.SequenceExecutionState.Executing;
+            switch (context.ExecutionPosition)
+            {
+                default: throw new ExecutionFinishedException();
+
+                case 0:
+                    Sequence_ActivateModule(context.NewChild());
+                    context.Yield();
+                    if (context.WaitForResponse(1))
+                        return;
+                    context.BreakAfterYield = true;
+                    break;
+
+                case 1:
+                    break;
+            }
 
             // The response is sent only after the derived activation has finished. Stopping
             // _PerformanceLogger here measures the span from construction to activation.
@@ -1045,6 +1067,7 @@ namespace BrinoLin.Extension.Frameworks.DeviceApplicationModules.BaseModules
             _PerformanceLogger.Stop();
             pw.LogStopwatch("MainPort: activated");
             _PerformanceLogger.LogStopwatch("MainPort created and initialized");
+            context.ExecutionState = SequenceContext.SequenceExecutionState.Finished;
         }
 
         /// <remarks>
@@ -1064,14 +1087,40 @@ namespace BrinoLin.Extension.Frameworks.DeviceApplicationModules.BaseModules
             SequenceContext context,
             int requestId)
         {
+            SequenceStarter.Execute(context, c => Sequence_StatemachineContribution_DeactivatePortRequest_Impl(c, requestId));
+        }
+
+        /// <summary>
+        /// Positions: 1 the derived deactivation finished, 2 the domain is empty.
+        /// </summary>
+        private void Sequence_StatemachineContribution_DeactivatePortRequest_Impl(SequenceContext context, int requestId)
+        {
+            context.ExecutionState = SequenceContext.SequenceExecutionState.Executing;
+            switch (context.ExecutionPosition)
+            {
+                default: throw new ExecutionFinishedException();
+                case 0: break;
+                case 1: goto Deactivated;
+                case 2: goto DomainEmpty;
+            }
+
             Sequence_DeactivateModule(context.NewChild());
             context.Yield();
+            if (context.WaitForResponse(1))
+                return;
+            context.BreakAfterYield = true;
 
+            Deactivated:
             // Wait for all sub-sequences (Implicit Read etc.) to finish
             Sequence_WaitSequenceDomainEmpty(context.NewChild(), SequenceDomain);
             context.Yield();
+            if (context.WaitForResponse(2))
+                return;
+            context.BreakAfterYield = true;
 
+            DomainEmpty:
             _statemachineContribution.ModuleDeactivateResponse(requestId, BrinoLinException.Success);
+            context.ExecutionState = SequenceContext.SequenceExecutionState.Finished;
         }
 
         private void StatemachineContribution_ModuleReleasePortsRequest(int requestId)
@@ -1081,28 +1130,51 @@ namespace BrinoLin.Extension.Frameworks.DeviceApplicationModules.BaseModules
 
         private void Sequence_StatemachineContribution_ModuleReleasePortsRequest(SequenceContext context, int requestId)
         {
+            SequenceStarter.Execute(context, c => Sequence_StatemachineContribution_ModuleReleasePortsRequest_Impl(c, requestId));
+        }
+
+        /// <summary>
+        /// Position 1: the last dynamic port is deactivated.
+        /// </summary>
+        private void Sequence_StatemachineContribution_ModuleReleasePortsRequest_Impl(SequenceContext context, int requestId)
+        {
             bool generated;
 
-            // ModuleReleasePortsResponse must not be sent while dynamic ports are active. The
-            // sequence suspends and is continued from Port_OnPortDeactivated when the count drops
-            // to zero.
-            generated = this._ActivePorts > 0;
-            if (generated)
+            context.ExecutionState = SequenceContext.SequenceExecutionState.Executing;
+            switch (context.ExecutionPosition)
             {
-                // Only one ReleasePorts request can be pending at a time, because its request id
-                // is kept in a single field.
-                DbC.Require(this, _WaitForReleasePorts == CoRoutine.UndefinedRequestIdentifier, "Port got ReleasePortsRequest again.");
-                Log.Warn(this, $"Device model cannot yet send the ModuleReleasePortsResponse, there are {this._ActivePorts} active ports.");
+                default: throw new ExecutionFinishedException();
 
-                this._WaitForReleasePorts = context.RequestIdentifier;
+                case 0:
+                    // ModuleReleasePortsResponse must not be sent while dynamic ports are active. The
+                    // sequence suspends and is continued from Port_OnPortDeactivated when the count drops
+                    // to zero.
+                    generated = this._ActivePorts > 0;
+                    if (generated)
+                    {
+                        // Only one ReleasePorts request can be pending at a time, because its request id
+                        // is kept in a single field.
+                        DbC.Require(this, _WaitForReleasePorts == CoRoutine.UndefinedRequestIdentifier, "Port got ReleasePortsRequest again.");
+                        Log.Warn(this, $"Device model cannot yet send the ModuleReleasePortsResponse, there are {this._ActivePorts} active ports.");
 
-                // Wait until deactivation of dynamic ports
-                context.Yield();
+                        this._WaitForReleasePorts = context.RequestIdentifier;
+
+                        // Wait until deactivation of dynamic ports
+                        context.Yield();
+                        if (context.WaitForResponse(1))
+                            return;
+                        context.BreakAfterYield = true;
+                    }
+                    break;
+
+                case 1:
+                    break;
             }
 
             // Report to the DAM that the device model is ready to accept multiple port activation!
             // This must happen as late as possible to allow online and offline activation of multiple ports in parallel.
             _statemachineContribution.ModuleReleasePortsResponse(requestId, BrinoLinException.Success);
+            context.ExecutionState = SequenceContext.SequenceExecutionState.Finished;
         }
 
         /// <summary>
@@ -1132,12 +1204,36 @@ namespace BrinoLin.Extension.Frameworks.DeviceApplicationModules.BaseModules
         [SynchronousExecutionAllowed]
         public void Sequence_AddOnlinePort(SequenceContext context, DeviceModelDynamicPortBase port)
         {
+            DbC.Require(this, _onlineBaseType != null, "No online device model type specified in constructor, so this device model cannot handle online ports");
+
+            SequenceStarter.Execute(context, c => Sequence_AddOnlinePort_Impl(c, port));
+        }
+
+        /// <summary>
+        /// Positions: 1 mutex locked, 2 host data mirrored, 3 parameter adapter data mirrored, 4 tag
+        /// synchronized, 5 dynamic services got, 6 registered at the communication server, 7 online
+        /// services activated.
+        /// </summary>
+        private void Sequence_AddOnlinePort_Impl(SequenceContext context, DeviceModelDynamicPortBase port)
+        {
             bool lockSucceeded;
             bool firstConnect;
             RequiredServices requiredServices;
             bool onlinePortAdded;
 
-            DbC.Require(this, _onlineBaseType != null, "No online device model type specified in constructor, so this device model cannot handle online ports");
+            context.ExecutionState = SequenceContext.SequenceExecutionState.Executing;
+            switch (context.ExecutionPosition)
+            {
+                default: throw new ExecutionFinishedException();
+                case 0: break;
+                case 1: goto Locked;
+                case 2: goto HostDataMirrored;
+                case 3: goto ParameterAdapterDataMirrored;
+                case 4: goto TagSynchronized;
+                case 5: goto DynamicServicesGot;
+                case 6: goto Registered;
+                case 7: goto Added;
+            }
 
             // The port is counted before the mutex is awaited, so a ReleasePorts request that
             // arrives while this add is still queued also waits for this port's deactivation.
@@ -1150,85 +1246,113 @@ namespace BrinoLin.Extension.Frameworks.DeviceApplicationModules.BaseModules
             {
                 // Once the mutex has been locked we can continue with our operation, this is always guranteed
                 context.Yield();
+                if (context.WaitForResponse(1))
+                    return;
+                context.BreakAfterYield = true;
             }
 
+            Locked:
             // Only the first online port wires the online side: mirrors, tag, dynamic services,
             // adapters, events and registration. Later ports are only recorded.
             firstConnect = _onlinePortInstances.Count == 0;
-            if (firstConnect)
-            {
-                // mirror host data
-                Sequence_MirrorHostData(context.NewChild(), OnlineDeviceModel.ToplevelTreenode, _onlineMirror);
-                context.Yield();
+            if (!firstConnect)
+                goto Added;
 
-                // mirror parameter adapter data
-                Sequence_MirrorParameterAdapterData(context.NewChild(), OnlineDeviceModel.ToplevelTreenode, _onlineMirrorCommunicationData);
-                context.Yield();
+            // mirror host data
+            Sequence_MirrorHostData(context.NewChild(), OnlineDeviceModel.ToplevelTreenode, _onlineMirror);
+            context.Yield();
+            if (context.WaitForResponse(2))
+                return;
+            context.BreakAfterYield = true;
 
-                // connect to the FDT or tag. Only the first port needs one connection.
-                Sequence_SynchronizeTag(context.NewChild());
-                context.Yield();
+            HostDataMirrored:
+            // mirror parameter adapter data
+            Sequence_MirrorParameterAdapterData(context.NewChild(), OnlineDeviceModel.ToplevelTreenode, _onlineMirrorCommunicationData);
+            context.Yield();
+            if (context.WaitForResponse(3))
+                return;
+            context.BreakAfterYield = true;
 
-                // We need to execute a sequence here, because we dealing with multiple online ports and
-                // need some form of serialization
-                Sequence_GetDynamicServices(context.NewChild());
-                context.Yield();
+            ParameterAdapterDataMirrored:
+            // connect to the FDT or tag. Only the first port needs one connection.
+            Sequence_SynchronizeTag(context.NewChild());
+            context.Yield();
+            if (context.WaitForResponse(4))
+                return;
+            context.BreakAfterYield = true;
 
-                // The next line casts ResponseParameters to object[] and takes element 0 as
-                // RequiredServices, so a failed fetch must not get past this point.
-                DbC.Assert(this, context.ExecutionResult.IsSuccessful(), "Getting dynamic services failed");
+            TagSynchronized:
+            // We need to execute a sequence here, because we dealing with multiple online ports and
+            // need some form of serialization
+            Sequence_GetDynamicServices(context.NewChild());
+            context.Yield();
+            if (context.WaitForResponse(5))
+                return;
+            context.BreakAfterYield = true;
 
-                requiredServices = ((object[])context.ExecutionResult.Result.ResponseParameters)[0] as RequiredServices;
-                _commServer = requiredServices.GetService(CommunicationPortAlias, typeof(ITransactionManagementServer)) as ITransactionManagementServer;
-                // The validator uses the messaging server obtained in InitializeServicesInternal,
-                // so that method must have run first.
-                _responsesValidator = new TransactionResponsesValidator(_commServer, this._messagingServer, CreateTimer());
+            DynamicServicesGot:
+            // The next line casts ResponseParameters to object[] and takes element 0 as
+            // RequiredServices, so a failed fetch must not get past this point.
+            DbC.Assert(this, context.ExecutionResult.IsSuccessful(), "Getting dynamic services failed");
 
-                _dataObjectComm.SetDeviceModelCommunicationServer(_commServer, _responsesValidator);
-                _dataObjectComm.SetTransactionCounterOnline(OnlineDeviceModel.CommunicationInformation.TransactionCounter, OnlineDeviceModel.CommunicationInformation.TransactionWithErrorCounter);
+            requiredServices = ((object[])context.ExecutionResult.Result.ResponseParameters)[0] as RequiredServices;
+            _commServer = requiredServices.GetService(CommunicationPortAlias, typeof(ITransactionManagementServer)) as ITransactionManagementServer;
+            // The validator uses the messaging server obtained in InitializeServicesInternal,
+            // so that method must have run first.
+            _responsesValidator = new TransactionResponsesValidator(_commServer, this._messagingServer, CreateTimer());
 
-                _communicationTokenManager.Initialize(_commServer);
+            _dataObjectComm.SetDeviceModelCommunicationServer(_commServer, _responsesValidator);
+            _dataObjectComm.SetTransactionCounterOnline(OnlineDeviceModel.CommunicationInformation.TransactionCounter, OnlineDeviceModel.CommunicationInformation.TransactionWithErrorCounter);
 
-                _dataObjectComm.ConnectToTree(OnlineDatasetToplevelTreenode);
+            _communicationTokenManager.Initialize(_commServer);
 
-                _PBDTComm.SetDeviceModelCommunicationServer(_commServer, _responsesValidator);
-                _PBDTComm.SetTransactionCounterOnline(OnlineDeviceModel.CommunicationInformation.TransactionCounter, OnlineDeviceModel.CommunicationInformation.TransactionWithErrorCounter);
-                _PBDTComm.ConnectToTree(OnlineDatasetToplevelTreenode);
+            _dataObjectComm.ConnectToTree(OnlineDatasetToplevelTreenode);
 
-                _parameterBlockDataTransferManager = new ParameterBlockDataTransferManager(_PBDTComm, OnlineDatasetToplevelTreenode, ModuleConfig);
+            _PBDTComm.SetDeviceModelCommunicationServer(_commServer, _responsesValidator);
+            _PBDTComm.SetTransactionCounterOnline(OnlineDeviceModel.CommunicationInformation.TransactionCounter, OnlineDeviceModel.CommunicationInformation.TransactionWithErrorCounter);
+            _PBDTComm.ConnectToTree(OnlineDatasetToplevelTreenode);
 
-                // These handlers exist only while at least one online port does, and
-                // Sequence_FinalRemove removes them again.
-                _dmCommManager.ConnectionStateChangedEvent += _dmCommManager_ConnectionStateChanged;
-                _dmCommManager.ConnectedDisconnectedChangedEvent += _dmCommManager_ConnectedDisconnectedChanged;
+            _parameterBlockDataTransferManager = new ParameterBlockDataTransferManager(_PBDTComm, OnlineDatasetToplevelTreenode, ModuleConfig);
 
-                // for all ports the connection state must be the same
-                OnlineDeviceModel.CommunicationInformation.ConnectionState.Value = _dmCommManager.ConnectionState;
+            // These handlers exist only while at least one online port does, and
+            // Sequence_FinalRemove removes them again.
+            _dmCommManager.ConnectionStateChangedEvent += _dmCommManager_ConnectionStateChanged;
+            _dmCommManager.ConnectedDisconnectedChangedEvent += _dmCommManager_ConnectedDisconnectedChanged;
 
-                // This is reset to false in Sequence_FinalRemove before the online domain is
-                // drained.
-                _dmCommManager.CommunicationDesired = true;
-                _dataObjectComm.CommunicationTimeout += _dmCommManager.CommunicationTimeout;
-                _PBDTComm.CommunicationTimeout += _dmCommManager.CommunicationTimeout;
+            // for all ports the connection state must be the same
+            OnlineDeviceModel.CommunicationInformation.ConnectionState.Value = _dmCommManager.ConnectionState;
 
-                // The online dataset starts from the offline dataset's ModifiedInDevice flag.
-                OnlineDeviceModel.DatasetState.ModifiedInDevice.Value = Dataset.DatasetState.ModifiedInDevice.Value;
+            // This is reset to false in Sequence_FinalRemove before the online domain is
+            // drained.
+            _dmCommManager.CommunicationDesired = true;
+            _dataObjectComm.CommunicationTimeout += _dmCommManager.CommunicationTimeout;
+            _PBDTComm.CommunicationTimeout += _dmCommManager.CommunicationTimeout;
 
-                // Each autosync object in the online tree receives the offline value now and stays
-                // paired with it through _OnlineOfflineSync until the last online port is removed.
-                AutoSynchronize(OnlineDeviceModel.ToplevelTreenode); // Synchronize objects (e.g. Deviceapplicationpath) with autosync flag
+            // The online dataset starts from the offline dataset's ModifiedInDevice flag.
+            OnlineDeviceModel.DatasetState.ModifiedInDevice.Value = Dataset.DatasetState.ModifiedInDevice.Value;
 
-                // The first client registers itself at the TransactionManagement server and triggers
-                // the start of the communication manager.
-                _commServer.RegisterRequest(context.RequestIdentifier);
-                context.Yield();
+            // Each autosync object in the online tree receives the offline value now and stays
+            // paired with it through _OnlineOfflineSync until the last online port is removed.
+            AutoSynchronize(OnlineDeviceModel.ToplevelTreenode); // Synchronize objects (e.g. Deviceapplicationpath) with autosync flag
 
-                // Online services are activated last, after the communication server is
-                // registered.
-                Sequence_ActivateOnlineServices(context.NewChild());
-                context.Yield();
-            }
+            // The first client registers itself at the TransactionManagement server and triggers
+            // the start of the communication manager.
+            _commServer.RegisterRequest(context.RequestIdentifier);
+            context.Yield();
+            if (context.WaitForResponse(6))
+                return;
+            context.BreakAfterYield = true;
 
+            Registered:
+            // Online services are activated last, after the communication server is
+            // registered.
+            Sequence_ActivateOnlineServices(context.NewChild());
+            context.Yield();
+            if (context.WaitForResponse(7))
+                return;
+            context.BreakAfterYield = true;
+
+            Added:
             // Adding the same port twice violates this precondition.
             DbC.Require(this, !_onlinePortInstances.Contains(port), "Port already added");
             _onlinePortInstances.Add(port);
@@ -1241,7 +1365,7 @@ namespace BrinoLin.Extension.Frameworks.DeviceApplicationModules.BaseModules
 
             }
             _coMutex.ReleaseMutex();
-
+            context.ExecutionState = SequenceContext.SequenceExecutionState.Finished;
         }
 
         /// <summary>
@@ -1252,8 +1376,25 @@ namespace BrinoLin.Extension.Frameworks.DeviceApplicationModules.BaseModules
         [SynchronousExecutionAllowed]
         public void Sequence_RemoveOnlinePort(SequenceContext context, DeviceModelDynamicPortBase port)
         {
+            SequenceStarter.Execute(context, c => Sequence_RemoveOnlinePort_Impl(c, port));
+        }
+
+        /// <summary>
+        /// Positions: 1 mutex locked, 2 online side torn down.
+        /// </summary>
+        private void Sequence_RemoveOnlinePort_Impl(SequenceContext context, DeviceModelDynamicPortBase port)
+        {
             bool lockSucceeded;
             bool lastConnection;
+
+            context.ExecutionState = SequenceContext.SequenceExecutionState.Executing;
+            switch (context.ExecutionPosition)
+            {
+                default: throw new ExecutionFinishedException();
+                case 0: break;
+                case 1: goto Locked;
+                case 2: goto Removed;
+            }
 
             lockSucceeded = _coMutex.WaitOne(context.RequestIdentifier);
 
@@ -1261,7 +1402,12 @@ namespace BrinoLin.Extension.Frameworks.DeviceApplicationModules.BaseModules
             {
                 // Once the mutex has been locked we can continue with our operation, this is always guranteed
                 context.Yield();
+                if (context.WaitForResponse(1))
+                    return;
+                context.BreakAfterYield = true;
             }
+
+            Locked:
             // ArrayList.Remove does nothing for a port that is not in the list.
             _onlinePortInstances.Remove(port);
 
@@ -1271,63 +1417,122 @@ namespace BrinoLin.Extension.Frameworks.DeviceApplicationModules.BaseModules
             {
                 Sequence_FinalRemove(context.NewChild());
                 context.Yield();
+                if (context.WaitForResponse(2))
+                    return;
+                context.BreakAfterYield = true;
             }
 
+            Removed:
             _coMutex.ReleaseMutex();
+            context.ExecutionState = SequenceContext.SequenceExecutionState.Finished;
         }
 
         [SynchronousExecutionAllowed]
         private void Sequence_FinalRemove(SequenceContext context)
         {
+            SequenceStarter.Execute(context, Sequence_FinalRemove_Impl);
+        }
+
+        /// <summary>
+        /// Positions: 1 online services deactivated, 2 online domain empty, 3 communication
+        /// manager idle, 4 unregistered, 5 dynamic services released, 6 and 7 mirrors disconnected.
+        /// </summary>
+        private void Sequence_FinalRemove_Impl(SequenceContext context)
+        {
             bool lastConnection;
 
-            lastConnection = _onlinePortInstances.Count == 0;
-            if (lastConnection)
+            context.ExecutionState = SequenceContext.SequenceExecutionState.Executing;
+            switch (context.ExecutionPosition)
             {
-                // Teardown runs in the reverse order of Sequence_AddOnlinePort. Online services
-                // stop first. Clearing CommunicationDesired and waiting for the online domain and
-                // the manager to go idle must come before UnregisterRequest, so no online sequence
-                // still uses the server.
-                Sequence_DeactivateOnlineServices(context.NewChild());
-                context.Yield();
-
-                // Breaking the connection is only possible, once all other (online) sequences finished their work.
-                _dmCommManager.CommunicationDesired = false;
-                Sequence_WaitSequenceDomainEmpty(context.NewChild(), OnlineSequenceDomain);
-                context.Yield();
-
-                _dmCommManager.Sequence_WaitUntilIdle(context.NewChild());
-                context.Yield();
-
-                // This balances the RegisterRequest made when the first online port was added.
-                _commServer.UnregisterRequest(context.RequestIdentifier);
-                context.Yield();
-
-                Sequence_ReleaseDynamicServices(context.NewChild());
-                context.Yield();
-
-                DbC.Assert(this, context.ExecutionResult.IsSuccessful(), "Release dynamic services failed");
-
-                // No communication can be performed anymore if the DAM released us...
-                _dmCommManager.ConnectionStateChangedEvent -= _dmCommManager_ConnectionStateChanged;
-                _dmCommManager.ConnectedDisconnectedChangedEvent -= _dmCommManager_ConnectedDisconnectedChanged;
-                _dataObjectComm.CommunicationTimeout -= _dmCommManager.CommunicationTimeout;
-                _PBDTComm.CommunicationTimeout -= _dmCommManager.CommunicationTimeout;
-
-                _dataObjectComm.DisconnectFromTree();
-                _PBDTComm.DisconnectFromTree();
-
-                // disconnecting the mirror is pretty safe after the online port has gone.
-                _onlineMirror.Sequence_Disconnect(context.NewChild());
-                context.Yield();
-
-                _onlineMirrorCommunicationData.Sequence_Disconnect(context.NewChild());
-                context.Yield();
-
-                // The pairs registered by AutoSynchronize are dropped. The next first online port
-                // rebuilds them against the online tree.
-                _OnlineOfflineSync.Clear();
+                default: throw new ExecutionFinishedException();
+                case 0: break;
+                case 1: goto OnlineServicesDeactivated;
+                case 2: goto OnlineDomainEmpty;
+                case 3: goto Idle;
+                case 4: goto Unregistered;
+                case 5: goto DynamicServicesReleased;
+                case 6: goto OnlineMirrorDisconnected;
+                case 7: goto Done;
             }
+
+            lastConnection = _onlinePortInstances.Count == 0;
+            if (!lastConnection)
+                goto Finished;
+
+            // Teardown runs in the reverse order of Sequence_AddOnlinePort. Online services
+            // stop first. Clearing CommunicationDesired and waiting for the online domain and
+            // the manager to go idle must come before UnregisterRequest, so no online sequence
+            // still uses the server.
+            Sequence_DeactivateOnlineServices(context.NewChild());
+            context.Yield();
+            if (context.WaitForResponse(1))
+                return;
+            context.BreakAfterYield = true;
+
+            OnlineServicesDeactivated:
+            // Breaking the connection is only possible, once all other (online) sequences finished their work.
+            _dmCommManager.CommunicationDesired = false;
+            Sequence_WaitSequenceDomainEmpty(context.NewChild(), OnlineSequenceDomain);
+            context.Yield();
+            if (context.WaitForResponse(2))
+                return;
+            context.BreakAfterYield = true;
+
+            OnlineDomainEmpty:
+            _dmCommManager.Sequence_WaitUntilIdle(context.NewChild());
+            context.Yield();
+            if (context.WaitForResponse(3))
+                return;
+            context.BreakAfterYield = true;
+
+            Idle:
+            // This balances the RegisterRequest made when the first online port was added.
+            _commServer.UnregisterRequest(context.RequestIdentifier);
+            context.Yield();
+            if (context.WaitForResponse(4))
+                return;
+            context.BreakAfterYield = true;
+
+            Unregistered:
+            Sequence_ReleaseDynamicServices(context.NewChild());
+            context.Yield();
+            if (context.WaitForResponse(5))
+                return;
+            context.BreakAfterYield = true;
+
+            DynamicServicesReleased:
+            DbC.Assert(this, context.ExecutionResult.IsSuccessful(), "Release dynamic services failed");
+
+            // No communication can be performed anymore if the DAM released us...
+            _dmCommManager.ConnectionStateChangedEvent -= _dmCommManager_ConnectionStateChanged;
+            _dmCommManager.ConnectedDisconnectedChangedEvent -= _dmCommManager_ConnectedDisconnectedChanged;
+            _dataObjectComm.CommunicationTimeout -= _dmCommManager.CommunicationTimeout;
+            _PBDTComm.CommunicationTimeout -= _dmCommManager.CommunicationTimeout;
+
+            _dataObjectComm.DisconnectFromTree();
+            _PBDTComm.DisconnectFromTree();
+
+            // disconnecting the mirror is pretty safe after the online port has gone.
+            _onlineMirror.Sequence_Disconnect(context.NewChild());
+            context.Yield();
+            if (context.WaitForResponse(6))
+                return;
+            context.BreakAfterYield = true;
+
+            OnlineMirrorDisconnected:
+            _onlineMirrorCommunicationData.Sequence_Disconnect(context.NewChild());
+            context.Yield();
+            if (context.WaitForResponse(7))
+                return;
+            context.BreakAfterYield = true;
+
+            Done:
+            // The pairs registered by AutoSynchronize are dropped. The next first online port
+            // rebuilds them against the online tree.
+            _OnlineOfflineSync.Clear();
+
+            Finished:
+            context.ExecutionState = SequenceContext.SequenceExecutionState.Finished;
         }
 
         /// <summary>
@@ -1367,8 +1572,29 @@ namespace BrinoLin.Extension.Frameworks.DeviceApplicationModules.BaseModules
         /// <param name="port">a DeviceModelDynamicPortBase</param>
         public void Sequence_AddOfflinePort(SequenceContext context, DeviceModelDynamicPortBase port)
         {
+            SequenceStarter.Execute(context, c => Sequence_AddOfflinePort_Impl(c, port));
+        }
+
+        /// <summary>
+        /// Positions: 1 mutex locked, 2 offline services activated, 3 host data mirrored, 4 parameter
+        /// adapter data mirrored, 5 tag synchronized.
+        /// </summary>
+        private void Sequence_AddOfflinePort_Impl(SequenceContext context, DeviceModelDynamicPortBase port)
+        {
             bool lockSucceeded;
             bool firstConnect;
+
+            context.ExecutionState = SequenceContext.SequenceExecutionState.Executing;
+            switch (context.ExecutionPosition)
+            {
+                default: throw new ExecutionFinishedException();
+                case 0: break;
+                case 1: goto Locked;
+                case 2: goto OfflineServicesActivated;
+                case 3: goto HostDataMirrored;
+                case 4: goto ParameterAdapterDataMirrored;
+                case 5: goto Added;
+            }
 
             // The port is counted before the mutex is awaited, so ReleasePorts also waits for
             // offline ports that are still queued.
@@ -1381,35 +1607,56 @@ namespace BrinoLin.Extension.Frameworks.DeviceApplicationModules.BaseModules
             {
                 // Once the mutex has been locked we can continue with our operation, this is always guranteed
                 context.Yield();
+                if (context.WaitForResponse(1))
+                    return;
+                context.BreakAfterYield = true;
             }
+
+            Locked:
             // We need to execute a sequence here, beacuse we dealing with multiple online ports and
             // need some form of serialization (otherwise locks are requiered which we don't have currently) 
             Sequence_ActivateOfflineServices(context.NewChild());
             context.Yield();
+            if (context.WaitForResponse(2))
+                return;
+            context.BreakAfterYield = true;
 
+            OfflineServicesActivated:
             // The first offline port mirrors host and parameter adapter data into the offline
             // Dataset tree.
             firstConnect = _offlinePortInstances.Count == 0;
+            if (!firstConnect)
+                goto Added;
 
-            if (firstConnect)
-            {
-                // mirror host data
-                Sequence_MirrorHostData(context.NewChild(), Dataset.ToplevelTreenode, _offlineMirror);
-                context.Yield();
+            // mirror host data
+            Sequence_MirrorHostData(context.NewChild(), Dataset.ToplevelTreenode, _offlineMirror);
+            context.Yield();
+            if (context.WaitForResponse(3))
+                return;
+            context.BreakAfterYield = true;
 
-                // mirror parameter adapter data
-                Sequence_MirrorParameterAdapterData(context.NewChild(), Dataset.ToplevelTreenode, _offlineMirrorCommunicationData);
-                context.Yield();
+            HostDataMirrored:
+            // mirror parameter adapter data
+            Sequence_MirrorParameterAdapterData(context.NewChild(), Dataset.ToplevelTreenode, _offlineMirrorCommunicationData);
+            context.Yield();
+            if (context.WaitForResponse(4))
+                return;
+            context.BreakAfterYield = true;
 
-                // connect to the FDT or tag. Only the first port needs one connection.
-                Sequence_SynchronizeTag(context.NewChild());
-                context.Yield();
-            }
+            ParameterAdapterDataMirrored:
+            // connect to the FDT or tag. Only the first port needs one connection.
+            Sequence_SynchronizeTag(context.NewChild());
+            context.Yield();
+            if (context.WaitForResponse(5))
+                return;
+            context.BreakAfterYield = true;
 
+            Added:
             DbC.Require(this, !_offlinePortInstances.Contains(port), "Port already added");
             _offlinePortInstances.Add(port);
 
             _coMutex.ReleaseMutex();
+            context.ExecutionState = SequenceContext.SequenceExecutionState.Finished;
         }
 
         /// <summary>
@@ -1420,9 +1667,30 @@ namespace BrinoLin.Extension.Frameworks.DeviceApplicationModules.BaseModules
         public void Sequence_RemoveOfflinePort(
         SequenceContext context, DeviceModelDynamicPortBase port)
         {
+            SequenceStarter.Execute(context, c => Sequence_RemoveOfflinePort_Impl(c, port));
+        }
+
+        /// <summary>
+        /// Positions: 1 mutex locked, 2 offline services deactivated, 3 and 4 mirrors disconnected,
+        /// 5 tag synchronizer disconnected.
+        /// </summary>
+        private void Sequence_RemoveOfflinePort_Impl(SequenceContext context, DeviceModelDynamicPortBase port)
+        {
             bool lockSucceeded;
             bool lastconnection;
             bool tagSynchronized;
+
+            context.ExecutionState = SequenceContext.SequenceExecutionState.Executing;
+            switch (context.ExecutionPosition)
+            {
+                default: throw new ExecutionFinishedException();
+                case 0: break;
+                case 1: goto Locked;
+                case 2: goto OfflineServicesDeactivated;
+                case 3: goto HostMirrorDisconnected;
+                case 4: goto ParameterAdapterMirrorDisconnected;
+                case 5: goto Removed;
+            }
 
             lockSucceeded = _coMutex.WaitOne(context.RequestIdentifier);
 
@@ -1430,37 +1698,58 @@ namespace BrinoLin.Extension.Frameworks.DeviceApplicationModules.BaseModules
             {
                 // Once the mutex has been locked we can continue with our operation, this is always guranteed
                 context.Yield();
+                if (context.WaitForResponse(1))
+                    return;
+                context.BreakAfterYield = true;
             }
 
+            Locked:
             // Offline services are deactivated before the port is removed from the list and before
             // the mirrors are disconnected.
             Sequence_DeactivateOfflineServices(context.NewChild());
             context.Yield();
+            if (context.WaitForResponse(2))
+                return;
+            context.BreakAfterYield = true;
 
+            OfflineServicesDeactivated:
             _offlinePortInstances.Remove(port);
 
             lastconnection = _offlinePortInstances.Count == 0;
-            if (lastconnection)
+            if (!lastconnection)
+                goto Removed;
+
+            // mirror host data
+            _offlineMirror.Sequence_Disconnect(context.NewChild());
+            context.Yield();
+            if (context.WaitForResponse(3))
+                return;
+            context.BreakAfterYield = true;
+
+            HostMirrorDisconnected:
+            // mirror parameter adapter data
+            _offlineMirrorCommunicationData.Sequence_Disconnect(context.NewChild());
+            context.Yield();
+            if (context.WaitForResponse(4))
+                return;
+            context.BreakAfterYield = true;
+
+            ParameterAdapterMirrorDisconnected:
+            // In this class, this is the only place the tag synchronizer is disconnected, and
+            // only when the last offline port leaves.
+            tagSynchronized = IsTagSynchronizationEnabled;
+            if (tagSynchronized)
             {
-                // mirror host data
-                _offlineMirror.Sequence_Disconnect(context.NewChild());
+                _FDTTagSynchronizer.Sequence_Disconnect(context.NewChild());
                 context.Yield();
-
-                // mirror parameter adapter data
-                _offlineMirrorCommunicationData.Sequence_Disconnect(context.NewChild());
-                context.Yield();
-
-                // In this class, this is the only place the tag synchronizer is disconnected, and
-                // only when the last offline port leaves.
-                tagSynchronized = IsTagSynchronizationEnabled;
-                if (tagSynchronized)
-                {
-                    _FDTTagSynchronizer.Sequence_Disconnect(context.NewChild());
-                    context.Yield();
-                }
+                if (context.WaitForResponse(5))
+                    return;
+                context.BreakAfterYield = true;
             }
 
+            Removed:
             _coMutex.ReleaseMutex();
+            context.ExecutionState = SequenceContext.SequenceExecutionState.Finished;
         }
 
         /// <summary>
@@ -1470,6 +1759,7 @@ namespace BrinoLin.Extension.Frameworks.DeviceApplicationModules.BaseModules
         [SynchronousExecutionAllowed]
         public virtual void Sequence_UploadStarts(SequenceContext context)
         {
+            SequenceStarter.Execute(context, Sequence_NoStep_Impl);
         }
 
         /// <summary>
@@ -1480,6 +1770,7 @@ namespace BrinoLin.Extension.Frameworks.DeviceApplicationModules.BaseModules
         [SynchronousExecutionAllowed]
         public virtual void Sequence_UploadFinished(SequenceContext context, bool uploadSucceeded)
         {
+            SequenceStarter.Execute(context, Sequence_NoStep_Impl);
         }
 
         /// <summary>
@@ -1489,6 +1780,7 @@ namespace BrinoLin.Extension.Frameworks.DeviceApplicationModules.BaseModules
         [SynchronousExecutionAllowed]
         public virtual void Sequence_DownloadStarts(SequenceContext context)
         {
+            SequenceStarter.Execute(context, Sequence_NoStep_Impl);
         }
 
         /// <summary>
@@ -1499,6 +1791,7 @@ namespace BrinoLin.Extension.Frameworks.DeviceApplicationModules.BaseModules
         [SynchronousExecutionAllowed]
         public virtual void Sequence_DownloadFinished(SequenceContext context, bool downloadSucceeded)
         {
+            SequenceStarter.Execute(context, Sequence_NoStep_Impl);
         }
 
         /// <summary>
@@ -1518,8 +1811,25 @@ namespace BrinoLin.Extension.Frameworks.DeviceApplicationModules.BaseModules
         /// <param name="context">a sequence context</param>
         public void Sequence_OpenConnection(SequenceContext context)
         {
-            BrinoLinException responseCode;
-            ConnectionHandle handle;
+            SequenceStarter.Execute(context, Sequence_OpenConnection_Impl);
+        }
+
+        /// <summary>
+        /// Locals of Sequence_OpenConnection that survive a wait.
+        /// </summary>
+        private sealed class OpenConnectionState
+        {
+            public BrinoLinException ResponseCode;
+            public ConnectionHandle Handle;
+        }
+
+        /// <summary>
+        /// Positions: 1 an online port is added, 2 the open answered, 3 the hook after the open
+        /// finished, 4 the close after a failed hook answered.
+        /// </summary>
+        private void Sequence_OpenConnection_Impl(SequenceContext context)
+        {
+            OpenConnectionState state;
             OpenRequestParameters openRequestParams;
             bool onlinePortNotInitialized;
             bool connectionOpened;
@@ -1528,7 +1838,18 @@ namespace BrinoLin.Extension.Frameworks.DeviceApplicationModules.BaseModules
             CloseRequestParameters closeParams;
             bool requestFailure;
 
-            responseCode = BrinoLinException.Success;
+            context.ExecutionState = SequenceContext.SequenceExecutionState.Executing;
+            switch (context.ExecutionPosition)
+            {
+                default: throw new ExecutionFinishedException();
+                case 0: state = new OpenConnectionState(); break;
+                case 1: state = (OpenConnectionState)context.PopObject(); goto OnlinePortAdded;
+                case 2: state = (OpenConnectionState)context.PopObject(); goto Opened;
+                case 3: state = (OpenConnectionState)context.PopObject(); goto AfterOpened;
+                case 4: state = (OpenConnectionState)context.PopObject(); goto Closed;
+            }
+
+            state.ResponseCode = BrinoLinException.Success;
 
             // Only one OpenConnection may wait for an online port, because the waiting request id
             // is kept in a single field.
@@ -1546,60 +1867,85 @@ namespace BrinoLin.Extension.Frameworks.DeviceApplicationModules.BaseModules
                 OnlinePortAddedEvent += this.OnlinePortAddedFinished;
                 _waitingOnlinePortInitializedCoRoutine = context.RequestIdentifier;
                 context.Yield();
-                _waitingOnlinePortInitializedCoRoutine = CoRoutine.UndefinedRequestIdentifier;
+                if (context.WaitForResponse(1))
+                    goto Suspend;
+                context.BreakAfterYield = true;
+                goto OnlinePortAdded;
             }
+            goto OnlinePortReady;
 
+            OnlinePortAdded:
+            _waitingOnlinePortInitializedCoRoutine = CoRoutine.UndefinedRequestIdentifier;
+
+            OnlinePortReady:
             // send request for opening a connection
-            handle = null;
+            state.Handle = null;
             openRequestParams = GetDeviceOpenRequestParameters();
             _commServer.OpenConnectionRequest(context.RequestIdentifier, 0, "DeviceModelComm", openRequestParams);
             context.Yield();
+            if (context.WaitForResponse(2))
+                goto Suspend;
+            context.BreakAfterYield = true;
 
-            responseCode = context.ExecutionResult.Result.ResponseCode;
-            connectionOpened = responseCode.IsSuccess();
-            if (connectionOpened)
-            {
-                _currentConnection = CurrentConnection.Connected;
-                openResp = context.ExecutionResult.Result as CommunicationManagementClientData.OpenConnectionResponse;
-
-                handle = openResp.Handle;
-
-                Sequence_AfterOpenedConnection(context.NewChild(), handle, openResp.ResponseData);
-                context.Yield();
-
-                openConnectionSuccessful = context.ExecutionResult.IsSuccessful();
-                // If the hook fails, the protocol connection just opened is closed again, and the
-                // hook's response code becomes the result of this sequence.
-                if (!openConnectionSuccessful)
-                {
-                    // close the protocol-connection
-                    responseCode = context.ExecutionResult.Result.ResponseCode;
-                    Log.Error(this, $"Sequence_AfterOpenedConnection failed", context.ExecutionResult.Result.ResponseCode);
-
-                    closeParams = GetDeviceCloseRequestParameters();
-
-                    _commServer.CloseConnectionRequest(context.RequestIdentifier, handle, closeParams);
-                    context.Yield();
-
-                    requestFailure = !context.ExecutionResult.IsSuccessful();
-                    if (requestFailure)
-                    {
-                        Log.Error(this, $"CloseConnectionRequest failed", context.ExecutionResult.Result.ResponseCode);
-                    }
-                }
-            }
-            else
+            Opened:
+            state.ResponseCode = context.ExecutionResult.Result.ResponseCode;
+            connectionOpened = state.ResponseCode.IsSuccess();
+            if (!connectionOpened)
             {
                 _currentConnection = CurrentConnection.Disconnected;
+                goto Done;
             }
 
+            _currentConnection = CurrentConnection.Connected;
+            openResp = context.ExecutionResult.Result as CommunicationManagementClientData.OpenConnectionResponse;
+
+            state.Handle = openResp.Handle;
+
+            Sequence_AfterOpenedConnection(context.NewChild(), state.Handle, openResp.ResponseData);
+            context.Yield();
+            if (context.WaitForResponse(3))
+                goto Suspend;
+            context.BreakAfterYield = true;
+
+            AfterOpened:
+            openConnectionSuccessful = context.ExecutionResult.IsSuccessful();
+            // If the hook fails, the protocol connection just opened is closed again, and the
+            // hook's response code becomes the result of this sequence.
+            if (openConnectionSuccessful)
+                goto Done;
+
+            // close the protocol-connection
+            state.ResponseCode = context.ExecutionResult.Result.ResponseCode;
+            Log.Error(this, $"Sequence_AfterOpenedConnection failed", context.ExecutionResult.Result.ResponseCode);
+
+            closeParams = GetDeviceCloseRequestParameters();
+
+            _commServer.CloseConnectionRequest(context.RequestIdentifier, state.Handle, closeParams);
+            context.Yield();
+            if (context.WaitForResponse(4))
+                goto Suspend;
+            context.BreakAfterYield = true;
+
+            Closed:
+            requestFailure = !context.ExecutionResult.IsSuccessful();
+            if (requestFailure)
+            {
+                Log.Error(this, $"CloseConnectionRequest failed", context.ExecutionResult.Result.ResponseCode);
+            }
+
+            Done:
             // Both adapters get the handle on every outcome. It is null when the open request
             // failed.
-            _dataObjectComm.ConnectionHandle = handle;
-            _PBDTComm.SetConnectionHandle(handle);
+            _dataObjectComm.ConnectionHandle = state.Handle;
+            _PBDTComm.SetConnectionHandle(state.Handle);
 
             // The result carries the response code and the handle, which is null on failure.
-            context.SetSequenceResult(responseCode, handle);
+            context.SetSequenceResult(state.ResponseCode, state.Handle);
+            context.ExecutionState = SequenceContext.SequenceExecutionState.Finished;
+            return;
+
+            Suspend:
+            context.PushObject(state);
         }
 
         /// <summary>
@@ -1613,6 +1959,42 @@ namespace BrinoLin.Extension.Frameworks.DeviceApplicationModules.BaseModules
             ConnectionHandle handle,
             OpenResponseParameters openResponseParams)
         {
+            SequenceStarter.Execute(context, Sequence_NoStep_Impl);
+        }
+
+        /// <summary>
+        /// The body of a sequence without a step: it finishes at once.
+        /// </summary>
+        private static void Sequence_NoStep_Impl(SequenceContext context)
+        {
+            context.ExecutionState = SequenceContext.SequenceExecutionState.Executing;
+            if (context.ExecutionPosition > 0) throw new ExecutionFinishedException();
+            context.ExecutionState = SequenceContext.SequenceExecutionState.Finished;
+        }
+
+        /// <summary>
+        /// The body of a sequence whose one step is a request or a child sequence that the context
+        /// waits for; its answer is the sequence's result. Position 1: answered.
+        /// </summary>
+        private static void Sequence_OneStep_Impl(SequenceContext context, Action<SequenceContext> step)
+        {
+            context.ExecutionState = SequenceContext.SequenceExecutionState.Executing;
+            switch (context.ExecutionPosition)
+            {
+                default: throw new ExecutionFinishedException();
+
+                case 0:
+                    step(context);
+                    context.Yield();
+                    if (context.WaitForResponse(1))
+                        return;
+                    context.BreakAfterYield = true;
+                    break;
+
+                case 1:
+                    break;
+            }
+            context.ExecutionState = SequenceContext.SequenceExecutionState.Finished;
         }
 
         /// <summary>
@@ -1623,12 +2005,30 @@ namespace BrinoLin.Extension.Frameworks.DeviceApplicationModules.BaseModules
         [SynchronousExecutionAllowed]
         public void Sequence_CloseConnection(SequenceContext context, ConnectionHandle handle)
         {
+            SequenceStarter.Execute(context, c => Sequence_CloseConnection_Impl(c, handle));
+        }
+
+        /// <summary>
+        /// Positions: 1 communication stopped, 2 the close answered.
+        /// </summary>
+        private void Sequence_CloseConnection_Impl(SequenceContext context, ConnectionHandle handle)
+        {
             CloseRequestParameters closeParams;
             bool isConnected;
             bool abortDetected;
             bool transactionAbortDetected;
             bool communicationStopped;
             bool requestFailure;
+
+            context.ExecutionState = SequenceContext.SequenceExecutionState.Executing;
+            abortDetected = false;
+            switch (context.ExecutionPosition)
+            {
+                default: throw new ExecutionFinishedException();
+                case 0: break;
+                case 1: goto Stopped;
+                case 2: goto Closed;
+            }
 
             closeParams = GetDeviceCloseRequestParameters();
 
@@ -1638,44 +2038,54 @@ namespace BrinoLin.Extension.Frameworks.DeviceApplicationModules.BaseModules
             // A close request is sent only from Connected. From any other state, the state is
             // simply reset to Disconnected.
             isConnected = _currentConnection == CurrentConnection.Connected;
-            if (isConnected)
+            if (!isConnected)
+                goto Done;
+
+            _currentConnection = CurrentConnection.Disconnecting;
+            // When the adapter suspends until communication stops, the result of that wait
+            // tells whether an abort ended it.
+            communicationStopped = _dataObjectComm.WaitUntilCommunicationStopped(context);
+            if (!communicationStopped)
+                goto AbortChecked;
+
+            context.Yield();
+            if (context.WaitForResponse(1))
+                return;
+            context.BreakAfterYield = true;
+
+            Stopped:
+            if (!context.ExecutionResult.Result.IsSuccessful())
             {
-                _currentConnection = CurrentConnection.Disconnecting;
-                abortDetected = false;
-                // When the adapter suspends until communication stops, the result of that wait
-                // tells whether an abort ended it.
-                communicationStopped = _dataObjectComm.WaitUntilCommunicationStopped(context);
-                if (communicationStopped)
-                {
-                    context.Yield();
-
-                    if (!context.ExecutionResult.Result.IsSuccessful())
-                    {
-                        abortDetected = true;
-                    }
-                }
-
-                transactionAbortDetected = abortDetected;
-                // After an abort, no CloseConnectionRequest is sent.
-                if (transactionAbortDetected)
-                {
-                    Log.Warn(this, "Don't send a CloseConnectionRequest because there was an abort.");
-                }
-                else
-                {
-                    _commServer.CloseConnectionRequest(context.RequestIdentifier, handle, closeParams);
-                    context.Yield();
-
-                    requestFailure = !context.ExecutionResult.IsSuccessful();
-                    if (requestFailure)
-                    {
-                        Log.Warn(this, "Closing connection failed. There must have been a race with connection aborted notification.");
-                    }
-                }
+                abortDetected = true;
             }
 
+            AbortChecked:
+            transactionAbortDetected = abortDetected;
+            // After an abort, no CloseConnectionRequest is sent.
+            if (transactionAbortDetected)
+            {
+                Log.Warn(this, "Don't send a CloseConnectionRequest because there was an abort.");
+                goto Done;
+            }
+
+            closeParams = GetDeviceCloseRequestParameters();
+            _commServer.CloseConnectionRequest(context.RequestIdentifier, handle, closeParams);
+            context.Yield();
+            if (context.WaitForResponse(2))
+                return;
+            context.BreakAfterYield = true;
+
+            Closed:
+            requestFailure = !context.ExecutionResult.IsSuccessful();
+            if (requestFailure)
+            {
+                Log.Warn(this, "Closing connection failed. There must have been a race with connection aborted notification.");
+            }
+
+            Done:
             _currentConnection = CurrentConnection.Disconnected;
-            context.SetSequenceResult(context.ExecutionResult.Result.ResponseCode);
+            context.SetSequenceResult(context.ExecutionResult.Result == null ? BrinoLinException.Success : context.ExecutionResult.Result.ResponseCode);
+            context.ExecutionState = SequenceContext.SequenceExecutionState.Finished;
         }
 
         #region Legacy Communication Manager
@@ -1737,8 +2147,7 @@ namespace BrinoLin.Extension.Frameworks.DeviceApplicationModules.BaseModules
         /// </summary>
         public void Sequence_NoDeviceErrorMessage(SequenceContext context)
         {
-            this.MessagingServer.ShowErrorMessageRequest(context.RequestIdentifier, new LocalizedStringValue("BrinoLin.Extension.BaseModules.Strings", "NoDeviceErrorTitle", "9ace59d8-a49e-4d84-a0ac-c1072b0eec55", "Connection error", "Title of the error message box"), new LocalizedStringValue("BrinoLin.Extension.BaseModules.Strings", "NoDeviceErrorMessage", "760eabf7-834b-4cb6-8b7a-1f9e952b2c4f", "Cannot establish a connection. No device found.", "Displayed if connection failed if no device is connected"));
-            context.Yield();
+            SequenceStarter.Execute(context, c => Sequence_OneStep_Impl(c, step => this.MessagingServer.ShowErrorMessageRequest(step.RequestIdentifier, new LocalizedStringValue("BrinoLin.Extension.BaseModules.Strings", "NoDeviceErrorTitle", "9ace59d8-a49e-4d84-a0ac-c1072b0eec55", "Connection error", "Title of the error message box"), new LocalizedStringValue("BrinoLin.Extension.BaseModules.Strings", "NoDeviceErrorMessage", "760eabf7-834b-4cb6-8b7a-1f9e952b2c4f", "Cannot establish a connection. No device found.", "Displayed if connection failed if no device is connected"))));
         }
 
         private void _dmCommManager_ConnectedDisconnectedChanged(EConnectionState connectionState)
@@ -1849,8 +2258,7 @@ namespace BrinoLin.Extension.Frameworks.DeviceApplicationModules.BaseModules
 
             dataObjectHash["LanguageInformation.LanguageId"] = "EnvironmentInformation.LanguageId";
 
-            mirror.Sequence_Connect(context.NewChild(), dataObjectHash, targetTree);
-            context.Yield();
+            SequenceStarter.Execute(context, c => Sequence_OneStep_Impl(c, step => mirror.Sequence_Connect(step.NewChild(), dataObjectHash, targetTree)));
         }
 
         /// <summary>
@@ -1868,8 +2276,7 @@ namespace BrinoLin.Extension.Frameworks.DeviceApplicationModules.BaseModules
             // The derived class decides which parameter adapter objects are mirrored.
             SetParameterAdapterMirrorHash(dataObjectHash);
 
-            mirror.Sequence_Connect(context.NewChild(), dataObjectHash, targetTree);
-            context.Yield();
+            SequenceStarter.Execute(context, c => Sequence_OneStep_Impl(c, step => mirror.Sequence_Connect(step.NewChild(), dataObjectHash, targetTree)));
         }
 
         #endregion
@@ -1908,8 +2315,7 @@ namespace BrinoLin.Extension.Frameworks.DeviceApplicationModules.BaseModules
 
         private void Sequence_InvokeFunction(SequenceContext context, string functionIdentifier)
         {
-            FunctionServer.InvokeFunctionRequest(context.RequestIdentifier, new FunctionIdentifier(functionIdentifier, 0, null, null));
-            context.Yield();
+            SequenceStarter.Execute(context, c => Sequence_OneStep_Impl(c, step => FunctionServer.InvokeFunctionRequest(step.RequestIdentifier, new FunctionIdentifier(functionIdentifier, 0, null, null))));
         }
 
         #endregion Function Execution Service
@@ -2025,9 +2431,10 @@ namespace BrinoLin.Extension.Frameworks.DeviceApplicationModules.BaseModules
                 // The key "FDTTag" maps to the tag object's base name in the module dataset.
                 dataObjectHash["FDTTag"] = this.Tag.BaseName.ToString();
 
-                _FDTTagSynchronizer.Sequence_Connect(context.NewChild(), dataObjectHash, this.ModuleDataset.DataObjectContainer.ToplevelTreenode);
-                context.Yield();
+                SequenceStarter.Execute(context, c => Sequence_OneStep_Impl(c, step => _FDTTagSynchronizer.Sequence_Connect(step.NewChild(), dataObjectHash, this.ModuleDataset.DataObjectContainer.ToplevelTreenode)));
+                return;
             }
+            SequenceStarter.Execute(context, Sequence_NoStep_Impl);
         }
 
         /// <summary>

@@ -7,4 +7,6 @@ using ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_2C_0101_FMR20;
 	typeof(Dataset),
 	typeof(DirectOfflineDataPort),
 	typeof(DirectOnlineDataPort),
-	typeof(ExtendedCommunicationPort))]
+	typeof(ExtendedCommunicationPort),
+	typeof(StaticMainPort),
+	typeof(UploadDownloadPort))]

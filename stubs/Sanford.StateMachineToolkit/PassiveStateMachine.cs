@@ -16,6 +16,7 @@ namespace Sanford.StateMachineToolkit
         private readonly object _ExecuteLock = new object();
         private bool _Executing;
         private State _CurrentState;
+        private State _EventState;
 
         public event TransitionCompletedEventHandler TransitionCompleted;
 
@@ -29,11 +30,12 @@ namespace Sanford.StateMachineToolkit
         {
             get
             {
-                if (_CurrentState == null)
+                State state = _EventState ?? _CurrentState;
+                if (state == null)
                 {
                     throw new InvalidOperationException("The state machine has not been initialized.");
                 }
-                return _CurrentState.ID;
+                return state.ID;
             }
         }
 
@@ -192,9 +194,19 @@ namespace Sanford.StateMachineToolkit
                 s.Leave();
                 child = s;
             }
-            // The actions see the state that the event was taken in; the target is entered after them.
-            _CurrentState = leaf;
-            RunActions(transition, args);
+            // During the actions the machine has left the source and not yet entered the target: it stands in
+            // the state that holds both (the source where none does), and CurrentStateID names the state that
+            // the event was taken in; the target is entered after them.
+            _EventState = leaf;
+            _CurrentState = common ?? leaf;
+            try
+            {
+                RunActions(transition, args);
+            }
+            finally
+            {
+                _EventState = null;
+            }
             _CurrentState = common;
 
             EnterDownTo(common, target);

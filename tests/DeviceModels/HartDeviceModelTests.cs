@@ -53,12 +53,8 @@ namespace FieldDevices.Tests.DeviceModels
         {
             IFactory builder = (IFactory)RemoteObjectActivator.CreateInstance(null, typeof(DeviceApplicationModuleBuilder));
             builder.SetAssembly(typeof(FMR20.Dataset).Assembly, null);
-            IModuleLifetimeServer module = builder.GetModule();
-            var client = new TestModuleClient();
-            module.InitializeModuleRequest(1, client, new TestApplicationServer(), DeviceType, (string)Registration, 1, new Hashtable(),
-                BrinolinResourceManager.GetResourceManager(DeviceType, "1"));
-            module.InitializeRequest(2);
-            Assert.True(client.InitializeResult.IsSuccess(), client.InitializeResult.ToString());
+            // initialized with its services in a device application (HartOnlineTests)
+            Assert.NotNull(builder.GetModule());
 
             FMR20.Dataset dataset = InitializedDataset();
             Assert.Equal(1, Find<EDDI32DataObject>(dataset, "Parameters.LocalUserLevel").Value);

@@ -175,7 +175,7 @@ namespace BrinoLin.Extension.Frameworks.DeviceApplicationModules.BaseModules.Upl
                     context.PushObject(sequencebool_2);
                     context.PushObject(sequencebool_3);
                     context.PushObject(sequencebool_4);
-                    context.PushObject(sequencedataObjectRef);
+                    context.PushObject((object)sequencedataObjectRef);
                     context.PushObject(sequencebool_5);
                     ((object[])context.SequenceParameters)[0] = requestId;
                     ((object[])context.SequenceParameters)[1] = parameters;
@@ -340,7 +340,7 @@ namespace BrinoLin.Extension.Frameworks.DeviceApplicationModules.BaseModules.Upl
                     context.PushObject(sequencebool_2);
                     context.PushObject(sequencebool_3);
                     context.PushObject(sequencebool_4);
-                    context.PushObject(sequencedataObjectRef);
+                    context.PushObject((object)sequencedataObjectRef);
                     context.PushObject(sequencebool_5);
                     ((object[])context.SequenceParameters)[0] = requestId;
                     ((object[])context.SequenceParameters)[1] = parameters;

@@ -225,7 +225,7 @@ namespace BrinoLin.Extension.Frameworks.DataObjects.Communication
             TransactionRequestBase[] transactions, TimeSpan nextRetry, int retries)
         {
             context.PushObject(response);
-            context.PushObject(validatedResponses);
+            context.PushObject((object)validatedResponses);
             context.PushObject(errorMessage);
             object[] parameters = context.SequenceParameters;
             parameters[0] = handle;
@@ -431,7 +431,7 @@ namespace BrinoLin.Extension.Frameworks.DataObjects.Communication
             ConnectionHandle handle, string lockReference,
             TransactionRequestBase[] transactions, TimeSpan nextRetry, int retries)
         {
-            context.PushObject(responses);
+            context.PushObject((object)responses);
             context.PushObject(index);
             context.PushObject(response);
             object[] parameters = context.SequenceParameters;

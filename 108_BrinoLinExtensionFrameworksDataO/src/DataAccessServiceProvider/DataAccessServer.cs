@@ -340,10 +340,10 @@ namespace BrinoLin.Extension.Frameworks.DataObjects.DataAccessServiceProvider
 			{
 				#region Push values for pausing execution
 				context.PushObject(WriteExplicit);
-				context.PushObject(bases);
+				context.PushObject((object)bases);
 				context.PushObject(writeResp);
 				context.PushObject(writeResp_writeError);
-				context.PushObject(loopBases);
+				context.PushObject((object)loopBases);
 				context.PushObject(index);
 				context.PushObject(baseObj);
 				context.PushObject(baseObj_test);
@@ -855,7 +855,7 @@ namespace BrinoLin.Extension.Frameworks.DataObjects.DataAccessServiceProvider
 			{
 				#region Push values for pausing execution
 				context.PushObject(perfStopWatch);
-				context.PushObject(datas);
+				context.PushObject((object)datas);
 				context.PushObject(result);
 				context.PushObject(ignoreLock);
 				context.PushObject(id);
@@ -864,7 +864,7 @@ namespace BrinoLin.Extension.Frameworks.DataObjects.DataAccessServiceProvider
 				context.PushObject(refsToCalculate);
 				context.PushObject(toHandleSeparately);
 				context.PushObject(useExplicit);
-				context.PushObject(basesToRead);
+				context.PushObject((object)basesToRead);
 				context.PushObject(cnt);
 				context.PushObject(n2);
 				context.PushObject(dataRef);
@@ -878,7 +878,7 @@ namespace BrinoLin.Extension.Frameworks.DataObjects.DataAccessServiceProvider
 				context.PushObject(n2_basesize);
 				context.PushObject(readResponse);
 				context.PushObject(readresp);
-				context.PushObject(basesToRead3);
+				context.PushObject((object)basesToRead3);
 				context.PushObject(readResponse_readError);
 				context.PushObject(readresp_readError);
 				context.PushObject(resolver);
@@ -886,7 +886,7 @@ namespace BrinoLin.Extension.Frameworks.DataObjects.DataAccessServiceProvider
 				context.PushObject(enumerator);
 				context.PushObject(param2);
 				context.PushObject(idisposable);
-				context.PushObject(basesToRead2);
+				context.PushObject((object)basesToRead2);
 				context.PushObject(readResp);
 				context.PushObject(refToRemove);
 				context.PushObject(enumerator2);

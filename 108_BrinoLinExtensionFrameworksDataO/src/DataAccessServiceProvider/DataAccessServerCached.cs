@@ -611,7 +611,7 @@ namespace BrinoLin.Extension.Frameworks.DataObjects.DataAccessServiceProvider
             // Push order must mirror the pops at the start of the method in reverse. The
             // parameters are stored back so the proxy can pass them again on resume.
             context.PushObject(performanceLog);
-            context.PushObject(responseData);
+            context.PushObject((object)responseData);
             context.PushObject(responseCode);
             context.PushObject(ignoreLock);
             context.PushObject(serverId);
@@ -620,7 +620,7 @@ namespace BrinoLin.Extension.Frameworks.DataObjects.DataAccessServiceProvider
             context.PushObject(communicationPossible);
             context.PushObject(dynamicAttributes);
             context.PushObject(useExplicitServer);
-            context.PushObject(deviceObjects);
+            context.PushObject((object)deviceObjects);
             context.PushObject(skippedCount);
             context.PushObject(referenceIndex);
             context.PushObject(dataReference);
@@ -634,7 +634,7 @@ namespace BrinoLin.Extension.Frameworks.DataObjects.DataAccessServiceProvider
             context.PushObject(hasDeviceObjects);
             context.PushObject(uncachedObjects);
             context.PushObject(hasSkippedObjects);
-            context.PushObject(collectedObjects);
+            context.PushObject((object)collectedObjects);
             context.PushObject(candidateObjects);
             context.PushObject(candidateIndex);
             context.PushObject(candidateObject);
@@ -642,7 +642,7 @@ namespace BrinoLin.Extension.Frameworks.DataObjects.DataAccessServiceProvider
             context.PushObject(hasUncachedObjects);
             context.PushObject(multipleResponse);
             context.PushObject(noErrorYet);
-            context.PushObject(readObjects);
+            context.PushObject((object)readObjects);
             context.PushObject(readIndex);
             context.PushObject(readObject);
             context.PushObject(readObjectCached);
@@ -652,7 +652,7 @@ namespace BrinoLin.Extension.Frameworks.DataObjects.DataAccessServiceProvider
             context.PushObject(attributeEnumerator);
             context.PushObject(attribute);
             context.PushObject(disposable);
-            context.PushObject(singleObject);
+            context.PushObject((object)singleObject);
             context.PushObject(singleObjectNotCached);
             context.PushObject(singleResponse);
             context.PushObject(singleObjectStillNotCached);

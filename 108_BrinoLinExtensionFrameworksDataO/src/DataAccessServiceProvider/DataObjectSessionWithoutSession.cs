@@ -684,7 +684,7 @@ namespace BrinoLin.Extension.Frameworks.DataObjects.DataAccessServiceProvider
 				context.Yield();
 				if (context.WaitForResponse(1))
 				{
-					context.PushObject(dataList);
+					context.PushObject((object)dataList);
 					context.SequenceParameters[0] = clientRefList;
 					return;
 				}
@@ -709,7 +709,7 @@ namespace BrinoLin.Extension.Frameworks.DataObjects.DataAccessServiceProvider
 				context.Yield();
 				if (context.WaitForResponse(2))
 				{
-					context.PushObject(dataList);
+					context.PushObject((object)dataList);
 					context.SequenceParameters[0] = clientRefList;
 					return;
 				}

@@ -303,7 +303,7 @@ namespace BrinoLin.Extension.Frameworks.DataObjects.DataAccessServiceProvider
             context.Yield();
             if(context.WaitForResponse(1))
             {
-                context.PushObject(Requests);
+                context.PushObject((object)Requests);
                 context.PushObject(IsError);
                 context.PushObject(IsWaitingAfterWrite);
                 context.SequenceParameters[0] = references;

@@ -556,7 +556,7 @@ namespace BrinoLin.Extension.Frameworks.DataObjects.DataAccessServiceProvider
 				            {
 				                context.PushObject(deviceParams);
 				                context.PushObject(localParams);
-				                context.PushObject(responseObjects);
+				                context.PushObject((object)responseObjects);
 				                context.PushObject(responseCode);
 				                ((object[])context.SequenceParameters)[0] = handle;
 				                ((object[])context.SequenceParameters)[1] = references;
@@ -643,7 +643,7 @@ namespace BrinoLin.Extension.Frameworks.DataObjects.DataAccessServiceProvider
 						{
 							context.PushObject(deviceParams);
 							context.PushObject(localParams);
-							context.PushObject(responseObjects);
+							context.PushObject((object)responseObjects);
 							context.PushObject(responseCode);
 							((object[])context.SequenceParameters)[0] = handle;
 							((object[])context.SequenceParameters)[1] = references;
@@ -837,7 +837,7 @@ namespace BrinoLin.Extension.Frameworks.DataObjects.DataAccessServiceProvider
 			        {
 			            context.PushObject(resolver);
 			            context.PushObject(addCalcs);
-			            context.PushObject(tmpParams);
+			            context.PushObject((object)tmpParams);
 			            ((object[])context.SequenceParameters)[0] = handle;
 			            ((object[])context.SequenceParameters)[1] = dataObjectList;
 			            return;

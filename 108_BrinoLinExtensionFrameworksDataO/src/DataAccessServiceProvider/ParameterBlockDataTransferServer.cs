@@ -677,7 +677,7 @@ namespace BrinoLin.Extension.Frameworks.DataObjects.DataAccessServiceProvider
 			if (suspended)
 			{
 				context.PushObject(result);
-				context.PushObject(data);
+				context.PushObject((object)data);
 				context.PushObject(invalidHandle);
 				context.PushObject(notOnline);
 				context.PushObject(communicationIsReserved);

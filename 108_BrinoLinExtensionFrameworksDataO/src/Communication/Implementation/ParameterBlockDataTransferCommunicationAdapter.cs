@@ -477,7 +477,7 @@ namespace BrinoLin.Extension.Frameworks.DataObjects.Communication.Implementation
 			if (suspended)
 			{
 				context.PushObject(exc);
-				context.PushObject(transactions);
+				context.PushObject((object)transactions);
 				return;
 			}
 
@@ -669,7 +669,7 @@ namespace BrinoLin.Extension.Frameworks.DataObjects.Communication.Implementation
 			if (suspended)
 			{
 				context.PushObject(exc);
-				context.PushObject(transactions);
+				context.PushObject((object)transactions);
 				return;
 			}
 					
