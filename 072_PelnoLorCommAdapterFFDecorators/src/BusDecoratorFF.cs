@@ -7,6 +7,7 @@ using System.Runtime.CompilerServices;
 
 using BrinoLin.Services.Application.Communication.TransactionManagementService;
 using BrinoLin.Extension.Services.Implementation.Application.Communication.TransactionManagementService.FF;
+using TransactionResponseBase = BrinoLin.Services.Application.Communication.TransactionManagementService.TransactionResponseBase;
 
 using PelnoLor.CommAdapter.Base.Helper;
 
@@ -160,19 +161,19 @@ namespace PelnoLor.CommAdapter.FF.Decorators
 
                 switch (sr.ResponseType)
                 {
-                    case FmsStandardResponse.ResponseTypes.Busy:
+                    case FmsStandardResponse.ResponseTypes.FmsAbort:
                         return (byte)ValidateResponses.Negative;
 
-                    case FmsStandardResponse.ResponseTypes.WriteSuccessfull:
+                    case FmsStandardResponse.ResponseTypes.FmsWrite:
                         return (byte)ValidateResponses.Ok;
 
-                    case FmsStandardResponse.ResponseTypes.FunctionResponseSuccessfull:
+                    case FmsStandardResponse.ResponseTypes.FmsGenericInitiateDownloadSequence:
                         return (byte)ValidateResponses.Ok;
 
-                    case FmsStandardResponse.ResponseTypes.Information:
+                    case FmsStandardResponse.ResponseTypes.FmsGenericDownloadSegment:
                         return (byte)ValidateResponses.Ok;
 
-                    case FmsStandardResponse.ResponseTypes.Warning:
+                    case FmsStandardResponse.ResponseTypes.FmsDeleteVariableList:
                         return (byte)ValidateResponses.Ok;
 
                     default:
@@ -273,7 +274,7 @@ namespace PelnoLor.CommAdapter.FF.Decorators
                 }
                 if ((((context.ContextInformation.DiagnosticThread) == (null)) 
                             || (context.ContextInformation.DiagnosticThread.IsDiagThreadContext == false))) {
-                    context.ExecutionState = BrinoLin.Infrastructure.AsynchronousExecution.SequenceContext.SequenceExecutionState.Initialized;
+                    context.ExecutionState = BrinoLin.Infrastructure.AsynchronousExecution.SequenceContext.SequenceExecutionState.Executing;
                     if (((context.ExecutionPosition) != (0))) {
                         __localLocalVariableValue3 = ((BrinoLin.Extension.Services.Implementation.Application.Communication.TransactionManagementService.FF.FmsServiceErrorResponse.ErrorClassCodes)(context.PopObject()));
                         __localLocalVariableValue2 = ((object[])(context.PopObject()));
@@ -346,15 +347,15 @@ namespace PelnoLor.CommAdapter.FF.Decorators
             Logger.WriteInfo(this, "BusDecoratorFF Prepare write status: {0}", __localLocalVariableValue1.ToString());
 
             //Seq 20:
-            if ((__localLocalVariableValue1 == BrinoLin.Extension.Services.Implementation.Application.Communication.TransactionManagementService.FF.FmsServiceErrorResponse.ErrorClassCodes.Ok)) {
+            if ((__localLocalVariableValue1 == BrinoLin.Extension.Services.Implementation.Application.Communication.TransactionManagementService.FF.FmsServiceErrorResponse.ErrorClassCodes.NoError)) {
                 //Seq 21: 
                 _PrepareWriteFinished(transactionData);
             }
             else {
-                PrepareFinishedTrigger(null, CommAdapter.Base.Enumerations.CaResult.CA_ABORT);
+                PrepareFinishedTrigger(null, CommAdapter.Base.Enumerations.CaResult.Error);
             }
 
-            context.ExecutionState = BrinoLin.Infrastructure.AsynchronousExecution.SequenceContext.SequenceExecutionState.Sequential;
+            context.ExecutionState = BrinoLin.Infrastructure.AsynchronousExecution.SequenceContext.SequenceExecutionState.Finished;
         }
 
         [BrinoLin.Infrastructure.AsynchronousExecution.Implementation.SequenceImplementationFound(BrinoLin.Infrastructure.AsynchronousExecution.SequenceSynchronizationType.Asynchronous)]
@@ -373,7 +374,7 @@ namespace PelnoLor.CommAdapter.FF.Decorators
                 }
                 throw;
             }
-            if (((context.ExecutionState == BrinoLin.Infrastructure.AsynchronousExecution.SequenceContext.SequenceExecutionState.Sequential) 
+            if (((context.ExecutionState == BrinoLin.Infrastructure.AsynchronousExecution.SequenceContext.SequenceExecutionState.Finished) 
                         && (((context.ContextInformation.DiagnosticThread) != (null)) 
                         && (context.ContextInformation.DiagnosticThread.IsDiagThreadContext == false)))) {
                 context.ContextInformation.DiagnosticThread.Close();
@@ -410,7 +411,7 @@ namespace PelnoLor.CommAdapter.FF.Decorators
                 }
                 if ((((context.ContextInformation.DiagnosticThread) == (null)) 
                             || (context.ContextInformation.DiagnosticThread.IsDiagThreadContext == false))) {
-                    context.ExecutionState = BrinoLin.Infrastructure.AsynchronousExecution.SequenceContext.SequenceExecutionState.Initialized;
+                    context.ExecutionState = BrinoLin.Infrastructure.AsynchronousExecution.SequenceContext.SequenceExecutionState.Executing;
                     if (((context.ExecutionPosition) != (0))) {
                         __localLocalVariableValue3 = ((BrinoLin.Extension.Services.Implementation.Application.Communication.TransactionManagementService.FF.FmsServiceErrorResponse.ErrorClassCodes)(context.PopObject()));
                         __localLocalVariableValue2 = ((object[])(context.PopObject()));
@@ -483,17 +484,17 @@ namespace PelnoLor.CommAdapter.FF.Decorators
             Logger.WriteInfo(this, "BusDecoratorFF Prepare read status: {0}", __localLocalVariableValue1);
 
             //Seq 21:
-            if ((__localLocalVariableValue1 == BrinoLin.Extension.Services.Implementation.Application.Communication.TransactionManagementService.FF.FmsServiceErrorResponse.ErrorClassCodes.Ok)) {
+            if ((__localLocalVariableValue1 == BrinoLin.Extension.Services.Implementation.Application.Communication.TransactionManagementService.FF.FmsServiceErrorResponse.ErrorClassCodes.NoError)) {
                 //Seq 22: 
-                PrepareFinishedTrigger(id, CommAdapter.Base.Enumerations.CaResult.CA_SUCCESS);
+                PrepareFinishedTrigger(id, CommAdapter.Base.Enumerations.CaResult.Success);
             }
             else {
                 //Seq 26: 
                 Logger.WriteError(this, ResponseData, "Prepare read - response status: " + __localLocalVariableValue1.ToString());
-                PrepareFinishedTrigger(null, CommAdapter.Base.Enumerations.CaResult.CA_ABORT);
+                PrepareFinishedTrigger(null, CommAdapter.Base.Enumerations.CaResult.Error);
             }
 
-            context.ExecutionState = BrinoLin.Infrastructure.AsynchronousExecution.SequenceContext.SequenceExecutionState.Sequential;
+            context.ExecutionState = BrinoLin.Infrastructure.AsynchronousExecution.SequenceContext.SequenceExecutionState.Finished;
         }
         
         [BrinoLin.Infrastructure.AsynchronousExecution.Implementation.SequenceImplementationFound(BrinoLin.Infrastructure.AsynchronousExecution.SequenceSynchronizationType.Asynchronous)]
@@ -512,7 +513,7 @@ namespace PelnoLor.CommAdapter.FF.Decorators
                 }
                 throw;
             }
-            if (((context.ExecutionState == BrinoLin.Infrastructure.AsynchronousExecution.SequenceContext.SequenceExecutionState.Sequential) 
+            if (((context.ExecutionState == BrinoLin.Infrastructure.AsynchronousExecution.SequenceContext.SequenceExecutionState.Finished) 
                         && (((context.ContextInformation.DiagnosticThread) != (null)) 
                         && (context.ContextInformation.DiagnosticThread.IsDiagThreadContext == false)))) {
                 context.ContextInformation.DiagnosticThread.Close();
@@ -545,7 +546,7 @@ namespace PelnoLor.CommAdapter.FF.Decorators
                 }
                 if ((((context.ContextInformation.DiagnosticThread) == (null)) 
                             || (context.ContextInformation.DiagnosticThread.IsDiagThreadContext == false))) {
-                    context.ExecutionState = BrinoLin.Infrastructure.AsynchronousExecution.SequenceContext.SequenceExecutionState.Initialized;
+                    context.ExecutionState = BrinoLin.Infrastructure.AsynchronousExecution.SequenceContext.SequenceExecutionState.Executing;
                     if (((context.ExecutionPosition) != (0))) {
                         __localLocalVariableValue3 = ((BrinoLin.Extension.Services.Implementation.Application.Communication.TransactionManagementService.FF.FmsServiceErrorResponse.ErrorClassCodes)(context.PopObject()));
                         __localLocalVariableValue2 = ((object[])(context.PopObject()));
@@ -618,21 +619,21 @@ namespace PelnoLor.CommAdapter.FF.Decorators
             Logger.WriteInfo(this, "BusDecoratorFF GetStatus status: {0}", __localLocalVariableValue1);
 
             //Seq 21:
-            if ((__localLocalVariableValue1 == BrinoLin.Extension.Services.Implementation.Application.Communication.TransactionManagementService.FF.FmsServiceErrorResponse.ErrorClassCodes.Ok)) {
+            if ((__localLocalVariableValue1 == BrinoLin.Extension.Services.Implementation.Application.Communication.TransactionManagementService.FF.FmsServiceErrorResponse.ErrorClassCodes.NoError)) {
                 //Seq 23: 
                 if ((statusData == null || statusData.Length < 1))
-                    GetStatusFinishedTrigger(null, CommAdapter.Base.Enumerations.CaResult.CA_ABORT);
+                    GetStatusFinishedTrigger(null, CommAdapter.Base.Enumerations.CaResult.Error);
                 else
-                    GetStatusFinishedTrigger(statusData, CommAdapter.Base.Enumerations.CaResult.CA_SUCCESS);
+                    GetStatusFinishedTrigger(statusData, CommAdapter.Base.Enumerations.CaResult.Success);
 
             }
             else {
                 //Seq 26: 
                 Logger.WriteError(this, ResponseData, "GetStatus - response status: " + __localLocalVariableValue1);
-                GetStatusFinishedTrigger(null, CommAdapter.Base.Enumerations.CaResult.CA_ABORT);
+                GetStatusFinishedTrigger(null, CommAdapter.Base.Enumerations.CaResult.Error);
             }
 
-            context.ExecutionState = BrinoLin.Infrastructure.AsynchronousExecution.SequenceContext.SequenceExecutionState.Sequential;
+            context.ExecutionState = BrinoLin.Infrastructure.AsynchronousExecution.SequenceContext.SequenceExecutionState.Finished;
         }
 
         [BrinoLin.Infrastructure.AsynchronousExecution.SynchronousExecutionAllowed]
@@ -651,7 +652,7 @@ namespace PelnoLor.CommAdapter.FF.Decorators
                 }
                 throw;
             }
-            if (((context.ExecutionState == BrinoLin.Infrastructure.AsynchronousExecution.SequenceContext.SequenceExecutionState.Sequential) 
+            if (((context.ExecutionState == BrinoLin.Infrastructure.AsynchronousExecution.SequenceContext.SequenceExecutionState.Finished) 
                         && (((context.ContextInformation.DiagnosticThread) != (null)) 
                         && (context.ContextInformation.DiagnosticThread.IsDiagThreadContext == false)))) {
                 context.ContextInformation.DiagnosticThread.Close();

@@ -36,7 +36,7 @@ namespace PelnoLor.CommAdapter.FF.Decorators
 
             // A cancel request overrides whatever state is current and goes straight to the final
             // state, so no further bus traffic starts once Status is Cancel.
-            if (Status == CaStatus.Cancel) State = SMCurveState.Check_Job_Status;
+            if (Status == CaStatus.Cancelling) State = SMCurveState.Check_Job_Status;
 
             switch (State)
             {
@@ -48,11 +48,11 @@ namespace PelnoLor.CommAdapter.FF.Decorators
                     {
                         // The looked-up value is truncated to a byte. Every reply in this class
                         // echoes it in byte 0 and is checked against it.
-                        internalCommData.TransactionID = (byte)ResponseData.GetTransactionIDValue(Arguments, RequestData.TransactionIdTag);
+                        internalCommData.TransactionID = (byte)CaArguments.GetTransactionIDValue(ResponseData, Arguments, RequestData.TransactionIdTag);
 
                         internalCommData.Version = CaArguments.GetCommand(ResponseData, Arguments, "versionErrorDocData");
 
-                        internalCommData.TrendPackageSize_req =
+                        internalCommData.TrendPackageSizeRequest =
                             CaArguments.GetCommand(ResponseData, BinaryTransferRequestDataRead.Arguments,
                                 "frameSizeTanktrace");
 
@@ -63,33 +63,33 @@ namespace PelnoLor.CommAdapter.FF.Decorators
                         State = SMCurveState.Check_Job_Status;
                         // With the state already set to Check_Job_Status, this recursive call
                         // records CaResult.Error and finishes the job. No bus request is made.
-                        Execute(SMCurveStateResult.Error);
+                        Execute(SMCurveStateResult.ERROR);
                         break;
                     }
 
                     // The state is set before the bus call, so the asynchronous completion handler
                     // is dispatched into the Prepare branch.
-                    State = SMCurveState.Prepare;
+                    State = SMCurveState.PREPARE;
                     PrepareCall();
                     break;
 
                 //
                 // Prepare
                 //
-                case SMCurveState.Prepare:
+                case SMCurveState.PREPARE:
                     // A bus error status always routes to Read_Status, which closes the transfer
                     // through Sequence_EndOfTransfer before the job ends.
-                    if (Status == CaStatus.Error)
+                    if (Status == CaStatus.Aborting)
                     {
                         State = SMCurveState.Read_Status;
-                        Execute(SMCurveStateResult.DeviceOfflineReady);
+                        Execute(SMCurveStateResult.NOTREADY);
                     }
-                    else if (smResult == SMCurveStateResult.Error)
+                    else if (smResult == SMCurveStateResult.ERROR)
                     {
                         State = SMCurveState.Abort_Call;
-                        Execute(SMCurveStateResult.Repeat);
+                        Execute(SMCurveStateResult.Retry);
                     }
-                    else if (smResult == SMCurveStateResult.Repeat)
+                    else if (smResult == SMCurveStateResult.Retry)
                     {
                         // A busy reply to the prepare call moves to Prepare_Repeat. This switch
                         // has no branch for that state.
@@ -99,7 +99,7 @@ namespace PelnoLor.CommAdapter.FF.Decorators
                     else
                     {
                         // A successful prepare starts the status poll.
-                        State = SMCurveState.GetStatus;
+                        State = SMCurveState.GETSTATUS;
                         GetStatus();
                     }
                     break;
@@ -107,33 +107,33 @@ namespace PelnoLor.CommAdapter.FF.Decorators
                 //
                 // GetStatus
                 //
-                case SMCurveState.GetStatus:
-                    if (Status == CaStatus.Error)
+                case SMCurveState.GETSTATUS:
+                    if (Status == CaStatus.Aborting)
                     {
                         State = SMCurveState.Read_Status;
-                        Execute(SMCurveStateResult.DeviceOfflineReady);
+                        Execute(SMCurveStateResult.NOTREADY);
                     }
-                    else if (smResult == SMCurveStateResult.Error)
+                    else if (smResult == SMCurveStateResult.ERROR)
                     {
                         State = SMCurveState.Abort_Call;
-                        Execute(SMCurveStateResult.Error);
+                        Execute(SMCurveStateResult.ERROR);
                     }
-                    else if (smResult == SMCurveStateResult.DeviceOfflineReady)
+                    else if (smResult == SMCurveStateResult.NOTREADY)
                     {
                         // DeviceOfflineReady while polling restarts the whole sequence from
                         // PrepareCall, so the transaction id and arguments are read again.
                         State = SMCurveState.PrepareCall;
                         Execute(smResult);
                     }
-                    else if (smResult == SMCurveStateResult.Repeat)
+                    else if (smResult == SMCurveStateResult.Retry)
                     {
                         // Busy or in-progress replies re-enter Prepare with DeviceOfflineReady,
                         // which falls through to the else branch there and issues GetStatus again.
                         // This is how the status is polled until the device reports ready.
-                        State = SMCurveState.Prepare;
-                        Execute(SMCurveStateResult.DeviceOfflineReady);
+                        State = SMCurveState.PREPARE;
+                        Execute(SMCurveStateResult.NOTREADY);
                     }
-                    else if (internalCommData.DataLengthResp == 0)                // kein Data Len bei: Kurve vollständig gelesen
+                    else if (internalCommData.DataLengthResponse == 0)                // kein Data Len bei: Kurve vollständig gelesen
                     {
                         // With nothing to read, the job ends as Ready directly. No end-of-transfer
                         // command is sent on this path.
@@ -152,22 +152,22 @@ namespace PelnoLor.CommAdapter.FF.Decorators
                 //
                 // Actions
                 case SMCurveState.Actions:
-                    if (Status == CaStatus.Error)
+                    if (Status == CaStatus.Aborting)
                     {
                         State = SMCurveState.Read_Status;
-                        Execute(SMCurveStateResult.Repeat);
+                        Execute(SMCurveStateResult.Retry);
                     }
-                    else if (smResult == SMCurveStateResult.Error)
+                    else if (smResult == SMCurveStateResult.ERROR)
                     {
                         State = SMCurveState.Abort_Call;
-                        Execute(SMCurveStateResult.Error);
+                        Execute(SMCurveStateResult.ERROR);
                     }
-                    else if (smResult == SMCurveStateResult.DeviceOfflineReady)
+                    else if (smResult == SMCurveStateResult.NOTREADY)
                     {
                         // Outside the status poll, DeviceOfflineReady is treated as a failure, and
                         // the transfer is closed through Abort_Call.
                         State = SMCurveState.Abort_Call;
-                        Execute(SMCurveStateResult.Error);
+                        Execute(SMCurveStateResult.ERROR);
                     }
                     else if (IsDataReadComplete() == false)                           // normal
                     {
@@ -199,13 +199,13 @@ namespace PelnoLor.CommAdapter.FF.Decorators
                 case SMCurveState.Check_Job_Status:
                     // Cancel and bus errors take precedence over the result value. They are
                     // reported as JobCanceled even when smResult is Ready.
-                    if (Status == CaStatus.Cancel || Status == CaStatus.Error)
-                        Result = CaResult.JobCanceled;
-                    else if (smResult == SMCurveStateResult.Error)
+                    if (Status == CaStatus.Cancelling || Status == CaStatus.Aborting)
+                        Result = CaResult.Canceled;
+                    else if (smResult == SMCurveStateResult.ERROR)
                         Result = CaResult.Error;
                     else if (smResult == SMCurveStateResult.Ready)
                     {
-                        Result = CaResult.AllOK;
+                        Result = CaResult.Success;
                         // The read data is only handed to the response when no error is recorded,
                         // so a partial stream is never published as the result.
                         if ((ResponseData.Error == null || ResponseData.Error.IsSuccess()))
@@ -215,7 +215,7 @@ namespace PelnoLor.CommAdapter.FF.Decorators
                     Logger.WriteInfo(this, "End result: " + Result);
                     // Setting Status to Ready marks the job as finished. No further transitions
                     // follow from this branch.
-                    Status = CaStatus.Ready;
+                    Status = CaStatus.Finished;
                     break;
 
                 //
@@ -239,7 +239,7 @@ namespace PelnoLor.CommAdapter.FF.Decorators
 
             Logger.WriteInfo(this, "Prepare");
 
-            internalCommData.ComprTypeValue = 0x00;
+            internalCommData.CompressionTypeValue = 0x00;
             internalCommData.XUnit = RequestData.XUnit;
             internalCommData.XMin = RequestData.XMin;
             internalCommData.XMax = RequestData.XMax;
@@ -261,8 +261,8 @@ namespace PelnoLor.CommAdapter.FF.Decorators
             Array.Copy(BigBitConverter.GetBytes(internalCommData.XMin), 0, prepareCommand, 6, 4);
             Array.Copy(BigBitConverter.GetBytes(internalCommData.XMax), 0, prepareCommand, 10, 4);
             Array.Copy(BigBitConverter.GetBytes(internalCommData.XDecimation), 0, prepareCommand, 14, 4);
-            prepareCommand[18] = internalCommData.ComprTypeValue;
-            prepareCommand[19] = internalCommData.TrendPackageSize_req;
+            prepareCommand[18] = internalCommData.CompressionTypeValue;
+            prepareCommand[19] = internalCommData.TrendPackageSizeRequest;
 
             BusTask.Prepare(internalCommData.TransactionID, prepareCommand);
         }
@@ -279,7 +279,7 @@ namespace PelnoLor.CommAdapter.FF.Decorators
             if (commResult == CaResult.Error)
             {
                 Logger.WriteError(this, ResponseData, string.Format("{0}.Prepare result: {1}", GetType(), commResult));
-                Execute(SMCurveStateResult.Error);
+                Execute(SMCurveStateResult.ERROR);
                 return;
             }
             if (responseData != null)
@@ -289,7 +289,7 @@ namespace PelnoLor.CommAdapter.FF.Decorators
                 string message = "";
                 switch (internalCommData.PrepareStatus_res)
                 {
-                    case CaDevicePrepareCmdStatus.AllOK:
+                    case CaDevicePrepareCmdStatus.Success:
                         if (!Validate(responseData[0], internalCommData.TransactionID, ref message, string.Format("{0}.Prepare TransactionID were wrong.", GetType())) ||
                             !Validate(responseData[1], internalCommData.BlockInstance, ref message, string.Format("{0}.Prepare BlockInstance were wrong.", GetType())) ||
                             !Validate(responseData[2], internalCommData.ItemId, ref message, string.Format("{0}.Prepare ItemId were wrong.", GetType())))
@@ -300,7 +300,7 @@ namespace PelnoLor.CommAdapter.FF.Decorators
                             if (State != SMCurveState.Check_Job_Status)
                             {
                                 Logger.WriteError(this, ResponseData, message);
-                                Execute(SMCurveStateResult.Error);
+                                Execute(SMCurveStateResult.ERROR);
                             }
                             return;
                         }
@@ -315,7 +315,7 @@ namespace PelnoLor.CommAdapter.FF.Decorators
                         return;
                     // Busy is passed up as Repeat, so the state machine decides whether to retry.
                     case CaDevicePrepareCmdStatus.Busy:
-                        Execute(SMCurveStateResult.Repeat);
+                        Execute(SMCurveStateResult.Retry);
                         return;
                     default:
                         message = "Prepare unexpected response status: " + internalCommData.PrepareStatus_res;
@@ -326,7 +326,7 @@ namespace PelnoLor.CommAdapter.FF.Decorators
             // This point is reached for a null response or an unexpected status, and both end as
             // Error.
             Logger.WriteError(this, null, string.Format("{0}.Prepare result: {1}", GetType(), commResult));
-            Execute(SMCurveStateResult.Error);
+            Execute(SMCurveStateResult.ERROR);
         }
 
         #endregion
@@ -351,7 +351,7 @@ namespace PelnoLor.CommAdapter.FF.Decorators
             if (commResult == CaResult.Error || responseData == null)
             {
                 Logger.WriteError(this, ResponseData, string.Format("{0}.GetStatus result: {1}", GetType(), commResult));
-                Execute(SMCurveStateResult.Error);
+                Execute(SMCurveStateResult.ERROR);
                 return;
             }
 
@@ -371,16 +371,16 @@ namespace PelnoLor.CommAdapter.FF.Decorators
                         !Validate(responseData[2], internalCommData.ItemId, ref m_strError, "GetStatus ItemId were wrong."))
                     {
                         Logger.WriteError(this, ResponseData, m_strError);
-                        Execute(SMCurveStateResult.Error);
+                        Execute(SMCurveStateResult.ERROR);
                     }
                     else
                     {
                         // A data length of 0 here makes the state machine finish without reading
                         // any chunks.
-                        internalCommData.DataLengthResp = BigBitConverter.ToUInt16(responseData, 4);
-                        internalCommData.DataPointsResp = BigBitConverter.ToUInt16(responseData, 6);
-                        internalCommData.ComprTypeResp = responseData[8];
-                        internalCommData.ComprStatusResp = responseData[9];
+                        internalCommData.DataLengthResponse = BigBitConverter.ToUInt16(responseData, 4);
+                        internalCommData.DataPointsResponse = BigBitConverter.ToUInt16(responseData, 6);
+                        internalCommData.CompressionTypeResponse = responseData[8];
+                        internalCommData.CompressionStatusResponse = responseData[9];
 
                         internalCommData.XminCorr = BigBitConverter.ToSingle(responseData, 10);
                         internalCommData.XmaxCorr = BigBitConverter.ToSingle(responseData, 14);
@@ -401,7 +401,7 @@ namespace PelnoLor.CommAdapter.FF.Decorators
                 // Busy is polled again, not treated as a failure.
                 case 255:
                     Logger.WriteInfo(this, "get status: Busy");
-                    Execute(SMCurveStateResult.Repeat);
+                    Execute(SMCurveStateResult.Retry);
                     break;
 
                 default:
@@ -410,12 +410,12 @@ namespace PelnoLor.CommAdapter.FF.Decorators
                     if (statusCode >= 2 && statusCode < 100)
                     {
                         Logger.WriteInfo(this, "get status: " + statusCode);
-                        Execute(SMCurveStateResult.Repeat);
+                        Execute(SMCurveStateResult.Retry);
                     }
                     else
                     {
                         Logger.WriteError(this, ResponseData, "unexpected get status errorcode: " + statusCode);
-                        Execute(SMCurveStateResult.Error);
+                        Execute(SMCurveStateResult.ERROR);
                     }
                     break;
             }
@@ -484,7 +484,7 @@ namespace PelnoLor.CommAdapter.FF.Decorators
                 }
                 throw;
             }
-            if (((context.ExecutionState == BrinoLin.Infrastructure.AsynchronousExecution.SequenceContext.SequenceExecutionState.Completed) && ((context.ContextInformation.DiagnosticThread != null) && !context.ContextInformation.DiagnosticThread.IsDiagThreadContext)))
+            if (((context.ExecutionState == BrinoLin.Infrastructure.AsynchronousExecution.SequenceContext.SequenceExecutionState.Finished) && ((context.ContextInformation.DiagnosticThread != null) && !context.ContextInformation.DiagnosticThread.IsDiagThreadContext)))
             {
                 context.ContextInformation.DiagnosticThread.Close();
                 context.ContextInformation.DiagnosticThread = null;
@@ -617,7 +617,7 @@ namespace PelnoLor.CommAdapter.FF.Decorators
             responseStatus = ((PelnoLor.CommAdapter.Base.Enumerations.CaDeviceStatusCode)(BusTask.GetValidateResponse(context.ExecutionResult, "cfgReadWrite", out readData)));
             Logger.WriteInfo(this, "ConfigReadData status: " + responseStatus);
             CheckPoint = responseStatus;
-            if ((CheckPoint == PelnoLor.CommAdapter.Base.Enumerations.CaDeviceStatusCode.AllOK))
+            if ((CheckPoint == PelnoLor.CommAdapter.Base.Enumerations.CaDeviceStatusCode.NO_COMMAND_ERRORS))
             {
                 // A successful config-read must return no payload. Any data in the reply is
                 // treated as an error, and only an empty reply starts the chunk read as a child of
@@ -628,16 +628,16 @@ namespace PelnoLor.CommAdapter.FF.Decorators
                 }
                 else
                 {
-                    Execute(SMCurveStateResult.Error);
+                    Execute(SMCurveStateResult.ERROR);
                 }
             }
             else
             {
                 Logger.WriteError(this, ResponseData, "ConfigReadData status: " + responseStatus);
-                Execute(SMCurveStateResult.Error);
+                Execute(SMCurveStateResult.ERROR);
             }
             // Marking the context Completed lets the proxy release the diagnostic thread.
-            context.ExecutionState = BrinoLin.Infrastructure.AsynchronousExecution.SequenceContext.SequenceExecutionState.Completed;
+            context.ExecutionState = BrinoLin.Infrastructure.AsynchronousExecution.SequenceContext.SequenceExecutionState.Finished;
         }
         #endregion
 
@@ -660,7 +660,7 @@ namespace PelnoLor.CommAdapter.FF.Decorators
                 }
                 throw;
             }
-            if (((context.ExecutionState == BrinoLin.Infrastructure.AsynchronousExecution.SequenceContext.SequenceExecutionState.Completed) && ((context.ContextInformation.DiagnosticThread != null) && !context.ContextInformation.DiagnosticThread.IsDiagThreadContext)))
+            if (((context.ExecutionState == BrinoLin.Infrastructure.AsynchronousExecution.SequenceContext.SequenceExecutionState.Finished) && ((context.ContextInformation.DiagnosticThread != null) && !context.ContextInformation.DiagnosticThread.IsDiagThreadContext)))
             {
                 context.ContextInformation.DiagnosticThread.Close();
                 context.ContextInformation.DiagnosticThread = null;
@@ -802,18 +802,18 @@ namespace PelnoLor.CommAdapter.FF.Decorators
             message = "";
             Logger.WriteInfo(this, "ReadData status: " + responseStatus);
             CheckPoint = responseStatus;
-            if ((CheckPoint == PelnoLor.CommAdapter.Base.Enumerations.CaDeviceStatusCode.AllOK))
+            if ((CheckPoint == PelnoLor.CommAdapter.Base.Enumerations.CaDeviceStatusCode.NO_COMMAND_ERRORS))
             {
                 // An empty transfer reply cannot supply the leading status byte plus data, so it
                 // ends the read as Error.
                 if ((data.Length < 1))
                 {
                     Logger.WriteError(this, ResponseData, message);
-                    Execute(SMCurveStateResult.Error);
+                    Execute(SMCurveStateResult.ERROR);
                 }
                 else
                 {
-                    pointsToReadTanktrace_req = internalCommData.TrendPackageSize_req;
+                    pointsToReadTanktrace_req = internalCommData.TrendPackageSizeRequest;
                     pointsToReadTanktrace_res_rest = (internalCommData.RawDataStream.Length - internalCommData.ReadDataDeviceOffset);
                     // The chunk length is the smaller of the requested package size and what is
                     // still missing from RawDataStream. For example, with a stream length of 100,
@@ -842,9 +842,9 @@ namespace PelnoLor.CommAdapter.FF.Decorators
             else
             {
                 Logger.WriteError(this, ResponseData, "ReadData status: " + responseStatus);
-                Execute(SMCurveStateResult.Error);
+                Execute(SMCurveStateResult.ERROR);
             }
-            context.ExecutionState = BrinoLin.Infrastructure.AsynchronousExecution.SequenceContext.SequenceExecutionState.Completed;
+            context.ExecutionState = BrinoLin.Infrastructure.AsynchronousExecution.SequenceContext.SequenceExecutionState.Finished;
         }
         #endregion
 
@@ -867,7 +867,7 @@ namespace PelnoLor.CommAdapter.FF.Decorators
                 }
                 throw;
             }
-            if (((context.ExecutionState == BrinoLin.Infrastructure.AsynchronousExecution.SequenceContext.SequenceExecutionState.Completed) && ((context.ContextInformation.DiagnosticThread != null) && !context.ContextInformation.DiagnosticThread.IsDiagThreadContext)))
+            if (((context.ExecutionState == BrinoLin.Infrastructure.AsynchronousExecution.SequenceContext.SequenceExecutionState.Finished) && ((context.ContextInformation.DiagnosticThread != null) && !context.ContextInformation.DiagnosticThread.IsDiagThreadContext)))
             {
                 context.ContextInformation.DiagnosticThread.Close();
                 context.ContextInformation.DiagnosticThread = null;
@@ -957,15 +957,15 @@ namespace PelnoLor.CommAdapter.FF.Decorators
                     writeData = new byte[CaArguments.GetCommand(ResponseData, Arguments, "prepareCommandLength")];
                     writeData[0] = internalCommData.TransactionID;
                     writeData[1] = (byte)(ParentCaJob.RequestData.RequestData.BlockInstance);
-                    writeData[2] = ((byte)(ResponseData.GetTransactionIDValue(Arguments, PelnoLor.DataTypes.Enumerations.CaTransactionIdTag.BurstModeCtlTransport)));
+                    writeData[2] = ((byte)(CaArguments.GetTransactionIDValue(ResponseData, Arguments, PelnoLor.DataTypes.Enumerations.CaTransactionIdTag.EndOfTransfer)));
                     writeData[3] = internalCommData.Version;
                     writeData[4] = internalCommData.BitResolution;
                     Array.Copy(BigBitConverter.GetBytes(internalCommData.XUnit), 0, writeData, 5, 2);
                     Array.Copy(BigBitConverter.GetBytes(internalCommData.XMin), 0, writeData, 7, 4);
                     Array.Copy(BigBitConverter.GetBytes(internalCommData.XMax), 0, writeData, 11, 4);
                     Array.Copy(BigBitConverter.GetBytes(internalCommData.XDecimation), 0, writeData, 15, 4);
-                    writeData[19] = internalCommData.ComprTypeValue;
-                    writeData[20] = internalCommData.TrendPackageSize_req;
+                    writeData[19] = internalCommData.CompressionTypeValue;
+                    writeData[20] = internalCommData.TrendPackageSizeRequest;
                     // The end of transfer is sent under the command name "prepareCommand", but its
                     // response is validated as "dataTransferred" below.
                     ExecuteTransactionsRequest(context, writeData, "prepareCommand");
@@ -1011,7 +1011,7 @@ namespace PelnoLor.CommAdapter.FF.Decorators
             responseStatus = ((PelnoLor.CommAdapter.Base.Enumerations.CaDeviceStatusCode)(BusTask.GetValidateResponse(context.ExecutionResult, "dataTransferred", out readData)));
             Logger.WriteInfo(this, "DataTransferred status: " + responseStatus);
             CheckPoint = responseStatus;
-            if ((CheckPoint == PelnoLor.CommAdapter.Base.Enumerations.CaDeviceStatusCode.AllOK))
+            if ((CheckPoint == PelnoLor.CommAdapter.Base.Enumerations.CaDeviceStatusCode.NO_COMMAND_ERRORS))
             {
                 // A successful close ends the job as Ready. Any error recorded earlier is then
                 // judged from Status and ResponseData in Check_Job_Status.
@@ -1032,9 +1032,9 @@ namespace PelnoLor.CommAdapter.FF.Decorators
                 // rising by exactly one per failure.
                 if ((endoftransfertrails == endoftransfertrailsMax))
                     State = SMCurveState.Check_Job_Status;
-                Execute(SMCurveStateResult.Error);
+                Execute(SMCurveStateResult.ERROR);
             }
-            context.ExecutionState = BrinoLin.Infrastructure.AsynchronousExecution.SequenceContext.SequenceExecutionState.Completed;
+            context.ExecutionState = BrinoLin.Infrastructure.AsynchronousExecution.SequenceContext.SequenceExecutionState.Finished;
         }
         #endregion
 

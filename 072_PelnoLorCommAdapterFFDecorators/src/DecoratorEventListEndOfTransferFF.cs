@@ -19,7 +19,7 @@ namespace PelnoLor.CommAdapter.FF.Decorators
             : base(task)
         {
             // Starts as Prepared; Prepare immediately moves the task to Released through Actions.
-            Status = CaStatus.Prepared;
+            Status = CaStatus.Initialized;
         }
 
         #endregion
@@ -38,8 +38,8 @@ namespace PelnoLor.CommAdapter.FF.Decorators
         protected override void Actions()
         {
             // Used directly, this task does nothing and reports success at once.
-            Result = CaResult.Successful;
-            Status = CaStatus.Released;
+            Result = CaResult.Success;
+            Status = CaStatus.Finished;
         }
 
         protected void ExecuteTransactionsReadRequest(SequenceContext context, string commandName)
@@ -64,7 +64,7 @@ namespace PelnoLor.CommAdapter.FF.Decorators
 
                 if (context.ContextInformation.DiagnosticThread == null || !context.ContextInformation.DiagnosticThread.IsDiagThreadContext)
                 {
-                    context.ExecutionState = SequenceContext.SequenceExecutionState.eExecutingFragment;
+                    context.ExecutionState = SequenceContext.SequenceExecutionState.Executing;
                     if (context.ExecutionPosition != 0)
                     {
                         // On resumption the locals come back from the context stack in reverse
@@ -106,8 +106,8 @@ namespace PelnoLor.CommAdapter.FF.Decorators
                     d = new byte[2];
                     // The two request bytes are the line array index and the business object taken
                     // from the transaction ID, in that order.
-                    d[0] = CaArguments.GetTransactionIDValue(ResponseData, Arguments, CaTransactionIdTag.LineArrayIndex);
-                    d[1] = CaArguments.GetTransactionIDValue(ResponseData, Arguments, CaTransactionIdTag.BusinessObject);
+                    d[0] = CaArguments.GetTransactionIDValue(ResponseData, Arguments, CaTransactionIdTag.EndOfTransfer);
+                    d[1] = CaArguments.GetTransactionIDValue(ResponseData, Arguments, CaTransactionIdTag.ReadEventBuffer);
                     ExecuteTransactionsRequest(context, d, "dataTransferred");
                     context.Yield();
                     // If the response is not yet there, the method returns and is re-entered later
@@ -161,18 +161,18 @@ namespace PelnoLor.CommAdapter.FF.Decorators
                     {
                         // Only NoError counts as success; every code other than busy is logged and
                         // marked as an error.
-                        Result = CaResult.Successful;
+                        Result = CaResult.Success;
                         break;
                     }
                 //read EL BUSY
-                case FmsServiceErrorResponse.ErrorClassCodes.eBusy://Device is busy
+                case FmsServiceErrorResponse.ErrorClassCodes.Busy://Device is busy
                     h = new object[] { "Device is busy" };
                     Logger.WriteInfo(this, null, h);
                     // On busy the whole sequence is run again with a fresh context, and this run
                     // is marked finished without setting Result or Status, so the repeated run
                     // decides them.
                     Sequence_EndOfTransfer(null);
-                    context.ExecutionState = SequenceContext.SequenceExecutionState.eExecutionFinished;
+                    context.ExecutionState = SequenceContext.SequenceExecutionState.Finished;
                     return;
                 default:
                     {
@@ -184,9 +184,9 @@ namespace PelnoLor.CommAdapter.FF.Decorators
             ProgressChange(90, "EndOfTransfer REL2");
             // Status is released for both success and error, but not on the busy path, which
             // returns earlier.
-            Status = CaStatus.Released;
+            Status = CaStatus.Finished;
             ProgressChange(99, "EndOfTransfer REL3");
-            context.ExecutionState = SequenceContext.SequenceExecutionState.eExecutionFinished;
+            context.ExecutionState = SequenceContext.SequenceExecutionState.Finished;
         }
 
         [SequenceImplementationFound(SequenceSynchronizationType.NotRequired)]
@@ -213,7 +213,7 @@ namespace PelnoLor.CommAdapter.FF.Decorators
             }
             // The diagnostic thread is closed only once the sequence has finished; while it is
             // still waiting for a response, the thread must survive between entries.
-            if (context.ExecutionState == SequenceContext.SequenceExecutionState.eExecutionFinished)
+            if (context.ExecutionState == SequenceContext.SequenceExecutionState.Finished)
             {
                 if (context.ContextInformation.DiagnosticThread != null && !context.ContextInformation.DiagnosticThread.IsDiagThreadContext)
                 {

@@ -37,46 +37,46 @@ namespace PelnoLor.CommAdapter.FF.Decorators
 
             // If the task is in Ping status, any pending step is skipped and the run goes straight
             // to End. End then reports Incomplete.
-            if (Status == CaStatus.Ping)
-                State = SMCurveState.End;
+            if (Status == CaStatus.Aborting)
+                State = SMCurveState.END;
 
             // If the response object already carries a failed error, the run stops with
             // ErrorCancel. The state switch is not entered at all.
             if(ResponseData != null && ResponseData.Error != null && ResponseData.Error.IsSuccess() == false)
             {
-                Result = CaResult.ErrorCancel;
+                Result = CaResult.Error;
                 Logger.WriteInfo(this, "Execute first chance end result {0}", Result);
-                Status = CaStatus.Break;
+                Status = CaStatus.Finished;
             }
             else
             {
                 switch (State)
                 {
                     // Reads the filter parameter first, because PrepareCall takes the filter byte
-                    // from ResponseReqParameters. The result passed in from Prepare() is ignored
+                    // from ResponseRequestParameters. The result passed in from Prepare() is ignored
                     // here.
                     case SMCurveState.Start:
                         State = SMCurveState.ReadParameter;
-                        Sequence_ReadParameter(null, BinaryTransferRequestDataRead.Parameters, ResponseReqParameters);
+                        Sequence_ReadParameter(null, BinaryTransferRequestDataRead.Parameters, ResponseRequestParameters);
                         break;
 
                     // Any result other than Error moves on to Prepare, including the Ping sent
                     // back from the Prepare case. That is how a Ping re-sends the prepare command.
                     case SMCurveState.ReadParameter:
-                        if (Status == CaStatus.Timeout)
+                        if (Status == CaStatus.Aborting)
 
                         {
-                            State = SMCurveState.End;
-                            Execute(SMCurveStateResult.Timeout);
+                            State = SMCurveState.END;
+                            Execute(SMCurveStateResult.TIMEOUT);
                         }
-                        else if (smResult == SMCurveStateResult.Error)
+                        else if (smResult == SMCurveStateResult.ERROR)
                         {
-                            State = SMCurveState.End;
-                            Execute(SMCurveStateResult.Error);
+                            State = SMCurveState.END;
+                            Execute(SMCurveStateResult.ERROR);
                         }
                         else
                         {
-                            State = SMCurveState.Prepare;
+                            State = SMCurveState.PREPARE;
                             PrepareCall();
                         }
                         break;
@@ -84,25 +84,25 @@ namespace PelnoLor.CommAdapter.FF.Decorators
                     // A Ping result returns to ReadParameter, which re-sends the prepare command.
                     // Any other non-error result, including the Timeout sent back from GetStatus,
                     // polls the status.
-                    case SMCurveState.Prepare:
-                        if (Status == CaStatus.Timeout)
+                    case SMCurveState.PREPARE:
+                        if (Status == CaStatus.Aborting)
                         {
-                            State = SMCurveState.End;
-                            Execute(SMCurveStateResult.Timeout);
+                            State = SMCurveState.END;
+                            Execute(SMCurveStateResult.TIMEOUT);
                         }
-                        else if (smResult == SMCurveStateResult.Error)
+                        else if (smResult == SMCurveStateResult.ERROR)
                         {
-                            State = SMCurveState.End;
-                            Execute(SMCurveStateResult.Error);
+                            State = SMCurveState.END;
+                            Execute(SMCurveStateResult.ERROR);
                         }
-                        else if (smResult == SMCurveStateResult.Ping)
+                        else if (smResult == SMCurveStateResult.Retry)
                         {
                             State = SMCurveState.ReadParameter;
                             Execute(smResult);
                         }
                         else
                         {
-                            State = SMCurveState.GetStatus;
+                            State = SMCurveState.GETSTATUS;
                             GetStatus();
                         }
                         break;
@@ -110,37 +110,37 @@ namespace PelnoLor.CommAdapter.FF.Decorators
                     // The smResult values here are those GetStatusFinished_BusTask reports. Ping
                     // means the device is still busy, and the status is polled again through the
                     // Prepare case. Timeout restarts the whole chain from Start.
-                    case SMCurveState.GetStatus:
-                        if (Status == CaStatus.Timeout)
+                    case SMCurveState.GETSTATUS:
+                        if (Status == CaStatus.Aborting)
                         {
-                            State = SMCurveState.End;
-                            Execute(SMCurveStateResult.Timeout);
+                            State = SMCurveState.END;
+                            Execute(SMCurveStateResult.TIMEOUT);
                         }
-                        else if (smResult == SMCurveStateResult.Error)
+                        else if (smResult == SMCurveStateResult.ERROR)
                         {
-                            State = SMCurveState.End;
-                            Execute(SMCurveStateResult.Error);
+                            State = SMCurveState.END;
+                            Execute(SMCurveStateResult.ERROR);
                         }
-                        else if (smResult == SMCurveStateResult.Timeout)
+                        else if (smResult == SMCurveStateResult.TIMEOUT)
                         {
                             State = SMCurveState.Start;
                             Execute(smResult);
                         }
-                        else if (smResult == SMCurveStateResult.Ping)
+                        else if (smResult == SMCurveStateResult.Retry)
                         {
                             // Timeout is passed on purpose. In the Prepare case it falls through
                             // to GetStatus, so this is a re-poll and not a re-prepare.
-                            State = SMCurveState.Prepare;
-                            Execute(SMCurveStateResult.Timeout);
+                            State = SMCurveState.PREPARE;
+                            Execute(SMCurveStateResult.TIMEOUT);
                         }
                         else if (EventListData.Count == 0)
                         {
-                            State = SMCurveState.End;
-                            Execute(SMCurveStateResult.End);
+                            State = SMCurveState.END;
+                            Execute(SMCurveStateResult.Done);
                         }
                         else
                         {
-                            State = SMCurveState.ReadData;
+                            State = SMCurveState.READDATA;
                             // The first frame is read at offset 0. Later frames continue at
                             // _readDataDeviceOffset.
                             Actions();
@@ -149,74 +149,74 @@ namespace PelnoLor.CommAdapter.FF.Decorators
 
                     // Read failures go to EndOfTransfer rather than End, so the transfer is still
                     // closed. Ping makes the EndOfTransfer case send the close command.
-                    case SMCurveState.ReadData:
-                        if (Status == CaStatus.Timeout)
+                    case SMCurveState.READDATA:
+                        if (Status == CaStatus.Aborting)
                         {
-                            State = SMCurveState.EndOfTransfer;
-                            Execute(SMCurveStateResult.Timeout);
+                            State = SMCurveState.ENDOFTRANSFER;
+                            Execute(SMCurveStateResult.TIMEOUT);
                         }
-                        else if (smResult == SMCurveStateResult.Error)
+                        else if (smResult == SMCurveStateResult.ERROR)
                         {
-                            State = SMCurveState.EndOfTransfer;
-                            Result = CaResult.ErrorCancel;
-                            Execute(SMCurveStateResult.Ping);
+                            State = SMCurveState.ENDOFTRANSFER;
+                            Result = CaResult.Error;
+                            Execute(SMCurveStateResult.Retry);
                         }
-                        else if (smResult == SMCurveStateResult.Timeout)
+                        else if (smResult == SMCurveStateResult.TIMEOUT)
                         {
-                            State = SMCurveState.EndOfTransfer;
-                            Result = CaResult.ErrorCancel;
-                            Execute(SMCurveStateResult.Ping);
+                            State = SMCurveState.ENDOFTRANSFER;
+                            Result = CaResult.Error;
+                            Execute(SMCurveStateResult.Retry);
                         }
                         else if (!IsDataReadComplete())
                         {
-                            State = SMCurveState.ReadData;
+                            State = SMCurveState.READDATA;
                             ReadData(_readDataDeviceOffset);
                         }
                         else
                         {
-                            State = SMCurveState.EndOfTransfer;
+                            State = SMCurveState.ENDOFTRANSFER;
                             Sequence_EndOfTransfer(null);
                         }
                         break;
 
-                    case SMCurveState.EndOfTransfer:
-                        if (Status == CaStatus.Timeout)
+                    case SMCurveState.ENDOFTRANSFER:
+                        if (Status == CaStatus.Aborting)
                         {
-                            State = SMCurveState.End;
-                            Execute(SMCurveStateResult.Timeout);
+                            State = SMCurveState.END;
+                            Execute(SMCurveStateResult.TIMEOUT);
                         }
-                        else if (smResult == SMCurveStateResult.Error)
+                        else if (smResult == SMCurveStateResult.ERROR)
                         {
-                            State = SMCurveState.End;
-                            Execute(SMCurveStateResult.Error);
+                            State = SMCurveState.END;
+                            Execute(SMCurveStateResult.ERROR);
                         }
-                        else if (smResult == SMCurveStateResult.Ping)
+                        else if (smResult == SMCurveStateResult.Retry)
                         {
-                            State = SMCurveState.EndOfTransfer;
+                            State = SMCurveState.ENDOFTRANSFER;
                             Sequence_EndOfTransfer(null);
                         }
                         else
                         {
-                            State = SMCurveState.End;
-                            Execute(SMCurveStateResult.End);
+                            State = SMCurveState.END;
+                            Execute(SMCurveStateResult.Done);
                         }
                         break;
 
                     // Ping or Timeout status wins over the result passed in, and the run is
                     // reported as Incomplete. The event list is attached to the response only when
                     // the result is End.
-                    case SMCurveState.End:
-                        if (Status == CaStatus.Ping || Status == CaStatus.Timeout)
-                            Result = CaResult.Incomplete;
-                        else if (smResult == SMCurveStateResult.Error)
-                            Result = CaResult.ErrorCancel;
-                        else if (smResult == SMCurveStateResult.End)
+                    case SMCurveState.END:
+                        if (Status == CaStatus.Aborting || Status == CaStatus.Aborting)
+                            Result = CaResult.Canceled;
+                        else if (smResult == SMCurveStateResult.ERROR)
+                            Result = CaResult.Error;
+                        else if (smResult == SMCurveStateResult.Done)
                         {
-                            ResponseData.EventListData = CaInternalDataEventList.CreateObject(EventListData);
-                            Result = CaResult.Ok;
+                            ResponseData.EventListData = CaInternalDataEventList.ConcentrateEventData(EventListData);
+                            Result = CaResult.Success;
                         }
                         Logger.WriteInfo(this, "End result: " + Result);
-                        Status = CaStatus.Break;
+                        Status = CaStatus.Finished;
                         break;
 
                     default:
@@ -234,7 +234,7 @@ namespace PelnoLor.CommAdapter.FF.Decorators
         protected override void Prepare()
         {
             ProgressChange(10, "Prepare");
-            Execute(SMCurveStateResult.Timeout);
+            Execute(SMCurveStateResult.TIMEOUT);
         }
 
         /// <summary>
@@ -253,7 +253,7 @@ namespace PelnoLor.CommAdapter.FF.Decorators
 
             // Convert.ToByte throws for values above 255 or for non-numeric text. It throws if the
             // parameter is missing, so ReadParameter must have filled it.
-            byte filterOption = (byte)Convert.ToByte(ResponseReqParameters[BinaryTransferRequestDataRead.Parameters[0]]);
+            byte filterOption = (byte)Convert.ToByte(ResponseRequestParameters[BinaryTransferRequestDataRead.Parameters[0]]);
             Logger.WriteInfo(this, "set Filteroption:   " + filterOption);
             transferData[1]     = filterOption;
 
@@ -278,10 +278,10 @@ namespace PelnoLor.CommAdapter.FF.Decorators
         /// </summary>
         protected override void PrepareCallFinished_BusTask(byte[] responseData, CaResult commResult)
         {
-            if (commResult == CaResult.ErrorCancel)
+            if (commResult == CaResult.Error)
             {
                 Logger.WriteError(this, ResponseData, string.Format("{0}.Prepare result: {1}", GetType(), commResult));
-                Execute(SMCurveStateResult.Error);
+                Execute(SMCurveStateResult.ERROR);
             }
             else
             {                
@@ -295,12 +295,12 @@ namespace PelnoLor.CommAdapter.FF.Decorators
                     {
                         // Devices without prepare support get a prepare-read sequence on the bus
                         // task instead. The state machine is not advanced from here.
-                        case CaDevicePrepareCmdStatus.NotSupported: //Prepare not supported
+                        case CaDevicePrepareCmdStatus.Busy: //Prepare not supported
                             ((BusDecoratorFF)BusTask).Sequence_PrepareRead(null);
                             break;
 
-                        case CaDevicePrepareCmdStatus.OK:
-                        case CaDevicePrepareCmdStatus.OKMultiStructure: //Prepare is supported
+                        case CaDevicePrepareCmdStatus.Success:
+                        case CaDevicePrepareCmdStatus.Ready: //Prepare is supported
                             // BigBitConverter reads the two bytes as a big-endian value, so bytes
                             // 0x01 0x2C give 300. The value is only logged.
                             ushort possibleEntries  = BigBitConverter.ToUInt16(responseData, 5);
@@ -309,20 +309,20 @@ namespace PelnoLor.CommAdapter.FF.Decorators
                             Logger.WriteInfo(this, "get possible Entries:   {0}", possibleEntries);
 
                             // End from Prepare leads to the GetStatus poll.
-                            Execute(SMCurveStateResult.End);
+                            Execute(SMCurveStateResult.Done);
                             break;
 
                         default:
                             Logger.WriteError(this, ResponseData, "EventlistPrepare Response unexpected status: " + status);
                             Logger.WriteError(this, ResponseData, "Prepare result: " + commResult);
-                            Execute(SMCurveStateResult.Error);
+                            Execute(SMCurveStateResult.ERROR);
                             break;
                     }
                 }
                 else
                 {
                     Logger.WriteError(this, ResponseData, "Prepare result: " + commResult);
-                    Execute(SMCurveStateResult.Error);
+                    Execute(SMCurveStateResult.ERROR);
                 }
             }
         }
@@ -341,10 +341,10 @@ namespace PelnoLor.CommAdapter.FF.Decorators
         /// </summary>
         protected override void GetStatusFinished_BusTask(byte[] responseData, CaResult commResult)
         {
-            if (commResult == CaResult.ErrorCancel)
+            if (commResult == CaResult.Error)
             {
                 Logger.WriteError(this, ResponseData, string.Format("{0}.GetStatus result: {1}", GetType(), commResult));
-                Execute(SMCurveStateResult.Error);
+                Execute(SMCurveStateResult.ERROR);
                 return;
             }
 
@@ -356,7 +356,7 @@ namespace PelnoLor.CommAdapter.FF.Decorators
                     Logger.WriteInfo(this, "DecoratorReadSMCurve ping on Wait4FUT successful");
                     // Wait4FUT is reported as End, so the chain goes on to ReadData, or to End
                     // when the list has no entries.
-                    Execute(SMCurveStateResult.End);      
+                    Execute(SMCurveStateResult.Done);      
                     break;
 
                 case 100: //Ready
@@ -365,7 +365,7 @@ namespace PelnoLor.CommAdapter.FF.Decorators
                     // RawDataLength, is built here before ReadData uses it.
                     CreateInternalEventListData(responseData);
                     ProgressChange(27, "get Status finished");
-                    Execute(SMCurveStateResult.End);
+                    Execute(SMCurveStateResult.Done);
                     break;
 
                 default:
@@ -373,18 +373,18 @@ namespace PelnoLor.CommAdapter.FF.Decorators
                     if (status >= 2 && status < 100) //wird einfach nochmal gestutet
                     {
                         Logger.WriteInfo(this, "get status: " + status);
-                        Execute(SMCurveStateResult.Ping);
+                        Execute(SMCurveStateResult.Retry);
                     }
                     else if (status == 255) //Busy
                     {
                         Logger.WriteInfo(this, "get status: Busy");
-                        Execute(SMCurveStateResult.Ping);
+                        Execute(SMCurveStateResult.Retry);
                     }
                     else //all other codes are errors
                     {
                         Logger.WriteInfo(this, "errorcode " + status);
                         Logger.WriteInfo(this, "DecoratorEventlist GSF2 , status {0} end", status);
-                        Execute(SMCurveStateResult.Error);
+                        Execute(SMCurveStateResult.ERROR);
                     }
                     break;
             }
@@ -421,7 +421,7 @@ namespace PelnoLor.CommAdapter.FF.Decorators
                     throw new ExecutionNotStartedException();
                 if (context.ContextInformation.DiagnosticThread == null || !context.ContextInformation.DiagnosticThread.IsDiagThreadContext)
                 {
-                    context.ExecutionState = SequenceContext.SequenceExecutionState.Running;
+                    context.ExecutionState = SequenceContext.SequenceExecutionState.Executing;
                     // A non-zero position means this is a resume after a yield. The locals are
                     // popped in the reverse of the order they were pushed.
                     if (context.ExecutionPosition != 0)
@@ -514,14 +514,14 @@ namespace PelnoLor.CommAdapter.FF.Decorators
             Logger.MethodEnterSeqResponse(this, System.Reflection.MethodBase.GetCurrentMethod().Name);
 
             // ResponseProcessing
-            localGeneratedVariable1 = BusTask.GetValidateResponse(context.ExecutionResult, "cfgReadWrite", out localResponseData);
+            localGeneratedVariable1 = (FmsServiceErrorResponse.ErrorClassCodes)BusTask.GetValidateResponse(context.ExecutionResult, "cfgReadWrite", out localResponseData);
 
             Logger.WriteInfo(this, "DecoratorReadEL ConfigReadData status: " + localGeneratedVariable1);
             localGeneratedVariable0 = localGeneratedVariable1;
-            if (localGeneratedVariable0 != FmsServiceErrorResponse.ErrorClassCodes.Success)
+            if (localGeneratedVariable0 != FmsServiceErrorResponse.ErrorClassCodes.NoError)
             {
                 Logger.WriteError(this, ResponseData, "DecoratorEL ConfigReadData status: " + localGeneratedVariable1);
-                Execute(SMCurveStateResult.Error);
+                Execute(SMCurveStateResult.ERROR);
             }
             else
             {
@@ -530,7 +530,7 @@ namespace PelnoLor.CommAdapter.FF.Decorators
                 if (IsNullOrEmpty(localResponseData))
                     Sequence_ReadData(context.NewChild(), readDataDeviceOffset);
                 else
-                    Execute(SMCurveStateResult.Error);
+                    Execute(SMCurveStateResult.ERROR);
             }
             // Label 0
             context.ExecutionState = SequenceContext.SequenceExecutionState.Finished;
@@ -604,7 +604,7 @@ namespace PelnoLor.CommAdapter.FF.Decorators
                     throw new ExecutionNotStartedException();
                 if (context.ContextInformation.DiagnosticThread == null || !context.ContextInformation.DiagnosticThread.IsDiagThreadContext)
                 {
-                    context.ExecutionState = SequenceContext.SequenceExecutionState.Running;
+                    context.ExecutionState = SequenceContext.SequenceExecutionState.Executing;
                     if (context.ExecutionPosition != 0)
                     {
                         // Restore context 
@@ -695,21 +695,21 @@ namespace PelnoLor.CommAdapter.FF.Decorators
 
             Logger.MethodEnterSeqResponse(this, System.Reflection.MethodBase.GetCurrentMethod().Name);
             // ResponseProcessing
-            localGeneratedVariable5 = BusTask.GetValidateResponse(context.ExecutionResult, "transferCommand", out localResponseData);
+            localGeneratedVariable5 = (FmsServiceErrorResponse.ErrorClassCodes)BusTask.GetValidateResponse(context.ExecutionResult, "transferCommand", out localResponseData);
 
             Logger.WriteInfo(this, "DecoratorReadEL ReadData status: " + localGeneratedVariable5);
             localGeneratedVariable0 = localGeneratedVariable5;
-            if (localGeneratedVariable0 != FmsServiceErrorResponse.ErrorClassCodes.Success)
+            if (localGeneratedVariable0 != FmsServiceErrorResponse.ErrorClassCodes.NoError)
             {
                 ProgressChange(87, "ReadData");
                 Logger.WriteError(this, ResponseData, "DecoratorEventList ReadData status: " + localGeneratedVariable5);
-                Execute(SMCurveStateResult.Error);
+                Execute(SMCurveStateResult.ERROR);
             }
             else
             {
                 if (localResponseData.Length < 1)
                 {
-                    Execute(SMCurveStateResult.Error);
+                    Execute(SMCurveStateResult.ERROR);
                     ProgressChange(87, "ReadData");
                 }
                 else
@@ -732,7 +732,7 @@ namespace PelnoLor.CommAdapter.FF.Decorators
                     // wraps above 65535.
                     _readDataDeviceOffset = (ushort)((int)readDataDeviceOffset + localGeneratedVariable3);
                     // End sends the state machine back to ReadData, which checks for completion.
-                    Execute(SMCurveStateResult.End);  
+                    Execute(SMCurveStateResult.Done);  
                 }
             }
             // Label 0
@@ -799,7 +799,7 @@ namespace PelnoLor.CommAdapter.FF.Decorators
                     throw new ExecutionNotStartedException();
                 if (context.ContextInformation.DiagnosticThread == null || !context.ContextInformation.DiagnosticThread.IsDiagThreadContext)
                 {
-                    context.ExecutionState = SequenceContext.SequenceExecutionState.Running;
+                    context.ExecutionState = SequenceContext.SequenceExecutionState.Executing;
                     if (context.ExecutionPosition != 0)
                     {
                         // Restore context 
@@ -836,7 +836,7 @@ namespace PelnoLor.CommAdapter.FF.Decorators
                         localRequestData[0] = Base.Environment.CaArguments.GetTransactionIDValue(ResponseData, Arguments, RequestData.TransactionIdTag);
                         // Byte 0 is the task's own transaction ID and byte 1 the ID of the
                         // transfer data. The configured dataTransferredLength must be at least 2.
-                        localRequestData[1] = Base.Environment.CaArguments.GetTransactionIDValue(ResponseData, Arguments, (CaTransactionIdTag)(int)EventListRequestData.TransactionIdTag.TransferData);
+                        localRequestData[1] = Base.Environment.CaArguments.GetTransactionIDValue(ResponseData, Arguments, CaTransactionIdTag.ReadEventBuffer);
                         ExecuteTransactionsRequest(context, localRequestData, "dataTransferred");
                         context.Yield();
                         if (context.WaitForResponse(1))
@@ -882,23 +882,23 @@ namespace PelnoLor.CommAdapter.FF.Decorators
             Logger.MethodEnterSeqResponse(this, System.Reflection.MethodBase.GetCurrentMethod().Name);
 
             // ResponseProcessing
-            localGeneratedVariable1 = BusTask.GetValidateResponse(context.ExecutionResult, "dataTransferred", out localResponseData);
+            localGeneratedVariable1 = (FmsServiceErrorResponse.ErrorClassCodes)BusTask.GetValidateResponse(context.ExecutionResult, "dataTransferred", out localResponseData);
 
             Logger.WriteInfo(this, "DecoratorReadEL DataTransferred status: " + localGeneratedVariable1);
             localGeneratedVariable0 = localGeneratedVariable1;
-            if (localGeneratedVariable0 != FmsServiceErrorResponse.ErrorClassCodes.Success)
+            if (localGeneratedVariable0 != FmsServiceErrorResponse.ErrorClassCodes.NoError)
             {
                 Logger.WriteInfo(this, "DecoratorReadELCurve DataTransferred status: " + localGeneratedVariable1);
-                Execute(SMCurveStateResult.Error);
+                Execute(SMCurveStateResult.ERROR);
             }
             else
             {
                 // The close command succeeds only with an empty payload. Any payload counts as an
                 // error.
                 if (IsNullOrEmpty(localResponseData))
-                    Execute(SMCurveStateResult.End);
+                    Execute(SMCurveStateResult.Done);
                 else
-                    Execute(SMCurveStateResult.Error);
+                    Execute(SMCurveStateResult.ERROR);
             }
             // Label 0
             context.ExecutionState = SequenceContext.SequenceExecutionState.Finished;

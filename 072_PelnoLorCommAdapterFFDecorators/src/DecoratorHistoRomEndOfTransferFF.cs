@@ -9,7 +9,7 @@ namespace PelnoLor.CommAdapter.FF.Decorators
         public DecoratorHistoRomEndOfTransferFF(ICaTaskBus task) : base(task)
         {
             // Starts in AfterExecute, marking this step as one that runs after the transfer.
-            Status = CaStatus.AfterExecute;
+            Status = CaStatus.Initialized;
         }
 
         protected override void Prepare()

@@ -32,7 +32,7 @@ namespace PelnoLor.CommAdapter.FF.Decorators
 
             // A cancelled task jumps straight to StateEnd, whatever state it was in, so the next
             // switch reports Cancel and finishes.
-            if (Status == CaStatus.Cancelled)
+            if (Status == CaStatus.Cancelling)
             {
                 State = SMCurveState.StateEnd;
             }
@@ -52,7 +52,7 @@ namespace PelnoLor.CommAdapter.FF.Decorators
                 // filter option taken from them.
                 case SMCurveState.StateTransferLoop:
                     State = SMCurveState.StateTransferLoop_stReadParameter;
-                    Sequence_ReadParameter(null, this.BinaryTransferRequestDataRead.Parameters, ResponseReqParameters);
+                    Sequence_ReadParameter(null, this.BinaryTransferRequestDataRead.Parameters, ResponseRequestParameters);
                     break;
 
                 #endregion SMCurveState.stateTransferLoop
@@ -60,15 +60,15 @@ namespace PelnoLor.CommAdapter.FF.Decorators
                 #region SMCurveState.stateTransferLoop_stReadParameter
 
                 case SMCurveState.StateTransferLoop_stReadParameter:
-                    if (Status == CaStatus.Error)
+                    if (Status == CaStatus.Aborting)
                     {
                         State = SMCurveState.StateEnd;
                         Execute(SMCurveStateResult.Retry);
                     }
-                    else if (smResult == SMCurveStateResult.Error)
+                    else if (smResult == SMCurveStateResult.ERROR)
                     {
                         State = SMCurveState.StateEnd;
-                        Execute(SMCurveStateResult.Error);
+                        Execute(SMCurveStateResult.ERROR);
                     }
                     else
                     {
@@ -84,21 +84,21 @@ namespace PelnoLor.CommAdapter.FF.Decorators
 
                 case SMCurveState.StateTransferLoop_stPrepare:
                     // Abort on abort-C_REQ
-                    if (Status == CaStatus.Error)
+                    if (Status == CaStatus.Aborting)
                     {
                         State = SMCurveState.StateEnd;
                         Execute(SMCurveStateResult.Retry);
                     }
-                    else if (smResult == SMCurveStateResult.Error)
+                    else if (smResult == SMCurveStateResult.ERROR)
                     {
                         State = SMCurveState.StateAbortAll;
                         Result = CaResult.Error;
                         // Errors after prepare go through StateAbortAll with Unexpected, which
                         // sends the end-of-transfer command so the device transfer is closed
                         // before the task ends.
-                        Execute(SMCurveStateResult.Unexpected);
+                        Execute(SMCurveStateResult.NOTREADY);
                     }
-                    else if (smResult == SMCurveStateResult.Unexpected)
+                    else if (smResult == SMCurveStateResult.NOTREADY)
                     {
                         // An Unexpected prepare result goes back to re-read the parameters rather
                         // than to retry prepare directly.
@@ -117,16 +117,16 @@ namespace PelnoLor.CommAdapter.FF.Decorators
                 #region SMCurveState.stateTransferLoop_stGetStatus
 
                 case SMCurveState.StateTransferLoop_stGetStatus:
-                    if (Status == CaStatus.Error)
+                    if (Status == CaStatus.Aborting)
                     {
                         State = SMCurveState.StateEnd;
                         Execute(SMCurveStateResult.Retry);
                     }
-                    else if (smResult == SMCurveStateResult.Error)
+                    else if (smResult == SMCurveStateResult.ERROR)
                     {
                         State = SMCurveState.StateAbortAll;
                         Result = CaResult.Error;
-                        Execute(SMCurveStateResult.Unexpected);
+                        Execute(SMCurveStateResult.NOTREADY);
                     }
                     else if (smResult == SMCurveStateResult.Retry)
                     {
@@ -135,7 +135,7 @@ namespace PelnoLor.CommAdapter.FF.Decorators
                         State = SMCurveState.StateTransferLoop;
                         Execute(smResult);
                     }
-                    else if (smResult == SMCurveStateResult.Unexpected)
+                    else if (smResult == SMCurveStateResult.NOTREADY)
                     {
                         State = SMCurveState.StateTransferLoop_stPrepare;
                         Execute(SMCurveStateResult.Retry);
@@ -157,16 +157,16 @@ namespace PelnoLor.CommAdapter.FF.Decorators
                 #region SMCurveState.stateTransferLoop_stReadData
 
                 case SMCurveState.StateTransferLoop_stReadData:
-                    if (Status == CaStatus.Error)
+                    if (Status == CaStatus.Aborting)
                     {
                         State = SMCurveState.StateAbortAll;
                         Execute(SMCurveStateResult.Retry);
                     }
-                    else if (smResult == SMCurveStateResult.Error)
+                    else if (smResult == SMCurveStateResult.ERROR)
                     {
                         State = SMCurveState.StateAbortAll;
                         Result = CaResult.Error;
-                        Execute(SMCurveStateResult.Unexpected);
+                        Execute(SMCurveStateResult.NOTREADY);
                     }
                     else if (smResult == SMCurveStateResult.Retry)
                     {
@@ -174,14 +174,14 @@ namespace PelnoLor.CommAdapter.FF.Decorators
                         // transfer is closed by way of StateAbortAll.
                         State = SMCurveState.StateAbortAll;
                         Result = CaResult.Error;
-                        Execute(SMCurveStateResult.Unexpected);
+                        Execute(SMCurveStateResult.NOTREADY);
                     }
                     else if (!IsDataReadComplete())
                     {
                         // Frames are read one after another, each starting at the offset left by
                         // the previous frame, until IsDataReadComplete reports true.
                         State = SMCurveState.StateTransferLoop_stReadData;
-                        ReadData(_readDataDeviceOffset);
+                        ReadData(_readDataDeviceOffsetRaw);
                     }
                     else
                     {
@@ -197,17 +197,17 @@ namespace PelnoLor.CommAdapter.FF.Decorators
                 #region SMCurveState.stateAbortAll
 
                 case SMCurveState.StateAbortAll:
-                    if (Status == CaStatus.Error)
+                    if (Status == CaStatus.Aborting)
                     {
                         State = SMCurveState.StateEnd;
                         Execute(SMCurveStateResult.Retry);
                     }
-                    else if (smResult == SMCurveStateResult.Error)
+                    else if (smResult == SMCurveStateResult.ERROR)
                     {
                         State = SMCurveState.StateEnd;
-                        Execute(SMCurveStateResult.Error);
+                        Execute(SMCurveStateResult.ERROR);
                     }
-                    else if (smResult == SMCurveStateResult.Unexpected)
+                    else if (smResult == SMCurveStateResult.NOTREADY)
                     {
                         // Unexpected here sends the close command. Other results finish the task
                         // without closing again.
@@ -228,19 +228,19 @@ namespace PelnoLor.CommAdapter.FF.Decorators
                 case SMCurveState.StateEnd:
                     // An Error status is reported as Cancel, not Error, and the event list is
                     // published only on Done with no earlier error and a response object present.
-                    if (Status == CaStatus.Cancelled || Status == CaStatus.Error)
-                        Result = CaResult.Cancel;
-                    else if (smResult == SMCurveStateResult.Error)
+                    if (Status == CaStatus.Cancelling || Status == CaStatus.Aborting)
+                        Result = CaResult.Canceled;
+                    else if (smResult == SMCurveStateResult.ERROR)
                         Result = CaResult.Error;
                     else if (smResult == SMCurveStateResult.Done && 
                         Result != CaResult.Error && ResponseData != null)
                     {
-                        ResponseData.EventListData = CaInternalDataEventList.CreateObject(EventListData);
-                        Result = CaResult.Ok;
+                        ResponseData.EventListData = CaInternalDataEventList.ConcentrateEventData(EventListData);
+                        Result = CaResult.Success;
                     }
 
                     Logger.WriteInfo(this, "End result: " + Result);
-                    Status = CaStatus.Done;
+                    Status = CaStatus.Finished;
                     break;
 
                 #endregion SMCurveState.stateEnd
@@ -260,7 +260,7 @@ namespace PelnoLor.CommAdapter.FF.Decorators
             Execute(SMCurveStateResult.Retry);
         }
 
-        protected void PrepareCall()
+        protected override void PrepareCall()
         {
             Logger.WriteInfo(this, "Prepare");
             // The prepare argument buffer is one byte shorter than the configured command length,
@@ -274,7 +274,7 @@ namespace PelnoLor.CommAdapter.FF.Decorators
             // The filter option comes from the parameter read done in
             // StateTransferLoop_stReadParameter, so PrepareCall must only run after that step has
             // completed.
-            byte filterOption = Convert.ToByte(this.ResponseReqParameters["paramSPVFilterOptions"]);
+            byte filterOption = Convert.ToByte(this.ResponseRequestParameters["paramSPVFilterOptions"]);
             Logger.WriteInfo(this, "set Filteroption:   " + filterOption);
             args[1] = filterOption;
 
@@ -287,7 +287,7 @@ namespace PelnoLor.CommAdapter.FF.Decorators
                     args);
         }
 
-        protected void ReadData(UInt16 readDataDeviceOffset)
+        protected override void ReadData(UInt16 readDataDeviceOffset)
         {
             // The ReadData log line is written only for the first frame, to keep the log short
             // while the loop runs.
@@ -297,13 +297,19 @@ namespace PelnoLor.CommAdapter.FF.Decorators
             Sequence_CfgReadData(null, readDataDeviceOffset);
         }
 
+        /// <summary>The base's end-of-transfer step: the close command.</summary>
+        protected override void FinishSequence()
+        {
+            Sequence_EndOfTransfer(null);
+        }
+
         protected override void PrepareCallFinished_BusTask(byte[] responseData, CaResult commResult)
         {
             if (commResult == CaResult.Error)
             {
                 Logger.WriteError(this, ResponseData, "{0}.Prepare result: {1}", this.GetType(),
                          commResult);
-                Execute(SMCurveStateResult.Error);
+                Execute(SMCurveStateResult.ERROR);
                 return;
             }
             ProgressChange(17, "Prepare finished");
@@ -318,12 +324,12 @@ namespace PelnoLor.CommAdapter.FF.Decorators
                     // While the device reports busy, the prepare read is repeated without calling
                     // Execute, so the state machine stays in StateTransferLoop_stPrepare until a
                     // different status arrives.
-                    case CaDevicePrepareCmdStatus.busy:
+                    case CaDevicePrepareCmdStatus.Busy:
                         ((BusDecoratorFF)BusTask).Sequence_PrepareRead(null);
                         return;
 
-                    case CaDevicePrepareCmdStatus.empty:              // HREvent is empty
-                    case CaDevicePrepareCmdStatus.ready:               // HREvent is ready ( Prepare - Ok)
+                    case CaDevicePrepareCmdStatus.Success:              // HREvent is empty
+                    case CaDevicePrepareCmdStatus.Ready:               // HREvent is ready ( Prepare - Ok)
                         {
                             UInt16 eventEntries = BigBitConverter.ToUInt16(responseData, 5);
                             byte packageSize = responseData[3];
@@ -345,7 +351,7 @@ namespace PelnoLor.CommAdapter.FF.Decorators
             }
 
             Logger.WriteError(this, ResponseData, "Prepare result: " + commResult);
-            Execute(SMCurveStateResult.Error);
+            Execute(SMCurveStateResult.ERROR);
         }
 
         protected override void GetStatus()
@@ -366,7 +372,7 @@ namespace PelnoLor.CommAdapter.FF.Decorators
                     "{0}.GetStatus result: {1}",
                     this.GetType(),
                     commResult);
-                Execute(SMCurveStateResult.Error);
+                Execute(SMCurveStateResult.ERROR);
                 return;
             }
             // Byte 1 of the status response is the device state: 1 and 100 report Done, 2 to 99
@@ -404,19 +410,19 @@ namespace PelnoLor.CommAdapter.FF.Decorators
                         // Unexpected sends the state machine back to the prepare step with Retry,
                         // which issues GetStatus again. This keeps polling until the status leaves
                         // the busy range or the bus call fails.
-                        Execute(SMCurveStateResult.Unexpected);
+                        Execute(SMCurveStateResult.NOTREADY);
                     }
                     else if (busStatus == 255)   // device is busy
                     {
                         Logger.WriteInfo(this, "get status: Busy");
-                        Execute(SMCurveStateResult.Unexpected);
+                        Execute(SMCurveStateResult.NOTREADY);
                     }
                     else // may be uncertain ( GSF2 Error ) ( possibility is: class code dm.r; services not supported)
                     {
                         Logger.WriteInfo(this, "errorcode " + busStatus);
                         Logger.WriteInfo(this, "DecoratorEventlist GSF2 , status {0} end", busStatus);
 
-                        Execute(SMCurveStateResult.Error);
+                        Execute(SMCurveStateResult.ERROR);
                     }
                     break;
             }
@@ -445,7 +451,7 @@ namespace PelnoLor.CommAdapter.FF.Decorators
                 // Check if execution should be continued or started
                 if (context.ExecutionPosition < 0) throw new global::BrinoLin.Infrastructure.AsynchronousExecution.Implementation.ExecutionNotStartedException();
                 if (context.ContextInformation.DiagnosticThread == null || !context.ContextInformation.DiagnosticThread.IsDiagThreadContext) {
-                    context.ExecutionState = global::BrinoLin.Infrastructure.AsynchronousExecution.SequenceContext.SequenceExecutionState.Running;
+                    context.ExecutionState = global::BrinoLin.Infrastructure.AsynchronousExecution.SequenceContext.SequenceExecutionState.Executing;
                     if (context.ExecutionPosition != 0) {
                         // Restore the locals stored at the yield
                         ret = (BrinoLin.Extension.Services.Implementation.Application.Communication.TransactionManagementService.FF.FmsServiceErrorResponse.ErrorClassCodes)context.PopObject();
@@ -530,9 +536,9 @@ namespace PelnoLor.CommAdapter.FF.Decorators
             ret = retVal;
             if (ret != global::BrinoLin.Extension.Services.Implementation.Application.Communication.TransactionManagementService.FF.FmsServiceErrorResponse.ErrorClassCodes.NoError) {
                 Logger.WriteError(this, ResponseData, "DecoratorHRE ConfigReadData status: " + retVal);
-                this.Execute(PelnoLor.CommAdapter.Base.Enumerations.SMCurveStateResult.Error);
+                this.Execute(PelnoLor.CommAdapter.Base.Enumerations.SMCurveStateResult.ERROR);
             }
-            else if (IsNullOrEmpty(responseBytes)) Sequence_ReadData(context.NewChild(), readDataDeviceOffset); else this.Execute(PelnoLor.CommAdapter.Base.Enumerations.SMCurveStateResult.Error);
+            else if (IsNullOrEmpty(responseBytes)) Sequence_ReadData(context.NewChild(), readDataDeviceOffset); else this.Execute(PelnoLor.CommAdapter.Base.Enumerations.SMCurveStateResult.ERROR);
 
             // Set sequence execution result to finished
             context.ExecutionState = BrinoLin.Infrastructure.AsynchronousExecution.SequenceContext.SequenceExecutionState.Finished;
@@ -591,7 +597,7 @@ namespace PelnoLor.CommAdapter.FF.Decorators
                 // Check if execution should be continued or started
                 if (context.ExecutionPosition < 0) throw new global::BrinoLin.Infrastructure.AsynchronousExecution.Implementation.ExecutionNotStartedException();
                 if (context.ContextInformation.DiagnosticThread == null || !context.ContextInformation.DiagnosticThread.IsDiagThreadContext) {
-                    context.ExecutionState = global::BrinoLin.Infrastructure.AsynchronousExecution.SequenceContext.SequenceExecutionState.Running;
+                    context.ExecutionState = global::BrinoLin.Infrastructure.AsynchronousExecution.SequenceContext.SequenceExecutionState.Executing;
                     if (context.ExecutionPosition != 0) {
                         // Restore the locals stored at the yield
                         retVal = (BrinoLin.Extension.Services.Implementation.Application.Communication.TransactionManagementService.FF.FmsServiceErrorResponse.ErrorClassCodes)context.PopObject();
@@ -678,17 +684,17 @@ namespace PelnoLor.CommAdapter.FF.Decorators
             if (ret != global::BrinoLin.Extension.Services.Implementation.Application.Communication.TransactionManagementService.FF.FmsServiceErrorResponse.ErrorClassCodes.NoError) {
                 ProgressChange(87, "ReadData");
                 Logger.WriteError(this, ResponseData, "DecoratorHREvent ReadData status: " + retVal);
-                this.Execute(PelnoLor.CommAdapter.Base.Enumerations.SMCurveStateResult.Error);
+                this.Execute(PelnoLor.CommAdapter.Base.Enumerations.SMCurveStateResult.ERROR);
             }
             else if (transferData.Length < 1) {
-                Execute(PelnoLor.CommAdapter.Base.Enumerations.SMCurveStateResult.Error);
+                Execute(PelnoLor.CommAdapter.Base.Enumerations.SMCurveStateResult.ERROR);
                 ProgressChange(87, "ReadData");
             } else {
                 maxTransferSize = PelnoLor.CommAdapter.Base.Environment.CaArguments.GetCommand(this.ResponseData, ((CaBinaryTransferRequestData)this.BinaryTransferRequestDataRead).Arguments, "defaultFrameSize");
-                // The remaining length is taken from the stored field _readDataDeviceOffset, not
+                // The remaining length is taken from the stored field _readDataDeviceOffsetRaw, not
                 // from the parameter. Both must hold the same offset or the frame will be sized
                 // against the wrong position.
-                dataLeftToRead = EventListData.RawDataLength - _readDataDeviceOffset;
+                dataLeftToRead = EventListData.RawDataLength - _readDataDeviceOffsetRaw;
                 // A frame is never longer than the data still missing. For example, with
                 // RawDataLength 300, a current offset of 256 and a frame size of 128, this gives
                 // len = 44.
@@ -698,11 +704,11 @@ namespace PelnoLor.CommAdapter.FF.Decorators
                 // response must therefore hold at least len + 1 bytes, otherwise Array.Copy
                 // throws.
                 Array.Copy(transferData, 1, buffer, 0, len);
-                base.WriteDataLogFromReadData(buffer, len, _readDataDeviceOffset);
+                base.WriteDataLogFromReadData(buffer, len, _readDataDeviceOffsetRaw);
                 EventListData.SetRawData(readDataDeviceOffset, buffer);
                 // The offset advances by the bytes actually stored. The state machine uses it both
                 // for the next ReadData call and for the IsDataReadComplete check.
-                _readDataDeviceOffset = (ushort)(readDataDeviceOffset + len);
+                _readDataDeviceOffsetRaw = (ushort)(readDataDeviceOffset + len);
                 Execute(PelnoLor.CommAdapter.Base.Enumerations.SMCurveStateResult.Done);
             }
 
@@ -757,7 +763,7 @@ namespace PelnoLor.CommAdapter.FF.Decorators
                 // Check if execution should be continued or started
                 if (context.ExecutionPosition < 0) throw new global::BrinoLin.Infrastructure.AsynchronousExecution.Implementation.ExecutionNotStartedException();
                 if (context.ContextInformation.DiagnosticThread == null || !context.ContextInformation.DiagnosticThread.IsDiagThreadContext) {
-                    context.ExecutionState = global::BrinoLin.Infrastructure.AsynchronousExecution.SequenceContext.SequenceExecutionState.Running;
+                    context.ExecutionState = global::BrinoLin.Infrastructure.AsynchronousExecution.SequenceContext.SequenceExecutionState.Executing;
                     if (context.ExecutionPosition != 0) {
                         // Restore the locals stored at the yield
                         errorArgs = (object[])context.PopObject();
@@ -848,12 +854,12 @@ namespace PelnoLor.CommAdapter.FF.Decorators
                 // A failed close is marked as Warning first. The Error result passed to Execute
                 // then makes StateEnd set the final Result to Error unless the task was cancelled.
                 this.Result = PelnoLor.CommAdapter.Base.Enumerations.CaResult.Warning;
-                this.Execute(PelnoLor.CommAdapter.Base.Enumerations.SMCurveStateResult.Error);
+                this.Execute(PelnoLor.CommAdapter.Base.Enumerations.SMCurveStateResult.ERROR);
             }
             else {
                 // A successful close must also return an empty payload. Anything else counts as an
                 // error.
-                Execute(IsNullOrEmpty(responseBytes) ? PelnoLor.CommAdapter.Base.Enumerations.SMCurveStateResult.Done : PelnoLor.CommAdapter.Base.Enumerations.SMCurveStateResult.Error);
+                Execute(IsNullOrEmpty(responseBytes) ? PelnoLor.CommAdapter.Base.Enumerations.SMCurveStateResult.Done : PelnoLor.CommAdapter.Base.Enumerations.SMCurveStateResult.ERROR);
             }
 
             // Set sequence execution result to finished

@@ -39,8 +39,8 @@ namespace PelnoLor.CommAdapter.FF.Decorators
         /// Runs in two steps: position 0 sends the configuration write holding the read offset,
         /// position 1 checks the answer and starts the frame read. Any later position throws.
         /// </summary>
-        [Sequence()]
-        protected void Sequence_CfgReadData(SequenceContext context, ushort readDataDeviceOffset)
+        [SynchronousExecutionAllowed]
+        private void Sequence_CfgReadData_Impl(SequenceContext context, ushort readDataDeviceOffset)
         {
             byte[] responseData;
             ErrorClassCodes validation, validateReturnCode;
@@ -61,21 +61,24 @@ namespace PelnoLor.CommAdapter.FF.Decorators
                 BigBitConverter.GetBytes(readDataDeviceOffset).CopyTo(requestData, 1);
 
                 ExecuteTransactionsRequest(context, requestData, "cfgReadWrite");
+                context.Yield();
+                if (context.WaitForResponse(1)) return;
+                context.BreakAfterYield = true;
             }
 
-            else if (context.ExecutionPosition == 1)
+            if (context.ExecutionPosition == 1)
             {
                 Logger.MethodEnterSeqResponse(this, MethodInfo.GetCurrentMethod().Name);
 
-                validation = BusTask.GetValidateResponse(context.ExecutionResult,
+                validation = (ErrorClassCodes)BusTask.GetValidateResponse(context.ExecutionResult,
                     "cfgReadWrite", out responseData);
 
                 Logger.WriteInfo(this, "DecoratorReadHR ConfigReadData status: " + validation);
                 validateReturnCode = validation;
-                if (validateReturnCode != ErrorClassCodes.noerror)
+                if (validateReturnCode != ErrorClassCodes.NoError)
                 {
                     Logger.WriteError(this, ResponseData, "DecoratorHR ConfigReadData status: " + validation);
-                    Execute(SMCurveStateResult.error);
+                    Execute(SMCurveStateResult.ERROR);
                     context.ExecutionState = SequenceContext.SequenceExecutionState.Finished;
                     return;
                 }
@@ -89,7 +92,7 @@ namespace PelnoLor.CommAdapter.FF.Decorators
 
                 else
                 {
-                    Execute(SMCurveStateResult.error);
+                    Execute(SMCurveStateResult.ERROR);
                 }
 
             }
@@ -105,8 +108,8 @@ namespace PelnoLor.CommAdapter.FF.Decorators
         /// offset against the stream length; position 1 stores the frame and returns success so the
         /// read loop continues.
         /// </summary>
-        [Sequence()]
-        protected void Sequence_ReadData(SequenceContext context, ushort readDataDeviceOffset)
+        [SynchronousExecutionAllowed]
+        private void Sequence_ReadData_Impl(SequenceContext context, ushort readDataDeviceOffset)
         {
             byte[] responseData;
             ErrorClassCodes validation;
@@ -119,22 +122,25 @@ namespace PelnoLor.CommAdapter.FF.Decorators
                 Logger.MethodEnterSeqRequest(this, MethodInfo.GetCurrentMethod().Name);
                 this.ProgressChange(readDataDeviceOffset, internalCommData.RawDataStream.Length, 40, 87, "ReadData");
                 ExecuteTransactionsReadRequest(context, "transferCommand");
+                context.Yield();
+                if (context.WaitForResponse(1)) return;
+                context.BreakAfterYield = true;
             }
 
-            else if (context.ExecutionPosition == 1)
+            if (context.ExecutionPosition == 1)
             {
                 Logger.MethodEnterSeqResponse(this, MethodInfo.GetCurrentMethod().Name);
 
-                validation = BusTask.GetValidateResponse(context.ExecutionResult,
+                validation = (ErrorClassCodes)BusTask.GetValidateResponse(context.ExecutionResult,
                     "transferCommand", out responseData);
 
                 Logger.WriteInfo(this, "DecoratorReadHR ReadData status: " + validation);
                 validateReturnCode = validation;
-                if (validateReturnCode != ErrorClassCodes.noerror)
+                if (validateReturnCode != ErrorClassCodes.NoError)
                 {
                     this.ProgressChange(87, "ReadData");
                     Logger.WriteError(this, ResponseData, "DecoratorHistoRom ReadData status: " + validation);
-                    Execute(SMCurveStateResult.error);
+                    Execute(SMCurveStateResult.ERROR);
                     context.ExecutionState = SequenceContext.SequenceExecutionState.Finished;
                     return;
                 }
@@ -142,7 +148,7 @@ namespace PelnoLor.CommAdapter.FF.Decorators
                 // frame instead of reaching the copy below.
                 if (responseData.Length < 1)
                 {
-                    Execute(SMCurveStateResult.error);
+                    Execute(SMCurveStateResult.ERROR);
                     this.ProgressChange(87, "ReadData");
                     context.ExecutionState = SequenceContext.SequenceExecutionState.Finished;
                     return;
@@ -165,7 +171,7 @@ namespace PelnoLor.CommAdapter.FF.Decorators
                 // read loop advances by exactly what was stored; for example an offset of 128 with
                 // 64 bytes kept gives 192. The cast to ushort wraps if the sum passes 65535.
                 internalReadDataOffset = (ushort)(readDataDeviceOffset + newLength);
-                Execute(SMCurveStateResult.success);
+                Execute(SMCurveStateResult.SUCCESS);
             }
 
             else
@@ -179,8 +185,8 @@ namespace PelnoLor.CommAdapter.FF.Decorators
         /// the machine in SMCRequestError with success, so the final outcome is decided by Result
         /// and ResponseData.Error, not by the result passed in.
         /// </summary>
-        [Sequence()]
-        protected void Sequence_EndOfTransfer(SequenceContext context)
+        [SynchronousExecutionAllowed]
+        private void Sequence_EndOfTransfer_Impl(SequenceContext context)
         {
             byte[] responseData;
             ErrorClassCodes validation;
@@ -195,24 +201,27 @@ namespace PelnoLor.CommAdapter.FF.Decorators
                 requestData = new byte[CaArguments.GetCommand(ResponseData, Arguments, "dataTransferredLength")];
 
                 // 0             TransactionID
-                requestData[0] = CaArguments.GetTransactionIDValue(ResponseData, Arguments, CaTransactionIdTag.HistorromReadEOT);
+                requestData[0] = CaArguments.GetTransactionIDValue(ResponseData, Arguments, CaTransactionIdTag.HistoROM);
                 // 1             FunctionCode
                 requestData[1] = CaArguments.GetCommand(ResponseData, Arguments, "closeFunctionCodeRequest");
 
                 ExecuteTransactionsRequest(context, requestData, "dataTransferred");
+                context.Yield();
+                if (context.WaitForResponse(1)) return;
+                context.BreakAfterYield = true;
             }
 
-            else if (context.ExecutionPosition == 1)
+            if (context.ExecutionPosition == 1)
             {
                 Logger.MethodEnterSeqResponse(this, MethodInfo.GetCurrentMethod().Name);
 
 
-                validation = BusTask.GetValidateResponse(context.ExecutionResult, 
+                validation = (ErrorClassCodes)BusTask.GetValidateResponse(context.ExecutionResult, 
                     "dataTransferred", out responseData);
 
                 Logger.WriteInfo(this, "DecoratorReadHR DataTransferred status: " + validation);
                 validateReturnCode = validation;
-                if (validateReturnCode != ErrorClassCodes.noerror)
+                if (validateReturnCode != ErrorClassCodes.NoError)
                 {
                     Logger.WriteError(this, ResponseData,
                         "DecoratorReadHistoRom DataTransferred response status: " + validation + ".");
@@ -220,9 +229,9 @@ namespace PelnoLor.CommAdapter.FF.Decorators
                     // A failed close still reports success to the state machine, with Result
                     // already set to error. The final state then overwrites Result from Status and
                     // smResult, so the error value here is not what ends up as the end result.
-                    Result = CaResult.error;
+                    Result = CaResult.Error;
                     State = SMCurveState.SMCRequestError;
-                    Execute(SMCurveStateResult.success);
+                    Execute(SMCurveStateResult.SUCCESS);
                     context.ExecutionState = SequenceContext.SequenceExecutionState.Finished;
                     return;
                 }
@@ -230,17 +239,17 @@ namespace PelnoLor.CommAdapter.FF.Decorators
                 // not supported.
                 if (IsNullOrEmpty(responseData))
                 {
-                    Result = CaResult.success;
+                    Result = CaResult.Success;
                 }
                 else
                 {
                     Logger.WriteError(this, null, "EndOfTransferDecoratorReadDecoratorReadHR responseData: " +
                         responseData.ToString());
-                    Result = CaResult.notSupported;
+                    Result = CaResult.Error;
                 }
                 this.ProgressChange(99, "EndOfTransfer HR2");
                 State = SMCurveState.SMCRequestError;
-                Execute(SMCurveStateResult.success);
+                Execute(SMCurveStateResult.SUCCESS);
             }
 
             else
@@ -249,6 +258,64 @@ namespace PelnoLor.CommAdapter.FF.Decorators
             }
         }
 
+
+        #region Sequence entries
+        [SequenceImplementationFound(SequenceSynchronizationType.NotRequired)]
+        [SynchronousExecutionAllowed]
+        private void Sequence_CfgReadData_Proxy(SequenceContext context)
+        {
+            RunSequence(context, () => Sequence_CfgReadData_Impl(context, (ushort)context.SequenceParameters[0]));
+        }
+
+        [SequenceImplementationFound(SequenceSynchronizationType.NotRequired)]
+        [SynchronousExecutionAllowed]
+        private void Sequence_ReadData_Proxy(SequenceContext context)
+        {
+            RunSequence(context, () => Sequence_ReadData_Impl(context, (ushort)context.SequenceParameters[0]));
+        }
+
+        [SequenceImplementationFound(SequenceSynchronizationType.NotRequired)]
+        [SynchronousExecutionAllowed]
+        private void Sequence_EndOfTransfer_Proxy(SequenceContext context)
+        {
+            RunSequence(context, () => Sequence_EndOfTransfer_Impl(context));
+        }
+
+        /// <summary>Writes the configuration of the block at the offset, then reads the block.</summary>
+        protected void Sequence_CfgReadData(SequenceContext context, ushort readDataDeviceOffset)
+        {
+            StartSequence(context, Sequence_CfgReadData_Proxy, readDataDeviceOffset);
+        }
+
+        /// <summary>Reads the block that the configuration selected.</summary>
+        protected void Sequence_ReadData(SequenceContext context, ushort readDataDeviceOffset)
+        {
+            StartSequence(context, Sequence_ReadData_Proxy, readDataDeviceOffset);
+        }
+
+        /// <summary>Closes the transfer.</summary>
+        protected void Sequence_EndOfTransfer(SequenceContext context)
+        {
+            StartSequence(context, Sequence_EndOfTransfer_Proxy);
+        }
+
+        private static void StartSequence(SequenceContext context, SequenceFunction sequenceFunction, params object[] parameters)
+        {
+            if (context == null) context = new SequenceContext();
+            if (context.IsDisposed()) throw new ObjectDisposedException("SequenceContext", "Sequence execution is already finished and SequenceContext object is disposed. Re-create the SequenceContext object or set it to null to start sequence again.");
+            context.ContextInformation.SequenceFunction = sequenceFunction;
+            CoRoutine.ExecuteSequence(context, parameters);
+        }
+
+        /// <summary>A pass of a body: executing while it runs, finished unless it waits for an answer.</summary>
+        private static void RunSequence(SequenceContext context, Action body)
+        {
+            context.ExecutionState = SequenceContext.SequenceExecutionState.Executing;
+            body();
+            if (context.ExecutionState == SequenceContext.SequenceExecutionState.Executing)
+                context.ExecutionState = SequenceContext.SequenceExecutionState.Finished;
+        }
+        #endregion Sequence entries
 
         #endregion EmbeddedEDD Sequences
         
@@ -265,66 +332,66 @@ namespace PelnoLor.CommAdapter.FF.Decorators
 
             // A stop request overrides whatever state the machine is in, so the next step only
             // finalises the result.
-            if (Status == CaStatus.stopped) State = SMCurveState.SMCRequestError;
+            if (Status == CaStatus.Aborting) State = SMCurveState.SMCRequestError;
 
             switch (State)
             {
                 case SMCurveState.SMCRequestInitial:
                     State = SMCurveState.SMCRequestReadData1;
-                    Sequence_ReadParameter(null, BinaryTransferRequestDataRead.Parameters, respondedInternalReqParameters);
+                    Sequence_ReadParameter(null, BinaryTransferRequestDataRead.Parameters, respondedInternalRequestParameters);
                     break;
 
                 case SMCurveState.SMCRequestReadData1:
-                    if (Status == CaStatus.inErrorCondition)
+                    if (Status == CaStatus.Aborting)
                     {
                         State = SMCurveState.SMCRequestError;
-                        Execute(SMCurveStateResult.stop);
+                        Execute(SMCurveStateResult.Stopped);
                     }
-                    else if (smResult == SMCurveStateResult.error)
+                    else if (smResult == SMCurveStateResult.ERROR)
                     {
                         State = SMCurveState.SMCRequestEndOfTransfer;
-                        Execute(SMCurveStateResult.error);
+                        Execute(SMCurveStateResult.ERROR);
                     }
                     else
                     {
                         State = SMCurveState.SMCPrepareState;
                         // The parameter values arrive as strings and are parsed here; a missing or
                         // non-numeric value throws instead of being routed to the error path.
-                        internalCommData.operationHourInSeconds_res = uint.Parse((string)respondedInternalReqParameters["paramHBOperationHours"]);
+                        internalCommData.operationHourInSeconds_res = uint.Parse((string)respondedInternalRequestParameters["paramHBOperationHours"]);
                         internalCommData.InputSelectorOff = (ushort)Arguments["hbInputSelectorOffValue"];
-                        internalCommData.SWOption_req = uint.Parse((string)respondedInternalReqParameters["paramSWOptionEnabledOverview"]);
-                        internalCommData.SWOptionEnumItems_req = (BrinoLin.Extension.EDDDataTypes.List.EDDListType)respondedInternalReqParameters["paramSWOptionEnabledOverviewBitEnumList"];
-                        internalCommData.userLevelValue_res = ushort.Parse((string)respondedInternalReqParameters["paramUserRole"]);
-                        internalCommData.InputSelectorEnum = (BrinoLin.Extension.EDDDataTypes.List.EDDListType)respondedInternalReqParameters["paramHBInputSelectorEnumList_1"];
-                        internalCommData.MaxTrendEntries_req = ushort.Parse((string)respondedInternalReqParameters["paramHBMaxTrendEntries"]);
+                        internalCommData.SWOption_req = uint.Parse((string)respondedInternalRequestParameters["paramSWOptionEnabledOverview"]);
+                        internalCommData.SWOptionEnumItems_req = (BrinoLin.Extension.EDDDataTypes.List.EDDListType)respondedInternalRequestParameters["paramSWOptionEnabledOverviewBitEnumList"];
+                        internalCommData.userLevelValue_res = ushort.Parse((string)respondedInternalRequestParameters["paramUserRole"]);
+                        internalCommData.InputSelectorEnum = (BrinoLin.Extension.EDDDataTypes.List.EDDListType)respondedInternalRequestParameters["paramHBInputSelectorEnumList_1"];
+                        internalCommData.MaxTrendEntries_req = ushort.Parse((string)respondedInternalRequestParameters["paramHBMaxTrendEntries"]);
                         internalCommData.operationHourEqualsDateTime = DateTime.Now;
 
                         // The transfer runs only when the software option is active or the user
                         // has the service role; otherwise it closes with an error set on the
                         // response.
-                        if (IsSWOptionHistoromExtendetActive() || IsUserRoleService())
+                        if (IsSwOptionHistoromExtendedActive() || IsUserRoleService())
                             PrepareCall();
                         else
                         {
                             ResponseData.Error = new BrinoLinException("Software option Extended HistoRom is not active.");
                             State = SMCurveState.SMCRequestEndOfTransfer;
-                            Execute(SMCurveStateResult.error);
+                            Execute(SMCurveStateResult.ERROR);
                         }
                     }
                     break;
 
                 case SMCurveState.SMCPrepareState:
-                    if (Status == CaStatus.inErrorCondition)
+                    if (Status == CaStatus.Aborting)
                     {
                         State = SMCurveState.SMCRequestError;
-                        Execute(SMCurveStateResult.stop);
+                        Execute(SMCurveStateResult.Stopped);
                     }
-                    else if (smResult == SMCurveStateResult.error)
+                    else if (smResult == SMCurveStateResult.ERROR)
                     {
                         State = SMCurveState.SMCRequestEndOfTransfer;
-                        Execute(SMCurveStateResult.retry);
+                        Execute(SMCurveStateResult.Retry);
                     }
-                    else if (smResult == SMCurveStateResult.retry)
+                    else if (smResult == SMCurveStateResult.Retry)
                     {
                         State = SMCurveState.SMCRequestReadData1;
                         Execute(smResult);
@@ -337,7 +404,7 @@ namespace PelnoLor.CommAdapter.FF.Decorators
                         {
                             ResponseData.Error = new BrinoLinException("All channels are disabled.");
                             State = SMCurveState.SMCRequestEndOfTransfer;
-                            Execute(SMCurveStateResult.success);
+                            Execute(SMCurveStateResult.SUCCESS);
                         }
                         State = SMCurveState.SMCPingState;
                         GetStatus();
@@ -345,30 +412,30 @@ namespace PelnoLor.CommAdapter.FF.Decorators
                     break;
 
                 case SMCurveState.SMCPingState:
-                    if (Status == CaStatus.inErrorCondition)
+                    if (Status == CaStatus.Aborting)
                     {
                         State = SMCurveState.SMCRequestEndOfTransfer;
-                        Execute(SMCurveStateResult.stop);
+                        Execute(SMCurveStateResult.Stopped);
                     }
-                    else if (smResult == SMCurveStateResult.error)
+                    else if (smResult == SMCurveStateResult.ERROR)
                     {
                         State = SMCurveState.SMCRequestEndOfTransfer;
-                        Execute(SMCurveStateResult.error);
+                        Execute(SMCurveStateResult.ERROR);
                     }
-                    else if (smResult == SMCurveStateResult.stop)
+                    else if (smResult == SMCurveStateResult.Stopped)
                     {
                         State = SMCurveState.SMCRequestInitial;
                         Execute(smResult);
                     }
-                    else if (smResult == SMCurveStateResult.retry)
+                    else if (smResult == SMCurveStateResult.Retry)
                     {
                         State = SMCurveState.SMCPrepareState;
-                        Execute(SMCurveStateResult.stop);
+                        Execute(SMCurveStateResult.Stopped);
                     }
                     else if (internalCommData.BlockSize_res == 0)
                     {
                         State = SMCurveState.SMCRequestError;
-                        Execute(SMCurveStateResult.success);
+                        Execute(SMCurveStateResult.SUCCESS);
                     }
                     else
                     {
@@ -378,20 +445,20 @@ namespace PelnoLor.CommAdapter.FF.Decorators
                     break;
 
                 case SMCurveState.SMCReadDataState:
-                    if (Status == CaStatus.inErrorCondition)
+                    if (Status == CaStatus.Aborting)
                     {
                         State = SMCurveState.SMCEndOfTransferState;
-                        Execute(SMCurveStateResult.retry);
+                        Execute(SMCurveStateResult.Retry);
                     }
-                    else if (smResult == SMCurveStateResult.error)
+                    else if (smResult == SMCurveStateResult.ERROR)
                     {
                         State = SMCurveState.SMCRequestEndOfTransfer;
-                        Execute(SMCurveStateResult.error);
+                        Execute(SMCurveStateResult.ERROR);
                     }
-                    else if (smResult == SMCurveStateResult.stop)
+                    else if (smResult == SMCurveStateResult.Stopped)
                     {
                         State = SMCurveState.SMCRequestEndOfTransfer;
-                        Execute(SMCurveStateResult.error);
+                        Execute(SMCurveStateResult.ERROR);
                     }
                     else if (!IsDataReadComplete())
                     {
@@ -401,7 +468,7 @@ namespace PelnoLor.CommAdapter.FF.Decorators
                     else
                     {
                         State = SMCurveState.SMCEndOfTransferState;
-                        Execute(SMCurveStateResult.success);
+                        Execute(SMCurveStateResult.SUCCESS);
                     }
                     break;
 
@@ -411,13 +478,13 @@ namespace PelnoLor.CommAdapter.FF.Decorators
                     break;
 
                 case SMCurveState.SMCRequestError:
-                    if (Status == CaStatus.stopped ||
-                        Status == CaStatus.inErrorCondition) // currently used special handling
-                        Result = CaResult.stopped;
-                    else if (smResult == SMCurveStateResult.error) Result = CaResult.error;
-                    else if (smResult == SMCurveStateResult.success)
+                    if (Status == CaStatus.Aborting ||
+                        Status == CaStatus.Aborting) // currently used special handling
+                        Result = CaResult.Canceled;
+                    else if (smResult == SMCurveStateResult.ERROR) Result = CaResult.Error;
+                    else if (smResult == SMCurveStateResult.SUCCESS)
                     {
-                        Result = CaResult.success;
+                        Result = CaResult.Success;
                         //Connect the result
                         if(ResponseData.Error == null || ResponseData.Error.IsSuccess())
                         {
@@ -427,7 +494,7 @@ namespace PelnoLor.CommAdapter.FF.Decorators
                     Logger.WriteInfo(this, "End result {0}", Result);
                     // Completed is set on every path through this state, including errors and
                     // stops.
-                    Status = CaStatus.completed;
+                    Status = CaStatus.Finished;
                     break;
 
                 default:
@@ -443,7 +510,7 @@ namespace PelnoLor.CommAdapter.FF.Decorators
         protected override void Prepare()
         {
             this.ProgressChange(10, "Prepare");
-            Execute(SMCurveStateResult.stop);
+            Execute(SMCurveStateResult.Stopped);
         }
 
         /// <summary>
@@ -470,14 +537,14 @@ namespace PelnoLor.CommAdapter.FF.Decorators
             internalCommData.BlockSize_req = internalCommData.MaxTrendEntries_req;
             var tempBlockSize = BigBitConverter.GetBytes(internalCommData.BlockSize_req);
             // 4              Filter Option
-            internalCommData.FilterOption_req = CaArguments.GetCommand(ResponseData, Arguments, "hbFilterOption");
+            internalCommData.FilterOptionRequest = CaArguments.GetCommand(ResponseData, Arguments, "hbFilterOption");
             // 5              Max Trend Package size
             internalCommData.TrendPackageSize_req = CaArguments.GetCommand(ResponseData, Arguments, "maxFrameSize");
 
             requestData[0] = internalCommData.Version;
             requestData[1] = tempBlockSize[0];
             requestData[2] = tempBlockSize[1];
-            requestData[3] = internalCommData.FilterOption_req;
+            requestData[3] = internalCommData.FilterOptionRequest;
             requestData[4] = internalCommData.TrendPackageSize_req;
 
             BusTask.Prepare(internalCommData.TransactionID, requestData);
@@ -493,7 +560,7 @@ namespace PelnoLor.CommAdapter.FF.Decorators
         {
             byte[] temp2ByteU16;
 
-            if (commResult != CaResult.success)
+            if (commResult != CaResult.Success)
             {
                 // The device's access-restricted status is turned into a message meant for the
                 // user. This expects Error to be set whenever the call fails.
@@ -501,7 +568,7 @@ namespace PelnoLor.CommAdapter.FF.Decorators
                     this.ResponseData.Error = new BrinoLinException("Historom access isn't allowed or not available.");
 
                 Logger.WriteError(this, ResponseData, GetType() + ".Prepare result: " + commResult);
-                Execute(SMCurveStateResult.error);
+                Execute(SMCurveStateResult.ERROR);
             }
 
             else
@@ -517,19 +584,19 @@ namespace PelnoLor.CommAdapter.FF.Decorators
                     Logger.WriteInfo(this, "get status:         {0}", internalCommData.PrepareStatus_res);
                     switch (internalCommData.PrepareStatus_res)
                     {
-                        case CaDevicePrepareCmdStatus.StatusdataTransferComplete:
+                        case CaDevicePrepareCmdStatus.Busy:
                             ((BusDecoratorFF)BusTask).Sequence_PrepareRead(null);
                             break;
 
-                        case CaDevicePrepareCmdStatus.StatusPreparationCompleted:
-                        case CaDevicePrepareCmdStatus.StatusPreparedPostProcessingStarted:
+                        case CaDevicePrepareCmdStatus.Success:
+                        case CaDevicePrepareCmdStatus.Ready:
                             // The device must echo the version and filter option that were
                             // requested; a mismatch aborts the transfer.
                             if (internalCommData.Version != responseData[1] ||
-                                internalCommData.FilterOption_req != responseData[4])
+                                internalCommData.FilterOptionRequest != responseData[4])
                             {
                                 Log.Error(this, "prepare response values inconsistent related to request");
-                                Execute(SMCurveStateResult.error);
+                                Execute(SMCurveStateResult.ERROR);
                             }
                             else
                             {
@@ -554,17 +621,17 @@ namespace PelnoLor.CommAdapter.FF.Decorators
                                 if (internalCommData.InitialRawDataStream(true) == 0)
                                 {
                                     Logger.WriteError(this, ResponseData, "There are no active channels currently available.");
-                                    Execute(SMCurveStateResult.error);
+                                    Execute(SMCurveStateResult.ERROR);
                                 }
                                 else
-                                    Execute(SMCurveStateResult.success);
+                                    Execute(SMCurveStateResult.SUCCESS);
                             }
                             break;
 
                         default:
                             Logger.WriteError(this, ResponseData, "EventlistPrepare Response unexpected status: " +
                                 internalCommData.PrepareStatus_res);
-                            Execute(SMCurveStateResult.error);
+                            Execute(SMCurveStateResult.ERROR);
                             break;
                     }
                 }
@@ -572,7 +639,7 @@ namespace PelnoLor.CommAdapter.FF.Decorators
                 else
                 {
                     Logger.WriteError(this, ResponseData, "Prepare result: " + commResult);
-                    Execute(SMCurveStateResult.error);
+                    Execute(SMCurveStateResult.ERROR);
                 }
             }
         }
@@ -591,10 +658,10 @@ namespace PelnoLor.CommAdapter.FF.Decorators
         /// </summary>
         protected override void GetStatusFinished_BusTask(byte[] responseData, CaResult commResult)
         {
-            if (commResult == CaResult.error)
+            if (commResult == CaResult.Error)
             {
                 Logger.WriteError(this, ResponseData, GetType() + ".GetStatus result: " + commResult);
-                Execute(SMCurveStateResult.error);
+                Execute(SMCurveStateResult.ERROR);
             }
 
             else
@@ -607,7 +674,7 @@ namespace PelnoLor.CommAdapter.FF.Decorators
                     case 0x01:     // wait4FUT
                         Logger.WriteInfo(this, "get status: Wait4FUT");
                         Logger.WriteInfo(this, "DecoratorReadSMCurve ping on Wait4FUT successful");                       
-                        Execute(SMCurveStateResult.success);
+                        Execute(SMCurveStateResult.SUCCESS);
                         break;
 
                     case 0x64:
@@ -616,7 +683,7 @@ namespace PelnoLor.CommAdapter.FF.Decorators
 
                         internalCommData.operationHourInSeconds_res = BigBitConverter.ToUInt32(responseData, 2);
                         internalCommData.trendStorageTimeInSeconds_res = BigBitConverter.ToUInt32(responseData, 6);
-                        Execute(SMCurveStateResult.success);
+                        Execute(SMCurveStateResult.SUCCESS);
 
                         break;
 
@@ -624,19 +691,19 @@ namespace PelnoLor.CommAdapter.FF.Decorators
                         if (responseData[1] >= 0x02 && responseData[1] < 0x64)
                         {
                             Logger.WriteInfo(this, "get status: "+ responseData[1] + ", "+ DateTime.Now);
-                            Execute(SMCurveStateResult.retry);
+                            Execute(SMCurveStateResult.Retry);
                             break;
                         }
                         else if (responseData[1] == 255)
                         {
                             Logger.WriteInfo(this, "Busy");
-                            Execute(SMCurveStateResult.retry);
+                            Execute(SMCurveStateResult.Retry);
                         }
                         else
                         {
                             Logger.WriteInfo(this, "errorcode " + responseData[1]);
                             Logger.WriteInfo(this, "DecoratorHistoRom GSF2 , status {0} end", responseData[1]);
-                            Execute(SMCurveStateResult.error);
+                            Execute(SMCurveStateResult.ERROR);
                             break;
                         }
                         break;       

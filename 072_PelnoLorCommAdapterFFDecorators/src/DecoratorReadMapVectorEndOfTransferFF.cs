@@ -68,7 +68,7 @@ namespace PelnoLor.CommAdapter.FF.Decorators
                 // is a resume after the yield, so the saved locals must be restored first.
                 if (context.ContextInformation.DiagnosticThread == null || !context.ContextInformation.DiagnosticThread.IsDiagThreadContext)
                 {
-                    context.ExecutionState = SequenceContext.SequenceExecutionState.Running;
+                    context.ExecutionState = SequenceContext.SequenceExecutionState.Executing;
                     if (context.ExecutionPosition != 0)
                     {
                         // Locals come back in the reverse of the order they were pushed before the

@@ -9,6 +9,7 @@ using PelnoLor.CommAdapter.Base.Helper;
 using PelnoLor.DataTypes.EC.Enumerations;
 using DT = PelnoLor.DataTypes;
 using PelnoLor.DataTypes.Implementations;
+using CaDevicePrepareCmdStatus = PelnoLor.CommAdapter.Base.Enumerations.CaDevicePrepareCmdStatus;
 
 namespace PelnoLor.CommAdapter.FF.Decorators
 {
@@ -51,7 +52,7 @@ namespace PelnoLor.CommAdapter.FF.Decorators
             Logger.WriteInfo(this, "set Channel:        {0}", cmdData[0]);
             Logger.WriteInfo(this, "set ItemId:         {0} ({1})", cmdData[1], (CaDataIDNames)cmdData[1]);
             Logger.WriteInfo(this, "set VersionInfo:    {0}", cmdData[2]);
-            Logger.WriteInfo(this, "set Compr. Type:    {0} ({1})", cmdData[3], (DataTypes.EC.Helper.EN_CompressionType)cmdData[3]);
+            Logger.WriteInfo(this, "set Compr. Type:    {0} ({1})", cmdData[3], (DataTypes.Helper.EN_CompressionType)cmdData[3]);
             Logger.WriteInfo(this, "set PackageSize:    {0}", cmdData[4]);
             // Unlike cfgReadWrite and dataTransferred, the transaction ID is passed to Prepare
             // separately and not stored in cmdData.
@@ -64,10 +65,10 @@ namespace PelnoLor.CommAdapter.FF.Decorators
             // Only Rejected is screened out here, so any other result goes on to index
             // responseData. The reply must then be non-null and hold at least 9 bytes, because
             // indices 3 to 8 are read.
-            if (commResult == CaResult.Rejected)
+            if (commResult == CaResult.Error)
             {
                 Logger.WriteError(this, ResponseData, String.Format("{0}.Prepare result: {1}", this.GetType(), commResult));
-                Execute(SMCurveStateResult.Finished_ErrorIgnore);
+                Execute(SMCurveStateResult.ERROR);
             }
             else
             {
@@ -77,7 +78,7 @@ namespace PelnoLor.CommAdapter.FF.Decorators
                 Logger.WriteInfo(this, "get cmdStatus:      {0}", cmdStatus);
                 switch (cmdStatus)
                 {
-                    case CaDevicePrepareCmdStatus.Accepted:
+                    case CaDevicePrepareCmdStatus.Success:
                         CaCurveDataType sampleDataType = (CaCurveDataType)responseData[8];
                         Logger.WriteInfo(this, "get SampleDataType: {0}", sampleDataType);
 
@@ -99,16 +100,16 @@ namespace PelnoLor.CommAdapter.FF.Decorators
                         ResponseData.Curve.YFactor = 1;
                         ResponseData.Curve.YOffset = 0;
 
-                        Execute(SMCurveStateResult.GetStatus);
+                        Execute(SMCurveStateResult.SUCCESS);
                         break;
                     // A busy device gets the prepare sent again, without waiting. This repeats for
                     // as long as the device keeps answering busy.
-                    case CaDevicePrepareCmdStatus.NotExecutedBusy:
+                    case CaDevicePrepareCmdStatus.Busy:
                         ((BusDecoratorFF)BusTask).Sequence_PrepareRead(null);
                         break;
                     default:
                         Logger.WriteError(this, ResponseData, "Prepare RMV3 Response unexpected CmdStatus: " + cmdStatus);
-                        Execute(SMCurveStateResult.Finished_ErrorIgnore);
+                        Execute(SMCurveStateResult.ERROR);
                         break;
                 }
             }
@@ -125,10 +126,10 @@ namespace PelnoLor.CommAdapter.FF.Decorators
         {
             // The null check must come before any indexing. The reply needs at least 10 bytes,
             // because indices 3 to 9 are read.
-            if (commResult == CaResult.Rejected || responseData == null)
+            if (commResult == CaResult.Error || responseData == null)
             {
                 Logger.WriteError(this, ResponseData, String.Format("{0}.GetStatus result: {1}", this.GetType(), commResult));
-                Execute(SMCurveStateResult.Finished_ErrorIgnore);
+                Execute(SMCurveStateResult.ERROR);
             }
             else
             {
@@ -147,31 +148,31 @@ namespace PelnoLor.CommAdapter.FF.Decorators
                     case 1:
                         Logger.WriteInfo(this, "get status: Wait4FUT");
                         Logger.WriteInfo(this, "DecoratorReadMapVector ping on Wait4FUT successful");
-                        Execute(SMCurveStateResult.GetStatusDone);
+                        Execute(SMCurveStateResult.SUCCESS);
                         break;
                     case 100:
                         Logger.WriteInfo(this, "get status: Ready");
                         Logger.WriteInfo(this, "get DataLength:     {0}", dataLength);
                         ((DT.EC.Implementations.CaCurveXY)ResponseData.Curve).SetPoints(dataLength >> 3);
                         Logger.WriteInfo(this, "get DataPoints:     {0}", dataPoints);
-                        Logger.WriteInfo(this, "get compr. Type:    {0} ({1})", compressionType, (DataTypes.EC.Helper.EN_CompressionType)compressionType);
-                        ((DT.EC.Implementations.CaCurve)(DT.EC.Implementations.CaCurveXY)ResponseData.Curve).SetCompressionType((uint)compressionType);
+                        Logger.WriteInfo(this, "get compr. Type:    {0} ({1})", compressionType, (DataTypes.Helper.EN_CompressionType)compressionType);
+                        ((DT.EC.Implementations.CaCurve)(DT.EC.Implementations.CaCurveXY)ResponseData.Curve).SetCompressionType((byte)compressionType);
                         Logger.WriteInfo(this, "get compr. Status:  {0}", compressionStatus);
 
                         // A zero length ends the read without error: Result becomes NoData and the
                         // curve is marked Unusable.
                         if (dataLength > 0)
-                            Execute(SMCurveStateResult.GetStatusDone);
+                            Execute(SMCurveStateResult.SUCCESS);
                         else
                         {
-                            Result = CaResult.NoData;
-                            ResponseData.Curve.Quality = CaCurveQuality.Unusable;
-                            Execute(SMCurveStateResult.Finished);
+                            Result = CaResult.Warning;
+                            ResponseData.Curve.Quality = CaCurveQuality.Default;
+                            Execute(SMCurveStateResult.NONE);
                         }
                         break;
                     case 255:
                         Logger.WriteInfo(this, "get status: Busy");
-                        Execute(SMCurveStateResult.GetStatusBusy);
+                        Execute(SMCurveStateResult.NOTREADY);
                         break;
                     default:
                         // Statuses 2 to 99 are treated as still in progress. Only 2 gets its own
@@ -180,7 +181,7 @@ namespace PelnoLor.CommAdapter.FF.Decorators
                         {
                             message = deviceStatus == 2 ? "get status: Queued" : "get status: " + deviceStatus;
                             Logger.WriteInfo(this, message);
-                            Execute(SMCurveStateResult.GetStatusBusy);
+                            Execute(SMCurveStateResult.NOTREADY);
                         }
                         else
                         {
@@ -203,7 +204,7 @@ namespace PelnoLor.CommAdapter.FF.Decorators
                             // level. The state machine still finishes with ErrorIgnore.
                             ResponseData.Error = new BrinoLinException(message);
                             Logger.WriteInfo(this, message);
-                            Execute(SMCurveStateResult.Finished_ErrorIgnore);
+                            Execute(SMCurveStateResult.ERROR);
                         }
                         break;
                 }
@@ -216,7 +217,7 @@ namespace PelnoLor.CommAdapter.FF.Decorators
         /// </summary>
         protected override void OpenPort()
         {
-            Execute(SMCurveStateResult.OpenPortDone);
+            Execute(SMCurveStateResult.SUCCESS);
         }
 
         protected override void ClosePort()
@@ -334,24 +335,24 @@ namespace PelnoLor.CommAdapter.FF.Decorators
             if (BrinoLin.Infrastructure.AsynchronousExecution.CoRoutine.Diagnostic.AutomaticBreakpoints.ProcessAtomaticBreak(context))
                 System.Diagnostics.Debugger.Break();
             Logger.MethodEnterSeqResponse(this, System.Reflection.MethodBase.GetCurrentMethod().Name);
-            returnValue = BusTask.GetValidateResponse(context.ExecutionResult, "cfgReadWrite", out data);
+            returnValue = (FmsServiceErrorResponse.ErrorClassCodes)BusTask.GetValidateResponse(context.ExecutionResult, "cfgReadWrite", out data);
             Logger.WriteInfo(this, "DecoratorReadMapVector ConfigReadData status: " + returnValue);
             localReturn0 = returnValue;
-            if (localReturn0 == FmsServiceErrorResponse.ErrorClassCodes.None)
+            if (localReturn0 == FmsServiceErrorResponse.ErrorClassCodes.NoError)
             {
                 // An empty payload means the configure step succeeded. Any payload is treated as
                 // failure. The frame read runs as a child of this context.
                 if (IsNullOrEmpty(data))
                     Sequence_ReadData(context.NewChild(), readDataDeviceOffset);
                 else
-                    Execute(SMCurveStateResult.Finished_ErrorIgnore);
+                    Execute(SMCurveStateResult.ERROR);
             }
             else
             {
                 Logger.WriteError(this, ResponseData, "DecoratorReadMapVector ConfigReadData status: " + returnValue);
-                Execute(SMCurveStateResult.Finished_ErrorIgnore);
+                Execute(SMCurveStateResult.ERROR);
             }
-            context.ExecutionState = BrinoLin.Infrastructure.AsynchronousExecution.SequenceContext.SequenceExecutionState.Done;
+            context.ExecutionState = BrinoLin.Infrastructure.AsynchronousExecution.SequenceContext.SequenceExecutionState.Finished;
         }
 
         [BrinoLin.Infrastructure.AsynchronousExecution.Implementation.SequenceImplementationFoundAttribute(BrinoLin.Infrastructure.AsynchronousExecution.SequenceSynchronizationType.NotRequired)]
@@ -377,7 +378,7 @@ namespace PelnoLor.CommAdapter.FF.Decorators
                 }
                 throw;
             }
-            if (context.ExecutionState == BrinoLin.Infrastructure.AsynchronousExecution.SequenceContext.SequenceExecutionState.Done && context.ContextInformation.DiagnosticThread != null && !context.ContextInformation.DiagnosticThread.IsDiagThreadContext)
+            if (context.ExecutionState == BrinoLin.Infrastructure.AsynchronousExecution.SequenceContext.SequenceExecutionState.Finished && context.ContextInformation.DiagnosticThread != null && !context.ContextInformation.DiagnosticThread.IsDiagThreadContext)
             {
                 context.ContextInformation.DiagnosticThread.Close();
                 context.ContextInformation.DiagnosticThread = null;
@@ -496,15 +497,15 @@ namespace PelnoLor.CommAdapter.FF.Decorators
             if (BrinoLin.Infrastructure.AsynchronousExecution.CoRoutine.Diagnostic.AutomaticBreakpoints.ProcessAtomaticBreak(context))
                 System.Diagnostics.Debugger.Break();
             Logger.MethodEnterSeqResponse(this, System.Reflection.MethodBase.GetCurrentMethod().Name);
-            returnValue = BusTask.GetValidateResponse(context.ExecutionResult, "transferCommand", out data);
+            returnValue = (FmsServiceErrorResponse.ErrorClassCodes)BusTask.GetValidateResponse(context.ExecutionResult, "transferCommand", out data);
             Logger.WriteInfo(this, "DecoratorReadMapVector ReadData status: " + returnValue);
             localReturn0 = returnValue;
-            if (localReturn0 == FmsServiceErrorResponse.ErrorClassCodes.None)
+            if (localReturn0 == FmsServiceErrorResponse.ErrorClassCodes.NoError)
             {
                 // An empty frame ends the read at the 77 progress mark without storing anything.
                 if (data.Length < 1)
                 {
-                    Execute(SMCurveStateResult.Finished_ErrorIgnore);
+                    Execute(SMCurveStateResult.ERROR);
                     ProgressChange(77, "ReadData");
                 }
                 else
@@ -526,16 +527,16 @@ namespace PelnoLor.CommAdapter.FF.Decorators
                     // The next offset is stored as a ushort, so offsets past 65535 wrap around.
                     _readDataDeviceOffset = (ushort)(readDataDeviceOffset + transferSize2);
                     // The next frame is read only after a new status poll.
-                    Execute(SMCurveStateResult.GetStatus); // More Data-> GetStatus
+                    Execute(SMCurveStateResult.SUCCESS); // More Data-> GetStatus
                 }
             }
             else
             {
                 ProgressChange(77, "ReadData");
                 Logger.WriteError(this, ResponseData, "DecoratorReadMapVector ReadData status: " + returnValue);
-                Execute(SMCurveStateResult.Finished_ErrorIgnore);
+                Execute(SMCurveStateResult.ERROR);
             }
-            context.ExecutionState = BrinoLin.Infrastructure.AsynchronousExecution.SequenceContext.SequenceExecutionState.Done;
+            context.ExecutionState = BrinoLin.Infrastructure.AsynchronousExecution.SequenceContext.SequenceExecutionState.Finished;
         }
 
         [BrinoLin.Infrastructure.AsynchronousExecution.SynchronousExecutionAllowedAttribute]
@@ -556,7 +557,7 @@ namespace PelnoLor.CommAdapter.FF.Decorators
                 }
                 throw;
             }
-            if (context.ExecutionState == BrinoLin.Infrastructure.AsynchronousExecution.SequenceContext.SequenceExecutionState.Done && context.ContextInformation.DiagnosticThread != null && !context.ContextInformation.DiagnosticThread.IsDiagThreadContext)
+            if (context.ExecutionState == BrinoLin.Infrastructure.AsynchronousExecution.SequenceContext.SequenceExecutionState.Finished && context.ContextInformation.DiagnosticThread != null && !context.ContextInformation.DiagnosticThread.IsDiagThreadContext)
             {
                 context.ContextInformation.DiagnosticThread.Close();
                 context.ContextInformation.DiagnosticThread = null;
@@ -669,24 +670,24 @@ namespace PelnoLor.CommAdapter.FF.Decorators
             if (BrinoLin.Infrastructure.AsynchronousExecution.CoRoutine.Diagnostic.AutomaticBreakpoints.ProcessAtomaticBreak(context))
                 System.Diagnostics.Debugger.Break();
             Logger.MethodEnterSeqResponse(this, System.Reflection.MethodBase.GetCurrentMethod().Name);
-            returnValue = BusTask.GetValidateResponse(context.ExecutionResult, "dataTransferred", out data);
+            returnValue = (FmsServiceErrorResponse.ErrorClassCodes)BusTask.GetValidateResponse(context.ExecutionResult, "dataTransferred", out data);
             Logger.WriteInfo(this, "DecoratorReadMapVector DataTransferred status: " + returnValue);
             localReturn0 = returnValue;
-            if (localReturn0 == FmsServiceErrorResponse.ErrorClassCodes.None)
+            if (localReturn0 == FmsServiceErrorResponse.ErrorClassCodes.NoError)
             {
                 // An empty payload counts as success and hands over to GetData. Any payload ends
                 // with ErrorIgnore.
                 if (IsNullOrEmpty(data))
-                    Execute(SMCurveStateResult.GetData);
+                    Execute(SMCurveStateResult.SUCCESS);
                 else
-                    Execute(SMCurveStateResult.Finished_ErrorIgnore);
+                    Execute(SMCurveStateResult.ERROR);
             }
             else
             {
                 Logger.WriteInfo(this, "DecoratorReadMapVector DataTransferred status: " + returnValue);
-                Execute(SMCurveStateResult.Finished_ErrorIgnore);
+                Execute(SMCurveStateResult.ERROR);
             }
-            context.ExecutionState = BrinoLin.Infrastructure.AsynchronousExecution.SequenceContext.SequenceExecutionState.Done;
+            context.ExecutionState = BrinoLin.Infrastructure.AsynchronousExecution.SequenceContext.SequenceExecutionState.Finished;
         }
 
         [BrinoLin.Infrastructure.AsynchronousExecution.SynchronousExecutionAllowedAttribute]
@@ -708,7 +709,7 @@ namespace PelnoLor.CommAdapter.FF.Decorators
                 }
                 throw;
             }
-            if (context.ExecutionState == BrinoLin.Infrastructure.AsynchronousExecution.SequenceContext.SequenceExecutionState.Done && context.ContextInformation.DiagnosticThread != null && !context.ContextInformation.DiagnosticThread.IsDiagThreadContext)
+            if (context.ExecutionState == BrinoLin.Infrastructure.AsynchronousExecution.SequenceContext.SequenceExecutionState.Finished && context.ContextInformation.DiagnosticThread != null && !context.ContextInformation.DiagnosticThread.IsDiagThreadContext)
             {
                 context.ContextInformation.DiagnosticThread.Close();
                 context.ContextInformation.DiagnosticThread = null;

@@ -82,7 +82,7 @@ namespace PelnoLor.CommAdapter.FF.Decorators
 
                 Logger.WriteInfo(this, "DecoratorEndOfTransferSMC end because CaStatus.Aborting");
 
-                Status = PelnoLor.CommAdapter.Base.Enumerations.CaStatus.Terminate;
+                Status = PelnoLor.CommAdapter.Base.Enumerations.CaStatus.Finished;
 
             }
 
@@ -203,12 +203,12 @@ namespace PelnoLor.CommAdapter.FF.Decorators
                     // is written below; a shorter buffer throws IndexOutOfRangeException.
                     d = new byte[CaArguments.GetCommand(ResponseData, Arguments, "prepareCommandLength")];
 
-                    d[0] = CaArguments.GetTransactionIDValue(ResponseData, Arguments, CaTransactionIdTag.TXN_ID);
+                    d[0] = CaArguments.GetTransactionIDValue(ResponseData, Arguments, CaTransactionIdTag.EndOfTransfer);
 
                     // Convert.ToByte throws OverflowException for a block instance outside 0..255.
                     d[1] = Convert.ToByte(ParentCaJob.RequestData.RequestData.BlockInstance);
 
-                    d[2] = CaArguments.GetTransactionIDValue(ResponseData, Arguments, CaTransactionIdTag.REL_ID);
+                    d[2] = CaArguments.GetTransactionIDValue(ResponseData, Arguments, CaTransactionIdTag.ReadRefCurve);
 
                     d[3] = CaArguments.GetCommand(ResponseData, Arguments, "versionEndOfTransfer");
 
@@ -252,7 +252,7 @@ namespace PelnoLor.CommAdapter.FF.Decorators
 
                     // f carries the error class and e receives any extra data from the reply to
                     // the "dataTransferred" check.
-                    f = BusTask.GetValidateResponse(context.ExecutionResult, "dataTransferred", out e);
+                    f = (FmsServiceErrorResponse.ErrorClassCodes)BusTask.GetValidateResponse(context.ExecutionResult, "dataTransferred", out e);
 
                     Logger.WriteInfo(this, "EndOfTransferDecoratorReadSMCurveFF DataTransferred status: " + f);
 
@@ -262,13 +262,13 @@ namespace PelnoLor.CommAdapter.FF.Decorators
 
                     // Good is set only when there is no error and no extra data; NO_ERROR with
                     // non-null e leaves Result as it was.
-                    if (g == FmsServiceErrorResponse.ErrorClassCodes.NO_ERROR)
+                    if (g == FmsServiceErrorResponse.ErrorClassCodes.NoError)
 
                     {
 
                         if (e == null)
 
-                            Result = PelnoLor.CommAdapter.Base.Enumerations.CaResult.Good;
+                            Result = PelnoLor.CommAdapter.Base.Enumerations.CaResult.Success;
 
                     }
 
@@ -277,13 +277,13 @@ namespace PelnoLor.CommAdapter.FF.Decorators
 
 
                     // Any error class other than NO_ERROR marks the result Bad, regardless of e.
-                    if (g != FmsServiceErrorResponse.ErrorClassCodes.NO_ERROR)
+                    if (g != FmsServiceErrorResponse.ErrorClassCodes.NoError)
 
                     {
 
                         Logger.WriteError(this, null, "EndOfTransferDecoratorReadRefCurveFF DataTransferred status: " + f);
 
-                        Result = PelnoLor.CommAdapter.Base.Enumerations.CaResult.Bad;
+                        Result = PelnoLor.CommAdapter.Base.Enumerations.CaResult.Error;
 
                     }
 
@@ -295,7 +295,7 @@ namespace PelnoLor.CommAdapter.FF.Decorators
 
                     // Status is set to Terminate before the final progress report, so 99 is
                     // reported on an already terminating task.
-                    Status = PelnoLor.CommAdapter.Base.Enumerations.CaStatus.Terminate;
+                    Status = PelnoLor.CommAdapter.Base.Enumerations.CaStatus.Finished;
 
 
 

@@ -14,6 +14,7 @@ namespace PelnoLor.CommAdapter.FF.Decorators
     using BrinoLin.Extension.Services.Implementation.Application.Communication.TransactionManagementService.FF;
     using Environment = PelnoLor.CommAdapter.Base.Environment;
     using PelnoLor.CommAdapter.Base.Helper;
+    using CaDevicePrepareCmdStatus = PelnoLor.CommAdapter.Base.Enumerations.CaDevicePrepareCmdStatus;
     
     // Inherited
     public class DecoratorReadRefCurveFF : DecoratorReadRefCurve
@@ -52,7 +53,7 @@ namespace PelnoLor.CommAdapter.FF.Decorators
                 bitResolution = Environment.CaArguments.GetCommand((CaBinaryTransferResultData)ResponseData, Arguments, "bitResolutionDefault");
                 // Compression is only requested when the caller did not ask for uncompressed data
                 // and the stream decoder is available. Otherwise the uncompressed type is sent.
-                compressionType = (!RequestData.Uncompressed && DataTypes.EC.Helper.CaCurveInvoke.ExistsEHStreamDecoderFacade)
+                compressionType = (!RequestData.Uncompressed && DataTypes.Helper.CaCurveInvoke.ExistsEHStreamDecoderFacade)
                     ? RequestData.CompressionTypeCompressed
                     : RequestData.CompressionTypeUncompressed;
 
@@ -87,7 +88,7 @@ namespace PelnoLor.CommAdapter.FF.Decorators
             Logger.WriteInfo(this, "set XMin:           " + RequestData.XMin);
             Logger.WriteInfo(this, "set XMax:           " + RequestData.XMax);
             Logger.WriteInfo(this, "set XDecimation:    " + decimation);
-            Logger.WriteInfo(this, "set Compr. Type:    {0} ({1})", compressionType, (DataTypes.EC.Helper.EN_CompressionType)compressionType);
+            Logger.WriteInfo(this, "set Compr. Type:    {0} ({1})", compressionType, (DataTypes.Helper.EN_CompressionType)compressionType);
             Logger.WriteInfo(this, "set PackageSize:    " + request[19]);
 
             // The prepare request is sent under the transaction id configured for this request's
@@ -104,7 +105,7 @@ namespace PelnoLor.CommAdapter.FF.Decorators
             if (commResult == CaResult.Error)
             {
                 Logger.WriteError(this, (CaBinaryTransferResultData)ResponseData, String.Format("{0}.Prepare result: {1}", GetType(), commResult));
-                Execute(SMCurveStateResult.CurveStateError);
+                Execute(SMCurveStateResult.ERROR);
             }
             else
             {
@@ -116,13 +117,13 @@ namespace PelnoLor.CommAdapter.FF.Decorators
                 switch (cmdStatus)
                 {
                     // OK
-                    case CaDevicePrepareCmdStatus.OK:
+                    case CaDevicePrepareCmdStatus.Success:
                         var sampleDataType = (CaCurveDataType)responseData[8];
                         Logger.WriteInfo(this, "get SampleDataType: {0}", sampleDataType);
                         // ResponseData is replaced here by a read result that holds a new curve.
                         // Every later cast to CaBinaryTransferResultDataRead depends on this
                         // assignment having run.
-                        ResponseData = new CaBinaryTransferResultDataReadRefData(RequestData.ItemId, new CaCurve(sampleDataType, RequestData.Uncompressed));
+                        ResponseData = new CaBinaryTransferResultDataReadSMorRefData(RequestData.ItemId, new CaCurve(sampleDataType, RequestData.Uncompressed), PelnoLor.DataTypes.Enumerations.CaTransactionIdTag.ReadRefCurve);
                         ((CaBinaryTransferResultDataRead)ResponseData).Curve.XUnit = BigBitConverter.ToUInt16(responseData, 4);
                         ((CaBinaryTransferResultDataRead)ResponseData).Curve.YUnit = BigBitConverter.ToUInt16(responseData, 6);
 
@@ -133,7 +134,7 @@ namespace PelnoLor.CommAdapter.FF.Decorators
                         Logger.WriteInfo(this, "get yunit:          {0}", ((CaBinaryTransferResultDataRead)ResponseData).Curve.YUnit);
                         Logger.WriteInfo(this, "get xmin:           {0}", ((CaBinaryTransferResultDataRead)ResponseData).Curve.XMin);
                         Logger.WriteInfo(this, "get xmax:           {0}", ((CaBinaryTransferResultDataRead)ResponseData).Curve.XMax);
-                        Execute(SMCurveStateResult.CurveStateOk);
+                        Execute(SMCurveStateResult.SUCCESS);
                         break;
 
                     // Busy -> collect new data
@@ -145,7 +146,7 @@ namespace PelnoLor.CommAdapter.FF.Decorators
                     default:
                         Logger.WriteError(this, (CaBinaryTransferResultData)ResponseData, "Prepare Response unexpected CmdStatus: " + cmdStatus);
                         Logger.WriteError(this, (CaBinaryTransferResultData)ResponseData, "Prepare result: " + commResult);
-                        Execute(SMCurveStateResult.CurveStateError);
+                        Execute(SMCurveStateResult.ERROR);
                         break;
                 }
             }
@@ -165,7 +166,7 @@ namespace PelnoLor.CommAdapter.FF.Decorators
             if (commResult == CaResult.Error || responseData == null)
             {
                 Logger.WriteError(this, (CaBinaryTransferResultData)ResponseData, String.Format("{0}.GetStatus result: {1}", GetType(), commResult));
-                Execute(SMCurveStateResult.CurveStateError);
+                Execute(SMCurveStateResult.ERROR);
             }
             else
             {
@@ -179,7 +180,7 @@ namespace PelnoLor.CommAdapter.FF.Decorators
                     case 0x01: // Wait4FUT
                         Logger.WriteInfo(this, "get status: Wait4FUT");
                         Logger.WriteInfo(this, "DecoratorReadRefCurveFF ping on Wait4FUT successful");
-                        Execute(SMCurveStateResult.CurveStateOk);
+                        Execute(SMCurveStateResult.SUCCESS);
                         break;
 
                     case 0x64: // OK
@@ -215,15 +216,15 @@ namespace PelnoLor.CommAdapter.FF.Decorators
                                 Logger.WriteInfo(this, "get XPoints:       {0}", xPoints);
                                 Logger.WriteInfo(this, "get BitResolution: {0}", bitResolution);
                                 Logger.WriteInfo(this, "get DataLength:    {0}", dataLength);
-                                Logger.WriteInfo(this, "get compr. Type:   {0} ({1})", compressionType, (DataTypes.EC.Helper.EN_CompressionType)compressionType);
+                                Logger.WriteInfo(this, "get compr. Type:   {0} ({1})", compressionType, (DataTypes.Helper.EN_CompressionType)compressionType);
                             }
                         }
-                        Execute(SMCurveStateResult.CurveStateOk);
+                        Execute(SMCurveStateResult.SUCCESS);
                         break;
 
                     case 0xff: // Busy
                         Logger.WriteInfo(this, "get status: Busy");
-                        Execute(SMCurveStateResult.CurveStateBusy);
+                        Execute(SMCurveStateResult.NOTREADY);
                         break;
 
                     default:
@@ -233,7 +234,7 @@ namespace PelnoLor.CommAdapter.FF.Decorators
                         {
                             String logMsg = (cmdStatus == 0x02) ? "get status: Queued" : "get status: " + cmdStatus;
                             Logger.WriteInfo(this, logMsg);
-                            Execute(SMCurveStateResult.CurveStateBusy);
+                            Execute(SMCurveStateResult.NOTREADY);
                         }
                         else
                         {
@@ -257,7 +258,7 @@ namespace PelnoLor.CommAdapter.FF.Decorators
 
                             Logger.WriteInfo(this, errorMessage);
                             ((CaBinaryTransferResultData)ResponseData).Error = new BrinoLinException(errorMessage);
-                            Execute(SMCurveStateResult.CurveStateError);
+                            Execute(SMCurveStateResult.ERROR);
                         }
                         break;
                 }
@@ -268,7 +269,7 @@ namespace PelnoLor.CommAdapter.FF.Decorators
         {
             // This class adds no extra actions between the status and the data phase and simply
             // reports Ok.
-            Execute(SMCurveStateResult.CurveStateOk);
+            Execute(SMCurveStateResult.SUCCESS);
         }
 
         protected override void ClosePort()
@@ -315,7 +316,7 @@ namespace PelnoLor.CommAdapter.FF.Decorators
                 if (context.ExecutionPosition < 0) throw new ExecutionNotStartedException();
                 if (context.ContextInformation.DiagnosticThread == null || !context.ContextInformation.DiagnosticThread.IsDiagThreadContext)
                 {
-                    context.ExecutionState = SequenceContext.SequenceExecutionState.Running;
+                    context.ExecutionState = SequenceContext.SequenceExecutionState.Executing;
                     if (context.ExecutionPosition != 0)
                     {
                         // restore the locals saved at the yield
@@ -425,14 +426,14 @@ namespace PelnoLor.CommAdapter.FF.Decorators
             respErrorClass = val;
             switch (respErrorClass)
             {
-                case FmsServiceErrorResponse.ErrorClassCodes.eNone:
+                case FmsServiceErrorResponse.ErrorClassCodes.NoError:
                     {
                         // For cfgReadWrite, an empty or null response is the success case and
                         // starts the frame read at the same offset. Any payload is treated as an
                         // error.
                         if (base.IsNullOrEmpty(response))
                             Sequence_ReadData(context.NewChild(), readDataDeviceOffset);
-                        else Execute(SMCurveStateResult.CurveStateError);
+                        else Execute(SMCurveStateResult.ERROR);
                     }
                     // The sequence is marked finished on both outcomes, so the proxy closes the
                     // diagnostic thread afterwards.
@@ -442,7 +443,7 @@ namespace PelnoLor.CommAdapter.FF.Decorators
 
                 default:
                     Logger.WriteError(this, (CaBinaryTransferResultData)ResponseData, "DecoratorReadRefCurveFF ConfigReadData status: " + val);
-                    Execute(SMCurveStateResult.CurveStateError);
+                    Execute(SMCurveStateResult.ERROR);
 
                     // no result
                     context.ExecutionState = SequenceContext.SequenceExecutionState.Finished;
@@ -524,7 +525,7 @@ namespace PelnoLor.CommAdapter.FF.Decorators
                 if (context.ExecutionPosition < 0) throw new ExecutionNotStartedException();
                 if (context.ContextInformation.DiagnosticThread == null || !context.ContextInformation.DiagnosticThread.IsDiagThreadContext)
                 {
-                    context.ExecutionState = SequenceContext.SequenceExecutionState.Running;
+                    context.ExecutionState = SequenceContext.SequenceExecutionState.Executing;
                     if (context.ExecutionPosition != 0)
                     {
                         // restore the locals saved at the yield
@@ -628,13 +629,13 @@ namespace PelnoLor.CommAdapter.FF.Decorators
             respErrorClass = val;
             switch (respErrorClass)
             {
-                case FmsServiceErrorResponse.ErrorClassCodes.eNone:
+                case FmsServiceErrorResponse.ErrorClassCodes.NoError:
 
                     // An empty transfer response ends the read as an error. Progress is set to the
                     // end of the frame range so that the indicator still completes.
                     if (response.Length < 1)
                     {
-                        Execute(SMCurveStateResult.CurveStateError);
+                        Execute(SMCurveStateResult.ERROR);
                         ProgressChange(77, "ReadData");
                     }
                     else
@@ -665,7 +666,7 @@ namespace PelnoLor.CommAdapter.FF.Decorators
                         // 1000. The cast to ushort wraps for offsets above 65535, so the curve
                         // data must stay within that range.
                         internalReadDataOffset = (ushort)(readDataDeviceOffset + length);
-                        Execute(SMCurveStateResult.CurveStateOk);
+                        Execute(SMCurveStateResult.SUCCESS);
                     }
                     // The sequence finishes after every frame. The next frame is started again
                     // through ReadData by the state machine, not by looping here.
@@ -679,7 +680,7 @@ namespace PelnoLor.CommAdapter.FF.Decorators
                     // the error state is reported.
                     ProgressChange(77, "ReadData");
 
-                    Execute(SMCurveStateResult.CurveStateError);
+                    Execute(SMCurveStateResult.ERROR);
 
                     // no result
                     context.ExecutionState = SequenceContext.SequenceExecutionState.Finished;
@@ -751,7 +752,7 @@ namespace PelnoLor.CommAdapter.FF.Decorators
                 if (context.ExecutionPosition < 0) throw new ExecutionNotStartedException();
                 if (context.ContextInformation.DiagnosticThread == null || !context.ContextInformation.DiagnosticThread.IsDiagThreadContext)
                 {
-                    context.ExecutionState = SequenceContext.SequenceExecutionState.Running;
+                    context.ExecutionState = SequenceContext.SequenceExecutionState.Executing;
                     if (context.ExecutionPosition != 0)
                     {
                         // restore the locals saved at the yield
@@ -848,11 +849,11 @@ namespace PelnoLor.CommAdapter.FF.Decorators
             respErrorClass = val;
             switch (respErrorClass)
             {
-                case FmsServiceErrorResponse.ErrorClassCodes.eNone:
+                case FmsServiceErrorResponse.ErrorClassCodes.NoError:
                     {
                         // An empty or null reply to dataTransferred means the transfer was closed
                         // properly. Any payload counts as an error.
-                        Execute(base.IsNullOrEmpty(response) ? SMCurveStateResult.CurveStateOk : SMCurveStateResult.CurveStateError);
+                        Execute(base.IsNullOrEmpty(response) ? SMCurveStateResult.SUCCESS : SMCurveStateResult.ERROR);
                     }
                     context.ExecutionState = SequenceContext.SequenceExecutionState.Finished;
 
@@ -860,7 +861,7 @@ namespace PelnoLor.CommAdapter.FF.Decorators
 
                 default:
                     Logger.WriteInfo(this, "DecoratorReadRefCurveFF DataTransferred status: " + val);
-                    Execute(SMCurveStateResult.CurveStateError);
+                    Execute(SMCurveStateResult.ERROR);
 
                     // no result
                     context.ExecutionState = SequenceContext.SequenceExecutionState.Finished;

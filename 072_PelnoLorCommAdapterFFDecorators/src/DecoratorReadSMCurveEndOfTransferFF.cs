@@ -53,7 +53,7 @@ namespace PelnoLor.CommAdapter.FF.Decorators
             else
             {
                 Logger.WriteInfo(this, "DecoratorEndOfTransferSMC end because CaStatus.Aborting");
-                Status = CaStatus.Aborted;
+                Status = CaStatus.Finished;
             }
             
         }
@@ -104,7 +104,7 @@ namespace PelnoLor.CommAdapter.FF.Decorators
             }
             // On normal return the diagnostic thread is closed only once the sequence is finished.
             // Between yields it stays open.
-            if (context.ExecutionState == SequenceContext.SequenceExecutionState.SequenceFinished)
+            if (context.ExecutionState == SequenceContext.SequenceExecutionState.Finished)
             {
                 if (context.ContextInformation.DiagnosticThread != null && !context.ContextInformation.DiagnosticThread.IsDiagThreadContext)
                 {
@@ -131,7 +131,7 @@ namespace PelnoLor.CommAdapter.FF.Decorators
                 }
                 if (context.ContextInformation.DiagnosticThread == null || !context.ContextInformation.DiagnosticThread.IsDiagThreadContext)
                 {
-                    context.ExecutionState = SequenceContext.SequenceExecutionState.SequenceRunning;
+                    context.ExecutionState = SequenceContext.SequenceExecutionState.Executing;
                     if (context.ExecutionPosition != 0)
                     {
                         // On resume the locals come off the context stack in reverse of the push
@@ -180,17 +180,17 @@ namespace PelnoLor.CommAdapter.FF.Decorators
                     // The buffer length comes from the configured "prepareCommandLength". It must
                     // be at least 21, because index 20 is written below, or the write throws
                     // IndexOutOfRangeException.
-                    prepareCommand = new byte[CaArguments.GetCommand<byte>(ResponseData, Arguments,"prepareCommandLength")];
-                    prepareCommand[0] = CaArguments.GetTransactionIDValue(((ResponseData)), ((Arguments)),CaTransactionIdTag.SourceTSAP);
+                    prepareCommand = new byte[CaArguments.GetCommand(ResponseData, Arguments,"prepareCommandLength")];
+                    prepareCommand[0] = CaArguments.GetTransactionIDValue(((ResponseData)), ((Arguments)),CaTransactionIdTag.EndOfTransfer);
                     // Convert.ToByte throws OverflowException if the block instance is above 255.
                     prepareCommand[1] = Convert.ToByte(ParentCaJob.RequestData.RequestData.BlockInstance);
-                    prepareCommand[2] = CaArguments.GetTransactionIDValue(((ResponseData)), ((Arguments)),CaTransactionIdTag.DestinationTSAP);
-                    prepareCommand[3] = CaArguments.GetCommand<byte>((this.ResponseData), (this.Arguments),"versionEndOfTransfer");
-                    prepareCommand[4] = CaArguments.GetCommand<byte>((this.ResponseData), (this.Arguments),"bitResolutionDefault");
+                    prepareCommand[2] = CaArguments.GetTransactionIDValue(((ResponseData)), ((Arguments)),CaTransactionIdTag.ReadSMData);
+                    prepareCommand[3] = CaArguments.GetCommand((this.ResponseData), (this.Arguments),"versionEndOfTransfer");
+                    prepareCommand[4] = CaArguments.GetCommand((this.ResponseData), (this.Arguments),"bitResolutionDefault");
                     // Writes 1010 as two bytes at indexes 5 and 6 through BigBitConverter. Bytes 7
                     // to 19 keep their zero default.
                     BigBitConverter.GetBytes((ushort)1010).CopyTo(prepareCommand, 5);
-                    prepareCommand[20] = CaArguments.GetCommand<byte>((this.ResponseData), (this.Arguments),"defaultFrameSize");
+                    prepareCommand[20] = CaArguments.GetCommand((this.ResponseData), (this.Arguments),"defaultFrameSize");
                     // The command is queued and the sequence yields. The reply is handled after
                     // the loop once the coroutine resumes.
                     ExecuteTransactionsRequest(context, (prepareCommand), "prepareCommand");
@@ -246,7 +246,7 @@ namespace PelnoLor.CommAdapter.FF.Decorators
             // The reply is read from the sequence result under the "dataTransferred" tag; its
             // status code decides the outcome, and any payload comes back through the out
             // parameter.
-            statusDataTransferred = (FmsServiceErrorResponse.ErrorClassCodes)BusTask.GetValidateResponse(((PelnoLor.DataTypes.Implementations.CaSqSequenceOfServicesResultData)context.ExecutionResult),"dataTransferred", out dataTransferred);
+            statusDataTransferred = (FmsServiceErrorResponse.ErrorClassCodes)BusTask.GetValidateResponse(context.ExecutionResult,"dataTransferred", out dataTransferred);
             Logger.WriteInfo(this, "EndOfTransferDecoratorReadSMCurveFF DataTransferred status: " + statusDataTransferred);
 
             status = statusDataTransferred;
@@ -254,11 +254,11 @@ namespace PelnoLor.CommAdapter.FF.Decorators
             // Unused is treated as the no-error code. Result becomes Ok only when the status is
             // Unused and no data came back; with Unused and a non-null payload, Result is left as
             // it was.
-            if (status == FmsServiceErrorResponse.ErrorClassCodes.Unused)
+            if (status == FmsServiceErrorResponse.ErrorClassCodes.NoError)
             {
                 if (dataTransferred == null)
                 {
-                    Result = CaResult.Ok;
+                    Result = CaResult.Success;
                 }
             }
             else
@@ -269,11 +269,11 @@ namespace PelnoLor.CommAdapter.FF.Decorators
 
             ProgressChange((uint)90,"EndOfTransferFF SMC2");
 
-            Status = CaStatus.Aborted;
+            Status = CaStatus.Finished;
 
             ProgressChange((uint)99,"EndOfTransferFF SMC3");
             // Marking the sequence finished lets the proxy release the diagnostic thread.
-            context.ExecutionState = SequenceContext.SequenceExecutionState.SequenceFinished;
+            context.ExecutionState = SequenceContext.SequenceExecutionState.Finished;
         }
     }
 }

@@ -10,6 +10,7 @@ using BrinoLin.Infrastructure.Exceptions;
 using BrinoLin.Infrastructure.AsynchronousExecution;
 using BrinoLin.Infrastructure.AsynchronousExecution.Implementation;
 using BrinoLin.Extension.Services.Implementation.Application.Communication.TransactionManagementService.FF;
+using CaDevicePrepareCmdStatus = PelnoLor.CommAdapter.Base.Enumerations.CaDevicePrepareCmdStatus;
 
 namespace PelnoLor.CommAdapter.FF.Decorators
 {
@@ -56,7 +57,7 @@ namespace PelnoLor.CommAdapter.FF.Decorators
                 // The compressed type is chosen only when compressed data was asked for and a
                 // stream decoder exists. Otherwise the device is asked for uncompressed data,
                 // since it could not be decoded here.
-                CompressionType = RequestData.Uncompressed || !DataTypes.EC.Helper.CaCurveInvoke.ExistsEHStreamDecoderFacade ? RequestData.CompressionTypeUncompressed : RequestData.CompressionTypeCompressed;
+                CompressionType = RequestData.Uncompressed || !DataTypes.Helper.CaCurveInvoke.ExistsEHStreamDecoderFacade ? RequestData.CompressionTypeUncompressed : RequestData.CompressionTypeCompressed;
                 //
                 BusDecorator.SetPrepareResolution(RequestData, out XDecimation, ref RequestedBitResolution);
             }
@@ -87,7 +88,7 @@ namespace PelnoLor.CommAdapter.FF.Decorators
             Logger.WriteInfo(this, "set XMin:           " + RequestData.XMin);
             Logger.WriteInfo(this, "set XMax:           " + RequestData.XMax);
             Logger.WriteInfo(this, "set XDecimation:    " + XDecimation);
-            Logger.WriteInfo(this, "set Compr. Type:    {0} ({1})", CompressionType, (DataTypes.EC.Helper.EN_CompressionType)CompressionType);
+            Logger.WriteInfo(this, "set Compr. Type:    {0} ({1})", CompressionType, (DataTypes.Helper.EN_CompressionType)CompressionType);
             Logger.WriteInfo(this, "set PackageSize:    " + request[19]);
             //
             BusTask.Prepare(CaArguments.GetTransactionIDValue(ResponseData, Arguments, RequestData.TransactionIdTag), request);
@@ -101,10 +102,10 @@ namespace PelnoLor.CommAdapter.FF.Decorators
         {
             ProgressChange(3, "Prepare response received SMCFF2");
             //
-            if (commResult == CaResult.GeneralError)
+            if (commResult == CaResult.Error)
             {
                 Logger.WriteError(this, ResponseData, string.Format("{0}.Prepare result: {1}", this.GetType(), commResult));
-                Execute(SMCurveStateResult.ActionFailed);
+                Execute(SMCurveStateResult.ERROR);
                 return;
             }
 
@@ -114,18 +115,19 @@ namespace PelnoLor.CommAdapter.FF.Decorators
             Logger.WriteInfo(this, "get cmdStatus:      {0}", responseStatus);
             switch (responseStatus)
             {
-                case CaDevicePrepareCmdStatus.Accepted:
+                case CaDevicePrepareCmdStatus.Success:
                     {
                         CaCurveDataType SampleDataType = (CaCurveDataType)responseData[8];
                         Logger.WriteInfo(this, "get SampleDataType: {0}", SampleDataType);
                         // ResponseData is replaced here. Everything later in the transfer writes
                         // into this new curve, so Prepare must be accepted before GetStatus or
                         // ReadData can fill it.
-                        ResponseData = new DataTypes.Implementations.CaBinaryTransferResultDataReadSMData(
+                        ResponseData = new DataTypes.Implementations.CaBinaryTransferResultDataReadSMorRefData(
                             RequestData.ItemId,
                             new DataTypes.EC.Implementations.CaCurve(
                                 SampleDataType,
-                                RequestData.Uncompressed));
+                                RequestData.Uncompressed),
+                            PelnoLor.DataTypes.Enumerations.CaTransactionIdTag.ReadSMData);
                         ResponseData.Curve.XUnit = BigBitConverter.ToUInt16(responseData, 4);
                         ResponseData.Curve.YUnit = BigBitConverter.ToUInt16(responseData, 6);
                         // XMin and XMax are copied from the request, not from the reply. The
@@ -136,7 +138,7 @@ namespace PelnoLor.CommAdapter.FF.Decorators
                         Logger.WriteInfo(this, "get yunit:          {0}", ResponseData.Curve.YUnit);
                         Logger.WriteInfo(this, "get xmin:           {0}", ResponseData.Curve.XMin);
                         Logger.WriteInfo(this, "get xmax:           {0}", ResponseData.Curve.XMax);
-                        Execute(SMCurveStateResult.OK);
+                        Execute(SMCurveStateResult.SUCCESS);
                         break;
                     }
                 // Busy re-runs the Prepare sequence with a fresh context instead of reporting a
@@ -146,7 +148,7 @@ namespace PelnoLor.CommAdapter.FF.Decorators
                     break;
                 default:
                     Logger.WriteError(this, ResponseData, string.Format("unexpected Prepare response comresult: {0}, status: {1}", commResult, responseStatus));
-                    Execute(SMCurveStateResult.ActionFailed);
+                    Execute(SMCurveStateResult.ERROR);
                     break;
             }
         }
@@ -171,10 +173,10 @@ namespace PelnoLor.CommAdapter.FF.Decorators
         {
             // A null reply is treated like a general error, because every branch below indexes
             // into it.
-            if (commResult == CaResult.GeneralError || responseData == null)
+            if (commResult == CaResult.Error || responseData == null)
             {
                 Logger.WriteError(this, ResponseData, string.Format("{0}.GetStatus result: {1}", this.GetType(), commResult));
-                Execute(SMCurveStateResult.ActionFailed);
+                Execute(SMCurveStateResult.ERROR);
                 return;
             }
             //
@@ -186,15 +188,15 @@ namespace PelnoLor.CommAdapter.FF.Decorators
                 // pending, so a cancel cannot be held up by waiting for the device.
                 case 1: // Wait4FUT
                     Logger.WriteInfo(this, "get status: Wait4FUT");
-                    if (State == SMCurveState.ToBeCanceled)
+                    if (State == SMCurveState.END)
                     {
                         string msg = string.Format("get Status Response: Wait4FUT isn't allowed.");
                         Logger.WriteInfo(this, msg);
                         ResponseData.Error = new BrinoLinException(msg);
-                        Execute(SMCurveStateResult.ActionFailed);
+                        Execute(SMCurveStateResult.ERROR);
                     }
                     else
-                        Execute(SMCurveStateResult.OK);
+                        Execute(SMCurveStateResult.SUCCESS);
                     break;
                 // Ready carries the curve geometry. Bytes 4-5 hold the data length, 6-7 the point
                 // count, 8 the compression type, 10-13 corrected XMin, 14-17 corrected XMax, 18-21
@@ -228,13 +230,13 @@ namespace PelnoLor.CommAdapter.FF.Decorators
                         Logger.WriteInfo(this, "get XPoints:       {0}", XPoints);
                         Logger.WriteInfo(this, "get BitResolution: {0}", BitResolver);
                         Logger.WriteInfo(this, "get DataLength:    {0}", DataLength);
-                        Logger.WriteInfo(this, "get compr. Type:   {0} ({1})", CompressionType, (DataTypes.EC.Helper.EN_CompressionType)CompressionType);
+                        Logger.WriteInfo(this, "get compr. Type:   {0} ({1})", CompressionType, (DataTypes.Helper.EN_CompressionType)CompressionType);
                     }
-                    Execute(SMCurveStateResult.OK);
+                    Execute(SMCurveStateResult.SUCCESS);
                     break;
                 case 255: // Busy
                     Logger.WriteInfo(this, "get status: Busy");
-                    Execute(SMCurveStateResult.Busy);
+                    Execute(SMCurveStateResult.NOTREADY);
                     break;
                 default:
                     // Values 2 through 99 are interim states. They are polled again like Busy, and
@@ -243,7 +245,7 @@ namespace PelnoLor.CommAdapter.FF.Decorators
                     {
                         string msg = cmdStatus == 2 ? "get status: Queued" : "get status: " + cmdStatus;
                         Logger.WriteInfo(this, msg);
-                        Execute(SMCurveStateResult.Busy);
+                        Execute(SMCurveStateResult.NOTREADY);
                     }
                     else
                     {
@@ -267,7 +269,7 @@ namespace PelnoLor.CommAdapter.FF.Decorators
                         }
                         Logger.WriteInfo(this, msg);
                         ResponseData.Error = new BrinoLinException(msg);
-                        Execute(SMCurveStateResult.ActionFailed);
+                        Execute(SMCurveStateResult.ERROR);
                     }
                     break;
             }
@@ -279,7 +281,7 @@ namespace PelnoLor.CommAdapter.FF.Decorators
         /// </summary>
         protected override void Actions()
         {
-            Execute(SMCurveStateResult.OK);
+            Execute(SMCurveStateResult.SUCCESS);
         }
 
         /// <summary>
@@ -328,7 +330,7 @@ namespace PelnoLor.CommAdapter.FF.Decorators
                 if (context.ExecutionPosition < 0) throw new ExecutionNotStartedException();
                 if (context.ContextInformation.DiagnosticThread == null || !context.ContextInformation.DiagnosticThread.IsDiagThreadContext)
                 {
-                    context.ExecutionState = SequenceContext.SequenceExecutionState.Running;
+                    context.ExecutionState = SequenceContext.SequenceExecutionState.Executing;
                     // Restores local variables from the object stack
                     if (context.ExecutionPosition != 0)
                     {
@@ -420,24 +422,24 @@ namespace PelnoLor.CommAdapter.FF.Decorators
             responseStatus = (FmsServiceErrorResponse.ErrorClassCodes)BusTask.GetValidateResponse(context.ExecutionResult, "cfgReadWrite", out response);
             Logger.WriteInfo(this, "DecoratorReadSMCurveFF ConfigReadData status: " + responseStatus);
             Error = responseStatus;
-            if (Error == FmsServiceErrorResponse.ErrorClassCodes.Success)
+            if (Error == FmsServiceErrorResponse.ErrorClassCodes.NoError)
             {
                 // A successful configure must come back without payload. Any returned bytes fail
                 // the step, and only a null payload leads on to reading data.
-                if (response != null) Execute(SMCurveStateResult.ActionFailed);
+                if (response != null) Execute(SMCurveStateResult.ERROR);
                 else if (ResponseData == null || ResponseData.Curve == null || ResponseData.Curve.RawData == null)
                 {
                     msg = string.Format("unkown data length");
                     Logger.WriteInfo(this, msg);
                     if (ResponseData != null) ResponseData.Error = new BrinoLinException(msg);
-                    Execute(SMCurveStateResult.ActionFailed);
+                    Execute(SMCurveStateResult.ERROR);
                 }
                 else Sequence_ReadData(context.NewChild(), readDataDeviceOffset);
             }
             else
             {
                 Logger.WriteError(this, ResponseData, "DecoratorReadSMCurveFF ConfigReadData status: " + responseStatus);
-                Execute(SMCurveStateResult.ActionFailed);
+                Execute(SMCurveStateResult.ERROR);
             }
             // Execution of the sequence is finished now
             context.ExecutionState = SequenceContext.SequenceExecutionState.Finished;
@@ -510,7 +512,7 @@ namespace PelnoLor.CommAdapter.FF.Decorators
                 if (context.ExecutionPosition < 0) throw new ExecutionNotStartedException();
                 if (context.ContextInformation.DiagnosticThread == null || !context.ContextInformation.DiagnosticThread.IsDiagThreadContext)
                 {
-                    context.ExecutionState = SequenceContext.SequenceExecutionState.Running;
+                    context.ExecutionState = SequenceContext.SequenceExecutionState.Executing;
                     // Restores local variables from the object stack
                     if (context.ExecutionPosition != 0)
                     {
@@ -598,13 +600,13 @@ namespace PelnoLor.CommAdapter.FF.Decorators
             responseStatus = (FmsServiceErrorResponse.ErrorClassCodes)BusTask.GetValidateResponse(context.ExecutionResult, "transferCommand", out rawDataFrame);
             Logger.WriteInfo(this, "DecoratorReadSMCurveFF ReadData status: " + responseStatus);
             Error = responseStatus;
-            if (Error == FmsServiceErrorResponse.ErrorClassCodes.Success)
+            if (Error == FmsServiceErrorResponse.ErrorClassCodes.NoError)
             {
                 // An empty frame means no progress is possible. The step fails and the progress is
                 // set to the end of the read band.
                 if (rawDataFrame.Length < 1)
                 {
-                    Execute(SMCurveStateResult.ActionFailed);
+                    Execute(SMCurveStateResult.ERROR);
                     ProgressChange(77, "ReadData");
                 }
                 else {
@@ -626,7 +628,7 @@ namespace PelnoLor.CommAdapter.FF.Decorators
                     // The next offset is held as ushort, so it wraps past 65535.
                     _readDataDeviceOffset = (ushort)(readDataDeviceOffset + rawDataFrameLength);
                     //
-                    Execute(SMCurveStateResult.OK);
+                    Execute(SMCurveStateResult.SUCCESS);
                 }
             }
             else
@@ -635,7 +637,7 @@ namespace PelnoLor.CommAdapter.FF.Decorators
             // step fails.
             ProgressChange(77, "ReadData");
                 Logger.WriteError(this, ResponseData, "DecoratorReadSMCurveFF ReadData status: " + responseStatus);
-                Execute(SMCurveStateResult.ActionFailed);
+                Execute(SMCurveStateResult.ERROR);
             }
             // Execution of the sequence is finished now
             context.ExecutionState = SequenceContext.SequenceExecutionState.Finished;
@@ -704,7 +706,7 @@ namespace PelnoLor.CommAdapter.FF.Decorators
                 if (context.ExecutionPosition < 0) throw new ExecutionNotStartedException();
                 if (context.ContextInformation.DiagnosticThread == null || !context.ContextInformation.DiagnosticThread.IsDiagThreadContext)
                 {
-                    context.ExecutionState = SequenceContext.SequenceExecutionState.Running;
+                    context.ExecutionState = SequenceContext.SequenceExecutionState.Executing;
                     // Restores local variables from the object stack
                     if (context.ExecutionPosition != 0)
                     {
@@ -784,16 +786,16 @@ namespace PelnoLor.CommAdapter.FF.Decorators
             responseStatus = (FmsServiceErrorResponse.ErrorClassCodes)BusTask.GetValidateResponse(context.ExecutionResult, "dataTransferred", out Response);
             Logger.WriteInfo(this, "DecoratorReadSMCurveFF DataTransferred status: " + responseStatus);
             Error = responseStatus;
-            if (Error == FmsServiceErrorResponse.ErrorClassCodes.Success)
+            if (Error == FmsServiceErrorResponse.ErrorClassCodes.NoError)
             {
                 // Success needs both a success status and a null or empty reply. Any payload
                 // counts as failure.
-                Execute(IsNullOrEmpty(Response) ? SMCurveStateResult.OK : SMCurveStateResult.ActionFailed);
+                Execute(IsNullOrEmpty(Response) ? SMCurveStateResult.SUCCESS : SMCurveStateResult.ERROR);
             }
             else
             {
                 Logger.WriteInfo(this, "DecoratorReadSMCurveFF DataTransferred status: " + responseStatus);
-                Execute(SMCurveStateResult.ActionFailed);
+                Execute(SMCurveStateResult.ERROR);
             }
             // Execution of the sequence is finished now
             context.ExecutionState = SequenceContext.SequenceExecutionState.Finished;

@@ -61,7 +61,7 @@ namespace PelnoLor.CommAdapter.FF.Decorators
                         internalCommData.ParameterTTStatusNotActiveEnumValue = CaArguments.GetStringValue(ResponseData, Arguments, "paramTTStatusNotActiveEnumValue");
 
                         //[EC_FrameSize]
-                        internalCommData.FrameSizeTanktrace = CaArguments.GetCommand(ResponseData, BinaryTransferRequestDataRead.Arguments, "frameSizeTanktrace");
+                        internalCommData.FrameSizeTankTrace = CaArguments.GetCommand(ResponseData, binaryTransferRequestDataRead.Arguments, "frameSizeTanktrace");
                     }
                     catch (Exception ex)
                     {
@@ -69,7 +69,7 @@ namespace PelnoLor.CommAdapter.FF.Decorators
                         // PrepareResult with Error gives CaResult.Error without running the
                         // end-of-transfer close, because no transfer has been set up yet.
                         State = SMCurveState.PrepareResult;
-                        Execute(SMCurveStateResult.Error);
+                        Execute(SMCurveStateResult.ERROR);
                         return;
                     }
                     #endregion
@@ -78,22 +78,22 @@ namespace PelnoLor.CommAdapter.FF.Decorators
                     // GetParamsAppRel branch.
                     State = SMCurveState.GetParamsAppRel;
                     string[] reqAppRelParamNames = { "paramDynAlgoMultiEchoPos", "paramDynAlgoReliableCount" };
-                    Sequence_ReadParameter(null, reqAppRelParamNames, respondedInternalReqParameters);
+                    Sequence_ReadParameter(null, reqAppRelParamNames, respondedInternalRequestParameters);
 
                     break;
 
                 // Also re-entered with Retry when the device rejects the prepare request. The
                 // parameters are then parsed again and the prepare is sent again.
                 case SMCurveState.GetParamsAppRel:
-                    if (Status == CaStatus.Exception)
+                    if (Status == CaStatus.Aborting)
                     {
                         State = SMCurveState.PrepareResult;
                         Execute(SMCurveStateResult.Exception);
                     }
-                    else if (smResult == SMCurveStateResult.Error)
+                    else if (smResult == SMCurveStateResult.ERROR)
                     {
                         State = SMCurveState.PrepareResultError;
-                        Execute(SMCurveStateResult.Error);
+                        Execute(SMCurveStateResult.ERROR);
                     }
                     else
                     {
@@ -101,10 +101,10 @@ namespace PelnoLor.CommAdapter.FF.Decorators
 
                         // float.Parse uses the current culture and throws on text it cannot read.
                         // The value must arrive as a string, or the cast fails.
-                        internalCommData.ParamDynAlgoMultiEchoPosMmValueMm = float.Parse((String)respondedInternalReqParameters["paramDynAlgoMultiEchoPos"]);
+                        internalCommData.ParamDynAlgoMultiEchoPosMmValueMm = float.Parse((String)respondedInternalRequestParameters["paramDynAlgoMultiEchoPos"]);
 
                         // Byte.Parse accepts only 0..255; anything else throws an exception.
-                        internalCommData.ParamDynAlgoReliableCount = Byte.Parse((String)respondedInternalReqParameters["paramDynAlgoReliableCount"]);
+                        internalCommData.ParamDynAlgoReliableCount = Byte.Parse((String)respondedInternalRequestParameters["paramDynAlgoReliableCount"]);
 
                         PrepareCall();
                     }
@@ -115,12 +115,12 @@ namespace PelnoLor.CommAdapter.FF.Decorators
                 case SMCurveState.PrepareCallAsync:
                     #region PrepareCallAync
 
-                    if (Status == CaStatus.Exception)
+                    if (Status == CaStatus.Aborting)
                     {
                         State = SMCurveState.PrepareException;
                         Execute(SMCurveStateResult.Exception);
                     }
-                    else if (smResult == SMCurveStateResult.Error)
+                    else if (smResult == SMCurveStateResult.ERROR)
                     {
                         // A failed prepare still goes through the end-of-transfer close, because
                         // PrepareResultError runs Sequence_EndOfTransfer.
@@ -139,7 +139,7 @@ namespace PelnoLor.CommAdapter.FF.Decorators
 
                         // Any other result starts status polling. This includes Exception, which
                         // GetStatus sends back here to poll once more.
-                        State = SMCurveState.GetStatus;
+                        State = SMCurveState.GETSTATUS;
                         GetStatus();
                     }
                     #endregion
@@ -149,17 +149,17 @@ namespace PelnoLor.CommAdapter.FF.Decorators
                 // PrepareCallAsync as Exception, which is neither Error nor Retry there, so
                 // GetStatus is simply requested again. There is no upper bound on the number of
                 // polls.
-                case SMCurveState.GetStatus:
+                case SMCurveState.GETSTATUS:
                     #region GetStatus
-                    if (Status == CaStatus.Exception)
+                    if (Status == CaStatus.Aborting)
                     {
                         State = SMCurveState.PrepareException;
                         Execute(SMCurveStateResult.Exception);
                     }
-                    else if (smResult == SMCurveStateResult.Error)
+                    else if (smResult == SMCurveStateResult.ERROR)
                     {
                         State = SMCurveState.PrepareResultError;
-                        Execute(SMCurveStateResult.Error);
+                        Execute(SMCurveStateResult.ERROR);
                     }
                     else if (smResult == SMCurveStateResult.Exception)
                     {
@@ -176,11 +176,11 @@ namespace PelnoLor.CommAdapter.FF.Decorators
                     else if (internalCommData.DataLength == 0)
                     {
                         State = SMCurveState.PrepareResult;
-                        Execute(SMCurveStateResult.Success);
+                        Execute(SMCurveStateResult.SUCCESS);
                     }
                     else
                     {
-                        State = SMCurveState.ReadData;
+                        State = SMCurveState.READDATA;
                         // Actions only reports Success, so the first frame read is started by the
                         // ReadData branch below.
                         Actions();
@@ -190,26 +190,26 @@ namespace PelnoLor.CommAdapter.FF.Decorators
 
                 // Each frame read calls back here with Success. Reading continues from
                 // internalReadDataOffset until IsDataReadComplete reports true.
-                case SMCurveState.ReadData:
+                case SMCurveState.READDATA:
                     #region ReadData
-                    if (Status == CaStatus.Exception)
+                    if (Status == CaStatus.Aborting)
                     {
                         State = SMCurveState.PrepareException;
                         Execute(SMCurveStateResult.Retry);
                     }
-                    else if (smResult == SMCurveStateResult.Error)
+                    else if (smResult == SMCurveStateResult.ERROR)
                     {
                         State = SMCurveState.PrepareResultError;
-                        Execute(SMCurveStateResult.Error);
+                        Execute(SMCurveStateResult.ERROR);
                     }
                     else if (smResult == SMCurveStateResult.Exception)
                     {
                         State = SMCurveState.PrepareResultError;
-                        Execute(SMCurveStateResult.Error);
+                        Execute(SMCurveStateResult.ERROR);
                     }
                     else if (IsDataReadComplete() == false)
                     {
-                        State = SMCurveState.ReadData;
+                        State = SMCurveState.READDATA;
                         // State stays ReadData so that the next frame's completion comes back into
                         // this branch.
                         ReadData(internalReadDataOffset);
@@ -217,7 +217,7 @@ namespace PelnoLor.CommAdapter.FF.Decorators
                     else
                     {
                         State = SMCurveState.DataTransferred;
-                        Execute(SMCurveStateResult.Success);
+                        Execute(SMCurveStateResult.SUCCESS);
                     }
                     #endregion
                     break;
@@ -233,11 +233,11 @@ namespace PelnoLor.CommAdapter.FF.Decorators
                 // Final step: sets Result and marks the task Completed. Every path ends here
                 // exactly once.
                 case SMCurveState.PrepareResult:
-                    if (Status == CaStatus.Exception || Status == CaStatus.Aborting)
-                        Result = CaResult.Exception;
-                    else if (smResult == SMCurveStateResult.Error)
+                    if (Status == CaStatus.Aborting || Status == CaStatus.Aborting)
                         Result = CaResult.Error;
-                    else if (smResult == SMCurveStateResult.Success)
+                    else if (smResult == SMCurveStateResult.ERROR)
+                        Result = CaResult.Error;
+                    else if (smResult == SMCurveStateResult.SUCCESS)
                     {
                         // The plain Success result stands only if the response already carries an
                         // error. Otherwise ConcentrateData builds the result from the collected
@@ -250,7 +250,7 @@ namespace PelnoLor.CommAdapter.FF.Decorators
                     }
 
                     Logger.WriteInfo(this, "End result: " + Result);
-                    Status = CaStatus.Completed;
+                    Status = CaStatus.Finished;
                     break;
 
                 default:
@@ -270,7 +270,7 @@ namespace PelnoLor.CommAdapter.FF.Decorators
             // command repeats it.
             byte comprTypeValue = 0x00;
 
-            internalCommData.ComprTypeValue = comprTypeValue;
+            internalCommData.CompressionTypeValue = comprTypeValue;
 
             internalCommData.XUnit = ((CaBinaryTransferPropertySet)RequestData).XUnit;
             internalCommData.XMin = ((CaBinaryTransferPropertySet)RequestData).XMin;
@@ -301,8 +301,8 @@ namespace PelnoLor.CommAdapter.FF.Decorators
             Array.Copy(BigBitConverter.GetBytes(internalCommData.XMin), 0, uartBuffer, 6, 4);
             Array.Copy(BigBitConverter.GetBytes(internalCommData.XMax), 0, uartBuffer, 10, 4);
             Array.Copy(BigBitConverter.GetBytes(internalCommData.XDec), 0, uartBuffer, 14, 4);
-            uartBuffer[18] = internalCommData.ComprTypeValue;
-            uartBuffer[19] = internalCommData.FrameSizeTanktrace;
+            uartBuffer[18] = internalCommData.CompressionTypeValue;
+            uartBuffer[19] = internalCommData.FrameSizeTankTrace;
 
             BusTask.Prepare(internalCommData.TransactionID, uartBuffer);
         }
@@ -318,7 +318,7 @@ namespace PelnoLor.CommAdapter.FF.Decorators
             if (commResult == CaResult.Error)
             {
                 Logger.WriteError(this, ResponseData, string.Format("{0}.Prepare result: {1}", GetType(), commResult));
-                Execute(SMCurveStateResult.Error);
+                Execute(SMCurveStateResult.ERROR);
             }
             else
             {
@@ -330,7 +330,7 @@ namespace PelnoLor.CommAdapter.FF.Decorators
                     string errorMsg = "";
                     switch (internalCommData.PrepareStatus_res)
                     {
-                        case CaDevicePrepareCmdStatus.Ok:
+                        case CaDevicePrepareCmdStatus.Success:
                             // The && chain stops at the first mismatch, so errorMsg holds only
                             // that first message.
                             if (!(Validate(responseData[0], internalCommData.TransactionID, ref errorMsg, string.Format("{0}.Prepare TransactionID were wrong.", GetType()))
@@ -343,7 +343,7 @@ namespace PelnoLor.CommAdapter.FF.Decorators
                                 if (State != SMCurveState.PrepareException)
                                 {
                                     Logger.WriteError(this, ResponseData, errorMsg);
-                                    Execute(SMCurveStateResult.Error);
+                                    Execute(SMCurveStateResult.ERROR);
                                 }
                                 return;
                             }
@@ -358,10 +358,10 @@ namespace PelnoLor.CommAdapter.FF.Decorators
 
                             internalCommData.SampleDataType = responseData[8];
 
-                            Execute(SMCurveStateResult.Success);
+                            Execute(SMCurveStateResult.SUCCESS);
                             break;
 
-                        case CaDevicePrepareCmdStatus.Error:
+                        case CaDevicePrepareCmdStatus.Busy:
                             // Retry makes PrepareCallAsync go back to GetParamsAppRel and send the
                             // prepare again. The number of attempts is not limited here.
                             Execute(SMCurveStateResult.Retry);
@@ -371,14 +371,14 @@ namespace PelnoLor.CommAdapter.FF.Decorators
                             errorMsg = "Prepare unexpected response status: " + internalCommData.PrepareStatus_res;
                             Logger.WriteError(this, ResponseData, errorMsg);
                             Logger.WriteError(this, null, string.Format("{0}.Prepare result: {1}", GetType(), commResult));
-                            Execute(SMCurveStateResult.Error);
+                            Execute(SMCurveStateResult.ERROR);
                             break;
                     }
                 }
                 else
                 {
                     Logger.WriteError(this, null, string.Format("{0}.Prepare result: {1}", GetType(), commResult));
-                    Execute(SMCurveStateResult.Error);
+                    Execute(SMCurveStateResult.ERROR);
                 }
             }
         }
@@ -400,7 +400,7 @@ namespace PelnoLor.CommAdapter.FF.Decorators
             if (commResult == CaResult.Error || responseData == null)
             {
                 Logger.WriteError(this, ResponseData, string.Format("{0}.GetStatus result: {1}", GetType(), commResult));
-                Execute(SMCurveStateResult.Error);
+                Execute(SMCurveStateResult.ERROR);
             }
             else
             {
@@ -433,7 +433,7 @@ namespace PelnoLor.CommAdapter.FF.Decorators
                            && Validate(responseData[2], internalCommData.ItemId, ref errorMsg, "GetStatus ItemId were wrong.")))
                         {
                             Logger.WriteError(this, ResponseData, errorMsg);
-                            Execute(SMCurveStateResult.Error);
+                            Execute(SMCurveStateResult.ERROR);
                         }
                         else
                         {
@@ -453,7 +453,7 @@ namespace PelnoLor.CommAdapter.FF.Decorators
                                 Log.Warn(this, errorMsg);
                             }
 
-                            Execute(SMCurveStateResult.Success);
+                            Execute(SMCurveStateResult.SUCCESS);
                         }
                 }
                 else if (status >= 2 && status < 100)
@@ -469,7 +469,7 @@ namespace PelnoLor.CommAdapter.FF.Decorators
                 else
                 {
                         Logger.WriteError(this, ResponseData, "unexpected get status errorcode: " + status);
-                        Execute(SMCurveStateResult.Error);
+                        Execute(SMCurveStateResult.ERROR);
                 }
             }
         }
@@ -480,7 +480,7 @@ namespace PelnoLor.CommAdapter.FF.Decorators
         /// </summary>
         protected override void Actions()
         {
-            Execute(SMCurveStateResult.Success);
+            Execute(SMCurveStateResult.SUCCESS);
         }
 
         protected void ClosePort()
@@ -528,7 +528,7 @@ namespace PelnoLor.CommAdapter.FF.Decorators
 
                 if ((context.ContextInformation.DiagnosticThread == null) || (!context.ContextInformation.DiagnosticThread.IsDiagThreadContext))
                 {
-                    context.ExecutionState = SequenceContext.SequenceExecutionState.InProgress;
+                    context.ExecutionState = SequenceContext.SequenceExecutionState.Executing;
 
                     if (context.ExecutionPosition != 0)
                     {
@@ -625,18 +625,18 @@ namespace PelnoLor.CommAdapter.FF.Decorators
             Logger.WriteInfo(this, "ConfigReadData status: " + responseStatusCode);
             switch (responseStatusCode)
             {
-                case CaDeviceStatusCode.EC_OK:
+                case CaDeviceStatusCode.NO_COMMAND_ERRORS:
 
                     // An OK config reply must carry no payload. Only then is the frame read
                     // started, in a child context.
                     if (IsNullOrEmpty(readbuffer))
                         Sequence_ReadData(context.NewChild(), readDataDeviceOffset);
                     else
-                        Execute(SMCurveStateResult.Error);
+                        Execute(SMCurveStateResult.ERROR);
                     break;
                 default:
                     Logger.WriteError(this, ResponseData, "ConfigReadData status: " + responseStatusCode);
-                    Execute(SMCurveStateResult.Error);
+                    Execute(SMCurveStateResult.ERROR);
                     break;
             }
 
@@ -732,7 +732,7 @@ namespace PelnoLor.CommAdapter.FF.Decorators
 
                 if ((context.ContextInformation.DiagnosticThread == null) || (!context.ContextInformation.DiagnosticThread.IsDiagThreadContext))
                 {
-                    context.ExecutionState = SequenceContext.SequenceExecutionState.InProgress;
+                    context.ExecutionState = SequenceContext.SequenceExecutionState.Executing;
 
                     if (context.ExecutionPosition != 0)
                     {
@@ -847,19 +847,19 @@ namespace PelnoLor.CommAdapter.FF.Decorators
             Logger.WriteInfo(this, "ReadData status: " + responseStatusCode);
             switch (responseStatusCode)
             {
-                case CaDeviceStatusCode.EC_OK:
+                case CaDeviceStatusCode.NO_COMMAND_ERRORS:
                     // An empty reply is treated as an error, logged with an empty message text.
                     if (readbuffer.Length < 1)
                     {
                         Logger.WriteError(this, ResponseData, msgText);
-                        Execute(SMCurveStateResult.Error);
+                        Execute(SMCurveStateResult.ERROR);
                         break;
                     }
 
                     // A frame holds at most FrameSizeTanktrace bytes, and the last frame only the
                     // remainder. Example: DataLength 300, frame 64, offset 256 gives left 44, so
                     // 44 bytes are copied.
-                    dataLength = internalCommData.FrameSizeTanktrace;
+                    dataLength = internalCommData.FrameSizeTankTrace;
 
                     leftDataLength = internalCommData.DataLength - internalReadDataOffset;
                     length = dataLength > leftDataLength ? leftDataLength : dataLength;
@@ -878,13 +878,13 @@ namespace PelnoLor.CommAdapter.FF.Decorators
                     // bits. It drives IsDataReadComplete and the next ReadData.
                     internalReadDataOffset = (UInt16)(readDataDeviceOffset + length);
 
-                    Execute(SMCurveStateResult.Success);
+                    Execute(SMCurveStateResult.SUCCESS);
 
                     break;
                 default:
                     Logger.WriteError(this, ResponseData, "ReadData status: " + responseStatusCode);
 
-                    Execute(SMCurveStateResult.Error);
+                    Execute(SMCurveStateResult.ERROR);
                     break;
             }
 
@@ -964,7 +964,7 @@ namespace PelnoLor.CommAdapter.FF.Decorators
 
                 if ((context.ContextInformation.DiagnosticThread == null) || (!context.ContextInformation.DiagnosticThread.IsDiagThreadContext))
                 {
-                    context.ExecutionState = SequenceContext.SequenceExecutionState.InProgress;
+                    context.ExecutionState = SequenceContext.SequenceExecutionState.Executing;
 
                     if (context.ExecutionPosition != 0)
                     {
@@ -1013,7 +1013,7 @@ namespace PelnoLor.CommAdapter.FF.Decorators
                     command[1] = (Byte)ParentCaJob.RequestData.RequestData.BlockInstance;
                     // This byte is the PLC service transaction ID, not the curve's TransactionID
                     // sent in byte 0.
-                    command[2] = CaArguments.GetTransactionIDValue(ResponseData, Arguments, CaTransactionIdTag.CA_TransactionID_PLC_Service);
+                    command[2] = CaArguments.GetTransactionIDValue(ResponseData, Arguments, CaTransactionIdTag.ReadTankTraces);
 
                     command[3] = internalCommData.Version;
                     command[4] = internalCommData.BitResolution;
@@ -1028,8 +1028,8 @@ namespace PelnoLor.CommAdapter.FF.Decorators
                     Array.Copy(BigBitConverter.GetBytes(internalCommData.XMin), 0, command, 7, 4);
                     Array.Copy(BigBitConverter.GetBytes(internalCommData.XMax), 0, command, 11, 4);
                     Array.Copy(BigBitConverter.GetBytes(internalCommData.XDec), 0, command, 15, 4);
-                    command[19] = internalCommData.ComprTypeValue;
-                    command[20] = internalCommData.FrameSizeTanktrace;
+                    command[19] = internalCommData.CompressionTypeValue;
+                    command[20] = internalCommData.FrameSizeTankTrace;
 
                     this.ExecuteTransactionsRequest(context, command, "prepareCommand");
                     context.Yield();
@@ -1079,11 +1079,11 @@ namespace PelnoLor.CommAdapter.FF.Decorators
             Logger.WriteInfo(this, "DataTransferred status: " + responseStatusCode);
             switch (responseStatusCode)
             {
-                case CaDeviceStatusCode.EC_OK:
+                case CaDeviceStatusCode.NO_COMMAND_ERRORS:
                     // A successful close always yields Success, even when it closes after an
                     // error. The final result then comes only from ConcentrateData.
                     State = SMCurveState.PrepareResult;
-                    Execute(SMCurveStateResult.Success);
+                    Execute(SMCurveStateResult.SUCCESS);
                     break;
                 default:
                     Logger.WriteInfo(this, "DecoratorTanktrace DataTransferred status: " + responseStatusCode);
@@ -1093,7 +1093,7 @@ namespace PelnoLor.CommAdapter.FF.Decorators
                     endoftransfertrails++;
                     if (endoftransfertrails == endoftransfertrailsMax)
                         State = SMCurveState.PrepareResult;
-                    Execute(SMCurveStateResult.Error);
+                    Execute(SMCurveStateResult.ERROR);
                     break;
             }
 

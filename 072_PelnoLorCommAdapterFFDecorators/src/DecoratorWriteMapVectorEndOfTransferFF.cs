@@ -50,7 +50,7 @@ namespace PelnoLor.CommAdapter.FF.Decorators
             else
             {
                 Logger.WriteInfo(this, "DecoratorWriteMapVectorEndOfTransferFF end because CaStatus.Aborting");
-                Status = CaStatus.Done;
+                Status = CaStatus.Finished;
             }
 
         }
@@ -71,7 +71,7 @@ namespace PelnoLor.CommAdapter.FF.Decorators
 
                 if (context.ContextInformation.DiagnosticThread == null || !context.ContextInformation.DiagnosticThread.IsDiagThreadContext)
                 {
-                    context.ExecutionState = BrinoLin.Infrastructure.AsynchronousExecution.SequenceContext.SequenceExecutionState.Running;
+                    context.ExecutionState = BrinoLin.Infrastructure.AsynchronousExecution.SequenceContext.SequenceExecutionState.Executing;
                     if (context.ExecutionPosition != 0)
                     {
                         // Locals are popped in the reverse of the order they were pushed before
@@ -117,9 +117,9 @@ namespace PelnoLor.CommAdapter.FF.Decorators
                     // indexes 0 to 9 are always written below, so that length must be at least 10
                     // or this throws IndexOutOfRangeException.
                     serviceResequestData = new byte[CaArguments.GetCommand(base.ResponseData, base.Arguments, "prepareCommandLength")];
-                    serviceResequestData[0] = CaArguments.GetTransactionIDValue(base.ResponseData, base.Arguments, CaTransactionIdTag.TransactionIDform3);
+                    serviceResequestData[0] = CaArguments.GetTransactionIDValue(base.ResponseData, base.Arguments, CaTransactionIdTag.EndOfTransfer);
                     serviceResequestData[1] = System.Convert.ToByte(this.ParentCaJob.RequestData.RequestData.BlockInstance);
-                    serviceResequestData[2] = CaArguments.GetTransactionIDValue(base.ResponseData, base.Arguments, CaTransactionIdTag.IndexNumberform13);
+                    serviceResequestData[2] = CaArguments.GetTransactionIDValue(base.ResponseData, base.Arguments, CaTransactionIdTag.WriteMapVector);
                     serviceResequestData[3] = CaArguments.GetCommand(base.ResponseData, base.Arguments, "versionEndOfTransfer");
                     serviceResequestData[4] = 0x00;	// EDD version
                     serviceResequestData[5] = 0x04;
@@ -179,17 +179,17 @@ namespace PelnoLor.CommAdapter.FF.Decorators
             switchCtrlNum = (int)dataTransferredStatus;
             switch (switchCtrlNum)
             {
-                case (int)FmsServiceErrorResponse.ErrorClassCodes.OK:
+                case (int)FmsServiceErrorResponse.ErrorClassCodes.NoError:
                     // An OK status with no reply message is treated as an unknown error, because
                     // an empty reply gives nothing to confirm the transfer.
                     if (reactMsg == null) //unknown Error
                     {
-                        Result = CaResult.UnknownError;
+                        Result = CaResult.Error;
                         break;
                     }
                     //all ok
                     break; //action empty
-                case (int)FmsServiceErrorResponse.ErrorClassCodes.RestartResequest:
+                case (int)FmsServiceErrorResponse.ErrorClassCodes.Busy:
                     // When the device asks for a restart, the whole sequence runs again in a child
                     // context, and this context is marked finished without setting Status. Done is
                     // left to the restarted run.
@@ -203,7 +203,7 @@ namespace PelnoLor.CommAdapter.FF.Decorators
                     break;
             }
             this.ProgressChange(90, "EndOfTransfer WMV4");
-            Status = CaStatus.Done;
+            Status = CaStatus.Finished;
  
             this.ProgressChange(99, "EndOfTransfer WMV5");
             context.ExecutionState = BrinoLin.Infrastructure.AsynchronousExecution.SequenceContext.SequenceExecutionState.Finished;

@@ -52,7 +52,7 @@ namespace PelnoLor.CommAdapter.FF.Decorators
             Logger.WriteInfo(this, "Prepare");
 
             Logger.WriteInfo(this, "set Channel:        " + (byte)this.ParentCaJob.RequestData.RequestData.BlockInstance);
-            Logger.WriteInfo(this, "set ItemId:         {0} ({1})", (byte)CaDataIDNames.CURVE_SM, CaDataIDNames.CURVE_SM);
+            Logger.WriteInfo(this, "set ItemId:         {0} ({1})", (byte)CaDataIDNames.MappingCurve, CaDataIDNames.MappingCurve);
             Logger.WriteInfo(this, "set VersionInfo:    " + ((CaBinaryTransferPropertySet)this.RequestData).Version);
 
             byte[] dataLengthField;
@@ -64,7 +64,7 @@ namespace PelnoLor.CommAdapter.FF.Decorators
             dataLengthField = this.BigBitConverter.GetBytes((UInt16)(this.RequestData.Curve.Count << 3));
 
             byte[] dataPointsField;
-            Logger.WriteInfo(this, "set Compr. Type:    {0} ({1})", (byte)EN_CompressionType.NO_COMPRESSION, EN_CompressionType.NO_COMPRESSION);
+            Logger.WriteInfo(this, "set Compr. Type:    {0} ({1})", (byte)PelnoLor.DataTypes.Helper.EN_CompressionType.None, PelnoLor.DataTypes.Helper.EN_CompressionType.None);
             Logger.WriteInfo(this, "set Point count:    {0}", this.RequestData.Curve.Count);
             // The point count goes big-endian into two bytes. It goes next to the byte length, so
             // the device can check the two against each other.
@@ -104,7 +104,7 @@ namespace PelnoLor.CommAdapter.FF.Decorators
         {
             switch (commResult)
             {
-                case CaResult.ERROR:
+                case CaResult.Error:
                     this.ProgressChange(3, "Prepare WMV2 finished");
                     Logger.WriteError(this, this.ResponseData, string.Format("{0}.Prepare result: {1}", this.GetType(), commResult));
                     this.Execute(SMCurveStateResult.ERROR);
@@ -123,7 +123,7 @@ namespace PelnoLor.CommAdapter.FF.Decorators
                         Logger.WriteInfo(this, "get cmdStatus:      {0}", cmdStatus);
                         switch (cmdStatus)
                         {
-                            case CaDevicePrepareCmdStatus.OK:
+                            case CaDevicePrepareCmdStatus.Success:
                                 UInt16 valueForCurveXUnit = this.BigBitConverter.ToUInt16(responseData, 4);
                                 UInt16 valueForCurveYUnit = this.BigBitConverter.ToUInt16(responseData, 6);
                                 byte valueForCurveSampleDataType = responseData[8];
@@ -135,7 +135,7 @@ namespace PelnoLor.CommAdapter.FF.Decorators
                                 // logged and never checked.
                                 if (this.RequestData.Curve.XUnit != valueForCurveXUnit)
                                 {
-                                    string deviceUnit = CaCalculationHelper.UnitCodeFromEnumValue(valueForCurveXUnit);
+                                    string deviceUnit = IXRORO.Common.Converter.UnitCalculationHelper.UnitCodeFromEnumValue(valueForCurveXUnit);
                                     // The log text assumes the curve's X values are in metres,
                                     // which matches the ConvertXValuesFromMeter call below.
                                     Logger.WriteInfo(this, "\nConvertXValues 'm' to '{0}'", deviceUnit);
@@ -154,7 +154,7 @@ namespace PelnoLor.CommAdapter.FF.Decorators
                                 }
                                 // This is reached when the units match or the conversion
                                 // succeeded.
-                                this.Execute(SMCurveStateResult.OK_CONTINUE);
+                                this.Execute(SMCurveStateResult.SUCCESS);
                                 break;
                             default:
                                 Logger.WriteError(this, this.ResponseData, "Prepare WMV4 Response unexpected CmdStatus: " + cmdStatus);
@@ -176,7 +176,7 @@ namespace PelnoLor.CommAdapter.FF.Decorators
         {
             switch (commResult)
             {
-                case CaResult.ERROR:
+                case CaResult.Error:
                     {
                         Logger.WriteError(this, this.ResponseData, string.Format("{0}.GetStatus result: {1}", this.GetType(), commResult));
                         this.Execute(SMCurveStateResult.ERROR);
@@ -194,7 +194,7 @@ namespace PelnoLor.CommAdapter.FF.Decorators
                             // Progress is not advanced once the state machine has entered
                             // ErrorOccured, so a late status reply cannot move the bar past a
                             // failure.
-                            if (this.State != SMCurveState.ErrorOccured)
+                            if (this.State != SMCurveState.END)
                                 this.ProgressChange(5, "get Status finished");
                         
                             // The outcomes are: 1, 4 and 100 continue; 3 to 99 and 255 repeat the
@@ -204,16 +204,16 @@ namespace PelnoLor.CommAdapter.FF.Decorators
                             {
                                 case 1:
                                     Logger.WriteInfo(this, "get status: Wait4FUT");
-                                    this.Execute(SMCurveStateResult.OK_CONTINUE);
+                                    this.Execute(SMCurveStateResult.SUCCESS);
                                     break;
                                 case 4:
                                     Logger.WriteInfo(this, "get status: ready4Tx");
-                                    this.Execute(SMCurveStateResult.OK_CONTINUE);
+                                    this.Execute(SMCurveStateResult.SUCCESS);
                                     break;
                                 case 100:
                                     Logger.WriteInfo(this, "get status: Ready");
                                     Logger.WriteInfo(this, "get compr. Status:  {0}", value2);
-                                    this.Execute(SMCurveStateResult.OK_CONTINUE);
+                                    this.Execute(SMCurveStateResult.SUCCESS);
                                     break;
                                 case 183:
                                     Logger.WriteInfo(this, "get status: InvalidRange - indicates wrong dataID must be 4");
@@ -230,12 +230,12 @@ namespace PelnoLor.CommAdapter.FF.Decorators
                                     if (value > 2 && value < 100)
                                     {
                                         Logger.WriteInfo(this, "get status: " + value);
-                                        this.Execute(SMCurveStateResult.NOK_REPEAT);
+                                        this.Execute(SMCurveStateResult.NOTREADY);
                                     }
                                     else if (value == 255)
                                     {
                                         Logger.WriteInfo(this, "get status: Busy");
-                                        this.Execute(SMCurveStateResult.NOK_REPEAT);
+                                        this.Execute(SMCurveStateResult.NOTREADY);
                                     }
                                     else
                                     {
@@ -270,7 +270,7 @@ namespace PelnoLor.CommAdapter.FF.Decorators
             Logger.WriteInfo(this, "Ping");
             // The ping is a status request for the same block instance and data ID that the
             // prepare command used. The last argument is passed as it stands.
-            this.GetStatus(CaArguments.GetTransactionIDValue((CaBinaryTransferResultData)this.ResponseData, this.Arguments, ((CaBinaryTransferPropertySet)this.RequestData).TransactionIdTag), (byte)this.ParentCaJob.RequestData.RequestData.BlockInstance, (byte)CaDataIDNames.CURVE_SM, 85);
+            this.GetStatus(CaArguments.GetTransactionIDValue((CaBinaryTransferResultData)this.ResponseData, this.Arguments, ((CaBinaryTransferPropertySet)this.RequestData).TransactionIdTag), (byte)this.ParentCaJob.RequestData.RequestData.BlockInstance, (byte)CaDataIDNames.MappingCurve, 85);
         }
 
         protected override void WriteData(UInt16 offset)
@@ -293,7 +293,7 @@ namespace PelnoLor.CommAdapter.FF.Decorators
         protected override void Actions()
         {
             // This step has no work of its own here and advances the state machine at once.
-            this.Execute(SMCurveStateResult.OK_CONTINUE);
+            this.Execute(SMCurveStateResult.SUCCESS);
         }
         #endregion
 
@@ -458,7 +458,7 @@ namespace PelnoLor.CommAdapter.FF.Decorators
                         Logger.WriteError(this, this.ResponseData, "DecoratorWriteMapVectorFF ConfigReadData status: " + responseStatus);
                         this.Execute(SMCurveStateResult.ERROR);
                         break;
-                    case FmsServiceErrorResponse.ErrorClassCodes.ErrorValueForNoError:
+                    case FmsServiceErrorResponse.ErrorClassCodes.NoError:
                     {
                         bool verifyResult;
                         // Success here requires an empty reply. Any returned payload is treated as
@@ -706,14 +706,14 @@ namespace PelnoLor.CommAdapter.FF.Decorators
                         Logger.WriteError(this, this.ResponseData, "DecoratorReadSMCurve ConfigReadData status: " + responseStatus);
                         this.Execute(SMCurveStateResult.ERROR);
                         break;
-                    case FmsServiceErrorResponse.ErrorClassCodes.ErrorValueForNoError:
+                    case FmsServiceErrorResponse.ErrorClassCodes.NoError:
                         if (this.IsNullOrEmpty(responseBuffer))
                         {
                             // The field offset advances by the bytes actually sent. The state
                             // machine uses it as the next frame's start until the whole RawData
                             // has gone out.
                             this._writeDataDeviceOffset += transmitLength;
-                            this.Execute(SMCurveStateResult.OK_CONTINUE);
+                            this.Execute(SMCurveStateResult.SUCCESS);
                         }
                         else
                         {
@@ -832,7 +832,7 @@ namespace PelnoLor.CommAdapter.FF.Decorators
                         // Convert.ToByte is checked here, unlike the casts in the prepare command.
                         // A block instance above 255 throws instead of wrapping.
                         requestBuffer[1] = Convert.ToByte(this.ParentCaJob.RequestData.RequestData.BlockInstance);
-                        requestBuffer[2] = (byte)CaDataIDNames.CURVE_SM;
+                        requestBuffer[2] = (byte)CaDataIDNames.MappingCurve;
 
                         this.ExecuteTransactionsRequest(context, requestBuffer, "dataTransferred");
                     }
@@ -889,9 +889,9 @@ namespace PelnoLor.CommAdapter.FF.Decorators
                         Logger.WriteInfo(this, "DecoratorWriteMapVectorFF DataTransferred status: " + responseStatus);
                         this.Execute(SMCurveStateResult.ERROR);
                         break;
-                    case FmsServiceErrorResponse.ErrorClassCodes.ErrorValueForNoError:
+                    case FmsServiceErrorResponse.ErrorClassCodes.NoError:
                         // As with the other commands, only an empty reply counts as success.
-                        this.Execute(this.IsNullOrEmpty(responseBuffer) ? SMCurveStateResult.OK_CONTINUE : SMCurveStateResult.ERROR);
+                        this.Execute(this.IsNullOrEmpty(responseBuffer) ? SMCurveStateResult.SUCCESS : SMCurveStateResult.ERROR);
                         break;
                 }
                 context.ExecutionState = SequenceContext.SequenceExecutionState.Finished;

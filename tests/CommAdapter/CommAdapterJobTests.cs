@@ -6,6 +6,7 @@ using System.Runtime.Remoting.Messaging;
 using BrinoLin.BasicDataTypes;
 using BrinoLin.Extension.Services.Implementation.Application.Communication.TransactionManagementService.CDI;
 using BrinoLin.Extension.Services.Implementation.Application.Communication.TransactionManagementService.Modbus.Transaction;
+using FF = BrinoLin.Extension.Services.Implementation.Application.Communication.TransactionManagementService.FF;
 using BrinoLin.Infrastructure.Exceptions;
 using BrinoLin.Services.Application.Communication;
 using BrinoLin.Services.Application.Communication.TransactionManagementService;
@@ -189,6 +190,67 @@ namespace FieldDevices.Tests.CommAdapter
             Assert.Equal(1, blocks);
             Assert.Null(job.ResponseData.OfType<CaBinaryTransferResultDataHistoRom>().Single().HistoRomData.Channel1Data);
             Assert.Empty(job.ResponseData.OfType<CaBinaryTransferResultDataEventList>());
+        }
+
+        /// <summary>
+        /// An FF device: FMS objects at the block index plus 10 prepare, 11 status, 12 block offset, 13 block
+        /// data, 14 end of transfer; a write is acknowledged, a read answers from what was written.
+        /// The block read can be refused with an FMS service error.
+        /// </summary>
+        private static CaJob RunFf(bool refuseBlock, out int blocks, out int closed)
+        {
+            var arguments = Arguments("absBlockIndex", 1000u, "prepareCommand", (byte)10, "prepareCommandLength", (byte)6, "statusCommand", (byte)11,
+                "cfgReadWrite", (byte)12, "cfgReadWriteLength", (byte)3, "transferCommand", (byte)13, "defaultFrameSize", (byte)6,
+                "dataTransferred", (byte)14, "dataTransferredLength", (byte)2, "closeFunctionCodeRequest", (byte)2);
+            var written = new Dictionary<uint, byte[]>();
+            int count = 0, closes = 0;
+            CaJob job = Run(new PelnoLor.CommAdapter.FF.CaJobFactoryFF(), arguments, sent =>
+            {
+                var write = sent as FF.FmsWriteRequest;
+                if (write != null)
+                {
+                    written[write.Index] = write.Data;
+                    if (write.Index == 1014) closes++;
+                    return new TransactionResponseBase[] { new FF.FmsStandardResponse(FF.FmsStandardResponse.ResponseTypes.FmsWrite) };
+                }
+                var read = (FF.FmsReadRequest)sent;
+                if (read.Index == 1010)
+                    // The prepare answer echoes the request (transaction id, version, block size, filter, package size), then
+                    // the trend interval (6-9), the status (10: success) and the four input selectors (11-18).
+                    return new TransactionResponseBase[] { new FF.FmsReadResponse(written[1010].Concat(new byte[] { 0, 0, 0, 0, 0, 0, 1, 0, 2, 0, 0, 0, 0 }).ToArray()) };
+                if (read.Index == 1011) return new TransactionResponseBase[] { new FF.FmsReadResponse(Ready(0x8C)) };
+                count++;
+                if (refuseBlock) return new TransactionResponseBase[] { new FF.FmsServiceErrorResponse(6, 3) };
+                return new TransactionResponseBase[] { new FF.FmsReadResponse(new byte[] { 0 }.Concat(Trend.Skip(written[1012][1] << 8 | written[1012][2]).Take(6)).ToArray()) };
+            });
+            blocks = count;
+            closed = closes;
+            return job;
+        }
+
+        [Fact]
+        public void FfTrendIsReadInBlocksThroughFmsObjectsAndReassembledIntoItsChannels()
+        {
+            int blocks, closed;
+            CaJob job = RunFf(false, out blocks, out closed);
+
+            AssertTrendReassembled(job);
+            Assert.Equal(3, blocks);
+            Assert.Equal(1, closed);
+        }
+
+        [Fact]
+        public void FfBlockRefusedWithAnFmsServiceErrorEndsTheTrendWithItsErrorAndStillClosesTheTransfer()
+        {
+            int blocks, closed;
+            CaJob job = RunFf(true, out blocks, out closed);
+
+            Assert.Equal(1, blocks);
+            Assert.Equal(1, closed);
+            var trend = job.ResponseData.OfType<CaBinaryTransferResultDataHistoRom>().Single();
+            Assert.StartsWith("transferCommand, GetValidateResponse FmsServiceErrorResponse", trend.Error.Message);
+            Assert.Null(trend.HistoRomData.Channel1Data);
+            Assert.NotNull(job.ResponseData.OfType<CaBinaryTransferResultDataEventList>().Single().EventListData);
         }
 
         [Fact]

@@ -315,7 +315,7 @@ namespace PelnoLor.CommAdapter.Base.Decorators {
         /// Sealed entry point for every state change. When aborting, it jumps straight to END. An
         /// error in the response sets Result to Error but keeps the current state.
         /// </summary>
-        protected sealed override void Execute(SMCurveStateResult sensorModuleResult) {
+        protected override void Execute(SMCurveStateResult sensorModuleResult) {
             if (this.Status == CaStatus.Aborting) {
                 state = SMCurveState.END;
             }

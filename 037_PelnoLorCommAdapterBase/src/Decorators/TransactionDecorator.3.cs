@@ -26,6 +26,16 @@ namespace PelnoLor.CommAdapter.Base.Decorators
         /// <summary>requested port values from rom or internal from last call</summary>
         protected SMCurveState state;
 
+        /// <summary>the underlying bus task, as the FF decorators name it</summary>
+        protected ICaTaskBus BusTask => this.busTask;
+
+        /// <summary>the state of the task's machine, as the FF decorators name it</summary>
+        protected SMCurveState State
+        {
+            get { return this.state; }
+            set { this.state = value; }
+        }
+
         /// <summary>The read param operation hours os time now
         /// with out persist this will ruin primus catch when the transactions switch</summary>
         protected DateTime readParamOperationHoursOSTimeNow = DateTime.MinValue;

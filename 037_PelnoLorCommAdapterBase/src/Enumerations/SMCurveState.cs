@@ -91,10 +91,39 @@ namespace PelnoLor.CommAdapter.Base.Enumerations
         Cancel,
         InterfaceStop,
         Timeout,
-        // The first states of the HART trend read and of the PB trend, error documentation and tank trace reads: the state a
-        // decorator starts in.
+        // The FF machines' own states (error documentation, trend, tank trace, HistoROM events)
+        Read_Status,
+        Abort_Call,
+        Prepare_Repeat,
+        Actions,
+        DataTransferred,
+        Check_Job_Status,
+        SMCRequestReadData1,
+        SMCPrepareState,
+        SMCPingState,
+        SMCReadDataState,
+        SMCEndOfTransferState,
+        SMCRequestEndOfTransfer,
+        SMCRequestError,
+        GetParamsAppRel,
+        PrepareCallAsync,
+        PrepareException,
+        PrepareResult,
+        PrepareResultError,
+        StateTransferLoop_stReadParameter,
+        StateTransferLoop_stPrepare,
+        StateTransferLoop_stGetStatus,
+        StateTransferLoop_stReadData,
+        StateAbortAll,
+        StateEnd,
+        // The first states of the HART trend read, of the PB trend, error documentation and tank trace reads and of the FF
+        // error documentation, trend, tank trace and HistoROM event reads: the state a decorator starts in.
         Initial = NONE,
         Start = NONE,
-        CfgState = NONE
+        CfgState = NONE,
+        PrepareCall = NONE,
+        SMCRequestInitial = NONE,
+        PrepareGetArguments = NONE,
+        StateTransferLoop = NONE
     }
 }

@@ -18,6 +18,10 @@ namespace BrinoLin.Extension.Services.Implementation.Application.Communication.T
 	/// </summary>
 	public enum ErrorClassCodes
 	{
+		// Class 0 is no FMS error: a reply that the comm adapter's FF bus decorator validated
+		// (PelnoLor.CommAdapter.FF.Decorators.ValidateResponses), without error or answered busy.
+		NoError = 0,
+		Busy = 1,
 		vfdState_other = ((1 << 8) + 0),
 		applicationReference_other = ((2 << 8) + 0),
 		applicationReference_applicationUnreachable = ((2 << 8) + 1),
