@@ -17,6 +17,7 @@ namespace FieldDevices.Tests.Modules
         [InlineData(typeof(PelnoLor.CommAdapter.CDI.Ports.CommAdapterPort))]
         [InlineData(typeof(PelnoLor.CommAdapter.MB.Ports.CommAdapterPort))]
         [InlineData(typeof(PelnoLor.CommAdapter.PB.Ports.CommAdapterPort))]
+        [InlineData(typeof(PelnoLor.CommAdapter.FF.Ports.CommAdapterPort))]
         [InlineData(typeof(UploadDownloadManagerBO.Port.UploadDownloadMainPort))]
         [InlineData(typeof(ZenbeFen.Components.CoDIAbased.EH.EddUserInterface.Online.MainPort))]
         [InlineData(typeof(ZenbeFen.Components.CoDIAbased.EH.EddUserInterface.Offline.DtmUserInterfacePort))]

@@ -5,16 +5,12 @@ using BrinoLin.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilde
 namespace PelnoLor.CommAdapter.FF.Ports
 {
     /// <summary>
-    /// Implementation of the Port to provide the FunctionExecutionService.
+    /// The FunctionExecutionService port of the FF module: its jobs come from CaJobFactoryFF.
     /// </summary>
-    
     [PortDefinition("PORT_FUNCTIONEXECUTION", "FunctionExecutionPort")]
     [ProvidedService(typeof(IFunctionExecutionServer), typeof(IFunctionExecutionClient))]
     public class CommAdapterFunctionExecutionPort : CommAdapterFunctionExecutionPortBase
     {
-        /// <summary>
-        /// The base is constructed with false, and FF jobs come from CaJobFactoryFF.
-        /// </summary>
         public CommAdapterFunctionExecutionPort() : base(false)
         {
             jobFactory = new CaJobFactoryFF();
@@ -22,24 +18,13 @@ namespace PelnoLor.CommAdapter.FF.Ports
 
         ~CommAdapterFunctionExecutionPort()
         {
-            // The finalizer passes false so the cleanup does not treat this as an explicit Dispose
-            // call.
             Dispose(false);
         }
 
-        //----------------------------------------------------------------------
-        /// <summary>
-        /// Clean up ressources.
-        /// </summary>
-        /// <param name="disposing">Indicates if called from Dispose.</param>
-        //----------------------------------------------------------------------
         protected override void Dispose(bool disposing)
         {
-            // The factory reference is dropped before the base cleanup, on both the Dispose path
-            // and the finalizer path.
             jobFactory = null;
             base.Dispose(disposing);
         }
     }
-
 }
