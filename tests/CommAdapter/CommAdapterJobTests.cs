@@ -253,42 +253,71 @@ namespace FieldDevices.Tests.CommAdapter
             Assert.NotNull(job.ResponseData.OfType<CaBinaryTransferResultDataEventList>().Single().EventListData);
         }
 
-        [Fact]
-        public void HartTrendIsReadInBlocksThroughAnOpenedPortAndReassembledIntoItsChannels()
+        /// <summary>
+        /// A HART device (commands 1 prepare, 2 status, 3 open/close with function codes 1 open, 2 close, 4 block
+        /// read) whose block answers carry the given response code.
+        /// </summary>
+        private static CaJob RunHart(byte blockStatus, out int blocks, out int opened, out int closed)
         {
-            // HART commands: 1 prepare, 2 status, 3 open/close (function codes 1 open, 2 close), 4 block read;
-            // the trend and the event list each open and close the port.
             var arguments = Arguments("prepareCommand", (byte)1, "statusCommand", (byte)2, "openCloseCommand", (byte)3, "transferCommand", (byte)4,
                 "openFunctionCodeRequest", (byte)1, "closeFunctionCodeRequest", (byte)2, "TransactionIdEndOfTransfer", (byte)0x8E, "openFunctionCodeResponse", (byte)1, "closeFunctionCodeResponse", (byte)2,
                 "afterPrepareHBTrendStorageTime", "HB.StorageTime", "afterPrepareHBOperationHours", "HB.OperationHours");
-            int blocks = 0, opened = 0, closed = 0;
+            int count = 0, opens = 0, closes = 0;
             CaJob job = Run(new PelnoLor.CommAdapter.HART.CaJobFactoryHART(), arguments, sent =>
             {
                 var request = (HartTransactionRequest)sent;
                 byte[] written = request.CommunicationData, answer;
+                byte status = 0;
                 switch (request.CommandNumber)
                 {
                     case 1: answer = Prepared(written); break;
                     case 2: answer = Ready(written[0]); break;
                     case 3:
-                        if (written[1] == 1) opened++; else closed++;
+                        if (written[1] == 1) opens++; else closes++;
                         answer = written.Concat(new byte[7]).Take(7).ToArray();
                         break;
                     default:
-                        blocks++;
+                        count++;
+                        status = blockStatus;
                         byte[] block = Trend.Skip(written[5] << 8 | written[6]).Take(6).ToArray();
                         answer = written.Take(7).ToArray();
                         answer[2] = (byte)block.Length;
                         answer = answer.Concat(block).ToArray();
                         break;
                 }
-                return new[] { new HartTransactionResponse(request.CommandNumber, HartTransactionResponse.eStatusType.CommandResponse, 0, 0, answer) };
+                return new[] { new HartTransactionResponse(request.CommandNumber, HartTransactionResponse.eStatusType.CommandResponse, status, 0, answer) };
             });
+            blocks = count;
+            opened = opens;
+            closed = closes;
+            return job;
+        }
+
+        [Fact]
+        public void HartTrendIsReadInBlocksThroughAnOpenedPortAndReassembledIntoItsChannels()
+        {
+            // The trend and the event list each open and close the port.
+            int blocks, opened, closed;
+            CaJob job = RunHart(0, out blocks, out opened, out closed);
 
             AssertTrendReassembled(job);
             Assert.Equal(3, blocks);
             Assert.Equal(2, opened);
             Assert.Equal(2, closed);
+        }
+
+        [Fact]
+        public void HartBlockAnsweredWithADeviceErrorEndsTheTrendWithItsErrorAndStillClosesThePort()
+        {
+            int blocks, opened, closed;
+            CaJob job = RunHart(2, out blocks, out opened, out closed);
+
+            Assert.Equal(1, blocks);
+            Assert.Equal(2, closed);
+            var trend = job.ResponseData.OfType<CaBinaryTransferResultDataHistoRom>().Single();
+            Assert.Equal("DecoratorHistoRom ReadData status: INVALID_SELECTION", trend.Error.Message);
+            Assert.Null(trend.HistoRomData.Channel1Data);
+            Assert.NotNull(job.ResponseData.OfType<CaBinaryTransferResultDataEventList>().Single().EventListData);
         }
 
         [Fact]
