@@ -158,5 +158,35 @@ namespace IXRORO.ComponentLayer
 		{
 			return BrinoLin.Extension.DataTypes.FormatUtil.SinglePrintf(ansicFormat, value);
 		}
+
+		/// <summary>
+		/// The text with the five XML entities turned back into their characters (a bar description is kept
+		/// escaped in its resource).
+		/// </summary>
+		public static string UnescapeXml(string text)
+		{
+			if (text == null)
+				return null;
+			return text.Replace("&lt;", "<").Replace("&gt;", ">").Replace("&quot;", "\"").Replace("&apos;", "'").Replace("&amp;", "&");
+		}
+
+		/// <summary>
+		/// An image strip cut into images of the given size, the mask color made transparent.
+		/// </summary>
+		public static IXRORO.DevXPress.Utils.ImageCollection GetImageCollection(Image strip, Size imageSize, Color maskColor)
+		{
+			IXRORO.DevXPress.Utils.ImageCollection images = new IXRORO.DevXPress.Utils.ImageCollection();
+			images.ImageSize = imageSize;
+			Bitmap bitmap = strip as Bitmap;
+			if (bitmap == null)
+				return images;
+			for (int x = 0; x + imageSize.Width <= bitmap.Width && imageSize.Height <= bitmap.Height; x += imageSize.Width)
+			{
+				Bitmap image = bitmap.Clone(new Rectangle(new Point(x, 0), imageSize), bitmap.PixelFormat);
+				image.MakeTransparent(maskColor);
+				images.AddImage(image);
+			}
+			return images;
+		}
 	}
 }

@@ -372,6 +372,31 @@ namespace PelnoLor.Base.GUI.Presentation
 			GetFunctionService(directToBusinessObject).InvokeFunctionRequest(requestId, identifier, parameters);
 		}
 
+		/// <summary>
+		/// Invokes a function on the given function execution server (the function manager's or the business
+		/// object's); the answer comes back with the request id.
+		/// </summary>
+		protected void Sequence_FunctionManagerRequest(SequenceContext context, int requestId,
+			global::BrinoLin.Services.Application.UserInteraction.FunctionExecutionService.IFunctionExecutionServer server,
+			global::BrinoLin.Services.Application.UserInteraction.FunctionExecutionService.FunctionIdentifier identifier,
+			global::BrinoLin.Services.Application.UserInteraction.FunctionExecutionService.FunctionParameters parameters)
+		{
+			server.InvokeFunctionRequest(requestId, identifier, parameters);
+		}
+
+		/// <summary>
+		/// Hands a value written on a generic page to the business object of the instance, which writes it to the
+		/// device (its "WriteGenericDeviceData" function).
+		/// </summary>
+		protected void WriteGenericDataValue(string instanceName, string referenceId, IXRORO.Interface.Data.Generic.IGenericDataElement dataElement)
+		{
+			const int writeGenericDataRequestId = 24;
+			FunctionManagerRequest(writeGenericDataRequestId,
+				new global::BrinoLin.Services.Application.UserInteraction.FunctionExecutionService.FunctionIdentifier("WriteGenericDeviceData", 0),
+				new PelnoLor.Base.Common.UserInteraction.Parameters.Generic.WriteDeviceDataRequestParameters(instanceName, referenceId, writeGenericDataRequestId, dataElement),
+				true);
+		}
+
 		protected global::BrinoLin.Services.Application.UserInteraction.FunctionExecutionService.IFunctionExecutionServer GetFunctionService(bool directToBusinessObject)
 		{
 			return directToBusinessObject ? serviceManager.GetDirectFunctionExecutionService() : serviceManager.GetFunctionExecutionService();

@@ -26,7 +26,7 @@ namespace PelnoLor.HistoROM.GUI.Presentation
         {
             // Runs the module update action with the update function and cursor function names for
             // the HistoROM module; false is passed to the base request as shown.
-            this.SmartFunctionManagerRequest(HistoROMModuleActionsId.ModuleExecUpdate, "HR_Update",
+            this.SmartFunctionManagerRequest(HistoROMModuleActionsId.UpdateHistoROM, "HR_Update",
                 "HRSetCursorData", "HistoROM", false);
         }
 

@@ -120,7 +120,7 @@ namespace PelnoLor.HistoROM.GUI.Base.PresentationLayer {
         /// here, so a new control built later needs them wired again.
         /// </summary>
         private void CreateHistoRom(bool monochrome) {
-            this.diagramControl = new Controls.Diagram.DiagramControl();
+            this.diagramControl = new PelnoLor.HistoROM.GUI.PresentationLayer.Controls.Diagram.DiagramControl();
             this.tpMeasuredValue.Controls.Add(this.diagramControl);
             this.diagramControl.Monochrome = monochrome;
             this.diagramControl.Name = "HistoROM";
@@ -129,7 +129,7 @@ namespace PelnoLor.HistoROM.GUI.Base.PresentationLayer {
             this.diagramControl.Dock = System.Windows.Forms.DockStyle.Fill;
             this.diagramControl.ScalestripeMouseWheel += new System.Windows.Forms.MouseEventHandler(this.OnScalestripeMouseWheel);
             this.diagramControl.ScaleManager.ScalesChanged += new PelnoLor.BaseLib.GBO.DiagramBase.Scales.ScaleManagerScalesChangedHandler(this.ScaleManager_ScalesChanged);
-            this.diagramControl.SectionContentLeftClick += new Controls.Diagram.DiagramControl.SectionContentLeftClickEventHandler(this.DiagramControl_SectionContentLeftClick);
+            this.diagramControl.SectionContentLeftClick += new PelnoLor.HistoROM.GUI.PresentationLayer.Controls.Diagram.DiagramControl.SectionContentLeftClickEventHandler(this.DiagramControl_SectionContentLeftClick);
             this.diagramControl.CursorManager.CursorPositionChanged += new PelnoLor.BaseLib.GBO.DiagramBase.Cursors.CursorManagerCursorPositionChangedHandler(this.OnCursorPositionChanged);
             this.diagramControl.CursorManager.CursorsDrawn += new System.EventHandler(this.CursorManager_CursorDrawn);
         }

@@ -30,7 +30,7 @@ namespace PelnoLor.HistoROM.GUI.Diagnose.Presentation
         /// </summary>
         protected override void FireUpdateRequest()
         {
-            base.SmartFunctionManagerRequest(HistoROMModuleActionsId.t_HRDiagnostic_Update, 
+            base.SmartFunctionManagerRequest(HistoROMModuleActionsId.UpdateHistoROM, 
                 "HRDiagnostic_Update", "HRSetCursorData", 
                 "HistoROM", false);
         }

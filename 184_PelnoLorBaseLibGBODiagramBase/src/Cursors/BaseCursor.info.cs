@@ -23,4 +23,5 @@ namespace PelnoLor.BaseLib.GBO.DiagramBase.Cursors {
     public delegate void CursorManagerCursorAddedHandler(BaseCursorManager sender, BaseCursor cursor);
     public delegate void CursorManagerCursorRemovedHandler(BaseCursorManager sender, BaseCursor cursor);
     public delegate void CursorManagerCurrentCursorChangedHandler(BaseCursorManager sender);
+    public delegate void CursorManagerCursorPositionChangedHandler(BaseCursorManager sender);
 }

@@ -138,6 +138,7 @@ namespace PelnoLor.BaseLib.GBO.DiagramBase.Cursors
                 throw new ArgumentException("A Cursor has already been added for the given Cursor's unique ID.", "cursor");
 
             _Cursors.Add(aCursor.UniqueId, aCursor);
+            aCursor.PositionChanged += HandleCursorPositionChanged;
             OnCursorAdded(aCursor);
         }
         virtual public void RemoveCursor(BaseCursor aCursor)
@@ -147,6 +148,7 @@ namespace PelnoLor.BaseLib.GBO.DiagramBase.Cursors
 
             // The cursor is removed by its UniqueId. If it is CurrentCursor, it stays current.
             _Cursors.Remove(aCursor.UniqueId);
+            aCursor.PositionChanged -= HandleCursorPositionChanged;
             OnCursorRemoved(aCursor);
         }
         virtual public void RemoveAllCursors()
@@ -163,6 +165,15 @@ namespace PelnoLor.BaseLib.GBO.DiagramBase.Cursors
         {
             if (CursorRemoved != null)
                 CursorRemoved(this, aCursor);
+        }
+        /// <summary>
+        /// Fired when one of the set's cursors has moved.
+        /// </summary>
+        public event CursorManagerCursorPositionChangedHandler CursorPositionChanged;
+        private void HandleCursorPositionChanged(BaseCursor sender)
+        {
+            if (CursorPositionChanged != null)
+                CursorPositionChanged(this);
         }
         #endregion
 

@@ -10,6 +10,8 @@ namespace IXRORO.DevXPress.XtraEditors
         /// <summary>Whether the caption is shown; read by the group boxes that paint their caption.</summary>
         public bool ShowCaption { get; set; } = true;
 
+        public IXRORO.DevXPress.Utils.AppearanceObject Appearance { get; } = new IXRORO.DevXPress.Utils.AppearanceObject();
+
         public void BeginInit()
         {
             SuspendLayout();

@@ -7,5 +7,8 @@ namespace IXRORO.DevXPress.XtraTreeList
     public class TreeListAppearanceCollection
     {
         public AppearanceObject Row { get; } = new AppearanceObject();
+
+        /// <summary>The appearance of the list's area below its last row.</summary>
+        public AppearanceObject Empty { get; } = new AppearanceObject();
     }
 }

@@ -11,6 +11,8 @@ namespace IXRORO.DevXPress.XtraTreeList
     {
         public bool EnableAppearanceFocusedCell { get; set; } = true;
 
+        public bool EnableAppearanceFocusedRow { get; set; } = true;
+
         public bool MultiSelect { get; set; }
     }
 

@@ -9,6 +9,10 @@ namespace IXRORO.PresentationLayer.WinFormBase.View
     /// </summary>
     public class TreeListView : ViewBase
     {
+        public TreeListView()
+        {
+        }
+
         public TreeListView(Type treeListType, string refId, string areaId, bool supportToolTip)
             : base(treeListType, refId, areaId, supportToolTip)
         {

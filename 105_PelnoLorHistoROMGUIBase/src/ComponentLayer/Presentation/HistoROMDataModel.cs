@@ -124,12 +124,12 @@ namespace PelnoLor.HistoROM.GUI.Base.ComponentLayer.Presentation
                         if (container.LabelsAndCaptionsDirty)
                         {
                             // Modul texte uebersetzen
-                            OnLanguageTextData(args, Helper.CopyDictionary(container.LabelsAndCaptions), LocalizedTextType.LabelsAndCaptions);
+                            OnLanguageTextData(args, Helper.CopyDictionary(container.LabelsAndCaptions), LocalizedTextType.Label);
                         }
                         if (container.ToolTipsDirty)
                         {
                             // Modul texte uebersetzen
-                            OnLanguageTextData(args, Helper.CopyDictionary(container.ToolTips), LocalizedTextType.ToolTips);
+                            OnLanguageTextData(args, Helper.CopyDictionary(container.ToolTips), LocalizedTextType.Tooltip);
                         }
                         if (container.Incidents.IsDirty)
                         {

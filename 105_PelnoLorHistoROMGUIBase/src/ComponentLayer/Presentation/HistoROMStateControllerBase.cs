@@ -1799,7 +1799,7 @@ namespace PelnoLor.HistoROM.GUI.Base.ComponentLayer.Presentation
 
         /// <summary>
         /// Copies every BoDeviceDataElement and turns its state into a GenericState. A Status is
-        /// converted, a GenericState is kept, and anything else becomes Undefined. Entries of other
+        /// converted, a GenericState is kept, and anything else becomes None. Entries of other
         /// types are left out.
         /// </summary>
         private IDictionary ConvertChannelElementStatus(IDictionary channelElements)
@@ -1813,7 +1813,7 @@ namespace PelnoLor.HistoROM.GUI.Base.ComponentLayer.Presentation
                 {
                     // Copied so that the state change does not alter the container's element.
                     BoDeviceDataElement tempBoDeviceDataElement = new BoDeviceDataElement(dataElement);
-                    GenericState genericState = GenericState.Undefined;
+                    GenericState genericState = GenericState.None;
 
                     Status deviceState = tempBoDeviceDataElement.State as Status;
                     if (deviceState != null)
@@ -2706,13 +2706,13 @@ namespace PelnoLor.HistoROM.GUI.Base.ComponentLayer.Presentation
                 if (!initializeEventList)
                 {
                     // In events-only mode, initialisation counts as done only after an update
-                    // request was sent in the ReadyForUpdateRequest state. Until then the columns
+                    // request was sent in the Connected state. Until then the columns
                     // are built again on every container update.
                     if (historomDataContainer.IsEventsOnlyMode)
                     {
                         InitEventListColumns(historomDataContainer.ShowOperatingHoursInEventListColumn, historomDataContainer.ShowExtendedParameterChangedColumns, !historomDataContainer.IsEventsOnlyMode);
 
-                        if (historomDataContainer.ConnectionState == EConnectionState.ReadyForUpdateRequest)
+                        if (historomDataContainer.ConnectionState == EConnectionState.Connected)
                         {
                             FireUpdateRequest();
                             initializeEventList = true;

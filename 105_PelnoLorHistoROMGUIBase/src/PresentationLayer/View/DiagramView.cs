@@ -127,7 +127,7 @@ namespace PelnoLor.HistoROM.GUI.Base.PresentationLayer.View
             IDiagramViewModel viewModel = GetModel() as IDiagramViewModel;
             if (viewModel != null)
                 InvokePCSWCommand(new PCSWEventArgsCommand(DiagramCommands.Click,
-                                                           new PCSW.ComponentLayer.Data.PCSWValueString(viewModel.ReferenceId, string.Empty, string.Empty),
+                                                           new IXRORO.ComponentLayer.Data.PCSWValueString(viewModel.ReferenceId, string.Empty, string.Empty),
                                                            viewModel.ExecuteClick,
                                                            viewModel.CanExecute));
         }
@@ -157,7 +157,7 @@ namespace PelnoLor.HistoROM.GUI.Base.PresentationLayer.View
             IDiagramViewModel viewModel = GetModel() as IDiagramViewModel;
             if (viewModel != null)
                 InvokePCSWCommand(new PCSWEventArgsCommand(DiagramCommands.ProcessKey,
-                                                           new PCSW.ComponentLayer.Data.PCSWValueString("NextCursor" + viewModel.ReferenceId, string.Empty, string.Empty),
+                                                           new IXRORO.ComponentLayer.Data.PCSWValueString("NextCursor" + viewModel.ReferenceId, string.Empty, string.Empty),
                                                            viewModel.ExecuteClick,
                                                            viewModel.CanExecute));
         }
@@ -171,7 +171,7 @@ namespace PelnoLor.HistoROM.GUI.Base.PresentationLayer.View
             IDiagramViewModel viewModel = GetModel() as IDiagramViewModel;
             if (viewModel != null)
                 InvokePCSWCommand(new PCSWEventArgsCommand(DiagramCommands.ProcessKey,
-                                                           new PCSW.ComponentLayer.Data.PCSWValueString("PreviousCursor" + viewModel.ReferenceId, string.Empty, string.Empty),
+                                                           new IXRORO.ComponentLayer.Data.PCSWValueString("PreviousCursor" + viewModel.ReferenceId, string.Empty, string.Empty),
                                                            viewModel.ExecuteClick,
                                                            viewModel.CanExecute));
         }
@@ -188,7 +188,7 @@ namespace PelnoLor.HistoROM.GUI.Base.PresentationLayer.View
             if (viewModel != null)
             {
                 InvokePCSWCommand(new PCSWEventArgsCommand(DiagramCommands.ScaleRangeChanged,
-                                                           new PCSW.ComponentLayer.Data.PCSWValueGeneric("ScaleRangeChanged", string.Empty, scaleRange.Clone()),
+                                                           new IXRORO.ComponentLayer.Data.PCSWValueGeneric("ScaleRangeChanged", string.Empty, scaleRange.Clone()),
                                                            viewModel.ExecuteClick,
                                                            viewModel.CanExecute));
             }
@@ -208,7 +208,7 @@ namespace PelnoLor.HistoROM.GUI.Base.PresentationLayer.View
             if (viewModel != null)
             {
                 InvokePCSWCommand(new PCSWEventArgsCommand(DiagramCommands.ScaleRangeChanged,
-                                                           new PCSW.ComponentLayer.Data.PCSWValueDictionaryEntry("ScalesChanged", new System.Collections.DictionaryEntry(scaleManager, scales.Clone())),
+                                                           new IXRORO.ComponentLayer.Data.PCSWValueDictionaryEntry("ScalesChanged", new System.Collections.DictionaryEntry(scaleManager, scales.Clone())),
                                                            viewModel.ExecuteClick,
                                                            viewModel.CanExecute));
             }
@@ -226,7 +226,7 @@ namespace PelnoLor.HistoROM.GUI.Base.PresentationLayer.View
             if (viewModel != null)
             {
                 InvokePCSWCommand(new PCSWEventArgsCommand(DiagramCommands.ScaleRangeChanged,
-                                                           new PCSW.ComponentLayer.Data.PCSWValueGeneric("CursorPositionChanged", string.Empty, cursorManager),
+                                                           new IXRORO.ComponentLayer.Data.PCSWValueGeneric("CursorPositionChanged", string.Empty, cursorManager),
                                                            viewModel.ExecuteClick,
                                                            viewModel.CanExecute));
             }
@@ -242,7 +242,7 @@ namespace PelnoLor.HistoROM.GUI.Base.PresentationLayer.View
             if (viewModel != null)
             {
                 InvokePCSWCommand(new PCSWEventArgsCommand(DiagramCommands.ScaleRangeChanged,
-                                                           new PCSW.ComponentLayer.Data.PCSWValueGeneric("CursorsDrawn", string.Empty, null),
+                                                           new IXRORO.ComponentLayer.Data.PCSWValueGeneric("CursorsDrawn", string.Empty, null),
                                                            viewModel.ExecuteClick,
                                                            viewModel.CanExecute));
             }
@@ -259,7 +259,7 @@ namespace PelnoLor.HistoROM.GUI.Base.PresentationLayer.View
             if (viewModel != null)
             {
                 InvokePCSWCommand(new PCSWEventArgsCommand(DiagramCommands.SetDiagramScaleRange,
-                                                           new PCSW.ComponentLayer.Data.PCSWValueGeneric("SetDiagramScaleRange", string.Empty, deviceEventValueListElement.Clone()),
+                                                           new IXRORO.ComponentLayer.Data.PCSWValueGeneric("SetDiagramScaleRange", string.Empty, deviceEventValueListElement.Clone()),
                                                            viewModel.ExecuteClick,
                                                            viewModel.CanExecute));
             }
@@ -273,7 +273,7 @@ namespace PelnoLor.HistoROM.GUI.Base.PresentationLayer.View
             if (viewModel != null)
             {
                 InvokePCSWCommand(new PCSWEventArgsCommand(DiagramCommands.UpdateNavigationGroup,
-                                                           new PCSW.ComponentLayer.Data.PCSWValueGeneric("UpdateNavigationGroup", string.Empty, deviceEventValueListElement.Clone()),
+                                                           new IXRORO.ComponentLayer.Data.PCSWValueGeneric("UpdateNavigationGroup", string.Empty, deviceEventValueListElement.Clone()),
                                                            viewModel.ExecuteClick,
                                                            viewModel.CanExecute));
             }
@@ -291,7 +291,7 @@ namespace PelnoLor.HistoROM.GUI.Base.PresentationLayer.View
             if (viewModel != null)
             {
                 InvokePCSWCommand(new PCSWEventArgsCommand(DiagramCommands.SetDiagramScaleRange,
-                                                           new PCSW.ComponentLayer.Data.PCSWValueGeneric("UpdateCursorGroup", string.Empty, deviceEventsLayer.Clone()),
+                                                           new IXRORO.ComponentLayer.Data.PCSWValueGeneric("UpdateCursorGroup", string.Empty, deviceEventsLayer.Clone()),
                                                            viewModel.ExecuteClick,
                                                            viewModel.CanExecute));
             }
@@ -306,7 +306,7 @@ namespace PelnoLor.HistoROM.GUI.Base.PresentationLayer.View
             if (viewModel != null)
             {
                 InvokePCSWCommand(new PCSWEventArgsCommand(DiagramCommands.DiagramZoomIn,
-                                                           new PCSW.ComponentLayer.Data.PCSWValueGeneric("DiagramZoomIn", string.Empty, mousePosition),
+                                                           new IXRORO.ComponentLayer.Data.PCSWValueGeneric("DiagramZoomIn", string.Empty, mousePosition),
                                                            viewModel.ExecuteClick,
                                                            viewModel.CanExecute));
             }
@@ -322,7 +322,7 @@ namespace PelnoLor.HistoROM.GUI.Base.PresentationLayer.View
             if (viewModel != null)
             {
                 InvokePCSWCommand(new PCSWEventArgsCommand(DiagramCommands.DiagramZoomIn,
-                                                           new PCSW.ComponentLayer.Data.PCSWValueGeneric("DiagramZoomOut", string.Empty, mousePosition),
+                                                           new IXRORO.ComponentLayer.Data.PCSWValueGeneric("DiagramZoomOut", string.Empty, mousePosition),
                                                            viewModel.ExecuteClick,
                                                            viewModel.CanExecute));
             }
@@ -338,7 +338,7 @@ namespace PelnoLor.HistoROM.GUI.Base.PresentationLayer.View
             if (viewModel != null)
             {
                 InvokePCSWCommand(new PCSWEventArgsCommand(DiagramCommands.DiagramZoomIn,
-                                                           new PCSW.ComponentLayer.Data.PCSWValueGeneric("DiagramScrollUp", string.Empty, mousePosition),
+                                                           new IXRORO.ComponentLayer.Data.PCSWValueGeneric("DiagramScrollUp", string.Empty, mousePosition),
                                                            viewModel.ExecuteClick,
                                                            viewModel.CanExecute));
             }
@@ -354,7 +354,7 @@ namespace PelnoLor.HistoROM.GUI.Base.PresentationLayer.View
             if (viewModel != null)
             {
                 InvokePCSWCommand(new PCSWEventArgsCommand(DiagramCommands.DiagramZoomIn,
-                                                           new PCSW.ComponentLayer.Data.PCSWValueGeneric("DiagramScrollDown", string.Empty, mousePosition),
+                                                           new IXRORO.ComponentLayer.Data.PCSWValueGeneric("DiagramScrollDown", string.Empty, mousePosition),
                                                            viewModel.ExecuteClick,
                                                            viewModel.CanExecute));
             }
@@ -376,7 +376,7 @@ namespace PelnoLor.HistoROM.GUI.Base.PresentationLayer.View
                 // The key is "SelectionChanged" with the reference id appended, and the entry
                 // pairs the position with the shape flag.
                 InvokePCSWCommand(new PCSWEventArgsCommand(DiagramCommands.DiagramSelectionChanged,
-                                                           new PCSW.ComponentLayer.Data.PCSWValueDictionaryEntry("SelectionChanged" + viewModel.ReferenceId, new System.Collections.DictionaryEntry(position, shape)),
+                                                           new IXRORO.ComponentLayer.Data.PCSWValueDictionaryEntry("SelectionChanged" + viewModel.ReferenceId, new System.Collections.DictionaryEntry(position, shape)),
                                                            viewModel.ExecuteClick,
                                                            viewModel.CanExecute));
             }

@@ -101,7 +101,7 @@ namespace PelnoLor.HistoROM.GUI.Base.PresentationLayer.ViewModel
                 for (int ii = 0; ii < (LINKPROPERTIES.Length / 2); ii++)
                 {
                     ObjectBindingManager bindingManager;
-                    IBinding binding = new PCSW.PresentationLayer.Binding.Binding(GetType(), control);
+                    IBinding binding = new IXRORO.PresentationLayer.Binding.Binding(GetType(), control);
                     int lpIndex = 2 * ii;
                     binding.ControlProperty = LINKPROPERTIES[lpIndex];
                     binding.ObjectProperty = LINKPROPERTIES[lpIndex + 1];

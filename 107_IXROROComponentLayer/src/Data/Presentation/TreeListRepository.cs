@@ -10,7 +10,7 @@ namespace IXRORO.ComponentLayer.Data.Presentation
 	[Serializable]
 	public class TreeListRepository : ITreeListRepository
 	{
-		public TreeListRepository(int uniqueId, string label, Color color, Image image, bool isVisible, bool isEnabled, bool isChecked, bool hasParent)
+		public TreeListRepository(int uniqueId, string label, Color color, Image image, bool isVisible = true, bool isEnabled = true, bool isChecked = false, bool hasParent = false)
 		{
 			UniqueId = uniqueId;
 			Label = label;

@@ -30,5 +30,18 @@ namespace IXRORO.DevXPress.XtraTreeList.Columns
         public TreeList TreeList { get; internal set; }
 
         public TreeListOptionsColumn OptionsColumn { get; } = new TreeListOptionsColumn();
+
+        /// <summary>The column's place in its list's columns, visible or not; -1 outside a list.</summary>
+        public int AbsoluteIndex
+        {
+            get { return TreeList == null ? -1 : TreeList.Columns.IndexOf(this); }
+        }
+
+        /// <summary>Widens the column to its caption; a column is never narrowed.</summary>
+        public void BestFit()
+        {
+            int captionWidth = System.Windows.Forms.TextRenderer.MeasureText(Caption ?? string.Empty, System.Windows.Forms.Control.DefaultFont).Width;
+            if (captionWidth > Width) { Width = captionWidth; }
+        }
     }
 }

@@ -19,6 +19,13 @@ namespace IXRORO.DevXPress.XtraTreeList.Columns
             return column;
         }
 
+        /// <summary>The column of that name; null when none has it.</summary>
+        public TreeListColumn ColumnByName(string name)
+        {
+            foreach (TreeListColumn column in this) { if (column.Name == name) { return column; } }
+            return null;
+        }
+
         public void AddRange(TreeListColumn[] columns)
         {
             foreach (TreeListColumn column in columns) { Add(column); }

@@ -12,6 +12,8 @@ using System.Security.Permissions;
 
 using System.Windows.Forms;
 using BrinoLin.Infrastructure.DesignByContract;
+using BrinoLin.Infrastructure.Logging;
+using ScaleLocation = PelnoLor.BaseLib.GBO.DiagramBase.ScaleLocation;
 using PelnoLor.BaseLib.GBO.DiagramBase.PresentationLayer;
 using PelnoLor.BaseLib.GBO.DiagramBase.Scales;
 using PelnoLor.BaseLib.GBO.DiagramBase.View;
@@ -724,6 +726,22 @@ namespace PelnoLor.HistoROM.GUI.PresentationLayer.Controls.Diagram
             Log.Info(this, "MethodEnter:InitializeComponent");
             components = new Container();
         }
+        /// <summary>
+        /// The world X of a point in the section's content, on the X scale of the section's first grid layer.
+        /// </summary>
+        private static float GetAxisXPosition(BaseSectionView section, Point location)
+        {
+            foreach (object layer in section.ViewModel.Content.Layers)
+            {
+                BaseGridLayerViewModel grid = layer as BaseGridLayerViewModel;
+                if (grid != null)
+                {
+                    return section.XPixelToWorld(grid.XScale, location.X);
+                }
+            }
+            return 0;
+        }
+
         private void OnCursorManagerCursorDrawn(object sender, EventArgs args)
         {
             KeyEventHandler handler = CursorsDrawn;

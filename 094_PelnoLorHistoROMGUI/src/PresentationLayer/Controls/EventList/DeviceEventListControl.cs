@@ -27,7 +27,7 @@ namespace PelnoLor.HistoROM.GUI.PresentationLayer.Controls.EventList
     /// Tree list that shows one row per logged device event, plus child-less rows for extra
     /// description lines and for changed-parameter old and new values.
     /// </summary>
-    public class DeviceEventListControl : PCSW.PresentationLayer.WinFormBase.Controls.TreeListControl
+    public class DeviceEventListControl : IXRORO.PresentationLayer.WinFormBase.Controls.TreeListControl
     {
         private readonly IContainer components;
         /// <summary>

@@ -5,6 +5,8 @@ using System.Windows.Forms;
 using IXRORO.Interface.WinFormBase.Controls.Generic.Management;
 using IXRORO.Interface.WinFormBase.Controls.Generic.Management.Decorator;
 using IXRORO.Interface.WinFormBase.View;
+using IXRORO.PresentationLayer.WinFormBase.Controls.Generic.Management.Decorator;
+using IXRORO.PresentationLayer.WinFormBase.Controls.Generic.Management;
 using BrinoLin.Infrastructure.DesignByContract;
 using BrinoLin.Infrastructure.Logging;
 
