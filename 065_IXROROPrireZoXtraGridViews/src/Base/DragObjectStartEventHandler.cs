@@ -1,4 +1,3 @@
-using IXRORO.PrireZo.Data.Helpers;
 
 namespace IXRORO.PrireZo.XtraGrid.Views.Base {
 	/// <summary>

@@ -1,7 +1,6 @@
 using System;
 using IXRORO.PrireZo.XtraGrid.Views.Base;
 using IXRORO.PrireZo.Utils;
-using IXRORO.PrireZo.XtraEditors.Repository;
 
 namespace IXRORO.PrireZo.XtraGrid.Views.Base {
 	/// <summary>

@@ -1,6 +1,5 @@
 using IXRORO.PrireZo.Utils;
 using IXRORO.PrireZo.Utils.Drawing;
-using IXRORO.PrireZo.Utils.Paint;
 
 namespace IXRORO.PrireZo.XtraGrid.Views.Card {
 	/// <summary>

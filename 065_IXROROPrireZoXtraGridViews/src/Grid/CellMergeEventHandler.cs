@@ -1,5 +1,3 @@
-using IXRORO.PrireZo.Data;
-using IXRORO.PrireZo.Data.Helpers;
 
 namespace IXRORO.PrireZo.XtraGrid.Views.Grid {
 	/// <summary>

@@ -1,6 +1,5 @@
 using System.Windows.Forms;
 using IXRORO.PrireZo.Utils;
-using IXRORO.PrireZo.Utils.Menu;
 namespace IXRORO.PrireZo.XtraGrid.Views.Grid {
 	/// <summary>
 	/// The menu handler is separate from GridMenuItemClickEventHandler.

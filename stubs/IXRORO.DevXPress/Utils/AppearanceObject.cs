@@ -6,6 +6,29 @@ namespace IXRORO.DevXPress.Utils
 {
     public class AppearanceObject
     {
+        public AppearanceObject()
+        {
+        }
+
+        /// <summary>An appearance that takes what the given one sets and the defaults for the rest.</summary>
+        public AppearanceObject(AppearanceObject main, AppearanceDefault defaults)
+        {
+            BackColor = main != null && main.Options.UseBackColor ? main.BackColor : defaults.BackColor;
+            ForeColor = main != null && main.Options.UseForeColor ? main.ForeColor : defaults.ForeColor;
+            Font = main != null && main.Options.UseFont ? main.Font : null;
+            TextOptions.HAlignment = defaults.HAlignment;
+            TextOptions.VAlignment = defaults.VAlignment;
+        }
+
+        /// <summary>The appearance of a control's surface.</summary>
+        public static AppearanceObject ControlAppearance { get; } = new AppearanceObject { BackColor = SystemColors.Control, ForeColor = SystemColors.ControlText };
+
+        /// <summary>Fills the bounds with the back colour; an empty back colour draws nothing.</summary>
+        public void DrawBackground(IXRORO.DevXPress.Utils.Drawing.GraphicsCache cache, Rectangle bounds)
+        {
+            if (!BackColor.IsEmpty) { cache.Graphics.FillRectangle(cache.GetSolidBrush(BackColor), bounds); }
+        }
+
         public Color BackColor { get; set; } = Color.Empty;
 
         public Color ForeColor { get; set; } = Color.Empty;
@@ -37,5 +60,25 @@ namespace IXRORO.DevXPress.Utils
         public bool UseFont { get; set; }
 
         public bool UseTextOptions { get; set; }
+    }
+
+    /// <summary>The colours and alignment an element has where its appearance sets none.</summary>
+    public class AppearanceDefault
+    {
+        public AppearanceDefault(Color foreColor, Color backColor, Color borderColor, Color backColor2, HorzAlignment hAlignment, VertAlignment vAlignment)
+        {
+            ForeColor = foreColor;
+            BackColor = backColor;
+            HAlignment = hAlignment;
+            VAlignment = vAlignment;
+        }
+
+        public Color ForeColor { get; }
+
+        public Color BackColor { get; }
+
+        public HorzAlignment HAlignment { get; }
+
+        public VertAlignment VAlignment { get; }
     }
 }

@@ -19,6 +19,23 @@ namespace IXRORO.DevXPress.Utils
 
         public List<Image> Images { get; } = new List<Image>();
 
+        /// <summary>Whether the images (an image collection or a WinForms image list) hold an image at the index.</summary>
+        public static bool IsImageListImageExists(object images, int index)
+        {
+            ImageCollection collection = images as ImageCollection;
+            System.Windows.Forms.ImageList list = images as System.Windows.Forms.ImageList;
+            int count = collection != null ? collection.Images.Count : list != null ? list.Images.Count : 0;
+            return index >= 0 && index < count;
+        }
+
+        /// <summary>The size of the images of an image collection or a WinForms image list; empty for anything else.</summary>
+        public static Size GetImageListSize(object images)
+        {
+            ImageCollection collection = images as ImageCollection;
+            System.Windows.Forms.ImageList list = images as System.Windows.Forms.ImageList;
+            return collection != null ? collection.ImageSize : list != null ? list.ImageSize : Size.Empty;
+        }
+
         public Size ImageSize { get; set; } = new Size(16, 16);
 
         public void AddImage(Image image)

@@ -11,6 +11,14 @@ namespace IXRORO.DevXPress.XtraTab
 
         public event TabPageChangedEventHandler SelectedPageChanged;
 
+        /// <summary>The look of the tab control.</summary>
+        public IXRORO.DevXPress.Utils.LookAndFeel.UserLookAndFeel LookAndFeel { get; }
+
+        public XtraTabControl()
+        {
+            LookAndFeel = new IXRORO.DevXPress.Utils.LookAndFeel.Helpers.ControlUserLookAndFeel(this);
+        }
+
         public XtraTabPage SelectedTabPage
         {
             get { return SelectedTab as XtraTabPage; }

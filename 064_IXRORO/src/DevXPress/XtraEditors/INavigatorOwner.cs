@@ -5,6 +5,7 @@ using IXRORO.DevXPress.XtraEditors.Drawing;
 using System;
 using System.Drawing;
 using System.Windows.Forms;
+using IXRORO.DevXPress.XtraEditors.Controls;
 
 namespace IXRORO.DevXPress.XtraEditors
 {

@@ -2,11 +2,7 @@ using System.Windows.Forms;
 using System.Drawing;
 using IXRORO.PrireZo.Utils;
 using IXRORO.PrireZo.XtraEditors;
-using IXRORO.PrireZo.XtraEditors.Repository;
-using IXRORO.PrireZo.XtraEditors.Controls;
-using IXRORO.PrireZo.Utils.Paint;
 using IXRORO.PrireZo.XtraGrid.Views.Grid;
-using IXRORO.PrireZo.XtraGrid.Columns;
 using IXRORO.PrireZo.XtraGrid.Views.Grid.ViewInfo;
 
 namespace IXRORO.PrireZo.XtraGrid.Views.Base.ViewInfo {

@@ -1,12 +1,6 @@
 using IXRORO.PrireZo.Utils;
-using IXRORO.PrireZo.Data.Browsing;
 using IXRORO.PrireZo.XtraGrid.Views.Base;
-using IXRORO.PrireZo.XtraGrid.Columns;
-using IXRORO.PrireZo.XtraGrid.Drawing;
 using IXRORO.PrireZo.XtraEditors;
-using IXRORO.PrireZo.XtraEditors.Repository;
-using IXRORO.PrireZo.XtraEditors.Filtering;
-using IXRORO.PrireZo.XtraEditors.ViewInfo;
 using IXRORO.PrireZo.XtraEditors.Mask;
 
 

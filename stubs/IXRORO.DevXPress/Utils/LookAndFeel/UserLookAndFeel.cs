@@ -2,21 +2,47 @@
 // stand-in draws every control with plain WinForms.
 namespace IXRORO.DevXPress.Utils.LookAndFeel
 {
-    public class UserLookAndFeel
+    public class UserLookAndFeel : IXRORO.DevXPress.Utils.Skins.ISkinProvider
     {
         public static UserLookAndFeel Default { get; } = new UserLookAndFeel();
 
-        public string SkinName { get; set; } = "DevExpress Style";
+        public virtual string SkinName { get; set; } = IXRORO.DevXPress.Utils.Skins.SkinManager.DefaultSkinName;
 
-        public LookAndFeelStyle Style { get; set; } = LookAndFeelStyle.Skin;
+        public virtual LookAndFeelStyle Style { get; set; } = LookAndFeelStyle.Skin;
 
-        public bool UseWindowsXPTheme { get; set; }
+        public virtual bool UseWindowsXPTheme { get; set; }
 
-        public bool UseDefaultLookAndFeel { get; set; } = true;
+        public virtual bool UseDefaultLookAndFeel { get; set; } = true;
 
         public void SetWindowsXPStyle()
         {
             UseDefaultLookAndFeel = false;
         }
+
+        /// <summary>The style drawn: the default look's while this one uses the default, else its own.</summary>
+        public ActiveLookAndFeelStyle ActiveStyle
+        {
+            get
+            {
+                UserLookAndFeel source = UseDefaultLookAndFeel && this != Default ? Default : this;
+                return source.Style == LookAndFeelStyle.Skin ? ActiveLookAndFeelStyle.Skin : source.UseWindowsXPTheme ? ActiveLookAndFeelStyle.WindowsXP : ActiveLookAndFeelStyle.Flat;
+            }
+        }
+
+        /// <summary>Draws with the named skin from now on.</summary>
+        public void SetSkinStyle(string skinName)
+        {
+            UseDefaultLookAndFeel = false;
+            Style = LookAndFeelStyle.Skin;
+            SkinName = skinName;
+        }
+    }
+
+    /// <summary>The style a control is drawn in.</summary>
+    public enum ActiveLookAndFeelStyle
+    {
+        Flat,
+        WindowsXP,
+        Skin
     }
 }

@@ -13,5 +13,21 @@ namespace IXRORO.DevXPress.Utils.Skins
         public SkinProductId ProductId { get; }
 
         public string Name { get; }
+
+        private readonly System.Collections.Generic.Dictionary<string, SkinElement> elements = new System.Collections.Generic.Dictionary<string, SkinElement>();
+
+        /// <summary>The element of the given name; the first request creates it.</summary>
+        public SkinElement this[string elementName]
+        {
+            get
+            {
+                lock (elements)
+                {
+                    SkinElement element;
+                    if (!elements.TryGetValue(elementName, out element)) { elements[elementName] = element = new SkinElement(elementName); }
+                    return element;
+                }
+            }
+        }
     }
 }

@@ -11,5 +11,15 @@ namespace IXRORO.DevXPress.XtraEditors.Controls
         }
 
         public ButtonPredefines Kind { get; set; }
+
+        /// <summary>The button's own colours and font, used where its options say so.</summary>
+        public IXRORO.DevXPress.Utils.AppearanceObject Appearance { get; } = new IXRORO.DevXPress.Utils.AppearanceObject();
+
+        /// <summary>The glyph of a Glyph button; without it the button shows the image of ImageList at ImageIndex.</summary>
+        public System.Drawing.Image Image { get; set; }
+
+        public object ImageList { get; set; }
+
+        public int ImageIndex { get; set; } = -1;
     }
 }

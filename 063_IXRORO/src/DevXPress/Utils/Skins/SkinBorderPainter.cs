@@ -1,5 +1,6 @@
 using System.Drawing;
 using IXRORO.DevXPress.Utils.Drawing;
+using IXRORO.PrireZo.Utils.Skins;
 
 namespace IXRORO.DevXPress.Utils.Skins {
 	public abstract class SkinBorderPainter : BorderPainter {

@@ -1,5 +1,6 @@
 using IXRORO.DevXPress.Utils.Drawing;
 using System.Drawing;
+using IXRORO.PrireZo.Utils.Skins;
 
 namespace IXRORO.DevXPress.Utils.Skins
 {

@@ -1,5 +1,6 @@
 using System.Drawing;
 using IXRORO.DevXPress.Utils.Drawing;
+using IXRORO.PrireZo.Utils.Skins;
 
 namespace IXRORO.DevXPress.Utils.Skins {
 	/// <summary>

@@ -1,3 +1,4 @@
+using IXRORO.PrireZo.Utils.Skins;
 namespace IXRORO.DevXPress.Utils.Skins
 {
 	public class SkinTextBorderPainter : SkinBorderPainter

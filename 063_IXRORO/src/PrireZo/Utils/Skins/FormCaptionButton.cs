@@ -3,6 +3,7 @@ using System.Drawing;
 using System.Collections;
 using System.Windows.Forms;
 using IXRORO.PrireZo.Utils.Drawing;
+using IXRORO.DevXPress.Utils.Drawing;
 namespace IXRORO.PrireZo.Utils.Skins {
 	public class FormCaptionButton : ObjectInfoArgs	{
 		FormCaptionButtonKind kind;

@@ -1,7 +1,9 @@
 using System.Drawing;
 using System.Drawing.Imaging;
 using IXRORO.PrireZo.Utils.Drawing;
-using IXRORO.PrireZo.Utils.Drawing.Helpers;
+using IXRORO.DevXPress.Utils;
+using IXRORO.DevXPress.Utils.Drawing;
+using IXRORO.DevXPress.Utils.Skins;
 namespace IXRORO.PrireZo.Utils.Skins {
 	public class SkinElementInfo : ObjectInfoArgs	{
 		ImageAttributes attributes;

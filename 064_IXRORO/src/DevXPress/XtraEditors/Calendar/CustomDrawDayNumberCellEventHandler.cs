@@ -1,3 +1,4 @@
+using IXRORO.PrireZo.XtraEditors.Calendar;
 namespace IXRORO.DevXPress.XtraEditors.Calendar
 {
 	/// <summary>

@@ -2,6 +2,8 @@ using System;
 using System.Drawing;
 using IXRORO.PrireZo.Utils.Drawing;
 using IXRORO.PrireZo.Utils;
+using IXRORO.DevXPress.Utils;
+using IXRORO.DevXPress.Utils.Drawing;
 
 namespace IXRORO.PrireZo.XtraEditors.Calendar {
 	public class CustomDrawDayNumberCellEventArgs : EventArgs {

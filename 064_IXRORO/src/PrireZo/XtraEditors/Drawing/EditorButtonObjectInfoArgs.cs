@@ -2,8 +2,10 @@ using System;
 using System.Drawing;
 using IXRORO.PrireZo.Utils;
 using IXRORO.PrireZo.Utils.Drawing;
-using IXRORO.PrireZo.Utils.XtraEditors.Controls;
-using IXRORO.PrireZo.XtraEditors.Controls;
+using IXRORO.DevXPress.Utils.XtraEditors.Controls;
+using IXRORO.DevXPress.XtraEditors.Controls;
+using IXRORO.DevXPress.Utils;
+using IXRORO.DevXPress.Utils.Drawing;
 namespace IXRORO.PrireZo.XtraEditors.Drawing {
 	/// <summary>
 	/// Holds the layout, state and appearance for one editor button. BuiltIn defaults to true.

@@ -1,7 +1,8 @@
 using IXRORO.PrireZo.Utils.Drawing;
-using IXRORO.PrireZo.XtraEditors.Controls;
+using IXRORO.DevXPress.XtraEditors.Controls;
 using IXRORO.PrireZo.Utils;
-using IXRORO.PrireZo.Utils.XtraEditors.Controls;
+using IXRORO.DevXPress.Utils.XtraEditors.Controls;
+using IXRORO.DevXPress.Utils.Drawing;
 namespace IXRORO.PrireZo.XtraEditors.Drawing {
 	/// <summary>
 	/// Info for a grid column filter button. It is modelled as a DropDown editor button, and

@@ -2,6 +2,8 @@ using System.Drawing;
 using IXRORO.PrireZo.Utils.Drawing;
 using IXRORO.PrireZo.Utils.Skins;
 using IXRORO.PrireZo.Utils;
+using IXRORO.DevXPress.Utils.Drawing;
+using IXRORO.DevXPress.Utils.Skins;
 namespace IXRORO.PrireZo.XtraEditors.Drawing {
 	/// <summary>
 	/// Draws the grid filter button from the Grid skin's smart filter element. Its offset from the

@@ -4,6 +4,7 @@ using IXRORO.PrireZo.Utils.Drawing;
 using IXRORO.PrireZo.Utils;
 using IXRORO.PrireZo.Utils.Controls;
 using System.Drawing.Imaging;
+using IXRORO.DevXPress.Utils.Drawing;
 namespace IXRORO.PrireZo.XtraEditors.Drawing {
 	/// <summary>
 	/// Draws the grid filter button by tinting a shared filter icon. The icon is cached per thread

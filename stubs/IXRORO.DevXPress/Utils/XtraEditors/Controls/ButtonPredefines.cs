@@ -7,6 +7,7 @@ namespace IXRORO.DevXPress.Utils.XtraEditors.Controls
         Combo = 1,
         Plus = 2,
         Minus = 4,
-        Right = 8
+        Right = 8,
+        DropDown = 16
     }
 }

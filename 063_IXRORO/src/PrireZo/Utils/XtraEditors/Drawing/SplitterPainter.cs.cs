@@ -2,7 +2,9 @@ using System.Drawing;
 using System.Drawing.Drawing2D;
 using IXRORO.PrireZo.Utils.Drawing;
 using IXRORO.PrireZo.Utils.Skins;
-using IXRORO.PrireZo.Utils.LookAndFeel;
+using IXRORO.DevXPress.Utils.LookAndFeel;
+using IXRORO.DevXPress.Utils.Drawing;
+using IXRORO.DevXPress.Utils.Skins;
 
 namespace IXRORO.PrireZo.Utils.XtraEditors.Drawing {
 	public class SplitterPainter : StyleObjectPainter {

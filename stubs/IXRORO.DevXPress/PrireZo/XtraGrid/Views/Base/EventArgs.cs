@@ -96,4 +96,8 @@ namespace IXRORO.PrireZo.XtraGrid.Views.Base
     public class ValidateRowEventArgs : EventArgs
     {
     }
+
+    public class DragObjectStartEventArgs : EventArgs
+    {
+    }
 }

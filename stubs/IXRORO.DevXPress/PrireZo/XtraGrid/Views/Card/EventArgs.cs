@@ -8,4 +8,8 @@ namespace IXRORO.PrireZo.XtraGrid.Views.Card
     public class CardCaptionImageEventArgs : EventArgs
     {
     }
+
+    public class CardCaptionCustomDrawEventArgs : EventArgs
+    {
+    }
 }

@@ -80,4 +80,20 @@ namespace IXRORO.PrireZo.XtraGrid.Views.Grid
     public class RowStyleEventArgs : EventArgs
     {
     }
+
+    public class CellMergeEventArgs : EventArgs
+    {
+    }
+
+    public class ColumnHeaderCustomDrawEventArgs : EventArgs
+    {
+    }
+
+    public class DataMasterRowEventArgs : EventArgs
+    {
+    }
+
+    public class GridMenuEventArgs : EventArgs
+    {
+    }
 }

@@ -1,0 +1,35 @@
+// Stand-in for ImageHelper and the Office 2003 colour table of the control suite, which no registry serves: an image
+// read from an assembly's resources, and the colours a painter in the Office 2003 style takes (the stand-in's are the
+// system colours).
+using System.Drawing;
+using System.Reflection;
+
+namespace IXRORO.PrireZo.Utils.Controls
+{
+    public static class ImageHelper
+    {
+        public static Image CreateImageFromResources(string name, Assembly assembly)
+        {
+            using (System.IO.Stream stream = assembly.GetManifestResourceStream(name))
+            {
+                return stream == null ? null : new Bitmap(Image.FromStream(stream));
+            }
+        }
+    }
+
+    public enum Office2003Color
+    {
+        ArrowMouseDownBorder,
+        ButtonMouseDownBorder
+    }
+
+    public class Office2003Colors
+    {
+        public static Office2003Colors Default { get; } = new Office2003Colors();
+
+        public Color this[Office2003Color color]
+        {
+            get { return color == Office2003Color.ArrowMouseDownBorder ? SystemColors.ControlDarkDark : SystemColors.Highlight; }
+        }
+    }
+}
