@@ -29,15 +29,12 @@ namespace FenteRa {
     /// The delegates are ComVisible(false) because only managed code subscribes through them; COM
     /// sees the event interface above.
     /// </summary>
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(16)))]
     [System.Runtime.InteropServices.ComVisibleAttribute(false)]
     public delegate void _DTEGridOCXEvents_ActivateEventHandler();
     
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(16)))]
     [System.Runtime.InteropServices.ComVisibleAttribute(false)]
     public delegate void _DTEGridOCXEvents_DeactivateEventHandler();
     
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(16)))]
     [System.Runtime.InteropServices.ComVisibleAttribute(false)]
     public delegate void _DTEGridOCXEvents_EndEditEventHandler();
     
