@@ -10,10 +10,10 @@ using ZenbeFen.Frameworks.GenericUI.Presentation.DxControls.Controls.Layout;
 using ZenbeFen.Frameworks.GenericUI.Logic.Controls;
 
 using BrinoLin.Infrastructure.DesignByContract;
-using ZenbeFen.Frameworks.GenericUI.Data.Items;
 using ZenbeFen.Frameworks.GenericUI.DtmBridge;
 using ZenbeFen.Frameworks.GenericUI.Presentation.Messages;
 using DevExpress = IXRORO.DevXPress;
+using FlowLayoutPanel = ZenbeFen.Frameworks.GenericUI.Presentation.DxControls.Controls.FlowLayoutPanel;
 
 namespace ZenbeFen.Frameworks.GenericUI.Presentation.DxControls
 {

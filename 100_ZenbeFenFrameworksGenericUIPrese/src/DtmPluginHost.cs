@@ -8,7 +8,6 @@ using System.Windows.Forms;
 using BrinoLin.Infrastructure;
 using BrinoLin.Infrastructure.DesignByContract ;
 using BrinoLin.Infrastructure.Logging ;
-using ZenbeFen.Frameworks.Configuration ;
 using ZenbeFen.Frameworks.GenericUI.DtmBridge ;
 using ZenbeFen.Frameworks.GenericUI.Core;
 using ZenbeFen.Frameworks.GenericUI.Presentation.Controls;

@@ -7,7 +7,6 @@ using IXRORO.DevXPress.XtraEditors;
 using IXRORO.DevXPress.XtraEditors.Repository;
 using IXRORO.DevXPress.XtraEditors.Controls;
 using IXRORO.DevXPress.Utils;
-using IXRORO.DevXPress.Data;
 
 using BrinoLin.Infrastructure.Logging;
 using BrinoLin.Infrastructure.DesignByContract;

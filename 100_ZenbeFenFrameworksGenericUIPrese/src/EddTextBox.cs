@@ -8,8 +8,6 @@ using ZenbeFen.Frameworks.GenericUI.Presentation.DxControls.Controls;
 using ZenbeFen.Frameworks.GenericUI.Presentation.Components;
 using IXRORO.DevXPress.Utils;
 using System.Drawing;
-using ZenbeFen.Frameworks.GenericUI.Logic.GenericForms;
-using ZenbeFen.Frameworks.GenericUI.Logic.GenericForms.GenericWorkspaceMgr;
 using DevExpress = IXRORO.DevXPress;
 
 namespace ZenbeFen.Frameworks.GenericUI.Presentation.DxControls {

@@ -3,7 +3,6 @@ using System.Drawing;
 using System.Windows.Forms;
 
 using IXRORO.DevXPress.XtraEditors;
-using IXRORO.DevXPress.XtraEditors.Mask;
 using IXRORO.DevXPress.XtraEditors.Controls;
 
 using ZenbeFen.Frameworks.GenericUI.Presentation.Controls;

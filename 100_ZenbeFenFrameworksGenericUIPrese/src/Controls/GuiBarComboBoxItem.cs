@@ -6,7 +6,6 @@ using IXRORO.DevXPress.XtraBars;
 using IXRORO.DevXPress.XtraEditors.Controls;
 using IXRORO.DevXPress.XtraEditors.Repository;
 using IXRORO.DevXPress.XtraEditors;
-using IXRORO.DevXPress.XtraEditors.Registrator;
 using IXRORO.DevXPress.Utils;
 
 using ZenbeFen.Frameworks.GenericUI.Presentation.Controls;

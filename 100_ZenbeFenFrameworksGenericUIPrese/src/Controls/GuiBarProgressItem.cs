@@ -1,7 +1,6 @@
 using System;
 using System.ComponentModel;
 using IXRORO.DevXPress.Utils.LookAndFeel;
-using IXRORO.DevXPress.Skins;
 using IXRORO.DevXPress.XtraBars;
 using IXRORO.DevXPress.XtraEditors;
 using IXRORO.DevXPress.XtraEditors.Controls;

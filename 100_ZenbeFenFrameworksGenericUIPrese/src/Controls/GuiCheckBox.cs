@@ -10,7 +10,6 @@ using IXRORO.DevXPress.XtraEditors.Controls;
 using IXRORO.DevXPress.Utils;
 using ZenbeFen.Frameworks.GenericUI.Core;
 using ZenbeFen.Frameworks.GenericUI.Presentation.Controls;
-using ZenbeFen.Frameworks.GenericUI.Presentation.Controls.Layout;
 using ZenbeFen.Frameworks.GenericUI.Presentation.DxControls.Controls;
 using ZenbeFen.Frameworks.GenericUI.Presentation.DxControls.Controls.Layout;
 
@@ -270,7 +269,7 @@ namespace ZenbeFen.Frameworks.GenericUI.Presentation.DxControls.Controls
       internal override Size GetPreferredSizeCore(Size proposedSize)
       {
         // Best size plus padding, but never smaller than MinimumSize.
-        return LayoutUtils.UnionSizes(((BaseControl)(Control as GuiCheckBox)).CalcBestSize() + Padding.Size, MinimumSize);
+        return LayoutUtils.UnionSizes((Control as GuiCheckBox).CalcBestSize() + Padding.Size, MinimumSize);
       }
     }
 

@@ -8,10 +8,8 @@ using IXRORO.DevXPress.XtraEditors.Popup;
 using IXRORO.DevXPress.XtraEditors.Registrator;
 using ZenbeFen.Frameworks.GenericUI.Presentation.Components;
 using ZenbeFen.Frameworks.GenericUI.Presentation.Controls;
-using ZenbeFen.Frameworks.GenericUI.Presentation.DxControls.Collections;
 using ZenbeFen.Frameworks.GenericUI.Presentation.DxControls.Controls.Layout;
 using ZenbeFen.Frameworks.GenericUI.Core;
-using ZenbeFen.Frameworks.GenericUI.GenericInterfaces.Action;
 using ZenbeFen.Frameworks.GenericUI.EddDataTypes;
 using DevExpress = IXRORO.DevXPress;
 

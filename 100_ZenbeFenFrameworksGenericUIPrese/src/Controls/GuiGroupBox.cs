@@ -8,13 +8,11 @@ using BrinoLin.Infrastructure.DesignByContract;
 using ZenbeFen.Frameworks.GenericUI.Core;
 using ZenbeFen.Frameworks.GenericUI.Presentation.Controls;
 using ZenbeFen.Frameworks.GenericUI.Presentation.DxControls.Controls.Layout;
-using ZenbeFen.Frameworks.GenericUI.Presentation.DxControls.Utils;
 using IXRORO.DevXPress.Utils;
 using IXRORO.DevXPress.Utils.Drawing;
 using IXRORO.DevXPress.XtraEditors;
 using IXRORO.DevXPress.XtraEditors.Controls;
 using IXRORO.DevXPress.XtraEditors.Drawing;
-using ZenbeFen.Frameworks.GenericUI.Presentation.DxControls.Controls.Base;
 using DevExpress = IXRORO.DevXPress;
 
 #endregion //======================================================================
@@ -553,7 +551,7 @@ namespace ZenbeFen.Frameworks.GenericUI.Presentation.DxControls.Controls
 			/// <param name="info">Parameter is passed to UpdateViewInfoProperties.</param>
 			protected override void UpdateViewInfoProperties(GroupObjectInfoArgs info)
 			{
-				((PanelControl)(GuiGroupBox)Control).UpdateViewInfoProperties(info);
+				((GuiGroupBox)Control).UpdateViewInfoProperties(info);
 			}
 
 			/// <summary>
@@ -563,7 +561,7 @@ namespace ZenbeFen.Frameworks.GenericUI.Presentation.DxControls.Controls
 			{
 				get 
 				{ 
-					return ((PanelControl)(GuiGroupBox)Control).ViewInfo; 
+					return ((GuiGroupBox)Control).ViewInfo; 
 				}
 			}
 
@@ -574,7 +572,7 @@ namespace ZenbeFen.Frameworks.GenericUI.Presentation.DxControls.Controls
 			{
 				get 
 				{ 
-					return ((PanelControl)(GuiGroupBox)Control).Painter; 
+					return ((GuiGroupBox)Control).Painter; 
 				}
 			}
 
@@ -583,8 +581,8 @@ namespace ZenbeFen.Frameworks.GenericUI.Presentation.DxControls.Controls
 			/// </summary>
 			protected override BorderStyles BorderStyle
 			{
-				get { return ((PanelControl)(GuiGroupBox)Control).BorderStyle; }
-				set { ((PanelControl)(GuiGroupBox)Control).BorderStyle = value; }
+				get { return ((GuiGroupBox)Control).BorderStyle; }
+				set { ((GuiGroupBox)Control).BorderStyle = value; }
 			}
 
 			/// <summary>

@@ -11,7 +11,6 @@ using ZenbeFen.Frameworks.GenericUI.Core;
 using ZenbeFen.Frameworks.GenericUI.Presentation.Controls;
 using BrinoLin.Infrastructure.DesignByContract;
 using ZenbeFen.Frameworks.GenericUI.Presentation.DxControls.Controls.Layout;
-using ZenbeFen.Frameworks.GenericUI.Presentation.Controls.Layout;
 
 namespace ZenbeFen.Frameworks.GenericUI.Presentation.DxControls.Controls
 {
@@ -418,7 +417,7 @@ namespace ZenbeFen.Frameworks.GenericUI.Presentation.DxControls.Controls
             {
                 // Never smaller than MinimumSize; in AutoSize mode that is the size pinned when
                 // the image last changed.
-                return LayoutUtils.UnionSizes(((BaseControl)(this.Control as GuiPictureBox)).CalcBestSize() + this.Padding.Size
+                return LayoutUtils.UnionSizes((this.Control as GuiPictureBox).CalcBestSize() + this.Padding.Size
                     , this.MinimumSize);
             }
 

@@ -2,14 +2,12 @@ using BrinoLin.Infrastructure.DesignByContract;
 using BrinoLin.Infrastructure.Logging;
 
 using ZenbeFen.Frameworks.GenericUI.Presentation.Controls;
-using ZenbeFen.Frameworks.GenericUI.Presentation.DxControls.Components;
 using System.ComponentModel;
 using System.Drawing.Design;
 using System.Windows.Forms;
 using ZenbeFen.Frameworks.GenericUI.Presentation.DxControls.Controls.Layout;
 using IXRORO.DevXPress.XtraEditors;
 using IXRORO.DevXPress.Utils;
-using IXRORO.DevXPress.XtraEditors.Popup;
 using IXRORO.DevXPress.XtraEditors.Controls;
 using IXRORO.DevXPress.Utils.Drawing;
 using IXRORO.DevXPress.XtraTab;

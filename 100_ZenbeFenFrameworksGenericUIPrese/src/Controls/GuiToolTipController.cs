@@ -3,7 +3,6 @@ using System;
 using System.ComponentModel;
 using System.Drawing;
 using BrinoLin.Infrastructure.Logging;
-using ZenbeFen.Frameworks.GenericUI.Logic.Localization;
 using IXRORO.DevXPress.Utils;
 using IXRORO.DevXPress.Utils.ToolTip;
 using IXRORO.DevXPress.Utils.ToolTip.ViewInfo;

@@ -8,15 +8,10 @@ using IXRORO.DevXPress.XtraEditors;
 using System.Windows.Forms;
 using System.ComponentModel;
 using System.Drawing;
-using ZenbeFen.Frameworks.GenericUI.Presentation.DxControls.Controls.Helpers;
 using ZenbeFen.Frameworks.GenericUI.Presentation.DxControls.Controls.Layout;
-using ZenbeFen.Frameworks.GenericUI.Presentation.DxControls.Handlers;
 using IComponent = System.ComponentModel.IComponent;
-using IXRORO.DevXPress.XtraEditors.Scrolling;
 using IXRORO.DevXPress.Utils;
 using IXRORO.DevXPress.XtraEditors.ViewInfo;
-using IXRORO.DevXPress.Skins;
-using IXRORO.DevXPress.Utils.Frames;
 using DevExpress = IXRORO.DevXPress;
 
 

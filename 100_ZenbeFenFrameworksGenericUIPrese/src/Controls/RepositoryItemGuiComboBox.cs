@@ -50,7 +50,7 @@ namespace ZenbeFen.Frameworks.GenericUI.Presentation.DxControls.Controls
 			BaseEdit baseEdit = base.CreateEditor();
 			// Remembers the editor created from these properties so BestFitPopupForm changes can
 			// reach its popup.
-			RelatedEditor = baseEdit as GuiComboBox;
+			RelatedEditor = (object)baseEdit as GuiComboBox;
 			return baseEdit;
 		}
 

@@ -128,6 +128,10 @@ namespace ZenbeFen.Frameworks.GenericUI.DtmBridge.BrinoLin
 
         public bool LockIdentificationAreaOnDisconnect { get { return Flag("LockIdentificationAreaOnDisconnect", false); } }
 
+        public IdentificationAreaStyle IdentificationAreaStyle { get { return (IdentificationAreaStyle)Enum.Parse(typeof(IdentificationAreaStyle), Text("IdentificationAreaStyle", IdentificationAreaStyle.Default.ToString())); } }
+
+        public System.Drawing.Color IdentificationAreaBackColor { get { return System.Drawing.Color.FromName(Text("IdentificationAreaBackColor", System.Drawing.KnownColor.Window.ToString())); } }
+
         #endregion
 
         #region IParameterPresentationSettings

@@ -37,5 +37,9 @@ namespace ZenbeFen.Frameworks.GenericUI.Configuration
 
         bool LockIdentificationAreaOnDisconnect { get; }
 
+        IdentificationAreaStyle IdentificationAreaStyle { get; }
+
+        System.Drawing.Color IdentificationAreaBackColor { get; }
+
     }
 }

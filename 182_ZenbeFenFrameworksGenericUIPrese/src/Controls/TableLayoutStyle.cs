@@ -4,7 +4,6 @@ using System;
 using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
-using Resources = ZenbeFen.Frameworks.GenericUI.Presentation.DxControls.Internal.Resources;
 
 using ZenbeFen.Frameworks.GenericUI.Presentation.DxControls.Controls.Layout;
 

@@ -25,10 +25,16 @@ namespace IXRORO.DevXPress.XtraEditors
         }
 
         /// <summary>Lays the control out again after its settings changed.</summary>
-        public virtual void LayoutChanged()
+        protected internal virtual void LayoutChanged()
         {
             PerformLayout();
             Invalidate();
+        }
+
+        /// <summary>The size the control needs for its content.</summary>
+        public virtual System.Drawing.Size CalcBestSize()
+        {
+            return GetPreferredSize(System.Drawing.Size.Empty);
         }
     }
 }

@@ -1,4 +1,7 @@
-// Stand-in for ButtonEdit of the control suite, which no registry serves: a text editor with buttons.
+// Stand-in for ButtonEdit of the control suite, which no registry serves: a text editor with buttons. The stand-in
+// draws no buttons: Enter in the editor presses its first button.
+using System.Windows.Forms;
+using IXRORO.DevXPress.XtraEditors.Drawing;
 using IXRORO.DevXPress.XtraEditors.Repository;
 
 namespace IXRORO.DevXPress.XtraEditors
@@ -13,6 +16,19 @@ namespace IXRORO.DevXPress.XtraEditors
         protected override RepositoryItem CreateRepositoryItem()
         {
             return new RepositoryItemButtonEdit();
+        }
+
+        protected virtual void OnPressButton(EditorButtonObjectInfoArgs buttonInfo)
+        {
+        }
+
+        protected override void OnKeyDown(KeyEventArgs e)
+        {
+            base.OnKeyDown(e);
+            if (e.KeyCode == Keys.Enter && !e.Handled && Properties.Buttons.Count > 0)
+            {
+                OnPressButton(new EditorButtonObjectInfoArgs(Properties.Buttons[0]));
+            }
         }
     }
 }

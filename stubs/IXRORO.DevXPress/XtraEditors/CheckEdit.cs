@@ -11,6 +11,11 @@ namespace IXRORO.DevXPress.XtraEditors
     {
         private RepositoryItemCheckEdit properties;
 
+        public virtual System.Drawing.Size CalcBestSize()
+        {
+            return GetPreferredSize(System.Drawing.Size.Empty);
+        }
+
         public event EventHandler PropertiesChanged;
 
         public event EventHandler EditValueChanged;

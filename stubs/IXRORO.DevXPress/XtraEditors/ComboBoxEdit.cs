@@ -39,6 +39,20 @@ namespace IXRORO.DevXPress.XtraEditors
             }
         }
 
+        /// <summary>As wide as the widest entry with the drop-down button, as high as the box.</summary>
+        public virtual System.Drawing.Size CalcBestSize()
+        {
+            int width = 0;
+            foreach (object item in Items) { width = Math.Max(width, TextRenderer.MeasureText(GetItemText(item), Font).Width); }
+            return new System.Drawing.Size(width + SystemInformation.VerticalScrollBarWidth + 8, PreferredHeight);
+        }
+
+        public new virtual object SelectedItem
+        {
+            get { return base.SelectedItem; }
+            set { base.SelectedItem = value; }
+        }
+
         public ToolTipController ToolTipController
         {
             get { return toolTipController; }

@@ -1,23 +1,46 @@
-// Stand-in for GroupControl of the control suite, which no registry serves: a group box; between BeginInit and
+// Stand-in for GroupControl of the control suite, which no registry serves: a group box, a panel with a border and a
+// caption (its text) on the side that CaptionLocation gives; its children stand inside them. Between BeginInit and
 // EndInit its layout is suspended.
 using System.ComponentModel;
 using System.Windows.Forms;
+using IXRORO.DevXPress.Utils.Drawing;
 
 namespace IXRORO.DevXPress.XtraEditors
 {
-    public class GroupControl : GroupBox, ISupportInitialize
+    public class GroupControl : PanelControl, ISupportInitialize
     {
-        /// <summary>Whether the caption is shown; read by the group boxes that paint their caption.</summary>
-        public bool ShowCaption { get; set; } = true;
+        private bool showCaption = true;
+        private Locations captionLocation;
 
-        public void BeginInit()
+        /// <summary>Whether the caption is shown; read by the group boxes that paint their caption.</summary>
+        public bool ShowCaption
         {
-            SuspendLayout();
+            get { return showCaption; }
+            set { showCaption = value; PerformLayout(); Invalidate(); }
         }
 
-        public void EndInit()
+        public Locations CaptionLocation
         {
-            ResumeLayout();
+            get { return captionLocation; }
+            set { captionLocation = value; PerformLayout(); Invalidate(); }
+        }
+
+        public override System.Drawing.Rectangle DisplayRectangle
+        {
+            get { return ViewInfo.ControlClientBounds; }
+        }
+
+        protected override void UpdateViewInfoProperties(GroupObjectInfoArgs info)
+        {
+            base.UpdateViewInfoProperties(info);
+            info.ShowCaption = showCaption;
+            info.CaptionLocation = captionLocation;
+        }
+
+        protected override void OnTextChanged(System.EventArgs e)
+        {
+            base.OnTextChanged(e);
+            Invalidate();
         }
     }
 }

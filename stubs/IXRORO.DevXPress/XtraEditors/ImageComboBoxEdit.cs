@@ -12,7 +12,7 @@ namespace IXRORO.DevXPress.XtraEditors
 
         public RepositoryItemImageComboBox Properties { get; } = new RepositoryItemImageComboBox();
 
-        public object EditValue
+        public virtual object EditValue
         {
             get
             {
@@ -31,7 +31,7 @@ namespace IXRORO.DevXPress.XtraEditors
         }
 
         /// <summary>Shows the entries of Properties.Items again, keeping the chosen one.</summary>
-        public void LayoutChanged()
+        protected internal virtual void LayoutChanged()
         {
             object selected = SelectedItem;
             BeginUpdate();
@@ -44,7 +44,68 @@ namespace IXRORO.DevXPress.XtraEditors
         protected override void OnSelectedIndexChanged(EventArgs e)
         {
             base.OnSelectedIndexChanged(e);
+            if (DroppedDown) { OnPopupSelectedIndexChanged(); }
+            OnEditValueChanged();
+        }
+
+        protected virtual void OnEditValueChanged()
+        {
             EditValueChanged?.Invoke(this, EventArgs.Empty);
+        }
+
+        // the kind of editor, and its popup: the form that lists the entries sizes the drop-down list
+        public virtual string EditorTypeName
+        {
+            get { return "ImageComboBoxEdit"; }
+        }
+
+        protected virtual Registrator.EditorClassInfo EditorClassInfo
+        {
+            get { return null; }
+        }
+
+        protected Popup.PopupBaseForm PopupFormInternal { get; private set; }
+
+        protected Popup.PopupBaseForm PopupForm
+        {
+            get { return PopupFormInternal; }
+        }
+
+        public bool IsPopupOpen
+        {
+            get { return DroppedDown; }
+        }
+
+        protected virtual Popup.PopupBaseForm CreatePopupForm()
+        {
+            return new Popup.PopupImageComboBoxEditListBoxForm(this);
+        }
+
+        public void DoShowPopup()
+        {
+            if (PopupFormInternal == null) { PopupFormInternal = CreatePopupForm(); }
+            DropDownWidth = Math.Max(Width, PopupFormInternal.CalcFormSize().Width);
+            DroppedDown = true;
+        }
+
+        public void DoClosePopup(PopupCloseMode closeMode)
+        {
+            DroppedDown = false;
+        }
+
+        protected virtual void OnPopupSelectedIndexChanged()
+        {
+        }
+
+        protected void OnPopupFormValueChanged()
+        {
+            OnEditValueChanged();
+        }
+
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing) { PopupFormInternal?.Dispose(); }
+            base.Dispose(disposing);
         }
     }
 }

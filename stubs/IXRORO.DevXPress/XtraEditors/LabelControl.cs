@@ -59,6 +59,17 @@ namespace IXRORO.DevXPress.XtraEditors
             set { toolTipController = value; toolTipController?.SetToolTip(this, toolTip); }
         }
 
+        protected internal virtual void LayoutChanged()
+        {
+            PerformLayout();
+            Invalidate();
+        }
+
+        public virtual Size CalcBestSize()
+        {
+            return GetPreferredSize(Size.Empty);
+        }
+
         protected override void OnLayout(LayoutEventArgs levent)
         {
             if (Appearance.Options.UseTextOptions)

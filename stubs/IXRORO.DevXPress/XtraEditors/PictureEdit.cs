@@ -5,6 +5,18 @@ namespace IXRORO.DevXPress.XtraEditors
 {
     public class PictureEdit : PictureBox
     {
+        public new virtual System.Drawing.Image Image
+        {
+            get { return base.Image; }
+            set { base.Image = value; }
+        }
+
+        /// <summary>The size of its image.</summary>
+        public virtual System.Drawing.Size CalcBestSize()
+        {
+            return Image != null ? Image.Size : System.Drawing.Size.Empty;
+        }
+
         private ToolTip toolTipWindow;
         private string toolTip;
 

@@ -5,13 +5,13 @@ using System.Windows.Forms;
 
 namespace IXRORO.DevXPress.XtraEditors
 {
-    public class PopupContainerControl : Panel, ISupportInitialize
+    public class PopupContainerControl : PanelControl, ISupportInitialize
     {
-        public void BeginInit()
+        public new void BeginInit()
         {
         }
 
-        public void EndInit()
+        public new void EndInit()
         {
         }
     }

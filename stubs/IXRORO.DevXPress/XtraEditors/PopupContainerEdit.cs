@@ -29,13 +29,34 @@ namespace IXRORO.DevXPress.XtraEditors
                 dropDown = new ToolStripDropDown { Padding = Padding.Empty };
                 dropDown.Items.Add(new ToolStripControlHost(popup) { Margin = Padding.Empty, AutoSize = false, Size = popup.Size });
                 dropDown.Closed += (s, e) => QueryResultValue?.Invoke(this, new Controls.QueryResultValueEventArgs());
+                dropDown.Closing += OnDropDownClosing;
             }
             dropDown.Show(this, 0, Height);
         }
 
         public void ClosePopup()
         {
-            dropDown?.Close();
+            DoClosePopup(PopupCloseMode.Normal);
+        }
+
+        // a close the user asks for (Escape, a click elsewhere) is a cancel; it happens only if DoClosePopup lets it
+        private bool inClosing;
+        private bool closeAccepted;
+
+        private void OnDropDownClosing(object sender, ToolStripDropDownClosingEventArgs e)
+        {
+            if (e.CloseReason == ToolStripDropDownCloseReason.CloseCalled) { return; }
+            inClosing = true;
+            closeAccepted = false;
+            DoClosePopup(e.CloseReason == ToolStripDropDownCloseReason.Keyboard || e.CloseReason == ToolStripDropDownCloseReason.AppClicked ? PopupCloseMode.Cancel : PopupCloseMode.Normal);
+            inClosing = false;
+            e.Cancel = !closeAccepted;
+        }
+
+        protected virtual void DoClosePopup(PopupCloseMode closeMode)
+        {
+            closeAccepted = true;
+            if (!inClosing) { dropDown?.Close(); }
         }
 
         /// <summary>Raised when the popup closes, for the value the editor takes from it.</summary>

@@ -13,6 +13,23 @@ namespace IXRORO.DevXPress.XtraEditors
         /// <summary>The shared look of the button and other editors.</summary>
         public IStyleController StyleController { get; set; }
 
+        public new virtual System.Drawing.Image Image
+        {
+            get { return base.Image; }
+            set { base.Image = value; }
+        }
+
+        protected internal virtual void LayoutChanged()
+        {
+            PerformLayout();
+            Invalidate();
+        }
+
+        public virtual System.Drawing.Size CalcBestSize()
+        {
+            return GetPreferredSize(System.Drawing.Size.Empty);
+        }
+
         private ToolTip toolTipWindow;
         private string toolTip;
 

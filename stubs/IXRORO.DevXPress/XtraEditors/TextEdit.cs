@@ -94,7 +94,12 @@ namespace IXRORO.DevXPress.XtraEditors
             OnPropertiesChanged();
         }
 
-        public override void LayoutChanged()
+        public override Size CalcBestSize()
+        {
+            return new Size(TextRenderer.MeasureText(Text ?? string.Empty, Font).Width + 6, maskBox.PreferredHeight + (BorderStyle == IXRORO.DevXPress.XtraEditors.Controls.BorderStyles.NoBorder ? 0 : 2));
+        }
+
+        protected internal override void LayoutChanged()
         {
             OnPropertiesChanged();
             base.LayoutChanged();

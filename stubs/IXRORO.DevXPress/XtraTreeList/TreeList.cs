@@ -194,6 +194,7 @@ namespace IXRORO.DevXPress.XtraTreeList
                 GetStateImage(this, stateImage);
                 if (node.StateImageIndex != stateImage.NodeImageIndex) { node.StateImageIndex = stateImage.NodeImageIndex; }
             }
+            if (node != null) { DrawIndicator(e, node); }
             if (customDrawNodeCell == null || node == null)
             {
                 e.DrawDefault = true;
@@ -208,6 +209,105 @@ namespace IXRORO.DevXPress.XtraTreeList
             }
         }
     
+        // the indicator cells, the focused column and the editing of the focused cell
+        private TreeListColumn focusedColumn;
+        private ViewInfo.TreeListViewInfo viewInfo;
+        private CustomDrawNodeIndicatorEventHandler customDrawNodeIndicator;
+        private XtraEditors.BaseEdit activeEditor;
+
+        public event CustomDrawNodeIndicatorEventHandler CustomDrawNodeIndicator
+        {
+            add { customDrawNodeIndicator += value; DrawMode = TreeViewDrawMode.OwnerDrawText; }
+            remove { customDrawNodeIndicator -= value; }
+        }
+
+        public event CancelEventHandler ShowingEditor;
+
+        public event GetCustomNodeCellEditEventHandler CustomNodeCellEdit;
+
+        /// <summary>The width of the indicator cells left of the nodes.</summary>
+        public int IndicatorWidth { get; set; }
+
+        public TreeListColumn FocusedColumn
+        {
+            get { return focusedColumn ?? DisplayColumn; }
+            set { focusedColumn = value; }
+        }
+
+        protected ViewInfo.TreeListViewInfo ViewInfo
+        {
+            get { return viewInfo ?? (viewInfo = new ViewInfo.TreeListViewInfo(this)); }
+        }
+
+        protected internal virtual void LayoutChanged()
+        {
+            ViewInfo.RC.NeedsRestore = false;
+            Invalidate();
+        }
+
+        /// <summary>The width of the column's caption or its widest value, whichever is wider.</summary>
+        protected virtual int CalcColumnBestWidth(TreeListColumn column)
+        {
+            int width = TextRenderer.MeasureText(column.Caption ?? string.Empty, Font).Width;
+            foreach (TreeListNode node in Nodes)
+            {
+                width = Math.Max(width, TextRenderer.MeasureText(Convert.ToString(node.GetValue(column)), Font).Width);
+            }
+            return width + 6;
+        }
+
+        /// <summary>Edits the focused cell, if ShowingEditor allows it, with the editor its settings make.</summary>
+        public void ShowEditor()
+        {
+            TreeListNode node = FocusedNode;
+            if (node == null || activeEditor != null) { return; }
+            CancelEventArgs showing = new CancelEventArgs();
+            ShowingEditor?.Invoke(this, showing);
+            if (showing.Cancel) { return; }
+            GetCustomNodeCellEditEventArgs edit = new GetCustomNodeCellEditEventArgs(node, FocusedColumn, null);
+            CustomNodeCellEdit?.Invoke(this, edit);
+            XtraEditors.BaseEdit editor = edit.RepositoryItem != null ? edit.RepositoryItem.CreateEditor() : null;
+            if (editor == null) { return; }
+            activeEditor = editor;
+            editor.Bounds = node.Bounds;
+            editor.EditValue = node.GetValue(FocusedColumn);
+            editor.LostFocus += (s, e) => HideEditor();
+            Controls.Add(editor);
+            editor.Focus();
+            XtraEditors.PopupContainerEdit popupEdit = editor as XtraEditors.PopupContainerEdit;
+            if (popupEdit != null) { popupEdit.ShowPopup(); }
+        }
+
+        private void HideEditor()
+        {
+            XtraEditors.BaseEdit editor = activeEditor;
+            if (editor == null || editor.ContainsFocus) { return; }
+            activeEditor = null;
+            Controls.Remove(editor);
+            editor.Dispose();
+        }
+
+        protected override void OnKeyDown(KeyEventArgs e)
+        {
+            base.OnKeyDown(e);
+            if (e.KeyCode == Keys.F2) { ShowEditor(); }
+        }
+
+        protected override void OnNodeMouseDoubleClick(TreeNodeMouseClickEventArgs e)
+        {
+            base.OnNodeMouseDoubleClick(e);
+            ShowEditor();
+        }
+
+        private void DrawIndicator(DrawTreeNodeEventArgs e, TreeListNode node)
+        {
+            if (customDrawNodeIndicator == null || IndicatorWidth <= 0) { return; }
+            Utils.Drawing.IndicatorObjectInfoArgs indicator = new Utils.Drawing.IndicatorObjectInfoArgs();
+            customDrawNodeIndicator(this, new CustomDrawNodeIndicatorEventArgs(node, indicator));
+            Rectangle cell = new Rectangle(0, e.Bounds.Y, IndicatorWidth, e.Bounds.Height);
+            TextRenderer.DrawText(e.Graphics, indicator.DisplayText, Font, cell, ForeColor, TextFormatFlags.Left | TextFormatFlags.VerticalCenter);
+        }
+
         /// <summary>The field whose value is a node's image index.</summary>
         public string ImageIndexFieldName { get; set; }
 

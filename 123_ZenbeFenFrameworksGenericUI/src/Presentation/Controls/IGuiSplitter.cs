@@ -5,7 +5,7 @@ namespace ZenbeFen.Frameworks.GenericUI.Presentation.Controls
 	/// <summary>
 	/// Two panels with a movable split between them.
 	/// </summary>
-	public interface IGuiSplitter : IGuiContainer
+	public interface IGuiSplitter : IGuiControl
 	{
 		/// <summary>The control the splitter resizes.</summary>
 		IGuiControl RelatedControl { get; set; }

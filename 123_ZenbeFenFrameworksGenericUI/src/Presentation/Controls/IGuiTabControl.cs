@@ -5,7 +5,7 @@ namespace ZenbeFen.Frameworks.GenericUI.Presentation.Controls
 	/// <summary>
 	/// A tab control of the generic user interface.
 	/// </summary>
-	public interface IGuiTabControl : IGuiContainer
+	public interface IGuiTabControl : IGuiControl
 	{
 		IGuiTabPageCollection TabPages { get; }
 	}

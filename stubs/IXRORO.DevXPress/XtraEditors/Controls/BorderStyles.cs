@@ -4,6 +4,7 @@ namespace IXRORO.DevXPress.XtraEditors.Controls
     public enum BorderStyles
     {
         Default,
-        NoBorder
+        NoBorder,
+        Flat
     }
 }

@@ -45,6 +45,22 @@ namespace IXRORO.DevXPress.XtraEditors.Repository
             if (updateCount == 0) { PropertiesChanged?.Invoke(this, EventArgs.Empty); }
         }
 
+        // the kind of editor these settings belong to, and making one
+        public virtual string EditorTypeName
+        {
+            get { return EditorClassInfo != null ? EditorClassInfo.Name : GetType().Name; }
+        }
+
+        protected virtual Registrator.EditorClassInfo EditorClassInfo
+        {
+            get { return null; }
+        }
+
+        public virtual BaseEdit CreateEditor()
+        {
+            return EditorClassInfo != null ? EditorClassInfo.CreateEditor() : null;
+        }
+
         public void BeginUpdate()
         {
             updateCount++;

@@ -1,0 +1,9 @@
+// Stand-in for RepositoryItemMemoExEdit of the control suite, which no registry serves: the settings of a drop-down
+// memo editor.
+namespace IXRORO.DevXPress.XtraEditors.Repository
+{
+    public class RepositoryItemMemoExEdit : RepositoryItemButtonEdit
+    {
+        public bool WordWrap { get; set; } = true;
+    }
+}
