@@ -67,10 +67,10 @@ namespace FieldDevices.Tests.CommAdapter
         };
 
         /// <summary>
-        /// Runs a trend and event list read as the factory creates it; the device answers each bus
-        /// transaction through the given function, in the response array of its bus adapter.
+        /// Runs a request (by default a trend and event list read) as the factory creates it; the device
+        /// answers each bus transaction through the given function, in the response array of its bus adapter.
         /// </summary>
-        private static CaJob Run(CaJobFactory factory, Hashtable arguments, Func<TransactionRequestBase, TransactionResponseBase[]> device, Action<CaJob> created = null)
+        private static CaJob Run(CaJobFactory factory, Hashtable arguments, Func<TransactionRequestBase, TransactionResponseBase[]> device, Action<CaJob> created = null, CaBinaryTransferRequestData request = null)
         {
             var handle = new ConnectionHandle("device", 1);
             var connection = new GatewayTests.Recorder<ITransactionManagementServer>();
@@ -95,11 +95,14 @@ namespace FieldDevices.Tests.CommAdapter
                 ConnHandle = handle, CmTransactionManagementServer = connection.Object, CmDataAccessServer = parameters.Object
             };
 
-            var request = new CaBinaryTransferRequestDataRead { Arguments = arguments, Parameters = new[] {
-                "paramHBMaxTrendEntries", "paramHBInputSelector1", "paramHBInputSelector2", "paramHBInputSelector3", "paramHBInputSelector4",
-                "paramSWOptionEnabledOverview", "paramUserRole", "paramHBOperationHours", "paramHBTrendInterval" } };
-            ((CaBinaryTransferRequestData)request).Add(new CaBinaryTransferPropertySetHistoRom());
-            ((CaBinaryTransferRequestData)request).Add(new CaBinaryTransferPropertySetHistoROMEvents());
+            if (request == null)
+            {
+                request = new CaBinaryTransferRequestDataRead { Arguments = arguments, Parameters = new[] {
+                    "paramHBMaxTrendEntries", "paramHBInputSelector1", "paramHBInputSelector2", "paramHBInputSelector3", "paramHBInputSelector4",
+                    "paramSWOptionEnabledOverview", "paramUserRole", "paramHBOperationHours", "paramHBTrendInterval" } };
+                request.Add(new CaBinaryTransferPropertySetHistoRom());
+                request.Add(new CaBinaryTransferPropertySetHistoROMEvents());
+            }
 
             var job = (CaJob)factory.CreateJob(new CaJobRequestData(environment, 1, Guid.NewGuid(), request));
             created?.Invoke(job);
@@ -226,6 +229,83 @@ namespace FieldDevices.Tests.CommAdapter
             blocks = count;
             closed = closes;
             return job;
+        }
+
+        [Fact]
+        public void CdiDeviceFileIsWrittenInBlocksOfTheDeviceBufferAndTheTransferClosed()
+        {
+            // CDI parameters 1 prepare, 2 status, 3 block offset, 5 block data, 6 end of transfer; the device takes 4 bytes
+            // a write (its buffer of 5 less the transaction id) and answers each step prepared (0x64).
+            var arguments = new Hashtable { { "cdiLongAddressBlockID", (ushort)0x28 }, { "cdiLongAddressInstance", (byte)1 }, { "cdiLongAddressArrayID", (byte)0 },
+                { "prepareCommand", (byte)1 }, { "statusCommand", (byte)2 }, { "cfgReadWrite", (byte)3 }, { "transferCommandWrite", (byte)5 }, { "dataTransferred", (byte)6 },
+                { "versionTransfer", (byte)2 }, { "TransactionIdDEHDownload", (byte)0x90 } };
+            byte[] file = Enumerable.Range(1, 10).Select(i => (byte)i).ToArray();
+            var stored = new List<byte>();
+            var prepared = new List<uint>();
+            int offset = -1;
+            byte[] closing = null;
+            var request = new CaBinaryTransferRequestDataWrite { Arguments = arguments };
+            request.Add(new CaBinaryTransferPropertySetDEHDownload(file));
+            CaJob job = Run(new PelnoLor.CommAdapter.CDI.CaJobFactoryCDI(), arguments, sent =>
+            {
+                var cdi = (CDITransactionRequest)sent;
+                byte[] written = cdi.CommunicationData, answer = new byte[0];
+                if (cdi.Command.Type == CDICommand.CommandType.Write)
+                    switch (cdi.Command.LongAddress.RelParamID)
+                    {
+                        case 1: prepared.Add(BitConverter.ToUInt32(written, 1)); break;
+                        case 3: offset = BitConverter.ToInt32(written, 1); break;
+                        case 5: Assert.Equal(stored.Count, offset); stored.AddRange(written.Skip(1)); break;
+                        case 6: closing = written; break;
+                    }
+                else
+                    answer = cdi.Command.LongAddress.RelParamID == 1 ? new byte[] { 0, 2, 5, 0, 0, 0 } : new byte[] { 0x64 };
+                return new[] { new CDITransactionResponse(cdi.Command, new CDITransactionResponse.TransactionStatus(0, 0, 0), answer) };
+            }, null, request);
+
+            Assert.Equal(CaResult.Success, job.Result);
+            Assert.Equal(file, stored.ToArray());
+            Assert.Equal(new byte[] { 0x90, 1 }, closing);
+            Assert.Equal(new uint[] { 10, 0 }, prepared.ToArray());
+        }
+
+        [Fact]
+        public void CdiDeviceFileIsReadInBlocksOfTheDeviceBufferAndTheTransferClosed()
+        {
+            // CDI parameters 1 prepare, 2 status (ready, the file's length), 3 block offset, 4 block data, 6 end of
+            // transfer; the device answers 4 bytes a block after the ready status (100).
+            var arguments = new Hashtable { { "cdiLongAddressBlockID", (ushort)0x28 }, { "cdiLongAddressInstance", (byte)1 }, { "cdiLongAddressArrayID", (byte)0 },
+                { "prepareCommand", (byte)1 }, { "statusCommand", (byte)2 }, { "cfgReadWrite", (byte)3 }, { "transferCommandRead", (byte)4 }, { "dataTransferred", (byte)6 },
+                { "versionTransfer", (byte)2 }, { "TransactionIdDEHUpload", (byte)0x91 } };
+            byte[] file = Enumerable.Range(1, 10).Select(i => (byte)(i * 3)).ToArray();
+            int offset = -1, blocks = 0;
+            byte[] closing = null;
+            var request = new CaBinaryTransferRequestDataRead { Arguments = arguments };
+            request.Add(new CaBinaryTransferPropertySetDEHUpload());
+            CaJob job = Run(new PelnoLor.CommAdapter.CDI.CaJobFactoryCDI(), arguments, sent =>
+            {
+                var cdi = (CDITransactionRequest)sent;
+                byte[] written = cdi.CommunicationData, answer = new byte[0];
+                if (cdi.Command.Type == CDICommand.CommandType.Write)
+                {
+                    if (cdi.Command.LongAddress.RelParamID == 3) offset = BitConverter.ToInt32(written, 1);
+                    if (cdi.Command.LongAddress.RelParamID == 6) closing = written;
+                }
+                else
+                    switch (cdi.Command.LongAddress.RelParamID)
+                    {
+                        case 1: answer = new byte[] { 0, 2, 4, 0, 0, 0 }; break;
+                        case 2: answer = new byte[] { 100 }.Concat(BitConverter.GetBytes(file.Length)).ToArray(); break;
+                        case 4: blocks++; answer = new byte[] { 100 }.Concat(file.Skip(offset).Take(4)).ToArray(); break;
+                        default: answer = new byte[] { 100 }; break;
+                    }
+                return new[] { new CDITransactionResponse(cdi.Command, new CDITransactionResponse.TransactionStatus(0, 0, 0), answer) };
+            }, null, request);
+
+            Assert.Equal(CaResult.Success, job.Result);
+            Assert.Equal(file, job.ResponseData.OfType<CaBinaryTransferResultDataDEHUpload>().Single().BribeVik);
+            Assert.Equal(3, blocks);
+            Assert.Equal(new byte[] { 0x91, 1 }, closing);
         }
 
         [Fact]

@@ -71,7 +71,6 @@ namespace PelnoLor.CommAdapter.Base.Enumerations
         Finished,
         State5_DownloadCurveToFile,
         State1_PrepareCCURecoveryMode,
-        State0_StartGatewayTransfer,
         State2_GetStatus,
         CheckStatus,
         CA_WAIT_WRITE,
@@ -116,14 +115,17 @@ namespace PelnoLor.CommAdapter.Base.Enumerations
         StateTransferLoop_stReadData,
         StateAbortAll,
         StateEnd,
-        // The first states of the HART trend read, of the PB trend, error documentation and tank trace reads and of the FF
-        // error documentation, trend, tank trace and HistoROM event reads: the state a decorator starts in.
+        // The first states of the HART trend read, of the PB trend, error documentation and tank trace reads, of the FF
+        // error documentation, trend, tank trace and HistoROM event reads and of the CDI DEH download and upload: the state a
+        // decorator starts in.
         Initial = NONE,
         Start = NONE,
         CfgState = NONE,
         PrepareCall = NONE,
         SMCRequestInitial = NONE,
         PrepareGetArguments = NONE,
-        StateTransferLoop = NONE
+        StateTransferLoop = NONE,
+        State0_StartGatewayTransfer = NONE,
+        Prepare = NONE
     }
 }

@@ -4,7 +4,7 @@ using PelnoLor.DataTypes.Enumerations;
 namespace PelnoLor.DataTypes.Implementations
 {
     [Serializable]
-    public class CaBinaryTransferPropertySetDEHDownload : CaBinaryTransferPropertySet
+    public class CaBinaryTransferPropertySetDEHDownload : CaBinaryTransferPropertySetWrite
     {
         public Byte[] BribeVik;
 

@@ -4,7 +4,7 @@ using PelnoLor.DataTypes.Enumerations;
 namespace PelnoLor.DataTypes.Implementations
 {
     [Serializable]
-    public class CaBinaryTransferPropertySetDEHUpload : CaBinaryTransferPropertySet
+    public class CaBinaryTransferPropertySetDEHUpload : CaBinaryTransferPropertySetRead
     {
         public CaBinaryTransferPropertySetDEHUpload()
             : base(CaTransactionIdTag.DEHUpload)

@@ -14,7 +14,7 @@ namespace PelnoLor.CommAdapter.CDI.Decorators
     {
         public DecoratorDEHDownloadEndOfTransferCDI(ICaTaskBus task) : base(task)
         {
-            Status = CaStatus.Undefined;
+            Status = CaStatus.Initialized;
 
             // The handler is attached here and detached only in Dispose, so each instance must be
             // disposed to drop its hold on the bus task.

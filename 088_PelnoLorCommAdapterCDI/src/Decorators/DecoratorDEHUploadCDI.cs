@@ -61,7 +61,7 @@ namespace PelnoLor.CommAdapter.CDI.Decorators
             }
             switch (state)
             {
-                case SMCurveState.PREPARE:
+                case SMCurveState.Prepare:
                     // The state changes to Init before the prepare call, so that its callback's
                     // Execute is handled as the Init step.
                     state = SMCurveState.Init;
@@ -83,7 +83,7 @@ namespace PelnoLor.CommAdapter.CDI.Decorators
                         // A Retry here goes back to Prepare and passes User_abort, which the
                         // Prepare case ignores. The effect is that the prepare call is issued
                         // again.
-                        state = SMCurveState.PREPARE;
+                        state = SMCurveState.Prepare;
                         Execute(SMCurveStateResult.Cancel);
                     }
                     else
@@ -102,7 +102,7 @@ namespace PelnoLor.CommAdapter.CDI.Decorators
                     {
                         // This re-runs the prepare call. Prepare is also entered with User_abort,
                         // so that value is not treated as a user abort in this state.
-                        state = SMCurveState.PREPARE;
+                        state = SMCurveState.Prepare;
                         Execute(sensorModuleResult);
                     }
                     else if (sensorModuleResult == SMCurveStateResult.Retry)

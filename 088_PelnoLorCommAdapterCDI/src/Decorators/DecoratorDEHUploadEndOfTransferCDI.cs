@@ -13,7 +13,7 @@ namespace PelnoLor.CommAdapter.CDI.Decorators
     {
         public DecoratorDEHUploadEndOfTransferCDI(ICaTaskBus task) : base(task)
         {
-            Status = CaStatus.Undefined;
+            Status = CaStatus.Initialized;
 
             // Attached here and detached in Dispose; a decorator that is never disposed stays
             // subscribed to the bus task.

@@ -428,7 +428,7 @@ namespace PelnoLor.CommAdapter.CDI.Decorators
                         break;
                 }
             }
-            context.ExecutionState = SequenceContext.SequenceExecutionState.Executing;
+            context.ExecutionState = SequenceContext.SequenceExecutionState.Finished;
         }
 
         [SequenceImplementationFound(SequenceSynchronizationType.NotRequired)]
@@ -509,7 +509,7 @@ namespace PelnoLor.CommAdapter.CDI.Decorators
                 // finished write.
                 Sequence_CfgDataRead(null);
             }
-            context.ExecutionState = SequenceContext.SequenceExecutionState.Executing;
+            context.ExecutionState = SequenceContext.SequenceExecutionState.Finished;
         }
 
         [SequenceImplementationFound(SequenceSynchronizationType.NotRequired)]
@@ -600,7 +600,7 @@ namespace PelnoLor.CommAdapter.CDI.Decorators
                         break;
                 }
             }
-            context.ExecutionState = SequenceContext.SequenceExecutionState.Executing;
+            context.ExecutionState = SequenceContext.SequenceExecutionState.Finished;
         }
 
         [SequenceImplementationFound(SequenceSynchronizationType.NotRequired)]
@@ -688,7 +688,7 @@ namespace PelnoLor.CommAdapter.CDI.Decorators
                     Execute(SMCurveStateResult.Failed);
                     break;
             }
-            context.ExecutionState = SequenceContext.SequenceExecutionState.Executing;
+            context.ExecutionState = SequenceContext.SequenceExecutionState.Finished;
         }
 
         [SequenceImplementationFound(SequenceSynchronizationType.NotRequired)]
@@ -782,7 +782,7 @@ namespace PelnoLor.CommAdapter.CDI.Decorators
                         break;
                 }
             }
-            context.ExecutionState = SequenceContext.SequenceExecutionState.Executing;
+            context.ExecutionState = SequenceContext.SequenceExecutionState.Finished;
         }
 
         [SequenceImplementationFound(SequenceSynchronizationType.NotRequired)]
@@ -862,7 +862,7 @@ namespace PelnoLor.CommAdapter.CDI.Decorators
 				Logger.WriteError(this, null, "BDT_WRITE write unexpected devicestatus: " + commResultStatus.ToString());
                 Execute(SMCurveStateResult.Failed);
             }
-            context.ExecutionState = SequenceContext.SequenceExecutionState.Executing;
+            context.ExecutionState = SequenceContext.SequenceExecutionState.Finished;
         }
 
         [SequenceImplementationFound(SequenceSynchronizationType.NotRequired)]
