@@ -400,14 +400,16 @@ namespace FieldDevices.Tests.CommAdapter
             Assert.NotNull(job.ResponseData.OfType<CaBinaryTransferResultDataEventList>().Single().EventListData);
         }
 
-        [Fact]
-        public void ModbusTrendIsReadInBlocksAndReassembledIntoItsChannels()
+        /// <summary>
+        /// A Modbus device (registers 100 prepare, 200 status, 300 block offset, 400 block data of 3 registers) whose
+        /// block reads can answer with a Modbus exception (illegal data address).
+        /// </summary>
+        private static CaJob RunModbus(bool refuseBlock, out int blocks)
         {
-            // Modbus registers: 100 prepare, 200 status, 300 block offset, 400 block data (3 registers).
             var arguments = Arguments("prepareCommand", (ushort)100, "prepareCommandLength", (byte)3, "statusCommand", (ushort)200, "statusCommandLength", (byte)5,
                 "cfgReadWrite", (ushort)300, "transferCommand", (ushort)400, "transferCommandLength", (byte)3);
             var registers = new Dictionary<ushort, byte[]>();
-            int blocks = 0;
+            int count = 0;
             CaJob job = Run(new PelnoLor.CommAdapter.MB.CaJobFactoryMB(), arguments, sent =>
             {
                 var write = sent as WriteMultipleRegistersRequest;
@@ -419,32 +421,58 @@ namespace FieldDevices.Tests.CommAdapter
                 var read = (ReadInputRegistersRequest)sent;
                 if (read.startAddress == 100) return new TransactionResponseBase[] { new ReadInputRegistersResponse(Prepared(registers[100])) };
                 if (read.startAddress == 200) return new TransactionResponseBase[] { new ReadInputRegistersResponse(Ready(registers[200][0])) };
-                blocks++;
+                count++;
+                if (refuseBlock) return new TransactionResponseBase[] { new ModbusExceptionResponse(BrinoLin.Extension.Services.Implementation.Application.Communication.TransactionManagementService.Modbus.eModbusServices.ReadInputRegisters, 2) };
                 int offset = registers[300][0] << 24 | registers[300][1] << 16 | registers[300][2] << 8 | registers[300][3];
                 return new TransactionResponseBase[] { new ReadInputRegistersResponse(Trend.Skip(offset).Take(6).ToArray()) };
             });
+            blocks = count;
+            return job;
+        }
+
+        [Fact]
+        public void ModbusTrendIsReadInBlocksAndReassembledIntoItsChannels()
+        {
+            int blocks;
+            CaJob job = RunModbus(false, out blocks);
 
             AssertTrendReassembled(job);
             Assert.Equal(3, blocks);
         }
 
         [Fact]
-        public void ProfibusTrendIsReadInBlocksAndReassembledIntoItsChannels()
+        public void ModbusBlockAnsweredWithAnExceptionEndsTheTrendWithItsErrorWhileTheEventListIsStillRead()
         {
-            // PROFIBUS indexes on slot 1: 10 prepare, 11 status, 12 block offset, 13 block data, 14 end of transfer.
+            int blocks;
+            CaJob job = RunModbus(true, out blocks);
+
+            Assert.Equal(1, blocks);
+            var trend = job.ResponseData.OfType<CaBinaryTransferResultDataHistoRom>().Single();
+            Assert.EndsWith(" - IllegalDataAddress", trend.Error.Message);
+            Assert.Null(trend.HistoRomData.Channel1Data);
+            Assert.NotNull(job.ResponseData.OfType<CaBinaryTransferResultDataEventList>().Single().EventListData);
+        }
+
+        /// <summary>
+        /// A PROFIBUS device (indexes on slot 1: 10 prepare, 11 status, 12 block offset, 13 block data, 14 end of
+        /// transfer) whose block reads answer with the given DPV1 error code (0: none).
+        /// </summary>
+        private static CaJob RunProfibus(int blockError, out int blocks, out int closed)
+        {
             var arguments = Arguments("slot", (byte)1, "prepareCommand", (byte)10, "prepareCommandLength", (byte)6, "statusCommand", (byte)11,
                 "cfgReadWrite", (byte)12, "cfgReadWriteLength", (byte)3, "transferCommand", (byte)13, "defaultFrameSize", (byte)6,
                 "dataTransferred", (byte)14, "dataTransferredLength", (byte)2, "closeFunctionCodeRequest", (byte)2);
             var written = new Dictionary<byte, byte[]>();
-            int blocks = 0, closed = 0;
+            int count = 0, closes = 0;
             CaJob job = Run(new PelnoLor.CommAdapter.PB.CaJobFactoryPB(), arguments, sent =>
             {
                 var request = (ProfibusTransactionRequest)sent;
                 byte[] answer = null;
+                int error = 0;
                 if (request.CommunicationData != null)
                 {
                     written[request.Index] = request.CommunicationData;
-                    if (request.Index == 14) closed++;
+                    if (request.Index == 14) closes++;
                 }
                 else if (request.Index == 10)
                 {
@@ -454,15 +482,41 @@ namespace FieldDevices.Tests.CommAdapter
                 else if (request.Index == 11) answer = Ready(0x8C);
                 else
                 {
-                    blocks++;
+                    count++;
+                    error = blockError;
                     answer = new byte[] { 0 }.Concat(Trend.Skip(written[12][1] << 8 | written[12][2]).Take(6)).ToArray();
                 }
-                return new[] { answer == null ? new ProfibusTransactionResponse(1, request.Index) : new ProfibusTransactionResponse(1, request.Index, answer) };
+                return new[] { answer == null ? new ProfibusTransactionResponse(1, request.Index) : new ProfibusTransactionResponse(1, request.Index, error, answer) };
             });
+            blocks = count;
+            closed = closes;
+            return job;
+        }
+
+        [Fact]
+        public void ProfibusTrendIsReadInBlocksAndReassembledIntoItsChannels()
+        {
+            int blocks, closed;
+            CaJob job = RunProfibus(0, out blocks, out closed);
 
             AssertTrendReassembled(job);
             Assert.Equal(3, blocks);
             Assert.Equal(2, closed);
+        }
+
+        [Fact]
+        public void ProfibusBlockRefusedByTheDeviceEndsTheTrendWithItsErrorAndStillClosesTheTransfer()
+        {
+            // DPV1 error 0x80 B6: access denied.
+            int blocks, closed;
+            CaJob job = RunProfibus(0x0080B600, out blocks, out closed);
+
+            Assert.Equal(1, blocks);
+            Assert.Equal(2, closed);
+            var trend = job.ResponseData.OfType<CaBinaryTransferResultDataHistoRom>().Single();
+            Assert.Equal("DecoratorHistoRom ReadData status: access_AccessDenied", trend.Error.Message);
+            Assert.Null(trend.HistoRomData.Channel1Data);
+            Assert.NotNull(job.ResponseData.OfType<CaBinaryTransferResultDataEventList>().Single().EventListData);
         }
     }
 }

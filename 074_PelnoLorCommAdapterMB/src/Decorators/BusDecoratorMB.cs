@@ -1262,10 +1262,10 @@ namespace PelnoLor.CommAdapter.MB.Decorators
             {
                 if (DtmHelper.ContainsInString(errMsg, "modbusExceptionCode="))
                 {
-                    // For text ending "...modbusExceptionCode=2)", the split ends with "2" and "",
-                    // so the second-to-last element holds the code.
-                    string[] msgArr = errMsg.Split('=', ')');
-                    string errNumber = msgArr[msgArr.Length - 2];
+                    // The code follows "modbusExceptionCode=" up to the next ',' or ')':
+                    // "...modbusExceptionCode=2, communicationException=)" gives "2".
+                    string[] msgArr = errMsg.Substring(errMsg.IndexOf("modbusExceptionCode=") + "modbusExceptionCode=".Length).Split(',', ')');
+                    string errNumber = msgArr[0];
                     int errId = Convert.ToInt32(errNumber);
                     errorCode = (ModBusSpecificErrorCodeEnum)errId;
                 }
