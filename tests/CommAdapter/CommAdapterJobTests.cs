@@ -67,10 +67,10 @@ namespace FieldDevices.Tests.CommAdapter
         };
 
         /// <summary>
-        /// Runs a trend and event list read as the factory creates it; the device answers each bus
-        /// transaction through the given function, in the response array of its bus adapter.
+        /// Runs a request (by default a trend and event list read) as the factory creates it; the device
+        /// answers each bus transaction through the given function, in the response array of its bus adapter.
         /// </summary>
-        private static CaJob Run(CaJobFactory factory, Hashtable arguments, Func<TransactionRequestBase, TransactionResponseBase[]> device, Action<CaJob> created = null)
+        private static CaJob Run(CaJobFactory factory, Hashtable arguments, Func<TransactionRequestBase, TransactionResponseBase[]> device, Action<CaJob> created = null, CaBinaryTransferRequestData request = null)
         {
             var handle = new ConnectionHandle("device", 1);
             var connection = new GatewayTests.Recorder<ITransactionManagementServer>();
@@ -95,11 +95,14 @@ namespace FieldDevices.Tests.CommAdapter
                 ConnHandle = handle, CmTransactionManagementServer = connection.Object, CmDataAccessServer = parameters.Object
             };
 
-            var request = new CaBinaryTransferRequestDataRead { Arguments = arguments, Parameters = new[] {
-                "paramHBMaxTrendEntries", "paramHBInputSelector1", "paramHBInputSelector2", "paramHBInputSelector3", "paramHBInputSelector4",
-                "paramSWOptionEnabledOverview", "paramUserRole", "paramHBOperationHours", "paramHBTrendInterval" } };
-            ((CaBinaryTransferRequestData)request).Add(new CaBinaryTransferPropertySetHistoRom());
-            ((CaBinaryTransferRequestData)request).Add(new CaBinaryTransferPropertySetHistoROMEvents());
+            if (request == null)
+            {
+                request = new CaBinaryTransferRequestDataRead { Arguments = arguments, Parameters = new[] {
+                    "paramHBMaxTrendEntries", "paramHBInputSelector1", "paramHBInputSelector2", "paramHBInputSelector3", "paramHBInputSelector4",
+                    "paramSWOptionEnabledOverview", "paramUserRole", "paramHBOperationHours", "paramHBTrendInterval" } };
+                request.Add(new CaBinaryTransferPropertySetHistoRom());
+                request.Add(new CaBinaryTransferPropertySetHistoROMEvents());
+            }
 
             var job = (CaJob)factory.CreateJob(new CaJobRequestData(environment, 1, Guid.NewGuid(), request));
             created?.Invoke(job);
@@ -229,6 +232,83 @@ namespace FieldDevices.Tests.CommAdapter
         }
 
         [Fact]
+        public void CdiDeviceFileIsWrittenInBlocksOfTheDeviceBufferAndTheTransferClosed()
+        {
+            // CDI parameters 1 prepare, 2 status, 3 block offset, 5 block data, 6 end of transfer; the device takes 4 bytes
+            // a write (its buffer of 5 less the transaction id) and answers each step prepared (0x64).
+            var arguments = new Hashtable { { "cdiLongAddressBlockID", (ushort)0x28 }, { "cdiLongAddressInstance", (byte)1 }, { "cdiLongAddressArrayID", (byte)0 },
+                { "prepareCommand", (byte)1 }, { "statusCommand", (byte)2 }, { "cfgReadWrite", (byte)3 }, { "transferCommandWrite", (byte)5 }, { "dataTransferred", (byte)6 },
+                { "versionTransfer", (byte)2 }, { "TransactionIdDEHDownload", (byte)0x90 } };
+            byte[] file = Enumerable.Range(1, 10).Select(i => (byte)i).ToArray();
+            var stored = new List<byte>();
+            var prepared = new List<uint>();
+            int offset = -1;
+            byte[] closing = null;
+            var request = new CaBinaryTransferRequestDataWrite { Arguments = arguments };
+            request.Add(new CaBinaryTransferPropertySetDEHDownload(file));
+            CaJob job = Run(new PelnoLor.CommAdapter.CDI.CaJobFactoryCDI(), arguments, sent =>
+            {
+                var cdi = (CDITransactionRequest)sent;
+                byte[] written = cdi.CommunicationData, answer = new byte[0];
+                if (cdi.Command.Type == CDICommand.CommandType.Write)
+                    switch (cdi.Command.LongAddress.RelParamID)
+                    {
+                        case 1: prepared.Add(BitConverter.ToUInt32(written, 1)); break;
+                        case 3: offset = BitConverter.ToInt32(written, 1); break;
+                        case 5: Assert.Equal(stored.Count, offset); stored.AddRange(written.Skip(1)); break;
+                        case 6: closing = written; break;
+                    }
+                else
+                    answer = cdi.Command.LongAddress.RelParamID == 1 ? new byte[] { 0, 2, 5, 0, 0, 0 } : new byte[] { 0x64 };
+                return new[] { new CDITransactionResponse(cdi.Command, new CDITransactionResponse.TransactionStatus(0, 0, 0), answer) };
+            }, null, request);
+
+            Assert.Equal(CaResult.Success, job.Result);
+            Assert.Equal(file, stored.ToArray());
+            Assert.Equal(new byte[] { 0x90, 1 }, closing);
+            Assert.Equal(new uint[] { 10, 0 }, prepared.ToArray());
+        }
+
+        [Fact]
+        public void CdiDeviceFileIsReadInBlocksOfTheDeviceBufferAndTheTransferClosed()
+        {
+            // CDI parameters 1 prepare, 2 status (ready, the file's length), 3 block offset, 4 block data, 6 end of
+            // transfer; the device answers 4 bytes a block after the ready status (100).
+            var arguments = new Hashtable { { "cdiLongAddressBlockID", (ushort)0x28 }, { "cdiLongAddressInstance", (byte)1 }, { "cdiLongAddressArrayID", (byte)0 },
+                { "prepareCommand", (byte)1 }, { "statusCommand", (byte)2 }, { "cfgReadWrite", (byte)3 }, { "transferCommandRead", (byte)4 }, { "dataTransferred", (byte)6 },
+                { "versionTransfer", (byte)2 }, { "TransactionIdDEHUpload", (byte)0x91 } };
+            byte[] file = Enumerable.Range(1, 10).Select(i => (byte)(i * 3)).ToArray();
+            int offset = -1, blocks = 0;
+            byte[] closing = null;
+            var request = new CaBinaryTransferRequestDataRead { Arguments = arguments };
+            request.Add(new CaBinaryTransferPropertySetDEHUpload());
+            CaJob job = Run(new PelnoLor.CommAdapter.CDI.CaJobFactoryCDI(), arguments, sent =>
+            {
+                var cdi = (CDITransactionRequest)sent;
+                byte[] written = cdi.CommunicationData, answer = new byte[0];
+                if (cdi.Command.Type == CDICommand.CommandType.Write)
+                {
+                    if (cdi.Command.LongAddress.RelParamID == 3) offset = BitConverter.ToInt32(written, 1);
+                    if (cdi.Command.LongAddress.RelParamID == 6) closing = written;
+                }
+                else
+                    switch (cdi.Command.LongAddress.RelParamID)
+                    {
+                        case 1: answer = new byte[] { 0, 2, 4, 0, 0, 0 }; break;
+                        case 2: answer = new byte[] { 100 }.Concat(BitConverter.GetBytes(file.Length)).ToArray(); break;
+                        case 4: blocks++; answer = new byte[] { 100 }.Concat(file.Skip(offset).Take(4)).ToArray(); break;
+                        default: answer = new byte[] { 100 }; break;
+                    }
+                return new[] { new CDITransactionResponse(cdi.Command, new CDITransactionResponse.TransactionStatus(0, 0, 0), answer) };
+            }, null, request);
+
+            Assert.Equal(CaResult.Success, job.Result);
+            Assert.Equal(file, job.ResponseData.OfType<CaBinaryTransferResultDataDEHUpload>().Single().BribeVik);
+            Assert.Equal(3, blocks);
+            Assert.Equal(new byte[] { 0x91, 1 }, closing);
+        }
+
+        [Fact]
         public void FfTrendIsReadInBlocksThroughFmsObjectsAndReassembledIntoItsChannels()
         {
             int blocks, closed;
@@ -320,14 +400,16 @@ namespace FieldDevices.Tests.CommAdapter
             Assert.NotNull(job.ResponseData.OfType<CaBinaryTransferResultDataEventList>().Single().EventListData);
         }
 
-        [Fact]
-        public void ModbusTrendIsReadInBlocksAndReassembledIntoItsChannels()
+        /// <summary>
+        /// A Modbus device (registers 100 prepare, 200 status, 300 block offset, 400 block data of 3 registers) whose
+        /// block reads can answer with a Modbus exception (illegal data address).
+        /// </summary>
+        private static CaJob RunModbus(bool refuseBlock, out int blocks)
         {
-            // Modbus registers: 100 prepare, 200 status, 300 block offset, 400 block data (3 registers).
             var arguments = Arguments("prepareCommand", (ushort)100, "prepareCommandLength", (byte)3, "statusCommand", (ushort)200, "statusCommandLength", (byte)5,
                 "cfgReadWrite", (ushort)300, "transferCommand", (ushort)400, "transferCommandLength", (byte)3);
             var registers = new Dictionary<ushort, byte[]>();
-            int blocks = 0;
+            int count = 0;
             CaJob job = Run(new PelnoLor.CommAdapter.MB.CaJobFactoryMB(), arguments, sent =>
             {
                 var write = sent as WriteMultipleRegistersRequest;
@@ -339,32 +421,58 @@ namespace FieldDevices.Tests.CommAdapter
                 var read = (ReadInputRegistersRequest)sent;
                 if (read.startAddress == 100) return new TransactionResponseBase[] { new ReadInputRegistersResponse(Prepared(registers[100])) };
                 if (read.startAddress == 200) return new TransactionResponseBase[] { new ReadInputRegistersResponse(Ready(registers[200][0])) };
-                blocks++;
+                count++;
+                if (refuseBlock) return new TransactionResponseBase[] { new ModbusExceptionResponse(BrinoLin.Extension.Services.Implementation.Application.Communication.TransactionManagementService.Modbus.eModbusServices.ReadInputRegisters, 2) };
                 int offset = registers[300][0] << 24 | registers[300][1] << 16 | registers[300][2] << 8 | registers[300][3];
                 return new TransactionResponseBase[] { new ReadInputRegistersResponse(Trend.Skip(offset).Take(6).ToArray()) };
             });
+            blocks = count;
+            return job;
+        }
+
+        [Fact]
+        public void ModbusTrendIsReadInBlocksAndReassembledIntoItsChannels()
+        {
+            int blocks;
+            CaJob job = RunModbus(false, out blocks);
 
             AssertTrendReassembled(job);
             Assert.Equal(3, blocks);
         }
 
         [Fact]
-        public void ProfibusTrendIsReadInBlocksAndReassembledIntoItsChannels()
+        public void ModbusBlockAnsweredWithAnExceptionEndsTheTrendWithItsErrorWhileTheEventListIsStillRead()
         {
-            // PROFIBUS indexes on slot 1: 10 prepare, 11 status, 12 block offset, 13 block data, 14 end of transfer.
+            int blocks;
+            CaJob job = RunModbus(true, out blocks);
+
+            Assert.Equal(1, blocks);
+            var trend = job.ResponseData.OfType<CaBinaryTransferResultDataHistoRom>().Single();
+            Assert.EndsWith(" - IllegalDataAddress", trend.Error.Message);
+            Assert.Null(trend.HistoRomData.Channel1Data);
+            Assert.NotNull(job.ResponseData.OfType<CaBinaryTransferResultDataEventList>().Single().EventListData);
+        }
+
+        /// <summary>
+        /// A PROFIBUS device (indexes on slot 1: 10 prepare, 11 status, 12 block offset, 13 block data, 14 end of
+        /// transfer) whose block reads answer with the given DPV1 error code (0: none).
+        /// </summary>
+        private static CaJob RunProfibus(int blockError, out int blocks, out int closed)
+        {
             var arguments = Arguments("slot", (byte)1, "prepareCommand", (byte)10, "prepareCommandLength", (byte)6, "statusCommand", (byte)11,
                 "cfgReadWrite", (byte)12, "cfgReadWriteLength", (byte)3, "transferCommand", (byte)13, "defaultFrameSize", (byte)6,
                 "dataTransferred", (byte)14, "dataTransferredLength", (byte)2, "closeFunctionCodeRequest", (byte)2);
             var written = new Dictionary<byte, byte[]>();
-            int blocks = 0, closed = 0;
+            int count = 0, closes = 0;
             CaJob job = Run(new PelnoLor.CommAdapter.PB.CaJobFactoryPB(), arguments, sent =>
             {
                 var request = (ProfibusTransactionRequest)sent;
                 byte[] answer = null;
+                int error = 0;
                 if (request.CommunicationData != null)
                 {
                     written[request.Index] = request.CommunicationData;
-                    if (request.Index == 14) closed++;
+                    if (request.Index == 14) closes++;
                 }
                 else if (request.Index == 10)
                 {
@@ -374,15 +482,41 @@ namespace FieldDevices.Tests.CommAdapter
                 else if (request.Index == 11) answer = Ready(0x8C);
                 else
                 {
-                    blocks++;
+                    count++;
+                    error = blockError;
                     answer = new byte[] { 0 }.Concat(Trend.Skip(written[12][1] << 8 | written[12][2]).Take(6)).ToArray();
                 }
-                return new[] { answer == null ? new ProfibusTransactionResponse(1, request.Index) : new ProfibusTransactionResponse(1, request.Index, answer) };
+                return new[] { answer == null ? new ProfibusTransactionResponse(1, request.Index) : new ProfibusTransactionResponse(1, request.Index, error, answer) };
             });
+            blocks = count;
+            closed = closes;
+            return job;
+        }
+
+        [Fact]
+        public void ProfibusTrendIsReadInBlocksAndReassembledIntoItsChannels()
+        {
+            int blocks, closed;
+            CaJob job = RunProfibus(0, out blocks, out closed);
 
             AssertTrendReassembled(job);
             Assert.Equal(3, blocks);
             Assert.Equal(2, closed);
+        }
+
+        [Fact]
+        public void ProfibusBlockRefusedByTheDeviceEndsTheTrendWithItsErrorAndStillClosesTheTransfer()
+        {
+            // DPV1 error 0x80 B6: access denied.
+            int blocks, closed;
+            CaJob job = RunProfibus(0x0080B600, out blocks, out closed);
+
+            Assert.Equal(1, blocks);
+            Assert.Equal(2, closed);
+            var trend = job.ResponseData.OfType<CaBinaryTransferResultDataHistoRom>().Single();
+            Assert.Equal("DecoratorHistoRom ReadData status: access_AccessDenied", trend.Error.Message);
+            Assert.Null(trend.HistoRomData.Channel1Data);
+            Assert.NotNull(job.ResponseData.OfType<CaBinaryTransferResultDataEventList>().Single().EventListData);
         }
     }
 }
