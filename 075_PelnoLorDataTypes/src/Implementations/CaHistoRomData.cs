@@ -16,6 +16,22 @@ namespace PelnoLor.DataTypes.Implementations
         public CaHistoRomData(CaHistoRomData source)
         {
             EventListData = source.EventListData == null ? null : new CaEventListData(source.EventListData);
+            DeviceSWOption = source.DeviceSWOption;
+            OperationHourInSeconds = source.OperationHourInSeconds;
+            OperationHourEqualDateTime = source.OperationHourEqualDateTime;
+            OptionFilter = source.OptionFilter;
+            TrendIntervall = source.TrendIntervall;
+            TrendStorageTimeInSeconds = source.TrendStorageTimeInSeconds;
+            InputSelectorOff = source.InputSelectorOff;
+            Channel1InputSelector = source.Channel1InputSelector;
+            Channel2InputSelector = source.Channel2InputSelector;
+            Channel3InputSelector = source.Channel3InputSelector;
+            Channel4InputSelector = source.Channel4InputSelector;
+            ChannelDateTimes = (DateTime[])source.ChannelDateTimes?.Clone();
+            Channel1Data = (float[])source.Channel1Data?.Clone();
+            Channel2Data = (float[])source.Channel2Data?.Clone();
+            Channel3Data = (float[])source.Channel3Data?.Clone();
+            Channel4Data = (float[])source.Channel4Data?.Clone();
         }
 
         public CaEventListData EventListData { get; set; } = new CaEventListData();
