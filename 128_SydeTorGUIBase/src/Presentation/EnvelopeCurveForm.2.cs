@@ -30,7 +30,6 @@ namespace SydeTor.GUI.Base.Presentation
 	/// <summary>
 	/// Summary description for EnvelopeCurveForm.
 	/// </summary>
-	[global::BrinoLin.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.Interfaces.Attributes.Control]
 	public partial class EnvelopeCurveForm : PelnoLorBaseForm, IEnvelopCurvePresentation
 	{
 		#region IPresentationBase Overrides
