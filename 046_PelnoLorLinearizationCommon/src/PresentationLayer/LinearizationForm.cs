@@ -11,6 +11,7 @@ using IXRORO.DevXPress.XtraEditors;
 using IXRORO.DevXPress.XtraEditors.Controls;
 using IXRORO.Interface.WinFormBase.Controls;
 using IXRORO.PresentationLayer.WinFormBase.Controls;
+using IXRORO.PresentationLayer.WinFormBase.Controls.Dtm;
 using BrinoLin.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.Interfaces.Attributes;
 using IXRORO.ComponentLayer;
 using IXRORO.Controls.BarComponents;

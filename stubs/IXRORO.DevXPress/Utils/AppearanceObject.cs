@@ -18,6 +18,21 @@ namespace IXRORO.DevXPress.Utils
 
         public TextOptions TextOptions { get; } = new TextOptions();
 
+        public Color GetForeColor()
+        {
+            return ForeColor.IsEmpty ? SystemColors.WindowText : ForeColor;
+        }
+
+        public Brush GetForeBrush(IXRORO.DevXPress.Utils.Drawing.GraphicsCache cache)
+        {
+            return new SolidBrush(GetForeColor());
+        }
+
+        public StringFormat GetStringFormat()
+        {
+            return new StringFormat { LineAlignment = StringAlignment.Center, Trimming = StringTrimming.EllipsisCharacter };
+        }
+
         /// <summary>Draws the text in the bounds with this appearance's font and fore colour.</summary>
         public void DrawString(IXRORO.DevXPress.Utils.Drawing.GraphicsCache cache, string text, Rectangle bounds)
         {

@@ -15,6 +15,12 @@ namespace IXRORO.DevXPress.XtraBars
             Changed?.Invoke(this, EventArgs.Empty);
         }
 
+        /// <summary>Adds a link to the item, beginning a group if asked.</summary>
+        public void Add(BarItem item, bool beginGroup)
+        {
+            Add(new LinkPersistInfo(item, beginGroup));
+        }
+
         protected override void InsertItem(int index, LinkPersistInfo item)
         {
             base.InsertItem(index, item);

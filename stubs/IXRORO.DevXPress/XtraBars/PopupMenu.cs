@@ -29,6 +29,22 @@ namespace IXRORO.DevXPress.XtraBars
 
         public string Name { get; set; }
 
+        /// <summary>The links of the menu.</summary>
+        public LinksInfo ItemLinks
+        {
+            get { return LinksPersistInfo; }
+        }
+
+        public void AddItem(BarItem item)
+        {
+            LinksPersistInfo.Add(new LinkPersistInfo(item));
+        }
+
+        public void ClearLinks()
+        {
+            LinksPersistInfo.Clear();
+        }
+
         public void ShowPopup(Point screenPoint)
         {
             menu.Show(screenPoint);

@@ -200,6 +200,7 @@ namespace IXRORO.DevXPress.XtraTreeList
                 return;
             }
             CustomDrawNodeCellEventArgs args = new CustomDrawNodeCellEventArgs(e.Graphics, e.Bounds, node, DisplayColumn);
+            args.Focused = (e.State & TreeNodeStates.Focused) != 0;
             customDrawNodeCell(this, args);
             if (!args.Handled)
             {
@@ -216,6 +217,25 @@ namespace IXRORO.DevXPress.XtraTreeList
         {
             get { return ImageList; }
             set { ImageList = value; }
+        }
+
+        /// <summary>A cell's value was edited: the node's label, the value of the shown column.</summary>
+        public event CellValueChangedEventHandler CellValueChanged;
+
+        protected override void OnAfterLabelEdit(NodeLabelEditEventArgs e)
+        {
+            base.OnAfterLabelEdit(e);
+            TreeListNode node = e.Node as TreeListNode;
+            if (!e.CancelEdit && e.Label != null && node != null && CellValueChanged != null)
+            {
+                CellValueChanged(this, new CellValueChangedEventArgs(node, DisplayColumn, e.Label));
+            }
+        }
+
+        /// <summary>The index of the node among its siblings.</summary>
+        public int GetNodeIndex(TreeListNode node)
+        {
+            return node.Index;
         }
 
         /// <summary>Moves the node to the index among its siblings.</summary>

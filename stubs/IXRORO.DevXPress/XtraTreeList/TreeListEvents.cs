@@ -44,6 +44,9 @@ namespace IXRORO.DevXPress.XtraTreeList
 
         public bool Handled { get; set; }
 
+        /// <summary>Whether the cell's node has the focus.</summary>
+        public bool Focused { get; set; }
+
         /// <summary>The look the cell is drawn with.</summary>
         public IXRORO.DevXPress.Utils.AppearanceObject Appearance { get; } = new IXRORO.DevXPress.Utils.AppearanceObject();
 
@@ -116,4 +119,25 @@ namespace IXRORO.DevXPress.XtraTreeList
     }
 
     public delegate void GetStateImageEventHandler(object sender, GetStateImageEventArgs e);
+}
+
+namespace IXRORO.DevXPress.XtraTreeList
+{
+    public class CellValueChangedEventArgs : EventArgs
+    {
+        public CellValueChangedEventArgs(TreeListNode node, TreeListColumn column, object value)
+        {
+            Node = node;
+            Column = column;
+            Value = value;
+        }
+
+        public TreeListNode Node { get; }
+
+        public TreeListColumn Column { get; }
+
+        public object Value { get; }
+    }
+
+    public delegate void CellValueChangedEventHandler(object sender, CellValueChangedEventArgs e);
 }

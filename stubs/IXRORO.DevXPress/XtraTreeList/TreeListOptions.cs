@@ -26,6 +26,8 @@ namespace IXRORO.DevXPress.XtraTreeList
 
         public bool ShowIndentAsRowStyle { get; set; }
 
+        public bool EnableAppearanceOddRow { get; set; }
+
         public bool ShowIndicator { get; set; } = true;
 
         public bool ShowRoot { get; set; } = true;

@@ -20,6 +20,7 @@ using IXRORO.PresentationLayer.Binding;
 using IXRORO.PresentationLayer.WinFormBase.View;
 using IXRORO.PresentationLayer.WinFormBase.ViewModel;
 using IXRORO.PresentationLayer.WinFormBase.ViewModel.Generic;
+using IXRORO.PresentationLayer.WinFormBase.ViewModel.Dtm;
 using PelnoLor.BaseLib.GBO.DiagramBase.Scales;
 using Binding = IXRORO.PresentationLayer.Binding.Binding;
 

@@ -14,6 +14,12 @@ namespace IXRORO.PresentationLayer.WinFormBase.Controls
     /// </summary>
     public class TreeListControl : TreeListControlBase, IControl
     {
+        public TreeListControl()
+        {
+            CustomDrawNodeCell += OnHandleCustomDrawNodeCell;
+            CellValueChanged += OnHandleCellValueChanged;
+        }
+
         public bool GetIsHandleCreated()
         {
             return IsHandleCreated;
@@ -56,6 +62,20 @@ namespace IXRORO.PresentationLayer.WinFormBase.Controls
             {
                 OnItemChanged(e.Node.Index);
             }
+        }
+
+        /// <summary>
+        /// A cell is drawn; a derived tree list draws it itself by setting Handled.
+        /// </summary>
+        protected virtual void OnHandleCustomDrawNodeCell(object sender, CustomDrawNodeCellEventArgs e)
+        {
+        }
+
+        /// <summary>
+        /// The user changed a cell's value.
+        /// </summary>
+        protected virtual void OnHandleCellValueChanged(object sender, CellValueChangedEventArgs e)
+        {
         }
 
         /// <summary>

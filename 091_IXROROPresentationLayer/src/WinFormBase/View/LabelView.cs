@@ -10,6 +10,15 @@ namespace IXRORO.PresentationLayer.WinFormBase.View
     /// </summary>
     public class LabelView : ViewBase
     {
+        public LabelView()
+        {
+        }
+
+        public LabelView(Type labelType, IViewModel model, bool supportToolTip)
+            : base(labelType, model, supportToolTip)
+        {
+        }
+
         public LabelView(string refId, bool supportToolTip)
             : base(typeof(LabelControl), refId, string.Empty, supportToolTip)
         {

@@ -8,6 +8,15 @@ namespace IXRORO.PresentationLayer.WinFormBase.View
   /// </summary>
   public class TabControlView : ViewBase
   {
+    public TabControlView()
+    {
+    }
+
+    public TabControlView(System.Type controlType, IViewModel model, bool supportToolTip)
+      : base(controlType, model, supportToolTip)
+    {
+    }
+
     public TabControlView(System.Type controlType, string refId, string areaId, bool supportToolTip)
       : base(controlType, refId, areaId, supportToolTip)
     {

@@ -8,6 +8,15 @@ namespace IXRORO.PresentationLayer.WinFormBase.View
   /// </summary>
   public class ValidateEditNumberView : TextBoxView
   {
+    public ValidateEditNumberView()
+    {
+    }
+
+    public ValidateEditNumberView(System.Type textBoxType, IViewModel model, bool supportToolTip)
+      : base(textBoxType, model, supportToolTip)
+    {
+    }
+
     public ValidateEditNumberView(System.Type textBoxType, string refId, string areaId, bool supportToolTip)
       : base(textBoxType, refId, areaId, supportToolTip)
     {

@@ -3,6 +3,7 @@ using System.Collections;
 
 using PelnoLor.BaseLib.GBO.Diagram.Scales;
 using PelnoLor.BaseLib.GBO.DiagramBase.Scales;
+using PelnoLor.Linearization.GUI.PresentationLayer.Controls.Diagram;
 
 namespace PelnoLor.Linearization.Common.PresentationLayer.Controls.Diagram
 {

@@ -113,7 +113,7 @@ namespace PelnoLor.Linearization.Common.TankEditor.PresentationLayer.View
 			
 			// Create PCSEventArgs.
 			PCSWEventArgsCommand args = new PCSWEventArgsCommand(
-				IXRORO.ComponentLayer.Presentation.Commands.Button.Clicked, 
+				IXRORO.ComponentLayer.Presentation.Commands.Button.Click, 
 				val, 
 				new EhAction(model.ExecuteClick), 
 				new Func(model.CanExecuteClick));

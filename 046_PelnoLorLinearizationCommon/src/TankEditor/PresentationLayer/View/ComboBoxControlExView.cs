@@ -119,7 +119,7 @@ namespace PelnoLor.Linearization.Common.TankEditor.PresentationLayer.View
 			//
 			PCSWEventArgsCommand args
 				= new PCSWEventArgsCommand(
-				IXRORO.ComponentLayer.Presentation.Commands.ComboBox.SelectedIndexChanged,
+				IXRORO.ComponentLayer.Presentation.Commands.ComboBox.SelectChange,
 				value,
 				new IXRORO.Interface.Data.EhAction (model.ExecuteSelectedIndex),
 				new IXRORO.Interface.Data.Func (model.CanExecuteSelectedIndex));

@@ -10,6 +10,7 @@ using IXRORO.ComponentLayer.Data.Arguments;
 using IXRORO.ComponentLayer.Presentation;
 
 using PelnoLor.Linearization.Common.TankEditor.PresentationLayer.ViewModel;
+using PelnoLor.Linearization.Common.TankEditor.PresentationLayer.Controls;
 
 using IXRORO.Interface.WinFormBase.Controls;
 using IXRORO.Interface.WinFormBase.View;

@@ -137,7 +137,7 @@ namespace PelnoLor.Linearization.Common.TankEditor.PresentationLayer.ViewModel
                                        };
 
                 objectBindingManager.SetBinding(binding.Control, 
-                                                (object) binding);
+                                                binding);
                 objectBindingManager.ObjectType = viewModel.GetType();
                 objectBindingManager.BoundObject = this;
                 // Bind runs before caching is enabled and the monitored values are reset, so the

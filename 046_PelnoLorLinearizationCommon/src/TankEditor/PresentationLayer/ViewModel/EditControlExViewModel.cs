@@ -128,7 +128,7 @@ namespace PelnoLor.Linearization.Common.TankEditor.PresentationLayer.ViewModel
                 };
 
                 objectBindingManager.SetBinding(binding.Control,
-                                                (object)binding);
+                                                binding);
                 objectBindingManager.ObjectType = viewModel.GetType();
                 objectBindingManager.BoundObject = this;
                 objectBindingManager.Bind(false);

@@ -1,7 +1,6 @@
 using System;
 using System.Collections;
 using System.Windows.Forms;
-using DevExpress.XtraEditors;
 using IXRORO.ComponentLayer.Data;
 using IXRORO.Interface.Binding;
 using IXRORO.Interface.Data;

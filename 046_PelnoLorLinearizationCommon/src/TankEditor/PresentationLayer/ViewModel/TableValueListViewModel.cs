@@ -21,7 +21,7 @@ namespace PelnoLor.Linearization.Common.TankEditor.PresentationLayer.ViewModel
 {
 	public class TableValueListViewModel : 
 		IXRORO.PresentationLayer.WinFormBase.ViewModel.ViewModelBase, 
-		PelnoLor.Linearization.Common.PresentationLayer.ViewModel.IViewModelEx
+		PelnoLor.Linearization.Common.TankEditor.PresentationLayer.ViewModel.IViewModelEx
 	{
 		#region constructor part
 

@@ -13,8 +13,10 @@ using PelnoLor.BaseLib.GBO.DiagramBase.OperationControl;
 using PelnoLor.BaseLib.GBO.DiagramBase.PresentationLayer;
 using PelnoLor.BaseLib.GBO.DiagramBase.Scales;
 using PelnoLor.BaseLib.GBO.DiagramBase.View;
+using ScalesChangedEventArgs = PelnoLor.BaseLib.GBO.DiagramBase.ScalesChangedEventArgs;
+using ZoomRectSpawningEndedEventArgs = PelnoLor.BaseLib.GBO.DiagramBase.ZoomRectSpawningEndedEventArgs;
 
-namespace PelnoLor.Linearization.GUI.PresentationLayer.Controls.Diagram
+namespace PelnoLor.Linearization.Common.PresentationLayer.Controls.Diagram
 {
 	using IXRORO.Interface.WinFormBase;
 	using IXRORO.Interface.WinFormBase.Controls;

@@ -2,13 +2,14 @@ namespace PelnoLor.Linearization.GUI.PresentationLayer.Controls.Diagram
 {
     using PelnoLor.Linearization.Common.Data.Implementation.Datum;
     using PelnoLor.Linearization.Common.Data.Implementation.Interface;
-    using PelnoLor.Linearization.GUI.Interface;
+    using PelnoLor.Linearization.Common.Interface;
     using IXRORO.DevXPress.XtraBars;
     using IXRORO.Interface.WinFormBase.Controls;
     using IXRORO.Interface.WinFormBase.View;
     using PelnoLor.BaseLib.GBO.DiagramBase.Common;
     using PelnoLor.BaseLib.GBO.DiagramBase.OperationControl;
     using PelnoLor.BaseLib.GBO.DiagramBase.Scales;
+    using ZoomRectSpawningEndedEventArgs = PelnoLor.BaseLib.GBO.DiagramBase.ZoomRectSpawningEndedEventArgs;
     using System;
     using System.ComponentModel;
     using System.Drawing;
@@ -27,7 +28,7 @@ namespace PelnoLor.Linearization.GUI.PresentationLayer.Controls.Diagram
         private System.Windows.Forms.MenuItem _ZoomSettingsMenuItem;
 
         private System.Windows.Forms.MenuItem _UndoZoomMenuItem;
-        private PelnoLor.Linearization.GUI.PresentationLayer.Controls.Diagram.LinearizationDiagramControl linearizationDiagram;
+        private PelnoLor.Linearization.Common.PresentationLayer.Controls.Diagram.LinearizationDiagramControl linearizationDiagram;
         protected PelnoLor.Linearization.GUI.PresentationLayer.Controls.Diagram.View.DiagramDisplayView view;
         protected PopupMenu diagramContextMenu;
         public LinearizationDiagramDisplay()
@@ -120,7 +121,7 @@ namespace PelnoLor.Linearization.GUI.PresentationLayer.Controls.Diagram
             this._ZoomSettingsMenuItem = new System.Windows.Forms.MenuItem();
             this._ResetZoomMenuItem = new System.Windows.Forms.MenuItem();
             this._UndoZoomMenuItem = new System.Windows.Forms.MenuItem();
-            this.linearizationDiagram = new PelnoLor.Linearization.GUI.PresentationLayer.Controls.Diagram.LinearizationDiagramControl();
+            this.linearizationDiagram = new PelnoLor.Linearization.Common.PresentationLayer.Controls.Diagram.LinearizationDiagramControl();
             base.SuspendLayout();
             this._ContextMenu.MenuItems.AddRange(new System.Windows.Forms.MenuItem[] { this._ZoomSettingsMenuItem, this._ResetZoomMenuItem, this._UndoZoomMenuItem });
             this._ZoomSettingsMenuItem.Index = 0;

@@ -3,18 +3,18 @@ using System.Collections.Generic;
 using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
-using PelnoLor.Linearization.GUI.TankEditor.ComponentLayer.Data;
-using PelnoLor.Linearization.GUI.TankEditor.PresentationLayer.Controls.Layout;
-using PelnoLor.Linearization.GUI.TankEditor.PresentationLayer.View;
+using PelnoLor.Linearization.Common.TankEditor.ComponentLayer.Data;
+using PelnoLor.Linearization.Common.TankEditor.PresentationLayer.Controls.Layout;
+using PelnoLor.Linearization.Common.TankEditor.PresentationLayer.View;
 using IXRORO.Controls;
 using IXRORO.DevXPress.Utils;
 using IXRORO.DevXPress.XtraEditors;
 using IXRORO.Interface.WinFormBase.Controls;
 using IXRORO.Interface.WinFormBase.View;
 using IXRORO.PresentationLayer.WinFormBase.Controls;
-using TankVisualizerLib;
+using LabelControl = IXRORO.PresentationLayer.WinFormBase.Controls.LabelControl;
 
-namespace PelnoLor.Linearization.GUI.TankEditor.PresentationLayer.Controls
+namespace PelnoLor.Linearization.Common.TankEditor.PresentationLayer.Controls
 {
     /// <summary>
     /// Hosts the controls described by a TankDisplayRoot and lays them out through a CuiLayout tree
@@ -189,7 +189,7 @@ namespace PelnoLor.Linearization.GUI.TankEditor.PresentationLayer.Controls
             var gridLayout = new CuiLayoutGrid((uint) grid.Columns.Count, (uint) grid.Rows.Count);
             // Column indices run from 0 in the order of grid.Columns.
             uint ic = 0;
-            foreach (var tankDisplayGridColumn in grid.Columns)
+            foreach (TankDisplayGridColumn tankDisplayGridColumn in grid.Columns)
             {
                 var cui = gridLayout.GetColumn(ic);
                 // A size mode outside the three cases leaves the column mode unchanged.
@@ -210,7 +210,7 @@ namespace PelnoLor.Linearization.GUI.TankEditor.PresentationLayer.Controls
             }
 
             uint ir = 0;
-            foreach (var tankDisplayGridRow in grid.Rows)
+            foreach (TankDisplayGridRow tankDisplayGridRow in grid.Rows)
             {
                 var ri = gridLayout.GetRow(ir);
                 switch (tankDisplayGridRow.SizeMode)

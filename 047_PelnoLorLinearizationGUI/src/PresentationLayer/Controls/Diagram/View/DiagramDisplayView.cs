@@ -1,13 +1,12 @@
 using System;
 using System.ComponentModel.Design;
-using PelnoLor.Linearization.GUI.Interface;
-using PelnoLor.Linearization.GUI.PresentationLayer.Controls.Diagram.ViewModel;
+using PelnoLor.Linearization.Common.Interface;
+using PelnoLor.Linearization.Common.PresentationLayer.Controls.Diagram.ViewModel;
 using IXRORO.ComponentLayer.Data.Arguments;
 using IXRORO.ComponentLayer.Data;
 using IXRORO.Interface.Data;
 using IXRORO.Interface.Data.Arguments;
 using IXRORO.Interface.WinFormBase.ViewModel;
-using IXRORO.PresentationLayer.WinFormBase.Properties;
 using IXRORO.PresentationLayer.WinFormBase.View;
 using IXRORO.PresentationLayer.WinFormBase.ViewModel;
 using PelnoLor.BaseLib.GBO.DiagramBase.Scales;
@@ -60,7 +59,7 @@ namespace PelnoLor.Linearization.GUI.PresentationLayer.Controls.Diagram.View
             // The payload is ordered X then Y, the reverse of the Y-then-X array read by the
             // "ResetDiagramZoom" handler.
             PCSWValueGeneric generic = new PCSWValueGeneric(displayViewModel.ReferenceId, string.Empty, new ScaleRange[] { rangeX, rangeY });
-            IXRORO.ComponentLayer.Data.Arguments.PCSWEventArgsCommand args = new IXRORO.ComponentLayer.Data.Arguments.PCSWEventArgsCommand(PelnoLor.Linearization.GUI.TankEditor.ComponentLayer.Presentation.CommandCodes.DiagramDisplay.Zoom,
+            IXRORO.ComponentLayer.Data.Arguments.PCSWEventArgsCommand args = new IXRORO.ComponentLayer.Data.Arguments.PCSWEventArgsCommand(PelnoLor.Linearization.Common.TankEditor.ComponentLayer.Presentation.CommandCodes.DiagramDisplay.Zoom,
                                                                                      generic,
                                                                                      new EhAction(displayViewModel.ExecuteZoom), 
                                                                                      new Func(displayViewModel.CanExecuteZoom));
@@ -78,7 +77,7 @@ namespace PelnoLor.Linearization.GUI.PresentationLayer.Controls.Diagram.View
             // The undo payload carries no ranges and uses the fixed reference "UndoZoom" instead
             // of the model's id.
             PCSWValueGeneric generic = new PCSWValueGeneric("UndoZoom", string.Empty, null);
-            IXRORO.ComponentLayer.Data.Arguments.PCSWEventArgsCommand args = new IXRORO.ComponentLayer.Data.Arguments.PCSWEventArgsCommand(PelnoLor.Linearization.GUI.TankEditor.ComponentLayer.Presentation.CommandCodes.DiagramDisplay.UndoZoom,
+            IXRORO.ComponentLayer.Data.Arguments.PCSWEventArgsCommand args = new IXRORO.ComponentLayer.Data.Arguments.PCSWEventArgsCommand(PelnoLor.Linearization.Common.TankEditor.ComponentLayer.Presentation.CommandCodes.DiagramDisplay.UndoZoom,
                                                                                      generic,
                                                                                      new EhAction(displayViewModel.ExecuteZoom), 
                                                                                      new Func(displayViewModel.CanExecuteZoom));
