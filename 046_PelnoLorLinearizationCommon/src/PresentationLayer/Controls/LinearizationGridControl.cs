@@ -23,9 +23,6 @@ namespace PelnoLor.Linearization.Common.PresentationLayer.Controls
     using IXRORO.DevXPress.XtraGrid.Columns;
     using IXRORO.DevXPress.XtraGrid.Views.Base;
     using IXRORO.DevXPress.XtraGrid.Views.Grid;
-    using IXRORO.PrireZo.XtraGrid.Views.Base;
-    using IXRORO.PrireZo.XtraGrid.Views.Grid;
-    using IXRORO.PrireZo.XtraGrid.Views.Grid.ViewInfo;
     using IXRORO.Interface.Data.Presentation;
     using IXRORO.Interface.WinFormBase.Controls;
     using IXRORO.Interface.WinFormBase.View;
