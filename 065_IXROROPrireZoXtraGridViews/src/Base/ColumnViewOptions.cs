@@ -3,8 +3,7 @@ namespace IXRORO.PrireZo.XtraGrid.Views.Base {
     using System.Resources;
     using IXRORO.PrireZo.XtraGrid;
     using IXRORO.PrireZo.Data.Utils;
-    using IXRORO.PrireZo.Data.Utils.Controls;
-    using IXRORO.PrireZo.Data.Utils.Serializing;
+    using IXRORO.DevXPress.Data.Utils.Serializing;
     using System.ComponentModel;
    using System.Diagnostics.CodeAnalysis;
 

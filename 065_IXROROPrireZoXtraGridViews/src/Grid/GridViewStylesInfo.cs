@@ -2,6 +2,9 @@ using System.ComponentModel;
 using IXRORO.PrireZo.XtraEditors;
 using IXRORO.PrireZo.Utils;
 using IXRORO.PrireZo.Utils.Design;
+using IXRORO.DevXPress.Utils;
+using IXRORO.DevXPress.Utils.Design;
+using IXRORO.DevXPress.XtraGrid.Views.Grid;
 namespace IXRORO.PrireZo.XtraGrid.Views.Grid
 {
 	/// <summary>

@@ -20,8 +20,25 @@ namespace IXRORO.DevXPress.Utils
             TextOptions.VAlignment = defaults.VAlignment;
         }
 
+        /// <summary>The font of an appearance that sets none.</summary>
+        public static Font DefaultFont
+        {
+            get { return SystemFonts.DefaultFont; }
+        }
+
+        /// <summary>The second colour of a gradient background, and the colour of a border.</summary>
+        public Color BackColor2 { get; set; } = Color.Empty;
+
+        public Color BorderColor { get; set; } = Color.Empty;
+
         /// <summary>The appearance of a control's surface.</summary>
         public static AppearanceObject ControlAppearance { get; } = new AppearanceObject { BackColor = SystemColors.Control, ForeColor = SystemColors.ControlText };
+
+        /// <summary>The brush of the back colour, from the cache.</summary>
+        public Brush GetBackBrush(IXRORO.DevXPress.Utils.Drawing.GraphicsCache cache)
+        {
+            return cache.GetSolidBrush(BackColor);
+        }
 
         /// <summary>Fills the bounds with the back colour; an empty back colour draws nothing.</summary>
         public void DrawBackground(IXRORO.DevXPress.Utils.Drawing.GraphicsCache cache, Rectangle bounds)

@@ -56,6 +56,11 @@ namespace IXRORO.DevXPress.Utils
             }
         }
 
+        public void Clear()
+        {
+            Images.Clear();
+        }
+
         public void BeginInit()
         {
         }

@@ -19,5 +19,8 @@ namespace IXRORO.DevXPress.XtraGrid
             get { return mainView ?? (mainView = new GridView(this)); }
             set { mainView = value; }
         }
+
+        /// <summary>The named view styles of the grid (its old style API).</summary>
+        public IXRORO.DevXPress.Utils.ViewStyleHashtable Styles { get; } = new IXRORO.DevXPress.Utils.ViewStyleHashtable();
     }
 }

@@ -227,5 +227,18 @@ namespace IXRORO.DevXPress.XtraTreeList
             siblings.Insert(Math.Max(0, Math.Min(index, siblings.Count)), node);
             if (selected) { SelectedNode = node; }
         }
+
+        /// <summary>The named view styles of the tree list (its old style API).</summary>
+        public IXRORO.DevXPress.Utils.ViewStyleHashtable Styles { get; } = new IXRORO.DevXPress.Utils.ViewStyleHashtable();
+
+        /// <summary>The name of the style each element of the tree list draws with, by the element's name.</summary>
+        public System.Collections.Generic.Dictionary<string, string> ViewStyles { get; } = new System.Collections.Generic.Dictionary<string, string>();
+
+        /// <summary>The style the named element draws with: the one its entry names, else the style of its own name.</summary>
+        public IXRORO.DevXPress.Utils.ViewStyle GetStyleByNameCore(string name)
+        {
+            string styleName;
+            return (ViewStyles.TryGetValue(name, out styleName) ? Styles[styleName] : null) ?? Styles[name];
+        }
     }
 }

@@ -6,7 +6,6 @@ using System.Collections;
 using System.Drawing.Drawing2D;
 using System.Reflection;
 using IXRORO.DevXPress.Data.Utils.Serializing;
-using IXRORO.DevXPress.Utils.Design;
 using IXRORO.DevXPress.Utils.Drawing;
 using IXRORO.DevXPress.Utils.Paint;
 using IXRORO.DevXPress.Utils.Editors;
@@ -164,7 +163,7 @@ namespace IXRORO.DevXPress.Utils {
 		/// Gets or sets a value representing the name of the parent style for the current style.
 		/// </summary>
 		[DefaultValue(""), XtraSerializableProperty, Description("Gets or sets a value representing the name of the parent style for the current style."),
-		TypeConverter(typeof(IXRORO.DevXPress.Utils.Design.ViewStyleParentNameConverter))]
+		TypeConverter(typeof(IXRORO.PrireZo.Utils.Design.ViewStyleParentNameConverter))]
 		public string ParentStyleName {
 			get { return parentStyleName; }
 			set {

@@ -3,7 +3,6 @@
 using System;
 using System.Collections.Generic;
 using System.Drawing;
-using System.Drawing.Imaging;
 
 namespace IXRORO.DevXPress.Utils.Drawing
 {
@@ -20,7 +19,7 @@ namespace IXRORO.DevXPress.Utils.Drawing
 
         public Graphics Graphics { get; }
 
-        public GraphicsPaint Paint { get; } = new GraphicsPaint();
+        public IXRORO.DevXPress.Utils.Paint.XPaint Paint { get; } = IXRORO.DevXPress.Utils.Paint.XPaint.Graphics;
 
         public GraphicsClipInfo ClipInfo { get; }
 
@@ -44,20 +43,6 @@ namespace IXRORO.DevXPress.Utils.Drawing
             foreach (SolidBrush brush in brushes.Values) { brush.Dispose(); }
             pens.Clear();
             brushes.Clear();
-        }
-    }
-
-    /// <summary>Draws the primitives of the painters.</summary>
-    public class GraphicsPaint
-    {
-        public void DrawRectangle(Graphics g, Pen pen, Rectangle r)
-        {
-            g.DrawRectangle(pen, r.X, r.Y, r.Width - 1, r.Height - 1);
-        }
-
-        public void DrawImage(Graphics g, Image image, Rectangle dest, int srcX, int srcY, int srcWidth, int srcHeight, GraphicsUnit unit, ImageAttributes attributes)
-        {
-            g.DrawImage(image, dest, srcX, srcY, srcWidth, srcHeight, unit, attributes);
         }
     }
 

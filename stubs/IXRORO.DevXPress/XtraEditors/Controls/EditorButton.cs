@@ -21,5 +21,8 @@ namespace IXRORO.DevXPress.XtraEditors.Controls
         public object ImageList { get; set; }
 
         public int ImageIndex { get; set; } = -1;
+
+        /// <summary>The button's width; 0 sizes it to its content.</summary>
+        public int Width { get; set; }
     }
 }

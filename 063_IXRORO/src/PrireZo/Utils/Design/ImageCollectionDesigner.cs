@@ -3,6 +3,7 @@ using System.Drawing;
 using System.ComponentModel;
 using System.ComponentModel.Design;
 using System.Windows.Forms;
+using IXRORO.DevXPress.Utils;
 namespace IXRORO.PrireZo.Utils.Design {
     public class ImageCollectionDesigner : ComponentDesigner {
         /// <summary>

@@ -1,6 +1,7 @@
 using System.Collections;
 using System.ComponentModel;
 using System.Globalization;
+using IXRORO.DevXPress.Utils;
 
 namespace IXRORO.PrireZo.Utils.Design {
     public class StyleNamesTypeConverter : StringConverter {

@@ -5,6 +5,7 @@ using System.ComponentModel.Design.Serialization;
 using System.Reflection;
 using System.Drawing;
 using System.Drawing.Drawing2D;
+using IXRORO.DevXPress.Utils;
 namespace IXRORO.PrireZo.Utils.Design {
 	/// <summary>
 	/// Lets the designer write a ViewStyle as a constructor call through an InstanceDescriptor, and

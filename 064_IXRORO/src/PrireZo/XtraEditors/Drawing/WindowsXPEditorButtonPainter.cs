@@ -2,7 +2,9 @@ using System;
 using System.Drawing;
 using IXRORO.PrireZo.Utils.Drawing;
 using IXRORO.PrireZo.Utils;
-using IXRORO.PrireZo.Utils.XtraEditors.Controls;
+using IXRORO.DevXPress.Utils.XtraEditors.Controls;
+using IXRORO.DevXPress.Utils.Drawing;
+using IXRORO.DevXPress.XtraEditors.Drawing;
 namespace IXRORO.PrireZo.XtraEditors.Drawing {
 	/// <summary>
 	/// Paints editor buttons with the XP style painter. One shared XPAdvButtonInfoArgs instance is

@@ -1,6 +1,7 @@
 using System.Windows.Forms;
 using IXRORO.PrireZo.Utils.Drawing;
 using IXRORO.PrireZo.Utils.WXPaint;
+using IXRORO.DevXPress.Utils.Drawing;
 
 namespace IXRORO.PrireZo.XtraEditors.Drawing {
 	public class XPTrackBarPainter : XPObjectPainter {

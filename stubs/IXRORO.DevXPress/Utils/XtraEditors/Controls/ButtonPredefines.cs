@@ -8,6 +8,10 @@ namespace IXRORO.DevXPress.Utils.XtraEditors.Controls
         Plus = 2,
         Minus = 4,
         Right = 8,
-        DropDown = 16
+        DropDown = 16,
+        Close = 32,
+        Up = 64,
+        Down = 128,
+        Left = 256
     }
 }

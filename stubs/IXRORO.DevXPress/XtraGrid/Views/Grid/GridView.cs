@@ -47,5 +47,21 @@ namespace IXRORO.DevXPress.XtraGrid.Views.Grid
             manager.EndCurrentEdit();
             return true;
         }
+
+        /// <summary>The name of the style each element of the view draws with, by the element's name.</summary>
+        public System.Collections.Generic.Dictionary<string, string> ViewStyles { get; } = new System.Collections.Generic.Dictionary<string, string>();
+
+        /// <summary>The grid's style of the name.</summary>
+        public IXRORO.DevXPress.Utils.ViewStyle GetStyleByName(string name)
+        {
+            return GridControl.Styles[name];
+        }
+
+        /// <summary>The style the named element draws with: the one its entry names, else the style of its own name.</summary>
+        public IXRORO.DevXPress.Utils.ViewStyle GetStyleByViewNameCore(string name)
+        {
+            string styleName;
+            return (ViewStyles.TryGetValue(name, out styleName) ? GetStyleByName(styleName) : null) ?? GetStyleByName(name);
+        }
     }
 }
