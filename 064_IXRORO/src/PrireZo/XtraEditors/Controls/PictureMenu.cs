@@ -8,8 +8,11 @@ using System.Windows.Forms;
 using IXRORO.PrireZo.Utils;
 using IXRORO.PrireZo.XtraEditors;
 using IXRORO.PrireZo.XtraEditors.Controls;
-using IXRORO.PrireZo.Utils.Menu;
+using IXRORO.DevXPress.Utils.Menu;
 using System.Drawing.Imaging;
+using IXRORO.DevXPress.Utils;
+using IXRORO.DevXPress.XtraEditors;
+using IXRORO.DevXPress.XtraEditors.Controls;
 
 namespace IXRORO.PrireZo.XtraEditors.Controls {
 	[ToolboxItem(false)]

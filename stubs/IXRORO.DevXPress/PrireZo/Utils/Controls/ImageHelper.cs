@@ -15,6 +15,20 @@ namespace IXRORO.PrireZo.Utils.Controls
                 return stream == null ? null : new Bitmap(Image.FromStream(stream));
             }
         }
+
+        /// <summary>The images of a strip read from an assembly's resources, cut into images of the size, with the
+        /// colour made transparent.</summary>
+        public static IXRORO.DevXPress.Utils.ImageCollection CreateImageCollectionFromResources(string name, Assembly assembly, Size size, Color transparent)
+        {
+            IXRORO.DevXPress.Utils.ImageCollection images = new IXRORO.DevXPress.Utils.ImageCollection { ImageSize = size };
+            Bitmap strip = (Bitmap)CreateImageFromResources(name, assembly);
+            if (strip != null)
+            {
+                strip.MakeTransparent(transparent);
+                images.AddImageStrip(strip);
+            }
+            return images;
+        }
     }
 
     public enum Office2003Color
