@@ -802,7 +802,7 @@ namespace DortaVan.GUI.BrinolinSDK
             InputDialogButtons buttonsToDisplay = InputDialogButtons.Ok;
 
             BrinoLin.Services.Application.UserInteraction.MessagingService.InputDialogIcon infoIcon =
-                BrinoLin.Services.Application.UserInteraction.MessagingService.InputDialogIcon.None;
+                BrinoLin.Services.Application.UserInteraction.MessagingService.InputDialogIcon.Information;
             switch (enType)
             {
                 case (SDKTypeLibManaged.enumSDKMessageBoxTypes.SDK_MB_ERROR):
@@ -811,7 +811,7 @@ namespace DortaVan.GUI.BrinolinSDK
                     break;
                 case (SDKTypeLibManaged.enumSDKMessageBoxTypes.SDK_MB_INFORMATION):
                     infoIcon =
-                        BrinoLin.Services.Application.UserInteraction.MessagingService.InputDialogIcon.None;
+                        BrinoLin.Services.Application.UserInteraction.MessagingService.InputDialogIcon.Information;
                     break;
                 case (SDKTypeLibManaged.enumSDKMessageBoxTypes.SDK_MB_QUESTION):
                     infoIcon =
@@ -819,7 +819,7 @@ namespace DortaVan.GUI.BrinolinSDK
                     break;
                 case (SDKTypeLibManaged.enumSDKMessageBoxTypes.SDK_MB_WARNING):
                     infoIcon =
-                        BrinoLin.Services.Application.UserInteraction.MessagingService.InputDialogIcon.Warning;
+                        BrinoLin.Services.Application.UserInteraction.MessagingService.InputDialogIcon.Exclamation;
                     break;
             }
 
@@ -851,7 +851,7 @@ namespace DortaVan.GUI.BrinolinSDK
                     button = InputDialogButton.Ignore;
                     break;
                 case (SDKTypeLibManaged.enumSDKMessageBoxButton.SDK_MB_BUTTON_OK):
-                    button = InputDialogButton.OK;
+                    button = InputDialogButton.Ok;
                     break;
                 case (SDKTypeLibManaged.enumSDKMessageBoxButton.SDK_MB_BUTTON_RETRY):
                     button = InputDialogButton.Retry;
@@ -869,7 +869,7 @@ namespace DortaVan.GUI.BrinolinSDK
                     button = InputDialogButton.No;
                     break;
                 case (SDKTypeLibManaged.enumSDKMessageBoxButton.SDK_MB_BUTTON_TRYAGAIN):
-                    button = InputDialogButton.TryAgain;
+                    button = InputDialogButton.Retry;
                     break;
 
             }
@@ -878,7 +878,7 @@ namespace DortaVan.GUI.BrinolinSDK
             // argument order in the array is what the ShowMessageBox handler expects.
             _Proxy.SendMessage(
                 null, 
-                (int) PresentationMessageType.ShowMessageBox, BrinoLin.Infrastructure.Exceptions.BrinoLinException.Success, new object[] {
+                (int) BaseGUIActionIds.ShowFdtMessageBox, BrinoLin.Infrastructure.Exceptions.BrinoLinException.Success, new object[] {
                     new ResultEventHandler(OnMessageBox), 
                     (int) InputDialogID.DigitalJournalMessageBox,
                     new BrinoLin.Infrastructure.Localization.UnlocalizedString(moduleID), 
@@ -1032,7 +1032,7 @@ namespace DortaVan.GUI.BrinolinSDK
                         // is the enum default.
                         if (
                             args[0].Equals(
-                                InputDialogButton.OK.ToString(System.Globalization.CultureInfo.InvariantCulture)))
+                                InputDialogButton.Ok.ToString(System.Globalization.CultureInfo.InvariantCulture)))
                         {
                             this._MessageBoxResultButton = enumSDKMessageBoxButton.SDK_MB_BUTTON_OK;
                         }
@@ -1073,7 +1073,7 @@ namespace DortaVan.GUI.BrinolinSDK
                             this._MessageBoxResultButton = enumSDKMessageBoxButton.SDK_MB_BUTTON_CANCEL;
                         }
                         else if (
-                            args[0].Equals(InputDialogButton.TryAgain.ToString(
+                            args[0].Equals(InputDialogButton.Retry.ToString(
                                 System.Globalization.CultureInfo.InvariantCulture)))
                         {
                             this._MessageBoxResultButton = enumSDKMessageBoxButton.SDK_MB_BUTTON_TRYAGAIN;

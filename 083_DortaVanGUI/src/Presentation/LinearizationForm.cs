@@ -3,6 +3,8 @@ using System.Drawing;
 using System.Text;
 using System.Windows.Forms;
 using System.Xml;
+using DevExpress = IXRORO.DevXPress;
+using ClickEventHandler = PelnoLor.BaseLib.GUI.Interfaces.Presentation.Controls.ClickEventHandler;
 
 using BrinoLin.Infrastructure;
 using BrinoLin.Infrastructure.Localization;
@@ -13,6 +15,7 @@ using BrinoLin.BasicDataTypes;
 
 using BrinoLin.Services.Application.DataAccess.BaseSubscriptionService;
 using BrinoLin.Services.Application.UserInteraction.ProgressInformationService;
+using PelnoLor.Interface.Port.Data.ServiceProvider.Client;
 
 using PelnoLor.BaseLib.GUI.Interfaces;
 using PelnoLor.BaseLib.GUI.PresentationModel.Interfaces;

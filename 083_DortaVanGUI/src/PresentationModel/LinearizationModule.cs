@@ -10,7 +10,7 @@ namespace DortaVan.GUI.PresentationModel
     using BrinoLin.Infrastructure.Logging;
     using BrinoLin.Services.Application.UserInteraction.FunctionExecutionService;
     using BrinoLin.Services.Application.UserInteraction.ProgressInformationService;
-    using PelnoLor.BaseLib.GBO.UserInteraction.Parameters;
+    using PelnoLor.Base.Common.UserInteraction.Parameters;
 	using PelnoLor.BaseLib.GBO.Interfaces;
 	using IXRORO.Common.Configuration.Interface;
     using PelnoLor.BaseLib.GUI;
@@ -19,6 +19,7 @@ namespace DortaVan.GUI.PresentationModel
     using PelnoLor.BaseLib.GUI.PresentationModel;
     using PelnoLor.BaseLib.GUI.PresentationModel.Interfaces;
     using PelnoLor.Services.Lin.DataReferences;
+    using PelnoLor.Interface.Port.Data.ServiceProvider.Client;
     #endregion
 
     /// <summary>
@@ -477,10 +478,10 @@ namespace DortaVan.GUI.PresentationModel
             if (serviceMgr != null)
             {
                 IProgressInformationClient pi = serviceMgr.GetProgressInformationClient();
-                if (pi != null && pi is IProgressInformationClientEx)
+                if (pi != null && pi is IProgressInformationClientExt)
                 {
                     _ProgressChangedEvent = progressChangedCallback;
-                    (pi as IProgressInformationClientEx).Progressed += OnProgressChanged;
+                    (pi as IProgressInformationClientExt).Progressed += OnProgressChanged;
                 }
             }
         }
@@ -493,9 +494,9 @@ namespace DortaVan.GUI.PresentationModel
                 IProgressInformationClient pi = serviceMgr.GetProgressInformationClient();
                 // Unsubscribes only if a handler was registered, which keeps unregister without
                 // register a no-op.
-                if (pi != null && pi is IProgressInformationClientEx && _ProgressChangedEvent != null)
+                if (pi != null && pi is IProgressInformationClientExt && _ProgressChangedEvent != null)
                 {
-                    (pi as IProgressInformationClientEx).Progressed -= OnProgressChanged;
+                    (pi as IProgressInformationClientExt).Progressed -= OnProgressChanged;
                     _ProgressChangedEvent = null;
                 }
             }

@@ -6,7 +6,6 @@ namespace DortaVan.GUI.PresentationModel
 	using DortaVan.GUI.PresentationModel.Interfaces;
 	using PelnoLor.BaseLib.GUI.PresentationModel;
 	using PelnoLor.BaseLib.GUI.PresentationModel.Interfaces;
-	using PelnoLor.BaseLib.GUI.Settings;
 	#endregion
 	/// <summary>
 	/// Service manager that creates the linearization adapter and passes calls on to it.

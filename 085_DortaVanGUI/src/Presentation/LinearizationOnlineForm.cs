@@ -9,8 +9,6 @@ namespace DortaVan.GUI.Presentation
     using BrinoLin.Infrastructure.Logging;
 
     using PelnoLor.BaseLib.GUI.CompositeControls.PresentationLayer;
-    using PelnoLor.BaseLib.GUI.CompositeControls.Resources;
-    using PelnoLor.BaseLib.GUI.Resources;
 
     using DortaVan.Common;
     using DortaVan.GUI.PresentationModel.Interfaces;

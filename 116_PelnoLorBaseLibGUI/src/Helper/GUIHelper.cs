@@ -59,5 +59,36 @@ namespace PelnoLor.BaseLib.GUI.Helper
 			Type nested = type.GetNestedType(name, BindingFlags.Public | BindingFlags.NonPublic);
 			return nested;
 		}
+
+		/// <summary>
+		/// The XML text that a resource holds escaped (a bar description), with its entities replaced
+		/// by the characters they stand for.
+		/// </summary>
+		public static string UnescapeXml(string escaped)
+		{
+			if (string.IsNullOrEmpty(escaped))
+			{
+				return escaped;
+			}
+			return escaped.Replace("&lt;", "<").Replace("&gt;", ">").Replace("&quot;", "\"")
+				.Replace("&apos;", "'").Replace("&amp;", "&");
+		}
+
+		/// <summary>
+		/// The images of an image strip, each of the given size, with the given color transparent;
+		/// empty without a strip.
+		/// </summary>
+		public static IXRORO.DevXPress.Utils.ImageCollection GetImageCollection(System.Drawing.Image strip, System.Drawing.Size imageSize, System.Drawing.Color transparentColor)
+		{
+			IXRORO.DevXPress.Utils.ImageCollection images = new IXRORO.DevXPress.Utils.ImageCollection();
+			images.ImageSize = imageSize;
+			if (strip != null)
+			{
+				System.Drawing.Bitmap bitmap = new System.Drawing.Bitmap(strip);
+				bitmap.MakeTransparent(transparentColor);
+				images.AddImageStrip(bitmap);
+			}
+			return images;
+		}
 	}
 }

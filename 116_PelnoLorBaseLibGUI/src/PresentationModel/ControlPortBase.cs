@@ -19,7 +19,7 @@ namespace PelnoLor.BaseLib.GUI.PresentationModel
 	/// port aliases that its module names, hands the manager's clients to the services the module
 	/// requires, initializes the manager with them and hands on the manager's service events.
 	/// </summary>
-	public abstract class ControlPortBase : DynamicPortBase
+	public abstract partial class ControlPortBase : DynamicPortBase
 	{
 		private readonly ControlPortServiceManagerBase serviceManager;
 
@@ -85,9 +85,10 @@ namespace PelnoLor.BaseLib.GUI.PresentationModel
 			base.Sequence_ActivatePort(context);
 		}
 
-		/// <summary>Called when the module's port is activated.</summary>
+		/// <summary>Called when the module's port is activated: the module's own data objects are subscribed.</summary>
 		protected virtual void OnPortActivated()
 		{
+			OnSubscribeCustomParameter(true);
 		}
 
 		public override void BeginDispose(int handle)

@@ -91,7 +91,12 @@ namespace BrinoLin.Services.Application.UserInteraction.MessagingService
 		/// <summary>
 		/// message box containing three push buttons: Yes, No, and Cancel
 		/// </summary>
-		YesNoCancel = 5
+		YesNoCancel = 5,
+
+		/// <summary>
+		/// message box containing one push button: Abort
+		/// </summary>
+		Abort = 6
 	}
 	
 	/// <summary>
