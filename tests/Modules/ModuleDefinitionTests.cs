@@ -30,6 +30,7 @@ namespace FieldDevices.Tests.Modules
         [InlineData(typeof(UploadDownloadManagerGui.UserInterface.DtmUserInterfacePort))]
         [InlineData(typeof(PelnoLor.Viscosity.BO.Ports.ViscosityMainPort))]
         [InlineData(typeof(PelnoLor.Concentration.BO.Ports.ConcentrationMainPort))]
+        [InlineData(typeof(PelnoLor.Concentration.GUI.ComponentLayer.Port.ConcentrationPort))]
         [InlineData(typeof(ZenbeFen.Components.CoDIAbased.AboutBoxDialog.UserInterface.DtmUserInterfacePort))]
         public void ModuleBuilderFindsTheModuleInItsAssembly(Type mainPort)
         {

@@ -257,6 +257,18 @@ namespace PelnoLor.Base.GUI.Presentation
 		}
 
 		/// <summary>
+		/// Asks the module's business object to open its online help file, as its function "StartOnlineHelp".
+		/// </summary>
+		protected void StartOnlineHelp(string moduleName, string helpFileName)
+		{
+			const int startOnlineHelpRequestId = 22;
+			FunctionManagerRequest(startOnlineHelpRequestId,
+				new global::BrinoLin.Services.Application.UserInteraction.FunctionExecutionService.FunctionIdentifier("StartOnlineHelp", 0),
+				new PelnoLor.Base.Common.UserInteraction.Parameters.FileRequestParameters(moduleName, helpFileName, startOnlineHelpRequestId),
+				true);
+		}
+
+		/// <summary>
 		/// The function instance that the module runs, while it runs: what a cancel asks to stop.
 		/// </summary>
 		protected global::BrinoLin.Services.Application.UserInteraction.FunctionExecutionService.FunctionInstanceHandle functionInstanceHandle;

@@ -66,6 +66,11 @@ namespace PelnoLor.Concentration.Common.Enumeration
         /// <summary>
         /// PromassQ
         /// </summary>
-        PromassQ = 12
+        PromassQ = 12,
+
+        /// <summary>
+        /// Nucleon (the sensor the result tab selects first)
+        /// </summary>
+        Nucleon = 13
     }
 }

@@ -1,6 +1,5 @@
 using IXRORO.Interface.WinFormBase.ViewModel;
 using IXRORO.Interface.Data;
-using PelnoLor.BaseLib.GUI.CommonCommands;
 
 
 namespace PelnoLor.Concentration.GUI.Interface

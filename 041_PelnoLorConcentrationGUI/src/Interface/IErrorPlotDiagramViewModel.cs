@@ -3,7 +3,6 @@ using IXRORO.Interface.WinFormBase.ViewModel;
 using IXRORO.Interface.Data;
 using PelnoLor.Interface.Data.Types.Implementation;
 using System.Drawing;
-using PelnoLor.ComponentLayer.Data.Presentation;
 namespace PelnoLor.Concentration.GUI.Interface
 {
   /// <summary>

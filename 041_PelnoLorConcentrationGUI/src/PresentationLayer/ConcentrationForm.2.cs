@@ -1,45 +1,22 @@
+using BrinoLin.Infrastructure.Logging;
 using System;
 using System.Drawing;
 using System.Windows.Forms;
 
 using BrinoLin.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.Interfaces.Attributes;
-using BrinoLin.Services.Calibration;
 using BrinoLin.Services;
-using BrinoLin.Services.Parameterization;
-using BrinoLin.Services.UpperAreaHolder;
-using BrinoLin.Services.Concentration;
 
 using IXRORO.Common;
 
-using IXRORO.PresentationLayer.BasicDataTypes;
 using IXRORO.PresentationLayer.WinFormBase.Controls.Dtm;
-using IXRORO.PresentationLayer.WinFormBase.Controls.Interfaces;
 
 using IXRORO.DevXPress.XtraTab;
-using IXRORO.DevXPress.XtraTab.ViewInfo;
-using IXRORO.ComponentLayer.WinFormBase.BasicControls;
-using IXRORO.ComponentLayer.Common;
 using IXRORO.DevXPress.Utils;
 
-using BrinoLin.Infrastructure.Components;
-using IXRORO.ComponentLayer.WinFormBase.AdvancedControls;
 using IXRORO.DevXPress.XtraTreeList;
-using IXRORO.ComponentLayer.WinFormBase.SpecializedDevXControls;
-using IXRORO.DevXPress.CustomizedXtraEditors.Controls;
-using IXRORO.ComponentLayer.WinFormBase;
 using IXRORO.DevXPress.XtraEditors;
 using BrinoLin.BasicDataTypes;
-using IXRORO.ComponentLayer.WinFormBase.AdvancedControls.Specialized;
-using IXRORO.PresentationLayer.WinFormBase.Controls.Interfaces.Server;
-using PelnoLor.Concentration.GUI.PresentationLayer.ServerKeys;
-using BrinoLin.Concentration.BO;
-using PelnoLor.Concentration.Common.DiagramTextKeys;
-using BrinoLin.Concentration.IDL;
-using PelnoLor.Base.Common.ServiceAdapter.Concentration;
-using PelnoLor.Base.Common.TextKeys;
-using PelnoLor.Base.GUI.PresentationLayer.Controls.Access;
 using PelnoLor.Base.GUI;
-using PelnoLor.Base.GUI.PresentationLayer;
 
 
 
@@ -56,7 +33,7 @@ namespace PelnoLor.Concentration.GUI.PresentationLayer
         /// </summary>
         private void InitializeTabCoeffs()
         {
-            IXRORO.Log.Enter(this, "InitializeTabCoeffs");
+            Log.Enter(this, "InitializeTabCoeffs");
 
             // AutomationID is cleared on every control in this tab, including the tab page itself.
             this.tpCoeff.AutomationID = null;

@@ -1,26 +1,21 @@
+using BrinoLin.Infrastructure.Logging;
 namespace PelnoLor.Concentration.GUI.PresentationLayer {
     using System;
     using System.Drawing;
     using System.Windows.Forms;
     using BrinoLin.BasicDataTypes;
     using BrinoLin.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.Interfaces.Attributes;
-    using BrinoLin.Infrastructure.Components;
-    using BrinoLin.Services.Runtime.Events;
-    using BrinoLin.ServicesIO.Requests;
-using BrinoLin.ServicesIO.Responses;
-using DevExpress.XtraEditors.Repository;
-using DevExpress.XtraTreeList;
-using DevExpress.XtraTreeList.Nodes;
+using IXRORO.DevXPress.XtraEditors.Repository;
+using IXRORO.DevXPress.XtraTreeList;
+using IXRORO.DevXPress.XtraTreeList.Nodes;
 using IXRORO;
 using IXRORO.DevXPress.Utils;
 using IXRORO.DevXPress.XtraBars;
 using IXRORO.DevXPress.XtraTreeList;
 using IXRORO.PresentationLayer.WinFormBase.Controls.Dtm;
 using PelnoLor.BaseLib.GBO;
-using IXRORO.ExceptionHandling;
 using IXRORO.PresentationLayer.WinFormBase.Controls;
 using IXRORO.DevXPress.XtraEditors;
-using IXRORO.Data.Caching;
 
 using PelnoLor.Concentration.Common;
 using PelnoLor.BaseLib.GBO.DiagramBase;

@@ -1,3 +1,4 @@
+using BrinoLin.Infrastructure.Logging;
 namespace PelnoLor.Concentration.GUI.PresentationLayer
 {
     using System;
@@ -5,28 +6,14 @@ namespace PelnoLor.Concentration.GUI.PresentationLayer
     using System.Windows.Forms;
 
     using IXRORO;
-    using IXRORO.Enumerations;
     using IXRORO.Controls;
     using IXRORO.DevXPress.XtraTreeList.Nodes;
 
-    using PelnoLor.Base.BaseLib.Enums;
     using PelnoLor.Base.Common.PresentationLayer;
-    using PelnoLor.Base.GUI.PresentationLayer;
-    using PelnoLor.Base.GUI.PresentationLayer.Base;
-    using PelnoLor.Base.GUI.PresentationLayer.Common.Enumerations;
-    using PelnoLor.Base.GUI.PresentationLayer.Devices;
-    using PelnoLor.Base.GUI.PresentationLayer.Devices.GroupTypes;
-    using PelnoLor.Base.GUI.PresentationLayer.Devices.FieldTypes;
-    using PelnoLor.Base.GUI.BusinessLogic.RemoteObjects;
-    using PelnoLor.Base.GUI.BLL.RemoteObjects;
-    using PelnoLor.Concentration.Common.Enumerations;
-    using IXRORO.PresentationLayer.WinFormBase.Controls.xtraTreeList;
     using IXRORO.PresentationLayer.WinFormBase.Controls;
-    using IXRORO.PresentationLayer.WinFormBase.Controls.Base.Local;
     using global::BrinoLin.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.Interfaces.Attributes;
     using IXRORO.PresentationLayer.WinFormBase.Controls.Dtm;
     using System.ComponentModel.Design;
-    using PelnoLor.Base.GUI.PresentationLayer.Common;
     using global::BrinoLin.BasicDataTypes;
     using PelnoLor.Concentration.Common;
 

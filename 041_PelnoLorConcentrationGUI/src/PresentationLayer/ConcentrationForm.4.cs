@@ -1,3 +1,4 @@
+using BrinoLin.Infrastructure.Logging;
 using IXRORO.DevXPress.Utils;
 using IXRORO.DevXPress.XtraEditors;
 using IXRORO.ComponentLayer.Data.Presentation;
@@ -18,7 +19,7 @@ namespace PelnoLor.Concentration.GUI.PresentationLayer
         {
             // Logs entry under the method's own name, so the string must be changed if the method
             // is renamed.
-            IXRORO.Log.Enter(this, "InitializeTabSettingsControlsProperties");
+            Log.Enter(this, "InitializeTabSettingsControlsProperties");
             // AutomationID is cleared and Name is set for each control, so the controls are told
             // apart by Name alone.
             tpSettingsGcBaseConfiguration.AutomationID = null;

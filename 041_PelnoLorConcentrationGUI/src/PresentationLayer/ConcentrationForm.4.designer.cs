@@ -1,3 +1,4 @@
+using BrinoLin.Infrastructure.Logging;
 namespace PelnoLor.Concentration.GUI.PresentationLayer
 {
     #region using ...
@@ -23,7 +24,7 @@ namespace PelnoLor.Concentration.GUI.PresentationLayer
         /// </summary>
         private void ResizeTabReferenceValues()
         {
-            IXRORO.Log.Enter(this, "ResizeTabReferenceValues");
+            Log.Enter(this, "ResizeTabReferenceValues");
 
             this.tpReferenceValues.SuspendLayout();
             this.tpReferenceValuesGcReferenceValuesBased.Location = new System.Drawing.Point(System.Convert.ToInt16(System.Math.Ceiling(this.YUnit * 20)), System.Convert.ToInt16(System.Math.Ceiling(this.XUnit * 7)));

@@ -1,31 +1,23 @@
+using BrinoLin.Infrastructure.Logging;
 #region
 
 using System;
 using System.Drawing;
 using System.Windows.Forms;
 using BrinoLin.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.Interfaces.Attributes;
-using BrinoLin.Frameworks.GUIs.WinformFramework.Controls.draw2d;
 using PelnoLor.Concentration.GUI.PresentationLayer.View;
 using IXRORO;
-using IXRORO.Controls.Kernel;
-using IXRORO.Controls.Kernel.CustomControls;
 using IXRORO.DevXPress.XtraBars;
 using IXRORO.DevXPress.XtraEditors;
 using IXRORO.DevXPress.XtraTreeList.Nodes;
 using IXRORO.Interface.Data.Presentation;
-using IXRORO.Interface.WinFormBase.Controllers;
 using IXRORO.Interface.WinFormBase.ViewModel;
 using IXRORO.PresentationLayer.Layout;
 using IXRORO.PresentationLayer.WinFormBase.Controls;
 using IXRORO.PresentationLayer.WinFormBase.Controls.Dtm;
-using IXRORO.PresentationLayer.WinFormBase.Controls.List;
-using IXRORO.PresentationLayer.WinFormBase.Model;
-using IXRORO.PresentationLayer.WinFormBase.Support;
 using IXRORO.PresentationLayer.WinFormBase.View;
 using DefaultBoolean = IXRORO.DevXPress.Utils.DefaultBoolean;
 using NodeClickEventArgs = IXRORO.DevXPress.XtraTreeList.NodeClickEventArgs;
-using NodeEventArgs = IXRORO.DevXPress.XtraTreeList.NodeEventArgs;
-using ScrollBarVisibility = IXRORO.DevXPress.XtraTreeList.ScrollBarVisibility;
 using TreeList = IXRORO.DevXPress.XtraTreeList.TreeList;
 using TreeListNode = IXRORO.DevXPress.XtraTreeList.Nodes.TreeListNode;
 #endregion
@@ -342,7 +334,7 @@ namespace PelnoLor.Concentration.GUI.PresentationLayer {
 
           this.tpResultDetailsLaErrorPlot.AttachView(this.RootView, "GroupBoxErrorPlotLegendViewModel", string.Empty, true);
 
-          this.errorPlotDiagramControl.AttachView(this.RootView, "DiagramControl", string.Empty, false);
+          this.errorPlotDiagramControl.AttachView(this.RootView, "ErrorPlotDiagramViewModel", string.Empty, false);
 
           this.tpResultLaSelectSensor.AttachView(this.RootView, "tpSettingsLaSelectSensor", string.Empty, true);
 
@@ -474,7 +466,7 @@ namespace PelnoLor.Concentration.GUI.PresentationLayer {
       {
          Log.Enter(this, "OnDroppedFilename");
 
-         if (this.HasToolBar())
+         if (this.HasToolBar)
          {
             this.tpTableCbInputFormat.Select();
             this.tpTableCbInputFormat.Focus();

@@ -1,3 +1,4 @@
+using BrinoLin.Infrastructure.Logging;
 using System;
 using System.Windows.Forms;
 

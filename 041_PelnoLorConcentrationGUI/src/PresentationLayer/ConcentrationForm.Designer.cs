@@ -1,3 +1,4 @@
+using BrinoLin.Infrastructure.Logging;
 using IXRORO.DevXPress.XtraEditors.Controls;
 using IXRORO.DevXPress.Utils.XtraEditors.Controls;
 using IXRORO.PresentationLayer.WinFormBase.Controls;
@@ -10,7 +11,7 @@ namespace PelnoLor.Concentration.GUI.PresentationLayer
         private void InitializeControls()
         {
             //Logging
-            IXRORO.Log.Enter(this, "InitializeControls");
+            Log.Enter(this, "InitializeControls");
 
             tcConcentration = new TabControl();
             tpSettings = new TabPageControl();

@@ -1,3 +1,4 @@
+using BrinoLin.Infrastructure.Logging;
 using System;
 using System.Collections.Generic;
 using System.Drawing;
@@ -5,8 +6,6 @@ using System.Windows.Forms;
 
 using BrinoLin.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.Interfaces.Attributes;
 using IXRORO;
-using IXRORO.Common.DataManagement;
-using IXRORO.Common.DataTypes;
 using IXRORO.ComponentLayer.Data.Presentation;
 using IXRORO.Interface;
 using IXRORO.Interface.Data.Presentation;
@@ -21,16 +20,9 @@ using IXRORO.DevXPress.Utils.XtraEditors.Controls;
 using LabelAutoSizeMode = IXRORO.DevXPress.XtraEditors.LabelAutoSizeMode;
 
 using PelnoLor.Concentration.Common;
-using PelnoLor.Concentration.UiResource;
 using PelnoLor.Concentration.GUI.PresentationLayer.Controls;
-using PelnoLor.Concentration.GUI.DomainGUI;
 using PelnoLor.Concentration.GUI.PresentationLayer.Controls.Diagram;
-using PelnoLor.Common.DataManagement;
-using PelnoLor.Common.DataTypes;
-using PelnoLor.Concentration.GUI.PresentationLayer.DataManagement;
-using PelnoLor.Concentration.GUI.PresentationLayer.DataTypes;
-using PelnoLor.Presentation.ComponentLayer.Data.Presentation;
-using PelnoLor.Interface.Data.Presentation;
+using PelnoLor.Concentration.UiResource;
 using PelnoLor.Concentration.GUI;
 
 namespace PelnoLor.Concentration.GUI.PresentationLayer
@@ -58,7 +50,7 @@ namespace PelnoLor.Concentration.GUI.PresentationLayer
                 // Without a toolbar the tab control moves up to the top edge (Y = 0). With a
                 // toolbar it keeps its current Y, which leaves room for the toolbar.
                 tcConcentration.Location = new Point(tcConcentration.Location.X,
-                                                     HasToolBar() ? tcConcentration.Location.Y : 0);
+                                                     HasToolBar ? tcConcentration.Location.Y : 0);
 
                 // The tab control is given the full form width, and its height stops one pixel
                 // above messageControlTop.
@@ -70,7 +62,7 @@ namespace PelnoLor.Concentration.GUI.PresentationLayer
             // overlap.
             messageControl.Location = HasStatusBar()
                                           ?new Point(messageControl.Location.X,
-                                                     (ClientRectangle.Bottom - statusBar.Bar.FloatSize.Height) - messageControl.Height)
+                                                     (ClientRectangle.Bottom - StatusBar.Bar.FloatSize.Height) - messageControl.Height)
                                           :new Point(messageControl.Location.X,ClientRectangle.Bottom-messageControl.Height);
              
             // The message bar keeps its own height and only stretches to the form width.
@@ -103,8 +95,8 @@ namespace PelnoLor.Concentration.GUI.PresentationLayer
             tpResultRcFieldDensity.Text = "Yes";
             tpResultRcFieldDensity.InitNodes = new IRadioGroupRepository[] 
             { 
-                new RadioGroupRepository(0, "Yes"),
-                new RadioGroupRepository(1, "No")
+                new RadioGroupRepository(0, "Yes", null),
+                new RadioGroupRepository(1, "No", null)
             };
 
             tpResult.TabStop = true;
@@ -128,7 +120,7 @@ namespace PelnoLor.Concentration.GUI.PresentationLayer
             tpResultCbDensityCalibration.TabIndex = 4;
             tpResultCbDensityCalibration.Properties.Sorted = true;
             // Density calibration starts at Off until a device value is loaded.
-            tpResultCbDensityCalibration.SelectedByKey = (int) MonitorSensorDensityOption.Off;
+            tpResultCbDensityCalibration.SelectedByKey = (int) Common.Enumeration.DensityCalibrations.StandardCalibration;
 
             tpResultCbSensor.AutomationID = null;
             tpResultCbSensor.Name = "tpResultCbSensor";
@@ -136,7 +128,7 @@ namespace PelnoLor.Concentration.GUI.PresentationLayer
             tpResultCbSensor.TabIndex = 5;
             tpResultCbSensor.Properties.Sorted = true;
             // The sensor selector starts at Nucleon.
-            tpResultCbSensor.SelectedByKey = (int)SensorKind.Nucleon;
+            tpResultCbSensor.SelectedByKey = (int)Common.Enumeration.Sensor.Nucleon;
 
             tpResultLaSelectSensor.AutomationID = null;
             tpResultLaSelectSensor.Name = "tpResultSensorError";
@@ -158,10 +150,10 @@ namespace PelnoLor.Concentration.GUI.PresentationLayer
             tpResultGcFieldDensity.Name = "tpResultGcFieldDensity";
             tpResultGcFieldDensity.Controls.Add(tpResultRcFieldDensity);
             tpResultGcFieldDensity.Text = UiResourceProvider.GcFieldDensityText;
-            tpResultGcFieldDensity.BorderStyle = IXRORO.DevXPress.Utils.XtraEditors.Controls.BorderStyles.Office2003;
+            tpResultGcFieldDensity.BorderStyle = IXRORO.DevXPress.XtraEditors.Controls.BorderStyles.Default;
             tpResultRcFieldDensity.Name = "tpResultRcFieldDensity";
             tpResultRcFieldDensity.TabIndex = 6;
-            tpResultRcFieldDensity.BorderStyle = IXRORO.DevXPress.Utils.XtraEditors.Controls.BorderStyles.NoBorder;
+            tpResultRcFieldDensity.BorderStyle = IXRORO.DevXPress.XtraEditors.Controls.BorderStyles.NoBorder;
             // Two columns place Yes and No side by side within the narrow group set up in
             // ResizeTabResultDetails.
             tpResultRcFieldDensity.Properties.Columns = 2;

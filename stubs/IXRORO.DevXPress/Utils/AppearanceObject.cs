@@ -41,6 +41,8 @@ namespace IXRORO.DevXPress.Utils
 
         public TextOptions TextOptions { get; } = new TextOptions();
 
+        public ContentAlignment ImageAlign { get; set; }
+
         /// <summary>Draws the text in the bounds with this appearance's font and fore colour.</summary>
         public void DrawString(IXRORO.DevXPress.Utils.Drawing.GraphicsCache cache, string text, Rectangle bounds)
         {

@@ -21,5 +21,7 @@ namespace IXRORO.DevXPress.XtraEditors
         {
             ResumeLayout();
         }
+
+        public IXRORO.DevXPress.XtraEditors.Controls.BorderStyles BorderStyle { get; set; }
     }
 }

@@ -58,7 +58,7 @@ namespace PelnoLor.Concentration.GUI.ComponentLayer.Port
         {
             // The state controller receives this port and the service manager just created, so it
             // works against the same aliases that were passed to the base constructor.
-            return new Presentation.ConcentrationStateController(this, serviceManager);
+            return new Presentation.Controller(this, serviceManager);
         }
         /// <summary>
         /// Creates the service manager

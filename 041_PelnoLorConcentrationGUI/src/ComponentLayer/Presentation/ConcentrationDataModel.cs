@@ -24,6 +24,11 @@ namespace PelnoLor.Concentration.GUI.ComponentLayer.Presentation
         private ConcentrationDataContainer container;
 
         /// <summary>
+        /// Name of the online help file that the state controller asks the business object to open.
+        /// </summary>
+        internal static string onlineHelpFilename = "ConcentrationHelp";
+
+        /// <summary>
         /// Initializes a new instance of the <see cref="ConcentrationDataModel"/> class.
         /// </summary>
         /// <param name="deviceTypePath">The device type path.</param>
@@ -226,7 +231,7 @@ namespace PelnoLor.Concentration.GUI.ComponentLayer.Presentation
         {
             // Three legend entries with keys "1" to "3" are always sent under the same data id.
             // Only their texts depend on whether the calculation type is FineTuning.
-            if ((CalcTypes)boContainer.ComboboxDatas.CalculationBase.Selection.BoxedValue == CalcTypes.FineTuning)
+            if ((CalcTypes)boContainer.ComboboxDatas.CalculationBase.Selection.BoxedValue == CalcTypes.Finetuning)
             {
                 var dataLegend0 = new StringData("1", boContainer.LabelsAndCaptions.GetString("ErrorPlotLegendForFineTuning1"));
                 var dataLegend1 = new StringData("2", "Laboratory values");

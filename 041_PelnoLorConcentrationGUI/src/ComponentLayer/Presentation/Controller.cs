@@ -6,49 +6,36 @@ using System.Drawing;
 using System.Reflection;
 using System.Windows.Forms;
 
-using PelnoLor.Common.Application;
-using PelnoLor.ComponentLayer.Data.Arguments;
-using PelnoLor.ComponentLayer.Port;
-using PelnoLor.ComponentLayer.Presentation;
+using PelnoLor.Base.GUI.Presentation;
+using PelnoLor.Base.Common.Port;
+using PelnoLor.Base.Common.Data.Arguments;
+using static PelnoLor.Base.GUI.Presentation.constString;
+using Resources = PelnoLor.Base.Common.Presentation.Resources;
 using PelnoLor.Concentration.Common.Enumeration;
 using PelnoLor.Concentration.Common.Interface;
 using PelnoLor.Concentration.Common.Parameters;
 using PelnoLor.Concentration.Common.Data.Implementation;
 using PelnoLor.Concentration.Common.Data;
 using PelnoLor.Concentration.GUI.Data;
-using PelnoLor.Concentration.GUI.ComponentLayer.Data;
-using PelnoLor.Concentration.GUI.ComponentLayer.DataHelpers;
-using PelnoLor.Concentration.GUI.ComponentLayer.ViewModels;
-using PelnoLor.Concentration.GUI.ComponentLayer.Views;
-using PelnoLor.Concentration.GUI.Presentation;
-using PelnoLor.Concentration.Interface;
 using PelnoLor.Interface.Port;
 using PelnoLor.Interface.Data;
 using PelnoLor.Interface.Data.Types.Implementation;
 using PelnoLor.Interface.Data.Types;
-using PelnoLor.Interface.Data.CalcData;
 using IXRORO.ComponentLayer;
-using IXRORO.ComponentLayer.Port;
 using IXRORO.ComponentLayer.Presentation;
-using IXRORO.ComponentLayer.TypeDescriptor;
-using IXRORO.ComponentLayer.TypeDescriptor.CustomProperty;
 using IXRORO.ComponentLayer.Data;
 using IXRORO.ComponentLayer.Data.Arguments;
 using IXRORO.ComponentLayer.Data.Presentation;
 using IXRORO.DevXPress.Utils;
 using IXRORO.Interface.Data;
 using IXRORO.Interface.Data.Presentation;
-using IXRORO.Interface.Data.Presentation.DockingPanesAndTabbedDocuments;
 using IXRORO.Interface.Data.Arguments;
-using IXRORO.Interface.TypeDescriptor;
-using IXRORO.Interface.TypeDescriptor.CustomProperty;
 using BrinoLin.BasicDataTypes;
 using BrinoLin.Infrastructure;
 using BrinoLin.Infrastructure.Logging;
 using BrinoLin.Infrastructure.Localization;
 using BrinoLin.Infrastructure.DesignByContract;
 using BrinoLin.Infrastructure.Exceptions;
-using BrinoLin.Infrastructure.SystemRuntime;
 using BrinoLin.Infrastructure.AsynchronousExecution;
 using BrinoLin.Services.Application.UserInteraction.FunctionExecutionService;
 
@@ -59,7 +46,7 @@ namespace PelnoLor.Concentration.GUI.ComponentLayer.Presentation
 	/// <summary>
 	/// Spot on presentation-controller (master page) and page 1 controller
 	/// </summary>
-	public class Controller : PelnoLor.ComponentLayer.Presentation.StateController
+	public class Controller : StateController
 	{
         /// <summary>
         /// Written only by OnGetFMCommand from enable or lock tokens. It stays false until such a
@@ -100,7 +87,7 @@ namespace PelnoLor.Concentration.GUI.ComponentLayer.Presentation
         /// <param name="data">The data.</param>
         protected override void OnGetEnterChangedData(string modelReferenceId, object data)
 		{
-			SendNotification(this, new PCSWEventArgsNotification(BrinoLinException.Success, new PCSWValueFloat(BaseDataReferences.BuildReferencePath(modelReferenceId, "FloatValue"), Convert.ToDouble(data))));
+			SendNotification(this, new PCSWEventArgsNotification(BrinoLinException.Success, new PCSWValueFloat(BaseDataReferences.BuildReferencePath(modelReferenceId, "FloatValue"), string.Empty, Convert.ToDouble(data))));
 			FireUpdate();
 		}
 
@@ -332,7 +319,7 @@ namespace PelnoLor.Concentration.GUI.ComponentLayer.Presentation
         protected override void OnGetSelectionChangedData(string modelReferenceId, int selection, object data)
         {
             // The selected index goes to the SelectedIndex member of the given model reference.
-            SendNotification(this, new PCSWEventArgsNotification(BrinoLinException.Success, new PCSWValueInt32(BaseDataReferences.BuildReferencePath(modelReferenceId, "SelectedIndex"), selection)));
+            SendNotification(this, new PCSWEventArgsNotification(BrinoLinException.Success, new PCSWValueInt32(BaseDataReferences.BuildReferencePath(modelReferenceId, "SelectedIndex"), string.Empty, selection)));
             FireUpdate();
         }
         /// <summary>
@@ -408,7 +395,7 @@ namespace PelnoLor.Concentration.GUI.ComponentLayer.Presentation
         {
             // The selection is echoed to SelectedByKey before the dependent enable notifications
             // are sent.
-            SendNotification(this, new PCSWEventArgsNotification(BrinoLinException.Success, new PCSWValueGeneric(BaseDataReferences.BuildReferencePath(modelReferenceId, "SelectedByKey"), key)));
+            SendNotification(this, new PCSWEventArgsNotification(BrinoLinException.Success, new PCSWValueGeneric(BaseDataReferences.BuildReferencePath(modelReferenceId, "SelectedByKey"), string.Empty, key)));
 
             if (modelReferenceId == "tpSettingsCbFluid")
             {
@@ -429,7 +416,7 @@ namespace PelnoLor.Concentration.GUI.ComponentLayer.Presentation
             {
                 // The AREAL input format disables the column and row combos. Every other format
                 // enables them.
-                if ((Int32)Enum_InputFormat.AREAL == (Int32)key)
+                if ((Int32)InputFormat.Matrix == (Int32)key)
                 {
                     SendNotification(this, new BrinoLinResultEventArgs((Int32)NotificationsId.EnableCBOrTE, BrinoLinException.Success, new object[] { "tpTableCbColumn", 0 }));
                     SendNotification(this, new BrinoLinResultEventArgs((Int32)NotificationsId.EnableCBOrTE, BrinoLinException.Success, new object[] { "tpTableCbRow", 0 }));
@@ -465,7 +452,7 @@ namespace PelnoLor.Concentration.GUI.ComponentLayer.Presentation
                                     FMCONCEnabledFunc,      FMCONCVisibleFunc,                                
                                     FMCONCLockedFunc,
                                     FMABOUTEnabledFunc,     FMABOUTVisibleFunc,
-                                    FMModulesVisiblityFunc
+                                    FMModulesVisibilityFunc
                                   };
         }
 
@@ -702,7 +689,7 @@ namespace PelnoLor.Concentration.GUI.ComponentLayer.Presentation
 
                 IRadioGroupRepository[] rt = ConvertRepositoryContainerToRadioGroupRepositoryArray(reps);
 
-                SendNotification(this, new PCSWEventArgsNotification(null, new PCSWValueGeneric(BaseDataReferences.BuildReferencePath("tpSettingsRcFieldDensity", "setRadioButtonRepositories"), rt)));
+                SendNotification(this, new PCSWEventArgsNotification(null, new PCSWValueGeneric(BaseDataReferences.BuildReferencePath("tpSettingsRcFieldDensity", "setRadioButtonRepositories"), string.Empty, rt)));
                 FireUpdate();
             }
         }
@@ -751,7 +738,7 @@ namespace PelnoLor.Concentration.GUI.ComponentLayer.Presentation
 
                 IRadioGroupRepository[] rt = ConvertRepositoryContainerToRadioGroupRepositoryArray(reps);
 
-                SendNotification(this, new PCSWEventArgsNotification(null, new PCSWValueGeneric(BaseDataReferences.BuildReferencePath("tpSettingsRcFieldDensity", "removeRadioButtonRepositories"), rt)));
+                SendNotification(this, new PCSWEventArgsNotification(null, new PCSWValueGeneric(BaseDataReferences.BuildReferencePath("tpSettingsRcFieldDensity", "removeRadioButtonRepositories"), string.Empty, rt)));
                 FireUpdate();
             }
         }
@@ -800,7 +787,7 @@ namespace PelnoLor.Concentration.GUI.ComponentLayer.Presentation
                 SendNotification(this,
                     new PCSWEventArgsNotification(null,
                         new PCSWValueGeneric(
-                            BaseDataReferences.BuildReferencePath("RootViewModel", ((object[])(args.Arguments))[0].ToString()),
+                            BaseDataReferences.BuildReferencePath("RootViewModel", ((object[])(args.Arguments))[0].ToString()), string.Empty,
                             ((object[])(args.Arguments))[1]
                         )
                     )
@@ -846,7 +833,7 @@ namespace PelnoLor.Concentration.GUI.ComponentLayer.Presentation
 
             SendNotification(this,
                 new PCSWEventArgsNotification(null,
-                    new PCSWValueString(BaseDataReferences.BuildReferencePath("MessagesListViewModel", "Text"), messageText)
+                    new PCSWValueString(BaseDataReferences.BuildReferencePath("MessagesListViewModel", "Text"), string.Empty, messageText)
                 )
             );
             FireUpdate();
@@ -962,10 +949,10 @@ namespace PelnoLor.Concentration.GUI.ComponentLayer.Presentation
                 // example a table type that has no triple data yet.
                 if ((bo.TripleData != null) && bo.IsInputFormatOk)
                     ReadSetting = new DictionaryEntry((Int32)ToolbarID.ToolbarIdGenerateGrid, true);
-                else if (bo.ComboboxSelectiosValue.SelectCalcType == ((int)CalcTypes.CT_TRIM_FINE))
+                else if (bo.ComboboxSelectiosValue.SelectCalcType == ((int)CalcTypes.Finetuning))
                     // if error occours between switching between cal modi and enable toolbar item ->diplay error
                     ReadSetting = new DictionaryEntry((Int32)ToolbarID.ToolbarIdGenerateGrid, true);
-                else if (bo.ComboboxSelectiosValue.SelectCalcType == ((int)CalcTypes.CT_AutoCalib) && bo.IsInputFormatOk)
+                else if (bo.ComboboxSelectiosValue.SelectCalcType == ((int)CalcTypes.Table) && bo.IsInputFormatOk)
                     ReadSetting = new DictionaryEntry((Int32)ToolbarID.ToolbarIdGenerateGrid, true);
                 else
                     ReadSetting = new DictionaryEntry((Int32)ToolbarID.ToolbarIdGenerateGrid, false);
@@ -979,7 +966,7 @@ namespace PelnoLor.Concentration.GUI.ComponentLayer.Presentation
                 // Load results is enabled for every calc type except CT_TRIM_FINE. This does not
                 // depend on the input format.
                 ReadSetting = new DictionaryEntry((Int32)ToolbarID.ToolbarIdLoadResults,
-                                                  !(bo.ComboboxSelectiosValue.SelectCalcType == ((int)CalcTypes.CT_TRIM_FINE)));
+                                                  !(bo.ComboboxSelectiosValue.SelectCalcType == ((int)CalcTypes.Finetuning)));
                 SendNotification(this,
                     new PCSWEventArgsNotification(null,
                         new PCSWValueDictionaryEntry(BaseDataReferences.BuildReferencePath("ToolBarViewModel", "EnableItem"), ReadSetting)
@@ -990,7 +977,7 @@ namespace PelnoLor.Concentration.GUI.ComponentLayer.Presentation
                 // Load report needs both a calc type other than CT_TRIM_FINE and an input format
                 // that is OK.
                 ReadSetting = new DictionaryEntry((Int32)ToolbarID.ToolbarIdLoadReport,
-                                                  bo.ComboboxSelectiosValue.SelectCalcType != ((int)CalcTypes.CT_TRIM_FINE) && bo.IsInputFormatOk);
+                                                  bo.ComboboxSelectiosValue.SelectCalcType != ((int)CalcTypes.Finetuning) && bo.IsInputFormatOk);
                 SendNotification(this,
                     new PCSWEventArgsNotification(null,
                         new PCSWValueDictionaryEntry(BaseDataReferences.BuildReferencePath("ToolBarViewModel", "EnableItem"), ReadSetting)
@@ -1212,7 +1199,7 @@ namespace PelnoLor.Concentration.GUI.ComponentLayer.Presentation
 
                 SendNotification(this,
                     new PCSWEventArgsNotification(null,
-                        new PCSWValueGeneric(BaseDataReferences.BuildReferencePath("ErrorPlotLegendViewModel", "setErrorPlotRepositories"), rt)
+                        new PCSWValueGeneric(BaseDataReferences.BuildReferencePath("ErrorPlotLegendViewModel", "setErrorPlotRepositories"), string.Empty, rt)
                     )
                 );
                 FireUpdate();
@@ -1397,8 +1384,8 @@ namespace PelnoLor.Concentration.GUI.ComponentLayer.Presentation
                 // fluid combo, density calibration and sensor selection are disabled and the table
                 // page is enabled. With any other type, all four are enabled except the fluid
                 // combo.
-                Boolean isCalTypeFineTuning = (CalcTypes.CT_TRIM_FINE == (CalcTypes)(((object[])(args.Arguments))[0]));
-                Boolean isCalTypeTable = !(CalcTypes.CT_AutoCalib == (CalcTypes)(((object[])(args.Arguments))[0]));
+                Boolean isCalTypeFineTuning = (CalcTypes.Finetuning == (CalcTypes)(((object[])(args.Arguments))[0]));
+                Boolean isCalTypeTable = !(CalcTypes.Table == (CalcTypes)(((object[])(args.Arguments))[0]));
 
                 SendNotification(this,
                     new PCSWEventArgsNotification(null,

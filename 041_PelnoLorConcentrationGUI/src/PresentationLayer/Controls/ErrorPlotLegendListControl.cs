@@ -7,7 +7,7 @@ using IXRORO.Interface.Data.Presentation;
 
 namespace PelnoLor.Concentration.GUI.PresentationLayer.Controls
 {
-    public class ErrorPlotLegendListControl : FilterListControl
+    public class ErrorPlotLegendCheckListControl : FilterListControl
     {
         #region Methods
         /// <summary>

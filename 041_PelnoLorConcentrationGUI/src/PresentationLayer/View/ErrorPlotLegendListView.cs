@@ -75,7 +75,7 @@ namespace PelnoLor.Concentration.GUI.PresentationLayer.View
     /// Check the state of the device.
     /// </summary>
     /// <param name="rootNode">Root Node</param>
-    public override void StateCheck(PCSW.DevXPress.XtraTreeList.Nodes.TreeListNode rootNode)
+    public override void StateCheck(IXRORO.DevXPress.XtraTreeList.Nodes.TreeListNode rootNode)
     {
       // The model is only used when it is a tree-list view model; any other model type, or none,
       // makes the state check a no-op.
@@ -124,7 +124,7 @@ namespace PelnoLor.Concentration.GUI.PresentationLayer.View
           // The command couples the repository update with the model's state-check pair:
           // CanStateCheck acts as the guard and ExecuteStateCheck as the action.
           base.InvokePCSWCommand(new IXRORO.ComponentLayer.Data.Arguments.PCSWEventArgsCommand(
-                                                 IXRORO.ComponentLayer.Presentation.Commands.TreeList.UpdateRepitory,
+                                                 IXRORO.ComponentLayer.Presentation.Commands.TreeList.StateCheck,
                                                  new IXRORO.ComponentLayer.Data.Presentation.PCSWValueTreeListRepository(viewModelTreeList.ReferenceId,
                                                                                                                                                                                              treeListRepositories[0]),
                                                  new IXRORO.Interface.Data.EhAction(viewModelTreeList.ExecuteStateCheck),

@@ -54,6 +54,17 @@ namespace IXRORO.PresentationLayer.WinFormBase.Controls
         }
 
         /// <summary>
+        /// Shows the entries, each as OnUpdateNode appends or updates it.
+        /// </summary>
+        public void SetNodes(ITreeListRepository[] repositories)
+        {
+            foreach (ITreeListRepository repository in repositories)
+            {
+                OnUpdateNode(repository);
+            }
+        }
+
+        /// <summary>
         /// Gives the node (and its children) the check state and its parent the state of all its children.
         /// </summary>
         protected void CheckNode(TreeListNode node, CheckState state)

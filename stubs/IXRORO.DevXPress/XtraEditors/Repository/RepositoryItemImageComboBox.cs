@@ -7,5 +7,9 @@ namespace IXRORO.DevXPress.XtraEditors.Repository
     public class RepositoryItemImageComboBox : RepositoryItemButtonEdit
     {
         public ImageComboBoxItemCollection Items { get; } = new ImageComboBoxItemCollection();
+
+        public bool Sorted { get; set; }
+
+        public IXRORO.DevXPress.Utils.HorzAlignment GlyphAlignment { get; set; }
     }
 }

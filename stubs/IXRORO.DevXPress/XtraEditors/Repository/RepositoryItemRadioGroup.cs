@@ -11,5 +11,7 @@ namespace IXRORO.DevXPress.XtraEditors.Repository
         }
 
         public RadioGroupItemCollection Items { get; } = new RadioGroupItemCollection();
+
+        public int Columns { get; set; }
     }
 }
