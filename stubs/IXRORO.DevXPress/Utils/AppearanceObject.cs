@@ -73,6 +73,8 @@ namespace IXRORO.DevXPress.Utils
             return new StringFormat { LineAlignment = StringAlignment.Center, Trimming = StringTrimming.EllipsisCharacter };
         }
 
+        public ContentAlignment ImageAlign { get; set; }
+
         /// <summary>Draws the text in the bounds with this appearance's font and fore colour.</summary>
         public void DrawString(IXRORO.DevXPress.Utils.Drawing.GraphicsCache cache, string text, Rectangle bounds)
         {

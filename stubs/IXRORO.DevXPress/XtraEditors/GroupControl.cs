@@ -44,5 +44,7 @@ namespace IXRORO.DevXPress.XtraEditors
             base.OnTextChanged(e);
             Invalidate();
         }
+
+        public IXRORO.DevXPress.XtraEditors.Controls.BorderStyles BorderStyle { get; set; }
     }
 }
