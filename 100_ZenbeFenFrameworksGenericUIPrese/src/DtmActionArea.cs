@@ -14,6 +14,7 @@ using ZenbeFen.Frameworks.GenericUI.DtmBridge;
 using ZenbeFen.Frameworks.GenericUI.Presentation.Messages;
 using DevExpress = IXRORO.DevXPress;
 using FlowLayoutPanel = ZenbeFen.Frameworks.GenericUI.Presentation.DxControls.Controls.FlowLayoutPanel;
+using FlowDirection = ZenbeFen.Frameworks.GenericUI.Presentation.DxControls.Controls.FlowDirection;
 
 namespace ZenbeFen.Frameworks.GenericUI.Presentation.DxControls
 {

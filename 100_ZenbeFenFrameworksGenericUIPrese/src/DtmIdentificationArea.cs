@@ -580,10 +580,10 @@ namespace ZenbeFen.Frameworks.GenericUI.Presentation.DxControls
                     ((IEddMenuControl)(contentMenuControl)).AutoSize = true;
                 }
 
-                DevExpress.LookAndFeel.ISupportLookAndFeel lookAndFeel = contentMenuControl as DevExpress.LookAndFeel.ISupportLookAndFeel;
+                DevExpress.Utils.LookAndFeel.ISupportLookAndFeel lookAndFeel = contentMenuControl as DevExpress.Utils.LookAndFeel.ISupportLookAndFeel;
                 if (lookAndFeel != null)
                 {
-                    lookAndFeel.LookAndFeel.Style = DevExpress.LookAndFeel.LookAndFeelStyle.Flat;
+                    lookAndFeel.LookAndFeel.Style = DevExpress.Utils.LookAndFeel.LookAndFeelStyle.Flat;
                     lookAndFeel.LookAndFeel.UseDefaultLookAndFeel = false;
                     lookAndFeel.LookAndFeel.UseWindowsXPTheme = true;
                 }
@@ -763,13 +763,13 @@ namespace ZenbeFen.Frameworks.GenericUI.Presentation.DxControls
             this.BackColor = DtmBridge.GuiConfiguration.PresentationSettings.IdentificationAreaBackColor;
             this.Appearance.BackColor = DtmBridge.GuiConfiguration.PresentationSettings.IdentificationAreaBackColor;
             this.Appearance.Options.UseBackColor = true;
-            LookAndFeel.Style = DevExpress.LookAndFeel.LookAndFeelStyle.Flat;
+            LookAndFeel.Style = DevExpress.Utils.LookAndFeel.LookAndFeelStyle.Flat;
             LookAndFeel.UseDefaultLookAndFeel = false;
             LookAndFeel.UseWindowsXPTheme = true;
             ZeroLayoutContainer.BackColor = DtmBridge.GuiConfiguration.PresentationSettings.IdentificationAreaBackColor;
             ZeroLayoutContainer.Appearance.BackColor = DtmBridge.GuiConfiguration.PresentationSettings.IdentificationAreaBackColor;
             ZeroLayoutContainer.Appearance.Options.UseBackColor = true;
-            ZeroLayoutContainer.LookAndFeel.Style = DevExpress.LookAndFeel.LookAndFeelStyle.Flat;
+            ZeroLayoutContainer.LookAndFeel.Style = DevExpress.Utils.LookAndFeel.LookAndFeelStyle.Flat;
             ZeroLayoutContainer.LookAndFeel.UseDefaultLookAndFeel = false;
             ZeroLayoutContainer.LookAndFeel.UseWindowsXPTheme = true;
             // The style is stored for the layout handler, which decides from it which row to use

@@ -58,8 +58,70 @@ namespace ZenbeFen.Frameworks.GenericUI.Presentation.DxControls
 		/// </summary>
 		public new TreeListNode AppendNode(object nodeData, TreeListNode parentNode)
 		{
-			return base.AppendNode(nodeData ?? new object[] { string.Empty, string.Empty, string.Empty, 0, 0 },
+			TreeListNode node = base.AppendNode(nodeData ?? new object[] { string.Empty, string.Empty, string.Empty, 0, 0 },
 				parentNode == _RootNode ? null : parentNode);
+			CheckPreferredWidth();
+			return node;
+		}
+
+		/// <summary>
+		/// The width the tree needs to show its widest shown node without scrolling.
+		/// </summary>
+		public int NavigationTreePreferredWidth
+		{
+			get
+			{
+				int width = 0;
+				foreach (System.Windows.Forms.TreeNode node in base.Nodes)
+				{
+					width = Math.Max(width, GetPreferredWidth(node, 1));
+				}
+				return width + SystemInformation.VerticalScrollBarWidth;
+			}
+		}
+
+		public event EventHandler NavigationTreePreferredWidthChanged;
+
+		private int GetPreferredWidth(System.Windows.Forms.TreeNode node, int level)
+		{
+			int imageWidth = ImageList != null ? ImageList.ImageSize.Width + 3 : 0;
+			int width = Indent * level + imageWidth + TextRenderer.MeasureText(node.Text ?? string.Empty, Font).Width + 6;
+			if (node.IsExpanded)
+			{
+				foreach (System.Windows.Forms.TreeNode child in node.Nodes)
+				{
+					width = Math.Max(width, GetPreferredWidth(child, level + 1));
+				}
+			}
+			return width;
+		}
+
+		private int _ReportedPreferredWidth;
+
+		private void CheckPreferredWidth()
+		{
+			int width = NavigationTreePreferredWidth;
+			if (width != _ReportedPreferredWidth)
+			{
+				_ReportedPreferredWidth = width;
+				EventHandler changed = NavigationTreePreferredWidthChanged;
+				if (changed != null)
+				{
+					changed(this, EventArgs.Empty);
+				}
+			}
+		}
+
+		protected override void OnAfterExpand(TreeViewEventArgs e)
+		{
+			base.OnAfterExpand(e);
+			CheckPreferredWidth();
+		}
+
+		protected override void OnAfterCollapse(TreeViewEventArgs e)
+		{
+			base.OnAfterCollapse(e);
+			CheckPreferredWidth();
 		}
 
 		private TreeListNode FindNode(TreeListNodes nodes, IEddManagedItem item)

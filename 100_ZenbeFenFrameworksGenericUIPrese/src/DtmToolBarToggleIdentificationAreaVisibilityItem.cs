@@ -35,7 +35,7 @@ namespace ZenbeFen.Frameworks.GenericUI.Presentation.DxControls
 
             // A check button whose Checked state is the visibility flag. It starts checked,
             // meaning the area is shown.
-            ButtonStyle = GuiBarButtonStyle.Check;
+            ButtonStyle = GuiBarButtonStyle.CheckButton;
             Checked = true;
             _DtmBridge = dtmBridge;
 

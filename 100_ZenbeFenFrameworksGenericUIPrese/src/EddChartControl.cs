@@ -820,7 +820,7 @@ namespace ZenbeFen.Frameworks.GenericUI.Presentation.DxControls
                             {
                                 case EddLineKind.Data:
                                 case EddLineKind.Intensity:
-                                    PlotChannelBase channel = _Plot.Channels[channelYYYKey];
+                                    Iocomp.Classes.PlotChannelBase channel = _Plot.Channels[channelYYYKey];
                                     if (channel == null)
                                     {
                                         channel = _Plot.CreateChannel(channelYYYKey);
@@ -984,9 +984,9 @@ namespace ZenbeFen.Frameworks.GenericUI.Presentation.DxControls
             this._PlotButtons.Properties.Appearance.Options.UseBackColor = true;
             this._PlotButtons.Properties.BorderStyle = DevExpress.XtraEditors.Controls.BorderStyles.NoBorder;
             this._PlotButtons.Properties.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] {
-            new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Glyph, "", -1, true, true, false, DevExpress.Utils.HorzAlignment.Center, ((System.Drawing.Image)(resources.GetObject("resource"))), new DevExpress.Utils.KeyShortcut(System.Windows.Forms.Keys.None), "Continue Trace / Return to default settings", GuiPlotButtonKind.Trace),
-            new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Glyph, "", -1, true, true, false, DevExpress.Utils.HorzAlignment.Center, ((System.Drawing.Image)(resources.GetObject("resource1"))), new DevExpress.Utils.KeyShortcut(System.Windows.Forms.Keys.None), "Zoom Out", GuiPlotButtonKind.ZoomOut),
-            new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Glyph, "", -1, true, true, false, DevExpress.Utils.HorzAlignment.Center, ((System.Drawing.Image)(resources.GetObject("resource2"))), new DevExpress.Utils.KeyShortcut(System.Windows.Forms.Keys.None), "Scroll:\nEach axis can be scrolled individually with drag & drop on the chosen axis\nor both axes combined with drag & drop on the plot view.\n\nScale:\nEach axis can be scaled individually by holding the \'ctrl\' key and drag & drop on the chosen axis\nor both axes combined by holding the \'ctrl\' key and drag & drop on the plot view.\n\nZoom:\nTo zoom into an area of the plot view, hold the \'alt\' key and mark the area.", GuiPlotButtonKind.Help)});
+            new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.Utils.XtraEditors.Controls.ButtonPredefines.Glyph, "", -1, true, true, false, DevExpress.Utils.HorzAlignment.Center, ((System.Drawing.Image)(resources.GetObject("resource"))), new DevExpress.Utils.KeyShortcut(System.Windows.Forms.Keys.None), "Continue Trace / Return to default settings", GuiPlotButtonKind.Trace),
+            new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.Utils.XtraEditors.Controls.ButtonPredefines.Glyph, "", -1, true, true, false, DevExpress.Utils.HorzAlignment.Center, ((System.Drawing.Image)(resources.GetObject("resource1"))), new DevExpress.Utils.KeyShortcut(System.Windows.Forms.Keys.None), "Zoom Out", GuiPlotButtonKind.ZoomOut),
+            new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.Utils.XtraEditors.Controls.ButtonPredefines.Glyph, "", -1, true, true, false, DevExpress.Utils.HorzAlignment.Center, ((System.Drawing.Image)(resources.GetObject("resource2"))), new DevExpress.Utils.KeyShortcut(System.Windows.Forms.Keys.None), "Scroll:\nEach axis can be scrolled individually with drag & drop on the chosen axis\nor both axes combined with drag & drop on the plot view.\n\nScale:\nEach axis can be scaled individually by holding the \'ctrl\' key and drag & drop on the chosen axis\nor both axes combined by holding the \'ctrl\' key and drag & drop on the plot view.\n\nZoom:\nTo zoom into an area of the plot view, hold the \'alt\' key and mark the area.", GuiPlotButtonKind.Help)});
             this._PlotButtons.Properties.TextEditStyle = DevExpress.XtraEditors.Controls.TextEditStyles.HideTextEditor;
             this._PlotButtons.Size = new System.Drawing.Size(56, 18);
             this._PlotButtons.ButtonClick += new DevExpress.XtraEditors.Controls.ButtonPressedEventHandler(this.OnPlotButtonClick);

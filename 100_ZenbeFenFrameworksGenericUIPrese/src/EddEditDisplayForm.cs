@@ -290,7 +290,7 @@ namespace ZenbeFen.Frameworks.GenericUI.Presentation.DxControls
 			_EditParametersPanel.ArrangedElementImpl.Dock = DockStyle.Fill;
 			_EditParametersPanel.Name = "_EditParametersPanel";
 
-			_DisplayParametersGroup.ArrangedElementImpl.SizeFromClientSizeHackEnabled = true;
+			((GuiPanel.GuiPanelArrangedElement)_DisplayParametersGroup.ArrangedElementImpl).SizeFromClientSizeHackEnabled = true;
 			_DisplayParametersGroup.ArrangedElementImpl.Anchor = ((AnchorStyles.Top | AnchorStyles.Left) | AnchorStyles.Right);
 			_DisplayParametersGroup.ArrangedElementImpl.AutoSizeMode = GuiAutoSizeMode.GrowAndShrink;
 			_DisplayParametersGroup.ArrangedElementImpl.AutoSize = true;
@@ -299,7 +299,7 @@ namespace ZenbeFen.Frameworks.GenericUI.Presentation.DxControls
 			_DisplayParametersGroup.Name = "_DisplayParametersGroup";
 			_DisplayParametersGroup.Text = "Display Items";
 
-			_EditParametersGroup.ArrangedElementImpl.SizeFromClientSizeHackEnabled = true;
+			((GuiPanel.GuiPanelArrangedElement)_EditParametersGroup.ArrangedElementImpl).SizeFromClientSizeHackEnabled = true;
 			_EditParametersGroup.ArrangedElementImpl.Anchor = ((AnchorStyles.Top | AnchorStyles.Left) | AnchorStyles.Right);
 			_EditParametersGroup.ArrangedElementImpl.AutoSizeMode = GuiAutoSizeMode.GrowAndShrink;
 			_EditParametersGroup.ArrangedElementImpl.AutoSize = true;

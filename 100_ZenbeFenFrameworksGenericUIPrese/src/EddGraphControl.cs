@@ -18,6 +18,7 @@ using ZenbeFen.Frameworks.GenericUI.DtmBridge;
 using ZenbeFen.Frameworks.GenericUI.Commands;
 using ZenbeFen.Frameworks.GenericUI.Configuration;
 using IXRORO.DevXPress.XtraEditors.Controls;
+using ButtonPredefines = IXRORO.DevXPress.Utils.XtraEditors.Controls.ButtonPredefines;
 using Iocomp.Classes;
 using BrinoLin.Infrastructure.DesignByContract;
 using DevExpress = IXRORO.DevXPress;
@@ -452,7 +453,7 @@ namespace ZenbeFen.Frameworks.GenericUI.Presentation.DxControls {
               break;
             case GuiPlotButtonKind.Help:
               if (_PresentationComponent != null) {
-                var bridge = ((GuiDataComponent)_PresentationComponent).DtmBridge;
+                var bridge = ((GuiInteractiveDataComponent)_PresentationComponent).DtmBridge;
                 // Help is shown only while the bridge exists and is not disposed.
                 if (bridge != null && !((IDisposedProperty)bridge).IsDisposed) {
                   var cmd = bridge.DtmCommandFactory.CreateDtmShowHelpCommand(HelpOrigin.Argument, string.Empty);

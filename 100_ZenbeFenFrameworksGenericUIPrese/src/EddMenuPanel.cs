@@ -1439,8 +1439,8 @@ namespace ZenbeFen.Frameworks.GenericUI.Presentation.DxControls
                 // images without an entity menu item are full-width.
                 IEddEntityMenuItem entityMenuItem = element.ManagedItem.MenuItem as IEddEntityMenuItem;
                 if(entityMenuItem != null)
-                    return (entityMenuItem.MenuQualifiers & EddMenuQualifiers.MenuImageInlined) ==
-                        EddMenuQualifiers.MenuImageInlined;
+                    return (entityMenuItem.MenuQualifiers & EddMenuItemQualifiers.MenuImageInlined) ==
+                        EddMenuItemQualifiers.MenuImageInlined;
             }
             else if(element is IEddSizablePresentationComponent)
             {

@@ -18,6 +18,7 @@ using ZenbeFen.Frameworks.GenericUI.DtmBridge;
 using ZenbeFen.Frameworks.GenericUI.Data.Resources;
 using ZenbeFen.Frameworks.GenericUI.Logic;
 using ZenbeFen.Frameworks.GenericUI.Logic.EddEntities;
+using ZenbeFen.Frameworks.GenericUI.Logic.StateMachines;
 using ZenbeFen.Frameworks.GenericUI.Logic.Components;
 using ZenbeFen.Frameworks.GenericUI.Data.EddDataTypes;
 using ZenbeFen.Frameworks.GenericUI.Data.EddEntities;

@@ -41,6 +41,14 @@ namespace Iocomp.Instrumentation.Plotting
             _Plot.Invalidate();
         }
 
+        /// <summary>Lets every axis follow its data again.</summary>
+        public void DoButtonClickTrackingResumeAll()
+        {
+            foreach (PlotAxis axis in _Plot.XAxes) axis.Tracking.Enabled = true;
+            foreach (PlotAxis axis in _Plot.YAxes) axis.Tracking.Enabled = true;
+            _Plot.Invalidate();
+        }
+
         private static void ZoomOut(PlotAxis axis)
         {
             axis.Min -= axis.Span / 2;

@@ -43,6 +43,8 @@ namespace FieldDevices.Tests.GenericUI
 
             public readonly LabelObserver Label = new LabelObserver();
             public bool IsDisposed { get { return false; } }
+            public event EventHandler Disposed { add { } remove { } }
+            public IDtmPluginConnector CreatePluginConnector(string pluginName, object plugin, string initString) { return null; }
             public bool Disposing { get { return false; } }
             public IObserverManager ObserverManager { get { return this; } }
             public IDtmCommandFactory DtmCommandFactory { get { return null; } }

@@ -185,7 +185,7 @@ namespace ZenbeFen.Frameworks.GenericUI.Presentation.DxControls.Controls
         }
 
         /// <summary>
-        /// This option is unsupported: the getter always reports NormalImage and the setter
+        /// This option is unsupported: the getter always reports Normal and the setter
         /// discards the value, and both only log the call.
         /// </summary>
         GuiPictureBoxSizeMode IGuiPictureBox.SizeMode
@@ -193,7 +193,7 @@ namespace ZenbeFen.Frameworks.GenericUI.Presentation.DxControls.Controls
             get
             {
                 LogDevelop.NotImplementedPass(this, "The IGuiPictureBox.SizeMode property not implemented.");
-                return GuiPictureBoxSizeMode.NormalImage;
+                return GuiPictureBoxSizeMode.Normal;
             }
             set
             {

@@ -30,7 +30,7 @@ namespace ZenbeFen.Frameworks.GenericUI.Presentation.DxControls.Controls
 		{
 			_BarBehaviour = barBehaviour;
 
-			_BarManager = new BarManager();
+			_BarManager = new GuiBarManager();
 			_BarManager.BeginInit();
 			_BarManager.Form = this;
 			BarDockControl dockControl = new BarDockControl();

@@ -98,6 +98,18 @@ namespace ZenbeFen.Frameworks.GenericUI.Presentation.DxControls.Controls {
         }
 
         /// <summary>
+        /// The entity of the menu's first image child; null when the menu has no image child.
+        /// </summary>
+        private static IEddImage GetImageEntityFromMenu( IEddManagedMenuItem menu ) {
+            foreach ( IEddManagedItem item in menu.ChildItems ) {
+                if ( item is IEddManagedImageItem ) {
+                    return ( item as IEddManagedImageItem ).Entity as IEddImage;
+                }
+            }
+            return null;
+        }
+
+        /// <summary>
         /// Handles the setting of the menu's icon.
         /// </summary>
         /// <param name="sender">Sender of the event.</param>

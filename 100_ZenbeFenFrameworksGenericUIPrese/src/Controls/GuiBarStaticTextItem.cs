@@ -5,6 +5,7 @@ namespace ZenbeFen.Frameworks.GenericUI.Presentation.DxControls.Controls
     using System.Drawing;
     using System.Reflection;
     using IXRORO.DevXPress.XtraBars;
+    using IXRORO.DevXPress.XtraBars.ViewInfo;
     using BrinoLin.Infrastructure;
     using BrinoLin.Infrastructure.Logging;
     using ZenbeFen.Frameworks.GenericUI.Core;

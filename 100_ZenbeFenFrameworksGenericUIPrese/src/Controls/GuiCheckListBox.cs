@@ -8,6 +8,7 @@ using BrinoLin.Infrastructure.DesignByContract;
 using IXRORO.DevXPress.XtraEditors.Controls;
 using ZenbeFen.Frameworks.GenericUI.Core;
 using ZenbeFen.Frameworks.GenericUI.EddDataTypes;
+using ZenbeFen.Frameworks.GenericUI.Presentation.Controls;
 
 namespace ZenbeFen.Frameworks.GenericUI.Presentation.DxControls.Controls
 {

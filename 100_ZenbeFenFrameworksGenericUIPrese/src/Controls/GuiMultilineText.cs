@@ -121,7 +121,7 @@ namespace ZenbeFen.Frameworks.GenericUI.Presentation.DxControls.Controls
 			this.button.Name = "button";
 			this.button.Properties.BorderStyle = DevExpress.XtraEditors.Controls.BorderStyles.NoBorder;
 			this.button.Properties.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] {
-				new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Combo, "...", -1, true, true, false, DevExpress.Utils.HorzAlignment.Center, null)});
+				new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.Utils.XtraEditors.Controls.ButtonPredefines.Combo, "...", -1, true, true, false, DevExpress.Utils.HorzAlignment.Center, null)});
 			this.button.Properties.ShowIcon = false;
 			this.button.Properties.WordWrap = false;
 			this.button.RightToLeft = RightToLeft.Yes;

@@ -313,7 +313,7 @@ namespace ZenbeFen.Frameworks.GenericUI.Presentation.DxControls.Controls
 					// GrowAndShrink unions with an empty size, so the result is the preferred size
 					// alone; other modes keep at least the current size, so the control only
 					// grows.
-					Size setSize = Layout.LayoutUtils.UnionSizes(preferredSize, this.AutoSizeMode == GuiAutoSizeMode.GrowAndShrink ? new Size(measureWidth, measureHeight) : this.Control.Size);
+					Size setSize = ZenbeFen.Frameworks.GenericUI.Presentation.DxControls.Controls.Layout.LayoutUtils.UnionSizes(preferredSize, this.AutoSizeMode == GuiAutoSizeMode.GrowAndShrink ? new Size(measureWidth, measureHeight) : this.Control.Size);
 
 					IArrangedElement iChildElement = (IArrangedElement)(this);
 					if (iChildElement != null)

@@ -389,22 +389,22 @@ namespace ZenbeFen.Frameworks.GenericUI.Presentation.DxControls.Controls
 
 			// Column definition
 
-			layout.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Absolute, 10F));		// column 0
-			layout.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle());
-			layout.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Absolute, 10F));
-			layout.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle());
-			layout.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Percent, 100F));		// column 4
-			layout.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle());
-			layout.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Absolute, 10F));		// column 6
-			layout.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle());
-			layout.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Absolute, 40F));		// column 8
-			layout.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle());
-			layout.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Absolute, 20F));		// column 10
+			layout.ColumnStyles.Add(new ColumnStyle(SizeType.Absolute, 10F));		// column 0
+			layout.ColumnStyles.Add(new ColumnStyle());
+			layout.ColumnStyles.Add(new ColumnStyle(SizeType.Absolute, 10F));
+			layout.ColumnStyles.Add(new ColumnStyle());
+			layout.ColumnStyles.Add(new ColumnStyle(SizeType.Percent, 100F));		// column 4
+			layout.ColumnStyles.Add(new ColumnStyle());
+			layout.ColumnStyles.Add(new ColumnStyle(SizeType.Absolute, 10F));		// column 6
+			layout.ColumnStyles.Add(new ColumnStyle());
+			layout.ColumnStyles.Add(new ColumnStyle(SizeType.Absolute, 40F));		// column 8
+			layout.ColumnStyles.Add(new ColumnStyle());
+			layout.ColumnStyles.Add(new ColumnStyle(SizeType.Absolute, 20F));		// column 10
 
 			// Row definition
 
 			layout.RowCount 						= 1;
-			layout.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Percent, 100F));		// row 0
+			layout.RowStyles.Add(new RowStyle(SizeType.Percent, 100F));		// row 0
 
 			layout.ArrangedElementImpl.Dock 							= DockStyle.Bottom;
 			layout.ArrangedElementImpl.AutoSize						= true;
@@ -955,7 +955,7 @@ namespace ZenbeFen.Frameworks.GenericUI.Presentation.DxControls.Controls
 			{
 				// The page pointer being writable means the navigation area is accessible. A
 				// pointer without the Write flag hides or locks the area.
-				Boolean	newValue	= ((EGuiFieldHandling.Write & this._PagePointer.Handling) > 0);
+				Boolean	newValue	= ((ZenbeFen.Frameworks.GenericUI.EddDataTypes.EddHandlingFlags.Editable & this._PagePointer.Handling) > 0);
 				if (newValue != _navigationAreaIsAccessible)
 				{
 					_navigationAreaIsAccessible = newValue;

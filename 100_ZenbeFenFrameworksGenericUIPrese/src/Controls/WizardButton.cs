@@ -380,7 +380,8 @@ namespace ZenbeFen.Frameworks.GenericUI.Presentation.DxControls.Controls
             Inactive,
             Active,
             Success,
-            Error
+            Error,
+            Busy
         }
 
     }

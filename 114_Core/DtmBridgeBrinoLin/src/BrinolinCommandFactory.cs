@@ -108,6 +108,22 @@ namespace ZenbeFen.Frameworks.GenericUI.DtmBridge.BrinoLin
         }
 
         /// <summary>
+        /// Invokes the action (a function) of the module with the tool bar action as its parameters.
+        /// </summary>
+        public IDtmSendModuleMessageCommand CreateDtmSendModuleMessageCommand(string moduleId, string actionName, ZenbeFen.Frameworks.GenericUI.GenericInterfaces.Common.IGuiToolbarAction toolbarAction)
+        {
+            FunctionIdentifier function = new FunctionIdentifier(actionName);
+            function.ModuleName = moduleId;
+            FunctionParameters parameters = new FunctionExecution.SendToolbarActionFunctionParameters(toolbarAction);
+            return new BrinolinCommand(delegate(Action<Exception> finish)
+            {
+                BrinolinRequest.Send(
+                    delegate(int requestId) { _DtmBridge.ControlPort.FunctionExecutionServer.InvokeFunctionRequest(requestId, function, parameters); },
+                    delegate(ExecutionResult result) { finish(Error(result)); });
+            });
+        }
+
+        /// <summary>
         /// Cancels the function whose invocation finished with the given arguments.
         /// </summary>
         public IDtmFunctionCancelCommand CreateDtmFunctionCancelCommand(GuiCommandFinishedEventArgs functionHandle)
@@ -178,7 +194,17 @@ namespace ZenbeFen.Frameworks.GenericUI.DtmBridge.BrinoLin
             command = new BrinolinCommand(delegate(Action<Exception> finish)
             {
                 BrinolinRequest.Send(
-                    delegate(int requestId) { _DtmBridge.ControlPort.FunctionExecutionServer.InvokeFunctionRequest(requestId, new FunctionIdentifier(functionName)); },
+                    delegate(int requestId)
+                    {
+                        if (command.Parameters == null)
+                        {
+                            _DtmBridge.ControlPort.FunctionExecutionServer.InvokeFunctionRequest(requestId, new FunctionIdentifier(functionName));
+                        }
+                        else
+                        {
+                            _DtmBridge.ControlPort.FunctionExecutionServer.InvokeFunctionRequest(requestId, new FunctionIdentifier(functionName), command.Parameters);
+                        }
+                    },
                     delegate(ExecutionResult result)
                     {
                         Exception error = Error(result);
@@ -223,7 +249,8 @@ namespace ZenbeFen.Frameworks.GenericUI.DtmBridge.BrinoLin
     /// A command that runs its action and finishes when the action calls back.
     /// </summary>
     public class BrinolinCommand : IEddEnterCommand, IEddLeaveCommand, IEddExecuteCommand, IEddWriteCommand,
-        IDtmFunctionInvokeCommand, IDtmFunctionCancelCommand, IDtmShowHelpCommand, IDtmShowErrorMessageCommand, IDtmCloseUserInterfaceCommand
+        IDtmFunctionInvokeCommand, IDtmFunctionCancelCommand, IDtmShowHelpCommand, IDtmShowErrorMessageCommand, IDtmCloseUserInterfaceCommand,
+        IDtmSendModuleMessageCommand
     {
         private readonly Action<Action<Exception>> _Run;
         private bool _IsExecuting;
@@ -241,6 +268,17 @@ namespace ZenbeFen.Frameworks.GenericUI.DtmBridge.BrinoLin
         {
             _IsExecuting = true;
             _Run(delegate(Exception error) { Finish((error == null) ? GuiCommandFinishedEventArgs.Success : new GuiCommandFinishedEventArgs(error)); });
+        }
+
+        /// <summary>
+        /// The parameters a function is invoked with: the message for the user interface it opens.
+        /// </summary>
+        internal FunctionParameters Parameters { get; private set; }
+
+        public void Execute(ZenbeFen.Frameworks.GenericUI.Presentation.Messages.IGuiMessage message)
+        {
+            Parameters = new FunctionExecution.SendGuiMessageFunctionParameters(message);
+            Execute();
         }
 
         internal void Finish(GuiCommandFinishedEventArgs e)

@@ -54,6 +54,8 @@ namespace ZenbeFen.Frameworks.GenericUI.DtmBridge.BrinoLin
 
         public bool IsDisposed { get { return _IsDisposed; } }
 
+        public event EventHandler Disposed;
+
         /// <summary>
         /// Gets whether the bridge reaches its control port.
         /// </summary>
@@ -94,7 +96,20 @@ namespace ZenbeFen.Frameworks.GenericUI.DtmBridge.BrinoLin
         /// <summary>
         /// Gets the factory of the controls that the user interface is built of.
         /// </summary>
-        public IGuiControlFactory GuiControlFactory { get { return null; } }
+        public IGuiControlFactory GuiControlFactory
+        {
+            get { return _GuiControlFactory ?? (_GuiControlFactory = new ZenbeFen.Frameworks.GenericUI.Presentation.DxControls.GuiControlFactory()); }
+        }
+
+        private IGuiControlFactory _GuiControlFactory;
+
+        /// <summary>
+        /// Connects the plug-in to the DTM through a connector, which releasing disconnects.
+        /// </summary>
+        public IDtmPluginConnector CreatePluginConnector(string pluginName, object plugin, string initString)
+        {
+            return new BrinolinPluginConnector(this, pluginName, plugin, initString);
+        }
 
         public IDtmUserInterface DtmUserInterface { get { return _DtmUserInterface; } }
 
@@ -115,6 +130,11 @@ namespace ZenbeFen.Frameworks.GenericUI.DtmBridge.BrinoLin
         {
             _Disposing = true;
             _IsDisposed = true;
+            EventHandler disposed = Disposed;
+            if (disposed != null)
+            {
+                disposed(this, EventArgs.Empty);
+            }
             _Disposing = false;
         }
     }

@@ -80,6 +80,8 @@ namespace ZenbeFen.Frameworks.GenericUI.DtmBridge.BrinoLin
 
         public string RootMenu { get { return Text("RootMenu", String.Empty); } }
 
+        public string ToolbarMenu { get { return Text("ToolbarMenu", String.Empty); } }
+
         public EddAccessType RootMenuAccess { get { return _ControlPort.DataAccessType; } }
 
         public string DtmIdentificationAreaMenu { get { return Text("DtmIdentificationAreaMenu", String.Empty); } }
@@ -127,6 +129,10 @@ namespace ZenbeFen.Frameworks.GenericUI.DtmBridge.BrinoLin
         public bool DisplayAreaGroupBoxDrawCaption { get { return Flag("DisplayAreaGroupBoxDrawCaption", true); } }
 
         public bool LockIdentificationAreaOnDisconnect { get { return Flag("LockIdentificationAreaOnDisconnect", false); } }
+
+        public bool IdentificationAreaLogosDynamicVisible { get { return Flag("IdentificationAreaLogosDynamicVisible", false); } }
+
+        public string IdentificationAreaRightImageLink { get { return Text("IdentificationAreaRightImageLink", String.Empty); } }
 
         public IdentificationAreaStyle IdentificationAreaStyle { get { return (IdentificationAreaStyle)Enum.Parse(typeof(IdentificationAreaStyle), Text("IdentificationAreaStyle", IdentificationAreaStyle.Default.ToString())); } }
 

@@ -86,6 +86,16 @@ namespace ZenbeFen.Frameworks.GenericUI.DtmBridge.BrinoLin
         }
 
         /// <summary>
+        /// Gets an observer of the value of the data object with the reference, as a plug-in subscribes it.
+        /// </summary>
+        internal BrinolinObserver GetValueObserver(string reference)
+        {
+            BrinolinObserver observer = new BrinolinVariableValueObserver(this, reference, null);
+            _Observers.Add(observer);
+            return observer;
+        }
+
+        /// <summary>
         /// Takes back an observer; it reads nothing more.
         /// </summary>
         public void ReleaseObserver(IObserver observer, object owner)
@@ -405,6 +415,10 @@ namespace ZenbeFen.Frameworks.GenericUI.DtmBridge.BrinoLin
             if ((complex.Attributes & MenuListItemAttribute.HIDDEN) != 0)
             {
                 qualifiers |= EddMenuItemQualifiers.Hidden;
+            }
+            if ((complex.Attributes & MenuListItemAttribute.INLINE) != 0)
+            {
+                qualifiers |= EddMenuItemQualifiers.MenuImageInlined;
             }
             return new EddEntityMenuItem(new EddEntityRef(String.Join(".", path.ToArray()), entityType), qualifiers);
         }

@@ -18,5 +18,8 @@ namespace ZenbeFen.Frameworks.GenericUI.Commands
 		IDtmShowErrorMessageCommand CreateDtmShowErrorMessageCommand(string message);
 
 		IDtmCloseUserInterfaceCommand CreateDtmCloseUserInterfaceCommand();
+
+		/// <summary>Invokes the action of the module with the tool bar action.</summary>
+		IDtmSendModuleMessageCommand CreateDtmSendModuleMessageCommand(string moduleId, string actionName, GenericInterfaces.Common.IGuiToolbarAction toolbarAction);
 	}
 }

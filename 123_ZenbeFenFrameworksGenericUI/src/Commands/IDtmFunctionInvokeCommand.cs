@@ -8,5 +8,7 @@ namespace ZenbeFen.Frameworks.GenericUI.Commands
 	/// </summary>
 	public interface IDtmFunctionInvokeCommand : IGuiCommand
 	{
+		/// <summary>Invokes the function with the message for the user interface it opens.</summary>
+		void Execute(Presentation.Messages.IGuiMessage message);
 	}
 }

@@ -11,6 +11,9 @@ namespace ZenbeFen.Frameworks.GenericUI.Configuration
     {
         string RootMenu { get; }
 
+        /// <summary>The menu of the tool bar, as a path.</summary>
+        string ToolbarMenu { get; }
+
         EddAccessType RootMenuAccess { get; }
 
         string DtmIdentificationAreaMenu { get; }

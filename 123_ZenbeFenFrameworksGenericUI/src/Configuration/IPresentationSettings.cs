@@ -39,6 +39,12 @@ namespace ZenbeFen.Frameworks.GenericUI.Configuration
 
         IdentificationAreaStyle IdentificationAreaStyle { get; }
 
+        /// <summary>Whether the logos are shown only while they have an image.</summary>
+        bool IdentificationAreaLogosDynamicVisible { get; }
+
+        /// <summary>The link the right logo opens when clicked.</summary>
+        string IdentificationAreaRightImageLink { get; }
+
         System.Drawing.Color IdentificationAreaBackColor { get; }
 
     }

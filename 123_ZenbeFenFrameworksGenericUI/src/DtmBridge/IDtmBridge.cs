@@ -9,6 +9,8 @@ namespace ZenbeFen.Frameworks.GenericUI.DtmBridge
 	{
 		bool Disposing { get; }
 
+		event EventHandler Disposed;
+
 		Observers.IObserverManager ObserverManager { get; }
 
 		Commands.IDtmCommandFactory DtmCommandFactory { get; }
@@ -31,6 +33,9 @@ namespace ZenbeFen.Frameworks.GenericUI.DtmBridge
 		GenericInterfaces.Common.IDtmFunction DtmFunction(string functionId);
 		/// <summary>Whether the user interface may open dialogs of its own.</summary>
 		bool PrivateDialogsAllowed { get; }
+
+		/// <summary>Connects a plug-in (a .NET control or the object of an ActiveX control) to the DTM.</summary>
+		IDtmPluginConnector CreatePluginConnector(string pluginName, object plugin, string initString);
 
 	}
 }

@@ -7,5 +7,7 @@ namespace ZenbeFen.Frameworks.GenericUI.DtmBridge
 	/// </summary>
 	public interface IDtmPluginConnector
 	{
+		/// <summary>Disconnects the plug-in from the DTM.</summary>
+		void Release();
 	}
 }

@@ -16,5 +16,7 @@ namespace ZenbeFen.Frameworks.GenericUI.EddDataTypes
 		NoLevelMenu = 8,
 		Name = 16,
 		Table = 32,
+		/// <summary>An image shown in the line of the items around it.</summary>
+		MenuImageInlined = 64,
 	}
 }

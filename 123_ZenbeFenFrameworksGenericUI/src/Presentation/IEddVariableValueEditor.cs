@@ -16,6 +16,8 @@ namespace ZenbeFen.Frameworks.GenericUI.Presentation
 		event EventHandler CancelValueChanges;
 		bool ReadOnly { get; set; }
 
+		event EventHandler ReadOnlyChanged;
+
 		bool BrowseOnly { get; set; }
 
 		bool NoBorder { get; set; }

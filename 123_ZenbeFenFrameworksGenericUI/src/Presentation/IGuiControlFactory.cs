@@ -26,6 +26,9 @@ namespace ZenbeFen.Frameworks.GenericUI.Presentation
 		IDtmStatusBar CreateDtmStatusBar();
 
 		IDtmTabbedNavigationArea CreateDtmTabbedNavigationArea();
+		IDtmTabbedNavigationAreaTabPage CreateDtmTabbedNavigationAreaTabPage();
+		IDtmIdentificationAreaPictureBox CreateDtmIdentificationAreaPictureBox();
+		IGuiPluginHost CreatePluginHost();
 
 		IDtmToolBar CreateDtmToolBar();
 

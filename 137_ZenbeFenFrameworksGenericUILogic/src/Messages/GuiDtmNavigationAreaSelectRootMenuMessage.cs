@@ -18,5 +18,10 @@ namespace ZenbeFen.Frameworks.GenericUI.Logic.Messages
     public GuiDtmNavigationAreaSelectRootMenuMessage(IGuiInteractionClient source) : base(source)
     {
     }
+
+    /// <summary>
+    /// Set by a receiver that selected a menu of its own user interface in place of the root menu.
+    /// </summary>
+    public bool OtherMenuSelected { get; set; }
   }
 }

@@ -18,6 +18,27 @@ namespace IXRORO.DevXPress.Utils
 
         public TextOptions TextOptions { get; } = new TextOptions();
 
+        public Color BorderColor { get; set; } = Color.Empty;
+
+        public Image Image { get; set; }
+
+        public ContentAlignment ImageAlign { get; set; } = ContentAlignment.MiddleLeft;
+
+        // several changes at once: Changed is raised once, at the end
+        private int updateCount;
+
+        public event System.EventHandler Changed;
+
+        public void BeginUpdate()
+        {
+            updateCount++;
+        }
+
+        public void EndUpdate()
+        {
+            if (updateCount > 0 && --updateCount == 0) { Changed?.Invoke(this, System.EventArgs.Empty); }
+        }
+
         /// <summary>Draws the text in the bounds with this appearance's font and fore colour.</summary>
         public void DrawString(IXRORO.DevXPress.Utils.Drawing.GraphicsCache cache, string text, Rectangle bounds)
         {
@@ -37,5 +58,9 @@ namespace IXRORO.DevXPress.Utils
         public bool UseFont { get; set; }
 
         public bool UseTextOptions { get; set; }
+
+        public bool UseImage { get; set; }
+
+        public bool UseBorderColor { get; set; }
     }
 }

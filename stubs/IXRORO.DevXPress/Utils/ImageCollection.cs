@@ -21,6 +21,11 @@ namespace IXRORO.DevXPress.Utils
 
         public Size ImageSize { get; set; } = new Size(16, 16);
 
+        public void Clear()
+        {
+            Images.Clear();
+        }
+
         public void AddImage(Image image)
         {
             Images.Add(image);

@@ -34,6 +34,11 @@ namespace IXRORO.DevXPress.XtraBars
             }
         }
 
+        protected override BarItemLink CreateLinkCore(bool beginGroup)
+        {
+            return new BarEditItemLink(this, beginGroup);
+        }
+
         protected override ToolStripItem CreateToolStripItem(bool inMenu)
         {
             if (Edit is RepositoryItemImageComboBox)

@@ -3,6 +3,20 @@ using System;
 
 namespace IXRORO.DevXPress.XtraBars
 {
+    public enum BarItemLinkAlignment
+    {
+        Default,
+        Left,
+        Right
+    }
+
+    public enum BarButtonStyle
+    {
+        Default,
+        Check,
+        DropDown
+    }
+
     public enum BarItemVisibility
     {
         Always,

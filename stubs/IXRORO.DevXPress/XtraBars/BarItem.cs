@@ -92,7 +92,43 @@ namespace IXRORO.DevXPress.XtraBars
 
         internal BarItemLink CreateLink(bool beginGroup, bool inMenu)
         {
-            return AttachLink(new BarItemLink(this, beginGroup), inMenu);
+            return AttachLink(CreateLinkCore(beginGroup), inMenu);
+        }
+
+        protected virtual BarItemLink CreateLinkCore(bool beginGroup)
+        {
+            return new BarItemLink(this, beginGroup);
+        }
+
+        // where the item stands in its bar, its own font and a value of its user's
+        private BarItemLinkAlignment alignment;
+        private System.Drawing.Font ownFont;
+        private bool useOwnFont;
+
+        public BarItemLinkAlignment Alignment
+        {
+            get { return alignment; }
+            set { alignment = value; Refresh(); }
+        }
+
+        public object Tag { get; set; }
+
+        /// <summary>The font the item is shown with: its own one where it says so.</summary>
+        public System.Drawing.Font Font
+        {
+            get { return useOwnFont && ownFont != null ? ownFont : System.Windows.Forms.Control.DefaultFont; }
+        }
+
+        public System.Drawing.Font OwnFont
+        {
+            get { return ownFont; }
+            set { ownFont = value; Refresh(); }
+        }
+
+        public bool UseOwnFont
+        {
+            get { return useOwnFont; }
+            set { useOwnFont = value; Refresh(); }
         }
 
         internal BarItemLink AttachLink(BarItemLink link, bool inMenu)
@@ -116,6 +152,8 @@ namespace IXRORO.DevXPress.XtraBars
             toolStripItem.Enabled = enabled;
             toolStripItem.AccessibleName = AccessibleName;
             toolStripItem.Visible = visibility == BarItemVisibility.Always || visibility == BarItemVisibility.OnlyInRuntime;
+            toolStripItem.Alignment = alignment == BarItemLinkAlignment.Right ? ToolStripItemAlignment.Right : ToolStripItemAlignment.Left;
+            toolStripItem.Font = Font;
             if (glyph != null)
             {
                 toolStripItem.Image = glyph;

@@ -25,6 +25,12 @@ namespace IXRORO.DevXPress.XtraBars
         public ToolStripItem ToolStripItem { get; internal set; }
 
         /// <summary>The link's bounds in its bar control.</summary>
+        /// <summary>Measures the link's caption (looked up by its users by name).</summary>
+        internal ViewInfo.BarLinkViewInfo CreateViewInfo()
+        {
+            return new ViewInfo.BarLinkViewInfo(this);
+        }
+
         public System.Drawing.Rectangle Bounds
         {
             get { return ToolStripItem == null ? System.Drawing.Rectangle.Empty : ToolStripItem.Bounds; }

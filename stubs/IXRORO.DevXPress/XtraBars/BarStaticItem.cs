@@ -9,6 +9,16 @@ namespace IXRORO.DevXPress.XtraBars
 
         public System.Drawing.StringAlignment TextAlignment { get; set; }
 
+        /// <summary>The width of the text, where AutoSize does not fit it to its content.</summary>
+        public int Width { get; set; }
+
+        protected override void UpdateToolStripItem(ToolStripItem toolStripItem)
+        {
+            base.UpdateToolStripItem(toolStripItem);
+            toolStripItem.AutoSize = AutoSize != BarStaticItemSize.None || Width <= 0;
+            if (!toolStripItem.AutoSize) { toolStripItem.Width = Width; }
+        }
+
         protected override ToolStripItem CreateToolStripItem(bool inMenu)
         {
             return new ToolStripLabel();

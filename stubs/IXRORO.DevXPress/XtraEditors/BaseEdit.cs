@@ -89,6 +89,12 @@ namespace IXRORO.DevXPress.XtraEditors
             }
         }
 
+        /// <summary>Handles the key as if it were pressed in the editor.</summary>
+        public void SendKey(KeyEventArgs e)
+        {
+            OnKeyDown(e);
+        }
+
         public virtual void BeginUpdate()
         {
             updateCount++;

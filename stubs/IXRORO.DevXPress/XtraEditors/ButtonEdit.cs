@@ -1,6 +1,7 @@
-// Stand-in for ButtonEdit of the control suite, which no registry serves: a text editor with buttons. The stand-in
-// draws no buttons: Enter in the editor presses its first button.
+// Stand-in for ButtonEdit of the control suite, which no registry serves: a text editor with buttons, shown (when the
+// control is created) as push buttons at its side; pressing one, or Enter for the first, raises ButtonClick.
 using System.Windows.Forms;
+using IXRORO.DevXPress.XtraEditors.Controls;
 using IXRORO.DevXPress.XtraEditors.Drawing;
 using IXRORO.DevXPress.XtraEditors.Repository;
 
@@ -8,6 +9,8 @@ namespace IXRORO.DevXPress.XtraEditors
 {
     public class ButtonEdit : TextEdit
     {
+        public event ButtonPressedEventHandler ButtonClick;
+
         public new RepositoryItemButtonEdit Properties
         {
             get { return (RepositoryItemButtonEdit)base.Properties; }
@@ -20,6 +23,20 @@ namespace IXRORO.DevXPress.XtraEditors
 
         protected virtual void OnPressButton(EditorButtonObjectInfoArgs buttonInfo)
         {
+            ButtonClick?.Invoke(this, new ButtonPressedEventArgs(buttonInfo.Button));
+        }
+
+        protected override void OnHandleCreated(System.EventArgs e)
+        {
+            base.OnHandleCreated(e);
+            foreach (EditorButton button in Properties.Buttons)
+            {
+                if (!button.Visible) { continue; }
+                EditorButton pressed = button;
+                Button push = new Button { Text = button.Caption ?? string.Empty, Image = button.Image, Enabled = button.Enabled, Width = button.Width > 0 ? button.Width : Height, Dock = button.IsLeft ? DockStyle.Left : DockStyle.Right, TabStop = false };
+                push.Click += (s, a) => OnPressButton(new EditorButtonObjectInfoArgs(pressed));
+                Controls.Add(push);
+            }
         }
 
         protected override void OnKeyDown(KeyEventArgs e)

@@ -44,6 +44,32 @@ namespace IXRORO.DevXPress.XtraEditors
             set { base.Checked = value; }
         }
 
+        /// <summary>The value of the state: ValueChecked, ValueUnchecked or ValueGrayed of its settings.</summary>
+        public object EditValue
+        {
+            get { return CheckState == CheckState.Indeterminate ? Properties.ValueGrayed : Checked ? Properties.ValueChecked : Properties.ValueUnchecked; }
+            set
+            {
+                if (Equals(value, Properties.ValueChecked)) { CheckState = CheckState.Checked; }
+                else if (Equals(value, Properties.ValueUnchecked)) { CheckState = CheckState.Unchecked; }
+                else { CheckState = CheckState.Indeterminate; }
+            }
+        }
+
+        private ToolTip toolTipWindow;
+        private string toolTip;
+
+        public string ToolTip
+        {
+            get { return toolTip; }
+            set
+            {
+                toolTip = value;
+                if (toolTipWindow == null) { toolTipWindow = new ToolTip(); }
+                toolTipWindow.SetToolTip(this, value);
+            }
+        }
+
         public virtual void Toggle()
         {
             if (!Properties.ReadOnly && !(Checked && Properties.RadioGroupIndex != -1)) { Checked = !Checked; }

@@ -53,6 +53,20 @@ namespace IXRORO.DevXPress.XtraEditors
             set { base.SelectedItem = value; }
         }
 
+        private ToolTip toolTipWindow;
+        private string toolTip;
+
+        public string ToolTip
+        {
+            get { return toolTip; }
+            set
+            {
+                toolTip = value;
+                if (toolTipWindow == null) { toolTipWindow = new ToolTip(); }
+                toolTipWindow.SetToolTip(this, value);
+            }
+        }
+
         public ToolTipController ToolTipController
         {
             get { return toolTipController; }

@@ -19,6 +19,8 @@ namespace IXRORO.DevXPress.XtraEditors
             set { showCaption = value; PerformLayout(); Invalidate(); }
         }
 
+        public IXRORO.DevXPress.Utils.AppearanceObject AppearanceCaption { get; } = new IXRORO.DevXPress.Utils.AppearanceObject();
+
         public Locations CaptionLocation
         {
             get { return captionLocation; }
@@ -35,6 +37,8 @@ namespace IXRORO.DevXPress.XtraEditors
             base.UpdateViewInfoProperties(info);
             info.ShowCaption = showCaption;
             info.CaptionLocation = captionLocation;
+            info.CaptionBackColor = AppearanceCaption.BackColor;
+            if (AppearanceCaption.Font != null) { info.Font = AppearanceCaption.Font; }
         }
 
         protected override void OnTextChanged(System.EventArgs e)

@@ -12,6 +12,12 @@ namespace IXRORO.DevXPress.XtraEditors
 
         public RepositoryItemImageComboBox Properties { get; } = new RepositoryItemImageComboBox();
 
+        public ImageComboBoxEdit()
+        {
+            // the list shows the entries of the settings
+            Properties.Items.CollectionChanged += (s, e) => LayoutChanged();
+        }
+
         public virtual object EditValue
         {
             get
@@ -89,6 +95,19 @@ namespace IXRORO.DevXPress.XtraEditors
         }
 
         public void DoClosePopup(PopupCloseMode closeMode)
+        {
+            DroppedDown = false;
+        }
+
+        /// <summary>Closes the list, taking the entry chosen in it.</summary>
+        public void ClosePopup(PopupCloseMode closeMode)
+        {
+            DoClosePopup(closeMode);
+            OnPopupFormValueChanged();
+        }
+
+        /// <summary>Closes the list, keeping the value it had before.</summary>
+        public void CancelPopup()
         {
             DroppedDown = false;
         }

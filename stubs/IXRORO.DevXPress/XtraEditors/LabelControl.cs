@@ -59,6 +59,26 @@ namespace IXRORO.DevXPress.XtraEditors
             set { toolTipController = value; toolTipController?.SetToolTip(this, toolTip); }
         }
 
+        // the label's layout: its view info, the image beside the text, layout locked while suspended
+        private ViewInfo.LabelControlViewInfo viewInfo;
+
+        public ImageAlignToText ImageAlignToText { get; set; }
+
+        protected ViewInfo.LabelControlViewInfo ViewInfo
+        {
+            get { return viewInfo ?? (viewInfo = new ViewInfo.LabelControlViewInfo(this)); }
+        }
+
+        protected ViewInfo.BaseControlViewInfo GetViewInfo()
+        {
+            return ViewInfo;
+        }
+
+        protected bool IsLayoutLocked
+        {
+            get { return !Created || Disposing; }
+        }
+
         protected internal virtual void LayoutChanged()
         {
             PerformLayout();

@@ -9,7 +9,7 @@ using IXRORO.DevXPress.XtraEditors.Controls;
 
 namespace IXRORO.DevXPress.XtraEditors
 {
-    public class PanelControl : Panel, ISupportInitialize
+    public class PanelControl : Panel, ISupportInitialize, IXRORO.DevXPress.Utils.LookAndFeel.ISupportLookAndFeel
     {
         public void BeginInit()
         {
@@ -24,6 +24,29 @@ namespace IXRORO.DevXPress.XtraEditors
         private BorderStyles borderStyle;
         private readonly GroupObjectInfoArgs viewInfo = new GroupObjectInfoArgs();
         private readonly GroupObjectPainter painter = new GroupObjectPainter();
+
+        public IXRORO.DevXPress.Utils.AppearanceObject Appearance { get; } = new IXRORO.DevXPress.Utils.AppearanceObject();
+
+        public IXRORO.DevXPress.Utils.LookAndFeel.UserLookAndFeel LookAndFeel { get; } = new IXRORO.DevXPress.Utils.LookAndFeel.UserLookAndFeel();
+
+        /// <summary>Lays out and draws the panel after its settings changed.</summary>
+        protected void OnPropertiesChanged()
+        {
+            PerformLayout();
+            Invalidate();
+        }
+
+        protected override void OnPaintBackground(PaintEventArgs e)
+        {
+            base.OnPaintBackground(e);
+            if (Appearance.Options.UseBackColor && !Appearance.BackColor.IsEmpty)
+            {
+                using (System.Drawing.SolidBrush brush = new System.Drawing.SolidBrush(Appearance.BackColor))
+                {
+                    e.Graphics.FillRectangle(brush, ClientRectangle);
+                }
+            }
+        }
 
         public new BorderStyles BorderStyle
         {
@@ -53,6 +76,7 @@ namespace IXRORO.DevXPress.XtraEditors
             info.BorderStyle = BorderStyle;
             info.Font = Font;
             info.Caption = Text;
+            info.BorderColor = Appearance.BorderColor;
         }
 
         protected virtual void OnLookAndFeelChanged(object sender, EventArgs e)

@@ -19,6 +19,26 @@ namespace IXRORO.DevXPress.XtraEditors
             set { base.Image = value; }
         }
 
+        // the button's layout: its view info, layout locked while not created
+        private ViewInfo.BaseControlViewInfo viewInfo;
+
+        protected ViewInfo.BaseControlViewInfo ViewInfo
+        {
+            get { return viewInfo ?? (viewInfo = new ViewInfo.BaseControlViewInfo(this)); }
+        }
+
+        /// <summary>Whether a click takes the focus.</summary>
+        protected bool FocusOnMouseDown
+        {
+            get { return GetStyle(System.Windows.Forms.ControlStyles.Selectable); }
+            set { SetStyle(System.Windows.Forms.ControlStyles.Selectable, value); }
+        }
+
+        protected bool IsLayoutLocked
+        {
+            get { return !Created || Disposing; }
+        }
+
         protected internal virtual void LayoutChanged()
         {
             PerformLayout();

@@ -79,6 +79,71 @@ namespace IXRORO.DevXPress.XtraTab
             get { return viewInfo ?? (viewInfo = new TabViewInfo.BaseTabControlViewInfo(this)); }
         }
 
+        // the look of headers and pages: headers shown or not, their focus frame, borders, paint style, back colour
+        private IXRORO.DevXPress.Utils.DefaultBoolean showTabHeader = IXRORO.DevXPress.Utils.DefaultBoolean.Default;
+        private System.Drawing.Size shownItemSize;
+
+        public IXRORO.DevXPress.Utils.DefaultBoolean ShowTabHeader
+        {
+            get { return showTabHeader; }
+            set
+            {
+                if (showTabHeader == value) { return; }
+                bool hide = value == IXRORO.DevXPress.Utils.DefaultBoolean.False;
+                bool hidden = showTabHeader == IXRORO.DevXPress.Utils.DefaultBoolean.False;
+                showTabHeader = value;
+                if (hide && !hidden)
+                {
+                    // a header one pixel high, as flat buttons, is no header to see
+                    shownItemSize = ItemSize;
+                    base.Appearance = TabAppearance.FlatButtons;
+                    SizeMode = TabSizeMode.Fixed;
+                    ItemSize = new System.Drawing.Size(0, 1);
+                }
+                else if (!hide && hidden)
+                {
+                    base.Appearance = TabAppearance.Normal;
+                    SizeMode = TabSizeMode.Normal;
+                    ItemSize = shownItemSize;
+                }
+            }
+        }
+
+        public IXRORO.DevXPress.Utils.DefaultBoolean ShowHeaderFocus { get; set; }
+
+        public IXRORO.DevXPress.Utils.DefaultBoolean MultiLine
+        {
+            get { return Multiline ? IXRORO.DevXPress.Utils.DefaultBoolean.True : IXRORO.DevXPress.Utils.DefaultBoolean.False; }
+            set { Multiline = value == IXRORO.DevXPress.Utils.DefaultBoolean.True; }
+        }
+
+        public IXRORO.DevXPress.XtraEditors.Controls.BorderStyles BorderStyle { get; set; }
+
+        public IXRORO.DevXPress.XtraEditors.Controls.BorderStyles BorderStylePage { get; set; }
+
+        public string PaintStyleName { get; set; } = "Default";
+
+        public new IXRORO.DevXPress.Utils.AppearanceObject Appearance { get; } = new IXRORO.DevXPress.Utils.AppearanceObject();
+
+        /// <summary>The size of the control whose pages have the given client size.</summary>
+        public System.Drawing.Size CalcSizeByPageClient(System.Drawing.Size clientSize)
+        {
+            System.Drawing.Rectangle display = DisplayRectangle;
+            return new System.Drawing.Size(clientSize.Width + Width - display.Width, clientSize.Height + Height - display.Height);
+        }
+
+        protected override void OnPaintBackground(PaintEventArgs e)
+        {
+            base.OnPaintBackground(e);
+            if (Appearance.Options.UseBackColor && !Appearance.BackColor.IsEmpty)
+            {
+                using (System.Drawing.SolidBrush brush = new System.Drawing.SolidBrush(Appearance.BackColor))
+                {
+                    e.Graphics.FillRectangle(brush, ClientRectangle);
+                }
+            }
+        }
+
         public TabHeaderLocation HeaderLocation
         {
             get { return Alignment == TabAlignment.Bottom ? TabHeaderLocation.Bottom : Alignment == TabAlignment.Left ? TabHeaderLocation.Left : Alignment == TabAlignment.Right ? TabHeaderLocation.Right : TabHeaderLocation.Top; }

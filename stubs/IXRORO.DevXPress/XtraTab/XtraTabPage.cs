@@ -12,6 +12,36 @@ namespace IXRORO.DevXPress.XtraTab
         private int hiddenIndex;
 
         /// <summary>Whether the page can be used (its controls take input).</summary>
+        private System.Drawing.Image image;
+
+        /// <summary>The image of the page's header, kept in its tab control's image list.</summary>
+        public System.Drawing.Image Image
+        {
+            get { return image; }
+            set
+            {
+                image = value;
+                TabControl owner = Parent as TabControl;
+                if (value == null) { ImageIndex = -1; return; }
+                if (owner == null) { return; }
+                if (owner.ImageList == null) { owner.ImageList = new ImageList(); }
+                owner.ImageList.Images.Add(value);
+                ImageIndex = owner.ImageList.Images.Count - 1;
+            }
+        }
+
+        public string Tooltip
+        {
+            get { return ToolTipText; }
+            set { ToolTipText = value; }
+        }
+
+        protected override void OnParentChanged(System.EventArgs e)
+        {
+            base.OnParentChanged(e);
+            if (image != null && Parent is TabControl) { Image = image; }
+        }
+
         public bool PageEnabled
         {
             get { return Enabled; }

@@ -228,6 +228,35 @@ namespace IXRORO.DevXPress.XtraTreeList
         /// <summary>The width of the indicator cells left of the nodes.</summary>
         public int IndicatorWidth { get; set; }
 
+        public TreeListOptionsMenu OptionsMenu { get; } = new TreeListOptionsMenu();
+
+        /// <summary>The editor settings its cells may be edited with.</summary>
+        public XtraEditors.Repository.RepositoryItemCollection RepositoryItems { get; } = new XtraEditors.Repository.RepositoryItemCollection();
+
+        public new XtraEditors.Controls.BorderStyles BorderStyle
+        {
+            get { return base.BorderStyle == System.Windows.Forms.BorderStyle.None ? XtraEditors.Controls.BorderStyles.NoBorder : XtraEditors.Controls.BorderStyles.Default; }
+            set { base.BorderStyle = value == XtraEditors.Controls.BorderStyles.NoBorder ? System.Windows.Forms.BorderStyle.None : System.Windows.Forms.BorderStyle.FixedSingle; }
+        }
+
+        /// <summary>Nodes added between these calls are drawn once, at the end.</summary>
+        public void BeginUnboundLoad()
+        {
+            BeginUpdate();
+        }
+
+        public void EndUnboundLoad()
+        {
+            EndUpdate();
+        }
+
+        /// <summary>Each visible column as wide as its caption or widest value.</summary>
+        public void BestFitColumns()
+        {
+            foreach (TreeListColumn column in Columns) { column.Width = CalcColumnBestWidth(column); }
+            Invalidate();
+        }
+
         public TreeListColumn FocusedColumn
         {
             get { return focusedColumn ?? DisplayColumn; }

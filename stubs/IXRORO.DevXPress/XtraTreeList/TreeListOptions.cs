@@ -5,6 +5,34 @@ namespace IXRORO.DevXPress.XtraTreeList
     public class TreeListOptionsBehavior
     {
         public bool Editable { get; set; } = true;
+
+        public bool AllowExpandOnDblClick { get; set; } = true;
+
+        public bool AutoPopulateColumns { get; set; } = true;
+
+        public bool ExpandNodeOnDrag { get; set; } = true;
+
+        public bool MoveOnEdit { get; set; } = true;
+
+        public bool ResizeNodes { get; set; } = true;
+    }
+
+    public class TreeListOptionsMenu
+    {
+        public bool EnableColumnMenu { get; set; } = true;
+
+        public bool EnableFooterMenu { get; set; } = true;
+    }
+
+    public enum UnboundColumnType
+    {
+        Bound,
+        Integer,
+        Decimal,
+        DateTime,
+        String,
+        Boolean,
+        Object
     }
 
     public class TreeListOptionsSelection

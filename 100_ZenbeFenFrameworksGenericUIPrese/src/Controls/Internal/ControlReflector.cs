@@ -11,7 +11,8 @@ namespace ZenbeFen.Frameworks.GenericUI.Presentation.DxControls.Controls.Interna
   /// <summary>
   /// Reaches non-public members of Control through reflection. Every member is looked up once in
   /// the static constructor. If any lookup fails, the first use of this class throws a
-  /// TypeInitializationException.
+  /// TypeInitializationException. Where Mono's Control lacks a member (state bits, property
+  /// store, HasMenu) its counterpart is used: Mono's own fields, else ControlStateStore.
   /// </summary>
   internal sealed class ControlReflector
   {
@@ -40,9 +41,7 @@ namespace ZenbeFen.Frameworks.GenericUI.Presentation.DxControls.Controls.Interna
       // DeclaredOnly requires each member to be declared on Control itself; members inherited from
       // a base class are not found.
       _GetStateMethodInfo = _ControlType.GetMethod("GetState", BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly);
-      DbCEnsureNotNull(_GetStateMethodInfo);
       _SetStateMethodInfo = _ControlType.GetMethod("SetState", BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly);
-      DbCEnsureNotNull(_SetStateMethodInfo);
       _GetStyleMethodInfo = _ControlType.GetMethod("GetStyle", BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly);
       DbCEnsureNotNull(_GetStyleMethodInfo);
       _SetBoundsCoreMethodInfo = _ControlType.GetMethod("SetBoundsCore", BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly);
@@ -58,16 +57,16 @@ namespace ZenbeFen.Frameworks.GenericUI.Presentation.DxControls.Controls.Interna
       _UpdateBounds4ArgsMethodInfo = _ControlType.GetMethod("UpdateBounds", BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly, null, types, null);
       DbCEnsureNotNull(_UpdateBounds4ArgsMethodInfo);
       _PropertiesPropertyInfo = _ControlType.GetProperty("Properties", BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly);
-      DbCEnsureNotNull(_PropertiesPropertyInfo);
       _HasMenuPropertyInfo = _ControlType.GetProperty("HasMenu", BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly);
-      DbCEnsureNotNull(_HasMenuPropertyInfo);
       _CreateParamsPropertyInfo = _ControlType.GetProperty("CreateParams", BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly);
       DbCEnsureNotNull(_CreateParamsPropertyInfo);
-      _layoutSuspendCountFieldInfo = _ControlType.GetField("layoutSuspendCount", BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly);
+      _layoutSuspendCountFieldInfo = _ControlType.GetField("layoutSuspendCount", BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly)
+        ?? _ControlType.GetField("layout_suspended", BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly);
       DbCEnsureNotNull(_layoutSuspendCountFieldInfo);
       // EventText is static, so it is read once here with a null target and then served by the
       // EventText property.
-      FieldInfo fieldInfo = _ControlType.GetField("EventText", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.DeclaredOnly);
+      FieldInfo fieldInfo = _ControlType.GetField("EventText", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.DeclaredOnly)
+        ?? _ControlType.GetField("TextChangedEvent", BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.DeclaredOnly);
       DbCEnsureNotNull(fieldInfo);
       _EventText = fieldInfo.GetValue(null);
       DbCEnsureNotNull(_EventText);
@@ -80,11 +79,20 @@ namespace ZenbeFen.Frameworks.GenericUI.Presentation.DxControls.Controls.Interna
     /// </summary>
     internal static bool GetState(Control control, int flag)
     {
+      if (_GetStateMethodInfo == null)
+      {
+        return ControlStateStore.GetState(control, flag);
+      }
       return (bool)_GetStateMethodInfo.Invoke(control, new object[] { flag });
     }
 
     internal static void SetState(Control control, int flag, bool value)
     {
+      if (_SetStateMethodInfo == null)
+      {
+        ControlStateStore.SetState(control, flag, value);
+        return;
+      }
       _SetStateMethodInfo.Invoke(control, new object[] { flag, value });
     }
 
@@ -115,11 +123,20 @@ namespace ZenbeFen.Frameworks.GenericUI.Presentation.DxControls.Controls.Interna
 
     internal static object Get_Properties(Control control)
     {
+      if (_PropertiesPropertyInfo == null)
+      {
+        return ControlStateStore.For(control);
+      }
       return _PropertiesPropertyInfo.GetValue(control, null);
     }
 
     internal static bool Get_HasMenu(Control control)
     {
+      if (_HasMenuPropertyInfo == null)
+      {
+        Form form = control as Form;
+        return form != null && form.Menu != null;
+      }
       return (bool)_HasMenuPropertyInfo.GetValue(control, null);
     }
 
@@ -129,20 +146,19 @@ namespace ZenbeFen.Frameworks.GenericUI.Presentation.DxControls.Controls.Interna
     }
 
     /// <summary>
-    /// The value is unboxed as byte, so the cast throws InvalidCastException if the field has any
-    /// other type.
+    /// The counter is read as a byte, whatever integer type the field has (Mono's is an int).
     /// </summary>
     internal static byte Get_layoutSuspendCount(Control control)
     {
-      return (byte)_layoutSuspendCountFieldInfo.GetValue(control);
+      return Convert.ToByte(_layoutSuspendCountFieldInfo.GetValue(control));
     }
 
     /// <summary>
-    /// SetValue receives a boxed byte, matching the type that Get_layoutSuspendCount unboxes.
+    /// The value is converted to the type of the field.
     /// </summary>
     internal static void Set_layoutSuspendCount(Control control, byte value)
     {
-      _layoutSuspendCountFieldInfo.SetValue(control, value);
+      _layoutSuspendCountFieldInfo.SetValue(control, Convert.ChangeType(value, _layoutSuspendCountFieldInfo.FieldType));
     }
 
     internal static object EventText

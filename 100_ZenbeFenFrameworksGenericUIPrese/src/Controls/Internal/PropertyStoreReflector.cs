@@ -35,6 +35,12 @@ namespace ZenbeFen.Frameworks.GenericUI.Presentation.DxControls.Controls.Interna
 				typeof(System.Windows.Forms.Control).GetProperty("Properties", BindingFlags.Instance | BindingFlags.DeclaredOnly |
 					BindingFlags.NonPublic);
 
+			// Mono's Control has no property store: ControlStateStore stands in for it.
+			if (propertyStoreInfo == null)
+			{
+				return;
+			}
+
 			_PropertyStoreType = propertyStoreInfo.PropertyType;
 
 			// CreateKey is static, so it is searched with Static rather than Instance binding.
@@ -123,26 +129,48 @@ namespace ZenbeFen.Frameworks.GenericUI.Presentation.DxControls.Controls.Interna
 		public static int CreateKey()
 		{
 			// The target argument is ignored for a static method.
+			if (_PropertyStoreType == null)
+			{
+				return ControlStateStore.CreateKey();
+			}
 			return (int)_CreateKeyMethodInfo.Invoke(_PropertyStoreType, null);
 		}
 
 		public bool ContainsInteger(int key)
 		{
+			if (_PropertyStore is ControlStateStore)
+			{
+				return ((ControlStateStore)_PropertyStore).ContainsInteger(key);
+			}
 			return (bool)_ContainsIntegerMethodInfo.Invoke(_PropertyStore, new object[] { key });
 		}
 
 		public bool ContainsObject(int key)
 		{
+			if (_PropertyStore is ControlStateStore)
+			{
+				return ((ControlStateStore)_PropertyStore).ContainsObject(key);
+			}
 			return (bool)_ContainsObjectMethodInfo.Invoke(_PropertyStore, new object[] { key });
 		}
 
 		public int GetInteger(int key)
 		{
+			if (_PropertyStore is ControlStateStore)
+			{
+				bool found;
+				return ((ControlStateStore)_PropertyStore).GetInteger(key, out found);
+			}
 			return (int)_GetIntegerMethodInfo.Invoke(_PropertyStore, new object[] { key });
 		}
 
 		public int GetInteger(int key, out bool found)
 		{
+			if (_PropertyStore is ControlStateStore)
+			{
+				return ((ControlStateStore)_PropertyStore).GetInteger(key, out found);
+			}
+
 			object[] parameters = new object[] { key, null };
 
 			object result = _GetIntegerOutMethodInfo.Invoke(_PropertyStore, parameters);
@@ -156,11 +184,21 @@ namespace ZenbeFen.Frameworks.GenericUI.Presentation.DxControls.Controls.Interna
 
 		public object GetObject(int key)
 		{
+			if (_PropertyStore is ControlStateStore)
+			{
+				bool found;
+				return ((ControlStateStore)_PropertyStore).GetObject(key, out found);
+			}
 			return _GetObjectMethodInfo.Invoke(_PropertyStore, new object[] { key });
 		}
 
 		public object GetObject(int key, out bool found)
 		{
+			if (_PropertyStore is ControlStateStore)
+			{
+				return ((ControlStateStore)_PropertyStore).GetObject(key, out found);
+			}
+
 			object[] parameters = new object[] { key, null };
 
 			object result = (object)_GetObjectOutMethodInfo.Invoke(_PropertyStore, parameters);
@@ -271,11 +309,21 @@ namespace ZenbeFen.Frameworks.GenericUI.Presentation.DxControls.Controls.Interna
 
 		public void SetInteger(int key, int value)
 		{
+			if (_PropertyStore is ControlStateStore)
+			{
+				((ControlStateStore)_PropertyStore).SetInteger(key, value);
+				return;
+			}
 			_SetIntegerMethodInfo.Invoke(_PropertyStore, new object[] { key, value });
 		}
 
 		public void SetObject(int key, object value)
 		{
+			if (_PropertyStore is ControlStateStore)
+			{
+				((ControlStateStore)_PropertyStore).SetObject(key, value);
+				return;
+			}
 			_SetObjectMethodInfo.Invoke(_PropertyStore, new object[] { key, value });
 		}
 

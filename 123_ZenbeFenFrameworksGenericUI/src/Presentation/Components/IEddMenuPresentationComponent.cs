@@ -12,7 +12,10 @@ namespace ZenbeFen.Frameworks.GenericUI.Presentation.Components
 		bool CanRenredPresentationElements { get; set; }
 		IEddMenuControl MenuControl { get; }
 
-		event EventHandler LayoutChanged;
+		bool UseLabelOverEditorLayout { get; }
+
+		/// <summary>The style of the menu item changed.</summary>
+		event EventHandler StyleChanged;
 
 		event EventHandler LayoutControllerChanged;
 

@@ -9,5 +9,6 @@ namespace ZenbeFen.Frameworks.GenericUI.Presentation.Components
 	/// </summary>
 	public interface IEddMethodPresentationComponent : IEddEntityPresentationComponent
 	{
+		IEddMethodButton Button { get; }
 	}
 }

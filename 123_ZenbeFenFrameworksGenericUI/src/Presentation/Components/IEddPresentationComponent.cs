@@ -11,5 +11,18 @@ namespace ZenbeFen.Frameworks.GenericUI.Presentation.Components
 
 		IEddPresentationComponent Parent { get; set; }
 
+		bool IsDisposed { get; }
+
+		event EventHandler Disposed;
+
+		/// <summary>The component's preferred layout may have changed.</summary>
+		event EventHandler LayoutChanged;
+
+		/// <summary>The controller that lays out the component's controls; null clears it.</summary>
+		void AssignLayoutController(Controls.IGuiLayoutController layoutController);
+
+		/// <summary>Raises LayoutChanged as soon as possible.</summary>
+		void RequestLayoutChangedEvent();
+
 	}
 }

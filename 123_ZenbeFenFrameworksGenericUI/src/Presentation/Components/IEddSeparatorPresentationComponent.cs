@@ -9,5 +9,7 @@ namespace ZenbeFen.Frameworks.GenericUI.Presentation.Components
 	/// </summary>
 	public interface IEddSeparatorPresentationComponent : IEddPresentationComponent
 	{
+		/// <summary>True for a row break, false for a column break.</summary>
+		bool IsRowBreak { get; }
 	}
 }

@@ -8,5 +8,7 @@ namespace ZenbeFen.Frameworks.GenericUI.Presentation.Components
 	public interface IEddSizablePresentationComponent : IEddPresentationComponent
 	{
 		event EventHandler SizeChanged;
+
+		EddDataTypes.IEddSize Size { get; }
 	}
 }

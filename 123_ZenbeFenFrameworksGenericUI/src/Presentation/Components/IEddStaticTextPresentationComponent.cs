@@ -9,5 +9,6 @@ namespace ZenbeFen.Frameworks.GenericUI.Presentation.Components
 	/// </summary>
 	public interface IEddStaticTextPresentationComponent : IEddPresentationComponent
 	{
+		IEddStaticText StaticText { get; }
 	}
 }

@@ -9,5 +9,14 @@ namespace ZenbeFen.Frameworks.GenericUI.Presentation.Components
 	/// </summary>
 	public interface IEddVariablePresentationComponent : IEddEntityPresentationComponent
 	{
+		Controls.IGuiLabel Label { get; }
+
+		Controls.IGuiPictureBox StatusIcon { get; }
+
+		Controls.IGuiPictureBox SourceIcon { get; }
+
+		IEddVariableValueEditor Editor { get; }
+
+		Controls.IGuiLabel Unit { get; }
 	}
 }

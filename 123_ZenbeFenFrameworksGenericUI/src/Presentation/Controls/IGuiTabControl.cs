@@ -8,5 +8,27 @@ namespace ZenbeFen.Frameworks.GenericUI.Presentation.Controls
 	public interface IGuiTabControl : IGuiControl
 	{
 		IGuiTabPageCollection TabPages { get; }
+
+		IGuiTabPage SelectedTab { get; set; }
+
+		int SelectedIndex { get; set; }
+
+		int TabCount { get; }
+
+		/// <summary>Whether the page headers are shown.</summary>
+		bool TabHeaderVisible { get; set; }
+
+		IGuiTabPage GetTabPage(int index);
+
+		/// <summary>The visible and enabled pages.</summary>
+		IGuiTabPage[] GetSelectableTabPages();
+
+		void SelectTab(int index);
+
+		void SelectTab(IGuiTabPage page);
+
+		event GuiTabControlEventHandler Selected;
+
+		event EventHandler Disposed;
 	}
 }

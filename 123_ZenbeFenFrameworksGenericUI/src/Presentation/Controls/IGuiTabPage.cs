@@ -8,5 +8,9 @@ namespace ZenbeFen.Frameworks.GenericUI.Presentation.Controls
 	public interface IGuiTabPage : IGuiContainer
 	{
 		event EventHandler TextChanged;
+
+		string Text { get; set; }
+
+		bool AutoSize { get; set; }
 	}
 }

@@ -47,6 +47,10 @@ namespace IXRORO.DevXPress.Utils.Drawing
         public GroupElementLocation ButtonLocation { get; set; }
 
         public bool Expanded { get; set; } = true;
+
+        public Color BorderColor { get; set; } = Color.Empty;
+
+        public Color CaptionBackColor { get; set; } = Color.Empty;
     }
 
     public class GroupObjectPainter
@@ -99,7 +103,14 @@ namespace IXRORO.DevXPress.Utils.Drawing
         {
             if (info.BorderStyle != BorderStyles.NoBorder)
             {
-                System.Windows.Forms.ControlPaint.DrawBorder(graphics, info.Bounds, SystemColors.ControlDark, System.Windows.Forms.ButtonBorderStyle.Solid);
+                System.Windows.Forms.ControlPaint.DrawBorder(graphics, info.Bounds, info.BorderColor.IsEmpty ? SystemColors.ControlDark : info.BorderColor, System.Windows.Forms.ButtonBorderStyle.Solid);
+            }
+            if (!info.CaptionBackColor.IsEmpty && !info.CaptionBounds.IsEmpty)
+            {
+                using (SolidBrush brush = new SolidBrush(info.CaptionBackColor))
+                {
+                    graphics.FillRectangle(brush, info.CaptionBounds);
+                }
             }
             if (info.ShowCaption && !info.CaptionBounds.IsEmpty)
             {

@@ -14,6 +14,18 @@ namespace IXRORO.DevXPress.Utils.LookAndFeel
 
         public bool UseDefaultLookAndFeel { get; set; } = true;
 
+        /// <summary>The look and feel in effect: the default one while this one follows it.</summary>
+        public UserLookAndFeel ActiveLookAndFeel
+        {
+            get { return UseDefaultLookAndFeel && this != Default ? Default : this; }
+        }
+
+        public void SetFlatStyle()
+        {
+            Style = LookAndFeelStyle.Flat;
+            UseDefaultLookAndFeel = false;
+        }
+
         public void SetWindowsXPStyle()
         {
             UseDefaultLookAndFeel = false;

@@ -11,5 +11,45 @@ namespace IXRORO.DevXPress.XtraEditors.Controls
         }
 
         public ButtonPredefines Kind { get; set; }
+
+        public EditorButton(ButtonPredefines kind, string caption, int width, bool enabled, bool visible, bool isLeft, IXRORO.DevXPress.Utils.HorzAlignment imageAlignment, System.Drawing.Image image)
+            : this(kind)
+        {
+            Caption = caption;
+            Width = width;
+            Enabled = enabled;
+            Visible = visible;
+            IsLeft = isLeft;
+            ImageAlignment = imageAlignment;
+            Image = image;
+        }
+
+        public EditorButton(ButtonPredefines kind, string caption, int width, bool enabled, bool visible, bool isLeft, IXRORO.DevXPress.Utils.HorzAlignment imageAlignment, System.Drawing.Image image, IXRORO.DevXPress.Utils.KeyShortcut shortcut, string toolTip, object tag)
+            : this(kind, caption, width, enabled, visible, isLeft, imageAlignment, image)
+        {
+            Shortcut = shortcut;
+            ToolTip = toolTip;
+            Tag = tag;
+        }
+
+        public string Caption { get; set; }
+
+        public int Width { get; set; } = -1;
+
+        public bool Enabled { get; set; } = true;
+
+        public bool Visible { get; set; } = true;
+
+        public bool IsLeft { get; set; }
+
+        public IXRORO.DevXPress.Utils.HorzAlignment ImageAlignment { get; set; }
+
+        public System.Drawing.Image Image { get; set; }
+
+        public IXRORO.DevXPress.Utils.KeyShortcut Shortcut { get; set; }
+
+        public string ToolTip { get; set; }
+
+        public object Tag { get; set; }
     }
 }

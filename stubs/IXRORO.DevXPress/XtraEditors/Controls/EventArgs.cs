@@ -26,6 +26,17 @@ namespace IXRORO.DevXPress.XtraEditors.Controls
 
     public class ButtonPressedEventArgs : EventArgs
     {
+        public ButtonPressedEventArgs()
+        {
+        }
+
+        public ButtonPressedEventArgs(EditorButton button)
+        {
+            Button = button;
+        }
+
+        /// <summary>The button pressed.</summary>
+        public EditorButton Button { get; private set; }
     }
 
     public class ChangeEventArgs : EventArgs

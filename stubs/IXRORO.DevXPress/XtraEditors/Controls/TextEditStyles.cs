@@ -4,6 +4,7 @@ namespace IXRORO.DevXPress.XtraEditors.Controls
     public enum TextEditStyles
     {
         Standard,
-        DisableTextEditor
+        DisableTextEditor,
+        HideTextEditor
     }
 }

@@ -18,5 +18,14 @@ namespace IXRORO.DevXPress.XtraEditors.Repository
         public Image PictureChecked { get; set; }
 
         public Image PictureUnchecked { get; set; }
+
+        public Image PictureGrayed { get; set; }
+
+        // the edit values of the checked, unchecked and grayed states
+        public object ValueChecked { get; set; } = true;
+
+        public object ValueUnchecked { get; set; } = false;
+
+        public object ValueGrayed { get; set; }
     }
 }

@@ -6,8 +6,6 @@ namespace IXRORO.DevXPress.XtraEditors.Repository
 {
     public class RepositoryItemComboBox : RepositoryItemButtonEdit
     {
-        private TextEditStyles textEditStyle;
-
         public RepositoryItemComboBox(System.Windows.Forms.ComboBox owner)
         {
             Items = new ComboBoxItemCollection(owner);
@@ -15,10 +13,7 @@ namespace IXRORO.DevXPress.XtraEditors.Repository
 
         public ComboBoxItemCollection Items { get; }
 
-        public TextEditStyles TextEditStyle
-        {
-            get { return textEditStyle; }
-            set { textEditStyle = value; OnPropertiesChanged(); }
-        }
+        /// <summary>Whether the mouse wheel changes the value only with Ctrl held.</summary>
+        public bool UseCtrlScroll { get; set; }
     }
 }

@@ -4,6 +4,10 @@ namespace IXRORO.DevXPress.XtraEditors.Repository
 {
     public class RepositoryItemMemoExEdit : RepositoryItemButtonEdit
     {
-        public bool WordWrap { get; set; } = true;
+        public new bool WordWrap { get; set; } = true;
+
+        public bool ShowIcon { get; set; } = true;
+
+        public Controls.BorderStyles ButtonsStyle { get; set; }
     }
 }

@@ -5,5 +5,9 @@ namespace IXRORO.DevXPress.XtraEditors.Repository
     public class RepositoryItemPopupContainerEdit : RepositoryItemButtonEdit
     {
         public PopupContainerControl PopupControl { get; set; }
+
+        public bool PopupSizeable { get; set; } = true;
+
+        public bool ShowPopupCloseButton { get; set; } = true;
     }
 }

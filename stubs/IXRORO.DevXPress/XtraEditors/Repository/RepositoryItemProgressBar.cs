@@ -10,5 +10,7 @@ namespace IXRORO.DevXPress.XtraEditors.Repository
         public int Step { get; set; } = 10;
 
         public bool ShowTitle { get; set; }
+
+        public Controls.ProgressViewStyle ProgressViewStyle { get; set; }
     }
 }

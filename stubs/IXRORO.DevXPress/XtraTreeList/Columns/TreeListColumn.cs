@@ -7,6 +7,9 @@ namespace IXRORO.DevXPress.XtraTreeList.Columns
     {
         public string Caption { get; set; }
 
+        /// <summary>The type of the values of a column not bound to a data source.</summary>
+        public UnboundColumnType UnboundType { get; set; }
+
         public string Name { get; set; }
 
         public AppearanceObject AppearanceCell { get; } = new AppearanceObject();

@@ -39,6 +39,16 @@ namespace IXRORO.DevXPress.XtraTreeList.Nodes
             nodes.Remove(node);
         }
 
+        public int IndexOf(TreeListNode node)
+        {
+            return nodes.IndexOf(node);
+        }
+
+        public void RemoveAt(int index)
+        {
+            nodes.RemoveAt(index);
+        }
+
         public void Clear()
         {
             nodes.Clear();
