@@ -4,6 +4,7 @@ using System.Windows.Forms;
 
 using IXRORO.DevXPress.XtraEditors;
 using IXRORO.DevXPress.XtraEditors.Drawing;
+using IXRORO.PrireZo.XtraEditors.Drawing;
 using IXRORO.DevXPress.XtraEditors.ViewInfo;
 
 using ZenbeFen.Frameworks.GenericUI.DtmBridge;

@@ -73,7 +73,24 @@ namespace IXRORO.DevXPress.Utils
             return new StringFormat { LineAlignment = StringAlignment.Center, Trimming = StringTrimming.EllipsisCharacter };
         }
 
-        public ContentAlignment ImageAlign { get; set; }
+        public Image Image { get; set; }
+
+        public ContentAlignment ImageAlign { get; set; } = ContentAlignment.MiddleLeft;
+
+        // several changes at once: Changed is raised once, at the end
+        private int updateCount;
+
+        public event System.EventHandler Changed;
+
+        public void BeginUpdate()
+        {
+            updateCount++;
+        }
+
+        public void EndUpdate()
+        {
+            if (updateCount > 0 && --updateCount == 0) { Changed?.Invoke(this, System.EventArgs.Empty); }
+        }
 
         /// <summary>Draws the text in the bounds with this appearance's font and fore colour.</summary>
         public void DrawString(IXRORO.DevXPress.Utils.Drawing.GraphicsCache cache, string text, Rectangle bounds)
@@ -94,6 +111,10 @@ namespace IXRORO.DevXPress.Utils
         public bool UseFont { get; set; }
 
         public bool UseTextOptions { get; set; }
+
+        public bool UseImage { get; set; }
+
+        public bool UseBorderColor { get; set; }
     }
 
     /// <summary>The colours and alignment an element has where its appearance sets none.</summary>

@@ -38,6 +38,11 @@ namespace IXRORO.DevXPress.Utils
 
         public Size ImageSize { get; set; } = new Size(16, 16);
 
+        public void Clear()
+        {
+            Images.Clear();
+        }
+
         public void AddImage(Image image)
         {
             Images.Add(image);
@@ -54,11 +59,6 @@ namespace IXRORO.DevXPress.Utils
                 }
                 Images.Add(image);
             }
-        }
-
-        public void Clear()
-        {
-            Images.Clear();
         }
 
         public void BeginInit()
