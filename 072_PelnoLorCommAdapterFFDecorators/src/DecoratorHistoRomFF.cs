@@ -332,7 +332,7 @@ namespace PelnoLor.CommAdapter.FF.Decorators
 
             // A stop request overrides whatever state the machine is in, so the next step only
             // finalises the result.
-            if (Status == CaStatus.Aborting) State = SMCurveState.SMCRequestError;
+            if (Status == CaStatus.Cancelling) State = SMCurveState.SMCRequestError;
 
             switch (State)
             {
@@ -478,7 +478,7 @@ namespace PelnoLor.CommAdapter.FF.Decorators
                     break;
 
                 case SMCurveState.SMCRequestError:
-                    if (Status == CaStatus.Aborting ||
+                    if (Status == CaStatus.Cancelling ||
                         Status == CaStatus.Aborting) // currently used special handling
                         Result = CaResult.Canceled;
                     else if (smResult == SMCurveStateResult.ERROR) Result = CaResult.Error;

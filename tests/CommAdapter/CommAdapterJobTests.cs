@@ -198,15 +198,17 @@ namespace FieldDevices.Tests.CommAdapter
         /// <summary>
         /// An FF device: FMS objects at the block index plus 10 prepare, 11 status, 12 block offset, 13 block
         /// data, 14 end of transfer; a write is acknowledged, a read answers from what was written.
-        /// The block read can be refused with an FMS service error.
+        /// The block read can be refused with an FMS service error; the job can be cancelled while the device
+        /// answers its first block.
         /// </summary>
-        private static CaJob RunFf(bool refuseBlock, out int blocks, out int closed)
+        private static CaJob RunFf(bool refuseBlock, out int blocks, out int closed, bool cancelAtFirstBlock = false)
         {
             var arguments = Arguments("absBlockIndex", 1000u, "prepareCommand", (byte)10, "prepareCommandLength", (byte)6, "statusCommand", (byte)11,
                 "cfgReadWrite", (byte)12, "cfgReadWriteLength", (byte)3, "transferCommand", (byte)13, "defaultFrameSize", (byte)6,
                 "dataTransferred", (byte)14, "dataTransferredLength", (byte)2, "closeFunctionCodeRequest", (byte)2);
             var written = new Dictionary<uint, byte[]>();
             int count = 0, closes = 0;
+            CaJob running = null;
             CaJob job = Run(new PelnoLor.CommAdapter.FF.CaJobFactoryFF(), arguments, sent =>
             {
                 var write = sent as FF.FmsWriteRequest;
@@ -223,9 +225,10 @@ namespace FieldDevices.Tests.CommAdapter
                     return new TransactionResponseBase[] { new FF.FmsReadResponse(written[1010].Concat(new byte[] { 0, 0, 0, 0, 0, 0, 1, 0, 2, 0, 0, 0, 0 }).ToArray()) };
                 if (read.Index == 1011) return new TransactionResponseBase[] { new FF.FmsReadResponse(Ready(0x8C)) };
                 count++;
+                if (cancelAtFirstBlock && count == 1) running.Cancel(7);
                 if (refuseBlock) return new TransactionResponseBase[] { new FF.FmsServiceErrorResponse(6, 3) };
                 return new TransactionResponseBase[] { new FF.FmsReadResponse(new byte[] { 0 }.Concat(Trend.Skip(written[1012][1] << 8 | written[1012][2]).Take(6)).ToArray()) };
-            });
+            }, created => running = created);
             blocks = count;
             closed = closes;
             return job;
@@ -331,6 +334,18 @@ namespace FieldDevices.Tests.CommAdapter
             Assert.StartsWith("transferCommand, GetValidateResponse FmsServiceErrorResponse", trend.Error.Message);
             Assert.Null(trend.HistoRomData.Channel1Data);
             Assert.NotNull(job.ResponseData.OfType<CaBinaryTransferResultDataEventList>().Single().EventListData);
+        }
+
+        [Fact]
+        public void FfJobCancelledDuringTheTrendStopsTheTrendAndLeavesTheEventListUnread()
+        {
+            int blocks, closed;
+            CaJob job = RunFf(false, out blocks, out closed, true);
+
+            Assert.Equal(CaResult.Canceled, job.Result);
+            Assert.Equal(1, blocks);
+            Assert.Null(job.ResponseData.OfType<CaBinaryTransferResultDataHistoRom>().Single().HistoRomData.Channel1Data);
+            Assert.Empty(job.ResponseData.OfType<CaBinaryTransferResultDataEventList>());
         }
 
         /// <summary>
