@@ -35,9 +35,9 @@ namespace PelnoLor.CommAdapter.FF.Decorators
         {
             Logger.WriteInfo(this, "SMCurve.Execute smstate: {0},  smResult: {1}", State, smResult);
 
-            // If the task is in Ping status, any pending step is skipped and the run goes straight
-            // to End. End then reports Incomplete.
-            if (Status == CaStatus.Aborting)
+            // If the task is cancelled, any pending step is skipped and the run goes straight to
+            // End. End then reports Canceled.
+            if (Status == CaStatus.Cancelling)
                 State = SMCurveState.END;
 
             // If the response object already carries a failed error, the run stops with
@@ -202,11 +202,11 @@ namespace PelnoLor.CommAdapter.FF.Decorators
                         }
                         break;
 
-                    // Ping or Timeout status wins over the result passed in, and the run is
-                    // reported as Incomplete. The event list is attached to the response only when
-                    // the result is End.
+                    // A cancel or abort wins over the result passed in, and the run is reported as
+                    // Canceled. The event list is attached to the response only when the result is
+                    // Done.
                     case SMCurveState.END:
-                        if (Status == CaStatus.Aborting || Status == CaStatus.Aborting)
+                        if (Status == CaStatus.Cancelling || Status == CaStatus.Aborting)
                             Result = CaResult.Canceled;
                         else if (smResult == SMCurveStateResult.ERROR)
                             Result = CaResult.Error;
