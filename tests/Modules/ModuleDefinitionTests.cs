@@ -29,6 +29,7 @@ namespace FieldDevices.Tests.Modules
         [InlineData(typeof(PelnoLor.HistoROM.GUI.Diagnose.Port.HistoROMDiagnosePort))]
         [InlineData(typeof(UploadDownloadManagerGui.UserInterface.DtmUserInterfacePort))]
         [InlineData(typeof(PelnoLor.Viscosity.BO.Ports.ViscosityMainPort))]
+        [InlineData(typeof(PelnoLor.Viscosity.GUI.ComponentLayer.Port.ViscosityPort))]
         [InlineData(typeof(PelnoLor.Concentration.BO.Ports.ConcentrationMainPort))]
         [InlineData(typeof(PelnoLor.Concentration.GUI.ComponentLayer.Port.ConcentrationPort))]
         [InlineData(typeof(ZenbeFen.Components.CoDIAbased.AboutBoxDialog.UserInterface.DtmUserInterfacePort))]

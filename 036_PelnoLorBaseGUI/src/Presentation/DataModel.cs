@@ -368,7 +368,7 @@ namespace PelnoLor.Base.GUI.Presentation
         /// The OnCreateOnlineHelpFile.
         /// </summary>
         /// <param name="info">The info<see cref="CultureInfo"/>.</param>
-        protected void OnCreateOnlineHelpFile(CultureInfo info)
+        protected virtual void OnCreateOnlineHelpFile(CultureInfo info)
         {
             // A null culture keeps the previous one.
             if (info != null)

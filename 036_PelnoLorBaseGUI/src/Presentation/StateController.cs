@@ -224,6 +224,7 @@ namespace PelnoLor.Base.GUI.Presentation
 		protected virtual void OnReceiveClickTreeListCommand(string referenceId, IXRORO.Interface.Data.Presentation.ITreeListRepository repository) { }
 		protected virtual void OnReceiveStateCheckTreeListCommand(string referenceId, IXRORO.Interface.Data.Presentation.ITreeListRepository[] treeNodes) { }
 		protected virtual void UpdateGenericData() { }
+		protected virtual void GetLanguageTextData(PelnoLor.Interface.Data.IBrinoLinEventArgs args) { }
 
 		/// <summary>
 		/// Enables or disables a tool bar item: the entry's key is the item id, its value whether

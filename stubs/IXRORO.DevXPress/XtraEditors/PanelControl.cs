@@ -16,5 +16,11 @@ namespace IXRORO.DevXPress.XtraEditors
         {
             ResumeLayout();
         }
+
+        public new IXRORO.DevXPress.XtraEditors.Controls.BorderStyles BorderStyle
+        {
+            get { return base.BorderStyle == System.Windows.Forms.BorderStyle.None ? IXRORO.DevXPress.XtraEditors.Controls.BorderStyles.NoBorder : IXRORO.DevXPress.XtraEditors.Controls.BorderStyles.Default; }
+            set { base.BorderStyle = value == IXRORO.DevXPress.XtraEditors.Controls.BorderStyles.NoBorder ? System.Windows.Forms.BorderStyle.None : System.Windows.Forms.BorderStyle.FixedSingle; }
+        }
     }
 }

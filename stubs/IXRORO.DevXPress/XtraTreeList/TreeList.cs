@@ -56,6 +56,8 @@ namespace IXRORO.DevXPress.XtraTreeList
 
         public TreeListOptionsView OptionsView { get; } = new TreeListOptionsView();
 
+        public TreeListOptionsMenu OptionsMenu { get; } = new TreeListOptionsMenu();
+
         public LineStyle TreeLineStyle { get; set; } = LineStyle.Percent50;
 
         public int RowHeight

@@ -7,6 +7,13 @@ namespace IXRORO.DevXPress.XtraTreeList
         public bool Editable { get; set; } = true;
     }
 
+    public class TreeListOptionsMenu
+    {
+        public bool EnableColumnMenu { get; set; } = true;
+
+        public bool EnableFooterMenu { get; set; } = true;
+    }
+
     public class TreeListOptionsSelection
     {
         public bool EnableAppearanceFocusedCell { get; set; } = true;

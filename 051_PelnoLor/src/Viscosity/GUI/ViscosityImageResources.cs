@@ -1,5 +1,4 @@
 using BrinoLin.Infrastructure.Localization;
-using BrinoLin.BaseLib.ComponentModel;
 
 
 namespace PelnoLor.Viscosity.GUI

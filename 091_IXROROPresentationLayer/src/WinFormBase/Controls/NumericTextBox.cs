@@ -8,14 +8,32 @@ namespace IXRORO.PresentationLayer.WinFormBase.Controls
     /// </summary>
     public class NumericTextBox : EditControl
     {
+        /// <summary>
+        /// The printf form (e.g. "4.4f") a valid number is shown in; none keeps the text as entered.
+        /// </summary>
+        public string FormatValue { get; set; }
+
+        /// <summary>
+        /// The text shown while the box holds no number; none leaves it empty.
+        /// </summary>
+        public string DefaultText { get; set; }
+
         public void CheckValue()
         {
-            double value;
+            double value = 0;
             isValid = string.IsNullOrEmpty(Text) || double.TryParse(
                 Text.Replace(NumberFormatInfo.CurrentInfo.NumberDecimalSeparator, "."),
                 NumberStyles.AllowDecimalPoint | NumberStyles.AllowLeadingSign,
                 NumberFormatInfo.InvariantInfo,
                 out value);
+            if (string.IsNullOrEmpty(Text) && DefaultText != null)
+            {
+                Text = DefaultText;
+            }
+            else if (isValid && !string.IsNullOrEmpty(FormatValue))
+            {
+                Text = IXRORO.Common.CPlusPlus.Sprintf("%" + FormatValue, value).Trim();
+            }
         }
     }
 }

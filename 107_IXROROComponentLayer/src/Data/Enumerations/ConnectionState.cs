@@ -55,6 +55,8 @@ namespace IXRORO.ComponentLayer.Data.Enumerations
 
 		ConnectionStateInvalidValue,
 
-		ConnectionStateUncertain
+		ConnectionStateUncertain,
+
+		AtConfigurationWorkBench
 	}
 }

@@ -3,25 +3,10 @@ using System.Drawing;
 using System.Resources;
 
 using BrinoLin.Infrastructure.Localization;
-using BrinoLin.BaseLib.ComponentModel;
 
 
-using PelnoLor.Interface.Devices;
 using PelnoLor.Viscosity.Common;
-using PelnoLor.Interface.Presentation;
-using PelnoLor.Model.DataManagement;
 using IXRORO.Interface.Data;
-using PelnoLor.Model.Presentation;
-using PelnoLor.Model.Dependencies;
-using PelnoLor.Model.Domain;
-using PelnoLor.Model.DataManagement.FileSystem;
-using PelnoLor.Model.Errorhandler;
-using PelnoLor.Interface.Types;
-using IXRORO.Interface.WinForm;
-using IXRORO.Interface.WinForm.Localization;
-using IXRORO.Interface.WinFormBase.Localization;
-using PelnoLor.Interface.IApp;
-using PelnoLor.Services.HelpManager;
 
 
 namespace PelnoLor.Viscosity.GUI.Interface

@@ -4,7 +4,6 @@ using System.Reflection;
 using System.Collections.Generic;
 using PelnoLor.Base.Common.Data.Arguments;
 using PelnoLor.Base.GUI.Presentation;
-using PelnoLor.Common.Data.Types.Implementation;
 using PelnoLor.Interface.Data;
 using PelnoLor.Interface.Data.Types.Implementation;
 using BrinoLin.Infrastructure.Exceptions;
@@ -30,10 +29,20 @@ namespace PelnoLor.Viscosity.GUI.Presentation
 
         #region Properties
 
-        public BoViscosityDataContainer Container
+        protected override IBoDataContainer Container
         {
             get { return this.container; }
-            set { this.container = value; }
+            set { this.container = (BoViscosityDataContainer)value; }
+        }
+
+        public override string InstanceName
+        {
+            get { return "ViscosityModul"; }
+        }
+
+        public override string OnlineHelpFileName
+        {
+            get { return onlineHelpPrefix; }
         }
         #endregion
 
@@ -42,7 +51,8 @@ namespace PelnoLor.Viscosity.GUI.Presentation
         /// <summary>
         /// Standard constructor.
         /// </summary>
-        public ViscosityDataModel()
+        public ViscosityDataModel(string deviceTypePath)
+            : base(deviceTypePath)
         {
             Log.Notice(this, string.Format("MethodEnter: {0}", MethodBase.GetCurrentMethod().Name));
         }
@@ -76,7 +86,7 @@ namespace PelnoLor.Viscosity.GUI.Presentation
             }
         }
 
-        protected override void OnCreateOnlineHelpfile(CultureInfo info)
+        protected override void OnCreateOnlineHelpFile(CultureInfo info)
         {
             Log.Notice(this, "MethodEnter: OnCreateOnlineHelpfile");
             // Built from the culture name, for example "de-DE" gives "ViskosityHelp_de-DE"; the

@@ -1,5 +1,7 @@
 using System;
 using System.Globalization;
+using PCSW = IXRORO;
+using BrinoLin.Infrastructure.Logging;
 
 namespace PelnoLor.Viscosity.GUI.PresentationLayer
 {
@@ -84,7 +86,7 @@ namespace PelnoLor.Viscosity.GUI.PresentationLayer
 
     protected override void Dispose(bool disposing)
     {
-      IXRORO.Log.Enter(this, "Dispose");
+      Log.Enter(this, "Dispose");
       if (disposing && (components != null))
       {
         components.Dispose();
@@ -94,13 +96,13 @@ namespace PelnoLor.Viscosity.GUI.PresentationLayer
 
     protected override IXRORO.Interface.WinFormBase.View.IRootView OnCreateRootView()
     {
-      IXRORO.Log.Enter(this, "OnCreateRootView");
+      Log.Enter(this, "OnCreateRootView");
       return new PelnoLor.Viscosity.GUI.PresentationLayer.View.ViscosityView(this);
     }
 
     protected override void OnPrepareControls(System.Windows.Forms.Control control, bool active)
     {
-      IXRORO.Log.Enter(this, "OnPrepareControls");
+      Log.Enter(this, "OnPrepareControls");
 
       base.OnPrepareControls(control, active);
 
@@ -120,15 +122,15 @@ namespace PelnoLor.Viscosity.GUI.PresentationLayer
 
     protected override bool OnCreateToolBar()
     {
-      IXRORO.Log.Enter(this, "OnCreateToolBar");
-      base.toolBar = PCSW.PresentationLayer.WinFormBase.Controls.GuiControlFactory.CreateToolBar();
+      Log.Enter(this, "OnCreateToolBar");
+      base.ToolBar = PCSW.PresentationLayer.GuiControlFactory.CreateToolBar();
 
-      if (this.toolBar != null)
+      if (this.ToolBar != null)
       {
-        this.toolBar.Location = new System.Drawing.Point(0, 0);
-        this.toolBar.Size = new System.Drawing.Size(this.Width, this.toolBar.Height);
-        this.toolBar.Name = "ToolBar";
-        this.toolBar.TabIndex = 0;
+        this.ToolBar.Location = new System.Drawing.Point(0, 0);
+        this.ToolBar.Size = new System.Drawing.Size(this.Width, this.ToolBar.Height);
+        this.ToolBar.Name = "ToolBar";
+        this.ToolBar.TabIndex = 0;
       }
 
       return base.OnCreateToolBar();
@@ -136,7 +138,7 @@ namespace PelnoLor.Viscosity.GUI.PresentationLayer
 
     protected override void OnSelectedIndexChanged(IXRORO.Interface.WinFormBase.Controls.IComboBoxControl comboBoxControl)
     {
-      IXRORO.Log.Enter(this, "OnSelectedIndexChanged");
+      Log.Enter(this, "OnSelectedIndexChanged");
 
       if (this.RootView != null)
       {
@@ -144,14 +146,14 @@ namespace PelnoLor.Viscosity.GUI.PresentationLayer
 
         if (comboView != null)
         {
-          comboView.SelectedEnumKey();
+          comboView.UpdateEnumKey();
         }
       }
     }
 
     protected override void OnClickToolBar(int itemId, object args)
     {
-      IXRORO.Log.Enter(this, "OnClickToolBar");
+      Log.Enter(this, "OnClickToolBar");
 
       // Vorhandene Eingaben in der Liste übernehmen
       if (this.tabFluidGridControl.Focused)
@@ -232,7 +234,7 @@ namespace PelnoLor.Viscosity.GUI.PresentationLayer
 
     protected override void OnSoftwareOptionChanged(bool activated, PCSW.ComponentLayer.Data.Enumerations.ConnectionState state, string message)
     {
-      IXRORO.Log.Enter(this, "OnSoftwareOptionChanged");
+      Log.Enter(this, "OnSoftwareOptionChanged");
 
       switch (state)
       {
@@ -282,7 +284,7 @@ namespace PelnoLor.Viscosity.GUI.PresentationLayer
 
     protected override void PasteGridContent(IXRORO.Interface.WinFormBase.Controls.IGridControl gridControl, int startRowIndex, int startColumnIndex, object data)
     {
-      IXRORO.Log.Enter(this, "PasteGridContent");
+      Log.Enter(this, "PasteGridContent");
 
       if (this.tabFluidGridControl != null)
       {
@@ -290,7 +292,7 @@ namespace PelnoLor.Viscosity.GUI.PresentationLayer
 
         if (tableGridView != null)
         {
-          tableGridView.PasteClipboardData(new PCSW.PresentationLayer.Strategy.PasteExcelStrategy(startRowIndex, startColumnIndex, data));
+          tableGridView.PasteClipboardData(new PCSW.ComponentLayer.Data.Implementation.GridClipboardData(startRowIndex, startColumnIndex, data as System.Collections.IList));
         }
       }
     }
@@ -301,7 +303,7 @@ namespace PelnoLor.Viscosity.GUI.PresentationLayer
 
     private PCSW.PresentationLayer.WinFormBase.View.TableGridView GetTabFluidGridControlView()
     {
-      IXRORO.Log.Enter(this, "GetTabFluidGridControlView");
+      Log.Enter(this, "GetTabFluidGridControlView");
 
       IXRORO.PresentationLayer.WinFormBase.View.TableGridView tableGridView = null;
 
@@ -320,7 +322,7 @@ namespace PelnoLor.Viscosity.GUI.PresentationLayer
       //
       // ViscosityForm
       //
-      IXRORO.Log.Enter(this, "InitializeControls");
+      Log.Enter(this, "InitializeControls");
 
       this.tabControlViscosity = new IXRORO.PresentationLayer.WinFormBase.Controls.TabControl();
       this.tabPageFluidProperties = new PCSW.PresentationLayer.WinFormBase.Controls.TabPageControl();
@@ -443,7 +445,7 @@ namespace PelnoLor.Viscosity.GUI.PresentationLayer
 
     private void InitializeTabAnalysis()
     {
-      IXRORO.Log.Enter(this, "InitializeTabAnalysis");
+      Log.Enter(this, "InitializeTabAnalysis");
 
       // 
       // tabPageAnalysis
@@ -524,7 +526,7 @@ namespace PelnoLor.Viscosity.GUI.PresentationLayer
 
     private void ResizeTabAnalysis()
     {
-      IXRORO.Log.Enter(this, "ResizeTabAnalysis");
+      Log.Enter(this, "ResizeTabAnalysis");
 
       // setup the sizes
       System.Drawing.SizeF diagramLegendSize = new System.Drawing.SizeF(PCSW.PresentationLayer.Layout.LayoutManager.MapColumnsToPixelNew("Max. negative measured error. WWWWWWWW".Length), PCSW.PresentationLayer.Layout.LayoutManager.MapLinesToPixelNew(4) + 2);
@@ -550,7 +552,7 @@ namespace PelnoLor.Viscosity.GUI.PresentationLayer
 
     private void InitializeTabResults()
     {
-      IXRORO.Log.Enter(this, "InitializeTabResults");
+      Log.Enter(this, "InitializeTabResults");
 
       // 
       // tabPageResults
@@ -718,7 +720,7 @@ namespace PelnoLor.Viscosity.GUI.PresentationLayer
 
     private void InitializeTabTable()
     {
-      IXRORO.Log.Enter(this, "InitializeTabTable");
+      Log.Enter(this, "InitializeTabTable");
 
       // 
       // tabPageFluidProperties
@@ -734,14 +736,14 @@ namespace PelnoLor.Viscosity.GUI.PresentationLayer
       //
       this.tabFluidPanelGrid = new PCSW.PresentationLayer.WinFormBase.Controls.PanelControl();
       this.tabFluidPanelGrid.Name = "tabFluidPanelGrid";
-      this.tabFluidPanelGrid.BorderStyle = PCSW.DevXPress.Utils.XtraEditors.Controls.BorderStyles.NoBorder;
+      this.tabFluidPanelGrid.BorderStyle = PCSW.DevXPress.XtraEditors.Controls.BorderStyles.NoBorder;
 
       // 
       // tabFluidPanelInputControls
       //
       this.tabFluidPanelInputControls = new PCSW.PresentationLayer.WinFormBase.Controls.PanelControl();
       this.tabFluidPanelInputControls.Name = "tabFluidPanelInputControls";
-      this.tabFluidPanelInputControls.BorderStyle = PCSW.DevXPress.Utils.XtraEditors.Controls.BorderStyles.NoBorder;
+      this.tabFluidPanelInputControls.BorderStyle = PCSW.DevXPress.XtraEditors.Controls.BorderStyles.NoBorder;
 
       // grid
       this.CreateGrid();
@@ -765,7 +767,7 @@ namespace PelnoLor.Viscosity.GUI.PresentationLayer
       this.tabFluidComboBoxViscosityUnit.TabIndex = 2;
       this.tabFluidComboBoxViscosityUnit.Location = new System.Drawing.Point(130, 20);
       this.tabFluidComboBoxViscosityUnit.Size = new System.Drawing.Size(100, 20);
-      ((PCSW.DevXPress.XtraEditors.Repository.RepositoryItemComboBox)(this.tabFluidComboBoxViscosityUnit.Properties)).Sorted = false;
+      ((PCSW.DevXPress.XtraEditors.Repository.RepositoryItemImageComboBox)(this.tabFluidComboBoxViscosityUnit.Properties)).Sorted = false;
       this.tabFluidComboBoxViscosityUnit.Properties.Buttons.AddRange(new PCSW.DevXPress.XtraEditors.Controls.EditorButton[] {
       new PCSW.DevXPress.XtraEditors.Controls.EditorButton(PCSW.DevXPress.Utils.XtraEditors.Controls.ButtonPredefines.Combo)});
 
@@ -788,7 +790,7 @@ namespace PelnoLor.Viscosity.GUI.PresentationLayer
       this.tabFluidComboBoxTemperatureUnit.TabIndex = 3;
       this.tabFluidComboBoxTemperatureUnit.Location = new System.Drawing.Point(130, 50);
       this.tabFluidComboBoxTemperatureUnit.Size = new System.Drawing.Size(100, 20);
-      ((PCSW.DevXPress.XtraEditors.Repository.RepositoryItemComboBox)(this.tabFluidComboBoxTemperatureUnit.Properties)).Sorted = false;
+      ((PCSW.DevXPress.XtraEditors.Repository.RepositoryItemImageComboBox)(this.tabFluidComboBoxTemperatureUnit.Properties)).Sorted = false;
       this.tabFluidComboBoxTemperatureUnit.Properties.Buttons.AddRange(new PCSW.DevXPress.XtraEditors.Controls.EditorButton[] {
       new PCSW.DevXPress.XtraEditors.Controls.EditorButton(PCSW.DevXPress.Utils.XtraEditors.Controls.ButtonPredefines.Combo)});
 
@@ -811,7 +813,7 @@ namespace PelnoLor.Viscosity.GUI.PresentationLayer
       this.tabFluidReferenceTemperature.Size = new System.Drawing.Size(100, 20);
       this.tabFluidReferenceTemperature.Name = "tabFluidEditReferenceTemperature";
       this.tabFluidReferenceTemperature.TabIndex = 4;
-      this.tabFluidReferenceTemperature.Properties.EditFormat.FormatType = PCSW.DevXPress.Data.Utils.FormatType.Numeric;
+      this.tabFluidReferenceTemperature.Properties.EditFormat.FormatType = PCSW.DevXPress.Utils.FormatType.Numeric;
       this.tabFluidReferenceTemperature.HAlignment = PCSW.DevXPress.Utils.HorzAlignment.Far;
 
       // 
@@ -877,7 +879,7 @@ namespace PelnoLor.Viscosity.GUI.PresentationLayer
       this.tabFluidComboBoxAssignmentColumn1.TabIndex = 6;
       this.tabFluidComboBoxAssignmentColumn1.Location = new System.Drawing.Point(130, 140);
       this.tabFluidComboBoxAssignmentColumn1.Size = new System.Drawing.Size(100, 20);
-      ((PCSW.DevXPress.XtraEditors.Repository.RepositoryItemComboBox)(this.tabFluidComboBoxAssignmentColumn1.Properties)).Sorted = false;
+      ((PCSW.DevXPress.XtraEditors.Repository.RepositoryItemImageComboBox)(this.tabFluidComboBoxAssignmentColumn1.Properties)).Sorted = false;
       this.tabFluidComboBoxAssignmentColumn1.Properties.Buttons.AddRange(new PCSW.DevXPress.XtraEditors.Controls.EditorButton[] {
       new PCSW.DevXPress.XtraEditors.Controls.EditorButton(PCSW.DevXPress.Utils.XtraEditors.Controls.ButtonPredefines.Combo)});
 
@@ -900,7 +902,7 @@ namespace PelnoLor.Viscosity.GUI.PresentationLayer
       this.tabFluidComboBoxAssignmentColumn2.TabIndex = 7;
       this.tabFluidComboBoxAssignmentColumn2.Location = new System.Drawing.Point(130, 170);
       this.tabFluidComboBoxAssignmentColumn2.Size = new System.Drawing.Size(100, 20);
-      ((PCSW.DevXPress.XtraEditors.Repository.RepositoryItemComboBox)(this.tabFluidComboBoxAssignmentColumn2.Properties)).Sorted = false;
+      ((PCSW.DevXPress.XtraEditors.Repository.RepositoryItemImageComboBox)(this.tabFluidComboBoxAssignmentColumn2.Properties)).Sorted = false;
       this.tabFluidComboBoxAssignmentColumn2.Properties.Buttons.AddRange(new PCSW.DevXPress.XtraEditors.Controls.EditorButton[] {
       new PCSW.DevXPress.XtraEditors.Controls.EditorButton(PCSW.DevXPress.Utils.XtraEditors.Controls.ButtonPredefines.Combo)});
 
@@ -923,7 +925,7 @@ namespace PelnoLor.Viscosity.GUI.PresentationLayer
       this.tabFluidComboBoxSpreadsheet.TabIndex = 8;
       this.tabFluidComboBoxSpreadsheet.Location = new System.Drawing.Point(130, 200);
       this.tabFluidComboBoxSpreadsheet.Size = new System.Drawing.Size(100, 20);
-      ((PCSW.DevXPress.XtraEditors.Repository.RepositoryItemComboBox)(this.tabFluidComboBoxSpreadsheet.Properties)).Sorted = false;
+      ((PCSW.DevXPress.XtraEditors.Repository.RepositoryItemImageComboBox)(this.tabFluidComboBoxSpreadsheet.Properties)).Sorted = false;
       this.tabFluidComboBoxSpreadsheet.Properties.Buttons.AddRange(new PCSW.DevXPress.XtraEditors.Controls.EditorButton[] {
       new PCSW.DevXPress.XtraEditors.Controls.EditorButton(PCSW.DevXPress.Utils.XtraEditors.Controls.ButtonPredefines.Combo)});
 
@@ -958,7 +960,7 @@ namespace PelnoLor.Viscosity.GUI.PresentationLayer
 
     private void InitializeEHComponent()
     {
-      IXRORO.Log.Enter(this, "InitializeEHComponent");
+      Log.Enter(this, "InitializeEHComponent");
 
       this.tabControlViscosity.AttachView(this.RootView, "tcViscosity");
       this.tabPageFluidProperties.AttachView(this.RootView, "tabPageFluidPropertiesViewRef", "WriteToDeviceArea");
@@ -1009,7 +1011,7 @@ namespace PelnoLor.Viscosity.GUI.PresentationLayer
 
     private void CreateGrid()
     {
-      IXRORO.Log.Enter(this, "CreateGrid");
+      Log.Enter(this, "CreateGrid");
 
       this.tabFluidGridControl = new IXRORO.PresentationLayer.WinFormBase.Controls.TableGridControl();
       this.tabFluidPanelGrid.Controls.Add(this.tabFluidGridControl);
@@ -1023,7 +1025,7 @@ namespace PelnoLor.Viscosity.GUI.PresentationLayer
 
     private void InitiateLayout()
     {
-      IXRORO.Log.Enter(this, "InitiateLayout");
+      Log.Enter(this, "InitiateLayout");
 
       // Resizing and Locating some controls
       System.Drawing.Rectangle r;
@@ -1075,7 +1077,7 @@ namespace PelnoLor.Viscosity.GUI.PresentationLayer
 
     private void InitiatePanelFluidControlLayout()
     {
-      IXRORO.Log.Enter(this, "InitiatePanelFluidControlLayout");
+      Log.Enter(this, "InitiatePanelFluidControlLayout");
 
       int spaceDescriptionToControl = 20;
       int spaceDescriptionToAppendix = 4;
@@ -1156,7 +1158,7 @@ namespace PelnoLor.Viscosity.GUI.PresentationLayer
 
     private void InitiateTabResultLayout()
     {
-      IXRORO.Log.Enter(this, "InitiateTabResultLayout");
+      Log.Enter(this, "InitiateTabResultLayout");
 
       int spaceDescriptionToControl = 20;
       int spaceDescriptionToAppendix = 4;
@@ -1223,7 +1225,7 @@ namespace PelnoLor.Viscosity.GUI.PresentationLayer
 
     protected override void OnSizeChanged(EventArgs e)
     {
-      IXRORO.Log.Enter(this, "OnSizeChanged");
+      Log.Enter(this, "OnSizeChanged");
 
       base.OnSizeChanged(e);
       if (IsHandleCreated)
@@ -1235,7 +1237,7 @@ namespace PelnoLor.Viscosity.GUI.PresentationLayer
 
     protected override void OnLoad(EventArgs e)
     {
-      IXRORO.Log.Enter(this, "OnLoad");
+      Log.Enter(this, "OnLoad");
 
       base.OnLoad(e);
       if (this.tabAnalysisListDiagramLegend != null)
@@ -1246,9 +1248,9 @@ namespace PelnoLor.Viscosity.GUI.PresentationLayer
 
     private void OnDroppedFilename(object sender, string filename)
     {
-      IXRORO.Log.Enter(this, "OnDroppedFilename");
+      Log.Enter(this, "OnDroppedFilename");
 
-      if (base.HasToolBar())
+      if (base.HasToolBar)
       {
         this.tabFluidComboBoxViscosityUnit.Select();
         this.tabFluidComboBoxViscosityUnit.Focus();

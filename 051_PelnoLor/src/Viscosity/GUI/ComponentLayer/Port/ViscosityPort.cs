@@ -44,7 +44,7 @@ namespace PelnoLor.Viscosity.GUI.ComponentLayer.Port
         protected override IDataModelBase OnCreateDataModel()
         {
             // Called once per port to create the model that carries data between port and view.
-            return new PelnoLor.Viscosity.GUI.Presentation.ViscosityDataModel();
+            return new PelnoLor.Viscosity.GUI.Presentation.ViscosityDataModel(this.DeviceTypePath);
         }
 
         /// <summary>

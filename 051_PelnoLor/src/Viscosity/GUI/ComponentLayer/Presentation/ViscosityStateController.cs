@@ -19,27 +19,17 @@ using PelnoLor.Base.Common;
 using PelnoLor.Base.Common.Port;
 using PelnoLor.Base.Common.Helper;
 using PelnoLor.Base.Common.Data.Types.Implementation.Datum;
-using PelnoLor.Base.Common.Data.Types.Implementation.Structure.QualityList;
 using PelnoLor.Base.Common.Data.Arguments;
-using PelnoLor.Base.Common.Data.Implementation.ChangeManagement;
 using PelnoLor.Base.Common.UserInteraction.Parameters;
-using PelnoLor.Base.Common.Types.Helper;
 using PelnoLor.Base.GUI;
 using PelnoLor.Base.GUI.Presentation;
 
-using PelnoLor.Viscosity.GUI.ViscosityResources;
 using PelnoLor.Viscosity.GUI.Presentation;
 using PelnoLor.Interface;
 using PelnoLor.Interface.Port;
-using PelnoLor.Interface.Port.Infrastructure;
-using PelnoLor.Interface.Port.Accessors;
-using PelnoLor.Interface.Port.Logging;
 using PelnoLor.Interface.Data.Types.Implementation;
-using PelnoLor.Interface.Data.Types.Implementation.UserInteraction;
 using PelnoLor.Interface.Data;
 
-using PelnoLor.Viscosity.Common.Helper;
-using PelnoLor.Viscosity.Common.Data.Types.Viscosity;
 using PelnoLor.Viscosity.Common.Data.Implementation;
 
 // PCSW Framework
@@ -49,10 +39,7 @@ using IXRORO.Interface.Data.Presentation;
 
 using IXRORO.ComponentLayer.Data.Arguments;
 using IXRORO.ComponentLayer.Data;
-using IXRORO.ComponentLayer.Data.List;
 using IXRORO.ComponentLayer.Data.Presentation;
-using IXRORO.ComponentLayer.Data.Presentation.Command;
-using IXRORO.ComponentLayer.Data.Presentation.Notification;
 using IXRORO.ComponentLayer.Presentation;
 
 using IXRORO.DevXPress.Utils;
@@ -219,7 +206,7 @@ namespace PelnoLor.Viscosity.GUI.ComponentLayer.Presentation
                     new BoRefRequestParameters("ViscosityModul",
                         data.ReferenceID,
                         123,
-                        (data.BoxedValue as TableGridRepository).DataTable), true);
+                        (data.BoxedValue as TableGridRepository).DataTableCopy), true);
         }
 
         // boxed values from containers just refer to lists f.e. "predefined assignment - source channel .. "
@@ -289,7 +276,7 @@ namespace PelnoLor.Viscosity.GUI.ComponentLayer.Presentation
                     new PCSWEventArgsNotification(ex,
                         new PCSWValueFloat(
                             BaseDataReferences.BuildReferencePath(modelReferenceId,
-                                                                  "FloatValue"),
+                                                                  "FloatValue"), string.Empty,
                             Convert.ToDouble(data)
                                                   )));
                 FireUpdate();
@@ -378,7 +365,7 @@ namespace PelnoLor.Viscosity.GUI.ComponentLayer.Presentation
 
                 case 0x72:
                     IDataReference iDataReference = ((object[])args.Arguments)[0] as IDataReference;
-                    UpdateControlls(iDataReference);
+                    UpdateControls(iDataReference);
                     break;
 
                 case 23:
@@ -398,7 +385,7 @@ namespace PelnoLor.Viscosity.GUI.ComponentLayer.Presentation
                         SendNotification(this, new PCSWEventArgsNotification(
                             null,
                             new PCSWValueString(
-                                BaseDataReferences.BuildReferencePath(id, "Text"),
+                                BaseDataReferences.BuildReferencePath(id, "Text"), string.Empty,
                                 dict.Value.ToString())));
                         this.FireUpdate();
                     }
@@ -458,7 +445,7 @@ namespace PelnoLor.Viscosity.GUI.ComponentLayer.Presentation
                 new PCSWEventArgsNotification(ex,
                     new PCSWValueInt32(
                         BaseDataReferences.BuildReferencePath(modelReferenceId,
-                                                              "SelectedIndex"),
+                                                              "SelectedIndex"), string.Empty,
                         selection
                                           )));
             this.FireUpdate();
@@ -540,7 +527,7 @@ namespace PelnoLor.Viscosity.GUI.ComponentLayer.Presentation
                 new PCSWEventArgsNotification(ex,
                     new PCSWValueGeneric(
                         BaseDataReferences.BuildReferencePath(modelReferenceId,
-                                                              "SelectedByKey"),
+                                                              "SelectedByKey"), string.Empty,
                         key
                                           )));
 
@@ -611,7 +598,7 @@ namespace PelnoLor.Viscosity.GUI.ComponentLayer.Presentation
 
                 constString.FMABOUTEnabledFunc,
                 constString.FMABOUTVisibleFunc,
-                constString.FMModulesVisiblityFunc
+                constString.FMModulesVisibilityFunc
             };
         }
 
@@ -835,7 +822,7 @@ namespace PelnoLor.Viscosity.GUI.ComponentLayer.Presentation
 						null, 
 						new PCSWValueArrayList(
 							BaseDataReferences.BuildReferencePath(
-								data.ReferenceID,
+								data.ReferenceId,
 								"InitSortedList"),
 							data.BoxedValue as IList
 						)));
@@ -849,7 +836,7 @@ namespace PelnoLor.Viscosity.GUI.ComponentLayer.Presentation
 						null, 
 						new PCSWValueHashtable(
 							BaseDataReferences.BuildReferencePath(
-								data.ReferenceID,
+								data.ReferenceId,
 								"InitList"),
 							data.BoxedValue as IDictionary
 						)));
@@ -859,7 +846,7 @@ namespace PelnoLor.Viscosity.GUI.ComponentLayer.Presentation
 			{
 				// Reuses the key selection path, so the control selects the entry whose key equals
 				// this integer.
-				this.OnGetSelectedChangedKeyData(data.ReferenceID, data.BoxedValue);
+				this.OnGetSelectedChangedKeyData(data.ReferenceId, data.BoxedValue);
 			}
 
 		}
@@ -985,7 +972,7 @@ namespace PelnoLor.Viscosity.GUI.ComponentLayer.Presentation
                     new PCSWValueString(
                         BaseDataReferences.BuildReferencePath(
                             "MessagesListViewModel",
-                            "Text"),
+                            "Text"), string.Empty,
                         severity)));
             this.FireUpdate();
         }
