@@ -56,6 +56,8 @@ namespace IXRORO.DevXPress.XtraTreeList
 
         public TreeListOptionsView OptionsView { get; } = new TreeListOptionsView();
 
+        public TreeListOptionsMenu OptionsMenu { get; } = new TreeListOptionsMenu();
+
         public LineStyle TreeLineStyle { get; set; } = LineStyle.Percent50;
 
         public int RowHeight
@@ -228,8 +230,6 @@ namespace IXRORO.DevXPress.XtraTreeList
 
         /// <summary>The width of the indicator cells left of the nodes.</summary>
         public int IndicatorWidth { get; set; }
-
-        public TreeListOptionsMenu OptionsMenu { get; } = new TreeListOptionsMenu();
 
         /// <summary>The editor settings its cells may be edited with.</summary>
         public XtraEditors.Repository.RepositoryItemCollection RepositoryItems { get; } = new XtraEditors.Repository.RepositoryItemCollection();
