@@ -5,6 +5,7 @@ using System.Windows.Forms;
 using IXRORO.Controls;
 using IXRORO.DevXPress.XtraEditors.Controls;
 using IXRORO.DevXPress.XtraGrid.Views.Grid;
+using IXRORO.PresentationLayer.WinFormBase.Controls.GridChildControls;
 using IXRORO.Interface.WinFormBase.Controls;
 using IXRORO.Interface.WinFormBase.View;
 using IXRORO.PresentationLayer.WinFormBase.View;
@@ -21,6 +22,7 @@ namespace IXRORO.PresentationLayer.WinFormBase.Controls
     {
         public TableGridControl()
         {
+            MainView = new TableGridControlView(this);
             CellValidating += GridCellValidating;
             DataSourceChanged += GridDataSourceChanged;
         }
@@ -37,6 +39,14 @@ namespace IXRORO.PresentationLayer.WinFormBase.Controls
         /// The display formats of the columns, by column index.
         /// </summary>
         protected IList DisplayFormats { get; private set; }
+
+        /// <summary>
+        /// Accessibility clients see the grid through its view's accessibility objects.
+        /// </summary>
+        protected override AccessibleObject CreateAccessibilityInstance()
+        {
+            return new TableGridViewAccessibleObject((TableGridControlView)MainView).Accessible;
+        }
 
         public bool GetIsHandleCreated()
         {

@@ -22,5 +22,43 @@ namespace IXRORO.DevXPress.XtraGrid.Columns
         {
             get { return Column.DataPropertyName; }
         }
+
+        public bool Visible
+        {
+            get { return Column.Visible; }
+            set { Column.Visible = value; }
+        }
+
+        public bool ReadOnly
+        {
+            get { return Column.ReadOnly; }
+        }
+
+        public GridColumnOptions OptionsColumn
+        {
+            get { return new GridColumnOptions(Column); }
+        }
+    }
+
+    /// <summary>Whether the column's cells may be edited and focused (a data grid view's cells can always take the focus).</summary>
+    public class GridColumnOptions
+    {
+        private readonly DataGridViewColumn column;
+
+        public GridColumnOptions(DataGridViewColumn column)
+        {
+            this.column = column;
+        }
+
+        public bool AllowEdit
+        {
+            get { return !column.ReadOnly; }
+            set { column.ReadOnly = !value; }
+        }
+
+        public bool AllowFocus
+        {
+            get { return true; }
+        }
     }
 }

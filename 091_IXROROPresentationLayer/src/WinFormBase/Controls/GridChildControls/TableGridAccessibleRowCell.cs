@@ -1,4 +1,3 @@
-using IXRORO.DevXPress.Accessibility.Windows.Forms;
 using IXRORO.DevXPress.XtraGrid;
 using IXRORO.DevXPress.XtraEditors.Accessibility;
 using IXRORO.DevXPress.XtraGrid.Accessibility;

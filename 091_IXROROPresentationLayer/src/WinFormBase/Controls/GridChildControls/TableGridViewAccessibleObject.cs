@@ -5,7 +5,6 @@ using IXRORO.DevXPress.XtraGrid.Views.Grid;
 using IXRORO.DevXPress.Utils.Accessibility;
 using System.Windows.Forms;
 using IXRORO.Interface.WinFormBase;
-using IXRORO.DevXPress.Accessibility.Windows.Forms;
 using IXRORO.DevXPress.XtraGrid.Columns;
 using IXRORO.DevXPress.XtraGrid.Views.Grid.ViewInfo;
 using System.Globalization;

@@ -6,18 +6,11 @@ using IXRORO.DevXPress.XtraGrid.Columns;
 
 namespace IXRORO.DevXPress.XtraGrid.Views.Grid
 {
-    public class GridView : IXRORO.DevXPress.XtraGrid.Views.Base.BaseView
+    public class GridView : IXRORO.DevXPress.XtraGrid.Views.Base.ColumnView
     {
         public GridView(GridControl ownerGrid)
+            : base(ownerGrid)
         {
-            GridControl = ownerGrid;
-        }
-
-        public GridControl GridControl { get; }
-
-        public int FocusedRowHandle
-        {
-            get { return GridControl.CurrentCell == null ? -1 : GridControl.CurrentCell.RowIndex; }
         }
 
         public GridColumn FocusedColumn
@@ -62,6 +55,12 @@ namespace IXRORO.DevXPress.XtraGrid.Views.Grid
         {
             string styleName;
             return (ViewStyles.TryGetValue(name, out styleName) ? GetStyleByName(styleName) : null) ?? GetStyleByName(name);
+        }
+
+        /// <summary>Where the rows and cells of the view are shown.</summary>
+        public IXRORO.DevXPress.XtraGrid.Views.Grid.ViewInfo.GridViewInfo ViewInfo
+        {
+            get { return new IXRORO.DevXPress.XtraGrid.Views.Grid.ViewInfo.GridViewInfo(this); }
         }
     }
 }
