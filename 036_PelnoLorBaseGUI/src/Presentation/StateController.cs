@@ -71,16 +71,31 @@ namespace PelnoLor.Base.GUI.Presentation
 			return creator;
 		}
 
+		/// <summary>
+		/// The BO's data container that the module names (its container parameter), subscribed while the module is
+		/// active: each change reaches the module's container hook.
+		/// </summary>
+		private string containerParameter;
+
 		protected override void OnActivate()
 		{
 			RegisterProgressChange();
 			OnInitialize();
 			OnSubscribeStandardDeviceModelParameter();
 			OnSubscribeCustomParameter();
+			containerParameter = OnGetContainerParameter();
+			if (!string.IsNullOrEmpty(containerParameter))
+			{
+				RegisterSubscriptions(serviceManager.DefaultDataPortAlias, containerParameter, OnPerformContainerChanges);
+			}
 		}
 
 		protected override void OnDeactivate()
 		{
+			if (!string.IsNullOrEmpty(containerParameter))
+			{
+				UnregisterSubscriptions(containerParameter);
+			}
 			OnUnsubscribeCustomParameter();
 			OnUnsubscribeStandardDeviceModelParameter();
 			OnUnsubscribeFunctionManagerParameter();

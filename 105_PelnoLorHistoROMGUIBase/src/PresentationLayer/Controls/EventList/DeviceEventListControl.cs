@@ -298,6 +298,14 @@ namespace PelnoLor.HistoROM.GUI.Base.PresentationLayer.Controls.EventList
 
     #endregion
 
+    /// <summary>
+    /// Each event list entry the view model hands over (those of InitNodes among them) becomes its row.
+    /// </summary>
+    protected override void OnUpdateNode(ITreeListRepository newTreeListRepository)
+    {
+      UpdateNode(newTreeListRepository);
+    }
+
     #region private methods
 
     private bool IsHistoromViewFilterVisible(HistoROMFilters currentHistoromFilter, HistoROMFilters toProofChannelVisibilityEnum)
