@@ -19,6 +19,7 @@ using DortaVan.GUI.Presentation;
 using DortaVan.GUI.PresentationModel;
 using FieldDevices.Tests.ModuleBuilder;
 using PelnoLorSDKCoreTypeLibManaged;
+using System.Windows.Forms;
 using Xunit;
 
 namespace FieldDevices.Tests.TableEditor
@@ -49,8 +50,19 @@ namespace FieldDevices.Tests.TableEditor
         private sealed class BusinessObject : IDataAccessServer, IBaseSubscriptionServer, IFunctionExecutionServer, IMessagingServer, IProgressInformationServer
         {
             public IDataAccessClient DataAccessClient;
+            public IBaseSubscriptionClient SubscriptionClient;
+            public readonly List<string> Subscribed = new List<string>();
             public readonly List<string> Written = new List<string>();
             public readonly List<string> Functions = new List<string>();
+            public string SavedTelegram;
+            public bool Available = true;
+            private readonly Dictionary<string, int[]> subscriptions = new Dictionary<string, int[]>();
+
+            /// <summary>Publishes a new value of one of its data objects to the subscriber.</summary>
+            public void Publish(string name, BrinoLinValue value)
+            {
+                SubscriptionClient.PublishNotification(subscriptions[name][0], new[] { new SubscriptionData(null, subscriptions[name][1], value, true, false) });
+            }
 
             public void WriteDataObjectsRequest(int requestId, WriteRequestData[] writeRequestDatas)
             {
@@ -60,16 +72,32 @@ namespace FieldDevices.Tests.TableEditor
                 }
                 DataAccessClient.WriteDataObjectsResponse(requestId, BrinoLinException.Success, new int[0]);
             }
-            public void ReadDataObjectsRequest(int requestId, DataReference[] dataReferences) { }
+            public void ReadDataObjectsRequest(int requestId, DataReference[] dataReferences)
+            {
+                DataAccessClient.ReadDataObjectsResponse(requestId, BrinoLinException.Success,
+                    new[] { new ReadResponseData(null, dataReferences[0].ClientReference, new BooleanValue(Available)) });
+            }
             public void SetAccessModeRequest(int requestId, DataAccessMode accessMode) { }
             public void CommitRequest(int requestId) { }
             public void RollbackRequest(int requestId) { }
             public void FreezeRequest(int requestId) { }
             public void PublishRequest(int requestId, int subscriptionId) { }
-            public void SubscribeRequest(int requestId, DataReference[] dataReferences) { }
+            public void SubscribeRequest(int requestId, DataReference[] dataReferences)
+            {
+                Subscribed.Add(dataReferences[0].DataObjectReference.ToString());
+                subscriptions[dataReferences[0].DataObjectReference.ToString()] = new[] { Subscribed.Count, dataReferences[0].ClientReference };
+                SubscriptionClient.SubscribeResponse(requestId, BrinoLinException.Success, new[] { dataReferences[0].ClientReference }, Subscribed.Count);
+            }
             public void UnsubscribeRequest(int requestId, int subscriptionId) { }
-            public void InvokeFunctionRequest(int requestId, FunctionIdentifier functionIdentifier) { Functions.Add(functionIdentifier.ToString()); }
-            public void InvokeFunctionRequest(int requestId, FunctionIdentifier functionIdentifier, FunctionParameters parameters) { Functions.Add(functionIdentifier.ToString()); }
+            public void InvokeFunctionRequest(int requestId, FunctionIdentifier functionIdentifier) { Functions.Add(functionIdentifier.FunctionName); }
+            public void InvokeFunctionRequest(int requestId, FunctionIdentifier functionIdentifier, FunctionParameters parameters)
+            {
+                Functions.Add(functionIdentifier.FunctionName);
+                if (parameters is PelnoLor.Base.Common.UserInteraction.Parameters.StringParameters)
+                {
+                    SavedTelegram = ((PelnoLor.Base.Common.UserInteraction.Parameters.StringParameters)parameters).Value;
+                }
+            }
             public void CancelRequest(int requestId, FunctionInstanceHandle functionHandle) { }
             public void ShowErrorMessageRequest(int requestId, LocalizedStringValue title, LocalizedStringValue description) { }
             public void ShowInputDialogRequest(int requestId, LocalizedStringValue title, LocalizedStringValue description, InputDialogIcon icon, InputDialogButtons buttons, InputDialogButton defaultButton) { }
@@ -95,12 +123,34 @@ namespace FieldDevices.Tests.TableEditor
             public void ModuleReleasePortsResponse(int requestId, BrinoLinException response) { }
             public void ModuleStopResponse(int requestId, BrinoLinException response) { }
             public void PortInitializeResponse(int requestId, BrinoLinException response) { Initialized = response; }
-            public void PortActivateResponse(int requestId, BrinoLinException response) { }
+            public void PortActivateResponse(int requestId, BrinoLinException response) { Activated = response; }
             public void PortDeactivateResponse(int requestId, BrinoLinException response) { }
+            public BrinoLinException Activated;
+            public void Activate() { PortActivateRequest(2); }
         }
 
         // The module's control port with the business object's services on the aliases that its attributes name,
         // initialized as the module builder does it.
+        private static readonly IResourceManager ResourceManager = RegisterDeviceType();
+
+        private static IResourceManager RegisterDeviceType()
+        {
+            BrinolinResourceManager.RegisterDeviceType("Device", "LinearizationOnline");
+            return BrinolinResourceManager.GetResourceManager("Device", "LinearizationOnline");
+        }
+
+        // The screen as its host holds it (not shown: its editor is an ActiveX control), on its module.
+        private static LinearizationOnlineForm ScreenOn(BusinessObject businessObject)
+        {
+            var screen = new LinearizationOnlineForm();
+            var host = new Form();
+            host.Controls.Add(screen);
+            Assert.NotEqual(IntPtr.Zero, host.Handle);
+            Assert.NotEqual(IntPtr.Zero, screen.Handle);
+            ModuleOn(businessObject, screen);
+            return screen;
+        }
+
         private static LinearizationOnlineModule ModuleOn(BusinessObject businessObject, LinearizationOnlineForm screen)
         {
             var port = new LinearizationOnlineModule();
@@ -121,32 +171,59 @@ namespace FieldDevices.Tests.TableEditor
                 {
                     businessObject.DataAccessClient = (IDataAccessClient)client;
                 }
+                if ((string)service[0] == "DataAccessPortAlias" && client is IBaseSubscriptionClient)
+                {
+                    businessObject.SubscriptionClient = (IBaseSubscriptionClient)client;
+                }
                 services.AddService((string)service[0], (Type)service[1], businessObject, false);
             }
             var module = new Module();
             IPortConnectServer connect = port;
-            BrinolinResourceManager.RegisterDeviceType("Device", "LinearizationOnline");
-            connect.PortInitializeInternals(module, null, null, screen, BrinolinResourceManager.GetResourceManager("Device", "LinearizationOnline"), new Hashtable(), "LinearizationOnline", "Port", "Device", 1);
+            connect.PortInitializeInternals(module, null, null, screen, ResourceManager, new Hashtable(), "LinearizationOnline", "Port", "Device", 1);
             connect.PortInitializeRequest(1, services, new TestApplicationServer(), module);
             Assert.True(module.Initialized.IsSuccess());
+            Assert.True(screen.AttachToModel(port.UserInteractionProxy));
+            module.Activate();
+            Assert.True(module.Activated.IsSuccess());
             return port;
         }
 
         [Fact]
-        public void TheEditorsFirstDataRequestStartsTheTableReadAndAnEditBeforeTheReadIsNotWritten()
+        public void TheScreenReadsTheTableFromTheBusinessObjectAndWritesTheEditorsEditBack()
         {
             var businessObject = new BusinessObject();
-            var screen = new LinearizationOnlineForm();
-            LinearizationOnlineModule model = ModuleOn(businessObject, screen);
-            Assert.True(screen.AttachToModel(model.UserInteractionProxy));
+            LinearizationOnlineForm screen = ScreenOn(businessObject);
             var editor = (ISdkCoreRequest)screen.BrinolinSDKControl;
 
+            // The model observes the business object's telegrams and its availability; the business
+            // object's first telegram makes the screen read the availability.
+            Assert.Equal(new[] { "_LinAvailable", "_XMLIniTelegram", "_XMLReadTelegram", "_XMLParameterTelegram" }, businessObject.Subscribed.ToArray());
+            businessObject.Publish("_XMLIniTelegram", new StringValue(Telegram));
+
+            // The editor's first data request: the screen clears the telegrams and has the table read.
             editor.Request(enumRequestType.rt_FetchData, string.Empty, null);
             Assert.True(screen.HasInitialized);
-            Assert.Equal(new[] { "_XMLWriteTelegram" }, businessObject.Written.ToArray());
+            Assert.Equal(new[] { "_XMLWriteTelegram", "_XMLReadTelegram" }, businessObject.Written.ToArray());
+            Assert.Equal(new[] { "LIN_ReadTable" }, businessObject.Functions.ToArray());
+            businessObject.Publish("_XMLReadTelegram", new StringValue(Telegram));
 
-            // An edit of the editor before the table has been read is not written.
+            // The editor's edit of the first table is written back with the whole telegram.
             editor.Request(enumRequestType.rt_FetchData, string.Empty, Update);
+            Assert.Equal(new[] { "LIN_ReadTable", "LIN_WriteTable" }, businessObject.Functions.ToArray());
+            var saved = new EHXMLObject(businessObject.SavedTelegram, WhitespaceHandling.None).GetTableValues();
+            Assert.Equal("80", saved[0].Value.SelectSingleNode("Column[2]/Value[2]").InnerText);
+            Assert.Equal("5", saved[1].Value.SelectSingleNode("Column[2]/Value[1]").InnerText);
+        }
+
+        [Fact]
+        public void AnUnavailableLinearizationIsNotRead()
+        {
+            var businessObject = new BusinessObject { Available = false };
+            LinearizationOnlineForm screen = ScreenOn(businessObject);
+            businessObject.Publish("_XMLIniTelegram", new StringValue(Telegram));
+
+            ((ISdkCoreRequest)screen.BrinolinSDKControl).Request(enumRequestType.rt_FetchData, string.Empty, null);
+
             Assert.Equal(new[] { "_XMLWriteTelegram" }, businessObject.Written.ToArray());
             Assert.Empty(businessObject.Functions);
         }

@@ -47,6 +47,7 @@ namespace PelnoLor.BaseLib.GUI.PresentationModel
 		private readonly Dictionary<string, SubscriptionObserver> _Observers = new Dictionary<string, SubscriptionObserver>();
 		private readonly StateControllerConstString _FMStrings = new StateControllerConstString();
 		private bool _IsFunctionFinished = true;
+		private IXRORO.Common.Configuration.Presentation.DefaultGuiConfiguration _GuiConfiguration;
 
 		#region Presentation
 
@@ -373,15 +374,28 @@ namespace PelnoLor.BaseLib.GUI.PresentationModel
 
 		public string MessagingPortAlias { get { return ServiceManager.MessagingPortAlias; } }
 
-		public IPresentationSettings PresentationSettings { get { return null; } }
+		/// <summary>The module's GUI configuration: the default one, rooted at the module's directory.</summary>
+		private IXRORO.Common.Configuration.Presentation.DefaultGuiConfiguration GuiConfiguration
+		{
+			get
+			{
+				if (_GuiConfiguration == null)
+				{
+					_GuiConfiguration = new IXRORO.Common.Configuration.Presentation.DefaultGuiConfiguration(GetType());
+				}
+				return _GuiConfiguration;
+			}
+		}
 
-		public string ConfigurationDataPath { get { return string.Empty; } }
+		public IPresentationSettings PresentationSettings { get { return (IPresentationSettings)GuiConfiguration.PresentationSettings; } }
 
-		public string ConfigurationSchemaFileName { get { return string.Empty; } }
+		public string ConfigurationDataPath { get { return GuiConfiguration.ConfigurationDataPath; } }
 
-		public string ConfigurationFileName { get { return string.Empty; } }
+		public string ConfigurationSchemaFileName { get { return GuiConfiguration.ConfigurationSchemaFileName; } }
 
-		public string DeviceTypePath { get { return string.Empty; } }
+		public string ConfigurationFileName { get { return GuiConfiguration.ConfigurationFileName; } }
+
+		public string DeviceTypePath { get { return GuiConfiguration.DeviceTypePath; } }
 
 		#endregion
 	}

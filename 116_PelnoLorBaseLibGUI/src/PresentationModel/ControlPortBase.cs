@@ -85,10 +85,14 @@ namespace PelnoLor.BaseLib.GUI.PresentationModel
 			base.Sequence_ActivatePort(context);
 		}
 
-		/// <summary>Called when the module's port is activated: the module's own data objects are subscribed.</summary>
+		/// <summary>
+		/// Called when the module's port is activated: the module's own data objects are subscribed and the
+		/// screen initializes its presentation.
+		/// </summary>
 		protected virtual void OnPortActivated()
 		{
 			OnSubscribeCustomParameter(true);
+			UserInteractionProxy.SendMessage(this, (int)BaseGUIActionIds.InitPresentation, BrinoLin.Infrastructure.Exceptions.BrinoLinException.Success, true);
 		}
 
 		public override void BeginDispose(int handle)

@@ -8,7 +8,7 @@ namespace IXRORO.Common.Configuration.Presentation
     /// settings; only ToType returns the instance itself.
     /// </summary>
     [Serializable]
-    public class PresentationSettings : IPresentationSettings, IConvertible
+    public class PresentationSettings : IPresentationSettings, Interface.IPresentationSettings, IConvertible
     {
         private readonly bool statusBarProgressOnly;
         private readonly string helpfilePath;
