@@ -10,6 +10,7 @@ using PelnoLor.DataTypes.Implementations;
 using PelnoLor.HistoROM.BO.Base.Data.Processors;
 using PelnoLor.HistoROM.BO.Base.Data.Types;
 using PelnoLor.HistoROM.BO.Base.Resources;
+using PelnoLor.HistoROM.Common.Enumerations;
 using PelnoLor.HistoROM.Common.Data.Types.Transport;
 using PelnoLor.HistoROM.GUI.Base.ComponentLayer.Presentation;
 using PelnoLor.HistoROM.GUI.Base.PresentationLayer;
@@ -60,9 +61,9 @@ namespace FieldDevices.Tests.HistoROM
         }
 
         /// <summary>The BO's container after a read of one channel and two device events, as the business logic completes it.</summary>
-        private HistoROMBODataContainer ReadContainer()
+        private DataManager ReadContainer(out HistoROMBODataContainer container)
         {
-            var container = new HistoROMBODataContainer();
+            container = new HistoROMBODataContainer();
             var manager = new DataManager(new PortInfrastructure().ResManager, description, container);
             manager.CreateHistoROMData(HistoROMBoResources.LabelsAndCaptionsGui.Controls.ControlsRef, EConnectionState.Connected);
             manager.ListDMKnownEvents = new BrinoLin.Extension.EDDDataTypes.List.EnumItemsList();
@@ -80,7 +81,7 @@ namespace FieldDevices.Tests.HistoROM
             manager.CreateDataContainer();
             manager.CreateEventValueList();
             manager.ActivateAreasAfterReceivingData(EConnectionState.Connected);
-            return container;
+            return manager;
         }
 
         [Fact]
@@ -100,12 +101,25 @@ namespace FieldDevices.Tests.HistoROM
                 Pump(() => subscriptions.Has("HistoROMContainer"));
                 Assert.True(subscriptions.Has("HistoROMContainer"));
 
-                subscriptions.Publish("HistoROMContainer", new BoHistoROMDataContainerValue(ReadContainer()));
+                HistoROMBODataContainer container;
+                DataManager manager = ReadContainer(out container);
+                subscriptions.Publish("HistoROMContainer", new BoHistoROMDataContainerValue(container));
                 DeviceEventListControl eventList = (DeviceEventListControl)typeof(HistoROMForm)
                     .GetField("deviceEventListControl", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(screen);
                 // One row per entry of the event value list: the four trend entries and the two device events.
                 Pump(() => eventList.Nodes.Count == 6);
                 Assert.Equal(6, eventList.Nodes.Count);
+
+                // The user hides the maintenance events: the BO filters its container, as SetVisibleFilters does, and
+                // publishes it again; the rows stay and that event's row is hidden.
+                manager.SetAllChangedFlags(false);
+                container.HistoROMFilterVisible &= ~HistoROMFilters.EventMaintenanceRequiredVisible;
+                container.HistoROMFilterVisibleDirty = true;
+                manager.ProcessFilters();
+                subscriptions.Publish("HistoROMContainer", new BoHistoROMDataContainerValue(container));
+                Pump(() => eventList.Nodes.Cast<IXRORO.DevXPress.XtraTreeList.Nodes.TreeListNode>().Count(node => !node.Visible) == 1);
+                Assert.Equal(6, eventList.Nodes.Count);
+                Assert.Equal(1, eventList.Nodes.Cast<IXRORO.DevXPress.XtraTreeList.Nodes.TreeListNode>().Count(node => !node.Visible));
 
                 controller.Deactivate();
             }

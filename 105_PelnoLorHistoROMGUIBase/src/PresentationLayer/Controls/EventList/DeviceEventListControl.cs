@@ -299,11 +299,22 @@ namespace PelnoLor.HistoROM.GUI.Base.PresentationLayer.Controls.EventList
     #endregion
 
     /// <summary>
-    /// Each event list entry the view model hands over (those of InitNodes among them) becomes its row.
+    /// Each event list entry the view model hands over (those of InitNodes) becomes its row.
     /// </summary>
     protected override void OnUpdateNode(ITreeListRepository newTreeListRepository)
     {
       UpdateNode(newTreeListRepository);
+    }
+
+    /// <summary>
+    /// The entries handed over again (after a filter change) update their rows and visibility.
+    /// </summary>
+    protected override void OnUpdateNodes(ITreeListRepositoryList newTreeListRepositoryList)
+    {
+      foreach (ITreeListRepository repository in newTreeListRepositoryList.TreeListRepositorys)
+      {
+        UpdateNode(repository);
+      }
     }
 
     #region private methods
