@@ -15,6 +15,7 @@ using ZenbeFen.PrintUtility.DataAquisition;
 using ZenbeFen.PrintUtility.Transformation;
 using ZenbeFen.PrintUtility.Transformation.Converter;
 using BrinoLin.Infrastructure.Exceptions;
+using DevExpress = IXRORO.DevXPress;
 
 namespace ZenbeFen.Components.CoDIAbased.PrintControl
 {

@@ -20,6 +20,7 @@ using ZenbeFen.Frameworks.GenericUI.Logic.StateMachines;
 using FMR20 = ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_2C_0101_FMR20;
 using Offline = ZenbeFen.Components.CoDIAbased.EH.EddUserInterface.Offline;
 using AboutBox = ZenbeFen.Components.CoDIAbased.AboutBoxDialog;
+using DxControls = ZenbeFen.Frameworks.GenericUI.Presentation.DxControls;
 
 namespace FieldDevices.Tests.GenericUI
 {
@@ -164,6 +165,37 @@ namespace FieldDevices.Tests.GenericUI
             Assert.Equal(2.5f, again.VariableValue.NativeValue);
         }
     
+
+        // The port's activation builds the screen: the standard layout's areas are made by the control factory
+        // the bridge hands out (the DxControls'); the navigation tree shows the pages of the model's offline menu and
+        // the display area its root menu.
+        [Fact]
+        public void TheOfflineScreenIsBuiltOfTheDxControlsAndShowsTheModelsMenu()
+        {
+            DtmUserInterface ui = OfflineUserInterface(new Hashtable { { "RootMenu", "OfflineDeviceMenu" }, { "DtmUserInterfaceLayout", "Standard" } });
+            var bridge = (BrinolinDtmBridge)ui.GetDtmBridge();
+            Assert.IsType<DxControls.GuiControlFactory>(bridge.GuiControlFactory);
+            using (var form = new Form { Size = new System.Drawing.Size(800, 600) })
+            {
+                ui.Dock = DockStyle.Fill;
+                form.Controls.Add(ui);
+                form.Show();
+                ui.InitializeUserInterface();
+                Settle();
+
+                var tree = (DxControls.DtmNavigationTree)Find(ui, c => c is DxControls.DtmNavigationTree);
+                Assert.NotNull(Find(ui, c => c is DxControls.DtmNavigationArea));
+                var pages = new System.Collections.Generic.List<string>();
+                foreach (TreeNode node in ((TreeView)tree).Nodes)
+                {
+                    pages.Add(node.Text);
+                }
+                Assert.Equal(new[] { "Setup:", "Diagnostics:" }, pages);
+                Control display = Find(ui, c => c is DxControls.DtmDisplayArea);
+                Control menu = Find(display, c => c is DxControls.EddMenuPanel);
+                Assert.Equal("Micropilot FMR20:", menu.Text);
+            }
+        }
 
         // The about box module builds its user interface from its own layout: the about box, which shows the
         // module's name from its configuration, its captions from the resources, and asks the DTM business object's

@@ -24,7 +24,7 @@ namespace ZenbeFen.Frameworks.GenericUI.DtmBridge.BrinoLin
         public BrinolinDtmInfo(EddAccessType accessType)
         {
             _AccessType = accessType;
-            _ConnectionState = (accessType == EddAccessType.Online) ? DtmConnectionState.Connected : DtmConnectionState.Offline;
+            _ConnectionState = (accessType == EddAccessType.Online) ? DtmConnectionState.Connected : DtmConnectionState.Disconnected;
         }
 
         public event EventHandler UserChanged;
@@ -41,7 +41,7 @@ namespace ZenbeFen.Frameworks.GenericUI.DtmBridge.BrinoLin
 
         public IDtmDataSourceInfo DataSource { get { return this; } }
 
-        public DeviceDiagnosisStatus DiagnosisStatus { get { return DeviceDiagnosisStatus.OK; } }
+        public DeviceDiagnosisStatus DiagnosisStatus { get { return DeviceDiagnosisStatus.OutputSignalValid; } }
 
         public DtmConnectionState ConnectionState { get { return _ConnectionState; } }
 

@@ -420,7 +420,13 @@ namespace ZenbeFen.Frameworks.GenericUI.DtmBridge.BrinoLin
             {
                 qualifiers |= EddMenuItemQualifiers.MenuImageInlined;
             }
-            return new EddEntityMenuItem(new EddEntityRef(String.Join(".", path.ToArray()), entityType), qualifiers);
+            EddEntityRef entityRef = new EddEntityRef(String.Join(".", path.ToArray()), entityType);
+            if (entityType == EddEntityType.Image)
+            {
+                // an image item is shown as its menu item says; the model names no border
+                return new ZenbeFen.Frameworks.GenericUI.Data.EddDataTypes.MenuItems.EddImageMenuItem(entityRef, qualifiers, DisplayOptions.None);
+            }
+            return new EddEntityMenuItem(entityRef, qualifiers);
         }
     }
 

@@ -1267,6 +1267,10 @@ namespace ZenbeFen.Frameworks.GenericUI.Logic.Components
                 case EddMenuItemType.InlineSeparator:
                 case EddMenuItemType.InlineBlock:
                 case EddMenuItemType.InlineColumnBreak:
+                case EddMenuItemType.HorizontalSeparator:
+                case EddMenuItemType.VerticalSeparator:
+                case EddMenuItemType.MenuHorizontalSeparator:
+                case EddMenuItemType.MenuVerticalSeparator:
                     result = new EddManagedSeparatorItem(childMenuItem, this);
                     break;
                 default:

@@ -39,6 +39,20 @@ namespace ZenbeFen.Frameworks.GenericUI.Logic.Components
 
 		public void SendMessage(IGuiMessage message)
 		{
+			// Every client knows the bridge before the first one initializes: what one sends while
+			// initializing reaches clients that can serve it.
+			IGuiInitializeDataControlMessage initializeMessage = message as IGuiInitializeDataControlMessage;
+			if (initializeMessage != null)
+			{
+				foreach (IGuiInteractionClient client in _Clients.ToArray())
+				{
+					GuiInteractiveDataComponent dataComponent = client as GuiInteractiveDataComponent;
+					if (dataComponent != null)
+					{
+						dataComponent.AssignDtmBridge(initializeMessage.DtmBridge);
+					}
+				}
+			}
 			foreach (IGuiInteractionClient client in _Clients.ToArray())
 			{
 				if (_Clients.Contains(client))

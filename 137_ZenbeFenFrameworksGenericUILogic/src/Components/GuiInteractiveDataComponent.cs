@@ -59,6 +59,18 @@ namespace ZenbeFen.Frameworks.GenericUI.Logic.Components
 			}
 		}
 
+		/// <summary>
+		/// Takes the bridge ahead of the initialization, so that the component can serve what other
+		/// components send it while they initialize.
+		/// </summary>
+		internal void AssignDtmBridge(IDtmBridge dtmBridge)
+		{
+			if (!_IsInitialized && _DtmBridge == null)
+			{
+				_DtmBridge = dtmBridge;
+			}
+		}
+
 		protected virtual void OnInitialized()
 		{
 		}

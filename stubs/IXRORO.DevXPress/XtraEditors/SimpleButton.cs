@@ -45,6 +45,34 @@ namespace IXRORO.DevXPress.XtraEditors
             Invalidate();
         }
 
+        private IXRORO.DevXPress.Utils.HorzAlignment imageAlignment;
+
+        /// <summary>Where the image stands beside the caption.</summary>
+        public IXRORO.DevXPress.Utils.HorzAlignment ImageAlignment
+        {
+            get { return imageAlignment; }
+            set
+            {
+                imageAlignment = value;
+                ImageAlign = value == IXRORO.DevXPress.Utils.HorzAlignment.Near ? System.Drawing.ContentAlignment.MiddleLeft
+                    : value == IXRORO.DevXPress.Utils.HorzAlignment.Far ? System.Drawing.ContentAlignment.MiddleRight
+                    : System.Drawing.ContentAlignment.MiddleCenter;
+                TextImageRelation = value == IXRORO.DevXPress.Utils.HorzAlignment.Near ? System.Windows.Forms.TextImageRelation.ImageBeforeText
+                    : value == IXRORO.DevXPress.Utils.HorzAlignment.Far ? System.Windows.Forms.TextImageRelation.TextBeforeImage
+                    : System.Windows.Forms.TextImageRelation.Overlay;
+            }
+        }
+
+        /// <summary>The size caption and image need, measured with the graphics.</summary>
+        public System.Drawing.Size CalcBestFit(System.Drawing.Graphics graphics)
+        {
+            System.Drawing.Size text = System.Windows.Forms.TextRenderer.MeasureText(graphics, Text ?? string.Empty, Font);
+            System.Drawing.Size image = Image != null ? Image.Size : System.Drawing.Size.Empty;
+            bool beside = TextImageRelation == System.Windows.Forms.TextImageRelation.ImageBeforeText || TextImageRelation == System.Windows.Forms.TextImageRelation.TextBeforeImage;
+            int width = beside ? text.Width + image.Width + 4 : System.Math.Max(text.Width, image.Width);
+            return new System.Drawing.Size(width + Padding.Horizontal + 8, System.Math.Max(text.Height, image.Height) + Padding.Vertical + 8);
+        }
+
         public virtual System.Drawing.Size CalcBestSize()
         {
             return GetPreferredSize(System.Drawing.Size.Empty);
