@@ -2,8 +2,9 @@ using System.Collections;
 using System.Windows.Forms;
 using IXRORO.PrireZo.Utils;
 using IXRORO.PrireZo.XtraEditors;
-using IXRORO.PrireZo.Utils.Paint;
-using IXRORO.PrireZo.XtraGrid.Columns;
+using IXRORO.DevXPress.XtraGrid.Columns;
+using IXRORO.DevXPress.Utils;
+using IXRORO.DevXPress.XtraGrid;
 
 namespace IXRORO.PrireZo.XtraGrid.Views.Base.ViewInfo {
 	public class ConditionInfo {

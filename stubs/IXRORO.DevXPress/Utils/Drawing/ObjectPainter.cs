@@ -21,18 +21,24 @@ namespace IXRORO.DevXPress.Utils.Drawing
         public static Rectangle CalcObjectMinBounds(Graphics graphics, ObjectPainter painter, ObjectInfoArgs info)
         {
             GraphicsCache saved = info.Cache;
-            info.Cache = new GraphicsCache(graphics);
-            try { return painter.CalcObjectMinBounds(info); }
-            finally { info.Cache = saved; }
+            using (GraphicsCache cache = new GraphicsCache(graphics))
+            {
+                info.Cache = cache;
+                try { return painter.CalcObjectMinBounds(info); }
+                finally { info.Cache = saved; }
+            }
         }
 
         /// <summary>The bounds whose client part is the given rectangle, measured on the graphics.</summary>
         public static Rectangle CalcBoundsByClientRectangle(Graphics graphics, ObjectPainter painter, ObjectInfoArgs info, Rectangle client)
         {
             GraphicsCache saved = info.Cache;
-            info.Cache = new GraphicsCache(graphics);
-            try { return painter.CalcBoundsByClientRectangle(info, client); }
-            finally { info.Cache = saved; }
+            using (GraphicsCache cache = new GraphicsCache(graphics))
+            {
+                info.Cache = cache;
+                try { return painter.CalcBoundsByClientRectangle(info, client); }
+                finally { info.Cache = saved; }
+            }
         }
 
         public virtual void DrawObject(ObjectInfoArgs e)

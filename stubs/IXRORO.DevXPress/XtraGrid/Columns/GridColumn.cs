@@ -38,6 +38,18 @@ namespace IXRORO.DevXPress.XtraGrid.Columns
         {
             get { return new GridColumnOptions(Column); }
         }
+
+        /// <summary>Two wrappers of one grid column are the same column.</summary>
+        public override bool Equals(object obj)
+        {
+            GridColumn other = obj as GridColumn;
+            return other != null && other.Column == Column;
+        }
+
+        public override int GetHashCode()
+        {
+            return Column.GetHashCode();
+        }
     }
 
     /// <summary>Whether the column's cells may be edited and focused (a data grid view's cells can always take the focus).</summary>

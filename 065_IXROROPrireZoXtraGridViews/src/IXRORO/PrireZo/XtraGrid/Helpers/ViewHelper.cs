@@ -1,7 +1,6 @@
 using IXRORO.PrireZo.XtraGrid.Views.Grid.ViewInfo;
 using IXRORO.PrireZo.XtraGrid;
 using IXRORO.PrireZo.XtraGrid.Views.Grid;
-using IXRORO.PrireZo.XtraGrid.Views.BandedGrid.ViewInfo;
 using IXRORO.PrireZo.XtraGrid.Views.BandedGrid;
 using IXRORO.PrireZo.XtraGrid.Views.Card.ViewInfo;
 using IXRORO.PrireZo.XtraGrid.Views.Card;
