@@ -129,8 +129,6 @@ namespace FieldDevices.Tests.TableEditor
             public void Activate() { PortActivateRequest(2); }
         }
 
-        // The module's control port with the business object's services on the aliases that its attributes name,
-        // initialized as the module builder does it.
         private static readonly IResourceManager ResourceManager = RegisterDeviceType();
 
         private static IResourceManager RegisterDeviceType()
@@ -151,6 +149,8 @@ namespace FieldDevices.Tests.TableEditor
             return screen;
         }
 
+        // The module's control port with the business object's services on the aliases that its attributes name,
+        // initialized as the module builder does it, the screen attached, and activated.
         private static LinearizationOnlineModule ModuleOn(BusinessObject businessObject, LinearizationOnlineForm screen)
         {
             var port = new LinearizationOnlineModule();
