@@ -18,6 +18,7 @@ using DortaVan.Common.XMLHelper;
 using DortaVan.GUI.Presentation;
 using DortaVan.GUI.PresentationModel;
 using FieldDevices.Tests.ModuleBuilder;
+using PelnoLor.BaseLib.GUI.PresentationModel.Interfaces;
 using PelnoLorSDKCoreTypeLibManaged;
 using System.Windows.Forms;
 using Xunit;
@@ -51,6 +52,8 @@ namespace FieldDevices.Tests.TableEditor
         {
             public IDataAccessClient DataAccessClient;
             public IBaseSubscriptionClient SubscriptionClient;
+            public IMessagingClient MessagingClient;
+            public string Asked;
             public readonly List<string> Subscribed = new List<string>();
             public readonly List<string> Written = new List<string>();
             public readonly List<string> Functions = new List<string>();
@@ -100,7 +103,12 @@ namespace FieldDevices.Tests.TableEditor
             }
             public void CancelRequest(int requestId, FunctionInstanceHandle functionHandle) { }
             public void ShowErrorMessageRequest(int requestId, LocalizedStringValue title, LocalizedStringValue description) { }
-            public void ShowInputDialogRequest(int requestId, LocalizedStringValue title, LocalizedStringValue description, InputDialogIcon icon, InputDialogButtons buttons, InputDialogButton defaultButton) { }
+            public void ShowInputDialogRequest(int requestId, LocalizedStringValue title, LocalizedStringValue description, InputDialogIcon icon, InputDialogButtons buttons, InputDialogButton defaultButton)
+            {
+                // The user answers yes.
+                Asked = description.DefaultText;
+                MessagingClient.ShowInputDialogResponse(requestId, BrinoLinException.Success, InputDialogButton.Yes);
+            }
             public void CreateProgressRequest(int requestId, LocalizedStringValue name) { }
             public void UpdateProgressRequest(int requestId, ProgressInformationHandle handle, LocalizedStringValue text, uint percent) { }
             public void CloseProgressRequest(int requestId, ProgressInformationHandle handle) { }
@@ -171,6 +179,10 @@ namespace FieldDevices.Tests.TableEditor
                 {
                     businessObject.DataAccessClient = (IDataAccessClient)client;
                 }
+                if (client is IMessagingClient)
+                {
+                    businessObject.MessagingClient = (IMessagingClient)client;
+                }
                 if ((string)service[0] == "DataAccessPortAlias" && client is IBaseSubscriptionClient)
                 {
                     businessObject.SubscriptionClient = (IBaseSubscriptionClient)client;
@@ -226,6 +238,23 @@ namespace FieldDevices.Tests.TableEditor
 
             Assert.Equal(new[] { "_XMLWriteTelegram" }, businessObject.Written.ToArray());
             Assert.Empty(businessObject.Functions);
+        }
+
+        [Fact]
+        public void TheEditorsMessageBoxIsAnsweredWithTheButtonTheUserChose()
+        {
+            var businessObject = new BusinessObject();
+            LinearizationOnlineForm screen = ScreenOn(businessObject);
+            string[] answer = null;
+
+            // The message box of the editor, as the control's SDK manager asks the screen's model for it.
+            screen.UserInteractionProxy.SendMessage(null, (int)BaseGUIActionIds.ShowFdtMessageBox, BrinoLinException.Success, new object[] {
+                new ResultEventHandler((requestId, result, args) => answer = args), (int)InputDialogID.DigitalJournalMessageBox,
+                new UnlocalizedString("LinearizationOnline"), new UnlocalizedString("Overwrite the table?"),
+                InputDialogIcon.Question, InputDialogButtons.YesNo, InputDialogButton.No });
+
+            Assert.Equal("Overwrite the table?", businessObject.Asked);
+            Assert.Equal(new[] { InputDialogButton.Yes.ToString() }, answer);
         }
 
         [Fact]

@@ -141,6 +141,15 @@ namespace PelnoLor.BaseLib.GUI.PresentationModel.Communication
 			{
 				callback(requestId, result, args);
 			}
+			else
+			{
+				// A request whose handler takes texts gets the answer's values as texts (a dialog's button by its name).
+				ResultEventHandler textCallback = GetResultEvent(requestId);
+				if (textCallback != null)
+				{
+					textCallback(requestId, result, Array.ConvertAll(args, arg => Convert.ToString(arg, System.Globalization.CultureInfo.InvariantCulture)));
+				}
+			}
 		}
 
 		#endregion
