@@ -4,16 +4,17 @@ using System.Drawing.Drawing2D;
 using System.Drawing.Design;
 
 using IXRORO.PrireZo.Utils;
-using IXRORO.PrireZo.Utils.Base;
 using IXRORO.PrireZo.Utils.Drawing;
 
-using IXRORO.PrireZo.XtraGrid.Columns;
 using IXRORO.PrireZo.XtraGrid.Drawing;
 using IXRORO.PrireZo.XtraGrid.Views.Base;
 using IXRORO.PrireZo.XtraGrid.Views.Grid;
 using IXRORO.PrireZo.XtraGrid.Views.Grid.ViewInfo;
 using System.Windows.Forms;
 using IXRORO.PrireZo.Utils.Design;
+using IXRORO.DevXPress.Utils;
+using IXRORO.DevXPress.Utils.Drawing;
+using IXRORO.DevXPress.XtraGrid.Views.Grid;
 
 namespace IXRORO.PrireZo.XtraGrid.Views.BandedGrid {
 	public class BandedGridViewStylesInfo : GridViewStylesInfo {

@@ -41,8 +41,29 @@ namespace IXRORO.PrireZo.XtraGrid.Views.Base
     {
     }
 
+    /// <summary>An element a handler may draw itself: the surface, the painter that draws it otherwise, what it draws and
+    /// with which appearance.</summary>
     public class CustomDrawObjectEventArgs : EventArgs
     {
+        public CustomDrawObjectEventArgs()
+        {
+        }
+
+        public CustomDrawObjectEventArgs(IXRORO.DevXPress.Utils.Drawing.GraphicsCache cache, IXRORO.DevXPress.Utils.Drawing.ObjectPainter painter, IXRORO.DevXPress.Utils.Drawing.ObjectInfoArgs info, IXRORO.DevXPress.Utils.AppearanceObject appearance)
+        {
+            Cache = cache;
+            Painter = painter;
+            Info = info;
+            Appearance = appearance;
+        }
+
+        public IXRORO.DevXPress.Utils.Drawing.GraphicsCache Cache { get; }
+
+        public IXRORO.DevXPress.Utils.Drawing.ObjectPainter Painter { get; }
+
+        public IXRORO.DevXPress.Utils.Drawing.ObjectInfoArgs Info { get; }
+
+        public IXRORO.DevXPress.Utils.AppearanceObject Appearance { get; }
     }
 
     public class DragObjectDropEventArgs : EventArgs
