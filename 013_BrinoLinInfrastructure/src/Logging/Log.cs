@@ -161,7 +161,7 @@ namespace BrinoLin.Infrastructure.Logging
         public static void Notice(object o, object message, Exception exception) { Write(Level.Notice, o, message, exception); }
         public static void Notice(object o, object message, params object[] args) { Write(Level.Notice, o, Format(message, args), null); }
 
-        public static void Info(object o, object message) { Write(Level.Info, o, message, null); }
+        public static void Info(object source, object message) { Write(Level.Info, source, message, null); }
         public static void Info(object o, object message, Exception exception) { Write(Level.Info, o, message, exception); }
         public static void Info(object o, object message, params object[] args) { Write(Level.Info, o, Format(message, args), null); }
 

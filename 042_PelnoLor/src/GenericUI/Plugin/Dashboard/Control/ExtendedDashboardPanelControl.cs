@@ -1,4 +1,6 @@
 using PelnoLor.GenericUI.Plugin.Dashboard.Control.Helper;
+using PCSW = IXRORO;
+using Log = BrinoLin.Infrastructure.Logging.Log;
 using IXRORO;
 using IXRORO.Common;
 using IXRORO.GenericUI.Plugin.Dashboard.Control;

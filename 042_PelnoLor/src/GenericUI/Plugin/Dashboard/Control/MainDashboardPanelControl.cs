@@ -16,7 +16,7 @@ namespace PelnoLor.GenericUI.Plugin.Dashboard.Control
     using IXRORO.Common;
     using IXRORO.GenericUI.Plugin.Dashboard.Control;
 
-    using Log = IXRORO.Log;
+    using Log = BrinoLin.Infrastructure.Logging.Log;
 
     internal sealed class MainDashboardPanelControl : PanelControl
     {
@@ -784,7 +784,7 @@ namespace PelnoLor.GenericUI.Plugin.Dashboard.Control
             this.mainPanel.Appearance.Options.UseTextOptions = true;
             this.mainPanel.Appearance.TextOptions.WordWrap = IXRORO.DevXPress.Utils.WordWrap.Wrap;
             this.mainPanel.AutomationID = null;
-            this.mainPanel.BorderStyle = IXRORO.DevXPress.Utils.XtraEditors.Controls.BorderStyles.NoBorder;
+            this.mainPanel.BorderStyle = IXRORO.DevXPress.XtraEditors.Controls.BorderStyles.NoBorder;
             this.mainPanel.Controls.Add(this.label);
             this.mainPanel.Controls.Add(this.graphControl);
             this.mainPanel.Location = new Point(
@@ -803,7 +803,7 @@ namespace PelnoLor.GenericUI.Plugin.Dashboard.Control
             this.alternatePanel.Appearance.Options.UseTextOptions = true;
             this.alternatePanel.Appearance.TextOptions.WordWrap = IXRORO.DevXPress.Utils.WordWrap.Wrap;
             this.alternatePanel.AutomationID = null;
-            this.alternatePanel.BorderStyle = IXRORO.DevXPress.Utils.XtraEditors.Controls.BorderStyles.NoBorder;
+            this.alternatePanel.BorderStyle = IXRORO.DevXPress.XtraEditors.Controls.BorderStyles.NoBorder;
             this.alternatePanel.Controls.Add(this.alternateMeasuredValueLabel1);
             this.alternatePanel.Controls.Add(this.alternateMeasuredValueLabel2);
             this.alternatePanel.Controls.Add(this.alternateMeasuredValueLabel3);

@@ -20,6 +20,7 @@ namespace PelnoLor.GenericUI.Plugin.Dashboard.Control.Helper {
 		using IXRORO.Common.SecureXmlParsing;
 		using IXRORO.Controls;
 		using IXRORO.GenericUI.Plugin.Dashboard.Interface;
+		using Log = global::BrinoLin.Infrastructure.Logging.Log;
 
 		/// <summary>
 		/// The base class for user interface builder.
@@ -308,21 +309,21 @@ namespace PelnoLor.GenericUI.Plugin.Dashboard.Control.Helper {
 				/// Print an inch representation which convert into the correct
 				/// notation for feet and inch.
 				/// </summary>
-				/// <param name="measuredvalue">The value in meters.</param>
-				/// <param name="specialUnittype">The special unit type.</param>
+				/// <param name="measuredValue">The value in meters.</param>
+				/// <param name="specialUnitType">The special unit type.</param>
 				/// <returns>
 				/// The representation for feet and inch.
 				/// </returns>
-				internal static string PrintInch(float measuredvalue, UnitType specialUnittype) {
+				internal static string PrintInch(float measuredValue, UnitType specialUnitType) {
 						// Stays null for every unit other than the two feet-and-fraction types.
 						string finalvalue = null;
-						switch (specialUnittype) {
+						switch (specialUnitType) {
 								case UnitType.UnitTypeFtin16:
 										// Converts metres to feet and then to total inches. For 1
 										// m this gives 3.2808 ft and 39.37 in, which splits into 3
 										// ft, 3 in and round(0.37 × 16) = 6 sixteenths, printed as
 										// 3'03"06/16.
-										double inch16 = measuredvalue * 3.2808398950131;
+										double inch16 = measuredValue * 3.2808398950131;
 										inch16 *= 12;
 										// The cast binds before the division, so feet and inches
 										// both come from the truncated whole-inch count.
@@ -349,7 +350,7 @@ namespace PelnoLor.GenericUI.Plugin.Dashboard.Control.Helper {
 								case UnitType.UnitTypeFtin8:
 										// Same steps in eighths. For 1 m this gives 39.37 in, 3
 										// ft, 3 in and round(0.37 × 8) = 3, printed as 3'03"03/8.
-										double inch8 = measuredvalue * 3.2808398950131;
+										double inch8 = measuredValue * 3.2808398950131;
 										inch8 *= 12;
 										int foot8 = (int) inch8 / 12;
 										int inch82 = ((int) inch8 % 12);
@@ -820,11 +821,11 @@ namespace PelnoLor.GenericUI.Plugin.Dashboard.Control.Helper {
 				protected void ShowConnectingState(Control parent, Control stateControl, EConnectionState state) {
 						Log.Info(this, "MethodEnter: ShowConnectingState");
 						switch (state) {
-								// While the connection is closed, closing or undefined, the
+								// While the device is disconnected, disconnecting or on standby, the
 								// dashboard is hidden and the state control is shown instead.
-								case EConnectionState.ConnectionState_Closed:
-								case EConnectionState.ConnectionState_Closing:
-								case EConnectionState.ConnectionState_Undefined:
+								case EConnectionState.Disconnected:
+								case EConnectionState.Disconnecting:
+								case EConnectionState.Standby:
 										parent.Visible = false;
 										// The state control is optional, and the visibility checks
 										// skip redundant changes.
@@ -833,10 +834,10 @@ namespace PelnoLor.GenericUI.Plugin.Dashboard.Control.Helper {
 												stateControl.Invalidate();
 										}
 										break;
-								case EConnectionState.ConnectionState_Open:
-								case EConnectionState.ConnectionState_Error:
-								case EConnectionState.ConnectionState_Opening:
-								// Error, opening and any other state keep the dashboard visible
+								case EConnectionState.Connected:
+								case EConnectionState.Disturbed:
+								case EConnectionState.Connecting:
+								// Disturbed, connecting and any other state keep the dashboard visible
 								// and hide the state control.
 								default:
 										parent.Visible = true;
