@@ -141,6 +141,47 @@ namespace FieldDevices.Tests.Dashboard
             }
         }
 
+        // An extended description builds the extended page under its caption; a parameter whose validity the device
+        // model denies is dropped before the values are subscribed, and the others are shown.
+        [Fact]
+        public void TheExtendedDashboardShowsOnlyTheValidParameters()
+        {
+            string shipped = File.ReadAllText(ConfigPath);
+            try
+            {
+                File.WriteAllText(ConfigPath,
+                    "<Dashboard xmlns=\"urn:landezo+dradalio/tofes/GenericUIPlugin\"><Style ExtendedMode=\"ON\" />" +
+                    "<Localization Label=\"PageCaption\" LCID=\"1033\" Content=\"Extended values\" /><Extended>" +
+                    "<ExtendedParameter Path=\"Parameters.A\" ClientRef=\"1\" ControlProperty=\"ExtendedDashboardInterfaceBuilder.ExtendedValue1\" DeviceModelAttribute=\"\" />" +
+                    "<ExtendedParameter Path=\"Parameters.B\" ClientRef=\"2\" ControlProperty=\"ExtendedDashboardInterfaceBuilder.ExtendedValue2\" DeviceModelAttribute=\"?ValidityAttributeName\" />" +
+                    "</Extended></Dashboard>");
+                var plugin = new Plugin();
+                plugin.Values["CommunicationInformation.ConnectionState"] = new ConnectionStateValue(EConnectionState.Connected);
+                plugin.Values["Parameters.A"] = new FloatValue(1.5f);
+                plugin.Values["Parameters.B"] = new FloatValue(7f);
+                plugin.Values["Parameters.B.Validity"] = new BooleanValue(false);
+                using (var form = new Form())
+                using (var dashboard = (Control)Activator.CreateInstance(Type.GetType(PluginClass + ", PelnoLor.GenericUI.Plugin")))
+                {
+                    form.Controls.Add(dashboard);
+                    form.Show();
+                    ((IPluginConnector)dashboard).Connect(plugin, string.Empty);
+                    plugin.Publish();
+                    Application.DoEvents();
+
+                    Assert.Equal(2, plugin.SubscriptionCount);
+                    Control[] shown = All(dashboard).ToArray();
+                    Assert.Equal("1.50", shown.OfType<DashboardLabelControl>().Single(c => c.Name == "extendedMeasuredValueLabel1").FirstLineText);
+                    Assert.Null(shown.OfType<DashboardLabelControl>().Single(c => c.Name == "extendedMeasuredValueLabel2").FirstLineText);
+                    Assert.Contains(shown, c => c is DashboardLabelControl && ((DashboardLabelControl)c).ThirdLineText == "Extended values" && c.Visible);
+                }
+            }
+            finally
+            {
+                File.WriteAllText(ConfigPath, shipped);
+            }
+        }
+
         // A description without its style element is refused: the host is told why and nothing is subscribed.
         [Fact]
         public void ADescriptionWithoutStyleIsReportedAndSubscribesNothing()
