@@ -97,7 +97,10 @@ namespace PelnoLor.BaseLib.GUI.PresentationModel
 					SetDeviceModelParameter((int)args[0], (ResultEventHandler)args[1], (BrinoLinValue)args[2], (string[])args[3]);
 					break;
 				case (int)BaseGUIActionIds.ShowFdtMessageBox:
-					ServiceEvents.AddResultEvent((int)args[1], (ResultEventHandler)args[0]);
+					if (OnMustDelegateToUserInterface(args))
+					{
+						ServiceEvents.AddResultEvent((int)args[1], (ResultEventHandler)args[0]);
+					}
 					ServiceManager.InvokeShowInputDialog((int)args[1],
 						new LocalizedStringValue((LocalizedString)args[2]), new LocalizedStringValue((LocalizedString)args[3]),
 						(InputDialogIcon)args[4], (InputDialogButtons)args[5], (InputDialogButton)args[6]);
@@ -105,7 +108,38 @@ namespace PelnoLor.BaseLib.GUI.PresentationModel
 				case (int)BaseGUIActionIds.Shutdown:
 					Shutdown();
 					break;
+				case (int)BaseGUIActionIds.ShutdownFallback:
+					OnShutdownFallback();
+					break;
 			}
+		}
+
+		/// <summary>Whether the answer to a request of the screen goes back to the screen: while it lives.</summary>
+		protected virtual bool OnMustDelegateToUserInterface(object[] args)
+		{
+			return IsUIAlive;
+		}
+
+		/// <summary>
+		/// The port is to be deactivated: a living screen is asked whether it can end (it sends the shutdown when
+		/// it has ended), else the model ends without it.
+		/// </summary>
+		protected virtual void OnPortDeactivateRequestSet(int portDeactivatedRequestId)
+		{
+			if (IsUIAlive)
+			{
+				UserInteractionProxy.SendMessage(this, (int)BaseGUIActionIds.CanTerminateUI, BrinoLinException.Success, portDeactivatedRequestId);
+			}
+			else
+			{
+				OnShutdownFallback();
+			}
+		}
+
+		/// <summary>The model ends without a screen.</summary>
+		protected virtual void OnShutdownFallback()
+		{
+			Shutdown();
 		}
 
 		/// <summary>The screen ends: the module's own observers are released.</summary>

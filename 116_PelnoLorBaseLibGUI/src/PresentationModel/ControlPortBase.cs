@@ -95,6 +95,15 @@ namespace PelnoLor.BaseLib.GUI.PresentationModel
 			UserInteractionProxy.SendMessage(this, (int)BaseGUIActionIds.InitPresentation, BrinoLin.Infrastructure.Exceptions.BrinoLinException.Success, true);
 		}
 
+		/// <summary>The request id with which the port's deactivation reaches the model.</summary>
+		protected const int PortDeactivateRequestId = 0;
+
+		protected override void Sequence_DeactivatePort(SequenceContext context)
+		{
+			OnPortDeactivateRequestSet(PortDeactivateRequestId);
+			base.Sequence_DeactivatePort(context);
+		}
+
 		public override void BeginDispose(int handle)
 		{
 			serviceManager.ReleaseServices();

@@ -32,6 +32,7 @@ using PelnoLor.BaseLib.GUI.Helper;
 using PelnoLor.BaseLib.GUI.Core;
 using PelnoLor.BaseLib.GUI.CompositeControls.DataLayer;
 using PelnoLor.BaseLib.GUI.CompositeControls.PresentationLayer;
+using PelnoLor.DataTypes.Implementations;
 
 /// <summary>
 /// User interface for EnvelopeCurveBaseDevice.

@@ -22,6 +22,7 @@ namespace SydeTor.GUI.Base.Presentation
   using SydeTor.GUI.Interfaces.Presentation.Dialogs;
   using SydeTor.GUI.Interfaces.PresentationModel;
   using PelnoLor.DataTypes.EC.Implementations;
+  using PelnoLor.DataTypes.Implementations;
   using System.Xml;
   using System.IO;
   using IXRORO.DevXPress.XtraTreeList.Nodes;

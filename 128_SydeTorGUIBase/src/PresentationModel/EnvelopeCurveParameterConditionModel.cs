@@ -24,6 +24,7 @@ using SydeTor.GUI.Interfaces.Core;
 
 using PelnoLor.DataTypes.EC.Interfaces;
 using EnvelopeCurveResources.Localization.MessageBoxes;
+using DataAccessService = BrinoLin.Services.Application.DataAccess.DataAccessService;
 
 namespace SydeTor.GUI.Base.PresentationModel
 {

@@ -35,6 +35,7 @@ using PelnoLor.BaseLib.GBO.Diagram.Curve;
 using PelnoLor.DataTypes.EC.Enumerations;
 using PelnoLor.DataTypes.EC.Interfaces;
 using PelnoLor.DataTypes.EC.Implementations;
+using PelnoLor.DataTypes.Implementations;
 
 using PelnoLor.ResultTypes.Interfaces;
 using BrinoLin.Infrastructure.Localization;

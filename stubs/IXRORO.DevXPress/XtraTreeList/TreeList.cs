@@ -184,6 +184,31 @@ namespace IXRORO.DevXPress.XtraTreeList
             focusedNode = e.Node as TreeListNode;
             FocusedNodeChanged?.Invoke(this, new FocusedNodeChangedEventArgs(old, focusedNode));
             SelectionChanged?.Invoke(this, EventArgs.Empty);
+            AfterFocusNode?.Invoke(this, new NodeEventArgs(focusedNode));
+        }
+
+        /// <summary>Raised before a node takes the focus; a handler that clears CanFocus keeps the focus where it is.</summary>
+        public event BeforeFocusNodeEventHandler BeforeFocusNode;
+
+        public event NodeEventHandler AfterFocusNode;
+
+        /// <summary>Raised before a node opens; a handler that clears CanExpand keeps it closed.</summary>
+        public event BeforeExpandEventHandler BeforeExpand;
+
+        protected override void OnBeforeSelect(TreeViewCancelEventArgs e)
+        {
+            BeforeFocusNodeEventArgs args = new BeforeFocusNodeEventArgs(focusedNode, e.Node as TreeListNode);
+            BeforeFocusNode?.Invoke(this, args);
+            e.Cancel = e.Cancel || !args.CanFocus;
+            base.OnBeforeSelect(e);
+        }
+
+        protected override void OnBeforeExpand(TreeViewCancelEventArgs e)
+        {
+            BeforeExpandEventArgs args = new BeforeExpandEventArgs(e.Node as TreeListNode);
+            BeforeExpand?.Invoke(this, args);
+            e.Cancel = e.Cancel || !args.CanExpand;
+            base.OnBeforeExpand(e);
         }
 
         protected override void OnDrawNode(DrawTreeNodeEventArgs e)

@@ -30,6 +30,7 @@ using System.ComponentModel;
 using System.Drawing;
 using System.Globalization;
 using System.Windows.Forms;
+using CursorData = PelnoLor.BaseLib.GUI.CompositeControls.DataLayer.CursorData;
 
 
 namespace SydeTor.GUI.Base.Presentation.Controls

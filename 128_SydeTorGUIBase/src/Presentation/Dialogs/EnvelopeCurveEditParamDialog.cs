@@ -35,6 +35,7 @@ using PelnoLor.DataTypes.EC.Interfaces;
 using SydeTor.GUI.Interfaces.Core;
 using SydeTor.GUI.Interfaces.PresentationModel;
 using SydeTor.GUI.Interfaces.Presentation.Dialogs;
+using DataAccessService = BrinoLin.Services.Application.DataAccess.DataAccessService;
 
 namespace SydeTor.GUI.Base.Presentation.Dialogs
 {
