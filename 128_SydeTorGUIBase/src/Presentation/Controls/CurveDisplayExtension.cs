@@ -31,6 +31,7 @@ using System.Drawing;
 using System.Globalization;
 using System.Windows.Forms;
 using CursorData = PelnoLor.BaseLib.GUI.CompositeControls.DataLayer.CursorData;
+using DevExpress = IXRORO.DevXPress;
 
 
 namespace SydeTor.GUI.Base.Presentation.Controls

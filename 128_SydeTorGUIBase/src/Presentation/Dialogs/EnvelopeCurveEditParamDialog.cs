@@ -36,6 +36,7 @@ using SydeTor.GUI.Interfaces.Core;
 using SydeTor.GUI.Interfaces.PresentationModel;
 using SydeTor.GUI.Interfaces.Presentation.Dialogs;
 using DataAccessService = BrinoLin.Services.Application.DataAccess.DataAccessService;
+using DevExpress = IXRORO.DevXPress;
 
 namespace SydeTor.GUI.Base.Presentation.Dialogs
 {

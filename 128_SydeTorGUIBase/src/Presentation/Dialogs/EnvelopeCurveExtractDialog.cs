@@ -12,6 +12,7 @@ using System.ComponentModel;
 using System.Drawing;
 using System.Globalization;
 using System.Windows.Forms;
+using DevExpress = IXRORO.DevXPress;
 
 namespace SydeTor.GUI.Base.Presentation.Dialogs
 {

@@ -27,6 +27,7 @@ using SydeTor.GUI.Base.PresentationModel;
 using SydeTor.GUI.Interfaces.Presentation;
 using SydeTor.GUI.Interfaces.PresentationModel;
 using SydeTor.GUI.Interfaces.Presentation.Dialogs;
+using DevExpress = IXRORO.DevXPress;
 
 #endregion
 
