@@ -17,6 +17,7 @@ using PelnoLor.BaseLib.GUI.PresentationModel.Interfaces;
 using SydeTor.GUI.Base.PresentationModel;
 using SydeTor.GUI.Interfaces.Presentation;
 using SydeTor.GUI.Interfaces.PresentationModel;
+using BarTree = IXRORO.Controls.BarContentTree;
 
 namespace SydeTor.GUI.Base.Presentation {
     public partial class EnvelopeCurveForm {

@@ -12,6 +12,7 @@ using PelnoLor.BaseLib.GUI.Helper;
 using PelnoLor.BaseLib.GUI.Presentation;
 using PelnoLor.BaseLib.GUI.Presentation.Interfaces;
 using PelnoLor.BaseLib.GUI.CompositeControls.DataLayer;
+using BarTree = IXRORO.Controls.BarContentTree;
 
 
 namespace SydeTor.GUI.Base.Presentation

@@ -32,6 +32,7 @@ using System.Globalization;
 using System.Windows.Forms;
 using CursorData = PelnoLor.BaseLib.GUI.CompositeControls.DataLayer.CursorData;
 using DevExpress = IXRORO.DevXPress;
+using PelnoLor.DataTypes.Implementations;
 
 
 namespace SydeTor.GUI.Base.Presentation.Controls

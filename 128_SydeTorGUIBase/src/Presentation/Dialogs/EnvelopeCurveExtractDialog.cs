@@ -114,7 +114,7 @@ namespace SydeTor.GUI.Base.Presentation.Dialogs
             // OKButton
             // 
             this.OKButton.Location = new System.Drawing.Point(120, 440);
-            this.OKButton.LookAndFeel.Style = DevExpress.LookAndFeel.LookAndFeelStyle.Office2003;
+            this.OKButton.LookAndFeel.Style = DevExpress.Utils.LookAndFeel.LookAndFeelStyle.Office2003;
             this.OKButton.LookAndFeel.UseDefaultLookAndFeel = false;
             this.OKButton.Name = "OKButton";
             this.OKButton.Size = new System.Drawing.Size(80, 23);
@@ -125,7 +125,7 @@ namespace SydeTor.GUI.Base.Presentation.Dialogs
             // cancelButton
             // 
             this.cancelButton.Location = new System.Drawing.Point(216, 440);
-            this.cancelButton.LookAndFeel.Style = DevExpress.LookAndFeel.LookAndFeelStyle.Office2003;
+            this.cancelButton.LookAndFeel.Style = DevExpress.Utils.LookAndFeel.LookAndFeelStyle.Office2003;
             this.cancelButton.LookAndFeel.UseDefaultLookAndFeel = false;
             this.cancelButton.Name = "cancelButton";
             this.cancelButton.Size = new System.Drawing.Size(80, 23);

@@ -278,7 +278,7 @@ namespace SydeTor.GUI.Base.Presentation.Dialogs
       // OKButton
       // 
       this.OKButton.Location = new System.Drawing.Point(226, 272);
-      this.OKButton.LookAndFeel.Style = DevExpress.LookAndFeel.LookAndFeelStyle.Office2003;
+      this.OKButton.LookAndFeel.Style = DevExpress.Utils.LookAndFeel.LookAndFeelStyle.Office2003;
       this.OKButton.LookAndFeel.UseDefaultLookAndFeel = false;
       this.OKButton.Name = "OKButton";
       this.OKButton.Size = new System.Drawing.Size(80, 23);
@@ -290,7 +290,7 @@ namespace SydeTor.GUI.Base.Presentation.Dialogs
       // 
       this.cancelButton.DialogResult = System.Windows.Forms.DialogResult.Cancel;
       this.cancelButton.Location = new System.Drawing.Point(322, 272);
-      this.cancelButton.LookAndFeel.Style = DevExpress.LookAndFeel.LookAndFeelStyle.Office2003;
+      this.cancelButton.LookAndFeel.Style = DevExpress.Utils.LookAndFeel.LookAndFeelStyle.Office2003;
       this.cancelButton.LookAndFeel.UseDefaultLookAndFeel = false;
       this.cancelButton.Name = "cancelButton";
       this.cancelButton.Size = new System.Drawing.Size(80, 23);
@@ -301,7 +301,7 @@ namespace SydeTor.GUI.Base.Presentation.Dialogs
       // ReadButton
       // 
       this.ReadButton.Location = new System.Drawing.Point(16, 272);
-      this.ReadButton.LookAndFeel.Style = DevExpress.LookAndFeel.LookAndFeelStyle.Office2003;
+      this.ReadButton.LookAndFeel.Style = DevExpress.Utils.LookAndFeel.LookAndFeelStyle.Office2003;
       this.ReadButton.LookAndFeel.UseDefaultLookAndFeel = false;
       this.ReadButton.Name = "ReadButton";
       this.ReadButton.Size = new System.Drawing.Size(80, 23);

@@ -166,7 +166,7 @@ namespace SydeTor.GUI.Base.Presentation.Dialogs
             // OKButton
             // 
             this.OKButton.Location = new System.Drawing.Point(120, 440);
-            this.OKButton.LookAndFeel.Style = DevExpress.LookAndFeel.LookAndFeelStyle.Flat;
+            this.OKButton.LookAndFeel.Style = DevExpress.Utils.LookAndFeel.LookAndFeelStyle.Flat;
             this.OKButton.LookAndFeel.UseDefaultLookAndFeel = false;
             this.OKButton.Name = "OKButton";
             this.OKButton.Size = new System.Drawing.Size(80, 23);
@@ -177,7 +177,7 @@ namespace SydeTor.GUI.Base.Presentation.Dialogs
             // cancelButton
             // 
             this.cancelButton.Location = new System.Drawing.Point(216, 440);
-            this.cancelButton.LookAndFeel.Style = DevExpress.LookAndFeel.LookAndFeelStyle.Flat;
+            this.cancelButton.LookAndFeel.Style = DevExpress.Utils.LookAndFeel.LookAndFeelStyle.Flat;
             this.cancelButton.LookAndFeel.UseDefaultLookAndFeel = false;
             this.cancelButton.Name = "cancelButton";
             this.cancelButton.Size = new System.Drawing.Size(80, 23);
