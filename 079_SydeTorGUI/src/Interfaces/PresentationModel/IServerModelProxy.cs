@@ -63,4 +63,36 @@ namespace SydeTor.GUI.Interfaces.PresentationModel
 		params string[] args);
 	#endregion
 
+	#region Delegate ReadSettingsReaderEventHandler
+	public delegate void ReadSettingsReaderEventHandler(
+		int requestId,
+		BrinoLin.Infrastructure.Exceptions.BrinoLinException result,
+		PelnoLor.DataTypes.EC.Interfaces.IBoReadSettingsValue data,
+		params string[] args);
+	#endregion
+
+	#region Delegate SequentialRecordsReaderEventHandler
+	public delegate void SequentialRecordsReaderEventHandler(
+		int requestId,
+		BrinoLin.Infrastructure.Exceptions.BrinoLinException result,
+		PelnoLor.DataTypes.EC.Interfaces.IBoRecordValue data,
+		params string[] args);
+	#endregion
+
+	#region Delegate SpecialRecordsReaderEventHandler
+	public delegate void SpecialRecordsReaderEventHandler(
+		int requestId,
+		BrinoLin.Infrastructure.Exceptions.BrinoLinException result,
+		PelnoLor.DataTypes.EC.Interfaces.IBoRecordValue data,
+		params string[] args);
+	#endregion
+
+	#region Delegate SequentialRecordsCounterReaderEventHandler
+	public delegate void SequentialRecordsCounterReaderEventHandler(
+		int requestId,
+		BrinoLin.Infrastructure.Exceptions.BrinoLinException result,
+		BrinoLin.BasicDataTypes.BrinoLinValue data,
+		params string[] args);
+	#endregion
+
 }
