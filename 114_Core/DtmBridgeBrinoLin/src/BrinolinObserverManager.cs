@@ -58,6 +58,10 @@ namespace ZenbeFen.Frameworks.GenericUI.DtmBridge.BrinoLin
             {
                 observer = new BrinolinUnitObserver(this, name, AttributeNames.UnitAttributeName);
             }
+            else if (observerType == typeof(IEddStyleObserver))
+            {
+                observer = new BrinolinStyleObserver(this, name, "Style");
+            }
             else if (observerType == typeof(IEddHelpObserver))
             {
                 observer = new BrinolinHelpObserver(this, name, AttributeNames.HelpAttributeName);
@@ -286,6 +290,16 @@ namespace ZenbeFen.Frameworks.GenericUI.DtmBridge.BrinoLin
             _Value = value;
             return changed;
         }
+    }
+
+    /// <summary>
+    /// The style (the custom style's name) that the entity's data object names in its Style attribute.
+    /// </summary>
+    internal sealed class BrinolinStyleObserver : BrinolinObserver<string>, IEddStyleObserver
+    {
+        public BrinolinStyleObserver(BrinolinObserverManager manager, string entityName, string attribute) : base(manager, entityName, attribute) { }
+
+        protected override bool Take(BrinoLinValue[] values) { return SetValue(values[0] != null ? Manager.GetText(values[0]) : null); }
     }
 
     internal sealed class BrinolinLabelObserver : BrinolinObserver<string>, IEddLabelObserver
