@@ -54,6 +54,13 @@ namespace ZenbeFen.Frameworks.GenericUI.Presentation.DxControls
 		{
 			if (disposing)
 			{
+				foreach (IEddPresentationComponent component in _Components)
+				{
+					if (component != null)
+					{
+						component.LayoutChanged -= OnComponentLayoutChanged;
+					}
+				}
 				LayoutController.PerformLayout -= OnLayoutControllerPerformLayout;
 				// The elements' controls belong to their components and are not disposed here.
 				ArrangedElementImpl.ClearChildren();
@@ -108,6 +115,13 @@ namespace ZenbeFen.Frameworks.GenericUI.Presentation.DxControls
 				{
 					ColumnStyles.Add(new ColumnStyle(SizeType.AutoSize));
 				}
+				foreach (IEddPresentationComponent old in _Components)
+				{
+					if (old != null)
+					{
+						old.LayoutChanged -= OnComponentLayoutChanged;
+					}
+				}
 				_Components.Clear();
 				_Components.AddRange(components);
 
@@ -117,6 +131,19 @@ namespace ZenbeFen.Frameworks.GenericUI.Presentation.DxControls
 					if (component == null || component.IsDisposed)
 					{
 						continue;
+					}
+					// The component's layout requests reach this panel; a menu's control may come
+					// later, with a layout change.
+					component.LayoutChanged -= OnComponentLayoutChanged;
+					component.LayoutChanged += OnComponentLayoutChanged;
+					IEddMenuControl menuControl = component is IEddMenuPresentationComponent ? ((IEddMenuPresentationComponent)component).MenuControl : null;
+					if (menuControl != null)
+					{
+						menuControl.SetParentLayoutController(LayoutController);
+					}
+					else
+					{
+						component.AssignLayoutController(LayoutController);
 					}
 					EddVariablePresentationComponent variable = component as EddVariablePresentationComponent;
 					if (variable != null)
@@ -141,6 +168,22 @@ namespace ZenbeFen.Frameworks.GenericUI.Presentation.DxControls
 				ArrangedElementImpl.ResumeLayout();
 			}
 			LayoutController.RequestLayoutUpdate();
+		}
+
+		/// <summary>
+		/// Places the controls that the elements have made since the panel was filled.
+		/// </summary>
+		private void OnComponentLayoutChanged(object sender, EventArgs e)
+		{
+			foreach (IEddPresentationComponent component in _Components)
+			{
+				Control control = component != null && !component.IsDisposed && !(component is EddVariablePresentationComponent) ? GetControl(component) : null;
+				if (control != null && control.Parent != this)
+				{
+					UpdateContent(new ArrayList(_Components));
+					return;
+				}
+			}
 		}
 
 		/// <summary>
