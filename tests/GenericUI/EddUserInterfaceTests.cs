@@ -197,6 +197,46 @@ namespace FieldDevices.Tests.GenericUI
             }
         }
 
+        // A print control plug-in connected to the DTM through the bridge's plug-in connector reads the model's data
+        // through it and prints them with its configuration's template and transformation to the file chosen.
+        [Fact]
+        public void ThePrintControlPrintsTheModelsDataThroughThePluginConnector()
+        {
+            string dir = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "print-control-" + Guid.NewGuid().ToString("N"));
+            System.IO.Directory.CreateDirectory(dir);
+            try
+            {
+                System.IO.File.WriteAllText(System.IO.Path.Combine(dir, "template.xml"), "<Data><Parameter ID=\"Parameters.CO_TauDamping_1\" /></Data>");
+                System.IO.File.WriteAllText(System.IO.Path.Combine(dir, "print.xsl"), "<xsl:stylesheet version=\"1.0\" xmlns:xsl=\"http://www.w3.org/1999/XSL/Transform\">"
+                    + "<xsl:template match=\"/Data\"><html><body><xsl:for-each select=\"Parameter\"><p><xsl:value-of select=\"@ID\"/> = <xsl:value-of select=\"Value\"/></p></xsl:for-each></body></html></xsl:template></xsl:stylesheet>");
+                string configuration = System.IO.Path.Combine(dir, "print.xml");
+                System.IO.File.WriteAllText(configuration, "<PrintControlConfiguration><XmlDataTemplateFile>template.xml</XmlDataTemplateFile>"
+                    + "<XslTransformationFile>print.xsl</XslTransformationFile><OutputFileFilter>HTML File|*.html</OutputFileFilter></PrintControlConfiguration>");
+
+                DtmUserInterface ui = OfflineUserInterface(new Hashtable { { "RootMenu", "OfflineDeviceMenu" } });
+                var bridge = (BrinolinDtmBridge)ui.GetDtmBridge();
+                using (var print = new ZenbeFen.Components.CoDIAbased.PrintControl.PrintControl())
+                {
+                    var connector = bridge.CreatePluginConnector("PrintControl", print, configuration);
+                    Settle();
+                    string target = System.IO.Path.Combine(dir, "device.html");
+                    print.ClickButton(new ZenbeFen.Components.CoDIAbased.PrintControl.TestClick(DialogResult.OK, target));
+                    for (int i = 0; i < 10 && !System.IO.File.Exists(target); i++)
+                    {
+                        Settle();
+                        System.Threading.Thread.Sleep(50);
+                    }
+                    connector.Release();
+
+                    Assert.Contains("<p>Parameters.CO_TauDamping_1 = 1</p>", System.IO.File.ReadAllText(target));
+                }
+            }
+            finally
+            {
+                System.IO.Directory.Delete(dir, true);
+            }
+        }
+
         // The about box module builds its user interface from its own layout: the about box, which shows the
         // module's name from its configuration, its captions from the resources, and asks the DTM business object's
         // host information for the versions, and shows the DTM version it answers.

@@ -26,9 +26,15 @@ namespace ZenbeFen.Frameworks.GenericUI.DtmBridge.BrinoLin
         private readonly IPluginConnector _Plugin;
         private readonly Dictionary<int, List<BrinolinObserver>> _Subscriptions = new Dictionary<int, List<BrinolinObserver>>();
         private int _LastRequestId;
+        // the answers reach the plug-in after the call that asked returned, on the thread that created the connector
+        private readonly System.Threading.SynchronizationContext _Context = System.Threading.SynchronizationContext.Current;
 
         public BrinolinPluginConnector(BrinolinDtmBridge dtmBridge, string pluginName, object plugin, string initString)
         {
+            if (_Context == null)
+            {
+                _Context = new System.Threading.SynchronizationContext();
+            }
             _DtmBridge = dtmBridge;
             _PluginName = pluginName;
             _Plugin = plugin as IPluginConnector;
@@ -85,7 +91,15 @@ namespace ZenbeFen.Frameworks.GenericUI.DtmBridge.BrinoLin
 
         public IPluginInfo PluginInfo { get { return this; } }
 
-        public string LanguageId { get { return _DtmBridge.ResourceManager != null ? _DtmBridge.ResourceManager.CurrentCulture.Name : System.Globalization.CultureInfo.CurrentUICulture.Name; } }
+        /// <summary>The language of the resources, else of the user interface.</summary>
+        public string LanguageId
+        {
+            get
+            {
+                System.Globalization.CultureInfo culture = _DtmBridge.ResourceManager != null ? _DtmBridge.ResourceManager.CurrentCulture : null;
+                return (culture ?? System.Globalization.CultureInfo.CurrentUICulture).Name;
+            }
+        }
 
         public string DeviceTypeRootPath { get { return _DtmBridge.GuiConfiguration != null ? _DtmBridge.GuiConfiguration.ModulePath : string.Empty; } }
 
@@ -118,14 +132,17 @@ namespace ZenbeFen.Frameworks.GenericUI.DtmBridge.BrinoLin
                 };
                 observers.Add(observer);
             }
-            if (OnSubscribed != null)
+            Answer(delegate
             {
-                OnSubscribed(requestId, true);
-            }
-            foreach (BrinolinObserver observer in observers)
-            {
-                observer.Enabled = true;
-            }
+                if (OnSubscribed != null)
+                {
+                    OnSubscribed(requestId, true);
+                }
+                foreach (BrinolinObserver observer in observers)
+                {
+                    observer.Enabled = true;
+                }
+            });
             return requestId;
         }
 
@@ -141,10 +158,13 @@ namespace ZenbeFen.Frameworks.GenericUI.DtmBridge.BrinoLin
                     _DtmBridge.ObserverManager.ReleaseObserver(observer, null);
                 }
             }
-            if (OnUnsubscribed != null)
+            Answer(delegate
             {
-                OnUnsubscribed(requestIdentifier, found);
-            }
+                if (OnUnsubscribed != null)
+                {
+                    OnUnsubscribed(requestIdentifier, found);
+                }
+            });
         }
 
         public string GetTranslatedText(string ns, string id, string uuid, string defaultText, params object[] stringArgs)
@@ -263,10 +283,13 @@ namespace ZenbeFen.Frameworks.GenericUI.DtmBridge.BrinoLin
             IDtmFunctionInvokeCommand command = _DtmBridge.DtmCommandFactory.CreateDtmFunctionInvokeCommand(functionName);
             command.Finished += delegate(object sender, GuiCommandFinishedEventArgs e)
             {
-                if (OnFunctionFinished != null)
+                Answer(delegate
                 {
-                    OnFunctionFinished(requestId, e.Succeeded);
-                }
+                    if (OnFunctionFinished != null)
+                    {
+                        OnFunctionFinished(requestId, e.Succeeded);
+                    }
+                });
             };
             Presentation.Messages.IGuiMessage message = parameters as Presentation.Messages.IGuiMessage;
             if (message != null)
@@ -277,10 +300,13 @@ namespace ZenbeFen.Frameworks.GenericUI.DtmBridge.BrinoLin
             {
                 command.Execute();
             }
-            if (OnFunctionStarted != null)
+            Answer(delegate
             {
-                OnFunctionStarted(requestId, true);
-            }
+                if (OnFunctionStarted != null)
+                {
+                    OnFunctionStarted(requestId, true);
+                }
+            });
             return requestId;
         }
 
@@ -304,16 +330,24 @@ namespace ZenbeFen.Frameworks.GenericUI.DtmBridge.BrinoLin
                 {
                     result[i] = values[i] != null ? values[i].BoxedValue : null;
                 }
-                response(result);
+                Answer(delegate { response(result); });
             });
         }
 
         private void Written(int requestId, bool success)
         {
-            if (OnWrite != null)
+            Answer(delegate
             {
-                OnWrite(requestId, success);
-            }
+                if (OnWrite != null)
+                {
+                    OnWrite(requestId, success);
+                }
+            });
+        }
+
+        private void Answer(Action answer)
+        {
+            _Context.Post(delegate { answer(); }, null);
         }
     }
 }
