@@ -218,7 +218,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.BeldeVik
                 new NotVisibleAttribute(),
                 new ConstantHelpLinkAttribute( "DISP_AlternatingTime_1_1.html" ),
                 new ConstantFloatDefaultAttribute( 5 /* s */),
-                new ConstantRangeAttribute( 1, 10 ),
+                new ConstantRangeAttribute( 1f, 10f ),
                 new ConstantEDDEditDisplayFormatAttribute( "6.0f" ),
                 new ConstantUnitAttribute( "DeviceModelResources", "Second_s", "7aa48c68-868f-6a56-2850-8158520e618c", "s", "UNIT" ),
                 new ConstraintAttribute( typeof(FloatMinMaxRule), 0.00001f ),

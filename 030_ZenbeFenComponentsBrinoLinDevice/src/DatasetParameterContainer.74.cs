@@ -164,7 +164,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.BeldeVik {
 			attrs[4] = new ConstantFloatDefaultAttribute(0);
 			// This range is smaller than the 0 to 12500 Hz allowed for the failure frequency, so a
 			// failure frequency can lie above the normal operating band.
-			attrs[5] = new ConstantRangeAttribute(0, 10000);
+			attrs[5] = new ConstantRangeAttribute(0f, 10000f);
 			attrs[6] = new ConstantEDDEditDisplayFormatAttribute(@"6.0f");
 			attrs[7] = new ConstantUnitAttribute(@"DeviceModelResources", @"Hertz_Hz", @"04f6bdc9-d3ed-655d-2656-79734f736979", @"Hz", @"UNIT");
 			attrs[8] = new ConstraintAttribute(typeof(FloatMinMaxRule), new Object[] {0.00001f});
@@ -212,7 +212,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.BeldeVik {
 			attrs[2] = new NotVisibleAttribute();
 			attrs[3] = new ConstantHelpLinkAttribute(@"PFS_FrequencyFailsafeValue_1_1.html");
 			attrs[4] = new ConstantFloatDefaultAttribute(0);
-			attrs[5] = new ConstantRangeAttribute(0, 12500);
+			attrs[5] = new ConstantRangeAttribute(0f, 12500f);
 			attrs[6] = new ConstantEDDEditDisplayFormatAttribute(@"6.0f");
 			attrs[7] = new ConstantUnitAttribute(@"DeviceModelResources", @"Hertz_Hz", @"00fceb9b-eab4-d758-4c57-75683f645c82", @"Hz", @"UNIT");
 			attrs[8] = new ConstraintAttribute(typeof(FloatMinMaxRule), new Object[] {0.00001f});

@@ -58,7 +58,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.BeldeVik
         			, new NotVisibleAttribute()
         			, new ConstantHelpLinkAttribute( "PFS_FrequencyMaxFrequency_2_1.html" )
         			, new ConstantFloatDefaultAttribute( 10000 )
-        			, new ConstantRangeAttribute( 0, 10000 )
+        			, new ConstantRangeAttribute( 0f, 10000f )
         			, new ConstantEDDEditDisplayFormatAttribute( "6.0f" )
         			, new ConstantUnitAttribute( "DeviceModelResources", "Hertz_Hz", "04f6bec9-d3ed-5d67-2656-79734f736979", "Hz", "UNIT" )
         			, new ConstraintAttribute( typeof( FloatMinMaxRule ), 0.00001f )

@@ -78,7 +78,7 @@ private static readonly string _String_Parameters_LocalUserLevel = "$.Parameters
                 result[3] = new ConstantU16DefaultAttribute(1);
                 // 0 to 65535 is the full U16 span, so U16MinMaxRule accepts every value of the
                 // type. The default is 1.
-                result[4] = new ConstantRangeAttribute(0, 65535);
+                result[4] = new ConstantRangeAttribute((ushort)0, (ushort)65535);
                 result[5] = new ConstraintAttribute(typeof(U16MinMaxRule));
                 // The dependency is recomputed from $.Parameters.STD_LockingState_1 through
                 // MB_ScanListRegister_1_GlobalDep.
@@ -106,7 +106,7 @@ private static readonly string _String_Parameters_LocalUserLevel = "$.Parameters
                 result[0] = new CommunicationConfigModbusReadInputRegistersAttribute(654, Placeholder.A);
                 result[1] = new CommunicationConfigModbusWriteMultipleRegistersAttribute(654, Placeholder.A);
                 result[2] = new ConstantHelpLinkAttribute("");
-                result[3] = new ConstantRangeAttribute(0, 65535);
+                result[3] = new ConstantRangeAttribute((ushort)0, (ushort)65535);
                 result[4] = new ConstraintAttribute(typeof(U16MinMaxRule));
                 result[5] = new DependencyAttribute(typeof(MB_MappedSlot_1_GlobalDep), "$.Parameters.STD_LockingState_1");
                 result[6] = new DatasetAffinityAttribute(3, _String_UpDownloadDatasetParameter);

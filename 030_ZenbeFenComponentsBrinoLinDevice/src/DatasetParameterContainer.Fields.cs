@@ -992,5 +992,12 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.BeldeVik
         public EDDStringASCIIDataObject WLAN_SecurityPassphrase_1 = new EDDStringASCIIDataObject(WLAN_SecurityPassphrase_1_Attrs);
         public EDDStringASCIIDataObject WLAN_SubNetID_1 = new EDDStringASCIIDataObject(WLAN_SubNetID_1_Attrs);
         public EDDStringASCIIDataObject WLAN_UserName_1 = new EDDStringASCIIDataObject(WLAN_UserName_1_Attrs);
+
+        // The two register tables whose element containers the pieces hold (MB_ScanListRegister_1_Array,
+        // MB_MappedSlot_1_Array), sized by the highest index the menus name.
+        [global::BrinoLin.Extension.Frameworks.DataObjects.Attributes.DataObjectContainerArrayAttribute(16)]
+        public MB_ScanListRegister_1_Array[] MB_ScanListRegister_1 = null;
+        [global::BrinoLin.Extension.Frameworks.DataObjects.Attributes.DataObjectContainerArrayAttribute(32)]
+        public MB_MappedSlot_1_Array[] MB_MappedSlot_1 = null;
     }
 }

@@ -167,7 +167,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.BeldeVik
 
 				new NotVisibleAttribute(),
 				new ConstantHelpLinkAttribute("TIC_OverflowValue_2_1.html"),
-				new ConstantRangeAttribute(-32000, 32000),
+				new ConstantRangeAttribute(-32000f, 32000f),
 				new ConstantEDDEditDisplayFormatAttribute("6.0f"),
 				new ConstraintAttribute(typeof(FloatMinMaxRule),1E-05f),
 				new DependencyAttribute(typeof(TIC_OverflowValue_2_GlobalDep), "TIC_Channel_2", "STD_LockingState_1"),

@@ -29,6 +29,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.BeldeVik {
 	[DynamicRequiredService("Communication", typeof(ITransactionManagementServer))]
 	[RequiredService("HostData", typeof(IBaseSubscriptionServer))]
 	[RequiredService("BusParameterData", typeof(IBaseSubscriptionServer))]
+	[RequiredService("BusParameterData", typeof(global::BrinoLin.Services.Application.DataAccess.DataAccessService.IDataAccessServer))]
 	[RequiredService("Messaging", typeof(IMessagingServer))]
     [StaticMainPortAttribute()]
 	public class StaticMainPort : ModbusSerialDeviceModelStaticMainPortBase, IConnectionManager, IDeviceIdentificationManager {

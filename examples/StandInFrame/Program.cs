@@ -18,7 +18,9 @@ namespace StandInFrame
     /// the start of one DTM and no more. A setup first registers the DTM (122's WriteFDTHOSTToRegistry); the frame
     /// then creates it as COM does, through the class factory of its registered ProgID, and calls it only through
     /// the FDT interfaces: IPersistPropertyBag.InitNew, Environment, InitNew, GetParameters, Save and
-    /// PrepareToRelease up to OnPreparedToRelease; a second DTM loads the saved data, saves and is released.
+    /// PrepareToRelease up to OnPreparedToRelease; a second DTM loads the saved data, saves and is released. Without an
+    /// argument a third DTM starts the device application of a device model (Device.BeldeVik), whose parameters the
+    /// FDT parameter adapter reads from the model for GetParameters.
     /// Usage: StandInFrame [device application folder, default Device.Example]
     /// </summary>
     internal static class Program
@@ -26,6 +28,7 @@ namespace StandInFrame
         private const string ProgId = "StandInFrame.Example";
         private const string ClassId = "{5D1C0E52-7A0C-4D43-9B0E-2C3F1D6A8E11}";
         private const string SystemTag = "TAG1";
+        private const string ModelApplication = "Device.BeldeVik";
 
         [STAThread]
         private static int Main(string[] args)
@@ -37,6 +40,10 @@ namespace StandInFrame
             PropertyBag bag = new PropertyBag();
             bool released = Run(deviceApplication, null, bag);
             released &= Run(deviceApplication, bag, new PropertyBag());
+            if (args.Length == 0)
+            {
+                released &= Run(ModelApplication, null, null);
+            }
             return released ? 0 : 1;
         }
 
@@ -78,7 +85,7 @@ namespace StandInFrame
 
         /// <summary>
         /// One DTM from its creation to its release: a new instance (InitNew) or the data of the given bag (Load),
-        /// Environment, the DTM's data, Save into the other bag and PrepareToRelease.
+        /// Environment, the DTM's data, Save into the other bag (none: no communication and no Save) and PrepareToRelease.
         /// </summary>
         private static bool Run(string deviceApplication, PropertyBag load, PropertyBag save)
         {
@@ -103,18 +110,21 @@ namespace StandInFrame
                 Console.WriteLine("InitNew({0}): {1}", deviceApplication, idtm.InitNew(deviceApplication));
             }
             string parameters = ((IDtmParameter)dtm).GetParameters("");
-            Console.WriteLine("GetParameters: {0}", parameters == null ? "null" : parameters.Length + " characters");
-            if (load == null)
+            Console.WriteLine("GetParameters: {0}", Describe(parameters));
+            if (load == null && save != null)
             {
                 // Online: the frame's channel as the DTM's parent, the parameters again, and the channel released.
                 Console.WriteLine("SetCommunication: {0}", idtm.SetCommunication(new Channel()));
                 parameters = ((IDtmParameter)dtm).GetParameters("");
-                Console.WriteLine("GetParameters: {0}", parameters == null ? "null" : parameters.Length + " characters");
+                Console.WriteLine("GetParameters: {0}", Describe(parameters));
                 Console.WriteLine("PrepareToReleaseCommunication: {0}", idtm.PrepareToReleaseCommunication());
                 Console.WriteLine("ReleaseCommunication: {0}", idtm.ReleaseCommunication());
             }
-            ((IPersistPropertyBag)dtm).Save(save, true, true);
-            Console.WriteLine("IPersistPropertyBag.Save: {0} bytes", save.Size);
+            if (save != null)
+            {
+                ((IPersistPropertyBag)dtm).Save(save, true, true);
+                Console.WriteLine("IPersistPropertyBag.Save: {0} bytes", save.Size);
+            }
             Console.WriteLine("PrepareToRelease: {0}", idtm.PrepareToRelease());
 
             // The release ends asynchronously with OnPreparedToRelease; calls for this thread
@@ -126,6 +136,12 @@ namespace StandInFrame
             }
             Console.WriteLine("Prepared to release: {0}", frame.PreparedToRelease.WaitOne(0));
             return frame.PreparedToRelease.WaitOne(0);
+        }
+
+        /// <summary>The DTM parameter document's size and the number of its variables (fdt:Variable).</summary>
+        private static string Describe(string parameters)
+        {
+            return parameters == null ? "null" : parameters.Length + " characters, " + (parameters.Split(new[] { "<fdt:Variable " }, StringSplitOptions.None).Length - 1) + " variables";
         }
 
         /// <summary>

@@ -1,10 +1,12 @@
 using System;
 using System.Collections.Generic;
 using System.IO;
+using System.Linq;
 using System.Reflection;
 using System.Runtime.InteropServices;
 using System.Threading;
 using System.Windows.Forms;
+using System.Xml.Linq;
 using BrinoLin.Components.Hosts.FDT12Host;
 using Jigfdt.COMInterop;
 using Jigfdt.Fdt100;
@@ -271,6 +273,25 @@ namespace FieldDevices.Tests.Host
             // The DTM parameter document with the part the FDT parameter adapter answers (its HART bus information).
             Assert.StartsWith("<DTMParameter", parameters);
             Assert.Contains("<BusInformation><SlaveAddress slaveAddress=\"0\" /></BusInformation>", parameters);
+        }
+
+        [Fact]
+        public void GetParametersOfADeviceModelsApplicationHoldsTheModelsParameters()
+        {
+            string parameters = null;
+            Assert.True(RunDtm(null, (dtm, frame) =>
+            {
+                Assert.True(((IDtm)dtm).Environment("TAG9", frame));
+                Assert.True(((IDtm)dtm).InitNew("Device.BeldeVik"));
+                parameters = ((IDtmParameter)dtm).GetParameters("");
+                return true;
+            }));
+            // The FDT parameter adapter exports the model's download menu: each parameter with its value, unit and range.
+            XNamespace fdt = "x-schema:FDTDataTypesSchema.xml";
+            XElement interval = XDocument.Parse(parameters).Descendants(fdt + "Variable").First(v => (string)v.Attribute("nodeId") == "Parameters.DISP_AlternatingTime_1");
+            Assert.Equal("5", ((string)interval.Attribute("value")).Trim());
+            Assert.Equal("s", (string)interval.Element(fdt + "Unit").Attribute("name"));
+            Assert.Equal("10", (string)interval.Descendants(fdt + "UpperRange").Single().Attribute("value"));
         }
     }
 }

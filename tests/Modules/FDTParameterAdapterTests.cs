@@ -210,18 +210,17 @@ namespace FieldDevices.Tests.Modules
         [Fact]
         public void HostReadsTheDeviceModelsParametersAsFdtXmlAndAWrittenOneBack()
         {
-            // The device model's offline data port: a session on the model's dataset, as its session ports serve it.
+            // The device model's offline data port: the model's dataset without a session, as its direct data ports serve it.
             string instance = Guid.NewGuid().ToString("N");
             BrinolinResourceManager.RegisterDeviceType("FDTParameterAdapterRadar", instance);
-            var datasets = new ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_2C_0101_FMR20.Dataset[2];
+            var datasets = new ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_2C_0101_FMR20.Dataset[1];
             for (int i = 0; i < datasets.Length; i++)
             {
                 datasets[i] = new ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_2C_0101_FMR20.Dataset();
                 ((IModuleDataset)datasets[i]).Initialize("DeviceModel");
                 datasets[i].InitializeTree(new Config(), BrinolinResourceManager.GetResourceManager("FDTParameterAdapterRadar", instance));
             }
-            var session = new DatasetSessionManager(DataObjectSession.SessionType.Offline, datasets[1].DatasetManager.Treenode, "app", 1);
-            session.Connect(datasets[0].DatasetManager.Treenode);
+            var session = new DatasetManagerWithoutSession(DataObjectSession.SessionType.Offline, datasets[0].DatasetManager.Treenode, "app", 1);
             var dtm = new DtmBusinessObject { DeviceModel = session };
             var client = new ParameterClient();
             IModuleLifetimeServer module;

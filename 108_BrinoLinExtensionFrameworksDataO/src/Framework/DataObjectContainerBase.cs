@@ -221,7 +221,7 @@ namespace BrinoLin.Extension.Frameworks.DataObjects.Framework
                 }
                 else
                 {
-                    DecorateMember(treeNode, value, field.Name, forceInternal);
+                    DecorateMember(treeNode, value, field.Name, forceInternal, (IDataObjectDecoratorAttribute[])field.GetCustomAttributes(typeof(IDataObjectDecoratorAttribute), true));
                 }
             }
             }

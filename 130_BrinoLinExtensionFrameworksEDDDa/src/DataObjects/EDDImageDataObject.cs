@@ -100,27 +100,27 @@ namespace BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects
         /// </summary>
         public EDDImageDataObject()
         {
-            _flags = _flags & (~EDataObjectFlags.ClassDynamic); // reset ClassDynamic flag
+            _flags = _flags & (~(EDataObjectFlags.ClassDynamic | EDataObjectFlags.Persistent)); // reset ClassDynamic flag; not persisted (no persistence serializer)
             _value = new EDDImage("image not initialized");
         }
 
         public EDDImageDataObject(string name)
         {
-            _flags = _flags & (~EDataObjectFlags.ClassDynamic); // reset ClassDynamic flag
+            _flags = _flags & (~(EDataObjectFlags.ClassDynamic | EDataObjectFlags.Persistent)); // reset ClassDynamic flag; not persisted (no persistence serializer)
             _value = new EDDImage(name);
         }
 
         public EDDImageDataObject(DataObjectBase.AttributesProvider myAttributes)
             : base(myAttributes)
         {
-            _flags = _flags & (~EDataObjectFlags.ClassDynamic); // reset ClassDynamic flag
+            _flags = _flags & (~(EDataObjectFlags.ClassDynamic | EDataObjectFlags.Persistent)); // reset ClassDynamic flag; not persisted (no persistence serializer)
             _value = new EDDImage("image not initialized");
         }
 
         public EDDImageDataObject(DataObjectBase.AttributesProvider myAttributes, string name)
             : base(myAttributes)
         {
-            _flags = _flags & (~EDataObjectFlags.ClassDynamic); // reset ClassDynamic flag
+            _flags = _flags & (~(EDataObjectFlags.ClassDynamic | EDataObjectFlags.Persistent)); // reset ClassDynamic flag; not persisted (no persistence serializer)
             _value = new EDDImage(name);
         }
 

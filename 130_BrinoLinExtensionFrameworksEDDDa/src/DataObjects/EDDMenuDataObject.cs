@@ -124,9 +124,10 @@ namespace BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects
         public EDDMenuDataObject()
             : base()
         {
-			// The dynamic flag is cleared in every constructor before the value is set, so menus
-			// start as non-dynamic objects.
-			_flags &= ~EDataObjectFlags.ClassDynamic;
+			// The dynamic and persistent flags are cleared in every constructor before the value is
+			// set, so menus start as non-dynamic objects that a dataset's persistence leaves out (a
+			// menu's value is no persistence serializer).
+			_flags &= ~(EDataObjectFlags.ClassDynamic | EDataObjectFlags.Persistent);
             this._value = new EDDMenu("menu not initialized");
         }
 
@@ -136,7 +137,7 @@ namespace BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects
         public EDDMenuDataObject(string menuname)
             : base()
         {
-			_flags &= ~EDataObjectFlags.ClassDynamic;
+			_flags &= ~(EDataObjectFlags.ClassDynamic | EDataObjectFlags.Persistent);
             this._value = new EDDMenu(menuname);
         }
 
@@ -146,7 +147,7 @@ namespace BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects
         public EDDMenuDataObject(AttributesProvider myAttributes)
             : base(myAttributes)
         {
-			_flags &= ~EDataObjectFlags.ClassDynamic;
+			_flags &= ~(EDataObjectFlags.ClassDynamic | EDataObjectFlags.Persistent);
             this._value = new EDDMenu("menu not initialized");
         }
 
@@ -156,7 +157,7 @@ namespace BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects
         public EDDMenuDataObject(AttributesProvider myAttributes, string menuname)
             : base(myAttributes)
         {
-			_flags &= ~EDataObjectFlags.ClassDynamic;
+			_flags &= ~(EDataObjectFlags.ClassDynamic | EDataObjectFlags.Persistent);
             this._value = new EDDMenu(menuname);
         }
 

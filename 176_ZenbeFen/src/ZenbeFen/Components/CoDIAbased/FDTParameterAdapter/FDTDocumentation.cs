@@ -118,8 +118,8 @@ namespace ZenbeFen.Components.CoDIAbased.FDTParameterAdapter
                 if (success)
             {
                 // Peek mode is set before any read, so every read that follows in this sequence
-                // runs under it.
-                DataAccess.SetAccessModeRequest(context.RequestIdentifier,DataAccessService.DataAccessMode.DirectMode);
+                // runs under it: listen only, the mode the device model's direct data ports answer.
+                DataAccess.SetAccessModeRequest(context.RequestIdentifier,DataAccessService.DataAccessMode.Undefined);
                 context.Yield();
                 yield return null;
             }
