@@ -16,6 +16,7 @@ namespace FieldDevices.Tests.DeviceApplicationServer
     public class TestLifetimeHost : ServiceBase, IApplicationLifetimeClient
     {
         private readonly BlockingCollection<string> _Answers = new BlockingCollection<string>();
+        public IControlFactory ControlFactory;
 
         public string NextAnswer()
         {
@@ -26,7 +27,7 @@ namespace FieldDevices.Tests.DeviceApplicationServer
         private void Answer(string name, BrinoLinException result) { _Answers.Add(name + (result.IsSuccess() ? "" : " failed: " + result)); }
         public void InitializeResponse(int requestId, BrinoLinException result) { Answer("Initialize", result); }
         public void InitializeApplicationResponse(int requestId, BrinoLinException result) { Answer("InitializeApplication", result); }
-        public void GetControlFactoryResponse(int requestId, BrinoLinException result, IControlFactory factory) { Answer("GetControlFactory", result); }
+        public void GetControlFactoryResponse(int requestId, BrinoLinException result, IControlFactory factory) { ControlFactory = factory; Answer("GetControlFactory", result); }
         public void ReleaseApplicationResponse(int requestId, BrinoLinException result) { Answer("ReleaseApplication", result); }
         public void SetDefaultDataResponse(int requestId, BrinoLinException result) { Answer("SetDefaultData", result); }
         public void GetPersistentDataResponse(int requestId, BrinoLinException result, byte[] data, int version, int format) { Answer("GetPersistentData", result); }
