@@ -10,9 +10,7 @@ using BrinoLin.Infrastructure.AsynchronousExecution;
 using BrinoLin.Infrastructure.DesignByContract;
 
 using BrinoLin.Services.Application.DataAccess.DataAccessService;
-using BrinoLin.Services.Implementation.Clients.Application.DataAccess.DataAccessService.DataAccessClientData;
 
-using ZenbeFen.Components.BrinoLinBased.DatasetComparison.BO.EDD.Common;
 using BrinoLin.BasicDataTypes;
 using BrinoLin.Extension.EDDDataTypes;
 
@@ -344,7 +342,7 @@ namespace ZenbeFen.Components.BrinoLinBased.DatasetComparison.BO.FileDatasetRead
 		    if ((context.ExecutionPosition < 0)) {
 		        throw new BrinoLin.Infrastructure.AsynchronousExecution.Implementation.ExecutionNotStartedException();
 		    }
-		    context.ExecutionState = BrinoLin.Infrastructure.AsynchronousExecution.SequenceContext.SequenceExecutionState.Running;
+		    context.ExecutionState = BrinoLin.Infrastructure.AsynchronousExecution.SequenceContext.SequenceExecutionState.Executing;
 		    // Any position other than 1 at this point is the first run, because negative and
 		    // larger values were rejected.
 		    if ((context.ExecutionPosition != 1)) {
@@ -487,7 +485,7 @@ namespace ZenbeFen.Components.BrinoLinBased.DatasetComparison.BO.FileDatasetRead
         if ((context.ExecutionPosition < 0)) {
             throw new BrinoLin.Infrastructure.AsynchronousExecution.Implementation.ExecutionNotStartedException();
         }
-        context.ExecutionState = BrinoLin.Infrastructure.AsynchronousExecution.SequenceContext.SequenceExecutionState.Running;
+        context.ExecutionState = BrinoLin.Infrastructure.AsynchronousExecution.SequenceContext.SequenceExecutionState.Executing;
         // On every resume, the locals are restored from the context stack in exactly the reverse
         // of the PushSequenceState order. Adding or reordering a local means changing both places.
         if ((context.ExecutionPosition != 0)) {
@@ -787,7 +785,7 @@ namespace ZenbeFen.Components.BrinoLinBased.DatasetComparison.BO.FileDatasetRead
         if ((context.ExecutionPosition < 0)) {
             throw new BrinoLin.Infrastructure.AsynchronousExecution.Implementation.ExecutionNotStartedException();
         }
-        context.ExecutionState = BrinoLin.Infrastructure.AsynchronousExecution.SequenceContext.SequenceExecutionState.Running;
+        context.ExecutionState = BrinoLin.Infrastructure.AsynchronousExecution.SequenceContext.SequenceExecutionState.Executing;
         // These pops are the exact reverse of the seven-value push at the WaitForResponse calls
         // below.
         if ((context.ExecutionPosition != 0)) {
@@ -914,7 +912,7 @@ namespace ZenbeFen.Components.BrinoLinBased.DatasetComparison.BO.FileDatasetRead
         if ((context.ExecutionPosition < 0)) {
             throw new BrinoLin.Infrastructure.AsynchronousExecution.Implementation.ExecutionNotStartedException();
         }
-        context.ExecutionState = BrinoLin.Infrastructure.AsynchronousExecution.SequenceContext.SequenceExecutionState.Running;
+        context.ExecutionState = BrinoLin.Infrastructure.AsynchronousExecution.SequenceContext.SequenceExecutionState.Executing;
         // These pops must be the reverse of the push order: parameter3, reference, response,
         // readVar, contains, itemName1, xmlReference.
         if ((context.ExecutionPosition != 0)) {
@@ -1072,7 +1070,7 @@ namespace ZenbeFen.Components.BrinoLinBased.DatasetComparison.BO.FileDatasetRead
         if ((context.ExecutionPosition < 0)) {
             throw new BrinoLin.Infrastructure.AsynchronousExecution.Implementation.ExecutionNotStartedException();
         }
-        context.ExecutionState = BrinoLin.Infrastructure.AsynchronousExecution.SequenceContext.SequenceExecutionState.Running;
+        context.ExecutionState = BrinoLin.Infrastructure.AsynchronousExecution.SequenceContext.SequenceExecutionState.Executing;
         // All 39 locals are restored in the exact reverse of the PushSequenceState list in the
         // finally block. The two lists must change together.
         if ((context.ExecutionPosition != 0)) {

@@ -16,11 +16,12 @@ using ZenbeFen.Components.BrinoLinBased.DatasetComparison.Service.Exceptions;
 using BrinoLin.Extension.EDDDataTypes;
 using BrinoLin.Extension.EDDDataTypes.List;
 using BrinoLin.Extension.EDDDataTypes.VariableType;
+using String = System.String;
+using AttributeNames = BrinoLin.Extension.DataTypes.AttributeNames;
 using BrinoLin.Services.Application.DataAccess;
 using System.Xml;
 using BrinoLin.Extension.DataTypes;
 using System.Text;
-using BrinoLin.Extension.Services.Interfaces;
 using BrinoLin.Services;
 using BrinoLin.Extension.EDDDataTypes.ListItem;
 
@@ -175,7 +176,7 @@ namespace ZenbeFen.Components.BrinoLinBased.DatasetComparison.BO.FileDatasetRead
             {
                 throw new ExecutionNotStartedException();
             }
-            context.ExecutionState = SequenceContext.SequenceExecutionState.InProgress;
+            context.ExecutionState = SequenceContext.SequenceExecutionState.Executing;
 
             BrinoLinException exception = default(BrinoLinException);
             bool bSuccessful = default(bool);
@@ -512,7 +513,7 @@ namespace ZenbeFen.Components.BrinoLinBased.DatasetComparison.BO.FileDatasetRead
             {
                 throw new ExecutionNotStartedException();
             }
-            context.ExecutionState = SequenceContext.SequenceExecutionState.InProgress;
+            context.ExecutionState = SequenceContext.SequenceExecutionState.Executing;
 
             BrinoLinException exception = default(BrinoLinException);
             byte[] buf = default(byte[]);
@@ -645,7 +646,7 @@ namespace ZenbeFen.Components.BrinoLinBased.DatasetComparison.BO.FileDatasetRead
             {
                 throw new ExecutionNotStartedException();
             }
-            context.ExecutionState = SequenceContext.SequenceExecutionState.InProgress;
+            context.ExecutionState = SequenceContext.SequenceExecutionState.Executing;
 
             BrinoLinException exception = default(BrinoLinException);
             byte[] decompressedByteContent = default(byte[]);
@@ -756,7 +757,7 @@ namespace ZenbeFen.Components.BrinoLinBased.DatasetComparison.BO.FileDatasetRead
             {
                 throw new ExecutionNotStartedException();
             }
-            context.ExecutionState = SequenceContext.SequenceExecutionState.InProgress;
+            context.ExecutionState = SequenceContext.SequenceExecutionState.Executing;
 
             BrinoLinException exception = default(BrinoLinException);
             XmlDocument xmlDocument = default(XmlDocument);
@@ -921,7 +922,7 @@ namespace ZenbeFen.Components.BrinoLinBased.DatasetComparison.BO.FileDatasetRead
             {
                 throw new ExecutionNotStartedException();
             }
-            context.ExecutionState = SequenceContext.SequenceExecutionState.InProgress;
+            context.ExecutionState = SequenceContext.SequenceExecutionState.Executing;
 
             BrinoLinException exception = default(BrinoLinException);
             string menuLabel = default(string);
@@ -1126,7 +1127,7 @@ namespace ZenbeFen.Components.BrinoLinBased.DatasetComparison.BO.FileDatasetRead
                 _data[menuName + ".Validity"] = new BooleanValue(true);
                 _data[menuName + ".Label"] = new LocalizedStringValue(new UnlocalizedString(menuLabel));
                 _data[menuName + ".MenuItems"] = new MenuItemsList(menuListElements);
-                _data[menuName + "." + AttributeNames.FlagsAttributeName] = new DataObjectFlagsValue(EDataObjectFlags.InReferenceDevice | EDataObjectFlags.Printable | EDataObjectFlags.Selectable | EDataObjectFlags.ContainsValue);
+                _data[menuName + "." + AttributeNames.FlagsAttributeName] = new DataObjectFlagsValue(EDataObjectFlags.Device | EDataObjectFlags.Printable | EDataObjectFlags.Visible | EDataObjectFlags.Valid);
 			
                 // Reports the end of the range so progress reaches it even when children were
                 // skipped.
@@ -1205,7 +1206,7 @@ namespace ZenbeFen.Components.BrinoLinBased.DatasetComparison.BO.FileDatasetRead
             {
                 throw new ExecutionNotStartedException();
             }
-            context.ExecutionState = SequenceContext.SequenceExecutionState.InProgress;
+            context.ExecutionState = SequenceContext.SequenceExecutionState.Executing;
 
             BrinoLinException exception = default(BrinoLinException);
             XmlNode variable = default(XmlNode);
@@ -1306,11 +1307,11 @@ namespace ZenbeFen.Components.BrinoLinBased.DatasetComparison.BO.FileDatasetRead
                 // Write a meaningful attribute for the tool view
                 if (validity)
                 {
-                    _data[variableName + "." + AttributeNames.FlagsAttributeName] = new DataObjectFlagsValue(EDataObjectFlags.InReferenceDevice | EDataObjectFlags.Printable | EDataObjectFlags.Selectable | EDataObjectFlags.ContainsValue);
+                    _data[variableName + "." + AttributeNames.FlagsAttributeName] = new DataObjectFlagsValue(EDataObjectFlags.Device | EDataObjectFlags.Printable | EDataObjectFlags.Visible | EDataObjectFlags.Valid);
                 }
                 else
                 {
-                    _data[variableName + "." + AttributeNames.FlagsAttributeName] = new DataObjectFlagsValue(EDataObjectFlags.References);
+                    _data[variableName + "." + AttributeNames.FlagsAttributeName] = new DataObjectFlagsValue(EDataObjectFlags.None);
                 }
 
                 // convert EDD type to type
@@ -1380,21 +1381,21 @@ namespace ZenbeFen.Components.BrinoLinBased.DatasetComparison.BO.FileDatasetRead
                 {
                     varData.ValueType = FileHeaderBuilder.EDDType.val_I8Value;
                     value = DataReader.GetBrinoLinValue(varData, typeNode);
-                    eddVarType = new BrinoLin.Extension.EDDDataTypes.VariableType.Integer();
+                    eddVarType = new BrinoLin.Extension.EDDDataTypes.VariableType.Integer_S8();
                 }
                     // get integer
                 else if (typeNode.LocalName.Equals(FileHeaderBuilder.TypeSymbol_I16Value))
                 {
                     varData.ValueType = FileHeaderBuilder.EDDType.val_I16Value;
                     value = DataReader.GetBrinoLinValue(varData, typeNode);
-                    eddVarType = new BrinoLin.Extension.EDDDataTypes.VariableType.Integer();
+                    eddVarType = new BrinoLin.Extension.EDDDataTypes.VariableType.Integer_S16();
                 }
                     // get integer
                 else if (typeNode.LocalName.Equals(FileHeaderBuilder.TypeSymbol_I32Value))
                 {
                     varData.ValueType = FileHeaderBuilder.EDDType.val_I32Value;
                     value = DataReader.GetBrinoLinValue(varData, typeNode);
-                    eddVarType = new BrinoLin.Extension.EDDDataTypes.VariableType.Integer();
+                    eddVarType = new BrinoLin.Extension.EDDDataTypes.VariableType.Integer_S32();
                 }
                     // get ISO8859-1 string
                 else if (typeNode.LocalName.Equals(FileHeaderBuilder.TypeSymbol_StringValue))
@@ -1408,21 +1409,21 @@ namespace ZenbeFen.Components.BrinoLinBased.DatasetComparison.BO.FileDatasetRead
                 {
                     varData.ValueType = FileHeaderBuilder.EDDType.val_U8Value;
                     value = DataReader.GetBrinoLinValue(varData, typeNode);
-                    eddVarType = new BrinoLin.Extension.EDDDataTypes.VariableType.UnsignedInteger();
+                    eddVarType = new BrinoLin.Extension.EDDDataTypes.VariableType.Integer_U8();
                 }
                     // get Unsigned 16
                 else if (typeNode.LocalName.Equals(FileHeaderBuilder.TypeSymbol_U16Value))
                 {
                     varData.ValueType = FileHeaderBuilder.EDDType.val_U16Value;
                     value = DataReader.GetBrinoLinValue(varData, typeNode);
-                    eddVarType = new BrinoLin.Extension.EDDDataTypes.VariableType.UnsignedInteger();
+                    eddVarType = new BrinoLin.Extension.EDDDataTypes.VariableType.Integer_U16();
                 }
                     // get Unsigned 32
                 else if (typeNode.LocalName.Equals(FileHeaderBuilder.TypeSymbol_U32Value))
                 {
                     varData.ValueType = FileHeaderBuilder.EDDType.val_U32Value;
                     value = DataReader.GetBrinoLinValue(varData, typeNode);
-                    eddVarType = new BrinoLin.Extension.EDDDataTypes.VariableType.UnsignedInteger();
+                    eddVarType = new BrinoLin.Extension.EDDDataTypes.VariableType.Integer_U32();
                 }
                 else
                 {
@@ -1434,7 +1435,7 @@ namespace ZenbeFen.Components.BrinoLinBased.DatasetComparison.BO.FileDatasetRead
                 {
                     // The type object is bound to the parameter's own reference before it is
                     // stored under Base.
-                    eddVarType.Initialize(new DataObjectReferenceValue(variableName));
+                    ((IEDDVariableType)eddVarType).Initialize(new DataObjectReferenceValue(variableName));
                     _data[variableName + ".Base"] = eddVarType;
                 }
                 // Null values from GetBrinoLinValue are not written, so Value may be missing while
@@ -1539,7 +1540,7 @@ namespace ZenbeFen.Components.BrinoLinBased.DatasetComparison.BO.FileDatasetRead
                 // Each name is split at dots into the path segments of the reference, for example
                 // "a.b" into "a" and "b".
                 string[] paraName = variableName.Split('.');
-                dataRefList.Add(new DataReference(new DataObjectReferenceValue(paraName)));
+                dataRefList.Add(new DataReference(new DataObjectReferenceValue(paraName), dataRefList.Count));
             }
 
             return (DataReference[])dataRefList.ToArray(typeof(DataReference));

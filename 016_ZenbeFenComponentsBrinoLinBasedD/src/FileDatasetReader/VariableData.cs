@@ -24,7 +24,7 @@ namespace ZenbeFen.Components.BrinoLinBased.DatasetComparison.BO.FileDatasetRead
 		/// <summary>
 		/// Value type enum left at its default until assigned.
 		/// </summary>
-		BrinoLin.Extension.DataTypes.FileHeaderBuilder.EDDType _ValueType;
+		FileHeaderBuilder.EDDType _ValueType;
 
 		public string IsDynamic
 		{
@@ -95,7 +95,7 @@ namespace ZenbeFen.Components.BrinoLinBased.DatasetComparison.BO.FileDatasetRead
 		/// <summary>
 		/// Valuetype of the variable.
 		/// </summary>
-		internal BrinoLin.Extension.DataTypes.FileHeaderBuilder.EDDType ValueType
+		internal FileHeaderBuilder.EDDType ValueType
 		{
 			get{return _ValueType;}
 			set{_ValueType = value;}

@@ -51,7 +51,7 @@ internal class ModuleLifetimeManager : IDisposable
     // A null or empty file name leaves the mapping as an empty table.
     if((_ConfigurationManager.NameMappingFile != null) && (_ConfigurationManager.NameMappingFile!=""))
       {
-      NameMapping.ReadMapping readMapping=new NameMapping.ReadMapping();
+      BrinoLin.Extension.Frameworks.DataObjects.Framework.NameMapping.ReadMapping readMapping=new BrinoLin.Extension.Frameworks.DataObjects.Framework.NameMapping.ReadMapping();
       _NameMapping=readMapping.ReadNameMapping(_ConfigurationManager.NameMappingFile);
       }
 
@@ -244,7 +244,7 @@ internal class ModuleLifetimeManager : IDisposable
       throw new ExecutionNotStartedException();
       }
 
-    context.ExecutionState = SequenceContext.SequenceExecutionState.Running;
+    context.ExecutionState = SequenceContext.SequenceExecutionState.Executing;
 
     if(context.ExecutionPosition > 1)
       {

@@ -5,7 +5,7 @@ using ZenbeFen.Components.BrinoLinBased.DatasetComparison.BO.StateMachine;
 using ZenbeFen.Components.BrinoLinBased.DatasetComparison.BO.StateMachine.MainStateMachine;
 using ZenbeFen.Components.BrinoLinBased.DatasetComparison.BO.StateMachine.StateMachineSignals;
 using ZenbeFen.Components.BrinoLinBased.DatasetComparison.Service.Interfaces;
-using BrinoLin.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder;
+using ZenbeFen.Components.BrinoLinBased.DatasetComparison.Service;
 using BrinoLin.Infrastructure.DesignByContract;
 using BrinoLin.Infrastructure.Logging;
 using BrinoLin.Services.AbstractService;
@@ -63,7 +63,7 @@ namespace ZenbeFen.Components.BrinoLinBased.DatasetComparison.BO.Services
 		/// </summary>
 		/// <param name="requestId">id of the current process</param>
 		/// <param name="parameters">configuration parameters for the process</param>
-		public void CompareDatasetsRequest(int requestId, DatasetComparisonParameters parameters)
+		public void CompareDatasetsRequest(int requestId, ComparisonParameters parameters)
 		{
 			Log.Trace(this, String.Format("Entering method: CompareDatasetsRequest({0})",requestId.ToString()) );
 
@@ -79,7 +79,7 @@ namespace ZenbeFen.Components.BrinoLinBased.DatasetComparison.BO.Services
 		/// </summary>
 		/// <param name="requestId">id of the current process</param>
 		/// <param name="handle">handle of the comparison</param>
-		public void CancelComparisonRequest(int requestId, DatasetComparisonHandle handle)
+		public void CancelComparisonRequest(int requestId, ComparisonHandle handle)
 		{
 			Log.Trace(this, String.Format("Entering method: CancelComparisonRequest({0})", requestId.ToString()));
 
