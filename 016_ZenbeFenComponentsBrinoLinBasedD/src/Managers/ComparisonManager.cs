@@ -57,7 +57,7 @@ namespace ZenbeFen.Components.BrinoLinBased.DatasetComparison.BO.Managers
 		}
 
 		/// <summary>
-		/// Compares the datasets of the parameters. The result is a ComparisonTreeContainer, or the
+		/// Compares the datasets of the parameters; a cancel requested since CancelActionsManager.Reset ends it. The result is a ComparisonTreeContainer, or the
 		/// error: InvalidComparisonParametersException without a file among the datasets,
 		/// ComparisonFailedException for a file or read that fails, ComparisonCanceledException
 		/// after a cancel. Position 1 resumes after a file is loaded, 2 after a device model read.
@@ -89,7 +89,6 @@ namespace ZenbeFen.Components.BrinoLinBased.DatasetComparison.BO.Managers
 			DatasetMetaInformation[] datasets = parameters.DatasetRecord;
 			if (position == 0)
 			{
-				_CancelActionsManager.Reset();
 				sources = new object[datasets.Length];
 			}
 			else
@@ -244,7 +243,10 @@ namespace ZenbeFen.Components.BrinoLinBased.DatasetComparison.BO.Managers
 					ComplexMenuListItem complex = item as ComplexMenuListItem;
 					if (complex == null)
 						continue;
+					// a parameter item names the Base member of its parameter
 					string name = complex.Name.ToString();
+					if (item is ParameterMenuListItem && name.EndsWith(".Base"))
+						name = name.Substring(0, name.Length - ".Base".Length);
 					ComparisonTreeNode child = item is MenuMenuListItem ? (ComparisonTreeNode)BuildMenu(structure, name, sources) : BuildParameter(structure, name, sources);
 					if (child != null)
 						children.Add(child);

@@ -60,6 +60,7 @@ namespace ZenbeFen.Components.BrinoLinBased.DatasetComparison.BO.StateMachine.Ma
 			}
 
 			_State = State.Comparing;
+			_ModuleLifetimeManager.ComparisonManager.CancelActionsManager.Reset();
 			ComparisonHandle handle = new ComparisonHandle();
 			_RunningHandle = handle;
 			signal.Source.Client.CompareDatasetsProgress(signal.RequestId, handle, 0);
