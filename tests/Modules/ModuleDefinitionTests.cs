@@ -19,6 +19,7 @@ namespace FieldDevices.Tests.Modules
         [InlineData(typeof(PelnoLor.CommAdapter.PB.Ports.CommAdapterPort))]
         [InlineData(typeof(PelnoLor.CommAdapter.FF.Ports.CommAdapterPort))]
         [InlineData(typeof(UploadDownloadManagerBO.Port.UploadDownloadMainPort))]
+        [InlineData(typeof(ZenbeFen.Components.BrinoLinBased.DatasetComparison.BO.Ports.ModuleMainPort))]
         [InlineData(typeof(ZenbeFen.Components.CoDIAbased.EH.EddUserInterface.Online.MainPort))]
         [InlineData(typeof(ZenbeFen.Components.CoDIAbased.EH.EddUserInterface.Offline.DtmUserInterfacePort))]
         [InlineData(typeof(ZenbeFen.Components.CoDIAbased.EH.EddUserInterface.MeasuredValues.DtmUserInterfacePort))]
