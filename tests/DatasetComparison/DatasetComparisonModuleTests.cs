@@ -133,11 +133,11 @@ namespace FieldDevices.Tests.DatasetComparison
 			File.WriteAllBytes(_file, compressed);
 		}
 
-		private ComparisonParameters FileVersusOfflineDevice()
+		private ComparisonParameters OfflineDeviceVersusFile()
 		{
 			return new ComparisonParameters(new DatasetMetaInformation[] {
-				new FileDatasetMetaInformation(DatasetMetaInformation.EDatasetType.SaveRestoreFileDataset, new FileInfo(_file)),
-				new DatasetMetaInformation(DatasetMetaInformation.EDatasetType.DeviceOfflineDataset) });
+				new DatasetMetaInformation(DatasetMetaInformation.EDatasetType.DeviceOfflineDataset),
+				new FileDatasetMetaInformation(DatasetMetaInformation.EDatasetType.SaveRestoreFileDataset, new FileInfo(_file)) });
 		}
 
 		[Fact]
@@ -147,7 +147,7 @@ namespace FieldDevices.Tests.DatasetComparison
 			IDatasetComparisonServer server = JoinModule(client);
 			WriteDatasetFile("44", 7.5f, 15f);
 
-			server.CompareDatasetsRequest(1, FileVersusOfflineDevice());
+			server.CompareDatasetsRequest(1, OfflineDeviceVersusFile());
 
 			Assert.Equal(BrinoLinException.Success, client.Result);
 			ComparisonTreeNodeMenu setup = client.Tree.TreeRootNode;
@@ -156,8 +156,8 @@ namespace FieldDevices.Tests.DatasetComparison
 			var empty = (ComparisonTreeNodeParameter)setup.Children[1];
 			Assert.Equal(ComparisonTreeNode.ParityState.Parity, damping.Parity);
 			Assert.Equal(ComparisonTreeNode.ParityState.NonParity, empty.Parity);
-			Assert.Equal(15f, empty.ComparisonDataValues[0].Value.BoxedValue);
-			Assert.Equal(20f, empty.ComparisonDataValues[1].Value.BoxedValue);
+			Assert.Equal(20f, empty.ComparisonDataValues[0].Value.BoxedValue);
+			Assert.Equal(15f, empty.ComparisonDataValues[1].Value.BoxedValue);
 			Assert.Equal(ComparisonTreeNode.ParityState.NonParity, setup.Parity);
 		}
 
@@ -168,7 +168,7 @@ namespace FieldDevices.Tests.DatasetComparison
 			IDatasetComparisonServer server = JoinModule(client);
 			WriteDatasetFile("44", 7.5f, 15f);
 
-			server.CompareDatasetsRequest(1, FileVersusOfflineDevice());
+			server.CompareDatasetsRequest(1, OfflineDeviceVersusFile());
 			Assert.Equal(BrinoLinException.Success, client.CancelResult);
 			Assert.IsType<ComparisonCanceledException>(client.Result);
 			Assert.Null(client.Tree);
@@ -179,7 +179,7 @@ namespace FieldDevices.Tests.DatasetComparison
 
 			client.CancelOnProgress = false;
 			WriteDatasetFile("45", 7.5f, 15f);
-			server.CompareDatasetsRequest(4, FileVersusOfflineDevice());
+			server.CompareDatasetsRequest(4, OfflineDeviceVersusFile());
 			Assert.IsType<ComparisonFailedException>(client.Result);
 			Assert.Null(client.Tree);
 		}

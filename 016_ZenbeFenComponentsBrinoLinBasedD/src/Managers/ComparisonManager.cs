@@ -24,7 +24,7 @@ namespace ZenbeFen.Components.BrinoLinBased.DatasetComparison.BO.Managers
 {
 	/// <summary>
 	/// Compares datasets: the files of the comparison are loaded through FileDataset, the
-	/// parameters of the first file are read from the online or offline device model, and the
+	/// parameters of the first file are read from the online or offline device model (the files are loaded first), and the
 	/// comparison tree is built along the menus of the first file, one value per dataset for each
 	/// parameter.
 	/// </summary>
@@ -87,14 +87,23 @@ namespace ZenbeFen.Components.BrinoLinBased.DatasetComparison.BO.Managers
 				throw new ExecutionFinishedException();
 
 			DatasetMetaInformation[] datasets = parameters.DatasetRecord;
+			// the files are loaded first: the device models are read for the parameters of a file
+			int[] order = new int[datasets.Length];
+			int loaded = 0;
+			for (int d = 0; d < datasets.Length; d++)
+				if (datasets[d] is FileDatasetMetaInformation)
+					order[loaded++] = d;
+			for (int d = 0; d < datasets.Length; d++)
+				if (!(datasets[d] is FileDatasetMetaInformation))
+					order[loaded++] = d;
 			if (position == 0)
 			{
 				sources = new object[datasets.Length];
 			}
 			else
 			{
-				// dataset k has answered
-				exception = TakeResult(context, datasets[k], sources, k);
+				// dataset order[k] has answered
+				exception = TakeResult(context, datasets[order[k]], sources, order[k]);
 				k++;
 			}
 
@@ -105,13 +114,13 @@ namespace ZenbeFen.Components.BrinoLinBased.DatasetComparison.BO.Managers
 					exception = new ComparisonCanceledException("Action canceled by user.");
 					break;
 				}
-				FileDatasetMetaInformation file = datasets[k] as FileDatasetMetaInformation;
+				FileDatasetMetaInformation file = datasets[order[k]] as FileDatasetMetaInformation;
 				if (file != null)
 				{
 					FileDataset dataset = new FileDataset(_ResourceManager, _ModuleLifetimeManager.NameMapping, ApplicationServer, ModuleId, _CancelActionsManager);
 					if (progress != null)
 						dataset.ProgressChanged += progress;
-					sources[k] = dataset;
+					sources[order[k]] = dataset;
 					dataset.Sequence_LoadFile(context.NewChild(), file.FullName);
 					position = 1;
 				}
@@ -123,7 +132,7 @@ namespace ZenbeFen.Components.BrinoLinBased.DatasetComparison.BO.Managers
 						exception = new InvalidComparisonParametersException("A comparison needs a file dataset whose parameters are compared.");
 						break;
 					}
-					DataAccessRequiredService source = datasets[k].DatasetType == DatasetMetaInformation.EDatasetType.DeviceOnlineDataset
+					DataAccessRequiredService source = datasets[order[k]].DatasetType == DatasetMetaInformation.EDatasetType.DeviceOnlineDataset
 						? _ModuleLifetimeManager.OnlineDataAccessRequiredService
 						: _ModuleLifetimeManager.OfflineDataAccessRequiredService;
 					DataReference[] references = structure.GetAllParameterDataReferences();
@@ -134,7 +143,7 @@ namespace ZenbeFen.Components.BrinoLinBased.DatasetComparison.BO.Managers
 						request[2 * j] = new DataReference(name, 2 * j);
 						request[2 * j + 1] = new DataReference(new DataObjectReferenceValue(name + ".Unit"), 2 * j + 1);
 					}
-					sources[k] = references;
+					sources[order[k]] = references;
 					source.DataAccessServer.ReadDataObjectsRequest(context.RequestIdentifier, request);
 					position = 2;
 				}
@@ -147,7 +156,7 @@ namespace ZenbeFen.Components.BrinoLinBased.DatasetComparison.BO.Managers
 					return;
 				}
 				context.BreakAfterYield = true;
-				exception = TakeResult(context, datasets[k], sources, k);
+				exception = TakeResult(context, datasets[order[k]], sources, order[k]);
 			}
 
 			if (exception == BrinoLinException.Success && _CancelActionsManager.IsCanceled)
