@@ -1,5 +1,6 @@
 extern alias Model020;
 using System;
+using BrinoLin.Extension.DataTypes;
 using BrinoLin.Extension.Frameworks.DataObjects.Framework;
 using BrinoLin.Extension.Frameworks.DeviceApplicationModules.BaseModules;
 using BrinoLin.Extension.Interfaces.Frameworks.DataObjects.Framework;
@@ -47,6 +48,32 @@ namespace FieldDevices.Tests.DeviceModels
             Assert.True(model.Parameters.P_L_COUNT[0].Value.IsVisible);
             model.Parameters.P_L_LINEAR[0].Value.Value = 0;
             Assert.False(model.Parameters.P_L_COUNT[0].Value.IsVisible);
+        }
+
+        [Fact]
+        public void TheModelsDigitalInputLimitAndOffsetRulesInitialiseWithTheArgumentsItPasses()
+        {
+            const string deviceType = "CDI_11_26_0300_EcoT-Rules";
+            BrinolinResourceManager.RegisterDeviceType(deviceType, "1");
+            EcoT.Dataset dataset = new EcoT.Dataset();
+            ((IModuleDataset)dataset).Initialize(deviceType);
+            dataset.InitializeTree(new ModuleConfigAccess(false), BrinolinResourceManager.GetResourceManager(deviceType, "1"));
+            var parameters = ((EcoT.OfflineDeviceModelDatasetSession)dataset.DataObjectContainer).Parameters;
+            foreach (DataObjectBase dataObject in new DataObjectBase[] { parameters.P_D_FCTN[0].Value, parameters.P_LMT_CH[0].Value, parameters.P_LMT_TYP[0].Value, parameters.P_LMT_DIM[0].Value, parameters.P_AX_SU[0].Value })
+            {
+                ((IDataObjectManagement)dataObject).InitializeDependencies(false);
+                Assert.True(((IDataObjectBase)dataObject).AreRulesInitialized);
+            }
+            // the offset may not equal the other offset, and lies within the scaling range
+            parameters.P_AX_SCALL[0].Value.Value = new KFloat32(0, 2);
+            parameters.P_AX_SCALH[0].Value.Value = new KFloat32(100, 2);
+            parameters.P_AX_SO[0].Value.Value = new KFloat32(50, 2);
+            parameters.P_AX_SU[0].Value.Value = new KFloat32(50, 2);
+            Assert.False(parameters.P_AX_SU[0].Value.AreConstraintsSatisfied);
+            parameters.P_AX_SU[0].Value.Value = new KFloat32(120, 2);
+            Assert.False(parameters.P_AX_SU[0].Value.AreConstraintsSatisfied);
+            parameters.P_AX_SU[0].Value.Value = new KFloat32(10, 2);
+            Assert.True(parameters.P_AX_SU[0].Value.AreConstraintsSatisfied);
         }
     }
 }

@@ -1,0 +1,10 @@
+namespace ZenbeFen.Components.BrinoLin.DeviceModel
+{
+    /// <summary>
+    /// ChoiceVisibility rule of P_LMT_CH: its condition stands in no file, so it keeps the rule kind's
+    /// default (every choice stays valid). The DMC model's rule of this name reads arguments this model does not pass.
+    /// </summary>
+    public class P_LMT_CH_ChoiceVisibility : DeviceAttributeDependency
+    {
+    }
+}
