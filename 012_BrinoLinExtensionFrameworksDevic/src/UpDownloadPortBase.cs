@@ -1318,7 +1318,7 @@ namespace BrinoLin.Extension.Frameworks.DeviceApplicationModules.BaseModules
 				goto ExclusiveDecided;
 
 			// Request port locking
-			this._portLock.Sequence_RequestExclusiveCommunication(context.NewChild(), false);
+			this._portLock.Sequence_RequestExclusiveCommunication(context.NewChild(), true);
 			context.Yield();
 			if (context.WaitForResponse(4))
 				goto Suspend;
@@ -2370,7 +2370,7 @@ namespace BrinoLin.Extension.Frameworks.DeviceApplicationModules.BaseModules
 				goto ExclusiveDecided;
 
 			// Request port locking
-			this._portLock.Sequence_RequestExclusiveCommunication(context.NewChild(), false);
+			this._portLock.Sequence_RequestExclusiveCommunication(context.NewChild(), true);
 			context.Yield();
 			if (context.WaitForResponse(4))
 				goto Suspend;

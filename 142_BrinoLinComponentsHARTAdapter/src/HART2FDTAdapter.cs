@@ -56,6 +56,9 @@ namespace BrinoLin.Components.HARTAdapter
 
             _clientForServer.ConnectionClosing += new CommunicationManagementClient.ConnectionClosingEventHandler(CloseConnectionNotificationFunction);
             _clientForServer.ConnectionAborted += new CommunicationManagementClient.ConnectionAbortedEventHandler(AbortConnectionNotificationFunction);
+            // The frame's communication enabled or disabled reaches the client (the communication manager).
+            _clientForServer.CommunicationEnabled += _client.CommunicationEnabledNotification;
+            _clientForServer.CommunicationDisabled += _client.CommunicationDisabledNotification;
         }
 
         protected override void Dispose(bool disposing)
@@ -64,6 +67,8 @@ namespace BrinoLin.Components.HARTAdapter
             {
                 _clientForServer.ConnectionClosing -= new CommunicationManagementClient.ConnectionClosingEventHandler(CloseConnectionNotificationFunction);
                 _clientForServer.ConnectionAborted -= new CommunicationManagementClient.ConnectionAbortedEventHandler(AbortConnectionNotificationFunction);
+                _clientForServer.CommunicationEnabled -= _client.CommunicationEnabledNotification;
+                _clientForServer.CommunicationDisabled -= _client.CommunicationDisabledNotification;
             }
             _server = null;
             _clientForServer = null;

@@ -39,8 +39,9 @@ namespace FieldDevices.Tests.Modules
         public void CloseConnectionResponse(int requestId, BrinoLinException result, CloseResponseParameters parameters) { }
         public void ConnectionAbortedNotification(ConnectionHandle handle, AbortResponseParameters parameters) { }
         public void ConnectionClosingNotification(ConnectionHandle handle) { }
-        public void CommunicationEnabledNotification() { }
-        public void CommunicationDisabledNotification() { }
+        public bool? CommunicationEnabled;
+        public void CommunicationEnabledNotification() { CommunicationEnabled = true; }
+        public void CommunicationDisabledNotification() { CommunicationEnabled = false; }
         public void ProtectedStateChangedNotification(ConnectionHandle handle, bool newState) { }
         public void ProtectConnectionResponse(int requestId, BrinoLinException result, ConnectionHandle handle) { }
         public void UnprotectConnectionResponse(int requestId, BrinoLinException result, ConnectionHandle handle) { }

@@ -41,5 +41,20 @@ namespace FieldDevices.Tests.Modules
             Assert.Equal(64, answer.DeviceStatus);
             Assert.Equal(new byte[] { 0x0C, 0xCB, 0xA4, 0x30 }, answer.CommunicationData);
         }
+
+        [Fact]
+        public void CommunicationTheFrameEnablesAndDisablesReachesTheAdaptersClient()
+        {
+            // The business object's parent communication notifies the main port's client; the communication
+            // manager behind the HART port must learn it, or the device model never opens its connection.
+            var clientForServer = new TransactionManagementClient();
+            var client = new RecordingTransactionClient();
+            new HART2FDTAdapter(new RecordingTransactionServer(), clientForServer, client);
+
+            clientForServer.CommunicationEnabledNotification();
+            Assert.True(client.CommunicationEnabled);
+            clientForServer.CommunicationDisabledNotification();
+            Assert.False(client.CommunicationEnabled);
+        }
     }
 }
