@@ -66,29 +66,16 @@ namespace PelnoLor.BaseLib.GUI.Helper
 		/// </summary>
 		public static string UnescapeXml(string escaped)
 		{
-			if (string.IsNullOrEmpty(escaped))
-			{
-				return escaped;
-			}
-			return escaped.Replace("&lt;", "<").Replace("&gt;", ">").Replace("&quot;", "\"")
-				.Replace("&apos;", "'").Replace("&amp;", "&");
+			return IXRORO.ComponentLayer.DataHelper.UnescapeXml(escaped);
 		}
 
 		/// <summary>
 		/// The images of an image strip, each of the given size, with the given color transparent;
-		/// empty without a strip.
+		/// empty without a strip (107's DataHelper does it).
 		/// </summary>
 		public static IXRORO.DevXPress.Utils.ImageCollection GetImageCollection(System.Drawing.Image strip, System.Drawing.Size imageSize, System.Drawing.Color transparentColor)
 		{
-			IXRORO.DevXPress.Utils.ImageCollection images = new IXRORO.DevXPress.Utils.ImageCollection();
-			images.ImageSize = imageSize;
-			if (strip != null)
-			{
-				System.Drawing.Bitmap bitmap = new System.Drawing.Bitmap(strip);
-				bitmap.MakeTransparent(transparentColor);
-				images.AddImageStrip(bitmap);
-			}
-			return images;
+			return IXRORO.ComponentLayer.DataHelper.GetImageCollection(strip, imageSize, transparentColor);
 		}
 	}
 }
