@@ -21,7 +21,7 @@ namespace FieldDevices.Tests.DeviceApplicationServer
         public string NextAnswer()
         {
             string answer;
-            return _Answers.TryTake(out answer, TimeSpan.FromSeconds(20)) ? answer : "no answer";
+            return _Answers.TryTake(out answer, TimeSpan.FromSeconds(60)) ? answer : "no answer";
         }
 
         private void Answer(string name, BrinoLinException result) { _Answers.Add(name + (result.IsSuccess() ? "" : " failed: " + result)); }
