@@ -7,6 +7,7 @@ using BrinoLin.Services.Application.DataAccess.DataAccessService;
 using BrinoLin.Services.Implementation.Clients.Application.DataAccess.BaseSubscriptionService;
 using LANLAVAN.DeviceModel.DataAccess.Data;
 using LANLAVAN.DeviceModel.DataAccess.Data.FileStructure.FileHeader;
+using FFBlockItem = UploadDownloadManagerBO.Data.FFBlockItem;
 
 namespace UploadDownloadManagerBO.Manager
 {

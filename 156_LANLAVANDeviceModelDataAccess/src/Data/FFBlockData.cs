@@ -10,6 +10,7 @@ using BrinoLin.Extension.Interfaces.Frameworks.DataObjects.Framework;
 using BrinoLin.Infrastructure.DesignByContract;
 using BrinoLin.Infrastructure.Logging;
 using BrinoLin.Infrastructure.Exceptions;
+using UploadDownloadManagerBO.Data;
 
 namespace LANLAVAN.DeviceModel.DataAccess.Data
 {

@@ -13,6 +13,7 @@ using BrinoLin.Infrastructure.Text;
 using LANLAVAN.DeviceModel.DataAccess.Data;
 using LANLAVAN.DeviceModel.DataAccess.Data.FileStructure.Data;
 using LANLAVAN.DeviceModel.DataAccess.Data.BinaryHeader;
+using UploadDownloadManagerBO.Data;
 
 namespace LANLAVAN.DeviceModel.DataAccess.XML
 {

@@ -1,5 +1,6 @@
 using System.Xml;
 using BrinoLin.Infrastructure.DesignByContract;
+using UploadDownloadManagerBO.Data;
 
 namespace LANLAVAN.DeviceModel.DataAccess.Data.FileStructure.FileHeader
 {
