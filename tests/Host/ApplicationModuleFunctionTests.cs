@@ -22,6 +22,7 @@ namespace FieldDevices.Tests.Host
     {
         [Theory]
         [InlineData("HA_11_22_0401_FMP5x", "HistoROM", typeof(HistoROMForm))]
+        [InlineData("HA_11_22_0401_FMP5x", "SaveRestore", typeof(UploadDownloadManagerGui.UserInterface.DtmUserInterface))]
         [InlineData("Device.TCP_11_1051_0101_8x1B", "Concentration", typeof(ConcentrationForm))]
         [InlineData("Device.TCP_11_1051_0101_8x1B", "Viscosity", typeof(ViscosityForm))]
         public void TheFunctionManagersGuiFunctionOpensTheModulesScreen(string deviceType, string function, Type screen)
