@@ -207,6 +207,14 @@ namespace PelnoLor.BaseLib.GBO.DiagramBase.Cursors
             CurrentCursor.Position = position;
         }
 
+        /// <summary>
+        /// Shows or hides the cursor with the given ID.
+        /// </summary>
+        public virtual void ShowCursor(string cursorId, bool show)
+        {
+            ExistingCursor(cursorId).IsVisible = show;
+        }
+
         private BaseCursor ExistingCursor(string cursorId)
         {
             BaseCursor cursor = LookupCursor(cursorId);
