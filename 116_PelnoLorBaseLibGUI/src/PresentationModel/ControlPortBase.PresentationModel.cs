@@ -352,6 +352,9 @@ namespace PelnoLor.BaseLib.GUI.PresentationModel
 		public string FMLinOffVisibleFunc { get { return _FMStrings.FMLinOffVisibleFunc; } }
 		public string FMECEnabledFunc { get { return _FMStrings.FMECEnabledFunc; } }
 		public string FMECVisibleFunc { get { return _FMStrings.FMECVisibleFunc; } }
+		public string FMECLockedFunc { get { return _FMStrings.FMECLockedFunc; } }
+		public string FMLinearizationEnabledFunc { get { return _FMStrings.FMLinearizationEnabledFunc; } }
+		public string FMLinearizationVisibleFunc { get { return _FMStrings.FMLinearizationVisibleFunc; } }
 		public string FMEVEnabledFunc { get { return "Functions." + GUIUserInteractionProxy.FMEVModuleAlias + ".IsEnabled"; } }
 		public string FMEVVisibleFunc { get { return "Functions." + GUIUserInteractionProxy.FMEVModuleAlias + ".IsVisible"; } }
 		public string FMOCPEnabledFunc { get { return _FMStrings.FMOCPEnabledFunc; } }

@@ -553,7 +553,7 @@ namespace SydeTor.GUI.Base.Presentation
 		{
 			get
 			{
-				return UserOperations.Init == _UserOperation;
+				return UserOperations.Initializing == _UserOperation;
 			}
 		}
 
@@ -561,7 +561,7 @@ namespace SydeTor.GUI.Base.Presentation
 		{
 			get
 			{
-				return UserOperations.Transmit == _UserOperation;
+				return UserOperations.Transmitting == _UserOperation;
 			}
 		}
 
@@ -757,7 +757,7 @@ namespace SydeTor.GUI.Base.Presentation
 		{
 			// Entering Transmit makes IsTransmitMode true until the operation ends; the progress
 			// bar restarts at zero for each read.
-			BeginUserOperation(UserOperations.Transmit);
+			BeginUserOperation(UserOperations.Transmitting);
 
             if (HasStatusBar)
             {

@@ -468,9 +468,9 @@ public partial class EnvelopeCurveForm :
                                                              -1,
                                                              EnvelopeCurveResources.Localization.MessageBoxes.Captions.InfoCaption,
                                                              EnvelopeCurveResources.Localization.MessageBoxes.Infos.CreateMapFirst,
-                                                             InputDialogIcon.InfoIcon,
-                                                             InputDialogButtons.OKBtn,
-                                                             InputDialogButton.DefaultButton3);
+                                                             InputDialogIcon.Information,
+                                                             InputDialogButtons.Ok,
+                                                             InputDialogButton.Ok);
                             }
                         }
                     }
@@ -594,12 +594,12 @@ public partial class EnvelopeCurveForm :
                                                          -1,
                                                          EnvelopeCurveResources.Common.MsgBox.Captions.EnvelopeCurveCaption,
                                                          EnvelopeCurveResources.Localization.MessageBoxes.Exclamations.ExceededBothDirections,
-                                                         InputDialogIcon.ExclamationIcon,
-                                                         InputDialogButtons.OKBtn,
-                                                         InputDialogButton.DefaultButton3);
+                                                         InputDialogIcon.Exclamation,
+                                                         InputDialogButtons.Ok,
+                                                         InputDialogButton.Ok);
                     }
                     return;
-                case ZoomDirection.X:
+                case ZoomDirection.XDirection:
                     if (UserInteractionProxy.IsModalDialogPermit)
                     {
                         UserInteractionProxy.SendMessage(this,
@@ -609,12 +609,12 @@ public partial class EnvelopeCurveForm :
                                                          -1,
                                                          EnvelopeCurveResources.Common.MsgBox.Captions.EnvelopeCurveCaption,
                                                          EnvelopeCurveResources.Localization.MessageBoxes.Exclamations.ExceededXDirection,
-                                                         InputDialogIcon.ExclamationIcon,
-                                                         InputDialogButtons.OKBtn,
-                                                         InputDialogButton.DefaultButton3);
+                                                         InputDialogIcon.Exclamation,
+                                                         InputDialogButtons.Ok,
+                                                         InputDialogButton.Ok);
                     }
                     return;
-                case ZoomDirection.Y:
+                case ZoomDirection.YDirection:
                     if (UserInteractionProxy.IsModalDialogPermit)
                     {
                         UserInteractionProxy.SendMessage(this,
@@ -624,9 +624,9 @@ public partial class EnvelopeCurveForm :
                                                          -1,
                                                          EnvelopeCurveResources.Common.MsgBox.Captions.EnvelopeCurveCaption,
                                                          EnvelopeCurveResources.Localization.MessageBoxes.Exclamations.ExceededYDirection,
-                                                         InputDialogIcon.ExclamationIcon,
-                                                         InputDialogButtons.OKBtn,
-                                                         InputDialogButton.DefaultButton3);
+                                                         InputDialogIcon.Exclamation,
+                                                         InputDialogButtons.Ok,
+                                                         InputDialogButton.Ok);
                     }
                     return;
             }
@@ -771,9 +771,9 @@ public partial class EnvelopeCurveForm :
                                                     2000,
                                                     EnvelopeCurveResources.Common.MsgBox.Captions.EnvelopeCurveCaption,
                                                     EnvelopeCurveResources.Common.MsgBox.Descriptions.UnsavedCurves,
-                                                    InputDialogIcon.InfoIcon,
-                                                    InputDialogButtons.YesNoBtn,
-                                                    InputDialogButton.DefaultButton3);
+                                                    InputDialogIcon.Information,
+                                                    InputDialogButtons.YesNo,
+                                                    InputDialogButton.No);
             }
             else
             {

@@ -81,7 +81,7 @@ namespace SydeTor.GUI.Base.Presentation
             // second button is the default.
             if (proxy.IsDirty)
             {
-              UserInteractionProxy.SendMessage(this, (int)InputDialogStreamId.SaveBeforeRead, BrinoLinException.Success, (ResultEventHandler)this.OnOpenDataSet, 2001, EnvelopeCurveResources.Common.MsgBox.Captions.EnvelopeCurveCaption, EnvelopeCurveResources.Common.MsgBox.Descriptions.UnsavedCurves, InputDialogIcon.Warning, InputDialogButtons.YesNo, InputDialogButton.Nb2, new object[] { FileDlg.FileName });
+              UserInteractionProxy.SendMessage(this, (int)InputDialogStreamId.SaveBeforeRead, BrinoLinException.Success, (ResultEventHandler)this.OnOpenDataSet, 2001, EnvelopeCurveResources.Common.MsgBox.Captions.EnvelopeCurveCaption, EnvelopeCurveResources.Common.MsgBox.Descriptions.UnsavedCurves, InputDialogIcon.Exclamation, InputDialogButtons.YesNo, InputDialogButton.No, new object[] { FileDlg.FileName });
             }
             else
             {
@@ -216,7 +216,7 @@ namespace SydeTor.GUI.Base.Presentation
               }
               else
               {
-                UserInteractionProxy.SendMessage(null, (int)InputDialogStreamId.AppendDecision, BrinoLinException.Success, (ResultEventHandler)this.OnSaveDataSet, 2002, EnvelopeCurveResources.Common.MsgBox.Captions.EnvelopeCurveCaption, EnvelopeCurveResources.Common.MsgBox.Descriptions.AppendCurves, InputDialogIcon.Question, InputDialogButtons.YesNoAbort, InputDialogButton.Button3, new object[] { FileDlg.FileName });
+                UserInteractionProxy.SendMessage(null, (int)InputDialogStreamId.AppendDecision, BrinoLinException.Success, (ResultEventHandler)this.OnSaveDataSet, 2002, EnvelopeCurveResources.Common.MsgBox.Captions.EnvelopeCurveCaption, EnvelopeCurveResources.Common.MsgBox.Descriptions.AppendCurves, InputDialogIcon.Question, InputDialogButtons.YesNoCancel, InputDialogButton.Cancel, new object[] { FileDlg.FileName });
               }
             }
             else if (_ServivceAvtivated == false)

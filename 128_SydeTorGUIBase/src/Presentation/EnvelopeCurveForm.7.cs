@@ -117,7 +117,7 @@ namespace SydeTor.GUI.Base.Presentation
                                 EnvelopeCurveResources.Common.MsgBox.Captions.EnvelopeCurveCaption,
                                 EnvelopeCurveResources.Common.MsgBox.Descriptions.OverWriteFile,
                                 MessagingService.InputDialogIcon.Exclamation,
-                                MessagingService.InputDialogButtons.Yes | MessagingService.InputDialogButtons.No,
+                                MessagingService.InputDialogButtons.YesNo,
                                 MessagingService.InputDialogButton.Yes,
                                 new object[] { exportCurvePresentationDialog });
                     }
@@ -175,8 +175,8 @@ namespace SydeTor.GUI.Base.Presentation
                                 EnvelopeCurveResources.Common.MsgBox.Captions.EnvelopeCurveCaption,
                                 new UnlocalizedString(ex.Message),
                                 MessagingService.InputDialogIcon.Exclamation,
-                                MessagingService.InputDialogButtons.OK,
-                                MessagingService.InputDialogButton.OK);
+                                MessagingService.InputDialogButtons.Ok,
+                                MessagingService.InputDialogButton.Ok);
                     }
                 }
 

@@ -29,6 +29,7 @@ using PelnoLor.BaseLib.GBO.Diagram;
 
 using PelnoLor.ResultTypes;
 using PelnoLor.Services;
+using PelnoLor.Base.Common.UserInteraction.Parameters;
 
 using PelnoLor.DataTypes.EC;
 using PelnoLor.BaseLib.GBO.Diagram.Curve;
@@ -1713,7 +1714,7 @@ namespace SydeTor.GUI.Base.PresentationModel
 			{
 				switch(incident.Severity)
 				{
-					case BoIncidentSeverity.Information:
+					case BoIncidentSeverity.Info:
 						if (incident.FindArgument(FilePath) != null)
 						{
 							result = incident.FindArgument(FilePath).ToString();
@@ -2047,6 +2048,20 @@ namespace SydeTor.GUI.Base.PresentationModel
 
 			ServiceEvents.AddResultEvent(110, new ResultEventHandler(OnSequentialRecordRemarksWriterEvent));
 			WriteDataAccess(110, dataValue as StringValue, recordNumber.ToString());
+		}
+
+		/// <summary>
+		/// Special record is saving
+		/// </summary>
+		/// <param name="callback">Result handler</param>
+		/// <param name="curveId">curve id of the special record</param>
+		/// <param name="dataValue">Transmitting data value</param>
+		public void SetSpecialBoRecordValue(ResultEventHandler callback, string curveId, IBoRecordValue dataValue)
+		{
+			_SpecialRecordWriterCallback = callback;
+
+			ServiceEvents.AddResultEvent(111, new ResultEventHandler(OnSpecialRecordWriterEvent));
+			WriteDataAccess(111, dataValue as BrinoLinValue, curveId);
 		}
 
 		/// <summary>
@@ -2898,7 +2913,7 @@ namespace SydeTor.GUI.Base.PresentationModel
                     switch (record.UIType)
                     {
                         // for Time record - need more than one point
-                        case RecordType.TimeRecord: result = curve[0].Points1.Length > 1; break;
+                        case RecordType.SequentialRec: result = curve[0].Points1.Length > 1; break;
                     }
                 }
             }
@@ -2926,7 +2941,7 @@ namespace SydeTor.GUI.Base.PresentationModel
 
 				if (_SingleCurveReadResultCallback != null)
 				{
-					UserInteractionProxy.SendMessage(this, (int)UserInteractionProxy.RequestResultIdentifier.OnAsyncFunctionCall,
+					UserInteractionProxy.SendMessage(this, (int)RequestResultIdentifier.OnAsyncFunctionCall,
 						BrinoLinException.Success,
                         _SingleCurveReadResultCallback, requestId, result, args);
 				}
@@ -2944,7 +2959,7 @@ namespace SydeTor.GUI.Base.PresentationModel
 
 				if (_SingleCurveReadResultCallback != null)
 				{
-					UserInteractionProxy.SendMessage(this, (int)UserInteractionProxy.RequestResultIdentifier.OnFunctionCall,
+					UserInteractionProxy.SendMessage(this, (int)RequestResultIdentifier.OnFunctionCall,
 						BrinoLinException.Success,
                         _SingleCurveReadResultCallback, requestId, result, args);
 				}
@@ -2963,7 +2978,7 @@ namespace SydeTor.GUI.Base.PresentationModel
 
 				if (_CyclicCurveReadResultCallback != null)
 				{
-					UserInteractionProxy.SendMessage(this, (int)UserInteractionProxy.RequestResultIdentifier.OnFunctionCall,
+					UserInteractionProxy.SendMessage(this, (int)RequestResultIdentifier.OnFunctionCall,
 						BrinoLinException.Success,
 						_CyclicCurveReadResultCallback, requestId, result, args);
 				}
@@ -2992,7 +3007,7 @@ namespace SydeTor.GUI.Base.PresentationModel
 
 				if (_SpecialCurveReadResultCallback != null)
 				{
-					UserInteractionProxy.SendMessage(this, (int)UserInteractionProxy.RequestResultIdentifier.OnFunctionCall,
+					UserInteractionProxy.SendMessage(this, (int)RequestResultIdentifier.OnFunctionCall,
 						BrinoLinException.Success,
 						_SpecialCurveReadResultCallback, requestId, result, args);
 				}
@@ -3015,7 +3030,7 @@ namespace SydeTor.GUI.Base.PresentationModel
 
                     if (_CancelReadCurveResultCallback != null)
                     {
-                        UserInteractionProxy.SendMessage(this, (int)UserInteractionProxy.RequestResultIdentifier.OnFunctionCall,
+                        UserInteractionProxy.SendMessage(this, (int)RequestResultIdentifier.OnFunctionCall,
                             BrinoLinException.Success,
                             _CancelReadCurveResultCallback, requestId, result, args);
                     }
@@ -3114,7 +3129,7 @@ namespace SydeTor.GUI.Base.PresentationModel
 
 				if (_SpecialCurveWriteResultCallback != null)
 				{
-					UserInteractionProxy.SendMessage(this, (int)UserInteractionProxy.RequestResultIdentifier.OnFunctionCall,
+					UserInteractionProxy.SendMessage(this, (int)RequestResultIdentifier.OnFunctionCall,
 						BrinoLinException.Success,
 						_SpecialCurveWriteResultCallback, requestId, result, args);
 				}
@@ -3134,7 +3149,7 @@ namespace SydeTor.GUI.Base.PresentationModel
 
 				if (_CancelWriteCurveResultCallback != null)
 				{
-					UserInteractionProxy.SendMessage(this, (int)UserInteractionProxy.RequestResultIdentifier.OnFunctionCall,
+					UserInteractionProxy.SendMessage(this, (int)RequestResultIdentifier.OnFunctionCall,
 						BrinoLinException.Success,
 						_CancelWriteCurveResultCallback, requestId, result, args);
 				}
@@ -3161,7 +3176,7 @@ namespace SydeTor.GUI.Base.PresentationModel
 
 				if (_CurveReadWriteAvailableResultCallback != null)
 				{
-					UserInteractionProxy.SendMessage(this, (int)UserInteractionProxy.RequestResultIdentifier.OnFunctionCall,
+					UserInteractionProxy.SendMessage(this, (int)RequestResultIdentifier.OnFunctionCall,
 						BrinoLinException.Success,
 						_CurveReadWriteAvailableResultCallback, requestId, result, null);
 				}
@@ -3182,7 +3197,7 @@ namespace SydeTor.GUI.Base.PresentationModel
 
 					if (_FilteringResultCallback != null)
 					{
-						UserInteractionProxy.SendMessage(this, (int)UserInteractionProxy.RequestResultIdentifier.OnFunctionCall,
+						UserInteractionProxy.SendMessage(this, (int)RequestResultIdentifier.OnFunctionCall,
 							BrinoLinException.Success,
 							_FilteringResultCallback, requestId, result, args);
 					}
@@ -3210,7 +3225,7 @@ namespace SydeTor.GUI.Base.PresentationModel
 
 					if (_FilteringResultCallback != null)
 					{
-						UserInteractionProxy.SendMessage(this, (int)UserInteractionProxy.RequestResultIdentifier.OnFunctionCall,
+						UserInteractionProxy.SendMessage(this, (int)RequestResultIdentifier.OnFunctionCall,
 							BrinoLinException.Success,
 							_FilteringResultCallback, requestId, result, args);
 					}
@@ -3284,7 +3299,7 @@ namespace SydeTor.GUI.Base.PresentationModel
 
 				if (_CurveLoadingResultCallback != null)
 				{
-					UserInteractionProxy.SendMessage(this, (int)UserInteractionProxy.RequestResultIdentifier.OnFunctionCall,
+					UserInteractionProxy.SendMessage(this, (int)RequestResultIdentifier.OnFunctionCall,
 						BrinoLinException.Success,
 						_CurveLoadingResultCallback, requestId, result, args);
 				}
@@ -3326,7 +3341,7 @@ namespace SydeTor.GUI.Base.PresentationModel
 
 				if (_CustomParametersWriterCallback != null)
 				{
-					UserInteractionProxy.SendMessage(this, (int)UserInteractionProxy.RequestResultIdentifier.OnFunctionCall,
+					UserInteractionProxy.SendMessage(this, (int)RequestResultIdentifier.OnFunctionCall,
 						BrinoLinException.Success,
 						_CustomParametersWriterCallback, requestId, result, result.IsSuccess() ? args : null);
 				}
@@ -3346,7 +3361,7 @@ namespace SydeTor.GUI.Base.PresentationModel
 
 				if (_NewDataSetResultCallback != null)
 				{
-					UserInteractionProxy.SendMessage(this, (int)UserInteractionProxy.RequestResultIdentifier.OnFunctionCall,
+					UserInteractionProxy.SendMessage(this, (int)RequestResultIdentifier.OnFunctionCall,
 						BrinoLinException.Success,
 						_NewDataSetResultCallback, requestId, result, args);
 				}
@@ -3372,7 +3387,7 @@ namespace SydeTor.GUI.Base.PresentationModel
 
 				if (_OpenDataSetResultCallback != null)
 				{
-					UserInteractionProxy.SendMessage(this, (int)UserInteractionProxy.RequestResultIdentifier.OnFunctionCall,
+					UserInteractionProxy.SendMessage(this, (int)RequestResultIdentifier.OnFunctionCall,
 						BrinoLinException.Success,
 						_OpenDataSetResultCallback, requestId, result, args);
 				}
@@ -3434,7 +3449,7 @@ namespace SydeTor.GUI.Base.PresentationModel
 
 				if (_SaveDataSetResultCallback != null)
 				{
-					UserInteractionProxy.SendMessage(this, (int)UserInteractionProxy.RequestResultIdentifier.OnFunctionCall,
+					UserInteractionProxy.SendMessage(this, (int)RequestResultIdentifier.OnFunctionCall,
 						BrinoLinException.Success,
 						_SaveDataSetResultCallback, requestId, result, args);
 				}
@@ -3459,7 +3474,7 @@ namespace SydeTor.GUI.Base.PresentationModel
 
 				if (_SaveDataSetResultCallback != null)
 				{
-					UserInteractionProxy.SendMessage(this, (int)UserInteractionProxy.RequestResultIdentifier.OnFunctionCall,
+					UserInteractionProxy.SendMessage(this, (int)RequestResultIdentifier.OnFunctionCall,
 						BrinoLinException.Success,
 						_SaveDataSetResultCallback, requestId, result, args);
 				}
@@ -3479,7 +3494,7 @@ namespace SydeTor.GUI.Base.PresentationModel
 
 				if (_ModifiedResultCallback != null)
 				{
-					UserInteractionProxy.SendMessage(this, (int)UserInteractionProxy.RequestResultIdentifier.OnFunctionCall,
+					UserInteractionProxy.SendMessage(this, (int)RequestResultIdentifier.OnFunctionCall,
 						BrinoLinException.Success,
 						_ModifiedResultCallback, requestId, result, args);
 				}
@@ -3584,7 +3599,7 @@ namespace SydeTor.GUI.Base.PresentationModel
 
 						if (_OperationModeResultCallback != null)
 						{
-							UserInteractionProxy.SendMessage(this, (int)UserInteractionProxy.RequestResultIdentifier.OnFunctionCall,
+							UserInteractionProxy.SendMessage(this, (int)RequestResultIdentifier.OnFunctionCall,
 								BrinoLinException.Success,
 								_OperationModeResultCallback, requestId, result, null);
 						}
@@ -3610,7 +3625,7 @@ namespace SydeTor.GUI.Base.PresentationModel
 
 				if (_OperationModeResultCallback != null)
 				{
-					UserInteractionProxy.SendMessage(this, (int)UserInteractionProxy.RequestResultIdentifier.OnFunctionCall,
+					UserInteractionProxy.SendMessage(this, (int)RequestResultIdentifier.OnFunctionCall,
 						BrinoLinException.Success,
 						_OperationModeResultCallback, requestId, result, null);
 				}
@@ -3649,7 +3664,7 @@ namespace SydeTor.GUI.Base.PresentationModel
 
 							if (_OperationStateResultCallback != null)
 							{
-								UserInteractionProxy.SendMessage(this, (int)UserInteractionProxy.RequestResultIdentifier.OnFunctionCall,
+								UserInteractionProxy.SendMessage(this, (int)RequestResultIdentifier.OnFunctionCall,
 									BrinoLinException.Success,
 									_OperationStateResultCallback, requestId, result, null);
 							}
@@ -3687,7 +3702,7 @@ namespace SydeTor.GUI.Base.PresentationModel
 
 							if (_OperationStateResultCallback != null)
 							{
-								UserInteractionProxy.SendMessage(this, (int)UserInteractionProxy.RequestResultIdentifier.OnFunctionCall,
+								UserInteractionProxy.SendMessage(this, (int)RequestResultIdentifier.OnFunctionCall,
 									BrinoLinException.Success,
 									_OperationStateResultCallback, requestId, result, null);
 							}
@@ -3724,7 +3739,7 @@ namespace SydeTor.GUI.Base.PresentationModel
 
 				if (_ExportResultCallback != null)
 				{
-					UserInteractionProxy.SendMessage(this, (int)UserInteractionProxy.RequestResultIdentifier.OnFunctionCall,
+					UserInteractionProxy.SendMessage(this, (int)RequestResultIdentifier.OnFunctionCall,
 						BrinoLinException.Success,
 						_ExportResultCallback, requestId, result, args);
 				}
@@ -3741,7 +3756,7 @@ namespace SydeTor.GUI.Base.PresentationModel
 
 				if (_ExportResultCallback != null)
 				{
-					UserInteractionProxy.SendMessage(this, (int)UserInteractionProxy.RequestResultIdentifier.OnFunctionCall,
+					UserInteractionProxy.SendMessage(this, (int)RequestResultIdentifier.OnFunctionCall,
 						BrinoLinException.Success,
 						_ExportResultCallback, requestId, result, args);
 				}
@@ -3758,7 +3773,7 @@ namespace SydeTor.GUI.Base.PresentationModel
 
 				if (_ExportResultCallback != null)
 				{
-					UserInteractionProxy.SendMessage(this, (int)UserInteractionProxy.RequestResultIdentifier.OnFunctionCall,
+					UserInteractionProxy.SendMessage(this, (int)RequestResultIdentifier.OnFunctionCall,
 						BrinoLinException.Success,
 						_ExportResultCallback, requestId, result, args);
 				}
@@ -3777,7 +3792,7 @@ namespace SydeTor.GUI.Base.PresentationModel
 
 				if (_ExportResultCallback != null)
 				{
-					UserInteractionProxy.SendMessage(this, (int)UserInteractionProxy.RequestResultIdentifier.OnFunctionCall,
+					UserInteractionProxy.SendMessage(this, (int)RequestResultIdentifier.OnFunctionCall,
 						BrinoLinException.Success,
 						_ExportResultCallback, requestId, result, args);
 				}
@@ -3823,7 +3838,7 @@ namespace SydeTor.GUI.Base.PresentationModel
 
 				if (_ExtractResultCallback != null)
 				{
-					UserInteractionProxy.SendMessage(this, (int)UserInteractionProxy.RequestResultIdentifier.OnFunctionCall,
+					UserInteractionProxy.SendMessage(this, (int)RequestResultIdentifier.OnFunctionCall,
 						BrinoLinException.Success,
 						_ExtractResultCallback, requestId, result, args);
 				}
@@ -3840,7 +3855,7 @@ namespace SydeTor.GUI.Base.PresentationModel
 
 				if (_ExtractResultCallback != null)
 				{
-					UserInteractionProxy.SendMessage(this, (int)UserInteractionProxy.RequestResultIdentifier.OnFunctionCall,
+					UserInteractionProxy.SendMessage(this, (int)RequestResultIdentifier.OnFunctionCall,
 						BrinoLinException.Success,
 						_ExtractResultCallback, requestId, result, args);
 				}
@@ -3859,7 +3874,7 @@ namespace SydeTor.GUI.Base.PresentationModel
 
 				if (_ExtractResultCallback != null)
 				{
-					UserInteractionProxy.SendMessage(this, (int)UserInteractionProxy.RequestResultIdentifier.OnFunctionCall,
+					UserInteractionProxy.SendMessage(this, (int)RequestResultIdentifier.OnFunctionCall,
 						BrinoLinException.Success,
 						_ExtractResultCallback, requestId, result, args);
 				}
@@ -3919,7 +3934,7 @@ namespace SydeTor.GUI.Base.PresentationModel
 
 						if (_DisplayConfigResultCallback != null)
 						{
-							UserInteractionProxy.SendMessage(this, (int)UserInteractionProxy.RequestResultIdentifier.OnFunctionCall,
+							UserInteractionProxy.SendMessage(this, (int)RequestResultIdentifier.OnFunctionCall,
 								BrinoLinException.Success,
 								_DisplayConfigResultCallback,
 								requestId,
@@ -3942,7 +3957,7 @@ namespace SydeTor.GUI.Base.PresentationModel
 				// A failed display config write reaches the log but not the callback.
 				if (result.IsSuccess() && _DisplayConfigResultCallback != null)
 				{
-					UserInteractionProxy.SendMessage(this, (int)UserInteractionProxy.RequestResultIdentifier.OnFunctionCall,
+					UserInteractionProxy.SendMessage(this, (int)RequestResultIdentifier.OnFunctionCall,
 						BrinoLinException.Success,
 						_DisplayConfigResultCallback,
 						requestId,
@@ -4060,7 +4075,7 @@ namespace SydeTor.GUI.Base.PresentationModel
 
 				if (_ReadSettingsWriterCallback != null)
 				{
-					UserInteractionProxy.SendMessage(this, (int)UserInteractionProxy.RequestResultIdentifier.OnFunctionCall,
+					UserInteractionProxy.SendMessage(this, (int)RequestResultIdentifier.OnFunctionCall,
 						BrinoLinException.Success,
 						_ReadSettingsWriterCallback, requestId, result, result.IsSuccess() ? args : null);
 				}
@@ -4100,7 +4115,7 @@ namespace SydeTor.GUI.Base.PresentationModel
 
 				if (_CyclicReadSettingsWriterCallback != null)
 				{
-					UserInteractionProxy.SendMessage(this, (int)UserInteractionProxy.RequestResultIdentifier.OnFunctionCall,
+					UserInteractionProxy.SendMessage(this, (int)RequestResultIdentifier.OnFunctionCall,
 						BrinoLinException.Success,
 						_CyclicReadSettingsWriterCallback, requestId, result, result.IsSuccess() ? args : null);
 				}
@@ -4126,7 +4141,7 @@ namespace SydeTor.GUI.Base.PresentationModel
 
 				if (_SpecialRecordWriterCallback != null)
 				{
-					UserInteractionProxy.SendMessage(this, (int)UserInteractionProxy.RequestResultIdentifier.OnFunctionCall,
+					UserInteractionProxy.SendMessage(this, (int)RequestResultIdentifier.OnFunctionCall,
 						BrinoLinException.Success,
 						_SpecialRecordWriterCallback, requestId, result, args);
 				}
@@ -4150,7 +4165,7 @@ namespace SydeTor.GUI.Base.PresentationModel
 
 				if (_RecordRemarksWriterCallback != null)
 				{
-					UserInteractionProxy.SendMessage(this, (int)UserInteractionProxy.RequestResultIdentifier.OnFunctionCall,
+					UserInteractionProxy.SendMessage(this, (int)RequestResultIdentifier.OnFunctionCall,
 						BrinoLinException.Success,
 						_RecordRemarksWriterCallback, requestId, result, result.IsSuccess() ? args : null);
 				}
@@ -4204,14 +4219,14 @@ namespace SydeTor.GUI.Base.PresentationModel
 
 							if (_SequentialRecordCounterCallback != null)
 							{
-								UserInteractionProxy.SendMessage(this, (int)UserInteractionProxy.RequestResultIdentifier.OnValueReaderCall,
+								UserInteractionProxy.SendMessage(this, (int)RequestResultIdentifier.OnValueReaderCall,
 									BrinoLinException.Success,
 									_SequentialRecordCounterCallback, requestId, result, data, args);
 							}
 						}
 						else if (_SequentialRecordCounterCallback != null)
 						{
-							UserInteractionProxy.SendMessage(this, (int)UserInteractionProxy.RequestResultIdentifier.OnValueReaderCall,
+							UserInteractionProxy.SendMessage(this, (int)RequestResultIdentifier.OnValueReaderCall,
 								BrinoLinException.Success,
 								_SequentialRecordCounterCallback, requestId, result, null);
 						}
@@ -4219,7 +4234,7 @@ namespace SydeTor.GUI.Base.PresentationModel
 				}
 				else if (_SequentialRecordCounterCallback != null)
 				{
-					UserInteractionProxy.SendMessage(this, (int)UserInteractionProxy.RequestResultIdentifier.OnValueReaderCall,
+					UserInteractionProxy.SendMessage(this, (int)RequestResultIdentifier.OnValueReaderCall,
 						BrinoLinException.Success,
 						_SequentialRecordCounterCallback, requestId, result, null);
 				}
@@ -4253,7 +4268,7 @@ namespace SydeTor.GUI.Base.PresentationModel
 						}
 						else if (_SequentialRecordCounterCallback != null)
 						{
-							UserInteractionProxy.SendMessage(this, (int)UserInteractionProxy.RequestResultIdentifier.OnValueReaderCall,
+							UserInteractionProxy.SendMessage(this, (int)RequestResultIdentifier.OnValueReaderCall,
 								BrinoLinException.Success,
 								_SequentialRecordCounterCallback, requestId, result, null);
 						}
@@ -4261,7 +4276,7 @@ namespace SydeTor.GUI.Base.PresentationModel
 				}
 				else if (_SequentialRecordCounterCallback != null)
 				{
-					UserInteractionProxy.SendMessage(this, (int)UserInteractionProxy.RequestResultIdentifier.OnValueReaderCall,
+					UserInteractionProxy.SendMessage(this, (int)RequestResultIdentifier.OnValueReaderCall,
 						BrinoLinException.Success,
 						_SequentialRecordCounterCallback, requestId, result, null);
 				}
@@ -4319,14 +4334,14 @@ namespace SydeTor.GUI.Base.PresentationModel
 
 					if (_SequentialRecordCallback != null)
 					{
-						UserInteractionProxy.SendMessage(this, (int)UserInteractionProxy.RequestResultIdentifier.OnValueReaderCall,
+						UserInteractionProxy.SendMessage(this, (int)RequestResultIdentifier.OnValueReaderCall,
 							BrinoLinException.Success,
 	                        _SequentialRecordCallback, requestId, result, data, args);
 					}
 				}
 				else if (_SequentialRecordCallback != null)
 				{
-					UserInteractionProxy.SendMessage(this, (int)UserInteractionProxy.RequestResultIdentifier.OnValueReaderCall,
+					UserInteractionProxy.SendMessage(this, (int)RequestResultIdentifier.OnValueReaderCall,
 						BrinoLinException.Success,
 						_SequentialRecordCallback, requestId, result, null);
 				}

@@ -16,5 +16,11 @@ namespace PelnoLor.DataTypes.EC.Enumerations
 		Executing, // BOCurveCycle triggered execution
 		Finished, // All outstanding requests of this BOCurveCycle have been finished
 		Canceled, // All outstanding requests of this BOCurveCycle have been canceled
+		// the transmission steps of a curve cycle, as the envelope curve port names them
+		NoCommunication,
+		SetupInProgress,
+		TransmissionInProgress,
+		TransmissionCompleted,
+		PostProcessingInProgress,
 	}
 }

@@ -25,5 +25,7 @@ namespace PelnoLor.DataTypes.EC.Enumerations
 		CurveWritingFailed,
 		CurveWriteError,
 		CurveCalculatorError
+		,
+		IncidentProcessMapVectorData
 	}
 }

@@ -14,5 +14,8 @@ namespace PelnoLor.DataTypes.EC.Enumerations
 		/// </summary>
 		Background,
 		Foreground,
+		// the modes of the envelope curve recorder, as its screens name them
+		Null,
+		Local,
 	}
 }

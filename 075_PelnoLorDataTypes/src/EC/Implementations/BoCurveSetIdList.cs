@@ -7,11 +7,25 @@ namespace PelnoLor.DataTypes.EC.Implementations {
     [Serializable]
     public class BoCurveSetIdList {
 
+        protected string[] _CurveSetIds = new string[0];
+
         public BoCurveSetIdList() {
         }
 
+        public BoCurveSetIdList(string[] curveSetIds) {
+            _CurveSetIds = curveSetIds;
+        }
+
+        /// <summary>
+        /// The ids of the device's curve sets.
+        /// </summary>
+        public string[] CurveSetIds {
+            get { return _CurveSetIds; }
+            set { _CurveSetIds = value; }
+        }
+
         public virtual BoCurveSetIdList Clone() {
-            return (BoCurveSetIdList)MemberwiseClone();
+            return new BoCurveSetIdList((string[])_CurveSetIds.Clone());
         }
     }
 }

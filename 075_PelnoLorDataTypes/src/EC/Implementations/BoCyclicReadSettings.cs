@@ -10,6 +10,7 @@ namespace PelnoLor.DataTypes.EC.Implementations {
         protected uint _CycleTime;
         protected uint _ConditionalCycleTime;
         protected BoExpression _Condition;
+        protected bool _ConditionalEnabled;
 
         public BoCyclicReadSettings() {
         }
@@ -27,6 +28,7 @@ namespace PelnoLor.DataTypes.EC.Implementations {
             _CycleTime = source._CycleTime;
             _ConditionalCycleTime = source._ConditionalCycleTime;
             _Condition = (source._Condition == null) ? null : source._Condition.Clone();
+            _ConditionalEnabled = source._ConditionalEnabled;
         }
 
         public uint CycleTime {
@@ -37,6 +39,14 @@ namespace PelnoLor.DataTypes.EC.Implementations {
         public uint ConditionalCycleTime {
             get { return _ConditionalCycleTime; }
             set { _ConditionalCycleTime = value; }
+        }
+
+        /// <summary>
+        /// Whether the conditional cycle time applies while the condition holds.
+        /// </summary>
+        public bool ConditionalEnabled {
+            get { return _ConditionalEnabled; }
+            set { _ConditionalEnabled = value; }
         }
 
         public BoExpression Condition {

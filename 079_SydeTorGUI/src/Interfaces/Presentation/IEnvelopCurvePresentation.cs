@@ -21,6 +21,32 @@ namespace SydeTor.GUI.Interfaces.Presentation
 		Transmitting,
 		/// <summary> Dataset is accessed via Persistence Layer. </summary>
 		PersistenceAccess,
+		/// <summary> No operation: the same as idle. </summary>
+		UserOpNone = Idle,
+		/// <summary> Updating the screen. </summary>
+		UserOpUpdate,
+		/// <summary> Reading the read ranges. </summary>
+		UserOpReadRanges,
+		/// <summary> Starting a new data set. </summary>
+		UserOpNewDataSet,
+		/// <summary> Opening, saving or extracting the data set. </summary>
+		DataManagement,
+		/// <summary> Reading or writing the map vector. </summary>
+		MapVector,
+		/// <summary> Stepping through the records. </summary>
+		Step,
+		/// <summary> Exporting the curves. </summary>
+		EnvelopeCurveExport,
+		/// <summary> Reading a record of the data set. </summary>
+		BrinoLin,
+		/// <summary> Editing a curve. </summary>
+		CurveEditing,
+		/// <summary> Reading curves from the device. </summary>
+		CurveTransaction,
+		/// <summary> Changing the envelope curve settings. </summary>
+		EnvelopCurveSetup,
+		/// <summary> Up-/download enabled. </summary>
+		btnUDEnabled,
 	}
 	#endregion
 	#region Enumeration MenuAction
@@ -31,6 +57,24 @@ namespace SydeTor.GUI.Interfaces.Presentation
         Check,
         /// <summary> Enable menu entries. </summary>
         Enable,
+        /// <summary> Access of the menu entries. </summary>
+        Access,
+        /// <summary> Reset menu entries. </summary>
+        Reset,
+        /// <summary> Gate function entries. </summary>
+        GateFunction,
+        /// <summary> Cursor state entries. </summary>
+        UpdateCursorState,
+        /// <summary> Curve binding of a cursor. </summary>
+        PidCursor1CurveId,
+        /// <summary> Reads a record of the data set (the port's request). </summary>
+        PidItemRead = 1013,
+        /// <summary> Reads the map vector into the screen (the port's request). </summary>
+        PidMapVectorToGui = 1018,
+        /// <summary> Resets the read area to the read settings (the port's request). </summary>
+        PidResetReadArea = 1039,
+        /// <summary> Loads the ideal echo curve from a file (the port's request). </summary>
+        PidIdealEchoFromFilesystemToGui = 1040,
     }
     #endregion
 

@@ -74,7 +74,7 @@ namespace SydeTor.GUI.Shed.Presentation.Controls
           {
             bool isRecCountBiggerNull = userInteractionProxy.GetRecordCount() > (uint)0;
             bool isRecorderStateIdle = RecorderState.IDLE == userInteractionProxy.RecorderState;
-            bool isOperationStateOperableOrDisturbed = BoOperationState.OPERABLE == userInteractionProxy.OperationState || BoOperationState.DISTURBED == userInteractionProxy.OperationState;
+            bool isOperationStateOperableOrDisturbed = BoOperationState.Operable == userInteractionProxy.OperationState || BoOperationState.Disturbed == userInteractionProxy.OperationState;
 
             // The notice button is enabled only when every condition holds: idle UI, initialized
             // control, modal dialogs allowed, at least one record, user access, idle recorder, and
@@ -418,11 +418,11 @@ namespace SydeTor.GUI.Shed.Presentation.Controls
                 {
                   // INVISIBLE curves get no node at all, so they can never be checked or shown
                   // from this list.
-                  if (curveDesc.DisplayMode != BoCurveDisplayMode.INVISIBLE)
+                  if (curveDesc.DisplayMode != BoCurveDisplayMode.Never)
                   {
                     // Only CALCULATOR curves start checked; every other visible mode starts
                     // unchecked, and the diagram is adapted to match that initial state.
-                    var state = (curveDesc.DisplayMode == BoCurveDisplayMode.CALCULATOR) ? CheckState.Checked : CheckState.Unchecked;
+                    var state = (curveDesc.DisplayMode == BoCurveDisplayMode.ByDefault) ? CheckState.Checked : CheckState.Unchecked;
                     TreeListNode curveNode = this.treeListCurveData.AppendNode(new object[3] { string.Empty, curveDesc.Label, state }, null);
                     curveNode.Tag = curveDesc;
                     curveNode.HasChildren = false;

@@ -653,7 +653,7 @@ namespace SydeTor.GUI.Base.Presentation.Controls
                     {
                         switch ( record.UIType )
                         {
-                            case RecordType.DisplayedAllCurves:
+                            case RecordType.SequentialRec:
                                 // Save current record
                                 bool tankTraceop;
                                 PelnoLor.BaseLib.GBO.Diagram.Data.TankTraceData[] ttdat = PelnoLor.ResultTypes.DataTypeConverter.ConvertRecordToTankTrace( record, out tankTraceop );
@@ -715,7 +715,7 @@ namespace SydeTor.GUI.Base.Presentation.Controls
                                 }
 
                                 break;
-                            case RecordType.DisplayedSpecialCurve:
+                            case RecordType.SpecialRec:
 								// A special curve is added only when its first curve has at least
 								// two points. With fewer the method returns false.
 								ret = curves[0].Points1.Length > 1;
@@ -761,9 +761,9 @@ namespace SydeTor.GUI.Base.Presentation.Controls
                         {
                             switch (parameter.UIQuality)
                             {
-                                case ParameterQuality.DisplayNotPerformed:
-                                case ParameterQuality.Missing:
-                                case ParameterQuality.UnreadableOrInvalid:
+                                case ParameterQuality.Incomplete:
+                                case ParameterQuality.Nonexistent:
+                                case ParameterQuality.NotReadable:
                                     break;
                                 default:
                                     // Good-quality parameters are skipped here, so their nodes
@@ -1734,9 +1734,9 @@ namespace SydeTor.GUI.Base.Presentation.Controls
                                     }
                                 }
 
-								if ( !foundFlag && curveData.DisplayMode != BoCurveDisplayMode.Disabled )
+								if ( !foundFlag && curveData.DisplayMode != BoCurveDisplayMode.Never )
                                 {
-									CheckState validity = ( curveData.DisplayMode == BoCurveDisplayMode.Displayed ?
+									CheckState validity = ( curveData.DisplayMode == BoCurveDisplayMode.ByDefault ?
 										CheckState.Checked :
 										CheckState.Unchecked );
 
@@ -1866,9 +1866,9 @@ namespace SydeTor.GUI.Base.Presentation.Controls
 						// New nodes are created only for parameters that were not displayed, are
 						// missing or are unreadable. Existing nodes are updated whatever their
 						// quality.
-						if ( parameter.UIQuality == ParameterQuality.DisplayNotPerformed
-							|| parameter.UIQuality == ParameterQuality.Missing
-							|| parameter.UIQuality == ParameterQuality.UnreadableOrInvalid )
+						if ( parameter.UIQuality == ParameterQuality.Incomplete
+							|| parameter.UIQuality == ParameterQuality.Nonexistent
+							|| parameter.UIQuality == ParameterQuality.NotReadable )
 						{
 							this.treeListParameterData.BeginUpdate();
 
@@ -2170,10 +2170,10 @@ namespace SydeTor.GUI.Base.Presentation.Controls
 								if ( curveData.UniqueId.Equals( ( (BoCurveDescData)node.Tag ).UniqueId ) )
 								{
 									// Check states of disabled curves are left as they are.
-									if ( curveData.DisplayMode != BoCurveDisplayMode.Disabled )
+									if ( curveData.DisplayMode != BoCurveDisplayMode.Never )
 									{
 
-										CheckState validity = ( curveData.DisplayMode == BoCurveDisplayMode.Displayed ) ? CheckState.Checked : CheckState.Unchecked;
+										CheckState validity = ( curveData.DisplayMode == BoCurveDisplayMode.ByDefault ) ? CheckState.Checked : CheckState.Unchecked;
                                         treeListCurveData.CheckCurve(node, validity);
                                     }
 								}
@@ -2237,7 +2237,7 @@ namespace SydeTor.GUI.Base.Presentation.Controls
 						case MapVectorEditor.Incident.DeleteMustLeaveTwoPointsAtLeast:
 							message = global::PelnoLor.BaseLib.GUI.GuiResources.DtmEditMap.DeleteMustLeaveTwoPointsAtLeast;
 							break;
-						case MapVectorEditor.Incident.MaxCountReached:
+						case MapVectorEditor.Incident.MaxPointCountReached:
 							message = global::PelnoLor.BaseLib.GUI.GuiResources.DtmEditMap.MaxPointCountReached;
 							break;
 						case MapVectorEditor.Incident.PointsTooCloseToInsert:
@@ -2251,7 +2251,7 @@ namespace SydeTor.GUI.Base.Presentation.Controls
 
 					// Message 23 opens a warning dialog with a single OK button.
 					pres.UserInteractionProxy.SendMessage( null, 23, BrinoLinException.Success,
-						null, -1, caption, message, InputDialogIcon.Warning, InputDialogButtons.OK, InputDialogButton.Button1 );
+						null, -1, caption, message, InputDialogIcon.Exclamation, InputDialogButtons.Ok, InputDialogButton.Ok );
 				}
 			}
 			catch ( System.Exception ex )
@@ -2297,7 +2297,7 @@ namespace SydeTor.GUI.Base.Presentation.Controls
                         bool recCountBiggerNull = proxy.GetRecordCount() != 0;
                         bool isRecorderStateIdle = ( RecorderState.Idle == proxy.RecorderState );
                         bool isOperationStateOperableOrDisturbed =
-                                         ( BoOperationState.Operative == proxy.OperationState )
+                                         ( BoOperationState.Operable == proxy.OperationState )
                                       || ( BoOperationState.Disturbed == proxy.OperationState );
                         bool enabled;
                         if (ui.IsIdleMode &&

@@ -2080,7 +2080,7 @@ namespace SydeTor.GUI.Base.Presentation.Dialogs
 									(Int32)PresentationMessage.ErrorOccurredEvent,
 									EnvelopeCurveResources.Localization.MessageBoxes.Captions.ErrorCaption,
 									new UnlocalizedString(String.Format(CultureInfo.InvariantCulture, msg, ladeDialog.FileName)),
-									InputDialogIcon.Warning,
+									InputDialogIcon.Exclamation,
 									InputDialogButtons.Ok,
 									InputDialogButton.Ok,
 									new Object[] { new BrinoLinException(ex.Message, ex.InnerException) }

@@ -468,9 +468,9 @@ namespace SydeTor.GUI.Base.Presentation.Dialogs
                                                       ErrorMessageRequestId,
                                                       EnvelopeCurveResources.Localization.MessageBoxes.Captions.ErrorCaption,
                                                       new UnlocalizedString(result.Message),
-                                                      InputDialogIcon.None,
-                                                      InputDialogButtons.OK,
-                                                      InputDialogButton.OK,
+                                                      InputDialogIcon.Information,
+                                                      InputDialogButtons.Ok,
+                                                      InputDialogButton.Ok,
                                                       new object[] { result });
       }
     }
