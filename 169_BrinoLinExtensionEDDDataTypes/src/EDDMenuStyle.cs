@@ -14,6 +14,13 @@ namespace BrinoLin.Extension.EDDDataTypes
 	{
 		private string _value;
 
+		/// <summary>Menu styles of the application pages, compared by name.</summary>
+		public enum enum_MenuStyle
+		{
+			apg_ROWGROUPBOX,
+			apg_WIDLB
+		}
+
 		/// <summary>
 		/// Defaults to the MENU style name.
 		/// </summary>

@@ -61,28 +61,28 @@ namespace PelnoLor.BaseLib.GUI.CompositeControls.PresentationLayer
 		protected GroupControl groupControlCurveData;
 		protected GroupControl groupControlDeviceData;
 		protected GroupControl groupControlNotices;
-		protected LabelControl labelControlGroupCursorLabel1;
-		protected LabelControl labelControlGroupCursorLabel2;
-		protected LabelControl labelControlGroupCursorLabel3;
-		protected LabelControl labelControlGroupCursorLabel4;
-		protected LabelControl labelControlGroupCursorValue1;
-		protected LabelControl labelControlGroupCursorValue2;
-		protected LabelControl labelControlGroupCursorValue3;
-		protected LabelControl labelControlGroupCursorValue4;
-		protected LabelControl labelControlGroupCurveDataLabel1;
-		protected LabelControl labelControlGroupCurveDataLabel2;
-		protected LabelControl labelControlGroupCurveDataLabel3;
-		protected LabelControl labelControlGroupCurveDataValue1;
-		protected LabelControl labelControlGroupCurveDataValue2;
-		protected LabelControl labelControlGroupCurveDataValue3;
-		protected LabelControl labelControlGroupDeviceDataLabel1;
-		protected LabelControl labelControlGroupDeviceDataLabel2;
-		protected LabelControl labelControlGroupDeviceDataLabel3;
-		protected LabelControl labelControlGroupDeviceDataLabel4;
-		protected LabelControl labelControlGroupDeviceDataValue1;
-		protected LabelControl labelControlGroupDeviceDataValue2;
-		protected LabelControl labelControlGroupDeviceDataValue3;
-		protected LabelControl labelControlGroupDeviceDataValue4;
+		protected LabelControlBase labelControlGroupCursorLabel1;
+		protected LabelControlBase labelControlGroupCursorLabel2;
+		protected LabelControlBase labelControlGroupCursorLabel3;
+		protected LabelControlBase labelControlGroupCursorLabel4;
+		protected LabelControlBase labelControlGroupCursorValue1;
+		protected LabelControlBase labelControlGroupCursorValue2;
+		protected LabelControlBase labelControlGroupCursorValue3;
+		protected LabelControlBase labelControlGroupCursorValue4;
+		protected LabelControlBase labelControlGroupCurveDataLabel1;
+		protected LabelControlBase labelControlGroupCurveDataLabel2;
+		protected LabelControlBase labelControlGroupCurveDataLabel3;
+		protected LabelControlBase labelControlGroupCurveDataValue1;
+		protected LabelControlBase labelControlGroupCurveDataValue2;
+		protected LabelControlBase labelControlGroupCurveDataValue3;
+		protected LabelControlBase labelControlGroupDeviceDataLabel1;
+		protected LabelControlBase labelControlGroupDeviceDataLabel2;
+		protected LabelControlBase labelControlGroupDeviceDataLabel3;
+		protected LabelControlBase labelControlGroupDeviceDataLabel4;
+		protected LabelControlBase labelControlGroupDeviceDataValue1;
+		protected LabelControlBase labelControlGroupDeviceDataValue2;
+		protected LabelControlBase labelControlGroupDeviceDataValue3;
+		protected LabelControlBase labelControlGroupDeviceDataValue4;
 		protected MemoEdit labelControlNotice;
 		protected ComboColumnList cboIncidents;
 		protected StyleController styleController;
@@ -207,9 +207,9 @@ namespace PelnoLor.BaseLib.GUI.CompositeControls.PresentationLayer
 			_LayoutInitialized = true;
 		}
 
-		private static LabelControl AddLabel(Control group, int column, int row)
+		private static LabelControlBase AddLabel(Control group, int column, int row)
 		{
-			LabelControl label = new LabelControl();
+			LabelControlBase label = new LabelControlBase();
 			label.Bounds = new Rectangle(6 + column * 110, 22 + row * 22, column == 0 ? 104 : 142, 20);
 			group.Controls.Add(label);
 			return label;

@@ -276,6 +276,11 @@ namespace PelnoLor.BaseLib.GUI.Interfaces.Presentation.Controls
 	/// </summary>
 	public interface IBarControl: PelnoLor.BaseLib.GUI.CompositeControls.PresentationLayer.Interfaces.IBaseControl, PelnoLor.BaseLib.GUI.CompositeControls.PresentationLayer.Interfaces.ITestAutomation
 	{
+		/// <summary>The bar's place and size on its form.</summary>
+		System.Drawing.Point Location { get; set; }
+		System.Drawing.Size Size { get; set; }
+		int Height { get; set; }
+
 		BarManager BarManager
 		{
 			get;

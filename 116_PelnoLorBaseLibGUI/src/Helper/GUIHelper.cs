@@ -64,6 +64,29 @@ namespace PelnoLor.BaseLib.GUI.Helper
 		/// The XML text that a resource holds escaped (a bar description), with its entities replaced
 		/// by the characters they stand for.
 		/// </summary>
+		/// <summary>
+		/// An image of the given size filled with the colour, framed in black: a curve's swatch.
+		/// </summary>
+		public static System.Drawing.Image CreateMemoryImage(System.Drawing.Color color, System.Drawing.Size size)
+		{
+			System.Drawing.Bitmap image = new System.Drawing.Bitmap(Math.Max(1, size.Width), Math.Max(1, size.Height));
+			using (System.Drawing.Graphics graphics = System.Drawing.Graphics.FromImage(image))
+			using (System.Drawing.SolidBrush brush = new System.Drawing.SolidBrush(color))
+			{
+				graphics.FillRectangle(brush, 0, 0, image.Width, image.Height);
+				graphics.DrawRectangle(System.Drawing.Pens.Black, 0, 0, image.Width - 1, image.Height - 1);
+			}
+			return image;
+		}
+
+		/// <summary>
+		/// A distance in meters in the given distance unit, as the diagram's scales convert it.
+		/// </summary>
+		public static double GetValueInDistanceUnit(string distanceUnit, double meterValue)
+		{
+			return PelnoLor.BaseLib.GBO.Diagram.Scales.ScaleManager.PosMeterToDistanceUnit(distanceUnit, (float)meterValue);
+		}
+
 		public static string UnescapeXml(string escaped)
 		{
 			return IXRORO.ComponentLayer.DataHelper.UnescapeXml(escaped);

@@ -23,6 +23,8 @@ using SydeTor.GUI.Interfaces.Presentation;
 using SydeTor.GUI.Interfaces.Presentation.Dialogs;
 using SydeTor.GUI.Interfaces.PresentationModel;
 using EnvelopeCurveResources;
+using IXRORO.Controls.BarComponents;
+using MessagingService = BrinoLin.Services.Application.UserInteraction.MessagingService;
 
 namespace SydeTor.GUI.Base.Presentation
 {

@@ -24,6 +24,8 @@ using PelnoLor.BaseLib.GUI.Presentation.Interfaces;
 using PelnoLor.DataTypes.EC.Enumerations;
 using PelnoLor.ResultTypes;
 using SydeTor.GUI.Base.Presentation.Controls;
+using ClickEventHandler = PelnoLor.BaseLib.GUI.Interfaces.Presentation.Controls.ClickEventHandler;
+using CheckEventHandler = PelnoLor.BaseLib.GUI.Interfaces.Presentation.Controls.CheckEventHandler;
 using LayoutEventHandler = PelnoLor.BaseLib.GUI.CompositeControls.PresentationLayer.CurveDisplay.LayoutEventHandler;
 
 namespace SydeTor.GUI.Base.Presentation
@@ -473,7 +475,7 @@ namespace SydeTor.GUI.Base.Presentation
                 {
                     // The first nested type with a matching localized field wins, and later types
                     // are not examined.
-                    foreach ( Type nestedType in typeof( EnvelopeCurveResources ).GetNestedTypes() )
+                    foreach ( Type nestedType in Array.FindAll( typeof( EnvelopeCurveForm ).Assembly.GetTypes(), type => type.Namespace != null && type.Namespace.StartsWith( "EnvelopeCurveResources" ) ) )
                     {
                         object field = GUIHelper.FindReflectedField( nestedType, items );
                         if ( field != null )

@@ -2811,6 +2811,11 @@ namespace SydeTor.GUI.Base.PresentationModel
 		/// <param name="rangeLower">The lower read range.</param>
 		/// <param name="rangeUpper">The upper read range.</param>
 		/// <param name="rangeUnit">The read range unit.</param>
+        void OnReadRangeChangedEvent(bool valid, float rangeLower, float rangeUpper, string rangeUnit, ReadRangeChangedReason reason)
+        {
+            OnReadRangeChangedEvent(valid, rangeLower, rangeUpper, rangeUnit);
+        }
+
         void OnReadRangeChangedEvent(bool valid, float rangeLower, float rangeUpper, string rangeUnit)
 		{
 			if (UserInteractionProxy != null)

@@ -12,5 +12,8 @@ namespace PelnoLor.BaseLib.GBO.Interfaces
         string ExportFileExtension { get; }
 
         string CurvesFileExtension { get; }
+
+        /// <summary>A data file's name from the device's tag and name and the time.</summary>
+        string CreateFileName(string deviceTag, string deviceName);
     }
 }

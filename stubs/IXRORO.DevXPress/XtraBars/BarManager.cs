@@ -143,7 +143,7 @@ namespace IXRORO.DevXPress.XtraBars
         }
     }
 
-    public class BarManagerItems : Collection<BarItem>
+    public partial class BarManagerItems : Collection<BarItem>
     {
         private readonly BarManager owner;
 

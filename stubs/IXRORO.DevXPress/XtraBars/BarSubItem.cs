@@ -4,7 +4,7 @@ using System.Windows.Forms;
 
 namespace IXRORO.DevXPress.XtraBars
 {
-    public class BarSubItem : BarItem
+    public partial class BarSubItem : BarItem
     {
         private readonly Dictionary<ToolStripDropDownItem, List<BarItemLink>> shown = new Dictionary<ToolStripDropDownItem, List<BarItemLink>>();
 

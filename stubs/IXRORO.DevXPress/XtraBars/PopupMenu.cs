@@ -7,7 +7,7 @@ using System.Windows.Forms;
 
 namespace IXRORO.DevXPress.XtraBars
 {
-    public class PopupMenu : Component
+    public partial class PopupMenu : Component
     {
         private readonly ContextMenuStrip menu = new ContextMenuStrip();
         private readonly List<BarItemLink> links = new List<BarItemLink>();

@@ -7,7 +7,7 @@ using IXRORO.DevXPress.Utils;
 
 namespace IXRORO.DevXPress.XtraEditors
 {
-    public class LabelControl : Label
+    public partial class LabelControl : Label
     {
         private string toolTip;
         private ToolTipController toolTipController;

@@ -10,7 +10,7 @@ using IXRORO.DevXPress.XtraTreeList.Nodes;
 
 namespace IXRORO.DevXPress.XtraTreeList
 {
-    public class TreeList : TreeView, ISupportInitialize
+    public partial class TreeList : TreeView, ISupportInitialize
     {
         private TreeListNode focusedNode;
         private CustomDrawNodeCellEventHandler customDrawNodeCell;

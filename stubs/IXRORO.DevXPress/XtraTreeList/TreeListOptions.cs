@@ -2,7 +2,7 @@
 // what a tree view can show (root lines, plus/minus buttons, editing).
 namespace IXRORO.DevXPress.XtraTreeList
 {
-    public class TreeListOptionsBehavior
+    public partial class TreeListOptionsBehavior
     {
         public bool Editable { get; set; } = true;
 

@@ -20,6 +20,7 @@ namespace PelnoLor.DataTypes.EC.Implementations {
 		protected uint _MaxCurvePoints;
 		protected uint _DisplayZOrderKey;
 		protected bool _DisplayOverlapped;
+		protected bool _ReadByDefault;
 		protected BoCurveDisplayMode _DisplayMode;
 		protected string _MovingEditor = string.Empty;
 		protected string _EditingEditor = string.Empty;
@@ -39,6 +40,7 @@ namespace PelnoLor.DataTypes.EC.Implementations {
 			_MaxCurvePoints = source._MaxCurvePoints;
 			_DisplayZOrderKey = source._DisplayZOrderKey;
 			_DisplayOverlapped = source._DisplayOverlapped;
+			_ReadByDefault = source._ReadByDefault;
 			_DisplayMode = source._DisplayMode;
 			_MovingEditor = source._MovingEditor;
 			_EditingEditor = source._EditingEditor;
@@ -75,6 +77,12 @@ namespace PelnoLor.DataTypes.EC.Implementations {
 		public bool DisplayOverlapped {
 			get { return _DisplayOverlapped; }
 			set { _DisplayOverlapped = value; }
+		}
+
+		/// <summary>Whether the curve is read unless the read settings leave it out.</summary>
+		public bool ReadByDefault {
+			get { return _ReadByDefault; }
+			set { _ReadByDefault = value; }
 		}
 
 		public BoCurveDisplayMode DisplayMode {

@@ -40,7 +40,7 @@ namespace SydeTor.GUI.Base.Presentation.Controls
 	/// <summary>
 	/// Summary description for CurveDisplay.
 	/// </summary>
-	public class CurveDisplayExtension : global::PelnoLor.BaseLib.GUI.CompositeControls.PresentationLayer.CurveDisplay, PelnoLor.BaseLib.GUI.Presentation.Interfaces.ISupportLanguage
+	public partial class CurveDisplayExtension : global::PelnoLor.BaseLib.GUI.CompositeControls.PresentationLayer.CurveDisplay, PelnoLor.BaseLib.GUI.Presentation.Interfaces.ISupportLanguage
 	{
 		private global::PelnoLor.BaseLib.GUI.PresentationModel.Interfaces.ResultEventHandler _WriteSpecialRecordCallback = null;
 
@@ -283,8 +283,8 @@ namespace SydeTor.GUI.Base.Presentation.Controls
 									markerInformation[index].UniqueId = markerDescData.UniqueId;
 									markerInformation[index].Color = markerDescData.Color;
 									markerInformation[index].Label = markerDescData.Label;
-									markerInformation[index].SymbolShape = markerDescData.SymbolShape;
-									markerInformation[index].Type = markerDescData.Kind;
+									markerInformation[index].SymbolShape = (PelnoLor.BaseLib.GBO.DiagramBase.SymbolShape)markerDescData.SymbolShape;
+									markerInformation[index].Type = (PelnoLor.BaseLib.GBO.DiagramBase.MarkerType)markerDescData.Kind;
 									markerInformation[index].DisplayValue = markerDescData.DisplayValue;
 									markerInformation[index].DisplayOppositeEdge = markerDescData.DisplayOppositeEdge;
 									markerInformation[index].ToolTipText = markerDescData.Description;
@@ -299,8 +299,8 @@ namespace SydeTor.GUI.Base.Presentation.Controls
 									targetInformation[index].UniqueId = targetDescData.UniqueId;
 									targetInformation[index].Color = targetDescData.Color;
 									targetInformation[index].Label = targetDescData.Label;
-									targetInformation[index].SymbolShape = targetDescData.SymbolShape;
-									targetInformation[index].Kind = targetDescData.Kind;
+									targetInformation[index].SymbolShape = (PelnoLor.BaseLib.GBO.DiagramBase.SymbolShape)targetDescData.SymbolShape;
+									targetInformation[index].Kind = (TargetKind)targetDescData.Kind;
 									// Values are never displayed for targets, whatever the
 									// description says.
 									targetInformation[index].DisplayValue = false;
@@ -481,7 +481,7 @@ namespace SydeTor.GUI.Base.Presentation.Controls
         {
             try
             {
-                diagramControl.CurveEditingEnded += new CurveEditingEndedHandler(HandleCurveEditingEnded);
+                diagramControl.CurveEditingEnded += new CurveEditingEndedHandler(OnCurveEditingEnded);
             }
             catch ( System.Exception ex )
             {
@@ -583,7 +583,7 @@ namespace SydeTor.GUI.Base.Presentation.Controls
         {
             try
             {
-                diagramControl.CurveEditingEnded -= new CurveEditingEndedHandler(HandleCurveEditingEnded);
+                diagramControl.CurveEditingEnded -= new CurveEditingEndedHandler(OnCurveEditingEnded);
             }
             catch ( System.Exception ex )
             {

@@ -914,8 +914,7 @@ namespace SydeTor.GUI.Base.Presentation.Dialogs
                                                                               new BrinoLinValueReaderCallback(
                                                                                   OnVerifyDeviceParameterList),
                                                                               ((IComplexMenuListItem)
-                                                                               ((IMenuMenuListItem)
-                                                                                currentNode.Tag).ListItem).Label.Value);
+                                                                               ((IMenuMenuListItem)currentNode.Tag)).Label.Value);
                         }
 
                     }

@@ -6,6 +6,7 @@ using System.Windows.Forms;
 using IXRORO.DevXPress.XtraEditors;
 using PelnoLor.BaseLib.GUI.Dialogs;
 using PelnoLor.DataTypes.EC.Implementations;
+using PelnoLor.DataTypes.EC.Enumerations;
 using SydeTor.GUI.Base.Presentation.Controls;
 using SydeTor.GUI.Interfaces.Core;
 using SydeTor.GUI.Interfaces.PresentationModel;

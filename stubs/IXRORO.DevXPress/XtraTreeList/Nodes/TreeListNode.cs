@@ -5,7 +5,7 @@ using IXRORO.DevXPress.XtraTreeList.Columns;
 
 namespace IXRORO.DevXPress.XtraTreeList.Nodes
 {
-    public class TreeListNode : System.Windows.Forms.TreeNode
+    public partial class TreeListNode : System.Windows.Forms.TreeNode
     {
         private readonly Hashtable values = new Hashtable();
         private bool visible = true;

@@ -1,0 +1,35 @@
+// Stand-in for SplitGroupPanel of the control suite, which no registry serves: a panel of the split container,
+// read and written through the split container's own panel.
+using System.Windows.Forms;
+using IXRORO.DevXPress.XtraEditors.Controls;
+
+namespace IXRORO.DevXPress.XtraEditors
+{
+    public class SplitGroupPanel
+    {
+        private readonly SplitterPanel panel;
+
+        public SplitGroupPanel(SplitterPanel panel)
+        {
+            this.panel = panel;
+        }
+
+        public Control.ControlCollection Controls
+        {
+            get { return panel.Controls; }
+        }
+
+        public string Text
+        {
+            get { return panel.Text; }
+            set { panel.Text = value; }
+        }
+
+        /// <summary>No border or a single line.</summary>
+        public BorderStyles BorderStyle
+        {
+            get { return panel.BorderStyle == System.Windows.Forms.BorderStyle.None ? BorderStyles.NoBorder : BorderStyles.Flat; }
+            set { panel.BorderStyle = value == BorderStyles.NoBorder ? System.Windows.Forms.BorderStyle.None : System.Windows.Forms.BorderStyle.FixedSingle; }
+        }
+    }
+}
