@@ -247,8 +247,8 @@ namespace PelnoLor.BaseLib.GUI.PresentationModel.Communication
 
 		#region Sequences
 
-		private delegate void RequestSender(int sequenceRequestId);
-		private delegate void AnswerReceiver(AsyncResult answer);
+		protected delegate void RequestSender(int sequenceRequestId);
+		protected delegate void AnswerReceiver(AsyncResult answer);
 
 		/// <summary>
 		/// Sends a request under the sequence's own id and hands the service's answer to the receiver.
@@ -300,7 +300,7 @@ namespace PelnoLor.BaseLib.GUI.PresentationModel.Communication
 			Sequence_ServiceRequest_Impl(context, (RequestSender)parameters[0], (AnswerReceiver)parameters[1]);
 		}
 
-		private void SendRequest(RequestSender send, AnswerReceiver receive)
+		protected void SendRequest(RequestSender send, AnswerReceiver receive)
 		{
 			SequenceContext context = new SequenceContext();
 			context.ContextInformation.SequenceFunction = new SequenceFunction(Sequence_ServiceRequest_Proxy);
