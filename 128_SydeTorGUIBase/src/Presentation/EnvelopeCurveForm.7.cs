@@ -23,6 +23,8 @@ using SydeTor.GUI.Interfaces.Presentation;
 using SydeTor.GUI.Interfaces.Presentation.Dialogs;
 using SydeTor.GUI.Interfaces.PresentationModel;
 using EnvelopeCurveResources;
+using IXRORO.Controls.BarComponents;
+using MessagingService = BrinoLin.Services.Application.UserInteraction.MessagingService;
 
 namespace SydeTor.GUI.Base.Presentation
 {
@@ -117,7 +119,7 @@ namespace SydeTor.GUI.Base.Presentation
                                 EnvelopeCurveResources.Common.MsgBox.Captions.EnvelopeCurveCaption,
                                 EnvelopeCurveResources.Common.MsgBox.Descriptions.OverWriteFile,
                                 MessagingService.InputDialogIcon.Exclamation,
-                                MessagingService.InputDialogButtons.Yes | MessagingService.InputDialogButtons.No,
+                                MessagingService.InputDialogButtons.YesNo,
                                 MessagingService.InputDialogButton.Yes,
                                 new object[] { exportCurvePresentationDialog });
                     }
@@ -175,8 +177,8 @@ namespace SydeTor.GUI.Base.Presentation
                                 EnvelopeCurveResources.Common.MsgBox.Captions.EnvelopeCurveCaption,
                                 new UnlocalizedString(ex.Message),
                                 MessagingService.InputDialogIcon.Exclamation,
-                                MessagingService.InputDialogButtons.OK,
-                                MessagingService.InputDialogButton.OK);
+                                MessagingService.InputDialogButtons.Ok,
+                                MessagingService.InputDialogButton.Ok);
                     }
                 }
 

@@ -914,8 +914,7 @@ namespace SydeTor.GUI.Base.Presentation.Dialogs
                                                                               new BrinoLinValueReaderCallback(
                                                                                   OnVerifyDeviceParameterList),
                                                                               ((IComplexMenuListItem)
-                                                                               ((IMenuMenuListItem)
-                                                                                currentNode.Tag).ListItem).Label.Value);
+                                                                               ((IMenuMenuListItem)currentNode.Tag)).Label.Value);
                         }
 
                     }
@@ -2080,7 +2079,7 @@ namespace SydeTor.GUI.Base.Presentation.Dialogs
 									(Int32)PresentationMessage.ErrorOccurredEvent,
 									EnvelopeCurveResources.Localization.MessageBoxes.Captions.ErrorCaption,
 									new UnlocalizedString(String.Format(CultureInfo.InvariantCulture, msg, ladeDialog.FileName)),
-									InputDialogIcon.Warning,
+									InputDialogIcon.Exclamation,
 									InputDialogButtons.Ok,
 									InputDialogButton.Ok,
 									new Object[] { new BrinoLinException(ex.Message, ex.InnerException) }
