@@ -33,6 +33,21 @@ namespace IXRORO.ComponentLayer
 		}
 	
 		/// <summary>
+		/// True while the key is held down; a modifier key (left, right or either shift, control or alt key) as the
+		/// keyboard's modifiers state it.
+		/// </summary>
+		public static bool IsKeyDown(Keys key)
+		{
+			switch (key)
+			{
+				case Keys.ShiftKey: case Keys.LShiftKey: case Keys.RShiftKey: return (Control.ModifierKeys & Keys.Shift) != 0;
+				case Keys.ControlKey: case Keys.LControlKey: case Keys.RControlKey: return (Control.ModifierKeys & Keys.Control) != 0;
+				case Keys.Menu: case Keys.LMenu: case Keys.RMenu: return (Control.ModifierKeys & Keys.Alt) != 0;
+				default: return false;
+			}
+		}
+
+		/// <summary>
 		/// Sends a window message. Where the system has no user32 (Mono on Linux), WM_SETREDRAW is carried out on the
 		/// control of the handle by suspending and resuming its layout, and the result is zero.
 		/// </summary>

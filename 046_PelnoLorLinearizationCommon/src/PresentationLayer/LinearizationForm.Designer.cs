@@ -1,6 +1,7 @@
 using PelnoLor.Linearization.Common.PresentationLayer.Controls;
 using PelnoLor.Linearization.Common.PresentationLayer.Controls.Diagram;
 using IXRORO.DevXPress.Utils.XtraEditors;
+using IXRORO.DevXPress.XtraEditors;
 using IXRORO.DevXPress.Utils.XtraEditors.Controls;
 using IXRORO.PresentationLayer.WinFormBase.Controls;
 

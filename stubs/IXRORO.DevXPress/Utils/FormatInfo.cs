@@ -15,5 +15,8 @@ namespace IXRORO.DevXPress.Utils
         public FormatType FormatType { get; set; }
 
         public string FormatString { get; set; } = string.Empty;
+
+        /// <summary>The provider the value is formatted with; a custom formatter formats it itself.</summary>
+        public System.IFormatProvider Format { get; set; }
     }
 }

@@ -8,7 +8,7 @@ using System.Windows.Forms;
 
 namespace IXRORO.DevXPress.XtraBars
 {
-    public class BarItem : Component
+    public partial class BarItem : Component
     {
         private readonly List<BarItemLink> links = new List<BarItemLink>();
         private string caption = string.Empty;

@@ -3,7 +3,7 @@ using System.Windows.Forms;
 
 namespace IXRORO.DevXPress.XtraEditors
 {
-    public class SplitContainerControl : SplitContainer
+    public partial class SplitContainerControl : SplitContainer
     {
     }
 }

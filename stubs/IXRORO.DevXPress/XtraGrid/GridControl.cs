@@ -5,7 +5,7 @@ using IXRORO.DevXPress.XtraGrid.Views.Grid;
 
 namespace IXRORO.DevXPress.XtraGrid
 {
-    public class GridControl : DataGridView
+    public partial class GridControl : DataGridView
     {
         private GridView mainView;
 

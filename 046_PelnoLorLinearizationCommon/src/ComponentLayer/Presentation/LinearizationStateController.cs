@@ -1123,12 +1123,14 @@ namespace PelnoLor.Linearization.Common.ComponentLayer.Presentation {
 		protected override void OnSubscribeCustomParameter() {
 			base.OnSubscribeCustomParameter();
 			RegisterSubscriptions(serviceManager.DefaultDataPortAlias, "LinearizationSettingsPageContainer", OnPerformContainerChanges);
+			RegisterSubscriptions(serviceManager.DefaultDataPortAlias, "MegaDataContainer", OnPerformContainerChanges);
 		}
 
 		/// <summary>Event-Handler for unsubscription of data manipulation concerning</summary>
 		protected override void OnUnsubscribeCustomParameter() {
 			base.OnUnsubscribeCustomParameter();
 			UnregisterSubscriptions("LinearizationSettingsPageContainer");
+			UnregisterSubscriptions("MegaDataContainer");
 		}
 
 		/// <summary> Allow the to many commands, so we do not check anything.</summary>

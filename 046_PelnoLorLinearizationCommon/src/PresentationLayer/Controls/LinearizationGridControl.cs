@@ -31,6 +31,13 @@ namespace PelnoLor.Linearization.Common.PresentationLayer.Controls
     using IXRORO.PresentationLayer.WinFormBase.Controls;
     using IXRORO.Controls;
     using IXRORO.PresentationLayer.WinFormBase.View;
+    using GridHitTest = IXRORO.PrireZo.XtraGrid.Views.Grid.ViewInfo.GridHitTest;
+    using GridState = IXRORO.PrireZo.XtraGrid.Views.Grid.GridState;
+    using ColumnSortOrder = IXRORO.DevXPress.Data.ColumnSortOrder;
+    using DrawFocusRectStyle = IXRORO.PrireZo.XtraGrid.Views.Grid.DrawFocusRectStyle;
+    using GridMultiSelectMode = IXRORO.PrireZo.XtraGrid.Views.Grid.GridMultiSelectMode;
+    using GroupFooterShowMode = IXRORO.PrireZo.XtraGrid.Views.Grid.GroupFooterShowMode;
+    using ShowButtonModeEnum = IXRORO.PrireZo.XtraGrid.Views.Base.ShowButtonModeEnum;
 
     /// <summary>
     /// Linearization grid control

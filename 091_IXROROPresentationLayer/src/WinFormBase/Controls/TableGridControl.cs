@@ -25,6 +25,10 @@ namespace IXRORO.PresentationLayer.WinFormBase.Controls
             MainView = new TableGridControlView(this);
             CellValidating += GridCellValidating;
             DataSourceChanged += GridDataSourceChanged;
+            CellFormatting += GridCellFormatting;
+            DataError += GridDataError;
+            MouseClick += GridMouseClick;
+            CurrentCellChanged += GridCurrentCellChanged;
         }
 
         /// <summary>
@@ -38,7 +42,20 @@ namespace IXRORO.PresentationLayer.WinFormBase.Controls
         /// <summary>
         /// The display formats of the columns, by column index.
         /// </summary>
-        protected IList DisplayFormats { get; private set; }
+        protected IList DisplayFormats { get; set; }
+
+        /// <summary>
+        /// The text editor settings of the value columns.
+        /// </summary>
+        protected IXRORO.DevXPress.XtraEditors.Repository.RepositoryItemTextEdit RepositoryTextEdit { get; } = new IXRORO.DevXPress.XtraEditors.Repository.RepositoryItemTextEdit();
+
+        /// <summary>
+        /// The row and column the grid's commands (paste, insert) act on: the focused cell's, unless the control sets
+        /// them; -1 for none.
+        /// </summary>
+        public int CurrentRowHandle { get; set; } = -1;
+
+        public int CurrentColHandle { get; set; } = -1;
 
         /// <summary>
         /// Accessibility clients see the grid through its view's accessibility objects.
@@ -166,9 +183,30 @@ namespace IXRORO.PresentationLayer.WinFormBase.Controls
         }
 
         /// <summary>
-        /// The grid shows another table.
+        /// The grid shows another table (the sender is the grid's view).
         /// </summary>
         protected virtual void OnDataSourceChanged(object sender, EventArgs e)
+        {
+        }
+
+        /// <summary>
+        /// The grid view's menu is asked for (a right click on the grid).
+        /// </summary>
+        protected virtual void ShowGridMenu(object sender, GridMenuEventArgs e)
+        {
+        }
+
+        /// <summary>
+        /// A value of a row was refused; the arguments say how the grid goes on.
+        /// </summary>
+        protected virtual void OnInvalidRowException(object sender, IXRORO.DevXPress.XtraGrid.Views.Base.InvalidRowExceptionEventArgs e)
+        {
+        }
+
+        /// <summary>
+        /// A cell is drawn: the appearance it is drawn with may be changed.
+        /// </summary>
+        protected virtual void OnRowCellStyleChange(RowCellStyleEventArgs e)
         {
         }
 
@@ -193,9 +231,46 @@ namespace IXRORO.PresentationLayer.WinFormBase.Controls
             e.Cancel = !args.Valid;
         }
 
+        private void GridCellFormatting(object sender, DataGridViewCellFormattingEventArgs e)
+        {
+            if (e.RowIndex < 0 || e.ColumnIndex < 0)
+            {
+                return;
+            }
+            IXRORO.DevXPress.Utils.AppearanceObject appearance = new IXRORO.DevXPress.Utils.AppearanceObject { BackColor = e.CellStyle.BackColor, ForeColor = e.CellStyle.ForeColor };
+            OnRowCellStyleChange(new RowCellStyleEventArgs(e.RowIndex, new IXRORO.DevXPress.XtraGrid.Columns.GridColumn(Columns[e.ColumnIndex]), appearance));
+            e.CellStyle.BackColor = appearance.BackColor;
+            e.CellStyle.ForeColor = appearance.ForeColor;
+        }
+
+        private void GridDataError(object sender, DataGridViewDataErrorEventArgs e)
+        {
+            IXRORO.DevXPress.XtraGrid.Views.Base.InvalidRowExceptionEventArgs args = new IXRORO.DevXPress.XtraGrid.Views.Base.InvalidRowExceptionEventArgs(e.Exception, e.RowIndex);
+            OnInvalidRowException(GridView, args);
+            e.ThrowException = args.ExceptionMode == ExceptionMode.ThrowException;
+            if (args.ExceptionMode == ExceptionMode.DisplayError && e.RowIndex >= 0)
+            {
+                Rows[e.RowIndex].ErrorText = e.Exception.Message;
+            }
+        }
+
+        private void GridMouseClick(object sender, MouseEventArgs e)
+        {
+            if (e.Button == MouseButtons.Right)
+            {
+                ShowGridMenu(GridView, new GridMenuEventArgs(GridView.CalcHitInfo(e.X, e.Y)));
+            }
+        }
+
         private void GridDataSourceChanged(object sender, EventArgs e)
         {
-            OnDataSourceChanged(sender, e);
+            OnDataSourceChanged(GridView, e);
+        }
+
+        private void GridCurrentCellChanged(object sender, EventArgs e)
+        {
+            CurrentRowHandle = CurrentCell == null ? -1 : CurrentCell.RowIndex;
+            CurrentColHandle = CurrentCell == null ? -1 : CurrentCell.ColumnIndex;
         }
     }
 }

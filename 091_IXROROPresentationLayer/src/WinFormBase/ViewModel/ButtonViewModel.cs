@@ -13,6 +13,21 @@ namespace IXRORO.PresentationLayer.WinFormBase.ViewModel
         {
         }
 
+        /// <summary>
+        /// While the device is locked the button is disabled.
+        /// </summary>
+        public bool AccessDeviceLocked
+        {
+            get { return deviceLocked; }
+            set
+            {
+                deviceLocked = value;
+                AccessEnabled = !value;
+            }
+        }
+
+        private bool deviceLocked;
+
         public bool CanClick()
         {
             return true;

@@ -55,7 +55,7 @@ namespace IXRORO.DevXPress.XtraEditors.Controls
     {
     }
 
-    public class ConvertEditValueEventArgs : EventArgs
+    public partial class ConvertEditValueEventArgs : EventArgs
     {
     }
 

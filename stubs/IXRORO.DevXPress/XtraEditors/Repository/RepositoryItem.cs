@@ -6,7 +6,7 @@ using IXRORO.DevXPress.Utils;
 
 namespace IXRORO.DevXPress.XtraEditors.Repository
 {
-    public class RepositoryItem : Component, ISupportInitialize
+    public partial class RepositoryItem : Component, ISupportInitialize
     {
         private bool readOnly;
         private int updateCount;

@@ -4,7 +4,7 @@ using System.Windows.Forms;
 
 namespace IXRORO.DevXPress.XtraGrid.Columns
 {
-    public class GridColumn
+    public partial class GridColumn
     {
         public GridColumn(DataGridViewColumn column)
         {
@@ -52,8 +52,8 @@ namespace IXRORO.DevXPress.XtraGrid.Columns
         }
     }
 
-    /// <summary>Whether the column's cells may be edited and focused (a data grid view's cells can always take the focus).</summary>
-    public class GridColumnOptions
+    /// <summary>Whether the column's cells may be edited and focused (a cell of a column that may not take it passes the focus on).</summary>
+    public partial class GridColumnOptions
     {
         private readonly DataGridViewColumn column;
 
@@ -70,7 +70,8 @@ namespace IXRORO.DevXPress.XtraGrid.Columns
 
         public bool AllowFocus
         {
-            get { return true; }
+            get { return GridColumn.StateOf(column).AllowFocus; }
+            set { GridColumn.StateOf(column).AllowFocus = value; }
         }
     }
 }

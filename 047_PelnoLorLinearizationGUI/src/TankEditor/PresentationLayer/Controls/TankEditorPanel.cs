@@ -43,7 +43,12 @@ namespace PelnoLor.Linearization.Common.TankEditor.PresentationLayer.Controls
             view =
                 new TankDisplayView(GetType(), viewModelRef, areaId, supportTooltip) {ComponentElement = this};
             rootView = root;
-            root.AttachToModel(view);
+            // Attached with empty ids (as the tank display attaches it) the view has no model: the panel keeps the
+            // root view for the controls it creates.
+            if (view.GetModel() != null)
+            {
+                root.AttachToModel(view);
+            }
         }
 
         public override void DetachView(IRootView root)

@@ -6,7 +6,7 @@ using IXRORO.DevXPress.XtraGrid.Columns;
 
 namespace IXRORO.DevXPress.XtraGrid.Views.Base
 {
-    public class ColumnView : BaseView
+    public partial class ColumnView : BaseView
     {
         public ColumnView(GridControl ownerGrid)
         {
@@ -15,9 +15,23 @@ namespace IXRORO.DevXPress.XtraGrid.Views.Base
 
         public GridControl GridControl { get; }
 
+        /// <summary>The row of the current cell; set, the row's cell in the current (else the first shown) column
+        /// becomes current, -1 leaves no current cell.</summary>
         public int FocusedRowHandle
         {
             get { return GridControl.CurrentCell == null ? -1 : GridControl.CurrentCell.RowIndex; }
+            set
+            {
+                if (value < 0 || value >= GridControl.Rows.Count) { GridControl.CurrentCell = null; return; }
+                int column = GridControl.CurrentCell != null ? GridControl.CurrentCell.ColumnIndex : FirstShownColumn();
+                if (column >= 0) { GridControl.CurrentCell = GridControl.Rows[value].Cells[column]; }
+            }
+        }
+
+        private int FirstShownColumn()
+        {
+            System.Windows.Forms.DataGridViewColumn column = GridControl.Columns.GetFirstColumn(System.Windows.Forms.DataGridViewElementStates.Visible);
+            return column == null ? -1 : column.Index;
         }
 
         /// <summary>The columns of the view.</summary>

@@ -6,17 +6,34 @@ using IXRORO.DevXPress.XtraGrid.Columns;
 
 namespace IXRORO.DevXPress.XtraGrid.Views.Grid
 {
-    public class GridView : IXRORO.DevXPress.XtraGrid.Views.Base.ColumnView
+    public partial class GridView : IXRORO.DevXPress.XtraGrid.Views.Base.ColumnView
     {
         public GridView(GridControl ownerGrid)
             : base(ownerGrid)
         {
+            AttachGrid();
         }
 
+        /// <summary>The column of the current cell; set to null, the row stays focused without a column until another
+        /// cell becomes current.</summary>
         public GridColumn FocusedColumn
         {
-            get { return GridControl.CurrentCell == null ? null : new GridColumn(GridControl.Columns[GridControl.CurrentCell.ColumnIndex]); }
+            get
+            {
+                DataGridViewCell cell = GridControl.CurrentCell;
+                return cell == null || cell == unfocusedColumnCell ? null : new GridColumn(GridControl.Columns[cell.ColumnIndex]);
+            }
+            set
+            {
+                unfocusedColumnCell = value == null ? GridControl.CurrentCell : null;
+                if (value != null && GridControl.CurrentCell != null)
+                {
+                    GridControl.CurrentCell = GridControl.Rows[GridControl.CurrentCell.RowIndex].Cells[value.ColumnHandle];
+                }
+            }
         }
+
+        private DataGridViewCell unfocusedColumnCell;
 
         public object GetRowCellValue(int rowHandle, GridColumn column)
         {

@@ -1,0 +1,62 @@
+using System.Collections;
+using System.Linq;
+using System.Windows.Forms;
+using PelnoLor.Base.Common.Helper;
+using PelnoLor.Linearization.Common.ComponentLayer.Presentation;
+using PelnoLor.Linearization.Common.Data;
+using PelnoLor.Linearization.Common.Data.Implementation;
+using PelnoLor.Linearization.Common.Data.Types;
+using PelnoLor.Linearization.Common.PresentationLayer;
+using PelnoLor.Linearization.Common.PresentationLayer.Controls;
+using Xunit;
+using static FieldDevices.Tests.CommDtm.ControllerStandIns;
+
+namespace FieldDevices.Tests.Linearization
+{
+    /// <summary>
+    /// The linearization screen (046's form with its state controller and data model, as 047's port joins them): on
+    /// activation it subscribes the BO's data container, and the current table of the container the BO publishes is
+    /// shown in the screen's table grid.
+    /// </summary>
+    public class LinearizationScreenTests
+    {
+        [Fact]
+        public void TheTableTheBusinessObjectPublishesIsShownInTheGrid()
+        {
+            Subscriptions subscriptions = new Subscriptions();
+            LinearizationStateController controller = new LinearizationStateController(new PortInfrastructure(), new ScreenServices(subscriptions, new Functions()));
+            LinearizationDataModel model = new LinearizationDataModel(string.Empty);
+            using (Form host = new Form { Width = 1000, Height = 700 })
+            {
+                LinearizationForm screen = new LinearizationForm { Dock = DockStyle.Fill };
+                host.Controls.Add(screen);
+                host.Show();
+                model.AttachBrinoLinNotifier(controller);
+                controller.AttachBrinoLinNotifier(model);
+                controller.Activate(screen);
+                Pump(() => subscriptions.Has("MegaDataContainer"));
+                Assert.True(subscriptions.Has("MegaDataContainer"));
+
+                LinearizationTableContainer table = new LinearizationTableContainer("Table 1", 0, 0);
+                LinearizationDataTable rows = new LinearizationDataTable(new[] { DiagramAxis.YAxis, DiagramAxis.XAxis }, 32,
+                    new[] { "m", "m³" }, new[] { "Level", "Volume" }, new[] { ColumnSortOrder.Increased, ColumnSortOrder.Increased },
+                    new[] { false, false }, new ArrayList { "0.000", "0.000" });
+                rows.SetRowValue(0, 0.5, 1.25, true);
+                rows.SetRowValue(1, 1.5, 4.75, true);
+                table.DataTable.SetValue(rows);
+                BoLinearizationDataContainer container = new BoLinearizationDataContainer { CurrentTableContainer = table };
+                subscriptions.Publish("MegaDataContainer", new BoLinearizationDataContainerValue(container));
+
+                LinearizationGridControl grid = (LinearizationGridControl)screen.Controls.Find("GridControl", true).Single();
+                // One grid row per row of the table (the table keeps its maximum of rows), the number first.
+                Pump(() => grid.GridView.RowCount == rows.RowCount);
+                Assert.Equal(rows.RowCount, grid.GridView.RowCount);
+                Assert.Equal(2, System.Convert.ToInt32(grid.Rows[1].Cells[0].Value));
+                Assert.Equal(1.5, System.Convert.ToDouble(grid.Rows[1].Cells[1].Value));
+                Assert.Equal(4.75, System.Convert.ToDouble(grid.Rows[1].Cells[2].Value));
+
+                controller.Deactivate();
+            }
+        }
+    }
+}
