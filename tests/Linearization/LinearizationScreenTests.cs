@@ -1,4 +1,6 @@
+using System;
 using System.Collections;
+using System.IO;
 using System.Linq;
 using System.Windows.Forms;
 using PelnoLor.Base.Common.Helper;
@@ -8,6 +10,9 @@ using PelnoLor.Linearization.Common.Data.Implementation;
 using PelnoLor.Linearization.Common.Data.Types;
 using PelnoLor.Linearization.Common.PresentationLayer;
 using PelnoLor.Linearization.Common.PresentationLayer.Controls;
+using PelnoLor.Linearization.Common.TankEditor.DataTypes;
+using PelnoLor.Linearization.LinearizationModuleCommonBO.TankEditor.TankManagement;
+using PelnoLor.Linearization.LinearizationModuleCommonBO.TankEditor.TankManagement.TankForm;
 using Xunit;
 using static FieldDevices.Tests.CommDtm.ControllerStandIns;
 
@@ -16,10 +21,26 @@ namespace FieldDevices.Tests.Linearization
     /// <summary>
     /// The linearization screen (046's form with its state controller and data model, as 047's port joins them): on
     /// activation it subscribes the BO's data container, and the current table of the container the BO publishes is
-    /// shown in the screen's table grid.
+    /// shown in the screen's table grid, its tank on the tank page as the tank form's display description lays it out.
     /// </summary>
     public class LinearizationScreenTests
     {
+        /// <summary>The tanks of a table as the BO's tank descriptions build them from the shipped tank forms: a sphere.</summary>
+        private static void AddSphereTank(BoLinTankDataContainer tanks)
+        {
+            TankManagerBO tankManager = new TankManagerBO(0, null) { Language = "en", DistanceUnit = "m", CustomUnit = "m³" };
+            tankManager.Initialize(new[] { Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "TankForms", "Sphere") });
+            TankSession session = tankManager.CreateSession(tankManager.TankForms);
+            TankDescription sphere = (TankDescription)tankManager.TankForms[0];
+            tanks.BoTankSession = session.BuildDataObject();
+            tanks.BoTanks = new[] { session.GetTank(sphere).BuildDataObject(tanks) };
+            BoTankForm form = new BoTankForm(sphere.UniqueId, sphere.Label, sphere.FolderPath);
+            tanks.SetTankResolver(new Hashtable { { 0, form } });
+            tanks.SelectionTanks.Selection.SetValue(0);
+            tanks.TankGlobalInfo = new BoTankGlobalInfo(new[] { form });
+            tanks.LevelUnit = "m";
+        }
+
         [Fact]
         public void TheTableTheBusinessObjectPublishesIsShownInTheGrid()
         {
@@ -44,6 +65,7 @@ namespace FieldDevices.Tests.Linearization
                 rows.SetRowValue(0, 0.5, 1.25, true);
                 rows.SetRowValue(1, 1.5, 4.75, true);
                 table.DataTable.SetValue(rows);
+                AddSphereTank(table.TankDataContainer);
                 BoLinearizationDataContainer container = new BoLinearizationDataContainer { CurrentTableContainer = table };
                 subscriptions.Publish("MegaDataContainer", new BoLinearizationDataContainerValue(container));
 
@@ -54,6 +76,12 @@ namespace FieldDevices.Tests.Linearization
                 Assert.Equal(2, System.Convert.ToInt32(grid.Rows[1].Cells[0].Value));
                 Assert.Equal(1.5, System.Convert.ToDouble(grid.Rows[1].Cells[1].Value));
                 Assert.Equal(4.75, System.Convert.ToDouble(grid.Rows[1].Cells[2].Value));
+
+                // The sphere's page: its picture and a value box for each of its parameters.
+                Control tankPage = screen.Controls.Find("tabPageTankRef", true).Single();
+                Pump(() => tankPage.Controls.Find("tediameter", true).Any());
+                Assert.Single(tankPage.Controls.Find("tediameter", true));
+                Assert.Single(tankPage.Controls.Find("tefullRange", true));
 
                 controller.Deactivate();
             }
