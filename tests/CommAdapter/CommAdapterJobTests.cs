@@ -2,8 +2,22 @@ using System;
 using System.Collections;
 using System.Collections.Generic;
 using System.Linq;
+using System.Reflection;
+using System.Xml.Linq;
 using System.Runtime.Remoting.Messaging;
 using BrinoLin.BasicDataTypes;
+using BrinoLin.Extension.DataTypes;
+using BrinoLin.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder;
+using BrinoLin.Infrastructure.Localization;
+using BrinoLin.Services.AbstractService;
+using BrinoLin.Services.Application.DataAccess.BaseSubscriptionService;
+using BrinoLin.Services.Application.Communication.CommunicationManagementService;
+using BrinoLin.Services.Implementation.Clients.Extension.Fdt.Communication.TransactionManagementService;
+using BrinoLin.Services.Infrastructure.ApplicationService;
+using BrinoLin.Services.Infrastructure.Base.ServiceProvider;
+using FieldDevices.Tests.ModuleBuilder;
+using BrinoLin.Services.Infrastructure.ModuleLifetimeService;
+using PelnoLor.Services.Interfaces;
 using BrinoLin.Extension.Services.Implementation.Application.Communication.TransactionManagementService.CDI;
 using BrinoLin.Extension.Services.Implementation.Application.Communication.TransactionManagementService.Modbus.Transaction;
 using FF = BrinoLin.Extension.Services.Implementation.Application.Communication.TransactionManagementService.FF;
@@ -18,6 +32,7 @@ using BrinoLin.Services.Implementation.ServiceData.Application.Communication.Tra
 using FieldDevices.Tests.Gateway;
 using PelnoLor.CommAdapter.Base;
 using PelnoLor.CommAdapter.Base.Enumerations;
+using PelnoLor.DataTypes;
 using PelnoLor.DataTypes.Implementations;
 using PelnoLor.Interface.Port;
 using PelnoLor.Services.Implementations.Clients;
@@ -83,6 +98,19 @@ namespace FieldDevices.Tests.CommAdapter
                 else if (call.MethodName == "ExecuteTransactionsRequest")
                     client.ExecuteTransactionsResponse(id, BrinoLinException.Success, handle, device(((TransactionRequestBase[])call.Args[3])[0]));
             };
+            var environment = new CaServiceEnvironment(null, new Queue())
+            {
+                ConnHandle = handle, CmTransactionManagementServer = connection.Object, CmDataAccessServer = Parameters().Object
+            };
+            var job = (CaJob)factory.CreateJob(new CaJobRequestData(environment, 1, Guid.NewGuid(), request ?? TrendAndEventList(arguments)));
+            created?.Invoke(job);
+            job.Execute();
+            return job;
+        }
+
+        /// <summary>The device model's parameters, read by path through the data access service.</summary>
+        private static GatewayTests.Recorder<IDataAccessServer> Parameters()
+        {
             var parameters = new GatewayTests.Recorder<IDataAccessServer>();
             parameters.OnCall = call =>
             {
@@ -90,24 +118,207 @@ namespace FieldDevices.Tests.CommAdapter
                 new DataAccessClient().ReadDataObjectsResponse((int)call.Args[0], BrinoLinException.Success, ((DataReference[])call.Args[1])
                     .Select(r => new ReadResponseData(null, r.ClientReference, new StringValue(DeviceParameters[r.DataObjectReference.ToString()]))).ToArray());
             };
-            var environment = new CaServiceEnvironment(null, new Queue())
-            {
-                ConnHandle = handle, CmTransactionManagementServer = connection.Object, CmDataAccessServer = parameters.Object
-            };
+            return parameters;
+        }
 
-            if (request == null)
+        /// <summary>A trend and event list read, as the HistoROM BO requests it.</summary>
+        private static CaBinaryTransferRequestData TrendAndEventList(Hashtable arguments)
+        {
+            CaBinaryTransferRequestData request = new CaBinaryTransferRequestDataRead { Arguments = arguments, Parameters = new[] {
+                "paramHBMaxTrendEntries", "paramHBInputSelector1", "paramHBInputSelector2", "paramHBInputSelector3", "paramHBInputSelector4",
+                "paramSWOptionEnabledOverview", "paramUserRole", "paramHBOperationHours", "paramHBTrendInterval" } };
+            request.Add(new CaBinaryTransferPropertySetHistoRom());
+            request.Add(new CaBinaryTransferPropertySetHistoROMEvents());
+            return request;
+        }
+
+        /// <summary>
+        /// A service server handed to a module built by the module builder (which takes servers that marshal by
+        /// reference): each request goes to OnCall with its name and arguments.
+        /// </summary>
+        private sealed class Channel : MarshalByRefObject, ITransactionManagementServer, IDataAccessServer, IBaseSubscriptionServer
+        {
+            public Action<string, object[]> OnCall;
+            public void AbortConnectionRequest(int requestId, ConnectionHandle handle, AbortRequestParameters parameters) { }
+            public void CloseConnectionRequest(int requestId, ConnectionHandle handle, CloseRequestParameters parameters) { }
+            public void ProtectConnectionRequest(int requestId, ConnectionHandle handle) { }
+            public void UnprotectConnectionRequest(int requestId, ConnectionHandle handle) { }
+            public void OpenConnectionRequest(int requestId, int clientReference, string connectionName, OpenRequestParameters parameters) { OnCall("OpenConnectionRequest", new object[] { requestId }); }
+            public void RegisterRequest(int requestId) { OnCall("RegisterRequest", new object[] { requestId }); }
+            public void UnregisterRequest(int requestId) { }
+            public void ExecuteTransactionsRequest(int requestId, ConnectionHandle handle, string lockReference, TransactionRequestBase[] transactions) { OnCall("ExecuteTransactionsRequest", new object[] { requestId, handle, lockReference, transactions }); }
+            public void LockConnectionRequest(int requestId, ConnectionHandle handle) { OnCall("LockConnectionRequest", new object[] { requestId }); }
+            public void UnlockConnectionRequest(int requestId, ConnectionHandle handle, string lockReference) { OnCall("UnlockConnectionRequest", new object[] { requestId }); }
+            public void SetAccessModeRequest(int requestId, DataAccessMode accessMode) { }
+            public void ReadDataObjectsRequest(int requestId, DataReference[] dataReferences) { OnCall("ReadDataObjectsRequest", new object[] { requestId, dataReferences }); }
+            public void WriteDataObjectsRequest(int requestId, WriteRequestData[] writeRequestDatas) { }
+            public void CommitRequest(int requestId) { }
+            public void RollbackRequest(int requestId) { }
+            public void FreezeRequest(int requestId) { }
+            public void PublishRequest(int requestId, int subscriptionId) { }
+            public void SubscribeRequest(int requestId, DataReference[] dataReferences) { OnCall("SubscribeRequest", new object[] { requestId, dataReferences }); }
+            public void UnsubscribeRequest(int requestId, int subscriptionId) { }
+        }
+
+        /// <summary>The application module asking the comm adapter: keeps the job's result.</summary>
+        private sealed class BusinessObject : MarshalByRefObject, ICaBinaryTransactionClient
+        {
+            public CaBinaryTransferResponseData Result;
+            public BrinoLinException Error;
+            public void StartBinaryTransactionResponse(int requestId, BrinoLinException error) { }
+            public void CancelBinaryTransactionResponse(int requestId, BrinoLinException error) { }
+            public void BinaryTransactionEnqueuedNotification(Guid invokeId, uint initialPosition) { }
+            public void BinaryTransactionAdvancedNotification(Guid invokeId, uint newPosition) { }
+            public void BinaryTransactionExecutionStartedNotification(Guid invokeId) { }
+            public void BinaryTransactionProgressChangedNotification(Guid invokeId, uint current, uint final) { }
+            public void BinaryTransactionCompletedNotification(Guid invokeId, uint compressionType, CaBinaryTransferResponseData resultDataList) { Result = resultDataList; }
+            public void BinaryTransactionFailedNotification(Guid invokeId, BrinoLinException error) { Error = error; }
+        }
+
+        /// <summary>A module built by the module builder, with the answers of its lifetime requests.</summary>
+        private sealed class Host : TestModuleClient, IModuleLifetimeClient
+        {
+            public IModuleLifetimeServer Module;
+            public IApplicationClient Application;
+            public new void InitializeModuleResponse(int requestId, BrinoLinException result, IApplicationClient applicationClient) { Application = applicationClient; }
+        }
+
+        /// <summary>
+        /// The device application as the device application server joins it for a job: the modules built by the
+        /// module builder, their required services answered after the asking call returned.
+        /// </summary>
+        private sealed class Application : MarshalByRefObject, IApplicationServer
+        {
+            private readonly Queue<Action> answers = new Queue<Action>();
+            private readonly Dictionary<string, Host> modules = new Dictionary<string, Host>();
+            private readonly Func<string, Type, IAbstractClient, IAbstractServer> services;
+            public Application(Func<string, Type, IAbstractClient, IAbstractServer> services) { this.services = services; }
+            public void Pump() { while (answers.Count > 0) answers.Dequeue()(); }
+            public void Later(Action answer) { answers.Enqueue(answer); }
+
+            public Host Start(string name, Assembly assembly)
             {
-                request = new CaBinaryTransferRequestDataRead { Arguments = arguments, Parameters = new[] {
-                    "paramHBMaxTrendEntries", "paramHBInputSelector1", "paramHBInputSelector2", "paramHBInputSelector3", "paramHBInputSelector4",
-                    "paramSWOptionEnabledOverview", "paramUserRole", "paramHBOperationHours", "paramHBTrendInterval" } };
-                request.Add(new CaBinaryTransferPropertySetHistoRom());
-                request.Add(new CaBinaryTransferPropertySetHistoROMEvents());
+                var builder = new DeviceApplicationModuleBuilder();
+                builder.SetAssembly(assembly);
+                var host = modules[name] = new Host { Module = builder.GetModule() };
+                if (!BrinolinResourceManager.IsDeviceTypeRegistered("CommAdapterTest")) BrinolinResourceManager.RegisterDeviceType("CommAdapterTest", "1");
+                host.Module.InitializeModuleRequest(1, host, this, name, "CommAdapterTest", 1, new Hashtable(), BrinolinResourceManager.GetResourceManager("CommAdapterTest", "1"));
+                host.Module.InitializeRequest(2);
+                Pump();
+                Assert.True(host.InitializeResult.IsSuccess(), name + ": " + host.InitializeResult);
+                host.Module.SetDefaultDataRequest(3);
+                Pump();
+                host.Module.ActivateRequest(4);
+                Pump();
+                return host;
             }
 
-            var job = (CaJob)factory.CreateJob(new CaJobRequestData(environment, 1, Guid.NewGuid(), request));
-            created?.Invoke(job);
-            job.Execute();
-            return job;
+            public void OpenPortRequest(int requestId, string requesterModuleId, string portName)
+            {
+                answers.Enqueue(() => modules[requesterModuleId].Application.OpenPortResponse(requestId, BrinoLinException.Success, requestId));
+            }
+            public void GetServiceRequest(int requestId, int portId, string requesterModuleId, string portName, Type service, IAbstractClient serviceClient)
+            {
+                IAbstractServer server = services(requesterModuleId, service, serviceClient);
+                answers.Enqueue(() => modules[requesterModuleId].Application.GetServiceResponse(requestId, BrinoLinException.Success, server));
+            }
+            public void OpenPortRequest(int requestId, string requesterModuleId, string portName, PortInitializationData portInitData) { OpenPortRequest(requestId, requesterModuleId, portName); }
+            public void LookupAttributeRequest(int requestId, string requesterModuleName, string moduleName, string attributeName) { }
+            public void ReleaseServiceRequest(int requestId, int portId, string requesterModuleId, string portName, Type service) { }
+            public void ClosePortRequest(int requestId, int portId) { }
+            public void StartTimerRequest(int requestId, string requesterModuleName, TimeSpan dueTime, TimeSpan period, object data) { }
+            public void StopTimerRequest(int requestId, string requesterModuleName, int timerId) { }
+            public void DelayRequest(int requestId, string requesterModuleName, TimeSpan delay) { }
+            public void SynchronizeRequest(int requestId, string requesterModuleName) { }
+        }
+
+        /// <summary>The first element of the telegram with the given name, whatever its namespace.</summary>
+        private static XElement Element(XElement telegram, string name)
+        {
+            return telegram.DescendantsAndSelf().FirstOrDefault(e => e.Name.LocalName == name);
+        }
+
+        /// <summary>The bytes of an attribute written as hex pairs (none where the element is missing).</summary>
+        private static byte[] Bytes(XElement element, string attribute)
+        {
+            string hex = element == null ? "" : element.Attribute(attribute).Value.Replace(" ", "");
+            return Enumerable.Range(0, hex.Length / 2).Select(i => Convert.ToByte(hex.Substring(2 * i, 2), 16)).ToArray();
+        }
+
+        /// <summary>
+        /// Runs a trend and event list read through the comm-adapter module as the module builder creates it, as an
+        /// application module asks it on its comm adapter port. The comm adapter's required services (in the program
+        /// the device model's extended communication port) are a device model stand-in: it holds the connection
+        /// (connected, opened, locked) and the parameters, and hands the job's transactions to the bus adapter
+        /// module's port to FDT. The bus adapter's parent communication (the frame's channel) is the device: it reads
+        /// each FDT telegram the adapter builds and answers in the bus adapter's response form.
+        /// </summary>
+        private static CaBinaryTransferResponseData RunModules(Type commAdapterPort, string commAdapterPortName, Type adapterPort, string adapterPortName,
+            Hashtable arguments, Func<XElement, TransactionRequestBase> telegram, Func<TransactionRequestBase, TransactionResponseBase[]> device)
+        {
+            var handle = new ConnectionHandle("device", 1);
+            Host adapter = null;
+            ITransactionManagementClient frameClient = null, transactions = null;
+            IBaseSubscriptionClient subscriptions = null;
+            IDataAccessClient parameters = null;
+            ITransactionManagementServer bus = null;
+            Application application = null;
+            var frame = new Channel();
+            frame.OnCall = (name, args) =>
+            {
+                if (name == "ExecuteTransactionsRequest")
+                    application.Later(() => frameClient.ExecuteTransactionsResponse((int)args[0], BrinoLinException.Success, (ConnectionHandle)args[1], ((TransactionRequestBase[])args[3])
+                        .SelectMany(t => device(telegram(XElement.Parse(((FdtTransactionRequestParameters)t).FdtXmlDocument)))).ToArray()));
+            };
+            var model = new Channel();
+            model.OnCall = (name, args) =>
+            {
+                int id = (int)args[0];
+                if (name == "RegisterRequest") transactions.RegisterResponse(id, BrinoLinException.Success);
+                else if (name == "OpenConnectionRequest") transactions.OpenConnectionResponse(id, BrinoLinException.Success, handle, null);
+                else if (name == "LockConnectionRequest") transactions.LockConnectionResponse(id, BrinoLinException.Success, handle, "lock");
+                else if (name == "UnlockConnectionRequest") transactions.UnlockConnectionResponse(id, BrinoLinException.Success, handle);
+                else if (name == "ExecuteTransactionsRequest") bus.ExecuteTransactionsRequest(id, handle, (string)args[2], (TransactionRequestBase[])args[3]);
+                else if (name == "ReadDataObjectsRequest")
+                    parameters.ReadDataObjectsResponse(id, BrinoLinException.Success, ((DataReference[])args[1])
+                        .Select(r => new ReadResponseData(null, r.ClientReference, new StringValue(DeviceParameters[r.DataObjectReference.ToString()]))).ToArray());
+                else if (name == "SubscribeRequest")
+                {
+                    var reference = ((DataReference[])args[1])[0];
+                    subscriptions.SubscribeResponse(id, BrinoLinException.Success, new[] { reference.ClientReference }, 1);
+                    application.Later(() => subscriptions.PublishNotification(1, new[] { new SubscriptionData(null, reference.ClientReference, new I32Value((int)EConnectionState.Connected), true, false) }));
+                }
+            };
+            application = new Application((requester, service, client) =>
+            {
+                if (requester == "Adapter")
+                {
+                    frameClient = (ITransactionManagementClient)client;
+                    return frame;
+                }
+                if (service == typeof(ITransactionManagementServer))
+                {
+                    transactions = (ITransactionManagementClient)client;
+                    adapter.Module.OpenPortRequest(10, "DeviceModel", adapterPortName);
+                    adapter.Module.GetServiceRequest(11, adapter.PortId, "DeviceModel", adapterPortName, typeof(ITransactionManagementServer), client);
+                    bus = (ITransactionManagementServer)adapter.Service;
+                }
+                else if (service == typeof(IDataAccessServer)) parameters = (IDataAccessClient)client;
+                else if (service == typeof(IBaseSubscriptionServer)) subscriptions = (IBaseSubscriptionClient)client;
+                return model;
+            });
+            adapter = application.Start("Adapter", adapterPort.Assembly);
+            Host commAdapter = application.Start("CommAdapter", commAdapterPort.Assembly);
+
+            commAdapter.Module.OpenPortRequest(4, "BusinessObject", commAdapterPortName);
+            application.Pump();
+            var client = new BusinessObject();
+            commAdapter.Module.GetServiceRequest(5, commAdapter.PortId, "BusinessObject", commAdapterPortName, typeof(ICaBinaryTransactionServer), client);
+            application.Pump();
+            ((ICaBinaryTransactionServer)commAdapter.Service).StartBinaryTransactionRequest(6, Guid.NewGuid(), new CaBinaryTransferRequestDataValue(TrendAndEventList(arguments)));
+            application.Pump();
+            Assert.True(client.Error == null, "" + client.Error);
+            return client.Result;
         }
 
         /// <summary>
@@ -119,14 +330,13 @@ namespace FieldDevices.Tests.CommAdapter
 
         private static byte[] Ready(byte transactionId) { return new byte[] { transactionId, 100, 0, 0, 0x0E, 0x10, 0, 0, 0x1C, 0x20 }; }
 
-        private static void AssertTrendReassembled(CaJob job)
+        private static void AssertTrendReassembled(CaBinaryTransferResponseData result)
         {
-            Assert.Equal(CaResult.Success, job.Result);
-            var trend = job.ResponseData.OfType<CaBinaryTransferResultDataHistoRom>().Single().HistoRomData;
+            var trend = result.OfType<CaBinaryTransferResultDataHistoRom>().Single().HistoRomData;
             Assert.Equal(new[] { 2.5f, 1.5f }, trend.Channel1Data);
             Assert.Equal(new[] { 4.5f, 3.5f }, trend.Channel2Data);
             Assert.Equal(7200u, trend.TrendStorageTimeInSeconds);
-            Assert.NotNull(job.ResponseData.OfType<CaBinaryTransferResultDataEventList>().Single().EventListData);
+            Assert.NotNull(result.OfType<CaBinaryTransferResultDataEventList>().Single().EventListData);
         }
 
         /// <summary>
@@ -166,7 +376,7 @@ namespace FieldDevices.Tests.CommAdapter
             int blocks;
             CaJob job = RunCdi(100, out blocks);
 
-            AssertTrendReassembled(job);
+            AssertTrendReassembled(job.ResponseData);
             Assert.Equal(3, blocks);
         }
 
@@ -317,7 +527,7 @@ namespace FieldDevices.Tests.CommAdapter
             int blocks, closed;
             CaJob job = RunFf(false, out blocks, out closed);
 
-            AssertTrendReassembled(job);
+            AssertTrendReassembled(job.ResponseData);
             Assert.Equal(3, blocks);
             Assert.Equal(1, closed);
         }
@@ -352,13 +562,13 @@ namespace FieldDevices.Tests.CommAdapter
         /// A HART device (commands 1 prepare, 2 status, 3 open/close with function codes 1 open, 2 close, 4 block
         /// read) whose block answers carry the given response code.
         /// </summary>
-        private static CaJob RunHart(byte blockStatus, out int blocks, out int opened, out int closed)
+        private static CaBinaryTransferResponseData RunHart(byte blockStatus, out int blocks, out int opened, out int closed, bool throughModules = false)
         {
             var arguments = Arguments("prepareCommand", (byte)1, "statusCommand", (byte)2, "openCloseCommand", (byte)3, "transferCommand", (byte)4,
                 "openFunctionCodeRequest", (byte)1, "closeFunctionCodeRequest", (byte)2, "TransactionIdEndOfTransfer", (byte)0x8E, "openFunctionCodeResponse", (byte)1, "closeFunctionCodeResponse", (byte)2,
                 "afterPrepareHBTrendStorageTime", "HB.StorageTime", "afterPrepareHBOperationHours", "HB.OperationHours");
             int count = 0, opens = 0, closes = 0;
-            CaJob job = Run(new PelnoLor.CommAdapter.HART.CaJobFactoryHART(), arguments, sent =>
+            Func<TransactionRequestBase, TransactionResponseBase[]> device = sent =>
             {
                 var request = (HartTransactionRequest)sent;
                 byte[] written = request.CommunicationData, answer;
@@ -381,11 +591,16 @@ namespace FieldDevices.Tests.CommAdapter
                         break;
                 }
                 return new[] { new HartTransactionResponse(request.CommandNumber, HartTransactionResponse.eStatusType.CommandResponse, status, 0, answer) };
-            });
+            };
+            // A HART telegram: the command number and the request's bytes as hex pairs.
+            CaBinaryTransferResponseData result = throughModules
+                ? RunModules(typeof(PelnoLor.CommAdapter.HART.Ports.CommAdapterPort), "CommAdapter", typeof(BrinoLin.Components.HARTAdapter.HART2FDTAdapter), "HART2FDTPort", arguments,
+                    telegram => new HartTransactionRequest(byte.Parse(Element(telegram, "DataExchangeRequest").Attribute("commandNumber").Value), Bytes(Element(telegram, "CommunicationData"), "byteArray")), device)
+                : Run(new PelnoLor.CommAdapter.HART.CaJobFactoryHART(), arguments, device).ResponseData;
             blocks = count;
             opened = opens;
             closed = closes;
-            return job;
+            return result;
         }
 
         [Fact]
@@ -393,9 +608,8 @@ namespace FieldDevices.Tests.CommAdapter
         {
             // The trend and the event list each open and close the port.
             int blocks, opened, closed;
-            CaJob job = RunHart(0, out blocks, out opened, out closed);
+            AssertTrendReassembled(RunHart(0, out blocks, out opened, out closed, true));
 
-            AssertTrendReassembled(job);
             Assert.Equal(3, blocks);
             Assert.Equal(2, opened);
             Assert.Equal(2, closed);
@@ -405,14 +619,14 @@ namespace FieldDevices.Tests.CommAdapter
         public void HartBlockAnsweredWithADeviceErrorEndsTheTrendWithItsErrorAndStillClosesThePort()
         {
             int blocks, opened, closed;
-            CaJob job = RunHart(2, out blocks, out opened, out closed);
+            CaBinaryTransferResponseData result = RunHart(2, out blocks, out opened, out closed);
 
             Assert.Equal(1, blocks);
             Assert.Equal(2, closed);
-            var trend = job.ResponseData.OfType<CaBinaryTransferResultDataHistoRom>().Single();
+            var trend = result.OfType<CaBinaryTransferResultDataHistoRom>().Single();
             Assert.Equal("DecoratorHistoRom ReadData status: INVALID_SELECTION", trend.Error.Message);
             Assert.Null(trend.HistoRomData.Channel1Data);
-            Assert.NotNull(job.ResponseData.OfType<CaBinaryTransferResultDataEventList>().Single().EventListData);
+            Assert.NotNull(result.OfType<CaBinaryTransferResultDataEventList>().Single().EventListData);
         }
 
         /// <summary>
@@ -451,7 +665,7 @@ namespace FieldDevices.Tests.CommAdapter
             int blocks;
             CaJob job = RunModbus(false, out blocks);
 
-            AssertTrendReassembled(job);
+            AssertTrendReassembled(job.ResponseData);
             Assert.Equal(3, blocks);
         }
 
@@ -514,7 +728,7 @@ namespace FieldDevices.Tests.CommAdapter
             int blocks, closed;
             CaJob job = RunProfibus(0, out blocks, out closed);
 
-            AssertTrendReassembled(job);
+            AssertTrendReassembled(job.ResponseData);
             Assert.Equal(3, blocks);
             Assert.Equal(2, closed);
         }

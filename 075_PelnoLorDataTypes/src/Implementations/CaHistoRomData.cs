@@ -44,7 +44,8 @@ namespace PelnoLor.DataTypes.Implementations
         public override bool Equals(object obj)
         {
             CaHistoRomData other = obj as CaHistoRomData;
-            return other != null && Equals(EventListData, other.EventListData);
+            // CaEventListData's Equals hides the inherited one, so it is called on its own type.
+            return other != null && (EventListData == null ? other.EventListData == null : EventListData.Equals(other.EventListData));
         }
 
         public override int GetHashCode()
