@@ -35,6 +35,7 @@ namespace ZenbeFen.Components.BrinoLin.DMC.DeviceModel
     [DynamicRequiredService("Communication", typeof(ITransactionManagementServer))]
     [StaticMainPort]
     [RequiredService("BusParameterData", typeof(IBaseSubscriptionServer))]
+    [RequiredService("BusParameterData", typeof(global::BrinoLin.Services.Application.DataAccess.DataAccessService.IDataAccessServer))]
     [RequiredService("HostData", typeof(IBaseSubscriptionServer))]
     	
     	

@@ -11,6 +11,8 @@ using BrinoLin.Services.Application.Communication.ScanningService;
 using BrinoLin.Services.Application.Communication.TransactionManagementService;
 using BrinoLin.Services.Implementation.ServiceData.Application.Communication.ScanningService.HART;
 using FieldDevices.Tests.Gateway;
+using FieldDevices.Tests.Host;
+using Jigfdt.Fdt100;
 using Xunit;
 using ZenbeFen.Components.CoDIAbased.CommunicationManagement;
 using ZenbeFen.Components.CoDIAbased.GatewayInterfaces;
@@ -121,6 +123,21 @@ namespace FieldDevices.Tests.DeviceModels
             var device = Assert.Single(((HartFoundDevicesInformation)finished.Args[2]).GetArray());
             Assert.Equal(0x26, device.ManufacturerId);
             Assert.Equal(0x123456u, device.DeviceId);
+        }
+
+        /// <summary>The frame creates a model's DTM by its device application's folder, which the build puts beside the host.</summary>
+        [Theory]
+        [InlineData("Device.DMC")]
+        [InlineData("Device.CDI_11_36_0101_CM14CC")]
+        [InlineData("Device.CDI_11_28_0100_RID1x")]
+        [InlineData("Device.iTEMP_TMT82")]
+        public void FrameCreatesTheModelsDtmFromItsDeviceApplication(string deviceApplication)
+        {
+            Assert.True(LifecycleTests.RunDtm(null, (dtm, frame) =>
+            {
+                Assert.True(((IDtm)dtm).Environment("MODEL1", frame));
+                return ((IDtm)dtm).InitNew(deviceApplication);
+            }));
         }
 }
 }

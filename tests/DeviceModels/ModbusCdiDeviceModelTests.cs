@@ -70,12 +70,16 @@ namespace FieldDevices.Tests.DeviceModels
         }
 
         [Fact]
-        public void CdiModelDmcHoldsItsGroupKindDefaultAndTheOptionsItsPortsRead()
+        public void CdiModelDmcHoldsItsGroupKindDefaultTheOptionsItsPortsReadAndOfflineMenu()
         {
             DMC.OfflineDeviceModelDataset model = (DMC.OfflineDeviceModelDataset)BuildModel(typeof(DMC.Dataset), "DMC");
             Assert.Equal((int)DMC.EN_AppGroupCountertype_List.Items.gct_CounterDay, (int)model.Parameters.P_GP_KIND1[0].Value.Value);
             Assert.NotNull(model.Parameters.P_OPT_MID);
             Assert.NotNull(model.Parameters.P_CDI41);
+
+            DMC.OfflineDeviceModelDatasetSession session = new DMC.OfflineDeviceModelDatasetSession();
+            session.Decorate("DMC-Offline");
+            Assert.NotEmpty(session.OfflineDeviceMenu.MenuItemsEntries);
         }
 
         [Fact]
