@@ -130,6 +130,7 @@ namespace FieldDevices.Tests.DeviceModels
         [InlineData("Device.DMC")]
         [InlineData("Device.CDI_11_36_0101_CM14CC")]
         [InlineData("Device.CDI_11_28_0100_RID1x")]
+        [InlineData("Device.CDI_11_26_0300_EcoT")]
         [InlineData("Device.iTEMP_TMT82")]
         public void FrameCreatesTheModelsDtmFromItsDeviceApplication(string deviceApplication)
         {
