@@ -4,6 +4,7 @@ using System.Collections.Generic;
 using System.IO;
 using System.Reflection;
 using System.Runtime.InteropServices;
+using System.Text.RegularExpressions;
 using System.Windows.Forms;
 using BrinoLin.Components.Hosts.FDT12Host;
 using Jigfdt.COMInterop;
@@ -117,6 +118,13 @@ namespace StandInFrame
                 Console.WriteLine("SetCommunication: {0}", idtm.SetCommunication(new Channel()));
                 parameters = ((IDtmParameter)dtm).GetParameters("");
                 Console.WriteLine("GetParameters: {0}", Describe(parameters));
+                // The DTM's functions, and a call of its about box: a GUI function, which opens through the DTM's ActiveX control, so
+                // the DTM refuses it as a function call (IDtm.InvokeFunctionRequest is for functions without a user interface).
+                string functions = idtm.GetFunctions("<FDT xmlns=\"x-schema:FDTOperationPhaseSchema.xml\" operationPhase=\"engineering\"/>");
+                Console.WriteLine("GetFunctions: {0}", functions);
+                string functionId = Regex.Match(functions ?? "", "fdt:name=\"About\" functionId=\"(\\d+)\"").Groups[1].Value;
+                string functionCall = "<FDT xmlns=\"x-schema:DTMFunctionCallSchema.xml\"><FDTFunctionCall functionId=\"" + functionId + "\"/></FDT>";
+                Console.WriteLine("InvokeFunctionRequest(About): {0}", idtm.InvokeFunctionRequest("invoke1", functionCall));
                 Console.WriteLine("PrepareToReleaseCommunication: {0}", idtm.PrepareToReleaseCommunication());
                 Console.WriteLine("ReleaseCommunication: {0}", idtm.ReleaseCommunication());
             }

@@ -33,7 +33,8 @@ namespace FieldDevices.Tests.Host
             public bool SaveRequest(string systemTag) { return true; }
             public bool LockDataSet(string systemTag) { return true; }
             public bool UnlockDataSet(string systemTag) { return true; }
-            public string GetXmlSchemaPath() { return Path.GetTempPath(); }
+            // The FDT schemas that the build puts beside the host (FDTSchemas/), as a frame passes its own.
+            public string GetXmlSchemaPath() { return Path.Combine(Path.GetDirectoryName(new Uri(typeof(FDT12Host).Assembly.CodeBase).LocalPath), "FDTSchemas"); }
             public void OnApplicationClosed(string invokeId) { }
             public void OnParameterChanged(string systemTag, string parameter) { }
             public void OnScanResponse(string invokeId, string response) { }
@@ -257,6 +258,40 @@ namespace FieldDevices.Tests.Host
             Assert.Contains("<DTMFunctions>", functions);
             Assert.Contains("fdt:label=\"Online parameterization\"", functions);
             Assert.Contains("fdt:name=\"About\"", functions);
+        }
+
+        /// <summary>Calls InvokeFunctionRequest with the function call document and waits for the DTM's error message.</summary>
+        private static string InvokeFunctionAndWaitForError(object dtm, Frame frame, string tag, string functionId)
+        {
+            Assert.True(((IDtm)dtm).Environment(tag, frame));
+            Assert.True(((IDtm)dtm).InitNew(DeviceApplication));
+            Assert.False(((IDtm)dtm).InvokeFunctionRequest("invoke1",
+                "<FDT xmlns=\"x-schema:DTMFunctionCallSchema.xml\"><FDTFunctionCall functionId=\"" + functionId + "\"/></FDT>"));
+            DateTime end = DateTime.Now.AddSeconds(30);
+            while (frame.ErrorMessage == null && DateTime.Now < end)
+            {
+                Application.DoEvents();
+            }
+            return frame.ErrorMessage;
+        }
+
+        [Fact]
+        public void InvokeFunctionRequestOfAFunctionTheDtmDoesNotOfferIsRefusedByItsFunctionManager()
+        {
+            string error = null;
+            RunDtm(null, (dtm, frame) => { error = InvokeFunctionAndWaitForError(dtm, frame, "TAG10", "99"); return true; });
+            // The call passes the schema and reaches the function manager, which answers false and tells the user.
+            Assert.Contains("The function cannot be started", error);
+        }
+
+        [Fact]
+        public void AFunctionCallThatDoesNotFollowTheSchemaIsRefusedWithTheValidationError()
+        {
+            string error = null;
+            RunDtm(null, (dtm, frame) => { error = InvokeFunctionAndWaitForError(dtm, frame, "TAG11", "About"); return true; });
+            // A function id is a number (DTMFunctionCallSchema.xml): the host refuses the call before the DTM sees it.
+            Assert.StartsWith("XML Document validation error", error);
+            Assert.Contains("functionId", error);
         }
 
         [Fact]

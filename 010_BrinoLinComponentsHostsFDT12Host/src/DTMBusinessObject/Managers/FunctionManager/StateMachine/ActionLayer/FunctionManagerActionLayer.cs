@@ -316,9 +316,9 @@ namespace BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.Managers.Functio
 			DbC.Require(this,call.DTMStateMachineSignal.GetSignalType() != HostSignalType.Managers, "Signal type is not supported.");
 			DbC.Require(this,call.DTMStateMachineSignal is RequestSignal, "Signal type should be request.");
 
-            // Port and internal requests are answered through the outgoing adapter. The default
+            // FDT and internal requests are answered through the outgoing adapter. The default
             // execution result is used when the call provides one.
-            if(call.DTMStateMachineSignal.GetSignalType() == HostSignalType.BrinoLin ||
+            if(call.DTMStateMachineSignal.GetSignalType() == HostSignalType.FDT ||
                 call.DTMStateMachineSignal.GetSignalType() == HostSignalType.Internal)
     		{
                 CallRuntimeInformation response;   
