@@ -14,6 +14,7 @@ using BrinoLin.Services.Application.DataAccess.BaseSubscriptionService;
 using BrinoLin.Services.Application.Communication.CommunicationManagementService;
 using BrinoLin.Services.Implementation.Clients.Extension.Fdt.Communication.TransactionManagementService;
 using BrinoLin.Services.Infrastructure.ApplicationService;
+using BrinoLin.Services.Extension.Fdt.Application.Communication.FdtCommunicationTranslationService;
 using BrinoLin.Services.Infrastructure.Base.ServiceProvider;
 using FieldDevices.Tests.ModuleBuilder;
 using BrinoLin.Services.Infrastructure.ModuleLifetimeService;
@@ -233,9 +234,9 @@ namespace FieldDevices.Tests.CommAdapter
         }
 
         /// <summary>The first element of the telegram with the given name, whatever its namespace.</summary>
-        private static XElement Element(XElement telegram, string name)
+        private static XElement Element(string telegram, string name)
         {
-            return telegram.DescendantsAndSelf().FirstOrDefault(e => e.Name.LocalName == name);
+            return XElement.Parse(telegram).DescendantsAndSelf().FirstOrDefault(e => e.Name.LocalName == name);
         }
 
         /// <summary>The bytes of an attribute written as hex pairs (none where the element is missing).</summary>
@@ -254,7 +255,7 @@ namespace FieldDevices.Tests.CommAdapter
         /// each FDT telegram the adapter builds and answers in the bus adapter's response form.
         /// </summary>
         private static CaBinaryTransferResponseData RunModules(Type commAdapterPort, string commAdapterPortName, Type adapterPort, string adapterPortName,
-            Hashtable arguments, Func<XElement, TransactionRequestBase> telegram, Func<TransactionRequestBase, TransactionResponseBase[]> device)
+            Hashtable arguments, Func<string, TransactionRequestBase> telegram, Func<TransactionRequestBase, TransactionResponseBase[]> device)
         {
             var handle = new ConnectionHandle("device", 1);
             Host adapter = null;
@@ -268,7 +269,7 @@ namespace FieldDevices.Tests.CommAdapter
             {
                 if (name == "ExecuteTransactionsRequest")
                     application.Later(() => frameClient.ExecuteTransactionsResponse((int)args[0], BrinoLinException.Success, (ConnectionHandle)args[1], ((TransactionRequestBase[])args[3])
-                        .SelectMany(t => device(telegram(XElement.Parse(((FdtTransactionRequestParameters)t).FdtXmlDocument)))).ToArray()));
+                        .SelectMany(t => device(telegram(((FdtTransactionRequestParameters)t).FdtXmlDocument))).ToArray()));
             };
             var model = new Channel();
             model.OnCall = (name, args) =>
@@ -344,14 +345,14 @@ namespace FieldDevices.Tests.CommAdapter
         /// block answers carry the given status byte before the trend bytes; the job can be cancelled
         /// while the device answers its first block.
         /// </summary>
-        private static CaJob RunCdi(byte blockStatus, out int blocks, bool cancelAtFirstBlock = false)
+        private static CaBinaryTransferResponseData RunCdi(byte blockStatus, out int blocks, out CaResult result, bool cancelAtFirstBlock = false, bool throughModules = false)
         {
             var arguments = Arguments("cdiLongAddressBlockID", (ushort)0x28, "cdiLongAddressInstance", (byte)1, "cdiLongAddressArrayID", (byte)0,
                 "prepareCommand", (byte)1, "statusCommand", (byte)2, "cfgReadWrite", (byte)3, "transferCommandRead", (byte)4);
             byte[] prepare = null, status = null;
             int offset = 0, count = 0;
             CaJob running = null;
-            CaJob job = Run(new PelnoLor.CommAdapter.CDI.CaJobFactoryCDI(), arguments, sent =>
+            Func<TransactionRequestBase, TransactionResponseBase[]> device = sent =>
             {
                 var request = (CDITransactionRequest)sent;
                 byte[] answer = new byte[0];
@@ -365,18 +366,31 @@ namespace FieldDevices.Tests.CommAdapter
                 }
                 if (cancelAtFirstBlock && count == 1) running.Cancel(7);
                 return new[] { new CDITransactionResponse(request.Command, new CDITransactionResponse.TransactionStatus(0, 0, 0), answer) };
-            }, created => running = created);
+            };
+            CaBinaryTransferResponseData data;
+            if (throughModules)
+            {
+                // A CDI telegram, read as the CDI adapter's translation reads a child's request.
+                data = RunModules(typeof(PelnoLor.CommAdapter.CDI.Ports.CommAdapterPort), "CommAdapterPort", typeof(ZenbeFen.Components.CoDIAbased.CDIAdapter.Servers.CDIToFDTAdapter), "CDIToFDTPort", arguments,
+                    telegram => (TransactionRequestBase)ZenbeFen.Components.CoDIAbased.CDIAdapter.Servers.CDIXMLTransformer.ParseTransactionRequest(new TransactionRequestRequestData(null, "1", telegram)).RequestParameters, device);
+                result = CaResult.Success;
+            }
+            else
+            {
+                CaJob job = Run(new PelnoLor.CommAdapter.CDI.CaJobFactoryCDI(), arguments, device, created => running = created);
+                data = job.ResponseData;
+                result = job.Result;
+            }
             blocks = count;
-            return job;
+            return data;
         }
 
         [Fact]
         public void CdiTrendIsReadInBlocksAndReassembledIntoItsChannels()
         {
             int blocks;
-            CaJob job = RunCdi(100, out blocks);
-
-            AssertTrendReassembled(job.ResponseData);
+            CaResult result;
+            AssertTrendReassembled(RunCdi(100, out blocks, out result, throughModules: true));
             Assert.Equal(3, blocks);
         }
 
@@ -384,25 +398,27 @@ namespace FieldDevices.Tests.CommAdapter
         public void CdiBlockRefusedByTheDeviceEndsTheTrendWithItsErrorWhileTheEventListIsStillRead()
         {
             int blocks;
-            CaJob job = RunCdi(0x80, out blocks);
+            CaResult result;
+            CaBinaryTransferResponseData data = RunCdi(0x80, out blocks, out result);
 
             Assert.Equal(1, blocks);
-            var trend = job.ResponseData.OfType<CaBinaryTransferResultDataHistoRom>().Single();
+            var trend = data.OfType<CaBinaryTransferResultDataHistoRom>().Single();
             Assert.Equal("BDT_READ read status error: 128", trend.Error.Message);
             Assert.Null(trend.HistoRomData.Channel1Data);
-            Assert.NotNull(job.ResponseData.OfType<CaBinaryTransferResultDataEventList>().Single().EventListData);
+            Assert.NotNull(data.OfType<CaBinaryTransferResultDataEventList>().Single().EventListData);
         }
 
         [Fact]
         public void CdiJobCancelledDuringTheTrendStopsTheTrendAndLeavesTheEventListUnread()
         {
             int blocks;
-            CaJob job = RunCdi(100, out blocks, true);
+            CaResult result;
+            CaBinaryTransferResponseData data = RunCdi(100, out blocks, out result, true);
 
-            Assert.Equal(CaResult.Canceled, job.Result);
+            Assert.Equal(CaResult.Canceled, result);
             Assert.Equal(1, blocks);
-            Assert.Null(job.ResponseData.OfType<CaBinaryTransferResultDataHistoRom>().Single().HistoRomData.Channel1Data);
-            Assert.Empty(job.ResponseData.OfType<CaBinaryTransferResultDataEventList>());
+            Assert.Null(data.OfType<CaBinaryTransferResultDataHistoRom>().Single().HistoRomData.Channel1Data);
+            Assert.Empty(data.OfType<CaBinaryTransferResultDataEventList>());
         }
 
         /// <summary>
