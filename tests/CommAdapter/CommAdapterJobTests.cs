@@ -649,13 +649,13 @@ namespace FieldDevices.Tests.CommAdapter
         /// A Modbus device (registers 100 prepare, 200 status, 300 block offset, 400 block data of 3 registers) whose
         /// block reads can answer with a Modbus exception (illegal data address).
         /// </summary>
-        private static CaJob RunModbus(bool refuseBlock, out int blocks)
+        private static CaBinaryTransferResponseData RunModbus(bool refuseBlock, out int blocks, bool throughModules = false)
         {
             var arguments = Arguments("prepareCommand", (ushort)100, "prepareCommandLength", (byte)3, "statusCommand", (ushort)200, "statusCommandLength", (byte)5,
                 "cfgReadWrite", (ushort)300, "transferCommand", (ushort)400, "transferCommandLength", (byte)3);
             var registers = new Dictionary<ushort, byte[]>();
             int count = 0;
-            CaJob job = Run(new PelnoLor.CommAdapter.MB.CaJobFactoryMB(), arguments, sent =>
+            Func<TransactionRequestBase, TransactionResponseBase[]> device = sent =>
             {
                 var write = sent as WriteMultipleRegistersRequest;
                 if (write != null)
@@ -670,18 +670,21 @@ namespace FieldDevices.Tests.CommAdapter
                 if (refuseBlock) return new TransactionResponseBase[] { new ModbusExceptionResponse(BrinoLin.Extension.Services.Implementation.Application.Communication.TransactionManagementService.Modbus.eModbusServices.ReadInputRegisters, 2) };
                 int offset = registers[300][0] << 24 | registers[300][1] << 16 | registers[300][2] << 8 | registers[300][3];
                 return new TransactionResponseBase[] { new ReadInputRegistersResponse(Trend.Skip(offset).Take(6).ToArray()) };
-            });
+            };
+            // A Modbus telegram, read as the Modbus adapter's translation reads a child's request.
+            CaBinaryTransferResponseData result = throughModules
+                ? RunModules(typeof(PelnoLor.CommAdapter.MB.Ports.CommAdapterPort), "CommAdapterPort", typeof(ZenbeFen.Components.ModbusAdapter.Modbus2FDTAdapter), "Modbus2FDTPort", arguments,
+                    telegram => (TransactionRequestBase)ZenbeFen.Components.ModbusAdapter.ModbusXMLTransformer.ParseTransactionRequest(new TransactionRequestRequestData(null, "1", telegram)).RequestParameters, device)
+                : Run(new PelnoLor.CommAdapter.MB.CaJobFactoryMB(), arguments, device).ResponseData;
             blocks = count;
-            return job;
+            return result;
         }
 
         [Fact]
         public void ModbusTrendIsReadInBlocksAndReassembledIntoItsChannels()
         {
             int blocks;
-            CaJob job = RunModbus(false, out blocks);
-
-            AssertTrendReassembled(job.ResponseData);
+            AssertTrendReassembled(RunModbus(false, out blocks, true));
             Assert.Equal(3, blocks);
         }
 
@@ -689,13 +692,13 @@ namespace FieldDevices.Tests.CommAdapter
         public void ModbusBlockAnsweredWithAnExceptionEndsTheTrendWithItsErrorWhileTheEventListIsStillRead()
         {
             int blocks;
-            CaJob job = RunModbus(true, out blocks);
+            CaBinaryTransferResponseData result = RunModbus(true, out blocks);
 
             Assert.Equal(1, blocks);
-            var trend = job.ResponseData.OfType<CaBinaryTransferResultDataHistoRom>().Single();
+            var trend = result.OfType<CaBinaryTransferResultDataHistoRom>().Single();
             Assert.EndsWith(" - IllegalDataAddress", trend.Error.Message);
             Assert.Null(trend.HistoRomData.Channel1Data);
-            Assert.NotNull(job.ResponseData.OfType<CaBinaryTransferResultDataEventList>().Single().EventListData);
+            Assert.NotNull(result.OfType<CaBinaryTransferResultDataEventList>().Single().EventListData);
         }
 
         /// <summary>
