@@ -705,14 +705,14 @@ namespace FieldDevices.Tests.CommAdapter
         /// A PROFIBUS device (indexes on slot 1: 10 prepare, 11 status, 12 block offset, 13 block data, 14 end of
         /// transfer) whose block reads answer with the given DPV1 error code (0: none).
         /// </summary>
-        private static CaJob RunProfibus(int blockError, out int blocks, out int closed)
+        private static CaBinaryTransferResponseData RunProfibus(int blockError, out int blocks, out int closed, bool throughModules = false)
         {
             var arguments = Arguments("slot", (byte)1, "prepareCommand", (byte)10, "prepareCommandLength", (byte)6, "statusCommand", (byte)11,
                 "cfgReadWrite", (byte)12, "cfgReadWriteLength", (byte)3, "transferCommand", (byte)13, "defaultFrameSize", (byte)6,
                 "dataTransferred", (byte)14, "dataTransferredLength", (byte)2, "closeFunctionCodeRequest", (byte)2);
             var written = new Dictionary<byte, byte[]>();
             int count = 0, closes = 0;
-            CaJob job = Run(new PelnoLor.CommAdapter.PB.CaJobFactoryPB(), arguments, sent =>
+            Func<TransactionRequestBase, TransactionResponseBase[]> device = sent =>
             {
                 var request = (ProfibusTransactionRequest)sent;
                 byte[] answer = null;
@@ -735,19 +735,26 @@ namespace FieldDevices.Tests.CommAdapter
                     answer = new byte[] { 0 }.Concat(Trend.Skip(written[12][1] << 8 | written[12][2]).Take(6)).ToArray();
                 }
                 return new[] { answer == null ? new ProfibusTransactionResponse(1, request.Index) : new ProfibusTransactionResponse(1, request.Index, error, answer) };
-            });
+            };
+            // A PROFIBUS telegram: a read or a write (with its bytes as hex pairs) of an index on a slot.
+            CaBinaryTransferResponseData result = throughModules
+                ? RunModules(typeof(PelnoLor.CommAdapter.PB.Ports.CommAdapterPort), "CommAdapterPort", typeof(BrinoLin.Components.PROFIBUSAdapter.PROFIBUS2FDTAdapter), "PROFIBUS2FDTPort", arguments, telegram =>
+                {
+                    XElement read = Element(telegram, "ReadRequest"), access = read ?? Element(telegram, "WriteRequest");
+                    byte slot = byte.Parse(access.Attribute("slot").Value), index = byte.Parse(access.Attribute("index").Value);
+                    return read != null ? new ProfibusTransactionRequest(slot, index) : new ProfibusTransactionRequest(slot, index, Bytes(Element(telegram, "CommunicationData"), "byteArray"));
+                }, device)
+                : Run(new PelnoLor.CommAdapter.PB.CaJobFactoryPB(), arguments, device).ResponseData;
             blocks = count;
             closed = closes;
-            return job;
+            return result;
         }
 
         [Fact]
         public void ProfibusTrendIsReadInBlocksAndReassembledIntoItsChannels()
         {
             int blocks, closed;
-            CaJob job = RunProfibus(0, out blocks, out closed);
-
-            AssertTrendReassembled(job.ResponseData);
+            AssertTrendReassembled(RunProfibus(0, out blocks, out closed, true));
             Assert.Equal(3, blocks);
             Assert.Equal(2, closed);
         }
@@ -757,14 +764,14 @@ namespace FieldDevices.Tests.CommAdapter
         {
             // DPV1 error 0x80 B6: access denied.
             int blocks, closed;
-            CaJob job = RunProfibus(0x0080B600, out blocks, out closed);
+            CaBinaryTransferResponseData result = RunProfibus(0x0080B600, out blocks, out closed);
 
             Assert.Equal(1, blocks);
             Assert.Equal(2, closed);
-            var trend = job.ResponseData.OfType<CaBinaryTransferResultDataHistoRom>().Single();
+            var trend = result.OfType<CaBinaryTransferResultDataHistoRom>().Single();
             Assert.Equal("DecoratorHistoRom ReadData status: access_AccessDenied", trend.Error.Message);
             Assert.Null(trend.HistoRomData.Channel1Data);
-            Assert.NotNull(job.ResponseData.OfType<CaBinaryTransferResultDataEventList>().Single().EventListData);
+            Assert.NotNull(result.OfType<CaBinaryTransferResultDataEventList>().Single().EventListData);
         }
     }
 }
