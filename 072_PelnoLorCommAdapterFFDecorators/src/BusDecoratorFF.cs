@@ -310,7 +310,7 @@ namespace PelnoLor.CommAdapter.FF.Decorators
                     if (context.WaitForResponse(1)) {
                         context.PushObject(id);
                         context.PushObject(__localLocalVariableValue1);
-                        context.PushObject(__localLocalVariableValue2);
+                        context.PushObject((object)__localLocalVariableValue2);
                         context.PushObject(__localLocalVariableValue3);
                         context.SequenceParameters[0] = transactionData;
                         if (((context.ContextInformation.DiagnosticThread) != (null))) {
@@ -447,7 +447,7 @@ namespace PelnoLor.CommAdapter.FF.Decorators
                     if (context.WaitForResponse(1)) {
                         context.PushObject(id);
                         context.PushObject(__localLocalVariableValue1);
-                        context.PushObject(__localLocalVariableValue2);
+                        context.PushObject((object)__localLocalVariableValue2);
                         context.PushObject(__localLocalVariableValue3);
                         if (((context.ContextInformation.DiagnosticThread) != (null))) {
                             context.ContextInformation.DiagnosticThread.GotoNextYield();
@@ -582,7 +582,7 @@ namespace PelnoLor.CommAdapter.FF.Decorators
                     if (context.WaitForResponse(1)) {
                         context.PushObject(statusData);
                         context.PushObject(__localLocalVariableValue1);
-                        context.PushObject(__localLocalVariableValue2);
+                        context.PushObject((object)__localLocalVariableValue2);
                         context.PushObject(__localLocalVariableValue3);
                         if (((context.ContextInformation.DiagnosticThread) != (null))) {
                             context.ContextInformation.DiagnosticThread.GotoNextYield();

@@ -427,7 +427,7 @@ namespace FieldDevices.Tests.CommAdapter
         /// The block read can be refused with an FMS service error; the job can be cancelled while the device
         /// answers its first block.
         /// </summary>
-        private static CaJob RunFf(bool refuseBlock, out int blocks, out int closed, bool cancelAtFirstBlock = false)
+        private static CaBinaryTransferResponseData RunFf(bool refuseBlock, out int blocks, out int closed, out CaResult result, bool cancelAtFirstBlock = false, bool throughModules = false)
         {
             var arguments = Arguments("absBlockIndex", 1000u, "prepareCommand", (byte)10, "prepareCommandLength", (byte)6, "statusCommand", (byte)11,
                 "cfgReadWrite", (byte)12, "cfgReadWriteLength", (byte)3, "transferCommand", (byte)13, "defaultFrameSize", (byte)6,
@@ -435,7 +435,7 @@ namespace FieldDevices.Tests.CommAdapter
             var written = new Dictionary<uint, byte[]>();
             int count = 0, closes = 0;
             CaJob running = null;
-            CaJob job = Run(new PelnoLor.CommAdapter.FF.CaJobFactoryFF(), arguments, sent =>
+            Func<TransactionRequestBase, TransactionResponseBase[]> device = sent =>
             {
                 var write = sent as FF.FmsWriteRequest;
                 if (write != null)
@@ -454,10 +454,27 @@ namespace FieldDevices.Tests.CommAdapter
                 if (cancelAtFirstBlock && count == 1) running.Cancel(7);
                 if (refuseBlock) return new TransactionResponseBase[] { new FF.FmsServiceErrorResponse(6, 3) };
                 return new TransactionResponseBase[] { new FF.FmsReadResponse(new byte[] { 0 }.Concat(Trend.Skip(written[1012][1] << 8 | written[1012][2]).Take(6)).ToArray()) };
-            }, created => running = created);
+            };
+            CaBinaryTransferResponseData data;
+            if (throughModules)
+            {
+                // An FF telegram: an FMS read or write (with its bytes as hex pairs) of an object index.
+                data = RunModules(typeof(PelnoLor.CommAdapter.FF.Ports.CommAdapterPort), "CommAdapterPort", typeof(ZenbeFen.Components.CoDIAbased.FFH1Adapter.Servers.FFToFDTAdapter), "FFToFDTPort", arguments, telegram =>
+                {
+                    uint index = uint.Parse(Element(telegram, "Index").Attributes().First(a => a.Name.LocalName == "index").Value);
+                    return Element(telegram, "FmsWriteRequest") != null ? new FF.FmsWriteRequest(index, Bytes(Element(telegram, "CommunicationData"), "byteArray")) : (TransactionRequestBase)new FF.FmsReadRequest(index);
+                }, device);
+                result = CaResult.Success;
+            }
+            else
+            {
+                CaJob job = Run(new PelnoLor.CommAdapter.FF.CaJobFactoryFF(), arguments, device, created => running = created);
+                data = job.ResponseData;
+                result = job.Result;
+            }
             blocks = count;
             closed = closes;
-            return job;
+            return data;
         }
 
         [Fact]
@@ -541,9 +558,8 @@ namespace FieldDevices.Tests.CommAdapter
         public void FfTrendIsReadInBlocksThroughFmsObjectsAndReassembledIntoItsChannels()
         {
             int blocks, closed;
-            CaJob job = RunFf(false, out blocks, out closed);
-
-            AssertTrendReassembled(job.ResponseData);
+            CaResult result;
+            AssertTrendReassembled(RunFf(false, out blocks, out closed, out result, throughModules: true));
             Assert.Equal(3, blocks);
             Assert.Equal(1, closed);
         }
@@ -552,26 +568,28 @@ namespace FieldDevices.Tests.CommAdapter
         public void FfBlockRefusedWithAnFmsServiceErrorEndsTheTrendWithItsErrorAndStillClosesTheTransfer()
         {
             int blocks, closed;
-            CaJob job = RunFf(true, out blocks, out closed);
+            CaResult result;
+            CaBinaryTransferResponseData data = RunFf(true, out blocks, out closed, out result);
 
             Assert.Equal(1, blocks);
             Assert.Equal(1, closed);
-            var trend = job.ResponseData.OfType<CaBinaryTransferResultDataHistoRom>().Single();
+            var trend = data.OfType<CaBinaryTransferResultDataHistoRom>().Single();
             Assert.StartsWith("transferCommand, GetValidateResponse FmsServiceErrorResponse", trend.Error.Message);
             Assert.Null(trend.HistoRomData.Channel1Data);
-            Assert.NotNull(job.ResponseData.OfType<CaBinaryTransferResultDataEventList>().Single().EventListData);
+            Assert.NotNull(data.OfType<CaBinaryTransferResultDataEventList>().Single().EventListData);
         }
 
         [Fact]
         public void FfJobCancelledDuringTheTrendStopsTheTrendAndLeavesTheEventListUnread()
         {
             int blocks, closed;
-            CaJob job = RunFf(false, out blocks, out closed, true);
+            CaResult result;
+            CaBinaryTransferResponseData data = RunFf(false, out blocks, out closed, out result, true);
 
-            Assert.Equal(CaResult.Canceled, job.Result);
+            Assert.Equal(CaResult.Canceled, result);
             Assert.Equal(1, blocks);
-            Assert.Null(job.ResponseData.OfType<CaBinaryTransferResultDataHistoRom>().Single().HistoRomData.Channel1Data);
-            Assert.Empty(job.ResponseData.OfType<CaBinaryTransferResultDataEventList>());
+            Assert.Null(data.OfType<CaBinaryTransferResultDataHistoRom>().Single().HistoRomData.Channel1Data);
+            Assert.Empty(data.OfType<CaBinaryTransferResultDataEventList>());
         }
 
         /// <summary>
