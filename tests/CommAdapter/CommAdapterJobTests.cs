@@ -3,40 +3,40 @@ using System.Collections;
 using System.Collections.Generic;
 using System.Linq;
 using System.Reflection;
-using System.Xml.Linq;
 using System.Runtime.Remoting.Messaging;
+using System.Xml.Linq;
 using BrinoLin.BasicDataTypes;
 using BrinoLin.Extension.DataTypes;
-using BrinoLin.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder;
-using BrinoLin.Infrastructure.Localization;
-using BrinoLin.Services.AbstractService;
-using BrinoLin.Services.Application.DataAccess.BaseSubscriptionService;
-using BrinoLin.Services.Application.Communication.CommunicationManagementService;
-using BrinoLin.Services.Implementation.Clients.Extension.Fdt.Communication.TransactionManagementService;
-using BrinoLin.Services.Infrastructure.ApplicationService;
-using BrinoLin.Services.Extension.Fdt.Application.Communication.FdtCommunicationTranslationService;
-using BrinoLin.Services.Infrastructure.Base.ServiceProvider;
-using FieldDevices.Tests.ModuleBuilder;
-using BrinoLin.Services.Infrastructure.ModuleLifetimeService;
-using PelnoLor.Services.Interfaces;
 using BrinoLin.Extension.Services.Implementation.Application.Communication.TransactionManagementService.CDI;
 using BrinoLin.Extension.Services.Implementation.Application.Communication.TransactionManagementService.Modbus.Transaction;
-using FF = BrinoLin.Extension.Services.Implementation.Application.Communication.TransactionManagementService.FF;
+using BrinoLin.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder;
 using BrinoLin.Infrastructure.Exceptions;
+using BrinoLin.Infrastructure.Localization;
+using BrinoLin.Services.AbstractService;
 using BrinoLin.Services.Application.Communication;
+using BrinoLin.Services.Application.Communication.CommunicationManagementService;
 using BrinoLin.Services.Application.Communication.TransactionManagementService;
 using BrinoLin.Services.Application.DataAccess;
+using BrinoLin.Services.Application.DataAccess.BaseSubscriptionService;
 using BrinoLin.Services.Application.DataAccess.DataAccessService;
+using BrinoLin.Services.Extension.Fdt.Application.Communication.FdtCommunicationTranslationService;
 using BrinoLin.Services.Implementation.Clients.Application.DataAccess.DataAccessService;
+using BrinoLin.Services.Implementation.Clients.Extension.Fdt.Communication.TransactionManagementService;
 using BrinoLin.Services.Implementation.ServiceData.Application.Communication.TransactionManagementService.HART;
 using BrinoLin.Services.Implementation.ServiceData.Application.Communication.TransactionManagementService.PROFIBUS;
+using BrinoLin.Services.Infrastructure.ApplicationService;
+using BrinoLin.Services.Infrastructure.Base.ServiceProvider;
+using BrinoLin.Services.Infrastructure.ModuleLifetimeService;
 using FieldDevices.Tests.Gateway;
+using FieldDevices.Tests.ModuleBuilder;
 using PelnoLor.CommAdapter.Base;
 using PelnoLor.CommAdapter.Base.Enumerations;
 using PelnoLor.DataTypes;
 using PelnoLor.DataTypes.Implementations;
 using PelnoLor.Interface.Port;
 using PelnoLor.Services.Implementations.Clients;
+using PelnoLor.Services.Interfaces;
+using FF = BrinoLin.Extension.Services.Implementation.Application.Communication.TransactionManagementService.FF;
 using Xunit;
 
 namespace FieldDevices.Tests.CommAdapter
@@ -44,7 +44,9 @@ namespace FieldDevices.Tests.CommAdapter
     /// <summary>
     /// Jobs as the comm adapter runs them: its bus variant's job factory builds the tasks from the
     /// request (as the HistoROM BO builds it: trend and event list), the job locks the connection,
-    /// the decorated tasks talk to a device stand-in, the job unlocks.
+    /// the decorated tasks talk to a device stand-in, the job unlocks. One job a bus family runs
+    /// through the comm-adapter module and the bus adapter module as the module builder creates
+    /// them; the decorators' error and cancel rules are tested on the job factory.
     /// </summary>
     public class CommAdapterJobTests
     {
@@ -116,10 +118,14 @@ namespace FieldDevices.Tests.CommAdapter
             parameters.OnCall = call =>
             {
                 if (call.MethodName != "ReadDataObjectsRequest") return;
-                new DataAccessClient().ReadDataObjectsResponse((int)call.Args[0], BrinoLinException.Success, ((DataReference[])call.Args[1])
-                    .Select(r => new ReadResponseData(null, r.ClientReference, new StringValue(DeviceParameters[r.DataObjectReference.ToString()]))).ToArray());
+                new DataAccessClient().ReadDataObjectsResponse((int)call.Args[0], BrinoLinException.Success, Read((DataReference[])call.Args[1]));
             };
             return parameters;
+        }
+
+        private static ReadResponseData[] Read(DataReference[] references)
+        {
+            return references.Select(r => new ReadResponseData(null, r.ClientReference, new StringValue(DeviceParameters[r.DataObjectReference.ToString()]))).ToArray();
         }
 
         /// <summary>A trend and event list read, as the HistoROM BO requests it.</summary>
@@ -281,8 +287,7 @@ namespace FieldDevices.Tests.CommAdapter
                 else if (name == "UnlockConnectionRequest") transactions.UnlockConnectionResponse(id, BrinoLinException.Success, handle);
                 else if (name == "ExecuteTransactionsRequest") bus.ExecuteTransactionsRequest(id, handle, (string)args[2], (TransactionRequestBase[])args[3]);
                 else if (name == "ReadDataObjectsRequest")
-                    parameters.ReadDataObjectsResponse(id, BrinoLinException.Success, ((DataReference[])args[1])
-                        .Select(r => new ReadResponseData(null, r.ClientReference, new StringValue(DeviceParameters[r.DataObjectReference.ToString()]))).ToArray());
+                    parameters.ReadDataObjectsResponse(id, BrinoLinException.Success, Read((DataReference[])args[1]));
                 else if (name == "SubscribeRequest")
                 {
                     var reference = ((DataReference[])args[1])[0];
