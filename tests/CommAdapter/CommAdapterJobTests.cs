@@ -3,39 +3,40 @@ using System.Collections;
 using System.Collections.Generic;
 using System.Linq;
 using System.Reflection;
-using System.Xml.Linq;
 using System.Runtime.Remoting.Messaging;
+using System.Xml.Linq;
 using BrinoLin.BasicDataTypes;
 using BrinoLin.Extension.DataTypes;
-using BrinoLin.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder;
-using BrinoLin.Infrastructure.Localization;
-using BrinoLin.Services.AbstractService;
-using BrinoLin.Services.Application.DataAccess.BaseSubscriptionService;
-using BrinoLin.Services.Application.Communication.CommunicationManagementService;
-using BrinoLin.Services.Implementation.Clients.Extension.Fdt.Communication.TransactionManagementService;
-using BrinoLin.Services.Infrastructure.ApplicationService;
-using BrinoLin.Services.Infrastructure.Base.ServiceProvider;
-using FieldDevices.Tests.ModuleBuilder;
-using BrinoLin.Services.Infrastructure.ModuleLifetimeService;
-using PelnoLor.Services.Interfaces;
 using BrinoLin.Extension.Services.Implementation.Application.Communication.TransactionManagementService.CDI;
 using BrinoLin.Extension.Services.Implementation.Application.Communication.TransactionManagementService.Modbus.Transaction;
-using FF = BrinoLin.Extension.Services.Implementation.Application.Communication.TransactionManagementService.FF;
+using BrinoLin.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder;
 using BrinoLin.Infrastructure.Exceptions;
+using BrinoLin.Infrastructure.Localization;
+using BrinoLin.Services.AbstractService;
 using BrinoLin.Services.Application.Communication;
+using BrinoLin.Services.Application.Communication.CommunicationManagementService;
 using BrinoLin.Services.Application.Communication.TransactionManagementService;
 using BrinoLin.Services.Application.DataAccess;
+using BrinoLin.Services.Application.DataAccess.BaseSubscriptionService;
 using BrinoLin.Services.Application.DataAccess.DataAccessService;
+using BrinoLin.Services.Extension.Fdt.Application.Communication.FdtCommunicationTranslationService;
 using BrinoLin.Services.Implementation.Clients.Application.DataAccess.DataAccessService;
+using BrinoLin.Services.Implementation.Clients.Extension.Fdt.Communication.TransactionManagementService;
 using BrinoLin.Services.Implementation.ServiceData.Application.Communication.TransactionManagementService.HART;
 using BrinoLin.Services.Implementation.ServiceData.Application.Communication.TransactionManagementService.PROFIBUS;
+using BrinoLin.Services.Infrastructure.ApplicationService;
+using BrinoLin.Services.Infrastructure.Base.ServiceProvider;
+using BrinoLin.Services.Infrastructure.ModuleLifetimeService;
 using FieldDevices.Tests.Gateway;
+using FieldDevices.Tests.ModuleBuilder;
 using PelnoLor.CommAdapter.Base;
 using PelnoLor.CommAdapter.Base.Enumerations;
 using PelnoLor.DataTypes;
 using PelnoLor.DataTypes.Implementations;
 using PelnoLor.Interface.Port;
 using PelnoLor.Services.Implementations.Clients;
+using PelnoLor.Services.Interfaces;
+using FF = BrinoLin.Extension.Services.Implementation.Application.Communication.TransactionManagementService.FF;
 using Xunit;
 
 namespace FieldDevices.Tests.CommAdapter
@@ -43,7 +44,9 @@ namespace FieldDevices.Tests.CommAdapter
     /// <summary>
     /// Jobs as the comm adapter runs them: its bus variant's job factory builds the tasks from the
     /// request (as the HistoROM BO builds it: trend and event list), the job locks the connection,
-    /// the decorated tasks talk to a device stand-in, the job unlocks.
+    /// the decorated tasks talk to a device stand-in, the job unlocks. One job a bus family runs
+    /// through the comm-adapter module and the bus adapter module as the module builder creates
+    /// them; the decorators' error and cancel rules are tested on the job factory.
     /// </summary>
     public class CommAdapterJobTests
     {
@@ -115,10 +118,14 @@ namespace FieldDevices.Tests.CommAdapter
             parameters.OnCall = call =>
             {
                 if (call.MethodName != "ReadDataObjectsRequest") return;
-                new DataAccessClient().ReadDataObjectsResponse((int)call.Args[0], BrinoLinException.Success, ((DataReference[])call.Args[1])
-                    .Select(r => new ReadResponseData(null, r.ClientReference, new StringValue(DeviceParameters[r.DataObjectReference.ToString()]))).ToArray());
+                new DataAccessClient().ReadDataObjectsResponse((int)call.Args[0], BrinoLinException.Success, Read((DataReference[])call.Args[1]));
             };
             return parameters;
+        }
+
+        private static ReadResponseData[] Read(DataReference[] references)
+        {
+            return references.Select(r => new ReadResponseData(null, r.ClientReference, new StringValue(DeviceParameters[r.DataObjectReference.ToString()]))).ToArray();
         }
 
         /// <summary>A trend and event list read, as the HistoROM BO requests it.</summary>
@@ -233,9 +240,9 @@ namespace FieldDevices.Tests.CommAdapter
         }
 
         /// <summary>The first element of the telegram with the given name, whatever its namespace.</summary>
-        private static XElement Element(XElement telegram, string name)
+        private static XElement Element(string telegram, string name)
         {
-            return telegram.DescendantsAndSelf().FirstOrDefault(e => e.Name.LocalName == name);
+            return XElement.Parse(telegram).DescendantsAndSelf().FirstOrDefault(e => e.Name.LocalName == name);
         }
 
         /// <summary>The bytes of an attribute written as hex pairs (none where the element is missing).</summary>
@@ -254,7 +261,7 @@ namespace FieldDevices.Tests.CommAdapter
         /// each FDT telegram the adapter builds and answers in the bus adapter's response form.
         /// </summary>
         private static CaBinaryTransferResponseData RunModules(Type commAdapterPort, string commAdapterPortName, Type adapterPort, string adapterPortName,
-            Hashtable arguments, Func<XElement, TransactionRequestBase> telegram, Func<TransactionRequestBase, TransactionResponseBase[]> device)
+            Hashtable arguments, Func<string, TransactionRequestBase> telegram, Func<TransactionRequestBase, TransactionResponseBase[]> device)
         {
             var handle = new ConnectionHandle("device", 1);
             Host adapter = null;
@@ -268,7 +275,7 @@ namespace FieldDevices.Tests.CommAdapter
             {
                 if (name == "ExecuteTransactionsRequest")
                     application.Later(() => frameClient.ExecuteTransactionsResponse((int)args[0], BrinoLinException.Success, (ConnectionHandle)args[1], ((TransactionRequestBase[])args[3])
-                        .SelectMany(t => device(telegram(XElement.Parse(((FdtTransactionRequestParameters)t).FdtXmlDocument)))).ToArray()));
+                        .SelectMany(t => device(telegram(((FdtTransactionRequestParameters)t).FdtXmlDocument))).ToArray()));
             };
             var model = new Channel();
             model.OnCall = (name, args) =>
@@ -280,8 +287,7 @@ namespace FieldDevices.Tests.CommAdapter
                 else if (name == "UnlockConnectionRequest") transactions.UnlockConnectionResponse(id, BrinoLinException.Success, handle);
                 else if (name == "ExecuteTransactionsRequest") bus.ExecuteTransactionsRequest(id, handle, (string)args[2], (TransactionRequestBase[])args[3]);
                 else if (name == "ReadDataObjectsRequest")
-                    parameters.ReadDataObjectsResponse(id, BrinoLinException.Success, ((DataReference[])args[1])
-                        .Select(r => new ReadResponseData(null, r.ClientReference, new StringValue(DeviceParameters[r.DataObjectReference.ToString()]))).ToArray());
+                    parameters.ReadDataObjectsResponse(id, BrinoLinException.Success, Read((DataReference[])args[1]));
                 else if (name == "SubscribeRequest")
                 {
                     var reference = ((DataReference[])args[1])[0];
@@ -344,14 +350,14 @@ namespace FieldDevices.Tests.CommAdapter
         /// block answers carry the given status byte before the trend bytes; the job can be cancelled
         /// while the device answers its first block.
         /// </summary>
-        private static CaJob RunCdi(byte blockStatus, out int blocks, bool cancelAtFirstBlock = false)
+        private static CaBinaryTransferResponseData RunCdi(byte blockStatus, out int blocks, out CaResult result, bool cancelAtFirstBlock = false, bool throughModules = false)
         {
             var arguments = Arguments("cdiLongAddressBlockID", (ushort)0x28, "cdiLongAddressInstance", (byte)1, "cdiLongAddressArrayID", (byte)0,
                 "prepareCommand", (byte)1, "statusCommand", (byte)2, "cfgReadWrite", (byte)3, "transferCommandRead", (byte)4);
             byte[] prepare = null, status = null;
             int offset = 0, count = 0;
             CaJob running = null;
-            CaJob job = Run(new PelnoLor.CommAdapter.CDI.CaJobFactoryCDI(), arguments, sent =>
+            Func<TransactionRequestBase, TransactionResponseBase[]> device = sent =>
             {
                 var request = (CDITransactionRequest)sent;
                 byte[] answer = new byte[0];
@@ -365,18 +371,31 @@ namespace FieldDevices.Tests.CommAdapter
                 }
                 if (cancelAtFirstBlock && count == 1) running.Cancel(7);
                 return new[] { new CDITransactionResponse(request.Command, new CDITransactionResponse.TransactionStatus(0, 0, 0), answer) };
-            }, created => running = created);
+            };
+            CaBinaryTransferResponseData data;
+            if (throughModules)
+            {
+                // A CDI telegram, read as the CDI adapter's translation reads a child's request.
+                data = RunModules(typeof(PelnoLor.CommAdapter.CDI.Ports.CommAdapterPort), "CommAdapterPort", typeof(ZenbeFen.Components.CoDIAbased.CDIAdapter.Servers.CDIToFDTAdapter), "CDIToFDTPort", arguments,
+                    telegram => (TransactionRequestBase)ZenbeFen.Components.CoDIAbased.CDIAdapter.Servers.CDIXMLTransformer.ParseTransactionRequest(new TransactionRequestRequestData(null, "1", telegram)).RequestParameters, device);
+                result = CaResult.Success;
+            }
+            else
+            {
+                CaJob job = Run(new PelnoLor.CommAdapter.CDI.CaJobFactoryCDI(), arguments, device, created => running = created);
+                data = job.ResponseData;
+                result = job.Result;
+            }
             blocks = count;
-            return job;
+            return data;
         }
 
         [Fact]
         public void CdiTrendIsReadInBlocksAndReassembledIntoItsChannels()
         {
             int blocks;
-            CaJob job = RunCdi(100, out blocks);
-
-            AssertTrendReassembled(job.ResponseData);
+            CaResult result;
+            AssertTrendReassembled(RunCdi(100, out blocks, out result, throughModules: true));
             Assert.Equal(3, blocks);
         }
 
@@ -384,25 +403,27 @@ namespace FieldDevices.Tests.CommAdapter
         public void CdiBlockRefusedByTheDeviceEndsTheTrendWithItsErrorWhileTheEventListIsStillRead()
         {
             int blocks;
-            CaJob job = RunCdi(0x80, out blocks);
+            CaResult result;
+            CaBinaryTransferResponseData data = RunCdi(0x80, out blocks, out result);
 
             Assert.Equal(1, blocks);
-            var trend = job.ResponseData.OfType<CaBinaryTransferResultDataHistoRom>().Single();
+            var trend = data.OfType<CaBinaryTransferResultDataHistoRom>().Single();
             Assert.Equal("BDT_READ read status error: 128", trend.Error.Message);
             Assert.Null(trend.HistoRomData.Channel1Data);
-            Assert.NotNull(job.ResponseData.OfType<CaBinaryTransferResultDataEventList>().Single().EventListData);
+            Assert.NotNull(data.OfType<CaBinaryTransferResultDataEventList>().Single().EventListData);
         }
 
         [Fact]
         public void CdiJobCancelledDuringTheTrendStopsTheTrendAndLeavesTheEventListUnread()
         {
             int blocks;
-            CaJob job = RunCdi(100, out blocks, true);
+            CaResult result;
+            CaBinaryTransferResponseData data = RunCdi(100, out blocks, out result, true);
 
-            Assert.Equal(CaResult.Canceled, job.Result);
+            Assert.Equal(CaResult.Canceled, result);
             Assert.Equal(1, blocks);
-            Assert.Null(job.ResponseData.OfType<CaBinaryTransferResultDataHistoRom>().Single().HistoRomData.Channel1Data);
-            Assert.Empty(job.ResponseData.OfType<CaBinaryTransferResultDataEventList>());
+            Assert.Null(data.OfType<CaBinaryTransferResultDataHistoRom>().Single().HistoRomData.Channel1Data);
+            Assert.Empty(data.OfType<CaBinaryTransferResultDataEventList>());
         }
 
         /// <summary>
@@ -411,7 +432,7 @@ namespace FieldDevices.Tests.CommAdapter
         /// The block read can be refused with an FMS service error; the job can be cancelled while the device
         /// answers its first block.
         /// </summary>
-        private static CaJob RunFf(bool refuseBlock, out int blocks, out int closed, bool cancelAtFirstBlock = false)
+        private static CaBinaryTransferResponseData RunFf(bool refuseBlock, out int blocks, out int closed, out CaResult result, bool cancelAtFirstBlock = false, bool throughModules = false)
         {
             var arguments = Arguments("absBlockIndex", 1000u, "prepareCommand", (byte)10, "prepareCommandLength", (byte)6, "statusCommand", (byte)11,
                 "cfgReadWrite", (byte)12, "cfgReadWriteLength", (byte)3, "transferCommand", (byte)13, "defaultFrameSize", (byte)6,
@@ -419,7 +440,7 @@ namespace FieldDevices.Tests.CommAdapter
             var written = new Dictionary<uint, byte[]>();
             int count = 0, closes = 0;
             CaJob running = null;
-            CaJob job = Run(new PelnoLor.CommAdapter.FF.CaJobFactoryFF(), arguments, sent =>
+            Func<TransactionRequestBase, TransactionResponseBase[]> device = sent =>
             {
                 var write = sent as FF.FmsWriteRequest;
                 if (write != null)
@@ -438,10 +459,27 @@ namespace FieldDevices.Tests.CommAdapter
                 if (cancelAtFirstBlock && count == 1) running.Cancel(7);
                 if (refuseBlock) return new TransactionResponseBase[] { new FF.FmsServiceErrorResponse(6, 3) };
                 return new TransactionResponseBase[] { new FF.FmsReadResponse(new byte[] { 0 }.Concat(Trend.Skip(written[1012][1] << 8 | written[1012][2]).Take(6)).ToArray()) };
-            }, created => running = created);
+            };
+            CaBinaryTransferResponseData data;
+            if (throughModules)
+            {
+                // An FF telegram: an FMS read or write (with its bytes as hex pairs) of an object index.
+                data = RunModules(typeof(PelnoLor.CommAdapter.FF.Ports.CommAdapterPort), "CommAdapterPort", typeof(ZenbeFen.Components.CoDIAbased.FFH1Adapter.Servers.FFToFDTAdapter), "FFToFDTPort", arguments, telegram =>
+                {
+                    uint index = uint.Parse(Element(telegram, "Index").Attributes().First(a => a.Name.LocalName == "index").Value);
+                    return Element(telegram, "FmsWriteRequest") != null ? new FF.FmsWriteRequest(index, Bytes(Element(telegram, "CommunicationData"), "byteArray")) : (TransactionRequestBase)new FF.FmsReadRequest(index);
+                }, device);
+                result = CaResult.Success;
+            }
+            else
+            {
+                CaJob job = Run(new PelnoLor.CommAdapter.FF.CaJobFactoryFF(), arguments, device, created => running = created);
+                data = job.ResponseData;
+                result = job.Result;
+            }
             blocks = count;
             closed = closes;
-            return job;
+            return data;
         }
 
         [Fact]
@@ -525,9 +563,8 @@ namespace FieldDevices.Tests.CommAdapter
         public void FfTrendIsReadInBlocksThroughFmsObjectsAndReassembledIntoItsChannels()
         {
             int blocks, closed;
-            CaJob job = RunFf(false, out blocks, out closed);
-
-            AssertTrendReassembled(job.ResponseData);
+            CaResult result;
+            AssertTrendReassembled(RunFf(false, out blocks, out closed, out result, throughModules: true));
             Assert.Equal(3, blocks);
             Assert.Equal(1, closed);
         }
@@ -536,26 +573,28 @@ namespace FieldDevices.Tests.CommAdapter
         public void FfBlockRefusedWithAnFmsServiceErrorEndsTheTrendWithItsErrorAndStillClosesTheTransfer()
         {
             int blocks, closed;
-            CaJob job = RunFf(true, out blocks, out closed);
+            CaResult result;
+            CaBinaryTransferResponseData data = RunFf(true, out blocks, out closed, out result);
 
             Assert.Equal(1, blocks);
             Assert.Equal(1, closed);
-            var trend = job.ResponseData.OfType<CaBinaryTransferResultDataHistoRom>().Single();
+            var trend = data.OfType<CaBinaryTransferResultDataHistoRom>().Single();
             Assert.StartsWith("transferCommand, GetValidateResponse FmsServiceErrorResponse", trend.Error.Message);
             Assert.Null(trend.HistoRomData.Channel1Data);
-            Assert.NotNull(job.ResponseData.OfType<CaBinaryTransferResultDataEventList>().Single().EventListData);
+            Assert.NotNull(data.OfType<CaBinaryTransferResultDataEventList>().Single().EventListData);
         }
 
         [Fact]
         public void FfJobCancelledDuringTheTrendStopsTheTrendAndLeavesTheEventListUnread()
         {
             int blocks, closed;
-            CaJob job = RunFf(false, out blocks, out closed, true);
+            CaResult result;
+            CaBinaryTransferResponseData data = RunFf(false, out blocks, out closed, out result, true);
 
-            Assert.Equal(CaResult.Canceled, job.Result);
+            Assert.Equal(CaResult.Canceled, result);
             Assert.Equal(1, blocks);
-            Assert.Null(job.ResponseData.OfType<CaBinaryTransferResultDataHistoRom>().Single().HistoRomData.Channel1Data);
-            Assert.Empty(job.ResponseData.OfType<CaBinaryTransferResultDataEventList>());
+            Assert.Null(data.OfType<CaBinaryTransferResultDataHistoRom>().Single().HistoRomData.Channel1Data);
+            Assert.Empty(data.OfType<CaBinaryTransferResultDataEventList>());
         }
 
         /// <summary>
@@ -633,13 +672,13 @@ namespace FieldDevices.Tests.CommAdapter
         /// A Modbus device (registers 100 prepare, 200 status, 300 block offset, 400 block data of 3 registers) whose
         /// block reads can answer with a Modbus exception (illegal data address).
         /// </summary>
-        private static CaJob RunModbus(bool refuseBlock, out int blocks)
+        private static CaBinaryTransferResponseData RunModbus(bool refuseBlock, out int blocks, bool throughModules = false)
         {
             var arguments = Arguments("prepareCommand", (ushort)100, "prepareCommandLength", (byte)3, "statusCommand", (ushort)200, "statusCommandLength", (byte)5,
                 "cfgReadWrite", (ushort)300, "transferCommand", (ushort)400, "transferCommandLength", (byte)3);
             var registers = new Dictionary<ushort, byte[]>();
             int count = 0;
-            CaJob job = Run(new PelnoLor.CommAdapter.MB.CaJobFactoryMB(), arguments, sent =>
+            Func<TransactionRequestBase, TransactionResponseBase[]> device = sent =>
             {
                 var write = sent as WriteMultipleRegistersRequest;
                 if (write != null)
@@ -654,18 +693,21 @@ namespace FieldDevices.Tests.CommAdapter
                 if (refuseBlock) return new TransactionResponseBase[] { new ModbusExceptionResponse(BrinoLin.Extension.Services.Implementation.Application.Communication.TransactionManagementService.Modbus.eModbusServices.ReadInputRegisters, 2) };
                 int offset = registers[300][0] << 24 | registers[300][1] << 16 | registers[300][2] << 8 | registers[300][3];
                 return new TransactionResponseBase[] { new ReadInputRegistersResponse(Trend.Skip(offset).Take(6).ToArray()) };
-            });
+            };
+            // A Modbus telegram, read as the Modbus adapter's translation reads a child's request.
+            CaBinaryTransferResponseData result = throughModules
+                ? RunModules(typeof(PelnoLor.CommAdapter.MB.Ports.CommAdapterPort), "CommAdapterPort", typeof(ZenbeFen.Components.ModbusAdapter.Modbus2FDTAdapter), "Modbus2FDTPort", arguments,
+                    telegram => (TransactionRequestBase)ZenbeFen.Components.ModbusAdapter.ModbusXMLTransformer.ParseTransactionRequest(new TransactionRequestRequestData(null, "1", telegram)).RequestParameters, device)
+                : Run(new PelnoLor.CommAdapter.MB.CaJobFactoryMB(), arguments, device).ResponseData;
             blocks = count;
-            return job;
+            return result;
         }
 
         [Fact]
         public void ModbusTrendIsReadInBlocksAndReassembledIntoItsChannels()
         {
             int blocks;
-            CaJob job = RunModbus(false, out blocks);
-
-            AssertTrendReassembled(job.ResponseData);
+            AssertTrendReassembled(RunModbus(false, out blocks, true));
             Assert.Equal(3, blocks);
         }
 
@@ -673,27 +715,27 @@ namespace FieldDevices.Tests.CommAdapter
         public void ModbusBlockAnsweredWithAnExceptionEndsTheTrendWithItsErrorWhileTheEventListIsStillRead()
         {
             int blocks;
-            CaJob job = RunModbus(true, out blocks);
+            CaBinaryTransferResponseData result = RunModbus(true, out blocks);
 
             Assert.Equal(1, blocks);
-            var trend = job.ResponseData.OfType<CaBinaryTransferResultDataHistoRom>().Single();
+            var trend = result.OfType<CaBinaryTransferResultDataHistoRom>().Single();
             Assert.EndsWith(" - IllegalDataAddress", trend.Error.Message);
             Assert.Null(trend.HistoRomData.Channel1Data);
-            Assert.NotNull(job.ResponseData.OfType<CaBinaryTransferResultDataEventList>().Single().EventListData);
+            Assert.NotNull(result.OfType<CaBinaryTransferResultDataEventList>().Single().EventListData);
         }
 
         /// <summary>
         /// A PROFIBUS device (indexes on slot 1: 10 prepare, 11 status, 12 block offset, 13 block data, 14 end of
         /// transfer) whose block reads answer with the given DPV1 error code (0: none).
         /// </summary>
-        private static CaJob RunProfibus(int blockError, out int blocks, out int closed)
+        private static CaBinaryTransferResponseData RunProfibus(int blockError, out int blocks, out int closed, bool throughModules = false)
         {
             var arguments = Arguments("slot", (byte)1, "prepareCommand", (byte)10, "prepareCommandLength", (byte)6, "statusCommand", (byte)11,
                 "cfgReadWrite", (byte)12, "cfgReadWriteLength", (byte)3, "transferCommand", (byte)13, "defaultFrameSize", (byte)6,
                 "dataTransferred", (byte)14, "dataTransferredLength", (byte)2, "closeFunctionCodeRequest", (byte)2);
             var written = new Dictionary<byte, byte[]>();
             int count = 0, closes = 0;
-            CaJob job = Run(new PelnoLor.CommAdapter.PB.CaJobFactoryPB(), arguments, sent =>
+            Func<TransactionRequestBase, TransactionResponseBase[]> device = sent =>
             {
                 var request = (ProfibusTransactionRequest)sent;
                 byte[] answer = null;
@@ -716,19 +758,26 @@ namespace FieldDevices.Tests.CommAdapter
                     answer = new byte[] { 0 }.Concat(Trend.Skip(written[12][1] << 8 | written[12][2]).Take(6)).ToArray();
                 }
                 return new[] { answer == null ? new ProfibusTransactionResponse(1, request.Index) : new ProfibusTransactionResponse(1, request.Index, error, answer) };
-            });
+            };
+            // A PROFIBUS telegram: a read or a write (with its bytes as hex pairs) of an index on a slot.
+            CaBinaryTransferResponseData result = throughModules
+                ? RunModules(typeof(PelnoLor.CommAdapter.PB.Ports.CommAdapterPort), "CommAdapterPort", typeof(BrinoLin.Components.PROFIBUSAdapter.PROFIBUS2FDTAdapter), "PROFIBUS2FDTPort", arguments, telegram =>
+                {
+                    XElement read = Element(telegram, "ReadRequest"), access = read ?? Element(telegram, "WriteRequest");
+                    byte slot = byte.Parse(access.Attribute("slot").Value), index = byte.Parse(access.Attribute("index").Value);
+                    return read != null ? new ProfibusTransactionRequest(slot, index) : new ProfibusTransactionRequest(slot, index, Bytes(Element(telegram, "CommunicationData"), "byteArray"));
+                }, device)
+                : Run(new PelnoLor.CommAdapter.PB.CaJobFactoryPB(), arguments, device).ResponseData;
             blocks = count;
             closed = closes;
-            return job;
+            return result;
         }
 
         [Fact]
         public void ProfibusTrendIsReadInBlocksAndReassembledIntoItsChannels()
         {
             int blocks, closed;
-            CaJob job = RunProfibus(0, out blocks, out closed);
-
-            AssertTrendReassembled(job.ResponseData);
+            AssertTrendReassembled(RunProfibus(0, out blocks, out closed, true));
             Assert.Equal(3, blocks);
             Assert.Equal(2, closed);
         }
@@ -738,14 +787,14 @@ namespace FieldDevices.Tests.CommAdapter
         {
             // DPV1 error 0x80 B6: access denied.
             int blocks, closed;
-            CaJob job = RunProfibus(0x0080B600, out blocks, out closed);
+            CaBinaryTransferResponseData result = RunProfibus(0x0080B600, out blocks, out closed);
 
             Assert.Equal(1, blocks);
             Assert.Equal(2, closed);
-            var trend = job.ResponseData.OfType<CaBinaryTransferResultDataHistoRom>().Single();
+            var trend = result.OfType<CaBinaryTransferResultDataHistoRom>().Single();
             Assert.Equal("DecoratorHistoRom ReadData status: access_AccessDenied", trend.Error.Message);
             Assert.Null(trend.HistoRomData.Channel1Data);
-            Assert.NotNull(job.ResponseData.OfType<CaBinaryTransferResultDataEventList>().Single().EventListData);
+            Assert.NotNull(result.OfType<CaBinaryTransferResultDataEventList>().Single().EventListData);
         }
     }
 }
