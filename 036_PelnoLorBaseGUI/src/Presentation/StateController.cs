@@ -228,14 +228,44 @@ namespace PelnoLor.Base.GUI.Presentation
 		protected virtual string[] OnGetFMFunctions() { return new string[0]; }
 		protected virtual void OnGetFMCommand(IXRORO.Interface.Data.IPCSWValue data) { }
 		protected virtual void OnGetEnterChangedData(string modelReferenceId, object data) { }
-		protected virtual void OnPerformContainerChanges(object sender, PelnoLor.Interface.Data.Observer.IObserver observer) { }
+		/// <summary>
+		/// The BO's subscribed container changed: the data model takes the container it publishes (as its update of
+		/// the BO container, 30), while the module is active.
+		/// </summary>
+		protected virtual void OnPerformContainerChanges(object sender, PelnoLor.Interface.Data.Observer.IObserver observer)
+		{
+			if (observer == null || !observer.Enabled || !accessorToBrinoLinInfrastructure.IsActive)
+			{
+				return;
+			}
+			global::BrinoLin.Services.Application.DataAccess.BaseSubscriptionService.SubscriptionData data =
+				observer.Value as global::BrinoLin.Services.Application.DataAccess.BaseSubscriptionService.SubscriptionData;
+			if (data?.Value != null)
+			{
+				SendNotification(this, new PelnoLor.Base.Common.Data.Arguments.BrinoLinResultEventArgs(30,
+					global::BrinoLin.Infrastructure.Exceptions.BrinoLinException.Success, new object[] { data.Value.BoxedValue }));
+			}
+		}
 		protected virtual void FunctionFinished(global::BrinoLin.Infrastructure.Exceptions.BrinoLinException result, global::BrinoLin.Services.Application.UserInteraction.FunctionExecutionService.FunctionInstanceHandle functionHandle, global::BrinoLin.Services.Application.UserInteraction.FunctionExecutionService.FunctionResult functionResult) { }
 		protected virtual void SetAreaProperties(PelnoLor.Interface.Data.IBrinoLinEventArgs args) { }
 		protected virtual void SetToolBarDefaults(PelnoLor.Interface.Data.IBrinoLinEventArgs args) { }
 		protected virtual void UpdateToolbarRepository(PelnoLor.Interface.Data.IBrinoLinEventArgs args) { }
 		protected virtual void UpdateToolbarSelection(PelnoLor.Interface.Data.IBrinoLinEventArgs args) { }
 		protected virtual void SendComboBoxValuesToControl(PelnoLor.Interface.Data.Types.Implementation.IDataReference data) { }
-		protected virtual void UpdateControls(PelnoLor.Interface.Data.Types.Implementation.IDataReference data) { }
+		/// <summary>
+		/// Shows a changed value of the data model: a diagram's data goes to the diagram of its reference as its plot
+		/// (its "SetUpdate"); a module's controller handles its other values.
+		/// </summary>
+		protected virtual void UpdateControls(PelnoLor.Interface.Data.Types.Implementation.IDataReference data)
+		{
+			PelnoLor.Interface.Data.Types.Implementation.IBaseDiagramData diagramData = data?.BoxedValue as PelnoLor.Interface.Data.Types.Implementation.IBaseDiagramData;
+			if (diagramData != null)
+			{
+				SendNotification(this, new IXRORO.ComponentLayer.Data.Arguments.PCSWEventArgsNotification(null,
+					new PelnoLor.Base.GUI.Presentation.Data.PCSWValueDataContainer(IXRORO.ComponentLayer.Presentation.BaseDataReferences.BuildReferencePath(data.ReferenceId, "SetUpdate"), diagramData)));
+				FireUpdate();
+			}
+		}
 		protected virtual void OnReceiveClickTreeListCommand(string referenceId, IXRORO.Interface.Data.Presentation.ITreeListRepository repository) { }
 		protected virtual void OnReceiveStateCheckTreeListCommand(string referenceId, IXRORO.Interface.Data.Presentation.ITreeListRepository[] treeNodes) { }
 		protected virtual void UpdateGenericData() { }

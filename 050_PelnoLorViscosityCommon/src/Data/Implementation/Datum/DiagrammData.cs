@@ -14,7 +14,7 @@ namespace PelnoLor.Viscosity.Common.Data.Implementation.Datum
     /// Has a list spline  
     /// </summary>
     [Serializable()]
-    public class DiagrammData : IBaseDiagrammData, IConvertible, IBaseContainerInterface, IDisposable
+    public class DiagrammData : IBaseDiagrammData, IBaseDiagramData, IConvertible, IBaseContainerInterface, IDisposable
     {
         [XmlIgnore()]
         protected int id;
