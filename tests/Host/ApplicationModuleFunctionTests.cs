@@ -8,6 +8,7 @@ using BrinoLin.Services.Infrastructure.ApplicationLifetimeService;
 using FieldDevices.Tests.DeviceApplicationServer;
 using PelnoLor.Concentration.GUI.PresentationLayer;
 using PelnoLor.HistoROM.GUI.Base.PresentationLayer;
+using PelnoLor.Linearization.Common.PresentationLayer;
 using PelnoLor.Viscosity.GUI.PresentationLayer;
 using Xunit;
 
@@ -22,6 +23,7 @@ namespace FieldDevices.Tests.Host
     {
         [Theory]
         [InlineData("HA_11_22_0401_FMP5x", "HistoROM", typeof(HistoROMForm))]
+        [InlineData("HA_11_22_0401_FMP5x", "Linearization", typeof(LinearizationForm))]
         [InlineData("Device.TCP_11_1051_0101_8x1B", "Concentration", typeof(ConcentrationForm))]
         [InlineData("Device.TCP_11_1051_0101_8x1B", "Viscosity", typeof(ViscosityForm))]
         public void TheFunctionManagersGuiFunctionOpensTheModulesScreen(string deviceType, string function, Type screen)
