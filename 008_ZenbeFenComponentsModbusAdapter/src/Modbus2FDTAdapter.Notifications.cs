@@ -15,6 +15,9 @@ namespace ZenbeFen.Components.ModbusAdapter
             clientForServer.ConnectionAborted += new CommunicationManagementClient.ConnectionAbortedEventHandler(AbortConnectionNotificationFunction);
             clientForServer.ProtectedStateChanged += new CommunicationManagementClient.ProtectedStateChangedEventHandler(ProtectedStateChangedNotificationFunction);
             clientForServer.LockStateChanged += new TransactionManagementClient.LockStateChangedEventHandler(LockStateChangedNotificationFunction);
+            // The frame's communication enabled or disabled reaches the client (the communication manager).
+            clientForServer.CommunicationEnabled += client.CommunicationEnabledNotification;
+            clientForServer.CommunicationDisabled += client.CommunicationDisabledNotification;
         }
 
         internal void UnregisterNotifications()
@@ -23,6 +26,8 @@ namespace ZenbeFen.Components.ModbusAdapter
             clientForServer.ConnectionAborted -= new CommunicationManagementClient.ConnectionAbortedEventHandler(AbortConnectionNotificationFunction);
             clientForServer.ProtectedStateChanged -= new CommunicationManagementClient.ProtectedStateChangedEventHandler(ProtectedStateChangedNotificationFunction);
             clientForServer.LockStateChanged -= new TransactionManagementClient.LockStateChangedEventHandler(LockStateChangedNotificationFunction);
+            clientForServer.CommunicationEnabled -= client.CommunicationEnabledNotification;
+            clientForServer.CommunicationDisabled -= client.CommunicationDisabledNotification;
         }
     }
 }

@@ -61,6 +61,15 @@ namespace FieldDevices.Tests.DeviceModels
         }
 
         [Fact]
+        public void ModbusModelBeldeVikOnlineDatasetHoldsItsHeartbeatSettingsMenu()
+        {
+            // The online dataset the static main port creates for an online port (up/download): its menus decorate.
+            BeldeVik.OnlineDeviceModelDataset online = new BeldeVik.OnlineDeviceModelDataset();
+            online.Decorate("BeldeVik-Online");
+            Assert.Equal(2, online.Online_HeartbeatBaseSettings_2001994063_1567807015_1.MenuItemsEntries.Count);
+        }
+
+        [Fact]
         public void ModbusModelNornetorHoldsItsBlowOutDurationInSecondsAndOfflineUploadMenu()
         {
             NORNETOR.OfflineDeviceModelDataset model = (NORNETOR.OfflineDeviceModelDataset)BuildModel(typeof(NORNETOR.Dataset), "NORNETOR");

@@ -65,5 +65,18 @@ namespace FieldDevices.Tests.Modules
             var answer = Assert.IsType<CDITransactionResponse>(parsed.ResponseParameters);
             Assert.False(answer.CommunicationException.IsSuccess());
         }
+
+        [Fact]
+        public void CommunicationTheFrameEnablesAndDisablesReachesTheAdaptersClient()
+        {
+            var mainPort = new ParentCommunication();
+            var client = new RecordingTransactionClient();
+            new CDIToFDTAdapter(mainPort, client);
+
+            mainPort.ClientForServer.CommunicationEnabledNotification();
+            Assert.True(client.CommunicationEnabled);
+            mainPort.ClientForServer.CommunicationDisabledNotification();
+            Assert.False(client.CommunicationEnabled);
+        }
     }
 }

@@ -30,5 +30,20 @@ namespace FieldDevices.Tests.Modules
             Assert.Equal(reference, parsed.CommunicationReference);
             Assert.Equal(new byte[] { 0x01, 0x02, 0xA0, 0xFF }, Assert.IsType<ReadHoldingRegistersResponse>(parsed.ResponseParameters).registerValues);
         }
+
+        [Fact]
+        public void CommunicationTheFrameEnablesAndDisablesReachesTheAdaptersClient()
+        {
+            // As the HART adapter: the communication manager behind the Modbus port must learn it, or the device
+            // model never opens its connection.
+            var adapter = new Modbus2FDTAdapter();
+            var client = new RecordingTransactionClient();
+            adapter.Client = client;
+
+            adapter.ClientForServer.CommunicationEnabledNotification();
+            Assert.True(client.CommunicationEnabled);
+            adapter.ClientForServer.CommunicationDisabledNotification();
+            Assert.False(client.CommunicationEnabled);
+        }
     }
 }

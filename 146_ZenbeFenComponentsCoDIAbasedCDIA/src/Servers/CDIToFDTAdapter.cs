@@ -38,10 +38,18 @@ namespace ZenbeFen.Components.CoDIAbased.CDIAdapter.Servers
             DbC.RequireParameterNotNull(this, mainPort, client);
             _mainPort = mainPort;
             _client = client;
+            // The frame's communication enabled or disabled reaches the client (the communication manager).
+            _mainPort.ClientForServer.CommunicationEnabled += _client.CommunicationEnabledNotification;
+            _mainPort.ClientForServer.CommunicationDisabled += _client.CommunicationDisabledNotification;
         }
 
         protected override void Dispose(bool disposing)
         {
+            if (_mainPort != null && _mainPort.ClientForServer != null)
+            {
+                _mainPort.ClientForServer.CommunicationEnabled -= _client.CommunicationEnabledNotification;
+                _mainPort.ClientForServer.CommunicationDisabled -= _client.CommunicationDisabledNotification;
+            }
             _mainPort = null;
             _client = null;
             _hostConnectionHandle = null;
