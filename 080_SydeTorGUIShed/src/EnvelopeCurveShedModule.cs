@@ -1,7 +1,7 @@
 namespace SydeTor.GUI.Shed
 {
     using BrinoLin.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.Interfaces.Attributes;
-    using SydeTor.GUI.PresentationModel;
+    using SydeTor.GUI.Base.PresentationModel;
 
     // Each entry pairs a port alias with a service interface, so the same interface may be listed
     // more than once under different aliases. The data access server, for example, appears for the

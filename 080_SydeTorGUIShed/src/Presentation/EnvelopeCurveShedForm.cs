@@ -20,14 +20,9 @@ using PelnoLor.BaseLib.GUI;
 using PelnoLor.BaseLib.GUI.Interfaces;
 using PelnoLor.BaseLib.GUI.Presentation;
 using PelnoLor.BaseLib.GUI.CompositeControls.PresentationLayer;
-using PelnoLor.BaseLib.GUI.CompositeControls.PresentationLayer.Popups;
-using PelnoLor.BaseLib.GUI.PlotGraphics;
-using PelnoLor.BaseLib.GUI.PlotGraphics.Enumerations;
-using PelnoLorTypeConverter;
 
 using PelnoLor.BaseLib.GUI.CompositeControls.PresentationLayer.Interfaces;
 using PelnoLor.BaseLib.GBO.Diagram;
-using PelnoLor.BaseLib.GBO.Enumerations;
 
 using SydeTor.GUI.Interfaces;
 using SydeTor.GUI.Interfaces.Core;
@@ -231,7 +226,7 @@ namespace SydeTor.GUI.Shed.Presentation
                     // A command is enabled only while the display is initialized, the recorder is
                     // stopped and the device is in standby or ready; any one failing disables it.
                     enable = enable && envelopeCurveDisplay.IsInitialized;
-                    enable = enable && (RecorderState.RecorderStopped == ecUserProxy.RecorderState);
+                    enable = enable && (RecorderState.RecordStop == ecUserProxy.RecorderState);
                     enable = enable && ((BoOperationState.BoStandby == ecUserProxy.OperationState) 
                         || (BoOperationState.BoReady == ecUserProxy.OperationState));
                 }

@@ -754,6 +754,11 @@ namespace SydeTor.GUI.Base.PresentationModel
 						GetOperationMode(args == null ? null : args[0] as ResultEventHandler);
 						break;
 					}
+					case 1001: // NewEnvelopeCurveUI.SetOperationMode
+					{
+						SetOperationMode(args[0] as ResultEventHandler, (BoOperationMode)args[1]);
+						break;
+					}
 					case 1010: // NewEnvelopeCurveUI.GetCurveReadWriteAvailable
 					{
 						GetCurveReadWriteAvailable(args != null ? args[0] as ResultEventHandler : null, Convert.ToBoolean(args[1]));

@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Reflection;
 using BrinoLin.BasicDataTypes;
 using BrinoLin.Infrastructure.AsynchronousExecution;
 using BrinoLin.Infrastructure.Exceptions;
@@ -53,16 +54,18 @@ namespace SydeTor.GUI.Base.PresentationModel
 		#region Data objects
 
 		/// <summary>
-		/// Reads a data object of the default data port; its value goes to the reader event that
-		/// the answer names.
+		/// Reads a data object of the data port; its value goes to the reader event that the
+		/// answer names.
 		/// </summary>
-		private void Read(int requestId, DataObjectReferenceValue reference, ReaderAnswer answer)
+		private void Read(int requestId, DataObjectReferenceValue reference, string portAlias, ReaderAnswer answer)
 		{
+			// The value's kind comes with the path of its data object (e.g. "CurveSet", "Set1").
+			string[] path = reference.ToString().Split('.');
 			lock (_Readers)
 			{
-				_Readers[requestId] = answer;
+				_Readers[requestId] = (id, result, value, args) => answer(id, result, value, path);
 			}
-			InvokeDeviceModelReader(requestId, reference, Owner.DefaultDataPortAlias);
+			InvokeDeviceModelReader(requestId, reference, portAlias);
 		}
 
 		public override void OnReaderEvent(int requestId, BrinoLinException result, BrinoLinValue dataValue, params string[] args)
@@ -85,60 +88,60 @@ namespace SydeTor.GUI.Base.PresentationModel
 			}
 		}
 
-		public void InvokeReadSettingsReader(int requestId, DataObjectReferenceValue reference)
+		public void InvokeReadSettingsReader(int requestId, DataObjectReferenceValue reference, string portAlias)
 		{
-			Read(requestId, reference, (id, result, value, args) => ReadSettingsReaderEvent?.Invoke(id, result, value as IBoReadSettingsValue, args));
+			Read(requestId, reference, portAlias, (id, result, value, args) => ReadSettingsReaderEvent?.Invoke(id, result, value as IBoReadSettingsValue, args));
 		}
 
-		public void InvokeCyclicReadSettingsReader(int requestId, DataObjectReferenceValue reference)
+		public void InvokeCyclicReadSettingsReader(int requestId, DataObjectReferenceValue reference, string portAlias)
 		{
-			Read(requestId, reference, (id, result, value, args) => CyclicReadSettingsReaderEvent?.Invoke(id, result, value as IBoCyclicReadSettingsValue, args));
+			Read(requestId, reference, portAlias, (id, result, value, args) => CyclicReadSettingsReaderEvent?.Invoke(id, result, value as IBoCyclicReadSettingsValue, args));
 		}
 
-		public void InvokeCustomParametersReader(int requestId, DataObjectReferenceValue reference)
+		public void InvokeCustomParametersReader(int requestId, DataObjectReferenceValue reference, string portAlias)
 		{
-			Read(requestId, reference, (id, result, value, args) => CustomParametersReaderEvent?.Invoke(id, result, value as IBoParameterIdSetValue, args));
+			Read(requestId, reference, portAlias, (id, result, value, args) => CustomParametersReaderEvent?.Invoke(id, result, value as IBoParameterIdSetValue, args));
 		}
 
-		public void InvokeCurveSetIdListReader(int requestId, DataObjectReferenceValue reference)
+		public void InvokeCurveSetIdListReader(int requestId, DataObjectReferenceValue reference, string portAlias)
 		{
-			Read(requestId, reference, (id, result, value, args) => CurveSetListReaderEvent?.Invoke(id, result, value as IBoCurveSetIdListValue, args));
+			Read(requestId, reference, portAlias, (id, result, value, args) => CurveSetListReaderEvent?.Invoke(id, result, value as IBoCurveSetIdListValue, args));
 		}
 
-		public void InvokeCurveSetDescDataReader(int requestId, DataObjectReferenceValue reference)
+		public void InvokeCurveSetDescDataReader(int requestId, DataObjectReferenceValue reference, string portAlias)
 		{
-			Read(requestId, reference, (id, result, value, args) => CurveSetReaderEvent?.Invoke(id, result, value as IBoCurveSetDescDataValue, args));
+			Read(requestId, reference, portAlias, (id, result, value, args) => CurveSetReaderEvent?.Invoke(id, result, value as IBoCurveSetDescDataValue, args));
 		}
 
-		public void InvokeGlobalInfoReader(int requestId, DataObjectReferenceValue reference)
+		public void InvokeGlobalInfoReader(int requestId, DataObjectReferenceValue reference, string portAlias)
 		{
-			Read(requestId, reference, (id, result, value, args) => GlobalInfoReaderEvent?.Invoke(id, result, value as IBoGlobalInfoValue, args));
+			Read(requestId, reference, portAlias, (id, result, value, args) => GlobalInfoReaderEvent?.Invoke(id, result, value as IBoGlobalInfoValue, args));
 		}
 
-		public void InvokeSequentialRecordReader(int requestId, DataObjectReferenceValue reference)
+		public void InvokeSequentialRecordReader(int requestId, DataObjectReferenceValue reference, string portAlias)
 		{
-			Read(requestId, reference, (id, result, value, args) => SequentialRecordsReaderEvent?.Invoke(id, result, value as IBoRecordValue, args));
+			Read(requestId, reference, portAlias, (id, result, value, args) => SequentialRecordsReaderEvent?.Invoke(id, result, value as IBoRecordValue, args));
 		}
 
-		public void InvokeSpecialRecordReader(int requestId, DataObjectReferenceValue reference)
+		public void InvokeSpecialRecordReader(int requestId, DataObjectReferenceValue reference, string portAlias)
 		{
-			Read(requestId, reference, (id, result, value, args) => SpecialRecordsReaderEvent?.Invoke(id, result, value as IBoRecordValue, args));
+			Read(requestId, reference, portAlias, (id, result, value, args) => SpecialRecordsReaderEvent?.Invoke(id, result, value as IBoRecordValue, args));
 		}
 
-		public void InvokeSequentialRecordTotalReader(int requestId, DataObjectReferenceValue reference)
+		public void InvokeSequentialRecordTotalReader(int requestId, DataObjectReferenceValue reference, string portAlias)
 		{
-			Read(requestId, reference, (id, result, value, args) => SequentialRecordsTotalCountReaderEvent?.Invoke(id, result, value, args));
+			Read(requestId, reference, portAlias, (id, result, value, args) => SequentialRecordsTotalCountReaderEvent?.Invoke(id, result, value, args));
 		}
 
-		public void InvokeSequentialRecordCountReader(int requestId, DataObjectReferenceValue reference)
+		public void InvokeSequentialRecordCountReader(int requestId, DataObjectReferenceValue reference, string portAlias)
 		{
-			Read(requestId, reference, (id, result, value, args) => SequentialRecordsViewCountReaderEvent?.Invoke(id, result, value, args));
+			Read(requestId, reference, portAlias, (id, result, value, args) => SequentialRecordsViewCountReaderEvent?.Invoke(id, result, value, args));
 		}
 
-		/// <summary>Writes a data object of the default data port; the answer goes to the request's result event.</summary>
-		public void InvokeWriter(int requestId, DataObjectReferenceValue reference, BrinoLinValue value)
+		/// <summary>Writes a data object of the data port; the answer goes to the request's result event.</summary>
+		public void InvokeWriter(int requestId, DataObjectReferenceValue reference, BrinoLinValue value, string portAlias)
 		{
-			WriteDataObjectsRequest(requestId, reference, value, Owner.DefaultDataPortAlias);
+			WriteDataObjectsRequest(requestId, reference, value, portAlias);
 		}
 
 		#endregion
@@ -157,7 +160,20 @@ namespace SydeTor.GUI.Base.PresentationModel
 				return;
 			}
 			SendRequest(delegate(int id) { request(id); },
-				delegate(AsyncResult answer) { OnResultEvent(requestId, answer.ResponseCode, answer.ResponseParameters ?? new object[0]); });
+				delegate(AsyncResult answer) { OnResultEvent(requestId, answer.ResponseCode, AnswerValues(answer)); });
+		}
+
+		/// <summary>
+		/// The values an answer returns: its parameters, or else the values that the service's
+		/// response carries in its fields (a state, a mode, a list).
+		/// </summary>
+		private static object[] AnswerValues(AsyncResult answer)
+		{
+			if (answer.ResponseParameters != null && answer.ResponseParameters.Length > 0)
+			{
+				return answer.ResponseParameters;
+			}
+			return Array.ConvertAll(answer.GetType().GetFields(BindingFlags.Public | BindingFlags.Instance | BindingFlags.DeclaredOnly), field => field.GetValue(answer));
 		}
 
 		#endregion

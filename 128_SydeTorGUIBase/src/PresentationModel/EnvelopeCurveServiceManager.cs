@@ -1,5 +1,6 @@
 using System;
 using BrinoLin.BasicDataTypes;
+using BrinoLin.Services.Application.DataAccess.DataAccessService;
 using BrinoLin.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.Interfaces;
 using PelnoLor.BaseLib.GUI.PresentationModel;
 using PelnoLor.DataTypes.EC;
@@ -42,10 +43,30 @@ namespace SydeTor.GUI.Base.PresentationModel
 			_ServiceAdapterBase = new EnvelopeCurveServiceAdapter(this);
 		}
 
+		/// <summary>The module's data ports of the settings, the descriptions and the records.</summary>
+		private const string SettingsPortAlias = "SettingsPortAlias";
+		private const string DescriptionAccessPortAlias = "DescriptionAccessPortAlias";
+		private const string CurveDataAccessPortAlias = "CurveDataAccessPortAlias";
+
 		public override void Initialize(RequiredServices requiredServices)
 		{
 			base.Initialize(requiredServices);
 			_RequiredServices = requiredServices;
+			// The data access servers of the optional aliases, for the data objects they hold.
+			foreach (string alias in OptionalPortAliases ?? new string[0])
+			{
+				IDataAccessServer server = requiredServices.GetService(alias, typeof(IDataAccessServer)) as IDataAccessServer;
+				if (server != null && !_DataAccessServiceDictionary.Contains(alias))
+				{
+					StoreDataAccessService(alias, server);
+				}
+			}
+		}
+
+		/// <summary>The data port of the alias, or the default one when the module has none under it.</summary>
+		private string DataPort(string alias)
+		{
+			return _DataAccessServiceDictionary.Contains(alias) ? alias : DefaultDataPortAlias;
 		}
 
 		private EnvelopeCurveServiceAdapter Adapter
@@ -123,77 +144,77 @@ namespace SydeTor.GUI.Base.PresentationModel
 
 		public void InvokeReadSettingsReader(int requestId)
 		{
-			Adapter.InvokeReadSettingsReader(requestId, new BoReadSettingsReferenceValue());
+			Adapter.InvokeReadSettingsReader(requestId, new BoReadSettingsReferenceValue(), DataPort(SettingsPortAlias));
 		}
 
 		public void InvokeCyclicReadSettingsReader(int requestId)
 		{
-			Adapter.InvokeCyclicReadSettingsReader(requestId, new BoCyclicReadSettingsReferenceValue());
+			Adapter.InvokeCyclicReadSettingsReader(requestId, new BoCyclicReadSettingsReferenceValue(), DataPort(SettingsPortAlias));
 		}
 
 		public void InvokeCustomParametersReader(int requestId)
 		{
-			Adapter.InvokeCustomParametersReader(requestId, new BoCustomParametersReferenceValue());
+			Adapter.InvokeCustomParametersReader(requestId, new BoCustomParametersReferenceValue(), DataPort(SettingsPortAlias));
 		}
 
 		public void InvokeCurveSetIdListReader(int requestId)
 		{
-			Adapter.InvokeCurveSetIdListReader(requestId, new BoCurveSetListReferenceValue());
+			Adapter.InvokeCurveSetIdListReader(requestId, new BoCurveSetListReferenceValue(), DataPort(DescriptionAccessPortAlias));
 		}
 
 		public void InvokeCurveSetDescDataReader(int requestId, string curveSetId)
 		{
-			Adapter.InvokeCurveSetDescDataReader(requestId, new BoCurveSetReferenceValue(curveSetId));
+			Adapter.InvokeCurveSetDescDataReader(requestId, new BoCurveSetReferenceValue(curveSetId), DataPort(DescriptionAccessPortAlias));
 		}
 
 		public void InvokeSequentialRecordReader(int requestId, uint recordNumber)
 		{
-			Adapter.InvokeSequentialRecordReader(requestId, new BoSequentialRecordReferenceValue(recordNumber));
+			Adapter.InvokeSequentialRecordReader(requestId, new BoSequentialRecordReferenceValue(recordNumber), DataPort(CurveDataAccessPortAlias));
 		}
 
 		public void InvokeSpecialRecordReader(int requestId, string curveId)
 		{
-			Adapter.InvokeSpecialRecordReader(requestId, new BoSpecialRecordReferenceValue(curveId));
+			Adapter.InvokeSpecialRecordReader(requestId, new BoSpecialRecordReferenceValue(curveId), DataPort(CurveDataAccessPortAlias));
 		}
 
 		public void InvokeSequentialRecordCountReader(int requestId)
 		{
-			Adapter.InvokeSequentialRecordCountReader(requestId, new BoSequentialRecordCountReferenceValue());
+			Adapter.InvokeSequentialRecordCountReader(requestId, new BoSequentialRecordCountReferenceValue(), DataPort(CurveDataAccessPortAlias));
 		}
 
 		public void InvokeSequentialRecordTotalReader(int requestId)
 		{
-			Adapter.InvokeSequentialRecordTotalReader(requestId, new BoSequentialRecordTotalReferenceValue());
+			Adapter.InvokeSequentialRecordTotalReader(requestId, new BoSequentialRecordTotalReferenceValue(), DataPort(CurveDataAccessPortAlias));
 		}
 
 		public void InvokeGlobalInfoReader(int requestId)
 		{
-			Adapter.InvokeGlobalInfoReader(requestId, new BoGlobalInfoReferenceValue());
+			Adapter.InvokeGlobalInfoReader(requestId, new BoGlobalInfoReferenceValue(), DataPort(DescriptionAccessPortAlias));
 		}
 
 		public void InvokeReadSettingsWriter(int requestId, BrinoLinValue value)
 		{
-			Adapter.InvokeWriter(requestId, new BoReadSettingsReferenceValue(), value);
+			Adapter.InvokeWriter(requestId, new BoReadSettingsReferenceValue(), value, DataPort(SettingsPortAlias));
 		}
 
 		public void InvokeCyclicReadSettingsWriter(int requestId, BrinoLinValue value)
 		{
-			Adapter.InvokeWriter(requestId, new BoCyclicReadSettingsReferenceValue(), value);
+			Adapter.InvokeWriter(requestId, new BoCyclicReadSettingsReferenceValue(), value, DataPort(SettingsPortAlias));
 		}
 
 		public void InvokeCustomParametersWriter(int requestId, BrinoLinValue value)
 		{
-			Adapter.InvokeWriter(requestId, new BoCustomParametersReferenceValue(), value);
+			Adapter.InvokeWriter(requestId, new BoCustomParametersReferenceValue(), value, DataPort(SettingsPortAlias));
 		}
 
 		public void InvokeSpecialRecordWriter(int requestId, string curveId, BrinoLinValue value)
 		{
-			Adapter.InvokeWriter(requestId, new BoSpecialRecordReferenceValue(curveId), value);
+			Adapter.InvokeWriter(requestId, new BoSpecialRecordReferenceValue(curveId), value, DataPort(CurveDataAccessPortAlias));
 		}
 
 		public void InvokeSequentialRecordRemarksWriter(int requestId, uint recordNumber, BrinoLinValue value)
 		{
-			Adapter.InvokeWriter(requestId, new BoSequentialRecordRemarksReferenceValue(recordNumber), value);
+			Adapter.InvokeWriter(requestId, new BoSequentialRecordRemarksReferenceValue(recordNumber), value, DataPort(CurveDataAccessPortAlias));
 		}
 
 		#endregion

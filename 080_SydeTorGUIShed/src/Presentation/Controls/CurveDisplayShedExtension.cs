@@ -73,7 +73,7 @@ namespace SydeTor.GUI.Shed.Presentation.Controls
           if (command != null)
           {
             bool isRecCountBiggerNull = userInteractionProxy.GetRecordCount() > (uint)0;
-            bool isRecorderStateIdle = RecorderState.IDLE == userInteractionProxy.RecorderState;
+            bool isRecorderStateIdle = RecorderState.Idle == userInteractionProxy.RecorderState;
             bool isOperationStateOperableOrDisturbed = BoOperationState.Operable == userInteractionProxy.OperationState || BoOperationState.Disturbed == userInteractionProxy.OperationState;
 
             // The notice button is enabled only when every condition holds: idle UI, initialized
