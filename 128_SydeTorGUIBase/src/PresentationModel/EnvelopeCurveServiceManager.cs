@@ -55,7 +55,7 @@ namespace SydeTor.GUI.Base.PresentationModel
 			// The data access servers of the optional aliases, for the data objects they hold.
 			foreach (string alias in OptionalPortAliases ?? new string[0])
 			{
-				IDataAccessServer server = requiredServices.GetService(alias, typeof(IDataAccessServer)) as IDataAccessServer;
+				IDataAccessServer server = requiredServices.GetService(alias, typeof(IDataAccessServer), true) as IDataAccessServer;
 				if (server != null && !_DataAccessServiceDictionary.Contains(alias))
 				{
 					StoreDataAccessService(alias, server);
@@ -81,7 +81,7 @@ namespace SydeTor.GUI.Base.PresentationModel
 			{
 				foreach (string alias in OptionalPortAliases)
 				{
-					T server = _RequiredServices.GetService(alias, typeof(T)) as T;
+					T server = _RequiredServices.GetService(alias, typeof(T), true) as T;
 					if (server != null)
 					{
 						return server;

@@ -1,0 +1,226 @@
+using System;
+using System.Collections;
+using System.Collections.Generic;
+using System.Drawing;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using BrinoLin.BasicDataTypes;
+using BrinoLin.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.Interfaces;
+using BrinoLin.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.Interfaces.Attributes;
+using BrinoLin.Infrastructure.Exceptions;
+using BrinoLin.Infrastructure.Localization;
+using BrinoLin.Services.AbstractService;
+using BrinoLin.Services.Application.DataAccess;
+using BrinoLin.Services.Application.DataAccess.BaseSubscriptionService;
+using BrinoLin.Services.Application.DataAccess.DataAccessService;
+using BrinoLin.Services.Application.UserInteraction.FunctionExecutionService;
+using BrinoLin.Services.Application.UserInteraction.MessagingService;
+using BrinoLin.Services.Application.UserInteraction.ProgressInformationService;
+using FieldDevices.Tests.ModuleBuilder;
+using IXRORO.DevXPress.XtraTreeList.Nodes;
+using PelnoLor.BaseLib.GUI.CompositeControls.PresentationLayer;
+using PelnoLor.DataTypes.EC;
+using PelnoLor.DataTypes.EC.Implementations;
+using PelnoLor.DataTypes.Implementations;
+using PelnoLor.Services.EC.Interfaces;
+using SydeTor.GUI;
+using SydeTor.GUI.Base.Presentation;
+using Xunit;
+
+namespace FieldDevices.Tests.EnvelopeCurve
+{
+    /// <summary>
+    /// The envelope curve screen on its module (078's port, 128's form), the business object's ports played by a
+    /// stand-in that holds one curve set and one record.
+    /// </summary>
+    public class EnvelopeCurveScreenTests
+    {
+        /// <summary>The envelope curve business object: its data objects by path, its services answering at once.</summary>
+        private sealed class BusinessObject : IDataAccessServer, IBaseSubscriptionServer, IFunctionExecutionServer, IMessagingServer, IProgressInformationServer,
+            IBoOperationStateServer, IBoCurveReadingServer, IBoCurveWritingServer, IBoRecordFilteringServer, IBoPrintConfigServer, IBoCurveLoadingServer,
+            IBoRecordExportingServer, IBoRecordExtractingServer, IBoPersistenceProviderServer
+        {
+            public readonly Dictionary<string, IDataAccessClient> DataAccessClients = new Dictionary<string, IDataAccessClient>();
+            public readonly Dictionary<string, BrinoLinValue> DataObjects = new Dictionary<string, BrinoLinValue>();
+            public readonly List<string> Read = new List<string>();
+
+            public void ReadDataObjectsRequest(int requestId, DataReference[] dataReferences)
+            {
+                string path = dataReferences[0].DataObjectReference.ToString();
+                Read.Add(path);
+                BrinoLinValue value;
+                DataObjects.TryGetValue(path, out value);
+                // Every data port's client hands the answer to the request that waits for it.
+                DataAccessClients.Values.First().ReadDataObjectsResponse(requestId, value == null ? new BrinoLinException("no " + path) : BrinoLinException.Success,
+                    new[] { new ReadResponseData(null, dataReferences[0].ClientReference, value) });
+            }
+            public void WriteDataObjectsRequest(int requestId, WriteRequestData[] writeRequestDatas) { }
+            public void SetAccessModeRequest(int requestId, DataAccessMode accessMode) { }
+            public void CommitRequest(int requestId) { }
+            public void RollbackRequest(int requestId) { }
+            public void FreezeRequest(int requestId) { }
+            public void PublishRequest(int requestId, int subscriptionId) { }
+            public void SubscribeRequest(int requestId, DataReference[] dataReferences) { }
+            public void UnsubscribeRequest(int requestId, int subscriptionId) { }
+            public void InvokeFunctionRequest(int requestId, FunctionIdentifier functionIdentifier) { }
+            public void InvokeFunctionRequest(int requestId, FunctionIdentifier functionIdentifier, FunctionParameters parameters) { }
+            public void CancelRequest(int requestId, FunctionInstanceHandle functionHandle) { }
+            public void ShowErrorMessageRequest(int requestId, LocalizedStringValue title, LocalizedStringValue description) { }
+            public void ShowInputDialogRequest(int requestId, LocalizedStringValue title, LocalizedStringValue description, InputDialogIcon icon, InputDialogButtons buttons, InputDialogButton defaultButton) { }
+            public void CreateProgressRequest(int requestId, LocalizedStringValue name) { }
+            public void UpdateProgressRequest(int requestId, ProgressInformationHandle handle, LocalizedStringValue text, uint percent) { }
+            public void CloseProgressRequest(int requestId, ProgressInformationHandle handle) { }
+            public void GetOperationStateRequest(int requestId) { }
+            public void GetIncidentHistoryRequest(int requestId) { }
+            public void GetOperationModeRequest(int requestId) { }
+            public void SetOperationModeRequest(int requestId, PelnoLor.DataTypes.EC.Enumerations.BoOperationMode opMode) { }
+            public void SingleReadCurvesRequest(int requestId) { }
+            public void CyclicReadCurvesRequest(int requestId) { }
+            public void ReadSpecialCurveRequest(int requestId, uint recordIndex, string curveId) { }
+            public void CancelReadCurvesRequest(int requestId) { }
+            public void GetReadCurvesXmitStateRequest(int requestId) { }
+            public void GetCurveReadingAvailableRequest(int requestId) { }
+            public void WriteSpecialCurveRequest(int requestId, string curveId) { }
+            public void CancelWriteCurvesRequest(int requestId) { }
+            public void GetWriteCurvesXmitStateRequest(int requestId) { }
+            public void GetCurveWritingAvailableRequest(int requestId) { }
+            public void FilterByExpressionRequest(int requestId, BoExpression expression) { }
+            public void CancelFilterRequest(int requestId) { }
+            public void GetDisplayConfigRequest(int requestId) { }
+            public void SetDisplayConfigRequest(int requestId, BoDisplayConfigValue config) { }
+            public void LoadCurveRequest(int requestId, string path, string curveId) { }
+            public void ExportAllRequest(int requestId, Guid invokeId, string exportPath, bool includeParameters, bool includeRecords) { }
+            public void ExportRecordsRequest(int requestId, Guid invokeId, string exportPath, uint[] recordNumbers, bool includeParameters, bool includeRecords) { }
+            public void ExportByExpressionRequest(int requestId, Guid invokeId, string exportPath, BoExpression expression, bool includeParameters, bool includeRecords) { }
+            public void CancelExportRequest(int requestId, Guid invokeId) { }
+            public void ExtractRecordsRequest(int requestId, Guid invokeId, uint[] recordIndexes) { }
+            public void ExtractByExpressionRequest(int requestID, Guid invokeID, BoExpression expression) { }
+            public void CancelExtractRequest(int requestId, Guid invokeId) { }
+            public void NewDataSetRequest(int requestId) { }
+            public void OpenDataSetRequest(int requestId, string filePath) { }
+            public void SaveDataSetRequest(int requestId) { }
+            public void SaveAsDataSetRequest(int requestId, string filePath, bool append) { }
+            public void GetModifiedStateRequest(int requestId) { }
+        }
+
+        private sealed class Module : IStatemachineContribution, IPortConnectClient
+        {
+            public event StateChangedDelegate ModuleStateChangedNotification;
+            public event StateChangeRequestDelegate ModuleActivateRequest;
+            public event StateChangeRequestDelegate ModuleDeactivateRequest;
+            public event StateChangeRequestDelegate ModuleReleasePortsRequest;
+            public event StateChangeRequestDelegate ModuleStopRequest;
+            public event StateChangeRequestDelegate PortActivateRequest;
+            public event StateChangeRequestDelegate PortDeactivateRequest;
+            public BrinoLinException Initialized;
+            public BrinoLinException Activated;
+            public int GetCurrentModuleState() { return 0; }
+            public bool IsModuleInState(int state) { return false; }
+            public void ModuleActivateResponse(int requestId, BrinoLinException response) { }
+            public void ModuleDeactivateResponse(int requestId, BrinoLinException response) { }
+            public void ModuleReleasePortsResponse(int requestId, BrinoLinException response) { }
+            public void ModuleStopResponse(int requestId, BrinoLinException response) { }
+            public void PortInitializeResponse(int requestId, BrinoLinException response) { Initialized = response; }
+            public void PortActivateResponse(int requestId, BrinoLinException response) { Activated = response; }
+            public void PortDeactivateResponse(int requestId, BrinoLinException response) { }
+            public void Activate() { PortActivateRequest(2); }
+        }
+
+        private static readonly IResourceManager ResourceManager = RegisterDeviceType();
+
+        private static IResourceManager RegisterDeviceType()
+        {
+            BrinolinResourceManager.RegisterDeviceType("Device", "EnvelopeCurve");
+            return BrinolinResourceManager.GetResourceManager("Device", "EnvelopeCurve");
+        }
+
+        /// <summary>The device's curve set: one envelope curve, shown by default.</summary>
+        private static BusinessObject DeviceWithOneCurveSet()
+        {
+            BusinessObject businessObject = new BusinessObject();
+            BoCurveDescData envelope = new BoCurveDescData("Envelope", "Envelope", "The envelope curve", Color.Blue);
+            envelope.DisplayMode = PelnoLor.DataTypes.EC.Enumerations.BoCurveDisplayMode.ByDefault;
+            BoCurveSetDescData curveSet = new BoCurveSetDescData(new[] { envelope }) { YMin = -80f, YMax = 0f, YUnit = "dB" };
+            businessObject.DataObjects["CurveSetList"] = new BoCurveSetIdListValue(new BoCurveSetIdList(new[] { "Set1" }));
+            businessObject.DataObjects["CurveSet.Set1"] = new BoCurveSetDescDataValue(curveSet);
+            businessObject.DataObjects["ReadSettings"] = new BoReadSettingsValue(new BoReadSettings(true, 0f, 20f, "m", 0.1f, new BoReadSettingsCurve[0], false, false, false));
+            return businessObject;
+        }
+
+        private static EnvelopeCurveModule ModuleOn(BusinessObject businessObject, EnvelopeCurveForm screen)
+        {
+            var port = new EnvelopeCurveModule();
+            var attributes = typeof(EnvelopeCurveModule).GetCustomAttributes(typeof(RequiredServiceAttribute), true).Cast<RequiredServiceAttribute>().ToArray();
+            var services = new RequiredServices(attributes.Length, null, null);
+            foreach (RequiredServiceAttribute service in attributes)
+            {
+                IAbstractClient client = port.GetServiceClient(service.PortAliasName, service.RequiredService);
+                if (client is IDataAccessClient)
+                {
+                    businessObject.DataAccessClients[service.PortAliasName] = (IDataAccessClient)client;
+                }
+                services.AddService(service.PortAliasName, service.RequiredService, businessObject, false);
+            }
+            var module = new Module();
+            IPortConnectServer connect = port;
+            connect.PortInitializeInternals(module, null, null, screen, ResourceManager, new Hashtable(), "EnvelopeCurveGUI", "Port", "Device", 1);
+            connect.PortInitializeRequest(1, services, new TestApplicationServer(), module);
+            Assert.True(module.Initialized.IsSuccess());
+            Assert.True(screen.AttachToModel(port.UserInteractionProxy));
+            module.Activate();
+            Assert.True(module.Activated.IsSuccess());
+            return port;
+        }
+
+        private static void Pump(Func<bool> done)
+        {
+            for (int i = 0; i < 100 && !done(); i++)
+            {
+                Application.DoEvents();
+                System.Threading.Thread.Sleep(20);
+            }
+        }
+
+        [Fact]
+        public void TheModuleReadsTheDevicesCurveSetAndTheScreenShowsARecordsCurve()
+        {
+            BusinessObject businessObject = DeviceWithOneCurveSet();
+            using (Form host = new Form())
+            {
+                EnvelopeCurveForm screen = new EnvelopeCurveForm();
+                host.Controls.Add(screen);
+                host.Show();
+                ModuleOn(businessObject, screen);
+                SydeTor.GUI.Interfaces.PresentationModel.IEcUserInteractionProxy proxy = (SydeTor.GUI.Interfaces.PresentationModel.IEcUserInteractionProxy)screen.UserInteractionProxy;
+
+                // Once its operation mode is set the screen has the port read the curve sets: the list from the
+                // description port, the first set, then the read settings.
+                screen.UserInteractionProxy.SendMessage(screen, (int)SydeTor.GUI.Interfaces.PresentationModel.MessageIds.InitModelDiagram, BrinoLinException.Success);
+                Pump(() => businessObject.Read.Count >= 3);
+                Assert.Equal(new[] { "CurveSetList", "CurveSet.Set1", "ReadSettings" }, businessObject.Read.ToArray());
+                Assert.Equal("Envelope", Assert.Single(proxy.BoCurveSetDescDataValue.Value.Curves).UniqueId);
+                Assert.Equal(20.0, proxy.InitiallyReadRangeUpper);
+
+                // The screen's display lists the set's curve, checked as its display mode asks.
+                CurveDisplay display = (CurveDisplay)screen.EnvelopeCurveDisplay;
+                display.Initialize();
+                Assert.True(display.IsInitialized);
+                CurveListControl curveList = (CurveListControl)typeof(CurveDisplay).GetField("treeListCurveData", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(display);
+                TreeListNode node = Assert.Single(curveList.Nodes.Cast<TreeListNode>());
+                Assert.Equal("Envelope", ((BoCurveDescData)node.Tag).UniqueId);
+                Assert.True(display.IsCurveChecked("Envelope"));
+
+                // A record of the data set with the envelope curve is shown in the diagram.
+                BoRecord record = new BoRecord { SeqNumber = 1 };
+                BoCurve curve = new BoCurve("Envelope");
+                curve.Points1.AddRange(new object[] { new PointF(1f, -10f), new PointF(2f, -20f), new PointF(3f, -15f) });
+                record.AddCurve(curve);
+                Assert.True(((SydeTor.GUI.Base.Presentation.Controls.CurveDisplayExtension)display).UpdateCurves(record));
+                CompositeCurveDiagram diagram = (CompositeCurveDiagram)typeof(CurveDisplay).GetField("diagramControl", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(display);
+                Assert.Equal(1u, diagram.CurrentRecord);
+                Assert.True(diagram.IsEcLayerVisible("Envelope"));
+            }
+        }
+    }
+}
