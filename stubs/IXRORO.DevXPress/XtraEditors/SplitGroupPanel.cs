@@ -19,6 +19,36 @@ namespace IXRORO.DevXPress.XtraEditors
             get { return panel.Controls; }
         }
 
+        public int Width
+        {
+            get { return panel.Width; }
+            set { panel.Width = value; }
+        }
+
+        public System.Drawing.Size Size
+        {
+            get { return panel.Size; }
+            set { panel.Size = value; }
+        }
+
+        public System.Drawing.Point Location
+        {
+            get { return panel.Location; }
+            set { panel.Location = value; }
+        }
+
+        public bool Visible
+        {
+            get { return panel.Visible; }
+            set { panel.Visible = value; }
+        }
+
+        public event System.EventHandler Resize
+        {
+            add { panel.Resize += value; }
+            remove { panel.Resize -= value; }
+        }
+
         public string Text
         {
             get { return panel.Text; }
