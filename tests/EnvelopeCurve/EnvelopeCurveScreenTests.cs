@@ -148,10 +148,10 @@ namespace FieldDevices.Tests.EnvelopeCurve
             return businessObject;
         }
 
-        private static EnvelopeCurveModule ModuleOn(BusinessObject businessObject, EnvelopeCurveForm screen)
+        private static void ModuleOn(BusinessObject businessObject, EnvelopeCurveForm screen, Type portType)
         {
-            var port = new EnvelopeCurveModule();
-            var attributes = typeof(EnvelopeCurveModule).GetCustomAttributes(typeof(RequiredServiceAttribute), true).Cast<RequiredServiceAttribute>().ToArray();
+            var port = (SydeTor.GUI.Base.PresentationModel.EnvelopeCurvePortBase)Activator.CreateInstance(portType);
+            var attributes = portType.GetCustomAttributes(typeof(RequiredServiceAttribute), true).Cast<RequiredServiceAttribute>().ToArray();
             var services = new RequiredServices(attributes.Length, null, null);
             foreach (RequiredServiceAttribute service in attributes)
             {
@@ -170,7 +170,6 @@ namespace FieldDevices.Tests.EnvelopeCurve
             Assert.True(screen.AttachToModel(port.UserInteractionProxy));
             module.Activate();
             Assert.True(module.Activated.IsSuccess());
-            return port;
         }
 
         private static void Pump(Func<bool> done)
@@ -182,16 +181,19 @@ namespace FieldDevices.Tests.EnvelopeCurve
             }
         }
 
-        [Fact]
-        public void TheModuleReadsTheDevicesCurveSetAndTheScreenShowsARecordsCurve()
+        /// <summary>078's module and 080's (the shed's), each with its screen.</summary>
+        [Theory]
+        [InlineData(typeof(EnvelopeCurveModule), typeof(EnvelopeCurveForm))]
+        [InlineData(typeof(SydeTor.GUI.Shed.EnvelopeCurveShedModule), typeof(SydeTor.GUI.Shed.Presentation.EnvelopeCurveShedForm))]
+        public void TheModuleReadsTheDevicesCurveSetAndTheScreenShowsARecordsCurve(Type portType, Type screenType)
         {
             BusinessObject businessObject = DeviceWithOneCurveSet();
             using (Form host = new Form())
             {
-                EnvelopeCurveForm screen = new EnvelopeCurveForm();
+                EnvelopeCurveForm screen = (EnvelopeCurveForm)Activator.CreateInstance(screenType);
                 host.Controls.Add(screen);
                 host.Show();
-                ModuleOn(businessObject, screen);
+                ModuleOn(businessObject, screen, portType);
                 SydeTor.GUI.Interfaces.PresentationModel.IEcUserInteractionProxy proxy = (SydeTor.GUI.Interfaces.PresentationModel.IEcUserInteractionProxy)screen.UserInteractionProxy;
 
                 // Once its operation mode is set the screen has the port read the curve sets: the list from the
