@@ -70,7 +70,13 @@ namespace FieldDevices.Tests.GenericUI
         // The offline module's port takes the data access service of the FMR20 model's offline data.
         private static DtmUserInterface OfflineUserInterface(Hashtable moduleConfig)
         {
-            var dataset = new FMR20.Dataset();
+            FMR20.Dataset dataset;
+            return OfflineUserInterface(moduleConfig, out dataset);
+        }
+
+        private static DtmUserInterface OfflineUserInterface(Hashtable moduleConfig, out FMR20.Dataset dataset)
+        {
+            dataset = new FMR20.Dataset();
             ((IModuleDataset)dataset).Initialize(DeviceType);
             dataset.InitializeTree(new ModuleConfigAccess(), ResourceManager);
             var manager = new DatasetManagerWithoutSession(DataObjectSession.SessionType.Offline, dataset.DataObjectContainer.ToplevelTreenode, DeviceType, 1);
@@ -119,9 +125,11 @@ namespace FieldDevices.Tests.GenericUI
 
         private static void Settle()
         {
+            // the layout of the screen follows its changes on a timer
             for (int i = 0; i < 20; i++)
             {
                 Application.DoEvents();
+                System.Threading.Thread.Sleep(10);
             }
         }
 
@@ -195,6 +203,46 @@ namespace FieldDevices.Tests.GenericUI
                 Control menu = Find(display, c => c is DxControls.EddMenuPanel);
                 Assert.Equal("Micropilot FMR20:", menu.Text);
             }
+        }
+
+        // A page of the offline menu's sub-menus (Setup, Basic setup) shows its parameters in the display area with
+        // their values; an edit out of the parameter's range (0 to 20 m) is not accepted, one in range is written.
+        [Fact]
+        public void ANestedMenusParameterIsShownAndAnEditOutOfItsRangeIsRefused()
+        {
+            FMR20.Dataset dataset;
+            DtmUserInterface ui = OfflineUserInterface(new Hashtable { { "RootMenu", "OfflineDeviceMenu" }, { "DtmUserInterfaceLayout", "Standard" } }, out dataset);
+            var empty = (BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject)dataset.DataObjectContainer.ToplevelTreenode.FindDataObject("Parameters.LE_Empty_1");
+            using (var form = new Form { Size = new System.Drawing.Size(800, 600) })
+            {
+                ui.Dock = DockStyle.Fill;
+                form.Controls.Add(ui);
+                form.Show();
+                ui.InitializeUserInterface();
+                Settle();
+                var tree = (TreeView)Find(ui, c => c is DxControls.DtmNavigationTree);
+                tree.SelectedNode = tree.Nodes[0].Nodes[0];
+                Settle();
+
+                var box = (DxControls.EddTextBox)Find(Find(ui, c => c is DxControls.DtmDisplayArea), c => c.Name.StartsWith("Editor_Variable_$.Parameters.LE_Empty_1"));
+                Assert.Equal("20", box.Text);
+                Type(box, "30");
+                Assert.Equal(20f, empty.Value);
+                Type(box, "15");
+                Assert.Equal(15f, empty.Value);
+            }
+        }
+
+        // Types the text into the editor key by key and presses Enter.
+        private static void Type(Control editor, string text)
+        {
+            for (int i = 1; i <= text.Length; i++)
+            {
+                editor.Text = text.Substring(0, i);
+                Settle();
+            }
+            typeof(Control).GetMethod("ProcessDialogKey", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).Invoke(editor, new object[] { Keys.Return });
+            Settle();
         }
 
         // A print control plug-in connected to the DTM through the bridge's plug-in connector reads the model's data

@@ -4,6 +4,7 @@ using System.Collections.Generic;
 
 using BrinoLin.BasicDataTypes;
 using NumericRange = BrinoLin.Extension.DataTypes.NumericRange;
+using ExtensionDataTypes = BrinoLin.Extension.DataTypes;
 using BrinoLin.Extension.EDDDataTypes.ListItem;
 using BrinoLin.Infrastructure.AsynchronousExecution;
 using BrinoLin.Infrastructure.Localization;
@@ -20,7 +21,7 @@ using ZenbeFen.Frameworks.GenericUI.Observers;
 namespace ZenbeFen.Frameworks.GenericUI.DtmBridge.BrinoLin
 {
     /// <summary>
-    /// Hands out the observers of an entity's label, unit, help, validity, ranges, menu items and value. Each
+    /// Hands out the observers of an entity's label, unit, help, validity, status, ranges, menu items and value. Each
     /// reads the entity's data object (the value) or one of its attributes through the data access
     /// service of the control port, when it is enabled and each time the entity is entered.
     /// </summary>
@@ -69,6 +70,10 @@ namespace ZenbeFen.Frameworks.GenericUI.DtmBridge.BrinoLin
             else if (observerType == typeof(IEddValidityObserver))
             {
                 observer = new BrinolinValidityObserver(this, name, "Validity");
+            }
+            else if (observerType == typeof(IEddStatusObserver))
+            {
+                observer = new BrinolinStatusObserver(this, name, ExtensionDataTypes.AttributeNames.StatusAttributeName);
             }
             else if (observerType == typeof(IEddRangesObserver))
             {
@@ -335,6 +340,33 @@ namespace ZenbeFen.Frameworks.GenericUI.DtmBridge.BrinoLin
         protected override bool Take(BrinoLinValue[] values)
         {
             return (values[0] != null && values[0].BoxedValue is bool) && SetValue((bool)values[0].BoxedValue);
+        }
+    }
+
+    /// <summary>
+    /// The status of an entity from the Status attribute of its data object (a value out of its
+    /// range makes it invalid): valid until the data object's status says otherwise.
+    /// </summary>
+    internal sealed class BrinolinStatusObserver : BrinolinObserver<EddEntityStatus>, IEddStatusObserver
+    {
+        public BrinolinStatusObserver(BrinolinObserverManager manager, string entityName, string attribute) : base(manager, entityName, attribute) { SetValue(EddEntityStatus.Valid); }
+
+        protected override bool Take(BrinoLinValue[] values)
+        {
+            ExtensionDataTypes.Status status = (values[0] != null) ? values[0].BoxedValue as ExtensionDataTypes.Status : null;
+            if (status == null)
+            {
+                return false;
+            }
+            switch (status.Value)
+            {
+                case ExtensionDataTypes.EStatus.Valid: return SetValue(EddEntityStatus.Valid);
+                case ExtensionDataTypes.EStatus.Modified: return SetValue(EddEntityStatus.Modified);
+                case ExtensionDataTypes.EStatus.Insecure: return SetValue(EddEntityStatus.Insecure);
+                case ExtensionDataTypes.EStatus.Dynamic1: return SetValue(EddEntityStatus.Dynamic1);
+                case ExtensionDataTypes.EStatus.Dynamic2: return SetValue(EddEntityStatus.Dynamic2);
+                default: return SetValue(EddEntityStatus.Invalid);
+            }
         }
     }
 

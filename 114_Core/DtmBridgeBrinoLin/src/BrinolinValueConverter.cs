@@ -19,19 +19,19 @@ namespace ZenbeFen.Frameworks.GenericUI.DtmBridge.BrinoLin
         {
             switch (Convert.GetTypeCode(nativeValue))
             {
-                case TypeCode.Boolean: return EddVariableTypeCode.Boolean;
-                case TypeCode.Single: return EddVariableTypeCode.Float32;
-                case TypeCode.Double: return EddVariableTypeCode.Float64;
-                case TypeCode.SByte: return EddVariableTypeCode.SByte;
-                case TypeCode.Int16: return EddVariableTypeCode.Int16;
-                case TypeCode.Int32: return EddVariableTypeCode.Int32;
-                case TypeCode.Int64: return EddVariableTypeCode.Int64;
-                case TypeCode.Byte: return EddVariableTypeCode.Byte;
-                case TypeCode.UInt16: return EddVariableTypeCode.UInt16;
-                case TypeCode.UInt32: return EddVariableTypeCode.UInt32;
-                case TypeCode.UInt64: return EddVariableTypeCode.UInt64;
-                case TypeCode.String: return EddVariableTypeCode.String;
-                case TypeCode.DateTime: return EddVariableTypeCode.DateTime;
+                case TypeCode.Boolean: return EddVariableTypeCode.BooleanType;
+                case TypeCode.Single: return EddVariableTypeCode.Float;
+                case TypeCode.Double: return EddVariableTypeCode.FloatingPoint;
+                case TypeCode.SByte:
+                case TypeCode.Int16:
+                case TypeCode.Int32:
+                case TypeCode.Int64: return EddVariableTypeCode.LongInteger;
+                case TypeCode.Byte:
+                case TypeCode.UInt16:
+                case TypeCode.UInt32:
+                case TypeCode.UInt64: return EddVariableTypeCode.LongUInteger;
+                case TypeCode.String: return EddVariableTypeCode.Ascii;
+                case TypeCode.DateTime: return EddVariableTypeCode.DateAndTime;
                 default: return EddVariableTypeCode.Undefined;
             }
         }

@@ -66,7 +66,8 @@ namespace IXRORO.DevXPress.XtraEditors
         protected override void OnPropertiesChanged()
         {
             maskBox.ReadOnly = Properties.ReadOnly;
-            if (Properties.Appearance.Options.UseBackColor) { maskBox.BackColor = Properties.Appearance.BackColor; }
+            // a text box takes no transparent back color: it keeps its own
+            if (Properties.Appearance.Options.UseBackColor && Properties.Appearance.BackColor.A == 255) { maskBox.BackColor = Properties.Appearance.BackColor; }
             if (Properties.Appearance.Options.UseForeColor) { maskBox.ForeColor = Properties.Appearance.ForeColor; }
             if (Properties.Appearance.Options.UseFont && Properties.Appearance.Font != null) { maskBox.Font = Properties.Appearance.Font; }
             switch (Properties.Appearance.TextOptions.HAlignment)
