@@ -243,6 +243,15 @@ namespace FieldDevices.Tests.Modules
             port.ReadDataObjectsRequest(7, exported);
             dtm.Pump();
             Assert.Equal("15.000", (string)ExportedVariable(client, "Parameters.LE_Empty_1").Attribute("value"));
+            // A value out of the range (30 m) is not refused: the offline data take it as the device model's data
+            // access applies its data, and the parameter's range constraint marks it invalid.
+            port.WriteDataObjectsRequest(8, new[] { new WriteRequestData(new DataObjectReferenceValue("FDTExportedVariables"), 3, new StringValue(string.Format(Variables, "30"))) });
+            dtm.Pump();
+            Assert.True(client.WriteResult.IsSuccess(), "" + client.WriteResult);
+            var emptyCalibration = (BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject)datasets[0].DataObjectContainer.ToplevelTreenode.FindDataObject("Parameters.LE_Empty_1");
+            Assert.Equal(30f, emptyCalibration.Value);
+            Assert.False(emptyCalibration.AreConstraintsSatisfied);
+            Assert.Equal(BrinoLin.Extension.DataTypes.EStatus.Invalid, emptyCalibration.Status.Value.Value);
         }
     }
 }
