@@ -176,7 +176,7 @@ namespace FieldDevices.Tests.GenericUI
 
         // The port's activation builds the screen: the standard layout's areas are made by the control factory
         // the bridge hands out (the DxControls'); the navigation tree shows the pages of the model's offline menu and
-        // the display area its root menu.
+        // the display area its root menu; the tool bar its configured items.
         [Fact]
         public void TheOfflineScreenIsBuiltOfTheDxControlsAndShowsTheModelsMenu()
         {
@@ -202,6 +202,15 @@ namespace FieldDevices.Tests.GenericUI
                 Control display = Find(ui, c => c is DxControls.DtmDisplayArea);
                 Control menu = Find(display, c => c is DxControls.EddMenuPanel);
                 Assert.Equal("Micropilot FMR20:", menu.Text);
+
+                // the tool bar shows the items of the DTM configuration
+                var items = new System.Collections.Generic.List<object>();
+                foreach (object item in ((ZenbeFen.Frameworks.GenericUI.Presentation.IDtmToolBar)Find(ui, c => c is DxControls.DtmToolBar)).Items)
+                {
+                    items.Add(item);
+                }
+                Assert.Contains(items, item => item is ZenbeFen.Frameworks.GenericUI.Presentation.IDtmToolBarGotoHomeItem);
+                Assert.Contains(items, item => item is ZenbeFen.Frameworks.GenericUI.Presentation.IDtmToolBarShowHelpItem);
             }
         }
 

@@ -3,6 +3,8 @@ using System.Collections;
 using System.Globalization;
 using System.IO;
 
+using IXRORO.Common.Configuration.Presentation;
+
 using ZenbeFen.Frameworks.GenericUI.Configuration;
 using ZenbeFen.Frameworks.GenericUI.DtmBridge.BrinoLin.BrinolinLayer;
 using ZenbeFen.Frameworks.GenericUI.DtmDataTypes;
@@ -15,9 +17,10 @@ namespace ZenbeFen.Frameworks.GenericUI.DtmBridge.BrinoLin
     /// The settings of a generic EDD user interface, read from the configuration of the module that
     /// shows it: each setting under its own name (RootMenu, DtmIdentificationAreaMenu,
     /// DtmUserInterfaceLayout, ...); a setting the module does not name keeps its default. The root
-    /// menu's access is the access type of the module's control port.
+    /// menu's access is the access type of the module's control port. The DTM configuration (the tool
+    /// bar's items) is read from the configuration file beside the module (EHPresenterConfiguration.xml).
     /// </summary>
-    public class BrinolinGuiConfiguration : IGuiConfiguration, IDtmSettings, IDtmHelpSettings, IPresentationSettings, IParameterPresentationSettings
+    public class BrinolinGuiConfiguration : GuiConfigurationBase, IGuiConfiguration, IDtmSettings, IDtmHelpSettings, IPresentationSettings, IParameterPresentationSettings
     {
         private readonly BrinolinControlPort _ControlPort;
 
@@ -26,8 +29,31 @@ namespace ZenbeFen.Frameworks.GenericUI.DtmBridge.BrinoLin
         /// </summary>
         /// <param name="controlPort">The control port whose module configuration holds the settings.</param>
         public BrinolinGuiConfiguration(BrinolinControlPort controlPort)
+            : base(new GuiConfigurationBuilder(new ConfigurationFile(controlPort)), controlPort.GetType())
         {
             _ControlPort = controlPort;
+        }
+
+        /// <summary>
+        /// The configuration file and its schema (when there is one) in the module's folder.
+        /// </summary>
+        private sealed class ConfigurationFile : IXRORO.Common.Interface.IUiBridgeSettings
+        {
+            private readonly string _Path;
+
+            public ConfigurationFile(BrinolinControlPort controlPort)
+            {
+                // where the module was loaded from (a shadow copy holds its assembly alone)
+                _Path = Path.GetDirectoryName(new Uri(controlPort.GetType().Assembly.CodeBase).LocalPath);
+            }
+
+            public string DtmConfigurationPath { get { return _Path; } }
+
+            public string DtmConfigurationFileName { get { return DefaultGuiConfiguration.ConfigurationfileName; } }
+
+            public string DtmConfigurationSchemaFileName { get { return DefaultGuiConfiguration.ConfigurationschemaFileName; } }
+
+            public string DeviceTypePath { get { return _Path; } }
         }
 
         private string Text(string name, string defaultValue)
@@ -52,11 +78,11 @@ namespace ZenbeFen.Frameworks.GenericUI.DtmBridge.BrinoLin
 
         public IDtmHelpSettings DtmHelpSettings { get { return this; } }
 
-        public IPresentationSettings PresentationSettings { get { return this; } }
+        public new IPresentationSettings PresentationSettings { get { return this; } }
 
         public IParameterPresentationSettings ParameterPresentationSettings { get { return this; } }
 
-        public string ConfigurationDataPath { get { return Text("ConfigurationDataPath", ModulePath); } }
+        public new string ConfigurationDataPath { get { return Text("ConfigurationDataPath", ModulePath); } }
 
         public string ModulePath { get { return Path.GetDirectoryName(_ControlPort.GetType().Assembly.Location); } }
 
