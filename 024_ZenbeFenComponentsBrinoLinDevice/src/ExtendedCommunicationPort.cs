@@ -20,6 +20,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_22_0401_FMP5x
 	[ProvidedService(typeof(global::BrinoLin.Services.Application.DataAccess.DataAccessService.IDataAccessServer), typeof(global::BrinoLin.Services.Application.DataAccess.DataAccessService.IDataAccessClient))]
 	[ProvidedService(typeof(global::BrinoLin.Services.Application.Communication.TransactionManagementService.ITransactionManagementServer), typeof(global::BrinoLin.Services.Application.Communication.TransactionManagementService.ITransactionManagementClient))]
 	[ProvidedService(typeof(global::BrinoLin.Extension.Services.Application.DataAccess.DataAccessService.IDataAccessServerCached), typeof(global::BrinoLin.Extension.Services.Application.DataAccess.DataAccessService.IDataAccessClientCached))]
+	[ProvidedService(typeof(global::BrinoLin.Services.Application.DataAccess.BaseSubscriptionService.IBaseSubscriptionServer), typeof(global::BrinoLin.Services.Application.DataAccess.BaseSubscriptionService.IBaseSubscriptionClient))]
 	public class ExtendedCommunicationPort : ExtendedCommunicationPortBase
 	{
 		/// <summary>

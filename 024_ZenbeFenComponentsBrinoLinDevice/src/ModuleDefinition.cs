@@ -8,4 +8,5 @@ using ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_22_0401_FMP5x;
 	typeof(DirectOfflineDataPort),
 	typeof(DirectOnlineDataPort),
 	typeof(ExtendedCommunicationPort),
-	typeof(OfflineGuiPort))]
+	typeof(OfflineGuiPort),
+	typeof(StaticMainPort))]
