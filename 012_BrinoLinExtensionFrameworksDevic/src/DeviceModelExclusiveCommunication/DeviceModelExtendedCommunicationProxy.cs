@@ -6,6 +6,7 @@ using BrinoLin.Infrastructure.DesignByContract;
 using BrinoLin.Infrastructure.Logging;
 using BrinoLin.Infrastructure.Exceptions;
 using BrinoLin.Infrastructure.AsynchronousExecution;
+using BrinoLin.Infrastructure.AsynchronousExecution.Implementation;
 using BrinoLin.Services.Application.Communication;
 using BrinoLin.Services.Application.Communication.CommunicationManagementService;
 using BrinoLin.Services.Application.Communication.TransactionManagementService;
@@ -316,6 +317,21 @@ namespace BrinoLin.Extension.Frameworks.DeviceApplicationModules.BaseModules.Dev
     [SynchronousExecutionAllowed]
     private void Sequence_OpenConnectionRequest(BrinoLin.Infrastructure.AsynchronousExecution.SequenceContext context, int requestId, int clientReference, string connectionName, OpenRequestParameters parameters)
     {
+      SequenceStarter.Execute(context, c => Sequence_OpenConnectionRequest_Impl(c, requestId, clientReference, connectionName, parameters));
+    }
+
+    /// <summary>
+    /// Positions: 1 the device model no longer disconnects.
+    /// </summary>
+    private void Sequence_OpenConnectionRequest_Impl(SequenceContext context, int requestId, int clientReference, string connectionName, OpenRequestParameters parameters)
+    {
+      context.ExecutionState = SequenceContext.SequenceExecutionState.Executing;
+      switch (context.ExecutionPosition)
+      {
+        default: throw new ExecutionFinishedException();
+        case 0: break;
+        case 1: goto Open;
+      }
       // Opening while the device model disconnects would race the disconnect. The request waits
       // until DeviceModelCommunicationManager_ConnectionStateChangedEvent reports a different
       // state.
@@ -323,7 +339,14 @@ namespace BrinoLin.Extension.Frameworks.DeviceApplicationModules.BaseModules.Dev
       {
         _waitIdsForOpenConnection.Add(context.RequestIdentifier);
         context.Yield();
+        if (context.WaitForResponse(1))
+        {
+          return;
+        }
+        context.BreakAfterYield = true;
       }
+
+      Open:
 
       // The flag is driven only by the port's connected and disconnected indications. Without it,
       // the open is answered locally with an error and the state returns to Closed, which can
@@ -350,6 +373,7 @@ namespace BrinoLin.Extension.Frameworks.DeviceApplicationModules.BaseModules.Dev
         _clientForwardToModule.OpenConnectionResponse(requestId, exception, null, null);
         SetConnectionState(ConnectionState.Closed);
       }
+      context.ExecutionState = SequenceContext.SequenceExecutionState.Finished;
     }
 
     public void RegisterRequest(int requestId)
@@ -430,9 +454,31 @@ namespace BrinoLin.Extension.Frameworks.DeviceApplicationModules.BaseModules.Dev
     /// </summary>
     private void Sequence_RequestToken(BrinoLin.Infrastructure.AsynchronousExecution.SequenceContext context, int requestId, ConnectionHandle handle)
     {
+      SequenceStarter.Execute(context, c => Sequence_RequestToken_Impl(c, requestId, handle));
+    }
+
+    /// <summary>
+    /// Positions: 1 the token manager answered.
+    /// </summary>
+    private void Sequence_RequestToken_Impl(SequenceContext context, int requestId, ConnectionHandle handle)
+    {
+      context.ExecutionState = SequenceContext.SequenceExecutionState.Executing;
+      switch (context.ExecutionPosition)
+      {
+        default: throw new ExecutionFinishedException();
+        case 0: break;
+        case 1: goto TokenAnswered;
+      }
       SetLockingState( LockingState.Locking);
       _communicationTokenManager.Sequence_RequestToken(context.NewChild(), _portName, _port);
       context.Yield();
+      if (context.WaitForResponse(1))
+      {
+        return;
+      }
+      context.BreakAfterYield = true;
+
+      TokenAnswered:
       if (context.ExecutionResult.IsSuccessful())
       {
         _lockReference = _port.PortInstanceName + "-" + context.RequestIdentifier;
@@ -444,11 +490,27 @@ namespace BrinoLin.Extension.Frameworks.DeviceApplicationModules.BaseModules.Dev
         SetLockingState(LockingState.Unlocked);
         _clientForwardToModule.LockConnectionResponse( requestId, context.ExecutionResult.Result.ResponseCode, handle, "");
       }
+      context.ExecutionState = SequenceContext.SequenceExecutionState.Finished;
     }
 
     [SynchronousExecutionAllowed]
     private void Sequence_ReleaseToken(BrinoLin.Infrastructure.AsynchronousExecution.SequenceContext context, int requestId, ConnectionHandle handle)
     {
+      SequenceStarter.Execute(context, c => Sequence_ReleaseToken_Impl(c, requestId, handle));
+    }
+
+    /// <summary>
+    /// Positions: 1 the token manager released the token.
+    /// </summary>
+    private void Sequence_ReleaseToken_Impl(SequenceContext context, int requestId, ConnectionHandle handle)
+    {
+      context.ExecutionState = SequenceContext.SequenceExecutionState.Executing;
+      switch (context.ExecutionPosition)
+      {
+        default: throw new ExecutionFinishedException();
+        case 0: break;
+        case 1: goto TokenReleased;
+      }
       switch (_lockingState)
       {
         case (LockingState.Unlocked):
@@ -479,31 +541,42 @@ namespace BrinoLin.Extension.Frameworks.DeviceApplicationModules.BaseModules.Dev
           // online.
           _communicationTokenManager.Sequence_ReleaseToken(context.NewChild(), _portName, _port, false);
           context.Yield();
-          if (context.ExecutionResult.IsSuccessful())
+          if (context.WaitForResponse(1))
           {
-            SetLockingState(LockingState.Unlocked);
-            _lockReference = "";
-            _clientForwardToModule.UnlockConnectionResponse(
-              requestId, BrinoLinException.Success, handle);
+            return;
           }
-          else
-          {
-            // A failed release restores Locked, so the token is still regarded as held and a later
-            // unlock can retry.
-            SetLockingState(LockingState.Locked);
-            _clientForwardToModule.UnlockConnectionResponse(
-              requestId,
-              new BrinoLin.Services.Application.Communication.TransactionManagementService.CannotUnlockConnectionException(
-                "Could not successfully release the lock token.", context.ExecutionResult.Result.ResponseCode),
-              handle);
-          }
-          break;
+          context.BreakAfterYield = true;
+
+          goto TokenReleased;
 
         default:
 
           DbC.Fail(this, "unknwon locking state");
           break;
       }
+      context.ExecutionState = SequenceContext.SequenceExecutionState.Finished;
+      return;
+
+      TokenReleased:
+      if (context.ExecutionResult.IsSuccessful())
+      {
+        SetLockingState(LockingState.Unlocked);
+        _lockReference = "";
+        _clientForwardToModule.UnlockConnectionResponse(
+          requestId, BrinoLinException.Success, handle);
+      }
+      else
+      {
+        // A failed release restores Locked, so the token is still regarded as held and a later
+        // unlock can retry.
+        SetLockingState(LockingState.Locked);
+        _clientForwardToModule.UnlockConnectionResponse(
+          requestId,
+          new BrinoLin.Services.Application.Communication.TransactionManagementService.CannotUnlockConnectionException(
+            "Could not successfully release the lock token.", context.ExecutionResult.Result.ResponseCode),
+          handle);
+      }
+      context.ExecutionState = SequenceContext.SequenceExecutionState.Finished;
     }
 
     private void _port_ConnectedIndication()
