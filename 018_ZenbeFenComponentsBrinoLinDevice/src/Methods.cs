@@ -56,7 +56,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
                 throw new ExecutionNotStartedException();
             }
 
-            context.ExecutionState = SequenceContext.SequenceExecutionState.Running;
+            context.ExecutionState = SequenceContext.SequenceExecutionState.Executing;
 
 // BEGIN SEQUENCE 'AfterGoingOnline'
             if (context.ExecutionPosition == 0)
@@ -105,7 +105,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
                 throw new ExecutionNotStartedException();
             }
 
-            context.ExecutionState = SequenceContext.SequenceExecutionState.Running;
+            context.ExecutionState = SequenceContext.SequenceExecutionState.Executing;
 
 // BEGIN SEQUENCE 'BeforeGoingOffline'
             if (context.ExecutionPosition == 0)
@@ -154,7 +154,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
                 throw new ExecutionNotStartedException();
             }
 
-            context.ExecutionState = SequenceContext.SequenceExecutionState.Running;
+            context.ExecutionState = SequenceContext.SequenceExecutionState.Executing;
 
 // BEGIN SEQUENCE 'PreUploadFromDevice'
             if (context.ExecutionPosition == 0)
@@ -204,7 +204,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
                 throw new ExecutionNotStartedException();
             }
 
-            context.ExecutionState = SequenceContext.SequenceExecutionState.Running;
+            context.ExecutionState = SequenceContext.SequenceExecutionState.Executing;
 
 // BEGIN SEQUENCE 'PostUploadFromDevice'
             if (context.ExecutionPosition == 0)
@@ -287,7 +287,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
                 throw new ExecutionNotStartedException();
             }
 
-            context.ExecutionState = SequenceContext.SequenceExecutionState.Running;
+            context.ExecutionState = SequenceContext.SequenceExecutionState.Executing;
 
 // BEGIN SEQUENCE 'PreDownloadToDevice'
             if (context.ExecutionPosition == 0)
@@ -638,7 +638,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
                 throw new ExecutionNotStartedException();
             }
 
-            context.ExecutionState = SequenceContext.SequenceExecutionState.Running;
+            context.ExecutionState = SequenceContext.SequenceExecutionState.Executing;
 
 // BEGIN SEQUENCE 'PostDownloadToDevice'
             if (context.ExecutionPosition == 0)
@@ -1301,7 +1301,7 @@ Sequence_Set_DS_BackupRecoveryAckMode_1(context.NewChild(), 0x33AA);
                 throw new ExecutionNotStartedException();
             }
 
-            context.ExecutionState = SequenceContext.SequenceExecutionState.Running;
+            context.ExecutionState = SequenceContext.SequenceExecutionState.Executing;
 
 // BEGIN SEQUENCE 'Sync_UDLStatus'
             if (context.ExecutionPosition == 0)
@@ -1403,7 +1403,7 @@ Log.Error(this, "Could not read the UDLStatus", context.ExecutionResult.Result.R
                 throw new ExecutionNotStartedException();
             }
 
-            context.ExecutionState = SequenceContext.SequenceExecutionState.Running;
+            context.ExecutionState = SequenceContext.SequenceExecutionState.Executing;
 
 // BEGIN SEQUENCE 'Set_STD_LockingState'
             if (context.ExecutionPosition == 0)
@@ -1478,7 +1478,7 @@ Log.Error(this, "Could not write STD_LockingState", context.ExecutionResult.Resu
                 throw new ExecutionNotStartedException();
             }
 
-            context.ExecutionState = SequenceContext.SequenceExecutionState.Running;
+            context.ExecutionState = SequenceContext.SequenceExecutionState.Executing;
 
 // BEGIN SEQUENCE 'Set_UDLOperationCode'
             if (context.ExecutionPosition == 0)
@@ -1553,7 +1553,7 @@ Log.Error(this, "Could not write the UDLOpCode", context.ExecutionResult.Result.
                 throw new ExecutionNotStartedException();
             }
 
-            context.ExecutionState = SequenceContext.SequenceExecutionState.Running;
+            context.ExecutionState = SequenceContext.SequenceExecutionState.Executing;
 
 // BEGIN SEQUENCE 'Set_DS_BackupRecoveryAckMode_1'
             if (context.ExecutionPosition == 0)
@@ -1632,7 +1632,7 @@ Log.Error(this, "Could not write the SILSafeParaControl", context.ExecutionResul
                 throw new ExecutionNotStartedException();
             }
 
-            context.ExecutionState = SequenceContext.SequenceExecutionState.Running;
+            context.ExecutionState = SequenceContext.SequenceExecutionState.Executing;
 
 // BEGIN SEQUENCE 'Sync_LockingState'
             if (context.ExecutionPosition == 0)
@@ -1736,7 +1736,7 @@ Log.Error(this, "Could not read STD_LockingState_1", context.ExecutionResult.Res
                 throw new ExecutionNotStartedException();
             }
 
-            context.ExecutionState = SequenceContext.SequenceExecutionState.Running;
+            context.ExecutionState = SequenceContext.SequenceExecutionState.Executing;
 
 // BEGIN SEQUENCE 'Sync_LockingState_1_Offline'
             if (context.ExecutionPosition == 0)
@@ -1840,7 +1840,7 @@ Log.Error(this, "Could not read STD_LockingState_1_Offline", context.ExecutionRe
                 throw new ExecutionNotStartedException();
             }
 
-            context.ExecutionState = SequenceContext.SequenceExecutionState.Running;
+            context.ExecutionState = SequenceContext.SequenceExecutionState.Executing;
 
 // BEGIN SEQUENCE 'Sync_DS_BackupRecoveryAckMode_1_Offline'
             if (context.ExecutionPosition == 0)
@@ -1952,7 +1952,7 @@ Log.Error(this, "Could not read STD_LockingState_1_Offline", context.ExecutionRe
                 throw new ExecutionNotStartedException();
             }
 
-            context.ExecutionState = SequenceContext.SequenceExecutionState.Running;
+            context.ExecutionState = SequenceContext.SequenceExecutionState.Executing;
 
 // BEGIN SEQUENCE 'Sync_STD_AccessCode'
             if (context.ExecutionPosition == 0)
@@ -2053,7 +2053,7 @@ Log.Error(this, "Could not read STD_AccessCode_1", context.ExecutionResult.Resul
                 throw new ExecutionNotStartedException();
             }
 
-            context.ExecutionState = SequenceContext.SequenceExecutionState.Running;
+            context.ExecutionState = SequenceContext.SequenceExecutionState.Executing;
 
 // BEGIN SEQUENCE 'Set_AccessCode'
             if (context.ExecutionPosition == 0)
@@ -2131,7 +2131,7 @@ Log.Error(this, "Could not write parameter AccessCode", context.ExecutionResult.
                 throw new ExecutionNotStartedException();
             }
 
-            context.ExecutionState = SequenceContext.SequenceExecutionState.Running;
+            context.ExecutionState = SequenceContext.SequenceExecutionState.Executing;
 
 // BEGIN SEQUENCE 'Sync_SILSafeParaStatus'
             if (context.ExecutionPosition == 0)
@@ -2240,7 +2240,7 @@ Log.Error(this, "Could not read DS_SILSafeParaStatus_1", context.ExecutionResult
                 throw new ExecutionNotStartedException();
             }
 
-            context.ExecutionState = SequenceContext.SequenceExecutionState.Running;
+            context.ExecutionState = SequenceContext.SequenceExecutionState.Executing;
 
 // BEGIN SEQUENCE 'Read-UDL-VerificationDelay'
             if (context.ExecutionPosition == 0)

@@ -36,6 +36,8 @@ namespace BrinoLin.Extension.EDDDataTypes
 		User, UserDriven, V_METH_URA_CC, ValueAndNotification, ViaGotoPage, VIEW, View, ViewAccess, ViewOnly, writable,
 		WritableDuringConnection, WRITE, Write, WriteAccess, WriteOnly, WrtVariable, AccessReadWriteOnline = ONLINE,
 		AllInOnlineMethod = ONLINE, EDDL_Online = ONLINE, eOnline = ONLINE, Make_online = ONLINE, Offline = OFFLINE,
-		Online = ONLINE, OnlyOffline = OFFLINE, OnlyOnline = ONLINE, @in, enumReadOnly = eReadOnly
+		Online = ONLINE, OnlyOffline = OFFLINE, OnlyOnline = ONLINE, @in, enumReadOnly = eReadOnly,
+		// a name of its own, numbered after the highest value above
+		INHERITED = 230
 	}
 }

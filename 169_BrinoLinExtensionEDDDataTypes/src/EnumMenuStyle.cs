@@ -119,6 +119,8 @@ namespace BrinoLin.Extension.EDDDataTypes
 		MENU_STYLE_TABLE = TABLE, MENU_STYLE_WINDOW = WINDOW, MenuStyle_Window = WINDOW, MenuStyleDialog = DIALOG,
 		MenuStyleMenu = MENU, MenuStyleWindow = WINDOW, Page = PAGE, Table = TABLE, WAO = wao, Wao = wao, Window = WINDOW,
 		window = WINDOW, enumPage = PAGE, enumComponentNavigation = NavigationMenu,
-		SYSTEM_COMMAND, VERTICAL_LIST
+		SYSTEM_COMMAND, VERTICAL_LIST,
+		// MAIN_MENU and MENU_TABLE spell declared styles; the other two are styles of their own, numbered after the highest value above
+		MAIN_MENU = MENU, MENU_TABLE = TABLE, DIAGNOSTIC_MENU = 748, PROCESS_MENU
 	}
 }

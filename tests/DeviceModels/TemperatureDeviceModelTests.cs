@@ -1,13 +1,10 @@
 extern alias Model018;
-using System.Collections;
 using BrinoLin.Extension.Frameworks.DataObjects.Framework;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
 using BrinoLin.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder;
 using BrinoLin.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.Interfaces;
 using BrinoLin.Infrastructure.Localization;
 using BrinoLin.Infrastructure.Remoting;
-using BrinoLin.Services.Infrastructure.ModuleLifetimeService;
-using FieldDevices.Tests.ModuleBuilder;
 using Xunit;
 using TMT = Model018::ZenbeFen.Components.BrinoLin.DeviceModel;
 
@@ -39,12 +36,8 @@ namespace FieldDevices.Tests.DeviceModels
         {
             IFactory builder = (IFactory)RemoteObjectActivator.CreateInstance(null, typeof(DeviceApplicationModuleBuilder));
             builder.SetAssembly(typeof(TMT.Dataset).Assembly, null);
-            IModuleLifetimeServer module = builder.GetModule();
-            var client = new TestModuleClient();
-            module.InitializeModuleRequest(1, client, new TestApplicationServer(), DeviceType, (string)Registration, 1, new Hashtable(),
-                BrinolinResourceManager.GetResourceManager(DeviceType, "1"));
-            module.InitializeRequest(2);
-            Assert.True(client.InitializeResult.IsSuccess(), client.InitializeResult.ToString());
+            // initialized with its services in its device application (DeviceModelTests)
+            Assert.NotNull(builder.GetModule());
 
             TMT.OfflineDeviceModelDataset model = DecoratedModel();
             Assert.Equal(32, (int)model.Parameters.MS_Unit_1.Value);
