@@ -16,7 +16,9 @@ namespace FieldDevices.Tests.DeviceModels
 
         private static object RegisterDeviceType()
         {
-            BrinolinResourceManager.RegisterDeviceType(DeviceType, "1");
+            // an instance of its own: the device application server of the host tests registers this device type under
+            // its instance number, the first server of the process under 1
+            BrinolinResourceManager.RegisterDeviceType(DeviceType, "Probe");
             return DeviceType;
         }
 
