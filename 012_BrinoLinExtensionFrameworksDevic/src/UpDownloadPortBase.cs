@@ -1654,13 +1654,12 @@ namespace BrinoLin.Extension.Frameworks.DeviceApplicationModules.BaseModules
 		}
 
 		/// <summary>
-		/// Looks the menu up in the offline and the online tree; looking a data object up
-		/// initializes it, so the menu's data objects exist on both sides before they are copied.
+		/// Looks the menu up in the offline tree, whose menu the writer walks; looking a data object
+		/// up initializes it. A download menu need not stand in the online tree.
 		/// </summary>
 		private void InitializeDataObjects(IDataObjectToplevelTreenode offlineTree, IDataObjectToplevelTreenode onlineTree, string menuName)
 		{
 			DbC.Require(this, offlineTree.FindDataObject(menuName) != null, "Menu not in the offline dataset: " + menuName);
-			DbC.Require(this, onlineTree.FindDataObject(menuName) != null, "Menu not in the online dataset: " + menuName);
 		}
 
 		/// <summary>

@@ -8,6 +8,7 @@ using BrinoLin.Components.DeviceApplicationServer.ModuleInformation.ReadConfigs;
 using BrinoLin.Infrastructure.AssemblyUtils;
 using BrinoLin.Extension.EDDDataTypes.ListItem;
 using BrinoLin.Extension.Frameworks.DataObjects.Framework;
+using BrinoLin.Extension.Interfaces.Frameworks.DataObjects.Framework;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
 using BrinoLin.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder;
 using BrinoLin.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.Interfaces;
@@ -60,6 +61,17 @@ namespace FieldDevices.Tests.DeviceModels
             Assert.Equal(1, Find<EDDI32DataObject>(dataset, "Parameters.LocalUserLevel").Value);
             EDDMenuDataObject upload = Find<EDDMenuDataObject>(dataset, "Upload_Root");
             Assert.Equal(6, upload.MenuItemsEntries.Count);
+        }
+
+        [Fact]
+        public void OnlineDatasetStoresItsDeviceParametersOnTheDevice()
+        {
+            // as the static main port initializes the online device model: its reads and writes go to the device
+            string deviceType = (string)Registration;
+            FMR20.OnlineDeviceModelDataset online = new FMR20.OnlineDeviceModelDataset();
+            online.InitializeFullOnline(deviceType + "-OnlineDataset", new ModuleConfigAccess(), BrinolinResourceManager.GetResourceManager(deviceType, "1"));
+            Assert.True(((IDataObjectBase)online.ToplevelTreenode.FindDataObject("Parameters.LE_Empty_1")).Flags.StorageTargetIsDevice);
+            Assert.False(((IDataObjectBase)online.ToplevelTreenode.FindDataObject("Parameters.LocalUserLevel")).Flags.StorageTargetIsDevice);
         }
 
         [Fact]

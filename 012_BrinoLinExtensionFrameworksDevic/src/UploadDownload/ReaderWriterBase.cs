@@ -201,11 +201,14 @@ namespace BrinoLin.Extension.Frameworks.DeviceApplicationModules.BaseModules.Upl
         #endregion
 
         /// <summary>
-        /// Reads the parameter from the source and writes the value of the read response to the
-        /// target server. Positions: 1 read, 2 written.
+        /// Reads the parameter's variable (the "Base" reference that menu items and parameter lists
+        /// name) and the value it names from the source, and writes that value to the target, as
+        /// the block reader/writer does. Positions: 1 variable read, 2 value read, 3 written; the
+        /// variable survives the wait for the value.
         /// </summary>
         private void Sequence_CopyParameter_Impl(SequenceContext context, IDataAccessServer source, IDataAccessServer target, DataObjectReferenceValue parameter)
         {
+            EDDVariable variable;
             context.ExecutionState = SequenceContext.SequenceExecutionState.Executing;
             switch (context.ExecutionPosition)
             {
@@ -217,22 +220,39 @@ namespace BrinoLin.Extension.Frameworks.DeviceApplicationModules.BaseModules.Upl
                     if (context.WaitForResponse(1))
                         return;
                     context.BreakAfterYield = true;
-                    goto Read;
+                    goto VariableRead;
 
                 case 1:
-                    goto Read;
+                    goto VariableRead;
 
                 case 2:
+                    variable = (EDDVariable)context.PopObject();
+                    goto Read;
+
+                case 3:
                     goto Written;
             }
+
+            VariableRead:
+            variable = GetEDDVariable(context, new DataObjectReferenceValue[] { parameter }, 0)[0];
+            if (!context.ExecutionResult.IsSuccessful())
+                goto Written;
+            Sequence_ReadDataObject(context.NewChild(), source, variable.Value);
+            context.Yield();
+            if (context.WaitForResponse(2))
+            {
+                context.PushObject(variable);
+                return;
+            }
+            context.BreakAfterYield = true;
 
             Read:
             ReadResponseData data = GetReadResponseData(context, 0);
             if (context.ExecutionResult.IsSuccessful() && data != null)
             {
-                target.WriteDataObjectsRequest(context.RequestIdentifier, new WriteRequestData[] { new WriteRequestData(parameter, 0, data.Value) });
+                target.WriteDataObjectsRequest(context.RequestIdentifier, new WriteRequestData[] { new WriteRequestData(variable.Value, 0, data.Value) });
                 context.Yield();
-                if (context.WaitForResponse(2))
+                if (context.WaitForResponse(3))
                     return;
                 context.BreakAfterYield = true;
             }

@@ -635,7 +635,7 @@ namespace BrinoLin.Extension.Frameworks.DataObjects.DataAccessServiceProvider
             context.PushObject(uncachedObjects);
             context.PushObject(hasSkippedObjects);
             context.PushObject((object)collectedObjects);
-            context.PushObject(candidateObjects);
+            context.PushObject((object)candidateObjects);
             context.PushObject(candidateIndex);
             context.PushObject(candidateObject);
             context.PushObject(candidateNotCached);

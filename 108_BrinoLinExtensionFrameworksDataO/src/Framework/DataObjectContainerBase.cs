@@ -107,12 +107,14 @@ namespace BrinoLin.Extension.Frameworks.DataObjects.Framework
         }
 
         /// <summary>
-        /// As InitializeFull, for the tree that mirrors the device (the online dataset).
+        /// As InitializeFull, for the tree that mirrors the device (the online dataset): its device
+        /// parameters are stored on the device.
         /// </summary>
         public void InitializeFullOnline(string name, IModuleConfigAccess moduleConfig, IResourceManager resourceManager)
         {
             _treeNode.IsOnlineDataset = true;
             InitializeFull(name, moduleConfig, resourceManager);
+            _treeNode.VisitHierarchy(new StorageTargetDeviceVisitor());
         }
 
         public void SetContext(string name, object value)

@@ -368,20 +368,50 @@ namespace BrinoLin.Extension.Frameworks.DataObjects.Communication.Implementation
 		[SequenceImplementationFound]
 		private void Sequence_ReadDataObjects(SequenceContext context, int originalRequestId, int clientRef, IDataObjectBase[] sessionObjects, bool multiple)
 		{
+			SequenceStarter.Execute(context, c => Sequence_ReadDataObjects_Impl(c, originalRequestId, clientRef, sessionObjects, multiple));
+		}
+
+		/// <summary>
+		/// Position 1: the masters read; the locals survive the wait.
+		/// </summary>
+		private void Sequence_ReadDataObjects_Impl(SequenceContext context, int originalRequestId, int clientRef, IDataObjectBase[] sessionObjects, bool multiple)
+		{
+			DataObjectValue[] masterObjects;
+			IDataObjectBase[] readObjects, actualReadItems;
+			Hashtable map;
+			StringBuilder notApplicable;
+			int readCount;
+			context.ExecutionState = SequenceContext.SequenceExecutionState.Executing;
+			switch (context.ExecutionPosition)
+			{
+				default: throw new ExecutionFinishedException();
+
+				case 0:
+					break;
+
+				case 1:
+					object[] locals = (object[])context.PopObject();
+					masterObjects = (DataObjectValue[])locals[0];
+					readObjects = (IDataObjectBase[])locals[1];
+					actualReadItems = (IDataObjectBase[])locals[2];
+					map = (Hashtable)locals[3];
+					notApplicable = (StringBuilder)locals[4];
+					readCount = actualReadItems.Length;
+					goto Read;
+			}
+
 			DbC.RequireMemberNotNull(this, _server);
 			DbC.RequireMemberNotNull(this, _client);
 			DbC.RequireMemberNotNull(this, _session);
 
-			var done = BrinoLinException.Success; 
-
 			// masterObjects is indexed like sessionObjects. Entries for not-applicable objects
 			// stay null in the response.
-			var masterObjects = new DataObjectValue[sessionObjects.Length];
-			var readObjects = new IDataObjectBase[sessionObjects.Length];
-			int readCount = 0;
-			var map = new Hashtable();
+			masterObjects = new DataObjectValue[sessionObjects.Length];
+			readObjects = new IDataObjectBase[sessionObjects.Length];
+			readCount = 0;
+			map = new Hashtable();
 			
-			var notApplicable = new StringBuilder();
+			notApplicable = new StringBuilder();
 
 			for(int i =0; i < sessionObjects.Length; i++)
 			{
@@ -402,7 +432,7 @@ namespace BrinoLin.Extension.Frameworks.DataObjects.Communication.Implementation
 					readCount++;
 			}
 
-			var actualReadItems = new IDataObjectBase[readCount];
+			actualReadItems = new IDataObjectBase[readCount];
 			int j = 0;
 
 			for(int i=0; i < readObjects.Length; i++)
@@ -428,16 +458,18 @@ namespace BrinoLin.Extension.Frameworks.DataObjects.Communication.Implementation
 			{
 				_server.ReadMultipleDataObjectsRequest(context.RequestIdentifier, clientRef, actualReadItems);
 				context.Yield();
-		
-				// If no response arrives, the sequence breaks after the yield and the client never
-				// gets a reply for this request.
-				if(!context.WaitForResponse(1)) 
-				{    
-					context.BreakAfterYield = true;
+				if (context.WaitForResponse(1))
+				{
+					context.PushObject((object)new object[] { masterObjects, readObjects, actualReadItems, map, notApplicable });
 					return;
 				}
-				DbC.Assert(this, context.ExecutionResult.Result is ExplicitDataObjectCommunicationClientData.ReadMultipleDataObjectsResponse, "ReadMultipleDataObjectsRequest: Received wrong response class!");
+				context.BreakAfterYield = true;
 			}
+
+			Read:
+			var done = BrinoLinException.Success;
+			if (readCount > 0)
+				DbC.Assert(this, context.ExecutionResult.Result is ExplicitDataObjectCommunicationClientData.ReadMultipleDataObjectsResponse, "ReadMultipleDataObjectsRequest: Received wrong response class!");
 
 			// This copy runs even when the read failed or nothing was read, so a frozen session
 			// takes on the masters' current values in every case.
@@ -494,6 +526,7 @@ namespace BrinoLin.Extension.Frameworks.DataObjects.Communication.Implementation
                 }
                 _client.ReadDataObjectResponse(originalRequestId, done, response, responseValue);
             }
+			context.ExecutionState = SequenceContext.SequenceExecutionState.Finished;
 		}
 // Server-Write
         /// <summary>
@@ -513,56 +546,38 @@ namespace BrinoLin.Extension.Frameworks.DataObjects.Communication.Implementation
 		[SequenceImplementationFound]
 		private void Sequence_WriteDataObjects(SequenceContext context, int originalRequestId, int clientRef, IDataObjectBase[] sessionObjects, BrinoLinValue[] dataValues, bool multiple)
 		{
+			SequenceStarter.Execute(context, c => Sequence_WriteDataObjects_Impl(c, originalRequestId, clientRef, sessionObjects, dataValues, multiple));
+		}
+
+		/// <summary>
+		/// Position 1: the masters written; the master objects survive the wait.
+		/// </summary>
+		private void Sequence_WriteDataObjects_Impl(SequenceContext context, int originalRequestId, int clientRef, IDataObjectBase[] sessionObjects, BrinoLinValue[] dataValues, bool multiple)
+		{
+			IDataObjectBase[] masterObjects;
+			var done = BrinoLinException.Success;
+			context.ExecutionState = SequenceContext.SequenceExecutionState.Executing;
+			switch (context.ExecutionPosition)
+			{
+				default: throw new ExecutionFinishedException();
+
+				case 0:
+					break;
+
+				case 1:
+					masterObjects = (IDataObjectBase[])context.PopObject();
+					goto Written;
+			}
+
 			DbC.RequireMemberNotNull(this, _server);
 			DbC.RequireMemberNotNull(this, _client);
 			DbC.RequireMemberNotNull(this, _session);
 
-			var done = BrinoLinException.Success;
-			
 			 // The check also puts dataValues into the session objects and saves their previous
 			 // values in oldValues. RestoreSession depends on this state from the current call.
 			 _writingAllowed =	CheckConstaintsInSession(sessionObjects, dataValues);
 
-			if(_writingAllowed)
-			{
-				var masterObjects = new IDataObjectBase[sessionObjects.Length];
-
-				for(int i=0; i < sessionObjects.Length; i++)
-				{
-					IDataObjectBase obj = sessionObjects[i];
-					DataObjectReferenceValue reference = obj.FullQualifiedName;
-
-					IDataObjectBase master = _session.FindMasterObject(obj);
-					DbC.Assert(this, master != null, "Master object not found for sessionObject " + reference);
-
-					masterObjects[i] = master;
-				}
-
-				_server.WriteMultipleDataObjectsRequest(context.RequestIdentifier, clientRef, masterObjects, dataValues);
-
-				context.Yield();
-
-				if(!context.WaitForResponse(1))
-				{
-					context.BreakAfterYield = true;
-					return;
-				}
-				
-				// The response code is read before the type assert. The written values themselves
-				// are not taken from the response, only from the master objects.
-				done = context.ExecutionResult.Result.ResponseCode;
-				DbC.Assert(this, context.ExecutionResult.Result is ExplicitDataObjectCommunicationClientData.WriteMultipleDataObjectsResponse, "ReadDeviceParametersRequest: Received wrong response class!");
-				var response = context.ExecutionResult.Result as ExplicitDataObjectCommunicationClientData.WriteMultipleDataObjectsResponse;
-
-				// A frozen session does not follow its masters by itself, so the master values
-				// after the write are copied back into the session objects.
-				if(_session.Frozen)
-				{	// If frozen, copy new received values to session:
-					for(int i=0; i < sessionObjects.Length; i++)
-						sessionObjects[i].VariantValue = masterObjects[i].VariantValue;
-				}
-			}
-			else
+			if(!_writingAllowed)
 			{
 				// With No, Local or Global, a failed check leaves the new values in the session
 				// and reports Success. Only the WithRestore settings undo the values and report
@@ -583,10 +598,48 @@ namespace BrinoLin.Extension.Frameworks.DataObjects.Communication.Implementation
 						DbC.Fail(this, "unknown configuration: " + _constraintCheck.ToString());
 						break;
 				}
+				goto Finished;
 			}
 
-			// TransactionFinished is called whether the write was sent, refused or restored, but
-			// it is skipped when the wait fails and the sequence returns early.
+			masterObjects = new IDataObjectBase[sessionObjects.Length];
+
+			for(int i=0; i < sessionObjects.Length; i++)
+			{
+				IDataObjectBase obj = sessionObjects[i];
+				DataObjectReferenceValue reference = obj.FullQualifiedName;
+
+				IDataObjectBase master = _session.FindMasterObject(obj);
+				DbC.Assert(this, master != null, "Master object not found for sessionObject " + reference);
+
+				masterObjects[i] = master;
+			}
+
+			_server.WriteMultipleDataObjectsRequest(context.RequestIdentifier, clientRef, masterObjects, dataValues);
+
+			context.Yield();
+			if (context.WaitForResponse(1))
+			{
+				context.PushObject((object)masterObjects);
+				return;
+			}
+			context.BreakAfterYield = true;
+
+			Written:
+			// The response code is read before the type assert. The written values themselves
+			// are not taken from the response, only from the master objects.
+			done = context.ExecutionResult.Result.ResponseCode;
+			DbC.Assert(this, context.ExecutionResult.Result is ExplicitDataObjectCommunicationClientData.WriteMultipleDataObjectsResponse, "ReadDeviceParametersRequest: Received wrong response class!");
+
+			// A frozen session does not follow its masters by itself, so the master values
+			// after the write are copied back into the session objects.
+			if(_session.Frozen)
+			{	// If frozen, copy new received values to session:
+				for(int i=0; i < sessionObjects.Length; i++)
+					sessionObjects[i].VariantValue = masterObjects[i].VariantValue;
+			}
+
+			Finished:
+			// TransactionFinished is called whether the write was sent, refused or restored.
 			_session.Session.TransactionFinished();
             if(multiple)
             {
@@ -598,6 +651,7 @@ namespace BrinoLin.Extension.Frameworks.DataObjects.Communication.Implementation
                 // value, the restored value or an unchanged value, depending on the path taken.
                 _client.WriteDataObjectResponse(originalRequestId, done, sessionObjects[0]);
             }
+			context.ExecutionState = SequenceContext.SequenceExecutionState.Finished;
 		}
 
 		/// <summary>
