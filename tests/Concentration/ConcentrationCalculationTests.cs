@@ -144,7 +144,7 @@ namespace FieldDevices.Tests.Concentration
         }
 
         /// <summary>The module's data container as its data model holds it.</summary>
-        private ConcentrationDataContainer Stored()
+        internal ConcentrationDataContainer Stored()
         {
             ConcentrationDataContainer container = null;
             ManualResetEvent read = new ManualResetEvent(false);
@@ -157,7 +157,7 @@ namespace FieldDevices.Tests.Concentration
             return container;
         }
 
-        private void Invoke(string function, BoRefRequestParameters parameters)
+        internal void Invoke(string function, BoRefRequestParameters parameters)
         {
             OnApplicationThread(() => guiManager.ServerServiceServerConverter.InvokeFunctionRequest(7, new FunctionIdentifier(function), parameters));
             Assert.True(client.Finished.WaitOne(20000), function + " did not finish");

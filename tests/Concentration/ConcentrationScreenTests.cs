@@ -12,7 +12,8 @@ namespace FieldDevices.Tests.Concentration
 {
     /// <summary>
     /// The concentration screen with its state controller and data model: a limit entered on the settings tab is
-    /// handed to the business object as the screen's update request for that control.
+    /// handed to the business object as the screen's update request for that control, which changes the
+    /// business object's data.
     /// </summary>
     public class ConcentrationScreenTests
     {
@@ -48,8 +49,13 @@ namespace FieldDevices.Tests.Concentration
                 ConcentrationRequestParameters sent = Assert.IsType<ConcentrationRequestParameters>(request.Value);
                 Assert.Equal("tpSettingsTeTempMin", sent.ConcentrationDataReferences);
                 Assert.Equal(12.5, System.Convert.ToDouble(sent.BoxedValue));
-
                 controller.Deactivate();
+
+                // The business object's factory hands the update of that control to its operating range
+                // manager, which takes the limit into the module's data.
+                ConcentrationCalculationTests module = new ConcentrationCalculationTests();
+                module.Invoke(request.Key.FunctionName, sent);
+                Assert.Equal(12.5, (double)module.Stored().Range.MinTempItem.BoxedValue);
             }
         }
     }

@@ -8,6 +8,8 @@ using PelnoLor.Base.BO.FunctionalityManagement;
 using PelnoLor.Base.BO.ServiceObjects.Ocp;
 using PelnoLor.Base.BO.FunctionalityManagement.FunctionalityManagers;
 using PelnoLor.Concentration.BO.FunctionalityManagement.FunctionalityManagers;
+using PelnoLor.Base.Common.UserInteraction.Parameters;
+using PelnoLor.Concentration.Common.Data;
 using PelnoLor.Concentration.Common.Enumeration;
 
 namespace PelnoLor.Concentration.BO.FunctionalityManagement
@@ -59,26 +61,51 @@ namespace PelnoLor.Concentration.BO.FunctionalityManagement
 			// A null identifier would throw later on FunctionName. This stops it early with a
 			// message.
 			DbC.Require(this, funcId != null, "No FunctionID found");
-			if (functionalityManagers.Contains(funcId.FunctionName))
+			string functionName = funcId.FunctionName == ConcentrationDataReferences.FMCMUpdate
+				? UpdateFunctionName(serviceServiceObject.Parameter as BoRefRequestParameters) : funcId.FunctionName;
+			if (functionalityManagers.Contains(functionName))
 			{
-				functionalityManager = GetFunctionalityManagerFromTable(funcId.FunctionName);
+				functionalityManager = GetFunctionalityManagerFromTable(functionName);
 			}
 			else
 			{
-				functionalityManager = InitializeFunctionalityManager(funcId, serviceServiceObject);
+				functionalityManager = InitializeFunctionalityManager(functionName, serviceServiceObject);
 				// Checked again because InitializeFunctionalityManager may fall back to the base,
 				// which could already have registered this name. Add would fail on a duplicate
 				// key.
-				if (!functionalityManagers.Contains(funcId.FunctionName))
-					functionalityManagers.Add(funcId.FunctionName, functionalityManager);
+				if (!functionalityManagers.Contains(functionName))
+					functionalityManagers.Add(functionName, functionalityManager);
 			}
 			return functionalityManager;
 		}
 
-		private FunctionalityManagerBase InitializeFunctionalityManager(global::BrinoLin.Services.Application.UserInteraction.FunctionExecutionService.FunctionIdentifier funcId, PelnoLor.Base.BO.ServiceObjects.BrinoLinServiceObject serviceObject)
+		/// <summary>
+		/// The function whose manager handles the screen's update request ("CM_Update") for the
+		/// control it names: the reference values, the calculation base and profile selection, or
+		/// the operating range and table settings. A number the screen sends as its text is handed on
+		/// as the number the managers read, as the older data manager decoded it.
+		/// </summary>
+		private static string UpdateFunctionName(BoRefRequestParameters parameters)
+		{
+			string reference = parameters == null ? null : parameters.DataReferences;
+			if (reference == null)
+				return ConcentrationDataReferences.FMCMUpdate;
+			double number;
+			if (parameters.BoxedValue is string && double.TryParse((string)parameters.BoxedValue, out number))
+				parameters.BoxedValue = number;
+			if (reference.StartsWith("tpReferenceValues") || reference == "tpSettingsCbFluid" || reference == "tpSettingsCbConc"
+				|| reference == ConcentrationDataReferences.TpSettingsTeReferenceTemperatureFluidRef)
+				return ConcentrationDataReferences.FunctionReferenceValuesChange;
+			if (reference == "tpSettingsCbCalcType" || reference == ConcentrationDataReferences.TpSettingsCbProfileRef)
+				return ConcentrationDataReferences.FMCMComboboxSelectionUpdate;
+			if (reference == "tpTableCbInputFormat")
+				return reference;
+			return ConcentrationDataReferences.FunctionOperatingRangeChange;
+		}
+
+		private FunctionalityManagerBase InitializeFunctionalityManager(string s, PelnoLor.Base.BO.ServiceObjects.BrinoLinServiceObject serviceObject)
 		{
 			Log.Info(this, "MethodEnter: InitializeFunctionalityManager");
-			string s = funcId.FunctionName;
 			FunctionalityManagerBase fm;
 			// Names are case-sensitive exact matches. "SaveExcelFile" and "LoadExcelFile" share
 			// one manager type, but each name gets its own cached instance.

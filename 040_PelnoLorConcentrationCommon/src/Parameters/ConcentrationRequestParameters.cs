@@ -5,31 +5,25 @@ namespace PelnoLor.Concentration.Common.Parameters
 
   /// <summary>
   /// Request of the concentration screen to its business object: the control's reference and the
-  /// value it gives, under the request id that tells the business object what to do with it.
+  /// value it gives, under the request id that tells the business object what to do with it (the
+  /// business object's request parameters, as the viscosity screen sends them).
   /// </summary>
   [Serializable]
-  public class ConcentrationRequestParameters : RequestParameters
+  public class ConcentrationRequestParameters : BoRefRequestParameters
   {
     public ConcentrationRequestParameters(string instanceName, int requestId)
-      : base(instanceName, requestId)
+      : base(instanceName, null, requestId, null)
     {
     }
 
     public ConcentrationRequestParameters(string instanceName, string concentrationDataReferences, int requestId, object value)
-      : base(instanceName, requestId)
+      : base(instanceName, concentrationDataReferences, requestId, value)
     {
-      ConcentrationDataReferences = concentrationDataReferences;
-      BoxedValue = value;
     }
 
     /// <summary>
     /// The reference id of the control the request comes from.
     /// </summary>
-    public string ConcentrationDataReferences { get; set; }
-
-    /// <summary>
-    /// The value the control gives.
-    /// </summary>
-    public object BoxedValue { get; set; }
+    public string ConcentrationDataReferences { get { return DataReferences; } set { DataReferences = value; } }
   }
 }
