@@ -40,11 +40,15 @@ namespace FieldDevices.Tests.HMI
             return XElement.Parse(JsonConvert.DeserializeObject<string>(scriptCall.Substring(call.Length, scriptCall.Length - call.Length - 2)));
         }
 
-        // The logic activated headless (as StandAloneRunner runs it) on the offline data of the HART model: it
-        // subscribes the connection state, reads the root menu's structure from the model and serves the page the
-        // menu's configuration telegram, the GUI locked while it reads and unlocked after.
-        [Fact]
-        public void ActivationServesTheRootMenuOfTheDeviceModelToThePage()
+        private static void PumpEvents()
+        {
+            for (int i = 0; i < 20; i++)
+            {
+                Application.DoEvents();
+            }
+        }
+
+        private static StandAloneRunner Activate(GuiHoster hoster)
         {
             HmiHostTests.PlacePageBesideHostedGui();
             var dataset = new FMR20.Dataset();
@@ -52,22 +56,27 @@ namespace FieldDevices.Tests.HMI
             dataset.InitializeTree(new ModuleConfigAccess(), ResourceManager);
             var manager = new DatasetManagerWithoutSession(DataObjectSession.SessionType.Offline, dataset.DataObjectContainer.ToplevelTreenode, DeviceType, 1);
 
+            hoster.CreateControl();
+            var runner = new StandAloneRunner(hoster, ResourceManager, new BrinoLin2Fdi(), new HeaderLoader(), false, ParametrizationContextEnum.Offline);
+            runner.Initialize("OfflineDeviceMenu");
+            var access = manager.CreateDataAccessServer((IDataAccessClient)runner.GetServiceClient(typeof(IDataAccessServer)));
+            var subscription = manager.CreateSubscriptionServer((IBaseSubscriptionClient)runner.GetServiceClient(typeof(IBaseSubscriptionServer)));
+            runner.SetDeviceModelServiceProvider(subscription, access);
+            hoster.UpdateXmlMessage("viewVersion:HMI20");
+            runner.StartActivating(System.IO.Path.GetTempPath(), @"Resources\OfflineParametrizationDescription.xml", @"Resources\ParametrizationDescription.xsd");
+            PumpEvents();
+            return runner;
+        }
+
+        // The logic activated headless (as StandAloneRunner runs it) on the offline data of the HART model: it
+        // subscribes the connection state, reads the root menu's structure from the model and serves the page the
+        // menu's configuration telegram, the GUI locked while it reads and unlocked after.
+        [Fact]
+        public void ActivationServesTheRootMenuOfTheDeviceModelToThePage()
+        {
             using (var hoster = new GuiHoster())
             {
-                hoster.CreateControl();
-                var runner = new StandAloneRunner(hoster, ResourceManager, new BrinoLin2Fdi(), new HeaderLoader(), false, ParametrizationContextEnum.Offline);
-                runner.Initialize("OfflineDeviceMenu");
-                var access = manager.CreateDataAccessServer((IDataAccessClient)runner.GetServiceClient(typeof(IDataAccessServer)));
-                var subscription = manager.CreateSubscriptionServer((IBaseSubscriptionClient)runner.GetServiceClient(typeof(IBaseSubscriptionServer)));
-                runner.SetDeviceModelServiceProvider(subscription, access);
-                hoster.UpdateXmlMessage("viewVersion:HMI20");
-                runner.StartActivating(System.IO.Path.GetTempPath(), @"Resources\OfflineParametrizationDescription.xml", @"Resources\ParametrizationDescription.xsd");
-                for (int i = 0; i < 20; i++)
-                {
-                    Application.DoEvents();
-                }
-
-                Assert.True(runner.ActivationFnished);
+                Assert.True(Activate(hoster).ActivationFnished);
                 var telegrams = ((WebControl)hoster.Controls[0]).WebView.ScriptCalls.Select(Telegram).ToList();
                 Assert.Equal(new[] { "LayoutUpdate", "Configuration", "MenuUpdate", "MenuUpdate", "LayoutUpdate" }, telegrams.Select(t => (string)t.Attribute("TelegramType")));
                 Assert.Equal("true", telegrams[0].Descendants().First(e => e.Name.LocalName == "Locked").Value);
@@ -77,6 +86,29 @@ namespace FieldDevices.Tests.HMI
                 Assert.Equal("OfflineDeviceMenu", (string)root.Attribute("NodePath"));
                 Assert.Equal("Micropilot FMR20", (string)root.Element(Fdi + "Label"));
                 Assert.Equal(new[] { "Setup", "Diagnostics" }, root.Element(Fdi + "ItemList").Elements().Select(i => (string)i.Element(Fdi + "Menu").Element(Fdi + "Label")));
+            }
+        }
+
+        // The page's read of a sub-menu (a user command telegram) goes through the logic's data access to the model's
+        // menu structure (its images included) and the page gets the sub-menu's configuration telegram.
+        [Fact]
+        public void ThePagesReadOfASubMenuServesItsStructureFromTheDeviceModel()
+        {
+            using (var hoster = new GuiHoster())
+            {
+                Activate(hoster);
+                var view = ((WebControl)hoster.Controls[0]).WebView;
+                var root = view.ScriptCalls.Select(Telegram).ElementAt(1).Element(Fdi + "UidLayoutInformation").Element(Fdi + "Menu");
+                string setup = (string)root.Element(Fdi + "ItemList").Elements().First().Element(Fdi + "Menu").Attribute("NodePath");
+                int before = view.ScriptCalls.Count;
+
+                view.InvokeJSExtensionFunction("UserCommand", "<HMI20Telegram xmlns=\"http://ZenbeFen.de/BrinoLin_UID\" TelegramType=\"UserCommand\"><GenericCommand NodePath=\"" + setup + "\" Type=\"Read\" /></HMI20Telegram>");
+                PumpEvents();
+
+                var menu = view.ScriptCalls.Skip(before).Select(Telegram).Single(t => (string)t.Attribute("TelegramType") == "Configuration")
+                    .Element(Fdi + "UidLayoutInformation").Element(Fdi + "Menu");
+                Assert.Equal(setup, (string)menu.Attribute("NodePath"));
+                Assert.Contains("Offline_FirstSetup_64297824_1852772994_1", menu.Element(Fdi + "ItemList").Elements().Select(i => (string)i.Element(Fdi + "Menu").Attribute("NodePath")));
             }
         }
     }

@@ -28,7 +28,7 @@ namespace BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects
     /// validity follows the visibility, applicability and user level flags.
     /// </summary>
     public class EDDImageDataObject :
-        EDD
+        EDD, BrinoLin.Extension.Interfaces.Frameworks.EDDDataObjects.DataObjects.IEDDImageDataObject
     {
         #region Templates
 
@@ -362,6 +362,23 @@ namespace BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects
         {
             get { return base["Link"] as DataObjectReferenceValue; }
             set { GetAttributeDataObject("Link").VariantValue = value; }
+        }
+
+        // An image has no variable type, class or base (as a method has no type); the accessors fail the contract.
+        public EDDVariableType Type
+        {
+            get { DbC.Fail(this, "Cannot get Type"); return null; }
+            set { DbC.Fail(this, "Cannot set Type"); }
+        }
+        public VariableClass Class
+        {
+            get { DbC.Fail(this, "Cannot get Class"); return default(VariableClass); }
+            set { DbC.Fail(this, "Cannot set Class"); }
+        }
+        public EDDVariable Base
+        {
+            get { DbC.Fail(this, "Cannot get Base"); return null; }
+            set { DbC.Fail(this, "Cannot set Base"); }
         }
 
         #endregion
