@@ -13,12 +13,14 @@ using BrinoLin.Services.Application.UserInteraction.FunctionExecutionService;
 using BrinoLin.Services.Application.UserInteraction.MessagingService;
 using BrinoLin.Services.Application.UserInteraction.ProgressInformationService;
 using BrinoLin.Services.AbstractService;
+using BrinoLin.Services.Infrastructure.Base.TimerService;
 
 using LANLAVAN.CommDTM.Base.Communication.Interfaces;
 using LANLAVAN.CommDTM.Base.Ports;
 using LANLAVAN.CommDTM.Base.ServiceObjects;
 using LANLAVAN.CommDTM.Base.Services.Manager;
 using LANLAVAN.CommDTM.SELNOTIX.BO.Communication;
+using LANLAVAN.CommDTM.SELNOTIX.BO.Data.Helper;
 using LANLAVAN.CommDTM.SELNOTIX.BO.Data.Processors;
 using LANLAVAN.CommDTM.SELNOTIX.BO.FunctionalityManagement;
 using LANLAVAN.CommDTM.SELNOTIX.Common;
@@ -386,6 +388,28 @@ namespace LANLAVAN.CommDTM.SELNOTIX.BO.Ports
             base.InfrastructureEstablished();
 
             FinalizeState(-1);
+		}
+
+
+		/// <summary>
+		/// Sets up the environment with the module's area manager, then hands each service that the
+		/// port requires to the manager of its client, after the base has built the module's
+		/// infrastructure.
+		/// </summary>
+		public override void InitializingServices(RequiredServices requiredServices)
+		{
+			Log.Notice(this, "MethodEnter: InitializingServices" );
+			DbC.RequireMemberNotNull(this, pelnoLorEnvironment);
+			Rsg45AreaManager areaManager = new Rsg45AreaManager();
+			areaManager.Initialize();
+			pelnoLorEnvironment.Initialize((ITimerServer)ApplicationServer, ResourceManager, ModuleName, areaManager);
+			base.InitializingServices(requiredServices);
+			this.dataAccessClientServiceManager.SetServer(requiredServices.GetService(DataAccessServer, typeof(IDataAccessServer)));
+			this.baseSubscriptionClientServiceManager.SetServer(requiredServices.GetService(DataAccessServer, typeof(IBaseSubscriptionServer)));
+			this.dataSynchronizationClientServiceManager.SetServer(requiredServices.GetService(DataSyncServer, typeof(IDataSynchronizationServer)));
+			this.messagingClientServiceManager.SetServer(requiredServices.GetService(MessagingServer, typeof(IMessagingServer)));
+			this.progressInformationClientServiceManager.SetServer(requiredServices.GetService(ProgressInformationServer, typeof(IProgressInformationServer)));
+			FinalizeState(-1);
 		}
 
 

@@ -40,17 +40,23 @@ namespace PelnoLor.Base.BO.Ports
         /// </summary>
         public override void InfrastructureEstablished()
         {
-            // This port needs a main port of type MainPortBoRef, which holds the session manager.
+            // This port needs a main port that holds the session manager: a MainPortBoRef, or a
+            // MainPort (the main port of the older generation, as the comm DTM's).
             MainPortBoRef port = MainPort as MainPortBoRef;
-            DbC.Require(this, port != null, "Something is terribly wrong with the MainPortBoRef.");
-            DbC.Require(this, port.BoSessionManager != null, "MainPortBoRef.BoSessionManager not set!");
+            MainPort olderPort = MainPort as MainPort;
+            DbC.Require(this, port != null || olderPort != null, "Something is terribly wrong with the MainPortBoRef.");
+            SessionManager sessionManager = port != null ? port.BoSessionManager : olderPort.BoSessionManager;
+            DbC.Require(this, sessionManager != null, "MainPortBoRef.BoSessionManager not set!");
             session = new Session();
             // The derived class supplies its managers once here, per established infrastructure.
-            session.Initialize(port.BoSessionManager, GetAllManager(), PortInstanceName);
+            session.Initialize(sessionManager, GetAllManager(), PortInstanceName);
             // Registered only after Initialize, so the session manager receives a session already
             // bound to its managers and port name.
-            port.BoSessionManager.RegisterSession(session);
-            port.RegisterDynamicPort(PortInstanceName);
+            sessionManager.RegisterSession(session);
+            if (port != null)
+                port.RegisterDynamicPort(PortInstanceName);
+            else
+                olderPort.RegisterDynamicPort(PortInstanceName);
         }
 
         /// <summary>
@@ -60,12 +66,13 @@ namespace PelnoLor.Base.BO.Ports
         public override void Disposing(int handle)
         {
             (MainPort as MainPortBoRef)?.UnregisterDynamicPort(PortInstanceName);
+            (MainPort as MainPort)?.UnregisterDynamicPort(PortInstanceName);
             
             // Null when InfrastructureEstablished never ran or Disposing already ran; in that case
             // only the port registration above is removed.
             if (session != null)
             {
-                (MainPort as MainPortBoRef).BoSessionManager.UnregisterSession(session);
+                ((MainPort as MainPortBoRef)?.BoSessionManager ?? (MainPort as MainPort).BoSessionManager).UnregisterSession(session);
                 session.Dispose();
                 // Cleared so a repeated Disposing does not unregister or dispose the same session
                 // a second time.
