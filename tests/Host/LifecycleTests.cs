@@ -8,6 +8,7 @@ using System.Threading;
 using System.Windows.Forms;
 using System.Xml.Linq;
 using BrinoLin.Components.Hosts.FDT12Host;
+using BrinoLin.Components.Hosts.FDT12Host.DTMTransparentProxy;
 using Jigfdt.COMInterop;
 using Jigfdt.Fdt100;
 using Microsoft.Deployment.WindowsInstaller;
@@ -24,6 +25,8 @@ namespace FieldDevices.Tests.Host
     public class LifecycleTests
     {
         private const string DeviceApplication = "Device.Example";
+        private const string ControlProgId = "Test.GUIProxy";
+        private const string ControlClassId = "{0C6F1B4E-3A57-4E0B-8D2A-6B1E2F9C4D70}";
 
         /// <summary>The frame's side: answers plainly and records OnPreparedToRelease.</summary>
         internal sealed class Frame : IFdtContainer, IDtmEvents
@@ -66,8 +69,13 @@ namespace FieldDevices.Tests.Host
                 { "ProgId", progId }, { "ClassId", classId }, { "Version", "1.0" }, { "Date", "01/01/2026" },
                 { "AssemblyPath", new Uri(typeof(FDT12Host).Assembly.CodeBase).LocalPath },
                 { "ProxyClass", factoryType.FullName }, { "ProxyCodeBase", new Uri(factoryType.Assembly.CodeBase).LocalPath },
-                { "FDT12OptionalInterfaces", "IDtmParameter;IDtmChannel;IFdtCommunicationEvents;IDtmOnlineParameter" }
+                { "FDT12OptionalInterfaces", "IDtmParameter;IDtmChannel;IFdtCommunicationEvents;IDtmOnlineParameter;IDtmActiveXInformation" },
+                { "ControlProgId", ControlProgId }, { "ControlClassId", ControlClassId }
             });
+            // The GUI proxy control, registered as COM registers a class of the proxy assembly.
+            Registry.SetValue(@"HKEY_CLASSES_ROOT\" + ControlProgId + @"\CLSID", "", ControlClassId);
+            Registry.SetValue(@"HKEY_CLASSES_ROOT\CLSID\" + ControlClassId + @"\InprocServer32", "Class", typeof(GUITransparentProxy).FullName);
+            Registry.SetValue(@"HKEY_CLASSES_ROOT\CLSID\" + ControlClassId + @"\InprocServer32", "CodeBase", new Uri(factoryType.Assembly.CodeBase).LocalPath);
             Assert.Equal(ActionResult.Success, CustomActions.WriteFDTHOSTToRegistry(session));
             try
             {
@@ -327,6 +335,26 @@ namespace FieldDevices.Tests.Host
             Assert.Equal("5", ((string)interval.Attribute("value")).Trim());
             Assert.Equal("s", (string)interval.Element(fdt + "Unit").Attribute("name"));
             Assert.Equal("10", (string)interval.Descendants(fdt + "UpperRange").Single().Attribute("value"));
+        }
+
+        [Fact]
+        public void TheControlThatTheDtmNamesForAFunctionItDoesNotOfferOpensNoScreen()
+        {
+            Control control = null;
+            Assert.False(RunDtm(null, (dtm, frame) =>
+            {
+                Assert.True(((IDtm)dtm).Environment("TAG12", frame));
+                Assert.True(((IDtm)dtm).InitNew(DeviceApplication));
+                string functionCall = "<FDT xmlns=\"x-schema:DTMFunctionCallSchema.xml\"><FDTFunctionCall functionId=\"99\"/></FDT>";
+                // The frame creates the control whose ProgID the DTM answers for the function, as COM does, and inits it:
+                // the DTM's function manager has no such function, so it names no control module.
+                string progId = ((IDtmActiveXInformation)dtm).GetActiveXProgId(functionCall);
+                string server = @"HKEY_CLASSES_ROOT\CLSID\" + Registry.GetValue(@"HKEY_CLASSES_ROOT\" + progId + @"\CLSID", "", null) + @"\InprocServer32";
+                control = (Control)Assembly.LoadFrom((string)Registry.GetValue(server, "CodeBase", null)).CreateInstance((string)Registry.GetValue(server, "Class", null));
+                return ((IDtmActiveXControl)control).Init("gui1", functionCall, (IDtm)dtm);
+            }));
+            Assert.IsType<GUITransparentProxy>(control);
+            Assert.Empty(control.Controls);
         }
     }
 }

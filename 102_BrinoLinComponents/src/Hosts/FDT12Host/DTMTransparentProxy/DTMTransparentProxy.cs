@@ -10,6 +10,8 @@ using Jigfdt.COMInterop;
 using BrinoLin.Infrastructure.Remoting;
 using BrinoLin.Infrastructure.Threading.UIThread;
 using BrinoLin.Components.DTMTransparentProxy.DynamicProxy;
+using BrinoLin.Components.Hosts.FDT12Host.DTMTransparentProxy.Types;
+using System.Windows.Forms;
 
 namespace BrinoLin.Components.Hosts.FDT12Host.DTMTransparentProxy
 {
@@ -21,7 +23,7 @@ namespace BrinoLin.Components.Hosts.FDT12Host.DTMTransparentProxy
     /// for a DTM derives from this one and declares the interfaces that its registration lists.
     /// </summary>
     [ComVisible(true)]
-    public class DTMTransparentProxy : IDtm, IDtmInformation, IPersistPropertyBag, IPersistStream, IDynamicProxyInterface
+    public class DTMTransparentProxy : IDtm, IDtmInformation, IPersistPropertyBag, IPersistStream, IDynamicProxyInterface, IProxyControlManagement
     {
         private static int _s_InstanceCounter = 0;
         private readonly string _Instance;
@@ -341,6 +343,44 @@ namespace BrinoLin.Components.Hosts.FDT12Host.DTMTransparentProxy
         public bool ExitApplication(string invokeId)
         {
             return _Runtime.CheckFDTHost(true, true, false) && Host.ExitApplication(invokeId);
+        }
+
+        #endregion
+
+        #region IProxyControlManagement
+
+        /// <summary>
+        /// The control that the frame opened for a function (GUITransparentProxy) asks the host for the function's
+        /// control module: its handle, assembly and class, null when the DTM does not open it.
+        /// </summary>
+        public object InitializeControlModule(string invokeId, string xmlFunctionInformation)
+        {
+            return _Runtime.CheckFDTHost(true, true, false) ? Host.InitializeControlModule(invokeId, xmlFunctionInformation) : null;
+        }
+
+        public string[] GetSearchPaths()
+        {
+            return _Runtime.CheckFDTHost(true, true, false) ? Host.GetSearchPaths() : null;
+        }
+
+        public bool CreateControlModule(int controlModuleHandle, string invokeId, object ctrl, string xmlFunctionInformation, string remotingChannelUrl)
+        {
+            return _Runtime.CheckFDTHost(true, true, false) && Host.CreateControlModule(controlModuleHandle, invokeId, (Control)ctrl, remotingChannelUrl);
+        }
+
+        public bool CloseControlModule(string invokeId, Control control)
+        {
+            return _Runtime.CheckFDTHost(true, true, false) && Host.CloseControlModule(invokeId, control);
+        }
+
+        public void DisplayErrorMessage(Exception exception)
+        {
+            _Runtime.ExceptionsHandler.ProcessExceptionHandling(MethodBase.GetCurrentMethod(), exception, true, false);
+        }
+
+        public void DisplayErrorMessage(MethodBase method, Exception exception)
+        {
+            _Runtime.ExceptionsHandler.ProcessExceptionHandling(method, exception, true, false);
         }
 
         #endregion
