@@ -4,6 +4,7 @@ using BrinoLin.BasicDataTypes;
 using BrinoLin.Components.FunctionManager.Signals;
 using BrinoLin.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.Interfaces;
 using BrinoLin.Infrastructure.AsynchronousExecution;
+using BrinoLin.Infrastructure.AsynchronousExecution.Implementation;
 using BrinoLin.Infrastructure.DesignByContract;
 using BrinoLin.Services.Implementation.Clients.Infrastructure.Base;
 using BrinoLin.Services.Application.UserInteraction.FunctionExecutionService;
@@ -112,10 +113,27 @@ namespace BrinoLin.Components.FunctionManager
             return result;
         }
 
+        /// <summary>
+        /// Runs Sequence_GetService as a sequence (new context for null), as the upload/download gateway runs its own.
+        /// </summary>
+        private void Sequence_GetService(SequenceContext context, FunctionInstance instance)
+        {
+            if (context == null)
+                context = new SequenceContext();
+            context.ContextInformation.SequenceFunction = new SequenceFunction(Sequence_GetService_Proxy);
+            CoRoutine.ExecuteSequence(context, new object[] { instance });
+        }
+
+        [SequenceImplementationFound]
+        private void Sequence_GetService_Proxy(SequenceContext context)
+        {
+            Sequence_GetService_Impl(context, (FunctionInstance)context.SequenceParameters[0]);
+        }
+
         [System.Diagnostics.CodeAnalysis.SuppressMessage("Microsoft.Compatibility", "CA1502:AvoidExcessiveComplexity", Justification = "Sequence code, that was generated with SML compiler.")]
         [System.Diagnostics.CodeAnalysis.SuppressMessage("Microsoft.Maintainability", "CA1502:AvoidExcessiveComplexity", Justification = "Sequence code, that was generated with SML compiler.")]
         [System.Diagnostics.CodeAnalysis.SuppressMessage("Microsoft.Maintainability", "CA1506:AvoidExcessiveClassCoupling", Justification = "Sequence code, that was generated with SML compiler.")]
-        private void Sequence_GetService(SequenceContext context, FunctionInstance instance)
+        private void Sequence_GetService_Impl(SequenceContext context, FunctionInstance instance)
         {
             #region SML block
             {
@@ -128,18 +146,35 @@ namespace BrinoLin.Components.FunctionManager
                 ServiceProviderClientData.GetServiceResponse getResponse;
                 bool serverAvailable;
                 string key;
+                if (context.ExecutionPosition < 0) throw new ExecutionNotStartedException();
+                if (context.ExecutionPosition > 1) throw new ExecutionFinishedException();
+                context.ExecutionState = SequenceContext.SequenceExecutionState.Executing;
                 {
                     sc = instance.Bag.ServiceContainer;
-                    Client = sc.Client;
                     success = true;
                     server = null;
-                    // When the container reports no request was made, there is no response to wait
-                    // for; success stays true and server stays null.
-                    serviceRequested = sc.GetService(context.RequestIdentifier, typeof(IFunctionExecutionServer), Client);
+                    // Position 1: the request was made and its response has come.
+                    serviceRequested = (context.ExecutionPosition == 1);
+                    if (!serviceRequested)
+                    {
+                        Client = sc.Client;
+                        // When the container reports no request was made, there is no response to wait
+                        // for; success stays true and server stays null.
+                        serviceRequested = sc.GetService(context.RequestIdentifier, typeof(IFunctionExecutionServer), Client);
+                        if (serviceRequested == true)
+                        {
+                            // synchronization point (yield -> collect -> continue)
+                            context.Yield();
+                            if (context.WaitForResponse(1))
+                            {
+                                ((object[])context.SequenceParameters)[0] = instance;
+                                return;
+                            }
+                            context.BreakAfterYield = true;
+                        }
+                    }
                     if (serviceRequested == true)
                     {
-                        // synchronization point (yield -> collect -> continue)
-                        context.Yield();
                         getResponse = context.ExecutionResult.Result as ServiceProviderClientData.GetServiceResponse;
                         success = sc.AnalyseResponse(getResponse);
                         server = getResponse.ServiceServer as IFunctionExecutionServer;
@@ -157,29 +192,64 @@ namespace BrinoLin.Components.FunctionManager
                 }
                 outSignal = new Signal(Required.DeviceApplicationServer.GetServiceResponse, success);
                 instance.SendAndExecute((int)outSignal, outSignal);
+                context.ExecutionState = SequenceContext.SequenceExecutionState.Finished;
             }
             #endregion
+        }
+
+        /// <summary>
+        /// Runs Sequence_ReleaseService as a sequence (new context for null), as the upload/download gateway runs its own.
+        /// </summary>
+        private void Sequence_ReleaseService(SequenceContext context, FunctionInstance instance)
+        {
+            if (context == null)
+                context = new SequenceContext();
+            context.ContextInformation.SequenceFunction = new SequenceFunction(Sequence_ReleaseService_Proxy);
+            CoRoutine.ExecuteSequence(context, new object[] { instance });
+        }
+
+        [SequenceImplementationFound]
+        private void Sequence_ReleaseService_Proxy(SequenceContext context)
+        {
+            Sequence_ReleaseService_Impl(context, (FunctionInstance)context.SequenceParameters[0]);
         }
 
         [System.Diagnostics.CodeAnalysis.SuppressMessage("Microsoft.Compatibility", "CA1502:AvoidExcessiveComplexity", Justification = "Sequence code, that was generated with SML compiler.")]
         [System.Diagnostics.CodeAnalysis.SuppressMessage("Microsoft.Maintainability", "CA1502:AvoidExcessiveComplexity", Justification = "Sequence code, that was generated with SML compiler.")]
         [System.Diagnostics.CodeAnalysis.SuppressMessage("Microsoft.Maintainability", "CA1506:AvoidExcessiveClassCoupling", Justification = "Sequence code, that was generated with SML compiler.")]
         [SynchronousExecutionAllowed]
-        private void Sequence_ReleaseService(SequenceContext context, FunctionInstance instance)
+        private void Sequence_ReleaseService_Impl(SequenceContext context, FunctionInstance instance)
         {
             #region SML block
             {
                 ServiceContainer sc;
                 bool success;
                 Signal outSignal;
+                if (context.ExecutionPosition < 0) throw new ExecutionNotStartedException();
+                if (context.ExecutionPosition > 1) throw new ExecutionFinishedException();
+                context.ExecutionState = SequenceContext.SequenceExecutionState.Executing;
                 {
                     sc = instance.Bag.ServiceContainer;
-                    success = sc.ReleaseService(context.RequestIdentifier, typeof(IFunctionExecutionServer));
-                    // Only wait for a response if a release request was actually sent.
+                    // Position 1: the release request was sent and its response has come.
+                    success = (context.ExecutionPosition == 1);
+                    if (!success)
+                    {
+                        success = sc.ReleaseService(context.RequestIdentifier, typeof(IFunctionExecutionServer));
+                        // Only wait for a response if a release request was actually sent.
+                        if (success == true)
+                        {
+                            // synchronization point (yield -> collect -> continue)
+                            context.Yield();
+                            if (context.WaitForResponse(1))
+                            {
+                                ((object[])context.SequenceParameters)[0] = instance;
+                                return;
+                            }
+                            context.BreakAfterYield = true;
+                        }
+                    }
                     if (success == true)
                     {
-                        // synchronization point (yield -> collect -> continue)
-                        context.Yield();
                         // The analysis result is discarded; the response signal carries no success
                         // flag.
                         sc.AnalyseResponse(context.ExecutionResult.Result as ServiceProviderClientData.ReleaseServiceResponse);
@@ -187,6 +257,7 @@ namespace BrinoLin.Components.FunctionManager
                 }
                 outSignal = new Signal(Required.DeviceApplicationServer.ReleaseServiceResponse, new object[0]);
                 instance.SendAndExecute((int)outSignal, null, outSignal, instance);
+                context.ExecutionState = SequenceContext.SequenceExecutionState.Finished;
             }
             #endregion
         }
