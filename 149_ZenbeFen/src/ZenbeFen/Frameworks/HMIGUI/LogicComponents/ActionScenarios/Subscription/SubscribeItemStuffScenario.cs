@@ -612,6 +612,16 @@ namespace ZenbeFen.Frameworks.HMIGUI.LogicComponents.ActionScenarios.Subscriptio
                             break;
                         }
 
+                    case ParameterAttributes.RegexFormat:
+                        {
+                            if (!data.ValueChanged)
+                            {
+                                continue;
+                            }
+                            useThis.SetRegexFormat(data.Value.BoxedValue as string);
+                            break;
+                        }
+
                     case ParameterAttributes.MenuItemList:
                         {
                             // This is an impossible case to happen, for some reason the WebServer sents 2 data-objects with the same servicerunid

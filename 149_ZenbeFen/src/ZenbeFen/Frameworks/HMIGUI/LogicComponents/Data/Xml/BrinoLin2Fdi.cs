@@ -1492,7 +1492,7 @@ namespace ZenbeFen.Frameworks.HMIGUI.LogicComponents.Data.Xml
                     kind = ItemChoiceType.Integer;
                     break;
             }
-            return new VariantT() { Item = Convert.ToString(value, CultureInfo.InvariantCulture), ItemElementName = kind };
+            return new VariantT() { Item = value, ItemElementName = kind };
         }
 
         private int HandlePacketASCIILength(VariantT packedstrlen)
