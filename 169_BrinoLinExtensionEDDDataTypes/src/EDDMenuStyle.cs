@@ -1,5 +1,6 @@
 using System;
 using System.Collections;
+using System.Reflection;
 
 using BrinoLin.BasicDataTypes;
 
@@ -31,7 +32,23 @@ namespace BrinoLin.Extension.EDDDataTypes
 
 		public EDDMenuStyle(EnumMenuStyle initial)
 		{
-			_value=initial.ToString();
+			_value=DeclaredName(initial);
+		}
+
+		/// <summary>
+		/// A style that the generated models name by an alias of a declared style is named as declared (the first
+		/// member of its value; ToString may give any of them).
+		/// </summary>
+		private static string DeclaredName(EnumMenuStyle style)
+		{
+			foreach (FieldInfo field in typeof(EnumMenuStyle).GetFields(BindingFlags.Public | BindingFlags.Static))
+			{
+				if ((EnumMenuStyle)field.GetValue(null) == style)
+				{
+					return field.Name;
+				}
+			}
+			return style.ToString();
 		}
 
         public EDDMenuStyle(string initial)

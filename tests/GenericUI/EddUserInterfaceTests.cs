@@ -214,8 +214,9 @@ namespace FieldDevices.Tests.GenericUI
             }
         }
 
-        // A page of the offline menu's sub-menus (Setup, Basic setup) shows its parameters in the display area with
-        // their values; an edit out of the parameter's range (0 to 20 m) is not accepted, one in range is written.
+        // A table menu of the offline menu (Diagnostics, Setup) shows its page sub-menus with their parameters in the
+        // display area with their values; an edit out of the parameter's range (0 to 20 m) is not accepted, one in
+        // range is written.
         [Fact]
         public void ANestedMenusParameterIsShownAndAnEditOutOfItsRangeIsRefused()
         {
@@ -230,10 +231,17 @@ namespace FieldDevices.Tests.GenericUI
                 ui.InitializeUserInterface();
                 Settle();
                 var tree = (TreeView)Find(ui, c => c is DxControls.DtmNavigationTree);
-                tree.SelectedNode = tree.Nodes[0].Nodes[0];
+                // the table menus' page sub-menus are shown as their tabs: Diagnostics' first page, then (the tree
+                // starts on Setup without showing it) Setup's first page, Basic setup
+                tree.SelectedNode = tree.Nodes[1];
+                Settle();
+                Control display = Find(ui, c => c is DxControls.DtmDisplayArea);
+                Assert.NotNull(Find(display, c => c is DxControls.EddMenuTabPage && c.Text == "Diagnostics:"));
+                Assert.NotNull(Find(display, c => c.Name.StartsWith("Editor_Variable_$.Parameters.LCRS_ActualDiagnostics_1")));
+                tree.SelectedNode = tree.Nodes[0];
                 Settle();
 
-                var box = (DxControls.EddTextBox)Find(Find(ui, c => c is DxControls.DtmDisplayArea), c => c.Name.StartsWith("Editor_Variable_$.Parameters.LE_Empty_1"));
+                var box = (DxControls.EddTextBox)Find(display, c => c.Name.StartsWith("Editor_Variable_$.Parameters.LE_Empty_1"));
                 Assert.Equal("20", box.Text);
                 Type(box, "30");
                 Assert.Equal(20f, empty.Value);

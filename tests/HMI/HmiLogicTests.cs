@@ -70,7 +70,8 @@ namespace FieldDevices.Tests.HMI
 
         // The logic activated headless (as StandAloneRunner runs it) on the offline data of the HART model: it
         // subscribes the connection state, reads the root menu's structure from the model and serves the page the
-        // menu's configuration telegram, the GUI locked while it reads and unlocked after.
+        // menu's configuration telegram, the GUI locked while it reads and unlocked after; the root (a MENU of
+        // tables, shown as a table) clears the navigation breadcrumb (CommandLineConfiguration).
         [Fact]
         public void ActivationServesTheRootMenuOfTheDeviceModelToThePage()
         {
@@ -78,9 +79,9 @@ namespace FieldDevices.Tests.HMI
             {
                 Assert.True(Activate(hoster).ActivationFnished);
                 var telegrams = ((WebControl)hoster.Controls[0]).WebView.ScriptCalls.Select(Telegram).ToList();
-                Assert.Equal(new[] { "LayoutUpdate", "Configuration", "MenuUpdate", "MenuUpdate", "LayoutUpdate" }, telegrams.Select(t => (string)t.Attribute("TelegramType")));
+                Assert.Equal(new[] { "LayoutUpdate", "Configuration", "MenuUpdate", "CommandLineConfiguration", "MenuUpdate", "LayoutUpdate" }, telegrams.Select(t => (string)t.Attribute("TelegramType")));
                 Assert.Equal("true", telegrams[0].Descendants().First(e => e.Name.LocalName == "Locked").Value);
-                Assert.Equal("false", telegrams[4].Descendants().First(e => e.Name.LocalName == "Locked").Value);
+                Assert.Equal("false", telegrams[5].Descendants().First(e => e.Name.LocalName == "Locked").Value);
 
                 var root = telegrams[1].Element(Fdi + "UidLayoutInformation").Element(Fdi + "Menu");
                 Assert.Equal("OfflineDeviceMenu", (string)root.Attribute("NodePath"));
