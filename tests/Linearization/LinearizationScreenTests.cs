@@ -86,5 +86,30 @@ namespace FieldDevices.Tests.Linearization
                 controller.Deactivate();
             }
         }
+
+        [Fact]
+        public void TheToolBarAndTheGridsContextMenuAreBuiltFromTheScreensBarDescription()
+        {
+            LinearizationStateController controller = new LinearizationStateController(new PortInfrastructure(), new ScreenServices(new Subscriptions(), new Functions()));
+            LinearizationDataModel model = new LinearizationDataModel(string.Empty);
+            using (Form host = new Form { Width = 1000, Height = 700 })
+            {
+                LinearizationForm screen = new LinearizationForm { Dock = DockStyle.Fill };
+                host.Controls.Add(screen);
+                host.Show();
+                model.AttachBrinoLinNotifier(controller);
+                controller.AttachBrinoLinNotifier(model);
+                controller.Activate(screen);
+
+                ToolStrip strip = screen.ToolBar.Bar.GetBarControl();
+                Pump(() => strip.Items.OfType<ToolStripButton>().Count() == 9);
+                Assert.Equal(new[] { "Import", "Export", "Show table", "Reset zoom", "Undo zoom", "QH", "CA", "DT", "Help" },
+                    strip.Items.OfType<ToolStripButton>().Select(item => item.Text));
+                Pump(() => screen.MenuBar.GetContextItemById("idContextPopup") != null);
+                Assert.Equal(7, ((IXRORO.Controls.BarContentTree)screen.MenuBar.GetContextItemById("idContextPopup")).GetCount());
+
+                controller.Deactivate();
+            }
+        }
     }
 }
