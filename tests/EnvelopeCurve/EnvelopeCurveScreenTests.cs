@@ -196,17 +196,22 @@ namespace FieldDevices.Tests.EnvelopeCurve
                 ModuleOn(businessObject, screen, portType);
                 SydeTor.GUI.Interfaces.PresentationModel.IEcUserInteractionProxy proxy = (SydeTor.GUI.Interfaces.PresentationModel.IEcUserInteractionProxy)screen.UserInteractionProxy;
 
+                // The bars are built from the screen's bar description: the tool bar's buttons, the menus.
+                ToolStrip toolBar = ((PelnoLor.BaseLib.GUI.Controls.BarControlBase)screen.ToolBar).Bar.GetBarControl();
+                Assert.Contains("Read curve", toolBar.Items.Cast<ToolStripItem>().Select(item => item.Text));
+                Assert.Contains("File", ((PelnoLor.BaseLib.GUI.Controls.BarControlBase)screen.MenuBar).Bar.GetBarControl().Items.Cast<ToolStripItem>().Select(item => item.Text));
+
                 // Once its operation mode is set the screen has the port read the curve sets: the list from the
-                // description port, the first set, then the read settings.
+                // description port, the first set, then the read settings; the set initializes the screen's
+                // display, whose diagram reads the read settings once more.
                 screen.UserInteractionProxy.SendMessage(screen, (int)SydeTor.GUI.Interfaces.PresentationModel.MessageIds.InitModelDiagram, BrinoLinException.Success);
-                Pump(() => businessObject.Read.Count >= 3);
-                Assert.Equal(new[] { "CurveSetList", "CurveSet.Set1", "ReadSettings" }, businessObject.Read.ToArray());
+                Pump(() => businessObject.Read.Count >= 4);
+                Assert.Equal(new[] { "CurveSetList", "CurveSet.Set1", "ReadSettings", "ReadSettings" }, businessObject.Read.ToArray());
                 Assert.Equal("Envelope", Assert.Single(proxy.BoCurveSetDescDataValue.Value.Curves).UniqueId);
                 Assert.Equal(20.0, proxy.InitiallyReadRangeUpper);
 
                 // The screen's display lists the set's curve, checked as its display mode asks.
                 CurveDisplay display = (CurveDisplay)screen.EnvelopeCurveDisplay;
-                display.Initialize();
                 Assert.True(display.IsInitialized);
                 CurveListControl curveList = (CurveListControl)typeof(CurveDisplay).GetField("treeListCurveData", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(display);
                 TreeListNode node = Assert.Single(curveList.Nodes.Cast<TreeListNode>());

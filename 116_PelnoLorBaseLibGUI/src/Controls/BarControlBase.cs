@@ -108,6 +108,9 @@ namespace PelnoLor.BaseLib.GUI.Controls
 			BarManager.ItemClick += new ItemClickEventHandler( this.OnItemClick );
 			barDockControlTop.SizeChanged += new System.EventHandler(this.barDockControlTop_SizeChanged);
 			barDockControlTop.HandleCreated += new System.EventHandler(this.barDockControlTop_HandleCreated);
+
+			// The bar is built from its part of the description, with the images it was given.
+			Initialize( _DomRootNode, images );
 		}
 
 		protected override void Dispose( bool disposing )
