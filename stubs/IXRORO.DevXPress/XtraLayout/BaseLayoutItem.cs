@@ -18,6 +18,9 @@ namespace IXRORO.DevXPress.XtraLayout
     {
         public string Name { get; set; }
 
+        /// <summary>The layout control the item belongs to.</summary>
+        public LayoutControl Owner { get; set; }
+
         public string Text { get; set; }
 
         public bool TextVisible { get; set; } = true;
@@ -55,6 +58,11 @@ namespace IXRORO.DevXPress.XtraLayout
     }
 
     public class EmptySpaceItem : BaseLayoutItem
+    {
+    }
+
+    /// <summary>A splitter between the items of a group.</summary>
+    public class SplitterItem : BaseLayoutItem
     {
     }
 

@@ -22,6 +22,18 @@ namespace IXRORO.DevXPress.XtraLayout
             set { root = value; PerformLayout(); }
         }
 
+        /// <summary>A new empty space item of this control, in the group (none: the control's own).</summary>
+        public EmptySpaceItem CreateEmptySpaceItem(LayoutControlGroup parent)
+        {
+            return new EmptySpaceItem { Owner = this };
+        }
+
+        /// <summary>A new splitter item of this control, in the group (none: the control's own).</summary>
+        public SplitterItem CreateSplitterItem(LayoutControlGroup parent)
+        {
+            return new SplitterItem { Owner = this };
+        }
+
         public void BeginInit()
         {
         }

@@ -4,6 +4,8 @@ using System.ComponentModel;
 using System.ComponentModel.Design.Serialization;
 using System.Collections;
 using IXRORO.PrireZo.Utils.Serializers;
+using IXRORO.DevXPress.Utils;
+using IXRORO.DevXPress.Utils.Design;
 
 namespace IXRORO.PrireZo.Utils.Design {
     public sealed class ViewStyleCodeDomSerializer : HashCodeDomSerializer {
