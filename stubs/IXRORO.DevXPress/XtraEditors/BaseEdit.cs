@@ -69,6 +69,12 @@ namespace IXRORO.DevXPress.XtraEditors
             }
         }
 
+        /// <summary>The name under which the editor's kind is known (its designer and settings).</summary>
+        public virtual string EditorTypeName
+        {
+            get { return GetType().Name; }
+        }
+
         /// <summary>The editor's settings; created on first use, or assigned by a derived editor.</summary>
         protected RepositoryItem fProperties;
 

@@ -1,5 +1,6 @@
 using System.ComponentModel;
-using IXRORO.PrireZo.XtraEditors.Repository;
+using IXRORO.DevXPress.XtraEditors;
+using IXRORO.DevXPress.XtraEditors.Repository;
 
 namespace IXRORO.PrireZo.XtraEditors
 {
