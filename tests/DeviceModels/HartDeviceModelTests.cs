@@ -31,16 +31,17 @@ namespace FieldDevices.Tests.DeviceModels
 
         private static object RegisterDeviceType()
         {
-            BrinolinResourceManager.RegisterDeviceType(DeviceType, "1");
+            // an instance of its own: the online tests' device application server registers this device type under 1
+            BrinolinResourceManager.RegisterDeviceType(DeviceType, "Model");
             return DeviceType;
         }
 
-        private static FMR20.Dataset InitializedDataset()
+        internal static FMR20.Dataset InitializedDataset()
         {
             string deviceType = (string)Registration;
             FMR20.Dataset dataset = new FMR20.Dataset();
             ((IModuleDataset)dataset).Initialize(deviceType);
-            dataset.InitializeTree(new ModuleConfigAccess(), BrinolinResourceManager.GetResourceManager(deviceType, "1"));
+            dataset.InitializeTree(new ModuleConfigAccess(), BrinolinResourceManager.GetResourceManager(deviceType, "Model"));
             return dataset;
         }
 
@@ -69,7 +70,7 @@ namespace FieldDevices.Tests.DeviceModels
             // as the static main port initializes the online device model: its reads and writes go to the device
             string deviceType = (string)Registration;
             FMR20.OnlineDeviceModelDataset online = new FMR20.OnlineDeviceModelDataset();
-            online.InitializeFullOnline(deviceType + "-OnlineDataset", new ModuleConfigAccess(), BrinolinResourceManager.GetResourceManager(deviceType, "1"));
+            online.InitializeFullOnline(deviceType + "-OnlineDataset", new ModuleConfigAccess(), BrinolinResourceManager.GetResourceManager(deviceType, "Model"));
             Assert.True(((IDataObjectBase)online.ToplevelTreenode.FindDataObject("Parameters.LE_Empty_1")).Flags.StorageTargetIsDevice);
             Assert.False(((IDataObjectBase)online.ToplevelTreenode.FindDataObject("Parameters.LocalUserLevel")).Flags.StorageTargetIsDevice);
         }
