@@ -163,6 +163,11 @@ namespace BrinoLin.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBu
 			state.Port.ModuleBuilderBlackBox = new PortConnectClient();
 			state.Port.PortInitializeInternals(_LifetimeManager.GetStatemachineContribution(), _ClassCollector.GetDataset(), _MainPort, null,
 				_ResourceManager, _ModuleConfig, _ModuleName, PortDef.Name, _ApplicationId, _ApplicationInstanceId);
+			// The module's other ports that its main port's required services open get the main port
+			// while it still waits for its services (the DTM BO's parent-communication port starts its
+			// dynamic services on it; they wait for the application server).
+			if (PortDef.PortKind == PortKind.IsStaticMain)
+				_MainPort = state.Port;
 			state.Required = PortDef.GetRequiredServices();
 			state.Services = new RequiredServices(state.Required.Length, _ModuleData, portInitData);
 
@@ -234,10 +239,7 @@ namespace BrinoLin.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBu
 				"port " + PortDef.Name + " of module " + _ModuleName + " failed to initialize", context.ExecutionResult.Result.ResponseCode);
 			PortDef.SetPortStateInitialized(state.PortId);
 			if (PortDef.PortKind == PortKind.IsStaticMain)
-			{
-				_MainPort = state.Port;
 				_MainPortId = state.PortId;
-			}
 			context.SetSequenceResult(BrinoLinException.Success, state.PortId);
 			context.ExecutionState = SequenceContext.SequenceExecutionState.Finished;
 			return;
@@ -442,6 +444,11 @@ namespace BrinoLin.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBu
 			public event StateChangeRequestDelegate PortDeactivateRequest;
 
 			/// <summary>
+			/// The state change request not answered yet (-1: none).
+			/// </summary>
+			private int _OpenRequestId = -1;
+
+			/// <summary>
 			/// Raises the request; false when the port does not listen for it, so no answer comes.
 			/// </summary>
 			public bool RequestStateChange(int RequestId, bool activate)
@@ -449,8 +456,21 @@ namespace BrinoLin.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBu
 				StateChangeRequestDelegate request = activate ? PortActivateRequest : PortDeactivateRequest;
 				if (request == null)
 					return false;
+				_OpenRequestId = RequestId;
 				request(RequestId);
 				return true;
+			}
+
+			/// <summary>
+			/// The first answer of a state change continues the sequence: a port listens twice when both
+			/// its base (DynamicPortBase) and its own lifetime management (PelnoLor's DynamicPort) answer.
+			/// </summary>
+			private void StateChangeResponse(int RequestId, BrinoLinException Response)
+			{
+				if (RequestId != _OpenRequestId)
+					return;
+				_OpenRequestId = -1;
+				CoRoutine.ContinueSequence(RequestId, Response);
 			}
 
 			public void PortInitializeResponse(int RequestId, BrinoLinException Response)
@@ -460,12 +480,12 @@ namespace BrinoLin.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBu
 
 			public void PortActivateResponse(int RequestId, BrinoLinException Response)
 			{
-				CoRoutine.ContinueSequence(RequestId, Response);
+				StateChangeResponse(RequestId, Response);
 			}
 
 			public void PortDeactivateResponse(int RequestId, BrinoLinException Response)
 			{
-				CoRoutine.ContinueSequence(RequestId, Response);
+				StateChangeResponse(RequestId, Response);
 			}
 		}
 	}

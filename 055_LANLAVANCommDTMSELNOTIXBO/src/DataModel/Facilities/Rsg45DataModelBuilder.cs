@@ -58,7 +58,7 @@ namespace LANLAVAN.CommDTM.SELNOTIX.BO.DataModel.Facilities
    // Create Data Extension Objects
    DataModelElement boSelnotix = new DataModelElement(boContainer, "Rsg45MegaContainer");
    DataModelElement boAddress = new DataModelElement(boContainer.Address, "Parameter_SELNOTIX_Address");
-   DataModelElement boPort = new DataModelElement(boContainer.Port, "Parameter_SELNOTIX_Port");
+   DataModelElement boPort = new DataModelElement(boContainer.Port.ToString(System.Globalization.CultureInfo.InvariantCulture), "Parameter_SELNOTIX_Port");
    DataModelElement boFirstScanAddress = new DataModelElement(firstCyclicTimeMs, "Parameter_SELNOTIX_FirstScanAddress");
    DataModelElement boLastScanTime = new DataModelElement(lastCyclicTimeMs, "Parameter_SELNOTIX_LastScanAddress");
    DataModelElement boTimeout = new DataModelElement(timeout, "Parameter_SELNOTIX_TimeoutValue");

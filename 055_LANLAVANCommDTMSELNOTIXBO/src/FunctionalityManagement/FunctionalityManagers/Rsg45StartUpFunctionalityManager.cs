@@ -112,14 +112,14 @@ namespace LANLAVAN.CommDTM.SELNOTIX.BO.FunctionalityManagement.FunctionalityMana
             // read below.
             DbC.Require(this, CurrentSo.Data.Length == 2, "Insufficient number of data in FunctionExecutionServiceObject!");
 
-            // A deactivate request is answered with the Activated state, and no data is written to
-            // the container.
+            // A deactivate request is answered with the deactivate response, and no data is written
+            // to the container.
             if (CurrentSo is DeactivateServiceObject)
             {
                 CurrentSo.SetResult(BrinoLinException.Success);
 
                 Sink.FromFM(new DeactivateServiceObject(CurrentSo as DeactivateServiceObject,
-                                                        new LifeCycleState(LifeCycleStates.ActivateResponse))); 
+                                                        new LifeCycleState(LifeCycleStates.DeActivateResponse))); 
 
                 CurrentSo = null;
 
@@ -150,7 +150,7 @@ namespace LANLAVAN.CommDTM.SELNOTIX.BO.FunctionalityManagement.FunctionalityMana
 
         /// <summary>
         /// Replaces the default container with one loaded from the saved frame, if there is one,
-        /// then writes all data and answers with the Deactivated state.
+        /// then writes all data and answers with the activate response.
         /// </summary>
         private void ActivationProcedure(RequestParameters parameters)
         {
@@ -179,7 +179,7 @@ namespace LANLAVAN.CommDTM.SELNOTIX.BO.FunctionalityManagement.FunctionalityMana
 
             CurrentSo.SetResult(BrinoLinException.Success);
             Sink.FromFM(new ActivateServiceObject(CurrentSo as ActivateServiceObject,
-                                                  new LifeCycleState(LifeCycleStates.DeActivateResponse)));
+                                                  new LifeCycleState(LifeCycleStates.ActivateResponse)));
 
             CurrentSo = null;
             NextExecute();
