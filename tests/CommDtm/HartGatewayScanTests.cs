@@ -1,0 +1,229 @@
+using System;
+using System.Collections;
+using System.Collections.Generic;
+using System.Net;
+using System.Net.Sockets;
+using System.Text;
+using System.Threading;
+using LANLAVAN.CommDTM.Hart.Interfaces;
+using LANLAVAN.CommDTM.Hart.TcpClient;
+using Xunit;
+
+namespace FieldDevices.Tests.CommDtm
+{
+    /// <summary>
+    /// The comm DTM's gateway client scans a HART-over-IP gateway stand-in on loopback (TCP, the framing of 061's
+    /// loopback gateway test): the gateway identifies itself (command 0), names its order code (command 228) and
+    /// relays commands 0 and 13 (command 77) to the two HART devices on its channel.
+    /// </summary>
+    public class HartGatewayScanTests : IDisposable
+    {
+        private static readonly byte[] GatewayAddress = { 0x26, 0x01, 0x00, 0x00, 0x01 };
+
+        private sealed class FieldDevice
+        {
+            public byte PollingAddress, ManufacturerId, DeviceTypeId;
+            public byte[] LongAddress;
+            public string Tag;
+        }
+
+        private readonly List<FieldDevice> devices = new List<FieldDevice>
+        {
+            new FieldDevice { PollingAddress = 1, ManufacturerId = 0x11, DeviceTypeId = 0x22, LongAddress = new byte[] { 0x11, 0x22, 0x01, 0x02, 0x03 }, Tag = "TT101" },
+            new FieldDevice { PollingAddress = 2, ManufacturerId = 0x33, DeviceTypeId = 0x44, LongAddress = new byte[] { 0x33, 0x44, 0x04, 0x05, 0x06 }, Tag = "PT202" }
+        };
+
+        private readonly TcpListener gateway = new TcpListener(IPAddress.Loopback, 0);
+
+        public HartGatewayScanTests()
+        {
+            gateway.Start();
+            new Thread(Serve) { IsBackground = true }.Start();
+        }
+
+        private void Serve()
+        {
+            try
+            {
+                using (TcpClient client = gateway.AcceptTcpClient())
+                {
+                    NetworkStream stream = client.GetStream();
+                    byte[] header = new byte[8];
+                    while (Read(stream, header))
+                    {
+                        byte[] request = new byte[(header[6] << 8) | header[7]];
+                        Array.Copy(header, request, 8);
+                        if (!Read(stream, request, 8)) return;
+                        List<byte> body = new List<byte>();
+                        if (request[2] == 3)
+                        {
+                            body.AddRange(Answer(request, 8));
+                        }
+                        else
+                        {
+                            for (int i = 8; i < request.Length; i++) body.Add(request[i]);
+                        }
+                        var answer = new List<byte> { 1, 1, request[2], 0, request[4], request[5], 0, (byte)(8 + body.Count) };
+                        answer.AddRange(body);
+                        stream.Write(answer.ToArray(), 0, answer.Count);
+                    }
+                }
+            }
+            catch (SocketException) { }
+            catch (ObjectDisposedException) { }
+            catch (System.IO.IOException) { }
+        }
+
+        private static bool Read(NetworkStream stream, byte[] buffer, int offset = 0)
+        {
+            while (offset < buffer.Length)
+            {
+                int read = stream.Read(buffer, offset, buffer.Length - offset);
+                if (read == 0) return false;
+                offset += read;
+            }
+            return true;
+        }
+
+        /// <summary>The answer to the HART PDU at start (delimiter, address, command, byte count, data).</summary>
+        private byte[] Answer(byte[] message, int start)
+        {
+            int addressLength = (message[start] & 0x80) != 0 ? 5 : 1;
+            int address = start + 1;
+            byte command = message[address + addressLength];
+            int data = address + addressLength + 2;
+            if (command == 0 && addressLength == 1)
+            {
+                return Frame(GatewayAddress, 0, Identity(0x26, 0x01, GatewayAddress));
+            }
+            if (command == 228)
+            {
+                string part = message[data] == 0 ? "SELNOTIX-HART-IP" : "";
+                var orderCode = new List<byte> { message[data] };
+                orderCode.AddRange(Encoding.ASCII.GetBytes(part.PadRight(20)));
+                return Frame(GatewayAddress, 228, orderCode.ToArray());
+            }
+            // Command 77: card, channel, preamble count and the request for the field device; the answer carries card,
+            // channel and the device's response.
+            byte[] embedded = Relay(message, data + 3);
+            var relayed = new List<byte> { message[data], message[data + 1] };
+            relayed.AddRange(embedded);
+            return Frame(GatewayAddress, 77, relayed.ToArray());
+        }
+
+        private byte[] Relay(byte[] message, int start)
+        {
+            bool longFrame = (message[start] & 0x80) != 0;
+            int address = start + 1;
+            byte command = message[address + (longFrame ? 5 : 1)];
+            foreach (FieldDevice device in devices)
+            {
+                bool addressed = longFrame
+                    ? message[address + 2] == device.LongAddress[2] && message[address + 3] == device.LongAddress[3] && message[address + 4] == device.LongAddress[4]
+                    : (message[address] & 0x3F) == device.PollingAddress;
+                if (!addressed) continue;
+                if (command == 0) return Frame(device.LongAddress, 0, Identity(device.ManufacturerId, device.DeviceTypeId, device.LongAddress));
+                if (command == 13)
+                {
+                    var tagDescriptorDate = new List<byte>(Pack(device.Tag, 8));
+                    tagDescriptorDate.AddRange(Pack("", 16));
+                    tagDescriptorDate.AddRange(new byte[] { 1, 1, 126 });
+                    return Frame(device.LongAddress, 13, tagDescriptorDate.ToArray());
+                }
+            }
+            // No device answers: the gateway reports the missing answer in the communication status.
+            return Frame(new byte[5], command, new byte[0], 0x80);
+        }
+
+        private static byte[] Identity(byte manufacturerId, byte deviceTypeId, byte[] longAddress)
+        {
+            return new byte[] { 254, manufacturerId, deviceTypeId, 5, 7, 1, 2, 0x08, 0, longAddress[2], longAddress[3], longAddress[4] };
+        }
+
+        /// <summary>A long-frame slave response with its two status bytes and check byte.</summary>
+        private static byte[] Frame(byte[] longAddress, byte command, byte[] data, byte responseCode = 0)
+        {
+            var frame = new List<byte> { 0x86 };
+            frame.AddRange(longAddress);
+            frame.Add(command);
+            frame.Add((byte)(data.Length + 2));
+            frame.Add(responseCode);
+            frame.Add(0);
+            frame.AddRange(data);
+            byte check = 0;
+            foreach (byte b in frame) check ^= b;
+            frame.Add(check);
+            return frame.ToArray();
+        }
+
+        /// <summary>HART packed ASCII: six bits a character, four characters in three bytes.</summary>
+        private static byte[] Pack(string text, int length)
+        {
+            string padded = text.PadRight(length);
+            var packed = new List<byte>();
+            for (int i = 0; i < length; i += 4)
+            {
+                int bits = 0;
+                for (int j = 0; j < 4; j++) bits = (bits << 6) | (padded[i + j] & 0x3F);
+                packed.Add((byte)(bits >> 16));
+                packed.Add((byte)(bits >> 8));
+                packed.Add((byte)bits);
+            }
+            return packed.ToArray();
+        }
+
+        private sealed class Callbacks : ICallbacks
+        {
+            public readonly ManualResetEvent Finished = new ManualResetEvent(false);
+            public CommunicationErrorIds Result;
+            public ArrayList Devices;
+
+            public void ScanFinishedNotification(int requestId, CommunicationErrorIds result, string errorMessage, int handle, ArrayList devices)
+            {
+                Result = result;
+                Devices = devices;
+                Finished.Set();
+            }
+
+            public void OpenConnectionResponse(int requestId, CommunicationErrorIds result, string errorMessage) { }
+            public void CommunicationStateNotification(CommunicationState state) { }
+            public void CloseConnectionResponse(int requestId, CommunicationErrorIds result, string errorMessage) { }
+            public void AbortConnectionResponse(int requestId, CommunicationErrorIds result, string errorMessage) { }
+            public void StartScanResponse(int requestId, CommunicationErrorIds result, string errorMessage, int handle) { }
+            public void CancelResponse(int requestId, CommunicationErrorIds result, string errorMessage, int handle) { }
+            public void ProgressNotification(int requestId, int handle, uint percent) { }
+            public void TransactionResponse(int requestId, CommunicationErrorIds result, string errorMessage, HartResponse response) { }
+            public void ChangeDeviceAddressResponse(int requestId, CommunicationErrorIds result, string errorMessage, byte pollingAddress) { }
+            public void ConnectionAbortedNotification(int clientReference, string errorMessage) { }
+            public void GatewayConnectionAbortedNotification(string errorMessage) { }
+        }
+
+        [Fact]
+        public void StartScan_TwoDevicesBehindTheGateway_FindsBothWithTagAddressManufacturerAndType()
+        {
+            var callbacks = new Callbacks();
+            int port = ((IPEndPoint)gateway.LocalEndpoint).Port;
+            using (var proxy = new Proxy(new HartClientData(IPAddress.Loopback, port, 0, 1, 3, 2), callbacks))
+            {
+                proxy.StartScanRequest(5, 0, 0);
+                Assert.True(callbacks.Finished.WaitOne(20000));
+            }
+
+            Assert.Equal(CommunicationErrorIds.Success, callbacks.Result);
+            Assert.Equal(2, callbacks.Devices.Count);
+            for (int i = 0; i < 2; i++)
+            {
+                var found = (HartDeviceInformation)callbacks.Devices[i];
+                Assert.Equal(devices[i].Tag, found.Tag.Trim());
+                Assert.Equal(devices[i].PollingAddress, found.ShortAddress);
+                Assert.Equal(devices[i].ManufacturerId, found.ManufacturerId);
+                Assert.Equal(devices[i].DeviceTypeId, found.DeviceTypeId);
+            }
+        }
+
+        public void Dispose()
+        {
+            gateway.Stop();
+        }
+    }
+}
