@@ -45,33 +45,41 @@ namespace FieldDevices.Tests.CommDtm
         {
             try
             {
-                using (TcpClient client = gateway.AcceptTcpClient())
+                // One connection after the other: the client closes the link when no device stays connected.
+                while (true)
                 {
-                    NetworkStream stream = client.GetStream();
-                    byte[] header = new byte[8];
-                    while (Read(stream, header))
+                    using (TcpClient client = gateway.AcceptTcpClient())
                     {
-                        byte[] request = new byte[(header[6] << 8) | header[7]];
-                        Array.Copy(header, request, 8);
-                        if (!Read(stream, request, 8)) return;
-                        List<byte> body = new List<byte>();
-                        if (request[2] == 3)
-                        {
-                            body.AddRange(Answer(request, 8));
-                        }
-                        else
-                        {
-                            for (int i = 8; i < request.Length; i++) body.Add(request[i]);
-                        }
-                        var answer = new List<byte> { 1, 1, request[2], 0, request[4], request[5], 0, (byte)(8 + body.Count) };
-                        answer.AddRange(body);
-                        stream.Write(answer.ToArray(), 0, answer.Count);
+                        try { Answer(client.GetStream()); }
+                        catch (System.IO.IOException) { }
                     }
                 }
             }
             catch (SocketException) { }
             catch (ObjectDisposedException) { }
-            catch (System.IO.IOException) { }
+        }
+
+        private void Answer(NetworkStream stream)
+        {
+            byte[] header = new byte[8];
+            while (Read(stream, header))
+            {
+                byte[] request = new byte[(header[6] << 8) | header[7]];
+                Array.Copy(header, request, 8);
+                if (!Read(stream, request, 8)) return;
+                List<byte> body = new List<byte>();
+                if (request[2] == 3)
+                {
+                    body.AddRange(Answer(request, 8));
+                }
+                else
+                {
+                    for (int i = 8; i < request.Length; i++) body.Add(request[i]);
+                }
+                var answer = new List<byte> { 1, 1, request[2], 0, request[4], request[5], 0, (byte)(8 + body.Count) };
+                answer.AddRange(body);
+                stream.Write(answer.ToArray(), 0, answer.Count);
+            }
         }
 
         private static bool Read(NetworkStream stream, byte[] buffer, int offset = 0)
@@ -116,6 +124,7 @@ namespace FieldDevices.Tests.CommDtm
             bool longFrame = (message[start] & 0x80) != 0;
             int address = start + 1;
             byte command = message[address + (longFrame ? 5 : 1)];
+            int data = address + (longFrame ? 5 : 1) + 2;
             foreach (FieldDevice device in devices)
             {
                 bool addressed = longFrame
@@ -123,6 +132,12 @@ namespace FieldDevices.Tests.CommDtm
                     : (message[address] & 0x3F) == device.PollingAddress;
                 if (!addressed) continue;
                 if (command == 0) return Frame(device.LongAddress, 0, Identity(device.ManufacturerId, device.DeviceTypeId, device.LongAddress));
+                if (command == 7) return Frame(device.LongAddress, 7, new byte[] { device.PollingAddress, 1 });
+                if (command == 6)
+                {
+                    device.PollingAddress = message[data];
+                    return Frame(device.LongAddress, 6, new byte[] { message[data], message[data + 1] });
+                }
                 if (command == 13)
                 {
                     var tagDescriptorDate = new List<byte>(Pack(device.Tag, 8));
@@ -177,6 +192,7 @@ namespace FieldDevices.Tests.CommDtm
             public readonly ManualResetEvent Finished = new ManualResetEvent(false);
             public CommunicationErrorIds Result;
             public ArrayList Devices;
+            public byte PollingAddress;
 
             public void ScanFinishedNotification(int requestId, CommunicationErrorIds result, string errorMessage, int handle, ArrayList devices)
             {
@@ -193,7 +209,12 @@ namespace FieldDevices.Tests.CommDtm
             public void CancelResponse(int requestId, CommunicationErrorIds result, string errorMessage, int handle) { }
             public void ProgressNotification(int requestId, int handle, uint percent) { }
             public void TransactionResponse(int requestId, CommunicationErrorIds result, string errorMessage, HartResponse response) { }
-            public void ChangeDeviceAddressResponse(int requestId, CommunicationErrorIds result, string errorMessage, byte pollingAddress) { }
+            public void ChangeDeviceAddressResponse(int requestId, CommunicationErrorIds result, string errorMessage, byte pollingAddress)
+            {
+                Result = result;
+                PollingAddress = pollingAddress;
+                Finished.Set();
+            }
             public void ConnectionAbortedNotification(int clientReference, string errorMessage) { }
             public void GatewayConnectionAbortedNotification(string errorMessage) { }
         }
@@ -219,6 +240,30 @@ namespace FieldDevices.Tests.CommDtm
                 Assert.Equal(devices[i].ManufacturerId, found.ManufacturerId);
                 Assert.Equal(devices[i].DeviceTypeId, found.DeviceTypeId);
             }
+        }
+
+        // The address change reads the device's identity (command 0) and loop current mode (command 7) and writes the
+        // new polling address (command 6); the next scan finds the device there.
+        [Fact]
+        public void ChangeDeviceAddress_NewPollingAddressIsWrittenAndTheNextScanFindsTheDeviceThere()
+        {
+            var callbacks = new Callbacks();
+            int port = ((IPEndPoint)gateway.LocalEndpoint).Port;
+            using (var proxy = new Proxy(new HartClientData(IPAddress.Loopback, port, 0, 1, 3, 2), callbacks))
+            {
+                proxy.ChangeDeviceAddressRequest(6, devices[1].LongAddress, 0, 0, 3);
+                Assert.True(callbacks.Finished.WaitOne(20000));
+                Assert.Equal(CommunicationErrorIds.Success, callbacks.Result);
+                Assert.Equal(3, callbacks.PollingAddress);
+
+                callbacks.Finished.Reset();
+                proxy.StartScanRequest(7, 0, 0);
+                Assert.True(callbacks.Finished.WaitOne(20000));
+            }
+
+            var moved = (HartDeviceInformation)callbacks.Devices[1];
+            Assert.Equal("PT202", moved.Tag.Trim());
+            Assert.Equal(3, moved.ShortAddress);
         }
 
         public void Dispose()
