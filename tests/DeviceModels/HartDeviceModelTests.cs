@@ -96,9 +96,19 @@ namespace FieldDevices.Tests.DeviceModels
                 CModuleInformation info = new CModuleInformation(DeviceType, 1, deviceApp, deviceApp, new AssemblyResolver(deviceApp));
                 Assert.Equal(new[] { "BrinoLin.Components.DTMBusinessObject", "ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_2C_0101_FMR20",
                     "BrinoLin.Components.HARTAdapter", "BrinoLin.Components.CommunicationManager", "BrinoLin.Components.FunctionManager",
-                    "ZenbeFen.Components.CoDIAbased.FDTParameterAdapter" }, info.GetAllModuleNames());
+                    "ZenbeFen.Components.CoDIAbased.FDTParameterAdapter", "ZenbeFen.Components.CoDIAbased.EH.EddUserInterface.Online",
+                    "ZenbeFen.Components.CoDIAbased.EH.EddUserInterface.Offline" }, info.GetAllModuleNames());
                 Assert.Equal(Path.Combine(deviceApp, "AppMod.BrinoLin.Components.HARTAdapter"),
                     info.GetEffectiveAttributesForModule("BrinoLin.Components.HARTAdapter")["ModuleDir"]);
+                // the Online function names the port its module (059) opens through, which the application maps, and the
+                // module reads the model's online data
+                string port, provider;
+                bool connected;
+                info.LookupPortRequestInfoToPortProviderModule("BrinoLin.Components.FunctionManager",
+                    (string)info.GetEffectiveAttributesForModule("BrinoLin.Components.FunctionManager")["FM.Function.Online.PortAlias"], out port, out provider, out connected);
+                Assert.True(connected);
+                info.LookupPortRequestInfoToPortProviderModule("ZenbeFen.Components.CoDIAbased.EH.EddUserInterface.Online", "OnlineDataPort", out port, out provider, out connected);
+                Assert.Equal("DirectOnlineDataPort", port);
             }
             finally
             {

@@ -19,6 +19,7 @@ using ZenbeFen.Frameworks.GenericUI.Logic.EddEntities;
 using ZenbeFen.Frameworks.GenericUI.Logic.StateMachines;
 using FMR20 = ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_2C_0101_FMR20;
 using Offline = ZenbeFen.Components.CoDIAbased.EH.EddUserInterface.Offline;
+using Online = ZenbeFen.Components.CoDIAbased.EH.EddUserInterface.Online;
 using AboutBox = ZenbeFen.Components.CoDIAbased.AboutBoxDialog;
 using DxControls = ZenbeFen.Frameworks.GenericUI.Presentation.DxControls;
 
@@ -80,11 +81,15 @@ namespace FieldDevices.Tests.GenericUI
             ((IModuleDataset)dataset).Initialize(DeviceType);
             dataset.InitializeTree(new ModuleConfigAccess(), ResourceManager);
             var manager = new DatasetManagerWithoutSession(DataObjectSession.SessionType.Offline, dataset.DataObjectContainer.ToplevelTreenode, DeviceType, 1);
+            return UserInterface(new Offline.DtmUserInterfacePort(), "OfflineDataPort", manager, moduleConfig);
+        }
 
+        // A module's port that takes the data access service of the model's data the manager serves.
+        private static DtmUserInterface UserInterface(IPortConnectServer port, string dataPort, DatasetManagerWithoutSession manager, Hashtable moduleConfig)
+        {
             var ui = new DtmUserInterface();
-            var port = new Offline.DtmUserInterfacePort();
             var services = new RequiredServices(1, null, null);
-            services.AddService("OfflineDataPort", typeof(IDataAccessServer), manager.CreateDataAccessServer((IDataAccessClient)port.GetServiceClient("OfflineDataPort", typeof(IDataAccessServer))), false);
+            services.AddService(dataPort, typeof(IDataAccessServer), manager.CreateDataAccessServer((IDataAccessClient)port.GetServiceClient(dataPort, typeof(IDataAccessServer))), false);
             InitializePort(port, ui, moduleConfig, services);
             return ui;
         }
@@ -211,6 +216,42 @@ namespace FieldDevices.Tests.GenericUI
                 }
                 Assert.Contains(items, item => item is ZenbeFen.Frameworks.GenericUI.Presentation.IDtmToolBarGotoHomeItem);
                 Assert.Contains(items, item => item is ZenbeFen.Frameworks.GenericUI.Presentation.IDtmToolBarShowHelpItem);
+            }
+        }
+
+        // The online module's port (059) builds the screen on the FMR20 model's online data: the navigation tree shows
+        // the pages of the model's online menu (the diagnostic page with the NE107 status categories first), the
+        // display area a table's page with its parameters.
+        [Fact]
+        public void TheOnlineScreenShowsTheModelsOnlineMenu()
+        {
+            // the online dataset as the model's static main port initializes it
+            var online = new FMR20.OnlineDeviceModelDataset();
+            online.InitializeFullOnline(DeviceType + "-OnlineDataset", new ModuleConfigAccess(), ResourceManager);
+            var manager = new DatasetManagerWithoutSession(DataObjectSession.SessionType.Online, online.ToplevelTreenode, DeviceType, 1);
+            DtmUserInterface ui = UserInterface(new Online.DtmUserInterfacePort(), "OnlineDataPort", manager,
+                new Hashtable { { "RootMenu", "OnlineDeviceMenu" }, { "DtmUserInterfaceLayout", "Standard" } });
+            Assert.Equal(EddAccessType.Online, ((BrinolinDtmBridge)ui.GetDtmBridge()).GuiConfiguration.DtmSettings.RootMenuAccess);
+            using (var form = new Form { Size = new System.Drawing.Size(800, 600) })
+            {
+                ui.Dock = DockStyle.Fill;
+                form.Controls.Add(ui);
+                form.Show();
+                ui.InitializeUserInterface();
+                Settle();
+                var tree = (TreeView)Find(ui, c => c is DxControls.DtmNavigationTree);
+                var pages = new System.Collections.Generic.List<string>();
+                foreach (TreeNode node in tree.Nodes)
+                {
+                    pages.Add(node.Text);
+                }
+                Assert.Equal(new[] { "", "Micropilot FMR20:", "Setup:", "Diagnostics:" }, pages);
+                // the diagnostic page lists the NE107 status categories
+                Assert.Equal("Failure (F):", tree.Nodes[0].Nodes[1].Text);
+
+                tree.SelectedNode = tree.Nodes[3];
+                Settle();
+                Assert.Equal("0", Find(Find(ui, c => c is DxControls.DtmDisplayArea), c => c.Name.StartsWith("Editor_Variable_$.Parameters.LCRS_ActualDiagnostics_1")).Text);
             }
         }
 
