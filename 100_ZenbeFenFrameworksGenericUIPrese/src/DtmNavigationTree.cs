@@ -112,15 +112,29 @@ namespace ZenbeFen.Frameworks.GenericUI.Presentation.DxControls
 			}
 		}
 
+		/// <summary>
+		/// A node opened or closed in the tree opens or closes its menu item: the logic keeps the entities of an
+		/// open menu's sub-menus live (their styles read), so a table's pages are known when it is shown.
+		/// </summary>
 		protected override void OnAfterExpand(TreeViewEventArgs e)
 		{
 			base.OnAfterExpand(e);
+			IEddManagedMenuItem item = e.Node.Tag as IEddManagedMenuItem;
+			if (item != null && !item.Expanded)
+			{
+				item.Expand();
+			}
 			CheckPreferredWidth();
 		}
 
 		protected override void OnAfterCollapse(TreeViewEventArgs e)
 		{
 			base.OnAfterCollapse(e);
+			IEddManagedMenuItem item = e.Node.Tag as IEddManagedMenuItem;
+			if (item != null && item.Expanded)
+			{
+				item.Collapse();
+			}
 			CheckPreferredWidth();
 		}
 

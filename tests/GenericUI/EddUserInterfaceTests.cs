@@ -255,9 +255,9 @@ namespace FieldDevices.Tests.GenericUI
             }
         }
 
-        // A table menu of the offline menu (Diagnostics, Setup) shows its page sub-menus with their parameters in the
-        // display area with their values; an edit out of the parameter's range (0 to 20 m) is not accepted, one in
-        // range is written.
+        // A table menu of the offline menu (Diagnostics, a table under it, Setup) shows its page sub-menus with their
+        // parameters in the display area with their values; an edit out of the parameter's range (0 to 20 m) is not
+        // accepted, one in range is written.
         [Fact]
         public void ANestedMenusParameterIsShownAndAnEditOutOfItsRangeIsRefused()
         {
@@ -279,6 +279,11 @@ namespace FieldDevices.Tests.GenericUI
                 Control display = Find(ui, c => c is DxControls.DtmDisplayArea);
                 Assert.NotNull(Find(display, c => c is DxControls.EddMenuTabPage && c.Text == "Diagnostics:"));
                 Assert.NotNull(Find(display, c => c.Name.StartsWith("Editor_Variable_$.Parameters.LCRS_ActualDiagnostics_1")));
+                // a table under it (Device information), whose page is known once its node opened
+                tree.SelectedNode = tree.Nodes[1].Nodes[1];
+                Settle();
+                Assert.NotNull(Find(display, c => c is DxControls.EddMenuTabPage && c.Text == "Device information:"));
+                Assert.NotNull(Find(display, c => c.Name.StartsWith("Editor_Variable_$.Parameters.STD_ENPDeviceName_1")));
                 tree.SelectedNode = tree.Nodes[0];
                 Settle();
 
