@@ -806,7 +806,8 @@ namespace BrinoLin.Components.Hosts.FDT12Host
             }
 
             _OutgoingScheduler.SetChannels(channelOutgoingScheduler);
-            return channel;
+            // A plain table crosses to the proxy's domain (the channels themselves are marshalled by reference).
+            return new Hashtable(channel);
         }
 
         public byte[] Save()

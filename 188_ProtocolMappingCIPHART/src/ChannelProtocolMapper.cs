@@ -59,7 +59,7 @@ namespace ProtocolMapping.CIPHART
                        new CIPNodeID(
                            new ExtendedIdentifier(
                                _dataSource.GetExtendedIdentifier()))),
-                   CommunicationType.EmPcInputOnly);
+                   CommunicationType.CIP_HART);
 
             return requestData;
         }

@@ -7,9 +7,7 @@ using BrinoLin.Extension.Services.Implementation.Application.Communication.Trans
 using BrinoLin.Infrastructure.Exceptions;
 using BrinoLin.Services.Application.Communication;
 using BrinoLin.Services.Application.Communication.CommunicationManagementService;
-using BrinoLin.Services.Application.Communication.ScanningService;
 using BrinoLin.Services.Application.Communication.TransactionManagementService;
-using BrinoLin.Services.Implementation.ServiceData.Application.Communication.ScanningService.HART;
 using FieldDevices.Tests.Gateway;
 using FieldDevices.Tests.Host;
 using Jigfdt.Fdt100;
@@ -18,7 +16,6 @@ using ZenbeFen.Components.CoDIAbased.CommunicationManagement;
 using ZenbeFen.Components.CoDIAbased.GatewayInterfaces;
 using ZenbeFen.Components.CoDIAbased.GatewayInterfaces.Infrastructure.DeviceVerification;
 using DeviceVerificationService = Model001::ZenbeFen.Components.BrinoLin.DeviceModel.Verification.DeviceVerificationService;
-using CipHartMapping = ProtocolMapping.CIPHART.ProtocolMapping;
 
 namespace FieldDevices.Tests.DeviceModels
 {
@@ -84,47 +81,6 @@ namespace FieldDevices.Tests.DeviceModels
             Assert.Equal(new[] { "OpenConnectionRequest", "ExecuteTransactionsRequest", "CloseConnectionRequest" }, other.parentCalls);
         }
     
-        [Fact]
-        public void GatewayScanOfAChannelFindsTheHartDeviceBehindIt()
-        {
-            // The gateway's communication as 001's main port builds it: CIP-HART mapping, gateway client, controller.
-            var mapping = new CipHartMapping(new GatewaySource());
-            var controller = new CommunicationManagementController(new GatewayCommunicationClient(mapping), mapping);
-            var handle = new ConnectionHandle("channel", 2);
-            var gatewayClient = controller.GetParentTransactionClient();
-            var parent = new GatewayTests.Recorder<ITransactionManagementServer>();
-            parent.OnCall = call =>
-            {
-                int id = (int)call.Args[0];
-                if (call.MethodName == "OpenConnectionRequest")
-                    ((ICommunicationManagementClient)gatewayClient).OpenConnectionResponse(id, BrinoLinException.Success, handle, new CIPOpenResponseParameters());
-                else if (call.MethodName == "ExecuteTransactionsRequest")
-                {
-                    // The device stand-in: the gateway's get-device-information service on the channel's HART object.
-                    var request = (DataExchangeRequest)((TransactionRequestBase[])call.Args[3])[0];
-                    gatewayClient.ExecuteTransactionsResponse(id, BrinoLinException.Success, handle, new TransactionResponseBase[]
-                        { new DataExchangeResponse(null, new ServiceResponse(request.serviceCode, 0), new CommunicationData(GatewayTests.DeviceInformation())) });
-                }
-                else if (call.MethodName == "CloseConnectionRequest")
-                    ((ICommunicationManagementClient)gatewayClient).CloseConnectionResponse(id, BrinoLinException.Success, null);
-            };
-            controller.SetParentTransactionServer(parent.Object);
-            var child = new GatewayTests.Recorder<IScanningClient>();
-
-            controller.GetChildScanningServer(child.Object).StartScanRequest(9, new HartScanParameters("Channel1"));
-
-            var sent = parent.Calls.Where(c => c.MethodName == "ExecuteTransactionsRequest")
-                .Select(c => (DataExchangeRequest)((TransactionRequestBase[])c.Args[3])[0]).ToArray();
-            Assert.Equal((byte)0x5E, Assert.Single(sent).serviceCode);
-            Assert.Equal((ushort)2, sent[0].CIPObjectAddress.CIPObjectId.instanceId);
-            Assert.Equal(new[] { "StartScanResponse", "ScanFinishedNotification" }, child.Calls.Select(c => c.MethodName).ToArray());
-            var finished = child.Calls[1];
-            Assert.True(((BrinoLinException)finished.Args[0]).IsSuccess());
-            var device = Assert.Single(((HartFoundDevicesInformation)finished.Args[2]).GetArray());
-            Assert.Equal(0x26, device.ManufacturerId);
-            Assert.Equal(0x123456u, device.DeviceId);
-        }
-
         /// <summary>The frame creates a model's DTM by its device application's folder, which the build puts beside the host.</summary>
         [Theory]
         [InlineData("Device.DMC")]
@@ -132,6 +88,7 @@ namespace FieldDevices.Tests.DeviceModels
         [InlineData("Device.CDI_11_28_0100_RID1x")]
         [InlineData("Device.CDI_11_26_0300_EcoT")]
         [InlineData("Device.iTEMP_TMT82")]
+        [InlineData("Device.DeviceModel")]
         public void FrameCreatesTheModelsDtmFromItsDeviceApplication(string deviceApplication)
         {
             Assert.True(LifecycleTests.RunDtm(null, (dtm, frame) =>

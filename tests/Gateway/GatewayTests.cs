@@ -1,24 +1,35 @@
+extern alias Model001;
 using System;
 using System.Collections.Generic;
+using System.IO;
 using System.Linq;
+using System.Xml.Serialization;
 using System.Runtime.Remoting.Messaging;
 using System.Runtime.Remoting.Proxies;
 using BrinoLin.Extension.Services.Implementation.Application.Communication.TransactionManagementService.CIP;
 using BrinoLin.Extension.Services.Implementation.Application.Communication.TransactionManagementService.CIP.Transaction;
 using BrinoLin.Infrastructure.Exceptions;
+using BrinoLin.Extension.Services.Implementation.Application.Communication.CommunicationManagementService.CIP;
 using BrinoLin.Services.Application.Communication;
+using BrinoLin.Services.Application.Communication.ScanningService;
+using BrinoLin.Services.Extension.Fdt.Application.Communication.FdtCommunicationTranslationService;
 using BrinoLin.Services.Application.Communication.TransactionManagementService;
 using BrinoLin.Services.Extension.Fdt.Topology;
 using BrinoLin.Services.Extension.Fdt.Topology.TopologyEventsService;
+using BrinoLin.Services.Implementation.Clients.Extension.Fdt.Communication.TransactionManagementService;
 using BrinoLin.Services.Implementation.ServiceData.Application.Communication.CommunicationManagementService.HART;
+using BrinoLin.Services.Implementation.ServiceData.Application.Communication.ScanningService.HART;
 using BrinoLin.Services.Implementation.ServiceData.Application.Communication.TransactionManagementService.HART;
 using Xunit;
+using ZenbeFen.Components.CIPAdapter;
+using ZenbeFen.Components.CIPAdapter.XMLObjects;
 using ZenbeFen.Components.CoDIAbased.CommunicationManagement;
 using ZenbeFen.Components.CoDIAbased.GatewayInterfaces;
 using ZenbeFen.Components.CoDIAbased.GatewayInterfaces.Infrastructure;
 using ZenbeFen.Components.CoDIAbased.GatewayInterfaces.Infrastructure.DeviceVerification;
 using ZenbeFen.Components.CoDIAbased.TopologyHandling;
 using CipHartMapping = ProtocolMapping.CIPHART.ProtocolMapping;
+using DeviceVerificationService = Model001::ZenbeFen.Components.BrinoLin.DeviceModel.Verification.DeviceVerificationService;
 
 namespace FieldDevices.Tests.Gateway
 {
@@ -158,6 +169,79 @@ namespace FieldDevices.Tests.Gateway
             Assert.Same(DeviceVerificationMessages.WrongDeviceId, mapping.CreateDeviceVerificationTransactionResponse(new Bag(), responses).VerificationMessage);
             dataSource.SetDeviceVerificationMethod(DeviceVerificationProperty.ManufacturerId, () => 59u);
             Assert.Same(DeviceVerificationMessages.WrongManufacturerId, mapping.CreateDeviceVerificationTransactionResponse(new Bag(), responses).VerificationMessage);
+        }
+
+        [Fact]
+        public void GatewayScanPassesTheVerificationAndTheCipAdapterToTheDeviceAndFindsTheHartDeviceOfTheChannel()
+        {
+            // The gateway's communication as 001's main port joins it: its identity on the data source, the CIP-HART
+            // mapping, the gateway client and controller, the device verification as the controller's parent; the CIP
+            // adapter as the verification's parent (in the device application behind the communication manager's queue).
+            var source = new ChannelDataSource();
+            source.SetDeviceVerificationMethod(DeviceVerificationProperty.ManufacturerId, () => 58u);
+            source.SetDeviceVerificationMethod(DeviceVerificationProperty.DeviceId, () => "10-24");
+            var mapping = new CipHartMapping(source);
+            var controller = new CommunicationManagementController(new GatewayCommunicationClient(mapping), mapping);
+            var verification = new DeviceVerificationService(source);
+            controller.SetParentTransactionServer(verification);
+            verification.SetChildTransactionManagementClient(controller.GetParentTransactionClient());
+            var adapter = new CIP2FDTAdapter();
+            adapter.Client = verification;
+            verification.SetParentTransactionManagementServer(adapter);
+
+            // The device stand-in behind the DTM's parent channel: it reads the adapter's FDT CIP requests and answers as
+            // the gateway (its CIP identity, and on the HART channel object the device information of its HART device);
+            // its FDT answers come back to the adapter as the business object hands them on, through the CIP adapter's
+            // translation service.
+            const string reference = "6E1D3C55-0C7A-4B43-9A7C-1A2B3C4D5E6F";
+            var fdtXml = new XmlSerializer(typeof(FDT), "x-schema:FDTCIPCommunicationSchema.xml");
+            Func<FDT, string> xml = fdt => { var stream = new MemoryStream(); fdtXml.Serialize(stream, fdt); stream.Position = 0; return new StreamReader(stream).ReadToEnd(); };
+            var translator = new FDTCommunicationTranslator();
+            var translated = new Recorder<IFdtCommunicationTranslationClient>();
+            translator.Client = translated.Object;
+            var handle = new ConnectionHandle("parent", 1);
+            var received = new List<DataExchangeRequest>();
+            var device = new Recorder<ITransactionManagementServer>();
+            device.OnCall = call =>
+            {
+                int id = (int)call.Args[0];
+                if (call.MethodName == "OpenConnectionRequest")
+                {
+                    translator.OnConnectResponseRequest(id, new OnConnectResponseRequestData(xml(FDT.CreateConnectResponse(new ConnectResponse { communicationReference = reference }))));
+                    adapter.ClientForServer.OpenConnectionResponse(id, BrinoLinException.Success, handle, ((OnConnectResponseResponseData)translated.Calls.Last().Args[2]).ResponseParameters);
+                }
+                else if (call.MethodName == "ExecuteTransactionsRequest")
+                {
+                    string request = ((FdtTransactionRequestParameters)((TransactionRequestBase[])call.Args[3])[0]).FdtXmlDocument;
+                    var exchange = ((FDT)fdtXml.Deserialize(new StringReader(request))).DataExchangeRequest;
+                    received.Add(exchange);
+                    byte[] identity = new byte[16];
+                    BitConverter.GetBytes((ushort)58).CopyTo(identity, 0);
+                    BitConverter.GetBytes((ushort)10).CopyTo(identity, 2);
+                    BitConverter.GetBytes((ushort)24).CopyTo(identity, 4);
+                    var answer = new DataExchangeResponse(reference, new ServiceResponse(exchange.serviceCode, 0),
+                        new CommunicationData(exchange.serviceCode == 0x01 ? identity : DeviceInformation()));
+                    translator.OnTransactionResponseRequest(id, new OnTransactionResponseRequestData(xml(FDT.CreateTransactionResponse(answer)), "T1"));
+                    adapter.ClientForServer.ExecuteTransactionsResponse(id, BrinoLinException.Success, handle,
+                        new[] { (TransactionResponseBase)((OnTransactionResponseResponseData)translated.Calls.Last().Args[2]).ResponseParameters });
+                }
+            };
+            adapter.Server = device.Object;
+            var child = new Recorder<IScanningClient>();
+
+            controller.GetChildScanningServer(child.Object).StartScanRequest(9, new HartScanParameters("Channel1"));
+
+            // The gateway connection (kept open for the children), the identity first (identity object), then the
+            // channel's get-device-information service (HART object, instance 2).
+            Assert.Equal(new[] { "OpenConnectionRequest", "ExecuteTransactionsRequest", "ExecuteTransactionsRequest" }, device.Calls.Select(c => c.MethodName).ToArray());
+            Assert.Equal(new byte[] { 0x01, 0x5E }, received.Select(r => r.serviceCode).ToArray());
+            Assert.Equal((ushort)2, received[1].CIPObjectAddress.CIPObjectId.instanceId);
+            Assert.All(received, r => Assert.Equal(reference, r.communicationReference));
+            Assert.Equal(new[] { "StartScanResponse", "ScanFinishedNotification" }, child.Calls.Select(c => c.MethodName).ToArray());
+            Assert.True(((BrinoLinException)child.Calls[1].Args[0]).IsSuccess());
+            var found = Assert.Single(((HartFoundDevicesInformation)child.Calls[1].Args[2]).GetArray());
+            Assert.Equal(0x26, found.ManufacturerId);
+            Assert.Equal(0x123456u, found.DeviceId);
         }
 
         [Fact]

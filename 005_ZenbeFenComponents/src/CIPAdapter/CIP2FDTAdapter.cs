@@ -8,6 +8,7 @@ using BrinoLin.Extension.Services.Implementation.Application.Communication.Commu
 using BrinoLin.Extension.Services.Implementation.Application.Communication.TransactionManagementService.CIP.Transaction;
 
 using BrinoLin.Infrastructure.AsynchronousExecution;
+using BrinoLin.Infrastructure.AsynchronousExecution.Implementation;
 using BrinoLin.Infrastructure.DesignByContract;
 using BrinoLin.Infrastructure.Exceptions;
 using BrinoLin.Infrastructure.Logging;
@@ -203,7 +204,7 @@ namespace ZenbeFen.Components.CIPAdapter
       SequenceContext context = new SequenceContext();
       // A freshly made, unstarted context is passed here, unlike the open and close paths, which
       // pass null and leave context handling to the sequence framework.
-      Sequence_ExecuteTransactionsRequest(context, requestId, handle, lockReference, fdtTransactionRequests);
+      SequenceStarter.Execute(context, c => Sequence_ExecuteTransactionsRequest(c, (int)c.SequenceParameters[0], (ConnectionHandle)c.SequenceParameters[1], (string)c.SequenceParameters[2], (FdtTransactionRequestParameters[])c.SequenceParameters[3]), requestId, handle, lockReference, fdtTransactionRequests);
       LogTrace.Communication.TerminateNormally(this, "ExecuteTransactionsRequest");
     }
 
@@ -300,7 +301,7 @@ namespace ZenbeFen.Components.CIPAdapter
       LogTrace.Communication.Enter(this, "ProtectConnectionRequest", requestId, handle);
       // Using default SequenceContext explicitly
       SequenceContext context = new SequenceContext();
-      Sequence_ProtectConnectionRequest(context, requestId, handle);
+      SequenceStarter.Execute(context, c => Sequence_ProtectConnectionRequest(c, (int)c.SequenceParameters[0], (ConnectionHandle)c.SequenceParameters[1]), requestId, handle);
       LogTrace.Communication.TerminateNormally(this, "ProtectConnectionRequest");
     }
 
@@ -350,13 +351,13 @@ namespace ZenbeFen.Components.CIPAdapter
 
         FdtOpenRequestParameters fdtTransactionParameters = CIPXMLTransformer.BuildOpenConnectionRequest(cipParameters, BusCategory, addSystemTag);
         DbC.RequireParameterNotNull(this, fdtTransactionParameters);
-        Sequence_OpenConnectionRequest(null, requestId, clientReference, connectionName, fdtTransactionParameters);
+        SequenceStarter.Execute(null, c => Sequence_OpenConnectionRequest(c, (int)c.SequenceParameters[0], (int)c.SequenceParameters[1], (string)c.SequenceParameters[2], (FdtOpenRequestParameters)c.SequenceParameters[3]), requestId, clientReference, connectionName, fdtTransactionParameters);
       }
 
       InternalSignalHardwareConnectedOpenRequestParameter dtmParameters = parameters as InternalSignalHardwareConnectedOpenRequestParameter;
       if (dtmParameters != null)
       {
-        Sequence_OpenConnectionRequest(null, requestId, clientReference, connectionName, dtmParameters);
+        SequenceStarter.Execute(null, c => Sequence_OpenConnectionRequest(c, (int)c.SequenceParameters[0], (int)c.SequenceParameters[1], (string)c.SequenceParameters[2], (InternalSignalHardwareConnectedOpenRequestParameter)c.SequenceParameters[3]), requestId, clientReference, connectionName, dtmParameters);
       }
       DbC.Assert(this, cipParameters != null || dtmParameters != null, "outgoing OpenConnectionRequest has to be performed using either CIPOpenRequestParameters for a Gateway setup or using InternalSignalHardwareConnectedOpenRequestParameter for a commDTM setup.");
 
@@ -508,13 +509,13 @@ namespace ZenbeFen.Components.CIPAdapter
         // an earlier successful gateway open.
         FdtCloseRequestParameters fdtParameters = CIPXMLTransformer.BuildCloseConnectionRequest(_hostCommunicationReference);
         DbC.RequireParameterNotNull(this, fdtParameters);
-        Sequence_CloseConnectionRequest(null, requestId, handle, fdtParameters);
+        SequenceStarter.Execute(null, c => Sequence_CloseConnectionRequest(c, (int)c.SequenceParameters[0], (ConnectionHandle)c.SequenceParameters[1], (FdtCloseRequestParameters)c.SequenceParameters[2]), requestId, handle, fdtParameters);
       }
 
       InternalSignalHardwareDisconnectedCloseRequestParameter dtmParameters = parameters as InternalSignalHardwareDisconnectedCloseRequestParameter;
       if (dtmParameters != null)
       {
-        Sequence_CloseConnectionRequest(null, requestId, handle, dtmParameters);
+        SequenceStarter.Execute(null, c => Sequence_CloseConnectionRequest(c, (int)c.SequenceParameters[0], (ConnectionHandle)c.SequenceParameters[1], (InternalSignalHardwareDisconnectedCloseRequestParameter)c.SequenceParameters[2]), requestId, handle, dtmParameters);
       }
       DbC.Assert(this, cipParameters != null || dtmParameters != null, "outgoing CloseConnectionRequest has to be performed using either CIPCloseRequestParameters for a Gateway setup or using InternalSignalHardwareConnectedOpenRequestParameter for a commDTM setup.");
 
@@ -596,7 +597,7 @@ namespace ZenbeFen.Components.CIPAdapter
       // commDTM path, this is empty or the fixed text.
       FdtAbortRequestParameters fdtTransactionParameters = CIPXMLTransformer.BuildAbortConnectionRequest(_hostCommunicationReference);
 
-      Sequence_AbortConnectionRequest(context, requestId, handle, fdtTransactionParameters);
+      SequenceStarter.Execute(context, c => Sequence_AbortConnectionRequest(c, (int)c.SequenceParameters[0], (ConnectionHandle)c.SequenceParameters[1], (FdtAbortRequestParameters)c.SequenceParameters[2]), requestId, handle, fdtTransactionParameters);
 
       LogTrace.Communication.TerminateNormally(this, "AbortConnectionRequest");
     }
@@ -640,7 +641,7 @@ namespace ZenbeFen.Components.CIPAdapter
       LogTrace.Communication.Enter(this, "UnprotectConnectionRequest", requestId, handle);
       // Using default SequenceContext explicitly
       SequenceContext context = new SequenceContext();
-      Sequence_UnprotectConnectionRequest(context, requestId, handle);
+      SequenceStarter.Execute(context, c => Sequence_UnprotectConnectionRequest(c, (int)c.SequenceParameters[0], (ConnectionHandle)c.SequenceParameters[1]), requestId, handle);
       LogTrace.Communication.TerminateNormally(this, "UnprotectConnectionRequest");
     }
 
@@ -672,7 +673,7 @@ namespace ZenbeFen.Components.CIPAdapter
     /// <param name="requestId"><see cref="CommunicationManagementService.ICommunicationManagementServer.RegisterRequest"/></param>
     public void RegisterRequest(int requestId)
     {
-      Sequence_RegisterRequest(null, requestId);
+      SequenceStarter.Execute(null, c => Sequence_RegisterRequest(c, (int)c.SequenceParameters[0]), requestId);
     }
 
     [Sequence]
@@ -702,7 +703,7 @@ namespace ZenbeFen.Components.CIPAdapter
     /// <param name="requestId"><see cref="CommunicationManagementService.ICommunicationManagementServer.UnregisterRequest"/></param>
     public void UnregisterRequest(int requestId)
     {
-      Sequence_UnregisterRequest(null, requestId);
+      SequenceStarter.Execute(null, c => Sequence_UnregisterRequest(c, (int)c.SequenceParameters[0]), requestId);
     }
 
     [Sequence]

@@ -163,6 +163,10 @@ namespace BrinoLin.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBu
 			state.Port.ModuleBuilderBlackBox = new PortConnectClient();
 			state.Port.PortInitializeInternals(_LifetimeManager.GetStatemachineContribution(), _ClassCollector.GetDataset(), _MainPort, null,
 				_ResourceManager, _ModuleConfig, _ModuleName, PortDef.Name, _ApplicationId, _ApplicationInstanceId);
+			// The main port is known to the module's other ports from its creation on: its required services may
+			// start modules that open them while it initializes.
+			if (PortDef.PortKind == PortKind.IsStaticMain)
+				_MainPort = state.Port;
 			state.Required = PortDef.GetRequiredServices();
 			state.Services = new RequiredServices(state.Required.Length, _ModuleData, portInitData);
 
@@ -234,10 +238,7 @@ namespace BrinoLin.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBu
 				"port " + PortDef.Name + " of module " + _ModuleName + " failed to initialize", context.ExecutionResult.Result.ResponseCode);
 			PortDef.SetPortStateInitialized(state.PortId);
 			if (PortDef.PortKind == PortKind.IsStaticMain)
-			{
-				_MainPort = state.Port;
 				_MainPortId = state.PortId;
-			}
 			context.SetSequenceResult(BrinoLinException.Success, state.PortId);
 			context.ExecutionState = SequenceContext.SequenceExecutionState.Finished;
 			return;
