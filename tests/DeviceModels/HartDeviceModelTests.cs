@@ -89,14 +89,14 @@ namespace FieldDevices.Tests.DeviceModels
         [Fact]
         public void DeviceApplicationListsTheModelWithItsAdapterAndManagers()
         {
-            string deviceApp = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "DeviceApplications", DeviceType) + Path.DirectorySeparatorChar;
+            string deviceApp = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "DeviceApplications", "Device." + DeviceType) + Path.DirectorySeparatorChar;
             ReadConfigfile.DoSchemaValidation = true;
             try
             {
                 CModuleInformation info = new CModuleInformation(DeviceType, 1, deviceApp, deviceApp, new AssemblyResolver(deviceApp));
                 Assert.Equal(new[] { "BrinoLin.Components.DTMBusinessObject", "ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_2C_0101_FMR20",
                     "BrinoLin.Components.HARTAdapter", "BrinoLin.Components.CommunicationManager", "BrinoLin.Components.FunctionManager",
-                    "ZenbeFen.Components.CoDIAbased.FDTParameterAdapter", "ZenbeFen.Frameworks.HMIGUI.OfflineGUI" }, info.GetAllModuleNames());
+                    "ZenbeFen.Components.CoDIAbased.FDTParameterAdapter", "ZenbeFen.Frameworks.HMIGUI.OfflineGUI", "UploadDownloadManagerBO", "SaveRestoreHMI" }, info.GetAllModuleNames());
                 Assert.Equal(Path.Combine(deviceApp, "AppMod.BrinoLin.Components.HARTAdapter"),
                     info.GetEffectiveAttributesForModule("BrinoLin.Components.HARTAdapter")["ModuleDir"]);
             }

@@ -19,7 +19,10 @@ using Newtonsoft.Json;
 using Xunit;
 using ZenbeFen.Frameworks.HMIGUI.GUIHoster;
 using ZenbeFen.Frameworks.HMIGUI.LogicComponents;
+using ZenbeFen.Frameworks.HMIGUI.LogicComponents.Data;
 using ZenbeFen.Frameworks.HMIGUI.LogicComponents.Data.DataObjects;
+using ZenbeFen.Frameworks.HMIGUI.LogicComponents.Data.DataObjects.DescriptionModel;
+using ZenbeFen.Frameworks.HMIGUI.LogicComponents.Data.Helper;
 using ZenbeFen.Frameworks.HMIGUI.LogicComponents.Data.Xml;
 using ZenbeFen.Frameworks.HMIGUI.LogicComponents.Data.Xml.Header;
 using FMR20 = ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_2C_0101_FMR20;
@@ -101,6 +104,32 @@ namespace FieldDevices.Tests.HMI
                 Assert.Equal("OfflineDeviceMenu", (string)root.Attribute("NodePath"));
                 Assert.Equal("Micropilot FMR20", (string)root.Element(Fdi + "Label"));
                 Assert.Equal(new[] { "Setup", "Diagnostics" }, root.Element(Fdi + "ItemList").Elements().Select(i => (string)i.Element(Fdi + "Menu").Element(Fdi + "Label")));
+            }
+        }
+
+        // The offline HMI's control in the device application loads the description and schema shipped in the device
+        // type's folder as its activation does, and keeps its header layouts under the device type's name.
+        [Fact]
+        public void TheDeviceApplicationsDescriptionLoadsAndItsHeaderLayoutsAreKeptUnderTheDeviceType()
+        {
+            string folder = System.IO.Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "DeviceApplications", "Device." + DeviceType) + System.IO.Path.DirectorySeparatorChar;
+            XDocument description;
+            Assert.Equal(string.Empty, new XmlLoadManager().LoadSecureXmlFile(folder + @"Resources\OfflineParametrizationDescription.xml", folder + @"Resources\ParametrizationDescription.xsd", out description));
+            var model = new ParametrizationModuleNode(DateTime.Now);
+            Assert.True(model.LoadFromXml(description.Root));
+            Assert.Equal("OfflineDeviceMenu", model.RootMenuStructure);
+            Assert.Equal("Parameters.HO_PvValue_1", model.Header.Measurement.Single().Reference);
+
+            var paths = new DescriptionPaths { DeviceTypeDirectory = folder };
+            string stored = System.IO.Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.LocalApplicationData), "DTMDataStorage", DeviceType);
+            try
+            {
+                Assert.True(new HeaderLoader().WriteText("<HMI20Telegram xmlns=\"http://ZenbeFen.de/BrinoLin_UID\" />", "Header", paths));
+                Assert.True(System.IO.File.Exists(System.IO.Path.Combine(stored, "Header.xml")));
+            }
+            finally
+            {
+                System.IO.Directory.Delete(stored, true);
             }
         }
 

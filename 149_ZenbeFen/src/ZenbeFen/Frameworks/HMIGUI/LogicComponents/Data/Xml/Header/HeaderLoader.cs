@@ -88,7 +88,7 @@ namespace ZenbeFen.Frameworks.HMIGUI.LogicComponents.Data.Xml.Header
         {
             const string SEARCH_STRING = "\\Device.";
             string localApplicationDataPath = Environment.GetFolderPath(Environment.SpecialFolder.LocalApplicationData);
-            string deviceFolderPath = descriptionPaths.DeviceTypeDirectory;
+            string deviceFolderPath = descriptionPaths.DeviceTypeDirectory.Replace(Path.DirectorySeparatorChar, '\\');
             // The device name is the folder segment after "\Device.". For "C:\Desc\Device.ABC\V1"
             // the start is just after "Device." and the end is the next backslash, giving "ABC".
             // The directory must hold that marker followed by a further backslash, or Substring
