@@ -90,7 +90,7 @@ namespace FieldDevices.Tests.DeviceModels
         [Fact]
         public void DeviceApplicationListsTheModelWithItsAdapterAndManagers()
         {
-            string deviceApp = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "DeviceApplications", DeviceType) + Path.DirectorySeparatorChar;
+            string deviceApp = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "DeviceApplications", "Device." + DeviceType) + Path.DirectorySeparatorChar;
             ReadConfigfile.DoSchemaValidation = true;
             try
             {
@@ -99,7 +99,7 @@ namespace FieldDevices.Tests.DeviceModels
                     "BrinoLin.Components.HARTAdapter", "BrinoLin.Components.CommunicationManager", "BrinoLin.Components.FunctionManager",
                     "ZenbeFen.Components.CoDIAbased.FDTParameterAdapter", "ZenbeFen.Frameworks.HMIGUI.OfflineGUI",
                     "ZenbeFen.Components.CoDIAbased.EH.EddUserInterface.Online",
-                    "ZenbeFen.Components.CoDIAbased.EH.EddUserInterface.Offline" }, info.GetAllModuleNames());
+                    "ZenbeFen.Components.CoDIAbased.EH.EddUserInterface.Offline", "UploadDownloadManagerBO", "SaveRestoreHMI" }, info.GetAllModuleNames());
                 Assert.Equal(Path.Combine(deviceApp, "AppMod.BrinoLin.Components.HARTAdapter"),
                     info.GetEffectiveAttributesForModule("BrinoLin.Components.HARTAdapter")["ModuleDir"]);
                 // the Online function names the port its module (059) opens through, which the application maps, and the

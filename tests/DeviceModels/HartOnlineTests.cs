@@ -19,7 +19,7 @@ namespace FieldDevices.Tests.DeviceModels
     /// </summary>
     public class HartOnlineTests
     {
-        private const string DeviceApplication = "HA_11_2C_0101_FMR20";
+        private const string DeviceApplication = "Device.HA_11_2C_0101_FMR20";
         /// <summary>LE_Empty_1 (empty calibration, a float) at index 122, subindex 0.</summary>
         private const string EmptyCalibration = "007A00";
 
