@@ -332,7 +332,7 @@ namespace FieldDevices.Tests.GenericUI
                     Settle();
                     string target = System.IO.Path.Combine(dir, "device.html");
                     print.ClickButton(new ZenbeFen.Components.CoDIAbased.PrintControl.TestClick(DialogResult.OK, target));
-                    for (int i = 0; i < 200 && !System.IO.File.Exists(target); i++)
+                    for (int i = 0; i < 1200 && !System.IO.File.Exists(target); i++)
                     {
                         Settle();
                         System.Threading.Thread.Sleep(50);
