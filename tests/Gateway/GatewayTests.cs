@@ -1,27 +1,24 @@
-extern alias Model001;
 using System;
 using System.Collections.Generic;
 using System.IO;
 using System.Linq;
+using System.Threading;
+using System.Windows.Forms;
 using System.Xml.Serialization;
 using System.Runtime.Remoting.Messaging;
 using System.Runtime.Remoting.Proxies;
 using BrinoLin.Extension.Services.Implementation.Application.Communication.TransactionManagementService.CIP;
 using BrinoLin.Extension.Services.Implementation.Application.Communication.TransactionManagementService.CIP.Transaction;
 using BrinoLin.Infrastructure.Exceptions;
-using BrinoLin.Extension.Services.Implementation.Application.Communication.CommunicationManagementService.CIP;
 using BrinoLin.Services.Application.Communication;
-using BrinoLin.Services.Application.Communication.ScanningService;
-using BrinoLin.Services.Extension.Fdt.Application.Communication.FdtCommunicationTranslationService;
 using BrinoLin.Services.Application.Communication.TransactionManagementService;
 using BrinoLin.Services.Extension.Fdt.Topology;
 using BrinoLin.Services.Extension.Fdt.Topology.TopologyEventsService;
-using BrinoLin.Services.Implementation.Clients.Extension.Fdt.Communication.TransactionManagementService;
 using BrinoLin.Services.Implementation.ServiceData.Application.Communication.CommunicationManagementService.HART;
-using BrinoLin.Services.Implementation.ServiceData.Application.Communication.ScanningService.HART;
 using BrinoLin.Services.Implementation.ServiceData.Application.Communication.TransactionManagementService.HART;
+using FieldDevices.Tests.Host;
+using Jigfdt.Fdt100;
 using Xunit;
-using ZenbeFen.Components.CIPAdapter;
 using ZenbeFen.Components.CIPAdapter.XMLObjects;
 using ZenbeFen.Components.CoDIAbased.CommunicationManagement;
 using ZenbeFen.Components.CoDIAbased.GatewayInterfaces;
@@ -29,7 +26,6 @@ using ZenbeFen.Components.CoDIAbased.GatewayInterfaces.Infrastructure;
 using ZenbeFen.Components.CoDIAbased.GatewayInterfaces.Infrastructure.DeviceVerification;
 using ZenbeFen.Components.CoDIAbased.TopologyHandling;
 using CipHartMapping = ProtocolMapping.CIPHART.ProtocolMapping;
-using DeviceVerificationService = Model001::ZenbeFen.Components.BrinoLin.DeviceModel.Verification.DeviceVerificationService;
 
 namespace FieldDevices.Tests.Gateway
 {
@@ -171,77 +167,103 @@ namespace FieldDevices.Tests.Gateway
             Assert.Same(DeviceVerificationMessages.WrongManufacturerId, mapping.CreateDeviceVerificationTransactionResponse(new Bag(), responses).VerificationMessage);
         }
 
-        [Fact]
-        public void GatewayScanPassesTheVerificationAndTheCipAdapterToTheDeviceAndFindsTheHartDeviceOfTheChannel()
+        /// <summary>
+        /// The frame's channel that the gateway's DTM gets as its parent, with the gateway behind it: it reads the CIP
+        /// adapter's FDT CIP documents and answers each later, as a frame's channel does (the CIP identity of the
+        /// gateway, and on the HART channel object the device information of its HART device).
+        /// </summary>
+        private sealed class GatewayChannel : IFdtCommunication
         {
-            // The gateway's communication as 001's main port joins it: its identity on the data source, the CIP-HART
-            // mapping, the gateway client and controller, the device verification as the controller's parent; the CIP
-            // adapter as the verification's parent (in the device application behind the communication manager's queue).
-            var source = new ChannelDataSource();
-            source.SetDeviceVerificationMethod(DeviceVerificationProperty.ManufacturerId, () => 58u);
-            source.SetDeviceVerificationMethod(DeviceVerificationProperty.DeviceId, () => "10-24");
-            var mapping = new CipHartMapping(source);
-            var controller = new CommunicationManagementController(new GatewayCommunicationClient(mapping), mapping);
-            var verification = new DeviceVerificationService(source);
-            controller.SetParentTransactionServer(verification);
-            verification.SetChildTransactionManagementClient(controller.GetParentTransactionClient());
-            var adapter = new CIP2FDTAdapter();
-            adapter.Client = verification;
-            verification.SetParentTransactionManagementServer(adapter);
+            public const string Reference = "6E1D3C55-0C7A-4B43-9A7C-1A2B3C4D5E6F";
+            private static readonly XmlSerializer Fdt = new XmlSerializer(typeof(FDT), "x-schema:FDTCIPCommunicationSchema.xml");
+            public readonly Queue<Action> Answers = new Queue<Action>();
+            public readonly List<DataExchangeRequest> Received = new List<DataExchangeRequest>();
+            public bool Disconnected;
+            private IFdtCommunicationEvents _Events;
 
-            // The device stand-in behind the DTM's parent channel: it reads the adapter's FDT CIP requests and answers as
-            // the gateway (its CIP identity, and on the HART channel object the device information of its HART device);
-            // its FDT answers come back to the adapter as the business object hands them on, through the CIP adapter's
-            // translation service.
-            const string reference = "6E1D3C55-0C7A-4B43-9A7C-1A2B3C4D5E6F";
-            var fdtXml = new XmlSerializer(typeof(FDT), "x-schema:FDTCIPCommunicationSchema.xml");
-            Func<FDT, string> xml = fdt => { var stream = new MemoryStream(); fdtXml.Serialize(stream, fdt); stream.Position = 0; return new StreamReader(stream).ReadToEnd(); };
-            var translator = new FDTCommunicationTranslator();
-            var translated = new Recorder<IFdtCommunicationTranslationClient>();
-            translator.Client = translated.Object;
-            var handle = new ConnectionHandle("parent", 1);
-            var received = new List<DataExchangeRequest>();
-            var device = new Recorder<ITransactionManagementServer>();
-            device.OnCall = call =>
+            private static string Document(FDT fdt)
             {
-                int id = (int)call.Args[0];
-                if (call.MethodName == "OpenConnectionRequest")
-                {
-                    translator.OnConnectResponseRequest(id, new OnConnectResponseRequestData(xml(FDT.CreateConnectResponse(new ConnectResponse { communicationReference = reference }))));
-                    adapter.ClientForServer.OpenConnectionResponse(id, BrinoLinException.Success, handle, ((OnConnectResponseResponseData)translated.Calls.Last().Args[2]).ResponseParameters);
-                }
-                else if (call.MethodName == "ExecuteTransactionsRequest")
-                {
-                    string request = ((FdtTransactionRequestParameters)((TransactionRequestBase[])call.Args[3])[0]).FdtXmlDocument;
-                    var exchange = ((FDT)fdtXml.Deserialize(new StringReader(request))).DataExchangeRequest;
-                    received.Add(exchange);
-                    byte[] identity = new byte[16];
-                    BitConverter.GetBytes((ushort)58).CopyTo(identity, 0);
-                    BitConverter.GetBytes((ushort)10).CopyTo(identity, 2);
-                    BitConverter.GetBytes((ushort)24).CopyTo(identity, 4);
-                    var answer = new DataExchangeResponse(reference, new ServiceResponse(exchange.serviceCode, 0),
-                        new CommunicationData(exchange.serviceCode == 0x01 ? identity : DeviceInformation()));
-                    translator.OnTransactionResponseRequest(id, new OnTransactionResponseRequestData(xml(FDT.CreateTransactionResponse(answer)), "T1"));
-                    adapter.ClientForServer.ExecuteTransactionsResponse(id, BrinoLinException.Success, handle,
-                        new[] { (TransactionResponseBase)((OnTransactionResponseResponseData)translated.Calls.Last().Args[2]).ResponseParameters });
-                }
-            };
-            adapter.Server = device.Object;
-            var child = new Recorder<IScanningClient>();
+                var stream = new MemoryStream();
+                Fdt.Serialize(stream, fdt);
+                stream.Position = 0;
+                return new StreamReader(stream).ReadToEnd();
+            }
 
-            controller.GetChildScanningServer(child.Object).StartScanRequest(9, new HartScanParameters("Channel1"));
+            public bool ConnectRequest(IFdtCommunicationEvents callback, string invokeId, string protocolId, string fieldbusFrame)
+            {
+                _Events = callback;
+                Answers.Enqueue(() => callback.OnConnectResponse(invokeId, Document(FDT.CreateConnectResponse(new ConnectResponse { communicationReference = Reference }))));
+                return true;
+            }
 
-            // The gateway connection (kept open for the children), the identity first (identity object), then the
-            // channel's get-device-information service (HART object, instance 2).
-            Assert.Equal(new[] { "OpenConnectionRequest", "ExecuteTransactionsRequest", "ExecuteTransactionsRequest" }, device.Calls.Select(c => c.MethodName).ToArray());
-            Assert.Equal(new byte[] { 0x01, 0x5E }, received.Select(r => r.serviceCode).ToArray());
-            Assert.Equal((ushort)2, received[1].CIPObjectAddress.CIPObjectId.instanceId);
-            Assert.All(received, r => Assert.Equal(reference, r.communicationReference));
-            Assert.Equal(new[] { "StartScanResponse", "ScanFinishedNotification" }, child.Calls.Select(c => c.MethodName).ToArray());
-            Assert.True(((BrinoLinException)child.Calls[1].Args[0]).IsSuccess());
-            var found = Assert.Single(((HartFoundDevicesInformation)child.Calls[1].Args[2]).GetArray());
-            Assert.Equal(0x26, found.ManufacturerId);
-            Assert.Equal(0x123456u, found.DeviceId);
+            public bool TransactionRequest(string invokeId, string fieldbusFrame)
+            {
+                var request = ((FDT)Fdt.Deserialize(new StringReader(fieldbusFrame))).DataExchangeRequest;
+                Received.Add(request);
+                byte[] identity = new byte[16];
+                BitConverter.GetBytes((ushort)58).CopyTo(identity, 0);
+                BitConverter.GetBytes((ushort)10).CopyTo(identity, 2);
+                BitConverter.GetBytes((ushort)24).CopyTo(identity, 4);
+                var answer = new DataExchangeResponse(Reference, new ServiceResponse(request.serviceCode, 0),
+                    new CommunicationData(request.serviceCode == 0x01 ? identity : DeviceInformation()));
+                Answers.Enqueue(() => _Events.OnTransactionResponse(invokeId, Document(FDT.CreateTransactionResponse(answer))));
+                return true;
+            }
+
+            public bool DisconnectRequest(string invokeId, string fieldbusFrame)
+            {
+                Answers.Enqueue(() => { _Events.OnDisconnectResponse(invokeId, Document(FDT.CreateDisconnectResponse(new DisconnectResponse()))); Disconnected = true; });
+                return true;
+            }
+
+            public bool SequenceStart(string fieldbusFrame) { return false; }
+            public bool SequenceEnd(string fieldbusFrame) { return false; }
+            public bool SequenceBegin(string fieldbusFrame) { return false; }
+            public void Abort(string fieldbusFrame) { }
+            public string GetSupportedProtocols() { return null; }
+
+            /// <summary>The frame's message loop with the channel's answers, until the condition holds.</summary>
+            public bool Pump(Func<bool> done)
+            {
+                DateTime end = DateTime.Now.AddSeconds(30);
+                while (!done() && DateTime.Now < end)
+                {
+                    Application.DoEvents();
+                    while (Answers.Count > 0)
+                        Answers.Dequeue()();
+                    Thread.Sleep(10);
+                }
+                return done();
+            }
+        }
+
+        [Fact]
+        public void FrameScansTheGatewaysHartChannelThroughTheCipAdapterAndFindsTheDeviceBehindIt()
+        {
+            var channel = new GatewayChannel();
+            string scan = null;
+            Assert.True(LifecycleTests.RunDtm(null, (dtm, frame) =>
+            {
+                Assert.True(((IDtm)dtm).Environment("GW1", frame));
+                Assert.True(((IDtm)dtm).InitNew("Device.DeviceModel"));
+                Assert.True(((IDtm)dtm).SetCommunication(channel));
+                object key = "Channel1";
+                Assert.True(((IFdtChannelSubTopology)((IDtmChannel)dtm).GetChannels().get_Item(ref key)).ScanRequest("scan1"));
+                Assert.True(channel.Pump(() => frame.ScanResponse != null));
+                scan = frame.ScanResponse;
+                Assert.True(((IDtm)dtm).PrepareToReleaseCommunication());
+                Assert.True(channel.Pump(() => channel.Disconnected));
+                return ((IDtm)dtm).ReleaseCommunication();
+            }));
+
+            // The gateway verified by its CIP identity (identity object), then the channel's get-device-information
+            // service (HART object, instance 2), both on the gateway's connection.
+            Assert.Equal(new byte[] { 0x01, 0x5E }, channel.Received.Select(r => r.serviceCode).ToArray());
+            Assert.Equal((ushort)2, channel.Received[1].CIPObjectAddress.CIPObjectId.instanceId);
+            Assert.All(channel.Received, r => Assert.Equal(GatewayChannel.Reference, r.communicationReference));
+            // The HART device found behind the channel: manufacturer 0x26, device type 0x11, device id 0x123456.
+            Assert.Contains("fdthart:manufacturerId=\"38\" fdthart:deviceTypeId=\"17\"", scan);
+            Assert.Contains("address1=\"18\" address2=\"52\" address3=\"86\"", scan);
         }
 
         [Fact]

@@ -33,6 +33,7 @@ namespace FieldDevices.Tests.Host
         {
             public readonly ManualResetEvent PreparedToRelease = new ManualResetEvent(false);
             public string ErrorMessage;
+            public string ScanResponse;
             public bool SaveRequest(string systemTag) { return true; }
             public bool LockDataSet(string systemTag) { return true; }
             public bool UnlockDataSet(string systemTag) { return true; }
@@ -40,7 +41,7 @@ namespace FieldDevices.Tests.Host
             public string GetXmlSchemaPath() { return Path.Combine(Path.GetDirectoryName(new Uri(typeof(FDT12Host).Assembly.CodeBase).LocalPath), "FDTSchemas"); }
             public void OnApplicationClosed(string invokeId) { }
             public void OnParameterChanged(string systemTag, string parameter) { }
-            public void OnScanResponse(string invokeId, string response) { }
+            public void OnScanResponse(string invokeId, string response) { ScanResponse = response; }
             public void OnOnlineStateChanged(string systemTag, bool onlineState) { }
             public void OnChannelFunctionChanged(string systemTag, string channelPath) { }
             public void OnFunctionChanged(string systemTag) { }

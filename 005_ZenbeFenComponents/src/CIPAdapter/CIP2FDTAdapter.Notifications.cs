@@ -7,7 +7,8 @@ namespace ZenbeFen.Components.CIPAdapter
 {
   /// <summary>
   /// The adapter's client link (set by PORT_TOFDT) and the subscription of its notification
-  /// functions to the server-side client; the port unregisters them on deactivation.
+  /// functions to the server-side client (the communication's enabling and disabling passed on to
+  /// the client, as the other protocol adapters do); the port unregisters them on deactivation.
   /// </summary>
   public partial class CIP2FDTAdapter
   {
@@ -24,6 +25,8 @@ namespace ZenbeFen.Components.CIPAdapter
 
     private void RegisterNotification()
     {
+      _clientForServer.CommunicationEnabled += _client.CommunicationEnabledNotification;
+      _clientForServer.CommunicationDisabled += _client.CommunicationDisabledNotification;
       _clientForServer.ConnectionClosing += new CommunicationManagementClient.ConnectionClosingEventHandler(CloseConnectionNotificationFunction);
       _clientForServer.ConnectionAborted += new CommunicationManagementClient.ConnectionAbortedEventHandler(AbortConnectionNotificationFunction);
       _clientForServer.ProtectedStateChanged += new CommunicationManagementClient.ProtectedStateChangedEventHandler(ProtectedStateChangedNotificationFunction);
@@ -32,6 +35,8 @@ namespace ZenbeFen.Components.CIPAdapter
 
     internal void UnregisterNotification()
     {
+      _clientForServer.CommunicationEnabled -= _client.CommunicationEnabledNotification;
+      _clientForServer.CommunicationDisabled -= _client.CommunicationDisabledNotification;
       _clientForServer.ConnectionClosing -= new CommunicationManagementClient.ConnectionClosingEventHandler(CloseConnectionNotificationFunction);
       _clientForServer.ConnectionAborted -= new CommunicationManagementClient.ConnectionAbortedEventHandler(AbortConnectionNotificationFunction);
       _clientForServer.ProtectedStateChanged -= new CommunicationManagementClient.ProtectedStateChangedEventHandler(ProtectedStateChangedNotificationFunction);

@@ -8,7 +8,7 @@ namespace BrinoLin.Components.Hosts.FDT12Host.DTMTransparentProxy
     /// passed on to the wrapped channel when the host check allows them (else the default value).
     /// </summary>
     [System.Runtime.InteropServices.ComVisible(true)]
-    public class CommunicationChannelProxy : ChannelProxy, IFdtCommunication
+    public class CommunicationChannelProxy : ChannelProxy, IFdtCommunication, IFdtChannelSubTopology
     {
         public CommunicationChannelProxy(string channelProxyInstance, IFdtChannel channel, RuntimeInformation runtimeInformation)
             : base(channelProxyInstance, channel, runtimeInformation)
@@ -84,6 +84,45 @@ namespace BrinoLin.Components.Hosts.FDT12Host.DTMTransparentProxy
             string result = _RuntimeInformation.CheckFDTHost(true, true, true) ? Communication.GetSupportedProtocols() : string.Empty;
             LogTrace.FDT.InCallPostWork(callCtx, result);
             return result;
+        }
+
+        private IFdtChannelSubTopology SubTopology
+        {
+            get { return (IFdtChannelSubTopology)_InternalChannel; }
+        }
+
+        public bool ScanRequest(string invokeId)
+        {
+            LogTrace.FDT.CallContext callCtx = LogTrace.FDT.InCallPreWork(_Instance, typeof(IFdtChannelSubTopology), "ScanRequest", invokeId);
+            bool result = _RuntimeInformation.CheckFDTHost(true, true, false) && SubTopology.ScanRequest(invokeId);
+            LogTrace.FDT.InCallPostWork(callCtx, result);
+            return result;
+        }
+
+        public bool ValidateAddChild(string childsystemTag)
+        {
+            return _RuntimeInformation.CheckFDTHost(true, true, false) && SubTopology.ValidateAddChild(childsystemTag);
+        }
+
+        public bool ValidateRemoveChild(string childsystemTag)
+        {
+            return _RuntimeInformation.CheckFDTHost(true, true, false) && SubTopology.ValidateRemoveChild(childsystemTag);
+        }
+
+        public void OnAddChild(string childsystemTag)
+        {
+            if (_RuntimeInformation.CheckFDTHost(true, true, false))
+            {
+                SubTopology.OnAddChild(childsystemTag);
+            }
+        }
+
+        public void OnRemoveChild(string childsystemTag)
+        {
+            if (_RuntimeInformation.CheckFDTHost(true, true, false))
+            {
+                SubTopology.OnRemoveChild(childsystemTag);
+            }
         }
     }
 }

@@ -220,8 +220,8 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.Verification
                         context.PushObject(expectedDeviceIdString);
                         context.PushObject(executionResult);
                         context.PushObject(objectAddress);
-                        context.PushObject(verificationRequests);
-                        context.PushObject(responses);
+                        context.PushObject((object)verificationRequests);
+                        context.PushObject((object)responses);
                         context.PushObject(vendorId);
                         context.PushObject(deviceIdString);
                         object[] sequenceParameters = context.SequenceParameters;
