@@ -36,6 +36,7 @@ namespace FieldDevices.Tests.Host
             /// <summary>The last up/download's answer, null until one finishes.</summary>
             public bool? UpDownloadSucceeded;
             public bool PreparedToReleaseCommunication;
+            public string ScanResponse;
             public bool SaveRequest(string systemTag) { return true; }
             public bool LockDataSet(string systemTag) { return true; }
             public bool UnlockDataSet(string systemTag) { return true; }
@@ -43,7 +44,7 @@ namespace FieldDevices.Tests.Host
             public string GetXmlSchemaPath() { return Path.Combine(Path.GetDirectoryName(new Uri(typeof(FDT12Host).Assembly.CodeBase).LocalPath), "FDTSchemas"); }
             public void OnApplicationClosed(string invokeId) { }
             public void OnParameterChanged(string systemTag, string parameter) { }
-            public void OnScanResponse(string invokeId, string response) { }
+            public void OnScanResponse(string invokeId, string response) { ScanResponse = response; }
             public void OnOnlineStateChanged(string systemTag, bool onlineState) { }
             public void OnChannelFunctionChanged(string systemTag, string channelPath) { }
             public void OnFunctionChanged(string systemTag) { }
