@@ -18,6 +18,9 @@ namespace BrinoLin.Components.DeviceApplicationServer.ModuleGroupManagement
 		ModuleInformation.CModuleInformation _ModuleInformation;
 		LifetimeServer.INotifications _AppLifetimeServerNotifications;
 		ModuleGroupManagement.ApplicationRunlevel.CApplicationRunlevel _ApplicationRunlevel;
+		// The modules in the order they first answered an activation: a module loaded for another's port (a server
+		// that one asks for a service) comes after it, so the release deactivates clients before their servers.
+		System.Collections.ArrayList _ActivationOrder = new System.Collections.ArrayList();
 		
 		public CModuleGroupManagement()
 		{
@@ -226,7 +229,7 @@ namespace BrinoLin.Components.DeviceApplicationServer.ModuleGroupManagement
 			// modules inactive.
 			s.ModuleGroup = _ModuleInformation.GetAllLoadedModuleNames();
 			InactivePass:
-			Sequence_EnsureStateInactiveIfActive(context.NewChild(), s.ModuleGroup); // state: active -> inactive
+			Sequence_EnsureStateInactiveIfActive(context.NewChild(), InActivationOrder(s.ModuleGroup)); // state: active -> inactive
 			if (WaitFor(context, 2, s)) return;
 			Inactive:
 			context.ExecutionResult.UnhandledExceptions.Rethrow(typeof(ApplicationServerException), "State Change (Active->Inactive) failed");
@@ -270,6 +273,21 @@ namespace BrinoLin.Components.DeviceApplicationServer.ModuleGroupManagement
 			// the message.
 			DbC.Assert(this, s.ModuleGroup.Length == 0, "not all modules unloaded remaining: " + s.ModuleGroup.Length);
 			Finish(context);
+		}
+
+		/// <summary>
+		/// The names in the order their modules became active; a module never activated follows, as given.
+		/// </summary>
+		private string[] InActivationOrder(string[] ModuleGroup)
+		{
+			System.Collections.ArrayList ordered = new System.Collections.ArrayList();
+			foreach (string ModuleName in _ActivationOrder)
+				if (Array.IndexOf(ModuleGroup, ModuleName) >= 0)
+					ordered.Add(ModuleName);
+			foreach (string ModuleName in ModuleGroup)
+				if (!ordered.Contains(ModuleName))
+					ordered.Add(ModuleName);
+			return (string[])ordered.ToArray(typeof(string));
 		}
 
 		internal void Sequence_EnsureStateAvailable(AsynchronousExecution.SequenceContext context, string[] ModuleGroup)
@@ -461,6 +479,8 @@ namespace BrinoLin.Components.DeviceApplicationServer.ModuleGroupManagement
 
 			Responded:
 			context.ExecutionResult.UnhandledExceptions.Rethrow(typeof( ApplicationServerException ), "State Change to state Active for group of Modules aborted at Module " + ModuleGroup[s.Index] );
+			if (!_ActivationOrder.Contains(ModuleGroup[s.Index]))
+				_ActivationOrder.Add(ModuleGroup[s.Index]);
 			context.ExecutionResult.Result.AssertResponseParameters(1);
 			if (!context.ExecutionResult.Result.ToBoolean())
 				s.Done = false;

@@ -8,6 +8,7 @@ using BrinoLin.Infrastructure.DesignByContract;
 using BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.DTMStateMachine.Signals.SignalParameter.FDTSignals;
 using BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.Types.Interfaces;
 using BrinoLin.Infrastructure.AsynchronousExecution;
+using BrinoLin.Infrastructure.AsynchronousExecution.Implementation;
 using BrinoLin.Infrastructure.Logging;
 using BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.Module;
 
@@ -195,10 +196,7 @@ namespace BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.Managers.Communi
 		/// <param name="callRuntimeInformation">Call runtime information</param>
 		public void PrepareToReleaseCommunicationResponseSuccess(int callIdentifier, CallRuntimeInformation callRuntimeInformation)
 		{
-			// A null context is passed here, while Sequence_SyncConnections calls
-			// context.NewChild() and context.Yield() whenever a parent connection is still open,
-			// so this path relies on the parent connection collection being empty or on the
-			// sequence runtime supplying a context.
+			// A null context starts the sequence on its own.
 			Sequence_SyncConnections(null, callIdentifier, callRuntimeInformation);
 		}
 
@@ -239,72 +237,89 @@ namespace BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.Managers.Communi
 		[SynchronousExecutionAllowed]
 		private void Sequence_SyncConnections(SequenceContext context, int callIdentifier, CallRuntimeInformation callRuntimeInformation)
 		{
-			// Set before any notification goes out, so code that checks this flag sees the release
-			// as under way for the whole wait; it is cleared again only by a failed preparation or
-			// by the next CommunicationEnabledNotification.
-			_PreparedToReleaseCommunication = true;
-			bool repeat;
-			// The loop runs until a pass finds no connect sequence running in the domain. A
-			// connect sequence that finishes during the wait may have opened a new parent
-			// connection, so every later pass checks the connections again and sends closing
-			// notifications.
-			do
-			{
-				repeat = false;
-				if (_CommRefRecordCollectionParent.Count > 0)
-				{
-					// Closing notifications are sent only here. Sequence_WaitOne then waits on
-					// _waitForNoConnection for the parent connections to close, and this method
-					// never removes records itself.
-					foreach (CommRefRecord commRefRecord in _CommRefRecordCollectionParent.Values)
-					{
-						// The parameter array and notification are built for every record,
-						// including records that will be skipped, because the check below happens
-						// afterwards.
-						object[] parameters = new object[] { commRefRecord.Handle };
-						CallRuntimeInformation closingNotification = new CallRuntimeInformation(
-							(HostSignal)BrinoLinSignals.ParentCommunicationPort.CommunicationManagementService.ConnectionClosingNotification,
-							parameters);
-						// The per-record mark stops a connection from being notified twice when a
-						// repeat pass finds it still open.
-						if (!commRefRecord.ConnectionHasBeenNotifiedAsClosed())
-						{
-							LogTrace.Communication.Call(this, "ConnectionClosingNotification");
-							// The record is marked before Execute so that a closing notification
-							// that re-enters this loop does not send a second notification for the
-							// same record.
-							commRefRecord.MarkConnectionClosedNotification();
-							commRefRecord.ProvidedService.Execute(callIdentifier, closingNotification);
-						}
-					}
-					// wait until all connections are closed
-					_waitForNoConnection.Sequence_WaitOne(context.NewChild());
-					context.Yield();
-				}
+			SequenceStarter.Execute(context, c => Sequence_SyncConnections_Impl(c, callIdentifier, callRuntimeInformation));
+		}
 
-				// The wait gets its own context that is a child of the outer one, so this wait and
-				// the connection wait each have a separate sequence identity.
-				SequenceContext waitContext = new SequenceContext(context);
-				// It watches the domain name made once in the constructor, the same name that
-				// ConnectRequestRequest uses for every connect sequence.
-				DomainEmptyNotifier domainEmptyNotifier = new DomainEmptyNotifier(ConnectSequences_Domain_Name);
-				// Connect sequences started in the domain are counted here even if they have not
-				// opened a connection yet, so a connect request in progress still holds back the
-				// confirmation.
-				if (!CoRoutine.SequenceDomains.IsEmptyDomain(ConnectSequences_Domain_Name))
+		/// <summary>
+		/// Positions: 1 the parent connections closed, 2 the connect sequences complete (the
+		/// connections are checked again).
+		/// </summary>
+		private void Sequence_SyncConnections_Impl(SequenceContext context, int callIdentifier, CallRuntimeInformation callRuntimeInformation)
+		{
+			context.ExecutionState = SequenceContext.SequenceExecutionState.Executing;
+			switch (context.ExecutionPosition)
+			{
+				default: throw new ExecutionFinishedException();
+				case 0:
+					// Set before any notification goes out, so code that checks this flag sees the
+					// release as under way for the whole wait; it is cleared again only by a failed
+					// preparation or by the next CommunicationEnabledNotification.
+					_PreparedToReleaseCommunication = true;
+					break;
+				case 1: goto ConnectionsClosed;
+				case 2: break;
+			}
+
+			// Each pass runs until it finds no connect sequence running in the domain. A connect
+			// sequence that finishes during the wait may have opened a new parent connection, so
+			// every later pass checks the connections again and sends closing notifications.
+			Pass:
+			if (_CommRefRecordCollectionParent.Count > 0)
+			{
+				// Closing notifications are sent only here. Sequence_WaitOne then waits on
+				// _waitForNoConnection for the parent connections to close, and this method
+				// never removes records itself.
+				foreach (CommRefRecord commRefRecord in _CommRefRecordCollectionParent.Values)
 				{
-					// connect sequences are still running, wait and check again
-					domainEmptyNotifier.Sequence_WaitUntilConnectSequencesComplete(waitContext);
-					context.Yield();
-					repeat = true;
+					// The parameter array and notification are built for every record,
+					// including records that will be skipped, because the check below happens
+					// afterwards.
+					object[] parameters = new object[] { commRefRecord.Handle };
+					CallRuntimeInformation closingNotification = new CallRuntimeInformation(
+						(HostSignal)BrinoLinSignals.ParentCommunicationPort.CommunicationManagementService.ConnectionClosingNotification,
+						parameters);
+					// The per-record mark stops a connection from being notified twice when a
+					// repeat pass finds it still open.
+					if (!commRefRecord.ConnectionHasBeenNotifiedAsClosed())
+					{
+						LogTrace.Communication.Call(this, "ConnectionClosingNotification");
+						// The record is marked before Execute so that a closing notification
+						// that re-enters this loop does not send a second notification for the
+						// same record.
+						commRefRecord.MarkConnectionClosedNotification();
+						commRefRecord.ProvidedService.Execute(callIdentifier, closingNotification);
+					}
 				}
-			} while (repeat);
+				// wait until all connections are closed
+				_waitForNoConnection.Sequence_WaitOne(context.NewChild());
+				context.Yield();
+				if (context.WaitForResponse(1))
+					return;
+				context.BreakAfterYield = true;
+			}
+
+			ConnectionsClosed:
+			// Connect sequences started in the domain are counted here even if they have not
+			// opened a connection yet, so a connect request in progress still holds back the
+			// confirmation. It watches the domain name made once in the constructor, the same name
+			// that ConnectRequestRequest uses for every connect sequence.
+			if (!CoRoutine.SequenceDomains.IsEmptyDomain(ConnectSequences_Domain_Name))
+			{
+				// connect sequences are still running, wait and check again
+				new DomainEmptyNotifier(ConnectSequences_Domain_Name).Sequence_WaitUntilConnectSequencesComplete(context.NewChild());
+				context.Yield();
+				if (context.WaitForResponse(2))
+					return;
+				context.BreakAfterYield = true;
+				goto Pass;
+			}
 
 			// The confirmation is always true. No path in this method produces a false answer,
 			// which is sent only by PrepareToReleaseCommunicationResponseFailed.
 			bool result = true;
 			CallRuntimeInformation response = callRuntimeInformation.CreateResponse(new object[] { result });
 			_FdtOutgoingCallAdapter.Execute(callIdentifier, response);
+			context.ExecutionState = SequenceContext.SequenceExecutionState.Finished;
 		}
 		#endregion private methods
 	}  // class CommunicationManagerActionLayer
