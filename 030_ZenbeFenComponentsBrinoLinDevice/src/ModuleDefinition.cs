@@ -7,4 +7,5 @@ using ZenbeFen.Components.BrinoLin.DeviceModel.BeldeVik;
 	typeof(Dataset),
 	typeof(StaticMainPort),
 	typeof(DirectOfflineDataPort),
-	typeof(DirectOnlineDataPort))]
+	typeof(DirectOnlineDataPort),
+	typeof(UploadDownloadPort))]

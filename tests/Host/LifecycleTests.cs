@@ -33,6 +33,9 @@ namespace FieldDevices.Tests.Host
         {
             public readonly ManualResetEvent PreparedToRelease = new ManualResetEvent(false);
             public string ErrorMessage;
+            /// <summary>The last up/download's answer, null until one finishes.</summary>
+            public bool? UpDownloadSucceeded;
+            public bool PreparedToReleaseCommunication;
             public bool SaveRequest(string systemTag) { return true; }
             public bool LockDataSet(string systemTag) { return true; }
             public bool UnlockDataSet(string systemTag) { return true; }
@@ -50,9 +53,9 @@ namespace FieldDevices.Tests.Host
             public void OnErrorMessage(string systemTag, string errorMessage) { ErrorMessage = errorMessage; }
             public void OnInvokedFunctionFinished(string invokeId, bool success) { }
             public void OnPreparedToRelease(string systemTag) { PreparedToRelease.Set(); }
-            public void OnUploadFinished(string invokeId, bool success) { }
-            public void OnPreparedToReleaseCommunication(string systemTag) { }
-            public void OnDownloadFinished(string invokeId, bool success) { }
+            public void OnUploadFinished(string invokeId, bool success) { UpDownloadSucceeded = success; }
+            public void OnPreparedToReleaseCommunication(string systemTag) { PreparedToReleaseCommunication = true; }
+            public void OnDownloadFinished(string invokeId, bool success) { UpDownloadSucceeded = success; }
         }
 
         /// <summary>

@@ -429,9 +429,9 @@ namespace BrinoLin.Extension.Frameworks.DeviceApplicationModules.BaseModules.Pro
             context.PushObject(execution_result);
             context.PushObject(tmp_0);
             context.PushObject(response);
-            context.PushObject(trans_response_array);
+            context.PushObject((object)trans_response_array);
             context.PushObject(trans_resp);
-            context.PushObject(tmp);
+            context.PushObject((object)tmp);
             context.PushObject(tmp_1);
             context.PushObject(tmp_2);
             context.PushObject(tmp_3);
@@ -656,7 +656,7 @@ namespace BrinoLin.Extension.Frameworks.DeviceApplicationModules.BaseModules.Pro
             }
 
             // Save Local Variables
-            context.PushObject(byteOrderParaNameArray);
+            context.PushObject((object)byteOrderParaNameArray);
             context.PushObject(i);
             context.PushObject(byteOrderParaName);
             context.PushObject(byteOrderPara);

@@ -161,6 +161,10 @@ namespace BrinoLin.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBu
 				return;
 			}
 			state.Port.ModuleBuilderBlackBox = new PortConnectClient();
+			// The module's other ports know the static main port from its creation: a port that a
+			// module required by the main port opens meanwhile gets it too.
+			if (PortDef.PortKind == PortKind.IsStaticMain)
+				_MainPort = state.Port;
 			state.Port.PortInitializeInternals(_LifetimeManager.GetStatemachineContribution(), _ClassCollector.GetDataset(), _MainPort, null,
 				_ResourceManager, _ModuleConfig, _ModuleName, PortDef.Name, _ApplicationId, _ApplicationInstanceId);
 			state.Required = PortDef.GetRequiredServices();
