@@ -5,9 +5,11 @@ using ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_1051_0101_8x1B;
 
 [assembly: ModuleDefinition(WellKnownModuleType.DeviceModel, "TCP_11_1051_0101_8x1B",
 	typeof(Dataset),
+	typeof(StaticMainPort),
 	typeof(DirectOfflineDataPort),
 	typeof(DirectOnlineDataPort),
 	typeof(ExtendedCommunicationPort),
 	typeof(OfflineGuiPort),
 	typeof(OnlineGuiPort),
-	typeof(OnlinePrintPort))]
+	typeof(OnlinePrintPort),
+	typeof(UploadDownloadPort))]
