@@ -82,6 +82,12 @@ namespace BrinoLin.Extension.Frameworks.DeviceApplicationModules.BaseModules
             }
         }
 
+        /// <summary>A service client of the port: the one its InternalGetServiceClient gives.</summary>
+        public override IAbstractClient GetServiceClient(string portAliasName, Type requestedService)
+        {
+            return InternalGetServiceClient(portAliasName, requestedService);
+        }
+
         /// <summary>Get a service client which still may build up a connection. Hence InternalGetServiceClient is same as IServiceClient.GetServiceClient except
         /// for Server with Session; They have to recieve a connected DataAccessClient. If we use the standard method the DataAccessClient will be created
         /// unconnected and will be connected on serve connection.</summary>

@@ -79,6 +79,12 @@ namespace BrinoLin.Extension.Frameworks.DeviceApplicationModules.BaseModules
 			_sessionManager = new DatasetManagerWithoutSession(this._datasetType, this.MasterDataset.ToplevelTreenode, this.ApplicationId, this.ApplicationInstanceId);
 		}
 
+		/// <summary>A service client of the port: the one its InternalGetServiceClient gives.</summary>
+		public override IAbstractClient GetServiceClient(string portAliasName, Type requestedService)
+		{
+			return InternalGetServiceClient(portAliasName, requestedService);
+		}
+
 		/// <exclude/>
 		protected virtual IAbstractClient InternalGetServiceClient(string portAliasName, Type requestedService) 
 		{

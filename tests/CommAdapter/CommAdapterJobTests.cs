@@ -7,6 +7,8 @@ using System.Runtime.Remoting.Messaging;
 using System.Xml.Linq;
 using BrinoLin.BasicDataTypes;
 using BrinoLin.Extension.DataTypes;
+using BrinoLin.Extension.Services.Application.Communication.ParameterBlockDataTransferService;
+using BrinoLin.Extension.Services.Implementation.Application.Communication.ParameterBlockDataTransferService;
 using BrinoLin.Extension.Services.Implementation.Application.Communication.TransactionManagementService.CDI;
 using BrinoLin.Extension.Services.Implementation.Application.Communication.TransactionManagementService.Modbus.Transaction;
 using BrinoLin.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder;
@@ -19,6 +21,8 @@ using BrinoLin.Services.Application.Communication.TransactionManagementService;
 using BrinoLin.Services.Application.DataAccess;
 using BrinoLin.Services.Application.DataAccess.BaseSubscriptionService;
 using BrinoLin.Services.Application.DataAccess.DataAccessService;
+using BrinoLin.Services.Application.DataAccess.DataSynchronizationService;
+using BrinoLin.Services.Application.UserInteraction.MessagingService;
 using BrinoLin.Services.Extension.Fdt.Application.Communication.FdtCommunicationTranslationService;
 using BrinoLin.Services.Implementation.Clients.Application.DataAccess.DataAccessService;
 using BrinoLin.Services.Implementation.Clients.Extension.Fdt.Communication.TransactionManagementService;
@@ -143,16 +147,20 @@ namespace FieldDevices.Tests.CommAdapter
         /// A service server handed to a module built by the module builder (which takes servers that marshal by
         /// reference): each request goes to OnCall with its name and arguments.
         /// </summary>
-        private sealed class Channel : MarshalByRefObject, ITransactionManagementServer, IDataAccessServer, IBaseSubscriptionServer
+        private sealed class Channel : MarshalByRefObject, ITransactionManagementServer, IDataAccessServer, IBaseSubscriptionServer, IMessagingServer, IDataSynchronizationServer
         {
             public Action<string, object[]> OnCall;
             public void AbortConnectionRequest(int requestId, ConnectionHandle handle, AbortRequestParameters parameters) { }
-            public void CloseConnectionRequest(int requestId, ConnectionHandle handle, CloseRequestParameters parameters) { }
+            public void CloseConnectionRequest(int requestId, ConnectionHandle handle, CloseRequestParameters parameters) { OnCall("CloseConnectionRequest", new object[] { requestId }); }
+            public void ShowErrorMessageRequest(int requestId, LocalizedStringValue title, LocalizedStringValue description) { }
+            public void ShowInputDialogRequest(int requestId, LocalizedStringValue title, LocalizedStringValue description, InputDialogIcon icon, InputDialogButtons buttons, InputDialogButton defaultButton) { }
+            public void LockDatasetRequest(int requestId) { OnCall("LockDatasetRequest", new object[] { requestId }); }
+            public void UnlockDatasetRequest(int requestId) { OnCall("UnlockDatasetRequest", new object[] { requestId }); }
             public void ProtectConnectionRequest(int requestId, ConnectionHandle handle) { }
             public void UnprotectConnectionRequest(int requestId, ConnectionHandle handle) { }
-            public void OpenConnectionRequest(int requestId, int clientReference, string connectionName, OpenRequestParameters parameters) { OnCall("OpenConnectionRequest", new object[] { requestId }); }
+            public void OpenConnectionRequest(int requestId, int clientReference, string connectionName, OpenRequestParameters parameters) { OnCall("OpenConnectionRequest", new object[] { requestId, parameters }); }
             public void RegisterRequest(int requestId) { OnCall("RegisterRequest", new object[] { requestId }); }
-            public void UnregisterRequest(int requestId) { }
+            public void UnregisterRequest(int requestId) { OnCall("UnregisterRequest", new object[] { requestId }); }
             public void ExecuteTransactionsRequest(int requestId, ConnectionHandle handle, string lockReference, TransactionRequestBase[] transactions) { OnCall("ExecuteTransactionsRequest", new object[] { requestId, handle, lockReference, transactions }); }
             public void LockConnectionRequest(int requestId, ConnectionHandle handle) { OnCall("LockConnectionRequest", new object[] { requestId }); }
             public void UnlockConnectionRequest(int requestId, ConnectionHandle handle, string lockReference) { OnCall("UnlockConnectionRequest", new object[] { requestId }); }
@@ -187,7 +195,15 @@ namespace FieldDevices.Tests.CommAdapter
         {
             public IModuleLifetimeServer Module;
             public IApplicationClient Application;
+            public readonly Dictionary<int, Action<object>> Pending = new Dictionary<int, Action<object>>();
             public new void InitializeModuleResponse(int requestId, BrinoLinException result, IApplicationClient applicationClient) { Application = applicationClient; }
+            public new void OpenPortResponse(int requestId, BrinoLinException result, int portId) { PortId = portId; Answer(requestId, portId); }
+            public new void GetServiceResponse(int requestId, BrinoLinException result, IAbstractServer serviceServer) { Service = serviceServer; Answer(requestId, result.IsSuccess() ? (object)serviceServer : result); }
+            private void Answer(int requestId, object answer)
+            {
+                Action<object> pending;
+                if (Pending.TryGetValue(requestId, out pending) && Pending.Remove(requestId)) pending(answer);
+            }
         }
 
         /// <summary>
@@ -199,7 +215,36 @@ namespace FieldDevices.Tests.CommAdapter
             private readonly Queue<Action> answers = new Queue<Action>();
             private readonly Dictionary<string, Host> modules = new Dictionary<string, Host>();
             private readonly Func<string, Type, IAbstractClient, IAbstractServer> services;
+            /// <summary>The device application's connections: client module and port alias to server module and port.</summary>
+            private readonly Dictionary<string, string[]> connections = new Dictionary<string, string[]>();
+            private readonly Dictionary<string, int> ports = new Dictionary<string, int>();
+            private readonly Dictionary<string, List<Action<int>>> opening = new Dictionary<string, List<Action<int>>>();
+            private int requests = 1000;
             public Application(Func<string, Type, IAbstractClient, IAbstractServer> services) { this.services = services; }
+
+            /// <summary>Joins the modules started here as the device application's connection definitions say.</summary>
+            public Application(string deviceApplication, Func<string, Type, IAbstractClient, IAbstractServer> services) : this(services)
+            {
+                XDocument configuration = XDocument.Load(System.IO.Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "DeviceApplications", deviceApplication, "ApplicationServerConf.xml"));
+                foreach (XElement connection in configuration.Descendants().Where(e => e.Name.LocalName == "ConnectionDef" && e.Attribute("ServerModule") != null))
+                    connections[(string)connection.Attribute("ClientModule") + "/" + (string)connection.Attribute("PortAlias")] = new[] { (string)connection.Attribute("ServerModule"), (string)connection.Attribute("ServerPort") };
+            }
+
+            /// <summary>Opens the server port of a connection once, then hands its id on.</summary>
+            private void WithPort(string connection, Host provider, string requester, string port, Action<int> then)
+            {
+                int id;
+                List<Action<int>> waiting;
+                if (ports.TryGetValue(connection, out id)) then(id);
+                else if (opening.TryGetValue(connection, out waiting)) waiting.Add(then);
+                else
+                {
+                    opening[connection] = waiting = new List<Action<int>> { then };
+                    int open = ++requests;
+                    provider.Pending[open] = opened => { ports[connection] = (int)opened; opening.Remove(connection); waiting.ForEach(w => w((int)opened)); };
+                    provider.Module.OpenPortRequest(open, requester, port);
+                }
+            }
             public void Pump() { while (answers.Count > 0) answers.Dequeue()(); }
             public void Later(Action answer) { answers.Enqueue(answer); }
 
@@ -222,12 +267,24 @@ namespace FieldDevices.Tests.CommAdapter
 
             public void OpenPortRequest(int requestId, string requesterModuleId, string portName)
             {
-                answers.Enqueue(() => modules[requesterModuleId].Application.OpenPortResponse(requestId, BrinoLinException.Success, requestId));
+                Later(() => modules[requesterModuleId].Application.OpenPortResponse(requestId, BrinoLinException.Success, requestId));
             }
             public void GetServiceRequest(int requestId, int portId, string requesterModuleId, string portName, Type service, IAbstractClient serviceClient)
             {
+                string[] connection;
+                if (connections.TryGetValue(requesterModuleId + "/" + portName, out connection) && modules.ContainsKey(connection[0]))
+                {
+                    Host provider = modules[connection[0]];
+                    Later(() => WithPort(requesterModuleId + "/" + portName, provider, requesterModuleId, connection[1], id =>
+                    {
+                        int get = ++requests;
+                        provider.Pending[get] = server => modules[requesterModuleId].Application.GetServiceResponse(requestId, server as BrinoLinException ?? BrinoLinException.Success, server as IAbstractServer);
+                        provider.Module.GetServiceRequest(get, id, requesterModuleId, connection[1], service, serviceClient);
+                    }));
+                    return;
+                }
                 IAbstractServer server = services(requesterModuleId, service, serviceClient);
-                answers.Enqueue(() => modules[requesterModuleId].Application.GetServiceResponse(requestId, BrinoLinException.Success, server));
+                Later(() => modules[requesterModuleId].Application.GetServiceResponse(requestId, BrinoLinException.Success, server));
             }
             public void OpenPortRequest(int requestId, string requesterModuleId, string portName, PortInitializationData portInitData) { OpenPortRequest(requestId, requesterModuleId, portName); }
             public void LookupAttributeRequest(int requestId, string requesterModuleName, string moduleName, string attributeName) { }
@@ -597,6 +654,54 @@ namespace FieldDevices.Tests.CommAdapter
             Assert.Empty(data.OfType<CaBinaryTransferResultDataEventList>());
         }
 
+        /// <summary>A HART telegram: the command number and the request's bytes as hex pairs.</summary>
+        private static TransactionRequestBase HartTelegram(string telegram)
+        {
+            return new HartTransactionRequest(byte.Parse(Element(telegram, "DataExchangeRequest").Attribute("commandNumber").Value), Bytes(Element(telegram, "CommunicationData"), "byteArray"));
+        }
+
+        /// <summary>
+        /// The device model's extended communication port, opened as the HART comm adapter opens it in the device
+        /// application of the model HA_11_22_0401_FMP5x: the model, the communication manager and the HART adapter are
+        /// the modules the module builder creates, joined as the device application's connections say; the DTM
+        /// business object's ports answer as the host. The port hands out its data access service; its block transfer
+        /// service, which the comm adapter asks optionally, is refused while the model is not online, and the refusal
+        /// is answered.
+        /// </summary>
+        [Fact]
+        public void TheDeviceModelsExtendedCommunicationPortServesTheCommAdapterAndAnswersARefusedService()
+        {
+            Application application = null;
+            application = new Application("HA_11_22_0401_FMP5x", (requester, service, client) =>
+            {
+                var host = new Channel();
+                host.OnCall = (name, args) =>
+                {
+                    int id = (int)args[0];
+                    if (name == "LockDatasetRequest") application.Later(() => ((IDataSynchronizationClient)client).LockDatasetResponse(id, BrinoLinException.Success));
+                    else if (name == "RegisterRequest") application.Later(() => ((ITransactionManagementClient)client).RegisterResponse(id, BrinoLinException.Success));
+                };
+                return host;
+            });
+            application.Start("BrinoLin.Components.HARTAdapter", typeof(BrinoLin.Components.HARTAdapter.HART2FDTAdapter).Assembly);
+            application.Start("BrinoLin.Components.CommunicationManager", typeof(BrinoLin.Components.CommunicationManager.COMMQMAbortConnectionRequest).Assembly);
+            Host model = application.Start("ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_22_0401_FMP5x", Assembly.Load("ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_22_0401_FMP5x"));
+
+            var answers = new List<object>();
+            model.Pending[7] = port => model.Module.GetServiceRequest(8, (int)port, "PelnoLor.CommAdapter.HART", "ExtendedCommunicationPort", typeof(IDataAccessServer), new DataAccessClient());
+            model.Pending[8] = service =>
+            {
+                answers.Add(service);
+                model.Module.GetServiceRequest(9, model.PortId, "PelnoLor.CommAdapter.HART", "ExtendedCommunicationPort", typeof(IParameterBlockDataTransferServer), new ParameterBlockDataTransferClient());
+            };
+            model.Pending[9] = answers.Add;
+            model.Module.OpenPortRequest(7, "PelnoLor.CommAdapter.HART", "ExtendedCommunicationPort");
+            application.Pump();
+
+            Assert.IsAssignableFrom<IDataAccessServer>(answers[0]);
+            Assert.IsType<CannotAllocateServiceException>(answers[1]);
+        }
+
         /// <summary>
         /// A HART device (commands 1 prepare, 2 status, 3 open/close with function codes 1 open, 2 close, 4 block
         /// read) whose block answers carry the given response code.
@@ -631,10 +736,8 @@ namespace FieldDevices.Tests.CommAdapter
                 }
                 return new[] { new HartTransactionResponse(request.CommandNumber, HartTransactionResponse.eStatusType.CommandResponse, status, 0, answer) };
             };
-            // A HART telegram: the command number and the request's bytes as hex pairs.
             CaBinaryTransferResponseData result = throughModules
-                ? RunModules(typeof(PelnoLor.CommAdapter.HART.Ports.CommAdapterPort), "CommAdapter", typeof(BrinoLin.Components.HARTAdapter.HART2FDTAdapter), "HART2FDTPort", arguments,
-                    telegram => new HartTransactionRequest(byte.Parse(Element(telegram, "DataExchangeRequest").Attribute("commandNumber").Value), Bytes(Element(telegram, "CommunicationData"), "byteArray")), device)
+                ? RunModules(typeof(PelnoLor.CommAdapter.HART.Ports.CommAdapterPort), "CommAdapter", typeof(BrinoLin.Components.HARTAdapter.HART2FDTAdapter), "HART2FDTPort", arguments, HartTelegram, device)
                 : Run(new PelnoLor.CommAdapter.HART.CaJobFactoryHART(), arguments, device).ResponseData;
             blocks = count;
             opened = opens;

@@ -578,11 +578,21 @@ namespace BrinoLin.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBu
 			Type ServiceClientType = (Type)(args[4]);
 			IAbstractClient ClientInstance = (IAbstractClient)(args[5]);
  
-			IAbstractServer Server = _Collaborators.ServiceProviderManager.GetService(PortId, InterfaceName, IID, ServiceClientType, ClientInstance);
-		
-			// A null server is reported as an allocation failure instead of a success with no
-			// service.
-			BrinoLinException Result = (Server != null) ? BrinoLinException.Success : new CannotAllocateServiceException("got null result from ServiceProvider. Is it an optional service?");
+			IAbstractServer Server = null;
+			BrinoLinException Result;
+			try
+			{
+				Server = _Collaborators.ServiceProviderManager.GetService(PortId, InterfaceName, IID, ServiceClientType, ClientInstance);
+				// A null server is reported as an allocation failure instead of a success with no
+				// service.
+				Result = (Server != null) ? BrinoLinException.Success : new CannotAllocateServiceException("got null result from ServiceProvider. Is it an optional service?");
+			}
+			catch (Exception caughtException)
+			{
+				// A port that refuses the service is answered as well (e.g. a device model's block
+				// transfer before it is online), as the persistent data requests are.
+				Result = new CannotAllocateServiceException(caughtException);
+			}
 			_ServiceProviderClient.GetServiceResponse(RequestId, Result, Server);
 		}
 		
