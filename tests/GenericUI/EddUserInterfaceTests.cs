@@ -7,6 +7,9 @@ using BrinoLin.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilde
 using BrinoLin.Infrastructure.Exceptions;
 using BrinoLin.Infrastructure.Localization;
 using BrinoLin.BasicDataTypes;
+using BrinoLin.Components.DeviceApplicationServer.ModuleInformation;
+using BrinoLin.Components.DeviceApplicationServer.ModuleInformation.ReadConfigs;
+using BrinoLin.Infrastructure.AssemblyUtils;
 using BrinoLin.Services.Application.DataAccess;
 using BrinoLin.Services.Application.DataAccess.DataAccessService;
 using FieldDevices.Tests.ModuleBuilder;
@@ -254,6 +257,34 @@ namespace FieldDevices.Tests.GenericUI
                 Assert.Equal("0", Find(Find(ui, c => c is DxControls.DtmDisplayArea), c => c.Name.StartsWith("Editor_Variable_$.Parameters.LCRS_ActualDiagnostics_1")).Text);
             }
         }
+
+        // The DMC application's MeasuredValues function opens the measured-values module (119) through the port the
+        // application maps, and the module reads the model's measured-values port.
+        [Fact]
+        public void TheDmcApplicationJoinsTheMeasuredValuesModuleToTheModelsMeasuredValuesPort()
+        {
+            string deviceApp = System.IO.Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "DeviceApplications", "Device.DMC") + System.IO.Path.DirectorySeparatorChar;
+            ReadConfigfile.DoSchemaValidation = true;
+            try
+            {
+                var info = new CModuleInformation("DMC", 1, deviceApp, deviceApp, new AssemblyResolver(deviceApp));
+                Hashtable functions = info.GetEffectiveAttributesForModule("BrinoLin.Components.FunctionManager");
+                Assert.Equal("hasGUI=true;module=" + MeasuredValuesModule, functions["FM.Function.MeasuredValues.Type"]);
+                string port, provider;
+                bool connected;
+                info.LookupPortRequestInfoToPortProviderModule("BrinoLin.Components.FunctionManager", (string)functions["FM.Function.MeasuredValues.PortAlias"], out port, out provider, out connected);
+                Assert.True(connected);
+                info.LookupPortRequestInfoToPortProviderModule(MeasuredValuesModule, "OnlineDataPort", out port, out provider, out connected);
+                Assert.Equal("MeasuredValuesGuiPort", port);
+                Assert.Equal("OnlineDeviceMenu", info.GetEffectiveAttributesForModule(MeasuredValuesModule)["RootMenu"]);
+            }
+            finally
+            {
+                ReadConfigfile.DoSchemaValidation = false;
+            }
+        }
+
+        private const string MeasuredValuesModule = "ZenbeFen.Components.CoDIAbased.EH.EddUserInterface.MeasuredValues";
 
         // A table menu of the offline menu (Diagnostics, a table under it, Setup) shows its page sub-menus with their
         // parameters in the display area with their values; an edit out of the parameter's range (0 to 20 m) is not
