@@ -21,5 +21,21 @@ namespace FieldDevices.Tests.CommDtm
                 return ((IDtm)dtm).InitNew("Device.SELNOTIX");
             }));
         }
+
+        [Fact]
+        public void GetParameters_CommDtm_AnswersTheDtmParameterDocument()
+        {
+            string parameters = null;
+            LifecycleTests.RunDtm(null, (dtm, frame) =>
+            {
+                Assert.True(((IDtm)dtm).Environment("GATEWAY2", frame));
+                Assert.True(((IDtm)dtm).InitNew("Device.SELNOTIX"));
+                parameters = ((IDtmParameter)dtm).GetParameters("");
+                return true;
+            });
+            // A gateway has no process channel: the FDT parameter adapter's part carries its HART bus information.
+            Assert.StartsWith("<DTMParameter", parameters);
+            Assert.Contains("<BusInformation><SlaveAddress slaveAddress=\"0\" /></BusInformation>", parameters);
+        }
     }
 }

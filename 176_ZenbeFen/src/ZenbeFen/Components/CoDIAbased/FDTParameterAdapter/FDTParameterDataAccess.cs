@@ -106,7 +106,8 @@ namespace ZenbeFen.Components.CoDIAbased.FDTParameterAdapter
                     object[] parameters = context.ExecutionResult.Result.ResponseParameters;
                     if (name == ModuleInformation.ProcessChannelIdentifiers)
                     {
-                        value = new StringArrayValue((parameters as string[]) ?? (parameters[0] as string[]) ?? new string[0]);
+                        // A HART communication DTM has no process channel and its sequence stores no result: no identifiers.
+                        value = new StringArrayValue((parameters as string[]) ?? (parameters.Length > 0 ? parameters[0] as string[] : null) ?? new string[0]);
                     }
                     else
                     {
