@@ -1,4 +1,6 @@
+using System;
 using System.Collections;
+using System.Runtime.Serialization;
 using BrinoLin.Infrastructure;
 using BrinoLin.Infrastructure.Logging;
 using BrinoLin.Infrastructure.DesignByContract;
@@ -14,8 +16,15 @@ namespace BrinoLin.Components.Hosts.FDT12Host
 	/// A collection of channels opened in this host. The key is channel ID.
 	/// </summary>
 	[ComVisible(false)]
+	[Serializable]
 	public sealed class FDTChannelCollection : Hashtable
 	{
+		public FDTChannelCollection() { }
+
+		// The DTM transparent proxy reads the channels from the host's AppDomain: the table is copied, its channels are
+		// referenced (MarshalByRefObject).
+		private FDTChannelCollection(SerializationInfo info, StreamingContext context) : base(info, context) { }
+
 		#region Internal methods
 
 		/// <summary>

@@ -1,3 +1,6 @@
+using System;
+using System.Collections;
+using System.Windows.Forms;
 using FieldDevices.Tests.Host;
 using Jigfdt.Fdt100;
 using Xunit;
@@ -36,6 +39,31 @@ namespace FieldDevices.Tests.CommDtm
             // A gateway has no process channel: the FDT parameter adapter's part carries its HART bus information.
             Assert.StartsWith("<DTMParameter", parameters);
             Assert.Contains("<BusInformation><SlaveAddress slaveAddress=\"0\" /></BusInformation>", parameters);
+        }
+
+        // The frame scans the comm DTM's channel (IFdtChannelSubTopology): the HART adapter hands the scan to the BO,
+        // which reaches no gateway at its default address 0.0.0.0, and the frame gets the scan response of a failed
+        // scan, no devices.
+        [Fact]
+        public void ScanRequest_ChannelOfTheCommDtm_NoGatewayAtTheDefaultAddress_AnswersAnEmptyScanResponse()
+        {
+            string response = null;
+            Assert.True(LifecycleTests.RunDtm(null, (dtm, frame) =>
+            {
+                Assert.True(((IDtm)dtm).Environment("GATEWAY3", frame));
+                Assert.True(((IDtm)dtm).InitNew("Device.SELNOTIX"));
+                IEnumerator channels = ((IDtmChannel)dtm).GetChannels().GetEnumerator();
+                Assert.True(channels.MoveNext());
+                bool started = ((IFdtChannelSubTopology)channels.Current).ScanRequest("scan1");
+                DateTime end = DateTime.Now.AddSeconds(60);
+                while (frame.ScanResponse == null && DateTime.Now < end)
+                {
+                    Application.DoEvents();
+                }
+                response = frame.ScanResponse;
+                return started;
+            }));
+            Assert.Equal("", response);
         }
     }
 }

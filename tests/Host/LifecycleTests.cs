@@ -40,7 +40,8 @@ namespace FieldDevices.Tests.Host
             public string GetXmlSchemaPath() { return Path.Combine(Path.GetDirectoryName(new Uri(typeof(FDT12Host).Assembly.CodeBase).LocalPath), "FDTSchemas"); }
             public void OnApplicationClosed(string invokeId) { }
             public void OnParameterChanged(string systemTag, string parameter) { }
-            public void OnScanResponse(string invokeId, string response) { }
+            public string ScanResponse;
+            public void OnScanResponse(string invokeId, string response) { ScanResponse = response; }
             public void OnOnlineStateChanged(string systemTag, bool onlineState) { }
             public void OnChannelFunctionChanged(string systemTag, string channelPath) { }
             public void OnFunctionChanged(string systemTag) { }

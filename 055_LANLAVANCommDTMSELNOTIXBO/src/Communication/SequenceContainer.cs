@@ -634,7 +634,7 @@ namespace LANLAVAN.CommDTM.SELNOTIX.BO.Communication
                 if ((context.ContextInformation.DiagnosticThread == null) || (!context.ContextInformation.DiagnosticThread.IsDiagThreadContext))
                 {
                     // sequence position can be changed during Yield
-                    context.ExecutionState = SequenceContext.SequenceExecutionState.SuspendedAfterYield;
+                    context.ExecutionState = SequenceContext.SequenceExecutionState.Executing;
                     if (context.ExecutionPosition != 0)
                     {
                         // Locals come back in the reverse of the push order used at the end of
@@ -854,7 +854,7 @@ namespace LANLAVAN.CommDTM.SELNOTIX.BO.Communication
         /// <summary>
         /// Implementation proxy of the sequence OpenConnection
         /// </summary>
-        [SequenceImplementationFound((SequenceSynchronizationType)SequenceSynchronizationType.Async)]
+        [SequenceImplementationFound((SequenceSynchronizationType)SequenceSynchronizationType.Required)]
         private void Sequence_ExecuteOpenConnectionRequest_Proxy(SequenceContext context)
         {
             // The proxy is re-entered on every resume. The arguments are read back from
@@ -906,7 +906,7 @@ namespace LANLAVAN.CommDTM.SELNOTIX.BO.Communication
                 if ((context.ContextInformation.DiagnosticThread == null) || (!context.ContextInformation.DiagnosticThread.IsDiagThreadContext))
                 {
                     // sequence position can be changed during Yield
-                    context.ExecutionState = SequenceContext.SequenceExecutionState.SuspendedAfterYield;
+                    context.ExecutionState = SequenceContext.SequenceExecutionState.Executing;
                     if (context.ExecutionPosition != 0)
                     {
                         // Popped in the reverse of the push order at the end of this method:
@@ -1074,7 +1074,7 @@ namespace LANLAVAN.CommDTM.SELNOTIX.BO.Communication
         /// <summary>
         /// Implementation proxy of the sequence CloseConnection
         /// </summary>
-        [SequenceImplementationFound((SequenceSynchronizationType)SequenceSynchronizationType.Async)]
+        [SequenceImplementationFound((SequenceSynchronizationType)SequenceSynchronizationType.Required)]
         private void Sequence_ExecuteCloseConnectionRequest_Proxy(SequenceContext context)
         {
             object[] sequenceParameters = context.SequenceParameters;
@@ -1118,7 +1118,7 @@ namespace LANLAVAN.CommDTM.SELNOTIX.BO.Communication
                 if ((context.ContextInformation.DiagnosticThread == null) || (!context.ContextInformation.DiagnosticThread.IsDiagThreadContext))
                 {
                     // sequence position can be changed during Yield
-                    context.ExecutionState = SequenceContext.SequenceExecutionState.SuspendedAfterYield;
+                    context.ExecutionState = SequenceContext.SequenceExecutionState.Executing;
                     if (context.ExecutionPosition != 0)
                     {
                         // Popped in the reverse of the push order at the end of this method:
@@ -1276,7 +1276,7 @@ namespace LANLAVAN.CommDTM.SELNOTIX.BO.Communication
         /// <summary>
         /// Implementation proxy of the sequence Abort
         /// </summary>
-        [SequenceImplementationFound((SequenceSynchronizationType)SequenceSynchronizationType.Async)]
+        [SequenceImplementationFound((SequenceSynchronizationType)SequenceSynchronizationType.Required)]
         private void Sequence_ExecuteAbortConnectionRequest_Proxy(SequenceContext context)
         {
             object[] sequenceParameters = context.SequenceParameters;
@@ -1313,7 +1313,7 @@ namespace LANLAVAN.CommDTM.SELNOTIX.BO.Communication
                 if ((context.ContextInformation.DiagnosticThread == null) || (!context.ContextInformation.DiagnosticThread.IsDiagThreadContext))
                 {
                     // sequence position can be changed during Yield
-                    context.ExecutionState = SequenceContext.SequenceExecutionState.SuspendedAfterYield;
+                    context.ExecutionState = SequenceContext.SequenceExecutionState.Executing;
                 }
 
                 // Register has no wait step, so any position above 0 means the sequence has
@@ -1350,7 +1350,7 @@ namespace LANLAVAN.CommDTM.SELNOTIX.BO.Communication
         /// <summary>
         /// Implementation proxy of the sequence Register
         /// </summary>
-        [SequenceImplementationFound((SequenceSynchronizationType)SequenceSynchronizationType.Async)]
+        [SequenceImplementationFound((SequenceSynchronizationType)SequenceSynchronizationType.Required)]
         private void Sequence_RegisterRequest_Proxy(SequenceContext context)
         {
             object[] sequenceParameters = context.SequenceParameters;
@@ -1387,7 +1387,7 @@ namespace LANLAVAN.CommDTM.SELNOTIX.BO.Communication
                 if ((context.ContextInformation.DiagnosticThread == null) || (!context.ContextInformation.DiagnosticThread.IsDiagThreadContext))
                 {
                     // sequence position can be changed during Yield
-                    context.ExecutionState = SequenceContext.SequenceExecutionState.SuspendedAfterYield;
+                    context.ExecutionState = SequenceContext.SequenceExecutionState.Executing;
                 }
 
                 // Unregister has no wait step, so any position above 0 means the sequence has
@@ -1423,7 +1423,7 @@ namespace LANLAVAN.CommDTM.SELNOTIX.BO.Communication
         /// <summary>
         /// Implementation proxy of the sequence Unregister
         /// </summary>
-        [SequenceImplementationFound((SequenceSynchronizationType)SequenceSynchronizationType.Async)]
+        [SequenceImplementationFound((SequenceSynchronizationType)SequenceSynchronizationType.Required)]
         private void Sequence_UnregisterRequest_Proxy(SequenceContext context)
         {
             object[] sequenceParameters = context.SequenceParameters;
@@ -1474,7 +1474,7 @@ namespace LANLAVAN.CommDTM.SELNOTIX.BO.Communication
                 if ((context.ContextInformation.DiagnosticThread == null) || (!context.ContextInformation.DiagnosticThread.IsDiagThreadContext))
                 {
                     // sequence position can be changed during Yield
-                    context.ExecutionState = SequenceContext.SequenceExecutionState.SuspendedAfterYield;
+                    context.ExecutionState = SequenceContext.SequenceExecutionState.Executing;
                     if (context.ExecutionPosition != 0)
                     {
                         // All ten locals take part in the save and restore. The pops run in the
@@ -1668,7 +1668,7 @@ namespace LANLAVAN.CommDTM.SELNOTIX.BO.Communication
         /// <summary>
         /// Implementation proxy of the sequence ExecuteTransaction
         /// </summary>
-        [SequenceImplementationFound((SequenceSynchronizationType)SequenceSynchronizationType.Async)]
+        [SequenceImplementationFound((SequenceSynchronizationType)SequenceSynchronizationType.Required)]
         private void Sequence_ExecuteTransactionRequest_Proxy(SequenceContext context)
         {
             object[] sequenceParameters = context.SequenceParameters;
@@ -1708,7 +1708,7 @@ namespace LANLAVAN.CommDTM.SELNOTIX.BO.Communication
                 if ((context.ContextInformation.DiagnosticThread == null) || (!context.ContextInformation.DiagnosticThread.IsDiagThreadContext))
                 {
                     // sequence position can be changed during Yield
-                    context.ExecutionState = SequenceContext.SequenceExecutionState.SuspendedAfterYield;
+                    context.ExecutionState = SequenceContext.SequenceExecutionState.Executing;
                     if (context.ExecutionPosition != 0)
                     {
                         // Popped back on resume; it is the only local saved across the wait.
@@ -1803,7 +1803,7 @@ namespace LANLAVAN.CommDTM.SELNOTIX.BO.Communication
         /// <summary>
         /// Implementation proxy of the sequence ConnectionAbortedNotification
         /// </summary>
-        [SequenceImplementationFound((SequenceSynchronizationType)SequenceSynchronizationType.Async)]
+        [SequenceImplementationFound((SequenceSynchronizationType)SequenceSynchronizationType.Required)]
         private void Sequence_ConnectionAbortedNotification_Proxy(SequenceContext context)
         {
             object[] sequenceParameters = context.SequenceParameters;
@@ -1847,7 +1847,7 @@ namespace LANLAVAN.CommDTM.SELNOTIX.BO.Communication
                     throw new ExecutionNotStartedException();
                 if ((context.ContextInformation.DiagnosticThread == null) || (!context.ContextInformation.DiagnosticThread.IsDiagThreadContext))
                 {
-                    context.ExecutionState = SequenceContext.SequenceExecutionState.SuspendedAfterYield;
+                    context.ExecutionState = SequenceContext.SequenceExecutionState.Executing;
                     if (context.ExecutionPosition != 0)
                     {
                         foundDevices = (HartFoundDevicesInformation)context.PopObject();
@@ -2028,7 +2028,7 @@ namespace LANLAVAN.CommDTM.SELNOTIX.BO.Communication
         /// <summary>
         /// Implementation proxy of the sequence StartScan
         /// </summary>
-        [SequenceImplementationFound((SequenceSynchronizationType)SequenceSynchronizationType.Async)]
+        [SequenceImplementationFound((SequenceSynchronizationType)SequenceSynchronizationType.Required)]
         private void Sequence_StartScanRequest_Proxy(SequenceContext context)
         {
             object[] sequenceParameters = context.SequenceParameters;
@@ -2067,7 +2067,7 @@ namespace LANLAVAN.CommDTM.SELNOTIX.BO.Communication
                 if ((context.ContextInformation.DiagnosticThread == null) || (!context.ContextInformation.DiagnosticThread.IsDiagThreadContext))
                 {
                     // sequence position can be changed during Yield
-                    context.ExecutionState = SequenceContext.SequenceExecutionState.SuspendedAfterYield;
+                    context.ExecutionState = SequenceContext.SequenceExecutionState.Executing;
                 }
 
                 // One wait step, so positions above 1 mean the sequence has finished.
@@ -2140,7 +2140,7 @@ namespace LANLAVAN.CommDTM.SELNOTIX.BO.Communication
         /// <summary>
         /// Implementation proxy of the sequence GatewayCommunicationStateNotification
         /// </summary>
-        [SequenceImplementationFound((SequenceSynchronizationType)SequenceSynchronizationType.Async)]
+        [SequenceImplementationFound((SequenceSynchronizationType)SequenceSynchronizationType.Required)]
         private void Sequence_GatewayCommunicationStateNotification_Proxy(SequenceContext context)
         {
             object[] sequenceParameters = context.SequenceParameters;
@@ -2179,7 +2179,7 @@ namespace LANLAVAN.CommDTM.SELNOTIX.BO.Communication
                 if ((context.ContextInformation.DiagnosticThread == null) || (!context.ContextInformation.DiagnosticThread.IsDiagThreadContext))
                 {
                     // sequence position can be changed during Yield
-                    context.ExecutionState = SequenceContext.SequenceExecutionState.SuspendedAfterYield;
+                    context.ExecutionState = SequenceContext.SequenceExecutionState.Executing;
                 }
 
                 // One wait step, so positions above 1 mean the sequence has finished.
@@ -2257,7 +2257,7 @@ namespace LANLAVAN.CommDTM.SELNOTIX.BO.Communication
         /// <summary>
         /// Implementation proxy of the sequence ProgressNotification
         /// </summary>
-        [SequenceImplementationFound((SequenceSynchronizationType)SequenceSynchronizationType.Async)]
+        [SequenceImplementationFound((SequenceSynchronizationType)SequenceSynchronizationType.Required)]
         private void Sequence_ScanProgressNotification_Proxy(SequenceContext context)
         {
             object[] sequenceParameters = context.SequenceParameters;
@@ -2294,7 +2294,7 @@ namespace LANLAVAN.CommDTM.SELNOTIX.BO.Communication
                 if ((context.ContextInformation.DiagnosticThread == null) || (!context.ContextInformation.DiagnosticThread.IsDiagThreadContext))
                 {
                     // sequence position can be changed during Yield
-                    context.ExecutionState = SequenceContext.SequenceExecutionState.SuspendedAfterYield;
+                    context.ExecutionState = SequenceContext.SequenceExecutionState.Executing;
                 }
 
                 // One wait step, so positions above 1 mean the sequence has finished.
@@ -2369,7 +2369,7 @@ namespace LANLAVAN.CommDTM.SELNOTIX.BO.Communication
         /// <summary>
         /// Implementation proxy of the sequence GatewayConnectionAbortedNotification
         /// </summary>
-        [SequenceImplementationFound((SequenceSynchronizationType)SequenceSynchronizationType.Async)]
+        [SequenceImplementationFound((SequenceSynchronizationType)SequenceSynchronizationType.Required)]
         private void Sequence_GatewayConnectionAbortedNotification_Proxy(SequenceContext context)
         {
             object[] sequenceParameters = context.SequenceParameters;
@@ -2417,7 +2417,7 @@ namespace LANLAVAN.CommDTM.SELNOTIX.BO.Communication
                 if ((context.ContextInformation.DiagnosticThread == null) || (!context.ContextInformation.DiagnosticThread.IsDiagThreadContext))
                 {
                     // sequence position can be changed during Yield
-                    context.ExecutionState = SequenceContext.SequenceExecutionState.SuspendedAfterYield;
+                    context.ExecutionState = SequenceContext.SequenceExecutionState.Executing;
                     if (context.ExecutionPosition != 0)
                     {
                         // Popped in the reverse of the push order at the end of this method:
@@ -2628,7 +2628,7 @@ namespace LANLAVAN.CommDTM.SELNOTIX.BO.Communication
         /// <summary>
         /// Implementation proxy of the sequence SetDevicePollingAddress
         /// </summary>
-        [SequenceImplementationFound((SequenceSynchronizationType)SequenceSynchronizationType.Async)]
+        [SequenceImplementationFound((SequenceSynchronizationType)SequenceSynchronizationType.Required)]
         private void Sequence_SetDevicePollingAddress_Proxy(SequenceContext context)
         {
             object[] sequenceParameters = context.SequenceParameters;
@@ -2666,7 +2666,7 @@ namespace LANLAVAN.CommDTM.SELNOTIX.BO.Communication
                 if ((context.ContextInformation.DiagnosticThread == null) || (!context.ContextInformation.DiagnosticThread.IsDiagThreadContext))
                 {
                     // sequence position can be changed during Yield
-                    context.ExecutionState = SequenceContext.SequenceExecutionState.SuspendedAfterYield;
+                    context.ExecutionState = SequenceContext.SequenceExecutionState.Executing;
                     if (context.ExecutionPosition != 0)
                     {
                         // Popped back on resume; it is the only local saved across the wait.
@@ -2815,7 +2815,7 @@ namespace LANLAVAN.CommDTM.SELNOTIX.BO.Communication
                 if ((context.ContextInformation.DiagnosticThread == null) || (!context.ContextInformation.DiagnosticThread.IsDiagThreadContext))
                 {
                     // sequence position can be changed during Yield
-                    context.ExecutionState = SequenceContext.SequenceExecutionState.SuspendedAfterYield;
+                    context.ExecutionState = SequenceContext.SequenceExecutionState.Executing;
                     if (context.ExecutionPosition != 0)
                     {
                         // Popped back on resume; it is the only local saved across the wait.

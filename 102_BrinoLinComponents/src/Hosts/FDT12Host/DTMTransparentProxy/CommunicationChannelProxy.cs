@@ -5,10 +5,11 @@ namespace BrinoLin.Components.Hosts.FDT12Host.DTMTransparentProxy
 {
     /// <summary>
     /// Proxy of a communication channel: the channel calls of ChannelProxy and the communication calls, traced and
-    /// passed on to the wrapped channel when the host check allows them (else the default value).
+    /// the sub-topology calls (the frame's scan of the channel), passed on to the wrapped channel when the host check
+    /// allows them (else the default value).
     /// </summary>
     [System.Runtime.InteropServices.ComVisible(true)]
-    public class CommunicationChannelProxy : ChannelProxy, IFdtCommunication
+    public class CommunicationChannelProxy : ChannelProxy, IFdtCommunication, IFdtChannelSubTopology
     {
         public CommunicationChannelProxy(string channelProxyInstance, IFdtChannel channel, RuntimeInformation runtimeInformation)
             : base(channelProxyInstance, channel, runtimeInformation)
@@ -84,6 +85,55 @@ namespace BrinoLin.Components.Hosts.FDT12Host.DTMTransparentProxy
             string result = _RuntimeInformation.CheckFDTHost(true, true, true) ? Communication.GetSupportedProtocols() : string.Empty;
             LogTrace.FDT.InCallPostWork(callCtx, result);
             return result;
+        }
+
+        private IFdtChannelSubTopology SubTopology
+        {
+            get { return (IFdtChannelSubTopology)_InternalChannel; }
+        }
+
+        public bool ScanRequest(string invokeId)
+        {
+            LogTrace.FDT.CallContext callCtx = LogTrace.FDT.InCallPreWork(_Instance, typeof(IFdtChannelSubTopology), "ScanRequest", invokeId);
+            bool result = _RuntimeInformation.CheckFDTHost(true, true, false) && SubTopology.ScanRequest(invokeId);
+            LogTrace.FDT.InCallPostWork(callCtx, result);
+            return result;
+        }
+
+        public bool ValidateAddChild(string childsystemTag)
+        {
+            LogTrace.FDT.CallContext callCtx = LogTrace.FDT.InCallPreWork(_Instance, typeof(IFdtChannelSubTopology), "ValidateAddChild", childsystemTag);
+            bool result = _RuntimeInformation.CheckFDTHost(true, true, false) && SubTopology.ValidateAddChild(childsystemTag);
+            LogTrace.FDT.InCallPostWork(callCtx, result);
+            return result;
+        }
+
+        public bool ValidateRemoveChild(string childsystemTag)
+        {
+            LogTrace.FDT.CallContext callCtx = LogTrace.FDT.InCallPreWork(_Instance, typeof(IFdtChannelSubTopology), "ValidateRemoveChild", childsystemTag);
+            bool result = _RuntimeInformation.CheckFDTHost(true, true, false) && SubTopology.ValidateRemoveChild(childsystemTag);
+            LogTrace.FDT.InCallPostWork(callCtx, result);
+            return result;
+        }
+
+        public void OnAddChild(string childsystemTag)
+        {
+            LogTrace.FDT.CallContext callCtx = LogTrace.FDT.InCallPreWork(_Instance, typeof(IFdtChannelSubTopology), "OnAddChild", childsystemTag);
+            if (_RuntimeInformation.CheckFDTHost(true, true, false))
+            {
+                SubTopology.OnAddChild(childsystemTag);
+            }
+            LogTrace.FDT.InCallPostWork(callCtx);
+        }
+
+        public void OnRemoveChild(string childsystemTag)
+        {
+            LogTrace.FDT.CallContext callCtx = LogTrace.FDT.InCallPreWork(_Instance, typeof(IFdtChannelSubTopology), "OnRemoveChild", childsystemTag);
+            if (_RuntimeInformation.CheckFDTHost(true, true, false))
+            {
+                SubTopology.OnRemoveChild(childsystemTag);
+            }
+            LogTrace.FDT.InCallPostWork(callCtx);
         }
     }
 }
