@@ -5,7 +5,8 @@ namespace BrinoLin.Components.Hosts.FDT12Host.DTMTransparentProxy
 {
     /// <summary>
     /// Proxy of a communication channel: the channel calls of ChannelProxy and the communication calls, traced and
-    /// passed on to the wrapped channel when the host check allows them (else the default value).
+    /// the sub-topology calls (the frame's scan of the channel), passed on to the wrapped channel when the host check
+    /// allows them (else the default value).
     /// </summary>
     [System.Runtime.InteropServices.ComVisible(true)]
     public class CommunicationChannelProxy : ChannelProxy, IFdtCommunication, IFdtChannelSubTopology
@@ -101,28 +102,38 @@ namespace BrinoLin.Components.Hosts.FDT12Host.DTMTransparentProxy
 
         public bool ValidateAddChild(string childsystemTag)
         {
-            return _RuntimeInformation.CheckFDTHost(true, true, false) && SubTopology.ValidateAddChild(childsystemTag);
+            LogTrace.FDT.CallContext callCtx = LogTrace.FDT.InCallPreWork(_Instance, typeof(IFdtChannelSubTopology), "ValidateAddChild", childsystemTag);
+            bool result = _RuntimeInformation.CheckFDTHost(true, true, false) && SubTopology.ValidateAddChild(childsystemTag);
+            LogTrace.FDT.InCallPostWork(callCtx, result);
+            return result;
         }
 
         public bool ValidateRemoveChild(string childsystemTag)
         {
-            return _RuntimeInformation.CheckFDTHost(true, true, false) && SubTopology.ValidateRemoveChild(childsystemTag);
+            LogTrace.FDT.CallContext callCtx = LogTrace.FDT.InCallPreWork(_Instance, typeof(IFdtChannelSubTopology), "ValidateRemoveChild", childsystemTag);
+            bool result = _RuntimeInformation.CheckFDTHost(true, true, false) && SubTopology.ValidateRemoveChild(childsystemTag);
+            LogTrace.FDT.InCallPostWork(callCtx, result);
+            return result;
         }
 
         public void OnAddChild(string childsystemTag)
         {
+            LogTrace.FDT.CallContext callCtx = LogTrace.FDT.InCallPreWork(_Instance, typeof(IFdtChannelSubTopology), "OnAddChild", childsystemTag);
             if (_RuntimeInformation.CheckFDTHost(true, true, false))
             {
                 SubTopology.OnAddChild(childsystemTag);
             }
+            LogTrace.FDT.InCallPostWork(callCtx);
         }
 
         public void OnRemoveChild(string childsystemTag)
         {
+            LogTrace.FDT.CallContext callCtx = LogTrace.FDT.InCallPreWork(_Instance, typeof(IFdtChannelSubTopology), "OnRemoveChild", childsystemTag);
             if (_RuntimeInformation.CheckFDTHost(true, true, false))
             {
                 SubTopology.OnRemoveChild(childsystemTag);
             }
+            LogTrace.FDT.InCallPostWork(callCtx);
         }
     }
 }
