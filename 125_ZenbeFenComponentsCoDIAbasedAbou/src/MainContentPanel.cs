@@ -940,8 +940,8 @@ namespace ZenbeFen.Components.CoDIAbased.AboutBoxDialog
                 readResponseDataArray = ((BrinoLin.Services.Application.DataAccess.DataAccessService.ReadResponseData[])(context.PopObject()));
                 matchResponseData = ((bool)(context.PopObject()));
                 breakAfterBranch = ((bool)(context.PopObject()));
-                success = ((bool)(context.PopObject()));
                 dataReferences = ((BrinoLin.Services.Application.DataAccess.DataReference[])(context.PopObject()));
+                success = ((bool)(context.PopObject()));
                 deviceApplicicationRessourceString = ((string)(context.PopObject()));
                 productDate = ((string)(context.PopObject()));
                 productVersion = ((string)(context.PopObject()));

@@ -44,7 +44,10 @@ namespace BrinoLin.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBu
 			{
 				return RemotingServices.ExecuteMessage(_Target, methodCallMessage);
 			}
-			service.RemoteServiceCallProvider.Invoke(_Target, methodCallMessage);
+			// A service of another AppDomain (a control module built where its control lives) gets the call as a
+			// message that can cross to its queue.
+			service.RemoteServiceCallProvider.Invoke(_Target,
+				RemotingServices.IsTransparentProxy(_Target) ? new MethodCall(methodCallMessage) : methodCallMessage);
 			return new ReturnMessage(null, null, 0, methodCallMessage.LogicalCallContext, methodCallMessage);
 		}
 	}

@@ -28,6 +28,8 @@ namespace StandInFrame
     {
         private const string ProgId = "StandInFrame.Example";
         private const string ClassId = "{5D1C0E52-7A0C-4D43-9B0E-2C3F1D6A8E11}";
+        private const string ControlProgId = "StandInFrame.Example.Control";
+        private const string ControlClassId = "{5D1C0E52-7A0C-4D43-9B0E-2C3F1D6A8E12}";
         private const string SystemTag = "TAG1";
         private const string ModelApplication = "Device.BeldeVik";
 
@@ -45,6 +47,7 @@ namespace StandInFrame
             {
                 released &= Run(ModelApplication, null, null);
             }
+            OpenAboutBox(deviceApplication);
             return released ? 0 : 1;
         }
 
@@ -60,8 +63,13 @@ namespace StandInFrame
                 { "ProgId", progId }, { "ClassId", classId }, { "Name", "Example DTM" }, { "Vendor", "Example" },
                 { "Version", "1.0" }, { "Date", "01/01/2026" }, { "AssemblyPath", hostPath },
                 { "ProxyClass", factory.FullName }, { "ProxyAssembly", factory.Assembly.FullName }, { "ProxyCodeBase", factory.Assembly.Location },
-                { "FDT12OptionalInterfaces", "IDtmParameter;IDtmActiveXInformation;IDtmChannel;IFdtCommunicationEvents;IDtmDocumentation;IDtmOnlineParameter;IDtmApplication" }
+                { "FDT12OptionalInterfaces", "IDtmParameter;IDtmActiveXInformation;IDtmChannel;IFdtCommunicationEvents;IDtmDocumentation;IDtmOnlineParameter;IDtmApplication" },
+                { "ControlProgId", ControlProgId }, { "ControlClassId", ControlClassId }
             });
+            // The DTM's GUI proxy control, as the setup registers the COM classes of the proxy assembly.
+            Registry.SetValue(@"HKEY_CLASSES_ROOT\" + ControlProgId + @"\CLSID", "", ControlClassId);
+            Registry.SetValue(@"HKEY_CLASSES_ROOT\CLSID\" + ControlClassId + @"\InprocServer32", "Class", typeof(BrinoLin.Components.Hosts.FDT12Host.DTMTransparentProxy.GUITransparentProxy).FullName);
+            Registry.SetValue(@"HKEY_CLASSES_ROOT\CLSID\" + ControlClassId + @"\InprocServer32", "CodeBase", factory.Assembly.Location);
             Console.WriteLine("WriteFDTHOSTToRegistry: {0}", WelraDor.CustomActions.WriteFDTHOSTToRegistry(session));
         }
 
@@ -144,6 +152,52 @@ namespace StandInFrame
             }
             Console.WriteLine("Prepared to release: {0}", frame.PreparedToRelease.WaitOne(0));
             return frame.PreparedToRelease.WaitOne(0);
+        }
+
+        /// <summary>
+        /// A GUI function as the frame opens it, in a DTM of its own: the control whose ProgID the DTM answers for its
+        /// function About, created as COM creates it, in a window of the frame, handed the function (Init) and closed
+        /// (PrepareToRelease). The DTM is not released: a closed GUI function does not finish yet (see the README, 010).
+        /// </summary>
+        private static void OpenAboutBox(string deviceApplication)
+        {
+            object dtm = CreateDtm(ProgId);
+            ((IPersistPropertyBag)dtm).InitNew();
+            Console.WriteLine("Environment: {0}", ((IDtm)dtm).Environment("TAG2", new Frame(Path.Combine(Path.GetDirectoryName(typeof(FDT12Host).Assembly.Location), "FDTSchemas"))));
+            Console.WriteLine("InitNew({0}): {1}", deviceApplication, ((IDtm)dtm).InitNew(deviceApplication));
+            string functions = ((IDtm)dtm).GetFunctions("<FDT xmlns=\"x-schema:FDTOperationPhaseSchema.xml\" operationPhase=\"engineering\"/>");
+            string functionId = Regex.Match(functions ?? "", "fdt:name=\"About\" functionId=\"(\\d+)\"").Groups[1].Value;
+            string functionCall = "<FDT xmlns=\"x-schema:DTMFunctionCallSchema.xml\"><FDTFunctionCall functionId=\"" + functionId + "\"/></FDT>";
+            string progId = ((IDtmActiveXInformation)dtm).GetActiveXProgId(functionCall);
+            string server = @"HKEY_CLASSES_ROOT\CLSID\" + Registry.GetValue(@"HKEY_CLASSES_ROOT\" + progId + @"\CLSID", "", null) + @"\InprocServer32";
+            Control control = (Control)Assembly.LoadFrom((string)Registry.GetValue(server, "CodeBase", null)).CreateInstance((string)Registry.GetValue(server, "Class", null));
+            Form window = new Form();
+            control.Dock = DockStyle.Fill;
+            window.Controls.Add(control);
+            window.Show();
+            Console.WriteLine("GetActiveXProgId: {0}, Init: {1}", progId, ((IDtmActiveXControl)control).Init("gui1", functionCall, (IDtm)dtm));
+            // The DTM builds the control's module asynchronously: its screen fills the control, and the values it
+            // reads replace their #...# placeholders.
+            DateTime end = DateTime.Now.AddSeconds(30);
+            while ((control.Controls.Count == 0 || control.Controls[0].Controls.Count == 0 || Describe(control).Contains("#")) && DateTime.Now < end)
+            {
+                Application.DoEvents();
+            }
+            Console.WriteLine("Control: {0}", Describe(control));
+            Console.WriteLine("PrepareToRelease (control): {0}", ((IDtmActiveXControl)control).PrepareToRelease());
+            window.Close();
+        }
+
+        /// <summary>The control and the texts of the controls in it.</summary>
+        private static string Describe(Control control)
+        {
+            string texts = control.Text;
+            foreach (Control child in control.Controls)
+            {
+                string text = Describe(child);
+                texts += text.Length > 0 && texts.Length > 0 ? ", " + text : text;
+            }
+            return texts;
         }
 
         /// <summary>The DTM parameter document's size and the number of its variables (fdt:Variable).</summary>

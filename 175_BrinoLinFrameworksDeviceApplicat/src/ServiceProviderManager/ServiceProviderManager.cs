@@ -161,7 +161,9 @@ namespace BrinoLin.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBu
 				return;
 			}
 			state.Port.ModuleBuilderBlackBox = new PortConnectClient();
-			state.Port.PortInitializeInternals(_LifetimeManager.GetStatemachineContribution(), _ClassCollector.GetDataset(), _MainPort, null,
+			ControlPortInitializationData controlPortData = portInitData as ControlPortInitializationData;
+			state.Port.PortInitializeInternals(_LifetimeManager.GetStatemachineContribution(), _ClassCollector.GetDataset(), _MainPort,
+				controlPortData == null ? null : controlPortData.Control,
 				_ResourceManager, _ModuleConfig, _ModuleName, PortDef.Name, _ApplicationId, _ApplicationInstanceId);
 			state.Required = PortDef.GetRequiredServices();
 			state.Services = new RequiredServices(state.Required.Length, _ModuleData, portInitData);

@@ -1,8 +1,15 @@
 using System;
+using System.Collections;
+using System.Diagnostics;
 using System.IO;
 using System.Reflection;
 using System.Runtime.InteropServices;
+using System.Runtime.Remoting;
+using System.Runtime.Remoting.Channels;
+using System.Runtime.Serialization.Formatters;
 using System.Windows.Forms;
+using BrinoLin.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder;
+using BrinoLin.Infrastructure.Remoting.Channels.InteropChannel;
 using Jigfdt.Fdt100;
 using BrinoLin.Components.Hosts.FDT12Host.DTMTransparentProxy.Types;
 
@@ -57,7 +64,33 @@ namespace BrinoLin.Components.Hosts.FDT12Host.DTMTransparentProxy
             }
             _ModuleControl.Dock = DockStyle.Fill;
             Controls.Add(_ModuleControl);
-            return _ControlManagement.CreateControlModule((int)information[0], invokeId, _ModuleControl, functionCall, null);
+            return _ControlManagement.CreateControlModule((int)information[0], invokeId, _ModuleControl, functionCall, RemotingChannelUrl);
+        }
+
+        private static string _RemotingChannelUrl;
+
+        /// <summary>
+        /// The control module is built where its control lives, in the frame's AppDomain: the device application
+        /// server creates the module's builder at this URL (a channel of this AppDomain that serves it).
+        /// </summary>
+        private static string RemotingChannelUrl
+        {
+            get
+            {
+                if (_RemotingChannelUrl == null)
+                {
+                    string portName = "FDT12Host.Controls." + Process.GetCurrentProcess().Id + "." + AppDomain.CurrentDomain.Id;
+                    Hashtable properties = new Hashtable();
+                    properties["name"] = portName;
+                    properties["portName"] = portName;
+                    InteropIServerFormatterSinkProvider serverSinkProvider = new InteropIServerFormatterSinkProvider();
+                    serverSinkProvider.TypeFilterLevel = TypeFilterLevel.Full;
+                    ChannelServices.RegisterChannel(new InteropChannel(properties, null, serverSinkProvider), false);
+                    RemotingConfiguration.RegisterActivatedServiceType(typeof(DeviceApplicationModuleBuilder));
+                    _RemotingChannelUrl = "pcswipc://" + portName;
+                }
+                return _RemotingChannelUrl;
+            }
         }
 
         /// <summary>

@@ -1,7 +1,10 @@
 using System;
+using System.Collections;
 using System.IO;
+using System.Runtime.Remoting.Channels;
 using System.Runtime.InteropServices;
 using System.Windows.Forms;
+using BrinoLin.Infrastructure.Remoting.Channels.InteropChannel;
 using BrinoLin.Infrastructure.Threading.UIThread;
 
 namespace BrinoLin.Components.Hosts.FDT12Host.DTMTransparentProxy
@@ -61,6 +64,8 @@ namespace BrinoLin.Components.Hosts.FDT12Host.DTMTransparentProxy
         private static void StartHost()
         {
             string[] configuration = (string[])AppDomain.CurrentDomain.GetData(ConfigurationKey);
+            // The channel over which the device application server builds a control module in the frame's AppDomain.
+            ChannelServices.RegisterChannel(new InteropChannel(new Hashtable(), null, null), false);
             GUIThreadExecutionManager executionManager = new GUIThreadExecutionManager();
             executionManager.Create();
             AppDomain.CurrentDomain.SetData(HostKey, new FDT12Host(configuration[0], configuration[1], executionManager.ExecutionProvider,

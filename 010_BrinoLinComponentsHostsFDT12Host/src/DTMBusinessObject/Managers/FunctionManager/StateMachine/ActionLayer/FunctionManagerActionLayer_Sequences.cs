@@ -32,6 +32,12 @@ namespace BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.Managers.Functio
         private void Sequence_CreateControlModule(SequenceContext context, FunctionIdentifier functionId, Control control,
             FunctionInstance functionInstance, FunctionParameters parameters, string remotingChannelUri)
         {
+            SequenceSteps.Start(context, c => CreateControlModuleSteps(c, functionId, control, functionInstance, parameters, remotingChannelUri));
+        }
+
+        private IEnumerator CreateControlModuleSteps(SequenceContext context, FunctionIdentifier functionId, Control control,
+            FunctionInstance functionInstance, FunctionParameters parameters, string remotingChannelUri)
+        {
             GUIFunctionInitializationData guiFunctionInitData = new GUIFunctionInitializationData(
                 (FunctionInstanceHandle)functionInstance.InternalHandle, functionId, parameters, control,
                 functionId.ModuleName, remotingChannelUri);
@@ -42,6 +48,7 @@ namespace BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.Managers.Functio
             // Suspends until the application server answers the open-port request; ExecutionResult
             // is only valid after this returns.
             context.Yield();
+            yield return null;
             bool success = context.ExecutionResult.IsSuccessful();
             BrinoLinException operationResult = context.ExecutionResult.Result.ResponseCode;
 
