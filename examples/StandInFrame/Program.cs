@@ -32,6 +32,7 @@ namespace StandInFrame
         private const string ControlClassId = "{5D1C0E52-7A0C-4D43-9B0E-2C3F1D6A8E12}";
         private const string SystemTag = "TAG1";
         private const string ModelApplication = "Device.BeldeVik";
+        private const string ScreenApplication = "Device.TCP_11_1051_0101_8x1B";
 
         [STAThread]
         private static int Main(string[] args)
@@ -47,7 +48,11 @@ namespace StandInFrame
             {
                 released &= Run(ModelApplication, null, null);
             }
-            OpenAboutBox(deviceApplication);
+            OpenFunction(deviceApplication, "About");
+            if (args.Length == 0)
+            {
+                OpenFunction(ScreenApplication, "Viscosity");
+            }
             return released ? 0 : 1;
         }
 
@@ -155,18 +160,18 @@ namespace StandInFrame
         }
 
         /// <summary>
-        /// A GUI function as the frame opens it, in a DTM of its own: the control whose ProgID the DTM answers for its
-        /// function About, created as COM creates it, in a window of the frame, handed the function (Init) and closed
+        /// A GUI function as the frame opens it, in a DTM of its own: the control whose ProgID the DTM answers for the
+        /// function, created as COM creates it, in a window of the frame, handed the function (Init) and closed
         /// (PrepareToRelease). The DTM is not released: a closed GUI function does not finish yet (see the README, 010).
         /// </summary>
-        private static void OpenAboutBox(string deviceApplication)
+        private static void OpenFunction(string deviceApplication, string function)
         {
             object dtm = CreateDtm(ProgId);
             ((IPersistPropertyBag)dtm).InitNew();
-            Console.WriteLine("Environment: {0}", ((IDtm)dtm).Environment("TAG2", new Frame(Path.Combine(Path.GetDirectoryName(typeof(FDT12Host).Assembly.Location), "FDTSchemas"))));
+            Console.WriteLine("Environment: {0}", ((IDtm)dtm).Environment(function, new Frame(Path.Combine(Path.GetDirectoryName(typeof(FDT12Host).Assembly.Location), "FDTSchemas"))));
             Console.WriteLine("InitNew({0}): {1}", deviceApplication, ((IDtm)dtm).InitNew(deviceApplication));
             string functions = ((IDtm)dtm).GetFunctions("<FDT xmlns=\"x-schema:FDTOperationPhaseSchema.xml\" operationPhase=\"engineering\"/>");
-            string functionId = Regex.Match(functions ?? "", "fdt:name=\"About\" functionId=\"(\\d+)\"").Groups[1].Value;
+            string functionId = Regex.Match(functions ?? "", "fdt:name=\"" + function + "\" functionId=\"(\\d+)\"").Groups[1].Value;
             string functionCall = "<FDT xmlns=\"x-schema:DTMFunctionCallSchema.xml\"><FDTFunctionCall functionId=\"" + functionId + "\"/></FDT>";
             string progId = ((IDtmActiveXInformation)dtm).GetActiveXProgId(functionCall);
             string server = @"HKEY_CLASSES_ROOT\CLSID\" + Registry.GetValue(@"HKEY_CLASSES_ROOT\" + progId + @"\CLSID", "", null) + @"\InprocServer32";
@@ -175,7 +180,7 @@ namespace StandInFrame
             control.Dock = DockStyle.Fill;
             window.Controls.Add(control);
             window.Show();
-            Console.WriteLine("GetActiveXProgId: {0}, Init: {1}", progId, ((IDtmActiveXControl)control).Init("gui1", functionCall, (IDtm)dtm));
+            Console.WriteLine("{0}: GetActiveXProgId: {1}, Init: {2}", function, progId, ((IDtmActiveXControl)control).Init("gui1", functionCall, (IDtm)dtm));
             // The DTM builds the control's module asynchronously: its screen fills the control, and the values it
             // reads replace their #...# placeholders.
             DateTime end = DateTime.Now.AddSeconds(30);
@@ -183,7 +188,7 @@ namespace StandInFrame
             {
                 Application.DoEvents();
             }
-            Console.WriteLine("Control: {0}", Describe(control));
+            Console.WriteLine("Control: {0}: {1}", control.Controls.Count > 0 ? control.Controls[0].GetType().Name : "empty", Describe(control));
             Console.WriteLine("PrepareToRelease (control): {0}", ((IDtmActiveXControl)control).PrepareToRelease());
             window.Close();
         }
