@@ -161,7 +161,9 @@ namespace BrinoLin.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBu
 				return;
 			}
 			state.Port.ModuleBuilderBlackBox = new PortConnectClient();
-			state.Port.PortInitializeInternals(_LifetimeManager.GetStatemachineContribution(), _ClassCollector.GetDataset(), _MainPort, null,
+			ControlPortInitializationData controlPortData = portInitData as ControlPortInitializationData;
+			state.Port.PortInitializeInternals(_LifetimeManager.GetStatemachineContribution(), _ClassCollector.GetDataset(), _MainPort,
+				controlPortData == null ? null : controlPortData.Control,
 				_ResourceManager, _ModuleConfig, _ModuleName, PortDef.Name, _ApplicationId, _ApplicationInstanceId);
 			// The module's other ports that its main port's required services open get the main port
 			// while it still waits for its services (the DTM BO's parent-communication port starts its
