@@ -59,7 +59,7 @@ namespace FieldDevices.Tests.Host
         /// Registers a DTM as its setup does (122's installer action) and creates it as COM does for its ProgID:
         /// the class factory that the registration names, for its CLSID.
         /// </summary>
-        internal static object CreateDtm(string progId)
+        private static object CreateDtm(string progId)
         {
             string classId = Guid.NewGuid().ToString("B").ToUpperInvariant();
             Type factoryType = typeof(DTMClassFactory);
