@@ -89,6 +89,8 @@ namespace FieldDevices.Tests.DeviceModels
         [InlineData("Device.CDI_11_26_0300_EcoT")]
         [InlineData("Device.iTEMP_TMT82")]
         [InlineData("Device.DeviceModel")]
+        [InlineData("HA_11_22_0401_FMP5x")]
+        [InlineData("Device.HA_11_2C_0101_FMR20")]
         public void FrameCreatesTheModelsDtmFromItsDeviceApplication(string deviceApplication)
         {
             Assert.True(LifecycleTests.RunDtm(null, (dtm, frame) =>

@@ -123,7 +123,7 @@ namespace FieldDevices.Tests.DeviceModels
 
         private static object RegisterFlowType()
         {
-            BrinolinResourceManager.RegisterDeviceType(FlowType, "1");
+            BrinolinResourceManager.RegisterDeviceType(FlowType, "Flow");
             return FlowType;
         }
 
@@ -132,7 +132,7 @@ namespace FieldDevices.Tests.DeviceModels
             string flowType = (string)FlowRegistration;
             Flow8x2B.Dataset dataset = new Flow8x2B.Dataset();
             ((IModuleDataset)dataset).Initialize(flowType);
-            dataset.InitializeTree(new ModuleConfigAccess(), BrinolinResourceManager.GetResourceManager(flowType, "1"));
+            dataset.InitializeTree(new ModuleConfigAccess(), BrinolinResourceManager.GetResourceManager(flowType, "Flow"));
             return (Flow8x2B.OfflineDeviceModelDataset)dataset.DataObjectContainer;
         }
 
@@ -163,7 +163,7 @@ namespace FieldDevices.Tests.DeviceModels
 
         private static object RegisterRadarType()
         {
-            BrinolinResourceManager.RegisterDeviceType(RadarType, "1");
+            BrinolinResourceManager.RegisterDeviceType(RadarType, "Radar");
             return RadarType;
         }
 

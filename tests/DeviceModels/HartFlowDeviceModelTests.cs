@@ -21,7 +21,7 @@ namespace FieldDevices.Tests.DeviceModels
 
         private static object Register(string deviceType)
         {
-            BrinolinResourceManager.RegisterDeviceType(deviceType, "1");
+            BrinolinResourceManager.RegisterDeviceType(deviceType, "Prowirl");
             return deviceType;
         }
 
@@ -35,7 +35,7 @@ namespace FieldDevices.Tests.DeviceModels
         {
             Prowirl.Dataset dataset = new Prowirl.Dataset();
             ((IModuleDataset)dataset).Initialize((string)Registration);
-            dataset.InitializeTree(new ModuleConfigAccess(), BrinolinResourceManager.GetResourceManager(ProwirlType, "1"));
+            dataset.InitializeTree(new ModuleConfigAccess(), BrinolinResourceManager.GetResourceManager(ProwirlType, "Prowirl"));
             return dataset;
         }
 
@@ -47,7 +47,7 @@ namespace FieldDevices.Tests.DeviceModels
             IModuleLifetimeServer module = builder.GetModule();
             var client = new TestModuleClient();
             module.InitializeModuleRequest(1, client, new TestApplicationServer(), ProwirlType, (string)Registration, 1, new Hashtable(),
-                BrinolinResourceManager.GetResourceManager(ProwirlType, "1"));
+                BrinolinResourceManager.GetResourceManager(ProwirlType, "Prowirl"));
             module.InitializeRequest(2);
             Assert.True(client.InitializeResult.IsSuccess(), client.InitializeResult.ToString());
 
@@ -74,7 +74,7 @@ namespace FieldDevices.Tests.DeviceModels
         public void ProwirlOnlineDatasetRunsItsSilSequencesOnTheirWizardButtons()
         {
             var online = new Prowirl.OnlineDeviceModelDataset();
-            online.InitializeFull(ProwirlType + "-Online", new ModuleConfigAccess(), BrinolinResourceManager.GetResourceManager((string)Registration, "1"));
+            online.InitializeFull(ProwirlType + "-Online", new ModuleConfigAccess(), BrinolinResourceManager.GetResourceManager((string)Registration, "Prowirl"));
             Assert.NotNull(online.ToplevelTreenode.FindDataObject("Sequence_SILSequence_1987159740_1939043483_1_Container.Next"));
         }
     }

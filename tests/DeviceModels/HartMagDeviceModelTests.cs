@@ -17,7 +17,7 @@ namespace FieldDevices.Tests.DeviceModels
 
         private static object RegisterDeviceType()
         {
-            BrinolinResourceManager.RegisterDeviceType(DeviceType, "1");
+            BrinolinResourceManager.RegisterDeviceType(DeviceType, "Mag");
             return DeviceType;
         }
 
@@ -31,7 +31,7 @@ namespace FieldDevices.Tests.DeviceModels
             string deviceType = (string)Registration;
             Mag5x2B.Dataset dataset = new Mag5x2B.Dataset();
             ((IModuleDataset)dataset).Initialize(deviceType);
-            dataset.InitializeTree(new ModuleConfigAccess(), BrinolinResourceManager.GetResourceManager(deviceType, "1"));
+            dataset.InitializeTree(new ModuleConfigAccess(), BrinolinResourceManager.GetResourceManager(deviceType, "Mag"));
             Mag5x2B.OfflineDeviceModelDataset model = (Mag5x2B.OfflineDeviceModelDataset)dataset.DataObjectContainer;
 
             // the description gives the trend's logging interval as 10 s
@@ -44,7 +44,7 @@ namespace FieldDevices.Tests.DeviceModels
         public void OnlineDatasetRunsItsSilSequenceOnItsWizardButtons()
         {
             var online = new Mag5x2B.OnlineDeviceModelDataset();
-            online.InitializeFull(DeviceType + "-Online", new ModuleConfigAccess(), BrinolinResourceManager.GetResourceManager((string)Registration, "1"));
+            online.InitializeFull(DeviceType + "-Online", new ModuleConfigAccess(), BrinolinResourceManager.GetResourceManager((string)Registration, "Mag"));
             Assert.NotNull(online.ToplevelTreenode.FindDataObject("Sequence_SILSequence_1522234352_1645818079_1_Container.Next"));
         }
     }
