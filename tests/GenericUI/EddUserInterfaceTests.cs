@@ -357,6 +357,9 @@ namespace FieldDevices.Tests.GenericUI
 
                 DtmUserInterface ui = OfflineUserInterface(new Hashtable { { "RootMenu", "OfflineDeviceMenu" } });
                 var bridge = (BrinolinDtmBridge)ui.GetDtmBridge();
+                // the connector answers on the thread that created it, after the call that asked returned: the
+                // frame's user interface thread (the test runner's own context would answer on any thread at once)
+                System.Threading.SynchronizationContext.SetSynchronizationContext(new WindowsFormsSynchronizationContext());
                 using (var print = new ZenbeFen.Components.CoDIAbased.PrintControl.PrintControl())
                 {
                     var connector = bridge.CreatePluginConnector("PrintControl", print, configuration);

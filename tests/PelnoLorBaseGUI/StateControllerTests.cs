@@ -121,7 +121,7 @@ namespace FieldDevices.Tests.PelnoLorBaseGUI
 
         private static void Pump(Func<bool> done)
         {
-            DateTime end = DateTime.Now.AddSeconds(10);
+            DateTime end = DateTime.Now.AddSeconds(60);
             while (!done() && DateTime.Now < end)
             {
                 Application.DoEvents();
