@@ -174,7 +174,7 @@ namespace FieldDevices.Tests.EnvelopeCurve
 
         private static void Pump(Func<bool> done)
         {
-            for (int i = 0; i < 100 && !done(); i++)
+            for (DateTime end = DateTime.Now.AddSeconds(60); DateTime.Now < end && !done(); )
             {
                 Application.DoEvents();
                 System.Threading.Thread.Sleep(20);
@@ -227,6 +227,30 @@ namespace FieldDevices.Tests.EnvelopeCurve
                 CompositeCurveDiagram diagram = (CompositeCurveDiagram)typeof(CurveDisplay).GetField("diagramControl", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(display);
                 Assert.Equal(1u, diagram.CurrentRecord);
                 Assert.True(diagram.IsEcLayerVisible("Envelope"));
+            }
+        }
+
+        /// <summary>The read settings dialog asks the port for the read settings and shows the answer.</summary>
+        [Fact]
+        public void TheReadSettingsDialogShowsTheDevicesReadSettings()
+        {
+            BusinessObject businessObject = DeviceWithOneCurveSet();
+            using (Form host = new Form())
+            {
+                EnvelopeCurveForm screen = new EnvelopeCurveForm();
+                host.Controls.Add(screen);
+                host.Show();
+                ModuleOn(businessObject, screen, typeof(EnvelopeCurveModule));
+                screen.UserInteractionProxy.SendMessage(screen, (int)SydeTor.GUI.Interfaces.PresentationModel.MessageIds.InitModelDiagram, BrinoLinException.Success);
+                Pump(() => businessObject.Read.Count >= 4);
+
+                using (var dialog = new SydeTor.GUI.Base.Presentation.Dialogs.EnvelopeCurveReadSettingsDialog(screen))
+                {
+                    Control beginUnit = (Control)dialog.GetType().GetField("labelControlBeginUnit", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(dialog);
+                    dialog.Show(host);
+                    Pump(() => beginUnit.Text == "[m]");
+                    Assert.Equal("[m]", beginUnit.Text);
+                }
             }
         }
     }

@@ -72,7 +72,7 @@ namespace SydeTor.GUI.Base.Presentation.Dialogs
       Presentation.UserInteractionProxy.SendMessage(Presentation, 
                                                     (int)RequestActions.ReadReadSettings,
                                                     BrinoLinException.Success,
-                                                    RequestActions.ReadReadSettings);
+                                                    RequestActions.EditReadSettings);
     }
 
     protected override bool OnPressEnter(BaseButton button)
