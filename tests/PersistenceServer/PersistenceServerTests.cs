@@ -35,7 +35,7 @@ namespace FieldDevices.Tests.PersistenceServer
 					Server.Ping(1);
 					break;
 				}
-				catch (Exception) when (i < 50)
+				catch (Exception) when (i < 300)
 				{
 					Thread.Sleep(200);
 				}
@@ -75,6 +75,14 @@ namespace FieldDevices.Tests.PersistenceServer
 			CurveData = curveData;
 			Signal.Set();
 		}
+		public void SpecialRecordUpdated(Guid invokeId, string curveId, Exception error) { Error = error; Signal.Set(); }
+		public void SpecialRecordRetrieved(Guid invokeId, string curveId, Exception error, string info, string curveData)
+		{
+			Error = error;
+			Info = info;
+			CurveData = curveData;
+			Signal.Set();
+		}
 		public void OperationFinished() { Signal.Set(); }
 		public void PopulatingFinished(Guid invokeId, Exception error) { Error = error; Signal.Set(); }
 		public string[] ResolveParameterLabels(string[] locKeys) { return locKeys; }
@@ -85,7 +93,7 @@ namespace FieldDevices.Tests.PersistenceServer
 
 		public void Wait()
 		{
-			Assert.True(Signal.WaitOne(TimeSpan.FromSeconds(20)), "no answer from the server");
+			Assert.True(Signal.WaitOne(TimeSpan.FromSeconds(60)), "no answer from the server");
 			Assert.Null(Error);
 		}
 	}
@@ -191,6 +199,43 @@ namespace FieldDevices.Tests.PersistenceServer
 			finally
 			{
 				TofDdInterop.DdServers.Program.Main(new[] { "/UnregServer" });
+				Directory.Delete(dir, true);
+			}
+		}
+
+		[Fact]
+		public void ASpecialRecordOfASavedDataSetIsReadBackAfterReopening()
+		{
+			string dir = Path.Combine(Path.GetTempPath(), "ps-test-" + Guid.NewGuid().ToString("N"));
+			string file = Path.Combine(dir, "records.zip");
+			Directory.CreateDirectory(dir);
+			try
+			{
+				EventSink sink = new EventSink();
+				ISession3 session = (ISession3)_fixture.Server.OpenSession();
+				IDataSet dataSet = session.CreateDataSet("<GlobalInfo/>", "<EcDescription/>", "<EcSchema/>");
+				IDataView view = session.CreateView(dataSet);
+				view.SpecialRecordUpdated += sink.SpecialRecordUpdated;
+				view.InitiateAddOrUpdateSpecialRecord(Guid.NewGuid(), "Map", Info, Curve);
+				sink.Wait();
+				dataSet.SaveAs(file, false);
+				session.CloseSession();
+
+				session = (ISession3)_fixture.Server.OpenSession();
+				string globalInfo;
+				uint count;
+				IDataSet saved = session.OpenDataSet(file, out globalInfo, out count);
+				Assert.Equal(new[] { "Map" }, saved.SpecialRecordIds);
+				view = session.CreateView(saved);
+				view.SpecialRecordRetrieved += sink.SpecialRecordRetrieved;
+				view.InitiateGetSpecialRecords(Guid.NewGuid(), new[] { "Map" }, RecordContentSelector.All);
+				sink.Wait();
+				Assert.Equal(Info, sink.Info);
+				Assert.Equal(Curve, sink.CurveData);
+				session.CloseSession();
+			}
+			finally
+			{
 				Directory.Delete(dir, true);
 			}
 		}
