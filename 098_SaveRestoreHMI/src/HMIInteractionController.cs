@@ -102,9 +102,14 @@ namespace SaveRestoreHMI
         }
 
         #region FDI Queries
+        public void Sequence_SendHMIProgressTelegram(SequenceContext context, bool activateProgress, uint progressValue, string groupNodePath)
+        {
+            SequenceStarter.Execute(context, c => Sequence_SendHMIProgressTelegram_Impl(c, (bool)c.SequenceParameters[0], (uint)c.SequenceParameters[1], (string)c.SequenceParameters[2]), activateProgress, progressValue, groupNodePath);
+        }
+
         [SequenceDefinition(true)]
         [GenerateEmbeddingMethod]
-        public void Sequence_SendHMIProgressTelegram(SequenceContext context, bool activateProgress, uint progressValue, string groupNodePath)
+        private void Sequence_SendHMIProgressTelegram_Impl(SequenceContext context, bool activateProgress, uint progressValue, string groupNodePath)
         {
             const int sequenceBegin = 0;
             const int sendHMITelegram = 1;
@@ -178,9 +183,14 @@ namespace SaveRestoreHMI
             this.actionText = string.Empty;
         }
 
+        public void Sequence_SendLockGUITelegrams(SequenceContext context, bool lockingStatus)
+        {
+            SequenceStarter.Execute(context, c => Sequence_SendLockGUITelegrams_Impl(c, (bool)c.SequenceParameters[0]), lockingStatus);
+        }
+
         [SequenceDefinition(true)]
         [GenerateEmbeddingMethod]
-        public void Sequence_SendLockGUITelegrams(SequenceContext context, bool lockingStatus)
+        private void Sequence_SendLockGUITelegrams_Impl(SequenceContext context, bool lockingStatus)
         {
             const int sequenceBegin = 0;
 
@@ -209,9 +219,14 @@ namespace SaveRestoreHMI
             context.ExecutionState = SequenceContext.SequenceExecutionState.Finished;
         }
 
+        public void Sequence_SendHMIInitTelegrams(SequenceContext context, bool isOnline)
+        {
+            SequenceStarter.Execute(context, c => Sequence_SendHMIInitTelegrams_Impl(c, (bool)c.SequenceParameters[0]), isOnline);
+        }
+
         [SequenceDefinition(true)]
         [GenerateEmbeddingMethod]
-        public void Sequence_SendHMIInitTelegrams(SequenceContext context, bool isOnline)
+        private void Sequence_SendHMIInitTelegrams_Impl(SequenceContext context, bool isOnline)
         {
             const int sequenceBegin = 0;
 
@@ -333,9 +348,14 @@ namespace SaveRestoreHMI
             context.ExecutionState = SequenceContext.SequenceExecutionState.Finished;
         }
 
+        public void Sequence_SendHelpMessage(SequenceContext context)
+        {
+            SequenceStarter.Execute(context, Sequence_SendHelpMessage_Impl);
+        }
+
         [SequenceDefinition(true)]
         [GenerateEmbeddingMethod]
-        public void Sequence_SendHelpMessage(SequenceContext context)
+        private void Sequence_SendHelpMessage_Impl(SequenceContext context)
         {
             const int sequenceBegin = 0;
 
@@ -365,9 +385,14 @@ namespace SaveRestoreHMI
             context.ExecutionState = SequenceContext.SequenceExecutionState.Finished;
         }
 
+        public void Sequence_SendHMISaveAsBoxRequest(SequenceContext context)
+        {
+            SequenceStarter.Execute(context, Sequence_SendHMISaveAsBoxRequest_Impl);
+        }
+
         [SequenceDefinition(true)]
         [GenerateEmbeddingMethod]
-        public void Sequence_SendHMISaveAsBoxRequest(SequenceContext context)
+        private void Sequence_SendHMISaveAsBoxRequest_Impl(SequenceContext context)
         {
             const int sequenceBegin = 0;
             const int sendHMITelegram = 1;
@@ -428,9 +453,14 @@ namespace SaveRestoreHMI
             context.ExecutionState = SequenceContext.SequenceExecutionState.Finished;
         }
 
+        public void Sequence_SendHMIOpenBoxRequest(SequenceContext context)
+        {
+            SequenceStarter.Execute(context, Sequence_SendHMIOpenBoxRequest_Impl);
+        }
+
         [SequenceDefinition(true)]
         [GenerateEmbeddingMethod]
-        public void Sequence_SendHMIOpenBoxRequest(SequenceContext context)
+        private void Sequence_SendHMIOpenBoxRequest_Impl(SequenceContext context)
         {
             const int sequenceBegin = 0;
             const int sendHMITelegram = 1;
@@ -485,9 +515,14 @@ namespace SaveRestoreHMI
             context.ExecutionState = SequenceContext.SequenceExecutionState.Finished;
         }
 
+        public void Sequence_SendHMITelegram(SequenceContext context, String telegramContent)
+        {
+            SequenceStarter.Execute(context, c => Sequence_SendHMITelegram_Impl(c, (string)c.SequenceParameters[0]), telegramContent);
+        }
+
         [SequenceDefinition(true)]
         [GenerateEmbeddingMethod]
-        public void Sequence_SendHMITelegram(SequenceContext context, String telegramContent)
+        private void Sequence_SendHMITelegram_Impl(SequenceContext context, String telegramContent)
         {
             const int sequenceBegin = 0;
             const int sendRequest = 1;

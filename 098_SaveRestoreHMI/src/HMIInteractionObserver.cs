@@ -4,6 +4,7 @@ using System.Xml.Linq;
 using BrinoLin.BasicDataTypes;
 using BrinoLin.Infrastructure;
 using BrinoLin.Infrastructure.AsynchronousExecution;
+using BrinoLin.Infrastructure.AsynchronousExecution.Implementation;
 using BrinoLin.Infrastructure.DesignByContract;
 using BrinoLin.Infrastructure.Exceptions;
 using BrinoLin.Infrastructure.Logging;
@@ -68,10 +69,16 @@ namespace SaveRestoreHMI
         /// Two-step sequence: position 0 sends the subscribe request, position 1 takes the reply. A
         /// subscriptionId of -1 means not subscribed.
         /// </summary>
-        [SynchronousExecutionAllowed]
         public void Sequence_StartObserveHMIInteraction(SequenceContext context)
         {
+            SequenceStarter.Execute(context, Sequence_StartObserveHMIInteraction_Impl);
+        }
+
+        [SynchronousExecutionAllowed]
+        private void Sequence_StartObserveHMIInteraction_Impl(SequenceContext context)
+        {
             bool successful;
+            context.ExecutionState = SequenceContext.SequenceExecutionState.Executing;
             DataReference[] dataReference;
             BaseSubscriptionClientData.SubscribeResponse subscribeResult;
 
@@ -94,6 +101,12 @@ namespace SaveRestoreHMI
                                         new DataReference(new DataObjectReferenceValue(instanceId), 1),
                                     };
                     baseSubscriptionServer.SubscribeRequest(context.RequestIdentifier, dataReference);
+                    context.Yield();
+                    if (context.WaitForResponse(1))
+                    {
+                        return;
+                    }
+                    context.BreakAfterYield = true;
                 }
                 else
                 {
@@ -116,15 +129,22 @@ namespace SaveRestoreHMI
                     Log.Error(this, "Could not subscribe to HMI GUI Observer");
                 }
             }
+            context.ExecutionState = SequenceContext.SequenceExecutionState.Finished;
         }
 
         /// <summary>
         /// Two-step stop: position 0 detaches the handler and sends the unsubscribe request,
         /// position 1 resets subscriptionId to -1.
         /// </summary>
-        [SynchronousExecutionAllowed]
         public void Sequence_StopObserveHMIInteraction(SequenceContext context)
         {
+            SequenceStarter.Execute(context, Sequence_StopObserveHMIInteraction_Impl);
+        }
+
+        [SynchronousExecutionAllowed]
+        private void Sequence_StopObserveHMIInteraction_Impl(SequenceContext context)
+        {
+            context.ExecutionState = SequenceContext.SequenceExecutionState.Executing;
             if (context.ExecutionPosition == 0)
             {
                 bool alreadyUnsubscribed = (subscriptionId == -1);
@@ -138,6 +158,12 @@ namespace SaveRestoreHMI
                     // request is pending.
                     baseSubscriptionClient.Published -= BaseSubscriptionClient_Published;
                     baseSubscriptionServer.UnsubscribeRequest(context.RequestIdentifier, subscriptionId);
+                    context.Yield();
+                    if (context.WaitForResponse(1))
+                    {
+                        return;
+                    }
+                    context.BreakAfterYield = true;
                 }
             }
             if (context.ExecutionPosition == 1)
@@ -146,6 +172,7 @@ namespace SaveRestoreHMI
                 DbC.Assert(this, context.ExecutionResult.IsSuccessful(), "could not successful unsubscribe SubscriptionId: " + subscriptionId);
                 subscriptionId = -1;
             }
+            context.ExecutionState = SequenceContext.SequenceExecutionState.Finished;
         }
         internal void Initialize(IBaseSubscriptionServer baseSubscriptionServer,
                                  BaseSubscriptionClient baseSubscriptionClient,
@@ -260,6 +287,11 @@ namespace SaveRestoreHMI
         /// </summary>
         private void Sequence_PerformSave(SequenceContext context, string fileName, string dirPath, bool performUpload)
         {
+            SequenceStarter.Execute(context, c => RunSteps(c, 3, () => Sequence_PerformSave_Impl(c, fileName, dirPath, performUpload)));
+        }
+
+        private void Sequence_PerformSave_Impl(SequenceContext context, string fileName, string dirPath, bool performUpload)
+        {
             switch (context.ExecutionPosition)
             {
                 case 0:
@@ -284,6 +316,11 @@ namespace SaveRestoreHMI
         /// </summary>
         private void Sequence_PerformRestore(SequenceContext context, string fileName, string dirPath, bool performDownload)
         {
+            SequenceStarter.Execute(context, c => RunSteps(c, 4, () => Sequence_PerformRestore_Impl(c, fileName, dirPath, performDownload)));
+        }
+
+        private void Sequence_PerformRestore_Impl(SequenceContext context, string fileName, string dirPath, bool performDownload)
+        {
             switch (context.ExecutionPosition)
             {
                 case 0:
@@ -303,6 +340,27 @@ namespace SaveRestoreHMI
                     break;
             }
         }
+
+        /// <summary>
+        /// Runs a body whose position switch starts one child sequence at each of its positions
+        /// below steps: the next position runs when the child of the one before has finished.
+        /// </summary>
+        private static void RunSteps(SequenceContext context, int steps, Action step)
+        {
+            context.ExecutionState = SequenceContext.SequenceExecutionState.Executing;
+            while (context.ExecutionPosition < steps)
+            {
+                step();
+                context.Yield();
+                if (context.WaitForResponse(context.ExecutionPosition + 1))
+                {
+                    return;
+                }
+                context.BreakAfterYield = true;
+            }
+            context.ExecutionState = SequenceContext.SequenceExecutionState.Finished;
+        }
+
         /// <summary>
         /// Simulated save with no device work: it sends progress 0, 2, …, 98 every 500 ms, which
         /// takes about 25 s, then 100, then the status text.

@@ -486,9 +486,9 @@ namespace SaveRestoreHMI
             {
                 //save the variables for the next step
                 context.PushObject(error);
-                context.PushObject(dataAccessReferences);
+                context.PushObject((object)dataAccessReferences);
                 context.PushObject(dataAccessObjectResponse);
-                context.PushObject(subscribeRequestReferences);
+                context.PushObject((object)subscribeRequestReferences);
                 context.PushObject(subscribeResponse);
                 context.PushObject(valuesSubscribeResponse);
                 context.PushObject(accessModeSetFailed);
@@ -852,7 +852,7 @@ namespace SaveRestoreHMI
             {
                 context.PushObject(fileNameParameter);
                 context.PushObject(dirNameParameter);
-                context.PushObject(writeRequestData);
+                context.PushObject((object)writeRequestData);
                 context.PushObject(functionIdentifier);
                 context.PushObject(invokeFunctionResponse);
                 context.PushObject(writeAccessFehlgeschlagen);
@@ -1104,7 +1104,7 @@ namespace SaveRestoreHMI
                 if (context.WaitForResponse(1))
                 {
                     context.PushObject(writeRequestData);
-                    context.PushObject(writeRequestDataArr);
+                    context.PushObject((object)writeRequestDataArr);
                     return;
                 }
                 context.BreakAfterYield = true;
@@ -1183,7 +1183,7 @@ namespace SaveRestoreHMI
                 // call.
                 if (context.WaitForResponse(1))
                 {
-                    context.PushObject(writeRequestData);
+                    context.PushObject((object)writeRequestData);
                     context.PushObject(writeFailed);
                     // Stored so the proxy can pass the same value again when position 1 is
                     // entered.
@@ -1277,7 +1277,7 @@ namespace SaveRestoreHMI
                 context.Yield();
                 if (context.WaitForResponse(1))
                 {
-                    context.PushObject(writeRequestData);
+                    context.PushObject((object)writeRequestData);
                     context.PushObject(writeFailed);
                     context.SequenceParameters[0] = value;
                     return;
@@ -1379,7 +1379,7 @@ namespace SaveRestoreHMI
                 {
                     context.PushObject(fileNameParameter);
                     context.PushObject(dirNameParameter);
-                    context.PushObject(writeRequestData);
+                    context.PushObject((object)writeRequestData);
                     context.SequenceParameters[0] = filename;
                     context.SequenceParameters[1] = dirname;
                     return;
@@ -1476,7 +1476,7 @@ namespace SaveRestoreHMI
                 {
                     context.PushObject(uploadParameter);
                     context.PushObject(downloadParameter);
-                    context.PushObject(writeRequestData);
+                    context.PushObject((object)writeRequestData);
                     // The boolean values are boxed into SequenceParameters. The proxy unboxes them
                     // as System.Boolean when the sequence is re-entered.
                     context.SequenceParameters[0] = upload;

@@ -1062,7 +1062,7 @@ namespace SaveRestoreHMI.Port
             if (suspended)
             {
                 context.PushObject(subscriptionIdentifierFactory);
-                context.PushObject(subscribes);
+                context.PushObject((object)subscribes);
                 context.PushObject(lockFlag);
                 context.PushObject(requestSuccessful);
                 context.PushObject(subscriptionResponseData);
