@@ -1,12 +1,21 @@
 using System;
 using System.Collections;
 using System.Collections.Generic;
+using System.IO;
+using System.Linq;
 using System.Net;
 using System.Net.Sockets;
+using System.Security.Cryptography;
 using System.Text;
 using System.Threading;
+using System.Windows.Forms;
+using System.Xml.Linq;
+using FieldDevices.Tests.Host;
+using Jigfdt.Fdt100;
 using LANLAVAN.CommDTM.Hart.Interfaces;
 using LANLAVAN.CommDTM.Hart.TcpClient;
+using LANLAVAN.CommDTM.SELNOTIX.BO.Data.Processors;
+using LANLAVAN.CommDTM.SELNOTIX.Common.Data.Implements;
 using Xunit;
 
 namespace FieldDevices.Tests.CommDtm
@@ -264,6 +273,75 @@ namespace FieldDevices.Tests.CommDtm
             var moved = (HartDeviceInformation)callbacks.Devices[1];
             Assert.Equal("PT202", moved.Tag.Trim());
             Assert.Equal(3, moved.ShortAddress);
+        }
+
+        /// <summary>
+        /// A saved data set of the comm DTM, as the frame keeps it: the host's record (signature, byte order, version,
+        /// device application, length, MD5) holding the device application's persistency (its encoding version and
+        /// format, sizes and no compression), in which the BO (module DeviceModel) holds its configuration as its
+        /// own save manager writes it: the gateway stand-in on this machine.
+        /// </summary>
+        private LifecycleTests.PropertyBag SavedCommDtmWithTheGatewayOnThisMachine()
+        {
+            byte[] configuration;
+            var container = new BoRsg45DataContainer { Address = IPAddress.Loopback.ToString(), Port = ((IPEndPoint)gateway.LocalEndpoint).Port };
+            Assert.True(new SaveLoadManagerSelnotix().SaveFramePersistence(container, out configuration));
+            byte[] persistency = Encoding.UTF8.GetBytes("<?xml version=\"1.0\" encoding=\"utf-8\"?><DeviceApplicationPersistency Version=\"1\" SubVersion=\"1\">"
+                + "<ApplicationModules><ApplicationModule Name=\"DeviceModel\" Encoding=\"base64\" OriginalSize=\"" + configuration.Length
+                + "\" DataEncodingVersion=\"1\" DataEncodingFormat=\"1\">" + Convert.ToBase64String(configuration)
+                + "</ApplicationModule></ApplicationModules></DeviceApplicationPersistency>");
+            var host = new MemoryStream();
+            var writer = new BinaryWriter(host);
+            foreach (int value in new[] { 1, 1, persistency.Length, persistency.Length, 0 }) writer.Write(value);
+            writer.Write(persistency);
+            byte[] data = host.ToArray();
+            var record = new MemoryStream();
+            writer = new BinaryWriter(record);
+            writer.Write(Encoding.ASCII.GetBytes("BrinoLin.Framework"));
+            writer.Write(0x12345678);
+            foreach (string text in new[] { "1.0.0.0", "Device.SELNOTIX" })
+            {
+                writer.Write(text.Length);
+                writer.Write(Encoding.ASCII.GetBytes(text));
+            }
+            writer.Write(data.Length);
+            writer.Write(MD5.Create().ComputeHash(data));
+            writer.Write(data);
+            return new LifecycleTests.PropertyBag { Data = record.ToArray() };
+        }
+
+        // The frame loads the comm DTM from a data set whose gateway is the stand-in on this machine and scans its
+        // channel: the BO reads that address from its data model, scans the gateway, and the frame's scan response
+        // holds both HART devices with tag, polling address, manufacturer and device type.
+        [Fact]
+        public void ScanRequest_CommDtmLoadedWithTheGatewayOnThisMachine_FrameGetsBothDevices()
+        {
+            string response = null;
+            Assert.True(LifecycleTests.RunDtm(SavedCommDtmWithTheGatewayOnThisMachine(), (dtm, frame) =>
+            {
+                Assert.True(((IDtm)dtm).Environment("GATEWAY4", frame));
+                IEnumerator channels = ((IDtmChannel)dtm).GetChannels().GetEnumerator();
+                Assert.True(channels.MoveNext());
+                bool started = ((IFdtChannelSubTopology)channels.Current).ScanRequest("scan2");
+                DateTime end = DateTime.Now.AddSeconds(60);
+                while (frame.ScanResponse == null && DateTime.Now < end)
+                {
+                    Application.DoEvents();
+                }
+                response = frame.ScanResponse;
+                return started;
+            }));
+
+            XNamespace hart = "x-schema:FDTHARTCommunicationSchema.xml", fdt = "x-schema:FDTDataTypesSchema.xml";
+            List<XElement> found = XDocument.Parse(response).Root.Elements().ToList();
+            Assert.Equal(2, found.Count);
+            for (int i = 0; i < 2; i++)
+            {
+                Assert.Equal(devices[i].Tag, ((string)found[i].Attribute(fdt + "tag")).Trim());
+                Assert.Equal(devices[i].PollingAddress, (int)found[i].Attribute(hart + "shortAddress"));
+                Assert.Equal(devices[i].ManufacturerId, (int)found[i].Attribute(hart + "manufacturerId"));
+                Assert.Equal(devices[i].DeviceTypeId, (int)found[i].Attribute(hart + "deviceTypeId"));
+            }
         }
 
         public void Dispose()

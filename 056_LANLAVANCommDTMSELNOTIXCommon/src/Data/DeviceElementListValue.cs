@@ -24,6 +24,8 @@ namespace LANLAVAN.CommDTM.SELNOTIX.Common.Data
 
         protected override void OnGetHashData(ArrayList customHashFields)
         {
+            // The type marks an empty list: the hash data may not be empty (as ByteArrayValue's).
+            customHashFields.Add(GetType());
             customHashFields.AddRange(this.elements);
         }
     }
