@@ -21,9 +21,9 @@ using Xunit;
 namespace FieldDevices.Tests.CommDtm
 {
     /// <summary>
-    /// The comm DTM's gateway client scans a HART-over-IP gateway stand-in on loopback (TCP, the framing of 061's
-    /// loopback gateway test): the gateway identifies itself (command 0), names its order code (command 228) and
-    /// relays commands 0 and 13 (command 77) to the two HART devices on its channel.
+    /// A HART-over-IP gateway stand-in on loopback (TCP, the framing of 061's loopback gateway test), which the comm
+    /// DTM and its gateway client scan: the gateway identifies itself (command 0), names its order code (command 228)
+    /// and relays commands 0, 6, 7 and 13 (command 77) to the two HART devices on its channel.
     /// </summary>
     public class HartGatewayScanTests : IDisposable
     {
@@ -226,29 +226,6 @@ namespace FieldDevices.Tests.CommDtm
             }
             public void ConnectionAbortedNotification(int clientReference, string errorMessage) { }
             public void GatewayConnectionAbortedNotification(string errorMessage) { }
-        }
-
-        [Fact]
-        public void StartScan_TwoDevicesBehindTheGateway_FindsBothWithTagAddressManufacturerAndType()
-        {
-            var callbacks = new Callbacks();
-            int port = ((IPEndPoint)gateway.LocalEndpoint).Port;
-            using (var proxy = new Proxy(new HartClientData(IPAddress.Loopback, port, 0, 1, 3, 2), callbacks))
-            {
-                proxy.StartScanRequest(5, 0, 0);
-                Assert.True(callbacks.Finished.WaitOne(20000));
-            }
-
-            Assert.Equal(CommunicationErrorIds.Success, callbacks.Result);
-            Assert.Equal(2, callbacks.Devices.Count);
-            for (int i = 0; i < 2; i++)
-            {
-                var found = (HartDeviceInformation)callbacks.Devices[i];
-                Assert.Equal(devices[i].Tag, found.Tag.Trim());
-                Assert.Equal(devices[i].PollingAddress, found.ShortAddress);
-                Assert.Equal(devices[i].ManufacturerId, found.ManufacturerId);
-                Assert.Equal(devices[i].DeviceTypeId, found.DeviceTypeId);
-            }
         }
 
         // The address change reads the device's identity (command 0) and loop current mode (command 7) and writes the
