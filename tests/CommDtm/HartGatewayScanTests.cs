@@ -287,13 +287,45 @@ namespace FieldDevices.Tests.CommDtm
             return new LifecycleTests.PropertyBag { Data = record.ToArray() };
         }
 
+        /// <summary>A HART device's DTM as the frame creates it for a found device: it answers its DTM parameters.</summary>
+        private sealed class ChildDtm : MarshalByRefObject, IDtm, IDtmParameter
+        {
+            private readonly string parameters;
+
+            public ChildDtm(string tag, string address)
+            {
+                parameters = "<FDT xmlns=\"x-schema:DTMParameterSchema.xml\" xmlns:fdt=\"x-schema:FDTDataTypesSchema.xml\">"
+                    + "<DtmDevice fdt:tag=\"" + tag + "\"><BusInformation><SlaveAddress slaveAddress=\"" + address + "\"/></BusInformation></DtmDevice>"
+                    + "<fdt:DtmDeviceType><fdt:VersionInformation name=\"HART device\" vendor=\"Test\"/><fdt:BusCategories>"
+                    + "<fdt:BusCategory busCategory=\"036D1498-387B-11D4-86E1-00E0987270B9\"/></fdt:BusCategories></fdt:DtmDeviceType></FDT>";
+            }
+
+            public string GetParameters(string parameterPath) { return parameters; }
+            public bool SetParameters(string parameterPath, string fdtXmlDocument) { return false; }
+            public bool Environment(string systemTag, IFdtContainer container) { return true; }
+            public bool InitNew(string deviceType) { return true; }
+            public bool SetLanguage(int languageId) { return true; }
+            public string GetFunctions(string operationState) { return null; }
+            public bool Config(string userInfo) { return true; }
+            public bool SetCommunication(IFdtCommunication communication) { return true; }
+            public bool ReleaseCommunication() { return true; }
+            public bool PrepareToReleaseCommunication() { return true; }
+            public bool PrepareToDelete() { return true; }
+            public bool PrepareToRelease() { return true; }
+            public bool PrivateDialogEnabled(bool enabled) { return true; }
+            public bool InvokeFunctionRequest(string invokeId, string functionCall) { return false; }
+        }
+
         // The frame loads the comm DTM from a data set whose gateway is the stand-in on this machine and scans its
         // channel: the BO reads that address from its data model, scans the gateway, and the frame's scan response
-        // holds both HART devices with tag, polling address, manufacturer and device type.
+        // holds both HART devices with tag, polling address, manufacturer and device type. The frame then adds a child
+        // DTM for each to the channel: the BO validates it by the child's parameters, read through the frame's
+        // topology (a HART device), and adds it to its DTM list.
         [Fact]
         public void ScanRequest_CommDtmLoadedWithTheGatewayOnThisMachine_FrameGetsBothDevices()
         {
             string response = null;
+            XNamespace hart = "x-schema:FDTHARTCommunicationSchema.xml", fdt = "x-schema:FDTDataTypesSchema.xml";
             Assert.True(LifecycleTests.RunDtm(SavedCommDtmWithTheGatewayOnThisMachine(), (dtm, frame) =>
             {
                 Assert.True(((IDtm)dtm).Environment("GATEWAY4", frame));
@@ -306,10 +338,17 @@ namespace FieldDevices.Tests.CommDtm
                     Application.DoEvents();
                 }
                 response = frame.ScanResponse;
+                int index = 0;
+                foreach (XElement device in XDocument.Parse(response).Root.Elements())
+                {
+                    string systemTag = "GATEWAY4.child" + index++;
+                    frame.Children[systemTag] = new ChildDtm((string)device.Attribute(fdt + "tag"), (string)device.Attribute(hart + "shortAddress"));
+                    Assert.True(((IFdtChannelSubTopology)channels.Current).ValidateAddChild(systemTag));
+                    ((IFdtChannelSubTopology)channels.Current).OnAddChild(systemTag);
+                }
                 return started;
             }));
 
-            XNamespace hart = "x-schema:FDTHARTCommunicationSchema.xml", fdt = "x-schema:FDTDataTypesSchema.xml";
             List<XElement> found = XDocument.Parse(response).Root.Elements().ToList();
             Assert.Equal(2, found.Count);
             for (int i = 0; i < 2; i++)

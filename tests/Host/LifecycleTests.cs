@@ -28,9 +28,21 @@ namespace FieldDevices.Tests.Host
         private const string ControlProgId = "Test.GUIProxy";
         private const string ControlClassId = "{0C6F1B4E-3A57-4E0B-8D2A-6B1E2F9C4D70}";
 
-        /// <summary>The frame's side: answers plainly and records OnPreparedToRelease.</summary>
-        internal sealed class Frame : IFdtContainer, IDtmEvents
+        /// <summary>
+        /// The frame's side: answers plainly and records OnPreparedToRelease; its topology hands out the child DTMs
+        /// that a test created (as a frame does after a scan).
+        /// </summary>
+        internal sealed class Frame : IFdtContainer, IDtmEvents, IFdtTopology
         {
+            public readonly Dictionary<string, IDtm> Children = new Dictionary<string, IDtm>();
+            public IDtm GetDtmForSystemTag(string systemTag) { return Children[systemTag]; }
+            public bool ReleaseDtmForSystemTag(string systemTag) { return Children.ContainsKey(systemTag); }
+            public bool DeleteChild(string systemTag, string channelPath) { return false; }
+            public bool MoveChild(string systemTag, string destinationChannelPath) { return false; }
+            public string CreateChild(string deviceType, string channelPath) { return null; }
+            public string GetParentNodes(string systemTag) { return null; }
+            public string GetChildNodes(string systemTag, string channelPath) { return null; }
+            public string GetDtmInfoList() { return null; }
             public readonly ManualResetEvent PreparedToRelease = new ManualResetEvent(false);
             public string ErrorMessage;
             /// <summary>The last up/download's answer, null until one finishes.</summary>

@@ -259,7 +259,7 @@ namespace LANLAVAN.CommDTM.Base.Services.Manager {
       Log.Notice(this, "MethodEnter: SetSession");
       DbC.RequireParameterNotNull(this, Session);
 
-      Session = Session;
+      this.Session = Session;
 
       // The session id has to be given to the converter as well as the consumer, so both sides tag
       // calls with the same session.

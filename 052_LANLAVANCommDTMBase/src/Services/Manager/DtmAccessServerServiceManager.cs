@@ -151,7 +151,7 @@ namespace LANLAVAN.CommDTM.Base.Services.Manager {
       Log.Notice(this, "MethodEnter: SetSession");
       DbC.RequireParameterNotNull(this, Session);
 
-      Session = Session;
+      this.Session = Session;
 
       // Each call makes a new converter and replaces the old one without disposing it.
       serverConverter = new DtmAccessServerServiceServerConverter(this, componentName, sessionId);

@@ -198,7 +198,7 @@ namespace LANLAVAN.CommDTM.Base.Services.Manager {
       Log.Notice(this, "MethodEnter: SetSession");
       DbC.RequireParameterNotNull(this, Session);
 
-      Session = Session;
+      this.Session = Session;
 
       server.SetSessionID(componentName, sessionId);
 

@@ -120,7 +120,7 @@ namespace LANLAVAN.CommDTM.Base.Services.Manager
         {
             Log.Notice(this, "MethodEnter: SetSession");
             DbC.RequireParameterNotNull(this, Session);
-            Session = Session;
+            this.Session = Session;
 
             // A new converter is built on every call, so a server set earlier through SetServer is
             // not carried over. Call SetServer after SetSession.

@@ -118,7 +118,7 @@ namespace LANLAVAN.CommDTM.Base.Services.Manager
         {
             Log.Notice(this, "MethodEnter: SetSession");
             DbC.RequireParameterNotNull(this, Session);
-            Session = Session;
+            this.Session = Session;
 
             // create the client which passes the calls to the server interface
             if (consumer == null) // lazy initialisation

@@ -95,7 +95,7 @@ namespace LANLAVAN.CommDTM.Base.Services.Manager
         {
             Log.Notice(this, "MethodEnter: SetSession");
             DbC.RequireParameterNotNull(this, Session);
-            Session = Session;
+            this.Session = Session;
 
             // The converter is built with this manager and the session ids, so it must be created
             // after session is assigned.

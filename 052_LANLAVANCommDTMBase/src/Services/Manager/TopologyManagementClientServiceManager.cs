@@ -193,7 +193,7 @@ namespace LANLAVAN.CommDTM.Base.Services.Manager
         {
             Log.Notice(this, "MethodEnter: SetSession");
             DbC.RequireParameterNotNull(this, Session);
-            Session = Session;
+            this.Session = Session;
 
             // The same session ids go to both the server converter and the consumer.
             this.server.SetSessionID(componentName, sessionId);

@@ -6,7 +6,7 @@ using BrinoLin.Components.Hosts.FDT12Host.OutgoingScheduler;
 
 namespace BrinoLin.Components.Hosts.FDT12Host.DTMTransparentProxy
 {
-    public partial class DtmProxy : IDtm, IDtmParameter, IDtmChannel, IDtmDirectExecution, IDisposable
+    public partial class DtmProxy : MarshalByRefObject, IDtm, IDtmParameter, IDtmChannel, IDtmDirectExecution, IDisposable
     {
         /// <summary>
         /// Held as object and cast to each driver interface on use, so a driver lacking an
