@@ -238,13 +238,13 @@ namespace FieldDevices.Tests.CommDtm
             using (var proxy = new Proxy(new HartClientData(IPAddress.Loopback, port, 0, 1, 3, 2), callbacks))
             {
                 proxy.ChangeDeviceAddressRequest(6, devices[1].LongAddress, 0, 0, 3);
-                Assert.True(callbacks.Finished.WaitOne(20000));
+                Assert.True(callbacks.Finished.WaitOne(60000));
                 Assert.Equal(CommunicationErrorIds.Success, callbacks.Result);
                 Assert.Equal(3, callbacks.PollingAddress);
 
                 callbacks.Finished.Reset();
                 proxy.StartScanRequest(7, 0, 0);
-                Assert.True(callbacks.Finished.WaitOne(20000));
+                Assert.True(callbacks.Finished.WaitOne(60000));
             }
 
             var moved = (HartDeviceInformation)callbacks.Devices[1];

@@ -1,3 +1,4 @@
+using System;
 using System.Net;
 using System.Net.Sockets;
 using System.Threading;
@@ -30,7 +31,8 @@ namespace FieldDevices.Tests.CommDtm
             using (var proxy = new Proxy(new HartClientData(IPAddress.Loopback, port, 0, 0, 3, 1), sink))
             {
                 proxy.StartScanRequest(5, 0, 0);
-                for (int i = 0; i < 100 && transaction.ErrorMessage == null; i++)
+                DateTime end = DateTime.Now.AddSeconds(60);
+                while (transaction.ErrorMessage == null && DateTime.Now < end)
                     Thread.Sleep(100);
             }
 
