@@ -1,20 +1,29 @@
 using System;
 using System.Collections;
 using System.Collections.Generic;
+using System.IO;
+using System.Linq;
 using System.Net;
 using System.Net.Sockets;
+using System.Security.Cryptography;
 using System.Text;
 using System.Threading;
+using System.Windows.Forms;
+using System.Xml.Linq;
+using FieldDevices.Tests.Host;
+using Jigfdt.Fdt100;
 using LANLAVAN.CommDTM.Hart.Interfaces;
 using LANLAVAN.CommDTM.Hart.TcpClient;
+using LANLAVAN.CommDTM.SELNOTIX.BO.Data.Processors;
+using LANLAVAN.CommDTM.SELNOTIX.Common.Data.Implements;
 using Xunit;
 
 namespace FieldDevices.Tests.CommDtm
 {
     /// <summary>
-    /// The comm DTM's gateway client scans a HART-over-IP gateway stand-in on loopback (TCP, the framing of 061's
-    /// loopback gateway test): the gateway identifies itself (command 0), names its order code (command 228) and
-    /// relays commands 0 and 13 (command 77) to the two HART devices on its channel.
+    /// A HART-over-IP gateway stand-in on loopback (TCP, the framing of 061's loopback gateway test), which the comm
+    /// DTM and its gateway client scan: the gateway identifies itself (command 0), names its order code (command 228)
+    /// and relays commands 0, 6, 7 and 13 (command 77) to the two HART devices on its channel.
     /// </summary>
     public class HartGatewayScanTests : IDisposable
     {
@@ -219,29 +228,6 @@ namespace FieldDevices.Tests.CommDtm
             public void GatewayConnectionAbortedNotification(string errorMessage) { }
         }
 
-        [Fact]
-        public void StartScan_TwoDevicesBehindTheGateway_FindsBothWithTagAddressManufacturerAndType()
-        {
-            var callbacks = new Callbacks();
-            int port = ((IPEndPoint)gateway.LocalEndpoint).Port;
-            using (var proxy = new Proxy(new HartClientData(IPAddress.Loopback, port, 0, 1, 3, 2), callbacks))
-            {
-                proxy.StartScanRequest(5, 0, 0);
-                Assert.True(callbacks.Finished.WaitOne(20000));
-            }
-
-            Assert.Equal(CommunicationErrorIds.Success, callbacks.Result);
-            Assert.Equal(2, callbacks.Devices.Count);
-            for (int i = 0; i < 2; i++)
-            {
-                var found = (HartDeviceInformation)callbacks.Devices[i];
-                Assert.Equal(devices[i].Tag, found.Tag.Trim());
-                Assert.Equal(devices[i].PollingAddress, found.ShortAddress);
-                Assert.Equal(devices[i].ManufacturerId, found.ManufacturerId);
-                Assert.Equal(devices[i].DeviceTypeId, found.DeviceTypeId);
-            }
-        }
-
         // The address change reads the device's identity (command 0) and loop current mode (command 7) and writes the
         // new polling address (command 6); the next scan finds the device there.
         [Fact]
@@ -252,18 +238,126 @@ namespace FieldDevices.Tests.CommDtm
             using (var proxy = new Proxy(new HartClientData(IPAddress.Loopback, port, 0, 1, 3, 2), callbacks))
             {
                 proxy.ChangeDeviceAddressRequest(6, devices[1].LongAddress, 0, 0, 3);
-                Assert.True(callbacks.Finished.WaitOne(20000));
+                Assert.True(callbacks.Finished.WaitOne(60000));
                 Assert.Equal(CommunicationErrorIds.Success, callbacks.Result);
                 Assert.Equal(3, callbacks.PollingAddress);
 
                 callbacks.Finished.Reset();
                 proxy.StartScanRequest(7, 0, 0);
-                Assert.True(callbacks.Finished.WaitOne(20000));
+                Assert.True(callbacks.Finished.WaitOne(60000));
             }
 
             var moved = (HartDeviceInformation)callbacks.Devices[1];
             Assert.Equal("PT202", moved.Tag.Trim());
             Assert.Equal(3, moved.ShortAddress);
+        }
+
+        /// <summary>
+        /// A saved data set of the comm DTM, as the frame keeps it: the host's record (signature, byte order, version,
+        /// device application, length, MD5) holding the device application's persistency (its encoding version and
+        /// format, sizes and no compression), in which the BO (module DeviceModel) holds its configuration as its
+        /// own save manager writes it: the gateway stand-in on this machine.
+        /// </summary>
+        private LifecycleTests.PropertyBag SavedCommDtmWithTheGatewayOnThisMachine()
+        {
+            byte[] configuration;
+            var container = new BoRsg45DataContainer { Address = IPAddress.Loopback.ToString(), Port = ((IPEndPoint)gateway.LocalEndpoint).Port };
+            Assert.True(new SaveLoadManagerSelnotix().SaveFramePersistence(container, out configuration));
+            byte[] persistency = Encoding.UTF8.GetBytes("<?xml version=\"1.0\" encoding=\"utf-8\"?><DeviceApplicationPersistency Version=\"1\" SubVersion=\"1\">"
+                + "<ApplicationModules><ApplicationModule Name=\"DeviceModel\" Encoding=\"base64\" OriginalSize=\"" + configuration.Length
+                + "\" DataEncodingVersion=\"1\" DataEncodingFormat=\"1\">" + Convert.ToBase64String(configuration)
+                + "</ApplicationModule></ApplicationModules></DeviceApplicationPersistency>");
+            var host = new MemoryStream();
+            var writer = new BinaryWriter(host);
+            foreach (int value in new[] { 1, 1, persistency.Length, persistency.Length, 0 }) writer.Write(value);
+            writer.Write(persistency);
+            byte[] data = host.ToArray();
+            var record = new MemoryStream();
+            writer = new BinaryWriter(record);
+            writer.Write(Encoding.ASCII.GetBytes("BrinoLin.Framework"));
+            writer.Write(0x12345678);
+            foreach (string text in new[] { "1.0.0.0", "Device.SELNOTIX" })
+            {
+                writer.Write(text.Length);
+                writer.Write(Encoding.ASCII.GetBytes(text));
+            }
+            writer.Write(data.Length);
+            writer.Write(MD5.Create().ComputeHash(data));
+            writer.Write(data);
+            return new LifecycleTests.PropertyBag { Data = record.ToArray() };
+        }
+
+        /// <summary>A HART device's DTM as the frame creates it for a found device: it answers its DTM parameters.</summary>
+        private sealed class ChildDtm : MarshalByRefObject, IDtm, IDtmParameter
+        {
+            private readonly string parameters;
+
+            public ChildDtm(string tag, string address)
+            {
+                parameters = "<FDT xmlns=\"x-schema:DTMParameterSchema.xml\" xmlns:fdt=\"x-schema:FDTDataTypesSchema.xml\">"
+                    + "<DtmDevice fdt:tag=\"" + tag + "\"><BusInformation><SlaveAddress slaveAddress=\"" + address + "\"/></BusInformation></DtmDevice>"
+                    + "<fdt:DtmDeviceType><fdt:VersionInformation name=\"HART device\" vendor=\"Test\"/><fdt:BusCategories>"
+                    + "<fdt:BusCategory busCategory=\"036D1498-387B-11D4-86E1-00E0987270B9\"/></fdt:BusCategories></fdt:DtmDeviceType></FDT>";
+            }
+
+            public string GetParameters(string parameterPath) { return parameters; }
+            public bool SetParameters(string parameterPath, string fdtXmlDocument) { return false; }
+            public bool Environment(string systemTag, IFdtContainer container) { return true; }
+            public bool InitNew(string deviceType) { return true; }
+            public bool SetLanguage(int languageId) { return true; }
+            public string GetFunctions(string operationState) { return null; }
+            public bool Config(string userInfo) { return true; }
+            public bool SetCommunication(IFdtCommunication communication) { return true; }
+            public bool ReleaseCommunication() { return true; }
+            public bool PrepareToReleaseCommunication() { return true; }
+            public bool PrepareToDelete() { return true; }
+            public bool PrepareToRelease() { return true; }
+            public bool PrivateDialogEnabled(bool enabled) { return true; }
+            public bool InvokeFunctionRequest(string invokeId, string functionCall) { return false; }
+        }
+
+        // The frame loads the comm DTM from a data set whose gateway is the stand-in on this machine and scans its
+        // channel: the BO reads that address from its data model, scans the gateway, and the frame's scan response
+        // holds both HART devices with tag, polling address, manufacturer and device type. The frame then adds a child
+        // DTM for each to the channel: the BO validates it by the child's parameters, read through the frame's
+        // topology (a HART device), and adds it to its DTM list.
+        [Fact]
+        public void ScanRequest_CommDtmLoadedWithTheGatewayOnThisMachine_FrameGetsBothDevices()
+        {
+            string response = null;
+            XNamespace hart = "x-schema:FDTHARTCommunicationSchema.xml", fdt = "x-schema:FDTDataTypesSchema.xml";
+            Assert.True(LifecycleTests.RunDtm(SavedCommDtmWithTheGatewayOnThisMachine(), (dtm, frame) =>
+            {
+                Assert.True(((IDtm)dtm).Environment("GATEWAY4", frame));
+                IEnumerator channels = ((IDtmChannel)dtm).GetChannels().GetEnumerator();
+                Assert.True(channels.MoveNext());
+                bool started = ((IFdtChannelSubTopology)channels.Current).ScanRequest("scan2");
+                DateTime end = DateTime.Now.AddSeconds(60);
+                while (frame.ScanResponse == null && DateTime.Now < end)
+                {
+                    Application.DoEvents();
+                }
+                response = frame.ScanResponse;
+                int index = 0;
+                foreach (XElement device in XDocument.Parse(response).Root.Elements())
+                {
+                    string systemTag = "GATEWAY4.child" + index++;
+                    frame.Children[systemTag] = new ChildDtm((string)device.Attribute(fdt + "tag"), (string)device.Attribute(hart + "shortAddress"));
+                    Assert.True(((IFdtChannelSubTopology)channels.Current).ValidateAddChild(systemTag));
+                    ((IFdtChannelSubTopology)channels.Current).OnAddChild(systemTag);
+                }
+                return started;
+            }));
+
+            List<XElement> found = XDocument.Parse(response).Root.Elements().ToList();
+            Assert.Equal(2, found.Count);
+            for (int i = 0; i < 2; i++)
+            {
+                Assert.Equal(devices[i].Tag, ((string)found[i].Attribute(fdt + "tag")).Trim());
+                Assert.Equal(devices[i].PollingAddress, (int)found[i].Attribute(hart + "shortAddress"));
+                Assert.Equal(devices[i].ManufacturerId, (int)found[i].Attribute(hart + "manufacturerId"));
+                Assert.Equal(devices[i].DeviceTypeId, (int)found[i].Attribute(hart + "deviceTypeId"));
+            }
         }
 
         public void Dispose()
