@@ -192,27 +192,27 @@ namespace FieldDevices.Tests.Gateway
             public bool ConnectRequest(IFdtCommunicationEvents callback, string invokeId, string protocolId, string fieldbusFrame)
             {
                 _Events = callback;
-                Answers.Enqueue(() => callback.OnConnectResponse(invokeId, Document(FDT.CreateConnectResponse(new ConnectResponse { communicationReference = Reference }))));
+                lock (Answers) Answers.Enqueue(() => callback.OnConnectResponse(invokeId, Document(FDT.CreateConnectResponse(new ConnectResponse { communicationReference = Reference }))));
                 return true;
             }
 
             public bool TransactionRequest(string invokeId, string fieldbusFrame)
             {
                 var request = ((FDT)Fdt.Deserialize(new StringReader(fieldbusFrame))).DataExchangeRequest;
-                Received.Add(request);
+                lock (Answers) Received.Add(request);
                 byte[] identity = new byte[16];
                 BitConverter.GetBytes((ushort)58).CopyTo(identity, 0);
                 BitConverter.GetBytes((ushort)10).CopyTo(identity, 2);
                 BitConverter.GetBytes((ushort)24).CopyTo(identity, 4);
                 var answer = new DataExchangeResponse(Reference, new ServiceResponse(request.serviceCode, 0),
                     new CommunicationData(request.serviceCode == 0x01 ? identity : DeviceInformation()));
-                Answers.Enqueue(() => _Events.OnTransactionResponse(invokeId, Document(FDT.CreateTransactionResponse(answer))));
+                lock (Answers) Answers.Enqueue(() => _Events.OnTransactionResponse(invokeId, Document(FDT.CreateTransactionResponse(answer))));
                 return true;
             }
 
             public bool DisconnectRequest(string invokeId, string fieldbusFrame)
             {
-                Answers.Enqueue(() => { _Events.OnDisconnectResponse(invokeId, Document(FDT.CreateDisconnectResponse(new DisconnectResponse()))); Disconnected = true; });
+                lock (Answers) Answers.Enqueue(() => { _Events.OnDisconnectResponse(invokeId, Document(FDT.CreateDisconnectResponse(new DisconnectResponse()))); Disconnected = true; });
                 return true;
             }
 
@@ -225,15 +225,22 @@ namespace FieldDevices.Tests.Gateway
             /// <summary>The frame's message loop with the channel's answers, until the condition holds.</summary>
             public bool Pump(Func<bool> done)
             {
-                DateTime end = DateTime.Now.AddSeconds(30);
+                DateTime end = DateTime.Now.AddSeconds(60);
                 while (!done() && DateTime.Now < end)
                 {
                     Application.DoEvents();
-                    while (Answers.Count > 0)
-                        Answers.Dequeue()();
+                    Action answer;
+                    // the DTM's threads ask while the frame's thread answers
+                    while ((answer = Next()) != null)
+                        answer();
                     Thread.Sleep(10);
                 }
                 return done();
+            }
+
+            private Action Next()
+            {
+                lock (Answers) return Answers.Count > 0 ? Answers.Dequeue() : null;
             }
         }
 

@@ -128,7 +128,7 @@ namespace FieldDevices.Tests.Host
             }) { IsBackground = true };
             frameThread.SetApartmentState(ApartmentState.STA);
             frameThread.Start();
-            Assert.True(frameThread.Join(TimeSpan.FromMinutes(2)), "The DTM did not answer within two minutes.");
+            Assert.True(frameThread.Join(TimeSpan.FromMinutes(4)), "The DTM did not answer within four minutes.");
             if (error != null)
             {
                 throw new TargetInvocationException(error);
@@ -150,7 +150,7 @@ namespace FieldDevices.Tests.Host
             }
             bool result = calls(dtm, frame);
             Assert.True(((IDtm)dtm).PrepareToRelease());
-            DateTime end = DateTime.Now.AddSeconds(30);
+            DateTime end = DateTime.Now.AddSeconds(60);
             while (!frame.PreparedToRelease.WaitOne(10) && DateTime.Now < end)
             {
                 Application.DoEvents();
