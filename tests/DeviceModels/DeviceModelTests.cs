@@ -91,6 +91,10 @@ namespace FieldDevices.Tests.DeviceModels
         [InlineData("Device.DeviceModel")]
         [InlineData("HA_11_22_0401_FMP5x")]
         [InlineData("Device.HA_11_2C_0101_FMR20")]
+        [InlineData("HA_11_28_0101_FMR5x")]
+        [InlineData("HA_11_38_0301_7x2B")]
+        [InlineData("HA_11_48_0101_5x2B")]
+        [InlineData("HA_11_54_0401_8x2B")]
         public void FrameCreatesTheModelsDtmFromItsDeviceApplication(string deviceApplication)
         {
             Assert.True(LifecycleTests.RunDtm(null, (dtm, frame) =>
