@@ -69,7 +69,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_38_0301_7x2B
             {
                 // The state stays Suspended while the step runs. It becomes Completed only if no
                 // exception leaves the block.
-                context.ExecutionState = global::BrinoLin.Infrastructure.AsynchronousExecution.SequenceContext.SequenceExecutionState.SuspendedAfterYield;
+                context.ExecutionState = global::BrinoLin.Infrastructure.AsynchronousExecution.SequenceContext.SequenceExecutionState.Executing;
                 switch (context.ExecutionPosition)
                 {
                     // Position 0 is the only step and does no work, so activation succeeds on the
@@ -136,7 +136,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_38_0301_7x2B
             // ExecutionNotStartedException, and position 0 completes at once.
             if (context.ExecutionPosition >= 0)
             {
-                context.ExecutionState = global::BrinoLin.Infrastructure.AsynchronousExecution.SequenceContext.SequenceExecutionState.SuspendedAfterYield;
+                context.ExecutionState = global::BrinoLin.Infrastructure.AsynchronousExecution.SequenceContext.SequenceExecutionState.Executing;
                 switch (context.ExecutionPosition)
                 {
                     case 0:

@@ -70,7 +70,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_38_0301_7x2B
             {
                 // The state is Suspended first and is switched to Completed only after the step
                 // passes without an exception.
-                context.ExecutionState = global::BrinoLin.Infrastructure.AsynchronousExecution.SequenceContext.SequenceExecutionState.SuspendedAfterYield;
+                context.ExecutionState = global::BrinoLin.Infrastructure.AsynchronousExecution.SequenceContext.SequenceExecutionState.Executing;
                 switch (context.ExecutionPosition)
                 {
                     // The single step at position 0 is empty, so going online needs no work from
@@ -137,7 +137,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_38_0301_7x2B
             // position 0 completes at once.
             if (context.ExecutionPosition >= 0)
             {
-                context.ExecutionState = global::BrinoLin.Infrastructure.AsynchronousExecution.SequenceContext.SequenceExecutionState.SuspendedAfterYield;
+                context.ExecutionState = global::BrinoLin.Infrastructure.AsynchronousExecution.SequenceContext.SequenceExecutionState.Executing;
                 switch (context.ExecutionPosition)
                 {
                     // The only step is empty, so going offline needs no work from this port.

@@ -47,7 +47,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_38_0301_7x2B
             {
                 // The state is Suspended until the step below returns. It becomes Completed only
                 // when no exception escapes.
-                context.ExecutionState = global::BrinoLin.Infrastructure.AsynchronousExecution.SequenceContext.SequenceExecutionState.SuspendedAfterYield;
+                context.ExecutionState = global::BrinoLin.Infrastructure.AsynchronousExecution.SequenceContext.SequenceExecutionState.Executing;
                 switch (context.ExecutionPosition)
                 {
                     // Position 0 is the single step and has no body, so this port does nothing
@@ -114,7 +114,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_38_0301_7x2B
             // ExecutionNotStartedException, and position 0 completes in one pass.
             if (context.ExecutionPosition >= 0)
             {
-                context.ExecutionState = global::BrinoLin.Infrastructure.AsynchronousExecution.SequenceContext.SequenceExecutionState.SuspendedAfterYield;
+                context.ExecutionState = global::BrinoLin.Infrastructure.AsynchronousExecution.SequenceContext.SequenceExecutionState.Executing;
                 switch (context.ExecutionPosition)
                 {
                     // The empty step means going offline also needs no work from this port.

@@ -7,4 +7,5 @@ using ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_38_0301_7x2B;
 	typeof(Dataset),
 	typeof(DirectOfflineDataPort),
 	typeof(DirectOnlineDataPort),
-	typeof(ExtendedCommunicationPort))]
+	typeof(ExtendedCommunicationPort),
+	typeof(StaticMainPort))]

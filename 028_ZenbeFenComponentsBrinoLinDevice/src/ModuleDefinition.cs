@@ -6,4 +6,5 @@ using ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_48_0101_5x2B;
 [assembly: ModuleDefinition(WellKnownModuleType.DeviceModel, "HA_11_48_0101_5x2B",
 	typeof(Dataset),
 	typeof(DirectOfflineDataPort),
-	typeof(DirectOnlineDataPort))]
+	typeof(DirectOnlineDataPort),
+	typeof(StaticMainPort))]

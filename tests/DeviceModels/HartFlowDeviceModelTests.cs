@@ -1,4 +1,3 @@
-using System.Collections;
 using BrinoLin.Extension.Frameworks.DataObjects.Framework;
 using BrinoLin.Extension.Frameworks.DeviceApplicationModules.BaseModules;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
@@ -6,7 +5,6 @@ using BrinoLin.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilde
 using BrinoLin.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.Interfaces;
 using BrinoLin.Infrastructure.Localization;
 using BrinoLin.Infrastructure.Remoting;
-using BrinoLin.Services.Infrastructure.ModuleLifetimeService;
 using FieldDevices.Tests.ModuleBuilder;
 using Xunit;
 using Prowirl = ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_38_0301_7x2B;
@@ -44,12 +42,8 @@ namespace FieldDevices.Tests.DeviceModels
         {
             IFactory builder = (IFactory)RemoteObjectActivator.CreateInstance(null, typeof(DeviceApplicationModuleBuilder));
             builder.SetAssembly(typeof(Prowirl.Dataset).Assembly, null);
-            IModuleLifetimeServer module = builder.GetModule();
-            var client = new TestModuleClient();
-            module.InitializeModuleRequest(1, client, new TestApplicationServer(), ProwirlType, (string)Registration, 1, new Hashtable(),
-                BrinolinResourceManager.GetResourceManager(ProwirlType, "Prowirl"));
-            module.InitializeRequest(2);
-            Assert.True(client.InitializeResult.IsSuccess(), client.InitializeResult.ToString());
+            // initialized with its services in its device application (DeviceModelTests, the frame)
+            Assert.NotNull(builder.GetModule());
 
             Prowirl.Dataset dataset = ProwirlDataset();
             Assert.Equal(192, Find<EDDEnumerated16DataObject>(dataset, "Parameters.HO_EventCategoryVelocityLimit_1").Value);
