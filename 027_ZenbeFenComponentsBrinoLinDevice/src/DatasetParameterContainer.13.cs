@@ -29,25 +29,25 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_38_0301_7x2B
         /// Upper display scale value for value 3; it is refreshed whenever DISP_InputSelector03_1
         /// changes, because that selector names it in its RefreshParametersAttribute.
         /// </summary>
-        public EDDFloatDataObject DISP_Value03_100Percent_1;
+        public EDDFloatDataObject DISP_Value03_100Percent_1 = new EDDFloatDataObject(new global::BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectBase.AttributesProvider(DISP_Value03_100Percent_1_Attrs));
 
         /// <summary>
         /// Lower display scale value for value 3, refreshed together with DISP_Value03_100Percent_1
         /// after DISP_InputSelector03_1 changes.
         /// </summary>
-        public EDDFloatDataObject DISP_Value03_0Percent_1;
+        public EDDFloatDataObject DISP_Value03_0Percent_1 = new EDDFloatDataObject(new global::BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectBase.AttributesProvider(DISP_Value03_0Percent_1_Attrs));
 
-        public EDDEnumerated16DataObject DISP_InputSelector02_1;
+        public EDDEnumerated16DataObject DISP_InputSelector02_1 = new EDDEnumerated16DataObject(new global::BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectBase.AttributesProvider(DISP_InputSelector02_1_Attrs));
 
-        public EDDEnumerated16DataObject DISP_InputSelector03_1;
+        public EDDEnumerated16DataObject DISP_InputSelector03_1 = new EDDEnumerated16DataObject(new global::BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectBase.AttributesProvider(DISP_InputSelector03_1_Attrs));
 
-        public EDDEnumerated16DataObject DISP_MainMeasDesignation_1;
+        public EDDEnumerated16DataObject DISP_MainMeasDesignation_1 = new EDDEnumerated16DataObject(new global::BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectBase.AttributesProvider(DISP_MainMeasDesignation_1_Attrs));
 
         /// <summary>
         /// Module availability flag; every display parameter in this container lists it as a
         /// dependency, so a change here re-evaluates all of them.
         /// </summary>
-        public EDDU8DataObject MDI_ModuleAvailable_4;
+        public EDDU8DataObject MDI_ModuleAvailable_4 = new EDDU8DataObject(new global::BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectBase.AttributesProvider(MDI_ModuleAvailable_4_Attrs));
 
         /// <summary>
         /// Bit field of active software options, read only by the input selector dependencies,

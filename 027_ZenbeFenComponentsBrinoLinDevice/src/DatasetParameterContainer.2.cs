@@ -16,7 +16,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_38_0301_7x2B
       /// renaming a field without updating those string arrays breaks the link quietly; the
       /// compiler will not catch it.
       /// </summary>
-      public  EDDStringASCIIDataObject               SPV_DiagItem3Timestamp_1;
+      public  EDDStringASCIIDataObject               SPV_DiagItem3Timestamp_1 = new EDDStringASCIIDataObject(new global::BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectBase.AttributesProvider(SPV_DiagItem3Timestamp_1_Attrs));
       /// <summary>
       /// One of the three inputs to every item 3 dependency, listed between the timestamp and the
       /// union in each array.
@@ -36,12 +36,12 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_38_0301_7x2B
       /// A 32-bit enumerated value. Its item 2 decorations use the same pairing of allowed lists as
       /// item 3.
       /// </summary>
-      public  EDDEnumerated32DataObject              SPV_DiagListItem2Union_1;
+      public  EDDEnumerated32DataObject              SPV_DiagListItem2Union_1 = new EDDEnumerated32DataObject(new global::BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectBase.AttributesProvider(SPV_DiagListItem2Union_1_Attrs));
       /// <summary>
       /// Listed first in every item 2 dependency array, so this timestamp is one of the values each
       /// item 2 dependency is tied to.
       /// </summary>
-      public  EDDStringASCIIDataObject               SPV_DiagItem2Timestamp_1;
+      public  EDDStringASCIIDataObject               SPV_DiagItem2Timestamp_1 = new EDDStringASCIIDataObject(new global::BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectBase.AttributesProvider(SPV_DiagItem2Timestamp_1_Attrs));
 
       /// <summary>
       /// Remedy variant of item 2 for the Maintenance category. The "_MI" sets differ from their

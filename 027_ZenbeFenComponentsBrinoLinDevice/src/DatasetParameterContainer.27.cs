@@ -236,6 +236,6 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_38_0301_7x2B
 		/// RENTARIX_InputOutputSlot2Data1Result_7 refers to this field by name in its Dependency
 		/// attribute, so the field name must stay exactly as written.
 		/// </summary>
-		public EDDEnumerated16DataObject RENTARIX_InputOutputSlot2Type_7;
+		public EDDEnumerated16DataObject RENTARIX_InputOutputSlot2Type_7 = new EDDEnumerated16DataObject(new global::BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectBase.AttributesProvider(RENTARIX_InputOutputSlot2Type_7_Attrs));
 	}
 }

@@ -23,16 +23,16 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_38_0301_7x2B
         /// repeated in every DependencyAttribute that lists the old name. Otherwise the link breaks
         /// without a compile error.
         /// </summary>
-        public EDDEnumerated16DataObject RENTARIX_InputOutputSlot2Type_8;
+        public EDDEnumerated16DataObject RENTARIX_InputOutputSlot2Type_8 = new EDDEnumerated16DataObject(new global::BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectBase.AttributesProvider(RENTARIX_InputOutputSlot2Type_8_Attrs));
         /// <summary>
         /// Listed as a dependency of the external device information and the set value, so changing
         /// its type or name affects both.
         /// </summary>
-        public EDDEnumerated16DataObject HBT_VerificationMode_1;
+        public EDDEnumerated16DataObject HBT_VerificationMode_1 = new EDDEnumerated16DataObject(new global::BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectBase.AttributesProvider(HBT_VerificationMode_1_Attrs));
         /// <summary>
         /// Referenced by name only from the set value's dependency list.
         /// </summary>
-        public EDDEnumerated16DataObject HBT_PerformVerification_1;
+        public EDDEnumerated16DataObject HBT_PerformVerification_1 = new EDDEnumerated16DataObject(new global::BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectBase.AttributesProvider(HBT_PerformVerification_1_Attrs));
         /// <summary>
         /// The mode, external device information and set value all list this field, so any change
         /// to it reaches all three.
@@ -41,7 +41,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_38_0301_7x2B
         /// The result, operating time and counter entries all depend on this field by name, so a
         /// rename must be made in each of those lists.
         /// </summary>
-        public EDDEnumerated16DataObject HBT_VerificationOverallResult_1;
+        public EDDEnumerated16DataObject HBT_VerificationOverallResult_1 = new EDDEnumerated16DataObject(new global::BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectBase.AttributesProvider(HBT_VerificationOverallResult_1_Attrs));
         /// <summary>
         /// The mode, external device information and set value all depend on this bit-enumerated
         /// field by name.

@@ -17,7 +17,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_38_0301_7x2B
         /// Item 4 union holding the diagnostic value. It shares its field name with the dependency
         /// target strings used by the item 4 builders.
         /// </summary>
-        public EDDEnumerated32DataObject SPV_DiagListItem4Union_1;
+        public EDDEnumerated32DataObject SPV_DiagListItem4Union_1 = new EDDEnumerated32DataObject(new global::BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectBase.AttributesProvider(SPV_DiagListItem4Union_1_Attrs));
         /// <summary>
         /// The item 3 timestamp, named as a dependency source by every item 3 builder.
         /// </summary>
@@ -35,7 +35,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_38_0301_7x2B
         /// <summary>
         /// The item 4 event category, named as a dependency source by every item 4 builder.
         /// </summary>
-        public EDDEnumerated8DataObject SPV_DiagItem4EventCategory_1;
+        public EDDEnumerated8DataObject SPV_DiagItem4EventCategory_1 = new EDDEnumerated8DataObject(new global::BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectBase.AttributesProvider(SPV_DiagItem4EventCategory_1_Attrs));
 
 
 

@@ -18,7 +18,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_38_0301_7x2B
 		/// Renaming one of these fields breaks those dependencies without a compile error.
 		/// </summary>
 		
-		public EDDU8DataObject MDI_ModuleAvailable_3;
+		public EDDU8DataObject MDI_ModuleAvailable_3 = new EDDU8DataObject(new global::BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectBase.AttributesProvider(MDI_ModuleAvailable_3_Attrs));
 		
 		
 		/// <summary>

@@ -269,23 +269,23 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_38_0301_7x2B
         /// attribute lists above. The field names have to match those strings exactly, because the
         /// strings refer to them by name.
         /// </summary>
-        public EDDI32DataObject LocalUserLevel;
+        public EDDI32DataObject LocalUserLevel = new EDDI32DataObject(new global::BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectBase.AttributesProvider(LocalUserLevel_Attrs));
         /// <summary>
         /// Active instance of the pulse/frequency/state block, referenced above through the path
         /// "$.Parameters.PulseFrequencyState_ActInstance".
         /// </summary>
-        public EDDU32DataObject PulseFrequencyState_ActInstance;
-        public EDDEnumerated16DataObject PFS_OperatingMode_1;
-        public EDDU16DataObject PFS_PulseSimulationValue_1;
-        public EDDEnumerated16DataObject PFS_PulseInputSelector_1;
-        public EDDEnumerated16DataObject PFS_StateSimulationMode_1;
-        public EDDFloatDataObject PFS_FrequencySimulationValue_1;
-        public EDDEnumerated16DataObject PFS_StateMode_1;
+        public EDDU32DataObject PulseFrequencyState_ActInstance = new EDDU32DataObject(new global::BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectBase.AttributesProvider(PulseFrequencyState_ActInstance_Attrs));
+        public EDDEnumerated16DataObject PFS_OperatingMode_1 = new EDDEnumerated16DataObject(new global::BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectBase.AttributesProvider(PFS_OperatingMode_1_Attrs));
+        public EDDU16DataObject PFS_PulseSimulationValue_1 = new EDDU16DataObject(new global::BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectBase.AttributesProvider(PFS_PulseSimulationValue_1_Attrs));
+        public EDDEnumerated16DataObject PFS_PulseInputSelector_1 = new EDDEnumerated16DataObject(new global::BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectBase.AttributesProvider(PFS_PulseInputSelector_1_Attrs));
+        public EDDEnumerated16DataObject PFS_StateSimulationMode_1 = new EDDEnumerated16DataObject(new global::BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectBase.AttributesProvider(PFS_StateSimulationMode_1_Attrs));
+        public EDDFloatDataObject PFS_FrequencySimulationValue_1 = new EDDFloatDataObject(new global::BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectBase.AttributesProvider(PFS_FrequencySimulationValue_1_Attrs));
+        public EDDEnumerated16DataObject PFS_StateMode_1 = new EDDEnumerated16DataObject(new global::BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectBase.AttributesProvider(PFS_StateMode_1_Attrs));
         public EDDEnumerated16DataObject PFS_FrequencySimulationMode_1;
         public EDDEnumerated16DataObject PFS_FrequencyInputSelector_1;
-        public EDDEnumerated16DataObject PFS_PulseSimulationMode_1;
-        public EDDEnumerated8DataObject SIL_SILState_1;
-        public EDDEnumerated16DataObject SIL_Prepare_1;
+        public EDDEnumerated16DataObject PFS_PulseSimulationMode_1 = new EDDEnumerated16DataObject(new global::BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectBase.AttributesProvider(PFS_PulseSimulationMode_1_Attrs));
+        public EDDEnumerated8DataObject SIL_SILState_1 = new EDDEnumerated8DataObject(new global::BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectBase.AttributesProvider(SIL_SILState_1_Attrs));
+        public EDDEnumerated16DataObject SIL_Prepare_1 = new EDDEnumerated16DataObject(new global::BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectBase.AttributesProvider(SIL_Prepare_1_Attrs));
         /// <summary>
         /// A bit-enumerated locking state that most parameters above depend on. The two SIL
         /// read-backs do not list it among their dependencies.

@@ -21,13 +21,13 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_38_0301_7x2B
         /// Fields for parameters that other entries refer to by name in their dependency and
         /// refresh lists. Renaming a field breaks those string references.
         /// </summary>
-        public EDDEnumerated16DataObject SIL_ReadBackCOFailsafeMode_1;
-        public EDDEnumerated16DataObject SIL_ReadBackCOOperatingMode_1;
-        public EDDStringASCIIDataObject SIL_ReadBackCOInput04mA_1;
-        public EDDStringASCIIDataObject SIL_ReadBackCOInput20mA_1;
-        public EDDStringASCIIDataObject SIL_ReadBackCOTauDamping_1;
-        public EDDU16DataObject STD_SetWriteProtection_1;
-        public EDDU16DataObject STD_ResetWriteProtection_1;
+        public EDDEnumerated16DataObject SIL_ReadBackCOFailsafeMode_1 = new EDDEnumerated16DataObject(new global::BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectBase.AttributesProvider(SIL_ReadBackCOFailsafeMode_1_Attrs));
+        public EDDEnumerated16DataObject SIL_ReadBackCOOperatingMode_1 = new EDDEnumerated16DataObject(new global::BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectBase.AttributesProvider(SIL_ReadBackCOOperatingMode_1_Attrs));
+        public EDDStringASCIIDataObject SIL_ReadBackCOInput04mA_1 = new EDDStringASCIIDataObject(new global::BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectBase.AttributesProvider(SIL_ReadBackCOInput04mA_1_Attrs));
+        public EDDStringASCIIDataObject SIL_ReadBackCOInput20mA_1 = new EDDStringASCIIDataObject(new global::BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectBase.AttributesProvider(SIL_ReadBackCOInput20mA_1_Attrs));
+        public EDDStringASCIIDataObject SIL_ReadBackCOTauDamping_1 = new EDDStringASCIIDataObject(new global::BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectBase.AttributesProvider(SIL_ReadBackCOTauDamping_1_Attrs));
+        public EDDU16DataObject STD_SetWriteProtection_1 = new EDDU16DataObject(new global::BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectBase.AttributesProvider(STD_SetWriteProtection_1_Attrs));
+        public EDDU16DataObject STD_ResetWriteProtection_1 = new EDDU16DataObject(new global::BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectBase.AttributesProvider(STD_ResetWriteProtection_1_Attrs));
         /// <summary>
         /// Dataset name passed to DatasetAffinityAttribute. Every parameter that joins the
         /// up/download dataset should use this one field so the name stays the same for all of

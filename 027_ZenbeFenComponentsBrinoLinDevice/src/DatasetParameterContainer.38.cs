@@ -27,7 +27,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_38_0301_7x2B
 		/// Re-read together with the SIL state after a write to either write protection code, so
 		/// the view reflects any SIL parameter change the device recorded.
 		/// </summary>
-		public EDDEnumerated16DataObject SIL_SilParameterChanged_1;
+		public EDDEnumerated16DataObject SIL_SilParameterChanged_1 = new EDDEnumerated16DataObject(new global::BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectBase.AttributesProvider(SIL_SilParameterChanged_1_Attrs));
 		/// <summary>
 		/// Bit overview of active software options. It is re-read after a licence code write, and
 		/// it gates the reset write protection code.
@@ -36,7 +36,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_38_0301_7x2B
 		/// Licence code that activates a software option. Any 32-bit value passes the range check,
 		/// so the device alone decides whether a code is valid.
 		/// </summary>
-		public EDDU32DataObject STD_LicenseCode_1;
+		public EDDU32DataObject STD_LicenseCode_1 = new EDDU32DataObject(new global::BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectBase.AttributesProvider(STD_LicenseCode_1_Attrs));
 		/// <summary>
 		/// Write protection status. The set and reset codes, the licence code, the order code and
 		/// the serial number all depend on it, so every write to a protection code must re-read it.

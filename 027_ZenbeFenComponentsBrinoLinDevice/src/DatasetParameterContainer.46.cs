@@ -18,7 +18,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_38_0301_7x2B
     public partial class DatasetParameterContainer : DataObjectContainerBase
     {
         
-        public EDDFloatDataObject PFS_PulseValue_1;
+        public EDDFloatDataObject PFS_PulseValue_1 = new EDDFloatDataObject(new global::BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectBase.AttributesProvider(PFS_PulseValue_1_Attrs));
         
         
         
@@ -35,29 +35,29 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_38_0301_7x2B
         
         public EDDFloatDataObject SU_UserEnergyFlowPerSecondFactor_1;
         
-        public EDDFloatDataObject SU_UserEnergyFlowPerMinuteOffset_1;
+        public EDDFloatDataObject SU_UserEnergyFlowPerMinuteOffset_1 = new EDDFloatDataObject(new global::BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectBase.AttributesProvider(SU_UserEnergyFlowPerMinuteOffset_1_Attrs));
         
-        public EDDFloatDataObject SU_UserEnergyFlowPerDayFactor_1;
+        public EDDFloatDataObject SU_UserEnergyFlowPerDayFactor_1 = new EDDFloatDataObject(new global::BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectBase.AttributesProvider(SU_UserEnergyFlowPerDayFactor_1_Attrs));
         
-        public EDDStringASCIIDataObject SU_UserEnergyText_1;
+        public EDDStringASCIIDataObject SU_UserEnergyText_1 = new EDDStringASCIIDataObject(new global::BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectBase.AttributesProvider(SU_UserEnergyText_1_Attrs));
         
-        public EDDEnumerated16DataObject SU_Energy_1;
+        public EDDEnumerated16DataObject SU_Energy_1 = new EDDEnumerated16DataObject(new global::BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectBase.AttributesProvider(SU_Energy_1_Attrs));
         
-        public EDDEnumerated16DataObject SU_Energy_1_Local;
+        public EDDEnumerated16DataObject SU_Energy_1_Local = new EDDEnumerated16DataObject(new global::BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectBase.AttributesProvider(SU_Energy_1_Local_Attrs));
         
-        public EDDEnumerated16DataObject SU_Length_1_Local;
+        public EDDEnumerated16DataObject SU_Length_1_Local = new EDDEnumerated16DataObject(new global::BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectBase.AttributesProvider(SU_Length_1_Local_Attrs));
         
-        public EDDFloatDataObject SU_UserEnergyOffset_1;
+        public EDDFloatDataObject SU_UserEnergyOffset_1 = new EDDFloatDataObject(new global::BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectBase.AttributesProvider(SU_UserEnergyOffset_1_Attrs));
         
-        public EDDEnumerated16DataObject SU_EnergyFlow_1;
+        public EDDEnumerated16DataObject SU_EnergyFlow_1 = new EDDEnumerated16DataObject(new global::BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectBase.AttributesProvider(SU_EnergyFlow_1_Attrs));
         
-        public EDDFloatDataObject SU_UserEnergyFlowPerMinuteFactor_1;
+        public EDDFloatDataObject SU_UserEnergyFlowPerMinuteFactor_1 = new EDDFloatDataObject(new global::BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectBase.AttributesProvider(SU_UserEnergyFlowPerMinuteFactor_1_Attrs));
         
-        public EDDFloatDataObject SU_UserEnergyFactor_1;
+        public EDDFloatDataObject SU_UserEnergyFactor_1 = new EDDFloatDataObject(new global::BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectBase.AttributesProvider(SU_UserEnergyFactor_1_Attrs));
         
-        public EDDStringASCIIDataObject SU_UserEnergyFlowPerDayText_1;
+        public EDDStringASCIIDataObject SU_UserEnergyFlowPerDayText_1 = new EDDStringASCIIDataObject(new global::BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectBase.AttributesProvider(SU_UserEnergyFlowPerDayText_1_Attrs));
         
-        public EDDEnumerated16DataObject SU_CalorificValue_1;
+        public EDDEnumerated16DataObject SU_CalorificValue_1 = new EDDEnumerated16DataObject(new global::BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectBase.AttributesProvider(SU_CalorificValue_1_Attrs));
         
         public EDDStringASCIIDataObject SU_UserEnergyFlowPerHourText_1;
         
@@ -65,7 +65,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_38_0301_7x2B
         
         public EDDFloatDataObject VTX_MatingPipeDiameter_1;
         
-        public EDDFloatDataObject VTX_InletLength_1;
+        public EDDFloatDataObject VTX_InletLength_1 = new EDDFloatDataObject(new global::BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectBase.AttributesProvider(VTX_InletLength_1_Attrs));
         
         private static DataObjectDecoratorAttributeBase[] SU_UserEnergyFlowPerDayFactor_1_Attrs()
         {

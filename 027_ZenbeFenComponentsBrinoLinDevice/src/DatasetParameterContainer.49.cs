@@ -27,31 +27,31 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_38_0301_7x2B
         public EDDFloatDataObject SU_UserMassFlowPerMinuteFactor_1;
         public EDDStringASCIIDataObject SU_UserMassFlowPerHour_1;
         public EDDEnumerated16DataObject SU_MassFlow_1;
-        public EDDFloatDataObject SU_UserCalorificValueOffset_1;
-        public EDDFloatDataObject SU_UserMassFlowPerDayOffset_1;
-        public EDDFloatDataObject SU_UserMassFlowPerSecondOffset_1;
-        public EDDFloatDataObject SU_UserMassFlowPerHourOffset_1;
-        public EDDFloatDataObject SU_UserCalorificValueFactor_1;
-        public EDDEnumerated16DataObject SU_Mass_1;
-        public EDDStringASCIIDataObject SU_UserMassFlowPerDay_1;
-        public EDDFloatDataObject SU_UserMassFlowPerDayFactor_1;
-        public EDDFloatDataObject SU_UserMassFlowPerSecondFactor_1;
+        public EDDFloatDataObject SU_UserCalorificValueOffset_1 = new EDDFloatDataObject(new global::BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectBase.AttributesProvider(SU_UserCalorificValueOffset_1_Attrs));
+        public EDDFloatDataObject SU_UserMassFlowPerDayOffset_1 = new EDDFloatDataObject(new global::BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectBase.AttributesProvider(SU_UserMassFlowPerDayOffset_1_Attrs));
+        public EDDFloatDataObject SU_UserMassFlowPerSecondOffset_1 = new EDDFloatDataObject(new global::BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectBase.AttributesProvider(SU_UserMassFlowPerSecondOffset_1_Attrs));
+        public EDDFloatDataObject SU_UserMassFlowPerHourOffset_1 = new EDDFloatDataObject(new global::BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectBase.AttributesProvider(SU_UserMassFlowPerHourOffset_1_Attrs));
+        public EDDFloatDataObject SU_UserCalorificValueFactor_1 = new EDDFloatDataObject(new global::BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectBase.AttributesProvider(SU_UserCalorificValueFactor_1_Attrs));
+        public EDDEnumerated16DataObject SU_Mass_1 = new EDDEnumerated16DataObject(new global::BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectBase.AttributesProvider(SU_Mass_1_Attrs));
+        public EDDStringASCIIDataObject SU_UserMassFlowPerDay_1 = new EDDStringASCIIDataObject(new global::BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectBase.AttributesProvider(SU_UserMassFlowPerDay_1_Attrs));
+        public EDDFloatDataObject SU_UserMassFlowPerDayFactor_1 = new EDDFloatDataObject(new global::BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectBase.AttributesProvider(SU_UserMassFlowPerDayFactor_1_Attrs));
+        public EDDFloatDataObject SU_UserMassFlowPerSecondFactor_1 = new EDDFloatDataObject(new global::BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectBase.AttributesProvider(SU_UserMassFlowPerSecondFactor_1_Attrs));
         /// <summary>
         /// Local companion of the calorific value unit, named in that unit's second dependency.
         /// </summary>
-        public EDDEnumerated16DataObject SU_CalorificValue_1_Local;
-        public EDDStringASCIIDataObject SU_UserMassFlowPerSecond_1;
-        public EDDFloatDataObject SU_UserMassFlowPerMinuteOffset_1;
+        public EDDEnumerated16DataObject SU_CalorificValue_1_Local = new EDDEnumerated16DataObject(new global::BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectBase.AttributesProvider(SU_CalorificValue_1_Local_Attrs));
+        public EDDStringASCIIDataObject SU_UserMassFlowPerSecond_1 = new EDDStringASCIIDataObject(new global::BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectBase.AttributesProvider(SU_UserMassFlowPerSecond_1_Attrs));
+        public EDDFloatDataObject SU_UserMassFlowPerMinuteOffset_1 = new EDDFloatDataObject(new global::BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectBase.AttributesProvider(SU_UserMassFlowPerMinuteOffset_1_Attrs));
         public EDDFloatDataObject SU_UserMassFlowPerHourFactor_1;
         public EDDStringASCIIDataObject SU_UserMassFlowPerMinute_1;
         public EDDStringASCIIDataObject SU_UserCalorificValueText_1;
-        public EDDEnumerated16DataObject VTX_CalorificValueType_1;
+        public EDDEnumerated16DataObject VTX_CalorificValueType_1 = new EDDEnumerated16DataObject(new global::BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectBase.AttributesProvider(VTX_CalorificValueType_1_Attrs));
         public EDDEnumerated16DataObject VTX_EnthalpyType_1;
         public EDDFloatDataObject VTX_ReferenceGrossCalorificValue_1;
-        public EDDBitEnumerated32DataObject VTX_GasMixture_1;
-        public EDDEnumerated16DataObject VTX_FluidSelectorGas_1;
+        public EDDBitEnumerated32DataObject VTX_GasMixture_1 = new EDDBitEnumerated32DataObject(new global::BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectBase.AttributesProvider(VTX_GasMixture_1_Attrs));
+        public EDDEnumerated16DataObject VTX_FluidSelectorGas_1 = new EDDEnumerated16DataObject(new global::BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectBase.AttributesProvider(VTX_FluidSelectorGas_1_Attrs));
         public EDDEnumerated16DataObject VTX_FluidSelectorLiquid_1;
-        public EDDFloatDataObject VTX_FixCalorificValue_1;
+        public EDDFloatDataObject VTX_FixCalorificValue_1 = new EDDFloatDataObject(new global::BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectBase.AttributesProvider(VTX_FixCalorificValue_1_Attrs));
 
         /// <summary>
         /// The regex and EDDStringSize both limit the text to 10 characters, so keep the two limits

@@ -35,15 +35,15 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_38_0301_7x2B
       /// every unit-bearing totalizer value, so their scaling is re-evaluated whenever one of them
       /// changes.
       /// </summary>
-      public EDDFloatDataObject SU_UserCorrVolumeOffset_1;
+      public EDDFloatDataObject SU_UserCorrVolumeOffset_1 = new EDDFloatDataObject(new global::BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectBase.AttributesProvider(SU_UserCorrVolumeOffset_1_Attrs));
 
 
-      public EDDFloatDataObject SU_UserVolumeOffset_1;
+      public EDDFloatDataObject SU_UserVolumeOffset_1 = new EDDFloatDataObject(new global::BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectBase.AttributesProvider(SU_UserVolumeOffset_1_Attrs));
 
-      public EDDFloatDataObject SU_UserCorrVolumeFactor_1;
+      public EDDFloatDataObject SU_UserCorrVolumeFactor_1 = new EDDFloatDataObject(new global::BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectBase.AttributesProvider(SU_UserCorrVolumeFactor_1_Attrs));
 
 
-      public EDDFloatDataObject SU_UserMassOffset_1;
+      public EDDFloatDataObject SU_UserMassOffset_1 = new EDDFloatDataObject(new global::BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectBase.AttributesProvider(SU_UserMassOffset_1_Attrs));
 
       public EDDFloatDataObject SU_UserVolumeFactor_1;
 
@@ -54,14 +54,14 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_38_0301_7x2B
       /// the second totalizer's value, preset and hysteresis. Keep each dependency pointing at the
       /// matching totalizer's unit field.
       /// </summary>
-      public EDDEnumerated16DataObject TIC_TotUnit_1;
+      public EDDEnumerated16DataObject TIC_TotUnit_1 = new EDDEnumerated16DataObject(new global::BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectBase.AttributesProvider(TIC_TotUnit_1_Attrs));
 
-      public EDDEnumerated16DataObject TIC_TotUnit_2;
+      public EDDEnumerated16DataObject TIC_TotUnit_2 = new EDDEnumerated16DataObject(new global::BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectBase.AttributesProvider(TIC_TotUnit_2_Attrs));
 
       /// <summary>
       /// TIC_Channel_2 is a dependency of all the _2 entries except the hysteresis.
       /// </summary>
-      public EDDEnumerated16DataObject TIC_Channel_2;
+      public EDDEnumerated16DataObject TIC_Channel_2 = new EDDEnumerated16DataObject(new global::BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectBase.AttributesProvider(TIC_Channel_2_Attrs));
 
       /// <summary>
       /// This is an internal mapping entry for the totalizer control mode. Its label text says it

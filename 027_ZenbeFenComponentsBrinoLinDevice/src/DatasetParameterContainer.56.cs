@@ -23,7 +23,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_38_0301_7x2B
 		/// Those strings must match these field names exactly, because renaming a field does not
 		/// update the strings.
 		/// </summary>
-		public EDDEnumerated16DataObject TIC_TotUnit_3;
+		public EDDEnumerated16DataObject TIC_TotUnit_3 = new EDDEnumerated16DataObject(new global::BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectBase.AttributesProvider(TIC_TotUnit_3_Attrs));
 		public EDDEnumerated16DataObject TIC_Control_3;
 		public EDDEnumerated16DataObject TIC_Channel_3;
 		public EDDEnumerated16DataObject HB_TrendClear_1;

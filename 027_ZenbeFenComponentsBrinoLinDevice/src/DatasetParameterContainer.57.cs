@@ -45,7 +45,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_38_0301_7x2B
         /// </summary>
 
 
-        public EDDEnumerated16DataObject VTX_DensityCalcSelector_1;
+        public EDDEnumerated16DataObject VTX_DensityCalcSelector_1 = new EDDEnumerated16DataObject(new global::BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectBase.AttributesProvider(VTX_DensityCalcSelector_1_Attrs));
 
 
         #region Collection of method that return attributes

@@ -24,7 +24,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_38_0301_7x2B
 
         public EDDEnumerated16DataObject SU_DynamicViscosity_1;
 
-        public EDDEnumerated16DataObject SU_Pressure_1;
+        public EDDEnumerated16DataObject SU_Pressure_1 = new EDDEnumerated16DataObject(new global::BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectBase.AttributesProvider(SU_Pressure_1_Attrs));
 
         public EDDFloatDataObject SU_UserPressureOffset_1;
 

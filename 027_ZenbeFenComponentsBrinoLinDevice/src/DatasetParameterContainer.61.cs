@@ -88,7 +88,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_38_0301_7x2B
         /// This entry is named in every editable dependency list, so a locking state change re-runs
         /// each of those dependency classes.
         /// </summary>
-        public EDDEnumerated16DataObject VTX_EmergencyModeValidity_1;
+        public EDDEnumerated16DataObject VTX_EmergencyModeValidity_1 = new EDDEnumerated16DataObject(new global::BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectBase.AttributesProvider(VTX_EmergencyModeValidity_1_Attrs));
         /// <summary>
         /// This entry is a 32-bit bit-enumerated value, so more than one gas can be flagged at a
         /// time.

@@ -14,7 +14,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_38_0301_7x2B
 	
 	public partial class DatasetParameterContainer : DataObjectContainerBase
 	{
-		public EDDEnumerated16DataObject SU_SpecificEnthalpy_1;
+		public EDDEnumerated16DataObject SU_SpecificEnthalpy_1 = new EDDEnumerated16DataObject(new global::BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectBase.AttributesProvider(SU_SpecificEnthalpy_1_Attrs));
 		
 		/// <summary>
 		/// Builds the decorator set for the enthalpy value; the array length must match the highest

@@ -30,11 +30,11 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_38_0301_7x2B
 		/// <summary>
 		/// Refreshed together with the trim values whenever CO_AdjustMode_2 changes.
 		/// </summary>
-		public EDDFloatDataObject CO_SimulationValue_2;
-		public EDDFloatDataObject CO_TrimValueLo_2;
-		public EDDEnumerated16DataObject CO_InputSelector_2;
-		public EDDEnumerated16DataObject CO_PowerOnMode_2;
-		public EDDEnumerated16DataObject CO_OperatingMode_2;
+		public EDDFloatDataObject CO_SimulationValue_2 = new EDDFloatDataObject(new global::BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectBase.AttributesProvider(CO_SimulationValue_2_Attrs));
+		public EDDFloatDataObject CO_TrimValueLo_2 = new EDDFloatDataObject(new global::BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectBase.AttributesProvider(CO_TrimValueLo_2_Attrs));
+		public EDDEnumerated16DataObject CO_InputSelector_2 = new EDDEnumerated16DataObject(new global::BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectBase.AttributesProvider(CO_InputSelector_2_Attrs));
+		public EDDEnumerated16DataObject CO_PowerOnMode_2 = new EDDEnumerated16DataObject(new global::BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectBase.AttributesProvider(CO_PowerOnMode_2_Attrs));
+		public EDDEnumerated16DataObject CO_OperatingMode_2 = new EDDEnumerated16DataObject(new global::BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectBase.AttributesProvider(CO_OperatingMode_2_Attrs));
 		/// <summary>
 		/// Feeds the dependency of CO_InputSelector_2. It carries no attribute method of its own in
 		/// this container.
@@ -46,7 +46,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_38_0301_7x2B
 		/// Refreshed whenever CO_InputSelector_2 changes, together with CO_Input20mA_2.
 		/// </summary>
 		public EDDFloatDataObject CO_Input04mA_2;
-		public EDDFloatDataObject CO_TrimValueHi_2;
+		public EDDFloatDataObject CO_TrimValueHi_2 = new EDDFloatDataObject(new global::BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectBase.AttributesProvider(CO_TrimValueHi_2_Attrs));
 		/// <summary>
 		/// Listed only in the input selector's dependency, next to the locking state.
 		/// </summary>

@@ -258,7 +258,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_38_0301_7x2B
         /// <summary>
         /// DataObject Name: SU_Length_1
         /// </summary>
-        public global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject SU_Length_1;
+        public global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject SU_Length_1 = new global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject(new global::BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectBase.AttributesProvider(SU_Length_1_Attrs));
 
         /// <summary>
         /// DataObject Name: SU_Temperature_1

@@ -27,7 +27,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_38_0301_7x2B {
         /// This enthalpy calculation choice is read only by the reference combustion temperature
         /// dependency.
         /// </summary>
-        public global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject VTX_EnthalpyCalcSelector_1;
+        public global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject VTX_EnthalpyCalcSelector_1 = new global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject(new global::BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectBase.AttributesProvider(VTX_EnthalpyCalcSelector_1_Attrs));
         
         /// <summary>
         /// This is the medium selection. It is an input to all selector, mol-percent, steam quality

@@ -33,7 +33,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_38_0301_7x2B
 		/// <summary>
 		/// SU_SpecificVolume_1 plays the same role for VTX_SpecificVolume_1.
 		/// </summary>
-		public global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject SU_SpecificVolume_1;
+		public global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject SU_SpecificVolume_1 = new global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject(new global::BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectBase.AttributesProvider(SU_SpecificVolume_1_Attrs));
         
 		/// <summary>
 		/// The gas component percentages list VTX_MediumSelector_1, VTX_FluidSelectorGas_1 and
