@@ -1,6 +1,7 @@
 extern alias Model001;
 using System;
 using System.Linq;
+using System.Xml.Linq;
 using BrinoLin.Extension.Services.Implementation.Application.Communication.CommunicationManagementService.CIP;
 using BrinoLin.Extension.Services.Implementation.Application.Communication.TransactionManagementService.CIP;
 using BrinoLin.Extension.Services.Implementation.Application.Communication.TransactionManagementService.CIP.Transaction;
@@ -102,6 +103,27 @@ namespace FieldDevices.Tests.DeviceModels
                 Assert.True(((IDtm)dtm).Environment("MODEL1", frame));
                 return ((IDtm)dtm).InitNew(deviceApplication);
             }));
+        }
+
+        /// <summary>The FDT parameter adapter opens the HART model behind GetParameters and exports its download menu.</summary>
+        [Theory]
+        [InlineData("Device.HA_11_2C_0101_FMR20")]
+        [InlineData("HA_11_38_0301_7x2B")]
+        [InlineData("HA_11_48_0101_5x2B")]
+        public void GetParametersExportsTheHartModelsDownloadMenu(string deviceApplication)
+        {
+            string parameters = null;
+            Assert.True(LifecycleTests.RunDtm(null, (dtm, frame) =>
+            {
+                Assert.True(((IDtm)dtm).Environment("MODEL2", frame));
+                Assert.True(((IDtm)dtm).InitNew(deviceApplication));
+                parameters = ((IDtmParameter)dtm).GetParameters("");
+                return true;
+            }));
+            XNamespace fdt = "x-schema:FDTDataTypesSchema.xml";
+            XElement damping = XDocument.Parse(parameters).Descendants(fdt + "Variable").Single(v => (string)v.Attribute("nodeId") == "Parameters.CO_TauDamping_1");
+            Assert.Equal("1.0", ((string)damping.Attribute("value")).Trim());
+            Assert.Equal("s", (string)damping.Element(fdt + "Unit").Attribute("name"));
         }
 }
 }
