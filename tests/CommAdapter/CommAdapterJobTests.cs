@@ -7,8 +7,6 @@ using System.Runtime.Remoting.Messaging;
 using System.Xml.Linq;
 using BrinoLin.BasicDataTypes;
 using BrinoLin.Extension.DataTypes;
-using BrinoLin.Extension.Services.Application.Communication.ParameterBlockDataTransferService;
-using BrinoLin.Extension.Services.Implementation.Application.Communication.ParameterBlockDataTransferService;
 using BrinoLin.Extension.Services.Implementation.Application.Communication.TransactionManagementService.CDI;
 using BrinoLin.Extension.Services.Implementation.Application.Communication.TransactionManagementService.Modbus.Transaction;
 using BrinoLin.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder;
@@ -133,13 +131,13 @@ namespace FieldDevices.Tests.CommAdapter
         }
 
         /// <summary>A trend and event list read, as the HistoROM BO requests it.</summary>
-        private static CaBinaryTransferRequestData TrendAndEventList(Hashtable arguments)
+        private static CaBinaryTransferRequestData TrendAndEventList(Hashtable arguments, bool events = true)
         {
             CaBinaryTransferRequestData request = new CaBinaryTransferRequestDataRead { Arguments = arguments, Parameters = new[] {
                 "paramHBMaxTrendEntries", "paramHBInputSelector1", "paramHBInputSelector2", "paramHBInputSelector3", "paramHBInputSelector4",
                 "paramSWOptionEnabledOverview", "paramUserRole", "paramHBOperationHours", "paramHBTrendInterval" } };
             request.Add(new CaBinaryTransferPropertySetHistoRom());
-            request.Add(new CaBinaryTransferPropertySetHistoROMEvents());
+            if (events) request.Add(new CaBinaryTransferPropertySetHistoROMEvents());
             return request;
         }
 
@@ -170,7 +168,7 @@ namespace FieldDevices.Tests.CommAdapter
             public void CommitRequest(int requestId) { }
             public void RollbackRequest(int requestId) { }
             public void FreezeRequest(int requestId) { }
-            public void PublishRequest(int requestId, int subscriptionId) { }
+            public void PublishRequest(int requestId, int subscriptionId) { OnCall("PublishRequest", new object[] { requestId, subscriptionId }); }
             public void SubscribeRequest(int requestId, DataReference[] dataReferences) { OnCall("SubscribeRequest", new object[] { requestId, dataReferences }); }
             public void UnsubscribeRequest(int requestId, int subscriptionId) { }
         }
@@ -248,7 +246,7 @@ namespace FieldDevices.Tests.CommAdapter
             public void Pump() { while (answers.Count > 0) answers.Dequeue()(); }
             public void Later(Action answer) { answers.Enqueue(answer); }
 
-            public Host Start(string name, Assembly assembly)
+            public Host Start(string name, Assembly assembly, bool activate = true)
             {
                 var builder = new DeviceApplicationModuleBuilder();
                 builder.SetAssembly(assembly);
@@ -260,9 +258,15 @@ namespace FieldDevices.Tests.CommAdapter
                 Assert.True(host.InitializeResult.IsSuccess(), name + ": " + host.InitializeResult);
                 host.Module.SetDefaultDataRequest(3);
                 Pump();
+                if (activate) Activate(host);
+                return host;
+            }
+
+            /// <summary>Activates a module with the ports opened on it so far, as the device application server does after initializing them all.</summary>
+            public void Activate(Host host)
+            {
                 host.Module.ActivateRequest(4);
                 Pump();
-                return host;
             }
 
             public void OpenPortRequest(int requestId, string requesterModuleId, string portName)
@@ -661,87 +665,146 @@ namespace FieldDevices.Tests.CommAdapter
         }
 
         /// <summary>
-        /// The device model's extended communication port, opened as the HART comm adapter opens it in the device
-        /// application of the model HA_11_22_0401_FMP5x: the model, the communication manager and the HART adapter are
-        /// the modules the module builder creates, joined as the device application's connections say; the DTM
-        /// business object's ports answer as the host. The port hands out its data access service; its block transfer
-        /// service, which the comm adapter asks optionally, is refused while the model is not online, and the refusal
-        /// is answered.
+        /// A HART trend read as the HistoROM BO asks it in the device application of the model HA_11_22_0401_FMP5x: the
+        /// HART adapter, the communication manager, the model and the comm adapter are the modules the module builder
+        /// creates, joined as the device application's connections say (the comm adapter's required services on the
+        /// model's extended communication port, which refuses the optional block transfer service); the DTM business
+        /// object's ports answer as the host, the frame's channel is the device. The model reads the HistoROM parameters
+        /// from the device, the comm adapter's transfer goes through the model's port to the device.
         /// </summary>
         [Fact]
-        public void TheDeviceModelsExtendedCommunicationPortServesTheCommAdapterAndAnswersARefusedService()
+        public void HartTrendIsReadThroughTheDeviceModelsExtendedCommunicationPort()
         {
             Application application = null;
+            ITransactionManagementClient parent = null;
+            var handle = new ConnectionHandle("frame", 1);
+            var frame = new Channel();
+            var counts = new int[3];
+            // The model's HistoROM parameters in the device, by index and subindex: four trend entries, selectors 1 level and
+            // 2 distance, 3 and 4 off, no software options, 3600 s operation hours, 10 s trend interval, 7200 s storage time.
+            var device = HartDevice(0, counts, new Dictionary<string, byte[]>
+            {
+                { "01-3B-00", new byte[] { 0, 4 } }, { "01-26-00", new byte[] { 0x80, 0xB5 } }, { "01-27-00", new byte[] { 0x80, 0x58 } },
+                { "01-28-00", new byte[] { 0x80, 0xEC } }, { "01-29-00", new byte[] { 0x80, 0xEC } }, { "00-76-00", new byte[4] },
+                { "01-3C-00", new byte[] { 0, 0, 0x0E, 0x10 } }, { "01-2D-00", new byte[] { 0x41, 0x20, 0, 0 } }, { "01-30-00", new byte[] { 0, 0, 0x1C, 0x20 } },
+            });
+            var arguments = HartArguments("hbInputSelectorOffValue", (ushort)33004, "paramHBMaxTrendEntries", "Parameters.HB_MaxTrendEntries_1",
+                "paramHBInputSelector1", "Parameters.HB_InputSelector1_1", "paramHBInputSelector2", "Parameters.HB_InputSelector2_1",
+                "paramHBInputSelector3", "Parameters.HB_InputSelector3_1", "paramHBInputSelector4", "Parameters.HB_InputSelector4_1",
+                "paramSWOptionEnabledOverview", "Parameters.STD_SWOptionEnabledOverview_1", "paramUserRole", "Parameters.LocalUserLevel",
+                "paramHBOperationHours", "Parameters.HB_OperationHours_1", "paramHBTrendInterval", "Parameters.HB_TrendInterval_1",
+                "afterPrepareHBTrendStorageTime", "Parameters.HB_TrendStorageTime_1", "afterPrepareHBOperationHours", "Parameters.HB_OperationHours_1");
+            frame.OnCall = (name, args) =>
+            {
+                int id = (int)args[0];
+                if (name == "RegisterRequest") application.Later(() => parent.RegisterResponse(id, BrinoLinException.Success));
+                else if (name == "OpenConnectionRequest")
+                    application.Later(() => parent.OpenConnectionResponse(id, BrinoLinException.Success, handle, BrinoLin.Components.HARTAdapter.HARTXMLTransformer.ParseOpenConnectionResponse(new BrinoLin.Services.Extension.Fdt.Application.Communication.FdtCommunicationTranslationService.OnConnectResponseRequestData(
+                        "<?xml version=\"1.0\"?><FDT xmlns=\"x-schema:FDTHARTCommunicationSchema.xml\" xmlns:fdt=\"x-schema:FDTDataTypesSchema.xml\"><ConnectResponse fdt:tag=\"HART1\" preambleCount=\"5\" primaryMaster=\"true\" communicationReference=\"{4A93A3E2-D180-4E88-BA89-C29F3FA0CE07}\"><ShortAddress shortAddress=\"0\"/></ConnectResponse></FDT>")).ResponseParameters));
+                else if (name == "CloseConnectionRequest") application.Later(() => parent.CloseConnectionResponse(id, BrinoLinException.Success, new BrinoLin.Services.Implementation.ServiceData.Application.Communication.CommunicationManagementService.HART.HartCloseResponseParameters()));
+                else if (name == "ExecuteTransactionsRequest")
+                    application.Later(() => parent.ExecuteTransactionsResponse(id, BrinoLinException.Success, handle, ((TransactionRequestBase[])args[3])
+                        .SelectMany(t => device(HartTelegram(((FdtTransactionRequestParameters)t).FdtXmlDocument))).ToArray()));
+            };
             application = new Application("HA_11_22_0401_FMP5x", (requester, service, client) =>
             {
+                if (requester == "BrinoLin.Components.HARTAdapter")
+                {
+                    parent = (ITransactionManagementClient)client;
+                    return frame;
+                }
                 var host = new Channel();
                 host.OnCall = (name, args) =>
                 {
                     int id = (int)args[0];
                     if (name == "LockDatasetRequest") application.Later(() => ((IDataSynchronizationClient)client).LockDatasetResponse(id, BrinoLinException.Success));
-                    else if (name == "RegisterRequest") application.Later(() => ((ITransactionManagementClient)client).RegisterResponse(id, BrinoLinException.Success));
+                    else if (name == "SubscribeRequest") application.Later(() => ((IBaseSubscriptionClient)client).SubscribeResponse(id, BrinoLinException.Success, ((DataReference[])args[1]).Select(r => r.ClientReference).ToArray(), id));
+                    else if (name == "PublishRequest") application.Later(() => ((IBaseSubscriptionClient)client).PublishResponse(id, BrinoLinException.Success, (int)args[1], new SubscriptionData[0]));
                 };
                 return host;
             });
             application.Start("BrinoLin.Components.HARTAdapter", typeof(BrinoLin.Components.HARTAdapter.HART2FDTAdapter).Assembly);
             application.Start("BrinoLin.Components.CommunicationManager", typeof(BrinoLin.Components.CommunicationManager.COMMQMAbortConnectionRequest).Assembly);
-            Host model = application.Start("ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_22_0401_FMP5x", Assembly.Load("ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_22_0401_FMP5x"));
-
-            var answers = new List<object>();
-            model.Pending[7] = port => model.Module.GetServiceRequest(8, (int)port, "PelnoLor.CommAdapter.HART", "ExtendedCommunicationPort", typeof(IDataAccessServer), new DataAccessClient());
-            model.Pending[8] = service =>
-            {
-                answers.Add(service);
-                model.Module.GetServiceRequest(9, model.PortId, "PelnoLor.CommAdapter.HART", "ExtendedCommunicationPort", typeof(IParameterBlockDataTransferServer), new ParameterBlockDataTransferClient());
-            };
-            model.Pending[9] = answers.Add;
-            model.Module.OpenPortRequest(7, "PelnoLor.CommAdapter.HART", "ExtendedCommunicationPort");
+            Host model = application.Start("ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_22_0401_FMP5x", Assembly.Load("ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_22_0401_FMP5x"), false);
+            Host commAdapter = application.Start("PelnoLor.CommAdapter.HART", typeof(PelnoLor.CommAdapter.HART.Ports.CommAdapterPort).Assembly, false);
+            // The model's online port goes online once the frame enables the communication; the comm adapter, activated
+            // then, finds the model connected.
+            application.Activate(model);
+            parent.CommunicationEnabledNotification();
             application.Pump();
+            application.Activate(commAdapter);
+            commAdapter.Module.OpenPortRequest(5, "PelnoLor.HistoROM.BO", "CommAdapter");
+            application.Pump();
+            var client = new BusinessObject();
+            commAdapter.Module.GetServiceRequest(6, commAdapter.PortId, "PelnoLor.HistoROM.BO", "CommAdapter", typeof(ICaBinaryTransactionServer), client);
+            application.Pump();
+            ((ICaBinaryTransactionServer)commAdapter.Service).StartBinaryTransactionRequest(7, Guid.NewGuid(), new CaBinaryTransferRequestDataValue(TrendAndEventList(arguments, false)));
+            DateTime end = DateTime.Now.AddSeconds(60);
+            while (client.Result == null && client.Error == null && DateTime.Now < end) { application.Pump(); System.Windows.Forms.Application.DoEvents(); System.Threading.Thread.Sleep(5); }
+            Assert.True(client.Error == null, "" + client.Error);
+            var trend = client.Result.OfType<CaBinaryTransferResultDataHistoRom>().Single().HistoRomData;
+            Assert.Equal(new[] { 2.5f, 1.5f }, trend.Channel1Data);
+            Assert.Equal(new[] { 4.5f, 3.5f }, trend.Channel2Data);
+            Assert.Equal(7200u, trend.TrendStorageTimeInSeconds);
+            Assert.Equal(3, counts[0]);
+        }
 
-            Assert.IsAssignableFrom<IDataAccessServer>(answers[0]);
-            Assert.IsType<CannotAllocateServiceException>(answers[1]);
+        /// <summary>The HART transfer's commands: 241 prepare, 242 status, 243 open/close (function codes 1 open, 2 close), 244 block read.</summary>
+        private static Hashtable HartArguments(params object[] pairs)
+        {
+            return Arguments(new object[] { "prepareCommand", (byte)241, "statusCommand", (byte)242, "openCloseCommand", (byte)243, "transferCommand", (byte)244,
+                "openFunctionCodeRequest", (byte)1, "closeFunctionCodeRequest", (byte)2, "TransactionIdEndOfTransfer", (byte)0x8E, "openFunctionCodeResponse", (byte)1, "closeFunctionCodeResponse", (byte)2,
+                "afterPrepareHBTrendStorageTime", "HB.StorageTime", "afterPrepareHBOperationHours", "HB.OperationHours" }.Concat(pairs).ToArray());
         }
 
         /// <summary>
-        /// A HART device (commands 1 prepare, 2 status, 3 open/close with function codes 1 open, 2 close, 4 block
-        /// read) whose block answers carry the given response code.
+        /// A HART device answering the transfer's commands, its block answers with the given response code; counts the
+        /// blocks, opens and closes. Another command is not implemented (response code 64).
         /// </summary>
-        private static CaBinaryTransferResponseData RunHart(byte blockStatus, out int blocks, out int opened, out int closed, bool throughModules = false)
+        private static Func<TransactionRequestBase, TransactionResponseBase[]> HartDevice(byte blockStatus, int[] counts, Dictionary<string, byte[]> parameters = null)
         {
-            var arguments = Arguments("prepareCommand", (byte)1, "statusCommand", (byte)2, "openCloseCommand", (byte)3, "transferCommand", (byte)4,
-                "openFunctionCodeRequest", (byte)1, "closeFunctionCodeRequest", (byte)2, "TransactionIdEndOfTransfer", (byte)0x8E, "openFunctionCodeResponse", (byte)1, "closeFunctionCodeResponse", (byte)2,
-                "afterPrepareHBTrendStorageTime", "HB.StorageTime", "afterPrepareHBOperationHours", "HB.OperationHours");
-            int count = 0, opens = 0, closes = 0;
-            Func<TransactionRequestBase, TransactionResponseBase[]> device = sent =>
+            return sent =>
             {
                 var request = (HartTransactionRequest)sent;
-                byte[] written = request.CommunicationData, answer;
+                byte[] written = request.CommunicationData, answer = null;
                 byte status = 0;
                 switch (request.CommandNumber)
                 {
-                    case 1: answer = Prepared(written); break;
-                    case 2: answer = Ready(written[0]); break;
-                    case 3:
-                        if (written[1] == 1) opens++; else closes++;
+                    case 241: answer = Prepared(written); break;
+                    case 242: answer = Ready(written[0]); break;
+                    case 243:
+                        counts[written[1] == 1 ? 1 : 2]++;
                         answer = written.Concat(new byte[7]).Take(7).ToArray();
                         break;
-                    default:
-                        count++;
+                    case 244:
+                        counts[0]++;
                         status = blockStatus;
                         byte[] block = Trend.Skip(written[5] << 8 | written[6]).Take(6).ToArray();
                         answer = written.Take(7).ToArray();
                         answer[2] = (byte)block.Length;
                         answer = answer.Concat(block).ToArray();
                         break;
+                    default:
+                        // 194 reads a parameter by its index and subindex (the first three bytes): they and its value are answered.
+                        byte[] value = null;
+                        if (request.CommandNumber == 194 && parameters != null && parameters.TryGetValue(BitConverter.ToString(written, 0, 3), out value)) answer = written.Take(3).Concat(value).ToArray();
+                        else status = 64;
+                        break;
                 }
-                return new[] { new HartTransactionResponse(request.CommandNumber, HartTransactionResponse.eStatusType.CommandResponse, status, 0, answer) };
+                return new[] { answer == null ? new HartTransactionResponse(request.CommandNumber, HartTransactionResponse.eStatusType.CommandResponse, status, 0)
+                    : new HartTransactionResponse(request.CommandNumber, HartTransactionResponse.eStatusType.CommandResponse, status, 0, answer) };
             };
+        }
+
+        private static CaBinaryTransferResponseData RunHart(byte blockStatus, out int blocks, out int opened, out int closed, bool throughModules = false)
+        {
+            var counts = new int[3];
             CaBinaryTransferResponseData result = throughModules
-                ? RunModules(typeof(PelnoLor.CommAdapter.HART.Ports.CommAdapterPort), "CommAdapter", typeof(BrinoLin.Components.HARTAdapter.HART2FDTAdapter), "HART2FDTPort", arguments, HartTelegram, device)
-                : Run(new PelnoLor.CommAdapter.HART.CaJobFactoryHART(), arguments, device).ResponseData;
-            blocks = count;
-            opened = opens;
-            closed = closes;
+                ? RunModules(typeof(PelnoLor.CommAdapter.HART.Ports.CommAdapterPort), "CommAdapter", typeof(BrinoLin.Components.HARTAdapter.HART2FDTAdapter), "HART2FDTPort", HartArguments(), HartTelegram, HartDevice(blockStatus, counts))
+                : Run(new PelnoLor.CommAdapter.HART.CaJobFactoryHART(), HartArguments(), HartDevice(blockStatus, counts)).ResponseData;
+            blocks = counts[0];
+            opened = counts[1];
+            closed = counts[2];
             return result;
         }
 

@@ -120,7 +120,7 @@ namespace BrinoLin.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBu
 			//maintain a list of handed out client channels for releasing the connection upon module release
 			this._GetServices.Add(serviceServer);
 			// adaption of serviceServer parameter done to get rid of client side logic in interface implementation
-			IAbstractServer serverForClient = (IAbstractServer)ModuleServiceProxy.GetTransparentProxy(((object)serviceServer).GetType(),serviceServer as MarshalByRefObject);
+			IAbstractServer serverForClient = (IAbstractServer)ModuleServiceProxy.GetTransparentProxy(((object)serviceServer)?.GetType(),serviceServer as MarshalByRefObject);
 			// The caller gets the proxy and never the server it wraps; result is forwarded even
 			// when it reports a failure.
 			this._DefaultApplicationClient.GetServiceResponse(requestId,
