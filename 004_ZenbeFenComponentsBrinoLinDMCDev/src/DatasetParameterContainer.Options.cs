@@ -1,9 +1,10 @@
 using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
 namespace ZenbeFen.Components.BrinoLin.DMC.DeviceModel {
-    // The option and lock parameters that StaticMainPort, UploadDownloadPort and the rules read; their types
-    // are those of their callers. Their device addresses stand in no file, so they carry none.
+    // The option and lock parameters that StaticMainPort, UploadDownloadPort and the rules read, and the
+    // up/download state that UploadDownloadPort writes; their types are those of their callers. Their device addresses stand in no file, so they carry none.
     public partial class DatasetParameterContainer {
         public EDDU16DataObject P_CDI41 = null;
+        public EDDU16DataObject P_CDI54 = null;
         public EDDEnumerated8DataObject P_OPT_AO = null;
         public EDDEnumerated8DataObject P_OPT_BIDI = null;
         public EDDEnumerated8DataObject P_OPT_COM = null;
