@@ -345,9 +345,8 @@ namespace ZenbeFen.Components.BrinoLin.DMC.DeviceModel
     public class OfflineDeviceModelDatasetSession : DatasetOfflineMenuContainer
     {
         /// <summary>
-        /// Declared null like the Menu fields. The field's type and name are what define the
-        /// dataset shape.
+        /// Created here, as in the datasets: the decoration creates data objects and container arrays only.
         /// </summary>
-        public DatasetParameterContainer Parameters = null;
+        public DatasetParameterContainer Parameters = new DatasetParameterContainer();
     }
 }

@@ -199,9 +199,8 @@ namespace ZenbeFen.Components.BrinoLin.DMC.DeviceModel
   public class OnlineDeviceModelDatasetSession : DatasetOnlineMenuContainer
   {
     /// <summary>
-    /// Set by the framework; null until the session is populated, so dependency paths are only
-    /// meaningful after that.
+    /// Created here, as in the datasets: the decoration creates data objects and container arrays only.
     /// </summary>
-    public DatasetParameterContainer Parameters = null;
+    public DatasetParameterContainer Parameters = new DatasetParameterContainer();
   }
 }

@@ -10,8 +10,8 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.CDI_11_36_0101_CM14CC
     public class OnlineDeviceModelDatasetSession : DatasetOnlineMenuContainer
     {
         /// <summary>
-        /// Starts null until the dataset parameters are assigned.
+        /// Created here, as in the datasets: the decoration creates data objects and container arrays only.
         /// </summary>
-        public DatasetParameterContainer Parameters = null;
+        public DatasetParameterContainer Parameters = new DatasetParameterContainer();
     }
 }
