@@ -12,6 +12,8 @@ using BrinoLin.Components.DeviceApplicationServer.ModuleInformation.ReadConfigs;
 using BrinoLin.Infrastructure.AssemblyUtils;
 using BrinoLin.Services.Application.DataAccess;
 using BrinoLin.Services.Application.DataAccess.DataAccessService;
+using BrinoLin.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder;
+using BrinoLin.Infrastructure.Remoting;
 using FieldDevices.Tests.ModuleBuilder;
 using Xunit;
 using ZenbeFen.Components.CoDIAbased.EH.EddUserInterface.Core;
@@ -20,6 +22,7 @@ using ZenbeFen.Frameworks.GenericUI.DtmBridge.BrinoLin;
 using ZenbeFen.Frameworks.GenericUI.EddDataTypes;
 using ZenbeFen.Frameworks.GenericUI.Logic.EddEntities;
 using ZenbeFen.Frameworks.GenericUI.Logic.StateMachines;
+using DMC = ZenbeFen.Components.BrinoLin.DMC.DeviceModel;
 using FMR20 = ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_2C_0101_FMR20;
 using Offline = ZenbeFen.Components.CoDIAbased.EH.EddUserInterface.Offline;
 using Online = ZenbeFen.Components.CoDIAbased.EH.EddUserInterface.Online;
@@ -88,7 +91,7 @@ namespace FieldDevices.Tests.GenericUI
         }
 
         // A module's port that takes the data access service of the model's data the manager serves.
-        private static DtmUserInterface UserInterface(IPortConnectServer port, string dataPort, DatasetManagerWithoutSession manager, Hashtable moduleConfig)
+        private static DtmUserInterface UserInterface(IPortConnectServer port, string dataPort, IDatasetSessionManager manager, Hashtable moduleConfig)
         {
             var ui = new DtmUserInterface();
             var services = new RequiredServices(1, null, null);
@@ -282,6 +285,67 @@ namespace FieldDevices.Tests.GenericUI
             {
                 ReadConfigfile.DoSchemaValidation = false;
             }
+        }
+
+        // The DMC model (004) as the module builder takes it: its dataset initializes with all its rules, and the
+        // offline module's screen opens on the session its offline port serves: the pages of its offline menu, and
+        // the flow input's page with the range end's default and the unit its unit parameter gives.
+        [Fact]
+        public void TheDmcModelsDatasetInitializesAndItsOfflineScreenShowsAParametersValue()
+        {
+            BrinolinResourceManager.RegisterDeviceType("DMC", "EddUserInterface");
+            IResourceManager resources = BrinolinResourceManager.GetResourceManager("DMC", "EddUserInterface");
+            IFactory builder = (IFactory)RemoteObjectActivator.CreateInstance(null, typeof(DeviceApplicationModuleBuilder));
+            builder.SetAssembly(typeof(DMC.Dataset).Assembly, null);
+            Assert.NotNull(builder.GetModule());
+            var dataset = new DMC.Dataset();
+            ((IModuleDataset)dataset).Initialize("DMC");
+            dataset.InitializeTree(new ModuleConfigAccess(), resources);
+
+            // as the model's offline port: its session, initialized as the application configures it, connected to
+            // the dataset
+            var session = new DMC.OfflineDeviceModelDatasetSession();
+            session.InitializeFull("DMC-OfflineGuiPort", new ModuleConfigAccess(false), resources);
+            var manager = new DatasetSessionManager(DataObjectSession.SessionType.Offline, session.ToplevelTreenode, "DMC", 1);
+            manager.Connect(dataset.DataObjectContainer.ToplevelTreenode);
+            DtmUserInterface ui = UserInterface(new Offline.DtmUserInterfacePort(), "OfflineDataPort", manager,
+                new Hashtable { { "RootMenu", "OfflineDeviceMenu" }, { "DtmUserInterfaceLayout", "Standard" } });
+            using (var form = new Form { Size = new System.Drawing.Size(800, 600) })
+            {
+                ui.Dock = DockStyle.Fill;
+                form.Controls.Add(ui);
+                form.Show();
+                ui.InitializeUserInterface();
+                TreeView tree = null;
+                Until(() => (tree = (TreeView)Find(ui, c => c is DxControls.DtmNavigationTree)) != null && tree.Nodes.Count == 4);
+                Assert.Equal(new[] { "Setup:", "Diagnose:", "Experte:", "Fieldcare:" },
+                    new[] { tree.Nodes[0].Text, tree.Nodes[1].Text, tree.Nodes[2].Text, tree.Nodes[3].Text });
+
+                // Setup, its extended setup (whose pages are known once it is opened), the inputs, the flow input
+                TreeNode extended = tree.Nodes[0].Nodes[1];
+                tree.SelectedNode = extended;
+                Until(() => extended.Nodes.Count > 1 && extended.Nodes[1].Nodes.Count > 0);
+                TreeNode flow = extended.Nodes[1].Nodes[0];
+                Assert.Equal("Durchfluss:", flow.Text);
+                tree.SelectedNode = flow;
+                Control display = Find(ui, c => c is DxControls.DtmDisplayArea);
+                Control end = null;
+                Until(() => (end = Find(display, c => c.Name.StartsWith("Editor_Variable_$.Parameters.P_A1_SCALH"))) != null);
+                Assert.Equal("100", end.Text);
+                Assert.Equal("l/s", Find(display, c => c.Name.StartsWith("Unit_Variable_$.Parameters.P_A1_SCALH")).Text);
+            }
+        }
+
+        // Pumps the messages until the condition holds, for at most 60 s.
+        private static void Until(Func<bool> condition)
+        {
+            DateTime end = DateTime.Now.AddSeconds(60);
+            while (!condition() && DateTime.Now < end)
+            {
+                Application.DoEvents();
+                System.Threading.Thread.Sleep(20);
+            }
+            Assert.True(condition());
         }
 
         private const string MeasuredValuesModule = "ZenbeFen.Components.CoDIAbased.EH.EddUserInterface.MeasuredValues";
