@@ -30,6 +30,7 @@ namespace ZenbeFen.Components.BrinoLin.DMC.DeviceModel
 		[ConstantKFloat32Default(1f, byte.MinValue)]
 		[Constraint(typeof(KFloat32MinMaxRule))]
 		[Dependency(typeof(IsLockedParameter))]
+		[Constraint(typeof(P_A1_1PULS_Check))]
 		public KFloat32DataObject P_A1_1PULS = null;
 
 		[DynamicEDDVariable()]
@@ -73,6 +74,7 @@ namespace ZenbeFen.Components.BrinoLin.DMC.DeviceModel
 		[ConstantKFloat32Default(0f, byte.MinValue)]
 		[Constraint(typeof(KFloat32MinMaxRule))]
 		[Dependency(typeof(IsLockedParameter))]
+		[Dependency(typeof(P_A1_CUTOF_Visibility), "$.Parameters.P_A1_SIGNL", "$.Parameters.P_DP_MODEL")]
 		public KFloat32DataObject P_A1_CUTOF = null;
 
 		[DynamicEDDVariable()]
@@ -85,6 +87,7 @@ namespace ZenbeFen.Components.BrinoLin.DMC.DeviceModel
 		[ConstantLabel("DeviceModelResources", "3038", "3eb68e41-0171-4a56-b9c7-5e9f67182a3c", "Dämpfung", "3038")]
 		[ConstantFloatDefault(0.0f)]
 		[Dependency(typeof(IsLockedParameter))]
+		[Dependency(typeof(P_A1_DAMP_Visibility), "$.Parameters.P_A1_SIGNL")]
 		public EDDFloatDataObject P_A1_DAMP = null;
 
 		[DynamicEDDVariable()]
@@ -113,6 +116,7 @@ namespace ZenbeFen.Components.BrinoLin.DMC.DeviceModel
 		[ConstantKFloat32Default(100f, byte.MinValue)]
 		[Constraint(typeof(KFloat32MinMaxRule))]
 		[Dependency(typeof(IsLockedParameter))]
+		[Constraint(typeof(P_A1_IO_Check), "$.Parameters.P_A1_IU")]
 		public KFloat32DataObject P_A1_IO = null;
 
 		[DynamicEDDVariable()]
@@ -155,6 +159,7 @@ namespace ZenbeFen.Components.BrinoLin.DMC.DeviceModel
 		[ConstantKFloat32Default(0f, byte.MinValue)]
 		[Constraint(typeof(KFloat32MinMaxRule))]
 		[Dependency(typeof(IsLockedParameter))]
+		[Constraint(typeof(P_A1_IU_Check), "$.Parameters.P_A1_IO")]
 		public KFloat32DataObject P_A1_IU = null;
 
 		[DynamicEDDVariable()]
@@ -182,6 +187,7 @@ namespace ZenbeFen.Components.BrinoLin.DMC.DeviceModel
 		[EDDStringSize(6)]
 		[ConstantStringDefault("Flow")]
 		[Dependency(typeof(IsLockedParameter))]
+		[Dependency(typeof(P_A1_NAME_Visibility), "$.Parameters.P_APP_BIDI")]
 		public EDDStringEUCDataObject P_A1_NAME = null;
 
 		[DynamicEDDVariable()]
@@ -224,6 +230,7 @@ namespace ZenbeFen.Components.BrinoLin.DMC.DeviceModel
 		[ConstantKFloat32Default(100f, byte.MinValue)]
 		[Constraint(typeof(KFloat32MinMaxRule))]
 		[Dependency(typeof(IsLockedParameter))]
+		[Constraint(typeof(P_A1_SO_Check), "$.Parameters.P_A1_SCALH", "$.Parameters.P_A1_SCALL", "$.Parameters.P_A1_SU")]
 		public KFloat32DataObject P_A1_SO = null;
 
 		[DynamicEDDVariable()]
@@ -238,6 +245,7 @@ namespace ZenbeFen.Components.BrinoLin.DMC.DeviceModel
 		[ConstantKFloat32Default(100f, byte.MinValue)]
 		[Constraint(typeof(KFloat32MinMaxRule))]
 		[Dependency(typeof(IsLockedParameter))]
+		[Constraint(typeof(P_A1_SO_DP_Check), "$.Parameters.P_A1_SU_DP", "$.Parameters.P_DP_SCALH", "$.Parameters.P_DP_SCALL")]
 		public KFloat32DataObject P_A1_SO_DP = null;
 
 		[DynamicEDDVariable()]
@@ -266,6 +274,7 @@ namespace ZenbeFen.Components.BrinoLin.DMC.DeviceModel
 		[ConstantKFloat32Default(0f, byte.MinValue)]
 		[Constraint(typeof(KFloat32MinMaxRule))]
 		[Dependency(typeof(IsLockedParameter))]
+		[Constraint(typeof(P_A1_SU_Check), "$.Parameters.P_A1_SCALH", "$.Parameters.P_A1_SCALL", "$.Parameters.P_A1_SO")]
 		public KFloat32DataObject P_A1_SU = null;
 
 		[DynamicEDDVariable()]
@@ -405,6 +414,7 @@ namespace ZenbeFen.Components.BrinoLin.DMC.DeviceModel
 		[ConstantKFloat32Default(100f, byte.MinValue)]
 		[Constraint(typeof(KFloat32MinMaxRule))]
 		[Dependency(typeof(IsLockedParameter))]
+		[Constraint(typeof(P_AO_END_Check), "$.Parameters.P_AO_START")]
 		public KFloat32DataObject P_AO_END = null;
 
 		[DynamicEDDVariable()]
@@ -433,6 +443,7 @@ namespace ZenbeFen.Components.BrinoLin.DMC.DeviceModel
 		[ConstantKFloat32Default(100f, byte.MinValue)]
 		[Constraint(typeof(KFloat32MinMaxRule))]
 		[Dependency(typeof(IsLockedParameter))]
+		[Constraint(typeof(P_AO_IO_Check), "$.Parameters.P_AO_IU")]
 		public KFloat32DataObject P_AO_IO = null;
 
 		[DynamicEDDVariable()]
@@ -447,6 +458,7 @@ namespace ZenbeFen.Components.BrinoLin.DMC.DeviceModel
 		[ConstantKFloat32Default(0f, byte.MinValue)]
 		[Constraint(typeof(KFloat32MinMaxRule))]
 		[Dependency(typeof(IsLockedParameter))]
+		[Constraint(typeof(P_AO_IU_Check), "$.Parameters.P_AO_IO")]
 		public KFloat32DataObject P_AO_IU = null;
 
 		[DynamicEDDVariable()]
@@ -503,6 +515,7 @@ namespace ZenbeFen.Components.BrinoLin.DMC.DeviceModel
 		[ConstantKFloat32Default(100f, byte.MinValue)]
 		[Constraint(typeof(KFloat32MinMaxRule))]
 		[Dependency(typeof(IsLockedParameter))]
+		[Constraint(typeof(P_AO_SO_Check), "$.Parameters.P_AO_SU")]
 		public KFloat32DataObject P_AO_SO = null;
 
 		[DynamicEDDVariable()]
@@ -517,6 +530,7 @@ namespace ZenbeFen.Components.BrinoLin.DMC.DeviceModel
 		[ConstantKFloat32Default(0f, byte.MinValue)]
 		[Constraint(typeof(KFloat32MinMaxRule))]
 		[Dependency(typeof(IsLockedParameter))]
+		[Constraint(typeof(P_AO_START_Check), "$.Parameters.P_AO_END")]
 		public KFloat32DataObject P_AO_START = null;
 
 		[DynamicEDDVariable()]
@@ -531,6 +545,7 @@ namespace ZenbeFen.Components.BrinoLin.DMC.DeviceModel
 		[ConstantKFloat32Default(0f, byte.MinValue)]
 		[Constraint(typeof(KFloat32MinMaxRule))]
 		[Dependency(typeof(IsLockedParameter))]
+		[Constraint(typeof(P_AO_SU_Check), "$.Parameters.P_AO_SO")]
 		public KFloat32DataObject P_AO_SU = null;
 
 		[DynamicEDDVariable()]
@@ -600,6 +615,7 @@ namespace ZenbeFen.Components.BrinoLin.DMC.DeviceModel
 		[ConstantKFloat32Default(0f, byte.MinValue)]
 		[Constraint(typeof(KFloat32MinMaxRule))]
 		[Dependency(typeof(IsLockedParameter))]
+		[Constraint(typeof(P_BIDI_T_U_Check))]
 		public KFloat32DataObject P_BIDI_T_U = null;
 
 		[DynamicEDDVariable()]
@@ -615,6 +631,7 @@ namespace ZenbeFen.Components.BrinoLin.DMC.DeviceModel
 		[Constraint(typeof(EDDEnumValidationRule))]
 		[Dependency(typeof(IsLockedParameter))]
 		[Dependency(typeof(P_DEL_ANLY_ChoiceText))]
+		[Dependency(typeof(P_DEL_ANLY_ChoiceVisibility), "$.Parameters.P_APP_BIDI", "$.Parameters.P_TA_TARIF[0].Value", "$.Parameters.P_TA_TARIF[1].Value")]
 		public EDDEnumerated8DataObject P_DEL_ANLY = null;
 
 		[DynamicEDDVariable()]
@@ -629,6 +646,8 @@ namespace ZenbeFen.Components.BrinoLin.DMC.DeviceModel
 		[DynamicEDDEnumeratedList(typeof(EN_AnalysisIntervall_List))]
 		[Constraint(typeof(EDDEnumValidationRule))]
 		[Dependency(typeof(IsLockedParameter))]
+		[Constraint(typeof(P_SA_INTVL_Check))]
+		[Dependency(typeof(P_SA_INTVL_ChoiceVisibility))]
 		public EDDEnumerated8DataObject P_SA_INTVL = null;
 
 		[DynamicEDDVariable()]
@@ -655,6 +674,7 @@ namespace ZenbeFen.Components.BrinoLin.DMC.DeviceModel
 		[DynamicEDDEnumeratedList(typeof(EN_Preset_List))]
 		[Constraint(typeof(EDDEnumValidationRule))]
 		[Dependency(typeof(IsLockedParameter))]
+		[Dependency(typeof(P_PRESET_PostEditAction))]
 		public EDDEnumerated16DataObject P_PRESET = null;
 
 		[DynamicEDDVariable()]
@@ -739,6 +759,7 @@ namespace ZenbeFen.Components.BrinoLin.DMC.DeviceModel
 		[DynamicEDDEnumeratedList(typeof(EN_OnOff_List))]
 		[Constraint(typeof(EDDEnumValidationRule))]
 		[Dependency(typeof(IsLockedParameter))]
+		[Dependency(typeof(P_DP_KFACT_Visibility), "$.Parameters.P_DP_MODEL", "$.Parameters.P_DP_KFACT")]
 		public EDDEnumerated8DataObject P_DP_KFACT = null;
 
 		[DynamicEDDVariable()]
@@ -753,6 +774,7 @@ namespace ZenbeFen.Components.BrinoLin.DMC.DeviceModel
 		[DynamicEDDEnumeratedList(typeof(EN_DPFlow_Material_List))]
 		[Constraint(typeof(EDDEnumValidationRule))]
 		[Dependency(typeof(IsLockedParameter))]
+		[Dependency(typeof(P_DP_MTGEB_Visibility), "$.Parameters.P_DP_MODEL", "$.Parameters.P_DP_KFACT")]
 		public EDDEnumerated8DataObject P_DP_MTGEB = null;
 
 		[DynamicEDDVariable()]
@@ -767,6 +789,7 @@ namespace ZenbeFen.Components.BrinoLin.DMC.DeviceModel
 		[DynamicEDDEnumeratedList(typeof(EN_DPFlow_Material_List))]
 		[Constraint(typeof(EDDEnumValidationRule))]
 		[Dependency(typeof(IsLockedParameter))]
+		[Dependency(typeof(P_DP_MTROH_Visibility), "$.Parameters.P_DP_MODEL", "$.Parameters.P_DP_KFACT")]
 		public EDDEnumerated8DataObject P_DP_MTROH = null;
 
 		[DynamicEDDVariable()]
@@ -781,6 +804,7 @@ namespace ZenbeFen.Components.BrinoLin.DMC.DeviceModel
 		[ConstantKFloat32Default(100f, byte.MinValue)]
 		[Constraint(typeof(KFloat32MinMaxRule))]
 		[Dependency(typeof(IsLockedParameter))]
+		[Constraint(typeof(P_DP_SCALH_Check), "$.Parameters.P_DP_SCALL")]
 		public KFloat32DataObject P_DP_SCALH = null;
 
 		[DynamicEDDVariable()]
@@ -795,6 +819,7 @@ namespace ZenbeFen.Components.BrinoLin.DMC.DeviceModel
 		[ConstantKFloat32Default(0f, byte.MinValue)]
 		[Constraint(typeof(KFloat32MinMaxRule))]
 		[Dependency(typeof(IsLockedParameter))]
+		[Constraint(typeof(P_DP_SCALL_Check), "$.Parameters.P_DP_SCALH")]
 		public KFloat32DataObject P_DP_SCALL = null;
 
 		[DynamicEDDVariable()]
@@ -979,6 +1004,7 @@ namespace ZenbeFen.Components.BrinoLin.DMC.DeviceModel
 		[EDDStringSize(16)]
 		[ConstantStringDefault("")]
 		[Dependency(typeof(IsLockedParameter))]
+		[Constraint(typeof(P_ENP_SNO_Check))]
 		public EDDStringEUCDataObject P_ENP_SNO = null;
 
 		[DynamicEDDVariable()]
@@ -992,6 +1018,7 @@ namespace ZenbeFen.Components.BrinoLin.DMC.DeviceModel
 		[EDDStringSize(32)]
 		[ConstantStringDefault("")]
 		[Dependency(typeof(IsLockedParameter))]
+		[Constraint(typeof(P_ENP_TAG_Check))]
 		public EDDStringEUCDataObject P_ENP_TAG = null;
 
 		[DynamicEDDVariable()]
@@ -1029,6 +1056,7 @@ namespace ZenbeFen.Components.BrinoLin.DMC.DeviceModel
 		[EDDStringSize(32)]
 		[ConstantStringDefault("")]
 		[Dependency(typeof(IsLockedParameter))]
+		[Constraint(typeof(P_OPT_CODE_Check))]
 		public EDDStringEUCDataObject P_OPT_CODE = null;
 
 		[DynamicEDDVariable()]
@@ -1119,6 +1147,7 @@ namespace ZenbeFen.Components.BrinoLin.DMC.DeviceModel
 		[ConstantLabel("DeviceModelResources", "P_DHCP_IP", "", "IP-Adresse")]
 		[ConstantIP4Default(0, 0, 0, 0)]
 		[Dependency(typeof(IsLockedParameter))]
+		[Dependency(typeof(P_DHCP_IP_Visibility), "$.Parameters.P_DHCP")]
 		public IP4DataObject P_DHCP_IP = null;
 
 		[DynamicEDDVariable()]
@@ -1179,6 +1208,7 @@ namespace ZenbeFen.Components.BrinoLin.DMC.DeviceModel
 		[ConstantLabel("DeviceModelResources", "P_PORT", "", "Port")]
 		[ConstantU16Default(0)]
 		[Dependency(typeof(IsLockedParameter))]
+		[Constraint(typeof(P_PORT_Check), "$.Parameters.P_MOD_PORT", "$.Parameters.P_WEB_PORT")]
 		public EDDU16DataObject P_PORT = null;
 
 		[DynamicEDDVariable()]
@@ -1205,6 +1235,8 @@ namespace ZenbeFen.Components.BrinoLin.DMC.DeviceModel
 		[ConstantLabel("DeviceModelResources", "P_WEB_PORT", "", "Port Webserver")]
 		[ConstantU16Default(80)]
 		[Dependency(typeof(IsLockedParameter))]
+		[Dependency(typeof(P_WEB_PORT_Visibility), "$.Parameters.P_WEB_ON")]
+		[Constraint(typeof(P_WEB_PORT_Check), "$.Parameters.P_MOD_PORT", "$.Parameters.P_PORT")]
 		public EDDU16DataObject P_WEB_PORT = null;
 
 		[DynamicEDDVariable()]
@@ -1320,6 +1352,7 @@ namespace ZenbeFen.Components.BrinoLin.DMC.DeviceModel
 		[ConstantLabel("DeviceModelResources", "P_MOD_PORT", "", "Port Modbus")]
 		[ConstantU16Default(502)]
 		[Dependency(typeof(IsLockedParameter))]
+		[Constraint(typeof(P_MOD_PORT_Check), "$.Parameters.P_PORT", "$.Parameters.P_WEB_PORT")]
 		public EDDU16DataObject P_MOD_PORT = null;
 
 		[DynamicEDDVariable()]
@@ -1374,6 +1407,7 @@ namespace ZenbeFen.Components.BrinoLin.DMC.DeviceModel
 		[DynamicEDDEnumeratedList(typeof(EN_Lang_List))]
 		[Constraint(typeof(EDDEnumValidationRule))]
 		[Dependency(typeof(IsLockedParameter))]
+		[Dependency(typeof(P_P_LANG_PostEditAction))]
 		public EDDEnumerated8DataObject P_P_LANG = null;
 
 		[DynamicEDDVariable()]
@@ -1413,6 +1447,7 @@ namespace ZenbeFen.Components.BrinoLin.DMC.DeviceModel
 		[ConstantEDDVariableClass(VariableClass.Device)]
 		[ConstantLabel("DeviceModelResources", "P_ACT_DATE", "", "Datum")]
 		[Dependency(typeof(IsLockedParameter))]
+		[Dependency(typeof(P_ACT_DATE_Visibility))]
 		public EDDDateDataObject P_ACT_DATE = null;
 
 		[DynamicEDDVariable()]
@@ -1425,6 +1460,7 @@ namespace ZenbeFen.Components.BrinoLin.DMC.DeviceModel
 		[ConstantLabel("DeviceModelResources", "P_ACT_TIME", "", "Uhrzeit")]
 		[ConstantEDDDurationDefault(((uint) 0x0), ((ushort) 0))]
 		[Dependency(typeof(IsLockedParameter))]
+		[Dependency(typeof(P_ACT_TIME_Visibility))]
 		public EDDDurationDataObject P_ACT_TIME = null;
 
 		[DynamicEDDVariable()]
@@ -1478,6 +1514,8 @@ namespace ZenbeFen.Components.BrinoLin.DMC.DeviceModel
 		[DynamicEDDEnumeratedList(typeof(EN_SZNZ_Mode_List))]
 		[Constraint(typeof(EDDEnumValidationRule))]
 		[Dependency(typeof(IsLockedParameter))]
+		[Dependency(typeof(P_SZNZMODE_Visibility))]
+		[Dependency(typeof(P_SZNZMODE_PostEditAction))]
 		public EDDEnumerated8DataObject P_SZNZMODE = null;
 
 		[DynamicEDDVariable()]
@@ -1492,6 +1530,7 @@ namespace ZenbeFen.Components.BrinoLin.DMC.DeviceModel
 		[DynamicEDDEnumeratedList(typeof(EN_SZNZ_Region2_List))]
 		[Constraint(typeof(EDDEnumValidationRule))]
 		[Dependency(typeof(IsLockedParameter))]
+		[Dependency(typeof(P_SZNZREGN_Visibility), "$.Parameters.P_SZNZMODE")]
 		public EDDEnumerated8DataObject P_SZNZREGN = null;
 
 		[DynamicEDDVariable()]
@@ -1503,6 +1542,7 @@ namespace ZenbeFen.Components.BrinoLin.DMC.DeviceModel
 		[ConstantEDDVariableClass(VariableClass.Device)]
 		[ConstantLabel("DeviceModelResources", "P_SZ_DATE", "", "Datum Sommerzeit")]
 		[Dependency(typeof(IsLockedParameter))]
+		[Dependency(typeof(P_SZ_DATE_Visibility), "$.Parameters.P_SZNZMODE")]
 		public EDDDateDataObject P_SZ_DATE = null;
 
 		[DynamicEDDVariable()]
@@ -1545,6 +1585,7 @@ namespace ZenbeFen.Components.BrinoLin.DMC.DeviceModel
 		[DynamicEDDEnumeratedList(typeof(EN_C_VORKOM_List))]
 		[Constraint(typeof(EDDEnumValidationRule))]
 		[Dependency(typeof(IsLockedParameter))]
+		[Dependency(typeof(P_SZ_VORK_Visibility), "$.Parameters.P_SZNZMODE")]
 		public EDDEnumerated8DataObject P_SZ_VORK = null;
 
 		[DynamicEDDVariable()]
@@ -1610,6 +1651,7 @@ namespace ZenbeFen.Components.BrinoLin.DMC.DeviceModel
 		[ConstantLabel("DeviceModelResources", "P_RCODE", "", "Freigabecode")]
 		[ConstantU16Default(0)]
 		[Dependency(typeof(IsLockedParameter))]
+		[Dependency(typeof(P_RCODE_PostEditAction), "$.Parameters.P_RCODE_FC")]
 		public EDDU16DataObject P_RCODE = null;
 
 		[DynamicEDDVariable()]
@@ -1623,6 +1665,8 @@ namespace ZenbeFen.Components.BrinoLin.DMC.DeviceModel
 		[EDDStringSize(4)]
 		[ConstantStringDefault("")]
 		[Dependency(typeof(IsLockedParameter))]
+		[Constraint(typeof(P_RCODE_FC_Check))]
+		[Dependency(typeof(P_RCODE_FC_PostEditAction), "$.Parameters.P_RCODE")]
 		public EDDStringPasswordDataObject P_RCODE_FC = null;
 
 		[DynamicEDDVariable()]
@@ -1635,6 +1679,7 @@ namespace ZenbeFen.Components.BrinoLin.DMC.DeviceModel
 		[ConstantLabel("DeviceModelResources", "P_SERVCODE", "", "Servicecode")]
 		[ConstantU16Default(0)]
 		[Dependency(typeof(IsLockedParameter))]
+		[Dependency(typeof(P_SERVCODE_Visibility))]
 		public EDDU16DataObject P_SERVCODE = null;
 	}
 }

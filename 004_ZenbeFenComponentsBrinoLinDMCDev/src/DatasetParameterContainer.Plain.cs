@@ -149,6 +149,7 @@ namespace ZenbeFen.Components.BrinoLin.DMC.DeviceModel
 		[DynamicEDDEnumeratedList(typeof(EN_DimDiffPressure_List))]
 		[Constraint(typeof(EDDEnumValidationRule))]
 		[Dependency(typeof(IsLockedParameter))]
+		[Dependency(typeof(P_DP_PAD_Visibility), "$.Parameters.P_DP_MODEL", "$.Parameters.P_DP_KFACT")]
 		public EDDEnumerated8DataObject P_DP_PAD = null;
 
 		[DynamicEDDVariable()]
