@@ -277,7 +277,7 @@ namespace SaveRestoreHMI
         #region sequences
 
         /// <summary>
-        /// Activates measurement and BO download required access mode, reads configuration and subscribes  values.
+        /// Activates measurement and BO direct access mode, reads configuration and subscribes  values.
         /// </summary>
         /// <param name="context">Sequence context</param>
         [SynchronousExecutionAllowed]
@@ -341,7 +341,7 @@ namespace SaveRestoreHMI
                 //setaccessmode
                 this.boDataAccessServer.SetAccessModeRequest(
                                                 context.RequestIdentifier,
-                                                DataAccessMode.DownloadRequired);
+                                                DataAccessMode.DirectMode);
                 context.Yield();
                 // WaitForResponse returns false when the response is already there. The sequence
                 // then breaks after the yield and falls straight into the next step in this same

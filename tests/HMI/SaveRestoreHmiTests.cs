@@ -29,6 +29,7 @@ using FieldDevices.Tests.ModuleBuilder;
 using FieldDevices.Tests.UploadDownload;
 using LANLAVAN.DeviceModel.DataAccess.Data;
 using LANLAVAN.DeviceModel.DataAccess.Data.BinaryHeader;
+using UDMDataSet = UploadDownloadManagerBO.Data.UDMDataSet;
 using Xunit;
 using FMR20 = ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_2C_0101_FMR20;
 
@@ -82,6 +83,25 @@ namespace FieldDevices.Tests.HMI
             Assert.Equal(port, providerPort);
         }
 
+        /// <summary>The answers of a module's server, handed to its client after the module's call has returned.</summary>
+        private sealed class Later : MarshalByRefObject, IDataAccessClient, IBaseSubscriptionClient
+        {
+            private readonly Queue<Action> _answers;
+            private readonly IDataAccessClient _client;
+            private readonly IBaseSubscriptionClient _subscriber;
+            public Later(Queue<Action> answers, IAbstractClient client) { _answers = answers; _client = client as IDataAccessClient; _subscriber = client as IBaseSubscriptionClient; }
+            public void SetAccessModeResponse(int requestId, BrinoLinException result) { _answers.Enqueue(() => _client.SetAccessModeResponse(requestId, result)); }
+            public void ReadDataObjectsResponse(int requestId, BrinoLinException result, ReadResponseData[] data) { _answers.Enqueue(() => _client.ReadDataObjectsResponse(requestId, result, data)); }
+            public void WriteDataObjectsResponse(int requestId, BrinoLinException result, int[] references) { _answers.Enqueue(() => _client.WriteDataObjectsResponse(requestId, result, references)); }
+            public void CommitResponse(int requestId, BrinoLinException result) { }
+            public void RollbackResponse(int requestId, BrinoLinException result) { }
+            public void FreezeResponse(int requestId, BrinoLinException result) { }
+            public void SubscribeResponse(int requestId, BrinoLinException result, int[] references, int subscriptionId) { _answers.Enqueue(() => _subscriber.SubscribeResponse(requestId, result, references, subscriptionId)); }
+            public void UnsubscribeResponse(int requestId, BrinoLinException result) { }
+            public void PublishResponse(int requestId, BrinoLinException result, int subscriptionId, SubscriptionData[] data) { }
+            public void PublishNotification(int subscriptionId, SubscriptionData[] data) { _answers.Enqueue(() => _subscriber.PublishNotification(subscriptionId, data)); }
+        }
+
         /// <summary>
         /// Data as a module's data port serves it: it keeps what is written (each write in order) and answers reads
         /// and subscriptions from it, after the module's call has returned.
@@ -120,19 +140,21 @@ namespace FieldDevices.Tests.HMI
         /// <summary>
         /// The function manager as the save/restore module reaches it: its UDM_SaveFile saves a device model's data to
         /// the .deh file the module wrote into the upload/download manager's data, UDM_RestoreFile restores the file
-        /// the module wrote there into another device model's data, as the upload/download manager does.
+        /// the module wrote there into another device model's data, as the upload/download manager does (its function
+        /// port does not run outside a device application, see the README, row 133).
         /// </summary>
         private sealed class Functions : MarshalByRefObject, IFunctionExecutionServer
         {
             private readonly Queue<Action> _answers;
-            private readonly Data _manager;
+            private readonly UDMDataSet _manager;
             public IFunctionExecutionClient Client;
             public IDataAccessServer Saved;
             public IDataAccessServer Restored;
-            public Functions(Queue<Action> answers, Data manager) { _answers = answers; _manager = manager; }
+            public Functions(Queue<Action> answers, UDMDataSet manager) { _answers = answers; _manager = manager; }
             private string File(string container)
             {
-                return Path.Combine(_manager.Values[container + ".DirectoryName"].ToString(), _manager.Values[container + ".FileName"].ToString());
+                var file = container == "SaveFile" ? _manager.Root.SaveFile : _manager.Root.LoadFile;
+                return Path.Combine(file.DirectoryName.Value, file.FileName.Value);
             }
             public void InvokeFunctionRequest(int requestId, FunctionIdentifier functionIdentifier) { InvokeFunctionRequest(requestId, functionIdentifier, null); }
             public void InvokeFunctionRequest(int requestId, FunctionIdentifier functionIdentifier, FunctionParameters parameters)
@@ -161,21 +183,23 @@ namespace FieldDevices.Tests.HMI
 
         /// <summary>
         /// The application server as the save/restore module's function port sees it: the upload/download manager's
-        /// data, the function manager (with its lock flags) and the offline HMI's data port, to which the page's
-        /// telegrams are written and from which the page's commands are published.
+        /// data port (the manager's dataset, served as its port serves it), the function manager (with its lock flags)
+        /// and the offline HMI's data port, to which the page's telegrams are written and from which the page's commands
+        /// are published.
         /// </summary>
         private sealed class Host : TestModuleClient, IModuleLifetimeClient, IApplicationServer, IFunctionExecutionClient
         {
             private IApplicationClient _application;
             private readonly Queue<Action> _answers = new Queue<Action>();
-            public readonly Data Manager;
+            public readonly UDMDataSet Manager = new UDMDataSet();
+            public bool ManagerSubscribed;
             public readonly Data FunctionManager;
             public readonly Data Page;
             public readonly Functions Functions;
             public FunctionInstanceHandle Handle;
             public Host()
             {
-                Manager = new Data(_answers);
+                ((IModuleDataset)Manager).Initialize("UploadDownloadManagerBO");
                 FunctionManager = new Data(_answers);
                 Page = new Data(_answers);
                 Functions = new Functions(_answers, Manager);
@@ -202,9 +226,16 @@ namespace FieldDevices.Tests.HMI
             public void OpenPortRequest(int requestId, string requesterModuleId, string portName, PortInitializationData portInitData) { OpenPortRequest(requestId, requesterModuleId, portName); }
             public void GetServiceRequest(int requestId, int portId, string requesterModuleId, string portName, Type service, IAbstractClient serviceClient)
             {
-                Data data = portName == "GuiBODataPort" ? Manager : portName == "HMIDataOffline" ? Page : FunctionManager;
+                Data data = portName == "HMIDataOffline" ? Page : FunctionManager;
                 IAbstractServer server = data;
-                if (service == typeof(IFunctionExecutionServer))
+                if (portName == "GuiBODataPort")
+                {
+                    ManagerSubscribed |= service == typeof(IBaseSubscriptionServer);
+                    var client = new Later(_answers, serviceClient);
+                    server = service == typeof(IDataAccessServer) ? (IAbstractServer)Manager.DatasetManager.CreateDataAccessServer(client)
+                        : Manager.DatasetManager.CreateSubscriptionServer(client);
+                }
+                else if (service == typeof(IFunctionExecutionServer))
                 {
                     Functions.Client = (IFunctionExecutionClient)serviceClient;
                     server = Functions;
@@ -243,9 +274,9 @@ namespace FieldDevices.Tests.HMI
                 var saved = DehFileTests.NewDataset(out host.Functions.Saved);
                 ((EDDFloatDataObject)saved.DataObjectContainer.ToplevelTreenode.FindDataObject("Parameters.CO_TauDamping_1")).Value = 7.5f;
                 var restored = DehFileTests.NewDataset(out host.Functions.Restored);
-                host.Manager.Values["ProposedFile.FileName"] = new StringValue("FMR20.deh");
-                host.Manager.Values["ProposedFile.DirectoryName"] = new StringValue(dir);
-                host.Manager.Values["SaveAlwaysAllParameters"] = new BooleanValue(true);
+                // as the manager's initialize proposes the file
+                host.Manager.Root.ProposedFile.FileName.Value = "FMR20.deh";
+                host.Manager.Root.ProposedFile.DirectoryName.Value = dir;
 
                 IFactory builder = new DeviceApplicationModuleBuilder();
                 builder.SetAssembly(typeof(SaveRestoreHMI.FunctionHandle).Assembly);
@@ -257,7 +288,7 @@ namespace FieldDevices.Tests.HMI
                 host.PumpUntil(() => host.PortId != -1);
                 module.GetServiceRequest(5, host.PortId, "BrinoLin.Components.FunctionManager", "FunctionExecutionPort", typeof(IFunctionExecutionServer), host);
                 module.ActivateRequest(6);
-                host.PumpUntil(() => host.Service != null && host.Manager.Subscriber != null);
+                host.PumpUntil(() => host.Service != null && host.ManagerSubscribed);
 
                 ((IFunctionExecutionServer)host.Service).InvokeFunctionRequest(7, new FunctionIdentifier("SaveRestoreHMIOffline", 0, "SaveRestore;Instance1"));
                 host.PumpUntil(() => host.Handle != null && host.Page.Subscriber != null);

@@ -23,11 +23,6 @@ namespace BrinoLin.Services.Application.DataAccess.DataAccessService
 		BlockMode = 2,
 
 		/// <summary>
-		/// The data set differs from the device and has to be downloaded.
-		/// </summary>
-		DownloadRequired = 3,
-
-		/// <summary>
 		/// Expert mode: the data objects that only an expert may write (e.g. the file name of the
 		/// upload/download manager's save) can be written.
 		/// </summary>
