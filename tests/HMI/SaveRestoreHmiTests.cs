@@ -83,7 +83,7 @@ namespace FieldDevices.Tests.HMI
             Assert.Equal(port, providerPort);
         }
 
-        /// <summary>The answers of a module's server, handed to its client after the module's call has returned.</summary>
+        /// <summary>The answers of a module's server, handed to its client after the module's call has returned, as the module framework's service proxy of the client does.</summary>
         private sealed class Later : MarshalByRefObject, IDataAccessClient, IBaseSubscriptionClient
         {
             private readonly Queue<Action> _answers;
