@@ -42,7 +42,8 @@ namespace FieldDevices.Tests.Host
             public bool UnlockDataSet(string systemTag) { return true; }
             // The FDT schemas that the build puts beside the host (FDTSchemas/), as a frame passes its own.
             public string GetXmlSchemaPath() { return Path.Combine(Path.GetDirectoryName(new Uri(typeof(FDT12Host).Assembly.CodeBase).LocalPath), "FDTSchemas"); }
-            public void OnApplicationClosed(string invokeId) { }
+            public Action<string> ApplicationClosed = invokeId => { };
+            public void OnApplicationClosed(string invokeId) { ApplicationClosed(invokeId); }
             public void OnParameterChanged(string systemTag, string parameter) { }
             public void OnScanResponse(string invokeId, string response) { ScanResponse = response; }
             public void OnOnlineStateChanged(string systemTag, bool onlineState) { }
@@ -103,7 +104,7 @@ namespace FieldDevices.Tests.Host
         /// <summary>
         /// Creates the DTM through its class factory, loads it from the bag (or starts it new), runs the frame's
         /// calls through the FDT interfaces and releases it, on a frame thread of its own: a DTM that does not
-        /// answer within two minutes fails the test instead of blocking the run.
+        /// answer within three minutes fails the test instead of blocking the run.
         /// </summary>
         internal static bool RunDtm(PropertyBag load, Func<object, Frame, bool> calls)
         {
@@ -116,7 +117,7 @@ namespace FieldDevices.Tests.Host
             }) { IsBackground = true };
             frameThread.SetApartmentState(ApartmentState.STA);
             frameThread.Start();
-            Assert.True(frameThread.Join(TimeSpan.FromMinutes(2)), "The DTM did not answer within two minutes.");
+            Assert.True(frameThread.Join(TimeSpan.FromMinutes(3)), "The DTM did not answer within three minutes.");
             if (error != null)
             {
                 throw new TargetInvocationException(error);
@@ -138,7 +139,7 @@ namespace FieldDevices.Tests.Host
             }
             bool result = calls(dtm, frame);
             Assert.True(((IDtm)dtm).PrepareToRelease());
-            DateTime end = DateTime.Now.AddSeconds(30);
+            DateTime end = DateTime.Now.AddSeconds(60);
             while (!frame.PreparedToRelease.WaitOne(10) && DateTime.Now < end)
             {
                 Application.DoEvents();

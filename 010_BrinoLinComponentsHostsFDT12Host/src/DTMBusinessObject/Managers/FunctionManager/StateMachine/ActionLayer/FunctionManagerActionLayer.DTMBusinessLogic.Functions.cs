@@ -673,6 +673,8 @@ namespace BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.Managers.Functio
 
             if (context.WaitForResponse(1))
             {
+                context.PushObject(notification); context.PushObject(invokeId); context.PushObject(success); context.PushObject(exception); context.PushObject(isError);
+                context.PushObject(sent); context.PushObject(responseInformation); context.PushObject(asyncResult); context.PushObject(succeeded);
                 return;
             }
 
@@ -717,6 +719,8 @@ namespace BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.Managers.Functio
 
             if (context.WaitForResponse(2))
             {
+                context.PushObject(notification); context.PushObject(invokeId); context.PushObject(success); context.PushObject(exception); context.PushObject(isError);
+                context.PushObject(sent); context.PushObject(responseInformation); context.PushObject(asyncResult); context.PushObject(succeeded);
                 return;
             }
 
@@ -759,6 +763,8 @@ namespace BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.Managers.Functio
 
             if (context.WaitForResponse(3))
             {
+                context.PushObject(notification); context.PushObject(invokeId); context.PushObject(success); context.PushObject(exception); context.PushObject(isError);
+                context.PushObject(sent); context.PushObject(responseInformation); context.PushObject(asyncResult); context.PushObject(succeeded);
                 return;
             }
 

@@ -9,6 +9,7 @@ using BrinoLin.Services.Application.UserInteraction.FunctionExecutionService;
 using static BrinoLin.Services.Implementation.Clients.Application.UserInteraction.FunctionExecutionService.FunctionExecutionClientData;
 using BrinoLin.Services.Extension.Fdt.Implementation.Data.Extention.Application.UserInteraction.FunctionExecutionService;
 using BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.Types;
+using BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.Types.Interfaces;
 using BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.DTMStateMachine.Signals;
 using BrinoLin.Infrastructure.DesignByContract;
 using BrinoLin.Components.Hosts.FDT12Host.FDT.Parser;
@@ -723,14 +724,17 @@ namespace BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.Managers.Functio
 
         /// <summary>
         /// The frame closes a GUI function (Controls.Close with the control's PrepareToRelease): the close is
-        /// accepted, the function execution cancels the function behind the control, the frame is told
-        /// OnApplicationClosed and the function no longer runs.
+        /// accepted and the function execution cancels the function behind the control. Its cancel comes back to the
+        /// function execution port as a nested call, which is answered; once the function execution has answered the
+        /// close's cancel, the control module closes (its port, the function's finish, OnApplicationClosed) and the
+        /// function no longer runs. A function without an external handle is only reported closed to the frame.
         /// </summary>
         private void Sequence_ExternalCloseGUIFunction_Impl_67bfe4ca(SequenceContext context, int callIdentifier, CallRuntimeInformation call)
         {
             string invokeId = null;
             FunctionInstance functionInstance = null;
             bool success = false;
+            ISignalConnector serviceConnector = null;
 
             if (context.ExecutionPosition < 0) throw new ExecutionNotStartedException();
 
@@ -738,13 +742,14 @@ namespace BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.Managers.Functio
 
             if (context.ExecutionPosition != 0)
             {
+                serviceConnector = (ISignalConnector)context.PopObject();
                 success = (bool)context.PopObject();
                 functionInstance = (FunctionInstance)context.PopObject();
                 invokeId = (string)context.PopObject();
             }
 
             int executionPosition = context.ExecutionPosition;
-            if (executionPosition > 2) throw new ExecutionFinishedException();
+            if (executionPosition > 4) throw new ExecutionFinishedException();
 
             if (executionPosition == 0)
             {
@@ -756,37 +761,68 @@ namespace BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.Managers.Functio
                 if (success)
                 {
                     lockFunctionInstanceForClose(functionInstance, context.RequestIdentifier);
+                    executionPosition = 3;
                     if (functionInstance.ExternalHandle != null)
                     {
                         _FunctionExecutionRequiredService.FunctionExecutionServer.CancelRequest(context.RequestIdentifier, functionInstance.ExternalHandle);
                         context.Yield();
                         if (context.WaitForResponse(1))
                         {
-                            context.PushObject(invokeId); context.PushObject(functionInstance); context.PushObject(success);
-                            ((object[])context.SequenceParameters)[0] = callIdentifier; ((object[])context.SequenceParameters)[1] = call;
+                            context.PushObject(invokeId); context.PushObject(functionInstance); context.PushObject(success); context.PushObject(serviceConnector);
                             return;
                         }
                         context.BreakAfterYield = true;
+                        executionPosition = 1;
                     }
-                    executionPosition = 1;
                 }
             }
 
+            // Position 1 - the function execution's cancel of the function, nested in the close (callIdentifier, call).
             if (executionPosition == 1)
             {
-                _FdtOutgoingCallAdapter.FrameApplicationCallbacks.OnApplicationClosedRequest(null, context.RequestIdentifier, invokeId, functionInstance.FunctionInstanceObject);
+                int cancelIdentifier = (int)context.ExecutionResult.Result.ResponseParameters[0];
+                CallRuntimeInformation cancel = (CallRuntimeInformation)context.ExecutionResult.Result.ResponseParameters[1];
+                serviceConnector = (ISignalConnector)cancel.DestinationMethodParameters[0];
+                serviceConnector.Execute(cancelIdentifier, createResponse(cancel, new CancelResponse(cancelIdentifier, BrinoLinException.Success, (FunctionInstanceHandle)functionInstance.InternalHandle)));
                 context.Yield();
                 if (context.WaitForResponse(2))
                 {
-                    context.PushObject(invokeId); context.PushObject(functionInstance); context.PushObject(success);
-                    ((object[])context.SequenceParameters)[0] = callIdentifier; ((object[])context.SequenceParameters)[1] = call;
+                    context.PushObject(invokeId); context.PushObject(functionInstance); context.PushObject(success); context.PushObject(serviceConnector);
                     return;
                 }
                 context.BreakAfterYield = true;
                 executionPosition = 2;
             }
 
+            // Position 2 - the function execution's answer to the close's cancel.
             if (executionPosition == 2)
+            {
+                SequenceStarter.Execute(new SequenceContext(context, SequenceDomainName),
+                    c => Sequence_CloseControlModule(c, serviceConnector, functionInstance, functionInstance.FunctionInstanceObject));
+                context.Yield();
+                if (context.WaitForResponse(4))
+                {
+                    context.PushObject(invokeId); context.PushObject(functionInstance); context.PushObject(success); context.PushObject(serviceConnector);
+                    return;
+                }
+                context.BreakAfterYield = true;
+                executionPosition = 4;
+            }
+
+            if (executionPosition == 3)
+            {
+                _FdtOutgoingCallAdapter.FrameApplicationCallbacks.OnApplicationClosedRequest(null, context.RequestIdentifier, invokeId, functionInstance.FunctionInstanceObject);
+                context.Yield();
+                if (context.WaitForResponse(4))
+                {
+                    context.PushObject(invokeId); context.PushObject(functionInstance); context.PushObject(success); context.PushObject(serviceConnector);
+                    return;
+                }
+                context.BreakAfterYield = true;
+                executionPosition = 4;
+            }
+
+            if (executionPosition == 4)
             {
                 success = context.ExecutionResult.IsSuccessful();
                 unlockFunctionInstanceForClose(functionInstance);
