@@ -57,7 +57,6 @@ namespace FieldDevices.Tests.Host
                     Application.DoEvents();
                     texts = control.Controls.Count > 0 && control.Controls[0].Controls.Count > 0 ? Texts(control) : null;
                 }
-                System.IO.File.AppendAllText("/tmp/gui12-dbg.txt", "controls " + control.Controls.Count + " " + (control.Controls.Count > 0 ? control.Controls[0].GetType().Name + " " + control.Controls[0].Controls.Count : "") + " texts=" + Texts(control) + "\n");
                 // The frame closes the control: the DTM closes the function and tells the frame so.
                 Assert.True(((IDtmActiveXControl)control).PrepareToRelease());
                 end = DateTime.Now.AddSeconds(60);
