@@ -162,7 +162,7 @@ namespace StandInFrame
         /// <summary>
         /// A GUI function as the frame opens it, in a DTM of its own: the control whose ProgID the DTM answers for the
         /// function, created as COM creates it, in a window of the frame, handed the function (Init) and closed
-        /// (PrepareToRelease). The DTM is not released: a control closed while its function is still opening does not finish yet (see the README, 010).
+        /// (PrepareToRelease). The DTM is not released: a DTM released right after a control closed while its function was still opening does not finish its release yet (see the README, 010).
         /// </summary>
         private static void OpenFunction(string deviceApplication, string function)
         {

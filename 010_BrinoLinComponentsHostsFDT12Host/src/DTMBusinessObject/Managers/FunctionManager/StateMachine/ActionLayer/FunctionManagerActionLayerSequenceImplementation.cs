@@ -756,8 +756,10 @@ namespace BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.Managers.Functio
                 invokeId = GetInvokeIdFromCloseRequest(call);
                 functionInstance = _RunningFunctions[invokeId] as FunctionInstance;
                 success = functionInstance != null && !functionInstance.IsClosing;
-                _FdtOutgoingCallAdapter.Execute(callIdentifier, call.CreateResponse(BrinoLinException.Success,
-                    new object[] { new DTMStateMachine.Signals.SignalParameter.FDTSignals.IDtmActiveXControlDataContainer.PrepareToRelease.Response(success) }));
+                // A close that came while the function was opening was answered then (Sequence_CloseDuringOpen marks it pending).
+                if (call.DestinationMethodParameters.Length == 1)
+                    _FdtOutgoingCallAdapter.Execute(callIdentifier, call.CreateResponse(BrinoLinException.Success,
+                        new object[] { new DTMStateMachine.Signals.SignalParameter.FDTSignals.IDtmActiveXControlDataContainer.PrepareToRelease.Response(success) }));
                 if (success)
                 {
                     lockFunctionInstanceForClose(functionInstance, context.RequestIdentifier);
