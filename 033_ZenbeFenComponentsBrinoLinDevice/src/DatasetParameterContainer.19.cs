@@ -19,21 +19,21 @@ using BrinoLin.Extension;
 namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_1051_0101_8x1B{
 public partial class DatasetParameterContainer: DataObjectContainerBase
 {
-public EDDEnumerated16DataObject Dev_MapSumModeTIC2_1 = default;
-public EDDEnumerated16DataObject Dev_MapSumModeTIC3_1 = default;
-public EDDFloatDataObject C4W_CalibrationFactor_1 = default;
-public EDDStringASCIIDataObject Dev_CalTimeString_1 = default;
-public EDDEnumerated16DataObject Dev_NewCalFactorState_1 = default;
-public EDDFloatDataObject Dev_NewCalibrationFactor_1 = default;
-public EDDU16DataObject Dev_CalHistoryCounterCompatible_1 = default;
-public EDDStringOctetDataObject Dev_CalHistoryDateTimeStruct_1 = default;
+public EDDEnumerated16DataObject Dev_MapSumModeTIC2_1 = new EDDEnumerated16DataObject(Dev_MapSumModeTIC2_1_Attrs);
+public EDDEnumerated16DataObject Dev_MapSumModeTIC3_1 = new EDDEnumerated16DataObject(Dev_MapSumModeTIC3_1_Attrs);
+public EDDFloatDataObject C4W_CalibrationFactor_1 = new EDDFloatDataObject(C4W_CalibrationFactor_1_Attrs);
+public EDDStringASCIIDataObject Dev_CalTimeString_1 = new EDDStringASCIIDataObject(Dev_CalTimeString_1_Attrs);
+public EDDEnumerated16DataObject Dev_NewCalFactorState_1 = new EDDEnumerated16DataObject(Dev_NewCalFactorState_1_Attrs);
+public EDDFloatDataObject Dev_NewCalibrationFactor_1 = new EDDFloatDataObject(Dev_NewCalibrationFactor_1_Attrs);
+public EDDU16DataObject Dev_CalHistoryCounterCompatible_1 = new EDDU16DataObject(Dev_CalHistoryCounterCompatible_1_Attrs);
+public EDDStringOctetDataObject Dev_CalHistoryDateTimeStruct_1 = new EDDStringOctetDataObject(Dev_CalHistoryDateTimeStruct_1_Attrs);
 /// <summary>
 /// The 15 set here must match the number of indexed entries, [0] to [14], in the refresh lists of
 /// the calibration time and new-factor state.
 /// </summary>
 [DataObjectContainerArray(15)]
 public Dev_CalHistoryCalibrationFactor_1_Array[] Dev_CalHistoryCalibrationFactor_1 = default;
-public EDDEnumerated16DataObject Dev_ResetAllTotalizers_1 = default;
+public EDDEnumerated16DataObject Dev_ResetAllTotalizers_1 = new EDDEnumerated16DataObject(Dev_ResetAllTotalizers_1_Attrs);
 /// <summary>
 /// The length must stay equal to the calibration factor history array, because each index pairs a
 /// time entry with a factor entry in the same refresh lists.
@@ -41,11 +41,11 @@ public EDDEnumerated16DataObject Dev_ResetAllTotalizers_1 = default;
 [DataObjectContainerArray(15)]
 public Dev_CalTimeHistoryEntriesString_1_Array[] Dev_CalTimeHistoryEntriesString_1 = default;
 public EDDBitEnumerated16DataObject STD_LockingState_1 = default;
-public EDDFloatDataObject TIC_Value_1 = default;
-public EDDFloatDataObject TIC_Value_2 = default;
-public EDDEnumerated16DataObject TIC_SumMode_2 = default;
-public EDDFloatDataObject TIC_Value_3 = default;
-public EDDEnumerated16DataObject TIC_SumMode_3 = default;
+public EDDFloatDataObject TIC_Value_1 = new EDDFloatDataObject(TIC_Value_1_Attrs);
+public EDDFloatDataObject TIC_Value_2 = new EDDFloatDataObject(TIC_Value_2_Attrs);
+public EDDEnumerated16DataObject TIC_SumMode_2 = new EDDEnumerated16DataObject(TIC_SumMode_2_Attrs);
+public EDDFloatDataObject TIC_Value_3 = new EDDFloatDataObject(TIC_Value_3_Attrs);
+public EDDEnumerated16DataObject TIC_SumMode_3 = new EDDEnumerated16DataObject(TIC_SumMode_3_Attrs);
 /// <summary>
 /// Attribute set for the totalizer 2 operating mode mapping. It refreshes both itself and
 /// TIC_SumMode_2, because the two represent the same mode. The default must be a member of

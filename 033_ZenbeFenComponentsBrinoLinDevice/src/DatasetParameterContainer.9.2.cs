@@ -20,7 +20,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_1051_0101_8x1B
 public partial class DatasetParameterContainer : DataObjectContainerBase 
   {
     /// <summary>
-    /// A 16-bit bit-enumerated value checked by EDDEnumValidationRule against
+    /// A 16-bit enumerated value checked by EDDEnumValidationRule against
     /// TemperatureMode_ENUM16. The constant default is 460 and must be a valid entry there or the
     /// rule rejects it. DatasetAffinity(3, ...) puts it in the upload and download dataset.
     /// UserLevel(1,2) takes two levels, unlike the single level elsewhere. It depends on
@@ -35,6 +35,6 @@ public partial class DatasetParameterContainer : DataObjectContainerBase
     [DatasetAffinity(3, _String_UpDownloadDatasetParameter)]
     [ConstantLabel("DeviceModelResources", "TemperatureMode", "c200f10a-08f1-db78-ceb4-b75a67697572", "Temperature mode", "no description available")]
     [UserLevel(1,2)]
-    public EDDBitEnumerated16DataObject C4W_TemperatureMode_1;
+    public EDDEnumerated16DataObject C4W_TemperatureMode_1;
   }
 }

@@ -58,7 +58,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_1051_0101_8x1B
                 new CommunicationConfigCDIReadWriteAttribute(18,40,(byte)0),
                 new NotVisibleAttribute(),
                 new ConstantFloatDefaultAttribute(1),
-                new ConstantRangeAttribute(0, 100),
+                new ConstantRangeAttribute(0f, 100f),
                 new ConstantEDDEditDisplayFormatAttribute("6.1f"),
                 new ConstantUnitAttribute("DeviceModelResources", "Second_s", "d6a4f014-898d-7f54-635f-813f6c735a6a", "s", "UNIT"),
                 new ConstraintAttribute(typeof(FloatMinMaxRule), 1.00000005E-05F),

@@ -363,8 +363,9 @@ namespace BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.CDI.Attribu
             // _mask is never assigned in this class, so it is null unless a derived class sets it.
             CommunicationConfigValue myInitialValue = new CommunicationConfigValue(new CommunicationConfigurationCDIRead(realID, _offset, _mask));
             // Sizes the read configuration from the data object, for example 2 bytes for a
-            // U16DataObject.
-            myInitialValue.Configuration.InitSize(dataObject.Size);
+            // U16DataObject; a one-byte value comes in two bytes, which its device filter
+            // (TwoByteArrayToOneByteArray) takes.
+            myInitialValue.Configuration.InitSize(dataObject.Size.ExpectedSize == 1 ? new BrinoLin.Extension.Interfaces.Frameworks.DataObjects.Communication.CommunicationSize(2) : dataObject.Size);
             GetCommObjectRead(dataObject).InitialVariantValue = myInitialValue;
         }
     }
