@@ -4,8 +4,10 @@ using BrinoLin.Extension.Frameworks.DataObjects.Attributes;
 using BrinoLin.Extension.Frameworks.DataObjects.Framework;
 using BrinoLin.Extension.Frameworks.DataObjects.Framework.NameMapping;
 using BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.CDI;
+using BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.CDI.Attributes;
 using BrinoLin.Extension.Frameworks.DataObjects.Rules;
 using BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies;
+using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
 using BrinoLin.Extension.Services.Implementation.Application.Communication.TransactionManagementService.CDI;
 using Xunit;
 using U8DataObject = BrinoLin.Extension.Frameworks.DataObjects.U8DataObject;
@@ -29,6 +31,16 @@ namespace FieldDevices.Tests.DataObjects
     {
         public LevelBox Upper = new LevelBox();
         public LevelBox Lower = new LevelBox();
+    }
+
+    public class CdiStateBox : DataObjectContainerBase
+    {
+        private static DataObjectDecoratorAttributeBase[] StateAttributes()
+        {
+            return new DataObjectDecoratorAttributeBase[] { new CommunicationConfigCDIReadWriteAttribute(15, 23, (byte)0) };
+        }
+
+        public EDDU8DataObject State = new EDDU8DataObject(new DataObjectBase.AttributesProvider(StateAttributes));
     }
 
     public class DataObjectsTests
@@ -65,6 +77,19 @@ namespace FieldDevices.Tests.DataObjects
             var request = (CDITransactionRequest)config.GetTransaction(new ByteArrayValue(new byte[] { 0x02 }), null);
 
             Assert.Equal(new byte[] { 0x08 }, request.CommunicationData);
+        }
+
+        [Fact]
+        public void A_one_byte_cdi_value_is_read_from_the_two_bytes_its_device_filter_takes()
+        {
+            var box = new CdiStateBox();
+            box.InitializeFull("Box", new ModuleConfigAccess());
+            var read = (CommunicationConfigurationCDIRead)box.State.DeviceParameterReadAddress.Value.Configuration;
+
+            var response = new CDITransactionResponse(read.Command, new CDITransactionResponse.TransactionStatus(0, 0, 0), new byte[] { 7, 0 });
+            BrinoLinValue received = box.State.DeviceParameterReadAddress.Value.GetCommunicationDeviceValueResponse(response, null);
+
+            Assert.Equal("7", box.State.DeviceFilter.Forward(received).BoxedValue.ToString());
         }
 
         [Fact]
