@@ -5,6 +5,8 @@ using ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_103A_0201_5x1B;
 
 [assembly: ModuleDefinition(WellKnownModuleType.DeviceModel, "TCP_11_103A_0201_5x1B",
 	typeof(Dataset),
+	typeof(StaticMainPort),
 	typeof(DirectOfflineDataPort),
 	typeof(DirectOnlineDataPort),
-	typeof(ExtendedCommunicationPort))]
+	typeof(ExtendedCommunicationPort),
+	typeof(UploadDownloadPort))]

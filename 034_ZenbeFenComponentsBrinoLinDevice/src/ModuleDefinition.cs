@@ -5,4 +5,6 @@ using ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_844A_0101_8x1B;
 
 [assembly: ModuleDefinition(WellKnownModuleType.DeviceModel, "TCP_11_844A_0101_8x1B",
 	typeof(Dataset),
-	typeof(DirectOfflineDataPort))]
+	typeof(StaticMainPort),
+	typeof(DirectOfflineDataPort),
+	typeof(UploadDownloadPort))]
