@@ -483,6 +483,20 @@ namespace UploadDownloadManagerBO
         /// <param name="functionParameters">UDMFunctionParameters required for the some functions only</param>
         public void Sequence_StartFunction(BrinoLin.Infrastructure.AsynchronousExecution.SequenceContext context, UploadDownloadManagerBase.Function startFunction, BrinoLin.Services.Application.UserInteraction.FunctionExecutionService.IFunctionExecutionClient client, int requestId, BrinoLin.Services.Application.UserInteraction.FunctionExecutionService.FunctionIdentifier func, BrinoLin.Services.Application.Communication.UploadDownloadService.IUploadDownloadClient udlClient, BrinoLin.Services.Application.Communication.UploadDownloadService.UploadParameters uploadParameters, BrinoLin.Services.Application.Communication.UploadDownloadService.DownloadParameters downloadParameters, LANLAVAN.DeviceModel.DataAccess.Data.UDMFunctionParameters functionParameters)
         {
+            BrinoLin.Infrastructure.AsynchronousExecution.Implementation.SequenceStarter.Execute(context, c => Sequence_StartFunction_Impl(c, startFunction, client, requestId, func, udlClient, uploadParameters, downloadParameters, functionParameters));
+        }
+
+        /// <summary>Positions: 1 the started function has finished.</summary>
+        private void Sequence_StartFunction_Impl(BrinoLin.Infrastructure.AsynchronousExecution.SequenceContext context, UploadDownloadManagerBase.Function startFunction, BrinoLin.Services.Application.UserInteraction.FunctionExecutionService.IFunctionExecutionClient client, int requestId, BrinoLin.Services.Application.UserInteraction.FunctionExecutionService.FunctionIdentifier func, BrinoLin.Services.Application.Communication.UploadDownloadService.IUploadDownloadClient udlClient, BrinoLin.Services.Application.Communication.UploadDownloadService.UploadParameters uploadParameters, BrinoLin.Services.Application.Communication.UploadDownloadService.DownloadParameters downloadParameters, LANLAVAN.DeviceModel.DataAccess.Data.UDMFunctionParameters functionParameters)
+        {
+            context.ExecutionState = BrinoLin.Infrastructure.AsynchronousExecution.SequenceContext.SequenceExecutionState.Executing;
+            switch (context.ExecutionPosition)
+            {
+                default: throw new BrinoLin.Infrastructure.AsynchronousExecution.Implementation.ExecutionFinishedException();
+                case 0: break;
+                case 1: goto FunctionFinished;
+            }
+
             // Success acts as the "may start" marker. Any case that sets an exception switches the
             // method to the rejection path.
             BrinoLin.Infrastructure.Exceptions.BrinoLinException giveError = BrinoLin.Infrastructure.Exceptions.BrinoLinException.Success;
@@ -569,16 +583,25 @@ namespace UploadDownloadManagerBO
                         // sequence. The download and FDT branches do not yield here.
                         this.Sequence_SaveToFile(context.NewChild(), client, requestId, functionParameters);
                         context.Yield();
+                        if (context.WaitForResponse(1))
+                            return;
+                        context.BreakAfterYield = true;
                         break;
 
                     case UploadDownloadManagerBase.Function.Restore:
                         this.Sequence_RestoreFromFile(context.NewChild(), client, requestId, functionParameters);
                         context.Yield();
+                        if (context.WaitForResponse(1))
+                            return;
+                        context.BreakAfterYield = true;
                         break;
 
                     case UploadDownloadManagerBase.Function.Upload_DTMspecific:
                         this.Sequence_DTMSpecificUpload(context.NewChild(), client, requestId, func);
                         context.Yield();
+                        if (context.WaitForResponse(1))
+                            return;
+                        context.BreakAfterYield = true;
                         break;
 
                     case UploadDownloadManagerBase.Function.Download_DTMspecific:
@@ -597,8 +620,6 @@ namespace UploadDownloadManagerBO
                         DbC.Fail(this, "Not expected to check if this function starts: " + startFunction);
                         break;
                 }
-
-                this.DataSet.Root.RunningFunctions.Value--;
             }
             else
             {
@@ -626,7 +647,14 @@ namespace UploadDownloadManagerBO
                         DbC.Fail(this, "Not expected to check if this function starts: " + startFunction);
                         break;
                 }
+
+                context.ExecutionState = BrinoLin.Infrastructure.AsynchronousExecution.SequenceContext.SequenceExecutionState.Finished;
+                return;
             }
+
+            FunctionFinished:
+            this.DataSet.Root.RunningFunctions.Value--;
+            context.ExecutionState = BrinoLin.Infrastructure.AsynchronousExecution.SequenceContext.SequenceExecutionState.Finished;
         }
 
         /// <summary>Writes the download mode to the IC.</summary>

@@ -1,6 +1,7 @@
 using System;
 
 using BrinoLin.Infrastructure.AsynchronousExecution;
+using BrinoLin.Infrastructure.AsynchronousExecution.Implementation;
 using BrinoLin.Infrastructure.DesignByContract;
 using BrinoLin.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.Interfaces;
 using BrinoLin.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.Interfaces.Attributes;
@@ -123,11 +124,29 @@ namespace UploadDownloadManagerBO.Port
         [SynchronousExecutionAllowed]
         internal void Sequence_RegisterDynamicPort(SequenceContext context)
         {
+            SequenceStarter.Execute(context, Sequence_RegisterDynamicPort_Impl);
+        }
+
+        /// <summary>
+        /// Positions: 1 mutex locked, 2 dynamic services got, 3 manager initialized.
+        /// </summary>
+        private void Sequence_RegisterDynamicPort_Impl(SequenceContext context)
+        {
             RequiredServices requiredServices;
 
             bool mutexWasReleased;
             bool isFirstPort;
             bool isActive;
+
+            context.ExecutionState = SequenceContext.SequenceExecutionState.Executing;
+            switch (context.ExecutionPosition)
+            {
+                default: throw new ExecutionFinishedException();
+                case 0: break;
+                case 1: goto Locked;
+                case 2: goto DynamicServicesGot;
+                case 3: goto Initialized;
+            }
 
             // Serializes registration against unregistration; when the mutex was not free, the
             // sequence yields until it is handed over, so initialization and shutdown never
@@ -137,8 +156,12 @@ namespace UploadDownloadManagerBO.Port
             if (mutexWasReleased)
             {
                 context.Yield();
+                if (context.WaitForResponse(1))
+                    return;
+                context.BreakAfterYield = true;
             }
 
+            Locked:
             numRegisteredDynamicPorts += 1;
 
             isFirstPort = (Manager == null);
@@ -152,80 +175,113 @@ namespace UploadDownloadManagerBO.Port
             // initializes it; later registrations just count themselves.
             isActive = !Manager.IsInitialized;
 
-            if (isActive)
-            {
+            if (!isActive)
+                goto Initialized;
 
-                Sequence_GetDynamicServices(context.NewChild());
+            Sequence_GetDynamicServices(context.NewChild());
 
-                context.Yield();
+            context.Yield();
+            if (context.WaitForResponse(2))
+                return;
+            context.BreakAfterYield = true;
 
-                DbC.Assert(this, context.ExecutionResult.IsSuccessful(), "Could not succesfully get dynamic required services.");
+            DynamicServicesGot:
+            DbC.Assert(this, context.ExecutionResult.IsSuccessful(), "Could not succesfully get dynamic required services.");
 
-                requiredServices = (RequiredServices)context.ExecutionResult.Result.ToObject();
+            requiredServices = (RequiredServices)context.ExecutionResult.Result.ToObject();
 
-                DbC.Assert(this, Manager != null, "Sequence_RegisterDynamicPort(): uploadDownloadManager is null");
+            DbC.Assert(this, Manager != null, "Sequence_RegisterDynamicPort(): uploadDownloadManager is null");
 
-                // The dataset, service clients, resources and server port must be set before
-                // Initialize, which runs with them in place.
-                Manager.DataSet = this.ModuleDataset as UDMDataSet;
+            // The dataset, service clients, resources and server port must be set before
+            // Initialize, which runs with them in place.
+            Manager.DataSet = this.ModuleDataset as UDMDataSet;
 
-                Manager.ServerClientManager.IntializesService(requiredServices);
+            Manager.ServerClientManager.IntializesService(requiredServices);
 
-                Manager.ResourceManager = ResourceManager;
+            Manager.ResourceManager = ResourceManager;
 
-                Manager.SetUploadDownloadServerPort(this);
+            Manager.SetUploadDownloadServerPort(this);
 
-                Manager.Initialize(context.RequestIdentifier);
+            Manager.Initialize(context.RequestIdentifier);
 
-                context.Yield();
-            }
+            context.Yield();
+            if (context.WaitForResponse(3))
+                return;
+            context.BreakAfterYield = true;
 
+            Initialized:
             // Released on every path; an early exit above without this would block all later
             // register and unregister sequences.
             initializeShutDownMutex.ReleaseMutex();
+            context.ExecutionState = SequenceContext.SequenceExecutionState.Finished;
         }
 
 
         [SynchronousExecutionAllowed]
         internal void Sequence_UnregisterDynamicPort(SequenceContext context)
         {
+            SequenceStarter.Execute(context, Sequence_UnregisterDynamicPort_Impl);
+        }
+
+        /// <summary>
+        /// Positions: 1 mutex locked, 2 manager shut down.
+        /// </summary>
+        private void Sequence_UnregisterDynamicPort_Impl(SequenceContext context)
+        {
             bool mutexWasReleased;
             bool isLastPort;
             bool isRunning;
+
+            context.ExecutionState = SequenceContext.SequenceExecutionState.Executing;
+            switch (context.ExecutionPosition)
+            {
+                default: throw new ExecutionFinishedException();
+                case 0: break;
+                case 1: goto Locked;
+                case 2: goto ShutDown;
+            }
 
             mutexWasReleased = initializeShutDownMutex.WaitOne(context.RequestIdentifier);
 
             if (mutexWasReleased)
             {
                 context.Yield();
+                if (context.WaitForResponse(1))
+                    return;
+                context.BreakAfterYield = true;
             }
 
+            Locked:
             numRegisteredDynamicPorts -= 1;
 
             // Shutdown starts when the count drops to 1, not 0, so one registered port is expected
             // to remain at that point.
             isLastPort = (numRegisteredDynamicPorts == 1);
 
-            if (isLastPort)
-            {
-                isRunning = Manager.IsFunctionRunning;
-                // A running function must finish first; shutdown is deferred to the idle event
-                // rather than cutting the task off.
-                if (isRunning)
-                {
-                    Manager.OnTaskBecomesIdle += new UploadDownloadManagerBase.TaskBecomesIdleDelegate(UploadDownloadManager_OnTaskBecomesIdle);
-                }
-                else
-                {
-                    // No progress-window request to resume here, so the undefined identifier is
-                    // passed.
-                    Sequence_ShutDownUploadDownloadManager(context.NewChild(), CoRoutine.UndefinedRequestIdentifier);
+            if (!isLastPort)
+                goto ShutDown;
 
-                    context.Yield();
-                }
+            isRunning = Manager.IsFunctionRunning;
+            // A running function must finish first; shutdown is deferred to the idle event
+            // rather than cutting the task off.
+            if (isRunning)
+            {
+                Manager.OnTaskBecomesIdle += new UploadDownloadManagerBase.TaskBecomesIdleDelegate(UploadDownloadManager_OnTaskBecomesIdle);
+                goto ShutDown;
             }
 
+            // No progress-window request to resume here, so the undefined identifier is
+            // passed.
+            Sequence_ShutDownUploadDownloadManager(context.NewChild(), CoRoutine.UndefinedRequestIdentifier);
+
+            context.Yield();
+            if (context.WaitForResponse(2))
+                return;
+            context.BreakAfterYield = true;
+
+            ShutDown:
             initializeShutDownMutex.ReleaseMutex();
+            context.ExecutionState = SequenceContext.SequenceExecutionState.Finished;
         }
 
         protected override void Initialize()
@@ -257,21 +313,45 @@ namespace UploadDownloadManagerBO.Port
         #endregion
 
         [SynchronousExecutionAllowed]
-
         private void Sequence_ShutDownUploadDownloadManager(SequenceContext context, int requestID)
         {
+            SequenceStarter.Execute(context, c => Sequence_ShutDownUploadDownloadManager_Impl(c, requestID));
+        }
+
+        /// <summary>
+        /// Positions: 1 manager shut down, 2 dynamic services released.
+        /// </summary>
+        private void Sequence_ShutDownUploadDownloadManager_Impl(SequenceContext context, int requestID)
+        {
             bool isInProgressWindow;
+
+            context.ExecutionState = SequenceContext.SequenceExecutionState.Executing;
+            switch (context.ExecutionPosition)
+            {
+                default: throw new ExecutionFinishedException();
+                case 0: break;
+                case 1: goto ManagerShutDown;
+                case 2: goto ServicesReleased;
+            }
 
             // Order matters: manager shutdown, then releasing the dynamic services, then disposal,
             // so no thread still uses a client that is being released.
             Manager.Shutdown(context.RequestIdentifier);
 
             context.Yield();
+            if (context.WaitForResponse(1))
+                return;
+            context.BreakAfterYield = true;
 
+            ManagerShutDown:
             Sequence_ReleaseDynamicServices(context.NewChild());
 
             context.Yield();
+            if (context.WaitForResponse(2))
+                return;
+            context.BreakAfterYield = true;
 
+            ServicesReleased:
             // dispose after all threads are dead
             Manager.Dispose();
             Manager = null;
@@ -284,6 +364,7 @@ namespace UploadDownloadManagerBO.Port
             {
                 CoRoutine.ContinueSequence(requestID);
             }
+            context.ExecutionState = SequenceContext.SequenceExecutionState.Finished;
         }
 
         /// <summary>
