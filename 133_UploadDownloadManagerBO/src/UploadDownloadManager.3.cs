@@ -446,14 +446,14 @@ private void Sequence_ShowErrorMessage(
             // pop sequence always finds the same count of objects.
             if (waiting)
             {
-                context.PushObject(udlStatusBaseReferences);
+                context.PushObject((object)udlStatusBaseReferences);
                 context.PushObject(udlStatusVariable);
-                context.PushObject(valueAndTypeReferences);
+                context.PushObject((object)valueAndTypeReferences);
                 context.PushObject(udlStatusValue);
                 context.PushObject(udlStatusEnumeration);
-                context.PushObject(enumListReferences);
+                context.PushObject((object)enumListReferences);
                 context.PushObject(enumItemsList);
-                context.PushObject(enumItems);
+                context.PushObject((object)enumItems);
                 return; // continue execution later
             }
 

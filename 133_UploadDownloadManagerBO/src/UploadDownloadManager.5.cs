@@ -271,7 +271,7 @@ namespace UploadDownloadManagerBO
 				context.PushObject(download);
 				context.PushObject(bAllDataSuccessful);
 				context.PushObject(dehData);
-				context.PushObject(options);
+				context.PushObject((object)options);
 				context.PushObject(parameterNaming);
 				context.PushObject(HeaderOptionsNotEmpty);
 				context.PushObject(SaveOldNames);
@@ -396,7 +396,7 @@ namespace UploadDownloadManagerBO
 				context.Yield();
 				if(context.WaitForResponse(1)) 
 				{
-					context.PushObject(requests);
+					context.PushObject((object)requests);
 					context.PushObject(flag);
 					context.SequenceParameters[0] = value;
 					return;
@@ -472,7 +472,7 @@ namespace UploadDownloadManagerBO
 				context.Yield();
 				if(context.WaitForResponse(1)) 
 				{
-					context.PushObject(requests);
+					context.PushObject((object)requests);
 					context.PushObject(flag);
 					context.SequenceParameters[0] = value;
 					return;

@@ -655,7 +655,7 @@ namespace UploadDownloadManagerBO
 			context.PushObject(lockFailed);
 			context.PushObject(hint1);
 			context.PushObject(saveAllParameters);
-			context.PushObject(dataToWrite);
+			context.PushObject((object)dataToWrite);
 			context.PushObject(hasDatasetSelection);
 			context.PushObject(writeFailed);
 			context.PushObject(isUploadTask);
@@ -679,7 +679,7 @@ namespace UploadDownloadManagerBO
 			context.PushObject(saveFailed);
 			context.PushObject(restoreSelection);
 			context.PushObject(hasDatasetSelection1);
-			context.PushObject(dataToWrite1);
+			context.PushObject((object)dataToWrite1);
 			context.PushObject(restoreFailed);
 			context.PushObject(unlockDataset);
 			context.PushObject(succeeded);

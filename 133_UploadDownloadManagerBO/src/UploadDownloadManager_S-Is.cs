@@ -503,22 +503,22 @@ if (context.ExecutionPosition != 0)
 
 // The push order must be the exact reverse of the pops at the top of this method.
 context.PushObject(__l1w_dataObjectReference);
-context.PushObject(__l1w_dataReferences);
+context.PushObject((object)__l1w_dataReferences);
 context.PushObject(response);
 context.PushObject(__l1w_downloadFrameRef);
 context.PushObject(__l1w_downloadPayloadRef);
-context.PushObject(__l1w_getBlockSuppInfoRefs);
+context.PushObject((object)__l1w_getBlockSuppInfoRefs);
 context.PushObject(__l1w_vc);
 context.PushObject(__l1u_hartParamExists);
-context.PushObject(__l1w_datasetselRefs);
+context.PushObject((object)__l1w_datasetselRefs);
 context.PushObject(__l1u_datasetselExists);
-context.PushObject(__l1w_dataObjects);
+context.PushObject((object)__l1w_dataObjects);
 context.PushObject(__l1w_response);
 context.PushObject(__l1u_objectCount);
 context.PushObject(__l1u_downmodeExists);
-context.PushObject(__l1w_downloadRef);
+context.PushObject((object)__l1w_downloadRef);
 context.PushObject(__l1u_downmodeRead);
-context.PushObject(dataObjects);
+context.PushObject((object)dataObjects);
 context.PushObject(__l1w_response1);
 }
 
