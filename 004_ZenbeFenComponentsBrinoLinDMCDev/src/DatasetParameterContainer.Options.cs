@@ -1,3 +1,5 @@
+using BrinoLin.Extension.Frameworks.DataObjects.Attributes;
+using BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
 namespace ZenbeFen.Components.BrinoLin.DMC.DeviceModel {
     // The option and lock parameters that StaticMainPort, UploadDownloadPort and the rules read, the
@@ -17,5 +19,15 @@ namespace ZenbeFen.Components.BrinoLin.DMC.DeviceModel {
         public EDDEnumerated8DataObject P_OPT_MEDM = null;
         public EDDEnumerated8DataObject P_OPT_MID = null;
         public EDDEnumerated8DataObject P_OPT_TARF = null;
+
+        // The up/download port's item counts (its progress), as the siblings' counts: the items of the upload and
+        // the download list. The mark that the presets of an unconfigured device ran: its rule presets once at 0.
+        [ConstantU16Default(367)]
+        public EDDU16DataObject CountUploadParameter = null;
+        [ConstantU16Default(355)]
+        public EDDU16DataObject CountDownloadParameter = null;
+        [ConstantU8Default(0)]
+        [Dependency(typeof(LocalPresetIsExecuted_Visibility))]
+        public EDDU8DataObject LocalPresetIsExecuted = null;
     }
 }

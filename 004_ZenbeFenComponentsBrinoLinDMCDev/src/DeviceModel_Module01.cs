@@ -92,8 +92,9 @@ namespace ZenbeFen.Components.BrinoLin.DMC.DeviceModel
     public class DiagnosisDeviceModelDatasetSession : DatasetDiagnosisMenuContainer
     {
         // ---------------------------------------
-        // Publicdata what will be used in Dependencies
-        public DatasetParameterContainer Parameters = null;
+        // Publicdata what will be used in Dependencies; created here, as in the datasets (the decoration creates
+        // data objects and container arrays only)
+        public DatasetParameterContainer Parameters = new DatasetParameterContainer();
         // --------- XXX -------------
 
     }
@@ -168,8 +169,9 @@ namespace ZenbeFen.Components.BrinoLin.DMC.DeviceModel
     public class MeasuredValuesDeviceModelDatasetSession : DatasetMeasuredValuesMenuContainer
     {
         // ---------------------------------------
-        // Publicdata what will be used in Dependencies
-        public DatasetParameterContainer Parameters = null;
+        // Publicdata what will be used in Dependencies; created here, as in the datasets (the decoration creates
+        // data objects and container arrays only)
+        public DatasetParameterContainer Parameters = new DatasetParameterContainer();
         // --------- XXX -------------
 
     }

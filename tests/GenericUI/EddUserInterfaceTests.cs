@@ -26,6 +26,7 @@ using DMC = ZenbeFen.Components.BrinoLin.DMC.DeviceModel;
 using FMR20 = ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_2C_0101_FMR20;
 using Offline = ZenbeFen.Components.CoDIAbased.EH.EddUserInterface.Offline;
 using Online = ZenbeFen.Components.CoDIAbased.EH.EddUserInterface.Online;
+using MeasuredValues = ZenbeFen.Components.CoDIAbased.EH.EddUserInterface.MeasuredValues;
 using AboutBox = ZenbeFen.Components.CoDIAbased.AboutBoxDialog;
 using DxControls = ZenbeFen.Frameworks.GenericUI.Presentation.DxControls;
 
@@ -67,6 +68,12 @@ namespace FieldDevices.Tests.GenericUI
         }
 
         private static readonly IResourceManager ResourceManager = RegisterDeviceType();
+
+        private static readonly Lazy<IResourceManager> DmcResources = new Lazy<IResourceManager>(() =>
+        {
+            BrinolinResourceManager.RegisterDeviceType("DMC", "EddUserInterface");
+            return BrinolinResourceManager.GetResourceManager("DMC", "EddUserInterface");
+        });
 
         private static IResourceManager RegisterDeviceType()
         {
@@ -293,8 +300,7 @@ namespace FieldDevices.Tests.GenericUI
         [Fact]
         public void TheDmcModelsDatasetInitializesAndItsOfflineScreenShowsAParametersValue()
         {
-            BrinolinResourceManager.RegisterDeviceType("DMC", "EddUserInterface");
-            IResourceManager resources = BrinolinResourceManager.GetResourceManager("DMC", "EddUserInterface");
+            IResourceManager resources = DmcResources.Value;
             IFactory builder = (IFactory)RemoteObjectActivator.CreateInstance(null, typeof(DeviceApplicationModuleBuilder));
             builder.SetAssembly(typeof(DMC.Dataset).Assembly, null);
             Assert.NotNull(builder.GetModule());
@@ -333,6 +339,39 @@ namespace FieldDevices.Tests.GenericUI
                 Until(() => (end = Find(display, c => c.Name.StartsWith("Editor_Variable_$.Parameters.P_A1_SCALH"))) != null);
                 Assert.Equal("100", end.Text);
                 Assert.Equal("l/s", Find(display, c => c.Name.StartsWith("Unit_Variable_$.Parameters.P_A1_SCALH")).Text);
+            }
+        }
+
+        // The DMC application's measured-values screen (119) on the session the model's measured-values port serves,
+        // connected to its online data: the measured value of the channel the device shows, with its unit.
+        [Fact]
+        public void TheDmcMeasuredValuesScreenShowsTheDevicesMeasuredValue()
+        {
+            IResourceManager resources = DmcResources.Value;
+            var online = new DMC.OnlineDeviceModelDataset();
+            online.InitializeFullOnline("DMC-OnlineDataset", new ModuleConfigAccess(), resources);
+            // as the device answered: its first channel, 12.5 l/s with one decimal
+            var parameters = online.ToplevelTreenode;
+            ((BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated8DataObject)parameters.FindDataObject("Parameters.P_IV_WHAT[0].Value")).Value = 1;
+            ((BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.EDDStringEUCDataObject)parameters.FindDataObject("Parameters.P_IV_DIM[0].Value")).Value = "l/s";
+            ((BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated8DataObject)parameters.FindDataObject("Parameters.P_IV_KOMMA[0].Value")).Value = 1;
+            ((BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject)parameters.FindDataObject("Parameters.P_IV_VALUE[0].Value")).Value = 12.5f;
+
+            var session = new DMC.MeasuredValuesDeviceModelDatasetSession();
+            session.InitializeFullOnline("DMC-MeasuredValuesGuiPort", new ModuleConfigAccess(false), resources);
+            var manager = new DatasetSessionManager(DataObjectSession.SessionType.Online, session.ToplevelTreenode, "DMC", 1);
+            manager.Connect(online.ToplevelTreenode);
+            DtmUserInterface ui = UserInterface(new MeasuredValues.DtmUserInterfacePort(), "OnlineDataPort", manager,
+                new Hashtable { { "RootMenu", "OnlineDeviceMenu" }, { "DtmUserInterfaceLayout", "Standard" } });
+            using (var form = new Form { Size = new System.Drawing.Size(800, 600) })
+            {
+                ui.Dock = DockStyle.Fill;
+                form.Controls.Add(ui);
+                form.Show();
+                ui.InitializeUserInterface();
+                Control value = null;
+                Until(() => (value = Find(ui, c => c.Name.StartsWith("Editor_Variable_$.Parameters.P_IV_VALUE[0].Value"))) != null && value.Text.Trim() == "12.5");
+                Assert.Equal("l/s", Find(ui, c => c.Name.StartsWith("Unit_Variable_$.Parameters.P_IV_VALUE[0].Value")).Text);
             }
         }
 
