@@ -5,6 +5,7 @@ using ZenbeFen.Components.BrinoLin.DeviceModel.NORNETOR;
 
 [assembly: ModuleDefinition(WellKnownModuleType.DeviceModel, "NORNETOR",
 	typeof(Dataset),
+	typeof(StaticMainPort),
 	typeof(DirectOfflineDataPort),
 	typeof(DirectOnlineDataPort),
 	typeof(ExtendedCommunicationPort))]
