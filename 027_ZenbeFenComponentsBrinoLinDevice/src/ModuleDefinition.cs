@@ -8,4 +8,5 @@ using ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_38_0301_7x2B;
 	typeof(DirectOfflineDataPort),
 	typeof(DirectOnlineDataPort),
 	typeof(ExtendedCommunicationPort),
-	typeof(StaticMainPort))]
+	typeof(StaticMainPort),
+	typeof(UploadDownloadPort))]

@@ -29,7 +29,7 @@ namespace FieldDevices.Tests.DeviceModels
         }
 
         /// <summary>The model's dataset as its module builds it: named by the module, tree decorated, rules calculated.</summary>
-        private static Prowirl.Dataset ProwirlDataset()
+        internal static Prowirl.Dataset ProwirlDataset()
         {
             Prowirl.Dataset dataset = new Prowirl.Dataset();
             ((IModuleDataset)dataset).Initialize((string)Registration);

@@ -5,6 +5,7 @@ using System.Windows.Forms;
 using System.Xml.Linq;
 using BrinoLin.BasicDataTypes;
 using BrinoLin.Extension.Frameworks.DataObjects.Framework;
+using BrinoLin.Extension.Frameworks.DeviceApplicationModules.BaseModules;
 using BrinoLin.Extension.Interfaces.Frameworks.DataObjects.Framework;
 using BrinoLin.Services.Implementation.ServiceData.Application.Communication.TransactionManagementService.HART;
 using FieldDevices.Tests.Host;
@@ -14,14 +15,17 @@ using Xunit;
 namespace FieldDevices.Tests.DeviceModels
 {
     /// <summary>
-    /// The FMR20 model's DTM online, as the frame creates it by its device application: it uploads from and downloads
-    /// to a HART device through the HART adapter, the communication manager and the frame's channel.
+    /// The FMR20 (and Prowirl 200) model's DTM online, as the frame creates it by its device application: it uploads from
+    /// and downloads to a HART device through the HART adapter, the communication manager and the frame's channel.
     /// </summary>
     public class HartOnlineTests
     {
         private const string DeviceApplication = "Device.HA_11_2C_0101_FMR20";
         /// <summary>LE_Empty_1 (empty calibration, a float) at index 122, subindex 0.</summary>
         private const string EmptyCalibration = "007A00";
+        private const string Prowirl = "HA_11_38_0301_7x2B";
+        /// <summary>The Prowirl's CO_TauDamping_1 (damping of the output, a float) at index 620, subindex 0.</summary>
+        private const string ProwirlDamping = "026C00";
 
         /// <summary>
         /// The HART device behind the frame's channel: it holds bytes by parameter address (index and subindex, the
@@ -137,10 +141,11 @@ namespace FieldDevices.Tests.DeviceModels
         /// A device that holds the model's default values: each device parameter's address and bytes as the model
         /// writes them.
         /// </summary>
-        private static HartDevice DeviceWithTheModelsDefaults()
+        private static HartDevice DeviceWithTheModelsDefaults(string deviceApplication)
         {
             var parameters = new DeviceParameters();
-            HartDeviceModelTests.InitializedDataset().DataObjectContainer.ToplevelTreenode.VisitHierarchy(parameters);
+            DataObjectContainerDatasetBase dataset = deviceApplication == Prowirl ? (DataObjectContainerDatasetBase)HartFlowDeviceModelTests.ProwirlDataset() : HartDeviceModelTests.InitializedDataset();
+            dataset.DataObjectContainer.ToplevelTreenode.VisitHierarchy(parameters);
             var memory = new Dictionary<string, byte[]>();
             foreach (DataObjectBase parameter in parameters)
             {
@@ -155,12 +160,12 @@ namespace FieldDevices.Tests.DeviceModels
         /// Starts the model's DTM online on the channel, runs the frame's transfers, then releases the communication
         /// (waiting for OnPreparedToReleaseCommunication, as a frame does) and the DTM.
         /// </summary>
-        private static void Online(HartDevice device, Action<object, LifecycleTests.Frame> transfers)
+        private static void Online(HartDevice device, Action<object, LifecycleTests.Frame> transfers, string deviceApplication = DeviceApplication)
         {
             Assert.True(LifecycleTests.RunDtm(null, (dtm, frame) =>
             {
                 Assert.True(((IDtm)dtm).Environment("HART1", frame));
-                Assert.True(((IDtm)dtm).InitNew(DeviceApplication));
+                Assert.True(((IDtm)dtm).InitNew(deviceApplication));
                 Assert.True(((IDtm)dtm).SetCommunication(new HartChannel(device)));
                 transfers(dtm, frame);
                 Assert.True(((IDtm)dtm).PrepareToReleaseCommunication());
@@ -190,21 +195,23 @@ namespace FieldDevices.Tests.DeviceModels
             }
         }
 
-        [Fact]
-        public void UploadBringsTheDevicesValuesIntoTheModel()
+        [Theory]
+        [InlineData(DeviceApplication, EmptyCalibration)]
+        [InlineData(Prowirl, ProwirlDamping)]
+        public void UploadBringsTheDevicesValuesIntoTheModel(string deviceApplication, string address)
         {
-            HartDevice device = DeviceWithTheModelsDefaults();
-            device.Memory[EmptyCalibration] = BigEndian(12.5f);
+            HartDevice device = DeviceWithTheModelsDefaults(deviceApplication);
+            device.Memory[address] = BigEndian(12.5f);
 
             Online(device, (dtm, frame) =>
             {
                 Assert.True(Transfer(dtm, frame, true), frame.ErrorMessage);
                 // the model now holds the device's value, which its download writes back
-                device.Memory[EmptyCalibration] = BigEndian(0f);
+                device.Memory[address] = BigEndian(0f);
                 Assert.True(Transfer(dtm, frame, false), frame.ErrorMessage);
-            });
+            }, deviceApplication);
 
-            Assert.Equal(BigEndian(12.5f), device.Memory[EmptyCalibration]);
+            Assert.Equal(BigEndian(12.5f), device.Memory[address]);
         }
 
         [Fact]
