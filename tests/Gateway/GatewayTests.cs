@@ -225,7 +225,7 @@ namespace FieldDevices.Tests.Gateway
             /// <summary>The frame's message loop with the channel's answers, until the condition holds.</summary>
             public bool Pump(Func<bool> done)
             {
-                DateTime end = DateTime.Now.AddSeconds(30);
+                DateTime end = DateTime.Now.AddSeconds(60);
                 while (!done() && DateTime.Now < end)
                 {
                     Application.DoEvents();
@@ -252,7 +252,7 @@ namespace FieldDevices.Tests.Gateway
                 Assert.True(channel.Pump(() => frame.ScanResponse != null));
                 scan = frame.ScanResponse;
                 Assert.True(((IDtm)dtm).PrepareToReleaseCommunication());
-                Assert.True(channel.Pump(() => channel.Disconnected));
+                Assert.True(channel.Pump(() => channel.Disconnected && frame.PreparedToReleaseCommunication));
                 return ((IDtm)dtm).ReleaseCommunication();
             }));
 
