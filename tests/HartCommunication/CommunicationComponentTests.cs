@@ -55,9 +55,9 @@ namespace FieldDevices.Tests.HartCommunication
             catch (ObjectDisposedException) { }
         }
 
-        private CommunicationComponent Connect()
+        private CommunicationComponent Connect(int timeout)
         {
-            var component = new CommunicationComponent(IPAddress.Loopback, ((IPEndPoint)gateway.Client.LocalEndPoint).Port, 2000);
+            var component = new CommunicationComponent(IPAddress.Loopback, ((IPEndPoint)gateway.Client.LocalEndPoint).Port, timeout);
             Exception exception;
             Assert.True(component.Connect(out exception), exception == null ? "" : exception.Message);
             return component;
@@ -66,7 +66,7 @@ namespace FieldDevices.Tests.HartCommunication
         [Fact]
         public void ReadUniqueIdentifier_SendsCommand0AndDecodesTheDeviceIdentity()
         {
-            var component = Connect();
+            var component = Connect(60000);
             bool timeout;
             byte communicationStatus, deviceStatus;
             DeviceIdentity identity;
@@ -90,7 +90,7 @@ namespace FieldDevices.Tests.HartCommunication
         [Fact]
         public void ReadUniqueIdentifier_AnswerWithWrongCheckByteIsDroppedAndTimesOut()
         {
-            var component = Connect();
+            var component = Connect(2000);
             spoilCheckByte = true;
             bool timeout;
             byte communicationStatus, deviceStatus;

@@ -51,10 +51,10 @@ namespace FieldDevices.Tests.HartCommunication
             {
                 proxy.OpenConnectionRequest(7, 1, 0, 0, 3);
 
-                Assert.True(callbacks.Opened.WaitOne(10000));
+                Assert.True(callbacks.Opened.WaitOne(60000));
                 Assert.Equal(CommunicationErrorIds.OpenConnectionError, callbacks.OpenResult);
                 Assert.False(string.IsNullOrEmpty(callbacks.OpenMessage));
-                Thread.Sleep(200);
+                SpinWait.SpinUntil(() => callbacks.LastState == CommunicationState.Disconnected, 60000);
                 Assert.Equal(CommunicationState.Disconnected, callbacks.LastState);
             }
         }
