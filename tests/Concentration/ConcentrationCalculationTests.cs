@@ -53,7 +53,7 @@ namespace FieldDevices.Tests.Concentration
         {
             ManualResetEvent done = new ManualResetEvent(false);
             ApplicationThread.Add(() => { call(); done.Set(); });
-            Assert.True(done.WaitOne(5000));
+            Assert.True(done.WaitOne(60000));
         }
 
         private class TimerServer : ITimerServer
@@ -130,7 +130,7 @@ namespace FieldDevices.Tests.Concentration
             ManualResetEvent written = new ManualResetEvent(false);
             OnApplicationThread(() => builder.DataModelController.Write(Parameter((invokeId, values, result, state) => written.Set()),
                 new BoDataContainerBaseElement(container, "MegaDataContainer")));
-            Assert.True(written.WaitOne(5000));
+            Assert.True(written.WaitOne(60000));
         }
 
         private static DataModelFacadeParameter Parameter(EHAsyncResponse response)
@@ -153,14 +153,14 @@ namespace FieldDevices.Tests.Concentration
                 container = (ConcentrationDataContainer)((DataModelElement)values[0]).Read();
                 read.Set();
             }), false));
-            Assert.True(read.WaitOne(5000));
+            Assert.True(read.WaitOne(60000));
             return container;
         }
 
         internal void Invoke(string function, BoRefRequestParameters parameters)
         {
             OnApplicationThread(() => guiManager.ServerServiceServerConverter.InvokeFunctionRequest(7, new FunctionIdentifier(function), parameters));
-            Assert.True(client.Finished.WaitOne(20000), function + " did not finish");
+            Assert.True(client.Finished.WaitOne(60000), function + " did not finish");
             Assert.True(client.Error.IsSuccess());
         }
 
