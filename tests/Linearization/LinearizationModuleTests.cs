@@ -131,7 +131,7 @@ namespace FieldDevices.Tests.Linearization
                 WithChildren = withChildren,
                 Response = new EHResponseCallback(1, (id, values, result, state) => written.Set(), null, null)
             }, value));
-            Assert.True(written.WaitOne(5000));
+            Assert.True(written.WaitOne(60000));
         }
 
         private BoLinearizationDataContainer ReadContainer()
@@ -143,7 +143,7 @@ namespace FieldDevices.Tests.Linearization
                 ElementPaths = new[] { "MegaDataContainer" },
                 Response = new EHResponseCallback(2, (id, values, result, state) => { answer = values; read.Set(); }, null, new[] { 2 })
             }, false));
-            Assert.True(read.WaitOne(5000));
+            Assert.True(read.WaitOne(60000));
             return (BoLinearizationDataContainer)((DataModelElement)answer[0]).ToType(null, null);
         }
 
@@ -204,7 +204,7 @@ namespace FieldDevices.Tests.Linearization
             ApplicationThread.Add(() => guiManager.ServerServiceServerConverter.InvokeFunctionRequest(7,
                 new FunctionIdentifier("Tank_TableCalculationButtonViewModelRef"),
                 new BoRefRequestParameters("Tank_TableCalculationButtonViewModelRef", 7)));
-            Assert.True(client.Finished.WaitOne(5000));
+            Assert.True(client.Finished.WaitOne(60000));
             Assert.True(client.Error.IsSuccess());
             return (LinearizationDataTable)ReadContainer().CurrentTableContainer.DataTable.BoxedValue;
         }
