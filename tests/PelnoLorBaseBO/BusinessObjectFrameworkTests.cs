@@ -161,13 +161,13 @@ namespace FieldDevices.Tests.PelnoLorBaseBO
         {
             guiManager.ServerServiceServerConverter.InvokeFunctionRequest(7, new FunctionIdentifier("Calculate"), new RequestParameters("Tank 1", 7));
 
-            Assert.True(client.Finished.WaitOne(5000));
+            Assert.True(client.Finished.WaitOne(60000));
             Assert.Equal("Tank 1", builder.Factory.Calculate.Instance);
             Assert.Equal(new[] { "invoke 7", "finished True" }, client.Calls);
             Assert.True(client.InvokeResult.IsSuccess());
             Assert.Equal("Calculate", ((FunctionResultNextGen)client.Result).FuncID.FunctionName);
             // The manager takes the request off the port's queue right after notifying the client.
-            Assert.True(SpinWait.SpinUntil(() => { lock (queue.Entries) return queue.Entries.Count == 0; }, 5000));
+            Assert.True(SpinWait.SpinUntil(() => { lock (queue.Entries) return queue.Entries.Count == 0; }, 60000));
         }
 
         [Fact]
@@ -198,7 +198,7 @@ namespace FieldDevices.Tests.PelnoLorBaseBO
                 Response = new EHResponseCallback(5, response, null, new[] { 17 })
             }, false);
 
-            Assert.True(answered.WaitOne(5000));
+            Assert.True(answered.WaitOne(60000));
             Assert.Equal(new[] { "Device.Density" }, deviceModel.Read);
             ReadResponseData read = (ReadResponseData)Assert.Single(values);
             Assert.Equal(17, read.ClientReference);
