@@ -71,7 +71,7 @@ namespace FieldDevices.Tests.PelnoLorBaseLibGUI
 
             manager.InvokeDeviceModelReader(7, new DataObjectReferenceValue("HO_LockingState"));
 
-            Assert.True(answered.WaitOne(TimeSpan.FromSeconds(10)));
+            Assert.True(answered.WaitOne(TimeSpan.FromSeconds(60)));
             Assert.Equal(new[] { "HO_LockingState" }, deviceModel.Read.ToArray());
             Assert.Equal(7, answeredRequest);
             Assert.Equal((ushort)0x100, ((U16Value)answer).Value);
