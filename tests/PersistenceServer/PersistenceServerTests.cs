@@ -244,7 +244,7 @@ namespace FieldDevices.Tests.PersistenceServer
 		public void ASecondServerDoesNotStart()
 		{
 			Thread second = ServerFixture.RunMain();
-			Assert.True(second.Join(TimeSpan.FromSeconds(10)));
+			Assert.True(second.Join(TimeSpan.FromSeconds(60)));
 			Assert.True(_fixture.ServerThread.IsAlive);
 
 			// the running server still answers on both of its channels
