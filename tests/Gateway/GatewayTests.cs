@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Concurrent;
 using System.Collections.Generic;
 using System.IO;
 using System.Linq;
@@ -176,7 +177,7 @@ namespace FieldDevices.Tests.Gateway
         {
             public const string Reference = "6E1D3C55-0C7A-4B43-9A7C-1A2B3C4D5E6F";
             private static readonly XmlSerializer Fdt = new XmlSerializer(typeof(FDT), "x-schema:FDTCIPCommunicationSchema.xml");
-            public readonly Queue<Action> Answers = new Queue<Action>();
+            public readonly ConcurrentQueue<Action> Answers = new ConcurrentQueue<Action>();
             public readonly List<DataExchangeRequest> Received = new List<DataExchangeRequest>();
             public bool Disconnected;
             private IFdtCommunicationEvents _Events;
@@ -229,8 +230,9 @@ namespace FieldDevices.Tests.Gateway
                 while (!done() && DateTime.Now < end)
                 {
                     Application.DoEvents();
-                    while (Answers.Count > 0)
-                        Answers.Dequeue()();
+                    Action answer;
+                    while (Answers.TryDequeue(out answer))
+                        answer();
                     Thread.Sleep(10);
                 }
                 return done();
