@@ -58,6 +58,8 @@ namespace FieldDevices.Tests.PelnoLorBaseGUI
         {
             public bool Active = true;
             public readonly HashSet<string> Queue = new HashSet<string>();
+            private readonly Control moduleThread = new Control();
+            public Infrastructure() { IntPtr handle = moduleThread.Handle; }
             public IResourceManager ResManager { get { return null; } }
             public IModuleMainPort MainPortInterface { get { return null; } }
             public bool IsActive { get { return Active; } }
@@ -65,9 +67,10 @@ namespace FieldDevices.Tests.PelnoLorBaseGUI
             public string GetConfigAttrib(string configAttribute) { return null; }
             public void Sequence_SwitchToBrinoLinThread(SequenceContext context)
             {
-                // The module's thread answers the switch: the waiting sequence goes on there.
+                // The module's thread answers the switch after the call that asked has returned (here the test's
+                // thread, while it pumps): the waiting sequence goes on there.
                 int waiting = context.ContextInformation.ParentSequenceContext.RequestIdentifier;
-                ThreadPool.QueueUserWorkItem(_ => CoRoutine.ContinueSequence(waiting, new AsyncResult(waiting)));
+                moduleThread.BeginInvoke((MethodInvoker)(() => CoRoutine.ContinueSequence(waiting, new AsyncResult(waiting))));
             }
             public void Sequence_DelayRequest(SequenceContext context, TimeSpan milliSeconds) { }
             public bool AddRequestToQueue(string uniqueIdentifier) { lock (Queue) return Queue.Add(uniqueIdentifier); }
