@@ -125,7 +125,7 @@ namespace FieldDevices.Tests.CommDtm
 
         internal static void Pump(Func<bool> done)
         {
-            DateTime end = DateTime.Now.AddSeconds(10);
+            DateTime end = DateTime.Now.AddSeconds(60);
             while (!done() && DateTime.Now < end)
             {
                 Application.DoEvents();

@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Concurrent;
 using System.Collections.Generic;
 using System.IO;
 using System.Linq;
@@ -176,7 +177,7 @@ namespace FieldDevices.Tests.Gateway
         {
             public const string Reference = "6E1D3C55-0C7A-4B43-9A7C-1A2B3C4D5E6F";
             private static readonly XmlSerializer Fdt = new XmlSerializer(typeof(FDT), "x-schema:FDTCIPCommunicationSchema.xml");
-            public readonly Queue<Action> Answers = new Queue<Action>();
+            public readonly ConcurrentQueue<Action> Answers = new ConcurrentQueue<Action>();
             public readonly List<DataExchangeRequest> Received = new List<DataExchangeRequest>();
             public bool Disconnected;
             private IFdtCommunicationEvents _Events;
@@ -192,27 +193,27 @@ namespace FieldDevices.Tests.Gateway
             public bool ConnectRequest(IFdtCommunicationEvents callback, string invokeId, string protocolId, string fieldbusFrame)
             {
                 _Events = callback;
-                lock (Answers) Answers.Enqueue(() => callback.OnConnectResponse(invokeId, Document(FDT.CreateConnectResponse(new ConnectResponse { communicationReference = Reference }))));
+                Answers.Enqueue(() => callback.OnConnectResponse(invokeId, Document(FDT.CreateConnectResponse(new ConnectResponse { communicationReference = Reference }))));
                 return true;
             }
 
             public bool TransactionRequest(string invokeId, string fieldbusFrame)
             {
                 var request = ((FDT)Fdt.Deserialize(new StringReader(fieldbusFrame))).DataExchangeRequest;
-                lock (Answers) Received.Add(request);
+                Received.Add(request);
                 byte[] identity = new byte[16];
                 BitConverter.GetBytes((ushort)58).CopyTo(identity, 0);
                 BitConverter.GetBytes((ushort)10).CopyTo(identity, 2);
                 BitConverter.GetBytes((ushort)24).CopyTo(identity, 4);
                 var answer = new DataExchangeResponse(Reference, new ServiceResponse(request.serviceCode, 0),
                     new CommunicationData(request.serviceCode == 0x01 ? identity : DeviceInformation()));
-                lock (Answers) Answers.Enqueue(() => _Events.OnTransactionResponse(invokeId, Document(FDT.CreateTransactionResponse(answer))));
+                Answers.Enqueue(() => _Events.OnTransactionResponse(invokeId, Document(FDT.CreateTransactionResponse(answer))));
                 return true;
             }
 
             public bool DisconnectRequest(string invokeId, string fieldbusFrame)
             {
-                lock (Answers) Answers.Enqueue(() => { _Events.OnDisconnectResponse(invokeId, Document(FDT.CreateDisconnectResponse(new DisconnectResponse()))); Disconnected = true; });
+                Answers.Enqueue(() => { _Events.OnDisconnectResponse(invokeId, Document(FDT.CreateDisconnectResponse(new DisconnectResponse()))); Disconnected = true; });
                 return true;
             }
 
@@ -230,17 +231,11 @@ namespace FieldDevices.Tests.Gateway
                 {
                     Application.DoEvents();
                     Action answer;
-                    // the DTM's threads ask while the frame's thread answers
-                    while ((answer = Next()) != null)
+                    while (Answers.TryDequeue(out answer))
                         answer();
                     Thread.Sleep(10);
                 }
                 return done();
-            }
-
-            private Action Next()
-            {
-                lock (Answers) return Answers.Count > 0 ? Answers.Dequeue() : null;
             }
         }
 
@@ -259,7 +254,7 @@ namespace FieldDevices.Tests.Gateway
                 Assert.True(channel.Pump(() => frame.ScanResponse != null));
                 scan = frame.ScanResponse;
                 Assert.True(((IDtm)dtm).PrepareToReleaseCommunication());
-                Assert.True(channel.Pump(() => channel.Disconnected));
+                Assert.True(channel.Pump(() => channel.Disconnected && frame.PreparedToReleaseCommunication));
                 return ((IDtm)dtm).ReleaseCommunication();
             }));
 
