@@ -32,7 +32,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_22_0401_FMP5x
             new CommunicationConfigHARTAttribute(0x103),            // hexadecimal representation for reference in the HART family device description file: 0x103, decimal 259
             new ConstantHelpLinkAttribute(@""),
             new ConstantU8DefaultAttribute(0x22),
-            new ConstantRangeAttribute(0,0xff),
+            new ConstantRangeAttribute((byte)0,(byte)0xff),
             new ConstantEDDEditFormatAttribute("#x"),
             new ConstantEDDDisplayFormatAttribute("#x"),
             new ConstraintAttribute(typeof(U8MinMaxRule)),           // Accepted rule parameters: (enum string1, ...)
@@ -71,7 +71,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_22_0401_FMP5x
             new CommunicationConfigHARTAttribute(0x110),            // hexadecimal representation for reference in the HART family device description file: 0x110, decimal 272
             new ConstantHelpLinkAttribute(@"HO_RevisionHW_1_1.html"),
             new ConstantU8DefaultAttribute(0x01),
-            new ConstantRangeAttribute(0,0x1e),
+            new ConstantRangeAttribute((byte)0,(byte)0x1e),
             new ConstraintAttribute(typeof(U8MinMaxRule)),           // Accepted rule parameters: (enum string1, ...)
             new DependencyAttribute(typeof(HO_RevisionHW_1_GlobalDep), new string[]{"STD_LockingState_1"}),
             new ConstantLabelAttribute("DeviceModelResources", "HardwareRevision", "b2d93147-bc77-7a6e-7e6e-619379547f82", @"Hardware revision", @"Hardware Revision"),

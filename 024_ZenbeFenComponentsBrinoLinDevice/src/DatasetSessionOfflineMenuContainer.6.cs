@@ -8,7 +8,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_22_0401_FMP5x
         /// Data logging page. Unlike the other menus in this file, its item list is dynamic rather
         /// than constant, so its contents are not fixed when the type is built.
         /// </summary>
-        private static global::BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] Offline_Trend_1171697588_1010250155_1_Attrs()
+        internal static global::BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] Offline_Trend_1171697588_1010250155_1_Attrs()
         {
             // A new array is built on every call, so callers never share attribute instances. The
             // attributes appear in the same order as in every other menu here: constraint, style,
@@ -32,7 +32,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_22_0401_FMP5x
         /// level 2 instead of 1. The others are Offline_Trend and the two Advanced diagnostics page
         /// 4 menus.
         /// </summary>
-        private static global::BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] Offline_ConfigurationBackupDispExpert_1173887028_728164689_1_Attrs()
+        internal static global::BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] Offline_ConfigurationBackupDispExpert_1173887028_728164689_1_Attrs()
         {
             // Display style with a constant item list. The pages reached from here are fixed by
             // the item list type named below.
@@ -54,7 +54,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_22_0401_FMP5x
         /// Region names stay unique only through the leading number, so the full dotted name has to
         /// be kept when copying a region.
         /// </summary>
-        private static global::BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] Offline_DeviceCheck_1181498287_1010250155_1_Attrs()
+        internal static global::BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] Offline_DeviceCheck_1181498287_1010250155_1_Attrs()
         {
             // Display style, read-only. Visible from user level 1.
             return new global::BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[]
@@ -74,7 +74,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_22_0401_FMP5x
         /// Current output page 3. It is one of the Group style menus, which are shown as a group
         /// inside a parent page rather than as a page of their own.
         /// </summary>
-        private static global::BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] Offline_CurrentOutput_X_ExpertPage3_1188968259_216574942_1_Attrs()
+        internal static global::BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] Offline_CurrentOutput_X_ExpertPage3_1188968259_216574942_1_Attrs()
         {
             // The resource key "CurrentOutputXY_1__3" matches the default text "Current output
             // 1-3". The description holds the tooling page number 76.3 instead of "no description
@@ -95,7 +95,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_22_0401_FMP5x
         /// <summary>
         /// First page of the min/max values menu, user level 1.
         /// </summary>
-        private static global::BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] Offline_MinMaxValuesPage1_1210599111_894375163_1_Attrs()
+        internal static global::BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] Offline_MinMaxValuesPage1_1210599111_894375163_1_Attrs()
         {
             // Group style. Its label key "MinMaxValuesX_1" and description "Tooling Page #101.1"
             // both carry the page suffix 1. Keep them in step if the page is renumbered.
@@ -115,7 +115,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_22_0401_FMP5x
         /// <summary>
         /// Mapping menu, shown in Display style.
         /// </summary>
-        private static global::BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] Offline_MappingExpert_1225973031_1538731136_1_Attrs()
+        internal static global::BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] Offline_MappingExpert_1225973031_1538731136_1_Attrs()
         {
             // The label key "MappingX" differs from the default text "Mapping". The key is what
             // the resource lookup uses, so the text alone cannot be used to find it.
@@ -135,7 +135,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_22_0401_FMP5x
         /// <summary>
         /// Expert menu, Group style, user level 1.
         /// </summary>
-        private static global::BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] Offline_ExpertPage_1261946916_962678328_1_Attrs()
+        internal static global::BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] Offline_ExpertPage_1261946916_962678328_1_Attrs()
         {
             // The resource key and the default text are both "Expert", and no tooling page number
             // is given.
@@ -155,7 +155,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_22_0401_FMP5x
         /// <summary>
         /// Second HART device information page.
         /// </summary>
-        private static global::BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] Offline_HARTDeviceInfoPage2_1305280801_311333020_1_Attrs()
+        internal static global::BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] Offline_HARTDeviceInfoPage2_1305280801_311333020_1_Attrs()
         {
             // The description keeps the padding spaces before ">HART<" exactly as written.
             // Changing it alters the text passed into the label.
@@ -175,7 +175,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_22_0401_FMP5x
         /// <summary>
         /// HART configuration menu.
         /// </summary>
-        private static global::BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] Offline_HARTConfigPage_1311954788_201532183_1_Attrs()
+        internal static global::BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] Offline_HARTConfigPage_1311954788_201532183_1_Attrs()
         {
             // Group style. Its label key is "Configuration", with tooling page 79 in the
             // description.
@@ -195,7 +195,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_22_0401_FMP5x
         /// <summary>
         /// Safety settings menu, shown in Display style.
         /// </summary>
-        private static global::BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] Offline_SafetySettings_1364612372_1939043483_1_Attrs()
+        internal static global::BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] Offline_SafetySettings_1364612372_1939043483_1_Attrs()
         {
             // Read-only with a constant item list. The label key is "SafetySettingsX", and the
             // user level is 1.
@@ -217,7 +217,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_22_0401_FMP5x
         /// Offline_Trend menu's. The GUID and description differ, and the user level here is 1
         /// instead of 2. Both menus therefore show the same caption to the user.
         /// </summary>
-        private static global::BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] Offline_TrendExpertPage_1418685122_1588579056_1_Attrs()
+        internal static global::BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] Offline_TrendExpertPage_1418685122_1588579056_1_Attrs()
         {
             // Group style with a constant item list. The description "Tooling Page #43 + #100"
             // names two pages that this one group covers.
@@ -238,7 +238,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_22_0401_FMP5x
         /// Device information menu, Display style. Compare Offline_HARTDeviceInfoPage2, whose key
         /// "DeviceInformationX_2" only adds a page suffix to this one's.
         /// </summary>
-        private static global::BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] Offline_DeviceInfoExpert_1437236191_1744647730_1_Attrs()
+        internal static global::BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] Offline_DeviceInfoExpert_1437236191_1744647730_1_Attrs()
         {
             // The label key "DeviceInformationX" is distinct from "DeviceInformationX_2". Both
             // resolve through the "DeviceModelResources" resource set.
@@ -259,7 +259,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_22_0401_FMP5x
         /// First Advanced diagnostics page 4 menu. It is restricted to user level 2 like its twin
         /// below.
         /// </summary>
-        private static global::BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] Offline_AdvancedDiagnosticsPage4_1476003616_2005690180_1_Attrs()
+        internal static global::BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] Offline_AdvancedDiagnosticsPage4_1476003616_2005690180_1_Attrs()
         {
             // Group style, read-only, with a constant item list. The label key ends in 1__4,
             // giving the default text "Advanced diagnostics 1-4".
@@ -282,7 +282,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_22_0401_FMP5x
         /// label GUID differs by one character. Keep all three distinct, or the two menus would
         /// collide on name or on label lookup.
         /// </summary>
-        private static global::BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] Offline_AdvancedDiagnosticsPage4_1476003616_2005690180_2_Attrs()
+        internal static global::BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] Offline_AdvancedDiagnosticsPage4_1476003616_2005690180_2_Attrs()
         {
             // Identical to the first Advanced diagnostics page 4 menu except for the item list
             // type, resource key, GUID and default text. The description "Tooling Page #102.4" is
@@ -303,7 +303,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_22_0401_FMP5x
         /// <summary>
         /// Interface menu, Display style, user level 1.
         /// </summary>
-        private static global::BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] Offline_Interface_1483702883_1939043483_1_Attrs()
+        internal static global::BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] Offline_Interface_1483702883_1939043483_1_Attrs()
         {
             // Its region suffix 1939043483 is the same as Offline_SafetySettings'. As with the
             // other repeated suffixes, only the leading number keeps the names apart.
@@ -323,7 +323,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_22_0401_FMP5x
         /// <summary>
         /// Basic setup menu, Group style.
         /// </summary>
-        private static global::BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] Offline_BasicSetupPage_1486733136_1852772994_1_Attrs()
+        internal static global::BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] Offline_BasicSetupPage_1486733136_1852772994_1_Attrs()
         {
             // The description is passed as the exact string "Toolin Page #3". It is data, and a
             // change to it changes the text the label carries.
@@ -343,7 +343,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_22_0401_FMP5x
         /// <summary>
         /// Linearization page for a conical or pyramid bottom, Group style, user level 1.
         /// </summary>
-        private static global::BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] Offline_LinearizationPage_Pyramid_1500772003_939484704_1_Attrs()
+        internal static global::BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] Offline_LinearizationPage_Pyramid_1500772003_939484704_1_Attrs()
         {
             // The resource key "ConicalPyramid" is shorter than the default text "Conical/pyramid
             // bottom". A lookup must use the key, not the text.

@@ -107,10 +107,11 @@ namespace FieldDevices.Tests.DeviceModels
 
         /// <summary>The FDT parameter adapter opens the HART model behind GetParameters and exports its download menu.</summary>
         [Theory]
-        [InlineData("Device.HA_11_2C_0101_FMR20")]
-        [InlineData("HA_11_38_0301_7x2B")]
-        [InlineData("HA_11_48_0101_5x2B")]
-        public void GetParametersExportsTheHartModelsDownloadMenu(string deviceApplication)
+        [InlineData("Device.HA_11_2C_0101_FMR20", "1.0")]
+        [InlineData("HA_11_38_0301_7x2B", "1.0")]
+        [InlineData("HA_11_48_0101_5x2B", "1.0")]
+        [InlineData("HA_11_22_0401_FMP5x", "0.0")]
+        public void GetParametersExportsTheHartModelsDownloadMenu(string deviceApplication, string damping)
         {
             string parameters = null;
             Assert.True(LifecycleTests.RunDtm(null, (dtm, frame) =>
@@ -121,9 +122,9 @@ namespace FieldDevices.Tests.DeviceModels
                 return true;
             }));
             XNamespace fdt = "x-schema:FDTDataTypesSchema.xml";
-            XElement damping = XDocument.Parse(parameters).Descendants(fdt + "Variable").Single(v => (string)v.Attribute("nodeId") == "Parameters.CO_TauDamping_1");
-            Assert.Equal("1.0", ((string)damping.Attribute("value")).Trim());
-            Assert.Equal("s", (string)damping.Element(fdt + "Unit").Attribute("name"));
+            XElement variable = XDocument.Parse(parameters).Descendants(fdt + "Variable").Single(v => (string)v.Attribute("nodeId") == "Parameters.CO_TauDamping_1");
+            Assert.Equal(damping, ((string)variable.Attribute("value")).Trim());
+            Assert.Equal("s", (string)variable.Element(fdt + "Unit").Attribute("name"));
         }
 }
 }

@@ -1,5 +1,6 @@
 extern alias Model024;
 using BrinoLin.BasicDataTypes;
+using BrinoLin.Extension.Frameworks.DataObjects.Framework;
 using BrinoLin.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder;
 using BrinoLin.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.Interfaces;
 using BrinoLin.Infrastructure.Localization;
@@ -31,9 +32,8 @@ namespace FieldDevices.Tests.DeviceModels
 
             FMP5x.Dataset dataset = new FMP5x.Dataset();
             ((IModuleDataset)dataset).Initialize((string)Registration);
-            // decorated only, as the radar model: the offline menus name master menus no piece declares (README row 024)
+            dataset.InitializeTree(new ModuleConfigAccess(), BrinolinResourceManager.GetResourceManager(DeviceType, "Probe"));
             FMP5x.OfflineDeviceModelDataset model = (FMP5x.OfflineDeviceModelDataset)dataset.DataObjectContainer;
-            model.Decorate(DeviceType + "-Dataset");
 
             Assert.Equal(3.59f, model.Parameters.CO_SimulationValue_1.Value);
             Assert.Equal("mA", ((LocalizedStringValue)model.Parameters.CO_SimulationValue_1.GetAttributeDataObject("Unit").VariantValue).DefaultText);
