@@ -7,4 +7,5 @@ using ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_48_0101_5x2B;
 	typeof(Dataset),
 	typeof(DirectOfflineDataPort),
 	typeof(DirectOnlineDataPort),
-	typeof(StaticMainPort))]
+	typeof(StaticMainPort),
+	typeof(UploadDownloadPort))]

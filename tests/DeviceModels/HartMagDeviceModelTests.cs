@@ -21,6 +21,15 @@ namespace FieldDevices.Tests.DeviceModels
             return DeviceType;
         }
 
+        /// <summary>The model's dataset as its module builds it: named by the module, tree decorated, rules calculated.</summary>
+        internal static Mag5x2B.Dataset MagDataset()
+        {
+            Mag5x2B.Dataset dataset = new Mag5x2B.Dataset();
+            ((IModuleDataset)dataset).Initialize((string)Registration);
+            dataset.InitializeTree(new ModuleConfigAccess(), BrinolinResourceManager.GetResourceManager(DeviceType, "Mag"));
+            return dataset;
+        }
+
         [Fact]
         public void ModuleBuilderTakesTheModelItsTrendIntervalInSecondsAndOfflineMenu()
         {
@@ -28,10 +37,7 @@ namespace FieldDevices.Tests.DeviceModels
             builder.SetAssembly(typeof(Mag5x2B.Dataset).Assembly, null);
             Assert.NotNull(builder.GetModule());
 
-            string deviceType = (string)Registration;
-            Mag5x2B.Dataset dataset = new Mag5x2B.Dataset();
-            ((IModuleDataset)dataset).Initialize(deviceType);
-            dataset.InitializeTree(new ModuleConfigAccess(), BrinolinResourceManager.GetResourceManager(deviceType, "Mag"));
+            Mag5x2B.Dataset dataset = MagDataset();
             Mag5x2B.OfflineDeviceModelDataset model = (Mag5x2B.OfflineDeviceModelDataset)dataset.DataObjectContainer;
 
             // the description gives the trend's logging interval as 10 s

@@ -15,7 +15,7 @@ using Xunit;
 namespace FieldDevices.Tests.DeviceModels
 {
     /// <summary>
-    /// The FMR20 (and Prowirl 200) model's DTM online, as the frame creates it by its device application: it uploads from
+    /// The FMR20 (and Prowirl 200, Promag) model's DTM online, as the frame creates it by its device application: it uploads from
     /// and downloads to a HART device through the HART adapter, the communication manager and the frame's channel.
     /// </summary>
     public class HartOnlineTests
@@ -26,6 +26,9 @@ namespace FieldDevices.Tests.DeviceModels
         private const string Prowirl = "HA_11_38_0301_7x2B";
         /// <summary>The Prowirl's CO_TauDamping_1 (damping of the output, a float) at index 620, subindex 0.</summary>
         private const string ProwirlDamping = "026C00";
+        private const string Mag = "HA_11_48_0101_5x2B";
+        /// <summary>The magnetic flowmeter's CO_TauDamping_1 at index 173, subindex 0.</summary>
+        private const string MagDamping = "00AD00";
 
         /// <summary>
         /// The HART device behind the frame's channel: it holds bytes by parameter address (index and subindex, the
@@ -144,7 +147,8 @@ namespace FieldDevices.Tests.DeviceModels
         private static HartDevice DeviceWithTheModelsDefaults(string deviceApplication)
         {
             var parameters = new DeviceParameters();
-            DataObjectContainerDatasetBase dataset = deviceApplication == Prowirl ? (DataObjectContainerDatasetBase)HartFlowDeviceModelTests.ProwirlDataset() : HartDeviceModelTests.InitializedDataset();
+            DataObjectContainerDatasetBase dataset = deviceApplication == Prowirl ? HartFlowDeviceModelTests.ProwirlDataset()
+                : deviceApplication == Mag ? HartMagDeviceModelTests.MagDataset() : (DataObjectContainerDatasetBase)HartDeviceModelTests.InitializedDataset();
             dataset.DataObjectContainer.ToplevelTreenode.VisitHierarchy(parameters);
             var memory = new Dictionary<string, byte[]>();
             foreach (DataObjectBase parameter in parameters)
@@ -198,6 +202,7 @@ namespace FieldDevices.Tests.DeviceModels
         [Theory]
         [InlineData(DeviceApplication, EmptyCalibration)]
         [InlineData(Prowirl, ProwirlDamping)]
+        [InlineData(Mag, MagDamping)]
         public void UploadBringsTheDevicesValuesIntoTheModel(string deviceApplication, string address)
         {
             HartDevice device = DeviceWithTheModelsDefaults(deviceApplication);
