@@ -45,9 +45,8 @@ namespace BrinoLin.Infrastructure.AsynchronousExecution
 			if(_waitingSequences!=null && _waitingSequences.Count>0)
 			{
 				// Ownership passes directly to the dequeued sequence; the queue stays non-null
-				// while that sequence holds the mutex, except when it was the last waiter.
+				// while that sequence holds the mutex.
 				int nextSequence = (int) _waitingSequences.Dequeue();
-				if(_waitingSequences.Count==0) _waitingSequences=null;
 				CoRoutine.ContinueSequence (nextSequence);
 			}
 			else
