@@ -16,6 +16,9 @@ namespace StandInFrame
         /// <summary>Set when the DTM reports OnPreparedToRelease.</summary>
         public readonly ManualResetEvent PreparedToRelease = new ManualResetEvent(false);
 
+        /// <summary>Set when the DTM reports a function of its control closed (OnApplicationClosed).</summary>
+        public readonly ManualResetEvent ApplicationClosed = new ManualResetEvent(false);
+
         public Frame(string schemaPath)
         {
             _SchemaPath = schemaPath;
@@ -33,7 +36,7 @@ namespace StandInFrame
         public string GetXmlSchemaPath() { Trace("GetXmlSchemaPath"); return _SchemaPath; }
 
         // IDtmEvents
-        public void OnApplicationClosed(string invokeId) { Trace("OnApplicationClosed", invokeId); }
+        public void OnApplicationClosed(string invokeId) { Trace("OnApplicationClosed", invokeId); ApplicationClosed.Set(); }
         public void OnParameterChanged(string systemTag, string parameter) { Trace("OnParameterChanged", systemTag, parameter); }
         public void OnScanResponse(string invokeId, string response) { Trace("OnScanResponse", invokeId, response); }
         public void OnOnlineStateChanged(string systemTag, bool onlineState) { Trace("OnOnlineStateChanged", systemTag, onlineState); }

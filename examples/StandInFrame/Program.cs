@@ -5,6 +5,7 @@ using System.IO;
 using System.Reflection;
 using System.Runtime.InteropServices;
 using System.Text.RegularExpressions;
+using System.Threading;
 using System.Windows.Forms;
 using BrinoLin.Components.Hosts.FDT12Host;
 using Jigfdt.COMInterop;
@@ -48,10 +49,10 @@ namespace StandInFrame
             {
                 released &= Run(ModelApplication, null, null);
             }
-            OpenFunction(deviceApplication, "About");
+            released &= OpenFunction(deviceApplication, "About");
             if (args.Length == 0)
             {
-                OpenFunction(ScreenApplication, "Viscosity");
+                released &= OpenFunction(ScreenApplication, "Viscosity");
             }
             return released ? 0 : 1;
         }
@@ -146,29 +147,44 @@ namespace StandInFrame
                 ((IPersistPropertyBag)dtm).Save(save, true, true);
                 Console.WriteLine("IPersistPropertyBag.Save: {0} bytes", save.Size);
             }
-            Console.WriteLine("PrepareToRelease: {0}", idtm.PrepareToRelease());
+            return Release(idtm, frame);
+        }
 
-            // The release ends asynchronously with OnPreparedToRelease; calls for this thread
-            // arrive as window messages.
-            DateTime end = DateTime.Now.AddSeconds(30);
-            while (!frame.PreparedToRelease.WaitOne(10) && DateTime.Now < end)
+        /// <summary>
+        /// PrepareToRelease; the release ends asynchronously with OnPreparedToRelease.
+        /// </summary>
+        private static bool Release(IDtm dtm, Frame frame)
+        {
+            Console.WriteLine("PrepareToRelease: {0}", dtm.PrepareToRelease());
+            bool released = WaitFor(frame.PreparedToRelease);
+            Console.WriteLine("Prepared to release: {0}", released);
+            return released;
+        }
+
+        /// <summary>
+        /// Waits up to 60 s for the frame's event; calls for this thread arrive as window messages.
+        /// </summary>
+        private static bool WaitFor(WaitHandle frameEvent)
+        {
+            DateTime end = DateTime.Now.AddSeconds(60);
+            while (!frameEvent.WaitOne(10) && DateTime.Now < end)
             {
                 Application.DoEvents();
             }
-            Console.WriteLine("Prepared to release: {0}", frame.PreparedToRelease.WaitOne(0));
-            return frame.PreparedToRelease.WaitOne(0);
+            return frameEvent.WaitOne(0);
         }
 
         /// <summary>
         /// A GUI function as the frame opens it, in a DTM of its own: the control whose ProgID the DTM answers for the
         /// function, created as COM creates it, in a window of the frame, handed the function (Init) and closed
-        /// (PrepareToRelease). The DTM is not released: a DTM released right after a control closed while its function was still opening does not finish its release yet (see the README, 010).
+        /// (PrepareToRelease); the DTM is released once it reports the function closed (OnApplicationClosed).
         /// </summary>
-        private static void OpenFunction(string deviceApplication, string function)
+        private static bool OpenFunction(string deviceApplication, string function)
         {
             object dtm = CreateDtm(ProgId);
             ((IPersistPropertyBag)dtm).InitNew();
-            Console.WriteLine("Environment: {0}", ((IDtm)dtm).Environment(function, new Frame(Path.Combine(Path.GetDirectoryName(typeof(FDT12Host).Assembly.Location), "FDTSchemas"))));
+            Frame frame = new Frame(Path.Combine(Path.GetDirectoryName(typeof(FDT12Host).Assembly.Location), "FDTSchemas"));
+            Console.WriteLine("Environment: {0}", ((IDtm)dtm).Environment(function, frame));
             Console.WriteLine("InitNew({0}): {1}", deviceApplication, ((IDtm)dtm).InitNew(deviceApplication));
             string functions = ((IDtm)dtm).GetFunctions("<FDT xmlns=\"x-schema:FDTOperationPhaseSchema.xml\" operationPhase=\"engineering\"/>");
             string functionId = Regex.Match(functions ?? "", "fdt:name=\"" + function + "\" functionId=\"(\\d+)\"").Groups[1].Value;
@@ -190,7 +206,12 @@ namespace StandInFrame
             }
             Console.WriteLine("Control: {0}: {1}", control.Controls.Count > 0 ? control.Controls[0].GetType().Name : "empty", Describe(control));
             Console.WriteLine("PrepareToRelease (control): {0}", ((IDtmActiveXControl)control).PrepareToRelease());
+            // A control closed while its function still opens is answered at once; the function closes when its opening
+            // ends, and the DTM's PrepareToRelease returns only after that: the DTM is released once the function closed.
+            bool closed = WaitFor(frame.ApplicationClosed);
             window.Close();
+            Console.WriteLine("Function closed: {0}", closed);
+            return closed && Release((IDtm)dtm, frame);
         }
 
         /// <summary>The control and the texts of the controls in it.</summary>
