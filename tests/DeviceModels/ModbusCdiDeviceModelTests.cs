@@ -38,7 +38,7 @@ namespace FieldDevices.Tests.DeviceModels
     {
         /// <summary>The module builder takes the model's assembly as the server hands it over; the model's dataset is then
         /// created and its data object tree decorated under the module's name.</summary>
-        private static DataObjectContainerBase BuildModel(Type datasetType, string deviceType)
+        internal static DataObjectContainerBase BuildModel(Type datasetType, string deviceType)
         {
             BrinolinResourceManager.RegisterDeviceType(deviceType, "1");
             IFactory builder = (IFactory)RemoteObjectActivator.CreateInstance(null, typeof(DeviceApplicationModuleBuilder));

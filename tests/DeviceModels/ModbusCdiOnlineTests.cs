@@ -1,11 +1,18 @@
+extern alias Model033;
 using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Text;
 using System.Windows.Forms;
 using System.Xml.Linq;
+using BrinoLin.BasicDataTypes;
+using BrinoLin.Extension.Frameworks.DataObjects.Framework;
+using BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific;
+using BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.CDI;
+using BrinoLin.Extension.Interfaces.Frameworks.DataObjects.Framework;
 using BrinoLin.Extension.Services.Implementation.Application.Communication.CommunicationManagementService.Modbus;
 using BrinoLin.Extension.Services.Implementation.Application.Communication.TransactionManagementService.Modbus;
+using BrinoLin.Extension.Services.Implementation.Application.Communication.TransactionManagementService.CDI;
 using BrinoLin.Extension.Services.Implementation.Application.Communication.TransactionManagementService.Modbus.Transaction;
 using BrinoLin.Infrastructure.Exceptions;
 using BrinoLin.Services.Extension.Fdt.Application.Communication.FdtCommunicationTranslationService;
@@ -13,6 +20,7 @@ using FieldDevices.Tests.Host;
 using Jigfdt.Fdt100;
 using Xunit;
 using ZenbeFen.Components.ModbusAdapter;
+using TCP1051 = Model033::ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_1051_0101_8x1B;
 
 namespace FieldDevices.Tests.DeviceModels
 {
@@ -49,25 +57,41 @@ namespace FieldDevices.Tests.DeviceModels
         }
 
         /// <summary>
-        /// The frame's Modbus channel with a device behind it: each telegram is answered from the registers and the
-        /// identification objects the device holds (registers big endian, two bytes each); the answers reach the DTM
-        /// when the frame's thread delivers them, as a frame's channel answers after the request has returned.
+        /// The frame's channel with a device behind it: the answers reach the DTM when the frame's thread delivers them,
+        /// as a frame's channel answers after the request has returned.
         /// </summary>
-        private sealed class ModbusDevice : IFdtCommunication
+        private abstract class Device : IFdtCommunication
         {
-            public readonly byte[] Registers = new byte[0x20000];
-            public readonly Dictionary<byte, string> Identification = new Dictionary<byte, string>();
-            public readonly List<string> Requests = new List<string>();
-            private readonly Queue<Action> _answers = new Queue<Action>();
-            private readonly string _reference = Guid.NewGuid().ToString();
-            private IFdtCommunicationEvents _callback;
+            protected readonly Queue<Action> _answers = new Queue<Action>();
+            protected readonly string _reference = Guid.NewGuid().ToString();
+            protected IFdtCommunicationEvents _callback;
 
             public void Deliver()
             {
                 while (_answers.Count > 0) _answers.Dequeue()();
             }
 
-            public bool ConnectRequest(IFdtCommunicationEvents callback, string invokeId, string protocolId, string fieldbusFrame)
+            public abstract bool ConnectRequest(IFdtCommunicationEvents callback, string invokeId, string protocolId, string fieldbusFrame);
+            public abstract bool DisconnectRequest(string invokeId, string fieldbusFrame);
+            public abstract bool TransactionRequest(string invokeId, string fieldbusFrame);
+            public bool SequenceStart(string fieldbusFrame) { return false; }
+            public bool SequenceEnd(string fieldbusFrame) { return false; }
+            public bool SequenceBegin(string fieldbusFrame) { return false; }
+            public void Abort(string fieldbusFrame) { }
+            public string GetSupportedProtocols() { return null; }
+        }
+
+        /// <summary>
+        /// The frame's Modbus channel with a device behind it: each telegram is answered from the registers and the
+        /// identification objects the device holds (registers big endian, two bytes each).
+        /// </summary>
+        private sealed class ModbusDevice : Device
+        {
+            public readonly byte[] Registers = new byte[0x20000];
+            public readonly Dictionary<byte, string> Identification = new Dictionary<byte, string>();
+            public readonly List<string> Requests = new List<string>();
+
+            public override bool ConnectRequest(IFdtCommunicationEvents callback, string invokeId, string protocolId, string fieldbusFrame)
             {
                 _callback = callback;
                 string response = ModbusXMLTransformer.BuildOpenConnectionResponse(BrinoLinException.Success, _reference, 0, false, null,
@@ -76,7 +100,7 @@ namespace FieldDevices.Tests.DeviceModels
                 return true;
             }
 
-            public bool DisconnectRequest(string invokeId, string fieldbusFrame)
+            public override bool DisconnectRequest(string invokeId, string fieldbusFrame)
             {
                 string response = ModbusXMLTransformer.BuildCloseConnectionResponse(BrinoLinException.Success, _reference, null,
                     new ModbusCloseResponseParameters(BrinoLinException.Success)).FdtXmlDocument;
@@ -84,7 +108,7 @@ namespace FieldDevices.Tests.DeviceModels
                 return true;
             }
 
-            public bool TransactionRequest(string invokeId, string fieldbusFrame)
+            public override bool TransactionRequest(string invokeId, string fieldbusFrame)
             {
                 object request = ModbusXMLTransformer.ParseTransactionRequest(new TransactionRequestRequestData(null, invokeId, fieldbusFrame)).RequestParameters;
                 Requests.Add(request.ToString());
@@ -118,16 +142,59 @@ namespace FieldDevices.Tests.DeviceModels
                 Array.Copy(Registers, start * 2, values, 0, values.Length);
                 return values;
             }
+        }
 
-            public bool SequenceStart(string fieldbusFrame) { return false; }
-            public bool SequenceEnd(string fieldbusFrame) { return false; }
-            public bool SequenceBegin(string fieldbusFrame) { return false; }
-            public void Abort(string fieldbusFrame) { }
-            public string GetSupportedProtocols() { return null; }
+        /// <summary>
+        /// The frame's CDI channel with a device behind it: each telegram's command is read from its address element
+        /// (block/instance/parameter/array, or the two bytes of a short address); a command with data stores them at that
+        /// address, one without is answered with the bytes stored there.
+        /// </summary>
+        private sealed class CdiDevice : Device
+        {
+            private const string Header = "<?xml version=\"1.0\"?><FDT xmlns=\"x-schema:FDTCDICommunicationSchema.xml\" xmlns:fdt=\"x-schema:FDTDataTypesSchema.xml\">";
+            private static readonly XNamespace Cdi = "x-schema:FDTCDICommunicationSchema.xml", Fdt = "x-schema:FDTDataTypesSchema.xml";
+            public readonly Dictionary<string, byte[]> Parameters = new Dictionary<string, byte[]>();
+
+            public override bool ConnectRequest(IFdtCommunicationEvents callback, string invokeId, string protocolId, string fieldbusFrame)
+            {
+                _callback = callback;
+                _answers.Enqueue(() => _callback.OnConnectResponse(invokeId, Header + "<ConnectResponse communicationReference=\"" + _reference + "\"/></FDT>"));
+                return true;
+            }
+
+            public override bool DisconnectRequest(string invokeId, string fieldbusFrame)
+            {
+                _answers.Enqueue(() => _callback.OnDisconnectResponse(invokeId, Header + "<DisconnectResponse communicationReference=\"" + _reference + "\"/></FDT>"));
+                return true;
+            }
+
+            public override bool TransactionRequest(string invokeId, string fieldbusFrame)
+            {
+                XElement exchange = XDocument.Parse(fieldbusFrame).Root.Element(Cdi + "DataExchangeRequest");
+                XElement command = exchange.Element(Cdi + "CDICommand");
+                string address = Address(command);
+                XElement data = exchange.Element(Fdt + "CommunicationData");
+                if (data != null)
+                {
+                    Parameters[address] = data.Attribute("byteArray").Value.Split(' ').Select(b => Convert.ToByte(b, 16)).ToArray();
+                }
+                byte[] value;
+                Parameters.TryGetValue(address, out value);
+                string response = Header + "<DataExchangeResponse communicationReference=\"" + _reference + "\">" + command.ToString(SaveOptions.DisableFormatting)
+                    + "<Status cid=\"0\" sta=\"0\" errorCode=\"0\"/><fdt:CommunicationData byteArray=\"" + BitConverter.ToString(value ?? new byte[0]).Replace('-', ' ') + "\"/></DataExchangeResponse></FDT>";
+                _answers.Enqueue(() => _callback.OnTransactionResponse(invokeId, response));
+                return true;
+            }
+
+            /// <summary>The command's address: the values of its address element, block/instance/parameter/array.</summary>
+            public static string Address(XElement command)
+            {
+                return string.Join("/", command.Elements().First().Attributes().Select(a => a.Value));
+            }
         }
 
         /// <summary>Delivers the device's answers on the frame's thread until the up/download has finished.</summary>
-        private static bool WaitForUpDownload(ModbusDevice device, LifecycleTests.Frame frame)
+        private static bool WaitForUpDownload(Device device, LifecycleTests.Frame frame)
         {
             DateTime end = DateTime.Now.AddSeconds(60);
             while (frame.UpDownloadSucceeded == null && DateTime.Now < end)
@@ -146,7 +213,7 @@ namespace FieldDevices.Tests.DeviceModels
         }
 
         /// <summary>Releases the communication: the device answers the disconnect before the frame releases it.</summary>
-        private static bool ReleaseCommunication(object dtm, ModbusDevice device, LifecycleTests.Frame frame)
+        private static bool ReleaseCommunication(object dtm, Device device, LifecycleTests.Frame frame)
         {
             Assert.True(((IDtm)dtm).PrepareToReleaseCommunication());
             DateTime end = DateTime.Now.AddSeconds(30);
@@ -189,6 +256,41 @@ namespace FieldDevices.Tests.DeviceModels
             Assert.Equal("5", uploaded);
             Assert.True(downloaded);
             Assert.Equal(new byte[] { 0x00, 0x00, 0xA0, 0x40 }, device.Registers.Skip(3603 * 2).Take(4).ToArray());
+        }
+
+        [Fact]
+        public void CdiModelUploadsTheDevicesParametersIntoItsDataset()
+        {
+            CdiDevice device = new CdiDevice();
+            // The device holds the model's offline defaults, each encoded by the parameter's own device filter at its
+            // CDI address ...
+            TCP1051.OfflineDeviceModelDataset model = (TCP1051.OfflineDeviceModelDataset)ModbusCdiDeviceModelTests.BuildModel(
+                typeof(TCP1051.Dataset), "TCP_11_1051_0101_8x1B-Device");
+            foreach (DataObjectBase parameter in model.Parameters.GetType().GetFields().Select(f => f.GetValue(model.Parameters)).OfType<DataObjectBase>())
+            {
+                // A parameter's CDI address is set when its dependencies are; three the upload does not read
+                // (C4W_ZeroPointAdjustControl_1, MDI_ModuleID_1/2) fail to initialize alone in this bare dataset.
+                try { ((IDataObjectManagement)parameter).InitializeDependencies(false); } catch (Exception) { continue; }
+                CommunicationConfigurationCDIRead read = parameter.IsDeviceParameter ? ((CommunicationConfigDataObject)parameter.DeviceParameterReadAddress)?.Value?.Configuration as CommunicationConfigurationCDIRead : null;
+                if (read != null)
+                {
+                    device.Parameters[CdiDevice.Address(XElement.Parse(read.Command.XMLElement))] = ((ByteArrayValue)parameter.DeviceValue).Value;
+                }
+            }
+            // ... and FLOW_ReferenceTemperature_1 (block 18, parameter 37) reads 25 °C: the float lowest byte first.
+            device.Parameters["18/0/37/0"] = new byte[] { 0x00, 0x00, 0xC8, 0x41 };
+            string uploaded = null;
+            Assert.True(LifecycleTests.RunDtm(null, (dtm, frame) =>
+            {
+                Assert.True(((IDtm)dtm).Environment("CDI1", frame));
+                Assert.True(((IDtm)dtm).InitNew("Device.TCP_11_1051_0101_8x1B"));
+                Assert.True(((IDtm)dtm).SetCommunication(device));
+                Assert.True(((IDtmOnlineParameter)dtm).UploadRequest("upload1", ""));
+                Assert.True(WaitForUpDownload(device, frame));
+                uploaded = ParameterValue(dtm, "Parameters.FLOW_ReferenceTemperature_1");
+                return ReleaseCommunication(dtm, device, frame);
+            }));
+            Assert.Equal("25.0000", uploaded);
         }
     }
 }

@@ -41,6 +41,9 @@ namespace ZenbeFen.Components.CoDIAbased.CDIAdapter.Servers
             // The frame's communication enabled or disabled reaches the client (the communication manager).
             _mainPort.ClientForServer.CommunicationEnabled += _client.CommunicationEnabledNotification;
             _mainPort.ClientForServer.CommunicationDisabled += _client.CommunicationDisabledNotification;
+            // So do the frame's closing and abort of the adapter's connection, as 142 passes them on.
+            _mainPort.ClientForServer.ConnectionClosing += ConnectionClosingNotification;
+            _mainPort.ClientForServer.ConnectionAborted += ConnectionAbortedNotification;
         }
 
         protected override void Dispose(bool disposing)
@@ -49,11 +52,33 @@ namespace ZenbeFen.Components.CoDIAbased.CDIAdapter.Servers
             {
                 _mainPort.ClientForServer.CommunicationEnabled -= _client.CommunicationEnabledNotification;
                 _mainPort.ClientForServer.CommunicationDisabled -= _client.CommunicationDisabledNotification;
+                _mainPort.ClientForServer.ConnectionClosing -= ConnectionClosingNotification;
+                _mainPort.ClientForServer.ConnectionAborted -= ConnectionAbortedNotification;
             }
             _mainPort = null;
             _client = null;
             _hostConnectionHandle = null;
             base.Dispose(disposing);
+        }
+
+        /// <summary>
+        /// The client holds the host's handle (the open hands it on), so a notice on that handle is passed on as it is.
+        /// </summary>
+        private void ConnectionClosingNotification(ConnectionHandle handle)
+        {
+            if (handle != null && handle == _hostConnectionHandle)
+            {
+                _client.ConnectionClosingNotification(handle);
+            }
+        }
+
+        private void ConnectionAbortedNotification(ConnectionHandle handle, AbortResponseParameters parameters)
+        {
+            if (handle != null && handle == _hostConnectionHandle)
+            {
+                _hostConnectionHandle = null;
+                _client.ConnectionAbortedNotification(handle, parameters);
+            }
         }
 
         public void ExecuteTransactionsRequest(int requestId, ConnectionHandle handle, string lockReference, TransactionRequestBase[] transactions)
