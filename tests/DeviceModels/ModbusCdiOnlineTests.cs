@@ -259,7 +259,7 @@ namespace FieldDevices.Tests.DeviceModels
         }
 
         [Fact]
-        public void CdiModelUploadsTheDevicesParametersIntoItsDataset()
+        public void CdiModelUploadsTheDevicesParametersIntoItsDatasetAndDownloadsThemBack()
         {
             CdiDevice device = new CdiDevice();
             // The device holds the model's offline defaults, each encoded by the parameter's own device filter at its
@@ -280,6 +280,7 @@ namespace FieldDevices.Tests.DeviceModels
             // ... and FLOW_ReferenceTemperature_1 (block 18, parameter 37) reads 25 °C: the float lowest byte first.
             device.Parameters["18/0/37/0"] = new byte[] { 0x00, 0x00, 0xC8, 0x41 };
             string uploaded = null;
+            bool? downloaded = null;
             Assert.True(LifecycleTests.RunDtm(null, (dtm, frame) =>
             {
                 Assert.True(((IDtm)dtm).Environment("CDI1", frame));
@@ -288,9 +289,16 @@ namespace FieldDevices.Tests.DeviceModels
                 Assert.True(((IDtmOnlineParameter)dtm).UploadRequest("upload1", ""));
                 Assert.True(WaitForUpDownload(device, frame));
                 uploaded = ParameterValue(dtm, "Parameters.FLOW_ReferenceTemperature_1");
+                // The download writes the dataset's value to the device again.
+                device.Parameters.Remove("18/0/37/0");
+                frame.UpDownloadSucceeded = null;
+                Assert.True(((IDtmOnlineParameter)dtm).DownloadRequest("download1", ""));
+                downloaded = WaitForUpDownload(device, frame);
                 return ReleaseCommunication(dtm, device, frame);
             }));
             Assert.Equal("25.0000", uploaded);
+            Assert.True(downloaded);
+            Assert.Equal(new byte[] { 0x00, 0x00, 0xC8, 0x41 }, device.Parameters["18/0/37/0"]);
         }
     }
 }

@@ -186,6 +186,14 @@ namespace ZenbeFen.Components.CoDIAbased.CDIAdapter.Servers
 
         static CDICommand Command(XmlElement command)
         {
+            // A two-byte parameter id stands with the get and set commands (111's CDICommand writes them so), which
+            // the schema words that ToCommandType reads do not name.
+            XmlElement shortAddress = command.FirstChild as XmlElement;
+            if (shortAddress != null && shortAddress.LocalName == "ShortAddress")
+            {
+                return new CDICommand(command.GetAttribute("commandType") == "set" ? CDICommand.CommandType.Set : CDICommand.CommandType.Get,
+                    Convert.ToByte(shortAddress.GetAttribute("pidLow")), Convert.ToByte(shortAddress.GetAttribute("pidHigh")));
+            }
             CDICommand.CommandType type = CDICommand.ToCommandType(command.GetAttribute("commandType"));
             XmlElement address = Child(command, "LongAddress");
             return new CDICommand(type, Convert.ToUInt16(address.GetAttribute("blockID")), Convert.ToByte(address.GetAttribute("instance")),
