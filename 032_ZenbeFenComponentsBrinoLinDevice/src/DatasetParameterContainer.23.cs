@@ -136,7 +136,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_103A_0201_5x1B
 			_value[3] = new ConstantFloatDefaultAttribute(50);
 			// A percentage between the empty and full adjust values. A value of 50 puts the switch
 			// point halfway, so 0 and 100 sit at the empty and full adjust values themselves.
-			_value[4] = new ConstantRangeAttribute(0, 100);
+			_value[4] = new ConstantRangeAttribute(0f, 100f);
 			_value[5] = new ConstantEDDEditDisplayFormatAttribute("6.1f");
 			_value[6] = new ConstantUnitAttribute("DeviceModelResources", "Percent_%", "6c94a090-6d32-3627-d61d-d9f9fb15f528", "%", "UNIT");
 			_value[7] = new ConstraintAttribute(typeof(FloatMinMaxRule), 1E-05F);
