@@ -174,13 +174,17 @@ namespace FieldDevices.Tests.DeviceModels
             builder.SetAssembly(typeof(FMR5x.Dataset).Assembly, null);
             Assert.NotNull(builder.GetModule());
 
-            // decorated only, as 018's model: the rules' first calculation stops at a float range (README row 025)
             FMR5x.Dataset dataset = new FMR5x.Dataset();
             ((IModuleDataset)dataset).Initialize((string)RadarRegistration);
+            dataset.InitializeTree(new ModuleConfigAccess(), BrinolinResourceManager.GetResourceManager(RadarType, "Radar"));
             FMR5x.OfflineDeviceModelDataset model = (FMR5x.OfflineDeviceModelDataset)dataset.DataObjectContainer;
-            model.Decorate(RadarType + "-Dataset");
             Assert.Equal(1010, (int)model.Parameters.SU_Length_1.Value);
             Assert.NotEmpty(model.OfflineDeviceMenu.MenuItemsEntries);
+
+            // the line mapping's element menu shows as many points as its count
+            model.Parameters.SB_LineMappingCount_1.Value = 3;
+            Assert.True(model.SB_LineMappingX_ArrayElement_1_1_Menu.GetItemValidity(2));
+            Assert.False(model.SB_LineMappingX_ArrayElement_1_1_Menu.GetItemValidity(3));
         }
     }
 }
