@@ -123,7 +123,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_22_0401_FMP5x
         }
 
         /// <summary>The elements of a mapping array, as a variable list without label.</summary>
-        private static DataObjectDecoratorAttributeBase[] ArrayElementMenu_Attrs<TList>() where TList : IEDDMenuItemsListProvider
+        internal static DataObjectDecoratorAttributeBase[] ArrayElementMenu_Attrs<TList>() where TList : IEDDMenuItemsListProvider
         {
             return new DataObjectDecoratorAttributeBase[] {
                 new EDDMenuConstraintAttribute(),

@@ -38,6 +38,11 @@ namespace FieldDevices.Tests.DeviceModels
             Assert.Equal(3.59f, model.Parameters.CO_SimulationValue_1.Value);
             Assert.Equal("mA", ((LocalizedStringValue)model.Parameters.CO_SimulationValue_1.GetAttributeDataObject("Unit").VariantValue).DefaultText);
             Assert.NotEmpty(model.OfflineDeviceMenu.MenuItemsEntries);
+
+            // the online dataset initializes, its SIL sequence on its wizard buttons
+            var online = new FMP5x.OnlineDeviceModelDataset();
+            online.InitializeFull(DeviceType + "-Online", new ModuleConfigAccess(), BrinolinResourceManager.GetResourceManager(DeviceType, "Probe"));
+            Assert.NotNull(online.ToplevelTreenode.FindDataObject("Sequence_SILSequence_1987159740_1939043483_1_Container.Next"));
         }
     }
 }
