@@ -87,6 +87,16 @@ namespace BrinoLin.Infrastructure.Threading.UIThread
 		}
 
 		/// <summary>
+		/// Mono's X11 driver destroys only a control's window (it casts the window it destroys to a control's, which
+		/// this plain window fails): the control that posts the messages is destroyed, and the window lets go of its handle.
+		/// </summary>
+		public override void DestroyHandle()
+		{
+			this._MessagePoster.Dispose();
+			this.ReleaseHandle();
+		}
+
+		/// <summary>
 		/// Tracks posted versus handled messages and logs while the window thread lags; active only
 		/// when fatal logging is enabled.
 		/// </summary>
