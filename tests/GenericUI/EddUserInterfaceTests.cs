@@ -444,7 +444,7 @@ namespace FieldDevices.Tests.GenericUI
 
         // A print control plug-in connected to the DTM through the bridge's plug-in connector reads the model's data
         // through it and prints them with its configuration's template and transformation to the file chosen.
-        [Fact(Skip = "In a full run on two CPUs the print's read through the connector gets no answer (the file is never written; it passes alone and on eight CPUs); cause not found yet, see README 136")]
+        [Fact]
         public void ThePrintControlPrintsTheModelsDataThroughThePluginConnector()
         {
             string dir = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "print-control-" + Guid.NewGuid().ToString("N"));
@@ -461,10 +461,14 @@ namespace FieldDevices.Tests.GenericUI
                 DtmUserInterface ui = OfflineUserInterface(new Hashtable { { "RootMenu", "OfflineDeviceMenu" } });
                 var bridge = (BrinolinDtmBridge)ui.GetDtmBridge();
                 // the connector answers on the thread that created it, after the call that asked returned: the
-                // frame's user interface thread (the test runner's own context would answer on any thread at once)
-                System.Threading.SynchronizationContext.SetSynchronizationContext(new WindowsFormsSynchronizationContext());
+                // frame's user interface thread (the test runner's own context would answer on any thread at once);
+                // Mono's WindowsFormsSynchronizationContext posts to the thread that built the process's first
+                // control (in a full run another test's), so the answers go through a control of this thread
                 using (var print = new ZenbeFen.Components.CoDIAbased.PrintControl.PrintControl())
+                using (var answers = new Control())
                 {
+                    answers.CreateControl();
+                    System.Threading.SynchronizationContext.SetSynchronizationContext(new ControlContext(answers));
                     var connector = bridge.CreatePluginConnector("PrintControl", print, configuration);
                     Settle();
                     string target = System.IO.Path.Combine(dir, "device.html");
@@ -482,6 +486,22 @@ namespace FieldDevices.Tests.GenericUI
             finally
             {
                 System.IO.Directory.Delete(dir, true);
+            }
+        }
+
+        // Posts to the thread that created the control, where the test pumps it.
+        private sealed class ControlContext : System.Threading.SynchronizationContext
+        {
+            private readonly Control _Control;
+
+            public ControlContext(Control control)
+            {
+                _Control = control;
+            }
+
+            public override void Post(System.Threading.SendOrPostCallback d, object state)
+            {
+                _Control.BeginInvoke(d, new object[] { state });
             }
         }
 
