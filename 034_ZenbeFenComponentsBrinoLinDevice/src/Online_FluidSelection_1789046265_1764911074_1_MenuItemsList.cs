@@ -4,7 +4,7 @@ using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
 namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_844A_0101_8x1B
 {
     /// <summary>
-    /// The items of the same menu (by its title) in a sibling model, those this model holds, and the menus that name this one as their parent.
+    /// The two sub menus, as the offline sibling's list holds them (the menu's validities and its dependency name two items).
     /// </summary>
     internal class Online_FluidSelection_1789046265_1764911074_1_MenuItemsList : IEDDMenuItemsListProvider
     {
@@ -12,9 +12,6 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_844A_0101_8x1B
         {
             return new MenuListItem[]
             {
-                new ParameterMenuListItem("C4W_FluidSelection_1"),
-                new ParameterMenuListItem("C4W_GasType_1"),
-                new ParameterMenuListItem("C4W_TempCoeffSVel_1"),
                 new MenuMenuListItem("Online_FluidSelection_1010715153_1789046265_1"),
                 new MenuMenuListItem("Online_PressureCompensation_786854672_1789046265_1")
             };

@@ -33,7 +33,7 @@ namespace StandInFrame
         private const string ControlClassId = "{5D1C0E52-7A0C-4D43-9B0E-2C3F1D6A8E12}";
         private const string SystemTag = "TAG1";
         private const string ModelApplication = "Device.BeldeVik";
-        private const string ScreenApplication = "Device.TCP_11_1051_0101_8x1B";
+        private const string ScreenApplication = "Device.TCP_11_844A_0101_8x1B";
 
         [STAThread]
         private static int Main(string[] args)

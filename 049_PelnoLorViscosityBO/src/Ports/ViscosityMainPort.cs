@@ -29,6 +29,7 @@ namespace PelnoLor.Viscosity.BO.Ports
 	[StaticMainPort]
 	[RequiredService("DeviceModelAlias", typeof(IBaseSubscriptionServer))]
 	[RequiredService("OfflineDeviceModelAlias", typeof(IDataAccessServer))]
+	[RequiredService("OfflineDeviceModelAlias", typeof(IBaseSubscriptionServer))]
 	[RequiredService("DeviceModelAlias", typeof(IDataAccessServer))]
 	public class ViscosityMainPort : MainPort
 	{ 
