@@ -28,6 +28,7 @@ using PelnoLor.Base.BO.ServiceObjects.Enumeration;
 
 using PelnoLor.Viscosity.BO.Data.DescriptionModel;
 using PelnoLor.Viscosity.BO.Data.Processors;
+using DiagrammData = PelnoLor.Viscosity.Common.Data.Implementation.Datum.DiagrammData;
 
 namespace PelnoLor.Viscosity.BO.FunctionalityManagement
 {

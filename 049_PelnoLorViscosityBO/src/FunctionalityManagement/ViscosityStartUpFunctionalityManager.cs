@@ -537,7 +537,7 @@ namespace PelnoLor.Viscosity.BO.FunctionalityManagement
 
             DbC.RequireMemberNotNull(this, saveLoadManager, "SaveLoadManager should already be set!");
 
-            FunctionExecutionServiceObject fes = serviceObject as FunctionExecutionServiceObject;
+            ServiceObject fes = serviceObject;
 
             DbC.Require(this, fes.Data != null, "FunctionExecutionServiceObject has no data!");
             DbC.Require(this, fes.Data.Length == 2, "Insufficient number of data in FunctionExecutionServiceObject!");
@@ -556,7 +556,8 @@ namespace PelnoLor.Viscosity.BO.FunctionalityManagement
 
             bool nextXecution = false;
            
-            if (serviceObject is FunctionExecutionServiceObject)
+            if (serviceObject is FunctionExecutionServiceObject || serviceObject is ActivateServiceObject ||
+                serviceObject is DeactivateServiceObject)
             {
                 MemorizeServiceObject(serviceObject);
                 nextXecution = true;
@@ -572,7 +573,7 @@ namespace PelnoLor.Viscosity.BO.FunctionalityManagement
                     Sink.FromFM(new FunctionExecutionServiceObject(serviceObject as FunctionExecutionServiceObject, 0,
                                  new FunctionExecutionState(FunctionExecutionStates.FinishNotification)));
                 }
-            } // if (serviceObject is FunctionExecutionServiceObject)
+            }
 
             if (nextXecution) NextExecute();
         }
@@ -607,7 +608,7 @@ namespace PelnoLor.Viscosity.BO.FunctionalityManagement
 
             ParseResultForContainer(invokeId, values, resultCodes, state);
 
-            FunctionExecutionServiceObject so = state as FunctionExecutionServiceObject;
+            ServiceObject so = state as ServiceObject;
             DbC.Require(this, so != null, "Should be a ServiceObject!");
 
             // DoExecute requires exactly two data entries; index 1 is taken as the request
@@ -632,7 +633,7 @@ namespace PelnoLor.Viscosity.BO.FunctionalityManagement
                         ActivationProcedure(parameters, description);
                         break;
                     case "ViscosityNewButton":
-                        NewProcedure(id, so, description);
+                        NewProcedure(id, so as FunctionExecutionServiceObject, description);
                         break;
                     // handle unknown request instance
                     default:
