@@ -48,7 +48,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_22_0401_FMP5x
             _attrs[0] = new EDDMenuConstraintAttribute();
             _attrs[1] = new ConstantEDDMenuStyleAttribute(EnumMenuStyle.SubMenu);
             _attrs[2] = new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.Forbidden);
-            _attrs[3] = new ConstantEDDMenuValueListAttribute(typeof(Offline_AdministrationPage_878029999_441430093_1_MenuItemsList));
+            _attrs[3] = new ConstantEDDMenuValueListAttribute(typeof(Online_AdministrationPage_878029999_441430093_1_MenuItemsList));
             // The description argument carries placeholder text; only the key and identifier link
             // the label to its resource entry.
             _attrs[4] = new ConstantLabelAttribute("DeviceModelResources", "Administration", "aee4bdbd-13da-d6cc-9e94-a5d6d9aca2de", "Administration", "no description available");

@@ -47,7 +47,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_22_0401_FMP5x
 			new EDDMenuConstraintAttribute(), 
 			new ConstantEDDMenuStyleAttribute(global::BrinoLin.Extension.EDDDataTypes.EnumMenuStyle.WINDOW), 
 			new ConstantEDDMenuAccessAttribute(global::BrinoLin.Extension.EDDDataTypes.EnumMenuMethodAccess.READ_WRITE), 
-			new ConstantEDDMenuValueListAttribute(typeof(Offline_AdministrationPage_878029999_441430093_1_MenuItemsList)), 
+			new ConstantEDDMenuValueListAttribute(typeof(Online_AdministrationPage_878029999_441430093_1_MenuItemsList)), 
 			new ConstantLabelAttribute("DeviceModelResources", "Administration", "aee4bdbd-13da-d6cc-9e94-a5d6d9aca2de", "Administration", "no description available"), 
 			new UserLevelValidityAttribute(1, _String_Parameters_LocalUserLevel), 
 			}; 
