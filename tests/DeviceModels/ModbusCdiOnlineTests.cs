@@ -226,6 +226,47 @@ namespace FieldDevices.Tests.DeviceModels
         }
 
         [Fact]
+        public void AValueThatTheFrameSetsReachesTheModelAndTheNextDownloadWritesIt()
+        {
+            ModbusDevice device = new ModbusDevice();
+            device.Identification[0] = "0x0011";
+            device.Identification[1] = "0x6469";
+            device.Identification[2] = "0x0401";
+            bool? downloaded = null;
+            Assert.True(LifecycleTests.RunDtm(null, (dtm, frame) =>
+            {
+                Assert.True(((IDtm)dtm).Environment("MODBUS3", frame));
+                Assert.True(((IDtm)dtm).InitNew("Device.BeldeVik"));
+                // The frame's user may write parameters (an observer may not).
+                Assert.True(((IDtm)dtm).Config("<FDT xmlns=\"x-schema:FDTUserInformationSchema.xml\"><FDTUserInformation userLevel=\"planningEngineer\"/></FDT>"));
+                string parameters = ((IDtmParameter)dtm).GetParameters("");
+                // Text that the parameter's type does not take is refused.
+                Assert.False(((IDtmParameter)dtm).SetParameters("FDT", SetValue(parameters, "abc")));
+                Assert.True(((IDtmParameter)dtm).SetParameters("FDT", SetValue(parameters, "7")), frame.ErrorMessage);
+                Assert.Equal("7", ParameterValue(dtm, "Parameters.DISP_AlternatingTime_1"));
+                Assert.True(((IDtm)dtm).SetCommunication(device));
+                Assert.True(((IDtmOnlineParameter)dtm).DownloadRequest("download2", ""));
+                downloaded = WaitForUpDownload(device, frame);
+                return ReleaseCommunication(dtm, device, frame);
+            }));
+            Assert.True(downloaded);
+            // The float 7 in the model's default byte order (no upload has read the device's).
+            Assert.Equal(new byte[] { 0x00, 0x00, 0x40, 0xE0 }, device.Registers.Skip(3603 * 2).Take(4).ToArray());
+        }
+
+        /// <summary>The frame's parameter document with a new value for the alternating time, in each menu that shows it.</summary>
+        private static string SetValue(string parameters, string value)
+        {
+            XNamespace fdt = "x-schema:FDTDataTypesSchema.xml";
+            XDocument document = XDocument.Parse(parameters);
+            foreach (XElement variable in document.Descendants(fdt + "Variable").Where(v => (string)v.Attribute("nodeId") == "Parameters.DISP_AlternatingTime_1"))
+            {
+                variable.SetAttributeValue("value", value);
+            }
+            return document.ToString(SaveOptions.DisableFormatting);
+        }
+
+        [Fact]
         public void ModbusModelUploadsTheDevicesRegistersIntoItsDatasetAndDownloadsThemBack()
         {
             ModbusDevice device = new ModbusDevice();

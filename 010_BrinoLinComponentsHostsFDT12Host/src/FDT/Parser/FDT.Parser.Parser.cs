@@ -140,7 +140,10 @@ namespace BrinoLin.Components.Hosts.FDT12Host.FDT.Parser {
 				// Holds the open elements; the top is the parent of the next element read.
 				Stack fdtNodeStack = new Stack();
 
-				while (reader.Read()) {
+				// False while the reader already sits on the next node (after ReadOuterXml).
+				bool readNext = true;
+				while (readNext ? reader.Read() : !reader.EOF) {
+					readNext = true;
 					switch (reader.NodeType) {
 						case XmlNodeType.Element:
 							bool isEmptyElement = reader.IsEmptyElement;
@@ -154,11 +157,12 @@ namespace BrinoLin.Components.Hosts.FDT12Host.FDT.Parser {
 							FDTDocumentNode fdtDocumentNode = AddNewNode(documentNamespace, nodeList, parentNode, reader.Prefix, reader.LocalName, reader.Value, false);
 							if (fdtDocumentNode == null) {
 								// An element unknown to the schema is consumed whole and appended
-								// to the parent value as XML text. This advances the reader, so
-								// the attribute loop below is skipped because the reader no longer
-								// sits on that element.
+								// to the parent value as XML text. This advances the reader to
+								// the node after the element, which the next round reads.
 								string outerXML = reader.ReadOuterXml();
 								parentNode.AddToValue(outerXML);
+								readNext = false;
+								break;
 							}
 							// Only the first top-level element becomes the root.
 							if ((parentNode==null)&&(rootNode==null)) {

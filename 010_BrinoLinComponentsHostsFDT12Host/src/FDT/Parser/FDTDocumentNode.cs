@@ -210,8 +210,8 @@ namespace BrinoLin.Components.Hosts.FDT12Host.FDT.Parser
 					}
 					else
 					{
-						// Child elements take priority over text, so a node's own Value is written
-						// only when it has no element children.
+						// The node's own Value (the unknown child elements, kept as XML text) is
+						// written before its known child elements.
 						childrensString += n.BuildXml();
 					}
 				}
@@ -223,7 +223,7 @@ namespace BrinoLin.Components.Hosts.FDT12Host.FDT.Parser
 
 				if(childrensString != null)
 				{
-					xml += ">" + childrensString + "</" + elementName + ">";
+					xml += ">" + this.Value + childrensString + "</" + elementName + ">";
 				}
 				else
 				{

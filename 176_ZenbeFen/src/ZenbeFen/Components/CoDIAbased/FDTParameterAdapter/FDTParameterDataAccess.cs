@@ -173,8 +173,9 @@ namespace ZenbeFen.Components.CoDIAbased.FDTParameterAdapter
         /// <summary>
         /// Each variable of the document names its device model parameter in nodeId and carries
         /// its value as text in value. The parameter is read, the text is taken in the parameter's
-        /// own type and, where it differs, written. Text that its type does not take (an
-        /// enumeration's label, a formatted display) leaves the parameter as it is. A parameter
+        /// own type and, where it differs, written. Text that its type does not take leaves the
+        /// parameter as it is where it is the variable's display (an enumeration's label, a
+        /// formatted display); other such text ends the request, refused. A parameter
         /// that cannot be read or written ends the request with the device model's answer, a
         /// document that is no XML with CannotWriteDataObjectException.
         /// </summary>
@@ -215,14 +216,26 @@ namespace ZenbeFen.Components.CoDIAbased.FDTParameterAdapter
                 }
 
                 BrinoLinValue current = (read.DataObjects[0] as ReadResponseData).Value;
-                BrinoLinValue value;
+                BrinoLinValue value = null;
+                string text = variable.GetAttribute("value").Trim();
+                string refused = null;
                 try
                 {
-                    value = current.FromXmlString(variable.GetAttribute("value").Trim());
+                    value = current.FromXmlString(text);
                 }
-                catch (System.Exception)
+                catch (System.Exception e)
                 {
-                    continue;
+                    refused = e.Message;
+                }
+                if (refused != null)
+                {
+                    XmlNode display = variable.SelectSingleNode("*[local-name()='Display']");
+                    if (display != null && display.InnerText.Trim() == text)
+                    {
+                        continue;
+                    }
+                    yield return new CannotWriteDataObjectException("Value '" + text + "' of " + node + " is refused: " + refused);
+                    yield break;
                 }
                 if (value == null || Equals(value.BoxedValue, current.BoxedValue))
                 {
