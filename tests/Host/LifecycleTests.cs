@@ -300,11 +300,14 @@ namespace FieldDevices.Tests.Host
             return frame.ErrorMessage;
         }
 
-        [Fact]
-        public void InvokeFunctionRequestOfAFunctionTheDtmDoesNotOfferIsRefusedByItsFunctionManager()
+        [Theory]
+        [InlineData("99")]
+        // An empty id (a frame's, for a function whose id it did not find) passes the schema and names no function either.
+        [InlineData("")]
+        public void InvokeFunctionRequestOfAFunctionTheDtmDoesNotOfferIsRefusedByItsFunctionManager(string functionId)
         {
             string error = null;
-            RunDtm(null, (dtm, frame) => { error = InvokeFunctionAndWaitForError(dtm, frame, "TAG10", "99"); return true; });
+            RunDtm(null, (dtm, frame) => { error = InvokeFunctionAndWaitForError(dtm, frame, "TAG10", functionId); return true; });
             // The call passes the schema and reaches the function manager, which answers false and tells the user.
             Assert.Contains("The function cannot be started", error);
         }
@@ -317,6 +320,19 @@ namespace FieldDevices.Tests.Host
             // A function id is a number (DTMFunctionCallSchema.xml): the host refuses the call before the DTM sees it.
             Assert.StartsWith("XML Document validation error", error);
             Assert.Contains("functionId", error);
+        }
+
+        [Fact]
+        public void InitNewOfADeviceApplicationTheHostCannotStartIsRefusedWithItsMessageAndTheDtmIsReleased()
+        {
+            Assert.False(RunDtm(null, (dtm, frame) =>
+            {
+                Assert.True(((IDtm)dtm).Environment("TAG13", frame));
+                // The host's error reaches the frame as its message; the call answers false and RunDtm releases the DTM.
+                bool answer = ((IDtm)dtm).InitNew("Device.NoSuchApplication");
+                Assert.Contains("can not provide ApplicationInformation for", frame.ErrorMessage);
+                return answer;
+            }));
         }
 
         [Fact]
@@ -354,15 +370,18 @@ namespace FieldDevices.Tests.Host
             Assert.Equal("10", (string)interval.Descendants(fdt + "UpperRange").Single().Attribute("value"));
         }
 
-        [Fact]
-        public void TheControlThatTheDtmNamesForAFunctionItDoesNotOfferOpensNoScreen()
+        [Theory]
+        [InlineData("99")]
+        // An empty id: the frame's call for a function name it did not find, or for a function group without a functionId.
+        [InlineData("")]
+        public void TheControlThatTheDtmNamesForAFunctionItDoesNotOfferOpensNoScreen(string functionId)
         {
             Control control = null;
             Assert.False(RunDtm(null, (dtm, frame) =>
             {
                 Assert.True(((IDtm)dtm).Environment("TAG12", frame));
                 Assert.True(((IDtm)dtm).InitNew(DeviceApplication));
-                string functionCall = "<FDT xmlns=\"x-schema:DTMFunctionCallSchema.xml\"><FDTFunctionCall functionId=\"99\"/></FDT>";
+                string functionCall = "<FDT xmlns=\"x-schema:DTMFunctionCallSchema.xml\"><FDTFunctionCall functionId=\"" + functionId + "\"/></FDT>";
                 // The frame creates the control whose ProgID the DTM answers for the function, as COM does, and inits it:
                 // the DTM's function manager has no such function, so it names no control module.
                 string progId = ((IDtmActiveXInformation)dtm).GetActiveXProgId(functionCall);

@@ -30,6 +30,7 @@ namespace BrinoLin.Components.Hosts.FDT12Host.DTMTransparentProxy
         private RuntimeInformation _Runtime;
         private GUIThreadExecutionManager _GUIThreadExecutionManager;
         private string _DeviceApplicationName;
+        private DTMCallbacks _Callbacks;
 
         protected DTMTransparentProxy()
         {
@@ -173,7 +174,8 @@ namespace BrinoLin.Components.Hosts.FDT12Host.DTMTransparentProxy
             _Runtime.SystemTag = systemTag;
             _Runtime.ExceptionsHandler._FrameApplication = container;
             _Runtime.ExceptionsHandler._SystemTag = systemTag;
-            bool result = Host.Environment(systemTag, new DTMCallbacks(_Runtime, _GUIThreadExecutionManager, this));
+            _Callbacks = new DTMCallbacks(_Runtime, _GUIThreadExecutionManager, this);
+            bool result = Host.Environment(systemTag, _Callbacks);
             _Runtime.SetProxyState(next);
             return result;
         }
@@ -189,7 +191,18 @@ namespace BrinoLin.Components.Hosts.FDT12Host.DTMTransparentProxy
                 return false;
             }
             _DeviceApplicationName = deviceType;
-            bool result = Host.InitNew(_DeviceApplicationName);
+            bool result;
+            try
+            {
+                result = Host.InitNew(_DeviceApplicationName);
+            }
+            catch (Exception exception)
+            {
+                // A device application that the host cannot start (unknown, or no name): the frame gets the host's
+                // message and the DTM stays new-enabled, without a started device application.
+                DisplayErrorMessage(MethodBase.GetCurrentMethod(), exception);
+                return false;
+            }
             _Runtime.SetProxyState(DTMProxyState.HostActive);
             return result;
         }
@@ -231,6 +244,13 @@ namespace BrinoLin.Components.Hosts.FDT12Host.DTMTransparentProxy
 
         public bool PrepareToRelease()
         {
+            // New-enabled, the host has started no device application: there is nothing to save or stop, and the
+            // DTM reports itself prepared after the call, as the host does.
+            if (_Runtime.DTMProxyState == DTMProxyState.FDTStateNewEnabled)
+            {
+                _GUIThreadExecutionManager.ExecutionProvider.BeginInvoke(new Action<string>(((IDtmEvents)_Callbacks).OnPreparedToRelease), new object[] { _Runtime.SystemTag });
+                return true;
+            }
             return _Runtime.CheckFDTHost(true, true, true) && Host.PrepareToRelease();
         }
 

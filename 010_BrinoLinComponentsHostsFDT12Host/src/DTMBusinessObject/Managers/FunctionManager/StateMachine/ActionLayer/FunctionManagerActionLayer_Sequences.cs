@@ -89,7 +89,16 @@ namespace BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.Managers.Functio
             operationPhase = string.Empty;
 
             int functionId;
-            parseFunction(functionCallDocument, out functionId, out operationPhase);
+            try
+            {
+                parseFunction(functionCallDocument, out functionId, out operationPhase);
+            }
+            catch (FormatException)
+            {
+                // An empty function id (a frame's call for a function it found no id for) is no
+                // number: like an unknown id, it names no function.
+                return function;
+            }
 
             // An unknown function id is not an error here; null is returned and the caller treats
             // it as "function not found".
