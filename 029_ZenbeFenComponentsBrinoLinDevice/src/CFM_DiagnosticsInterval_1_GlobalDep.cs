@@ -5,13 +5,36 @@ using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
 namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_54_0401_8x2B
 {
     /// <summary>
-    /// It holds no arguments: calculated once.
+    /// Writable only while none of the write protection bits 0x0100, 0x0200, 0x0400 of STD_LockingState_1 is set, and never while offline, as the model's
+    /// first-commit write locks on STD_LockingState_1 have it (e.g. CFM_ADCRRef_1_GlobalDep).
     /// </summary>
     public class CFM_DiagnosticsInterval_1_GlobalDep : AttributeDependency
     {
         public override void DoCalculate(CalcInfo calcInfo)
         {
-            calcInfo.CheckArguments(_arguments);
+            EDDFloatDataObject thisObject = DataObject as EDDFloatDataObject;
+            EDDBitEnumerated16DataObject lockingState = _arguments[0] as EDDBitEnumerated16DataObject;
+            if (!calcInfo.IsParameterOnline(thisObject))
+            {
+                thisObject.IsDeviceWritable = false;
+            }
+            calcInfo.CheckArgument(lockingState);
+            if ((lockingState.Value & 256) != 256 && (lockingState.Value & 1024) != 1024 && (lockingState.Value & 512) != 512)
+            {
+                if (!calcInfo.IsParameterOnline(thisObject))
+                {
+                    thisObject.IsDeviceWritable = false;
+                }
+                else
+                {
+                    thisObject.IsDeviceWritable = true;
+                }
+            }
+            else
+            {
+                thisObject.IsDeviceWritable = false;
+            }
+            calcInfo.CheckAttribute(thisObject, "Handling");
         }
     }
 }

@@ -7,14 +7,26 @@ using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
 namespace ZenbeFen.Components.BrinoLin.DeviceModel.BeldeVik
 {
     /// <summary>
-    /// It is calculated again when WLAN_IsConnectedToAP_1 changes.
+    /// Shown and printed only while WLAN_IsConnectedToAP_1 is 1, as the model's WLAN_IPDomainNameServer_1_GlobalDep, which reads the same argument in the same role.
     /// </summary>
     public class WLAN_IPGateway_1_GlobalDep : AttributeDependency
     {
         public override void DoCalculate(CalcInfo calcInfo)
         {
-            DataObjectBase thisObject = DataObject as DataObjectBase;
-            calcInfo.CheckArguments(_arguments);
+            EDDStringASCIIDataObject thisObject = DataObject as EDDStringASCIIDataObject;
+            EDDEnumerated16DataObject WLANConnectEstablished = _arguments[0] as EDDEnumerated16DataObject;
+            calcInfo.CheckArgument(WLANConnectEstablished);
+            if (WLANConnectEstablished.Value == 1)
+            {
+                thisObject.IsVisible = true;
+                thisObject.IsPrintable = true;
+            }
+            else
+            {
+                thisObject.IsVisible = false;
+                thisObject.IsPrintable = false;
+            }
+            calcInfo.CheckAttribute(thisObject, "Validity");
         }
     }
 }

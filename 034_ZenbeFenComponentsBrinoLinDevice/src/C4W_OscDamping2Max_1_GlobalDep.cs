@@ -7,14 +7,26 @@ using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
 namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_844A_0101_8x1B
 {
     /// <summary>
-    /// It is calculated again when C4W_Mode2OscillationControl_1 changes.
+    /// Shown and printed only while C4W_Mode2OscillationControl_1 is 1, as 033's C4W_Amplitude2Max_1_GlobalDep, which reads the same argument in the same role.
     /// </summary>
     public class C4W_OscDamping2Max_1_GlobalDep : AttributeDependency
     {
         public override void DoCalculate(CalcInfo calcInfo)
         {
-            DataObjectBase thisObject = DataObject as DataObjectBase;
-            calcInfo.CheckArguments(_arguments);
+            EDDFloatDataObject thisObject = DataObject as EDDFloatDataObject;
+            EDDU8DataObject TorsionModeIsSupported = _arguments[0] as EDDU8DataObject;
+            calcInfo.CheckArgument(TorsionModeIsSupported);
+            if (TorsionModeIsSupported.Value == 1)
+            {
+                thisObject.IsVisible = true;
+                thisObject.IsPrintable = true;
+            }
+            else
+            {
+                thisObject.IsVisible = false;
+                thisObject.IsPrintable = false;
+            }
+            calcInfo.CheckAttribute(thisObject, "Validity");
         }
     }
 }
