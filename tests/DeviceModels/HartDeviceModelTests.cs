@@ -158,6 +158,17 @@ namespace FieldDevices.Tests.DeviceModels
             Assert.False(model.Parameters.HO_Tag_1.IsDeviceWritable);
         }
 
+        [Fact]
+        public void FlowModelsTemperaturePointerTakesTheSelectedTemperatureUnit()
+        {
+            Flow8x2B.OfflineDeviceModelDataset model = InitializedFlowModel();
+            ((IDataObjectManagement)model.Parameters.SPV_TemperaturePointerMax_1).InitializeDependencies(false);
+            model.Parameters.SU_Temperature_1.Value = 1002;
+            Assert.Equal("\u00b0F", model.Parameters.SPV_TemperaturePointerMax_1.Unit.DefaultText);
+            model.Parameters.SU_Temperature_1.Value = 1001;
+            Assert.Equal("\u00b0C", model.Parameters.SPV_TemperaturePointerMax_1.Unit.DefaultText);
+        }
+
         private const string RadarType = "HA_11_28_0101_FMR5x";
         private static readonly object RadarRegistration = RegisterRadarType();
 
@@ -167,6 +178,36 @@ namespace FieldDevices.Tests.DeviceModels
             return RadarType;
         }
 
+        private static FMR5x.OfflineDeviceModelDataset RadarModel()
+        {
+            FMR5x.Dataset dataset = new FMR5x.Dataset();
+            ((IModuleDataset)dataset).Initialize((string)RadarRegistration);
+            dataset.InitializeTree(new ModuleConfigAccess(), BrinolinResourceManager.GetResourceManager(RadarType, "Radar"));
+            return (FMR5x.OfflineDeviceModelDataset)dataset.DataObjectContainer;
+        }
+
+        [Fact]
+        public void RadarModelLocksTheMessageWhileTheDeviceIsWriteProtected()
+        {
+            FMR5x.OfflineDeviceModelDataset model = RadarModel();
+            ((IDataObjectManagement)model.Parameters.HO_Message_1).InitializeDependencies(false);
+            model.Parameters.STD_LockingState_1.Value = 0x0200;
+            Assert.False(model.Parameters.HO_Message_1.IsDeviceWritable);
+            model.Parameters.STD_LockingState_1.Value = 0;
+            Assert.True(model.Parameters.HO_Message_1.IsDeviceWritable);
+        }
+
+        [Fact]
+        public void RadarModelShowsItsTrendSettingsOnlyWithTheHistoRomTrendOption()
+        {
+            FMR5x.OfflineDeviceModelDataset model = RadarModel();
+            ((IDataObjectManagement)model.Parameters.HB_MaxTrendEntries_1).InitializeDependencies(false);
+            model.Parameters.STD_SWOptionActiveOverview_1.Value = 1;
+            Assert.True(model.Parameters.HB_MaxTrendEntries_1.IsVisible);
+            model.Parameters.STD_SWOptionActiveOverview_1.Value = 0;
+            Assert.False(model.Parameters.HB_MaxTrendEntries_1.IsVisible);
+        }
+
         [Fact]
         public void ModuleBuilderTakesTheRadarModelItsLengthUnitDefaultAndOfflineMenu()
         {
@@ -174,10 +215,7 @@ namespace FieldDevices.Tests.DeviceModels
             builder.SetAssembly(typeof(FMR5x.Dataset).Assembly, null);
             Assert.NotNull(builder.GetModule());
 
-            FMR5x.Dataset dataset = new FMR5x.Dataset();
-            ((IModuleDataset)dataset).Initialize((string)RadarRegistration);
-            dataset.InitializeTree(new ModuleConfigAccess(), BrinolinResourceManager.GetResourceManager(RadarType, "Radar"));
-            FMR5x.OfflineDeviceModelDataset model = (FMR5x.OfflineDeviceModelDataset)dataset.DataObjectContainer;
+            FMR5x.OfflineDeviceModelDataset model = RadarModel();
             Assert.Equal(1010, (int)model.Parameters.SU_Length_1.Value);
             Assert.NotEmpty(model.OfflineDeviceMenu.MenuItemsEntries);
 

@@ -65,6 +65,19 @@ namespace FieldDevices.Tests.DeviceModels
         }
 
         [Fact]
+        public void ProwirlLocksItsMeterBodySerialNumberWhileTheDeviceIsWriteProtected()
+        {
+            Prowirl.Dataset dataset = ProwirlDataset();
+            EDDBitEnumerated16DataObject lockingState = Find<EDDBitEnumerated16DataObject>(dataset, "Parameters.STD_LockingState_1");
+            DataObjectBase serialNumber = Find<DataObjectBase>(dataset, "Parameters.VTX_MeterBodySerialNumber_1");
+            ((BrinoLin.Extension.Interfaces.Frameworks.DataObjects.Framework.IDataObjectManagement)serialNumber).InitializeDependencies(false);
+            lockingState.Value = 0x0400;
+            Assert.False(serialNumber.IsDeviceWritable);
+            lockingState.Value = 0;
+            Assert.True(serialNumber.IsDeviceWritable);
+        }
+
+        [Fact]
         public void ProwirlOnlineDatasetRunsItsSilSequencesOnTheirWizardButtons()
         {
             var online = new Prowirl.OnlineDeviceModelDataset();

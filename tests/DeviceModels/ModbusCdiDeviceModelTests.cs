@@ -146,6 +146,17 @@ namespace FieldDevices.Tests.DeviceModels
         }
 
         [Fact]
+        public void CdiModelTcp844AShowsTheSecondModeLimitsOnlyWhileTheSecondModeIsControlled()
+        {
+            TCP844A.OfflineDeviceModelDataset model = (TCP844A.OfflineDeviceModelDataset)BuildModel(typeof(TCP844A.Dataset), "TCP_11_844A_0101_8x1B-Mode2");
+            ((BrinoLin.Extension.Interfaces.Frameworks.DataObjects.Framework.IDataObjectManagement)model.Parameters.C4W_Amplitude2Min_1).InitializeDependencies(false);
+            model.Parameters.C4W_Mode2OscillationControl_1.Value = 1;
+            Assert.True(model.Parameters.C4W_Amplitude2Min_1.IsVisible);
+            model.Parameters.C4W_Mode2OscillationControl_1.Value = 0;
+            Assert.False(model.Parameters.C4W_Amplitude2Min_1.IsVisible);
+        }
+
+        [Fact]
         public void CdiModelTcp103ABlocksTheDeviceWriteWhileTheLockingStateHoldsAWriteProtection()
         {
             TCP103A.OfflineDeviceModelDataset model = (TCP103A.OfflineDeviceModelDataset)BuildModel(typeof(TCP103A.Dataset), "TCP_11_103A_0201_5x1B-Locking");
