@@ -5,7 +5,7 @@ using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
 namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_28_0101_FMR5x
 {
     /// <summary>
-    /// It holds no arguments: calculated once.
+    /// It is calculated again when STD_LockingState_1 changes.
     /// </summary>
     public class HO_LongTag_1_GlobalDep : AttributeDependency
     {

@@ -7,7 +7,8 @@ using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
 namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_38_0301_7x2B
 {
     /// <summary>
-    /// It is calculated again when PulseFrequencyState_ActInstance changes.
+    /// It is calculated again when CurrentOutput_ActInstance, PulseFrequencyState_ActInstance,
+    /// CurrentInput_ActInstance change.
     /// </summary>
     public class SimulationDiagnosisListDependency : AttributeDependency
     {

@@ -7,7 +7,7 @@ using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
 namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_38_0301_7x2B
 {
     /// <summary>
-    /// It names no argument, so nothing is calculated.
+    /// Its argument (SU_UserCorrVolumeFactor_1) is not read.
     /// </summary>
     public class TIC_PresetQuantity_2_GlobalDep : AttributeDependency
     {

@@ -7,7 +7,7 @@ using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
 namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_48_0101_5x2B
 {
     /// <summary>
-    /// It names no argument, so nothing is calculated.
+    /// Its argument (FLOW_MeasVarMonitoringSelector_1) is not read.
     /// </summary>
     public class MID_EPDActualValue_1_GlobalDep : AttributeDependency
     {

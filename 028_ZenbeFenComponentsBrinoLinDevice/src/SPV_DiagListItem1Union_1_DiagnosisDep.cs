@@ -7,7 +7,10 @@ using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
 namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_48_0101_5x2B
 {
     /// <summary>
-    /// It is calculated again when Failure_DiagListItem1Union_Local, Check_DiagListItem1Union_Local, Maintenance_DiagListItem1Union_Local, Out_Of_Specification_DiagListItem1Union_Local, Failure_DiagListItem1Union_Local_MI, Check_DiagListItem1Union_Local_MI, Maintenance_DiagListItem1Union_Local_MI, Out_Of_Specification_DiagListItem1Union_Local_MI, NotCategorized_DiagListItem1Union_Local, NotCategorized_DiagListItem1Union_Local_MI change.
+    /// It is calculated again when Failure_DiagListItem1Union_Local, Check_DiagListItem1Union_Local,
+    /// Maintenance_DiagListItem1Union_Local, Out_Of_Specification_DiagListItem1Union_Local,
+    /// Failure_DiagListItem1Union_Local_MI, Check_DiagListItem1Union_Local_MI,
+    /// Maintenance_DiagListItem1Union_Local_MI, Out_Of_Specification_DiagListItem1Union_Local_MI change.
     /// </summary>
     public class SPV_DiagListItem1Union_1_DiagnosisDep : AttributeDependency
     {

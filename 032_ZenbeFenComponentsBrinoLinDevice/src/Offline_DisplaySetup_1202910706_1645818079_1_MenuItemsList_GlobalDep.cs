@@ -7,7 +7,7 @@ using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
 namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_103A_0201_5x1B
 {
     /// <summary>
-    /// It is calculated again when MDI_ModuleAvailable_4, DeviceModelResources, DisplayX, bdcdb811-1004-cc97-b1b4-183832263366, Display, no description available change.
+    /// It is calculated again when MDI_ModuleAvailable_4 changes.
     /// </summary>
     public class Offline_DisplaySetup_1202910706_1645818079_1_MenuItemsList_GlobalDep : AttributeDependency
     {

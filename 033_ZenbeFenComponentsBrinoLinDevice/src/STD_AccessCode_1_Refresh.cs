@@ -7,7 +7,7 @@ using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
 namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_1051_0101_8x1B
 {
     /// <summary>
-    /// It is calculated again when STD_SWOptionActiveOverview_1, STD_UserLevel_1 change.
+    /// It is calculated again when STD_CDIUserLevel_1, STD_FBusUserLevel_1, DISP_UserLevel_1, STD_UserLevel_1 change.
     /// </summary>
     public class STD_AccessCode_1_Refresh : AttributeDependency
     {
