@@ -1,17 +1,31 @@
 using BrinoLin.Extension.Frameworks.DataObjects.Framework;
 using BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
+using BrinoLin.Extension.EDDDataTypes.ListItem;
+using BrinoLin.Infrastructure.Logging;
 
 namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_28_0101_FMR5x
 {
     /// <summary>
-    /// It is calculated again when SU_Length_1 changes.
+    /// Its unit is the one selected in SU_Length_1, as the unit part of the model's first-commit SB_DistanceHysteresis_1_GlobalDep, which reads the same unit parameter.
     /// </summary>
     public class SBS_CalculatedEop_1_GlobalDep : AttributeDependency
     {
         public override void DoCalculate(CalcInfo calcInfo)
         {
-            calcInfo.CheckArguments(_arguments);
+            EDDFloatDataObject thisObject = DataObject as EDDFloatDataObject;
+            EDDEnumerated16DataObject unitSelection = _arguments[0] as EDDEnumerated16DataObject;
+            calcInfo.CheckArgument(unitSelection);
+            EnumListItem item = unitSelection.GetCurrentItem();
+            if (item != null)
+            {
+                thisObject.Unit = item.Description;
+            }
+            else
+            {
+                Log.Error(this, "Current item is null! DataObject: " + unitSelection.Tag);
+            }
+            calcInfo.CheckAttribute(thisObject, "Unit");
         }
     }
 }
