@@ -5,7 +5,7 @@ using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
 namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_22_0401_FMP5x
 {
     /// <summary>
-    /// It names no argument, so nothing is calculated.
+    /// Its argument (DIAG_Unit_2) is not read.
     /// </summary>
     public class DIAG_AnalogOutputValue_2_GlobalDep : AttributeDependency
     {

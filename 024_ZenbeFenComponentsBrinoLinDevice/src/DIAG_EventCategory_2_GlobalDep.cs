@@ -5,7 +5,7 @@ using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
 namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_22_0401_FMP5x
 {
     /// <summary>
-    /// It names no argument, so nothing is calculated.
+    /// Its arguments (DIAG_InputSelectorAnalogInput_2, STD_LockingState_1) are not read.
     /// </summary>
     public class DIAG_EventCategory_2_GlobalDep : AttributeDependency
     {

@@ -5,7 +5,7 @@ using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
 namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_22_0401_FMP5x
 {
     /// <summary>
-    /// It names no argument, so nothing is calculated.
+    /// Its arguments (Local_BuildUpDetectionActive_1, Local_FoamDetectionActive_1) are not read.
     /// </summary>
     public class DIAG_InputSelectorAnalogInput_2_FarValueDep : FarValueDependency
     {

@@ -5,7 +5,8 @@ using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
 namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_22_0401_FMP5x
 {
     /// <summary>
-    /// It names no argument, so nothing is calculated.
+    /// Its arguments (DIAG_CheckMode_2, DIAG_InputSelectorAnalogInput_2, STD_LockingState_1, DIAG_Unit_2) are not
+    /// read.
     /// </summary>
     public class DIAG_MaxThresholdValue_2_GlobalDep : AttributeDependency
     {

@@ -5,7 +5,7 @@ using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
 namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_22_0401_FMP5x
 {
     /// <summary>
-    /// It names no argument, so nothing is calculated.
+    /// Its arguments (DIAG_InputSelectorAnalogInput_2, DIAG_Unit_2) are not read.
     /// </summary>
     public class DIAG_MaxValue_2_GlobalDep : AttributeDependency
     {
