@@ -7,14 +7,27 @@ using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
 namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_38_0301_7x2B
 {
     /// <summary>
-    /// It names no argument, so nothing is calculated.
+    /// Writable only while none of the write protection bits 0x0100, 0x0200, 0x0400 of STD_LockingState_1 is set, as the model's
+    /// first-commit write locks on STD_LockingState_1 have it (e.g. HO_EventCategoryDSCSensorResonance_1_GlobalDep).
+    /// The other arguments (SU_UserCorrVolumeFactor_1, SU_UserCorrVolumeOffset_1, SU_UserEnergyFactor_1, SU_UserEnergyOffset_1, SU_UserMassFactor_1, SU_UserMassOffset_1, SU_UserVolumeFactor_1, SU_UserVolumeOffset_1, TIC_TotUnit_2) are only re-read: no first-commit rule shows their role here.
     /// </summary>
     public class TIC_LimitHysteresis_2_GlobalDep : AttributeDependency
     {
         public override void DoCalculate(CalcInfo calcInfo)
         {
-            DataObjectBase thisObject = DataObject as DataObjectBase;
-
+            EDDFloatDataObject thisObject = DataObject as EDDFloatDataObject;
+            EDDBitEnumerated16DataObject lockingState = _arguments[0] as EDDBitEnumerated16DataObject;
+            calcInfo.CheckArguments(_arguments);
+            calcInfo.CheckArgument(lockingState);
+            if ((lockingState.Value & 0x100) != 0x100 && (lockingState.Value & 0x400) != 0x400 && (lockingState.Value & 0x200) != 0x200)
+            {
+                thisObject.IsDeviceWritable = true;
+            }
+            else
+            {
+                thisObject.IsDeviceWritable = false;
+            }
+            calcInfo.CheckAttribute(thisObject, "Handling");
         }
     }
 }
