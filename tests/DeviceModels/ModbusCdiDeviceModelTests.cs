@@ -157,6 +157,14 @@ namespace FieldDevices.Tests.DeviceModels
         }
 
         [Fact]
+        public void CdiModelTcp844AWritesItsPowerOnCounterOnlyOnline()
+        {
+            TCP844A.OfflineDeviceModelDataset model = (TCP844A.OfflineDeviceModelDataset)BuildModel(typeof(TCP844A.Dataset), "TCP_11_844A_0101_8x1B-PowerOn");
+            ((BrinoLin.Extension.Interfaces.Frameworks.DataObjects.Framework.IDataObjectManagement)model.Parameters.SPV_PowerOnCounter_1).InitializeDependencies(false);
+            Assert.False(model.Parameters.SPV_PowerOnCounter_1.IsDeviceWritable);
+        }
+
+        [Fact]
         public void CdiModelTcp103ABlocksTheDeviceWriteWhileTheLockingStateHoldsAWriteProtection()
         {
             TCP103A.OfflineDeviceModelDataset model = (TCP103A.OfflineDeviceModelDataset)BuildModel(typeof(TCP103A.Dataset), "TCP_11_103A_0201_5x1B-Locking");
