@@ -19,6 +19,13 @@ namespace StandInFrame
         /// <summary>Set when the DTM reports a function of its control closed (OnApplicationClosed).</summary>
         public readonly ManualResetEvent ApplicationClosed = new ManualResetEvent(false);
 
+        /// <summary>Set when the DTM reports its functions changed (OnFunctionChanged).</summary>
+        public readonly ManualResetEvent FunctionChanged = new ManualResetEvent(false);
+
+        /// <summary>Set when the DTM reports a function without a GUI finished (OnInvokedFunctionFinished), with its result.</summary>
+        public readonly ManualResetEvent InvokedFunctionFinished = new ManualResetEvent(false);
+        public bool InvokedFunctionSucceeded;
+
         public Frame(string schemaPath)
         {
             _SchemaPath = schemaPath;
@@ -41,12 +48,12 @@ namespace StandInFrame
         public void OnScanResponse(string invokeId, string response) { Trace("OnScanResponse", invokeId, response); }
         public void OnOnlineStateChanged(string systemTag, bool onlineState) { Trace("OnOnlineStateChanged", systemTag, onlineState); }
         public void OnChannelFunctionChanged(string systemTag, string channelPath) { Trace("OnChannelFunctionChanged", systemTag, channelPath); }
-        public void OnFunctionChanged(string systemTag) { Trace("OnFunctionChanged", systemTag); }
+        public void OnFunctionChanged(string systemTag) { Trace("OnFunctionChanged", systemTag); FunctionChanged.Set(); }
         public void OnPrint(string systemTag, string functionCall) { Trace("OnPrint", systemTag, functionCall); }
         public void OnProgress(string systemTag, string title, short percent, bool show) { Trace("OnProgress", systemTag, title, percent, show); }
         public void OnNavigation(string systemTag) { Trace("OnNavigation", systemTag); }
         public void OnErrorMessage(string systemTag, string errorMessage) { Trace("OnErrorMessage", systemTag, errorMessage); }
-        public void OnInvokedFunctionFinished(string invokeId, bool success) { Trace("OnInvokedFunctionFinished", invokeId, success); }
+        public void OnInvokedFunctionFinished(string invokeId, bool success) { Trace("OnInvokedFunctionFinished", invokeId, success); InvokedFunctionSucceeded = success; InvokedFunctionFinished.Set(); }
         public void OnPreparedToRelease(string systemTag) { Trace("OnPreparedToRelease", systemTag); PreparedToRelease.Set(); }
         public void OnUploadFinished(string invokeId, bool success) { Trace("OnUploadFinished", invokeId, success); }
         public void OnPreparedToReleaseCommunication(string systemTag) { Trace("OnPreparedToReleaseCommunication", systemTag); }

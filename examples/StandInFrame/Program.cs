@@ -20,10 +20,13 @@ namespace StandInFrame
     /// the start of one DTM and no more. A setup first registers the DTM (122's WriteFDTHOSTToRegistry); the frame
     /// then creates it as COM does, through the class factory of its registered ProgID, and calls it only through
     /// the FDT interfaces: IPersistPropertyBag.InitNew, Environment, InitNew, GetParameters, Save and
-    /// PrepareToRelease up to OnPreparedToRelease; a second DTM loads the saved data, saves and is released. Without an
-    /// argument a third DTM starts the device application of a device model (Device.BeldeVik), whose parameters the
-    /// FDT parameter adapter reads from the model for GetParameters.
-    /// Usage: StandInFrame [device application folder, default Device.Example]
+    /// PrepareToRelease up to OnPreparedToRelease; a second DTM loads the saved data, saves and is released. Each named
+    /// function then opens in a DTM of its own, as the frame opens it: a GUI function in the frame's control, a function
+    /// without a GUI through InvokeFunctionRequest up to OnInvokedFunctionFinished (SetCommunication first where the
+    /// function is enabled only online); the screen is closed, the DTM released after OnApplicationClosed.
+    /// Usage: StandInFrame [&lt;device application&gt; [&lt;function&gt; ...]]
+    /// Without arguments: the lifecycle of Device.Example, the parameters of Device.BeldeVik, Device.Example's About and
+    /// Device.TCP_11_844A_0101_8x1B's Viscosity. Exit code 0 only when each DTM was released.
     /// </summary>
     internal static class Program
     {
@@ -34,6 +37,7 @@ namespace StandInFrame
         private const string SystemTag = "TAG1";
         private const string ModelApplication = "Device.BeldeVik";
         private const string ScreenApplication = "Device.TCP_11_844A_0101_8x1B";
+        private const string OperationPhase = "<FDT xmlns=\"x-schema:FDTOperationPhaseSchema.xml\" operationPhase=\"engineering\"/>";
 
         [STAThread]
         private static int Main(string[] args)
@@ -48,11 +52,12 @@ namespace StandInFrame
             if (args.Length == 0)
             {
                 released &= Run(ModelApplication, null, null);
-            }
-            released &= OpenFunction(deviceApplication, "About");
-            if (args.Length == 0)
-            {
+                released &= OpenFunction(deviceApplication, "About");
                 released &= OpenFunction(ScreenApplication, "Viscosity");
+            }
+            for (int i = 1; i < args.Length; i++)
+            {
+                released &= OpenFunction(deviceApplication, args[i]);
             }
             return released ? 0 : 1;
         }
@@ -132,13 +137,15 @@ namespace StandInFrame
                 Console.WriteLine("SetCommunication: {0}", idtm.SetCommunication(new Channel()));
                 parameters = ((IDtmParameter)dtm).GetParameters("");
                 Console.WriteLine("GetParameters: {0}", Describe(parameters));
-                // The DTM's functions, and a call of its about box: a GUI function, which opens through the DTM's ActiveX control, so
-                // the DTM refuses it as a function call (IDtm.InvokeFunctionRequest is for functions without a user interface).
-                string functions = idtm.GetFunctions("<FDT xmlns=\"x-schema:FDTOperationPhaseSchema.xml\" operationPhase=\"engineering\"/>");
-                Console.WriteLine("GetFunctions: {0}", functions);
-                string functionId = Regex.Match(functions ?? "", "fdt:name=\"About\" functionId=\"(\\d+)\"").Groups[1].Value;
-                string functionCall = "<FDT xmlns=\"x-schema:DTMFunctionCallSchema.xml\"><FDTFunctionCall functionId=\"" + functionId + "\"/></FDT>";
-                Console.WriteLine("InvokeFunctionRequest(About): {0}", idtm.InvokeFunctionRequest("invoke1", functionCall));
+                // The DTM's functions, and a call of its about box where it has one: a GUI function, which opens through the DTM's
+                // ActiveX control, so the DTM refuses it as a function call (InvokeFunctionRequest is for functions without a user interface).
+                string functions = idtm.GetFunctions(OperationPhase);
+                Console.WriteLine("GetFunctions: {0}", string.Join(", ", Array.ConvertAll(Functions(functions), f => f.ToString())));
+                Function about = Array.Find(Functions(functions), f => f.Name == "About");
+                if (about != null)
+                {
+                    Console.WriteLine("InvokeFunctionRequest(About): {0}", idtm.InvokeFunctionRequest("invoke1", about.Call));
+                }
                 Console.WriteLine("PrepareToReleaseCommunication: {0}", idtm.PrepareToReleaseCommunication());
                 Console.WriteLine("ReleaseCommunication: {0}", idtm.ReleaseCommunication());
             }
@@ -175,43 +182,105 @@ namespace StandInFrame
         }
 
         /// <summary>
-        /// A GUI function as the frame opens it, in a DTM of its own: the control whose ProgID the DTM answers for the
-        /// function, created as COM creates it, in a window of the frame, handed the function (Init) and closed
-        /// (PrepareToRelease); the DTM is released once it reports the function closed (OnApplicationClosed).
+        /// A function as the frame opens it, in a DTM of its own. One enabled only while the communication is set gets the
+        /// frame's channel first (SetCommunication). A GUI function: the control whose ProgID the DTM answers for the
+        /// function, created as COM creates it, in a window of the frame, handed the function (Init), its texts printed
+        /// and closed (PrepareToRelease); the DTM is released once it reports the function closed (OnApplicationClosed).
+        /// A function without a GUI: InvokeFunctionRequest, up to OnInvokedFunctionFinished.
         /// </summary>
-        private static bool OpenFunction(string deviceApplication, string function)
+        private static bool OpenFunction(string deviceApplication, string name)
         {
             object dtm = CreateDtm(ProgId);
+            IDtm idtm = (IDtm)dtm;
             ((IPersistPropertyBag)dtm).InitNew();
             Frame frame = new Frame(Path.Combine(Path.GetDirectoryName(typeof(FDT12Host).Assembly.Location), "FDTSchemas"));
-            Console.WriteLine("Environment: {0}", ((IDtm)dtm).Environment(function, frame));
-            Console.WriteLine("InitNew({0}): {1}", deviceApplication, ((IDtm)dtm).InitNew(deviceApplication));
-            string functions = ((IDtm)dtm).GetFunctions("<FDT xmlns=\"x-schema:FDTOperationPhaseSchema.xml\" operationPhase=\"engineering\"/>");
-            string functionId = Regex.Match(functions ?? "", "fdt:name=\"" + function + "\" functionId=\"(\\d+)\"").Groups[1].Value;
-            string functionCall = "<FDT xmlns=\"x-schema:DTMFunctionCallSchema.xml\"><FDTFunctionCall functionId=\"" + functionId + "\"/></FDT>";
-            string progId = ((IDtmActiveXInformation)dtm).GetActiveXProgId(functionCall);
-            string server = @"HKEY_CLASSES_ROOT\CLSID\" + Registry.GetValue(@"HKEY_CLASSES_ROOT\" + progId + @"\CLSID", "", null) + @"\InprocServer32";
-            Control control = (Control)Assembly.LoadFrom((string)Registry.GetValue(server, "CodeBase", null)).CreateInstance((string)Registry.GetValue(server, "Class", null));
-            Form window = new Form();
-            control.Dock = DockStyle.Fill;
-            window.Controls.Add(control);
-            window.Show();
-            Console.WriteLine("{0}: GetActiveXProgId: {1}, Init: {2}", function, progId, ((IDtmActiveXControl)control).Init("gui1", functionCall, (IDtm)dtm));
-            // The DTM builds the control's module asynchronously: its screen fills the control, and the values it
-            // reads replace their #...# placeholders.
-            DateTime end = DateTime.Now.AddSeconds(30);
-            while ((control.Controls.Count == 0 || control.Controls[0].Controls.Count == 0 || Describe(control).Contains("#")) && DateTime.Now < end)
+            Console.WriteLine("Environment: {0}", idtm.Environment(name, frame));
+            Console.WriteLine("InitNew({0}): {1}", deviceApplication, idtm.InitNew(deviceApplication));
+            Function function = Array.Find(Functions(idtm.GetFunctions(OperationPhase)), f => f.Name == name);
+            bool online = function != null && !function.Enabled;
+            if (online)
             {
-                Application.DoEvents();
+                // The DTM enables its online functions once the communication is set, and says so (OnFunctionChanged).
+                frame.FunctionChanged.Reset();
+                Console.WriteLine("SetCommunication: {0}", idtm.SetCommunication(new Channel()));
+                while (!function.Enabled && WaitFor(frame.FunctionChanged))
+                {
+                    frame.FunctionChanged.Reset();
+                    function = Array.Find(Functions(idtm.GetFunctions(OperationPhase)), f => f.Name == name) ?? function;
+                }
             }
-            Console.WriteLine("Control: {0}: {1}", control.Controls.Count > 0 ? control.Controls[0].GetType().Name : "empty", Describe(control));
-            Console.WriteLine("PrepareToRelease (control): {0}", ((IDtmActiveXControl)control).PrepareToRelease());
-            // A control closed while its function still opens is answered at once; the function closes when its opening
-            // ends, and the DTM's PrepareToRelease returns only after that: the DTM is released once the function closed.
-            bool closed = WaitFor(frame.ApplicationClosed);
-            window.Close();
-            Console.WriteLine("Function closed: {0}", closed);
-            return closed && Release((IDtm)dtm, frame);
+            bool opened = function != null && function.Enabled, closed = false;
+            if (!opened)
+            {
+                Console.WriteLine("{0}: {1}", name, function == null ? "not a function of " + deviceApplication : "not enabled");
+            }
+            else if (function.HasGui)
+            {
+                string progId = ((IDtmActiveXInformation)dtm).GetActiveXProgId(function.Call);
+                string server = @"HKEY_CLASSES_ROOT\CLSID\" + Registry.GetValue(@"HKEY_CLASSES_ROOT\" + progId + @"\CLSID", "", null) + @"\InprocServer32";
+                Control control = (Control)Assembly.LoadFrom((string)Registry.GetValue(server, "CodeBase", null)).CreateInstance((string)Registry.GetValue(server, "Class", null));
+                Form window = new Form();
+                control.Dock = DockStyle.Fill;
+                window.Controls.Add(control);
+                window.Show();
+                Console.WriteLine("{0}: GetActiveXProgId: {1}, Init: {2}", name, progId, ((IDtmActiveXControl)control).Init("gui1", function.Call, idtm));
+                // The DTM builds the control's module asynchronously: its screen fills the control, and the values it
+                // reads replace their #...# placeholders.
+                DateTime end = DateTime.Now.AddSeconds(30);
+                while ((control.Controls.Count == 0 || control.Controls[0].Controls.Count == 0 || Describe(control).Contains("#")) && DateTime.Now < end)
+                {
+                    Application.DoEvents();
+                }
+                Console.WriteLine("Control: {0}: {1}", control.Controls.Count > 0 ? control.Controls[0].GetType().Name : "empty", Describe(control));
+                Console.WriteLine("PrepareToRelease (control): {0}", ((IDtmActiveXControl)control).PrepareToRelease());
+                // A control closed while its function still opens is answered at once; the function closes when its opening
+                // ends, and the DTM's PrepareToRelease returns only after that: the DTM is released once the function closed.
+                closed = WaitFor(frame.ApplicationClosed);
+                window.Close();
+                Console.WriteLine("Function closed: {0}", closed);
+            }
+            else
+            {
+                bool invoked = idtm.InvokeFunctionRequest("invoke1", function.Call);
+                Console.WriteLine("{0}: InvokeFunctionRequest: {1}", name, invoked);
+                closed = invoked && WaitFor(frame.InvokedFunctionFinished);
+                Console.WriteLine("Function finished: {0}, success: {1}", closed, frame.InvokedFunctionSucceeded);
+            }
+            if (online)
+            {
+                Console.WriteLine("PrepareToReleaseCommunication: {0}", idtm.PrepareToReleaseCommunication());
+                Console.WriteLine("ReleaseCommunication: {0}", idtm.ReleaseCommunication());
+            }
+            // A function that did not close keeps its DTM: the DTM's PrepareToRelease would wait for it.
+            bool released = (closed || !opened) && Release(idtm, frame);
+            return opened && released;
+        }
+
+        /// <summary>A function of the DTM's functions document (GetFunctions), and its function call document.</summary>
+        private sealed class Function
+        {
+            public string Name, Id;
+            public bool HasGui, Enabled;
+            public string Call { get { return "<FDT xmlns=\"x-schema:DTMFunctionCallSchema.xml\"><FDTFunctionCall functionId=\"" + Id + "\"/></FDT>"; } }
+            public override string ToString() { return Name + (HasGui ? "" : " (no GUI)") + (Enabled ? "" : " (disabled)"); }
+        }
+
+        /// <summary>The functions of a DTM's functions document, sub functions included.</summary>
+        private static Function[] Functions(string functions)
+        {
+            List<Function> list = new List<Function>();
+            foreach (Match match in Regex.Matches(functions ?? "", "<Function ([^>]*)>\\s*<FunctionStatus([^>]*)>"))
+            {
+                string function = match.Groups[1].Value, status = match.Groups[2].Value;
+                list.Add(new Function
+                {
+                    Name = Regex.Match(function, "fdt:name=\"([^\"]*)\"").Groups[1].Value,
+                    Id = Regex.Match(function, "functionId=\"([^\"]*)\"").Groups[1].Value,
+                    HasGui = function.Contains("hasGUI=\"1\""),
+                    Enabled = status.Contains("enabled=\"1\"")
+                });
+            }
+            return list.ToArray();
         }
 
         /// <summary>The control and the texts of the controls in it.</summary>
