@@ -19,9 +19,6 @@ namespace StandInFrame
         /// <summary>Set when the DTM reports a function of its control closed (OnApplicationClosed).</summary>
         public readonly ManualResetEvent ApplicationClosed = new ManualResetEvent(false);
 
-        /// <summary>Set when the DTM reports its functions changed (OnFunctionChanged).</summary>
-        public readonly ManualResetEvent FunctionChanged = new ManualResetEvent(false);
-
         /// <summary>Set when the DTM reports a function without a GUI finished (OnInvokedFunctionFinished), with its result.</summary>
         public readonly ManualResetEvent InvokedFunctionFinished = new ManualResetEvent(false);
         public bool InvokedFunctionSucceeded;
@@ -48,7 +45,7 @@ namespace StandInFrame
         public void OnScanResponse(string invokeId, string response) { Trace("OnScanResponse", invokeId, response); }
         public void OnOnlineStateChanged(string systemTag, bool onlineState) { Trace("OnOnlineStateChanged", systemTag, onlineState); }
         public void OnChannelFunctionChanged(string systemTag, string channelPath) { Trace("OnChannelFunctionChanged", systemTag, channelPath); }
-        public void OnFunctionChanged(string systemTag) { Trace("OnFunctionChanged", systemTag); FunctionChanged.Set(); }
+        public void OnFunctionChanged(string systemTag) { Trace("OnFunctionChanged", systemTag); }
         public void OnPrint(string systemTag, string functionCall) { Trace("OnPrint", systemTag, functionCall); }
         public void OnProgress(string systemTag, string title, short percent, bool show) { Trace("OnProgress", systemTag, title, percent, show); }
         public void OnNavigation(string systemTag) { Trace("OnNavigation", systemTag); }

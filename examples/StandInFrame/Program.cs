@@ -48,7 +48,10 @@ namespace StandInFrame
             // A new instance is saved; a second DTM loads what the first saved.
             PropertyBag bag = new PropertyBag();
             bool released = Run(deviceApplication, null, bag);
-            released &= Run(deviceApplication, bag, new PropertyBag());
+            if (bag.Size > 0)
+            {
+                released &= Run(deviceApplication, bag, new PropertyBag());
+            }
             if (args.Length == 0)
             {
                 released &= Run(ModelApplication, null, null);
@@ -124,10 +127,13 @@ namespace StandInFrame
                 Console.WriteLine("IPersistPropertyBag.Load()");
             }
             IDtm idtm = (IDtm)dtm;
-            Console.WriteLine("Environment: {0}", idtm.Environment(SystemTag, frame));
+            bool started = idtm.Environment(SystemTag, frame);
+            Console.WriteLine("Environment: {0}", started);
             if (load == null)
             {
-                Console.WriteLine("InitNew({0}): {1}", deviceApplication, idtm.InitNew(deviceApplication));
+                bool initNew = idtm.InitNew(deviceApplication);
+                Console.WriteLine("InitNew({0}): {1}", deviceApplication, initNew);
+                started &= initNew;
             }
             string parameters = ((IDtmParameter)dtm).GetParameters("");
             Console.WriteLine("GetParameters: {0}", Describe(parameters));
@@ -149,7 +155,8 @@ namespace StandInFrame
                 Console.WriteLine("PrepareToReleaseCommunication: {0}", idtm.PrepareToReleaseCommunication());
                 Console.WriteLine("ReleaseCommunication: {0}", idtm.ReleaseCommunication());
             }
-            if (save != null)
+            // A DTM that did not start (Environment, InitNew or the Load it starts with failed) is not saved.
+            if (save != null && started)
             {
                 ((IPersistPropertyBag)dtm).Save(save, true, true);
                 Console.WriteLine("IPersistPropertyBag.Save: {0} bytes", save.Size);
@@ -200,12 +207,13 @@ namespace StandInFrame
             bool online = function != null && !function.Enabled;
             if (online)
             {
-                // The DTM enables its online functions once the communication is set, and says so (OnFunctionChanged).
-                frame.FunctionChanged.Reset();
+                // The DTM enables its online functions once the communication is set: the frame reads its functions again.
                 Console.WriteLine("SetCommunication: {0}", idtm.SetCommunication(new Channel()));
-                while (!function.Enabled && WaitFor(frame.FunctionChanged))
+                DateTime end = DateTime.Now.AddSeconds(30);
+                while (!function.Enabled && DateTime.Now < end)
                 {
-                    frame.FunctionChanged.Reset();
+                    Application.DoEvents();
+                    Thread.Sleep(200);
                     function = Array.Find(Functions(idtm.GetFunctions(OperationPhase)), f => f.Name == name) ?? function;
                 }
             }
@@ -241,9 +249,9 @@ namespace StandInFrame
             }
             else
             {
-                bool invoked = idtm.InvokeFunctionRequest("invoke1", function.Call);
-                Console.WriteLine("{0}: InvokeFunctionRequest: {1}", name, invoked);
-                closed = invoked && WaitFor(frame.InvokedFunctionFinished);
+                opened = idtm.InvokeFunctionRequest("invoke1", function.Call);
+                Console.WriteLine("{0}: InvokeFunctionRequest: {1}", name, opened);
+                closed = opened && WaitFor(frame.InvokedFunctionFinished);
                 Console.WriteLine("Function finished: {0}, success: {1}", closed, frame.InvokedFunctionSucceeded);
             }
             if (online)
