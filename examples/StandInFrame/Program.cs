@@ -233,11 +233,19 @@ namespace StandInFrame
                 window.Show();
                 Console.WriteLine("{0}: GetActiveXProgId: {1}, Init: {2}", name, progId, ((IDtmActiveXControl)control).Init("gui1", function.Call, idtm));
                 // The DTM builds the control's module asynchronously: its screen fills the control, and the values it
-                // reads replace their #...# placeholders.
-                DateTime end = DateTime.Now.AddSeconds(30);
-                while ((control.Controls.Count == 0 || control.Controls[0].Controls.Count == 0 || Describe(control).Contains("#")) && DateTime.Now < end)
+                // reads replace their #...# placeholders. The screen shows once its texts stay the same for 3 s.
+                DateTime end = DateTime.Now.AddSeconds(30), changed = DateTime.Now;
+                string texts = Describe(control);
+                while ((control.Controls.Count == 0 || texts.Contains("#") || DateTime.Now < changed.AddSeconds(3)) && DateTime.Now < end)
                 {
                     Application.DoEvents();
+                    Thread.Sleep(10);
+                    string now = Describe(control);
+                    if (now != texts)
+                    {
+                        texts = now;
+                        changed = DateTime.Now;
+                    }
                 }
                 Console.WriteLine("Control: {0}: {1}", control.Controls.Count > 0 ? control.Controls[0].GetType().Name : "empty", Describe(control));
                 Console.WriteLine("PrepareToRelease (control): {0}", ((IDtmActiveXControl)control).PrepareToRelease());
