@@ -7,5 +7,7 @@ using ZenbeFen.Components.BrinoLin.DeviceModel;
 [assembly: ModuleDefinition(WellKnownModuleType.DeviceModel, Configuration_DeviceModelBasis.ScanningInfoDisplayName,
 	typeof(Dataset),
 	typeof(StaticMainPort),
+	typeof(DirectOfflineDataPort),
+	typeof(DirectOnlineDataPort),
 	typeof(UploadDownloadPort),
 	typeof(PreventShutdownPort))]

@@ -7,4 +7,5 @@ using ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_844A_0101_8x1B;
 	typeof(Dataset),
 	typeof(StaticMainPort),
 	typeof(DirectOfflineDataPort),
+	typeof(DirectOnlineDataPort),
 	typeof(UploadDownloadPort))]

@@ -6,6 +6,8 @@ using ZenbeFen.Components.BrinoLin.DeviceModel;
 [assembly: ModuleDefinition(WellKnownModuleType.DeviceModel, "DeviceModel",
 	typeof(Dataset),
 	typeof(StaticMainPort),
+	typeof(DirectOfflineDataPort),
+	typeof(DirectOnlineDataPort),
 	typeof(ChildCommunicationPort),
 	typeof(ChannelSubTopology2Port),
 	typeof(TopologyEventsPort))]
