@@ -8,7 +8,8 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_844A_0101_8x1B
 {
     /// <summary>
     /// The device write is blocked while the locking state (STD_LockingState_1) has a write protection bit (0x0100, 0x0200) set.
-    /// A value is shown in the unit selected in SU_Pressure_1.
+    /// A value is shown in the unit selected in SU_Pressure_1, where the dependency names it (the text's declares the
+    /// locking state alone).
     /// </summary>
     public class SU_UserPressureText_1_GlobalDep : AttributeDependency
     {
@@ -22,7 +23,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_844A_0101_8x1B
                 thisObject.IsDeviceWritable = (lockingState.Value & 0x0100) != 0x0100 && (lockingState.Value & 0x0200) != 0x0200;
                 calcInfo.CheckAttribute(thisObject, "Handling");
             }
-            IEDDEnumeratedDataObject unitSelection = _arguments[1] as IEDDEnumeratedDataObject;
+            IEDDEnumeratedDataObject unitSelection = _arguments.Length > 1 ? _arguments[1] as IEDDEnumeratedDataObject : null;
             EDDFloatDataObject value = DataObject as EDDFloatDataObject;
             if (value != null && unitSelection != null)
             {

@@ -279,11 +279,10 @@ namespace FieldDevices.Tests.Host
                 functions = ((IDtm)dtm).GetFunctions("<FDT xmlns=\"x-schema:FDTOperationPhaseSchema.xml\" operationPhase=\"engineering\"/>");
                 return true;
             });
-            // The FDT functions document of Device.Example: the about box alone (no device model serves an online or
-            // offline parameterization there).
+            // The FDT functions document of Device.Example: the online parameterization and the about box.
             Assert.Contains("<DTMFunctions>", functions);
+            Assert.Contains("fdt:label=\"Online parameterization\"", functions);
             Assert.Contains("fdt:name=\"About\"", functions);
-            Assert.DoesNotContain("fdt:name=\"Online\"", functions);
         }
 
         /// <summary>Calls InvokeFunctionRequest with the function call document and waits for the DTM's error message.</summary>

@@ -58,9 +58,9 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
 			}
 			else
 			{
-				// The state is marked Suspended before the step, so it never reads Completed while
+				// The state is marked Executing before the step, so it never reads Finished while
 				// the step is still running.
-				context.ExecutionState = SequenceContext.SequenceExecutionState.SuspendedAfterYield;
+				context.ExecutionState = SequenceContext.SequenceExecutionState.Executing;
 			}
 			if(context.ExecutionPosition == 0)
 			{
@@ -122,7 +122,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
 			}
 			else
 			{
-				context.ExecutionState = SequenceContext.SequenceExecutionState.SuspendedAfterYield;
+				context.ExecutionState = SequenceContext.SequenceExecutionState.Executing;
 			}
 			if(context.ExecutionPosition == 0)
 			{
