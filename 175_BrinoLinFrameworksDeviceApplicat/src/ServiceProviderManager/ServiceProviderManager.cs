@@ -352,12 +352,77 @@ namespace BrinoLin.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBu
 		#region close ports
 
 		/// <summary>
-		/// Drops the clients that were handed services of the port, then closes the port instance.
+		/// Closes one port of the module: a port that is still active (its module stays active, or the port is closed
+		/// before the module's deactivation, as the application server closes a module's last port) is deactivated
+		/// first, as the module's deactivation would have done it (a device model's data port unlocks its data set and
+		/// stops counting as an active port; a screen's control port closes its screen); then the clients that were handed
+		/// services of the port are dropped and the port instance is closed.
 		/// </summary>
 		internal void Sequence_ClosePort(SequenceContext context, int PortId)
 		{
+			ExecuteSequence(context, new SequenceFunction(Sequence_ClosePort_Proxy), PortId);
+		}
+
+		[SequenceImplementationFound]
+		[SynchronousExecutionAllowed]
+		private void Sequence_ClosePort_Proxy(SequenceContext context)
+		{
+			Sequence_ClosePort_Impl(context, (int)context.SequenceParameters[0]);
+		}
+
+		/// <summary>
+		/// Positions: 1 the port answered its deactivation, 2 the port instance is closed.
+		/// </summary>
+		private void Sequence_ClosePort_Impl(SequenceContext context, int PortId)
+		{
+			if (context.ExecutionPosition < 0) throw new ExecutionNotStartedException();
+			context.ExecutionState = SequenceContext.SequenceExecutionState.Executing;
+			Port portDef = _ClassCollector.GetPortDef(PortId);
+			switch (context.ExecutionPosition)
+			{
+				case 0: break;
+				case 1: goto Deactivated;
+				case 2: goto Closed;
+				default: throw new ExecutionFinishedException();
+			}
+
+			if (portDef.IsInitialized(PortId) && portDef.IsPortActivated(PortId))
+			{
+				PortConnectClient client = portDef.GetProvidedPortInstance(PortId).ModuleBuilderBlackBox as PortConnectClient;
+				if (client != null && client.RequestStateChange(context.RequestIdentifier, false))
+				{
+					context.Yield();
+					if (context.WaitForResponse(1))
+						goto Continue;
+					context.BreakAfterYield = true;
+					goto Deactivated;
+				}
+				SetActivated(portDef, PortId, false);
+			}
+			goto Close;
+
+			Deactivated:
+			// A port that failed to deactivate is closed all the same: the module's user is gone.
+			if (!context.ExecutionResult.Result.IsSuccessful())
+			{
+				BrinoLin.Infrastructure.Logging.Log.Warn(this, "port " + portDef.Name + " of module " + _ModuleName + " failed to deactivate before its close");
+			}
+			SetActivated(portDef, PortId, false);
+
+			Close:
 			_ClassCollector.CloseClients(PortId);
-			_ClassCollector.GetPortDef(PortId).Sequence_ClosePortInstance(context, PortId);
+			portDef.Sequence_ClosePortInstance(context.NewChild(), PortId);
+			context.Yield();
+			if (context.WaitForResponse(2))
+				goto Continue;
+			context.BreakAfterYield = true;
+
+			Closed:
+			context.ExecutionState = SequenceContext.SequenceExecutionState.Finished;
+			return;
+
+			Continue:
+			context.SequenceParameters[0] = PortId;
 		}
 
 		internal void Sequence_ReleaseModuleMainClass(SequenceContext context)
