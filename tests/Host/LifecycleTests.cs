@@ -161,7 +161,7 @@ namespace FieldDevices.Tests.Host
         }
 
         /// <summary>The frame's communication channel, the DTM's parent: it carries no transaction.</summary>
-        private sealed class Channel : IFdtCommunication
+        internal sealed class Channel : IFdtCommunication
         {
             public bool SequenceStart(string fieldbusFrame) { return false; }
             public bool SequenceEnd(string fieldbusFrame) { return false; }

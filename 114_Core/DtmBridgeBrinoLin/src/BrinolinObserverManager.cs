@@ -5,7 +5,10 @@ using System.Collections.Generic;
 using BrinoLin.BasicDataTypes;
 using NumericRange = BrinoLin.Extension.DataTypes.NumericRange;
 using ExtensionDataTypes = BrinoLin.Extension.DataTypes;
+using BrinoLin.Extension.EDDDataTypes.List;
 using BrinoLin.Extension.EDDDataTypes.ListItem;
+using Enumerated = BrinoLin.Extension.EDDDataTypes.VariableType.Enumerated;
+using BitEnumerated = BrinoLin.Extension.EDDDataTypes.VariableType.BitEnumerated;
 using BrinoLin.Infrastructure.AsynchronousExecution;
 using BrinoLin.Infrastructure.Localization;
 using BrinoLin.Services.Application.DataAccess;
@@ -82,6 +85,10 @@ namespace ZenbeFen.Frameworks.GenericUI.DtmBridge.BrinoLin
             else if (observerType == typeof(IEddMenuItemsObserver))
             {
                 observer = new BrinolinMenuItemsObserver(this, name, "MenuItems");
+            }
+            else if (observerType == typeof(IEddEnumItemsObserver))
+            {
+                observer = new BrinolinEnumItemsObserver(this, name, "EDDEnumerationlist");
             }
             else if (observerType == typeof(IEddVariableValueObserver))
             {
@@ -174,12 +181,20 @@ namespace ZenbeFen.Frameworks.GenericUI.DtmBridge.BrinoLin
                 return null;
             }
             LocalizedString localized = value.BoxedValue as LocalizedString;
+            return (localized != null) ? GetText(localized) : value.BoxedValue.ToString();
+        }
+
+        /// <summary>
+        /// Gets a localized text in the current language.
+        /// </summary>
+        internal string GetText(LocalizedString localized)
+        {
             IResourceManager resourceManager = _DtmBridge.ResourceManager;
             if (localized != null && resourceManager != null)
             {
                 return resourceManager.GetString(localized);
             }
-            return value.BoxedValue.ToString();
+            return (localized != null) ? localized.ToString() : null;
         }
     }
 
@@ -237,7 +252,7 @@ namespace ZenbeFen.Frameworks.GenericUI.DtmBridge.BrinoLin
         /// <summary>
         /// Reads the data object (no attribute given) or the attributes, and takes what was read.
         /// </summary>
-        public void Read()
+        public virtual void Read()
         {
             DataObjectReferenceValue reference = new DataObjectReferenceValue(_EntityName);
             DataObjectReferenceValue[] references = new DataObjectReferenceValue[(_Attributes == null) ? 1 : _Attributes.Length];
@@ -477,11 +492,74 @@ namespace ZenbeFen.Frameworks.GenericUI.DtmBridge.BrinoLin
     }
 
     /// <summary>
-    /// The value of a variable, typed by the value its data object holds.
+    /// The items of an enumeration (or bit enumeration), from the EDDEnumerationlist attribute of its data object: its
+    /// valid items, each with its value, its text and its help.
+    /// </summary>
+    internal sealed class BrinolinEnumItemsObserver : BrinolinObserver<IEddEnumItem[]>, IEddEnumItemsObserver
+    {
+        public BrinolinEnumItemsObserver(BrinolinObserverManager manager, string entityName, string attribute) : base(manager, entityName, attribute) { }
+
+        protected override bool Take(BrinoLinValue[] values)
+        {
+            object list = (values[0] != null) ? values[0].BoxedValue : null;
+            List<IEddEnumItem> items = new List<IEddEnumItem>();
+            if (list is IEnumItemsList)
+            {
+                foreach (IEnumListItem item in ((IEnumItemsList)list).GetList())
+                {
+                    items.Add(new EddEnumItem(item.Value, Manager.GetText(item.Description), Manager.GetText(item.Help)));
+                }
+            }
+            else if (list is IBitEnumItemsList)
+            {
+                foreach (IBitEnumListItem item in ((IBitEnumItemsList)list).GetList())
+                {
+                    items.Add(new EddEnumItem(item.Value, Manager.GetText(item.Description), Manager.GetText(item.Help)));
+                }
+            }
+            else
+            {
+                return false;
+            }
+            SetValue(items.ToArray());
+            return true;
+        }
+    }
+
+    /// <summary>
+    /// The value of a variable, typed by its data object's EDD type (the Type attribute, read once) where that is an
+    /// enumeration or a bit enumeration, which the screen edits by their items, else by the value its data object holds.
     /// </summary>
     internal sealed class BrinolinVariableValueObserver : BrinolinObserver<IEddVariableValue>, IEddVariableValueObserver
     {
+        private bool _TypeRead;
+        private EddVariableTypeCode _TypeCode = EddVariableTypeCode.Undefined;
+
         public BrinolinVariableValueObserver(BrinolinObserverManager manager, string entityName, string[] attributes) : base(manager, entityName, attributes) { }
+
+        public override void Read()
+        {
+            if (_TypeRead)
+            {
+                base.Read();
+                return;
+            }
+            _TypeRead = true;
+            // A data object without a Type attribute (no EDD variable) is not read: it stays typed by its value.
+            Manager.Read(new DataObjectReferenceValue[] { new DataObjectReferenceValue(new DataObjectReferenceValue(EntityName), "Type") }, delegate(BrinoLinValue[] values)
+            {
+                object type = (values[0] != null) ? values[0].BoxedValue : null;
+                _TypeCode = (type is BitEnumerated) ? EddVariableTypeCode.BitEnumeratedType
+                    : (type is Enumerated) ? EddVariableTypeCode.EnumeratedType
+                    : EddVariableTypeCode.Undefined;
+                ReadValue();
+            });
+        }
+
+        private void ReadValue()
+        {
+            base.Read();
+        }
 
         public void Invalidate() { SetValue(null); }
 
@@ -497,7 +575,8 @@ namespace ZenbeFen.Frameworks.GenericUI.DtmBridge.BrinoLin
                 nativeValue = Manager.GetText(values[0]);
             }
             IEddVariableValue old = Value;
-            SetValue(new EddVariableValue(nativeValue, new EddVariableType(BrinolinValueConverter.GetTypeCode(nativeValue))));
+            EddVariableTypeCode typeCode = (_TypeCode != EddVariableTypeCode.Undefined) ? _TypeCode : BrinolinValueConverter.GetTypeCode(nativeValue);
+            SetValue(new EddVariableValue(nativeValue, new EddVariableType(typeCode)));
             return old == null || !Equals(old.NativeValue, nativeValue);
         }
     }

@@ -1268,6 +1268,11 @@ namespace ZenbeFen.Frameworks.GenericUI.Logic.Components
                             statusTooltip += statusHelp;
                             break;
 
+                        // A variable whose status no observer has set yet keeps its status property's initial
+                        // Noneditable (the DMC's variables); the identification area's variables are Initialized:
+                        // both show as a valid one.
+                        case EddEntityStatus.Noneditable:
+                        case EddEntityStatus.Initialized:
                         case EddEntityStatus.Valid:
                             // Valid shows no icon in browse-only mode. In edit mode it shows an
                             // empty image, which keeps the space reserved.

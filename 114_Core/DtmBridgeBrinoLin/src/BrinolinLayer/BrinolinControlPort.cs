@@ -172,21 +172,23 @@ namespace ZenbeFen.Frameworks.GenericUI.DtmBridge.BrinoLin.BrinolinLayer
 
         /// <summary>
         /// Called when the port is activated; it initializes the user interface. The activation goes
-        /// on when the given sequence ends.
+        /// on when the given sequence's request is continued (here: when the port's base activation ends).
         /// </summary>
         protected virtual void OnPortActivate(SequenceContext activationSequenceContext)
         {
             // The services are there now: the user interface builds itself on the DTM bridge.
             DtmUserInterface.InitializeUserInterface();
-            base.Sequence_ActivatePort(activationSequenceContext);
+            base.Sequence_ActivatePort(activationSequenceContext.NewChild());
         }
 
         /// <summary>
-        /// Called when the port is deactivated; the deactivation goes on when the given sequence ends.
+        /// Called when the port is deactivated; the deactivation goes on when the given sequence's request is
+        /// continued (here: when the port's base deactivation ends; a module's port continues it itself, as the
+        /// about box does at once).
         /// </summary>
         protected virtual void OnPortDeactivate(SequenceContext deactivationSequenceContext)
         {
-            base.Sequence_DeactivatePort(deactivationSequenceContext);
+            base.Sequence_DeactivatePort(deactivationSequenceContext.NewChild());
         }
 
         protected override void Sequence_ActivatePort(SequenceContext context)
@@ -226,7 +228,8 @@ namespace ZenbeFen.Frameworks.GenericUI.DtmBridge.BrinoLin.BrinolinLayer
         }
 
         /// <summary>
-        /// Position 0 hands a child sequence to the step; position 1 resumes when the step ends it.
+        /// Position 0 hands the running sequence to the step; position 1 resumes when the step continues its
+        /// request (ContinueSequence with its request identifier, at once or later) or a child sequence it ran ends.
         /// </summary>
         private static void RunStep(SequenceContext context, Action<SequenceContext> step)
         {
@@ -242,7 +245,7 @@ namespace ZenbeFen.Frameworks.GenericUI.DtmBridge.BrinoLin.BrinolinLayer
             context.ExecutionState = SequenceContext.SequenceExecutionState.Executing;
             if (position == 0)
             {
-                step(context.NewChild());
+                step(context);
                 context.Yield();
                 if (context.WaitForResponse(1))
                 {
