@@ -264,7 +264,10 @@ namespace FieldDevices.Tests.GenericUI
 
                 tree.SelectedNode = tree.Nodes[3];
                 Settle();
-                Assert.Equal("0", Find(Find(ui, c => c is DxControls.DtmDisplayArea), c => c.Name.StartsWith("Editor_Variable_$.Parameters.LCRS_ActualDiagnostics_1")).Text);
+                // the actual diagnostics, an enumeration, shows the text of its item (value 0: no diagnostic event)
+                var diagnostics = Assert.IsType<DxControls.EddComboBox>(Find(Find(ui, c => c is DxControls.DtmDisplayArea), c => c.Name.StartsWith("Editor_Variable_$.Parameters.LCRS_ActualDiagnostics_1")));
+                Assert.Equal(0u, Convert.ToUInt32(diagnostics.Value));
+                Assert.StartsWith("I1000", diagnostics.Text);
             }
         }
 
@@ -427,6 +430,52 @@ namespace FieldDevices.Tests.GenericUI
                 Assert.Equal(20f, empty.Value);
                 Type(box, "15");
                 Assert.Equal(15f, empty.Value);
+            }
+        }
+
+        // An enumeration (the FMR20's distance unit) is typed as one by its data object's EDD type and carries the items
+        // of its enumeration list with their texts: the Basic setup page edits it with a combo box of its items, which
+        // holds the dataset's value, not a text box of its number.
+        [Fact]
+        public void AnEnumerationIsEditedWithAComboBoxOfItsItems()
+        {
+            FMR20.Dataset dataset;
+            DtmUserInterface ui = OfflineUserInterface(new Hashtable { { "RootMenu", "OfflineDeviceMenu" }, { "DtmUserInterfaceLayout", "Standard" } }, out dataset);
+            var unit = (BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject)dataset.DataObjectContainer.ToplevelTreenode.FindDataObject("Parameters.LE_DistanceUnit_1");
+            var variable = new EddVariable(new EddEntityRef("Parameters.LE_DistanceUnit_1", EddEntityType.Variable), EddMenuItemQualifiers.None);
+            variable.Initialize((BrinolinDtmBridge)ui.GetDtmBridge());
+            variable.BeginEdit();
+            Until(() => variable.VariableValue.VariableTypeCode == EddVariableTypeCode.EnumeratedType && variable.EnumItems.Length > 0);
+            IEddEnumItem current = Array.Find(variable.EnumItems, item => Convert.ToUInt32(item.Value) == unit.Value);
+            Assert.NotNull(current);
+            Assert.False(string.IsNullOrEmpty(current.Label));
+            using (var form = new Form { Size = new System.Drawing.Size(800, 600) })
+            {
+                ui.Dock = DockStyle.Fill;
+                form.Controls.Add(ui);
+                form.Show();
+                ui.InitializeUserInterface();
+                Settle();
+                var tree = (TreeView)Find(ui, c => c is DxControls.DtmNavigationTree);
+                // the tree starts on Setup's first page, Basic setup, which shows once another page was shown
+                tree.SelectedNode = tree.Nodes[1];
+                Settle();
+                tree.SelectedNode = tree.Nodes[0];
+                Settle();
+                Control display = Find(ui, c => c is DxControls.DtmDisplayArea);
+                Control editor = null;
+                Until(() => (editor = Find(display, c => c.Name.StartsWith("Editor_Variable_$.Parameters.LE_DistanceUnit_1"))) != null);
+                var combo = Assert.IsType<DxControls.EddComboBox>(editor);
+                Until(() => combo.DataSource != null && combo.DataSource.Length == variable.EnumItems.Length);
+                Assert.Equal(unit.Value, Convert.ToUInt32(combo.Value));
+                Assert.Equal(current.Label, combo.Text);
+                // another item chosen is written to the dataset
+                IEddEnumItem other = Array.Find(variable.EnumItems, item => item != current);
+                combo.SelectedIndex = Array.IndexOf(combo.DataSource, Array.Find(combo.DataSource, item => Equals(item.Value, other.Value)));
+                Settle();
+                typeof(Control).GetMethod("ProcessDialogKey", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).Invoke(combo, new object[] { Keys.Return });
+                Settle();
+                Assert.Equal(Convert.ToUInt32(other.Value), unit.Value);
             }
         }
 

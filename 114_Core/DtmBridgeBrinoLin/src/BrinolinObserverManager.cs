@@ -9,6 +9,7 @@ using BrinoLin.Extension.EDDDataTypes.List;
 using BrinoLin.Extension.EDDDataTypes.ListItem;
 using Enumerated = BrinoLin.Extension.EDDDataTypes.VariableType.Enumerated;
 using BitEnumerated = BrinoLin.Extension.EDDDataTypes.VariableType.BitEnumerated;
+using Enumeration = BrinoLin.Extension.EDDDataTypes.VariableType.Enumeration;
 using BrinoLin.Infrastructure.AsynchronousExecution;
 using BrinoLin.Infrastructure.Localization;
 using BrinoLin.Services.Application.DataAccess;
@@ -169,6 +170,16 @@ namespace ZenbeFen.Frameworks.GenericUI.DtmBridge.BrinoLin
                     }
                     response(values);
                 });
+        }
+
+        /// <summary>
+        /// Reads the EDD type of a data object (its Type attribute, an EDD variable type: an enumeration, an integer, ...),
+        /// null for a data object without one.
+        /// </summary>
+        internal void ReadType(string entityName, Action<object> response)
+        {
+            Read(new DataObjectReferenceValue[] { new DataObjectReferenceValue(new DataObjectReferenceValue(entityName), "Type") },
+                delegate(BrinoLinValue[] values) { response(values[0]); });
         }
 
         /// <summary>
@@ -493,15 +504,42 @@ namespace ZenbeFen.Frameworks.GenericUI.DtmBridge.BrinoLin
 
     /// <summary>
     /// The items of an enumeration (or bit enumeration), from the EDDEnumerationlist attribute of its data object: its
-    /// valid items, each with its value, its text and its help.
+    /// valid items, each with its value, its text and its help. The list is read only for a data object whose EDD type
+    /// (read once) is an enumeration.
     /// </summary>
     internal sealed class BrinolinEnumItemsObserver : BrinolinObserver<IEddEnumItem[]>, IEddEnumItemsObserver
     {
+        private bool? _IsEnumeration;
+
         public BrinolinEnumItemsObserver(BrinolinObserverManager manager, string entityName, string attribute) : base(manager, entityName, attribute) { }
+
+        public override void Read()
+        {
+            if (_IsEnumeration == null)
+            {
+                Manager.ReadType(EntityName, delegate(object type)
+                {
+                    _IsEnumeration = type is Enumeration;
+                    ReadItems();
+                });
+            }
+            else
+            {
+                ReadItems();
+            }
+        }
+
+        private void ReadItems()
+        {
+            if (_IsEnumeration == true)
+            {
+                base.Read();
+            }
+        }
 
         protected override bool Take(BrinoLinValue[] values)
         {
-            object list = (values[0] != null) ? values[0].BoxedValue : null;
+            object list = values[0];
             List<IEddEnumItem> items = new List<IEddEnumItem>();
             if (list is IEnumItemsList)
             {
@@ -532,23 +570,28 @@ namespace ZenbeFen.Frameworks.GenericUI.DtmBridge.BrinoLin
     /// </summary>
     internal sealed class BrinolinVariableValueObserver : BrinolinObserver<IEddVariableValue>, IEddVariableValueObserver
     {
-        private bool _TypeRead;
+        private bool? _TypeRead;
         private EddVariableTypeCode _TypeCode = EddVariableTypeCode.Undefined;
 
         public BrinolinVariableValueObserver(BrinolinObserverManager manager, string entityName, string[] attributes) : base(manager, entityName, attributes) { }
 
         public override void Read()
         {
-            if (_TypeRead)
+            if (_TypeRead == true)
             {
                 base.Read();
                 return;
             }
-            _TypeRead = true;
-            // A data object without a Type attribute (no EDD variable) is not read: it stays typed by its value.
-            Manager.Read(new DataObjectReferenceValue[] { new DataObjectReferenceValue(new DataObjectReferenceValue(EntityName), "Type") }, delegate(BrinoLinValue[] values)
+            if (_TypeRead == false)
             {
-                object type = (values[0] != null) ? values[0].BoxedValue : null;
+                // the value is read once its type came
+                return;
+            }
+            _TypeRead = false;
+            // A data object without a Type attribute (no EDD variable) stays typed by its value.
+            Manager.ReadType(EntityName, delegate(object type)
+            {
+                _TypeRead = true;
                 _TypeCode = (type is BitEnumerated) ? EddVariableTypeCode.BitEnumeratedType
                     : (type is Enumerated) ? EddVariableTypeCode.EnumeratedType
                     : EddVariableTypeCode.Undefined;
@@ -577,7 +620,7 @@ namespace ZenbeFen.Frameworks.GenericUI.DtmBridge.BrinoLin
             IEddVariableValue old = Value;
             EddVariableTypeCode typeCode = (_TypeCode != EddVariableTypeCode.Undefined) ? _TypeCode : BrinolinValueConverter.GetTypeCode(nativeValue);
             SetValue(new EddVariableValue(nativeValue, new EddVariableType(typeCode)));
-            return old == null || !Equals(old.NativeValue, nativeValue);
+            return old == null || !Equals(old.NativeValue, nativeValue) || old.VariableTypeCode != typeCode;
         }
     }
 }

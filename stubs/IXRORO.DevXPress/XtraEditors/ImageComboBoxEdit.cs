@@ -10,7 +10,21 @@ namespace IXRORO.DevXPress.XtraEditors
     {
         public event EventHandler EditValueChanged;
 
-        public RepositoryItemImageComboBox Properties { get; } = new RepositoryItemImageComboBox();
+        private RepositoryItemImageComboBox _Properties;
+
+        /// <summary>The settings, of the kind the editor's registration names (its own settings class), else plain ones.</summary>
+        public RepositoryItemImageComboBox Properties
+        {
+            get
+            {
+                if (_Properties == null)
+                {
+                    Type type = EditorClassInfo != null ? EditorClassInfo.PropertiesType : null;
+                    _Properties = (type != null ? Activator.CreateInstance(type) : null) as RepositoryItemImageComboBox ?? new RepositoryItemImageComboBox();
+                }
+                return _Properties;
+            }
+        }
 
         public ImageComboBoxEdit()
         {

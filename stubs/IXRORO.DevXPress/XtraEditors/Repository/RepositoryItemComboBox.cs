@@ -9,6 +9,8 @@ namespace IXRORO.DevXPress.XtraEditors.Repository
         public RepositoryItemComboBox(System.Windows.Forms.ComboBox owner)
         {
             Items = new ComboBoxItemCollection(owner);
+            // a combo box has its drop-down button
+            Buttons.Add(new EditorButton(IXRORO.DevXPress.Utils.XtraEditors.Controls.ButtonPredefines.Combo));
         }
 
         public ComboBoxItemCollection Items { get; }
