@@ -284,9 +284,10 @@ namespace PelnoLor.Linearization.BO.Ports
 
         protected override void EnvironmentSubscriptionSet(int invokeId, object[] values, Exception resultCodes, object state)
         {
-            // Activation is started only while the module is running; otherwise the environment
-            // notification is ignored.
-            if (lifeTimeManagement.CurrentState == States.Active)
+            // Activation is started only while the port is being activated (the older base's "Running": the
+            // environment's answer comes while the port waits to finalize its activation); otherwise the
+            // environment notification is ignored.
+            if (lifeTimeManagement.CurrentState == States.WaitForFinalizeActivate)
             {
                 var parseDescriptions = new BoRefRequestParameters(
                     "ParseDescriptions",

@@ -1,5 +1,7 @@
 // Stand-in for SplitGroupPanel of the control suite, which no registry serves: a panel of the split container,
-// read and written through the split container's own panel.
+// read and written through the split container's own panel. As the suite's panels, it takes the size and place that
+// its callers set and keeps the ones the split container gives it: a panel's size and place follow from the
+// splitter's position (WinForms' SplitterPanel refuses a width, and a size or place set on it fights the container).
 using System.Windows.Forms;
 using IXRORO.DevXPress.XtraEditors.Controls;
 
@@ -22,19 +24,19 @@ namespace IXRORO.DevXPress.XtraEditors
         public int Width
         {
             get { return panel.Width; }
-            set { panel.Width = value; }
+            set { }
         }
 
         public System.Drawing.Size Size
         {
             get { return panel.Size; }
-            set { panel.Size = value; }
+            set { }
         }
 
         public System.Drawing.Point Location
         {
             get { return panel.Location; }
-            set { panel.Location = value; }
+            set { }
         }
 
         public bool Visible
