@@ -277,6 +277,7 @@ namespace PelnoLor.HistoROM.BO.Base
     public void Activate(Byte[] framePersistence)
     {
       InitializeDataManager();
+      ActivateLogicBase();
 
       foreach (string deviceTag in LogicBase.deviceTags)
       {

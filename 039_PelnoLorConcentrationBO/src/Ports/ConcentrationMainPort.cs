@@ -33,11 +33,10 @@ namespace PelnoLor.Concentration.BO.Ports
     /// presentation layer.
     /// </summary>
     [StaticMainPort]
-    [RequiredService("OfflineDeviceModelAlias", typeof (IDataAccessServer))]
-    [RequiredService("OfflineDeviceModelAlias", typeof (IBaseSubscriptionServer))]
-    
-    [RequiredService("DeviceModelAlias", typeof(IBaseSubscriptionServer))]
-    [RequiredService("DeviceModelAlias", typeof(IDataAccessServer))]
+    [RequiredService("t_DeviceModel", "PORT_DIRECTONLINEDATA", "PORT_DATAACCESSONLINE", typeof(IDataAccessServer))]
+    [RequiredService("t_DeviceModel", "PORT_DIRECTONLINEDATA", "PORT_DATAACCESSONLINE", typeof(IBaseSubscriptionServer))]
+    [RequiredService("t_DeviceModel", "PORT_DIRECTOFFLINEDATA", "PORT_DATAACCESSOFFLINE", typeof(IDataAccessServer))]
+    [RequiredService("t_DeviceModel", "PORT_DIRECTOFFLINEDATA", "PORT_DATAACCESSOFFLINE", typeof(IBaseSubscriptionServer))]
     public class ConcentrationMainPort :MainPortBoRef
     {
         /// <summary>
@@ -45,9 +44,9 @@ namespace PelnoLor.Concentration.BO.Ports
         /// </summary>
         public const string PortAliasDeviceModel = "DeviceModelAlias";
         /// <summary>
-        /// Alias of the offline device model; the class attributes bind the same services under
-        /// both this alias and PortAliasDeviceModel, so the strings must stay identical to the
-        /// attribute arguments.
+        /// Alias of the offline device model in the older port model; the class attributes bind the
+        /// device model's services under the aliases that the base (MainPortBoRef) reads,
+        /// PORT_DATAACCESSONLINE and PORT_DATAACCESSOFFLINE.
         /// </summary>
         public const string PortAliasOfflineDeviceModel = "OfflineDeviceModelAlias";
 

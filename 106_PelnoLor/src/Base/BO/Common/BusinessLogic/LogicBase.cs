@@ -86,14 +86,7 @@ namespace PelnoLor.Base.BO.Common.BusinessLogic
         public IAccessInfrastructure AccessPortInterface
         {
             get { return guiAccessPortInterface; }
-            set
-            {
-                guiAccessPortInterface = value;
-                if (value != null)
-                {
-                    RegisterSubscriptions(string.Empty, ConnectionStatePath, OnConnectionStateObserved);
-                }
-            }
+            set { guiAccessPortInterface = value; }
         }
 
         public IAccessInfrastructure OneClickPrintPortInterface
@@ -178,7 +171,10 @@ namespace PelnoLor.Base.BO.Common.BusinessLogic
 
         public bool RegisterSubscriptions(string portAlias, string variableName, ObserverEventHandler callback, params AttributeSubscribeIDs[] attributes)
         {
-            IAccessInfrastructure access = CurrentAccessPort;
+            // The observers subscribe the device model's values through the main port's subscription server and
+            // queue their requests on the port they are given: the main port, active from the module's activation
+            // on (the GUI and print ports are activated after it).
+            IAccessInfrastructure access = mainPort ?? CurrentAccessPort;
             if (access == null || observerManager == null)
             {
                 return false;
@@ -318,6 +314,15 @@ namespace PelnoLor.Base.BO.Common.BusinessLogic
         {
             return System.IO.Path.Combine(folder ?? string.Empty,
                 DateTime.Now.ToString("yyyyMMdd_HHmmss", System.Globalization.CultureInfo.InvariantCulture) + "." + extension);
+        }
+
+        /// <summary>
+        /// Subscribes the device's connection state (the GUI port is set while it is still being
+        /// opened, when it takes no request yet; the logic subscribes once it is activated).
+        /// </summary>
+        protected void ActivateLogicBase()
+        {
+            RegisterSubscriptions(string.Empty, ConnectionStatePath, OnConnectionStateObserved);
         }
 
         /// <summary>
