@@ -1176,25 +1176,61 @@ namespace PelnoLor.HistoROM.BO.Base
     [SynchronousExecutionAllowed]
     public void Sequence_ReadPossibleEventsAndFilterNames(SequenceContext context, int mainPortContextIdentifier)
     {
-      DbC.RequireMemberNotNull(this, dataManager, "dataManager is not set in HistoROMBusinessLogic");
-      DbC.RequireMemberNotNull(this, Mainport, "histoRomMainPort is not set in HistoROMBusinessLogic");
+      // Runs as a sequence of its own in the context the main port hands over (a new one).
+      if (context == null)
+      {
+        context = new SequenceContext();
+      }
+      context.ContextInformation.SequenceFunction = new BrinoLin.Infrastructure.AsynchronousExecution.Implementation.SequenceFunction(
+        this.Sequence_ReadPossibleEventsAndFilterNames_Proxy);
+      CoRoutine.ExecuteSequence(context, new object[] { mainPortContextIdentifier });
+    }
 
-      // The possible-events read is not awaited. Only the filter read below suspends this
-      // sequence, until OnReceiveFilter continues it.
-      AskForAllPossibleEvents();
+    [BrinoLin.Infrastructure.AsynchronousExecution.Implementation.SequenceImplementationFound(SequenceSynchronizationType.NotRequired)]
+    [SynchronousExecutionAllowed]
+    private void Sequence_ReadPossibleEventsAndFilterNames_Proxy(SequenceContext context)
+    {
+      Sequence_ReadPossibleEventsAndFilterNames_Impl(context, (int)context.SequenceParameters[0]);
+    }
 
-      string requestName = string.Format("{0}.{1}", Convert.ToString(dataManager.DetectFilterParameter()), "EDDEnumerationlist");
+    [SynchronousExecutionAllowed]
+    private void Sequence_ReadPossibleEventsAndFilterNames_Impl(SequenceContext context, int mainPortContextIdentifier)
+    {
+      if (context.ExecutionPosition < 0) { throw new BrinoLin.Infrastructure.AsynchronousExecution.Implementation.ExecutionNotStartedException(); }
+      context.ExecutionState = SequenceContext.SequenceExecutionState.Executing;
+      // Position 1 is the point after the filter read; on resumption only the finish runs.
+      if (context.ExecutionPosition != 1)
+      {
+        if (context.ExecutionPosition > 1)
+        {
+          throw new BrinoLin.Infrastructure.AsynchronousExecution.Implementation.ExecutionFinishedException();
+        }
+        DbC.RequireMemberNotNull(this, dataManager, "dataManager is not set in HistoROMBusinessLogic");
+        DbC.RequireMemberNotNull(this, Mainport, "histoRomMainPort is not set in HistoROMBusinessLogic");
 
-      Mainport.Sequence_ReadDataFromOfflineDM(null, context.RequestIdentifier, requestName,
-        new BrinoLinReadResultDataHandler(OnReceiveFilter));
+        // The possible-events read is not awaited. Only the filter read below suspends this
+        // sequence, until OnReceiveFilter continues it.
+        AskForAllPossibleEvents();
 
-      context.Yield();
+        string requestName = string.Format("{0}.{1}", Convert.ToString(dataManager.DetectFilterParameter()), "EDDEnumerationlist");
+
+        Mainport.Sequence_ReadDataFromOfflineDM(null, context.RequestIdentifier, requestName,
+          new BrinoLinReadResultDataHandler(OnReceiveFilter));
+
+        context.Yield();
+        if (context.WaitForResponse(1))
+        {
+          return;
+        }
+        context.BreakAfterYield = true;
+      }
 
       // The caller's sequence is resumed only when an identifier was passed.
       if (mainPortContextIdentifier != CoRoutine.UndefinedRequestIdentifier)
       {
         CoRoutine.ContinueSequence(mainPortContextIdentifier);
       }
+      context.ExecutionState = SequenceContext.SequenceExecutionState.Finished;
     }
 
     /// <summary>

@@ -883,6 +883,27 @@ namespace PelnoLor.Base.BO.Common.Port
         /// <param name="handler">The function that gets called when read data is received.</param>
         [Sequence(Position.CONFIGURATION, typeof(MainPort), "Infrastructure.Base.TimerService.TimerService")]
         public void Sequence_ReadDataFromOfflineDM(SequenceContext context, int requestId, string refPath, BrinoLinReadResultDataHandler handler) {
+            // The read runs as a sequence of its own, in the context the caller hands over (a child of its
+            // sequence, or none: the business logic's callers pass null).
+            if (context == null) {
+                context = new SequenceContext();
+            }
+            else if (context.IsDisposed()) {
+                throw new System.ObjectDisposedException("SequenceContext",
+                    "Sequence execution is already finished and SequenceContext object is disposed. " +
+                    "Re-create the SequenceContext object or set it to null to start sequence again.");
+            }
+            context.ContextInformation.SequenceFunction = new Implementation.SequenceFunction(this.Sequence_ReadDataFromOfflineDM_Proxy);
+            CoRoutine.ExecuteSequence(context, new object[] { requestId, refPath, handler });
+        }
+
+        [Implementation.SequenceImplementationFound(SequenceSynchronizationType.NotRequired)]
+        private void Sequence_ReadDataFromOfflineDM_Proxy(SequenceContext context) {
+            object[] parameter = context.SequenceParameters;
+            Sequence_ReadDataFromOfflineDM_Impl(context, (int)parameter[0], (string)parameter[1], (BrinoLinReadResultDataHandler)parameter[2]);
+        }
+
+        private void Sequence_ReadDataFromOfflineDM_Impl(SequenceContext context, int requestId, string refPath, BrinoLinReadResultDataHandler handler) {
             if (context.ExecutionPosition < 0) {
                 throw new Implementation.ExecutionNotStartedException();
             }
