@@ -318,13 +318,14 @@ namespace FieldDevices.Tests.CommDtm
 
         // The frame loads the comm DTM from a data set whose gateway is the stand-in on this machine and scans its
         // channel: the BO reads that address from its data model, scans the gateway, and the frame's scan response
-        // holds both HART devices with tag, polling address, manufacturer and device type. The frame then adds a child
+        // holds both HART devices with tag, polling address, manufacturer and device type; the channel answers its
+        // protocol (HART) and its channel parameters (the FDT parameter adapter's). The frame then adds a child
         // DTM for each to the channel: the BO validates it by the child's parameters, read through the frame's
         // topology (a HART device), and adds it to its DTM list.
         [Fact]
         public void ScanRequest_CommDtmLoadedWithTheGatewayOnThisMachine_FrameGetsBothDevices()
         {
-            string response = null;
+            string response = null, protocols = null, channelParameters = null;
             XNamespace hart = "x-schema:FDTHARTCommunicationSchema.xml", fdt = "x-schema:FDTDataTypesSchema.xml";
             Assert.True(LifecycleTests.RunDtm(SavedCommDtmWithTheGatewayOnThisMachine(), (dtm, frame) =>
             {
@@ -338,6 +339,9 @@ namespace FieldDevices.Tests.CommDtm
                     Application.DoEvents();
                 }
                 response = frame.ScanResponse;
+                // The channel's protocols and parameters, as the frame reads them before it adds a child.
+                protocols = ((IFdtCommunication)channels.Current).GetSupportedProtocols();
+                channelParameters = ((IFdtChannel)channels.Current).GetChannelParameters("", "036D1498-387B-11D4-86E1-00E0987270B9");
                 int index = 0;
                 foreach (XElement device in XDocument.Parse(response).Root.Elements())
                 {
@@ -349,6 +353,8 @@ namespace FieldDevices.Tests.CommDtm
                 return started;
             }));
 
+            Assert.Equal("036D1498-387B-11D4-86E1-00E0987270B9", (string)XDocument.Parse(protocols).Descendants(fdt + "BusCategory").Single().Attribute("busCategory"));
+            Assert.Equal("Slot 1 / Channel 1", (string)XDocument.Parse(channelParameters).Root.Element((XNamespace)"x-schema:FDTBasicChannelParameterSchema.xml" + "FDTBasicChannel").Attribute(fdt + "id"));
             List<XElement> found = XDocument.Parse(response).Root.Elements().ToList();
             Assert.Equal(2, found.Count);
             for (int i = 0; i < 2; i++)

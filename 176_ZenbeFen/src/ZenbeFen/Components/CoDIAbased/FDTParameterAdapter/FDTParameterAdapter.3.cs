@@ -171,6 +171,14 @@ namespace ZenbeFen.Components.CoDIAbased.FDTParameterAdapter
                                                          BrinoLin.Services.Extension.Fdt.Topology.DtmChannel dtmChannel,
                                                          BrinoLin.Services.Extension.Fdt.Application.DataAccess.FdtChannelParameterService.GetRequestParameter parameter)
         {
+            SequenceSteps.Start(context, c => GetChannelParameterRequestSteps(c, requestId, dtmChannel, parameter));
+        }
+
+        private System.Collections.IEnumerator GetChannelParameterRequestSteps(BrinoLin.Infrastructure.AsynchronousExecution.SequenceContext context,
+                                                         int requestId,
+                                                         BrinoLin.Services.Extension.Fdt.Topology.DtmChannel dtmChannel,
+                                                         BrinoLin.Services.Extension.Fdt.Application.DataAccess.FdtChannelParameterService.GetRequestParameter parameter)
+        {
             BrinoLin.Infrastructure.Exceptions.BrinoLinException exception;
             BrinoLin.Services.Extension.Fdt.Application.DataAccess.FdtChannelParameterService.GetResponseParameter response;
 
@@ -179,6 +187,7 @@ namespace ZenbeFen.Components.CoDIAbased.FDTParameterAdapter
             // After the yield, ExecutionResult holds the outcome of the child read sequence. The
             // response code and value are read only after this point.
             context.Yield();
+            yield return null;
 
             exception = context.ExecutionResult.Result.ResponseCode;
             // The response is null if the child result is not a GetResponseParameter. It is passed
@@ -197,6 +206,14 @@ namespace ZenbeFen.Components.CoDIAbased.FDTParameterAdapter
                                                          BrinoLin.Services.Extension.Fdt.Topology.DtmChannel dtmChannel,
                                                          BrinoLin.Services.Extension.Fdt.Application.DataAccess.FdtChannelParameterService.SetRequestParameter parameter)
         {
+            SequenceSteps.Start(context, c => SetChannelParameterRequestSteps(c, requestId, dtmChannel, parameter));
+        }
+
+        private System.Collections.IEnumerator SetChannelParameterRequestSteps(BrinoLin.Infrastructure.AsynchronousExecution.SequenceContext context,
+                                                         int requestId,
+                                                         BrinoLin.Services.Extension.Fdt.Topology.DtmChannel dtmChannel,
+                                                         BrinoLin.Services.Extension.Fdt.Application.DataAccess.FdtChannelParameterService.SetRequestParameter parameter)
+        {
             BrinoLin.Infrastructure.Exceptions.BrinoLinException exception;
 
             // Lock dataset
@@ -204,6 +221,7 @@ namespace ZenbeFen.Components.CoDIAbased.FDTParameterAdapter
             // The write happens only if the lock succeeds, so concurrent writers to the same
             // dataset are serialized.
             context.Yield();
+            yield return null;
 
             // Check result
             bool isLocked = context.ExecutionResult.IsSuccessful();
@@ -212,6 +230,7 @@ namespace ZenbeFen.Components.CoDIAbased.FDTParameterAdapter
                 // Write to channel parameter --> all other parameters will be ignored, i.e. read and write only one channel parameter per call is supported
                 main.ProtocolSpecific.Sequence_SetChannelParameterRequest(context.NewChild(), main, dtmChannel, parameter);
                 context.Yield();
+                yield return null;
 
                 // Get communication result of sequence
                 exception = context.ExecutionResult.Result.ResponseCode;
@@ -227,6 +246,7 @@ namespace ZenbeFen.Components.CoDIAbased.FDTParameterAdapter
                 // Unlock dataset
                 port.Synchronization.UnlockDatasetRequest(context.RequestIdentifier);
                 context.Yield();
+                yield return null;
             }
             else
             {

@@ -74,16 +74,7 @@ namespace BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.Managers.Paramet
         // actually started has a handle to cancel; the flag is cleared either way so the key can
         // be reused.
         bool cancelled = _UploadDownloadCancelled.Contains(functionKey);
-        if (cancelled)
-        {
-          _UploadDownloadCancelled.Remove(functionKey);
-          if (context.ExecutionResult.Result.IsSuccessful())
-          {
-            Sequence_CancelRequest(context.NewChild(), startResponse.Handle);
-            context.Yield();
-            yield return null;
-          }
-        }
+        _UploadDownloadCancelled.Remove(functionKey);
 
         if (success)
         {
@@ -92,6 +83,12 @@ namespace BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.Managers.Paramet
           // notification arrives.
           _UploadDownloadHandle.Add(functionKey, startResponse.Handle);
           _UploadDownloadSequence.Add(startResponse.Handle, context.RequestIdentifier);
+          // The recorded cancel goes out once the handle is registered: the transfer that it ends
+          // may report its finish before the cancel is answered.
+          if (cancelled)
+          {
+            Sequence_CancelRequest(null, startResponse.Handle);
+          }
           context.Yield();
           yield return null;
           _UploadDownloadHandle.Remove(functionKey);
@@ -212,21 +209,16 @@ namespace BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.Managers.Paramet
         // A cancel requested before the handle existed is applied now, and only if the download
         // started.
         bool cancelled = _UploadDownloadCancelled.Contains(functionKey);
-        if (cancelled)
-        {
-          _UploadDownloadCancelled.Remove(functionKey);
-          if (context.ExecutionResult.Result.IsSuccessful())
-          {
-            Sequence_CancelRequest(context.NewChild(), startResponse.Handle);
-            context.Yield();
-            yield return null;
-          }
-        }
+        _UploadDownloadCancelled.Remove(functionKey);
 
         if (success)
         {
           _UploadDownloadHandle.Add(functionKey, startResponse.Handle);
           _UploadDownloadSequence.Add(startResponse.Handle, context.RequestIdentifier);
+          if (cancelled)
+          {
+            Sequence_CancelRequest(null, startResponse.Handle);
+          }
           // Suspends until the download finished notification arrives for this handle.
           context.Yield();
           yield return null;
