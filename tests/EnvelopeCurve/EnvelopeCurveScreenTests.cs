@@ -150,6 +150,12 @@ namespace FieldDevices.Tests.EnvelopeCurve
 
         private static void ModuleOn(BusinessObject businessObject, EnvelopeCurveForm screen, Type portType)
         {
+            ModuleOn(businessObject, screen, portType, (alias, service, client) => businessObject);
+        }
+
+        /// <summary>The screen's port on its services: <paramref name="server"/> gives the server of an alias and service for the port's client.</summary>
+        private static void ModuleOn(BusinessObject businessObject, EnvelopeCurveForm screen, Type portType, Func<string, Type, IAbstractClient, IAbstractServer> server)
+        {
             var port = (SydeTor.GUI.Base.PresentationModel.EnvelopeCurvePortBase)Activator.CreateInstance(portType);
             var attributes = portType.GetCustomAttributes(typeof(RequiredServiceAttribute), true).Cast<RequiredServiceAttribute>().ToArray();
             var services = new RequiredServices(attributes.Length, null, null);
@@ -160,7 +166,7 @@ namespace FieldDevices.Tests.EnvelopeCurve
                 {
                     businessObject.DataAccessClients[service.PortAliasName] = (IDataAccessClient)client;
                 }
-                services.AddService(service.PortAliasName, service.RequiredService, businessObject, false);
+                services.AddService(service.PortAliasName, service.RequiredService, server(service.PortAliasName, service.RequiredService, client), false);
             }
             var module = new Module();
             IPortConnectServer connect = port;
@@ -252,6 +258,105 @@ namespace FieldDevices.Tests.EnvelopeCurve
                     Assert.Equal("[m]", beginUnit.Text);
                 }
             }
+        }
+            /// <summary>The comm adapter with a device behind it: each envelope curve read answers the device's curve.</summary>
+        private sealed class CommAdapter : PelnoLor.Services.Interfaces.ICaBinaryTransactionServer
+        {
+            public PelnoLor.Services.Interfaces.ICaBinaryTransactionClient Client { get; set; }
+            public readonly List<uint> ReadItems = new List<uint>();
+            public float[] Curve = { -10f, -20f, -15f };
+            public Control Ui;
+
+            public void StartBinaryTransactionRequest(int requestId, Guid invokeId, PelnoLor.DataTypes.CaBinaryTransferRequestDataValue requestData)
+            {
+                var propertySet = (CaBinaryTransferPropertySetReadSMorRefData)requestData.Value[0];
+                ReadItems.Add(propertySet.ItemId);
+                // The device answers later, as the comm adapter's job does.
+                Ui.BeginInvoke((Action)(() => Answer(requestId, invokeId, propertySet)));
+            }
+
+            private void Answer(int requestId, Guid invokeId, CaBinaryTransferPropertySetReadSMorRefData propertySet)
+            {
+                Client.StartBinaryTransactionResponse(requestId, BrinoLinException.Success);
+                var curve = new CaCurveXY(Curve.Length);
+                for (int i = 0; i < Curve.Length; i++)
+                {
+                    curve.SetPoint(i, i + 1, Curve[i]);
+                }
+                var response = new CaBinaryTransferResponseData();
+                response.Add(new CaBinaryTransferResultDataReadSMorRefData(propertySet.ItemId, curve, propertySet.TransactionIdTag));
+                Client.BinaryTransactionCompletedNotification(invokeId, 0, response);
+            }
+            public void CancelBinaryTransactionRequest(int requestId, Guid invokeId) { }
+            public void Dispose() { }
+        }
+
+        /// <summary>
+        /// The envelope curve business object's module serves the screen: a read takes the device's curve through the
+        /// comm adapter into a new record that the screen shows; the data set is saved to a file, and opened again
+        /// after another read it shows the saved curve.
+        /// </summary>
+        [Fact]
+        public void TheModuleReadsTheDevicesCurveSavesItAndLoadsItAgain()
+        {
+            var module = new Module();
+            var mainPort = new PelnoLor.EnvelopeCurve.BO.Ports.EnvelopeCurveMainPort();
+            var curvePort = new PelnoLor.EnvelopeCurve.BO.Ports.EnvelopeCurvePort();
+            var commAdapter = new CommAdapter();
+            ((IPortConnectServer)mainPort).PortInitializeInternals(module, null, null, null, ResourceManager, new Hashtable(), "EnvelopeCurveBO", "StaticMainPort", "Device", 1);
+            ((IPortConnectServer)curvePort).PortInitializeInternals(module, null, mainPort, null, ResourceManager, new Hashtable(), "EnvelopeCurveBO", "EnvelopeCurvePort", "Device", 1);
+            commAdapter.Client = (PelnoLor.Services.Interfaces.ICaBinaryTransactionClient)mainPort.GetServiceClient("CommunicationAdapterAlias", typeof(PelnoLor.Services.Interfaces.ICaBinaryTransactionServer));
+            var commAdapterService = new RequiredServices(1, null, null);
+            commAdapterService.AddService("CommunicationAdapterAlias", typeof(PelnoLor.Services.Interfaces.ICaBinaryTransactionServer), commAdapter, false);
+            ((IPortConnectServer)mainPort).PortInitializeRequest(1, commAdapterService, new TestApplicationServer(), module);
+            Assert.True(module.Initialized.IsSuccess());
+
+            // The screen's services of the business object come from the module's port (its function, EC_ReadCurve,
+            // as the function manager hands it on); messaging and the device model's data from the host's stand-in.
+            BusinessObject host = new BusinessObject();
+            string path = System.IO.Path.GetTempFileName();
+            using (Form form = new Form())
+            {
+                EnvelopeCurveForm screen = new EnvelopeCurveForm();
+                form.Controls.Add(screen);
+                // Not shown (the tool kit stand-in's curve list fails to paint its check images under Mono), but with handles for the screen's messages.
+                Action<Control> createHandles = null;
+                createHandles = control => { Assert.NotEqual(IntPtr.Zero, control.Handle); foreach (Control child in control.Controls) createHandles(child); };
+                createHandles(form);
+                commAdapter.Ui = form;
+                ModuleOn(host, screen, typeof(EnvelopeCurveModule), (alias, service, client) =>
+                    alias == "MessagingPortAlias" || alias == "DataAccessPortAlias" || (alias == "FunctionExecutionPortAlias" && service != typeof(IFunctionExecutionServer))
+                        ? host
+                        : (IAbstractServer)typeof(PelnoLor.EnvelopeCurve.BO.Ports.EnvelopeCurvePort).GetMethod("GetService", new[] { client.GetType().GetInterfaces().First(i => service.Name.Replace("Server", "Client") == i.Name) }).Invoke(curvePort, new object[] { client }));
+                var proxy = (SydeTor.GUI.Interfaces.PresentationModel.IEcUserInteractionProxy)screen.UserInteractionProxy;
+                screen.UserInteractionProxy.SendMessage(screen, (int)SydeTor.GUI.Interfaces.PresentationModel.MessageIds.InitModelDiagram, BrinoLinException.Success);
+                Pump(() => proxy.BoCurveSetDescDataValue != null);
+                Assert.Equal("EnvelopeCurve", Assert.Single(proxy.BoCurveSetDescDataValue.Value.Curves).UniqueId);
+
+                Action<string, object[]> call = (name, args) => typeof(EnvelopeCurveForm).GetMethod(name, BindingFlags.Instance | BindingFlags.NonPublic).Invoke(screen, args);
+                Func<float[]> shown = () => proxy.BoRecordValue == null ? null
+                    : ((BoCurve)proxy.BoRecordValue.Value.Curves["EnvelopeCurve"]).Points1.Cast<PointF>().Select(point => point.Y).ToArray();
+
+                // Read: the device's envelope curve (item 1) becomes record 1, which the screen shows.
+                call("ReadCurve", new object[0]);
+                Pump(() => shown() != null);
+                Assert.Equal(new uint[] { 1 }, commAdapter.ReadItems.ToArray());
+                Assert.Equal(new[] { -10f, -20f, -15f }, shown());
+                Assert.Equal(1u, proxy.BoRecordValue.Value.SeqNumber);
+
+                // Save the data set, read another curve, then open the saved file: its one record is shown again.
+                call("ExecuteSaveAsDataSet", new object[] { path, false });
+                Pump(() => new System.IO.FileInfo(path).Length > 0);
+                commAdapter.Curve = new[] { -1f, -2f, -3f };
+                call("ReadCurve", new object[0]);
+                Pump(() => shown()[0] == -1f);
+                Assert.Equal(2u, proxy.BoRecordValue.Value.SeqNumber);
+                call("ExecuteOpenDataSet", new object[] { path });
+                Pump(() => shown()[0] == -10f);
+                Assert.Equal(new[] { -10f, -20f, -15f }, shown());
+                Assert.Equal(1u, proxy.BoRecordValue.Value.SeqNumber);
+            }
+            System.IO.File.Delete(path);
         }
     }
 }
