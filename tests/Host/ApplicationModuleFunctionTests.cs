@@ -25,6 +25,7 @@ namespace FieldDevices.Tests.Host
         [InlineData("HA_11_22_0401_FMP5x", "HistoROM", typeof(HistoROMForm))]
         [InlineData("HA_11_22_0401_FMP5x", "SaveRestore", typeof(UploadDownloadManagerGui.UserInterface.DtmUserInterface))]
         [InlineData("HA_11_22_0401_FMP5x", "Linearization", typeof(LinearizationForm))]
+        [InlineData("HA_11_22_0401_FMP5x", "EC_Dialog", typeof(SydeTor.GUI.Base.Presentation.EnvelopeCurveForm))]
         [InlineData("Device.TCP_11_1051_0101_8x1B", "Concentration", typeof(ConcentrationForm))]
         [InlineData("Device.TCP_11_844A_0101_8x1B", "Viscosity", typeof(ViscosityForm))]
         [InlineData("Device.HA_11_2C_0101_FMR20", "Parametrization_OfflineDialog", typeof(ZenbeFen.Frameworks.HMIGUI.OfflineGUI.OfflineControl))]

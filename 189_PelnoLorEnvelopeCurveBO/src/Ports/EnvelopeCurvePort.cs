@@ -4,6 +4,8 @@ using BrinoLin.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilde
 using BrinoLin.Services.Application.DataAccess.BaseSubscriptionService;
 using BrinoLin.Services.Application.DataAccess.DataAccessService;
 using BrinoLin.Services.Application.UserInteraction.FunctionExecutionService;
+using BrinoLin.Services.Application.UserInteraction.ProgressInformationService;
+using PelnoLor.Base.Common.Port.Data.ServiceProvider.Server;
 using PelnoLor.EnvelopeCurve.BO.Services;
 using PelnoLor.Services.EC.Interfaces;
 
@@ -18,6 +20,7 @@ namespace PelnoLor.EnvelopeCurve.BO.Ports
 	[ProvidedService(typeof(IDataAccessServer), typeof(IDataAccessClient))]
 	[ProvidedService(typeof(IBaseSubscriptionServer), typeof(IBaseSubscriptionClient))]
 	[ProvidedService(typeof(IFunctionExecutionServer), typeof(IFunctionExecutionClient))]
+	[ProvidedService(typeof(IProgressInformationServer), typeof(IProgressInformationClient))]
 	[ProvidedService(typeof(IBoOperationStateServer), typeof(IBoOperationStateClient))]
 	[ProvidedService(typeof(IBoCurveReadingServer), typeof(IBoCurveReadingClient))]
 	[ProvidedService(typeof(IBoCurveWritingServer), typeof(IBoCurveWritingClient))]
@@ -29,6 +32,8 @@ namespace PelnoLor.EnvelopeCurve.BO.Ports
 	[ProvidedService(typeof(IBoPersistenceProviderServer), typeof(IBoPersistenceProviderClient))]
 	public class EnvelopeCurvePort : DynamicPortBase
 	{
+		private ProgressInformationServerExt _ProgressInformationServer;
+
 		public EnvelopeCurvePort() : base(false) { }
 
 		protected override void Initialize() { }
@@ -45,6 +50,16 @@ namespace PelnoLor.EnvelopeCurve.BO.Ports
 
 		public IDataAccessServer GetService(IDataAccessClient client) { return Server(client); }
 		public IBaseSubscriptionServer GetService(IBaseSubscriptionClient client) { return Server(client); }
+
+		/// <summary>The screen's progress, as the siblings' GUI access ports (106) serve it.</summary>
+		public IProgressInformationServer GetService(IProgressInformationClient client)
+		{
+			if (_ProgressInformationServer == null)
+				_ProgressInformationServer = new ProgressInformationServerExt(1);
+			_ProgressInformationServer.SetClient(client);
+			return _ProgressInformationServer;
+		}
+
 		public IFunctionExecutionServer GetService(IFunctionExecutionClient client) { return Server(client); }
 		public IBoOperationStateServer GetService(IBoOperationStateClient client) { return Server(client); }
 		public IBoCurveReadingServer GetService(IBoCurveReadingClient client) { return Server(client); }

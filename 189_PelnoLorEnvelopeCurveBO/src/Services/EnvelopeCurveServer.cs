@@ -20,7 +20,7 @@ namespace PelnoLor.EnvelopeCurve.BO.Services
 	/// Requests the business object has no work for (writing, filtering, exporting, extracting, cyclic reading)
 	/// are answered as not supported.
 	/// </summary>
-	public class EnvelopeCurveServer : IDataAccessServer, IBaseSubscriptionServer, IFunctionExecutionServer,
+	public class EnvelopeCurveServer : BrinoLin.Services.Implementation.ServiceBase, IDataAccessServer, IBaseSubscriptionServer, IFunctionExecutionServer,
 		IBoOperationStateServer, IBoCurveReadingServer, IBoCurveWritingServer, IBoRecordFilteringServer, IBoPrintConfigServer,
 		IBoCurveLoadingServer, IBoRecordExportingServer, IBoRecordExtractingServer, IBoPersistenceProviderServer
 	{
