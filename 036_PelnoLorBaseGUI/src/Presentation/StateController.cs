@@ -432,14 +432,56 @@ namespace PelnoLor.Base.GUI.Presentation
 
 		/// <summary>
 		/// Invokes a function on the given function execution server (the function manager's or the business
-		/// object's); the answer comes back with the request id.
+		/// object's) as a sequence of its own: the server's client continues the sequence of the request id
+		/// with the answer. The function's caller names its request in the identifier and the parameters.
 		/// </summary>
 		protected void Sequence_FunctionManagerRequest(SequenceContext context, int requestId,
 			global::BrinoLin.Services.Application.UserInteraction.FunctionExecutionService.IFunctionExecutionServer server,
 			global::BrinoLin.Services.Application.UserInteraction.FunctionExecutionService.FunctionIdentifier identifier,
 			global::BrinoLin.Services.Application.UserInteraction.FunctionExecutionService.FunctionParameters parameters)
 		{
-			server.InvokeFunctionRequest(requestId, identifier, parameters);
+			if (context == null)
+			{
+				context = new SequenceContext();
+			}
+			context.ContextInformation.SequenceFunction = new SequenceFunction(this.Sequence_FunctionManagerRequest_Proxy);
+			CoRoutine.ExecuteSequence(context, new object[] { server, identifier, parameters });
+		}
+
+		[SequenceImplementationFound(SequenceSynchronizationType.NotRequired)]
+		[SynchronousExecutionAllowed]
+		private void Sequence_FunctionManagerRequest_Proxy(SequenceContext context)
+		{
+			object[] parameter = context.SequenceParameters;
+			Sequence_FunctionManagerRequest_Impl(context,
+				(global::BrinoLin.Services.Application.UserInteraction.FunctionExecutionService.IFunctionExecutionServer)parameter[0],
+				(global::BrinoLin.Services.Application.UserInteraction.FunctionExecutionService.FunctionIdentifier)parameter[1],
+				(global::BrinoLin.Services.Application.UserInteraction.FunctionExecutionService.FunctionParameters)parameter[2]);
+		}
+
+		[SynchronousExecutionAllowed]
+		private void Sequence_FunctionManagerRequest_Impl(SequenceContext context,
+			global::BrinoLin.Services.Application.UserInteraction.FunctionExecutionService.IFunctionExecutionServer server,
+			global::BrinoLin.Services.Application.UserInteraction.FunctionExecutionService.FunctionIdentifier identifier,
+			global::BrinoLin.Services.Application.UserInteraction.FunctionExecutionService.FunctionParameters parameters)
+		{
+			if (context.ExecutionPosition < 0) throw new ExecutionNotStartedException();
+			context.ExecutionState = SequenceContext.SequenceExecutionState.Executing;
+			if (context.ExecutionPosition != 1)
+			{
+				if (context.ExecutionPosition > 1) throw new ExecutionFinishedException();
+				server.InvokeFunctionRequest(context.RequestIdentifier, identifier, parameters);
+				context.Yield();
+				if (context.WaitForResponse(1))
+				{
+					context.SequenceParameters[0] = server;
+					context.SequenceParameters[1] = identifier;
+					context.SequenceParameters[2] = parameters;
+					return;
+				}
+				context.BreakAfterYield = true;
+			}
+			context.ExecutionState = SequenceContext.SequenceExecutionState.Finished;
 		}
 
 		/// <summary>

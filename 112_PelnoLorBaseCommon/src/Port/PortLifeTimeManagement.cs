@@ -272,6 +272,12 @@ namespace PelnoLor.Base.Common.Port
 		//__________ 11 _ Dispose()
 		public void PortBeginDisposeFunction(int handle)
 		{
+			// A port that is closed while it is active (the application server closes a module's port before
+			// it deactivates the module) is deactivated first: it is disposed from its inactive state.
+			if (currentState == States.Active)
+			{
+				PortDeactivateRequestFunction(handle);
+			}
 			AddPortRequestToQueue(beginDisposeRequest, handle);
 			CheckPortRequestQueue();
 		}
