@@ -46,6 +46,14 @@ namespace BrinoLin.Components.Hosts.FDT12Host
 
         #region private fields
         IApplicationLifetimeServer _DeviceApplicationServer;
+
+        /// <summary>
+        /// Set when the device application did not start (a module's activation failed, as the licence manager's
+        /// does without a registered licence provider). The server then holds no application: it is not asked for
+        /// the application's persistent data nor to release the application, which it would refuse as a fatal
+        /// error; the DTM is prepared to release without them and the server released with the DTM.
+        /// </summary>
+        bool _ApplicationNotStarted;
         ApplicationLifetimeClient _HostServicesClient;
 
         HostRuntimeInformation _HostRuntimeInformation;
@@ -105,7 +113,7 @@ namespace BrinoLin.Components.Hosts.FDT12Host
             HostSequenceDomainName domainNames = new HostSequenceDomainName(_HostRuntimeInformation.DtmReference.SystemTag);
             SequenceContext context = this.BeginWaitSequenceExecution(domainNames.Persistency);
             this.Sequence_performSystemStartup(context, deviceApplicationPath, true, data);
-            this.EndWaitSequenceExecution(context, "Cannot set persistent data.");
+            this.EndApplicationStartup(context, "Cannot set persistent data.");
 
             return success;
         }
@@ -152,11 +160,34 @@ namespace BrinoLin.Components.Hosts.FDT12Host
             HostSequenceDomainName domainNames = new HostSequenceDomainName(_HostRuntimeInformation.DtmReference.SystemTag);
             SequenceContext context = this.BeginWaitSequenceExecution(domainNames.ApplicationInitialization);
             this.Sequence_performSystemStartup(context, deviceApplicationPath, false, null);
-            this.EndWaitSequenceExecution(context, "Cannot initialize device application.");
+            this.EndApplicationStartup(context, "Cannot initialize device application.");
+        }
+
+        /// <summary>
+        /// Ends the start-up of the device application; a start-up that failed is remembered (see
+        /// _ApplicationNotStarted) before the failure is thrown on.
+        /// </summary>
+        private void EndApplicationStartup(SequenceContext context, string errorMessage)
+        {
+            try
+            {
+                this.EndWaitSequenceExecution(context, errorMessage);
+                _ApplicationNotStarted = false;
+            }
+            catch
+            {
+                _ApplicationNotStarted = true;
+                throw;
+            }
         }
 
         public void TerminateApplication()
         {
+            if (_ApplicationNotStarted)
+            {
+                // Nothing was set up that could be shut down; the server is released with the DTM.
+                return;
+            }
             HostSequenceDomainName domainNames = new HostSequenceDomainName(_HostRuntimeInformation.DtmReference.SystemTag);
             SequenceContext context = this.BeginWaitSequenceExecution(domainNames.ApplicationInitialization);
 
@@ -460,6 +491,11 @@ namespace BrinoLin.Components.Hosts.FDT12Host
         private byte[] getPersistentData()
         {
             byte[] data = null;
+
+            if (_ApplicationNotStarted)
+            {
+                throw new InvalidOperationException("The device application did not start: it holds no persistent data.");
+            }
 
             HostSequenceDomainName domainNames = new HostSequenceDomainName(_HostRuntimeInformation.DtmReference.SystemTag);
             SequenceContext context = this.BeginWaitSequenceExecution(domainNames.Persistency);

@@ -47,9 +47,14 @@ namespace BrinoLin.Components.FunctionManager
 
 		#region Properties
 
+        /// <summary>
+        /// The licence check is always in force: the licensing port is opened and the instantiation licence
+        /// asked for in every device application. FM.Licenses.CheckOnStartUp only decides whether the
+        /// functions' licences are asked for at start-up as well (see Sequence_CheckAllLicenses).
+        /// </summary>
         public bool IsCheckEnabled
         {
-            get { return _IsCheckOnStartUp; }
+            get { return true; }
         }
 
 		#endregion

@@ -3,6 +3,9 @@ using BrinoLin.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilde
 using BrinoLin.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.Interfaces.Attributes;
 using BrinoLin.Infrastructure.DesignByContract;
 using BrinoLin.Infrastructure.Exceptions;
+using BrinoLin.Infrastructure.Logging;
+using BrinoLin.Services.Application.Licensing.LicensingService;
+using System;
 
 namespace BrinoLin.Components.LicenseManager
 {
@@ -33,10 +36,26 @@ namespace BrinoLin.Components.LicenseManager
 			InitializeServicesResponse();
 		}
 
+		/// <summary>
+		/// Attaches the manager to the licence server. Where the provider cannot even be created (its ProgID is not
+		/// registered: LicenseProviderInterop's constructor throws), the activation is answered with a licensing
+		/// system error, which fails the module's activation like any other failed activation, instead of throwing
+		/// before the answer and leaving the activation unanswered.
+		/// </summary>
 		private void Module_ActivateRequest(int requestId)
 		{
-			_MainManager.StartUp();
-			StatemachineContribution.ModuleActivateResponse(requestId, BrinoLinException.Success);
+			BrinoLinException result = BrinoLinException.Success;
+			try
+			{
+				_MainManager.StartUp();
+			}
+			catch (Exception exception)
+			{
+				Log.Error(this, "The licence provider could not be created: " + exception.Message);
+				// The message is the innermost one of the error that the DTM reports, so it names the provider.
+				result = new LicensingSystemErrorException("The licence provider (ProgID LicenseProvider.Provider) cannot be created (is it registered?): " + exception.Message);
+			}
+			StatemachineContribution.ModuleActivateResponse(requestId, result);
 		}
 
 		private void Module_DeactivateRequest(int requestId)

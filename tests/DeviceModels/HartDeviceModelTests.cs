@@ -97,7 +97,7 @@ namespace FieldDevices.Tests.DeviceModels
                 CModuleInformation info = new CModuleInformation(DeviceType, 1, deviceApp, deviceApp, new AssemblyResolver(deviceApp));
                 Assert.Equal(new[] { "BrinoLin.Components.DTMBusinessObject", "ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_2C_0101_FMR20",
                     "BrinoLin.Components.HARTAdapter", "BrinoLin.Components.CommunicationManager", "BrinoLin.Components.FunctionManager",
-                    "ZenbeFen.Components.CoDIAbased.FDTParameterAdapter", "ZenbeFen.Frameworks.HMIGUI.OfflineGUI",
+                    "BrinoLin.Components.LicenseManager", "ZenbeFen.Components.CoDIAbased.FDTParameterAdapter", "ZenbeFen.Frameworks.HMIGUI.OfflineGUI",
                     "ZenbeFen.Components.CoDIAbased.EH.EddUserInterface.Online",
                     "ZenbeFen.Components.CoDIAbased.EH.EddUserInterface.Offline", "UploadDownloadManagerBO", "SaveRestoreHMI" }, info.GetAllModuleNames());
                 Assert.Equal(Path.Combine(deviceApp, "AppMod.BrinoLin.Components.HARTAdapter"),

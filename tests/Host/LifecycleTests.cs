@@ -78,6 +78,8 @@ namespace FieldDevices.Tests.Host
         /// </summary>
         private static object CreateDtm(string progId)
         {
+            // The setup registers the licence provider too: every device application holds the licence manager.
+            FieldDevices.Tests.Licensing.LicenseProviderSetup.EnsureRegistered();
             string classId = Guid.NewGuid().ToString("B").ToUpperInvariant();
             Type factoryType = typeof(DTMClassFactory);
             Session session = new Session(new Dictionary<string, string>
@@ -160,6 +162,22 @@ namespace FieldDevices.Tests.Host
             return result;
         }
 
+        /// <summary>
+        /// After InitNew: every device application holds the licence manager, and the licence provider stand-in refuses
+        /// every licence, so the function manager leaves every function unlicensed and tells the user. Waits for that
+        /// message and clears it, so that a test can wait for the next one.
+        /// </summary>
+        internal static void WaitForTheLicenceRefusal(Frame frame)
+        {
+            DateTime end = DateTime.Now.AddSeconds(30);
+            while (frame.ErrorMessage == null && DateTime.Now < end)
+            {
+                Application.DoEvents();
+            }
+            Assert.Equal("No valid license available.", frame.ErrorMessage);
+            frame.ErrorMessage = null;
+        }
+
         /// <summary>The frame's communication channel, the DTM's parent: it carries no transaction.</summary>
         private sealed class Channel : IFdtCommunication
         {
@@ -230,7 +248,7 @@ namespace FieldDevices.Tests.Host
         }
 
         [Fact]
-        public void SetCommunicationEnablesTheOnlineFunctionAndIsAnswered()
+        public void SetCommunicationIsAnsweredAndTheCommunicationIsReleasedAgain()
         {
             Assert.True(RunDtm(null, (dtm, frame) =>
             {
@@ -251,6 +269,7 @@ namespace FieldDevices.Tests.Host
             {
                 Assert.True(((IDtm)dtm).Environment("TAG6", frame));
                 Assert.True(((IDtm)dtm).InitNew(DeviceApplication));
+                WaitForTheLicenceRefusal(frame);
                 Assert.True(((IDtm)dtm).SetCommunication(new Channel()));
                 // Device.Example connects no upload/download server: the request is refused and the user told so.
                 Assert.False(((IDtmOnlineParameter)dtm).UploadRequest("upload1", ""));
@@ -268,7 +287,7 @@ namespace FieldDevices.Tests.Host
         }
 
         [Fact]
-        public void GetFunctionsAfterInitNewAnswersTheFunctionsOfTheDeviceApplication()
+        public void GetFunctionsAfterInitNewListsNoFunctionWhileTheLicenceIsRefused()
         {
             string functions = null;
             RunDtm(null, (dtm, frame) =>
@@ -279,10 +298,11 @@ namespace FieldDevices.Tests.Host
                 functions = ((IDtm)dtm).GetFunctions("<FDT xmlns=\"x-schema:FDTOperationPhaseSchema.xml\" operationPhase=\"engineering\"/>");
                 return true;
             });
-            // The FDT functions document of Device.Example: the online parameterization and the about box.
+            // The FDT functions document of Device.Example. Its functions (the online and offline parameterization and
+            // the about box) are unlicensed, as the licence provider stand-in refuses every licence: none is listed.
             Assert.Contains("<DTMFunctions>", functions);
-            Assert.Contains("fdt:label=\"Online parameterization\"", functions);
-            Assert.Contains("fdt:name=\"About\"", functions);
+            Assert.DoesNotContain("fdt:label=\"Online parameterization\"", functions);
+            Assert.DoesNotContain("fdt:name=\"About\"", functions);
         }
 
         /// <summary>Calls InvokeFunctionRequest with the function call document and waits for the DTM's error message.</summary>
@@ -290,6 +310,7 @@ namespace FieldDevices.Tests.Host
         {
             Assert.True(((IDtm)dtm).Environment(tag, frame));
             Assert.True(((IDtm)dtm).InitNew(DeviceApplication));
+            WaitForTheLicenceRefusal(frame);
             Assert.False(((IDtm)dtm).InvokeFunctionRequest("invoke1",
                 "<FDT xmlns=\"x-schema:DTMFunctionCallSchema.xml\"><FDTFunctionCall functionId=\"" + functionId + "\"/></FDT>"));
             DateTime end = DateTime.Now.AddSeconds(30);

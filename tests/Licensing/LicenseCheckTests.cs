@@ -31,6 +31,8 @@ namespace FieldDevices.Tests.Licensing
         public const string LicenseManager = "BrinoLin.Components.LicenseManager";
         public readonly List<string> Messages = new List<string>();
         public readonly List<string> ClosedPorts = new List<string>();
+        /// <summary>The licensing service's requests, in the order the function manager made them.</summary>
+        public readonly List<string> LicensingRequests = new List<string>();
         public readonly CModuleInformation Configuration;
         private readonly Queue<Action> _Answers = new Queue<Action>();
         public readonly Dictionary<string, ModuleHost> Modules = new Dictionary<string, ModuleHost>();
@@ -98,7 +100,7 @@ namespace FieldDevices.Tests.Licensing
             {
                 ModuleHost licensing = Modules[LicenseManager];
                 licensing.Module.GetServiceRequest(requestId, licensing.PortId, requesterModuleId, _PortProviders[portId][1], service, serviceClient);
-                server = new QueuedLicensingServer((ILicensingServer)licensing.Service, _Answers);
+                server = new QueuedLicensingServer((ILicensingServer)licensing.Service, _Answers, LicensingRequests);
             }
             Answer(requesterModuleId, c => c.GetServiceResponse(requestId, BrinoLinException.Success, server));
         }
@@ -133,11 +135,12 @@ namespace FieldDevices.Tests.Licensing
     {
         private readonly ILicensingServer _Server;
         private readonly Queue<Action> _Queue;
+        private readonly List<string> _Requests;
 
-        internal QueuedLicensingServer(ILicensingServer server, Queue<Action> queue) { _Server = server; _Queue = queue; }
+        internal QueuedLicensingServer(ILicensingServer server, Queue<Action> queue, List<string> requests) { _Server = server; _Queue = queue; _Requests = requests; }
 
-        public void CheckFunctionsLicensesRequest(int requestId, string[] functions) { _Queue.Enqueue(() => _Server.CheckFunctionsLicensesRequest(requestId, functions)); }
-        public void CheckInstantiationLicenseRequest(int requestId) { _Queue.Enqueue(() => _Server.CheckInstantiationLicenseRequest(requestId)); }
+        public void CheckFunctionsLicensesRequest(int requestId, string[] functions) { _Requests.Add("CheckFunctionsLicenses"); _Queue.Enqueue(() => _Server.CheckFunctionsLicensesRequest(requestId, functions)); }
+        public void CheckInstantiationLicenseRequest(int requestId) { _Requests.Add("CheckInstantiationLicense"); _Queue.Enqueue(() => _Server.CheckInstantiationLicenseRequest(requestId)); }
         public void GetFunctionLicenseRequest(int requestId, string operation) { _Queue.Enqueue(() => _Server.GetFunctionLicenseRequest(requestId, operation)); }
         public void ReleaseFunctionLicenseRequest(int requestId, string operation) { _Queue.Enqueue(() => _Server.ReleaseFunctionLicenseRequest(requestId, operation)); }
         public void RegisterForNotificationsRequest(int requestId) { _Queue.Enqueue(() => _Server.RegisterForNotificationsRequest(requestId)); }
@@ -178,7 +181,7 @@ namespace FieldDevices.Tests.Licensing
     {
         static LicenseCheckTests()
         {
-            LicenseProvider.Program.Main(new[] { "/RegServer" });
+            LicenseProviderSetup.EnsureRegistered();
         }
 
         private static LicensedApplication StartFunctionManager(string checkOnStartUp)
@@ -200,13 +203,14 @@ namespace FieldDevices.Tests.Licensing
         {
             LicensedApplication application = StartFunctionManager("true");
 
+            Assert.Equal(new[] { "CheckInstantiationLicense", "CheckFunctionsLicenses" }, application.LicensingRequests);
             Assert.Equal(2, Functions(application).Count);
             foreach (BrinoLin.Components.FunctionManager.FunctionDataObject function in Functions(application))
             {
                 Assert.False(function.IsVisible.Value);
                 Assert.False(function.IsEnabled.Value);
             }
-            Assert.Single(application.Messages);
+            Assert.Equal(new[] { "No valid license available." }, application.Messages);
         }
 
         [Fact]
@@ -223,15 +227,22 @@ namespace FieldDevices.Tests.Licensing
         }
 
         [Fact]
-        public void WithTheCheckOffTheFunctionsKeepTheirState()
+        public void WithoutTheCheckOnStartUpTheLicenceIsStillCheckedButNoFunctionsLicencesAreAskedFor()
         {
+            // FM.Licenses.CheckOnStartUp only decides whether the functions' licences are asked for at start-up: the
+            // check itself is always in force, so the licence manager is started and the instantiation licence asked
+            // for. The provider refuses it: every function is left unlicensed and the user is told.
             LicensedApplication application = StartFunctionManager("false");
 
+            Assert.True(application.Modules.ContainsKey(LicensedApplication.LicenseManager));
+            Assert.Equal(new[] { "CheckInstantiationLicense" }, application.LicensingRequests);
             Assert.Equal(2, Functions(application).Count);
             foreach (BrinoLin.Components.FunctionManager.FunctionDataObject function in Functions(application))
-                Assert.True(function.IsVisible.Value);
-            Assert.Empty(application.Messages);
-            Assert.False(application.Modules.ContainsKey(LicensedApplication.LicenseManager));
+            {
+                Assert.False(function.IsVisible.Value);
+                Assert.False(function.IsEnabled.Value);
+            }
+            Assert.Equal(new[] { "No valid license available." }, application.Messages);
         }
 
         [Fact]

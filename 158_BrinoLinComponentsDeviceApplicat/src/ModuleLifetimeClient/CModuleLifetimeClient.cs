@@ -484,7 +484,8 @@ namespace BrinoLin.Components.DeviceApplicationServer.ModuleLifetimeClient
 			    if (context.WaitForResponse(1))goto label_ca9e6965_resume;
 			    context.BreakAfterYield = true;
 			}
-			DbC.Assert(this, context.ExecutionResult.Result.IsSuccessful(), "received bad answer for ActivateRequest");
+			// The module's answer goes with the failure, so that what failed its activation is reported.
+			DbC.Assert(this, context.ExecutionResult.Result.IsSuccessful(), "received bad answer for ActivateRequest", context.ExecutionResult.Result.ResponseCode);
 			context.ExecutionState = (BrinoLin.Infrastructure.AsynchronousExecution.SequenceContext.SequenceExecutionState.Finished);
 			return;
 			label_ca9e6965_resume: // resume point for asynch call

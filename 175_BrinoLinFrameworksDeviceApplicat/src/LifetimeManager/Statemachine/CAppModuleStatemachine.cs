@@ -45,6 +45,12 @@ namespace BrinoLin.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBu
 		private IModuleLifetimeClient _ModuleLifetimeClientOriginal;
 
 		private int _PendingContributeResponses;
+
+		/// <summary>
+		/// The first failure that a contributor answered (or threw) for the contribution in progress; null while
+		/// every answer was a success.
+		/// </summary>
+		private BrinoLinException _ContributionFailure;
 		
 		private struct Collaborators
 		{
@@ -326,10 +332,18 @@ namespace BrinoLin.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBu
 						goto Continue;
 					context.BreakAfterYield = true; 
 				}
-				// A contributor failure is rethrown here, so ports are only activated when all
-				// activate contributions succeeded; the rethrown error skips the activation and
-				// the response below.
-				context.ExecutionResult.UnhandledExceptions.Rethrow();
+				// Ports are only activated when all activate contributions succeeded. A contributor
+				// that answered a failure, or threw one, fails the activation with an answer, as a
+				// failed port activation does below: the requester is told, not left waiting.
+				{
+					BrinoLinException contributionFailure = TakeContributionFailure(context.ExecutionResult.UnhandledExceptions.Catch());
+					if (contributionFailure != null)
+					{
+						_ModuleInitClient.ActivateResponse(RequestId, new ApplicationModuleException("activate module failed", contributionFailure));
+						context.ExecutionState = SequenceContext.SequenceExecutionState.Finished;
+						return;
+					}
+				}
 				
 				_Collaborators.ServiceProviderManager.Sequence_ActivateAllProvidedPorts(context.NewChild());
 
@@ -887,6 +901,7 @@ _PersistencyClient.GetPersistentDataResponse(RequestId, Result,
 						// afterwards would overwrite their decrements and the sequence would wait
 						// forever.
 						_PendingContributeResponses = Delegate.GetInvocationList().Length;
+						_ContributionFailure = null;
 						Delegate(context.RequestIdentifier);
 						
 						// Subscribers that answered synchronously inside the invocation have
@@ -912,6 +927,21 @@ _PersistencyClient.GetPersistentDataResponse(RequestId, Result,
 			context.SequenceParameters[1] = Delegate;
 		}
 		
+		/// <summary>
+		/// The failure of the last contribution: the exception a contributor threw (a BrinoLinException as it is,
+		/// another wrapped), else the first failure answered; null when the contribution succeeded. Clears it.
+		/// </summary>
+		private BrinoLinException TakeContributionFailure(Exception thrown)
+		{
+			BrinoLinException failure = _ContributionFailure;
+			_ContributionFailure = null;
+			if (thrown != null)
+			{
+				failure = thrown as BrinoLinException ?? new ApplicationModuleException(thrown.Message, thrown);
+			}
+			return failure;
+		}
+
 		private static bool IsBrinoLinThread()
 		{
 			// A thread counts as a BrinoLin thread only if its named slot holds a non-null marker;
@@ -946,6 +976,10 @@ _PersistencyClient.GetPersistentDataResponse(RequestId, Result,
 			// Each contributing subscriber answers exactly once; the last answer (counter reaching
 			// zero) resumes the waiting sequence. An extra or duplicate answer drives the counter
 			// negative and never resumes anything.
+			if (Response != null && !Response.IsSuccess() && _ContributionFailure == null)
+			{
+				_ContributionFailure = Response;
+			}
 			int PendingResponses = Interlocked.Decrement(ref _PendingContributeResponses);
 			
 			if( PendingResponses == 0)
