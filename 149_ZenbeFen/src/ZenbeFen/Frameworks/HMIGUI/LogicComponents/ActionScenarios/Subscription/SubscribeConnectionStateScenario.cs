@@ -41,6 +41,12 @@ namespace ZenbeFen.Frameworks.HMIGUI.LogicComponents.ActionScenarios.Subscriptio
 
 		public override void SetSubscriptionValue(BaseDataItem useThis, BaseSubscriptionService.SubscriptionData[] subscriptionData)
 		{
+			// Outside centralized mode (an offline or online dialog) the state is set as a plain parameter value.
+			if (DataModel.StatusObject.ParametrizationContext != ParametrizationContextEnum.OfflineCPS)
+			{
+				base.SetSubscriptionValue(useThis, subscriptionData);
+				return;
+			}
 			if (DataModel.StatusObject.ParametrizationContext == ParametrizationContextEnum.OfflineCPS && useThis.NodePath == "CommunicationInformation.ConnectionState")
 			{
 				// Every branch below reads the first subscription entry only. An empty array
