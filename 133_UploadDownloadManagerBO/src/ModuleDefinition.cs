@@ -5,6 +5,7 @@ using BrinoLin.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilde
 using UploadDownloadManagerBO.Port;
 
 [assembly: ModuleDefinition("UploadDownloadManagerBO",
+	typeof(UploadDownloadManagerBO.Data.UDMDataSet),
 	typeof(UploadDownloadMainPort),
 	typeof(FileAccessPort),
 	typeof(UploadDownloadServerPort),

@@ -230,6 +230,7 @@ namespace UploadDownloadManagerBO
         [BrinoLin.Infrastructure.AsynchronousExecution.Implementation.SequenceImplementationFound]
         private void Sequence_InitializeBase_Impl(SequenceContext context) 
         {
+            context.ExecutionState = SequenceContext.SequenceExecutionState.Executing;
             if (context.ExecutionPosition == 0)
             {
                 this.Sequence_Initialize(context.NewChild());
@@ -257,12 +258,15 @@ namespace UploadDownloadManagerBO
                 CoRoutine.ContinueSequence(requestId);
 
             waitingTasksRequestIds.Clear();
+
+            context.ExecutionState = SequenceContext.SequenceExecutionState.Finished;
         }
 
         [SynchronousExecutionAllowed]
         [BrinoLin.Infrastructure.AsynchronousExecution.Implementation.SequenceImplementationFound]
         private void Sequence_ShutDownBase_Impl(SequenceContext context) 
         {
+            context.ExecutionState = SequenceContext.SequenceExecutionState.Executing;
             if (context.ExecutionPosition == 0)
             {
                 this.Sequence_ShutDown(context.NewChild());
@@ -280,6 +284,8 @@ namespace UploadDownloadManagerBO
                 CoRoutine.ContinueSequence(requestId);
 
             deactivationRequestIds.Clear();
+
+            context.ExecutionState = SequenceContext.SequenceExecutionState.Finished;
         }
 
         private void Sequence_InitializeBase(SequenceContext context)

@@ -6,6 +6,7 @@ namespace LANLAVAN.DeviceModel.DataAccess.Data.BinaryHeader
     public enum Protocol : byte
     {
         FF,
-        FFLPR
+        FFLPR,
+        HART
     }
 }
