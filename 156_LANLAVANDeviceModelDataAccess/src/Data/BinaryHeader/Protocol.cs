@@ -6,7 +6,6 @@ namespace LANLAVAN.DeviceModel.DataAccess.Data.BinaryHeader
     public enum Protocol : byte
     {
         FF,
-        FFLPR,
-        HART
+        FFLPR
     }
 }
