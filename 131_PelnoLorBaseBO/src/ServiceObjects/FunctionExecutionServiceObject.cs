@@ -154,6 +154,7 @@ namespace PelnoLor.Base.BO.ServiceObjects
             this.data = data;
             this.whatAmI = "FunctionExecutionServiceObject";
             this.handle = data[0] as FunctionInstanceHandle;
+            this.childSpecifics = string.Format("FunctionInstanceHandle: {0}", this.handle);
             this.SetResult(result);
         }
 

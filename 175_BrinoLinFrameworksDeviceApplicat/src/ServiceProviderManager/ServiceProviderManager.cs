@@ -131,6 +131,16 @@ namespace BrinoLin.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBu
 		/// with PortInitializeRequest. The result is the port id. Positions: 1 after
 		/// OpenPortRequest, 2 after GetServiceRequest, 3 after PortInitializeRequest.
 		/// </summary>
+		/// <summary>
+		/// The name of a port instance: the static main port's name; an instance of a dynamic port (one per client
+		/// that opens it) adds its port id, so that a port that serves each client by its instance name (the function
+		/// manager's function execution) answers the client that asked.
+		/// </summary>
+		private static string PortInstanceName(Port PortDef, int PortId)
+		{
+			return PortDef.PortKind == PortKind.IsStaticMain ? PortDef.Name : PortDef.Name + "#" + PortId;
+		}
+
 		private void Sequence_OpenPort_Impl(SequenceContext context, Port PortDef, PortInitializationData portInitData)
 		{
 			OpenPortState state = null;
@@ -164,7 +174,7 @@ namespace BrinoLin.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBu
 			ControlPortInitializationData controlPortData = portInitData as ControlPortInitializationData;
 			state.Port.PortInitializeInternals(_LifetimeManager.GetStatemachineContribution(), _ClassCollector.GetDataset(), _MainPort,
 				controlPortData == null ? null : controlPortData.Control,
-				_ResourceManager, _ModuleConfig, _ModuleName, PortDef.Name, _ApplicationId, _ApplicationInstanceId);
+				_ResourceManager, _ModuleConfig, _ModuleName, PortInstanceName(PortDef, state.PortId), _ApplicationId, _ApplicationInstanceId);
 			// The module's other ports that its main port's required services open get the main port
 			// while it still waits for its services (the DTM BO's parent-communication port starts its
 			// dynamic services on it; they wait for the application server).

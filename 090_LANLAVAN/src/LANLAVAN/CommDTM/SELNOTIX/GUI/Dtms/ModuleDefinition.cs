@@ -1,0 +1,11 @@
+// The module's assembly-level definition. The module builder finds the comm DTM's DTM list screen (change DTM
+// address; its control) and its control port only through this attribute; the port requires its data and function
+// execution services from the comm DTM's business object (055, port Rsg45GuiAccessPort). The AssemblyInfo that held
+// it is not in the tree.
+using BrinoLin.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.Interfaces.Attributes;
+using LANLAVAN.CommDTM.SELNOTIX.GUI.Dtms.ComponentLayer.Port;
+using LANLAVAN.CommDTM.SELNOTIX.GUI.Dtms.PresentationLayer;
+
+[assembly: ModuleDefinition("Rsg45DtmsGUI",
+	typeof(ContainerForm),
+	typeof(UIPort))]
