@@ -58,7 +58,7 @@ namespace ZenbeFen.Frameworks.GenericUI.Core
 		public object CreateInstance()
 		{
 			Assembly assembly = LoadAssembly();
-			Type type = (assembly != null) ? assembly.GetType(_ClassName, false) : null;
+			Type type = (assembly != null) ? assembly.GetType(_ClassName, false, true) : null;
 			if (type == null)
 			{
 				Log.Warn(this, string.Format("The class {0} of {1} was not found.", _ClassName, _AssemblyName));
