@@ -5,7 +5,11 @@ using System.Collections.Generic;
 using BrinoLin.BasicDataTypes;
 using NumericRange = BrinoLin.Extension.DataTypes.NumericRange;
 using ExtensionDataTypes = BrinoLin.Extension.DataTypes;
+using BrinoLin.Extension.EDDDataTypes.List;
 using BrinoLin.Extension.EDDDataTypes.ListItem;
+using Enumerated = BrinoLin.Extension.EDDDataTypes.VariableType.Enumerated;
+using BitEnumerated = BrinoLin.Extension.EDDDataTypes.VariableType.BitEnumerated;
+using Enumeration = BrinoLin.Extension.EDDDataTypes.VariableType.Enumeration;
 using BrinoLin.Infrastructure.AsynchronousExecution;
 using BrinoLin.Infrastructure.Localization;
 using BrinoLin.Services.Application.DataAccess;
@@ -82,6 +86,10 @@ namespace ZenbeFen.Frameworks.GenericUI.DtmBridge.BrinoLin
             else if (observerType == typeof(IEddMenuItemsObserver))
             {
                 observer = new BrinolinMenuItemsObserver(this, name, "MenuItems");
+            }
+            else if (observerType == typeof(IEddEnumItemsObserver))
+            {
+                observer = new BrinolinEnumItemsObserver(this, name, "EDDEnumerationlist");
             }
             else if (observerType == typeof(IEddVariableValueObserver))
             {
@@ -165,6 +173,16 @@ namespace ZenbeFen.Frameworks.GenericUI.DtmBridge.BrinoLin
         }
 
         /// <summary>
+        /// Reads the EDD type of a data object (its Type attribute, an EDD variable type: an enumeration, an integer, ...),
+        /// null for a data object without one.
+        /// </summary>
+        internal void ReadType(string entityName, Action<object> response)
+        {
+            Read(new DataObjectReferenceValue[] { new DataObjectReferenceValue(new DataObjectReferenceValue(entityName), "Type") },
+                delegate(BrinoLinValue[] values) { response(values[0]); });
+        }
+
+        /// <summary>
         /// Gets the text of a value read from the device model: a localized text in the current language.
         /// </summary>
         internal string GetText(BrinoLinValue value)
@@ -174,12 +192,20 @@ namespace ZenbeFen.Frameworks.GenericUI.DtmBridge.BrinoLin
                 return null;
             }
             LocalizedString localized = value.BoxedValue as LocalizedString;
+            return (localized != null) ? GetText(localized) : value.BoxedValue.ToString();
+        }
+
+        /// <summary>
+        /// Gets a localized text in the current language.
+        /// </summary>
+        internal string GetText(LocalizedString localized)
+        {
             IResourceManager resourceManager = _DtmBridge.ResourceManager;
             if (localized != null && resourceManager != null)
             {
                 return resourceManager.GetString(localized);
             }
-            return value.BoxedValue.ToString();
+            return (localized != null) ? localized.ToString() : null;
         }
     }
 
@@ -237,7 +263,7 @@ namespace ZenbeFen.Frameworks.GenericUI.DtmBridge.BrinoLin
         /// <summary>
         /// Reads the data object (no attribute given) or the attributes, and takes what was read.
         /// </summary>
-        public void Read()
+        public virtual void Read()
         {
             DataObjectReferenceValue reference = new DataObjectReferenceValue(_EntityName);
             DataObjectReferenceValue[] references = new DataObjectReferenceValue[(_Attributes == null) ? 1 : _Attributes.Length];
@@ -477,11 +503,106 @@ namespace ZenbeFen.Frameworks.GenericUI.DtmBridge.BrinoLin
     }
 
     /// <summary>
-    /// The value of a variable, typed by the value its data object holds.
+    /// The items of an enumeration (or bit enumeration), from the EDDEnumerationlist attribute of its data object: its
+    /// valid items, each with its value, its text and its help. The list is read only for a data object whose EDD type
+    /// (read once) is an enumeration.
+    /// </summary>
+    internal sealed class BrinolinEnumItemsObserver : BrinolinObserver<IEddEnumItem[]>, IEddEnumItemsObserver
+    {
+        private bool? _IsEnumeration;
+
+        public BrinolinEnumItemsObserver(BrinolinObserverManager manager, string entityName, string attribute) : base(manager, entityName, attribute) { }
+
+        public override void Read()
+        {
+            if (_IsEnumeration == null)
+            {
+                Manager.ReadType(EntityName, delegate(object type)
+                {
+                    _IsEnumeration = type is Enumeration;
+                    ReadItems();
+                });
+            }
+            else
+            {
+                ReadItems();
+            }
+        }
+
+        private void ReadItems()
+        {
+            if (_IsEnumeration == true)
+            {
+                base.Read();
+            }
+        }
+
+        protected override bool Take(BrinoLinValue[] values)
+        {
+            object list = values[0];
+            List<IEddEnumItem> items = new List<IEddEnumItem>();
+            if (list is IEnumItemsList)
+            {
+                foreach (IEnumListItem item in ((IEnumItemsList)list).GetList())
+                {
+                    items.Add(new EddEnumItem(item.Value, Manager.GetText(item.Description), Manager.GetText(item.Help)));
+                }
+            }
+            else if (list is IBitEnumItemsList)
+            {
+                foreach (IBitEnumListItem item in ((IBitEnumItemsList)list).GetList())
+                {
+                    items.Add(new EddEnumItem(item.Value, Manager.GetText(item.Description), Manager.GetText(item.Help)));
+                }
+            }
+            else
+            {
+                return false;
+            }
+            SetValue(items.ToArray());
+            return true;
+        }
+    }
+
+    /// <summary>
+    /// The value of a variable, typed by its data object's EDD type (the Type attribute, read once) where that is an
+    /// enumeration or a bit enumeration, which the screen edits by their items, else by the value its data object holds.
     /// </summary>
     internal sealed class BrinolinVariableValueObserver : BrinolinObserver<IEddVariableValue>, IEddVariableValueObserver
     {
+        private bool? _TypeRead;
+        private EddVariableTypeCode _TypeCode = EddVariableTypeCode.Undefined;
+
         public BrinolinVariableValueObserver(BrinolinObserverManager manager, string entityName, string[] attributes) : base(manager, entityName, attributes) { }
+
+        public override void Read()
+        {
+            if (_TypeRead == true)
+            {
+                base.Read();
+                return;
+            }
+            if (_TypeRead == false)
+            {
+                // the value is read once its type came
+                return;
+            }
+            _TypeRead = false;
+            // A data object without a Type attribute (no EDD variable) stays typed by its value.
+            Manager.ReadType(EntityName, delegate(object type)
+            {
+                _TypeRead = true;
+                _TypeCode = (type is BitEnumerated) ? EddVariableTypeCode.BitEnumeratedType
+                    : (type is Enumerated) ? EddVariableTypeCode.EnumeratedType
+                    : EddVariableTypeCode.Undefined;
+                ReadValue();
+            });
+        }
+
+        private void ReadValue()
+        {
+            base.Read();
+        }
 
         public void Invalidate() { SetValue(null); }
 
@@ -497,8 +618,9 @@ namespace ZenbeFen.Frameworks.GenericUI.DtmBridge.BrinoLin
                 nativeValue = Manager.GetText(values[0]);
             }
             IEddVariableValue old = Value;
-            SetValue(new EddVariableValue(nativeValue, new EddVariableType(BrinolinValueConverter.GetTypeCode(nativeValue))));
-            return old == null || !Equals(old.NativeValue, nativeValue);
+            EddVariableTypeCode typeCode = (_TypeCode != EddVariableTypeCode.Undefined) ? _TypeCode : BrinolinValueConverter.GetTypeCode(nativeValue);
+            SetValue(new EddVariableValue(nativeValue, new EddVariableType(typeCode)));
+            return old == null || !Equals(old.NativeValue, nativeValue) || old.VariableTypeCode != typeCode;
         }
     }
 }
