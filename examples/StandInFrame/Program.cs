@@ -25,8 +25,8 @@ namespace StandInFrame
     /// without a GUI through InvokeFunctionRequest up to OnInvokedFunctionFinished (SetCommunication first where the
     /// function is enabled only online); the screen is closed, the DTM released after OnApplicationClosed.
     /// Usage: StandInFrame [&lt;device application&gt; [&lt;function&gt; ...]]
-    /// Without arguments: the lifecycle of Device.Example, the parameters of Device.BeldeVik, Device.Example's About and
-    /// Device.TCP_11_844A_0101_8x1B's Viscosity. Exit code 0 only when each DTM was released.
+    /// Without arguments: the lifecycle of Device.Example, the parameters of Device.BeldeVik, Device.Example's AboutBox_Dialog and
+    /// Device.TCP_11_844A_0101_8x1B's Viscosity_Dialog. Exit code 0 only when each DTM was released.
     /// </summary>
     internal static class Program
     {
@@ -55,8 +55,8 @@ namespace StandInFrame
             if (args.Length == 0)
             {
                 released &= Run(ModelApplication, null, null);
-                released &= OpenFunction(deviceApplication, "About");
-                released &= OpenFunction(ScreenApplication, "Viscosity");
+                released &= OpenFunction(deviceApplication, "AboutBox_Dialog");
+                released &= OpenFunction(ScreenApplication, "Viscosity_Dialog");
             }
             for (int i = 1; i < args.Length; i++)
             {
@@ -147,10 +147,10 @@ namespace StandInFrame
                 // ActiveX control, so the DTM refuses it as a function call (InvokeFunctionRequest is for functions without a user interface).
                 string functions = idtm.GetFunctions(OperationPhase);
                 Console.WriteLine("GetFunctions: {0}", string.Join(", ", Array.ConvertAll(Functions(functions), f => f.ToString())));
-                Function about = Array.Find(Functions(functions), f => f.Name == "About");
+                Function about = Array.Find(Functions(functions), f => f.Name == "AboutBox_Dialog");
                 if (about != null)
                 {
-                    Console.WriteLine("InvokeFunctionRequest(About): {0}", idtm.InvokeFunctionRequest("invoke1", about.Call));
+                    Console.WriteLine("InvokeFunctionRequest(AboutBox_Dialog): {0}", idtm.InvokeFunctionRequest("invoke1", about.Call));
                 }
                 Console.WriteLine("PrepareToReleaseCommunication: {0}", idtm.PrepareToReleaseCommunication());
                 Console.WriteLine("ReleaseCommunication: {0}", idtm.ReleaseCommunication());

@@ -22,11 +22,12 @@ namespace FieldDevices.Tests.Host
     public class ApplicationModuleFunctionTests
     {
         [Theory]
-        [InlineData("HA_11_22_0401_FMP5x", "HistoROM", typeof(HistoROMForm))]
-        [InlineData("HA_11_22_0401_FMP5x", "SaveRestore", typeof(UploadDownloadManagerGui.UserInterface.DtmUserInterface))]
-        [InlineData("HA_11_22_0401_FMP5x", "Linearization", typeof(LinearizationForm))]
-        [InlineData("Device.TCP_11_1051_0101_8x1B", "Concentration", typeof(ConcentrationForm))]
-        [InlineData("Device.TCP_11_844A_0101_8x1B", "Viscosity", typeof(ViscosityForm))]
+        [InlineData("HA_11_22_0401_FMP5x", "HistoROM_Dialog", typeof(HistoROMForm))]
+        [InlineData("HA_11_22_0401_FMP5x", "HistoROMDiagnostic_Dialog", typeof(HistoROMForm))]
+        [InlineData("HA_11_22_0401_FMP5x", "UDM_Dialog", typeof(UploadDownloadManagerGui.UserInterface.DtmUserInterface))]
+        [InlineData("HA_11_22_0401_FMP5x", "Linearization_Dialog", typeof(LinearizationForm))]
+        [InlineData("Device.TCP_11_1051_0101_8x1B", "Concentration_Dialog", typeof(ConcentrationForm))]
+        [InlineData("Device.TCP_11_844A_0101_8x1B", "Viscosity_Dialog", typeof(ViscosityForm))]
         [InlineData("Device.HA_11_2C_0101_FMR20", "Parametrization_OfflineDialog", typeof(ZenbeFen.Frameworks.HMIGUI.OfflineGUI.OfflineControl))]
         public void TheFunctionManagersGuiFunctionOpensTheModulesScreen(string deviceType, string function, Type screen)
         {

@@ -92,7 +92,7 @@ namespace FieldDevices.Tests.Host
         {
             string closedInvokeId;
             // The about box reads the DTM's information: its texts show once they replaced their #...# placeholders.
-            string texts = OpenAndClose("Device.Example", "About", false,
+            string texts = OpenAndClose("Device.Example", "AboutBox_Dialog", false,
                 control => control.Controls.Count > 0 && control.Controls[0].Controls.Count > 0 && !Texts(control).Contains("#"), out closedInvokeId);
             // The about box, with the DTM's name (its module configuration), version and date (its registration).
             Assert.Contains("|DTM Information|", texts);

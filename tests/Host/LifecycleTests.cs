@@ -282,7 +282,7 @@ namespace FieldDevices.Tests.Host
             // The FDT functions document of Device.Example: the online parameterization and the about box.
             Assert.Contains("<DTMFunctions>", functions);
             Assert.Contains("fdt:label=\"Online parameterization\"", functions);
-            Assert.Contains("fdt:name=\"About\"", functions);
+            Assert.Contains("fdt:name=\"AboutBox_Dialog\"", functions);
         }
 
         /// <summary>Calls InvokeFunctionRequest with the function call document and waits for the DTM's error message.</summary>
@@ -316,7 +316,7 @@ namespace FieldDevices.Tests.Host
         public void AFunctionCallThatDoesNotFollowTheSchemaIsRefusedWithTheValidationError()
         {
             string error = null;
-            RunDtm(null, (dtm, frame) => { error = InvokeFunctionAndWaitForError(dtm, frame, "TAG11", "About"); return true; });
+            RunDtm(null, (dtm, frame) => { error = InvokeFunctionAndWaitForError(dtm, frame, "TAG11", "AboutBox_Dialog"); return true; });
             // A function id is a number (DTMFunctionCallSchema.xml): the host refuses the call before the DTM sees it.
             Assert.StartsWith("XML Document validation error", error);
             Assert.Contains("functionId", error);
