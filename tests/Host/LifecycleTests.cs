@@ -302,7 +302,7 @@ namespace FieldDevices.Tests.Host
             // the about box) are unlicensed, as the licence provider stand-in refuses every licence: none is listed.
             Assert.Contains("<DTMFunctions>", functions);
             Assert.DoesNotContain("fdt:label=\"Online parameterization\"", functions);
-            Assert.DoesNotContain("fdt:name=\"About\"", functions);
+            Assert.DoesNotContain("fdt:name=\"AboutBox_Dialog\"", functions);
         }
 
         /// <summary>Calls InvokeFunctionRequest with the function call document and waits for the DTM's error message.</summary>
@@ -337,7 +337,7 @@ namespace FieldDevices.Tests.Host
         public void AFunctionCallThatDoesNotFollowTheSchemaIsRefusedWithTheValidationError()
         {
             string error = null;
-            RunDtm(null, (dtm, frame) => { error = InvokeFunctionAndWaitForError(dtm, frame, "TAG11", "About"); return true; });
+            RunDtm(null, (dtm, frame) => { error = InvokeFunctionAndWaitForError(dtm, frame, "TAG11", "AboutBox_Dialog"); return true; });
             // A function id is a number (DTMFunctionCallSchema.xml): the host refuses the call before the DTM sees it.
             Assert.StartsWith("XML Document validation error", error);
             Assert.Contains("functionId", error);
