@@ -50,20 +50,6 @@ namespace FieldDevices.Tests.Host
             { "HA_11_28_0101_FMR5x", "the menu's entries are exported without names" },
         };
 
-        /// <summary>
-        /// Functions that these applications still list though nothing serves them (no device model, or a model without
-        /// main port): without them no function's condition reads the host information's OnlineFunctionsEnabled, and the
-        /// DTM business object (010) then never answers SetCommunication (README's table says so).
-        /// </summary>
-        private static readonly Dictionary<string, string[]> UnservedFunctionsKept = new Dictionary<string, string[]>
-        {
-            { "Device.Example", new[] { "Online", "Offline" } },
-            { "Device.CDI_11_0101_5BH", new[] { "Online" } },
-            { "Device.CDI_11_26_0300_EcoT", new[] { "Online" } },
-            { "Device.CDI_11_28_0100_RID1x", new[] { "Online" } },
-            { "Device.CDI_11_36_0101_CM14CC", new[] { "Online" } },
-        };
-
         private readonly ITestOutputHelper _Output;
 
         public DeviceApplicationWalkTests(ITestOutputHelper output)
@@ -148,9 +134,7 @@ namespace FieldDevices.Tests.Host
             List<string> listed = XDocument.Parse(functions).Descendants(functionsSchema + "Function")
                 .Where(f => f.Attribute("functionId") != null).Select(f => (string)f.Attribute(Fdt + "name")).ToList();
             List<string> guiModules = new List<string>();
-            string[] kept;
-            UnservedFunctionsKept.TryGetValue(deviceType, out kept);
-            foreach (string function in listed.Where(f => kept == null || !kept.Contains(f)))
+            foreach (string function in listed)
             {
                 string portAlias;
                 Assert.True(application.FunctionManager.TryGetValue("FM.Function." + function + ".PortAlias", out portAlias), deviceType + ": " + function + " names no port");

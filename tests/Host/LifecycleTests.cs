@@ -230,12 +230,14 @@ namespace FieldDevices.Tests.Host
         }
 
         [Fact]
-        public void SetCommunicationEnablesTheOnlineFunctionAndIsAnswered()
+        public void SetCommunicationIsAnsweredThoughNoFunctionReadsTheOnlineState()
         {
             Assert.True(RunDtm(null, (dtm, frame) =>
             {
                 Assert.True(((IDtm)dtm).Environment("TAG5", frame));
                 Assert.True(((IDtm)dtm).InitNew(DeviceApplication));
+                // Device.Example lists its about box alone: no function's condition reads the online state, no change of
+                // the functions follows, and the business object's function manager answers without waiting for one.
                 bool answer = ((IDtm)dtm).SetCommunication(new Channel());
                 // The communication is released again before the DTM is.
                 Assert.True(((IDtm)dtm).PrepareToReleaseCommunication());
@@ -279,9 +281,8 @@ namespace FieldDevices.Tests.Host
                 functions = ((IDtm)dtm).GetFunctions("<FDT xmlns=\"x-schema:FDTOperationPhaseSchema.xml\" operationPhase=\"engineering\"/>");
                 return true;
             });
-            // The FDT functions document of Device.Example: the online parameterization and the about box.
+            // The FDT functions document of Device.Example: the about box.
             Assert.Contains("<DTMFunctions>", functions);
-            Assert.Contains("fdt:label=\"Online parameterization\"", functions);
             Assert.Contains("fdt:name=\"About\"", functions);
         }
 

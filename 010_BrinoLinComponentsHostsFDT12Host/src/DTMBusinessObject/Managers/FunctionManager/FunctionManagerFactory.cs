@@ -342,6 +342,8 @@ namespace BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.Managers.Functio
             // resource manager, which it does not have before this call.
             base.SetModuleData(moduleDataset, moduleAttributes, applicationServer, resourceManager, moduleName);
             _ActionLayer.InitReferences(applicationServer, resourceManager);
+            _ActionLayer.OnlineFunctionsEnabled = ((moduleDataset as BrinoLin.Frameworks.DeviceApplicationModules.BasicBaseModules.SimpleDataObjectContainerDatasetBase)
+                .DataObjectContainer as Configuration.RootDataObject).DeviceFunctionsInformation.OnlineFunctionsEnabled;
         }
 
         #endregion

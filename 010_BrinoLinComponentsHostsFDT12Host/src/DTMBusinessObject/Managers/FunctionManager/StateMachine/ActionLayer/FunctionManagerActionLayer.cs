@@ -63,6 +63,8 @@ namespace BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.Managers.Functio
         private int _numWaitingSeqsForReadFunctions = 0;
         private CoRoutineMutex _mutexReadFunctionsFromFM = new CoRoutineMutex("Read-Functions-From-FM");
         private SequenceWaitEvent _afterOnFunctionChanged = new SequenceWaitEvent();
+        /// <summary>The host information's online state, which the function manager module subscribes to where a function's condition reads it.</summary>
+        internal BrinoLin.Frameworks.BasicDataObjects.BooleanDataObject OnlineFunctionsEnabled;
         private bool _GetFunctionsIsActiveDontCreateOnFunctionChanged = false;
         private bool _GetFunctionsCalledSinceLastOnFunctionChanged = true;
         private FunctionInstance _tmpFunctionInstance = null;

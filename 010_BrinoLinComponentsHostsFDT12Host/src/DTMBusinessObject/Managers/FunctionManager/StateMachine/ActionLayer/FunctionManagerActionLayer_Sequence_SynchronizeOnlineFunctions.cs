@@ -42,7 +42,10 @@ namespace BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.Managers.Functio
                                || (call.DestinationMethodParameters[0] is bool), new LazyString("Wrong parameter type. Expected either 'boxed-bool' or 'null' but got: ", call.DestinationMethodParameters[0]));
 
                 // The child waits on the after-change signal, so the confirmation is never sent
-                // while a function change is still pending.
+                // while a function change is still pending. Without a subscriber of the online state
+                // no function's condition reads it: no change follows, and the reply goes at once.
+                if (OnlineFunctionsEnabled.NumberOfUsingSubscribers > 0)
+                {
                 _afterOnFunctionChanged.Sequence_WaitOne(context.NewChild());
                 context.Yield();
                 // If the child has not completed yet, return and resume here at position 1 once it
@@ -54,6 +57,7 @@ namespace BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.Managers.Functio
                 // The wait finished synchronously; set so that execution breaks after this yield
                 // and falls through to reply now.
                 context.BreakAfterYield = true;
+                }
             }
 
             // The reply is always true once the wait is over.
