@@ -546,7 +546,8 @@ namespace ZenbeFen.Components.CoDIAbased.FDTParameterAdapter
             items           = new EDDMenu[elements.Length];
             rdo = new DataAccessService.Utilities.ReadDataObjectsArray(context);
             rde = rdo.GetElements();
-            success = context.ExecutionResult.IsSuccessful();
+            // An entry the model does not hold reads as null (documented as missing below); only a disconnect ends the walk.
+            success = context.ExecutionResult.IsSuccessful() || !IsAbortGetDocumentationCriteria(context.ExecutionResult);
                 if (success)
             {
                 itemreferences = new ArrayList();
