@@ -248,12 +248,14 @@ namespace FieldDevices.Tests.Host
         }
 
         [Fact]
-        public void SetCommunicationIsAnsweredAndTheCommunicationIsReleasedAgain()
+        public void SetCommunicationIsAnsweredThoughNoFunctionReadsTheOnlineState()
         {
             Assert.True(RunDtm(null, (dtm, frame) =>
             {
                 Assert.True(((IDtm)dtm).Environment("TAG5", frame));
                 Assert.True(((IDtm)dtm).InitNew(DeviceApplication));
+                // Device.Example lists its about box alone: no function's condition reads the online state, no change of
+                // the functions follows, and the business object's function manager answers without waiting for one.
                 bool answer = ((IDtm)dtm).SetCommunication(new Channel());
                 // The communication is released again before the DTM is.
                 Assert.True(((IDtm)dtm).PrepareToReleaseCommunication());
@@ -298,10 +300,9 @@ namespace FieldDevices.Tests.Host
                 functions = ((IDtm)dtm).GetFunctions("<FDT xmlns=\"x-schema:FDTOperationPhaseSchema.xml\" operationPhase=\"engineering\"/>");
                 return true;
             });
-            // The FDT functions document of Device.Example. Its functions (the online and offline parameterization and
-            // the about box) are unlicensed, as the licence provider stand-in refuses every licence: none is listed.
+            // The FDT functions document of Device.Example. Its function (the about box) is unlicensed, as the licence
+            // provider stand-in refuses every licence: none is listed.
             Assert.Contains("<DTMFunctions>", functions);
-            Assert.DoesNotContain("fdt:label=\"Online parameterization\"", functions);
             Assert.DoesNotContain("fdt:name=\"AboutBox_Dialog\"", functions);
         }
 
