@@ -162,6 +162,11 @@ namespace ZenbeFen.Frameworks.GenericUI.DtmBridge.BrinoLin
                 delegate(int requestId) { _DtmBridge.ControlPort.DataAccessServer.ReadDataObjectsRequest(requestId, dataReferences); },
                 delegate(ExecutionResult result)
                 {
+                    // A read that was still pending when the screen closed (its control port is gone) is not shown.
+                    if (_DtmBridge.ControlPort.IsDisposed)
+                    {
+                        return;
+                    }
                     DataAccessClientData.ReadDataObjectsResponse readResponse = DataAccessClientData.ReadDataObjectsResponse.FromResult(result);
                     BrinoLinValue[] values = new BrinoLinValue[references.Length];
                     for (int i = 0; i < values.Length && readResponse.DataObjects != null; i++)
