@@ -592,6 +592,14 @@ namespace BrinoLin.Extension.Frameworks.DataObjects.DataAccessServiceProvider
 
 			if (startPosition > 2) throw new ExecutionFinishedException();
 
+			// A read that waited for the device while its port closed (the server disposed: an online screen closed
+			// before the frame released the communication) has neither tree nor client left: it ends unanswered.
+			if (startPosition != 0 && _tree == null)
+			{
+				context.ExecutionState = BrinoLin.Infrastructure.AsynchronousExecution.SequenceContext.SequenceExecutionState.Finished;
+				return;
+			}
+
 			#region Normal sequence execution starts here
 
 			if (startPosition == 0)
