@@ -3,18 +3,36 @@ using BrinoLin.Extension.EDDDataTypes.ListItem;
 using BrinoLin.Extension.Frameworks.DataObjects.Framework;
 using BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
+using BrinoLin.Infrastructure.Logging;
 
 namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_48_0101_5x2B
 {
     /// <summary>
-    /// It is calculated again when SU_UserVolumeFactor_1, SU_UserVolumeOffset_1, IC_TotUnit_1 change.
+    /// The logic of 030's IC_Value_1_GlobalDep (first commit), whose attribute passes IC_TotUnit_1 alone; here it is the
+    /// third argument: the value takes the unit label of the current IC_TotUnit_1 entry. SU_UserVolumeFactor_1, SU_UserVolumeOffset_1 are not read.
     /// </summary>
     public class IC_Value_1_GlobalDep : AttributeDependency
     {
         public override void DoCalculate(CalcInfo calcInfo)
         {
-            DataObjectBase thisObject = DataObject as DataObjectBase;
-            calcInfo.CheckArguments(_arguments);
+            EDDFloatDataObject dataObjectEDDFloat = DataObject as EDDFloatDataObject;
+            EDDEnumerated16DataObject argumentEDDEnum0 = this._arguments[2] as EDDEnumerated16DataObject;
+
+            Log.Debug(this, "Unit Dependency changes Unit, Default, MinEditRange and MaxEditRange");
+
+            calcInfo.CheckArgument(argumentEDDEnum0);
+            EnumListItem item = argumentEDDEnum0.GetCurrentItem();
+            if (item != null)
+            {
+                dataObjectEDDFloat.Unit = item.Description;
+            }
+            else
+            {
+                Log.Error(this, "Current item is null! DataObject: " + argumentEDDEnum0.Tag);
+            }
+
+            calcInfo.CheckAttribute(dataObjectEDDFloat, "Unit");
+            calcInfo.CheckAttribute(dataObjectEDDFloat, "Default");
         }
     }
 }

@@ -7,14 +7,19 @@ using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
 namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_844A_0101_8x1B
 {
     /// <summary>
-    /// It is calculated again when Failure_DiagListItem2Union_Local, Check_DiagListItem2Union_Local, Maintenance_DiagListItem2Union_Local, Out_Of_Specification_DiagListItem2Union_Local, Failure_DiagListItem2Union_Local_MI, Check_DiagListItem2Union_Local_MI, Maintenance_DiagListItem2Union_Local_MI, Out_Of_Specification_DiagListItem2Union_Local_MI, NotCategorized_DiagListItem2Union_Local, NotCategorized_DiagListItem2Union_Local_MI change.
+    /// The logic of 025's SPV_DiagListItem2Union_1_DiagnosisDep (first commit), whose attribute passes this one's first eight arguments in the same order
+    /// (the Failure, Check, Maintenance and Out_Of_Specification entries of list item 2, local and _MI): the entry's value is
+    /// copied into those eight. The two NotCategorized entries this attribute adds are not written.
     /// </summary>
-    public class SPV_DiagListItem2Union_1_DiagnosisDep : AttributeDependency
+    public class SPV_DiagListItem2Union_1_DiagnosisDep : FarValueDependency
     {
         public override void DoCalculate(CalcInfo calcInfo)
         {
-            DataObjectBase thisObject = DataObject as DataObjectBase;
-            calcInfo.CheckArguments(_arguments);
+            EDDEnumerated32DataObject source = this.DataObject as EDDEnumerated32DataObject;
+            for (int i = 0; i < 8; i++)
+            {
+                ((EDDEnumerated32DataObject)_arguments[i]).Value = source.Value;
+            }
         }
     }
 }
