@@ -7,7 +7,7 @@ using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
 namespace ZenbeFen.Components.BrinoLin.DeviceModel.CDI_11_0101_5BH
 {
     /// <summary>
-    /// It is calculated again when Batch_ActInstance, STD_SWOptionActiveOverview_1 change.
+    /// Its attribute passes Batch_ActInstance, STD_SWOptionActiveOverview_1, none of which is a parameter of this model, so the rule cannot be created.
     /// </summary>
     public class BATCH_BatchSumOverflow_1_GlobalDep : AttributeDependency
     {

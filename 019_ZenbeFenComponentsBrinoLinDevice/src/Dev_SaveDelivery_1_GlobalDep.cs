@@ -7,7 +7,7 @@ using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
 namespace ZenbeFen.Components.BrinoLin.DeviceModel.CDI_11_0101_5BH
 {
     /// <summary>
-    /// It is calculated again when LocalUserLevel changes.
+    /// Its attribute passes LocalUserLevel, which is no parameter of this model, so the rule cannot be created.
     /// </summary>
     public class Dev_SaveDelivery_1_GlobalDep : AttributeDependency
     {

@@ -7,7 +7,7 @@ using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
 namespace ZenbeFen.Components.BrinoLin.DeviceModel.CDI_11_0101_5BH
 {
     /// <summary>
-    /// It is calculated again when ModuleInfo_ActInstance changes.
+    /// Its attribute passes ModuleInfo_ActInstance, which is no parameter of this model, so the rule cannot be created.
     /// </summary>
     public class MDI_ModuleAvailable_2_GlobalDep : AttributeDependency
     {

@@ -7,7 +7,7 @@ using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
 namespace ZenbeFen.Components.BrinoLin.DeviceModel.CDI_11_0101_5BH
 {
     /// <summary>
-    /// It is calculated again when ModuleInfo_ActInstance, MDI_ModuleAvailable_2 change.
+    /// Its attribute passes ModuleInfo_ActInstance, MDI_ModuleAvailable_2; ModuleInfo_ActInstance is no parameter of this model, so the rule cannot be created.
     /// </summary>
     public class MDI_ModuleBootloaderRevision_2_GlobalDep : AttributeDependency
     {

@@ -7,7 +7,7 @@ using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
 namespace ZenbeFen.Components.BrinoLin.DeviceModel.CDI_11_0101_5BH
 {
     /// <summary>
-    /// It is calculated again when PulseFrequencyState_ActInstance, STD_FieldbusType_1, PFS_OperatingMode_1 change.
+    /// Its attribute passes PulseFrequencyState_ActInstance, STD_FieldbusType_1, PFS_OperatingMode_1, none of which is a parameter of this model, so the rule cannot be created.
     /// </summary>
     public class PFS_StateOutValue_1_GlobalDep : AttributeDependency
     {

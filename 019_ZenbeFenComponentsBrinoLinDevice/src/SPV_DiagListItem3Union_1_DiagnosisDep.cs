@@ -7,10 +7,7 @@ using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
 namespace ZenbeFen.Components.BrinoLin.DeviceModel.CDI_11_0101_5BH
 {
     /// <summary>
-    /// It is calculated again when Failure_DiagListItem3Union_Local, Check_DiagListItem3Union_Local,
-    /// Maintenance_DiagListItem3Union_Local, Out_Of_Specification_DiagListItem3Union_Local,
-    /// Failure_DiagListItem3Union_Local_MI, Check_DiagListItem3Union_Local_MI,
-    /// Maintenance_DiagListItem3Union_Local_MI, Out_Of_Specification_DiagListItem3Union_Local_MI change.
+    /// Its attribute passes Failure_DiagListItem3Union_Local, Check_DiagListItem3Union_Local, Maintenance_DiagListItem3Union_Local, Out_Of_Specification_DiagListItem3Union_Local, Failure_DiagListItem3Union_Local_MI, Check_DiagListItem3Union_Local_MI, Maintenance_DiagListItem3Union_Local_MI, Out_Of_Specification_DiagListItem3Union_Local_MI, none of which is a parameter of this model, so the rule cannot be created.
     /// </summary>
     public class SPV_DiagListItem3Union_1_DiagnosisDep : AttributeDependency
     {

@@ -7,7 +7,7 @@ using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
 namespace ZenbeFen.Components.BrinoLin.DeviceModel.CDI_11_0101_5BH
 {
     /// <summary>
-    /// It is calculated again when STD_FieldbusType_1 changes.
+    /// Its attribute passes STD_FieldbusType_1, which is no parameter of this model, so the rule cannot be created.
     /// </summary>
     public class STD_ENPDeviceTag_1_GlobalDep : AttributeDependency
     {

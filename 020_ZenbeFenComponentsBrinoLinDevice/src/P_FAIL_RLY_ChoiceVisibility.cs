@@ -1,8 +1,8 @@
 namespace ZenbeFen.Components.BrinoLin.DeviceModel
 {
     /// <summary>
-    /// ChoiceVisibility rule of P_FAIL_RLY: its condition stands in no file, so it keeps the rule kind's
-    /// default (every choice stays valid).
+    /// ChoiceVisibility rule of P_FAIL_RLY: no file holds its condition on the arguments it is passed, so it keeps the rule kind's
+    /// default (every choice stays valid). The DMC model's rule of this name reads arguments this model does not pass.
     /// </summary>
     public class P_FAIL_RLY_ChoiceVisibility : DeviceAttributeDependency
     {
