@@ -46,6 +46,7 @@ namespace PelnoLor.BaseLib.GUI.PresentationModel
 		private readonly HashSet<string> _RequestQueue = new HashSet<string> { PortNotActivatedIdentifier };
 		private readonly Dictionary<string, SubscriptionObserver> _Observers = new Dictionary<string, SubscriptionObserver>();
 		private readonly StateControllerConstString _FMStrings = new StateControllerConstString();
+		private readonly Dictionary<string, string> _FMModulInfo = new Dictionary<string, string>();
 		private bool _IsFunctionFinished = true;
 		private IXRORO.Common.Configuration.Presentation.DefaultGuiConfiguration _GuiConfiguration;
 
@@ -146,6 +147,7 @@ namespace PelnoLor.BaseLib.GUI.PresentationModel
 		protected virtual void Shutdown()
 		{
 			OnSubscribeCustomParameter(false);
+			SubscribeFMModulInfo(false);
 		}
 
 		public void TriggerCommandUpdate()
@@ -338,9 +340,56 @@ namespace PelnoLor.BaseLib.GUI.PresentationModel
 			return OnGetFMFunctions();
 		}
 
+		/// <summary>
+		/// The function manager's text of a function ("Functions.&lt;function&gt;.Text", or the function's name
+		/// alone), as observed for the functions the screen names; empty while the function manager holds none.
+		/// </summary>
 		public string GetFMModulInfo(string dataRef)
 		{
-			return string.Empty;
+			string text;
+			lock (_FMModulInfo)
+			{
+				return _FMModulInfo.TryGetValue(dataRef.Contains(".") ? dataRef : FMTextReference(dataRef), out text) ? text : string.Empty;
+			}
+		}
+
+		private static string FMTextReference(string moduleAlias)
+		{
+			return "Functions." + moduleAlias + ".Text";
+		}
+
+		/// <summary>
+		/// Observes (true) or releases (false) the function manager's texts of the functions the screen names, where
+		/// the function execution port offers the function manager's subscriptions.
+		/// </summary>
+		protected void SubscribeFMModulInfo(bool serviceActivated)
+		{
+			if (ServiceManager.GetBaseSubscriptionService(FunctionExecutionPortAlias) == null)
+			{
+				return;
+			}
+			foreach (string function in GetFMFunctions() ?? new string[0])
+			{
+				string moduleAlias = new PelnoLor.BaseLib.GUI.Core.Interfaces.FMTokenizer(null, function).GetModuleAlias();
+				if (moduleAlias.Length > 0 && serviceActivated)
+				{
+					RegisterSubscriptionCallback(FunctionExecutionPortAlias, FMTextReference(moduleAlias), OnFMModulInfoUpdate);
+				}
+				else if (moduleAlias.Length > 0)
+				{
+					UnregisterSubscriptionCallback(FMTextReference(moduleAlias));
+				}
+			}
+		}
+
+		private void OnFMModulInfoUpdate(object sender, IObserver observer)
+		{
+			SubscriptionData data = observer.Value as SubscriptionData;
+			LocalizedStringValue text = data == null ? null : data.Value as LocalizedStringValue;
+			lock (_FMModulInfo)
+			{
+				_FMModulInfo[observer.Name] = text == null ? string.Empty : UserInteractionProxy.ResourceManager.GetString(text.Value);
+			}
 		}
 
 		public string FMUDMEnabledFunc { get { return _FMStrings.FMUDMEnabledFunc; } }

@@ -92,6 +92,7 @@ namespace PelnoLor.BaseLib.GUI.PresentationModel
 		protected virtual void OnPortActivated()
 		{
 			OnSubscribeCustomParameter(true);
+			SubscribeFMModulInfo(true);
 			UserInteractionProxy.SendMessage(this, (int)BaseGUIActionIds.InitPresentation, BrinoLin.Infrastructure.Exceptions.BrinoLinException.Success, true);
 		}
 
