@@ -20,20 +20,27 @@ namespace PelnoLor.Viscosity.BO.DataModel
             const string strParameters_PelnoLor = strParameters + ".PelnoLor";
             const string strParameters_PelnoLor_Viscosity = strParameters_PelnoLor + ".Viscosity";
    
-            // The container path is the viscosity node path plus ".DataContainer", so it must stay
-            // in step with the constants above.
-            DataModelElement DataContainer = new DataModelElement(new BoViscosityDataContainer(), "Parameters.PelnoLor.Viscosity.DataContainer");
+            // The container's path is the viscosity node path plus ".DataContainer", so it must stay
+            // in step with the constants above; its element is the child "DataContainer" of the viscosity node.
+            DataModelElement DataContainer = new DataModelElement(new BoViscosityDataContainer(), "DataContainer");
             DataModelElement elementParameters = new DataModelElement(null, strParameters);
             DataModelElement elementParameters_PelnoLor = new DataModelElement(null, strParameters_PelnoLor);
             DataModelElement elementParameters_PelnoLor_Viscosity = new DataModelElement(null, strParameters_PelnoLor_Viscosity);
 
             
             // Parent nodes are registered before their children, from the root "Parameters" down
-            // to the container.
-            this.DataElementSetter.SetElement(false, false, strParameters, elementParameters);
-            this.DataElementSetter.SetElement(false, false, strParameters_PelnoLor, elementParameters_PelnoLor);
-            this.DataElementSetter.SetElement(false, false, strParameters_PelnoLor_Viscosity, elementParameters_PelnoLor_Viscosity);
-            this.DataElementSetter.SetElement(false, false, "Parameters.PelnoLor.Viscosity.DataContainer", DataContainer);
+            // to the container, in the offline branch (where the business object writes the container)
+            // and in the online one (where the screen's subscriptions look for it). The container is one
+            // instance under both, as the base puts a module's extended elements; its parent is online.
+            foreach (bool online in new[] { false, true })
+            {
+                this.DataElementSetter.SetElement(false, online, strParameters, elementParameters);
+                this.DataElementSetter.SetElement(false, online, strParameters_PelnoLor, elementParameters_PelnoLor);
+                this.DataElementSetter.SetElement(false, online, strParameters_PelnoLor_Viscosity, elementParameters_PelnoLor_Viscosity);
+                DataModelElement viscosity = this.DataElementGetter.GetActualElement(false, online, false, strParameters_PelnoLor_Viscosity);
+                viscosity.AddChild(DataContainer);
+                DataContainer.SetParent(viscosity);
+            }
             return null;
         }
 
