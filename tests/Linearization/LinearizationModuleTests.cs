@@ -41,7 +41,7 @@ namespace FieldDevices.Tests.Linearization
     /// holds what the module's start leaves there (the description parser's tank manager and texts, the tank
     /// description manager's tanks and session); that start reads the device's description file and device model.
     /// </summary>
-    public class LinearizationModuleTests
+    public partial class LinearizationModuleTests
     {
         /// <summary>
         /// The application server's thread: it answers a synchronize request, as every other call into the module,
@@ -97,13 +97,14 @@ namespace FieldDevices.Tests.Linearization
         private readonly LinearizationInfrastructureBuilder builder = new LinearizationInfrastructureBuilder();
         private readonly GuiClient client = new GuiClient();
         private readonly FunctionExecutionServerServiceManager guiManager;
+        private readonly PelnoLorEnvironment environment;
 
         public LinearizationModuleTests()
         {
             // As the main port does when it initializes its services.
             LinearizationAreasManager areas = new LinearizationAreasManager();
             areas.Initialize();
-            PelnoLorEnvironment environment = new PelnoLorEnvironment("LinearizationBO", 1);
+            environment = new PelnoLorEnvironment("LinearizationBO", 1);
             environment.Initialize(new TimerServer(), Resources, "LinearizationBO", areas);
             builder.Create();
             builder.Initialize(new Session(), environment, "MainPort");
