@@ -293,12 +293,13 @@ namespace FieldDevices.Tests.EnvelopeCurve
 
         /// <summary>
         /// The envelope curve business object's module serves the screen: a read takes the device's curve through the
-        /// comm adapter into a new record that the screen shows; the data set is saved to a file, and opened again
-        /// after another read it shows the saved curve.
+        /// comm adapter into a new record of the persistence server (run in this process) that the screen shows; the
+        /// data set is saved to a file, and opened again after another read it shows the saved curve.
         /// </summary>
         [Fact]
         public void TheModuleReadsTheDevicesCurveSavesItAndLoadsItAgain()
         {
+            new FieldDevices.Tests.PersistenceServer.ServerFixture();
             var module = new Module();
             var mainPort = new PelnoLor.EnvelopeCurve.BO.Ports.EnvelopeCurveMainPort();
             var curvePort = new PelnoLor.EnvelopeCurve.BO.Ports.EnvelopeCurvePort();
@@ -314,7 +315,7 @@ namespace FieldDevices.Tests.EnvelopeCurve
             // The screen's services of the business object come from the module's port (its function, EC_ReadCurve,
             // as the function manager hands it on); messaging and the device model's data from the host's stand-in.
             BusinessObject host = new BusinessObject();
-            string path = System.IO.Path.GetTempFileName();
+            string path = System.IO.Path.Combine(System.IO.Path.GetTempPath(), Guid.NewGuid().ToString("N") + ".ecd");
             using (Form form = new Form())
             {
                 EnvelopeCurveForm screen = new EnvelopeCurveForm();
@@ -346,7 +347,7 @@ namespace FieldDevices.Tests.EnvelopeCurve
 
                 // Save the data set, read another curve, then open the saved file: its one record is shown again.
                 call("ExecuteSaveAsDataSet", new object[] { path, false });
-                Pump(() => new System.IO.FileInfo(path).Length > 0);
+                Pump(() => System.IO.File.Exists(path));
                 commAdapter.Curve = new[] { -1f, -2f, -3f };
                 call("ReadCurve", new object[0]);
                 Pump(() => shown()[0] == -1f);
@@ -356,6 +357,7 @@ namespace FieldDevices.Tests.EnvelopeCurve
                 Assert.Equal(new[] { -10f, -20f, -15f }, shown());
                 Assert.Equal(1u, proxy.BoRecordValue.Value.SeqNumber);
             }
+            ((IDisposable)mainPort).Dispose();
             System.IO.File.Delete(path);
         }
     }

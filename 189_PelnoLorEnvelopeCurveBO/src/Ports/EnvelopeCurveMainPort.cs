@@ -38,6 +38,14 @@ namespace PelnoLor.EnvelopeCurve.BO.Ports
 			InitializeServicesResponse();
 		}
 
+		/// <summary>The module's release closes the data set and the session of the persistence server.</summary>
+		protected override void Dispose(bool disposing)
+		{
+			if (disposing && _BusinessLogic != null)
+				_BusinessLogic.Close();
+			base.Dispose(disposing);
+		}
+
 		public override IAbstractClient GetServiceClient(string portAliasName, Type requestedService)
 		{
 			if (requestedService == typeof(ICaBinaryTransactionServer))

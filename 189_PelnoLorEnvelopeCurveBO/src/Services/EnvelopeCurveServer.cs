@@ -17,8 +17,8 @@ namespace PelnoLor.EnvelopeCurve.BO.Services
 	/// <summary>
 	/// The envelope curve's services for one client of the screen's port: each GetService of the module's port
 	/// hands out one of these, bound to the client that asked; it answers that client from the business logic.
-	/// Requests the business object has no work for (writing, filtering, exporting, extracting, cyclic reading)
-	/// are answered as not supported.
+	/// Requests the business object has no work for (writing, filtering and the work by expression, cyclic
+	/// reading) are answered as not supported.
 	/// </summary>
 	public class EnvelopeCurveServer : BrinoLin.Services.Implementation.ServiceBase, IDataAccessServer, IBaseSubscriptionServer, IFunctionExecutionServer,
 		IBoOperationStateServer, IBoCurveReadingServer, IBoCurveWritingServer, IBoRecordFilteringServer, IBoPrintConfigServer,
@@ -65,15 +65,20 @@ namespace PelnoLor.EnvelopeCurve.BO.Services
 		{
 			ReadResponseData[] values = new ReadResponseData[dataReferences.Length];
 			BrinoLinException result = BrinoLinException.Success;
+			int open = dataReferences.Length;
 			for (int i = 0; i < dataReferences.Length; i++)
 			{
+				int item = i;
 				string path = dataReferences[i].DataObjectReference.ToString();
-				BrinoLinValue value = _Logic.Read(path);
-				if (value == null)
-					result = new BrinoLinException("The envelope curve has no data object " + path + ".");
-				values[i] = new ReadResponseData(null, dataReferences[i].ClientReference, value);
+				_Logic.Read(path, value =>
+				{
+					if (value == null)
+						result = new BrinoLinException("The envelope curve has no data object " + path + ".");
+					values[item] = new ReadResponseData(null, dataReferences[item].ClientReference, value);
+					if (--open == 0)
+						((IDataAccessClient)_Client).ReadDataObjectsResponse(requestId, result, values);
+				});
 			}
-			((IDataAccessClient)_Client).ReadDataObjectsResponse(requestId, result, values);
 		}
 
 		public void WriteDataObjectsRequest(int requestId, WriteRequestData[] writeRequestDatas)
@@ -197,11 +202,32 @@ namespace PelnoLor.EnvelopeCurve.BO.Services
 
 		public void FilterByExpressionRequest(int requestId, BoExpression expression) { ((IBoRecordFilteringClient)_Client).FilterByExpressionResponse(requestId, NotSupported("filtering")); }
 		public void CancelFilterRequest(int requestId) { ((IBoRecordFilteringClient)_Client).CancelFilterResponse(requestId, BrinoLinException.Success); }
-		public void ExportAllRequest(int requestId, Guid invokeId, string exportPath, bool includeParameters, bool includeRecords) { ((IBoRecordExportingClient)_Client).ExportAllResponse(requestId, NotSupported("exporting")); }
-		public void ExportRecordsRequest(int requestId, Guid invokeId, string exportPath, uint[] recordNumbers, bool includeParameters, bool includeRecords) { ((IBoRecordExportingClient)_Client).ExportRecordsResponse(requestId, NotSupported("exporting")); }
-		public void ExportByExpressionRequest(int requestId, Guid invokeId, string exportPath, BoExpression expression, bool includeParameters, bool includeRecords) { ((IBoRecordExportingClient)_Client).ExportByExpressionResponse(requestId, NotSupported("exporting")); }
+		public void ExportAllRequest(int requestId, Guid invokeId, string exportPath, bool includeParameters, bool includeRecords)
+		{
+			((IBoRecordExportingClient)_Client).ExportAllResponse(requestId, BrinoLinException.Success);
+			Export(invokeId, exportPath, new uint[0], includeParameters, includeRecords);
+		}
+
+		public void ExportRecordsRequest(int requestId, Guid invokeId, string exportPath, uint[] recordNumbers, bool includeParameters, bool includeRecords)
+		{
+			((IBoRecordExportingClient)_Client).ExportRecordsResponse(requestId, BrinoLinException.Success);
+			Export(invokeId, exportPath, recordNumbers, includeParameters, includeRecords);
+		}
+
+		private void Export(Guid invokeId, string exportPath, uint[] recordNumbers, bool includeParameters, bool includeRecords)
+		{
+			_Logic.Export(exportPath, recordNumbers, includeParameters, includeRecords, error => ((IBoRecordExportingClient)_Client).ExportCompleted(invokeId, error));
+		}
+
+		public void ExportByExpressionRequest(int requestId, Guid invokeId, string exportPath, BoExpression expression, bool includeParameters, bool includeRecords) { ((IBoRecordExportingClient)_Client).ExportByExpressionResponse(requestId, NotSupported("exporting by expression")); }
 		public void CancelExportRequest(int requestId, Guid invokeId) { ((IBoRecordExportingClient)_Client).CancelExportResponse(requestId, BrinoLinException.Success); }
-		public void ExtractRecordsRequest(int requestId, Guid invokeId, uint[] recordIndexes) { ((IBoRecordExtractingClient)_Client).ExtractRecordsResponse(requestId, NotSupported("extracting")); }
+		public void ExtractRecordsRequest(int requestId, Guid invokeId, uint[] recordIndexes)
+		{
+			IBoRecordExtractingClient client = (IBoRecordExtractingClient)_Client;
+			client.ExtractRecordsResponse(requestId, BrinoLinException.Success);
+			_Logic.Extract(recordIndexes, error => client.ExtractCompleted(invokeId, error));
+		}
+
 		public void ExtractByExpressionRequest(int requestID, Guid invokeID, BoExpression expression) { ((IBoRecordExtractingClient)_Client).ExtractByExpressionResponse(requestID, NotSupported("extracting")); }
 		public void CancelExtractRequest(int requestId, Guid invokeId) { ((IBoRecordExtractingClient)_Client).CancelExtractResponse(requestId, BrinoLinException.Success); }
 
@@ -210,9 +236,9 @@ namespace PelnoLor.EnvelopeCurve.BO.Services
 		#region Data set
 
 		public void NewDataSetRequest(int requestId) { ((IBoPersistenceProviderClient)_Client).NewDataSetResponse(requestId, Result(() => _Logic.NewDataSet())); }
-		public void OpenDataSetRequest(int requestId, string filePath) { ((IBoPersistenceProviderClient)_Client).OpenDataSetResponse(requestId, Result(() => _Logic.Open(filePath))); }
-		public void SaveDataSetRequest(int requestId) { ((IBoPersistenceProviderClient)_Client).SaveDataSetResponse(requestId, Result(() => _Logic.Save(null, false))); }
-		public void SaveAsDataSetRequest(int requestId, string filePath, bool append) { ((IBoPersistenceProviderClient)_Client).SaveAsDataSetResponse(requestId, Result(() => _Logic.Save(filePath, append))); }
+		public void OpenDataSetRequest(int requestId, string filePath) { _Logic.Open(filePath, error => ((IBoPersistenceProviderClient)_Client).OpenDataSetResponse(requestId, error)); }
+		public void SaveDataSetRequest(int requestId) { ((IBoPersistenceProviderClient)_Client).SaveDataSetResponse(requestId, Result(() => _Logic.Save())); }
+		public void SaveAsDataSetRequest(int requestId, string filePath, bool append) { ((IBoPersistenceProviderClient)_Client).SaveAsDataSetResponse(requestId, Result(() => _Logic.SaveAs(filePath, append))); }
 		public void GetModifiedStateRequest(int requestId) { ((IBoPersistenceProviderClient)_Client).GetModifiedStateResponse(requestId, _Logic.Modified, BrinoLinException.Success); }
 
 		#endregion

@@ -1,6 +1,6 @@
 namespace PelnoLor.AssemblyInfo.PersistenceServer
 {
-	class Version
+	public class Version
 	{
 		public const string Number = "2.5.14";
 
