@@ -447,14 +447,46 @@ namespace PelnoLor.EnvelopeCurve.BO
 			return points;
 		}
 
-		/// <summary>Exports the records of <paramref name="records"/> (all where it is empty) to a CSV file.</summary>
-		public void Export(string path, uint[] records, bool includeParameters, bool includeRecords, Action<BrinoLinException> done)
+		/// <summary>Filters the view: it holds the records that <paramref name="expression"/> holds for.</summary>
+		public void Filter(BoExpression expression, Action<BrinoLinException> done)
+		{
+			Start(invokeId => View.Populate(invokeId, Expression(expression), 0, 0), (error, number, index, info, curves) => done(Error(error)));
+		}
+
+		/// <summary>The server's expression of the screens' one (the same nodes).</summary>
+		private static Expression Expression(BoExpression expression)
+		{
+			return expression == null ? null : new Expression(Node(expression.Root));
+		}
+
+		private static ExpressionNode Node(BoExpressionNode node)
+		{
+			BoExpressionLogical logical = node as BoExpressionLogical;
+			BoExpressionRelational relational = node as BoExpressionRelational;
+			if (logical != null)
+				return new ExpressionLogical((ExpressionLogicalKind)logical.Kind, logical.Operands.Select(Node).ToArray());
+			if (relational != null)
+				return new ExpressionRelational((ExpressionRelationalKind)relational.Kind, Node(relational.Operand1), Node(relational.Operand2));
+			if (node is BoExpressionParameter)
+				return new ExpressionParameter(((BoExpressionParameter)node).UniqueId);
+			if (node is BoExpressionVariable)
+				return new ExpressionVariable(((BoExpressionVariable)node).Value == null ? null : ((BoExpressionVariable)node).Value.BoxedValue);
+			if (node is BoExpressionRecordNumber)
+				return new ExpressionRecordNumber();
+			if (node is BoExpressionRecordDateTime)
+				return new ExpressionRecordDateTime();
+			return null;
+		}
+
+		/// <summary>Exports the records of <paramref name="records"/> or <paramref name="condition"/> (all where both are null) to a CSV file.</summary>
+		public void Export(string path, uint[] records, BoExpression condition, bool includeParameters, bool includeRecords, Action<BrinoLinException> done)
 		{
 			RunOperation(() =>
 			{
 				IRecordExporter exporter = _Session.CreateRecordExporter(OpenDataSet);
 				exporter.Path = path;
 				exporter.RequestedIndexes = records;
+				exporter.Condition = Expression(condition);
 				exporter.IncludeParameters = includeParameters;
 				exporter.IncludeRecords = includeRecords;
 				exporter.LocTextResolver = new Labels();
@@ -462,13 +494,14 @@ namespace PelnoLor.EnvelopeCurve.BO
 			}, done);
 		}
 
-		/// <summary>Keeps the records of <paramref name="indexes"/> in the data set, drops the others.</summary>
-		public void Extract(uint[] indexes, Action<BrinoLinException> done)
+		/// <summary>Keeps the records of <paramref name="indexes"/> (or that <paramref name="condition"/> holds for) in the data set, drops the others.</summary>
+		public void Extract(uint[] indexes, BoExpression condition, Action<BrinoLinException> done)
 		{
 			RunOperation(() =>
 			{
 				IRecordExtractor extractor = _Session.CreateRecordExtractor(OpenDataSet);
 				extractor.Indexes = indexes;
+				extractor.Condition = Expression(condition);
 				return extractor;
 			}, error =>
 			{

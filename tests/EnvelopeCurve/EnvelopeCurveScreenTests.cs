@@ -356,8 +356,18 @@ namespace FieldDevices.Tests.EnvelopeCurve
                 Pump(() => shown()[0] == -10f);
                 Assert.Equal(new[] { -10f, -20f, -15f }, shown());
                 Assert.Equal(1u, proxy.BoRecordValue.Value.SeqNumber);
+
+                // The server exports the data set's record: its envelope curve's points.
+                BrinoLinException exported = null;
+                Action<int, BrinoLinException, string[]> done = (id, result, args) => exported = result;
+                Type handler = typeof(SydeTor.GUI.Base.PresentationModel.EnvelopeCurvePortBase).GetMethod("ExportAll").GetParameters()[0].ParameterType;
+                screen.UserInteractionProxy.SendMessage(screen, 1032, BrinoLinException.Success, Delegate.CreateDelegate(handler, done.Target, done.Method), path + ".csv", false, true);
+                Pump(() => exported != null && System.IO.File.Exists(path + ".csv") && System.IO.File.ReadAllText(path + ".csv").Contains("3;-15"));
+                Assert.True(exported.IsSuccess());
+                Assert.Contains("EnvelopeCurve X; EnvelopeCurve Y", System.IO.File.ReadAllText(path + ".csv"));
             }
             ((IDisposable)mainPort).Dispose();
+            System.IO.File.Delete(path + ".csv");
             System.IO.File.Delete(path);
         }
     }

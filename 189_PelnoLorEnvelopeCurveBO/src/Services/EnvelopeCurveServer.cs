@@ -17,8 +17,8 @@ namespace PelnoLor.EnvelopeCurve.BO.Services
 	/// <summary>
 	/// The envelope curve's services for one client of the screen's port: each GetService of the module's port
 	/// hands out one of these, bound to the client that asked; it answers that client from the business logic.
-	/// Requests the business object has no work for (writing, filtering and the work by expression, cyclic
-	/// reading) are answered as not supported.
+	/// Requests the business object has no work for (writing, cyclic reading, loading single curves) are
+	/// answered as not supported.
 	/// </summary>
 	public class EnvelopeCurveServer : BrinoLin.Services.Implementation.ServiceBase, IDataAccessServer, IBaseSubscriptionServer, IFunctionExecutionServer,
 		IBoOperationStateServer, IBoCurveReadingServer, IBoCurveWritingServer, IBoRecordFilteringServer, IBoPrintConfigServer,
@@ -200,35 +200,49 @@ namespace PelnoLor.EnvelopeCurve.BO.Services
 
 		#region Filtering, exporting, extracting
 
-		public void FilterByExpressionRequest(int requestId, BoExpression expression) { ((IBoRecordFilteringClient)_Client).FilterByExpressionResponse(requestId, NotSupported("filtering")); }
+		public void FilterByExpressionRequest(int requestId, BoExpression expression)
+		{
+			IBoRecordFilteringClient client = (IBoRecordFilteringClient)_Client;
+			client.FilterByExpressionResponse(requestId, BrinoLinException.Success);
+			_Logic.Filter(expression, client.FilteringCompleted);
+		}
 		public void CancelFilterRequest(int requestId) { ((IBoRecordFilteringClient)_Client).CancelFilterResponse(requestId, BrinoLinException.Success); }
 		public void ExportAllRequest(int requestId, Guid invokeId, string exportPath, bool includeParameters, bool includeRecords)
 		{
 			((IBoRecordExportingClient)_Client).ExportAllResponse(requestId, BrinoLinException.Success);
-			Export(invokeId, exportPath, new uint[0], includeParameters, includeRecords);
+			Export(invokeId, exportPath, null, null, includeParameters, includeRecords);
 		}
 
 		public void ExportRecordsRequest(int requestId, Guid invokeId, string exportPath, uint[] recordNumbers, bool includeParameters, bool includeRecords)
 		{
 			((IBoRecordExportingClient)_Client).ExportRecordsResponse(requestId, BrinoLinException.Success);
-			Export(invokeId, exportPath, recordNumbers, includeParameters, includeRecords);
+			Export(invokeId, exportPath, recordNumbers, null, includeParameters, includeRecords);
 		}
 
-		private void Export(Guid invokeId, string exportPath, uint[] recordNumbers, bool includeParameters, bool includeRecords)
+		private void Export(Guid invokeId, string exportPath, uint[] recordNumbers, BoExpression expression, bool includeParameters, bool includeRecords)
 		{
-			_Logic.Export(exportPath, recordNumbers, includeParameters, includeRecords, error => ((IBoRecordExportingClient)_Client).ExportCompleted(invokeId, error));
+			_Logic.Export(exportPath, recordNumbers, expression, includeParameters, includeRecords, error => ((IBoRecordExportingClient)_Client).ExportCompleted(invokeId, error));
 		}
 
-		public void ExportByExpressionRequest(int requestId, Guid invokeId, string exportPath, BoExpression expression, bool includeParameters, bool includeRecords) { ((IBoRecordExportingClient)_Client).ExportByExpressionResponse(requestId, NotSupported("exporting by expression")); }
+		public void ExportByExpressionRequest(int requestId, Guid invokeId, string exportPath, BoExpression expression, bool includeParameters, bool includeRecords)
+		{
+			((IBoRecordExportingClient)_Client).ExportByExpressionResponse(requestId, BrinoLinException.Success);
+			Export(invokeId, exportPath, null, expression, includeParameters, includeRecords);
+		}
 		public void CancelExportRequest(int requestId, Guid invokeId) { ((IBoRecordExportingClient)_Client).CancelExportResponse(requestId, BrinoLinException.Success); }
 		public void ExtractRecordsRequest(int requestId, Guid invokeId, uint[] recordIndexes)
 		{
 			IBoRecordExtractingClient client = (IBoRecordExtractingClient)_Client;
 			client.ExtractRecordsResponse(requestId, BrinoLinException.Success);
-			_Logic.Extract(recordIndexes, error => client.ExtractCompleted(invokeId, error));
+			_Logic.Extract(recordIndexes, null, error => client.ExtractCompleted(invokeId, error));
 		}
 
-		public void ExtractByExpressionRequest(int requestID, Guid invokeID, BoExpression expression) { ((IBoRecordExtractingClient)_Client).ExtractByExpressionResponse(requestID, NotSupported("extracting")); }
+		public void ExtractByExpressionRequest(int requestID, Guid invokeID, BoExpression expression)
+		{
+			IBoRecordExtractingClient client = (IBoRecordExtractingClient)_Client;
+			client.ExtractByExpressionResponse(requestID, BrinoLinException.Success);
+			_Logic.Extract(new uint[0], expression, error => client.ExtractCompleted(invokeID, error));
+		}
 		public void CancelExtractRequest(int requestId, Guid invokeId) { ((IBoRecordExtractingClient)_Client).CancelExtractResponse(requestId, BrinoLinException.Success); }
 
 		#endregion
