@@ -192,7 +192,8 @@ namespace PelnoLor.EnvelopeCurve.BO
 				FinishReading(new BrinoLinException("The device sent no envelope curve."), 0);
 				return;
 			}
-			Append(record, (error, number) => FinishReading(error, number));
+			// A read cancelled while its record is appended has ended already.
+			Append(record, (error, number) => { if (_ReadInvokeId == invokeId) FinishReading(error, number); });
 		}
 
 		private void FinishReading(BrinoLinException error, uint recordNumber)
