@@ -20,6 +20,14 @@ using global::BrinoLin.Extension.Services;
 		/// 290 such fields, so each new container builds 290 objects at construction, whether or
 		/// not any menu or image is ever shown.
 		/// </summary>
+		/// <summary>
+		/// The containers with the buttons Previous, Next and Abort and the page pointers of the wizard sequences, under
+		/// the names their sequence dependencies and menu item lists read.
+		/// </summary>
+		public global::BrinoLin.Extension.Frameworks.DataObjects.DefaultTrees.WizardContainer Sequence_ChangeLoginCode_836281133_327328936_1_Container = new global::BrinoLin.Extension.Frameworks.DataObjects.DefaultTrees.WizardContainer();
+		public global::BrinoLin.Extension.Frameworks.DataObjects.DefaultTrees.WizardContainer Sequence_ChangeLoginCodeExpert_1288845484_156981980_1_Container = new global::BrinoLin.Extension.Frameworks.DataObjects.DefaultTrees.WizardContainer();
+		public global::BrinoLin.Extension.Frameworks.DataObjects.DefaultTrees.WizardContainer Sequence_CustodyTransferActivateSequence_1544188790_1773614324_1_Container = new global::BrinoLin.Extension.Frameworks.DataObjects.DefaultTrees.WizardContainer();
+		public global::BrinoLin.Extension.Frameworks.DataObjects.DefaultTrees.WizardContainer Sequence_CustodyTransferDeactivateSequence_1373050966_1773614324_1_Container = new global::BrinoLin.Extension.Frameworks.DataObjects.DefaultTrees.WizardContainer();
 		public EDDImageDataObject FMCS_Ok_DiagnosticImage = new EDDImageDataObject(FMCS_Ok_DiagnosticImage_Attrs);
 		public EDDImageDataObject FMCS_Failure_DiagnosticImage = new EDDImageDataObject(FMCS_Failure_DiagnosticImage_Attrs);
 		public EDDImageDataObject FMCS_Maintenance_DiagnosticImage = new EDDImageDataObject(FMCS_Maintenance_DiagnosticImage_Attrs);

@@ -247,7 +247,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.BeldeVik
 				new NotVisibleAttribute(),
 				new ConstantHelpLinkAttribute("TIC_Value_2_1.html"),
 				new DynamicFloatDefaultAttribute(0),
-				new DynamicRangeAttribute(-3.4028234663852885981170418348452E+38,3.4028234663852885981170418348452E+38),
+				new DynamicRangeAttribute(-3.4028234663852885981170418348452E+38f,3.4028234663852885981170418348452E+38f),
 				new ConstantEDDEditDisplayFormatAttribute("6.5f"),
 				new ConstraintAttribute(typeof(FloatMinMaxRule),1E-05f),
 				new DynamicUnitAttribute("DeviceModelResources", "_unit", "8aa0877b-3246-1c0f-061f-4d18f8fac704", "unit", "UNIT"),

@@ -178,6 +178,24 @@ namespace ZenbeFen.Frameworks.GenericUI.DtmBridge.BrinoLin
         }
 
         /// <summary>
+        /// Runs a change of what the screen shows on its user interface's thread (a response comes on the thread
+        /// of its service): the navigation tree and the editors are changed only there.
+        /// </summary>
+        internal void OnUserInterfaceThread(GuiMethodInvoker update)
+        {
+            System.Windows.Forms.Control control = _DtmBridge.DtmUserInterface as System.Windows.Forms.Control;
+            if (control == null || !control.InvokeRequired)
+            {
+                update();
+            }
+            else if (control.IsHandleCreated)
+            {
+                // (a screen whose window is gone shows nothing more)
+                _DtmBridge.DtmUserInterface.SynchronizeInvoke.BeginInvoke(update);
+            }
+        }
+
+        /// <summary>
         /// Reads the EDD type of a data object (its Type attribute, an EDD variable type: an enumeration, an integer, ...),
         /// null for a data object without one.
         /// </summary>
@@ -276,7 +294,7 @@ namespace ZenbeFen.Frameworks.GenericUI.DtmBridge.BrinoLin
             {
                 references[i] = (_Attributes == null) ? reference : new DataObjectReferenceValue(reference, _Attributes[i]);
             }
-            _Manager.Read(references, delegate(BrinoLinValue[] values)
+            _Manager.Read(references, values => _Manager.OnUserInterfaceThread(delegate
             {
                 ProducerConsumerSyncObject syncObject = _Manager.GetObserverUpdatesConsumerSynchronizingObject();
                 syncObject.GetProducerLock();
@@ -291,7 +309,7 @@ namespace ZenbeFen.Frameworks.GenericUI.DtmBridge.BrinoLin
                 {
                     syncObject.ReleaseProducerLock();
                 }
-            });
+            }));
         }
 
         /// <summary>
