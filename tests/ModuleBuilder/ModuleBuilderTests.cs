@@ -91,7 +91,7 @@ namespace FieldDevices.Tests.ModuleBuilder
 
     public class ModuleBuilderTests
     {
-        private static Assembly ModuleAssembly(params Type[] moduleParts)
+        internal static Assembly ModuleAssembly(params Type[] moduleParts)
         {
             AssemblyBuilder assembly = AppDomain.CurrentDomain.DefineDynamicAssembly(new AssemblyName("TestModule" + Guid.NewGuid().ToString("N")), AssemblyBuilderAccess.Run);
             ConstructorInfo moduleDefinition = typeof(ModuleDefinitionAttribute).GetConstructor(new[] { typeof(string), typeof(Type[]) });

@@ -128,8 +128,10 @@ namespace BrinoLin.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBu
 		/// <summary>
 		/// Opens an instance of the port and, for a new instance, opens the ports it requires on
 		/// other modules (one per alias), gets each required service and hands them to the port
-		/// with PortInitializeRequest. The result is the port id. Positions: 1 after
-		/// OpenPortRequest, 2 after GetServiceRequest, 3 after PortInitializeRequest.
+		/// with PortInitializeRequest. A new instance of a port that a client opens while the module is active (a
+		/// screen's business object port, opened after the module's activation) is activated then, as the module's
+		/// activation activates the ports open before it. The result is the port id. Positions: 1 after
+		/// OpenPortRequest, 2 after GetServiceRequest, 3 after PortInitializeRequest, 4 after the activation.
 		/// </summary>
 		/// <summary>
 		/// The name of a port instance: the static main port's name; an instance of a dynamic port (one per client
@@ -146,7 +148,7 @@ namespace BrinoLin.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBu
 			OpenPortState state = null;
 			if (context.ExecutionPosition < 0) throw new ExecutionNotStartedException();
 			context.ExecutionState = SequenceContext.SequenceExecutionState.Executing;
-			if (context.ExecutionPosition > 3) throw new ExecutionFinishedException();
+			if (context.ExecutionPosition > 4) throw new ExecutionFinishedException();
 			if (context.ExecutionPosition != 0) state = (OpenPortState)context.PopObject();
 
 			switch (context.ExecutionPosition)
@@ -154,6 +156,7 @@ namespace BrinoLin.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBu
 				case 1: goto OpenPortResponded;
 				case 2: goto GetServiceResponded;
 				case 3: goto PortInitializeResponded;
+				case 4: goto ActivateResponded;
 			}
 
 			if (PortDef == null)
@@ -252,6 +255,27 @@ namespace BrinoLin.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBu
 			PortDef.SetPortStateInitialized(state.PortId);
 			if (PortDef.PortKind == PortKind.IsStaticMain)
 				_MainPortId = state.PortId;
+			else if (_LifetimeManager.GetStatemachineContribution().IsModuleInState(CAbstractAppModuleStatemachine.StateId.active)
+				&& !PortDef.IsPortActivated(state.PortId))
+			{
+				if (((PortConnectClient)state.Port.ModuleBuilderBlackBox).RequestStateChange(context.RequestIdentifier, true))
+				{
+					context.Yield();
+					if (context.WaitForResponse(4))
+						goto Continue;
+					context.BreakAfterYield = true;
+					goto ActivateResponded;
+				}
+				SetActivated(PortDef, state.PortId, true);
+			}
+			goto Opened;
+
+			ActivateResponded:
+			DbC.Assert(this, context.ExecutionResult.Result.IsSuccessful(), typeof(CannotOpenPortException),
+				"port " + PortDef.Name + " of module " + _ModuleName + " failed to activate", context.ExecutionResult.Result.ResponseCode);
+			SetActivated(PortDef, state.PortId, true);
+
+			Opened:
 			context.SetSequenceResult(BrinoLinException.Success, state.PortId);
 			context.ExecutionState = SequenceContext.SequenceExecutionState.Finished;
 			return;
