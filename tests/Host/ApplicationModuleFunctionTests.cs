@@ -30,6 +30,8 @@ namespace FieldDevices.Tests.Host
         [InlineData("Device.TCP_11_1051_0101_8x1B", "Concentration_Dialog", typeof(ConcentrationForm))]
         [InlineData("Device.TCP_11_844A_0101_8x1B", "Viscosity_Dialog", typeof(ViscosityForm))]
         [InlineData("Device.HA_11_2C_0101_FMR20", "Parametrization_OfflineDialog", typeof(ZenbeFen.Frameworks.HMIGUI.OfflineGUI.OfflineControl))]
+        [InlineData("Device.HA_11_2C_0101_FMR20", "Parametrization_OnlineDialog", typeof(ZenbeFen.Frameworks.HMIGUI.OnlineGUI.OnlineControl))]
+        [InlineData("Device.HA_11_2C_0101_FMR20", "Configuration_Dialog", typeof(ZenbeFen.Frameworks.HMIGUI.ConfigurationGUI.ConfigurationControl))]
         public void TheFunctionManagersGuiFunctionOpensTheModulesScreen(string deviceType, string function, Type screen)
         {
             string baseDir = AppDomain.CurrentDomain.BaseDirectory;
