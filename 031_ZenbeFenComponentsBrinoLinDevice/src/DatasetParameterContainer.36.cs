@@ -151,7 +151,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.NORNETOR
 				new CommunicationConfigModbusWriteMultipleRegistersAttribute(2611, true),
 				new NotVisibleAttribute(),                                              
 				new ConstantHelpLinkAttribute("TIC_OverflowValue_1_1.html"),
-				new ConstantRangeAttribute(-32000, 32000),                              
+				new ConstantRangeAttribute(-32000f, 32000f),                              
 				new ConstantEDDEditDisplayFormatAttribute("6.0f"),                      
 				new ConstraintAttribute(typeof(FloatMinMaxRule), 1E-05f),               
 				new DependencyAttribute(typeof(TIC_OverflowValue_1_GlobalDep), "TIC_Channel_1", "STD_LockingState_1"),

@@ -38,7 +38,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.NORNETOR
                     new CommunicationConfigModbusWriteMultipleRegistersAttribute(2077),
                     new ConstantHelpLinkAttribute(""),
                     new ConstantU16DefaultAttribute(0x0011),
-                    new ConstantRangeAttribute(0x0000, 0xffff),
+                    new ConstantRangeAttribute((ushort)0x0000, (ushort)0xffff),
                     new ConstraintAttribute(typeof(U16MinMaxRule)),
                     new DependencyAttribute(typeof(STD_ManufacturerID_1_GlobalDep), "STD_LockingState_1"),
                     new ConstantLabelAttribute("DeviceModelResources", "ManufacturerID", "99ea150a-11f7-c6a2-8a25-484474a89b76", "Manufacturer ID", "no description available"),

@@ -193,7 +193,7 @@ using global::BrinoLin.Extension.Interfaces;
         
         
     
-    public EDDFloatDataObject SU_UserPressureOffset_1;
+    public EDDFloatDataObject SU_UserPressureOffset_1 = new EDDFloatDataObject(SU_UserPressureOffset_1_Attrs);
     
     public EDDFloatDataObject SU_UserPressureFactor_1 = new EDDFloatDataObject(SU_UserPressureFactor_1_Attrs);
         

@@ -343,7 +343,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_844A_0101_8x1B
                     // @CDDL Generator: Attribute (must not been changed)
                     new ConstantHelpLinkAttribute(@"FLOW_PressureShockSuppression_1_1.html"),
                     // @CDDL Generator: Attribute (must not been changed)
-                    new ConstantRangeAttribute(0, 100),
+                    new ConstantRangeAttribute(0f, 100f),
                     // @CDDL Generator: Attribute (must not been changed)
                     new ConstantEDDEditDisplayFormatAttribute(@"6.1f"),
                     // @CDDL Generator: Attribute (must not been changed)

@@ -51,7 +51,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_844A_0101_8x1B
 		public EDDFloatDataObject SU_UserKinematicViscosityOffset_1 = new EDDFloatDataObject(SU_UserKinematicViscosityOffset_1_Attrs);
 
 		//*********************************************************************************
-		public EDDFloatDataObject SU_UserKinematicViscosityFactor_1;
+		public EDDFloatDataObject SU_UserKinematicViscosityFactor_1 = new EDDFloatDataObject(SU_UserKinematicViscosityFactor_1_Attrs);
 
 		//*********************************************************************************
 		public EDDEnumerated16DataObject SU_Density_1 = new EDDEnumerated16DataObject(SU_Density_1_Attrs);

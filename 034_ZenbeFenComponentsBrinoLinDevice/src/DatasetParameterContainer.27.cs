@@ -43,9 +43,9 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_844A_0101_8x1B
 
         public EDDFloatDataObject SU_UserCorrVolumeFlowPerSecondFact_1 = new EDDFloatDataObject(SU_UserCorrVolumeFlowPerSecondFact_1_Attrs);
 
-        public EDDFloatDataObject SU_UserCorrVolumeFlowPerDayFact_1;
+        public EDDFloatDataObject SU_UserCorrVolumeFlowPerDayFact_1 = new EDDFloatDataObject(SU_UserCorrVolumeFlowPerDayFact_1_Attrs);
 
-        public EDDFloatDataObject SU_UserCorrVolumeFlowPerSecondOff_1;
+        public EDDFloatDataObject SU_UserCorrVolumeFlowPerSecondOff_1 = new EDDFloatDataObject(SU_UserCorrVolumeFlowPerSecondOff_1_Attrs);
 
         public EDDFloatDataObject SU_UserCorrVolumeFlowPerMinuteFact_1 = new EDDFloatDataObject(SU_UserCorrVolumeFlowPerMinuteFact_1_Attrs);
 

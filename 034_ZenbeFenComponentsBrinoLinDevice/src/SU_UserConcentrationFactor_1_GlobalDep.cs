@@ -8,7 +8,6 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_844A_0101_8x1B
 {
     /// <summary>
     /// The device write is blocked while the locking state (STD_LockingState_1) has a write protection bit (0x0100, 0x0200) set.
-    /// A value is shown in the unit selected in SU_Concentration_1.
     /// </summary>
     public class SU_UserConcentrationFactor_1_GlobalDep : AttributeDependency
     {
@@ -21,18 +20,6 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_844A_0101_8x1B
                 calcInfo.CheckArgument(lockingState);
                 thisObject.IsDeviceWritable = (lockingState.Value & 0x0100) != 0x0100 && (lockingState.Value & 0x0200) != 0x0200;
                 calcInfo.CheckAttribute(thisObject, "Handling");
-            }
-            IEDDEnumeratedDataObject unitSelection = _arguments[0] as IEDDEnumeratedDataObject;
-            EDDFloatDataObject value = DataObject as EDDFloatDataObject;
-            if (value != null && unitSelection != null)
-            {
-                calcInfo.CheckArgument(_arguments[0] as DataObjectBase);
-                EnumListItem unitItem = unitSelection.GetCurrentItem();
-                if (unitItem != null)
-                {
-                    value.Unit = unitItem.Description;
-                }
-                calcInfo.CheckAttribute(value, "Unit");
             }
         }
     }

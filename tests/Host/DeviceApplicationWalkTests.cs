@@ -43,8 +43,6 @@ namespace FieldDevices.Tests.Host
             // Models whose download menu the FDT parameter adapter cannot export yet (it opens no model there): the
             // export stops the server or documents the menu's entries without names (README's table says how).
             { "Device.DMC", "the menu's entries name containers the session does not hold" },
-            { "Device.NORNETOR", "a float's range is not a float range" },
-            { "Device.TCP_11_844A_0101_8x1B", "a dependency names a parameter the model does not hold" },
             { "HA_11_28_0101_FMR5x", "the menu's entries are exported without names" },
         };
 
