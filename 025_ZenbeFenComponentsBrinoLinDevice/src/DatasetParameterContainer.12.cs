@@ -375,7 +375,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_28_0101_FMR5x
 		//----------------------------
 		ls[7] = new ConstantHelpAttribute("DeviceModelResources", "LockingStatus_TT", "eec9aa6f-ee6c-5969-716a-7a944b6e949a", "Indicates the write protection with the highest priority that is currently active", "no description available");
 		//----------------------------
-		ls[8] = new UserLevelValidityAttribute(1, null) ;
+		ls[8] = new UserLevelValidityAttribute(1) ;
 		//---------
 		return ls;
 	}

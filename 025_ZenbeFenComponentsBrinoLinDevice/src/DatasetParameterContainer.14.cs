@@ -35,7 +35,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_28_0101_FMR5x {
                 typeof(ConstantSummaryAttribute),
                 typeof(EvalDirectEqualUserLevelAttribute),
                 typeof(global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelAttribute)})]
-        public EDDI32DataObject LocalUserLevel = new EDDI32DataObject();
+        public EDDI32DataObject LocalUserLevel = new EDDI32DataObject(LocalUserLevel_Attrs);
         
         /// <summary>
         /// Hidden by NotVisibleAttribute. DISP_BackupAction_1 reads it as a dependency input and
@@ -70,7 +70,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_28_0101_FMR5x {
                 typeof(DynamicEDDEnumeratedListAttribute),
                 typeof(ConstantHelpAttribute),
                 typeof(global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.UserLevelAttribute)})]
-        public EDDEnumerated16DataObject DISP_LockingState_1 = new EDDEnumerated16DataObject();
+        public EDDEnumerated16DataObject DISP_LockingState_1 = new EDDEnumerated16DataObject(DISP_LockingState_1_Attrs);
         
         /// <summary>
         /// Both a dependency input and a refresh target of DISP_BackupAction_1. The field name is

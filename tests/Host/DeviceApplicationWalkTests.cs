@@ -43,7 +43,6 @@ namespace FieldDevices.Tests.Host
             // Models whose download menu the FDT parameter adapter cannot export yet (it opens no model there): the
             // export stops the server or documents the menu's entries without names (README's table says how).
             { "Device.DMC", "the menu's entries name containers the session does not hold" },
-            { "HA_11_28_0101_FMR5x", "the menu's entries are exported without names" },
         };
 
         private readonly ITestOutputHelper _Output;
