@@ -174,8 +174,9 @@ namespace BrinoLin.Extension.Frameworks.DataObjects.DataAccessServiceProvider
 		/// <returns>Access mode in use</returns>
 		public DataAccessService.DataAccessMode SetAccessMode(DataAccessService.DataAccessMode accessMode)
 		{
-			// The requested mode is ignored and listen-only is always reported.
-			return DataAccessService.DataAccessMode.Undefined;
+			// The requested mode is ignored: without a session every access goes directly to the master
+			// dataset, so direct mode is always reported (a block mode's freeze is refused).
+			return DataAccessService.DataAccessMode.DirectMode;
 		}
 
 
