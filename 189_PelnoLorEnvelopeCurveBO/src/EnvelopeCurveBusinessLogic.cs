@@ -314,6 +314,7 @@ namespace PelnoLor.EnvelopeCurve.BO
 			_ViewEvents.SeqRecordRetrieved += (invokeId, number, index, error, info, curves) => Complete(invokeId, error, number, index, info, curves);
 			_ViewEvents.GetSeqRecordsFinished += (invokeId, error) => Complete(invokeId, error ?? new PersistenceException("The data set has no such record."), 0, 0, null, null);
 			_ViewEvents.PopulatingFinished += (invokeId, error) => Complete(invokeId, error, 0, 0, null, null);
+			_ViewEvents.PopulatingCanceled += invokeId => Complete(invokeId, new BrinoLinException("Filtering the records was cancelled."), 0, 0, null, null);
 			OnModifiedStateChanged(dataSet.ModifiedState);
 		}
 
@@ -452,6 +453,12 @@ namespace PelnoLor.EnvelopeCurve.BO
 		public void Filter(BoExpression expression, Action<BrinoLinException> done)
 		{
 			Start(invokeId => View.Populate(invokeId, Expression(expression), 0, 0), (error, number, index, info, curves) => done(Error(error)));
+		}
+
+		public void CancelFilter()
+		{
+			if (_View != null)
+				_View.CancelPopulate();
 		}
 
 		/// <summary>The server's expression of the screens' one (the same nodes).</summary>

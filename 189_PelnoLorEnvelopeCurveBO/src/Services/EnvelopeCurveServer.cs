@@ -206,7 +206,12 @@ namespace PelnoLor.EnvelopeCurve.BO.Services
 			client.FilterByExpressionResponse(requestId, BrinoLinException.Success);
 			_Logic.Filter(expression, client.FilteringCompleted);
 		}
-		public void CancelFilterRequest(int requestId) { ((IBoRecordFilteringClient)_Client).CancelFilterResponse(requestId, BrinoLinException.Success); }
+		public void CancelFilterRequest(int requestId)
+		{
+			_Logic.CancelFilter();
+			((IBoRecordFilteringClient)_Client).CancelFilterResponse(requestId, BrinoLinException.Success);
+		}
+
 		public void ExportAllRequest(int requestId, Guid invokeId, string exportPath, bool includeParameters, bool includeRecords)
 		{
 			((IBoRecordExportingClient)_Client).ExportAllResponse(requestId, BrinoLinException.Success);
