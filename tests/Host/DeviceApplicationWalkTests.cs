@@ -40,9 +40,10 @@ namespace FieldDevices.Tests.Host
             { "Device.CDI_11_28_0100_RID1x", "dataset only" },
             // The dataset of the CDI base, with no parameter of its own, and an online print port.
             { "Device.CDI_11_36_0101_CM14CC", "no parameter of its own" },
-            // Models whose download menu the FDT parameter adapter cannot export yet (it opens no model there): the
-            // export stops the server or documents the menu's entries without names (README's table says how).
-            { "Device.DMC", "the menu's entries name containers the session does not hold" },
+            // The DMC's download menu stands in its sessions' menu containers alone (its master dataset holds the
+            // parameters only), and a session's port answers the direct mode where the FDT parameter adapter asks the
+            // listen-only one: the adapter opens no model there (README's table says so).
+            { "Device.DMC", "the download menu stands in the sessions alone" },
         };
 
         private readonly ITestOutputHelper _Output;
