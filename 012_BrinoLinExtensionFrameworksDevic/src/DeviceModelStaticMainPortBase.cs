@@ -1998,6 +1998,14 @@ namespace BrinoLin.Extension.Frameworks.DeviceApplicationModules.BaseModules
         }
 
         /// <summary>
+        /// Aborts the open connection, which ends its pending transactions (an up/download's cancel).
+        /// </summary>
+        public void Sequence_AbortConnection(SequenceContext context)
+        {
+            SequenceStarter.Execute(context, c => Sequence_OneStep_Impl(c, step => _commServer.AbortConnectionRequest(step.RequestIdentifier, _dataObjectComm.ConnectionHandle, new AbortRequestParameters())));
+        }
+
+        /// <summary>
         /// Closes the connection to the device
         /// </summary>
         /// <param name="context">a sequence context</param>

@@ -59,6 +59,8 @@ namespace BrinoLin.Extension.Frameworks.DeviceApplicationModules.BaseModules
 		/// stops tracking them.
 		/// </summary>
 		void Sequence_AddOfflinePort (SequenceContext context, DeviceModelDynamicPortBase port);
+		/// <summary>Aborts the open connection, which ends its pending transactions.</summary>
+		void Sequence_AbortConnection(SequenceContext context);
 
 		void Sequence_RemoveOfflinePort (SequenceContext context, DeviceModelDynamicPortBase port);
 

@@ -812,6 +812,11 @@ namespace BrinoLin.Extension.Frameworks.DeviceApplicationModules.BaseModules
 			}
         }
 
+		private void UploadDownloadServer_OnCancelAbort()
+		{
+			this.MainPort.Sequence_AbortConnection(null);
+		}
+
 		private void DeviceModelCommunicationManager_ConnectedDisconnectedChangedEvent(EConnectionState connectionState)
 		{
 			// A disconnect only raises the abort flag; running loops check it between parameters
@@ -1387,6 +1392,7 @@ namespace BrinoLin.Extension.Frameworks.DeviceApplicationModules.BaseModules
 			// Subscribed in Sequence_BeginCommunication; unsubscribed on every path, including
 			// failed connection. The ConnectedDisconnected handler is not removed here.
 			this.MainPort.DeviceModelCommunicationManager.ConnectionStateChangedEvent -= DeviceModelCommunicationManager_ConnectionStateChangedEvent;
+			this._uploadDownloadServer.OnCancel -= UploadDownloadServer_OnCancelAbort;
 			this._uploadDownloadServer.UpDownloadFinished();
 			this._uploadDownloadClient.UploadFinishedNotification(state.Result, handle);
 
@@ -1457,6 +1463,8 @@ namespace BrinoLin.Extension.Frameworks.DeviceApplicationModules.BaseModules
 				// Subscribed only after a successful connection so a disconnect during the
 				// transfer sets AbortUpDownload; the flag is cleared for this run.
 				this.MainPort.DeviceModelCommunicationManager.ConnectedDisconnectedChangedEvent += DeviceModelCommunicationManager_ConnectedDisconnectedChangedEvent;
+				// A cancel aborts the connection, so a transaction that the device never answers ends too.
+				this._uploadDownloadServer.OnCancel += UploadDownloadServer_OnCancelAbort;
 				AbortUpDownload = false;
 			}
 
@@ -2432,6 +2440,7 @@ namespace BrinoLin.Extension.Frameworks.DeviceApplicationModules.BaseModules
 				MainPort.OnlineDeviceModel.DatasetState.OfflineDatasetChangedSinceLastUpDownload.Value = false;
 			}
 
+			this._uploadDownloadServer.OnCancel -= UploadDownloadServer_OnCancelAbort;
 			this._uploadDownloadServer.UpDownloadFinished();
 			this._uploadDownloadClient.DownloadFinishedNotification(state.Result, handle);
 

@@ -336,6 +336,8 @@ namespace BrinoLin.Components.CommunicationManager
 				}
 				manager.DoAbortConnectionResponse(request.RequestID,BrinoLinException.Success,response.Parameters);
 				manager.DoConnectionAbortedNotification(response.Parameters);
+				// The aborted connection's handle is released, as a confirmed close releases it.
+				_handle = null;
 			}
 			else
 			{

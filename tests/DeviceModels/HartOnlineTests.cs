@@ -85,8 +85,12 @@ namespace FieldDevices.Tests.DeviceModels
                 return true;
             }
 
+            /// <summary>A silent channel takes each transaction and never answers it.</summary>
+            public bool Silent;
+
             public bool TransactionRequest(string invokeId, string fieldbusFrame)
             {
+                if (Silent) return true;
                 XElement request = XDocument.Parse(fieldbusFrame).Root.Elements().First();
                 int command = (int)request.Attribute("commandNumber");
                 XElement data = request.Element(Fdt + "CommunicationData");

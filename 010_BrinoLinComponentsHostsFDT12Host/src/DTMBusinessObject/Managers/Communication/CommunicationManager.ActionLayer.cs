@@ -89,12 +89,12 @@ namespace BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.Managers.Communi
         /// <summary>
         /// This method terminates all pending transactions of the commref in question.
         /// </summary>
-        /// <param name="communicationReference"></param>
-        private void TerminatePendingTransactions(string communicationReference)
+        /// <param name="commRef">The record, which an abort has already removed from the collection.</param>
+        private void TerminatePendingTransactions(CommRefRecord commRef)
         {
             // Request identifiers are copied into an array first. This way the loop that resumes
             // sequences does not depend on the transaction collection while those sequences run.
-            CommRefRecord commRef = _CommRefRecordCollectionParent[communicationReference];
+            string communicationReference = commRef.CommRef;
             Transactions transactions = commRef.ParentTransactions;
             int[] pendingTransactions = new int[transactions.Count];
             for (int iTrans = 0; iTrans < transactions.Count; iTrans++)

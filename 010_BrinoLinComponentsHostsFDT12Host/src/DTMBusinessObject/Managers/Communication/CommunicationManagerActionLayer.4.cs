@@ -290,6 +290,8 @@ namespace BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.Managers.Communi
 				requestAccepted = transactionRequestResponseParameters.RequestAccepted;
 				if (requestAccepted)
 				{
+					// Pending on its connection, so that an abort of the connection ends it.
+					_CommRefRecordCollectionParent[handle: handle].ParentTransactions.Add(context);
 					context.Yield();
 					if (context.WaitForResponse(2))
 					{
@@ -301,6 +303,16 @@ namespace BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.Managers.Communi
 					context.BreakAfterYield = true;
 					executionPosition = 2;
 				}
+			}
+			if (executionPosition == 2 && _CommRefRecordCollectionParent.Contains(handle))
+				_CommRefRecordCollectionParent[handle: handle].ParentTransactions.Remove(context);
+			if (executionPosition == 2 && !(context.ExecutionResult.Result.ToObject() is CallRuntimeInformation))
+			{
+				// Terminated by the connection's abort: the transaction ends with that error.
+				context.SetSequenceResult(context.ExecutionResult.Result.ResponseCode, new object[] {null});
+				_InvokeIdContainer.Release(invokeId);
+				context.ExecutionState = SequenceContext.SequenceExecutionState.Finished;
+				return;
 			}
 			if (executionPosition == 2)
 			{

@@ -254,25 +254,18 @@ namespace BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.Managers.Communi
                 abortRequest = _FdtAbortRequestParameters.FdtXmlDocument;
                 _FdtOutgoingCallAdapter.CommunicationCallbacks.AbortRequest(null, context.RequestIdentifier, true,  abortRequest);
                 // A local reference is kept because the record is removed from the collection
-                // before the wait. It is still needed after resuming to handle pending parent
-                // transactions.
+                // before its pending parent transactions are terminated.
                 cmRecord = _CommRefRecordCollectionParent[handle: _ConnectionHandle];
-                // Removal happens before yielding, so the handle is already unknown to any abort
-                // request arriving during the wait.
+                // The abort is a notification that the frame does not answer: the handle is
+                // unknown from now on, and the pending parent transactions are terminated.
                 _CommRefRecordCollectionParent.Remove(commRef: _CommRefRecordCollectionParent[handle: _ConnectionHandle].CommRef);
-                context.Yield();
-                if (context.WaitForResponse(executionPosition: 1)) { return; }
-                context.BreakAfterYield = true;
-
-                // Pending parent transactions are terminated only after the abort has been
-                // answered.
                 requestParentTransactions = cmRecord.ParentTransactionsArePending();
                 if (requestParentTransactions) {
-                    TerminatePendingTransactions(cmRecord.CommRef);
+                    TerminatePendingTransactions(cmRecord);
                 }
-                // The response code of the abort result is passed back unchanged as the result of
-                // the abort.
-                requestResponseMessage = context.ExecutionResult.Result.ResponseCode;
+                // The DTM goes offline, as on an abort that the frame notifies.
+                Sequence_OnOnlineStateChangedRequest(null, false);
+                requestResponseMessage = BrinoLin.Infrastructure.Exceptions.BrinoLinException.Success;
                 // The response echoes the request's XML document.
                 fdtAbortResponseParameters = new FdtAbortResponseParameters(abortRequest);
                 _AbortConnectionResponse = new CommunicationManagementClient.AbortConnectionResponse(callIdentifier, requestResponseMessage, fdtAbortResponseParameters);

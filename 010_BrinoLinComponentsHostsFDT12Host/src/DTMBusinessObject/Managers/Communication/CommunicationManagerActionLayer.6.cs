@@ -238,10 +238,8 @@ namespace BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.Managers.Communi
                         // Terminate pending transactions
                         // this test is also in the old CommManager.
                         TerminatePendingTranscAndClose = _CommRefRecordCollectionParent[currentCommRef].ParentTransactionsArePending();
-                        // Pending parent transactions are terminated before the entry is removed,
-                        // because TerminatePendingTransactions looks them up by this reference.
                         if ((TerminatePendingTranscAndClose == true)) {
-                            TerminatePendingTransactions(currentCommRef);
+                            TerminatePendingTransactions(_CommRefRecordCollectionParent[currentCommRef]);
                         }
 
                         // Remove item from COMMRef table.

@@ -134,9 +134,7 @@ namespace BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.Managers.Paramet
           }
         }
 
-        // A cancelled transfer is not reported to the host as finished, whether it was cancelled
-        // before or during the run.
-        if (!cancelled)
+        // A cancelled transfer is reported to the host as finished too, as failed.
         {
           NestedHandleObject nestedHandle = null;
           _FdtOutgoingCallAdapter.FrameApplicationCallbacks.OnUploadFinishedRequest(_ParameterManagerConnector, nestedHandle, context.RequestIdentifier, functionKey, success);
@@ -256,7 +254,6 @@ namespace BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.Managers.Paramet
           }
         }
 
-        if (!cancelled)
         {
           NestedHandleObject nestedHandle = null;
           _FdtOutgoingCallAdapter.FrameApplicationCallbacks.OnDownloadFinishedRequest(_ParameterManagerConnector, nestedHandle, context.RequestIdentifier, functionKey, success);
