@@ -20,6 +20,18 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_103A_0201_5x1B
 {
 	public partial class DatasetParameterContainer : DataObjectContainerBase
 	{
+		/// <summary>
+		/// The data objects of the attributes below, under the names their rules, menus and lists read.
+		/// </summary>
+		public EDDStringASCIIDataObject STD_ENPDeviceOrderCodeAPS1_1 = new EDDStringASCIIDataObject(STD_ENPDeviceOrderCodeAPS1_1_Attrs);
+		public EDDStringASCIIDataObject STD_ENPDeviceOrderCodeAPS3_1 = new EDDStringASCIIDataObject(STD_ENPDeviceOrderCodeAPS3_1_Attrs);
+		public EDDU8DataObject STD_FactoryDataValid_1 = new EDDU8DataObject(STD_FactoryDataValid_1_Attrs);
+		public EDDEnumerated8DataObject STD_FieldbusType_1 = new EDDEnumerated8DataObject(STD_FieldbusType_1_Attrs);
+		public EDDU16DataObject STD_ModuleID_1 = new EDDU16DataObject(STD_ModuleID_1_Attrs);
+		public EDDBitEnumerated16DataObject STD_UDLFeature_1 = new EDDBitEnumerated16DataObject(STD_UDLFeature_1_Attrs);
+		public EDDEnumerated16DataObject STD_UDLStatus_1 = new EDDEnumerated16DataObject(STD_UDLStatus_1_Attrs);
+		public EDDU16DataObject STD_UDLVerificationDelay_1 = new EDDU16DataObject(STD_UDLVerificationDelay_1_Attrs);
+
 
 
 		public EDDU16DataObject STD_ResetWriteProtection_1;

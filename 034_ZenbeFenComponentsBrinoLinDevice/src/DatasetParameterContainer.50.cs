@@ -22,6 +22,16 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_844A_0101_8x1B
 		DataObjectContainerBase
 		{
 		/// <summary>
+		/// The data objects of the attributes below, under the names their rules, menus and lists read.
+		/// </summary>
+		public global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject TIC_Control_1 = new global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject(TIC_Control_1_Attrs);
+		public global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject TIC_FailsafeMode_1 = new global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject(TIC_FailsafeMode_1_Attrs);
+		public global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject TIC_LoLimit_1 = new global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.EDDFloatDataObject(TIC_LoLimit_1_Attrs);
+		public global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject TIC_MapSumMode_1 = new global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject(TIC_MapSumMode_1_Attrs);
+		public global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject TIC_SumMode_1 = new global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject(TIC_SumMode_1_Attrs);
+		public global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject TIC_TotUnit_1_Local = new global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.EDDEnumerated16DataObject(TIC_TotUnit_1_Local_Attrs);
+
+		/// <summary>
 		/// Totalizer 1 unit. Every unit-bearing totalizer and display value depends on it. The
 		/// refresh list rereads the values, limits, preset quantities and display percent ranges
 		/// after a unit change. The offline dependency covers the same names plus the local copy,
