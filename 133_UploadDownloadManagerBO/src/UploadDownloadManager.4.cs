@@ -1,4 +1,5 @@
 using System;
+using System.Collections;
 
 using BrinoLin.Infrastructure;
 using BrinoLin.Infrastructure.DesignByContract;
@@ -28,6 +29,7 @@ using BrinoLin.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilde
 using LANLAVAN.DeviceModel.DataAccess.Visitors;
 
 using UploadDownloadManagerBO.Common;
+using LANLAVAN.DeviceModel.DataAccess.Common;
 using UploadDownloadManagerBO.Data;
 using UploadDownloadManagerBO.Manager;
 using UploadDownloadManagerBO.Services;
@@ -38,8 +40,12 @@ namespace UploadDownloadManagerBO
     {
         #region DataSetSelection
 
-        [SynchronousExecutionAllowed]
         private void Sequence_ReadDatasetSelection(SequenceContext context)
+        {
+            SequenceSteps.Start(context, ReadDatasetSelectionSteps);
+        }
+
+        private IEnumerator ReadDatasetSelectionSteps(SequenceContext context)
         {
             // An empty reference means no selection parameter is configured. Both dataset fields
             // fall back to 0 and the sequence succeeds without any device model read. The list
@@ -55,7 +61,7 @@ namespace UploadDownloadManagerBO
                     new EnumListItem(0, 0u, new LocalizedString("UploadDownloadManagerBO.Resource.UploadDownloadManagerBO.Resources.Strings", "DEFAULT_STANDARD_DATASET", "25754fea-03d3-4523-9f48-33beb15e587c", "Standard Dataset", "-", new object[0]))
                 };
                 context.SetSequenceResult(BrinoLinException.Success);
-                return;
+                yield break;
             }
 
             DataObjectReferenceValue dataSetSelectionRef =
@@ -65,11 +71,7 @@ namespace UploadDownloadManagerBO
                                     new BrinoLin.Services.Application.DataAccess.DataReference(dataSetSelectionRef, 1)};
             ServerClientManager.DataAccessServerDeviceModel.ReadDataObjectsRequest(context.RequestIdentifier, dataSetSelectionReference);
             context.Yield();
-
-            // WaitForResponse takes a step number. This sequence reads in three rounds, numbered
-            // 1, 2 and 3, each one awaited right after its Yield.
-            if (!context.WaitForResponse(1))
-                context.BreakAfterYield = true;
+            yield return null;
 
             // If the first read fails, this is only a warning and the sequence still succeeds with
             // dataset 0. The later value and list reads fail hard through DbC.Fail instead.
@@ -107,9 +109,7 @@ namespace UploadDownloadManagerBO
                 };
                 ServerClientManager.DataAccessServerDeviceModel.ReadDataObjectsRequest(context.RequestIdentifier, dataSetSelectionReadReference);
                 context.Yield();
-
-                if (!context.WaitForResponse(2))
-                    context.BreakAfterYield = true;
+                yield return null;
 
                 if (!context.ExecutionResult.IsSuccessful())
                 {
@@ -156,9 +156,7 @@ namespace UploadDownloadManagerBO
 
                 ServerClientManager.DataAccessServerDeviceModel.ReadDataObjectsRequest(context.RequestIdentifier, readReference);
                 context.Yield();
-
-                if (!context.WaitForResponse(3))
-                    context.BreakAfterYield = true;
+                yield return null;
 
                 if (!context.ExecutionResult.IsSuccessful())
                 {
@@ -188,6 +186,11 @@ namespace UploadDownloadManagerBO
         /// </summary>
         private void Sequence_ReadUDLFeature(SequenceContext context)
         {
+            SequenceSteps.Start(context, ReadUDLFeatureSteps);
+        }
+
+        private IEnumerator ReadUDLFeatureSteps(SequenceContext context)
+        {
             DataObjectReferenceValue udlFeatureRef =
                 new DataObjectReferenceValue(ConfigurationManager.UDLFeatureReference);
             BrinoLin.Services.Application.DataAccess.DataReference[] udlFeatureReference =
@@ -195,10 +198,7 @@ namespace UploadDownloadManagerBO
                                         new BrinoLin.Services.Application.DataAccess.DataReference(udlFeatureRef, 5)};
             ServerClientManager.DataAccessServerDeviceModel.ReadDataObjectsRequest(context.RequestIdentifier, udlFeatureReference);
             context.Yield();
-
-            // The step number is 1 here because this sequence has only a single request.
-            if (!context.WaitForResponse(1))
-                context.BreakAfterYield = true;
+            yield return null;
 
             if (!context.ExecutionResult.IsSuccessful())
             {

@@ -1,3 +1,4 @@
+using System.Collections;
 using System.IO;
 using System.Linq;
 using BrinoLin.Extension.DataTypes;
@@ -35,8 +36,7 @@ namespace UploadDownloadManagerBO
         /// remaining model steps, but cleanup still runs: IsRestoreActive is reset and the dataset
         /// is unlocked.
         /// </summary>
-        [SynchronousExecutionAllowed]
-        private void Sequence_RestoreFromFile_Impl(SequenceContext context,
+        private IEnumerator Sequence_RestoreFromFile_Impl(SequenceContext context,
             IFunctionExecutionClient func_client,
             int requestID,
             UDMFunctionParameters functionParameters)
@@ -59,7 +59,7 @@ namespace UploadDownloadManagerBO
                 // then wait for the response. If the wait fails, the sequence is marked to break
                 // after the yield.
                 context.Yield();
-                if (!context.WaitForResponse(context.ExecutionPosition)) { context.BreakAfterYield = true; }
+                yield return null;
             }
 
             progressIntervalTotal = new ProgressInterval(0, 5);
@@ -151,7 +151,7 @@ namespace UploadDownloadManagerBO
             {
                 ServerClientManager.DataSynchronizationServer.LockDatasetRequest(context.RequestIdentifier);
                 context.Yield();
-                if (!context.WaitForResponse(context.ExecutionPosition)) { context.BreakAfterYield = true; }
+                yield return null;
 
                 if (!context.ExecutionResult.Result.IsSuccessful())
                 {
@@ -173,7 +173,7 @@ namespace UploadDownloadManagerBO
             {
                 ServerClientManager.DataAccessServerDeviceModel.SetAccessModeRequest(context.RequestIdentifier, accessMode);
                 context.Yield();
-                if (!context.WaitForResponse(context.ExecutionPosition)) { context.BreakAfterYield = true; }
+                yield return null;
 
                 if (!context.ExecutionResult.IsSuccessful())
                 {
@@ -192,7 +192,7 @@ namespace UploadDownloadManagerBO
             {
                 ServerClientManager.DataAccessServerDeviceModel.FreezeRequest(context.RequestIdentifier);
                 context.Yield();
-                if (!context.WaitForResponse(context.ExecutionPosition)) { context.BreakAfterYield = true; }
+                yield return null;
 
                 if (!context.ExecutionResult.IsSuccessful())
                 {
@@ -211,10 +211,7 @@ namespace UploadDownloadManagerBO
                 // dataset stored in the file.
                 Sequence_ReadDatasetSelection(context.NewChild());
                 context.Yield();
-                if (!context.WaitForResponse(context.ExecutionPosition))
-                {
-                    context.BreakAfterYield = true;
-                }
+                yield return null;
             }
 
             if (exception == BrinoLinException.Success)
@@ -246,7 +243,7 @@ namespace UploadDownloadManagerBO
                         ServerClientManager.DataAccessServerDeviceModel.WriteDataObjectsRequest(context.RequestIdentifier, Requests);
 
                         context.Yield();
-                        if (!context.WaitForResponse(context.ExecutionPosition)) { context.BreakAfterYield = true; }
+                        yield return null;
                         if (!context.ExecutionResult.IsSuccessful())
                         {
                             BrinoLin.Infrastructure.Logging.Log.Error(this, "Could not set selected Dataset value in Device Model!", context.ExecutionResult.Result.ResponseCode);
@@ -274,7 +271,7 @@ namespace UploadDownloadManagerBO
                 ServerClientManager.DataAccessServerDeviceModel.WriteDataObjectsRequest(context.RequestIdentifier, Requests);
 
                 context.Yield();
-                if (!context.WaitForResponse(context.ExecutionPosition)) { context.BreakAfterYield = true; }
+                yield return null;
                 if (context.ExecutionResult.IsSuccessful())
                 {
                     activateRestore = true;
@@ -317,7 +314,7 @@ namespace UploadDownloadManagerBO
                                             progress,
                                             ffBlockManager.UseFFBlocks);
                 context.Yield();
-                if (!context.WaitForResponse(context.ExecutionPosition)) { context.BreakAfterYield = true; }
+                yield return null;
 
                 deviceModelWriter.OnInfoTextUpdate -= new DeviceModelWriter.SetInfoTextDelegate(SetInfoText);
                 progress.OnProgress -=
@@ -342,7 +339,7 @@ namespace UploadDownloadManagerBO
                 ServerClientManager.DataAccessServerDeviceModel.WriteDataObjectsRequest(context.RequestIdentifier, Requests);
 
                 context.Yield();
-                if (!context.WaitForResponse(context.ExecutionPosition)) { context.BreakAfterYield = true; }
+                yield return null;
                 if (!context.ExecutionResult.IsSuccessful())
                 {
                     BrinoLin.Infrastructure.Logging.Log.Error(this, "Cannot write " + ConfigurationManager.IsRestoreActiveReference, context.ExecutionResult.Result.ResponseCode);
@@ -354,7 +351,7 @@ namespace UploadDownloadManagerBO
             {
                 ServerClientManager.DataAccessServerDeviceModel.CommitRequest(context.RequestIdentifier);
                 context.Yield();
-                if (!context.WaitForResponse(context.ExecutionPosition)) { context.BreakAfterYield = true; }
+                yield return null;
 
                 if (!context.ExecutionResult.IsSuccessful())
                 {
@@ -372,7 +369,7 @@ namespace UploadDownloadManagerBO
                 // logged and does not change the outcome.
                 ServerClientManager.DataSynchronizationServer.UnlockDatasetRequest(context.RequestIdentifier);
                 context.Yield();
-                if (!context.WaitForResponse(context.ExecutionPosition)) { context.BreakAfterYield = true; }
+                yield return null;
 
                 if (context.ExecutionResult.Result.IsSuccessful())
                 {
@@ -410,7 +407,7 @@ namespace UploadDownloadManagerBO
                         // messages.
                         ServerClientManager.FunctionExecutionServer.InvokeFunctionRequest(context.RequestIdentifier, new FunctionIdentifier("UDM_DTM_Download", 0));
                         context.Yield();
-                        if (!context.WaitForResponse(context.ExecutionPosition)) { context.BreakAfterYield = true; }
+                        yield return null;
 
                         if (!context.ExecutionResult.IsSuccessful())
                         {
@@ -425,7 +422,7 @@ namespace UploadDownloadManagerBO
                     {
                         WaitForFunctionFinished(context.RequestIdentifier);
                         context.Yield();
-                        if (!context.WaitForResponse(context.ExecutionPosition)) { context.BreakAfterYield = true; }
+                        yield return null;
 
                         if (!context.ExecutionResult.IsSuccessful())
                         {
@@ -451,7 +448,7 @@ namespace UploadDownloadManagerBO
                 ServerClientManager.UploadDownloadServerDeviceModel.StartUploadRequest(context.RequestIdentifier, param);
 
                 context.Yield();
-                if (!context.WaitForResponse(context.ExecutionPosition)) { context.BreakAfterYield = true; }
+                yield return null;
 
                 // The upload's response code replaces the exception. Any failure here becomes the
                 // result of the whole function.
@@ -466,7 +463,7 @@ namespace UploadDownloadManagerBO
                 {
                     WaitForUploadFinished(context.RequestIdentifier);
                     context.Yield();
-                    if (!context.WaitForResponse(context.ExecutionPosition)) { context.BreakAfterYield = true; }
+                    yield return null;
                     // Confirmation is required only when the uploaded status equals the configured
                     // download warning ID.
                     DataSet.Root.ConfirmDownload.Value = (UDLStatus == ConfigurationManager.DownloadWarningID);
@@ -503,7 +500,7 @@ namespace UploadDownloadManagerBO
                 {
                     ServerClientManager.MessagingServer.ShowErrorMessageRequest(context.RequestIdentifier, new LocalizedStringValue(UDMResources.ResUDMRestoreFileText), DataSet.Root.UDMgrInfo.Value);
                     context.Yield();
-                    if (!context.WaitForResponse(context.ExecutionPosition)) { context.BreakAfterYield = true; }
+                    yield return null;
                 }
             }
             else
@@ -525,28 +522,15 @@ namespace UploadDownloadManagerBO
             if (ContinueShutDown(context.RequestIdentifier))
             {
                 context.Yield();
-                if (!context.WaitForResponse(context.ExecutionPosition)) { context.BreakAfterYield = true; }
+                yield return null;
             }
 
             context.ExecutionState = SequenceContext.SequenceExecutionState.Finished;
         }
 
-        [BrinoLin.Infrastructure.AsynchronousExecution.Implementation.SequenceImplementationFound]
-        [SynchronousExecutionAllowed]
-        private void Sequence_RestoreFromFile_Proxy(SequenceContext context)
-        {
-            object[] parameter = context.SequenceParameters;
-            Sequence_RestoreFromFile_Impl(context, (IFunctionExecutionClient)parameter[0], (int)parameter[1], (UDMFunctionParameters)parameter[2]);
-        }
-
         internal void Sequence_RestoreFromFile(SequenceContext context, IFunctionExecutionClient func_client, int requestID, UDMFunctionParameters functionParameters)
         {
-            if (context == null)
-            {
-                context = new SequenceContext();
-            }
-            context.ContextInformation.SequenceFunction = new BrinoLin.Infrastructure.AsynchronousExecution.Implementation.SequenceFunction(this.Sequence_RestoreFromFile_Proxy);
-            CoRoutine.ExecuteSequence(context, new object[] { func_client, requestID, functionParameters });
+            SequenceSteps.Start(context, c => Sequence_RestoreFromFile_Impl(c, func_client, requestID, functionParameters));
         }
     }
 }

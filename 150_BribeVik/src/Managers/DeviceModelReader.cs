@@ -728,12 +728,12 @@ namespace BribeVik.Managers
                 context.PushObject(successfulOperation);
                 context.PushObject(functionExecutionSuccess);
                 context.PushObject(successfulOperation1);
-                context.PushObject(menuUploadStructureReferences);
+                context.PushObject((Object)menuUploadStructureReferences);
                 context.PushObject(successfulOperation2);
                 context.PushObject(successfulOperation3);
                 context.PushObject(successfulOperation4);
                 context.PushObject(dataReference);
-                context.PushObject(menuStructureReferences);
+                context.PushObject((Object)menuStructureReferences);
                 context.PushObject(successfulOperation5);
                 context.PushObject(functionExecutionSuccess1);
                 context.PushObject(successfulOperation6);
@@ -954,7 +954,7 @@ namespace BribeVik.Managers
                 context.PushObject(header);
                 context.PushObject(xData);
                 context.PushObject(DeviceMenu);
-                context.PushObject(molContainers);
+                context.PushObject((Object)molContainers);
                 context.PushObject(functionExecutionSuccess);
                 context.PushObject(dd);
                 context.SequenceParameters[0] = identDataManager;

@@ -329,7 +329,7 @@ namespace BribeVik.Managers
                         // The state is saved with i unchanged, so the same block is evaluated on
                         // resume and the loop then moves to i + 1.
                         context.PushObject(result);
-                        context.PushObject(ffblocks);
+                        context.PushObject((object)ffblocks);
                         context.PushObject(i);
                         context.PushObject(ffblock);
                         context.PushObject(profile);
@@ -337,7 +337,7 @@ namespace BribeVik.Managers
                         context.PushObject(instance);
                         context.PushObject(bindex);
                         context.PushObject(value);
-                        context.PushObject(wrd);
+                        context.PushObject((object)wrd);
                         context.PushObject(isFailed);
                         context.PushObject(hasNoErrors);
 
@@ -651,7 +651,7 @@ namespace BribeVik.Managers
             context.PushObject(noError);
             context.PushObject(hasNoErrors);
             context.PushObject(uploadMenuRef);
-            context.PushObject(dataRequests);
+            context.PushObject((object)dataRequests);
             context.PushObject(hasNotNoError);
             context.PushObject(hasNoErrors_);
             context.PushObject(skipBlockRestore);
@@ -1038,19 +1038,19 @@ namespace BribeVik.Managers
             context.PushObject(result);
             context.PushObject(hasHeaderOptions);
             context.PushObject(dataReferenceKeys);
-            context.PushObject(parameterVariableNames);
-            context.PushObject(dataReferences);
+            context.PushObject((object)parameterVariableNames);
+            context.PushObject((object)dataReferences);
             context.PushObject(i);
             context.PushObject(responses);
             context.PushObject(headerOptionParameterExist);
             context.PushObject(noErrors);
             context.PushObject(options);
             context.PushObject(isNotOptionsNull);
-            context.PushObject(optionArray);
-            context.PushObject(array);
+            context.PushObject((object)optionArray);
+            context.PushObject((object)array);
             context.PushObject(j);
             context.PushObject(option);
-            context.PushObject(array2);
+            context.PushObject((object)array2);
             context.PushObject(k);
             context.PushObject(vn);
             context.PushObject(parameterRefKeyName);
@@ -1061,7 +1061,7 @@ namespace BribeVik.Managers
             context.PushObject(key);
             context.PushObject(disposable);
             context.PushObject(isWriteRequest);
-            context.PushObject(wrd);
+            context.PushObject((object)wrd);
             context.PushObject(count);
             context.PushObject(reference);
             context.PushObject(valueToWrite);
@@ -1313,12 +1313,12 @@ namespace BribeVik.Managers
 
             // The push order is the reverse of the pop block at the top of the method.
             context.PushObject(uploadMenuRef);
-            context.PushObject(dataReferences);
+            context.PushObject((object)dataReferences);
             context.PushObject(uploadMenu);
             context.PushObject(hasError);
             context.PushObject(menuNotNull);
             context.PushObject(hasUploadmenu);
-            context.PushObject(requestData);
+            context.PushObject((object)requestData);
             context.PushObject(hasWriteRequestData);
             context.SequenceParameters[0] = ((Content)bribeVik);
             context.SequenceParameters[1] = ((IDataAccessServer)dataAccessDeviceModel);

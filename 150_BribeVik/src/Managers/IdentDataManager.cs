@@ -364,9 +364,9 @@ namespace BribeVik.Managers
             context.PushObject(devRevRef);
             context.PushObject(ddRevRef);
             context.PushObject(refStringsExisting);
-            context.PushObject(dataReferences);
+            context.PushObject((Object)dataReferences);
             context.PushObject(responseData);
-            context.PushObject(dataObjects);
+            context.PushObject((Object)dataObjects);
             context.PushObject(dataObjectIndex);
             context.PushObject(dataObject);
             context.PushObject(clientReferenceLocal);

@@ -360,11 +360,11 @@ namespace LANLAVAN.DeviceModel.DataAccess.Data
 
             // State saving
             context.PushObject(menuObserver);
-            context.PushObject(itemsList);
+            context.PushObject((object)itemsList);
             context.PushObject(else_if_result);
             context.PushObject(if_result);
             context.PushObject(if_result_7);
-            context.PushObject(copy_of_itemsList);
+            context.PushObject((object)copy_of_itemsList);
             context.PushObject(copy_of_item_1);
             context.PushObject(copy_of_subItem);
             context.PushObject(copy_of_menuSubItem);

@@ -610,8 +610,8 @@ namespace LANLAVAN.DeviceModel.DataAccess.Data
             #region Store State of Local Variables
 
             context.PushObject(callBrinolinException);
-            context.PushObject(callParameter);
-            context.PushObject(options);
+            context.PushObject((object)callParameter);
+            context.PushObject((object)options);
             context.PushObject(i);
             context.PushObject(currentOption);
             context.PushObject(currentRef);
@@ -977,7 +977,7 @@ namespace LANLAVAN.DeviceModel.DataAccess.Data
             // because the context stores the locals as a stack.
             context.PushObject(menuName);
             context.PushObject(dataBlock);
-            context.PushObject(dataReferencesMenuData);
+            context.PushObject((object)dataReferencesMenuData);
             context.PushObject(deviceModelLabelSet);
             context.PushObject(statement1);
             context.PushObject(readDataObjectsResponseMenuData);
@@ -1241,7 +1241,7 @@ namespace LANLAVAN.DeviceModel.DataAccess.Data
 
             #region Store State of Local Variables
 
-            context.PushObject(dataReferencesMenuData);
+            context.PushObject((object)dataReferencesMenuData);
             context.PushObject(readDataObjectsResponseMenuData);
             context.PushObject(localizedValueMenuData);
             context.PushObject(menuName);
@@ -1402,7 +1402,7 @@ namespace LANLAVAN.DeviceModel.DataAccess.Data
 
             #region Store State of Local Variables
 
-            context.PushObject(dataReferencesMenuData);
+            context.PushObject((object)dataReferencesMenuData);
             context.PushObject(readDataObjectsResponseMenuData);
             context.PushObject(complexValueMenuData);
             context.PushObject(sequenceContext);
@@ -1628,7 +1628,7 @@ namespace LANLAVAN.DeviceModel.DataAccess.Data
 
             #region Store State of Local Variables
 
-            context.PushObject(dataReferencesMenuData);
+            context.PushObject((object)dataReferencesMenuData);
             context.PushObject(noReferenceMenuData);
             context.PushObject(readDataObjectsResponseMenuData);
             context.PushObject(complexValueMenuData);
@@ -1826,7 +1826,7 @@ namespace LANLAVAN.DeviceModel.DataAccess.Data
 
             #region Store State of Local Variables
 
-            context.PushObject(dataReferencesMenuData);
+            context.PushObject((object)dataReferencesMenuData);
             context.PushObject(noReferenceMenuData);
             context.PushObject(readDataObjectsResponseMenuData);
             context.PushObject(complexValueMenuData);
@@ -2423,16 +2423,16 @@ namespace LANLAVAN.DeviceModel.DataAccess.Data
             context.PushObject(statement3);
             context.PushObject(statement5);
             context.PushObject(oldName);
-            context.PushObject(oldNameList);
-            context.PushObject(precondition);
+            context.PushObject((object)oldNameList);
+            context.PushObject((object)precondition);
             context.PushObject(statement6);
             context.PushObject(fileType);
             context.PushObject(fileTypeSwitch);
             context.PushObject(statement11);
-            context.PushObject(dataReferencesParameter);
+            context.PushObject((object)dataReferencesParameter);
             context.PushObject(readDataObjectsResponseParameter);
             context.PushObject(complexValueParameter);
-            context.PushObject(dataReferencesParameter3);
+            context.PushObject((object)dataReferencesParameter3);
             context.PushObject(localizedValueParameter);
             context.PushObject(localizedValueParameter2);
             context.PushObject(booleanValueParameter);
@@ -2448,10 +2448,10 @@ namespace LANLAVAN.DeviceModel.DataAccess.Data
             context.PushObject(complexValueParameter3);
             context.PushObject(statement17);
             context.PushObject(statement18);
-            context.PushObject(dataReferencesParameter2);
+            context.PushObject((object)dataReferencesParameter2);
             context.PushObject(statement19);
             context.PushObject(statement20);
-            context.PushObject(dataReferencesParameter4);
+            context.PushObject((object)dataReferencesParameter4);
             context.PushObject(statement21);
             context.PushObject(statement22);
             context.PushObject(isDynamic);

@@ -6,6 +6,7 @@ using BrinoLin.Infrastructure.DesignByContract;
 using BrinoLin.Infrastructure.Localization;
 using System;
 using System.Collections;
+using LANLAVAN.DeviceModel.DataAccess.Common;
 using BrinoLin.BasicDataTypes;
 using BrinoLin.Extension.EDDDataTypes.List;
 using BrinoLin.Extension.EDDDataTypes.ListItem;
@@ -134,6 +135,31 @@ namespace LANLAVAN.DeviceModel.DataAccess.Data
                                         bool cmpHDeviceRevisionIsEnum,
                                         bool cmpHDeviceFwVersionIsEnum)
     {
+      SequenceSteps.Start(context, c => Sequence_ReadHeaderData_Steps(c, dataAccessOfflineDeviceModel, resourceManager, deviceTag, dataSetIdent, filetype, ffBlockData, deviceManufacturer, deviceID, deviceRevision, deviceDDrev, cmpRefDeviceName, cmpRefDeviceTag, cmpRefDeviceType, cmpRefDeviceRevision, cmpRefDeviceFwVersion, cmpHDeviceTagIsEnum, cmpHDeviceNameIsEnum, cmpHDeviceTypeIsEnum, cmpHDeviceRevisionIsEnum, cmpHDeviceFwVersionIsEnum));
+    }
+
+    private IEnumerator Sequence_ReadHeaderData_Steps(SequenceContext context,
+                                        IDataAccessServer dataAccessOfflineDeviceModel,
+                                        IResourceManager resourceManager,
+                                        string deviceTag,
+                                        Int32 dataSetIdent,
+                                        FileType filetype,
+                                        FFBlockData ffBlockData,
+                                        string deviceManufacturer,
+                                        BrinoLinValue deviceID,
+                                        string deviceRevision,
+                                        string deviceDDrev,
+                                        string cmpRefDeviceName,
+                                        string cmpRefDeviceTag,
+                                        string cmpRefDeviceType,
+                                        string cmpRefDeviceRevision,
+                                        string cmpRefDeviceFwVersion,
+                                        bool cmpHDeviceTagIsEnum,
+                                        bool cmpHDeviceNameIsEnum,
+                                        bool cmpHDeviceTypeIsEnum,
+                                        bool cmpHDeviceRevisionIsEnum,
+                                        bool cmpHDeviceFwVersionIsEnum)
+    {
 
       // Create data reference array for all items
       var dataReferences = new[]
@@ -155,6 +181,7 @@ namespace LANLAVAN.DeviceModel.DataAccess.Data
       // answers, and the result is then available on the context.
       dataAccessOfflineDeviceModel.ReadDataObjectsRequest(context.RequestIdentifier, dataReferences);
       context.Yield();
+      yield return null;
       
       // Process result
       if (context.ExecutionResult.IsSuccessful())
@@ -247,6 +274,7 @@ namespace LANLAVAN.DeviceModel.DataAccess.Data
 
         dataAccessOfflineDeviceModel.ReadDataObjectsRequest(context.RequestIdentifier, mappingRefs);
         context.Yield();
+        yield return null;
 
         if (context.ExecutionResult.IsSuccessful())
         {
@@ -275,6 +303,7 @@ namespace LANLAVAN.DeviceModel.DataAccess.Data
                   // Yielding afterwards resumes here once the mapping sequence finishes.
                   Sequence_MapHeaderEnum(context.NewChild(), dataAccessOfflineDeviceModel,  resourceManager, cmpRefDeviceTag, o.Value);
                   context.Yield();
+                  yield return null;
                   // The child sequence always completes with the mapped string as its first
                   // response parameter. That string is empty when mapping failed.
                   mappedValue = context.ExecutionResult.Result.ResponseParameters[0] as string;
@@ -290,6 +319,7 @@ namespace LANLAVAN.DeviceModel.DataAccess.Data
                 {
                   Sequence_MapHeaderEnum(context.NewChild(), dataAccessOfflineDeviceModel, resourceManager, cmpRefDeviceName, o.Value);
                   context.Yield();
+                  yield return null;
                   mappedValue = context.ExecutionResult.Result.ResponseParameters[0] as string;
                 }
                 else
@@ -303,6 +333,7 @@ namespace LANLAVAN.DeviceModel.DataAccess.Data
                 {
                   Sequence_MapHeaderEnum(context.NewChild(), dataAccessOfflineDeviceModel, resourceManager, cmpRefDeviceType, o.Value);
                   context.Yield();
+                  yield return null;
                   mappedValue = context.ExecutionResult.Result.ResponseParameters[0] as string;
                 }
                 else
@@ -316,6 +347,7 @@ namespace LANLAVAN.DeviceModel.DataAccess.Data
                 {
                   Sequence_MapHeaderEnum(context.NewChild(), dataAccessOfflineDeviceModel, resourceManager, cmpRefDeviceRevision, o.Value);
                   context.Yield();
+                  yield return null;
                   mappedValue = context.ExecutionResult.Result.ResponseParameters[0] as string;
                 }
                 else
@@ -329,6 +361,7 @@ namespace LANLAVAN.DeviceModel.DataAccess.Data
                 {
                   Sequence_MapHeaderEnum(context.NewChild(), dataAccessOfflineDeviceModel, resourceManager, cmpRefDeviceFwVersion, o.Value);
                   context.Yield();
+                  yield return null;
                   mappedValue = context.ExecutionResult.Result.ResponseParameters[0] as string;
                 }
                 else
@@ -390,6 +423,11 @@ namespace LANLAVAN.DeviceModel.DataAccess.Data
     /// <param name="value">value for bit enum mapping</param>
     private void Sequence_MapHeaderEnum(SequenceContext context, IDataAccessServer daDeviceModel, IResourceManager resourceManager, string paramName, BrinoLinValue value)
     {
+      SequenceSteps.Start(context, c => Sequence_MapHeaderEnum_Steps(c, daDeviceModel, resourceManager, paramName, value));
+    }
+
+    private IEnumerator Sequence_MapHeaderEnum_Steps(SequenceContext context, IDataAccessServer daDeviceModel, IResourceManager resourceManager, string paramName, BrinoLinValue value)
+    {
       string mapped = string.Empty;
       bool success = false;
 
@@ -401,6 +439,7 @@ namespace LANLAVAN.DeviceModel.DataAccess.Data
 
       daDeviceModel.ReadDataObjectsRequest(context.RequestIdentifier, refToRead);
       context.Yield();
+      yield return null;
 
 
       if (context.ExecutionResult.IsSuccessful())
