@@ -174,9 +174,9 @@ namespace BrinoLin.Extension.Frameworks.DataObjects.DataAccessServiceProvider
 		/// <returns>Access mode in use</returns>
 		public DataAccessService.DataAccessMode SetAccessMode(DataAccessService.DataAccessMode accessMode)
 		{
-			// The requested mode is ignored: without a session every access goes directly to the master
-			// dataset, so direct mode is always reported (a block mode's freeze is refused).
-			return DataAccessService.DataAccessMode.DirectMode;
+			// Without a session every access goes directly to the master dataset: a direct access is granted
+			// as asked, any other mode is answered with listen-only (a block mode's freeze is refused).
+			return accessMode == DataAccessService.DataAccessMode.DirectMode ? accessMode : DataAccessService.DataAccessMode.Undefined;
 		}
 
 
