@@ -98,8 +98,8 @@ namespace FieldDevices.Tests.DeviceModels
                 Assert.Equal(new[] { "BrinoLin.Components.DTMBusinessObject", "ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_2C_0101_FMR20",
                     "BrinoLin.Components.HARTAdapter", "BrinoLin.Components.CommunicationManager", "BrinoLin.Components.FunctionManager",
                     "BrinoLin.Components.LicenseManager", "ZenbeFen.Components.CoDIAbased.FDTParameterAdapter", "ZenbeFen.Frameworks.HMIGUI.OfflineGUI",
-                    "ZenbeFen.Components.CoDIAbased.EH.EddUserInterface.Online",
-                    "ZenbeFen.Components.CoDIAbased.EH.EddUserInterface.Offline", "UploadDownloadManagerBO", "SaveRestoreHMI" }, info.GetAllModuleNames());
+                    "ZenbeFen.Frameworks.HMIGUI.OnlineGUI", "ZenbeFen.Frameworks.HMIGUI.ConfigurationGUI", "ZenbeFen.Components.CoDIAbased.EH.EddUserInterface.Online",
+                    "ZenbeFen.Components.CoDIAbased.EH.EddUserInterface.Offline", "UploadDownloadManagerBO", "SaveRestoreHMI", "PrintUtilityViewModel" }, info.GetAllModuleNames());
                 Assert.Equal(Path.Combine(deviceApp, "AppMod.BrinoLin.Components.HARTAdapter"),
                     info.GetEffectiveAttributesForModule("BrinoLin.Components.HARTAdapter")["ModuleDir"]);
                 // the Online function names the port its module (059) opens through, which the application maps, and the
