@@ -37,7 +37,7 @@ namespace FieldDevices.Tests.CommDtm
                 return true;
             });
             // A gateway has no process channel: the FDT parameter adapter's part carries its HART bus information.
-            Assert.StartsWith("<DTMParameter", parameters);
+            Assert.StartsWith("<FDT", parameters);
             Assert.Contains("<BusInformation><SlaveAddress slaveAddress=\"0\" /></BusInformation>", parameters);
         }
 

@@ -25,7 +25,7 @@ namespace FieldDevices.Tests.CommDtm
     /// DTM and its gateway client scan: the gateway identifies itself (command 0), names its order code (command 228)
     /// and relays commands 0, 6, 7 and 13 (command 77) to the two HART devices on its channel.
     /// </summary>
-    public class HartGatewayScanTests : IDisposable
+    public partial class HartGatewayScanTests : IDisposable
     {
         private static readonly byte[] GatewayAddress = { 0x26, 0x01, 0x00, 0x00, 0x01 };
 
@@ -34,6 +34,8 @@ namespace FieldDevices.Tests.CommDtm
             public byte PollingAddress, ManufacturerId, DeviceTypeId;
             public byte[] LongAddress;
             public string Tag;
+            /// <summary>The device's parameters (commands 194 and 195), if it has any.</summary>
+            public FieldDevices.Tests.DeviceModels.HartOnlineTests.HartDevice Parameters;
         }
 
         private readonly List<FieldDevice> devices = new List<FieldDevice>
@@ -146,6 +148,11 @@ namespace FieldDevices.Tests.CommDtm
                 {
                     device.PollingAddress = message[data];
                     return Frame(device.LongAddress, 6, new byte[] { message[data], message[data + 1] });
+                }
+                if ((command == 194 || command == 195) && device.Parameters != null)
+                {
+                    byte[] answer = device.Parameters.Answer(command, message.Skip(data).Take(message[data - 1]).ToArray(), out int responseCode);
+                    return Frame(device.LongAddress, command, answer ?? new byte[0], (byte)responseCode);
                 }
                 if (command == 13)
                 {

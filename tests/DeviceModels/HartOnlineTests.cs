@@ -148,7 +148,7 @@ namespace FieldDevices.Tests.DeviceModels
         /// A device that holds the model's default values: each device parameter's address and bytes as the model
         /// writes them.
         /// </summary>
-        private static HartDevice DeviceWithTheModelsDefaults(string deviceApplication)
+        internal static HartDevice DeviceWithTheModelsDefaults(string deviceApplication)
         {
             var parameters = new DeviceParameters();
             DataObjectContainerDatasetBase dataset = deviceApplication == Prowirl ? HartFlowDeviceModelTests.ProwirlDataset()

@@ -76,7 +76,7 @@ namespace FieldDevices.Tests.Host
         /// Registers a DTM as its setup does (122's installer action) and creates it as COM does for its ProgID:
         /// the class factory that the registration names, for its CLSID.
         /// </summary>
-        private static object CreateDtm(string progId)
+        internal static object CreateDtm(string progId)
         {
             // The setup registers the licence provider too: every device application holds the licence manager.
             FieldDevices.Tests.Licensing.LicenseProviderSetup.EnsureRegistered();
@@ -369,7 +369,7 @@ namespace FieldDevices.Tests.Host
                 return true;
             });
             // The DTM parameter document with the part the FDT parameter adapter answers (its HART bus information).
-            Assert.StartsWith("<DTMParameter", parameters);
+            Assert.StartsWith("<FDT", parameters);
             Assert.Contains("<BusInformation><SlaveAddress slaveAddress=\"0\" /></BusInformation>", parameters);
         }
 

@@ -117,9 +117,9 @@ namespace ZenbeFen.Components.CoDIAbased.FDTParameterAdapter
             success = context.ExecutionResult.IsSuccessful();
                 if (success)
             {
-                // Peek mode is set before any read, so every read that follows in this sequence
-                // runs under it: listen only, the mode the device model's direct data ports answer.
-                DataAccess.SetAccessModeRequest(context.RequestIdentifier,DataAccessService.DataAccessMode.Undefined);
+                // Direct mode is set before any read, so every read that follows in this sequence
+                // runs under it: the mode that each device model's data access server takes.
+                DataAccess.SetAccessModeRequest(context.RequestIdentifier,DataAccessService.DataAccessMode.DirectMode);
                 context.Yield();
                 yield return null;
             }
