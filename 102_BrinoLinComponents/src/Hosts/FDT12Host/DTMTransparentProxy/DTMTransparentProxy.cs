@@ -21,9 +21,11 @@ namespace BrinoLin.Components.Hosts.FDT12Host.DTMTransparentProxy
     /// or loads it, and hands every FDT call on to that host; the frame callbacks come back through DTMCallbacks.
     /// The optional FDT 1.2 interfaces are public methods here; the class that DynamicProxyFactory compiles
     /// for a DTM derives from this one and declares the interfaces that its registration lists.
+    /// A device DTM hands this object as its communication callback to its parent's channel, which runs in the
+    /// parent DTM's AppDomain: it is passed there by reference.
     /// </summary>
     [ComVisible(true)]
-    public class DTMTransparentProxy : IDtm, IDtmInformation, IPersistPropertyBag, IPersistStream, IDynamicProxyInterface, IProxyControlManagement
+    public class DTMTransparentProxy : MarshalByRefObject, IDtm, IDtmInformation, IPersistPropertyBag, IPersistStream, IDynamicProxyInterface, IProxyControlManagement
     {
         private static int _s_InstanceCounter = 0;
         private readonly string _Instance;
