@@ -498,6 +498,13 @@ namespace FieldDevices.Tests.GenericUI
         {
             string dir = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "print-control-" + Guid.NewGuid().ToString("N"));
             System.IO.Directory.CreateDirectory(dir);
+            // the print control's default folder lies under the machine's common documents (setup's part)
+            object documents;
+            using (var key = Microsoft.Win32.Registry.LocalMachine.CreateSubKey(@"SOFTWARE\Microsoft\Windows\CurrentVersion\Explorer\Shell Folders"))
+            {
+                documents = key.GetValue("Common Documents");
+                key.SetValue("Common Documents", documents ?? dir);
+            }
             try
             {
                 System.IO.File.WriteAllText(System.IO.Path.Combine(dir, "template.xml"), "<Data><Parameter ID=\"Parameters.CO_TauDamping_1\" /></Data>");
@@ -534,6 +541,13 @@ namespace FieldDevices.Tests.GenericUI
             }
             finally
             {
+                if (documents == null)
+                {
+                    using (var key = Microsoft.Win32.Registry.LocalMachine.CreateSubKey(@"SOFTWARE\Microsoft\Windows\CurrentVersion\Explorer\Shell Folders"))
+                    {
+                        key.DeleteValue("Common Documents", false);
+                    }
+                }
                 System.IO.Directory.Delete(dir, true);
             }
         }
