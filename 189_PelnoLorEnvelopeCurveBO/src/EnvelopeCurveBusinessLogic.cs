@@ -229,13 +229,14 @@ namespace PelnoLor.EnvelopeCurve.BO
 
 		/// <summary>
 		/// The persistence server (086, started as README's setup says) at its port on this machine: a channel of
-		/// this process that also hears the server's events (the event helpers of 095) is registered once.
+		/// this process that also hears the server's events (the event helpers of 095) is registered once (another
+		/// interop channel of the process may be a client's alone).
 		/// </summary>
 		private static IPersistenceServer PersistenceServer()
 		{
 			lock (typeof(EnvelopeCurveBusinessLogic))
 			{
-				if (!ChannelServices.RegisteredChannels.Any(channel => channel is InteropChannel))
+				if (ChannelServices.GetChannel("EnvelopeCurveBO") == null)
 				{
 					Hashtable properties = new Hashtable();
 					properties["name"] = "EnvelopeCurveBO";

@@ -34,6 +34,7 @@ namespace FieldDevices.Tests.EnvelopeCurve
     /// The envelope curve screen on its module (078's port, 128's form), the business object's ports played by a
     /// stand-in that holds one curve set and one record.
     /// </summary>
+    [Collection("PersistenceServer")]
     public class EnvelopeCurveScreenTests
     {
         /// <summary>The envelope curve business object: its data objects by path, its services answering at once.</summary>

@@ -23,9 +23,17 @@ namespace FieldDevices.Tests.PersistenceServer
 		public readonly Thread ServerThread;
 		public readonly IPersistenceServer Server;
 
+		private static Thread _Running;
+
 		public ServerFixture()
 		{
-			ServerThread = RunMain();
+			// one server a process (its mutex): a fixture made while it runs reaches the running one
+			lock (typeof(ServerFixture))
+			{
+				if (_Running == null || !_Running.IsAlive)
+					_Running = RunMain();
+				ServerThread = _Running;
+			}
 			string url = "pcswipc://localhost:" + IpcPort() + "/" + PersistenceDefs.ServiceUri;
 			for (int i = 0; ; i++)
 			{
@@ -98,6 +106,7 @@ namespace FieldDevices.Tests.PersistenceServer
 		}
 	}
 
+	[Collection("PersistenceServer")]
 	public class PersistenceServerTests : IClassFixture<ServerFixture>
 	{
 		// a record: its info with one readable parameter, its curve data with the point (1, 2)
