@@ -210,6 +210,24 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_103A_0201_5x1B
 			};		
 		}
 		/// <summary>
+		/// The default of 39 must be a member of PreciseTimeClockAccuracy_ENUM8; read only, as in the 1051's model.
+		/// </summary>
+		private static DataObjectDecoratorAttributeBase[] CDIIP_PTPClockAccuracy_1_Attrs()
+		{
+			return new DataObjectDecoratorAttributeBase[] {
+				new DeviceReadableWritableAttribute(true, false),
+				new NotPrintableAttribute(),
+				new CommunicationConfigCDIReadWriteAttribute(17, 23, (byte)0),
+				new ConstantHelpLinkAttribute(null),
+				new ConstantU8DefaultAttribute(39),
+				new DynamicEDDEnumeratedListAttribute(typeof(PreciseTimeClockAccuracy_ENUM8)),
+				new ConstraintAttribute(typeof(global::BrinoLin.Extension.Frameworks.EDDDataObjects.RulesAndDependencies.EDDEnumValidationRule)),
+				new DependencyAttribute(typeof(CDIIP_PTPClockAccuracy_1_GlobalDep), "LocalUserLevel"),
+				new ConstantLabelAttribute ("DeviceModelResources", "PTPClockAccuracy", "bcd8c1fa-ddf8-d58d-c19f-f5e0b67ccb23", "PTP Clock Acc.", "no description available"),
+				new UserLevelValidityAttribute(4)
+			};
+		}
+		/// <summary>
 		/// The default of 100 µs lies inside the range of 0 to 1000 µs. Narrowing the range below
 		/// 100 would make the default fail U32MinMaxRule.
 		/// </summary>

@@ -26,6 +26,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_103A_0201_5x1B
         public EDDEnumerated8DataObject CDIIP_IPMode_1 = new EDDEnumerated8DataObject(CDIIP_IPMode_1_Attrs);
         public EDDStringASCIIDataObject CDIIP_MACAddressString_1 = new EDDStringASCIIDataObject(CDIIP_MACAddressString_1_Attrs);
         public EDDStringASCIIDataObject CDIIP_MACAddress_1 = new EDDStringASCIIDataObject(CDIIP_MACAddress_1_Attrs);
+        public EDDEnumerated8DataObject CDIIP_PTPClockAccuracy_1 = new EDDEnumerated8DataObject(CDIIP_PTPClockAccuracy_1_Attrs);
         public EDDU32DataObject CDIIP_PTPOffset_1 = new EDDU32DataObject(CDIIP_PTPOffset_1_Attrs);
         public EDDEnumerated8DataObject CDIIP_PTPPortState_1 = new EDDEnumerated8DataObject(CDIIP_PTPPortState_1_Attrs);
         public EDDEnumerated8DataObject CDIIP_PTPSyncState_1 = new EDDEnumerated8DataObject(CDIIP_PTPSyncState_1_Attrs);

@@ -241,6 +241,40 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_844A_0101_8x1B {
         }
         
         /// <summary>
+        /// Generates attributes for "CDIIP_PTPSyncState_1" parameter
+        /// </summary>
+        private static DataObjectDecoratorAttributeBase[] CDIIP_PTPSyncState_1_Attrs() {
+            return new DataObjectDecoratorAttributeBase[] {
+                new DeviceReadableWritableAttribute(true, false),
+                new global::BrinoLin.Extension.Frameworks.DataObjects.Attributes.NotPrintableAttribute(),
+                new CommunicationConfigCDIReadWriteAttribute(0x11, 0x19, (byte)0x00),
+                new global::BrinoLin.Extension.Frameworks.DataObjects.Attributes.ConstantHelpLinkAttribute(""),
+                new global::BrinoLin.Extension.Frameworks.DataObjects.Attributes.ConstantU8DefaultAttribute(0x01),
+                new DynamicEDDEnumeratedListAttribute(typeof(PreciseTimeSyncState_ENUM8)),
+                new ConstraintAttribute(typeof(EDDEnumValidationRule)),
+                new DependencyAttribute(typeof(CDIIP_PTPSyncState_1_GlobalDep), new string[] {"LocalUserLevel"}),
+                new global::BrinoLin.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "PTPSyncState", "e3ead1ea-0308-e03c-4b0c-7c454a38465c", "PTP Sync State", "no description available"),
+                new UserLevelValidityAttribute(4)};
+        }
+        
+        /// <summary>
+        /// Generates attributes for "CDIIP_PTPSyncValue_1" parameter
+        /// </summary>
+        private static DataObjectDecoratorAttributeBase[] CDIIP_PTPSyncValue_1_Attrs() {
+            return new DataObjectDecoratorAttributeBase[] {
+                new global::BrinoLin.Extension.Frameworks.DataObjects.Attributes.NotPrintableAttribute(),
+                new CommunicationConfigCDIReadWriteAttribute(0x11, 0x0a, (byte)0x00),
+                new global::BrinoLin.Extension.Frameworks.DataObjects.Attributes.ConstantHelpLinkAttribute(""),
+                new global::BrinoLin.Extension.Frameworks.DataObjects.Attributes.ConstantU32DefaultAttribute((uint)0x00000064),
+                new ConstantRangeAttribute((uint)0x00000000, (uint)0x000003E8),
+                new global::BrinoLin.Extension.Frameworks.DataObjects.Attributes.ConstantUnitAttribute("DeviceModelResources", "microSecond_µs", "73897893-8c8b-6d3b-1d41-4c59f9e3f509", "µs", "UNIT"),
+                new ConstraintAttribute(typeof(global::BrinoLin.Extension.Frameworks.DataObjects.Rules.U32MinMaxRule)),
+                new DependencyAttribute(typeof(CDIIP_PTPSyncValue_1_GlobalDep), new string[] {"STD_LockingState_1"}),
+                new global::BrinoLin.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "PTPSyncValue", "e3ead4da-fa14-e13c-4b0c-7c454a38465c", "PTP Sync Value", "no description available"),
+                new UserLevelAttribute(4)};
+        }
+        
+        /// <summary>
         /// Generates attributes for "CDIIP_IFace1ResetStatistics_1" parameter
         /// </summary>
         private static global::BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectDecoratorAttributeBase[] CDIIP_IFace1ResetStatistics_1_Attrs() {

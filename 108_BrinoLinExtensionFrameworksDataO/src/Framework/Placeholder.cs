@@ -111,7 +111,6 @@ namespace BrinoLin.Extension.Frameworks.DataObjects.Framework
 		DataSetNumber,
 		DeviceBitOffset,
 		DimensionCount,
-		Index,
 		PlaceholderIsUnknowns,
 		Section,
 		// The names the CDI models give the same meanings: a slot or instance number, an array or dimension index.
@@ -119,6 +118,7 @@ namespace BrinoLin.Extension.Frameworks.DataObjects.Framework
 		InstanceIndex = InstanceId,
 		ArrayIndex = ArrayId,
 		DimensionIndex = ArrayId,
+		Index = ArrayId,
 		CDI = InstanceId,
 		Address = InstanceId,
 		None = InstanceId

@@ -331,7 +331,7 @@ namespace BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.CDI.Attribu
                 DbC.Require(this, _instance == null, "Placeholder can only be used for instance or instance number");
                 object[] instance_offset = BrinoLin.Extension.Frameworks.DataObjects.Framework.PlaceholderHelper.ReplacePlaceholder(dataObject, _instance_offset);
                 DbC.Assert(this, instance_offset.Length == 1, "There can only be one placeholder");
-                byte instance_offset_i = Convert.ToByte(instance_offset[0]);
+                byte instance_offset_i = Convert.ToByte(PlaceholderHelper.GetPlaceholderValue(dataObject, (Placeholder)_instance_offset[0]));
 
                 int index;
 

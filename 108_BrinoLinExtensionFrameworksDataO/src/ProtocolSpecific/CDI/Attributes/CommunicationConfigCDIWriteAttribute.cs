@@ -280,7 +280,7 @@ namespace BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.CDI.Attribu
                 DbC.Require(this, this._instance == null, "Placeholder can only be used for instance or instance number");
                 object[] tmpInstanceIdOffset = PlaceholderHelper.ReplacePlaceholder(dataObject, this._instance_offset);
                 DbC.Assert(this, tmpInstanceIdOffset.Length == 1, "There can only be one placeholder");
-                byte InstanceIdOffset = Convert.ToByte(tmpInstanceIdOffset[0]);
+                byte InstanceIdOffset = Convert.ToByte(PlaceholderHelper.GetPlaceholderValue(dataObject, (Placeholder)this._instance_offset[0]));
 
                 int arrayOrInstanceIdx;
                 switch (this._PlaceholderMeaning)
