@@ -486,5 +486,119 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_1051_0101_8x1B
         public EDDEnumerated16DataObject TIC_TotUnit_1_Local = new EDDEnumerated16DataObject(TIC_TotUnit_1_Local_Attrs);
         public EDDEnumerated16DataObject TIC_TotUnit_2_Local = new EDDEnumerated16DataObject(TIC_TotUnit_2_Local_Attrs);
         public EDDU32DataObject TotalInventoryCounter_ActInstance = new EDDU32DataObject(TotalInventoryCounter_ActInstance_Attrs);
+    
+        // The element containers of the parameter arrays (X_Array), sized by the highest index the menus and rules name.
+        [global::BrinoLin.Extension.Frameworks.DataObjects.Attributes.DataObjectContainerArrayAttribute(2)]
+        public C4W_ASensStartHigh_1_Array[] C4W_ASensStartHigh_1 = null;
+        [global::BrinoLin.Extension.Frameworks.DataObjects.Attributes.DataObjectContainerArrayAttribute(2)]
+        public C4W_ASensStartLow_1_Array[] C4W_ASensStartLow_1 = null;
+        [global::BrinoLin.Extension.Frameworks.DataObjects.Attributes.DataObjectContainerArrayAttribute(5)]
+        public C4W_A_1_Array[] C4W_A_1 = null;
+        [global::BrinoLin.Extension.Frameworks.DataObjects.Attributes.DataObjectContainerArrayAttribute(2)]
+        public C4W_AmplControlDisable_1_Array[] C4W_AmplControlDisable_1 = null;
+        [global::BrinoLin.Extension.Frameworks.DataObjects.Attributes.DataObjectContainerArrayAttribute(2)]
+        public C4W_AmplErrorThreshold_1_Array[] C4W_AmplErrorThreshold_1 = null;
+        [global::BrinoLin.Extension.Frameworks.DataObjects.Attributes.DataObjectContainerArrayAttribute(2)]
+        public C4W_Amplitude_1_Array[] C4W_Amplitude_1 = null;
+        [global::BrinoLin.Extension.Frameworks.DataObjects.Attributes.DataObjectContainerArrayAttribute(6)]
+        public C4W_C_1_Array[] C4W_C_1 = null;
+        [global::BrinoLin.Extension.Frameworks.DataObjects.Attributes.DataObjectContainerArrayAttribute(2)]
+        public C4W_ControlState_1_Array[] C4W_ControlState_1 = null;
+        [global::BrinoLin.Extension.Frameworks.DataObjects.Attributes.DataObjectContainerArrayAttribute(3)]
+        public C4W_ControllerStopband_1_Array[] C4W_ControllerStopband_1 = null;
+        [global::BrinoLin.Extension.Frameworks.DataObjects.Attributes.DataObjectContainerArrayAttribute(2)]
+        public C4W_D0_1_Array[] C4W_D0_1 = null;
+        [global::BrinoLin.Extension.Frameworks.DataObjects.Attributes.DataObjectContainerArrayAttribute(2)]
+        public C4W_Damping_1_Array[] C4W_Damping_1 = null;
+        [global::BrinoLin.Extension.Frameworks.DataObjects.Attributes.DataObjectContainerArrayAttribute(3)]
+        public C4W_EarlyFlowStopband_1_Array[] C4W_EarlyFlowStopband_1 = null;
+        [global::BrinoLin.Extension.Frameworks.DataObjects.Attributes.DataObjectContainerArrayAttribute(2)]
+        public C4W_ExciterCurrent_1_Array[] C4W_ExciterCurrent_1 = null;
+        [global::BrinoLin.Extension.Frameworks.DataObjects.Attributes.DataObjectContainerArrayAttribute(32)]
+        public C4W_FlexMessageNumber_1_Array[] C4W_FlexMessageNumber_1 = null;
+        [global::BrinoLin.Extension.Frameworks.DataObjects.Attributes.DataObjectContainerArrayAttribute(3)]
+        public C4W_FlowStopband_1_Array[] C4W_FlowStopband_1 = null;
+        [global::BrinoLin.Extension.Frameworks.DataObjects.Attributes.DataObjectContainerArrayAttribute(2)]
+        public C4W_FreqControlDisable_1_Array[] C4W_FreqControlDisable_1 = null;
+        [global::BrinoLin.Extension.Frameworks.DataObjects.Attributes.DataObjectContainerArrayAttribute(2)]
+        public C4W_FreqSweepDisable_1_Array[] C4W_FreqSweepDisable_1 = null;
+        [global::BrinoLin.Extension.Frameworks.DataObjects.Attributes.DataObjectContainerArrayAttribute(2)]
+        public C4W_Frequency_1_Array[] C4W_Frequency_1 = null;
+        [global::BrinoLin.Extension.Frameworks.DataObjects.Attributes.DataObjectContainerArrayAttribute(2)]
+        public C4W_GuardTime_1_Array[] C4W_GuardTime_1 = null;
+        [global::BrinoLin.Extension.Frameworks.DataObjects.Attributes.DataObjectContainerArrayAttribute(2)]
+        public C4W_Kra_1_Array[] C4W_Kra_1 = null;
+        [global::BrinoLin.Extension.Frameworks.DataObjects.Attributes.DataObjectContainerArrayAttribute(2)]
+        public C4W_Krf_1_Array[] C4W_Krf_1 = null;
+        [global::BrinoLin.Extension.Frameworks.DataObjects.Attributes.DataObjectContainerArrayAttribute(2)]
+        public C4W_MaxExciterCurrent_1_Array[] C4W_MaxExciterCurrent_1 = null;
+        [global::BrinoLin.Extension.Frameworks.DataObjects.Attributes.DataObjectContainerArrayAttribute(2)]
+        public C4W_MinExciterCurrent_1_Array[] C4W_MinExciterCurrent_1 = null;
+        [global::BrinoLin.Extension.Frameworks.DataObjects.Attributes.DataObjectContainerArrayAttribute(2)]
+        public C4W_PhaseErrorThreshold_1_Array[] C4W_PhaseErrorThreshold_1 = null;
+        [global::BrinoLin.Extension.Frameworks.DataObjects.Attributes.DataObjectContainerArrayAttribute(2)]
+        public C4W_PhysicalSensorAmplitude_1_Array[] C4W_PhysicalSensorAmplitude_1 = null;
+        [global::BrinoLin.Extension.Frameworks.DataObjects.Attributes.DataObjectContainerArrayAttribute(32)]
+        public C4W_PlantFormulaName_1_Array[] C4W_PlantFormulaName_1 = null;
+        [global::BrinoLin.Extension.Frameworks.DataObjects.Attributes.DataObjectContainerArrayAttribute(32)]
+        public C4W_PlantFormula_1_Array[] C4W_PlantFormula_1 = null;
+        [global::BrinoLin.Extension.Frameworks.DataObjects.Attributes.DataObjectContainerArrayAttribute(2)]
+        public C4W_Q0_1_Array[] C4W_Q0_1 = null;
+        [global::BrinoLin.Extension.Frameworks.DataObjects.Attributes.DataObjectContainerArrayAttribute(8)]
+        public C4W_RMeasSupported_1_Array[] C4W_RMeasSupported_1 = null;
+        [global::BrinoLin.Extension.Frameworks.DataObjects.Attributes.DataObjectContainerArrayAttribute(8)]
+        public C4W_ROffset_1_Array[] C4W_ROffset_1 = null;
+        [global::BrinoLin.Extension.Frameworks.DataObjects.Attributes.DataObjectContainerArrayAttribute(2)]
+        public C4W_SelectTestPoint_1_Array[] C4W_SelectTestPoint_1 = null;
+        [global::BrinoLin.Extension.Frameworks.DataObjects.Attributes.DataObjectContainerArrayAttribute(48)]
+        public C4W_SensorFormulaValue_1_Array[] C4W_SensorFormulaValue_1 = null;
+        [global::BrinoLin.Extension.Frameworks.DataObjects.Attributes.DataObjectContainerArrayAttribute(2)]
+        public C4W_SettleTime_1_Array[] C4W_SettleTime_1 = null;
+        [global::BrinoLin.Extension.Frameworks.DataObjects.Attributes.DataObjectContainerArrayAttribute(2)]
+        public C4W_SpvASens1_1_Array[] C4W_SpvASens1_1 = null;
+        [global::BrinoLin.Extension.Frameworks.DataObjects.Attributes.DataObjectContainerArrayAttribute(2)]
+        public C4W_SpvASens2_1_Array[] C4W_SpvASens2_1 = null;
+        [global::BrinoLin.Extension.Frameworks.DataObjects.Attributes.DataObjectContainerArrayAttribute(2)]
+        public C4W_SpvDampingStdDev_1_Array[] C4W_SpvDampingStdDev_1 = null;
+        [global::BrinoLin.Extension.Frameworks.DataObjects.Attributes.DataObjectContainerArrayAttribute(2)]
+        public C4W_SpvExciterCurrent_1_Array[] C4W_SpvExciterCurrent_1 = null;
+        [global::BrinoLin.Extension.Frameworks.DataObjects.Attributes.DataObjectContainerArrayAttribute(2)]
+        public C4W_SpvFrequencyStdDev_1_Array[] C4W_SpvFrequencyStdDev_1 = null;
+        [global::BrinoLin.Extension.Frameworks.DataObjects.Attributes.DataObjectContainerArrayAttribute(2)]
+        public C4W_SpvFrequency_1_Array[] C4W_SpvFrequency_1 = null;
+        [global::BrinoLin.Extension.Frameworks.DataObjects.Attributes.DataObjectContainerArrayAttribute(2)]
+        public C4W_SpvULimit_1_Array[] C4W_SpvULimit_1 = null;
+        [global::BrinoLin.Extension.Frameworks.DataObjects.Attributes.DataObjectContainerArrayAttribute(2)]
+        public C4W_StateCounterHysteresisAmpl_1_Array[] C4W_StateCounterHysteresisAmpl_1 = null;
+        [global::BrinoLin.Extension.Frameworks.DataObjects.Attributes.DataObjectContainerArrayAttribute(2)]
+        public C4W_StateCounterHysteresisFreq_1_Array[] C4W_StateCounterHysteresisFreq_1 = null;
+        [global::BrinoLin.Extension.Frameworks.DataObjects.Attributes.DataObjectContainerArrayAttribute(2)]
+        public C4W_SweepTime_1_Array[] C4W_SweepTime_1 = null;
+        [global::BrinoLin.Extension.Frameworks.DataObjects.Attributes.DataObjectContainerArrayAttribute(2)]
+        public C4W_Testpoint_1_Array[] C4W_Testpoint_1 = null;
+        [global::BrinoLin.Extension.Frameworks.DataObjects.Attributes.DataObjectContainerArrayAttribute(2)]
+        public C4W_Tna_1_Array[] C4W_Tna_1 = null;
+        [global::BrinoLin.Extension.Frameworks.DataObjects.Attributes.DataObjectContainerArrayAttribute(2)]
+        public C4W_Tnf_1_Array[] C4W_Tnf_1 = null;
+        [global::BrinoLin.Extension.Frameworks.DataObjects.Attributes.DataObjectContainerArrayAttribute(2)]
+        public C4W_fMax_1_Array[] C4W_fMax_1 = null;
+        [global::BrinoLin.Extension.Frameworks.DataObjects.Attributes.DataObjectContainerArrayAttribute(2)]
+        public C4W_fMin_1_Array[] C4W_fMin_1 = null;
+        [global::BrinoLin.Extension.Frameworks.DataObjects.Attributes.DataObjectContainerArrayAttribute(3)]
+        public C4W_fTest_1_Array[] C4W_fTest_1 = null;
+        [global::BrinoLin.Extension.Frameworks.DataObjects.Attributes.DataObjectContainerArrayAttribute(2)]
+        public C4W_kd_1_Array[] C4W_kd_1 = null;
+        [global::BrinoLin.Extension.Frameworks.DataObjects.Attributes.DataObjectContainerArrayAttribute(3)]
+        public C4W_km1p_1_Array[] C4W_km1p_1 = null;
+        [global::BrinoLin.Extension.Frameworks.DataObjects.Attributes.DataObjectContainerArrayAttribute(3)]
+        public C4W_kmXn_1_Array[] C4W_kmXn_1 = null;
+        [global::BrinoLin.Extension.Frameworks.DataObjects.Attributes.DataObjectContainerArrayAttribute(2)]
+        public C4W_wSet_1_Array[] C4W_wSet_1 = null;
+        [global::BrinoLin.Extension.Frameworks.DataObjects.Attributes.DataObjectContainerArrayAttribute(2)]
+        public C4W_xSet_1_Array[] C4W_xSet_1 = null;
+        [global::BrinoLin.Extension.Frameworks.DataObjects.Attributes.DataObjectContainerArrayAttribute(2)]
+        public C4W_xStartHigh_1_Array[] C4W_xStartHigh_1 = null;
+        [global::BrinoLin.Extension.Frameworks.DataObjects.Attributes.DataObjectContainerArrayAttribute(2)]
+        public C4W_xStartLow_1_Array[] C4W_xStartLow_1 = null;
     }
 }
