@@ -541,6 +541,8 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_1051_0101_8x1B
         [global::BrinoLin.Extension.Frameworks.DataObjects.Attributes.DataObjectContainerArrayAttribute(32)]
         public C4W_PlantFormulaName_1_Array[] C4W_PlantFormulaName_1 = null;
         [global::BrinoLin.Extension.Frameworks.DataObjects.Attributes.DataObjectContainerArrayAttribute(32)]
+        public C4W_PlantFormulaValue_1_Array[] C4W_PlantFormulaValue_1 = null;
+        [global::BrinoLin.Extension.Frameworks.DataObjects.Attributes.DataObjectContainerArrayAttribute(32)]
         public C4W_PlantFormula_1_Array[] C4W_PlantFormula_1 = null;
         [global::BrinoLin.Extension.Frameworks.DataObjects.Attributes.DataObjectContainerArrayAttribute(2)]
         public C4W_Q0_1_Array[] C4W_Q0_1 = null;
@@ -548,6 +550,8 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_1051_0101_8x1B
         public C4W_RMeasSupported_1_Array[] C4W_RMeasSupported_1 = null;
         [global::BrinoLin.Extension.Frameworks.DataObjects.Attributes.DataObjectContainerArrayAttribute(8)]
         public C4W_ROffset_1_Array[] C4W_ROffset_1 = null;
+        [global::BrinoLin.Extension.Frameworks.DataObjects.Attributes.DataObjectContainerArrayAttribute(8)]
+        public C4W_ReservedFloat_1_Array[] C4W_ReservedFloat_1 = null;
         [global::BrinoLin.Extension.Frameworks.DataObjects.Attributes.DataObjectContainerArrayAttribute(2)]
         public C4W_SelectTestPoint_1_Array[] C4W_SelectTestPoint_1 = null;
         [global::BrinoLin.Extension.Frameworks.DataObjects.Attributes.DataObjectContainerArrayAttribute(48)]

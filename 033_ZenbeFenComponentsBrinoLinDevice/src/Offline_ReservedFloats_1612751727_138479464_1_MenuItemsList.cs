@@ -12,14 +12,14 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_1051_0101_8x1B
         {
             return new MenuListItem[]
             {
-                new ParameterMenuListItem("C4W_ReservedFloat_1"),
-                new ParameterMenuListItem("C4W_ReservedFloat_1"),
-                new ParameterMenuListItem("C4W_ReservedFloat_1"),
-                new ParameterMenuListItem("C4W_ReservedFloat_1"),
-                new ParameterMenuListItem("C4W_ReservedFloat_1"),
-                new ParameterMenuListItem("C4W_ReservedFloat_1"),
-                new ParameterMenuListItem("C4W_ReservedFloat_1"),
-                new ParameterMenuListItem("C4W_ReservedFloat_1")
+                new ParameterMenuListItem("C4W_ReservedFloat_1[0].C4W_ReservedFloat_1"),
+                new ParameterMenuListItem("C4W_ReservedFloat_1[1].C4W_ReservedFloat_1"),
+                new ParameterMenuListItem("C4W_ReservedFloat_1[2].C4W_ReservedFloat_1"),
+                new ParameterMenuListItem("C4W_ReservedFloat_1[3].C4W_ReservedFloat_1"),
+                new ParameterMenuListItem("C4W_ReservedFloat_1[4].C4W_ReservedFloat_1"),
+                new ParameterMenuListItem("C4W_ReservedFloat_1[5].C4W_ReservedFloat_1"),
+                new ParameterMenuListItem("C4W_ReservedFloat_1[6].C4W_ReservedFloat_1"),
+                new ParameterMenuListItem("C4W_ReservedFloat_1[7].C4W_ReservedFloat_1")
             };
         }
     }

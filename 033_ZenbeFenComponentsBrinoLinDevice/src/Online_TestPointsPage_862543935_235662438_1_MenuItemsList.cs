@@ -12,21 +12,21 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_1051_0101_8x1B
         {
             return new MenuListItem[]
             {
-                new ParameterMenuListItem("C4W_SpvFrequencyStdDev_1"),
-                new ParameterMenuListItem("C4W_SpvFrequencyStdDev_1"),
-                new ParameterMenuListItem("C4W_Damping_1"),
-                new ParameterMenuListItem("C4W_Damping_1"),
-                new ParameterMenuListItem("C4W_PhysicalSensorAmplitude_1"),
-                new ParameterMenuListItem("C4W_PhysicalSensorAmplitude_1"),
+                new ParameterMenuListItem("C4W_SpvFrequencyStdDev_1[0].C4W_SpvFrequencyStdDev_1"),
+                new ParameterMenuListItem("C4W_SpvFrequencyStdDev_1[1].C4W_SpvFrequencyStdDev_1"),
+                new ParameterMenuListItem("C4W_Damping_1[0].C4W_Damping_1"),
+                new ParameterMenuListItem("C4W_Damping_1[1].C4W_Damping_1"),
+                new ParameterMenuListItem("C4W_PhysicalSensorAmplitude_1[0].C4W_PhysicalSensorAmplitude_1"),
+                new ParameterMenuListItem("C4W_PhysicalSensorAmplitude_1[1].C4W_PhysicalSensorAmplitude_1"),
                 new ParameterMenuListItem("C4W_CarrierPipeTemperature_1"),
-                new ParameterMenuListItem("C4W_ExciterCurrent_1"),
-                new ParameterMenuListItem("C4W_ExciterCurrent_1"),
+                new ParameterMenuListItem("C4W_ExciterCurrent_1[0].C4W_ExciterCurrent_1"),
+                new ParameterMenuListItem("C4W_ExciterCurrent_1[1].C4W_ExciterCurrent_1"),
                 new ParameterMenuListItem("C4W_Rigidity_1"),
                 new ParameterMenuListItem("C4W_CrystalFrequency_1"),
-                new ParameterMenuListItem("C4W_SelectTestPoint_1"),
-                new ParameterMenuListItem("C4W_SelectTestPoint_1"),
-                new ParameterMenuListItem("C4W_Testpoint_1"),
-                new ParameterMenuListItem("C4W_Testpoint_1")
+                new ParameterMenuListItem("C4W_SelectTestPoint_1[0].C4W_SelectTestPoint_1"),
+                new ParameterMenuListItem("C4W_SelectTestPoint_1[1].C4W_SelectTestPoint_1"),
+                new ParameterMenuListItem("C4W_Testpoint_1[0].C4W_Testpoint_1"),
+                new ParameterMenuListItem("C4W_Testpoint_1[1].C4W_Testpoint_1")
             };
         }
     }
