@@ -78,7 +78,7 @@ public partial class DatasetParameterContainer : DataObjectContainerBase
 				attributes[2] = new ConstantHelpLinkAttribute("");
 				// The 0 to 255 range covers the full U8 span, so U8MinMaxRule only rejects values
 				// that do not fit in a byte; the label describes only 0 and 1 as meaningful.
-				attributes[3] = new ConstantRangeAttribute(0, 255);
+				attributes[3] = new ConstantRangeAttribute((byte)0, (byte)255);
 				attributes[4] = new ConstraintAttribute(typeof(U8MinMaxRule));
 				attributes[5] = new DependencyAttribute(typeof(C4W_FreqSweepDisable_1_GlobalDep));
 				attributes[6] = new DynamicLabelAttribute("DeviceModelResources", "UniversalFillerWithDimension_FreqSweepDisable_1", "81b2db84-cff8-7964-ad87-7d4f27352c50", "FreqSweepDisable {0}", "Frequency sweep disable (0:enable, 1:disable)", Placeholder.Foreign0);
@@ -236,7 +236,7 @@ public partial class DatasetParameterContainer : DataObjectContainerBase
 				attributes[2] = new ConstantHelpLinkAttribute("");
 				// This is the full byte range; the label names only mode 0, and the value is not
 				// limited to a defined set of modes.
-				attributes[3] = new ConstantRangeAttribute(0, 255);
+				attributes[3] = new ConstantRangeAttribute((byte)0, (byte)255);
 				attributes[4] = new ConstraintAttribute(typeof(U8MinMaxRule));
 				attributes[5] = new DependencyAttribute(typeof(C4W_NotchFilterMode_1_GlobalDep));
 				attributes[6] = new DynamicLabelAttribute("DeviceModelResources", "UniversalFillerWithDimension_NotchFilterMode_1", "a0d9cdca-cc9e-b36b-8a35-2e303c4223f9", "NotchFilterMode {0}", "Notch control mode (0:static ...)", Placeholder.Foreign0);

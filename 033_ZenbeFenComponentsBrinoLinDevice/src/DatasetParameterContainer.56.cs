@@ -154,7 +154,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_1051_0101_8x1B
 					new NotPrintableAttribute(), 
 					new CommunicationConfigCDIReadWriteAttribute(false, 26, 57, 0, Placeholder.First, PlaceholderMeaning.Address), 
 					new ConstantHelpLinkAttribute(@""), 
-					new ConstantRangeAttribute(0, 65535), 
+					new ConstantRangeAttribute((ushort)0, (ushort)65535), 
 					new ConstraintAttribute(typeof(U16MinMaxRule)), 
 					new DependencyAttribute(typeof(C4W_SelectTestPoint_1_GlobalDep), @"$.Parameters.STD_LockingState_1"), 
 					new DynamicLabelAttribute(@"DeviceModelResources", @"UniversalFillerWithDimension_SelectTestPoint_1", @"84d1dbb7-ccba-b784-993a-291e363f4c13", @"SelectTestPoint {0}", @"Selection parameter for Testpoint Selector object.", Placeholder.Fourth), 
