@@ -411,7 +411,8 @@ namespace BrinoLin.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBu
 		{
 			if (context.ExecutionPosition < 0) throw new ExecutionNotStartedException();
 			context.ExecutionState = SequenceContext.SequenceExecutionState.Executing;
-			Port portDef = _ClassCollector.GetPortDef(PortId);
+			// Resumed after the close (a port that disposes asynchronously), the id names no open port any more.
+			Port portDef = context.ExecutionPosition == 2 ? null : _ClassCollector.GetPortDef(PortId);
 			switch (context.ExecutionPosition)
 			{
 				case 0: break;
