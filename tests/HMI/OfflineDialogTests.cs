@@ -216,25 +216,80 @@ namespace FieldDevices.Tests.HMI
             return view.ScriptCalls.Skip(before).Select(Telegram).ToList();
         }
 
+        // The root menu the dialog opens with, and the first setup page read from it as the page reads it
+        private static List<XElement> OpenFirstSetup(Server server, WebView view)
+        {
+            XElement root = null;
+            server.Pump(() => (root = view.ScriptCalls.ToList().Select(Telegram).Where(t => (string)t.Attribute("TelegramType") == "Configuration")
+                .Select(t => t.Element(Fdi + "UidLayoutInformation").Element(Fdi + "Menu")).FirstOrDefault()) != null, "root menu");
+            Assert.Equal("OfflineDeviceMenu", (string)root.Attribute("NodePath"));
+            string setup = (string)root.Element(Fdi + "ItemList").Elements().First().Element(Fdi + "Menu").Attribute("NodePath");
+            PageSends(server, view, "<GenericCommand NodePath=\"" + setup + "\" Type=\"Read\" />");
+            return PageSends(server, view, "<GenericCommand NodePath=\"" + FirstSetup + "\" Type=\"Read\" />");
+        }
+
+        private static string Write(string nodePath, string value)
+        {
+            return "<GenericCommand NodePath=\"" + nodePath + "\" Type=\"Write\" ParentMenuId=\"" + FirstSetup + "\"><Data>" + value + "</Data></GenericCommand>";
+        }
+
+        private static string Success(IEnumerable<XElement> telegrams)
+        {
+            return (string)telegrams.Single(t => (string)t.Attribute("TelegramType") == "GenericCommandResponse").Element(Uid + "GenericCommand").Attribute("Success");
+        }
+
+        // The last value (or status) of the parameter that the page got
+        private static string Shown(IEnumerable<XElement> telegrams, string nodePath, string element = "Value")
+        {
+            return telegrams.Where(t => (string)t.Attribute("TelegramType") == "ParameterUpdate").SelectMany(t => t.Elements(Uid + "Parameter"))
+                .Last(p => (string)p.Attribute("NodePath") == nodePath && p.Element(Uid + element) != null).Element(Uid + element).Value;
+        }
+
+        private static string Status(IEnumerable<XElement> telegrams, string nodePath) { return Shown(telegrams, nodePath, "ParameterStatus"); }
+
+        // The dialog's parameter page shows the model's values; a value the user writes on it reaches the model; one out
+        // of the parameter's range (0 to 65.6168 m) fails the model's range rule, and the page shows the parameter
+        // invalid until a value in range is written.
+        [Fact]
+        public void ThePagesWriteReachesTheModelAndAValueOutOfRangeIsShownInvalid()
+        {
+            HmiHostTests.PlacePageBesideHostedGui();
+            var server = new Server(Resources);
+            using (var control = new OfflineControl())
+            {
+                Open(server, control);
+                var view = ((WebControl)control.Controls[0]).WebView;
+                var page = OpenFirstSetup(server, view);
+                Assert.Contains("Parameters.LE_Empty_1", page.Single(t => (string)t.Attribute("TelegramType") == "Configuration")
+                    .Descendants(Fdi + "Parameter").Select(p => (string)p.Attribute("NodePath")));
+                Assert.Equal("20.000", Shown(page, "Parameters.LE_Empty_1"));
+                var empty = (EDDFloatDataObject)server.Dataset.DataObjectContainer.ToplevelTreenode.FindDataObject("Parameters.LE_Empty_1");
+
+                var answer = PageSends(server, view, Write("Parameters.LE_Empty_1", "12.5"));
+                Assert.Equal("true", Success(answer));
+                Assert.Equal(12.5f, empty.Value);
+
+                // the model takes a value out of the range flagged by its range rule, and the page shows it invalid
+                answer = PageSends(server, view, Write("Parameters.LE_Empty_1", "100"));
+                Assert.Equal("100.000", Shown(answer, "Parameters.LE_Empty_1"));
+                Assert.Equal("Invalid", Status(answer, "Parameters.LE_Empty_1"));
+                answer = PageSends(server, view, Write("Parameters.LE_Empty_1", "12.5"));
+                Assert.Equal("Valid", Status(answer, "Parameters.LE_Empty_1"));
+            }
+        }
+
         // The dialog opens with the model's root menu and a page of it; the server closes its control port while the
         // module is active (the port is deactivated first: the logic ends its scenarios and subscriptions, and disposes
         // asynchronously) and the close is answered; the module deactivates and releases its ports.
         [Fact]
-        public void TheDialogOpensWithTheModelsRootMenuAndItsCloseIsAnswered()
+        public void TheDialogsCloseIsAnsweredAndTheModuleIsReleased()
         {
             HmiHostTests.PlacePageBesideHostedGui();
             var server = new Server(Resources);
             using (var control = new OfflineControl())
             {
                 IModuleLifetimeServer module = Open(server, control);
-                var view = ((WebControl)control.Controls[0]).WebView;
-                XElement root = null;
-                server.Pump(() => (root = view.ScriptCalls.ToList().Select(Telegram).Where(t => (string)t.Attribute("TelegramType") == "Configuration")
-                    .Select(t => t.Element(Fdi + "UidLayoutInformation").Element(Fdi + "Menu")).FirstOrDefault()) != null, "root menu");
-                Assert.Equal("OfflineDeviceMenu", (string)root.Attribute("NodePath"));
-                string setup = (string)root.Element(Fdi + "ItemList").Elements().First().Element(Fdi + "Menu").Attribute("NodePath");
-                PageSends(server, view, "<GenericCommand NodePath=\"" + setup + "\" Type=\"Read\" />");
-                PageSends(server, view, "<GenericCommand NodePath=\"" + FirstSetup + "\" Type=\"Read\" />");
+                OpenFirstSetup(server, ((WebControl)control.Controls[0]).WebView);
 
                 module.ClosePortRequest(6, server.PortId);
                 server.PumpUntil("ClosePort");
