@@ -53,7 +53,7 @@ namespace FieldDevices.Tests.HMI
         /// answered with no function), each answer handed on after the module's call has returned.
         /// </summary>
         private sealed class Server : MarshalByRefObject, IModuleLifetimeClient, IApplicationServer,
-            IFunctionExecutionServer, IBaseSubscriptionServer, IDataAccessServer
+            IFunctionExecutionServer, IBaseSubscriptionServer, IDataAccessServer, IDisposable
         {
             private readonly Queue<Action> _Queue = new Queue<Action>();
             private readonly Dictionary<Type, IAbstractClient> _Functions = new Dictionary<Type, IAbstractClient>();
@@ -91,7 +91,7 @@ namespace FieldDevices.Tests.HMI
             public void DeactivateResponse(int requestId, BrinoLinException result) { Answer("Deactivate", result); }
             public void StopResponse(int requestId, BrinoLinException result) { }
             public void ReleasePortsResponse(int requestId, BrinoLinException result) { Answer("ReleasePorts", result); }
-            public void ReleaseResponse(int requestId, BrinoLinException result) { }
+            public void ReleaseResponse(int requestId, BrinoLinException result) { Answer("Release", result); }
             public void OpenPortResponse(int requestId, BrinoLinException result, int portId) { PortId = portId; Answer("OpenPort", result); }
             public void GetServiceResponse(int requestId, BrinoLinException result, IAbstractServer serviceServer) { }
             public void ReleaseServiceResponse(int requestId, BrinoLinException result) { }
@@ -101,6 +101,8 @@ namespace FieldDevices.Tests.HMI
             public void SetPersistentDataResponse(int requestId, BrinoLinException result) { }
             public void DirtyNotification() { }
             public void FatalErrorNotification(string clientId, BrinoLinException reason) { Answers.Add("fatal: " + reason); }
+            // the module disposes the server's proxies it was handed when it is released
+            public void Dispose() { }
 
             public void OpenPortRequest(int requestId, string requesterModuleId, string portName) { _Queue.Enqueue(() => _Application.OpenPortResponse(requestId, BrinoLinException.Success, 100 + requestId)); }
             public void OpenPortRequest(int requestId, string requesterModuleId, string portName, PortInitializationData portInitData) { OpenPortRequest(requestId, requesterModuleId, portName); }
@@ -280,7 +282,7 @@ namespace FieldDevices.Tests.HMI
 
         // The dialog opens with the model's root menu and a page of it; the server closes its control port while the
         // module is active (the port is deactivated first: the logic ends its scenarios and subscriptions, and disposes
-        // asynchronously) and the close is answered; the module deactivates and releases its ports.
+        // asynchronously) and the close is answered; the module deactivates and is released.
         [Fact]
         public void TheDialogsCloseIsAnsweredAndTheModuleIsReleased()
         {
@@ -293,11 +295,13 @@ namespace FieldDevices.Tests.HMI
 
                 module.ClosePortRequest(6, server.PortId);
                 server.PumpUntil("ClosePort");
-                // the server then deactivates the module and releases its ports
+                // the server then deactivates the module and releases it
                 module.DeactivateRequest(7);
                 server.PumpUntil("Deactivate");
                 module.ReleasePortsRequest(8);
                 server.PumpUntil("ReleasePorts");
+                module.ReleaseRequest(9);
+                server.PumpUntil("Release");
                 Assert.DoesNotContain(server.Answers, a => a.Contains("failed") || a.StartsWith("fatal"));
             }
         }
