@@ -317,6 +317,7 @@ namespace FieldDevices.Tests.EnvelopeCurve
             // as the function manager hands it on); messaging and the device model's data from the host's stand-in.
             BusinessObject host = new BusinessObject();
             string path = System.IO.Path.Combine(System.IO.Path.GetTempPath(), Guid.NewGuid().ToString("N") + ".ecd");
+            System.Threading.SynchronizationContext runner = System.Threading.SynchronizationContext.Current;
             using (Form form = new Form())
             {
                 EnvelopeCurveForm screen = new EnvelopeCurveForm();
@@ -326,6 +327,9 @@ namespace FieldDevices.Tests.EnvelopeCurve
                 createHandles = control => { Assert.NotEqual(IntPtr.Zero, control.Handle); foreach (Control child in control.Controls) createHandles(child); };
                 createHandles(form);
                 commAdapter.Ui = form;
+                // The business object answers in the context of the thread that asked, the frame's user interface
+                // thread: here through the form (Mono's own context posts to the thread of the process's first control).
+                System.Threading.SynchronizationContext.SetSynchronizationContext(new FieldDevices.Tests.GenericUI.EddUserInterfaceTests.ControlContext(form));
                 ModuleOn(host, screen, typeof(EnvelopeCurveModule), (alias, service, client) =>
                     alias == "MessagingPortAlias" || alias == "DataAccessPortAlias" || (alias == "FunctionExecutionPortAlias" && service != typeof(IFunctionExecutionServer))
                         ? host
@@ -367,6 +371,7 @@ namespace FieldDevices.Tests.EnvelopeCurve
                 Assert.True(exported.IsSuccess());
                 Assert.Contains("EnvelopeCurve X; EnvelopeCurve Y", System.IO.File.ReadAllText(path + ".csv"));
             }
+            System.Threading.SynchronizationContext.SetSynchronizationContext(runner);
             ((IDisposable)mainPort).Dispose();
             System.IO.File.Delete(path + ".csv");
             System.IO.File.Delete(path);
