@@ -167,6 +167,9 @@ namespace ZenbeFen.Components.CoDIAbased.FDTParameterAdapter
             }
 
             Client.WriteDataObjectsResponse(id, result, written.ToArray(typeof(int)) as int[]);
+            // The written tag and bus parameters are published to the bus parameter port's subscribers (the device
+            // model mirrors the address into its HART address) once the transaction is finished.
+            Store.ToplevelTreenode.TransactionFinished();
             context.SetSequenceResult(result);
         }
 
