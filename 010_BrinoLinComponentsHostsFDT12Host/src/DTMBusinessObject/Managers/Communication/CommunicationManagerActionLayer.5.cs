@@ -1,4 +1,5 @@
 using System;
+using System.Collections;
 using System.Collections.Generic;
 using BrinoLin.Services;
 using BrinoLin.Infrastructure;
@@ -33,11 +34,13 @@ namespace BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.Managers.Communi
         /// <summary>
         /// Forwards a child channel's transaction request to the translation service, acknowledges
         /// it to the caller, then runs the transaction on the device and returns the result to the
-        /// channel. It is resumable: when WaitForResponse returns true the method returns and the
-        /// sequence later continues at that step.
+        /// channel. It runs as a step iterator: each step waits for the awaited response.
         /// </summary>
-        [SequenceImplementationFoundAttribute()]
         void Sequence_ExecuteTransactionsRequest( SequenceContext context, int callIdentifier, CallRuntimeInformation callRuntimeInformation) {
+            SequenceSteps.Start(context, c => ExecuteTransactionsRequestSteps(c, callIdentifier, callRuntimeInformation));
+        }
+
+        IEnumerator ExecuteTransactionsRequestSteps( SequenceContext context, int callIdentifier, CallRuntimeInformation callRuntimeInformation) {
             string transactionRequest;
             IFdtCommunicationDataContainer.Incoming.TransactionRequest.Request requestTransactionFromChild;
             CallRuntimeInformation tmpCallRuntimeInformation;
@@ -65,11 +68,7 @@ namespace BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.Managers.Communi
                 new TransactionRequestRequestData(requestTransactionFromChild.Channel, requestTransactionFromChild.InvokeId, requestTransactionFromChild.FieldbusFrame));
             context.Yield();
             // checking for result from FdtCommunicationTranslationServer
-            if (context.WaitForResponse(executionPosition: 1))
-                return;
-            // From here on the method runs on the resumed pass, with the translation result in
-            // context.ExecutionResult.
-            context.BreakAfterYield = true;
+            yield return null;
 
             tmpCallRuntimeInformation = context.ExecutionResult.Result.ToObject() as CallRuntimeInformation;
             resultFromTransactionServiceChild = (tmpCallRuntimeInformation.DestinationMethodParameters[0] as FdtCommunicationTranslationClientData.TransactionRequestResponse);
@@ -149,8 +148,7 @@ namespace BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.Managers.Communi
                 context.Yield();
                 // Step 2 waits for the device answer. The count stays raised while the sequence is
                 // suspended.
-                if (context.WaitForResponse(executionPosition: 2)) return;
-                context.BreakAfterYield = true;
+                yield return null;
 
                 // Decremented on resume whatever the outcome, so the count matches the increment
                 // above.
@@ -170,8 +168,7 @@ namespace BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.Managers.Communi
                     _FdtOutgoingCallAdapter.ChannelCallbacks.OnTransactionResponseRequest(null, context.RequestIdentifier, requestTransactionFromChild.Channel, communicationReference.ToString(), requestTransactionFromChild.InvokeId, tMPFdtCommTransactionResponseParameters.FdtXmlDocument);
                     context.Yield();
                     // Step 3 waits for the channel to confirm the response before any cleanup.
-                    if (context.WaitForResponse(executionPosition: 3)) return;
-                    context.BreakAfterYield = true;
+                    yield return null;
                 }
             }
 
@@ -189,8 +186,6 @@ namespace BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.Managers.Communi
                     _CommRefRecordCollectionChild.Remove(internalReference);
                 }
             }
-
-            context.ExecutionState = SequenceContext.SequenceExecutionState.Finished;
         }
         
 
