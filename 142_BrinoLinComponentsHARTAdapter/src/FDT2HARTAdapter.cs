@@ -288,17 +288,18 @@ namespace BrinoLin.Components.HARTAdapter
                 // response handling below.
                 if (context.WaitForResponse(1))
                 {
+                    // Arrays are pushed as one object each (the params overload spread them or refused a null one).
                     context.PushObject(Server_handle);
-                    context.PushObject(hartTransactions);
-                    context.PushObject(TransactionIdentifiersArray);
+                    context.PushObject((object)hartTransactions);
+                    context.PushObject((object)TransactionIdentifiersArray);
                     context.PushObject(Channel);
                     context.PushObject(executeTransctionResponse);
-                    context.PushObject(hartTransctionResponses);
+                    context.PushObject((object)hartTransctionResponses);
                     context.PushObject(transIndex);
                     context.PushObject(hartTrans);
                     context.PushObject(hasMoreTransactions);
-                    context.PushObject(serverTransactions);
-                    context.PushObject(clientResponses);
+                    context.PushObject((object)serverTransactions);
+                    context.PushObject((object)clientResponses);
                     context.SequenceParameters[0] = requestId;
                     context.SequenceParameters[1] = handle;
                     context.SequenceParameters[2] = lockReference;

@@ -1646,17 +1646,18 @@ namespace LANLAVAN.CommDTM.SELNOTIX.BO.Communication
             }
             while (false);
 
-            // waiting for the response: keep locals and parameters for the next step
+            // waiting for the response: keep locals and parameters for the next step (an array as one object: the
+            // params overload spread it or refused a null one)
             context.PushObject(seqWait);
             context.PushObject(handleRequestId);
             context.PushObject(transactionData);
             context.PushObject(hartTransactionRequest);
             context.PushObject(hartResponse);
-            context.PushObject(hartTransactionResponseArray1);
-            context.PushObject(hartTransactionResponseArray2);
-            context.PushObject(hartTransactionResponseArray3);
-            context.PushObject(hartTransactionResponseArray4);
-            context.PushObject(hartTransactionResponseArray5);
+            context.PushObject((object)hartTransactionResponseArray1);
+            context.PushObject((object)hartTransactionResponseArray2);
+            context.PushObject((object)hartTransactionResponseArray3);
+            context.PushObject((object)hartTransactionResponseArray4);
+            context.PushObject((object)hartTransactionResponseArray5);
             context.SequenceParameters[0] = requestId;
             context.SequenceParameters[1] = handle;
             context.SequenceParameters[2] = lockReference;
