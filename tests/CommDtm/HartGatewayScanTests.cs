@@ -11,6 +11,7 @@ using System.Threading;
 using System.Windows.Forms;
 using System.Xml.Linq;
 using FieldDevices.Tests.Host;
+using Jigfdt.COMInterop;
 using Jigfdt.Fdt100;
 using LANLAVAN.CommDTM.Hart.Interfaces;
 using LANLAVAN.CommDTM.Hart.TcpClient;
@@ -371,6 +372,49 @@ namespace FieldDevices.Tests.CommDtm
                 Assert.Equal(devices[i].ManufacturerId, (int)found[i].Attribute(hart + "manufacturerId"));
                 Assert.Equal(devices[i].DeviceTypeId, (int)found[i].Attribute(hart + "deviceTypeId"));
             }
+        }
+
+        // The frame puts the Prowirl's DTM on the comm DTM's channel for the device at polling address 1 and sets that
+        // address in its parameters: the child connects through the comm DTM to that device and uploads its values.
+        [Fact]
+        public void AChildDtmOnTheChannelUploadsFromTheDeviceAtTheAddressTheFrameSet()
+        {
+            var device = FieldDevices.Tests.DeviceModels.HartOnlineTests.DeviceWithTheModelsDefaults(FieldDevices.Tests.DeviceModels.HartOnlineTests.Prowirl);
+            device.Memory[FieldDevices.Tests.DeviceModels.HartOnlineTests.ProwirlDamping] = FieldDevices.Tests.DeviceModels.HartOnlineTests.BigEndian(12.5f);
+            devices[0].Parameters = device;
+            string parameters = null;
+            Assert.True(LifecycleTests.RunDtm(SavedCommDtmWithTheGatewayOnThisMachine(), (dtm, frame) =>
+            {
+                Assert.True(((IDtm)dtm).Environment("GATEWAY5", frame));
+                IEnumerator channels = ((IDtmChannel)dtm).GetChannels().GetEnumerator();
+                Assert.True(channels.MoveNext());
+                object child = LifecycleTests.CreateDtm("Test.Child." + Guid.NewGuid().ToString("N"));
+                ((IPersistPropertyBag)child).InitNew();
+                frame.Children["GATEWAY5.child0"] = (IDtm)child;
+                Assert.True(((IDtm)child).Environment("GATEWAY5.child0", frame));
+                Assert.True(((IDtm)child).InitNew(FieldDevices.Tests.DeviceModels.HartOnlineTests.Prowirl));
+                Assert.True(((IFdtChannelSubTopology)channels.Current).ValidateAddChild("GATEWAY5.child0"));
+                ((IFdtChannelSubTopology)channels.Current).OnAddChild("GATEWAY5.child0");
+                // The frame's user may write parameters (an observer may not).
+                Assert.True(((IDtm)child).Config("<FDT xmlns=\"x-schema:FDTUserInformationSchema.xml\"><FDTUserInformation userLevel=\"planningEngineer\"/></FDT>"));
+                Assert.True(((IDtmParameter)child).SetParameters("", ((IDtmParameter)child).GetParameters("").Replace("slaveAddress=\"0\"", "slaveAddress=\"1\"")), frame.ErrorMessage);
+                Assert.True(((IDtm)child).SetCommunication((IFdtCommunication)channels.Current));
+                Assert.True(((IDtmOnlineParameter)child).UploadRequest("upload1", ""));
+                DateTime end = DateTime.Now.AddSeconds(120);
+                while (frame.UpDownloadSucceeded == null && DateTime.Now < end) Application.DoEvents();
+                Assert.True(frame.UpDownloadSucceeded, frame.ErrorMessage);
+                parameters = ((IDtmParameter)child).GetParameters("");
+                Assert.True(((IDtm)child).PrepareToReleaseCommunication());
+                for (end = DateTime.Now.AddSeconds(60); !frame.PreparedToReleaseCommunication && DateTime.Now < end;) Application.DoEvents();
+                Assert.True(((IDtm)child).ReleaseCommunication());
+                Assert.True(((IDtm)child).PrepareToRelease());
+                for (end = DateTime.Now.AddSeconds(60); !frame.PreparedToRelease.WaitOne(10) && DateTime.Now < end;) Application.DoEvents();
+                return frame.PreparedToRelease.Reset();
+            }));
+
+            XNamespace fdt = "x-schema:FDTDataTypesSchema.xml";
+            XElement damping = XDocument.Parse(parameters).Descendants(fdt + "Variable").First(v => (string)v.Attribute("nodeId") == "Parameters.CO_TauDamping_1");
+            Assert.Equal("12.5", ((string)damping.Attribute("value")).Trim());
         }
 
         public void Dispose()

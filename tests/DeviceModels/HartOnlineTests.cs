@@ -23,9 +23,9 @@ namespace FieldDevices.Tests.DeviceModels
         private const string DeviceApplication = "Device.HA_11_2C_0101_FMR20";
         /// <summary>LE_Empty_1 (empty calibration, a float) at index 122, subindex 0.</summary>
         private const string EmptyCalibration = "007A00";
-        private const string Prowirl = "HA_11_38_0301_7x2B";
+        internal const string Prowirl = "HA_11_38_0301_7x2B";
         /// <summary>The Prowirl's CO_TauDamping_1 (damping of the output, a float) at index 620, subindex 0.</summary>
-        private const string ProwirlDamping = "026C00";
+        internal const string ProwirlDamping = "026C00";
         private const string Mag = "HA_11_48_0101_5x2B";
         /// <summary>The magnetic flowmeter's CO_TauDamping_1 at index 173, subindex 0.</summary>
         private const string MagDamping = "00AD00";
@@ -131,7 +131,7 @@ namespace FieldDevices.Tests.DeviceModels
             return string.Concat(bytes.Select(b => b.ToString("X2")));
         }
 
-        private static byte[] BigEndian(float value)
+        internal static byte[] BigEndian(float value)
         {
             return Enumerable.Reverse(BitConverter.GetBytes(value)).ToArray();
         }
