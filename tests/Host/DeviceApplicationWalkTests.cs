@@ -126,9 +126,13 @@ namespace FieldDevices.Tests.Host
 
             // Each listed function names the port the function manager reaches it through, connected to a module, and a
             // GUI function names its module, one of the application's, which the device application server opens.
+            // Under the licence check the frame is offered none of them (the licence provider stand-in refuses every
+            // licence): the functions walked are those that the function manager's configuration lists, as it offers
+            // them once licensed, and the frame is offered none that it does not list.
             XNamespace functionsSchema = "x-schema:DTMFunctionsSchema.xml";
-            List<string> listed = XDocument.Parse(functions).Descendants(functionsSchema + "Function")
-                .Where(f => f.Attribute("functionId") != null).Select(f => (string)f.Attribute(Fdt + "name")).ToList();
+            List<string> listed = Configured(application, application.FunctionManager["FM.TopFunctions"]).ToList();
+            Assert.Empty(XDocument.Parse(functions).Descendants(functionsSchema + "Function")
+                .Where(f => f.Attribute("functionId") != null).Select(f => (string)f.Attribute(Fdt + "name")).Except(listed));
             List<string> guiModules = new List<string>();
             foreach (string function in listed)
             {
@@ -136,11 +140,14 @@ namespace FieldDevices.Tests.Host
                 Assert.True(application.FunctionManager.TryGetValue("FM.Function." + function + ".PortAlias", out portAlias), deviceType + ": " + function + " names no port");
                 Assert.True(application.ServerOf("BrinoLin.Components.FunctionManager", portAlias) != null, deviceType + ": " + function + "'s port " + portAlias + " reaches no module");
                 string type;
-                if (application.FunctionManager.TryGetValue("FM.Function." + function + ".Type", out type) && type.StartsWith("hasGUI=true"))
+                if (application.FunctionManager.TryGetValue("FM.Function." + function + ".Type", out type) && type.Contains("module="))
                 {
                     string module = type.Substring(type.IndexOf("module=", StringComparison.Ordinal) + "module=".Length);
                     Assert.True(application.KnownModules.Contains(module), deviceType + ": " + function + "'s module " + module + " is not one of the application's");
-                    guiModules.Add(module);
+                    if (type.StartsWith("hasGUI=true"))
+                    {
+                        guiModules.Add(module);
+                    }
                 }
                 else
                 {
@@ -169,6 +176,23 @@ namespace FieldDevices.Tests.Host
             if (model != null && !ModelsWithoutParameters.ContainsKey(deviceType))
             {
                 Assert.True(variables > 0, deviceType + ": GetParameters holds none of the parameters of its model " + model);
+            }
+        }
+
+        /// <summary>The functions that the function manager lists, with the child functions of each.</summary>
+        private static IEnumerable<string> Configured(Application application, string functions)
+        {
+            foreach (string function in functions.Split(new[] { ';' }, StringSplitOptions.RemoveEmptyEntries))
+            {
+                yield return function;
+                string children;
+                if (application.FunctionManager.TryGetValue("FM.Function." + function + ".ChildFunctions", out children))
+                {
+                    foreach (string child in Configured(application, children))
+                    {
+                        yield return child;
+                    }
+                }
             }
         }
 
