@@ -421,13 +421,15 @@ namespace PelnoLor.Base.GUI.Presentation
 		private PelnoLor.Base.Common.Data.Observer.BrinolinObserverManager observerManager;
 
 		/// <summary>
-		/// Invokes a function of the function manager, or of the business object directly; the answer comes back
-		/// with the request id.
+		/// Invokes a function of the function manager, or of the business object directly, as a sequence of its own
+		/// (as the concentration and HistoROM screens do): the server's client continues the sequence of the id it
+		/// is answered with, so the caller's request id (a constant of the screen) names its request in the
+		/// parameters alone; handed to the server, its answer stopped the server ('Unknown Request identifier').
 		/// </summary>
 		protected virtual void FunctionManagerRequest(int requestId, global::BrinoLin.Services.Application.UserInteraction.FunctionExecutionService.FunctionIdentifier identifier,
 			global::BrinoLin.Services.Application.UserInteraction.FunctionExecutionService.FunctionParameters parameters, bool directToBusinessObject)
 		{
-			GetFunctionService(directToBusinessObject).InvokeFunctionRequest(requestId, identifier, parameters);
+			Sequence_FunctionManagerRequest(null, requestId, GetFunctionService(directToBusinessObject), identifier, parameters);
 		}
 
 		/// <summary>

@@ -19,9 +19,6 @@ namespace LANLAVAN.CommDTM.SELNOTIX.BO.DataModel.Facilities
    DataModelElement element = null;
    // Special Land Parameters Set (Active sets)
    element = new DataModelElement(new Hashtable(), "SetPortASetPortAndModulNameFunctionalityManagerndModulName");
-   // The key registered here must stay identical to the name given to the element just above,
-   // because the element is later looked up by this key.
-   DataElementSetter.SetElement(false, false, "SetPortASetPortAndModulNameFunctionalityManagerndModulName", element);
    BoRsg45DataContainer boContainer = new BoRsg45DataContainer();
    //
    // Set initial values for ComboData
@@ -78,28 +75,10 @@ namespace LANLAVAN.CommDTM.SELNOTIX.BO.DataModel.Facilities
    DataModelElement boOnlineHelpPath = new DataModelElement(onlineHelpPath, "OnlineHelpPath");
    DataModelElement boState = new DataModelElement(state, "Parameter_SELNOTIX_CommunicationState");
    //
-   // Setting of the data
-   DataElementSetter.SetElement(false, false, "Rsg45MegaContainer", boSelnotix);
-   // Each element is registered under the same name it was constructed with; if a name is changed
-   // in only one place, lookups by that name will miss.
-   DataElementSetter.SetElement(false, false, "Parameter_SELNOTIX_Address", boAddress);
-   DataElementSetter.SetElement(false, false, "Parameter_SELNOTIX_Port", boPort);
-   DataElementSetter.SetElement(false, false, "Parameter_SELNOTIX_FirstScanAddress", boFirstScanAddress);
-   DataElementSetter.SetElement(false, false, "Parameter_SELNOTIX_LastScanAddress", boLastScanTime);
-   DataElementSetter.SetElement(false, false, "Parameter_SELNOTIX_TimeoutValue", boTimeout);
-   DataElementSetter.SetElement(false, false, "IsDirtyFlag", boDirty);
-   DataElementSetter.SetElement(false, false, "DataSet", boDataSet);
-   DataElementSetter.SetElement(false, false, "Parameter_SELNOTIX_DtmList", boDtmList);
-   DataElementSetter.SetElement(false, false, "Parameter_SELNOTIX_DeviceList", boDataElementList);
-   DataElementSetter.SetElement(false, false, "Parameter_SELNOTIX_OnlineDeviceList", boOnlineDataElementList);
-   DataElementSetter.SetElement(false, false, "Parameter_SELNOTIX_EnableGui", boEnableGui);
-   // The following four elements are used by DAVEGUIMANAGER
-   DataElementSetter.SetElement(false, false, "UserLevelId", boUserLevel);
-   DataElementSetter.SetElement(false, false, "CultureInfoName", boCultureInfo);
-   DataElementSetter.SetElement(false, false, "OnlineHelpPath", boOnlineHelpPath);
-   DataElementSetter.SetElement(false, false, "Parameter_SELNOTIX_CommunicationState", boState);
-   // Every element is already set through the DataElementSetter.
-   return null;
+   // The elements are one instance each under the online branch, where the screens' subscriptions look for them,
+   // and the offline one, where the business object reads and writes them: the base puts the returned elements
+   // under both (set offline alone, a screen's subscription found none and asked a device model the BO has not).
+   return new[] { element, boSelnotix, boAddress, boPort, boFirstScanAddress, boLastScanTime, boTimeout, boDirty, boDataSet, boDtmList, boDataElementList, boOnlineDataElementList, boEnableGui, boUserLevel, boCultureInfo, boOnlineHelpPath, boState };
   }
  }
 }

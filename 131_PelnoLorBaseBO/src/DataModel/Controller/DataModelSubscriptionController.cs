@@ -685,7 +685,8 @@ namespace PelnoLor.Base.BO.DataModel.Controller
 				{
 					// Store persistent variables
 					context.PushObject(numberElements);
-					context.PushObject(resultCodes);
+					// As one object: the params overload would spread the array, or refuse it while null.
+					context.PushObject((object)resultCodes);
 					context.PushObject(i);
 
 					// Store Parameter values:
