@@ -411,7 +411,8 @@ namespace BrinoLin.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBu
 		{
 			if (context.ExecutionPosition < 0) throw new ExecutionNotStartedException();
 			context.ExecutionState = SequenceContext.SequenceExecutionState.Executing;
-			Port portDef = _ClassCollector.GetPortDef(PortId);
+			// Once the instance is closed (position 2) its id names no port any more.
+			Port portDef = context.ExecutionPosition == 2 ? null : _ClassCollector.GetPortDef(PortId);
 			switch (context.ExecutionPosition)
 			{
 				case 0: break;
