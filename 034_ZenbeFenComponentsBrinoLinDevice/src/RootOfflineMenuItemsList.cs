@@ -4,7 +4,7 @@ using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
 namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_844A_0101_8x1B
 {
     /// <summary>
-    /// The items of the same menu (by its title) in a sibling model, those this model holds.
+    /// The items of the same menu (by its title) in a sibling model, under the names this model holds them.
     /// </summary>
     internal class RootOfflineMenuItemsList : IEDDMenuItemsListProvider
     {
@@ -12,7 +12,11 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_844A_0101_8x1B
         {
             return new MenuListItem[]
             {
-                new MenuMenuListItem("RootPageWithDeviceImage")
+                new MenuMenuListItem("RootPageWithDeviceImage"),
+                new MenuMenuListItem("Offline_DisplayOperation_140488843_0_1"),
+                new MenuMenuListItem("Offline_Setup_1764911074_0_1"),
+                new MenuMenuListItem("Offline_Diagnostics_145686474_0_1"),
+                new MenuMenuListItem("Offline_Expert_1154666680_0_1")
             };
         }
     }
