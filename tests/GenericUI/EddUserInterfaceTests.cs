@@ -1,3 +1,4 @@
+extern alias Model034;
 using System;
 using System.Collections;
 using System.Windows.Forms;
@@ -23,6 +24,7 @@ using ZenbeFen.Frameworks.GenericUI.EddDataTypes;
 using ZenbeFen.Frameworks.GenericUI.Logic.EddEntities;
 using ZenbeFen.Frameworks.GenericUI.Logic.StateMachines;
 using DMC = ZenbeFen.Components.BrinoLin.DMC.DeviceModel;
+using M844A = Model034::ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_844A_0101_8x1B;
 using FMR20 = ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_2C_0101_FMR20;
 using Offline = ZenbeFen.Components.CoDIAbased.EH.EddUserInterface.Offline;
 using Online = ZenbeFen.Components.CoDIAbased.EH.EddUserInterface.Online;
@@ -342,6 +344,41 @@ namespace FieldDevices.Tests.GenericUI
                 Until(() => (end = Find(display, c => c.Name.StartsWith("Editor_Variable_$.Parameters.P_A1_SCALH"))) != null);
                 Assert.Equal("100", end.Text);
                 Assert.Equal("l/s", Find(display, c => c.Name.StartsWith("Unit_Variable_$.Parameters.P_A1_SCALH")).Text);
+            }
+        }
+
+        // The 844A model (034) as its offline port serves it (the model's module configuration asks no early
+        // initialization of all rules): the offline module's screen shows the pages of its root menu, the image page and
+        // the model's own top menus, and the setup page its parameter.
+        [Fact]
+        public void The844AOfflineScreenShowsTheTopMenusOfItsRootMenu()
+        {
+            const string type = "TCP_11_844A_0101_8x1B";
+            BrinolinResourceManager.RegisterDeviceType(type, "EddUserInterface");
+            IResourceManager resources = BrinolinResourceManager.GetResourceManager(type, "EddUserInterface");
+            var dataset = new M844A.Dataset();
+            ((IModuleDataset)dataset).Initialize(type);
+            dataset.InitializeTree(new ModuleConfigAccess(false), resources);
+            var session = new M844A.OfflineDeviceModelDatasetSession();
+            session.InitializeFull(type + "-OfflineGuiPort", new ModuleConfigAccess(false), resources);
+            var manager = new DatasetSessionManager(DataObjectSession.SessionType.Offline, session.ToplevelTreenode, type, 1);
+            manager.Connect(dataset.DataObjectContainer.ToplevelTreenode);
+            DtmUserInterface ui = UserInterface(new Offline.DtmUserInterfacePort(), "OfflineDataPort", manager,
+                new Hashtable { { "RootMenu", "OfflineDeviceMenu" }, { "DtmUserInterfaceLayout", "Standard" } });
+            using (var form = new Form { Size = new System.Drawing.Size(800, 600) })
+            {
+                ui.Dock = DockStyle.Fill;
+                form.Controls.Add(ui);
+                form.Show();
+                ui.InitializeUserInterface();
+                TreeView tree = null;
+                Until(() => (tree = (TreeView)Find(ui, c => c is DxControls.DtmNavigationTree)) != null && tree.Nodes.Count == 5);
+                Assert.Equal(new[] { "Promass 100:", "Operation:", "Setup:", "Diagnostics:", "Expert:" },
+                    new[] { tree.Nodes[0].Text, tree.Nodes[1].Text, tree.Nodes[2].Text, tree.Nodes[3].Text, tree.Nodes[4].Text });
+                tree.SelectedNode = tree.Nodes[2].Nodes[0];
+                Control label = null;
+                Until(() => (label = Find(ui, c => c.Name.StartsWith("Label_Variable_$.Parameters.PNIO_NameOfStationShort_1"))) != null);
+                Assert.Equal("Name of station:", label.Text);
             }
         }
 
