@@ -300,8 +300,8 @@ namespace FieldDevices.Tests.GenericUI
         }
 
         // The DMC model (004) as the module builder takes it: its dataset initializes with all its rules, and the
-        // offline module's screen opens on the session its offline port serves: the pages of its offline menu, and
-        // the flow input's page with the range end's default and the unit its unit parameter gives.
+        // offline module's screen opens on the session its offline port serves: the pages of its offline menu, the
+        // flow input's page with the range end's default and the unit its unit parameter gives, the date and time page.
         [Fact]
         public void TheDmcModelsDatasetInitializesAndItsOfflineScreenShowsAParametersValue()
         {
@@ -344,6 +344,14 @@ namespace FieldDevices.Tests.GenericUI
                 Until(() => (end = Find(display, c => c.Name.StartsWith("Editor_Variable_$.Parameters.P_A1_SCALH"))) != null);
                 Assert.Equal("100", end.Text);
                 Assert.Equal("l/s", Find(display, c => c.Name.StartsWith("Unit_Variable_$.Parameters.P_A1_SCALH")).Text);
+
+                // Setup's date and time page: the date and the duration (values of no .NET type code) show by their EDD
+                // types (untyped, the screen's converter logged them by themselves without end and the process died)
+                tree.SelectedNode = tree.Nodes[0].Nodes[0];
+                Control time = null;
+                Until(() => (time = Find(display, c => c.Name.StartsWith("Editor_Variable_$.Parameters.P_ACT_TIME"))) != null);
+                Assert.Equal("00:00:00", time.Text);
+                Assert.Equal(new DateTime(2001, 1, 1).ToShortDateString(), Find(display, c => c.Name.StartsWith("Editor_Variable_$.Parameters.P_ACT_DATE")).Text);
             }
         }
 

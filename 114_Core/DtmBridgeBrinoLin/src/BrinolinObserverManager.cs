@@ -9,6 +9,8 @@ using BrinoLin.Extension.EDDDataTypes.List;
 using BrinoLin.Extension.EDDDataTypes.ListItem;
 using Enumerated = BrinoLin.Extension.EDDDataTypes.VariableType.Enumerated;
 using BitEnumerated = BrinoLin.Extension.EDDDataTypes.VariableType.BitEnumerated;
+using Date = BrinoLin.Extension.EDDDataTypes.VariableType.Date;
+using Duration = BrinoLin.Extension.EDDDataTypes.VariableType.Duration;
 using Enumeration = BrinoLin.Extension.EDDDataTypes.VariableType.Enumeration;
 using BrinoLin.Infrastructure.AsynchronousExecution;
 using BrinoLin.Infrastructure.Localization;
@@ -589,7 +591,8 @@ namespace ZenbeFen.Frameworks.GenericUI.DtmBridge.BrinoLin
 
     /// <summary>
     /// The value of a variable, typed by its data object's EDD type (the Type attribute, read once) where that is an
-    /// enumeration or a bit enumeration, which the screen edits by their items, else by the value its data object holds.
+    /// enumeration or a bit enumeration, which the screen edits by their items, or a date or a duration (values of no
+    /// .NET type code, which the screen's converter shows by their type), else by the value its data object holds.
     /// </summary>
     internal sealed class BrinolinVariableValueObserver : BrinolinObserver<IEddVariableValue>, IEddVariableValueObserver
     {
@@ -617,6 +620,8 @@ namespace ZenbeFen.Frameworks.GenericUI.DtmBridge.BrinoLin
                 _TypeRead = true;
                 _TypeCode = (type is BitEnumerated) ? EddVariableTypeCode.BitEnumeratedType
                     : (type is Enumerated) ? EddVariableTypeCode.EnumeratedType
+                    : (type is Date) ? EddVariableTypeCode.DateType
+                    : (type is Duration) ? EddVariableTypeCode.DurationType
                     : EddVariableTypeCode.Undefined;
                 ReadValue();
             });
