@@ -199,6 +199,7 @@ namespace BrinoLin.Extension.Frameworks.DataObjects.Framework
                         for (int i = 0; i < elements.Length; ++i)
                         {
                             elements.SetValue(Activator.CreateInstance(field.FieldType.GetElementType()), i);
+                            InitializeInstance(elements.GetValue(i), i, elements.Length);
                             DecorateMember(treeNode, elements.GetValue(i), field.Name + "[" + i + "]", forceInternal);
                         }
                         field.SetValue(dataObjectContainer, elements);
@@ -218,6 +219,7 @@ namespace BrinoLin.Extension.Frameworks.DataObjects.Framework
                     object[] elements = (object[])value;
                     for (int i = 0; i < elements.Length; ++i)
                     {
+                        InitializeInstance(elements[i], i, elements.Length);
                         DecorateMember(treeNode, elements[i], field.Name + "[" + i + "]", forceInternal);
                     }
                 }
@@ -239,6 +241,19 @@ namespace BrinoLin.Extension.Frameworks.DataObjects.Framework
 
         [ThreadStatic]
         private static DecoratingInfo _currentDecoration;
+
+        /// <summary>
+        /// A container of an array is the array's instance i of n: its members' rules, labels and placeholders read it
+        /// (LocalInstanceNumber).
+        /// </summary>
+        private static void InitializeInstance(object element, int instance, int count)
+        {
+            IDataObjectContainer container = element as IDataObjectContainer;
+            if (container != null)
+            {
+                ((IDataObjectParent)container.Treenode).InitializeInstanceInformation((uint)instance, (uint)count);
+            }
+        }
 
         private static void DecorateMember(IDataObjectTreeNode treeNode, object member, string name, bool forceInternal)
         {
