@@ -301,6 +301,8 @@ namespace FieldDevices.Tests.EnvelopeCurve
         public void TheModuleReadsTheDevicesCurveSavesItAndLoadsItAgain()
         {
             new FieldDevices.Tests.PersistenceServer.ServerFixture();
+            // The server's events come on pool threads, which in a full run other tests' modules may still hold.
+            System.Threading.ThreadPool.SetMinThreads(64, 64);
             var module = new Module();
             var mainPort = new PelnoLor.EnvelopeCurve.BO.Ports.EnvelopeCurveMainPort();
             var curvePort = new PelnoLor.EnvelopeCurve.BO.Ports.EnvelopeCurvePort();

@@ -26,9 +26,9 @@ namespace FieldDevices.Tests.GenericUI
         [Fact]
         public void AnArraysMenusAreLabelledByTheirInstance()
         {
-            BrinolinResourceManager.RegisterDeviceType("DMC", "EddUserInterface");
+            BrinolinResourceManager.RegisterDeviceType("DMC", "EddOnlineDataset");
             var session = new DMC.OfflineDeviceModelDatasetSession();
-            session.InitializeFull("DMC-OfflineGuiPort", new ModuleConfigAccess(), BrinolinResourceManager.GetResourceManager("DMC", "EddUserInterface"));
+            session.InitializeFull("DMC-OfflineGuiPort", new ModuleConfigAccess(), BrinolinResourceManager.GetResourceManager("DMC", "EddOnlineDataset"));
             Assert.Equal(new object[] { 1 }, ((EDDMenuDataObject)session.ToplevelTreenode.FindDataObject("M_M_SETUP_M_ESETUP_M_OUT_M_RELAY[0].Menu")).Label.StringArgs);
             Assert.Equal(new object[] { 2 }, ((EDDMenuDataObject)session.ToplevelTreenode.FindDataObject("M_M_SETUP_M_ESETUP_M_OUT_M_RELAY[1].Menu")).Label.StringArgs);
         }
