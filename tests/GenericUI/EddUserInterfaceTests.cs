@@ -352,6 +352,18 @@ namespace FieldDevices.Tests.GenericUI
                 Until(() => (time = Find(display, c => c.Name.StartsWith("Editor_Variable_$.Parameters.P_ACT_TIME"))) != null);
                 Assert.Equal("00:00:00", time.Text);
                 Assert.Equal(new DateTime(2001, 1, 1).ToShortDateString(), Find(display, c => c.Name.StartsWith("Editor_Variable_$.Parameters.P_ACT_DATE")).Text);
+
+                // Extended setup > System > Ethernet: its variables, the IP addresses (values of no .NET type code) among
+                // them (untyped, the converter recursed on them as on the date and the process died)
+                TreeNode ethernet = extended.Nodes[0].Nodes[2];
+                Assert.Equal("Ethernet:", ethernet.Text);
+                tree.SelectedNode = ethernet;
+                Control web = null;
+                Until(() => (web = Find(display, c => c.Name.StartsWith("Editor_Variable_$.Parameters.P_WEB_ON"))) != null);
+                Settle();
+                Assert.Equal("aus", web.Text);
+                Assert.Equal("IP-Adresse:", Find(display, c => c.Name.StartsWith("Label_Variable_$.Parameters.P_IP_")).Text);
+                Assert.Equal("Gateway:", Find(display, c => c.Name.StartsWith("Label_Variable_$.Parameters.P_DHCP_GWY")).Text);
             }
         }
 

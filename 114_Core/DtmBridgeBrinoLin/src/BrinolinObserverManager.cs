@@ -11,6 +11,7 @@ using Enumerated = BrinoLin.Extension.EDDDataTypes.VariableType.Enumerated;
 using BitEnumerated = BrinoLin.Extension.EDDDataTypes.VariableType.BitEnumerated;
 using Date = BrinoLin.Extension.EDDDataTypes.VariableType.Date;
 using Duration = BrinoLin.Extension.EDDDataTypes.VariableType.Duration;
+using IP4Address = BrinoLin.Extension.EDDDataTypes.VariableType.IP4Address;
 using Enumeration = BrinoLin.Extension.EDDDataTypes.VariableType.Enumeration;
 using BrinoLin.Infrastructure.AsynchronousExecution;
 using BrinoLin.Infrastructure.Localization;
@@ -591,8 +592,9 @@ namespace ZenbeFen.Frameworks.GenericUI.DtmBridge.BrinoLin
 
     /// <summary>
     /// The value of a variable, typed by its data object's EDD type (the Type attribute, read once) where that is an
-    /// enumeration or a bit enumeration, which the screen edits by their items, or a date or a duration (values of no
-    /// .NET type code, which the screen's converter shows by their type), else by the value its data object holds.
+    /// enumeration or a bit enumeration, which the screen edits by their items, or a date, a duration or an IP address
+    /// (values of no .NET type code, which the screen's converter shows by their type), else by the value its data
+    /// object holds.
     /// </summary>
     internal sealed class BrinolinVariableValueObserver : BrinolinObserver<IEddVariableValue>, IEddVariableValueObserver
     {
@@ -622,6 +624,7 @@ namespace ZenbeFen.Frameworks.GenericUI.DtmBridge.BrinoLin
                     : (type is Enumerated) ? EddVariableTypeCode.EnumeratedType
                     : (type is Date) ? EddVariableTypeCode.DateType
                     : (type is Duration) ? EddVariableTypeCode.DurationType
+                    : (type is IP4Address) ? EddVariableTypeCode.IP4Address
                     : EddVariableTypeCode.Undefined;
                 ReadValue();
             });
