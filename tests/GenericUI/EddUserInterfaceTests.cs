@@ -305,22 +305,11 @@ namespace FieldDevices.Tests.GenericUI
         [Fact]
         public void TheDmcModelsDatasetInitializesAndItsOfflineScreenShowsAParametersValue()
         {
-            IResourceManager resources = DmcResources.Value;
             IFactory builder = (IFactory)RemoteObjectActivator.CreateInstance(null, typeof(DeviceApplicationModuleBuilder));
             builder.SetAssembly(typeof(DMC.Dataset).Assembly, null);
             Assert.NotNull(builder.GetModule());
-            var dataset = new DMC.Dataset();
-            ((IModuleDataset)dataset).Initialize("DMC");
-            dataset.InitializeTree(new ModuleConfigAccess(), resources);
-
-            // as the model's offline port: its session, initialized as the application configures it, connected to
-            // the dataset
-            var session = new DMC.OfflineDeviceModelDatasetSession();
-            session.InitializeFull("DMC-OfflineGuiPort", new ModuleConfigAccess(false), resources);
-            var manager = new DatasetSessionManager(DataObjectSession.SessionType.Offline, session.ToplevelTreenode, "DMC", 1);
-            manager.Connect(dataset.DataObjectContainer.ToplevelTreenode);
-            DtmUserInterface ui = UserInterface(new Offline.DtmUserInterfacePort(), "OfflineDataPort", manager,
-                new Hashtable { { "RootMenu", "OfflineDeviceMenu" }, { "DtmUserInterfaceLayout", "Standard" } });
+            DMC.Dataset dataset;
+            DtmUserInterface ui = DmcOfflineUserInterface(out dataset);
             using (var form = new Form { Size = new System.Drawing.Size(800, 600) })
             {
                 ui.Dock = DockStyle.Fill;
@@ -353,6 +342,43 @@ namespace FieldDevices.Tests.GenericUI
                 Assert.Equal("00:00:00", time.Text);
                 Assert.Equal(new DateTime(2001, 1, 1).ToShortDateString(), Find(display, c => c.Name.StartsWith("Editor_Variable_$.Parameters.P_ACT_DATE")).Text);
             }
+        }
+
+        // The DMC model's dataset and, as the model's offline port serves it, the offline module's screen on its session
+        // (initialized as the application configures it) connected to the dataset.
+        private static DtmUserInterface DmcOfflineUserInterface(out DMC.Dataset dataset)
+        {
+            IResourceManager resources = DmcResources.Value;
+            dataset = new DMC.Dataset();
+            ((IModuleDataset)dataset).Initialize("DMC");
+            dataset.InitializeTree(new ModuleConfigAccess(), resources);
+            var session = new DMC.OfflineDeviceModelDatasetSession();
+            session.InitializeFull("DMC-OfflineGuiPort", new ModuleConfigAccess(false), resources);
+            var manager = new DatasetSessionManager(DataObjectSession.SessionType.Offline, session.ToplevelTreenode, "DMC", 1);
+            manager.Connect(dataset.DataObjectContainer.ToplevelTreenode);
+            return UserInterface(new Offline.DtmUserInterfacePort(), "OfflineDataPort", manager,
+                new Hashtable { { "RootMenu", "OfflineDeviceMenu" }, { "DtmUserInterfaceLayout", "Standard" } });
+        }
+
+        // A date typed on the DMC's offline screen is written to the dataset: the screen parses the text to its packed
+        // date, which the bridge writes as the date the data object holds (the bridge handed the data object's own Date,
+        // to which the packed number does not convert, and the typed text was refused).
+        [Fact]
+        public void ADateTypedOnTheDmcsOfflineScreenIsWrittenToTheDataset()
+        {
+            DMC.Dataset dataset;
+            var bridge = (BrinolinDtmBridge)DmcOfflineUserInterface(out dataset).GetDtmBridge();
+            var date = new EddVariable(new EddEntityRef("Parameters.P_ET_EXPIR", EddEntityType.Variable), EddMenuItemQualifiers.None);
+            date.Initialize(bridge);
+            date.BeginEdit();
+            Settle();
+            var typed = new DateTime(2024, 3, 15);
+            date.VariableValue = date.VariableValue.Convert.ToNativeValue(typed.ToShortDateString(), string.Empty);
+            date.EndEdit();
+            Settle();
+            Assert.Equal(EddEntityState.Normal, date.EntityState);
+            Assert.Equal(typed, ((BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.EDDDateDataObject)
+                dataset.DataObjectContainer.ToplevelTreenode.FindDataObject("$.Parameters.P_ET_EXPIR")).Value);
         }
 
         // The 844A model (034) as its offline port serves it (the model's module configuration asks no early

@@ -591,8 +591,8 @@ namespace ZenbeFen.Frameworks.GenericUI.DtmBridge.BrinoLin
 
     /// <summary>
     /// The value of a variable, typed by its data object's EDD type (the Type attribute, read once) where that is an
-    /// enumeration or a bit enumeration, which the screen edits by their items, or a date or a duration (values of no
-    /// .NET type code, which the screen's converter shows by their type), else by the value its data object holds.
+    /// enumeration or a bit enumeration, which the screen edits by their items, or a date or a duration (handed as the
+    /// screen's packed numbers, which its converter shows by their type), else by the value its data object holds.
     /// </summary>
     internal sealed class BrinolinVariableValueObserver : BrinolinObserver<IEddVariableValue>, IEddVariableValueObserver
     {
@@ -640,7 +640,7 @@ namespace ZenbeFen.Frameworks.GenericUI.DtmBridge.BrinoLin
             {
                 return false;
             }
-            object nativeValue = values[0].BoxedValue;
+            object nativeValue = BrinolinValueConverter.ToNativeValue(values[0]);
             if (nativeValue is LocalizedString)
             {
                 nativeValue = Manager.GetText(values[0]);

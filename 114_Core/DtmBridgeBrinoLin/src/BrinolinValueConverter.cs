@@ -2,7 +2,9 @@ using System;
 using System.Globalization;
 
 using BrinoLin.BasicDataTypes;
+using BrinoLin.Extension.EDDDataTypes;
 
+using ZenbeFen.Frameworks.GenericUI.Data.EddDataTypes;
 using ZenbeFen.Frameworks.GenericUI.EddDataTypes;
 
 namespace ZenbeFen.Frameworks.GenericUI.DtmBridge.BrinoLin
@@ -37,11 +39,26 @@ namespace ZenbeFen.Frameworks.GenericUI.DtmBridge.BrinoLin
         }
 
         /// <summary>
+        /// Gets the native value the screen shows and edits for a data object's value: its boxed value, a date and a
+        /// duration as the screen's packed numbers (EddDate, EddDuration), to which the screen's converter reduces
+        /// what is typed.
+        /// </summary>
+        public static object ToNativeValue(BrinoLinValue value)
+        {
+            if (value is EDDDate) return new EddVariableValueConverter.EddDate(((EDDDate)value).Value).ToUInt32();
+            if (value is EDDDuration) return new EddVariableValueConverter.EddDuration(((EDDDuration)value).Value).ToUInt64();
+            return value.BoxedValue;
+        }
+
+        /// <summary>
         /// Creates a value of the same kind as <paramref name="current"/> (the value the data object
-        /// holds) that carries <paramref name="nativeValue"/> converted to its type.
+        /// holds) that carries <paramref name="nativeValue"/> converted to its type; a date and a duration from the
+        /// screen's packed numbers.
         /// </summary>
         public static BrinoLinValue ToBrinoLinValue(BrinoLinValue current, object nativeValue)
         {
+            if (current is EDDDate) return new EDDDate(new EddVariableValueConverter.EddDate(Convert.ToUInt32(nativeValue)).Value);
+            if (current is EDDDuration) return new EDDDuration(new EddVariableValueConverter.EddDuration(Convert.ToUInt64(nativeValue)).Value);
             object converted = Convert.ChangeType(nativeValue, current.BoxedValue.GetType(), CultureInfo.InvariantCulture);
             return (BrinoLinValue)Activator.CreateInstance(current.GetType(), converted);
         }
