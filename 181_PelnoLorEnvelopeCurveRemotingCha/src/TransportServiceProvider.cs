@@ -47,9 +47,6 @@ namespace PelnoLor.EnvelopeCurve.Remoting.Channels.InteropChannel
 
 		/// <summary>The pipe name.</summary>
 		protected string _pipeName;
-
-		/// <summary>Set by the server constructor that takes a port name alone: its pipe keeps that name.</summary>
-		protected bool _keepPipeName;
 		
 		/// <summary>The pipe handle.</summary>
 		protected IntPtr _pipeHandle;
@@ -167,7 +164,6 @@ namespace PelnoLor.EnvelopeCurve.Remoting.Channels.InteropChannel
 		public TransportServiceProvider(string portName)
 			: this(Mode.Server, portName)
 		{
-			_keepPipeName = true;
 			Open();
 		}
 
@@ -457,9 +453,6 @@ namespace PelnoLor.EnvelopeCurve.Remoting.Channels.InteropChannel
 						if (_disposed)
 							throw new ObjectDisposedException("TransportServiceProvider");
 
-						// try to connect to the pipe with rights of the client
-						_pipeName = "\\\\.\\pipe\\0c024b8327aa4a8b9c67d6bd9474bf47";
-						
 						pipeName = _pipeName;
 
 					} // lock
@@ -587,10 +580,6 @@ namespace PelnoLor.EnvelopeCurve.Remoting.Channels.InteropChannel
 					// if transport service provider is closed or disposed, return immediately!
 					if (_disposed)
 						throw new ObjectDisposedException("TransportServiceProvider");
-
-					// name the pipe port with a global GUID
-					if (!_keepPipeName)
-						_pipeName = "\\\\.\\pipe\\0c024b8327aa4a8b9c67d6bd9474bf47";
 
 					// get the pipe name as safe copy
 					pipeName = _pipeName;
