@@ -364,6 +364,12 @@ namespace FieldDevices.Tests.GenericUI
                 Assert.Equal("aus", web.Text);
                 Assert.Equal("IP-Adresse:", Find(display, c => c.Name.StartsWith("Label_Variable_$.Parameters.P_IP_")).Text);
                 Assert.Equal("Gateway:", Find(display, c => c.Name.StartsWith("Label_Variable_$.Parameters.P_DHCP_GWY")).Text);
+                // an address is edited as text: its editor shows the model's address, one typed reaches the dataset
+                var ip = (DxControls.EddTextBox)Find(display, c => c.Name.StartsWith("Editor_Variable_$.Parameters.P_IP_"));
+                Assert.Equal("0.0.0.0", ip.Text);
+                Type(ip, "192.168.1.20");
+                var address = (BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.IP4DataObject)dataset.DataObjectContainer.ToplevelTreenode.FindDataObject("Parameters.P_IP");
+                Until(() => new BrinoLin.Extension.DataTypes.IP4(192, 168, 1, 20).Equals(address.Value));
             }
         }
 

@@ -2,7 +2,9 @@ using System;
 using System.Globalization;
 
 using BrinoLin.BasicDataTypes;
+using BrinoLin.Extension.DataTypes;
 
+using ZenbeFen.Frameworks.GenericUI.Data.EddDataTypes;
 using ZenbeFen.Frameworks.GenericUI.EddDataTypes;
 
 namespace ZenbeFen.Frameworks.GenericUI.DtmBridge.BrinoLin
@@ -42,6 +44,11 @@ namespace ZenbeFen.Frameworks.GenericUI.DtmBridge.BrinoLin
         /// </summary>
         public static BrinoLinValue ToBrinoLinValue(BrinoLinValue current, object nativeValue)
         {
+            if (nativeValue is EddVariableValueConverter.GuiIP4Address)
+            {
+                // the screen's address (its converter's type) is the model's IP4 of the same octets
+                return (BrinoLinValue)Activator.CreateInstance(current.GetType(), new IP4(((EddVariableValueConverter.GuiIP4Address)nativeValue).Address));
+            }
             object converted = Convert.ChangeType(nativeValue, current.BoxedValue.GetType(), CultureInfo.InvariantCulture);
             return (BrinoLinValue)Activator.CreateInstance(current.GetType(), converted);
         }

@@ -976,6 +976,7 @@ namespace ZenbeFen.Frameworks.GenericUI.Logic.Components
                         case EddVariableTypeCode.DurationType:
                         case EddVariableTypeCode.TimeType:
                         case EddVariableTypeCode.DateType:
+                        case EddVariableTypeCode.IP4Address:
 
                         case EddVariableTypeCode.IntegerBufferType:
                         case EddVariableTypeCode.FloatBufferType:
@@ -1431,6 +1432,7 @@ namespace ZenbeFen.Frameworks.GenericUI.Logic.Components
                 case EddVariableTypeCode.DurationType:
                 case EddVariableTypeCode.TimeType:
                 case EddVariableTypeCode.DateType:
+                case EddVariableTypeCode.IP4Address:
                 case EddVariableTypeCode.IntegerBufferType:
                 case EddVariableTypeCode.FloatBufferType:
                 case EddVariableTypeCode.DoubleBufferType:
