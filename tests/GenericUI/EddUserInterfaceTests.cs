@@ -357,6 +357,8 @@ namespace FieldDevices.Tests.GenericUI
                 // them (untyped, the converter recursed on them as on the date and the process died)
                 TreeNode ethernet = extended.Nodes[0].Nodes[2];
                 Assert.Equal("Ethernet:", ethernet.Text);
+                var address = (BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.IP4DataObject)dataset.DataObjectContainer.ToplevelTreenode.FindDataObject("Parameters.P_IP");
+                address.Value = new BrinoLin.Extension.DataTypes.IP4(10, 0, 0, 7);
                 tree.SelectedNode = ethernet;
                 Control web = null;
                 Until(() => (web = Find(display, c => c.Name.StartsWith("Editor_Variable_$.Parameters.P_WEB_ON"))) != null);
@@ -366,9 +368,8 @@ namespace FieldDevices.Tests.GenericUI
                 Assert.Equal("Gateway:", Find(display, c => c.Name.StartsWith("Label_Variable_$.Parameters.P_DHCP_GWY")).Text);
                 // an address is edited as text: its editor shows the model's address, one typed reaches the dataset
                 var ip = (DxControls.EddTextBox)Find(display, c => c.Name.StartsWith("Editor_Variable_$.Parameters.P_IP_"));
-                Assert.Equal("0.0.0.0", ip.Text);
+                Assert.Equal("10.0.0.7", ip.Text);
                 Type(ip, "192.168.1.20");
-                var address = (BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.IP4DataObject)dataset.DataObjectContainer.ToplevelTreenode.FindDataObject("Parameters.P_IP");
                 Until(() => new BrinoLin.Extension.DataTypes.IP4(192, 168, 1, 20).Equals(address.Value));
             }
         }
