@@ -2,6 +2,7 @@ using System;
 using System.Globalization;
 
 using BrinoLin.BasicDataTypes;
+using BrinoLin.Extension.DataTypes;
 using BrinoLin.Extension.EDDDataTypes;
 
 using ZenbeFen.Frameworks.GenericUI.Data.EddDataTypes;
@@ -59,6 +60,11 @@ namespace ZenbeFen.Frameworks.GenericUI.DtmBridge.BrinoLin
         {
             if (current is EDDDate) return new EDDDate(new EddVariableValueConverter.EddDate(Convert.ToUInt32(nativeValue)).Value);
             if (current is EDDDuration) return new EDDDuration(new EddVariableValueConverter.EddDuration(Convert.ToUInt64(nativeValue)).Value);
+            if (nativeValue is EddVariableValueConverter.GuiIP4Address)
+            {
+                // the screen's address (its converter's type) is the model's IP4 of the same octets
+                return (BrinoLinValue)Activator.CreateInstance(current.GetType(), new IP4(((EddVariableValueConverter.GuiIP4Address)nativeValue).Address));
+            }
             object converted = Convert.ChangeType(nativeValue, current.BoxedValue.GetType(), CultureInfo.InvariantCulture);
             return (BrinoLinValue)Activator.CreateInstance(current.GetType(), converted);
         }
