@@ -58,8 +58,8 @@ namespace FieldDevices.Tests.PelnoLorBaseGUI
         {
             public bool Active = true;
             public readonly HashSet<string> Queue = new HashSet<string>();
-            private readonly Control moduleThread = new Control();
-            public Infrastructure() { IntPtr handle = moduleThread.Handle; }
+            public readonly Control ModuleThread = new Control();
+            public Infrastructure() { IntPtr handle = ModuleThread.Handle; }
             public IResourceManager ResManager { get { return null; } }
             public IModuleMainPort MainPortInterface { get { return null; } }
             public bool IsActive { get { return Active; } }
@@ -70,22 +70,28 @@ namespace FieldDevices.Tests.PelnoLorBaseGUI
                 // The module's thread answers the switch after the call that asked has returned (here the test's
                 // thread, while it pumps): the waiting sequence goes on there.
                 int waiting = context.ContextInformation.ParentSequenceContext.RequestIdentifier;
-                moduleThread.BeginInvoke((MethodInvoker)(() => CoRoutine.ContinueSequence(waiting, new AsyncResult(waiting))));
+                ModuleThread.BeginInvoke((MethodInvoker)(() => CoRoutine.ContinueSequence(waiting, new AsyncResult(waiting))));
             }
             public void Sequence_DelayRequest(SequenceContext context, TimeSpan milliSeconds) { }
             public bool AddRequestToQueue(string uniqueIdentifier) { lock (Queue) return Queue.Add(uniqueIdentifier); }
             public void RemoveRequestFromQueue(string uniqueIdentifier) { lock (Queue) Queue.Remove(uniqueIdentifier); }
         }
 
-        /// <summary>The BO port's data access server: answers a read from its own thread.</summary>
+        /// <summary>
+        /// The BO port's data access server: its answer reaches the module through the module's thread once the read
+        /// has returned, as the module's queue hands a BO's answers on (the read's sequence takes no lock, so an answer
+        /// from another thread while it still runs could be lost).
+        /// </summary>
         private class BoPort : IDataAccessServer
         {
             public readonly List<string> Read = new List<string>();
+            private readonly Control moduleThread;
+            public BoPort(Control moduleThread) { this.moduleThread = moduleThread; }
             public void ReadDataObjectsRequest(int requestId, DataReference[] dataReferences)
             {
                 Read.Add(dataReferences[0].DataObjectReference.ToString());
                 ReadResponseData value = new ReadResponseData(null, dataReferences[0].ClientReference, new U16Value(0x100));
-                ThreadPool.QueueUserWorkItem(_ => new DataAccessClient().ReadDataObjectsResponse(requestId, BrinoLinException.Success, new[] { value }));
+                moduleThread.BeginInvoke((MethodInvoker)(() => new DataAccessClient().ReadDataObjectsResponse(requestId, BrinoLinException.Success, new[] { value })));
             }
             public void SetAccessModeRequest(int requestId, DataAccessMode accessMode) { }
             public void WriteDataObjectsRequest(int requestId, WriteRequestData[] writeRequestDatas) { }
@@ -132,11 +138,11 @@ namespace FieldDevices.Tests.PelnoLorBaseGUI
             }
         }
 
-        [Fact(Skip = "In two of about eight clean-clone full runs the read's answer did not reach the screen within a minute (the BO port was read); it passes alone; cause not found")]
+        [Fact]
         public void ReadCommandOfTheScreenReachesTheBoPortAndTheLockedDeviceIsShown()
         {
-            BoPort port = new BoPort();
             Infrastructure infrastructure = new Infrastructure();
+            BoPort port = new BoPort(infrastructure.ModuleThread);
             Controller controller = new Controller(infrastructure, new ServiceManager(port));
             Model model = new Model();
             using (Screen screen = new Screen())
@@ -163,8 +169,8 @@ namespace FieldDevices.Tests.PelnoLorBaseGUI
         [Fact]
         public void CommandsOfAnInactiveModuleAreDropped()
         {
-            BoPort port = new BoPort();
             Infrastructure infrastructure = new Infrastructure { Active = false };
+            BoPort port = new BoPort(infrastructure.ModuleThread);
             Controller controller = new Controller(infrastructure, new ServiceManager(port));
             using (Screen screen = new Screen())
             {
