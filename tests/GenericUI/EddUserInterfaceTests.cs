@@ -1,3 +1,4 @@
+extern alias Model032;
 extern alias Model034;
 using System;
 using System.Collections;
@@ -24,6 +25,7 @@ using ZenbeFen.Frameworks.GenericUI.EddDataTypes;
 using ZenbeFen.Frameworks.GenericUI.Logic.EddEntities;
 using ZenbeFen.Frameworks.GenericUI.Logic.StateMachines;
 using DMC = ZenbeFen.Components.BrinoLin.DMC.DeviceModel;
+using M103A = Model032::ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_103A_0201_5x1B;
 using M844A = Model034::ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_844A_0101_8x1B;
 using FMR20 = ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_2C_0101_FMR20;
 using Offline = ZenbeFen.Components.CoDIAbased.EH.EddUserInterface.Offline;
@@ -432,6 +434,48 @@ namespace FieldDevices.Tests.GenericUI
                 Control label = null;
                 Until(() => (label = Find(ui, c => c.Name.StartsWith("Label_Variable_$.Parameters.PNIO_NameOfStationShort_1"))) != null);
                 Assert.Equal("Name of station:", label.Text);
+            }
+        }
+
+        // A bit enumeration (the 103A model's (032) locking status on its offline Operation page) shows as a check list
+        // of the model's bits, those the dataset holds checked (the page stopped in the type initializer of the check
+        // box, whose glyph strips were not embedded).
+        [Fact]
+        public void ABitEnumerationShowsAsACheckListOfTheModelsBits()
+        {
+            const string type = "TCP_11_103A_0201_5x1B";
+            BrinolinResourceManager.RegisterDeviceType(type, "EddUserInterface");
+            IResourceManager resources = BrinolinResourceManager.GetResourceManager(type, "EddUserInterface");
+            var dataset = new M103A.Dataset();
+            ((IModuleDataset)dataset).Initialize(type);
+            dataset.InitializeTree(new ModuleConfigAccess(false), resources);
+            ((BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.EDDBitEnumerated16DataObject)dataset.DataObjectContainer.ToplevelTreenode.FindDataObject("Parameters.STD_LockingState_1")).Value = 512;
+            var session = new M103A.OfflineDeviceModelDatasetSession();
+            session.InitializeFull(type + "-OfflineGuiPort", new ModuleConfigAccess(false), resources);
+            var manager = new DatasetSessionManager(DataObjectSession.SessionType.Offline, session.ToplevelTreenode, type, 1);
+            manager.Connect(dataset.DataObjectContainer.ToplevelTreenode);
+            DtmUserInterface ui = UserInterface(new Offline.DtmUserInterfacePort(), "OfflineDataPort", manager,
+                new Hashtable { { "RootMenu", "OfflineDeviceMenu" }, { "DtmUserInterfaceLayout", "Standard" } });
+            using (var form = new Form { Size = new System.Drawing.Size(800, 600) })
+            {
+                ui.Dock = DockStyle.Fill;
+                form.Controls.Add(ui);
+                form.Show();
+                ui.InitializeUserInterface();
+                TreeView tree = null;
+                Until(() => (tree = (TreeView)Find(ui, c => c is DxControls.DtmNavigationTree)) != null && tree.Nodes.Count > 1);
+                tree.SelectedNode = tree.Nodes[1];
+                Until(() => tree.Nodes[1].Nodes.Count > 0);
+                tree.SelectedNode = tree.Nodes[1].Nodes[0];
+                Control list = null;
+                Until(() => (list = Find(ui, c => c.Name.StartsWith("Editor_Variable_$.Parameters.STD_LockingState_1"))) != null);
+                Assert.IsType<DxControls.EddCheckListBox>(list);
+                Control boxes = null;
+                Until(() => (boxes = Find(list, c => c is CheckBox)) != null && boxes.Parent.Controls.Count == 2);
+                var first = (CheckBox)boxes.Parent.Controls[0];
+                var second = (CheckBox)boxes.Parent.Controls[1];
+                Assert.Equal(new[] { "Hardware locked", "Temporarily locked" }, new[] { first.Text, second.Text });
+                Assert.Equal(new[] { false, true }, new[] { first.Checked, second.Checked });
             }
         }
 
