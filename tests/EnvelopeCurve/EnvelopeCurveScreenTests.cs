@@ -297,7 +297,7 @@ namespace FieldDevices.Tests.EnvelopeCurve
         /// comm adapter into a new record of the persistence server (run in this process) that the screen shows; the
         /// data set is saved to a file, and opened again after another read it shows the saved curve.
         /// </summary>
-        [Fact(Skip = "In a full run the read's record did not reach the screen within a minute in three of four clean-clone runs (the persistence server's event to the business object; it passes alone); cause not found")]
+        [Fact]
         public void TheModuleReadsTheDevicesCurveSavesItAndLoadsItAgain()
         {
             new FieldDevices.Tests.PersistenceServer.ServerFixture();
@@ -326,6 +326,14 @@ namespace FieldDevices.Tests.EnvelopeCurve
                 createHandles = control => { Assert.NotEqual(IntPtr.Zero, control.Handle); foreach (Control child in control.Controls) createHandles(child); };
                 createHandles(form);
                 commAdapter.Ui = form;
+                // Mono's WindowsFormsSynchronizationContext posts to the thread that built the process's first control (in a
+                // full run another test's), and each new control installs it again: the business object's answers of the
+                // persistence server go through the form instead, on this thread, where Pump runs them.
+                bool autoInstall = WindowsFormsSynchronizationContext.AutoInstall;
+                System.Threading.SynchronizationContext previous = System.Threading.SynchronizationContext.Current;
+                WindowsFormsSynchronizationContext.AutoInstall = false;
+                System.Threading.SynchronizationContext.SetSynchronizationContext(new FieldDevices.Tests.GenericUI.EddUserInterfaceTests.ControlContext(form));
+                form.Disposed += (sender, e) => { WindowsFormsSynchronizationContext.AutoInstall = autoInstall; System.Threading.SynchronizationContext.SetSynchronizationContext(previous); };
                 ModuleOn(host, screen, typeof(EnvelopeCurveModule), (alias, service, client) =>
                     alias == "MessagingPortAlias" || alias == "DataAccessPortAlias" || (alias == "FunctionExecutionPortAlias" && service != typeof(IFunctionExecutionServer))
                         ? host

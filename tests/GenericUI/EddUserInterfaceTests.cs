@@ -598,7 +598,7 @@ namespace FieldDevices.Tests.GenericUI
         }
 
         // Posts to the thread that created the control, where the test pumps it.
-        private sealed class ControlContext : System.Threading.SynchronizationContext
+        internal sealed class ControlContext : System.Threading.SynchronizationContext
         {
             private readonly Control _Control;
 
