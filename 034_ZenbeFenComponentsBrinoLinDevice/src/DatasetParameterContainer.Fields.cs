@@ -563,5 +563,92 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_844A_0101_8x1B
         public EDDEnumerated16DataObject TIC_TotUnit_2_Local = new EDDEnumerated16DataObject(TIC_TotUnit_2_Local_Attrs);
         public EDDEnumerated16DataObject TIC_TotUnit_3_Local = new EDDEnumerated16DataObject(TIC_TotUnit_3_Local_Attrs);
         public EDDU32DataObject TotalInventoryCounter_ActInstance = new EDDU32DataObject(TotalInventoryCounter_ActInstance_Attrs);
+
+        // The element containers of the parameter arrays (X_Array) that the menus and rules name as X[i].X, sized by the
+        // highest index they name.
+        [global::BrinoLin.Extension.Frameworks.DataObjects.Attributes.DataObjectContainerArrayAttribute(2)]
+        public C4W_ASensStartHigh_1_Array[] C4W_ASensStartHigh_1 = null;
+        [global::BrinoLin.Extension.Frameworks.DataObjects.Attributes.DataObjectContainerArrayAttribute(2)]
+        public C4W_ASensStartLow_1_Array[] C4W_ASensStartLow_1 = null;
+        [global::BrinoLin.Extension.Frameworks.DataObjects.Attributes.DataObjectContainerArrayAttribute(5)]
+        public C4W_A_1_Array[] C4W_A_1 = null;
+        [global::BrinoLin.Extension.Frameworks.DataObjects.Attributes.DataObjectContainerArrayAttribute(2)]
+        public C4W_AmplControlDisable_1_Array[] C4W_AmplControlDisable_1 = null;
+        [global::BrinoLin.Extension.Frameworks.DataObjects.Attributes.DataObjectContainerArrayAttribute(2)]
+        public C4W_AmplErrorThreshold_1_Array[] C4W_AmplErrorThreshold_1 = null;
+        [global::BrinoLin.Extension.Frameworks.DataObjects.Attributes.DataObjectContainerArrayAttribute(6)]
+        public C4W_C_1_Array[] C4W_C_1 = null;
+        [global::BrinoLin.Extension.Frameworks.DataObjects.Attributes.DataObjectContainerArrayAttribute(2)]
+        public C4W_D0_1_Array[] C4W_D0_1 = null;
+        [global::BrinoLin.Extension.Frameworks.DataObjects.Attributes.DataObjectContainerArrayAttribute(2)]
+        public C4W_DampFilterEstConst_1_Array[] C4W_DampFilterEstConst_1 = null;
+        [global::BrinoLin.Extension.Frameworks.DataObjects.Attributes.DataObjectContainerArrayAttribute(2)]
+        public C4W_DampingFilterMaxQ_1_Array[] C4W_DampingFilterMaxQ_1 = null;
+        [global::BrinoLin.Extension.Frameworks.DataObjects.Attributes.DataObjectContainerArrayAttribute(2)]
+        public C4W_FreqControlDisable_1_Array[] C4W_FreqControlDisable_1 = null;
+        [global::BrinoLin.Extension.Frameworks.DataObjects.Attributes.DataObjectContainerArrayAttribute(2)]
+        public C4W_FreqSweepDisable_1_Array[] C4W_FreqSweepDisable_1 = null;
+        [global::BrinoLin.Extension.Frameworks.DataObjects.Attributes.DataObjectContainerArrayAttribute(2)]
+        public C4W_GuardTime_1_Array[] C4W_GuardTime_1 = null;
+        [global::BrinoLin.Extension.Frameworks.DataObjects.Attributes.DataObjectContainerArrayAttribute(2)]
+        public C4W_Kra_1_Array[] C4W_Kra_1 = null;
+        [global::BrinoLin.Extension.Frameworks.DataObjects.Attributes.DataObjectContainerArrayAttribute(2)]
+        public C4W_Krf_1_Array[] C4W_Krf_1 = null;
+        [global::BrinoLin.Extension.Frameworks.DataObjects.Attributes.DataObjectContainerArrayAttribute(2)]
+        public C4W_MaxExciterCurrent_1_Array[] C4W_MaxExciterCurrent_1 = null;
+        [global::BrinoLin.Extension.Frameworks.DataObjects.Attributes.DataObjectContainerArrayAttribute(2)]
+        public C4W_MinExciterCurrent_1_Array[] C4W_MinExciterCurrent_1 = null;
+        [global::BrinoLin.Extension.Frameworks.DataObjects.Attributes.DataObjectContainerArrayAttribute(6)]
+        public C4W_OutputSamplingRate_1_Array[] C4W_OutputSamplingRate_1 = null;
+        [global::BrinoLin.Extension.Frameworks.DataObjects.Attributes.DataObjectContainerArrayAttribute(2)]
+        public C4W_PhaseErrorThreshold_1_Array[] C4W_PhaseErrorThreshold_1 = null;
+        [global::BrinoLin.Extension.Frameworks.DataObjects.Attributes.DataObjectContainerArrayAttribute(32)]
+        public C4W_PlantFormulaName_1_Array[] C4W_PlantFormulaName_1 = null;
+        [global::BrinoLin.Extension.Frameworks.DataObjects.Attributes.DataObjectContainerArrayAttribute(32)]
+        public C4W_PlantFormulaValue_1_Array[] C4W_PlantFormulaValue_1 = null;
+        [global::BrinoLin.Extension.Frameworks.DataObjects.Attributes.DataObjectContainerArrayAttribute(32)]
+        public C4W_PlantFormula_1_Array[] C4W_PlantFormula_1 = null;
+        [global::BrinoLin.Extension.Frameworks.DataObjects.Attributes.DataObjectContainerArrayAttribute(2)]
+        public C4W_Q0_1_Array[] C4W_Q0_1 = null;
+        [global::BrinoLin.Extension.Frameworks.DataObjects.Attributes.DataObjectContainerArrayAttribute(8)]
+        public C4W_ReservedFloat_1_Array[] C4W_ReservedFloat_1 = null;
+        [global::BrinoLin.Extension.Frameworks.DataObjects.Attributes.DataObjectContainerArrayAttribute(48)]
+        public C4W_SensorFormulaValue_1_Array[] C4W_SensorFormulaValue_1 = null;
+        [global::BrinoLin.Extension.Frameworks.DataObjects.Attributes.DataObjectContainerArrayAttribute(2)]
+        public C4W_SettleTime_1_Array[] C4W_SettleTime_1 = null;
+        [global::BrinoLin.Extension.Frameworks.DataObjects.Attributes.DataObjectContainerArrayAttribute(2)]
+        public C4W_StateCounterHysteresisAmpl_1_Array[] C4W_StateCounterHysteresisAmpl_1 = null;
+        [global::BrinoLin.Extension.Frameworks.DataObjects.Attributes.DataObjectContainerArrayAttribute(2)]
+        public C4W_StateCounterHysteresisFreq_1_Array[] C4W_StateCounterHysteresisFreq_1 = null;
+        [global::BrinoLin.Extension.Frameworks.DataObjects.Attributes.DataObjectContainerArrayAttribute(2)]
+        public C4W_SweepTime_1_Array[] C4W_SweepTime_1 = null;
+        [global::BrinoLin.Extension.Frameworks.DataObjects.Attributes.DataObjectContainerArrayAttribute(2)]
+        public C4W_Tna_1_Array[] C4W_Tna_1 = null;
+        [global::BrinoLin.Extension.Frameworks.DataObjects.Attributes.DataObjectContainerArrayAttribute(2)]
+        public C4W_Tnf_1_Array[] C4W_Tnf_1 = null;
+        [global::BrinoLin.Extension.Frameworks.DataObjects.Attributes.DataObjectContainerArrayAttribute(2)]
+        public C4W_fMax_1_Array[] C4W_fMax_1 = null;
+        [global::BrinoLin.Extension.Frameworks.DataObjects.Attributes.DataObjectContainerArrayAttribute(2)]
+        public C4W_fMin_1_Array[] C4W_fMin_1 = null;
+        [global::BrinoLin.Extension.Frameworks.DataObjects.Attributes.DataObjectContainerArrayAttribute(3)]
+        public C4W_fTest_1_Array[] C4W_fTest_1 = null;
+        [global::BrinoLin.Extension.Frameworks.DataObjects.Attributes.DataObjectContainerArrayAttribute(2)]
+        public C4W_wSet_1_Array[] C4W_wSet_1 = null;
+        [global::BrinoLin.Extension.Frameworks.DataObjects.Attributes.DataObjectContainerArrayAttribute(2)]
+        public C4W_xSet_1_Array[] C4W_xSet_1 = null;
+        [global::BrinoLin.Extension.Frameworks.DataObjects.Attributes.DataObjectContainerArrayAttribute(2)]
+        public C4W_xStartHigh_1_Array[] C4W_xStartHigh_1 = null;
+        [global::BrinoLin.Extension.Frameworks.DataObjects.Attributes.DataObjectContainerArrayAttribute(2)]
+        public C4W_xStartLow_1_Array[] C4W_xStartLow_1 = null;
+        [global::BrinoLin.Extension.Frameworks.DataObjects.Attributes.DataObjectContainerArrayAttribute(2)]
+        public C4W_DemoModeExciterCurrent_1_Array[] C4W_DemoModeExciterCurrent_1 = null;
+        [global::BrinoLin.Extension.Frameworks.DataObjects.Attributes.DataObjectContainerArrayAttribute(2)]
+        public C4W_DemoModeFrequency_1_Array[] C4W_DemoModeFrequency_1 = null;
+        [global::BrinoLin.Extension.Frameworks.DataObjects.Attributes.DataObjectContainerArrayAttribute(8)]
+        public C4W_DemoModeResistanceValue_1_Array[] C4W_DemoModeResistanceValue_1 = null;
+        [global::BrinoLin.Extension.Frameworks.DataObjects.Attributes.DataObjectContainerArrayAttribute(2)]
+        public C4W_DemoModeSensor0Amplitude_1_Array[] C4W_DemoModeSensor0Amplitude_1 = null;
+        [global::BrinoLin.Extension.Frameworks.DataObjects.Attributes.DataObjectContainerArrayAttribute(2)]
+        public C4W_DemoModeSensor1Amplitude_1_Array[] C4W_DemoModeSensor1Amplitude_1 = null;
     }
 }
