@@ -641,6 +641,44 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_844A_0101_8x1B
         [global::BrinoLin.Extension.Frameworks.DataObjects.Attributes.DataObjectContainerArrayAttribute(2)]
         public C4W_xStartLow_1_Array[] C4W_xStartLow_1 = null;
         [global::BrinoLin.Extension.Frameworks.DataObjects.Attributes.DataObjectContainerArrayAttribute(2)]
+        public C4W_Amplitude_1_Array[] C4W_Amplitude_1 = null;
+        [global::BrinoLin.Extension.Frameworks.DataObjects.Attributes.DataObjectContainerArrayAttribute(2)]
+        public C4W_ControlState_1_Array[] C4W_ControlState_1 = null;
+        [global::BrinoLin.Extension.Frameworks.DataObjects.Attributes.DataObjectContainerArrayAttribute(3)]
+        public C4W_ControllerStopband_1_Array[] C4W_ControllerStopband_1 = null;
+        [global::BrinoLin.Extension.Frameworks.DataObjects.Attributes.DataObjectContainerArrayAttribute(2)]
+        public C4W_Damping_1_Array[] C4W_Damping_1 = null;
+        [global::BrinoLin.Extension.Frameworks.DataObjects.Attributes.DataObjectContainerArrayAttribute(3)]
+        public C4W_EarlyFlowStopband_1_Array[] C4W_EarlyFlowStopband_1 = null;
+        [global::BrinoLin.Extension.Frameworks.DataObjects.Attributes.DataObjectContainerArrayAttribute(2)]
+        public C4W_ExciterCurrent_1_Array[] C4W_ExciterCurrent_1 = null;
+        [global::BrinoLin.Extension.Frameworks.DataObjects.Attributes.DataObjectContainerArrayAttribute(3)]
+        public C4W_FlowStopband_1_Array[] C4W_FlowStopband_1 = null;
+        [global::BrinoLin.Extension.Frameworks.DataObjects.Attributes.DataObjectContainerArrayAttribute(2)]
+        public C4W_Frequency_1_Array[] C4W_Frequency_1 = null;
+        [global::BrinoLin.Extension.Frameworks.DataObjects.Attributes.DataObjectContainerArrayAttribute(2)]
+        public C4W_PhysicalSensorAmplitude_1_Array[] C4W_PhysicalSensorAmplitude_1 = null;
+        [global::BrinoLin.Extension.Frameworks.DataObjects.Attributes.DataObjectContainerArrayAttribute(8)]
+        public C4W_RMeasSupported_1_Array[] C4W_RMeasSupported_1 = null;
+        [global::BrinoLin.Extension.Frameworks.DataObjects.Attributes.DataObjectContainerArrayAttribute(8)]
+        public C4W_ROffset_1_Array[] C4W_ROffset_1 = null;
+        [global::BrinoLin.Extension.Frameworks.DataObjects.Attributes.DataObjectContainerArrayAttribute(2)]
+        public C4W_SelectTestPoint_1_Array[] C4W_SelectTestPoint_1 = null;
+        [global::BrinoLin.Extension.Frameworks.DataObjects.Attributes.DataObjectContainerArrayAttribute(2)]
+        public C4W_SpvASens1_1_Array[] C4W_SpvASens1_1 = null;
+        [global::BrinoLin.Extension.Frameworks.DataObjects.Attributes.DataObjectContainerArrayAttribute(2)]
+        public C4W_SpvASens2_1_Array[] C4W_SpvASens2_1 = null;
+        [global::BrinoLin.Extension.Frameworks.DataObjects.Attributes.DataObjectContainerArrayAttribute(2)]
+        public C4W_SpvExciterCurrent_1_Array[] C4W_SpvExciterCurrent_1 = null;
+        [global::BrinoLin.Extension.Frameworks.DataObjects.Attributes.DataObjectContainerArrayAttribute(2)]
+        public C4W_SpvFrequencyStdDev_1_Array[] C4W_SpvFrequencyStdDev_1 = null;
+        [global::BrinoLin.Extension.Frameworks.DataObjects.Attributes.DataObjectContainerArrayAttribute(2)]
+        public C4W_SpvFrequency_1_Array[] C4W_SpvFrequency_1 = null;
+        [global::BrinoLin.Extension.Frameworks.DataObjects.Attributes.DataObjectContainerArrayAttribute(2)]
+        public C4W_SpvULimit_1_Array[] C4W_SpvULimit_1 = null;
+        [global::BrinoLin.Extension.Frameworks.DataObjects.Attributes.DataObjectContainerArrayAttribute(2)]
+        public C4W_Testpoint_1_Array[] C4W_Testpoint_1 = null;
+        [global::BrinoLin.Extension.Frameworks.DataObjects.Attributes.DataObjectContainerArrayAttribute(2)]
         public C4W_DemoModeExciterCurrent_1_Array[] C4W_DemoModeExciterCurrent_1 = null;
         [global::BrinoLin.Extension.Frameworks.DataObjects.Attributes.DataObjectContainerArrayAttribute(2)]
         public C4W_DemoModeFrequency_1_Array[] C4W_DemoModeFrequency_1 = null;

@@ -12,22 +12,22 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_844A_0101_8x1B
         {
             return new MenuListItem[]
             {
-                new ParameterMenuListItem("C4W_RMeasSupported_1"),
-                new ParameterMenuListItem("C4W_RMeasSupported_1"),
-                new ParameterMenuListItem("C4W_RMeasSupported_1"),
-                new ParameterMenuListItem("C4W_RMeasSupported_1"),
-                new ParameterMenuListItem("C4W_RMeasSupported_1"),
-                new ParameterMenuListItem("C4W_RMeasSupported_1"),
-                new ParameterMenuListItem("C4W_RMeasSupported_1"),
-                new ParameterMenuListItem("C4W_RMeasSupported_1"),
-                new ParameterMenuListItem("C4W_ROffset_1"),
-                new ParameterMenuListItem("C4W_ROffset_1"),
-                new ParameterMenuListItem("C4W_ROffset_1"),
-                new ParameterMenuListItem("C4W_ROffset_1"),
-                new ParameterMenuListItem("C4W_ROffset_1"),
-                new ParameterMenuListItem("C4W_ROffset_1"),
-                new ParameterMenuListItem("C4W_ROffset_1"),
-                new ParameterMenuListItem("C4W_ROffset_1")
+                new ParameterMenuListItem("C4W_RMeasSupported_1[0].C4W_RMeasSupported_1"),
+                new ParameterMenuListItem("C4W_RMeasSupported_1[1].C4W_RMeasSupported_1"),
+                new ParameterMenuListItem("C4W_RMeasSupported_1[2].C4W_RMeasSupported_1"),
+                new ParameterMenuListItem("C4W_RMeasSupported_1[3].C4W_RMeasSupported_1"),
+                new ParameterMenuListItem("C4W_RMeasSupported_1[4].C4W_RMeasSupported_1"),
+                new ParameterMenuListItem("C4W_RMeasSupported_1[5].C4W_RMeasSupported_1"),
+                new ParameterMenuListItem("C4W_RMeasSupported_1[6].C4W_RMeasSupported_1"),
+                new ParameterMenuListItem("C4W_RMeasSupported_1[7].C4W_RMeasSupported_1"),
+                new ParameterMenuListItem("C4W_ROffset_1[0].C4W_ROffset_1"),
+                new ParameterMenuListItem("C4W_ROffset_1[1].C4W_ROffset_1"),
+                new ParameterMenuListItem("C4W_ROffset_1[2].C4W_ROffset_1"),
+                new ParameterMenuListItem("C4W_ROffset_1[3].C4W_ROffset_1"),
+                new ParameterMenuListItem("C4W_ROffset_1[4].C4W_ROffset_1"),
+                new ParameterMenuListItem("C4W_ROffset_1[5].C4W_ROffset_1"),
+                new ParameterMenuListItem("C4W_ROffset_1[6].C4W_ROffset_1"),
+                new ParameterMenuListItem("C4W_ROffset_1[7].C4W_ROffset_1")
             };
         }
     }

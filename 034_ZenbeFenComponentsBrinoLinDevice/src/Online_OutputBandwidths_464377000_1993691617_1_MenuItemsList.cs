@@ -12,15 +12,15 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_844A_0101_8x1B
         {
             return new MenuListItem[]
             {
-                new ParameterMenuListItem("C4W_ControllerStopband_1"),
-                new ParameterMenuListItem("C4W_ControllerStopband_1"),
-                new ParameterMenuListItem("C4W_ControllerStopband_1"),
-                new ParameterMenuListItem("C4W_EarlyFlowStopband_1"),
-                new ParameterMenuListItem("C4W_EarlyFlowStopband_1"),
-                new ParameterMenuListItem("C4W_EarlyFlowStopband_1"),
-                new ParameterMenuListItem("C4W_FlowStopband_1"),
-                new ParameterMenuListItem("C4W_FlowStopband_1"),
-                new ParameterMenuListItem("C4W_FlowStopband_1")
+                new ParameterMenuListItem("C4W_ControllerStopband_1[0].C4W_ControllerStopband_1"),
+                new ParameterMenuListItem("C4W_ControllerStopband_1[1].C4W_ControllerStopband_1"),
+                new ParameterMenuListItem("C4W_ControllerStopband_1[2].C4W_ControllerStopband_1"),
+                new ParameterMenuListItem("C4W_EarlyFlowStopband_1[0].C4W_EarlyFlowStopband_1"),
+                new ParameterMenuListItem("C4W_EarlyFlowStopband_1[1].C4W_EarlyFlowStopband_1"),
+                new ParameterMenuListItem("C4W_EarlyFlowStopband_1[2].C4W_EarlyFlowStopband_1"),
+                new ParameterMenuListItem("C4W_FlowStopband_1[0].C4W_FlowStopband_1"),
+                new ParameterMenuListItem("C4W_FlowStopband_1[1].C4W_FlowStopband_1"),
+                new ParameterMenuListItem("C4W_FlowStopband_1[2].C4W_FlowStopband_1")
             };
         }
     }

@@ -18,8 +18,8 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_844A_0101_8x1B
                 new ParameterMenuListItem("C4W_MaxDampStdDev_1"),
                 new ParameterMenuListItem("C4W_MaxZPAdjustStdDev_1"),
                 new ParameterMenuListItem("C4W_MaxZPCompStdDev_1"),
-                new ParameterMenuListItem("C4W_ControlState_1"),
-                new ParameterMenuListItem("C4W_ControlState_1")
+                new ParameterMenuListItem("C4W_ControlState_1[0].C4W_ControlState_1"),
+                new ParameterMenuListItem("C4W_ControlState_1[1].C4W_ControlState_1")
             };
         }
     }

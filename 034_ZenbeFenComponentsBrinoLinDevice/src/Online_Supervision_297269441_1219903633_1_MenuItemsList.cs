@@ -12,17 +12,17 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_844A_0101_8x1B
         {
             return new MenuListItem[]
             {
-                new ParameterMenuListItem("C4W_SpvASens1_1"),
-                new ParameterMenuListItem("C4W_SpvASens1_1"),
-                new ParameterMenuListItem("C4W_SpvASens2_1"),
-                new ParameterMenuListItem("C4W_SpvASens2_1"),
+                new ParameterMenuListItem("C4W_SpvASens1_1[0].C4W_SpvASens1_1"),
+                new ParameterMenuListItem("C4W_SpvASens1_1[1].C4W_SpvASens1_1"),
+                new ParameterMenuListItem("C4W_SpvASens2_1[0].C4W_SpvASens2_1"),
+                new ParameterMenuListItem("C4W_SpvASens2_1[1].C4W_SpvASens2_1"),
                 new ParameterMenuListItem("C4W_SpvATestSens1_1"),
-                new ParameterMenuListItem("C4W_SpvExciterCurrent_1"),
-                new ParameterMenuListItem("C4W_SpvExciterCurrent_1"),
-                new ParameterMenuListItem("C4W_SpvFrequency_1"),
-                new ParameterMenuListItem("C4W_SpvFrequency_1"),
-                new ParameterMenuListItem("C4W_SpvULimit_1"),
-                new ParameterMenuListItem("C4W_SpvULimit_1")
+                new ParameterMenuListItem("C4W_SpvExciterCurrent_1[0].C4W_SpvExciterCurrent_1"),
+                new ParameterMenuListItem("C4W_SpvExciterCurrent_1[1].C4W_SpvExciterCurrent_1"),
+                new ParameterMenuListItem("C4W_SpvFrequency_1[0].C4W_SpvFrequency_1"),
+                new ParameterMenuListItem("C4W_SpvFrequency_1[1].C4W_SpvFrequency_1"),
+                new ParameterMenuListItem("C4W_SpvULimit_1[0].C4W_SpvULimit_1"),
+                new ParameterMenuListItem("C4W_SpvULimit_1[1].C4W_SpvULimit_1")
             };
         }
     }
