@@ -106,14 +106,15 @@ namespace BrinoLin.Extension.Frameworks.DataObjects.Framework
 		InstanceId,
 		ArrayId,
 		NaturalNumber_OneBased,
-		AddToAddress,
-		ByteOffset,
-		DataSetNumber,
-		DeviceBitOffset,
-		DimensionCount,
-		PlaceholderIsUnknowns,
-		Section,
-		// The names the CDI models give the same meanings: a slot or instance number, an array or dimension index.
+		// The names the CDI models give the same meanings: a slot or instance number, an array or dimension index (the
+		// 844A's array elements name the element's index under the names of its generator styles, AddToAddress to Section).
+		AddToAddress = ArrayId,
+		ByteOffset = ArrayId,
+		DataSetNumber = ArrayId,
+		DeviceBitOffset = ArrayId,
+		DimensionCount = ArrayId,
+		PlaceholderIsUnknowns = ArrayId,
+		Section = ArrayId,
 		SlotNumber = InstanceId,
 		InstanceIndex = InstanceId,
 		ArrayIndex = ArrayId,
