@@ -404,7 +404,7 @@ namespace FieldDevices.Tests.GenericUI
 
         // The 844A model (034) as its offline port serves it (the model's module configuration asks no early
         // initialization of all rules): the offline module's screen shows the pages of its root menu, the image page and
-        // the model's own top menus, and the setup page its parameter.
+        // the model's own top menus, the setup page its parameter and the Expert pages their parameter arrays' elements.
         [Fact]
         public void The844AOfflineScreenShowsTheTopMenusOfItsRootMenu()
         {
@@ -434,6 +434,19 @@ namespace FieldDevices.Tests.GenericUI
                 Control label = null;
                 Until(() => (label = Find(ui, c => c.Name.StartsWith("Label_Variable_$.Parameters.PNIO_NameOfStationShort_1"))) != null);
                 Assert.Equal("Name of station:", label.Text);
+                // Expert > System > Main electronic: its input simulation page shows the demo-mode array elements its
+                // menu lists (the parameter container held no arrays and the Expert node stopped on the first of them),
+                // the output bandwidths page its stopbands' elements
+                TreeNode electronic = Open(tree, Open(tree, Open(tree, tree.Nodes[4]).Nodes[1]).Nodes[3]);
+                Assert.Equal("Main electronic:", electronic.Text);
+                tree.SelectedNode = electronic.Nodes[3];
+                Assert.Equal("Input simulation:", electronic.Nodes[3].Text);
+                Until(() => Find(ui, c => c.Name.StartsWith("Editor_Variable_$.Parameters.C4W_DemoModeResistanceValue_1[7].C4W_DemoModeResistanceValue_1")) != null);
+                Assert.NotNull(Find(ui, c => c.Name.StartsWith("Editor_Variable_$.Parameters.C4W_DemoModeFrequency_1[1].C4W_DemoModeFrequency_1")));
+                TreeNode bandwidths = Open(tree, electronic.Nodes[2]).Nodes[1];
+                Assert.Equal("Bandwidths:", bandwidths.Text);
+                tree.SelectedNode = bandwidths;
+                Until(() => Find(ui, c => c.Name.StartsWith("Editor_Variable_$.Parameters.C4W_FlowStopband_1[2].C4W_FlowStopband_1")) != null);
             }
         }
 
@@ -510,6 +523,14 @@ namespace FieldDevices.Tests.GenericUI
                 Until(() => (value = Find(ui, c => c.Name.StartsWith("Editor_Variable_$.Parameters.P_IV_VALUE[0].Value"))) != null && value.Text.Trim() == "12.5");
                 Assert.Equal("l/s", Find(ui, c => c.Name.StartsWith("Unit_Variable_$.Parameters.P_IV_VALUE[0].Value")).Text);
             }
+        }
+
+        // Selects the node and waits for its sub-menus.
+        private static TreeNode Open(TreeView tree, TreeNode node)
+        {
+            tree.SelectedNode = node;
+            Until(() => node.Nodes.Count > 0);
+            return node;
         }
 
         // Pumps the messages until the condition holds, for at most 60 s.
