@@ -258,6 +258,36 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_844A_0101_8x1B {
         }
         
         /// <summary>
+        /// Generates attributes for "CDIIP_AutoIPActiv_1" parameter (the Ethernet configuration menus list it; as the 1051's twin)
+        /// </summary>
+        private static DataObjectDecoratorAttributeBase[] CDIIP_AutoIPActiv_1_Attrs() {
+            return new DataObjectDecoratorAttributeBase[] {
+                new DeviceReadableWritableAttribute(true, false),
+                new global::BrinoLin.Extension.Frameworks.DataObjects.Attributes.NotPrintableAttribute(),
+                new CommunicationConfigCDIReadWriteAttribute(17, 20, (byte)0),
+                new global::BrinoLin.Extension.Frameworks.DataObjects.Attributes.ConstantHelpLinkAttribute(""),
+                new global::BrinoLin.Extension.Frameworks.DataObjects.Attributes.ConstantU8DefaultAttribute(22),
+                new ConstantEDDEnumeratedListAttribute(typeof(AutoIPActiv_ENUM8)),
+                new ConstraintAttribute(typeof(EDDEnumValidationRule)),
+                new global::BrinoLin.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "AutoIPActiv", "86ccd0ef-189b-7d36-1d3a-5e6a5b78604f", "Auto IP Active", "no description available"),
+                new UserLevelValidityAttribute(4)};
+        }
+        
+        /// <summary>
+        /// Generates attributes for "CDIIP_PTPOffset_1" parameter (the Ethernet configuration menus list it; as the 1051's twin)
+        /// </summary>
+        private static DataObjectDecoratorAttributeBase[] CDIIP_PTPOffset_1_Attrs() {
+            return new DataObjectDecoratorAttributeBase[] {
+                new DeviceReadableWritableAttribute(true, false),
+                new global::BrinoLin.Extension.Frameworks.DataObjects.Attributes.NotPrintableAttribute(),
+                new CommunicationConfigCDIReadWriteAttribute(17, 24, (byte)0),
+                new global::BrinoLin.Extension.Frameworks.DataObjects.Attributes.ConstantHelpLinkAttribute(""),
+                new ConstraintAttribute(typeof(global::BrinoLin.Extension.Frameworks.DataObjects.Rules.U32MinMaxRule)),
+                new global::BrinoLin.Extension.Frameworks.DataObjects.Attributes.ConstantLabelAttribute("DeviceModelResources", "PTPOffset", "d67f8e88-a191-3836-3c2f-6d445c4e6644", "PTP Offset", "no description available"),
+                new UserLevelValidityAttribute(4)};
+        }
+        
+        /// <summary>
         /// Generates attributes for "CDIIP_PTPSyncValue_1" parameter
         /// </summary>
         private static DataObjectDecoratorAttributeBase[] CDIIP_PTPSyncValue_1_Attrs() {

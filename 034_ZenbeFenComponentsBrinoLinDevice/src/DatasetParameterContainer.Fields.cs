@@ -204,6 +204,8 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_844A_0101_8x1B
         public EDDStringASCIIDataObject CDIIP_MACAddress_1 = new EDDStringASCIIDataObject(CDIIP_MACAddress_1_Attrs);
         public EDDEnumerated8DataObject CDIIP_PTPClockAccuracy_1 = new EDDEnumerated8DataObject(CDIIP_PTPClockAccuracy_1_Attrs);
         public EDDEnumerated8DataObject CDIIP_PTPPortState_1 = new EDDEnumerated8DataObject(CDIIP_PTPPortState_1_Attrs);
+        public EDDEnumerated8DataObject CDIIP_AutoIPActiv_1 = new EDDEnumerated8DataObject(CDIIP_AutoIPActiv_1_Attrs);
+        public EDDU32DataObject CDIIP_PTPOffset_1 = new EDDU32DataObject(CDIIP_PTPOffset_1_Attrs);
         public EDDEnumerated8DataObject CDIIP_PTPSyncState_1 = new EDDEnumerated8DataObject(CDIIP_PTPSyncState_1_Attrs);
         public EDDU32DataObject CDIIP_PTPSyncValue_1 = new EDDU32DataObject(CDIIP_PTPSyncValue_1_Attrs);
         public EDDU32DataObject CDIIP_ScndNameServer_1 = new EDDU32DataObject(CDIIP_ScndNameServer_1_Attrs);

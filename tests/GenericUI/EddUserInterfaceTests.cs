@@ -447,6 +447,10 @@ namespace FieldDevices.Tests.GenericUI
                 Assert.Equal("Bandwidths:", bandwidths.Text);
                 tree.SelectedNode = bandwidths;
                 Until(() => Find(ui, c => c.Name.StartsWith("Editor_Variable_$.Parameters.C4W_FlowStopband_1[2].C4W_FlowStopband_1")) != null);
+                // Expert > Communication opens (its Ethernet configuration's rule stopped on the parameters its lists name
+                // that the model did not hold)
+                TreeNode communication = Open(tree, tree.Nodes[4].Nodes[3]);
+                Assert.Equal(new[] { "Communication:", "Web server:" }, new[] { communication.Text, communication.Nodes[0].Text });
             }
         }
 
