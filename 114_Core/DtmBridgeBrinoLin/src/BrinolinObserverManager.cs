@@ -648,12 +648,6 @@ namespace ZenbeFen.Frameworks.GenericUI.DtmBridge.BrinoLin
             {
                 nativeValue = Manager.GetText(values[0]);
             }
-            else if (nativeValue is ExtensionDataTypes.IP4)
-            {
-                // The screen's converter parses an edited address to its own address type and keeps the type of the
-                // value shown, so the model's address is shown as that type (the same octets).
-                nativeValue = new EddVariableValueConverter.GuiIP4Address(((ExtensionDataTypes.IP4)nativeValue).Value);
-            }
             IEddVariableValue old = Value;
             EddVariableTypeCode typeCode = (_TypeCode != EddVariableTypeCode.Undefined) ? _TypeCode : BrinolinValueConverter.GetTypeCode(nativeValue);
             SetValue(new EddVariableValue(nativeValue, new EddVariableType(typeCode)));

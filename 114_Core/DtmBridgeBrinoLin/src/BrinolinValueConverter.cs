@@ -41,13 +41,14 @@ namespace ZenbeFen.Frameworks.GenericUI.DtmBridge.BrinoLin
 
         /// <summary>
         /// Gets the native value the screen shows and edits for a data object's value: its boxed value, a date and a
-        /// duration as the screen's packed numbers (EddDate, EddDuration), to which the screen's converter reduces
-        /// what is typed.
+        /// duration as the screen's packed numbers (EddDate, EddDuration) and an IP address as the screen's address type
+        /// (the same octets), to which the screen's converter reduces what is typed.
         /// </summary>
         public static object ToNativeValue(BrinoLinValue value)
         {
             if (value is EDDDate) return new EddVariableValueConverter.EddDate(((EDDDate)value).Value).ToUInt32();
             if (value is EDDDuration) return new EddVariableValueConverter.EddDuration(((EDDDuration)value).Value).ToUInt64();
+            if (value.BoxedValue is IP4) return new EddVariableValueConverter.GuiIP4Address(((IP4)value.BoxedValue).Value);
             return value.BoxedValue;
         }
 
