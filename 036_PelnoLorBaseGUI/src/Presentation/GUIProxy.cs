@@ -109,7 +109,9 @@ namespace PelnoLor.Base.GUI.Presentation
             context.ExecutionState = SequenceContext.SequenceExecutionState.Finished;
         }
 
-        [global::BrinoLin.Infrastructure.AsynchronousExecution.Implementation.SequenceImplementationFound(SequenceSynchronizationType.NotRequired)]
+        // Required, as the thread switch it waits for: it starts on the screen's thread and is continued on the
+        // module's, so each step runs under the sequence's lock.
+        [global::BrinoLin.Infrastructure.AsynchronousExecution.Implementation.SequenceImplementationFound(SequenceSynchronizationType.Required)]
         [SynchronousExecutionAllowed]
         private void Sequence_SwitchToCoDIAPCSWCommandReceiver_Proxy_5c2e91d4(SequenceContext context)
         {

@@ -249,7 +249,7 @@ namespace PelnoLor.Base.GUI.Port.Presentation {
             }
 
             [global::BrinoLin.Infrastructure.AsynchronousExecution.SynchronousExecutionAllowedAttribute]
-            [global::BrinoLin.Infrastructure.AsynchronousExecution.Implementation.SequenceImplementationFoundAttribute(global::BrinoLin.Infrastructure.AsynchronousExecution.SequenceSynchronizationType.Asynchronous)]
+            [global::BrinoLin.Infrastructure.AsynchronousExecution.Implementation.SequenceImplementationFoundAttribute(global::BrinoLin.Infrastructure.AsynchronousExecution.SequenceSynchronizationType.Required)]
             private void Sequence_SwitchToBrinoLinThread_Proxy_0c6c9f03(global::BrinoLin.Infrastructure.AsynchronousExecution.SequenceContext context) {
 
                 object[] parameters = context.SequenceParameters;
