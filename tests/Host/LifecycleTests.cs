@@ -65,7 +65,8 @@ namespace FieldDevices.Tests.Host
             public void OnProgress(string systemTag, string title, short percent, bool show) { }
             public void OnNavigation(string systemTag) { }
             public void OnErrorMessage(string systemTag, string errorMessage) { ErrorMessage = errorMessage; }
-            public void OnInvokedFunctionFinished(string invokeId, bool success) { }
+            public Action<string, bool> InvokedFunctionFinished = (invokeId, success) => { };
+            public void OnInvokedFunctionFinished(string invokeId, bool success) { InvokedFunctionFinished(invokeId, success); }
             public void OnPreparedToRelease(string systemTag) { PreparedToRelease.Set(); }
             public void OnUploadFinished(string invokeId, bool success) { UpDownloadSucceeded = success; }
             public void OnPreparedToReleaseCommunication(string systemTag) { PreparedToReleaseCommunication = true; }

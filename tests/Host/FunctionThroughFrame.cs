@@ -1,0 +1,123 @@
+using System;
+using System.Linq;
+using System.Reflection;
+using System.Text.RegularExpressions;
+using System.Threading;
+using System.Windows.Forms;
+using Jigfdt.Fdt100;
+using Microsoft.Win32;
+using Xunit;
+
+namespace FieldDevices.Tests.Host
+{
+    /// <summary>
+    /// A function of a device application opened as the frame opens it (the stand-in frame's OpenFunction), in a DTM of its
+    /// own, in a try that begins behind the licence check (BehindLicence, as ../shared/tryrun's: after the licence provider
+    /// stand-in has refused the licence, the function manager's functions are marked licensed as a passed check leaves them).
+    /// </summary>
+    internal static class FunctionThroughFrame
+    {
+        private const string OperationPhase = "<FDT xmlns=\"x-schema:FDTOperationPhaseSchema.xml\" operationPhase=\"engineering\"/>";
+
+        /// <summary>
+        /// Opens the function; one enabled only online gets the frame's channel first. A GUI function: the DTM's control
+        /// in a window of the frame, Init with the function call, handed to <paramref name="shown"/> once its screen
+        /// stays the same for 3 s, then closed (PrepareToRelease). A function without a GUI: InvokeFunctionRequest.
+        /// Answers whether the function closed (OnApplicationClosed) or finished (OnInvokedFunctionFinished, its success);
+        /// the DTM is released after it (LifecycleTests.RunDtm).
+        /// </summary>
+        internal static bool Open(string deviceApplication, string name, Action<Control> shown)
+        {
+            return LifecycleTests.RunDtm(null, (dtm, frame) =>
+            {
+                IDtm idtm = (IDtm)dtm;
+                Assert.True(idtm.Environment(name, frame));
+                Assert.True(idtm.InitNew(deviceApplication));
+                LifecycleTests.WaitForTheLicenceRefusal(frame);
+                BehindLicence.Grant(dtm);
+                Match function = Function(idtm, name);
+                Assert.True(function.Success, name + " is not a function of " + deviceApplication);
+                bool online = !function.Groups[3].Value.Contains("enabled=\"1\"");
+                if (online)
+                {
+                    Assert.True(idtm.SetCommunication(new LifecycleTests.Channel()));
+                    for (DateTime end = DateTime.Now.AddSeconds(30); !function.Groups[3].Value.Contains("enabled=\"1\"") && DateTime.Now < end; function = Function(idtm, name))
+                    {
+                        Wait(200);
+                    }
+                }
+                string call = "<FDT xmlns=\"x-schema:DTMFunctionCallSchema.xml\"><FDTFunctionCall functionId=\"" + function.Groups[2].Value + "\"/></FDT>";
+                var closed = new ManualResetEvent(false);
+                bool success = true;
+                frame.ApplicationClosed = invokeId => closed.Set();
+                frame.InvokedFunctionFinished = (invokeId, succeeded) => { success = succeeded; closed.Set(); };
+                if (function.Groups[1].Value.Contains("hasGUI=\"1\""))
+                {
+                    string progId = ((IDtmActiveXInformation)dtm).GetActiveXProgId(call);
+                    string server = @"HKEY_CLASSES_ROOT\CLSID\" + Registry.GetValue(@"HKEY_CLASSES_ROOT\" + progId + @"\CLSID", "", null) + @"\InprocServer32";
+                    Control control = (Control)Assembly.LoadFrom((string)Registry.GetValue(server, "CodeBase", null)).CreateInstance((string)Registry.GetValue(server, "Class", null));
+                    using (Form window = new Form { Width = 1000, Height = 700 })
+                    {
+                        control.Dock = DockStyle.Fill;
+                        window.Controls.Add(control);
+                        window.Show();
+                        Assert.True(((IDtmActiveXControl)control).Init("gui1", call, idtm));
+                        string texts = Texts(control);
+                        for (DateTime end = DateTime.Now.AddSeconds(60), changed = DateTime.Now; (control.Controls.Count == 0 || texts.Contains("#") || DateTime.Now < changed.AddSeconds(3)) && DateTime.Now < end; Wait(10))
+                        {
+                            if (Texts(control) != texts)
+                            {
+                                texts = Texts(control);
+                                changed = DateTime.Now;
+                            }
+                        }
+                        shown(control);
+                        Assert.True(((IDtmActiveXControl)control).PrepareToRelease());
+                        WaitFor(closed);
+                    }
+                }
+                else
+                {
+                    Assert.True(idtm.InvokeFunctionRequest("invoke1", call));
+                    WaitFor(closed);
+                }
+                Assert.True(closed.WaitOne(0), name + " did not close");
+                if (online)
+                {
+                    idtm.PrepareToReleaseCommunication();
+                    idtm.ReleaseCommunication();
+                }
+                return success;
+            });
+        }
+
+        /// <summary>The function of the DTM's functions document: its attributes, its id and its status.</summary>
+        private static Match Function(IDtm dtm, string name)
+        {
+            return Regex.Matches(dtm.GetFunctions(OperationPhase) ?? "", "<Function ([^>]*functionId=\"([^\"]*)\"[^>]*)>\\s*<FunctionStatus([^>]*)>").Cast<Match>()
+                .FirstOrDefault(m => m.Groups[1].Value.Contains("fdt:name=\"" + name + "\"")) ?? Match.Empty;
+        }
+
+        /// <summary>The texts of the control and of the controls in it, those not empty.</summary>
+        internal static string Texts(Control control)
+        {
+            return string.Join(", ", new[] { control.Text }.Concat(control.Controls.Cast<Control>().Select(Texts)).Where(text => text.Length > 0).ToArray());
+        }
+
+        private static void Wait(int milliseconds)
+        {
+            for (DateTime end = DateTime.Now.AddMilliseconds(milliseconds); DateTime.Now < end; Thread.Sleep(10))
+            {
+                Application.DoEvents();
+            }
+        }
+
+        private static void WaitFor(WaitHandle handle)
+        {
+            for (DateTime end = DateTime.Now.AddSeconds(60); !handle.WaitOne(10) && DateTime.Now < end;)
+            {
+                Application.DoEvents();
+            }
+        }
+    }
+}
