@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.IO;
 using System.Threading;
 using Jigfdt.Fdt100;
@@ -7,7 +8,7 @@ namespace StandInFrame
 {
     /// <summary>
     /// The frame's side of the FDT 1.2 interfaces that the DTM calls back: each call is written to
-    /// the console and answered plainly (no other DTM, no topology, no dialog).
+    /// the console and answered plainly (its topology holds the DTMs that it runs, without children; no dialog).
     /// </summary>
     internal sealed class Frame : IFdtContainer, IDtmEvents, IFdtTopology, IFdtActiveX, IFdtDialog, IDtmScanEvents
     {
@@ -56,13 +57,20 @@ namespace StandInFrame
         public void OnPreparedToReleaseCommunication(string systemTag) { Trace("OnPreparedToReleaseCommunication", systemTag); }
         public void OnDownloadFinished(string invokeId, bool success) { Trace("OnDownloadFinished", invokeId, success); }
 
-        // IFdtTopology: a project with this one DTM
+        /// <summary>The DTMs that the frame runs, by their system tags: its topology hands them out.</summary>
+        public readonly Dictionary<string, IDtm> Dtms = new Dictionary<string, IDtm>();
+
+        // IFdtTopology: a project with the DTMs that the frame runs, without children
         public bool DeleteChild(string systemTag, string channelPath) { Trace("DeleteChild", systemTag, channelPath); return false; }
         public bool MoveChild(string systemTag, string destinationChannelPath) { Trace("MoveChild", systemTag, destinationChannelPath); return false; }
         public string CreateChild(string deviceType, string channelPath) { Trace("CreateChild", deviceType, channelPath); return null; }
         public string GetParentNodes(string systemTag) { Trace("GetParentNodes", systemTag); return null; }
-        public IDtm GetDtmForSystemTag(string systemTag) { Trace("GetDtmForSystemTag", systemTag); return null; }
-        public string GetChildNodes(string systemTag, string channelPath) { Trace("GetChildNodes", systemTag, channelPath); return null; }
+        public IDtm GetDtmForSystemTag(string systemTag) { Trace("GetDtmForSystemTag", systemTag); IDtm dtm; return Dtms.TryGetValue(systemTag, out dtm) ? dtm : null; }
+        public string GetChildNodes(string systemTag, string channelPath)
+        {
+            Trace("GetChildNodes", systemTag, channelPath);
+            return Dtms.ContainsKey(systemTag) ? "<?xml version=\"1.0\"?><FDT xmlns=\"x-schema:DTMSystemTagListSchema.xml\"><DtmChildList></DtmChildList></FDT>" : null;
+        }
         public string GetDtmInfoList() { Trace("GetDtmInfoList"); return null; }
         public bool ReleaseDtmForSystemTag(string systemTag) { Trace("ReleaseDtmForSystemTag", systemTag); return true; }
 

@@ -201,6 +201,7 @@ namespace StandInFrame
             IDtm idtm = (IDtm)dtm;
             ((IPersistPropertyBag)dtm).InitNew();
             Frame frame = new Frame(Path.Combine(Path.GetDirectoryName(typeof(FDT12Host).Assembly.Location), "FDTSchemas"));
+            frame.Dtms[name] = idtm;
             Console.WriteLine("Environment: {0}", idtm.Environment(name, frame));
             Console.WriteLine("InitNew({0}): {1}", deviceApplication, idtm.InitNew(deviceApplication));
             Function function = Array.Find(Functions(idtm.GetFunctions(OperationPhase)), f => f.Name == name);
