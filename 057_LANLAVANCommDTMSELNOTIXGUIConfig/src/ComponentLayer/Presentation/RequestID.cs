@@ -6,8 +6,8 @@ namespace LANLAVAN.CommDTM.SELNOTIX.GUI.Config.ComponentLayer.Presentation {
   /// </summary>
   public enum RequestID {
     AsynNotifyRsgHostInformation = 200,
-    AsynLockDataSet = 201,
-    AsynUnlockDataSet = 202,
+    AsynLockDataSet = 123,
+    AsynUnlockDataSet = 124,
     AsynUpdateConfiguration = 203,
     AsynShowHelpFile = 204
   }
