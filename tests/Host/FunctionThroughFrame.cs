@@ -17,6 +17,9 @@ namespace FieldDevices.Tests.Host
     /// </summary>
     internal static class FunctionThroughFrame
     {
+        /// <summary>The frame of the function opened last.</summary>
+        internal static LifecycleTests.Frame Frame;
+
         private const string OperationPhase = "<FDT xmlns=\"x-schema:FDTOperationPhaseSchema.xml\" operationPhase=\"engineering\"/>";
 
         /// <summary>
@@ -31,6 +34,9 @@ namespace FieldDevices.Tests.Host
             return LifecycleTests.RunDtm(null, (dtm, frame) =>
             {
                 IDtm idtm = (IDtm)dtm;
+                // The frame knows the DTM under its system tag; the test reads what the DTM asked of it.
+                frame.Children[name] = idtm;
+                Frame = frame;
                 Assert.True(idtm.Environment(name, frame));
                 Assert.True(idtm.InitNew(deviceApplication));
                 LifecycleTests.WaitForTheLicenceRefusal(frame);

@@ -41,7 +41,13 @@ namespace FieldDevices.Tests.Host
             public bool MoveChild(string systemTag, string destinationChannelPath) { return false; }
             public string CreateChild(string deviceType, string channelPath) { return null; }
             public string GetParentNodes(string systemTag) { return null; }
-            public string GetChildNodes(string systemTag, string channelPath) { return null; }
+            /// <summary>The channel whose child nodes the DTM last asked for (null: none); the frame adds no child.</summary>
+            public string ChildNodesAsked;
+            public string GetChildNodes(string systemTag, string channelPath)
+            {
+                ChildNodesAsked = channelPath;
+                return "<?xml version=\"1.0\"?><FDT xmlns=\"x-schema:DTMSystemTagListSchema.xml\"><DtmChildList></DtmChildList></FDT>";
+            }
             public string GetDtmInfoList() { return null; }
             public readonly ManualResetEvent PreparedToRelease = new ManualResetEvent(false);
             public string ErrorMessage;
@@ -50,8 +56,10 @@ namespace FieldDevices.Tests.Host
             public bool PreparedToReleaseCommunication;
             public string ScanResponse;
             public bool SaveRequest(string systemTag) { return true; }
-            public bool LockDataSet(string systemTag) { return true; }
-            public bool UnlockDataSet(string systemTag) { return true; }
+            /// <summary>The DTM's locks and unlocks of its data set, in order.</summary>
+            public string DataSetLocks;
+            public bool LockDataSet(string systemTag) { DataSetLocks += systemTag + " locked"; return true; }
+            public bool UnlockDataSet(string systemTag) { DataSetLocks += ", unlocked"; return true; }
             // The FDT schemas that the build puts beside the host (FDTSchemas/), as a frame passes its own.
             public string GetXmlSchemaPath() { return Path.Combine(Path.GetDirectoryName(new Uri(typeof(FDT12Host).Assembly.CodeBase).LocalPath), "FDTSchemas"); }
             public Action<string> ApplicationClosed = invokeId => { };
