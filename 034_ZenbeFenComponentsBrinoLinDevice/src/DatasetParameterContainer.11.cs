@@ -164,7 +164,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_844A_0101_8x1B
                         new CommunicationConfigCDIReadWriteAttribute(0x1A, 0x11, (byte)0),
                         new ConstantHelpLinkAttribute(@"C4W_DensityAdjustSetValue1_1_1.html"),
                         new DynamicFloatDefaultAttribute( 1 ),
-                        new DynamicRangeAttribute( 0, 10 ),
+                        new DynamicRangeAttribute( 0F, 10F ),
                         new ConstantEDDEditDisplayFormatAttribute( "6.4f" ),
                         new ConstraintAttribute( typeof( FloatMinMaxRule ), ( 0.00001f ) ),
                         new DynamicUnitAttribute("DeviceModelResources", "_unit", "eda9ea0f-eaee-1953-7e83-79678da96043", "unit", "UNIT"),
