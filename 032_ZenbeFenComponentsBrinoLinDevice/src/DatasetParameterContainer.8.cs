@@ -170,7 +170,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_103A_0201_5x1B
             attrs[2] = new ConstantHelpLinkAttribute("");
             // 0 to 255 spans every byte value, so U8MinMaxRule never rejects any value this
             // parameter can hold.
-            attrs[3] = new ConstantRangeAttribute(0, 255);
+            attrs[3] = new ConstantRangeAttribute((byte)0, (byte)255);
             attrs[4] = new ConstraintAttribute(typeof(U8MinMaxRule));
             attrs[5] = new ConstantLabelAttribute("DeviceModelResources", "Disable", "c7f20be2-896f-597b-5d75-56433b506d93", "Disable", "no description available");
             attrs[6] = new UserLevelAttribute(4);
