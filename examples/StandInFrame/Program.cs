@@ -25,8 +25,8 @@ namespace StandInFrame
     /// without a GUI through InvokeFunctionRequest up to OnInvokedFunctionFinished (SetCommunication first where the
     /// function is enabled only online); the screen is closed, the DTM released after OnApplicationClosed.
     /// Usage: StandInFrame [&lt;device application&gt; [&lt;function&gt; ...]]
-    /// Without arguments: the lifecycle of Device.Example, the parameters of Device.BeldeVik, Device.Example's AboutBox_Dialog and
-    /// Device.TCP_11_844A_0101_8x1B's Viscosity_Dialog. Exit code 0 only when each DTM was released.
+    /// Without arguments: the lifecycle of Device.Example and the parameters of Device.BeldeVik, what a frame runs while the
+    /// licence check withholds every function. Exit code 0 only when each DTM was released.
     /// </summary>
     internal static class Program
     {
@@ -36,7 +36,6 @@ namespace StandInFrame
         private const string ControlClassId = "{5D1C0E52-7A0C-4D43-9B0E-2C3F1D6A8E12}";
         private const string SystemTag = "TAG1";
         private const string ModelApplication = "Device.BeldeVik";
-        private const string ScreenApplication = "Device.TCP_11_844A_0101_8x1B";
         private const string OperationPhase = "<FDT xmlns=\"x-schema:FDTOperationPhaseSchema.xml\" operationPhase=\"engineering\"/>";
 
         [STAThread]
@@ -55,8 +54,6 @@ namespace StandInFrame
             if (args.Length == 0)
             {
                 released &= Run(ModelApplication, null, null);
-                released &= OpenFunction(deviceApplication, "AboutBox_Dialog");
-                released &= OpenFunction(ScreenApplication, "Viscosity_Dialog");
             }
             for (int i = 1; i < args.Length; i++)
             {
