@@ -269,8 +269,9 @@ namespace ZenbeFen.Frameworks.GenericUI.Presentation
             {
                 this.increment();
                 // The counter is raised before queuing. While the call waits in the message queue
-                // it already counts in QueuedBeginInvokes, and SignalEmpty cannot fire early.
-                IAsyncResult ret = this._target.BeginInvoke(CombinedDelegate.Combine(this.started, d, this.decrement), (object?[]?)null);
+                // it already counts in QueuedBeginInvokes, and SignalEmpty cannot fire early. It runs as the MethodInvoker it
+                // is: as another delegate it would be invoked with the null arguments and fail unseen on the target's thread.
+                IAsyncResult ret = this._target.BeginInvoke(CombinedDelegate.Combine(this.started, new MethodInvoker(d), this.decrement), (object?[]?)null);
                 return ret;
             }
 
@@ -278,7 +279,7 @@ namespace ZenbeFen.Frameworks.GenericUI.Presentation
             {
                 DbC.Assert(this, args == null, "BeginInvoke with type GuiMethodInvoker needs args==null.");
                 this.increment();
-                IAsyncResult ret = this._target.BeginInvoke(CombinedDelegate.Combine(this.started, d, this.decrement), (object[])null);
+                IAsyncResult ret = this._target.BeginInvoke(CombinedDelegate.Combine(this.started, new MethodInvoker(d), this.decrement), (object[])null);
                 return ret;
             }
 
