@@ -1,0 +1,88 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Threading;
+using System.Windows.Forms;
+using Xunit;
+
+namespace FieldDevices.Tests.Host
+{
+    /// <summary>
+    /// The generic EDD screens as the frame opens them (the function manager builds the screen's module, the server
+    /// activates its control port): what the screen reads of the model comes back on the service's threads and is
+    /// shown on the screen's thread.
+    /// </summary>
+    public class EddScreenThroughFrameTests
+    {
+        // A Modbus application's Offline: the navigation tree shows the top menus of the model's offline menu, and a page
+        // opened shows its parameters with the model's values (the display language's item).
+        [Fact]
+        public void TheOfflineScreenShowsTheModelsTopMenusAndAParametersValueOnAPage()
+        {
+            Assert.True(FunctionThroughFrame.Open("Device.BeldeVik", "Offline", control =>
+            {
+                TreeView tree = NavigationTree(control, 5);
+                Assert.Equal(new[] { "Promag 400:", "Operation:", "Setup:", "Diagnostics:", "Expert:" }, tree.Nodes.Cast<TreeNode>().Select(node => node.Text));
+                Assert.Equal("English", Editor(control, tree, 1, 0, "DISP_Language_1").Text);
+            }));
+        }
+
+        // A HART application's Online with the frame's channel (no device answers): the model's online menus, the
+        // diagnostic page first, whose failure page shows the model's actual diagnostics (no diagnostic event).
+        [Fact]
+        public void TheOnlineScreenShowsTheModelsOnlineMenusAndAParametersValueOnAPage()
+        {
+            Assert.True(FunctionThroughFrame.Open("Device.HA_11_2C_0101_FMR20", "Online", control =>
+            {
+                TreeView tree = NavigationTree(control, 4);
+                Assert.Equal(new[] { "", "Micropilot FMR20:", "Setup:", "Diagnostics:" }, tree.Nodes.Cast<TreeNode>().Select(node => node.Text));
+                Assert.StartsWith("I1000", Editor(control, tree, 0, 1, "Failure_ActualDiagnostics_Local").Text);
+            }));
+        }
+
+        private static TreeView NavigationTree(Control control, int nodes)
+        {
+            TreeView tree = null;
+            Until(() => (tree = (TreeView)All(control).FirstOrDefault(c => c.GetType().Name == "DtmNavigationTree")) != null && tree.Nodes.Count == nodes);
+            Assert.NotNull(tree);
+            return tree;
+        }
+
+        /// <summary>
+        /// The editor of a parameter on a page of a top menu, once its value came: the top menu is opened first (the display
+        /// area shows its label), then its page.
+        /// </summary>
+        private static Control Editor(Control control, TreeView tree, int menu, int page, string parameter)
+        {
+            tree.SelectedNode = tree.Nodes[menu];
+            Until(() => All(control).Any(c => c.Text == tree.Nodes[menu].Text));
+            tree.SelectedNode = tree.Nodes[menu].Nodes[page];
+            Control editor = null;
+            Until(() => (editor = All(control).FirstOrDefault(c => c.Name.StartsWith("Editor_Variable_$.Parameters." + parameter + "_"))) != null && editor.Text.Length > 0);
+            Assert.True(editor != null, (tree.SelectedNode == null ? "none" : tree.SelectedNode.Text) + ": " + string.Join(", ", All(control).Where(c => c.Text.Length > 0).Select(c => c.GetType().Name + "=" + c.Text)));
+            return editor;
+        }
+
+        /// <summary>The controls in the control, at every depth.</summary>
+        private static IEnumerable<Control> All(Control parent)
+        {
+            foreach (Control child in parent.Controls)
+            {
+                yield return child;
+                foreach (Control c in All(child))
+                {
+                    yield return c;
+                }
+            }
+        }
+
+        /// <summary>Lets the screen's thread work until the condition holds (at most a minute).</summary>
+        private static void Until(Func<bool> condition)
+        {
+            for (DateTime end = DateTime.Now.AddSeconds(60); !condition() && DateTime.Now < end; Thread.Sleep(10))
+            {
+                Application.DoEvents();
+            }
+        }
+    }
+}
