@@ -141,11 +141,34 @@ namespace BrinoLin.Extension.Frameworks.DeviceApplicationModules.BaseModules.Dev
     [SynchronousExecutionAllowed]
     public void Sequence_ShutDown( SequenceContext context)
     {
+      SequenceStarter.Execute(context, Sequence_ShutDown_Impl);
+    }
+
+    /// <summary>
+    /// Positions: 1 the module's communication is closed and unlocked.
+    /// </summary>
+    private void Sequence_ShutDown_Impl(SequenceContext context)
+    {
+      context.ExecutionState = SequenceContext.SequenceExecutionState.Executing;
+      switch (context.ExecutionPosition)
+      {
+        default: throw new ExecutionFinishedException();
+        case 0: break;
+        case 1: goto ShutDown;
+      }
       if (_connectionState != ConnectionState.Closed || _lockingState != LockingState.Unlocked)
       {
         _waitForShutDown = context.RequestIdentifier;
         context.Yield();
+        if (context.WaitForResponse(1))
+        {
+          return;
+        }
+        context.BreakAfterYield = true;
       }
+
+      ShutDown:
+      context.ExecutionState = SequenceContext.SequenceExecutionState.Finished;
     }
 
     /// <summary>
