@@ -42,7 +42,7 @@ namespace PelnoLor.Linearization.Common.TankEditor.DataTypes
       Level = new IntegerData("Tank_LevelCalculationViewModelRef", this);
       StartVolume = new IntegerData("Tank_StartVolumeViewModelRef", this);
       TableSteps = new IntegerData("Tank_CalculationStepsViewModelRef", this);
-      SelectionTanks = new ComboBoxDataAndSelectionContainer("Tank_TankFormSelectionViewModelRef", this, ComboboxDataContainerTypes.Hashtable);
+      SelectionTanks = new ComboBoxDataAndSelectionContainer("Tank_TankFormSelectionViewModelRef", this, ComboboxDataContainerTypes.ArrayList);
       tankMessage = new StringData("Tank_MessageViewModelRef", this);
       LevelUnit = string.Empty;
     }
