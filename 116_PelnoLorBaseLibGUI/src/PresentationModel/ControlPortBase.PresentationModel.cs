@@ -360,7 +360,8 @@ namespace PelnoLor.BaseLib.GUI.PresentationModel
 
 		/// <summary>
 		/// Observes (true) or releases (false) the function manager's texts of the functions the screen names, where
-		/// the function execution port offers the function manager's subscriptions.
+		/// the function execution port offers the function manager's subscriptions: first its top level functions,
+		/// then the texts of those that it holds (it knows no text of another function, whose text stays empty).
 		/// </summary>
 		protected void SubscribeFMModulInfo(bool serviceActivated)
 		{
@@ -368,16 +369,33 @@ namespace PelnoLor.BaseLib.GUI.PresentationModel
 			{
 				return;
 			}
+			if (serviceActivated)
+			{
+				RegisterSubscriptionCallback(FunctionExecutionPortAlias, GUIUserInteractionProxy.TopLevelFunctions, OnFMFunctionsUpdate);
+				return;
+			}
+			UnregisterSubscriptionCallback(GUIUserInteractionProxy.TopLevelFunctions);
+			foreach (string function in GetFMFunctions() ?? new string[0])
+			{
+				UnregisterSubscriptionCallback(FMTextReference(new PelnoLor.BaseLib.GUI.Core.Interfaces.FMTokenizer(null, function).GetModuleAlias()));
+			}
+		}
+
+		private void OnFMFunctionsUpdate(object sender, IObserver observer)
+		{
+			SubscriptionData data = observer.Value as SubscriptionData;
+			DataObjectReferenceListValue functions = data == null ? null : data.Value as DataObjectReferenceListValue;
+			HashSet<string> held = new HashSet<string>();
+			foreach (DataObjectReferenceValue function in functions == null ? new DataObjectReferenceValue[0] : functions.Value)
+			{
+				held.Add(function.ToString());
+			}
 			foreach (string function in GetFMFunctions() ?? new string[0])
 			{
 				string moduleAlias = new PelnoLor.BaseLib.GUI.Core.Interfaces.FMTokenizer(null, function).GetModuleAlias();
-				if (moduleAlias.Length > 0 && serviceActivated)
+				if (moduleAlias.Length > 0 && held.Contains("Functions." + moduleAlias) && !_Observers.ContainsKey(FMTextReference(moduleAlias)))
 				{
 					RegisterSubscriptionCallback(FunctionExecutionPortAlias, FMTextReference(moduleAlias), OnFMModulInfoUpdate);
-				}
-				else if (moduleAlias.Length > 0)
-				{
-					UnregisterSubscriptionCallback(FMTextReference(moduleAlias));
 				}
 			}
 		}
