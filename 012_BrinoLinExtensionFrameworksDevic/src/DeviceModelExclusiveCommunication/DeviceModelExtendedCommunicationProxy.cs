@@ -141,11 +141,27 @@ namespace BrinoLin.Extension.Frameworks.DeviceApplicationModules.BaseModules.Dev
     [SynchronousExecutionAllowed]
     public void Sequence_ShutDown( SequenceContext context)
     {
-      if (_connectionState != ConnectionState.Closed || _lockingState != LockingState.Unlocked)
+      SequenceStarter.Execute(context, Sequence_ShutDown_Impl);
+    }
+
+    /// <summary>
+    /// Positions: 1 the connection is closed and unlocked.
+    /// </summary>
+    private void Sequence_ShutDown_Impl(SequenceContext context)
+    {
+      context.ExecutionState = SequenceContext.SequenceExecutionState.Executing;
+      if (context.ExecutionPosition > 1) throw new ExecutionFinishedException();
+      if (context.ExecutionPosition == 0 && (_connectionState != ConnectionState.Closed || _lockingState != LockingState.Unlocked))
       {
         _waitForShutDown = context.RequestIdentifier;
         context.Yield();
+        if (context.WaitForResponse(1))
+        {
+          return;
+        }
+        context.BreakAfterYield = true;
       }
+      context.ExecutionState = SequenceContext.SequenceExecutionState.Finished;
     }
 
     /// <summary>
