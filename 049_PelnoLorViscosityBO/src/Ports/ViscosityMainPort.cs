@@ -367,7 +367,7 @@ namespace PelnoLor.Viscosity.BO.Ports
 			DbC.RequireParameterNotNull(this,serviceObject);
 			if (serviceObject.Result != BrinoLinException.Success)
 				DbC.Fail(this, "DeactivateServiceObject was not executed auccessfully!");
-			if (serviceObject.state.ToString() != "DeActivateResponse")
+			if (serviceObject.state.ToString() != "DeactivateResponse")
 				DbC.Fail(this, "DeactivateServiceObject has not a response state!");
 		}
 
