@@ -12,6 +12,10 @@ namespace FieldDevices.Tests.Host
         [Theory]
         [InlineData("HistoROM_Dialog", "Eventliste")]
         [InlineData("HistoROMDiagnostic_Dialog", "Eventliste")]
+        // The linearization screen reads the tank forms beside the host; the envelope curve screen asks only for the texts of the
+        // functions the function manager holds (the close is what counts: it shows no text of its own).
+        [InlineData("Linearization_Dialog", "Tank")]
+        [InlineData("EC_Dialog", "")]
         public void TheScreenShowsItsTextsClosesAndItsDtmIsReleased(string function, string text)
         {
             string texts = null;

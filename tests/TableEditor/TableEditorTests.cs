@@ -208,9 +208,9 @@ namespace FieldDevices.Tests.TableEditor
             LinearizationOnlineForm screen = ScreenOn(businessObject);
             var editor = (ISdkCoreRequest)screen.BrinolinSDKControl;
 
-            // The model observes the business object's telegrams and its availability (beside the function texts
-            // the screen's port observes); the business object's first telegram makes the screen read the availability.
-            Assert.Equal(new[] { "_LinAvailable", "_XMLIniTelegram", "_XMLReadTelegram", "_XMLParameterTelegram" }, businessObject.Subscribed.Where(name => !name.StartsWith("Functions.")).ToArray());
+            // The model observes the business object's telegrams and its availability (beside the function manager's
+            // functions and their texts that the screen's port observes); the business object's first telegram makes the screen read the availability.
+            Assert.Equal(new[] { "_LinAvailable", "_XMLIniTelegram", "_XMLReadTelegram", "_XMLParameterTelegram" }, businessObject.Subscribed.Where(name => !name.StartsWith("Functions.") && !name.StartsWith("Structure.")).ToArray());
             businessObject.Publish("_XMLIniTelegram", new StringValue(Telegram));
 
             // The editor's first data request: the screen clears the telegrams and has the table read.
