@@ -171,13 +171,15 @@ namespace ZenbeFen.Frameworks.GenericUI.Presentation.DxControls
 		}
 
 		/// <summary>
-		/// Places the controls that the elements have made since the panel was filled.
+		/// Places the controls that the elements have made since the panel was filled (a variable's editor is made once
+		/// its value's type is read, which on a module's screen comes after the panel was filled).
 		/// </summary>
 		private void OnComponentLayoutChanged(object sender, EventArgs e)
 		{
 			foreach (IEddPresentationComponent component in _Components)
 			{
-				Control control = component != null && !component.IsDisposed && !(component is EddVariablePresentationComponent) ? GetControl(component) : null;
+				Control control = component == null || component.IsDisposed ? null
+					: component is EddVariablePresentationComponent ? ((EddVariablePresentationComponent)component).Editor as Control : GetControl(component);
 				if (control != null && control.Parent != this)
 				{
 					UpdateContent(new ArrayList(_Components));
