@@ -7,6 +7,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_28_0101_FMR5x
     using global::BrinoLin.Extension.EDDDataTypes.EDDDataTypes;
     using global::BrinoLin.Extension.EDDDataTypes.ListItem;
     using global::BrinoLin.Extension.Frameworks.DataObjects.Attributes;
+    using global::BrinoLin.Extension.Frameworks.DataObjects.DefaultTrees;
     using global::BrinoLin.Extension.Frameworks.DataObjects.Framework;
     using global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes;
     using global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
@@ -20,10 +21,15 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_28_0101_FMR5x
     /// steps show (no label, their own list); the pages of the SIL sequence that its list names (a wizard page of level 1
     /// without its own label); Advanced setup written from its list and its offline twin's label; the expert Simulation
     /// menu over its four online pages (its list as the offline twin's, the label as 024's same menu); the images these
-    /// pages and their wizard steps show whose factories stand in the container.
+    /// pages and their wizard steps show whose factories stand in the container; the wizard containers (buttons, page
+    /// pointers) the three sequences' menus run on, as their sequence dependencies look for them.
     /// </summary>
     public partial class DatasetMasterOnlineMenuContainer
     {
+        public WizardContainer Sequence_Commissioning_100385301_0_1_Container = new WizardContainer();
+        public WizardContainer Sequence_SILSequence_1042222900_1939043483_1_Container = new WizardContainer();
+        public WizardContainer Sequence_SILDeactivationSequence_2109913504_1939043483_1_Container = new WizardContainer();
+
         public EDDMenuDataObject Root_DiagnosticPage = new EDDMenuDataObject(new DataObjectBase.AttributesProvider(Root_DiagnosticPage_Attrs));
         public EDDMenuDataObject Online_AdvancedSetup_1939043483_1852772994_1 = new EDDMenuDataObject(new DataObjectBase.AttributesProvider(Online_AdvancedSetup_1939043483_1852772994_1_Attrs));
         public EDDMenuDataObject Online_SimulationExpert_675763041_1744647730_1 = new EDDMenuDataObject(new DataObjectBase.AttributesProvider(Online_SimulationExpert_675763041_1744647730_1_Attrs));
