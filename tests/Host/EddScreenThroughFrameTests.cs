@@ -38,6 +38,15 @@ namespace FieldDevices.Tests.Host
                 Assert.Equal(new[] { "", "Micropilot FMR20:", "Setup:", "Diagnostics:" }, tree.Nodes.Cast<TreeNode>().Select(node => node.Text));
                 Assert.StartsWith("I1000", Editor(control, tree, 0, 1, "Failure_ActualDiagnostics_Local").Text);
             }));
+            // FMR5x: the diagnostic page holds the page without an event and the four categories' pages
+            Assert.True(FunctionThroughFrame.Open("HA_11_28_0101_FMR5x", "Online", control =>
+            {
+                TreeView tree = NavigationTree(control, 4);
+                Until(() => tree.Nodes.Count == 4 && tree.Nodes[3].Text.Length > 0);
+                Assert.Equal(new[] { "", "Micropilot 5x:", "Commissioning:", "Setup:" }, tree.Nodes.Cast<TreeNode>().Select(node => node.Text));
+                Assert.Equal(5, tree.Nodes[0].Nodes.Count);
+                Assert.NotEmpty(Editor(control, tree, 0, 1, "Failure_DiagListItem1Union_Local").Text);
+            }));
         }
 
         private static TreeView NavigationTree(Control control, int nodes)
