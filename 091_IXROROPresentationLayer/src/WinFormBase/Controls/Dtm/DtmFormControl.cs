@@ -132,15 +132,30 @@ namespace IXRORO.PresentationLayer.WinFormBase.Controls.Dtm
         }
 
         /// <summary>
+        /// Root model property: whether the screen may open modal dialogs of its own (not until the state
+        /// controller permits them).
+        /// </summary>
+        [Browsable(false)]
+        [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
+        public bool PermitModalDialogs { get; set; }
+
+        /// <summary>
         /// Root model property: the file (Key the folder, Value the file name; none to load one) that the state
-        /// controller proposes to persist to or load from.
+        /// controller proposes to persist to or load from; the form's hook asks the user about it in a modal dialog,
+        /// so it is handed on only while modal dialogs are permitted.
         /// </summary>
         [Browsable(false)]
         [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
         public DictionaryEntry ProposePersistFilename
         {
             get { return new DictionaryEntry(); }
-            set { OnProposePersistFilename(value.Key as string, value.Value as string); }
+            set
+            {
+                if (PermitModalDialogs)
+                {
+                    OnProposePersistFilename(value.Key as string, value.Value as string);
+                }
+            }
         }
 
         /// <summary>

@@ -11,18 +11,21 @@ namespace IXRORO.PresentationLayer.WinFormBase.ViewModel.Dtm
     /// The root view model of a DTM form. A module's root model names the module (its alias in the function
     /// manager's paths, e.g. "HistoROM_Dialog"). Besides the root model's properties it hands the form the file
     /// that the state controller proposes to load or save (ProposePersistFilename: folder and file name) and the
-    /// state of the module's software option (SoftwareOptionChanged: activated, connection state, message).
+    /// state of the module's software option (SoftwareOptionChanged: activated, connection state, message), and
+    /// whether the screen may open modal dialogs (PermitModalDialogs).
     /// </summary>
     public class DtmRootViewModel : RootViewModel
     {
         private static readonly string[] DTMLINKPROPERTIES =
         {
             "ProposePersistFilename", "AccessProposePersistFilename",
-            "SoftwareOptionChanged", "AccessSoftwareOptionChanged"
+            "SoftwareOptionChanged", "AccessSoftwareOptionChanged",
+            "PermitModalDialogs", "AccessPermitModalDialogs"
         };
 
         private DictionaryEntry proposePersistFilename;
         private object[] softwareOptionChanged;
+        private bool permitModalDialogs;
 
         public DictionaryEntry AccessProposePersistFilename
         {
@@ -44,6 +47,16 @@ namespace IXRORO.PresentationLayer.WinFormBase.ViewModel.Dtm
             }
         }
 
+        public bool AccessPermitModalDialogs
+        {
+            get { return permitModalDialogs; }
+            set
+            {
+                permitModalDialogs = value;
+                FirePerformReadUpdate(this, new PropertyChangedEventArgs(DTMLINKPROPERTIES[4]));
+            }
+        }
+
         public override IDictionary BindProperties(IContainer container, IDictionary table, IView view)
         {
             table = base.BindProperties(container, table, view);
@@ -60,6 +73,10 @@ namespace IXRORO.PresentationLayer.WinFormBase.ViewModel.Dtm
             else if (propertyName == DTMLINKPROPERTIES[2] && value is object[])
             {
                 AccessSoftwareOptionChanged = (object[])value;
+            }
+            else if (propertyName == DTMLINKPROPERTIES[4] && value is bool)
+            {
+                AccessPermitModalDialogs = (bool)value;
             }
             else
             {
