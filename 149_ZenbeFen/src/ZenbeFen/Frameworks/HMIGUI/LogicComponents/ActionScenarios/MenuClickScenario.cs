@@ -631,8 +631,9 @@ namespace ZenbeFen.Frameworks.HMIGUI.LogicComponents.ActionScenarios
 
             ProcessParameters(commands, ref xmlMessage, ref scenarioEnded, _Retriever);
 
-            // Some conversions yield a second telegram. Its menus must already exist in the data
-            // model, because the cast result is used without a null check.
+            // Some conversions yield a second telegram. A menu of it that is not yet in the data
+            // model (a reference only the split page holds) is added as retrieved, as in
+            // AddMenuReferencesToDataModel.
             if (ConvertToTelegram.SecondTelegram != null)
             {
                 var retriever = new NodePathRetriever(UiMessageGenerator, false, null, DataModel);
@@ -640,7 +641,7 @@ namespace ZenbeFen.Frameworks.HMIGUI.LogicComponents.ActionScenarios
 
                 foreach (MenuItem item in retriever.MenuNodePaths)
                 {
-                    var menuItem = DataModel.GetElementValue(item.NodePath) as MenuItem;
+                    var menuItem = DataModel.GetElementValue(item.NodePath) as MenuItem ?? item;
                     menuItem.SetTelegram(item.Telegram);
                     menuItem.SetChildren(item.Children, DataModel.StatusObject.RootMenuNodePath);
                     DataModel.Add(menuItem.NodePath, menuItem, true);
