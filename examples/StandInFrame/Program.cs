@@ -19,7 +19,7 @@ namespace StandInFrame
     /// Example: does the part of the FDT 1.2 frame application, which is not part of this program, in
     /// the start of one DTM and no more. A setup first registers the DTM (122's WriteFDTHOSTToRegistry); the frame
     /// then creates it as COM does, through the class factory of its registered ProgID, and calls it only through
-    /// the FDT interfaces: IPersistPropertyBag.InitNew, Environment, InitNew, GetParameters, Save and
+    /// the FDT interfaces: IPersistPropertyBag.InitNew, Environment, InitNew, Config (the user's role), GetParameters, Save and
     /// PrepareToRelease up to OnPreparedToRelease; a second DTM loads the saved data, saves and is released. Each named
     /// function then opens in a DTM of its own, as the frame opens it: a GUI function in the frame's control, a function
     /// without a GUI through InvokeFunctionRequest up to OnInvokedFunctionFinished (SetCommunication first where the
@@ -37,6 +37,8 @@ namespace StandInFrame
         private const string SystemTag = "TAG1";
         private const string ModelApplication = "Device.BeldeVik";
         private const string OperationPhase = "<FDT xmlns=\"x-schema:FDTOperationPhaseSchema.xml\" operationPhase=\"engineering\"/>";
+        // The frame's user, whose role the DTM gets (Config) after InitNew or Load: a planning engineer, who edits parameters.
+        private const string UserInformation = "<FDT xmlns=\"x-schema:FDTUserInformationSchema.xml\"><FDTUserInformation userLevel=\"planningEngineer\"/></FDT>";
 
         [STAThread]
         private static int Main(string[] args)
@@ -132,6 +134,7 @@ namespace StandInFrame
                 Console.WriteLine("InitNew({0}): {1}", deviceApplication, initNew);
                 started &= initNew;
             }
+            Console.WriteLine("Config: {0}", idtm.Config(UserInformation));
             string parameters = ((IDtmParameter)dtm).GetParameters("");
             Console.WriteLine("GetParameters: {0}", Describe(parameters));
             if (load == null && save != null)
@@ -201,6 +204,7 @@ namespace StandInFrame
             frame.Dtms[name] = idtm;
             Console.WriteLine("Environment: {0}", idtm.Environment(name, frame));
             Console.WriteLine("InitNew({0}): {1}", deviceApplication, idtm.InitNew(deviceApplication));
+            Console.WriteLine("Config: {0}", idtm.Config(UserInformation));
             Function function = Array.Find(Functions(idtm.GetFunctions(OperationPhase)), f => f.Name == name);
             bool online = function != null && !function.Enabled;
             if (online)

@@ -23,16 +23,20 @@ namespace FieldDevices.Tests.Host
             Assert.Equal("ChangeDtmAddress/Slot 1 / Channel 1", FunctionThroughFrame.Frame.ChildNodesAsked);
         }
 
-        // The BO locks the frame's data set for the open screen (the lock that enables its fields) and unlocks it on close.
+        // The BO locks the frame's data set for the open screen and unlocks it on close; its fields take input for the frame's
+        // user (a planning engineer) while the data set is locked.
         [Fact]
-        public void TheConfigurationScreenLocksTheDataSetWhileItIsOpen()
+        public void TheConfigurationScreenLocksTheDataSetWhileItIsOpenAndEnablesItsFieldsForTheFramesUser()
         {
             string address = null;
+            bool enabled = false;
             Assert.True(FunctionThroughFrame.Open("Device.SELNOTIX", "Configuration", control =>
             {
                 address = control.Controls.Find("addressEdit", true)[0].Text;
+                enabled = control.Controls.Find("addressEdit", true)[0].Enabled;
             }));
             Assert.Equal("0.0.0.0", address);
+            Assert.True(enabled);
             Assert.Equal("Configuration locked, unlocked", FunctionThroughFrame.Frame.DataSetLocks);
         }
     }

@@ -12,7 +12,7 @@ namespace FieldDevices.Tests.Host
 {
     /// <summary>
     /// A function of a device application opened as the frame opens it (the stand-in frame's OpenFunction), in a DTM of its
-    /// own, in a try that begins behind the licence check (BehindLicence, as ../shared/tryrun's: after the licence provider
+    /// own, with the frame's user (Config), in a try that begins behind the licence check (BehindLicence, as ../shared/tryrun's: after the licence provider
     /// stand-in has refused the licence, the function manager's functions are marked licensed as a passed check leaves them).
     /// </summary>
     internal static class FunctionThroughFrame
@@ -41,6 +41,8 @@ namespace FieldDevices.Tests.Host
                 Assert.True(idtm.InitNew(deviceApplication));
                 LifecycleTests.WaitForTheLicenceRefusal(frame);
                 BehindLicence.Grant(dtm);
+                // The frame's user, as the stand-in frame gives it: a planning engineer, who edits parameters.
+                Assert.True(idtm.Config("<FDT xmlns=\"x-schema:FDTUserInformationSchema.xml\"><FDTUserInformation userLevel=\"planningEngineer\"/></FDT>"));
                 Match function = Function(idtm, name);
                 Assert.True(function.Success, name + " is not a function of " + deviceApplication);
                 bool online = !function.Groups[3].Value.Contains("enabled=\"1\"");
