@@ -1,3 +1,12 @@
+using System;
+using System.Linq;
+using System.Text.RegularExpressions;
+using System.Threading;
+using System.Windows.Forms;
+using IXRORO.DevXPress.XtraEditors;
+using IXRORO.DevXPress.XtraTreeList;
+using IXRORO.DevXPress.XtraTreeList.Nodes;
+using Jigfdt.Fdt100;
 using Xunit;
 
 namespace FieldDevices.Tests.Host
@@ -21,6 +30,36 @@ namespace FieldDevices.Tests.Host
             }));
             Assert.True(listed);
             Assert.Equal("ChangeDtmAddress/Slot 1 / Channel 1", FunctionThroughFrame.Frame.ChildNodesAsked);
+        }
+
+        // The frame's project holds a HART device's DTM (tag FT-101, address 0) on the comm DTM's channel: the screen's scan
+        // lists it with its type, tag, channel and address; an address chosen on the screen and changed reaches the child's
+        // parameters through the frame's topology.
+        [Fact]
+        public void TheDtmAddressScreenListsTheChildDtmOnTheChannelAndSetsItsAddress()
+        {
+            string listed = null, address = null;
+            Assert.True(FunctionThroughFrame.Open("Device.SELNOTIX", "ChangeDtmAddress", control =>
+            {
+                var list = (TreeList)control.Controls.Find("deviceListControl", true)[0];
+                for (DateTime end = DateTime.Now.AddSeconds(60); list.Nodes.Count == 0 && DateTime.Now < end; Thread.Sleep(10)) Application.DoEvents();
+                foreach (TreeListNode node in list.Nodes)
+                {
+                    listed += string.Join("|", Enumerable.Range(0, 5).Select(column => node.GetDisplayText(column).Trim()).ToArray());
+                }
+                // The user selects the child in the list, chooses address 5 and changes it.
+                list.FocusedNode = (TreeListNode)list.Nodes[0];
+                ((ImageComboBoxEdit)control.Controls.Find("changeDeviceAddressComboBox", true)[0]).EditValue = 5;
+                ((Button)control.Controls.Find("changeButton", true)[0]).PerformClick();
+                var child = (IDtmParameter)FunctionThroughFrame.Frame.Children[FunctionThroughFrame.Frame.Child];
+                for (DateTime end = DateTime.Now.AddSeconds(60); address != "5" && DateTime.Now < end; Thread.Sleep(200))
+                {
+                    Application.DoEvents();
+                    address = Regex.Match(child.GetParameters(""), "slaveAddress=\"(\\d+)\"").Groups[1].Value;
+                }
+            }, "HA_11_38_0301_7x2B"));
+            Assert.Equal("Prowirl 200|HA_11_38_0301_7x2B|FT-101|Channel 1|0", listed);
+            Assert.Equal("5", address);
         }
 
         // The BO locks the frame's data set for the open screen and unlocks it on close; its fields take input for the frame's

@@ -4,6 +4,7 @@ using System.Reflection;
 using System.Text.RegularExpressions;
 using System.Threading;
 using System.Windows.Forms;
+using Jigfdt.COMInterop;
 using Jigfdt.Fdt100;
 using Microsoft.Win32;
 using Xunit;
@@ -20,6 +21,7 @@ namespace FieldDevices.Tests.Host
         /// <summary>The frame of the function opened last.</summary>
         internal static LifecycleTests.Frame Frame;
 
+        private const string UserInformation = "<FDT xmlns=\"x-schema:FDTUserInformationSchema.xml\"><FDTUserInformation userLevel=\"planningEngineer\"/></FDT>";
         private const string OperationPhase = "<FDT xmlns=\"x-schema:FDTOperationPhaseSchema.xml\" operationPhase=\"engineering\"/>";
 
         /// <summary>
@@ -27,9 +29,10 @@ namespace FieldDevices.Tests.Host
         /// in a window of the frame, Init with the function call, handed to <paramref name="shown"/> once its screen
         /// stays the same for 3 s, then closed (PrepareToRelease). A function without a GUI: InvokeFunctionRequest.
         /// Answers whether the function closed (OnApplicationClosed) or finished (OnInvokedFunctionFinished, its success);
-        /// the DTM is released after it (LifecycleTests.RunDtm).
+        /// the DTM is released after it (LifecycleTests.RunDtm). <paramref name="child"/>: the device application of a DTM
+        /// that the frame's project holds on the DTM's channel (tag FT-101), released after the function.
         /// </summary>
-        internal static bool Open(string deviceApplication, string name, Action<Control> shown)
+        internal static bool Open(string deviceApplication, string name, Action<Control> shown, string child = null)
         {
             return LifecycleTests.RunDtm(null, (dtm, frame) =>
             {
@@ -42,7 +45,19 @@ namespace FieldDevices.Tests.Host
                 LifecycleTests.WaitForTheLicenceRefusal(frame);
                 BehindLicence.Grant(dtm);
                 // The frame's user, as the stand-in frame gives it: a planning engineer, who edits parameters.
-                Assert.True(idtm.Config("<FDT xmlns=\"x-schema:FDTUserInformationSchema.xml\"><FDTUserInformation userLevel=\"planningEngineer\"/></FDT>"));
+                Assert.True(idtm.Config(UserInformation));
+                // A child DTM in the frame's project, on the DTM's channel: created and started as the frame starts a DTM.
+                object childDtm = child == null ? null : LifecycleTests.CreateDtm("Test.Child." + Guid.NewGuid().ToString("N"));
+                if (childDtm != null)
+                {
+                    ((IPersistPropertyBag)childDtm).InitNew();
+                    frame.Children[frame.Child = name + ".child"] = (IDtm)childDtm;
+                    Assert.True(((IDtm)childDtm).Environment(frame.Child, frame));
+                    Assert.True(((IDtm)childDtm).InitNew(child));
+                    Assert.True(((IDtm)childDtm).Config(UserInformation));
+                    // The device's tag in the project.
+                    Assert.True(((IDtmParameter)childDtm).SetParameters("", ((IDtmParameter)childDtm).GetParameters("").Replace("fdt:tag=\"\"", "fdt:tag=\"FT-101\"")), frame.ErrorMessage);
+                }
                 Match function = Function(idtm, name);
                 Assert.True(function.Success, name + " is not a function of " + deviceApplication);
                 bool online = !function.Groups[3].Value.Contains("enabled=\"1\"");
@@ -90,6 +105,13 @@ namespace FieldDevices.Tests.Host
                     WaitFor(closed);
                 }
                 Assert.True(closed.WaitOne(0), name + " did not close");
+                if (childDtm != null)
+                {
+                    Assert.True(((IDtm)childDtm).PrepareToRelease());
+                    WaitFor(frame.PreparedToRelease);
+                    Assert.True(frame.PreparedToRelease.WaitOne(0), "the child DTM was not released");
+                    frame.PreparedToRelease.Reset();
+                }
                 if (online)
                 {
                     idtm.PrepareToReleaseCommunication();

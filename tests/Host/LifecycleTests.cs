@@ -41,12 +41,15 @@ namespace FieldDevices.Tests.Host
             public bool MoveChild(string systemTag, string destinationChannelPath) { return false; }
             public string CreateChild(string deviceType, string channelPath) { return null; }
             public string GetParentNodes(string systemTag) { return null; }
-            /// <summary>The channel whose child nodes the DTM last asked for (null: none); the frame adds no child.</summary>
+            /// <summary>The channel whose child nodes the DTM last asked for (null: none).</summary>
             public string ChildNodesAsked;
+            /// <summary>The system tag of the child DTM that the frame's project holds on the DTM's channel (null: none).</summary>
+            public string Child;
             public string GetChildNodes(string systemTag, string channelPath)
             {
                 ChildNodesAsked = channelPath;
-                return "<?xml version=\"1.0\"?><FDT xmlns=\"x-schema:DTMSystemTagListSchema.xml\"><DtmChildList></DtmChildList></FDT>";
+                return "<?xml version=\"1.0\"?><FDT xmlns=\"x-schema:DTMSystemTagListSchema.xml\"><DtmChildList>" +
+                    (Child == null ? "" : "<DtmSystemTagList><DtmSystemTag systemTag=\"" + Child + "\"/></DtmSystemTagList>") + "</DtmChildList></FDT>";
             }
             public string GetDtmInfoList() { return null; }
             public readonly ManualResetEvent PreparedToRelease = new ManualResetEvent(false);

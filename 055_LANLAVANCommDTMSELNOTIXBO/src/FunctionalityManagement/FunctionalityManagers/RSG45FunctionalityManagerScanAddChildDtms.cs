@@ -341,13 +341,13 @@ namespace LANLAVAN.CommDTM.SELNOTIX.BO.FunctionalityManagement.FunctionalityMana
                   }
                   else if (currentState == AddDevices)
                   {
-                     // This request carries the extra string argument "FDT" in addition to the
-                     // instance and the function identifier.
+                     // The child's parameters: this request carries the path "FDT" in addition to the
+                     // instance and the function identifier; GetDtmParametersResponse reads them.
                      Object[] data = { dtmInstance, "FDT", new FunctionIdentifier("FunctionScanAddChildDtms") };
 
                      Sink.FromFM(new DtmAccessServiceObject(identifierFactory.CreateIdentifier(),
                                                                        data,
-                                                                       new DtmAccessState(DtmAccessStates.ExecuteDirectRequest),
+                                                                       new DtmAccessState(DtmAccessStates.GetDtmParametersRequest),
                                                                        topologyEventsPortComponentName,
                                                                        topologyEventsPortSessionId));
                      CurrentSo = null;
