@@ -4,6 +4,7 @@ using System.Reflection;
 using System.Text.RegularExpressions;
 using System.Threading;
 using System.Windows.Forms;
+using Jigfdt.COMInterop;
 using Jigfdt.Fdt100;
 using Microsoft.Win32;
 using Xunit;
@@ -12,7 +13,7 @@ namespace FieldDevices.Tests.Host
 {
     /// <summary>
     /// A function of a device application opened as the frame opens it (the stand-in frame's OpenFunction), in a DTM of its
-    /// own, in a try that begins behind the licence check (BehindLicence, as ../shared/tryrun's: after the licence provider
+    /// own, with the frame's user (Config), in a try that begins behind the licence check (BehindLicence, as ../shared/tryrun's: after the licence provider
     /// stand-in has refused the licence, the function manager's functions are marked licensed as a passed check leaves them).
     /// </summary>
     internal static class FunctionThroughFrame
@@ -20,6 +21,7 @@ namespace FieldDevices.Tests.Host
         /// <summary>The frame of the function opened last.</summary>
         internal static LifecycleTests.Frame Frame;
 
+        private const string UserInformation = "<FDT xmlns=\"x-schema:FDTUserInformationSchema.xml\"><FDTUserInformation userLevel=\"planningEngineer\"/></FDT>";
         private const string OperationPhase = "<FDT xmlns=\"x-schema:FDTOperationPhaseSchema.xml\" operationPhase=\"engineering\"/>";
 
         /// <summary>
@@ -27,9 +29,10 @@ namespace FieldDevices.Tests.Host
         /// in a window of the frame, Init with the function call, handed to <paramref name="shown"/> once its screen
         /// stays the same for 3 s, then closed (PrepareToRelease). A function without a GUI: InvokeFunctionRequest.
         /// Answers whether the function closed (OnApplicationClosed) or finished (OnInvokedFunctionFinished, its success);
-        /// the DTM is released after it (LifecycleTests.RunDtm).
+        /// the DTM is released after it (LifecycleTests.RunDtm). <paramref name="child"/>: the device application of a DTM
+        /// that the frame's project holds on the DTM's channel (tag FT-101), released after the function.
         /// </summary>
-        internal static bool Open(string deviceApplication, string name, Action<Control> shown)
+        internal static bool Open(string deviceApplication, string name, Action<Control> shown, string child = null)
         {
             return LifecycleTests.RunDtm(null, (dtm, frame) =>
             {
@@ -41,6 +44,20 @@ namespace FieldDevices.Tests.Host
                 Assert.True(idtm.InitNew(deviceApplication));
                 LifecycleTests.WaitForTheLicenceRefusal(frame);
                 BehindLicence.Grant(dtm);
+                // The frame's user, as the stand-in frame gives it: a planning engineer, who edits parameters.
+                Assert.True(idtm.Config(UserInformation));
+                // A child DTM in the frame's project, on the DTM's channel: created and started as the frame starts a DTM.
+                object childDtm = child == null ? null : LifecycleTests.CreateDtm("Test.Child." + Guid.NewGuid().ToString("N"));
+                if (childDtm != null)
+                {
+                    ((IPersistPropertyBag)childDtm).InitNew();
+                    frame.Children[frame.Child = name + ".child"] = (IDtm)childDtm;
+                    Assert.True(((IDtm)childDtm).Environment(frame.Child, frame));
+                    Assert.True(((IDtm)childDtm).InitNew(child));
+                    Assert.True(((IDtm)childDtm).Config(UserInformation));
+                    // The device's tag in the project.
+                    Assert.True(((IDtmParameter)childDtm).SetParameters("", ((IDtmParameter)childDtm).GetParameters("").Replace("fdt:tag=\"\"", "fdt:tag=\"FT-101\"")), frame.ErrorMessage);
+                }
                 Match function = Function(idtm, name);
                 Assert.True(function.Success, name + " is not a function of " + deviceApplication);
                 bool online = !function.Groups[3].Value.Contains("enabled=\"1\"");
@@ -88,6 +105,13 @@ namespace FieldDevices.Tests.Host
                     WaitFor(closed);
                 }
                 Assert.True(closed.WaitOne(0), name + " did not close");
+                if (childDtm != null)
+                {
+                    Assert.True(((IDtm)childDtm).PrepareToRelease());
+                    WaitFor(frame.PreparedToRelease);
+                    Assert.True(frame.PreparedToRelease.WaitOne(0), "the child DTM was not released");
+                    frame.PreparedToRelease.Reset();
+                }
                 if (online)
                 {
                     idtm.PrepareToReleaseCommunication();
