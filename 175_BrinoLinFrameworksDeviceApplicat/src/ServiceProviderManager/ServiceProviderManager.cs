@@ -255,7 +255,9 @@ namespace BrinoLin.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBu
 			PortDef.SetPortStateInitialized(state.PortId);
 			if (PortDef.PortKind == PortKind.IsStaticMain)
 				_MainPortId = state.PortId;
-			else if (_LifetimeManager.GetStatemachineContribution().IsModuleInState(CAbstractAppModuleStatemachine.StateId.active)
+			// The state the module took the open in: during the open's transition (one on available) the state
+			// machine stands in expected, which IsModuleInState counts as holding active.
+			else if (_LifetimeManager.GetStatemachineContribution().GetCurrentModuleState() == CAbstractAppModuleStatemachine.StateId.active
 				&& !PortDef.IsPortActivated(state.PortId))
 			{
 				if (((PortConnectClient)state.Port.ModuleBuilderBlackBox).RequestStateChange(context.RequestIdentifier, true))

@@ -215,6 +215,11 @@ namespace BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.Managers.Functio
         [SequenceImplementationFound()]
         public void Sequence_ExternalInvokeFunctionOrStartApplication(SequenceContext context, int callIdentifier, CallRuntimeInformation call)
         {
+            SequenceSteps.Start(context, c => ExternalInvokeFunctionOrStartApplicationSteps(c, callIdentifier, call));
+        }
+
+        private IEnumerator ExternalInvokeFunctionOrStartApplicationSteps(SequenceContext context, int callIdentifier, CallRuntimeInformation call)
+        {
             // The placeholder key is unique per call identifier, so concurrent starts do not
             // collide in _RunningFunctions; it is removed only at the very end of the sequence,
             // after the frame has been answered and any cleanup has run.
@@ -277,6 +282,7 @@ namespace BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.Managers.Functio
                     DtmStateMachine.Signals.BrinoLinSignals.FunctionExecutionPort.FunctionExecutionService.InvokeFunction.Response);
 
                 context.Yield();
+                yield return null;
                 invokeFunctionOk = context.ExecutionResult.IsSuccessful();
                 result = context.ExecutionResult.Result.ResponseCode;
                 DbC.Assert(this, context.ExecutionResult.Result is InvokeFunctionResponse,
@@ -325,6 +331,7 @@ namespace BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.Managers.Functio
                 Sequence_InvokeFunctionError(disconnectSequence, result, true, false);
 
                 context.Yield();
+                yield return null;
                 response = new CallRuntimeInformation(FunctionManagerSequenceSignals.ExternalInvokeFunction.Failed);
             }
             else
