@@ -1,4 +1,5 @@
 using System;
+using System.Collections;
 using System.IO;
 
 using BrinoLin.Services.Application.Communication.UploadDownloadService;
@@ -352,6 +353,11 @@ namespace UploadDownloadManagerBO
 		[SynchronousExecutionAllowed()]
 		protected override void Sequence_ShutDown(SequenceContext context)
 		{
+			SequenceSteps.Start(context, ShutDownSteps);
+		}
+
+		private IEnumerator ShutDownSteps(SequenceContext context)
+		{
 			// Waits for a running task to end first, so no handler is removed while its task still
 			// expects notifications.
 			bool shutdownNeccessary = CurrentTask != Task.Idle;
@@ -359,6 +365,7 @@ namespace UploadDownloadManagerBO
 			{
 				Wait_ShutDown(context.RequestIdentifier);
 				context.Yield();
+				yield return null;
 			}
 			// Handlers are removed before unsubscribing so that no publish or finished event
 			// reaches this instance during shutdown.
@@ -369,6 +376,7 @@ namespace UploadDownloadManagerBO
 			ServerClientManager.FunctionExecutionClient.FunctionFinished -= FunctionExecutionClient_FunctionFinished;
 			ServerClientManager.BaseSubscriptionServerDeviceModel.UnsubscribeRequest(context.RequestIdentifier, deviceModelValuesSubscriptionID);
 			context.Yield();
+			yield return null;
 
 			// The mirror is cleared even when unsubscribing failed; the failure is only logged.
 			mirrorDeviceModelData.Clear();
@@ -381,9 +389,11 @@ namespace UploadDownloadManagerBO
 			// first and FF blocks last.
 			progressManager.Sequence_Shutdown(context.NewChild());
 			context.Yield();
+			yield return null;
 
 			ffBlockManager.Sequence_ShutDown(context.NewChild());
 			context.Yield();
+			yield return null;
 		}
 	}
 }
