@@ -22,6 +22,9 @@ namespace FieldDevices.Tests.Host
 
         private const string OperationPhase = "<FDT xmlns=\"x-schema:FDTOperationPhaseSchema.xml\" operationPhase=\"engineering\"/>";
 
+        /// <summary>Where Windows holds the machine's folders; Mono's registry lacks them (README, setup step 4).</summary>
+        private const string ShellFolders = @"HKEY_LOCAL_MACHINE\SOFTWARE\Microsoft\Windows\CurrentVersion\Explorer\Shell Folders";
+
         /// <summary>
         /// Opens the function; one enabled only online gets the frame's channel first. A GUI function: the DTM's control
         /// in a window of the frame, Init with the function call, handed to <paramref name="shown"/> once its screen
@@ -31,6 +34,11 @@ namespace FieldDevices.Tests.Host
         /// </summary>
         internal static bool Open(string deviceApplication, string name, Action<Control> shown)
         {
+            // The Common Documents folder, set as the README's setup sets it, where no one has.
+            if (Registry.GetValue(ShellFolders, "Common Documents", null) == null)
+            {
+                Registry.SetValue(ShellFolders, "Common Documents", System.IO.Path.Combine(System.IO.Path.GetTempPath(), "CommonDocuments"));
+            }
             return LifecycleTests.RunDtm(null, (dtm, frame) =>
             {
                 IDtm idtm = (IDtm)dtm;
@@ -42,6 +50,11 @@ namespace FieldDevices.Tests.Host
                 LifecycleTests.WaitForTheLicenceRefusal(frame);
                 BehindLicence.Grant(dtm);
                 Match function = Function(idtm, name);
+                // the functions document follows the grant on the DTM's threads (as tryrun waits after it)
+                for (DateTime end = DateTime.Now.AddSeconds(10); !function.Success && DateTime.Now < end; function = Function(idtm, name))
+                {
+                    Wait(200);
+                }
                 Assert.True(function.Success, name + " is not a function of " + deviceApplication);
                 bool online = !function.Groups[3].Value.Contains("enabled=\"1\"");
                 if (online)
