@@ -9,4 +9,5 @@ using ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_22_0401_FMP5x;
 	typeof(DirectOnlineDataPort),
 	typeof(ExtendedCommunicationPort),
 	typeof(OfflineGuiPort),
-	typeof(StaticMainPort))]
+	typeof(StaticMainPort),
+	typeof(UploadDownloadPort))]
