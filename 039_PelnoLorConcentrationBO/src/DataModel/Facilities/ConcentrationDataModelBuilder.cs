@@ -8,10 +8,10 @@ namespace PelnoLor.Concentration.BO.DataModel.Facilities
   /// </summary>
   public class ConcentrationDataModelBuilder : BaseDataModelBuilder
   {
-    protected override DataModelElement[] BuildExtendedDataModel() => (DataModelElement[]) new BoDataContainerBaseElement[2]
+    protected override DataModelElement[] BuildExtendedDataModel() => (DataModelElement[]) new DataModelElement[2]
     {
       new BoDataContainerBaseElement((object) new ConcentrationDataContainer(), "MegaDataContainer"),
-      new BoDataContainerBaseElement((object) null, "ModuleDescription")
+      new DataModelElement((object) null, "ModuleDescription")
     };
   }
 }
