@@ -46,7 +46,7 @@ namespace PelnoLor.Concentration.Common.Data.Implementation
             Log.Info(this, string.Format("MethodEnter: {0}", MethodBase.GetCurrentMethod().Name));
             this.calculationBase = new ComboBoxDataAndSelectionContainer("tpSettingsCbCalcType", this, ComboboxDataContainerTypes.Hashtable);
             this.sensorSelection = new ComboBoxDataAndSelectionContainer("tpResultCbSelectSensor", this, ComboboxDataContainerTypes.Hashtable);
-            this.fluid = new ComboBoxDataAndSelectionContainer("tpSettingsCbFluid", this, ComboboxDataContainerTypes.Hashtable);
+            this.fluid = new ComboBoxDataAndSelectionContainer("tpSettingsCbFluid", this, ComboboxDataContainerTypes.ArrayList);
             this.diagramSelectedData = new ComboBoxDataAndSelectionContainer("TpResultDetailsCbErrorPlot", this, ComboboxDataContainerTypes.Hashtable);
             this.userProfile = new ComboBoxDataAndSelectionContainer("tpSettingsCbProfile", this, ComboboxDataContainerTypes.Hashtable);
             this.densityCalibration = new ComboBoxDataAndSelectionContainer("tpResultCbDensityCalibration", this, ComboboxDataContainerTypes.Hashtable);
