@@ -42,6 +42,11 @@ namespace FieldDevices.Tests.Host
                 LifecycleTests.WaitForTheLicenceRefusal(frame);
                 BehindLicence.Grant(dtm);
                 Match function = Function(idtm, name);
+                // The function manager tells its clients of the functions the check left licensed a while after it.
+                for (DateTime end = DateTime.Now.AddSeconds(30); !function.Success && DateTime.Now < end; function = Function(idtm, name))
+                {
+                    Wait(200);
+                }
                 Assert.True(function.Success, name + " is not a function of " + deviceApplication);
                 bool online = !function.Groups[3].Value.Contains("enabled=\"1\"");
                 if (online)
