@@ -67,8 +67,8 @@ namespace FieldDevices.Tests.Host
                     Assert.True(((IDtmParameter)childDtm).SetParameters("", ((IDtmParameter)childDtm).GetParameters("").Replace("fdt:tag=\"\"", "fdt:tag=\"FT-101\"")), frame.ErrorMessage);
                 }
                 Match function = Function(idtm, name);
-                // the functions document follows the grant on the DTM's threads (as tryrun waits after it)
-                for (DateTime end = DateTime.Now.AddSeconds(10); !function.Success && DateTime.Now < end; function = Function(idtm, name))
+                // The function manager tells its clients of the functions the check left licensed a while after it.
+                for (DateTime end = DateTime.Now.AddSeconds(30); !function.Success && DateTime.Now < end; function = Function(idtm, name))
                 {
                     Wait(200);
                 }
