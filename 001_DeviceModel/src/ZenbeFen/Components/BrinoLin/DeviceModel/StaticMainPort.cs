@@ -27,7 +27,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
     using ProtocolMapping.CIPHART.Infrastructure;
     using System;
 
-    [RequiredService("t_DtmBusinessObject", "PORT_MESSAGING", "Messaging", typeof(global::BrinoLin.Services.Application.UserInteraction.MessagingService.IMessagingServer)), RequiredService("t_DtmBusinessObject", "PORT_HOSTINFORMATION", "HostData", typeof(global::BrinoLin.Services.Application.DataAccess.BaseSubscriptionService.IBaseSubscriptionServer)), RequiredService("t_FdtParameterAdapter", "PORT_BUSPARAMETER", "BusParameterData", typeof(global::BrinoLin.Services.Application.DataAccess.BaseSubscriptionService.IBaseSubscriptionServer)), RequiredService("t_FdtParameterAdapter", "PORT_BUSPARAMETER", "BusParameterData", typeof(global::BrinoLin.Services.Application.DataAccess.DataAccessService.IDataAccessServer)), RequiredService("unknown", "unknown", "DtmAccessService", typeof(global::BrinoLin.Services.Extension.Fdt.Topology.DtmAccessService.IDtmAccessServer)), StaticMainPort, RequiredService("t_CommunicationManager", "PORT_COMMUNICATIONQUEUEMANAGER", "Communication", typeof(global::BrinoLin.Services.Application.Communication.TransactionManagementService.ITransactionManagementServer)), RequiredService("t_DtmBusinessObject", "PORT_PROGRESSINFORMATION", "ProgressInformation", typeof(global::BrinoLin.Services.Application.UserInteraction.ProgressInformationService.IProgressInformationServer))]
+    [RequiredService("t_DtmBusinessObject", "PORT_MESSAGING", "Messaging", typeof(global::BrinoLin.Services.Application.UserInteraction.MessagingService.IMessagingServer)), RequiredService("t_DtmBusinessObject", "PORT_HOSTINFORMATION", "HostData", typeof(global::BrinoLin.Services.Application.DataAccess.BaseSubscriptionService.IBaseSubscriptionServer)), RequiredService("t_FdtParameterAdapter", "PORT_BUSPARAMETER", "BusParameterData", typeof(global::BrinoLin.Services.Application.DataAccess.BaseSubscriptionService.IBaseSubscriptionServer)), RequiredService("t_FdtParameterAdapter", "PORT_BUSPARAMETER", "BusParameterData", typeof(global::BrinoLin.Services.Application.DataAccess.DataAccessService.IDataAccessServer)), RequiredService("unknown", "unknown", "DtmAccessService", typeof(global::BrinoLin.Services.Extension.Fdt.Topology.DtmAccessService.IDtmAccessServer)), StaticMainPort, RequiredService("t_CommunicationManager", "PORT_COMMUNICATIONQUEUEMANAGER", "Communication", typeof(global::BrinoLin.Services.Application.Communication.TransactionManagementService.ITransactionManagementServer)), DynamicRequiredService("t_CommunicationManager", "PORT_COMMUNICATIONQUEUEMANAGER", "Communication", typeof(global::BrinoLin.Services.Application.Communication.TransactionManagementService.ITransactionManagementServer)), RequiredService("t_DtmBusinessObject", "PORT_PROGRESSINFORMATION", "ProgressInformation", typeof(global::BrinoLin.Services.Application.UserInteraction.ProgressInformationService.IProgressInformationServer))]
     public class StaticMainPort : EthernetIPDeviceModelStaticMainPortBase
     {
         /// <summary>
@@ -145,8 +145,10 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
             // The "Communication" client handed out is the verification service, wired to the
             // controller's parent transaction client. Together with the setup in
             // InitializeServicesRequest this closes the chain: child clients, verification
-            // service, controller, and the host server.
-            if (portAliasName == "Communication" && requestedService == typeof(ITransactionManagementServer))
+            // service, controller, and the host server. The same service asked for again, once the
+            // chain stands, is the dynamic one of the first online port (Sequence_AddOnlinePort): it
+            // gets the model's own communication client from the base.
+            if (portAliasName == "Communication" && requestedService == typeof(ITransactionManagementServer) && _transactionManagementServer == null)
             {
                 ITransactionManagementClient transactionManagementClient =
                     CommunicationController.GetParentTransactionClient();
