@@ -59,6 +59,8 @@ namespace ZenbeFen.Components.CIPAdapter
 
 			switch( param.CIPType)
 			{
+				// The gateway model's own open (EthernetIPDeviceModelStaticMainPortBase) goes to the same EtherNet/IP bus.
+				case CommunicationType.EthernetIP:
 				case CommunicationType.CIP_HART:
 				{
                     busCategory = @"6CD80F51-019D-4e60-AEAC-B10144943B4B";
