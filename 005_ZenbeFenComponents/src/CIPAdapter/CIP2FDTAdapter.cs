@@ -371,6 +371,11 @@ namespace ZenbeFen.Components.CIPAdapter
       context.ExecutionState = SequenceContext.SequenceExecutionState.Executing;
       CIPOpenResponseParameters cipResponseData = null;
       BrinoLinException exception = BrinoLinException.Success;
+      if (context.ExecutionPosition == 2)
+      {
+        // The host's error, kept while the error message was answered.
+        exception = (BrinoLinException)context.PopObject();
+      }
       switch (context.ExecutionPosition)
       {
         case 0:
@@ -421,7 +426,11 @@ namespace ZenbeFen.Components.CIPAdapter
               // On failure the client response waits for the error dialog's reply, which resumes
               // the sequence at position 2; if the reply is pending, the sequence breaks here and
               // is re-entered later.
-              if (context.WaitForResponse(2)) return;
+              if (context.WaitForResponse(2))
+              {
+                context.PushObject(exception);
+                return;
+              }
               context.BreakAfterYield = true;
           }
           // Both outcomes meet in case 2: after a successful open the adapter handle and response
