@@ -324,10 +324,10 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
 	{
         public global::BrinoLin.Extension.EDDDataTypes.ListItem.MenuListItem[] GetList()
 		{
-            // Lists only the device name parameter.
+            // Lists only the device name parameter: the gateway's device type.
             global::BrinoLin.Extension.EDDDataTypes.ListItem.MenuListItem[] ret = new global::BrinoLin.Extension.EDDDataTypes.ListItem.MenuListItem[]
 			    {
-                new global::BrinoLin.Extension.EDDDataTypes.ListItem.ParameterMenuListItem("STD_ENPDeviceName_1")
+                new global::BrinoLin.Extension.EDDDataTypes.ListItem.ParameterMenuListItem("DeviceType")
 			    };
 
 			return ret;
