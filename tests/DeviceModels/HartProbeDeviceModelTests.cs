@@ -1,4 +1,5 @@
 extern alias Model024;
+using System.Linq;
 using BrinoLin.BasicDataTypes;
 using BrinoLin.Extension.Frameworks.DataObjects.Framework;
 using BrinoLin.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder;
@@ -43,6 +44,23 @@ namespace FieldDevices.Tests.DeviceModels
             var online = new FMP5x.OnlineDeviceModelDataset();
             online.InitializeFull(DeviceType + "-Online", new ModuleConfigAccess(), BrinolinResourceManager.GetResourceManager(DeviceType, "Probe"));
             Assert.NotNull(online.ToplevelTreenode.FindDataObject("Sequence_SILSequence_1987159740_1939043483_1_Container.Next"));
+        }
+
+        // The offline root shows the configuration page only, until the device and its output are chosen on it: then its
+        // Setup, Diagnostics and Expert menus (the selection is ok).
+        [Fact]
+        public void TheOfflineRootShowsItsMenusOnceTheDeviceAndItsOutputAreChosen()
+        {
+            FMP5x.Dataset dataset = new FMP5x.Dataset();
+            ((IModuleDataset)dataset).Initialize((string)Registration);
+            dataset.InitializeTree(new ModuleConfigAccess(), BrinolinResourceManager.GetResourceManager(DeviceType, "Probe"));
+            FMP5x.OfflineDeviceModelDataset model = (FMP5x.OfflineDeviceModelDataset)dataset.DataObjectContainer;
+            Assert.Equal(new[] { true, false, false, false }, new[] { 0, 1, 2, 3 }.Select(model.OfflineDeviceMenu.GetItemValidity));
+
+            model.Parameters.OfflineConfiguration_DeviceName_Local.Value = 443;
+            Assert.False(model.OfflineDeviceMenu.GetItemValidity(1));
+            model.Parameters.OfflineConfiguration_DeviceOutput_Local.Value = 449;
+            Assert.Equal(new[] { true, true, true, true }, new[] { 0, 1, 2, 3 }.Select(model.OfflineDeviceMenu.GetItemValidity));
         }
     }
 }
