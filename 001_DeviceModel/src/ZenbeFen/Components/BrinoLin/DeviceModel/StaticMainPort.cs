@@ -328,6 +328,15 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
             global::BrinoLin.Infrastructure.AsynchronousExecution.CoRoutine.ExecuteSequence(context, parameters);
 
         }
+        /// <summary>
+        /// Finishes at once, as the activation does (the same body): the CIP base leaves this sequence without one, and
+        /// the removal of the last online port (Sequence_FinalRemove) waited for it for good.
+        /// </summary>
+        protected override void Sequence_DeactivateOnlineServices(SequenceContext context)
+        {
+            SequenceStarter.Execute(context, Sequence_ActivateOnlineServices_Impl_329dfa73);
+        }
+
         [SynchronousExecutionAllowed()]
         private void Sequence_ActivateOfflineServices_Impl_a4ca2903(SequenceContext context)
         {
