@@ -29,14 +29,21 @@ namespace FieldDevices.Tests.Host
 
         // A HART application's Online with the frame's channel (no device answers): the model's online menus, the
         // diagnostic page first, whose failure page shows the model's actual diagnostics (no diagnostic event).
-        [Fact]
-        public void TheOnlineScreenShowsTheModelsOnlineMenusAndAParametersValueOnAPage()
+        // The EtherNet/IP gateway's Online (its own connection through the CIP adapter, the frame's channel refusing it):
+        // the gateway model's one page.
+        [Theory]
+        [InlineData("Device.HA_11_2C_0101_FMR20", new[] { "", "Micropilot FMR20:", "Setup:", "Diagnostics:" }, "Failure_ActualDiagnostics_Local", "I1000")]
+        [InlineData("Device.DeviceModel", new[] { "Levelflex FMP5x:" }, null, null)]
+        public void TheOnlineScreenShowsTheModelsOnlineMenusAndAParametersValueOnAPage(string deviceApplication, string[] menus, string parameter, string value)
         {
-            Assert.True(FunctionThroughFrame.Open("Device.HA_11_2C_0101_FMR20", "Online", control =>
+            Assert.True(FunctionThroughFrame.Open(deviceApplication, "Online", control =>
             {
-                TreeView tree = NavigationTree(control, 4);
-                Assert.Equal(new[] { "", "Micropilot FMR20:", "Setup:", "Diagnostics:" }, tree.Nodes.Cast<TreeNode>().Select(node => node.Text));
-                Assert.StartsWith("I1000", Editor(control, tree, 0, 1, "Failure_ActualDiagnostics_Local").Text);
+                TreeView tree = NavigationTree(control, menus.Length);
+                Assert.Equal(menus, tree.Nodes.Cast<TreeNode>().Select(node => node.Text));
+                if (parameter != null)
+                {
+                    Assert.StartsWith(value, Editor(control, tree, 0, 1, parameter).Text);
+                }
             }));
         }
 
