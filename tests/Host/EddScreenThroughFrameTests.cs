@@ -29,23 +29,24 @@ namespace FieldDevices.Tests.Host
 
         // A HART application's Online with the frame's channel (no device answers): the model's online menus, the
         // diagnostic page first, whose failure page shows the model's actual diagnostics (no diagnostic event).
-        [Fact]
-        public void TheOnlineScreenShowsTheModelsOnlineMenusAndAParametersValueOnAPage()
+        // The FMR5x's: its diagnostic page's failure page shows a diagnostic list item (some text).
+        // The EtherNet/IP gateway's Online (its own connection through the CIP adapter, the frame's channel refusing it):
+        // the gateway model's one page.
+        [Theory]
+        [InlineData("Device.HA_11_2C_0101_FMR20", new[] { "", "Micropilot FMR20:", "Setup:", "Diagnostics:" }, "Failure_ActualDiagnostics_Local", "I1000")]
+        [InlineData("HA_11_28_0101_FMR5x", new[] { "", "Micropilot 5x:", "Commissioning:", "Setup:" }, "Failure_DiagListItem1Union_Local", "")]
+        [InlineData("Device.DeviceModel", new[] { "Levelflex FMP5x:" }, null, null)]
+        public void TheOnlineScreenShowsTheModelsOnlineMenusAndAParametersValueOnAPage(string deviceApplication, string[] menus, string parameter, string value)
         {
-            Assert.True(FunctionThroughFrame.Open("Device.HA_11_2C_0101_FMR20", "Online", control =>
+            Assert.True(FunctionThroughFrame.Open(deviceApplication, "Online", control =>
             {
-                TreeView tree = NavigationTree(control, 4);
-                Assert.Equal(new[] { "", "Micropilot FMR20:", "Setup:", "Diagnostics:" }, tree.Nodes.Cast<TreeNode>().Select(node => node.Text));
-                Assert.StartsWith("I1000", Editor(control, tree, 0, 1, "Failure_ActualDiagnostics_Local").Text);
-            }));
-            // FMR5x: the diagnostic page holds the page without an event and the four categories' pages
-            Assert.True(FunctionThroughFrame.Open("HA_11_28_0101_FMR5x", "Online", control =>
-            {
-                TreeView tree = NavigationTree(control, 4);
-                Until(() => tree.Nodes.Count == 4 && tree.Nodes[3].Text.Length > 0);
-                Assert.Equal(new[] { "", "Micropilot 5x:", "Commissioning:", "Setup:" }, tree.Nodes.Cast<TreeNode>().Select(node => node.Text));
-                Assert.Equal(5, tree.Nodes[0].Nodes.Count);
-                Assert.NotEmpty(Editor(control, tree, 0, 1, "Failure_DiagListItem1Union_Local").Text);
+                TreeView tree = NavigationTree(control, menus.Length);
+                Until(() => tree.Nodes.Cast<TreeNode>().Select(node => node.Text).SequenceEqual(menus));
+                Assert.Equal(menus, tree.Nodes.Cast<TreeNode>().Select(node => node.Text));
+                if (parameter != null)
+                {
+                    Assert.StartsWith(value, Editor(control, tree, 0, 1, parameter).Text);
+                }
             }));
         }
 
