@@ -191,6 +191,17 @@ namespace ZenbeFen.Frameworks.GenericUI.DtmBridge.BrinoLin.BrinolinLayer
             base.Sequence_DeactivatePort(deactivationSequenceContext.NewChild());
         }
 
+        /// <summary>
+        /// The module's own logic starts its sequences from the user interface, in the default domain (178's
+        /// controller and panel); the switch to the BrinoLin thread runs in the port's domain, in the place of
+        /// the child it is given.
+        /// </summary>
+        void IBrinolinControlPort.Sequence_SynchronizeToBrinoLinThread(SequenceContext context)
+        {
+            SequenceContext parent = context.ContextInformation.ParentSequenceContext;
+            Sequence_SynchronizeToBrinoLinThread(parent == null || context.ContextInformation.SequenceDomainName == SequenceDomain ? context : parent.NewChild(SequenceDomain));
+        }
+
         protected override void Sequence_ActivatePort(SequenceContext context)
         {
             SequenceFunction sequenceFunction = new SequenceFunction(this.Sequence_OnPortActivate_Proxy);
