@@ -171,13 +171,11 @@ namespace ZenbeFen.Frameworks.GenericUI.DtmBridge.BrinoLin.BrinolinLayer
         }
 
         /// <summary>
-        /// Called when the port is activated; it initializes the user interface. The activation goes
+        /// Called when the port is activated, before the user interface is initialized. The activation goes
         /// on when the given sequence's request is continued (here: when the port's base activation ends).
         /// </summary>
         protected virtual void OnPortActivate(SequenceContext activationSequenceContext)
         {
-            // The services are there now: the user interface builds itself on the DTM bridge.
-            DtmUserInterface.InitializeUserInterface();
             base.Sequence_ActivatePort(activationSequenceContext.NewChild());
         }
 
@@ -228,7 +226,13 @@ namespace ZenbeFen.Frameworks.GenericUI.DtmBridge.BrinoLin.BrinolinLayer
         [SynchronousExecutionAllowed]
         private void Sequence_OnPortActivate_Proxy(SequenceContext context)
         {
-            RunStep(context, OnPortActivate);
+            RunStep(context, delegate(SequenceContext activation)
+            {
+                OnPortActivate(activation);
+                // The services are there now, and what the module's own activation made for its user
+                // interface (178's controller): the user interface builds itself on the DTM bridge.
+                DtmUserInterface.InitializeUserInterface();
+            });
         }
 
         [SequenceImplementationFound]
