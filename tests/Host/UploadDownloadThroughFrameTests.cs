@@ -1,3 +1,6 @@
+using System;
+using System.Threading;
+using System.Windows.Forms;
 using Xunit;
 
 namespace FieldDevices.Tests.Host
@@ -18,6 +21,23 @@ namespace FieldDevices.Tests.Host
         public void TheFunctionEndsWithOnInvokedFunctionFinishedAndItsDtmIsReleased(string function, bool succeeds)
         {
             Assert.Equal(succeeds, FunctionThroughFrame.Open("Device.HA_11_2C_0101_FMR20", function, null));
+        }
+
+        // The manager's screen: its port's activation builds the save/restore panel, whose page shows its texts, with no
+        // critical error; its close closes the function.
+        [Fact]
+        public void TheSaveRestoreScreenShowsItsPageClosesAndItsDtmIsReleased()
+        {
+            string texts = "";
+            Assert.True(FunctionThroughFrame.Open("HA_11_22_0401_FMP5x", "UDM_Dialog", control =>
+            {
+                for (DateTime end = DateTime.Now.AddSeconds(60); !texts.Contains("Save to file") && DateTime.Now < end; Thread.Sleep(20), Application.DoEvents())
+                {
+                    texts = FunctionThroughFrame.Texts(control);
+                }
+            }));
+            Assert.False((FunctionThroughFrame.Frame.ErrorMessage ?? "").Contains("Critical error"), FunctionThroughFrame.Frame.ErrorMessage);
+            Assert.Contains("Save to file", texts);
         }
     }
 }
