@@ -234,11 +234,12 @@ namespace StandInFrame
                 window.Controls.Add(control);
                 window.Show();
                 Console.WriteLine("{0}: GetActiveXProgId: {1}, Init: {2}", name, progId, ((IDtmActiveXControl)control).Init("gui1", function.Call, idtm));
-                // The DTM builds the control's module asynchronously: its screen fills the control, and the values it
-                // reads replace their #...# placeholders. The screen shows once its texts stay the same for 3 s.
+                // The DTM builds the control's module asynchronously: its screen fills the control (a generic user
+                // interface is there at once, empty until its port is activated), and the values it reads replace their
+                // #...# placeholders. The screen shows once its texts stay the same for 3 s.
                 DateTime end = DateTime.Now.AddSeconds(30), changed = DateTime.Now;
                 string texts = Describe(control);
-                while ((control.Controls.Count == 0 || texts.Contains("#") || DateTime.Now < changed.AddSeconds(3)) && DateTime.Now < end)
+                while ((control.Controls.Count == 0 || control.Controls[0].Controls.Count == 0 || texts.Contains("#") || DateTime.Now < changed.AddSeconds(3)) && DateTime.Now < end)
                 {
                     Application.DoEvents();
                     Thread.Sleep(10);
