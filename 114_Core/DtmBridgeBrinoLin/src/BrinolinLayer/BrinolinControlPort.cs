@@ -171,13 +171,11 @@ namespace ZenbeFen.Frameworks.GenericUI.DtmBridge.BrinoLin.BrinolinLayer
         }
 
         /// <summary>
-        /// Called when the port is activated; it initializes the user interface. The activation goes
+        /// Called when the port is activated, before the user interface is initialized. The activation goes
         /// on when the given sequence's request is continued (here: when the port's base activation ends).
         /// </summary>
         protected virtual void OnPortActivate(SequenceContext activationSequenceContext)
         {
-            // The services are there now: the user interface builds itself on the DTM bridge.
-            DtmUserInterface.InitializeUserInterface();
             base.Sequence_ActivatePort(activationSequenceContext.NewChild());
         }
 
@@ -189,6 +187,17 @@ namespace ZenbeFen.Frameworks.GenericUI.DtmBridge.BrinoLin.BrinolinLayer
         protected virtual void OnPortDeactivate(SequenceContext deactivationSequenceContext)
         {
             base.Sequence_DeactivatePort(deactivationSequenceContext.NewChild());
+        }
+
+        /// <summary>
+        /// The module's own logic starts its sequences from the user interface, in the default domain (178's
+        /// controller and panel); the switch to the BrinoLin thread runs in the port's domain, in the place of
+        /// the child it is given.
+        /// </summary>
+        void IBrinolinControlPort.Sequence_SynchronizeToBrinoLinThread(SequenceContext context)
+        {
+            SequenceContext parent = context.ContextInformation.ParentSequenceContext;
+            Sequence_SynchronizeToBrinoLinThread(parent == null || context.ContextInformation.SequenceDomainName == SequenceDomain ? context : parent.NewChild(SequenceDomain));
         }
 
         protected override void Sequence_ActivatePort(SequenceContext context)
@@ -217,7 +226,13 @@ namespace ZenbeFen.Frameworks.GenericUI.DtmBridge.BrinoLin.BrinolinLayer
         [SynchronousExecutionAllowed]
         private void Sequence_OnPortActivate_Proxy(SequenceContext context)
         {
-            RunStep(context, OnPortActivate);
+            RunStep(context, delegate(SequenceContext activation)
+            {
+                OnPortActivate(activation);
+                // The services are there now, and what the module's own activation made for its user
+                // interface (178's controller): the user interface builds itself on the DTM bridge.
+                DtmUserInterface.InitializeUserInterface();
+            });
         }
 
         [SequenceImplementationFound]
