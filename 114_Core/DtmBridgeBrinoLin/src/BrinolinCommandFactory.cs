@@ -14,14 +14,16 @@ using ZenbeFen.Frameworks.GenericUI.DtmBridge.BrinoLin.BrinolinLayer;
 using ZenbeFen.Frameworks.GenericUI.EddDataTypes;
 using ZenbeFen.Frameworks.GenericUI.EddEntities;
 using ZenbeFen.Frameworks.GenericUI.Logic.Messages;
+using ZenbeFen.Frameworks.GenericUI.Presentation;
+using ZenbeFen.Frameworks.GenericUI.Presentation.Components;
 
 namespace ZenbeFen.Frameworks.GenericUI.DtmBridge.BrinoLin
 {
     /// <summary>
     /// Creates the commands of a generic EDD user interface over the services of its control port:
     /// entering an entity reads what its observers show, a write goes to the entity's data object,
-    /// an executed method and an invoked function go to the function execution service, an error
-    /// message to the messaging service.
+    /// an executed menu shows in a window, an executed method and an invoked function go to the function
+    /// execution service, an error message to the messaging service.
     /// </summary>
     public class BrinolinCommandFactory : IEddCommandFactory, IDtmCommandFactory
     {
@@ -56,9 +58,60 @@ namespace ZenbeFen.Frameworks.GenericUI.DtmBridge.BrinoLin
             return CreateEddExecuteCommand(entity, DisplayMode.Windowed);
         }
 
+        /// <summary>
+        /// A menu is shown as the display area shows the tree's selection, in a window of the screen's form, modal
+        /// for a dialog; the command finishes as the window closes. Anything else is invoked as a function.
+        /// </summary>
         public IEddExecuteCommand CreateEddExecuteCommand(IEddEntity entity, DisplayMode displayMode)
         {
-            return InvokeFunction(entity.EntityName);
+            IEddMenu menu = entity as IEddMenu;
+            if (menu == null)
+            {
+                return InvokeFunction(entity.EntityName);
+            }
+            return new BrinolinCommand(delegate(Action<Exception> finish)
+            {
+                GuiDtmGetRootMenuMessage root = new GuiDtmGetRootMenuMessage();
+                _DtmBridge.DtmUserInterface.SendMessage(root);
+                IDtmDisplayArea area = _DtmBridge.GuiControlFactory.CreateDtmDisplayArea();
+                area.ReceiveMessage(new GuiInitializeDataControlMessage(_DtmBridge));
+                area.RootItem = FindMenuItem(root.RootMenuItem, menu);
+                Form window = new Form();
+                window.Text = menu.Label;
+                ((Control)area).Dock = DockStyle.Fill;
+                window.Controls.Add((Control)area);
+                window.FormClosed += delegate { window.Dispose(); finish(null); };
+                Form owner = ((Control)_DtmBridge.DtmUserInterface).FindForm();
+                if (displayMode == DisplayMode.Dialog)
+                {
+                    window.ShowDialog(owner);
+                }
+                else
+                {
+                    window.Show(owner);
+                }
+            });
+        }
+
+        /// <summary>
+        /// The managed item of the menu, among the items under the given one.
+        /// </summary>
+        private static IEddManagedMenuItem FindMenuItem(IEddManagedItem item, IEddMenu menu)
+        {
+            IEddManagedMenuItem menuItem = item as IEddManagedMenuItem;
+            if (menuItem == null || menuItem.Entity == menu)
+            {
+                return menuItem;
+            }
+            foreach (IEddManagedItem childItem in menuItem.ChildItems)
+            {
+                IEddManagedMenuItem found = FindMenuItem(childItem, menu);
+                if (found != null)
+                {
+                    return found;
+                }
+            }
+            return null;
         }
 
         /// <summary>
