@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
+using System.Reflection;
 using System.Threading;
 using System.Windows.Forms;
 using Xunit;
@@ -47,6 +48,31 @@ namespace FieldDevices.Tests.Host
                 {
                     Assert.StartsWith(value, Editor(control, tree, 0, 1, parameter).Text);
                 }
+            }));
+        }
+
+        // The Modbus application's Offline: the Setup page's menu button (a menu of window style) opens a window of the
+        // screen's form that shows the menu's page as the tree's selection shows it (the access code); once the user
+        // closes the window, the button works again.
+        [Fact]
+        public void AMenuButtonOpensAWindowThatShowsTheMenusItemsUntilTheUserClosesIt()
+        {
+            Assert.True(FunctionThroughFrame.Open("Device.BeldeVik", "Offline", control =>
+            {
+                TreeView tree = NavigationTree(control, 5);
+                tree.SelectedNode = tree.Nodes[2];
+                Control button = null;
+                Until(() => (button = All(control).FirstOrDefault(c => c.GetType().Name == "EddMenuButton" && c.Text == "AdvancedSetup:")) != null);
+                Assert.NotNull(button);
+                typeof(Control).GetMethod("OnClick", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(button, new object[] { EventArgs.Empty });
+                Form window = null;
+                Until(() => (window = Application.OpenForms.Cast<Form>().FirstOrDefault(form => form.Text == "AdvancedSetup:")) != null && All(window).Any(c => c.Text == "Enter access code:"));
+                Assert.True(window != null && window.Owner == control.FindForm(), "no window of the screen's form shows AdvancedSetup:");
+                Assert.Contains("Enter access code:", All(window).Select(c => c.Text));
+                Assert.False(button.Enabled);
+                window.Close();
+                Until(() => button.Enabled);
+                Assert.True(button.Enabled);
             }));
         }
 
