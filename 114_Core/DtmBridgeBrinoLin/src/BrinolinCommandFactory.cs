@@ -92,7 +92,7 @@ namespace ZenbeFen.Frameworks.GenericUI.DtmBridge.BrinoLin
                         delegate(ExecutionResult result)
                         {
                             finish(Error(result));
-                            observerManager.Refresh(entity.EntityName);
+                            observerManager.Refresh(entity.EntityName, true);
                         });
                 });
             });

@@ -129,9 +129,6 @@ namespace ZenbeFen.Frameworks.GenericUI.DtmBridge.BrinoLin
         }
 
         /// <summary>
-        /// Reads again what the enabled observers of the named entity show.
-        /// </summary>
-        /// <summary>
         /// Observers hand on what they read while holding its producer lock.
         /// </summary>
         public ProducerConsumerSyncObject GetObserverUpdatesConsumerSynchronizingObject()
@@ -139,11 +136,15 @@ namespace ZenbeFen.Frameworks.GenericUI.DtmBridge.BrinoLin
             return _SyncObject;
         }
 
-        public void Refresh(string entityName)
+        /// <summary>
+        /// Reads again what the enabled observers of the named entity show; with <paramref name="menuItems"/>, also the
+        /// items of the enabled menus (the model's rules may show or hide a menu's items after a write).
+        /// </summary>
+        public void Refresh(string entityName, bool menuItems = false)
         {
             foreach (BrinolinObserver observer in _Observers.ToArray())
             {
-                if (observer.EntityName == entityName && observer.Enabled)
+                if ((observer.EntityName == entityName || (menuItems && observer is BrinolinMenuItemsObserver)) && observer.Enabled)
                 {
                     observer.Read();
                 }
