@@ -27,6 +27,32 @@ namespace FieldDevices.Tests.Host
             }));
         }
 
+        // The FMP5x's Offline: its root shows only the configuration page until the device and its output are chosen on
+        // it (each accepted as Enter accepts it); then the model's root menu shows Setup, Diagnostics and Expert too.
+        [Fact]
+        public void TheOfflineRootShowsItsMenusOnceTheDeviceAndItsOutputAreChosenOnThePage()
+        {
+            Assert.True(FunctionThroughFrame.Open("HA_11_22_0401_FMP5x", "Offline", control =>
+            {
+                TreeView tree = NavigationTree(control, 1);
+                tree.SelectedNode = tree.Nodes[0];
+                foreach (string entry in new[] { "FMP51", "4-20mA HART" })
+                {
+                    ComboBox box = null;
+                    Until(() => (box = All(control).OfType<ComboBox>().FirstOrDefault(c => c.Visible && c.Items.Cast<object>().Any(item => Convert.ToString(item) == entry))) != null);
+                    // (what the screen reads after the device's choice has come by then)
+                    DateTime settled = DateTime.Now.AddSeconds(3);
+                    Until(() => DateTime.Now > settled);
+                    Assert.Single(tree.Nodes);
+                    box.Focus();
+                    box.SelectedIndex = box.Items.Cast<object>().Select(Convert.ToString).ToList().IndexOf(entry);
+                    typeof(Control).GetMethod("ProcessDialogKey", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).Invoke(box, new object[] { Keys.Return });
+                }
+                Until(() => tree.Nodes.Count == 4);
+                Assert.Equal(new[] { "Levelflex FMP5x:", "Setup:", "Diagnostics:", "Expert:" }, tree.Nodes.Cast<TreeNode>().Select(node => node.Text));
+            }));
+        }
+
         // A HART application's Online with the frame's channel (no device answers): the model's online menus, the
         // diagnostic page first, whose failure page shows the model's actual diagnostics (no diagnostic event).
         // The FMR5x's: its diagnostic page's failure page shows a diagnostic list item (some text).
