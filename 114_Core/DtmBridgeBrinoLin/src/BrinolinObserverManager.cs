@@ -12,6 +12,7 @@ using BitEnumerated = BrinoLin.Extension.EDDDataTypes.VariableType.BitEnumerated
 using Date = BrinoLin.Extension.EDDDataTypes.VariableType.Date;
 using Duration = BrinoLin.Extension.EDDDataTypes.VariableType.Duration;
 using IP4Address = BrinoLin.Extension.EDDDataTypes.VariableType.IP4Address;
+using IString = BrinoLin.Extension.EDDDataTypes.VariableType.IString;
 using Enumeration = BrinoLin.Extension.EDDDataTypes.VariableType.Enumeration;
 using BrinoLin.Infrastructure.AsynchronousExecution;
 using BrinoLin.Infrastructure.Localization;
@@ -594,12 +595,13 @@ namespace ZenbeFen.Frameworks.GenericUI.DtmBridge.BrinoLin
     /// The value of a variable, typed by its data object's EDD type (the Type attribute, read once) where that is an
     /// enumeration or a bit enumeration, which the screen edits by their items, or a date, a duration (handed as the
     /// screen's packed numbers) or an IP address (values of no .NET type code, which the screen's converter shows by
-    /// their type), else by the value its data object holds.
+    /// their type), else by the value its data object holds; a string's type carries the length it allows.
     /// </summary>
     internal sealed class BrinolinVariableValueObserver : BrinolinObserver<IEddVariableValue>, IEddVariableValueObserver
     {
         private bool? _TypeRead;
         private EddVariableTypeCode _TypeCode = EddVariableTypeCode.Undefined;
+        private EddRangeInterval _TypeRange;
 
         public BrinolinVariableValueObserver(BrinolinObserverManager manager, string entityName, string[] attributes) : base(manager, entityName, attributes) { }
 
@@ -619,14 +621,28 @@ namespace ZenbeFen.Frameworks.GenericUI.DtmBridge.BrinoLin
             // A data object without a Type attribute (no EDD variable) stays typed by its value.
             Manager.ReadType(EntityName, delegate(object type)
             {
-                _TypeRead = true;
                 _TypeCode = (type is BitEnumerated) ? EddVariableTypeCode.BitEnumeratedType
                     : (type is Enumerated) ? EddVariableTypeCode.EnumeratedType
                     : (type is Date) ? EddVariableTypeCode.DateType
                     : (type is Duration) ? EddVariableTypeCode.DurationType
                     : (type is IP4Address) ? EddVariableTypeCode.IP4Address
                     : EddVariableTypeCode.Undefined;
-                ReadValue();
+                if (!(type is IString))
+                {
+                    _TypeRead = true;
+                    ReadValue();
+                    return;
+                }
+                // A string's type range is the length its MinLength and MaxLength attributes allow (the screen checks
+                // a typed text against it); an attribute the data object lacks leaves that side open.
+                DataObjectReferenceValue entity = new DataObjectReferenceValue(EntityName);
+                Manager.Read(new DataObjectReferenceValue[] { new DataObjectReferenceValue(entity, "MinLength"), new DataObjectReferenceValue(entity, "MaxLength") },
+                    delegate(BrinoLinValue[] length)
+                    {
+                        _TypeRange = new EddRangeInterval((length[0] != null) ? length[0].BoxedValue : null, (length[1] != null) ? length[1].BoxedValue : null);
+                        _TypeRead = true;
+                        ReadValue();
+                    });
             });
         }
 
@@ -650,7 +666,7 @@ namespace ZenbeFen.Frameworks.GenericUI.DtmBridge.BrinoLin
             }
             IEddVariableValue old = Value;
             EddVariableTypeCode typeCode = (_TypeCode != EddVariableTypeCode.Undefined) ? _TypeCode : BrinolinValueConverter.GetTypeCode(nativeValue);
-            SetValue(new EddVariableValue(nativeValue, new EddVariableType(typeCode)));
+            SetValue(new EddVariableValue(nativeValue, new EddVariableType(typeCode) { TypeRange = _TypeRange }));
             return old == null || !Equals(old.NativeValue, nativeValue) || old.VariableTypeCode != typeCode;
         }
     }
