@@ -592,6 +592,33 @@ namespace FieldDevices.Tests.GenericUI
             }
         }
 
+        // A text typed into a string parameter (the device tag on the Basic setup page) is written to the dataset.
+        [Fact]
+        public void ATextTypedIntoAStringParameterIsWrittenToTheDataset()
+        {
+            FMR20.Dataset dataset;
+            DtmUserInterface ui = OfflineUserInterface(new Hashtable { { "RootMenu", "OfflineDeviceMenu" }, { "DtmUserInterfaceLayout", "Standard" } }, out dataset);
+            var tag = (BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.EDDStringASCIIDataObject)dataset.DataObjectContainer.ToplevelTreenode.FindDataObject("Parameters.HO_LongTag_1");
+            using (var form = new Form { Size = new System.Drawing.Size(800, 600) })
+            {
+                ui.Dock = DockStyle.Fill;
+                form.Controls.Add(ui);
+                form.Show();
+                ui.InitializeUserInterface();
+                Settle();
+                var tree = (TreeView)Find(ui, c => c is DxControls.DtmNavigationTree);
+                // the tree starts on Setup's first page, which shows once another page was shown
+                tree.SelectedNode = tree.Nodes[1];
+                Settle();
+                tree.SelectedNode = tree.Nodes[0];
+                Settle();
+                var box = (DxControls.EddTextBox)Find(Find(ui, c => c is DxControls.DtmDisplayArea), c => c.Name.StartsWith("Editor_Variable_$.Parameters.HO_LongTag_1"));
+                Assert.Equal("Micropilot FMR20", box.Text);
+                Type(box, "LT-303");
+                Assert.Equal("LT-303", tag.Value);
+            }
+        }
+
         // An enumeration (the FMR20's distance unit) is typed as one by its data object's EDD type and carries the items
         // of its enumeration list with their texts: the Basic setup page edits it with a combo box of its items, which
         // holds the dataset's value, not a text box of its number.
