@@ -1,3 +1,7 @@
+using System;
+using System.Linq;
+using System.Windows.Forms;
+using PelnoLor.HistoROM.GUI.Base.PresentationLayer;
 using Xunit;
 
 namespace FieldDevices.Tests.Host
@@ -21,6 +25,28 @@ namespace FieldDevices.Tests.Host
             string texts = null;
             Assert.True(FunctionThroughFrame.Open("HA_11_22_0401_FMP5x", function, control => texts = FunctionThroughFrame.Texts(control)));
             Assert.Contains(text, texts);
+        }
+
+        // The HistoROM screen's tool bar lists the items of its module's bar description once its port is active; New,
+        // which needs no device, starts a new HistoROM with the event filter the description names, with no critical error.
+        [Fact]
+        public void TheHistoROMToolBarListsItsItemsAndNewStartsANewHistoROM()
+        {
+            string[] items = new string[0];
+            Assert.True(FunctionThroughFrame.Open("HA_11_22_0401_FMP5x", "HistoROM_Dialog", control =>
+            {
+                ToolStrip bar = ((HistoROMForm)control.Controls.Find("HistoROMForm", true).Single()).ToolBar.Bar.GetBarControl();
+                for (DateTime end = DateTime.Now.AddSeconds(30); bar.Items.Count == 0 && DateTime.Now < end; System.Threading.Thread.Sleep(20), Application.DoEvents())
+                {
+                }
+                items = bar.Items.Cast<ToolStripItem>().Select(item => item.Text).Where(text => text.Length > 0).ToArray();
+                bar.Items.Cast<ToolStripItem>().FirstOrDefault(item => item.Text == "New")?.PerformClick();
+                for (DateTime end = DateTime.Now.AddSeconds(5); DateTime.Now < end; System.Threading.Thread.Sleep(20), Application.DoEvents())
+                {
+                }
+            }));
+            Assert.Equal(new[] { "New", "Open", "Save", "Save as", "Export", "Read", "Cancel", "Zoom in", "Zoom out", "Scroll up", "Scroll down", "Reset", "Splash", "Help" }, items);
+            Assert.False((FunctionThroughFrame.Frame.ErrorMessage ?? "").Contains("Critical error"), FunctionThroughFrame.Frame.ErrorMessage);
         }
     }
 }
