@@ -1110,9 +1110,7 @@ internal InfoTextClassification UDLInfoClassification
         if (_SaveFileDialog.ShowDialog() == DialogResult.OK)
         {
           tPath = _SaveFileDialog.FileName;
-          // If the path has no backslash, index is -1, so the name becomes the whole path and the
-          // directory part becomes empty.
-          int index = tPath.LastIndexOf( "\\" );
+          int index = tPath.LastIndexOf( Path.DirectorySeparatorChar );
           _Controller.Dataset.Constant.FileName_Save = tPath.Substring( index + 1 );
           _Controller.Dataset.Constant.DirectoryName_Save = tPath.Substring( 0, index );
           _Controller.Dataset.Constant.FullPath_Save = tPath;
@@ -1149,8 +1147,8 @@ internal InfoTextClassification UDLInfoClassification
         {
           tPath = _OpenFileDialog.FileName;
           _RestorePage.SetBribeVikName( tPath );
-          int index = tPath.LastIndexOf( "\\" );
-          // Unlike the save branch this keeps the leading backslash in the name, so "C:\d\a.deh"
+          int index = tPath.LastIndexOf( Path.DirectorySeparatorChar );
+          // Unlike the save branch this keeps the leading separator in the name, so "C:\d\a.deh"
           // gives "\a.deh".
           _Controller.Dataset.Constant.FileName_Restore = tPath.Substring( index );
           _Controller.Dataset.Constant.DirectoryName_Restore = tPath.Substring( 0, index );
