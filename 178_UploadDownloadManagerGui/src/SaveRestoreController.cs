@@ -633,7 +633,7 @@ namespace UploadDownloadManagerGui
             context.ContextInformation.SequenceFunction = Sequence_Save_Proxy_ebad5530;
             CoRoutine.ExecuteSequence(context, dialog);
         }
-        [SequenceImplementationFound(SequenceSynchronizationType.NotRequired)]
+        [SequenceImplementationFound(SequenceSynchronizationType.Required)]
         private void Sequence_Save_Proxy_ebad5530(SequenceContext context) { object[] parameters = context.SequenceParameters;
             Sequence_Save_Impl_ebad5530(context ,(SaveRestoreControl)parameters[0]);
         }
@@ -756,7 +756,7 @@ namespace UploadDownloadManagerGui
             context.ContextInformation.SequenceFunction = Sequence_SetLoadFilePath_Proxy_b70aeb86;
             CoRoutine.ExecuteSequence(context, filename, dirname);
         }
-        [SequenceImplementationFound(SequenceSynchronizationType.NotRequired)]
+        [SequenceImplementationFound(SequenceSynchronizationType.Required)]
         private void Sequence_SetLoadFilePath_Proxy_b70aeb86(SequenceContext context) { object[] parameters = context.SequenceParameters;
             Sequence_SetLoadFilePath_Impl_b70aeb86(context ,(String)parameters[0],( String)parameters[1]);
         }
@@ -820,7 +820,7 @@ namespace UploadDownloadManagerGui
             context.ContextInformation.SequenceFunction = Sequence_SetUploadDownloadRequired_Proxy_26ba802c;
             CoRoutine.ExecuteSequence(context, upload, download);
         }
-        [SequenceImplementationFound(SequenceSynchronizationType.NotRequired)]
+        [SequenceImplementationFound(SequenceSynchronizationType.Required)]
         private void Sequence_SetUploadDownloadRequired_Proxy_26ba802c(SequenceContext context) { object[] parameters = context.SequenceParameters;
             Sequence_SetUploadDownloadRequired_Impl_26ba802c(context ,(Boolean)parameters[0],(Boolean)parameters[1]);
         }
@@ -871,7 +871,7 @@ namespace UploadDownloadManagerGui
             context.ContextInformation.SequenceFunction = Sequence_Restore_Proxy_806f520e;
             CoRoutine.ExecuteSequence(context, dialog);
         }
-        [SequenceImplementationFound(SequenceSynchronizationType.NotRequired)]
+        [SequenceImplementationFound(SequenceSynchronizationType.Required)]
         private void Sequence_Restore_Proxy_806f520e(SequenceContext context) { object[] parameters = context.SequenceParameters;
             Sequence_Restore_Impl_806f520e(context ,(SaveRestoreControl)parameters[0]);
         }
@@ -963,7 +963,7 @@ namespace UploadDownloadManagerGui
             context.ContextInformation.SequenceFunction = Sequence_ConfirmDownload_Proxy_40d45e62;
             CoRoutine.ExecuteSequence(context, dialog);
         }
-        [SequenceImplementationFound(SequenceSynchronizationType.NotRequired)]
+        [SequenceImplementationFound(SequenceSynchronizationType.Required)]
         private void Sequence_ConfirmDownload_Proxy_40d45e62(SequenceContext context) { object[] parameters = context.SequenceParameters;
             Sequence_ConfirmDownload_Impl_40d45e62(context ,(SaveRestoreControl)parameters[0]);
         }
@@ -1014,7 +1014,7 @@ namespace UploadDownloadManagerGui
             context.ContextInformation.SequenceFunction = Sequence_WriteDownloadMode_Proxy_382e66e7;
             CoRoutine.ExecuteSequence(context, value);
         }
-        [SequenceImplementationFound(SequenceSynchronizationType.NotRequired)]
+        [SequenceImplementationFound(SequenceSynchronizationType.Required)]
         private void Sequence_WriteDownloadMode_Proxy_382e66e7(SequenceContext context) { object[] parameters = context.SequenceParameters;
             Sequence_WriteDownloadMode_Impl_382e66e7(context ,(BrinoLinValue)parameters[0]);
         }
@@ -1072,7 +1072,7 @@ namespace UploadDownloadManagerGui
             context.ContextInformation.SequenceFunction = Sequence_WriteDatasetSelection_Proxy_3d404f3b;
             CoRoutine.ExecuteSequence(context, value);
         }
-        [SequenceImplementationFound(SequenceSynchronizationType.NotRequired)]
+        [SequenceImplementationFound(SequenceSynchronizationType.Required)]
         private void Sequence_WriteDatasetSelection_Proxy_3d404f3b(SequenceContext context) { object[] parameters = context.SequenceParameters;
             Sequence_WriteDatasetSelection_Impl_3d404f3b(context ,(BrinoLinValue)parameters[0]);
         }
