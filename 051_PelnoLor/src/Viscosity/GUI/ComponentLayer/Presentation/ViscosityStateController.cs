@@ -649,9 +649,10 @@ namespace PelnoLor.Viscosity.GUI.ComponentLayer.Presentation
                 // Save
                 case 21:
                     {
-                        // Save with a file name in args[0] saves to that file (command 119).
-                        // Without one, it requests "CM_Update" with the same command, which the
-                        // existing comment describes as overwriting the current file.
+                        // Save with a file name in args[0] saves to that file (command 118, the
+                        // business object's save). Without one, it requests "CM_Update" with
+                        // command 119, which the existing comment describes as overwriting the
+                        // current file.
                         if (args is Array && (args as Array).Length > 0 && (args as Array).GetValue(0) is string)
                         {
                             this.FunctionManagerRequest(128,
@@ -659,7 +660,7 @@ namespace PelnoLor.Viscosity.GUI.ComponentLayer.Presentation
                                 new BoRefRequestParameters(
                                     "ViscosityModul",
                                     null,
-                                    119,
+                                    118,
                                     (args as Array).GetValue(0) as string), true);
                         }
                         else
@@ -686,7 +687,8 @@ namespace PelnoLor.Viscosity.GUI.ComponentLayer.Presentation
                 case 23:
                     {
                         // Load, spreadsheet load and export need a file name string in args[0].
-                        // Without one, the click does nothing beyond the refresh at the end.
+                        // Without one, the click does nothing beyond the refresh at the end. Load
+                        // is the business object's command 119.
                         if (args is Array && (args as Array).Length > 0 && (args as Array).GetValue(0) is string)
                         {
                             this.FunctionManagerRequest(128,
@@ -694,7 +696,7 @@ namespace PelnoLor.Viscosity.GUI.ComponentLayer.Presentation
                                 new BoRefRequestParameters(
                                     "ViscosityModul",
                                     null,
-                                    118,
+                                    119,
                                     (args as Array).GetValue(0) as string), true);
                         }
                         break;
