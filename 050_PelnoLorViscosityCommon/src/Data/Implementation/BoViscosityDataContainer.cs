@@ -384,6 +384,57 @@ namespace PelnoLor.Viscosity.Common.Data.Implementation
 			result = result && this.calculationResult.Equals(container.calculationResult);
 			return result;
 		}
+
+		/// <summary>
+		/// Reads what <see cref="WriteXml"/> writes: the calculation data, the result and the four
+		/// selections, each in the element of its property, as the sub containers' own ReadXml
+		/// expect to find them (the base container reads and writes nothing of its own, so the
+		/// file held none of the data).
+		/// </summary>
+		public override void ReadXml(System.Xml.XmlReader reader)
+		{
+			Log.Notice(this, "MethodEnter: ReadXml");
+			reader.ReadStartElement();
+			ReadElement(reader, "CalculationData", calculationData);
+			ReadElement(reader, "CalculationResult", calculationResult);
+			ReadElement(reader, "TemperatureUnit", temperatureUnit);
+			ReadElement(reader, "ViscosityUnit", viscosityUnit);
+			ReadElement(reader, "AssignmentColumn1", assignmentColumn1);
+			ReadElement(reader, "AssignmentColumn2", assignmentColumn2);
+			reader.ReadEndElement();
+		}
+
+		/// <summary>
+		/// Reads a sub container from the element of its property; the sub containers leave the
+		/// reader on that element's end or after it, so its end is stepped over where it is left.
+		/// </summary>
+		private static void ReadElement(System.Xml.XmlReader reader, string name, IXmlSerializable value)
+		{
+			value.ReadXml(reader);
+			if (reader.NodeType == System.Xml.XmlNodeType.EndElement && reader.Name == name)
+				reader.ReadEndElement();
+		}
+
+		/// <summary>
+		/// Writes the sub containers, each in an element named after its property.
+		/// </summary>
+		public override void WriteXml(System.Xml.XmlWriter writer)
+		{
+			Log.Notice(this, "MethodEnter: WriteXml");
+			WriteElement(writer, "CalculationData", calculationData);
+			WriteElement(writer, "CalculationResult", calculationResult);
+			WriteElement(writer, "TemperatureUnit", temperatureUnit);
+			WriteElement(writer, "ViscosityUnit", viscosityUnit);
+			WriteElement(writer, "AssignmentColumn1", assignmentColumn1);
+			WriteElement(writer, "AssignmentColumn2", assignmentColumn2);
+		}
+
+		private static void WriteElement(System.Xml.XmlWriter writer, string name, IXmlSerializable value)
+		{
+			writer.WriteStartElement(name);
+			value.WriteXml(writer);
+			writer.WriteEndElement();
+		}
 	}
 	#endregion BoViscosityDataContainer
 }
