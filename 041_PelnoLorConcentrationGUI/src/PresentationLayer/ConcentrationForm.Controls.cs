@@ -174,5 +174,18 @@ namespace PelnoLor.Concentration.GUI.PresentationLayer
         {
             return new ConcentrationView(this);
         }
+
+        /// <summary>
+        /// Creates the tool bar above the tabs (which keep their place below it), as the viscosity
+        /// screen creates its own: the controller's bar description fills it with the items of
+        /// ToolbarID.
+        /// </summary>
+        protected override bool OnCreateToolBar()
+        {
+            Log.Enter(this, "OnCreateToolBar");
+            ToolBar = IXRORO.PresentationLayer.GuiControlFactory.CreateToolBar();
+            ToolBar.Name = "ToolBar";
+            return base.OnCreateToolBar();
+        }
     }
 }
