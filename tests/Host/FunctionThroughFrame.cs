@@ -147,7 +147,40 @@ namespace FieldDevices.Tests.Host
             return string.Join(", ", new[] { control.Text }.Concat(control.Controls.Cast<Control>().Select(Texts)).Where(text => text.Length > 0).ToArray());
         }
 
-        private static void Wait(int milliseconds)
+        /// <summary>The shown tool bar item of the screen with that text.</summary>
+        internal static ToolStripItem ToolBarItem(Control control, string text)
+        {
+            return (control as ToolStrip)?.Items.Cast<ToolStripItem>().FirstOrDefault(item => item.Text == text)
+                ?? control.Controls.Cast<Control>().Select(child => ToolBarItem(child, text)).FirstOrDefault(item => item != null);
+        }
+
+        /// <summary>
+        /// Answers the next file dialog with the path, as a user types it and presses its Open/Save button (Mono's
+        /// dialog is a form that its FileDialog owns).
+        /// </summary>
+        internal static void AnswerFileDialog(string path)
+        {
+            BindingFlags all = BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public;
+            var timer = new System.Windows.Forms.Timer { Interval = 500 };
+            timer.Tick += (sender, args) =>
+            {
+                foreach (Form form in Application.OpenForms)
+                {
+                    FileDialog dialog = form.GetType().GetField("owner", all)?.GetValue(form) as FileDialog;
+                    if (dialog == null || !form.Visible)
+                    {
+                        continue;
+                    }
+                    timer.Stop();
+                    ((ComboBox)typeof(FileDialog).GetField("fileNameComboBox", all).GetValue(dialog)).Text = path;
+                    ((Button)typeof(FileDialog).GetField("openSaveButton", all).GetValue(dialog)).PerformClick();
+                    return;
+                }
+            };
+            timer.Start();
+        }
+
+        internal static void Wait(int milliseconds)
         {
             for (DateTime end = DateTime.Now.AddMilliseconds(milliseconds); DateTime.Now < end; Thread.Sleep(10))
             {
