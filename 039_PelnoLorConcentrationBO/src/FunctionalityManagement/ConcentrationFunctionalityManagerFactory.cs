@@ -83,13 +83,17 @@ namespace PelnoLor.Concentration.BO.FunctionalityManagement
 		/// The function whose manager handles the screen's update request ("CM_Update") for the
 		/// control it names: the reference values, the calculation base and profile selection, or
 		/// the operating range and table settings. A number the screen sends as its text is handed on
-		/// as the number the managers read, as the older data manager decoded it.
+		/// as the number the managers read, as the older data manager decoded it. A request of the
+		/// tool bar names no control: its request id (the screen's client id) tells what it asks
+		/// for, 3 the calculation of the coefficients (Balances).
 		/// </summary>
 		private static string UpdateFunctionName(BoRefRequestParameters parameters)
 		{
 			string reference = parameters == null ? null : parameters.DataReferences;
 			if (reference == null)
-				return ConcentrationDataReferences.FMCMUpdate;
+				return parameters != null && parameters.RequestId == 3
+					? PelnoLor.Base.Common.Data.References.CommonDataReferences.FunctionalityManagerCalculation
+					: ConcentrationDataReferences.FMCMUpdate;
 			double number;
 			if (parameters.BoxedValue is string && double.TryParse((string)parameters.BoxedValue, out number))
 				parameters.BoxedValue = number;
