@@ -167,7 +167,9 @@ namespace FieldDevices.Tests.Concentration
         [Fact]
         public void CoefficientsFittedToTheFluidTableReproduceItsConcentrations()
         {
-            Invoke("fmCalculation", new BoRefRequestParameters("ConcentrationModul", "Calculate", 7, null));
+            // As the tool bar's Balances asks for it: the screen's update request, naming no control, with the
+            // calculation's request id (041's GetDataFromSpotView).
+            Invoke("CM_Update", new PelnoLor.Concentration.Common.Parameters.ConcentrationRequestParameters("ConcentrationModul", 3));
 
             // The sucrose table of the range (61 concentrations, one a percent, at 15 temperatures, one
             // each 5 °C) is fitted; the coefficients reach the container and give each point's
