@@ -18,6 +18,35 @@ namespace IXRORO.PresentationLayer.WinFormBase.Controls
         /// </summary>
         public string DefaultText { get; set; }
 
+        /// <summary>
+        /// The number the box holds (NaN while it holds none): the value its model gives it is shown as its text, in
+        /// the form of FormatValue; NaN shows the default text.
+        /// </summary>
+        public double FloatValue
+        {
+            get
+            {
+                double value;
+                return double.TryParse(Text.Replace(NumberFormatInfo.CurrentInfo.NumberDecimalSeparator, "."), NumberStyles.Float,
+                    NumberFormatInfo.InvariantInfo, out value) ? value : double.NaN;
+            }
+            set
+            {
+                Text = double.IsNaN(value) ? string.Empty : value.ToString(CultureInfo.CurrentCulture);
+                CheckValue();
+            }
+        }
+
+        /// <summary>
+        /// Attaches the box to its view with a numeric text box's model, which takes the number and the default text.
+        /// </summary>
+        public override void AttachView(IXRORO.Interface.WinFormBase.View.IRootView rootView, string viewModelRef, string areaId, bool supportTooltip)
+        {
+            View = new View.TextBoxView(GetType(), new ViewModel.NumericTextBoxViewModel(viewModelRef, areaId), supportTooltip);
+            View.AttachComponent(this);
+            rootView.AttachToModel(View);
+        }
+
         public void CheckValue()
         {
             double value = 0;
