@@ -71,7 +71,8 @@ namespace IXRORO.PresentationLayer.WinFormBase.ViewModel
             {
                 if (!Equals(selectedByKey, value))
                 {
-                    selectedByKey = value;
+                    // A key the model inserts is no choice of the user's: the control reports no command for it.
+                    selectedByKey = UpdateInsertedKey = value;
                     Update(8);
                 }
             }
