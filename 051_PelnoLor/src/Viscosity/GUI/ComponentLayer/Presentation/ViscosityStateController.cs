@@ -395,6 +395,31 @@ namespace PelnoLor.Viscosity.GUI.ComponentLayer.Presentation
             }
         }
 
+        /// <summary>
+        /// Shows a changed value of the data model (a loaded file, a calculation) in its control: a number as the
+        /// text box's value, a text as its text, a table as the grid's data, lists and selections as the combo box's;
+        /// a diagram goes to the base.
+        /// </summary>
+        protected override void UpdateControls(IDataReference data)
+        {
+            global::BrinoLin.Infrastructure.Logging.Log.Notice(this, "MethodEnter: " + "UpdateControls");
+            if (data == null)
+                return;
+            if (data.BoxedValue is double)
+                OnGetEnterChangedData(data.ReferenceId, data.BoxedValue);
+            else if (data.BoxedValue is string)
+                SendNotification(this, new PCSWEventArgsNotification(null,
+                    new PCSWValueString(BaseDataReferences.BuildReferencePath(data.ReferenceId, "Text"), string.Empty, data.BoxedValue as string)));
+            else if (data.BoxedValue is DataTable)
+                SendNotification(this, new PCSWEventArgsNotification(null,
+                    new PCSWValueTableGridDataRepository(BaseDataReferences.BuildReferencePath(data.ReferenceId, "TableDataSource"),
+                        new TableGridRepository(data.BoxedValue as DataTable))));
+            else
+                SendComboBoxValuesToControl(data);
+            base.UpdateControls(data);
+            FireUpdate();
+        }
+
         protected override void OnGetFMCommand(IPCSWValue data)
         {
             global::BrinoLin.Infrastructure.Logging.Log.Notice(this, "MethodEnter: OnGetFMCommand");
