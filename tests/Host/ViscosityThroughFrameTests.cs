@@ -1,5 +1,6 @@
 using System;
 using System.IO;
+using System.Windows.Forms;
 using Xunit;
 
 namespace FieldDevices.Tests.Host
@@ -22,13 +23,17 @@ namespace FieldDevices.Tests.Host
         }
 
         // The tool bar's Save asks the file of the user and has the business object write the module's data to it (the
-        // item's click as the form gives it, command 118), the selections and reference values as their elements.
+        // item's click as the form gives it, command 118), the selections and reference values as their elements; Load
+        // of that file, after another value was entered, shows the file's value in its box again.
         [Fact]
-        public void SaveFromTheToolBarWritesTheFile()
+        public void SaveFromTheToolBarWritesTheFileAndLoadShowsItsValues()
         {
             string file = Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString("N") + ".visc");
+            string shown = null;
             Assert.True(FunctionThroughFrame.Open("Device.TCP_11_844A_0101_8x1B", "Viscosity_Dialog", control =>
             {
+                Control box = control.Controls.Find("tabFluidEditReferenceTemperature", true)[0];
+                Enter(box, "30");
                 FunctionThroughFrame.AnswerFileDialog(file);
                 FunctionThroughFrame.ToolBarItem(control, "Save").PerformClick();
                 for (DateTime end = DateTime.Now.AddSeconds(30); !File.Exists(file) && DateTime.Now < end;)
@@ -36,10 +41,32 @@ namespace FieldDevices.Tests.Host
                     FunctionThroughFrame.Wait(100);
                 }
                 FunctionThroughFrame.Wait(1000);
+                Enter(box, "45");
+                FunctionThroughFrame.AnswerFileDialog(file);
+                FunctionThroughFrame.ToolBarItem(control, "Load").PerformClick();
+                for (DateTime end = DateTime.Now.AddSeconds(30); box.Text != "30" && DateTime.Now < end;)
+                {
+                    FunctionThroughFrame.Wait(100);
+                }
+                shown = box.Text;
             }));
             Assert.True(File.Exists(file));
             Assert.Contains("<TemperatureUnit>", File.ReadAllText(file));
+            Assert.Equal("30", shown);
             File.Delete(file);
+        }
+
+        // Types the text into the box key by key and accepts it as Enter does.
+        private static void Enter(Control box, string text)
+        {
+            box.Focus();
+            for (int i = 1; i <= text.Length; i++)
+            {
+                box.Text = text.Substring(0, i);
+                FunctionThroughFrame.Wait(100);
+            }
+            typeof(Control).GetMethod("ProcessDialogKey", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).Invoke(box, new object[] { Keys.Return });
+            FunctionThroughFrame.Wait(1000);
         }
     }
 }
