@@ -1,13 +1,18 @@
 using System;
 using System.Collections.Concurrent;
 using System.IO;
+using System.Threading;
 using BrinoLin.Infrastructure.Exceptions;
 using BrinoLin.Services.Application.UserInteraction.FunctionExecutionService;
+using PelnoLor.Base.BO.DataModel;
+using PelnoLor.Base.BO.DataModel.Callback;
+using PelnoLor.Base.BO.DataModel.Facilities;
 using PelnoLor.Base.BO.Interfaces;
 using PelnoLor.Base.BO.ServiceObjects;
 using PelnoLor.Base.BO.ServiceObjects.Enumeration;
 using PelnoLor.Base.BO.ServiceObjects.States;
 using PelnoLor.Base.Common.UserInteraction.Parameters;
+using PelnoLor.Linearization.Common.Data.DescriptionModel;
 using PelnoLor.Linearization.LinearizationModuleCommonBO.FunctionalityManagement.FunctionalityManagers;
 using Xunit;
 
@@ -15,7 +20,8 @@ namespace FieldDevices.Tests.Linearization
 {
     /// <summary>
     /// The module's start parses the description that the device application's module configuration names: the shipped
-    /// description of HA_11_22_0401_FMP5x passes the module's schema and yields its table with the tank calculation.
+    /// description of HA_11_22_0401_FMP5x passes the module's schema and yields its table with the tank calculation and
+    /// the texts of the screen's captions and messages.
     /// </summary>
     public partial class LinearizationModuleTests
     {
@@ -40,6 +46,26 @@ namespace FieldDevices.Tests.Linearization
             Assert.True(sink.Answers.TryTake(out answer, 60000));
             Assert.True(((BrinoLinServiceObject)answer).ExceptionResult.IsSuccess());
             Assert.Equal(true, ((BoRefRequestParameters)answer.Data[2]).BoxedValue);
+
+            // Its texts hold every key that the start-up and connection-state managers read (an unknown key comes
+            // back as itself and stands on the screen in place of a text).
+            object[] values = null;
+            ManualResetEvent read = new ManualResetEvent(false);
+            ApplicationThread.Add(() => Facade.ReadOnlyFromDataModel(new DataModelFacadeParameter
+            {
+                ElementPaths = new[] { "ModuleDescription.Localizations" },
+                Response = new EHResponseCallback(3, (id, result, error, state) => { values = result; read.Set(); }, null, new[] { 3 })
+            }, false));
+            Assert.True(read.WaitOne(60000));
+            LocalizationNode texts = (LocalizationNode)((DataModelElement)values[0]).Read();
+            foreach (string key in new[] { "TabDiagram", "TabSettings", "TabTank", "ReadButtonOffline", "WriteButtonOffline",
+                "ReadButtonOnline", "WriteButtonOnline", "ButtonCalculateTable", "GroupBoxLevels", "GroupBoxLevelsButtonOneLabel",
+                "GroupBoxLevelsButtonTwoLabel", "GroupBoxStartVolume", "GroupBoxStartVolumeButtonOneLabel",
+                "GroupBoxStartVolumeButtonTwoLabel", "TankTypeLabel", "CalculationSetpsLabel", "InsertRow", "RemoveSelectedRows",
+                "DeleteSelectedRowsContent", "DeleteRowsContents", "Copy", "Cut", "Paste", "ResetZoom", "UndoZoom",
+                "LinearizationModuleInitialize", "TableValid", "MonotonyBroken", "SensorRange", "DeviceIsNotInTableMode",
+                "ConnectionStateChanged" })
+                Assert.True(texts.Contains(key), key);
         }
     }
 }
