@@ -8,6 +8,7 @@ using PelnoLor.Base.BO.FunctionalityManagement;
 using PelnoLor.Base.BO.ServiceObjects.Ocp;
 using PelnoLor.Base.BO.FunctionalityManagement.FunctionalityManagers;
 using PelnoLor.Concentration.BO.FunctionalityManagement.FunctionalityManagers;
+using PelnoLor.Base.Common.Data.References;
 using PelnoLor.Base.Common.UserInteraction.Parameters;
 using PelnoLor.Concentration.Common.Data;
 using PelnoLor.Concentration.Common.Enumeration;
@@ -85,14 +86,22 @@ namespace PelnoLor.Concentration.BO.FunctionalityManagement
 		/// the operating range and table settings. A number the screen sends as its text is handed on
 		/// as the number the managers read, as the older data manager decoded it. A request of the
 		/// tool bar names no control: its request id (the screen's client id) tells what it asks
-		/// for, 3 the calculation of the coefficients (Balances).
+		/// for, 3 the calculation of the coefficients (Balances), 4 the save of the results (to the
+		/// file it gives, or to the module's folder) and 7 the load of a results file; these two go
+		/// to the save and load manager under the function it reads as the request's reference.
 		/// </summary>
 		private static string UpdateFunctionName(BoRefRequestParameters parameters)
 		{
 			string reference = parameters == null ? null : parameters.DataReferences;
+			if (reference == null && parameters != null && (parameters.RequestId == 4 || parameters.RequestId == 7))
+			{
+				parameters.DataReferences = parameters.RequestId == 7 ? CommonDataReferences.FunctionLoadFromFile
+					: parameters.BoxedValue is string ? CommonDataReferences.FunctionSaveAsFile : CommonDataReferences.FunctionSaveFile;
+				return CommonDataReferences.SaveLoadFunctionalityManager;
+			}
 			if (reference == null)
 				return parameters != null && parameters.RequestId == 3
-					? PelnoLor.Base.Common.Data.References.CommonDataReferences.FunctionalityManagerCalculation
+					? CommonDataReferences.FunctionalityManagerCalculation
 					: ConcentrationDataReferences.FMCMUpdate;
 			double number;
 			if (parameters.BoxedValue is string && double.TryParse((string)parameters.BoxedValue, out number))

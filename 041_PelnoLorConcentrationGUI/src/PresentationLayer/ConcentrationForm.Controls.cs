@@ -187,5 +187,32 @@ namespace PelnoLor.Concentration.GUI.PresentationLayer
             ToolBar.Name = "ToolBar";
             return base.OnCreateToolBar();
         }
+
+        /// <summary>
+        /// A click on a tool bar item: Save asks the user for the file the results are written to and Load results
+        /// for the file they are read from, as the viscosity screen asks, and the click goes on with the chosen file
+        /// (a cancelled dialog sends nothing); a file dropped on the screen comes with its click already.
+        /// </summary>
+        protected override void OnClickToolBar(int itemId, object args)
+        {
+            Log.Enter(this, "OnClickToolBar");
+            System.Windows.Forms.FileDialog dialog = args != null ? null
+                : itemId == (int)ComponentLayer.Presentation.ToolbarID.ToolbarIdSave ? new System.Windows.Forms.SaveFileDialog()
+                : itemId == (int)ComponentLayer.Presentation.ToolbarID.ToolbarIdLoadResults ? (System.Windows.Forms.FileDialog)new System.Windows.Forms.OpenFileDialog()
+                : null;
+            if (dialog == null)
+            {
+                base.OnClickToolBar(itemId, args);
+                return;
+            }
+            using (dialog)
+            {
+                dialog.Filter = "Concentration Files|*.conc";
+                if (dialog.ShowDialog() == System.Windows.Forms.DialogResult.OK && !string.IsNullOrEmpty(dialog.FileName))
+                {
+                    base.OnClickToolBar(itemId, dialog.FileName);
+                }
+            }
+        }
     }
 }
