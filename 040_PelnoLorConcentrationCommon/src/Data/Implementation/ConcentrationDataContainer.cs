@@ -389,16 +389,16 @@ namespace PelnoLor.Concentration.Common.Data.Implementation
             reader.Read();
 
             // The point block is written only when tripleDataPoints is not null. Without it, no
-            // points are read, and tripleDataPoints keeps its previous value.
+            // points are read, tripleDataPoints keeps its previous value and the diagram's read
+            // has reached the end of the file.
             if (reader.Name == "Count")
             {
                 // A non-numeric or missing Count throws FormatException here. A negative count
                 // makes the array allocation in ReadPoints throw.
                 int entryCount = Convert.ToInt32(reader.ReadElementString("Count"));
                 ReadPoints(entryCount, reader);
+                reader.ReadEndElement();
             }
-
-            reader.ReadEndElement();
         }
 
         public override void WriteXml(XmlWriter writer)

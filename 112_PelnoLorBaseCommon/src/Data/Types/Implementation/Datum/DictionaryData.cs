@@ -309,9 +309,9 @@ namespace PelnoLor.Base.Common.Data.Types.Implementation.Datum
                 writer.WriteAttributeString("Key", dict.Key.GetType().FullName);
                 writer.WriteAttributeString("Value", "ComboBoxEntry");
                 writer.WriteStartElement("Key");
-                // The key is written as text. ReadXml turns it back into Int32, so only integer
-                // keys come back with their original type.
-                writer.WriteElementString("Key", dict.Key.ToString());
+                // The key is written as text, an enumeration's key as its number, which ReadXml
+                // turns back into Int32.
+                writer.WriteElementString("Key", dict.Key is Enum ? Convert.ToInt32(dict.Key).ToString() : dict.Key.ToString());
                 writer.WriteEndElement();
                 writer.WriteStartElement("Value");
                 writer.WriteElementString("Value", dict.Value != null ? dict.Value.ToString() : null);
