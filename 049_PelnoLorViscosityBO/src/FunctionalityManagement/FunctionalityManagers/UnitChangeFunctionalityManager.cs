@@ -25,6 +25,7 @@ using PelnoLor.Base.Common.Helper;
 using BrinoLin.Extension.EDDDataTypes.List;
 using PelnoLor.Interface.Data.Types.Implementation;
 using PelnoLor.Base.Common.Data.Types.Implementation;
+using DiagrammData = PelnoLor.Viscosity.Common.Data.Implementation.Datum.DiagrammData;
 #endregion
 
 namespace PelnoLor.Viscosity.BO.FunctionalityManagement.FunctionalityManagers
