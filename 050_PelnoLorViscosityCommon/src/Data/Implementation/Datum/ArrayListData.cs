@@ -115,7 +115,7 @@ namespace PelnoLor.Viscosity.Common.Data.Implementation.Datum
                 bool found = true;
                 foreach (System.Collections.DictionaryEntry comp in boxedValue)
                 {
-                    if (!compContainer.boxedValue.Contains(comp.Key))
+                    if (!compContainer.boxedValue.Contains(comp))
                     {
                         found = false;
                         break;
