@@ -115,6 +115,7 @@ namespace PelnoLor.Base.GUI.Presentation
 			}
 			switch (args.ClientReferenceId)
 			{
+				case 9: GetLanguageTextData(args); break;
 				case 16: GetTableDataSource(args); break;
 				case 18: GetSelectionChangedData(args); break;
 				case 19: GetSelectedChangedKeyData(args); break;
@@ -269,7 +270,28 @@ namespace PelnoLor.Base.GUI.Presentation
 		protected virtual void OnReceiveClickTreeListCommand(string referenceId, IXRORO.Interface.Data.Presentation.ITreeListRepository repository) { }
 		protected virtual void OnReceiveStateCheckTreeListCommand(string referenceId, IXRORO.Interface.Data.Presentation.ITreeListRepository[] treeNodes) { }
 		protected virtual void UpdateGenericData() { }
-		protected virtual void GetLanguageTextData(PelnoLor.Interface.Data.IBrinoLinEventArgs args) { }
+		/// <summary>
+		/// A text of the data model's labels and captions or tool tips (its reference id, the text and the kind of text):
+		/// a label's text goes to the control of that reference, a tool tip to the control's tool tip.
+		/// </summary>
+		protected virtual void GetLanguageTextData(PelnoLor.Interface.Data.IBrinoLinEventArgs args)
+		{
+			object[] text = args.Arguments as object[];
+			if (text == null || text.Length < 3 || !(text[0] is string))
+			{
+				return;
+			}
+			if (text[2] is PelnoLor.Base.Common.Data.Types.Enumeration.LocalizedTextType && (PelnoLor.Base.Common.Data.Types.Enumeration.LocalizedTextType)text[2] == PelnoLor.Base.Common.Data.Types.Enumeration.LocalizedTextType.Tooltip)
+			{
+				SendNotification(this, new IXRORO.ComponentLayer.Data.Arguments.PCSWEventArgsNotification(null,
+					new IXRORO.ComponentLayer.Data.PCSWValueDictionaryEntry(IXRORO.ComponentLayer.Presentation.BaseDataReferences.BuildRootModelReferencePath("SetToolTip"), new System.Collections.DictionaryEntry(text[0], text[1] as string))));
+			}
+			else
+			{
+				SendNotification(this, new IXRORO.ComponentLayer.Data.Arguments.PCSWEventArgsNotification(null,
+					new IXRORO.ComponentLayer.Data.PCSWValueString(IXRORO.ComponentLayer.Presentation.BaseDataReferences.BuildReferencePath((string)text[0], "Text"), string.Empty, text[1] as string)));
+			}
+		}
 
 		/// <summary>
 		/// Enables or disables a tool bar item: the entry's key is the item id, its value whether
