@@ -14,8 +14,8 @@ namespace FieldDevices.Tests.Host
     public class ApplicationScreensThroughFrameTests
     {
         [Theory]
-        [InlineData("HistoROM_Dialog", "Eventliste")]
-        [InlineData("HistoROMDiagnostic_Dialog", "Eventliste")]
+        [InlineData("HistoROM_Dialog", "Data overview")]
+        [InlineData("HistoROMDiagnostic_Dialog", "Data overview")]
         // The linearization screen reads the tank forms beside the host; the envelope curve screen asks only for the texts of the
         // functions the function manager holds (the close is what counts: it shows no text of its own).
         [InlineData("Linearization_Dialog", "Tank")]
@@ -23,7 +23,14 @@ namespace FieldDevices.Tests.Host
         public void TheScreenShowsItsTextsClosesAndItsDtmIsReleased(string function, string text)
         {
             string texts = null;
-            Assert.True(FunctionThroughFrame.Open("HA_11_22_0401_FMP5x", function, control => texts = FunctionThroughFrame.Texts(control)));
+            // The module's business object sends its labels' texts a while after the screen shows.
+            Assert.True(FunctionThroughFrame.Open("HA_11_22_0401_FMP5x", function, control =>
+            {
+                for (DateTime end = DateTime.Now.AddSeconds(30); !(texts = FunctionThroughFrame.Texts(control)).Contains(text) && DateTime.Now < end;)
+                {
+                    FunctionThroughFrame.Wait(100);
+                }
+            }));
             Assert.Contains(text, texts);
         }
 

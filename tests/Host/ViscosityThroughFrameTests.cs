@@ -1,5 +1,6 @@
 using System;
 using System.IO;
+using System.Linq;
 using System.Windows.Forms;
 using Xunit;
 
@@ -54,6 +55,44 @@ namespace FieldDevices.Tests.Host
             Assert.Contains("<TemperatureUnit>", File.ReadAllText(file));
             Assert.Equal("30", shown);
             File.Delete(file);
+        }
+
+        // Choosing °F, K and another viscosity unit in the unit boxes has the business object change the unit labels
+        // beside the reference values (its unit change), each box keeping the unit chosen in it, with no critical error.
+        [Fact]
+        public void ChoosingUnitsChangesTheUnitLabels()
+        {
+            string temperatureUnit = null, viscosityUnit = null, temperatureBox = null;
+            Assert.True(FunctionThroughFrame.Open("Device.TCP_11_844A_0101_8x1B", "Viscosity_Dialog", control =>
+            {
+                Control temperatureLabel = control.Controls.Find("tabFluidLabelReferenceTemperatureUnitAppendix", true)[0];
+                Control viscosityLabel = control.Controls.Find("tabFluidLabelReferenceViscosityUnitAppendix", true)[0];
+                Choose(control, "tabFluidComboBoxTemperatureUnit", "°F", temperatureLabel);
+                Choose(control, "tabFluidComboBoxTemperatureUnit", "K", temperatureLabel);
+                Choose(control, "tabFluidComboBoxViscosityUnit", "Pa s", viscosityLabel);
+                temperatureUnit = temperatureLabel.Text;
+                viscosityUnit = viscosityLabel.Text;
+                temperatureBox = control.Controls.Find("tabFluidComboBoxTemperatureUnit", true)[0].Text;
+            }));
+            Assert.Null(FunctionThroughFrame.Frame.ErrorMessage);
+            Assert.Equal("K", temperatureUnit);
+            Assert.Equal("Pa s", viscosityUnit);
+            Assert.Equal("K", temperatureBox);
+        }
+
+        // Picks the entry in the box as a user does and accepts it as Enter does; waits until the label shows it.
+        private static void Choose(Control control, string name, string entry, Control label)
+        {
+            ComboBox box = (ComboBox)control.Controls.Find(name, true)[0];
+            box.Focus();
+            box.SelectedIndex = box.Items.Cast<object>().Select(Convert.ToString).ToList().IndexOf(entry);
+            FunctionThroughFrame.Wait(300);
+            typeof(Control).GetMethod("ProcessDialogKey", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).Invoke(box, new object[] { Keys.Return });
+            for (DateTime end = DateTime.Now.AddSeconds(20); label.Text != entry && DateTime.Now < end;)
+            {
+                FunctionThroughFrame.Wait(100);
+            }
+            FunctionThroughFrame.Wait(1000);
         }
 
         // Types the text into the box key by key and accepts it as Enter does.
