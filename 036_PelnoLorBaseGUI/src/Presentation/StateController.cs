@@ -251,7 +251,21 @@ namespace PelnoLor.Base.GUI.Presentation
 		protected virtual void SetToolBarDefaults(PelnoLor.Interface.Data.IBrinoLinEventArgs args) { }
 		protected virtual void UpdateToolbarRepository(PelnoLor.Interface.Data.IBrinoLinEventArgs args) { }
 		protected virtual void UpdateToolbarSelection(PelnoLor.Interface.Data.IBrinoLinEventArgs args) { }
-		protected virtual void SendComboBoxValuesToControl(PelnoLor.Interface.Data.Types.Implementation.IDataReference data) { }
+		/// <summary>
+		/// Shows a combo box's value of the data model: a list (ArrayList) as its sorted entries, a table of keys and
+		/// texts as its entries, a key (an int) as its selection.
+		/// </summary>
+		protected virtual void SendComboBoxValuesToControl(PelnoLor.Interface.Data.Types.Implementation.IDataReference data)
+		{
+			if (data?.BoxedValue is System.Collections.ArrayList)
+				SendNotification(this, new IXRORO.ComponentLayer.Data.Arguments.PCSWEventArgsNotification(null, new IXRORO.ComponentLayer.Data.PCSWValueArrayList(
+					IXRORO.ComponentLayer.Presentation.BaseDataReferences.BuildReferencePath(data.ReferenceId, "InitSortedList"), (System.Collections.IList)data.BoxedValue)));
+			else if (data?.BoxedValue is System.Collections.IDictionary)
+				SendNotification(this, new IXRORO.ComponentLayer.Data.Arguments.PCSWEventArgsNotification(null, new IXRORO.ComponentLayer.Data.PCSWValueHashtable(
+					IXRORO.ComponentLayer.Presentation.BaseDataReferences.BuildReferencePath(data.ReferenceId, "InitList"), (System.Collections.IDictionary)data.BoxedValue)));
+			else if (data?.BoxedValue is int)
+				OnGetSelectedChangedKeyData(data.ReferenceId, data.BoxedValue);
+		}
 		/// <summary>
 		/// Shows a changed value of the data model: a diagram's data goes to the diagram of its reference as its plot
 		/// (its "SetUpdate"); a module's controller handles its other values.

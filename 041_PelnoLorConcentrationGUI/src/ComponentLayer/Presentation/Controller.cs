@@ -210,6 +210,18 @@ namespace PelnoLor.Concentration.GUI.ComponentLayer.Presentation
                         RemoveInputFormatIcon();                        
                         break;
 
+                    // DataModel: a changed value of the business object's container
+                    case ((Int32)LogicDataId.SingleItemUpdate):
+                        UpdateControls(((object[])(args.Arguments))[0] as IDataReference);
+                        break;
+                    // DataModel: the labels and captions, once at the first container
+                    case ((Int32)LogicDataId.UpdateUIElements):
+                        foreach (DictionaryEntry label in (IDictionary)(((object[])(args.Arguments))[0] as IDataReference).BoxedValue)
+                            SendNotification(this, new PCSWEventArgsNotification(null,
+                                new PCSWValueString(BaseDataReferences.BuildReferencePath(label.Key.ToString(), "Text"), string.Empty, Convert.ToString(label.Value))));
+                        FireUpdate();
+                        break;
+
                     // NotificationEvents
                     case ((Int32)NotificationsId.NotificationResult):
                         // Incidents are taken only from a BrinoLinResultEventArgs whose second
@@ -219,6 +231,27 @@ namespace PelnoLor.Concentration.GUI.ComponentLayer.Presentation
                         break;
                 }
             }
+        }
+
+        /// <summary>
+        /// Shows a changed value of the business object's container (start-up, an entry, a calculation, a loaded
+        /// file) in its control: a number in its box, the table in the grid, lists and selections in the combo boxes;
+        /// a diagram goes to the base. Texts are labels and tool tips of the same names: the labels come once, whole.
+        /// </summary>
+        protected override void UpdateControls(IDataReference data)
+        {
+            if (data == null)
+                return;
+            if (data.BoxedValue is double)
+                OnGetEnterChangedData(data.ReferenceId, data.BoxedValue);
+            else if (data.BoxedValue is System.Data.DataTable)
+                SendNotification(this, new PCSWEventArgsNotification(null,
+                    new PCSWValueTableGridDataRepository(BaseDataReferences.BuildReferencePath(data.ReferenceId, "TableDataSource"),
+                        new TableGridRepository(data.BoxedValue as System.Data.DataTable))));
+            else
+                SendComboBoxValuesToControl(data);
+            base.UpdateControls(data);
+            FireUpdate();
         }
 
         /// <summary>
