@@ -222,7 +222,7 @@ namespace IXRORO.PresentationLayer.WinFormBase.Controls
 
         private void GridCellValidating(object sender, DataGridViewCellValidatingEventArgs e)
         {
-            if (!IsCurrentCellDirty)
+            if (!IsCurrentCellDirty && (EditingControl as IDataGridViewEditingControl)?.EditingControlValueChanged != true)
             {
                 return;
             }

@@ -45,9 +45,11 @@ namespace IXRORO.DevXPress.XtraGrid.Views.Grid
             GridControl.Rows[rowHandle].Cells[column.ColumnHandle].Value = value;
         }
 
+        /// <summary>Saves the current row to the data source; a cell whose editor is being validated keeps it open (its
+        /// end commits the cell).</summary>
         public bool UpdateCurrentRow()
         {
-            return GridControl.EndEdit() && (GridControl.BindingContext == null || GridControl.DataSource == null
+            return (GridControl.IsCurrentCellInEditMode || GridControl.EndEdit()) && (GridControl.BindingContext == null || GridControl.DataSource == null
                 || EndBindingEdit());
         }
 
