@@ -774,6 +774,8 @@ namespace PelnoLor.Linearization.Common.PresentationLayer.Controls
                     // validation can contain a comma again.
                     e.Value = value.ToString();
                     base.OnValidatingEditor(imv, e);
+                    // the table as the grid holds it now, with the value the form wrote
+                    dataTable = ((LinearizationTableGridRepository)TableDataSource).LinearizationDataTable;
                     FireDataTable();
                 }
                 else
