@@ -65,7 +65,6 @@ namespace PelnoLor.Viscosity.BO.FunctionalityManagement
         /// <param name="serviceObject"></param>
         protected override void CanExecute(ServiceObject serviceObject)
         {
-            base.CanExecute(serviceObject);
             Log.Notice(this, "MethodEnter: CanExecute");
             FunctionExecutionServiceObject funEx = serviceObject as FunctionExecutionServiceObject;
             Boolean isDataTableValid = false;

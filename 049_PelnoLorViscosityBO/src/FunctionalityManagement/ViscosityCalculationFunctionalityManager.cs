@@ -1020,7 +1020,6 @@ namespace PelnoLor.Viscosity.BO.FunctionalityManagement
         protected override void CanExecute(ServiceObject serviceObject)
         {
             Log.Notice(this, "MethodEnter: CanExecute");
-            base.CanExecute(serviceObject);
             //Read the container
             this.ReadContainer(new EHResponseCallback(-1,
                 new EHAsyncResponse(ReadContainerResponseCanExecute),

@@ -14,7 +14,7 @@ namespace PelnoLor.Base.Common.Data.Types.Implementation
 	/// List for handling a list of areas that are delivered by the controller.
 	/// </summary>
 	[Serializable] 
-    public class AreaContainerList : IAreaContainerList
+    public class AreaContainerList : IAreaContainerList, IBaseContainerInterface
     {
         /// <summary>
         /// Flag y/n if a change occured.
