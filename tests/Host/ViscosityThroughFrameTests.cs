@@ -22,6 +22,41 @@ namespace FieldDevices.Tests.Host
             Assert.Contains("Initial Data.", texts);
         }
 
+        // Rows typed into the fluid's table reach the business object (the table's change request) and, with the
+        // reference temperature, Calculate fits the curve: the coefficients and the model on the 'Results' tab.
+        [Fact]
+        public void RowsTypedIntoTheTableAreCalculated()
+        {
+            string model = null, x1 = null;
+            string[,] rows = { { "20", "100" }, { "40", "50" }, { "60", "25" }, { "80", "14" } };
+            Assert.True(FunctionThroughFrame.Open("Device.TCP_11_844A_0101_8x1B", "Viscosity_Dialog", control =>
+            {
+                DataGridView grid = (DataGridView)control.Controls.Find("tabFluidGridControl", true)[0];
+                for (int row = 0; row < 4; row++)
+                {
+                    for (int column = 0; column < 2; column++)
+                    {
+                        grid.CurrentCell = grid[column, row];
+                        grid.BeginEdit(true);
+                        grid.EditingControl.Text = rows[row, column];
+                        grid.EndEdit();
+                        FunctionThroughFrame.Wait(1500);
+                    }
+                }
+                Enter(control.Controls.Find("tabFluidEditReferenceTemperature", true)[0], "30");
+                FunctionThroughFrame.ToolBarItem(control, "Calculate").PerformClick();
+                Control calculationModel = control.Controls.Find("tabResultsEditCalculationModel", true)[0];
+                for (DateTime end = DateTime.Now.AddSeconds(30); calculationModel.Text == "" && DateTime.Now < end;)
+                {
+                    FunctionThroughFrame.Wait(100);
+                }
+                model = calculationModel.Text;
+                x1 = control.Controls.Find("tabResultsEditCoefficientX1", true)[0].Text;
+            }));
+            Assert.Equal("Polynomial", model);
+            Assert.Equal("0.0368", x1);
+        }
+
         // The tool bar's Save asks the file of the user and has the business object write the module's data to it (the
         // item's click as the form gives it, command 118), the selections and reference values as their elements; Load
         // of that file, after another value was entered, shows the file's value in its box again.
