@@ -102,8 +102,8 @@ namespace PelnoLor.Viscosity.Common.Data.Implementation
             if (this.boxedValue != null && 
                 this.boxedValue.CurveDataMax != null &&
                 this.boxedValue.CurveDataMax.Length > 0 &&
-                this.boxedValue.CurveData.Length > 0 &&
-                this.boxedValue.CurveDataMin.Length > 0)
+                this.boxedValue.CurveData?.Length > 0 &&
+                this.boxedValue.CurveDataMin?.Length > 0)
             {
                 this.WriteSubContainer(writer, "CurveDataMax", this.boxedValue.CurveDataMax, this.boxedValue.ColorMax);
                 this.WriteSubContainer(writer, "CurveData", this.boxedValue.CurveData, this.boxedValue.Color);
