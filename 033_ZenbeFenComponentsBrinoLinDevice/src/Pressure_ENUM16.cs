@@ -47,17 +47,17 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_1051_0101_8x1B
         {
             IEnumListItem[] EnumListItemArray =
             {
-                new EnumListItem(0, 1610u, new LocalizedString("DeviceModelResources", "PascalAbsolute", "6a826d04-f9c7-d6d9-e9c7-e7bba7c8cadd", "Pa a")),
-                new EnumListItem(1, 1616u, new LocalizedString("DeviceModelResources", "KiloPascalAbsolute", "2d5c734f-6960-5440-5432-39dbe6a6aae1", "kPa a")),
-                new EnumListItem(2, 1614u, new LocalizedString("DeviceModelResources", "MegaPascalAbsolute", "2d5c734f-6960-563c-4f26-35d6d8a6aae1", "MPa a")),
-                new EnumListItem(3, 1137u, new LocalizedString("DeviceModelResources", "Bar", "8898939e-9a77-6766-8562-5c6f76f2e702", "bar a")),
-                new EnumListItem(4, 1611u, new LocalizedString("DeviceModelResources", "PascalGauge", "edf7e300-0eda-d6d2-cdc7-f0e1b0545d69", "Pa g")),
-                new EnumListItem(5, 1617u, new LocalizedString("DeviceModelResources", "KiloPascalGauge", "175b7e6d-65d6-bbd7-ebe1-bad0eab9aada", "kPa g")),
-                new EnumListItem(6, 1615u, new LocalizedString("DeviceModelResources", "MegaPascalGauge", "175b7e6d-65d6-bfcf-e1c5-bad0eab9aada", "MPa g")),
-                new EnumListItem(7, 32797u, new LocalizedString("DeviceModelResources", "BarGauge", "e90bda00-10de-cc66-854a-7b836b584744", "bar g")),
-                new EnumListItem(8, 1142u, new LocalizedString("DeviceModelResources", "PsiAbsolute", "edf7e312-04b8-d7eb-ebb0-f1f5d85f5d76", "psi a")),
-                new EnumListItem(9, 1143u, new LocalizedString("DeviceModelResources", "PsiGauge", "fb02da00-10de-da78-7c4a-7b836b584752", "psi g")),
-                new EnumListItem(10, 32957u, new LocalizedString("DeviceModelResources", "UserPressure", "fafdf2f3-0edc-ecc8-eada-ddf3ded8c077", "User pres.")),
+                new EnumListItem(0, 1610u, new LocalizedString("DeviceModelResources", "PascalAbsoluteUnitOrParam", "6a826d04-f9c7-d6d9-e9c7-e7bba7c8cadd", "Pa a")),
+                new EnumListItem(1, 1616u, new LocalizedString("DeviceModelResources", "KiloPascalAbsoluteUnitOrParam", "2d5c734f-6960-5440-5432-39dbe6a6aae1", "kPa a")),
+                new EnumListItem(2, 1614u, new LocalizedString("DeviceModelResources", "MegaPascalAbsoluteUnitOrParam", "2d5c734f-6960-563c-4f26-35d6d8a6aae1", "MPa a")),
+                new EnumListItem(3, 1137u, new LocalizedString("DeviceModelResources", "BarUnitOrParam", "8898939e-9a77-6766-8562-5c6f76f2e702", "bar a")),
+                new EnumListItem(4, 1611u, new LocalizedString("DeviceModelResources", "PascalGaugeUnitOrParam", "edf7e300-0eda-d6d2-cdc7-f0e1b0545d69", "Pa g")),
+                new EnumListItem(5, 1617u, new LocalizedString("DeviceModelResources", "KiloPascalGaugeUnitOrParam", "175b7e6d-65d6-bbd7-ebe1-bad0eab9aada", "kPa g")),
+                new EnumListItem(6, 1615u, new LocalizedString("DeviceModelResources", "MegaPascalGaugeUnitOrParam", "175b7e6d-65d6-bfcf-e1c5-bad0eab9aada", "MPa g")),
+                new EnumListItem(7, 32797u, new LocalizedString("DeviceModelResources", "BarGaugeUnitOrParam", "e90bda00-10de-cc66-854a-7b836b584744", "bar g")),
+                new EnumListItem(8, 1142u, new LocalizedString("DeviceModelResources", "PsiAbsoluteUnitOrParam", "edf7e312-04b8-d7eb-ebb0-f1f5d85f5d76", "psi a")),
+                new EnumListItem(9, 1143u, new LocalizedString("DeviceModelResources", "PsiGaugeUnitOrParam", "fb02da00-10de-da78-7c4a-7b836b584752", "psi g")),
+                new EnumListItem(10, 32957u, new LocalizedString("DeviceModelResources", "UserPressureUnitOrParam", "fafdf2f3-0edc-ecc8-eada-ddf3ded8c077", "User pres.")),
             };
 
             // Returns a new list built from the array in the order shown.

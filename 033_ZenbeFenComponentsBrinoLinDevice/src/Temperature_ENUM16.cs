@@ -69,19 +69,19 @@ using global::BrinoLin.BasicDataTypes;
             {
                 
                 // Device enumeration item definition
-                new EnumListItem(0, (uint)1001,new LocalizedString("DeviceModelResources","Celsius","e4cdf5f9-1df6-0ddd-7246-7f7a7760507d","°C","no description available"
+                new EnumListItem(0, (uint)1001,new LocalizedString("DeviceModelResources","CelsiusUnitOrParam","e4cdf5f9-1df6-0ddd-7246-7f7a7760507d","°C","no description available"
 )),
 
                 // Device enumeration item definition
-                new EnumListItem(1, (uint)1002,new LocalizedString("DeviceModelResources","Fahrenheit","eaf305ec-efee-00dc-d7b7-e3dbdfd04972","°F","no description available"
+                new EnumListItem(1, (uint)1002,new LocalizedString("DeviceModelResources","FahrenheitUnitOrParam","eaf305ec-efee-00dc-d7b7-e3dbdfd04972","°F","no description available"
 )),
 
                 // Device enumeration item definition
-                new EnumListItem(2, (uint)1000,new LocalizedString("DeviceModelResources","Kelvin","d0effc04-13fb-976a-724e-7f7a7a604969","K","no description available"
+                new EnumListItem(2, (uint)1000,new LocalizedString("DeviceModelResources","KelvinUnitOrParam","d0effc04-13fb-976a-724e-7f7a7a604969","K","no description available"
 )),
 
                 // Device enumeration item definition
-                new EnumListItem(3, (uint)1003,new LocalizedString("DeviceModelResources","Rankine","e4dcf1fb-15f6-06cf-7255-7b7c6f60496f","°R","no description available"
+                new EnumListItem(3, (uint)1003,new LocalizedString("DeviceModelResources","RankineUnitOrParam","e4dcf1fb-15f6-06cf-7255-7b7c6f60496f","°R","no description available"
 ))
             };
             // Each code must match its Temperature_ENUM16_List member for lookups by name to work.

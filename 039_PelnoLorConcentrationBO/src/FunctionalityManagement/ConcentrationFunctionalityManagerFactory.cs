@@ -1,5 +1,7 @@
 using System;
 
+using BrinoLin.BasicDataTypes;
+
 using BrinoLin.Infrastructure.Logging;
 using BrinoLin.Infrastructure.DesignByContract;
 
@@ -21,6 +23,9 @@ namespace PelnoLor.Concentration.BO.FunctionalityManagement
 	/// </summary>
 	public class ConcentrationFunctionalityManagerFactory : FunctionalityManagerFactoryBase
 	{
+		/// <summary>The calculation base the screen last chose; the module starts on the defined liquid.</summary>
+		private CalcTypes calculationBase = CalcTypes.Fluids;
+
 		#region Constructors and Initialization
 		public ConcentrationFunctionalityManagerFactory()
 		{
@@ -86,11 +91,13 @@ namespace PelnoLor.Concentration.BO.FunctionalityManagement
 		/// the operating range and table settings. A number the screen sends as its text is handed on
 		/// as the number the managers read, as the older data manager decoded it. A request of the
 		/// tool bar names no control: its request id (the screen's client id) tells what it asks
-		/// for, 3 the calculation of the coefficients (Balances), 4 the save of the results (to the
+		/// for, 3 the calculation of the coefficients (Balances): from the defined liquid by the fluid
+		/// calculation, else from the table by the table calculation, which also takes 9 (Generate
+		/// grid); 2 the table of the grid, to its analysis; 4 the save of the results (to the
 		/// file it gives, or to the module's folder) and 7 the load of a results file; these two go
 		/// to the save and load manager under the function it reads as the request's reference.
 		/// </summary>
-		private static string UpdateFunctionName(BoRefRequestParameters parameters)
+		private string UpdateFunctionName(BoRefRequestParameters parameters)
 		{
 			string reference = parameters == null ? null : parameters.DataReferences;
 			if (reference == null && parameters != null && (parameters.RequestId == 4 || parameters.RequestId == 7))
@@ -99,16 +106,24 @@ namespace PelnoLor.Concentration.BO.FunctionalityManagement
 					: parameters.BoxedValue is string ? CommonDataReferences.FunctionSaveAsFile : CommonDataReferences.FunctionSaveFile;
 				return CommonDataReferences.SaveLoadFunctionalityManager;
 			}
+			if (reference == null && parameters != null && (parameters.RequestId == 9 || parameters.RequestId == 3 && calculationBase != CalcTypes.Fluids))
+				return ConcentrationDataReferences.FunctionalityManagerCalculationTable;
 			if (reference == null)
 				return parameters != null && parameters.RequestId == 3
 					? CommonDataReferences.FunctionalityManagerCalculation
 					: ConcentrationDataReferences.FMCMUpdate;
+			if (parameters.RequestId == 2)
+				return "DataTableAnalyze";
 			double number;
 			if (parameters.BoxedValue is string && double.TryParse((string)parameters.BoxedValue, out number))
 				parameters.BoxedValue = number;
+			if (parameters.BoxedValue is I32Value)
+				parameters.BoxedValue = ((I32Value)parameters.BoxedValue).Value;
 			if (reference.StartsWith("tpReferenceValues") || reference == "tpSettingsCbFluid" || reference == "tpSettingsCbConc"
 				|| reference == ConcentrationDataReferences.TpSettingsTeReferenceTemperatureFluidRef)
 				return ConcentrationDataReferences.FunctionReferenceValuesChange;
+			if (reference == "tpSettingsCbCalcType")
+				calculationBase = (CalcTypes)Convert.ToInt32(parameters.BoxedValue);
 			if (reference == "tpSettingsCbCalcType" || reference == ConcentrationDataReferences.TpSettingsCbProfileRef)
 				return ConcentrationDataReferences.FMCMComboboxSelectionUpdate;
 			if (reference == "tpTableCbInputFormat")

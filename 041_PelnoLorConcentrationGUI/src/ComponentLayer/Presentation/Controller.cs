@@ -407,6 +407,19 @@ namespace PelnoLor.Concentration.GUI.ComponentLayer.Presentation
             }
             #endregion
         }
+        /// <summary>
+        /// The table grid's data changed (a cell typed): its table goes to the business object as the triple data
+        /// request, as the viscosity screen hands on its table.
+        /// </summary>
+        protected override void OnReceiveDataSourceChangeCommand(IPCSWValue data)
+        {
+            if (data != null && data.BoxedValue is ITableGridRepository)
+                FunctionManagerRequest((Int32)FunctionManagerRequestId.ChangedInputTextBoxValue,
+                    new FunctionIdentifier("CM_Update"),
+                    new ConcentrationRequestParameters("ConcentrationModul", data.ReferenceID, (Int32)FunctionManagerRequestClientId.GetTripleData,
+                        ((ITableGridRepository)data.BoxedValue).DataTableCopy),
+                    true);
+        }
         protected override void OnReceiveSelectKeyChangeCommand(IPCSWValue data)
         {
             // The key is converted to Int32 and wrapped in I32Value. A double is rounded to the

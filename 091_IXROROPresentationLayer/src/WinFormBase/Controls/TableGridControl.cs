@@ -222,7 +222,8 @@ namespace IXRORO.PresentationLayer.WinFormBase.Controls
 
         private void GridCellValidating(object sender, DataGridViewCellValidatingEventArgs e)
         {
-            if (!IsCurrentCellDirty)
+            // Mono's grid has cleared the dirty mark when it validates a typed cell: a text other than the cell's counts.
+            if (!IsCurrentCellDirty && Convert.ToString(e.FormattedValue) == Convert.ToString(this[e.ColumnIndex, e.RowIndex].FormattedValue))
             {
                 return;
             }
