@@ -1,3 +1,4 @@
+using System;
 using System.Windows.Forms;
 using Xunit;
 
@@ -41,6 +42,55 @@ namespace FieldDevices.Tests.Host
             Assert.Contains("Operational range: Min.Value > Max.Value", texts);
             Assert.Equal("0.00", minimum);
             Assert.Equal("85.50", maximum);
+            Assert.Null(FunctionThroughFrame.Frame.ErrorMessage);
+        }
+
+        // A user chooses the liquid properties as calculation base, types a table of 4 concentrations by 4 temperatures
+        // with their densities into the grid (each cell as its editor leaves it) and presses Balances: the table's
+        // calculation fits the coefficients, which the 'Coefficients overview' page shows (not NaN).
+        [Fact]
+        public void BalancesOnAnEnteredTableShowsTheFittedCoefficients()
+        {
+            string texts = null, a0 = null;
+            Assert.True(FunctionThroughFrame.Open("Device.TCP_11_1051_0101_8x1B", "Concentration_Dialog", control =>
+            {
+                ComboBox calculationBase = (ComboBox)control.Controls.Find("tpSettingsCbCalcType", true)[0];
+                calculationBase.Focus();
+                for (int item = 0; item < calculationBase.Items.Count; item++)
+                    if (Convert.ToString(calculationBase.Items[item]) == "Liquid properties")
+                        calculationBase.SelectedIndex = item;
+                typeof(Control).GetMethod("ProcessDialogKey", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)
+                    .Invoke(calculationBase, new object[] { Keys.Return });
+                FunctionThroughFrame.Wait(3000);
+                DataGridView grid = (DataGridView)control.Controls.Find("tcTableGc", true)[0];
+                string[][] table =
+                {
+                    new[] { "", "0", "20", "40", "60" },
+                    new[] { "20", "0.998", "1.081", "1.176", "1.286" },
+                    new[] { "40", "0.992", "1.073", "1.167", "1.276" },
+                    new[] { "60", "0.983", "1.063", "1.156", "1.264" },
+                    new[] { "80", "0.972", "1.052", "1.144", "1.251" }
+                };
+                for (int row = 0; row < table.Length; row++)
+                    for (int column = row == 0 ? 1 : 0; column < 5; column++)
+                    {
+                        grid.Focus();
+                        grid.CurrentCell = grid[column, row];
+                        grid.BeginEdit(true);
+                        grid.EditingControl.Text = table[row][column];
+                        grid.NotifyCurrentCellDirty(true);
+                        grid.EndEdit();
+                        FunctionThroughFrame.Wait(300);
+                    }
+                FunctionThroughFrame.Wait(2000);
+                FunctionThroughFrame.ToolBarItem(control, "Balances").PerformClick();
+                FunctionThroughFrame.Wait(8000);
+                texts = FunctionThroughFrame.Texts(control);
+                a0 = control.Controls.Find("tpCoeffTeA0Calc", true)[0].Text;
+            }));
+            Assert.Contains("Calculation successful", texts);
+            Assert.NotEqual("NaN", a0);
+            Assert.True(double.TryParse(a0, System.Globalization.NumberStyles.Float, System.Globalization.CultureInfo.InvariantCulture, out double fitted) && !double.IsNaN(fitted));
             Assert.Null(FunctionThroughFrame.Frame.ErrorMessage);
         }
 
