@@ -47,8 +47,8 @@ namespace FieldDevices.Tests.Linearization
             Assert.True(((BrinoLinServiceObject)answer).ExceptionResult.IsSuccess());
             Assert.Equal(true, ((BoRefRequestParameters)answer.Data[2]).BoxedValue);
 
-            // Its texts hold every key that the start-up and connection-state managers read (an unknown key comes
-            // back as itself and stands on the screen in place of a text).
+            // Its texts hold every key that the start-up, connection-state, read/write, tank and print managers read
+            // (an unknown key comes back as itself and stands on the screen in place of a text).
             object[] values = null;
             ManualResetEvent read = new ManualResetEvent(false);
             ApplicationThread.Add(() => Facade.ReadOnlyFromDataModel(new DataModelFacadeParameter
@@ -64,7 +64,10 @@ namespace FieldDevices.Tests.Linearization
                 "GroupBoxStartVolumeButtonTwoLabel", "TankTypeLabel", "CalculationSetpsLabel", "InsertRow", "RemoveSelectedRows",
                 "DeleteSelectedRowsContent", "DeleteRowsContents", "Copy", "Cut", "Paste", "ResetZoom", "UndoZoom",
                 "LinearizationModuleInitialize", "TableValid", "MonotonyBroken", "SensorRange", "DeviceIsNotInTableMode",
-                "ConnectionStateChanged" })
+                "ConnectionStateChanged", "TableReading", "ReadingComplete", "ReadingNotComplete", "TableWriting",
+                "WritingComplete", "WritingNotComplete", "Calculation successful", "CalculationSteps", "NoMSOfficeInstalled",
+                "PrintingRootLabel", "PrintingRootLabelToolTip", "PrintingReadTablePhase", "PrintingDiagramLegendLabel",
+                "PrintingLinearizationTableLabel", "PrintingIndexLabel", "PrintingTimeLabel" })
                 Assert.True(texts.Contains(key), key);
         }
     }
