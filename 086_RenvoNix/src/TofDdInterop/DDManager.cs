@@ -55,24 +55,19 @@ namespace TofDdInterop {
 		}
 
 		/// <summary>
-		/// Creates the class registered under the CLSID. Where COM cannot create it (Mono has no COM), a
-		/// managed server is created from its registration (CLSID\{clsid}\InprocServer32: Class, CodeBase),
-		/// as the runtime's COM shim does on Windows.
+		/// Creates the class registered under the CLSID. A managed server is created from its registration
+		/// (CLSID\{clsid}\InprocServer32: Class, CodeBase), as the runtime's COM shim does on Windows; COM is
+		/// asked only where no managed class is registered (Mono's COM would load ole32 and end the process).
 		/// </summary>
 		public static object CreateInstance(Guid classId) {
-			try {
+			Microsoft.Win32.RegistryKey key = Microsoft.Win32.Registry.ClassesRoot.OpenSubKey(string.Format("CLSID\\{{{0}}}\\InprocServer32", classId));
+			string className = key == null ? null : (string)key.GetValue("Class");
+			if (className == null) {
 				return Activator.CreateInstance(System.Type.GetTypeFromCLSID(classId));
 			}
-			catch (Exception) {
-				Microsoft.Win32.RegistryKey key = Microsoft.Win32.Registry.ClassesRoot.OpenSubKey(string.Format("CLSID\\{{{0}}}\\InprocServer32", classId));
-				string className = key == null ? null : (string)key.GetValue("Class");
-				if (className == null) {
-					throw;
-				}
-				string codeBase = (string)key.GetValue("CodeBase");
-				key.Close();
-				return System.Reflection.Assembly.LoadFrom(new Uri(codeBase).LocalPath).CreateInstance(className);
-			}
+			string codeBase = (string)key.GetValue("CodeBase");
+			key.Close();
+			return System.Reflection.Assembly.LoadFrom(new Uri(codeBase).LocalPath).CreateInstance(className);
 		}
 
 		public List<DdAccess> Dds {
