@@ -1,7 +1,7 @@
 // Stand-in for the registration of the device-description COM servers: like a COM server it registers
 // itself with /RegServer and removes itself with /UnregServer, in HKEY_CLASSES_ROOT (on Mono its registry
 // files), where DdManager and DdAccess look. The category manager is registered only where none is: a key
-// without a server (left by a run that ended before Mono wrote its values) counts as none.
+// without a Class value (left by a run that ended before Mono wrote its values) counts as none.
 using System;
 using Microsoft.Win32;
 
@@ -17,7 +17,7 @@ namespace TofDdInterop.DdServers
             string command = args.Length == 1 ? args[0].TrimStart('/', '-').ToLowerInvariant() : "";
             if (command == "regserver")
             {
-                if (Registry.GetValue("HKEY_CLASSES_ROOT\\" + ClassKey(CategoryManager.ClassId) + "\\InprocServer32", "", null) == null)
+                if (Registry.GetValue("HKEY_CLASSES_ROOT\\" + ClassKey(CategoryManager.ClassId) + "\\InprocServer32", "Class", null) == null)
                 {
                     RegisterClass(CategoryManager.ClassId, typeof(CategoryManager));
                 }
