@@ -48,6 +48,14 @@ namespace PelnoLor.Concentration.BO.FunctionalityManagement.FunctionalityManager
         private void ReadCoefficientsRequest(ConcentrationDataContainer container, string parameter, int parameterCount)
         {
             Log.Info(this, "MethodEnter: ReadCoefficientsRequest");
+            // A profile that names no device model parameter for the coefficient (the module
+            // description names none) cannot be read: the read is not complete.
+            if (parameter == null)
+            {
+                ReadingNotComplete(container);
+                return;
+            }
+
             // The id is remembered so the response can be matched and later released in
             // ReadDeviceModelResponse.
             int invokeId = CreateAndMemorizedResponseId();
@@ -238,13 +246,22 @@ namespace PelnoLor.Concentration.BO.FunctionalityManagement.FunctionalityManager
             }
             else
             {
-                // Setting the error state first prevents any later response from resuming the
-                // chain before the action is cancelled.
-                this.currentAccessState = ParameterWriteReadStates.Error;
-               
-                PelnoLorEnvironment.UserMessages.UserMessage(container, this.PelnoLorEnvironment.ResourceManager.GetString(PelnoLor.Concentration.BO.Resources.ConcentrationBOResources.Presentation.ErrorMessages.SaveLoad.ReadingToDeviceNotComplete), PelnoLor.Base.Common.Data.Types.Enumeration.BoIncidentSeverity.Error);
-                this.CancelAction(container);
+                ReadingNotComplete(container);
             }
+        }
+
+        /// <summary>
+        /// Tells the user that the read is not complete and cancels it.
+        /// </summary>
+        /// <param name="container">The container.</param>
+        private void ReadingNotComplete(ConcentrationDataContainer container)
+        {
+            // Setting the error state first prevents any later response from resuming the
+            // chain before the action is cancelled.
+            this.currentAccessState = ParameterWriteReadStates.Error;
+
+            PelnoLorEnvironment.UserMessages.UserMessage(container, this.PelnoLorEnvironment.ResourceManager.GetString(PelnoLor.Concentration.BO.Resources.ConcentrationBOResources.Presentation.ErrorMessages.SaveLoad.ReadingToDeviceNotComplete), PelnoLor.Base.Common.Data.Types.Enumeration.BoIncidentSeverity.Error);
+            this.CancelAction(container);
         }
     }
 }

@@ -142,8 +142,9 @@ namespace PelnoLor.Concentration.BO.FunctionalityManagement.FunctionalityManager
         protected override void CanExecute(ServiceObject serviceObject)
         {
             // Sequence: remember the service object, mark Start, report 2%, read the container,
-            // disable the UI and write it back (4%), complete the request, then execute (8%), read
-            // the description and read or write coefficients.
+            // disable the UI and write it back (4%), answer the call, then execute (8%), read the
+            // description and read or write coefficients; the finish is sent with the container
+            // that goes back at the end (complete or cancelled).
             CurrentSo = (BrinoLinServiceObject)serviceObject;
             currentAccessState = ParameterWriteReadStates.Start;
             SendProgress(2, CurrentSo);
@@ -198,7 +199,7 @@ namespace PelnoLor.Concentration.BO.FunctionalityManagement.FunctionalityManager
             if (FESO != null)
             {
                 FESO.SetResult(BrinoLinException.Success);
-                this.Sink.FromFM(new FunctionExecutionServiceObject(FESO, new FunctionExecutionState(FunctionExecutionStates.FinishNotification)));
+                this.Sink.FromFM(new FunctionExecutionServiceObject(FESO, new FunctionExecutionState(FunctionExecutionStates.FunctionCallResponse)));
             }
             // The service object is memorized before currentSO is cleared, so NextExecute can
             // still run the function for it.

@@ -157,6 +157,13 @@ namespace PelnoLor.Concentration.BO.FunctionalityManagement.FunctionalityManager
                                               int parameterCount)
         {
             Log.Info(this, "MethodEnter: WriteCoefficientsRequest");
+            // A profile that names no device model parameter for the coefficient (the module
+            // description names none) cannot be written: the write is not complete.
+            if (parameter == null)
+            {
+                WritingNotComplete(container);
+                return;
+            }
             // The device value is a single-precision float. Narrowing from double loses precision
             // beyond about 7 significant digits. A scaled value beyond the float range becomes
             // infinity.
@@ -218,14 +225,22 @@ namespace PelnoLor.Concentration.BO.FunctionalityManagement.FunctionalityManager
             }
             else
             {
-                // Setting Error makes any response still in flight take this branch as well.
-                currentAccessState = ParameterWriteReadStates.Error;
-                PelnoLorEnvironment.UserMessages.UserMessage(container, PelnoLorEnvironment.ResourceManager
-                                           .GetString(Resources.ConcentrationBOResources.Presentation.ErrorMessages
-                                                                .SaveLoad.WritingToDeviceNotComplete
-                                           ), BoIncidentSeverity.Warning);
-                CancelAction(container);
+                WritingNotComplete(container);
             }
+        }
+
+        /// <summary>
+        /// Tells the user that the write is not complete and cancels it.
+        /// </summary>
+        private void WritingNotComplete(ConcentrationDataContainer container)
+        {
+            // Setting Error makes any response still in flight take the not complete branch as well.
+            currentAccessState = ParameterWriteReadStates.Error;
+            PelnoLorEnvironment.UserMessages.UserMessage(container, PelnoLorEnvironment.ResourceManager
+                                       .GetString(Resources.ConcentrationBOResources.Presentation.ErrorMessages
+                                                            .SaveLoad.WritingToDeviceNotComplete
+                                       ), BoIncidentSeverity.Warning);
+            CancelAction(container);
         }
 
         #endregion

@@ -312,6 +312,34 @@ namespace PelnoLor.Concentration.GUI.ComponentLayer.Presentation
             return toolBarAreas;
         }
 
+        /// <summary>
+        /// An area of the module's container: the business object disables its tool bar areas while it reads or writes
+        /// the coefficients and enables them again when it is done, complete or not. The items of such an area follow
+        /// its enabled state (NotVirgin: the module's calculation, Export: saving, Import: loading, ReadFromDevice and
+        /// ToolBar.WriteToDeviceArea: reading and writing the coefficients); the other areas go to the base.
+        /// </summary>
+        protected override void SetAreaProperties(IBrinoLinEventArgs args)
+        {
+            IAreaContainer area = args.HasArguments() ? ((object[])args.Arguments)[0] as IAreaContainer : null;
+            ToolbarID[] items;
+            switch (area?.ID)
+            {
+                case "NotVirgin": items = new[] { ToolbarID.ToolbarIdBalances, ToolbarID.ToolbarIdGenerateGrid }; break;
+                case "Export": items = new[] { ToolbarID.ToolbarIdSave, ToolbarID.ToolbarIdSaveTemplateAs }; break;
+                case "Import": items = new[] { ToolbarID.ToolbarIdLoadTemplate, ToolbarID.ToolbarIdLoadResults, ToolbarID.ToolbarIdLoadReport }; break;
+                case "ReadFromDevice": items = new[] { ToolbarID.ToolbarIdReadCoeffs }; break;
+                case "ToolBar.WriteToDeviceArea": items = new[] { ToolbarID.ToolbarIdWriteCoeffs }; break;
+                default: base.SetAreaProperties(args); return;
+            }
+            foreach (ToolbarID item in items)
+                SendNotification(this,
+                    new PCSWEventArgsNotification(null,
+                        new PCSWValueDictionaryEntry(BaseDataReferences.BuildReferencePath("ToolBarViewModel", "EnableItem"), new DictionaryEntry((Int32)item, area.IsEnable))
+                    )
+                );
+            FireUpdate();
+        }
+
 
         /// <summary>
         /// Receive FMenable/Lock/Visible from Conc FM in COMMON.
