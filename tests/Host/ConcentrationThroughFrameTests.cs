@@ -94,6 +94,27 @@ namespace FieldDevices.Tests.Host
             Assert.Null(FunctionThroughFrame.Frame.ErrorMessage);
         }
 
+        // The user presses 'Read coefficients': the device model holds no coefficients of the user profiles (the module's
+        // description names none), so the module's read ends as not complete, with its message, and the tool bar is
+        // enabled again.
+        [Fact]
+        public void ReadCoefficientsEndsInTheModulesMessageWithTheToolBarEnabled()
+        {
+            string texts = null;
+            bool readEnabled = false, balancesEnabled = false;
+            Assert.True(FunctionThroughFrame.Open("Device.TCP_11_1051_0101_8x1B", "Concentration_Dialog", control =>
+            {
+                FunctionThroughFrame.ToolBarItem(control, "Read coefficients").PerformClick();
+                FunctionThroughFrame.Wait(8000);
+                texts = FunctionThroughFrame.Texts(control);
+                readEnabled = FunctionThroughFrame.ToolBarItem(control, "Read coefficients").Enabled;
+                balancesEnabled = FunctionThroughFrame.ToolBarItem(control, "Balances").Enabled;
+            }));
+            Assert.Contains("Coefficients has not read sucessfully to the device.", texts);
+            Assert.True(readEnabled && balancesEnabled);
+            Assert.Null(FunctionThroughFrame.Frame.ErrorMessage);
+        }
+
         // Types the text into the box key by key and leaves it for the next box, as the box commits its value.
         private static void Type(Control box, string text, Control next)
         {
