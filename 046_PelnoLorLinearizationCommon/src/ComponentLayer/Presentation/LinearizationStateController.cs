@@ -1523,6 +1523,9 @@ namespace PelnoLor.Linearization.Common.ComponentLayer.Presentation {
 										break;
 									default:
 										base.SetAreaProperties(args);
+										// The views attached to the area (the Read and Write buttons to "Read" and
+										// "Write") follow its enabled state.
+										SendNotification(this, new PCSWEventArgsNotification(null, new PCSWValueBoolean(null, data.IsEnable, data.ID + ".Enabled")));
 										break;
 								}
 								// The key is checked as text, so only the empty placeholder key is
