@@ -13,7 +13,8 @@ namespace FieldDevices.Tests.Host
     /// The FMP5x's linearization screen opened through the frame, behind the licence check: once its module has filled the
     /// tool bar, Export and Import (each with the file its dialog gives) send the state controller's SaveCSVFile and
     /// LoadCSVFile requests to 048's export and import functionality managers, which write the table into the file or
-    /// read the file into the table; the screen closes and the DTM is released.
+    /// read the file into the table; Write and Read write the table into the device model and read it back; the screen
+    /// closes and the DTM is released.
     /// </summary>
     public class LinearizationThroughFrameTests
     {
@@ -46,6 +47,61 @@ namespace FieldDevices.Tests.Host
             File.Delete(file);
             Assert.False((FunctionThroughFrame.Frame.ErrorMessage ?? "").Contains("Critical error"), FunctionThroughFrame.Frame.ErrorMessage);
             Assert.Equal("12.5", value.Replace(',', '.'));
+        }
+
+        /// <summary>
+        /// Write and Read go through the function manager to 048's write and read table managers: each ends with the
+        /// module's message and the buttons enabled again, and the read brings back the table written into the device model.
+        /// </summary>
+        [Fact]
+        public void WriteThenReadEndWithTheModulesMessages()
+        {
+            string written = null, read = null, value = null;
+            bool enabled = false;
+            Assert.True(FunctionThroughFrame.Open("HA_11_22_0401_FMP5x", "Linearization_Dialog", control =>
+            {
+                DataGridView grid = Controls(control).OfType<DataGridView>().Single();
+                Type(grid, "12.5");
+                written = Click(control, "Write", "Writing the table is complete.");
+                Type(grid, "7");
+                read = Click(control, "Read", "Reading the table is complete.");
+                value = Convert.ToString(grid.Rows[1].Cells[1].FormattedValue);
+                enabled = Controls(control).OfType<Button>().Where(b => b.Text == "Read" || b.Text == "Write").All(b => b.Enabled);
+            }));
+            Assert.False((FunctionThroughFrame.Frame.ErrorMessage ?? "").Contains("Critical error"), FunctionThroughFrame.Frame.ErrorMessage);
+            Assert.Contains("Writing the table is complete.", written);
+            Assert.Contains("Reading the table is complete.", read);
+            Assert.Equal("12.5", value.Replace(',', '.'));
+            Assert.True(enabled, "Read or Write stays disabled");
+        }
+
+        /// <summary>Types the text into the level of the table's second row and leaves the cell, as a user edits it.</summary>
+        private static void Type(DataGridView grid, string text)
+        {
+            grid.Focus();
+            grid.CurrentCell = grid[1, 1];
+            grid.BeginEdit(true);
+            grid.EditingControl.Text = text;
+            grid.NotifyCurrentCellDirty(true);
+            grid.EndEdit();
+            FunctionThroughFrame.Wait(3000);
+        }
+
+        /// <summary>
+        /// Clicks the screen's button once it is enabled and answers the screen's texts once they hold the message (60 s
+        /// at most each).
+        /// </summary>
+        private static string Click(Control control, string button, string message)
+        {
+            Button click = Controls(control).OfType<Button>().First(b => b.Visible && b.Text == button);
+            for (DateTime end = DateTime.Now.AddSeconds(60); !click.Enabled && DateTime.Now < end; FunctionThroughFrame.Wait(20))
+            {
+            }
+            click.PerformClick();
+            for (DateTime end = DateTime.Now.AddSeconds(60); !FunctionThroughFrame.Texts(control).Contains(message) && DateTime.Now < end; FunctionThroughFrame.Wait(20))
+            {
+            }
+            return FunctionThroughFrame.Texts(control);
         }
 
         /// <summary>
