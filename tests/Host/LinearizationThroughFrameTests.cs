@@ -75,6 +75,29 @@ namespace FieldDevices.Tests.Host
             Assert.True(enabled, "Read or Write stays disabled");
         }
 
+        /// <summary>
+        /// The screen's start sequence (LinStartSequence, then SubscriptFullAndEmpty) ends in the read of the table, which
+        /// enables Read (048 creates it disabled) and ends with the module's message.
+        /// </summary>
+        [Fact]
+        public void StartUpReadsTheTableAndEnablesRead()
+        {
+            string texts = null;
+            bool enabled = false;
+            Assert.True(FunctionThroughFrame.Open("HA_11_22_0401_FMP5x", "Linearization_Dialog", control =>
+            {
+                Button read = Controls(control).OfType<Button>().First(b => b.Visible && b.Text == "Read");
+                for (DateTime end = DateTime.Now.AddSeconds(60); !read.Enabled && DateTime.Now < end; FunctionThroughFrame.Wait(20))
+                {
+                }
+                enabled = read.Enabled;
+                texts = FunctionThroughFrame.Texts(control);
+            }));
+            Assert.False((FunctionThroughFrame.Frame.ErrorMessage ?? "").Contains("Critical error"), FunctionThroughFrame.Frame.ErrorMessage);
+            Assert.True(enabled, "Read stays disabled after the start");
+            Assert.Contains("Reading the table is complete.", texts);
+        }
+
         /// <summary>Types the text into the level of the table's second row and leaves the cell, as a user edits it.</summary>
         private static void Type(DataGridView grid, string text)
         {
