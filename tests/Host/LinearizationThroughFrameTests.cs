@@ -28,7 +28,7 @@ namespace FieldDevices.Tests.Host
             string[] lines = File.ReadAllLines(file);
             File.Delete(file);
             // The header (device, table, column captions), then one line a row of the table.
-            Assert.Equal("Level;Value (%)", lines[2]);
+            Assert.Equal("Level (m);Value (%)", lines[2]);
             Assert.Contains("0;0;;;", lines.Skip(3));
         }
 

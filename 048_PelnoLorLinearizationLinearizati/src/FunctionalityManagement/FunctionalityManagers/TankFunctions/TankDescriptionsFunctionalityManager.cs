@@ -368,7 +368,7 @@ namespace PelnoLor.Linearization.LinearizationModuleCommonBO.FunctionalityManage
 
         private void InitializeTankSession(LinearizationTableContainer tableContainer, out TankSession ts)
         {
-            string defaultUnit = (((BaseData)tableContainer.DiagramDataContainer).BoxedValue as LinearizationDiagramData).CurveUnitYAxes;
+            string defaultUnit = (((BaseData)tableContainer.DiagramDataContainer).BoxedValue as LinearizationDiagramData).CurveUnitXAxes;
 
             ts = GetTankSession();
             var linearizationTable = ((BaseData)tableContainer.DataTable).BoxedValue as LinearizationDataTable;
@@ -378,7 +378,7 @@ namespace PelnoLor.Linearization.LinearizationModuleCommonBO.FunctionalityManage
                 foreach (LinearizationDataColumn column in columns)
                 {
                     // A Y column in percent is skipped so a relative scale never becomes the
-                    // distance unit; an empty unit falls back to the diagram Y-axis unit.
+                    // distance unit; an empty unit falls back to the diagram X-axis unit.
                     if (column.DiagramAxis == DiagramAxis.YAxis && column.Unit != "%")
                     {
                         ts.DistanceUnit = string.IsNullOrEmpty(column.Unit) ? defaultUnit : column.Unit;
