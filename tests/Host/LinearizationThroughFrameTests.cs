@@ -86,11 +86,7 @@ namespace FieldDevices.Tests.Host
             bool enabled = false;
             Assert.True(FunctionThroughFrame.Open("HA_11_22_0401_FMP5x", "Linearization_Dialog", control =>
             {
-                Button read = Controls(control).OfType<Button>().First(b => b.Visible && b.Text == "Read");
-                for (DateTime end = DateTime.Now.AddSeconds(60); !read.Enabled && DateTime.Now < end; FunctionThroughFrame.Wait(20))
-                {
-                }
-                enabled = read.Enabled;
+                enabled = Enabled(control, "Read").Enabled;
                 texts = FunctionThroughFrame.Texts(control);
             }));
             Assert.False((FunctionThroughFrame.Frame.ErrorMessage ?? "").Contains("Critical error"), FunctionThroughFrame.Frame.ErrorMessage);
@@ -110,17 +106,23 @@ namespace FieldDevices.Tests.Host
             FunctionThroughFrame.Wait(3000);
         }
 
+        /// <summary>The screen's button, once it is enabled (60 s at most).</summary>
+        private static Button Enabled(Control control, string button)
+        {
+            Button found = Controls(control).OfType<Button>().First(b => b.Visible && b.Text == button);
+            for (DateTime end = DateTime.Now.AddSeconds(60); !found.Enabled && DateTime.Now < end; FunctionThroughFrame.Wait(20))
+            {
+            }
+            return found;
+        }
+
         /// <summary>
         /// Clicks the screen's button once it is enabled and answers the screen's texts once they hold the message (60 s
         /// at most each).
         /// </summary>
         private static string Click(Control control, string button, string message)
         {
-            Button click = Controls(control).OfType<Button>().First(b => b.Visible && b.Text == button);
-            for (DateTime end = DateTime.Now.AddSeconds(60); !click.Enabled && DateTime.Now < end; FunctionThroughFrame.Wait(20))
-            {
-            }
-            click.PerformClick();
+            Enabled(control, button).PerformClick();
             for (DateTime end = DateTime.Now.AddSeconds(60); !FunctionThroughFrame.Texts(control).Contains(message) && DateTime.Now < end; FunctionThroughFrame.Wait(20))
             {
             }
