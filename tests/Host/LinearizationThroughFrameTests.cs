@@ -22,7 +22,7 @@ namespace FieldDevices.Tests.Host
         public void ExportWritesTheTableIntoTheChosenFile()
         {
             string file = Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString("N") + ".csv");
-            Assert.True(FunctionThroughFrame.Open("HA_11_22_0401_FMP5x", "Linearization_Dialog", control => Choose(control, "Export", file)));
+            Assert.True(FunctionThroughFrame.Open("HA_11_22_0401_FMP5x", "Linearization_Dialog", control => Choose(Started(control), "Export", file)));
             Assert.False((FunctionThroughFrame.Frame.ErrorMessage ?? "").Contains("Critical error"), FunctionThroughFrame.Frame.ErrorMessage);
             Assert.True(File.Exists(file), "Export wrote no file");
             string[] lines = File.ReadAllLines(file);
@@ -41,7 +41,7 @@ namespace FieldDevices.Tests.Host
             string value = null;
             Assert.True(FunctionThroughFrame.Open("HA_11_22_0401_FMP5x", "Linearization_Dialog", control =>
             {
-                Choose(control, "Import", file);
+                Choose(Started(control), "Import", file);
                 value = Convert.ToString(Controls(control).OfType<DataGridView>().Single().Rows[0].Cells[2].FormattedValue);
             }));
             File.Delete(file);
@@ -60,7 +60,7 @@ namespace FieldDevices.Tests.Host
             bool enabled = false;
             Assert.True(FunctionThroughFrame.Open("HA_11_22_0401_FMP5x", "Linearization_Dialog", control =>
             {
-                DataGridView grid = Controls(control).OfType<DataGridView>().Single();
+                DataGridView grid = Controls(Started(control)).OfType<DataGridView>().Single();
                 Type(grid, "12.5");
                 written = Click(control, "Write", "Writing the table is complete.");
                 Type(grid, "7");
@@ -94,7 +94,10 @@ namespace FieldDevices.Tests.Host
             Assert.Contains("Reading the table is complete.", texts);
         }
 
-        /// <summary>Types the text into the level of the table's second row and leaves the cell, as a user edits it.</summary>
+        /// <summary>
+        /// Types the text into the level of the table's second row and leaves the cell, as a user edits it, until the module
+        /// has taken the table (its status message).
+        /// </summary>
         private static void Type(DataGridView grid, string text)
         {
             grid.Focus();
@@ -103,7 +106,7 @@ namespace FieldDevices.Tests.Host
             grid.EditingControl.Text = text;
             grid.NotifyCurrentCellDirty(true);
             grid.EndEdit();
-            FunctionThroughFrame.Wait(3000);
+            WaitForMessage(grid.TopLevelControl, "The table is valid.");
         }
 
         /// <summary>The screen's button, once it is enabled (60 s at most).</summary>
@@ -123,6 +126,23 @@ namespace FieldDevices.Tests.Host
         private static string Click(Control control, string button, string message)
         {
             Enabled(control, button).PerformClick();
+            return WaitForMessage(control, message);
+        }
+
+        /// <summary>
+        /// The screen once its start sequence has read the table, as a user waits for it before acting: Read enabled and
+        /// the module's message shown (60 s at most each).
+        /// </summary>
+        private static Control Started(Control control)
+        {
+            Enabled(control, "Read");
+            WaitForMessage(control, "Reading the table is complete.");
+            return control;
+        }
+
+        /// <summary>The screen's texts once they hold the message (60 s at most).</summary>
+        private static string WaitForMessage(Control control, string message)
+        {
             for (DateTime end = DateTime.Now.AddSeconds(60); !FunctionThroughFrame.Texts(control).Contains(message) && DateTime.Now < end; FunctionThroughFrame.Wait(20))
             {
             }
