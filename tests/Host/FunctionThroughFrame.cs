@@ -107,9 +107,18 @@ namespace FieldDevices.Tests.Host
                                 changed = DateTime.Now;
                             }
                         }
-                        shown(control);
-                        Assert.True(((IDtmActiveXControl)control).PrepareToRelease());
-                        WaitFor(closed);
+                        // The screen is closed whatever the test's steps did, so that a failing test leaves no screen open.
+                        bool released = false;
+                        try
+                        {
+                            shown(control);
+                        }
+                        finally
+                        {
+                            released = ((IDtmActiveXControl)control).PrepareToRelease();
+                            WaitFor(closed);
+                        }
+                        Assert.True(released);
                     }
                 }
                 else

@@ -163,13 +163,22 @@ namespace FieldDevices.Tests.Host
             {
                 ((IPersistPropertyBag)dtm).Load(load, null);
             }
-            bool result = calls(dtm, frame);
-            Assert.True(((IDtm)dtm).PrepareToRelease());
-            DateTime end = DateTime.Now.AddSeconds(60);
-            while (!frame.PreparedToRelease.WaitOne(10) && DateTime.Now < end)
+            bool result, released = false;
+            // The DTM is released whatever the calls did, so that a failing test leaves no DTM running.
+            try
             {
-                Application.DoEvents();
+                result = calls(dtm, frame);
             }
+            finally
+            {
+                released = ((IDtm)dtm).PrepareToRelease();
+                DateTime end = DateTime.Now.AddSeconds(60);
+                while (!frame.PreparedToRelease.WaitOne(10) && DateTime.Now < end)
+                {
+                    Application.DoEvents();
+                }
+            }
+            Assert.True(released);
             Assert.True(frame.PreparedToRelease.WaitOne(0), "OnPreparedToRelease");
             return result;
         }
