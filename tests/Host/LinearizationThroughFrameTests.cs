@@ -130,13 +130,17 @@ namespace FieldDevices.Tests.Host
         }
 
         /// <summary>
-        /// The screen once its start sequence has read the table, as a user waits for it before acting: Read enabled and
-        /// the module's message shown (60 s at most each).
+        /// The screen once its start sequence has ended, as a user waits for it before acting (60 s at most): the sequence
+        /// reads the table, subscribes to the tank's parameters and reads the table again, and only the end of that second
+        /// read enables the tab pages again; then Read is enabled and the module's message shown.
         /// </summary>
         private static Control Started(Control control)
         {
-            Enabled(control, "Read");
-            WaitForMessage(control, "Reading the table is complete.");
+            Button read = Controls(control).OfType<Button>().First(b => b.Visible && b.Text == "Read");
+            for (DateTime end = DateTime.Now.AddSeconds(60); !(read.Enabled && Controls(control).OfType<TabPage>().All(page => page.Enabled)
+                && FunctionThroughFrame.Texts(control).Contains("Reading the table is complete.")) && DateTime.Now < end; FunctionThroughFrame.Wait(20))
+            {
+            }
             return control;
         }
 
