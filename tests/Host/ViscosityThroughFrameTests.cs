@@ -18,7 +18,7 @@ namespace FieldDevices.Tests.Host
         public void TheViscosityScreenShowsAndCloses()
         {
             string texts = null;
-            Assert.True(FunctionThroughFrame.Open("Device.TCP_11_844A_0101_8x1B", "Viscosity_Dialog", control => texts = FunctionThroughFrame.Texts(control)));
+            Assert.True(FunctionThroughFrame.Open("Device.TCP_11_844A_0101_8x1B", "Viscosity_Dialog", control => texts = FunctionThroughFrame.Texts(Ready(control))));
             Assert.Contains("Fluid Properties", texts);
             Assert.Contains("Initial Data.", texts);
         }
@@ -32,7 +32,7 @@ namespace FieldDevices.Tests.Host
             string[,] rows = { { "20", "100" }, { "40", "50" }, { "60", "25" }, { "80", "14" } };
             Assert.True(FunctionThroughFrame.Open("Device.TCP_11_844A_0101_8x1B", "Viscosity_Dialog", control =>
             {
-                DataGridView grid = (DataGridView)control.Controls.Find("tabFluidGridControl", true)[0];
+                DataGridView grid = (DataGridView)Ready(control).Controls.Find("tabFluidGridControl", true)[0];
                 for (int row = 0; row < 4; row++)
                 {
                     for (int column = 0; column < 2; column++)
@@ -68,7 +68,7 @@ namespace FieldDevices.Tests.Host
             string shown = null;
             Assert.True(FunctionThroughFrame.Open("Device.TCP_11_844A_0101_8x1B", "Viscosity_Dialog", control =>
             {
-                Control box = control.Controls.Find("tabFluidEditReferenceTemperature", true)[0];
+                Control box = Ready(control).Controls.Find("tabFluidEditReferenceTemperature", true)[0];
                 Enter(box, "30");
                 FunctionThroughFrame.AnswerFileDialog(file);
                 FunctionThroughFrame.ToolBarItem(control, "Save").PerformClick();
@@ -100,7 +100,7 @@ namespace FieldDevices.Tests.Host
             string temperatureUnit = null, viscosityUnit = null, temperatureBox = null;
             Assert.True(FunctionThroughFrame.Open("Device.TCP_11_844A_0101_8x1B", "Viscosity_Dialog", control =>
             {
-                Control temperatureLabel = control.Controls.Find("tabFluidLabelReferenceTemperatureUnitAppendix", true)[0];
+                Control temperatureLabel = Ready(control).Controls.Find("tabFluidLabelReferenceTemperatureUnitAppendix", true)[0];
                 Control viscosityLabel = control.Controls.Find("tabFluidLabelReferenceViscosityUnitAppendix", true)[0];
                 Choose(control, "tabFluidComboBoxTemperatureUnit", "°F", temperatureLabel);
                 Choose(control, "tabFluidComboBoxTemperatureUnit", "K", temperatureLabel);
@@ -130,7 +130,19 @@ namespace FieldDevices.Tests.Host
             FunctionThroughFrame.Wait(1000);
         }
 
-        // Types the text into the box key by key and accepts it as Enter does.
+        // The screen once the business object's container has reached it (its message), as a user waits for it before
+        // acting (60 s at most).
+        private static Control Ready(Control control)
+        {
+            for (DateTime end = DateTime.Now.AddSeconds(60); !FunctionThroughFrame.Texts(control).Contains("Initial Data.") && DateTime.Now < end;)
+            {
+                FunctionThroughFrame.Wait(100);
+            }
+            return control;
+        }
+
+        // Types the reference temperature into its box key by key and accepts it as Enter does, until the business object
+        // has taken a temperature (the reference viscosity's box then says that it is calculated; 30 s at most).
         private static void Enter(Control box, string text)
         {
             box.Focus();
@@ -140,6 +152,10 @@ namespace FieldDevices.Tests.Host
                 FunctionThroughFrame.Wait(100);
             }
             typeof(Control).GetMethod("ProcessDialogKey", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).Invoke(box, new object[] { Keys.Return });
+            for (DateTime end = DateTime.Now.AddSeconds(30); !FunctionThroughFrame.Texts(box.TopLevelControl).Contains("The reference viscosity is calculate.") && DateTime.Now < end;)
+            {
+                FunctionThroughFrame.Wait(100);
+            }
             FunctionThroughFrame.Wait(1000);
         }
     }
