@@ -14,7 +14,7 @@ namespace ZenbeFen.Components.CoDIAbased.FFH1Adapter.SchemaContainers.FdtFFDataT
         [XmlIgnore]
         public bool WriteAccess;
 
-        public VfdTag() { }
+        public VfdTag() { ReadAccess = true; }
 
         public VfdTag(string tag)
             : this(tag, true)
