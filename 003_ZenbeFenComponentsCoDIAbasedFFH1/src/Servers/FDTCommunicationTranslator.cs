@@ -52,9 +52,10 @@ namespace ZenbeFen.Components.CoDIAbased.FFH1Adapter.Servers
 			BrinoLinException returnException = BrinoLinException.Success;
             OnConnectResponseResponseData returnParameters = null;
 
-			// There is no try block here, unlike the transaction and abort handlers. A failure in
-			// mapping or in UpdateConnectionReference propagates to the caller and the client gets
-			// no response.
+			// As in the transaction and abort handlers, a failure in mapping or in
+			// UpdateConnectionReference is reported to the client as the answer.
+			try
+			{
 			FdtFFH1Communication.FDT data = _xmlMapper.Deserialize(parameters.XmlDocument);
 			//Before any mapping to the container the reference to the HandleHash is given to the 
 			//resolving container.
@@ -72,6 +73,13 @@ namespace ZenbeFen.Components.CoDIAbased.FFH1Adapter.Servers
 				returnException = new BrinoLin.Services.Implementation.ServiceData.Application.Communication.CommunicationUnknownException("OnConnectRequest was answered with " + data.Selector);
 				returnParameters = new OnConnectResponseResponseData(returnException,null);
 			}
+			}
+			catch (Exception ex)
+			{
+				string requestInfo = "requestId: " + requestId + ".\nXml parser error on telegram:\n+ " + parameters.XmlDocument;
+				returnException = new InvalidTranslationDataException(requestInfo, ex);
+				returnParameters = new OnConnectResponseResponseData(returnException,null);
+			}
 			// The trace always records Success, even when returnException holds the
 			// unknown-element error.
 			LogTrace.Communication.Call(this, "Client.OnConnectResponseResponse", requestId, BrinoLinException.Success, returnParameters );
@@ -85,6 +93,10 @@ namespace ZenbeFen.Components.CoDIAbased.FFH1Adapter.Servers
 		{
 			string METHODNAME="OnDisconnectResponseRequest";
 			LogTrace.Communication.Enter(this, METHODNAME, requestId, parameters.XmlDocument);
+			BrinoLinException returnException = BrinoLinException.Success;
+			OnDisconnectResponseResponseData returnParameters = null;
+			try
+			{
 
 			//handle requestId is not to be checked against the handleHash
 		
@@ -95,9 +107,15 @@ namespace ZenbeFen.Components.CoDIAbased.FFH1Adapter.Servers
 			// This assumes the telegram holds a DisconnectResponse. No selector is checked, unlike
 			// in OnConnectResponseRequest.
 			CloseResponseParameters coDIAparameters = MappingContainerBrinolin.ContainerToBrinoLin_DisconnectResponse(data.DisconnectResponse);
-			OnDisconnectResponseResponseData returnParameters = new OnDisconnectResponseResponseData(coDIAparameters);
-			LogTrace.Communication.Call(this,"Client.OnDisconnectResponseRequest", requestId, BrinoLinException.Success, returnParameters);
-			_client.OnDisconnectResponseResponse(requestId, BrinoLinException.Success,returnParameters);
+			returnParameters = new OnDisconnectResponseResponseData(coDIAparameters);
+			}
+			catch (Exception ex)
+			{
+				string requestInfo = "requestId: " + requestId + ".\nXml parser error on telegram:\n+ " + parameters.XmlDocument;
+				returnException = new InvalidTranslationDataException(requestInfo, ex);
+			}
+			LogTrace.Communication.Call(this,"Client.OnDisconnectResponseRequest", requestId, returnException, returnParameters);
+			_client.OnDisconnectResponseResponse(requestId, returnException,returnParameters);
 
 			LogTrace.Communication.TerminateNormally(this, METHODNAME);
 			return;
