@@ -69,10 +69,10 @@ namespace ZenbeFen.Components.BrinoLin.DMC.DeviceModel
             // Whole minutes left after the hours, e.g. 30; seconds and milliseconds are dropped.
             long hour = val / 1000 / 60;
 
-            // Only the low byte of each field is written and the high bytes are zeroed, so counts
-            // above 255 are truncated.
+            // Hours are written low byte first across both bytes; minutes stay below 60, so their
+            // high byte is zero.
             ret[0] = (byte)rounds;
-            ret[1] = 0;
+            ret[1] = (byte)(rounds >> 8);
             ret[2] = (byte)hour;
             ret[3] = 0;
             return new ByteArrayValue(ret);
