@@ -289,8 +289,8 @@ namespace ZenbeFen.Components.BrinoLin.DMC.DeviceModel
         /// </summary>
         public void SetTemperatureRange(int offset)
         {
-            // Range and Dim are read once. The switch on Range further down uses this local copy,
-            // so when the range is corrected, the limits written are still those of the old range.
+            // Range and Dim are read here. Range is read again after any correction, so the limits
+            // written below belong to the corrected range.
             byte Range = (byte)this.GetValueEnum8("P_AX_RANGE",(ushort)offset);
             byte Dim = (byte)this.GetValueEnum8("P_AX_DIM",(ushort)offset);
 
@@ -345,6 +345,8 @@ namespace ZenbeFen.Components.BrinoLin.DMC.DeviceModel
                     }
                     break;
             }
+
+            Range = (byte)this.GetValueEnum8("P_AX_RANGE",(ushort)offset);
 
             // The limits are the same span expressed in each unit. For example, -200 °C is -328 °F
             // and 73.15 K, and 300 °C is 572 °F and 573.15 K. Any unknown range value leaves the
