@@ -51,8 +51,8 @@ namespace ZenbeFen.Components.BrinoLin.DMC.DeviceModel
             for (int j = 0; j < P_MOD_BAUD.EnumList.GlobalCount; j++)
             {
                 bool isHidden = GetItemVisibility((int)list[j].Value, P_MOD_BAUD);
-                // The hidden flag is passed straight in as the item validity.
-                P_MOD_BAUD.SetItemValidity(j, isHidden);
+                // The inverse of the hidden flag is passed in as the item validity.
+                P_MOD_BAUD.SetItemValidity(j, !isHidden);
             }
          }
 
