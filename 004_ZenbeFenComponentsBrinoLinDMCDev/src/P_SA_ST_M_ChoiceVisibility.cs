@@ -26,9 +26,9 @@ namespace ZenbeFen.Components.BrinoLin.DMC.DeviceModel
 				case EN_Month2_List.Items.mnth_December:
 					return true;
 				case EN_Month2_List.Items.mnth_February:
-					// Compares the instance number, not the month length, with the day value, so
-					// with instance 0 February and the 30-day months stay visible for every day.
-					if (target.LocalInstanceNumber <= BV_SA_ST_D.Value)
+					// Compares the day value with the month length, so February and the 30-day
+					// months are shown only when they can hold the entered day.
+					if (BV_SA_ST_D.Value <= 28)
 						return true;
 					else
 						return false;
@@ -36,7 +36,7 @@ namespace ZenbeFen.Components.BrinoLin.DMC.DeviceModel
 				case EN_Month2_List.Items.mnth_June:
 				case EN_Month2_List.Items.mnth_September:
 				case EN_Month2_List.Items.mnth_November:
-					if (target.LocalInstanceNumber <= BV_SA_ST_D.Value)
+					if (BV_SA_ST_D.Value <= 30)
 						return true;
 					else
 						return false;
