@@ -431,7 +431,7 @@ namespace ZenbeFen.Components.CIPAdapter
                 // This creates also an inconsitency with the open response; We return the same error code
                 //but a cip xml document with successful indication.
 
-                error = new CommunicationError(eCommunicationError.success, parameters.systemTag);
+                error = new CommunicationError(eCommunicationError.success, parameters != null ? parameters.systemTag : String.Empty);
                 fdtParameters = new FdtCommOpenResponseParameters(System.Guid.Empty, CIPXMLTransformer.BuildFDTCommunicationError(error));
                 returnCode = context.ExecutionResult.Result.ResponseCode;
             }
