@@ -181,7 +181,10 @@ namespace ZenbeFen.Components.CIPAdapter.Ports
 
 				// Unregister before the base port deactivates, while the main port and its
 				// services can still be reached.
-				_mainPort.CIP2FDTAdapterMain.UnregisterNotification();
+				if (_mainPort != null)
+				{
+					_mainPort.CIP2FDTAdapterMain.UnregisterNotification();
+				}
 
 				base.Sequence_DeactivatePort(context.NewChild());
 				context.Yield();
