@@ -103,11 +103,11 @@ namespace ZenbeFen.Components.CoDIAbased.CommunicationManagement.CoDIAbased.Comm
     }
 
     /// <summary>
-    /// Unprotect is answered through ProtectConnectionResponse with the same refusal.
+    /// Unprotect is answered through UnprotectConnectionResponse with the same refusal.
     /// </summary>
     void ICommunicationManagementServer.UnprotectConnectionRequest( int requestId, ConnectionHandle handle )
     {
-      ((ICommunicationManagementClient)_client).ProtectConnectionResponse( requestId, new BrinoLinException("Protecting connections is not supported."), handle );
+      ((ICommunicationManagementClient)_client).UnprotectConnectionResponse( requestId, new BrinoLinException("Protecting connections is not supported."), handle );
     }
 
     void ICommunicationManagementServer.UnregisterRequest( int requestId )
