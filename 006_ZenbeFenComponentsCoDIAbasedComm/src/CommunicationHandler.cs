@@ -1325,14 +1325,14 @@ namespace ZenbeFen.Components.CoDIAbased.CommunicationManagement
 			}
 			else
 			{
-				// The invalid-handle and pending-disconnect cases are checked separately. If both
-				// hold, the client is answered twice.
+				// The invalid-handle case is checked first. The pending-disconnect answer is sent
+				// only when the handle is still valid, so the client is answered once.
 				if (!_connectionsMapping.ChildConnectionIsValid(handle))
 				{
 					Log.Info(this, "Connection handling is not available in the mapping, create error response");
 					client.ExecuteTransactionsResponse(serviceRequestId, new TransactionAbortedException(), handle, null);
 				}
-				if (_connectionsMapping.PendingDisconnectRequestsExists(handle))	//create error response for brodcasted transactions
+				else if (_connectionsMapping.PendingDisconnectRequestsExists(handle))	//create error response for brodcasted transactions
 				{
 					TransactionResponseBase[] responseErrorTransactions = null;
 					BrinoLinException responseErrorCode = BrinoLinException.Success;
