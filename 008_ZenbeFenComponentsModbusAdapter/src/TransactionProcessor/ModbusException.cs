@@ -24,9 +24,8 @@ namespace ZenbeFen.Components.ModbusAdapter.TransactionProcessor
             // The service name is parsed by enum name, case-sensitively; unknown names throw
             // ArgumentException.
             eModbusServices modbusService = (eModbusServices)Enum.Parse(typeof(eModbusServices), modbusExceptionResponseNode.Attributes["modbusService"].Value);
-            // Parsed as decimal, while the builder writes hex with "X2", so codes of 10 or more do
-            // not round-trip; e.g. 0x0A is written "0A" and fails to parse.
-            byte modbusExceptionCode = Convert.ToByte(modbusExceptionResponseNode.Attributes["modbusExceptionCode"].Value);
+            // Parsed as hex, matching the builder, which writes it with "X2".
+            byte modbusExceptionCode = Convert.ToByte(modbusExceptionResponseNode.Attributes["modbusExceptionCode"].Value, 16);
 
             ModbusExceptionResponse modbusExceptionResponse = new ModbusExceptionResponse(modbusService, modbusExceptionCode);
 
