@@ -27,8 +27,8 @@ namespace ZenbeFen.Components.ModbusAdapter.TransactionProcessor
 
             byte[] privateResponse = XMLParser.Hex2Bytes(privateModbusResponseNode.Attributes["privateResponse"].Value);
 
-            // The response bytes are wrapped in a request object, not a PrivateModbusResponse.
-            PrivateModbusRequest privateModbusResponseNativeParams = new PrivateModbusRequest(privateResponse);
+            // The response bytes are wrapped in a PrivateModbusResponse.
+            PrivateModbusResponse privateModbusResponseNativeParams = new PrivateModbusResponse(privateResponse);
 
             return privateModbusResponseNativeParams;
         }
