@@ -24,10 +24,8 @@ namespace ZenbeFen.Components.ModbusAdapter.TransactionProcessor
 			// Only codes 1 to 4 map to an enum value; any other code raises a contract failure in
 			// GetReadDeviceIdCode.
 			ReadDeviceIdentificationRequest.eReadDeviceIDCode readDeviceIDCode = this.GetReadDeviceIdCode(readDeviceIdCodeReq);
-			// This is parsed as decimal, but BuildTransactionRequest writes objectId as hex, so
-			// any objectId of 10 or more does not round-trip: 0x10 is written "10" and read back
-			// as 10.
-			byte objectId = System.Convert.ToByte(mbReadDeviceIdentificationReq.Attributes["objectId"].Value);
+			// This is parsed as hex, matching BuildTransactionRequest, which writes objectId as hex.
+			byte objectId = System.Convert.ToByte(mbReadDeviceIdentificationReq.Attributes["objectId"].Value, 16);
 
 			return new ReadDeviceIdentificationRequest(readDeviceIDCode, objectId);
 		}
