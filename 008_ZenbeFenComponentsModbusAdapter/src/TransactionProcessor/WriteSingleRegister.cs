@@ -32,7 +32,7 @@ namespace ZenbeFen.Components.ModbusAdapter.TransactionProcessor
         /// </summary>
         public ConnectionParametersBase ParseTransactionResponse(XMLParser parser)
         {
-            return new WriteSingleCoilResponse();
+            return new WriteSingleRegisterResponse();
         }
 
         /// <summary>
