@@ -128,7 +128,7 @@ namespace ZenbeFen.Components.ModbusAdapter
         }
 
         /// <summary>
-        /// Always returns true: validation errors raised by the handler are caught and discarded.
+        /// Returns false when the message is malformed or a validation error is raised by the handler.
         /// </summary>
         public static bool Validate(String xmlDocument)
         {
@@ -155,6 +155,7 @@ namespace ZenbeFen.Components.ModbusAdapter
             }
             catch (Exception e)
             {
+                return false;
             }
             return true;
         }
