@@ -384,8 +384,8 @@ namespace BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.DTMStateMachine
             guardAbort_primaryConnectionAndConnectionCounter_isOne = new GuardHandler(Abort_primaryConnectionAndConnectionCounter_isOne);
             guardOnlineStateChangedOffline = new GuardHandler(OnlineStateChangedOffline);
             guardConnectionCounter_isOneAndSignalCounterNull = new GuardHandler(ConnectionCounter_isOneAndSignalCounterNull);
-            guardDisconnectRequestSuccessAndSignalCounterNull = new GuardHandler(DisconnectRequestSuccess);
-            guardDisconnectRequestFailAndSignalCounterNull = new GuardHandler(DisconnectRequestFail);
+            guardDisconnectRequestSuccessAndSignalCounterNull = new GuardHandler(DisconnectRequestSuccessAndSignalCounterNull);
+            guardDisconnectRequestFailAndSignalCounterNull = new GuardHandler(DisconnectRequestFailAndSignalCounterNull);
         }
 
         private void InitializeActions()
@@ -436,7 +436,7 @@ namespace BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.DTMStateMachine
             // machine returns to Normal_online and stays online. For example, a counter of 3
             // becomes 2 and no state outside online_normal is entered.
             transition = new Transition(guardConnectionCounter_greaterOne, stateNormal_online);
-            transition.Actions.Add(actionIFdtCommunicationEvents_Incoming_OnAbort_Request);
+            transition.Actions.Add(actionIFdtCommunication_Outgoing_Abort_Request);
             transition.Actions.Add(actionIncrement);
             transition.Actions.Add(actionDecrementConnectionCounter);
             transition.Actions.Add(actionRemoveSignal);
@@ -572,6 +572,7 @@ namespace BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.DTMStateMachine
             // initial state is Normal_online.
             transition = new Transition(guardDisconnectRequestFailAndSignalCounterNull, stateonline_normal);
             transition.Actions.Add(actionInternalSignals_ContinueResponse);
+            transition.Actions.Add(actionIncrementConnectionCounter);
             stateDisconnectRequestProcessing_online.Transitions.Add((int)FDTSignals.IFdtCommunication.Outgoing.DisconnectRequest.Response, transition);
 
             // An OnDisconnectResponse that overtakes the DisconnectRequest.Response is queued
@@ -721,7 +722,7 @@ namespace BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.DTMStateMachine
             transition.Actions.Add(actionIncrement);
             transition.Actions.Add(actionDecrementConnectionCounter);
             transition.Actions.Add(actionRemoveSignal);
-            stateOnAbort_online.Transitions.Add((int)FDTSignals.IFdtCommunicationEvents.Incoming.OnAbort.Request, transition);
+            stateOnAbort_online.Transitions.Add((int)InternalSignals.DTMStatemachine.Processing, transition);
 
             // This is reached when a signal is still counted after both count-based branches have
             // been tried.
