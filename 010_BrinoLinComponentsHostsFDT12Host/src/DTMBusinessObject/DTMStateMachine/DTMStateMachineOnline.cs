@@ -203,16 +203,16 @@ namespace BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.DTMStateMachine
             DbC.Require(this, (callRuntimeInformation.DestinationMethodParameters[0] as BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.DTMStateMachine.Signals.SignalParameter.FDTSignals.IFdtCommunicationDataContainer.Outgoing.ConnectRequest.Response) != null, "CallRuntimeInformation is not first object of signal parameters.");
 
             BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.DTMStateMachine.Signals.SignalParameter.FDTSignals.IFdtCommunicationDataContainer.Outgoing.ConnectRequest.Response tempConnectRequestResponsData = callRuntimeInformation.DestinationMethodParameters[0] as BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.DTMStateMachine.Signals.SignalParameter.FDTSignals.IFdtCommunicationDataContainer.Outgoing.ConnectRequest.Response;
-            // Success also requires that no online signal is pending.
-            return tempConnectRequestResponsData.RequestAccepted && SignalSplitter.SignalCounterOnline == 0;
+            // Pending online signals do not count here: a further connect made while online is
+            // answered with its own two signals still counted.
+            return tempConnectRequestResponsData.RequestAccepted;
         }
 
 
 
         protected override bool ConnectRequestFail(object[] args)
         {
-            // This is the plain negation, so a rejected request and an accepted one made while
-            // signals are pending both count as Fail.
+            // This is the plain negation, so only a rejected request counts as Fail.
             return !ConnectRequestSuccess(args);
         }
         #endregion
