@@ -2082,7 +2082,6 @@ namespace BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.DTMStateMachine
 			  || retHero == IDtmEvents.OnUploadFinished
 			  || retHero == IDtmEvents.OnDownloadFinished
 			  || retHero == IDtmEvents.OnParameterChanged
-			  || retHero == IDtmEvents.OnPrint
 			  || retHero.GetInterfaceType() == typeof(IFdtEvents)
 				)
 			{
@@ -2106,7 +2105,8 @@ namespace BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.DTMStateMachine
 			  || retHero == IDtmEvents.OnFunctionChanged
 			  || retHero == IDtmEvents.OnApplicationClosed
 			  || retHero == IDtmEvents.OnChannelFunctionChanged
-			  || retHero == IDtmEvents.OnInvokedFunctionFinished)
+			  || retHero == IDtmEvents.OnInvokedFunctionFinished
+			  || retHero == IDtmEvents.OnPrint)
 			{
 				// _FunctionSplitter
 				ISignalConnector receiver = _ManagerAccess.FunctionManagerFactory.GetSignalConnector();
