@@ -195,7 +195,7 @@ namespace BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.DTMStateMachine
 			// Resume path: the configuration manager's result is sent on, still under the original
 			// call identifier. The "as" cast yields null when the result is not a
 			// CallRuntimeInformation.
-			_ManagerAccess.ConfigurationManagerFactory.GetSignalConnector().Execute(callIdentifier, context.ExecutionResult.Result.ToObject() as CallRuntimeInformation);
+			_HostConnector.Execute(callIdentifier, context.ExecutionResult.Result.ToObject() as CallRuntimeInformation);
 			context.ExecutionState = SequenceContext.SequenceExecutionState.Finished;
 		}
 
@@ -549,9 +549,9 @@ namespace BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.DTMStateMachine
 				throw new ExecutionFinishedException();
 
 			t0 = callRuntimeInformation.CreateResponse(new object[] { true });
-			// This reply is sent under the context's request identifier, whereas the other
-			// sequences in this class answer the host under callIdentifier.
-			_HostConnector.Execute(context.RequestIdentifier, t0);
+			// Like the other sequences in this class, this reply answers the host under
+			// callIdentifier.
+			_HostConnector.Execute(callIdentifier, t0);
 			context.ExecutionState = SequenceContext.SequenceExecutionState.Finished;
 		}
 
