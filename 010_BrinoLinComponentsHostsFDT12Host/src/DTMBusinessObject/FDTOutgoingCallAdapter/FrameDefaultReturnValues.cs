@@ -59,7 +59,7 @@ namespace BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.FDTOutgoingCallA
             /// </summary>
             public const string UserDialog = "<?xml version=\"1.0\" encoding=\"UTF-8\"?><FDT xmlns=\"x-schema:FDTUserMessageSchema.xml\" xmlns:fdt=\"x-schema:FDTDataTypesSchema.xml\">" +
                 "<FDTUserMessage messageType=\"messageQuestion\" messageButtons=\"buttonsOkCancel\"" +
-                "messageDefault=\"buttonCancel\" title=\"Information\"></FDTUserMessage></FDT>";
+                " messageDefault=\"buttonCancel\" title=\"Information\"></FDTUserMessage></FDT>";
 
 
             // ctor
@@ -129,9 +129,9 @@ namespace BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.FDTOutgoingCallA
             /// Query multiple DTM information from a device, defined in 'move-copy-scan' context. Parameters may be passed as document given in FDT 1.2 schema DTMParameterSchema.
             /// </summary>
             public const string GetDtmInfoList = @"<?xml version=""1.0""?><FDT xmlns=""x-schema:DTMParameterSchema.xml"" xmlns:fdt=""x-schema:FDTDataTypesSchema.xml""" +
-                                                 @"fdt:storageState=""persistent"" fdt:dataSetState=""default ""><fdt:DtmDeviceType >" +
+                                                 @" fdt:storageState=""persistent"" fdt:dataSetState=""default ""><fdt:DtmDeviceType >" +
                                                  @"<fdt:VersionInformation name=""default"" vendor=""default Vendor name"" version=""1.0"" date=""2009-01-31""" +
-                                                 @"descriptor=""Bus coupler""/><fdt:BusCategories>" +
+                                                 @" descriptor=""Bus coupler""/><fdt:BusCategories>" +
                                                  @"<fdt:BusCategory busCategory=""000000-0000-0000-0000-0000000""/></fdt:BusCategories>" +
                                                  @"</fdt:DtmDeviceType><DtmDevice fdt:tag=""00PGH10EC001""><fdt:ChannelReferences>" +
                                                  @"<fdt:ChannelReference idref=""Binary input""/></fdt:ChannelReferences></DtmDevice></FDT>";
