@@ -176,8 +176,10 @@ namespace BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.Managers.Communi
         OnConnectResponseTranslationResult onConnectResponseActionLayerResult = translationCallbackResponse.DestinationMethodParameters[0] as OnConnectResponseTranslationResult;
 
         // ToUpper makes communication references that differ only in case count as the same key in
-        // the record collection; a null reference throws here.
-        string communicationReference = onConnectResponseActionLayerResult.Parameters.CommunicationReference.ToUpper();
+        // the record collection; a missing reference stays null.
+        string communicationReference = null;
+        if (onConnectResponseActionLayerResult.Parameters != null && onConnectResponseActionLayerResult.Parameters.CommunicationReference != null)
+          communicationReference = onConnectResponseActionLayerResult.Parameters.CommunicationReference.ToUpper();
         // Success needs both the translation call and the communication exception it reports to be
         // successful.
         bool requestSuccessful = onConnectResponseActionLayerResult.IsSuccessful();
