@@ -246,8 +246,8 @@ namespace BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.Managers.Communi
                         _CommRefRecordCollectionParent.Remove(currentCommRef);
 
                         // Trigger OnOnlineStateChangedRequest
-                        Sequence_OnOnlineStateChangedRequest(null, false);
-                        // The offline state is reported to the frame application with a new
+                        Sequence_OnOnlineStateChangedRequest(new BrinoLin.Infrastructure.AsynchronousExecution.SequenceContext(context), false);
+                        // The offline state is reported to the frame application with a child
                         // context, and position 3 resumes after that report; by then the entry is
                         // gone, so the loop check ends the loop.
                         context.Yield();
@@ -595,7 +595,7 @@ namespace BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.Managers.Communi
                 testIsSuccessfull = (abortResponse.IsSuccessful() && _CommRefRecordCollectionChild.Contains(commRef));
                 testCloseSeq = testIsSuccessfull;
                 if ((testCloseSeq == true)) {
-                    testConnAborted = _CommRefRecordCollectionChild[commRef].ConnectionHasBeenAbortedOrClosed();
+                    testConnAborted = _CommRefRecordCollectionChild[commRef].ConnectionHasBeenAbortedOrClosed() && _CommRefRecordCollectionParent.Contains(commRef);
                     // A connection already aborted or closed may still have a close sequence
                     // running, so this sequence waits for it before touching the table again.
                     if ((testConnAborted == true)) {
