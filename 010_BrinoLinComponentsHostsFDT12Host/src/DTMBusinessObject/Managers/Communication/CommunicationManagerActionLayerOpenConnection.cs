@@ -153,15 +153,19 @@ namespace BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.Managers.Communi
                 // Success requires both a successful translation and a known child connection, and
                 // only then does closing go ahead.
                 isSuccessful &= _CommRefRecordCollectionChild.Contains(communicationReference);
+                bool isAborted = isSuccessful && _CommRefRecordCollectionChild[communicationReference].ConnectionHasBeenAbortedOrClosed();
 
                 fdtDisconnectRequestResponse =
                     new SignalParameter.FDTSignals.IFdtCommunicationDataContainer.Incoming.DisconnectRequest.Response(isSuccessful);
 
                 convertedCallRuntimeInformation = callRuntimeInformation.CreateResponse(new object[] {fdtDisconnectRequestResponse});
 
-                // The DisconnectRequest is answered at once; an aborted connection gets a second,
-                // negative answer below.
-                _FdtOutgoingCallAdapter.Execute(callIdentifier, convertedCallRuntimeInformation);
+                // The DisconnectRequest is answered at once; an aborted connection gets its single,
+                // negative answer below instead.
+                if (!isAborted)
+                {
+                    _FdtOutgoingCallAdapter.Execute(callIdentifier, convertedCallRuntimeInformation);
+                }
 
                 isClosing = isSuccessful;
                 if (isClosing)
@@ -173,7 +177,7 @@ namespace BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.Managers.Communi
                     // We do not know whether a CloseConnectionRequest or an AbortConnectionRequest
                     // is about to come within this channel.
                     // To ensure that, for the moment we exit the connection silently...
-                    bool isAborted = _CommRefRecordCollectionChild[communicationReference].ConnectionHasBeenAbortedOrClosed();
+                    isAborted = _CommRefRecordCollectionChild[communicationReference].ConnectionHasBeenAbortedOrClosed();
                     // An aborted or closed connection is not closed again. The sequence ends after
                     // positions 1 to 2 without any physical close.
                     if (isAborted)
