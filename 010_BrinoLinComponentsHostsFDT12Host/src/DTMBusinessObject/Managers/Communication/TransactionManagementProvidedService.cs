@@ -577,7 +577,7 @@ namespace BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.Managers.Communi
             }
             response = context.ExecutionResult.Result as UnprotectConnectionResponse;
             DbC.Ensure(this, context.RequestIdentifier == response.RequestIdentifier, "Request identifiers require to be equal here");
-            _ServiceClient.ProtectConnectionResponse(requestId, response.ResponseCode, response.Handle);
+            _ServiceClient.UnprotectConnectionResponse(requestId, response.ResponseCode, response.Handle);
             context.ExecutionState = BrinoLin.Infrastructure.AsynchronousExecution.SequenceContext.SequenceExecutionState.Finished;
         }
         [Infrastructure.AsynchronousExecution.Implementation.SequenceImplementationFound]
