@@ -147,10 +147,10 @@ namespace BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.Managers.Configu
             rootDataObject.ProductInformation.ProductDate.Value = DateTime.ParseExact(HostRuntimeInformation.ProductDate, CultureInfo.InvariantCulture.DateTimeFormat.ShortDatePattern, CultureInfo.InvariantCulture);
 
             rootDataObject.ProductInformation.ProductVersion.Value = HostRuntimeInformation.ProductVersion;
-            // This parse uses the current culture, and a missing attribute gives null, which makes
+            // This parse uses the invariant culture, and a missing attribute gives null, which makes
             // DateTime.Parse throw.
             rootDataObject.DeviceApplicationInformation.Date.Value = DateTime.Parse(
-              moduleAttributes["DeviceInformation.Date"] as string);
+              moduleAttributes["DeviceInformation.Date"] as string, CultureInfo.InvariantCulture);
             // A missing description attribute yields null through the as cast.
             rootDataObject.DeviceApplicationInformation.Description.Value = moduleAttributes["DeviceInformation.DeviceDescription"] as string;
 
