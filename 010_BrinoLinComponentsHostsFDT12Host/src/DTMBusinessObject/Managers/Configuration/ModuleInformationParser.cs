@@ -132,8 +132,7 @@ namespace BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.Managers.Configu
 		/// <summary>
 		/// Compares stored paths and device/product values with a fresh parse of the device-type
 		/// document. After the path check, each listed property is compared only while the result
-		/// is still false, so one matching value later in the enumeration can turn a false result
-		/// true.
+		/// is still true, so any differing value makes the result false.
 		/// </summary>
 		internal bool Equals(BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.Types.HostRuntimeInformation hostRuntimeInformation, System.Collections.Hashtable moduleAttributes, DTMBusinessObjectDataset dtmBoDs, ConfigurationMiscData configMisc)
 		{
@@ -158,53 +157,53 @@ namespace BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.Managers.Configu
 				switch (enumer.Key.ToString())
 				{
 					case "DeviceInformation.Name":
-						if(!isEqual)
+						if(isEqual)
                             isEqual = rootD.DeviceApplicationInformation.DeviceName.Equals(enumer.Value);
 						break;
 					case "DeviceInformation.Vendor":
-						if(!isEqual)
+						if(isEqual)
                             isEqual = rootD.DeviceApplicationInformation.Vendor.Equals(enumer.Value);
 						break;
 					case "DeviceInformation.Version":
-						if(!isEqual)
+						if(isEqual)
                             isEqual = rootD.DeviceApplicationInformation.Version.Equals(enumer.Value);
 						break;
 					case "ProductInformation.ProductManufacturer":
-						if(!isEqual)
+						if(isEqual)
 						{
 							isEqual = rootD.ProductInformation.ProductManufacturer.Equals(enumer.Value);
 						}
 						break;
 					case "ProductInformation.ProductManufacturerIconPath":
-						if(!isEqual)
+						if(isEqual)
 							isEqual = rootD.ProductInformation.ProductManufacturerIconPath.Value.Equals(enumer.Value.ToString());
 						break;
 					case "ProductInformation.ProductDeviceIconPath":
-						if(!isEqual)
+						if(isEqual)
 							isEqual = rootD.ProductInformation.ProductDeviceIconPath.Value.Equals(enumer.Value.ToString());
 						break;
 					case "ProductInformation.ProductName":
-						if(!isEqual)
+						if(isEqual)
 							isEqual = rootD.ProductInformation.ProductName.Equals(enumer.Value);
 						break;
 					case "ProductInformation.ProductDescription":
-						if(!isEqual)
+						if(isEqual)
 							isEqual = rootD.ProductInformation.ProductDescription.Equals(enumer.Value);
 						break;
 					case "ProductInformation.ProductCopyRights":
-						if(!isEqual)
+						if(isEqual)
 							isEqual = rootD.ProductInformation.ProductCopyrights.Equals(enumer.Value);
 						break;
 					case "DeviceInformation.DeviceApplicationPath":
-                        if (!isEqual)
+                        if (isEqual)
                             isEqual = hostPaths.DeviceApplicationPath.Equals(enumer.Value);
 						break;
 				    case "DeviceInformation.DeviceApplicationsRoot":
-				        if (!isEqual)
+				        if (isEqual)
 				            isEqual = hostPaths.DeviceApplicationsRoot.Equals(enumer.Value);
 				        break;
 				    case "DeviceInformation.SharedDataPath":
-				        if (!isEqual)
+				        if (isEqual)
 				            isEqual = hostPaths.SharedDataPath.Equals(enumer.Value);
 				        break;
 				}
