@@ -166,9 +166,9 @@ namespace BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.Managers.Functio
 			
 			if (call.DTMStateMachineSignal == FDTSignals.IDtmEvents.OnPrint.Response)
 			{
-				// Case where any OnPrint response resumes with Success; call.Exception is not
-				// examined here.
-				CoRoutine.ContinueSequence(callIdentifier, BrinoLinException.Success);
+				// Case where an OnPrint response resumes the waiting sequence with the call's
+				// exception, so a failure reaches the sequence.
+				CoRoutine.ContinueSequence(callIdentifier, call.Exception);
 			}
 				
 			// both calls handle the same response
@@ -279,8 +279,6 @@ namespace BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.Managers.Functio
 			if (useIntegratedUi)
 			{
 				////////////////////////////////////////////////////////////
-				DbC.Assert(this, context.ExecutionResult.IsSuccessful(), "Error during OnPrint call: ",
-					context.ExecutionResult.Result.ResponseCode);
 				// A handle named "OnPrint" is used because printing produces no running function
 				// instance. The same handle is sent in both the invoke response and the finished
 				// notification.
