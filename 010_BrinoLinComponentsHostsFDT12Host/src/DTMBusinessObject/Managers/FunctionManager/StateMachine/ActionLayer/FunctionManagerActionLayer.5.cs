@@ -330,7 +330,7 @@ namespace BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.Managers.Functio
 
                 FunctionInstance instance = this.getFunctionByExternalHandle(functionInstanceHandle);
 
-                if (instance.IsClosing == true)
+                if (instance != null && instance.IsClosing == true)
                 {
                     retVal = true;
                 }
@@ -458,14 +458,14 @@ namespace BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.Managers.Functio
             {
                 if (call.DTMStateMachineSignal == BrinoLinSignals.FunctionExecutionPort.FunctionExecutionService.InvokeFunction.Request)
                 {
-                    DbC.Require(this, call.DestinationMethodParameters.Length >= 3, "Wrong amount of parameters.");
+                    DbC.Require(this, call.DestinationMethodParameters.Length >= 2, "Wrong amount of parameters.");
 
                     DbC.Require(this, call.DestinationMethodParameters[0] is BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.Types.Interfaces.ISignalConnector, "Wrong parameter type.");
                     DbC.Require(this, call.DestinationMethodParameters[1] is FunctionIdentifier, "Wrong parameter type.");
 
                     // The third parameter is optional, so a missing or different parameter type
                     // means not a print call instead of a contract failure.
-                    OnPrintFunctionParameters parameter = call.DestinationMethodParameters[2] as OnPrintFunctionParameters;
+                    OnPrintFunctionParameters parameter = call.DestinationMethodParameters.Length >= 3 ? call.DestinationMethodParameters[2] as OnPrintFunctionParameters : null;
                     if (parameter != null)
                     {
                         FunctionIdentifier identifier = call.DestinationMethodParameters[1] as FunctionIdentifier;
