@@ -834,7 +834,8 @@ namespace BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.Managers.Functio
                 "CancelFunctionErrorText",
                 "00000000-0002-0000-0001-00000000000C",
                 "The function cannot be closed or does not exist. Additional error message: {0}.",
-                "The error that is displayed if the function cannot be exited."
+                "The error that is displayed if the function cannot be exited.",
+                exception
                 );
 
             // The error is always logged, even when no dialog is shown.
