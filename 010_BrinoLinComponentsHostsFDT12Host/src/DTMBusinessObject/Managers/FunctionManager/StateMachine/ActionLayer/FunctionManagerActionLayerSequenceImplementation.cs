@@ -234,8 +234,8 @@ namespace BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.Managers.Functio
                 {
                     // The parse-failure path has already set a specific error, and the default is
                     // Success rather than null. This message therefore only appears if
-                    // initializePrintFunction or a catch leaves the exception null.
-                    if (serviceParameterException == null)
+                    // initializePrintFunction returns false without setting a specific error.
+                    if (serviceParameterException == null || serviceParameterException == BrinoLinException.Success)
                     {
                         serviceParameterException = new HostException("Cannot start function for printing because it is not found.");
                     }
