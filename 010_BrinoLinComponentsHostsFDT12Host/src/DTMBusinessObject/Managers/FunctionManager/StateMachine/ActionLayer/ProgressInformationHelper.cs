@@ -216,6 +216,7 @@ namespace BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.Managers.Functio
             // Always reached at the end, whether or not a dialog was shown, so the helper is left
             // idle.
             _IsCanceled = true;
+            _ProgressHasBeenCalled = false;
             _ProgressInformationHandle = null;
             _RunningProgressContext = null;
             context.ExecutionState = SequenceContext.SequenceExecutionState.Finished;
