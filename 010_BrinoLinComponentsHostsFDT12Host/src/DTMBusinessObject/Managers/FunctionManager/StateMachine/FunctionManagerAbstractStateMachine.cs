@@ -917,12 +917,12 @@ namespace BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.Managers.Functio
 			AddTransition(stateIdle, controlsInitialize, guardIsInvalidFunction, null, actionProcessCannotExecuteError, actionSequenceOpenGUIError);
 			AddTransition(stateIdle, controlsClose, guardIsStartedGUIFunction, stateCloseGUIFunction, actionSaveTransitionParameters);
 			AddTransition(stateIdle, controlsClose, guardIsNotStartedGUIFunction, null, actionProcessCannotExecuteError, actionSequenceCloseGUIError);
+			// The print guard can hold together with the GUI guards below, so the print row is
+			// checked first; otherwise a print function would go to StartGUIFunction instead.
+			AddTransition(stateIdle, invokeFunction, guardIsPrintFunction, null, actionSequenceOnPrint);
 			AddTransition(stateIdle, invokeFunction, guardIsGUIFunction, stateStartGUIFunction, actionSaveTransitionParameters);
 			AddTransition(stateIdle, invokeFunction, guardIsNotGUIFunction, null, actionProcessCannotExecuteError);
 			AddTransition(stateIdle, invokeFunction, guardIsInvalidFunction, null, actionProcessCannotExecuteError);
-			// The print guard can hold together with the GUI guards above; if the GUI row is
-			// checked first, a print function goes to StartGUIFunction instead of this print row.
-			AddTransition(stateIdle, invokeFunction, guardIsPrintFunction, null, actionSequenceOnPrint);
 			AddTransition(stateIdle, onPrint, null, null, actionContinueSequenceExecution);
 			AddTransition(stateIdle, cancel, guardIsStartedGUIFunction, stateCloseGUIFunction, actionSaveTransitionParameters);
 			AddTransition(stateIdle, cancel, guardIsNotStartedGUIFunction, null, actionProcessCannotExecuteError);
@@ -1015,9 +1015,9 @@ namespace BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.Managers.Functio
 
 			// OpenInternal
 			AddTransition(stateOpenInternal, (int)(HostSignal)FunctionManagerSequenceSignals.InternalInvokeGUIFunction.Succeeded, null, stateIdle);
-			// Failure has no target and no action, so the machine stays in OpenInternal; leaving
-			// that state depends on the sequence sending another signal.
-			AddTransition(stateOpenInternal, (int)(HostSignal)FunctionManagerSequenceSignals.InternalInvokeGUIFunction.Failed, null, null);
+			// Failure returns to Idle like success, so a failed open does not leave the machine
+			// stuck in OpenInternal.
+			AddTransition(stateOpenInternal, (int)(HostSignal)FunctionManagerSequenceSignals.InternalInvokeGUIFunction.Failed, null, stateIdle);
 			AddTransition(stateOpenInternal, controlsOpen, null, null, actionContinueSequenceExecution);
 			// These two guards split one signal: an initialize request that belongs to the running
 			// internal invocation continues it, while any other is refused.
