@@ -59,15 +59,20 @@ namespace BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.Managers
       if (!_IsExecutionActive)
       {
         _IsExecutionActive = true;
-        bool status = _ManagerStateMachine.Execute();
-        if (status == false)
+        try
         {
-          string error = "Signal is not supported by " + this.ToString() + " state machine: " + callRuntimeInformation.DTMStateMachineSignal.ToString() + " in state: " + _ManagerStateMachine.StateIdAsString(_ManagerStateMachine.CurrentStateID);
-          // If Fail throws, the flag below is never reset and later calls only queue their signals
-          // without running them.
-          DbC.Fail(this, error);
+          bool status = _ManagerStateMachine.Execute();
+          if (status == false)
+          {
+            string error = "Signal is not supported by " + this.ToString() + " state machine: " + callRuntimeInformation.DTMStateMachineSignal.ToString() + " in state: " + _ManagerStateMachine.StateIdAsString(_ManagerStateMachine.CurrentStateID);
+            // If Fail throws, the flag is still reset below so later calls run their signals.
+            DbC.Fail(this, error);
+          }
         }
-        _IsExecutionActive = false;
+        finally
+        {
+          _IsExecutionActive = false;
+        }
       }
     }
 
