@@ -254,8 +254,16 @@ namespace BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.Managers.Paramet
             }
             #endregion
 
-            //Send response.
-            _ServiceClient.LockDatasetResponse(request, response);
+            if (!_IsReleased)
+            {
+                //Send response.
+                _ServiceClient.LockDatasetResponse(request, response);
+            }
+            else
+            {
+                // After Release the client reference is null, so the result is only logged.
+                Log.Error(this, "Sequence_LockDataset: provided Server is already released. RequestId: " + request.ToString());
+            }
 
             context.ExecutionState = SequenceContext.SequenceExecutionState.Finished;
         }
