@@ -93,6 +93,8 @@ namespace BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.Managers.Paramet
                     }
                 }
 
+                try
+                {
                 if (position < 2)
                 {
                     _FdtOutgoingCallAdapter.InternalCallbacks.GetDeviceTypeRequest(context.RequestIdentifier, _ParameterManagerConnector);
@@ -242,11 +244,17 @@ namespace BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.Managers.Paramet
                 // reads it after the child sequence completes.
                 _CachedParametersDocument = document;
                 context.SetSequenceResult(BrinoLinException.Success, new object[0]);
-                // The mutex is released only on this success path; a failed assertion or
-                // validation exception leaves this code without releasing it.
+                // The mutex is released here on success; a failed assertion or validation
+                // exception releases it in the catch below before leaving.
                 _mutexCreateParametersDocument.ReleaseMutex();
                 context.ExecutionState = SequenceContext.SequenceExecutionState.Finished;
                 return;
+                }
+                catch
+                {
+                    _mutexCreateParametersDocument.ReleaseMutex();
+                    throw;
+                }
             }
             while (false);
 
