@@ -1042,11 +1042,11 @@ namespace BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.Managers.Paramet
 			this.stateWriteBusy.Transitions.Add((int)ParameterManagerSequenceSignals.GetDocumentation.Failed, writeBusy_GetDocumentation_Failed);
 
 			// StateWriteBusy / StateIsReadyForDeactivationAfterGetChannels
-			Transition writeBusy_ParameterUploadFinished_TransitionOnly_StateIsReadyForDeactivationAfterGetChannels = new Transition(guardWriteBusyCounterIsZero, stateIdle);
+			Transition writeBusy_ParameterUploadFinished_TransitionOnly_StateIsReadyForDeactivationAfterGetChannels = new Transition();
 			this.stateWriteBusy.Transitions.Add((int)ParameterManagerSequenceSignals.GetChannels.Succeeded, writeBusy_ParameterUploadFinished_TransitionOnly_StateIsReadyForDeactivationAfterGetChannels);
 
 			// StateWriteBusy / GetChannels_Failed
-			Transition writeBusy_GetChannels_Failed = new Transition(guardWriteBusyCounterIsZero, stateIdle);
+			Transition writeBusy_GetChannels_Failed = new Transition();
 			this.stateWriteBusy.Transitions.Add((int)ParameterManagerSequenceSignals.GetChannels.Failed, writeBusy_GetChannels_Failed);
 
 			// StateWriteBusy / StateIsReadyForDeactivationAfterGetChannelParameters
