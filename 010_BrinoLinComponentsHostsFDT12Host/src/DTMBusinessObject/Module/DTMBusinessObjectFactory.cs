@@ -134,27 +134,27 @@ namespace BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.Module
                 // so both cases count as not yet loaded.
                 if (managers[ParameterManagerName] == null)
                 {
-                    managers.Add(ParameterManagerName, loader.LoadManagerAdaption(executing, new ParameterManagerAttribute()));
+                    managers[ParameterManagerName] = loader.LoadManagerAdaption(executing, new ParameterManagerAttribute());
                 }
                 if (managers[FunctionManagerName] == null)
                 {
-                    managers.Add(FunctionManagerName, loader.LoadManagerAdaption(executing, new FunctionManagerAttribute()));
+                    managers[FunctionManagerName] = loader.LoadManagerAdaption(executing, new FunctionManagerAttribute());
                 }
                 if (managers[CommunicationManagerName] == null)
                 {
-                    managers.Add(CommunicationManagerName, loader.LoadManagerAdaption(executing, new CommunicationManagerAttribute()));
+                    managers[CommunicationManagerName] = loader.LoadManagerAdaption(executing, new CommunicationManagerAttribute());
                 }
                 if (managers[ConfigurationManagerName] == null)
                 {
-                    managers.Add(ConfigurationManagerName, loader.LoadManagerAdaption(executing, new ConfigurationManagerAttribute()));
+                    managers[ConfigurationManagerName] = loader.LoadManagerAdaption(executing, new ConfigurationManagerAttribute());
                 }
                 if (managers[TopologyManagerName] == null)
                 {
-                    managers.Add(TopologyManagerName, loader.LoadManagerAdaption(executing, new TopologyManagerAttribute()));
+                    managers[TopologyManagerName] = loader.LoadManagerAdaption(executing, new TopologyManagerAttribute());
                 }
                 if (managers[UserInteractionManagerName] == null)
                 {
-                    managers.Add(UserInteractionManagerName, loader.LoadManagerAdaption(executing, new UserInteractionManagerAttribute()));
+                    managers[UserInteractionManagerName] = loader.LoadManagerAdaption(executing, new UserInteractionManagerAttribute());
                 }
 
 
