@@ -125,8 +125,8 @@ namespace BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.Module.ManagerAd
         /// <returns>a new instance of a manager factory object, that represents a manager adaption or null if the manager would not be adapted.</returns>
         public ManagerFactoryBase Load(string[] managerAdaptionNames, string invariantFrameName, ManagerAdaptionAttribute currentManager)
         {
-            // Only the result of the last adaption name processed is kept. A later adaption that
-            // does not match the frame overwrites an earlier match with null.
+            // Only the result of the last matching adaption name is kept. A later adaption that
+            // does not match the frame leaves an earlier match in place.
             ManagerFactoryBase managerFactory = null;
 
             // iterate all manager adaptions to determine if a manager adaption is necessary for the current frame application
@@ -154,7 +154,7 @@ namespace BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.Module.ManagerAd
                 // Holds because the name was either cached earlier or added just above.
                 DbC.Ensure(this, _ConfigurationHash.Contains(curManagerAdaptionName), "List of configurations must contain a configuration of manager adaption");
 
-                managerFactory = LoadManager(invariantFrameName, _ConfigurationHash[curManagerAdaptionName], currentManager, curManagerAdaptionName);
+                managerFactory = LoadManager(invariantFrameName, _ConfigurationHash[curManagerAdaptionName], currentManager, curManagerAdaptionName) ?? managerFactory;
             }
 
             return managerFactory;
