@@ -573,11 +573,11 @@ namespace BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.Types
                 {
                     foreach (HostSignal allowedSignal in _AllowedNestedCalls)
                     {
-                        // Assumes the nested call carries a RequestSignal; any other signal type
-                        // gives null here.
+                        // Any signal type other than RequestSignal gives null here and never
+                        // matches.
                         RequestSignal nestedCallSignal = nestedCall.DTMStateMachineSignal as RequestSignal;
 
-                        if (allowedSignal == nestedCallSignal.Parent)
+                        if (nestedCallSignal != null && allowedSignal == nestedCallSignal.Parent)
                         {
                             ret = true;
                             break;
