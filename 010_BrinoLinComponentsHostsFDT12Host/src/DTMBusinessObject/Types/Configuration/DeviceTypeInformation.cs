@@ -605,8 +605,8 @@ namespace BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.Types.Configurat
 
             // parse supported languages
             string SupportedLanguages = ( string ) deviceAttributes[DeviceInformation.SupportedLanguages];
-            // Entries are split on commas only. Convert.ToUInt32 with base 10 does not accept
-            // surrounding spaces, so "1031, 1033" fails on " 1033".
+            // Entries are split on commas and each entry is trimmed, because Convert.ToUInt32 with
+            // base 10 does not accept surrounding spaces; "1031, 1033" therefore parses.
             string[] languages = SupportedLanguages.Split( DeviceInformation.ValueSeparator );
             uint[] allLanguages = new uint[languages.Length];
             try
@@ -615,7 +615,7 @@ namespace BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.Types.Configurat
                 // gives {1031, 1033}.
                 for( int count = 0; count < languages.Length; count++)
                 {
-                    string element = languages[count];
+                    string element = languages[count].Trim();
                     allLanguages[count] = Convert.ToUInt32( element, 10 );
                 }
             }
