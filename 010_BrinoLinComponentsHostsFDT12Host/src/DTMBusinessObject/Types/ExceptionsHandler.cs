@@ -4,6 +4,7 @@ using System.Diagnostics;
 using System.IO;
 using System.Reflection;
 using System.Runtime.InteropServices;
+using System.Runtime.ExceptionServices;
 using BrinoLin.Infrastructure.DesignByContract;
 using BrinoLin.Infrastructure.Interfaces.Logging;
 using BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.Types.Interfaces;
@@ -90,10 +91,11 @@ namespace BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.Types
 			// "Raised because of" separator; only the innermost one adds the stack trace and the
 			// sequence stacks.
 			formatExceptionInformation(exceptionInformation, ex, method, true);
-            while (ex.InnerException != null) 
+			Exception innerException = ex;
+            while (innerException.InnerException != null) 
 			{
-				ex = ex.InnerException;
-				this.formatExceptionInformation(exceptionInformation, ex, method, false);
+				innerException = innerException.InnerException;
+				this.formatExceptionInformation(exceptionInformation, innerException, method, false);
 			}
 
 			// Logging failures are swallowed so that a broken logger cannot mask the original
@@ -123,23 +125,26 @@ namespace BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.Types
 					{
 						string appName = "BrinoLin";
 						string logName = "Application";
-						// Creating an event source needs administrative rights, so this can throw
-						// and replace the original exception.
-						if (!EventLog.SourceExists(appName)) 
+						// Creating an event source needs administrative rights, so this can throw;
+						// such failures are swallowed so that the original exception is kept.
+						try
 						{
-							EventLog.CreateEventSource(appName, logName);
+							if (!EventLog.SourceExists(appName)) 
+							{
+								EventLog.CreateEventSource(appName, logName);
+							}
+							EventLog eventLog = new EventLog();
+							eventLog.Source = appName;
+							eventLog.Log = logName;
+							eventLog.WriteEntry(exceptionInformation.ToString(), EventLogEntryType.Error);
 						}
-						EventLog eventLog = new EventLog();
-						eventLog.Source = appName;
-						eventLog.Log = logName;
-						eventLog.WriteEntry(exceptionInformation.ToString(), EventLogEntryType.Error);
+						catch {}
 					}
 				}
 			}
-			// This rethrows the innermost exception, because ex was reassigned in the loop above,
-			// and resets its stack trace; the outer wrappers are not rethrown.
+			// This rethrows the original exception with its outer wrappers and keeps its stack trace.
 			if(propagateException)
-				throw ex;
+				ExceptionDispatchInfo.Capture(ex).Throw();
 		}
 
 		private string ExtractMostInnerMessage(Exception ex) 
