@@ -108,7 +108,7 @@ namespace BrinoLin.Components.Hosts.FDT12Host.FDT.Builder.FDT12
 			}
 			else
 			{
-				base.AddParameter(DeviceTypeInformation, (DeviceTypeInformationValue).Replace(DeviceTypeInformation, deviceTypeInformation));
+				base.AddParameter(DeviceTypeInformation, (DeviceTypeInformationValue).Replace(DeviceTypeInformation, System.Security.SecurityElement.Escape(deviceTypeInformation)));
 			}
 
 			// None means no classification; otherwise the enum member name is written as the
