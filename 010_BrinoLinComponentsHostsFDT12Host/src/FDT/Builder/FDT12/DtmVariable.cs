@@ -49,9 +49,8 @@ namespace BrinoLin.Components.Hosts.FDT12Host.FDT.Builder.FDT12
 				// change the match. ".+" is greedy under Singleline, so the match runs to the last
 				// closing tag in the xml.
 				string patternDtmVariable = "<fdt:DtmVariable name=\"" + name + "\".+</fdt:DtmVariable>";
-				// Only unsigned digits match, so a negative number is not found and the result
-				// stays 0.
-				string patternInt = "<fdt:NumberData number=\"([0-9]+)\"";
+				// Digits with an optional leading minus sign match.
+				string patternInt = "<fdt:NumberData number=\"(-?[0-9]+)\"";
 
 				Match m = Regex.Match(xml, patternDtmVariable, RegexOptions.Singleline );
 
