@@ -36,9 +36,9 @@ namespace BrinoLin.Components.Hosts.FDT12Host.FDT.Builder.FDT12
 
 			if (orig != null && orig.Value != "")
 			{
-				// The name is not escaped, and the greedy ".+" stretches the match from the first
-				// opening tag with this name to the last closing DtmVariables tag.
-				string patternDtmVariables = "<fdt:DtmVariables name=\"" + name + "\".+</fdt:DtmVariables>";
+				// The name is not escaped, and the lazy ".+?" ends the match at the first closing
+				// DtmVariables tag after the opening tag with this name.
+				string patternDtmVariables = "<fdt:DtmVariables name=\"" + name + "\".+?</fdt:DtmVariables>";
 
 				Match m = Regex.Match(orig.Value, patternDtmVariables, RegexOptions.Singleline );
 				if (m.Success) 
