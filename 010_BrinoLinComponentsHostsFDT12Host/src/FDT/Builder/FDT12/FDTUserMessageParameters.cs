@@ -31,11 +31,11 @@ namespace BrinoLin.Components.Hosts.FDT12Host.FDT.Builder.FDT12
     /// <param name="messageDefault">The message default.</param>
     public FDTUserMessageParameters(string title, string description, MessageType messageType, MessageButtons messageButtons, MessageDefault messageDefault)
       {
-      // Title and description are both required, but only the description lines are XML-escaped
-      // below; the title is inserted as given.
+      // Title and description are both required, and both the title and the description lines are
+      // XML-escaped before insertion.
       CheckParameter(title, "FDTUserMessageParameters.title");
       CheckParameter(description, "FDTUserMessageParameters.description");
-      AddParameter(FDTUserMessageParameters.Title, title);
+      AddParameter(FDTUserMessageParameters.Title, SecurityElement.Escape(title));
       // The enum member names are written as the values, so renaming members of these enums
       // changes the XML.
       AddParameter(FDTUserMessageParameters.MessageType, messageType.ToString());
