@@ -373,7 +373,7 @@ namespace BrinoLin.Components.Hosts.FDT12Host.FDT.Parser
 
 				if (childNode != null)
 				{
-					if (childNode.GetParentNode() == node)
+					if (childNode.GetParentNode() == node && (!childNode.IsAttribute() || includeAttributes))
 					{
 						children.Add(childNode);
 					}
@@ -395,7 +395,7 @@ namespace BrinoLin.Components.Hosts.FDT12Host.FDT.Parser
 						{
 							if (childNextParallelNode.GetParentNode() == node)
 							{
-								if (!node.IsAttribute() || (node.IsAttribute() && includeAttributes))
+								if (!childNextParallelNode.IsAttribute() || (childNextParallelNode.IsAttribute() && includeAttributes))
 								{
 									children.Add(childNextParallelNode);
 								}
