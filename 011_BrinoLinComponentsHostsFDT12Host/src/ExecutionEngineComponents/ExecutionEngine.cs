@@ -531,7 +531,9 @@ namespace BrinoLin.Components.Hosts.FDT12Host.ExecutionEngineComponents
 			ParkedThread parkedThread = new ParkedThread(context.RequestIdentifier, _GUIThreadId, callContainer);
             // Here the thread is created but never handed to the parked threads manager.
             // Completion is found by polling ExecutionResult every 10 ms while Windows Forms
-            // messages are pumped, so the UI stays responsive.
+            // messages are pumped, so the UI stays responsive; a fatal error set meanwhile by
+            // SetFatalError ends the polling too.
+            BrinoLinException fatalError = _FatalError;
             this.Sequence_SendOverExecutionGateway(context, callContainer, parkedThread);
 			_SynchronizationHelper.Exit(SynchronizationType.FDTFunctionLock, callContainer, true);
 
@@ -542,9 +544,13 @@ namespace BrinoLin.Components.Hosts.FDT12Host.ExecutionEngineComponents
                 Application.DoEvents();  
                 System.Threading.Thread.Sleep(10);
             }
-            while (!parkedThread.ExecutionResult.IsFinished());  
+            while (!parkedThread.ExecutionResult.IsFinished() && _FatalError == fatalError);  
 
 			_SynchronizationHelper.Enter(SynchronizationType.FDTFunctionLock, callContainer);
+			if (!parkedThread.ExecutionResult.IsFinished())
+			{
+				parkedThread.ExecutionResult.Result = new DTMBusinessObject.Types.FDTException("Fatal error detected. Call execution cannot be continued, error occur in " + _ModuleId, _FatalError);
+			}
 			DbC.Assert(this, parkedThread.ExecutionResult.Result != null, "Execution result was not set");
             if (!parkedThread.ExecutionResult.Result.IsSuccess())
             {
