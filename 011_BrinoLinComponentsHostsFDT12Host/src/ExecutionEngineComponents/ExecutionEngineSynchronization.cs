@@ -263,6 +263,10 @@ namespace BrinoLin.Components.Hosts.FDT12Host.ExecutionEngineComponents
 						{
 							Log.Warn(this, callIdentifier+": Sync region: Wait for active calls during the shutdown: "+activeCalls+", Pos: "+sourceCodePosition.ToString());
 							_SyncEvent.WaitOne();
+							// Hand the signal on so the pending Enter of a blocking call can pass,
+							// and pause before checking again instead of spinning.
+							_SyncEvent.Set();
+							Thread.Sleep(10);
 							continue;
 						}
 					}
