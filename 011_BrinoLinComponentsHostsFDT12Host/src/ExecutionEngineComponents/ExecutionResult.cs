@@ -1,3 +1,4 @@
+using System;
 using System.Threading;
 using BrinoLin.Infrastructure.Exceptions;
 
@@ -109,10 +110,18 @@ namespace BrinoLin.Components.Hosts.FDT12Host.ExecutionEngineComponents {
 		public void WaitForInterruption() {
 			// The null check and the re-check under the lock matter because Close may run
 			// concurrently; after Close the wait returns at once instead of blocking.
-			if(_SyncEvent != null) {
+			ManualResetEvent syncEvent;
+			lock(this) {
+				syncEvent = _SyncEvent;
+			}
+			if(syncEvent != null) {
 				// WaitOne is called outside the lock so that Interrupt, which takes the lock, can
 				// still signal this event.
-				_SyncEvent.WaitOne();
+				try {
+					syncEvent.WaitOne();
+				} catch(ObjectDisposedException) {
+					return;
+				}
 				lock(this) {
 					if(_SyncEvent != null) {
 						// Manual reset: the event stays signalled until reset here, so a second
