@@ -295,9 +295,14 @@ namespace BrinoLin.Components.Hosts.FDT12Host.ExecutionEngineComponents
 			public void SendExecutionSignal( int instanceIdentifier, string callIdentifier )
 			{
 				object[] parameters = new object[] { this, new ExecutionSignalEventArgs( instanceIdentifier ) };
-				if ( _GUIThreadExecutionProvider.InvokeRequired )
+				ISynchronizeInvoke provider = _GUIThreadExecutionProvider;
+				if ( provider == null )
 				{
-					_GUIThreadExecutionProvider.BeginInvoke( new ExecutionSignalEvent( onExecutionSignal ), parameters );
+					return;
+				}
+				if ( provider.InvokeRequired )
+				{
+					provider.BeginInvoke( new ExecutionSignalEvent( onExecutionSignal ), parameters );
 				}
 				else
 				{
