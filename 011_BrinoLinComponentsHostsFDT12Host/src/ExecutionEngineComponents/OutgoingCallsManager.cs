@@ -67,23 +67,29 @@ namespace BrinoLin.Components.Hosts.FDT12Host.ExecutionEngineComponents
 
 		    if (isActive == false)
 		    {
-                // At most one call is handled per invocation; the caller must invoke again to
-                // drain the remaining entries.
-                if (_OutgoingCalls.Count > 0)
+                try
                 {
-                    OutgoingCall call = (OutgoingCall)_OutgoingCalls[0];
-                    // The head is removed only when it was accepted, so a refused call stays first
-                    // and is tried again on the next pass.
-                    if (ExecuteOutgoingCall(call))
-                        Remove(0);
-                    else
-                        ExecutionEngineLog.Alert(this, "Call could not be executed, ExecuteOutgoingCall returned with false.");
+                    // At most one call is handled per invocation; the caller must invoke again to
+                    // drain the remaining entries.
+                    if (_OutgoingCalls.Count > 0)
+                    {
+                        OutgoingCall call = (OutgoingCall)_OutgoingCalls[0];
+                        // The head is removed only when it was accepted, so a refused call stays first
+                        // and is tried again on the next pass.
+                        if (ExecuteOutgoingCall(call))
+                            Remove(0);
+                        else
+                            ExecutionEngineLog.Alert(this, "Call could not be executed, ExecuteOutgoingCall returned with false.");
+                    }
                 }
-                // The flag is cleared in a separate lock after the call ran, so an exception
-                // thrown by the execution would leave it set and block all later passes.
-                lock (_OutgoingCalls.SyncRoot)
+                finally
                 {
-                    _IsExecutionActive = false;
+                    // The flag is cleared in a separate lock after the call ran, also when the
+                    // execution throws, so later passes are not blocked.
+                    lock (_OutgoingCalls.SyncRoot)
+                    {
+                        _IsExecutionActive = false;
+                    }
                 }
 		    }
             else
@@ -203,13 +209,12 @@ namespace BrinoLin.Components.Hosts.FDT12Host.ExecutionEngineComponents
 				else
 				{
 					// When the connected thread is busy, the newest parked entry on the same OS
-					// thread is checked; only if it is idle may the call start. BeginOutgoingCall
-					// then still requires the connected thread to be idle, so that contract fails
-					// while it stays busy.
+					// thread is checked; only if it is idle may the call start, and it is then
+					// started on that idle entry.
 					ParkedThread[] parkedThreads = _ParkedThreadsManager.GetParkedThreads(connectedParkedThread.ThreadIdentifier);
 					ParkedThread parkedThread = parkedThreads[parkedThreads.Length-1];
 					if (!parkedThread.IsOutgoingCallActive())
-					    result = connectedParkedThread.BeginOutgoingCall(call);
+					    result = parkedThread.BeginOutgoingCall(call);
 				}
 				
 			}
