@@ -106,9 +106,10 @@ namespace BrinoLin.Components.Hosts.FDT12Host.OutgoingScheduler
 
         public void StopAutoProgress()
         {
-            // Throws if no auto progress was started, because the field is null;
+            // Does nothing to stop if no auto progress was started;
             // OnPreparedToRelease calls this unconditionally.
-            _AutoProgress.Stop();
+            if (_AutoProgress != null)
+                _AutoProgress.Stop();
             _AutoProgress = null;
         }
         #region ISyncCallExecution Members
