@@ -288,7 +288,7 @@ namespace BrinoLin.Extension.Frameworks.DeviceApplicationModules.BaseModules
       string fileContent = "";
       // An empty or missing file name yields empty content; a missing attribute gives null, which
       // also fails this test and opens no file.
-      if( filename != "" )
+      if( filename != null && filename != "" )
       {
         StreamReader reader = null;
         try 
