@@ -676,7 +676,7 @@ namespace BrinoLin.Extension.Frameworks.DeviceApplicationModules.BaseModules.Dev
 			// These handlers sit on the composite ConnectionOpen. They therefore also apply in
 			// DeviceIdentification, Online, Unprotected and Protected, unless one of those handles
 			// the same event itself.
-			aTran = new Sanford.StateMachineToolkit.Transition(this.guardConnectionOpenCommDesiredCommNotAllowedGuard,this.stateCommDesired_WaitReconnect);
+			aTran = new Sanford.StateMachineToolkit.Transition(this.guardConnectionOpenCommDesiredCommNotAllowedGuard,this.stateCommDesired_CommNotAllowed);
 			aStatesource.Transitions.Add(((int)EventID.ConnectionAbortedNotification), aTran);
 			aTran = new Sanford.StateMachineToolkit.Transition(this.guardConnectionOpenIdleCommAllowedGuard,this.stateIdle_CommAllowed);
 			aStatesource.Transitions.Add(((int)EventID.ConnectionAbortedNotification), aTran);
