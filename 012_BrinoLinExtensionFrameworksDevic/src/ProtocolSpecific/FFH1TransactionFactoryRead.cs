@@ -275,6 +275,7 @@ namespace BrinoLin.Extension.Frameworks.DeviceApplicationModules.BaseModules.Pro
 				if (readResponse == null)
 				{
 					Log.Error(this, "Reading the data failed: " + transaction.Dump());
+					_ReadPointer += ((ArrayList) _dataObjectPackets[(currTransactionNr/2) - 1]).Count;
 					//strong action: multiple-read telegrams should be splitted
 					//if reading a partial block fails -> forget entire block 
 					CommunicationErrorResponse errorResponse = transaction as CommunicationErrorResponse;
@@ -319,7 +320,7 @@ namespace BrinoLin.Extension.Frameworks.DeviceApplicationModules.BaseModules.Pro
 						dataObjectsArray[i].CommunicationDeviceValue = new BrinoLinDeviceValue(byteArrayValue, null);
 						k = k + dataObjectsArray[i].Size.ExpectedSize;
 						// Objects of a failed packet are never stored, so their slots stay null
-						// while _ReadPointer moves on only for packets that succeeded.
+						// while _ReadPointer still moves past them.
 						_ReadResponse[_ReadPointer] = ((IAttribute) dataObjectsArray[i]).VariantValue;
 						_ReadPointer++;
 					}
