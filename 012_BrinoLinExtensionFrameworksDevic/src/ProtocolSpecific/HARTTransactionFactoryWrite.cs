@@ -202,20 +202,18 @@ namespace BrinoLin.Extension.Frameworks.DeviceApplicationModules.BaseModules.Pro
             BrinoLinValue[] deviceStatusValues = new BrinoLinValue[0];
             BrinoLinException exception = BrinoLinException.Success;
 
-            // Indexes element 0 before the null and length check below, so a null or empty array
-            // throws here instead of producing an error result.
-            HartTransactionResponse response =
-                transactions[0] as HartTransactionResponse;
+            // Element 0 is read only after the null and length check below, so a null or empty
+            // array produces an error result.
+            HartTransactionResponse response = null;
             if (transactions == null ||
                 transactions.Length != 1)
             {
                 exception =
-                    new BrinoLinException("Error code from transaction: " +
-                                       HartBlockTransaction.ResponseCode211AsText(response.Status));
+                    new BrinoLinException("no response transaction");
             }
             else
             {
-
+                response = transactions[0] as HartTransactionResponse;
                 if (response == null)
                 {
                     exception = new BrinoLinException("Wrong type of transaction response");
