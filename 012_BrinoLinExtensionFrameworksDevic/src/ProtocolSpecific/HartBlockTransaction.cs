@@ -203,7 +203,7 @@ namespace BrinoLin.Extension.Frameworks.DeviceApplicationModules.BaseModules.Pro
             // Only the first byte is read for 8-bit types, and the mask is not applied to them.
             if (type.UnderlyingSystemType == typeof(U8Value) || type == typeof(I8Value))
             {
-                value = buffer[position];
+                value = type == typeof(I8Value) ? (object)(sbyte)buffer[position] : buffer[position];
 
             }
             else if (type == typeof(U16Value))
