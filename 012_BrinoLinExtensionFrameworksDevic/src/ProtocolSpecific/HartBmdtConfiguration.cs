@@ -81,12 +81,18 @@ namespace BrinoLin.Extension.Frameworks.DeviceApplicationModules.BaseModules.Pro
             MaxFrameLength = Convert.ToByte(masterByteCount);
         }
         /// <summary>
-        /// This overload reads only the port; the command numbers stay 0 and CalculatePointers
-        /// stays false rather than taking the defaults.
+        /// This overload takes the maximum frame length as given; the other settings are read
+        /// with the same defaults as the other constructor.
         /// </summary>
         private HartBmdtConfiguration(ITransactionFactoryConfiguration configuration, byte maxFrameLength)
         {
             PortId = Convert.ToByte(configuration.GetConfiguration(AttributeNames.Port));
+            string commandIdOpenClose = configuration.GetConfiguration(AttributeNames.CommandIdOpenClose);
+            CommandIdOpenClose = string.IsNullOrEmpty(commandIdOpenClose) ? DefaultCommandIdOpenClose : byte.Parse(commandIdOpenClose);
+            string commandIdTransfer = configuration.GetConfiguration(AttributeNames.CommandIdTransfer);
+            CommandIdTransfer = string.IsNullOrEmpty(commandIdTransfer) ? DefaultCommandIdTransfer : byte.Parse(commandIdTransfer);
+            string calculatePointers = configuration.GetConfiguration(AttributeNames.CalculatePointers);
+            CalculatePointers = string.IsNullOrEmpty(calculatePointers) || bool.Parse(calculatePointers);
             MaxFrameLength = maxFrameLength;
         }
 
@@ -107,8 +113,7 @@ namespace BrinoLin.Extension.Frameworks.DeviceApplicationModules.BaseModules.Pro
 
 
         /// <summary>
-        /// CalculatePointers is not written out, so a round trip brings it back as the default,
-        /// true.
+        /// Writes all settings, CalculatePointers included, so a round trip keeps them.
         /// </summary>
         public ITransactionFactoryConfiguration ToITransactionFactoryConfiguration()
         {
@@ -117,6 +122,7 @@ namespace BrinoLin.Extension.Frameworks.DeviceApplicationModules.BaseModules.Pro
             config.SetConfiguration(AttributeNames.MasterByteCount, MaxFrameLength.ToString());
             config.SetConfiguration(AttributeNames.CommandIdOpenClose, CommandIdOpenClose.ToString());
             config.SetConfiguration(AttributeNames.CommandIdTransfer, CommandIdTransfer.ToString());
+            config.SetConfiguration(AttributeNames.CalculatePointers, CalculatePointers.ToString());
             return config;
         }
     }
