@@ -98,10 +98,10 @@ namespace BrinoLin.Extension.Frameworks.DeviceApplicationModules.BaseModules.Upl
             _MenuLevel++;
             Sequence_OpenBlockDataTransfer(context.NewChild(), true);
             context.Yield();
-            // An open failure returns without decrementing _MenuLevel and without closing, so the
-            // counter stays raised after this path.
+            // An open failure returns without closing; the menu level is restored first.
             if (context.ExecutionResult.Result.IsSuccessful() == false)
             {
+                _MenuLevel--;
                 return;
             }
 
@@ -182,15 +182,12 @@ namespace BrinoLin.Extension.Frameworks.DeviceApplicationModules.BaseModules.Upl
                 else if (item is ParameterMenuListItem)
                 {
                     DataObjectReferenceValue[] parameterItems = GetAllParametersFrom(allMenuItems, i);
-                    // If every parameter in the run is invalid, the array is empty and i is not
-                    // advanced. The next pass sees the following parameter again and counts it as
-                    // omitted once more.
+                    // Skips the rest of the run just collected, valid or not. The loop's own
+                    // increment then moves to the first item after it. Example: at i = 2 with a
+                    // run of 3 parameters, i becomes 4 and the next pass starts at 5.
+                    i = i + GetParameterRunLength(allMenuItems, i) - 1;
                     if (parameterItems.Length > 0)
                     {
-                        // Skips the rest of the run just collected. The loop's own increment then
-                        // moves to the first item after it. Example: at i = 2 with 3 valid
-                        // parameters, i becomes 4 and the next pass starts at 5.
-                        i = i + parameterItems.Length - 1;
                         Sequence_ReadMenuItem(context.NewChild(), parameterItems);
                         context.Yield();
                     }
@@ -236,6 +233,16 @@ namespace BrinoLin.Extension.Frameworks.DeviceApplicationModules.BaseModules.Upl
                 paramRefList[i] = ((paramList[i] as ParameterMenuListItem) as ComplexMenuListItem).Name;
             }
             return paramRefList;
+        }
+
+        private int GetParameterRunLength(MenuListItem[] allMenuItems, int position)
+        {
+            int i = position;
+            while (i < allMenuItems.Length && allMenuItems[i] is ParameterMenuListItem)
+            {
+                i++;
+            }
+            return i - position;
         }
 
         /// <summary>
@@ -456,12 +463,12 @@ namespace BrinoLin.Extension.Frameworks.DeviceApplicationModules.BaseModules.Upl
                 Sequence_ReadDataObject(context.NewChild(), _dataAccessServerOffline, eddMenu.Items);
                 context.Yield();
                 menuItemsList = GetMenuItemsListFromReadResponse(context, eddMenu.Items);
-                // allMenuItems can be null here while the result is still a success, and it is
-                // passed on as is.
+                // allMenuItems can be null here while the result is still a success; a null list
+                // is not written.
                 allMenuItems = menuItemsList == null ? null : menuItemsList.GetCompleteList();
 
                 writeMenuItemsSuccess = context.ExecutionResult.IsSuccessful();
-                if (writeMenuItemsSuccess == true)
+                if (writeMenuItemsSuccess == true && allMenuItems != null)
                 {
                     Sequence_WriteMenuItems(context.NewChild(), allMenuItems, menu);
                     context.Yield();
@@ -499,9 +506,9 @@ namespace BrinoLin.Extension.Frameworks.DeviceApplicationModules.BaseModules.Upl
                 else if (item is ParameterMenuListItem)
                 {
                     DataObjectReferenceValue[] parameterItems = GetAllParametersFrom(allMenuItems, i);
+                    i = i + GetParameterRunLength(allMenuItems, i) - 1;
                     if (parameterItems.Length > 0)
                     {
-                        i = i + parameterItems.Length - 1;
                         Sequence_WriteParameterBlock(context.NewChild(), parameterItems);
                         context.Yield();
                         // Checked right after each block so that collecting the errors and
@@ -600,9 +607,9 @@ namespace BrinoLin.Extension.Frameworks.DeviceApplicationModules.BaseModules.Upl
             WriteRequestData[] writeOnlineRequest = CreateWriteRequest(context, nonDeviceValueReference);
             WriteRequestData[] writeOfflineRequest = CreateWriteRequest(context, deviceValueReference);
 
-            // The device write still runs after a failed non-device write. A later failure
-            // replaces the earlier result.
-            if (nonDeviceValueReference.Length > 0)
+            // Each write runs only while the result is still a success, so an earlier failure
+            // is kept as the result.
+            if (nonDeviceValueReference.Length > 0 && context.ExecutionResult.IsSuccessful() == true)
             {
                 _dataAccessServerOnline.WriteDataObjectsRequest(context.RequestIdentifier, writeOnlineRequest);
                 context.Yield();
@@ -613,7 +620,7 @@ namespace BrinoLin.Extension.Frameworks.DeviceApplicationModules.BaseModules.Upl
                 }
             }
 
-            if (deviceValueReference.Length > 0)
+            if (deviceValueReference.Length > 0 && context.ExecutionResult.IsSuccessful() == true)
             {
                 _PBDTServer.WriteBlockDataRequest(context.RequestIdentifier, _blockDataTransferHandle, writeOfflineRequest);
                 context.Yield();
