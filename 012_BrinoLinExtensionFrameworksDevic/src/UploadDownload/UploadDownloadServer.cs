@@ -231,10 +231,11 @@ namespace BrinoLin.Extension.Frameworks.DeviceApplicationModules.BaseModules.Upl
                     _performUpDownload.Sequence_StartDownloadToDevice(context.NewChild(), _ActivityHandle, sequencebool_5, parameters as DEHDownloadParameters, null);
                 }
             }
-            else
+            else if (((sequencebool)))
             {
-                // On failure UpDownloadFinished sets _ActivityHandle to null and resumes any
-                // sequence registered through WaitForFinishedUpDownload.
+                // When this start had taken the handle and then failed, UpDownloadFinished sets
+                // _ActivityHandle to null and resumes any sequence registered through
+                // WaitForFinishedUpDownload.
                 UpDownloadFinished();
             }
             context.ExecutionState = (SequenceContext.SequenceExecutionState.Finished);
@@ -391,7 +392,7 @@ namespace BrinoLin.Extension.Frameworks.DeviceApplicationModules.BaseModules.Upl
                     _performUpDownload.Sequence_StartUploadFromDevice(context.NewChild(), _ActivityHandle, sequencebool_5, ((parameters as DEHUploadParameters)), null);
                 }
             }
-            else
+            else if (((sequencebool)))
             {
                 UpDownloadFinished();
             }
