@@ -301,11 +301,11 @@ namespace BrinoLin.Infrastructure.AssemblyUtils
 
 			// Fill hashtable with new paths. Allow no duplicates.
 			Hashtable hash = new Hashtable();
-			// Hashtable.Add throws on a key it already holds, so duplicate entries in _SearchPaths
-			// make this method fail.
+			// The indexer overwrites a key it already holds, so duplicate entries in _SearchPaths
+			// are tolerated.
 			for (int i = 0; i < _SearchPaths.Length; i++)
 			{
-				hash.Add(_SearchPaths[i], _SearchPaths[i]);
+				hash[_SearchPaths[i]] = _SearchPaths[i];
 			}
 
 			// Create list of pathes which are new, add them to hash.
