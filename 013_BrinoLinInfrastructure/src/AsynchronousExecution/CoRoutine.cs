@@ -403,19 +403,20 @@ namespace BrinoLin.Infrastructure.AsynchronousExecution
 		[EditorBrowsable(EditorBrowsableState.Never)]
 		public static void CancelSequence(string sequenceDomainName)
 		{
-			// Here the global lock is held while cancelling, and cancellation takes per-sequence
-			// locks, so other code must not take a sequence lock and then the global one.
+			// The domain sequences are copied under the global lock and cancelled outside it,
+			// because cancellation takes per-sequence locks.
+			SequenceContext [] sequences = null;
 			lock (_SyncRoot)
 			{
-				SequenceContext [] sequences = SequenceDomains.GetDomainSequences(sequenceDomainName);
-				foreach (SequenceContext context in sequences)
+				sequences = SequenceDomains.GetDomainSequences(sequenceDomainName);
+			}
+			foreach (SequenceContext context in sequences)
+			{
+				// Domain membership can include contexts already disposed by an earlier cancel
+				// or auto-dispose; those are skipped.
+				if (!context.IsDisposed())
 				{
-					// Domain membership can include contexts already disposed by an earlier cancel
-					// or auto-dispose; those are skipped.
-					if (!context.IsDisposed())
-					{
-						CancelSequence(context.RequestIdentifier);
-					}
+					CancelSequence(context.RequestIdentifier);
 				}
 			}
 		}
@@ -932,7 +933,7 @@ namespace BrinoLin.Infrastructure.AsynchronousExecution
 						// after the child returns.
 						if (continueExecution)
 						{
-							ContinueSequence(parentContext.RequestIdentifier, context.ExecutionResult.Result);
+							ContinueSequence(parentContext.RequestIdentifier, sequenceResult);
 						}
 						else
 						{
