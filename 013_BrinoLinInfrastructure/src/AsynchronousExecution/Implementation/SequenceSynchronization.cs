@@ -51,6 +51,11 @@ namespace BrinoLin.Infrastructure.AsynchronousExecution.Implementation
 				{
 					c.OnExecutionFinished -= new SequenceContext.OnExecutionFinishedEventHandler(context_OnExecutionFinished);
 				}
+				if (_IsOnSequenceContextRegisteredEventUsed)
+				{
+					CoRoutine.OnSequenceContextRegistered -= new CoRoutine.RegisterContextEventHandler(CoRoutine_OnSequenceContextRegistered);
+					_IsOnSequenceContextRegisteredEventUsed = false;
+				}
 				_SyncEvent.Close();
 				_SyncEvent = null;
 				_Contexts = null;
@@ -132,6 +137,7 @@ namespace BrinoLin.Infrastructure.AsynchronousExecution.Implementation
 				_DomainName = string.Empty;
 				_IsOnSequenceContextRegisteredEventUsed = false;
 				_WaitingSequencesCounter = 0;
+				_SyncEvent.Reset();
 			}
 			// Only the last unhandled exception reported by any waited sequence is rethrown;
 			// earlier ones are overwritten. It is not cleared, so a later EndWait throws it again.
@@ -215,6 +221,7 @@ namespace BrinoLin.Infrastructure.AsynchronousExecution.Implementation
 					if(!context.IsDisposed())
 					{
 						_WaitingSequencesCounter++;
+						_SyncEvent.Reset();
 						context.ExecutionResult.UnhandledExceptions.OnUnhandledException += new SequenceExceptionsHandler.UnhandledExceptionEventHandler(UnhandledExceptions_OnUnhandledException);
 					}
 				} 
