@@ -470,10 +470,10 @@ namespace BrinoLin.Infrastructure.Localization
                 // Bytes 7 and 6 form the high half and 8 and 9 the low half of the instance id; a
                 // high byte of 0x80 or more at index 7 gives a negative int.
                 int instanceId = (guidBytes[7] << 24) + (guidBytes[6] << 16) + (guidBytes[8] << 8) + guidBytes[9];
-                // The last six bytes form a 48-bit big-endian code; the lower four are added as
-                // int, so a byte 12 of 0x80 or more makes that part negative before widening.
+                // The last six bytes form a 48-bit big-endian code; byte 12 is widened to long
+                // before shifting so the code stays non-negative.
                 long errorCodeLong = ((long)guidBytes[10] << 40) + ((long)guidBytes[11] << 32) +
-                                     (guidBytes[12] << 24) + (guidBytes[13] << 16) + (guidBytes[14] << 8) + guidBytes[15];
+                                     ((long)guidBytes[12] << 24) + (guidBytes[13] << 16) + (guidBytes[14] << 8) + guidBytes[15];
 
                 errorCode = string.Format("Error {0}.{1}.{2}\n", devTypeId, instanceId, errorCodeLong);
             }
