@@ -343,11 +343,35 @@ namespace BrinoLin.Infrastructure.Localization
 
 				if (retVal != null)
 					return retVal;
-				else
-					return Icon.FromHandle(ErrorImage.GetHicon());
+
+				Bitmap errorImage = ErrorImage;
+				if (errorImage == null)
+					return null;
+
+				using (errorImage)
+				{
+					IntPtr hIcon = errorImage.GetHicon();
+					try
+					{
+						using (Icon tempIcon = Icon.FromHandle(hIcon))
+						{
+							return (Icon)tempIcon.Clone();
+						}
+					}
+					finally
+					{
+						// user32 is missing where the runtime is not Windows (Mono), so the handle
+						// is destroyed on Windows only.
+						if (Environment.OSVersion.Platform == PlatformID.Win32NT)
+							DestroyIcon(hIcon);
+					}
+				}
 			}
 
 		}
+
+		[System.Runtime.InteropServices.DllImport("user32.dll")]
+		private static extern bool DestroyIcon(IntPtr hIcon);
 
 		/// <summary>
 		/// Gets a localized icon by calling GetIcon(...).
