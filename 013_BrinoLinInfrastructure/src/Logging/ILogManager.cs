@@ -11,7 +11,7 @@ namespace BrinoLin.Infrastructure.Logging
   {
     void ResetConfiguration();
     ILoggerRepository GetRepository();
-    ILogger GetLogger(string name);
-    ILogger GetLogger(Type type);
+    log4net.Core.ILogger GetLogger(string name);
+    log4net.Core.ILogger GetLogger(Type type);
   }
 }
