@@ -20,14 +20,14 @@ namespace BrinoLin.Infrastructure.Logging
       return LogManager.GetRepository();
     }
 
-    public ILogger GetLogger(string name)
+    public log4net.Core.ILogger GetLogger(string name)
     {
       // The log4net ILog wrapper is unwrapped to its core ILogger, which is what this interface
       // returns.
       return ((ILoggerWrapper)LogManager.GetLogger(name)).Logger;
     }
 
-    public ILogger GetLogger(Type type)
+    public log4net.Core.ILogger GetLogger(Type type)
     {
       return ((ILoggerWrapper)log4net.LogManager.GetLogger(type)).Logger;
     }
