@@ -736,9 +736,9 @@ namespace BrinoLin.Infrastructure.Logging
                 if (_LogLevelTraceEnabled)
                 {
                     string LoggerName = CommunicationLoggerBase + "." + BrinoLin.Infrastructure.Logging.Log.GetLog4NetLogHierarchy(o);
-                    // The null is cast by overload resolution to the LazyString context overload,
-                    // whose argNames then receives args as a single array.
-                    LogTrace.Method.Enter(LoggerName, null, MethodName, args);
+                    // The null context is cast so the LazyString context overload is chosen,
+                    // with no argument names.
+                    LogTrace.Method.Enter(LoggerName, (BrinoLin.Infrastructure.Text.LazyString)null, MethodName, null, args);
                 }
             }
 
@@ -747,7 +747,7 @@ namespace BrinoLin.Infrastructure.Logging
                 if (_LogLevelTraceEnabled)
                 {
                     string LoggerName = CommunicationLoggerBase + "." + BrinoLin.Infrastructure.Logging.Log.GetLog4NetLogHierarchy(o);
-                    LogTrace.Method.Enter(LoggerName, context, MethodName, args); 
+                    LogTrace.Method.Enter(LoggerName, context, MethodName, null, args); 
                 }
             }
 
