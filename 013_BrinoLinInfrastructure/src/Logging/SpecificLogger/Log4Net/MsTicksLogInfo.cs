@@ -24,13 +24,13 @@ namespace BrinoLin.Infrastructure.Logging.SpecificLogger.Log4Net
         /// </summary>
         public const string SupposedLogAttributeName = "msTicks";
 
-        private DateTime _StartTime;
+        private DateTime _StartTime = DateTime.Now;
 
         private TimeSpan _elapsedOfLastNowCall;
 
         private readonly TimeSpan _TimeSpanZero = new TimeSpan(0);
 
-        private readonly Stopwatch _stopWatch = new Stopwatch();
+        private readonly Stopwatch _stopWatch = Stopwatch.StartNew();
 
         /// <summary>
         /// Current time after constructor or last restart of stopwatch was called.
