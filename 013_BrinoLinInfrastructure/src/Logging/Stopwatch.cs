@@ -78,8 +78,10 @@ namespace BrinoLin.Infrastructure.Logging
 		/// </summary>
 		public void Stop()
 		{
+			if (!this._isRunning)
+				return;
 			long endTime = GetTimestamp();
-			// Stop assumes Start was called; otherwise the raw counter value since zero is added.
+			// Only the open interval since the last Start is added to the running total.
 			long elapsed = endTime - this._startTime;
 			this._runningTime += elapsed;
 			this._isRunning = false;
