@@ -63,11 +63,15 @@ namespace BrinoLin.Infrastructure.Remoting.Channels.InteropChannel
 
 				transportServiceProvider.Write(headers, stream);
 
-				// One-way calls get no reply, and their transport is not closed here.
+				// One-way calls get no reply, so their transport is closed here.
 				if (!RemotingServices.IsOneWay(((IMethodCallMessage) msg).MethodBase))
 				{
 					AsyncResponse ar = new AsyncResponse(AsyncHandler);
 					ar.BeginInvoke(sinkStack, transportServiceProvider, null, null);
+				}
+				else
+				{
+					transportServiceProvider.Close();
 				}
 			}
 		}
