@@ -18,6 +18,11 @@ namespace BrinoLin.Infrastructure.RequestIdentifiers
         /// </summary>
         private static Hashtable _SubscriptionIdentifierFactoryInstances = new Hashtable();
 
+        /// <summary>
+        /// Number of live holders per key "applicationId_instanceId".
+        /// </summary>
+        private static Hashtable _SubscriptionIdentifierFactoryHolders = new Hashtable();
+
         private string _InstanceIdentifier;
 
         private bool _Disposed = false;
@@ -28,11 +33,15 @@ namespace BrinoLin.Infrastructure.RequestIdentifiers
         public SubscriptionIdentifierFactory(string applicationId, int applicationInstanceId)
         {
             _InstanceIdentifier = applicationId + "_" + applicationInstanceId.ToString();
-            // This check and Add run without _SyncRoot, so two constructors racing on a new key
-            // can both try to Add, and one of them throws.
-            if (!_SubscriptionIdentifierFactoryInstances.Contains(_InstanceIdentifier))
+            // This check and Add run under _SyncRoot, so only one constructor adds a new key.
+            lock (_SyncRoot)
             {
-                _SubscriptionIdentifierFactoryInstances.Add((object)_InstanceIdentifier, (object)(new ManagedRequestIdentifierFactory()));
+                if (!_SubscriptionIdentifierFactoryInstances.Contains(_InstanceIdentifier))
+                {
+                    _SubscriptionIdentifierFactoryInstances.Add((object)_InstanceIdentifier, (object)(new ManagedRequestIdentifierFactory()));
+                }
+                object holders = _SubscriptionIdentifierFactoryHolders[_InstanceIdentifier];
+                _SubscriptionIdentifierFactoryHolders[_InstanceIdentifier] = (holders == null ? 0 : (int)holders) + 1;
             }
         }
 
@@ -51,13 +60,23 @@ namespace BrinoLin.Infrastructure.RequestIdentifiers
             {
                 if (disposing && !_Disposed)
                 {
+                    object holders = _SubscriptionIdentifierFactoryHolders[_InstanceIdentifier];
+                    int remaining = (holders == null ? 1 : (int)holders) - 1;
+                    if (remaining > 0)
+                    {
+                        _SubscriptionIdentifierFactoryHolders[_InstanceIdentifier] = remaining;
+                    }
+                    else
+                    {
+                        _SubscriptionIdentifierFactoryHolders.Remove((object)_InstanceIdentifier);
+                    }
                     ManagedRequestIdentifierFactory sIdentifierFactory = _SubscriptionIdentifierFactoryInstances[_InstanceIdentifier] as ManagedRequestIdentifierFactory;
                     if(sIdentifierFactory != null)
                     {
-                        // The shared factory is removed only when it has no active identifiers.
-                        // Otherwise it stays for other holders of the same key, even after every
-                        // holder has been disposed.
-                        if(sIdentifierFactory.IsEmpty())
+                        // The shared factory is removed only when it has no active identifiers
+                        // and no other holder of the same key remains. Otherwise it stays, even
+                        // after every holder has been disposed.
+                        if(sIdentifierFactory.IsEmpty() && remaining <= 0)
                         {
                             _SubscriptionIdentifierFactoryInstances.Remove((object)_InstanceIdentifier);
                         }
@@ -78,8 +97,7 @@ namespace BrinoLin.Infrastructure.RequestIdentifiers
             lock (_SyncRoot)
             {
                 ManagedRequestIdentifierFactory sIdentifierFactory = _SubscriptionIdentifierFactoryInstances[_InstanceIdentifier] as ManagedRequestIdentifierFactory;
-                // Fails once any holder of the same key has disposed and removed the shared
-                // factory.
+                // Fails if the shared factory for this key is missing.
                 DbC.Require(this, sIdentifierFactory != null, MessageRequireSubscriptionIdentifierFactory);
 
                 result = sIdentifierFactory.CreateIdentifier();
