@@ -47,8 +47,13 @@ namespace BrinoLin.Infrastructure.Text
                         if (chr > 0x7F) // не ASCII
                         {
                             // Every non-ASCII UTF-16 unit becomes a decimal reference, e.g. 'é'
-                            // (233) becomes "&#233;"; each half of a surrogate pair is written on
-                            // its own.
+                            // (233) becomes "&#233;"; a surrogate pair is written as one
+                            // reference to its code point.
+                            if (char.IsSurrogatePair(text, i))
+                            {
+                                chr = char.ConvertToUtf32(text, i);
+                                i++;
+                            }
                             textBuilder.Append("&#" + chr.ToString() + ";");
                         } 
                         else
@@ -159,6 +164,12 @@ namespace BrinoLin.Infrastructure.Text
                     // Group 8 holds the digits of "&#NNN;". A value above int range makes Convert
                     // throw OverflowException, and the char cast keeps only the low 16 bits.
                     int charCode = Convert.ToInt32(m.Groups[8].ToString());
+                    // A code point above 0xFFFF, written for a surrogate pair, gives the pair back.
+                    if (charCode > 0xFFFF && charCode <= 0x10FFFF)
+                    {
+                        result = char.ConvertFromUtf32(charCode);
+                        break;
+                    }
                     char charCharCode = (char)charCode;
                     result = charCharCode.ToString();
                     break;
