@@ -91,11 +91,13 @@ namespace BrinoLin.Infrastructure.Text.xml.TemplateBasedXmlBuilder
 		{
 			ListDictionary result = new ListDictionary();
 
-			// Add throws ArgumentException when a name repeats, so a template that uses the same
-			// placeholder twice fails here.
+			// When a name repeats, only its first occurrence is kept.
 			foreach (Placeholder ph in _Placeholders)
 			{
-				result.Add(ph.Name, ph);
+				if (!result.Contains(ph.Name))
+				{
+					result.Add(ph.Name, ph);
+				}
 			}
 			
 			return result;
@@ -553,10 +555,10 @@ namespace BrinoLin.Infrastructure.Text.xml.TemplateBasedXmlBuilder
 			else
 			{
 				result = TemplatesManager.GetDocument(assembly, docLocation);
-				// Between Contains and Add another thread can load the same document, and then Add
-				// throws because the key already exists. The synchronized wrapper makes each call
-				// atomic, not the pair.
-				_DocumentsCash.Add(docLocation, result);
+				// Between Contains and the store another thread can load the same document; the
+				// indexer then replaces the entry with an equal one. The synchronized wrapper makes
+				// each call atomic, not the pair.
+				_DocumentsCash[docLocation] = result;
 			}
 
 			// Callers get a clone, so setting Parameters on it does not change the cached
