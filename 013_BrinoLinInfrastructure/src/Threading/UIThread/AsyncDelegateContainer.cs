@@ -72,15 +72,21 @@ namespace BrinoLin.Infrastructure.Threading.UIThread
 			// Each container runs its delegate at most once.
 			DbC.Require( this, !_IsCompleted, "The execution is already completed." );
 
-			// The delegate runs outside the lock; if it throws, the container is never marked
-			// complete and the event is never set.
-			_Result = _Delegate.DynamicInvoke( _Arguments );
-			// The flag and the event are set together under the lock so IsCompleted and
-			// AsyncWaitHandle never disagree.
-			lock( this )
+			// The delegate runs outside the lock; if it throws, the container is still marked
+			// complete and the event is still set.
+			try
 			{
-				_IsCompleted = true;
-				_ExecutionFinished.Set();
+				_Result = _Delegate.DynamicInvoke( _Arguments );
+			}
+			finally
+			{
+				// The flag and the event are set together under the lock so IsCompleted and
+				// AsyncWaitHandle never disagree.
+				lock( this )
+				{
+					_IsCompleted = true;
+					_ExecutionFinished.Set();
+				}
 			}
 		}
 
