@@ -99,10 +99,20 @@ namespace BrinoLin.Infrastructure.Threading.UIThread
 		/// <param name="syncObject">Synchronization object. NOT USED.</param>
 		private void executionThreadHandler( object syncObject )
 		{
-			// Runs on a thread-pool thread; the event is set only if the delegate returns
-			// normally.
-			_ExecutionResult = _Delegate.DynamicInvoke( _Arguments );
-			_ManualResetEvent.Set();
+			// Runs on a thread-pool thread; the event is set whether or not the delegate
+			// returns normally.
+			try
+			{
+				_ExecutionResult = _Delegate.DynamicInvoke( _Arguments );
+			}
+			catch( Exception )
+			{
+				_ExecutionResult = null;
+			}
+			finally
+			{
+				_ManualResetEvent.Set();
+			}
 		}
 
 		#region Private data members
