@@ -117,6 +117,7 @@ namespace BrinoLin.Infrastructure.Threading.UIThread
 					{
 						_GUIThreadItem.Deactivate();
 						_GUIThreadItem.Close();
+						existingItem.Activate();
 					}
 					_GUIThreadItem = existingItem;
 				}
