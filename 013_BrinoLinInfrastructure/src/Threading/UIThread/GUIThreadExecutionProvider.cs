@@ -330,8 +330,12 @@ namespace BrinoLin.Infrastructure.Threading.UIThread
 		/// <returns>An Object that contains the return value of the asynchronous operation.</returns>
 		public object Invoke( Delegate method, object[] args )
 		{
-			// Runs the delegate synchronously on the GUI thread, even when called from the GUI
-			// thread itself.
+			// Runs the delegate synchronously on the GUI thread; on the GUI thread itself it is
+			// called directly.
+			if( !InvokeRequired )
+			{
+				return method.DynamicInvoke( args );
+			}
 			return EndInvoke( BeginInvoke( method, args ) );
 		}
 
