@@ -247,14 +247,24 @@ namespace BrinoLin.Infrastructure.Threading.UIThread
 		{
 			if (this._InternalExecuteMessageId != 0 && m.Msg == this._InternalExecuteMessageId)
 			{
-				AsyncDelegateContainer block;
-				lock (this._DelegateQueue.SyncRoot)
+				AsyncDelegateContainer block = null;
+				Queue queue = this._DelegateQueue;
+				if (queue != null)
 				{
-					// Each message matches one enqueue, so the queue is expected to be non-empty
-					// here.
-					block = this._DelegateQueue.Dequeue() as AsyncDelegateContainer;
+					lock (queue.SyncRoot)
+					{
+						// Each message matches one enqueue, but Dispose may already have drained
+						// the queue and run its items, so an empty queue is skipped here.
+						if (queue.Count > 0)
+						{
+							block = queue.Dequeue() as AsyncDelegateContainer;
+						}
+					}
 				}
-				block.Invoke();
+				if (block != null)
+				{
+					block.Invoke();
+				}
 			}
 			else 
 			{
