@@ -192,16 +192,22 @@ namespace BrinoLin.Infrastructure.Threading.UIThread
             // container, so posts and queued items pair one to one in FIFO order.
             if (_InternalExecuteMessageId != 0 && m.Msg == _InternalExecuteMessageId)
             {
-                AsyncDelegateContainer container;
+                AsyncDelegateContainer container = null;
+                Queue queue = _DelegateQueue;
                 // Only the dequeue is locked; the callback runs outside the lock, so other threads
                 // calling BeginInvoke never wait on a slow callback.
-                lock (_DelegateQueue.SyncRoot)
+                if (queue != null)
                 {
-                    container = (_DelegateQueue.Dequeue() as AsyncDelegateContainer);
+                    lock (queue.SyncRoot)
+                    {
+                        if (queue.Count > 0)
+                            container = (queue.Dequeue() as AsyncDelegateContainer);
+                    }
                 }
 
                 //actually execute the callback
-                container.Invoke();
+                if (container != null)
+                    container.Invoke();
             }
             else
             {
