@@ -11,7 +11,7 @@ using BrinoLin.Frameworks.DeviceApplicationModules.BasicBaseModules;
 namespace ZenbeFen.Components.CoDIAbased.CPSAdapter.Functions
 {
     /// <summary>
-    /// The implementation and execution of Function ReadImage
+    /// The implementation and execution of Function GetOrdercodes
     /// </summary>
     public class GetOrdercodes : FunctionBase
     {
@@ -19,7 +19,7 @@ namespace ZenbeFen.Components.CoDIAbased.CPSAdapter.Functions
 
         public GetOrdercodes(Ports.MainPort mainPort)
 
-            : base("ReadImage", mainPort)
+            : base("GetOrdercodes", mainPort)
 
         {
         }
