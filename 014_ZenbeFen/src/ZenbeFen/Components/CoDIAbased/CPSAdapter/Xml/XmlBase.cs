@@ -118,10 +118,17 @@ namespace ZenbeFen.Components.CoDIAbased.CPSAdapter.Xml
             bool isLegal = true;
             if (xmlString != null)
             {
-                foreach (char c in xmlString.ToCharArray())
+                for (int i = 0; i < xmlString.Length; i++)
                 {
+                    char c = xmlString[i];
+                    if (char.IsSurrogatePair(xmlString, i))
+                    {
+                        i++;
+                        continue;
+                    }
                     // A C# char is one UTF-16 unit and never exceeds 0xFFFF, so the last range
-                    // never matches and surrogate halves from 0xD800 to 0xDFFF are rejected.
+                    // never matches; whole surrogate pairs are accepted above and lone halves
+                    // from 0xD800 to 0xDFFF are rejected.
                     isLegal = (c == 0x9 || c == 0xA || c == 0xD ||
                         (c >= 0x20 && c <= 0xD7FF) ||
                         (c >= 0xE000 && c <= 0xFFFD) ||
