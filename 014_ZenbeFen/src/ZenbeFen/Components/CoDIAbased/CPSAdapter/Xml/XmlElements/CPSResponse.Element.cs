@@ -30,8 +30,9 @@ namespace ZenbeFen.Components.CoDIAbased.CPSAdapter.Xml.XmlElements
                 using (MemoryStream ms = new MemoryStream())
                 {
                     ms.Write(ImageData, 0, ImageData.Length);
-                    // FromStream reads from the current position; the stream is not rewound after
+                    // FromStream reads from the current position; the stream is rewound after
                     // the write.
+                    ms.Position = 0;
                     Image img = Image.FromStream(ms);
                     // Copying to a new Bitmap detaches the result from the stream, which is
                     // disposed at the end of the using block.
