@@ -558,8 +558,10 @@ namespace ZenbeFen.Components.BrinoLinBased.DatasetComparison.BO.FileDatasetRead
                         // The buffer is sized from the file length up front; the whole file is
                         // read in one call.
                         buf = new byte[fileInfo.Length];
-                        inputStream = File.OpenRead(file);
-                        inputStream.Read(buf, 0, buf.Length);
+                        using (inputStream = File.OpenRead(file))
+                        {
+                            inputStream.Read(buf, 0, buf.Length);
+                        }
                     }
                     break;
             }
