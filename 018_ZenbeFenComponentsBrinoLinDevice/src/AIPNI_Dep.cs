@@ -239,7 +239,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
                 case 2:
 
                     calcInfo.CheckArgument(argument5);
-                    EnumListItem item3 = argument4.GetCurrentItem();
+                    EnumListItem item3 = argument5.GetCurrentItem();
                     if (item3 != null)
                     {
                         dataObject.Unit = item3.Description;
@@ -273,7 +273,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
                 case 4:
 
                     calcInfo.CheckArgument(argument6);
-                    EnumListItem item5 = argument4.GetCurrentItem();
+                    EnumListItem item5 = argument6.GetCurrentItem();
                     if (item5 != null)
                     {
                         dataObject.Unit = item5.Description;
@@ -391,7 +391,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
                 case 2:
 
                     calcInfo.CheckArgument(argument3);
-                    EnumListItem item3 = argument2.GetCurrentItem();
+                    EnumListItem item3 = argument3.GetCurrentItem();
                     if (item3 != null)
                     {
                         dataObject.Unit = item3.Description;
@@ -425,7 +425,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
                 case 4:
 
                     calcInfo.CheckArgument(argument4);
-                    EnumListItem item5 = argument2.GetCurrentItem();
+                    EnumListItem item5 = argument4.GetCurrentItem();
                     if (item5 != null)
                     {
                         dataObject.Unit = item5.Description;
