@@ -60,8 +60,8 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel {
 				}
 			else if(SimulateActive_WriteProtection_SelectorDataObject.Value == 2){
 				 calcInfo.CheckArgument(AIPNI_InternalChannel_4);
-				// The unit here is also taken from the input selector entry.
-				EnumListItem current = AIPNI_InputSelector_4.GetCurrentItem();
+				// The unit here is taken from the internal channel entry.
+				EnumListItem current = AIPNI_InternalChannel_4.GetCurrentItem();
 				if (current != null) {
 					ProcessValueValueDataObject.Unit = current.Description;
 				} else {
