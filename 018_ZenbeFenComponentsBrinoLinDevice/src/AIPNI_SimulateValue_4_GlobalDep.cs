@@ -104,7 +104,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel {
 				}
 			else if(SimulateActive_WriteProtection_SelectorDataObject.Value == 4){
 				 calcInfo.CheckArgument(AIPNI_ProcessValueValue_4);
-				EnumListItem current = AIPNI_InputSelector_4.GetCurrentItem();
+				EnumListItem current = AIPNI_ProcessValueValue_4.GetCurrentItem();
 				if (current != null) {
 					writeProtectedFloatDataObject.Unit = current.Description;
 				} else {
