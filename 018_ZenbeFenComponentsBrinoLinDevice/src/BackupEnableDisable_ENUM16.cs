@@ -11,7 +11,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
 {
     /// <summary>
     /// Backup switching on or off, using two device codes instead of 0 and 1: 0x8054 = 32852 for
-    /// Disable and 0x807F = 32887 for Enable.
+    /// Disable and 0x8077 = 32887 for Enable.
     /// </summary>
     public class BackupEnableDisable_ENUM16 : IEDDEnumerationListProvider
     {
@@ -21,7 +21,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
         	  new IEnumListItem[]
         	  { 
                 new EnumListItem(0x0, 0x00008054, new LocalizedString("DeviceModelResources", "T_Text_Disable", "", "Disable", "", new object[0] { })), 
-                new EnumListItem(0x1, 0x0000807F, new LocalizedString("DeviceModelResources", "T_Text_Enable", "", "Enable", "", new object[0] { }))});
+                new EnumListItem(0x1, 0x00008077, new LocalizedString("DeviceModelResources", "T_Text_Enable", "", "Enable", "", new object[0] { }))});
       }
       
       /// <summary>
