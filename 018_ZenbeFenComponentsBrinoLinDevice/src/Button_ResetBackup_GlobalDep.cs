@@ -28,7 +28,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
 			string reset_Backup_Button_TAG = "r                   ";
 			myDataObject.IsNotApplicable = false;
 
-			if ( (argument1.Value == 256) || (argument1.Value == 512) || (argument2.Value.ToString() != reset_Backup_Button_TAG) || ((argument3.Value != 5) && (argument3.Value != 7)))
+			if ( ((argument1.Value & 256) != 0) || ((argument1.Value & 512) != 0) || (argument2.Value.ToString() != reset_Backup_Button_TAG) || ((argument3.Value != 5) && (argument3.Value != 7)))
 			{			
 				myDataObject.IsNotApplicable = true;
 			}
