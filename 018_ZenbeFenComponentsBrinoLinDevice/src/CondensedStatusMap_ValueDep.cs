@@ -141,12 +141,11 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
       if (src.IsWriteCommandActive && (!IsUpOrDownloadActive()) && (!IsRestoreActive()))
         return;              // skip
 
-            // Encoding.Default is the system ANSI code page, so the bytes depend on the machine's
-            // regional settings, and characters outside that code page can come back as a
-            // replacement byte instead of their raw value. The index reads below assume one byte
-            // per character and at least 64 bytes; a shorter value throws IndexOutOfRangeException
-            // before every item has been updated.
-            byte[] stringArray = System.Text.Encoding.Default.GetBytes(src.Value);
+            // ISO-8859-1 maps each character 0..255 to the byte of the same value, so the bytes
+            // do not depend on the machine's regional settings and keep their raw value. The index
+            // reads below assume one byte per character and at least 64 bytes; a shorter value
+            // throws IndexOutOfRangeException before every item has been updated.
+            byte[] stringArray = System.Text.Encoding.GetEncoding("iso-8859-1").GetBytes(src.Value);
 
       // Each byte holds two 4-bit fields: the low nibble is taken as acknowledgement and the high
       // nibble as status, so every stored value is in 0..15. Example: byte 0xA3 gives
