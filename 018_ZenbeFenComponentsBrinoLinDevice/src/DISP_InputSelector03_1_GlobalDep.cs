@@ -36,9 +36,9 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
 			global::BrinoLin.Infrastructure.Logging.Log.Debug(this, "Parameter: DISP_InputSelector03_1 " +
 			                                             "start WriteProtection Dependency");
 			calcInfo.CheckArgument(bitEnum);
-			// This selector checks five bits. Bit 2048 is not among them, so a value of 2048 alone
-			// leaves it writable, unlike the other selectors.
+			// This selector checks six bits, including bit 2048, like the other selectors.
 			if ((bitEnum.Value & 8192) != 8192 &&
+			    (bitEnum.Value & 2048) != 2048 &&
 			    (bitEnum.Value & 256) != 256
 			    && (bitEnum.Value & 1024) != 1024 &&
 			    (bitEnum.Value & 512) != 512
