@@ -396,7 +396,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
                 }
                 calcInfo.CheckAttribute(obj, "Handling");
                 Log.Debug(this, "Parameter: STDCO_MeasuringModeCurrentOutput_2 start IsDynamicEnum Dependency: ");
-                calcInfo.CheckArgument(F_PROTECT);
+                calcInfo.CheckArgument(HARTInformation_StatusCode);
                 // Item 2 is offered only for status codes of 5 and above. Zero and negative codes
                 // withhold it.
                 if (HARTInformation_StatusCode.Value >= 5)
