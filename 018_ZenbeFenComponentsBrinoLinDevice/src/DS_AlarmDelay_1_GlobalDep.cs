@@ -27,6 +27,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
 
             // Set the default of the DataObject for device handling, your rules should override this...
             mDataObject.IsDeviceWritable = true;
+            mDataObject.IsPrintable = true;
 
             // Add your own rules:
             // RULE:
