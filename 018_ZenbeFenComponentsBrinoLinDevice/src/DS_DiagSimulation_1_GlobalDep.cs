@@ -29,8 +29,21 @@ public class DS_DiagSimulation_1_GlobalDep : AttributeDependency
         var SIL_ConfigLockStat_1 =  _arguments[1] as EDDEnumerated8DataObject;
         calcInfo.CheckArgument(ResetMinMax_1);
 
-        // With any lock state other than 2, the listed items become invalid. Nothing here sets
-        // them valid again when the state returns to 2.
+        // The listed items are first set valid; with any lock state other than 2, they become
+        // invalid.
+        DS_DiagSimulation_1.SetItemValidity(3, true);
+        DS_DiagSimulation_1.SetItemValidity(6, true);
+        DS_DiagSimulation_1.SetItemValidity(8, true);
+        DS_DiagSimulation_1.SetItemValidity(10, true);
+        DS_DiagSimulation_1.SetItemValidity(11, true);
+        DS_DiagSimulation_1.SetItemValidity(13, true);
+        DS_DiagSimulation_1.SetItemValidity(15, true);
+        DS_DiagSimulation_1.SetItemValidity(17, true);
+        DS_DiagSimulation_1.SetItemValidity(21, true);
+        DS_DiagSimulation_1.SetItemValidity(32, true);
+        DS_DiagSimulation_1.SetItemValidity(38, true);
+        DS_DiagSimulation_1.SetItemValidity(44, true);
+        DS_DiagSimulation_1.SetItemValidity(47, true);
         if (SIL_ConfigLockStat_1.Value != 2)
         {
             DS_DiagSimulation_1.SetItemValidity(3, false);
