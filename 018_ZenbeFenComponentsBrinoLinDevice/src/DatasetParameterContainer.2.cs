@@ -129,7 +129,7 @@ public partial class DatasetParameterContainer : DataObjectContainerBase
                                                       new DeviceReadableWritableAttribute(true, false),
                                                       new NoConstraintsAttribute(),
                                                       new ConstantU32DefaultAttribute((uint)1),
-                                                      new CommunicationConfigHARTAttribute((short)3,(byte)0,65535L,(byte)4),
+                                                      new CommunicationConfigHARTAttribute((short)13,(byte)0,65535L,(byte)4),
                                                       };
     }
     static DataObjectDecoratorAttributeBase[] RJAge_ActInstance_Attrs()
