@@ -353,6 +353,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
         {
             EDDMethodDataObject ProcessWindowFrequency_Button = (EDDMethodDataObject)DataObject;
             EDDBitEnumerated32DataObject HasProcessWindow = (EDDBitEnumerated32DataObject)_arguments[0];
+            calcInfo.CheckArgument(HasProcessWindow);
             // An offline button can never write to the device. Online, the writable state set
             // elsewhere is kept.
             if (!calcInfo.IsParameterOnline(DataObject))
