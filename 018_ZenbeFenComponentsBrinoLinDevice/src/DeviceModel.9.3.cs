@@ -24,9 +24,9 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
             calcInfo.CheckArgument(refmenu_selected);
             EDDEnumerated16DataObject refmae_Sensor_Type = this._arguments[1] as EDDEnumerated16DataObject;
             calcInfo.CheckArgument(refmae_Sensor_Type);
-            // Calibration type here is an enumerated 16-bit object, while the other dependencies
-            // read it as an 8-bit object; the cast below must match the type actually passed.
-            EDDEnumerated16DataObject refmenu_calibrationType = this._arguments[2] as EDDEnumerated16DataObject;
+            // Calibration type is an 8-bit object, as in the other dependencies; the cast below
+            // must match the type actually passed.
+            EDDU8DataObject refmenu_calibrationType = this._arguments[2] as EDDU8DataObject;
             calcInfo.CheckArgument(refmenu_calibrationType);
             EDDEnumerated16DataObject refmenu_Sensor_Manufacturer = this._arguments[3] as EDDEnumerated16DataObject;
             calcInfo.CheckArgument(refmenu_Sensor_Manufacturer);
@@ -49,8 +49,8 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
               (((U16DataObject) refmenu_calibration_variable).Value == 11 || ((U16DataObject) refmenu_calibration_variable).Value == 0 || ((U16DataObject) refmenu_calibration_variable).Value == 1 || ((U16DataObject) refmenu_calibration_variable).Value == 13),
               (((U16DataObject) refmenu_calibration_variable).Value == 11 || ((U16DataObject) refmenu_calibration_variable).Value == 0 || ((U16DataObject) refmenu_calibration_variable).Value == 1 || ((U16DataObject) refmenu_calibration_variable).Value == 13),
               ((int) ((U8DataObject) refmenu_selected).Value == 1),
-              ((int) ((U8DataObject) refmenu_selected).Value == 1 && (int) ((U16DataObject) refmenu_calibrationType).Value != 0),
-              ((int) ((U8DataObject) refmenu_selected).Value == 1 && (int) ((U16DataObject) refmenu_calibrationType).Value == 2),
+              ((int) ((U8DataObject) refmenu_selected).Value == 1 && (int) ((U8DataObject) refmenu_calibrationType).Value != 0),
+              ((int) ((U8DataObject) refmenu_selected).Value == 1 && (int) ((U8DataObject) refmenu_calibrationType).Value == 2),
               (((U16DataObject) refmae_Sensor_Type).Value == 3 || ((U16DataObject) refmae_Sensor_Type).Value == 2 || ((U16DataObject) refmae_Sensor_Type).Value == 20 || ((U16DataObject) refmae_Sensor_Type).Value == 4),
               ((((int) ((U16DataObject) refmae_Sensor_Type).Value == 2 || (int) ((U16DataObject) refmae_Sensor_Type).Value == 3 || (int) ((U16DataObject) refmae_Sensor_Type).Value == 4) || (int) ((U16DataObject) refmae_Sensor_Type).Value == 24) && (int) ((U8DataObject) refmenu_selected).Value == 1),
               ((((int) ((U16DataObject) refmae_Sensor_Type).Value == 2 || (int) ((U16DataObject) refmae_Sensor_Type).Value == 3 || (int) ((U16DataObject) refmae_Sensor_Type).Value == 4) || (int) ((U16DataObject) refmae_Sensor_Type).Value == 24) && (int) ((U8DataObject) refmenu_selected).Value == 1),
