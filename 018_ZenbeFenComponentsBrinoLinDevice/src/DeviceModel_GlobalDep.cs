@@ -64,7 +64,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
                 calcInfo.CheckAttribute(avariableRAW, "Handling");
 
                 Log.Debug(this, "Parameter: STDCO_CurrentRangeOutput_2 start IsDynamicEnum Dependency: ");
-                calcInfo.CheckArgument(aWriteProtection);
+                calcInfo.CheckArgument(aDeviceFamily);
                 // Enumeration item 3 is offered only for device family 5 and above, and is
                 // withdrawn for lower families. The item validity is recomputed on every run, so a
                 // family change takes effect.
@@ -106,7 +106,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
             {
                 avariableRAW.IsNotApplicable = false;
                 Log.Debug(this, "Parameter: STDCO_CurrentRangeOutput_2 start IsDynamicEnum Dependency: ");
-                calcInfo.CheckArgument(aWriteProtection);
+                calcInfo.CheckArgument(aDeviceFamily);
                 if ((aDeviceFamily.Value >= 5))
                 {
                     avariableRAW.SetItemValidity(3, true);
@@ -141,7 +141,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
             {
                 avariableRAW.IsNotApplicable = false;
                 Log.Debug(this, "Parameter: STDCO_CurrentRangeOutput_2 start IsDynamicEnum Dependency: ");
-                calcInfo.CheckArgument(aWriteProtection);
+                calcInfo.CheckArgument(aDeviceFamily);
                 if ((aDeviceFamily.Value >= 5))
                 {
                     avariableRAW.SetItemValidity(3, true);
