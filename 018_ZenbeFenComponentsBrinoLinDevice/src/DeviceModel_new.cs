@@ -136,7 +136,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel {
     /// </summary>
     internal class Offline_SELDAVIKApplScaledVariableProcess_1231666870_508067746_1_MenuItemsList : IEDDMenuItemsListProvider {
         public MenuListItem[] GetList() {
-            MenuListItem[] returnedMenuItems = new MenuListItem[7];
+            MenuListItem[] returnedMenuItems = new MenuListItem[6];
             returnedMenuItems[0] = new ParameterMenuListItem(StyleType.Standard, "PRES_ScaledVariableProcessAlert_1", returnedMenuItems.Length, MenuListItemAttribute.Edit | MenuListItemAttribute.ReadOnly, new string[] {  }, new string[] {  }, new IMenuListItemProvider[] {  }, new Criteria[] {  });
             returnedMenuItems[1] = new ParameterMenuListItem(StyleType.Standard, "PRES_ScaledVariableProcessAlertLow_1", returnedMenuItems.Length, MenuListItemAttribute.Edit | MenuListItemAttribute.ReadOnly, new string[] {  }, new string[] {  }, new IMenuListItemProvider[] {  }, new Criteria[] {  });
             returnedMenuItems[2] = new ParameterMenuListItem(StyleType.Standard, "PRES_ScaledVariableProcessAlertHigh_1", returnedMenuItems.Length, MenuListItemAttribute.Edit | MenuListItemAttribute.ReadOnly, new string[] {  }, new string[] {  }, new IMenuListItemProvider[] {  }, new Criteria[] {  });
