@@ -166,9 +166,9 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
 			// The status is declared as an input, so a status change re-runs this rule.
 			calcInfo.CheckArgument(src);
 			
-			// Item 5 of the choice list is not hidden here. Only the exact values 0x100 and 0x200
-			// lock the choice.
-			if (src.Value == 0x100 || src.Value==0x200)
+			// Item 5 of the choice list is not hidden here. Either of the bits 0x100 and 0x200
+			// locks the choice.
+			if ((src.Value & 0x300) != 0)
 			{
 				dest.IsDeviceWritable = false;
 			}
