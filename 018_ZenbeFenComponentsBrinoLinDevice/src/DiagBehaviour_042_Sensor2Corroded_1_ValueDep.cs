@@ -21,10 +21,10 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
          if (this.IsUpOrDownloadActive() || this.IsRestoreActive())
             return;
 
-         byte[] bytes = System.Text.Encoding.Default.GetBytes(bytesDO.Value);
+         byte[] bytes = System.Text.Encoding.GetEncoding(28591).GetBytes(bytesDO.Value);
          // Keeps the high nibble of byte 4; e.g. 0x90 with setting 5 becomes 0x95.
          bytes[4] = (byte)((bytes[4] & 0xF0) | ((0x0F) & bitEnum.Value));
-         bytesDO.Value = System.Text.Encoding.Default.GetString(bytes);
+         bytesDO.Value = System.Text.Encoding.GetEncoding(28591).GetString(bytes);
          calcInfo.WriteValueToDevice(bytesDO, new global::BrinoLin.BasicDataTypes.StringValue(bytesDO.Value));
       }
    }
