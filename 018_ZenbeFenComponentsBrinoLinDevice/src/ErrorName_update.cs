@@ -29,6 +29,9 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
             EDDEnumerated16DataObject flags = _arguments[1] as EDDEnumerated16DataObject;
             calcInfo.CheckArgument( flags );
 
+            // Start from an empty text so that no message from an earlier calculation is kept.
+            output.Value = "";
+
             // Code 0 means no diagnostic. The text is cleared, and the number prefix further down
             // is skipped for this code. A category letter can still be added, so code 0 with
             // category 0x00 gives just "F".
