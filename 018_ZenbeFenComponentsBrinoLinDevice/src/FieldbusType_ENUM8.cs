@@ -65,7 +65,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
                 new EnumListItem(0x0D, (uint)FieldbusType_ENUM8_List.FieldbusType_FieldbusModbusBootLoader,new LocalizedString("DeviceModelResources", "MODBUS_AndBootloader", "9cac57cd-3d20-60e1-5b17-091567696536", "MODBUS & bootloader", "no description available", new object[0])),
                 new EnumListItem(0x0E, (uint)FieldbusType_ENUM8_List.FieldbusType_FieldbusProfibusDPBootLoader,new LocalizedString("DeviceModelResources", "PROFIBUS_DP_AndBootloader", "96d788ae-96c1-c828-814c-806cd920462b", "PROFIBUS DP & bootloader", "no description available", new object[0])),
                 new EnumListItem(0x0F, (uint)FieldbusType_ENUM8_List.FieldbusType_FieldbusFF_HSEBootLoader,new LocalizedString("DeviceModelResources", "FF_HSE_AndBootloader", "6c9e58b1-0d12-60e1-5b17-09156769652f", "FF HSE & bootloader", "no description available", new object[0])),
-                new EnumListItem(0x10, (uint)FieldbusType_ENUM8_List.FieldbusType_FieldbusPROFINET_BootLoader,new LocalizedString("DeviceModelResources", "PROFINET", "3656f03d-151f-2cd9-091b-1bb8dffee7ce", "PROFINET", "no description available", new object[0]))
+                new EnumListItem(0x10, (uint)FieldbusType_ENUM8_List.FieldbusType_FieldbusPROFINET_BootLoader,new LocalizedString("DeviceModelResources", "PROFINET_AndBootloader", "3656f03d-151f-2cd9-091b-1bb8dffee7ce", "PROFINET & bootloader", "no description available", new object[0]))
             };
         }
     }
