@@ -295,7 +295,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
                                          , new EnumListItem(99, true, 0x02d3, new LocalizedString("DeviceModelResources", "Diag_Ref_Impedance_Warn_u"))  // Sensor reference
                                          , new EnumListItem(100, true, 0x02d4, new LocalizedString("DeviceModelResources", "Diag_Ref_Impedance_Alarm_o"))  // Sensor reference
                                          , new EnumListItem(101, true, 0x02d5, new LocalizedString("DeviceModelResources", "Diag_Ref_Impedance_Warn_o"))  // Sensor reference
-                                         , new EnumListItem(102, true, 0x02da, new LocalizedString("DeviceModelResources", "DiagCalQualityWarn"))  // Calibration quality
+                                         , new EnumListItem(102, true, 0x02de, new LocalizedString("DeviceModelResources", "DiagCalQualityWarn"))  // Calibration quality
                                          , new EnumListItem(103, true, 0x02e4, new LocalizedString("DeviceModelResources", "Sensor_Diag_Cond_4pole_sensor_break"))  // Sensor defective
                                          , new EnumListItem(104, true, 0x0302, new LocalizedString("DeviceModelResources", "DiagSensorDeactivated"))  // Sensor deactivated
                                          , new EnumListItem(105, true, 0x0340, new LocalizedString("DeviceModelResources", "Diag101"))  // Temp. range exceeded
