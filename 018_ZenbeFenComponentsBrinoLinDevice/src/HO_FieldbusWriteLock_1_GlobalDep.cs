@@ -13,7 +13,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel {
 			// ------------------
 			// Calculation Code
 			// ------------------
-			EDDEnumerated16DataObject HO_FieldbusWriteLock_1 = this.DataObject as EDDEnumerated16DataObject;
+			EDDBitEnumerated16DataObject HO_FieldbusWriteLock_1 = this.DataObject as EDDBitEnumerated16DataObject;
 			// Index 0 must be the write-access state, not the lock itself.
 			EDDBitEnumerated16DataObject ST_WriteAccess_1 = _arguments[0] as EDDBitEnumerated16DataObject;
 			
