@@ -21,8 +21,8 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
             calcInfo.CheckArgument(sWOptionsArgument);
             calcInfo.CheckArgument(deviceStatusArgument);
 
-            // The status test below assigns writability in both branches, so it replaces this
-            // offline clear.
+            // The status test below only grants writability when online, so this offline
+            // clear stays in effect.
             if (!calcInfo.IsParameterOnline(methodParameter))
                 methodParameter.IsDeviceWritable = false;
 
@@ -36,9 +36,9 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
 			}
 
 			// This is the same exact-value exclusion list as the commissioning button. A status
-			// outside the list leaves the method writable.
+			// outside the list leaves the method writable when online.
 			if (deviceStatusArgument.Value != 256 && deviceStatusArgument.Value != 1024 && deviceStatusArgument.Value != 4096 && deviceStatusArgument.Value != 1280 && deviceStatusArgument.Value != 4352 && deviceStatusArgument.Value != 5120 && deviceStatusArgument.Value != 5376 && deviceStatusArgument.Value != 512) {
-				methodParameter.IsDeviceWritable = true;
+				methodParameter.IsDeviceWritable = calcInfo.IsParameterOnline(methodParameter);
 			} else {
 				methodParameter.IsDeviceWritable = false;
 			}
