@@ -26,7 +26,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
                         // The unit text comes from the description of the current flow unit item.
                         // If that item is missing, the error is logged and the old unit text is
                         // kept.
-                        ListItem.EnumListItem cur = argEDDFlowUnits.GetCurrentItem();
+                        var cur = argEDDFlowUnits.GetCurrentItem();
                         if (cur != null)
                                 lE_MaxFlow_1.Unit = cur.Description;
                         else
