@@ -99,15 +99,15 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
 			// bit field is left alone.
 			if (IsUpOrDownloadActive() || IsRestoreActive())
 				return;
-			// The same default code page is used on the way in and on the way out, so other bytes
+			// The same single-byte code page is used on the way in and on the way out, so other bytes
 			// survive.
-			byte[] passportByteData = Encoding.Default.GetBytes(dest.Value);
+			byte[] passportByteData = Encoding.GetEncoding("iso-8859-1").GetBytes(dest.Value);
 			// The low half of byte 28 is replaced and the high half is kept. Example: byte 0x3B
 			// with category 0x1 gives 0x31.
 			passportByteData[28] = (byte)((passportByteData[28] & 0xF0) | (0x0F & src.Value));
 			// The value is stored before the write, so that both the tool and the device hold the
 			// new string.
-			dest.Value = Encoding.Default.GetString(passportByteData);
+			dest.Value = Encoding.GetEncoding("iso-8859-1").GetString(passportByteData);
 			// Each change sends the entire bit field to the device.
 			calcInfo.WriteValueToDevice(dest, new
 				global::BrinoLin.BasicDataTypes.StringValue(dest.Value));
