@@ -373,8 +373,8 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
         public MenuListItem[] GetList()
         {
             // The three parameters come before the acceptance question, so the question appears
-            // after the values it asks about. The buffer value here carries HELP, while the buffer
-            // entry page lists the same parameter as READ_ONLY. Changing one attribute does not
+            // after the values it asks about. The buffer value here carries HELP, and the buffer
+            // entry page lists the same parameter as HELP too. Changing one attribute does not
             // change the other.
             return new MenuListItem[]
             {
@@ -392,8 +392,8 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
     internal class ORPCal_1Point_Page_ORPCal_1Point_ShowBuffer1_menuItemList : IEDDMenuItemsListProvider
     {
         /// <summary>
-        /// The buffer value is READ_ONLY on this page, even though the prompt asks for it to be
-        /// entered.
+        /// The buffer value carries HELP on this page, so it can be entered as the prompt asks
+        /// for it to be entered.
         /// </summary>
         public MenuListItem[] GetList()
         {
@@ -403,7 +403,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
             {
                 new ParameterMenuListItem("HA_paramMeasMVValueORP_pH_0", MenuListItemAttribute.HELP),
                 new StringMenuListItem(0, new LocalizedString("DeviceModelResources", "CAL_ENTER_ORPMV_BUFFER", "cf6f981f-e752-3fa1-b1f0-4755b286abaa", "Please enter the buffer value.", "")),
-                new ParameterMenuListItem("HA_paramORPMVCalBufferValue_pH_0", MenuListItemAttribute.READ_ONLY),
+                new ParameterMenuListItem("HA_paramORPMVCalBufferValue_pH_0", MenuListItemAttribute.HELP),
             };
         }
     }
