@@ -307,10 +307,9 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
                 question = new UnlocalizedString("Error");
                 questionDetails = new LocalizedStringValue();
                 // The offline lock flag is latched here, before any device read, so
-                // PostDownloadToDevice can restore the offline lock later. The flag is only ever
-                // set to true in the code shown.
-                if ( ( (U16DataObject) (OfflineDataset as OfflineDeviceModelDataset).Parameters.STD_LockingState_1).Value != 0x0000 ) 
-                OfflineDTMWasLockedBeforeDownload = true;
+                // PostDownloadToDevice can restore the offline lock later. The flag is set anew
+                // on every download.
+                OfflineDTMWasLockedBeforeDownload = ( ( (U16DataObject) (OfflineDataset as OfflineDeviceModelDataset).Parameters.STD_LockingState_1).Value != 0x0000 );
 
 // :END
 //==========================
@@ -419,8 +418,8 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
                 }
 
                     // The outcome of the Set_AccessCode child call decides whether the lock state
-                    // is polled. If the write fails, deviceIsLocked stays false and the code goes
-                    // on to set the download marker.
+                    // is polled. If the write fails, the device is treated as locked and the
+                    // download marker is not set.
                     if (context.ExecutionResult.Result.IsSuccessful())
                     {
                     i = 0;
@@ -456,10 +455,11 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
     i = i + 1;
     } while (((LockingState & 0x200) == 0x200) && i <= 10);
 
-      // If the lock bit is still set after polling, an error is reported, but deviceIsLocked is
-      // not set in this branch.
+      // If the lock bit is still set after polling, an error is reported and the device is
+      // treated as locked.
       if ((LockingState & 0x200) == 0x200)
       {
+      deviceIsLocked = true;
       result = new BrinoLinException("Cannot start download. Device is SW-Locked.");
       questionDetails = new LocalizedStringValue("DeviceModelResources", "DownloadNotPossibleDeviceLocked", "f3dfad43-9dd3-726c-855c-8b4962a97b9b", "Download is not possible. Device is locked.", "-");
       }
@@ -472,10 +472,15 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
       result = BrinoLinException.Success;
       }
       }
+      else
+      {
+      deviceIsLocked = true;
+      result = new BrinoLinException("Cannot start download. Device is SW-Locked.");
+      questionDetails = new LocalizedStringValue("DeviceModelResources", "DownloadNotPossibleDeviceLocked", "f3dfad43-9dd3-726c-855c-8b4962a97b9b", "Download is not possible. Device is locked.", "-");
       }
       }
-                // Skipped only when an HW or SIL lock was found. The SW-lock-timeout path still
-                // reaches this point.
+      }
+                // Skipped when an HW, SIL or remaining SW lock was found.
                 if (!deviceIsLocked)
                 {
 // :END
