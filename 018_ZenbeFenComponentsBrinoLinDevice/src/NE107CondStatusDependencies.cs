@@ -64,10 +64,10 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
 				return;
 			}
 
-            // The edit is done on bytes. The string goes to bytes with the default code page and
+            // The edit is done on bytes. The string goes to bytes with the ISO-8859-1 code page and
             // comes back with the same one. It must be at least 22 bytes long, or the index below
             // throws.
-            Byte[] data = Encoding.Default.GetBytes(m_changedDataObject.Value);  
+            Byte[] data = Encoding.GetEncoding("iso-8859-1").GetBytes(m_changedDataObject.Value);  
  
             // Puts the low 4 bits of this category into the high nibble of byte 21 and keeps the
             // low nibble as it was. Values above 15 are cut, so 18 gives 2. With value 6 and byte
@@ -76,7 +76,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
 
 			// The stored value is updated first, so the write below sends the same string the tool
 			// now holds.
-			m_changedDataObject.Value = System.Text.Encoding.Default.GetString(data);
+			m_changedDataObject.Value = System.Text.Encoding.GetEncoding("iso-8859-1").GetString(data);
 
             calcInfo.WriteValueToDevice(m_changedDataObject, new StringValue(m_changedDataObject.Value)); 
 		}
