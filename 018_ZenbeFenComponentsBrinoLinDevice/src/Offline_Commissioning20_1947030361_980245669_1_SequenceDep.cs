@@ -904,11 +904,11 @@ public class Offline_Commissioning20_1947030361_980245669_1_SequenceDep : Sequen
 	                    WriteParameter(InformationRewritten_Copy, new U32Value((UInt32)EBitEnumerated32.Bit_0), EButtonType.NEXT);
 						WriteParameterFlag = true;
 	                }
-					// This is the broadest test: any value without Bit_0 is written, so with zero,
-					// 2 or 4 the earlier test and this one can both issue WriteParameter in the
-					// same pass. A value of 0 reaches only this test. A value that already holds
+					// This is the broadest test: any value without Bit_0 that no earlier test has
+					// written is written here, so at most one WriteParameter is issued per
+					// pass. A value of 0 reaches only this test. A value that already holds
 					// Bit_0, like 1, skips all four and goes straight on.
-					if ((InformationRewritten_Copy.Value & (uint) EBitEnumerated32.Bit_0) != (uint)EBitEnumerated32.Bit_0 && InformationRewritten_Copy.IsDeviceWritable)
+					if (WriteParameterFlag == false && (InformationRewritten_Copy.Value & (uint) EBitEnumerated32.Bit_0) != (uint)EBitEnumerated32.Bit_0 && InformationRewritten_Copy.IsDeviceWritable)
 	                {
 	                    // This write parameter statement, notifying the user and ensuring
 	                    // the availability of the DD variable.
