@@ -128,6 +128,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
 			calcInfo.CheckArgument(MeasurementType);
 			calcInfo.CheckArgument(CstLinType);
 			calcInfo.CheckArgument(BottomType);
+			calcInfo.CheckArgument(DoYouNeedALinearizedVariable);
 			calcInfo.CheckArgument(SensorTrim);
 			calcInfo.CheckArgument(CommandExtStatus);
 			calcInfo.CheckArgument(RadarTanHeightunit);
