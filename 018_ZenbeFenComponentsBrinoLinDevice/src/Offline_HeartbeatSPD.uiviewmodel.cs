@@ -22,7 +22,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
         /// pass false through this overload.
         /// </summary>
         public Offline_HeartbeatSPD_1986443254_1120048361_1_UIViewModel(System.Boolean fromDesigner)
-            : base (new BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.EDDParameterViewModelRepository(), new BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.EDDParameterViewModelFactory(), new Offline_HeartbeatSPD_1986443254_1120048361_1_MenuItemsList(), false, fromDesigner: fromDesigner)
+            : base (new global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.EDDParameterViewModelRepository(), new global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.EDDParameterViewModelFactory(), new Offline_HeartbeatSPD_1986443254_1120048361_1_MenuItemsList(), false, fromDesigner: fromDesigner)
         {
         }
     }
