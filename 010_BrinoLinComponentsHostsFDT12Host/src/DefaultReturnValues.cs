@@ -364,7 +364,7 @@ namespace BrinoLin.Components.Hosts.FDT12Host
            @" xmlns:fdt=""x-schema:FDTDataTypesSchema.xml"">" +
            @"<FDTUserMessage messageType=""messageQuestion""" + 
            @" messageButtons=""buttonsOkCancel""" +
-           @"messageDefault=""buttonCancel"" title=""Information""></FDTUserMessage></FDT>";
+           @" messageDefault=""buttonCancel"" title=""Information""></FDTUserMessage></FDT>";
         }
         #endregion
 
@@ -399,10 +399,10 @@ namespace BrinoLin.Components.Hosts.FDT12Host
 			    "<?xml version=\"1.0\"?>" + 
                 "<FDT xmlns=\"x-schema:DTMParameterSchema.xml\" " +
                 "xmlns:fdt=\"x-schema:FDTDataTypesSchema.xml\"" +
-                "fdt:storageState=\"persistent\" fdt:dataSetState=\"default \"><fdt:DtmDeviceType " +
+                " fdt:storageState=\"persistent\" fdt:dataSetState=\"default \"><fdt:DtmDeviceType " +
                 ">" +
                 "<fdt:VersionInformation name=\"default\" vendor=\"default Vendor name\" version=\"1.0\" date=\"2009-01-31\"" +
-                "descriptor=\"Bus coupler\"/><fdt:BusCategories><fdt:BusCategory " +
+                " descriptor=\"Bus coupler\"/><fdt:BusCategories><fdt:BusCategory " +
                 "busCategory=\"000000-0000-0000-0000-0000000\"/></fdt:BusCategories></fdt:DtmDeviceType><DtmDevice " +
                 "fdt:tag=\"00PGH10EC001\"><fdt:ChannelReferences><fdt:ChannelReference " +
                 "idref=\"Binary input\"/></fdt:ChannelReferences></DtmDevice></FDT>";
