@@ -1,7 +1,6 @@
 using System;
 using System.Collections;
 using System.IO;
-using System.Security;
 using System.Globalization;
 using System.Security.Cryptography;
 using System.Text;
@@ -464,9 +463,7 @@ namespace BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.Types.Configurat
                 // DeviceTypeInformation string is then used unchanged.
                 if( TextfileContent != "" )
                 {
-                    // The GSD text is escaped because it ends up inside the XML document, where
-                    // characters such as '<' and '&' would otherwise break the markup.
-                    TextfileContent = SecurityElement.Escape( TextfileContent );
+                    // Not escaped here: DTMDeviceTypeParameters escapes the whole value.
                     DeviceTypeInformation += Environment.NewLine + TextfileContent;
                 }
                 // The instance identifier is appended to SubDeviceType, so two installations of
