@@ -43,5 +43,20 @@ namespace FieldDevices.Tests.DeviceModelBase
                 new TransactionResponseBase[] { new HartTransactionResponse(211, HartTransactionResponse.eStatusType.CommandResponse, 0, 0, new byte[] { 3, 1 }) });
             Assert.False(shortAnswer.Exception.IsSuccess());
         }
+
+        [Fact]
+        public void AfterTheSlaveShortensTheSegmentTheCloseStillSendsCommand211()
+        {
+            IReadBlockDataTransferTransactionFactory factory = new HARTTransactionFactoryRead();
+            factory.GetOpenBlockDataTransferTransactions(Configuration(), null);
+            byte[] answer = { 3, 1, 40, 0, 0, 0, 0 };
+            ExtractTransactionsResult opened = factory.ExtractOpenBlockDataTransferTransactions(Configuration(),
+                new TransactionResponseBase[] { new HartTransactionResponse(211, HartTransactionResponse.eStatusType.CommandResponse, 0, 0, answer) });
+
+            // the configuration handed on with the shorter length keeps the command numbers
+            GetTransactionsResult close = factory.GetCloseBlockDataTransferTransactions(opened.Configuration, null);
+
+            Assert.Equal(211, Assert.IsType<HartTransactionRequest>(Assert.Single(close.Result)).CommandNumber);
+        }
     }
 }
