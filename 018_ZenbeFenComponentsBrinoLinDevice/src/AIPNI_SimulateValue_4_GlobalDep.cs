@@ -79,8 +79,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel {
 				}
 			else if(SimulateActive_WriteProtection_SelectorDataObject.Value == 2){
 				 calcInfo.CheckArgument(AIPNI_InternalChannel_4);
-				// This branch also reads the unit from the input selector entry.
-				EnumListItem current = AIPNI_InputSelector_4.GetCurrentItem();
+				EnumListItem current = AIPNI_InternalChannel_4.GetCurrentItem();
 				if (current != null) {
 					writeProtectedFloatDataObject.Unit = current.Description;
 				} else {
