@@ -85,8 +85,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel {
 				}
 			else if(SimulateActive_WriteProtection_SelectorDataObject.Value == 4){
 				 calcInfo.CheckArgument(AIPNI_ProcessValueValue_4);
-				// The unit comes from the input selector in this branch as well.
-				EnumListItem current = AIPNI_InputSelector_4.GetCurrentItem();
+				EnumListItem current = AIPNI_ProcessValueValue_4.GetCurrentItem();
 				if (current != null) {
 					ProcessValueValueDataObject.Unit = current.Description;
 				} else {
