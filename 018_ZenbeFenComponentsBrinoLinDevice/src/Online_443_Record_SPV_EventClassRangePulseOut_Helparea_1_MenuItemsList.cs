@@ -33,7 +33,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
 				// items that follow. The resource key is matched as written, including its
 				// trailing character. All items reference
 				// "Parameters.SPV_EventClassRangePulseOut_1".
-				menuItemsList[0] = new StringMenuListItem(0, new LocalizedString("DeviceModelResources","AssignLevelOfEventNoX_443 ","897e7810-b67a-736e-767d-0b2e01070822","","Wizard help text"), new Font(true, false, true, 100, Color.Black, Color.Empty), true, new string[] { "Parameters.SPV_EventClassRangePulseOut_1" });
+				menuItemsList[0] = new StringMenuListItem(0, new LocalizedString("DeviceModelResources","AssignLevelOfEventNoX_443","897e7810-b67a-736e-767d-0b2e01070822","","Wizard help text"), new Font(true, false, true, 100, Color.Black, Color.Empty), true, new string[] { "Parameters.SPV_EventClassRangePulseOut_1" });
 				menuItemsList[1] = new StringMenuListItem(0, new LocalizedString("DeviceModelResources","AssignBehaviorOfDiagnosticNo443_OH","41533246-a64f-1810-26db-c90fcee508d9","Help text","Wizard help text"), new Font(false, false, false, 100, Color.Black, Color.Empty), true, new string[] { "Parameters.SPV_EventClassRangePulseOut_1" });
 				// The separator's fallback text starts with "\n", which places the asterisk row on
 				// its own line after the help text.
