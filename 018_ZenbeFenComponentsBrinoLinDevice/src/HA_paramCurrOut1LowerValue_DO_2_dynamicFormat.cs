@@ -108,6 +108,11 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
                 floatDataObject.EditFormat = ".2f";
                 floatDataObject.DisplayFormat = ".2f";
             }
+            else if (arg_dvAccelLoopPV_performingSensorTrim_.Value == 3 && arg_dvPVanalogSelect.Value == 1)
+            {
+                floatDataObject.EditFormat = ".3f";
+                floatDataObject.DisplayFormat = ".3f";
+            }
 
             else if (arg_dvAccelLoopPV_performingSensorTrim_.Value == 0 && arg_dvPVanalogSelect.Value == 1)
             {
