@@ -174,9 +174,8 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
 			//hide "do not check"
 			dest.SetItemValidity(5, false);
 			
-			// The choice is locked only when the status is exactly 0x100 or 0x200. A status that
-			// combines one of these with other bits, such as 0x300, leaves it editable.
-			if (src.Value == 0x100 || src.Value==0x200)
+			// Either of the bits 0x100 and 0x200 locks the choice.
+			if ((src.Value & 0x300) != 0)
 			{
 				dest.IsDeviceWritable = false;
 			}
