@@ -169,9 +169,8 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
 			//hide "do not check"
 			dest.SetItemValidity(5, false);
 			
-			// The choice is locked only for 0x100 or 0x200 exactly. Status values with other bits
-			// also set stay editable.
-			if (src.Value == 0x100 || src.Value==0x200)
+			// Either of the bits 0x100 and 0x200 locks the choice.
+			if ((src.Value & 0x300) != 0)
 			{
 				dest.IsDeviceWritable = false;
 			}
