@@ -169,9 +169,8 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
 			//hide "do not check"
 			dest.SetItemValidity(5, false);
 			
-			// Only the exact values 0x100 and 0x200 lock the choice. A value such as 0x300 does
-			// not.
-			if (src.Value == 0x100 || src.Value==0x200)
+			// Either of the bits 0x100 and 0x200 locks the choice.
+			if ((src.Value & 0x300) != 0)
 			{
 				dest.IsDeviceWritable = false;
 			}
