@@ -171,9 +171,8 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
 			//hide "do not check"
 			dest.SetItemValidity(5, false);
 			
-			// The choice is locked only for the exact status values 0x100 and 0x200. Any mix of
-			// bits compares unequal and stays editable.
-			if (src.Value == 0x100 || src.Value==0x200)
+			// Either of the bits 0x100 and 0x200 locks the choice.
+			if ((src.Value & 0x300) != 0)
 			{
 				dest.IsDeviceWritable = false;
 			}
