@@ -168,9 +168,9 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
 			// changes.
 			calcInfo.CheckArgument(src);
 			
-			// Unlike the rules above, this one does not hide item 5 of the choice list. Only 0x100
-			// or 0x200 exactly lock the choice.
-			if (src.Value == 0x100 || src.Value==0x200)
+			// Unlike the rules above, this one does not hide item 5 of the choice list. Either of the
+			// bits 0x100 and 0x200 locks the choice.
+			if ((src.Value & 0x300) != 0)
 			{
 				dest.IsDeviceWritable = false;
 			}
