@@ -166,9 +166,9 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
 			// The status is registered as an input, so this rule runs again when it changes.
 			calcInfo.CheckArgument(src);
 			
-			// Item 5 of the choice list is not hidden here. The lock applies only when the status
-			// equals 0x100 or 0x200 exactly.
-			if (src.Value == 0x100 || src.Value==0x200)
+			// Item 5 of the choice list is not hidden here. Either of the bits 0x100 and 0x200
+			// locks the choice.
+			if ((src.Value & 0x300) != 0)
 			{
 				dest.IsDeviceWritable = false;
 			}
