@@ -67,5 +67,17 @@ namespace FieldDevices.Tests.DeviceModels
             model.Parameters.MS_Unit_1.Value = 35;
             Assert.Equal(1123.15f, model.Parameters.ST1_SensorUpperLimit_1.Value, 2);
         }
+
+        [Fact]
+        public void AlarmDelayIsPrintedAgainOnceTheOperationalStateIsNormalAgain()
+        {
+            TMT.OfflineDeviceModelDataset model = InitializedModel();
+
+            model.Parameters.DS_OperationalState_1.Value = 6;
+            Assert.False(model.Parameters.DS_AlarmDelay_1.IsPrintable);
+
+            model.Parameters.DS_OperationalState_1.Value = 5;
+            Assert.True(model.Parameters.DS_AlarmDelay_1.IsPrintable);
+        }
     }
 }
