@@ -19,14 +19,14 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
             EDDBitEnumerated16DataObject deviceStatusArgument = _arguments[0] as EDDBitEnumerated16DataObject;
             calcInfo.CheckArgument(deviceStatusArgument);
 
-            // The status test below always assigns writability, so this offline clear does not
-            // last.
+            // The status test below only grants writability when online, so this offline
+            // clear stays in effect.
             if (!calcInfo.IsParameterOnline(methodParameter))
                 methodParameter.IsDeviceWritable = false;
 
             /* Begin dependency logic */
             if (deviceStatusArgument.Value != 256 && deviceStatusArgument.Value != 1024 && deviceStatusArgument.Value != 4096 && deviceStatusArgument.Value != 1280 && deviceStatusArgument.Value != 4352 && deviceStatusArgument.Value != 5120 && deviceStatusArgument.Value != 5376 && deviceStatusArgument.Value != 512) {
-				methodParameter.IsDeviceWritable = true;
+				methodParameter.IsDeviceWritable = calcInfo.IsParameterOnline(methodParameter);
 			} else {
 				methodParameter.IsDeviceWritable = false;
 			}
