@@ -25,7 +25,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
             calcInfo.CheckArgument(sWOptionsArgument2);
             calcInfo.CheckArgument(deviceStatusArgument);
 
-            // The status rule below always assigns writability, so it replaces this offline clear.
+            // The status rule below only grants writability when online, so this offline clear stays.
             if (!calcInfo.IsParameterOnline(methodParameter))
                 methodParameter.IsDeviceWritable = false;
 
@@ -39,7 +39,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
 			// Only status 256 disables the method. Every other value, including 1280 and 5376,
 			// leaves it writable here.
 			if (deviceStatusArgument.Value != 256) {
-				methodParameter.IsDeviceWritable = true;
+				methodParameter.IsDeviceWritable = calcInfo.IsParameterOnline(methodParameter);
 			} else {
 				methodParameter.IsDeviceWritable = false;
 			}
