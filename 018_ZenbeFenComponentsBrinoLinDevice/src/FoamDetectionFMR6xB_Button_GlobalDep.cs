@@ -25,8 +25,8 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
             calcInfo.CheckArgument(activeMediumArgument);
             calcInfo.CheckArgument(deviceStatusArgument);
 
-            // Both branches of the status test assign writability, so this offline clear is
-            // replaced.
+            // The status test below only grants writability when online, so this offline
+            // clear stays in effect.
             if (!calcInfo.IsParameterOnline(methodParameter))
                 methodParameter.IsDeviceWritable = false;
 
@@ -40,7 +40,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
 			}
 
 			if (deviceStatusArgument.Value != 256 && deviceStatusArgument.Value != 1024 && deviceStatusArgument.Value != 4096 && deviceStatusArgument.Value != 1280 && deviceStatusArgument.Value != 4352 && deviceStatusArgument.Value != 5120 && deviceStatusArgument.Value != 5376 && deviceStatusArgument.Value != 512) {
-				methodParameter.IsDeviceWritable = true;
+				methodParameter.IsDeviceWritable = calcInfo.IsParameterOnline(methodParameter);
 			} else {
 				methodParameter.IsDeviceWritable = false;
 			}
