@@ -31,8 +31,8 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
             calcInfo.CheckArgument(measuredSafeLowArgument);
             calcInfo.CheckArgument(measuredSafeHighArgument);
 
-            // This offline clear is overwritten by the unconditional assignment in the dependency
-            // block below, so the later rule decides the final value.
+            // The dependency block below only grants writability when online, so this offline
+            // clear stays in effect.
             if (!calcInfo.IsParameterOnline(methodParameter))
                 methodParameter.IsDeviceWritable = false;
 
@@ -48,7 +48,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
 			// above the low limit. With low 3.6 and high 3.6, the method is not writable in state
 			// 32989.
 			if (deviceStatusArgument.Value != 256 && deviceStatusArgument.Value != 1280 && deviceStatusArgument.Value != 5376 && (stateOfOperationArgument.Value != 32989 || (measuredSafeLowArgument.Value - 3.6f == 0 || measuredSafeLowArgument.Value - 3.6f > 0) && measuredSafeHighArgument.Value - measuredSafeLowArgument.Value > 0)) {
-				methodParameter.IsDeviceWritable = true;
+				methodParameter.IsDeviceWritable = calcInfo.IsParameterOnline(methodParameter);
 			} else {
 				methodParameter.IsDeviceWritable = false;
 			}
