@@ -21,7 +21,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
         /// factory are created per instance and are not shared with other pages.
         /// </summary>
         public Offline_OfflinePreselectionPage_1995223166_2055913480_1_UIViewModel(System.Boolean fromDesigner)
-            : base (new BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.EDDParameterViewModelRepository(), new BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.EDDParameterViewModelFactory(), new Offline_OfflinePreselectionPage_1995223166_2055913480_1_MenuItemsList(), false, fromDesigner: fromDesigner)
+            : base (new global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.EDDParameterViewModelRepository(), new global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.EDDParameterViewModelFactory(), new Offline_OfflinePreselectionPage_1995223166_2055913480_1_MenuItemsList(), false, fromDesigner: fromDesigner)
         {
         }
     }
