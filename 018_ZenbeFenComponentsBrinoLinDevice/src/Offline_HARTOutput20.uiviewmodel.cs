@@ -21,7 +21,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
         /// help texts alone does not show up through this view model.
         /// </summary>
         public Offline_HARTOutput20_2034870578_415768718_1_UIViewModel(System.Boolean fromDesigner)
-            : base (new BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.EDDParameterViewModelRepository(), new BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.EDDParameterViewModelFactory(), new Offline_HARTOutput20_2034870578_415768718_1_MenuItemsList(), false, fromDesigner: fromDesigner)
+            : base (new global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.EDDParameterViewModelRepository(), new global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.EDDParameterViewModelFactory(), new Offline_HARTOutput20_2034870578_415768718_1_MenuItemsList(), false, fromDesigner: fromDesigner)
         {
         }
     }
