@@ -23,7 +23,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
         /// that positional flag.
         /// </summary>
         public Offline_MeasuringUnits_1992080801_237808864_1_UIViewModel(System.Boolean fromDesigner)
-            : base (new BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.EDDParameterViewModelRepository(), new BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.EDDParameterViewModelFactory(), new Offline_MeasuringUnits_1992080801_237808864_1_MenuItemsList(), false, fromDesigner: fromDesigner)
+            : base (new global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.EDDParameterViewModelRepository(), new global::BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.EDDParameterViewModelFactory(), new Offline_MeasuringUnits_1992080801_237808864_1_MenuItemsList(), false, fromDesigner: fromDesigner)
         {
         }
     }
