@@ -25,7 +25,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
                         // The unit text comes from the description of the current length unit
                         // item. If there is none, the error is logged and the previous unit text
                         // stays.
-                        ListItem.EnumListItem cur = argEDDLengthUnits.GetCurrentItem();
+                        var cur = argEDDLengthUnits.GetCurrentItem();
                         if (cur != null)
                                 lE_InnerPipeDiameter_1.Unit = cur.Description;
                         else
