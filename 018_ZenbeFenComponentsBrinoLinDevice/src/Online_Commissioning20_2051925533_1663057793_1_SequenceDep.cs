@@ -123,6 +123,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
 			calcInfo.CheckArgument(MediumType);
 			calcInfo.CheckArgument(ApplicationType);
 			calcInfo.CheckArgument(CstLinType);
+			calcInfo.CheckArgument(DoYouNeedALinearizedVariable);
 			calcInfo.CheckArgument(SignalLevel);
 			calcInfo.CheckArgument(LevelCorrectNo);
 			calcInfo.CheckArgument(UnitDistanceAndLevel);
