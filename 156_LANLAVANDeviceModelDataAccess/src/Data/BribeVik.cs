@@ -366,6 +366,11 @@ namespace LANLAVAN.DeviceModel.DataAccess.Data {
       } else {
         for (int i = 0; i < textIn.Length; i++) {
           char current = textIn[i]; //Pull out the current character that is being looked at.
+          // A whole surrogate pair is one valid character above 0xFFFF and is kept.
+          if (char.IsSurrogatePair(textIn, i)) {
+            textOut.Append(current).Append(textIn[++i]);
+            continue;
+          }
           // See (http://www.w3.org/TR/xml/#charsets) for details on valid XML character ranges.
           if ((current == 0x9) ||
                (current == 0xA) ||
