@@ -26,5 +26,30 @@ namespace FieldDevices.Tests.Infrastructure
                 Directory.Delete(Path.GetDirectoryName(Path.GetDirectoryName(folder)), true);
             }
         }
+
+        [Fact]
+        public void ModuleFoldersOfASecondApplicationAreAddedAfterAFolderThatHoldsTwoModules()
+        {
+            // The host's one resolver gets each device application's module folders; two modules of the first
+            // application stand in one folder, and the second application's folder is added after them.
+            string root = Path.Combine(Path.GetTempPath(), Path.GetRandomFileName());
+            string shared = Path.Combine(root, "Shared"), second = Path.Combine(root, "Second");
+            Directory.CreateDirectory(shared);
+            Directory.CreateDirectory(second);
+            try
+            {
+                File.WriteAllText(Path.Combine(second, "Module.dll"), "");
+                using (AssemblyResolver resolver = new AssemblyResolver(root))
+                {
+                    resolver.AppendSearchPath(shared, shared);
+                    resolver.AppendSearchPath(second);
+                    Assert.Equal(Path.Combine(second, "Module.dll").ToLowerInvariant(), resolver.ResolveAssemblyPathFile("Module").ToLowerInvariant());
+                }
+            }
+            finally
+            {
+                Directory.Delete(root, true);
+            }
+        }
     }
 }
