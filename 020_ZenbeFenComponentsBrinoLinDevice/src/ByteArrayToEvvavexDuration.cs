@@ -51,7 +51,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
 			milliSeconds += selfByteArr.Value[1] << 16;
 			milliSeconds += selfByteArr.Value[2] << 8;
 			milliSeconds += selfByteArr.Value[3];
-			// Hours above 255 wrap when cast to byte; minutes are always 0..59.
+			// Hours are written low byte first across both bytes; minutes are always 0..59.
 			long days_hours = milliSeconds / 1000 / 60 / 60;
 			milliSeconds -= (days_hours * 60 * 60 * 1000);
 
@@ -59,7 +59,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
 
 
 			daysHMS[0] = (byte)days_hours;
-			daysHMS[1] = 0;
+			daysHMS[1] = (byte)(days_hours >> 8);
 			daysHMS[2] = (byte)minutes;
 			daysHMS[3] = 0;
 
