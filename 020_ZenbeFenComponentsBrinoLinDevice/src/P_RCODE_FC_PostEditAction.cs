@@ -32,7 +32,13 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
 			if (strPasswd == "")
 			bv_P_RCODE_FC2.Value = 0;
 			else
-			bv_P_RCODE_FC2.Value = System.Convert.ToUInt16(strPasswd);
+			{
+				ushort code;
+				if (System.UInt16.TryParse(strPasswd, out code))
+				bv_P_RCODE_FC2.Value = code;
+				else
+				Log.Debug(this, "P_RCODE_FC / PostEditAction: entry is not an unsigned 16-bit number");
+			}
 		}
 	} //end P_RCODE_FC_PostEditAction
 
