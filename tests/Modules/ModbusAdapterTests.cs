@@ -32,6 +32,19 @@ namespace FieldDevices.Tests.Modules
         }
 
         [Fact]
+        public void AModbusExceptionCodeAbove9ComesBackFromItsTelegram()
+        {
+            // 0x0B: the gateway's target device failed to respond; the builder writes it as hex "0B".
+            string reference = Guid.NewGuid().ToString();
+            FdtCommTransactionResponseParameters[] answer = ModbusXMLTransformer.BuildTransactionResponse(BrinoLinException.Success, reference,
+                new[] { new ModbusExceptionResponse(BrinoLin.Extension.Services.Implementation.Application.Communication.TransactionManagementService.Modbus.eModbusServices.ReadHoldingRegisters, 0x0B) },
+                new[] { "1" }, null);
+            OnTransactionResponseResponseData parsed = ModbusXMLTransformer.ParseTransactionResponse(new OnTransactionResponseRequestData(answer[0].FdtXmlDocument, "1"));
+
+            Assert.Equal(0x0B, Assert.IsType<ModbusExceptionResponse>(parsed.ResponseParameters).modbusExceptionCode);
+        }
+
+        [Fact]
         public void CommunicationTheFrameEnablesAndDisablesReachesTheAdaptersClient()
         {
             // As the HART adapter: the communication manager behind the Modbus port must learn it, or the device
