@@ -98,15 +98,15 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
 			// of the bit field is not disturbed.
 			if (IsUpOrDownloadActive() || IsRestoreActive())
 				return;
-			// One default code page is used both ways, so untouched bytes go back as they were
+			// One ISO-8859-1 code page is used both ways, so untouched bytes go back as they were
 			// read.
-			byte[] passportByteData = Encoding.Default.GetBytes(dest.Value);
+			byte[] passportByteData = Encoding.GetEncoding("iso-8859-1").GetBytes(dest.Value);
 			// The low half of byte 29 is replaced and the high half is kept. Example: byte 0x80
 			// with category 0xF gives 0x8F.
 			passportByteData[29] = (byte)((passportByteData[29] & 0xF0) | (0x0F & src.Value));
 			// The value is stored before the write, so that the tool and the device hold the same
 			// string.
-			dest.Value = Encoding.Default.GetString(passportByteData);
+			dest.Value = Encoding.GetEncoding("iso-8859-1").GetString(passportByteData);
 			// Every change writes the whole bit field to the device.
 			calcInfo.WriteValueToDevice(dest, new
 				global::BrinoLin.BasicDataTypes.StringValue(dest.Value));

@@ -28,16 +28,16 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
             }
 
             // The string is turned into bytes so one nibble can be edited, then turned back. The
-            // round trip relies on Encoding.Default mapping each byte to one character and back
+            // round trip relies on ISO-8859-1 mapping each byte to one character and back
             // unchanged. The string must be at least 63 characters long, or the index below
             // throws.
-            byte[] systemCommandRaw = Encoding.Default.GetBytes(d_systemCommandRaw.Value);
+            byte[] systemCommandRaw = Encoding.GetEncoding("iso-8859-1").GetBytes(d_systemCommandRaw.Value);
             // Only the low nibble of byte 62 is replaced, and the high nibble is kept for the
             // ConfigurationCurrentOutput setting. The value is masked to four bits, so 0x12 is
             // stored as 0x2. Example: byte 0x3A with value 5 becomes 0x35.
             systemCommandRaw[62] = (byte)((systemCommandRaw[62] & 0xF0) | (0x0F & DisplayedNotUsedInCalc.Value));
 
-            d_systemCommandRaw.Value = Encoding.Default.GetString(systemCommandRaw);
+            d_systemCommandRaw.Value = Encoding.GetEncoding("iso-8859-1").GetString(systemCommandRaw);
             // The whole bit string goes to the device, not only the changed nibble. This is why
             // the sibling nibble must keep its current value.
             calcInfo.WriteValueToDevice(d_systemCommandRaw, new StringValue(d_systemCommandRaw.Value));
@@ -90,14 +90,14 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
                 return;
             }
 
-            byte[] systemCommandRaw = Encoding.Default.GetBytes(d_systemCommandRaw.Value);
+            byte[] systemCommandRaw = Encoding.GetEncoding("iso-8859-1").GetBytes(d_systemCommandRaw.Value);
                         // Byte 62 holds two settings: this one goes in the high nibble, and the
                         // low nibble belongs to the SimulationInputCSensor1 setting. Masking with
                         // 0x0F keeps that neighbour intact. Example: byte 0x3A with value 5
                         // becomes 0x5A.
                         systemCommandRaw[62] = (byte)((systemCommandRaw[62] & 0x0F) | ((0x0F & DisplayedNotUsedInCalc.Value) << 4));
 
-            d_systemCommandRaw.Value = Encoding.Default.GetString(systemCommandRaw);
+            d_systemCommandRaw.Value = Encoding.GetEncoding("iso-8859-1").GetString(systemCommandRaw);
             calcInfo.WriteValueToDevice(d_systemCommandRaw, new StringValue(d_systemCommandRaw.Value));
 
         }
@@ -145,12 +145,12 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
                 return;
             }
 
-            byte[] systemCommandRaw = Encoding.Default.GetBytes(d_systemCommandRaw.Value);
+            byte[] systemCommandRaw = Encoding.GetEncoding("iso-8859-1").GetBytes(d_systemCommandRaw.Value);
             // Low nibble of byte 63. The high nibble belongs to ConfigurationSensor1, so it is
             // preserved by the 0xF0 mask.
             systemCommandRaw[63] = (byte)((systemCommandRaw[63] & 0xF0) | (0x0F & DisplayedNotUsedInCalc.Value));
 
-            d_systemCommandRaw.Value = Encoding.Default.GetString(systemCommandRaw);
+            d_systemCommandRaw.Value = Encoding.GetEncoding("iso-8859-1").GetString(systemCommandRaw);
             calcInfo.WriteValueToDevice(d_systemCommandRaw, new StringValue(d_systemCommandRaw.Value));
 
         }
@@ -196,13 +196,13 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
                 return;
             }
 
-            byte[] systemCommandRaw = Encoding.Default.GetBytes(d_systemCommandRaw.Value);
+            byte[] systemCommandRaw = Encoding.GetEncoding("iso-8859-1").GetBytes(d_systemCommandRaw.Value);
                         // Byte 63 is shared too. This setting takes the high nibble and
                         // ConfigurationSensor2 keeps the low one. The shift by 4 puts value 5 into
                         // bits 4 to 7.
                         systemCommandRaw[63] = (byte)((systemCommandRaw[63] & 0x0F) | ((0x0F & DisplayedNotUsedInCalc.Value) << 4));
 
-            d_systemCommandRaw.Value = Encoding.Default.GetString(systemCommandRaw);
+            d_systemCommandRaw.Value = Encoding.GetEncoding("iso-8859-1").GetString(systemCommandRaw);
             calcInfo.WriteValueToDevice(d_systemCommandRaw, new StringValue(d_systemCommandRaw.Value));
 
         }

@@ -77,11 +77,11 @@ public override void DoCalculate(global::BrinoLin.Extension.Frameworks.DataObjec
 		
 		
 		
-		// The string is handled as raw bytes in the system default code page. That round trip must
+		// The string is handled as raw bytes in the ISO-8859-1 code page. That round trip must
 		// keep every byte unchanged, or the other nibbles would be altered on write.
 		Byte[] bytes;
 		// The encoded string must be at least 26 bytes long, or the index on the next line throws.
-		bytes = System.Text.Encoding.Default.GetBytes(_DiagnosticIndication.Value);
+		bytes = System.Text.Encoding.GetEncoding("iso-8859-1").GetBytes(_DiagnosticIndication.Value);
 		// The low nibble keeps the neighbouring setting, and only the low 4 bits of this value are
 		// used. For example, if byte 0x3A holds value 5, the result is 0x0A | 0x50 = 0x5A. A value
 		// of 18 is stored as 2. The parentheses around the mask are needed because << binds
@@ -90,7 +90,7 @@ public override void DoCalculate(global::BrinoLin.Extension.Frameworks.DataObjec
 		
 		// The local value is updated before the write so that later rules in the same pass read
 		// the new nibble.
-		_DiagnosticIndication.Value = System.Text.Encoding.Default.GetString(bytes);
+		_DiagnosticIndication.Value = System.Text.Encoding.GetEncoding("iso-8859-1").GetString(bytes);
 		
 		// The full bit string is written, not just one byte, so both nibbles of every byte go to
 		// the device together.
@@ -153,12 +153,12 @@ public override void DoCalculate(global::BrinoLin.Extension.Frameworks.DataObjec
 		
 		Byte[] bytes;
 		// The string must encode to at least 27 bytes for index 26 to exist.
-		bytes = System.Text.Encoding.Default.GetBytes(_DiagnosticIndication.Value);
+		bytes = System.Text.Encoding.GetEncoding("iso-8859-1").GetBytes(_DiagnosticIndication.Value);
 		// Mask 0xf0 keeps the high nibble of the neighbouring setting. For example, 0x3A with
 		// value 5 gives 0x30 | 0x05 = 0x35.
 		bytes[26] = (Byte)((bytes[26] & 0xf0) | (0x0f & _DataObject.Value));
 		
-		_DiagnosticIndication.Value = System.Text.Encoding.Default.GetString(bytes);
+		_DiagnosticIndication.Value = System.Text.Encoding.GetEncoding("iso-8859-1").GetString(bytes);
 		
 		// Sends the whole string, including both nibbles of each byte.
 		calcInfo.WriteValueToDevice(_DiagnosticIndication, new StringValue(_DiagnosticIndication.Value));
@@ -216,12 +216,12 @@ public override void DoCalculate(global::BrinoLin.Extension.Frameworks.DataObjec
 		
 		
 		Byte[] bytes;
-		bytes = System.Text.Encoding.Default.GetBytes(_DiagnosticIndication.Value);
+		bytes = System.Text.Encoding.GetEncoding("iso-8859-1").GetBytes(_DiagnosticIndication.Value);
 		// Keeps the low nibble and stores only 4 bits shifted up. For example, value 7 turns 0x05
 		// into 0x75.
 		bytes[26] = (Byte)((bytes[26] & 0xf) | (0xf & _DataObject.Value) << 4 );
 		
-		_DiagnosticIndication.Value = System.Text.Encoding.Default.GetString(bytes);
+		_DiagnosticIndication.Value = System.Text.Encoding.GetEncoding("iso-8859-1").GetString(bytes);
 		
 		// The whole string is written so both settings in byte 26 stay consistent on the device.
 		calcInfo.WriteValueToDevice(_DiagnosticIndication, new StringValue(_DiagnosticIndication.Value));
@@ -279,11 +279,11 @@ public override void DoCalculate(global::BrinoLin.Extension.Frameworks.DataObjec
 		
 		Byte[] bytes;
 		// The string must encode to at least 28 bytes.
-		bytes = System.Text.Encoding.Default.GetBytes(_DiagnosticIndication.Value);
+		bytes = System.Text.Encoding.GetEncoding("iso-8859-1").GetBytes(_DiagnosticIndication.Value);
 		// Keeps the high nibble and stores only the low 4 bits of this value.
 		bytes[27] = (Byte)((bytes[27] & 0xf0) | (0x0f & _DataObject.Value));
 		
-		_DiagnosticIndication.Value = System.Text.Encoding.Default.GetString(bytes);
+		_DiagnosticIndication.Value = System.Text.Encoding.GetEncoding("iso-8859-1").GetString(bytes);
 		
 		// Writes the full string to the device.
 		calcInfo.WriteValueToDevice(_DiagnosticIndication, new StringValue(_DiagnosticIndication.Value));
@@ -340,11 +340,11 @@ public override void DoCalculate(global::BrinoLin.Extension.Frameworks.DataObjec
 		
 		
 		Byte[] bytes;
-		bytes = System.Text.Encoding.Default.GetBytes(_DiagnosticIndication.Value);
+		bytes = System.Text.Encoding.GetEncoding("iso-8859-1").GetBytes(_DiagnosticIndication.Value);
 		// Keeps the low nibble. Values above 15 lose their upper bits before the shift.
 		bytes[27] = (Byte)((bytes[27] & 0xf) | (0xf & _DataObject.Value) << 4 );
 		
-		_DiagnosticIndication.Value = System.Text.Encoding.Default.GetString(bytes);
+		_DiagnosticIndication.Value = System.Text.Encoding.GetEncoding("iso-8859-1").GetString(bytes);
 		
 		// Writes the full string to the device.
 		calcInfo.WriteValueToDevice(_DiagnosticIndication, new StringValue(_DiagnosticIndication.Value));
@@ -402,11 +402,11 @@ public override void DoCalculate(global::BrinoLin.Extension.Frameworks.DataObjec
 		
 		Byte[] bytes;
 		// The string must encode to at least 29 bytes.
-		bytes = System.Text.Encoding.Default.GetBytes(_DiagnosticIndication.Value);
+		bytes = System.Text.Encoding.GetEncoding("iso-8859-1").GetBytes(_DiagnosticIndication.Value);
 		// Keeps the high nibble of the neighbouring setting.
 		bytes[28] = (Byte)((bytes[28] & 0xf0) | (0x0f & _DataObject.Value));
 		
-		_DiagnosticIndication.Value = System.Text.Encoding.Default.GetString(bytes);
+		_DiagnosticIndication.Value = System.Text.Encoding.GetEncoding("iso-8859-1").GetString(bytes);
 		
 		// Writes the full string to the device.
 		calcInfo.WriteValueToDevice(_DiagnosticIndication, new StringValue(_DiagnosticIndication.Value));
@@ -463,11 +463,11 @@ public override void DoCalculate(global::BrinoLin.Extension.Frameworks.DataObjec
 		
 		
 		Byte[] bytes;
-		bytes = System.Text.Encoding.Default.GetBytes(_DiagnosticIndication.Value);
+		bytes = System.Text.Encoding.GetEncoding("iso-8859-1").GetBytes(_DiagnosticIndication.Value);
 		// Keeps the low nibble and stores 4 bits shifted up.
 		bytes[28] = (Byte)((bytes[28] & 0xf) | (0xf & _DataObject.Value) << 4 );
 		
-		_DiagnosticIndication.Value = System.Text.Encoding.Default.GetString(bytes);
+		_DiagnosticIndication.Value = System.Text.Encoding.GetEncoding("iso-8859-1").GetString(bytes);
 		
 		// Writes the full string to the device.
 		calcInfo.WriteValueToDevice(_DiagnosticIndication, new StringValue(_DiagnosticIndication.Value));
@@ -524,11 +524,11 @@ public override void DoCalculate(global::BrinoLin.Extension.Frameworks.DataObjec
 		
 		Byte[] bytes;
 		// The string must encode to at least 30 bytes, or the index throws.
-		bytes = System.Text.Encoding.Default.GetBytes(_DiagnosticIndication.Value);
+		bytes = System.Text.Encoding.GetEncoding("iso-8859-1").GetBytes(_DiagnosticIndication.Value);
 		// Keeps the high nibble of byte 29 and stores only the low 4 bits of this value.
 		bytes[29] = (Byte)((bytes[29] & 0xf0) | (0x0f & _DataObject.Value));
 		
-		_DiagnosticIndication.Value = System.Text.Encoding.Default.GetString(bytes);
+		_DiagnosticIndication.Value = System.Text.Encoding.GetEncoding("iso-8859-1").GetString(bytes);
 		
 		// Writes the full string to the device.
 		calcInfo.WriteValueToDevice(_DiagnosticIndication, new StringValue(_DiagnosticIndication.Value));

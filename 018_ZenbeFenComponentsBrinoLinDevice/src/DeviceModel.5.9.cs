@@ -57,15 +57,15 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
 			if (IsUpOrDownloadActive() || IsRestoreActive()) return;
 			// The string is turned into bytes one per character; index 35 must exist, so a status
 			// string shorter than 36 bytes throws here.
-			byte[] byteValue = System.Text.Encoding.Default.GetBytes(farString.Value);
+			byte[] byteValue = System.Text.Encoding.GetEncoding("iso-8859-1").GetBytes(farString.Value);
 			// Low half of byte 35: keep the high nibble, replace the low one. Example: byte 0xA3
 			// with value 5 gives 0xA5. Only the low 4 bits of the value are used, so 0x12 is
 			// stored as 2.
 			byteValue[35] = (byte)((byteValue[35] & 0xF0)
 				| (0xF & DeviceVariableSimulation.Value));
-			// Encoding back with the same Encoding.Default keeps the other bytes as they were only
+			// Encoding back with the same ISO-8859-1 keeps the other bytes as they were only
 			// if each of them maps to a single character and back.
-			farString.Value = System.Text.Encoding.Default.GetString(byteValue);
+			farString.Value = System.Text.Encoding.GetEncoding("iso-8859-1").GetString(byteValue);
 			// The whole status string is sent, not just this nibble, so every half-byte held in
 			// farString at this point goes to the device.
 			calcInfo.WriteValueToDevice(farString, new StringValue(farString.Value));
@@ -102,12 +102,12 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
 			EDDEnumerated16DataObject DeviceVariableSimulation = DataObject as EDDEnumerated16DataObject;
 			EDDStringBitstringDataObject farString = _arguments[0] as EDDStringBitstringDataObject;
 			if (IsUpOrDownloadActive() || IsRestoreActive()) return;
-			byte[] byteValue = System.Text.Encoding.Default.GetBytes(farString.Value);
+			byte[] byteValue = System.Text.Encoding.GetEncoding("iso-8859-1").GetBytes(farString.Value);
 			// High half of byte 35, the partner of DeviceOperatingMode7_1. Example: byte 0xA3 with
 			// value 5 gives 0x53; the low nibble set by 7_1 is kept.
 			byteValue[35] = (byte)((byteValue[35] & 0x0F)
 				| ((0xF & DeviceVariableSimulation.Value)<<4));
-			farString.Value = System.Text.Encoding.Default.GetString(byteValue);
+			farString.Value = System.Text.Encoding.GetEncoding("iso-8859-1").GetString(byteValue);
 			calcInfo.WriteValueToDevice(farString, new StringValue(farString.Value));
 		}
 	}
@@ -144,11 +144,11 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
 			EDDEnumerated16DataObject command = DataObject as EDDEnumerated16DataObject;
 			EDDStringBitstringDataObject farString = _arguments[0] as EDDStringBitstringDataObject;
 			if (IsUpOrDownloadActive() || IsRestoreActive()) return;
-			byte[] byteValue = System.Text.Encoding.Default.GetBytes(farString.Value);
+			byte[] byteValue = System.Text.Encoding.GetEncoding("iso-8859-1").GetBytes(farString.Value);
 			// Low nibble of byte 36. Example: 0x7C with value 1 gives 0x71.
 			byteValue[36] = (byte)((byteValue[36] & 0xF0)
 				| (0xF & command.Value));
-			farString.Value = System.Text.Encoding.Default.GetString(byteValue);
+			farString.Value = System.Text.Encoding.GetEncoding("iso-8859-1").GetString(byteValue);
 			calcInfo.WriteValueToDevice(farString, new StringValue(farString.Value));
 		}
 	}
@@ -183,12 +183,12 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
 			EDDEnumerated16DataObject NVDefect = DataObject as EDDEnumerated16DataObject;
 			EDDStringBitstringDataObject farString = _arguments[0] as EDDStringBitstringDataObject;
 			if (IsUpOrDownloadActive() || IsRestoreActive()) return;
-			byte[] byteValue = System.Text.Encoding.Default.GetBytes(farString.Value);
+			byte[] byteValue = System.Text.Encoding.GetEncoding("iso-8859-1").GetBytes(farString.Value);
 			// High nibble of byte 36. Example: 0x71 with value 2 gives 0x21, keeping the
 			// simulation value 1 in the low half.
 			byteValue[36] = (byte)((byteValue[36] & 0x0F)
 				| ((0xF & NVDefect.Value)<<4));
-			farString.Value = System.Text.Encoding.Default.GetString(byteValue);
+			farString.Value = System.Text.Encoding.GetEncoding("iso-8859-1").GetString(byteValue);
 			calcInfo.WriteValueToDevice(farString, new StringValue(farString.Value));
 		}
 	}
@@ -223,11 +223,11 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
 			EDDEnumerated16DataObject VMemDefect = DataObject as EDDEnumerated16DataObject;
 			EDDStringBitstringDataObject farString = _arguments[0] as EDDStringBitstringDataObject;
 			if (IsUpOrDownloadActive() || IsRestoreActive()) return;
-			byte[] byteValue = System.Text.Encoding.Default.GetBytes(farString.Value);
+			byte[] byteValue = System.Text.Encoding.GetEncoding("iso-8859-1").GetBytes(farString.Value);
 			// Low nibble of byte 37, shared with WatchdogResetExecuted_1 in the high nibble.
 			byteValue[37] = (byte)((byteValue[37] & 0xF0)
 				| (0xF & VMemDefect.Value));
-			farString.Value = System.Text.Encoding.Default.GetString(byteValue);
+			farString.Value = System.Text.Encoding.GetEncoding("iso-8859-1").GetString(byteValue);
 			calcInfo.WriteValueToDevice(farString, new StringValue(farString.Value));
 		}
 	}
@@ -262,11 +262,11 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
 			EDDEnumerated16DataObject WatResetExec = DataObject as EDDEnumerated16DataObject;
 			EDDStringBitstringDataObject farString = _arguments[0] as EDDStringBitstringDataObject;
 			if (IsUpOrDownloadActive() || IsRestoreActive()) return;
-			byte[] byteValue = System.Text.Encoding.Default.GetBytes(farString.Value);
+			byte[] byteValue = System.Text.Encoding.GetEncoding("iso-8859-1").GetBytes(farString.Value);
 			// High nibble of byte 37. Example: 0x04 with value 3 gives 0x34.
 			byteValue[37] = (byte)((byteValue[37] & 0x0F)
 				| ((0xF & WatResetExec.Value)<<4));
-			farString.Value = System.Text.Encoding.Default.GetString(byteValue);
+			farString.Value = System.Text.Encoding.GetEncoding("iso-8859-1").GetString(byteValue);
 			calcInfo.WriteValueToDevice(farString, new StringValue(farString.Value));
 		}
 	}
@@ -301,11 +301,11 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
 			EDDEnumerated16DataObject SuppVoltStatus = DataObject as EDDEnumerated16DataObject;
 			EDDStringBitstringDataObject farString = _arguments[0] as EDDStringBitstringDataObject;
 			if (IsUpOrDownloadActive() || IsRestoreActive()) return;
-			byte[] byteValue = System.Text.Encoding.Default.GetBytes(farString.Value);
+			byte[] byteValue = System.Text.Encoding.GetEncoding("iso-8859-1").GetBytes(farString.Value);
 			// Low nibble of byte 38, shared with AmbientTemperature_1 in the high nibble.
 			byteValue[38] = (byte)((byteValue[38] & 0xF0)
 				| (0xF & SuppVoltStatus.Value));
-			farString.Value = System.Text.Encoding.Default.GetString(byteValue);
+			farString.Value = System.Text.Encoding.GetEncoding("iso-8859-1").GetString(byteValue);
 			calcInfo.WriteValueToDevice(farString, new StringValue(farString.Value));
 		}
 	}
@@ -343,12 +343,12 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
 			EDDEnumerated16DataObject AmbTempStatus = DataObject as EDDEnumerated16DataObject;
 			EDDStringBitstringDataObject farString = _arguments[0] as EDDStringBitstringDataObject;
 			if (IsUpOrDownloadActive() || IsRestoreActive()) return;
-			byte[] byteValue = System.Text.Encoding.Default.GetBytes(farString.Value);
+			byte[] byteValue = System.Text.Encoding.GetEncoding("iso-8859-1").GetBytes(farString.Value);
 			// High nibble of byte 38. Example: 0x02 with value 1 gives 0x12, keeping the supply
 			// voltage value 2.
 			byteValue[38] = (byte)((byteValue[38] & 0x0F)
 				| ((0xF & AmbTempStatus.Value)<<4));
-			farString.Value = System.Text.Encoding.Default.GetString(byteValue);
+			farString.Value = System.Text.Encoding.GetEncoding("iso-8859-1").GetString(byteValue);
 			calcInfo.WriteValueToDevice(farString, new StringValue(farString.Value));
 		}
 	}

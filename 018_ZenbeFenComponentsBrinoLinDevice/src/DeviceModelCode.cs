@@ -78,11 +78,11 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
 			
 			// Get the parameter used for the calculation from its declared position.
 			fv32ldevcondstatus = _arguments[0] as EDDStringBitstringDataObject;
-            // The bit string is held as a string, so it is turned into bytes with the system
-            // default code page. It is then patched and turned back into a string with the same
+            // The bit string is held as a string, so it is turned into bytes with the
+            // ISO-8859-1 code page. It is then patched and turned back into a string with the same
             // encoding. The whole string is read and rewritten, so only one half-byte changes and
             // all other conditions keep the values last read.
-            byte[] bytesToEncodeStatus1 = System.Text.Encoding.Default.GetBytes(fv32ldevcondstatus.Value);
+            byte[] bytesToEncodeStatus1 = System.Text.Encoding.GetEncoding("iso-8859-1").GetBytes(fv32ldevcondstatus.Value);
             // Only the upper half-byte of byte 39 is replaced, and the lower half-byte is kept for
             // the condition that shares this byte. For example, byte 0xA3 and a value of 5 give
             // (0xA3 & 0x0F) | (5 << 4) = 0x03 | 0x50 = 0x53. The value is masked to 4 bits before
@@ -90,7 +90,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
             bytesToEncodeStatus1[39] = (byte)((bytesToEncodeStatus1[39] & 0x0F) | ((0x0f & theDataObject.Value) << 4));
             // The patched string is stored back into the bit string object first. The device write
             // below then sends that same new value.
-            fv32ldevcondstatus.Value = System.Text.Encoding.Default.GetString(bytesToEncodeStatus1);	
+            fv32ldevcondstatus.Value = System.Text.Encoding.GetEncoding("iso-8859-1").GetString(bytesToEncodeStatus1);	
 			// Write bitstring value to device
 			
 			calcInfo.WriteValueToDevice(fv32ldevcondstatus, new StringValue(fv32ldevcondstatus.Value));		
@@ -156,12 +156,12 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
             fv32lDiagStatus2 = _arguments[ 0 ] as EDDStringBitstringDataObject;
             // The same encode, patch and decode round trip as the other value rules. Indexing
             // assumes the encoded string is long enough to reach the byte used here.
-            byte[] bytesToEncodeStatus1 = System.Text.Encoding.Default.GetBytes( fv32lDiagStatus2.Value );
+            byte[] bytesToEncodeStatus1 = System.Text.Encoding.GetEncoding("iso-8859-1").GetBytes( fv32lDiagStatus2.Value );
             // Only the lower half-byte of byte 40 is replaced, and the upper half-byte belongs to
             // the discrete-variable simulation condition. For example, byte 0xA3 and a value of 5
             // give (0xA3 & 0xF0) | 5 = 0xA5. Values above 15 keep only their low 4 bits.
             bytesToEncodeStatus1[ 40 ] = ( byte )( ( bytesToEncodeStatus1[ 40 ] & 0xF0 ) | ( 0x0F & theDataObject.Value ) );
-            fv32lDiagStatus2.Value = System.Text.Encoding.Default.GetString( bytesToEncodeStatus1 );
+            fv32lDiagStatus2.Value = System.Text.Encoding.GetEncoding("iso-8859-1").GetString( bytesToEncodeStatus1 );
             // Write bitstring value to device
 
             calcInfo.WriteValueToDevice( fv32lDiagStatus2, new StringValue( fv32lDiagStatus2.Value ) );
@@ -225,12 +225,12 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
 
             // Get the parameter used for the calculation from its declared position.
             fv32lDiagStatus2 = _arguments[ 0 ] as EDDStringBitstringDataObject;
-            byte[] bytesToEncodeStatus1 = System.Text.Encoding.Default.GetBytes( fv32lDiagStatus2.Value );
+            byte[] bytesToEncodeStatus1 = System.Text.Encoding.GetEncoding("iso-8859-1").GetBytes( fv32lDiagStatus2.Value );
             // Shift binds tighter than |, so this is the same as (byte & 0x0F) | ((0x0f & value)
             // << 4). It writes the upper half-byte of byte 40, next to the status simulation
             // condition in the lower half. For example, byte 0xA3 and a value of 5 give 0x53.
             bytesToEncodeStatus1[ 40 ] = ( byte )( ( bytesToEncodeStatus1[ 40 ] & 0x0F ) | ( 0x0f & theDataObject.Value ) << 4 );
-            fv32lDiagStatus2.Value = System.Text.Encoding.Default.GetString( bytesToEncodeStatus1 );
+            fv32lDiagStatus2.Value = System.Text.Encoding.GetEncoding("iso-8859-1").GetString( bytesToEncodeStatus1 );
             // Write bitstring value to device
 
             calcInfo.WriteValueToDevice( fv32lDiagStatus2, new StringValue( fv32lDiagStatus2.Value ) );
@@ -288,11 +288,11 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
 
             // Get the parameter used for the calculation from its declared position.
             fv32lDiagStatus2 = _arguments[ 0 ] as EDDStringBitstringDataObject;
-            byte[] bytesToEncodeStatus1 = System.Text.Encoding.Default.GetBytes( fv32lDiagStatus2.Value );
+            byte[] bytesToEncodeStatus1 = System.Text.Encoding.GetEncoding("iso-8859-1").GetBytes( fv32lDiagStatus2.Value );
             // Writes the lower half-byte of byte 41. The upper half-byte holds the battery
             // maintenance condition and must survive this write.
             bytesToEncodeStatus1[ 41 ] = ( byte )( ( bytesToEncodeStatus1[ 41 ] & 0xF0 ) | ( 0x0F & theDataObject.Value ) );
-            fv32lDiagStatus2.Value = System.Text.Encoding.Default.GetString( bytesToEncodeStatus1 );
+            fv32lDiagStatus2.Value = System.Text.Encoding.GetEncoding("iso-8859-1").GetString( bytesToEncodeStatus1 );
             // Write bitstring value to device
 
             calcInfo.WriteValueToDevice( fv32lDiagStatus2, new StringValue( fv32lDiagStatus2.Value ) );
@@ -350,11 +350,11 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
 
             // Get the parameter used for the calculation from its declared position.
             fv32lDiagStatus2 = _arguments[ 0 ] as EDDStringBitstringDataObject;
-            byte[] bytesToEncodeStatus1 = System.Text.Encoding.Default.GetBytes( fv32lDiagStatus2.Value );
+            byte[] bytesToEncodeStatus1 = System.Text.Encoding.GetEncoding("iso-8859-1").GetBytes( fv32lDiagStatus2.Value );
             // Writes the upper half-byte of byte 41. This has the same precedence as the other
             // shifted writes: the masked value is shifted before the OR.
             bytesToEncodeStatus1[ 41 ] = ( byte )( ( bytesToEncodeStatus1[ 41 ] & 0x0F ) | ( 0x0F & theDataObject.Value ) << 4 );
-            fv32lDiagStatus2.Value = System.Text.Encoding.Default.GetString( bytesToEncodeStatus1 );
+            fv32lDiagStatus2.Value = System.Text.Encoding.GetEncoding("iso-8859-1").GetString( bytesToEncodeStatus1 );
             // Write bitstring value to device
 
             calcInfo.WriteValueToDevice( fv32lDiagStatus2, new StringValue( fv32lDiagStatus2.Value ) );
@@ -412,11 +412,11 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
             // Get the parameter used for the calculation from its declared position.
             fv32lDiagStatus2 = _arguments[ 0 ] as EDDStringBitstringDataObject;
 
-            byte[] bytesToEncodeStatus1 = System.Text.Encoding.Default.GetBytes( fv32lDiagStatus2.Value );
+            byte[] bytesToEncodeStatus1 = System.Text.Encoding.GetEncoding("iso-8859-1").GetBytes( fv32lDiagStatus2.Value );
             // Writes the lower half-byte of byte 44. Analog channel 2 shares this byte in its
             // upper half-byte.
             bytesToEncodeStatus1[ 44 ] = ( byte )( ( bytesToEncodeStatus1[ 44 ] & 0xF0 ) | ( 0x0F & theDataObject.Value ) );
-            fv32lDiagStatus2.Value = System.Text.Encoding.Default.GetString( bytesToEncodeStatus1 );
+            fv32lDiagStatus2.Value = System.Text.Encoding.GetEncoding("iso-8859-1").GetString( bytesToEncodeStatus1 );
             // Write bitstring value to device
 
             calcInfo.WriteValueToDevice( fv32lDiagStatus2, new StringValue( fv32lDiagStatus2.Value ) );
@@ -474,11 +474,11 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
             // Get the parameter used for the calculation from its declared position.
             fv32lDiagStatus2 = _arguments[ 0 ] as EDDStringBitstringDataObject;
 
-            byte[] bytesToEncodeStatus1 = System.Text.Encoding.Default.GetBytes( fv32lDiagStatus2.Value );
+            byte[] bytesToEncodeStatus1 = System.Text.Encoding.GetEncoding("iso-8859-1").GetBytes( fv32lDiagStatus2.Value );
             // Writes the upper half-byte of byte 44, keeping channel 1 in the lower half. For
             // example, byte 0x3C and a value of 2 give 0x0C | 0x20 = 0x2C.
             bytesToEncodeStatus1[ 44 ] = ( byte )( ( bytesToEncodeStatus1[ 44 ] & 0x0F ) | ( 0x0f & theDataObject.Value ) << 4 );
-            fv32lDiagStatus2.Value = System.Text.Encoding.Default.GetString( bytesToEncodeStatus1 );
+            fv32lDiagStatus2.Value = System.Text.Encoding.GetEncoding("iso-8859-1").GetString( bytesToEncodeStatus1 );
             // Write bitstring value to device
 
             calcInfo.WriteValueToDevice( fv32lDiagStatus2, new StringValue( fv32lDiagStatus2.Value ) );
@@ -536,11 +536,11 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
             // Get the parameter used for the calculation from its declared position.
             fv32lDiagStatus2 = _arguments[ 0 ] as EDDStringBitstringDataObject;
 
-            byte[] bytesToEncodeStatus1 = System.Text.Encoding.Default.GetBytes( fv32lDiagStatus2.Value );
+            byte[] bytesToEncodeStatus1 = System.Text.Encoding.GetEncoding("iso-8859-1").GetBytes( fv32lDiagStatus2.Value );
             // Writes the lower half-byte of byte 45. The upper half-byte of this byte is left as
             // read.
             bytesToEncodeStatus1[ 45 ] = ( byte )( ( bytesToEncodeStatus1[ 45 ] & 0xF0 ) | ( 0x0F & theDataObject.Value ) );
-            fv32lDiagStatus2.Value = System.Text.Encoding.Default.GetString( bytesToEncodeStatus1 );
+            fv32lDiagStatus2.Value = System.Text.Encoding.GetEncoding("iso-8859-1").GetString( bytesToEncodeStatus1 );
             // Write bitstring value to device
 
             calcInfo.WriteValueToDevice( fv32lDiagStatus2, new StringValue( fv32lDiagStatus2.Value ) );

@@ -99,14 +99,14 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
 			// transferred is not rewritten.
 			if (IsUpOrDownloadActive() || IsRestoreActive())
 				return;
-			// The default code page is used in both directions, so bytes not changed here go back
+			// The ISO-8859-1 code page is used in both directions, so bytes not changed here go back
 			// as read.
-			byte[] passportByteData = Encoding.Default.GetBytes(dest.Value);
+			byte[] passportByteData = Encoding.GetEncoding("iso-8859-1").GetBytes(dest.Value);
 			// The category goes into the high half of byte 28 and the low half is kept. Example:
 			// byte 0x3B with category 0x6 gives 0x6B.
 			passportByteData[28] = (byte)((passportByteData[28] & 0x0F) | ((0x0F & src.Value) << 4));
 			// The value is stored first, so the string sent matches the one shown.
-			dest.Value = Encoding.Default.GetString(passportByteData);
+			dest.Value = Encoding.GetEncoding("iso-8859-1").GetString(passportByteData);
 			// The complete bit field goes to the device on each change.
 			calcInfo.WriteValueToDevice(dest, new
 				global::BrinoLin.BasicDataTypes.StringValue(dest.Value));

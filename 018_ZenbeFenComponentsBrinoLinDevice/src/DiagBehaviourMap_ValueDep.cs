@@ -142,14 +142,12 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
                 return;
             }
 
-            // Encoding.Default is the machine's ANSI code page, so the bytes depend on the system
-            // where the tool runs. Any character outside that code page is replaced, and in a
-            // multi-byte code page one character can take more than one byte, which shifts every
-            // later position. The string must give at least 64 bytes. A shorter result throws
+            // ISO-8859-1 gives each character one byte, so every position stays the same on any
+            // system where the tool runs. The string must give at least 64 bytes. A shorter result throws
             // IndexOutOfRangeException partway through, after the earlier parameters have already
             // been overwritten, so the parameters are left half updated. Bytes past index 63 are
             // ignored. A null Value makes GetBytes throw.
-            var data = System.Text.Encoding.Default.GetBytes(dObj.Value);
+            var data = System.Text.Encoding.GetEncoding("iso-8859-1").GetBytes(dObj.Value);
 
             // Each byte holds two parameters. The low nibble goes to the even-numbered parameter
             // and the high nibble to the next one. For example, byte 0xA3 gives PDET_00 = 3 and

@@ -12,10 +12,10 @@ public class DiagBehaviour_043_ShortCircuitSensor2_1_ValueDep : FarValueDependen
         if (IsUpOrDownloadActive() || IsRestoreActive())
             return;
 
-        byte[] bytes = System.Text.Encoding.Default.GetBytes(bitstring.Value);
+        byte[] bytes = System.Text.Encoding.GetEncoding("iso-8859-1").GetBytes(bitstring.Value);
         // Low nibble of byte 11, high nibble kept; 0x20 with choice 6 becomes 0x26.
         bytes[11] = (byte)((bytes[11] & 240) | (15 & dataObject.Value));
-        bitstring.Value = System.Text.Encoding.Default.GetString(bytes);
+        bitstring.Value = System.Text.Encoding.GetEncoding("iso-8859-1").GetString(bytes);
         calcInfo.WriteValueToDevice(bitstring, new StringValue(bitstring.Value));
     }
 }

@@ -11,10 +11,10 @@ public class DiagBehaviour_043_ShortCircuit_1_ValueDep : FarValueDependency
         if (IsUpOrDownloadActive() || IsRestoreActive())
             return;
 
-        byte[] bytes = System.Text.Encoding.Default.GetBytes(bitstring.Value);
+        byte[] bytes = System.Text.Encoding.GetEncoding("iso-8859-1").GetBytes(bitstring.Value);
         // High nibble of byte 11, low nibble kept; 0x06 with choice 2 becomes 0x26.
         bytes[11] = (byte)((bytes[11] & 15) | ((15 & dataObject.Value) << 4));
-        bitstring.Value = System.Text.Encoding.Default.GetString(bytes);
+        bitstring.Value = System.Text.Encoding.GetEncoding("iso-8859-1").GetString(bytes);
         calcInfo.WriteValueToDevice(bitstring, new StringValue(bitstring.Value));
     }
 }

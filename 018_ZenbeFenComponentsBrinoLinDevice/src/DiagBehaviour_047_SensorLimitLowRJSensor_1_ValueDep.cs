@@ -12,11 +12,11 @@ public class DiagBehaviour_047_SensorLimitLowRJSensor_1_ValueDep : FarValueDepen
         if (IsUpOrDownloadActive() || IsRestoreActive())
             return;
 
-        byte[] bytes = System.Text.Encoding.Default.GetBytes(bitstring.Value);
+        byte[] bytes = System.Text.Encoding.GetEncoding("iso-8859-1").GetBytes(bitstring.Value);
         // Keeps the high nibble of byte 9 and puts the choice in the low nibble; 0x52 with choice
         // 3 becomes 0x53.
         bytes[9] = (byte)((bytes[9] & 240) | (15 & dataObject.Value));
-        bitstring.Value = System.Text.Encoding.Default.GetString(bytes);
+        bitstring.Value = System.Text.Encoding.GetEncoding("iso-8859-1").GetString(bytes);
         calcInfo.WriteValueToDevice(bitstring, new StringValue(bitstring.Value));
     }
 }

@@ -12,11 +12,11 @@ public class DiagBehaviour_047_SensorLimitLowSensor1_1_ValueDep : FarValueDepend
         if (IsUpOrDownloadActive() || IsRestoreActive())
             return;
 
-        byte[] bytes = System.Text.Encoding.Default.GetBytes(bitstring.Value);
+        byte[] bytes = System.Text.Encoding.GetEncoding("iso-8859-1").GetBytes(bitstring.Value);
         // Low nibble of byte 10; the high nibble holds another event and is kept. 0x40 with choice
         // 1 becomes 0x41.
         bytes[10] = (byte)((bytes[10] & 240) | (15 & dataObject.Value));
-        bitstring.Value = System.Text.Encoding.Default.GetString(bytes);
+        bitstring.Value = System.Text.Encoding.GetEncoding("iso-8859-1").GetString(bytes);
         calcInfo.WriteValueToDevice(bitstring, new StringValue(bitstring.Value));
     }
 }

@@ -27,14 +27,14 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
 			
 			
 			// At least 15 bytes are needed, otherwise the index below throws.
-			databytes = Encoding.Default.GetBytes(diandtnexttimeme.Value);
+			databytes = Encoding.GetEncoding("iso-8859-1").GetBytes(diandtnexttimeme.Value);
 			
 			// Setzt im Byte-Array die Bits 4-7 des relevanten EDD-Bytes auf den Wert des Objekts. Alle anderen Bits bleiben unveraendert, 
 			// damit andere Werte im Byte nicht veraendert werden
 			databytes[14] = (byte) ( (databytes[14] & 0x0F) | (0xF0 & ((byte)Bitstring4.Value << 4)) );
 						
 			// Schreibt das Byte-Array wieder in den String zurueck
-			diandtnexttimeme.Value = Encoding.Default.GetString(databytes);
+			diandtnexttimeme.Value = Encoding.GetEncoding("iso-8859-1").GetString(databytes);
 			// The full string goes to the device, so byte 14's low nibble is written with its
 			// current value.
 			calcInfo.WriteValueToDevice(diandtnexttimeme, new StringValue(diandtnexttimeme.Value));

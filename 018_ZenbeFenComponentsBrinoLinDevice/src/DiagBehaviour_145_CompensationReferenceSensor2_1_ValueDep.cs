@@ -27,14 +27,14 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
 			
 			
 			// At least 14 bytes are needed here, otherwise the index below throws.
-			databytes = Encoding.Default.GetBytes(diandtnexttimeme.Value);
+			databytes = Encoding.GetEncoding("iso-8859-1").GetBytes(diandtnexttimeme.Value);
 			
 			// Setzt im Byte-Array die Bits 4-7 des relevanten EDD-Bytes auf den Wert des Objekts. Alle anderen Bits bleiben unveraendert, 
 			// damit andere Werte im Byte nicht veraendert werden
 			databytes[13] = (byte) ( (databytes[13] & 0x0F) | (0xF0 & ((byte)Bitstring5.Value << 4)) );
 						
 			// Schreibt das Byte-Array wieder in den String zurueck
-			diandtnexttimeme.Value = Encoding.Default.GetString(databytes);
+			diandtnexttimeme.Value = Encoding.GetEncoding("iso-8859-1").GetString(databytes);
 			// The written string also carries the low nibble of byte 13 and all other bytes
 			// unchanged.
 			calcInfo.WriteValueToDevice(diandtnexttimeme, new StringValue(diandtnexttimeme.Value));

@@ -26,16 +26,16 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
 			byte[] databytes;
 			
 			
-			// The string must give at least 14 bytes under Encoding.Default, otherwise the index
+			// The string must give at least 14 bytes under ISO-8859-1, otherwise the index
 			// below throws.
-			databytes = Encoding.Default.GetBytes(diandtnexttimeme.Value);
+			databytes = Encoding.GetEncoding("iso-8859-1").GetBytes(diandtnexttimeme.Value);
 			
 			// Setzt im Byte-Array die Bits 0-3 des relevanten EDD-Bytes auf den Wert des Objekts. Alle anderen Bits bleiben unveraendert, 
 			// damit andere Werte im Byte nicht veraendert werden
 			databytes[13] = (byte) ( (databytes[13] & 0xF0) | (0x0F & (byte)Actionotherdevice.Value) );
 						
 			// Schreibt das Byte-Array wieder in den String zurueck
-			diandtnexttimeme.Value = Encoding.Default.GetString(databytes);
+			diandtnexttimeme.Value = Encoding.GetEncoding("iso-8859-1").GetString(databytes);
 			// The whole string is written, including the nibbles owned by other settings, so they
 			// must hold current values.
 			calcInfo.WriteValueToDevice(diandtnexttimeme, new StringValue(diandtnexttimeme.Value));

@@ -11,10 +11,10 @@ public class DiagBehaviour_221_ElectronicReferenceRJSensor_1_ValueDep : FarValue
         if (IsUpOrDownloadActive() || IsRestoreActive())
             return;
 
-        byte[] bytes = System.Text.Encoding.Default.GetBytes(bitstring.Value);
+        byte[] bytes = System.Text.Encoding.GetEncoding("iso-8859-1").GetBytes(bitstring.Value);
         // High nibble of byte 12, low nibble kept; 0x01 with choice 3 becomes 0x31.
         bytes[12] = (byte)((bytes[12] & 15) | ((15 & dataObject.Value) << 4));
-        bitstring.Value = System.Text.Encoding.Default.GetString(bytes);
+        bitstring.Value = System.Text.Encoding.GetEncoding("iso-8859-1").GetString(bytes);
         calcInfo.WriteValueToDevice(bitstring, new StringValue(bitstring.Value));
     }
 }

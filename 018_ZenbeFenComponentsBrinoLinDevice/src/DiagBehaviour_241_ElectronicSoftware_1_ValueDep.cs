@@ -12,10 +12,10 @@ public class DiagBehaviour_241_ElectronicSoftware_1_ValueDep : FarValueDependenc
         if (IsUpOrDownloadActive() || IsRestoreActive())
             return;
 
-        byte[] bytes = System.Text.Encoding.Default.GetBytes(bitstring.Value);
+        byte[] bytes = System.Text.Encoding.GetEncoding("iso-8859-1").GetBytes(bitstring.Value);
         // Low nibble of byte 12, high nibble kept; 0x30 with choice 1 becomes 0x31.
         bytes[12] = (byte)((bytes[12] & 240) | (15 & dataObject.Value));
-        bitstring.Value = System.Text.Encoding.Default.GetString(bytes);
+        bitstring.Value = System.Text.Encoding.GetEncoding("iso-8859-1").GetString(bytes);
         calcInfo.WriteValueToDevice(bitstring, new StringValue(bitstring.Value));
     }
 }

@@ -38,15 +38,15 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
                 return;
             }
             
-            // Uses the system ANSI code page. At least 20 bytes are needed, or the access to byte
+            // Uses the ISO-8859-1 code page. At least 20 bytes are needed, or the access to byte
             // 19 throws.
-            byte[] temparray = System.Text.Encoding.Default.GetBytes(((StringDataObject)SigSelector_bitstring).Value);
+            byte[] temparray = System.Text.Encoding.GetEncoding("iso-8859-1").GetBytes(((StringDataObject)SigSelector_bitstring).Value);
             // 0x0F keeps the low half-byte, and the selection's low 4 bits are shifted up by 4.
             // Example: byte 0xA5 with selection 3 gives 0x35. Selections above 15 lose their upper
             // bits.
             temparray[19] = (byte)((temparray[19] & (byte)0x0F) | ((0xF & ((U16DataObject)SigSelector_enum).Value) << 4));
             // set string
-            ((StringDataObject)SigSelector_bitstring).Value = System.Text.Encoding.Default.GetString(temparray);
+            ((StringDataObject)SigSelector_bitstring).Value = System.Text.Encoding.GetEncoding("iso-8859-1").GetString(temparray);
             // write value:
             calcInfo.WriteValueToDevice((IDataObjectBase)SigSelector_bitstring, new StringValue(((StringDataObject)SigSelector_bitstring).Value));
         }

@@ -39,14 +39,14 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
                 return;
             }
             
-            // Uses the ANSI code page. The string must give at least 20 bytes, or indexing byte 19
+            // Uses the ISO-8859-1 code page. The string must give at least 20 bytes, or indexing byte 19
             // throws.
-            byte[] temparray = System.Text.Encoding.Default.GetBytes(((StringDataObject)ElMemoryContent_bitstring).Value);
+            byte[] temparray = System.Text.Encoding.GetEncoding("iso-8859-1").GetBytes(((StringDataObject)ElMemoryContent_bitstring).Value);
             // 0xF0 keeps the high half-byte and only the low 4 bits of the selection go in.
             // Example: byte 0xA5 with selection 3 gives 0xA3. A selection of 19 becomes 3.
             temparray[19] = (byte)((temparray[19] & (byte)0xF0) | (0xF & ((U16DataObject)ElMemoryContent_enum).Value));
             // set string
-            ((StringDataObject)ElMemoryContent_bitstring).Value = System.Text.Encoding.Default.GetString(temparray);
+            ((StringDataObject)ElMemoryContent_bitstring).Value = System.Text.Encoding.GetEncoding("iso-8859-1").GetString(temparray);
             // write value:
             calcInfo.WriteValueToDevice((IDataObjectBase)ElMemoryContent_bitstring, new StringValue(((StringDataObject)ElMemoryContent_bitstring).Value));
         }

@@ -38,14 +38,14 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
                 return;
             }
             
-            // Uses the ANSI code page. The string must yield at least 19 bytes, or the access to
+            // Uses the ISO-8859-1 code page. The string must yield at least 19 bytes, or the access to
             // byte 18 throws.
-            byte[] temparray = System.Text.Encoding.Default.GetBytes(((StringDataObject)ExecFacReset_bitstring).Value);
+            byte[] temparray = System.Text.Encoding.GetEncoding("iso-8859-1").GetBytes(((StringDataObject)ExecFacReset_bitstring).Value);
             // 0xF0 keeps the high half-byte and only the low 4 bits of the selection are stored.
             // Example: byte 0xA5 with selection 3 gives 0xA3. A selection of 17 becomes 1.
             temparray[18] = (byte)((temparray[18] & (byte)0xF0) | (0xF & ((U16DataObject)ExecFacReset_enum).Value));
             // set string
-            ((StringDataObject)ExecFacReset_bitstring).Value = System.Text.Encoding.Default.GetString(temparray);
+            ((StringDataObject)ExecFacReset_bitstring).Value = System.Text.Encoding.GetEncoding("iso-8859-1").GetString(temparray);
             // write value:
             calcInfo.WriteValueToDevice((IDataObjectBase)ExecFacReset_bitstring, new StringValue(((StringDataObject)ExecFacReset_bitstring).Value));
         }

@@ -38,14 +38,14 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
                 return;
             }
             
-            // Encoding.Default is the system ANSI code page. The string must give at least 18
+            // Encoding.Default is the ISO-8859-1 code page. The string must give at least 18
             // bytes, or indexing byte 17 throws.
-            byte[] temparray = System.Text.Encoding.Default.GetBytes(((StringDataObject)SignalDef_bitstring).Value);
+            byte[] temparray = System.Text.Encoding.GetEncoding("iso-8859-1").GetBytes(((StringDataObject)SignalDef_bitstring).Value);
             // 0xF0 keeps the high half-byte and only the low 4 bits of the selection are used.
             // Example: byte 0xA5 with selection 3 gives 0xA3. A selection of 18 is cut to 2.
             temparray[17] = (byte)((temparray[17] & (byte)0xF0) | (0xF & ((U16DataObject)SignalDef_1_enum).Value));
             // set string
-            ((StringDataObject)SignalDef_bitstring).Value = System.Text.Encoding.Default.GetString(temparray);
+            ((StringDataObject)SignalDef_bitstring).Value = System.Text.Encoding.GetEncoding("iso-8859-1").GetString(temparray);
             // write value:
             calcInfo.WriteValueToDevice((IDataObjectBase)SignalDef_bitstring, new StringValue(((StringDataObject)SignalDef_bitstring).Value));
         }

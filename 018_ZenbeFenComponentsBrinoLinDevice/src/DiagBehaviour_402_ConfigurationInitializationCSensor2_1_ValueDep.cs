@@ -27,14 +27,14 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
 			
 			
 			// The string must give at least 17 bytes, otherwise the index below throws.
-			databytes = Encoding.Default.GetBytes(diandtnexttimeme.Value);
+			databytes = Encoding.GetEncoding("iso-8859-1").GetBytes(diandtnexttimeme.Value);
 			
 			// Setzt im Byte-Array die Bits 4-7 des relevanten EDD-Bytes auf den Wert des Objekts. Alle anderen Bits bleiben unveraendert, 
 			// damit andere Werte im Byte nicht veraendert werden
 			databytes[16] = (byte) ( (databytes[16] & 0x0F) | (0xF0 & ((byte)Bitstring8.Value << 4)) );
 						
 			// Schreibt das Byte-Array wieder in den String zurueck
-			diandtnexttimeme.Value = Encoding.Default.GetString(databytes);
+			diandtnexttimeme.Value = Encoding.GetEncoding("iso-8859-1").GetString(databytes);
 			// Example: byte 0xA7 with value 5 becomes 0x57; bits shifted past bit 7 are masked off
 			// by 0xF0.
 			calcInfo.WriteValueToDevice(diandtnexttimeme, new StringValue(diandtnexttimeme.Value));

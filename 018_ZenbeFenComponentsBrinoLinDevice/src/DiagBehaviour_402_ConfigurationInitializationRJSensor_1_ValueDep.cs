@@ -27,14 +27,14 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
 			
 			
 			// The string must give at least 17 bytes, otherwise the index below throws.
-			databytes = Encoding.Default.GetBytes(diandtnexttimeme.Value);
+			databytes = Encoding.GetEncoding("iso-8859-1").GetBytes(diandtnexttimeme.Value);
 			
 			// Setzt im Byte-Array die Bits 0-3 des relevanten EDD-Bytes auf den Wert des Objekts. Alle anderen Bits bleiben unveraendert, 
 			// damit andere Werte im Byte nicht veraendert werden
 			databytes[16] = (byte) ( (databytes[16] & 0xF0) | (0x0F & (byte)Bitstring7.Value) );
 						
 			// Schreibt das Byte-Array wieder in den String zurueck
-			diandtnexttimeme.Value = Encoding.Default.GetString(databytes);
+			diandtnexttimeme.Value = Encoding.GetEncoding("iso-8859-1").GetString(databytes);
 			// Example: byte 0xA7 with value 5 becomes 0xA5; a value of 0x13 is stored as 3.
 			calcInfo.WriteValueToDevice(diandtnexttimeme, new StringValue(diandtnexttimeme.Value));
 		}

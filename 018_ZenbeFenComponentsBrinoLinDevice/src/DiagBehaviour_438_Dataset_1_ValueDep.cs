@@ -38,14 +38,14 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
                 return;
             }
             
-            // Uses the system ANSI code page. At least 21 bytes are needed, or the access to byte
+            // Uses the ISO-8859-1 code page. At least 21 bytes are needed, or the access to byte
             // 20 throws.
-            byte[] temparray = System.Text.Encoding.Default.GetBytes(((StringDataObject)Napar_B_bitstring).Value);
+            byte[] temparray = System.Text.Encoding.GetEncoding("iso-8859-1").GetBytes(((StringDataObject)Napar_B_bitstring).Value);
             // 0x0F keeps the low half-byte, and the selection's low 4 bits are shifted left by 4.
             // Example: byte 0xA5 with selection 3 gives 0x35. A selection of 16 gives 0.
             temparray[20] = (byte)((temparray[20] & (byte)0x0F) | ((0xF & ((U16DataObject)E_MnSt_Dataset_enum).Value) << 4));
             // set string
-            ((StringDataObject)Napar_B_bitstring).Value = System.Text.Encoding.Default.GetString(temparray);
+            ((StringDataObject)Napar_B_bitstring).Value = System.Text.Encoding.GetEncoding("iso-8859-1").GetString(temparray);
             // write value:
             calcInfo.WriteValueToDevice((IDataObjectBase)Napar_B_bitstring, new StringValue(((StringDataObject)Napar_B_bitstring).Value));
         }

@@ -38,14 +38,14 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
                 return;
             }
             
-            // Uses the ANSI code page. The string must give at least 21 bytes, or the access to
+            // Uses the ISO-8859-1 code page. The string must give at least 21 bytes, or the access to
             // byte 20 throws.
-            byte[] temparray = System.Text.Encoding.Default.GetBytes(((StringDataObject)Napar_B_bitstring).Value);
+            byte[] temparray = System.Text.Encoding.GetEncoding("iso-8859-1").GetBytes(((StringDataObject)Napar_B_bitstring).Value);
             // 0xF0 keeps the high half-byte and only the low 4 bits of the selection are stored.
             // Example: byte 0xA5 with selection 3 gives 0xA3. A selection of 20 becomes 4.
             temparray[20] = (byte)((temparray[20] & (byte)0xF0) | (0xF & ((U16DataObject)E_MnSt_Napar_enum).Value));
             // set string
-            ((StringDataObject)Napar_B_bitstring).Value = System.Text.Encoding.Default.GetString(temparray);
+            ((StringDataObject)Napar_B_bitstring).Value = System.Text.Encoding.GetEncoding("iso-8859-1").GetString(temparray);
             // write value:
             calcInfo.WriteValueToDevice((IDataObjectBase)Napar_B_bitstring, new StringValue(((StringDataObject)Napar_B_bitstring).Value));
         }

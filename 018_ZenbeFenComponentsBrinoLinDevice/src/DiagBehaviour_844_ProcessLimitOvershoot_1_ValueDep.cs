@@ -36,14 +36,14 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
 			
 			// Manipulate bits of "Byte values" target and write-back to AssScrTargetOrigin
 			// Origin 'OriginDataSet': 844 Process limit overshoot 1
-			byte[] TrgBytes1 = System.Text.Encoding.Default.GetBytes(AssScrTargetOrigin.Value);
+			byte[] TrgBytes1 = System.Text.Encoding.GetEncoding("iso-8859-1").GetBytes(AssScrTargetOrigin.Value);
 			// Source 'CauseBits': 844 Process limit overshoot 1
 			System.Int16 SrcValue2 = (System.Int16)((System.Int32)MyOBJ.Value); 
 			// Target 'OriginDataSet'
 			TrgBytes1[61] = (byte)((System.Int16)(System.Int32)((UInt32)((UInt32)(TrgBytes1[61]) & ~(15 - 0)) | (UInt32)SrcValue2 & (15 - 0)));
 			// Byte 61 keeps its high four bits, which diagnostic 583 uses, and takes the setting
 			// in its low four. For example, byte 0x3A with setting 5 gives 0x35.
-			AssScrTargetOrigin.Value = System.Text.Encoding.Default.GetString(TrgBytes1);
+			AssScrTargetOrigin.Value = System.Text.Encoding.GetEncoding("iso-8859-1").GetString(TrgBytes1);
 			// The full dataset string is written back, so every other byte is sent as it was read.
 			calcInfo.WriteValueToDevice(AssScrTargetOrigin as IDataObjectBase, new StringValue(AssScrTargetOrigin.Value));
 		}

@@ -48,13 +48,13 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
             {
                 return;
             }
-            byte[] data = Encoding.Default.GetBytes(processChannelSaturatedBits.Value);
+            byte[] data = Encoding.GetEncoding("iso-8859-1").GetBytes(processChannelSaturatedBits.Value);
             // Keeps the low half-byte, which belongs to another setting.
             data[45] = (byte)((data[45] & 0x0F));  //clear ProcessChannel4Saturated
             // Only the low four bits of the value are kept, then shifted up; a value of 0x13
             // becomes 0x30 in the byte.
             data[45] = (byte)((data[45] | ((0x0F & dataObject.Value) << 4))); //set ProcessChannel4Saturated
-            processChannelSaturatedBits.Value = Encoding.Default.GetString(data);
+            processChannelSaturatedBits.Value = Encoding.GetEncoding("iso-8859-1").GetString(data);
             calcInfo.WriteValueToDevice(processChannelSaturatedBits, new global::BrinoLin.BasicDataTypes.StringValue(processChannelSaturatedBits.Value));
         }
     }

@@ -45,14 +45,14 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
             {
                 return;
             }
-            // The string is turned into bytes with the system default encoding and back again, so
+            // The string is turned into bytes with the ISO-8859-1 encoding and back again, so
             // byte positions rely on one byte per character.
-            byte[] data = Encoding.Default.GetBytes(processChannelSaturatedBits.Value);
+            byte[] data = Encoding.GetEncoding("iso-8859-1").GetBytes(processChannelSaturatedBits.Value);
             // Keeps the high half-byte, which holds the duplicate-master setting.
             data[48] = (byte)((data[48] & 0xF0));  //clear SubDeviceListChanged
             // Values above 15 are cut to their low four bits, so 0x12 is stored as 0x2.
             data[48] = (byte)((data[48] | (0x0F & dataObject.Value))); //set SubDeviceListChanged
-            processChannelSaturatedBits.Value = Encoding.Default.GetString(data);
+            processChannelSaturatedBits.Value = Encoding.GetEncoding("iso-8859-1").GetString(data);
             calcInfo.WriteValueToDevice(processChannelSaturatedBits, new global::BrinoLin.BasicDataTypes.StringValue(processChannelSaturatedBits.Value));
         }
     }

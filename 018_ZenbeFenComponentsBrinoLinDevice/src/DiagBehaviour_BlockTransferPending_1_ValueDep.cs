@@ -36,7 +36,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
 			
 			// Manipulate bits of "Byte values" target and write-back to AssScrTargetOrigin
 			// Origin 'OriginDataSet': Block transfer pending 1
-			byte[] TrgBytes1 = System.Text.Encoding.Default.GetBytes(AssScrTargetOrigin.Value);
+			byte[] TrgBytes1 = System.Text.Encoding.GetEncoding("iso-8859-1").GetBytes(AssScrTargetOrigin.Value);
 			// Source 'CauseBits': Block transfer pending 1
 			System.Int16 SrcValue2 = (System.Int16)((System.Int32)MyOBJ.Value); 
 			// Target 'OriginDataSet'
@@ -44,7 +44,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
 			// Byte 53 now has the setting in its high four bits and keeps its own low four bits.
 			// For example, byte 0x3A with setting 5 gives 0x5A. Setting bits above the fourth are
 			// dropped.
-			AssScrTargetOrigin.Value = System.Text.Encoding.Default.GetString(TrgBytes1);
+			AssScrTargetOrigin.Value = System.Text.Encoding.GetEncoding("iso-8859-1").GetString(TrgBytes1);
 			// The full dataset string is written back, so every other byte is sent as it was read.
 			calcInfo.WriteValueToDevice(AssScrTargetOrigin as IDataObjectBase, new StringValue(AssScrTargetOrigin.Value));
 		}

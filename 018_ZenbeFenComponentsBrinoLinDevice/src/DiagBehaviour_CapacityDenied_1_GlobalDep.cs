@@ -43,12 +43,12 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
             {
                 return;
             }
-            byte[] data = Encoding.Default.GetBytes(processChannelSaturatedBits.Value);
+            byte[] data = Encoding.GetEncoding("iso-8859-1").GetBytes(processChannelSaturatedBits.Value);
             // Keeps the high half-byte of byte 53 unchanged.
             data[53] = (byte)((data[53] & 0xF0));  //clear BandwidthAllocationPending
             // The value is cut to four bits; 0x1F is stored as 0xF.
             data[53] = (byte)((data[53] | ((0x0F & dataObject.Value)))); //set BandwidthAllocationPending
-            processChannelSaturatedBits.Value = Encoding.Default.GetString(data);
+            processChannelSaturatedBits.Value = Encoding.GetEncoding("iso-8859-1").GetString(data);
             calcInfo.WriteValueToDevice(processChannelSaturatedBits, new global::BrinoLin.BasicDataTypes.StringValue(processChannelSaturatedBits.Value));
         }
     }

@@ -21,10 +21,10 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
          if (this.IsUpOrDownloadActive() || this.IsRestoreActive())
             return;
 
-         byte[] bytes = System.Text.Encoding.Default.GetBytes(bytesDO.Value);
+         byte[] bytes = System.Text.Encoding.GetEncoding("iso-8859-1").GetBytes(bytesDO.Value);
          // Keeps the low nibble of byte 2; e.g. 0x81 with setting 4 becomes 0x41.
          bytes[2] = (byte)((bytes[2] & 0x0F) | (((0x0F) & bitEnum.Value) << 4));
-         bytesDO.Value = System.Text.Encoding.Default.GetString(bytes);
+         bytesDO.Value = System.Text.Encoding.GetEncoding("iso-8859-1").GetString(bytes);
          calcInfo.WriteValueToDevice(bytesDO, new global::BrinoLin.BasicDataTypes.StringValue(bytesDO.Value));
       }
    }

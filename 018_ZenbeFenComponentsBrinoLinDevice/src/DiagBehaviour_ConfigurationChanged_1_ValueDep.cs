@@ -21,10 +21,10 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
          if (this.IsUpOrDownloadActive() || this.IsRestoreActive())
             return;
 
-         byte[] bytes = System.Text.Encoding.Default.GetBytes(bytesDO.Value);
+         byte[] bytes = System.Text.Encoding.GetEncoding("iso-8859-1").GetBytes(bytesDO.Value);
          // Keeps the high nibble of byte 3; e.g. 0x6F with setting 1 becomes 0x61.
          bytes[3] = (byte)((bytes[3] & 0xF0) | ((0x0F) & bitEnum.Value));
-         bytesDO.Value = System.Text.Encoding.Default.GetString(bytes);
+         bytesDO.Value = System.Text.Encoding.GetEncoding("iso-8859-1").GetString(bytes);
          calcInfo.WriteValueToDevice(bytesDO, new global::BrinoLin.BasicDataTypes.StringValue(bytesDO.Value));
       }
    }

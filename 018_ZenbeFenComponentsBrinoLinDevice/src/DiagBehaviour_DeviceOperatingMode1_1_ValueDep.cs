@@ -16,12 +16,12 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
                 return;
             }
 
-            byte[] bytes = System.Text.Encoding.Default.GetBytes (diagBehaviour.Value);
+            byte[] bytes = System.Text.Encoding.GetEncoding("iso-8859-1").GetBytes (diagBehaviour.Value);
             // The low nibble of byte 32 takes the setting's low four bits, and the high nibble
             // belongs to the DeviceOperatingMode2 rule. For example, 0x4C with value 0x12 gives
             // 0x42, because the upper bits are dropped.
             bytes[32] = (byte)(bytes[32] & 0xF0 | 0x0F & (int)webDataObjects.Value);
-            diagBehaviour.Value = System.Text.Encoding.Default.GetString (bytes);
+            diagBehaviour.Value = System.Text.Encoding.GetEncoding("iso-8859-1").GetString (bytes);
             calcInfo.WriteValueToDevice (diagBehaviour, new global::BrinoLin.BasicDataTypes.StringValue (diagBehaviour.Value));
         }
 

@@ -16,11 +16,11 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
                 return;
             }
 
-            byte[] bytes = System.Text.Encoding.Default.GetBytes (diagBehaviour.Value);
+            byte[] bytes = System.Text.Encoding.GetEncoding("iso-8859-1").GetBytes (diagBehaviour.Value);
             // The low nibble of byte 33 takes the setting's low four bits. The high nibble belongs
             // to the DeviceOperatingMode4 rule and is kept, so 0xF1 with value 6 gives 0xF6.
             bytes[33] = (byte)(bytes[33] & 0xF0 | 0x0F & (int)webDataObjects.Value);
-            diagBehaviour.Value = System.Text.Encoding.Default.GetString (bytes);
+            diagBehaviour.Value = System.Text.Encoding.GetEncoding("iso-8859-1").GetString (bytes);
             calcInfo.WriteValueToDevice (diagBehaviour, new global::BrinoLin.BasicDataTypes.StringValue (diagBehaviour.Value));
         }
 

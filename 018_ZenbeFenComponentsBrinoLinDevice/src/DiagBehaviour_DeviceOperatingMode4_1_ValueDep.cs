@@ -16,11 +16,11 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
                 return;
             }
 
-            byte[] bytes = System.Text.Encoding.Default.GetBytes (diagBehaviour.Value);
+            byte[] bytes = System.Text.Encoding.GetEncoding("iso-8859-1").GetBytes (diagBehaviour.Value);
             // The high nibble of byte 33 takes the setting's low four bits. The low nibble belongs
             // to the DeviceOperatingMode3 rule and is kept, so 0xF6 with value 2 gives 0x26.
             bytes[33] = (byte)((int)bytes[33] & 0x0F | ((0x0F & (int)webDataObjects.Value) << 4));
-            diagBehaviour.Value = System.Text.Encoding.Default.GetString (bytes);
+            diagBehaviour.Value = System.Text.Encoding.GetEncoding("iso-8859-1").GetString (bytes);
             calcInfo.WriteValueToDevice (diagBehaviour, new global::BrinoLin.BasicDataTypes.StringValue (diagBehaviour.Value));
         }
 

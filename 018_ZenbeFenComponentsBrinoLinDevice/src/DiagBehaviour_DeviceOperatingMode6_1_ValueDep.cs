@@ -16,12 +16,12 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
                 return;
             }
 
-            byte[] bytes = System.Text.Encoding.Default.GetBytes (diagBehaviour.Value);
+            byte[] bytes = System.Text.Encoding.GetEncoding("iso-8859-1").GetBytes (diagBehaviour.Value);
             // The high nibble of byte 34 takes the setting's low four bits. The low nibble belongs
             // to the DeviceOperatingMode5 rule and is kept, so 0x84 with value 0xB gives 0xB4. The
             // string needs at least 35 bytes.
             bytes[34] = (byte)((int)bytes[34] & 0x0F | ((0x0F & (int)webDataObjects.Value) << 4));
-            diagBehaviour.Value = System.Text.Encoding.Default.GetString (bytes);
+            diagBehaviour.Value = System.Text.Encoding.GetEncoding("iso-8859-1").GetString (bytes);
             calcInfo.WriteValueToDevice (diagBehaviour, new global::BrinoLin.BasicDataTypes.StringValue (diagBehaviour.Value));
         }
 

@@ -43,12 +43,12 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
             {
                 return;
             }
-            byte[] data = Encoding.Default.GetBytes(processChannelSaturatedBits.Value);
+            byte[] data = Encoding.GetEncoding("iso-8859-1").GetBytes(processChannelSaturatedBits.Value);
             // Keeps the high half-byte, used by the duplicate-IDs setting.
             data[49] = (byte)((data[49] & 0xF0));  //clear SubDeviceMismatch
             // Only the low four bits of the value are stored; 0x1A becomes 0xA.
             data[49] = (byte)((data[49] | ((0x0F & dataObject.Value)))); //set SubDeviceMismatch
-            processChannelSaturatedBits.Value = Encoding.Default.GetString(data);
+            processChannelSaturatedBits.Value = Encoding.GetEncoding("iso-8859-1").GetString(data);
             calcInfo.WriteValueToDevice(processChannelSaturatedBits, new global::BrinoLin.BasicDataTypes.StringValue(processChannelSaturatedBits.Value));
         }
     }

@@ -16,11 +16,11 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
                 return;
             }
 
-            byte[] bytes = System.Text.Encoding.Default.GetBytes (diagBehaviour.Value);
+            byte[] bytes = System.Text.Encoding.GetEncoding("iso-8859-1").GetBytes (diagBehaviour.Value);
             // The high nibble of byte 29 takes the setting's low four bits and the low nibble is
             // kept. For example, 0x3A with value 5 gives 0x5A. The string needs at least 30 bytes.
             bytes[29] = (byte)((int)bytes[29] & 0x0F | ((0x0F & (int)webDataObjects.Value) << 4));
-            diagBehaviour.Value = System.Text.Encoding.Default.GetString (bytes);
+            diagBehaviour.Value = System.Text.Encoding.GetEncoding("iso-8859-1").GetString (bytes);
             calcInfo.WriteValueToDevice (diagBehaviour, new global::BrinoLin.BasicDataTypes.StringValue (diagBehaviour.Value));
         }
 

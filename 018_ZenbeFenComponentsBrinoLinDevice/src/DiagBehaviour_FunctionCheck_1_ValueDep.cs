@@ -16,11 +16,11 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
                 return;
             }
 
-            byte[] bytes = System.Text.Encoding.Default.GetBytes (diagBehaviour.Value);
+            byte[] bytes = System.Text.Encoding.GetEncoding("iso-8859-1").GetBytes (diagBehaviour.Value);
             // The high nibble of byte 30 takes the setting's low four bits. The low nibble belongs
             // to the OutOfSpecification rule and is kept, so 0x53 with value 7 gives 0x73.
             bytes[30] = (byte)((int)bytes[30] & 0x0F | ((0x0F & (int)webDataObjects.Value) << 4));
-            diagBehaviour.Value = System.Text.Encoding.Default.GetString (bytes);
+            diagBehaviour.Value = System.Text.Encoding.GetEncoding("iso-8859-1").GetString (bytes);
             calcInfo.WriteValueToDevice (diagBehaviour, new global::BrinoLin.BasicDataTypes.StringValue (diagBehaviour.Value));
         }
 

@@ -21,11 +21,11 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
          if (this.IsUpOrDownloadActive() || this.IsRestoreActive())
             return;
 
-         byte[] bytes = System.Text.Encoding.Default.GetBytes(bytesDO.Value);
+         byte[] bytes = System.Text.Encoding.GetEncoding("iso-8859-1").GetBytes(bytesDO.Value);
          // Keeps the high nibble and replaces the low one; e.g. byte 0x5A with setting 3 becomes
          // 0x53. Setting bits above 0x0F are dropped.
          bytes[0] = (byte)((bytes[0] & 0xF0) | ((0x0F) & bitEnum.Value));
-         bytesDO.Value = System.Text.Encoding.Default.GetString(bytes);
+         bytesDO.Value = System.Text.Encoding.GetEncoding("iso-8859-1").GetString(bytes);
          calcInfo.WriteValueToDevice(bytesDO, new global::BrinoLin.BasicDataTypes.StringValue(bytesDO.Value));
       }
    }

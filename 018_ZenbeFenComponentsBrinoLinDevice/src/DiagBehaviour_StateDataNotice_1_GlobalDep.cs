@@ -44,12 +44,12 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
             {
                 return;
             }
-            byte[] data = Encoding.Default.GetBytes(processChannelSaturatedBits.Value);
+            byte[] data = Encoding.GetEncoding("iso-8859-1").GetBytes(processChannelSaturatedBits.Value);
             // Keeps the high half-byte, which another setting may use.
             data[52] = (byte)((data[52] & 0xF0));  //clear CapacityDenied
             // Only the low four bits are stored; a value of 0x17 becomes 0x7.
             data[52] = (byte)((data[52] | ((0x0F & dataObject.Value)))); //set CapacityDenied
-            processChannelSaturatedBits.Value = Encoding.Default.GetString(data);
+            processChannelSaturatedBits.Value = Encoding.GetEncoding("iso-8859-1").GetString(data);
             calcInfo.WriteValueToDevice(processChannelSaturatedBits, new global::BrinoLin.BasicDataTypes.StringValue(processChannelSaturatedBits.Value));
         }
     }

@@ -44,12 +44,12 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
             {
                 return;
             }
-            byte[] data = Encoding.Default.GetBytes(processChannelSaturatedBits.Value);
+            byte[] data = Encoding.GetEncoding("iso-8859-1").GetBytes(processChannelSaturatedBits.Value);
             // Clears only the high four bits, leaving the neighbouring low half-byte untouched.
             data[48] = (byte)((data[48] & 0x0F));  //clear DuplicateMasterDetected
             // Masks to four bits before shifting; a value of 5 sets the byte's high half to 0x50.
             data[48] = (byte)((data[48] | ((0x0F & dataObject.Value) << 4))); //set DuplicateMasterDetected
-            processChannelSaturatedBits.Value = Encoding.Default.GetString(data);
+            processChannelSaturatedBits.Value = Encoding.GetEncoding("iso-8859-1").GetString(data);
             // The whole bitstring is sent, so every setting packed in it is written together.
             calcInfo.WriteValueToDevice(processChannelSaturatedBits, new global::BrinoLin.BasicDataTypes.StringValue(processChannelSaturatedBits.Value));
         }

@@ -46,12 +46,12 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
             {
                 return;
             }
-            byte[] data = Encoding.Default.GetBytes(processChannelSaturatedBits.Value);
+            byte[] data = Encoding.GetEncoding("iso-8859-1").GetBytes(processChannelSaturatedBits.Value);
             // Clears the high half-byte only; the low half belongs to sub-device mismatch.
             data[49] = (byte)((data[49] & 0x0F));  //clear SubDeviceWithDuplicateIdsFound
             // Low four bits, shifted up; a value of 3 gives 0x30 in the high half.
             data[49] = (byte)((data[49] | ((0x0F & dataObject.Value) << 4))); //set SubDeviceWithDuplicateIdsFound
-            processChannelSaturatedBits.Value = Encoding.Default.GetString(data);
+            processChannelSaturatedBits.Value = Encoding.GetEncoding("iso-8859-1").GetString(data);
             // Writes the whole shared bitstring, including the other packed settings.
             calcInfo.WriteValueToDevice(processChannelSaturatedBits, new global::BrinoLin.BasicDataTypes.StringValue(processChannelSaturatedBits.Value));
         }

@@ -43,12 +43,12 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
             {
                 return;
             }
-            byte[] data = Encoding.Default.GetBytes(processChannelSaturatedBits.Value);
+            byte[] data = Encoding.GetEncoding("iso-8859-1").GetBytes(processChannelSaturatedBits.Value);
             // Keeps the high half-byte of byte 50 as it was.
             data[50] = (byte)((data[50] & 0xF0));  //clear StateDataNotice
             // Values wider than four bits are truncated; 0x21 is stored as 0x1.
             data[50] = (byte)((data[50] | ((0x0F & dataObject.Value)))); //set StateDataNotice
-            processChannelSaturatedBits.Value = Encoding.Default.GetString(data);
+            processChannelSaturatedBits.Value = Encoding.GetEncoding("iso-8859-1").GetString(data);
             calcInfo.WriteValueToDevice(processChannelSaturatedBits, new global::BrinoLin.BasicDataTypes.StringValue(processChannelSaturatedBits.Value));
         }
     }

@@ -100,15 +100,15 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
 			// bit field is being transferred as a whole and must not be rewritten here.
 			if (IsUpOrDownloadActive() || IsRestoreActive())
 				return;
-			// The string is turned into bytes with the system default code page. The same encoding
+			// The string is turned into bytes with the ISO-8859-1 code page. The same encoding
 			// is used to turn it back, so that every other byte goes back unchanged.
-			byte[] passportByteData = Encoding.Default.GetBytes(dest.Value);
+			byte[] passportByteData = Encoding.GetEncoding("iso-8859-1").GetBytes(dest.Value);
 			// The category goes into the high half of byte 25, and the low half, which holds
 			// another event, is kept. Example: byte 0xA7 with category 0x3 gives 0x37.
 			passportByteData[25] = (byte)((passportByteData[25] & 0x0F) | ((0x0F & src.Value) << 4));
 			// The string is stored back before the device write, so the value shown and the value
 			// sent are the same.
-			dest.Value = Encoding.Default.GetString(passportByteData);
+			dest.Value = Encoding.GetEncoding("iso-8859-1").GetString(passportByteData);
 			// Each change writes the whole bit field to the device, not only the byte that
 			// changed.
 			calcInfo.WriteValueToDevice(dest, new

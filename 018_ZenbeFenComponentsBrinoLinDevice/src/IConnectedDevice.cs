@@ -65,10 +65,10 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
             if (IsUpOrDownloadActive() || IsRestoreActive())
                 return;
 
-            // The string is turned into bytes with the system's default code page, and byte 4 is
+            // The string is turned into bytes with the ISO-8859-1 code page, and byte 4 is
             // read by position. This relies on one byte per character and on the string holding at
             // least 5 bytes. A shorter string makes the index fail.
-            byte[] InAVector = Encoding.Default.GetBytes(ObjSensorsCorroded.Value);
+            byte[] InAVector = Encoding.GetEncoding("iso-8859-1").GetBytes(ObjSensorsCorroded.Value);
 
             //Write back only upper nibble
             InAVector[4] = (byte)((InAVector[4] & 0x0F) |
@@ -76,7 +76,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
 
             // The same string is stored locally and then written, so the data object and the
             // device get the same packed value.
-            ObjSensorsCorroded.Value = Encoding.Default.GetString(InAVector);
+            ObjSensorsCorroded.Value = Encoding.GetEncoding("iso-8859-1").GetString(InAVector);
             calcInfo.WriteValueToDevice(ObjSensorsCorroded, new StringValue(ObjSensorsCorroded.Value));
         }    
     }
@@ -127,13 +127,13 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
             if (IsUpOrDownloadActive() || IsRestoreActive())
                 return;
 
-            byte[] InAVector = Encoding.Default.GetBytes(ObjTemperatureBrokenSensors.Value);
+            byte[] InAVector = Encoding.GetEncoding("iso-8859-1").GetBytes(ObjTemperatureBrokenSensors.Value);
 
             //Write back only lower nibble
             InAVector[5] = (byte)((InAVector[5] & 0xF0) |
                                   (0x0F & DoEMSensor2BrokenTemperature_1.Value));
 
-            ObjTemperatureBrokenSensors.Value = Encoding.Default.GetString(InAVector);
+            ObjTemperatureBrokenSensors.Value = Encoding.GetEncoding("iso-8859-1").GetString(InAVector);
             calcInfo.WriteValueToDevice(ObjTemperatureBrokenSensors, new StringValue(ObjTemperatureBrokenSensors.Value));
         }
     }
@@ -183,13 +183,13 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
             if (IsUpOrDownloadActive() || IsRestoreActive())
                 return;
 
-            byte[] InAVector = Encoding.Default.GetBytes(ObjTemperatureBrokenSensors.Value);
+            byte[] InAVector = Encoding.GetEncoding("iso-8859-1").GetBytes(ObjTemperatureBrokenSensors.Value);
 
             //Write back only upper nibble
             InAVector[5] = (byte)((InAVector[5] & 0x0F) |
                                   ((0x0F & DoEMSensor1BrokenTemperature_1.Value) << 4));
 
-            ObjTemperatureBrokenSensors.Value = Encoding.Default.GetString(InAVector);
+            ObjTemperatureBrokenSensors.Value = Encoding.GetEncoding("iso-8859-1").GetString(InAVector);
             calcInfo.WriteValueToDevice(ObjTemperatureBrokenSensors, new StringValue(ObjTemperatureBrokenSensors.Value));
         }
     }
@@ -238,13 +238,13 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
             if (IsUpOrDownloadActive() || IsRestoreActive())
                 return;
 
-            byte[] InAVector = Encoding.Default.GetBytes(ObjDeviceErrorSensors.Value);
+            byte[] InAVector = Encoding.GetEncoding("iso-8859-1").GetBytes(ObjDeviceErrorSensors.Value);
 
             //Write back only lower nibble
             InAVector[6] = (byte)((InAVector[6] & 0xF0) |
                                   (0x0F & DoEMDeviceErrorRJSensor_1.Value));
 
-            ObjDeviceErrorSensors.Value = Encoding.Default.GetString(InAVector);
+            ObjDeviceErrorSensors.Value = Encoding.GetEncoding("iso-8859-1").GetString(InAVector);
             calcInfo.WriteValueToDevice(ObjDeviceErrorSensors, new StringValue(ObjDeviceErrorSensors.Value));
         }
     }
@@ -293,13 +293,13 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
             if (IsUpOrDownloadActive() || IsRestoreActive())
                 return;
 
-            byte[] InAVector = Encoding.Default.GetBytes(ObjDeviceErrorSensors.Value);
+            byte[] InAVector = Encoding.GetEncoding("iso-8859-1").GetBytes(ObjDeviceErrorSensors.Value);
 
             //Write back only upper nibble
             InAVector[6] = (byte)((InAVector[6] & 0x0F) |
                                   ((0x0F & DoEMDeviceErrorSensor2_1.Value) << 4));
 
-            ObjDeviceErrorSensors.Value = Encoding.Default.GetString(InAVector);
+            ObjDeviceErrorSensors.Value = Encoding.GetEncoding("iso-8859-1").GetString(InAVector);
             calcInfo.WriteValueToDevice(ObjDeviceErrorSensors, new StringValue(ObjDeviceErrorSensors.Value));
         }
     }
@@ -346,13 +346,13 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
             if (IsUpOrDownloadActive() || IsRestoreActive())
                 return;
 
-            byte[] InAVector = Encoding.Default.GetBytes(ObjDeviceErrorSensors.Value);
+            byte[] InAVector = Encoding.GetEncoding("iso-8859-1").GetBytes(ObjDeviceErrorSensors.Value);
 
             //Write back only lower nibble
             InAVector[7] = (byte)((InAVector[7] & 0xF0) |
                                   (0x0F & DoEMDeviceErrorSensor1_1.Value));
 
-            ObjDeviceErrorSensors.Value = Encoding.Default.GetString(InAVector);
+            ObjDeviceErrorSensors.Value = Encoding.GetEncoding("iso-8859-1").GetString(InAVector);
             calcInfo.WriteValueToDevice(ObjDeviceErrorSensors, new StringValue(ObjDeviceErrorSensors.Value));
         }
     }
@@ -399,13 +399,13 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
             if (IsUpOrDownloadActive() || IsRestoreActive())
                 return;
 
-            byte[] InAVector = Encoding.Default.GetBytes(ObjDeviceErrorSensors.Value);
+            byte[] InAVector = Encoding.GetEncoding("iso-8859-1").GetBytes(ObjDeviceErrorSensors.Value);
 
             //Write back only upper nibble
             InAVector[7] = (byte)((InAVector[7] & 0x0F) |
                                   ((0x0F & DoEMDeviceError_1.Value) << 4));
 
-            ObjDeviceErrorSensors.Value = Encoding.Default.GetString(InAVector);
+            ObjDeviceErrorSensors.Value = Encoding.GetEncoding("iso-8859-1").GetString(InAVector);
             calcInfo.WriteValueToDevice(ObjDeviceErrorSensors, new StringValue(ObjDeviceErrorSensors.Value));
         }
     }
@@ -453,13 +453,13 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
             if (IsUpOrDownloadActive() || IsRestoreActive())
                 return;
 
-            byte[] InAVector = Encoding.Default.GetBytes(ObjSensorConnectionSensors.Value);
+            byte[] InAVector = Encoding.GetEncoding("iso-8859-1").GetBytes(ObjSensorConnectionSensors.Value);
 
             //Write back only lower nibble
             InAVector[8] = (byte)((InAVector[8] & 0xF0) |
                                   (0x0F & DoEMSensorConnectionSensor1_1.Value));
 
-            ObjSensorConnectionSensors.Value = Encoding.Default.GetString(InAVector);
+            ObjSensorConnectionSensors.Value = Encoding.GetEncoding("iso-8859-1").GetString(InAVector);
             calcInfo.WriteValueToDevice(ObjSensorConnectionSensors, new StringValue(ObjSensorConnectionSensors.Value));
         }
     }

@@ -27,14 +27,14 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
 
 				// The encoded string must be at least 22 bytes long here; a shorter one makes the
 				// index below throw IndexOutOfRangeException before anything is written.
-				byte[] arrValue = System.Text.Encoding.Default.GetBytes(arg1.Value);
+				byte[] arrValue = System.Text.Encoding.GetEncoding("iso-8859-1").GetBytes(arg1.Value);
 				// Keeps the high nibble and replaces the low nibble with the low four bits of the
 				// value. Example: byte 0xA7 with value 3 gives (0xA7 & 0xF0) | 3 = 0xA3. A value
 				// of 0x13 is cut to 3 as well, so only 0 to 15 survive.
 				arrValue[21] = (byte)((arrValue[21] & 0xF0) | (((int)dobj.Value) & 0x0F));
 				// The string is stored back before the write below, so the value sent to the
 				// device and the value held by the data object are the same.
-				arg1.Value = System.Text.Encoding.Default.GetString(arrValue);
+				arg1.Value = System.Text.Encoding.GetEncoding("iso-8859-1").GetString(arrValue);
 #region Comment(s)
 // [Description]
 // WRITE $DataObject TO $Rangeoperand(arg1);
@@ -118,11 +118,11 @@ calcInfo.CheckAttribute(dobj, "Handling");
 				// value rules.
 				if (this.IsUpOrDownloadActive() || this.IsRestoreActive()) return;
 
-				byte[] arrValue = System.Text.Encoding.Default.GetBytes(arg1.Value);
+				byte[] arrValue = System.Text.Encoding.GetEncoding("iso-8859-1").GetBytes(arg1.Value);
 				// Keeps the low nibble and moves the value's low four bits into the high nibble.
 				// Example: byte 0xA7 with value 3 gives (0xA7 & 0x0F) | (3 << 4) = 0x37.
 				arrValue[21] = (byte)((arrValue[21] & 0x0F) | ((((int)dobj.Value) & 0x0F) << 4));
-				arg1.Value = System.Text.Encoding.Default.GetString(arrValue);
+				arg1.Value = System.Text.Encoding.GetEncoding("iso-8859-1").GetString(arrValue);
 #region Comment(s)
 // [Description]
 // WRITE $DataObject TO $Rangeoperand(arg1);
@@ -201,10 +201,10 @@ calcInfo.CheckAttribute(dobj, "Handling");
 				if (this.IsUpOrDownloadActive() || this.IsRestoreActive()) return;
 
 				// The encoded string needs at least 23 bytes for index 22.
-				byte[] arrValue = System.Text.Encoding.Default.GetBytes(arg1.Value);
+				byte[] arrValue = System.Text.Encoding.GetEncoding("iso-8859-1").GetBytes(arg1.Value);
 				// Example: byte 0x5C with value 9 gives 0x59; the high 5 is kept.
 				arrValue[22] = (byte)((arrValue[22] & 0xF0) | (((int)dobj.Value) & 0x0F));
-				arg1.Value = System.Text.Encoding.Default.GetString(arrValue);
+				arg1.Value = System.Text.Encoding.GetEncoding("iso-8859-1").GetString(arrValue);
 #region Comment(s)
 // [Description]
 // WRITE $DataObject TO $Rangeoperand(arg1);
@@ -279,10 +279,10 @@ calcInfo.CheckAttribute(dobj, "Handling");
 				
 				if (this.IsUpOrDownloadActive() || this.IsRestoreActive()) return;
 
-				byte[] arrValue = System.Text.Encoding.Default.GetBytes(arg1.Value);
+				byte[] arrValue = System.Text.Encoding.GetEncoding("iso-8859-1").GetBytes(arg1.Value);
 				// Example: byte 0x5C with value 9 gives 0x9C; the low C is kept.
 				arrValue[22] = (byte)((arrValue[22] & 0x0F) | ((((int)dobj.Value) & 0x0F) << 4));
-				arg1.Value = System.Text.Encoding.Default.GetString(arrValue);
+				arg1.Value = System.Text.Encoding.GetEncoding("iso-8859-1").GetString(arrValue);
 #region Comment(s)
 // [Description]
 // WRITE $DataObject TO $Rangeoperand(arg1);
@@ -358,10 +358,10 @@ calcInfo.CheckAttribute(dobj, "Handling");
 				if (this.IsUpOrDownloadActive() || this.IsRestoreActive()) return;
 
 				// The encoded string needs at least 24 bytes for index 23.
-				byte[] arrValue = System.Text.Encoding.Default.GetBytes(arg1.Value);
+				byte[] arrValue = System.Text.Encoding.GetEncoding("iso-8859-1").GetBytes(arg1.Value);
 				// Example: byte 0xF0 with value 1 gives 0xF1.
 				arrValue[23] = (byte)((arrValue[23] & 0xF0) | (((int)dobj.Value) & 0x0F));
-				arg1.Value = System.Text.Encoding.Default.GetString(arrValue);
+				arg1.Value = System.Text.Encoding.GetEncoding("iso-8859-1").GetString(arrValue);
 #region Comment(s)
 // [Description]
 // WRITE $DataObject TO $Rangeoperand(arg1);
@@ -435,11 +435,11 @@ calcInfo.CheckAttribute(dobj, "Handling");
 				
 				if (this.IsUpOrDownloadActive() || this.IsRestoreActive()) return;
 
-				byte[] arrValue = System.Text.Encoding.Default.GetBytes(arg1.Value);
+				byte[] arrValue = System.Text.Encoding.GetEncoding("iso-8859-1").GetBytes(arg1.Value);
 				// Example: byte 0xF0 with value 1 gives 0x10. The old high F is replaced and the
 				// low 0 is kept.
 				arrValue[23] = (byte)((arrValue[23] & 0x0F) | ((((int)dobj.Value) & 0x0F) << 4));
-				arg1.Value = System.Text.Encoding.Default.GetString(arrValue);
+				arg1.Value = System.Text.Encoding.GetEncoding("iso-8859-1").GetString(arrValue);
 #region Comment(s)
 // [Description]
 // WRITE $DataObject TO $Rangeoperand(arg1);
@@ -515,11 +515,11 @@ calcInfo.CheckAttribute(dobj, "Handling");
 				if (this.IsUpOrDownloadActive() || this.IsRestoreActive()) return;
 
 				// The encoded string needs at least 25 bytes for index 24.
-				byte[] arrValue = System.Text.Encoding.Default.GetBytes(arg1.Value);
+				byte[] arrValue = System.Text.Encoding.GetEncoding("iso-8859-1").GetBytes(arg1.Value);
 				// Example: byte 0x00 with value 15 gives 0x0F. Values above 15 lose their upper
 				// bits, so 16 becomes 0.
 				arrValue[24] = (byte)((arrValue[24] & 0xF0) | (((int)dobj.Value) & 0x0F));
-				arg1.Value = System.Text.Encoding.Default.GetString(arrValue);
+				arg1.Value = System.Text.Encoding.GetEncoding("iso-8859-1").GetString(arrValue);
 #region Comment(s)
 // [Description]
 // WRITE $DataObject TO $Rangeoperand(arg1);
@@ -593,10 +593,10 @@ calcInfo.CheckAttribute(dobj, "Handling");
 				
 				if (this.IsUpOrDownloadActive() || this.IsRestoreActive()) return;
 
-				byte[] arrValue = System.Text.Encoding.Default.GetBytes(arg1.Value);
+				byte[] arrValue = System.Text.Encoding.GetEncoding("iso-8859-1").GetBytes(arg1.Value);
 				// Example: byte 0x00 with value 15 gives 0xF0.
 				arrValue[24] = (byte)((arrValue[24] & 0x0F) | ((((int)dobj.Value) & 0x0F) << 4));
-				arg1.Value = System.Text.Encoding.Default.GetString(arrValue);
+				arg1.Value = System.Text.Encoding.GetEncoding("iso-8859-1").GetString(arrValue);
 #region Comment(s)
 // [Description]
 // WRITE $DataObject TO $Rangeoperand(arg1);
@@ -671,10 +671,10 @@ calcInfo.CheckAttribute(dobj, "Handling");
 				if (this.IsUpOrDownloadActive() || this.IsRestoreActive()) return;
 
 				// The encoded string needs at least 26 bytes for index 25.
-				byte[] arrValue = System.Text.Encoding.Default.GetBytes(arg1.Value);
+				byte[] arrValue = System.Text.Encoding.GetEncoding("iso-8859-1").GetBytes(arg1.Value);
 				// Example: byte 0x3B with value 4 gives 0x34.
 				arrValue[25] = (byte)((arrValue[25] & 0xF0) | (((int)dobj.Value) & 0x0F));
-				arg1.Value = System.Text.Encoding.Default.GetString(arrValue);
+				arg1.Value = System.Text.Encoding.GetEncoding("iso-8859-1").GetString(arrValue);
 #region Comment(s)
 // [Description]
 // WRITE $DataObject TO $Rangeoperand(arg1);

@@ -126,13 +126,13 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
 				return;
 			}
 
-            Byte[] data = Encoding.Default.GetBytes(m_changedDataObject.Value);  
+            Byte[] data = Encoding.GetEncoding("iso-8859-1").GetBytes(m_changedDataObject.Value);  
 			// The category goes into the low nibble of byte 22, and the high nibble is kept
 			// because ProcessingDownload writes there. With value 6 and byte 0xA3, the result is
 			// 0xA6. Since & binds tighter than |, no extra parentheses are needed.
 			data[22] = (Byte)(((U16DataObject)m_thisDataobject).Value & 15 |  data[22] & 240);    
 
-            m_changedDataObject.Value = System.Text.Encoding.Default.GetString(data);
+            m_changedDataObject.Value = System.Text.Encoding.GetEncoding("iso-8859-1").GetString(data);
 
             calcInfo.WriteValueToDevice(m_changedDataObject, new StringValue(m_changedDataObject.Value)); 
 
@@ -180,13 +180,13 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
 				return;
 			}
 
-            Byte[] data = Encoding.Default.GetBytes(m_changedDataObject.Value);  
+            Byte[] data = Encoding.GetEncoding("iso-8859-1").GetBytes(m_changedDataObject.Value);  
  
             // Writes the high nibble of byte 22. The low nibble holds LinearizationSensor1 and
             // must stay as it is.
             data[22] = (Byte)((((U16DataObject)m_thisDataobject).Value &15) << 4 | data[22] & 15);
 
-			m_changedDataObject.Value = System.Text.Encoding.Default.GetString(data);
+			m_changedDataObject.Value = System.Text.Encoding.GetEncoding("iso-8859-1").GetString(data);
 
             calcInfo.WriteValueToDevice(m_changedDataObject, new StringValue(m_changedDataObject.Value)); 
 
@@ -237,12 +237,12 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
 				return;
 			}
 
-			Byte[] data = Encoding.Default.GetBytes(m_changedDataObject.Value);  
+			Byte[] data = Encoding.GetEncoding("iso-8859-1").GetBytes(m_changedDataObject.Value);  
 			// Writes the low nibble of byte 23. The high nibble belongs to
 			// LastParaDownloadNotSuccessful.
 			data[23] = (Byte)(((U16DataObject)m_thisDataobject).Value & 15 |  data[23] & 240);    
 
-			m_changedDataObject.Value = System.Text.Encoding.Default.GetString(data);
+			m_changedDataObject.Value = System.Text.Encoding.GetEncoding("iso-8859-1").GetString(data);
 
 			calcInfo.WriteValueToDevice(m_changedDataObject, new StringValue(m_changedDataObject.Value)); 
 
@@ -290,11 +290,11 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
 				return;
 			}
 
-			Byte[] data = Encoding.Default.GetBytes(m_changedDataObject.Value);  
+			Byte[] data = Encoding.GetEncoding("iso-8859-1").GetBytes(m_changedDataObject.Value);  
 			// Writes the high nibble of byte 23 and keeps the UpDownloadC nibble below it.
 			data[23] = (Byte)((((U16DataObject)m_thisDataobject).Value &15) << 4 | data[23] & 15);    
 
-			m_changedDataObject.Value = System.Text.Encoding.Default.GetString(data);
+			m_changedDataObject.Value = System.Text.Encoding.GetEncoding("iso-8859-1").GetString(data);
 
 			calcInfo.WriteValueToDevice(m_changedDataObject, new StringValue(m_changedDataObject.Value)); 
 
@@ -346,12 +346,12 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
 				return;
 			}
 
-			Byte[] data = Encoding.Default.GetBytes(m_changedDataObject.Value);  
+			Byte[] data = Encoding.GetEncoding("iso-8859-1").GetBytes(m_changedDataObject.Value);  
  
 			// Writes the low nibble of byte 24. The high nibble holds FactoryCalibration.
 			data[24] = (Byte)(((U16DataObject)m_thisDataobject).Value & 15 |  data[24] & 240);    
 
-			m_changedDataObject.Value = System.Text.Encoding.Default.GetString(data);
+			m_changedDataObject.Value = System.Text.Encoding.GetEncoding("iso-8859-1").GetString(data);
 
 			calcInfo.WriteValueToDevice(m_changedDataObject, new StringValue(m_changedDataObject.Value));
 
@@ -399,11 +399,11 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
 				return;
 			}
 
-			Byte[] data = Encoding.Default.GetBytes(m_changedDataObject.Value);  
+			Byte[] data = Encoding.GetEncoding("iso-8859-1").GetBytes(m_changedDataObject.Value);  
 			// Writes the high nibble of byte 24 and keeps the Configuration nibble below it.
 			data[24] = (Byte)((((U16DataObject)m_thisDataobject).Value &15) << 4 | data[24] & 15);    
 
-			m_changedDataObject.Value = System.Text.Encoding.Default.GetString(data);
+			m_changedDataObject.Value = System.Text.Encoding.GetEncoding("iso-8859-1").GetString(data);
 
 			calcInfo.WriteValueToDevice(m_changedDataObject, new StringValue(m_changedDataObject.Value));
 
@@ -448,11 +448,11 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
 			}
 
 			// Here the string must be at least 26 bytes long, because index 25 is written.
-			Byte[] data = Encoding.Default.GetBytes(m_changedDataObject.Value);  
+			Byte[] data = Encoding.GetEncoding("iso-8859-1").GetBytes(m_changedDataObject.Value);  
 			// Writes the low nibble of byte 25 and leaves the high nibble as it was.
 			data[25] = (Byte)(((U16DataObject)m_thisDataobject).Value & 15 | data[25] & 240);    
 			
-			m_changedDataObject.Value = System.Text.Encoding.Default.GetString(data);
+			m_changedDataObject.Value = System.Text.Encoding.GetEncoding("iso-8859-1").GetString(data);
 
 			calcInfo.WriteValueToDevice(m_changedDataObject, new StringValue(m_changedDataObject.Value));
 

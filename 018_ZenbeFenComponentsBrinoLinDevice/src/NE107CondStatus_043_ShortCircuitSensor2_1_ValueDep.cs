@@ -22,13 +22,13 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
 			// the status string is not rewritten mid-transfer.
 			if (IsUpOrDownloadActive() || IsRestoreActive()) return;
 			
-			byte[] tmpbuf = System.Text.Encoding.Default.GetBytes(arg1.Value);
+			byte[] tmpbuf = System.Text.Encoding.GetEncoding("iso-8859-1").GetBytes(arg1.Value);
 			// This category is the low nibble of byte 11, and the high nibble stays as it was.
 			// Example: byte 0x3A with value 5 gives 0x30, then 0x35. The value is cut to four
 			// bits.
 			tmpbuf[11] = (byte)(tmpbuf[11] & 0xF0);
 			tmpbuf[11] = (byte)(tmpbuf[11] | (0x0F & obj.Value));
-			arg1.Value = System.Text.Encoding.Default.GetString(tmpbuf); 
+			arg1.Value = System.Text.Encoding.GetEncoding("iso-8859-1").GetString(tmpbuf); 
 			calcInfo.WriteValueToDevice(arg1, new StringValue(arg1.Value));
 			#endregion
 		}

@@ -22,13 +22,13 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
 			// status string back while a transfer runs.
 			if (IsUpOrDownloadActive() || IsRestoreActive()) return;
 			
-			byte[] tmpbuf = System.Text.Encoding.Default.GetBytes(arg1.Value);
+			byte[] tmpbuf = System.Text.Encoding.GetEncoding("iso-8859-1").GetBytes(arg1.Value);
 			// This category is the high nibble of byte 11, and the low nibble is kept. Example:
 			// byte 0x3A with value 5 gives 0x0A, then 0x5A. The value is masked before the shift,
 			// so it cannot spill past the byte.
 			tmpbuf[11] = (byte)(tmpbuf[11] & 0x0F);
 			tmpbuf[11] = (byte)(tmpbuf[11] | ((0x0F & obj.Value) << 4));
-			arg1.Value = System.Text.Encoding.Default.GetString(tmpbuf); 
+			arg1.Value = System.Text.Encoding.GetEncoding("iso-8859-1").GetString(tmpbuf); 
 			calcInfo.WriteValueToDevice(arg1, new StringValue(arg1.Value));
 			#endregion
 		}

@@ -22,12 +22,12 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
 			// trigger a write of the status string.
 			if (IsUpOrDownloadActive() || IsRestoreActive()) return;
 			
-			byte[] tmpbuf = System.Text.Encoding.Default.GetBytes(arg1.Value);
+			byte[] tmpbuf = System.Text.Encoding.GetEncoding("iso-8859-1").GetBytes(arg1.Value);
 			// This category is the high nibble of byte 10 and shares the byte with the category in
 			// the low nibble. Example: byte 0x3A with value 5 gives 0x0A, then 0x5A.
 			tmpbuf[10] = (byte)(tmpbuf[10] & 0x0F);
 			tmpbuf[10] = (byte)(tmpbuf[10] | ((0x0F & obj.Value) << 4));
-			arg1.Value = System.Text.Encoding.Default.GetString(tmpbuf); 
+			arg1.Value = System.Text.Encoding.GetEncoding("iso-8859-1").GetString(tmpbuf); 
 			calcInfo.WriteValueToDevice(arg1, new StringValue(arg1.Value));
 			#endregion
 		}

@@ -22,13 +22,13 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
 			// neither rebuilt nor written back to the device while a transfer runs.
 			if (IsUpOrDownloadActive() || IsRestoreActive()) return;
 			
-			byte[] tmpbuf = System.Text.Encoding.Default.GetBytes(arg1.Value);
+			byte[] tmpbuf = System.Text.Encoding.GetEncoding("iso-8859-1").GetBytes(arg1.Value);
 			// This category sits in the low nibble of byte 9, and the high nibble belongs to
 			// another category. Example: byte 0x3A with value 5 gives 0x30, then 0x35. Values
 			// above 15 keep only their low four bits.
 			tmpbuf[9] = (byte)(tmpbuf[9] & 0xF0);
 			tmpbuf[9] = (byte)(tmpbuf[9] | (0x0F & obj.Value));
-			arg1.Value = System.Text.Encoding.Default.GetString(tmpbuf); 
+			arg1.Value = System.Text.Encoding.GetEncoding("iso-8859-1").GetString(tmpbuf); 
 			calcInfo.WriteValueToDevice(arg1, new StringValue(arg1.Value));
 			#endregion
 		}

@@ -22,13 +22,13 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
 			// rebuilt status string is written to the device then.
 			if (IsUpOrDownloadActive() || IsRestoreActive()) return;
 			
-			byte[] tmpbuf = System.Text.Encoding.Default.GetBytes(arg1.Value);
+			byte[] tmpbuf = System.Text.Encoding.GetEncoding("iso-8859-1").GetBytes(arg1.Value);
 			// This category is the low nibble of byte 10, and the high nibble is left untouched.
 			// Example: byte 0x3A with value 5 gives 0x30, then 0x35. Only bits 0 to 3 of the value
 			// count.
 			tmpbuf[10] = (byte)(tmpbuf[10] & 0xF0);
 			tmpbuf[10] = (byte)(tmpbuf[10] | (0x0F & obj.Value));
-			arg1.Value = System.Text.Encoding.Default.GetString(tmpbuf); 
+			arg1.Value = System.Text.Encoding.GetEncoding("iso-8859-1").GetString(tmpbuf); 
 			calcInfo.WriteValueToDevice(arg1, new StringValue(arg1.Value));
 			#endregion
 		}

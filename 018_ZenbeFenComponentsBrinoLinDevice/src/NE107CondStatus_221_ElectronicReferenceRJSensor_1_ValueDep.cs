@@ -22,13 +22,13 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
 			// written back to the device while those run.
 			if (IsUpOrDownloadActive() || IsRestoreActive()) return;
 			
-			byte[] tmpbuf = System.Text.Encoding.Default.GetBytes(arg1.Value);
+			byte[] tmpbuf = System.Text.Encoding.GetEncoding("iso-8859-1").GetBytes(arg1.Value);
 			// This category is the high nibble of byte 12, and the low nibble is kept. Example:
 			// byte 0x3A with value 5 gives 0x0A, then 0x5A. Only the low four bits of the value
 			// are used.
 			tmpbuf[12] = (byte)(tmpbuf[12] & 0x0F);
 			tmpbuf[12] = (byte)(tmpbuf[12] | ((0x0F & obj.Value) << 4));
-			arg1.Value = System.Text.Encoding.Default.GetString(tmpbuf); 
+			arg1.Value = System.Text.Encoding.GetEncoding("iso-8859-1").GetString(tmpbuf); 
 			calcInfo.WriteValueToDevice(arg1, new StringValue(arg1.Value));
 			#endregion
 		}

@@ -22,12 +22,12 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
 			// write is sent from it during those transfers.
 			if (IsUpOrDownloadActive() || IsRestoreActive()) return;
 			
-			byte[] tmpbuf = System.Text.Encoding.Default.GetBytes(arg1.Value);
+			byte[] tmpbuf = System.Text.Encoding.GetEncoding("iso-8859-1").GetBytes(arg1.Value);
 			// This category is the low nibble of byte 12, and the high nibble belongs to another
 			// category. Example: byte 0x3A with value 5 gives 0x30, then 0x35.
 			tmpbuf[12] = (byte)(tmpbuf[12] & 0xF0);
 			tmpbuf[12] = (byte)(tmpbuf[12] | (0x0F & obj.Value));
-			arg1.Value = System.Text.Encoding.Default.GetString(tmpbuf); 
+			arg1.Value = System.Text.Encoding.GetEncoding("iso-8859-1").GetString(tmpbuf); 
 			calcInfo.WriteValueToDevice(arg1, new StringValue(arg1.Value));
 			#endregion
 		}

@@ -23,13 +23,13 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
             }
 
             // Needs at least 20 bytes in the string for index 19.
-            byte[] copy = System.Text.Encoding.Default.GetBytes(P_V.Value);
+            byte[] copy = System.Text.Encoding.GetEncoding("iso-8859-1").GetBytes(P_V.Value);
 
             // Mask 15 keeps the low half; the category's four bits move up by four. Example: byte
             // 0x01 with category 3 gives 0x31.
             copy[19] = (byte)((copy[19] & ((byte)15)) << 0
                             | ((byte)15 & (byte)V.Value) << 4);
-            P_V.Value = System.Text.Encoding.Default.GetString(copy);
+            P_V.Value = System.Text.Encoding.GetEncoding("iso-8859-1").GetString(copy);
 
             // The whole bitstring goes to the device with its other half-bytes unchanged.
             calcInfo.WriteValueToDevice(P_V, new global::BrinoLin.BasicDataTypes.StringValue(P_V.Value));

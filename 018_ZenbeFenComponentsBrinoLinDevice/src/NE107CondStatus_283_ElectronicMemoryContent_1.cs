@@ -22,13 +22,13 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
             }
 
             // Needs at least 20 bytes in the string for index 19.
-            byte[] copy = System.Text.Encoding.Default.GetBytes(P_V.Value);
+            byte[] copy = System.Text.Encoding.GetEncoding("iso-8859-1").GetBytes(P_V.Value);
 
             // Mask 240 keeps the high half; categories above 15 lose their upper bits. Example:
             // byte 0x70 with category 1 gives 0x71.
             copy[19] = (byte)((copy[19] & ((byte)240)) << 0
                             | ((byte)15 & (byte)V.Value) << 0);
-            P_V.Value = System.Text.Encoding.Default.GetString(copy);
+            P_V.Value = System.Text.Encoding.GetEncoding("iso-8859-1").GetString(copy);
 
             // Writes the full bitstring, so the other half of byte 19 is sent back as read.
             calcInfo.WriteValueToDevice(P_V, new global::BrinoLin.BasicDataTypes.StringValue(P_V.Value));

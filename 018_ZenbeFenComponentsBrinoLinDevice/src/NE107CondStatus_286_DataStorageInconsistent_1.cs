@@ -22,13 +22,13 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
             }
 
             // Needs at least 19 bytes in the string for index 18.
-            byte[] copy = System.Text.Encoding.Default.GetBytes(P_V.Value);
+            byte[] copy = System.Text.Encoding.GetEncoding("iso-8859-1").GetBytes(P_V.Value);
 
             // Mask 15 keeps the low half; the category's low four bits are shifted into the high
             // half. Example: byte 0x02 with category 4 gives 0x42.
             copy[18] = (byte)((copy[18] & ((byte)15)) << 0
                             | ((byte)15 & (byte)V.Value) << 4);
-            P_V.Value = System.Text.Encoding.Default.GetString(copy);
+            P_V.Value = System.Text.Encoding.GetEncoding("iso-8859-1").GetString(copy);
 
             // The whole bitstring is written, including the low half-byte unchanged.
             calcInfo.WriteValueToDevice(P_V, new global::BrinoLin.BasicDataTypes.StringValue(P_V.Value));

@@ -23,13 +23,13 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
             }
 
             // Needs at least 19 bytes in the string, or index 18 throws.
-            byte[] copy = System.Text.Encoding.Default.GetBytes(P_V.Value);
+            byte[] copy = System.Text.Encoding.GetEncoding("iso-8859-1").GetBytes(P_V.Value);
 
             // Mask 240 keeps the high half; only the category's low four bits are stored. Example:
             // byte 0xC0 with category 2 gives 0xC2.
             copy[18] = (byte)((copy[18] & ((byte)240)) << 0
                             | ((byte)15 & (byte)V.Value) << 0);
-            P_V.Value = System.Text.Encoding.Default.GetString(copy);
+            P_V.Value = System.Text.Encoding.GetEncoding("iso-8859-1").GetString(copy);
 
             // The whole bitstring goes to the device, carrying the other half-byte along
             // unchanged.

@@ -25,13 +25,13 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
 
             // Works on a byte copy because the bitstring is held as a string; the string must be
             // at least 18 bytes long or the index throws.
-            byte[] copy = System.Text.Encoding.Default.GetBytes(P_V.Value);
+            byte[] copy = System.Text.Encoding.GetEncoding("iso-8859-1").GetBytes(P_V.Value);
 
             // Mask 240 keeps the high half and only the low four bits of the category survive.
             // Example: byte 0x3A with category 5 gives 0x35; a category of 18 would be cut to 2.
             copy[17] = (byte)((copy[17] & ((byte)240)) << 0
                             | ((byte)15 & (byte)V.Value) << 0);
-            P_V.Value = System.Text.Encoding.Default.GetString(copy);
+            P_V.Value = System.Text.Encoding.GetEncoding("iso-8859-1").GetString(copy);
 
             // The full bitstring is sent, not only this half-byte, so the other halves in it are
             // written back as they stand.

@@ -23,13 +23,13 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
             }
 
             // The string must hold at least 18 bytes for index 17 to exist.
-            byte[] copy = System.Text.Encoding.Default.GetBytes(P_V.Value);
+            byte[] copy = System.Text.Encoding.GetEncoding("iso-8859-1").GetBytes(P_V.Value);
 
             // Mask 15 keeps the low half, and the category's low four bits move up by four.
             // Example: byte 0x3A with category 5 gives 0x5A.
             copy[17] = (byte)((copy[17] & ((byte)15)) << 0
                             | ((byte)15 & (byte)V.Value) << 4);
-            P_V.Value = System.Text.Encoding.Default.GetString(copy);
+            P_V.Value = System.Text.Encoding.GetEncoding("iso-8859-1").GetString(copy);
 
             // Writes the complete bitstring, including the neighbouring half-byte unchanged.
             calcInfo.WriteValueToDevice(P_V, new global::BrinoLin.BasicDataTypes.StringValue(P_V.Value));

@@ -21,12 +21,12 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
             }
 
             // The string must hold at least 22 bytes for index 21.
-            byte[] copy = System.Text.Encoding.Default.GetBytes(P_V.Value);
+            byte[] copy = System.Text.Encoding.GetEncoding("iso-8859-1").GetBytes(P_V.Value);
 
             // Mask 240 keeps the high half. Example: byte 0x90 with category 4 gives 0x94.
             copy[21] = (byte)((copy[21] & ((byte)240)) << 0
                             | ((byte)15 & (byte)V.Value) << 0);
-            P_V.Value = System.Text.Encoding.Default.GetString(copy);
+            P_V.Value = System.Text.Encoding.GetEncoding("iso-8859-1").GetString(copy);
 
             calcInfo.WriteValueToDevice(P_V, new global::BrinoLin.BasicDataTypes.StringValue(P_V.Value));
         }

@@ -22,13 +22,13 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
             }
 
             // Needs at least 21 bytes in the string for index 20.
-            byte[] copy = System.Text.Encoding.Default.GetBytes(P_V.Value);
+            byte[] copy = System.Text.Encoding.GetEncoding("iso-8859-1").GetBytes(P_V.Value);
 
             // Mask 15 keeps the low half; the category moves up four bits. Example: byte 0x03 with
             // category 2 gives 0x23.
             copy[20] = (byte)((copy[20] & ((byte)15)) << 0
                             | ((byte)15 & (byte)V.Value) << 4);
-            P_V.Value = System.Text.Encoding.Default.GetString(copy);
+            P_V.Value = System.Text.Encoding.GetEncoding("iso-8859-1").GetString(copy);
 
             // Writes the whole bitstring, including the unchanged low half-byte.
             calcInfo.WriteValueToDevice(P_V, new global::BrinoLin.BasicDataTypes.StringValue(P_V.Value));

@@ -22,13 +22,13 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
             }
 
             // Needs at least 21 bytes in the string for index 20.
-            byte[] copy = System.Text.Encoding.Default.GetBytes(P_V.Value);
+            byte[] copy = System.Text.Encoding.GetEncoding("iso-8859-1").GetBytes(P_V.Value);
 
             // Mask 240 keeps the high half. Example: byte 0x50 with category 3 gives 0x53;
             // category 16 would store 0.
             copy[20] = (byte)((copy[20] & ((byte)240)) << 0
                             | ((byte)15 & (byte)V.Value) << 0);
-            P_V.Value = System.Text.Encoding.Default.GetString(copy);
+            P_V.Value = System.Text.Encoding.GetEncoding("iso-8859-1").GetString(copy);
 
             // The full bitstring is sent, carrying the other half-byte unchanged.
             calcInfo.WriteValueToDevice(P_V, new global::BrinoLin.BasicDataTypes.StringValue(P_V.Value));

@@ -31,14 +31,14 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
                 return;
 
             // Bytes of the device-wide status string. Only this event's nibble changes.
-            Byte[] res = Encoding.Default.GetBytes(stringBitstringDO.Value);
+            Byte[] res = Encoding.GetEncoding("iso-8859-1").GetBytes(stringBitstringDO.Value);
 
             // Byte 60, high nibble. The category is masked to four bits and shifted left by four,
             // and the low nibble is kept. For example, 0xA7 with category 3 becomes 0x37. Values
             // above 15 lose their upper bits.
             res[60] = (byte)((res[60] & 0b00001111) | ((0b00001111 & enumItem.Value) << 4));
 
-            stringBitstringDO.Value = Encoding.Default.GetString(res);
+            stringBitstringDO.Value = Encoding.GetEncoding("iso-8859-1").GetString(res);
 
             // Writes the complete string, so every other event's slot is sent back unchanged.
             calcInfo.WriteValueToDevice(stringBitstringDO, new StringValue(stringBitstringDO.Value));

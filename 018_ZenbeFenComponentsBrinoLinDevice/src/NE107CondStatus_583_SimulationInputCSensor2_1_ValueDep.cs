@@ -32,14 +32,14 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
 
             // Bytes of the shared status string. Byte 61 holds two events' categories, one in each
             // nibble.
-            Byte[] res = Encoding.Default.GetBytes(stringBitstringDO.Value);
+            Byte[] res = Encoding.GetEncoding("iso-8859-1").GetBytes(stringBitstringDO.Value);
 
             // Byte 61, high nibble. The category is masked and shifted up by four, and the low
             // nibble owned by ProcessLimitOvershoot is kept. For example, 0xA7 with category 3
             // becomes 0x37.
             res[61] = (byte)((res[61] & 0b00001111) | ((0b00001111 & enumItem.Value) << 4));
 
-            stringBitstringDO.Value = Encoding.Default.GetString(res);
+            stringBitstringDO.Value = Encoding.GetEncoding("iso-8859-1").GetString(res);
 
             // Writes the whole string, so every other slot is rewritten with its current value.
             calcInfo.WriteValueToDevice(stringBitstringDO, new StringValue(stringBitstringDO.Value));

@@ -31,13 +31,13 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
                 return;
 
             // Bytes of the shared status string. Only one nibble of byte 61 belongs to this event.
-            Byte[] res = Encoding.Default.GetBytes(stringBitstringDO.Value);
+            Byte[] res = Encoding.GetEncoding("iso-8859-1").GetBytes(stringBitstringDO.Value);
 
             // Byte 61, low nibble. The high nibble belongs to SimulationInputCSensor2 and is
             // preserved. For example, 0xA7 with category 3 becomes 0xA3.
             res[61] = (byte)((res[61] & 0b11110000) | (0b00001111 & enumItem.Value));
 
-            stringBitstringDO.Value = Encoding.Default.GetString(res);
+            stringBitstringDO.Value = Encoding.GetEncoding("iso-8859-1").GetString(res);
 
             // Sends the full string, so neighbouring slots go back with their current values.
             calcInfo.WriteValueToDevice(stringBitstringDO, new StringValue(stringBitstringDO.Value));

@@ -32,13 +32,13 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
 
             // The status string is shared by all events. Only this event's slot is edited, and the
             // rest are carried through.
-            Byte[] res = Encoding.Default.GetBytes(stringBitstringDO.Value);
+            Byte[] res = Encoding.GetEncoding("iso-8859-1").GetBytes(stringBitstringDO.Value);
 
             // Byte 56, low nibble. Byte 56's high nibble belongs to AnalogChannel2Fixed and must
             // be preserved. For example, 0xA7 with category 3 becomes 0xA3.
             res[56] = (byte)((res[56] & 0b11110000) | (0b00001111 & enumItem.Value));
 
-            stringBitstringDO.Value = Encoding.Default.GetString(res);
+            stringBitstringDO.Value = Encoding.GetEncoding("iso-8859-1").GetString(res);
 
             // The full string goes to the device, so neighbouring slots are rewritten with their
             // current values.

@@ -31,14 +31,14 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
                 return;
 
             // Bytes of the shared status string. Only one nibble of one byte is changed here.
-            Byte[] res = Encoding.Default.GetBytes(stringBitstringDO.Value);
+            Byte[] res = Encoding.GetEncoding("iso-8859-1").GetBytes(stringBitstringDO.Value);
 
             // Byte 56, high nibble. The category is masked to four bits and shifted up, while the
             // low nibble owned by AnalogChannel1Fixed is kept. For example, 0xA7 with category 3
             // becomes 0x37.
             res[56] = (byte)((res[56] & 0b00001111) | ((0b00001111 & enumItem.Value) << 4));
 
-            stringBitstringDO.Value = Encoding.Default.GetString(res);
+            stringBitstringDO.Value = Encoding.GetEncoding("iso-8859-1").GetString(res);
 
             // The whole string is written, carrying every other event's slot unchanged.
             calcInfo.WriteValueToDevice(stringBitstringDO, new StringValue(stringBitstringDO.Value));

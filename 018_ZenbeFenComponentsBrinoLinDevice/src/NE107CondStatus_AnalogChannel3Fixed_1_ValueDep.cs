@@ -32,13 +32,13 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
 
             // Bytes of the device-wide status string. All events share it, and only one slot is
             // edited here.
-            Byte[] res = Encoding.Default.GetBytes(stringBitstringDO.Value);
+            Byte[] res = Encoding.GetEncoding("iso-8859-1").GetBytes(stringBitstringDO.Value);
 
             // Byte 57, low nibble. The high nibble belongs to AnalogChannel4Fixed and is
             // preserved. For example, 0xA7 with category 3 becomes 0xA3.
             res[57] = (byte)((res[57] & 0b11110000) | (0b00001111 & enumItem.Value));
 
-            stringBitstringDO.Value = Encoding.Default.GetString(res);
+            stringBitstringDO.Value = Encoding.GetEncoding("iso-8859-1").GetString(res);
 
             // Writes the full string, so every other slot goes back with its current value.
             calcInfo.WriteValueToDevice(stringBitstringDO, new StringValue(stringBitstringDO.Value));

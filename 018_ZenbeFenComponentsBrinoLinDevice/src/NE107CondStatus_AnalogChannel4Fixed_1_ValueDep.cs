@@ -31,14 +31,14 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
                 return;
 
             // Bytes of the shared status string, where each event owns one nibble.
-            Byte[] res = Encoding.Default.GetBytes(stringBitstringDO.Value);
+            Byte[] res = Encoding.GetEncoding("iso-8859-1").GetBytes(stringBitstringDO.Value);
 
             // Byte 57, high nibble. The category is limited to four bits and shifted up by four,
             // and the low nibble owned by AnalogChannel3Fixed is kept. For example, 0xA7 with
             // category 3 becomes 0x37.
             res[57] = (byte)((res[57] & 0b00001111) | ((0b00001111 & enumItem.Value) << 4));
 
-            stringBitstringDO.Value = Encoding.Default.GetString(res);
+            stringBitstringDO.Value = Encoding.GetEncoding("iso-8859-1").GetString(res);
 
             // The whole string is sent, so the other slots are rewritten unchanged.
             calcInfo.WriteValueToDevice(stringBitstringDO, new StringValue(stringBitstringDO.Value));

@@ -18,10 +18,10 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
                 return;
             }
             string value = argDO_0.Value;
-            byte[] valuebytes = global::System.Text.Encoding.Default.GetBytes(value);
+            byte[] valuebytes = global::System.Text.Encoding.GetEncoding("iso-8859-1").GetBytes(value);
             // Low nibble kept, severity in high nibble: byte 0x3A with severity 5 becomes 0x5A.
             valuebytes[45] = ((byte)(((valuebytes[45] & 15) | ((15 & m_AggregatedDO.Value) << 4))));
-            value = global::System.Text.Encoding.Default.GetString(valuebytes);
+            value = global::System.Text.Encoding.GetEncoding("iso-8859-1").GetString(valuebytes);
             argDO_0.Value = value;
             calcInfo.WriteValueToDevice(argDO_0, new global::BrinoLin.BasicDataTypes.StringValue(argDO_0.Value));
         }

@@ -21,11 +21,11 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
             {
                 return;
             }
-            byte[] vBytes = System.Text.Encoding.Default.GetBytes(v1.Value);
+            byte[] vBytes = System.Text.Encoding.GetEncoding("iso-8859-1").GetBytes(v1.Value);
             // The high nibble belongs to the next mode and is kept. Only the value's low 4 bits
             // are used. Example: byte 0x7C with value 2 gives 0x72.
             vBytes[32] = (byte)((vBytes[32] & 0xF0) | (0xF & vDataObject.Value));
-            v1.Value = System.Text.Encoding.Default.GetString(vBytes);
+            v1.Value = System.Text.Encoding.GetEncoding("iso-8859-1").GetString(vBytes);
             calcInfo.WriteValueToDevice(v1, new StringValue(v1.Value));
         }
     }

@@ -21,11 +21,11 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
             {
                 return;
             }
-            byte[] vBytes = System.Text.Encoding.Default.GetBytes(v1.Value);
+            byte[] vBytes = System.Text.Encoding.GetEncoding("iso-8859-1").GetBytes(v1.Value);
             // The low nibble belongs to the previous mode and is kept. Example: byte 0x7C with
             // value 2 gives 0x2C.
             vBytes[32] = (byte)((vBytes[32] & 0xF) | ((0xF & vDataObject.Value) << 4));
-            v1.Value = System.Text.Encoding.Default.GetString(vBytes);
+            v1.Value = System.Text.Encoding.GetEncoding("iso-8859-1").GetString(vBytes);
             calcInfo.WriteValueToDevice(v1, new StringValue(v1.Value));
         }
     }

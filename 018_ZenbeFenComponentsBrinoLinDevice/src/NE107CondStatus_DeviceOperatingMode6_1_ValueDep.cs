@@ -21,11 +21,11 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
             {
                 return;
             }
-            byte[] vBytes = System.Text.Encoding.Default.GetBytes(v1.Value);
+            byte[] vBytes = System.Text.Encoding.GetEncoding("iso-8859-1").GetBytes(v1.Value);
             // The low nibble is kept for the previous mode, and the value is masked to 4 bits and
             // shifted up. Example: byte 0x90 with value 3 gives 0x30.
             vBytes[34] = (byte)((vBytes[34] & 0xF) | ((0xF & vDataObject.Value) << 4));
-            v1.Value = System.Text.Encoding.Default.GetString(vBytes);
+            v1.Value = System.Text.Encoding.GetEncoding("iso-8859-1").GetString(vBytes);
             calcInfo.WriteValueToDevice(v1, new StringValue(v1.Value));
         }
     }

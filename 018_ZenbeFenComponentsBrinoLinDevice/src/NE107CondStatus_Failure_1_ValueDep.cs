@@ -99,15 +99,15 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
 			// being transferred is not rewritten.
 			if (IsUpOrDownloadActive() || IsRestoreActive())
 				return;
-			// The default code page is used for both conversions, so the other bytes return
+			// The ISO-8859-1 code page is used for both conversions, so the other bytes return
 			// unchanged.
-			byte[] passportByteData = Encoding.Default.GetBytes(dest.Value);
+			byte[] passportByteData = Encoding.GetEncoding("iso-8859-1").GetBytes(dest.Value);
 			// The category goes into the high half of byte 29 and the low half is kept. Example:
 			// byte 0x8F with category 0x2 gives 0x2F.
 			passportByteData[29] = (byte)((passportByteData[29] & 0x0F) | ((0x0F & src.Value) << 4));
 			// The value is stored first, so the string written to the device matches the string
 			// the tool holds.
-			dest.Value = Encoding.Default.GetString(passportByteData);
+			dest.Value = Encoding.GetEncoding("iso-8859-1").GetString(passportByteData);
 			// Each change sends the complete bit field to the device.
 			calcInfo.WriteValueToDevice(dest, new
 				global::BrinoLin.BasicDataTypes.StringValue(dest.Value));

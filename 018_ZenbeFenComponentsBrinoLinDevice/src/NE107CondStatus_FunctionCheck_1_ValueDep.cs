@@ -21,11 +21,11 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
             {
                 return;
             }
-            byte[] vBytes = System.Text.Encoding.Default.GetBytes(v1.Value);
+            byte[] vBytes = System.Text.Encoding.GetEncoding("iso-8859-1").GetBytes(v1.Value);
             // The low nibble is kept for the category packed there, and the value's low 4 bits are
             // shifted up. Example: byte 0xA3 with value 5 gives 0x53.
             vBytes[30] = (byte)((vBytes[30] & 0xF) | ((0xF & vDataObject.Value) << 4));
-            v1.Value = System.Text.Encoding.Default.GetString(vBytes);
+            v1.Value = System.Text.Encoding.GetEncoding("iso-8859-1").GetString(vBytes);
             calcInfo.WriteValueToDevice(v1, new StringValue(v1.Value));
         }
     }

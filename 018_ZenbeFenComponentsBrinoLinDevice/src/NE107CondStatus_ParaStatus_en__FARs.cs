@@ -36,10 +36,10 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
 			if (this.IsUpOrDownloadActive() || this.IsRestoreActive()) // Do not write values back during any active down- or upload or restore
 				return;
 		
-			// The string is turned into bytes and back with the same Encoding.Default, so each
+			// The string is turned into bytes and back with the same ISO-8859-1, so each
 			// byte index stays the same position in the device status string. The string must be
 			// at least one byte long, or table[0] throws IndexOutOfRangeException.
-			byte[] table = Encoding.Default.GetBytes(_argumentDataObject.Value);
+			byte[] table = Encoding.GetEncoding("iso-8859-1").GetBytes(_argumentDataObject.Value);
 			// Only the low nibble of byte 0 is replaced and the high nibble (the non-primary
 			// limits setting) is kept. Example: byte 0xA7 with value 3 gives (0xA7 & 0xF0) | 0x03
 			// = 0xA3. Values above 15 are cut to their low four bits, so 0x12 is stored as 2.
@@ -47,7 +47,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
 		
 			// The local object is updated before the write, so it holds the same string that is
 			// sent to the device.
-			_argumentDataObject.Value = Encoding.Default.GetString(table);
+			_argumentDataObject.Value = Encoding.GetEncoding("iso-8859-1").GetString(table);
 			// Every call sends the whole status string, not just the changed nibble. The other
 			// settings packed in it therefore go to the device with their current values.
 			calcInfo.WriteValueToDevice(_argumentDataObject, new StringValue(_argumentDataObject.Value));
@@ -125,13 +125,13 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
 				return;
 		
 			// Same encoding both ways keeps byte 0 at the same position after the round trip.
-			byte[] table = Encoding.Default.GetBytes(_argumentDataObject.Value);
+			byte[] table = Encoding.GetEncoding("iso-8859-1").GetBytes(_argumentDataObject.Value);
 			// Only the high nibble of byte 0 is replaced and the low nibble (the primary limits
 			// setting) is kept. Example: byte 0xA7 with value 3 gives (0xA7 & 0x0F) | 0x30 = 0x37.
 			// Only the value's low four bits are shifted in, so nothing can spill past bit 7.
 			table[0] = (byte)((table[0] & ~0xf0) | ((0x0f & (ushort)_valueDataObject.Value) << 4));
 		
-			_argumentDataObject.Value = Encoding.Default.GetString(table);
+			_argumentDataObject.Value = Encoding.GetEncoding("iso-8859-1").GetString(table);
 			calcInfo.WriteValueToDevice(_argumentDataObject, new StringValue(_argumentDataObject.Value));
 		}
 	}
@@ -200,12 +200,12 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
 				return;
 		
 			// Same encoding both ways keeps byte 1 at the same position after the round trip.
-			byte[] table = Encoding.Default.GetBytes(_argumentDataObject.Value);
+			byte[] table = Encoding.GetEncoding("iso-8859-1").GetBytes(_argumentDataObject.Value);
 			// Byte 1 low nibble holds the saturated setting. The high nibble (fixed loop current)
 			// is left as it was. The string must be at least two bytes long.
 			table[1] = (byte)((table[1] & ~0x0f) | ((0x0f & (ushort)_valueDataObject.Value)));
 		
-			_argumentDataObject.Value = Encoding.Default.GetString(table);
+			_argumentDataObject.Value = Encoding.GetEncoding("iso-8859-1").GetString(table);
 			calcInfo.WriteValueToDevice(_argumentDataObject, new StringValue(_argumentDataObject.Value));
 		}
 	}
@@ -273,12 +273,12 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
 				return;
 		
 			// Same encoding both ways keeps byte 1 at the same position after the round trip.
-			byte[] table = Encoding.Default.GetBytes(_argumentDataObject.Value);
+			byte[] table = Encoding.GetEncoding("iso-8859-1").GetBytes(_argumentDataObject.Value);
 			// Byte 1 high nibble holds the fixed setting. The low nibble (saturated loop current)
 			// is left as it was. Example: 0x5C with value 9 gives 0x9C.
 			table[1] = (byte)((table[1] & ~0xf0) | ((0x0f & (ushort)_valueDataObject.Value) << 4));
 		
-			_argumentDataObject.Value = Encoding.Default.GetString(table);
+			_argumentDataObject.Value = Encoding.GetEncoding("iso-8859-1").GetString(table);
 			calcInfo.WriteValueToDevice(_argumentDataObject, new StringValue(_argumentDataObject.Value));
 		}
 	}
@@ -346,12 +346,12 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
 				return;
 		
 			// Same encoding both ways keeps byte 2 at the same position after the round trip.
-			byte[] table = Encoding.Default.GetBytes(_argumentDataObject.Value);
+			byte[] table = Encoding.GetEncoding("iso-8859-1").GetBytes(_argumentDataObject.Value);
 			// Byte 2 low nibble holds the more-status setting. The high nibble (cold start) is
 			// left as it was. The string must be at least three bytes long.
 			table[2] = (byte)((table[2] & ~0x0f) | ((0x0f & (ushort)_valueDataObject.Value)));
 		
-			_argumentDataObject.Value = Encoding.Default.GetString(table);
+			_argumentDataObject.Value = Encoding.GetEncoding("iso-8859-1").GetString(table);
 			calcInfo.WriteValueToDevice(_argumentDataObject, new StringValue(_argumentDataObject.Value));
 		}
 	}
@@ -419,12 +419,12 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
 				return;
 		
 			// Same encoding both ways keeps byte 2 at the same position after the round trip.
-			byte[] table = Encoding.Default.GetBytes(_argumentDataObject.Value);
+			byte[] table = Encoding.GetEncoding("iso-8859-1").GetBytes(_argumentDataObject.Value);
 			// Byte 2 high nibble holds the cold start setting. The low nibble (more status) is
 			// left as it was.
 			table[2] = (byte)((table[2] & ~0xf0) | ((0x0f & (ushort)_valueDataObject.Value) << 4));
 		
-			_argumentDataObject.Value = Encoding.Default.GetString(table);
+			_argumentDataObject.Value = Encoding.GetEncoding("iso-8859-1").GetString(table);
 			calcInfo.WriteValueToDevice(_argumentDataObject, new StringValue(_argumentDataObject.Value));
 		}
 	}
@@ -492,12 +492,12 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
 				return;
 		
 			// Same encoding both ways keeps byte 3 at the same position after the round trip.
-			byte[] table = Encoding.Default.GetBytes(_argumentDataObject.Value);
+			byte[] table = Encoding.GetEncoding("iso-8859-1").GetBytes(_argumentDataObject.Value);
 			// Byte 3 low nibble holds the configuration-changed setting. The high nibble
 			// (malfunction) is left as it was. The string must be at least four bytes long.
 			table[3] = (byte)((table[3] & ~0x0f) | ((0x0f & (ushort)_valueDataObject.Value)));
 		
-			_argumentDataObject.Value = Encoding.Default.GetString(table);
+			_argumentDataObject.Value = Encoding.GetEncoding("iso-8859-1").GetString(table);
 			calcInfo.WriteValueToDevice(_argumentDataObject, new StringValue(_argumentDataObject.Value));
 		}
 	}
@@ -565,12 +565,12 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
 				return;
 		
 			// Same encoding both ways keeps byte 3 at the same position after the round trip.
-			byte[] table = Encoding.Default.GetBytes(_argumentDataObject.Value);
+			byte[] table = Encoding.GetEncoding("iso-8859-1").GetBytes(_argumentDataObject.Value);
 			// Byte 3 high nibble holds the malfunction setting. The low nibble (configuration
 			// changed) is left as it was.
 			table[3] = (byte)((table[3] & ~0xf0) | ((0x0f & (ushort)_valueDataObject.Value) << 4));
 		
-			_argumentDataObject.Value = Encoding.Default.GetString(table);
+			_argumentDataObject.Value = Encoding.GetEncoding("iso-8859-1").GetString(table);
 			calcInfo.WriteValueToDevice(_argumentDataObject, new StringValue(_argumentDataObject.Value));
 		}
 	}
@@ -638,12 +638,12 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
 				return;
 		
 			// Same encoding both ways keeps byte 4 at the same position after the round trip.
-			byte[] table = Encoding.Default.GetBytes(_argumentDataObject.Value);
+			byte[] table = Encoding.GetEncoding("iso-8859-1").GetBytes(_argumentDataObject.Value);
 			// Byte 4 low nibble holds this sensor setting and its high nibble is kept. The string
 			// must be at least five bytes long, or the index throws.
 			table[4] = (byte)((table[4] & ~0x0f) | ((0x0f & (ushort)_valueDataObject.Value)));
 		
-			_argumentDataObject.Value = Encoding.Default.GetString(table);
+			_argumentDataObject.Value = Encoding.GetEncoding("iso-8859-1").GetString(table);
 			calcInfo.WriteValueToDevice(_argumentDataObject, new StringValue(_argumentDataObject.Value));
 		}
 	}

@@ -32,13 +32,13 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
 
             // Converts the shared status string to bytes so that a single slot can be edited.
             // Every event's category lives in this one string.
-            Byte[] res = Encoding.Default.GetBytes(stringBitstringDO.Value);
+            Byte[] res = Encoding.GetEncoding("iso-8859-1").GetBytes(stringBitstringDO.Value);
 
             // Byte 54, low nibble: the high four bits stay as they are and only the low four bits
             // of the category are kept. For example, 0xA7 with category 3 becomes 0xA3.
             res[54] = (byte)((res[54] & 0b11110000) | (0b00001111 & enumItem.Value));
 
-            stringBitstringDO.Value = Encoding.Default.GetString(res);
+            stringBitstringDO.Value = Encoding.GetEncoding("iso-8859-1").GetString(res);
 
             // Sends the whole string, so the other events' slots are written back unchanged.
             calcInfo.WriteValueToDevice(stringBitstringDO, new StringValue(stringBitstringDO.Value));

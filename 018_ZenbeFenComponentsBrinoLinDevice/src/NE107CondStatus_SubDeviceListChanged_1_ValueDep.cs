@@ -18,12 +18,12 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
                 return;
             }
             string value = argDO_0.Value;
-            byte[] valuebytes = global::System.Text.Encoding.Default.GetBytes(value);
+            byte[] valuebytes = global::System.Text.Encoding.GetEncoding("iso-8859-1").GetBytes(value);
             // High nibble kept, severity in low nibble, sharing byte 48 with another category:
             // 0x3A with severity 5 becomes 0x35.
             valuebytes[48] = ((byte)(((valuebytes[48] & 240) 
                             | (15 & m_AggregatedDO.Value))));
-            value = global::System.Text.Encoding.Default.GetString(valuebytes);
+            value = global::System.Text.Encoding.GetEncoding("iso-8859-1").GetString(valuebytes);
             argDO_0.Value = value;
             calcInfo.WriteValueToDevice(argDO_0, new global::BrinoLin.BasicDataTypes.StringValue(argDO_0.Value));
         }

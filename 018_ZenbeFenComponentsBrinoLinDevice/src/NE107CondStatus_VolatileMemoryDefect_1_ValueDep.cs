@@ -26,10 +26,10 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
             if (IsUpOrDownloadActive() || IsRestoreActive())
                 return;
 
-            byte[] dBuff = Encoding.Default.GetBytes(dobj_2.Value);
+            byte[] dBuff = Encoding.GetEncoding("iso-8859-1").GetBytes(dobj_2.Value);
             // The high half-byte is kept. For example, byte 0xA7 with category 3 becomes 0xA3.
             dBuff[37] = (byte)((dBuff[37] & 0xF0) | (0x0F & dobj_1.Value));
-            dobj_2.Value = Encoding.Default.GetString(dBuff);
+            dobj_2.Value = Encoding.GetEncoding("iso-8859-1").GetString(dBuff);
             // The whole string is sent, not just the changed byte.
             calcInfo.WriteValueToDevice(dobj_2, new StringValue(dobj_2.Value));
 

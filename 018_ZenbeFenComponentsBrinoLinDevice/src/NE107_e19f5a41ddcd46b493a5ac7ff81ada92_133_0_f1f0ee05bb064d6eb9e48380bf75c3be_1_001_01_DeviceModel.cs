@@ -72,14 +72,14 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
               return;
             }
 
-            // The string is turned into bytes with the system default code page and back again, so
+            // The string is turned into bytes with the ISO-8859-1 code page and back again, so
             // each character must map to one byte for index 13 to hit the intended position.
-            byte[] buf = System.Text.Encoding.Default.GetBytes(do1.Value);
+            byte[] buf = System.Text.Encoding.GetEncoding("iso-8859-1").GetBytes(do1.Value);
             // Keeps the high half-byte of byte 13 (owned by CompensationReferenceSensor2) and puts
             // the low 4 bits of the choice below it. Example: byte 0xA7 with choice 3 gives 0xA3.
             // Any bits above the low four of the choice are dropped.
             buf[13] = (byte) ((buf[13] & 0xF0) | (0x0F & do0.Value));
-            do1.Value = System.Text.Encoding.Default.GetString(buf);
+            do1.Value = System.Text.Encoding.GetEncoding("iso-8859-1").GetString(buf);
 
             // The value sent is the full rebuilt string, not just the changed byte, so the other
             // categories packed into it are sent again unchanged.
@@ -128,11 +128,11 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
               return;
             }
 
-            byte[] buf = System.Text.Encoding.Default.GetBytes(do1.Value);
+            byte[] buf = System.Text.Encoding.GetEncoding("iso-8859-1").GetBytes(do1.Value);
             // Keeps the low half-byte of byte 13 (owned by ElectronicError) and shifts the choice
             // into the high half-byte. Example: byte 0xA7 with choice 3 gives 0x37.
             buf[13] = (byte) ((buf[13] & 0x0F) | (((0x0F & do0.Value)) << 4));
-            do1.Value = System.Text.Encoding.Default.GetString(buf);
+            do1.Value = System.Text.Encoding.GetEncoding("iso-8859-1").GetString(buf);
 
             calcInfo.WriteValueToDevice(do1, new StringValue(do1.Value));
         }
@@ -174,10 +174,10 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
               return;
             }
 
-            byte[] buf = System.Text.Encoding.Default.GetBytes(do1.Value);
+            byte[] buf = System.Text.Encoding.GetEncoding("iso-8859-1").GetBytes(do1.Value);
             // Low half-byte of byte 14; the high half-byte belongs to CalibrationInterval.
             buf[14] = (byte) ((buf[14] & 0xF0) | (0x0F & do0.Value));
-            do1.Value = System.Text.Encoding.Default.GetString(buf);
+            do1.Value = System.Text.Encoding.GetEncoding("iso-8859-1").GetString(buf);
 
             calcInfo.WriteValueToDevice(do1, new StringValue(do1.Value));
         }
@@ -223,11 +223,11 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
               return;
             }
 
-            byte[] buf = System.Text.Encoding.Default.GetBytes(do1.Value);
+            byte[] buf = System.Text.Encoding.GetEncoding("iso-8859-1").GetBytes(do1.Value);
             // High half-byte of byte 14; the low half-byte belongs to
             // CompensationReferenceSensor1.
             buf[14] = (byte) ((buf[14] & 0x0F) | (((0x0F & do0.Value)) << 4));
-            do1.Value = System.Text.Encoding.Default.GetString(buf);
+            do1.Value = System.Text.Encoding.GetEncoding("iso-8859-1").GetString(buf);
 
             calcInfo.WriteValueToDevice(do1, new StringValue(do1.Value));
         }
@@ -272,10 +272,10 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
               return;
             }
 
-            byte[] buf = System.Text.Encoding.Default.GetBytes(do1.Value);
+            byte[] buf = System.Text.Encoding.GetEncoding("iso-8859-1").GetBytes(do1.Value);
             // Low half-byte of byte 15; the high half-byte belongs to SensorConnectionSensor2.
             buf[15] = (byte) ((buf[15] & 0xF0) | (0x0F & do0.Value));
-            do1.Value = System.Text.Encoding.Default.GetString(buf);
+            do1.Value = System.Text.Encoding.GetEncoding("iso-8859-1").GetString(buf);
 
             calcInfo.WriteValueToDevice(do1, new StringValue(do1.Value));
         }
@@ -320,10 +320,10 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
               return;
             }
 
-            byte[] buf = System.Text.Encoding.Default.GetBytes(do1.Value);
+            byte[] buf = System.Text.Encoding.GetEncoding("iso-8859-1").GetBytes(do1.Value);
             // High half-byte of byte 15; the low half-byte belongs to SensorConnectionRJSensor.
             buf[15] = (byte) ((buf[15] & 0x0F) | (((0x0F & do0.Value)) << 4));
-            do1.Value = System.Text.Encoding.Default.GetString(buf);
+            do1.Value = System.Text.Encoding.GetEncoding("iso-8859-1").GetString(buf);
 
             calcInfo.WriteValueToDevice(do1, new StringValue(do1.Value));
         }
@@ -368,11 +368,11 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
               return;
             }
 
-            byte[] buf = System.Text.Encoding.Default.GetBytes(do1.Value);
+            byte[] buf = System.Text.Encoding.GetEncoding("iso-8859-1").GetBytes(do1.Value);
             // Low half-byte of byte 16; the high half-byte belongs to
             // ConfigurationInitializationCSensor2.
             buf[16] = (byte) ((buf[16] & 0xF0) | (0x0F & do0.Value));
-            do1.Value = System.Text.Encoding.Default.GetString(buf);
+            do1.Value = System.Text.Encoding.GetEncoding("iso-8859-1").GetString(buf);
 
             calcInfo.WriteValueToDevice(do1, new StringValue(do1.Value));
         }
@@ -417,11 +417,11 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
               return;
             }
 
-            byte[] buf = System.Text.Encoding.Default.GetBytes(do1.Value);
+            byte[] buf = System.Text.Encoding.GetEncoding("iso-8859-1").GetBytes(do1.Value);
             // High half-byte of byte 16; the low half-byte belongs to
             // ConfigurationInitializationRJSensor.
             buf[16] = (byte) ((buf[16] & 0x0F) | (((0x0F & do0.Value)) << 4));
-            do1.Value = System.Text.Encoding.Default.GetString(buf);
+            do1.Value = System.Text.Encoding.GetEncoding("iso-8859-1").GetString(buf);
 
             calcInfo.WriteValueToDevice(do1, new StringValue(do1.Value));
         }

@@ -100,14 +100,14 @@ public class DiagBehaviour_583_SimulationInputCSensor1_1_ValueDep : FarValueDepe
 {
 
 {
-	// The string is turned into bytes with the default code page, patched, and turned back. The
+	// The string is turned into bytes with the ISO-8859-1 code page, patched, and turned back. The
 	// round trip keeps the other bytes only when each character maps to exactly one byte and back.
-	Byte[] ByteValues = System.Text.Encoding.Default.GetBytes(Simulation_Input_Status.Value);
+	Byte[] ByteValues = System.Text.Encoding.GetEncoding("iso-8859-1").GetBytes(Simulation_Input_Status.Value);
 	// Only the low nibble of byte 62 is replaced, with the low four bits of the behaviour value;
 	// the high nibble is kept. Example: byte 0xA3 and value 5 give 0xA5. The string must be at
 	// least 63 bytes long after encoding, or indexing throws.
 	ByteValues[62] = (Byte)((ByteValues[62] & 0xF0) | (0x0F & Results.Value));
-	Simulation_Input_Status.Value = System.Text.Encoding.Default.GetString(ByteValues);
+	Simulation_Input_Status.Value = System.Text.Encoding.GetEncoding("iso-8859-1").GetString(ByteValues);
 	// The patched string is stored locally before it is written, so the model and the device get
 	// the same value.
 	calcInfo.WriteValueToDevice(Simulation_Input_Status, new StringValue(Simulation_Input_Status.Value));
@@ -181,11 +181,11 @@ public class DiagBehaviour_537_ConfigurationCurrentOutput_1_ValueDep : FarValueD
 
 {
 
-	Byte[] ByteValues = System.Text.Encoding.Default.GetBytes(Device_Diagnosis_3.Value);
+	Byte[] ByteValues = System.Text.Encoding.GetEncoding("iso-8859-1").GetBytes(Device_Diagnosis_3.Value);
 	// Byte 62 is shared: this class writes the high nibble and keeps the low nibble. Example: byte
 	// 0xA3 and value 5 give 0x53.
 	ByteValues[62] = (Byte)((ByteValues[62] & 0x0F) | ((0x0F & Results.Value) << 4)  );
-	Device_Diagnosis_3.Value = System.Text.Encoding.Default.GetString(ByteValues);
+	Device_Diagnosis_3.Value = System.Text.Encoding.GetEncoding("iso-8859-1").GetString(ByteValues);
 	calcInfo.WriteValueToDevice(Device_Diagnosis_3, new StringValue(Device_Diagnosis_3.Value));
 }
 }
@@ -256,11 +256,11 @@ public class DiagBehaviour_537_ConfigurationSensor2_1_ValueDep : FarValueDepende
 {
 
 {
-	Byte[] ByteValues = System.Text.Encoding.Default.GetBytes(Device_Diagnosis_2.Value);
+	Byte[] ByteValues = System.Text.Encoding.GetEncoding("iso-8859-1").GetBytes(Device_Diagnosis_2.Value);
 	// Only the low nibble of byte 63 changes, with the high nibble kept. The string must be at
 	// least 64 bytes long after encoding.
 	ByteValues[63] = (Byte)((ByteValues[63] & 0xF0) | (0x0F & Results.Value));
-	Device_Diagnosis_2.Value = System.Text.Encoding.Default.GetString(ByteValues);
+	Device_Diagnosis_2.Value = System.Text.Encoding.GetEncoding("iso-8859-1").GetString(ByteValues);
 	calcInfo.WriteValueToDevice(Device_Diagnosis_2, new StringValue(Device_Diagnosis_2.Value));
 }
 }
@@ -332,11 +332,11 @@ public class DiagBehaviour_537_ConfigurationSensor1_1_ValueDep : FarValueDepende
 
 {
 
-	Byte[] ByteValues = System.Text.Encoding.Default.GetBytes(Device_Diagnosis_2.Value);
+	Byte[] ByteValues = System.Text.Encoding.GetEncoding("iso-8859-1").GetBytes(Device_Diagnosis_2.Value);
 	// Byte 63 is shared: this class writes the high nibble from the low four bits of the value.
 	// Example: byte 0x3C and value 2 give 0x2C.
 	ByteValues[63] = (Byte)((ByteValues[63] & 0x0F) | ((0x0F & Results.Value) << 4)  );
-	Device_Diagnosis_2.Value = System.Text.Encoding.Default.GetString(ByteValues);
+	Device_Diagnosis_2.Value = System.Text.Encoding.GetEncoding("iso-8859-1").GetString(ByteValues);
 	calcInfo.WriteValueToDevice(Device_Diagnosis_2, new StringValue(Device_Diagnosis_2.Value));
 }
 }

@@ -100,15 +100,15 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
 			// field being transferred is not overwritten in the middle.
 			if (IsUpOrDownloadActive() || IsRestoreActive())
 				return;
-			// The default code page is used both ways, so bytes this method does not touch go back
+			// The ISO-8859-1 code page is used both ways, so bytes this method does not touch go back
 			// as they were read.
-			byte[] passportByteData = Encoding.Default.GetBytes(dest.Value);
+			byte[] passportByteData = Encoding.GetEncoding("iso-8859-1").GetBytes(dest.Value);
 			// The low half of byte 26 is replaced and the high half is kept. Example: byte 0x5C
 			// with category 0x2 gives 0x52.
 			passportByteData[26] = (byte)((passportByteData[26] & 0xF0) | (0x0F & src.Value));
 			// The value is stored first, so that the string written to the device matches the
 			// string the tool holds.
-			dest.Value = Encoding.Default.GetString(passportByteData);
+			dest.Value = Encoding.GetEncoding("iso-8859-1").GetString(passportByteData);
 			// The complete bit field goes to the device on each change.
 			calcInfo.WriteValueToDevice(dest, new
 				global::BrinoLin.BasicDataTypes.StringValue(dest.Value));

@@ -99,13 +99,13 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
 			// field is then being transferred whole.
 			if (IsUpOrDownloadActive() || IsRestoreActive())
 				return;
-			// Encoding and decoding use the same default code page, so the other bytes are kept.
-			byte[] passportByteData = Encoding.Default.GetBytes(dest.Value);
+			// Encoding and decoding use the same ISO-8859-1 code page, so the other bytes are kept.
+			byte[] passportByteData = Encoding.GetEncoding("iso-8859-1").GetBytes(dest.Value);
 			// The category goes into the high half of byte 27 and the low half is kept. Example:
 			// byte 0xE1 with category 0x7 gives 0x71.
 			passportByteData[27] = (byte)((passportByteData[27] & 0x0F) | ((0x0F & src.Value) << 4));
 			// The value is stored before the write, so the tool and the device agree.
-			dest.Value = Encoding.Default.GetString(passportByteData);
+			dest.Value = Encoding.GetEncoding("iso-8859-1").GetString(passportByteData);
 			// The full bit field is written to the device on each change.
 			calcInfo.WriteValueToDevice(dest, new
 				global::BrinoLin.BasicDataTypes.StringValue(dest.Value));

@@ -99,14 +99,14 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
 			// the whole bit field is not disturbed.
 			if (IsUpOrDownloadActive() || IsRestoreActive())
 				return;
-			// The default code page is used in both directions, keeping the untouched bytes as
+			// The ISO-8859-1 code page is used in both directions, keeping the untouched bytes as
 			// they were read.
-			byte[] passportByteData = Encoding.Default.GetBytes(dest.Value);
+			byte[] passportByteData = Encoding.GetEncoding("iso-8859-1").GetBytes(dest.Value);
 			// The low half of byte 27 is replaced and the high half is kept. Example: byte 0xE1
 			// with category 0x4 gives 0xE4.
 			passportByteData[27] = (byte)((passportByteData[27] & 0xF0) | (0x0F & src.Value));
 			// The value is stored first, so that the string sent equals the string the tool holds.
-			dest.Value = Encoding.Default.GetString(passportByteData);
+			dest.Value = Encoding.GetEncoding("iso-8859-1").GetString(passportByteData);
 			// Every change writes the complete bit field to the device.
 			calcInfo.WriteValueToDevice(dest, new
 				global::BrinoLin.BasicDataTypes.StringValue(dest.Value));

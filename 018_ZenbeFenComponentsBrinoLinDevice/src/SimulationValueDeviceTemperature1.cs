@@ -99,15 +99,15 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
 			// field is then being transferred as a whole.
 			if (IsUpOrDownloadActive() || IsRestoreActive())
 				return;
-			// The same default code page is used to encode and to decode, so the other bytes
+			// The same ISO-8859-1 code page is used to encode and to decode, so the other bytes
 			// return unchanged.
-			byte[] passportByteData = Encoding.Default.GetBytes(dest.Value);
+			byte[] passportByteData = Encoding.GetEncoding("iso-8859-1").GetBytes(dest.Value);
 			// The category goes into the high half of byte 26 and the low half is kept. Example:
 			// byte 0x5C with category 0x9 gives 0x9C.
 			passportByteData[26] = (byte)((passportByteData[26] & 0x0F) | ((0x0F & src.Value) << 4));
 			// The value is stored before the write, so the tool and the device receive the same
 			// string.
-			dest.Value = Encoding.Default.GetString(passportByteData);
+			dest.Value = Encoding.GetEncoding("iso-8859-1").GetString(passportByteData);
 			// Each change sends the entire bit field to the device.
 			calcInfo.WriteValueToDevice(dest, new
 				global::BrinoLin.BasicDataTypes.StringValue(dest.Value));

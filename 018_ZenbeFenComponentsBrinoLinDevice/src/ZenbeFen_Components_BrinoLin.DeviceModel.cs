@@ -91,15 +91,15 @@ namespace  ZenbeFen.Components.BrinoLin.DeviceModel
 				return;
 
 			// set diagnosis value Selection_A_DTD
-			byte[] array = System.Text.Encoding.Default.GetBytes(stringBitObject.Value);
+			byte[] array = System.Text.Encoding.GetEncoding("iso-8859-1").GetBytes(stringBitObject.Value);
 			// Byte 4 carries two 4-bit fields; this rule owns the high nibble, so the low nibble
 			// is kept with & 0x0F and the choice is shifted up by 4. Example: byte 0x3A with
 			// choice 5 gives 0x5A. Only the low 4 bits of the choice survive the 0x0F mask, so
 			// values above 15 wrap silently.
 			array[4] = (byte)((array[4] & 0x0F) | (byte)(0x0F & enumeratedObject.Value) << 4);
-			// The bytes are turned back into a string with the same Encoding.Default used to read
-			// them. A byte that has no character in that code page will not round-trip.
-			stringBitObject.Value = System.Text.Encoding.Default.GetString(array);
+			// The bytes are turned back into a string with the same ISO-8859-1 used to read
+			// them, which gives each byte one character, so every byte round-trips.
+			stringBitObject.Value = System.Text.Encoding.GetEncoding("iso-8859-1").GetString(array);
 			// The new string is stored locally first and then sent to the device. The whole
 			// configuration string is written, not only the changed byte.
 			calcInfo.WriteValueToDevice(stringBitObject, new StringValue(stringBitObject.Value));
@@ -185,13 +185,13 @@ namespace  ZenbeFen.Components.BrinoLin.DeviceModel
 				return;
 
 			// set diagnosis value SensorS2BrokenMinTempDTD	
-			byte[] array = System.Text.Encoding.Default.GetBytes(stringBitObject.Value);
+			byte[] array = System.Text.Encoding.GetEncoding("iso-8859-1").GetBytes(stringBitObject.Value);
 			// This rule owns the low nibble of byte 5, so the high nibble is kept with & 0xF0 and
 			// the choice is not shifted. Example: byte 0x3A with choice 5 gives 0x35. The Sensor1
 			// rule writes the high nibble of the same byte, so both must keep their masks or they
 			// overwrite each other.
 			array[5] = (byte)((array[5] & 0xF0) | (0x0F & enumeratedObject.Value));
-			stringBitObject.Value = System.Text.Encoding.Default.GetString(array);
+			stringBitObject.Value = System.Text.Encoding.GetEncoding("iso-8859-1").GetString(array);
 			calcInfo.WriteValueToDevice(stringBitObject, new StringValue(stringBitObject.Value));
 		}
 
@@ -274,11 +274,11 @@ namespace  ZenbeFen.Components.BrinoLin.DeviceModel
 				return;
 
 			// set diagnosis value SensorS1BrokenMinTempDTD	
-			byte[] array = System.Text.Encoding.Default.GetBytes(stringBitObject.Value);
+			byte[] array = System.Text.Encoding.GetEncoding("iso-8859-1").GetBytes(stringBitObject.Value);
 			// High nibble of byte 5, shared with the Sensor2 rule that owns the low nibble.
 			// Example: byte 0x3A with choice 2 gives 0x2A.
 			array[5] = (byte)((array[5] & 0x0F) | (byte)(0x0F & enumeratedObject.Value) << 4);
-			stringBitObject.Value = System.Text.Encoding.Default.GetString(array);
+			stringBitObject.Value = System.Text.Encoding.GetEncoding("iso-8859-1").GetString(array);
 			calcInfo.WriteValueToDevice(stringBitObject, new StringValue(stringBitObject.Value));
 		}
 
@@ -361,11 +361,11 @@ namespace  ZenbeFen.Components.BrinoLin.DeviceModel
 				return;
 
 			// set diagnosis value _DeviceDiagnosis_RefJunct_Nr	
-			byte[] array = System.Text.Encoding.Default.GetBytes(stringBitObject.Value);
+			byte[] array = System.Text.Encoding.GetEncoding("iso-8859-1").GetBytes(stringBitObject.Value);
 			// The mask 240 equals 0xF0, so the high nibble of byte 6 is kept and the choice lands
 			// in the low nibble. Example: byte 0x3A with choice 5 gives 0x35.
 			array[6] = (byte)((array[6] & 240) | (byte)(0xF & enumeratedObject.Value));
-			stringBitObject.Value = System.Text.Encoding.Default.GetString(array);
+			stringBitObject.Value = System.Text.Encoding.GetEncoding("iso-8859-1").GetString(array);
 			calcInfo.WriteValueToDevice(stringBitObject, new StringValue(stringBitObject.Value));
 		}
 
@@ -448,11 +448,11 @@ namespace  ZenbeFen.Components.BrinoLin.DeviceModel
 				return;
 
 			// set diagnosis value RefJunctSensorS2_DeviceErrElementNr	
-			byte[] array = System.Text.Encoding.Default.GetBytes(stringBitObject.Value);
+			byte[] array = System.Text.Encoding.GetEncoding("iso-8859-1").GetBytes(stringBitObject.Value);
 			// High nibble of byte 6; the low nibble belongs to the reference junction rule and is
 			// kept with & 0x0F. Example: byte 0x3A with choice 5 gives 0x5A.
 			array[6] = (byte)((array[6] & 0x0F) | (byte)(0x0F & enumeratedObject.Value) << 4);
-			stringBitObject.Value = System.Text.Encoding.Default.GetString(array);
+			stringBitObject.Value = System.Text.Encoding.GetEncoding("iso-8859-1").GetString(array);
 			calcInfo.WriteValueToDevice(stringBitObject, new StringValue(stringBitObject.Value));
 		}
 
@@ -535,11 +535,11 @@ namespace  ZenbeFen.Components.BrinoLin.DeviceModel
 				return;
 
 			// set diagnosis value RefJunctSensorS1_DeviceErrElementNr	
-			byte[] array = System.Text.Encoding.Default.GetBytes(stringBitObject.Value);
+			byte[] array = System.Text.Encoding.GetEncoding("iso-8859-1").GetBytes(stringBitObject.Value);
 			// The mask 240 equals 0xF0: the choice goes into the low nibble of byte 7, and the
 			// high nibble written by the DeviceError rule is kept.
 			array[7] = (byte)((array[7] & 240) | (byte)(0x0F & enumeratedObject.Value));
-			stringBitObject.Value = System.Text.Encoding.Default.GetString(array);
+			stringBitObject.Value = System.Text.Encoding.GetEncoding("iso-8859-1").GetString(array);
 			calcInfo.WriteValueToDevice(stringBitObject, new StringValue(stringBitObject.Value));
 		}
 
@@ -622,11 +622,11 @@ namespace  ZenbeFen.Components.BrinoLin.DeviceModel
 				return;
 
 			// set diagnosis value _DeviceDiagnosis_MainElementNr	
-			byte[] array = System.Text.Encoding.Default.GetBytes(stringBitObject.Value);
+			byte[] array = System.Text.Encoding.GetEncoding("iso-8859-1").GetBytes(stringBitObject.Value);
 			// High nibble of byte 7, paired with the Sensor1 rule in the low nibble. Example: byte
 			// 0x3A with choice 5 gives 0x5A.
 			array[7] = (byte)((array[7] & 0x0F) | (byte)(0x0F & enumeratedObject.Value) << 4);
-			stringBitObject.Value = System.Text.Encoding.Default.GetString(array);
+			stringBitObject.Value = System.Text.Encoding.GetEncoding("iso-8859-1").GetString(array);
 			calcInfo.WriteValueToDevice(stringBitObject, new StringValue(stringBitObject.Value));
 		}
 
@@ -709,11 +709,11 @@ namespace  ZenbeFen.Components.BrinoLin.DeviceModel
 				return;
 
 			// set diagnosis value S1ConnectionDTD	
-			byte[] array = System.Text.Encoding.Default.GetBytes(stringBitObject.Value);
+			byte[] array = System.Text.Encoding.GetEncoding("iso-8859-1").GetBytes(stringBitObject.Value);
 			// The mask 240 equals 0xF0: the choice goes into the low nibble of byte 8 and the high
 			// nibble is kept.
 			array[8] = (byte)((array[8] & 240) | (byte)(0xF & enumeratedObject.Value));
-			stringBitObject.Value = System.Text.Encoding.Default.GetString(array);
+			stringBitObject.Value = System.Text.Encoding.GetEncoding("iso-8859-1").GetString(array);
 			calcInfo.WriteValueToDevice(stringBitObject, new StringValue(stringBitObject.Value));
 		}
 

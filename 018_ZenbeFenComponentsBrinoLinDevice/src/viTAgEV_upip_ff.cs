@@ -28,9 +28,9 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
            EDDStringBitstringDataObject EDDStringBitstringDataObject = _arguments[0] as EDDStringBitstringDataObject;
            if (this.IsUpOrDownloadActive() || this.IsRestoreActive()) { return; }
 
-           byte[] actualBytes = System.Text.Encoding.Default.GetBytes(EDDStringBitstringDataObject.Value);
+           byte[] actualBytes = System.Text.Encoding.GetEncoding("iso-8859-1").GetBytes(EDDStringBitstringDataObject.Value);
            actualBytes[39] = ((byte) ((((byte) (actualBytes[39] & 0xF0)) | (((byte) 0x0F) & dataObject.Value))));
-           EDDStringBitstringDataObject.Value = System.Text.Encoding.Default.GetString(actualBytes);
+           EDDStringBitstringDataObject.Value = System.Text.Encoding.GetEncoding("iso-8859-1").GetString(actualBytes);
            calcInfo.WriteValueToDevice(EDDStringBitstringDataObject, new StringValue(EDDStringBitstringDataObject.Value));
         }
     }
@@ -66,9 +66,9 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
            EDDStringBitstringDataObject EDDStringBitstringDataObject = _arguments[0] as EDDStringBitstringDataObject;
            if (this.IsUpOrDownloadActive() || this.IsRestoreActive()) { return; }
 
-           byte[] actualBytes = System.Text.Encoding.Default.GetBytes(EDDStringBitstringDataObject.Value);
+           byte[] actualBytes = System.Text.Encoding.GetEncoding("iso-8859-1").GetBytes(EDDStringBitstringDataObject.Value);
            actualBytes[39] = ((byte) ((((byte) (actualBytes[39] & 0x0F)) | ((byte)(((byte) 0x0F) & dataObject.Value) << 4))));
-           EDDStringBitstringDataObject.Value = System.Text.Encoding.Default.GetString(actualBytes);
+           EDDStringBitstringDataObject.Value = System.Text.Encoding.GetEncoding("iso-8859-1").GetString(actualBytes);
            calcInfo.WriteValueToDevice(EDDStringBitstringDataObject, new StringValue(EDDStringBitstringDataObject.Value));
         }
     }
@@ -103,9 +103,9 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
            EDDStringBitstringDataObject EDDStringBitstringDataObject = _arguments[0] as EDDStringBitstringDataObject;
            if (this.IsUpOrDownloadActive() || this.IsRestoreActive()) { return; }
 
-           byte[] actualBytes = System.Text.Encoding.Default.GetBytes(EDDStringBitstringDataObject.Value);
+           byte[] actualBytes = System.Text.Encoding.GetEncoding("iso-8859-1").GetBytes(EDDStringBitstringDataObject.Value);
            actualBytes[40] = ((byte) ((((byte) (actualBytes[40] & 0xF0)) | (((byte) 0x0F) & dataObject.Value))));
-           EDDStringBitstringDataObject.Value = System.Text.Encoding.Default.GetString(actualBytes);
+           EDDStringBitstringDataObject.Value = System.Text.Encoding.GetEncoding("iso-8859-1").GetString(actualBytes);
            calcInfo.WriteValueToDevice(EDDStringBitstringDataObject, new StringValue(EDDStringBitstringDataObject.Value));
         }
     }
@@ -140,9 +140,9 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
            EDDStringBitstringDataObject EDDStringBitstringDataObject = _arguments[0] as EDDStringBitstringDataObject;
            if (this.IsUpOrDownloadActive() || this.IsRestoreActive()) { return; }
 
-           byte[] actualBytes = System.Text.Encoding.Default.GetBytes(EDDStringBitstringDataObject.Value);
+           byte[] actualBytes = System.Text.Encoding.GetEncoding("iso-8859-1").GetBytes(EDDStringBitstringDataObject.Value);
            actualBytes[40] = ((byte) ((((byte) (actualBytes[40] & 0x0F)) | ((byte)(((byte) 0x0F) & dataObject.Value) << 4))));
-           EDDStringBitstringDataObject.Value = System.Text.Encoding.Default.GetString(actualBytes);
+           EDDStringBitstringDataObject.Value = System.Text.Encoding.GetEncoding("iso-8859-1").GetString(actualBytes);
            calcInfo.WriteValueToDevice(EDDStringBitstringDataObject, new StringValue(EDDStringBitstringDataObject.Value));
         }
     }
@@ -177,9 +177,9 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
            EDDStringBitstringDataObject EDDStringBitstringDataObject = _arguments[0] as EDDStringBitstringDataObject;
            if (this.IsUpOrDownloadActive() || this.IsRestoreActive()) { return; }
 
-           byte[] actualBytes = System.Text.Encoding.Default.GetBytes(EDDStringBitstringDataObject.Value);
+           byte[] actualBytes = System.Text.Encoding.GetEncoding("iso-8859-1").GetBytes(EDDStringBitstringDataObject.Value);
            actualBytes[41] = ((byte) ((((byte) (actualBytes[41] & 0xF0)) | (((byte) 0x0F) & dataObject.Value))));
-           EDDStringBitstringDataObject.Value = System.Text.Encoding.Default.GetString(actualBytes);
+           EDDStringBitstringDataObject.Value = System.Text.Encoding.GetEncoding("iso-8859-1").GetString(actualBytes);
            calcInfo.WriteValueToDevice(EDDStringBitstringDataObject, new StringValue(EDDStringBitstringDataObject.Value));
         }
     }
@@ -214,9 +214,9 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
            EDDStringBitstringDataObject EDDStringBitstringDataObject = _arguments[0] as EDDStringBitstringDataObject;
            if (this.IsUpOrDownloadActive() || this.IsRestoreActive()) { return; }
 
-           byte[] actualBytes = System.Text.Encoding.Default.GetBytes(EDDStringBitstringDataObject.Value);
+           byte[] actualBytes = System.Text.Encoding.GetEncoding("iso-8859-1").GetBytes(EDDStringBitstringDataObject.Value);
            actualBytes[41] = ((byte) ((((byte) (actualBytes[41] & 0x0F)) | ((byte)(((byte) 0x0F) & dataObject.Value) << 4))));
-           EDDStringBitstringDataObject.Value = System.Text.Encoding.Default.GetString(actualBytes);
+           EDDStringBitstringDataObject.Value = System.Text.Encoding.GetEncoding("iso-8859-1").GetString(actualBytes);
            calcInfo.WriteValueToDevice(EDDStringBitstringDataObject, new StringValue(EDDStringBitstringDataObject.Value));
         }
     }
@@ -251,9 +251,9 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
            EDDStringBitstringDataObject EDDStringBitstringDataObject = _arguments[0] as EDDStringBitstringDataObject;
            if (this.IsUpOrDownloadActive() || this.IsRestoreActive()) { return; }
 
-           byte[] actualBytes = System.Text.Encoding.Default.GetBytes(EDDStringBitstringDataObject.Value);
+           byte[] actualBytes = System.Text.Encoding.GetEncoding("iso-8859-1").GetBytes(EDDStringBitstringDataObject.Value);
            actualBytes[44] = ((byte) ((((byte) (actualBytes[44] & 0xF0)) | (((byte) 0x0F) & dataObject.Value))));
-           EDDStringBitstringDataObject.Value = System.Text.Encoding.Default.GetString(actualBytes);
+           EDDStringBitstringDataObject.Value = System.Text.Encoding.GetEncoding("iso-8859-1").GetString(actualBytes);
            calcInfo.WriteValueToDevice(EDDStringBitstringDataObject, new StringValue(EDDStringBitstringDataObject.Value));
         }
     }
@@ -288,9 +288,9 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
            EDDStringBitstringDataObject EDDStringBitstringDataObject = _arguments[0] as EDDStringBitstringDataObject;
            if (this.IsUpOrDownloadActive() || this.IsRestoreActive()) { return; }
 
-           byte[] actualBytes = System.Text.Encoding.Default.GetBytes(EDDStringBitstringDataObject.Value);
+           byte[] actualBytes = System.Text.Encoding.GetEncoding("iso-8859-1").GetBytes(EDDStringBitstringDataObject.Value);
            actualBytes[44] = ((byte) ((((byte) (actualBytes[44] & 0x0F)) | ((byte)(((byte) 0x0F) & dataObject.Value) << 4))));
-           EDDStringBitstringDataObject.Value = System.Text.Encoding.Default.GetString(actualBytes);
+           EDDStringBitstringDataObject.Value = System.Text.Encoding.GetEncoding("iso-8859-1").GetString(actualBytes);
            calcInfo.WriteValueToDevice(EDDStringBitstringDataObject, new StringValue(EDDStringBitstringDataObject.Value));
         }
     }
@@ -325,9 +325,9 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
            EDDStringBitstringDataObject EDDStringBitstringDataObject = _arguments[0] as EDDStringBitstringDataObject;
            if (this.IsUpOrDownloadActive() || this.IsRestoreActive()) { return; }
 
-           byte[] actualBytes = System.Text.Encoding.Default.GetBytes(EDDStringBitstringDataObject.Value);
+           byte[] actualBytes = System.Text.Encoding.GetEncoding("iso-8859-1").GetBytes(EDDStringBitstringDataObject.Value);
            actualBytes[45] = ((byte) ((((byte) (actualBytes[45] & 0xF0)) | (((byte) 0x0F) & dataObject.Value))));
-           EDDStringBitstringDataObject.Value = System.Text.Encoding.Default.GetString(actualBytes);
+           EDDStringBitstringDataObject.Value = System.Text.Encoding.GetEncoding("iso-8859-1").GetString(actualBytes);
            calcInfo.WriteValueToDevice(EDDStringBitstringDataObject, new StringValue(EDDStringBitstringDataObject.Value));
         }
     }
