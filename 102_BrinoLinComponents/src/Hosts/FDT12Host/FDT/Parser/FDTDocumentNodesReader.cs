@@ -111,7 +111,7 @@ namespace BrinoLin.Components.Hosts.FDT12Host.FDT.Parser
                 {
                     // Instances are filed by namespace only, so each one is checked against this
                     // node to drop instances that belong to other parents.
-                    if (found.GetParentNode() == node)
+                    if (found.GetParentNode() == node && (!found.IsAttribute() || includeAttributes))
                     {
                         childs.Add(found);
                     }
@@ -125,9 +125,8 @@ namespace BrinoLin.Components.Hosts.FDT12Host.FDT.Parser
                         }
                         if (parallelNode.GetParentNode() == node)
                         {
-                            // This test looks at the parent node, not at the child. It also does
-                            // not apply to the index-0 instance.
-                            if (!node.IsAttribute() || (node.IsAttribute() & includeAttributes))
+                            // Attribute children are added only when includeAttributes is set.
+                            if (!parallelNode.IsAttribute() || (parallelNode.IsAttribute() & includeAttributes))
                             {
                                 childs.Add(parallelNode);
                             }
