@@ -335,13 +335,13 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel {
 				        			
 				        			case 2:
 				        		   		retryCounter++;
-				        				// No return follows this jump, so the checks below still
-				        				// run and may issue a read or a second jump in the same
-				        				// pass.
+				        				// A return follows this jump, so the checks below do not
+				        				// run in the same pass.
 				        				if ((cfg_SILSafeParaStatus.Value & 0x20) == 0x20)
 				        				{
 				        				 	refreshSILSafeParaStatus = true;
 			 								base.JumpTo(((ushort)(PageNumbers.SILErrorDialog)));
+			 								return;
 			 							}
 				        				// SafeParaStatusOK is never assigned in this class, so it
 				        				// keeps the default 0 and this test passes whenever any
