@@ -181,6 +181,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
                 case 0:
                     readWriteCounter++;
                     SafeParameterModeOrderCode.Value = 0;
+                    ReadParameter(_arguments[3] as EDDBitEnumerated16DataObject, EButtonType.NEXT);
                     break;
 
                 default:
