@@ -584,16 +584,15 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
 								 {
 									// The first Cancel Start on the error page only arms the
 									// counter, and the second one resets the wizard to page 0. The
-									// counter is never set back to 0 anywhere shown, so after the
-									// first reset it stays at 2 or above. From then on a Cancel
-									// Start on page 7 matches no case and does nothing.
+									// counter is set back to 0 at that reset, so a later visit to
+									// page 7 again needs two Cancel Starts.
 									switch(counter)
            							 {
                							 case 0:
                							     counter = 1;
                							     break;
                							 case 1:
-               							     counter++;
+               							     counter = 0;
                							     resetWizardToDefault = true;
                							     JumpTo(0);
                							     break;
