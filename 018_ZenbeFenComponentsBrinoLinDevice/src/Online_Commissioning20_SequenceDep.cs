@@ -20,7 +20,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
     /// </summary>
     private bool resetWizardToDefault;
     /// <summary>
-    /// Counts Cancel presses on error page 6. It is never reset in this class.
+    /// Counts Cancel presses on error page 6. It returns to 0 when the wizard closes from there.
     /// </summary>
     private int counter;
 
@@ -478,9 +478,8 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
               if (button.Start)
               {
                 // The counter makes Cancel on the error page take two Start events. The first only
-                // sets the counter to 1, and the second closes the wizard. Once the counter
-                // reaches 2 no case matches, so later Cancel starts on this page do nothing until
-                // the counter is changed elsewhere.
+                // sets the counter to 1, and the second closes the wizard and sets the counter
+                // back to 0, so a later visit to this page behaves the same way.
                 switch (counter)
                 {
                   case 0:
@@ -489,7 +488,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
 
                   case 1:
                     // restart 2x
-                    counter = 2;
+                    counter = 0;
                     resetWizardToDefault = true;
                     JumpTo((ushort)0);
                     break;
