@@ -140,7 +140,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
                 if ((CACTIVATION_SEQUENCE_TRANSFER_CUSTODY_STATUS.Value == 33004)
                     && ((AMETHANE_ADDROTORS.Value & 0x00000080) == 0x00000080))
                 {
-                    SetItemValidity(1, false);
+                    SetItemValidity(1, true);
                 }
                 else
                 {
