@@ -100,8 +100,8 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
             ButtonControl button // button which was clicked by the user to initiate this Dependency
         )
         {
-            // _arguments[0] is not passed to CheckArgument, so its availability does not gate the
-            // sequence below. Its Value is still read on page 0.
+            // _arguments[0] is passed to CheckArgument, so its availability gates the sequence
+            // below together with the other arguments. Its Value is read on page 0.
             EDDBitEnumerated8DataObject heartbeatSmonitoringSpd_HeartbeatFeaturesDiagnostic = (_arguments[0] as EDDBitEnumerated8DataObject);
 			EDDFloatDataObject heartbeatmonitoringSpd_HeartbeatSnrComboB = (_arguments[1] as EDDFloatDataObject);
 			EDDEnumerated16DataObject heartbeatmonitoringSpd_HeartbeatBallCupColMethodsEnum = (_arguments[2] as EDDEnumerated16DataObject);
@@ -110,6 +110,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
 
 			#region Check
 
+            calcInfo.CheckArgument(heartbeatSmonitoringSpd_HeartbeatFeaturesDiagnostic);
             calcInfo.CheckArgument(heartbeatmonitoringSpd_HeartbeatSnrComboB);
 			calcInfo.CheckArgument(heartbeatmonitoringSpd_HeartbeatBallCupColMethodsEnum);
             #endregion Check
