@@ -95,11 +95,13 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
             this.Previous.Hide();
             if (newNumber == 1) //Page with DeviceOperatingMode parameter and Button
             {
+                this.Abort.Show();
                 this.Abort.Enable();
             }
             if (newNumber == 2) //Error page
             {
                 this.Next.Disable();
+                this.Abort.Show();
                 this.Abort.Enable();
             }
             // Each page starts its own sequence from scratch, so a retry count left from an
