@@ -334,10 +334,17 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
                                 else if (button.Success == true)
                                 {
                                     // Page 1 jumps to itself on success to show the newly read
-                                    // point. The flag is cleared so a later page 0 pass does not
+                                    // point, or back to page 0 if the status reported a failure.
+                                    // The flags are cleared so a later page 0 pass does not
                                     // jump again.
                                     CalibrationDataSuccessfulRead_JumpToPage1 = false;
-                                    JumpTo(1);
+                                    if (CalibrationData_NOT_SuccessfulRead_JumpToPage0)
+                                    {
+                                        CalibrationData_NOT_SuccessfulRead_JumpToPage0 = false;
+                                        JumpTo(0);
+                                    }
+                                    else
+                                        JumpTo(1);
                                 }
                                 else if (button.Error == true)
                                 {
