@@ -22,7 +22,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
         /// </summary>
         public MenuListItem[] GetList()
         {
-            return new[] {
+            return new MenuListItem[] {
                 new StringMenuListItem(0, new LocalizedString("DeviceModelResources", "WizardFinishText_OH", "0a254c2f-3105-c0a2-9574-999ec8bba9a6", "Wizard has been completely and successfully executed.", "Textparameter"), new Font(true, false, false, 100, Color.FromArgb((int)(0), (int)(89), (int)(122)))), 
                 new MenuMenuListItem("Online_SELDAVIKApplFinish_HelpArea_1711416503_508067746_1"), 
             };
