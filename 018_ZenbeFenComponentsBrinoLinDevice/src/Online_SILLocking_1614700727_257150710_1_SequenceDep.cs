@@ -614,7 +614,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
 								// still run. Some targets are later read as sources (for example
 								// aOShieldCurrentTestResult3 after aOShieldCurrentTestResult2 is
 								// read), so reordering changes which values end up copied.
-								if(!_preventRecursion) {_preventRecursion = true; aOShieldCurrentTestResult.Value = sILLockingState.Value; _preventRecursion =false;}
+								if(!_preventRecursion) {_preventRecursion = true; aOShieldCurrentTestResult.Value = aOVoltageTestResult3.Value; _preventRecursion =false;}
 								if(!_preventRecursion) {_preventRecursion = true; aOShieldCurrentTestResult3.Value = aOShieldCurrentTestResult2.Value; _preventRecursion =false;}
 								if(!_preventRecursion) {_preventRecursion = true; resultOfShieldCurrentMeasurement.Value = resultOfVoltageSignMeasurement.Value; _preventRecursion =false;}
 								// The source value is cast to float before assignment, so any
