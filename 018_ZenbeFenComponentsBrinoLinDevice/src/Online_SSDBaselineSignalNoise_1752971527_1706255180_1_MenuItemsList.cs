@@ -20,7 +20,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
         /// </summary>
         public MenuListItem[] GetList()
         {
-            return new[] {
+            return new MenuListItem[] {
                 new ParameterMenuListItem("SSD_MonitoringSignalNoiseStatus_1"), 
                 new MenuMenuListItem("Online_Record_BaselineSignalNoise_2018504298_1752971527_1"), 
                 new ChartMenuListItem("Parameters.SignalNoiseMonitoring"), 
