@@ -6,6 +6,8 @@ using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
 
 namespace ZenbeFen.Components.BrinoLin.DeviceModel
 {
+	using BrinoLin = global::BrinoLin;
+
 	/// <summary>
 	/// Supplies the help pane for the sensor calibration menu. Entries come in groups of three per
 	/// parameter: a bold heading, a plain help paragraph, and a "*    *    *" separator. Every
