@@ -185,7 +185,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
             Next.SetLabel(new global::BrinoLin.Infrastructure.Localization.LocalizedString("DeviceModelResources", "Next","019694cd-cba1-be79-9e8f-9795be9eb7c7" , "Next", "-"));
 
             Next.Show();
-            Next.Disable();
+            Next.Enable();
 
             // A pass code other than 0x1000 skips straight to the end page 5; 0x1000 continues to
             // page 2.
