@@ -52,11 +52,12 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel {
 
                 calcInfo.CheckArgument(dataObject4);
 
-                // Four protection bits are tested; Security_Concept_active is not among them.
+                // Five protection bits are tested, Security_Concept_active among them.
                 if ((dataObject4.Value & (ushort)WriteProtectionBitEnum.MainMenu) != (ushort)WriteProtectionBitEnum.MainMenu &&
                     (dataObject4.Value & (ushort)WriteProtectionBitEnum.FactoryMenu) != (ushort)WriteProtectionBitEnum.FactoryMenu &&
                     (dataObject4.Value & (ushort)WriteProtectionBitEnum.HART_Write_Mode) != (ushort)WriteProtectionBitEnum.HART_Write_Mode &&
-                    (dataObject4.Value & (ushort)WriteProtectionBitEnum.DDWriteMode) != (ushort)WriteProtectionBitEnum.DDWriteMode) {
+                    (dataObject4.Value & (ushort)WriteProtectionBitEnum.DDWriteMode) != (ushort)WriteProtectionBitEnum.DDWriteMode &&
+                    (dataObject4.Value & (ushort)WriteProtectionBitEnum.Security_Concept_active) != (ushort)WriteProtectionBitEnum.Security_Concept_active) {
                     dataObject1.IsDeviceWritable = true;
                 }
                 else {
