@@ -48,7 +48,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
                 {
                     targetValueItem.Value = (UInt16)(HA_paramConcentrationProcessMediumType_Cond_0.Value);
                 }
-                if ((HA_paramConcentrationProcessMediumType_Cond_2.Value != (UInt16)6) || (HA_paramConcentrationProcessMediumType_Cond_2.Value != (UInt16)19) || (HA_paramConcentrationProcessMediumType_Cond_2.Value != (UInt16)7))
+                if ((HA_paramConcentrationProcessMediumType_Cond_2.Value != (UInt16)6) && (HA_paramConcentrationProcessMediumType_Cond_2.Value != (UInt16)19) && (HA_paramConcentrationProcessMediumType_Cond_2.Value != (UInt16)7))
                 {
                     targetValueItem.Value = (UInt16)(HA_paramConcentrationProcessMediumType_Cond_1.Value);
                 }
