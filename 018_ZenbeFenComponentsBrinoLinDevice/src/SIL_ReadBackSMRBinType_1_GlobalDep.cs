@@ -82,6 +82,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
 			}
 			Log.Debug(this, "Parameter: SIL_ReadBackSMRBinType_1 start IsDynamicEnum Dependency: IsMediumTypeSolid");
 			calcInfo.CheckArgument(arg1);
+			calcInfo.CheckArgument(arg0);
 			// Entry 5 needs both conditions: arg0 of at least 2 and a solid medium. For example
 			// arg0 = 1 hides it even when arg1 is 33080.
 			if (arg0.Value >= 2)
