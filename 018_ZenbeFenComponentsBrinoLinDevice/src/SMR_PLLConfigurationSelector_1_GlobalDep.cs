@@ -93,9 +93,9 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
                 DataObject.SetItemValidity(4, false);
             }
             Log.Debug(this, "Parameter: SMR_PLLConfigurationSelector_1 start IsDynamicEnum Dependency: ");
-            // The checked argument is Arg1, but the condition reads Arg3, so the decision for
+            // The checked argument is Arg3, and the decision for
             // items 5, 6, 7 and 10 depends on the integer at index 0.
-            calcInfo.CheckArgument(Arg1);
+            calcInfo.CheckArgument(Arg3);
             // The comparison is inclusive, so a value of exactly 5 enables the item and 4 disables
             // it.
             if (Arg3.Value >= 5)
@@ -107,7 +107,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
                 DataObject.SetItemValidity(5, false);
             }
             Log.Debug(this, "Parameter: SMR_PLLConfigurationSelector_1 start IsDynamicEnum Dependency: ");
-            calcInfo.CheckArgument(Arg1);
+            calcInfo.CheckArgument(Arg3);
             if (Arg3.Value >= 5)
             {
                 DataObject.SetItemValidity(6, true);
@@ -117,7 +117,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
                 DataObject.SetItemValidity(6, false);
             }
             Log.Debug(this, "Parameter: SMR_PLLConfigurationSelector_1 start IsDynamicEnum Dependency: ");
-            calcInfo.CheckArgument(Arg1);
+            calcInfo.CheckArgument(Arg3);
             if (Arg3.Value >= 5)
             {
                 DataObject.SetItemValidity(7, true);
@@ -149,7 +149,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
                 DataObject.SetItemValidity(9, false);
             }
             Log.Debug(this, "Parameter: SMR_PLLConfigurationSelector_1 start IsDynamicEnum Dependency: ");
-            calcInfo.CheckArgument(Arg1);
+            calcInfo.CheckArgument(Arg3);
             if (Arg3.Value >= 5)
             {
                 DataObject.SetItemValidity(10, true);
