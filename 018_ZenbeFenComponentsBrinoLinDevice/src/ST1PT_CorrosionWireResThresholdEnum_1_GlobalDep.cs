@@ -63,13 +63,13 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
 	    calcInfo.CheckAttribute(AC,"Handling");
 	    
 	    //Validity
-	    if((((OP_Purpose.Value == 2) && ((OP_Purpose.Value == 3) || (OP_Purpose.Value == 105) || (OP_Purpose.Value == 243) || //Temperature
-									(OP_Purpose.Value == 245)|| (OP_Purpose.Value == 244)|| (OP_Purpose.Value == 247) ||//Temperature
-									(OP_Purpose.Value == 72)|| (OP_Purpose.Value == 248)|| (OP_Purpose.Value == 73)||    //Temperature
-									(OP_Purpose.Value == 249)|| (OP_Purpose.Value == 240)|| (OP_Purpose.Value == 15)||    //Temperature
-									(OP_Purpose.Value == 242)|| (OP_Purpose.Value == 12)|| (OP_Purpose.Value == 22)||    //Temperature
-									(OP_Purpose.Value == 13)|| (OP_Purpose.Value == 14)|| (OP_Purpose.Value == 241)||    //Temperature
-									(OP_Purpose.Value == 2)|| (OP_Purpose.Value == 1)))                                   //Temperature
+	    if((((OP_Purpose.Value == 2) && ((P_Settings.Value == 3) || (P_Settings.Value == 105) || (P_Settings.Value == 243) || //Temperature
+									(P_Settings.Value == 245)|| (P_Settings.Value == 244)|| (P_Settings.Value == 247) ||//Temperature
+									(P_Settings.Value == 72)|| (P_Settings.Value == 248)|| (P_Settings.Value == 73)||    //Temperature
+									(P_Settings.Value == 249)|| (P_Settings.Value == 240)|| (P_Settings.Value == 15)||    //Temperature
+									(P_Settings.Value == 242)|| (P_Settings.Value == 12)|| (P_Settings.Value == 22)||    //Temperature
+									(P_Settings.Value == 13)|| (P_Settings.Value == 14)|| (P_Settings.Value == 241)||    //Temperature
+									(P_Settings.Value == 2)|| (P_Settings.Value == 1)))                                   //Temperature
 		   || ((P_Settings.Value == 129) ||(P_Settings.Value == 246) || (P_Settings.Value == 131) || //Ohm
 				(P_Settings.Value == 132) || (P_Settings.Value == 133) || (P_Settings.Value == 134) || //Ohm
 				(P_Settings.Value == 136) || (P_Settings.Value == 137) || (P_Settings.Value == 148) || //Ohm
