@@ -121,17 +121,17 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
 				AC.Unit = new LocalizedString("DeviceModelResources","T_Kelvin_unit","","K","Kelvin");
 				if(P_Settings.Value == 3) //Temp
                 {
-					AC.Min = -73.15F;
+					AC.Min = 73.15F;
 					AC.Max = ST1PT_Lrv_0.Value-10;					
 				}
 				else if(P_Settings.Value == 247) //Temp
                 {
-					AC.Min = -93.15F;
+					AC.Min = 93.15F;
 					AC.Max = ST1PT_Lrv_0.Value-10;				
 				}
 				else if(P_Settings.Value == 240) //Temp
                 {
-					AC.Min = -213.15F;
+					AC.Min = 213.15F;
 					AC.Max = ST1PT_Lrv_0.Value-10;				
 				}
 				else
