@@ -68,9 +68,9 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
 			calcInfo.CheckAttribute(targetDataObject, "Handling");
             // Parameter: SUP_SensitivityPairDifference_1 start IsDynamicEnum Dependency: 
             Log.Debug(this, "Parameter: SUP_SensitivityPairDifference_1 start IsDynamicEnum Dependency: ");
-            // The write-protection argument is checked here, but the value read below is
-            // SUP_ActiveSensorCount, which is never passed to CheckArgument.
-            calcInfo.CheckArgument(SUP_SensorWriteProtection);
+            // The value read below is SUP_ActiveSensorCount, so that argument is checked here
+            // before any choice validity is set.
+            calcInfo.CheckArgument(SUP_ActiveSensorCount);
             // Choice entries 0, 1 and 2 are all enabled only when at least 4 sensors are active.
             // With 3 or fewer, including 0 or a negative count, all three are disabled.
             if (SUP_ActiveSensorCount.Value >= 4)
