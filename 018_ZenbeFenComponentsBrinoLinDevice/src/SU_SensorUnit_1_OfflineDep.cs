@@ -49,6 +49,8 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel {
                 (IsRestoreActive() && oldUnitValue.Value != unitPrimaryValue.Value ) )
                 return;
             
+            doUnitConversion = false;
+
             // The branches are checked in order: temperature, then mV, then Ohm. A unit that
             // matches none of them changes no setting, but it is still recorded as the old unit at
             // the end.
