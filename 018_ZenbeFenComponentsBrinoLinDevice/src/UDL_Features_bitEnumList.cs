@@ -19,8 +19,8 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
         {
             // This is a bit enumeration list, built as BitEnumItemsList from BitEnumListItem
             // entries, so it is served through IEDDBitEnumerationListProvider rather than the
-            // plain enumeration provider. The stored values are 0, 1 and 2, the same as their
-            // positions. Compare lock_device_status_code_enumList, whose bit values are the powers
+            // plain enumeration provider. The stored values are the bit masks 1, 2 and 4 for
+            // positions 0, 1 and 2. Compare lock_device_status_code_enumList, whose bit values are the powers
             // 1, 2, 4, 8 and 16. Each resource key and fallback caption is the same as its enum
             // member name.
             return new BitEnumItemsList(new[]
@@ -38,20 +38,20 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
         public enum UDL_Features_bitEnumList_List : uint
         {
             /// <summary>
-            /// Constant for: UploadSupport = 0.
+            /// Constant for: UploadSupport = 1.
             /// </summary>
             /// <CreationReason>Code Generation</CreationReason>
-            UploadSupport = 0,
+            UploadSupport = 1,
             /// <summary>
-            /// Constant for: DownloadSupport = 1.
+            /// Constant for: DownloadSupport = 2.
             /// </summary>
             /// <CreationReason>Code Generation</CreationReason>
-            DownloadSupport = 1,
+            DownloadSupport = 2,
             /// <summary>
-            /// Constant for: MBUploadSupport = 2.
+            /// Constant for: MBUploadSupport = 4.
             /// </summary>
             /// <CreationReason>Code Generation</CreationReason>
-            MBUploadSupport = 2,
+            MBUploadSupport = 4,
         }
     }
 }
