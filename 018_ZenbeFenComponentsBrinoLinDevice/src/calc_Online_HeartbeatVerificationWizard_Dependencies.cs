@@ -28,7 +28,8 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
                     break;
                 // Each check follows the same rule. If its DiagBehaviour parameter is 2, the check
                 // gets 3365 whatever diagnostics are active, and the overall result is left as it
-                // is. Otherwise, if any of the three actual diagnostics matches one of the check's
+                // is, except by the electronics check on page 3, which starts it afresh.
+                // Otherwise, if any of the three actual diagnostics matches one of the check's
                 // codes, the check gets 275. If none matches, it gets 809.
                 case 3:
                     // This preset covers the four checks on this page. Every branch below assigns
@@ -38,12 +39,13 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
                     LocParam_CheckSupplyVoltage_1.Value = 33117;
                     LocParam_CheckElectronicTemperature_1.Value = 33117;
                     // This is the only check that assigns LocParam_CheckResultAll_1 outright
-                    // rather than guarding against 275. When its behaviour is not 2, it starts the
-                    // overall result afresh for this page. When its behaviour is 2, the value from
-                    // any earlier run is kept.
+                    // rather than guarding against 275. Whatever its behaviour, it starts the
+                    // overall result afresh for this page, so no value from an earlier run is
+                    // kept.
                     if(DiagBehaviour_001_DeviceError_1.Value == 2)
                     {
                         LocParam_CheckDeviceElectronic_1.Value = 3365;
+                        LocParam_CheckResultAll_1.Value = 809;
                     }
                     else
                     {
