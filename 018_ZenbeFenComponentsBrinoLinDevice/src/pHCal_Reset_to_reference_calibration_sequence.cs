@@ -264,16 +264,16 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
                               case PageState.WaitForReadCommunication:
                                    if (this.numPendingCommands == 0)
                                    {
-                                        // Zero means the device is still working; Next is offered
-                                        // only then, otherwise polling continues with another
-                                        // read.
-                                        if (menu1.Value == 0)
+                                        // The results 10 and 11 and the value 0 end the polling and
+                                        // offer Next; any other value means the device is still
+                                        // working.
+                                        if (menu1.Value == 10 || menu1.Value == 11 || menu1.Value == 0)
                                         {
                                              Next.Enable();
                                              Next.Show();
                                              pageState = PageState.WaitForUserInput;
                                         }
-                                        // Still waiting means the value was not zero, so the
+                                        // Still waiting means the device is still working, so the
                                         // result is read again until it changes.
                                         if (pageState == PageState.WaitForReadCommunication)
                                         {
