@@ -220,10 +220,10 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
 								break;
 							case PageState.WaitForReadCommunication:
 								// Polls the device: the value is read again after each reply until
-								// it reads 0, and only then is Next offered.
+								// it reads 10, 11 or 0, and only then is Next offered.
 								if (numPendingCommands == 0)
 								{
-									if (pHCal_Set_current_adj_as_reference_.Value == 0)
+									if (pHCal_Set_current_adj_as_reference_.Value == 10 || pHCal_Set_current_adj_as_reference_.Value == 11 || pHCal_Set_current_adj_as_reference_.Value == 0)
 									{
 										Next.Enable();
 										Next.Show();
