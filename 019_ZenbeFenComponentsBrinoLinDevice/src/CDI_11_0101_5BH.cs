@@ -170,6 +170,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.CDI_11_0101_5BH
             var DownloadMode = _arguments[0] as EDDEnumerated16DataObject;
 
             // start the calculation process
+            calcInfo.CheckArgument(DownloadMode);
             Log.Debug(this, "Dependency:Download started to change menu item visibility from Download_Root");
 
             #region DownloadDownloadSubMenus
@@ -255,10 +256,10 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.CDI_11_0101_5BH
         public enum AmplifierGainMode_ENUM16_List : UInt32
         {
             /// <summary>
-            /// The hex members equal the decimal item values below: 0x8009 is 32809, 0x3b2 is 946
+            /// The hex members equal the decimal item values below: 0x8029 is 32809, 0x3b2 is 946
             /// and 0x3b3 is 947. Change both places together.
             /// </summary>
-            AmplifierGainMode_Auto = 0x8009,
+            AmplifierGainMode_Auto = 0x8029,
             AmplifierGainMode_LHLow = 0x3b2,
             AmplifierGainMode_LHHigh = 0x3b3
         }
