@@ -133,6 +133,9 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
         // LabelAttribute with Median Resources
          new ConstantLabelAttribute("DeviceModelResources", "5341", 
                 "7e24acd8-c5e2-41aa-86f8-ba4296669ff7", "Übertragungsprotokoll", "5341"),
+
+       // User Level and Parameter Visibility
+        new EvvavexUserLevelValidityAttribute(0x80BF, "$.Parameters.P_FCACTLEV"),
        
        //Dependency on P_AV_SIGNL and P_MM_MODE
        new DependencyAttribute(typeof(P_AV_MBSIP_Visibility), Placeholder.IterationIndex, 
