@@ -111,17 +111,18 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel {
 
 		/// <summary>
 		/// Local diagnostic fields carry no address. They are filled only through the dependency on
-		/// DS_ActualDiagnostics1_NE107_1, and this one lists no dependency of its own, so it
-		/// changes only when that object pushes to it.
+		/// DS_ActualDiagnostics1_NE107_1, and this one lists that dependency, so it is
+		/// recalculated when that object changes.
 		/// </summary>
 		private static DataObjectDecoratorAttributeBase[] Failure_ActualDiagnostics1_Local_Attrs() {
-			DataObjectDecoratorAttributeBase[] atts = new DataObjectDecoratorAttributeBase[6];
+			DataObjectDecoratorAttributeBase[] atts = new DataObjectDecoratorAttributeBase[7];
 			atts[0]=new ConstantHelpLinkAttribute("DS_ActualDiagnostics1_1.html");
 			atts[1]=new EDDDataObjects.DeviceReadableWritableAttribute( true, false );
 			atts[2]=new ConstantU16DefaultAttribute(0);
 			atts[3]=new ConstantEDDEnumeratedListAttribute(typeof(NE107DeviceStates_ENUM16));
 			atts[4]=new ConstraintAttribute(typeof(EDDEnumValidationRule));
 			atts[5]=new ConstantLabelAttribute("DeviceModelResources","3055","5579fe63-398a-4c7a-bcaa-c9a75ef024de","Aktuelle Diagnose","Aktuelle Diagnose");
+			atts[6]=new DependencyAttribute(typeof(Failure_ActualDiagnostics1_Local_DiagnosisDep), "DS_ActualDiagnostics1_NE107_1");
 			return atts;
 		}
 
