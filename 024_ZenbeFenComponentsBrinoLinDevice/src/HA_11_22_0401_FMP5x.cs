@@ -196,9 +196,8 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_22_0401_FMP5x
         global::BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes.IEDDEnumerationListProvider
     {
         /// <summary>
-        /// Positions 3 and 4 both show the label "Delete map" under the same resource key. The user
-        /// can only tell them apart by their place in the list, while the device receives 32847 or
-        /// 32849.
+        /// Position 3 shows the label "Delete map" and position 4 shows "Delete partial map", each
+        /// under its own resource key. The device receives 32847 or 32849.
         /// </summary>
         public global::BrinoLin.Extension.EDDDataTypes.List.EnumItemsList GetList()
         {
@@ -207,7 +206,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_22_0401_FMP5x
             enumItems[1] = new global::BrinoLin.Extension.EDDDataTypes.ListItem.EnumListItem(1, (uint)MappingRecordingCtrl_ENUM16_List.MappingRecordingCtrl_RecordMap, new global::BrinoLin.Infrastructure.Localization.LocalizedString("DeviceModelResources", "RecordMap", "40c6d7dc-1bf7-c4dc-ba9a-b11efcdbc5f0","Record map", "-"));
             enumItems[2] = new global::BrinoLin.Extension.EDDDataTypes.ListItem.EnumListItem(2, (uint)MappingRecordingCtrl_ENUM16_List.MappingRecordingCtrl_RecalculateMap, new global::BrinoLin.Infrastructure.Localization.LocalizedString("DeviceModelResources", "RecalculateMap", "31253551-af64-2a57-1be3-201fe9c9ddf2","Recalculate map", "no description available"));
             enumItems[3] = new global::BrinoLin.Extension.EDDDataTypes.ListItem.EnumListItem(3, (uint)MappingRecordingCtrl_ENUM16_List.MappingRecordingCtrl_DeleteAll, new global::BrinoLin.Infrastructure.Localization.LocalizedString("DeviceModelResources", "DeleteMap", "49bcd9dd-0f03-c0dc-ac9a-ba14fedcb7f0","Delete map", "no description available"));
-            enumItems[4] = new global::BrinoLin.Extension.EDDDataTypes.ListItem.EnumListItem(4, (uint)MappingRecordingCtrl_ENUM16_List.MappingRecordingCtrl_DeleteMap, new global::BrinoLin.Infrastructure.Localization.LocalizedString("DeviceModelResources", "DeleteMap", "49bcd9dd-1bf7-c4dc-ac9a-ba14fedcb7f0","Delete map", "-"));
+            enumItems[4] = new global::BrinoLin.Extension.EDDDataTypes.ListItem.EnumListItem(4, (uint)MappingRecordingCtrl_ENUM16_List.MappingRecordingCtrl_DeleteMap, new global::BrinoLin.Infrastructure.Localization.LocalizedString("DeviceModelResources", "DeletePartialMap", "49bcd9dd-1bf7-c4dc-ac9a-ba14fedcb7f0","Delete partial map", "-"));
             enumItems[5] = new global::BrinoLin.Extension.EDDDataTypes.ListItem.EnumListItem(5, (uint)MappingRecordingCtrl_ENUM16_List.MappingRecordingCtrl_ShiftMap, new global::BrinoLin.Infrastructure.Localization.LocalizedString("DeviceModelResources", "ShiftMap", "d5bdd9c5-2f07-b3d0-d09e-b423d7d8e992","Shift map", "no description available"));
             global::BrinoLin.Extension.EDDDataTypes.List.EnumItemsList enumList = new global::BrinoLin.Extension.EDDDataTypes.List.EnumItemsList(enumItems);
             return enumList;
