@@ -30,17 +30,16 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_38_0301_7x2B {
     /// </summary>
     internal class RootOfflineMenuItemsList : IEDDMenuItemsListProvider {
         public MenuListItem[] GetList() {
-            // The four slots hold the offline display, setup, diagnostics and expert menus, in
-            // that order.
-            MenuListItem[] items = new MenuListItem[4];
+            // The five slots hold the page with the device image, then the offline display, setup,
+            // diagnostics and expert menus, in that order.
+            MenuListItem[] items = new MenuListItem[5];
             items[0] = new MenuMenuListItem("RootPageWithDeviceImage");
-            // Slot 0 is overwritten here, so "RootPageWithDeviceImage" from the line above never
-            // reaches the returned list. The offline root therefore opens on the display and
-            // operation menu, and only four entries are returned.
-            items[0] = new MenuMenuListItem("Offline_DisplayOperation_794822474_0_1");
-            items[1] = new MenuMenuListItem("Offline_Setup_1852772994_0_1");
-            items[2] = new MenuMenuListItem("Offline_Diagnostics_1010250155_0_1");
-            items[3] = new MenuMenuListItem("Offline_Expert_962678328_0_1");
+            // The four offline groups follow the device image page, so the offline root opens on
+            // that page and five entries are returned.
+            items[1] = new MenuMenuListItem("Offline_DisplayOperation_794822474_0_1");
+            items[2] = new MenuMenuListItem("Offline_Setup_1852772994_0_1");
+            items[3] = new MenuMenuListItem("Offline_Diagnostics_1010250155_0_1");
+            items[4] = new MenuMenuListItem("Offline_Expert_962678328_0_1");
             return items;
         }
     }
