@@ -2537,7 +2537,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.BeldeVik
     	return ConvertedVal;
     }
     /// <summary>
-    /// This divides by the temperature factor and then adds the temperature offset. For example,
+    /// This subtracts the temperature offset and then divides by the temperature factor. For example,
     /// code 1 returns the value unchanged. Unlisted codes return 0.
     /// </summary>
     public float ConvertUnitsToActual_Temperature(float param, ushort Temperature)
@@ -2550,12 +2550,12 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.BeldeVik
     	{
     		case 0: //Kelvin
     		{
-    			ConvertedVal = (float)((param / 1.0) + 273.15f);
+    			ConvertedVal = (float)((param - 273.15f) / 1.0);
     			break;
     		}
     		case 2: //Rankin
     		{
-    			ConvertedVal = (float)((param / 0.5555556f) + 255.37222f);
+    			ConvertedVal = (float)((param - 255.37222f) / 0.5555556f);
     			break;
     		}
     		case 1: //Celsius
