@@ -41,6 +41,16 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.BeldeVik {
 		private bool _lastIdentCheckFailed = false;
 
 		/// <summary>
+		/// Removes a leading "0x" or "0X" so the rest can be parsed with NumberStyles.HexNumber.
+		/// </summary>
+		private static string StripHexPrefix(string value) {
+			if (value != null && value.StartsWith("0x", StringComparison.OrdinalIgnoreCase)) {
+				return value.Substring(2);
+			}
+			return value;
+		}
+
+		/// <summary>
 		/// The type passed to the base is the dataset type that the OnlineDeviceModel property
 		/// below casts to.
 		/// </summary>
@@ -347,10 +357,10 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.BeldeVik {
 				try
 				{
 					// Despite the names, minorVersionShouldBe holds the reported revision and
-					// majorVersionShouldBe the expected one; both are read as hexadecimal without
-					// a "0x" prefix being accepted by HexNumber.
-					minorVersionShouldBe = Int32.Parse(majorMinorDeviceRevision, NumberStyles.HexNumber);
-					majorVersionShouldBe = Int32.Parse(oldDeviceRevision, NumberStyles.HexNumber);
+					// majorVersionShouldBe the expected one; both are read as hexadecimal after any
+					// "0x" prefix is removed, since HexNumber does not accept it.
+					minorVersionShouldBe = Int32.Parse(StripHexPrefix(majorMinorDeviceRevision), NumberStyles.HexNumber);
+					majorVersionShouldBe = Int32.Parse(StripHexPrefix(oldDeviceRevision), NumberStyles.HexNumber);
 				}
 				catch (Exception ex)
 				{
