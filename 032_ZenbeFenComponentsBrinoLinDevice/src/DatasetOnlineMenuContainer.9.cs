@@ -26,10 +26,8 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_103A_0201_5x1B {
 			// images further down carry NoConstraintsAttribute. Keep that split when adding a menu
 			// of either kind.
 			_Result[0] = new EDDMenuConstraintAttribute();
-			// This is the only menu in this file with Command style; every other menu uses List.
-			// Changing it to List puts it in line with the others, so make that change
-			// deliberately.
-			_Result[1] = new ConstantEDDMenuStyleAttribute(EnumMenuStyle.EnumMenuStyle_Command);
+			// Like every other menu in this file, this menu uses List style.
+			_Result[1] = new ConstantEDDMenuStyleAttribute(EnumMenuStyle.EnumMenuStyle_List);
 			_Result[2] = new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.ENUM_MenuElemMethodAccess_Read_Write);
 			// The type passed here must exist in the partial class, because the menu's item list
 			// is taken from it. Renaming the menu method without renaming this type leaves the two
@@ -46,7 +44,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_103A_0201_5x1B {
 			return _Result;
 		}
 		/// <summary>
-		/// This method has the same six-slot layout as the totalizer menu, but uses List style.
+		/// This method has the same six-slot layout and List style as the totalizer menu.
 		/// Only the item-list type and the label differ between these top-level menus.
 		/// </summary>
 		private static DataObjectDecoratorAttributeBase[] Online_ExternalCompensation_2037851406_1828870972_1_Attrs() {
