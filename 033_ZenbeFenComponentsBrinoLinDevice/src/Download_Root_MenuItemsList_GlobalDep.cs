@@ -33,7 +33,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_1051_0101_8x1B
 			var arg14 = _arguments[14] as EDDU32DataObject;
 			var arg15 = _arguments[15] as EDDU32DataObject;
 			var arg16 = _arguments[16] as EDDEnumerated16DataObject;
-			// Argument 16 is not passed to CheckArgument, yet its Value is read below.
+			// Argument 16 is passed to CheckArgument as well, since its Value is read below.
 			calcInfo.CheckArgument(arg0);
 			calcInfo.CheckArgument(arg1);
 			calcInfo.CheckArgument(arg2);
@@ -50,6 +50,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_1051_0101_8x1B
 			calcInfo.CheckArgument(arg13);
 			calcInfo.CheckArgument(arg14);
 			calcInfo.CheckArgument(arg15);
+			calcInfo.CheckArgument(arg16);
 
 			Log.Debug(this, "Dependency:Download started to change menu item visibility from Download_Root");
 
