@@ -33,9 +33,9 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_1051_0101_8x1B
             calcInfo.CheckAttribute(dataObject0, "Handling");
 
             Log.Debug(this, "Parameter: EIP_OutputAssemblyConfigPos1_1 start IsDynamicEnum Dependency: ");
-            // The registered argument is the flag word, while the test reads loopCounter, so a
-            // change to the loop count is not declared as an input of this block.
-            calcInfo.CheckArgument(bitEnumeratedNonelementarySelector);
+            // The registered argument is the loop count, which the tests below read, so a
+            // change to the loop count is declared as an input of this block.
+            calcInfo.CheckArgument(loopCounter);
             
             // Items 1, 2 and 3 share the limit of a count of at least 2. With a count of 0 or 1,
             // only the other entries stay selectable.
