@@ -36,7 +36,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_1051_0101_8x1B
 
 
             Log.Debug(this, "Parameter: EIP_OutputAssemblyConfigPos2_1 start IsDynamicEnum Dependency: ");
-            calcInfo.CheckArgument(bitEnumeratedNonelementarySelector);
+            calcInfo.CheckArgument(loopCounter);
             
             // Items 1–3 become valid at a loop count of 2 or more and are cleared otherwise, on
             // every run.
