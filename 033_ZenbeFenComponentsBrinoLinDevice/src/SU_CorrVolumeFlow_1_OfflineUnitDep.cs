@@ -124,7 +124,7 @@ public class SU_CorrVolumeFlow_1_OfflineUnitDep : FarValueDependency
 		double factor;
 		if (this.TryGetUserUnit(unitCode, out userFactor, out userOffset))
 		{
-			target.Value = (float)(baseValue / userFactor.Value - userOffset.Value);
+			target.Value = (float)((baseValue + userOffset.Value) / userFactor.Value);
 		}
 		else if (TryGetUnitFactor(unitCode, out factor))
 		{
