@@ -157,11 +157,11 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_1051_0101_8x1B
 						highValueActiveEDD.Value = (float)(highValueActive * 1 / 0.1 - 0);
 						break;
 					case 32990:
-						// This applies base / gexp - gadd, which is not the inverse of the forward
-						// formula unless gadd is zero. A gexp of zero divides by zero and yields
+						// This applies (base + gadd) / gexp, the inverse of the forward
+						// formula. A gexp of zero divides by zero and yields
 						// an infinite or NaN float.
-						lowValueActiveEDD.Value = (float)(lowValueActive * 1 / gexpActiveEDD.Value - gaddActiveEDD.Value / 1);
-						highValueActiveEDD.Value = (float)(highValueActive * 1 / gexpActiveEDD.Value - gaddActiveEDD.Value / 1);
+						lowValueActiveEDD.Value = (float)((lowValueActive + gaddActiveEDD.Value) / gexpActiveEDD.Value);
+						highValueActiveEDD.Value = (float)((highValueActive + gaddActiveEDD.Value) / gexpActiveEDD.Value);
 						break;
 					default:
 						break;
