@@ -204,7 +204,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_1051_0101_8x1B
 			}
 			int index = unit - FirstUserUnit;
 			if (index >= 0 && index < UserUnitCount) {
-				result = (float)(baseValue / userFactors[index].Value - userOffsets[index].Value);
+				result = (float)((baseValue + userOffsets[index].Value) / userFactors[index].Value);
 				return true;
 			}
 			result = 0f;
