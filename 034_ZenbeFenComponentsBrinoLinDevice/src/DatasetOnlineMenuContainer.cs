@@ -313,12 +313,12 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.TCP_11_844A_0101_8x1B
 			#pragma warning disable 125
 			#pragma warning restore 125
 
-			// Needs user level 2. Unlike the other level-gated pages it uses the first entry style
-			// instead of submenu, so it is rendered as an entry page rather than nested.
+			// Needs user level 2. Like the other level-gated pages it uses the submenu style,
+			// so it is rendered nested.
 			return new DataObjectDecoratorAttributeBase[]
 			{
 				new EDDMenuConstraintAttribute()
-				, new ConstantEDDMenuStyleAttribute(EnumMenuStyle.FIRST_ENTRY)
+				, new ConstantEDDMenuStyleAttribute(EnumMenuStyle.SUB_MENU)
 				, new ConstantEDDMenuAccessAttribute(EnumMenuMethodAccess.EnterMethod)
 				, new ConstantEDDMenuValueListAttribute(typeof(Online_Concentration_2477376_1023245531_1_MenuItemsList))
 				, new ConstantLabelAttribute("DeviceModelResources", "Concentration", "2a231934-bdd5-e17d-cbd9-f9b2a49e81a2", "Concentration", "no description available")
