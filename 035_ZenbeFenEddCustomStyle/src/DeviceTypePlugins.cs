@@ -286,8 +286,8 @@ namespace ZenbeFen.EddCustomStyle
 							}
 
 							// An entry with no name or an Unknown kind is skipped, and so is an
-							// empty element, even when it carries UseDefaultStyle.
-							if (!tloStyleInfo.IsEmpty && !xr.IsEmptyElement)
+							// empty element, unless it carries UseDefaultStyle.
+							if (!tloStyleInfo.IsEmpty && (!xr.IsEmptyElement || fUseDefaultStyle))
 							{
 								if (fUseDefaultStyle)
 								{
