@@ -217,13 +217,10 @@ namespace ZenbeFen.EddCustomStyle
 				{
 					if (string.Compare(style, EMBEDDED_PLUGIN, true) == 0)
 					{
-						// This match is not part of the else-if chain below, so EMBEDDED_PLUGIN
-						// reaches the final else and throws. Keep that in mind before relying on
-						// this branch.
+						// This match heads the else-if chain below.
 						reslt = EMBEDDED_PLUGIN;
 					}
-
-					if (string.Compare(style, TOOLBAR_ITEM, true) == 0)
+					else if (string.Compare(style, TOOLBAR_ITEM, true) == 0)
 					{
 						reslt = TOOLBAR_ITEM;
 					}
