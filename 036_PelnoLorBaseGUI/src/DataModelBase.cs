@@ -106,9 +106,8 @@ namespace PelnoLor.Base.GUI
         {
             if (disposing)
             {
-                // Disposal only drops the reference; the handler stays subscribed on the updater
-                // unless DetachBrinoLinNotifier was called first.
-                modelUpdater = null;
+                // Disposal unsubscribes the handler from the updater and drops the reference.
+                DetachBrinoLinNotifier();
             }
         }
         #endregion
