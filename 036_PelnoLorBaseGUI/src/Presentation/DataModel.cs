@@ -728,7 +728,7 @@ namespace PelnoLor.Base.GUI.Presentation
                         114,
                         args.Result,
                         InstanceName,
-                        DeviceTypePath + "Resources",
+                        OnlineHelpFileFolder,
                         OnlineHelpFileName + "_" + cultureInfo.Name);
             }
 
@@ -1291,86 +1291,86 @@ namespace PelnoLor.Base.GUI.Presentation
                                 {
 
                                     case "UDM_Dialog":
-                                        // Hashtable.Add throws on a duplicate key. The table is
-                                        // never cleared between calls, so a second module-info
-                                        // event that names the same module fails here.
-                                        this.functionManageModules.Add(this.FunctionModuleUDMText, null);
-                                        this.functionManageModules.Add(this.FunctionModuleUDMHelp, null);
+                                        // A key already in the table keeps its entry and text.
+                                        // The table is never cleared between calls, so a second
+                                        // module-info event that names the same module adds nothing.
+                                        this.AddFunctionModule(this.FunctionModuleUDMText);
+                                        this.AddFunctionModule(this.FunctionModuleUDMHelp);
                                         continue;
 
                                     case "LinOnline":
-                                        this.functionManageModules.Add(this.FunctionModuleLinOnText, null);
-                                        this.functionManageModules.Add(this.FunctionModuleLinOnHelp, null);
+                                        this.AddFunctionModule(this.FunctionModuleLinOnText);
+                                        this.AddFunctionModule(this.FunctionModuleLinOnHelp);
                                         continue;
 
                                     case "LinOffline":
-                                        this.functionManageModules.Add(this.FunctionModuleLinOffText, null);
-                                        this.functionManageModules.Add(this.FunctionModuleLinOffHelp, null);
+                                        this.AddFunctionModule(this.FunctionModuleLinOffText);
+                                        this.AddFunctionModule(this.FunctionModuleLinOffHelp);
                                         continue;
 
                                     case "EC_Dialog":
-                                        this.functionManageModules.Add(this.FunctionModuleECText, null);
-                                        this.functionManageModules.Add(this.FunctionModuleECHelp, null);
+                                        this.AddFunctionModule(this.FunctionModuleECText);
+                                        this.AddFunctionModule(this.FunctionModuleECHelp);
                                         continue;
 
                                     case "HistoROMDiagnostic_Dialog":
-                                        this.functionManageModules.Add(this.FunctionModuleHRDText, null);
-                                        this.functionManageModules.Add(this.FunctionModuleHRDHelp, null);
+                                        this.AddFunctionModule(this.FunctionModuleHRDText);
+                                        this.AddFunctionModule(this.FunctionModuleHRDHelp);
                                         continue;
 
                                     case "OneClickPrint_GUI":
-                                        this.functionManageModules.Add(this.FunctionModuleOCPText, null);
-                                        this.functionManageModules.Add(this.FunctionModuleOCPHelp, null);
+                                        this.AddFunctionModule(this.FunctionModuleOCPText);
+                                        this.AddFunctionModule(this.FunctionModuleOCPHelp);
                                         continue;
 
                                     case "Compare_Dialog":
-                                        this.functionManageModules.Add(this.FunctionModuleCMPText, null);
-                                        this.functionManageModules.Add(this.FunctionModuleCMPHelp, null);
+                                        this.AddFunctionModule(this.FunctionModuleCMPText);
+                                        this.AddFunctionModule(this.FunctionModuleCMPHelp);
                                         continue;
 
                                     case "HistoROM_Dialog":
-                                        this.functionManageModules.Add(this.FunctionModuleHRText, null);
-                                        this.functionManageModules.Add(this.FunctionModuleHRHelp, null);
+                                        this.AddFunctionModule(this.FunctionModuleHRText);
+                                        this.AddFunctionModule(this.FunctionModuleHRHelp);
                                         continue;
 
                                     case "Concentration_Dialog":
-                                        this.functionManageModules.Add(this.FunctionModuleConcentrationText, null);
-                                        this.functionManageModules.Add(this.FunctionModuleConcentrationHelp, null);
+                                        this.AddFunctionModule(this.FunctionModuleConcentrationText);
+                                        this.AddFunctionModule(this.FunctionModuleConcentrationHelp);
                                         continue;
 
                                     case "ConcentrationV1_Dialog":
-                                        this.functionManageModules.Add(this.FunctionModuleConcentrationV1Text, null);
-                                        this.functionManageModules.Add(this.FunctionModuleConcentrationV1Help, null);
+                                        this.AddFunctionModule(this.FunctionModuleConcentrationV1Text);
+                                        this.AddFunctionModule(this.FunctionModuleConcentrationV1Help);
                                         continue;
 
                                     case "AboutBox_Dialog":
-                                        this.functionManageModules.Add(this.FunctionModuleAboutText, null);
-                                        this.functionManageModules.Add(this.FunctionModuleAboutHelp, null);
+                                        this.AddFunctionModule(this.FunctionModuleAboutText);
+                                        this.AddFunctionModule(this.FunctionModuleAboutHelp);
                                         continue;
 
                                     case "HR_Update":
-                                        this.functionManageModules.Add(this.FunctionModuleHRUpdateText, null);
-                                        this.functionManageModules.Add(this.FunctionModuleHRUpdateHelp, null);
+                                        this.AddFunctionModule(this.FunctionModuleHRUpdateText);
+                                        this.AddFunctionModule(this.FunctionModuleHRUpdateHelp);
                                         continue;
 
                                     case "VisibilityInToolbar":
-                                        this.functionManageModules.Add(this.FunctionModuleModulesVisibilityText, null);
-                                        this.functionManageModules.Add(this.FunctionModuleModulesVisibilityHelp, null);
+                                        this.AddFunctionModule(this.FunctionModuleModulesVisibilityText);
+                                        this.AddFunctionModule(this.FunctionModuleModulesVisibilityHelp);
                                         continue;
 
                                     case "Viscosity_Dialog":
-                                        this.functionManageModules.Add(this.FunctionModuleViscosityText, null);
-                                        this.functionManageModules.Add(this.FunctionModuleViscosityHelp, null);
+                                        this.AddFunctionModule(this.FunctionModuleViscosityText);
+                                        this.AddFunctionModule(this.FunctionModuleViscosityHelp);
                                         continue;
 
                                     case "Linearization_Dialog":
-                                        this.functionManageModules.Add(this.FunctionModuleLinearizationText, null);
-                                        this.functionManageModules.Add(this.FunctionModuleLinearizationHelp, null);
+                                        this.AddFunctionModule(this.FunctionModuleLinearizationText);
+                                        this.AddFunctionModule(this.FunctionModuleLinearizationHelp);
                                         continue;
 
                                     case "ModuleStartSequence":
-                                        this.functionManageModules.Add(this.FunctionModuleLinStartSequenceText, null);
-                                        this.functionManageModules.Add(this.FunctionModuleLinStartSequenceHelp, null);
+                                        this.AddFunctionModule(this.FunctionModuleLinStartSequenceText);
+                                        this.AddFunctionModule(this.FunctionModuleLinStartSequenceHelp);
                                         continue;
 
                                     default:
@@ -1397,6 +1397,18 @@ namespace PelnoLor.Base.GUI.Presentation
             }
 
             return retVal;
+        }
+
+        /// <summary>
+        /// The AddFunctionModule.
+        /// </summary>
+        /// <param name="key">The key<see cref="string"/>.</param>
+        private void AddFunctionModule(string key)
+        {
+            if (!this.functionManageModules.ContainsKey(key))
+            {
+                this.functionManageModules.Add(key, null);
+            }
         }
 
         /// <summary>
