@@ -970,9 +970,10 @@ namespace PelnoLor.CommAdapter.Base
             {
                 Logger.WriteError(this, null, errorText);
                 ((CommAdapterMainPort)this.RequestData.ServiceEnvironment.MainPort).RemoveRequestFromQueue("jobIsLocking");
-                // A busy connection is retried after 400 ms, but only while the job is Running.
-                // Any other lock failure finishes the job with Error.
-                if ((context.ExecutionResult.Result.ResponseCode is ConnectionAlreadyLockedException) && this.fieldStatus == CaStatus.Running)
+                // A busy connection is retried after 400 ms, while the job is not yet started or
+                // Running. Any other lock failure finishes the job with Error.
+                if ((context.ExecutionResult.Result.ResponseCode is ConnectionAlreadyLockedException)
+                    && (this.fieldStatus == CaStatus.Running || this.fieldStatus == CaStatus.Initialized || this.fieldStatus == CaStatus.Undefined))
                 {
                     this.Sequence_DelayLockConnection(null, 400);
                 }
@@ -1174,13 +1175,17 @@ namespace PelnoLor.CommAdapter.Base
         {
             Logger.MethodEnter(this, MethodBase.GetCurrentMethod().Name);
 
-            // Unlocking needs the handle. Without it the lock reference is not released here.
+            // Unlocking needs the handle. Without it the sequence only releases the lock reference
+            // locally and finishes the job.
             if (this.RequestData.ServiceEnvironment.ConnHandle != null)
             {
                 this.Sequence_UnLockConnection(null);
             }
             else
+            {
                 Logger.WriteError(this, null, "no chance to UnLockConnection, handle is lost.");
+                this.Sequence_UnLockConnection(null);
+            }
         }
         #endregion
 
