@@ -688,7 +688,7 @@ namespace PelnoLor.CommAdapter.Base
 
             // Only these task types contribute their response data to the job's collected result.
             if (this.currentTask is DecoratorReadMapVector
-                || this.currentTask is DecoratorWriteMapVector
+                || (this.currentTask is DecoratorWriteMapVector && this.currentTask.Result != CaResult.Error)
                 || this.currentTask is DecoratorReadSMorRefCurve
                 || this.currentTask is DecoratorHistoRom
                 || this.currentTask is DecoratorHistoRomEvents
