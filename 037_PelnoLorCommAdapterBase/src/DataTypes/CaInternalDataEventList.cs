@@ -183,8 +183,7 @@ namespace PelnoLor.CommAdapter.Base.DataTypes
         public CaInternalDataEventList(int count, byte[] rawData, byte eventTransactionIdValue)
         {
             // This constructor leaves RawdataExtension and RawdataExtensionFinal null.
-            // ConcentrateEventData therefore throws on such an instance when it reads
-            // RawdataExtension.Count.
+            // ConcentrateEventData then skips the extension copy for such an instance.
             this.count = count;
             this.Rawdata = rawData;
             this.transactionIdValue = eventTransactionIdValue;
@@ -327,12 +326,11 @@ namespace PelnoLor.CommAdapter.Base.DataTypes
 
             // Union is not possible, because one block has 19 and one block 14 bytes
             // ConvertEvent raw event to internal event length
-            if (internalData.RawdataExtension.Count > 0)
+            if (internalData.RawdataExtension != null && internalData.RawdataExtension.Count > 0)
             {
                 // The extension bytes are copied into the fixed array before any event is decoded.
-                // The copy length is the array length, so if fewer bytes were received than count
-                // times 14, CopyTo throws and no list is returned.
-                internalData.RawdataExtension.CopyTo(0, internalData.RawdataExtensionFinal, 0, internalData.RawdataExtensionFinal.Length);
+                // The copy length is the smaller of the received byte count and the array length.
+                internalData.RawdataExtension.CopyTo(0, internalData.RawdataExtensionFinal, 0, Math.Min(internalData.RawdataExtension.Count, internalData.RawdataExtensionFinal.Length));
             }
 
             var eventList = new CaEventListDataNode[internalData.Count];
