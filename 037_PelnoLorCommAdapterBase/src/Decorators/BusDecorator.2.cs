@@ -254,7 +254,7 @@ namespace PelnoLor.CommAdapter.Base.Decorators
 
                 iBitResolution = 6;
             }
-            int intPointRead = Convert.ToInt32(Math.Round(pointRead, 0));
+            int intPointRead = Math.Max(1, Convert.ToInt32(Math.Round(pointRead, 0)));
             // At full resolution decimation is 0, meaning no decimation; otherwise it is the x
             // span per read point, rounded to 3 decimals.
             xDecimation = Math.Abs(resolution - 1) < 0.01 ? 0 : Convert.ToSingle(Math.Round(elapsedTime / intPointRead, 3));
