@@ -195,6 +195,10 @@ namespace PelnoLor.CommAdapter.Base.Decorators
             }
 
             int nDataLen = System.Convert.ToInt32(System.Math.Round(_messageDataLength,0));
+            if (nDataLen < 1)
+            {
+                nDataLen = 1;
+            }
 
             // Full resolution sends no decimation. Otherwise the span is divided by the point
             // count: XMin 0, XMax 100, XMaxPoints 1000 and Resolution 0.25 give 125 points and a
