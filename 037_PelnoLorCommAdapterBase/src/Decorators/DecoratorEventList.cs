@@ -85,9 +85,8 @@ namespace PelnoLor.CommAdapter.Base.Decorators
 
     protected void CreateInternalEventListData(Byte[] responseData)
     {
-      // The count is read big-endian from bytes 2 and 3 of the reply; Convert.ToByte throws when
-      // the value exceeds 255.
-      UInt16 entriesCount = Convert.ToByte(BigBitConverter.ToUInt16(responseData, 2));
+      // The count is read big-endian from bytes 2 and 3 of the reply.
+      UInt16 entriesCount = BigBitConverter.ToUInt16(responseData, 2);
       Logger.WriteInfo(this, "get entriesCount:  {0}", entriesCount);
       Byte eventLength = CaArguments.GetTransactionIDValue(ResponseData, Arguments, CaTransactionIdTag.EventLength);
       // Any event length other than 0x85 counts as the big entry format.
