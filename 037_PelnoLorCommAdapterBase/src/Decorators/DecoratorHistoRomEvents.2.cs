@@ -111,10 +111,8 @@ namespace PelnoLor.CommAdapter.Base.Decorators
         /// <param name="responseData">contains the response of the device</param>
         protected void CreateInternalEventListData(byte[] responseData)
         {
-            // The entry count is taken from bytes 2 and 3 of the response in big-endian order and
-            // then narrowed to a byte, so counts above 255 cause Convert.ToByte to throw an
-            // OverflowException.
-            ushort noReadOutEntries = Convert.ToByte(BigBitConverter.ToUInt16(responseData, 2));
+            // The entry count is taken from bytes 2 and 3 of the response in big-endian order.
+            ushort noReadOutEntries = BigBitConverter.ToUInt16(responseData, 2);
 
             Logger.WriteInfo(this, "get entriesCount:  {0}", noReadOutEntries);
             //clear result data to add only the wanted byte array to response result data
