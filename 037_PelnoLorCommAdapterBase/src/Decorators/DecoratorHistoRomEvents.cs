@@ -538,7 +538,7 @@ namespace PelnoLor.CommAdapter.Base.Decorators {
 
         protected void CreateInternalEventListData(byte[] responseData) {
             // number of data (Major Event + SPV 1 + MPV 2)
-            ushort bytesOfData = Convert.ToByte(BigBitConverter.ToUInt16(responseData, 2));
+            ushort bytesOfData = BigBitConverter.ToUInt16(responseData, 2);
 
             // new response
             ResponseData = new CaBinaryTransferResultDataEventList();
