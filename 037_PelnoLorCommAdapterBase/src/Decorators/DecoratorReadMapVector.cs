@@ -379,15 +379,15 @@ namespace PelnoLor.CommAdapter.Base.Decorators
         protected override void PrepareCallFinished_BusTask(byte[] responseData, CaResult commResult)
         {
             ProgressChange(3, "Prepare finished RMV2");
-            if (commResult == CaResult.Error)
+            if (commResult == CaResult.Error || responseData == null)
             {
                 Logger.WriteError(this, ResponseData, $"{GetType()}.Prepare result: {commResult}");
                 Execute(SMCurveStateResult.ERROR);
                 return;
             }
 
-            // The status byte and unit positions come from overridable index fields. Unlike the
-            // status handler, there is no null check on the response here.
+            // The status byte and unit positions come from overridable index fields. As in the
+            // status handler, a missing response is treated as an error above.
             var prepareStatus = (CaDevicePrepareCmdStatus)responseData[_CMDStatusIndex];
             switch (prepareStatus)
             {
