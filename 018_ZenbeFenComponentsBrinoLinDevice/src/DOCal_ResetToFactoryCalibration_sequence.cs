@@ -239,9 +239,9 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
               case PageState.WaitForReadCommunication:
                 if (numPendingCommands == 0)
                 {
-                  // Status 0 lets the user continue; any other value keeps this state and issues
-                  // another read, so polling repeats until the device reports 0.
-                  if (parameter_Cal_StatusCode.Value == 0)
+                  // Status 10, 11 or 0 lets the user continue; any other value keeps this state and
+                  // issues another read, so polling repeats until the device reports one of them.
+                  if ((parameter_Cal_StatusCode.Value == 10) || (parameter_Cal_StatusCode.Value == 11) || (parameter_Cal_StatusCode.Value == 0))
                   {
                     Next.Enable();
                     Next.Show();
