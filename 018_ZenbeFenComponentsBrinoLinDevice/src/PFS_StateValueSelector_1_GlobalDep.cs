@@ -55,12 +55,12 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel {
 
                 calcInfo.CheckArgument(dataObject7);
 
-                // Unlike the coding selector, Security_Concept_active is not tested here, so that
-                // bit alone leaves this parameter writable.
+                // As for the coding selector, Security_Concept_active is tested too.
                 if ((dataObject7.Value & (ushort)WriteProtectionBitEnum.MainMenu) != (ushort)WriteProtectionBitEnum.MainMenu &&
                     (dataObject7.Value & (ushort)WriteProtectionBitEnum.FactoryMenu) != (ushort)WriteProtectionBitEnum.FactoryMenu &&
                     (dataObject7.Value & (ushort)WriteProtectionBitEnum.HART_Write_Mode) != (ushort)WriteProtectionBitEnum.HART_Write_Mode &&
-                    (dataObject7.Value & (ushort)WriteProtectionBitEnum.DDWriteMode) != (ushort)WriteProtectionBitEnum.DDWriteMode) {
+                    (dataObject7.Value & (ushort)WriteProtectionBitEnum.DDWriteMode) != (ushort)WriteProtectionBitEnum.DDWriteMode &&
+                    (dataObject7.Value & (ushort)WriteProtectionBitEnum.Security_Concept_active) != (ushort)WriteProtectionBitEnum.Security_Concept_active) {
                     dataObject1.IsDeviceWritable = true;
                 }
                 else {
