@@ -132,13 +132,14 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel {
 		/// Failure, Maintenance, Check and Out_Of_Specification groups.
 		/// </summary>
 		private static DataObjectDecoratorAttributeBase[] Failure_ActualDiagnostics1_Local_MI_Attrs() {
-			DataObjectDecoratorAttributeBase[] atts = new DataObjectDecoratorAttributeBase[6];
+			DataObjectDecoratorAttributeBase[] atts = new DataObjectDecoratorAttributeBase[7];
 			atts[0]=new ConstantHelpLinkAttribute("DS_ActualDiagnostics1_1.html");
 			atts[1]=new EDDDataObjects.DeviceReadableWritableAttribute( true, false );
 			atts[2]=new ConstantU16DefaultAttribute(0);
 			atts[3]=new ConstantEDDEnumeratedListAttribute(typeof(RemedyInformation_ENUM16));
 			atts[4]=new ConstraintAttribute(typeof(EDDEnumValidationRule));
 			atts[5]=new ConstantLabelAttribute("DeviceModelResources","5175","add7b929-3fd5-4311-884b-2cbf42b92427","Remedy Information","Remedy Information");
+			atts[6]=new DependencyAttribute(typeof(Failure_ActualDiagnostics1_Local_MI_DiagnosisDep), "DS_ActualDiagnostics1_NE107_1");
 			return atts;
 		}
 
