@@ -100,6 +100,19 @@ namespace FieldDevices.Tests.DeviceModels
         }
 
         [Fact]
+        public void CdiModelRid1xShowsTheFailureEntriesOnlyForAFailureDiagnosis()
+        {
+            RID1x.OfflineDeviceModelDataset model = (RID1x.OfflineDeviceModelDataset)BuildModel(typeof(RID1x.Dataset), "CDI_11_28_0100_RID1x-Failure");
+            var entries = new[] { model.Parameters.Failure_ActualDiagnostics1_Local, model.Parameters.Failure_ActualDiagnostics1_Local_MI };
+            foreach (var entry in entries)
+                ((BrinoLin.Extension.Interfaces.Frameworks.DataObjects.Framework.IDataObjectManagement)entry).InitializeDependencies(false);
+            model.Parameters.DS_ActualDiagnostics1_NE107_1.Value = 50613;
+            Assert.All(entries, entry => Assert.True(entry.IsVisible));
+            model.Parameters.DS_ActualDiagnostics1_NE107_1.Value = 0;
+            Assert.All(entries, entry => Assert.False(entry.IsVisible));
+        }
+
+        [Fact]
         public void CdiModelCm14ccOnTheDmcModelHoldsItsGroupKindDefaultAndOnlineMenu()
         {
             CM14CC.OfflineDeviceModelDataset model = (CM14CC.OfflineDeviceModelDataset)BuildModel(typeof(CM14CC.Dataset), "CDI_11_36_0101_CM14CC");
