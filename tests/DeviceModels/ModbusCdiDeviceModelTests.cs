@@ -243,5 +243,13 @@ namespace FieldDevices.Tests.DeviceModels
             Assert.IsType<DeviceIdentificationFailedException>(refused.Result.ResponseCode);
             Assert.Equal(1, port.Messages.Shown);
         }
+
+        [Fact]
+        public void BeldeVikRefusesADeviceReportingARevisionOutsideItsBand()
+        {
+            IdentifyingPort port = new IdentifyingPort();
+            port.Identify("0x0011", "0x6469", "0x0501");
+            Assert.Equal(1, port.Messages.Shown);
+        }
     }
 }
