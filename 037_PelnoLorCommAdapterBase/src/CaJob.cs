@@ -845,9 +845,10 @@ namespace PelnoLor.CommAdapter.Base
 
 
                 // The lock is retried after 400 ms only if the connection is already locked and
-                // the job is Running. Any other failure finishes the job with Error.
+                // the job is not yet started or Running. Any other failure finishes the job with
+                // Error.
                 if ((context.ExecutionResult.Result.ResponseCode is ConnectionAlreadyLockedException) &&
-                    this.fieldStatus == CaStatus.Running)
+                    (this.fieldStatus == CaStatus.Running || this.fieldStatus == CaStatus.Initialized))
                 {
                     Sequence_DelayLockConnection(null , 400);
                 }
@@ -1021,8 +1022,8 @@ namespace PelnoLor.CommAdapter.Base
 
         private void UnLockConnection()
         {
-            // Without a handle no unlock request is sent. The Finished status and the
-            // ConnectionUnlocked event are then skipped, and only a log entry is written.
+            // Without a handle no unlock request is sent; the lock reference is only released
+            // locally and the job finishes.
             if (this.RequestData.ServiceEnvironment.ConnHandle != null)
             {
                 this.Sequence_UnLockConnection(null);
@@ -1033,6 +1034,8 @@ namespace PelnoLor.CommAdapter.Base
                     this,
                     null,
                     "no chance to UnLockConnection, handle is lost.");
+                this.RequestData.ServiceEnvironment.ReleaseLockReference();
+                this.ChangeStatus(CaStatus.Finished);
             }
         }
     }
