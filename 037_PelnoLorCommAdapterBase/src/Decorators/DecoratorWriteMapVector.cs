@@ -462,7 +462,7 @@ namespace PelnoLor.CommAdapter.Base.Decorators
         {
             ProgressChange(3, "Prepare WMV2 finished");
 
-            if (commResult == CaResult.Error)
+            if (commResult == CaResult.Error || responseData == null)
             {
                 Logger.WriteError(this, ResponseData, $"{GetType()}.Prepare result: {commResult}");
                 Execute(SMCurveStateResult.ERROR);
