@@ -90,9 +90,8 @@ namespace PelnoLor.CommAdapter.Base.Decorators
 
         protected void CreateInternalEventListData(byte[] responseData)
         {
-            // The count is a big-endian UInt16 at bytes 2 and 3. Convert.ToByte throws an
-            // OverflowException if the value is above 255.
-            UInt16 entriesCount = Convert.ToByte(BigBitConverter.ToUInt16(responseData, 2));
+            // The count is a big-endian UInt16 at bytes 2 and 3.
+            UInt16 entriesCount = BigBitConverter.ToUInt16(responseData, 2);
             Logger.WriteInfo(this, "get entriesCount:  {0}", entriesCount);
 
             byte tranactionID = CaArguments.GetTransactionIDValue(ResponseData, Arguments, PelnoLor.DataTypes.Enumerations.CaTransactionIdTag.TMSTRO);
