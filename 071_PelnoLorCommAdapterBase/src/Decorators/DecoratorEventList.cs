@@ -85,9 +85,8 @@ namespace PelnoLor.CommAdapter.Base.Decorators
 
       protected void CreateInternalEventListData(byte[] responseData)
       {
-         // The entry count is read as a big-endian UInt16 at byte 2, but Convert.ToByte throws
-         // OverflowException for values above 255.
-         ushort tmpEntriesCount = Convert.ToByte(BigBitConverter.ToUInt16(responseData, 2));
+         // The entry count is read as a big-endian UInt16 at byte 2.
+         ushort tmpEntriesCount = BigBitConverter.ToUInt16(responseData, 2);
          Logger.WriteInfo(this, "get entriesCount:  {0}", tmpEntriesCount);
 
          byte tmpTransactionID = CaArguments.GetTransactionIDValue(ResponseData, Arguments, PelnoLor.DataTypes.Enumerations.CaTransactionIdTag.DeviceEventListWbResponse);
