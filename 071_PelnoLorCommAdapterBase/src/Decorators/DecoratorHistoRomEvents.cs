@@ -164,9 +164,8 @@ namespace PelnoLor.CommAdapter.Base.Decorators
 		protected void CreateInternalEventListData(byte[] responseData)
 		{
 			// Bytes 2 and 3 of the response hold the entry count, read big-endian. For example,
-			// 0x00 0x0C gives 12. Convert.ToByte throws OverflowException for any count above 255,
-			// so the count must fit in one byte.
-			UInt16 entriesCount = Convert.ToByte(BigBitConverter.ToUInt16(responseData, 2));
+			// 0x00 0x0C gives 12.
+			UInt16 entriesCount = BigBitConverter.ToUInt16(responseData, 2);
 			Logger.WriteInfo(this, "get entriesCount:  {0}", entriesCount);
 
 			// Any earlier response object is replaced, so event data from a previous run is
