@@ -203,10 +203,10 @@ namespace PelnoLor.CommAdapter.Base.DataTypes
 		{
 			DbC.RequireMemberNotNull(typeof(CaInternalDataEventList), internalData);
 
-			// The byte list collected part by part is copied into the fixed-size array only here;
-			// if the device sent fewer bytes than expected, CopyTo throws.
-			if (internalData.RawdataExtension.Count > 0)
-				internalData.RawdataExtension.CopyTo(0, internalData.RawdataExtensionFinal, 0, internalData.RawdataExtensionFinal.Length);
+			// The byte list collected part by part is copied into the fixed-size array only here,
+			// at most as many bytes as the device sent.
+			if (internalData.RawdataExtension != null && internalData.RawdataExtension.Count > 0)
+				internalData.RawdataExtension.CopyTo(0, internalData.RawdataExtensionFinal, 0, Math.Min(internalData.RawdataExtension.Count, internalData.RawdataExtensionFinal.Length));
             
             var events = new CaEventListDataNode[internalData.Count];
 
