@@ -411,7 +411,7 @@ namespace FieldDevices.Tests.CommAdapter
         /// block answers carry the given status byte before the trend bytes; the job can be cancelled
         /// while the device answers its first block.
         /// </summary>
-        private static CaBinaryTransferResponseData RunCdi(byte blockStatus, out int blocks, out CaResult result, bool cancelAtFirstBlock = false, bool throughModules = false)
+        private static CaBinaryTransferResponseData RunCdi(byte blockStatus, out int blocks, out CaResult result, bool cancelAtFirstBlock = false, bool throughModules = false, Action<CaJob> created = null)
         {
             var arguments = Arguments("cdiLongAddressBlockID", (ushort)0x28, "cdiLongAddressInstance", (byte)1, "cdiLongAddressArrayID", (byte)0,
                 "prepareCommand", (byte)1, "statusCommand", (byte)2, "cfgReadWrite", (byte)3, "transferCommandRead", (byte)4);
@@ -443,12 +443,39 @@ namespace FieldDevices.Tests.CommAdapter
             }
             else
             {
-                CaJob job = Run(new PelnoLor.CommAdapter.CDI.CaJobFactoryCDI(), arguments, device, created => running = created);
+                CaJob job = Run(new PelnoLor.CommAdapter.CDI.CaJobFactoryCDI(), arguments, device, c => { running = c; created?.Invoke(c); });
                 data = job.ResponseData;
                 result = job.Result;
             }
             blocks = count;
             return data;
+        }
+
+        // A job started while another job holds the connection locks it again after a delay (it ended with Error).
+        [Fact]
+        public void AJobStartedOnABusyConnectionLocksItOnceItIsFree()
+        {
+            var calls = new List<string>();
+            var timer = new GatewayTests.Recorder<IApplicationServer>();
+            timer.OnCall = call => new BrinoLin.Services.Implementation.Clients.Infrastructure.ApplicationService.ApplicationClient().DelayResponse((int)call.Args[0], BrinoLinException.Success);
+            int blocks;
+            CaResult result;
+            CaBinaryTransferResponseData data = RunCdi(100, out blocks, out result, created: job =>
+            {
+                ITransactionManagementServer free = job.RequestData.ServiceEnvironment.CmTransactionManagementServer;
+                var busy = new GatewayTests.Recorder<ITransactionManagementServer>();
+                busy.OnCall = call =>
+                {
+                    calls.Add(call.MethodName);
+                    if (calls.Count == 1) new CaTransactionManagementClient().LockConnectionResponse((int)call.Args[0], new ConnectionAlreadyLockedException(), null, null);
+                    else call.MethodBase.Invoke(free, call.Args);
+                };
+                job.RequestData.ServiceEnvironment.CmTransactionManagementServer = busy.Object;
+                job.RequestData.ServiceEnvironment.SetDelayRequestParameter(timer.Object, "CommAdapter");
+            });
+
+            Assert.Equal(new[] { "LockConnectionRequest", "LockConnectionRequest", "UnlockConnectionRequest" }, calls.Where(c => c.EndsWith("ockConnectionRequest")));
+            AssertTrendReassembled(data);
         }
 
         [Fact]
