@@ -62,10 +62,9 @@ namespace PelnoLor.CommAdapter.FF.Decorators
         protected override void PrepareCallFinished_BusTask(byte[] responseData, CaResult commResult)
         {
             ProgressChange(3, "Prepare finished RMV2");
-            // Only Rejected is screened out here, so any other result goes on to index
-            // responseData. The reply must then be non-null and hold at least 9 bytes, because
-            // indices 3 to 8 are read.
-            if (commResult == CaResult.Error)
+            // An error result or a missing reply is screened out here. Any other reply must hold
+            // at least 9 bytes, because indices 3 to 8 are read.
+            if (commResult == CaResult.Error || responseData == null)
             {
                 Logger.WriteError(this, ResponseData, String.Format("{0}.Prepare result: {1}", this.GetType(), commResult));
                 Execute(SMCurveStateResult.ERROR);
