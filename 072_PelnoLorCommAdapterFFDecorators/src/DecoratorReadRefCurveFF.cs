@@ -102,7 +102,7 @@ namespace PelnoLor.CommAdapter.FF.Decorators
             // at 20.
             ProgressChange(3, "Prepare finished RefCPB2");
 
-            if (commResult == CaResult.Error)
+            if (commResult == CaResult.Error || responseData == null)
             {
                 Logger.WriteError(this, (CaBinaryTransferResultData)ResponseData, String.Format("{0}.Prepare result: {1}", GetType(), commResult));
                 Execute(SMCurveStateResult.ERROR);
