@@ -102,7 +102,7 @@ namespace PelnoLor.CommAdapter.FF.Decorators
         {
             ProgressChange(3, "Prepare response received SMCFF2");
             //
-            if (commResult == CaResult.Error)
+            if (commResult == CaResult.Error || responseData == null)
             {
                 Logger.WriteError(this, ResponseData, string.Format("{0}.Prepare result: {1}", this.GetType(), commResult));
                 Execute(SMCurveStateResult.ERROR);
