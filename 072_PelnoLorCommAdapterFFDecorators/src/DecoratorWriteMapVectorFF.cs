@@ -105,6 +105,7 @@ namespace PelnoLor.CommAdapter.FF.Decorators
             switch (commResult)
             {
                 case CaResult.Error:
+                case CaResult _ when responseData == null:
                     this.ProgressChange(3, "Prepare WMV2 finished");
                     Logger.WriteError(this, this.ResponseData, string.Format("{0}.Prepare result: {1}", this.GetType(), commResult));
                     this.Execute(SMCurveStateResult.ERROR);
