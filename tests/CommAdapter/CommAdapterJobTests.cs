@@ -685,6 +685,20 @@ namespace FieldDevices.Tests.CommAdapter
             Assert.Empty(data.OfType<CaBinaryTransferResultDataEventList>());
         }
 
+        // The FF device answers the map vector's prepare read without data (a good read reply may carry none).
+        [Fact]
+        public void FfMapVectorPrepareAnsweredWithoutDataEndsTheReadWithError()
+        {
+            var arguments = Arguments("absBlockIndex", 1000u, "prepareCommand", (byte)10, "prepareCommandLength", (byte)6, "statusCommand", (byte)11,
+                "defaultFrameSize", (byte)6, "dataTransferred", (byte)14, "dataTransferredLength", (byte)2, "TransactionIdReadMapVector", (byte)0x8E);
+            var request = new CaBinaryTransferRequestDataRead { Arguments = arguments };
+            request.Add(new CaBinaryTransferPropertySetReadMapVector());
+            CaJob job = Run(new PelnoLor.CommAdapter.FF.CaJobFactoryFF(), arguments, sent => new[] { sent is FF.FmsWriteRequest
+                ? (TransactionResponseBase)new FF.FmsStandardResponse(FF.FmsStandardResponse.ResponseTypes.FmsWrite) : new FF.FmsReadResponse(null) }, null, request);
+
+            Assert.Equal(CaResult.Error, job.Result);
+        }
+
         /// <summary>A HART telegram: the command number and the request's bytes as hex pairs.</summary>
         private static TransactionRequestBase HartTelegram(string telegram)
         {
