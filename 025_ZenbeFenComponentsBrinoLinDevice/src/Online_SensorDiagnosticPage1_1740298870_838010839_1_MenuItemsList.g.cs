@@ -13,7 +13,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_28_0101_FMR5x {
             menuItems[1] = new global::BrinoLin.Extension.EDDDataTypes.ListItem.ParameterMenuListItem("SB_AnalogPathTestResult_1");
             menuItems[2] = new global::BrinoLin.Extension.EDDDataTypes.ListItem.ParameterMenuListItem("SB_SignalNoise_1");
             menuItems[3] = new global::BrinoLin.Extension.EDDDataTypes.ListItem.ColumnbreakMenuListItem(global::BrinoLin.Extension.EDDDataTypes.ListItem.RightVerticalAlignment.None);
-            menuItems[4] = new global::BrinoLin.Extension.EDDDataTypes.ListItem.ImageMenuListItem(global::BrinoLin.Extension.EDDDataTypes.ListItem.ImageVerticalAlignment.None, global::BrinoLin.Extension.EDDDataTypes.ListItem.MenuListItemAttribute.Hidden, new global::BrinoLin.BasicDataTypes.DataObjectReferenceValue("SensorDiagnosticPage1_1740298870_838010839_1_Image"), false);
+            menuItems[4] = new global::BrinoLin.Extension.EDDDataTypes.ListItem.ImageMenuListItem(global::BrinoLin.Extension.EDDDataTypes.ListItem.ImageVerticalAlignment.None, global::BrinoLin.Extension.EDDDataTypes.ListItem.MenuListItemAttribute.None, new global::BrinoLin.BasicDataTypes.DataObjectReferenceValue("SensorDiagnosticPage1_1740298870_838010839_1_Image"), false);
             return menuItems;
 	    }
     }
