@@ -27,7 +27,7 @@ namespace FieldDevices.Tests.Host
                 File.WriteAllText(saved, File.ReadAllText(saved, latin1).Replace(startLimit, fileLimit), latin1);
                 FunctionThroughFrame.AnswerFileDialog(saved);
                 FunctionThroughFrame.ToolBarItem(control, "Load results").PerformClick();
-                FunctionThroughFrame.Wait(5000);
+                FunctionThroughFrame.WaitForMessage(control, "Load successful.", saved);
                 Save(control, again);
             }));
             Assert.Contains(fileLimit, File.ReadAllText(saved));
@@ -38,16 +38,12 @@ namespace FieldDevices.Tests.Host
             File.Delete(again);
         }
 
-        // Presses Save and answers its file dialog with the file, then waits until the file is written.
+        // Presses Save and answers its file dialog with the file, then waits for the module's message that names it.
         private static void Save(System.Windows.Forms.Control control, string file)
         {
             FunctionThroughFrame.AnswerFileDialog(file);
             FunctionThroughFrame.ToolBarItem(control, "Save").PerformClick();
-            for (DateTime end = DateTime.Now.AddSeconds(30); !File.Exists(file) && DateTime.Now < end;)
-            {
-                FunctionThroughFrame.Wait(100);
-            }
-            FunctionThroughFrame.Wait(1000);
+            FunctionThroughFrame.WaitForMessage(control, "Save successful.", file);
         }
     }
 }

@@ -189,6 +189,26 @@ namespace FieldDevices.Tests.Host
             timer.Start();
         }
 
+        /// <summary>The screen's message line (its message control, which shows the module's last message).</summary>
+        internal static Control MessageLine(Control control)
+        {
+            return control.Controls.Find("popupEdit", true)[0];
+        }
+
+        /// <summary>
+        /// Waits, as a user does, until the screen's message line shows the module's message naming the file (60 s at
+        /// most); a failure tells what the line showed.
+        /// </summary>
+        internal static void WaitForMessage(Control control, string message, string file)
+        {
+            Control line = MessageLine(control);
+            for (DateTime end = DateTime.Now.AddSeconds(60); !(line.Text.Contains(message) && line.Text.Contains(file)) && DateTime.Now < end;)
+            {
+                Wait(100);
+            }
+            Assert.True(line.Text.Contains(message) && line.Text.Contains(file), "No '" + message + "' for " + file + ": the message line shows '" + line.Text + "'");
+        }
+
         internal static void Wait(int milliseconds)
         {
             for (DateTime end = DateTime.Now.AddMilliseconds(milliseconds); DateTime.Now < end; Thread.Sleep(10))

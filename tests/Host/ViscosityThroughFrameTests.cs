@@ -60,35 +60,30 @@ namespace FieldDevices.Tests.Host
 
         // The tool bar's Save asks the file of the user and has the business object write the module's data to it (the
         // item's click as the form gives it, command 118), the selections and reference values as their elements; Load
-        // of that file, after another value was entered, shows the file's value in its box again.
+        // of that file, after another value was entered, shows the file's value in its box again. Each step waits for
+        // the module's answer, as a user does: Save's and Load's messages naming the file, the value taken.
         [Fact]
         public void SaveFromTheToolBarWritesTheFileAndLoadShowsItsValues()
         {
             string file = Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString("N") + ".visc");
-            string shown = null;
+            string shown = null, message = null;
             Assert.True(FunctionThroughFrame.Open("Device.TCP_11_844A_0101_8x1B", "Viscosity_Dialog", control =>
             {
                 Control box = Ready(control).Controls.Find("tabFluidEditReferenceTemperature", true)[0];
                 Enter(box, "30");
                 FunctionThroughFrame.AnswerFileDialog(file);
                 FunctionThroughFrame.ToolBarItem(control, "Save").PerformClick();
-                for (DateTime end = DateTime.Now.AddSeconds(30); !File.Exists(file) && DateTime.Now < end;)
-                {
-                    FunctionThroughFrame.Wait(100);
-                }
-                FunctionThroughFrame.Wait(1000);
+                FunctionThroughFrame.WaitForMessage(control, "Save successfull.", file);
                 Enter(box, "45");
                 FunctionThroughFrame.AnswerFileDialog(file);
                 FunctionThroughFrame.ToolBarItem(control, "Load").PerformClick();
-                for (DateTime end = DateTime.Now.AddSeconds(30); box.Text != "30" && DateTime.Now < end;)
-                {
-                    FunctionThroughFrame.Wait(100);
-                }
+                FunctionThroughFrame.WaitForMessage(control, "Load successfull.", file);
                 shown = box.Text;
+                message = FunctionThroughFrame.MessageLine(control).Text;
             }));
             Assert.True(File.Exists(file));
             Assert.Contains("<TemperatureUnit>", File.ReadAllText(file));
-            Assert.Equal("30", shown);
+            Assert.True(shown == "30", "The box shows '" + shown + "' after the load; the message line shows '" + message + "'");
             File.Delete(file);
         }
 
@@ -141,21 +136,26 @@ namespace FieldDevices.Tests.Host
             return control;
         }
 
-        // Types the reference temperature into its box key by key and accepts it as Enter does, until the business object
-        // has taken a temperature (the reference viscosity's box then says that it is calculated; 30 s at most).
+        // Types the reference temperature into its box's text field key by key, focused as a user's click there focuses it
+        // (focusing the box itself would have it take its old text first), and presses Enter there (the key press the
+        // box takes a value on), until the business object has taken it: its answer clears the message line, and the box
+        // keeps the value (30 s at most).
         private static void Enter(Control box, string text)
         {
-            box.Focus();
+            Control field = box.Controls[0];
+            field.Focus();
             for (int i = 1; i <= text.Length; i++)
             {
                 box.Text = text.Substring(0, i);
                 FunctionThroughFrame.Wait(100);
             }
-            typeof(Control).GetMethod("ProcessDialogKey", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).Invoke(box, new object[] { Keys.Return });
-            for (DateTime end = DateTime.Now.AddSeconds(30); !FunctionThroughFrame.Texts(box.TopLevelControl).Contains("The reference viscosity is calculate.") && DateTime.Now < end;)
+            typeof(Control).GetMethod("OnKeyPress", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).Invoke(field, new object[] { new KeyPressEventArgs('\r') });
+            Control line = FunctionThroughFrame.MessageLine(box.TopLevelControl);
+            for (DateTime end = DateTime.Now.AddSeconds(30); !(line.Text == "" && box.Text == text) && DateTime.Now < end;)
             {
                 FunctionThroughFrame.Wait(100);
             }
+            Assert.True(line.Text == "" && box.Text == text, "The module did not take " + text + ": the box shows '" + box.Text + "', the message line '" + line.Text + "'");
             FunctionThroughFrame.Wait(1000);
         }
     }
