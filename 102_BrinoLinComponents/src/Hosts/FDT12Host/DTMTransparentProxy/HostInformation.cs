@@ -1,6 +1,7 @@
 using System;
 using System.Collections;
 using System.IO;
+using System.Reflection;
 using System.Runtime.Remoting.Channels;
 using System.Runtime.InteropServices;
 using System.Windows.Forms;
@@ -46,11 +47,30 @@ namespace BrinoLin.Components.Hosts.FDT12Host.DTMTransparentProxy
             {
                 _MessageTimer.Dispose();
                 Host.Dispose();
+                RestoreXErrorHandler();
                 AppDomain.Unload(Domain);
             }
             else
             {
                 Domain.DoCallBack(Application.DoEvents);
+            }
+        }
+
+        [DllImport("libX11")]
+        private static extern IntPtr XSetErrorHandler(IntPtr handler);
+
+        /// <summary>
+        /// Xlib has one error handler a process, and Mono's X11 driver of each AppDomain sets it to its own when the
+        /// AppDomain first uses WinForms: the frame's driver takes it back before the host's AppDomain and its handler
+        /// are unloaded, as the next X error would call into the unloaded AppDomain and end the process.
+        /// </summary>
+        private static void RestoreXErrorHandler()
+        {
+            Type driver = typeof(Control).Assembly.GetType("System.Windows.Forms.XplatUIX11");
+            Delegate handler = driver == null ? null : (Delegate)driver.GetField("ErrorHandler", BindingFlags.NonPublic | BindingFlags.Static).GetValue(null);
+            if (handler != null)
+            {
+                XSetErrorHandler(Marshal.GetFunctionPointerForDelegate(handler));
             }
         }
 
