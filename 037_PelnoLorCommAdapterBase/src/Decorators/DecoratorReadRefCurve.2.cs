@@ -1134,6 +1134,8 @@ namespace PelnoLor.CommAdapter.Base.Decorators
                 Logger.WriteError(this, ResponseData, "Sequence_ReadParameterEnumerationList response: " + context.ExecutionResult.Result);
                 ResponseData.Error = context.ExecutionResult.Result.ResponseCode;
                 Execute(SMCurveStateResult.ERROR);
+                context.ExecutionState = SequenceContext.SequenceExecutionState.Finished;
+                return;
             }
 
             responseOk = true;
