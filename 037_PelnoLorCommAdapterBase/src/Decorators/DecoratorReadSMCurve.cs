@@ -173,7 +173,7 @@ namespace PelnoLor.CommAdapter.Base.Decorators
                 catch (Exception ex)
                 {
                     Log.Error(null, MethodBase.GetCurrentMethod().Name, ex);
-                    parameter[p].Quality = default(CaParameterQuality);
+                    parameter[p].Quality = CaParameterQuality.Invalid;
                 }
 
                 Logger.Assert(sender, response.DataObjects[i].ClientReference == i, "Response: parameterattribute index incorrect!");
@@ -931,7 +931,7 @@ namespace PelnoLor.CommAdapter.Base.Decorators
             Logger.MethodEnterSeqResponse(this, MethodBase.GetCurrentMethod().Name);
 
             response = context.ExecutionResult.Result as DataAccessClientData.ReadDataObjectsResponse;
-            if (!GetResponseParameterAttributes(this, response, ref requiredParameters))
+            if (response == null || !GetResponseParameterAttributes(this, response, ref requiredParameters))
             {
                 errMsg = context.ExecutionResult.Result.ToString();
 
