@@ -894,7 +894,7 @@ namespace PelnoLor.CommAdapter.Base.Decorators
       }
 
       response = (context.ExecutionResult.Result as ReadDataObjectsResponse);
-      if (!GetResponseParameterAttributes(this, response, ref requiredParameters))
+      if (response == null || !GetResponseParameterAttributes(this, response, ref requiredParameters))
       {
         err = context.ExecutionResult.Result.ToString();
         if (context.ExecutionResult.Result?.ResponseCode != null)
@@ -1058,13 +1058,14 @@ namespace PelnoLor.CommAdapter.Base.Decorators
         context.BreakAfterYield = true;
       }
 
-      // No return follows this branch, so the item matching below still runs after an error
-      // result.
+      // An error result ends the sequence here, so the item matching below is skipped.
       if (!context.ExecutionResult.IsSuccessful())
       {
         Logger.WriteError(this, ResponseData, "Sequence_ReadParameterEnumerationList response: " + context.ExecutionResult.Result);
         ((CaBinaryTransferResultData)ResponseData).Error = context.ExecutionResult.Result.ResponseCode;
         Execute(SensorModuleCurveStateResult.ERROR);
+        context.ExecutionState = SequenceContext.SequenceExecutionState.Finished;
+        return;
       }
       isValid = true;
       response = (context.ExecutionResult.Result as ReadDataObjectsResponse);
