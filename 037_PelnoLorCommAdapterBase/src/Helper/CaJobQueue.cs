@@ -73,8 +73,8 @@ namespace PelnoLor.CommAdapter.Base.Helper
             // On an empty queue, null is returned before any dequeuing happens.
             if (0 == Count) return null;
 
-            //use a cache-stack to go through all queue items. Remove the job that was to be removed from queue, but re-queue non-relavant ones.
-            Stack cache = new Stack(Count);
+            //use a cache-queue to go through all queue items. Remove the job that was to be removed from queue, but re-queue non-relavant ones.
+            Queue cache = new Queue(Count);
 
             // Scans from the front and stops at the first job with a matching SessionId, so only
             // one of several duplicates is removed; with no match, the whole queue passes through
@@ -87,14 +87,18 @@ namespace PelnoLor.CommAdapter.Base.Helper
                     break;
                 }
 
-                cache.Push(Dequeue());
+                cache.Enqueue(Dequeue());
             }
 
-            // The stack pops items in reverse, so they go to the back in reverse order behind any
-            // remaining items. For a queue A B X C, removing X leaves C B A.
+            while (0 < Count)
+            {
+                cache.Enqueue(base.Dequeue());
+            }
+
+            // Items are re-queued in their original order. For a queue A B X C, removing X leaves A B C.
             while (cache.Count > 0)
             {
-                base.Enqueue(cache.Pop());
+                base.Enqueue(cache.Dequeue());
             }
                 
 
