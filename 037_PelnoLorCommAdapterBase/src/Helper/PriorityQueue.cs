@@ -88,17 +88,20 @@ namespace PelnoLor.CommAdapter.Base.Helper
         }
 
         /// <summary>
-        /// Creates the queue for a new key on first use; Enqueue does not take the lock that
+        /// Creates the queue for a new key on first use; Enqueue takes the same lock that
         /// Dequeue and Peek use.
         /// </summary>
         public void Enqueue(int priorKey, object element)
         {
-            if (_queueList.Count == 0 || (!_queueList.Contains(priorKey)))
+            lock (_queueList)
             {
-                _queueList.Add(priorKey, new Queue());
-            }
+                if (_queueList.Count == 0 || (!_queueList.Contains(priorKey)))
+                {
+                    _queueList.Add(priorKey, new Queue());
+                }
 
-            ((Queue) (_queueList[priorKey])).Enqueue(element);
+                ((Queue) (_queueList[priorKey])).Enqueue(element);
+            }
         }
 
         public void Enqueue(object element)
