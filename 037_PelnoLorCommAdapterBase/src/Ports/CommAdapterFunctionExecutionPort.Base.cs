@@ -151,7 +151,7 @@ namespace PelnoLor.CommAdapter.Base.Ports
         /// <param name="handle">The handle.</param>
         public override void Disposing(int handle)
         {
-            ((CaFunctionExecutionServer)this.CaFunctionExecutionServer).Dispose();
+            ((CaFunctionExecutionServer)this.CaFunctionExecutionServer)?.Dispose();
             // The server is disposed first, then the client and environment references are
             // dropped, and only then is the dispose state finalized.
             this.CaFunctionExecutionClient = null;
