@@ -59,7 +59,7 @@ namespace PelnoLor.CommAdapter.Base.Ports
 
         public override void Disposing(int handle)
         {
-            ((CaFunctionExecutionServer)CaFunctionExecutionServer).Dispose();
+            ((CaFunctionExecutionServer)CaFunctionExecutionServer)?.Dispose();
             CaFunctionExecutionClient = null;
             mainportSEnvironment = null;
             // The server property is not reset here, so a later GetService call would fail its
