@@ -325,7 +325,7 @@ namespace PelnoLor.CommAdapter.Base.Ports
         {
             Log.MethodEnter(this, String.Format("{0}job count act: {1}", MethodInfo.GetCurrentMethod().Name, JobQueue.Count));
             BrinoLin.Infrastructure.Logging.Log.Info(this, string.Format("ready to start job: {0}, ExistConnHandle:{1}, ConnIsClosedCurrently:{2}, ConnIsOpenedCurrently:{3}",
-                    jobIsFinished, ServiceEnvironment.ExistConnHandle, ServiceEnvironment.ConnIsClosing, ServiceEnvironment.ConnIsOpening
+                    jobIsFinished, ServiceEnvironment?.ExistConnHandle, ServiceEnvironment?.ConnIsClosing, ServiceEnvironment?.ConnIsOpening
                 ));
 
             // Only one job runs at a time; further calls are ignored until the running job has
@@ -893,7 +893,7 @@ namespace PelnoLor.CommAdapter.Base.Ports
             }
 
             // remove connection lock listeners
-            if (CurrentJob != null)
+            if (CurrentJob != null && CurrentJob.SessionId == cancelSessionId)
             {
                 CurrentJob.ConnectionUnlocked -= new ConnectionUnlockedDelegate(OnConnectionUnlocked);
             }
