@@ -80,9 +80,9 @@ namespace PelnoLor.CommAdapter.Base.Ports
 
         public override void Disposing(int handle)
         {
-            // Precondition: GetService() has been called, because the server is dereferenced
-            // without a check.
-            CaBinaryTransactionServer.Dispose();
+            // The server exists only if GetService() has been called.
+            if (CaBinaryTransactionServer != null)
+                CaBinaryTransactionServer.Dispose();
             CaBinaryTransactionClient = null;
             mainportSEnvironment = null;
             FinalizeState(handle);
