@@ -111,10 +111,13 @@ namespace PelnoLor.CommAdapter.Base.Ports
         /// </summary>
         public override void Disposing(int handle)
         {          
-            // GetService must have created a server before Disposing runs, because the server is
-            // disposed without a null check. Only the client and environment references are
-            // cleared, and the server reference stays set.
-            this.CaBinaryTransactionServer.Dispose();
+            // The server exists only if GetService has run. The server, client and environment
+            // references are cleared.
+            if (this.CaBinaryTransactionServer != null)
+            {
+                this.CaBinaryTransactionServer.Dispose();
+                this.CaBinaryTransactionServer = null;
+            }
             
             this.CaBinaryTransactionClient = null;
             this.mainportSEnvironment = null;
