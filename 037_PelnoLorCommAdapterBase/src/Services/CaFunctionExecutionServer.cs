@@ -125,7 +125,7 @@ namespace PelnoLor.CommAdapter.Base.Services
                 }
                 // The queue entry is built from the stored cancel request id, not the requestId
                 // argument; the two differ only if another cancel came in between.
-                requestQueue.AddRequestToQueue("CancelResponseNeeded" + cancelRequestRequestId.ToString());
+                requestQueue.RemoveRequestFromQueue("CancelResponseNeeded" + cancelRequestRequestId.ToString());
 
             }
 
