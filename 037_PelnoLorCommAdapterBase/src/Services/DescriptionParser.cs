@@ -59,7 +59,8 @@ namespace PelnoLor.CommAdapter.Base.Services
                 string argValue = node["Literal"].Attributes["value"].Value;
                 string argType = node["Literal"].Attributes["type"].Value;
 
-                // Values are converted with the current culture. A duplicate name throws
+                // Values are converted with the current culture, except float4, which uses the
+                // invariant culture. A duplicate name throws
                 // ArgumentException, and an out-of-range value such as "300" for uint1 throws
                 // OverflowException.
                 switch (argType)
@@ -68,7 +69,7 @@ namespace PelnoLor.CommAdapter.Base.Services
                         arguments.Add(argName, Convert.ToBoolean(argValue));
                         break;
                     case "float4":
-                        arguments.Add(argName, Convert.ToSingle(argValue));
+                        arguments.Add(argName, Convert.ToSingle(argValue, System.Globalization.CultureInfo.InvariantCulture));
                         break;
                     case "int1":
                         arguments.Add(argName, Convert.ToSByte(argValue));
