@@ -62,10 +62,10 @@ namespace PelnoLor.ComponentLayer.Data.Types.Implementation
 
 			// The entries go into a new Hashtable, so adding or removing keys here leaves the
 			// source alone. Keys and values stay shared references.
-			labelsAndCaptions = new Hashtable(copyContainer.labelsAndCaptions);
+			labelsAndCaptions = copyContainer.labelsAndCaptions != null ? new Hashtable(copyContainer.labelsAndCaptions) : null;
 			labelsAndCaptionsDirty = copyContainer.labelsAndCaptionsDirty;
 
-			toolTips = new Hashtable(copyContainer.toolTips);
+			toolTips = copyContainer.toolTips != null ? new Hashtable(copyContainer.toolTips) : null;
 			toolTipsDirty = copyContainer.toolTipsDirty;
 
 			softwareOptionActive = copyContainer.softwareOptionActive;
@@ -442,7 +442,10 @@ namespace PelnoLor.ComponentLayer.Data.Types.Implementation
 				// areas are kept. The table is emptied in place, so anyone who handed it in
 				// through LabelsAndCaptions sees it empty too. Copies made by the copy constructor
 				// are not affected.
-				labelsAndCaptions.Clear();
+				if (labelsAndCaptions != null)
+				{
+					labelsAndCaptions.Clear();
+				}
 				softwareDeactivatedMessage = null;
 			}
 		}
@@ -458,7 +461,7 @@ namespace PelnoLor.ComponentLayer.Data.Types.Implementation
 		{
 			Log.Notice(this, string.Format("MethodEnter: {0}", System.Reflection.MethodInfo.GetCurrentMethod().Name));
 
-			Dispose();
+			Dispose(false);
 		}
 		#endregion
 
