@@ -165,10 +165,9 @@ namespace PelnoLor.ComponentLayer.Data.Types.Implementation
 				{
 					Bitmap bm;
 					// Each read decodes a new Bitmap, which belongs to the caller.
-					using (MemoryStream ms = new MemoryStream(icon))
-					{
-						bm = new Bitmap(ms);
-					}
+					// The stream stays open, because the Bitmap needs it for its lifetime.
+					MemoryStream ms = new MemoryStream(icon);
+					bm = new Bitmap(ms);
 					return bm;
 				}
 				else
@@ -285,7 +284,7 @@ namespace PelnoLor.ComponentLayer.Data.Types.Implementation
 		/// <returns></returns>
 		public override int GetHashCode() 
 		{
-			return base.GetHashCode();		// übernimmt die Referenzberechungen der Basisklasse
+			return severity.GetHashCode() ^ kind ^ timeStamp.GetHashCode();		// built from values that Equals compares
 		}
 		#endregion
 
