@@ -191,6 +191,7 @@ namespace PelnoLor.ComponentLayer.Data.Types.Implementation
 		/// </summary>
 		public void Clear()
 		{
+			isDirty = true;
 			incidents.Clear();
 		}
 
