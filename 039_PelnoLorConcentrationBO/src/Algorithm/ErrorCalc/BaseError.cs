@@ -466,7 +466,7 @@ namespace PelnoLor.Concentration.BO.Algorithm.ErrorCalc
                     percentError = (float)(sensorError * 100);
                     // Relative band divides by the measured concentration; a zero concentration
                     // gives infinity or NaN, which is then set to 0.
-                    percentErrorReal = (float)(sensorError * 100) / ((float)(float)this.concentration[i]);
+                    percentErrorReal = (float)sensorError / ((float)(float)this.concentration[i]);
 
                     if (double.IsInfinity(percentErrorReal) || double.IsNaN(percentErrorReal))
                         percentErrorReal = 0;
