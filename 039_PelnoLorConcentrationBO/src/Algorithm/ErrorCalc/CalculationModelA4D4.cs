@@ -65,8 +65,7 @@ namespace PelnoLor.Concentration.BO.Algorithm.ErrorCalc
         }
 
         /// <summary>
-        /// Residual without the B1..B3 terms, unlike CalculateConcentration. Only density and mixed
-        /// terms feed it.
+        /// Residual using the same terms as CalculateConcentration, including B1..B3.
         /// </summary>
         public override double[] CalculateSensorError(BaseSensor sensor)
         {
@@ -79,7 +78,7 @@ namespace PelnoLor.Concentration.BO.Algorithm.ErrorCalc
                 double temp = temperature[i] + sensor.errorTemp;
                 double den = density[i] + sensor.errorDensity;
 
-                ret[i] =  (A2 * den * den + A4 * den * den * den * den + A0 + A1 * den + A3 * den * den * den + D1 * temp * den +
+                ret[i] =  (B1 * temp + B2 * temp * temp + B3 * temp * temp * temp + A2 * den * den + A4 * den * den * den * den + A0 + A1 * den + A3 * den * den * den + D1 * temp * den +
                     D2 * System.Math.Pow(temp, 2) * den + D3 * System.Math.Pow(den, 2) * temp + D4 * System.Math.Pow(den, 2) * System.Math.Pow(temp, 2)) -
                     concentration[i];
             }
