@@ -37,20 +37,25 @@ namespace PelnoLor.Concentration.BO.Algorithm.ErrorCalc
         {
             // Reduction shift for a monic cubic x³+a2x²+a1x+a0.
             p = PermuteCoeff[1] - PermuteCoeff[2] * PermuteCoeff[2] / 3;
-            q = (PermuteCoeff[2] * PermuteCoeff[2] * PermuteCoeff[2]) / 27 - PermuteCoeff[1] * PermuteCoeff[2] / 3 + PermuteCoeff[0];
+            q = 2 * (PermuteCoeff[2] * PermuteCoeff[2] * PermuteCoeff[2]) / 27 - PermuteCoeff[1] * PermuteCoeff[2] / 3 + PermuteCoeff[0];
 
             Diskrimante();
-            // The result is the square root of the discriminant, and is 0 when the discriminant is
+            // The result is the real root from Cardano's formula, and is 0 when the discriminant is
             // not positive.
             if (disk > 0)
-                result = Math.Sqrt(disk);
+                result = Cbrt(-q / 2 + Math.Sqrt(disk)) + Cbrt(-q / 2 - Math.Sqrt(disk)) - PermuteCoeff[2] / 3;
             else
                 result = 0;
         }
 
         private void Diskrimante()
         {
-            disk = q * q + p * p * p;
+            disk = (q / 2) * (q / 2) + (p / 3) * (p / 3) * (p / 3);
+        }
+
+        private static double Cbrt(double x)
+        {
+            return Math.Sign(x) * Math.Pow(Math.Abs(x), 1.0 / 3);
         }
     }
 }
