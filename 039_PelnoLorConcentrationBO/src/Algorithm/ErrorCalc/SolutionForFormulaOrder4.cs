@@ -36,12 +36,12 @@ namespace PelnoLor.Concentration.BO.Algorithm.ErrorCalc
 		}
         protected override void Substitution()
         {
-            p = PermuteCoeff[3] *PermuteCoeff[3]*-1 + PermuteCoeff[2];
+            p = PermuteCoeff[3] *PermuteCoeff[3]*-3/8 + PermuteCoeff[2];
             q = (PermuteCoeff[3] * PermuteCoeff[3] * PermuteCoeff[3]) / 8 - PermuteCoeff[3] * PermuteCoeff[2] / 2 + PermuteCoeff[1];
       
 
           
-            r = PermuteCoeff[3] * 3 / 256+ (PermuteCoeff[3]*PermuteCoeff[3]*PermuteCoeff[2])/16+PermuteCoeff[3]*PermuteCoeff[1]/4+PermuteCoeff[0];
+            r = PermuteCoeff[3] * PermuteCoeff[3] * PermuteCoeff[3] * PermuteCoeff[3] * -3 / 256+ (PermuteCoeff[3]*PermuteCoeff[3]*PermuteCoeff[2])/16-PermuteCoeff[3]*PermuteCoeff[1]/4+PermuteCoeff[0];
          
 
 
@@ -50,14 +50,14 @@ namespace PelnoLor.Concentration.BO.Algorithm.ErrorCalc
             // Cubic coefficients are built from p, q and r. A NaN or very large value throws on
             // the decimal conversion.
             parameterOrder3[0] = (decimal)(4 * p * p * p - 4 * p * r - q * q);
-            parameterOrder3[1] = 16*(decimal)p-8*(decimal)r; 
+            parameterOrder3[1] = 16*(decimal)p*(decimal)p-8*(decimal)r; 
 
             parameterOrder3[2] = 20*(decimal)p;
       
             parameterOrder3[3] = 8;
             
             // Result is 0 when the cubic's discriminant is not positive.
-            SolutionForFormulaOrder3 solutionOrder3 = new SolutionForFormulaOrder3(parameterOrder3, 0);
+            SolutionForFormulaOrder3 solutionOrder3 = new SolutionForFormulaOrder3(new decimal[] { parameterOrder3[1], parameterOrder3[2], parameterOrder3[3] }, -parameterOrder3[0]);
             z = (double)solutionOrder3.GetResult();
          
             // Becomes NaN when p + 2z < 0.
@@ -71,7 +71,7 @@ namespace PelnoLor.Concentration.BO.Algorithm.ErrorCalc
             double b=p+z+q1;
 
             // Takes the + root of y² + p1·y + b.
-            result = (p1 * -1 + Math.Sqrt(q1 * q1 - 4 * b)) / 2;
+            result = (p1 * -1 + Math.Sqrt(p1 * p1 - 4 * b)) / 2 - PermuteCoeff[3] / 4;
 
 
             
