@@ -91,17 +91,17 @@ namespace PelnoLor.Concentration.BO.Algorithm.FineTuning
     {
       double d1 = Math.Sqrt(this.disk * -1.0);
       double d2 = Math.Sqrt(Math.Pow(this.q, 2.0) + Math.Pow(d1, 2.0));
-      // Atan covers only (-pi/2, pi/2), so the angle depends on the sign of qMinus. qMinus = 0
-      // gives an infinite argument, and Atan returns pi/2 for it.
-      double a = Math.Atan(d1 / this.qMinus);
+      // Atan2 takes the sign of qMinus into account, so the angle lies in (0, pi). qMinus = 0
+      // gives pi/2.
+      double a = Math.Atan2(d1, this.qMinus);
       double result1;
       double result2 = result1 = Math.Pow(d2, 0.3333333333333333) * Math.Cos(a / 3.0);
       this.result1 = this.result = result1 + result2 - this.PermuteCoeff[2] / 3.0;
       double result4;
-      double result5 = result4 = Math.Pow(d2, 0.3333333333333333) * Math.Cos(a + 1.0471975511965976);
+      double result5 = result4 = Math.Pow(d2, 0.3333333333333333) * Math.Cos(a / 3.0 + 2.0943951023931953);
       this.result2 = result4 + result5 - this.PermuteCoeff[2] / 3.0;
       double result6;
-      double result7 = result6 = Math.Pow(d2, 0.3333333333333333) * Math.Cos(a + 2.0943951023931953);
+      double result7 = result6 = Math.Pow(d2, 0.3333333333333333) * Math.Cos(a / 3.0 + 2.0 * 2.0943951023931953);
       this.result3 = result6 + result7 - this.PermuteCoeff[2] / 3.0;
     }
 
