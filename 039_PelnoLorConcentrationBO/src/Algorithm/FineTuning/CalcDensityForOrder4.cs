@@ -131,9 +131,9 @@ namespace PelnoLor.Concentration.BO.Algorithm.FineTuning
       double num4 = double.MaxValue;
       double num5 = double.MaxValue;
       if (double.MaxValue != density1)
-        num2 = Math.Pow(this.conc - density1, 2.0);
+        num2 = Math.Sqrt(Math.Pow(this.conc - density1, 2.0));
       if (double.MaxValue != density2)
-        num3 = Math.Pow(this.conc - density2, 2.0);
+        num3 = Math.Sqrt(Math.Pow(this.conc - density2, 2.0));
       // A zero x2 means y3 was the marker 0, so the third and fourth candidates are not evaluated.
       if (x2 != 0.0)
       {
