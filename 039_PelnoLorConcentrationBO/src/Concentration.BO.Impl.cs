@@ -213,9 +213,8 @@ namespace PelnoLor.Concentration.BO
 
                     // This string is the key of the queue entry. The exact same instance must
                     // reach RemoveRequestFromQueue when the sequence finishes, which is why it is
-                    // saved across the yield. If parameter is null, its member access fails before
-                    // the null check further down.
-                    requestString = string.Format("Sequence_Update id{0} + command{1}", requestID, parameter.ConcentrationDataReferences);
+                    // saved across the yield. If parameter is null, the command part stays empty.
+                    requestString = string.Format("Sequence_Update id{0} + command{1}", requestID, parameter != null ? (object)parameter.ConcentrationDataReferences : null);
                     
                     // The current client and handle stay set for the whole suspended period. They
                     // are cleared only in the finishing code.
