@@ -81,8 +81,7 @@ namespace PelnoLor.Concentration.BO
 		/// </summary>
 		public override void InfrastructureEstablished()
 		{
-			// Any failure is logged and the method returns without FinalizeState, so the state
-			// transition is left unfinished.
+			// Any failure is logged and the state transition is still finalized before returning.
 			try
 			{
 				if (functionExecutionManager == null) functionExecutionManager = new ConcentrationManager(this);
@@ -99,6 +98,7 @@ namespace PelnoLor.Concentration.BO
 			catch (Exception ex)
 			{
 				Log.Error(this, MethodBase.GetCurrentMethod().Name, ex);
+				FinalizeState(-1);
 				return;
 			}
 			FinalizeState(-1);
