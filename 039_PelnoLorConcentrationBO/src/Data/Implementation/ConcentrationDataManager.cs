@@ -1556,13 +1556,13 @@ namespace PelnoLor.Concentration.BO.Data.Implementation
           if (boContainer.ComboboxSelectiosValue.PressureUnitSelection != newValue)
           {
             boContainer.ComboboxSelectiosValue.PressureUnitSelection = newValue;
-            // 0.0689475728 is the number of bar in one psi. For example, a pressure of 5 becomes
-            // 0.344737864 when psi is chosen, and dividing by the same factor for bar restores 5.
+            // 0.0689475728 is the number of bar in one psi. For example, a pressure of 5 psi becomes
+            // 0.344737864 when bar is chosen, and dividing by the same factor for psi restores 5.
             // Other units leave the value unchanged.
             if (newValue == (int) PressureUnits.psi)
-              boContainer.Range.Pressure *= 0.0689475728m;
-            else if ((int) PressureUnits.bar == newValue)
               boContainer.Range.Pressure /= 0.0689475728m;
+            else if ((int) PressureUnits.bar == newValue)
+              boContainer.Range.Pressure *= 0.0689475728m;
             SetCalculationsResultsEmpty();
           }
           break;
