@@ -491,14 +491,16 @@ namespace PelnoLor.Concentration.BO.Data.Implementation
             }
             // The final range becomes the check limits for every branch. For acidic fluids these
             // are the only limits available, so a value outside the tabulated range is rejected.
-            // For sugars, this overwrites the density limits set by SetRangeLimits with Range's
-            // density values.
+            // For sugars, the density limits set by SetRangeLimits are kept.
             currentMaxTemperatureC = boContainer.Range.MaxTempItem;
             currentMinTemperatureC = boContainer.Range.MinTempItem;
             currentMaxConcentrationPro = boContainer.Range.MaxConcItem;
             currentMinConcentrationPro = boContainer.Range.MinConcItem;
-            currentMaxDensityKiloQMeter = boContainer.Range.MaxDensityItem;
-            currentMinDensityKiloQMeter = boContainer.Range.MinDensityItem;
+            if (IsAPIs() || IsAcidic())
+            {
+                currentMaxDensityKiloQMeter = boContainer.Range.MaxDensityItem;
+                currentMinDensityKiloQMeter = boContainer.Range.MinDensityItem;
+            }
         }
 
         /// <summary>
@@ -678,9 +680,10 @@ namespace PelnoLor.Concentration.BO.Data.Implementation
                 valueChanged =  this.CheckIsConcValueInFluidRangeOilAndSetOrForget((BaseOilDensity)this.Datas[boContainer.ComboboxSelectiosValue.SelectFluid],newValue,minOrMax );
             else
             {
-                // In Density60 the value is 1/100 of percent, so it is multiplied by 100 for the
-                // test. For example, 0.45 is tested as 45 against the percent limits.
-                if (boContainer.ComboboxSelectiosValue.ConcUnit == (int)API.ConcUnit.Density60)
+                // In Density60 and Density15 the value is 1/100 of percent, so it is multiplied by
+                // 100 for the test. For example, 0.45 is tested as 45 against the percent limits.
+                if (boContainer.ComboboxSelectiosValue.ConcUnit == (int)API.ConcUnit.Density60 ||
+                    boContainer.ComboboxSelectiosValue.ConcUnit == (int)API.ConcUnit.Density15)
                     newValueInFluidUnits = newValue * 100;
 
                 if (currentMinConcentrationPro <= newValueInFluidUnits &&
@@ -720,7 +723,7 @@ namespace PelnoLor.Concentration.BO.Data.Implementation
 
             switch (boContainer.ComboboxSelectiosValue.ConcUnit)
             {
-                case (int)API.ConcUnit.ApI:
+                case (int)API.ConcUnit.Density15:
                     {
                         newValueInFluidUnits = fluid.ConvertRefDensityFrom15cToAPIgravity(value);
                         break;
