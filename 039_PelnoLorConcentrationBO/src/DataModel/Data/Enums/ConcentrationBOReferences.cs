@@ -64,8 +64,8 @@ namespace PelnoLor.Concentration.BO.DataModel.Data.Enums
     public class ConcentrationUnits
     {
       public const string MassTarget = "PercentMassUnitOrParam";
-      public const string VolumeTarget = "PercentStdVolumeUnitOrParam";
-      public const string RefVolumeTarget = "PercentVolumeUnitOrParam";
+      public const string VolumeTarget = "PercentVolumeUnitOrParam";
+      public const string RefVolumeTarget = "PercentStdVolumeUnitOrParam";
       public const string ABV20GradC = "AlcoholByVolume_20degCelsiusUnitOrParam";
       public const string Brix = "degBrixUnitOrParam";
       public const string MolProLiter = "Mole_per_LiterUnitOrParam";
