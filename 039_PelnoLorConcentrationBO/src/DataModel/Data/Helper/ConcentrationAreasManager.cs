@@ -168,7 +168,7 @@ namespace PelnoLor.Concentration.BO.DataModel.Data.Helper
 
         /// <summary>
         /// Fluid-calculation layout. Sections it does not mention keep the state left by the
-        /// previous mode. For example, "Calculate", "tpTableOpRange" and
+        /// previous mode. For example, "tpTableOpRange" and
         /// "TpSettingsFieldDensityAdjustment" are not touched here, so the result depends on which
         /// mode ran before.
         /// </summary>
@@ -249,6 +249,11 @@ namespace PelnoLor.Concentration.BO.DataModel.Data.Helper
             if (container11 != null)
             {
                 container11.IsVisible = true;
+            }
+            AreaContainer container12 = base.AreaContainer.Areas["Calculate"] as AreaContainer;
+            if (container12 != null)
+            {
+                container12.IsEnable = true;
             }
         }
 
@@ -365,8 +370,7 @@ namespace PelnoLor.Concentration.BO.DataModel.Data.Helper
             {
                 container.IsEnable = true;
             }
-            // "Calculate" is disabled here and in fine-tuning. The fluid layout does not enable it
-            // again, so after a table mode it stays disabled until something else changes it.
+            // "Calculate" is disabled here and in fine-tuning. The fluid layout enables it again.
             AreaContainer container2 = base.AreaContainer.Areas["Calculate"] as AreaContainer;
             if (container2 != null)
             {
