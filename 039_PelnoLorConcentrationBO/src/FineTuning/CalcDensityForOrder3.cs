@@ -166,9 +166,9 @@ namespace PelnoLor.Concentration.BO.FineTuning
 			// form is used. b is the modulus of -q+ia and c is its angle.
 			double a=Math.Sqrt((double)(disk*(decimal)(-1)));
 			double b=Math.Sqrt(Math.Pow((double)q,2)+Math.Pow(a,2));
-			// Math.Atan returns an angle in (-π/2, π/2) and does not look at the sign of qMinus.
+			// Math.Atan2 returns an angle in [0, π] here, taking the sign of qMinus into account.
 			// qMinus is never 0 on this path, because a negative disk requires p below zero.
-			double c=Math.Atan(a/(double)qMinus);
+			double c=Math.Atan2(a,(double)qMinus);
 			double x=Math.Pow(b,0.3333333333333333)*Math.Cos(c/3);
 			double y=x;
 			double z=Math.Pow(b,0.3333333333333333)*Math.Sin(c/3);
@@ -176,9 +176,9 @@ namespace PelnoLor.Concentration.BO.FineTuning
 
 			// This is x+y, that is twice b^(1/3)·cos(c/3), shifted back by a/3.
 			result1=result=(decimal)(x+y)-PermuteCoeff[2]/3;
-			x=y=Math.Pow(b,0.3333333333333333)*Math.Cos(c+Math.PI/3);
+			x=y=Math.Pow(b,0.3333333333333333)*Math.Cos(c/3+Math.PI*2/3);
 			result2=(decimal)(x+y)-PermuteCoeff[2]/3;
-			x=y=Math.Pow(b,0.3333333333333333)*Math.Cos(c+Math.PI*2/3);
+			x=y=Math.Pow(b,0.3333333333333333)*Math.Cos(c/3+Math.PI*4/3);
 			result3=(decimal)(x+y)-PermuteCoeff[2]/3;
 
 		}
