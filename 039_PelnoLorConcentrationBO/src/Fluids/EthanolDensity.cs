@@ -80,7 +80,7 @@ namespace PelnoLor.Concentration.BO.Fluids
         { return "Ethanol"; }
 
         /// <summary>
-        /// Runs 8 fixed passes that turn the mass fractions into volume fractions at 20 °C. The
+        /// Runs 8 fixed passes that turn the entered volume fractions at 20 °C into mass fractions. The
         /// divisor 789.24 is used as the pure-component density. SpecialConcs keeps the volume
         /// value, or falls back to 0 on NaN and 1 on infinity.
         /// </summary>
@@ -98,9 +98,9 @@ namespace PelnoLor.Concentration.BO.Fluids
                     var compositeDensityReference = CalculateCompositeDensity(refTemperature, MassConcs[j]);
                     OldMassConcs[j] = MassConcs[j];
   
-                    VolConcs[j] = MassConcs[j] * compositeDensityReference / 789.24;
-                    // This computes the inverse of the line above, so MassConcs only changes when
-                    // rounding, NaN or infinity occurs.
+                    if (i == 0) VolConcs[j] = MassConcs[j];
+                    // The entered volume fraction is kept, and the mass fraction is refined from
+                    // the density at the current mass estimate.
                     MassConcs[j] = VolConcs[j] * 789.24 / compositeDensityReference ;
                     if (double.IsNaN(MassConcs[j]))
                     {
@@ -147,7 +147,7 @@ namespace PelnoLor.Concentration.BO.Fluids
                     if (compositeDensityReference < 0) compositeDensityReference = 0;
                     OldMassConcs[j] = MassConcs[j];
                     
-                    VolConcs[j] = MassConcs[j] * compositeDensityReference / 793.03;
+                    if (i == 0) VolConcs[j] = MassConcs[j];
                     MassConcs[j] = VolConcs[j] * 793.03 / compositeDensityReference;
 
                     if (double.IsNaN(MassConcs[j]))
@@ -191,8 +191,8 @@ namespace PelnoLor.Concentration.BO.Fluids
                     OldMassConcs[j] = MassConcs[j];
                     // Volume fraction equals mass fraction times the mixture density divided by
                     // the pure density; for example, 0.5 × 900 / 790 ≈ 0.57.
-                    VolConcs[j] = MassConcs[j] * compositeDensityReference / compositeDensity;
-                    MassConcs[j] = VolConcs[j] * compositeDensity / compositeDensityReference;
+                    VolConcs[j] = MassConcs[j] * compositeDensity / compositeDensityReference;
+                    MassConcs[j] = VolConcs[j] * compositeDensityReference / compositeDensity;
                     if(double.IsNaN(MassConcs[j]) )
                         MassConcs[j] = OldMassConcs[j];
                     else if (double.IsInfinity(MassConcs[j]))
@@ -284,10 +284,12 @@ namespace PelnoLor.Concentration.BO.Fluids
                     points[i] = new TripleDataPoint(concentration[i], temperatureValues[i], 0);
                     densityComposite[i] = CalculateCompositeDensity(temperature[i], concentration[i]);
                     var p = pressure - 1.01325;
-                    // When the pressure is 0.01 or less, the Density stays at the 0 set in the
-                    // constructor call above, so the result is 0.
+                    // When the pressure is 0.01 or less, the composite density is used without
+                    // the compression term.
                     if (pressure > 0.01)
                         points[i].Density = densityComposite[i]*(1 + CompressionMixed(temperature[i], concentration[i])*p);
+                    else
+                        points[i].Density = densityComposite[i];
                     // The mineral correction scales only with the water share (1 - c); afterwards
                     // the value is divided by 1000.
                     points[i].Density = points[i].Density*(1 + (1 - concentration[i])*mineralContentWater/1000000)/1000;
