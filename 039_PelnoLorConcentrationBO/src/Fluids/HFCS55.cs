@@ -68,8 +68,8 @@ namespace PelnoLor.Concentration.BO.Fluids
 
         public override double[] GetCoefficentenDensity()
         {
-            // Unlike HFCS42 and HFCS90, the first coefficient here is positive.
-            return new[] {8.878802e+00,2.0971717e+01,-1.941452e+01,8.906062e+00,-1.586048e+00};
+            // As with HFCS42 and HFCS90, the first coefficient here is negative.
+            return new[] {-8.878802e+00,2.0971717e+01,-1.941452e+01,8.906062e+00,-1.586048e+00};
         }
 
         public override double[] GetCoefficientsMixed()
