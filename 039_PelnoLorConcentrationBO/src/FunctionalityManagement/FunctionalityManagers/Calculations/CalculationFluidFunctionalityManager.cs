@@ -220,9 +220,7 @@ namespace PelnoLor.Concentration.BO.FunctionalityManagement.FunctionalityManager
                     for (int i = 0; i < length; i++)
                     {
                         double waterDensity =
-                            fluidDensity.WaterDensityWithPressure(
-                                TemperatureConverter(
-                                    (TempUnits) container.Range.TemperatureUnit.Selection.BoxedValue, TempUnits.Kelvin, tripleDataPoints[i].Temperature),
+                            fluidDensity.WaterDensityWithPressure(tripleDataPoints[i].Temperature,
                                 pressureValue);
                         // The concentration is replaced by the ratio of mixture density to water
                         // density at the same pressure: 1100 / 998 gives about 1.102.
@@ -431,40 +429,41 @@ namespace PelnoLor.Concentration.BO.FunctionalityManagement.FunctionalityManager
             {
                 double valConc = conc[i];
                 double valTemp = temp[i];
+                double valTempCelsius = valTemp - 273.15;
 
                 // A point is dropped only when it is below both limits here and matches none of
                 // the bands below. Example: temp -5 and conc 0.05 fails every band and is dropped.
                 // Temp -5 and conc 0.1 is kept by the last band.
-                if (valTemp < -0.95 && valConc < 0.295)
+                if (valTempCelsius < -0.95 && valConc < 0.295)
                 {
-                    if (valTemp > -18 && valConc > 0.285)
+                    if (valTempCelsius > -18 && valConc > 0.285)
                     {
                         // Kept points are written lengthDecrement places to the left, so the valid
                         // points stay packed at the front in their original order.
                         newTemp[i - lengthDecrement] = valTemp;
                         newConc[i - lengthDecrement] = valConc;
                     }
-                    else if (valTemp > -15.05 && valConc > 0.25)
+                    else if (valTempCelsius > -15.05 && valConc > 0.25)
                     {
                         newTemp[i - lengthDecrement] = valTemp;
                         newConc[i - lengthDecrement] = valConc;
                     }
-                    else if (valTemp > -12.85 && valConc > 0.22)
+                    else if (valTempCelsius > -12.85 && valConc > 0.22)
                     {
                         newTemp[i - lengthDecrement] = valTemp;
                         newConc[i - lengthDecrement] = valConc;
                     }
-                    else if (valTemp > -10.1 && valConc > 0.199)
+                    else if (valTempCelsius > -10.1 && valConc > 0.199)
                     {
                         newTemp[i - lengthDecrement] = valTemp;
                         newConc[i - lengthDecrement] = valConc;
                     }
-                    else if (valTemp > -8.1 && valConc > 0.17)
+                    else if (valTempCelsius > -8.1 && valConc > 0.17)
                     {
                         newTemp[i - lengthDecrement] = valTemp;
                         newConc[i - lengthDecrement] = valConc;
                     }
-                    else if (valTemp > -6.1 && valConc > 0.09)
+                    else if (valTempCelsius > -6.1 && valConc > 0.09)
                     {
                         newTemp[i - lengthDecrement] = valTemp;
                         newConc[i - lengthDecrement] = valConc;
