@@ -272,7 +272,7 @@ namespace PelnoLor.Concentration.BO.FunctionalityManagement.FunctionalityManager
             else if (PressureUnits.PsiGauge == newUnit)
                 result = oldValue / 0.689475729;
             else if (PressureUnits.mWcAbs == newUnit)
-                result = oldValue * Math.Pow(10, 5) / 1.01325;
+                result = (oldValue - 1.01325) * Math.Pow(10, 5);
             else if (PressureUnits.PsiAbsolute == newUnit)
                 result = oldValue / 0.689475729 - 0.689475729;
             else if (PressureUnits.BarGauge == newUnit)
