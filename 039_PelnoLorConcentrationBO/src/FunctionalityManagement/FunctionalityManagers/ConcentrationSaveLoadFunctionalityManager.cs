@@ -193,6 +193,11 @@ namespace PelnoLor.Concentration.BO.FunctionalityManagement.FunctionalityManager
             }
             ConcentrationDataContainer container = (ConcentrationDataContainer)state;
 
+            if (((CalcTypes)container.ComboboxDatas.CalculationBase.Selection.BoxedValue) == CalcTypes.Finetuning)
+            {
+                StaticFunctionalityHelper.ConvertFineTuningPointsToTriple(container);
+            }
+
             bool isEverythingSaved = _saveLoadManager.Save(container, _knownFile);
 
             if (isEverythingSaved)
