@@ -151,7 +151,7 @@ namespace PelnoLor.Concentration.BO.FunctionalityManagement.FunctionalityManager
             // activation.
             IDataReference[] hasToDelta = container.Comparable(this.loadedContainer);
 
-            if (this.containerLoaded)
+            if (this.containerLoaded && this.loadedContainer != null)
             {
                 // The loaded copy is no longer needed once the comparison has run.
                 this.loadedContainer.Dispose();
