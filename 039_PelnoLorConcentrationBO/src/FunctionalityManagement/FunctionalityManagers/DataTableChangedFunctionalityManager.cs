@@ -83,9 +83,9 @@ namespace PelnoLor.Concentration.BO.FunctionalityManagement.FunctionalityManager
                 if ((CalcTypes)container.ComboboxDatas.CalculationBase.Selection.BoxedValue != CalcTypes.Finetuning)
                 {
                     container.TripleDataPoints = new TripleDataPoint[newTriplePoints.Count];
-                    foreach (TripleDataPoint tripleDataPoint in newTriplePoints.Values)
+                    for (var i = 0; i < newTriplePoints.Count; i++)
                     {
-                        container.TripleDataPoints[element++] = tripleDataPoint;
+                        container.TripleDataPoints[element++] = (TripleDataPoint)newTriplePoints[i];
                     }
                     // A table that parses cleanly still counts as invalid with 13 or fewer points;
                     // this standard calculation needs at least 14.
@@ -95,8 +95,9 @@ namespace PelnoLor.Concentration.BO.FunctionalityManagement.FunctionalityManager
                 else
                 {
                     container.TripleDataPointsFineTuning = new TripleDataPointFineTuning[newTriplePoints.Count];
-                    foreach (TripleDataPoint tripleDataPoint in newTriplePoints.Values)
+                    for (var i = 0; i < newTriplePoints.Count; i++)
                     {
+                        var tripleDataPoint = (TripleDataPoint)newTriplePoints[i];
                         container.TripleDataPointsFineTuning[element++] = new TripleDataPointFineTuning(tripleDataPoint.Temperature, tripleDataPoint.Concentration, tripleDataPoint.Density);
                     }
                     // Fine tuning needs fewer points: at least 7, so 6 or fewer rejects the table.
@@ -282,12 +283,13 @@ namespace PelnoLor.Concentration.BO.FunctionalityManagement.FunctionalityManager
                     if (new TypeDecoder(originalTable.Rows[row + 1][0].ToString()).IsTypeOf(typeof(double)))
                     {
                         unitArr[1] = Convert.ToDouble(originalTable.Rows[row + 1][0]);
+                        e2 = false;
                     }
                     else
                     {
                         unitArr[1] = Double.NaN;
-                        // e2 is never reset inside the row loop, so once a row header fails to
-                        // parse, every later row in this column is skipped as well.
+                        // e2 is cleared again when a row header parses, so only this row is
+                        // skipped.
                         e2 = true;  
                     }
 
@@ -370,14 +372,14 @@ namespace PelnoLor.Concentration.BO.FunctionalityManagement.FunctionalityManager
                 // The flag is reset so the check on the last column is independent of the check on
                 // the last row.
                 flag = true;
-                if (c == 1) concentration = Convert.ToDouble(originalTable.Rows[0][columnnCount - 1]);
+                if (c == 0) concentration = Convert.ToDouble(originalTable.Rows[0][columnnCount - 1]);
                 else temperature = Convert.ToDouble(originalTable.Rows[0][columnnCount - 1]);
 
                 for (var row = 0; row < rowCount - 2; row++)
                 {
                     if (new TypeDecoder(originalTable.Rows[row + 1][0].ToString()).IsTypeOf(typeof(double)))
                     {
-                        if (c == 0) concentration = Convert.ToDouble(originalTable.Rows[row + 1][0]);
+                        if (c == 1) concentration = Convert.ToDouble(originalTable.Rows[row + 1][0]);
                         else temperature = Convert.ToDouble(originalTable.Rows[row + 1][0]);
 
                         // Passing columnnCount - 2 makes CheckDensity read the last column.
