@@ -61,7 +61,7 @@ namespace PelnoLor.Concentration.BO.FunctionalityManagement.FunctionalityManager
 
       // Only an ArrayList payload is handled; any other clipboard content, or a null
       // GridClipboardData, leaves the table untouched.
-      ArrayList dataArrayList = data.Data as ArrayList;
+      ArrayList dataArrayList = data != null ? data.Data as ArrayList : null;
 
       if (dataArrayList != null)
       {
@@ -377,7 +377,10 @@ namespace PelnoLor.Concentration.BO.FunctionalityManagement.FunctionalityManager
             if (values.Length > j)
             {
               if (DtmHelper.IsNullOrEmptyString(values[j]))
+              {
                 dataTable.Rows[data.RowIndex + k][i] = DBNull.Value;
+                j++;
+              }
               else
               {
                 try
