@@ -77,11 +77,12 @@ namespace PelnoLor.Concentration.BO.FunctionalityManagement.FunctionalityManager
 			Log.Info(this, "MethodEnter: ExecuteFunction");
 			foreach (DictionaryEntry entry in this.description.Parameters.Parameters)
 			{
-				// Entries with an empty device variable are never requested, yet the completion
-				// check still counts them, so the queue only reaches the full count if every entry
-				// has a variable.
+				// Entries with an empty device variable are never requested; they are entered in
+				// the queue as answered so the completion check can still reach the full count.
 				if (DtmHelper.IsNullOrEmptyString(entry.Value.ToString()))
 				{
+					if (!parameterQueue.Contains(entry.Key.ToString()))
+						parameterQueue.Add(entry.Key.ToString(), null);
 					continue;
 				}
 
