@@ -49,6 +49,8 @@ namespace PelnoLor.Concentration.BO.Printing
 
     private ConcentrationDataContainer readDataContainer = null;
 
+    private bool parameterTablePrinted = false;
+
     #endregion Private Fields
 
     #region Constructors
@@ -181,13 +183,15 @@ namespace PelnoLor.Concentration.BO.Printing
 
       if( _RenderState == RenderState.PrintTable )
       {
-        if( PrintTable( context, this.parameterTable ) )
+        if( !parameterTablePrinted && PrintTable( context, this.parameterTable ) )
+        {
           Log.Debug( this, "Parameters completely rendered" );
-
+          parameterTablePrinted = true;
+        }
+        bool tablesPrinted = parameterTablePrinted;
 
         // The diagram header follows in the next call, because this branch always returns false
-        // once the tables have been handed to the printer, even when the parameter table did not
-        // fit completely.
+        // once the tables have been completely handed to the printer.
         var measurementType = (CalcTypes)( (BaseData)readDataContainer.ComboboxDatas.CalculationBase.Selection ).BoxedValue;
         if( measurementType == CalcTypes.Fluids )
         {
@@ -197,12 +201,14 @@ namespace PelnoLor.Concentration.BO.Printing
           var fluid = (Fluid)( (BaseData)readDataContainer.ComboboxDatas.SelectFluid.Selection ).BoxedValue;
           if( fluid == Fluid.SodiumHydroxide )
           {
-            if( PrintTable( context, this.referenceValues ) )
+            tablesPrinted = tablesPrinted && PrintTable( context, this.referenceValues );
+            if( tablesPrinted )
               Log.Debug( this, "Parameters completely rendered" );
           }
         }
 
-        _RenderState = RenderState.PrintDiagramHeader;
+        if( tablesPrinted )
+          _RenderState = RenderState.PrintDiagramHeader;
         return false;
       }
 
@@ -231,7 +237,8 @@ namespace PelnoLor.Concentration.BO.Printing
       if( _RenderState == RenderState.PrintLegend )
       {
         // now render diagram legend
-        diagramLegend = new PrintTableDiagramLegend( readDataContainer, environment.ResourceManager );
+        if( diagramLegend == null )
+          diagramLegend = new PrintTableDiagramLegend( readDataContainer, environment.ResourceManager );
         if( PrintTable( context, diagramLegend ) )
         {
           Log.Debug( this, "Diagram legend completely rendered" );
@@ -271,23 +278,34 @@ namespace PelnoLor.Concentration.BO.Printing
  
       // The response must carry a BrinoLinException even on success, because its IsSuccess result is
       // what confirms the read.
-      DbC.RequireParameterNotNull( this, resultCodes );
-      DbC.RequireParameterNotNull( this, values );
-      DbC.Require( this, values.Length == 1, "There should only be one Container element!" );
+      Exception readError = null;
+      try
+      {
+        DbC.RequireParameterNotNull( this, resultCodes );
+        DbC.RequireParameterNotNull( this, values );
+        DbC.Require( this, values.Length == 1, "There should only be one Container element!" );
 
-      BrinoLinException brinolinException = resultCodes as BrinoLinException;
-      DbC.Require( this, brinolinException != null, "This should be a BrinoLinException!" );
-      DbC.Require( this, brinolinException.IsSuccess( ), "This should always be a Success!" );
+        BrinoLinException brinolinException = resultCodes as BrinoLinException;
+        DbC.Require( this, brinolinException != null, "This should be a BrinoLinException!" );
+        DbC.Require( this, brinolinException.IsSuccess( ), "This should always be a Success!" );
 
-      var dataModelElement = values[ 0 ] as DataModelElement;
+        var dataModelElement = values[ 0 ] as DataModelElement;
 
-      // The data model element is converted into the concentration container, and the lock on the
-      // container path is released only after that copy has been taken.
-      readDataContainer = dataModelElement.ToType( null, null ) as ConcentrationDataContainer;
-      ( (IDataModelFacade)modelAccess ).UnlockDataModelElements( new [] { "MegaDataContainer" } );
+        // The data model element is converted into the concentration container, and the lock on the
+        // container path is released only after that copy has been taken.
+        readDataContainer = dataModelElement.ToType( null, null ) as ConcentrationDataContainer;
+      }
+      catch( Exception e )
+      {
+        readError = e;
+      }
+      finally
+      {
+        ( (IDataModelFacade)modelAccess ).UnlockDataModelElements( new [] { "MegaDataContainer" } );
+      }
 
       // A null error here starts the table building and the first page.
-      this.ProceedAfterReadConcentrationData( null );
+      this.ProceedAfterReadConcentrationData( readError );
     }
 
     /// <summary>
@@ -354,18 +372,24 @@ namespace PelnoLor.Concentration.BO.Printing
           return;
         }
 
-        // The diagram is filled from the container only when it is first created; a job that is
-        // reused only clears the existing diagram.
+        // The diagram is created on first use and cleared when the job is reused; in both cases it
+        // is filled from the container.
         if( _Diagram == null )
         {
           _Diagram = new ConcentrationDiagramPrinter( );
-          ( _Diagram as ConcentrationDiagramPrinter ).UpdateDiagram( ( (BaseData)this.readDataContainer.DiagramDataContainer ).BoxedValue as Interface.Data.Types.Implementation.IMeasurementDiagramData );
         }
         else
           ( (PelnoLor.BaseLib.GBO.Diagram.PresentationLayer.DiagramPrinter)_Diagram ).ClearContent( );
+        ( _Diagram as ConcentrationDiagramPrinter ).UpdateDiagram( ( (BaseData)this.readDataContainer.DiagramDataContainer ).BoxedValue as Interface.Data.Types.Implementation.IMeasurementDiagramData );
 
         // Every new data set starts rendering again from the title.
         _RenderState = RenderState.PrintTitle;
+        parameterTablePrinted = false;
+        if( diagramLegend != null )
+        {
+          diagramLegend.Dispose( );
+          diagramLegend = null;
+        }
 
         if( HasMandatoryInterfaces )
         {
