@@ -288,7 +288,7 @@ namespace PelnoLor.Concentration.Common.Data.Implementation
         }
 
         /// <summary>
-        /// Counts the set coefficients and returns that many leading values, with NaN gaps inside
+        /// Returns the values up to the last set coefficient, with NaN gaps inside
         /// that span returned as 0. A trailing 0 at the last counted position is dropped: {1, 2, 0,
         /// NaN, NaN} gives {1, 2}. Returns null when none is set.
         /// </summary>
@@ -299,7 +299,7 @@ namespace PelnoLor.Concentration.Common.Data.Implementation
             for (int i = 0; i < this.densityCoeff.Length; i++)
             {
                 if (!Double.IsNaN(this.densityCoeff[i]))
-                    count += 1;
+                    count = i + 1;
             }
             if (count > 0)
             {
@@ -327,7 +327,7 @@ namespace PelnoLor.Concentration.Common.Data.Implementation
             double[] retVal = new double[3];
             for (int i = 0; i < 3; i++)
             {
-                if (this.tempCoeff[i] != 0.0)
+                if (this.tempCoeff[i] != 0.0 && !Double.IsNaN(this.tempCoeff[i]))
                 {
                     retVal[i] = this.tempCoeff[i] / Convert.ToDouble(Helper.Expo(10, (3 * (i + 1))));
                 }
