@@ -691,6 +691,24 @@ namespace PelnoLor.Concentration.Common.Data.Implementation
 					ErrorPlotDatasNew = null;
 			}
 		}
+
+		[System.Xml.Serialization.XmlElement()]
+		public SerializableHashtableBase PressureUnitItems
+		{
+			get
+			{
+				if (this.PressureUnits != null)
+					return new SerializableHashtableBase(this.PressureUnits);
+				return null;
+			}
+			set
+			{
+				if (value != null)
+					PressureUnits = new Hashtable(value);
+				else
+					PressureUnits = null;
+			}
+		}
 		#endregion //IDataItemsContainer Member
 
 	}
