@@ -468,7 +468,7 @@ namespace PelnoLor.Concentration.Common.Data.Implementation
             {
                 return false;
             }
-            else if (base.Equals(obj) != false)
+            else if (base.Equals(obj) == false)
             {
                 return false;
             }
