@@ -52,9 +52,8 @@ namespace PelnoLor.Concentration.Common.PresentationLayer.Diagram.DataModel
                 } //-if
                 else
                 {
-                    // This branch leaves the stored curve unchanged, yet DataChanged is still
-                    // raised below.
-                    value = null;
+                    // This branch clears the stored curve, and DataChanged is raised below.
+                    _curve = null;
                 } //-else
 
                 // Notify model change
