@@ -29,9 +29,8 @@ namespace PelnoLor.Concentration.Common.PresentationLayer.Diagram
         public DiagramCore()
             : base()
         {
-            // Only this constructor sets the manager; after the view-model constructor
-            // ErrorPlotManager stays null, and CreateChildView then passes null to every
-            // ErrorPlotLayerView.
+            // Both constructors set the manager, so CreateChildView hands every
+            // ErrorPlotLayerView a valid instance.
             _ErrorPlotManager = CreateErrorPlotManager();
         }
 
@@ -43,6 +42,7 @@ namespace PelnoLor.Concentration.Common.PresentationLayer.Diagram
         public DiagramCore(BaseRootViewModel viewModel)
             : base(viewModel)
         {
+            _ErrorPlotManager = CreateErrorPlotManager();
         }
 
         #region Object Properties
