@@ -61,6 +61,8 @@ namespace PelnoLor.Concentration.Common.PresentationLayer.Diagram.View
                 // A delegate built from the same method removes the subscription made in the
                 // constructor.
                 data.DataChanged -= new PelnoLor.Concentration.Common.PresentationLayer.Diagram.ViewModel.ViewModelDataChangedHandler(OnDataChanged);
+                if (errorPlotManager != null)
+                    errorPlotManager.CurrentErrorPlotElementChanged -= new ErrorPlotManager.CurrentErrorPlotValueChangedHandler(this.CurrentDeviceEventValueChangedHandler);
             }
             
             base.Dispose(disposing);
@@ -89,8 +91,8 @@ namespace PelnoLor.Concentration.Common.PresentationLayer.Diagram.View
 
             PointF[] ary = aModel.ErrorPlot;
 
-            // An empty plot or a single point draws nothing.
-            if (ary.Length <= 1)
+            // An empty plot draws nothing.
+            if (ary.Length == 0)
                 return;
 
             ScaleManager m = (ScaleManager)aModel.ScaleManager;
