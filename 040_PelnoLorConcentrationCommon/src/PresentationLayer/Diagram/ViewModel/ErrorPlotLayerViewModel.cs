@@ -100,6 +100,9 @@ namespace PelnoLor.Concentration.Common.PresentationLayer.Diagram.ViewModel
 
                 // Example: Y values from -2 to 8 give dv = 10, so the range becomes -3 to 9.
                 float dv = maxVal - minVal;
+                // A single level gets the spread of the empty-curve range, so the scale keeps an extent.
+                if (dv == 0f)
+                    dv = 10f;
 
                 range.Lower = minVal - dv*0.1f;
                 range.Upper = maxVal + dv*0.1f;
