@@ -121,7 +121,7 @@ namespace PelnoLor.Concentration.GUI.ComponentLayer.Presentation
                     {
                         if (((fieldObj) is LocalizedString))
                         {
-                            if (indexArrayList > Convert.ToInt32(splitName[2]))
+                            if (indexArrayList <= Convert.ToInt32(splitName[2]))
                             {
                                 (toReturn[modelReferenceId] as ArrayList).Add(new Hashtable());
                                 indexArrayList = (toReturn[modelReferenceId] as ArrayList).Count;
@@ -621,7 +621,7 @@ namespace PelnoLor.Concentration.GUI.ComponentLayer.Presentation
                         {
                             FunctionManagerRequest((Int32)FunctionManagerRequestId.ChangedInputTextBoxValue,
                             new FunctionIdentifier("CM_Update"),
-                            new ConcentrationRequestParameters("ConcentrationModul", null, (Int32)FunctionManagerRequestClientId.SaveTemplate, (args as Array).GetValue(0) as String),
+                            new ConcentrationRequestParameters("ConcentrationModul", null, (Int32)FunctionManagerRequestClientId.LoadTemplate, (args as Array).GetValue(0) as String),
                             true);
                         }
                         else
