@@ -646,7 +646,7 @@ namespace PelnoLor.Concentration.GUI.Presentation
             if (container.ListData.ErrorPlotDatasNew != null)
             {
                foreach (DictionaryEntry kvp in container.ListData.ErrorPlotDatasNew)
-                  container.ListData.ErrorPlotDatas.Add(kvp.Key, kvp.Value);
+                  container.ListData.ErrorPlotDatas[kvp.Key] = kvp.Value;
             }
             list = container.ListData.ErrorPlotDatas;
          }
