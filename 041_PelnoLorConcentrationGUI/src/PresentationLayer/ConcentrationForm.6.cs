@@ -88,8 +88,8 @@ namespace PelnoLor.Concentration.GUI.PresentationLayer
             tpTableLaWks.Location = new System.Drawing.Point(tpTableCbWks.Location.X - (tpTableLaWks.Size.Width) - unit5, temp);
 
             /*Koordinaten der Label und ComboBoxen X*/
-            tpTableLaRow.Location = new System.Drawing.Point(hori, vert + unit5X);
-            tpTableLaColumn.Location = new System.Drawing.Point(hori, vert + 2 * unit5X);
+            tpTableLaRow.Location = new System.Drawing.Point(hori, vert + 2 * unit5X);
+            tpTableLaColumn.Location = new System.Drawing.Point(hori, vert + unit5X);
             tpTableLaData.Location = new System.Drawing.Point(hori, vert + 3 * unit5X);
             tpTableLaColumn1FineTuning.Location = new System.Drawing.Point(hori, vert + unit5X);
             tpTableLaColumn2FineTuning.Location = new System.Drawing.Point(hori, vert + 2 * unit5X);
