@@ -70,8 +70,11 @@ namespace PelnoLor.Concentration.GUI.PresentationLayer
             messageControl.Refresh();
 
             Rectangle rect;
-            rect = tcConcentration.RectangleToScreen(tcConcentration.ClientRectangle);
-            RectangleToClient(rect);
+            if (tcConcentration != null)
+            {
+                rect = tcConcentration.RectangleToScreen(tcConcentration.ClientRectangle);
+                RectangleToClient(rect);
+            }
         }
 
         /// <summary>
