@@ -300,7 +300,7 @@ namespace PelnoLor.GenericUI.Plugin.Dashboard.Control.Helper {
 						// becomes %6.2f. Trim drops the padding the field width adds: 0.25 m in cm
 						// prints as "25.00" rather than " 25.00".
 						string formattedValue = DtmHelper.IsNullOrEmptyString(displayFormat)
-								? string.Format("({0.00} {1})", calcValue)
+								? string.Format("{0:0.00}", calcValue)
 								: CPlusPlus.Sprintf("%" + displayFormat, calcValue).Trim();
 						return formattedValue;
 				}
@@ -339,7 +339,7 @@ namespace PelnoLor.GenericUI.Plugin.Dashboard.Control.Helper {
 												inch++;
 												rest16 = 0;
 												if (12 == inch) {
-														inch--;
+														inch = 0;
 														foot16++;
 												}
 										}
@@ -361,7 +361,7 @@ namespace PelnoLor.GenericUI.Plugin.Dashboard.Control.Helper {
 												inch82++;
 												rest8 = 0;
 												if (12 == inch82) {
-														inch82--;
+														inch82 = 0;
 														foot8++;
 												}
 										}
@@ -652,7 +652,7 @@ namespace PelnoLor.GenericUI.Plugin.Dashboard.Control.Helper {
 								// code base URI.
 								string codeBase = typeof(GuiDashboardProcessVariablesPanelControl).Assembly.CodeBase;
 								UriBuilder uri = new UriBuilder(codeBase);
-								string dir = Path.GetDirectoryName(uri.Path);
+								string dir = Path.GetDirectoryName(Uri.UnescapeDataString(uri.Path));
 								if (null != dir) {
 										string configPath = Path.Combine(dir, ConfigFileName);
 										if (File.Exists(configPath)) {
