@@ -301,7 +301,7 @@ namespace PelnoLor.GenericUI.Plugin.Dashboard.Control
         {
             if (this.HasBargraphControl)
             {
-                this.Controls.Remove(
+                this.mainPanel.Controls.Remove(
                     value: this.graphControl);
 
                 this.graphControl
