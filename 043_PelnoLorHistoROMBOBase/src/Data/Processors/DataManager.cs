@@ -1095,6 +1095,9 @@ namespace PelnoLor.HistoROM.BO.Base.Data.Processors
             // made through UpdateBoHistoROMView.
             boContainer.HistoROMView = new BoHistoROMView(boContainer.DefaultViewData);
             boContainer.HistoRomViewDirty = true;
+            // This sets the X and Y range and view range values from the current curve and event
+            // data, before the requested view window below is applied.
+            DetectAxisRange();
 
             if ((boContainer.OriginalCurveData != null) && ((ServiceParameterBase)boContainer.OriginalCurveData.EventListData != null))
             {
@@ -1110,16 +1113,12 @@ namespace PelnoLor.HistoROM.BO.Base.Data.Processors
                 if (boContainer.UpdateViewRangeMinX)
                 {
                     // This is the same conversion using ViewEndTime. The result is stored on the
-                    // container and copied into the view below.
+                    // container and copied into the view.
                     var time = new TimeSpan(boContainer.OriginalCurveData.EventListData.OperationDateTimestamp.Ticks - boContainer.ViewEndTime.Ticks);
                     boContainer.ViewRangeMinX = (float)(-time.TotalSeconds);
+                    boContainer.HistoROMView.ViewRangeMinX = boContainer.ViewRangeMinX;
                 }
             }
-
-            boContainer.HistoROMView.ViewRangeMinX = boContainer.ViewRangeMinX;
-            // This runs last and sets the X and Y range and view range values from the current
-            // curve and event data, after the assignments above.
-            DetectAxisRange();
         }
 
         /// <summary>
@@ -1607,12 +1606,13 @@ namespace PelnoLor.HistoROM.BO.Base.Data.Processors
                 }
                 else
                 {
-                    // Otherwise the left edge moves only to the first event's position,
-                    // x_eventmax, and only when that lies further left than the channel's smallest
-                    // X.
-                    if (x_eventmax < x_min)
+                    // Otherwise the left edge moves only to the oldest event's position, the
+                    // smaller of the first and the last event's, and only when that lies further
+                    // left than the channel's smallest X.
+                    var x_eventoldest = Math.Min(x_eventmin, x_eventmax);
+                    if (x_eventoldest < x_min)
                     {
-                        x_min = x_eventmax;
+                        x_min = x_eventoldest;
                     }
                 }
             }
