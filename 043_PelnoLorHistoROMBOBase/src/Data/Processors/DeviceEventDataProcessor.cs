@@ -191,8 +191,8 @@ namespace PelnoLor.HistoROM.BO.Base.Data.Processors
             string unit = DtmHelper.PrintInchSimplifyUnit(equipmentTagValueUnit);
             if (unit.Equals("ft_in_8") || unit.Equals("ft_in_16"))
             {
-              localizedEvent.ParameterChangeValueNew = DtmHelper.PrintInch(unit, Convert.ToDouble(orgEvent.NewValueAsString));
-              localizedEvent.ParameterChangeValueOld = DtmHelper.PrintInch(unit, Convert.ToDouble(orgEvent.OldValueAsString));
+              localizedEvent.ParameterChangeValueNew = string.IsNullOrEmpty(orgEvent.NewValueAsString) ? string.Empty : DtmHelper.PrintInch(unit, Convert.ToDouble(orgEvent.NewValueAsString));
+              localizedEvent.ParameterChangeValueOld = string.IsNullOrEmpty(orgEvent.OldValueAsString) ? string.Empty : DtmHelper.PrintInch(unit, Convert.ToDouble(orgEvent.OldValueAsString));
             }
             else
             {
@@ -445,7 +445,7 @@ namespace PelnoLor.HistoROM.BO.Base.Data.Processors
           res = ((Hashtable)labelCaptions)["LabelDeviceEventFilterFailure"]?.ToString() + " ->";
           break;
         case 0x10:
-          res = ((Hashtable)labelCaptions)["LabelDeviceEventFilterInformation"].ToString();
+          res = ((Hashtable)labelCaptions)["LabelDeviceEventFilterInformation"]?.ToString();
           break;
         case 0x80:
           res = "-> " + ((Hashtable)labelCaptions)["LabelDeviceEventFilterFailure"]?.ToString();
