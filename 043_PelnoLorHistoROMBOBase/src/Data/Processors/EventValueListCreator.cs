@@ -116,7 +116,7 @@ namespace PelnoLor.HistoROM.BO.Base.Data.Processors
 
                     valueListEntry.OperationHours = GetWellFormedDeviceTimeStamp(operationHours);
 
-                    if(dataContainer.OriginalCurveData.ChannelDateTimes != null && dataContainer.OriginalCurveData.ChannelDateTimes.Length > indexOfNewTimeStamp)
+                    if(dataContainer.OriginalCurveData.ChannelDateTimes != null && dataContainer.OriginalCurveData.ChannelDateTimes.Length > curveIndex)
                     {
                         var dateTimeOfChannel = dataContainer.OriginalCurveData.ChannelDateTimes[curveIndex];
                         valueListEntry.TimeStamp = dateTimeOfChannel.ToString("G");
