@@ -152,14 +152,14 @@ namespace PelnoLor.HistoROM.BO.Base.Data.Processors
 					if (element != null)
 					{
 						string value = element.Attributes["value"].Value;
-						// "now" pins the right edge of the range. Any other value must parse as an
-						// integer.
+						// "now" pins the right edge of the range. Any other value of a literal not
+						// of type "date" must parse as an integer.
 						if (value == "now")
 						{
 							dataContainer.DefaultViewData.ViewRangeMaxX = 0;
 							dataContainer.UpdateViewRangeMaxX = false;
 						}
-						else
+						else if (element.Attributes["type"].Value != "date")
 						{
 							// The literal is a number of seconds added to ViewEndTime as it stands
 							// before the "date" case of this element runs. For example, "-3600"
@@ -858,9 +858,9 @@ namespace PelnoLor.HistoROM.BO.Base.Data.Processors
 					}
 					var value = element.Attributes["value"].Value;
 					var type = element.Attributes["type"].Value;
-					// Values are converted with the current culture, unlike the en-US provider
-					// used elsewhere. A decimal separator in a float4 therefore depends on the
-					// machine.
+					// Integer values are converted with the current culture. A float4 uses the
+					// en-US provider used elsewhere, so its decimal separator does not depend on
+					// the machine.
 					switch (type)
 					{
 						case "bool":
@@ -871,7 +871,7 @@ namespace PelnoLor.HistoROM.BO.Base.Data.Processors
 						}
 						case "float4":
 						{
-							arguments.Add(attributeName, Convert.ToSingle(value));
+							arguments.Add(attributeName, Convert.ToSingle(value, this.englishFormat));
 							break;
 						}
 						case "int1":
