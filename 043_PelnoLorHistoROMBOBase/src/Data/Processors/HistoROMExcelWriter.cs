@@ -240,8 +240,10 @@ namespace PelnoLor.HistoROM.BO.Base.Data.Processors
                 // Remove $ from string.
                 if (tableName.IndexOf('$') > -1)
                 {
-                    // The schema reports sheet names with '$' as the last character; only that
-                    // last character is dropped.
+                    // The schema reports sheet names with '$' as the last character, possibly
+                    // wrapped in quotes; the quotes are trimmed and then that last character is
+                    // dropped.
+                    tableName = tableName.Trim('\'');
                     tableName = tableName.Remove(tableName.Length - 1, 1);
                     
                     // Iterate over all table-names and compare them.
@@ -320,6 +322,7 @@ namespace PelnoLor.HistoROM.BO.Base.Data.Processors
             string extension = string.Empty;
 
             LocalizedString errouMessage = null;
+            bool fileExisted = File.Exists(filepath);
 
             using (OleDbConnection myCon = new OleDbConnection(connectionString))
             {
@@ -444,7 +447,7 @@ namespace PelnoLor.HistoROM.BO.Base.Data.Processors
                                 Log.Error(this, string.Format("rowCount: {0},", rowIndex));
                                 Log.Error(this, string.Format("columnIndex: {0}", columnIndex));
                                 // Rethrown so the outer handler reports the failure and deletes
-                                // the partly written file.
+                                // the partly written file if it was newly created.
                                 throw;
                             }
                         }
@@ -460,8 +463,8 @@ namespace PelnoLor.HistoROM.BO.Base.Data.Processors
                     myCon.Close();
 
                     // File deletion needed in case no table is created before exception (overwriting otherwise does some
-                    // strange things).
-                    if (File.Exists(filepath))
+                    // strange things). A workbook that existed before the export is kept.
+                    if (!fileExisted && File.Exists(filepath))
                     {
                         // try to delete the file. No error handling here since this operation is needed but is not always possible.
                         try
