@@ -130,6 +130,11 @@ namespace PelnoLor.HistoROM.BO.Base.Data.Types
 			this.trendUnitInformationsChannelThree = copy.trendUnitInformationsChannelThree;
 			this.trendUnitInformationsChannelFour = copy.trendUnitInformationsChannelFour;
 			this.IsEventsOnlyMode = copy.IsEventsOnlyMode;
+			this.updateViewRangeMaxX = copy.updateViewRangeMaxX;
+			this.updateViewRangeMinX = copy.updateViewRangeMinX;
+			this.viewStartTime = copy.viewStartTime;
+			this.viewEndTime = copy.viewEndTime;
+			this.viewRangeMinX = copy.viewRangeMinX;
 			// The factors get their own array, so edits on the clone do not reach the source. For
 			// example, a source of {1.5, 2.0} becomes a new array of length 2 with the same
 			// values. A null or empty source leaves this field null.
@@ -166,6 +171,18 @@ namespace PelnoLor.HistoROM.BO.Base.Data.Types
 				// The attributes dictionary is copied through the shared helper, so the clone does
 				// not hold the source's dictionary instance.
 				this.parameterChangedAttributes = PelnoLor.Base.Common.Helper.Helper.CopyDictionary( copy.parameterChangedAttributes );
+			}
+			if ( copy.parameterChangedShortEventsID != null )
+			{
+				this.parameterChangedShortEventsID = ( EnumItemsList )copy.parameterChangedShortEventsID.Clone();
+			}
+			if ( copy.parameterChangedAlternativeEventsID != null )
+			{
+				this.parameterChangedAlternativeEventsID = ( EnumItemsList )copy.parameterChangedAlternativeEventsID.Clone();
+			}
+			if ( copy.parameterEnumerationChangedAttributes != null )
+			{
+				this.parameterEnumerationChangedAttributes = PelnoLor.Base.Common.Helper.Helper.CopyDictionary( copy.parameterEnumerationChangedAttributes );
 			}
 		}
 
