@@ -1476,7 +1476,7 @@ namespace PelnoLor.HistoROM.BO.Base
                 accessInfrastructure.RemoveRequestFromQueue("Sequence_LoadFromFile" + requestIdentifier);
                 // The first argument of TransparentFunctionResult is tmpBool here, where the other
                 // sequences pass true.
-                func_client.FunctionFinishedNotification(context.ExecutionResult.Result.ResponseCode, fih, new TransparentFunctionResult(tmpBool, ((RequestParameters)parameter).RequestQueueEntry));
+                func_client.FunctionFinishedNotification(context.ExecutionResult.Result.ResponseCode, fih, new TransparentFunctionResult(tmpBool, tmpBool ? ((RequestParameters)parameter).RequestQueueEntry : null));
                 tmp = !context.ExecutionResult.IsSuccessful();
                 if (tmp)
                 {
