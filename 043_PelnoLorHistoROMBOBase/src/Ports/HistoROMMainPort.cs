@@ -159,7 +159,8 @@ namespace PelnoLor.HistoROM.BO.Base.Ports
       catch (Exception e)
       {
         Log.Error(this, MethodBase.GetCurrentMethod().Name, e);
-        // Returning without FinalizeState leaves the port stuck in this phase after a failure.
+        // The phase is still completed after a failure so the port is not left stuck in it.
+        this.FinalizeState(-1);
         return;
       }
       this.FinalizeState(-1);
