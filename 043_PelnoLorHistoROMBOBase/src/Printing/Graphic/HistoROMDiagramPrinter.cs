@@ -23,6 +23,8 @@ namespace PelnoLor.HistoROM.BO.Base.Printing.Graphic
 
         private IHistoROMDiagramRenderer diagramRenderer;
 
+        private Font smallFont;
+
         #endregion
 
         #region Constructors
@@ -97,6 +99,12 @@ namespace PelnoLor.HistoROM.BO.Base.Printing.Graphic
             if (disposing)
             {
                 diagramRenderer = null;
+
+                if (smallFont != null)
+                {
+                    smallFont.Dispose();
+                    smallFont = null;
+                }
             }
 
             base.Dispose(disposing);
@@ -106,15 +114,17 @@ namespace PelnoLor.HistoROM.BO.Base.Printing.Graphic
         {
             DbC.RequireParameterNotNull(this, viewModels);
 
-            // The font is disposed when this block ends, while the stripe view models still hold a
-            // reference to it.
-            using (Font smallFont = new Font(FontFamily.GenericSansSerif, 7))
+            // The font is kept by the printer and disposed with it, because the stripe view models
+            // hold a reference to it.
+            if (smallFont == null)
             {
-                foreach (BaseScaleStripeViewModel scaleStripeViewModel in viewModels.Stripes)
-                {
-                    scaleStripeViewModel.TickTextFont = smallFont;
-                    scaleStripeViewModel.AxisTextFont = smallFont;
-                }
+                smallFont = new Font(FontFamily.GenericSansSerif, 7);
+            }
+
+            foreach (BaseScaleStripeViewModel scaleStripeViewModel in viewModels.Stripes)
+            {
+                scaleStripeViewModel.TickTextFont = smallFont;
+                scaleStripeViewModel.AxisTextFont = smallFont;
             }
         }
 
