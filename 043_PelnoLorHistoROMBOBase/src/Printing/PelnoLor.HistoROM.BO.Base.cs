@@ -510,7 +510,7 @@ namespace PelnoLor.HistoROM.BO.Base.Printing.Graphic
                 _RenderState = RenderState.REFRESHPAGE;
                 printJobInformation.TitlePrinted = true;              
             }
-            if (_RenderState == RenderState.REFRESHPAGE || printJobInformation.TitlePrinted)
+            if (_RenderState == RenderState.REFRESHPAGE || (_RenderState == RenderState.INITIALIZING && printJobInformation.TitlePrinted))
             {
                 // The diagram is printed at a fixed size of 700 by 200; the container's
                 // deactivation message is passed along for the case where the diagram cannot show
