@@ -132,10 +132,10 @@ namespace PelnoLor.HistoROM.BO.Base.Printing.Statistic
             bool isInchC4 = DtmHelper.PrintInchSimplifyUnit(unitC4).Equals("ft_in_8") || DtmHelper.PrintInchSimplifyUnit(unitC4).Equals("ft_in_16");
 
 
-            // The conversion of the event value list depends only on the first channel, although
-            // ChangeValuesToInch then checks all four channels itself. If channel one is hidden or
-            // not in feet and inches, no event value of any channel is converted.
-            if (isInchC1)
+            // The event value list is converted when any visible channel is in feet and inches;
+            // ChangeValuesToInch then checks all four channels itself. If no visible channel is in
+            // feet and inches, no event value of any channel is converted.
+            if (isInchC1 || isInchC2 || isInchC3 || isInchC4)
             {
                 foreach (BoHistoROMEventValueListElement singleElement in boHistoROMDataContainer.HistoRomEventValueList)
                 {
