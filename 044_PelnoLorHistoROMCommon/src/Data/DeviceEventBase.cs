@@ -49,8 +49,12 @@ namespace PelnoLor.HistoROM.Common.Data
                 string[] splitted = timeStampDevice.Split('d', 'h', 'm', 's');
 
                 if (splitted.Length >= 4)
-                    timeSpan = new TimeSpan(Convert.ToInt32(splitted[0]), Convert.ToInt32(splitted[1]), Convert.ToInt32(splitted[2]),
+                {
+                    timeSpan = new TimeSpan(Math.Abs(Convert.ToInt32(splitted[0])), Convert.ToInt32(splitted[1]), Convert.ToInt32(splitted[2]),
                                        Convert.ToInt32(splitted[3]));
+                    if (timeStampDevice.TrimStart().StartsWith("-"))
+                        timeSpan = timeSpan.Negate();
+                }
                 else
                     Log.Error(typeof(DeviceEventBase).FullName, "GetTimeSpanFromDeviceTimeStamp(): unknown input: " + timeStampDevice);
             }
@@ -82,8 +86,12 @@ namespace PelnoLor.HistoROM.Common.Data
                 if (splitted[0].Length > 7)
                     timeSpan = DateTime.Now - DateTime.Parse(timeStampList);
                 else
-                    timeSpan = new TimeSpan(Convert.ToInt32(splitted[0]), Convert.ToInt32(splitted[1]), Convert.ToInt32(splitted[2]),
+                {
+                    timeSpan = new TimeSpan(Math.Abs(Convert.ToInt32(splitted[0])), Convert.ToInt32(splitted[1]), Convert.ToInt32(splitted[2]),
                                        Convert.ToInt32(splitted[3]));
+                    if (timeStampList.TrimStart().StartsWith("-"))
+                        timeSpan = timeSpan.Negate();
+                }
             }
             catch (Exception ex)
             {
