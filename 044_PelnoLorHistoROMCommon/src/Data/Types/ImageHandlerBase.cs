@@ -50,7 +50,10 @@ namespace PelnoLor.HistoROM.Common.Data.Types
         // Text that is not valid Base64 throws FormatException.
         using (var sourceStream = new MemoryStream(Convert.FromBase64String(base64)))
         {
-          img = new Bitmap(sourceStream);
+          using (var decoded = new Bitmap(sourceStream))
+          {
+            img = new Bitmap(decoded);
+          }
           sourceStream.Close();
         }
       }
