@@ -207,7 +207,7 @@ namespace PelnoLor.HistoROM.Common.Data.Types.Transport
       
       if(base.Equals(obj))
       {
-        return false;
+        return true;
       }
       
       return (this == obj);
