@@ -227,7 +227,7 @@ namespace PelnoLor.HistoROM.Common.Data.Types.Transport
                 return false;
 
             if (base.Equals(obj))
-                return false;
+                return true;
 
             return (this == obj);
         }
