@@ -188,7 +188,7 @@ namespace PelnoLor.HistoROM.Common.Data.Types.Transport
 
             if (base.Equals(obj))
             {
-                return false;
+                return true;
             }
 
             return this == obj;
