@@ -324,7 +324,7 @@ namespace PelnoLor.HistoROM.Common.Data.Types.Transport
         /// Compare to objects
         /// </summary>
         /// <param name="obj">Object to compare to this instance</param>
-        /// <returns>Always false, two instances are never treated as equal</returns> 
+        /// <returns>True only for this same instance</returns> 
         public override bool Equals(Object obj)
         {
             //Check for null and compare run-time types.
@@ -332,10 +332,10 @@ namespace PelnoLor.HistoROM.Common.Data.Types.Transport
             {
                 return false;
             }
-            //"Two" objects are never the same.
+            //Only the same instance is equal.
             if (base.Equals(obj))
             {
-                return false;
+                return true;
             }
             return this == obj;
         }
