@@ -238,6 +238,7 @@ namespace PelnoLor.HistoROM.Common.Data.Types.Transport
                 this.selected = copy.selected;
 
                 this.isRealDateTime = copy.isRealDateTime;
+                this.IsParameterChanged = copy.IsParameterChanged;
             }
             else
             {
