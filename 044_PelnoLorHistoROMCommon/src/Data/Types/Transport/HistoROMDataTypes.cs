@@ -198,7 +198,7 @@ namespace PelnoLor.HistoROM.Common.Data.Types.Transport
 				return false;
 			else
 			{
-				if ( base.Equals(obj) )
+				if ( !base.Equals(obj) )
 					return false;
 			}
 			return ( this == obj );
