@@ -100,7 +100,10 @@ namespace PelnoLor.HistoROM.Common.PresentationLayer.Diagram
             this.dataContainer = histoROMDataContainer;
 
             ContentViewModel viewModel = (ContentViewModel)((SectionViewModel)this.Core.ViewModel.LookupSection("DiagramContent")).Content;
-            this.SetViewModelTickTextInfo(histoROMView, histoROMCurveData);
+            if(histoROMCurveData != null)
+            {
+                this.SetViewModelTickTextInfo(histoROMView, histoROMCurveData);
+            }
             this.SetScaleTickTextInfo(histoROMCurveData, operationHour, dateTimeStamp);
             this.SetCursor(histoROMDataContainer);
 
