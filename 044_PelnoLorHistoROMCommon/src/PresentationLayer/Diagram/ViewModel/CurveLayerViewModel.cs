@@ -54,7 +54,7 @@ namespace PelnoLor.HistoROM.Common.PresentationLayer.Diagram.ViewModel
 		/// </summary>
 		private void ResetScaleY(PointF[] data)
 		{
-			if (data == null)
+			if (data == null || data.Length == 0)
 			{
 				return;
 			}
