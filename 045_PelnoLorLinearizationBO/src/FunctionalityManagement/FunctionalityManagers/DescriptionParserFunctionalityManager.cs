@@ -781,6 +781,8 @@ namespace PelnoLor.Linearization.BO.FunctionalityManagement.FunctionalityManager
 			XmlNamespaceManager namespaceManager)
 		{
 			var blocks = new DataModelElement(null, "Blocks");
+			HasTanks = false;
+			HasSettingspage = false;
 			XmlNodeList xmlBlockElements = descriptionDocument.SelectNodes("//li:Blocks", namespaceManager);
 			// Blocks are read only if exactly one Blocks element exists. Otherwise the returned
 			// element has no children.
@@ -872,8 +874,8 @@ namespace PelnoLor.Linearization.BO.FunctionalityManagement.FunctionalityManager
                             break;
                         case "Tanks":
                             tanks.AddChild(ParseNodeTanks(xmlSubTableElement));
-                            // These flags are never reset in this class. Once one table sets them,
-                            // they stay true for this instance.
+                            // These flags are reset when the blocks are parsed. Once one table sets
+                            // them, they stay true for that description.
                             HasTanks = true;
                             break;
                         case "SettingsParameters":
@@ -1113,11 +1115,14 @@ namespace PelnoLor.Linearization.BO.FunctionalityManagement.FunctionalityManager
             IDictionary tanks = new Hashtable();
             if (tanksNode?.ChildNodes != null)
             {
-                // The tank elements are found through the first child's name across the whole
-                // document, in numeric sortKey order. Their uniqueIds are collected in that order.
-                XPathNodeIterator iterator = CreateSortedXPathIterator(tanksNode.OwnerDocument,
-                                                                            tanksNode.FirstChild,
-                                                                            XmlSortOrder.Ascending, XmlDataType.Number);
+                // The tank elements are found through the first child's name among the children of
+                // this Tanks element, in numeric sortKey order. Their uniqueIds are collected in that order.
+                var tanksNavigator = tanksNode.CreateNavigator();
+                var tankExpression = tanksNavigator.Compile("li:" + tanksNode.FirstChild.Name);
+                tankExpression.SetContext(CreateNameSpaceManager(tanksNode.OwnerDocument));
+                tankExpression.AddSort(tanksNavigator.Compile(SortKey), XmlSortOrder.Ascending, XmlCaseOrder.None,
+                                       string.Empty, XmlDataType.Number);
+                XPathNodeIterator iterator = tanksNavigator.Select(tankExpression);
                 while (iterator.MoveNext())
                 {
                     XPathNavigator curPos = iterator.Current;
