@@ -64,9 +64,9 @@ namespace PelnoLor.Linearization.BO.FunctionalityManagement.FunctionalityManager
             DbC.Require(this, (possibleServiceObject != null), "This should always be a Success!");
             
 
-            DataModelElement mappingParameterNode = null, evaluationsNode = null;
+            DataModelElement mappingParameterNode = null, evaluationsNode = null, localization = null;
             // Each value is cast to DataModelElement, so any other item type throws here. Paths
-            // other than the two below are ignored, and if a path repeats, the last element wins.
+            // other than the three below are ignored, and if a path repeats, the last element wins.
             foreach (DataModelElement node in values)
             {
                 switch (node.ParameterPath)
@@ -76,6 +76,9 @@ namespace PelnoLor.Linearization.BO.FunctionalityManagement.FunctionalityManager
                         break;
                     case "Evaluations":
                         evaluationsNode = node;
+                        break;
+                    case "Localizations":
+                        localization = node;
                         break;
                 }
             }
