@@ -225,10 +225,11 @@ namespace PelnoLor.Linearization.Common.ComponentLayer.Presentation {
                 // The container must be stored before OnGetToolBarInformation runs, because that
                 // method reads from this.container.
                 this.container = newContainer.Clone() as BoLinearizationDataContainer;
+                youMustSetToolbarInformation = false;
                 OnGetToolBarInformation();
                 // Clears bSave so the container is not cloned a second time, since it was just
                 // stored.
-                bSave = youMustSetToolbarInformation = false;
+                bSave = false;
             }
 
             if (bSave) {
