@@ -702,7 +702,7 @@ namespace PelnoLor.Linearization.Common.ComponentLayer.Presentation {
 			accessorToBrinoLinInfrastructure.AddRequestToQueue("StateController.SequenceTimer" + context.RequestIdentifier);
 			accessorToBrinoLinInfrastructure.Sequence_DelayRequest(context.NewChild(), milliSeconds);
 			accessorToBrinoLinInfrastructure.RemoveRequestFromQueue("StateController.SequenceTimer" + context.RequestIdentifier);
-			((BoIncident)initializeIncident).SetTimeStamp();
+			((BoIncident)initializeIncident)?.SetTimeStamp();
 			UpdateIncidentMessages(initializeIncident);
 			FunctionManagerRequest(137, functionIdentifier, boRefRequestParameters, false);
 			// This is set after the request, and it blocks every further settings page request in
