@@ -90,9 +90,9 @@ namespace PelnoLor.Linearization.Common.Data.DescriptionModel
         /// </summary>
         public int NoteCount
         {
-            // This is valid only after Insert has been called on a root node. Before that the
-            // child table is null and this throws NullReferenceException.
-            get { return this.internalNodes.Values.Count; }
+            // Before Insert has been called on a root node, and on any non-root node, the child
+            // table is null and this returns zero.
+            get { return this.internalNodes == null ? 0 : this.internalNodes.Values.Count; }
         }
 
         /// <summary>
