@@ -158,14 +158,14 @@ namespace PelnoLor.Linearization.Common.Data.DescriptionModel
             {
                 Hashtable currentLocale = localizations[identifier] as Hashtable;
                 DbC.Require(this, currentLocale != null, "This must be a Hashtable!");
-                // The state branch is taken only when the table has exactly two entries, e.g. both
-                // 0 and 1. A table with a single state key goes to the plain culture lookup below.
-                if (currentLocale.Count == 2 && (currentLocale.Contains(0) || currentLocale.Contains(1)))
+                // The state branch is taken whenever the table holds key 0 or key 1. Other tables
+                // go to the plain culture lookup below.
+                if (currentLocale.Contains(0) || currentLocale.Contains(1))
                 {
                     // onlineParam must start with a bool here. An empty array throws
                     // IndexOutOfRangeException and a non-bool value throws InvalidCastException.
                     bool online = (bool) onlineParam[0];
-                    if (currentLocale.Contains(0))
+                    if (currentLocale.Contains(0) || currentLocale.Contains(1))
                     {
                         if (online)
                         {
