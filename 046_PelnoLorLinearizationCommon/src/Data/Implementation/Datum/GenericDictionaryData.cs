@@ -57,12 +57,11 @@ namespace PelnoLor.Linearization.Common.Data.Implementation.Datum
         /// <returns>Returns HashCode.</returns>
         public override int GetHashCode()
         {
-            var paretnHashValue = (this.ParentControl == null) ? 0 : this.ParentControl.GetHashCode();
-            var boxedValueHashValue = (this.BoxedValue == null) ? 0 : this.BoxedValue.GetHashCode();
+            var boxedValueHashValue = (this.UnboxedValue == null) ? 0 : this.UnboxedValue.Count;
 
-            // ReferenceId must not be null, or this throws NullReferenceException. A null parent
-            // or value counts as 0.
-            return this.ReferenceId.GetHashCode() ^ paretnHashValue ^ boxedValueHashValue;
+            // Only the number of entries is used, so objects with equal contents hash alike. A
+            // null value counts as 0.
+            return boxedValueHashValue;
         }
 
         /// <summary>
@@ -96,29 +95,29 @@ namespace PelnoLor.Linearization.Common.Data.Implementation.Datum
                         {
                             foreach (DictionaryEntry objSingleValue in data.UnboxedValue)
                             {
-                                isEquals = singleValue.Key == objSingleValue.Key;
+                                if (!object.Equals(singleValue.Key, objSingleValue.Key))
+                                {
+                                    continue;
+                                }
+
                                 if (singleValue.Value is IDictionary)
                                 {
                                     isEquals = isEquals && this.EqualsDictionary(singleValue.Value as IDictionary, objSingleValue.Value as IDictionary);
                                 }
-
-                                if (singleValue.Value is DictionaryData)
+                                else if (singleValue.Value is DictionaryData)
                                 {
                                     DictionaryData dictionaryData = singleValue.Value as DictionaryData;
                                     isEquals = isEquals && dictionaryData.Equals(objSingleValue.Value);
                                 }
                                 else
                                 {
-                                    isEquals = isEquals && (objSingleValue.Value == singleValue.Value);
+                                    isEquals = isEquals && object.Equals(objSingleValue.Value, singleValue.Value);
                                 }
 
                                 if (!isEquals)
                                 {
                                     break;
                                 }
-
-                                var objVal = data.UnboxedValue[singleValue.Key];
-                                isEquals = objVal != null && objVal.Equals(singleValue.Value);
                             }
                         }
 
