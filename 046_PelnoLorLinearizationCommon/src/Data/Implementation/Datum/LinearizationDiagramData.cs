@@ -71,7 +71,9 @@ namespace PelnoLor.Linearization.Common.Data.Implementation.Datum
                 color = copy.color;
                 rangeXAxis = copy.rangeXAxis;
                 rangeYAxis = copy.rangeYAxis;
-                curveData = copy.curveData;
+                id = copy.id;
+                possibleUnits = copy.possibleUnits;
+                curveData = (null != copy.curveData) ? (PointF[])copy.curveData.Clone() : null;
                 visibility = copy.visibility;
                 curveUnitXAxse = copy.curveUnitXAxse;
                 curveUnitYAxse = copy.curveUnitYAxse;
