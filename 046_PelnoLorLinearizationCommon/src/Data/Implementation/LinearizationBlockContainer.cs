@@ -54,10 +54,11 @@ namespace PelnoLor.Linearization.Common.Data.Implementation
             this.tables = new Hashtable();
             #endregion Init Data Members
 
-            // With a null source the copy holds no tables. The id and label are never taken from
-            // the source, so the copy keeps 0 and null.
+            // With a null source the copy holds no tables, and its id and label stay 0 and null.
             if (linearizationBlockContainer != null)
             {
+                this.uniqueId = linearizationBlockContainer.uniqueId;
+                this.label = linearizationBlockContainer.label;
                 // The dirty state is carried over so that the copy reports unsaved edits the same
                 // way the source does.
                 isDirty = linearizationBlockContainer.isDirty;
@@ -178,19 +179,17 @@ namespace PelnoLor.Linearization.Common.Data.Implementation
                 {//both objects not null and same count
                     #region Init Local Members
                     ArrayList keyList1 = new ArrayList(tables.Keys);
-                    ArrayList keyList2 = new ArrayList(c.tables.Keys);
                     #endregion Init Local Members
-                    // Tables are paired by position in each Hashtable's key order, not by key, so
-                    // the pairing only lines up when both blocks hold the same keys and enumerate
-                    // them in the same order.
+                    // Tables are paired by key; a table whose key is missing from the other block
+                    // is compared with null so that all of its data is reported.
                     for (int i = 0; i < tables.Count; i++)
                     {//plot data
                         #region Set b
-                        LinearizationTableContainer b = c.tables[keyList2[i]] as LinearizationTableContainer;
+                        LinearizationTableContainer b = c.tables[keyList1[i]] as LinearizationTableContainer;
                         #endregion Set b
 
                         #region assertions
-                        DbC.Require(this, b != null,
+                        DbC.Require(this, b != null || !c.tables.Contains(keyList1[i]),
                             "This should be a LinearizationTableContainer!"
                             );
                         #endregion
