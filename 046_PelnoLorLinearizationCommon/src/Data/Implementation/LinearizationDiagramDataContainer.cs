@@ -194,7 +194,7 @@ namespace PelnoLor.Linearization.Common.Data.Implementation
       // Written as <Count><Count>n</Count></Count>, the nesting that ReadSubContainer steps
       // through.
       writer.WriteStartElement(Count);
-        writer.WriteElementString(Count, (points.Length).ToString());
+        writer.WriteElementString(Count, (Array.FindAll(points, p => !p.IsEmpty).Length).ToString());
       writer.WriteEndElement();
       WritePoints(writer, points);
       writer.WriteEndElement();
@@ -204,8 +204,8 @@ namespace PelnoLor.Linearization.Common.Data.Implementation
     {
       foreach (PointF point in points)
       {
-        // PointF.IsEmpty is true only for (0,0); such points produce no Point element, while the
-        // count still includes them.
+        // PointF.IsEmpty is true only for (0,0); such points produce no Point element, and the
+        // count leaves them out.
         if (!point.IsEmpty)
         {
           writer.WriteStartElement("Point");
