@@ -54,11 +54,11 @@ namespace PelnoLor.Linearization.Common.Data.Implementation
         /// <param name="linearizationTableContainer">LinearizationTableContainer to copy</param>
         public LinearizationTableContainer(LinearizationTableContainer linearizationTableContainer)
         {
-            // The source must not be null, and neither may its DataTable, since both are
-            // dereferenced below. IsDirty is not taken over, so a copy always starts clean.
+            // The source must not be null, since it is dereferenced below; a source without a
+            // DataTable yields a copy without one. IsDirty is not taken over, so a copy always starts clean.
             LinearizationDataTable temp = null;
 
-            var ldtd = linearizationTableContainer.DataTable.BoxedValue as LinearizationDataTable;
+            var ldtd = linearizationTableContainer.DataTable?.BoxedValue as LinearizationDataTable;
             if (ldtd?.InformationTable != null)
             {
                 temp = (LinearizationDataTable)ldtd.Clone();
@@ -256,9 +256,9 @@ namespace PelnoLor.Linearization.Common.Data.Implementation
             else
             {
                 // For anything that is not a container, the table, its read-only flag and the
-                // diagram are all reported as different. DataTable must not be null here.
+                // diagram are all reported as different. A null DataTable leaves both slots null.
                 result[0] = DataTable;
-                result[1] = DataTable.ReadOnly;
+                result[1] = DataTable?.ReadOnly;
                 result[2] = DiagramDataContainer;
                 result = ComparableHelper.SetResultArray(result, TankDataContainer?.Comparable(null));
             }
