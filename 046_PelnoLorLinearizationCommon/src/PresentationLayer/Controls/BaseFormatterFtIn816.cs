@@ -41,7 +41,7 @@ namespace PelnoLor.Linearization.Common.PresentationLayer.Controls
                     if (format.Equals("ft_in_16") || format.Equals("ft_in_8"))
                     {
                         // use the real LANLAVAN formatting method
-                        return IXRORO.Common.DtmHelper.PrintInch(format, (double)arg); 
+                        return IXRORO.Common.DtmHelper.PrintInch(format, arg is float ? (double)(float)arg : (double)arg); 
                     }
                 }
                 catch (Exception)
