@@ -730,14 +730,7 @@ namespace PelnoLor.Linearization.Common.PresentationLayer.Controls
                     else
                     {
                         this.GridView.FocusedRowHandle = this.GridView.FocusedRowHandle = 0;
-                        if (this.GridView.FocusedColumn != null)
-                        {
-                            this.GridView.FocusedColumn.AbsoluteIndex = 2;
-                        }
-                        else
-                        {
-                            this.GridView.FocusedColumn = this.GridView.Columns[2];
-                        }
+                        this.GridView.FocusedColumn = this.GridView.Columns[2];
                     }
 
                     // Each Return publishes the table, so the cell just committed reaches the
