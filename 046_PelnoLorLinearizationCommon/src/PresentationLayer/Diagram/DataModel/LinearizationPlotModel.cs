@@ -44,6 +44,10 @@ namespace PelnoLor.Linearization.Common.PresentationLayer.Diagram.DataModel
                         this.curve = new PointF[value.Length];
                         value.CopyTo(this.curve, 0);
                     }
+                    else
+                    {
+                        this.curve = new PointF[0];
+                    }
 
                     if (this.DataChanged != null)
                     {
