@@ -259,7 +259,7 @@ namespace PelnoLor.Linearization.Common.PresentationLayer.ViewModel
                             diagram.AccessResetDiagramZoom = true;
 
                             // The array holds the Y range at index 0 and the X range at index 1.
-                            if (args.PCSWValue.BoxedValue is object[] scales && scales.Length > 0)
+                            if (args.PCSWValue.BoxedValue is object[] scales && scales.Length > 1)
                             {
                                 diagram.AccessRangeX = (ScaleRange) scales[1];
                                 diagram.AccessRangeY = (ScaleRange) scales[0];
