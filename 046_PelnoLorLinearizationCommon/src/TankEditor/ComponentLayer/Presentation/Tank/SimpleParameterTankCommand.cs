@@ -377,6 +377,7 @@ namespace PelnoLor.Linearization.Common.TankEditor.ComponentLayer.Presentation.T
                 }
                 else
                 {
+                    value = Value;
                     typeError = string.Empty;
                 }
             }
