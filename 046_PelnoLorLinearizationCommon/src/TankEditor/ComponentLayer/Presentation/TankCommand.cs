@@ -317,8 +317,9 @@ namespace PelnoLor.Linearization.Common.TankEditor.ComponentLayer.Presentation
         protected virtual void OnUpdate()
         {
             // Goes through the public setters, so each property raises its event only if the
-            // determined value differs. Enabled is not part of this refresh.
+            // determined value differs. Enabled is part of this refresh.
             Label = DetermineLabel();
+            IsEnabled = DetermineEnabled();
             IsVisible = DetermineVisible();
             Checked = DetermineChecked();
             BackColor = DetermineBackColor();
