@@ -60,9 +60,9 @@ namespace PelnoLor.Linearization.Common.TankEditor.ComponentLayer.Presentation
         {
             base.OnUpdate();
 
-            // Writes the field directly, so a colour change made by an update raises no
+            // Goes through the property, so a colour change made by an update raises the
             // ForeColorChanged event.
-            foreColor = DetermineForeColor();
+            ForeColor = DetermineForeColor();
         }
 
         /// <summary>
