@@ -53,9 +53,9 @@ namespace PelnoLor.Linearization.Common.TankEditor.DataTypes
     /// <param name="linTankDataContainer">The BoLinTankDataContainer from which to read the values.</param>
     public BoLinTankDataContainer(BoLinTankDataContainer linTankDataContainer)
     {
-      // The resolver dictionary is shared, not copied. Disposing either instance clears it for
-      // both.
-      tankResolver = linTankDataContainer.tankResolver;
+      // The resolver dictionary is copied, so disposing either instance leaves the other's
+      // lookup intact.
+      tankResolver = linTankDataContainer.tankResolver == null ? null : new Hashtable(linTankDataContainer.tankResolver);
       if (linTankDataContainer.BoTankSession != null)
       {
         // Session and global info are cloned only when present. Incidents, the message tables and
@@ -380,7 +380,7 @@ namespace PelnoLor.Linearization.Common.TankEditor.DataTypes
 
         if (this.tankResolver != null)
         {
-          // Clearing also empties the dictionary for every clone sharing it.
+          // Clearing also empties the dictionary given to SetTankResolver.
           this.tankResolver.Clear();
           this.tankResolver = null;
         }
