@@ -21,6 +21,7 @@ namespace PelnoLor.Linearization.Common.TankEditor.DataTypes
         /// </summary>
         public BoTankTable()
         {
+            rows = new ArrayList();
         }
 
         /// <summary>
@@ -29,8 +30,8 @@ namespace PelnoLor.Linearization.Common.TankEditor.DataTypes
         /// <param name="rows">The collection of rows to initialize the tank table with.</param>
         public BoTankTable(ICollection rows)
         {
-            // The parameterless constructor leaves rows null, so only this constructor and the
-            // copy constructor give a table whose count, rows and values can be read.
+            // The parameterless constructor starts with an empty row list; this constructor fills
+            // the table from the given collection.
             if (rows == null)
             {
                 throw new ArgumentNullException("rows", "The given row list is null.");
@@ -244,7 +245,7 @@ namespace PelnoLor.Linearization.Common.TankEditor.DataTypes
 
         public override int GetHashCode()
         {
-            return rows?.GetHashCode() ?? 0;
+            return rows?.Count ?? 0;
         }
 
         /// <summary>
