@@ -230,9 +230,8 @@ namespace PelnoLor.Linearization.Common.TankEditor.DataTypes {
                                 foreach (BoTankTableColumn second in otherBoTable.tableColumns) {
                                     if (first.UniqueId == second.UniqueId) {
                                         // A pair counts as matching only if its index, label and
-                                        // item data type are equal. The whole comparison can still
-                                        // return null if any one pair matches and the tables and
-                                        // units are equal.
+                                        // item data type are equal. Any pair that does not match
+                                        // makes the whole comparison report a difference.
                                         bool criteriaMatchPerRow = first.Index == second.Index;
                                         criteriaMatchPerRow = criteriaMatchPerRow && first.Label == second.Label;
                                         criteriaMatchPerRow = criteriaMatchPerRow && first.ItemDataType == second.ItemDataType;
@@ -241,6 +240,8 @@ namespace PelnoLor.Linearization.Common.TankEditor.DataTypes {
                                             if (Value.Equals(otherBoTable.Value) && Unit.Equals(otherBoTable.Unit)) {
                                                 dataSet = null;
                                             }
+                                        } else {
+                                            return this;
                                         }
                                         // Stops searching the other table once a column with the
                                         // same ID is found, so each column is paired at most once.
