@@ -131,9 +131,12 @@ namespace PelnoLor.Linearization.Common.TankEditor.Parameter
         /// <returns></returns>
         public override bool Equals (object obj)
         {
-            // The direct cast throws for objects of other types, and a null obj throws when
-            // otherSet is read.
-            TankParameterPropertySet otherSet = (TankParameterPropertySet)obj;
+            // Null and objects of other types are never equal to this set.
+            TankParameterPropertySet otherSet = obj as TankParameterPropertySet;
+            if (otherSet == null)
+            {
+                return false;
+            }
             if ((value == null) != (otherSet.value == null))
             {
                 return false;
