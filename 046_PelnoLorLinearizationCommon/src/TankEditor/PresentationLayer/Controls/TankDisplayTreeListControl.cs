@@ -49,10 +49,10 @@ namespace PelnoLor.Linearization.Common.TankEditor.PresentationLayer.Controls {
         }
 
         nodeInfo = (ArrayList) eventArgs.Node.Tag;
-        // The Tag list is read at VisibleIndex - 1, so the number column (index 0) is never looked
+        // The Tag list is read at VisibleIndex, and the number column (index 0) is never looked
         // up and keeps the transparent colour.
         if (eventArgs.Column.VisibleIndex > 0) {    // ! column: no
-          Pair nodeMetaInfo = (Pair) nodeInfo[eventArgs.Column.VisibleIndex - 1];
+          Pair nodeMetaInfo = (Pair) nodeInfo[eventArgs.Column.VisibleIndex];
           backColor = (Color) nodeMetaInfo.Item2;
         }
 
@@ -97,8 +97,8 @@ namespace PelnoLor.Linearization.Common.TankEditor.PresentationLayer.Controls {
         string text = eventArgs.Value.ToString();
         text = text.Trim();
 
-        // The Tag is indexed with the visible column before the shift below. This is unlike the
-        // draw handler, which uses VisibleIndex - 1.
+        // The Tag is indexed with the visible column before the shift below. This matches the
+        // draw handler, which also uses VisibleIndex.
         nodeInfo = (Pair) ((ArrayList) eventArgs.Node.Tag)[cellPosition.Column];
         backColor = (Color) nodeInfo.Item2;
 
@@ -238,11 +238,11 @@ namespace PelnoLor.Linearization.Common.TankEditor.PresentationLayer.Controls {
         TreeListNode myNode = Nodes[cell.CellPosition.Row];
 
         if (myNode != null) {
-          // Column + 1 skips the number column when setting the displayed value. The Tag list,
-          // however, is indexed with the unshifted column.
+          // Column + 1 skips the number column when setting the displayed value. The Tag list
+          // is indexed with the same shifted column.
           myNode.SetValue(cell.CellPosition.Column + 1, cell.CellProperty.Text);  // ! 1 id column
-          Pair nodeInfo = (Pair)((ArrayList)myNode.Tag)[cell.CellPosition.Column];
-          ((ArrayList)myNode.Tag)[cell.CellPosition.Column] = new Pair(nodeInfo.Item1, cell.CellProperty.BgColor);
+          Pair nodeInfo = (Pair)((ArrayList)myNode.Tag)[cell.CellPosition.Column + 1];
+          ((ArrayList)myNode.Tag)[cell.CellPosition.Column + 1] = new Pair(nodeInfo.Item1, cell.CellProperty.BgColor);
         }
       }
   }
