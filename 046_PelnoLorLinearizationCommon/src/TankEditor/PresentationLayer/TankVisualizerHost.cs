@@ -388,9 +388,10 @@ namespace PelnoLor.Linearization.Common.TankEditor.PresentationLayer
 			String	parameterId;
 			int		accIt;
 
-			// Extract the core parameter ID.
+			// Extract the core parameter ID. Trailing dots end the designator.
 			//
-			accIt = designator.IndexOf('.');
+			designator = designator.TrimEnd('.');
+			accIt = designator.IndexOfAny(new char[] { '.', '[' });
 			if (accIt < 0)
 			{
 				parameterId = designator;
@@ -399,7 +400,7 @@ namespace PelnoLor.Linearization.Common.TankEditor.PresentationLayer
 			else
 			{
 				parameterId = designator.Substring(0, accIt);
-				designator = designator.Substring(accIt + 1);
+				designator = designator.Substring(accIt);
 			}
 
 			// Extract indexers / column accessors.
@@ -524,7 +525,7 @@ namespace PelnoLor.Linearization.Common.TankEditor.PresentationLayer
 						break;
 					}
 
-					designator = designator.Substring(accIt + 1);
+					designator = designator.Substring(accIt);
 				}
 				else
 				{
