@@ -87,7 +87,7 @@ namespace PelnoLor.Linearization.Common.TankEditor.PresentationLayer
 
 				// Now find column if requested.
 				//
-				if (columnId.Length != 0 || columnIndex > 0)
+				if (columnId.Length != 0 || columnIndex >= 0)
 				{
 					if (columnId.Length != 0)
 					{
