@@ -404,9 +404,13 @@ namespace PelnoLor.Linearization.Common.TankEditor.TankVisualization.Implementat
         {
             double dArg = m_Levels[ulStep] - BaseSphereX();
 
-            // This gives NaN when the level is beyond the sphere. The area check then fails,
-            // because comparisons with NaN are false, and the step contributes 0.
+            // This gives NaN when the level is beyond the sphere. Such a radius is reported as a
+            // failure, so the step contributes 0.
             dRadius = Math.Sqrt(BaseRadius * BaseRadius - dArg * dArg);
+            if (double.IsNaN(dRadius))
+            {
+                return false;
+            }
 
             return true;
         }
