@@ -101,12 +101,17 @@ namespace PelnoLor.Linearization.Common.TankEditor.TankVisualization.Implementat
             double height)
         {
             // The diameters are swapped so that the cone apex lies past the smaller end. Equal
-            // diameters divide by zero in ch1.
+            // diameters form a cylinder and are handled separately.
             if (bottomDiameter < topDiameter)
             {
                 double temp = bottomDiameter;
                 bottomDiameter = topDiameter;
                 topDiameter = temp;
+            }
+
+            if (bottomDiameter == topDiameter)
+            {
+                return CalculateCylinderVolume(bottomDiameter, height);
             }
 
             // ch1 is the full cone height by similar triangles. The smaller cone above the cut is
