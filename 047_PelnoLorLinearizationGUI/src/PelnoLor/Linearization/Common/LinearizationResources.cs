@@ -573,10 +573,10 @@ namespace PelnoLor.Linearization.Common
                     "F920C498-B198-4763-8283-70296F3C3883",
                         // The unique GUID of the resource
 
-                    "Reset to the last zoom area.",
+                    "Choose the blocks to display.",
                         // The string in the default language
 
-                    "The undo zoom hint tool tip."
+                    "The choose blocks hint tool tip."
                         // A comment for the translator giving background information...
                     );
 
@@ -592,10 +592,10 @@ namespace PelnoLor.Linearization.Common
                     "C416D75A-94C4-45BD-894A-D0D8A65FEDC3",
                         // The unique GUID of the resource
 
-                    "Reset to the last zoom area.",
+                    "Choose the tables to display.",
                         // The string in the default language
 
-                    "The undo zoom hint tool tip."
+                    "The choose tables hint tool tip."
                         // A comment for the translator giving background information...
                     );
 
