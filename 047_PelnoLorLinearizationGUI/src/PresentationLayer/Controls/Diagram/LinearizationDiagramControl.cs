@@ -280,6 +280,8 @@ namespace PelnoLor.Linearization.Common.PresentationLayer.Controls.Diagram
 
                 ContextMenu?.Dispose();
             }
+
+            base.Dispose(disposing);
         }
 
         protected void HandleZoomRectSpawningEnded(BaseDiagramControl sender, ZoomRectSpawningEndedEventArgs eventArgs)
