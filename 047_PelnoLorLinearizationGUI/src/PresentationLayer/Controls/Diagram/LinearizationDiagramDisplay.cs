@@ -148,10 +148,16 @@ namespace PelnoLor.Linearization.GUI.PresentationLayer.Controls.Diagram
 
         /// <summary>
         /// This runs InitializeComponent a second time. That creates new menu items and a new
-        /// diagram control, and adds that control next to the existing one.
+        /// diagram control, which takes the place of the existing one.
         /// </summary>
         public void Initialize()
         {
+            if (this.linearizationDiagram != null)
+            {
+                this.linearizationDiagram.ZoomRectSpawningEnded -= new ZoomRectSpawningEndedHandler(this.HandleZoomRectSpawningEnded);
+                base.Controls.Remove(this.linearizationDiagram);
+                this.linearizationDiagram.Dispose();
+            }
             this.InitializeComponent();
         }
 
