@@ -259,7 +259,10 @@ namespace PelnoLor.Linearization.GUI.TankEditor.ComponentLayer.Presentation.Tank
 								this.typeError = (string) MessagesText[TypeId];
 						}
 						else
+						{
+							TestResult = (double) d;
 							this.typeError = String.Empty;
+						}
 					}
 					else if (DtmHelper.IsNullOrEmptyString(MyLabel))
 					{   // empty number
