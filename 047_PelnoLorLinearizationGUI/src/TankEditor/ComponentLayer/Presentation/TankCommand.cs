@@ -329,7 +329,7 @@ namespace PelnoLor.Linearization.GUI.TankEditor.ComponentLayer.Presentation
             // The Notify*DataChange helpers build the path from viewModelRef plus propertyName and
             // send a typed value through Env.
             string referencePath = BaseDataReferences.BuildReferencePath(viewModelRef, new string[] { propertyName });
-            this.NotifyDataChange(new PCSWValueBoolean(referencePath, false));
+            this.NotifyDataChange(new PCSWValueBoolean(referencePath, data));
         }
 
         protected virtual void NotifyGenericDataChange(string viewModelRef, string propertyName, object data)
