@@ -50,9 +50,9 @@ namespace PelnoLor.Linearization.GUI.TankEditor.ComponentLayer.Presentation
 		protected override void OnUpdate()
 		{
 			base.OnUpdate();
-			// The field is written directly, so a colour computed here raises no ForeColorChanged
-			// event and bound views stay on the old colour.
-			this.foreColor = this.DetermineForeColor();
+			// The property is set, so a newly computed colour raises the ForeColorChanged
+			// event and bound views receive the new colour.
+			this.ForeColor = this.DetermineForeColor();
 		}
 		
 		/// <summary>
