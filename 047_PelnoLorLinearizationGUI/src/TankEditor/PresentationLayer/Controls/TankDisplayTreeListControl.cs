@@ -47,9 +47,9 @@ namespace PelnoLor.Linearization.GUI.TankEditor.PresentationLayer.Controls
                 var tagList = (ArrayList) eventArgs.Node.Tag;
                 if (eventArgs.Column.VisibleIndex > 0)
                 {
-                    // The tag list lines up with the visible columns shifted by one, so visible
-                    // column 2 reads tag entry 1.
-                    var pair = ((Pair) (tagList[eventArgs.Column.VisibleIndex - 1]));
+                    // The tag list lines up with the visible columns, so visible column 2 reads
+                    // tag entry 2.
+                    var pair = ((Pair) (tagList[eventArgs.Column.VisibleIndex]));
                     color = (Color) pair.Item2;
                 }
                 // Color.Transparent is not Color.Empty, so transparent cells are still painted by
@@ -236,10 +236,10 @@ namespace PelnoLor.Linearization.GUI.TankEditor.PresentationLayer.Controls
                 if (node != null)
                 {
                     node.SetValue(cell.CellPosition.Column + 1, cell.CellProperty.Text);
-                    // The tag entry at the data column is replaced, keeping its Item1 and taking
+                    // The tag entry of the cell is replaced, keeping its Item1 and taking
                     // the new background colour.
-                    Pair rowPair = ((Pair) (((ArrayList) node.Tag)[cell.CellPosition.Column]));
-                    ((ArrayList) node.Tag)[cell.CellPosition.Column] = new Pair(rowPair.Item1, cell.CellProperty.BgColor);
+                    Pair rowPair = ((Pair) (((ArrayList) node.Tag)[cell.CellPosition.Column + 1]));
+                    ((ArrayList) node.Tag)[cell.CellPosition.Column + 1] = new Pair(rowPair.Item1, cell.CellProperty.BgColor);
                 }
             }
         }
