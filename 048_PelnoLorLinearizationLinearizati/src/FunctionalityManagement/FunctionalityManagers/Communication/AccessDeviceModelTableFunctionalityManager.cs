@@ -424,9 +424,12 @@ namespace PelnoLor.Linearization.LinearizationModuleCommonBO.FunctionalityManage
             {
                 case "CancelRequest":
                 {
-                    this.SetErrorState();
                     fnCurrState = FunctionExecutionStates.CancelResponse;
                     exc = this.GetCancelResult(fnSO);
+                    if (exc.IsSuccess())
+                    {
+                        this.SetErrorState();
+                    }
                     callForExecution = false;
                     break;
                 }
@@ -478,9 +481,12 @@ namespace PelnoLor.Linearization.LinearizationModuleCommonBO.FunctionalityManage
             {
                 this.MemorizeServiceObject(serviceObject);
                 // Per-run data is cleared before the next execution starts reading the description
-                // again.
-                this.DescriptionObjects.Clear();
-                this.DoThis = null;
+                // again, but only while no access is running.
+                if (base.CurrentSo == null)
+                {
+                    this.DescriptionObjects.Clear();
+                    this.DoThis = null;
+                }
                 this.NextExecute();
             }
         }
