@@ -1043,10 +1043,13 @@ namespace PelnoLor.Linearization.LinearizationModuleCommonBO.FunctionalityManage
     IDictionary tanks = new Hashtable();
     if (tanksNode?.ChildNodes != null)
     {
-      // FirstChild supplies the element name to search for. Because the search starts with "//",
-      // ids are collected from every such element in the document, in ascending sortKey order.
-      XPathNodeIterator xpathNav = CreateSortedXPathIterator(
-          tanksNode.OwnerDocument, tanksNode.FirstChild, XmlSortOrder.Ascending, XmlDataType.Number);
+      // FirstChild supplies the element name to search for. The search starts at this Tanks node,
+      // so ids are collected only from such elements below it, in ascending sortKey order.
+      var tanksNav = tanksNode.CreateNavigator();
+      var tanksExp = tanksNav.Compile(".//li:" + tanksNode.FirstChild.Name);
+      tanksExp.SetContext(CreateNameSpaceManager(tanksNode.OwnerDocument));
+      tanksExp.AddSort(tanksNav.Compile(SortKey), XmlSortOrder.Ascending, XmlCaseOrder.None, String.Empty, XmlDataType.Number);
+      XPathNodeIterator xpathNav = tanksNav.Select(tanksExp);
       while (xpathNav.MoveNext())
       {
         XPathNavigator node1 = xpathNav.Current;
