@@ -139,17 +139,26 @@ namespace PelnoLor.Linearization.LinearizationModuleCommonBO.FunctionalityManage
             {                
                 CurrentSo = serviceObject as BrinoLinServiceObject;
 
+                // Without unit subscriptions and open responses, the deactivation is already
+                // finished by ReplyActivateDeactivate inside UnsubscribeAllUnitRelated.
+                bool finishedByReply = (unitSubscriptions == null || unitSubscriptions.Count == 0)
+                                       && OpenResponses.Count == 0
+                                       && CurrentSo is DeactivateServiceObject;
+
                 // Drops every unit subscription first; the reply is sent only once the open
                 // responses drain, so unsubscribe responses must be counted in OpenResponses
                 // before the empty check runs.
                 UnsubscribeAllUnitRelated();
-                OpenResponses.OnListBecomesEmpty += new OpenResponsesList.ListBecomesEmptyDelegate(OpenResponses_OnListBecomesEmpty);
-                // When nothing is pending the list never fires its empty event, so the handler is
-                // called directly; otherwise it would wait for a later response to finish the
-                // deactivation.
-                if (OpenResponses.Count == 0)
+                if (!finishedByReply)
                 {
-                    OpenResponses_OnListBecomesEmpty();
+                    OpenResponses.OnListBecomesEmpty += new OpenResponsesList.ListBecomesEmptyDelegate(OpenResponses_OnListBecomesEmpty);
+                    // When nothing is pending the list never fires its empty event, so the handler is
+                    // called directly; otherwise it would wait for a later response to finish the
+                    // deactivation.
+                    if (OpenResponses.Count == 0)
+                    {
+                        OpenResponses_OnListBecomesEmpty();
+                    }
                 }
 
             }
@@ -299,8 +308,8 @@ namespace PelnoLor.Linearization.LinearizationModuleCommonBO.FunctionalityManage
             else
             {
                 Int32 i = 0;
-                // The array is sized to every element read, so elements that are not
-                // SubscriptionData leave null slots at the end.
+                // The array is sized to every element read and trimmed afterwards to the
+                // elements that hold SubscriptionData.
                 subscriptionParameters = new SubscriptionData[values.Length];
                 foreach (DataModelElement element in values)
                 {
@@ -310,6 +319,7 @@ namespace PelnoLor.Linearization.LinearizationModuleCommonBO.FunctionalityManage
                         subscriptionParameters[i++] = data;
                     }
                 }
+                Array.Resize(ref subscriptionParameters, i);
             }
         }
 
