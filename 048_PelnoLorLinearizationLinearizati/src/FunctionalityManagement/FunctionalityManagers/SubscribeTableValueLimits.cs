@@ -57,7 +57,7 @@ namespace PelnoLor.Linearization.LinearizationModuleCommonBO.FunctionalityManage
       {
         ActivateServiceObject activate = (ActivateServiceObject)serviceObject;
         // Only the count of Data is checked here; its contents are not read by this manager.
-        DbC.Require(this, serviceObject.Data.Length > 1, "There should be something inside Data!");
+        DbC.Require(this, serviceObject.Data.Length > 0, "There should be something inside Data!");
         CurrentSo = activate;
         
         // The second invoke id is derived from the first, e.g. key 7 also subscribes 77.
