@@ -153,7 +153,7 @@ namespace PelnoLor.Linearization.LinearizationModuleCommonBO.FunctionalityManage
                 var length = parameterReferences == null ? 0 : parameterReferences.Length;
                 // The unit reference is derived from the last given reference, or from 0 when none
                 // are given.
-                parameterWithUnitsReferences[length] = (parameterReferences == null ? 0 :  parameterReferences[parameterReferences.Length-1]) + LevelUnitOffset;
+                parameterWithUnitsReferences[length] = (length == 0 ? 0 :  parameterReferences[parameterReferences.Length-1]) + LevelUnitOffset;
                 parameterWithUnitsReferences[length + 1] = parameterWithUnitsReferences[length] + 1;
             }
             return parameterWithUnitsReferences;
