@@ -102,11 +102,11 @@ namespace PelnoLor.Linearization.LinearizationModuleCommonBO.FunctionalityManage
                     if (deviceModelParameter.Contains(mappedTankParameter.MappedParameter))
                     {
                         deviceModelParameterStrings = Helper.MergeStringArraysWithoutDoubleEntries(deviceModelParameterStrings, new[] {Convert.ToString(deviceModelParameter[mappedTankParameter.MappedParameter])});
-                        // Each id is used once; if it is already taken the parameter is not added,
-                        // and the counter is not advanced.
-                        if (referenceAndMappedDeviceModelParameter.Contains(currentIdCounter))
+                        // Each id is used once; if it is already taken the counter moves on to the
+                        // next free id.
+                        while (referenceAndMappedDeviceModelParameter.Contains(currentIdCounter))
                         {
-                            continue;
+                            currentIdCounter++;
                         }
 
                         var foundParameter = false;
