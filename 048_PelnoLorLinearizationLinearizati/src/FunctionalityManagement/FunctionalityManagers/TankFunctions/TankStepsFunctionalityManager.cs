@@ -150,8 +150,8 @@ namespace PelnoLor.Linearization.LinearizationModuleCommonBO.FunctionalityManage
                 // the table unchanged and keeps result as Success.
                 PelnoLorEnvironment.UserMessages.UserMessage(container, localization.GetLocalizedString("CalculationSteps"), BoIncidentSeverity.Error);
 
-                // TableSteps still takes the entered value even though the table is not resized.
-                container.CurrentTableContainer.TankDataContainer.TableSteps.SetValue(steps);
+                // TableSteps is set back to the current row count, since the table is not resized.
+                container.CurrentTableContainer.TankDataContainer.TableSteps.SetValue(dataTable.RowCount);
             }
             return result;
         }  
