@@ -851,9 +851,9 @@ namespace PelnoLor.Linearization.LinearizationModuleCommonBO.FunctionalityManage
         }
 
         /// <summary>
-        /// Returns true when a three-element parent with the same column index and axis exists and
-        /// its current unit value equals the candidate's. Only the first parent that matches index
-        /// and axis is checked.
+        /// Returns true when a three-element parent with the same column index, axis and marker exists and
+        /// its current unit value equals the candidate's. Only the first parent that matches index,
+        /// axis and marker is checked.
         /// </summary>
         private bool CheckChildFromParent(object possibleUnit)
         {
@@ -866,9 +866,9 @@ namespace PelnoLor.Linearization.LinearizationModuleCommonBO.FunctionalityManage
                     if (possibleParent.Length.Equals(3))
                     {
                         var isParent = true;
-                        // Only the column index and axis are compared; the third element (Unit or
-                        // Label) is not.
-                        for (int i = 0; i < 2; i++)
+                        // The column index, the axis and the third element (Unit or Label) are
+                        // compared.
+                        for (int i = 0; i < 3; i++)
                         {
                             if (!possibleParent[i].Equals(possibleChildNull[i]))
                             {
@@ -882,6 +882,12 @@ namespace PelnoLor.Linearization.LinearizationModuleCommonBO.FunctionalityManage
                             {
                                 // Get unit key
                                 var keyPointingToUnit = this.unitSubscriptions.FirstOrDefault(x => x.Value == possibleUnit).Key;
+                                if (!this.unitSubscriptionData.ContainsKey(keyPointingToUnit))
+                                {
+                                    Log.Warn(this, string.Format("Subscription data not available for unitKey {0} (race condition)", keyPointingToUnit));
+                                    return false;
+                                }
+
                                 var unitParameter = this.unitSubscriptionData[keyPointingToUnit];
 
                                 // Get Parent UnitParameter
