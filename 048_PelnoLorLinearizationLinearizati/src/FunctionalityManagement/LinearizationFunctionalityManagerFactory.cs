@@ -154,6 +154,10 @@ namespace PelnoLor.Linearization.LinearizationModuleCommonBO.FunctionalityManage
                         "BlockAndTableChangeFunctionalityManager",
                         functionalityManager);
                 }
+                else
+                {
+                    functionalityManager = GetFunctionalityManagerFromTable("BlockAndTableChangeFunctionalityManager");
+                }
             }
             else
             {
