@@ -169,9 +169,12 @@ namespace PelnoLor.Linearization.LinearizationModuleCommonBO.Printing
 					{
 						completeReached = false;
 					}
-					// The state advances to Complete even when the table spilled over; later calls
-					// then print nothing and return true.
-					_RenderState = RenderState.Complete;
+					else
+					{
+						// The state advances to Complete only once the value table has been printed
+						// entirely.
+						_RenderState = RenderState.Complete;
+					}
 					break;										
 				default:
 					break;
