@@ -204,7 +204,8 @@ namespace PelnoLor.Linearization.LinearizationModuleCommonBO.TankEditor.TankCalc
                 return HRes.S_OK;
             }
 
-            // calculate the results once
+            // calculate the results for the current parameters
+            m_pAlgorithm = null;
             if (m_pAlgorithm == null)
             {
                 long lResult = CalculateResults();
