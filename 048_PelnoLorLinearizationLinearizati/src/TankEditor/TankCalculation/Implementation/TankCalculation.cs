@@ -180,9 +180,9 @@ namespace PelnoLor.Linearization.LinearizationModuleCommonBO.TankEditor.TankCalc
                 throw new System.ArgumentOutOfRangeException("steps", steps, "Number of steps is less or equal than zero.");
             }
 
-            // With steps == 1 this divides by zero, giving infinity or NaN; the loop then uses
-            // only i = 0, but NaN times 0 is still NaN. With 5 steps over 2.5 to 0.5, step is 0.5.
-            double step = ((this.EmptyDistance - this.FullDistance) / (steps - 1));
+            // With steps == 1 the step is 0, so the single row is the empty distance.
+            // With 5 steps over 2.5 to 0.5, step is 0.5.
+            double step = steps > 1 ? ((this.EmptyDistance - this.FullDistance) / (steps - 1)) : 0;
 
             LevelVolumePair[] table = new LevelVolumePair[steps];
             for (int i = 0; i < steps; i++)
