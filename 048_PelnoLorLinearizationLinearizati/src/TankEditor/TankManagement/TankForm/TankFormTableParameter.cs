@@ -151,6 +151,10 @@ namespace PelnoLor.Linearization.LinearizationModuleCommonBO.TankEditor.TankMana
             // column index; lookups must use the same types.
             Hashtable hashtable = new Hashtable();
             // A missing Default element makes defaultElement null.
+            if (defaultElement == null)
+            {
+                return hashtable;
+            }
             foreach (XmlElement defaultItemElement in defaultElement.SelectNodes("tank:element", nsm))
             {
                 //Read and validate the row designator
