@@ -102,7 +102,7 @@ namespace PelnoLor.Linearization.LinearizationModuleCommonBO.TankEditor.TankMana
         public override BoTankParameter BuildDataObject()
         {
             // The row count comes from the form default, not from the current value.
-            return new BoTankTableParameter(formParameter.UniqueId, formParameter.Label, formParameter.Enable, visible, (BoTankTable)value, unit, ((TankFormTableParameter)formParameter).Columns, ((BoTankTable)formParameter.InitialValue).RowCount);
+            return new BoTankTableParameter(formParameter.UniqueId, formParameter.Label, formParameter.Enable, visible, (BoTankTable)value, unit, ((TankFormTableParameter)formParameter).Columns, formParameter.InitialValue != null ? ((BoTankTable)formParameter.InitialValue).RowCount : 0);
             
         }
         #endregion
