@@ -133,6 +133,7 @@ namespace PelnoLor.Viscosity.BO.Data.Helper
       else
       {
         // unlock bus
+        this.busIsBlock = false;
         if (this.setAreaWirte)
         {
           this.SetAreaEnabledProperty("Write", this.areaWriteValue);
@@ -140,7 +141,7 @@ namespace PelnoLor.Viscosity.BO.Data.Helper
         }
       }
 
-      // Updated last, so the calls above still see the previous lock state.
+      // Updated last, so the lock call above still sees the previous lock state.
       this.busIsBlock = tokenizer.IsLocked;
     }
   }
