@@ -289,7 +289,7 @@ namespace PelnoLor.Viscosity.BO.Data.Processors
             DiagrammData oldData = boData.CalculationResult.DiagramDataContainer.BoxedValue as DiagrammData;
             oldData.CurveUnitXAxse = temperatureUnit;
             oldData.CurveUnitYAxse = viscosityUnit;
-            if (oldData.CurveData != null)
+            if (oldData.CurveData != null && oldData.CurveData.Length > 0)
             {
                 if (oldData.CurveData.Length > 1)
                 {
