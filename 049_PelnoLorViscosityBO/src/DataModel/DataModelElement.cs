@@ -153,7 +153,10 @@ namespace PelnoLor.Viscosity.BO.DataModel
 			for (int subscriptionIndex = 0; subscriptionIndex < subscriptionKeys.Count; subscriptionIndex++)
 			{
 				EHNotificationCallback notification = subscriptions[subscriptionKeys[subscriptionIndex]] as EHNotificationCallback;
-				NotifySubscription(notification, (int)subscriptionKeys[subscriptionIndex]);
+				if (notification != null)
+				{
+					NotifySubscription(notification, (int)subscriptionKeys[subscriptionIndex]);
+				}
 			}
 		}
 
