@@ -198,12 +198,12 @@ namespace PelnoLor.Viscosity.BO.FunctionalityManagement
             DbC.RequireParameterNotNull(this, reqBoRefPar);
             if (reqBoRefPar.DataReferences == "tabFluidComboBoxAssignmentColumn1ViewRef")
             {
-                // This compares boxed references, not numeric values. Two separately boxed equal
-                // numbers count as different, so canTofm is set.
-                if (this.container.AssignmentColumn1.Selection.BoxedValue != reqBoRefPar.BoxedValue) canTofm = true;
+                // This compares the numeric values, so reselecting the current column leaves
+                // canTofm unset.
+                if (Convert.ToInt32(this.container.AssignmentColumn1.Selection.BoxedValue) != Convert.ToInt32((reqBoRefPar.BoxedValue as global::BrinoLin.BasicDataTypes.I32Value).BoxedValue)) canTofm = true;
             }
             else if (reqBoRefPar.DataReferences == "tabFluidComboBoxAssignmentColumn2ViewRef")
-                if (this.container.AssignmentColumn2.Selection.BoxedValue != reqBoRefPar.BoxedValue) canTofm = true;
+                if (Convert.ToInt32(this.container.AssignmentColumn2.Selection.BoxedValue) != Convert.ToInt32((reqBoRefPar.BoxedValue as global::BrinoLin.BasicDataTypes.I32Value).BoxedValue)) canTofm = true;
             if (canTofm)
             {
                 // The INFORM result "Can ToFM" marks the change as allowed. The object is
