@@ -54,8 +54,8 @@ namespace FieldDevices.Tests.Host
                 model = calculationModel.Text;
                 x1 = control.Controls.Find("tabResultsEditCoefficientX1", true)[0].Text;
             }));
-            Assert.Equal("Polynomial", model);
-            Assert.Equal("0.0368", x1);
+            Assert.Equal("Power law", model);
+            Assert.Equal("1.0182", x1);
         }
 
         // The tool bar's Save asks the file of the user and has the business object write the module's data to it (the

@@ -192,10 +192,10 @@ namespace PelnoLor.Viscosity.BO.FunctionalityManagement
                 maxTemperatureInData = refTemperature;
             else if (refTemperature < minTemperatureInData)
                 minTemperatureInData = refTemperature;
-            // Only when all three errors are exactly Double.MaxValue is the run reported as
+            // Only when all three errors are exactly Single.MaxValue is the run reported as
             // unsuccessful. A model is still chosen below, and the x1 and x2 outputs are always
             // assigned.
-            if ((errorExponential == Double.MaxValue) && (errorPolynomial == Double.MaxValue) && (errorPower == Double.MaxValue))
+            if ((errorExponential == Single.MaxValue) && (errorPolynomial == Single.MaxValue) && (errorPower == Single.MaxValue))
             {
                 succes = false;
                 UserMessage(global::PelnoLor.Base.Common.Presentation.Resources.BaseImageResources.Icons.Tree.Error16,
@@ -358,9 +358,9 @@ namespace PelnoLor.Viscosity.BO.FunctionalityManagement
                 }
                 polynomialFunctionsDerivation.x1 = x1;
                 polynomialFunctionsDerivation.x2 = x2;
-                // maximalError has already been squared inside the loop and is squared again here.
+                // maximalError is recomputed for the restored coefficients and squared once here.
                 // This returned value is the one SetCalcModel compares with the other models.
-                maximalError = Math.Pow(maximalError / Convert.ToDouble(datas.Length), 2); //Error;
+                maximalError = Math.Pow(polynomialFunctionsDerivation.CalcError(datas) / Convert.ToDouble(datas.Length), 2); //Error;
             }
             catch (Exception ex)
             {
@@ -489,7 +489,7 @@ namespace PelnoLor.Viscosity.BO.FunctionalityManagement
             }
             else
                 newPoint = this.GetNextPointLower(nextToReferenceU, pointWithSecondSmallstTemperature, pointWithThirdSmallestTemperature,
-                                                  refTemperature - nextToReferenceU.Temperature);
+                                                  (refTemperature + refTemperature) - nextToReferenceU.Temperature);
 
             // Descending extrapolation puts the new point first and ascending puts it last. This
             // keeps the array ordered by temperature, which MakeBetweenPoints relies on when it
@@ -731,10 +731,10 @@ namespace PelnoLor.Viscosity.BO.FunctionalityManagement
             DbC.RequireParameterNotNull(this, nextToReferenceL);
             DbC.RequireParameterNotNull(this, nextToReferenceU);
             double maxRefTemperature, minRefTemperature, retval;
-            double error = double.MaxValue;
-            // The starting threshold of 2000 means the loop needs an error above 2000 to continue
-            // past its first pass. The first pass always runs because error starts at MaxValue.
-            double actualError = 2000;
+            double error = double.PositiveInfinity;
+            // The starting threshold of MaxValue lets the loop continue past its first pass for
+            // any finite error. The first pass always runs because error starts at infinity.
+            double actualError = double.MaxValue;
             decimal[,] result;
             double x0 = 0;
             double x1 = 0;
@@ -880,13 +880,17 @@ namespace PelnoLor.Viscosity.BO.FunctionalityManagement
                         if (nextToReferenceLower == null)
                             nextToReferenceLower = actData;
                         else if (actData.Temperature > nextToReferenceLower.Temperature)
+                        {
+                            secondToReferenceLower = nextToReferenceLower;
                             nextToReferenceLower = actData;
-                    // secondToReferenceLower is set only when a lower point is found after a
-                    // closer one is already held. The result therefore depends on the order of the
-                    // array.
+                        }
+                    // secondToReferenceLower takes the nearest lower point once a closer one
+                    // replaces it, or a lower point lying between the held second and nearest
+                    // points.
                     if ((actData.Temperature < temperature)
                         && (nextToReferenceLower != null)
-                        && (nextToReferenceLower.Temperature < actData.Temperature))
+                        && (nextToReferenceLower.Temperature > actData.Temperature)
+                        && ((secondToReferenceLower == null) || (secondToReferenceLower.Temperature < actData.Temperature)))
                         secondToReferenceLower = actData;
                 }
         }
@@ -914,18 +918,22 @@ namespace PelnoLor.Viscosity.BO.FunctionalityManagement
                     if (nextToReferenceUpper == null)
                         nextToReferenceUpper = datas[i];
                     else if (datas[i].Temperature < nextToReferenceUpper.Temperature)
+                    {
+                        secondToReferenceUpper = nextToReferenceUpper;
                         nextToReferenceUpper = datas[i];
+                    }
                 
                 if (datas[i].Temperature < temperature)
                     if (nextToReferenceLower == null)
                         nextToReferenceLower = datas[i];
                     else if (datas[i].Temperature > nextToReferenceLower.Temperature)
                         nextToReferenceLower = datas[i];
-                // As in GetBorderingLower, the second point depends on array order. Unlike there,
-                // datas must hold no null entries.
+                // As in GetBorderingLower, the second point is the next closest beyond the nearest
+                // one. Unlike there, datas must hold no null entries.
                 if ((datas[i].Temperature > temperature)
                     && (nextToReferenceUpper != null)
-                    && (nextToReferenceUpper.Temperature > datas[i].Temperature))
+                    && (nextToReferenceUpper.Temperature < datas[i].Temperature)
+                    && ((secondToReferenceUpper == null) || (secondToReferenceUpper.Temperature > datas[i].Temperature)))
                     secondToReferenceUpper = datas[i];
             }
         }
@@ -1124,9 +1132,11 @@ namespace PelnoLor.Viscosity.BO.FunctionalityManagement
             if ((container.CalculationData != null)
                 && (container.CalculationData.TupleData != null)
                 && (container.CalculationData.TemperatureReferenceData != null)
-                && new TypeDecoder(container.CalculationData.TemperatureReferenceData.BoxedValue.ToString()).ToType(typeof(double))!=null)
+                && ((container.CalculationData.TemperatureReferenceData.BoxedValue == null)
+                    || new TypeDecoder(container.CalculationData.TemperatureReferenceData.BoxedValue.ToString()).ToType(typeof(double))!=null))
             {
-                double referenceTemperature = Convert.ToDouble(container.CalculationData.TemperatureReferenceData.BoxedValue);
+                double referenceTemperature = container.CalculationData.TemperatureReferenceData.BoxedValue != null
+                    ? Convert.ToDouble(container.CalculationData.TemperatureReferenceData.BoxedValue) : double.NaN;
                 // A reference temperature of NaN disables Calculate and marks the area list dirty
                 // so the change is written out.
                 if(Double.IsNaN(Convert.ToDouble(referenceTemperature)))
