@@ -209,10 +209,9 @@ namespace PelnoLor.Viscosity.BO.FunctionalityManagement
                     {
                         // bedeutet eine Tabelle wo keine Werten vorhanden sind
                         Log.Warn(this, ex.Message);
-                        // Any failure while reading a sheet ends the whole sheet loop, not just
-                        // that sheet. Sheets after it are never checked or added to the selection
-                        // list.
-                        break;
+                        // A failure while reading a sheet skips only that sheet. Sheets after it
+                        // are still checked and added to the selection list.
+                        continue;
                     }
                 }
             }
