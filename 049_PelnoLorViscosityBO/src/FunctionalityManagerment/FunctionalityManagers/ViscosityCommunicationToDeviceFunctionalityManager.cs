@@ -248,9 +248,9 @@ namespace PelnoLor.Viscosity.BO.FunctionalityManagerment.FunctionalityManagers
 
 			// With the write order's count N, each sent parameter advances progress by 90/(N-1)
 			// using integer division; for example 6 entries give 18 per step, so the fifth send
-			// reports 72. A write order holding a single entry divides by zero here, even though
+			// reports 72. A write order holding a single entry uses a divisor of 1, since
 			// StartWritingParameters accepts a count of 1.
-			int progressPerParameter = 90 / (this.parameters.WriteOrder.Count - 1);
+			int progressPerParameter = 90 / Math.Max(1, this.parameters.WriteOrder.Count - 1);
 
 			if(this.currentIndexParameterList < this.parameters.WriteOrder.Count)
 			{
