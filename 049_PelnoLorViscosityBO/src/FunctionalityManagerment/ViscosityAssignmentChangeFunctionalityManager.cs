@@ -192,12 +192,12 @@ namespace PelnoLor.Viscosity.BO.FunctionalityManagerment
                 // Execution is allowed only when the requested value differs from the column's
                 // current selection. A reference naming neither combo box always leads to the
                 // warning branch.
-                if ((object)((BaseData)container.AssignmentColumn1.Selection).BoxedValue != (object)reqPar.BoxedValue)
+                if (Convert.ToInt32(((BaseData)container.AssignmentColumn1.Selection).BoxedValue) != Convert.ToInt32((reqPar.BoxedValue as I32Value).BoxedValue))
                     canExecute = true;
             }
             else if (reqPar.DataReferences == "tabFluidComboBoxAssignmentColumn2ViewRef")
             {
-                if ((object)((BaseData)container.AssignmentColumn2.Selection).BoxedValue != (object)reqPar.BoxedValue)
+                if (Convert.ToInt32(((BaseData)container.AssignmentColumn2.Selection).BoxedValue) != Convert.ToInt32((reqPar.BoxedValue as I32Value).BoxedValue))
                     canExecute = true;
             }
             if (canExecute)
