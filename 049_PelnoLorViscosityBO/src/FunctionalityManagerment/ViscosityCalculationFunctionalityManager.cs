@@ -168,9 +168,9 @@ namespace PelnoLor.Viscosity.BO.FunctionalityManagerment
             else if (refTemperature < maxValueData)
                 maxValueData = refTemperature;
 
-            // Double.MaxValue for all three errors means every fit failed; the best fit is still
-            // chosen below.
-            if (errorExponential == Double.MaxValue && errorPolynomial == Double.MaxValue && errorPower == Double.MaxValue)
+            // An error of at least float.MaxValue for all three means every fit failed; the best
+            // fit is still chosen below.
+            if (errorExponential >= float.MaxValue && errorPolynomial >= float.MaxValue && errorPower >= float.MaxValue)
             {
                 succes = false;
                 UserMessage(BaseImageResources.Icons.Tree.Error16, Resources.ViscosityBOResources.Presentation.MessageControl.AlgoNotSuccessful,
@@ -296,8 +296,7 @@ namespace PelnoLor.Viscosity.BO.FunctionalityManagerment
             catch (Exception ex)
             {
                 Log.Error(this, "CalcPowerFunction Exception: " + ex.Message);
-                // float.MaxValue is below Double.MaxValue, so a failed fit is not counted as
-                // failed in SetCalcModel's all-failed check.
+                // float.MaxValue marks a failed fit for SetCalcModel's all-failed check.
                 rootmeansquare = float.MaxValue;
             }
             return rootmeansquare;
@@ -339,9 +338,9 @@ namespace PelnoLor.Viscosity.BO.FunctionalityManagerment
                 polynomialFunctionsDerivation.x1 = current_x1;
                 polynomialFunctionsDerivation.x2 = current_x2;
                 
-                // referenceError has already been squared per point inside the loop, so this
-                // divides by n and squares a second time; the result is the value returned.
-                referenceError = Math.Pow(referenceError / Convert.ToDouble(datas.Length), 2);
+                // The score is (error / n)^2 at the restored parameters, as for the other fits;
+                // the result is the value returned.
+                referenceError = Math.Pow(polynomialFunctionsDerivation.CalcError(datas) / Convert.ToDouble(datas.Length), 2);
             }
             catch (Exception ex)
             {
@@ -470,7 +469,7 @@ namespace PelnoLor.Viscosity.BO.FunctionalityManagerment
                 pointCalc = GetNextPointHigher(nextToReferenceUpper, threeHigh, fourHigh, refTemperature + refTemperature - nextToReferenceUpper.Temperature);
             }
             else
-                pointCalc = GetNextPointLower(nextToReferenceUpper, threeSmallest, fourSmallest, refTemperature - nextToReferenceUpper.Temperature);
+                pointCalc = GetNextPointLower(nextToReferenceUpper, threeSmallest, fourSmallest, refTemperature + refTemperature - nextToReferenceUpper.Temperature);
 
             TupleData[] dataNew = AddPointToArray(datas, pointCalc, !monotonSteigend);
           
@@ -485,8 +484,8 @@ namespace PelnoLor.Viscosity.BO.FunctionalityManagerment
             TupleData smallestValue = null;
             TupleData[] sortedData = new TupleData[data.Length];   
             // Selection sort by repeated minimum search. Each pass takes the smallest temperature
-            // strictly above the previous pick, so duplicate temperatures leave null entries at
-            // the end.
+            // not below the previous pick among the points not yet taken, so duplicate
+            // temperatures are kept.
             for (int j = 0; j < data.Length; sortedData[j++] = smallestValue, smallestValue = null)
             {
                 foreach (TupleData elementIndexDoubleData in data)
@@ -496,7 +495,8 @@ namespace PelnoLor.Viscosity.BO.FunctionalityManagerment
                         if (smallestValue == null || smallestValue.Temperature > elementIndexDoubleData.Temperature)
                             smallestValue = elementIndexDoubleData;
                     }
-                    else if (sortedData[j - 1] != null && sortedData[j - 1].Temperature < elementIndexDoubleData.Temperature)
+                    else if (sortedData[j - 1] != null && sortedData[j - 1].Temperature <= elementIndexDoubleData.Temperature
+                             && !IsAlreadySorted(sortedData, j, elementIndexDoubleData))
                     {
                         if (smallestValue == null || smallestValue.Temperature > elementIndexDoubleData.Temperature)
                             smallestValue = elementIndexDoubleData;
@@ -504,6 +504,14 @@ namespace PelnoLor.Viscosity.BO.FunctionalityManagerment
                 }
             }
             return sortedData;
+        }
+
+        private static bool IsAlreadySorted(TupleData[] sortedData, int count, TupleData item)
+        {
+            for (int i = 0; i < count; i++)
+                if (ReferenceEquals(sortedData[i], item))
+                    return true;
+            return false;
         }
 
         private double CalcMaxRefTemperature(TupleData highestPoint, TupleData PointWithSecondHightestTemperature, TupleData PointWithThirdHightestTemperature)
@@ -713,10 +721,10 @@ namespace PelnoLor.Viscosity.BO.FunctionalityManagerment
             DbC.RequireParameterNotNull(this, nextToReferenceU);
             double maxRefTemperature;
             double minRefTemperature;
-            double rootmeansquare = double.MaxValue;
+            double rootmeansquare = double.PositiveInfinity;
             // Iterates while each step still lowers the error, then restores the parameters from
             // before the last step.
-            double referenceError = 2000;
+            double referenceError = double.MaxValue;
             decimal[,] protos;
             double current_x0 = 0;
             double current_x1 = 0;
