@@ -243,7 +243,7 @@ namespace PelnoLor.Viscosity.BO.FunctionalityManagerment
 			{
 				// isMissmatch holds only the duplicate result of the last sheet that reached
 				// SetData, so a warning here depends on that sheet.
-				if (isMissmatch)
+				if (isMissmatch && GUIDataTable != null)
 				{
 					// GUIDataTable may hold the first sheet with more than two points even though
 					// it had duplicates; currentTuplePoints stays null in that case.
