@@ -56,7 +56,7 @@ namespace PelnoLor.Viscosity.BO.FunctionalityManagerment
       Log.Notice( this, "MethodeEnter:  Dispose");
 
       // The null check lets Dispose run more than once, and run before any container was read.
-      if ( container != null )
+      if ( disposing && container != null )
       {
         this.container.Dispose();
 
