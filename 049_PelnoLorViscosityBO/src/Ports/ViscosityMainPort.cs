@@ -197,7 +197,7 @@ namespace PelnoLor.Viscosity.BO.Ports
 
 			// Create ServiceObject for function to call (for logoff)
 			DeactivateServiceObject deso = 
-				new DeactivateServiceObject(SendingFM.ShutDown,
+				new DeactivateServiceObject(SendingFM.SoftwareOptions,
 				new FunctionIdentifier("SoftwareOptionsFunctionalityManager"),
 				new RequestParameters(string.Empty, SendingFM.DescriptionParser),
 				ModuleName,PortInstanceName);
