@@ -558,7 +558,7 @@ namespace PelnoLor.Viscosity.BO.Printing
 
             // which container is to read?
             readParams.ElementPaths = new string[] {
-                                      "Parameters.PelnoLor.Viscosity.DataContainer"};
+                                      containerPath};
             // no children are to read.
             readParams.WithChildren = false;
             // the response handler for this call
