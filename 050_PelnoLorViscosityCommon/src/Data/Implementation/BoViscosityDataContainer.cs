@@ -374,8 +374,8 @@ namespace PelnoLor.Viscosity.Common.Data.Implementation
 		{
 			Log.Notice(this, "MethodEnter: Equals");
 			// A null argument fails this check, because null is not a BoViscosityDataContainer.
-			DbC.Require(this, obj is BoViscosityDataContainer,
-				"BoViscosityDataContainer can only Equals with a BoViscosityDataContainer!");
+			if (!(obj is BoViscosityDataContainer))
+				return false;
 			bool result;
 			BoViscosityDataContainer container = obj as BoViscosityDataContainer;
 			// Equality looks only at calculation data and result; selection containers and
