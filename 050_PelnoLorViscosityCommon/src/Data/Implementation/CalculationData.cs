@@ -301,6 +301,7 @@ namespace PelnoLor.Viscosity.Common.Data.Implementation
             // The Count attribute is omitted when there are no tuples. GetAttribute then returns
             // null and Convert.ToInt32(null) gives 0, so loading yields an empty array, not null.
             int i = System.Convert.ToInt32(reader.GetAttribute(count));
+            bool isTupleDataEmpty = reader.IsEmptyElement;
             reader.Read();
             
             this.tupleData = new TupleData[i];
@@ -310,8 +311,10 @@ namespace PelnoLor.Viscosity.Common.Data.Implementation
                 this.tupleData[j].ReadXml(reader);
             }
             // These trailing reads step past the closing tags after the tuples. Their number is
-            // tied to the nesting WriteXml produces.
-            reader.Read();
+            // tied to the nesting WriteXml produces. A self-closing TupleData element has no
+            // separate closing tag.
+            if (!isTupleDataEmpty)
+                reader.Read();
             reader.Read();
             
 			reader.Read();//</CalculationData>
