@@ -224,14 +224,19 @@ namespace PelnoLor.Viscosity.Common.Data.Implementation
             {
                 DbC.Require(this, (container is ComboBoxDataAndSelectionContainer), "Wrong Type!");
                 ComboBoxDataAndSelectionContainer data = container as ComboBoxDataAndSelectionContainer;
-                if (data.arrayListData != null)
+                if (data.arrayListData != null && arrayListData != null)
                 {
                     idataref[0] = arrayListData.Compare(data.arrayListData);
                     idataref[1] = selection.Compare(data.selection);
                 }
-                else if (data.arrayListData == null && data.dictionaryData != null)
+                else if (data.arrayListData == null && data.dictionaryData != null && dictionaryData != null)
                 {
                     idataref[0] = dictionaryData.Compare(data.dictionaryData);
+                    idataref[1] = selection.Compare(data.selection);
+                }
+                else if (data.arrayListData != null || data.dictionaryData != null)
+                {
+                    idataref[0] = (arrayListData != null) ? (IDataReference)arrayListData : dictionaryData;
                     idataref[1] = selection.Compare(data.selection);
                 }
             }
