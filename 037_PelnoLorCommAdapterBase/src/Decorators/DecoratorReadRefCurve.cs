@@ -954,7 +954,7 @@ namespace PelnoLor.CommAdapter.Base.Decorators
             }
             Helper.Logger.MethodEnterSeqResponse(this, MethodBase.GetCurrentMethod().Name);
             resp = (context.ExecutionResult.Result as ReadDataObjectsResponse);
-            if (!GetResponseParameterAttributes(this, resp, ref requiredParameters))
+            if (resp == null || !GetResponseParameterAttributes(this, resp, ref requiredParameters))
             {
                 Helper.Logger.WriteError(this, ResponseData, "Sequence_ReadParameterAttributes error: " + context.ExecutionResult.Result);
                 Execute(SMCurveStateResult.ERROR);
@@ -1080,13 +1080,15 @@ namespace PelnoLor.CommAdapter.Base.Decorators
                 context.BreakAfterYield = true;
             }
             Helper.Logger.MethodEnterSeqResponse(this, MethodBase.GetCurrentMethod().Name);
-            // A failed request stores its response code as the error and raises ERROR. The loop
-            // below still runs.
+            // A failed request stores its response code as the error, raises ERROR and ends the
+            // sequence; the loop below is skipped.
             if (!context.ExecutionResult.IsSuccessful())
             {
                 Helper.Logger.WriteError(this, ResponseData, "Sequence_ReadParameterEnumerationList response: " + context.ExecutionResult.Result);
                 ((CaBinaryTransferResultData)ResponseData).Error = (context.ExecutionResult.Result.ResponseCode);
                 Execute(SMCurveStateResult.ERROR);
+                context.ExecutionState = SequenceContext.SequenceExecutionState.Finished;
+                return;
             }
             success = true;
             response = (context.ExecutionResult.Result as ReadDataObjectsResponse);
