@@ -1126,13 +1126,14 @@ namespace PelnoLor.CommAdapter.Base.Decorators
 
             Logger.MethodEnterSeqResponse(this, MethodBase.GetCurrentMethod().Name);
 
-            // A failed response reports ERROR, but the code still goes on into the loop below.
-            // There the response cast gives null, so nothing more is changed.
+            // A failed response reports ERROR and ends the sequence; the loop below is skipped.
             if (!context.ExecutionResult.IsSuccessful())
             {
                 Logger.WriteError(this, ResponseData, "Sequence_ReadParameterEnumerationList response: " + context.ExecutionResult.Result);
                 ResponseData.Error = context.ExecutionResult.Result.ResponseCode;
                 this.Execute(SMCurveStateResult.ERROR);
+                context.ExecutionState = SequenceContext.SequenceExecutionState.Finished;
+                return;
             }
 
             checks = true;
