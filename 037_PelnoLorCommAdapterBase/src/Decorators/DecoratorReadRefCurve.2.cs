@@ -1015,7 +1015,7 @@ namespace PelnoLor.CommAdapter.Base.Decorators
 
             // requiredParameters is passed by ref and updated in place with quality, label, unit
             // and format.
-            if (!GetResponseParameterAttributes(this, sFunction, ref requiredParameters))
+            if (sFunction == null || !GetResponseParameterAttributes(this, sFunction, ref requiredParameters))
             {
                 Logger.WriteError(this, ResponseData, "Sequence_ReadParameterAttributes error: " + context.ExecutionResult.Result);
                 Execute(SMCurveStateResult.ERROR);
