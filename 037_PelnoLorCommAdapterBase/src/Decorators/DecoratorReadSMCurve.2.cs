@@ -892,7 +892,7 @@ namespace PelnoLor.CommAdapter.Base.Decorators
                 // The parameters are passed by reference but keep the same array. On success the
                 // cursor is reset to 0 and the ping time restarted, so value reading starts from
                 // the first parameter.
-                if (!GetResponseParameterAttributes(this, response, ref requiredParameters))
+                if (response == null || !GetResponseParameterAttributes(this, response, ref requiredParameters))
                 {
                     errMsg = context.ExecutionResult.Result.ToString();
                     // The response code is preferred over the plain text of the result when it is
@@ -1073,14 +1073,15 @@ namespace PelnoLor.CommAdapter.Base.Decorators
                     }
                 }
                 Helper.Logger.MethodEnterSeqResponse(this, MethodInfo.GetCurrentMethod().Name);
-                // An unsuccessful result copies its response code into ResponseData.Error and
-                // signals ERROR. The code below still runs afterwards; with no response object it
-                // then reports SUCCESS, because enumerationSucceed stays true.
+                // An unsuccessful result copies its response code into ResponseData.Error,
+                // signals ERROR and ends the sequence; the code below is skipped.
                 if (!context.ExecutionResult.IsSuccessful())
                 {
                     Helper.Logger.WriteError(this, ResponseData, "Sequence_ReadParameterEnumerationList response: " + context.ExecutionResult.Result);
                     ((CaBinaryTransferResultData)ResponseData).Error = context.ExecutionResult.Result.ResponseCode;
                     Execute(SMCurveStateResult.ERROR);
+                    context.ExecutionState = BrinoLin.Infrastructure.AsynchronousExecution.SequenceContext.SequenceExecutionState.Succeeded;
+                    return;
                 }
                 enumerationSucceed = true;
                 response = (context.ExecutionResult.Result) as BrinoLin.Services.Implementation.Clients.Application.DataAccess.DataAccessService.DataAccessClientData.ReadDataObjectsResponse;
