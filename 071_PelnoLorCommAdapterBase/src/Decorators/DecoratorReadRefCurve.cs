@@ -854,7 +854,7 @@ namespace PelnoLor.CommAdapter.Base.Decorators
             Helper.Logger.MethodEnterSeqResponse(this, System.Reflection.MethodBase.GetCurrentMethod().Name);
 
             ReadDataObjectsResponse res = (context.ExecutionResult.Result as ReadDataObjectsResponse);
-            bool bSyntaxSemanticsPositiv = GetResponseParameterAttributes(this, res, ref pingSaveRequestParameters);
+            bool bSyntaxSemanticsPositiv = res != null && GetResponseParameterAttributes(this, res, ref pingSaveRequestParameters);
 
             if (false == bSyntaxSemanticsPositiv)
             {
@@ -930,14 +930,14 @@ namespace PelnoLor.CommAdapter.Base.Decorators
             #region Response
             Helper.Logger.MethodEnterSeqResponse(this, System.Reflection.MethodBase.GetCurrentMethod().Name);
 
-            // After a failed request the loop below still runs. With a null response cast, every
-            // entry is skipped.
+            // A failed request reports ERROR and ends here; the loop below is skipped.
             if (!context.ExecutionResult.IsSuccessful())
             {
                 Helper.Logger.WriteError(this, this.ResponseData, "Sequence_ReadParameterEnumerationList response: " + context.ExecutionResult.Result);
                 ResponseData.Error = context.ExecutionResult.Result.ResponseCode;
 
                 Execute(SMCurveStateResult.ERROR);
+                return;
             }
 
             bool bIsExecutionSuccesful = true;
