@@ -840,7 +840,7 @@ namespace PelnoLor.CommAdapter.Base.Decorators
             ReadDataObjectsResponse response = context.ExecutionResult.Result as ReadDataObjectsResponse;
             // The array is updated in place by index and reassigned through ref. The state then
             // moves on only after every attribute has been applied.
-            bool success = GetResponseParameterAttributes(this, response, ref parameters);
+            bool success = response != null && GetResponseParameterAttributes(this, response, ref parameters);
             if (!success)
             {
                 string errorMsg = context.ExecutionResult.Result.ToString();
@@ -908,14 +908,14 @@ namespace PelnoLor.CommAdapter.Base.Decorators
             Logger.MethodEnterSeqResponse(this, MethodBase.GetCurrentMethod().Name);
 
             #region validate response, handle response
-            // An error is recorded and reported, but execution still goes on to the loop below.
-            // When the response is null, that loop skips every parameter.
+            // An error is recorded and reported, and the step ends here; the loop below is skipped.
             if (!context.ExecutionResult.IsSuccessful())
             {
                 Logger.WriteError(this, ResponseData, "Sequence_ReadParameterEnumerationList response: " + context.ExecutionResult.Result);
 
                 ResponseData.Error = context.ExecutionResult.Result.ResponseCode;
                 Execute(SMCurveStateResult.ERROR);
+                return;
             }
 
             #region reinitialize parameters with enumeration, if an enum-index was detected
