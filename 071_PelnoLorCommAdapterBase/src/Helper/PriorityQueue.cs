@@ -120,14 +120,16 @@ namespace PelnoLor.CommAdapter.Base.Helper
         /// <param name="element">the element which should be added to the queue</param>
         public void Enqueue(int priorKey, object element)
         {
-            // Enqueue takes no lock, unlike Dequeue and Peek, so concurrent adding and removing is
-            // not covered by the lock on the list.
-            if (_queueList.Count == 0 || !_queueList.Contains(priorKey))
+            // Enqueue takes the same lock as Dequeue and Peek.
+            lock (_queueList)
             {
-                _queueList.Add(priorKey, new Queue());
-            }
+                if (_queueList.Count == 0 || !_queueList.Contains(priorKey))
+                {
+                    _queueList.Add(priorKey, new Queue());
+                }
 
-            ((Queue)_queueList[priorKey]).Enqueue(element);
+                ((Queue)_queueList[priorKey]).Enqueue(element);
+            }
         }
 
         /// <summary>
