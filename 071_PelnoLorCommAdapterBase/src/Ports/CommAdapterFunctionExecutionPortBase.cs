@@ -134,7 +134,7 @@ namespace PelnoLor.CommAdapter.Base.Ports
 		/// <param name="handle">it's the handle which is used by the terminating process to uniquely identify its enclosing container</param>
 		public override void Disposing(int handle)
 		{
-			((CaFunctionExecutionServer)caFunctionExecutionServer).Dispose();
+			((CaFunctionExecutionServer)caFunctionExecutionServer)?.Dispose();
 			caFunctionExecutionClient = null;
 			mainportSEnvironment = null;
 			FinalizeState(handle);
