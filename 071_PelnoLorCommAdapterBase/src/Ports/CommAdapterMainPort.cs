@@ -438,7 +438,7 @@ using System.Diagnostics;
         public virtual bool ExecuteNextJob()
         {
             Logger.MethodEnter(this, string.Format("{0}job count act: {1}", MethodInfo.GetCurrentMethod().Name, this.JobQueue.Count));
-            Log.Info(this, string.Format("ready to start job: {0}, ExistConnHandle:{1}, ConnIsClosedCurrently:{2}, ConnIsOpenedCurrently:{3}", this.jobIsFinished, this.serviceEnvironment.ExistConnHandle,this.serviceEnvironment.ConnIsClosing, this.serviceEnvironment.ConnIsOpening));
+            Log.Info(this, string.Format("ready to start job: {0}, ExistConnHandle:{1}, ConnIsClosedCurrently:{2}, ConnIsOpenedCurrently:{3}", this.jobIsFinished, this.serviceEnvironment?.ExistConnHandle,this.serviceEnvironment?.ConnIsClosing, this.serviceEnvironment?.ConnIsOpening));
 
             // A job may start only when no job is running, the environment exists, a connection
             // handle exists, and the connection is neither opening nor closing. Any other state
@@ -912,7 +912,7 @@ using System.Diagnostics;
                 // failure is raised.
                 DbC.Fail(this, "Session Id is not available", new NotImplementedException());
             }
-            if (CurrentJob != null)
+            if (CurrentJob != null && CurrentJob.SessionId == cancelSessionId)
             { CurrentJob.ConnectionUnlocked -= new ConnectionUnlockedDelegate(OnConnectionUnlocked);   }
         }
 
