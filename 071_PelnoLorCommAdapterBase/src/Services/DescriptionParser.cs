@@ -78,7 +78,7 @@ namespace PelnoLor.CommAdapter.Base.Services
 					}
 					case "float4":
 					{
-						this.arguments.Add(argName,Convert.ToSingle(argValue));
+						this.arguments.Add(argName,Convert.ToSingle(argValue, System.Globalization.CultureInfo.InvariantCulture));
 						break;
 					}
 					case "int1":
