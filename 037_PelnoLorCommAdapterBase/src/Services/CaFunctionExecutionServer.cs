@@ -487,14 +487,13 @@ namespace PelnoLor.CommAdapter.Base.Services
                     switch (type)
                     {
                         case "bool":
-                            // Convert uses the current culture, so a float4 value such as "1.5"
-                            // may parse differently or fail under a culture that uses a comma as
-                            // the decimal separator. Values out of range for the target type throw
-                            // OverflowException.
+                            // Convert uses the current culture, except for float4, which is read
+                            // in the invariant culture, so "1.5" does not depend on the machine.
+                            // Values out of range for the target type throw OverflowException.
                             arguments.Add(name, Convert.ToBoolean(value));
                             break;
                         case "float4":
-                            arguments.Add(name, Convert.ToSingle(value));
+                            arguments.Add(name, Convert.ToSingle(value, System.Globalization.CultureInfo.InvariantCulture));
                             break;
                         case "int1":
                             arguments.Add(name, Convert.ToSByte(value));
