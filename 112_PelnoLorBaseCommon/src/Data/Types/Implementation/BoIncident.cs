@@ -159,10 +159,9 @@ namespace PelnoLor.Base.Common.Data.Types.Implementation
             {
                 if (this.icon != null)
                 {
-                    using (MemoryStream mStream = new MemoryStream(icon))
-                    {
-                        return new Bitmap(mStream);
-                    }
+                    // The stream stays open, because the Bitmap needs it for its lifetime.
+                    MemoryStream mStream = new MemoryStream(icon);
+                    return new Bitmap(mStream);
                 }
                 else
                 {
@@ -394,7 +393,8 @@ namespace PelnoLor.Base.Common.Data.Types.Implementation
         /// <returns>The hashcode of the BoIncident.</returns>
         public override int GetHashCode()
         {
-            return base.GetHashCode();
+            // Built from values that Equals compares.
+            return this.severity.GetHashCode() ^ this.kind ^ this.timeStamp.GetHashCode();
         }
 
         /// <summary>
