@@ -209,7 +209,7 @@ namespace PelnoLor.Base.Common.Data.Types.Implementation
         /// <param name="index">Index at which the activity incident will be removed.</param>
         public virtual void RemoveIncidentAt(int index)
         {
-            // Unlike RemoveIncident, this does not set the dirty flag; neither does Clear.
+            // Unlike RemoveIncident and Clear, this does not set the dirty flag.
             incidents.RemoveAt(index);
         }
 
@@ -218,6 +218,7 @@ namespace PelnoLor.Base.Common.Data.Types.Implementation
         /// </summary>
         public void Clear()
         {
+            this.isDirty = true;
             incidents.Clear();
         }
         #endregion
