@@ -87,10 +87,10 @@ namespace PelnoLor.Common.Data.Types.Implementation
 			
 			// The copy gets its own table, so adding or removing entries does not touch the
 			// source, but the keys and values themselves are shared.
-			this.labelsAndCaptions = new Hashtable(copyContainer.labelsAndCaptions);
+			this.labelsAndCaptions = copyContainer.labelsAndCaptions != null ? new Hashtable(copyContainer.labelsAndCaptions) : null;
 			this.labelsAndCaptionsDirty = copyContainer.labelsAndCaptionsDirty;
 
-			this.toolTips = new Hashtable(copyContainer.toolTips);
+			this.toolTips = copyContainer.toolTips != null ? new Hashtable(copyContainer.toolTips) : null;
 			this.toolTipsDirty = copyContainer.toolTipsDirty;
 
 			// Fields are copied directly so the dirty flag comes from the source and is not forced
