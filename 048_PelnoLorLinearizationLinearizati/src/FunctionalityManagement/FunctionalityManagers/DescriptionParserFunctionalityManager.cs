@@ -58,15 +58,15 @@ namespace PelnoLor.Linearization.LinearizationModuleCommonBO.FunctionalityManage
     }
 
     /// <summary>
-    /// Set true while any table of any block has a Tanks node. Nothing in this class resets it to
-    /// false.
+    /// Set true while any table of any block has a Tanks node. It is reset to false each time the
+    /// blocks are parsed.
     /// </summary>
     public bool HasTanks { get; private set; }
 
 
     /// <summary>
-    /// Set true while any table has a SettingsParameters node. Nothing in this class resets it to
-    /// false.
+    /// Set true while any table has a SettingsParameters node. It is reset to false each time the
+    /// blocks are parsed.
     /// </summary>
     public bool HasSettingspage { get; private set; }
 
@@ -698,6 +698,8 @@ namespace PelnoLor.Linearization.LinearizationModuleCommonBO.FunctionalityManage
     private DataModelElement ParseNodeBlocks(XmlDocument descriptionDocument, XmlNamespaceManager namespaceManager)
     {
       var blocksNode = new DataModelElement(null, "Blocks");
+      HasTanks = false;
+      HasSettingspage = false;
 
       XmlNodeList nodes = descriptionDocument.SelectNodes("//li:Blocks", namespaceManager);
       if (nodes != null && nodes.Count == 1)
