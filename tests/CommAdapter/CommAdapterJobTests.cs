@@ -54,8 +54,9 @@ namespace FieldDevices.Tests.CommAdapter
     {
         private sealed class Queue : IRequestQueue
         {
-            public bool AddRequestToQueue(string uniqueIdentifier) { return true; }
-            public void RemoveRequestFromQueue(string uniqueIdentifier) { }
+            public readonly List<string> Pending = new List<string>();
+            public bool AddRequestToQueue(string uniqueIdentifier) { Pending.Add(uniqueIdentifier); return true; }
+            public void RemoveRequestFromQueue(string uniqueIdentifier) { Pending.Remove(uniqueIdentifier); }
             public void Dispose() { }
         }
 
@@ -1002,6 +1003,49 @@ namespace FieldDevices.Tests.CommAdapter
             Assert.Equal("DecoratorHistoRom ReadData status: access_AccessDenied", trend.Error.Message);
             Assert.Null(trend.HistoRomData.Channel1Data);
             Assert.NotNull(result.OfType<CaBinaryTransferResultDataEventList>().Single().EventListData);
+        }
+
+        /// <summary>The comm adapter's main port as its function execution server asks it: no session is open.</summary>
+        private sealed class Worker : ICaJobWorker
+        {
+            public ICaJob CurrentJob { get { return null; } }
+            public uint JobFinishedNextJobExecuteDelayMs { get; set; }
+            public PelnoLor.CommAdapter.Base.Helper.CaJobQueue JobQueue { get { return null; } }
+            public CaServiceEnvironment ServiceEnvironment { get { return null; } }
+            public IServiceSessionManager ServiceSessionManager { get; } = new PelnoLor.Base.Common.Port.ServiceSessionManager();
+            public void AbortJobs() { }
+            public ICaJob CancelJob(int requestID, Guid sessionId) { return null; }
+            public void DeactivatePort() { }
+            public int EnqueueJob(ICaJob job) { return -1; }
+            public bool ExecuteNextJob() { return false; }
+        }
+
+        // Cancelling a queued job takes it out and leaves the jobs before and after it in their order.
+        [Fact]
+        public void CancellingAQueuedJobLeavesTheOtherJobsInTheirOrder()
+        {
+            var environment = new CaServiceEnvironment(null, new Queue());
+            ICaJob[] jobs = Enumerable.Range(1, 4).Select(i => new PelnoLor.CommAdapter.CDI.CaJobFactoryCDI().CreateJob(
+                new CaJobRequestData(environment, i, Guid.NewGuid(), TrendAndEventList(Arguments())))).ToArray();
+            var queue = new PelnoLor.CommAdapter.Base.Helper.CaJobQueue();
+            foreach (ICaJob job in jobs) queue.Enqueue(job);
+
+            Assert.Same(jobs[2], queue.Remove(jobs[2].SessionId));
+            Assert.Equal(new[] { jobs[0], jobs[1], jobs[3] }, new[] { queue.Dequeue(), queue.Dequeue(), queue.Dequeue() });
+        }
+
+        // A function cancel answered at once (no session open) leaves no pending cancel in the port's request queue.
+        [Fact]
+        public void AnsweredFunctionCancelLeavesNoPendingRequest()
+        {
+            var pending = new Queue();
+            var client = new GatewayTests.Recorder<BrinoLin.Services.Application.UserInteraction.FunctionExecutionService.IFunctionExecutionClient>();
+            var server = new PelnoLor.CommAdapter.Base.Services.CaFunctionExecutionServer(new Worker(), client.Object, new PelnoLor.CommAdapter.CDI.CaJobFactoryCDI(), pending);
+
+            server.CancelRequest(7, null);
+
+            Assert.Equal("CancelResponse", client.Calls.Single().MethodName);
+            Assert.Empty(pending.Pending);
         }
     }
 }
