@@ -1078,16 +1078,16 @@ namespace PelnoLor.HistoROM.BO.Data.Processors
                             {
                                 string stringValue = elementLit.Attributes["value"].Value;
                                 string valueType = elementLit.Attributes["type"].Value;
-                                // Values are converted with the current culture, unlike the
-                                // englishFormat parsing elsewhere, so a float4 of "1.5" depends on
-                                // the system decimal separator. Any type not listed throws.
+                                // Integer values are converted with the current culture; a float4
+                                // uses englishFormat, so "1.5" does not depend on the system
+                                // decimal separator. Any type not listed throws.
                                 switch (valueType)
                                 {
                                     case "bool":
                                         this.arguments.Add(name, Convert.ToBoolean(stringValue));
                                         break;
                                     case "float4":
-                                        this.arguments.Add(name, Convert.ToSingle(stringValue));
+                                        this.arguments.Add(name, Convert.ToSingle(stringValue, this.englishFormat));
                                         break;
                                     case "int1":
                                         this.arguments.Add(name, Convert.ToSByte(stringValue));
