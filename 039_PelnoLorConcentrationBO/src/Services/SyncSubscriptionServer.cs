@@ -276,6 +276,7 @@ namespace PelnoLor.Concentration.BO.Services
                 {
                     LogTrace.Method.TerminateAbnormal(this, "Sequence_SubscribeRequest", responseCode.Message, null);
                     Log.Error(this, "abnormal response type:" + context.ExecutionResult.Result.GetType());
+                    return;
                 }
                 _client.SubscribeResponse(requestId, responseCode, response.ClientReferences, response.SubscriptionId);
                 LogTrace.Method.TerminateNormally(this, "Sequence_SubscribeRequest for devicemodel");
