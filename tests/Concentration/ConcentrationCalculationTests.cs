@@ -184,6 +184,43 @@ namespace FieldDevices.Tests.Concentration
         }
 
         [Fact]
+        public void AnEnteredMatrixTableGivesItsPointsInTheOrderEntered()
+        {
+            // A matrix of 4 concentrations by 4 temperatures whose second row header is no number: only that row
+            // is left out, and the points keep the order of the table (column by column, then the last row and
+            // the last column), as the screen analyses a table typed into its grid.
+            ConcentrationDataContainer container = Stored();
+            container.TableSelection.InputFormat.Selection.SetValue(InputFormat.Matrix);
+            ManualResetEvent written = new ManualResetEvent(false);
+            OnApplicationThread(() => builder.DataModelController.Write(Parameter((invokeId, values, result, state) => written.Set()),
+                new BoDataContainerBaseElement(container, "MegaDataContainer")));
+            Assert.True(written.WaitOne(60000));
+            System.Data.DataTable table = new System.Data.DataTable();
+            for (int column = 0; column < 5; column++)
+                table.Columns.Add("Column " + (column + 1));
+            table.Rows.Add("", "0", "20", "40", "60");
+            table.Rows.Add("20", "0.998", "1.081", "1.176", "1.286");
+            table.Rows.Add("x", "0.992", "1.073", "1.167", "1.276");
+            table.Rows.Add("60", "0.983", "1.063", "1.156", "1.264");
+            table.Rows.Add("80", "0.972", "1.052", "1.144", "1.251");
+
+            Invoke("CM_Update", new BoRefRequestParameters("ConcentrationModul", "tcTableGc", 2, table));
+
+            Assert.Equal(new[] { 0.998, 0.983, 1.081, 1.063, 1.176, 1.156, 0.972, 1.052, 1.144, 1.286, 1.264 },
+                Stored().TripleDataPoints.Select(point => point.Density).ToArray());
+        }
+
+        [Fact]
+        public void TheFineTuningDensityOfACubicWithThreeRealRootsIsEachOfItsRoots()
+        {
+            // (d - 1)(d - 3)(d - 4): the solver gives the three densities at which the concentration is reached.
+            var solver = new PelnoLor.Concentration.BO.Algorithm.FineTuning.CalcDensityForOrder3(
+                new[] { -12.0, 19.0, -8.0, 1.0 }, new double[4], new double[3], 0, 0);
+
+            Assert.Equal(new[] { 1.0, 3.0, 4.0 }, new[] { solver.result1, solver.result2, solver.result3 }.OrderBy(root => root).Select(root => Math.Round(root, 9)));
+        }
+
+        [Fact]
         public void TemperatureLimitOutsideTheFluidIsRefused()
         {
             // Sucrose is defined up to 80 °C: a limit of 95 °C is answered with a message and not taken.
