@@ -1099,11 +1099,10 @@ namespace PelnoLor.Linearization.Common.ComponentLayer.Presentation {
 						var value2 = value as LocalizedString;
 						if (value2 != null) {
 							// The third part of a field name, split at '_', is the item index.
-							// Whenever the current count of item tables is greater than that
-							// index, a fresh table is appended and the label goes into it. For
-							// example, with one table present, a field with index 0 gives 1 > 0,
-							// so a second table is added and the label lands in table[1].
-							if (standIndex > Convert.ToInt32(splitName[2])) { //need new hashtable
+							// Whenever that index reaches the current count of item tables, a
+							// fresh table is appended and the label goes into it, so the labels of
+							// one index share one table.
+							if (standIndex <= Convert.ToInt32(splitName[2])) { //need new hashtable
 								((ArrayList) standLabels).Add(new Hashtable());
 								standIndex = standLabels.Count;
 							}
