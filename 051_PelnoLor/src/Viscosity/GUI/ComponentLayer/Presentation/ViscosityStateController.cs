@@ -296,10 +296,10 @@ namespace PelnoLor.Viscosity.GUI.ComponentLayer.Presentation
             hashtables.Add(modelReferenceId, new ArrayList());
             (hashtables[modelReferenceId] as ArrayList).Add(new Hashtable());
             // The list starts with one empty table, so i starts at 1. Each localized field named
-            // with at least three '_'-separated parts adds its text under the second part. When i
-            // is greater than the numeric third part, a new table is appended first. Example with
-            // fields "L_Name_1", "L_Unit_1", "L_Name_0": the first two go into table 1 (1 > 1 is
-            // false); the third starts table 2 (1 > 0) and i becomes 2.
+            // with at least three '_'-separated parts adds its text under the second part. When
+            // the numeric third part reaches i, a new table is appended first. Example with
+            // fields "L_Name_0", "L_Unit_0", "L_Name_1": the first two go into table 1 (1 <= 0 is
+            // false); the third starts table 2 (1 <= 1) and i becomes 2.
             int i = (hashtables[modelReferenceId] as ArrayList).Count;
 
             foreach (FieldInfo field in fields)
@@ -315,7 +315,7 @@ namespace PelnoLor.Viscosity.GUI.ComponentLayer.Presentation
                         // The third name part must parse as an integer, otherwise Convert.ToInt32
                         // throws. Hashtable.Add throws when the same second part appears twice in
                         // one table.
-                        if (i > Convert.ToInt32(subStr[2]))
+                        if (i <= Convert.ToInt32(subStr[2]))
                         {
                             (hashtables[modelReferenceId] as ArrayList).Add(new Hashtable());
                             i = (hashtables[modelReferenceId] as ArrayList).Count;
