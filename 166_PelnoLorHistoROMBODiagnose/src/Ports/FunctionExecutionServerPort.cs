@@ -61,8 +61,8 @@ namespace PelnoLor.HistoROM.BO.Diagnose.Ports
         /// </remarks>
         public override void InfrastructureEstablished()
         {
-            // Any failure while building the business logic is logged and the method returns
-            // early, so FinalizeState is only reached when setup succeeded.
+            // Any failure while building the business logic is logged, and the phase is still
+            // completed so the port is not left stuck in it.
             try
             {
                 // InitializingServices may already have created the manager; this check keeps a
@@ -98,8 +98,8 @@ namespace PelnoLor.HistoROM.BO.Diagnose.Ports
             catch (Exception ex)
             {
                 global::BrinoLin.Infrastructure.Logging.Log.Error(this, MethodBase.GetCurrentMethod().Name, ex);
-                // Returning skips FinalizeState, which leaves the port unfinalized after a failed
-                // setup.
+                // The phase is still completed after a failure so the port is not left stuck in it.
+                FinalizeState(-1);
                 return;
             }
 
