@@ -21,8 +21,9 @@ namespace PelnoLor.CommAdapter.Base.DataTypes
                 string[] parts = timeStampDevice.Split('d', 'h', 'm', 's');
                 if (parts.Length >= 4)
                 {
-                    return new TimeSpan(int.Parse(parts[0], CultureInfo.InvariantCulture), int.Parse(parts[1], CultureInfo.InvariantCulture),
+                    var timeSpan = new TimeSpan(Math.Abs(int.Parse(parts[0], CultureInfo.InvariantCulture)), int.Parse(parts[1], CultureInfo.InvariantCulture),
                                         int.Parse(parts[2], CultureInfo.InvariantCulture), int.Parse(parts[3], CultureInfo.InvariantCulture));
+                    return timeStampDevice.TrimStart().StartsWith("-") ? timeSpan.Negate() : timeSpan;
                 }
                 Log.Error(typeof(DeviceEventBase).FullName, "GetTimeSpanFromDeviceTimeStamp(): unknown input: " + timeStampDevice);
             }
