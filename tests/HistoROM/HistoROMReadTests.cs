@@ -6,6 +6,7 @@ using PelnoLor.HistoROM.BO.Base.Data.Processors;
 using PelnoLor.HistoROM.BO.Base.Data.Types;
 using PelnoLor.HistoROM.BO.Base.Resources;
 using BrinoLin.Extension.DataTypes;
+using PelnoLor.HistoROM.Common.Data;
 using PelnoLor.HistoROM.Common.Enumerations;
 using Xunit;
 
@@ -75,13 +76,13 @@ namespace FieldDevices.Tests.HistoROM
         }
 
         /// <summary>The data manager as the business logic creates it, after the read has handed over the data.</summary>
-        private DataManager ReadManager(out HistoROMBODataContainer container)
+        private DataManager ReadManager(out HistoROMBODataContainer container, CaHistoRomData data = null)
         {
             container = new HistoROMBODataContainer();
             var manager = new DataManager(Resources, description, container);
             manager.CreateHistoROMData(HistoROMBoResources.LabelsAndCaptionsGui.Controls.ControlsRef, EConnectionState.Connected);
             manager.ListDMKnownEvents = new BrinoLin.Extension.EDDDataTypes.List.EnumItemsList();
-            container.OriginalCurveData = DeviceData();
+            container.OriginalCurveData = data ?? DeviceData();
             manager.CreateDataContainer();
             return manager;
         }
@@ -119,6 +120,34 @@ namespace FieldDevices.Tests.HistoROM
             Assert.False(container.HistoROMCurveData[1].Visible);
             Assert.True(Array.Find(container.HistoROMEventData, e => e.FilterIndex == HistoROMFilters.EventFailureVisible).Visible);
             Assert.False(Array.Find(container.HistoROMEventData, e => e.FilterIndex == HistoROMFilters.EventMaintenanceRequiredVisible).Visible);
+        }
+
+        [Fact]
+        public void TheDiagramReachesBackToTheOldestEventInEitherOrder()
+        {
+            foreach (bool newestFirst in new[] { false, true })
+            {
+                CaHistoRomData data = DeviceData();
+                if (newestFirst)
+                {
+                    Array.Reverse(data.EventListData.Entries);
+                }
+                HistoROMBODataContainer container;
+                ReadManager(out container, data);
+
+                float oldestEvent = Math.Min(container.HistoROMEventData[0].PositionAxisX, container.HistoROMEventData[1].PositionAxisX);
+                Assert.True(oldestEvent < -1800f);
+                Assert.True(container.HistoROMView.RangeMinX <= oldestEvent);
+            }
+        }
+
+        [Fact]
+        public void ANegativeTimeStampIsReadBackWithItsSign()
+        {
+            TimeSpan minusFive = new TimeSpan(0, 0, -5);
+
+            Assert.Equal(minusFive, DeviceEventBase.GetTimeSpanFromDeviceTimeStamp(DeviceEventBase.GetEventTimeStamp(minusFive)));
+            Assert.Equal(minusFive, DeviceEventBase.GetTimeSpanFromListTimeStamp(DeviceEventBase.GetWellFormedDeviceTimeStamp(minusFive)));
         }
 
         [Fact]
