@@ -10,6 +10,7 @@ using PelnoLor.Linearization.Common.Data.Implementation;
 using PelnoLor.Linearization.Common.Data.Types;
 using PelnoLor.Linearization.Common.PresentationLayer;
 using PelnoLor.Linearization.Common.PresentationLayer.Controls;
+using PelnoLor.Linearization.Common.TankEditor.ComponentLayer.Presentation.Tank;
 using PelnoLor.Linearization.Common.TankEditor.DataTypes;
 using PelnoLor.Linearization.LinearizationModuleCommonBO.TankEditor.TankManagement;
 using PelnoLor.Linearization.LinearizationModuleCommonBO.TankEditor.TankManagement.TankForm;
@@ -82,6 +83,11 @@ namespace FieldDevices.Tests.Linearization
                 Pump(() => tankPage.Controls.Find("tediameter", true).Any());
                 Assert.Single(tankPage.Controls.Find("tediameter", true));
                 Assert.Single(tankPage.Controls.Find("tefullRange", true));
+
+                // A number entered for the diameter, as the value box's binding hands it to its command, reaches the tank.
+                TankSimpleParameter diameter = (TankSimpleParameter)controller.TankManager.LookupParameter("diameter");
+                new SimpleParameterTankCommand("diameter", controller, diameter) { Label = "3" }.Execute();
+                Assert.Equal(3.0, System.Convert.ToDouble(controller.TankManager.LinTankDataContainer.CurrentTank.LookupParameter("diameter").Value));
 
                 controller.Deactivate();
             }
