@@ -157,9 +157,9 @@ namespace PelnoLor.Linearization.BO.FunctionalityManagement.FunctionalityManager
             {
                 PelnoLorEnvironment.UserMessages.UserMessage(container, localization.GetLocalizedString("CalculationSteps"), BoIncidentSeverity.Error);
                 
-                // An out-of-range value, e.g. 1 or 40, shows a message and is still stored as
-                // TableSteps, while the table keeps its rows and the result stays successful.
-                container.CurrentTableContainer.TankDataContainer.TableSteps.SetValue(iValue);
+                // An out-of-range value, e.g. 1 or 40, shows a message; TableSteps is set back to
+                // the current row count, since the table keeps its rows, and the result stays successful.
+                container.CurrentTableContainer.TankDataContainer.TableSteps.SetValue(table.RowCount);
             }
 
             return cEx;
