@@ -773,7 +773,16 @@ namespace PelnoLor.Linearization.LinearizationModuleCommonBO.FunctionalityManage
 
 			DbC.Require(this, resultCodes is BrinoLinException, "Wrong exception type");
 
-			FinishFunctionExecution(BrinoLinException.Success);
+			var exception = (BrinoLinException)resultCodes;
+
+			if (exception.IsSuccess())
+			{
+				FinishFunctionExecution(BrinoLinException.Success);
+			}
+			else
+			{
+				FinishFunctionExecution(new FunctionExecutionService.CannotExecuteFunctionException(exception));
+			}
 		}
 		#endregion
 
@@ -1476,7 +1485,7 @@ namespace PelnoLor.Linearization.LinearizationModuleCommonBO.FunctionalityManage
 
 			foreach (var builder in deviceElementConfigurations)
 			{
-				if (builder.ParameterAlias.Equals(dataElement.ParameterAlias))
+				if (builder != null && builder.ParameterAlias.Equals(dataElement.ParameterAlias))
 				{
 					var guiBuilder = builder;
 
@@ -1491,6 +1500,8 @@ namespace PelnoLor.Linearization.LinearizationModuleCommonBO.FunctionalityManage
 					if (boxedValue != null)
 					{
 						WriteDeviceModelRequest(guiBuilder.ClientReference, new Object[] { boxedValue }, new[] { guiBuilder.Parameter }, WriteDeviceModelResponse);
+
+						return;
 					}
 					else
 					{
@@ -1500,6 +1511,8 @@ namespace PelnoLor.Linearization.LinearizationModuleCommonBO.FunctionalityManage
 					break;
 				}
 			}
+
+			FinishFunctionExecution(BrinoLinException.Success, false);
 		}
 
 
