@@ -70,6 +70,19 @@ namespace FieldDevices.Tests.Linearization
         }
 
         [Fact]
+        public void ASingleStepGivesTheEmptyTanksRow()
+        {
+            Tank tank = SphereTank("m");
+
+            tank.Calculate(1, false);
+
+            // The one row is the empty distance (2.5 m): level 0, volume 0.
+            var row = (TankCalculationTableRow)tank.CalculationResult.TableRows[0];
+            Assert.Equal(0, row.Level, 6);
+            Assert.Equal(0, row.Volume, 6);
+        }
+
+        [Fact]
         public void ATankWithoutADistanceUnitOrStepsIsNotCalculated()
         {
             Assert.Throws<ApplicationException>(() => SphereTank("kg").Calculate(5, false));
