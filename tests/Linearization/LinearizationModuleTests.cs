@@ -241,5 +241,20 @@ namespace FieldDevices.Tests.Linearization
                 Assert.Equal(Math.PI * h * h * (3 - h) / 3, table.GetCellValue(2, i), 6);
             }
         }
+
+        [Fact]
+        public void AStepCountOutOfRangeLeavesTheStepsAtTheTablesRowCount()
+        {
+            StartWithTank("Sphere", 5, 0);
+
+            ApplicationThread.Add(() => guiManager.ServerServiceServerConverter.InvokeFunctionRequest(8,
+                new FunctionIdentifier("Tank_CalculationStepsViewModelRef"),
+                new BoRefRequestParameters("Tank_CalculationStepsViewModelRef", 8, 40)));
+            Assert.True(client.Finished.WaitOne(60000));
+
+            // The table keeps its rows, and the stored step count follows them, not the rejected 40.
+            LinearizationTableContainer table = ReadContainer().CurrentTableContainer;
+            Assert.Equal(((LinearizationDataTable)table.DataTable.BoxedValue).RowCount, Convert.ToInt32(table.TankDataContainer.TableSteps.BoxedValue));
+        }
     }
 }
