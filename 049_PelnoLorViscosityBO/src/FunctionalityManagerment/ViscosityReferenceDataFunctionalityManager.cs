@@ -84,7 +84,7 @@ namespace PelnoLor.Viscosity.BO.FunctionalityManagerment
 
             if (canExecute)
             {
-                fesw.SetResult(new BrinoLinException(ExceptionClassification.FatalError, "Can Execute"));
+                fesw.SetResult(BrinoLinException.Success);
                 this.MemorizeServiceObject(fesw);
                 responseSink.Return(
                     new FunctionExecutionServiceObject(
