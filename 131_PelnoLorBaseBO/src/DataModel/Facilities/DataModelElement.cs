@@ -271,7 +271,10 @@ namespace PelnoLor.Base.BO.DataModel.Facilities
                 foreach (object key in new ArrayList(subscriptions.Keys))
                 {
                     EHNotificationCallback notifyObj = subscriptions[key] as EHNotificationCallback;
-                    NotifySubscription(notifyObj, (int)key);
+                    if (notifyObj != null)
+                    {
+                        NotifySubscription(notifyObj, (int)key);
+                    }
                 }
             }
         }
