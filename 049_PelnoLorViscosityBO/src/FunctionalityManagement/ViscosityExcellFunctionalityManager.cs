@@ -226,7 +226,7 @@ namespace PelnoLor.Viscosity.BO.FunctionalityManagement
             else
             {
                 // Die Werte sind falsch.
-                if (hasError)
+                if (hasError && GUIDataTable != null)
                 {
                     // von aussen nach innen die Container allgemein aktualisieren
                     SetFunctionResultInContainer(tupleData, GUIDataTable, selectExcelSheet, false);
