@@ -265,7 +265,7 @@ namespace PelnoLor.Viscosity.BO.FunctionalityManagement.FunctionalityManagers
       DbC.Require(this, this.currentIndexParameterList > -1, "The Field currentIndexParameterList should be something other then -1!");
 
       // Calculating the progress for user in [%].
-      int percentagePerParameter = 90 / (this.parameters.WriteOrder.Count - 1);
+      int percentagePerParameter = 90 / Math.Max(1, this.parameters.WriteOrder.Count - 1);
 
       if (this.currentIndexParameterList < this.parameters.WriteOrder.Count)
       {
@@ -735,8 +735,8 @@ namespace PelnoLor.Viscosity.BO.FunctionalityManagement.FunctionalityManagers
       this.parameters = this.viDescription.Parameters;
       DbC.Require(this, this.parameters != null, "There schould be a Parameters viscosity description XML object in the DataModel!");
       DbC.Require(this, this.parameters.WriteOrder != null, "There schould be a WriteOrder object in the DataModel!");
-      // At least one entry is required in the write order. The progress calculation in
-      // WriteParameter also needs more than one.
+      // At least one entry is required in the write order; with a single entry the progress
+      // calculation in WriteParameter uses a divisor of 1.
       DbC.Require(this, this.parameters.WriteOrder.Count > 0, "No write order was set!");
 
       // The index and counter are reset for each run before writing starts at the first entry of
