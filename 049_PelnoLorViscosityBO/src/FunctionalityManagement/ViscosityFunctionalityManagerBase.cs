@@ -71,8 +71,8 @@ namespace PelnoLor.Viscosity.BO.FunctionalityManagement
         {
             Log.Notice(this, "MethodEnter:  Dispose");
             // The null check keeps a second Dispose call, or the finalizer after Dispose, from
-            // disposing the container twice.
-            if (container != null)
+            // disposing the container twice; the finalizer leaves the data model's container alone.
+            if (disposing && container != null)
             {
                 container.Dispose();
                 // Clearing the field makes WriteContainer skip the write once the container is
