@@ -839,11 +839,16 @@ namespace PelnoLor.Viscosity.BO.FunctionalityManagerment
                         if (nextToReferenceLower == null)
                             nextToReferenceLower = tupleData;
                         else if (tupleData.Temperature > nextToReferenceLower.Temperature)
+                        {
+                            secondToReferenceLower = nextToReferenceLower;
                             nextToReferenceLower = tupleData;
-                    // This condition is never true, because nextToReferenceLower was just set to
-                    // at least this temperature.
+                        }
+                    // secondToReferenceLower takes the nearest lower point once a closer one
+                    // replaces it, or a lower point lying between the held second and nearest
+                    // points.
                     if (tupleData.Temperature < temperature && nextToReferenceLower != null 
-                        && nextToReferenceLower.Temperature < tupleData.Temperature)
+                        && nextToReferenceLower.Temperature > tupleData.Temperature
+                        && (secondToReferenceLower == null || secondToReferenceLower.Temperature < tupleData.Temperature))
                         secondToReferenceLower = tupleData;
                 }
             }
@@ -859,14 +864,18 @@ namespace PelnoLor.Viscosity.BO.FunctionalityManagerment
                     if (nextToReferenceUpper == null)
                         nextToReferenceUpper = tupleData;
                     else if (tupleData.Temperature < nextToReferenceUpper.Temperature)
+                    {
+                        secondToReferenceUpper = nextToReferenceUpper;
                         nextToReferenceUpper = tupleData;
+                    }
                 if (tupleData.Temperature < temperature)
                     if (nextToReferenceLower == null)
                         nextToReferenceLower = tupleData;
                     else if (tupleData.Temperature > nextToReferenceLower.Temperature)
                         nextToReferenceLower = tupleData;
                 if (tupleData.Temperature > temperature && nextToReferenceUpper != null
-                    && nextToReferenceUpper.Temperature > tupleData.Temperature)
+                    && nextToReferenceUpper.Temperature < tupleData.Temperature
+                    && (secondToReferenceUpper == null || secondToReferenceUpper.Temperature > tupleData.Temperature))
                     secondToReferenceUpper = tupleData;
             }
         }
@@ -967,9 +976,11 @@ namespace PelnoLor.Viscosity.BO.FunctionalityManagerment
             bool retVal = false;
             // Requires data, a reference temperature and a value for it that decodes as a double.
             if (container.CalculationData != null && container.CalculationData.TupleData != null && container.CalculationData.TemperatureReferenceData != null
-                && new PCSW.ComponentLayer.TypeDecoder(container.CalculationData.TemperatureReferenceData.BoxedValue.ToString()).ToType(typeof(double)) != null)
+                && (container.CalculationData.TemperatureReferenceData.BoxedValue == null
+                    || new PCSW.ComponentLayer.TypeDecoder(container.CalculationData.TemperatureReferenceData.BoxedValue.ToString()).ToType(typeof(double)) != null))
             {
-                double refTemperature = Convert.ToDouble(container.CalculationData.TemperatureReferenceData.BoxedValue);
+                double refTemperature = container.CalculationData.TemperatureReferenceData.BoxedValue != null
+                    ? Convert.ToDouble(container.CalculationData.TemperatureReferenceData.BoxedValue) : double.NaN;
                 if (Double.IsNaN(Convert.ToDouble(refTemperature)))
                 {
                     pelnoLorEnvironment.areaManager.SetAreaEnabledProperty("Calculate", false);
