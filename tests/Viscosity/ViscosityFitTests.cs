@@ -70,5 +70,16 @@ namespace FieldDevices.Tests.Viscosity
             double norm = (double)Call("CalcNormPolynom", arguments);
             Assert.Equal(10 * Math.Exp(-0.15), norm, 1);
         }
+
+        // The same curve with viscosities 100000 times larger: the normalised polynomial is still fitted (its error
+        // starts far above 2000), so the norm viscosity scales with the data.
+        [Fact]
+        public void TheNormViscosityOfLargeViscositiesIsFitted()
+        {
+            TupleData[] large = Measured.Select(point => new TupleData(point.Temperature, 100000 * point.Viscosity)).ToArray();
+            object[] arguments = { large, 0, 25.0, null, null };
+            double norm = (double)Call("CalcNormPolynom", arguments);
+            Assert.Equal(10 * Math.Exp(-0.15), norm / 100000, 1);
+        }
     }
 }
