@@ -90,7 +90,7 @@ namespace PelnoLor.Viscosity.Common.Data.Implementation.Datum
                         break;
                     }                    
                     else foreach (DictionaryEntry entry in compContainer.boxedValue)
-                            if (entry.Key == comp.Key && entry.Value != comp.Value)
+                            if (object.Equals(entry.Key, comp.Key) && !object.Equals(entry.Value, comp.Value))
                             {
                                 found = false;
                                 break;
