@@ -140,7 +140,7 @@ namespace PelnoLor.Viscosity.Common.Data.Implementation.Datum
                         refdata = null;
                     else if (!double.IsNaN(boxedValue) && boxedValue != data.boxedValue)
                         return refdata;
-                    else if (double.IsNaN(boxedValue) || defaultText != data.defaultText)
+                    else if (!double.IsNaN(data.boxedValue) || defaultText != data.defaultText)
                     {
                         StringData sData;
                         // The parent's dirty flag is saved here and put back below, so building
@@ -151,6 +151,8 @@ namespace PelnoLor.Viscosity.Common.Data.Implementation.Datum
                         refdata = sData;
                         parentControl.IsDirty = pDirty;
                     }
+                    else
+                        refdata = null;
             }
             return refdata;
         }
