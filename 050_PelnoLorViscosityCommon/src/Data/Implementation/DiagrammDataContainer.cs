@@ -66,7 +66,8 @@ namespace PelnoLor.Viscosity.Common.Data.Implementation
 
             bool dirty = this.parentControl.IsDirty;
             DiagrammDataContainer container = new DiagrammDataContainer(this.referenceID, this.parentControl);
-            container.SetValue(this.boxedValue.Clone());
+            if (this.boxedValue != null)
+                container.SetValue(this.boxedValue.Clone());
             this.parentControl.IsDirty = dirty;
 
             return container;
@@ -80,6 +81,9 @@ namespace PelnoLor.Viscosity.Common.Data.Implementation
             {
                 this.referenceID = reader.GetAttribute(this.refID);
                 reader.Read();
+
+                if (this.boxedValue == null)
+                    this.boxedValue = new DiagrammData();
 
                 if (reader.Name == "CurveDataMax")
                     this.boxedValue.CurveDataMax = this.ReadSubContainer(reader);
@@ -218,6 +222,8 @@ namespace PelnoLor.Viscosity.Common.Data.Implementation
             DiagrammData data = compare.boxedValue as DiagrammData;
             DiagrammData thisData = this.boxedValue as DiagrammData;
             bool erg = false;
+
+            if (data == null || thisData == null) return data == thisData;
 
             if (data.CurveDataMin.Length == thisData.CurveDataMin.Length &&
                 data.CurveDataMax.Length == thisData.CurveDataMax.Length &&
