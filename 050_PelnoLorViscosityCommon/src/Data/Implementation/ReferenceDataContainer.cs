@@ -209,7 +209,7 @@ namespace PelnoLor.Viscosity.Common.Data.Implementation
                     bEquals = false;
             }
             else if(boxedValue is String[] && container.boxedValue is String[])
-                bEquals = false;
+                bEquals = true;
 
             // Mixed or null pairings fall through and are reported as equal.
             return bEquals;
