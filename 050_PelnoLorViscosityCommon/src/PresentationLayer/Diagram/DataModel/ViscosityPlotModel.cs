@@ -49,9 +49,9 @@ namespace PelnoLor.Viscosity.Common.PresentationLayer.Diagram.DataModel
 					} 
 					else 
 					{
-						// A null assignment keeps the previous curve, yet the event below still
-						// fires.
-						value = null;
+						// A null assignment clears the curve to no points (the layer view takes
+						// Length), and the event below fires.
+						this._curve = new PointF[0];
 					}
 					// The event is checked for subscribers first because invoking it with none
 					// would throw.
