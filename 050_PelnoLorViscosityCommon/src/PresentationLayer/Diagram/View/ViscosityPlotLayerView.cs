@@ -128,10 +128,10 @@ namespace PelnoLor.Viscosity.Common.PresentationLayer.Diagram.View
                     int x,y;
                     foreach(Point point in points)
                     {
-                        // topLeft is added a second time here, on top of the offset already
+                        // The points already include the layer origin,
                         // applied during mapping.
-                        x = topLeft.X+point.X-Convert.ToInt32(size.Width/2);
-                        y = topLeft.Y+point.Y-Convert.ToInt32(size.Height/2);
+                        x = point.X-Convert.ToInt32(size.Width/2);
+                        y = point.Y-Convert.ToInt32(size.Height/2);
                         pad.DrawString("X",helperFont,brush ,x,y);
                     }
                 }
