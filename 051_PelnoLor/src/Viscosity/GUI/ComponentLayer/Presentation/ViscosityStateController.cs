@@ -112,7 +112,7 @@ namespace PelnoLor.Viscosity.GUI.ComponentLayer.Presentation
                     SendNotification(this,
                         new PCSWEventArgsNotification(null,
                             new PCSWValueDictionaryEntry(
-                                BaseDataReferences.BuildReferencePath(modelReferenceId, " SetNodeText"),
+                                BaseDataReferences.BuildReferencePath(modelReferenceId, "SetNodeText"),
                                 new DictionaryEntry(key, v))));
 
                      FireUpdate();
