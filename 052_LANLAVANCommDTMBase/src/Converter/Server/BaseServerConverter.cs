@@ -61,10 +61,9 @@ namespace LANLAVAN.CommDTM.Base.Converter.Server
         public void SetSessionID(string nameComponent, string sessionIdentifier)
         {
             Log.Notice(this, "MethodEnter: ctor SetSessionID");
-            // Only the first call can take effect, and only while both fields equal string.Empty.
-            // Neither field is initialised in the shown code, so this test depends on something
-            // else setting both to string.Empty first.
-            if (componentName == string.Empty && sessionID == string.Empty)
+            // Only the first call can take effect, and only while both fields are null or empty.
+            // Neither field is initialised in the shown code, so a null field counts as unset.
+            if (string.IsNullOrEmpty(componentName) && string.IsNullOrEmpty(sessionID))
             {
                 this.componentName = nameComponent;
                 this.sessionID = sessionIdentifier;
