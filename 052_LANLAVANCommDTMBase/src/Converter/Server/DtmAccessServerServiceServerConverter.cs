@@ -42,13 +42,12 @@ namespace LANLAVAN.CommDTM.Base.Converter.Server
 		}
 
 		/// <summary>
-		/// The path argument is not put in the payload. Only the handle and the instance are
-		/// forwarded.
+		/// The path argument travels as the third element, after the handle and the instance.
 		/// </summary>
 		public void GetDtmParametersRequest(int requestId, NestedCallHandle nestedCallHandle, DtmInstance dtmInstance, string path)
 		{
 			Log.Notice(this, "MethodEnter: GetDtmParametersRequest");
-			ServiceParameter[] dummy = new ServiceParameter[] {nestedCallHandle, dtmInstance};
+			object[] dummy = new object[] {nestedCallHandle, dtmInstance, path};
 			serviceManager.ToFM(new DtmAccessServiceObject(requestId, dummy, new DtmAccessState(DtmAccessStates.GetDtmParametersRequest), this.componentName, this.sessionID));
 		}
 
