@@ -67,7 +67,8 @@ namespace LANLAVAN.CommDTM.Base.Frame.FrameServiceConsumer
                 new ServiceParameter[] { dtmInstance, functionIdentifier },
                 new DtmAccessState(DtmAccessStates.AllocateDtmInstanceResponse),
                 this.componentName,
-                this.sessionID));
+                this.sessionID,
+                result));
         }
 
         public override void EHDispose()
