@@ -533,9 +533,10 @@ namespace LANLAVAN.CommDTM.Base.FunctionalityManagement.FunctionalityManagers.Co
                 this.PelnoLorEnvironment.ComponentName,
                 this.sessionCookie);
 
-            // Notifications pass through FromFM too, so each one clears the current object and
-            // advances the queue even while the request it belongs to is still running.
-            this.FromFM(so);
+            // Progress notifications go straight to the sink, so the current object stays set and
+            // the queue does not advance while the request it belongs to is still running.
+            DbC.RequireParameterNotNull(this, this.Sink);
+            this.Sink.FromFM(so);
         }
 
         /// <summary>
