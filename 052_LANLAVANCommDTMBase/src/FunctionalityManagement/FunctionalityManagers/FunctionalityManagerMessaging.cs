@@ -151,7 +151,7 @@ namespace LANLAVAN.CommDTM.Base.FunctionalityManagement.FunctionalityManagers
             Log.Notice(this, "MethodEnter: DoShowErrorMessageRequest");
             // Data must be an array of LocalizedStringValue. A null Data, a different array type,
             // or a non-array all leave localizedValues null, and only that case is answered here.
-            var localizedValues = (object[])serviceObject.Data as LocalizedStringValue[];
+            var localizedValues = serviceObject.Data as LocalizedStringValue[];
             if (localizedValues == null)
             {
                 // Invalid data is answered at once with a ShowErrorMessageResponse that carries
@@ -177,7 +177,7 @@ namespace LANLAVAN.CommDTM.Base.FunctionalityManagement.FunctionalityManagers
             // Uses the same LocalizedStringValue[] check as the error-message path. Null or
             // wrongly typed Data produces an immediate ShowInputDialogResponse with
             // CannotReadDataObjectException and is not forwarded.
-            var localizedValues = (object[])serviceObject.Data as LocalizedStringValue[];
+            var localizedValues = serviceObject.Data as LocalizedStringValue[];
             if (localizedValues == null)
             {
                 serviceObject.SetResult(new CannotReadDataObjectException());
