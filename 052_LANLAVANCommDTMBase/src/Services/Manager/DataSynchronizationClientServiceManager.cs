@@ -96,7 +96,7 @@ namespace LANLAVAN.CommDTM.Base.Services.Manager
                             GetDataSynchronizationServer().UnlockDatasetRequest(dsObject.requestId);
                             break;
                         }
-                    case "LockStateChangedNotification ":
+                    case "LockStateChangedNotification":
                         {
                             break;
                         }
@@ -208,7 +208,7 @@ namespace LANLAVAN.CommDTM.Base.Services.Manager
                             base.ToFM(serviceObject);
                             break;
                         }
-                    case "LockStateChangedNotification ":
+                    case "LockStateChangedNotification":
                         {
                             base.ToFM(serviceObject);
                             break;
