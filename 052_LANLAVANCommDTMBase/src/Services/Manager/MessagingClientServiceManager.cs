@@ -124,8 +124,8 @@ namespace LANLAVAN.CommDTM.Base.Services.Manager {
 
             server.ShowErrorMessageRequest(messagingServiceObject.requestId, title, description);
             break;
-          // A response coming in is passed on as a show-input-dialog request to the server side.
-          case "ExecuteDirectResponse":
+          // A show-input-dialog request coming in is passed on to the server side.
+          case "ShowInputDialogRequest":
             title = serviceObject.Data[0] as LocalizedStringValue;
             DbC.Require(this, title != null, "title data object should be a LocalizedStringValue");
             description = serviceObject.Data[1] as LocalizedStringValue;
