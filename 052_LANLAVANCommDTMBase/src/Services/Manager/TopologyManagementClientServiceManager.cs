@@ -1,4 +1,5 @@
 using System;
+using System.Linq;
 
 using PelnoLor.Base.BO.Interfaces;
 using PelnoLor.Interface.Port;
@@ -128,15 +129,14 @@ namespace LANLAVAN.CommDTM.Base.Services.Manager
                             break;
                         }
                     case "GetChildDtmsResponse":
-                        // The as-cast yields a non-null array only when Data's runtime type is
-                        // already DtmReference[]; otherwise the consumer gets null. The same holds
-                        // for DtmType[] below.
+                        // Only the DtmReference elements of Data are passed to the consumer. The
+                        // same holds for DtmType elements below.
                         consumerTopMgm.GetChildDtmsResponse(sObj.requestId, sObj.Result as BrinoLin.Infrastructure.Exceptions.BrinoLinException,
-                            (sObj.Data as object[]) as global::BrinoLin.Services.Extension.Fdt.Topology.DtmReference[]);
+                            (sObj.Data as object[]).OfType<global::BrinoLin.Services.Extension.Fdt.Topology.DtmReference>().ToArray());
                         break;
                     case "GetDtmTypesResponse":
                         consumerTopMgm.GetDtmTypesResponse(sObj.requestId, sObj.Result as BrinoLin.Infrastructure.Exceptions.BrinoLinException,
-                            (sObj.Data as object[]) as global::BrinoLin.Services.Extension.Fdt.Topology.DtmType[]);
+                            (sObj.Data as object[]).OfType<global::BrinoLin.Services.Extension.Fdt.Topology.DtmType>().ToArray());
                         break;
                     case "GetParentDtmResponse":
                         consumerTopMgm.GetParentDtmResponse(sObj.requestId, sObj.Result as BrinoLin.Infrastructure.Exceptions.BrinoLinException,
