@@ -396,7 +396,7 @@ namespace LANLAVAN.CommDTM.SELNOTIX.BO.Communication
 			foreach (DictionaryEntry device in deviceBase)
 			{
 				Dtm dtm			= (Dtm)device.Value;
-				list[i++]		= new DeviceElement(dtm.Key, dtm.CardChannel, dtm.DeviceType, dtm.Manufacturer, dtm.DeviceTag, dtm.BusAddress, null);
+				list[i++]		= new DeviceElement(dtm.Key, dtm.CardChannel, dtm.DeviceType, dtm.Manufacturer, dtm.DeviceTag, dtm.BusAddress, dtm.DtmReference);
 			}
 
 			return list;
@@ -656,7 +656,10 @@ namespace LANLAVAN.CommDTM.SELNOTIX.BO.Communication
 					String deviceType;
 					this.ReadDeviceDescriptions(deviceAddressChanged.ManufacturerId, deviceAddressChanged.DeviceTypeId, out manufacturer, out deviceType);
 
-					DeviceElement devElement = new DeviceElement(deviceAddressChanged.Key, deviceAddressChanged.CardChannel, deviceType, manufacturer, deviceAddressChanged.DeviceTag, deviceAddressChanged.BusAddress, null);
+					// The readdressed device keeps the DTM reference of its stored entry.
+					DeviceBase storedDevice;
+					devices.TryGetValue(deviceAddressChanged.Key, out storedDevice);
+					DeviceElement devElement = new DeviceElement(deviceAddressChanged.Key, deviceAddressChanged.CardChannel, deviceType, manufacturer, deviceAddressChanged.DeviceTag, deviceAddressChanged.BusAddress, (storedDevice as Dtm)?.DtmReference);
 					// Replace swaps in the entry for the readdressed device with a freshly built
 					// description. Every other stored device is written back unchanged.
 					devices.Replace(new Dtm(devElement.CardChannel, devElement.BusAddress, devElement.Manufacturer, devElement.DeviceType, devElement.DeviceTag, devElement.Key, devElement.DtmReference));
