@@ -2592,10 +2592,11 @@ namespace LANLAVAN.CommDTM.SELNOTIX.BO.Communication
 
                 if (done)
                 {
-                    LogFdtErrorMessage(transactionData.ResultCode);
+                    if (transactionData != null)
+                        LogFdtErrorMessage(transactionData.ResultCode);
                     // Both outcomes pass -1 as the first argument. The failure carries the
-                    // gateway's error text.
-                    CommunicationClient.ChangeDeviceAddressFinishedNotification(new ChangeDeviceAddressFinishedNotificationEventArgs(-1, new BrinoLinException(ExceptionClassification.Error, transactionData.ErrorMessage)));
+                    // gateway's error text when the entry was found.
+                    CommunicationClient.ChangeDeviceAddressFinishedNotification(new ChangeDeviceAddressFinishedNotificationEventArgs(-1, new BrinoLinException(ExceptionClassification.Error, transactionData != null ? transactionData.ErrorMessage : "Sequence_SetDevicePollingAddress: request not found anymore")));
                 }
                 else
                 {
