@@ -89,8 +89,8 @@ namespace LANLAVAN.CommDTM.SELNOTIX.BO.FunctionalityManagement.FunctionalityMana
 
     /// <summary>
     /// Callback for reading the container. It adds a success or failure notice to the container and
-    /// writes it back. The state must be the completion event args, because their Result decides
-    /// which notice is added.
+    /// writes it back. The state is the completion event args, whose Result decides which notice is
+    /// added, or null when no address change was sent, which gives the failure notice.
     /// </summary>
     public void ReadRsg45MegaContainerResponse(int invokeId, object[] values, Exception resultCodes, object state)
     {
@@ -104,13 +104,13 @@ namespace LANLAVAN.CommDTM.SELNOTIX.BO.FunctionalityManagement.FunctionalityMana
 
       DbC.Require(this, values.Length == 1, "Insufficient number of data in ReadRsg45MegaContainerResponse!");
       var s = state as ChangeDeviceAddressFinishedNotificationEventArgs;
-      DbC.Require(this, s != null, "Should be a ChangeDeviceAddressFinishedNotificationEventArgs!");
+      DbC.Require(this, s != null || state == null, "Should be a ChangeDeviceAddressFinishedNotificationEventArgs!");
       var t = values[0] as DataModelElement;
       DbC.Require(this, t != null, "This should be the element object!");
 
       // Only an exact Success result counts as success. Any other result, a warning included,
       // gives the failure notice.
-      var u = s.Result.Equals(BrinoLinException.Success);
+      var u = s != null && s.Result.Equals(BrinoLinException.Success);
 
       var v = t.ParameterPath;
 
@@ -225,6 +225,7 @@ namespace LANLAVAN.CommDTM.SELNOTIX.BO.FunctionalityManagement.FunctionalityMana
           // completion event of the address change is never handled.
           if (((string) cp.UpdateRequests[0]).Equals("CommunicationClient"))
           {
+            communicationClientFacade.ChangeDeviceAddressFinishedNotificationEvent -= OnChangeDeviceAddressFinishedNotificationHandling;
             communicationClientFacade.ChangeDeviceAddressFinishedNotificationEvent += OnChangeDeviceAddressFinishedNotificationHandling;
 
             InitializeResponse(serviceObject);
