@@ -174,8 +174,11 @@ namespace LANLAVAN.CommDTM.SELNOTIX.BO.FunctionalityManagement.FunctionalityMana
 
           if (deviceElements != null)
             foreach (var deviceElement in deviceElements)
+            {
+              deviceDtms.Remove(deviceElement.Key);
               deviceDtms.Add(new Dtm(deviceElement.CardChannel, deviceElement.BusAddress, deviceElement.Manufacturer,
                                      deviceElement.DeviceType, deviceElement.DeviceTag, deviceElement.Key, deviceElement.DtmReference));
+            }
 
           // A remove request does not need the child's parameters, so once the stored list is
           // loaded it goes straight to RemoveDtm instead of allocating an instance. The active
@@ -549,15 +552,14 @@ namespace LANLAVAN.CommDTM.SELNOTIX.BO.FunctionalityManagement.FunctionalityMana
     #region Non-Public Class Methods
 
     /// <summary>
-    /// Only add, validate-add and parameter-changed responses start the next queued request. After
-    /// a remove response, queued requests wait until a later finish of one of these three kinds.
+    /// Add, validate-add, remove and parameter-changed responses start the next queued request.
     /// </summary>
     private void StartPendingTopologyEventsRequest(TopologyEventsState topologyEventsState)
     {
       DbC.Require(this, topologyEventsState != null, "This should be a TopologyEventsState!");
 
       if (topologyEventsState.ToString() == "ValidateAddChildDtmResponse" || topologyEventsState.ToString() == "AddChildDtmResponse" ||
-          topologyEventsState.ToString() == "ChildDtmParametersChangedResponse")   
+          topologyEventsState.ToString() == "ChildDtmParametersChangedResponse" || topologyEventsState.ToString() == "RemoveChildDtmResponse")   
         NextTopologyEventsServiceObjectExecute();
     }
 
@@ -652,6 +654,8 @@ namespace LANLAVAN.CommDTM.SELNOTIX.BO.FunctionalityManagement.FunctionalityMana
       // SO send
       Sink.FromFM(new TopologyEventsServiceObject(topologyEventsServiceObject as TopologyEventsServiceObject, topologyEventsState));
 
+      var finishedServiceObject = topologyEventsServiceObject;
+
       // Cleared before the queued request starts, so that request runs at once instead of being
       // queued again.
       sequenceTopologyEventsActive = false;
@@ -659,9 +663,9 @@ namespace LANLAVAN.CommDTM.SELNOTIX.BO.FunctionalityManagement.FunctionalityMana
 
       CurrentSo = null;
       // Disposed after StartPendingTopologyEventsRequest, which may already have replaced
-      // topologyEventsServiceObject with the next request; in that case the new one is the object
-      // disposed here.
-      topologyEventsServiceObject.Dispose();
+      // topologyEventsServiceObject with the next request; the finished request was kept beforehand
+      // and is the object disposed here.
+      finishedServiceObject.Dispose();
       NextExecute();
     }
 
