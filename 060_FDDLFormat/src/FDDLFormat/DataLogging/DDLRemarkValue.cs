@@ -46,6 +46,8 @@ namespace FDDLFormat.DataLogging
                     dataItem.DataBytes,
                     (ushort)(dataItem.DataBytes.Length-1),
                     0).ToString();
+            Length = (ushort)dataItem.DataBytes.Length;
+            SetDataBytes(dataItem.DataBytes);
         }
 
         /// <summary>
