@@ -130,6 +130,11 @@ namespace LANLAVAN.FDDLFormat.DDLDecoder
 					break;
 				}
 
+				// A data file item that does not fit in the rest of the page is left for the next
+				// page; one that starts the page does not fit in any and is taken as it is.
+				if (numFile != 0 && index > 0 && index + item.Length > inputData.Length)
+					break;
+
 				if (item.Type == 81)
 				{
 					byteData = ReadData(index, item.Length, inputData);
