@@ -183,9 +183,13 @@ namespace LANLAVAN.FDDLFormat.DDLDecoder
 			CreateConfiguration(_decoder.GetConfDataItems());
 			CollectConfigurationCurves(_decoder.GetConfDataItems());
 			_currentReadPosition = 0;
-			// Assumes a data file follows the configuration file; a configuration file alone runs
-			// past the end of the array.
-			_currentFileName = _filenames[++_initializationFileCount];
+			// A configuration file with no file after it finishes initialization.
+			if (_filenames.Length <= ++_initializationFileCount)
+			{
+				FinishInitialization();
+				return;
+			}
+			_currentFileName = _filenames[_initializationFileCount];
 			_reader.Read(_currentFileName, _currentReadPosition, ReadPageSize, DataReadHandler);
 		}
 
@@ -380,6 +384,11 @@ namespace LANLAVAN.FDDLFormat.DDLDecoder
 			}
 
 			IDataItem dataItem = DataItem.Create(data);
+			if (DDLParameterValues.IsParameterValues(dataItem.Type))
+			{
+				var parameterDescriptorSet = GetParameterDescriptorSet(dataItem.Type);
+				((DDLParameterValues)dataItem).InitializeParameterDescriptorSet(parameterDescriptorSet);
+			}
 			_OnReadDataItemCallback(null, dataItem);
 		}
 
