@@ -25,7 +25,7 @@ namespace LANLAVAN.FDDLFormat.DDLStorageHandlers
 			{
 				// The stream is opened before the try can close it on error, so an exception from
 				// Seek or Read leaves the file handle open.
-				var fileStream = new FileStream(fileName, FileMode.Open);
+				var fileStream = new FileStream(fileName, FileMode.Open, FileAccess.Read);
 				resultArray = new byte[count];
 				fileStream.Seek(offset, SeekOrigin.Begin);
 				var length = fileStream.Read(resultArray, 0, count);
