@@ -212,9 +212,9 @@ namespace LANLAVAN.Hart.Communication.Component
 				AdapterAddress,
 				new List<byte>
 				{
-					(byte) (Data.Message - 1),
 					deviceIndex[0],
-					deviceIndex[1]
+					deviceIndex[1],
+					(byte) (Data.Message - 1)
 				});
 			var request = new RequestCommand77(GatewayAddress, Card, Channel, embedded);
 
