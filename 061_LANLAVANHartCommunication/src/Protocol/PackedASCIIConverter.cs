@@ -51,13 +51,12 @@ namespace LANLAVAN.Hart.Communication.Protocol
         }
 
         /// <summary>
-        /// Pads the string to at least 8 characters and packs each group of 4 characters into 3
-        /// bytes, so "AB" gives 6 bytes. A length that is not a multiple of 4 after padding would
-        /// read past the end.
+        /// Pads the string to at least 8 characters and to a multiple of 4, and packs each group
+        /// of 4 characters into 3 bytes, so "AB" gives 6 bytes.
         /// </summary>
         public static ArrayList Pack(string toBePacked)
         {
-            byte[] ascii = Encoding.ASCII.GetBytes(toBePacked.PadRight(8, ' '));
+            byte[] ascii = Encoding.ASCII.GetBytes(toBePacked.PadRight(Math.Max(8, ((toBePacked.Length + 3) / 4) * 4), ' '));
             ArrayList converted = new ArrayList();
             int datidx = 0;
             for (int convidx = 0; convidx < ascii.Length; convidx += 4)
