@@ -340,12 +340,18 @@ namespace LANLAVAN.Hart.Communication.Tcp {
             {
                 try
                 {
-                    Client.ShutdownAndClose();
-                    Client.Close();
-                    if (callingMode)
+                    try
                     {
-                        // notify HartClient about the aborted communication
-                        HartClient.OnAbortNetworkCommunication(e);
+                        Client.ShutdownAndClose();
+                        Client.Close();
+                    }
+                    finally
+                    {
+                        if (callingMode)
+                        {
+                            // notify HartClient about the aborted communication
+                            HartClient.OnAbortNetworkCommunication(e);
+                        }
                     }
                 }
                 catch (Exception ex)
