@@ -108,10 +108,10 @@ namespace LANLAVAN.Hart.Communication.Udp
         #region Private Methods
 
         private void ReceiveCallBack(IAsyncResult result) {
+            // End the receive on the client captured at BeginReceive, not the current Client
+            // property, which Reset may have set to null.
+            var client = ((UdpState) result.AsyncState).UdpClient;
             try {
-                // End the receive on the client captured at BeginReceive, not the current Client
-                // property, which Reset may have set to null.
-                var client = ((UdpState) result.AsyncState).UdpClient;
                 var endpoint = ((UdpState) result.AsyncState).EndPoint;
                 var data = client.EndReceive(result, ref endpoint);
                 // Copy the delegate so a handler unsubscribing between the null check and the call
@@ -123,12 +123,19 @@ namespace LANLAVAN.Hart.Communication.Udp
                 }
 
                 //start receiving next data
-                Client.BeginReceive(ReceiveCallBack, (UdpState) result.AsyncState);
+                lock (SyncObject) {
+                    if (client == Client) {
+                        client.BeginReceive(ReceiveCallBack, (UdpState) result.AsyncState);
+                    }
+                }
             }
             catch (Exception exception) {
                 Log.Error(this, exception.Message);
                 Log.Error(this, exception.StackTrace);
-                Reset(true, exception);
+                // A receive ending on a client that Reset already replaced leaves the current one alone.
+                if (client == Client) {
+                    Reset(true, exception);
+                }
             }
         }
 
@@ -160,16 +167,22 @@ namespace LANLAVAN.Hart.Communication.Udp
         private void Reset(bool callingMode, Exception e) {
             lock (SyncObject) {
                 try {
-                    // Shutdown before Close so any pending BeginReceive completes and its callback
-                    // sees the disposed socket.
-                    Client.Client.Shutdown(SocketShutdown.Both);
-                    Client.Client.Close();
-                    Client.Close();
+                    try {
+                        // Shutdown before Close so any pending BeginReceive completes and its callback
+                        // sees the disposed socket.
+                        Client.Client.Shutdown(SocketShutdown.Both);
+                    }
+                    finally {
+                        if (Client != null) {
+                            Client.Client.Close();
+                            Client.Close();
+                        }
 
-                    if (callingMode) {
-                        var abortConnection = OnAbortConnection;
-                        if (abortConnection != null) {
-                            abortConnection(this, new Exception("Internal socket error."));
+                        if (callingMode) {
+                            var abortConnection = OnAbortConnection;
+                            if (abortConnection != null) {
+                                abortConnection(this, new Exception("Internal socket error."));
+                            }
                         }
                     }
                 }
