@@ -36,8 +36,9 @@ namespace IXRORO.Controls.Accessibility
             if (control as BarControlBase != null)
             {
                 // x and y are not used. The result is built from the link the BarManager currently
-                // highlights, so this relies on HighlightedLink being set.
-                BarItem item = ((BarControlBase) control).BarManager.HighlightedLink.Item;
+                // highlights, and is null when no link is highlighted.
+                BarItemLink link = ((BarControlBase) control).BarManager.HighlightedLink;
+                BarItem item = link != null ? link.Item : null;
                 if (item != null)
                 {
                     // A new wrapper is created on every call, so callers cannot rely on object
