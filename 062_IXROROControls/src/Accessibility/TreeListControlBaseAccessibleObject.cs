@@ -37,7 +37,7 @@ namespace IXRORO.Controls.Accessibility
             if (control as TreeListControlBase != null)
             {
                 TreeListControlBase acc = (TreeListControlBase) control;
-                TreeListHitInfo hitInfo = acc.CalcHitInfo(new Point(x, y));
+                TreeListHitInfo hitInfo = acc.CalcHitInfo(acc.PointToClient(new Point(x, y)));
                 if (hitInfo != null && hitInfo.Node != null)
                 {
                     // A null parent marks a wrapper created without a parent wrapper. Parent then
@@ -302,9 +302,8 @@ namespace IXRORO.Controls.Accessibility
         /// <returns>child count</returns>
         public override int GetChildCount()
         {
-            // Reports child nodes only, without the cells. A client counting from 0 therefore
-            // reaches cell objects first.
-            return node.Nodes.Count;
+            // Reports the cells followed by the child nodes, matching GetChild.
+            return node.TreeList.Columns.Count + node.Nodes.Count;
         }
 
         /// <summary>
@@ -316,10 +315,10 @@ namespace IXRORO.Controls.Accessibility
             {
                 AccessibleObject obj;
 
-                // Nodes whose ParentNode is the first root node report the tree's accessible
-                // object as parent. All other nodes report the wrapper they were created with, or
-                // a new wrapper around their parent node.
-                if (node.ParentNode != node.TreeList.Nodes[0])
+                // Root nodes report the tree's accessible object as parent. All other nodes
+                // report the wrapper they were created with, or a new wrapper around their parent
+                // node.
+                if (node.ParentNode != null)
                 {
                     obj = parent ?? new NodeAccessibleObject(node.ParentNode, null, owner);
                 }
