@@ -144,10 +144,8 @@ namespace IXRORO.Controls
          base.OnKeyDown(e);
          // Only a bare Space toggles; with Ctrl or Shift held, KeyData differs and no toggle
          // happens.
-         if (e.KeyData == Keys.Space)
+         if (e.KeyData == Keys.Space && this.FocusedNode != null)
          {
-            // FocusedNode can be null when the list is empty, and SetCheckNode does not check for
-            // that.
             SetCheckNode(this.FocusedNode);
             if (VisibilityEvent != null)
             {
