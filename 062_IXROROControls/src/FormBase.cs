@@ -629,10 +629,13 @@ namespace IXRORO.Controls
             xmlAutomationDescription = document.SelectSingleNode("descendant::" + assemblyName + ":" + XmlTagControls, nsmgr);
             if (xmlAutomationDescription != null)
             {
-               // Iterating as XmlElement throws on a comment or text node among the children of
-               // Controls.
-               foreach (XmlElement xmlElementControlNode in xmlAutomationDescription.ChildNodes)
+               // Only element children of Controls are read; comment and text nodes are skipped.
+               foreach (XmlNode xmlElementControlNode in xmlAutomationDescription.ChildNodes)
                {
+                  if (xmlElementControlNode.NodeType != XmlNodeType.Element)
+                  {
+                     continue;
+                  }
                   string automationId = string.Empty;
                   string referenceText = string.Empty;
 
@@ -693,7 +696,7 @@ namespace IXRORO.Controls
       /// </param>
       protected void ButtonKeyPress(object sender, KeyPressEventArgs e)
       {
-         if (sender != null)
+         if (sender != null && e.KeyChar != '\r' && e.KeyChar != ' ')
          {
             OnButtonClick(sender as IButtonControl);
          }
