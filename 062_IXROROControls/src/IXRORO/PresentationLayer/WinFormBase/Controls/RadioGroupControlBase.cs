@@ -89,7 +89,7 @@ namespace IXRORO.PresentationLayer.WinFormBase.Controls
             {
                 //update it 
                 base.BeginUpdate();
-                RadioGroupItem node = new RadioGroupItem {Description = value.Caption};
+                RadioGroupItem node = new RadioGroupItem {Description = value.Caption, Value = value.Value};
                 base.Properties.Items.Add(node);
                 base.EndUpdate();
                 //refresh
