@@ -398,6 +398,13 @@ namespace IXRORO.Controls
           {
             r.X = r.X + image.Width + e.Bounds.Height / 2 + 5;
 
+            using( SolidBrush textBrush = new SolidBrush( treeList.ForeColor ) )
+            using( StringFormat textFormat = new StringFormat() )
+            {
+              textFormat.LineAlignment = StringAlignment.Center;
+              e.Graphics.DrawString( e.CellText, treeList.Font, textBrush, r, textFormat );
+            }
+
             e.Handled = true;
           }
         }
