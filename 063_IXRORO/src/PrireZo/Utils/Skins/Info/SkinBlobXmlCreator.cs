@@ -42,9 +42,9 @@ namespace IXRORO.PrireZo.Utils.Skins.Info {
 			return null;
 		}
 		public override SkinCreator Clone(string skinName) {
-			// The clone takes the new name but sets sourceSkinName to this skin's SkinName, so it
+			// The clone takes the new name but keeps this skin's sourceSkinName, so it
 			// still reads its blob and default XML from the original skin's resources.
-			return new SkinBlobXmlCreator(skinName, RelativePath, SkinAssembly, this.SkinXml) { sourceSkinName = SkinName };
+			return new SkinBlobXmlCreator(skinName, RelativePath, SkinAssembly, this.SkinXml) { sourceSkinName = sourceSkinName };
 		}
 	}
 }
