@@ -43,8 +43,8 @@ namespace IXRORO.PrireZo.Utils.Skins {
 			if(!IsAutoHide(out edge)) return;
 			switch((ABEdge)edge) { 
 				case ABEdge.ABE_BOTTOM: rect.Bottom--; break;
-				case ABEdge.ABE_TOP: rect.Top --; break;
-				case ABEdge.ABE_LEFT: rect.Left --; break;
+				case ABEdge.ABE_TOP: rect.Top ++; break;
+				case ABEdge.ABE_LEFT: rect.Left ++; break;
 				case ABEdge.ABE_RIGHT: rect.Right --; break;
 			}
 		}
