@@ -58,12 +58,12 @@ namespace IXRORO.PrireZo.XtraEditors.Drawing {
 		protected virtual void DrawSmartTag(GridFilterButtonInfoArgs e) {
 			Color color = GetColor(e);
 			float alpha = GetTransparency(e);
-			// The RGB channels are scaled by the negated colour components, and alpha is scaled by
+			// The RGB channels are scaled by the colour components, and alpha is scaled by
 			// the transparency.
 			float[][] matrix = new float[][] {
-				new float[] { -color.R, 0, 0, 0, 0 },
-				new float[] { 0, -color.G, 0, 0, 0 },
-				new float[] { 0, 0, -color.B, 0, 0 },
+				new float[] { color.R / 255f, 0, 0, 0, 0 },
+				new float[] { 0, color.G / 255f, 0, 0, 0 },
+				new float[] { 0, 0, color.B / 255f, 0, 0 },
 				new float[] { 0, 0, 0, alpha, 0 },
 				new float[] { 0, 0, 0, 0, 1 } };
 			ColorMatrix clrMatrix = new ColorMatrix(matrix);
