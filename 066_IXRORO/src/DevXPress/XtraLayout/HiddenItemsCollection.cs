@@ -67,7 +67,7 @@ namespace IXRORO.DevXPress.XtraLayout
         {
             get
             {
-                return InnerList[index + 1] as BaseLayoutItem;
+                return InnerList[index + 2] as BaseLayoutItem;
             }
         }
 
