@@ -47,7 +47,7 @@ namespace IXRORO.DevXPress.XtraTreeList {
 				InnerList.Clear();
 				return;
 			}
-			// Walks backwards so RemoveAt does not skip the next entry. Each RowId drops by the
+			// Walks backwards so RemoveAt does not skip the next entry. Each Count drops by the
 			// number of nodes the operation collects, and entries below 2 are removed. For
 			// example, 10 minus 3 gives 7 and the entry is kept, while 3 minus 2 gives 1 and it is
 			// removed.
@@ -55,8 +55,8 @@ namespace IXRORO.DevXPress.XtraTreeList {
 				CloneInfo info = this[n];
 				TreeListOperationAddNodeById op = new TreeListOperationAddNodeById(info.RowId);
 				nodes.TreeList.NodesIterator.DoLocalOperation(op, nodes);
-				info.RowId -= op.Nodes.Count;
-				if(info.RowId < 2) InnerList.RemoveAt(n);
+				info.Count -= op.Nodes.Count;
+				if(info.Count < 2) InnerList.RemoveAt(n);
 			}
 		}
 	}
