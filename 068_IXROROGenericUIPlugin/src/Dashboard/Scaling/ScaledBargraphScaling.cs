@@ -213,8 +213,8 @@ namespace IXRORO.GenericUI.Plugin.Dashboard.Scaling
 					this.offset--;
 			    }
 			    
-				// Retries with the last accepted height; before any success that is -1.
-				positionList = CalcScaling(ref maxNumber, ref minNumber, this.lastAvailableHeight, fontHeight);
+				// Retries with the last accepted height; before any success the requested height is used.
+				positionList = CalcScaling(ref maxNumber, ref minNumber, this.lastAvailableHeight == -1 ? availableHeight : this.lastAvailableHeight, fontHeight);
 			}
 			
 			return positionList;
@@ -288,7 +288,7 @@ namespace IXRORO.GenericUI.Plugin.Dashboard.Scaling
 			{	// ... we can't make any less with the number of gaps, so we try to increase one more gap ...
 				this.maxNumberOfGaps++;
 				
-				row = CalcCurrentPosition(ref maxNumber, ref minNumber, this.lastAvailableHeight, fontHeight, currentValue);
+				row = CalcCurrentPosition(ref maxNumber, ref minNumber, this.lastAvailableHeight == -1 ? availableHeight : this.lastAvailableHeight, fontHeight, currentValue);
 			}
 			
 			return row;
@@ -304,9 +304,9 @@ namespace IXRORO.GenericUI.Plugin.Dashboard.Scaling
 
             if (ScaleMode.AUTO == this.scaleMode)
             {
-                // Float remainder needs an exact whole division; fractional spans keep bumping the
-                // maximum until the remainder becomes zero.
-                while ((maxNumber - minNumber) % retVal != 0.0f)
+                // The span is rounded up to a whole number before the remainder is taken, so
+                // fractional spans can still divide evenly.
+                while (Math.Ceiling(maxNumber - minNumber) % retVal != 0.0)
                 {
                     if ((retVal = retVal + 1) > MAX_INTERVAL)
                     {
