@@ -91,23 +91,23 @@ namespace AppDataFolder
                     // call throw.
                     Directory.Delete(folderName + @"\Landezo+Dradalio\DTM\Data\EnvelopeCurve");
 
-                    if (Directory.GetFiles(folderName + @"\Landezo+Dradalio\DTM\Data\Documentation").Length == 0)
+                    if (Directory.Exists(folderName + @"\Landezo+Dradalio\DTM\Data\Documentation") && Directory.GetFiles(folderName + @"\Landezo+Dradalio\DTM\Data\Documentation").Length == 0)
                     {
                         Directory.Delete(folderName + @"\Landezo+Dradalio\DTM\Data\Documentation");
                     }
 
-                    if (Directory.GetFiles(folderName + @"\Landezo+Dradalio\DTM\Data\UpDown").Length == 0)
+                    if (Directory.Exists(folderName + @"\Landezo+Dradalio\DTM\Data\UpDown") && Directory.GetFiles(folderName + @"\Landezo+Dradalio\DTM\Data\UpDown").Length == 0)
                     {
                         Directory.Delete(folderName + @"\Landezo+Dradalio\DTM\Data\UpDown");
                     }
 
-                    if (Directory.GetFiles(folderName + @"\Landezo+Dradalio\DTM\Data\Linearisation").Length == 0)
+                    if (Directory.Exists(folderName + @"\Landezo+Dradalio\DTM\Data\Linearisation") && Directory.GetFiles(folderName + @"\Landezo+Dradalio\DTM\Data\Linearisation").Length == 0)
                     {
                         Directory.Delete(folderName + @"\Landezo+Dradalio\DTM\Data\Linearisation");
                     }
 
                     //Verzeichnis 'Data' löschen
-                    if (Directory.GetDirectories(folderName + @"\Landezo+Dradalio\DTM\Data").Length == 0)
+                    if (Directory.GetFiles(folderName + @"\Landezo+Dradalio\DTM\Data").Length == 0 && Directory.GetDirectories(folderName + @"\Landezo+Dradalio\DTM\Data").Length == 0)
                     {
                         Directory.Delete(folderName + @"\Landezo+Dradalio\DTM\Data");
                         //Verzeichnis 'DTM' löschen
@@ -140,24 +140,24 @@ namespace AppDataFolder
                 {
                     Directory.Delete(folderName + @"\Landezo+Dradalio\DTM\Data\EnvelopeCurve");
 
-                     if (Directory.GetFiles(folderName + @"\Landezo+Dradalio\DTM\Data\Documentation").Length == 0)
+                     if (Directory.Exists(folderName + @"\Landezo+Dradalio\DTM\Data\Documentation") && Directory.GetFiles(folderName + @"\Landezo+Dradalio\DTM\Data\Documentation").Length == 0)
                     {
                         Directory.Delete(folderName + @"\Landezo+Dradalio\DTM\Data\Documentation");
                     }
 
-                    if (Directory.GetFiles(folderName + @"\Landezo+Dradalio\DTM\Data\UpDown").Length == 0)
+                    if (Directory.Exists(folderName + @"\Landezo+Dradalio\DTM\Data\UpDown") && Directory.GetFiles(folderName + @"\Landezo+Dradalio\DTM\Data\UpDown").Length == 0)
                     {
                         Directory.Delete(folderName + @"\Landezo+Dradalio\DTM\Data\UpDown");
                     }
 
-                    if (Directory.GetFiles(folderName + @"\Landezo+Dradalio\DTM\Data\Linearisation").Length == 0)
+                    if (Directory.Exists(folderName + @"\Landezo+Dradalio\DTM\Data\Linearisation") && Directory.GetFiles(folderName + @"\Landezo+Dradalio\DTM\Data\Linearisation").Length == 0)
                     {
                         Directory.Delete(folderName + @"\Landezo+Dradalio\DTM\Data\Linearisation");
                     }
 
 
                     //Verzeichnis 'Data' löschen
-                    if (Directory.GetDirectories(folderName + @"\Landezo+Dradalio\DTM\Data").Length == 0)
+                    if (Directory.GetFiles(folderName + @"\Landezo+Dradalio\DTM\Data").Length == 0 && Directory.GetDirectories(folderName + @"\Landezo+Dradalio\DTM\Data").Length == 0)
                     {
                         Directory.Delete(folderName + @"\Landezo+Dradalio\DTM\Data");
                         //Verzeichnis 'DTM' löschen
