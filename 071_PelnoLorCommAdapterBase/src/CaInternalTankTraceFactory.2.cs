@@ -66,7 +66,7 @@ public class CaInternalTanktraceFactory
             indexTt += entrySizeTankTraceAnalyse; ;
         }
 
-        result.TankTraces.MaxLevelDistFromTtMm = BitConverter.ToSingle(rawData, 228);
+        result.TankTraces.MaxLevelDistFromTtMm = BitConverter.ToSingle(rawData, indexTt);
 
         return result;
     }
