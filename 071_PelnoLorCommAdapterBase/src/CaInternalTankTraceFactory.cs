@@ -60,7 +60,7 @@ namespace PelnoLor.CommAdapter.Base
             }
 
             //Antenneneinbaupunkt lesen
-            tankTraces.TankTraces.MaxLevelDistFromTtMm = System.BitConverter.ToSingle(rawData, 228);
+            tankTraces.TankTraces.MaxLevelDistFromTtMm = System.BitConverter.ToSingle(rawData, index);
 
             return tankTraces;
         }
