@@ -236,12 +236,13 @@ namespace PelnoLor.CommAdapter.Base
                                                                MethodBase.GetCurrentMethod().Name,
                                                                JobQueue.Count));
 
+            if (ServiceEnvironment == null) return false;
+
             Log.Notice(this,
                        string.Format(
                            "ready to start job: {0}, ExistConnHandle:{1}, ConnIsClosedCurrently:{2}, ConnIsOpenedCurrently:{3}",
                            _jobIsFinished, ServiceEnvironment.ExistConnHandle, ServiceEnvironment.ConnIsClosing, ServiceEnvironment.ConnIsOpening));
-            // The log call above already reads ServiceEnvironment, so the null check here comes
-            // too late to guard that call.
+            // The environment is checked before the log call above reads it.
             if (!_jobIsFinished
                 || ServiceEnvironment == null)
             {
