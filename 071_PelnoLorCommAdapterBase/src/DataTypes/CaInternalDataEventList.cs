@@ -575,9 +575,9 @@ namespace PelnoLor.CommAdapter.Base.DataTypes
 			{
 				var evPos = index * RawEventExtensionOnlyWithVersion2;
 
-				// The check uses <=, so the last extension row fills the buffer exactly and is
-				// rejected too.
-				if (this.RawDataExtension == null || this.RawDataExtensionFinalLength <= evPos + RawEventExtensionOnlyWithVersion2)
+				// The check uses <, so a last extension row that fills the buffer exactly is
+				// accepted.
+				if (this.RawDataExtension == null || this.RawDataExtensionFinalLength < evPos + RawEventExtensionOnlyWithVersion2)
 					return false;
 
 				parameterId91 = this.BigBitConverter.ToUInt32(this.RawdataExtensionFinal, evPos);
