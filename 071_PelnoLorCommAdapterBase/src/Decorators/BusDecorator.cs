@@ -135,11 +135,11 @@ namespace PelnoLor.CommAdapter.Base.Decorators
             }
             else if (Math.Abs(res - 0.0) < 0.01f)
             {   // description resolution: 0.0
-                // At res 0.0 one percent of the points is read; with fewer than 1.5 max points the
-                // count drops below 0.01 and is forced to 1 so the division below has a non-zero
+                // At res 0.0 one percent of the points is read; with fewer than 100 max points the
+                // count drops below 1 and is forced to 1 so the division below has a non-zero
                 // divisor.
                 count = (float)requestData.XMaxPoints * 0.01f;
-                if (Math.Abs(count - (float)(0.0)) < 0.01f)
+                if (count < 1.0f)
                     count = 1.0f;
                 iBitResolution = 6;
             }
@@ -148,6 +148,8 @@ namespace PelnoLor.CommAdapter.Base.Decorators
                 // Resolutions 0.1 to 0.4 read at most half the points, e.g. 200 points at res 0.4
                 // gives 40.
                 count = ((float)requestData.XMaxPoints) * ((float)0.5) * res;
+                if (count < 1.0f)
+                    count = 1.0f;
                 iBitResolution = 6;
             }
             // A count of zero here (e.g. 0 max points at res 0.5) makes the float division below
