@@ -237,7 +237,7 @@ namespace PelnoLor.CommAdapter.Base.Decorators
                 try
                 {
                     resData = response.DataObjects[indexSetSequentialNumber++];
-                    // A failed cast or missing entry leaves Quality NotSet rather than NOK.
+                    // A failed cast or missing entry sets Quality to NOK rather than NotSet, because
                     // ReadRequiredParamAttributesIfNotExists reads NotSet on the first parameter
                     // as "attributes not yet read".
                     parameter[paramIndex].Quality = ((bool)(resData.Value.BoxedValue)) ? CaParameterQuality.Ok : CaParameterQuality.NOK;
@@ -245,7 +245,7 @@ namespace PelnoLor.CommAdapter.Base.Decorators
                 catch (Exception ex)
                 {
                     Log.Error(null, System.Reflection.MethodBase.GetCurrentMethod().Name, ex);
-                    parameter[paramIndex].Quality = CaParameterQuality.NotSet;
+                    parameter[paramIndex].Quality = CaParameterQuality.NOK;
                 }
                 #endregion Record Valid
 
