@@ -319,7 +319,7 @@ namespace PelnoLor.CommAdapter.Base.Decorators
                             if (sensorModuleResult == SMCurveStateResult.NOTREADY)
                                 Result = CaResult.Error;
                             else
-                                if(sensorModuleResult == SMCurveStateResult.SUCCESS)
+                                if(sensorModuleResult == SMCurveStateResult.SUCCESS && Result != CaResult.Error)
                                     Result = CaResult.Success;
                     Logger.WriteInfo(this, @"End result: "+ Result);
                     Status = CaStatus.Finished;
