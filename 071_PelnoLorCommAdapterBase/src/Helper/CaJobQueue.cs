@@ -69,9 +69,8 @@ namespace PelnoLor.CommAdapter.Base.Helper
 		/// <returns>true, false</returns>
 		public bool Equals(ICaJob job)
 		{
-			// This compares the queue object itself with the job, not the queued elements, so it
-			// is true only when the job is this same instance.
-			return base.Equals(job);
+			// This compares the job with the queued elements.
+			return base.Contains(job);
 		}
 
 		/// <summary>
