@@ -228,7 +228,6 @@ namespace PelnoLor.CommAdapter.Base.Helper
             catch(Exception e)
             {
 				Log.Error(null, MethodInfo.GetCurrentMethod().Name, e);
-            	StartLogging(append);
             }
 		}
 
