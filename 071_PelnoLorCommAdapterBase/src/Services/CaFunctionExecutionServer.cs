@@ -356,8 +356,8 @@ namespace PelnoLor.CommAdapter.Base.Services
 			// functionIdentifier is defined, so lets see what type of function we need
 			CaBinaryTransferRequestDataValue requireData = null;
 
-			// An unparsed identifier (ILLEGAL) reaches the else branch and throws, so the parse
-			// error in requireFunctionInvocationResult never reaches the client.
+			// An unparsed identifier (ILLEGAL) reaches the else branch, which answers the client
+			// with a not-found error.
 			if( caFunctionIdentifier == CaFunctionIdentifiers.DEHDownload || caFunctionIdentifier == CaFunctionIdentifiers.DEHUpload )
 			{
 				DEHUDLParameters param = parameters as DEHUDLParameters;
@@ -376,7 +376,10 @@ namespace PelnoLor.CommAdapter.Base.Services
 				requireData = CreateRequestData( caFunctionIdentifier, param );
 			}
 			else
-				throw new NotImplementedException( "FunctionRequestIsNotExistent" );
+			{
+				caFunctionExecutionClient.InvokeFunctionResponse( requestId, new FunctionNotFoundException(), handle );
+				return;
+			}
 
 			// we have to respond to the client with the session handle
 			caFunctionExecutionClient.InvokeFunctionResponse( requestId, requireFunctionInvocationResult, handle );
