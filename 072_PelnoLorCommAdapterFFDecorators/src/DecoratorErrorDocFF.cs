@@ -43,6 +43,7 @@ namespace PelnoLor.CommAdapter.FF.Decorators
                 //
                 // PrepareCall
                 //
+                case SMCurveState.Prepare_Repeat:
                 case SMCurveState.PrepareCall:
                     try
                     {
@@ -91,8 +92,8 @@ namespace PelnoLor.CommAdapter.FF.Decorators
                     }
                     else if (smResult == SMCurveStateResult.Retry)
                     {
-                        // A busy reply to the prepare call moves to Prepare_Repeat. This switch
-                        // has no branch for that state.
+                        // A busy reply to the prepare call moves to Prepare_Repeat, which sends
+                        // the prepare call again.
                         State = SMCurveState.Prepare_Repeat;
                         Execute(smResult);
                     }
@@ -221,7 +222,7 @@ namespace PelnoLor.CommAdapter.FF.Decorators
                 //
                 // Unhandled state
                 default:
-                    // Any state not listed here, including Prepare_Repeat, ends in this exception.
+                    // Any state not listed here ends in this exception.
                     throw new Exception("Task execution error");
             }
         }
@@ -1013,10 +1014,12 @@ namespace PelnoLor.CommAdapter.FF.Decorators
             CheckPoint = responseStatus;
             if ((CheckPoint == PelnoLor.CommAdapter.Base.Enumerations.CaDeviceStatusCode.NO_COMMAND_ERRORS))
             {
-                // A successful close ends the job as Ready. Any error recorded earlier is then
-                // judged from Status and ResponseData in Check_Job_Status.
+                // A successful close ends the job as Ready, unless it closes an aborted transfer,
+                // which ends as Error. Any other error recorded earlier is then judged from Status
+                // and ResponseData in Check_Job_Status.
+                bool closedAfterAbort = (State == SMCurveState.Abort_Call);
                 State = SMCurveState.Check_Job_Status;
-                Execute(SMCurveStateResult.Ready);
+                Execute(closedAfterAbort ? SMCurveStateResult.ERROR : SMCurveStateResult.Ready);
             }
             else
             {
