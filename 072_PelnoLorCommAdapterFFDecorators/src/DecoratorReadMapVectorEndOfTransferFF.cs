@@ -188,10 +188,11 @@ namespace PelnoLor.CommAdapter.FF.Decorators
                     Sequence_EndOfTransfer(context.NewChild());
                     context.ExecutionState = SequenceContext.SequenceExecutionState.Finished;
                     return;
-                // Any other status is only logged; Result is not changed here and the task is
+                // Any other status is logged and Result is set to Error; the task is
                 // still marked Finished below.
                 default:
                     Logger.WriteError(this, (CaBinaryTransferResultData)null, "EndOfTransferDecoratorReadVectorMapFF DataTransferred status: " + errorClass);
+                    Result = CaResult.Error;
                     break;
             }
 
