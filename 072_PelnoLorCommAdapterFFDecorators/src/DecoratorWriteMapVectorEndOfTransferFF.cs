@@ -197,9 +197,10 @@ namespace PelnoLor.CommAdapter.FF.Decorators
                     context.ExecutionState = BrinoLin.Infrastructure.AsynchronousExecution.SequenceContext.SequenceExecutionState.Finished;
                     return;
                 default:
-                    // Any other status is only logged. Result is not changed, and the step still
+                    // Any other status is logged and reported as an error, and the step still
                     // goes on to Done below.
                     Logger.WriteError(this, null, "DecoratorWriteMapVectorEndOfTransferFF DataTransferred status: " + dataTransferredStatus);
+                    Result = CaResult.Error;
                     break;
             }
             this.ProgressChange(90, "EndOfTransfer WMV4");
