@@ -90,8 +90,8 @@ namespace PelnoLor.CommAdapter.HART.Decorators
                     }
                     else if (sensorModuleResult == SMCurveStateResult.ReTry)
                     {
-                        this.state = SMCurveState.ReStartReadData;
-                        this.Execute(sensorModuleResult);
+                        this.state = SMCurveState.PrepareCall;
+                        this.PrepareCall();
                     }
                     else
                     {
@@ -452,8 +452,9 @@ namespace PelnoLor.CommAdapter.HART.Decorators
                         break;
                     }
 
+                    SMCurveStateResult closeResult = this.state == SMCurveState.CloseCommunicationThenFailState ? SMCurveStateResult.Error : SMCurveStateResult.Success;
                     this.state = SMCurveState.SetErrorResultState;
-                    this.Execute(SMCurveStateResult.Success);
+                    this.Execute(closeResult);
                     break;
 
                 case CaDeviceStatusCode.Busy:
@@ -466,7 +467,7 @@ namespace PelnoLor.CommAdapter.HART.Decorators
                     Logger.WriteError(this, this.ResponseData, "ClosePort response status: {0}.", status);
                     this.Result = CaResult.errorReportFromDevice;
                     this.state = SMCurveState.SetErrorResultState;
-                    this.Execute(SMCurveStateResult.Success);
+                    this.Execute(SMCurveStateResult.Reset);
                     break;
             }
         }
