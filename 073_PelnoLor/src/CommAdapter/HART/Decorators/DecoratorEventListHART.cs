@@ -76,7 +76,7 @@ public class DecoratorEventListHART : DecoratorEventList
                         Execute(SMCurveStateResult.WarningNoRetransmission);
                     } else if (sensorModuleResult == SMCurveStateResult.Error) {
                         state = SMCurveState.CloseAfterWarning;
-                        Execute(SMCurveStateResult.WarningRetransmission);
+                        Execute(SMCurveStateResult.Error);
                     } else if (sensorModuleResult == SMCurveStateResult.WarningRetransmission) {
                         // A retransmit request from the device re-runs the parameter read by going
                         // back to PrepareCallFinished, which then sends Prepare again.
@@ -116,7 +116,7 @@ public class DecoratorEventListHART : DecoratorEventList
                         Execute(SMCurveStateResult.WarningRetransmission);
                     } else if (sensorModuleResult == SMCurveStateResult.Error) {
                         state = SMCurveState.CloseAfterWarning;
-                        Execute(SMCurveStateResult.WarningRetransmission);
+                        Execute(SMCurveStateResult.Error);
                     } else if (sensorModuleResult == SMCurveStateResult.WarningRetransmission) {
                         state = SMCurveState.OpenPort;
                         Sequence_OpenPort(null);
