@@ -299,7 +299,8 @@ namespace PelnoLor.CommAdapter.HART.Decorators
         private void EndOfTransfer()
         {
             this.ProgressChange(95, "EndOfTransfer finished");
-            this.Result = CaResult.FINISHED;
+            if (this.Result != CaResult.ERROR)
+                this.Result = CaResult.FINISHED;
             this.Status = CaStatus.FINISHED;
         }
         #endregion
