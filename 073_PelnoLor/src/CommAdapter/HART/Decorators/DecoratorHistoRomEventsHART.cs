@@ -208,9 +208,9 @@ namespace PelnoLor.CommAdapter.HART.Decorators
                     Sequence_ClosePort(null);
                     break;
                 case SMCurveState.Finish:
-                    // Any error status is reported as Busy, not Error.
+                    // Any error status is reported as Error.
                     if (Status == CaStatus.Error || Status == CaStatus.FatalError)
-                        Result = CaResult.Busy;
+                        Result = CaResult.Error;
                     else if (ResponseData == null || sensorModuleResult == SMCurveStateResult.ErrorFatal 
                         || (ResponseData.Error != null && !ResponseData.Error.IsSuccess())
                         || EventListData == null || _readDataDeviceOffsetRawExtension < (ushort)EventListData.RawDataExtensionFinalLength)
@@ -255,7 +255,7 @@ namespace PelnoLor.CommAdapter.HART.Decorators
         /// <param name="commResult">Is the result activity from the connection communication.</param>
         protected override void GetStatusFinished_BusTask(byte[] responseData, CaResult commResult)
         {
-            // Status byte 1 means Ready without creating the event list. Status 100 builds the
+            // Status byte 1 restarts the read from Init. Status 100 builds the
             // event list from this response. Codes 2 to 99 and 255 are retried as Error. Any other
             // code is fatal.
             switch (commResult)
@@ -272,7 +272,7 @@ namespace PelnoLor.CommAdapter.HART.Decorators
                         case 1:
                             Logger.WriteInfo(this, "get status: Wait4FUT");
                             Logger.WriteInfo(this, "DecoratorHistoRomEventsHART ping on Wait4FUT successful");
-                            Execute(SMCurveStateResult.Ready);
+                            Execute(SMCurveStateResult.Wait4FutProcess);
                             break;
                         case 100:
                             Logger.WriteInfo(this, "get status: Ready");
