@@ -661,8 +661,9 @@ namespace PelnoLor.CommAdapter.HART.Decorators
                         Sequence_ClosePort(null);
                         break;
                     }
+                    var closeResult = state == SMCurveState.ErrorState ? SMCurveStateResult.ERROR : SMCurveStateResult.DialOk;
                     state = SMCurveState.EndState1;
-                    Execute(SMCurveStateResult.DialOk);
+                    Execute(closeResult);
                     break;
 
                 // A busy device makes the close be retried at once with a new context. There is no
