@@ -75,7 +75,7 @@ namespace PelnoLor.CommAdapter.HART.Decorators
 				// hold at least four bytes.
 				cmdStatus = (CaDevicePrepareCmdStatus)responseData[3];
 				Logger.WriteInfo(this, "get cmdStatus:      {0}", new object[] { cmdStatus });
-				base.Result = (base.Status == CaStatus.Run ? CaResult.Success : (cmdStatus == CaDevicePrepareCmdStatus.Success ? CaResult.Failed : CaResult.CommError));
+				base.Result = (base.Status == CaStatus.Run ? (cmdStatus == CaDevicePrepareCmdStatus.Success ? CaResult.Success : CaResult.Failed) : (cmdStatus == CaDevicePrepareCmdStatus.Success ? CaResult.Failed : CaResult.CommError));
 			}
 			this.ProgressChange(90, "EndOfTransfer SMC2");
 			// Ready is set last, after the result, so whoever waits for Ready sees the final
