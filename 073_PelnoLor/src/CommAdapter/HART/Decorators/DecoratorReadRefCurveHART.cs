@@ -336,7 +336,7 @@ namespace PelnoLor.CommAdapter.HART.Decorators
             // Prepare is the first step that reports progress, with value 3.
             ProgressChange(3, "Prepare finished SMCH2");
 
-            if (commResult == CaResult.ERROR)
+            if ((commResult == CaResult.ERROR) || (responseData == null) || (responseData.Length < 9))
             {
                 Logger.WriteError(this, ResponseData, string.Format("{0}.Prepare result: {1}", GetType(), commResult));
                 Execute(SMCurveStateResult.Cancel);
@@ -2043,7 +2043,7 @@ namespace PelnoLor.CommAdapter.HART.Decorators
                             // A failed cancel is only logged. The state machine gets no result
                             // from this sequence.
                             if (!context.ExecutionResult.IsSuccessful())
-                                Logger.WriteError(this, null, context.ExecutionResult.Result.ToString());
+                                Logger.WriteError(this, null, context.ExecutionResult.Result != null ? context.ExecutionResult.Result.ToString() : context.ExecutionResult.ToString());
 
                             // Clearing the handle marks that no read is outstanding any more, so a
                             // later CANCELED status does not send another cancel.
