@@ -1770,7 +1770,7 @@ namespace PelnoLor.CommAdapter.HART.Decorators
             // A failed cancel is only logged. It does not change the curve result.
             if (!context.ExecutionResult.IsSuccessful())
             {
-                Logger.WriteError(this, null, context.ExecutionResult.Result.ToString());
+                Logger.WriteError(this, null, context.ExecutionResult.Result != null ? context.ExecutionResult.Result.ToString() : context.ExecutionResult.ToString());
             }
 
             // Cleared after the cancel, so a second status change does not send the cancel again.
