@@ -216,7 +216,7 @@ namespace PelnoLor.CommAdapter.HART.Decorators
                         Result = CaResult.Canceled;
                     else if (sensorModuleResult == SMCurveStateResult.Sucess_NoData)
                         Result = CaResult.Abort;
-                    else if (sensorModuleResult == SMCurveStateResult.Sucess)
+                    else if (sensorModuleResult == SMCurveStateResult.Sucess && Result != CaResult.Failed)
                     {
                         Result = CaResult.NoError;
                         // The curve is concentrated only when no error has been recorded.
@@ -838,9 +838,8 @@ namespace PelnoLor.CommAdapter.HART.Decorators
                     case PelnoLor.CommAdapter.Base.Enumerations.CaDevicePrepareCmdStatus.PREPARE_RESPONSE_ERROR:
                     default:
                         PelnoLor.CommAdapter.Base.Helper.Logger.WriteError(this, ResponseData, "EndOfTransfer response status: {0}.", prepareCommandResponseStatus_base);
-                        // Result is set to Failed, but State_End only overwrites it for a cancel,
-                        // no-data or success outcome. With Sucess passed here, ConcentrateData can
-                        // still replace it when no error is recorded.
+                        // Result is set to Failed. State_End only overwrites it for a cancel or
+                        // no-data outcome, and keeps it for a success outcome.
                         Result = PelnoLor.CommAdapter.Base.Enumerations.CaResult.Failed;
                         state = PelnoLor.CommAdapter.Base.Enumerations.SMCurveState.State_End;
                         Execute(PelnoLor.CommAdapter.Base.Enumerations.SMCurveStateResult.Sucess);
