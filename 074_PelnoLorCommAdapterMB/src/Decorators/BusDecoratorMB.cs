@@ -1165,8 +1165,9 @@ namespace PelnoLor.CommAdapter.MB.Decorators
         {
             byte[] result;
             // Arrays of length 0 or 1 are copied as they are for any byte order, so an
-            // out-of-range order goes unnoticed for them. A null array throws
-            // NullReferenceException.
+            // out-of-range order goes unnoticed for them. A null array is returned as null.
+            if (array == null)
+                return null;
             if (array.Length > 1)
             {
                 switch (byteOrder)
