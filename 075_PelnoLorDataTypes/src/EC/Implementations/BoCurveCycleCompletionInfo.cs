@@ -121,7 +121,7 @@ namespace PelnoLor.DataTypes.EC.Implementations
 
 		public override int GetHashCode()
 		{
-			return base.GetHashCode();
+			return _Canceled.GetHashCode() ^ _Error.GetHashCode();
 		}
 	} // class BoCurveCycleCompletionInfo
 } // namespace
