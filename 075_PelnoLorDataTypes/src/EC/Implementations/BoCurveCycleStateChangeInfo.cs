@@ -70,7 +70,11 @@ namespace PelnoLor.DataTypes.EC.Implementations
     */
     public override int GetHashCode ()
     {
-      return base.GetHashCode ();
+      unchecked
+      {
+        int hash = (_OldState == null) ? 0 : _OldState.GetHashCode ();
+        return (hash * 397) ^ ((_NewState == null) ? 0 : _NewState.GetHashCode ());
+      }
     }
 
     // clone
