@@ -58,7 +58,7 @@ namespace PelnoLor.DataTypes.EC.Implementations
     */
     public override int GetHashCode ()
     {
-      return base.GetHashCode ();
+      return _State.GetHashCode ();
     }
 
     // clone
