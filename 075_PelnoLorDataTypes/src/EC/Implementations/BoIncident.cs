@@ -134,8 +134,8 @@ namespace PelnoLor.DataTypes.EC.Implementations {
                 if (!p._Arguments.ContainsKey(entry.Key)) {
                     return false;
                 }
-                // Throws when this incident stores a null argument value.
-                if (!entry.Value.Equals(p._Arguments[entry.Key])) {
+                // A null argument value equals only another null value.
+                if (!object.Equals(entry.Value, p._Arguments[entry.Key])) {
                     return false;
                 }
             }
