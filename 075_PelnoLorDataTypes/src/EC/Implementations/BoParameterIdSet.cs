@@ -95,8 +95,13 @@ namespace PelnoLor.DataTypes.EC.Implementations
 		/// </summary>
 		public override int GetHashCode()
 		{
-			// Reference-based hash code, so equal sets can give different hashes.
-			return base.GetHashCode();
+			// Built from the ids in order, so equal sets give equal hashes.
+			int hash = 17;
+			foreach (String id in _ParameterIds)
+			{
+				hash = unchecked(hash * 31 + (id == null ? 0 : id.GetHashCode()));
+			}
+			return hash;
 		}
 	
 		/// <summary>
