@@ -96,6 +96,8 @@ namespace PelnoLor.DataTypes.EC.Implementations
 				_TankTraceSet = new BoTankTraceSet(source._TankTraceSet);
 			}
 
+			_ErrorDoc = source._ErrorDoc;
+
 			// A null source string becomes empty in the copy.
 			_TankTraceInformation = (source._TankTraceInformation == null) ? string.Empty : source._TankTraceInformation;
 		}
@@ -610,6 +612,7 @@ namespace PelnoLor.DataTypes.EC.Implementations
 			this.YMax = source.YMax;
 			this.YMin = source.YMin;
 			this.XUnit = source.XUnit;
+			this.EnableRawSerialization = source.EnableRawSerialization;
 
 			// to copy the reference curve time stamp information
 			this.RefCurveTimeStampString = source.RefCurveTimeStampString;
@@ -1005,6 +1008,8 @@ namespace PelnoLor.DataTypes.EC.Implementations
 				_TankTraces[de.Key] = new BoTankTrace((BoTankTrace)de.Value);
 			}
 			_ParameterTTStatus = source._ParameterTTStatus;
+			_ParameterBottomMrk = source._ParameterBottomMrk;
+			_ParameterLevelMrk = source._ParameterLevelMrk;
 			_ParameterTTStatusEnumValueNotActive = source._ParameterTTStatusEnumValueNotActive;
 
 		}
@@ -1018,6 +1023,7 @@ namespace PelnoLor.DataTypes.EC.Implementations
 			_PointsError = pointsError;
 			_FillLevelsValid = fillLevelsValid;
 			_MaxLevelDistFromTtMm = maxLevelDistFromTtMm;
+			_TankTraces = new Hashtable();
 		}
 
 		#endregion
