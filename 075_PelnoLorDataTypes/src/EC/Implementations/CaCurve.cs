@@ -540,9 +540,8 @@ namespace PelnoLor.DataTypes.EC.Implementations
                         value = BigBitConverter.ToUInt32(Rawdata, startIndex);
                         break;
                     case CaCurveDataType.Signed8:
-                        // Convert.ToSByte throws for raw bytes above 127 instead of reinterpreting
-                        // them as negative.
-                        value = Convert.ToSByte(Rawdata[startIndex]);
+                        // Raw bytes above 127 are reinterpreted as negative values.
+                        value = unchecked((sbyte)Rawdata[startIndex]);
                         break;
                     case CaCurveDataType.Signed16:
                         value = BigBitConverter.ToInt16(Rawdata, startIndex);
@@ -737,18 +736,21 @@ namespace PelnoLor.DataTypes.EC.Implementations
             retVal &= (caCurveToCompare.DataY != null) ^ (DataY == null);
             retVal &= (caCurveToCompare.RawData != null) ^ (RawData == null);
 
-            if( !retVal || DataY == null)
+            if( !retVal)
                 return retVal;
 
             // Point counts were checked equal above, but the array lengths are assumed to match
             // that count.
-            for( int i = 0; i < DataY.Length; i++)
+            for( int i = 0; DataY != null && i < DataY.Length; i++)
             {
                 retVal &= Math.Abs(DataY[i] - caCurveToCompare.DataY[i]) < 1e-07f;
             }
 
             if( !retVal || RawData == null)
                 return retVal;
+
+            if( RawData.Length != caCurveToCompare.RawData.Length)
+                return false;
 
             for( int i = 0; i < RawData.Length; i++)
             {
