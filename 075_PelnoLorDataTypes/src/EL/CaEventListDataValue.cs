@@ -57,8 +57,8 @@ namespace PelnoLor.DataTypes.EL
 
         public override object Clone()
         {
-            // Returns a copied CaEventListData, not a new CaEventListDataValue.
-            return new CaEventListData(_Value);
+            // Returns a new CaEventListDataValue around a copied CaEventListData.
+            return new CaEventListDataValue(_Value, true);
         }
 
         protected override void OnGetHashData(ArrayList customHashFields)
