@@ -185,6 +185,9 @@ namespace PelnoLor.DataTypes.Helper
                 // maximum named in the native parameter comment.
                 Int16 decodeDataLenBytes = (Int16)(i16_DataPoints * dataPointSize);
 
+                // rc stays nonzero until the output buffer is allocated, so a failed allocation
+                // skips reading output in finally.
+                rc = 18;
                 ps16_DecodeData = Marshal.AllocCoTaskMem(decodeDataLenBytes);
                 rc = ValidateIntPointer(ps16_DecodeData);
                 if (rc != 0) { throw new Exception(rc.ToString()); }
