@@ -305,7 +305,25 @@ namespace PelnoLor.DataTypes.Implementations
         /// <returns>The calculated hash code.</returns>
         public override int GetHashCode()
         {
-            return base.GetHashCode();
+            unchecked
+            {
+                int hash = 17;
+                hash = hash * 31 + (_XUnit != null ? _XUnit.GetHashCode() : 0);
+                hash = hash * 31 + (_YUnit != null ? _YUnit.GetHashCode() : 0);
+                foreach (string curve in _Curves)
+                {
+                    hash = hash * 31 + (curve != null ? curve.GetHashCode() : 0);
+                }
+
+                foreach (uint seqRecord in _SeqRecords)
+                {
+                    hash = hash * 31 + (int)seqRecord;
+                }
+
+                hash = hash * 31 + (int)_CurrentSeqRecord;
+                hash = hash * 31 + (_Overlapped ? 1 : 0);
+                return hash;
+            }
         }
 
         /// <summary>
