@@ -38,8 +38,9 @@ namespace PelnoLor.DataTypes.Implementations
         public CaBinaryTransferPropertySet(CaBinaryTransferPropertySet other)
             : this(other.TransactionIdTag)
         {
-            // Copies the tag and the X, resolution and compression settings. Version and
-            // ReadOrderKey keep their defaults of 0 in the copy.
+            // Copies the tag, the version and the X, resolution and compression settings.
+            // ReadOrderKey keeps its default of 0 in the copy.
+            this.Version = other.Version;
             this.XMin = other.XMin;
             this.XMax = other.XMax;
             this.XUnit = other.XUnit;
@@ -145,7 +146,20 @@ namespace PelnoLor.DataTypes.Implementations
 
         public override int GetHashCode()
         {
-            return base.GetHashCode();
+            unchecked
+            {
+                int hash = 17;
+                hash = hash * 31 + this.TransactionIdTag.GetHashCode();
+                hash = hash * 31 + this.Version.GetHashCode();
+                hash = hash * 31 + this.XMin.GetHashCode();
+                hash = hash * 31 + this.XMax.GetHashCode();
+                hash = hash * 31 + this.XUnit.GetHashCode();
+                hash = hash * 31 + this.XMaxPoints.GetHashCode();
+                hash = hash * 31 + this.Resolution.GetHashCode();
+                hash = hash * 31 + this.Uncompressed.GetHashCode();
+                hash = hash * 31 + this.XMaxDecimation.GetHashCode();
+                return hash;
+            }
         }
 
         public void Dispose()
