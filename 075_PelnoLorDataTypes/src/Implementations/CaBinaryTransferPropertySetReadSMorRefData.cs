@@ -87,6 +87,9 @@ namespace PelnoLor.DataTypes.Implementations
         public CaBinaryTransferPropertySetReadSMorRefData(CaBinaryTransferPropertySetReadSMorRefData other)
             : base(other)
         {
+            _ItemId = other._ItemId;
+            _CompressionTypeUncompressed = other._CompressionTypeUncompressed;
+            _CompressionTypeCompressed = other._CompressionTypeCompressed;
         } // Constructor
 
 
