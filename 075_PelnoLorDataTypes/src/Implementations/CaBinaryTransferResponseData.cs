@@ -236,7 +236,11 @@ namespace PelnoLor.DataTypes.Implementations
 
         public override int GetHashCode()
         {
-            return _CaBinaryTransferResultDatas.GetHashCode();
+            if (_CaBinaryTransferResultDatas == null)
+            {
+                return 0;
+            } // if
+            return _CaBinaryTransferResultDatas.Count;
         } // GetHashCode()
     } // class
 }
