@@ -65,7 +65,7 @@ namespace PelnoLor.DataTypes.Implementations
             if (this.Parameters != null)
             {
                 // Clears the table in place, which also empties it for every other holder of the
-                // same reference, including clones.
+                // same reference.
                 this.Parameters.Clear();
             } // if
 
@@ -82,8 +82,8 @@ namespace PelnoLor.DataTypes.Implementations
 
         override public object Clone()
         {       
-            // The parameter table is shared with the clone, not copied.
-            CaBinaryTransferResponseDataRead cbtrdr = new CaBinaryTransferResponseDataRead(_Parameters);
+            // The clone receives its own shallow copy of the parameter table.
+            CaBinaryTransferResponseDataRead cbtrdr = new CaBinaryTransferResponseDataRead(_Parameters != null ? (Hashtable)_Parameters.Clone() : null);
             foreach (CaBinaryTransferResultData binaryTransferResponseData in _CaBinaryTransferResultDatas)
             {
                 // Each result is cloned through its own virtual Clone, so in either branch the
