@@ -34,9 +34,9 @@ namespace PelnoLor.DataTypes.Implementations
         public CaBinaryTransferResultDataRead(CaBinaryTransferResultDataRead other)
             : base(other)
         {
-            // The source must hold a non-null curve whose clone is a CaCurve, otherwise this
+            // A non-null curve of the source must clone to a CaCurve, otherwise this
             // throws.
-            _Curve = (EC.Implementations.CaCurve)other._Curve.Clone();
+            _Curve = other._Curve == null ? null : (EC.Implementations.CaCurve)other._Curve.Clone();
         } // Constructor
 
 
@@ -74,7 +74,7 @@ namespace PelnoLor.DataTypes.Implementations
             CaBinaryTransferResultDataRead other = obj as CaBinaryTransferResultDataRead;
             
             // Only the curves are compared. The tag and error are not part of the comparison.
-            return _Curve.Equals(other._Curve);
+            return object.Equals(_Curve, other._Curve);
         } // Equals()
 
         public override int GetHashCode()
