@@ -78,10 +78,11 @@ namespace PelnoLor.DataTypes.Implementations
         override public object Clone()
         {
             // The constructor clones the curve and this() sets the tag, while the error is shared.
-            return new CaBinaryTransferResultDataReadMapVector(_Curve)
-            {
-                _Error = this.Error
-            };
+            CaBinaryTransferResultDataReadMapVector result = (_Curve == null)
+                ? new CaBinaryTransferResultDataReadMapVector()
+                : new CaBinaryTransferResultDataReadMapVector(_Curve);
+            result._Error = this.Error;
+            return result;
 
         } // object Clone() 
         #endregion
