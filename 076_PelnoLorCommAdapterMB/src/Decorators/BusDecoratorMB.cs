@@ -278,7 +278,7 @@ namespace PelnoLor.CommAdapter.MB.Decorators
                 {
                     case CaDeviceStatusCode.Success:
                 	{
-                		if (genericFeatureData == null || genericFeatureData.Length < 1)
+                		if (genericFeatureData == null || genericFeatureData.Length < 2)
                 		{
                 			GetStatusFinishedTrigger(null, CaResult.eResultResourceError);
                 		}
@@ -715,6 +715,7 @@ namespace PelnoLor.CommAdapter.MB.Decorators
 		{
 		    // The configured order is read again on every call, so a change to
 		    // ByteOrderStringValue takes effect on the next request.
+		    if (byteArray == null) return;
 		    int ByteOrderId = !DtmHelper.IsNullOrEmptyString(ByteOrderStringValue) ? Convert.ToUInt16(ByteOrderStringValue) : 0;
 			ModBusByteOrder4 byteOrder = (ModBusByteOrder4)ByteOrderId;
 			byteArray = Swap(byteArray, directionToDevice, byteOrder);
