@@ -172,8 +172,8 @@ namespace PelnoLor.CommAdapter.PB.Decorators
             // The response is validated under the key "WRITE_IMMEDIATELY_ID", which is the enum
             // name. The read variant uses "dataTransferred" instead.
             ec = (BrinoLinServicesTransactionService.PROFIBUS.ProfibusTransactionResponse.AnalyzedErrorCode.ErrorCode1) busTask.GetValidateResponse(context.ExecutionResult, transactionIDType.ToString(), out ResponseData);
-            // PBA is accepted. DlUe and DlSTime restart the exchange. Every other code is only
-            // logged.
+            // PBA is accepted. DlUe and DlSTime restart the exchange. Every other code is logged
+            // and recorded as an unspecified error.
             switch(ec)
             {
                 case BrinoLinServicesTransactionService.PROFIBUS.ProfibusTransactionResponse.AnalyzedErrorCode.ErrorCode1.noError:
@@ -191,9 +191,10 @@ namespace PelnoLor.CommAdapter.PB.Decorators
                     context.ExecutionState = global::BrinoLin.Infrastructure.AsynchronousExecution.SequenceContext.SequenceExecutionState.Finished;
                     return;
                 default:
-                    // Unlike the read variant, no Result is set here. After an unexpected code the
-                    // task still ends as Done with whatever Result it already had.
+                    // After an unexpected code the task ends as Done with an unspecified error
+                    // Result.
                     Logger.WriteError(this, null, String.Concat("DecoratorWriteMapVectorEndOfTransferPB DataTransferred status: ", ec.ToString()));
+                    Result = CaResult.Error;
                     break;
             }
 
