@@ -389,9 +389,11 @@ namespace SydeTor.GUI.Shed.Presentation.Controls
 
           if (userInteractionProxy != null)
           {
-            // Begin/EndUnboundLoad bracket the node appends so the tree refreshes once; if an
-            // exception escapes before EndUnboundLoad, the catch does not close the load.
+            // Begin/EndUnboundLoad bracket the node appends so the tree refreshes once; the load
+            // is always closed, even when an exception escapes.
             this.treeListCurveData.BeginUnboundLoad();
+            try
+            {
 
             BoCurveSetDescData curveSetDesc = userInteractionProxy.BoCurveSetDescDataValue.Value;
 
@@ -433,7 +435,11 @@ namespace SydeTor.GUI.Shed.Presentation.Controls
               }
             }
 
-            this.treeListCurveData.EndUnboundLoad();
+            }
+            finally
+            {
+              this.treeListCurveData.EndUnboundLoad();
+            }
 
           }
         }
