@@ -38,6 +38,7 @@ namespace LanvoVo.GUI.Presentation.Controls {
 		private DevExpress.XtraTreeList.Columns.TreeListColumn colParamOperatingHours;
 		private DevExpress.XtraTreeList.Columns.TreeListColumn colParamEvent;
 		private DevExpress.XtraTreeList.Columns.TreeListColumn colParamDescription;
+		private DevExpress.XtraTreeList.Columns.TreeListColumn colChangedParameter;
 
 		private ComboColumnList          cboIncidents;
 		
@@ -71,6 +72,7 @@ namespace LanvoVo.GUI.Presentation.Controls {
 			this.colParamOperatingHours = new DevExpress.XtraTreeList.Columns.TreeListColumn();
 			this.colParamEvent = new DevExpress.XtraTreeList.Columns.TreeListColumn();
 			this.colParamDescription = new DevExpress.XtraTreeList.Columns.TreeListColumn();
+			this.colChangedParameter = new DevExpress.XtraTreeList.Columns.TreeListColumn();
 			this.simpleUpdateButton = new ButtonControlBase();
 			this.styleController = new DevExpress.XtraEditors.StyleController( this.components );
 			this.cboIncidents = new ComboColumnList();
@@ -85,7 +87,8 @@ namespace LanvoVo.GUI.Presentation.Controls {
             this.colParamDataTime,
             this.colParamOperatingHours,
             this.colParamEvent,
-            this.colParamDescription} );
+            this.colParamDescription,
+            this.colChangedParameter} );
 			this.treeList.Location = new Point( 0, 0 );
 			this.treeList.Name = "treeList";
 			this.treeList.OptionsBehavior.Editable = false;
@@ -151,16 +154,16 @@ namespace LanvoVo.GUI.Presentation.Controls {
 			this.colParamDescription.OptionsColumn.ShowInCustomizationForm = false;
 			this.colParamDescription.VisibleIndex = 4;
 			this.colParamDescription.Width = 157;
-			this.colParamOperatingHours.Caption = "Changed parameter";
-			this.colParamOperatingHours.FieldName = "ChangedParameter";
-			this.colParamOperatingHours.MinWidth = 102;
-			this.colParamOperatingHours.Name = "colChangedParameter";
-			this.colParamOperatingHours.OptionsColumn.AllowEdit = false;
-			this.colParamOperatingHours.OptionsColumn.AllowMoveToCustomizationForm = false;
-			this.colParamOperatingHours.OptionsColumn.AllowSort = false;
-			this.colParamOperatingHours.OptionsColumn.ShowInCustomizationForm = false;
-			this.colParamOperatingHours.VisibleIndex = 5;
-			this.colParamOperatingHours.Width = 102;
+			this.colChangedParameter.Caption = "Changed parameter";
+			this.colChangedParameter.FieldName = "ChangedParameter";
+			this.colChangedParameter.MinWidth = 102;
+			this.colChangedParameter.Name = "colChangedParameter";
+			this.colChangedParameter.OptionsColumn.AllowEdit = false;
+			this.colChangedParameter.OptionsColumn.AllowMoveToCustomizationForm = false;
+			this.colChangedParameter.OptionsColumn.AllowSort = false;
+			this.colChangedParameter.OptionsColumn.ShowInCustomizationForm = false;
+			this.colChangedParameter.VisibleIndex = 5;
+			this.colChangedParameter.Width = 102;
 			this.simpleUpdateButton.Anchor = ( AnchorStyles.Bottom | AnchorStyles.Right );
 			this.simpleUpdateButton.Location = new Point( 494, 164 );
 			this.simpleUpdateButton.Name = "simpleUpdateButton";
