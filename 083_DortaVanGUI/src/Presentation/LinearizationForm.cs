@@ -1246,6 +1246,10 @@ namespace DortaVan.GUI.Presentation
 										userProxyLIN.IsReadingWriting = false;
 									}
 								}
+								else
+								{
+									userProxyLIN.IsReadingWriting = false;
+								}
 								break;
 							}
 						default:
