@@ -421,12 +421,13 @@ namespace DortaVan.GUI.Presentation
             }
             this.AdaptTools(sender, enabled, true);
 
-            // Unlike the online-mode handler, this check does not include the online state. Each
-            // UI update can therefore re-enable the ComAX buttons by rights and locks alone.
+            // Like the online-mode handler, this check includes the online state reported by the
+            // linearization proxy, so a UI update keeps the ComAX buttons disabled while offline.
+            ILinUserInteractionProxy linUserIA = UserInteractionProxy as ILinUserInteractionProxy;
             BrinolinSDKControl.SetXmlTelegram(DortaVan.Common.RequestID.disable_enable_ComAX_Buttons,
                 string.Empty,
                 !IsLockedByDeviceModel && !IsLockedByFunctionManager &&
-                IsUserAccessPermitted ? DortaVan.Common.StateID.enabled : DortaVan.Common.StateID.disabled);
+                IsUserAccessPermitted && (linUserIA == null || linUserIA.IsOnline) ? DortaVan.Common.StateID.enabled : DortaVan.Common.StateID.disabled);
         }
 
         private void OnidECModuleUpdateUI(object sender, EventArgs e)
