@@ -53,7 +53,6 @@ namespace RenvoNix.PersistenceServer.ClientServices
       catch (Exception ex)
       {
         Log.Failure(this, "~Session", ex);
-        throw;
       }
     }
 
@@ -71,6 +70,7 @@ namespace RenvoNix.PersistenceServer.ClientServices
       try
       {
         Dispose(true);
+        GC.SuppressFinalize(this);
         Log.Success(this, "Dispose");
       }
       catch (Exception ex)
