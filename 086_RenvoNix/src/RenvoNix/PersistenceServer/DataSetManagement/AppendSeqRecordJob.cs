@@ -82,7 +82,7 @@ namespace RenvoNix.PersistenceServer.DataSetManagement
 
         public override bool IsWritingRecords
         {
-            get { return false; }
+            get { return true; }
         }
 
         public override RecordRestructuringNature IsRestructuringRecords
