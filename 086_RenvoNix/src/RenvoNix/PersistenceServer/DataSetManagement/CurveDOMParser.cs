@@ -52,7 +52,7 @@ public class CurveDOMParser
 
             var points2 = (from val in _RecordDocument.Descendants("Curve")
                            where val.Attribute("Id").Value.Equals(curveId)
-                           select val.Attribute("Points2").Value).First();
+                           select (string)val.Attribute("Points2")).First();
             // An empty Points2 leaves X2 and Y2 unset.
             var lstPointsC2 = (points2 == null || points2.Length==0) ? null : LoadPointsFromString(points2);
 
