@@ -200,6 +200,7 @@ namespace RenvoNix.PersistenceServer.DataSetManagement
         /// </summary>
         public void Run()
         {
+            bool claimed = false;
             try
             {
                 ProgressStrategy progressStrategy;
@@ -213,6 +214,7 @@ namespace RenvoNix.PersistenceServer.DataSetManagement
                         throw new ApplicationException("Data operation is running already.");
                     }
                     _running = true;
+                    claimed = true;
                     progressStrategy = CreateProgressStrategy();
                     _progressStrategy = progressStrategy;
                     _workerThread = new Thread(new ThreadStart(HandleThreadStart));
@@ -233,7 +235,10 @@ namespace RenvoNix.PersistenceServer.DataSetManagement
                 {
                     // Stop clears _running and the strategy, so a later Run can start again. The
                     // original exception is rethrown with its stack trace.
-                    Stop();
+                    if (claimed)
+                    {
+                        Stop();
+                    }
                 }
                 catch(Exception)
                 {
