@@ -12,6 +12,7 @@ namespace RenvoNix.PersistenceServer.DataSetManagement
         #region member
         protected List<DataOperation> _DataOperations;
         protected static DataOperationController _Instance;
+        private static readonly object _InstanceLock = new object();
         #endregion
 
         #region ctor
@@ -33,11 +34,14 @@ namespace RenvoNix.PersistenceServer.DataSetManagement
             get
             {
                 // The controller is created on first access and kept for the process lifetime.
-                if (_Instance == null)
+                lock (_InstanceLock)
                 {
-                    _Instance = new DataOperationController();
+                    if (_Instance == null)
+                    {
+                        _Instance = new DataOperationController();
+                    }
+                    return _Instance;
                 }
-                return _Instance;
             }
         }
 
@@ -55,7 +59,10 @@ namespace RenvoNix.PersistenceServer.DataSetManagement
             RecordExtractor.Initialize(dataSet);
             // The list holds the operation until it is disposed. The handler then removes it.
             RecordExtractor.Vanishing+=new Resource.VanishingHandler(HandleDataOperationVanishing);
-            _DataOperations.Add(RecordExtractor);
+            lock (_DataOperations)
+            {
+                _DataOperations.Add(RecordExtractor);
+            }
             return RecordExtractor;
         }
 
@@ -70,7 +77,10 @@ namespace RenvoNix.PersistenceServer.DataSetManagement
             RecordExporter dataExport = new RecordExporter(dataSet.Session);
             dataExport.Initialize(dataSet);
             dataExport.Vanishing+=new Resource.VanishingHandler(HandleDataOperationVanishing);
-            _DataOperations.Add(dataExport);
+            lock (_DataOperations)
+            {
+                _DataOperations.Add(dataExport);
+            }
             return dataExport;
         }
 
@@ -86,9 +96,17 @@ namespace RenvoNix.PersistenceServer.DataSetManagement
                 resource.Vanishing-=new Resource.VanishingHandler(HandleDataOperationVanishing);
                 // The Contains check ensures Session.ResourceVanished is called once per tracked
                 // operation.
-                if (_DataOperations.Contains((DataOperation)resource))
+                bool tracked;
+                lock (_DataOperations)
                 {
-                    _DataOperations.Remove((DataOperation)resource);
+                    tracked = _DataOperations.Contains((DataOperation)resource);
+                    if (tracked)
+                    {
+                        _DataOperations.Remove((DataOperation)resource);
+                    }
+                }
+                if (tracked)
+                {
                     resource.Session.ResourceVanished(resource);
                 }
             }
