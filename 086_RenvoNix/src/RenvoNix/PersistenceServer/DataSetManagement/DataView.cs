@@ -1779,12 +1779,32 @@ namespace RenvoNix.PersistenceServer.DataSetManagement
 
 			try
 			{
+				bool					wasPopulating;
+				Guid					invokeId;
+				ProgressStrategy		strategy;
+				Filter					filter;
+				DataViewPopulatingCanceledHandler
+										canceledEvent;
+
 				lock (_SeqRecordIndexes)
 				{
 					// Deleting records invalidates record numbers, so any populate cycle is
 					// dropped here. Later notifications for it are then ignored as stray because
-					// _Populating is false. The filter and progress strategy are not stopped here,
-					// and no PopulatingCanceled or PopulatingFinished event is raised.
+					// _Populating is false. The filter and progress strategy are stopped after
+					// the lock is released, and PopulatingCanceled is raised.
+					wasPopulating = _Populating;
+					invokeId = _PopulateInvokeId;
+					_PopulateInvokeId = Guid.Empty;
+
+					strategy = _ProgressStrategy;
+					_ProgressStrategy = null;
+
+					filter = _PopulatingFilter;
+					_PopulatingFilter = null;
+
+					_Prefetching = false;
+					canceledEvent = PopulatingCanceled;
+
 					_Populating = false;
 
 					_PrefetchCount = 0;
@@ -1825,6 +1845,25 @@ namespace RenvoNix.PersistenceServer.DataSetManagement
 					}
 				}
 
+				if (strategy != null)
+					strategy.Stop();
+
+				if (filter != null)
+					filter.Abort();
+
+				if (wasPopulating && canceledEvent != null)
+				{
+					try
+					{
+						canceledEvent(invokeId);
+					}
+					catch (Exception e)
+					{
+						Log.ErrorEx(this, e,
+								"Failed to execute PopulatingCanceled handlers");
+					}
+				}
+
 				Log.Success(this, "DeleteSequentialRecords");
 			}
 			catch (Exception e)
@@ -1852,10 +1891,9 @@ namespace RenvoNix.PersistenceServer.DataSetManagement
 				lock (_SeqRecordIndexes)
 				{
 					// The list is rebuilt as the identity mapping, so record number n maps to
-					// index n for 1..count. The field is replaced rather than cleared, so code
-					// that still holds the old list as a lock may run at the same time as code
-					// locking the new one.
-					_SeqRecordIndexes = new List<uint>((int)count);
+					// index n for 1..count. The list is cleared in place, so every thread keeps
+					// locking the same object.
+					_SeqRecordIndexes.Clear();
 
 					for (uint i = 1; i <= count; i++)
 						_SeqRecordIndexes.Add(i);
