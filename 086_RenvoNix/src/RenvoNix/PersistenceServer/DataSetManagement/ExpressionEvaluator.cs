@@ -165,7 +165,25 @@ namespace RenvoNix.PersistenceServer.DataSetManagement
                 }
             }
 
-            dominantNodes.AddRange(dominantOperands);
+            // An Or may drop its record-number tests only when every operand is covered by them,
+            // since otherwise the remaining tests would be required of records from every branch.
+            bool keepOperands = true;
+
+            if (node.Kind == ExpressionLogicalKind.Or)
+            {
+                foreach (ExpressionNode childNode in node.Operands)
+                {
+                    if (PruneCondition(childNode, dominantOperands) != null)
+                    {
+                        keepOperands = false;
+                    }
+                }
+            }
+
+            if (keepOperands)
+            {
+                dominantNodes.AddRange(dominantOperands);
+            }
 
             if (ranges == null)
             {
