@@ -178,6 +178,7 @@ namespace RenvoNix.PersistenceServer.DataSetManagement
 
                     _state = FilterState.Executing;
                     active = true;
+                    _getSeqInvokeId = Guid.NewGuid();
 
                     _dataSet = dataSet;
 
