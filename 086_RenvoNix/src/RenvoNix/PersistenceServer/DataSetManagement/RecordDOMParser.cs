@@ -851,7 +851,7 @@ namespace RenvoNix.PersistenceServer.DataSetManagement
                     }
                     else
                     {
-                        strVal = value.ToString();
+                        strVal = Convert.ToString(value, CultureInfo.InvariantCulture);
                     }
                 }
             }
