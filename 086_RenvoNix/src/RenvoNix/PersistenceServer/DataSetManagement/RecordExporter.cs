@@ -489,6 +489,14 @@ namespace RenvoNix.PersistenceServer.DataSetManagement
 					}
 				}
 
+				if (aborted || error != null)
+				{
+					if (error != null) Log.ErrorEx(this, error, "Filtering failed");
+					else Log.Info(this, "Filtering aborted");
+					Complete();
+					return;
+				}
+
 				StartExporting();
 
 				Log.Success(this, "HandleFilterFinished");
@@ -649,6 +657,8 @@ namespace RenvoNix.PersistenceServer.DataSetManagement
 							{
 								Log.Info(this, String.Format("Record info not available yet (pos={0})", _currentPos));
 								retry = true;
+								_parameterExportGuard = false;
+								hasGuard = false;
 							}
 							else
 							{
@@ -685,12 +695,12 @@ namespace RenvoNix.PersistenceServer.DataSetManagement
 					NotifyProgress(filterPhase + paramsShare, filterPhase + exportParamsPhase + exportRecordsPhase);
 				}
 
-				// The guard is released only after the loop has finished. The catch block releases
-				// it if an exception occurs first, so a failed pass does not block every later
-				// callback.
+				// The guard is released after the loop has finished, or at once when it stops for
+				// missing info. The catch block releases it if an exception occurs first, so a
+				// failed pass does not block every later callback.
 				lock (_sync)
 				{
-					_parameterExportGuard = false;
+					if (hasGuard) _parameterExportGuard = false;
 					hasGuard = false;
 				}
 
