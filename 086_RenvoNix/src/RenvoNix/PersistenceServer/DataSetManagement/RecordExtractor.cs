@@ -370,6 +370,17 @@ namespace RenvoNix.PersistenceServer.DataSetManagement
                 }
             }
 
+            if (aborted || error != null)
+            {
+                // An incomplete filter result must not be used to delete records.
+                if (error != null)
+                {
+                    Log.ErrorEx(this, error, "Record filtering failed");
+                }
+                Complete();
+                return;
+            }
+
             StartExtractingProcedure();
         }
 
