@@ -163,8 +163,15 @@ namespace RenvoNix.PersistenceServer.DataSetManagement
                         Log.Debug(this, String.Format("No actions required (state={0})", 
                             _state));
                         return;
-                    // Disposing in the middle of initialization is rejected rather than ignored.
+                    // Disposing in the middle of initialization is rejected rather than ignored,
+                    // except from the finalizer, where it is ignored.
                     case ResourceState.Initializing:
+                        if (!disposing)
+                        {
+                            Log.Debug(this, String.Format("No actions required (state={0})", 
+                                _state));
+                            return;
+                        }
                         Log.Error(this, String.Format("Invalid resource state (state={0})", 
                             _state));
                         throw new ApplicationException(String.Format("Invalid resource state {0}", 
