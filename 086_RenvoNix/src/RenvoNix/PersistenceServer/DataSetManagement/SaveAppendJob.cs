@@ -152,7 +152,7 @@ namespace RenvoNix.PersistenceServer.DataSetManagement
                 else
                 {
                     //0 Open existing of local files.
-                    if ((fileLengthThat / fileLengthThis) < 20)
+                    if (((double)fileLengthThat / fileLengthThis) < 20)
                     {
                         factorOpenExisting = 1.3;
                     }
