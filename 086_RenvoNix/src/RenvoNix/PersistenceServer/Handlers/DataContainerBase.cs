@@ -602,7 +602,7 @@ namespace RenvoNix.PersistenceServer.Handlers
                     return false;
                 }
 
-                sourceHost = sourcePathRoot.Substring(3, sourceRootSeparatorIndex);
+                sourceHost = sourcePathRoot.Substring(3, sourceRootSeparatorIndex - 3);
 
                 destinationRootSeparatorIndex = destinationFilePath.IndexOf('\\', 3);
                 if (destinationRootSeparatorIndex == -1)
@@ -610,7 +610,7 @@ namespace RenvoNix.PersistenceServer.Handlers
                     return false;
                 }
 
-                destinationHost = destinationFilePath.Substring(3, sourceRootSeparatorIndex);
+                destinationHost = destinationFilePath.Substring(3, destinationRootSeparatorIndex - 3);
 
                 // when the hosts do not match
                 if (string.Compare(sourceHost, destinationHost) != 0)
@@ -619,21 +619,21 @@ namespace RenvoNix.PersistenceServer.Handlers
                 }
 
                 // determine the head, a folder one level below the host (subtract one to include the trailing "\")
-                sourceRootLeadingSeparatorIndex = sourceFilePath.IndexOf('\\', sourceRootSeparatorIndex);
+                sourceRootLeadingSeparatorIndex = sourceFilePath.IndexOf('\\', sourceRootSeparatorIndex + 1);
                 if (sourceRootLeadingSeparatorIndex == -1)
                 {
                     return false;
                 }
 
-                sourceHead = sourcePathRoot.Substring(sourceRootSeparatorIndex, sourceRootLeadingSeparatorIndex);
+                sourceHead = sourceFilePath.Substring(sourceRootSeparatorIndex, sourceRootLeadingSeparatorIndex - sourceRootSeparatorIndex);
 
-                destinationRootLeadingSeparatorIndex = destinationFilePath.IndexOf('\\', destinationRootSeparatorIndex);
+                destinationRootLeadingSeparatorIndex = destinationFilePath.IndexOf('\\', destinationRootSeparatorIndex + 1);
                 if (destinationRootLeadingSeparatorIndex == -1)
                 {
                     return false;
                 }
 
-                destinationHead = destinationFilePath.Substring(destinationRootSeparatorIndex, destinationRootLeadingSeparatorIndex);
+                destinationHead = destinationFilePath.Substring(destinationRootSeparatorIndex, destinationRootLeadingSeparatorIndex - destinationRootSeparatorIndex);
 
                 // compare root part
                 if (string.Compare(sourceHead, destinationHead) != 0)
@@ -1232,6 +1232,7 @@ namespace RenvoNix.PersistenceServer.Handlers
         public void AddOrUpdateSpecialRecord(string specialId, string info, string curveData)
         {
             Log.Enter(this, "AddOrUpdateSpecialRecord");
+            bool deleteSpecialRecordInCatch = false;
             try
             {
                 // check special ID
@@ -1259,6 +1260,9 @@ namespace RenvoNix.PersistenceServer.Handlers
                     return;
                 }
 
+                // a newly added record is removed again if writing it fails
+                deleteSpecialRecordInCatch = !OnGetSpecialRecordIds().Contains(specialId);
+
                 // refer to storage
                 if (info.Length != 0)
                 {
@@ -1273,9 +1277,12 @@ namespace RenvoNix.PersistenceServer.Handlers
             }
             catch (Exception exception)
             {
-                // On any failure, including a failed argument or state check, the whole special
-                // record is deleted, so a failed update can remove a record that existed before.
-                OnDeleteSpecialRecord(specialId);
+                // On a failure while writing a record that did not exist before, the whole special
+                // record is deleted; an existing record is kept.
+                if (deleteSpecialRecordInCatch)
+                {
+                    OnDeleteSpecialRecord(specialId);
+                }
 
                 Log.Failure(this, "AddOrUpdateSpecialRecord", exception);
                 throw;
@@ -1446,9 +1453,9 @@ namespace RenvoNix.PersistenceServer.Handlers
                     workingStorage.Close();
                 }
 
-                // In the read-only case the working path equals the permanent path, so this delete
-                // would target the permanent file if opening it failed.
-                if (workingStorageFilePath != null)
+                // In the read-only case the working path equals the permanent path, so no delete
+                // is done then.
+                if ((workingStorageFilePath != null) && !_readOnly)
                 {
                     File.Delete(workingStorageFilePath);
                 }
@@ -1469,11 +1476,11 @@ namespace RenvoNix.PersistenceServer.Handlers
         protected virtual void CopyFile(string sourceFilePath, string destinationFilePath, ProgressHandler progressHandler, uint progressStart, uint progressEnd)
         {
             Log.Enter(this, "Copy");
+            FileStream source = null, destination = null;
 
             try
             {
                 const int chunkSize = 1048576;
-                FileStream source, destination;
                 BinaryReader reader;
                 BinaryWriter writer;
 
@@ -1510,8 +1517,7 @@ namespace RenvoNix.PersistenceServer.Handlers
                     }
                 }
 
-                // The streams are closed only on success. On an exception they stay open until
-                // finalization, which can keep the files locked.
+                // The streams are closed here on success, and in the finally block on an exception.
                 source.Close();
                 destination.Close();
                 reader.Close();
@@ -1521,6 +1527,11 @@ namespace RenvoNix.PersistenceServer.Handlers
             {
                 Log.Failure(this, "CopyFile", exception);
                 throw;
+            }
+            finally
+            {
+                if (source != null) { source.Close(); }
+                if (destination != null) { destination.Close(); }
             }
         }
 
