@@ -319,9 +319,12 @@ namespace RenvoNix.PersistenceServer.Handlers.Packaging
                 }
 
                 byte[] content = new byte[len];
-                // The whole content must come back from this single Read. A shorter result is
-                // reported as an error rather than read again.
-                int actlen = stream.Read(content, 0, (int)len);
+                // Read may return fewer bytes than requested, so reading continues until the
+                // content is complete or the stream ends. A shorter total is reported as an error.
+                int actlen = 0;
+                int n;
+                while (actlen < len && (n = stream.Read(content, actlen, (int)len - actlen)) > 0)
+                { actlen += n; }
                 if (len != actlen)
                 {
                     Log.Error
