@@ -17,7 +17,7 @@ namespace TofDdInterop
         void SetValue(uint devId, [MarshalAs(UnmanagedType.BStr)] string parameterName, [MarshalAs(UnmanagedType.Struct)] object value);
         void GetBusType(uint devId, [MarshalAs(UnmanagedType.BStr)] out string type);
         void WriteValue(uint devId, [MarshalAs(UnmanagedType.BStr)] string parameterName, [MarshalAs(UnmanagedType.Struct)] object value);
-        void SetEnumListEntries([MarshalAs(UnmanagedType.BStr)] string paramName, uint devId, short listId, [In, MarshalAs(UnmanagedType.SafeArray, SafeArraySubType = VarEnum.VT_I4)] int[] values, [In, MarshalAs(UnmanagedType.SafeArray, SafeArraySubType = VarEnum.VT_I4)] string[] stringIds);
+        void SetEnumListEntries([MarshalAs(UnmanagedType.BStr)] string paramName, uint devId, short listId, [In, MarshalAs(UnmanagedType.SafeArray, SafeArraySubType = VarEnum.VT_I4)] int[] values, [In, MarshalAs(UnmanagedType.SafeArray, SafeArraySubType = VarEnum.VT_BSTR)] string[] stringIds);
         /// <summary>
         /// VariantBool marshals a VARIANT_BOOL (-1 for true, 0 for false) into a bool. Changing it
         /// to the default bool marshalling would read a 4-byte BOOL instead.
