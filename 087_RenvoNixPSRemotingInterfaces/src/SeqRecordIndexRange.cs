@@ -253,12 +253,15 @@ namespace RenvoNix.PS.Remoting.Interfaces
 
             foreach (SeqRecordIndexRange range1 in ranges1)
             {
-                // Each range of the first set is intersected with every range of the second set at
-                // once. A range1 is kept only where it overlaps all of ranges2.
-                SeqRecordIndexRange subresult = range1.Intersect(ranges2);
-                if (subresult != null)
+                // Each range of the first set is intersected with each range of the second set in
+                // turn. Every overlapping part is kept as a separate piece.
+                foreach (SeqRecordIndexRange range2 in ranges2)
                 {
-                    result.Add(subresult);
+                    SeqRecordIndexRange subresult = range1.Intersect(range2);
+                    if (subresult != null)
+                    {
+                        result.Add(subresult);
+                    }
                 }
             }
 
