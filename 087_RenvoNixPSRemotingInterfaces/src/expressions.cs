@@ -100,9 +100,9 @@ namespace RenvoNix.PS.Remoting.Interfaces
         }
         public override int GetHashCode()
         {
-            // Hashing falls back to object identity, so two expressions that are Equals may still
-            // hash differently and will not match as keys in a hashed collection.
-            return base.GetHashCode();
+            // Hashing uses only the root's runtime type, which expressions that are Equals always
+            // share, so equal expressions hash alike.
+            return _Root == null ? 0 : _Root.GetType().GetHashCode();
         }
         #endregion
         #region Virtual insatance methods
