@@ -115,6 +115,7 @@ namespace PelnoLor.CommAdapter.CDI.Decorators
                     else if (sensorModuleResult == SMCurveStateResult.Failure)
                     {
                         state = SMCurveState.WriteEndOfTransfer;
+                        this.Result = CaResult.Error;
                         Execute(SMCurveStateResult.Retry);
                     }
                     else if (this.bribeVik.Length == 0)
@@ -378,8 +379,7 @@ namespace PelnoLor.CommAdapter.CDI.Decorators
             }
             ProgressChange(8, "Prepare finished");
 
-            // A null reply with a non-failure result calls Execute no further, so the state
-            // machine stays in Init.
+            // A null reply with a non-failure result is reported as a failure.
             if (responseData != null)
             {
                 if (responseData.Length == 0)
@@ -439,6 +439,11 @@ namespace PelnoLor.CommAdapter.CDI.Decorators
                     Logger.WriteError(this, ResponseData, "BDT_PREP result: " + commResult.ToString());
                     Execute(SMCurveStateResult.Failure);
                 }
+            }
+            else
+            {
+                Logger.WriteError(this, ResponseData, "BDT_PREP response data were empty.");
+                Execute(SMCurveStateResult.Failure);
             }
         }
 
@@ -772,8 +777,8 @@ namespace PelnoLor.CommAdapter.CDI.Decorators
                     throw new BrinoLin.Infrastructure.AsynchronousExecution.Implementation.ExecutionFinishedException(); 
                 }
                     // The second byte tells the device whether the upload succeeded: 1 only when
-                    // Result is already Success, otherwise 0. At this point Result is usually not
-                    // yet Success, because Success is only set in the Finished state.
+                    // Result is already Success, which IsDataReadComplete sets once the whole file
+                    // has been read, otherwise 0.
                     requestData = new byte[] { CaArguments.GetTransactionIDValue(ResponseData, Arguments, RequestData.TransactionIdTag), (Result == CaResult.Success ? (byte)1 : (byte)0) };
                 
                 ExecuteTransactionsRequest(context, requestData, "dataTransferred");
@@ -942,12 +947,10 @@ namespace PelnoLor.CommAdapter.CDI.Decorators
                                 // so each write uses the chunk's own start.
                                 SetRawData(readDataDeviceOffset, dehData);
                                  
-                                // The offset is truncated to 16 bits here even though the request
-                                // packs it as four bytes and the file size may be up to
-                                // int.MaxValue. A file over 65535 bytes wraps the offset back to a
-                                // low value, so a change here must keep this in step with
-                                // IsDataReadComplete.
-                                readDataDeviceOffset = (UInt16)(readDataDeviceOffset + dataLength); 
+                                // The offset keeps its full width, matching the four bytes the
+                                // request packs and a file size of up to int.MaxValue, so it
+                                // stays in step with IsDataReadComplete.
+                                readDataDeviceOffset = readDataDeviceOffset + dataLength; 
                                 Execute(SMCurveStateResult.SUCCESS); 
                                 break; 
                             } 
