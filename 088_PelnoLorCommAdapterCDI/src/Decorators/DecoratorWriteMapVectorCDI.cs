@@ -624,6 +624,7 @@ namespace PelnoLor.CommAdapter.CDI.Decorators
                     if (!converted)
                     {
                         Logger.WriteError(this, ResponseData, "DecoratorWriteMapVectorCDI convert error");
+                        this.Execute(SMCurveStateResult.ERROR);
                         return;
                     }
                 }
