@@ -363,8 +363,10 @@ namespace PelnoLor.CommAdapter.HART.Decorators
             {
                 case CaDeviceStatusCode.Ok:
                     // An Ok reply needs at least four bytes, and its first two must echo the first
-                    // two payload bytes; a one-byte payload makes index 1 throw here.
-                    if (data.Length < 4 || transactionData[0] != data[0] || transactionData[1] != data[1])
+                    // payload bytes that were sent; Prepare() sends none, Prepare(id, null) only the id.
+                    if (data.Length < 4
+                        || (transactionData != null && transactionData.Length > 0 && transactionData[0] != data[0])
+                        || (transactionData != null && transactionData.Length > 1 && transactionData[1] != data[1]))
                     {
                         Logger.WriteInfo(this, "get PrepareResponseData error.");
                         this.PrepareFinishedTrigger(null, CaResult.error);
