@@ -385,11 +385,12 @@ namespace PelnoLor.CommAdapter.HART.Decorators
             switch (status)
             {
                 case Enumerations.CaDeviceStatusCode.NO_COMMAND_ERRORS:
-                    // A prepare answer needs at least 4 bytes and must echo the first two request
-                    // bytes (transaction id and the next byte). transactionData is indexed at 0
-                    // and 1, so Prepare() with no data reaches this with null; Prepare(id, null)
-                    // builds a single byte, so index 1 is out of range.
-                    if ((statusData.Length < 4) || (transactionData[0] != statusData[0]) || (transactionData[1] != statusData[1]))
+                    // A prepare answer needs at least 4 bytes and must echo those of the first two
+                    // request bytes (transaction id and the next byte) that were sent. Prepare()
+                    // sends no data and Prepare(id, null) sends only the id.
+                    if ((statusData.Length < 4)
+                        || ((transactionData != null) && (transactionData.Length > 0) && (transactionData[0] != statusData[0]))
+                        || ((transactionData != null) && (transactionData.Length > 1) && (transactionData[1] != statusData[1])))
                     {
                         PrepareFinishedTrigger(null, Enumerations.CaResult.Error);
                     }
