@@ -136,6 +136,12 @@ namespace PelnoLor.CommAdapter.HART.Decorators
                             Execute(SMCurveStateResult.Error);
                             break;
 
+                        // device busy: send the command again
+                        case SMCurveStateResult.Wait:
+                            state = SMCurveState.RD_STARTUP;
+                            Execute(SMCurveStateResult.Wait);
+                            break;
+
                         // cancel sensor module operation
                         case SMCurveStateResult.Cancel:
                             state = SMCurveState.R_CANCEL;
@@ -243,7 +249,7 @@ namespace PelnoLor.CommAdapter.HART.Decorators
 
                 // here we get a wait response. Iterate ...
                 case CaDeviceStatusCode.DeviceBusy:
-                    ((CaBinaryTransferResultData)this.ResponseData).Error = new BrinoLinException(status.ToString());
+                    Logger.WriteInfo(this, "device answered {0}, command is sent again", status);
                     Execute(SMCurveStateResult.Wait);
                     break;
 
