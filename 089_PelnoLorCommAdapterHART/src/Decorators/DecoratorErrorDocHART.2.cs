@@ -84,7 +84,7 @@ namespace PelnoLor.CommAdapter.HART.Decorators
                     }
                     else if (sensorModuleResult == SMCurveStateResult.Yes)
                     {
-                        state = SMCurveState.EXIT_STATE;
+                        state = SMCurveState.START_EXECUTION;
                         Execute(sensorModuleResult);
                     }
                     else
@@ -196,6 +196,7 @@ namespace PelnoLor.CommAdapter.HART.Decorators
                     Sequence_ClosePort(null);
                     break;
                 case SMCurveState.END_REQUEST_NEW_DATA_WITH_DELAY:
+                    Result = CaResult.UnAckReceived;
                     Sequence_ClosePort(null);
                     break;
                 case SMCurveState.END_EXECUTION:
@@ -207,7 +208,8 @@ namespace PelnoLor.CommAdapter.HART.Decorators
                     {
                         Result = CaResult.UnAckReceived;
                     }
-                    else if (sensorModuleResult == SMCurveStateResult.Over)
+                    else if (sensorModuleResult == SMCurveStateResult.Over &&
+                             Result != CaResult.UnAckReceived && Result != CaResult.DeviceStatusError)
                     {
                         Result = CaResult.SuccessfullyCompleted;
                         // Raw data is only copied out when no device error was recorded on the
@@ -377,8 +379,6 @@ namespace PelnoLor.CommAdapter.HART.Decorators
                 switch (internalCommData.PrepareStatus_res)
                 {
                     case CaDevicePrepareCmdStatus.Done:
-                    // ControlError is accepted here on the same terms as Done and Ready.
-                    case CaDevicePrepareCmdStatus.ControlError:
                     case CaDevicePrepareCmdStatus.Ready:
                         // If the echoed block instance or item id differs from the request, the
                         // reply is rejected as a communication error.
@@ -405,6 +405,8 @@ namespace PelnoLor.CommAdapter.HART.Decorators
                         Execute(SMCurveStateResult.Yes);
                         return;
 
+                    // ControlError is reported like any unexpected status.
+                    case CaDevicePrepareCmdStatus.ControlError:
                     default:
                         Logger.WriteError(this, ResponseData,
                                           $"{GetType()}.Prepare Response unexpected status: {internalCommData.PrepareStatus_res}");
