@@ -92,11 +92,11 @@ namespace PelnoLor.CommAdapter.HART.Decorators
                         Execute(SMCurveStateResult.Failed);
                         break;
                     }
-                    // Failed means busy or offline. The re-entry with Failed in state
-                    // GetNextPackage reaches the default branch and throws.
+                    // Failed means busy or offline, so the prepare is sent again from the
+                    // beginning.
                     if (sensorModuleResult == SMCurveStateResult.Failed)
                     {
-                        state = SMCurveState.GetNextPackage;
+                        state = SMCurveState.Started;
                         Execute(sensorModuleResult);
                         break;
                     }
@@ -216,6 +216,7 @@ namespace PelnoLor.CommAdapter.HART.Decorators
                     Sequence_ClosePort(null);
                     break;
                 case SMCurveState.FinishedFailed:
+                    Result = CaResult.Error;
                     Sequence_ClosePort(null);
                     break;
                 // This is the terminal state: it maps the outcome to Result and marks the step
@@ -232,10 +233,14 @@ namespace PelnoLor.CommAdapter.HART.Decorators
                     }
                     else if (sensorModuleResult == SMCurveStateResult.Done)
                     {
-                        Result = CaResult.Success;
+                        // An error outcome recorded earlier in the transfer is kept.
+                        if (Result != CaResult.Error)
+                        {
+                            Result = CaResult.Success;
+                        }
                         // The collected raw stream is handed over only for a Done result and only
                         // when no error was recorded.
-                        if ((((CaBinaryTransferResultData)ResponseData).Error == null || ((CaBinaryTransferResultData)ResponseData).Error.IsSuccess()))
+                        if (Result == CaResult.Success && (((CaBinaryTransferResultData)ResponseData).Error == null || ((CaBinaryTransferResultData)ResponseData).Error.IsSuccess()))
                         {
                             ResponseData.ErrorDocData.array = internalCommData.RawDataStream;
                         }
