@@ -93,10 +93,10 @@ namespace PelnoLor.CommAdapter.HART.Decorators
                     }
                     else if (sensorModuleResult == SMCurveStateResult.Error)
                     {
-                        // An error from the prepare call is passed to Done as Busy, so Result is
-                        // not set to Error here and stays at its previous value.
+                        // An error from the prepare call is passed to Done as Error, so Result is
+                        // set to Error there.
                         state = SMCurveState.Done;
-                        Execute(SMCurveStateResult.Busy);
+                        Execute(SMCurveStateResult.Error);
                     }
                     else if (sensorModuleResult == SMCurveStateResult.Busy)
                     {
@@ -159,7 +159,7 @@ namespace PelnoLor.CommAdapter.HART.Decorators
                     else if (sensorModuleResult == SMCurveStateResult.Error)
                     {
                         state = SMCurveState.Done;
-                        Execute(SMCurveStateResult.Busy);
+                        Execute(SMCurveStateResult.Error);
                     }
                     else if (sensorModuleResult == SMCurveStateResult.Busy)
                     {
