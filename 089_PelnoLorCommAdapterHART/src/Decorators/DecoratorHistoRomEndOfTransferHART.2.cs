@@ -159,12 +159,17 @@ namespace PelnoLor.CommAdapter.HART.Decorators
                                 Logger.WriteError(this, this.ResponseData, "Sequence_ClosePort response data are inconsistent");
                             }
 
-                            // When byte 1 is non-zero, neither Result nor Status is set here, so
-                            // the decorator stays Executing.
+                            // When byte 1 is non-zero, the transfer ends with Error.
                             if (responseData[1] == 0)
                             {
                                 this.ProgressChange(62, "ClosePort finished");
                                 this.Result = CaResult.Success;
+                                this.EndOfTransfer();
+                            }
+                            else
+                            {
+                                Logger.WriteError(this, this.ResponseData, "DecoratorReadHistoRom ClosePort response byte: {0}.", responseData[1]);
+                                this.Result = CaResult.Error;
                                 this.EndOfTransfer();
                             }
 
@@ -186,8 +191,7 @@ namespace PelnoLor.CommAdapter.HART.Decorators
                         case CaDeviceStatusCode.Unknown:
                             Logger.WriteError(this, this.ResponseData, "DecoratorReadHistoRom ClosePort response status: {0}.", responseStatus);
                             this.Result = CaResult.Error;
-                            // EndOfTransfer sets Result back to Success, overwriting the Error
-                            // assigned just above, so this path also ends with Success.
+                            // EndOfTransfer keeps the Error assigned just above.
                             this.EndOfTransfer();
                             break;
                     }
@@ -225,8 +229,12 @@ namespace PelnoLor.CommAdapter.HART.Decorators
         {
             this.ProgressChange(95, "EndOfTransfer finished");
 
-            // This always overwrites any earlier Result with Success.
-            this.Result = CaResult.Success;
+            // An earlier Error result is kept; otherwise Result is set to Success.
+            if (this.Result != CaResult.Error)
+            {
+                this.Result = CaResult.Success;
+            }
+
             this.Status = CaStatus.Finished;
         }
 
