@@ -734,7 +734,7 @@ namespace PelnoLor.CommAdapter.HART.Decorators
                         }
                         else
                         {
-                            _readDataDeviceOffsetRawExtension += readDataDeviceOffset;
+                            _readDataDeviceOffsetRaw = readDataDeviceOffset;
                         }
 
                         Execute(SMCurveStateResult.OK);
