@@ -774,8 +774,7 @@ namespace PelnoLor.CommAdapter.HART.Decorators
 
         /// <summary>
         /// Response handling for transaction id 143. It matches the read path, except that byte 1
-        /// is not compared and a raw-area offset is added to the extension offset instead of
-        /// replacing the raw offset.
+        /// is not compared.
         /// </summary>
         private void DiagnositcisResposnse(ushort readDataDeviceOffset, CaDeviceStatusCode deviceStatus, byte[] responseData,
                                            byte[] communicationData, uint ProgressMax)
@@ -841,11 +840,11 @@ namespace PelnoLor.CommAdapter.HART.Decorators
                         readDataDeviceOffset = EventListData.SetRawDataWithExtension(0, testdata, testdata.Length);
 
                     // Past the raw data, the extension offset is recomputed from RawDataLength.
-                    // Inside it, the returned offset is added to the current extension offset.
+                    // Inside it, the raw offset is advanced.
                     if (readDataDeviceOffset > EventListData.RawData.Length)
                         _readDataDeviceOffsetRawExtension = (ushort)(readDataDeviceOffset - EventListData.RawDataLength);
                     else
-                        _readDataDeviceOffsetRawExtension += readDataDeviceOffset;
+                        _readDataDeviceOffsetRaw = readDataDeviceOffset;
                     Execute(SMCurveStateResult.SUCCESS);
                     break;
 
