@@ -167,7 +167,7 @@ namespace PelnoLor.CommAdapter.HART.Decorators
         {
             // Progress value 3 marks the end of Prepare, before OpenPort's 6 and 7.
             ProgressChange(3, "Prepare finished RMV2");
-            if (commResult == CaResult.CommunicationError)
+            if ((commResult == CaResult.CommunicationError) || (responseData == null))
             {
                 Logger.WriteError(this, ResponseData, string.Format("{0}.Prepare result: {1}", this.GetType(), commResult));
                 Execute(SMCurveStateResult.Abort);
