@@ -39,6 +39,11 @@ namespace PelnoLor.CommAdapter.HART.Decorators
         /// Segment length the device returned in the OpenPort response (response byte 2).
         /// </summary>
         private byte totalActSegmentLength;
+        /// <summary>
+        /// Set when the block data read request was not successful, so closing the port reports
+        /// Failed.
+        /// </summary>
+        private bool blockDataReadFailed;
 
        #region Constructor
 
@@ -274,15 +279,14 @@ namespace PelnoLor.CommAdapter.HART.Decorators
         protected override void PrepareCallFinished_BusTask(byte[] responseData, CaResult commResult)
         {
             ProgressChange(3, "Prepare finished SMCH2");
-            if (commResult == CaResult.Undefined)
+            if (commResult == CaResult.Undefined || responseData == null)
             {
                 Logger.WriteError(this, (CaBinaryTransferResultData)ResponseData, string.Format("{0}.Prepare result: {1}", GetType(), commResult));
                 Execute(SMCurveStateResult.Failed);
                 return;
             }
 
-            // A null responseData with a result other than Undefined is not screened out before
-            // this index.
+            // A null responseData is screened out above, before this index.
             CaDevicePrepareCmdStatus cmdStatus = (CaDevicePrepareCmdStatus)responseData[3];
             Logger.WriteInfo(this, "get cmdStatus:      {0}", cmdStatus);
             switch (cmdStatus)
@@ -679,7 +683,7 @@ namespace PelnoLor.CommAdapter.HART.Decorators
        
             if (context.ExecutionResult.IsSuccessful())
             {
-                Execute(SMCurveStateResult.Succeeded);
+                Execute(blockDataReadFailed ? SMCurveStateResult.Failed : SMCurveStateResult.Succeeded);
             }
             else
             {
@@ -758,6 +762,7 @@ namespace PelnoLor.CommAdapter.HART.Decorators
 
                 Logger.MethodEnterSeqRequest(this, System.Reflection.MethodInfo.GetCurrentMethod().Name);
 
+                blockDataReadFailed = false;
                 // set the PBDT-server configured with new parameter set with an ID
                 pbdtConfiguration = new ParameterBlockDataTransferConfiguration("EH_HART_Read");
 
@@ -1112,6 +1117,7 @@ namespace PelnoLor.CommAdapter.HART.Decorators
             {
                 str4 = "PBDTReadBlockData response: " + (object)context.ExecutionResult.Result;
                 Logger.WriteError(this, (CaBinaryTransferResultData)ResponseData, str4);
+                blockDataReadFailed = true;
             }
 
             // Cleared and the port closed on both paths, so a failed read never leaves the port
