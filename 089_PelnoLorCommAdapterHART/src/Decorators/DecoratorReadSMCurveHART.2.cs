@@ -998,7 +998,7 @@ namespace PelnoLor.CommAdapter.HART.Decorators
             {
                 // On failure the logged code comes from ResponseCode when present, otherwise from
                 // the result's own text.
-                string responseCode = context.ExecutionResult.Result?.ResponseCode != null ? context.ExecutionResult.Result.ResponseCode.ToString() : context.ExecutionResult.Result.ToString();
+                string responseCode = context.ExecutionResult.Result?.ResponseCode != null ? context.ExecutionResult.Result.ResponseCode.ToString() : (context.ExecutionResult.Result?.ToString() ?? context.ExecutionResult.ToString());
 
                 Logger.WriteError(this, ResponseData, "PBDTReadBlockData error: " + responseCode);
             }
@@ -1063,7 +1063,7 @@ namespace PelnoLor.CommAdapter.HART.Decorators
             // A failed cancel is only logged. It does not change the job outcome.
             if (!context.ExecutionResult.IsSuccessful())
             {
-                Logger.WriteError(this, null, context.ExecutionResult.Result.ToString());
+                Logger.WriteError(this, null, context.ExecutionResult.Result?.ToString() ?? context.ExecutionResult.ToString());
             }
 
             // The handle is cleared after the cancel so a second status change does not send
