@@ -20,6 +20,11 @@ namespace PelnoLor.CommAdapter.HART.Decorators
     public class DecoratorTanktraceHART : DecoratorTanktrace
     {
         /// <summary>
+        /// Set when the port is closed because of an error, so the end result stays an error.
+        /// </summary>
+        private bool closedAfterError;
+
+        /// <summary>
         /// Initializes a new instance of the <see cref="DecoratorTanktraceHART"/> class.    
         /// </summary>
         /// <param name="task">Instance of comm task.</param>
@@ -246,6 +251,7 @@ namespace PelnoLor.CommAdapter.HART.Decorators
                     break;
 
                 case SMCurveState.ErrorClosePort:
+                    this.closedAfterError = true;
                     this.Sequence_ClosePort(null);
                     break;
 
@@ -457,7 +463,7 @@ namespace PelnoLor.CommAdapter.HART.Decorators
                         // that end-of-transfer later sends.
                         this.internalCommData.XUnit = this.BigBitConverter.ToUInt16(responseData, 4); // 5-6
                         this.internalCommData.YUnit = this.BigBitConverter.ToUInt16(responseData, 6); // 7-8
-                        this.internalCommData.SampleDataType = responseData[7];
+                        this.internalCommData.SampleDataType = responseData[8];
 
                         this.Execute(SMCurveStateResult.Success);
                         return;
@@ -615,7 +621,7 @@ namespace PelnoLor.CommAdapter.HART.Decorators
                 case CaDevicePrepareCmdStatus.OK:
                 case CaDevicePrepareCmdStatus.Ready:
                     this.state = SMCurveState.End;
-                    this.Execute(SMCurveStateResult.Success);
+                    this.Execute(this.closedAfterError ? SMCurveStateResult.Error : SMCurveStateResult.Success);
                     break;
 
                 case CaDevicePrepareCmdStatus.Busy:
@@ -629,7 +635,7 @@ namespace PelnoLor.CommAdapter.HART.Decorators
                     // Warning.
                     this.Result = CaResult.Warning;
                     this.state = SMCurveState.End;
-                    this.Execute(SMCurveStateResult.Success);
+                    this.Execute(this.closedAfterError ? SMCurveStateResult.Error : SMCurveStateResult.Success);
                     break;
             }
         }
