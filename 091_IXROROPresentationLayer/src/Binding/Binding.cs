@@ -174,9 +174,17 @@ namespace IXRORO.PresentationLayer.Binding
       {
         pi = GetPropertyInfo(obj.GetType(), propertyName);
 
-        // An intermediate null makes the next segment fail on obj.GetType().
+        // An intermediate null leaves the binding without an object, as a null object does.
         if (++count < names.Length)
+        {
           obj = pi.GetValue(obj, null);
+          if (obj == null)
+          {
+            this.boundObject = null;
+            this.originalValue = null;
+            return;
+          }
+        }
       }
 
       this.boundObject = obj;
