@@ -224,10 +224,14 @@ namespace IXRORO.PresentationLayer.Layout
                 // Each edge moves by its own percentage of the change in the container. Example:
                 // widening by 200 px with left 0% and right 100% keeps Left and makes the control
                 // 200 px wider. With 50% and 50% the control shifts 100 px and keeps its width.
-                left += (int)(nDeltaW * lim.AdjustLeftPct / 100);
-                top += (int)(nDeltaH * lim.AdjustTopPct / 100);
-                right += (int)(nDeltaW * lim.AdjustRightPct / 100);
-                bottom  += (int)(nDeltaH * lim.AdjustBottomPct / 100);
+                long accW = lim.AccumDeltaW;
+                long accH = lim.AccumDeltaH;
+                lim.AccumDeltaW += nDeltaW;
+                lim.AccumDeltaH += nDeltaH;
+                left += (int)(lim.AccumDeltaW * lim.AdjustLeftPct / 100 - accW * lim.AdjustLeftPct / 100);
+                top += (int)(lim.AccumDeltaH * lim.AdjustTopPct / 100 - accH * lim.AdjustTopPct / 100);
+                right += (int)(lim.AccumDeltaW * lim.AdjustRightPct / 100 - accW * lim.AdjustRightPct / 100);
+                bottom  += (int)(lim.AccumDeltaH * lim.AdjustBottomPct / 100 - accH * lim.AdjustBottomPct / 100);
 
                 lim.Ctrl.Left = left;
                 lim.Ctrl.Top = top;
@@ -365,6 +369,8 @@ namespace IXRORO.PresentationLayer.Layout
         public uint AdjustRightPct { get; }
         public uint AdjustBottomPct { get; }
         public uint Padding { get; }
+        internal long AccumDeltaW;
+        internal long AccumDeltaH;
 
         #endregion
     }
