@@ -68,7 +68,13 @@ namespace IXRORO.PresentationLayer.Localization {
         }
 
         private void OnCultureChanged() {
-            this.CultureChanged?.Invoke(this, EventArgs.Empty);
+            EventHandler handlers = this.CultureChanged;
+            if( handlers == null ) return;
+            foreach( EventHandler handler in handlers.GetInvocationList() ) {
+                try { handler(this, EventArgs.Empty); }
+                catch( AppDomainUnloadedException ) { this.CultureChanged -= handler; }
+                catch( System.Runtime.Remoting.RemotingException ) { this.CultureChanged -= handler; }
+            }
         }
 
         public event EventHandler CultureChanged;
