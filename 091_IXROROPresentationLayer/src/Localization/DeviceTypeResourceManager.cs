@@ -175,12 +175,15 @@ namespace IXRORO.PresentationLayer.Localization {
               else {
                 AssemblyName resourceAssemblyName = (AssemblyName)this.knownResourceAssemblies[resourceFilename];
                 Assembly resourceAssembly=null;
-                // A failed load leaves the assembly null; the manager is still created and cached,
-                // and lookups through it fail later.
+                // A failed load is logged and the file is skipped; no manager is created or cached
+                // for it.
                 try {
                   resourceAssembly = Assembly.Load(resourceAssemblyName);
                 }
-                catch {;}
+                catch( Exception ex ) {
+                  Log.Error(this, "Resource assembly could not be loaded for: '" + resourceFilename + "' " + ex.Message);
+                  continue;
+                }
                 resMgr = new System.Resources.ResourceManager(resourceFilename, resourceAssembly);
                 this.dotnetResourceManagersByFilename[resourceFilename] = resMgr;
               }
