@@ -141,6 +141,7 @@ namespace IXRORO.PresentationLayer.WinFormBase.Controls
                 // added again.
                 var sortedItems = new SortedComboBoxCollection(Properties.Items) { item };
                 sortedItems.Sort(new ComboBoxItemHashedKeyComparer());
+                Properties.Items.Clear();
                 foreach (DictionaryEntry di in sortedItems)
                 {
                     Properties.Items.Add(new ImageComboBoxItem(di.Value as string, di.Key));
