@@ -79,7 +79,7 @@ namespace IXRORO.PresentationLayer.WinFormBase.Controls.GridChildControls
         /// <returns></returns>
         public override string GetValue()
         {
-            return (this.View as TableGridControlView).GetDataRow(this.RowHandle).ItemArray.ToString();
+            return string.Join(";", (this.View as TableGridControlView).GetDataRow(this.RowHandle).ItemArray);
         }
 
         #endregion Public methods
