@@ -139,10 +139,11 @@ namespace IXRORO.PresentationLayer.WinFormBase.Controls.GridChildControls
             // The new value overwrites the copied one, so the target column must fall within the
             // table's columns.
             newRow[Column.ColumnHandle] = strValue;
-            // Remove and insert use RowHandle as the table index, which holds only while handles
-            // match table row positions.
-            dataTable.Rows.RemoveAt(RowHandle);
-            dataTable.Rows.InsertAt(newRow, RowHandle);
+            // Remove and insert use the source row's position in the table, which may differ from
+            // RowHandle when the view is sorted or filtered.
+            int tableIndex = dataTable.Rows.IndexOf(dataRow);
+            dataTable.Rows.RemoveAt(tableIndex);
+            dataTable.Rows.InsertAt(newRow, tableIndex);
 
             // The view is refreshed so the grid shows the replaced row.
             View.RefreshData();
