@@ -398,7 +398,7 @@ namespace IXRORO.PresentationLayer.WinFormBase.Controls
 
                                     if (isValid)
                                     {
-                                        this.FloatValue = c;
+                                        this.MyFloatValue = c;
                                     }
                                     else
                                     {
