@@ -3,6 +3,7 @@ using System.Drawing;
 using System.ComponentModel;
 using System.Windows.Forms;
 using System.Reflection;
+using System.Collections.Generic;
 using System.Windows.Forms.Design;
 
 namespace IXRORO.PresentationLayer.WinFormBase.View.Binding
@@ -144,18 +145,31 @@ namespace IXRORO.PresentationLayer.WinFormBase.View.Binding
     /// </summary>
     private static void ParseType(Type type, TreeNode node)
     {
+      ParseType(type, node, new HashSet<Type>());
+    }
+
+    /// <summary>
+    /// Parses the type, skipping types already being expanded on the current path.
+    /// </summary>
+    private static void ParseType(Type type, TreeNode node, HashSet<Type> path)
+    {
+      if (!path.Add(type))
+      {
+        return;
+      }
       foreach(PropertyInfo info in type.GetProperties())
       {
         TreeNode newNode = new TreeNode(info.Name)
                              {Tag = string.Format("{0}.{1}", node.Tag, info.Name).Trim(new char[] {'.'})};
         node.Nodes.Add(newNode);
-        // Only direct self-reference is skipped; longer cycles such as A to B to A still recurse
-        // without limit.
+        // Direct self-reference is skipped here; longer cycles such as A to B to A stop when a
+        // type already on the current path is reached.
         if (info.PropertyType != type)
         {
-          ParseType(info.PropertyType, newNode);
+          ParseType(info.PropertyType, newNode, path);
         }
       }
+      path.Remove(type);
     }
     #endregion
 
