@@ -215,7 +215,7 @@ namespace IXRORO.PresentationLayer.WinFormBase.View
     public void DetachComponent()
     {
       // ComponentElement itself is kept, so after detaching IsUIComponent can still report true.
-      if (this.ComponentElement != null)
+      if (this.ComponentElement != null && this.components != null)
       {
         this.components.Remove(this.ComponentElement);
       }
