@@ -53,10 +53,10 @@ namespace IXRORO.PresentationLayer.WinFormBase.ViewModel.Generic
         protected ControllerViewModelBase(string refId, string areaId)
             : base(refId, areaId)
         {
-            // ReferenceId is cleared here after the base constructor has run, so the refId
-            // argument does not survive construction. The TypeName default is "Unknown".
+            // ReferenceId is set here from the refId argument after the base constructor has run.
+            // The TypeName default is "Unknown".
             this.TypeName = "Unknown";
-            base.ReferenceId = string.Empty;
+            base.ReferenceId = refId;
             this.LinkingController = string.Empty;
             this.ParameterAttributeName = string.Empty;
             this.DeviceModelParameterAlias = string.Empty;
@@ -234,9 +234,8 @@ namespace IXRORO.PresentationLayer.WinFormBase.ViewModel.Generic
             // rather than walking the list while it changes.
             while (this.linkedControls.Count > 0)
             {
-                // The cast is to ControllerViewModelBase, so an entry of any other IController
-                // type becomes null here.
-                this.RemoveLinkedController(this.linkedControls[0] as ControllerViewModelBase);
+                // The cast is to IController, so every linked entry is passed on as it is.
+                this.RemoveLinkedController(this.linkedControls[0] as IController);
             }
         }
 
