@@ -42,7 +42,7 @@ namespace IXRORO.PresentationLayer.WinFormBase.ViewModel
 		/// <summary>
 		/// Update, add and remove all share this one field. Setting one of them changes what the
 		/// other two getters return, and a repository already held by any of them raises no
-		/// notification.
+		/// update or add notification.
 		/// </summary>
 		private IRadioGroupRepository[] nodeRepository;
 		private IRadioGroupRepository radioGroupRepository;
@@ -122,11 +122,8 @@ namespace IXRORO.PresentationLayer.WinFormBase.ViewModel
 			}
 			set
 			{
-				if (this.radioGroupRepository!=value)
-				{
-					this.radioGroupRepository = value;
-					this.FirePerformReadUpdate(this,new PropertyChangedEventArgs(LINKPROPERTIES[6]));
-				}
+				this.radioGroupRepository = value;
+				this.FirePerformReadUpdate(this,new PropertyChangedEventArgs(LINKPROPERTIES[6]));
 			}
 		}
 
@@ -324,6 +321,7 @@ namespace IXRORO.PresentationLayer.WinFormBase.ViewModel
 			// below. The clear flag has no equality check, so it notifies even when it is already
 			// true.
 			this.AccessClearAllNodes = true;
+			this.radioGroupRepository = null;
 			// Each assignment raises the add notification only if the repository differs from the
 			// one set before. If the same instance appears twice in a row, the second add is not
 			// sent on, and a null array throws here.
