@@ -87,7 +87,6 @@ namespace IXRORO.PresentationLayer.WinFormBase.ViewModel
             else
             {
                 this.AccessEnabled = (bool)this.enablerSet[fmTokenizer.Id] && !isLocked;
-                this.enablerSet[fmTokenizer.Id] = (bool)this.enablerSet[fmTokenizer.Id] && !this.IsLocked;
             }
 
             // The published entry also masks with IsLocked, so it is false while this bar is
