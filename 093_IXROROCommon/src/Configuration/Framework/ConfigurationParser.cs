@@ -188,6 +188,11 @@ namespace IXRORO.Common.Configuration.Framework {
                         break;
                     }
                 }
+            } else {
+                int depth = configReader.Depth;
+                while (configReader.Read()) {
+                    if (configReader.NodeType == XmlNodeType.EndElement && configReader.Depth == depth) {break;}
+                }
             }
             // Sections whose children were all dropped are discarded as well.
             return (s != null && s.Count > 0) ? s : null;
