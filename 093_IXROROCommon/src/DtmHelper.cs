@@ -479,6 +479,14 @@ namespace IXRORO.Common
                         i -= 12; f++;
                      }
                   }
+                  else if (d == -16)
+                  {
+                     i--; d = 0;
+                     if (i == -12)
+                     {
+                        i += 12; f--;
+                     }
+                  }
                   // A negative value prints as its absolute parts with a leading '-'. Example:
                   // -0.5 ft gives f=0 and i=-6, so "-0'06\"00/16".
                   if ((f < 0) || (i < 0) || (d < 0))
@@ -497,6 +505,14 @@ namespace IXRORO.Common
                      if (i == 12)
                      {
                         i -= 12; f++;
+                     }
+                  }
+                  else if (d == -8)
+                  {
+                     i--; d = 0;
+                     if (i == -12)
+                     {
+                        i += 12; f--;
                      }
                   }
                   if ((f < 0) || (i < 0) || (d < 0))
@@ -543,6 +559,14 @@ namespace IXRORO.Common
                      i -= 12; f++;
                   }
                }
+               else if (d == -16)
+               {
+                  i--; d = 0;
+                  if (i == -12)
+                  {
+                     i += 12; f--;
+                  }
+               }
                if ((f < 0) || (i < 0) || (d < 0))
                {
                   mnus = true;
@@ -558,6 +582,14 @@ namespace IXRORO.Common
                   if (i == 12)
                   {
                      i -= 12; f++;
+                  }
+               }
+               else if (d == -8)
+               {
+                  i--; d = 0;
+                  if (i == -12)
+                  {
+                     i += 12; f--;
                   }
                }
                if ((f < 0) || (i < 0) || (d < 0))
