@@ -124,7 +124,7 @@ namespace IXRORO.Common.SecureXmlParsing
             {
                 // Only XmlException is turned into a message; I/O or other exceptions reach the
                 // caller.
-                secXmlDocument.Load(xmlStream);
+                secXmlDocument.Load((XmlReader)new XmlTextReader(xmlStream) { ProhibitDtd = true });
             }
             catch (XmlException ex)
             {
