@@ -377,22 +377,21 @@ namespace PelnoLor.HistoROM.GUI.ComponentLayer.Presentation {
                             }
 
                             // The channel bits are copied from the current container so that
-                            // changing event filters does not reset channel visibility. This
-                            // dereferences historomDataContainer, so a container must have arrived
-                            // before this command.
-                            if ((this.historomDataContainer.HistoROMFilterVisible & HistoROMFilters.ChannelOne) == HistoROMFilters.ChannelOne) {
+                            // changing event filters does not reset channel visibility. Before a
+                            // container has arrived, no channel bits are copied.
+                            if (this.historomDataContainer != null && (this.historomDataContainer.HistoROMFilterVisible & HistoROMFilters.ChannelOne) == HistoROMFilters.ChannelOne) {
                                 histoRomFilters = histoRomFilters | HistoROMFilters.ChannelOne;
                             }
 
-                            if ((this.historomDataContainer.HistoROMFilterVisible & HistoROMFilters.ChannelTwo) == HistoROMFilters.ChannelTwo) {
+                            if (this.historomDataContainer != null && (this.historomDataContainer.HistoROMFilterVisible & HistoROMFilters.ChannelTwo) == HistoROMFilters.ChannelTwo) {
                                 histoRomFilters = histoRomFilters | HistoROMFilters.ChannelTwo;
                             }
 
-                            if ((this.historomDataContainer.HistoROMFilterVisible & HistoROMFilters.ChannelThree) == HistoROMFilters.ChannelThree) {
+                            if (this.historomDataContainer != null && (this.historomDataContainer.HistoROMFilterVisible & HistoROMFilters.ChannelThree) == HistoROMFilters.ChannelThree) {
                                 histoRomFilters = histoRomFilters | HistoROMFilters.ChannelThree;
                             }
 
-                            if ((this.historomDataContainer.HistoROMFilterVisible & HistoROMFilters.ChannelFour) == HistoROMFilters.ChannelFour) {
+                            if (this.historomDataContainer != null && (this.historomDataContainer.HistoROMFilterVisible & HistoROMFilters.ChannelFour) == HistoROMFilters.ChannelFour) {
                                 histoRomFilters = histoRomFilters | HistoROMFilters.ChannelFour;
                             }
 
