@@ -83,7 +83,7 @@ namespace PelnoLor.BaseLib.GUI.CompositeControls.Accessibility
 			TreeListControlBase tl = control as TreeListControlBase; 
 			if (tl != null)
 			{
-				IXRORO.DevXPress.XtraTreeList.TreeListHitInfo hitInfo = tl.CalcHitInfo(new Point(x, y));
+				IXRORO.DevXPress.XtraTreeList.TreeListHitInfo hitInfo = tl.CalcHitInfo(tl.PointToClient(new Point(x, y)));
 				// A hit on a row yields a node object with no parent object; Parent builds one on
 				// demand when it is asked for.
 				if (hitInfo != null && hitInfo.Node != null)
@@ -292,9 +292,9 @@ namespace PelnoLor.BaseLib.GUI.CompositeControls.Accessibility
 		{
 			get 
 			{
-                // A parent equal to the first top-level node maps to the tree list object. A
-                // cached parent is used when one was passed in; otherwise a new wrapper is built.
-                return node.ParentNode != node.TreeList.Nodes[0] ? (parent == null ? new NodeAccessibleObject(node.ParentNode, null, owner) : parent) : owner;
+                // A top-level node maps to the tree list object. A cached parent is used when
+                // one was passed in; otherwise a new wrapper is built.
+                return node.ParentNode != null ? (parent == null ? new NodeAccessibleObject(node.ParentNode, null, owner) : parent) : owner;
 			}
 		}
 		#endregion
