@@ -50,5 +50,34 @@ namespace FieldDevices.Tests.AppDataFolder
                 }
             }
         }
+
+        [Fact]
+        public void UninstallGoesOnWhenADataFolderWasRemovedOrAFileLeftInData()
+        {
+            string root = Path.Combine(Path.GetTempPath(), "CommonDocuments" + Path.GetRandomFileName());
+            object commonDocuments = Registry.GetValue(ShellFolders, "Common Documents", null);
+            Registry.SetValue(ShellFolders, "Common Documents", root);
+            try
+            {
+                string data = Path.Combine(root, "Landezo+Dradalio", "DTM", "Data");
+                new Installer1().Install(new Hashtable());
+                Directory.Delete(Path.Combine(data, "UpDown"));
+                File.WriteAllText(Path.Combine(data, "notes.txt"), "");
+
+                new Installer1().Uninstall(new Hashtable());
+
+                Assert.False(Directory.Exists(Path.Combine(data, "Documentation")));
+                Assert.False(Directory.Exists(Path.Combine(data, "Linearisation")));
+                Assert.True(File.Exists(Path.Combine(data, "notes.txt")));
+            }
+            finally
+            {
+                Registry.SetValue(ShellFolders, "Common Documents", commonDocuments ?? "");
+                if (Directory.Exists(root))
+                {
+                    Directory.Delete(root, true);
+                }
+            }
+        }
     }
 }

@@ -129,6 +129,17 @@ namespace FieldDevices.Tests.DataLogging
 		}
 
 		[Fact]
+		public void AConfigurationFileAloneCompletesTheInitialization()
+		{
+			WriteConfiguration();
+
+			DDLParser parser = Parse();
+
+			Assert.Equal(0, parser.CountOfRecords);
+			Assert.Equal("A1B2C3D4E5F", parser.DeviceTypeInformation.DeviceTypeInformation.SerialNumber);
+		}
+
+		[Fact]
 		public void ATruncatedOrForeignFileIsRefused()
 		{
 			WriteConfiguration();
