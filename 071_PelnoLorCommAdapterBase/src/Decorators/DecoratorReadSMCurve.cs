@@ -1144,9 +1144,8 @@ namespace PelnoLor.CommAdapter.Base.Decorators
 
                 try
                 {
-                    // A non-zero decoder status is logged as an error, yet Result is still set to
-                    // Success below. Only an exception from the decoder turns the result into
-                    // Error.
+                    // A non-zero decoder status is logged as an error and sets Result to Error
+                    // below, as does an exception from the decoder.
                     int status = ((CaCurve) ResponseData.Curve).ChangeDataTypeToDefault();
                     Logger.WriteInfo(this, "decomp status: " + ((EN_StreamDecodeStatus)(byte)status));
                     if (status != 0)
@@ -1159,7 +1158,7 @@ namespace PelnoLor.CommAdapter.Base.Decorators
 
 
                     Logger.WriteInfo(this, "DecoratorReadSMCurve ReadData success");
-                    Result = CaResult.Success;
+                    Result = status == 0 ? CaResult.Success : CaResult.Error;
                 }
                 catch (Exception ex)
                 {
