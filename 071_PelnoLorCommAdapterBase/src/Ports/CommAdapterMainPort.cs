@@ -130,6 +130,7 @@ using System.Diagnostics;
             Logger.MethodEnter(this, MethodInfo.GetCurrentMethod().Name);
             this.jobFinishedNextJobExecuteDelayMs = 0;
             this.subscribeResponseIdentifier = 0;
+            this.serviceEnvironment = new CaServiceEnvironment(this);
             this.serviceEnvironment.PortAlias = portAlias;
         }
        #endregion
