@@ -84,9 +84,8 @@ namespace PelnoLor.CommAdapter.Base
                 indexTt += entrySize;
             }
 
-            // This read uses the absolute offset 228, not indexTt, so it does not move with the
-            // entry size or the number of entries.
-            tankTraceStructure.TankTraces.MaxLevelDistFromTtMm = BitConverter.ToSingle(rawData, 228);
+            // The antenna distance follows the last entry read.
+            tankTraceStructure.TankTraces.MaxLevelDistFromTtMm = BitConverter.ToSingle(rawData, indexTt);
             return tankTraceStructure;
         }
 
