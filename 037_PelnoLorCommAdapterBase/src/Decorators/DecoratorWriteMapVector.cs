@@ -298,7 +298,7 @@ namespace PelnoLor.CommAdapter.Base.Decorators
                         else
                         {
                             // The PING result, SUCCESS or ERROR, becomes the final result through
-                            // END.
+                            // END, unless an earlier step already set Error.
                             state = SMCurveState.END;
                             Execute(sensorModuleResult);
                         }
@@ -325,7 +325,7 @@ namespace PelnoLor.CommAdapter.Base.Decorators
                             // completed, so it counts as an error.
                             Result = CaResult.Error;
                         }
-                        else if (sensorModuleResult == SMCurveStateResult.SUCCESS)
+                        else if (sensorModuleResult == SMCurveStateResult.SUCCESS && Result != CaResult.Error)
                         {
                             Result = CaResult.Success;
                         }
