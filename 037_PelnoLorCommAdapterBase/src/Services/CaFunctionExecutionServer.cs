@@ -289,8 +289,8 @@ namespace PelnoLor.CommAdapter.Base.Services
                     result = new CaBinaryTransferRequestDataValue(requestDataDownload);
                     break;
 
-                // This branch is not reached from ProcessInvokeFunctionRequest, which throws for
-                // every identifier except upload and download.
+                // This branch is not reached from ProcessInvokeFunctionRequest, which answers every
+                // identifier except upload and download with a not-found error.
                 case CaFunctionIdentifiers.ILLEGAL:
                     result = new CaBinaryTransferRequestDataValue(null);
                     break;
@@ -304,8 +304,8 @@ namespace PelnoLor.CommAdapter.Base.Services
             BrinoLinException resException;
             CaFunctionIdentifiers identifier = ParseFunctionIdentifier(functionIdentifier, out resException);
             CaFunctionInstanceHandler requiredHandle = new CaFunctionInstanceHandler(requestId, identifier);
-            // The session is created before the parameters are checked, so if the assert or the
-            // NotImplementedException fires, this session stays open.
+            // The session is created before the parameters are checked, so if the assert fires or
+            // the function is not found, this session stays open.
             Guid sessionId = businessLogic.ServiceSessionManager.CreateNewSession(this, "jobwork", requiredHandle, null); 
 
 
@@ -322,7 +322,8 @@ namespace PelnoLor.CommAdapter.Base.Services
             }
             else
             {
-                throw new NotImplementedException("FunctionRequestIsNotExistent");
+                Client.InvokeFunctionResponse(requestId, new FunctionNotFoundException(), requiredHandle);
+                return;
             }
 
             // The invoke response is sent before the job is queued, so the client gets the handle
