@@ -1474,8 +1474,8 @@ namespace PelnoLor.CommAdapter.Base.Decorators
 
                 try
                 {
-                    // A status of 0 means the decode succeeded. Any other value is logged, but
-                    // Result is still set to Success below; only an exception gives Error.
+                    // A status of 0 means the decode succeeded. Any other value is logged and
+                    // sets Result to Error below, as does an exception.
                     int status = ((CaCurve)((CaBinaryTransferResultDataRead)this.ResponseData).Curve).ChangeDataTypeToDefault();
                     Logger.WriteInfo(this, "decomp status: " + ((EN_StreamDecodeStatus)status).ToString());
                     if (status != 0)
@@ -1488,7 +1488,7 @@ namespace PelnoLor.CommAdapter.Base.Decorators
                     Logger.WriteInfo(this, "end decompr.");
 
                     Logger.WriteInfo(this, "DecoratorReadSMCurve ReadData success");
-                    this.Result = CaResult.Success;
+                    this.Result = status == 0 ? CaResult.Success : CaResult.Error;
                 }
                 catch (Exception exception)
                 {
