@@ -1424,8 +1424,7 @@ namespace PelnoLor.CommAdapter.Base.Decorators
                 {
                     var r = ((CaCurve)ResponseData.Curve).ChangeDataTypeToDefault();
                     Helper.Logger.WriteInfo(this, "decomp status: " + (EN_StreamDecodeStatus)r);
-                    // A nonzero decoder status is only logged. Result is still set to Success
-                    // below.
+                    // A nonzero decoder status is logged and sets Result to Error below.
                     if (r != 0)
                     {
                         Helper.Logger.WriteError(this, ResponseData, "decomp fails: " + (EN_StreamDecodeStatus)r);
@@ -1433,13 +1432,13 @@ namespace PelnoLor.CommAdapter.Base.Decorators
                     CurveDataDecompressed();
                     Helper.Logger.WriteInfo(this, "get status:       " + (EN_StreamDecodeStatus)r);
                     Helper.Logger.WriteInfo(this, "end decompr.");
-                    Result = CaResult.Success;
+                    Result = r == 0 ? CaResult.Success : CaResult.Error;
                     Helper.Logger.WriteInfo(this, "DecoratorReadRefCurve ReadData success");
                 }
                 catch (Exception e)
                 {
                     Helper.Logger.WriteError(this, ResponseData, "decompr. exception: " + e.Message);
-                    // Only an exception from the decode makes Result Error. CLOSEPORT later turns
+                    // An exception from the decode makes Result Error too. CLOSEPORT later turns
                     // that into Warning when parameters follow.
                     Result = CaResult.Error;
                     Helper.Logger.WriteInfo(this, "DecoratorReadRefCurve ReadData error");
