@@ -1352,11 +1352,11 @@ namespace PelnoLor.CommAdapter.Base.Decorators
         try
         {
           int decodeStatus = ((CaCurve)((CaBinaryTransferResultDataRead)ResponseData).Curve).ChangeDataTypeToDefault();
-          // A non-zero decode status is only logged. Result still becomes Success.
+          // A non-zero decode status is logged and makes Result Error.
           if (decodeStatus != 0)
             Logger.WriteError(this, ResponseData, "decomp fails: " + ((EN_StreamDecodeStatus)decodeStatus).ToString());
           CurveDataDecompressed();
-          Result = JobResult.Success;
+          Result = decodeStatus == 0 ? JobResult.Success : JobResult.Error;
         }
         catch (Exception ex)
         {
