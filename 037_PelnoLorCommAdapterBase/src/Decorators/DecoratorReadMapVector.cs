@@ -276,14 +276,14 @@ namespace PelnoLor.CommAdapter.Base.Decorators
 			    try
 			    {
 			        var test = ((CaCurveXY)ResponseData.Curve).ChangeDataTypeToDefault();
-			        // A decode status other than OK is only logged, and Result still becomes
-			        // Success. Only an exception sets Error.
+			        // A decode status other than OK is logged and sets Result to Error, as does
+			        // an exception.
 			        if (test != (byte) EN_StreamDecodeStatus.OK)
 			        {
 			             Logger.WriteError(this, ResponseData, "decomp fails: " + ((EN_StreamDecodeStatus)test).ToString());
 			        }
 
-			        Result = CaResult.Success;
+			        Result = test == (byte) EN_StreamDecodeStatus.OK ? CaResult.Success : CaResult.Error;
 			    }
 			    catch (Exception ex)
 			    {
