@@ -1195,7 +1195,7 @@ namespace PelnoLor.CommAdapter.Base.Decorators
                     Helper.Logger.WriteInfo(this, "get status:       " + (EN_StreamDecodeStatus)status);
                     PelnoLor.CommAdapter.Base.Helper.Logger.WriteInfo(this, "end decompr.");
 
-                    Result = Enumerations.CaResult.Success;
+                    Result = status == 0 ? Enumerations.CaResult.Success : Enumerations.CaResult.Error;
                     Helper.Logger.WriteInfo(this, "DecoratorReadRefCurve ReadData success");
                 }
                 catch (Exception ex)
