@@ -348,13 +348,13 @@ namespace PelnoLor.CommAdapter.Base.Decorators
                 try
                 {
                     int ret = ((CaCurveXY)this.ResponseData.Curve).ChangeDataTypeToDefault();
-                    // A nonzero return is only logged; Result is still Success in that case.
+                    // A nonzero return is logged and sets Result to Error.
                     if (ret != 0)
                         Logger.WriteError(this, this.ResponseData, "decomp fails: " + (EN_StreamDecodeStatus)ret);
 
                     Logger.WriteInfo(this, "get status:       " + (EN_StreamDecodeStatus)ret);
                     Logger.WriteInfo(this, "DecoratorReadMapVector ReadData success");
-                    this.Result = CaResult.Success;
+                    this.Result = ret == 0 ? CaResult.Success : CaResult.Error;
                 }
                 catch (Exception e)
                 {
