@@ -1047,5 +1047,19 @@ namespace FieldDevices.Tests.CommAdapter
             Assert.Equal("CancelResponse", client.Calls.Single().MethodName);
             Assert.Empty(pending.Pending);
         }
+
+        // A function the comm adapter does not know is answered with a not-found error.
+        [Fact]
+        public void UnknownFunctionIsAnsweredWithFunctionNotFound()
+        {
+            var client = new GatewayTests.Recorder<BrinoLin.Services.Application.UserInteraction.FunctionExecutionService.IFunctionExecutionClient>();
+            var server = new PelnoLor.CommAdapter.Base.Services.CaFunctionExecutionServer(new Worker(), client.Object, new PelnoLor.CommAdapter.CDI.CaJobFactoryCDI(), new Queue());
+
+            server.InvokeFunctionRequest(8, new BrinoLin.Services.Application.UserInteraction.FunctionExecutionService.FunctionIdentifier("NoSuchFunction"));
+
+            var answer = client.Calls.Single();
+            Assert.Equal("InvokeFunctionResponse", answer.MethodName);
+            Assert.IsType<BrinoLin.Services.Application.UserInteraction.FunctionExecutionService.FunctionNotFoundException>(answer.Args[1]);
+        }
     }
 }
