@@ -530,7 +530,7 @@ namespace PelnoLor.CommAdapter.MB.Decorators
             switch (responseStatus)
             {
                 case CaDeviceStatusCode.NO_COMMAND_ERRORS:
-                    if (readData == null || readData.Length < 1)
+                    if (readData == null || readData.Length < 2)
                     {
                         this.GetStatusFinishedTrigger((byte[])null, CaResult.Error);
                         break;
