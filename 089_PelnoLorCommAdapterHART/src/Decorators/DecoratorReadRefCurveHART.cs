@@ -1161,7 +1161,7 @@ namespace PelnoLor.CommAdapter.HART.Decorators
 
             if (!context.ExecutionResult.IsSuccessful())
             {
-                Logger.WriteError(this, null, context.ExecutionResult.Result.ToString());
+                Logger.WriteError(this, null, context.ExecutionResult.Result != null ? context.ExecutionResult.Result.ToString() : context.ExecutionResult.ToString());
             }
 
             // The handle is cleared whether or not the cancel succeeded, so a second status change
