@@ -610,7 +610,7 @@ namespace PelnoLor.CommAdapter.HART.Decorators
 
             if (!context.ExecutionResult.IsSuccessful())
             {
-                Logger.WriteError(this, null, context.ExecutionResult.Result.ToString());
+                Logger.WriteError(this, null, context.ExecutionResult.Result != null ? context.ExecutionResult.Result.ToString() : context.ExecutionResult.ToString());
             }
 
             blockDataTemporaryTransferHandle = null;
