@@ -484,12 +484,12 @@ namespace PelnoLor.CommAdapter.Base.Decorators
                     var xUnit = BigBitConverter.ToUInt16(responseData, _CMDXUnitIndex);
                     // Conversion is attempted only when the device unit differs from the curve
                     // unit. If it returns false (the curve is not in unit 1010), the error is
-                    // logged but no state result is fed back, so the state machine receives no
-                    // further Execute call from this response.
+                    // logged and fed back as ERROR.
                     if ((RequestData.Curve.XUnit != xUnit) &&
                         !ConvertXValuesFromMeter(xUnit, (CaCurveXY)RequestData.Curve))
                     {
                         Logger.WriteError(this, ResponseData, "DecoratorWriteMapVectorHART convert error");
+                        Execute(SMCurveStateResult.ERROR);
                         break;
                     }
 
