@@ -1156,7 +1156,7 @@ namespace PelnoLor.CommAdapter.CDI.Decorators
                         this.WriteDataLogFromReadData(readData, readLength, ((uint)(this.readDataDeviceOffset)));
                         // Stores the block at its file offset before the offset is advanced.
                         this.SetRawData(this.readDataDeviceOffset, readData);
-                        this.readDataDeviceOffset = ((ushort)((this.readDataDeviceOffset + readLength)));
+                        this.readDataDeviceOffset = (this.readDataDeviceOffset + readLength);
                         // Success returns to the Actions state, which either reads the next block
                         // or closes the transfer once the file is complete.
                         this.Execute(global::PelnoLor.CommAdapter.Base.Enumerations.SMCurveStateResult.Success);
