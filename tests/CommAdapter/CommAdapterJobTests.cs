@@ -609,17 +609,18 @@ namespace FieldDevices.Tests.CommAdapter
             Assert.Equal(new uint[] { 10, 0 }, prepared.ToArray());
         }
 
-        [Fact]
-        public void CdiDeviceFileIsReadInBlocksOfTheDeviceBufferAndTheTransferClosed()
+        /// <summary>
+        /// Reads a device file over CDI: parameters 1 prepare (the device buffer), 2 status (ready, the file's length),
+        /// 3 block offset, 4 block data, 6 end of transfer; the device answers a buffer's bytes a block after the ready
+        /// status (100), and refuses (0x80) any block after the fourth.
+        /// </summary>
+        private static CaJob ReadCdiFile(byte[] file, int buffer, out int blocks, out byte[] closing)
         {
-            // CDI parameters 1 prepare, 2 status (ready, the file's length), 3 block offset, 4 block data, 6 end of
-            // transfer; the device answers 4 bytes a block after the ready status (100).
             var arguments = new Hashtable { { "cdiLongAddressBlockID", (ushort)0x28 }, { "cdiLongAddressInstance", (byte)1 }, { "cdiLongAddressArrayID", (byte)0 },
                 { "prepareCommand", (byte)1 }, { "statusCommand", (byte)2 }, { "cfgReadWrite", (byte)3 }, { "transferCommandRead", (byte)4 }, { "dataTransferred", (byte)6 },
                 { "versionTransfer", (byte)2 }, { "TransactionIdDEHUpload", (byte)0x91 } };
-            byte[] file = Enumerable.Range(1, 10).Select(i => (byte)(i * 3)).ToArray();
-            int offset = -1, blocks = 0;
-            byte[] closing = null;
+            int offset = -1, count = 0;
+            byte[] closed = null;
             var request = new CaBinaryTransferRequestDataRead { Arguments = arguments };
             request.Add(new CaBinaryTransferPropertySetDEHUpload());
             CaJob job = Run(new PelnoLor.CommAdapter.CDI.CaJobFactoryCDI(), arguments, sent =>
@@ -629,23 +630,49 @@ namespace FieldDevices.Tests.CommAdapter
                 if (cdi.Command.Type == CDICommand.CommandType.Write)
                 {
                     if (cdi.Command.LongAddress.RelParamID == 3) offset = BitConverter.ToInt32(written, 1);
-                    if (cdi.Command.LongAddress.RelParamID == 6) closing = written;
+                    if (cdi.Command.LongAddress.RelParamID == 6) closed = written;
                 }
                 else
                     switch (cdi.Command.LongAddress.RelParamID)
                     {
-                        case 1: answer = new byte[] { 0, 2, 4, 0, 0, 0 }; break;
+                        case 1: answer = new byte[] { 0, 2 }.Concat(BitConverter.GetBytes(buffer)).ToArray(); break;
                         case 2: answer = new byte[] { 100 }.Concat(BitConverter.GetBytes(file.Length)).ToArray(); break;
-                        case 4: blocks++; answer = new byte[] { 100 }.Concat(file.Skip(offset).Take(4)).ToArray(); break;
+                        case 4: answer = ++count > 4 ? new byte[] { 0x80 } : new byte[] { 100 }.Concat(file.Skip(offset).Take(buffer)).ToArray(); break;
                         default: answer = new byte[] { 100 }; break;
                     }
                 return new[] { new CDITransactionResponse(cdi.Command, new CDITransactionResponse.TransactionStatus(0, 0, 0), answer) };
             }, null, request);
+            blocks = count;
+            closing = closed;
+            return job;
+        }
+
+        [Fact]
+        public void CdiDeviceFileIsReadInBlocksOfTheDeviceBufferAndTheTransferClosed()
+        {
+            byte[] file = Enumerable.Range(1, 10).Select(i => (byte)(i * 3)).ToArray();
+            int blocks;
+            byte[] closing;
+            CaJob job = ReadCdiFile(file, 4, out blocks, out closing);
 
             Assert.Equal(CaResult.Success, job.Result);
             Assert.Equal(file, job.ResponseData.OfType<CaBinaryTransferResultDataDEHUpload>().Single().BribeVik);
             Assert.Equal(3, blocks);
             Assert.Equal(new byte[] { 0x91, 1 }, closing);
+        }
+
+        // A file longer than 65535 bytes: the read offset goes on past 64 KiB instead of wrapping to the file's start.
+        [Fact]
+        public void CdiDeviceFileLongerThan64KiBIsReadWhole()
+        {
+            byte[] file = Enumerable.Range(0, 65540).Select(i => (byte)(i % 251)).ToArray();
+            int blocks;
+            byte[] closing;
+            CaJob job = ReadCdiFile(file, 0xFFFF, out blocks, out closing);
+
+            Assert.Equal(CaResult.Success, job.Result);
+            Assert.Equal(file, job.ResponseData.OfType<CaBinaryTransferResultDataDEHUpload>().Single().BribeVik);
+            Assert.Equal(2, blocks);
         }
 
         [Fact]
