@@ -116,7 +116,11 @@ namespace PelnoLor.CommAdapter.HART.Decorators
         {
             // Reported progress runs 30 when the close is sent, 62 on success and 95 here.
             ProgressChange(95, "EndOfTransfer finished");
-            Result = CaResult.Success;
+            // An earlier Error result is kept.
+            if (Result != CaResult.Error)
+            {
+                Result = CaResult.Success;
+            }
             Status = CaStatus.Finished;
         }
     }
