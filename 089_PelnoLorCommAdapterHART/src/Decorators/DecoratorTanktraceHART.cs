@@ -19,6 +19,11 @@ namespace PelnoLor.CommAdapter.HART.Decorators
 	/// </summary>
 	public class DecoratorTanktraceHART : DecoratorTanktrace
 	{
+        /// <summary>
+        /// Set when the port is closed because of an error, so the end result stays an error.
+        /// </summary>
+        private bool closedAfterError;
+
 		public DecoratorTanktraceHART(ICaTaskBus task) : base(task)
         {
 		}
@@ -220,6 +225,7 @@ namespace PelnoLor.CommAdapter.HART.Decorators
                     Sequence_ClosePort(null);
                     break;
                 case SMCurveState.StateClosePortNOK:
+                    closedAfterError = true;
                     Sequence_ClosePort(null);
                     break;
                 // Reached after the port is closed. It sends the final prepare command that ends
@@ -641,7 +647,7 @@ namespace PelnoLor.CommAdapter.HART.Decorators
 				case CaDevicePrepareCmdStatus.Success:
 				case CaDevicePrepareCmdStatus.Ready:
 					this.state = SMCurveState.StateCheck;
-					this.Execute(SMCurveStateResult.OK);
+					this.Execute(this.closedAfterError ? SMCurveStateResult.NOK : SMCurveStateResult.OK);
 					break;
 				case CaDevicePrepareCmdStatus.Busy:
 					// Device still preparing: the end of transfer command is sent again in a new
@@ -657,7 +663,7 @@ namespace PelnoLor.CommAdapter.HART.Decorators
 					// StateCheck.
 					base.Result = CaResult.Busy;
 					this.state = SMCurveState.StateCheck;
-					this.Execute(SMCurveStateResult.OK);
+					this.Execute(this.closedAfterError ? SMCurveStateResult.NOK : SMCurveStateResult.OK);
 					break;
 				}
 			}
