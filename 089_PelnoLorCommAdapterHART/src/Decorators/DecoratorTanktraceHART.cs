@@ -426,7 +426,7 @@ namespace PelnoLor.CommAdapter.HART.Decorators
                             // one for later use.
                             this.internalCommData.XUnit = BigBitConverter.ToUInt16(responseData, 4);
                             this.internalCommData.YUnit = BigBitConverter.ToUInt16(responseData, 6);
-                            this.internalCommData.SampleDataType = responseData[7];
+                            this.internalCommData.SampleDataType = responseData[8];
                             this.Execute(SMCurveStateResult.OK);
                         }
                         return;
