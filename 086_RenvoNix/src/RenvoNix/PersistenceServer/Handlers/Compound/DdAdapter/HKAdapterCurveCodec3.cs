@@ -98,8 +98,13 @@ namespace RenvoNix.PersistenceServer.Handlers.Compound.DdAdapter
             stream.Position = 0;
             BinaryReader binary = new BinaryReader(stream);
 
-            // build CurveSet, but forget it
-            this.BuildCurveSetData(binary);
+            // build CurveSet, keep only the marker value count
+            DDV3CurveSet curveSet = this.BuildCurveSetData(binary);
+            if (index >= curveSet.cntMarkerValues)
+            {
+                value = 0.0f;
+                return false;
+            }
 
             // read marker values
             float val;
