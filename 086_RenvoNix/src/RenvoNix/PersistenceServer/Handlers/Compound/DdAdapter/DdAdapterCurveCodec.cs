@@ -515,7 +515,12 @@ namespace RenvoNix.PersistenceServer.Handlers.Compound.DdAdapter
 			dataStream.Write(data, 0, data.Length);
 			dataStream.Position = 0;
 			BinaryReader binaryReader = new BinaryReader(dataStream);
-			BuildCurveSetData(binaryReader);
+			DDV2CurveSet curveSet = BuildCurveSetData(binaryReader);
+			if (index >= curveSet.cntMarkerValues)
+			{
+				value = 0.0f;
+				return false;
+			}
 
 			for (int i = 0; i < index; ++i)
 			{
