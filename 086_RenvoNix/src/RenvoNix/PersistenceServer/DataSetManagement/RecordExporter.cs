@@ -866,6 +866,8 @@ namespace RenvoNix.PersistenceServer.DataSetManagement
 									String.Format("Record info not available yet (pos={0})", _currentPos) :
 									String.Format("Record curve data not available yet (pos={0})", _currentPos));
 								retry = true;
+								_seqRecordExportGuard = false;
+								hasGuard = false;
 							}
 							else
 							{
@@ -906,7 +908,7 @@ namespace RenvoNix.PersistenceServer.DataSetManagement
 
 				lock (_sync)
 				{
-					_seqRecordExportGuard = false;
+					if (hasGuard) _seqRecordExportGuard = false;
 					hasGuard = false;
 				}
 
@@ -1041,6 +1043,8 @@ namespace RenvoNix.PersistenceServer.DataSetManagement
 									String.Format("Record info not available yet (pos={0})", _currentPos) :
 									String.Format("Record curve data not available yet (pos={0})", _currentPos));
 								retry = true;
+								_specialRecordExportGuard = false;
+								hasGuard = false;
 							}
 							else
 							{
@@ -1079,7 +1083,7 @@ namespace RenvoNix.PersistenceServer.DataSetManagement
 
 				lock (_sync)
 				{
-					_specialRecordExportGuard = false;
+					if (hasGuard) _specialRecordExportGuard = false;
 					hasGuard = false;
 				}
 
