@@ -250,6 +250,31 @@ namespace FieldDevices.Tests.PersistenceServer
 		}
 
 		[Fact]
+		public void APopulateWithAnOrKeepsTheRecordsOfEachBranch()
+		{
+			EventSink sink = new EventSink();
+			ISession3 session = (ISession3)_fixture.Server.OpenSession();
+			IDataSet dataSet = session.CreateDataSet("<GlobalInfo/>", "<EcDescription/>", "<EcSchema/>");
+			IDataView view = session.CreateView(dataSet);
+			view.SeqRecordAppended += sink.SeqRecordAppended;
+			view.InitiateAppendSeqRecord(Guid.NewGuid(), Info, Curve);
+			sink.Wait();
+			view.InitiateAppendSeqRecord(Guid.NewGuid(), Info, Curve);
+			sink.Wait();
+
+			// from record 2 on those of level 99, or record 1: of two records of level 42, record 1
+			ExpressionNode fromSecond = new ExpressionRelational(ExpressionRelationalKind.GreaterEqual, new ExpressionRecordNumber(), new ExpressionVariable(2u));
+			ExpressionNode level99 = new ExpressionRelational(ExpressionRelationalKind.Equal, new ExpressionParameter("Level"), new ExpressionVariable(99));
+			ExpressionNode first = new ExpressionRelational(ExpressionRelationalKind.LessEqual, new ExpressionRecordNumber(), new ExpressionVariable(1u));
+			view.PopulatingFinished += sink.PopulatingFinished;
+			view.Populate(Guid.NewGuid(), new Expression(new ExpressionLogical(ExpressionLogicalKind.Or, new ExpressionNode[] {
+				new ExpressionLogical(ExpressionLogicalKind.And, new[] { fromSecond, level99 }), first })), 0, 0);
+			sink.Wait();
+			Assert.Equal(1u, view.SeqRecordsCount);
+			session.CloseSession();
+		}
+
+		[Fact]
 		public void ASecondServerDoesNotStart()
 		{
 			Thread second = ServerFixture.RunMain();
