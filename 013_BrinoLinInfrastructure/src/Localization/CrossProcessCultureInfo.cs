@@ -88,9 +88,27 @@ namespace BrinoLin.Infrastructure.Localization
 
 		private void OnCultureChanged()
 		{
-			if (this.CultureChanged != null)
+			EventHandler handlers = this.CultureChanged;
+			if (handlers == null)
 			{
-				this.CultureChanged(this, EventArgs.Empty);
+				return;
+			}
+			// A child whose appdomain is gone is detached, so the children after it still hear of
+			// the change.
+			foreach (EventHandler handler in handlers.GetInvocationList())
+			{
+				try
+				{
+					handler(this, EventArgs.Empty);
+				}
+				catch (AppDomainUnloadedException)
+				{
+					this.CultureChanged -= handler;
+				}
+				catch (System.Runtime.Remoting.RemotingException)
+				{
+					this.CultureChanged -= handler;
+				}
 			}
 		}
 
