@@ -75,6 +75,16 @@ namespace BrinoLin.Extension.DataTypes
                         ft++;
                     }
                 }
+                else if (fractor == -16)
+                {
+                    inch--;
+                    fractor = 0;
+                    if (inch == -12)
+                    {
+                        inch = 0;
+                        ft--;
+                    }
+                }
                 // Inches and the numerator are zero-padded to two digits, so 3.5 ft prints as
                 // 3'06"00/16.
                 ret = string.Format("{0}'{1,2:D2}\"{2,2:D2}/16", ft, inch, fractor);
@@ -94,6 +104,16 @@ namespace BrinoLin.Extension.DataTypes
                     {
                         inch = 0;
                         ft++;
+                    }
+                }
+                else if (fractor == -8)
+                {
+                    inch--;
+                    fractor = 0;
+                    if (inch == -12)
+                    {
+                        inch = 0;
+                        ft--;
                     }
                 }
                 ret = string.Format("{0}'{1,2:D2}\"{2,2:D2}/8", ft, inch, fractor);
