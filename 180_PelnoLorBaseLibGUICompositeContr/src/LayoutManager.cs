@@ -157,10 +157,16 @@ namespace PelnoLor.BaseLib.GUI.CompositeControls.PresentationLayer
 			int y2 = y1 + lim.Ctrl.Height;
 			// The int times uint product is evaluated as long, so negative deltas stay negative;
 			// the division truncates toward zero.
-			x1 += Convert.ToInt32((nDeltaW*lim.AdjustLeftPct)/100); //Right- und BottomAdjustments werden in Prozent vom gesamten Wachstum angegeben
-			y1 += Convert.ToInt32((nDeltaH*lim.AdjustTopPct)/100);  //daher erst den tatsaechlichen Wert ausrechnen.
-			x2 += Convert.ToInt32((nDeltaW*lim.AdjustRightPct)/100);
-			y2 += Convert.ToInt32((nDeltaH*lim.AdjustBottomPct)/100);
+			// Each edge moves to its share of the growth summed since registration, so the parts
+			// that truncation drops are not lost over many small resizes.
+			long accW = lim.m_accumDeltaW;
+			long accH = lim.m_accumDeltaH;
+			lim.m_accumDeltaW += nDeltaW;
+			lim.m_accumDeltaH += nDeltaH;
+			x1 += Convert.ToInt32(lim.m_accumDeltaW*lim.AdjustLeftPct/100 - accW*lim.AdjustLeftPct/100); //Right- und BottomAdjustments werden in Prozent vom gesamten Wachstum angegeben
+			y1 += Convert.ToInt32(lim.m_accumDeltaH*lim.AdjustTopPct/100 - accH*lim.AdjustTopPct/100);  //daher erst den tatsaechlichen Wert ausrechnen.
+			x2 += Convert.ToInt32(lim.m_accumDeltaW*lim.AdjustRightPct/100 - accW*lim.AdjustRightPct/100);
+			y2 += Convert.ToInt32(lim.m_accumDeltaH*lim.AdjustBottomPct/100 - accH*lim.AdjustBottomPct/100);
 
 			lim.Ctrl.Left = x1;
 			lim.Ctrl.Top = y1;

@@ -3,8 +3,8 @@ using System.Windows.Forms;
 namespace PelnoLor.BaseLib.GUI.CompositeControls.PresentationLayer
 {
 	/// <summary>
-	/// Immutable description of one control and the percentages of container growth applied to each
-	/// of its edges.
+	/// Description of one control and the percentages of container growth applied to each of its
+	/// edges.
 	/// </summary>
 	public class LayoutManagerItem
 	{
@@ -14,6 +14,8 @@ namespace PelnoLor.BaseLib.GUI.CompositeControls.PresentationLayer
 		/// five-argument constructor is used.
 		/// </summary>
 		private uint		m_padding, m_leftAdjustPct, m_rightAdjustPct, m_topAdjustPct, m_bottomAdjustPct;
+		// Growth applied so far, summed by the layout manager.
+		internal long		m_accumDeltaW, m_accumDeltaH;
 
 		public LayoutManagerItem(System.Windows.Forms.Control ctrl, uint leftAdjustPct, uint topAdjustPct, uint rightAdjustPct, uint bottomAdjustPct)
 		{
