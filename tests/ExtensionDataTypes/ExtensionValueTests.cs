@@ -60,6 +60,10 @@ namespace FieldDevices.Tests.ExtensionDataTypes
             Assert.Equal("3'06\"00/16", ValueHelper.PrintInch16(new DoubleValue(3.5)));
             Assert.Equal("5'11\"07/8", ValueHelper.PrintInch8(5.99));
             Assert.Equal("1'00\"00/16", ValueHelper.PrintInch16(11.99 / 12));
+            // Just under minus one foot the fraction rounds to a whole inch and is carried too.
+            Assert.Equal("-1'00\"00/16", ValueHelper.PrintInch16(-11.99 / 12));
+            Assert.Equal("-1'00\"00/16", IXRORO.Common.DtmHelper.PrintInch("ft_in_16", -11.99 / 12));
+            Assert.Equal("-1'00\"00/8", IXRORO.Common.DtmHelper.PrintInch("ft_in_8", -11.99 / 12));
             Assert.Null(ValueHelper.PrintInch("ft-in-4", 1.0));
             Invariant(() =>
             {
