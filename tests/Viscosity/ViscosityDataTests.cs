@@ -1,3 +1,4 @@
+using System.Collections;
 using System.Drawing;
 using System.IO;
 using System.Xml;
@@ -41,6 +42,18 @@ namespace FieldDevices.Tests.Viscosity
             Assert.Equal(data.CurveDataMax, readData.CurveDataMax);
             Assert.Equal(data.CurveData, readData.CurveData);
             Assert.Equal(data.CurveDataMin, readData.CurveDataMin);
+        }
+
+        [Fact]
+        public void UnitListWithAChangedTextComparesAsChanged()
+        {
+            var parent = new CalculationResult();
+            var shown = new ComboBoxDataAndSelectionContainer("unitRef", parent);
+            shown.SetValue(new Hashtable { { 0, "Pa*s" }, { 1, "mPa*s" } });
+            var changed = new ComboBoxDataAndSelectionContainer("unitRef", parent);
+            changed.SetValue(new Hashtable { { 0, "Pa*s" }, { 1, "cP" } });
+
+            Assert.NotNull(changed.Comparable(shown)[0]);
         }
     }
 }
