@@ -394,21 +394,20 @@ namespace PelnoLor.HistoROM.GUI.Base.ComponentLayer.Presentation
                         }
                     }
 
-                    // historomDataContainer must have been received before an event filter command
-                    // arrives, because it is read here without a null check.
-                    if ((historomDataContainer.HistoROMFilterVisible & HistoROMFilters.ChannnelOneVisible) != 0)
+                    // Before a container has arrived, no channel bits are copied.
+                    if (historomDataContainer != null && (historomDataContainer.HistoROMFilterVisible & HistoROMFilters.ChannnelOneVisible) != 0)
                     {
                         histoRomFilters |= HistoROMFilters.ChannnelOneVisible;
                     }
-                    if ((historomDataContainer.HistoROMFilterVisible & HistoROMFilters.ChannnelTwoVisible) != 0)
+                    if (historomDataContainer != null && (historomDataContainer.HistoROMFilterVisible & HistoROMFilters.ChannnelTwoVisible) != 0)
                     {
                         histoRomFilters |= HistoROMFilters.ChannnelTwoVisible;
                     }
-                    if ((historomDataContainer.HistoROMFilterVisible & HistoROMFilters.ChannnelThreeVisible) != 0)
+                    if (historomDataContainer != null && (historomDataContainer.HistoROMFilterVisible & HistoROMFilters.ChannnelThreeVisible) != 0)
                     {
                         histoRomFilters |= HistoROMFilters.ChannnelThreeVisible;
                     }
-                    if ((historomDataContainer.HistoROMFilterVisible & HistoROMFilters.ChannnelFourVisible) != 0)
+                    if (historomDataContainer != null && (historomDataContainer.HistoROMFilterVisible & HistoROMFilters.ChannnelFourVisible) != 0)
                     {
                         histoRomFilters |= HistoROMFilters.ChannnelFourVisible;
                     }
