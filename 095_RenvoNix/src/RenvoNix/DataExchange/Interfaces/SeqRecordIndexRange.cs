@@ -247,13 +247,15 @@ namespace RenvoNix.DataExchange.Interfaces
 
 			foreach (SeqRecordIndexRange range in ranges1)
 			{
-				// Each range of ranges1 is intersected with all of ranges2 at once, so only
-				// indexes shared by every range in ranges2 survive. This is not a pairwise set
-				// intersection.
-				SeqRecordIndexRange intersection = range.Intersect(ranges2);
-				if (intersection == null)
-					continue;
-				result.Add(intersection);
+				// Each range of ranges1 is intersected with each range of ranges2 in turn;
+				// every overlapping part is kept as a piece of its own.
+				foreach (SeqRecordIndexRange other in ranges2)
+				{
+					SeqRecordIndexRange intersection = range.Intersect(other);
+					if (intersection == null)
+						continue;
+					result.Add(intersection);
+				}
 			}
 
 			return
