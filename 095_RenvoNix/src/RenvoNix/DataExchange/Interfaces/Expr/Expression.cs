@@ -42,7 +42,8 @@ namespace RenvoNix.DataExchange.Interfaces.Expr {
         }
 
         public override int GetHashCode() {
-            return base.GetHashCode();
+            // Expressions that are Equals share the root's runtime type, so they hash alike.
+            return _Root == null ? 0 : _Root.GetType().GetHashCode();
         }
 
         public virtual Expression Clone() {
