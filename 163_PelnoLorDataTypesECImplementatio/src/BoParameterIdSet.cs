@@ -94,9 +94,13 @@ namespace PelnoLor.DataTypes.EC.Implementations
 		/// </summary>
 		public override int GetHashCode()
 		{
-			// The hash comes from the base object and ignores the ids, so sets that Equals calls
-			// equal can still hash differently.
-			return base.GetHashCode();
+			// Built from the ids in order, so equal sets give equal hashes.
+			int hash = 17;
+			foreach (String id in _ParameterIds)
+			{
+				hash = unchecked(hash * 31 + (id == null ? 0 : id.GetHashCode()));
+			}
+			return hash;
 		}
 		
 		/// <summary>
