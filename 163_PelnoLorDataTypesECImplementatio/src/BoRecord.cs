@@ -144,6 +144,8 @@ namespace PelnoLor.DataTypes.EC.Implementations
                 _TankTraceSet = new BoTankTraceSet(source._TankTraceSet);
             }
 
+            _ErrorDoc = source._ErrorDoc;
+
             // A null source string is normalized to empty, matching what the default constructor
             // sets.
             _TankTraceInformation = (source._TankTraceInformation != null) ? source._TankTraceInformation : String.Empty;
