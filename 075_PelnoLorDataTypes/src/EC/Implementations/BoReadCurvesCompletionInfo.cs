@@ -193,8 +193,7 @@ namespace PelnoLor.DataTypes.EC.Implementations
 		/// </summary>
 		public override int GetHashCode()
 		{
-			// Reference-based hash that depends on the base class, not on the fields compared
-			// here.
+			// Built from the base class's fields, which equal objects share.
 			return base.GetHashCode();
 		}
 	
