@@ -36,6 +36,11 @@ namespace FieldDevices.Tests.PelnoLorDataTypes
             signed.SetRawData(0, new byte[] { 0xFF, 0xFE, 0x00, 0x02 });
             signed.ChangeDataTypeToDefault();
             Assert.Equal(new[] { -2f, 2f }, signed.Data);
+
+            var signed8 = new CaCurve(CaCurveDataType.Signed8, 2, 0, true);
+            signed8.SetRawData(0, new byte[] { 0xFE, 0x02 });
+            signed8.ChangeDataTypeToDefault();
+            Assert.Equal(new[] { -2f, 2f }, signed8.Data);
         }
 
         [Fact]
