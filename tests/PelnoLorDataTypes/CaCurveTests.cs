@@ -1,6 +1,8 @@
+using System.Collections;
 using System.Linq;
 using PelnoLor.DataTypes.EC.Enumerations;
 using PelnoLor.DataTypes.EC.Implementations;
+using PelnoLor.DataTypes.Implementations;
 using Xunit;
 
 namespace FieldDevices.Tests.PelnoLorDataTypes
@@ -41,6 +43,15 @@ namespace FieldDevices.Tests.PelnoLorDataTypes
             signed8.SetRawData(0, new byte[] { 0xFE, 0x02 });
             signed8.ChangeDataTypeToDefault();
             Assert.Equal(new[] { -2f, 2f }, signed8.Data);
+        }
+
+        [Fact]
+        public void TheClientsCopyOfAReadResponseKeepsItsParametersWhenTheJobIsDisposed()
+        {
+            var response = new CaBinaryTransferResponseDataRead(new Hashtable { { "XUnit", "mm" } });
+            var copy = (CaBinaryTransferResponseDataRead)response.Clone();
+            response.Dispose();
+            Assert.Equal("mm", copy.Parameters["XUnit"]);
         }
 
         [Fact]
