@@ -323,10 +323,14 @@ namespace SaveRestoreHMI.Port
                 DbC.RequireParameterNotNull(this, portResponse);
 
                 portSuccess = portResponse.IsSuccessful();
-                // If opening the port fails, no invoke response is sent from this sequence. Only
+                // If opening the port fails, the caller gets a CannotExecuteFunctionException and
                 // the mutex is released.
                 if (!portSuccess)
                 {
+                    client.InvokeFunctionResponse(requestId,
+                        new CannotExecuteFunctionException("Port " + HmiDataPortName + " could not be opened"),
+                        null);
+
                     finished = true;
                 }
                 else
@@ -677,7 +681,8 @@ namespace SaveRestoreHMI.Port
         /// <summary>
         /// This is the method that is called when the framework 
         /// wants this port to deactivate.  Since servers won't be
-        /// deactivated manually, all we need to do here is respond
+        /// deactivated manually, all we need to do here is unregister the
+        /// activation delegates and respond
         /// as if we've deactivated.  Otherwise, the framework will
         /// just keep hanging.
         /// </summary>
@@ -964,6 +969,11 @@ namespace SaveRestoreHMI.Port
                 context.SequenceParameters[0] = requestId;
                 return;
             }
+
+            // Unregister the delegates added at activation
+            _fmFunctionExecutionAccess.FunctionExecutionClient.Progress -= _hmiInteractionController.SendHMIProgressTelegram;
+            _fmFunctionExecutionAccess.FunctionExecutionClient.FunctionFinished -= _hmiInteractionController.SendHMIProgressFunctionFunished;
+            _fmFunctionExecutionAccess.BaseSubscriptionClient.Published -= _hmiInteractionController.ReceiveLockUpdate;
 
             PortConnectClient.PortDeactivateResponse(requestId, BrinoLinException.Success);
             _isPortActivated = false;
