@@ -55,9 +55,9 @@ namespace SaveRestoreHMI.Port
         /// <summary />
         public void PublishRequest(int requestID, int subscriptionId)
         {
-            // Forwards to the server's UnsubscribeRequest and passes the subscription id straight
+            // Forwards to the server's PublishRequest and passes the subscription id straight
             // through.
-            baseSubscriptionServer.UnsubscribeRequest(requestID, subscriptionId);
+            baseSubscriptionServer.PublishRequest(requestID, subscriptionId);
         }
         /// <summary />
         public void SubscribeRequest(int requestID, BrinoLin.Services.Application.DataAccess.DataReference[] dataReferences)
