@@ -18,8 +18,8 @@ namespace SaveRestoreHMI
             xsi = "http://www.w3.org/2001/XMLSchema-instance";
             xsd = "http://www.w3.org/2001/XMLSchema";
 
-            // Used only for the Label and Value children of bit enumeration items, so those sit in
-            // a different namespace from their BitEnumeration parent.
+            // The FDI client namespace; bit enumeration items and their Label and Value children
+            // are written in Aw, like their BitEnumeration parent and the layout templates.
             fdi = "http://fdi.org/2010/client";
 
             // Empty version-less encoding and standalone values; Document.ToString() leaves the
@@ -320,7 +320,7 @@ namespace SaveRestoreHMI
 
             for (int i = 0; i < count; i++)
             {
-                XElement item = CreateBitEnumerationItem(list.BitEnumerationItem[i], this.fdi);
+                XElement item = CreateBitEnumerationItem(list.BitEnumerationItem[i], this.Aw);
                 element.Add(item);
             }
 
