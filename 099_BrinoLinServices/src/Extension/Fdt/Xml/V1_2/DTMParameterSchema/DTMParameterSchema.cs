@@ -166,13 +166,12 @@ namespace BrinoLin.Services.Extension.Fdt.Xml.V1_2.DTMParameterSchema {
             ch.Module = m;
 
             bool inserted = false;
-            // Assumes every channel after the first has a Module, because a null Module here
-            // throws.
+            // Channels without a Module, such as the placeholder, are skipped when comparing ids.
             for (int i = 0; i < this.InternalChannel.Count; i++)
             {
                 // Inserts before the first larger id. For example, ids 1 and 5 plus new id 3 give
                 // 1, 3, 5.
-                if (this.InternalChannel[i].Module.moduleId > id)
+                if (this.InternalChannel[i].Module != null && this.InternalChannel[i].Module.moduleId > id)
                 {
                     this.InternalChannel.Insert(i, ch);
                     inserted = true;
