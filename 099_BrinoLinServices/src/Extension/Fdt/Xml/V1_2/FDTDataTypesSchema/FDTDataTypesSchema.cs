@@ -56,7 +56,7 @@ namespace BrinoLin.Services.Extension.Fdt.Xml.V1_2.FDTDataTypesSchema {
         public string nodeId { get; set; }
 
         [XmlElement]
-        public List<BusCategory> BusCategory { get; set; } = new List<BusCategory>() { new BusCategory() };
+        public List<BusCategory> BusCategory { get; set; } = new List<BusCategory>();
     }
     [Serializable()]
     public class LanguageId
@@ -74,7 +74,7 @@ namespace BrinoLin.Services.Extension.Fdt.Xml.V1_2.FDTDataTypesSchema {
         public string nodeId { get; set; }
 
         [XmlElement]
-        public List<LanguageId> LanguageId { get; set; } = new List<LanguageId>() { new LanguageId() };
+        public List<LanguageId> LanguageId { get; set; } = new List<LanguageId>();
     }
     [Serializable()]
     public class VersionInformation
