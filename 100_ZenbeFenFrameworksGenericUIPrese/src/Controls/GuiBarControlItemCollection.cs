@@ -170,9 +170,8 @@ namespace ZenbeFen.Frameworks.GenericUI.Presentation.DxControls.Controls
 			DbC.RequireParameterNotNull(this, menu);
 
 			IGuiBarButtonItem item = null;
-			// Uses the field, not the DtmBridge property, so a bound collection passes the bridge
-			// given at construction rather than the owner's.
-			item = new GuiBarCallModuleButtonItem(menu, moduleId, moduleInfo, _DtmBridge, guiInteractionClient);
+			// Uses the DtmBridge property, so a bound collection passes the owner's bridge.
+			item = new GuiBarCallModuleButtonItem(menu, moduleId, moduleInfo, DtmBridge, guiInteractionClient);
 			item.Name = name;
 
 			return item;
