@@ -17,6 +17,11 @@ namespace ZenbeFen.Frameworks.GenericUI.Presentation.DxControls.Controls {
         private IEddManagedMenuItem _menuItem;
 
         /// <summary>
+        /// The image entity whose path changes this item currently observes.
+        /// </summary>
+        private IEddImage _image;
+
+        /// <summary>
         /// Creates a new <see cref="GuiBarDDMenuButtonItem"/>, bound to the given managed menu item.
         /// </summary>
         /// <param name="menuItem">The associated managed menu item. Must not be <code>null</code>.</param>
@@ -30,14 +35,16 @@ namespace ZenbeFen.Frameworks.GenericUI.Presentation.DxControls.Controls {
                 SubscribeMenuItemEventHandlers( (IEddMenu)_menuItem.Entity );
             } else {
                 Log.Error( this, "Could not attach observers for ID " + _menuItem.ItemID.ToString() );
+                return;
             }
 
             // call event handlers manually
             OnHelpChanged( null, EventArgs.Empty );
-            // These calls set the initial tooltip, text and glyph from the entity, since the
+            // These calls set the initial tooltip, text, glyph and enabled state from the entity, since the
             // change events only fire on later changes.
             OnLabelChanged( null, EventArgs.Empty );
             OnMenuItemsChanged( null, EventArgs.Empty );
+            OnValidityChanged( null, EventArgs.Empty );
         }
 
         protected override void Dispose( bool disposing ) {
@@ -48,6 +55,10 @@ namespace ZenbeFen.Frameworks.GenericUI.Presentation.DxControls.Controls {
                     UnsubscribeMenuItemEventHandlers( (IEddMenu)_menuItem.Entity );
                 } else {
                     Log.Error( this, "Could not detach observers for ID " + _menuItem.ItemID.ToString() );
+                }
+                if ( _image != null ) {
+                    _image.ImagePathChanged -= OnImagePathChanged;
+                    _image = null;
                 }
             }
             _menuItem = null;
@@ -117,6 +128,10 @@ namespace ZenbeFen.Frameworks.GenericUI.Presentation.DxControls.Controls {
         private void OnMenuItemsChanged( object sender, EventArgs e ) {
             // When the menu has no image, the glyph keeps its previous value.
             IEddImage image =  GetImageEntityFromMenu( _menuItem );
+            if ( _image != null ) {
+                _image.ImagePathChanged -= OnImagePathChanged;
+            }
+            _image = image;
             if ( image != null ) {
                 // NOTE: ImagePath ist the only important property, as IEddIconLibraryProperty is 
                 // reserved for internal use only and IEddImageNameProperty as well.
