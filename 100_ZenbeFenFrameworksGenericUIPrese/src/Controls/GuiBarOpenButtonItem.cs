@@ -96,7 +96,7 @@ namespace ZenbeFen.Frameworks.GenericUI.Presentation.DxControls.Controls
 			// Without a root menu nothing is observed and Enabled keeps its default.
 			_FunctionRootMenu = getRootMenuMessage.RootMenuItem;
 
-			if (_FunctionRootMenu != null)
+			if (_FunctionRootMenu != null && _TargetMenu != null)
 			{
 				_FunctionRootMenu.ChildItemsChanged +=
 					new EventHandler(OnMenuChildItemsChanged);
