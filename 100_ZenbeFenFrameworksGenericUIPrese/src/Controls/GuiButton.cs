@@ -161,8 +161,8 @@ namespace ZenbeFen.Frameworks.GenericUI.Presentation.DxControls.Controls
             }
             else
             {
-                // An empty text skips recalculation and invalidation entirely.
-                if (!IsDisposed && !GuiHelper.IsNullOrEmptyString(Text))
+                // A disposed control skips recalculation and invalidation entirely.
+                if (!IsDisposed)
                 {
                     ViewInfo.CalcViewInfo(null, Control.MouseButtons, this.PointToClient(Control.MousePosition), ClientRectangle);
                     Invalidate();
@@ -172,7 +172,7 @@ namespace ZenbeFen.Frameworks.GenericUI.Presentation.DxControls.Controls
 
 		private void LayoutChangedNoInvalidate()
 		{
-			if (!IsDisposed && !GuiHelper.IsNullOrEmptyString(Text))
+			if (!IsDisposed)
 			{
 				ViewInfo.CalcViewInfo(null, Control.MouseButtons, this.PointToClient(Control.MousePosition), ClientRectangle);
 			}
