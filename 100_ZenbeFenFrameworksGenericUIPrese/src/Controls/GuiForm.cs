@@ -131,11 +131,11 @@ namespace ZenbeFen.Frameworks.GenericUI.Presentation.DxControls.Controls {
           }
 
           Size specifiedSizeSize = this.PreferredSize;
-          // GrowOnly unions the preferred size with the parent's client width and/or height, and
-          // the other mode with the current control size. Example: preferred 200x100, docked Top
+          // GrowOnly unions the preferred size with the current control size, and the other mode
+          // with the parent's client width and/or height. Example: preferred 200x100, docked Top
           // in a 500-wide parent gives 500x100.
           Size sizeToGrowTo = LayoutUtils.UnionSizes(specifiedSizeSize,
-                                                     this.AutoSizeMode == GuiAutoSizeMode.GrowOnly ? new Size(parentClientWidth, parentClientHeight) : this.Control.Size);
+                                                     this.AutoSizeMode == GuiAutoSizeMode.GrowOnly ? this.Control.Size : new Size(parentClientWidth, parentClientHeight));
           // set our bounds to the new value to force the AnchorLayout to compute
           // the right stuff.  This will reset our size to its original value.
           IArrangedElement element = this;
