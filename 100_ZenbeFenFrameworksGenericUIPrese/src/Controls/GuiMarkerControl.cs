@@ -355,6 +355,7 @@ namespace ZenbeFen.Frameworks.GenericUI.Presentation.DxControls.Controls
 
 						// Every shape's vertices lie within MarkerSize of the centre, so each fits
 						// the same 6x6 box.
+						if (!this._UseLineStyle)
 						switch (_Style)
 						{
 							case GuiMarkerStyle.Square:
@@ -425,8 +426,9 @@ namespace ZenbeFen.Frameworks.GenericUI.Presentation.DxControls.Controls
 								}
 								break;
 						}
-						// The line is drawn across the full width whatever the style, on top of
-						// any shape already filled.
+						// With UseLineStyle the line is drawn across the full width in place of
+						// the shape.
+						if (this._UseLineStyle)
 						using (Pen pen = new Pen(brush, 2))
 						{
 							pen.DashStyle = this._LineStyle;
