@@ -321,8 +321,10 @@ namespace ZenbeFen.Frameworks.GenericUI.Presentation.DxControls.Controls
             if (this.SizeMode == GuiPictureBoxSizeMode.AutoSize)
             {
                 // Size.Empty asks for the unconstrained preferred size.
-                Size preferredSize = this.ArrangedElementImpl.GetPreferredSize(Size.Empty);
                 this.ArrangedElementImpl.SuspendLayout();
+                this.ArrangedElementImpl.MinimumSize = Size.Empty;
+                this.ArrangedElementImpl.MaximumSize = Size.Empty;
+                Size preferredSize = this.ArrangedElementImpl.GetPreferredSize(Size.Empty);
                 this.ArrangedElementImpl.MinimumSize = preferredSize;
                 this.ArrangedElementImpl.MaximumSize = preferredSize;
                 this.ArrangedElementImpl.ResumeLayout();
