@@ -197,6 +197,11 @@ namespace ZenbeFen.Frameworks.GenericUI.Presentation.DxControls.Controls
 		{
 			if (disposing)
 			{
+				if (_RelatedTabControl != null)
+				{
+					this.UnBind(false);
+				}
+
 				if (_WizardButtonPrevious != null)
 				{
 					_WizardButtonPrevious.LockedChanged		-= this.OnLockedChanged;
@@ -441,6 +446,11 @@ namespace ZenbeFen.Frameworks.GenericUI.Presentation.DxControls.Controls
 			WizardButton		buttonPlaceholderPage3		= new WizardButton();
 			spacerPage1.Text								= "test1";
 			spacerPage2.Text								= "test2";
+			spacerPage1.Visible								= false;
+			spacerPage2.Visible								= false;
+			buttonPlaceholderPage1.Visible					= false;
+			buttonPlaceholderPage2.Visible					= false;
+			buttonPlaceholderPage3.Visible					= false;
 			layout.Controls.Add(spacerPage1,				1, 1);
 			layout.Controls.Add(spacerPage2,				3, 1);
 			layout.Controls.Add(buttonPlaceholderPage1,		5, 1);
