@@ -256,7 +256,10 @@ namespace ZenbeFen.Frameworks.GenericUI.Presentation.DxControls
 
 			// if specified, select the tree from newly created page
 			if (select)
+			{
+				NavAreaTabs.SelectedTabPage = newPage;
 				ctrl.Focus();
+			}
 			
 			return tree;
 		}
