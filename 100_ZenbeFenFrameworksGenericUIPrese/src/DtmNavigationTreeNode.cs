@@ -181,10 +181,14 @@ namespace ZenbeFen.Frameworks.GenericUI.Presentation.DxControls
                     }
                     break;
                 case EddEntityStatus.Warning:
+                    if (processingEntityStatus == EddEntityStatus.Alarm)
+                    {
+                        retVal = processingEntityStatus;
+                    }
                     break;
                 case EddEntityStatus.Normal:
                     {
-                        if (processingEntityStatus == EddEntityStatus.Alarm)
+                        if (processingEntityStatus == EddEntityStatus.Alarm || processingEntityStatus == EddEntityStatus.Warning)
                         {
                             retVal = processingEntityStatus;
                         }                        
@@ -538,14 +542,6 @@ namespace ZenbeFen.Frameworks.GenericUI.Presentation.DxControls
                     
                     _Visible = value;
 
-                    // Only variables push a visibility change into the parent menus' aggregated
-                    // status.
-                    if (ManagedItem is EddManagedVariableItem)
-                    {
-                        bool isLogEnabledForTrace = Log.IsEnabledFor.Trace(s_Type);
-                        InformParentNode(this, 0, isLogEnabledForDebug, isLogEnabledForTrace ,isLogEnabledForDebug);
-                    }  
-
                     if (NavTree != null)
                     {
                         NavTree.BeginDataUpdate();
@@ -559,6 +555,14 @@ namespace ZenbeFen.Frameworks.GenericUI.Presentation.DxControls
                             NavTree.EndDataUpdate();
                         }
                     }
+
+                    // Only variables push a visibility change into the parent menus' aggregated
+                    // status.
+                    if (ManagedItem is EddManagedVariableItem)
+                    {
+                        bool isLogEnabledForTrace = Log.IsEnabledFor.Trace(s_Type);
+                        InformParentNode(this, 0, isLogEnabledForDebug, isLogEnabledForTrace ,isLogEnabledForDebug);
+                    }  
                 }
             }
         }
