@@ -222,6 +222,7 @@ namespace ZenbeFen.Frameworks.GenericUI.Presentation.DxControls
 					// class and path.
 					classId = Type.GetTypeFromProgID(_PluginInfo.PROG_ID) ;
 					// Validate if this is a .NET assembly or not. If it is a .NET assembly then no need to load it as an ActiveX.
+					if( classId != null && classId.Assembly != typeof(object).Assembly )
 					try 
 					{
 						// GetAssemblyName throws BadImageFormatException for a native file, which
