@@ -216,11 +216,11 @@ namespace ZenbeFen.Frameworks.GenericUI.Presentation.DxControls
                         continue;
                     }
 
-					// Read-only items get the CONTINUATION qualifier and editable items get NONE.
+					// Read-only items get the Readonly qualifier and editable items get NONE.
 					// The same ReadOnly flag also decides which box the component goes into below.
 					EddVariable variable = new EddVariable(variableItem.EntityRef,
                                                            variableItem.ReadOnly == true
-							                                   ? EddMenuItemQualifiers.CONTINUATION
+							                                   ? EddMenuItemQualifiers.Readonly
 						                                       : EddMenuItemQualifiers.NONE, 
 						                                        _Entity as EddEditDisplay);
 
