@@ -363,6 +363,14 @@ namespace ZenbeFen.Frameworks.GenericUI.Presentation.DxControls
               if (_MethodDialogButton.Visible)
                 _MethodDialogButton.Focus();
             }
+            if (updateFormMsg.EditVariableName != null)
+            {
+              _EditVariableName = updateFormMsg.EditVariableName;
+            }
+            if (updateFormMsg.Choises != null)
+            {
+              _Choises = updateFormMsg.Choises;
+            }
             // Undefined means the message does not change the layout, so editors and visibility
             // stay as they are.
             if (updateFormMsg.VisibleElements !=
