@@ -201,19 +201,21 @@ namespace BrinoLin.Components.FunctionManager
             // attributes updates each of them.
             if (conditionId == conditionIds.ForAttributeIsEnabled)
             {
-                // Setting the value here does not raise IsEnabledChanged; Update is only called
-                // from Increment and Decrement.
+                // Setting the value here raises IsEnabledChanged through Update.
                 IsEnabled.Value = newValue;
+                Update(RegistrableAttributes.IsEnabled);
             }
 
             if (conditionId == conditionIds.ForAttributeIsLocked)
             {
                 IsLocked.Value = newValue;
+                Update(RegistrableAttributes.IsLocked);
             }
 
             if (conditionId == conditionIds.ForAttributeIsVisible)
             {
                 IsVisible.Value = newValue;
+                Update(RegistrableAttributes.IsVisible);
             }
         }
 
