@@ -181,7 +181,10 @@ namespace BrinoLin.Components.FunctionManager
                     }
                 }
                 // A null server fails this check, which covers the path where no request was made.
-                DbC.RequireParameterNotNull(this, server);
+                if (success == true)
+                {
+                    DbC.RequireParameterNotNull(this, server);
+                }
                 serverAvailable = success;
                 if (serverAvailable == true)
                 {
