@@ -255,7 +255,6 @@ namespace BrinoLin.Components.FunctionManager
 			{
 				mainManager.Dispose();
 				mainManager = null;
-				base.Dispose(disposing);
 			}
 			base.Dispose(disposing);
 		}
