@@ -110,7 +110,7 @@ namespace BrinoLin.Components.FunctionManager.Signals
 
         public override bool Equals(object o)
         {
-            return false;
+            return o is SignalType && ((SignalType)o).SignalId == this.SignalId;
         }
 
         public override int GetHashCode()
