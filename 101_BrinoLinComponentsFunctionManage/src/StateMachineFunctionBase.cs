@@ -522,7 +522,7 @@ namespace BrinoLin.Components.FunctionManager
 
 
       source = stateCancelDependentFailed;
-      signal = MSG.ShowErrorMessageResponse;
+      signal = SMFunction.CancelDependentFinished;
       target = stateCancelingDependent;
       transition = new Transition(guardCancelDependentFailed, source);
       transition.Actions.Add(actionShowErrorMessageRequest);
@@ -539,7 +539,7 @@ namespace BrinoLin.Components.FunctionManager
 
 
       source = stateOpenPortFailed;
-      signal = MSG.ShowErrorMessageResponse;
+      signal = DAS.OpenPortResponse;
       target = stateOpeningPort;
       transition = new Transition(guardOpenPortFailed, source);
       transition.Actions.Add(actionShowErrorMessageRequest);
@@ -556,7 +556,7 @@ namespace BrinoLin.Components.FunctionManager
 
 
       source = stateGetServiceFailed;
-      signal = MSG.ShowErrorMessageResponse;
+      signal = DAS.GetServiceResponse;
       target = stateGettingService;
       transition = new Transition(guardGetServiceFailed, source);
 
@@ -720,9 +720,9 @@ namespace BrinoLin.Components.FunctionManager
       // Failing to get the service does not go through ReleasingService, because no service is
       // held. The machine closes the port directly after the error message.
       source = stateClosingPort;
-      signal = DAS.ReleaseServiceResponse;
-      target = stateGettingService;
-      transition = new Transition(guardGetServiceFailed, source);
+      signal = MSG.ShowErrorMessageResponse;
+      target = stateGetServiceFailed;
+      transition = new Transition(source);
       transition.Actions.Add(actionClosePortRequest);
       target.Transitions.Add((int)signal, transition);
 
