@@ -316,16 +316,16 @@ namespace BrinoLin.Components.FunctionManager
       transition = new Transition(guardGetServiceSucceed, stateSubscription);
       transition.Actions.Add(actionSubscribeRequest);
       source.Transitions.Add((Int32)Required.DeviceApplicationServer.GetServiceResponse, transition);
-      // A failed port open leaves through ShowErrorMessageResponse, not OpenPortResponse, so the
-      // failure guard is evaluated against a different signal than the success guard.
+      // A failed port open leaves through OpenPortResponse, the same signal as the success path,
+      // and the failure guard selects this transition.
       source = stateOpeningPort;
       transition = new Transition(guardOpenPortFailed, stateOpenPortFailed);
       transition.Actions.Add(actionShowErrorMessageRequest);
-      source.Transitions.Add((Int32)Required.MessagingService.ShowErrorMessageResponse, transition);
+      source.Transitions.Add((Int32)Required.DeviceApplicationServer.OpenPortResponse, transition);
       source = stateGettingService;
       transition = new Transition(guardGetServiceFailed, stateGetServiceFailed);
       transition.Actions.Add(actionShowErrorMessageRequest);
-      source.Transitions.Add((Int32)Required.MessagingService.ShowErrorMessageResponse, transition);
+      source.Transitions.Add((Int32)Required.DeviceApplicationServer.GetServiceResponse, transition);
       source = stateSubscription;
       transition = new Transition(guardSubscribtionFailed, stateSubscriptionFailed);
       transition.Actions.Add(actionShowErrorMessageRequest);
@@ -356,10 +356,10 @@ namespace BrinoLin.Components.FunctionManager
       transition = new Transition(stateClosingPort);
       transition.Actions.Add(actionClosePortRequest);
       source.Transitions.Add((Int32)Required.DeviceApplicationServer.ReleaseServiceResponse, transition);
-      source = stateGettingService;
-      transition = new Transition(guardGetServiceFailed, stateClosingPort);
+      source = stateGetServiceFailed;
+      transition = new Transition(stateClosingPort);
       transition.Actions.Add(actionClosePortRequest);
-      source.Transitions.Add((Int32)Required.DeviceApplicationServer.ReleaseServiceResponse, transition);
+      source.Transitions.Add((Int32)Required.MessagingService.ShowErrorMessageResponse, transition);
       // After an open-port failure no port is held, so the machine goes straight to stateFinal
       // once the error message is answered.
       source = stateOpenPortFailed;
