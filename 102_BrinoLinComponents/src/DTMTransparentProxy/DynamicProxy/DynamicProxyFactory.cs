@@ -170,20 +170,23 @@ namespace BrinoLin.Components.DTMTransparentProxy.DynamicProxy
 
                 compiledDynamicAssemby = DynamicProxyFactory.Compile(interfacesCode);
                 
-                // Two threads can both miss the cache; the second Add then throws for the
-                // duplicate key.
+                // Two threads can both miss the cache; the later one then uses the assembly
+                // already stored.
                 lock (_lockObject)
                 {
-                    _compiledDynamicAssemblies.Add(key, compiledDynamicAssemby);
+                    if (_compiledDynamicAssemblies.ContainsKey(key))
+                        compiledDynamicAssemby = _compiledDynamicAssemblies[key] as Assembly;
+                    else
+                        _compiledDynamicAssemblies.Add(key, compiledDynamicAssemby);
                 }
             }
             return compiledDynamicAssemby;
         }
 
         /// <summary>
-        /// Normalizes the list so that order and case do not create extra cache entries, e.g.
-        /// "IDtmChannel;IDtmParameter" and "idtmparameter;idtmchannel" both become
-        /// "idtmchannel;idtmparameter".
+        /// Normalizes the list so that order does not create extra cache entries, e.g.
+        /// "IDtmChannel;IDtmParameter" and "IDtmParameter;IDtmChannel" both become
+        /// "IDtmChannel;IDtmParameter".
         /// </summary>
         private static string GetKey(string supFDT12Supported)
         {
@@ -196,7 +199,7 @@ namespace BrinoLin.Components.DTMTransparentProxy.DynamicProxy
 
             // Trim applies only to the whole string, so spaces around inner entries still change
             // the key even though they yield the same code.
-            string[] sorted = supFDT12Supported.Trim().ToLower().Split(';');
+            string[] sorted = supFDT12Supported.Trim().Split(';');
             Array.Sort(sorted);
 
             string result = string.Empty;
