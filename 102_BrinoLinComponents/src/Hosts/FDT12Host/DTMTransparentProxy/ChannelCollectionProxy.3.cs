@@ -19,7 +19,7 @@ namespace BrinoLin.Components.Hosts.FDT12Host.DTMTransparentProxy
 {
 	[ComVisible(true)]
 	
-	public class ChannelCollectionProxy
+	public partial class ChannelCollectionProxy
 		: MarshalByRefObject, Jigfdt.Fdt100.IFdtChannelCollection, IEnumerable, IDisposable
 	{
 		#region -- Private vars -----------------------------------------
