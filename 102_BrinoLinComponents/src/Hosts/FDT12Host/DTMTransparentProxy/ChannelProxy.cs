@@ -258,9 +258,9 @@ namespace BrinoLin.Components.Hosts.FDT12Host.DTMTransparentProxy
         //-- --------------------------------------------------------------------------------- --//
         bool IProxyControlManagement.CreateControlModule(int controlModuleHandle, string invokeId, object ctrl, string xmlFunctionInformation, string remotingChannelUrl)
         {
-            // Starts as true, so true is returned when the host check fails. It also stays true
+            // Starts as false, so false is returned when the host check fails. It also stays false
             // when the invoke or the cast below throws, because the assignment never happens.
-            bool init = true;
+            bool init = false;
             
             if (_RuntimeInformation.CheckFDTHost(true, true, false))
             {
