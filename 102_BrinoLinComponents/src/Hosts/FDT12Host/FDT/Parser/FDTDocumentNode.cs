@@ -134,7 +134,7 @@ namespace BrinoLin.Components.Hosts.FDT12Host.FDT.Parser
         /// <returns>A list of children nodes</returns>
         public FDTDocumentNode[] GetChildNodes()
         {
-            return _NodesReader.GetChildNodes(this, true, false);
+            return _NodesReader.GetChildNodes(this, true, true);
         }
 
         /// <summary>
