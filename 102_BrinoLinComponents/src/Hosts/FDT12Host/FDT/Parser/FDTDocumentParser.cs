@@ -167,8 +167,10 @@ namespace BrinoLin.Components.Hosts.FDT12Host.FDT.Parser
                 }
 
                 Stack parentsStack = new Stack();
-                while (xmlReader.Read())
+                bool nextAlreadyRead = false;
+                while (nextAlreadyRead || xmlReader.Read())
                 {
+                    nextAlreadyRead = false;
                     switch (xmlReader.NodeType)
                     {
                         case XmlNodeType.Element:
@@ -186,6 +188,7 @@ namespace BrinoLin.Components.Hosts.FDT12Host.FDT.Parser
                             if (node == null)
                             {
                                 string extraStr = xmlReader.ReadOuterXml();
+                                nextAlreadyRead = true;
                                 // When an unknown element is the document root, the parent is null
                                 // and this throws. The parser then wraps that exception with the
                                 // line number.
@@ -196,7 +199,7 @@ namespace BrinoLin.Components.Hosts.FDT12Host.FDT.Parser
                                 firstReadNode = node;
                             }
 
-                            if (xmlReader.HasAttributes)
+                            if (node != null && xmlReader.HasAttributes)
                             {
                                 for (int attrIdx = 0; attrIdx < xmlReader.AttributeCount; attrIdx++)
                                 {
