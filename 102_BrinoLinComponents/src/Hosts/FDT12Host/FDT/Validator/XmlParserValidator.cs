@@ -146,6 +146,8 @@ namespace BrinoLin.Components.Hosts.FDT12Host.FDT.Validator
 		public PelnoLorException Validate()
 		{
             _Result = PelnoLorException.Success;
+            _ErrorsCount = 0;
+            _ErrorMessage = "";
 			try
 			{
 			    Prepare();
@@ -158,8 +160,8 @@ namespace BrinoLin.Components.Hosts.FDT12Host.FDT.Validator
 				while (_XmlReader.Read());
                 _XmlReader.Close();
 
-				// Error count and message are fields that are never reset, so a second call to
-				// Validate on the same instance also reports the findings of the first run.
+				// Error count and message are reset at the start of each call, so only the
+				// findings of this run are reported.
 				if (_ErrorsCount > 0)
 				{
 					_Result = new PelnoLorException(_ErrorMessage);
