@@ -95,7 +95,7 @@ namespace BrinoLin.Tools.DasConfigTool
 		{
 			// A missing strong name only logs an error; the analysis still continues and produces
 			// output.
-			if (assy.GetName().GetPublicKeyToken() == null)
+			if (assy.GetName().GetPublicKeyToken() == null || assy.GetName().GetPublicKeyToken().Length == 0)
 			{
 				LogMessage(LogSeverity.Error, "A DAM must have a strong name");
 			}
