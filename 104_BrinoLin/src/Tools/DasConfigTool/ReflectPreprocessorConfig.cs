@@ -678,15 +678,20 @@ namespace BrinoLin.Tools.DasConfigTool
 
                                         preprocessorConfig.Defines.DefineXMLCollection.Add(defXMLConnection);
 
-                                        // t_FunctionManager is added directly to
-                                        // RequiredModuleTypes, not to _requiredModuleTypes. A
-                                        // later ReflectTypesPreprocessor call on a referenced
-                                        // library rebuilds that list from _requiredModuleTypes,
-                                        // which drops this entry.
+                                        // t_FunctionManager is added to RequiredModuleTypes
+                                        // and to _requiredModuleTypes, so a later
+                                        // ReflectTypesPreprocessor call on a referenced
+                                        // library keeps this entry when it rebuilds that list.
                                         bool contains = preprocessorConfig.RequiredModuleTypes.RequiredCollection.Contains(_PreprocessorConfigt_FunctionManager);
                                         if (!contains)
                                         {
                                             preprocessorConfig.RequiredModuleTypes.Add(_PreprocessorConfigt_FunctionManager);
+                                        }
+                                        if (!_requiredModuleTypes.ContainsKey(_PreprocessorConfigt_FunctionManager))
+                                        {
+                                            tDefine fmReq = new tDefine();
+                                            fmReq.Name = _PreprocessorConfigt_FunctionManager;
+                                            _requiredModuleTypes.Add(_PreprocessorConfigt_FunctionManager, fmReq);
                                         }
 
                                         // Only the first PortAlias key with a non-empty value
@@ -763,13 +768,19 @@ namespace BrinoLin.Tools.DasConfigTool
                                 preprocessorConfig.Defines.DefineXMLCollection.Add(connectionDef);
 
 
-                                // As with the FunctionManager, this entry goes straight into
-                                // RequiredModuleTypes and is dropped if a later
-                                // ReflectTypesPreprocessor call rebuilds that list.
+                                // As with the FunctionManager, this entry goes into
+                                // RequiredModuleTypes and _requiredModuleTypes, so it is kept if a
+                                // later ReflectTypesPreprocessor call rebuilds that list.
                                 bool contains = preprocessorConfig.RequiredModuleTypes.RequiredCollection.Contains(_PreprocessorConfigt_OneClickPrintManager);
                                 if (!contains)
                                 {
                                     preprocessorConfig.RequiredModuleTypes.Add(_PreprocessorConfigt_OneClickPrintManager);
+                                }
+                                if (!_requiredModuleTypes.ContainsKey(_PreprocessorConfigt_OneClickPrintManager))
+                                {
+                                    tDefine ocpReq = new tDefine();
+                                    ocpReq.Name = _PreprocessorConfigt_OneClickPrintManager;
+                                    _requiredModuleTypes.Add(_PreprocessorConfigt_OneClickPrintManager, ocpReq);
                                 }
                                 hasOcpPrintableModule = true;
                                 break;
@@ -1063,15 +1074,14 @@ namespace BrinoLin.Tools.DasConfigTool
                     ReflectPortPreprocessor(classType, preprocessorConfig);
                 }
             }
-            // BASIC is added once, for the main library only. Because _requiredModuleTypes is a
-            // Hashtable, Add throws if BASIC is already a key, for example from a
-            // RequiredModuleAttribute of that name.
+            // BASIC is added once, for the main library only. If BASIC is already a key, for
+            // example from a RequiredModuleAttribute of that name, its entry is replaced.
             if (isMainDll)
             {
                 // Add BASIC to RequiredModuleTypes in the end....
                 tDefine req = new tDefine();
                 req.Name = _PreprocessorConfigBASIC;
-                _requiredModuleTypes.Add(_PreprocessorConfigBASIC, req);
+                _requiredModuleTypes[_PreprocessorConfigBASIC] = req;
             }
             // sort the requiredModuleTypes alphabetically and add them
             string[] requiredModuleTypesKeys = new string[_requiredModuleTypes.Count];
@@ -1225,7 +1235,7 @@ namespace BrinoLin.Tools.DasConfigTool
                     // The module type is recorded once, however many required services point at
                     // it. ReflectTypesPreprocessor later writes it to RequiredModuleTypes in
                     // sorted order.
-                    if (req == null)
+                    if (req == null && !_requiredModuleTypes.ContainsKey(SupposedProviderModuleType))
                     {
                         req = new tDefine();
                         req.Name = SupposedProviderModuleType;
