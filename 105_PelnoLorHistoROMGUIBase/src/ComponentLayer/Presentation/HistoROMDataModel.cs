@@ -46,8 +46,8 @@ namespace PelnoLor.HistoROM.GUI.Base.ComponentLayer.Presentation
             {
                 
                 // Reads the container stored by the last update. Events-only mode gets the event
-                // list help, any other mode the full help.
-                if (container.IsEventsOnlyMode == false)
+                // list help, any other mode or no container yet the full help.
+                if (container == null || container.IsEventsOnlyMode == false)
                 {
                     return "HistoRomHelp";
                 }
