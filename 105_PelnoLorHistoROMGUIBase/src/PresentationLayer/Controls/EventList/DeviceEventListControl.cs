@@ -516,6 +516,13 @@ namespace PelnoLor.HistoROM.GUI.Base.PresentationLayer.Controls.EventList
       string[] splitNewValueContent = newValue.Split(Environment.NewLine.ToCharArray());
       
       int numberNodes = splitOldValueContent.Length >= splitNewValueContent.Length ? splitOldValueContent.Length : splitNewValueContent.Length;
+
+      ArrayList valueNodeList = onlyDescriptionsNodes[repository.SequenceID] as ArrayList;
+      if(valueNodeList == null)
+      {
+        valueNodeList = new ArrayList();
+        onlyDescriptionsNodes[repository.SequenceID] = valueNodeList;
+      }
       
       for(int i=1; i<numberNodes;i++)
       {
@@ -529,11 +536,13 @@ namespace PelnoLor.HistoROM.GUI.Base.PresentationLayer.Controls.EventList
                               " ", " ", " ", " ", " ", 
                               " "," "," "," "," ",oldValueTmpStr, newValueTmpStr
                             };
-          // These rows are not recorded in onlyDescriptionsNodes, so
-          // ActualizeNodesWithOnlyDescription does not change their visibility.
+          // These rows are recorded in onlyDescriptionsNodes, so
+          // ActualizeNodesWithOnlyDescription changes their visibility too.
           TreeListNode node = AppendNode(values, null);
           repository.AutomationID = string.Format("{0}.RepositoryItem.{1}", AutomationID, repository.UniqueId);
           node.Visible = true;
+
+          valueNodeList.Add(node);
         }
       }
     }
