@@ -247,7 +247,7 @@ namespace PelnoLor.BO.Common.Data.Access
             }
             // This removes the queue entry added before forwarding, using the identical key. It
             // runs on both the suspended and the immediate-answer path.
-            _owner.RemoveRequestFromQueue("ProxyReadDataObjectsRequest" + context.RequestIdentifier);
+            _owner.RemoveRequestFromQueue("ProxyReadDataObjectsRequest" + V1);
 
             V0 = (global::BrinoLin.Services.Implementation.Clients.Application.DataAccess.DataAccessService.DataAccessClientData.ReadDataObjectsResponse)context.ExecutionResult.Result;
             if (!V0.IsSuccessful())
