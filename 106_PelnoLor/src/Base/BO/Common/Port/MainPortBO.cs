@@ -70,7 +70,9 @@ namespace PelnoLor.Base.BO.Common.Port {
         public override void Activating(int requestId) {
 
             // bind ResourceManager and (automation mode specific) FunctionExecutionManager
-            Manager.ResourceManager = ResourceManager;
+            if (Manager != null) {
+                Manager.ResourceManager = ResourceManager;
+            }
         }
 
         /// <summary>
