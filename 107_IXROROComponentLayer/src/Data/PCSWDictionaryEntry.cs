@@ -28,8 +28,7 @@ namespace IXRORO.ComponentLayer.Data
 		/// </summary>
 		public PCSWDictionaryEntry()
 		{
-			// Equals and GetHashCode dereference key and value, so an entry built this way throws
-			// in those calls until both are set.
+			// Equals and GetHashCode treat a null key or value as an ordinary value.
 			this.key   = null;
 			this.value = null;
 		}
@@ -74,10 +73,9 @@ namespace IXRORO.ComponentLayer.Data
 			if (result)
 			{
 				PCSWDictionaryEntry right = (PCSWDictionaryEntry)obj;
-				// A null key or value on the other entry throws here instead of comparing as
-				// unequal.
-				result = right.key.Equals(this.key);
-				result = result && right.value.Equals(this.value);
+				// A null key or value compares equal only to another null.
+				result = object.Equals(right.key, this.key);
+				result = result && object.Equals(right.value, this.value);
 			}
 			return result;
 		}
@@ -91,7 +89,7 @@ namespace IXRORO.ComponentLayer.Data
 		{
 			// Because XOR is symmetric, swapping key and value gives the same hash, and equal key
 			// and value hash to 0.
-			return (this.key.GetHashCode() ^ this.value.GetHashCode());
+			return ((this.key == null ? 0 : this.key.GetHashCode()) ^ (this.value == null ? 0 : this.value.GetHashCode()));
 		}
 		#endregion
 
