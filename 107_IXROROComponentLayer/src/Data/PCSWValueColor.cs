@@ -36,7 +36,7 @@ namespace IXRORO.ComponentLayer.Data
 		/// Copy constructor.
 		/// </summary>
 		/// <param name="source">A reference to the right object instance.</param>
-		public PCSWValueColor(PCSWValueList source)
+		public PCSWValueColor(PCSWValueColor source)
 			: base(source)
 		{
 		}
