@@ -22,7 +22,8 @@ namespace IXRORO.ComponentLayer.Data.Processors {
         /// Used as the length of header plus CRC in the stream. Payload data always starts at this
         /// offset, and loading requires the input to be strictly longer than it.
         /// </summary>
-        private const int totalNumberBytesHeader = (numberBytesFirmwareVersion +
+        private const int totalNumberBytesHeader = (3 + // file type, file version and protocol
+                                                    numberBytesFirmwareVersion +
                                                     numberBytesManufacturer +
                                                     numberBytesDeviceRevsion +
                                                     numberBytesDeviceID +
