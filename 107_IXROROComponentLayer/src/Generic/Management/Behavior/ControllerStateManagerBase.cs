@@ -114,6 +114,9 @@ namespace IXRORO.ComponentLayer.Generic.Management.Behavior
 				case StateIconIdentifier.Filter:
 				case StateIconIdentifier.Config:
 				case StateIconIdentifier.HasChanged:
+				case StateIconIdentifier.RoOk:
+				case StateIconIdentifier.RoNr:
+				case StateIconIdentifier.Locked:
 					result = this.AddResource(resId, resImage, toolTip);
 					break;
 				default:
