@@ -162,12 +162,19 @@ namespace BrinoLin.Extension.Frameworks.DataObjects {
                 // calling ExecutionFinishedWithSuccess or ExecutionFinishedWithError sees
                 // Executing and is accepted.
                 if(cmdValue.State == ECommandState.Start) {
+                    // Checked before Executing is stored, so a failed check leaves the command
+                    // in its last state and it can be started again.
+                    DbC.Assert(this, _ExecuteCommandEvent != null, "Command fired but noone cared");
                     // Our commands are always fully automatic: write true => command is executed and result is available immediately.
                     base.SetVariantValue(new CommandValue(ECommandState.Active, cmdValue.Argument), flagsToSet, flagsToReset | EDataObjectFlags.None);
-                    DbC.Assert(this, _ExecuteCommandEvent != null, "Command fired but noone cared");
                     // The handler runs synchronously inside the write, so on return the command
                     // may already be Finished or Error.
-                    _ExecuteCommandEvent(this, cmdValue.Argument);
+                    ExecuteCommandDelegate handler = _ExecuteCommandEvent;
+                    if(handler != null) {
+                        handler(this, cmdValue.Argument);
+                    } else {
+                        ExecutionFinishedWithSuccess();
+                    }
                 } else {
                     // Publishing is suppressed for every stored value, not only for Executing.
                     base.SetVariantValue(value, flagsToSet, flagsToReset | EDataObjectFlags.None);
