@@ -454,6 +454,10 @@ namespace BrinoLin.Extension.Frameworks.DataObjects.Communication.Implementation
 						// Only unsynchronized members stay here, so the caller can read them
 						// before writing. The out value stays null when every missing member was
 						// synchronized.
+						if (missingDataObjects != null)
+						{
+							missingAddrs.InsertRange(0, missingDataObjects);
+						}
 						missingDataObjects = (IDataObjectBase[]) missingAddrs.ToArray(typeof (IDataObjectBase));
 
 						if (missingDataObjects != null)
