@@ -481,9 +481,9 @@ namespace BrinoLin.Extension.Frameworks.DataObjects.Communication.Implementation
 				return;
 			}
 
-			// Checked while this sequence still counts in _runningSequences. See Communicating for
-			// why that count must exceed one.
-			checkContinueWaitingSequences = ClosingCommunication && !Communicating;
+			// Checked while this sequence still counts in _runningSequences, so a count of one
+			// means no other sequence is running.
+			checkContinueWaitingSequences = ClosingCommunication && _openRequests <= 0 && _runningSequences <= 1;
 			if (checkContinueWaitingSequences)
 			{
 				// Just return after all other communications are finished (open asynchronous requests)
@@ -673,7 +673,7 @@ namespace BrinoLin.Extension.Frameworks.DataObjects.Communication.Implementation
 				return;
 			}
 					
-			checkContinueWaitingSequences = ClosingCommunication && !Communicating;
+			checkContinueWaitingSequences = ClosingCommunication && _openRequests <= 0 && _runningSequences <= 1;
 			if (checkContinueWaitingSequences)
 			{
 				// Just return after all other communications are finished (open asynchronous requests)
@@ -865,7 +865,6 @@ namespace BrinoLin.Extension.Frameworks.DataObjects.Communication.Implementation
 				if (response.IsSuccessful())
 				{
 					IncreaseTransactionCounter();
-					retries = _writeRetriesMax;
 				}
 				else
 				{
@@ -969,6 +968,10 @@ namespace BrinoLin.Extension.Frameworks.DataObjects.Communication.Implementation
 										}
 										else
 											{
+												exc = new DeviceResponseErrorException(
+												      	"Transaction error during reading PBDT",
+												      	extractResult.Exception
+												      	);
 												retries = _writeRetriesMax;
 											}
 								}
@@ -1081,7 +1084,7 @@ namespace BrinoLin.Extension.Frameworks.DataObjects.Communication.Implementation
 				DbC.Assert(this,!exc.IsSuccess(), "no data with success is not possible");
 			}
 
-			checkContinueWaitingSequences = ClosingCommunication && !Communicating;
+			checkContinueWaitingSequences = ClosingCommunication && _openRequests <= 0 && _runningSequences <= 1;
 			if (checkContinueWaitingSequences)
 			{
 				// Just return after all other communications are finished (open asynchronous requests)
@@ -1432,7 +1435,7 @@ namespace BrinoLin.Extension.Frameworks.DataObjects.Communication.Implementation
 			}
 
 			_lastProgress.Remove(handle);
-			checkContinueWaitingSequences = ClosingCommunication && !Communicating;
+			checkContinueWaitingSequences = ClosingCommunication && _openRequests <= 0 && _runningSequences <= 1;
 			if (checkContinueWaitingSequences)
 			{
 				// Just return after all other communications are finished (open asynchronous requests)
@@ -1714,10 +1717,9 @@ namespace BrinoLin.Extension.Frameworks.DataObjects.Communication.Implementation
 		{
 			get
 			{
-				// The threshold is above one because a finishing sequence asks this before it
-				// decrements _runningSequences. With only that caller left the count is 1, and
-				// nothing else is communicating.
-				return _openRequests > 0 || _runningSequences > 1;
+				// A finishing sequence checks the counters itself before it decrements
+				// _runningSequences, because it still counts itself at that point.
+				return _openRequests > 0 || _runningSequences > 0;
 			}
 		}
 		#endregion
