@@ -442,9 +442,9 @@ namespace BrinoLin.Extension.Frameworks.DataObjects.Communication.Implementation
 				{
 					// Readable -> Read:
 					actualReadItems[j] = master;
-					// map links a session index to a request index. Example: session objects 0, 1
-					// and 2 where 1 is not applicable give map {0→0, 2→1}.
-					map[i] = j;
+					// map links a request index to a session index. Example: session objects 0, 1
+					// and 2 where 1 is not applicable give map {0→0, 1→2}.
+					map[j] = i;
 					j++;
 				}
 				else
@@ -489,9 +489,8 @@ namespace BrinoLin.Extension.Frameworks.DataObjects.Communication.Implementation
 					for(int i=0; i < responseReadValues.Length; i++)
 					{
 						var value = responseReadValues[i];
-						// The map is looked up with the response index i, but the map's keys are
-						// session indexes. With the example above, response index 1 finds no key,
-						// and the cast from null fails.
+						// The map is looked up with the response index i and gives the session
+						// index the value belongs to.
 						var masterindex = (int) map[i];
 						masterObjects[masterindex] = new DataObjectValue(sessionObjects[masterindex], value.Value);
 					}
