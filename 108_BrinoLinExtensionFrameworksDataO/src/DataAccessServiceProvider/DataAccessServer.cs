@@ -420,10 +420,10 @@ namespace BrinoLin.Extension.Frameworks.DataObjects.DataAccessServiceProvider
 				{
 					if(dataObjects[i]!=null)
 					{
-						// Device-stored values have already gone out through
-						// Sequence_WriteAllDeviceParametersToTheDevice, so only local values are
-						// written here.
-						if(!dataObjects[i].StorageTargetIsDevice)
+						// With an explicit communication server, device-stored values have already
+						// gone out through Sequence_WriteAllDeviceParametersToTheDevice, so only
+						// local values are written here.
+						if(!_useExplicitCommunicationServer || !dataObjects[i].StorageTargetIsDevice)
 						{
 							BrinoLinException writeResult = WriteDataObject(writeRequests[i].DataObjectReference, writeRequests[i].Value);
 							if(writeResult != BrinoLinException.Success)
