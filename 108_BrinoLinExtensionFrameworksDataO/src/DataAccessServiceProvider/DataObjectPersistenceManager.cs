@@ -290,17 +290,22 @@ namespace BrinoLin.Extension.Frameworks.DataObjects.DataAccessServiceProvider
 			// While the flag is set, TreeEvent ignores the change events the loader raises, so
 			// loading does not count as a user edit.
 			_tree.BeginTransaction();
-			// If the loader throws, the flag stays set and EndTransaction is never called, so
-			// later tree events are ignored.
+			// If the loader throws, the flag is still cleared and EndTransaction still called, so
+			// later tree events are evaluated.
 			_transactionInProgress = true;
+			try
+			{
            
-			PersistenceLoader loader = new PersistenceLoader(_tree);
-			loader.Load(doc.DocumentElement);
-
-			_transactionInProgress = false;
-			// The flag is cleared before EndTransaction, so events raised when the transaction
-			// ends are evaluated again.
-			_tree.EndTransaction();
+				PersistenceLoader loader = new PersistenceLoader(_tree);
+				loader.Load(doc.DocumentElement);
+			}
+			finally
+			{
+				_transactionInProgress = false;
+				// The flag is cleared before EndTransaction, so events raised when the transaction
+				// ends are evaluated again.
+				_tree.EndTransaction();
+			}
 
 			performanceLogger.Stop();
 			performanceLogger.LogStopwatch("apply of persistency XML-DOM");
