@@ -68,6 +68,7 @@ namespace BrinoLin.Extension.Frameworks.DataObjects.DataAccessServiceProvider
 
         private Hashtable _session2MasterMap = new Hashtable();
         private Hashtable _master2SessionMap = new Hashtable();
+        private Hashtable _readOnlySession2MasterMap = new Hashtable();
 
         private bool _frozen = false;
         private SessionType _sessionType;
@@ -308,13 +309,15 @@ namespace BrinoLin.Extension.Frameworks.DataObjects.DataAccessServiceProvider
                         }
                         if (reason.ValueWritten)
                         {
-                            // The master is held in _preventRecursion while the session value is
-                            // set, so the write it echoes back to SessionObserver is neither
-                            // marked as a user change nor sent back to the master.
+                            // The master and the session object are held in _preventRecursion while
+                            // the session value is set, so the write it echoes back to SessionObserver
+                            // is neither marked as a user change nor sent back to the master.
                             if (!_preventRecursion.Contains(masterDataObject))     //this eliminates that changes from DataAccess (that might not also change the variant value) do not mark the object changed !
                             {
                                 _preventRecursion.Add(masterDataObject);
+                                _preventRecursion.Add(sessionDataObject);
                                 sessionDataObject.SetSessionManagementVariantValue(masterDataObject.VariantValue, flagsToSet, flagsToReset);
+                                _preventRecursion.Remove(sessionDataObject);
                                 _preventRecursion.Remove(masterDataObject);
                             }
                         }
@@ -371,6 +374,10 @@ namespace BrinoLin.Extension.Frameworks.DataObjects.DataAccessServiceProvider
                     dataObjects[old.Length] = session;
                     _master2SessionMap[master] = dataObjects;
                 }
+            }
+            else
+            {
+                _readOnlySession2MasterMap[session] = master;
             }
 
             // Refresh requests are made for parameters with refresh enabled, not for attributes;
@@ -486,6 +493,15 @@ namespace BrinoLin.Extension.Frameworks.DataObjects.DataAccessServiceProvider
                 }
                 
             }
+            foreach (BrinoLin.Extension.Interfaces.Frameworks.DataObjects.Framework.IDataObjectBase session in _readOnlySession2MasterMap.Keys)
+            {
+                session.MasterDataObject = null;
+                if (!session.IsAttribute && session.RefreshEnabled)
+                {
+                    (_readOnlySession2MasterMap[session] as BrinoLin.Extension.Interfaces.Frameworks.DataObjects.Framework.IDataObjectBase).NoRefreshDesired();
+                }
+            }
+            _readOnlySession2MasterMap.Clear();
             _master2SessionMap.Clear();
             _session2MasterMap.Clear();
         }
