@@ -199,6 +199,7 @@ namespace BrinoLin.Extension.Frameworks.DataObjects.DataAccessServiceProvider
     /// </summary>
     private void StartObserveInternal(IDictionary sourceDestinationDictionary, IDataObjectToplevelTreenode targetTree)
     {
+        _treeNode = targetTree;
         // Register subscriber
         foreach(string LocalObjId in sourceDestinationDictionary.Keys)
         {
