@@ -150,7 +150,7 @@ namespace BrinoLin.Extension.Frameworks.DataObjects.DataAccessServiceProvider
 			}
 			// A value written by a client through the session is passed on to the master attribute
 			// with the same BaseName, so the master's subscribers are notified too.
-			if (reason.ValueWrittenByServiceClient)
+			if (reason.ValueWrittenByServiceClient && _master != null)
 			{ // forward new value to the master tree
 				IAttribute att = 
 					(_master.FindDataObject(sender.BaseName));
@@ -215,9 +215,13 @@ namespace BrinoLin.Extension.Frameworks.DataObjects.DataAccessServiceProvider
 			{
 				if (!_disposed)
 				{
-					// The session handler is detached first, so no tree events reach this instance
+					// The session and master handlers are detached first, so no tree events reach this instance
 					// while its parts are torn down.
 					_session.TreeElementEvent -=new DataObjectTreeElementEventDelegate(_session_TreeElementEvent);
+					if (_master != null)
+					{
+						_master.TreeElementEvent -= new DataObjectTreeElementEventDelegate(_master_TreeElementEvent);
+					}
 					_sessionManager.Dispose();
 					_session = null;
 					_sessionManager = null;
