@@ -146,7 +146,7 @@ namespace BrinoLin.Extension.Frameworks.DataObjects.DataAccessServiceProvider
 			// An abort during a running sequence is only flagged here. That sequence reports it
 			// when it finishes, through HandleAbort. When nothing is running, the client is told
 			// at once and the transfer falls back to Initial.
-			_aborted = true;
+			_aborted = _state != PBDTState.Initial;
 			if(_state == PBDTState.ParameterBlockDataTransfer_Idle)
             {
             	_client.BlockDataAbortNotification(result, _handle);
@@ -477,6 +477,12 @@ namespace BrinoLin.Extension.Frameworks.DataObjects.DataAccessServiceProvider
 						break;
 					}
 
+					if(_state == PBDTState.ParameterBlockDataTransfer_Communicating)
+					{
+						result = new CommunicationLockedParameterBlockDataTransferException("Another read or write request is still executing.");
+						Log.Error(this, "Another read or write request is still executing.");
+						break;
+					}
 					
 					_state = PBDTState.ParameterBlockDataTransfer_Communicating;
 					
