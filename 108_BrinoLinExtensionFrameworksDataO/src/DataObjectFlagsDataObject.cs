@@ -223,8 +223,8 @@ namespace BrinoLin.Extension.Frameworks.DataObjects
                 ToBeWritten = parent.Flags.ToBeWritten;
                 WriteError = parent.Flags.WriteError;
                 IsNotApplicable = parent.Flags.IsNotApplicable;
-                // Takes the parent's user-level handling state, not its validity state.
-                IsUserLevelValidityFalse = parent.IsUserLevelHandlingFalse;
+                // Takes the parent's user-level validity state.
+                IsUserLevelValidityFalse = parent.IsUserLevelValidityFalse;
                 IsVisible = parent.IsVisible;
                 IsDAReadable = parent.IsDAReadable;
             }
