@@ -36,7 +36,7 @@ namespace BrinoLin.Extension.Frameworks.DataObjects.Filters
       DbC.Require(this, input != null, "Reverse: Input object type incorrect");
 
       // A factor of 0 makes the quotient infinite or NaN before the cast to UInt16.
-      return new U16Value((UInt16)(input.Value / _scalingFactor));
+      return new U16Value((UInt16)Math.Round(input.Value / _scalingFactor));
     }
 
     public override Type InputType
