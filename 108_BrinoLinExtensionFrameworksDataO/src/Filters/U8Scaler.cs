@@ -34,7 +34,7 @@ namespace BrinoLin.Extension.Frameworks.DataObjects.Filters
             DbC.Require (this, input != null, "Forward: Input object type incorrect");
             // The product is cast to byte, which cuts off the fraction. For example 10 * 1.5 gives
             // 15, and 3 * 0.5 gives 1.
-            return new U8Value ((byte) (input.Value * this._scalingFactor));
+            return new U8Value (checked ((byte) (input.Value * this._scalingFactor)));
         }
 
         public override BrinoLinValue Reverse (BrinoLinValue value)
