@@ -45,7 +45,7 @@ namespace BrinoLin.Extension.Frameworks.DataObjects.Filters
         {
             get
             {
-                return typeof (ByteArrayValue);
+                return typeof (StringValue);
             }
         }
 
