@@ -72,6 +72,8 @@ namespace BrinoLin.Extension.Frameworks.DataObjects.Framework
 
       // Enter recursion
       _writingVariantValue = true;
+      try
+      {
 
       // The old value is read before the children are written, so the change check compares the
       // whole record before and after the write.
@@ -99,8 +101,12 @@ namespace BrinoLin.Extension.Frameworks.DataObjects.Framework
       // Write check will be deferred to node position that checks subnodes
       WriteChecksAndFireObservers(!oldValue.Equals(value), flags.Value, flagsToSet, flagsToReset);
 
-      // Leave recursion
-      _writingVariantValue = false;
+      }
+      finally
+      {
+        // Leave recursion
+        _writingVariantValue = false;
+      }
     }
 
     /// <summary>
