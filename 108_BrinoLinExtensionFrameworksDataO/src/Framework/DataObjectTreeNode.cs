@@ -559,10 +559,9 @@ namespace BrinoLin.Extension.Frameworks.DataObjects.Framework
             DbC.Require(this, (node != null), "Subnode cannot be null");
             node.Parent = this;
             _subnodes.Add(node);
-            // Adding to the cache with Hashtable.Add throws when the name is already present, so
-            // two direct subnodes cannot share a name, and a name already cached as a deeper
-            // result or as missing also blocks the add.
-            _FoundSubnodes.Add(node.Name, node);
+            // The cache entry for the name is set to the new subnode, replacing any entry already
+            // cached for that name as a deeper result or as missing.
+            _FoundSubnodes[node.Name] = node;
             if (node is DataObjectTreeNode)
             {
                 // A subnode must have an empty lookup cache when it is attached, because from now
