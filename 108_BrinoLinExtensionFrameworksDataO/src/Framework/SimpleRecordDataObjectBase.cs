@@ -88,6 +88,8 @@ namespace BrinoLin.Extension.Frameworks.DataObjects.Framework
 
       // Enter recursion
       _writingVariantValue = true;
+      try
+      {
 
       // The old value is taken before the children are written, so the change check compares the
       // record before and after the write.
@@ -113,8 +115,12 @@ namespace BrinoLin.Extension.Frameworks.DataObjects.Framework
       // Write check will be deferred to node position that checks subnodes
       WriteChecksAndFireObservers(!oldValue.Equals(value), flags.Value, flagsToSet, flagsToReset);
 
-      // Leave recursion
-      _writingVariantValue = false;
+      }
+      finally
+      {
+        // Leave recursion
+        _writingVariantValue = false;
+      }
     }
 
     /// <summary>
