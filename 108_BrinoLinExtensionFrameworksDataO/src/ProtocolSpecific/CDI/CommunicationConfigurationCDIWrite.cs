@@ -54,7 +54,7 @@ namespace BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.CDI
             CDITransactionRequest transactionRequest = null;
             // The value is reversed before the mask is applied and reversed back after, so the
             // mask lines up with the value in the opposite byte order.
-            byte[] valueBytes = Swap(GetUnmaskedValue(Swap((value as ByteArrayValue).Value)));
+            byte[] valueBytes = value == null ? new byte[0] : Swap(GetUnmaskedValue(Swap((value as ByteArrayValue).Value)));
 
             // Two ID bytes mean a short address and six mean a long one. The command type is still
             // named ShortRead or LongRead; only the data attached makes it a write.
