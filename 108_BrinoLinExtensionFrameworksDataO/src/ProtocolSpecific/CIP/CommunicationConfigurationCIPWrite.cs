@@ -107,7 +107,10 @@ namespace BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.CIP
 				DbC.Fail(this,
 					string.Format("Length of data in transaction must be {0} bytes: {1}", bytesOriginal.Length, rawTransaction));
 			for (int i = 0; i < bytesOriginal.Length; i++)
-				bytesOriginal[i] |= rawTransaction.CommunicationData.byteArray[i];
+			{
+				byte m = (Mask == null) ? (byte)0xFF : Mask[i];
+				bytesOriginal[i] = (byte)((rawTransaction.CommunicationData.byteArray[i] & ~m) | (bytesOriginal[i] & m));
+			}
 
 			return new DataExchangeRequest(null, null, ServiceCode, Address, new CommunicationData(bytesOriginal));
 		}
