@@ -37,7 +37,7 @@ namespace BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.CIP.EDSFile
 			int len = 0;
 			switch(type)
 			{
-				case 0x01:
+				case 0x00:
 					// A simple data segment counts its length in 16-bit words; for example, a
 					// length byte of 3 gives a 6-byte payload and a total length of 8.
 					len = lenbyte * 2;
