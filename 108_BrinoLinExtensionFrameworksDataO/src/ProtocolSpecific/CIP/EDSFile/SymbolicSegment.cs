@@ -44,13 +44,14 @@ namespace BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.CIP.EDSFile
       int totalsize = 0;
       int totallength = 1;
 
-      // ASCII path: totallength stays 1 and does not add the symbol bytes, unlike the extended
+      // ASCII path: totallength adds the symbol bytes to the header, like the extended
       // path.
       if ( length > 0)
       {
         valueType = eSymbolType.ASCII;
         shiftorset = 1;
         totalsize = length;
+        totallength += totalsize;
       } else
       {
         totallength ++;
