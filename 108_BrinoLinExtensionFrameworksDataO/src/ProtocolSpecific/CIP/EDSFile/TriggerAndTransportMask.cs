@@ -91,10 +91,9 @@ namespace BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.CIP.EDSFile
 
       ListenOnly = ((((_value & 0x01000000)==0) ? 0 : 1) != 0);
       InputOnly = ((((_value & 0x02000000)==0) ? 0 : 1) != 0);
-      // The mask 0x03000000 spans two bits, so ExclusiveOwner is also true whenever ListenOnly or
-      // InputOnly is set.
-      ExclusiveOwner = ((((_value & 0x03000000)==0) ? 0 : 1) != 0);
-      RedundantOwner = ((((_value & 0x04000000)==0) ? 0 : 1) != 0);
+      // Bits 24 to 27 are the connection types, one bit each.
+      ExclusiveOwner = ((((_value & 0x04000000)==0) ? 0 : 1) != 0);
+      RedundantOwner = ((((_value & 0x08000000)==0) ? 0 : 1) != 0);
     }
   }
 }
