@@ -78,8 +78,8 @@ namespace BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.CIP.Filters
 			UInt64 bytesRawInput;
 			if(arrayValue.Length == 8)
 			{
-				// use full 64 bits
-				bytesRawInput = BitConverter.ToUInt64(arrayValue.Value, 0);
+				// use only the upper 32 bits (timer); the lower 32 bits hold the divider
+				bytesRawInput = (UInt64) BitConverter.ToUInt32(arrayValue.Value, 4);
 				inputLength = 8;
 			}
 			else
@@ -117,7 +117,9 @@ namespace BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.CIP.Filters
 			byte[] bytes;
 			if(inputLength == 8)
 			{
-				bytes = BitConverter.GetBytes(deviceTicks);
+				// timer in the upper 32 bits, divider in the lower 32 bits left 0
+				bytes = new byte[8];
+				BitConverter.GetBytes((UInt32)deviceTicks).CopyTo(bytes, 4);
 			}
 			else
 			{
