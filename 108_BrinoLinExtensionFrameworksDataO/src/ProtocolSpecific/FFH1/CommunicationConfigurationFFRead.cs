@@ -692,9 +692,9 @@ namespace BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.FFH1
 
 
 
-                    // Uses the protected constructor so the stored subIndexUsed flag and block
-                    // address are kept as written.
-                    commConfig = new CommunicationConfigurationFFRead(blockAddress, profile, profileRevision, instanceNumber, index, subIndex, subIndexUsed);
+                    // Uses the protected constructor so the stored subIndexUsed flag is kept as
+                    // written; a profile-addressed entry drops its block address to be resolved again.
+                    commConfig = new CommunicationConfigurationFFRead(profile != 0 ? 0 : blockAddress, profile, profileRevision, instanceNumber, index, subIndex, subIndexUsed);
                 }
 
             }
