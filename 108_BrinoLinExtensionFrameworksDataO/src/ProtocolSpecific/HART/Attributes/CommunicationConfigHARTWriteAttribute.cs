@@ -124,21 +124,20 @@ namespace BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.HART.Attrib
             //Fills only with bytes if != -1
             if (subindex_numberOfBytes != -1)
             {
-                // When index_numberOfBytes is -1, the subindex still uses it as its start offset
-                // below, which is why the two-value constructors always pass a count for the
-                // index.
+                // When index_numberOfBytes is -1, the subindex starts at the first position.
                 subindexBytes = BitConverter.GetBytes(subindex);
                 int subindexCount = 0;
+                int subindexStart = index_numberOfBytes != -1 ? index_numberOfBytes : 0;
                 for (int i = subindex_numberOfBytes - 1; i >= 0; i--)
                 {
                     if (subindexCount < subindexBytes.Length)
                     {
                         // The subindex follows directly after the index bytes in the same array.
-                        this._index[i + index_numberOfBytes] = subindexBytes[subindexCount];
+                        this._index[i + subindexStart] = subindexBytes[subindexCount];
                     }
                     else
                     {
-                        this._index[i + index_numberOfBytes] = 0;
+                        this._index[i + subindexStart] = 0;
                     }
                     subindexCount++;
                 }
