@@ -84,9 +84,9 @@ namespace BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.Modbus
 
             if (response.registerValues != null && response.registerValues.Length > 0)
             {
-                // Needs _byteOrder not to be null. FromXmlString leaves it null when the order
-                // field is empty.
-                byte[] val = _byteOrder.Swap(response.registerValues, false);
+                // Without _byteOrder the bytes are taken as received. FromXmlString leaves it null
+                // when the order field is empty.
+                byte[] val = _byteOrder == null ? response.registerValues : _byteOrder.Swap(response.registerValues, false);
 
                 if (val.Length - Size.MinSizeInBytes >= 0)
                 {
