@@ -108,7 +108,10 @@ namespace BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.Modbus
             }
 
             // The swap runs after padding, so it always gets an even length.
-            maskedValue = _byteOrder.Swap(maskedValue, true);
+            if (_byteOrder != null)
+            {
+                maskedValue = _byteOrder.Swap(maskedValue, true);
+            }
 
             result = new WriteMultipleRegistersRequest(OutputAddress, maskedValue);
 
