@@ -126,6 +126,11 @@ namespace BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.At
             // several passes.
             while (index > 254)
             {
+                if (this._StartIndexAfterOverflow > 254)
+                {
+                    DbC.Fail(this, "startIndexAfterOverflow must be below 255 when the index overflows. DataObject: " + dataObject.FullName + " Index: " + this._index.ToString() + " Placeholder: " + this._indexOffset.ToString() + " -> " + indexOffset.ToString());
+                    break;
+                }
                 index -= 255;
                 index += this._StartIndexAfterOverflow;
                 blockOrSlot += 1;
