@@ -177,7 +177,7 @@ namespace BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus
                     if (trPr.CommunicationData.Length - _offset - Size.ExpectedSize >= 0)
                     {
                         // if communication data has no error and is long enough, expected size bytes are copied from communication data with respect to _offset.
-                        for (int i = _offset; i < _offset + Size.MaxSizeInBytes; i++)
+                        for (int i = _offset; i < _offset + Size.ExpectedSize; i++)
                             data[i - _offset] = trPr.CommunicationData[i];
                     }
                     else //there are too few bytes or not enough bytes after offset skip
