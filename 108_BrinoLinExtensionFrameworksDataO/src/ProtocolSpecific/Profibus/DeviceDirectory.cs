@@ -385,12 +385,12 @@ namespace BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus
                 objs = RawDataSerializer.RawDeserializeArrayOfStruct(data, false, typeof(DirectoryEntry));
 
                 // When the device sends more entries than the header announced, the array is
-                // replaced by a bigger one sized only for this object. Entries already copied are
-                // not carried over into it.
+                // replaced by a bigger one sized for this object. Entries already copied are
+                // carried over into it.
                 if ((objs.Length > (entries.Length - offset)))
                 {
                     Log.Warn(this, "Directory Entry States Num_Dir_Entry=" + header.Num_Dir_Entry.ToString() + " but received " + objs.Length.ToString());
-                    entries = new DirectoryEntry[objs.Length + offset];
+                    System.Array.Resize(ref entries, objs.Length + offset);
                 }
 
                 System.Array.Copy(objs, 0, entries, offset, objs.Length);
