@@ -73,7 +73,8 @@ namespace BrinoLin.Extension.Frameworks.DataObjects.Rules
                 {
                     // For values within [-1, 1], epsilon widens the bounds absolutely: range
                     // 0..0.5 with epsilon 0.01 accepts 0.505. Outside that band, the value is
-                    // scaled by (1 - epsilon) and compared to the plain bounds: 100.5 with epsilon
+                    // scaled by (1 - epsilon) and by (1 + epsilon), and the smaller scaled value is
+                    // compared to the plain max and the larger to the plain min: 100.5 with epsilon
                     // 0.01 becomes 99.495, which lies in 0..100.
                     if (source.Value <= 1 && source.Value >= -1)
                     {
@@ -89,7 +90,7 @@ namespace BrinoLin.Extension.Frameworks.DataObjects.Rules
                     }
                     else
                     {
-                        if (source.Value * (1 - _epsilon) <= val2.Value && source.Value * (1 - _epsilon) >= val1.Value)
+                        if (Math.Min(source.Value * (1 - _epsilon), source.Value * (1 + _epsilon)) <= val2.Value && Math.Max(source.Value * (1 - _epsilon), source.Value * (1 + _epsilon)) >= val1.Value)
                         {
                             retVal = true;
                             break;
