@@ -77,8 +77,8 @@ namespace BrinoLin.Extension.Frameworks.DataObjects.Rules
     public override void DoCalculate(CalcInfo calcInfo)
     {
       // Only exactly one argument drives the label. Zero or several arguments fall back to the
-      // initial string. Arguments is dereferenced here without the null check that Init makes.
-      if(Arguments.Length == 1) 
+      // initial string. A missing argument list is treated like zero arguments, as in Init.
+      if(Arguments != null && Arguments.Length == 1) 
       {
         StringDataObject stringDataObject = Arguments[0] as StringDataObject;
         IEDDEnumeratedDataObject eDDEnumeratedDataObject = Arguments[0] as IEDDEnumeratedDataObject;
