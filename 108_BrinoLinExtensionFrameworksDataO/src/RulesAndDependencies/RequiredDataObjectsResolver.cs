@@ -86,10 +86,10 @@ namespace BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies
       if (att != null)
       {
         if (this._collectedParameters.Count > 0
-          && this._paramCnt > 0)
+          && this._paramCnt == 0)
         {
-          // The flag stays untouched unless this dependency added parameters and reading has
-          // started.
+          // The flag stays untouched while this dependency added unread parameters or reading has
+          // not started.
           bool bSuccess = true;
           bool bDone = true;
 
