@@ -174,11 +174,13 @@ namespace BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies
             // called.
             if (!((IDataObjectParent)DataObject).Decorating)
             {
-                // This loops over _listening rather than Arguments, so the data object is
-                // refreshed and checked too, and a duplicate argument is handled only once.
+                // This loops over _listening rather than Arguments, skipping the data object
+                // itself, so a duplicate argument is handled only once.
                 for (int i = 0; i < _listening.Count; i++)
                 {
                     IDataObjectBase a = _listening[i] as IDataObjectBase;
+                    if ((object)a == (object)DataObject)
+                        continue;
                     _calcInfo.RequireArgumentRefresh(a);
 
                     _calcInfo.CheckArgument(a);
