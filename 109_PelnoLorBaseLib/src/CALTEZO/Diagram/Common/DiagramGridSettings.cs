@@ -35,6 +35,7 @@ namespace PelnoLor.BaseLib.GBO.Diagram.Common
       {
         var currGrid = EchoGrid;
         currGrid.LinePos = value;
+        EchoGrid = currGrid;
       }
     }
 
@@ -48,6 +49,7 @@ namespace PelnoLor.BaseLib.GBO.Diagram.Common
 
         var currGrid = EchoGrid;
         currGrid.LineDist = value;
+        EchoGrid = currGrid;
       }
     }
 
@@ -63,6 +65,7 @@ namespace PelnoLor.BaseLib.GBO.Diagram.Common
       {
         var currGrid = AmplitudeGrid;
         currGrid.LinePos = value;
+        AmplitudeGrid = currGrid;
       }
     }
 
@@ -76,6 +79,7 @@ namespace PelnoLor.BaseLib.GBO.Diagram.Common
 
         var currGrid = AmplitudeGrid;
         currGrid.LineDist = value;
+        AmplitudeGrid = currGrid;
       }
     }
 
