@@ -951,6 +951,7 @@ namespace PelnoLor.BaseLib.GBO.Diagram.Curve {
         /// restores the removed points too.
         /// </summary>
         public void BeginKeyboardPointEditing() {
+            if (-1 == _CurrentPoint && 0 == _SelectedPoints.Count) { return; }
             _PointEditMode = PointEditMode.Keyboard;
             
             AddUndo();
@@ -1634,7 +1635,7 @@ namespace PelnoLor.BaseLib.GBO.Diagram.Curve {
             float curveY = worldY;
 
             int leftIndex = _Curve.FindPointBefore(curveX);
-            if (-1 == leftIndex) {
+            if (-1 == leftIndex && 0 != _Curve.Points1.Length) {
                 Incidentoccurred?.Invoke(this, Incident.CannotInsertBeforeFirstPoint);
                 return -1;
             }
