@@ -137,6 +137,10 @@ namespace PelnoLor.BaseLib.GBO.Diagram.View
             // and a radius of 1.5 mm gives 6 pixels.
             float distPix = spacingMm * pixelSizeMm;
             int radiusPix = (int) (radiusMm * pixelSizeMm);
+            if (distPix <= 0.0F)
+            {
+                return;
+            }
 
             // Carries the distance already travelled since the last symbol across segment
             // boundaries, so spacing stays even along the whole polyline.
