@@ -42,8 +42,8 @@ namespace PelnoLor.BaseLib.GBO.Diagram.ViewModel
                 new DataModel.Content.RecordSetModelRecordAddedHandler(
                     HandleRecordAdded);
 
-            // The clone subscribes on its own and starts with an empty list; traces of the source
-            // are not copied, only records added later appear.
+            // The clone subscribes on its own and copies the traces of the source; records added
+            // later are appended.
             Model.Content.RecordSet.RecordsCleared +=
                 new DataModel.Content.RecordSetModelRecordsClearedHandler(
                     HandleRecordsCleared);
@@ -72,8 +72,8 @@ namespace PelnoLor.BaseLib.GBO.Diagram.ViewModel
 			// Initializes the members.
 			monochromeColor = source.monochromeColor;
 
-            // Create tank traces array list.
-            tankTraces = new ArrayList();
+            // Create tank traces array list with the traces of the source.
+            tankTraces = source.tankTraces != null ? new ArrayList(source.tankTraces) : new ArrayList();
 		}
         
         /// <summary>
