@@ -55,7 +55,23 @@ namespace BrinoLin.Services.Application.DataAccess.DataAccessService {
 		/// <param name="context">Serialization context.</param>
 		protected DataAccessException(SerializationInfo info, StreamingContext context) 
 			: base(info, context) 
-		{;}
+		{
+            this._ParameterErrors = (Dictionary<String, TransactionResponseBase>)info.GetValue(
+                "ParameterErrors", typeof(Dictionary<String, TransactionResponseBase>));
+        }
+
+		/// <summary>
+		/// Writes the parameter errors along with the base exception data.
+		/// </summary>
+		/// <param name="info">Serialization info.</param>
+		/// <param name="context">Serialization context.</param>
+		[SecurityPermission(SecurityAction.Demand, SerializationFormatter = true)]
+		public override void GetObjectData(SerializationInfo info, StreamingContext context)
+		{
+            base.GetObjectData(info, context);
+            info.AddValue("ParameterErrors", this._ParameterErrors,
+                typeof(Dictionary<String, TransactionResponseBase>));
+        }
 
         /// <summary>
         /// Dictionary.Add throws ArgumentException for a parameter that is already present and
