@@ -42,9 +42,8 @@ namespace BrinoLin.Services.Implementation.ServiceData.Application.Communication
 		/// <returns></returns>
 		public bool ExistsHartError()
 		{
-			// True only when an error text exists and the exception is exactly the shared Success
-			// instance, compared by reference.
-			return (_communicationError != null) && (CommunicationException == BrinoLinException.Success);
+			// True when an error text exists or the exception is set and does not report success.
+			return (_communicationError != null) || (CommunicationException != null && !CommunicationException.IsSuccess());
 		}
 
 		public string CommunicationError
@@ -94,7 +93,7 @@ namespace BrinoLin.Services.Implementation.ServiceData.Application.Communication
 			: base(true)
 		{
 			// These string constructors leave CommunicationException null. ExistsHartError then
-			// returns false, and ToString prints "<null>" for it.
+			// returns true for the error text, and ToString prints "<null>" for it.
 			_communicationError = communicationError;
 		}
 
