@@ -133,10 +133,9 @@ namespace BrinoLin.Services.Implementation.ServiceData.Application.Communication
 			modifiedResponse = null;
 		
 			bool isTransmissionOk = false;
-			// CommunicationException is not null-checked here, unlike in Dump and StatusClass, so
-			// the response must come from a constructor that sets it; the string-only and
-			// exception-null paths of this class do set it.
-			if (CommunicationException.IsSuccess())
+			// A null CommunicationException, as kept by the exception-only constructor, is
+			// handled like a failed one and goes to the else branch.
+			if ((CommunicationException != null) && CommunicationException.IsSuccess())
 			{
 				// Check, if the command number wight the expected value.
 
