@@ -48,8 +48,8 @@ namespace BrinoLin.Extension.Services.Implementation.Application.Communication.C
         /// Initializes a new instance of the CIPOpenRequestParameters class.
         /// </summary>
         public CIPOpenRequestParameters()
-            : this(null, null, CommunicationType.Asynchronous, null)
         {
+            this.CIPType = CommunicationType.Asynchronous;
         }
 
         /// <summary>
@@ -61,8 +61,8 @@ namespace BrinoLin.Extension.Services.Implementation.Application.Communication.C
         /// <param name="systemTag">The system tag.</param>
         public CIPOpenRequestParameters(string nodeId, CIPPath path, CommunicationType comType, string systemTag)
         {
-            // The parameterless constructor passes a null path into this constructor. Whether it
-            // fails therefore depends on how DbC.RequireParameterNotNull treats null.
+            // The parameterless constructor does not go through this constructor, so a null path
+            // here always comes from the caller.
             DbC.RequireParameterNotNull(this, path);
 
             // nodeId and systemTag are not checked and may be null. The two-argument constructor
