@@ -238,13 +238,17 @@ namespace BrinoLin.Extension.Services.Implementation.Application.Communication.C
       stateConnectionEstablished_Communicating_ProtectedOnline_CommAllowed.Transitions.Add((int)EventID.ProtectedCommNotDesired, transition);
 
       // Losing permission while protected keeps the connection. Only the later
-      // ProtectedCommNotDesired cancels and disconnects.
+      // ProtectedCommNotDesired or CommError cancels and disconnects.
       transition = new Transition(null, stateConnectionEstablished_Communicating_ProtectedOnline_CommNotAllowed);
       stateConnectionEstablished_Communicating_ProtectedOnline_CommAllowed.Transitions.Add((int)EventID.CommNotAllowed, transition);
 
       transition = new Transition(null, stateConnectionEstablished_Disconnecting_CommNotAllowed);
       transition.Actions.Add(actionCancelPendingTransactions);
       stateConnectionEstablished_Communicating_ProtectedOnline_CommNotAllowed.Transitions.Add((int)EventID.ProtectedCommNotDesired, transition);
+
+      transition = new Transition(null, stateConnectionEstablished_Disconnecting_CommNotAllowed);
+      transition.Actions.Add(actionCancelPendingTransactions);
+      stateConnectionEstablished_Communicating_ProtectedOnline_CommNotAllowed.Transitions.Add((int)EventID.CommError, transition);
 
       // After disconnecting, the CommAllowed/CommNotAllowed flavour of Disconnecting decides which
       // NoConnection leaf is entered. This preserves the permission state across the connection.
