@@ -56,7 +56,6 @@ namespace BrinoLin.Extension.Services.Implementation.Application.Communication.C
 		/// Default Constructor
 		/// </summary>
 		public FLEXOpenRequestParameters()
-			: this(null, null, null)
 		{}
 		
 		/// <summary>
