@@ -80,13 +80,13 @@ namespace BrinoLin.Extension.Services.Implementation.Application.Communication.T
 		/// OD error; the byte index is widened into OdIndex.
 		/// </summary>
 		public FmsServiceErrorResponse(SByte errorClass, SByte errorCode, byte odIndex)
-			: this(ErrorTypes.OdError, errorClass, errorCode, 0, null, odIndex, 0)
+			: this(ErrorTypes.OdError, errorClass, errorCode, 0, null, 0, odIndex)
 		{
 		}
 
 	// used for State Action errors where the additional code is really PiState
 		public FmsServiceErrorResponse(SByte errorClass, SByte errorCode, UInt32 piState)
-			: this(ErrorTypes.PiError, errorClass, errorCode, 0, null, 0, piState)
+			: this(ErrorTypes.PiError, errorClass, errorCode, 0, null, (byte)piState, 0)
 		{
 		}
 
