@@ -205,6 +205,7 @@ namespace BrinoLin.Extension.Services.Implementation.Application.Communication.T
 	/// <summary>
 	/// FLEX1-module Identification.
 	/// </summary>
+	[Serializable]
 	public sealed class ShortIdentifier
 	{	
 		/// <summary>
