@@ -39,7 +39,7 @@ namespace PelnoLor.Base.Common.Data.Arguments
         /// <summary>
         /// Devuelve la lista de Argumentos que el cliente envió de forma genérica en la llamada asíncrona.
         /// </summary>
-        public object[] Arguments { get { return this.arguments.Clone() as object[]; } }
+        public object[] Arguments { get { return this.arguments?.Clone() as object[]; } }
 
         /// <summary>
         /// ClientReferenceId
