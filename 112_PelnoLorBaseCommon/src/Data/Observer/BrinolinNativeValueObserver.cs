@@ -80,7 +80,12 @@ namespace PelnoLor.Base.Common.Data.Observer
                     // Callbacks are detached from the shared observer, which can outlive this
                     // instance.
                     foreach (ObserverEventHandler callback in _ObserverCallbacks)
+                    {
                         _Observer.ValueChanged -= callback;
+
+                        if (_Observer != this && _Observer._ObserverCallbacks != null)
+                            _Observer._ObserverCallbacks.Remove(callback);
+                    }
 
                     if (_ObserverCallbacks != null)
                     {
