@@ -73,7 +73,7 @@ public class BrinolinObserverManager : ObserverManagerBase
         string observerName = CreateObserverName(variableName);
         if (GetObserverFromCache(observerName) is not null)
         {
-            ModifyObserver(observerName, observer);
+            ModifyObserverInCache(observerName, observer);
         }
     }
 
