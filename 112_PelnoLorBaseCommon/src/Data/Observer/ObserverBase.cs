@@ -78,7 +78,7 @@ namespace PelnoLor.Base.Common.Data.Observer
 
         public string VariableName { get; protected set; }
 
-        public int UpdatesCount { get; }
+        public int UpdatesCount { get; private set; }
 
         public virtual void PerformValueChanged(IObserver observer)
         {
@@ -114,6 +114,7 @@ namespace PelnoLor.Base.Common.Data.Observer
                 if (args.ValueChanged)
                 {
                     Value = args.Value;
+                    UpdatesCount++;
                     if (enabled)
                         PerformValueChanged(this);
                 }
@@ -121,6 +122,7 @@ namespace PelnoLor.Base.Common.Data.Observer
             else
             {
                 Value = nativeValue;
+                UpdatesCount++;
                 if (enabled)
                     PerformValueChanged(this);
             }
