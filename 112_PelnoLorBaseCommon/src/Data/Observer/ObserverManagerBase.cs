@@ -435,7 +435,7 @@ namespace PelnoLor.Base.Common.Data.Observer
                     {
                         // Only a name that already has an entry is replaced; unknown names are
                         // ignored.
-                        this._WeakObserversCache[observerName] = observer;
+                        this._WeakObserversCache[observerName] = new WeakReference(observer);
                     }
                 }
             }
