@@ -245,7 +245,7 @@ namespace PelnoLor.Base.Common.Data.Types.Implementation
         protected virtual void Dispose(bool disposing)
         {
             // Areas are disposed only on explicit Dispose, never from the finalizer path.
-            if (disposing)
+            if (disposing && Areas != null)
             {
                 // dispose boxed value !!!
                 foreach (DictionaryEntry de in Areas)
