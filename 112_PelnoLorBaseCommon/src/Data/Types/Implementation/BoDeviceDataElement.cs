@@ -297,12 +297,12 @@ namespace PelnoLor.Base.Common.Data.Types.Implementation
                 // Also check all items in the arraylist/hashtable!
                 retVal = this.ParameterAlias == comparator.ParameterAlias;
                 retVal = retVal && this.Label == comparator.Label;
-                retVal = retVal && this.SelectedKey == comparator.SelectedKey;
+                retVal = retVal && object.Equals(this.SelectedKey, comparator.SelectedKey);
                 if (this.SelectedKey != null)
                 {
                     retVal = retVal && this.SelectedKey.Equals(comparator.SelectedKey);
                 }
-                retVal = retVal && this.State == comparator.State;
+                retVal = retVal && object.Equals(this.State, comparator.State);
                 if (this.State != null)
                 {
                     retVal = retVal && this.State.Equals(comparator.State);
@@ -314,12 +314,12 @@ namespace PelnoLor.Base.Common.Data.Types.Implementation
                 }
                 if (this.ValidMinMaxRange != null)
                 {
-                    retVal = retVal && (this.ValidMinMaxRange.Length == comparator.ValidMinMaxRange.Length);
+                    retVal = retVal && comparator.ValidMinMaxRange != null && (this.ValidMinMaxRange.Length == comparator.ValidMinMaxRange.Length);
                     if (retVal == true)
                     {
                         for (int i = 0; i < this.ValidMinMaxRange.Length; i++)
                         {
-                            retVal = retVal && (this.ValidMinMaxRange[i] == comparator.ValidMinMaxRange[i]);
+                            retVal = retVal && object.Equals(this.ValidMinMaxRange[i], comparator.ValidMinMaxRange[i]);
                             if (this.ValidMinMaxRange[i] != null)
                             {
                                 retVal = retVal && this.ValidMinMaxRange[i].Equals(comparator.ValidMinMaxRange[i]);
@@ -333,13 +333,13 @@ namespace PelnoLor.Base.Common.Data.Types.Implementation
                 // Keyed attributes are matched by key lookup, so insertion order does not matter.
                 if (this.HashedAttributes != null)
                 {
-                    retVal = retVal && (this.HashedAttributes.Count.Equals(comparator.HashedAttributes.Count));
+                    retVal = retVal && comparator.HashedAttributes != null && (this.HashedAttributes.Count.Equals(comparator.HashedAttributes.Count));
                     if (retVal == true)
                     {
                         foreach (DictionaryEntry entry in this.HashedAttributes)
                         {
                             retVal = retVal && comparator.HashedAttributes.Contains(entry.Key);
-                            retVal = retVal && (entry.Value == comparator.HashedAttributes[entry.Key]);
+                            retVal = retVal && object.Equals(entry.Value, comparator.HashedAttributes[entry.Key]);
                             if (entry.Value != null)
                             {
                                 retVal = retVal && entry.Value.Equals(comparator.HashedAttributes[entry.Key]);
@@ -351,12 +351,12 @@ namespace PelnoLor.Base.Common.Data.Types.Implementation
                 // another order are unequal.
                 if (this.ListedAttributes != null)
                 {
-                    retVal = retVal && (this.ListedAttributes.Count.Equals(comparator.ListedAttributes.Count));
+                    retVal = retVal && comparator.ListedAttributes != null && (this.ListedAttributes.Count.Equals(comparator.ListedAttributes.Count));
                     if (retVal == true)
                     {
                         for (int i = 0; i < this.ListedAttributes.Count; i++)
                         {
-                            retVal = retVal && (this.ListedAttributes[i] == comparator.ListedAttributes[i]);
+                            retVal = retVal && object.Equals(this.ListedAttributes[i], comparator.ListedAttributes[i]);
                             if (this.ListedAttributes[i] != null)
                             {
                                 retVal = retVal && this.ListedAttributes[i].Equals(comparator.ListedAttributes[i]);
@@ -369,20 +369,34 @@ namespace PelnoLor.Base.Common.Data.Types.Implementation
         }
 
         /// <summary>
-        /// Combines member hashes with XOR. The list and range array add their instance hash, not
-        /// their contents, and the keyed attributes and Id add nothing.
+        /// Combines member hashes with XOR. The list and range array add a hash of their contents,
+        /// and the keyed attributes and Id add nothing.
         /// </summary>
         public override int GetHashCode()
         {
-            return ((listedAttributes == null) ? 0 : listedAttributes.GetHashCode())
+            return ContentHash(listedAttributes)
                     ^ ((commState == null) ? 0 : commState.GetHashCode())
                         ^ ((selectedKey == null) ? 0 : selectedKey.GetHashCode())
-                            ^ ((validMinMaxRange == null) ? 0 : validMinMaxRange.GetHashCode())
+                            ^ ContentHash(validMinMaxRange)
                                 ^ ((displayFormat == null) ? 0 : displayFormat.GetHashCode())
                                     ^ ((valueTypeInfo == null) ? 0 : valueTypeInfo.GetHashCode())
                                         ^ ((localizedLabel == null) ? 0 : localizedLabel.GetHashCode())
                                             ^ ((localizedUnit == null) ? 0 : localizedUnit.GetHashCode())
                                                 ^ ((parameterAlias == null) ? 0 : parameterAlias.GetHashCode());
+        }
+
+        private static int ContentHash(IList items)
+        {
+            if (items == null)
+            {
+                return 0;
+            }
+            int hash = 0;
+            foreach (object item in items)
+            {
+                hash = unchecked((hash * 31) + ((item == null) ? 0 : item.GetHashCode()));
+            }
+            return hash;
         }
         #endregion
 
