@@ -243,7 +243,8 @@ namespace PelnoLor.Base.Common.Data.Types.Implementation
             string list = string.Empty;
 
             // Accepts the reader on either the wrapper element or the Entities element.
-            if (reader.Name.Equals("ComboBoxDataAndSelectionContainer"))
+            bool wrapped = reader.Name.Equals("ComboBoxDataAndSelectionContainer");
+            if (wrapped)
             {
                 reader.Read();
             }
@@ -303,7 +304,9 @@ namespace PelnoLor.Base.Common.Data.Types.Implementation
 
                         selection.ReadXml(reader);
                     }
-                } while (reader.Name != "ComboBoxDataAndSelectionContainer");
+                } while (!reader.EOF && (wrapped
+                    ? reader.Name != "ComboBoxDataAndSelectionContainer"
+                    : !(reader.Name == "Entities" && reader.NodeType == XmlNodeType.EndElement)));
 
                 // Steps past the end element, so containers written one after another are read
                 // one after another.
