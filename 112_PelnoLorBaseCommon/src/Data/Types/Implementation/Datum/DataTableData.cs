@@ -55,13 +55,13 @@ namespace PelnoLor.Base.Common.Data.Types.Implementation.Datum
         public override IDataReference Clone()
         {
             // The new instance starts with its own empty DefaultTable. SetValue disposes that
-            // table and then holds the very same DataTable as this object. Disposing either
-            // instance clears and disposes the shared table.
+            // table and then holds a copy of this object's DataTable. Each instance owns its
+            // own table.
             DataTableData copiedObject = new DataTableData(ParentControl);
 
             if (boxedValue != null)
             {
-                copiedObject.SetValue(boxedValue);
+                copiedObject.SetValue(boxedValue.Copy());
             }
 
             return copiedObject;
