@@ -198,6 +198,11 @@ namespace PelnoLor.Base.Common.Data.Types.Implementation.Datum
                 }
                 else
                 {
+                    if ("Value".Equals(reader.Name) && reader.IsEmptyElement)
+                    {
+                        value = string.Empty;
+                        AddDictionaryEntryDuringRead(ref key, ref value);
+                    }
                     parentNode = reader.Name;
                 }
             } while (this.boxedValue.Count < entitiesCount && !reader.EOF);
