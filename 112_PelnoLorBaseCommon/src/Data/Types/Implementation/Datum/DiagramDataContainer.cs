@@ -159,10 +159,9 @@ namespace PelnoLor.Base.Common.Data.Types.Implementation.Datum
                     if (string.IsNullOrEmpty(reader.Name) && reader.HasValue)
                     {
                         float temp = 0;
-                        // Only a sign and a decimal point are allowed, so exponent notation fails
-                        // to parse. For example, 0.00001 is written as "1E-05" and reads back as
-                        // 0, because a failed TryParse leaves temp at 0.
-                        float.TryParse(reader.Value, NumberStyles.AllowLeadingSign | NumberStyles.AllowDecimalPoint, NumberFormatInfo.InvariantInfo, out temp);
+                        // A sign, a decimal point and an exponent are allowed, so 0.00001, written
+                        // as "1E-05", reads back as written.
+                        float.TryParse(reader.Value, NumberStyles.AllowLeadingSign | NumberStyles.AllowDecimalPoint | NumberStyles.AllowExponent, NumberFormatInfo.InvariantInfo, out temp);
                         if (entryElement.Equals("RangeMaxY"))
                         {
                             this.boxedValue.RangeMaxY = temp;
@@ -255,10 +254,13 @@ namespace PelnoLor.Base.Common.Data.Types.Implementation.Datum
             // en-US formatting gives a '.' decimal point, matching the invariant-culture parsing
             // in ReadXml.
             CultureInfo culInfo = new CultureInfo("en-US");
-            writer.WriteElementString("RangeMaxY", this.boxedValue.RangeMaxY.ToString(culInfo));
-            writer.WriteElementString("RangeMinY", this.boxedValue.RangeMinY.ToString(culInfo));
-            writer.WriteElementString("RangeMaxX", this.boxedValue.RangeMaxX.ToString(culInfo));
-            writer.WriteElementString("RangeMinX", this.boxedValue.RangeMinX.ToString(culInfo));
+            if (this.boxedValue != null)
+            {
+                writer.WriteElementString("RangeMaxY", this.boxedValue.RangeMaxY.ToString(culInfo));
+                writer.WriteElementString("RangeMinY", this.boxedValue.RangeMinY.ToString(culInfo));
+                writer.WriteElementString("RangeMaxX", this.boxedValue.RangeMaxX.ToString(culInfo));
+                writer.WriteElementString("RangeMinX", this.boxedValue.RangeMinX.ToString(culInfo));
+            }
 
             // The three curves are written only when all three have points. Otherwise none of them
             // is written.
@@ -318,12 +320,12 @@ namespace PelnoLor.Base.Common.Data.Types.Implementation.Datum
                     {
                         if ("X".Equals(xmlElementName) && reader.HasValue)
                         {
-                            float.TryParse(reader.Value, NumberStyles.AllowLeadingSign | NumberStyles.AllowDecimalPoint, NumberFormatInfo.InvariantInfo, out tempX);
+                            float.TryParse(reader.Value, NumberStyles.AllowLeadingSign | NumberStyles.AllowDecimalPoint | NumberStyles.AllowExponent, NumberFormatInfo.InvariantInfo, out tempX);
                             xValue = true;
                         }
                         else if ("Y".Equals(xmlElementName) && reader.HasValue)
                         {
-                            float.TryParse(reader.Value, NumberStyles.AllowLeadingSign | NumberStyles.AllowDecimalPoint, NumberFormatInfo.InvariantInfo, out tempY);
+                            float.TryParse(reader.Value, NumberStyles.AllowLeadingSign | NumberStyles.AllowDecimalPoint | NumberStyles.AllowExponent, NumberFormatInfo.InvariantInfo, out tempY);
                             yValue = true;
                         }
 
