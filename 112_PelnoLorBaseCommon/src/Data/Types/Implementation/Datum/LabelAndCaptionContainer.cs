@@ -127,11 +127,11 @@ namespace PelnoLor.Base.Common.Data.Types.Implementation.Datum
                 StringData stringData = boxedValue[modelRefId] as StringData;
                 if (stringData != null)
                 {
-                    result =stringData.BoxedValue.ToString();
+                    result = stringData.BoxedValue != null ? stringData.BoxedValue.ToString() : string.Empty;
                 }
                 else
                 {
-                    result = boxedValue[modelRefId].ToString();
+                    result = boxedValue[modelRefId] != null ? boxedValue[modelRefId].ToString() : string.Empty;
                 }
             }
             else
