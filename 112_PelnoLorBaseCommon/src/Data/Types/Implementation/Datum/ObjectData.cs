@@ -91,7 +91,10 @@ namespace PelnoLor.Base.Common.Data.Types.Implementation.Datum
         public override void WriteXml(XmlWriter writer)
         {
             writer.WriteStartElement("ObjectData");
-            writer.WriteAttributeString("Value", this.boxedValue.ToString());
+            if (this.boxedValue != null)
+            {
+                writer.WriteAttributeString("Value", this.boxedValue.ToString());
+            }
             writer.WriteEndElement();
         }
 
