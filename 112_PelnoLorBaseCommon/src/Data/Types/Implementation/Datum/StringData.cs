@@ -207,7 +207,10 @@ namespace PelnoLor.Base.Common.Data.Types.Implementation.Datum
         /// <summary>Override public bool Equals for coherent use</summary>
         public override bool Equals(object obj)
         {
-            DbC.Require(this, obj is StringData, "Wrong Type to Equals");
+            if (!(obj is StringData))
+            {
+                return false;
+            }
             bool returnValue = false;
 
             StringData data = obj as StringData;
