@@ -68,6 +68,7 @@ namespace PelnoLor.Base.Common.Data.Types.Implementation
             DbC.RequireParameterNotNull(this, clone);
 
             this.referenceID = clone.referenceID;
+            this.state = clone.state;
             this.parameter = (DoubleData)clone.parameter.Clone();
         }
 
@@ -228,8 +229,9 @@ namespace PelnoLor.Base.Common.Data.Types.Implementation
         /// <param name="reader">The <see cref="T:System.Xml.XmlReader"></see> stream from which the object is deserialized.</param>
         public void ReadXml(System.Xml.XmlReader reader)
         {
-            // Nothing is read from the reader.
+            // The element is skipped; nothing is read from it.
             Log.Info(this, "MethodEnter: ReadXml");
+            reader.Skip();
         }
 
         /// <summary>
