@@ -409,12 +409,17 @@ namespace PelnoLor.Base.Common.Data.Types.Implementation
                 && visibility == baseObj.visibility)
                 {
                     returnValue = true;
-                    // Points are compared only when both arrays exist and have the same length.
+                    // Points are compared when both arrays have the same length; a missing array or
+                    // another length makes the data unequal.
                     if (curveData != null
                        && baseObj.curveData != null
                         && curveData.Length == baseObj.curveData.Length)
                     {
                         returnValue = ComparePointFArray(curveData, baseObj.curveData);
+                    }
+                    else if (curveData != null || baseObj.curveData != null)
+                    {
+                        returnValue = false;
                     }
                 }
             }
