@@ -51,6 +51,7 @@ namespace PelnoLor.Base.Common.Data.Types.Implementation
 			// Possible units are not taken over, so a copy of a chart that has units does not
 			// Equal its source.
 			possibleUnits = null;
+			id = copy.id;
 			curveDataMax = copy.curveDataMax;
 			colorMax = copy.colorMax;
 			colorMin = copy.colorMin;
