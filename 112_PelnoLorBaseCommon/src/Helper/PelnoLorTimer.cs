@@ -215,7 +215,11 @@ namespace PelnoLor.Base.Common.Helper
                 context.BreakAfterYield = true;
             }
 
-            this.accessInfrastructure.RemoveRequestFromQueue("DelayRequest" + context.RequestIdentifier);
+            if (this.accessInfrastructure != null)
+            {
+                this.accessInfrastructure.RemoveRequestFromQueue("DelayRequest" + context.RequestIdentifier);
+            }
+
             this.IsWaitingOnDelayResponse = false;
 
             // Tick is raised only for a successful delay, and only if the timer was not stopped in
