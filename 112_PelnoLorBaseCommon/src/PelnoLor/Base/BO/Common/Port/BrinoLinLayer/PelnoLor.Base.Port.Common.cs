@@ -39,10 +39,10 @@ namespace PelnoLor.Base.BO.Common.Port.BrinoLinLayer
             // of another type, since the provider uses an as-cast.
             global::BrinoLin.Infrastructure.DesignByContract.DbC.Ensure(this, originalServer != null, "Failed to initialize the BrinolinMessagingService.");
         
-            // The proxy receives the current value of the client field, not the lazily created
-            // Client property. It wraps the host server so that Release and UndoRelease can switch
+            // The proxy receives the lazily created Client property, so it shares the client that
+            // GetClient returns. It wraps the host server so that Release and UndoRelease can switch
             // its behaviour without swapping the object that callers already hold.
-            Server = new PelnoLor.Base.Common.Port.BrinoLinLayer.ProxyServer.ProxyMessagingServer(originalServer, _Client);
+            Server = new PelnoLor.Base.Common.Port.BrinoLinLayer.ProxyServer.ProxyMessagingServer(originalServer, Client);
         }
     
     
@@ -693,7 +693,7 @@ namespace PelnoLor.Base.Common.Port.BrinoLinLayer
         
             global::BrinoLin.Infrastructure.DesignByContract.DbC.Ensure(this, originalServer != null, "Failed to initialize the BrinolinBaseSubscriptionService.");
         
-            Server = new ProxyServer.ProxyBaseSubscriptionServer(originalServer, _Client);
+            Server = new ProxyServer.ProxyBaseSubscriptionServer(originalServer, Client);
         }
     
     
@@ -789,7 +789,7 @@ namespace PelnoLor.Base.Common.Port.BrinoLinLayer
         
             global::BrinoLin.Infrastructure.DesignByContract.DbC.Ensure(this, originalServer != null, "Failed to initialize the BrinolinDataAccessService.");
         
-            Server = new ProxyServer.ProxyDataAccessServer(originalServer, _Client);
+            Server = new ProxyServer.ProxyDataAccessServer(originalServer, Client);
         }
     
     
@@ -890,7 +890,7 @@ namespace PelnoLor.Base.Common.Port.BrinoLinLayer
         
             global::BrinoLin.Infrastructure.DesignByContract.DbC.Ensure(this, originalServer != null, "Failed to initialize the BrinolinFunctionExecutionService.");
         
-            Server = new ProxyServer.ProxyFunctionExecutionServer(originalServer, _Client);
+            Server = new ProxyServer.ProxyFunctionExecutionServer(originalServer, Client);
         }
     
     
@@ -988,7 +988,7 @@ namespace PelnoLor.Base.Common.Port.BrinoLinLayer
         
             global::BrinoLin.Infrastructure.DesignByContract.DbC.Ensure(this, originalServer != null, "Failed to initialize the BrinolinMessagingService.");
         
-            Server = new ProxyServer.ProxyProgressInformationServer(originalServer, _Client);
+            Server = new ProxyServer.ProxyProgressInformationServer(originalServer, Client);
         }
     
     
