@@ -31,6 +31,11 @@ namespace PelnoLor.Base.Common.Port.Data.ServiceProvider.Server
 		protected IProgressInformationServer server;
 
 		/// <summary>
+		/// Parent clients whose Progressed events are currently subscribed.
+		/// </summary>
+		private IProgressInformationClient[] subscribedParents;
+
+		/// <summary>
 		/// Keys are the handle names' ToString() text; values are the ProgressInformationHandle
 		/// objects.
 		/// </summary>
@@ -75,6 +80,7 @@ namespace PelnoLor.Base.Common.Port.Data.ServiceProvider.Server
 				// IProgressInformationClientExt in the loop, which throws for one that is not.
 				DbC.Require(this, parentClients[0] is global::BrinoLin.Services.Implementation.Clients.Application.UserInteraction.ProgressInformationService.ProgressInformationClient, "Unknown parent progress information client");
 			}
+			this.UnsubscribeParents();
 			this.client = clientInterface as IProgressInformationClientExt;
 			// Each parent's progress is relayed through OnProgressNotification straight to this
 			// client.
@@ -82,6 +88,7 @@ namespace PelnoLor.Base.Common.Port.Data.ServiceProvider.Server
 			{
 				((IProgressInformationClientExt)c).Progressed += new ProgressEventHandler(this.OnProgressNotification);
 			}
+			this.subscribedParents = parentClients;
 		}
 		/// <summary>
 		/// Sets the server object.
@@ -471,6 +478,21 @@ namespace PelnoLor.Base.Common.Port.Data.ServiceProvider.Server
 		#endregion
 		#region Event Handler
 		/// <summary>
+		/// Removes the progress handler from all subscribed parent clients.
+		/// </summary>
+		private void UnsubscribeParents()
+		{
+			if (null == this.subscribedParents)
+			{
+				return;
+			}
+			foreach (IProgressInformationClient c in this.subscribedParents)
+			{
+				((IProgressInformationClientExt)c).Progressed -= new ProgressEventHandler(this.OnProgressNotification);
+			}
+			this.subscribedParents = null;
+		}
+		/// <summary>
 		/// Parent progress is passed on without the 0 to 100 range check that UpdateProgressRequest
 		/// applies.
 		/// </summary>
@@ -492,6 +514,7 @@ namespace PelnoLor.Base.Common.Port.Data.ServiceProvider.Server
 		/// </param>
 		protected override void Dispose(bool disposing)
 		{
+			this.UnsubscribeParents();
 			this.client = null;
 			this._progressInfoDictionary.Clear();
 			base.Dispose(disposing);
