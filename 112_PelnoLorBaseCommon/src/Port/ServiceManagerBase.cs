@@ -147,13 +147,13 @@ namespace PelnoLor.Base.Common.Port {
 				this.StoreFunctionExecutionService(functionExecution);
 			}
 			// Data access and subscription servers are also stored under the function execution
-			// alias. If that alias equals the default data alias, Add throws on the duplicate key.
+			// alias. If that alias equals the default data alias, the existing entry is kept.
 			temp=(this.GetService(this.FunctionExecutionPortAlias, typeof(global::BrinoLin.Services.Application.DataAccess.DataAccessService.IDataAccessServer)) as BrinolinDataAccessService).Server;
-			if (temp != null) {
+			if (temp != null && !this.dataAccessServiceDictionary.Contains(this.FunctionExecutionPortAlias)) {
 				this.StoreDataAccessService(this.FunctionExecutionPortAlias,temp);
 			}
 			baseS=(this.GetService(this.FunctionExecutionPortAlias, typeof(global::BrinoLin.Services.Application.DataAccess.BaseSubscriptionService.IBaseSubscriptionServer)) as BrinolinBaseSubscriptionService).Server;
-			if (baseS != null) {
+			if (baseS != null && !this._BaseSubscriptionServiceDictionary.Contains(this.FunctionExecutionPortAlias)) {
 				this.StoreBaseSubscriptionService(this.FunctionExecutionPortAlias,baseS);
 			}
 
