@@ -20,10 +20,10 @@ namespace PelnoLor.Base.Common.UserInteraction.Parameters
 		}
 
 		/// <summary>
-		/// Here filename is passed into the path slot, so HelpFilePath receives it, while
-		/// HelpFileName and DefaultHelpFilePath both become empty.
+		/// Here filename is passed into the filename slot, so HelpFileName receives it, while
+		/// HelpFilePath and DefaultHelpFilePath both become empty.
 		/// </summary>
-		public FileRequestParameters( string instancename, string filename, int requestId ) : this(instancename, string.Empty, filename, string.Empty,requestId) {
+		public FileRequestParameters( string instancename, string filename, int requestId ) : this(instancename, string.Empty, string.Empty, filename,requestId) {
 		}
 
 		#region public properties
