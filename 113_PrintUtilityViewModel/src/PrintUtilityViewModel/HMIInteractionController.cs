@@ -230,9 +230,10 @@ namespace PrintUtilityViewModel
         public void Sequence_SendHMITelegram(SequenceContext context, string messageType, string message)
         {
             // The instance id fills the NodePath placeholder, and the JSON goes between the Data
-            // tags. For instanceId "X" the telegram contains NodePath = "X" followed by the JSON
-            // and the closing tags.
-            string dataString = string.Format(XMLGenericTelegramBegin, instanceId) + message + XMLGenericTelegramEnd;
+            // tags, its '&', '<' and '>' escaped for XML text. For instanceId "X" the telegram
+            // contains NodePath = "X" followed by the JSON and the closing tags.
+            string dataString = string.Format(XMLGenericTelegramBegin, instanceId)
+                + message.Replace("&", "&amp;").Replace("<", "&lt;").Replace(">", "&gt;") + XMLGenericTelegramEnd;
 
             // Every telegram is written to the same communication object, using client reference
             // 0.
