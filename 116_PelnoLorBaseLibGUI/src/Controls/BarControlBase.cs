@@ -762,8 +762,8 @@ namespace PelnoLor.BaseLib.GUI.Controls
 							if ( prevoiusId == null )
 							{
 								// With no previous item, numbering continues from the last link
-								// already in the parent's tree.
-								item.Id = parentItem.GetByIndex(parentItem.GetCount() - 1).Item.Id;      
+								// already in the parent's tree, or from the parent when it is empty.
+								item.Id = parentItem.GetCount() > 0 ? parentItem.GetByIndex(parentItem.GetCount() - 1).Item.Id : parent.Id;      
 							}
 							else
 							{
@@ -960,7 +960,12 @@ namespace PelnoLor.BaseLib.GUI.Controls
 								}	
 								else if ( tag.Equals( _PopupTag ) )
 								{
+									object toolsTree = _ToolTable[0];
 									_ToolTable.Clear();   
+									if ( toolsTree != null )
+									{
+										_ToolTable.Add( 0, toolsTree );
+									}
 									_PopupPosList.Clear();
 									foreach( XmlAttribute attri in root.Attributes )
 									{
@@ -988,7 +993,7 @@ namespace PelnoLor.BaseLib.GUI.Controls
 													
 							
 							case "Tools":
-								_ToolTable.Clear();
+								_ToolTable.Remove( 0 );
 
 								iter = root.ChildNodes.GetEnumerator();   
 								// The first attribute names the tree. Child links only resolve to
@@ -1090,6 +1095,10 @@ namespace PelnoLor.BaseLib.GUI.Controls
 												while( iter.MoveNext() ) 
 												{
 													current = iter.Current as XmlElement;
+													if ( current == null )
+													{
+														continue;
+													}
 													// Each child element both sets a property of the
 													// same name from its text and, when it has
 													// attributes, adds a link to the named item.
