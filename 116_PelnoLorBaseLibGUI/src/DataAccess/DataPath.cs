@@ -42,7 +42,7 @@ namespace PelnoLor.BaseLib.GUI.DataAccess
 
 		public DataPath(string dataPath)
 		{
-			if(dataPath == null)
+			if(dataPath == null || dataPath.Length == 0)
 			{
 				this.path = new string[0];
 				return;
