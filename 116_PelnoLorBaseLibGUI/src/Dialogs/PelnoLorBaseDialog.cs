@@ -41,7 +41,7 @@ public class PelnoLorBaseDialog : XtraForm, IPresentationBaseDialog
     private System.ComponentModel.Container components = null;
 
     /// <summary>
-    /// _Timer and _Presentation stay null with this constructor. Lock, Unlock and OnClosed use
+    /// _Timer and _Presentation stay null with this constructor. Lock and Unlock use
     /// both, so they need the presentation constructor.
     /// </summary>
     public PelnoLorBaseDialog()
@@ -151,9 +151,15 @@ public class PelnoLorBaseDialog : XtraForm, IPresentationBaseDialog
     protected override void OnClosed(EventArgs e)
     {
         // Resets the lock state and re-enables the controls so that the dialog can be shown again.
-        this._Timer.Enabled = false;
+        if (this._Timer != null)
+        {
+            this._Timer.Enabled = false;
+        }
         _RefCounter = 0;
-        this._Timer.Stop();
+        if (this._Timer != null)
+        {
+            this._Timer.Stop();
+        }
 
         foreach (Control control in this.Controls)
         {
@@ -162,12 +168,18 @@ public class PelnoLorBaseDialog : XtraForm, IPresentationBaseDialog
 
         OnSetAllTextEditFocusHandler(this, false);
 
-        // Removing a new delegate works because delegates compare equal by target and method.
-        this._Presentation.UserInteractionProxy.ReceiveDataFromModel -= new ReceiveMessageHandler(this.OnReceiveDataFromProxy);
+        if (this._Presentation != null)
+        {
+            // Removing a new delegate works because delegates compare equal by target and method.
+            this._Presentation.UserInteractionProxy.ReceiveDataFromModel -= new ReceiveMessageHandler(this.OnReceiveDataFromProxy);
+        }
 
         this.Cursor = Cursors.Default;
 
-        this.Text = _Presentation.UserInteractionProxy.ResourceManager.GetString(OnGetTitle());
+        if (this._Presentation != null)
+        {
+            this.Text = _Presentation.UserInteractionProxy.ResourceManager.GetString(OnGetTitle());
+        }
         
         base.OnClosed(e);
     }
