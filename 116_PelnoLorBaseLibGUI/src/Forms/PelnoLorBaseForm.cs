@@ -164,7 +164,11 @@ namespace PelnoLor.BaseLib.GUI.Forms
 				    Control focused = GetFocusedControl(this);
 				    if (focused != null)
 				    {
-				        processed = focused.GetNextControl(focused, true).Focus();
+				        Control next = GetNextControl(focused, true);
+				        if (next != null)
+				        {
+				            processed = next.Focus();
+				        }
 				    }
 				}
 				break;
@@ -207,6 +211,13 @@ namespace PelnoLor.BaseLib.GUI.Forms
 			// The status bar is pinned to the bottom 22 pixels and anchored so it keeps that
 			// position and full width on resize. UserInteractionProxy must already be attached
 			// here.
+			if (HasStatusBar)
+			{
+				Control oldStatusBarControl = (Control)StatusBar;
+				Controls.Remove(oldStatusBarControl);
+				components.Remove(oldStatusBarControl);
+				oldStatusBarControl.Dispose();
+			}
 			StatusBar = GetGuiControlFactory().CreateStatusBar(null, false);
 			if(StatusBar != null)
 			{
