@@ -37,7 +37,7 @@ namespace PelnoLor.BaseLib.GUI.PresentationModel
         /// <summary>
         /// field maps to FunctionExecutionPortAlias property and must not be empty
         /// </summary>
-        private static string _FunctionExecutionPortAlias;
+        private readonly string _FunctionExecutionPortAlias;
 
         #region Services
 
@@ -114,9 +114,9 @@ namespace PelnoLor.BaseLib.GUI.PresentationModel
             this._ControlPort = controlPort;
             this._DefaultDataPortAlias = defaultDataPortAlias;
             this._MessagingPortAlias = messagingPortAlias;
-            // The function execution alias is stored in a static field, so every instance shares
-            // it and the last constructed manager decides the alias all instances report and use.
-            _FunctionExecutionPortAlias = functionExecutionPortAlias;
+            // The function execution alias is stored per instance, so each manager reports and
+            // uses its own alias.
+            this._FunctionExecutionPortAlias = functionExecutionPortAlias;
             // A null params array becomes an empty array so OptionalPortAliases never returns
             // null.
             this._OptionalPortAliases = optionalPortAliases != null ? optionalPortAliases : new string[] { };
@@ -567,15 +567,15 @@ namespace PelnoLor.BaseLib.GUI.PresentationModel
             // The function execution alias may also offer data access and subscription services;
             // these are optional and stored only when present.
             serv = (GetService(FunctionExecutionPortAlias, typeof(BrinoLin.Services.Application.DataAccess.DataAccessService.IDataAccessServer)) as PelnoLor.Base.Common.Port.BrinoLinLayer.BrinolinDataAccessService).Server;
-            if (serv != null)
+            if (serv != null && !this._DataAccessServiceDictionary.Contains(FunctionExecutionPortAlias))
             {
-                // If the function execution alias equals the default data alias, this Add throws
-                // because that key was already stored above.
+                // If the function execution alias equals the default data alias, the service
+                // stored above is kept and nothing is added.
                 StoreDataAccessService(FunctionExecutionPortAlias, serv);
             }
 
             baseSer = (GetService(FunctionExecutionPortAlias, typeof(BrinoLin.Services.Application.DataAccess.BaseSubscriptionService.IBaseSubscriptionServer)) as PelnoLor.Base.Common.Port.BrinoLinLayer.BrinolinBaseSubscriptionService).Server;
-            if (baseSer != null)
+            if (baseSer != null && !this._BaseSubscriptionServiceDictionary.Contains(FunctionExecutionPortAlias))
             {
                 StoreBaseSubscriptionService(FunctionExecutionPortAlias, baseSer);
             }
