@@ -27,8 +27,8 @@ namespace PelnoLor.BaseLib.GUI.PresentationModel
         private bool _FunctionFinished = true;
 
         /// <summary>
-        /// Holds the request id from the first wait call; it is never reset here, so each handler
-        /// accepts only one wait.
+        /// Holds the request id from the current wait call; it is reset when the function finishes,
+        /// so each handler accepts one wait per function call.
         /// </summary>
         private int _WaitId = CoRoutine.UndefinedRequestIdentifier;
 
@@ -50,6 +50,7 @@ namespace PelnoLor.BaseLib.GUI.PresentationModel
         {
             // Set before logging so the flag is finished even when the result is an error.
             _FunctionFinished = true;
+            _WaitId = CoRoutine.UndefinedRequestIdentifier;
             if (result.IsSuccess())
             {
                 FunctionExecutionManager.LogOutput(_Port, LogType.Info, null,
@@ -69,8 +70,8 @@ namespace PelnoLor.BaseLib.GUI.PresentationModel
 
         public virtual void WaitForFunctionFinishedNotification(int requestId)
         {
-            // A second wait on the same handler breaks this contract, because the stored id is
-            // never cleared back to undefined.
+            // A second wait before the function finished breaks this contract, because the stored
+            // id is only cleared back to undefined by the finished notification.
             DbC.Require(this, _WaitId == CoRoutine.UndefinedRequestIdentifier,
                         "WaitForFunctionFinishedNotification was already called before!");
 
