@@ -22,7 +22,7 @@ namespace ZenbeFen.PrintUtility.Transformation
             // loading.
             var xpathDoc = new System.Xml.XmlDocument() { XmlResolver=null};
 
-            xpathDoc.Load(stream);
+            xpathDoc.Load(new StringReader(inputXml));
             stream.Close();
 
             if (xmlInputFiles != null)
