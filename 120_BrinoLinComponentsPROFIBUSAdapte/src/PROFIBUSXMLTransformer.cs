@@ -379,14 +379,13 @@ namespace BrinoLin.Components.PROFIBUSAdapter
             return responseData;
         }
         /// <summary>
-        /// The element is self-closing and then closed again, so the resulting text has an
-        /// unmatched end tag.
+        /// The element is opened with its attribute and then closed with an explicit end tag.
         /// </summary>
         public static string BuildCloseConnectionResponse(string communicationReference)
         {
             string Frame = CFRAMEHEADER;
             Frame += "<DisconnectResponse";
-            Frame = Frame + " communicationReference=\"" + communicationReference + "\"/>";
+            Frame = Frame + " communicationReference=\"" + communicationReference + "\">";
             Frame += "</DisconnectResponse>";
             Frame += CFRAMEFOOTER;
             return Frame;
@@ -417,7 +416,7 @@ namespace BrinoLin.Components.PROFIBUSAdapter
             strFdtCommunicationError += XMLParser.BuildXMLAttribute("tag", systemTag);
             if (errorCode != 0)
             {
-                strFdtCommunicationError += XMLParser.BuildXMLAttribute("errorCode", Convert.ToString(errorCode));
+                strFdtCommunicationError += XMLParser.BuildXMLAttribute("errorCode", errorCode.ToString("X"));
             }
             if (descriptor != string.Empty)
             {
@@ -429,8 +428,8 @@ namespace BrinoLin.Components.PROFIBUSAdapter
             return strFdtCommunicationError;
         }
         /// <summary>
-        /// Always writes errorCode, even when it is 0, and the value is written in decimal, while
-        /// ConvertBinHexToInt32 reads it back as hex, so 26 is read back as 38.
+        /// Always writes errorCode, even when it is 0, and the value is written in hex, matching
+        /// how ConvertBinHexToInt32 reads it back.
         /// </summary>
         public static string BuildFDTCommunicationError(string systemTag, string communicationError, int errorCode)
         {
@@ -438,7 +437,7 @@ namespace BrinoLin.Components.PROFIBUSAdapter
             strFdtCommunicationError += "<fdt:CommunicationError" +
                                         XMLParser.BuildXMLAttribute("communicationError", communicationError);
             strFdtCommunicationError += XMLParser.BuildXMLAttribute("tag", systemTag);
-            strFdtCommunicationError += XMLParser.BuildXMLAttribute("errorCode", Convert.ToString(errorCode)) + "/>";
+            strFdtCommunicationError += XMLParser.BuildXMLAttribute("errorCode", errorCode.ToString("X")) + "/>";
             strFdtCommunicationError += CFRAMEFOOTER;
 
             return strFdtCommunicationError;
