@@ -59,8 +59,9 @@ namespace BrinoLin.Components.PROFIBUSAdapter.Ports
 		protected override void InitializeServicesRequest(RequiredServices requiredServices)
 		{
             // The name must match the alias in the OptionallyRequiredServiceAttribute above.
-            ITransactionManagementServer server = requiredServices.GetService("PROFIBUSAdapterMainPort", typeof(ITransactionManagementServer)) as ITransactionManagementServer;
-            DbC.Assert(this, server != null, "Cannot get ITransactionManagementServer");
+            object service = requiredServices.GetService("PROFIBUSAdapterMainPort", typeof(ITransactionManagementServer), true);
+            ITransactionManagementServer server = service as ITransactionManagementServer;
+            DbC.Assert(this, service == null || server != null, "Cannot get ITransactionManagementServer");
             Server = server;
 
 			base.InitializeServicesResponse();
