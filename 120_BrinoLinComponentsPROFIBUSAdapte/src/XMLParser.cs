@@ -180,8 +180,7 @@ namespace BrinoLin.Components.PROFIBUSAdapter
         /// <returns></returns>
         public static bool Validate(string xmlDocument)
         {
-            // The settings are changed after XmlReader.Create, and every exception is swallowed,
-            // so the method returns true for any input.
+            // Returns false when the text is malformed or fails validation.
             XmlReader reader = null;
 
             XmlReaderSettings settings = new XmlReaderSettings();
@@ -190,16 +189,16 @@ namespace BrinoLin.Components.PROFIBUSAdapter
 
             try
             {
-                // XmlReader.Create with a string argument treats it as a URI to read from, not as
-                // the XML text.
-                reader = XmlReader.Create(xmlDocument, settings, context);
+                // The text is read through a StringReader so it is parsed as XML, not opened as a URI.
                 settings.ValidationEventHandler += new ValidationEventHandler(reader_ValidationEventHandler);
                 settings.ValidationType = ValidationType.Schema;
+                reader = XmlReader.Create(new StringReader(xmlDocument), settings, context);
 
                 while (reader.Read()) { }
             }
             catch (Exception)
             {
+                return false;
             }
 
             return true;
