@@ -695,9 +695,9 @@ namespace PelnoLor.HistoROM.BO.Data.Processors
                     max = indexHistory;
                 }
 
-                // Stops once the bounds are adjacent and picks one of them by the last comparison;
-                // the bounds must converge to this state for the loop to end.
-                if ((max - 1) == min)
+                // Stops once the bounds are adjacent or meet and picks one of them by the last
+                // comparison; the bounds must converge to this state for the loop to end.
+                if ((max - 1) <= min)
                 {
                     indexHistory = posLower < 0 ? max : min;
                     loop = false;
@@ -744,7 +744,7 @@ namespace PelnoLor.HistoROM.BO.Data.Processors
 
                 // Without an exact match the result is the adjacent bound on the side of the last
                 // comparison, so an unknown sequence number still lands on a neighbouring entry.
-                if ((max - 1) == min)
+                if ((max - 1) <= min)
                 {
                     indexHistory = sequenceDiff > 0 ? max : min;
                     loop = false;
