@@ -1522,11 +1522,11 @@ namespace PelnoLor.HistoROM.BO.Data.Processors
 				}
 				else
 				{
-					// With a real curve span, the left edge moves to the first event's position
+					// With a real curve span, the left edge moves to the oldest event's position
 					// only when that lies further left than the curve start.
-					if (faktorMaxX < tempMin)
+					if (faktorMinX < tempMin)
 					{
-						tempMin = faktorMaxX;
+						tempMin = faktorMinX;
 					}
 				}
 			}
