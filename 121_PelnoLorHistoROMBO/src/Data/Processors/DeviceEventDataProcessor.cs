@@ -162,10 +162,10 @@ namespace PelnoLor.HistoROM.BO.Data.Processors
 							if ((inchUnit.Equals("ft_in_8")) || (inchUnit.Equals("ft_in_16")))
 							{
 								currentEvent.ParameterChangeValueNew 
-									= DtmHelper.PrintInch(inchUnit, Convert.ToDouble(currentNode.NewValueAsString))
+									= (currentNode.NewValueAsString == String.Empty ? String.Empty : DtmHelper.PrintInch(inchUnit, Convert.ToDouble(currentNode.NewValueAsString)))
 									+ unitIdText;
 								currentEvent.ParameterChangeValueOld 
-									= DtmHelper.PrintInch(inchUnit, Convert.ToDouble(currentNode.OldValueAsString))
+									= (currentNode.OldValueAsString == String.Empty ? String.Empty : DtmHelper.PrintInch(inchUnit, Convert.ToDouble(currentNode.OldValueAsString)))
 									+ unitIdText;
 							}
 							else
