@@ -94,10 +94,10 @@ namespace PelnoLor.HistoROM.BO.Data.Processors
                     currentValueElement.OperationHours = GetWellFormedDeviceTimeStamp(ts);
 
                     if (dataContainer.OriginalCurveData.ChannelDateTimes != null &&
-                        dataContainer.OriginalCurveData.ChannelDateTimes.Length > indexOfTimestamp)
+                        dataContainer.OriginalCurveData.ChannelDateTimes.Length > curveValueIndexArrayTmp)
                     {
-                        // Only the length is checked against indexOfTimestamp, yet the array is
-                        // indexed with the curve value index.
+                        // The length is checked against the curve value index, which is also
+                        // used to index the array.
                         DateTime dt = dataContainer.OriginalCurveData.ChannelDateTimes[curveValueIndexArrayTmp];
                         currentValueElement.TimeStamp = dt.ToString(@"G");
                     }
