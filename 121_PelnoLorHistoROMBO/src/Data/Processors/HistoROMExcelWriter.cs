@@ -224,7 +224,7 @@ namespace PelnoLor.HistoROM.BO.Data.Processors
             // Loop through existing tables
             foreach (DataRow row in sheet.Rows)
             {
-                string curSheetname = row["TABLE_NAME"].ToString();
+                string curSheetname = row["TABLE_NAME"].ToString().Trim('\'');
 
                 if (curSheetname.IndexOf('$') > -1)
                 {
@@ -311,6 +311,7 @@ namespace PelnoLor.HistoROM.BO.Data.Processors
             //Excel workbook
             string tableExtension = string.Empty;        
             LocalizedString returnValue = null;
+            bool fileExisted = File.Exists(filepath);
 
             using (OleDbConnection connection = new OleDbConnection(con))
             {
@@ -429,7 +430,7 @@ namespace PelnoLor.HistoROM.BO.Data.Processors
                                 Log.Error(this, string.Format("rowCount: {0},", rowIndex));
                                 Log.Error(this, string.Format("columnIndex: {0}", columnIndex));
                                 // Rethrowing sends the error to the outer handler, which deletes
-                                // the whole file, including any sheets written by earlier exports.
+                                // the file only if this export created it.
                                 throw;
                             }
                         }
@@ -446,7 +447,7 @@ namespace PelnoLor.HistoROM.BO.Data.Processors
                     // close connection, otherwise its not possible to delete the file
                     connection.Close();
 
-                    if (File.Exists(filepath))
+                    if (!fileExisted && File.Exists(filepath))
                     {
                         try
                         {
