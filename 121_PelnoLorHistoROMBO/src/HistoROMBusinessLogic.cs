@@ -3021,17 +3021,17 @@ namespace PelnoLor.HistoROM.BO
                 dataManager.HistoROMBoContainer.ContainerReset = false;
             }
 
-            if (resultDataList.Count > 0)
-            {
-                // The curve and event-list results may arrive in either order, so positions 0 and
-                // 1 are checked for each type.
-                var histoRomData = resultDataList[0] as CaBinaryTransferResultDataHistoRom ?? resultDataList[1] as CaBinaryTransferResultDataHistoRom;
-                var eventListData = resultDataList[0] as CaBinaryTransferResultDataEventList ?? resultDataList[1] as CaBinaryTransferResultDataEventList;
+            // The curve and event-list results may arrive in either order, so positions 0 and
+            // 1 are checked for each type.
+            var histoRomData = FindResultData<CaBinaryTransferResultDataHistoRom>(resultDataList);
+            var eventListData = FindResultData<CaBinaryTransferResultDataEventList>(resultDataList);
 
+            if (histoRomData != null)
+            {
                 dataManager.HistoROMBoContainer.OriginalCurveData = new CaHistoRomData(histoRomData.HistoRomData);
                 // The separate event-list result is used only when the curve result carries no
                 // event list of its own.
-                if (dataManager.HistoROMBoContainer.OriginalCurveData.EventListData == null)
+                if (dataManager.HistoROMBoContainer.OriginalCurveData.EventListData == null && eventListData != null)
                 {
                     dataManager.HistoROMBoContainer.OriginalCurveData.EventListData = eventListData.EventListData;
                 }
@@ -3062,6 +3062,22 @@ namespace PelnoLor.HistoROM.BO
             var functionContext = new SequenceContext();
             // Further processing continues in a new coroutine sequence.
             Sequence_OnBinaryTransactionCompletedNotificationEvent(functionContext);
+        }
+
+        /// <summary>
+        /// Returns the first result of the given type at position 0 or 1, or null if none is present.
+        /// </summary>
+        private static T FindResultData<T>(CaBinaryTransferResponseData resultDataList) where T : class
+        {
+            for (int i = 0; resultDataList != null && i < resultDataList.Count && i < 2; ++i)
+            {
+                var item = resultDataList[i] as T;
+                if (item != null)
+                {
+                    return item;
+                }
+            }
+            return null;
         }
 
         /// <summary>
