@@ -127,8 +127,8 @@ namespace PelnoLor.HistoROM.BO
         /// </summary>
         public override void InfrastructureEstablished()
         {
-            // If anything in here throws, the error is logged and the method returns without
-            // FinalizeState, so this state never completes.
+            // If anything in here throws, the error is logged and the state is still finalized
+            // before the method returns.
             try
             {
                 /*
@@ -166,6 +166,7 @@ namespace PelnoLor.HistoROM.BO
             catch (Exception ex)
             {
                 Log.Error(this, System.Reflection.MethodBase.GetCurrentMethod().Name, ex);
+                FinalizeState(-1);
                 return;
             }
 
@@ -173,7 +174,7 @@ namespace PelnoLor.HistoROM.BO
         }
 
         /// <summary>
-        /// Unlike InfrastructureEstablished, a failure here is logged and the state is still
+        /// As in InfrastructureEstablished, a failure here is logged and the state is still
         /// finalized, so start-up continues with partly missing services.
         /// </summary>
         public override void InitializingServices(RequiredServices requiredServices)
