@@ -261,7 +261,7 @@ namespace PelnoLor.HistoROM.BO
 			Log.Notice(this, String.Format("MethodEnter 2.: {0}", MethodInfo.GetCurrentMethod().Name));
 			// The response code comes from the sequence's execution result. The parameter's queue
 			// entry is returned to the client together with the validity flag.
-			func_client.FunctionFinishedNotification(context.ExecutionResult.Result.ResponseCode, instanceHandle, new TransparentFunctionResult(parameter_is_valid, parameter.RequestQueueEntry));
+			func_client.FunctionFinishedNotification(context.ExecutionResult.Result.ResponseCode, instanceHandle, new TransparentFunctionResult(parameter_is_valid, parameter_is_valid ? parameter.RequestQueueEntry : null));
 			if (!context.ExecutionResult.IsSuccessful()) LogOutput(LogType.ERROR, context.ExecutionResult.Result.ResponseCode, "Sequence_Update failed");
 			// Cleared only after the finish notification, so this client is still current while it
 			// is notified.
@@ -436,7 +436,7 @@ namespace PelnoLor.HistoROM.BO
 			// Must rebuild exactly the key added before the yield.
 			aif.RemoveRequestFromQueue("Sequence_CancelRead" + context.RequestIdentifier); 
 			Log.Notice(this, String.Format("MethodEnter 2.: {0}", MethodInfo.GetCurrentMethod().Name));
-			func_client.FunctionFinishedNotification(context.ExecutionResult.Result.ResponseCode, instanceHandle, new TransparentFunctionResult(parameter_is_valid, parameter.RequestQueueEntry));
+			func_client.FunctionFinishedNotification(context.ExecutionResult.Result.ResponseCode, instanceHandle, new TransparentFunctionResult(parameter_is_valid, parameter_is_valid ? parameter.RequestQueueEntry : null));
 			if (!context.ExecutionResult.IsSuccessful()) LogOutput(LogType.ERROR, context.ExecutionResult.Result.ResponseCode, "Sequence_ExportToExcel failed");
 			CurrentFunctionInstanceHandle = null;
 			CurrentFunctionClient = null;
@@ -602,7 +602,7 @@ namespace PelnoLor.HistoROM.BO
 			// Same key as added before the yield.
 			aif.RemoveRequestFromQueue("Sequence_SetVisibleFilters" + context.RequestIdentifier); 
 			Log.Notice(this, String.Format("MethodEnter 2.: {0}", MethodInfo.GetCurrentMethod().Name));
-			func_client.FunctionFinishedNotification(context.ExecutionResult.Result.ResponseCode, instanceHandle, new TransparentFunctionResult(parameter_is_valid, parameter.RequestQueueEntry));
+			func_client.FunctionFinishedNotification(context.ExecutionResult.Result.ResponseCode, instanceHandle, new TransparentFunctionResult(parameter_is_valid, parameter_is_valid ? parameter.RequestQueueEntry : null));
 			if (!context.ExecutionResult.IsSuccessful()) LogOutput(LogType.ERROR, context.ExecutionResult.Result.ResponseCode, "Sequence_SetVisibleFilters failed");
 			CurrentFunctionInstanceHandle = null;
 			CurrentFunctionClient = null;
@@ -768,7 +768,7 @@ namespace PelnoLor.HistoROM.BO
 			// Same key as added before the yield.
 			aif.RemoveRequestFromQueue("Sequence_UpdateBoHistoROMView" + context.RequestIdentifier); 
 			Log.Notice(this, String.Format("MethodEnter 2.: {0}", MethodInfo.GetCurrentMethod().Name));
-			func_client.FunctionFinishedNotification(context.ExecutionResult.Result.ResponseCode, instanceHandle, new TransparentFunctionResult(parameter_is_valid, parameter.RequestQueueEntry));
+			func_client.FunctionFinishedNotification(context.ExecutionResult.Result.ResponseCode, instanceHandle, new TransparentFunctionResult(parameter_is_valid, parameter_is_valid ? parameter.RequestQueueEntry : null));
 			if (!context.ExecutionResult.IsSuccessful()) LogOutput(LogType.ERROR, context.ExecutionResult.Result.ResponseCode, "Sequence_SetVisibleFilters failed");
 			CurrentFunctionInstanceHandle = null;
 			CurrentFunctionClient = null;
@@ -934,7 +934,7 @@ namespace PelnoLor.HistoROM.BO
 			// Same key as added before the yield.
 			aif.RemoveRequestFromQueue("Sequence_SetCursorData" + context.RequestIdentifier); 
 			Log.Notice(this, String.Format("MethodEnter 2.: {0}", MethodInfo.GetCurrentMethod().Name));
-			func_client.FunctionFinishedNotification(context.ExecutionResult.Result.ResponseCode, instanceHandle, new TransparentFunctionResult(parameter_is_valid, parameter.RequestQueueEntry));
+			func_client.FunctionFinishedNotification(context.ExecutionResult.Result.ResponseCode, instanceHandle, new TransparentFunctionResult(parameter_is_valid, parameter_is_valid ? parameter.RequestQueueEntry : null));
 			if (!context.ExecutionResult.IsSuccessful()) LogOutput(LogType.ERROR, context.ExecutionResult.Result.ResponseCode, "Sequence_SetVisibleFilters failed");
 			CurrentFunctionInstanceHandle = null;
 			CurrentFunctionClient = null;
@@ -1099,7 +1099,7 @@ namespace PelnoLor.HistoROM.BO
 			// Same key as added before the yield.
 			aif.RemoveRequestFromQueue("Sequence_ExportToExcel" + context.RequestIdentifier); 
 			Log.Notice(this, String.Format("MethodEnter 2.: {0}", MethodInfo.GetCurrentMethod().Name));
-			func_client.FunctionFinishedNotification(context.ExecutionResult.Result.ResponseCode, instanceHandle, new TransparentFunctionResult(parameter_is_valid, parameter.RequestQueueEntry));
+			func_client.FunctionFinishedNotification(context.ExecutionResult.Result.ResponseCode, instanceHandle, new TransparentFunctionResult(parameter_is_valid, parameter_is_valid ? parameter.RequestQueueEntry : null));
 			if (!context.ExecutionResult.IsSuccessful()) LogOutput(LogType.ERROR, context.ExecutionResult.Result.ResponseCode, "Sequence_ExportToExcel failed");
 			CurrentFunctionInstanceHandle = null;
 			CurrentFunctionClient = null;
@@ -1262,7 +1262,7 @@ namespace PelnoLor.HistoROM.BO
 			// Same key as added before the yield.
 			aif.RemoveRequestFromQueue("Sequence_New" + context.RequestIdentifier); 
 			Log.Notice(this, String.Format("MethodEnter 2.: {0}", MethodInfo.GetCurrentMethod().Name));
-			func_client.FunctionFinishedNotification(context.ExecutionResult.Result.ResponseCode, instanceHandle, new TransparentFunctionResult(parameter_is_valid, parameter.RequestQueueEntry));
+			func_client.FunctionFinishedNotification(context.ExecutionResult.Result.ResponseCode, instanceHandle, new TransparentFunctionResult(parameter_is_valid, parameter_is_valid ? parameter.RequestQueueEntry : null));
 			if (!context.ExecutionResult.IsSuccessful()) LogOutput(LogType.ERROR, context.ExecutionResult.Result.ResponseCode, "Sequence_ExportToExcel failed");
 			CurrentFunctionInstanceHandle = null;
 			CurrentFunctionClient = null;
@@ -1423,7 +1423,7 @@ namespace PelnoLor.HistoROM.BO
 			// Same key as added before the yield.
 			aif.RemoveRequestFromQueue("Sequence_LoadFromFile" + context.RequestIdentifier); 
 			Log.Notice(this, String.Format("MethodEnter 2.: {0}", MethodInfo.GetCurrentMethod().Name));
-			func_client.FunctionFinishedNotification(context.ExecutionResult.Result.ResponseCode, instanceHandle, new TransparentFunctionResult(parameter_is_valid, parameter.RequestQueueEntry));
+			func_client.FunctionFinishedNotification(context.ExecutionResult.Result.ResponseCode, instanceHandle, new TransparentFunctionResult(parameter_is_valid, parameter_is_valid ? parameter.RequestQueueEntry : null));
 			if (!context.ExecutionResult.IsSuccessful()) LogOutput(LogType.ERROR, context.ExecutionResult.Result.ResponseCode, "Sequence_ExportToExcel failed");
 			CurrentFunctionInstanceHandle = null;
 			CurrentFunctionClient = null;
@@ -1585,7 +1585,7 @@ namespace PelnoLor.HistoROM.BO
 			// Same key as added before the yield.
 			aif.RemoveRequestFromQueue("Sequence_SaveToFile" + context.RequestIdentifier); 
 			Log.Notice(this, String.Format("MethodEnter 2.: {0}", MethodInfo.GetCurrentMethod().Name));
-			func_client.FunctionFinishedNotification(context.ExecutionResult.Result.ResponseCode, instanceHandle, new TransparentFunctionResult(parameter_is_valid, parameter.RequestQueueEntry));
+			func_client.FunctionFinishedNotification(context.ExecutionResult.Result.ResponseCode, instanceHandle, new TransparentFunctionResult(parameter_is_valid, parameter_is_valid ? parameter.RequestQueueEntry : null));
 			if (!context.ExecutionResult.IsSuccessful()) LogOutput(LogType.ERROR, context.ExecutionResult.Result.ResponseCode, "Sequence_SaveToFile failed");
 			CurrentFunctionInstanceHandle = null;
 			CurrentFunctionClient = null;
@@ -1747,7 +1747,7 @@ namespace PelnoLor.HistoROM.BO
 			// Same key as added before the yield.
 			aif.RemoveRequestFromQueue("Sequence_SaveAsToFile" + context.RequestIdentifier); 
 			Log.Notice(this, String.Format("MethodEnter 2.: {0}", MethodInfo.GetCurrentMethod().Name));
-			func_client.FunctionFinishedNotification(context.ExecutionResult.Result.ResponseCode, instanceHandle, new TransparentFunctionResult(parameter_is_valid, parameter.RequestQueueEntry));
+			func_client.FunctionFinishedNotification(context.ExecutionResult.Result.ResponseCode, instanceHandle, new TransparentFunctionResult(parameter_is_valid, parameter_is_valid ? parameter.RequestQueueEntry : null));
 			if (!context.ExecutionResult.IsSuccessful()) LogOutput(LogType.ERROR, context.ExecutionResult.Result.ResponseCode, "Sequence_SaveAsToFile failed");
 			CurrentFunctionInstanceHandle = null;
 			CurrentFunctionClient = null;
@@ -1908,7 +1908,7 @@ namespace PelnoLor.HistoROM.BO
 			// Same key as added before the yield.
 			aif.RemoveRequestFromQueue("Sequence_ResetView" + context.RequestIdentifier); 
 			Log.Notice(this, String.Format("MethodEnter 2.: {0}", MethodInfo.GetCurrentMethod().Name));
-			func_client.FunctionFinishedNotification(context.ExecutionResult.Result.ResponseCode, instanceHandle, new TransparentFunctionResult(parameter_is_valid, parameter.RequestQueueEntry));
+			func_client.FunctionFinishedNotification(context.ExecutionResult.Result.ResponseCode, instanceHandle, new TransparentFunctionResult(parameter_is_valid, parameter_is_valid ? parameter.RequestQueueEntry : null));
 			if (!context.ExecutionResult.IsSuccessful()) LogOutput(LogType.ERROR, context.ExecutionResult.Result.ResponseCode, "Sequence_ResetView failed");
 			CurrentFunctionInstanceHandle = null;
 			CurrentFunctionClient = null;
@@ -2070,7 +2070,7 @@ namespace PelnoLor.HistoROM.BO
 			// Same key as added before the yield.
 			aif.RemoveRequestFromQueue("Sequence_EnableGUI" + context.RequestIdentifier); 
 			Log.Notice(this, String.Format("MethodEnter 2.: {0}", MethodInfo.GetCurrentMethod().Name));
-			func_client.FunctionFinishedNotification(context.ExecutionResult.Result.ResponseCode, instanceHandle, new TransparentFunctionResult(parameter_is_valid, parameter.RequestQueueEntry));
+			func_client.FunctionFinishedNotification(context.ExecutionResult.Result.ResponseCode, instanceHandle, new TransparentFunctionResult(parameter_is_valid, parameter_is_valid ? parameter.RequestQueueEntry : null));
 			if (!context.ExecutionResult.IsSuccessful()) LogOutput(LogType.ERROR, context.ExecutionResult.Result.ResponseCode, "Sequence_EnableGUI failed");
 			CurrentFunctionInstanceHandle = null;
 			CurrentFunctionClient = null;
