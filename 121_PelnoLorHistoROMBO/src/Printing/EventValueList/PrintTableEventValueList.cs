@@ -461,12 +461,19 @@ namespace PelnoLor.HistoROM.BO.Printing.EventValueList
             // produces no row.
             foreach (BoHistoROMEventValueListElement listElement in list)
             {
+                if (createCurveData)
+                {
+                    currentCurveDataId = listElement.SequenceID;
+                }
+                if (createEvent)
+                {
+                    currentEventId = listElement.SequenceID;
+                }
                 bool printed = CreateCurvedataColset(listElement, ref shadingBlock, firstRow, hasOperationHours, createCurveData, currentCurveDataId);
                 if (printed)
                 {
-                    // After a curve row, the next event opens a new event block. Its id is the
-                    // sequence id of the last curve element printed, so the ids of the two kinds
-                    // of block are taken from different elements.
+                    // After a curve row, the next event opens a new event block. Each new block
+                    // takes the sequence id of its own first element, so no two blocks share an id.
                     createEvent = true;
                     createCurveData = false;
                     currentEventId = listElement.SequenceID;
