@@ -153,9 +153,8 @@ namespace PelnoLor.HistoROM.BO.Printing.Graphic
 			// Check the condition: viewModels must not be null
             DbC.RequireParameterNotNull(this, viewModels);
 
-			// The font is disposed when the using block ends, while the stripes still hold it; any
-			// drawing after this method sees a disposed font.
-			using (Font fnt = new Font(FontFamily.GenericSansSerif, 7))
+			// The font is not disposed here, because the stripes keep using it for later drawing.
+			Font fnt = new Font(FontFamily.GenericSansSerif, 7);
 			{
 				foreach (BaseScaleStripeViewModel scaleStripeViewModel in viewModels.Stripes)
 				{
