@@ -88,10 +88,9 @@ namespace PelnoLor.HistoROM.BO.Printing.Graphic
                 printJobInformation.TitlePrinted = true;
             }
 
-            // This block also runs on every later page call once the title is set, which redraws
-            // the diagram each time.
+            // This block runs only once, right after the title or when the title was already printed.
             if ((_RenderState == RenderState.TitleAndHeaderRendered) || 
-                 printJobInformation.TitlePrinted)
+                 (_RenderState == RenderState.NoneRendered && printJobInformation.TitlePrinted))
             {
                 // render the sequence description page
                 this.PrintDiagram(context, ((HistoROMBusinessLogic)businessObjctItem).DataManager.HistoROMBoContainer.SoftwareDeactivatedMessage, 
