@@ -117,6 +117,9 @@ namespace PelnoLor.HistoROM.BO.Printing
                     return;
                 }
 
+                // reading has finished, so the business object is only unsubscribed, not stopped
+                _ReadSequenceStarted = false;
+
                 // unregister from the "ReadingCompletedEvent" event
                 StopReadHistoRomTable ();
 
