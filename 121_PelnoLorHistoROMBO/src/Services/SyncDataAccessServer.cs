@@ -276,10 +276,8 @@ namespace PelnoLor.HistoROM.BO.Services
                     {
                         src = sources[i0];
                         // i advances in step with i0, so requestedClientRefIds holds the client
-                        // references of every entry seen so far, not only the current one. With
-                        // three entries where the second is a cancel reference, StopUpdate
-                        // receives an array whose first two slots are filled and whose third is
-                        // still zero.
+                        // references of every entry seen so far, not only the current one. The
+                        // business logic is therefore given only the current entry's reference.
                         requestedClientRefIds[i++] = src.ClientReference;
                         isBoCancelDataReferenceValue = src.DataObjectReference is PelnoLor.Services.DataReferences.Eventlist.BoCancelEventListReferenceValue;
                         if (isBoCancelDataReferenceValue)
@@ -289,7 +287,7 @@ namespace PelnoLor.HistoROM.BO.Services
                             // A cancel reference is answered by the business logic, which gets the
                             // client so it can reply itself; continue skips the update check, so
                             // one entry never triggers both StopUpdate and StartUpdate.
-                            _businessLogic.StopUpdate(requestId, requestedClientRefIds, _client);
+                            _businessLogic.StopUpdate(requestId, new int[] { src.ClientReference }, _client);
                             continue;
                         }
                         // Despite its name, this flag is true when the reference is NOT a
@@ -302,7 +300,7 @@ namespace PelnoLor.HistoROM.BO.Services
                             continue;
                         }
                         sendResponse = true;
-                        _businessLogic.StartUpdate(requestId, requestedClientRefIds, _client);
+                        _businessLogic.StartUpdate(requestId, new int[] { src.ClientReference }, _client);
                     }
                     // If any entry was a cancel or update reference, the whole request counts as
                     // handled here: the sequence finishes without forwarding, so ordinary entries
