@@ -1647,6 +1647,10 @@ namespace SydeTor.GUI.Base.Presentation.Dialogs
                 }
 
                 String uniqueId = parameter.Name.ToString();
+                if (!treePositionTable.ContainsKey(uniqueId) && uniqueId.LastIndexOf('.') > 0)
+                {
+                    uniqueId = uniqueId.Substring(0, uniqueId.LastIndexOf('.'));
+                }
                 if (!treePositionTable.ContainsKey(uniqueId))
                 {
                     continue;
@@ -2027,10 +2031,6 @@ namespace SydeTor.GUI.Base.Presentation.Dialogs
 					try
 					{
 						// Create and configure the parser object
-						treePositionTable.Clear();
-                        ParameterValidationQueue.Clear();
-						treeListParameterInList.ClearNodes();
-						treeListDeviceParameter.ClearNodes();
 						XmlLoadManager parser = new XmlLoadManager();
 						XmlDocument doc;
 						String ergStr;
@@ -2052,6 +2052,11 @@ namespace SydeTor.GUI.Base.Presentation.Dialogs
                             // each child has at least one attribute.
                             parameter[parameterNumber++] = node.Attributes[0].Value;
                         }
+
+						treePositionTable.Clear();
+                        ParameterValidationQueue.Clear();
+						treeListParameterInList.ClearNodes();
+						treeListDeviceParameter.ClearNodes();
 
 						if (Presentation.UserInteractionProxy.IsOnline && Presentation.UserInteractionProxy.IsCommunicationEnabled)
 						{
