@@ -372,7 +372,7 @@ namespace SydeTor.GUI.Base.Presentation.Dialogs
 
         ArrayList reads = new ArrayList();
         // The old entries are cleared before the list is rebuilt from the tree nodes. If the tree
-        // has no nodes, the array keeps its length but every element stays null.
+        // has no nodes, Curves is set to an empty array after the loop.
         Array.Clear(val.Curves, 0, val.Curves.Length);
         foreach (TreeListNode node in checkedCurveListControl.Nodes)
         {
@@ -385,6 +385,7 @@ namespace SydeTor.GUI.Base.Presentation.Dialogs
           // order.
           val.Curves = (BoReadSettingsCurve[])reads.ToArray(typeof(BoReadSettingsCurve));
         }
+        val.Curves = (BoReadSettingsCurve[])reads.ToArray(typeof(BoReadSettingsCurve));
 
         // Stored before the write is sent, so callers can check ReadNow once the dialog closes
         // with OK.
