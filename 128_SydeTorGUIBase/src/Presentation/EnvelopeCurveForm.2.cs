@@ -619,9 +619,8 @@ namespace SydeTor.GUI.Base.Presentation
 								returnValue = MenuBar.SetFocus(true);
 						}
 						break;
-					// Plain C, with no modifier, copies the incident information and consumes the
-					// key.
-					case Keys.C:
+					// Ctrl+C copies the incident information and consumes the key.
+					case Keys.Control | Keys.C:
 						envelopeCurveDisplay.CopyIncidentsInfoClipboard();
 						returnValue = true;
 						break;
@@ -699,9 +698,10 @@ namespace SydeTor.GUI.Base.Presentation
 						envelopeCurveDisplay.AdaptDisplayCurves(false, idealEchoCurve.UniqueId);
 					}
 					
-					// Unlike the ideal curve above, the map vector descriptor is dereferenced
-					// without a null check; only its UniqueId is tested.
-					String vectorCurveId = presentationModel.GetMapVectorCurveId().UniqueId;
+					// Like the ideal curve above, the map vector descriptor may be missing; its
+					// UniqueId is tested as well.
+					var vectorCurve = presentationModel.GetMapVectorCurveId();
+					String vectorCurveId = null != vectorCurve ? vectorCurve.UniqueId : null;
 					if (null != vectorCurveId)
 					{
 						envelopeCurveDisplay.SetCurveItemVisibility(vectorCurveId, false);
