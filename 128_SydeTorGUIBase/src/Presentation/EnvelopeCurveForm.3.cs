@@ -853,7 +853,7 @@ namespace SydeTor.GUI.Base.Presentation
                     // On a failed selection the UI is set to offline before the error dialog, and
                     // the user operation is ended last.
                     UserInteractionProxy.SendMessage(this, MessageRefereces.SetUIElementMode, BrinoLinException.Success, null, null, RecorderState.Offline);
-                    UserInteractionProxy.SendMessage(this, MessageRefereces.DialogErrorInformation, BrinoLinException.Success, BrinoLinException.Success);
+                    UserInteractionProxy.SendMessage(this, MessageRefereces.DialogErrorInformation, BrinoLinException.Success, result);
                     EndUserOperation();
                 }
             }
