@@ -349,7 +349,7 @@ public partial class EnvelopeCurveForm :
         if (result.IsSuccess())
         {
             IBoRecordValue boRecordValue = data as IBoRecordValue;
-            if (boRecordValue != null)
+            if (boRecordValue != null && boRecordValue.Value != null)
             {
                 BoRecord record = boRecordValue.Value;
 
