@@ -443,7 +443,7 @@ namespace SydeTor.GUI.Base.Presentation
                 {
                     ToolBar.BarManager.Form = this;
                     ToolBar.CustomClickEvent += new ClickEventHandler( OnMainMenuItemClick );
-                    ToolBar.Location = new Point( 0, MenuBar.Height );
+                    ToolBar.Location = new Point( 0, MenuBar != null ? MenuBar.Height : 0 );
                     ToolBar.Size = new Size( Width, ( (Control)ToolBar ).Height );
                     AddToLayoutMgr( (Control)ToolBar, 0, 0, 100, 0 );
                     // Associating the toolbar requires both bars to exist. It is done after the
