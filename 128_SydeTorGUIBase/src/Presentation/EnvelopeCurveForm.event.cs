@@ -129,8 +129,8 @@ namespace SydeTor.GUI.Base.Presentation {
         private void ToggleToNextCurves() {
             if (CanRecordStepped())
             {
-                // This passes the same stop code as the "current" navigation.
-                Stop((int)HandBarStop.StopGotoCurrent);
+                // This passes the stop code for the "next" navigation.
+                Stop((int)HandBarStop.StopGotoNext);
                 return;
             }
             IEcUserInteractionProxy proxy = UserInteractionProxy as IEcUserInteractionProxy;

@@ -8,7 +8,8 @@ namespace SydeTor.GUI.Base.Presentation
 	{
 		StopGotoFirst = MenuItemReferences.ToggleCurvesToFirstDataSet,
 		StopGotoPrevious = MenuItemReferences.ToggleCurvesToPreviousDataSet,
-		StopGotoCurrent = MenuItemReferences.ToggleCurvesToNextDataSet,
+		StopGotoCurrent = -1, // no follow-up (OnContinueAfterStop): stepping stops on the current record
+		StopGotoNext = MenuItemReferences.ToggleCurvesToNextDataSet,
 		StopGotoLast = MenuItemReferences.ToggleCurvesToLastDataSet,
 		StopEditMapVector = CommandReferences.ContinueAfterStopDlg_EditMapCommand,
 	}
