@@ -173,7 +173,7 @@ namespace UploadDownloadManagerGui.Port
         /// <param name="subscriptionId">The subscription id.</param>
         public void PublishRequest(int requestID, int subscriptionId)
         {
-            this._BaseSubscriptionServer.UnsubscribeRequest(requestID, subscriptionId);
+            this._BaseSubscriptionServer.PublishRequest(requestID, subscriptionId);
         }
 
         /// <summary>
