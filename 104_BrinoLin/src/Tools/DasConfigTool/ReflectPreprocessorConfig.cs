@@ -178,7 +178,7 @@ namespace BrinoLin.Tools.DasConfigTool
             ArrayList portAliasNamesList = new ArrayList();
 
             // Always sign Proxy DAMs with strong name!
-            if (assy.GetName().GetPublicKeyToken() == null)
+            if (assy.GetName().GetPublicKeyToken() == null || assy.GetName().GetPublicKeyToken().Length == 0)
             {
                 // A missing public key token is logged as an error, but processing continues and
                 // output is still produced.
