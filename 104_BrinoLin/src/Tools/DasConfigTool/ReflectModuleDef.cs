@@ -442,7 +442,7 @@ namespace BrinoLin.Tools.DasConfigTool
 						// to scan each assembly only one time
 						_scannedAssemblies[assyLoad.Name] = true;
 
-						if (assyLoad.GetPublicKeyToken() == null)
+						if (assyLoad.GetPublicKeyToken() == null || assyLoad.GetPublicKeyToken().Length == 0)
 						{
 							LogMessage(LogSeverity.Warning, "Referenced assembly " + assyLoad + " does not have a strong name");
 						}
