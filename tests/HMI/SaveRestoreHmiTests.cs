@@ -197,6 +197,8 @@ namespace FieldDevices.Tests.HMI
             public readonly Data Page;
             public readonly Functions Functions;
             public FunctionInstanceHandle Handle;
+            public BrinoLinException InvokeResult;
+            public bool RefusePage;
             public Host()
             {
                 ((IModuleDataset)Manager).Initialize("UploadDownloadManagerBO");
@@ -222,7 +224,11 @@ namespace FieldDevices.Tests.HMI
                 Page.Subscriber.PublishNotification(5, new[] { new SubscriptionData(null, 1, new StringValue(telegram.ToString()), true, false) });
             }
             public new void InitializeModuleResponse(int requestId, BrinoLinException result, IApplicationClient applicationClient) { _application = applicationClient; }
-            public void OpenPortRequest(int requestId, string requesterModuleId, string portName) { _answers.Enqueue(() => _application.OpenPortResponse(requestId, BrinoLinException.Success, 7)); }
+            public void OpenPortRequest(int requestId, string requesterModuleId, string portName)
+            {
+                var result = RefusePage && portName == "HMIDataOffline" ? new BrinoLinException("no page") : BrinoLinException.Success;
+                _answers.Enqueue(() => _application.OpenPortResponse(requestId, result, 7));
+            }
             public void OpenPortRequest(int requestId, string requesterModuleId, string portName, PortInitializationData portInitData) { OpenPortRequest(requestId, requesterModuleId, portName); }
             public void GetServiceRequest(int requestId, int portId, string requesterModuleId, string portName, Type service, IAbstractClient serviceClient)
             {
@@ -253,7 +259,7 @@ namespace FieldDevices.Tests.HMI
             public void StopTimerRequest(int requestId, string requesterModuleName, int timerId) { }
             public void DelayRequest(int requestId, string requesterModuleName, TimeSpan delay) { }
             public void SynchronizeRequest(int requestId, string requesterModuleName) { }
-            public void InvokeFunctionResponse(int requestId, BrinoLinException result, FunctionInstanceHandle functionHandle) { Handle = functionHandle; }
+            public void InvokeFunctionResponse(int requestId, BrinoLinException result, FunctionInstanceHandle functionHandle) { Handle = functionHandle; InvokeResult = result; }
             public void FunctionFinishedNotification(BrinoLinException result, FunctionInstanceHandle functionHandle, FunctionResult functionResult) { }
             public void CancelResponse(int requestId, BrinoLinException result, FunctionInstanceHandle functionHandle) { }
             public void ProgressNotification(FunctionInstanceHandle functionHandle, LocalizedStringValue text, uint progress) { }
@@ -312,6 +318,30 @@ namespace FieldDevices.Tests.HMI
             {
                 Directory.Delete(dir, true);
             }
+        }
+
+        // An invocation of the page whose HMI data port cannot be opened is answered with an error, so the function
+        // manager does not wait for an answer that never comes.
+        [Fact]
+        public void AnInvocationWhosePagePortCannotBeOpenedIsAnsweredWithAnError()
+        {
+            var host = new Host { RefusePage = true };
+            IFactory builder = new DeviceApplicationModuleBuilder();
+            builder.SetAssembly(typeof(SaveRestoreHMI.FunctionHandle).Assembly);
+            IModuleLifetimeServer module = builder.GetModule();
+            module.InitializeModuleRequest(1, host, host, "SaveRestoreHMI", "HA_11_2C_0101_FMR20", 1, new Hashtable(), DehFileTests.Resources());
+            module.InitializeRequest(2);
+            module.SetDefaultDataRequest(3);
+            module.OpenPortRequest(4, "BrinoLin.Components.FunctionManager", "FunctionExecutionPort");
+            host.PumpUntil(() => host.PortId != -1);
+            module.GetServiceRequest(5, host.PortId, "BrinoLin.Components.FunctionManager", "FunctionExecutionPort", typeof(IFunctionExecutionServer), host);
+            module.ActivateRequest(6);
+            host.PumpUntil(() => host.Service != null && host.ManagerSubscribed);
+
+            ((IFunctionExecutionServer)host.Service).InvokeFunctionRequest(7, new FunctionIdentifier("SaveRestoreHMIOffline", 0, "SaveRestore;Instance1"));
+            host.PumpUntil(() => host.InvokeResult != null);
+            Assert.False(host.InvokeResult.IsSuccess());
+            Assert.Null(host.Handle);
         }
     }
 }
