@@ -319,13 +319,13 @@ namespace ZenbeFen.Frameworks.GenericUI.Presentation.DxControls.Controls
                     }
 
                     Size oPreferredSize = PreferredSize;
-                    // GrowOnly takes the larger of preferred size and docked parent size in each
-                    // dimension, e.g. preferred 200x50 with a Top dock in a 300-wide parent gives
-                    // 300x50; other modes union with the current size instead.
+                    // GrowOnly unions the preferred size with the current size, so it never shrinks;
+                    // other modes take the larger of preferred size and docked parent size in each
+                    // dimension, e.g. preferred 200x50 with a Top dock in a 300-wide parent gives 300x50.
                     Size oExitingWindowBounds = LayoutUtils.UnionSizes(oPreferredSize,
                                                                        (AutoSizeMode == GuiAutoSizeMode.GrowOnly)
-                                                                           ? new Size(iParentWidth, iParentHeight)
-                                                                           : Control.Size);
+                                                                           ? Control.Size
+                                                                           : new Size(iParentWidth, iParentHeight));
                     IArrangedElement iElement = this; // to emit warning about calling protected override
                     // BoundsSpecified.None sets the bounds without recording them as
                     // user-specified, so a later switch away from auto-sizing does not restore
