@@ -258,7 +258,7 @@ namespace ZenbeFen.Frameworks.GenericUI.Presentation.DxControls.Controls
             {
                 this.ViewInfo.IsReady = false;
             }
-            else if (!IsDisposed && !GuiHelper.IsNullOrEmptyString(Text))
+            else if (!IsDisposed)
             {
                 ViewInfo.CalcViewInfo(null, MouseButtons, PointToClient(MousePosition), ClientRectangle);
                 this.Invalidate();
@@ -267,7 +267,7 @@ namespace ZenbeFen.Frameworks.GenericUI.Presentation.DxControls.Controls
 
         private void LayoutChangedNoInvalidate()
         {
-            if (!IsDisposed && !GuiHelper.IsNullOrEmptyString(Text))
+            if (!IsDisposed)
             {
                 // The size is taken before CalcViewInfo, because the recalculation may resize the
                 // label.
