@@ -147,9 +147,8 @@ namespace ZenbeFen.Frameworks.GenericUI.Presentation.DxControls.Controls
                 ViewInfo.IsReady = false;
                 return;
             }
-            // Null or empty text skips recalculation and repaint, so the previous view info is
-            // kept.
-            if (!IsDisposed && !GuiHelper.IsNullOrEmptyString(Text))
+            // A disposed control skips recalculation and repaint.
+            if (!IsDisposed)
             {
                 ViewInfo.CalcViewInfo(null, MouseButtons, PointToClient(MousePosition), ClientRectangle);
                 Invalidate();
@@ -162,7 +161,7 @@ namespace ZenbeFen.Frameworks.GenericUI.Presentation.DxControls.Controls
         /// </summary>
         private void LayoutChangedNoInvalidate()
         {
-            if (!IsDisposed && !GuiHelper.IsNullOrEmptyString(Text))
+            if (!IsDisposed)
             {
                 ViewInfo.CalcViewInfo(null, MouseButtons, PointToClient(MousePosition), ClientRectangle);
             }
