@@ -51,6 +51,20 @@ namespace FieldDevices.Tests.Print
 		}
 
 		[Fact]
+		public void DeviceDataSerializedIntoAStringWriterAreTransformed()
+		{
+			// a string writer declares encoding="utf-16"
+			var doc = new System.Xml.XmlDocument();
+			doc.LoadXml(Data);
+			var writer = new StringWriter();
+			doc.Save(writer);
+
+			string html = XSLTransformation.Transform(writer.ToString(), _xsl, null);
+
+			Assert.Contains("<p>Level = 42</p>", html);
+		}
+
+		[Fact]
 		public void DeviceDataArePrintedToPdfByTheGeneratorAndItsFailureIsReported()
 		{
 			FileInfo pdf = new FileInfo(Path.Combine(_dir, "print.pdf"));
