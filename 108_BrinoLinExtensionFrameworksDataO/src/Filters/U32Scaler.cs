@@ -35,7 +35,7 @@ namespace BrinoLin.Extension.Frameworks.DataObjects.Filters
 
       DbC.Require(this, input != null, "Reverse: Input object type incorrect");
 
-      return new U32Value((UInt32)(input.Value / _scalingFactor));
+      return new U32Value((UInt32)Math.Round(input.Value / _scalingFactor));
     }
 
     public override Type InputType
