@@ -16,8 +16,8 @@ namespace BrinoLin.Extension.Frameworks.DataObjects.Filters
     public sealed class I16Scaler : FilterBase
     {
         /// <summary>
-        /// Forward multiplies by this factor and Reverse divides by it; both truncate to an
-        /// integer.
+        /// Forward multiplies by this factor and truncates to an integer; Reverse divides by it
+        /// and rounds.
         /// </summary>
         private double _scalingFactor;
 
@@ -42,7 +42,7 @@ namespace BrinoLin.Extension.Frameworks.DataObjects.Filters
             DbC.Require(this, inputData != null, "Reverse: Input object type incorrect");
             // Truncation means scaling is not reversible. With a factor of 0.5, Reverse turns 3
             // into 6, not the original 7.
-            return new I16Value((Int16)(inputData.Value / _scalingFactor));
+            return new I16Value((Int16)Math.Round(inputData.Value / _scalingFactor));
         }
 
         public override Type InputType
