@@ -16,7 +16,7 @@ namespace BrinoLin.Extension.Frameworks.DataObjects.Filters
     public sealed class I32Scaler : FilterBase
     {
         /// <summary>
-        /// Forward multiplies by this factor and Reverse divides by it; both truncate toward zero.
+        /// Forward multiplies by this factor and truncates toward zero; Reverse divides by it and rounds.
         /// </summary>
         private double _scalingFactor;
 
@@ -41,7 +41,7 @@ namespace BrinoLin.Extension.Frameworks.DataObjects.Filters
             DbC.Require(this, inputData != null, "Reverse: Input object type incorrect");
             // A zero factor makes the double infinite or NaN before the cast, so no
             // DivideByZeroException is thrown. A factor of 0.25 turns 2 back into 8, not 10.
-            return new I32Value((int)(inputData.Value / _scalingFactor));
+            return new I32Value((int)Math.Round(inputData.Value / _scalingFactor));
         }
 
         public override Type InputType
