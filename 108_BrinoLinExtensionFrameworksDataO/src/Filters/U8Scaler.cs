@@ -43,7 +43,7 @@ namespace BrinoLin.Extension.Frameworks.DataObjects.Filters
             DbC.Require (this, input != null, "Reverse: Input object type incorrect");
             // Dividing undoes Forward only up to truncation, so 15 / 1.5 gives 10 but 1 / 0.5
             // gives 2 instead of 3.
-            return new U8Value ((byte) (input.Value / this._scalingFactor));
+            return new U8Value ((byte) Math.Round (input.Value / this._scalingFactor));
         }
 
         public override Type InputType
