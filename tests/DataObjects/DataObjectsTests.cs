@@ -1,6 +1,9 @@
 using System.IO;
 using BrinoLin.BasicDataTypes;
+using BrinoLin.Extension.DataTypes;
+using BrinoLin.Extension.Frameworks.DataObjects;
 using BrinoLin.Extension.Frameworks.DataObjects.Attributes;
+using BrinoLin.Extension.Frameworks.DataObjects.Filters;
 using BrinoLin.Extension.Frameworks.DataObjects.Framework;
 using BrinoLin.Extension.Frameworks.DataObjects.Framework.NameMapping;
 using BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.CDI;
@@ -41,6 +44,11 @@ namespace FieldDevices.Tests.DataObjects
         }
 
         public EDDU8DataObject State = new EDDU8DataObject(new DataObjectBase.AttributesProvider(StateAttributes));
+    }
+
+    public class CommandBox : DataObjectContainerBase
+    {
+        public CommandDataObject Reset = new CommandDataObject();
     }
 
     public class DataObjectsTests
@@ -90,6 +98,30 @@ namespace FieldDevices.Tests.DataObjects
             BrinoLinValue received = box.State.DeviceParameterReadAddress.Value.GetCommunicationDeviceValueResponse(response, null);
 
             Assert.Equal("7", box.State.DeviceFilter.Forward(received).BoxedValue.ToString());
+        }
+
+        [Fact]
+        public void A_scaler_turns_a_value_back_into_the_nearest_raw_value()
+        {
+            var scaler = new U16Scaler(1.1);
+
+            Assert.Equal((ushort)30, ((U16Value)scaler.Reverse(new U16Value(33))).Value);
+        }
+
+        [Fact]
+        public void A_command_started_while_no_handler_listens_can_be_started_again()
+        {
+            var box = new CommandBox();
+            box.InitializeFull("Box", new ModuleConfigAccess());
+            CommandDataObject.ExecuteCommandDelegate handler = (sender, argument) => sender.ExecutionFinishedWithSuccess();
+            box.Reset.ExecuteCommandEvent += handler;
+            box.Reset.ExecuteCommandEvent -= handler;
+
+            Assert.ThrowsAny<System.Exception>(() => box.Reset.StartCommand());
+            box.Reset.ExecuteCommandEvent += handler;
+            box.Reset.StartCommand();
+
+            Assert.Equal(ECommandState.Success, box.Reset.State);
         }
 
         [Fact]
