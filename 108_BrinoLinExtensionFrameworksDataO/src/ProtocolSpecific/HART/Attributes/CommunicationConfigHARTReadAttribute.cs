@@ -96,18 +96,18 @@ namespace BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.HART.Attrib
                 convertedBytes = BitConverter.GetBytes(subindex);
 
                 int i = 0;
+                int subindexStart = index_numberOfBytes != -1 ? index_numberOfBytes : 0;
                 for (int k = subindex_numberOfBytes - 1; k >= 0; k--)
                 {
                     if (i < convertedBytes.Length)
                     {
-                        // The subindex goes after the index bytes. This code assumes the index is
-                        // present; if index_numberOfBytes is -1, every position shifts down by
-                        // one.
-                        this._index[k + index_numberOfBytes] = convertedBytes[i];
+                        // The subindex goes after the index bytes, or first when the index is
+                        // left out (-1).
+                        this._index[k + subindexStart] = convertedBytes[i];
                     }
                     else
                     {
-                        this._index[k + index_numberOfBytes] = 0;
+                        this._index[k + subindexStart] = 0;
                     }
                     i++;
                 }
