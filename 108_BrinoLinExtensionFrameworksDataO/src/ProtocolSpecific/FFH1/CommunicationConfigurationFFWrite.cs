@@ -132,7 +132,7 @@ namespace BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.FFH1
                     UInt32 index = UInt32.Parse(split[4]);
                     UInt32 subIndex = UInt32.Parse(split[5]);
                     bool isSubIndexUsed = bool.Parse(split[6]);
-                    configuration = new CommunicationConfigurationFFWrite(blockAddress, profile, profileRevision, instanceNumber, index, subIndex, isSubIndexUsed);
+                    configuration = new CommunicationConfigurationFFWrite(profile != 0 ? 0 : blockAddress, profile, profileRevision, instanceNumber, index, subIndex, isSubIndexUsed);
                 }
             }
             return configuration;
