@@ -61,11 +61,10 @@ namespace BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus
 		public override TransactionRequestBase GetTransaction(BrinoLinValue value,
 			Extension.Interfaces.Frameworks.DataObjects.Communication.IDeviceDictionary deviceDictionary)
 		{
-			// A null value passes this check but then fails when its bytes are read, so in
-			// practice a non-null ByteArrayValue is required.
+			// A null value passes this check and gives a request without value bytes.
 			DbC.Assert(this, value != null ? value is ByteArrayValue : true, "BrinoLinValue needs to be ByteArrayValue");
 			ProfibusTransactionRequest transactionRequest = null;
-			byte[] valueBytes = GetUnmaskedValue((value as ByteArrayValue).Value);
+			byte[] valueBytes = value == null ? new byte[0] : GetUnmaskedValue((value as ByteArrayValue).Value);
 			// The value bytes sit after _offset leading zero bytes. With offset 2 and a 3-byte
 			// value the data is 5 bytes: 00 00 v0 v1 v2.
 			byte[] communicationdata = new byte[_offset + valueBytes.Length];
