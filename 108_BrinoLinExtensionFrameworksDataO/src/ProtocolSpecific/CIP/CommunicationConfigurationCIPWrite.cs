@@ -66,7 +66,7 @@ namespace BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.CIP
 			DbC.Assert(this, ((value != null) ? value is ByteArrayValue : true), "BrinoLinValue needs to be ByteArrayValue");
 
 			// get unmasked value (write request are only unmasked requests)
-			byte[] bytesOriginal = GetUnmaskedValue((value as ByteArrayValue).Value);
+			byte[] bytesOriginal = value == null ? new byte[0] : GetUnmaskedValue((value as ByteArrayValue).Value);
 
 			return new DataExchangeRequest(null, null, ServiceCode, Address, new CommunicationData(bytesOriginal));
 		}
@@ -96,7 +96,7 @@ namespace BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.CIP
 			DbC.Assert(this, ((value != null) ? value is ByteArrayValue : true), "BrinoLinValue needs to be ByteArrayValue");
 
 			// get unmasked value (write request are only unmasked requests)
-			byte[] bytesOriginal = GetUnmaskedValue((value as ByteArrayValue).Value);
+			byte[] bytesOriginal = value == null ? new byte[0] : GetUnmaskedValue((value as ByteArrayValue).Value);
 
 			// analyze record transaction (it has to exist for writing) and merge with request data
 			DataExchangeRequest rawTransaction = recordTransaction as DataExchangeRequest;
