@@ -8,10 +8,14 @@ using BrinoLin.Extension.Frameworks.DataObjects.Framework;
 using BrinoLin.Extension.Frameworks.DataObjects.Framework.NameMapping;
 using BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.CDI;
 using BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.CDI.Attributes;
+using BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.CIP;
+using BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.FFH1;
 using BrinoLin.Extension.Frameworks.DataObjects.Rules;
 using BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
 using BrinoLin.Extension.Services.Implementation.Application.Communication.TransactionManagementService.CDI;
+using BrinoLin.Extension.Services.Implementation.Application.Communication.TransactionManagementService.CIP;
+using BrinoLin.Extension.Services.Implementation.Application.Communication.TransactionManagementService.CIP.Transaction;
 using Xunit;
 using U8DataObject = BrinoLin.Extension.Frameworks.DataObjects.U8DataObject;
 
@@ -85,6 +89,27 @@ namespace FieldDevices.Tests.DataObjects
             var request = (CDITransactionRequest)config.GetTransaction(new ByteArrayValue(new byte[] { 0x02 }), null);
 
             Assert.Equal(new byte[] { 0x08 }, request.CommunicationData);
+        }
+
+        [Fact]
+        public void Cip_write_merged_into_its_record_also_clears_the_bits_of_its_mask()
+        {
+            var config = new CommunicationConfigurationCIPWrite(0x10, new CIPObjectAddress(new CIPObjectId(4, 100, 3)), new byte[] { 0x0F });
+            var record = new DataExchangeRequest(null, null, 0x10, config.Address, new CommunicationData(new byte[] { 0x35 }));
+
+            var request = (DataExchangeRequest)config.GetTransaction(new ByteArrayValue(new byte[] { 0x02 }), null, record);
+
+            Assert.Equal(new byte[] { 0x32 }, request.CommunicationData.byteArray);
+        }
+
+        [Fact]
+        public void A_stored_ff_read_addressed_by_profile_is_restored_after_its_block_address_was_resolved()
+        {
+            var config = new CommunicationConfigurationFFRead(259, 1, 0, 5);
+
+            var restored = config.FromXmlString("1000:259:1:0:5:0:False");
+
+            Assert.Equal(config.CommunicationID, restored.CommunicationID);
         }
 
         [Fact]
