@@ -357,7 +357,7 @@ namespace PelnoLor.Base.Common.Data.Types.Implementation
                     return false;
                 }
 
-                if (!kvp.Value.Equals(incident.arguments[kvp.Key]))
+                if (!object.Equals(kvp.Value, incident.arguments[kvp.Key]))
                 {
                     return false;
                 }
