@@ -272,7 +272,7 @@ namespace PelnoLor.ComponentLayer.Data.Types.Implementation
 				foreach(DictionaryEntry de in arguments)
 				{
 					if (!c.arguments.Contains(de.Key)) return false;
-					if (!de.Value.Equals(c.arguments[de.Key])) return false;
+					if (!object.Equals(de.Value, c.arguments[de.Key])) return false;
 				}
 
 			return true;
