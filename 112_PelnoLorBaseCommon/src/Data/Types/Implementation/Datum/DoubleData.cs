@@ -179,7 +179,10 @@ namespace PelnoLor.Base.Common.Data.Types.Implementation.Datum
       public override bool Equals(object obj)
       {
           // Equals only accepts another DoubleData.
-          DbC.Require(this, obj is DoubleData, "Wrong Type to Equals");
+          if (!(obj is DoubleData))
+          {
+              return false;
+          }
           DoubleData other = obj as DoubleData;
 
           return DtmHelper.IsDoubleEqual(boxedValue, other.boxedValue);
