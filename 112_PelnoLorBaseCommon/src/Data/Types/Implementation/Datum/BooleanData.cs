@@ -158,7 +158,10 @@ namespace PelnoLor.Base.Common.Data.Types.Implementation.Datum
         {
             // Only BooleanData is accepted. Equality looks at the value alone; ReferenceId is not
             // compared.
-            DbC.Require(this, (obj is BooleanData), "Wrong Type to Equals");
+            if (!(obj is BooleanData))
+            {
+                return false;
+            }
             BooleanData other = obj as BooleanData;
             if (other != null)
             {
