@@ -165,7 +165,10 @@ namespace PelnoLor.Viscosity.Common.Data.Implementation.Datum
 		public override bool Equals(object obj)
 		{
 			Log.Notice(this, "MethodeEnter: Equals");
-			DbC.Require(this, (obj is StringData), "Wrong Type to Equals");
+			if (!(obj is StringData))
+			{
+				return false;
+			}
 			bool status = false;
 			StringData tmp=obj as StringData;
 			// Both null gives true, one null gives false, and two strings are compared by ordinal
