@@ -158,7 +158,10 @@ namespace PelnoLor.Viscosity.Common.Data.Implementation.Datum
         public override bool Equals(object obj)
         {
             Log.Notice(this, "MethodeEnter: Equals");
-            DbC.Require(this, (obj is DoubleData), "Wrong Type to Equals");
+            if (!(obj is DoubleData))
+            {
+                return false;
+            }
             DoubleData data = obj as DoubleData;
             // With ==, NaN never equals NaN, so two instances without a value compare unequal.
             return (boxedValue == data.boxedValue);
