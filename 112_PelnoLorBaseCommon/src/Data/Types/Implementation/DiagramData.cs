@@ -392,14 +392,13 @@ namespace PelnoLor.Base.Common.Data.Types.Implementation
         /// <returns>true if is equal else false</returns>
         public override bool Equals(object obj)
         {
-            // Only the four ranges, the colour and the visibility decide equality. The units, id,
-            // possibleUnits and the dirty flag are not compared. A null obj gives false.
+            // Only the four ranges, the colour, the visibility and the points decide equality. The
+            // units, id, possibleUnits and the dirty flag are not compared. A null obj or another
+            // type gives false.
             bool returnValue = false;
 
-            if (obj != null)
+            if (obj is DiagramData)
             {
-                DbC.Require(this, obj is DiagramData, "Wrong Type must be DiagramData");
-
                 DiagramData baseObj = obj as DiagramData;
                 if (DtmHelper.IsFloatEqual(baseObj.rangeMaxX, this.rangeMaxX)
                 && DtmHelper.IsFloatEqual(baseObj.rangeMaxY, this.rangeMaxY)
