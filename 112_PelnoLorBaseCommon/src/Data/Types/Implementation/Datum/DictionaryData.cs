@@ -273,6 +273,11 @@ namespace PelnoLor.Base.Common.Data.Types.Implementation.Datum
                 }
                 else
                 {
+                    if ("Value".Equals(reader.Name) && reader.IsEmptyElement)
+                    {
+                        value = string.Empty;
+                        AddDictionaryEntryDuringRead(ref key, ref value);
+                    }
                     lastReadingElement = reader.Name;
                 }
             }
