@@ -489,7 +489,7 @@ namespace PelnoLor.Concentration.Common.Data.Implementation
                 // comma is replaced by a point before parsing with the invariant culture. On a
                 // parse failure only an error is logged, and the value stays 0.
                 if (!Double.TryParse(reader.ReadElementString("Concentration").Replace(NumberFormatInfo.CurrentInfo.NumberDecimalSeparator, ".")
-                                 , NumberStyles.AllowLeadingSign | NumberStyles.AllowDecimalPoint, NumberFormatInfo.InvariantInfo, out conc))
+                                 , NumberStyles.AllowLeadingSign | NumberStyles.AllowDecimalPoint | NumberStyles.AllowExponent, NumberFormatInfo.InvariantInfo, out conc))
                         Log.Error(this, "Triple data wrong loaded");
 
                 reader.ReadEndElement();
@@ -497,7 +497,7 @@ namespace PelnoLor.Concentration.Common.Data.Implementation
                 reader.ReadStartElement("Temperature");
                 double temp = 0;
                 if (!Double.TryParse(reader.ReadElementString("Temperature").Replace(NumberFormatInfo.CurrentInfo.NumberDecimalSeparator, ".")
-                                 , NumberStyles.AllowLeadingSign | NumberStyles.AllowDecimalPoint, NumberFormatInfo.InvariantInfo, out temp))
+                                 , NumberStyles.AllowLeadingSign | NumberStyles.AllowDecimalPoint | NumberStyles.AllowExponent, NumberFormatInfo.InvariantInfo, out temp))
                         Log.Error(this, "Triple data wrong loaded");
 
                 reader.ReadEndElement();
@@ -505,7 +505,7 @@ namespace PelnoLor.Concentration.Common.Data.Implementation
                 reader.ReadStartElement("Density");
                 double density = 0;
                 if (!Double.TryParse(reader.ReadElementString("Density").Replace(NumberFormatInfo.CurrentInfo.NumberDecimalSeparator, ".")
-                                 , NumberStyles.AllowLeadingSign | NumberStyles.AllowDecimalPoint, NumberFormatInfo.InvariantInfo, out density))
+                                 , NumberStyles.AllowLeadingSign | NumberStyles.AllowDecimalPoint | NumberStyles.AllowExponent, NumberFormatInfo.InvariantInfo, out density))
                         Log.Error(this, "Triple data wrong loaded");
 
                 reader.ReadEndElement();
