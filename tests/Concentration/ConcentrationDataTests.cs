@@ -1,5 +1,8 @@
+using System.Data;
+using System.Drawing;
 using System.IO;
 using System.Xml.Serialization;
+using PelnoLor.Base.Common.Data.Types.Implementation;
 using PelnoLor.Concentration.Common.Data.Implementation;
 using Xunit;
 
@@ -42,6 +45,41 @@ namespace FieldDevices.Tests.Concentration
             Assert.Equal(container.CalculationCoefficientsData.GetAllCoefficients(), read.CalculationCoefficientsData.GetAllCoefficients());
             Assert.Equal(2, read.TripleDataPoints.Length);
             Assert.Equal(1.1549, read.TripleDataPoints[1].Density);
+        }
+
+        [Fact]
+        public void ErrorPlotReadsBackSmallErrorsItWrote()
+        {
+            var container = new ConcentrationDataContainer();
+            var plot = (MeasurementDiagramData)container.DiagramDataContainer.BoxedValue;
+            plot.RangeMaxY = 0.00005f;
+            plot.CurveDataMax = new[] { new PointF(20f, 0.00004f), new PointF(40f, 0.00003f) };
+            plot.CurveData = new[] { new PointF(20f, 0.00002f), new PointF(40f, 0.00001f) };
+            plot.CurveDataMin = new[] { new PointF(20f, -0.00004f), new PointF(40f, -0.00003f) };
+
+            var serializer = new XmlSerializer(typeof(ConcentrationDataContainer));
+            var text = new StringWriter();
+            serializer.Serialize(text, container);
+            var read = (ConcentrationDataContainer)serializer.Deserialize(new StringReader(text.ToString()));
+
+            var readPlot = (MeasurementDiagramData)read.DiagramDataContainer.BoxedValue;
+            Assert.Equal(0.00005f, readPlot.RangeMaxY);
+            Assert.Equal(plot.CurveData, readPlot.CurveData);
+        }
+
+        [Fact]
+        public void ACopyKeepsItsTableWhenTheSourceGetsANewOne()
+        {
+            var container = new ConcentrationDataContainer();
+            var table = new DataTable();
+            table.Columns.Add("Concentration", typeof(double));
+            table.Rows.Add(12.5);
+            container.DataTableContainer.SetValue(table);
+
+            var copy = (ConcentrationDataContainer)container.Clone();
+            container.DataTableContainer.SetValue(new DataTable());
+
+            Assert.Equal(12.5, ((DataTable)copy.DataTableContainer.BoxedValue).Rows[0][0]);
         }
     }
 }
