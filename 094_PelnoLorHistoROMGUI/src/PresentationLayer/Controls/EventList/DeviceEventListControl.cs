@@ -405,6 +405,12 @@ namespace PelnoLor.HistoROM.GUI.PresentationLayer.Controls.EventList
             // Loops over the longer list; for example 3 old lines and 5 new lines give rows for
             // indices 1 to 4, with missing old lines left empty.
             var lines = valueOldLines.Length >= valueNewLines.Length ? valueOldLines.Length : valueNewLines.Length;
+            var valueRepository = onlyDescriptionsNodes[repository.SequenceID] as ArrayList;
+            if (valueRepository == null)
+            {
+                valueRepository = new ArrayList();
+                onlyDescriptionsNodes[repository.SequenceID] = valueRepository;
+            }
             for (int i = 1; i < lines; i++)
             {
                 string old = ExtractStringValue(valueOldLines, i);
@@ -416,6 +422,7 @@ namespace PelnoLor.HistoROM.GUI.PresentationLayer.Controls.EventList
                     TreeListNode childNode = AppendNode(columnData, (TreeListNode)null);
                     repository.AutomationID = string.Format("{0}.RepositoryItem.{1}", AutomationID, repository.UniqueId);
                     childNode.Visible = true;
+                    valueRepository.Add(childNode);
                 }
             }
         }
