@@ -296,7 +296,7 @@ namespace PelnoLor.BaseLib.GBO.DataAccess.Proxy
                 }
 
                 // The context's identifier, not the client's requestId, is what the server and the
-                // port queue see. The resume path reads it again from the context before use.
+                // port queue see. It is saved across the suspension and keys the queue entry's removal.
                 requestIdentifier = context.RequestIdentifier;
                 // The pending read is queued on the owning port under
                 // "ProxyReadDataObjectsRequest" plus the context's request identifier; identifier
@@ -320,10 +320,8 @@ namespace PelnoLor.BaseLib.GBO.DataAccess.Proxy
                 }
                 context.BreakAfterYield = true;
             }
-            requestIdentifier = context.RequestIdentifier;
-            // The key is rebuilt from context.RequestIdentifier, so it matches the queued entry
-            // only while that identifier is the same as when the request was sent. With no server
-            // nothing was queued, and this line is never reached.
+            // The key uses the identifier saved when the request was queued, so it matches the
+            // queued entry. With no server nothing was queued, and this line is never reached.
             _owner.RemoveRequestFromQueue("ProxyReadDataObjectsRequest" + requestIdentifier);
             response = (DataAccessClientData.ReadDataObjectsResponse)context.ExecutionResult.Result;
             if (!response.IsSuccessful())
