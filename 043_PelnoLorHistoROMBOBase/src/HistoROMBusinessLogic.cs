@@ -3115,18 +3115,20 @@ namespace PelnoLor.HistoROM.BO.Base
         dataManager.HistoROMBoContainer.ContainerReset = false;
       }
 
-      // this time get the data in the new manner
-      if (resultDataList.Count > 0)
+      // this time get the data in the new manner; either part may come first or be missing
+      CaBinaryTransferResultDataHistoRom historomResultData = null;
+      CaBinaryTransferResultDataEventList eventListResultData = null;
+      for (int i = 0; i < resultDataList.Count && i < 2; ++i)
       {
-        CaBinaryTransferResultDataHistoRom historomResultData = resultDataList[0] as CaBinaryTransferResultDataHistoRom;
-        if (historomResultData == null) historomResultData = resultDataList[1] as CaBinaryTransferResultDataHistoRom;
-        CaBinaryTransferResultDataEventList eventListResultData = resultDataList[0] as CaBinaryTransferResultDataEventList;
-        if (eventListResultData == null) eventListResultData = resultDataList[1] as CaBinaryTransferResultDataEventList;
-
+        if (historomResultData == null) historomResultData = resultDataList[i] as CaBinaryTransferResultDataHistoRom;
+        if (eventListResultData == null) eventListResultData = resultDataList[i] as CaBinaryTransferResultDataEventList;
+      }
+      if (historomResultData != null)
+      {
         dataManager.HistoROMBoContainer.OriginalCurveData = new CaHistoRomData(historomResultData.HistoRomData);
         // The event list inside the HistoROM part takes precedence. The separate event list part
         // is used only when that list is missing.
-        if (dataManager.HistoROMBoContainer.OriginalCurveData.EventListData == null)
+        if (dataManager.HistoROMBoContainer.OriginalCurveData.EventListData == null && eventListResultData != null)
         {
           dataManager.HistoROMBoContainer.OriginalCurveData.EventListData = eventListResultData.EventListData;
         }
