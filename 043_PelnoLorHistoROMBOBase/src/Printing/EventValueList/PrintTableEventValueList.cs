@@ -414,6 +414,9 @@ namespace PelnoLor.HistoROM.BO.Base.Printing.EventValueList
 
             foreach (BoHistoROMEventValueListElement listElement in list)
             {
+                // A block that opens here takes this entry's id, so no two blocks share one.
+                if (prevIsCurve) idCurve = listElement.SequenceID;
+                if (prevIsEvent) idEvent = listElement.SequenceID;
                 bool returnValue = CreateCurvedataColset(listElement,
                                                          ref shadingBlock,
                                                          firstRow,
@@ -421,7 +424,7 @@ namespace PelnoLor.HistoROM.BO.Base.Printing.EventValueList
                                                          prevIsCurve,
                                                          idCurve);
                 // After a curve entry, the next curve entry must not open a block (create false),
-                // while an event entry must open one under the id of this curve entry.
+                // while an event entry must open one.
                 if (returnValue)
                 {
                     prevIsEvent = true;
