@@ -107,6 +107,9 @@ namespace PelnoLor.HistoROM.BO.Base.Printing
                     return;
                 }
 
+                // Reading has finished, so the business object is only unsubscribed, not stopped.
+                _ReadSequenceStarted = false;
+
                 // Disconnect machine response.
                 StopReadHistoRomTable();
 
