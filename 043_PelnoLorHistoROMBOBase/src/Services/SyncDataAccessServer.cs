@@ -182,8 +182,8 @@ namespace PelnoLor.HistoROM.BO.Base.Services
         DbC.RequireParameterNotNull(this, _server);
 
         index = 0;
-        // refs collects the client references of every item seen so far, so each update or cancel
-        // call gets the references up to and including its own item.
+        // refs collects the client references of every item seen so far; each update or cancel
+        // call gets only its own item's reference.
         refs = new Int32[writeRequestDatas.Length];
         refs.Initialize();
         instanceOf = false;
@@ -198,7 +198,7 @@ namespace PelnoLor.HistoROM.BO.Base.Services
           if (hasCancelCommand)
           {
             instanceOf = true;
-            ((IBusinessLogicBase)_businessLogic).StopUpdate(requestId, refs, _client);
+            ((IBusinessLogicBase)_businessLogic).StopUpdate(requestId, new Int32[] { wrd.ClientReference }, _client);
           }
           else
           {
@@ -208,7 +208,7 @@ namespace PelnoLor.HistoROM.BO.Base.Services
               continue;
             }
             instanceOf = true;
-            _businessLogic.StartUpdate(requestId, refs, _client);
+            _businessLogic.StartUpdate(requestId, new Int32[] { wrd.ClientReference }, _client);
           }
         }
 
