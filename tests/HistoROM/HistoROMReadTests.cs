@@ -142,6 +142,25 @@ namespace FieldDevices.Tests.HistoROM
         }
 
         [Fact]
+        public void AListPositionSearchOverTwoEntriesEnds()
+        {
+            CaHistoRomData data = DeviceData();
+            data.Channel1Data = new[] { 1f, 2f };
+            data.Channel2Data = new[] { 10f, 20f };
+            data.EventListData = new CaEventListData(new CaEventListDataNode[0], "0000d00h00m00s", "0000d02h46m40s", DateTime.Now);
+            HistoROMBODataContainer container;
+            DataManager manager = ReadManager(out container, data);
+            manager.CreateEventValueList();
+            Assert.Equal(2, container.HistoRomEventValueList.Length);
+
+            // The list position below the first entry's sequence number, as the event list asks for it.
+            var search = System.Threading.Tasks.Task.Run(() => manager.SetCursorData(
+                new System.Collections.ArrayList { CursorRequests.PositionList }, new System.Collections.ArrayList { 0 }));
+
+            Assert.True(search.Wait(10000), "the search over two entries does not end");
+        }
+
+        [Fact]
         public void ANegativeTimeStampIsReadBackWithItsSign()
         {
             TimeSpan minusFive = new TimeSpan(0, 0, -5);
