@@ -1,5 +1,6 @@
 using System;
 using System.IO;
+using System.Linq;
 using BrinoLin.Infrastructure.Localization;
 using PelnoLor.DataTypes.Implementations;
 using PelnoLor.HistoROM.BO.Base.Data.Processors;
@@ -158,6 +159,27 @@ namespace FieldDevices.Tests.HistoROM
                 new System.Collections.ArrayList { CursorRequests.PositionList }, new System.Collections.ArrayList { 0 }));
 
             Assert.True(search.Wait(10000), "the search over two entries does not end");
+        }
+
+        [Fact]
+        public void APrintedCurveValueAndEventGoIntoBlocksOfTheirOwn()
+        {
+            CaHistoRomData data = DeviceData();
+            data.Channel1Data = new[] { 1f };
+            data.Channel2Data = new[] { 10f };
+            data.EventListData = new CaEventListData(new[] { new CaEventListDataNode { TimeStamp = "0000d02h00m00s", Category = 0x01, EventId = 0x101 } },
+                "0000d00h00m00s", "0000d02h46m40s", DateTime.Now);
+            HistoROMBODataContainer container;
+            ReadManager(out container, data).CreateEventValueList();
+            Assert.Equal(2, container.HistoRomEventValueList.Length);
+
+            var table = new PelnoLor.HistoROM.BO.Base.Printing.EventValueList.PrintTableEventValueList(container);
+            var rows = ((System.Collections.ArrayList)typeof(PelnoLor.OCPBase.Printing.PrintTableBase)
+                .GetField("_Rows", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).GetValue(table))
+                .Cast<PelnoLor.OCPBase.Printing.TableRow>().ToList();
+
+            // The first block holds its caption and its one row; the second block's row is not put under it.
+            Assert.Equal(2, rows.Count(r => r.Columns == rows[0].Columns));
         }
 
         [Fact]
