@@ -118,7 +118,7 @@ namespace BrinoLin.Components.Hosts.FDT12Host.FDT.Parser
 			return _NodesReader.GetChildNodes(
 				this, 
 				true,
-				false);
+				true);
 		}
 
 		public FDTDocumentNode[] GetChildNodes(bool sorted)
