@@ -55,6 +55,8 @@ namespace BrinoLin.Components.Hosts.FDT12Host.FDT.Validator
 		public BrinoLinException Validate()
 		{
 			_Result = BrinoLinException.Success;
+			_ErrorsCount = 0;
+			_ErrorMessage = "";
 
 			try
 			{
@@ -99,8 +101,6 @@ namespace BrinoLin.Components.Hosts.FDT12Host.FDT.Validator
 				case XmlSeverityType.Warning:
 					// remember to return not success result
 					_ErrorMessage += args.Message + "\r\n";
-					// _ErrorsCount and _ErrorMessage are never reset, so repeated calls to
-					// Validate on one instance keep the earlier failures.
 					_ErrorsCount++;
 					Log.Error(this, String.Format("ValidationHandler(): called with Severity: '{0}' {1}",
 						args.Severity,
