@@ -1654,7 +1654,13 @@ namespace IXRORO.Controls
                             }
                             else if (tag.Equals(PopupTag))
                             {
+                                // The tool tree (key 0) read from a Tools section is kept.
+                                object toolTree = this.toolTable[0];
                                 this.toolTable.Clear();
+                                if (toolTree != null)
+                                {
+                                    this.toolTable[0] = toolTree;
+                                }
                                 this.popupPosList.Clear();
                                 // The popups' unique descriptions in the order their links go on the bar.
                                 foreach (XmlAttribute attribute in root.Attributes)
