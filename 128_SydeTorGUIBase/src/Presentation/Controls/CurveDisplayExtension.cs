@@ -2084,9 +2084,8 @@ namespace SydeTor.GUI.Base.Presentation.Controls
             {
                 switch (keyData)
                 {
-                    // keyData includes modifiers, so only a plain C matches. Ctrl+C is a different
-                    // value and goes to the base class.
-                    case Keys.C:
+                    // Ctrl+C copies the incident information and consumes the key.
+                    case Keys.Control | Keys.C:
                         this.CopyIncidentsInfoClipboard();
                         return true;
                 }
