@@ -33,6 +33,33 @@ namespace FieldDevices.Tests.Controls
             }
         }
 
+        private class SystemBar : BarControlBase
+        {
+            public SystemBar() : base(BarType.SystemBar)
+            {
+            }
+        }
+
+        [Fact]
+        public void ASystemBarKeepsItsToolsWhenThePopupsFollow()
+        {
+            string description = Description.Replace("MenuBar>", "SystemBar>")
+                .Replace("<Popups", "<Tools Name=\"tools\"><Link Name=\"btOpen\" /></Tools><Popups")
+                .Replace("<Link Name=\"btOpen\" /><Link Name=\"btSave\" BeginGroup=\"true\" />", "<Link Name=\"btSave\" />");
+            using (Form form = new Form())
+            {
+                SystemBar bar = new SystemBar();
+                form.Controls.Add(bar);
+                bar.InitBar = new BarRepository(description, new ImageCollection(), null, new Hashtable(), null);
+                form.Show();
+
+                // The tool tree and the popup's tree both go on a system bar, in table order.
+                ToolStripItemCollection items = bar.Bar.GetBarControl().Items;
+                Assert.Equal(2, items.Count);
+                Assert.Contains("Open", new[] { items[0].Text, items[1].Text });
+            }
+        }
+
         [Fact]
         public void MenuBarIsBuiltFromItsDescriptionAndReportsClicks()
         {
