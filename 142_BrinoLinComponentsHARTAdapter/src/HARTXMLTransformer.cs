@@ -847,7 +847,7 @@ namespace BrinoLin.Components.HARTAdapter
 			// can never be sent. A descriptor equal to String.Empty is left out the same way.
 			if(errorCode!=0) 
 			{
-				frame=frame+XMLParser.BuildXMLAttribute(FDTHART_ATTRIBUTE.ERRORCODE,errorCode);
+				frame=frame+XMLParser.BuildXMLAttribute(FDTHART_ATTRIBUTE.ERRORCODE,errorCode.ToString("X"));
 			}
 			if(descriptor!=String.Empty)
 			{
