@@ -667,11 +667,10 @@ namespace ZenbeFen.Components.ModbusAdapter
 					
 			// An errorCode of 0 means no code, so the attribute is left out. This is why the
 			// parser above defaults to 0 when the attribute is missing. A non-zero value is
-			// written as given and is not converted to hex, while the parser reads this attribute
-			// back as base 16.
+			// written in hex, as the parser reads this attribute back as base 16.
 			if (errorCode != 0)
 			{
-				commError += XMLParser.BuildXMLAttribute(ModbusXMLTransformer.FDTHART_ATTRIBUTE.ERRORCODE, errorCode);
+				commError += XMLParser.BuildXMLAttribute(ModbusXMLTransformer.FDTHART_ATTRIBUTE.ERRORCODE, errorCode.ToString("X"));
 			}
 
             // An empty descriptor leaves the attribute out. The comparison is made against
