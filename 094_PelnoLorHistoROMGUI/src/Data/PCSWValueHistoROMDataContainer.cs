@@ -28,7 +28,7 @@ namespace PelnoLor.HistoROM.GUI.Data
             Log.Info(this, "PCSWValueHistoROMDataContainer() ctor1");
         }
 
-        public PCSWValueHistoROMDataContainer(PCSWValueString rhs)
+        public PCSWValueHistoROMDataContainer(PCSWValueHistoROMDataContainer rhs)
             : base(rhs)
         {
             Log.Info(this, "PCSWValueHistoROMDataContainer() ctor2");
