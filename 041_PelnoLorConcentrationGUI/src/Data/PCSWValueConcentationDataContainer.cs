@@ -29,7 +29,7 @@ namespace PelnoLor.Concentration.GUI.Data
 		/// <summary>
 		/// Initializes a new instance of the PCSWValueConcentationDataContainer class .
 		/// </summary>
-		public PCSWValueConcentationDataContainer(PCSWValueString rhs) : base(rhs)
+		public PCSWValueConcentationDataContainer(PCSWValueConcentationDataContainer rhs) : base(rhs)
 		{
 		}
 
