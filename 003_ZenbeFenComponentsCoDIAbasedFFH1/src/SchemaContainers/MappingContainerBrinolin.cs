@@ -936,7 +936,7 @@ namespace ZenbeFen.Components.CoDIAbased.FFH1Adapter.SchemaContainers
 				case FdtFFFms.FmsServiceError.ElementsOfGroup.OdErrorType:
 					FdtFFFms.OdErrorType oet = data.OneElement as FdtFFFms.OdErrorType;
 					// An object dictionary error carries only the error code and the object index.
-					response = new FmsServiceErrorResponse((sbyte)2, oet.ErrorInfo.errorCode, oet.Index.index);
+					response = new FmsServiceErrorResponse(FmsServiceErrorResponse.ErrorTypes.OdError, (sbyte)2, oet.ErrorInfo.errorCode, 0, null, 0, oet.Index.index);
 					break;
 				default:
 					DbC.Fail(this, "unhandled case: " + data.Selector);
