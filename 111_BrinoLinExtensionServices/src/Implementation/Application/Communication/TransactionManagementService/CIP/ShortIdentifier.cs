@@ -7,6 +7,7 @@ namespace BrinoLin.Extension.Services.Implementation.Application.Communication.T
     /// <summary>
     /// Short identifier of a specific CIP address path.
     /// </summary>
+    [Serializable]
     public sealed class ShortIdentifier
     {
         #region public members
