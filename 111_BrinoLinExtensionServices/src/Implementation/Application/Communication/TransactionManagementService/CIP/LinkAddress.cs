@@ -7,6 +7,7 @@ namespace BrinoLin.Extension.Services.Implementation.Application.Communication.T
     /// <summary>
     /// The LinkAddress parameter indicates the address of a network member.
     /// </summary>
+    [Serializable]
     public class LinkAddress
     {
         #region public members
