@@ -168,7 +168,7 @@ namespace BrinoLin.Components.HARTAdapter
         }
 
         /// <summary>
-        /// Any exception while reading is caught, so this method returns true in every case.
+        /// Returns false when the text is malformed or fails validation.
         /// </summary>
         public static bool Validate(string xmlDocument)
         {
@@ -178,13 +178,14 @@ namespace BrinoLin.Components.HARTAdapter
 
             try
             {
-                reader = XmlReader.Create(xmlDocument, settings, context);
                 settings.ValidationEventHandler += new ValidationEventHandler(reader_ValidationEventHandler);
                 settings.ValidationType = ValidationType.Schema;
+                reader = XmlReader.Create(new System.IO.StringReader(xmlDocument), settings, context);
                 while (reader.Read()) ;
             }
             catch (Exception)
             {
+                return false;
             }
 
             return true;
