@@ -1,8 +1,11 @@
 using System;
+using System.IO;
+using System.Runtime.Serialization.Formatters.Binary;
 using BrinoLin.Infrastructure.DesignByContract;
 using BrinoLin.Infrastructure.Exceptions;
 using BrinoLin.Infrastructure.Remoting;
 using BrinoLin.Services.Implementation;
+using BrinoLin.Services.Application.DataAccess.DataAccessService;
 using BrinoLin.Services.Application.Communication.TransactionManagementService;
 using BrinoLin.Services.Implementation.ServiceData.Application.Communication;
 using BrinoLin.Services.Implementation.ServiceData.Application.Communication.TransactionManagementService.HART;
@@ -70,6 +73,31 @@ namespace FieldDevices.Tests.Services
             Assert.False(response.Validate(new HartTransactionRequest(48), out modified, out error));
             Assert.Equal("Wrong CommandNumber: Expected 48, received 3", error);
             Assert.Equal(ResponseClassification.BadDontRetry, modified.StatusClass());
+        }
+
+        [Fact]
+        public void HartResponseWithoutExceptionIsValidatedAndPassedOn()
+        {
+            TransactionResponseBase modified;
+            string error;
+
+            Assert.True(new HartTransactionResponse((BrinoLinException)null).Validate(new HartTransactionRequest(3), out modified, out error));
+            Assert.Null(modified);
+        }
+
+        [Fact]
+        public void ReadErrorKeepsItsParameterErrorsAcrossTheRemotingBoundary()
+        {
+            CannotReadDataObjectException sent = new CannotReadDataObjectException();
+            sent.AddError("PV", new HartTransactionResponse(3, HartTransactionResponse.eStatusType.CommandResponse, 0, 0));
+            MemoryStream stream = new MemoryStream();
+            new BinaryFormatter().Serialize(stream, sent);
+            stream.Position = 0;
+
+            CannotReadDataObjectException received = (CannotReadDataObjectException)new BinaryFormatter().Deserialize(stream);
+
+            Assert.True(received.HasError("PV"));
+            Assert.StartsWith("Error during access on parameter PV Transaction: HartTransactionResponse( Cmd=3", received.Message);
         }
 
         [Fact]
