@@ -234,12 +234,14 @@ namespace SydeTor.GUI.Base.Presentation
                     // (Access) or unchecked (Reset). With flag true this pass is skipped.
                     if (false == flag)
                     {
-                        if (proxy.BoCurveSetDescDataValue != null)
+                        if (proxy.BoCurveSetDescDataValue != null && proxy.BoCurveSetDescDataValue.Value != null)
                         {
                             PelnoLor.DataTypes.EC.Implementations.BoCurveSetDescData curveSet = proxy.BoCurveSetDescDataValue.Value;
 
                             foreach (PelnoLor.DataTypes.EC.Implementations.BoCurveDescData curveDescValue in curveSet.Curves)
                             {
+                                if (null == curveDescValue)
+                                    continue;
                                 ArrayList descriptions = this._Presentation.MenuBar.GetDynamicDescriptions(curveDescValue.UniqueId, new int[] { cursor });
                                 foreach (string key in descriptions)
                                 {
