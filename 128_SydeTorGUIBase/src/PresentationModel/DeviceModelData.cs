@@ -133,7 +133,10 @@ namespace SydeTor.GUI.Base.PresentationModel
             // to the stored one is ignored so repeated updates cause no new reads.
             if (proxy != null) 
                 if(DtmHelper.IsNullOrEmptyString(state))
+                {
+                    proxy.DeviceStateValue = string.Empty;
                     _PresentationModel.UserInteractionProxy.SendUpdateUIMessage(this._PresentationModel, new UpdateDeviceStateEventArgs((IEnumItemsList)null, 0, string.Empty));
+                }
                 else if(!state.Equals(proxy.DeviceStateValue))
                 {
 				    // The state is stored before the read starts, so a second call with the same
