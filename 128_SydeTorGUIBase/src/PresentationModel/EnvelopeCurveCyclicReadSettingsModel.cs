@@ -77,7 +77,7 @@ namespace SydeTor.GUI.Base.PresentationModel
                 _CycleTimeChecked = ParseValueObjectFromType(value, ref _uCycleTime);
 				// This multiplication is not range-checked here; the parser has already checked
 				// that (value + 1) * 1000 fits in a uint.
-				_uCycleTime *= 1000;
+				if (_CycleTimeChecked) _uCycleTime *= 1000;
                 _CycleTime = value;
             }
         }
@@ -90,7 +90,7 @@ namespace SydeTor.GUI.Base.PresentationModel
             set
             {
                 _ConditionalCycleTimeChecked = ParseValueObjectFromType(value, ref _uConditionalCycleTime);
-                _uConditionalCycleTime *= 1000;
+                if (_ConditionalCycleTimeChecked) _uConditionalCycleTime *= 1000;
                 _ConditionalCycleTime = value;
             }
         }
