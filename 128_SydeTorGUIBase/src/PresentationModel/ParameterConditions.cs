@@ -130,7 +130,7 @@ namespace SydeTor.GUI.Base.PresentationModel
 			uint value =0;
 			// Returns 0 when the description is not found, which cannot be told apart from a real
 			// value of 0. The cast below requires uint keys.
-			if(IsEnumeration && _Enumerations.ContainsValue(descr))
+			if(IsEnumeration && _Enumerations != null && _Enumerations.ContainsValue(descr))
 			{
 				foreach(DictionaryEntry e in _Enumerations)
 				{
@@ -149,7 +149,7 @@ namespace SydeTor.GUI.Base.PresentationModel
 			// Convert.ToUInt32 throws for text that is not numeric. The index follows the
 			// Hashtable's enumeration order, so it is only meaningful together with
 			// GetAllDescriptions, which uses the same order.
-			if(IsEnumeration && _Enumerations.ContainsKey(Convert.ToUInt32(descr)))
+			if(IsEnumeration && _Enumerations != null && _Enumerations.ContainsKey(Convert.ToUInt32(descr)))
 			{
 				foreach (DictionaryEntry e in _Enumerations)
 				{
@@ -165,7 +165,9 @@ namespace SydeTor.GUI.Base.PresentationModel
 		{
 			string[] values = null;
 			// Returns null, not an empty array, when the parameter is not an enumeration.
-			if (IsEnumeration)
+			if (IsEnumeration && _Enumerations == null)
+				values = new string[0];
+			else if (IsEnumeration)
 			{
 				values = new string[_Enumerations.Count];
 				values.Initialize();
@@ -176,7 +178,7 @@ namespace SydeTor.GUI.Base.PresentationModel
 		public void Reset()
 		{
 			// Descriptions are kept when the parameter is not an enumeration.
-			if (IsEnumeration)
+			if (IsEnumeration && _Enumerations != null)
 				_Enumerations.Clear();
 		}
 
