@@ -123,7 +123,7 @@ namespace BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects
         {
           EnumListItem currentItem = items[i] as EnumListItem;
           DbC.RequireParameterNotNull(this, currentItem);
-          if (currentItem.Value == Value)
+          if (currentItem.Validity && currentItem.Value == Value)
           {
             result = currentItem;
             _lastFoundItem = i;
