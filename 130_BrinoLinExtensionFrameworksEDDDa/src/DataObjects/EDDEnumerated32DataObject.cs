@@ -155,14 +155,14 @@ namespace BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects
             }
             if(foundItem == null)
             {
-                // The wrap-around pass covers the entries before the cached index and matches on
-                // Value alone, without the validity check of the first pass.
+                // The wrap-around pass covers the entries before the cached index and applies the
+                // same validity check as the first pass.
                 for(int i = 0; i < _lastFoundItem; i++)
                 {
                     EnumListItem item = list[i] as EnumListItem;
                     DbC.RequireParameterNotNull(this, item);
 
-                    if (item.Value == Value)
+                    if (item.Validity == true && item.Value == Value)
                     {
                         foundItem = item;
                         _lastFoundItem = i;
