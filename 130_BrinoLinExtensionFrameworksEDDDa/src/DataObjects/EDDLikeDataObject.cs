@@ -275,9 +275,9 @@ namespace BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects
                     break;
 
                 case "Base":
-                    // InitializeBase returns false once Base already exists, so later requests log
-                    // an error and fall back to the target's attribute.
-                    if (InitializeBase())
+                    // InitializeBase returns false once Base already exists, so the existing
+                    // instance attribute is used for later requests.
+                    if (InitializeBase() || GetInstanceAttributeDataObject("Base") != null)
                     {
                         attribute = base.GetAttributeDataObject(name);
                     }
