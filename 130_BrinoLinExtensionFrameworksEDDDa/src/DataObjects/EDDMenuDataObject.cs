@@ -670,7 +670,7 @@ namespace BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects
             {
                 // A null Style attribute makes this getter throw; the setter wraps the plain
                 // string in a new EDDMenuStyle.
-                return (this.GetAttributeDataObject("Style") as EDDMenuStyle).Value;
+                return (this["Style"] as EDDMenuStyle).Value;
             }
             set
             {
