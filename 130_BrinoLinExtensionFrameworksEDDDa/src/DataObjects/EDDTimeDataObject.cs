@@ -107,7 +107,7 @@ namespace BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects
             get { return (VariantValue as EDDTime).HideDate; }
             // Keeps the current time when only HideDate changes. A new EDDTime is built each time
             // rather than changing the existing one.
-            set { VariantValue = new EDDTime((_value as EDDTime).Value, value); }
+            set { _value = new EDDTime((_value as EDDTime).Value, value); }
         }
         
         /// <summary>
