@@ -44,6 +44,10 @@ namespace BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.RulesAndDepen
         /// </summary>
         public override void ExecuteMethod(CommandDataObject sender, string argument)
         {
+            if (_EventQueue != null)
+            {
+                _EventQueue.OnFinished -= OnFinished;
+            }
             _EventQueue = new EventQueue(sender);
             _EventCreator = new EventCreator(DataObject as IDataObjectBase);
             EventBase[] events = ExecuteMethod();
