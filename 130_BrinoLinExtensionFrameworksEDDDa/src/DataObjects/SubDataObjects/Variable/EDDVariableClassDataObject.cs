@@ -23,9 +23,7 @@ namespace BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.SubDataObject
             /// <exclude/>
             public Template()
             {
-                // The template's parent is the template returned by GetStaticTemplate, which here
-                // is this same lazily built instance.
-                Parent = (IDataObjectTemplate)GetStaticTemplate;
+                Parent = DataObjectBase.GetStaticTemplate;
                 Name = "EDDVariableClassDataObjectStaticTemplate";
                 // The Default attribute is an instance of this class holding an empty
                 // EDDVariableClass, which the Default property reads and writes.
