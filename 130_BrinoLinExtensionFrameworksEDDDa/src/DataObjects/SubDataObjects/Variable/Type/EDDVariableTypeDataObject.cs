@@ -66,10 +66,8 @@ namespace BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.SubDataObject
       public System.Type Value
       {
          get { 
-            // Reads VariantValue only as KFloat64. For any other stored value type the "as" cast
-            // yields null, and the conversion to EDDVariableType then fails or gives nothing
-            // useful.
-            return ((EDDVariableType)(this.VariantValue as KFloat64)).Value;   //hier nur ein Beispiel 
+            // Returns the exact class of the stored value, which is the type the setter takes.
+            return this.VariantValue.GetType();
          }
          set
          {
