@@ -41,7 +41,8 @@ namespace BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.XML
 		{
 			ChartConfiguration config;
 
-			// The text is encoded back to UTF-8 bytes so XmlReader can read it from a stream.
+			// The text is also encoded to UTF-8 bytes; XmlReader reads the text itself, so an encoding
+			// named in the declaration is not applied to these bytes.
 			byte[] request = Encoding.UTF8.GetBytes(xml);
 			MemoryStream ms = new MemoryStream(request);
 			
@@ -57,7 +58,7 @@ namespace BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.XML
 			// external resources are fetched.
 			settings.DtdProcessing = DtdProcessing.Prohibit;
 			settings.XmlResolver = null;
-			using (XmlReader reader = XmlReader.Create(ms, settings))
+			using (XmlReader reader = XmlReader.Create(new StringReader(xml), settings))
 			{
 				config = deserializer.Deserialize(reader) as ChartConfiguration;
 			}
