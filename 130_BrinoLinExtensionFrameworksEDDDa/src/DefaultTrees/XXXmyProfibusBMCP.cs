@@ -190,7 +190,7 @@ namespace BrinoLin.Extension.Frameworks.EDDDataObjects.DefaultTrees
         {
             return new DataObjectContainerAttributeBase[] 
             {
-                new ContainerMemberAttribute("ChannelIndexReplacement", new ConstantI32DefaultAttribute(3)),
+                new ContainerMemberAttribute("ChannelIndexReplacement", new ConstantI32DefaultAttribute(2)),
                 new ContainerMemberAttribute("CurrentModule", new ConstantU16DefaultAttribute(0x0002)),
                 new ContainerMemberAttribute("AllowedModuleSelections", new ConstantByteArrayDefaultAttribute(new byte[] 
                 /* 00 */{0x01, 0x02, 0x03,})), 
