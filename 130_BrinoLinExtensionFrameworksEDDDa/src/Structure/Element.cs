@@ -482,11 +482,14 @@ namespace BrinoLin.Extension.Frameworks.EDDDataObjects.Structure
 
                     BrinoLin.Extension.Interfaces.Frameworks.EDDDataObjects.DataObjects.IEDDImageDataObject dataObject = dataObjectTreeNode.FindDataObject(name) as Extension.Interfaces.Frameworks.EDDDataObjects.DataObjects.IEDDImageDataObject;
 
-                    // This branch does not check the lookup result for null. The Method and Chart
-                    // branches below have the same shape.
-                    dataObject.RefreshDesired();
-                    result = new Image(dataObject, item);
-                    dataObject.NoRefreshDesired();
+                    // This branch checks the lookup result for null, as do the Method and Chart
+                    // branches below.
+                    if (dataObject != null)
+                    {
+                        dataObject.RefreshDesired();
+                        result = new Image(dataObject, item);
+                        dataObject.NoRefreshDesired();
+                    }
                 }
 
                 else if (item is StringMenuListItem)
@@ -501,9 +504,12 @@ namespace BrinoLin.Extension.Frameworks.EDDDataObjects.Structure
                     name = name.Replace(".Base", "");
 
                     var dataObject = dataObjectTreeNode.FindDataObject(name) as DataObjects.EDDMethodDataObject;
-                    dataObject.RefreshDesired();
-                    result = new DataObjects.Structure.Method(dataObject, item);
-                    dataObject.NoRefreshDesired();
+                    if (dataObject != null)
+                    {
+                        dataObject.RefreshDesired();
+                        result = new DataObjects.Structure.Method(dataObject, item);
+                        dataObject.NoRefreshDesired();
+                    }
                 }
 
                 else if (item is ChartMenuListItem)
@@ -513,9 +519,12 @@ namespace BrinoLin.Extension.Frameworks.EDDDataObjects.Structure
                     name = name.Replace(".Base", "");
 
                     var dataObject = dataObjectTreeNode.FindDataObject(name) as DataObjects.EDDChartDataObject;
-                    dataObject.RefreshDesired();
-                    result = new Chart(dataObject, item);
-                    dataObject.NoRefreshDesired();
+                    if (dataObject != null)
+                    {
+                        dataObject.RefreshDesired();
+                        result = new Chart(dataObject, item);
+                        dataObject.NoRefreshDesired();
+                    }
                 }
 
                 else
