@@ -67,7 +67,7 @@ namespace PelnoLor.Base.BO.Data.Helper
                 for (int col = 0; col < dataTable.Columns.Count; col++)
                 {
                     // The comparison table copies only captions, so all of its columns are untyped
-                    // strings, and it keeps columns that are removed below.
+                    // strings; columns removed below are removed from it as well.
                     dataTableComparison.Columns.Add(dataTable.Columns[col].Caption);
 
                     bool isColumnShallBeDeleted = true;
@@ -111,6 +111,7 @@ namespace PelnoLor.Base.BO.Data.Helper
 
             foreach (DataColumn column in emptyColumns.Values)
             {
+                dataTableComparison.Columns.RemoveAt(column.Ordinal);
                 dataTable.Columns.Remove(column);
             }
 
@@ -118,8 +119,7 @@ namespace PelnoLor.Base.BO.Data.Helper
             {
                 foreach (DataRow dataRow in dataTable.Rows)
                 {
-                    // Because emptied columns stay in the comparison table, the values shift left
-                    // into the earlier columns, and the trailing columns stay empty.
+                    // Both tables hold the same remaining columns, so each value keeps its column.
                     dataTableComparison.Rows.Add(dataRow.ItemArray.Clone() as object[]);
                 }
             }
