@@ -562,6 +562,7 @@ namespace PelnoLor.Base.BO.DataModel.Controller
 						this.openResponse.Add(localIdentifier, new SubscriptionHelper(notification, clientReferences[i].ToString(CultureInfo.InvariantCulture), helper));
 						// Avoid an update or new subscription of this dataElement, while the client does not know about it!
 						actualDataElement.DeviceModelSubscriptionId = -1;
+						actualDataElement.Valid = false;
 
 						// If not anything else subscribe to this element, delete it...
 						if ((actualDataElement.NumberChildren == 0) && (actualDataElement.NumberSubscriptions == 0))
