@@ -539,6 +539,9 @@ namespace PelnoLor.Base.BO.DataModel
         /// <param name="callback">The callback.</param>
         public void Activating(EHResponseCallback callback)
         {
+            // Subscript the data set locking state notification.
+            this.SubscriptLockedState(null);
+
             // Subscript the device connection state notification.
             this.SubscriptConnectionState(callback);
         }
