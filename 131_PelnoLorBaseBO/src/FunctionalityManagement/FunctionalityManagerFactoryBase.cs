@@ -246,6 +246,7 @@ namespace PelnoLor.Base.BO.FunctionalityManagement
                     else
                     {
                         functionManager = new ConnectionStateFunctionalityManager(this.sink, pelnoLorEnvironment, this.dataModelFacade);
+                        this.functionalityManagers.Add(functionIdentifier.FunctionName.ToString(), functionManager);
                     }
                     break;
                 // This manager is created once and cached under its function name. Later
