@@ -127,7 +127,7 @@ namespace PelnoLor.Base.BO.FunctionalityManagement.FunctionalityManagers
 						container.ConnectionStateContainer.SetValue(PcswConnectionState.ConnectionStateNotConnected);
 						break;
 				case EConnectionState.Connected:
-						container.ConnectionStateContainer.SetValue(PcswConnectionState.ConnectionStateInvalidValue);
+						container.ConnectionStateContainer.SetValue(PcswConnectionState.Connected);
 						break;
 				case EConnectionState.OtherError:
 						container.ConnectionStateContainer.SetValue(PcswConnectionState.ConnectionStateUncertain);
