@@ -381,8 +381,8 @@ namespace PelnoLor.Base.BO.FunctionalityManagement.FunctionalityManagers
 
             if (requests == null)
             {
-                serviceObject.SetResult(new DataAccessService.CannotReadDataObjectException());
-                Sink.FromFM(new DataAccessServiceObject(serviceObject, new DataAccessState(DataAccessStates.ReadResponse)));
+                serviceObject.SetResult(new DataAccessService.CannotWriteDataObjectException());
+                Sink.FromFM(new DataAccessServiceObject(serviceObject, new DataAccessState(DataAccessStates.WriteResponse)));
                 return;
             }
 
