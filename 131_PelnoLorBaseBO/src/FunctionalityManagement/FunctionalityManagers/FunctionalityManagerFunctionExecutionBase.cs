@@ -112,8 +112,8 @@ namespace PelnoLor.Base.BO.FunctionalityManagement.FunctionalityManagers
             // registered.
             SubscriptionQueue = new Hashtable();
             _temperatureConverter = new TemperatureConverter();
-            // Holds function names whose cancel found nothing queued. The list is private and
-            // nothing here removes entries, so Cancelled() stays true after the first such cancel.
+            // Holds function names whose cancel found nothing queued. The list is private and is
+            // cleared when the next queued object starts, so Cancelled() applies to the current run.
             _canceledFunctions = new List<string>();
         }
 
@@ -267,6 +267,7 @@ namespace PelnoLor.Base.BO.FunctionalityManagement.FunctionalityManagers
                 CurrentSo = ServiceObjects.Dequeue() as BrinoLinServiceObject;
                 if (CurrentSo != null)
                 {
+                    _canceledFunctions.Clear();
                     Sequence_SynchronizeRequest(null, CurrentSo);
                 }
             }
