@@ -71,6 +71,8 @@ namespace PelnoLor.Base.BO.FunctionalityManagement.FunctionalityManagers
         /// <param name="state">The state</param>
         public void ReadResponse(int invokeId, object[] values, Exception resultCodes, object state)
         {
+            try
+            {
             // The read must have succeeded and must come back as a BrinoLinException, otherwise the
             // contract check stops processing here.
             DbC.RequireParameterNotNull(this, resultCodes);
@@ -159,10 +161,30 @@ namespace PelnoLor.Base.BO.FunctionalityManagement.FunctionalityManagers
             FunctionExecutionServiceObject so = CurrentSo as FunctionExecutionServiceObject;
             so.SetFunctionResults(result, resultException);
             Sink.FromFM(new FunctionExecutionServiceObject(so, new FunctionExecutionState(FunctionExecutionStates.FinishNotification)));
+            }
+            catch (Exception)
+            {
+                // A failed or unexpected read still finishes the current request.
+                FunctionExecutionServiceObject failedSo = CurrentSo as FunctionExecutionServiceObject;
+                BrinoLinException readResult = resultCodes as BrinoLinException;
+                if (failedSo != null)
+                {
+                    if (readResult != null && !readResult.IsSuccess())
+                    {
+                        failedSo.SetResult(readResult);
+                    }
 
-            // Release the manager first, then start the next queued help request.
-            CurrentSo = null;
-            NextExecute();
+                    Sink.FromFM(new FunctionExecutionServiceObject(failedSo, new FunctionExecutionState(FunctionExecutionStates.FinishNotification)));
+                }
+
+                throw;
+            }
+            finally
+            {
+                // Release the manager first, then start the next queued help request.
+                CurrentSo = null;
+                NextExecute();
+            }
         }
 
         /// <summary>
