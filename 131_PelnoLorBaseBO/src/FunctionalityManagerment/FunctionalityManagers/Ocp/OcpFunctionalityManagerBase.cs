@@ -126,11 +126,13 @@ namespace PelnoLor.Base.BO.FunctionalityManagerment.FunctionalityManagers.Ocp
         #region IDisposable Members
 
         /// <summary>
-        /// The explicit interface implementation does nothing. Resources are released only through
-        /// the base class's public Dispose.
+        /// The explicit interface implementation releases resources through Dispose(bool), as the
+        /// base class's public Dispose does.
         /// </summary>
         void IDisposable.Dispose()
         {
+            Dispose(true);
+            GC.SuppressFinalize(this);
         }
 
         #endregion
