@@ -72,7 +72,7 @@ namespace PelnoLor.Base.BO.Helper
             int size = serviceObjects.Count;
             for (int idx = 0; idx < size; idx++)
             {
-                Enqueue(serviceObjects[(size - idx) - 1]);
+                Enqueue(serviceObjects[idx]);
             }
         }
 
