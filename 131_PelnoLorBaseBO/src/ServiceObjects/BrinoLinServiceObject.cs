@@ -110,12 +110,13 @@ namespace PelnoLor.Base.BO.ServiceObjects
 
 				equals = equals && ( this.state.Equals( otherObject.state ) );
 
-				equals = equals && ( this.data.Length == otherObject.data.Length );
+				equals = equals && ( ( this.data == null || otherObject.data == null ) ? this.data == otherObject.data : this.data.Length == otherObject.data.Length );
 				
 				// The function name and reference are compared only when this object holds a
 				// FunctionIdentifier in element 0.
-				if( this.FunctionIdentifier != null )
+				if( equals && this.data != null && this.data.Length > 0 && this.FunctionIdentifier != null )
 				{
+					equals = equals && ( otherObject.FunctionIdentifier != null );
 					equals = equals && ( this.FunctionIdentifier.FunctionName == otherObject.FunctionIdentifier.FunctionName );
 					equals = equals && ( this.FunctionIdentifier.FunctionReference == otherObject.FunctionIdentifier.FunctionReference );
 				}
