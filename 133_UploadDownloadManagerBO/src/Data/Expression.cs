@@ -152,6 +152,10 @@ namespace UploadDownloadManagerBO.Data
             //
             if (self._boIsNumerical) //numerical value - convert foreign to a number
             {
+                if (!self._Converted)
+                {
+                    Expression.Numerical(self);
+                }
                 // foreign is not stripped like the stored value, so "12a" throws FormatException,
                 // while a null string gives 0.
                 int iForeign = Convert.ToInt32(foreign);
@@ -178,18 +182,14 @@ namespace UploadDownloadManagerBO.Data
                     for (int index = 0; index < self._TokenList.Count; index++)
                     {
                         string item = self._TokenList[index] as string;
-                        // A wildcard at index 0 is not detected, so "*abc" is compared as literal
-                        // text.
-                        if ((item.IndexOf(c_strWildcardMultiChar) > 0) || (item.IndexOf(c_strWildcardSingleChar) > 0))
+                        if ((item.IndexOf(c_strWildcardMultiChar) >= 0) || (item.IndexOf(c_strWildcardSingleChar) >= 0))
                         {
                             //regex pattern
                             int iCount = 0;
-                            // The item goes to Regex unchanged, so '*' and '?' act as regex
-                            // quantifiers on the character before them, and any other
-                            // metacharacter keeps its regex meaning. A match anywhere in foreign
-                            // is enough, so "ab*" matches "xa". An invalid pattern throws
-                            // ArgumentException.
-                            Regex regexExp = new Regex(item, RegexOptions.Compiled);
+                            // The item is turned into an anchored pattern, so '*' matches any run
+                            // of characters, '?' any single character, and the whole of foreign
+                            // has to match.
+                            Regex regexExp = new Regex(WildcardToRegex(item), RegexOptions.Compiled | RegexOptions.Singleline);
                             Match match = regexExp.Match(foreign);
                             // Counting all matches only decides whether there is at least one.
                             while (match.Success)
@@ -219,10 +219,10 @@ namespace UploadDownloadManagerBO.Data
                 }  //end has value list
                 else //is not numerical though - check for regex
                 {
-                    if ((self._Value.IndexOf(c_strWildcardMultiChar) > 0) || (self._Value.IndexOf(c_strWildcardSingleChar) > 0))
+                    if ((self._Value.IndexOf(c_strWildcardMultiChar) >= 0) || (self._Value.IndexOf(c_strWildcardSingleChar) >= 0))
                     {
                         int iCount = 0;
-                        Regex regexExp = new Regex(self._Value, RegexOptions.Compiled);
+                        Regex regexExp = new Regex(WildcardToRegex(self._Value), RegexOptions.Compiled | RegexOptions.Singleline);
                         Match match = regexExp.Match(foreign);
                         while (match.Success)
                         {
@@ -481,6 +481,16 @@ namespace UploadDownloadManagerBO.Data
             return strRet;
         } //end RemoveNonDigits
 
+        /// <summary>
+        /// Converts a wildcard pattern to an anchored regular expression
+        /// </summary>
+        /// <param name="strPattern"></param>
+        /// <returns></returns>
+        private static string WildcardToRegex(string strPattern)
+        {
+            return @"\A" + Regex.Escape(strPattern).Replace(@"\*", ".*").Replace(@"\?", ".") + @"\z";
+        } //end WildcardToRegex
+
         #endregion //Static private helper
 
         #region Public field
@@ -541,9 +551,8 @@ namespace UploadDownloadManagerBO.Data
         public bool IsNumerical
         {
             get { return _boIsNumerical; }
-            // Setting this does not run the conversion. == then uses _NumericalValue and
-            // _NumericalTokenList as they stand, which are 0 and empty until an ordering operator
-            // has converted.
+            // Setting this does not run the conversion; the comparison operators convert on
+            // first use.
             set { _boIsNumerical = value; }
         }
         #endregion //Public field
