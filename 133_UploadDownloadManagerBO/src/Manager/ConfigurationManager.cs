@@ -344,9 +344,9 @@ namespace UploadDownloadManagerBO.Manager
 
             value                         = GetStringConfigAttribute(mainPort, KeyDeviceVersion);
             // A value starting with "Parameters." or "$.Parameters." is a parameter reference read
-            // from the device. Anything else is parsed as a fixed DeviceVersion. Exactly one of
-            // the two properties ends up non-null.
-            if(value.StartsWith("Parameters.") || value.StartsWith("$.Parameters."))
+            // from the device. Anything else is parsed as a fixed DeviceVersion. If the attribute
+            // is missing, both stay null; otherwise exactly one of the two ends up non-null.
+            if(value == null || value.StartsWith("Parameters.") || value.StartsWith("$.Parameters."))
             {
                 DeviceVersionParameter    = value;
                 DeviceVersion             = null;
@@ -393,7 +393,7 @@ namespace UploadDownloadManagerBO.Manager
             {
                 ArgumentsUpload           = UploadDownloadArguments.None;
             }
-            else if (value.StartsWith("DEHUploadDownload"))
+            else if (value != null && value.StartsWith("DEHUploadDownload"))
             {
                 ArgumentsUpload           = UploadDownloadArguments.DEHUploadDownload;
                 if (value.StartsWith("DEHUploadDownload:"))
