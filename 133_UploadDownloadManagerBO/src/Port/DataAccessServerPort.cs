@@ -101,8 +101,9 @@ namespace UploadDownloadManagerBO.Port
         protected override void InitializeServicesRequest(RequiredServices services)
         {
             requiredServices = services;
-            // Only stores the services and answers at once. No other setup is done here.
+            // Only stores the services, answers at once and notifies listeners. No other setup is done here.
             base.InitializeServicesResponse();
+            SetInitializeServicesResponseSent();
         }
 
         #region Implementation of Sequences
