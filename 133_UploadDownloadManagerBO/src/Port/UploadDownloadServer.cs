@@ -103,6 +103,12 @@ namespace UploadDownloadManagerBO.Port
 		{
 			Log.Debug(this, "Cancel request for upload/download received");
 			
+			if (_UploadDownloadServerProxy != null)
+			{
+				_UploadDownloadServerProxy.CancelRequest(requestID, handle);
+				return;
+			}
+			
 			bool result = _manager.CancelRequestUploadDownload(handle);
 			if (result)
 			{
@@ -121,6 +127,11 @@ namespace UploadDownloadManagerBO.Port
 		
 		public void StartDownloadRequest(int requestID, DownloadParameters parameter)
 		{
+			if (_UploadDownloadServerProxy != null)
+			{
+				_UploadDownloadServerProxy.StartDownloadRequest(requestID, parameter);
+				return;
+			}
 			_manager.Sequence_FDTDownload(new SequenceContext(), ExternalProvidedUploadDownloadClient, requestID, parameter, new UDMHandle());
 		}
 		
@@ -131,6 +142,11 @@ namespace UploadDownloadManagerBO.Port
 		
 		public void StartUploadRequest(int requestID, UploadParameters parameter)
 		{
+			if (_UploadDownloadServerProxy != null)
+			{
+				_UploadDownloadServerProxy.StartUploadRequest(requestID, parameter);
+				return;
+			}
 			_manager.Sequence_FDTUpload(new SequenceContext(), ExternalProvidedUploadDownloadClient, requestID, parameter, new UDMHandle());
 		}
 		
