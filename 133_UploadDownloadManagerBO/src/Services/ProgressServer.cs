@@ -249,6 +249,7 @@ namespace UploadDownloadManagerBO.Services
                     else {
                         currentState = ProgressServerState.Stopping;
 
+                        progressHandle = response.Handle;
                         Sequence_StopInternal(context.NewChild());
                         context.Yield();
                         if (context.WaitForResponse(3)) { context.PushObject(response); context.PushObject(succeeded); context.PushObject(noShutdownPending); context.PushObject(shutdownPending); return; }
