@@ -246,9 +246,9 @@ namespace UploadDownloadManagerBO.StateMachine
 			transition.Actions.Add( this.actionStoreEventParameter); //2185800
 			this.stateDownloading.Transitions.Add( (int)EventID.ProgressNotification, transition);
 		
-			// A service exception goes straight to Idle with no unlock step and no finished
-			// notification from this machine.
-			transition = new Transition( null, stateIdle); //t13 Transition
+			// A service exception passes through Unlock, with no finished notification from this
+			// machine.
+			transition = new Transition( null, stateUnlock); //t13 Transition
 			transition.Actions.Add( this.actionStoreEventParameter); //2192000
 			this.stateDownloading.Transitions.Add( (int)EventID.ServiceException, transition);
 		
@@ -286,9 +286,8 @@ namespace UploadDownloadManagerBO.StateMachine
 			transition = new Transition( guardCheckCancelFlagTrue, stateIdle); //3dtm_specific_download__11_0.StartDownload.cb54baa0-a53b-11de-9bd0-0018f3b47922
 			this.stateStartDownload.Transitions.Add( (int)EventID.StartDownloadResponse, transition); //3dtm_specific_download__11_0.StartDownload.2b168284-b301-11de-a000-0010a45bf2e4 
 		
-			// Targeting UnlockedState restarts it at its initial substate SetAccessMode, so a
-			// cancel before locking restarts the sequence instead of ending it.
-			transition = new Transition( null, stateUnlockedState); //3dtm_specific_download__11_0.UnlockedState.040fd8b0-a53c-11de-9bd0-0018f3b47922
+			// A cancel before locking has nothing to unlock, so it ends the sequence in Idle.
+			transition = new Transition( null, stateIdle); //3dtm_specific_download__11_0.UnlockedState.040fd8b0-a53c-11de-9bd0-0018f3b47922
 			transition.Actions.Add( this.actionStoreEventParameter); //3dtm_specific_download__11_0.UnlockedState.%1.action. 51e617b4-96a5-11de-82a8-0007e9048ffe
 			transition.Actions.Add( this.actionCancelResponseAction); //3dtm_specific_download__11_0.UnlockedState.%2.action. 64ff8582-96a5-11de-b3e1-0007e9048ffe
 			this.stateUnlockedState.Transitions.Add( (int)EventID.CancelRequest, transition);
