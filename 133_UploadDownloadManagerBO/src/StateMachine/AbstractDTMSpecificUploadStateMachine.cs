@@ -225,10 +225,9 @@ namespace UploadDownloadManagerBO.StateMachine
             transition.Actions.Add(actionStoreEventParameter);
             stateLock.Transitions.Add((int)(EventID.LockDatasetResponse), transition);
 
-            // A cancel while locked is a self-transition on LockedState; it exits and re-enters
-            // LockedState, which restarts at Lock. CancelResponseAction runs before
+            // A cancel while locked goes to Unlock. CancelResponseAction runs before
             // StoreEventParameter here, unlike the other cancel transitions.
-            transition = new Transition(null, stateLockedState);
+            transition = new Transition(null, stateUnlock);
             transition.Actions.Add(actionCancelResponseAction);
             transition.Actions.Add(actionStoreEventParameter);
             stateLockedState.Transitions.Add((int)(EventID.CancelRequest), transition);
@@ -258,9 +257,8 @@ namespace UploadDownloadManagerBO.StateMachine
             transition.Actions.Add(actionStoreEventParameter);
             stateUnlock.Transitions.Add((int)(EventID.UnlockDatasetResponse), transition);
 
-            // A cancel before locking is a self-transition on UnlockedState; it re-enters at
-            // SetAccessMode rather than going to Idle.
-            transition = new Transition(null, stateUnlockedState);
+            // A cancel before locking has nothing to unlock, so it ends the sequence in Idle.
+            transition = new Transition(null, stateIdle);
             transition.Actions.Add(actionStoreEventParameter);
             transition.Actions.Add(actionCancelResponseAction);
             stateUnlockedState.Transitions.Add((int)(EventID.CancelRequest), transition); 
@@ -283,8 +281,8 @@ namespace UploadDownloadManagerBO.StateMachine
             transition.Actions.Add(actionCancelResponseAction);
             stateUploading.Transitions.Add((int)(EventID.CancelRequest), transition);
 
-            // A service exception goes straight to Idle without passing through Unlock.
-            transition = new Transition(null, stateIdle);
+            // A service exception passes through Unlock before the machine returns to Idle.
+            transition = new Transition(null, stateUnlock);
             transition.Actions.Add(actionStoreEventParameter);
             stateUploading.Transitions.Add((int)(EventID.ServiceException), transition);
         }
