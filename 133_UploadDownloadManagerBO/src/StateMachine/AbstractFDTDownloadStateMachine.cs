@@ -357,9 +357,8 @@ namespace UploadDownloadManagerBO.StateMachine
             transitionForDownloadFinishedNotification1.Actions.Add(this.actionStoreEventParameter);
             this.stateDownloading.Transitions.Add((int) EventID.DownloadFinishedNotification, transitionForDownloadFinishedNotification1);
 
-            // A ServiceException during Downloading goes straight to Idle and leaves the Download
-            // hierarchy without passing through Unlock.
-            Transition transitionForServiceException1 = new Transition(null, this.stateIdle);
+            // A ServiceException during Downloading passes through Unlock before Idle.
+            Transition transitionForServiceException1 = new Transition(null, this.stateUnlock);
             transitionForServiceException1.Actions.Add(this.actionStoreEventParameter);
             this.stateDownloading.Transitions.Add((int) EventID.ServiceException, transitionForServiceException1);
 
@@ -384,15 +383,14 @@ namespace UploadDownloadManagerBO.StateMachine
             // This CancelRequest is attached to the NotDownloadingLocked parent, so it covers
             // LockDataset and StartDownload. StartDownload has no own CancelRequest transition, so
             // this one applies to it.
-            Transition transitionForCancelRequest3 = new Transition(null, this.stateNotDownloadingUnlocked);
+            Transition transitionForCancelRequest3 = new Transition(null, this.stateCanceling);
             transitionForCancelRequest3.Actions.Add(this.actionStoreEventParameter);
             transitionForCancelRequest3.Actions.Add(this.actionCancelResponseAction);
             this.stateNotDownloadingLocked.Transitions.Add((int) EventID.CancelRequest, transitionForCancelRequest3);
 
             // This CancelRequest is attached to the NotDownloadingUnlocked parent, so it covers
-            // SetAccessMode, CheckDataSet and Message. Its target is a composite state, so it is
-            // entered through its initial substate SetAccessMode.
-            Transition transitionForCancelRequest4 = new Transition(null, this.stateNotDownloadingUnlocked);
+            // SetAccessMode, CheckDataSet and Message. Nothing is locked yet, so it ends in Idle.
+            Transition transitionForCancelRequest4 = new Transition(null, this.stateIdle);
             transitionForCancelRequest4.Actions.Add(this.actionStoreEventParameter);
             transitionForCancelRequest4.Actions.Add(this.actionCancelResponseAction);
             this.stateNotDownloadingUnlocked.Transitions.Add((int) EventID.CancelRequest, transitionForCancelRequest4);
@@ -417,7 +415,7 @@ namespace UploadDownloadManagerBO.StateMachine
             transitionForStartDownloadResponse2.Actions.Add(this.actionStoreEventParameter);
             this.stateStartDownload.Transitions.Add((int) EventID.UnlockDatasetResponse, transitionForStartDownloadResponse2);
 
-            // A ServiceException in StartDownload also ends in Idle without passing through
+            // A ServiceException in StartDownload ends in Idle without passing through
             // Unlock.
             Transition transitionForServiceException2 = new Transition(null, this.stateIdle);
             transitionForServiceException2.Actions.Add(this.actionStoreEventParameter);
