@@ -306,15 +306,15 @@ namespace UploadDownloadManagerBO.StateMachine
       transition.Actions.Add(this.actionStoreEventParameter);
       this.stateMessage.Transitions.Add((int)EventID.ShowInputDialogResponse, transition);
 
-      // A cancel while locked goes to NotUploadingUnlocked and not straight to Idle.
-      transition = new Transition(null, this.stateNotUploadingUnlocked);
+      // A cancel while locked goes to Unlock and not straight to Idle.
+      transition = new Transition(null, this.stateUnlock);
       transition.Actions.Add(this.actionStoreEventParameter);
       transition.Actions.Add(this.actionCancelResponseAction);
       this.stateNotUploadingLocked.Transitions.Add((int)EventID.CancelRequest, transition);
 
       // Action order here differs from other cancel transitions: the cancel response and the
       // finished notification run before the event parameter is stored.
-      transition = new Transition(null, this.stateNotUploadingUnlocked);
+      transition = new Transition(null, this.stateIdle);
       transition.Actions.Add(this.actionCancelResponseAction);
       transition.Actions.Add(this.actionUploadFinishedNotification);
       transition.Actions.Add(this.actionStoreEventParameter);
@@ -382,7 +382,8 @@ namespace UploadDownloadManagerBO.StateMachine
       transition.Actions.Add(this.actionStoreEventParameter);
       this.stateUploading.Transitions.Add((int)EventID.ProgressNotification, transition);
 
-      transition = new Transition(null, this.stateIdle);
+      // A service exception during the transfer passes through Unlock before Idle.
+      transition = new Transition(null, this.stateUnlock);
       transition.Actions.Add(this.actionStoreEventParameter);
       this.stateUploading.Transitions.Add((int)EventID.ServiceException, transition);
     }
