@@ -46,8 +46,7 @@ namespace UploadDownloadManagerBO
 			global::BribeVik.Content inData, string file)
 		{
 			// Starts as null; a non-null return means the file passed the error check, the dataset
-			// ident conversion and the version check, except that a failed ident conversion also
-			// returns the content.
+			// ident conversion and the version check.
 			global::BribeVik.Content ret = null;
 			// Only No lets processing continue; every other category sets an error info text,
 			// logs, and leaves the result null.
@@ -130,14 +129,14 @@ namespace UploadDownloadManagerBO
 					Log.Error(this, "Cannot read DatasetIdent from file ", exception);
 					DataSet.Root.DatasetFile.Value = (ushort) 0;
 				}
-				// This path sets an error text but still returns the content, so the caller gets
-				// non-null data and the FF blocks and version check are skipped.
+				// This path sets an error text and returns null, so the FF blocks and version
+				// check are skipped.
 				if (isConversionOk == false)
 				{
 					// The .xml file could not be interpreted.
 
 					SetInfoText(new LocalizedString("UploadDownloadManagerBO.Resource.UploadDownloadManagerBO.Resources.Strings", "VERIFY_FILE_UDMGRSTATUS_3", "b459bb48-a9fa-4c3f-8ab2-09332c1d6d33", "The selected file could not be interpreted – please select another file.", "Info text in the GUI", new object[]{}), InfoTextClassification.Error);	
-					return ret;
+					return null;
 				}
 
 				// FF block content is optional in the file; the block manager is only fed when it
@@ -277,16 +276,16 @@ namespace UploadDownloadManagerBO
 			}
 
 			// The UDL status is read back whenever the lock was taken, even if an earlier step
-			// failed, and its result then replaces overallResult.
+			// failed; an earlier failure is kept as the overall result.
 			if (isDatasetLockedInDevice)
 			{
+				BrinoLinException earlierResult = overallResult;
 				DataObjectReferenceListValue udlStatusListReference = new DataObjectReferenceListValue(new string[] {ConfigurationManager.UDLStatusReference});
 				UploadDeviceModelParameters getUDLStatusParameter = new UploadDeviceModelParameters(udlStatusListReference);
 				ServerClientManager.UploadDownloadServerDeviceModel.StartUploadRequest(context.RequestIdentifier, getUDLStatusParameter);
 				context.Yield();
 
-				// An earlier failure is overwritten here, so a successful status upload can turn
-				// the overall result back into success.
+				// The status upload result is tracked here; an earlier failure is restored below.
 				overallResult = context.ExecutionResult.Result.ResponseCode;
 
 				if (!overallResult.IsSuccess())
@@ -310,6 +309,11 @@ namespace UploadDownloadManagerBO
 						Log.Error(this, "UDL status upload failed (UploadFinishedNotification)", context.ExecutionResult.Result.ResponseCode);
 						overallResult = new UploadDownloadFailedException("UDL status upload failed (UploadFinishedNotification)", context.ExecutionResult.Result.ResponseCode);
 					}
+				}
+
+				if (!earlierResult.IsSuccess())
+				{
+					overallResult = earlierResult;
 				}
 			}
 
