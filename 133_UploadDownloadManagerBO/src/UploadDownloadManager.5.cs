@@ -132,7 +132,7 @@ namespace UploadDownloadManagerBO
 				downloadData = new HeaderData();
 				downloadData.Sequence_ReadHeaderData(context.NewChild(), ServerClientManager.DataAccessServerDeviceModel, resourceManager, deviceTag, (int)this.DataSet.Root.DTMDatasetR.Value, ConfigurationManager.FileFormat, ffBlockManager.GetHeaderData(),
 					identData.DeviceManufacturer, identData.DeviceID, identData.Device_DeviceRev, identData.Device_DDRev,
-					ConfigurationManager.CmpHDeviceName, ConfigurationManager.CmpHDeviceTag, ConfigurationManager.CmpHDeviceTag, ConfigurationManager.CmpHDeviceRevision,
+					ConfigurationManager.CmpHDeviceName, ConfigurationManager.CmpHDeviceTag, ConfigurationManager.CmpHDeviceType, ConfigurationManager.CmpHDeviceRevision,
 					ConfigurationManager.CmpHDeviceFwVersion, ConfigurationManager.CmpHDeviceTagIsEnum, ConfigurationManager.CmpHDeviceNameIsEnum, 
 					ConfigurationManager.CmpHDeviceTypeIsEnum, ConfigurationManager.CmpHDeviceRevisionIsEnum, ConfigurationManager.CmpHDeviceFwVersionIsEnum);
 				context.Yield();
@@ -221,7 +221,7 @@ namespace UploadDownloadManagerBO
 				cancelPending = pendingCancelRequest != null;
 				if (cancelPending)
 				{
-                    Sequence_CancelUploadDownload(new SequenceContext(), currentUploadDownloadServer, pendingCancelRequest);
+                    Sequence_CancelUploadDownload(new SequenceContext(), currentUploadDownloadServer ?? ServerClientManager.UploadDownloadServerDeviceModel, pendingCancelRequest);
 					pendingCancelRequest = null;
 				}
 				#endregion if pcr != null
