@@ -62,10 +62,10 @@ namespace UploadDownloadManagerBO
             #region Execution of the ReadUDLFeature function
 
             UDMFunctionInstanceHandle udmHandle = new UDMFunctionInstanceHandle(requestID, func, null);
-            // The handle becomes the current one only when the current task is DTMSpecificUpload;
+            // The handle becomes the current one only when the current task is DTMSpecificDownload;
             // otherwise it is stored as the nested handle, so it never replaces an outer
             // function's handle.
-            if (CurrentTask == UploadDownloadManagerBase.Task.DTMSpecificUpload)
+            if (CurrentTask == UploadDownloadManagerBase.Task.DTMSpecificDownload)
             {
                 CurrentFunctionInstanceHandle = udmHandle;
 
