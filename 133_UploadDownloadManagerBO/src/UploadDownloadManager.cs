@@ -292,7 +292,7 @@ namespace UploadDownloadManagerBO
                 bool isOneBufferDevice = true;       // default for DTM,
                 ushort currentFeature = this.udlFeature;
 
-                if ((currentFeature & 4) == 1)
+                if ((currentFeature & 4) != 0)
                 {
                     isOneBufferDevice = false;
                 }
