@@ -365,7 +365,7 @@ namespace UploadDownloadManagerBO
 				success = false;
 			}
 			/* line 510, column 13 */
-			startUpload = success;
+			startUpload = success && error == BrinoLinException.Success;
 			/* line 510, column 13 */
 			if ( !startUpload )
 			{
