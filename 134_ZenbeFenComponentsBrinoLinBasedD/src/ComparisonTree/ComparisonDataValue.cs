@@ -261,10 +261,9 @@ namespace ZenbeFen.Components.BrinoLinBased.DatasetComparison.Service.Comparison
         /// Display's a textual description of the instace.
         /// </summary>
         /// <returns>The string representing the instance.</returns>
-        public string ToString()
+        public override string ToString()
         {
-            // Hides object.ToString, so only calls made through this type's static type return the
-            // display text.
+            // Overrides object.ToString, so calls through any reference return the display text.
             return this.stringValue;
         }
         #endregion 
