@@ -101,16 +101,15 @@ namespace ZenbeFen.Components.BrinoLinBased.DatasetComparison.Service.Comparison
                     }
                     else if (state == ParityState.NonParity)
                     {
-                        // The loop keeps going, so a later equal value can overwrite this
+                        // The loop keeps going; a later equal value does not overwrite this
                         // NonParity.
                         this.Parity = state;
                     }
                     else
                     {
-                        // Only the unit of value 1 is checked. For [a, b, a], NonParity from b is
-                        // replaced when the third value matches and the units of values 0 and 1
-                        // agree.
-                        this.Parity = (this.ComparisonDataValues[0].Unit == this.ComparisonDataValues[1].Unit)? ParityState.Parity:ParityState.NonParity;
+                        // The unit of the current value is checked against the master. An equal
+                        // value never replaces an earlier NonParity.
+                        if (this.ComparisonDataValues[0].Unit != this.ComparisonDataValues[index].Unit) this.Parity = ParityState.NonParity;
                     }
                 }
             }
