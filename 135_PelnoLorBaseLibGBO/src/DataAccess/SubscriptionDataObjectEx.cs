@@ -42,8 +42,23 @@ namespace PelnoLor.BaseLib.GBO.DataAccess
 				}
 			}
 
-			SyncSubscriberEx syncSubscriberLast=null;
+			SyncSubscriberEx syncSubscriberLast=_firstSyncSubscriber;
+			while ( syncSubscriberLast != null && syncSubscriberLast.Next != null )
+			{
+				syncSubscriberLast = syncSubscriberLast.Next;
+			}
 			IBasicObject requestSubscription;
+			foreach( DataReference dataObject in dataObjects )
+			{
+				if ( dataObject == null || dataObject.DataObjectReference == null )
+				{
+					break;
+				}
+				if ( _subscriptionData.Find( dataObject ) == null )
+				{
+					return new UnknownDataObjectException("Data Object not found: "+dataObject.DataObjectReference);
+				}
+			}
 			foreach( DataReference dataObject in dataObjects )
 			{
 				if ( dataObject == null )
@@ -58,7 +73,7 @@ namespace PelnoLor.BaseLib.GBO.DataAccess
 				requestSubscription = _subscriptionData.Find( dataObject );
 				if ( requestSubscription == null )
 				{
-					// Rolls back the subscribers already attached in this call, so a failed
+					// Rolls back every attached subscriber, so a failed
 					// request leaves no partial subscription. Null entries above return without
 					// this rollback.
 					UnsubscribeDataObjects();
