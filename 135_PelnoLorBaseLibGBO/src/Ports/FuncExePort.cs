@@ -52,9 +52,8 @@ public class FuncExePort: DynamicPortBase, IDisposable
   /// </summary>
   ~FuncExePort()
   {
-    // The public Dispose passes disposing = true, so the server is released from the finalizer as
-    // well.
-    Dispose();
+    // The finalizer passes disposing = false, so the server is released only through Dispose.
+    Dispose(false);
   }
 
   protected override void InitializeServicesRequest(BrinoLin.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.Interfaces.RequiredServices services)
@@ -118,6 +117,7 @@ public class FuncExePort: DynamicPortBase, IDisposable
 	public new void Dispose()
   {
 		this.Dispose(true);
+		GC.SuppressFinalize(this);
   }
   
 	protected override void Dispose(bool disposing)
