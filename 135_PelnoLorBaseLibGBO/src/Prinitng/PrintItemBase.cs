@@ -202,6 +202,7 @@ namespace PelnoLor.BaseLib.GBO.Prinitng
 					// The state is Preparing before the job exists, so CancelPrint can already act
 					// and NextPage is refused until the first page request.
 					this.ChangeState(OneClickPrintCatalogService.PrintStatus.Preparing);
+					stopJob = true;
 					this.RunPrintJob();
 					break;
 				}
