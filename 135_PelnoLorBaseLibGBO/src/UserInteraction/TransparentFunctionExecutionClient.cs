@@ -54,14 +54,17 @@ public class TransparentFunctionExecutionClient : ServiceBase, IFunctionExecutio
   /// </summary>
   public virtual void InvokeFunctionResponse(int requestId, BrinoLinException result, FunctionInstanceHandle functionHandle)
   {
-  	// The handle is recorded before ContinueSequence. This way the entry already exists when the
+  	// The handle of a successful invoke is recorded before ContinueSequence. This way the entry already exists when the
   	// resumed sequence goes on to wait for the finish notification. A repeated handle replaces the
   	// stored id.
+  	if (result != null && result.IsSuccess())
+  	{
   	if (ContinueFunctionFinishedNotificationIDs.ContainsKey(functionHandle) == false)
   	{
 		ContinueFunctionFinishedNotificationIDs.Add(functionHandle, requestId);	  		
   	} else {
   		ContinueFunctionFinishedNotificationIDs[functionHandle] = requestId;
+  	}
   	}
   	
 	CoRoutine.ContinueSequence(requestId, result, new  object[] {functionHandle});  }
