@@ -201,6 +201,7 @@ namespace ZenbeFen.Frameworks.GenericUI.Logic.Components
 					{
 						IEddMenu entity = (tempItem as IEddManagedMenuItem).Entity as IEddMenu;
 						DbC.Ensure(this, entity != null, "Failed to cast an IEddManagedMenuItem.Entity to the IEddMenu type.");
+						entity.StyleChanged -= new EventHandler(OnMenuItemPropertyChanged);
 						entity.StyleChanged += new EventHandler(OnMenuItemPropertyChanged);
 					} else if(!(tempItem is IEddManagedSeparatorItem))
 						continue;
@@ -220,15 +221,19 @@ namespace ZenbeFen.Frameworks.GenericUI.Logic.Components
 
 				if (itemsHaveChanged)
 				{
-					// Items past the first change stop getting style notifications, because their
-					// buttons are about to be removed.
+					// Items past the first change that are no longer children stop getting style
+					// notifications, because their buttons are about to be removed.
 					for (int deletedItemIndex = firstChangedOccurrence; deletedItemIndex < _ToolBarMenuItems.Count; ++deletedItemIndex)
 					{
 						_ItemsToRemove.Add(_ToolBarMenuItems[deletedItemIndex]);
-						IEddMenu entity = (_ToolBarMenuItems[deletedItemIndex] as IEddManagedMenuItem).Entity as IEddMenu;
+						IEddManagedMenuItem deletedMenuItem = _ToolBarMenuItems[deletedItemIndex] as IEddManagedMenuItem;
+						if (deletedMenuItem == null || newlyAddedItems.Contains(deletedMenuItem))
+							continue;
+						IEddMenu entity = deletedMenuItem.Entity as IEddMenu;
 						DbC.Ensure(this, entity != null, "Failed to cast an IEddManagedMenuItem.Entity to the IEddMenu type.");
 						entity.StyleChanged -= new EventHandler(OnMenuItemPropertyChanged);
 					}
+					_ToolBarMenuItems.RemoveRange(firstChangedOccurrence, _ToolBarMenuItems.Count - firstChangedOccurrence);
 
 					for (int newItemIndex = firstChangedOccurrence; newItemIndex < newlyAddedItems.Count; ++newItemIndex)
 						_ItemsToAdd.Add(newlyAddedItems[newItemIndex]);
@@ -252,11 +257,17 @@ namespace ZenbeFen.Frameworks.GenericUI.Logic.Components
 			// removal needs an earlier add for the same key.
 			if (_GuiBarButtonItems != null && _ItemsToRemove.Count > 0)
 			{
-                IGuiBarItem[] toolBarItems = new IGuiBarItem[_ItemsToRemove.Count];
-                for (int index = 0; index < _ItemsToRemove.Count; ++index)
-                    toolBarItems[index] = (_GuiBarButtonItems[_ItemsToRemove[index]] as MappingElement)._barButtonItem;
+                List<IGuiBarItem> toolBarItems = new List<IGuiBarItem>();
+                foreach (object itemToRemove in _ItemsToRemove)
+                {
+                    MappingElement mapping = _GuiBarButtonItems[itemToRemove] as MappingElement;
+                    if (mapping != null && mapping._barButtonItem != null)
+                        toolBarItems.Add(mapping._barButtonItem);
+                    _GuiBarButtonItems.Remove(itemToRemove);
+                }
 
-                _GuiInteractionClient.SendMessage(new GuiDtmToolBarRemoveItemsMessage(_GuiInteractionClient, toolBarItems));
+                _GuiInteractionClient.SendMessage(new GuiDtmToolBarRemoveItemsMessage(_GuiInteractionClient, toolBarItems.ToArray()));
+                _ItemsToRemove.Clear();
 			}
 
 			if (_ItemsToAdd.Count > 0)
@@ -311,7 +322,7 @@ namespace ZenbeFen.Frameworks.GenericUI.Logic.Components
                         
                         // The entry is recorded even when no button could be created, so the
                         // mapping may hold a null button.
-                        _GuiBarButtonItems.Add(entity, new MappingElement(toolBarItem, managedItem));
+                        _GuiBarButtonItems[managedItem] = new MappingElement(toolBarItem, managedItem);
 
                         // A separator is only recorded as shown once a button follows it. A
                         // trailing separator therefore stays pending in _ItemsToAdd.
