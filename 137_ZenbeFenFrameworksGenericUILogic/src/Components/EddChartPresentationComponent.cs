@@ -555,6 +555,25 @@ namespace ZenbeFen.Frameworks.GenericUI.Logic.Components
 							_ChartData.Sources.Remove(associatedData);
 						}
 					}
+					if (source.Validity)
+					{
+						// Axis and values may have been released while the source was invalid,
+						// so they are resolved again from the source's current state.
+						ArrayList staleValues = new ArrayList();
+						foreach( SourceValueData variable in associatedData.Values )
+						{
+							staleValues.Add( variable );
+						}
+						foreach( SourceValueData variable in staleValues )
+						{
+							associatedData.Values.Remove( variable );
+						}
+
+						OnSourceEntityAxisRefChanged( source, EventArgs.Empty );
+
+						OnSourceEntityMembersChanged( source, EventArgs.Empty );
+					}
+
 					UpdateChartAxes();
 
 					UpdateChartVariables();
@@ -624,7 +643,7 @@ namespace ZenbeFen.Frameworks.GenericUI.Logic.Components
 						{
 							// The first source that refers to an unknown axis creates it. Later
 							// references resolve to the same tracked EddAxis through _Members.
-							axis = new LogicEntities.EddAxis( source.AxisRef, Entity);
+							axis = new LogicEntities.EddAxis( source.AxisRef, source);
 							AxisData axisData = new AxisData( axis.EntityName);
 
 							_Members.Add(axis);
@@ -908,7 +927,7 @@ namespace ZenbeFen.Frameworks.GenericUI.Logic.Components
 							}
 							else
 							{
-								variable = new LogicEntities.EddVariable(newMember, Entity);
+								variable = new LogicEntities.EddVariable(newMember, source);
 								variableData = new SourceValueData( variable.EntityName );
 
 								_Members.Add(variable);

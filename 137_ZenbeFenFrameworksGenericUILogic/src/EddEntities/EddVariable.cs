@@ -157,11 +157,11 @@ namespace ZenbeFen.Frameworks.GenericUI.Logic.EddEntities
 		/// </summary>
 		/// <param name="entityRef">The EDD entity reference.</param>
 		/// <param name="parentEntity">The parent EDD entity.</param>
-		internal EddVariable(IEddEntityRef entityRef, EddChart parentEntity)
+		internal EddVariable(IEddEntityRef entityRef, EddSource parentEntity)
 			: base(entityRef, EddMenuItemQualifiers.None, parentEntity)
 		{
 			// This constructor is internal, so only code in this assembly can attach a variable to
-			// a chart.
+			// a chart's source.
 			DbC.RequireParameterNotNull(this, parentEntity);
 
 			_EnterCommand    = null;
