@@ -624,7 +624,7 @@ namespace ZenbeFen.Frameworks.GenericUI.Logic.Components
               // OnAxisEntityValidityChanged and may reset YAxis to null.
               axisEntity= new EddAxis(
                 waveform.AxisRef,
-                Entity
+                waveform
               );
 
               AxisData axisData= new AxisData( axisEntity.EntityName );
