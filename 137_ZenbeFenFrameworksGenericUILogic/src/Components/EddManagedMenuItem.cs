@@ -251,9 +251,9 @@ namespace ZenbeFen.Frameworks.GenericUI.Logic.Components
                         childMenu._IsVisibleInDisplayArea = false;
 
                         // Color in gray if visibility state changed.
-                        if (menu.RelatedTreeNode != null)
+                        if (childMenu.RelatedTreeNode != null)
                         {
-                            menu.RelatedTreeNode.ForceStatusChange(EddEntityStatus.Unknown);
+                            childMenu.RelatedTreeNode.ForceStatusChange(EddEntityStatus.Unknown);
                         }
                     }
 
