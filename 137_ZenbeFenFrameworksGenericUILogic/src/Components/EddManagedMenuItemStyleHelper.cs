@@ -262,6 +262,7 @@ namespace ZenbeFen.Frameworks.GenericUI.Logic.Components
               }
               else if (style.IsCollection)
               {
+                isCollectionStyle = true;
                 if (parentStyleHelper.IsWindowStyle || parentStyleHelper.IsPageStyle || parentStyleHelper.IsGroupStyle)
                 {
                   isGroupStyle = true;//Force GROUP
