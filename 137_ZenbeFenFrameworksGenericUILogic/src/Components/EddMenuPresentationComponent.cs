@@ -493,6 +493,7 @@ namespace ZenbeFen.Frameworks.GenericUI.Logic.Components
 				return;
 
 			bool childComponentsModified = false;
+			int componentIndex = 0;
 
 			IEddManagedItem[] childItems = ManagedItemInternal.ChildItems;
 			for (int i = 0; i < childItems.Length; i++)
@@ -509,16 +510,16 @@ namespace ZenbeFen.Frameworks.GenericUI.Logic.Components
 
 				IEddPresentationComponent childComponent = null;
 
-				int existingIndex = ChildComponentsInternal.IndexOf(childItem, i);
-				if (existingIndex >= i)
+				int existingIndex = ChildComponentsInternal.IndexOf(childItem, componentIndex);
+				if (existingIndex >= componentIndex)
 				{
 					// Change index for already created component
-					ChildComponentsInternal.ChangeIndex(existingIndex, i);
+					ChildComponentsInternal.ChangeIndex(existingIndex, componentIndex);
 
 					if (childComponentsModified == false)
 					{
 						// Check if change index has taken over previous changes
-						childComponentsModified = ((childComponentsModified == true) || (existingIndex != i));
+						childComponentsModified = ((childComponentsModified == true) || (existingIndex != componentIndex));
 					}
 				}
 				else
@@ -526,7 +527,7 @@ namespace ZenbeFen.Frameworks.GenericUI.Logic.Components
 					// Add new component at end
 
 					childComponent = childItem.CreatePresentation();
-					ChildComponentsInternal.Insert(i, childComponent);
+					ChildComponentsInternal.Insert(componentIndex, childComponent);
 					childComponent.Parent = this;
 					childComponent.Initialize(this.DtmBridge.DtmUserInterface);
 					childComponent.Initialize(this.DtmBridge);
@@ -534,10 +535,11 @@ namespace ZenbeFen.Frameworks.GenericUI.Logic.Components
 					// Redraw command buttons
 					childComponentsModified = true;
 				}
+				componentIndex++;
 			}
 
 			// Remove obsolete components
-			while (ChildComponentsInternal.Count > childItems.Length)
+			while (ChildComponentsInternal.Count > componentIndex)
 			{
 				IEddPresentationComponent removeComponent = ChildComponentsInternal[ChildComponentsInternal.Count - 1];
 				ChildComponentsInternal.RemoveAt(ChildComponentsInternal.Count - 1);
