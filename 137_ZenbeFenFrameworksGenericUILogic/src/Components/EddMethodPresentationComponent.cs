@@ -203,6 +203,7 @@ namespace ZenbeFen.Frameworks.GenericUI.Logic.Components
 		{
 			if( Button != null )
 			{
+				CalculateEnabledProperty();
 				CalculateValidityProperty();
 			}
 		}
@@ -344,6 +345,8 @@ namespace ZenbeFen.Frameworks.GenericUI.Logic.Components
 			{
 				if( ManagedItemInternal.Entity.MethodResult.PostAction == eMethodPostAction.OpenVariableFunction )
 				{
+					if( _OpenModule != null )
+						_OpenModule.FunctionChanged -= new EventHandler( OpenModule_FunctionChanged );
 					_OpenModule = DtmBridge.DtmFunction( ManagedItemInternal.Entity.MethodResult.Result );
 					_OpenModule.FunctionChanged += new EventHandler( OpenModule_FunctionChanged );
 					OpenModule_FunctionChanged( this, null );
