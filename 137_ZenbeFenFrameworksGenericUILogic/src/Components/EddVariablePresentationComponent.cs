@@ -984,7 +984,7 @@ namespace ZenbeFen.Frameworks.GenericUI.Logic.Components
                         case EddVariableTypeCode.BooleanBufferType:
                             // Multiline styles need a memo editor and others a text editor, so a
                             // style change alone forces the editor to be replaced.
-                            if (StyleHelper.IsMultilineStyle?
+                            if ((StyleHelper != null && StyleHelper.IsMultilineStyle)?
                                 !(_Editor is IEddVariableMemoValueEditor):
                                 !(_Editor is IEddVariableTextValueEditor))
                             {
@@ -1437,7 +1437,7 @@ namespace ZenbeFen.Frameworks.GenericUI.Logic.Components
                 case EddVariableTypeCode.FloatBufferType:
                 case EddVariableTypeCode.DoubleBufferType:
                 case EddVariableTypeCode.BooleanBufferType:
-                    if (StyleHelper.IsMultilineStyle)
+                    if (StyleHelper != null && StyleHelper.IsMultilineStyle)
                     {
                         editor = DtmBridge.GuiControlFactory.CreateEddMemoBox();
                         ((IEddVariableMemoValueEditor)editor as IEddVariableTextValueEditor).AllowAcceptOutOfRangeValues =
@@ -1647,7 +1647,10 @@ namespace ZenbeFen.Frameworks.GenericUI.Logic.Components
         {
             if (!_Disposing && Editor != null)
             {
-                ManagedItemInternal.EditorValueChanged(Editor.Value);
+                if (ManagedItemInternal != null)
+                {
+                    ManagedItemInternal.EditorValueChanged(Editor.Value);
+                }
                 if (!PresentationUpdateLocked)
                 {
                     // New typing ends the "recently entered" window and any display of a rejected
@@ -1916,7 +1919,7 @@ namespace ZenbeFen.Frameworks.GenericUI.Logic.Components
 
         private void UnsubscribeEntityEvents()
         {
-            if ((ManagedItemInternal!=null) && (Entity != null))
+            if (((_Entity != null) || (ManagedItemInternal!=null)) && (Entity != null))
             {
                 Entity.LabelChanged -= OnEntityLabelChanged;
                 Entity.HelpChanged -= OnEntityHelpChanged;
@@ -1933,7 +1936,7 @@ namespace ZenbeFen.Frameworks.GenericUI.Logic.Components
                 Entity.EntityStatusChanged -= OnEntityStatusChanged;
                 Entity.StateMachine.ParallelStatesChanged -= OnEntityStateMachineParallelStatesChanged;
                 Entity.EntityStateTransitionCompleted -= OnEntityStateMachineTransitionCompleted;
-                if (CanAccessDtmBridge)
+                if ((DtmBridge != null) && !DtmBridge.IsDisposed)
                 {
                     DtmBridge.DtmInfo.DataSourceChanged -= OnDtmInfoDataSourceChanged;
                     DtmBridge.DtmInfo.UserChanged -= OnDtmInfoUserChanged;
