@@ -66,7 +66,6 @@ namespace ZenbeFen.Frameworks.GenericUI.Logic.Controls
                     _RootItemPresentation.LayoutChanged -= OnRootItemPresentationLayoutChanged;
                     _RootItemPresentation.LayoutControllerChanged -= OnRootItemPresentationLayoutControllerChanged;
                 }
-                _RootItemPresentation = null;
 
                 if (_DtmUserInterface != null)
                 {
@@ -586,7 +585,7 @@ namespace ZenbeFen.Frameworks.GenericUI.Logic.Controls
             DbC.RequireParameterNotNull(this, msg);
             // Only the first entry of Menus is used. It is matched against the entity names of the
             // direct child menus.
-            if (RootItem.StyleInfo.ContainsPages && msg.Menus.Count >= 1)  {
+            if (RootItem != null && RootItem.StyleInfo.ContainsPages && msg.Menus.Count >= 1)  {
                 IEddManagedMenuItem rootTab = null;
                 foreach (IEddManagedItem item in RootItem.ChildItems) {
                     if (item is IEddManagedMenuItem) {
