@@ -82,6 +82,11 @@ namespace ZenbeFen.Frameworks.GenericUI.Logic.Controls
                 if (!_disposed)
                 {
                     this.EnabledChanged -= DtmToolBarLogic_EnabledChanged;
+                    if (_ButtonFunction != null)
+                    {
+                        foreach (IDtmFunction dtmFunction in _ButtonFunction.Values)
+                            dtmFunction.FunctionChanged -= OnFunctionAttibuteChanged;
+                    }
                     _ButtonFunction = null;
                     
                 }
@@ -240,10 +245,9 @@ namespace ZenbeFen.Frameworks.GenericUI.Logic.Controls
             // passes home (0) and not help (4), so it goes to index 1.
             for (int i = 0; i < Items.Count; i++)
             {
-                // PriorityOf is applied to every item in Items, so a plain function button or
-                // combo box already on the bar reaches its failing branch. Adding a special item
-                // therefore assumes the bar holds only special items so far.
-                if (PriorityOf(newItem) >= PriorityOf(Items[i]))
+                // PriorityOf is applied only to special items, so a plain function button or
+                // combo box already on the bar is skipped.
+                if (IsSpecialItem(Items[i]) && PriorityOf(newItem) >= PriorityOf(Items[i]))
                     insertIndex = i + 1;
             }
 
@@ -255,6 +259,15 @@ namespace ZenbeFen.Frameworks.GenericUI.Logic.Controls
             // still 0, the glyph is kept as is.
             newItem.Glyph = CreateNormedPicture(newItem.Glyph, _ToolbarHeigth);
             this.Items.Insert(insertIndex, newItem);
+        }
+
+        private static bool IsSpecialItem(IGuiBarItem item)
+        {
+            return item is IDtmToolBarGotoHomeItem
+                || item is IDtmToolBarToggleNavigationAreaVisibilityItem
+                || item is IDtmToolBarToggleIdentificationAreaVisibilityItem
+                || item is IDtmToolBarToggleDisplayAreaImagesVisibilityItem
+                || item is IDtmToolBarShowHelpItem;
         }
 
         private int PriorityOf(IGuiBarItem button)
@@ -651,9 +664,9 @@ namespace ZenbeFen.Frameworks.GenericUI.Logic.Controls
 
 			DtmFunctionButton dtmfunctionbutton = _DtmFunctions[dtmFunctionId];
 			// The button is enabled only when both the toolbar and the device function are
-			// enabled. A null sender, or an id not appended in AppendFunctionButton, is not
-			// handled.
-			dtmfunctionbutton.Enabled = Enabled && dtmfunction.IsEnabled;
+			// enabled and the user role is not None. A null sender, or an id not appended in
+			// AppendFunctionButton, is not handled.
+			dtmfunctionbutton.Enabled = Enabled && dtmfunction.IsEnabled && _DtmUserRole != DtmUserRole.None;
 			dtmfunctionbutton.Visible = dtmfunction.IsVisible;
 		    dtmfunctionbutton.Tooltip = dtmfunction.Text;
 		    if (dtmfunction.Image != null)
