@@ -459,7 +459,7 @@ namespace ZenbeFen.Frameworks.GenericUI.Logic.EddEntities
 				case EddEntityAction.BeginEdit:            { ModifiedValue       = VariableValueProperty.VariableValue.Clone(); UseModifiedValue = true; break; } // case
 				// EndEdit reloads the edit copy from the current value, discarding user changes,
 				// and then notifies listeners.
-				case EddEntityAction.EndEdit:              { ModifiedValue       = VariableValueProperty.VariableValue.Clone(); PerformVariableValueChanged(); break; } // case
+				case EddEntityAction.EndEdit:              { ModifiedValue       = VariableValueProperty.VariableValue.Clone(); UseModifiedValue = false; PerformVariableValueChanged(); break; } // case
 				// The observer is invalidated before the write starts so that displays do not keep
 				// the value from before the write.
 				case EddEntityAction.Write:                { if (VariableValueObserver != null) { VariableValueObserver.Invalidate(); } ExecWriteCommand(ModifiedValue); break; } // case
