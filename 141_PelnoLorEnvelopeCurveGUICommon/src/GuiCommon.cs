@@ -161,12 +161,12 @@ namespace PelnoLor.EnvelopeCurve.GUI.Common
 				}
 				if (parameterType == typeof (Float))
 				{
-					return new FloatValue(float.Parse(val, NumberFormatInfo.InvariantInfo));
+					return new FloatValue(float.Parse(val, NumberStyles.Float, NumberFormatInfo.InvariantInfo));
 				}
 				// Fully qualified because Double here is the parameter type, not System.Double.
 				if (parameterType == typeof (global::BrinoLin.Extension.EDDDataTypes.VariableType.Double))
 				{
-					return new DoubleValue(double.Parse(val, NumberFormatInfo.InvariantInfo));
+					return new DoubleValue(double.Parse(val, NumberStyles.Float, NumberFormatInfo.InvariantInfo));
 				}
 			}
 			catch (FormatException)
