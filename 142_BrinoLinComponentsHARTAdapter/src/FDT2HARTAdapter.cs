@@ -918,14 +918,14 @@ namespace BrinoLin.Components.HARTAdapter
             // The check runs on entry despite its Ensure name. Handles of any other type fail it
             // before the scan state is compared.
             DbC.RequireParameterNotNull(this, handle);
-            DbC.Ensure(this, handle is HartScanningHandle, "handle should be typeof HartScanningHandle");
+            DbC.Ensure(this, handle is FdtScanningHandle, "handle should be typeof FdtScanningHandle");
 
             // With no active scan, the request is answered at once without involving the server.
             if (_fdtScanningHandle == null)
             {
                 _scanningClient.CancelResponse(requestId, new CannotCancelScanningException("No active scan requests"), handle);
             }
-            else if(!handle.Equals(_hartScanningHandle))
+            else if(!handle.Equals(_fdtScanningHandle))
             {
                 _scanningClient.CancelResponse(requestId, new CannotCancelScanningException("The handle is not valid"), handle);
             }
