@@ -136,9 +136,9 @@ namespace BrinoLin.Extension.DataTypes
 
         public override int GetHashCode()
         {
-            // The hash starts from the base object hash, which is per instance. Two entries that
-            // Equals reports as equal may therefore hash differently.
-            int hash = base.GetHashCode();
+            // The hash is built only from the fields that Equals compares, so two entries that
+            // Equals reports as equal hash the same.
+            int hash = 0;
 
             if (_label != null)
             {
