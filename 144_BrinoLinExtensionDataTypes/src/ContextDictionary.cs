@@ -18,7 +18,10 @@ namespace BrinoLin.Extension.DataTypes {
 		}
 
 		public override int GetHashCode() {
-            return base.GetHashCode();
+            int hash = 0;
+            foreach (DictionaryEntry item in this)
+                hash = unchecked(hash + (item.Key.GetHashCode() ^ (item.Value == null ? 0 : item.Value.GetHashCode())));
+            return hash;
 		}
 		
 		public override bool Equals(object obj) {
