@@ -129,9 +129,9 @@ namespace BrinoLin.Extension.DataTypes
 
         public override int GetHashCode()
         {
-            // Starts from the per-instance base hash, so equal entries may produce different
+            // Combines only the fields compared in Equals, so equal entries produce equal
             // hashes.
-            int hash = base.GetHashCode();
+            int hash = 0;
 
             if (_label != null)
             {
