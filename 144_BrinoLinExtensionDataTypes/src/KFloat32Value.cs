@@ -61,8 +61,7 @@ namespace BrinoLin.Extension.DataTypes
         /// </summary>
         public override string ToString()
         {
-            // Uses the current culture, so the decimal separator can be a comma and the "." search
-            // in FromXmlString then finds nothing.
+            // Uses the current culture, so the decimal separator can be a comma.
             return string.Format("{0:F" + _value.DecimalPlaces.ToString() + "}",
                                  _value.Value);
         }
@@ -72,7 +71,10 @@ namespace BrinoLin.Extension.DataTypes
         /// </summary>
         public override string ToXmlString()
         {
-            return Xml.EscapeForXMLAttributeValue(ToString());
+            return Xml.EscapeForXMLAttributeValue(
+                string.Format(CultureInfo.InvariantCulture,
+                              "{0:F" + _value.DecimalPlaces.ToString(CultureInfo.InvariantCulture) + "}",
+                              _value.Value));
         }
 
         /// <summary>
@@ -82,8 +84,8 @@ namespace BrinoLin.Extension.DataTypes
         public override BrinoLinValue FromXmlString(string argument)
         {
             string valueString = Xml.UnescapeFromXMLAttributeValue(argument);
-            // Convert.ToSingle also uses the current culture and throws on text it cannot parse.
-            float value = Convert.ToSingle(valueString);
+            // Convert.ToSingle uses the invariant culture and throws on text it cannot parse.
+            float value = Convert.ToSingle(valueString, CultureInfo.InvariantCulture);
             byte decimalplaces = 0;
             if (valueString.IndexOf(".") != -1)
             {
