@@ -74,7 +74,9 @@ namespace BrinoLin.Extension.DataTypes
         /// </summary>
         public override string ToXmlString()
         {
-            return Xml.EscapeForXMLAttributeValue(ToString());
+            return Xml.EscapeForXMLAttributeValue(
+                string.Format(CultureInfo.InvariantCulture,
+                              "{0:F" + _value.DecimalPlaces.ToString() + "}", _value.Value));
         }
 
         /// <summary>
@@ -84,8 +86,8 @@ namespace BrinoLin.Extension.DataTypes
         public override BrinoLinValue FromXmlString(string argument)
         {
             string valueString = Xml.UnescapeFromXMLAttributeValue(argument);
-            // Current-culture parse; throws on text it cannot read.
-            double value = Convert.ToDouble(valueString);
+            // Invariant-culture parse; throws on text it cannot read.
+            double value = Convert.ToDouble(valueString, CultureInfo.InvariantCulture);
             byte decimalplaces = 0;
             if (valueString.IndexOf(".") != -1)
             {
