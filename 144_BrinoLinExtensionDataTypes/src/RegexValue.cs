@@ -59,8 +59,8 @@ namespace BrinoLin.Extension.DataTypes
         /// </summary>
         public override object Clone()
         {
-            // Rebuilt from the pattern text only, so RegexOptions from the original are dropped.
-            return new RegexValue(ToString());
+            // Rebuilt from the pattern text and the RegexOptions of the original.
+            return new RegexValue(ToString(), _value.Options);
         }
 
         #region serviceparameter implementation
