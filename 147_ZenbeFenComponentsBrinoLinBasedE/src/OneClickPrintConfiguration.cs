@@ -265,6 +265,8 @@ namespace ZenbeFen.Components.BrinoLinBased.EH.OneClickPrint.Services
                 // refer to the same instance.
                 configuration = new OneClickPrintConfiguration(this.HasColors, this.IsPrintable, this.IsEnabled, this.IsSelected, this.PrintPageOrientation, this.PrintItemConfigurationControlInfo);
             }
+            configuration._HasColorsEnabled = this._HasColorsEnabled;
+            configuration._PrintPageOrientationEnabled = this._PrintPageOrientationEnabled;
             return configuration;
         }
 
