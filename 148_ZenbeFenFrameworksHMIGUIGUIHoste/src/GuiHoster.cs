@@ -151,10 +151,10 @@ namespace ZenbeFen.Frameworks.HMIGUI.GUIHoster
     public IPlugInVisualizer CreatePlugInVisualizer(string assemblyPath, string plugInClass, IPlugInShutDown plugInShutDown)
     {
       var assemblyName = AssemblyName.GetAssemblyName(assemblyPath);
-      // Only the assembly identity is read from assemblyPath. The type is created by full name
+      // The assembly is loaded from assemblyPath. The type is created by full name
       // with its parameterless constructor, and the true argument matches plugInClass ignoring
       // case.
-      var control = Activator.CreateInstance(assemblyName.FullName, plugInClass, true, BindingFlags.Default, null, null, null, null).Unwrap() as Control;
+      var control = Activator.CreateInstanceFrom(assemblyPath, plugInClass, true, BindingFlags.Default, null, null, null, null).Unwrap() as Control;
 
       var visualizer = new PlugInVisualizer();
       // Added before SetPlugIn so that its BringToFront acts within this host.
@@ -208,7 +208,7 @@ namespace ZenbeFen.Frameworks.HMIGUI.GUIHoster
       var xmlMessage = string.Empty;
       if (e != null)
       {
-        xmlMessage = e.Data;
+        xmlMessage = e.Data ?? string.Empty;
       }
 
       // Telegrams are forwarded raw. Anything else is unwrapped from its JSON and base64 form, and
@@ -242,8 +242,19 @@ namespace ZenbeFen.Frameworks.HMIGUI.GUIHoster
       // prefix starts at 0, the base64 part is Substring(34, 13).
       var substringStartIndex = transferString.IndexOf(jsonStringPart01, StringComparison.Ordinal) + jsonStringPart01.Length;
       var substringLength = transferString.Length - 3 - substringStartIndex;
-      var byteArray = Convert.FromBase64String(transferString.Substring(substringStartIndex, substringLength));
-      xml = Encoding.UTF8.GetString(byteArray);
+      try
+      {
+        var byteArray = Convert.FromBase64String(transferString.Substring(substringStartIndex, substringLength));
+        xml = Encoding.UTF8.GetString(byteArray);
+      }
+      catch (ArgumentOutOfRangeException)
+      {
+        xml = string.Empty;
+      }
+      catch (FormatException)
+      {
+        xml = string.Empty;
+      }
       return xml;
     }
 
