@@ -196,10 +196,11 @@ public class MethodListT
             return null;
         }
         // Appends instead of replacing, so repeated assignment accumulates methods. A null array
-        // here throws, because AddRange does not accept null.
+        // is ignored.
         set
         {
-            methodField.AddRange(value);
+            if (value != null)
+                methodField.AddRange(value);
         }
     }
 
@@ -271,10 +272,11 @@ public class BlockModeT
         {
             return itemsField.ToArray();
         }
-        // Appends to the existing ids; a null array throws, since there is no null check here.
+        // Appends to the existing ids; a null array is ignored.
         set
         {
-            itemsField.AddRange(value);
+            if (value != null)
+                itemsField.AddRange(value);
         }
     }
 
