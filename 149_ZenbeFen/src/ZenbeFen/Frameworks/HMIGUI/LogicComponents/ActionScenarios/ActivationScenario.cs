@@ -297,8 +297,15 @@ namespace ZenbeFen.Frameworks.HMIGUI.LogicComponents.ActionScenarios
                 {
                     // The first queued message goes out now; SendAllMessages then sends one
                     // message per call until GetUpdateMessage reports the queue empty.
-                    GetUpdateMessage(out xmlMessage);
-                    _CurrentState = ActivationStates.SendAllMessages;
+                    if (GetUpdateMessage(out xmlMessage) == true)
+                    {
+                        this.DataModel.StatusObject.Activated = true;
+                        _CurrentState = ActivationStates.Finished;
+                    }
+                    else
+                    {
+                        _CurrentState = ActivationStates.SendAllMessages;
+                    }
                 }
             }
             // The activation itself never ends here. It ends only in the Finished state, after the
@@ -328,10 +335,10 @@ namespace ZenbeFen.Frameworks.HMIGUI.LogicComponents.ActionScenarios
                 this.DataModel.Add(changeUserRoleParameter.NodePath, changeUserRoleParameter, false);
 
                 string logoutText = _Description.GetTranslatedTextFor(TextKeyEnum.LogoutKey, this.DataModel.StatusObject.CurrentCulture);
-                ParameterItem logoutUserParameter = new ParameterItem(false, "CommandLine", null) { IsSpecialParameter = "LogoutUserRole", NodePath = accessCode.Reference, ParentMenu = new List<string>() { "RoleBasedAccessPageID" } };
+                ParameterItem logoutUserParameter = new ParameterItem(false, "CommandLine", null) { IsSpecialParameter = "LogoutUserRole", NodePath = accessCode != null ? accessCode.Reference : null, ParentMenu = new List<string>() { "RoleBasedAccessPageID" } };
                 logoutUserParameter.SetLabel(logoutText);
 
-                _AllMessages.Add(UiMessageGenerator.CreateCommandLineServiceConfigurationXml(this.DataModel.GetElementValue(userLevel.Reference, false) as ParameterEnumItem, changeUserRoleParameter, logoutUserParameter));
+                _AllMessages.Add(UiMessageGenerator.CreateCommandLineServiceConfigurationXml(userLevel != null ? this.DataModel.GetElementValue(userLevel.Reference, false) as ParameterEnumItem : null, changeUserRoleParameter, accessCode != null ? logoutUserParameter : null));
             }
 
             ParameterNode communicationInfoParameter = new ParameterNode() { Reference = "CommunicationInformation.ConnectionState" };
@@ -496,7 +503,7 @@ namespace ZenbeFen.Frameworks.HMIGUI.LogicComponents.ActionScenarios
             {
                 if (_PluginConfigurationHandler.HasPluginConfiguration(paths))
                 {
-                    _PluginConfigurationHandler.GetTelegram("DiagnosticGraph", TelegramTypeT.PluginEmbedded, ItemsChoiceType1.DeviceInformation, paths);
+                    _AllMessages.Add(_PluginConfigurationHandler.GetTelegram("DiagnosticGraph", TelegramTypeT.PluginEmbedded, ItemsChoiceType1.DeviceInformation, paths).Serialize());
                 }
             }
         }

@@ -1608,8 +1608,8 @@ namespace ZenbeFen.Frameworks.HMIGUI.LogicComponents.Data.Xml
 
         /// <summary>
         /// The three parameters go into separate Items in a fixed order: change role, logout, user
-        /// role. Only the first two use the default UITemplate; the user role gets its enumeration
-        /// template.
+        /// role; a null logout or user role is left out. Only the first two use the default
+        /// UITemplate; the user role gets its enumeration template.
         /// </summary>
         internal string CreateCommandLineServiceConfigurationXml(ParameterEnumItem userRoleParameter, ParameterItem changeUserRoleParameter, ParameterItem logoutUserRoleParameter)
         {
@@ -1625,17 +1625,23 @@ namespace ZenbeFen.Frameworks.HMIGUI.LogicComponents.Data.Xml
             item1.Add(changeUserRoleParameterNode);
             itemList.Add(item1);
 
-            XElement item2 = CreateItem(_Fdi);
-            XElement logoutRoleParameterNode = CreateParameterNode(logoutUserRoleParameter, _Fdi, true);
+            if (logoutUserRoleParameter != null)
+            {
+                XElement item2 = CreateItem(_Fdi);
+                XElement logoutRoleParameterNode = CreateParameterNode(logoutUserRoleParameter, _Fdi, true);
 
-            item2.Add(logoutRoleParameterNode);
-            itemList.Add(item2);
+                item2.Add(logoutRoleParameterNode);
+                itemList.Add(item2);
+            }
 
-            XElement item3 = CreateItem(_Fdi);
-            XElement userRoleParameterNode = CreateParameterNode(userRoleParameter, _Fdi, false);
+            if (userRoleParameter != null)
+            {
+                XElement item3 = CreateItem(_Fdi);
+                XElement userRoleParameterNode = CreateParameterNode(userRoleParameter, _Fdi, false);
 
-            item3.Add(userRoleParameterNode);
-            itemList.Add(item3);
+                item3.Add(userRoleParameterNode);
+                itemList.Add(item3);
+            }
 
             menu.Add(label);
             menu.Add(itemList);
