@@ -68,7 +68,7 @@ namespace ZenbeFen.Frameworks.HMIGUI.LogicComponents.ActionScenarios
 
         public override ZenbeFen.Frameworks.HMIGUI.LogicComponents.Interfaces.IActionScenario Clone(GenericCommandT data)
         {
-            return new ReturnToLastPageScenario(this, data);
+            return new LoginScenario(this, data);
         }
 
         #endregion Constructors .............................................................
