@@ -64,11 +64,15 @@ namespace ZenbeFen.Frameworks.HMIGUI.LogicComponents.ActionScenarios.Method
                     // Set before recursing so the recursive call lands in RunScenario instead of
                     // looping in Write.
                     this._CurrentState = MethodActionChooserScenarioStates.RunScenario;
-                    // Only a MethodItem gets a write step; otherwise no sub-scenario is set here,
-                    // and the recursive call below reads _RunScenario as it is.
+                    // Only a MethodItem gets a write step; otherwise this scenario finishes,
+                    // and the recursive call below returns the Finished result.
                     if (this.DataModel.GetElementValue(this._StartMe.NodePath, false) is MethodItem)
                     {
                         this._RunScenario = new WriteParameterScenario(this.DataModel, this._StartMe);
+                    }
+                    else
+                    {
+                        this._CurrentState = MethodActionChooserScenarioStates.Finished;
                     }
 
                     // Recursion runs the first step of the chosen scenario in the same call, with
@@ -189,10 +193,13 @@ namespace ZenbeFen.Frameworks.HMIGUI.LogicComponents.ActionScenarios.Method
                 }
             }
 
-            // First throws if every entry was "rootMenu" or JumpToMenu is empty, since then the
-            // click list stays empty.
-            this.ReferenceOriginal = System.Linq.Enumerable.First(this.DataModel.StatusObject.ClickThisMenu).Reference;
-            this.MenuNodePath = this.GetNodePathStructureExtension(this.ReferenceOriginal);
+            // Left as set by the base if every entry was "rootMenu" or JumpToMenu is empty, since
+            // then the click list stays empty.
+            if (this.DataModel.StatusObject.ClickThisMenu.Count > 0)
+            {
+                this.ReferenceOriginal = System.Linq.Enumerable.First(this.DataModel.StatusObject.ClickThisMenu).Reference;
+                this.MenuNodePath = this.GetNodePathStructureExtension(this.ReferenceOriginal);
+            }
         }
 
         public MethodJumpToScenario(MenuClickScenario root, GenericCommandT data)
