@@ -211,9 +211,9 @@ namespace ZenbeFen.Frameworks.HMIGUI.LogicComponents.ActionScenarios
 
         private bool CanParentMenuBeFound(BaseDataItem baseDataItem)
         {
-            // The non-short-circuit & still reads ParentMenu when baseDataItem is null. Only &&
+            // A non-short-circuit & would still read ParentMenu when baseDataItem is null. Only &&
             // keeps the ParentMenu check from running when it would fail.
-            return DataModel != null & baseDataItem != null & (baseDataItem.ParentMenu != null && !string.IsNullOrEmpty(baseDataItem.ParentMenu[0]));
+            return DataModel != null && baseDataItem != null && (baseDataItem.ParentMenu != null && !string.IsNullOrEmpty(baseDataItem.ParentMenu[0]));
         }
 
         private BaseDataItem GetBaseDataItem(RequestCommand finishedCommand)
