@@ -67,8 +67,8 @@ namespace ZenbeFen.Frameworks.HMIGUI.LogicComponents.ActionScenarios.PlugIn
             // When the data, the model or the element is missing, or the element is not a
             // PlugInItem, the clone gets a null item, and the first WhatToDo then throws.
             ToReturn._PageNodePath = Element?.Value as PlugInItem;
-            // The parent is copied from this instance, not taken from the data.
-            ToReturn._PageNodePathParent = _PageNodePathParent;
+            // The parent is taken from the first parent menu of the cloned item.
+            ToReturn._PageNodePathParent = (ToReturn._PageNodePath?.ParentMenu != null && ToReturn._PageNodePath.ParentMenu.Count > 0) ? ToReturn._PageNodePath.ParentMenu[0] : null;
             return ToReturn;
         }
 
