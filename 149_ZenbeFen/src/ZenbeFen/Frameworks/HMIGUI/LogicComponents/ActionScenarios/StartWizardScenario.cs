@@ -182,7 +182,9 @@ namespace ZenbeFen.Frameworks.HMIGUI.LogicComponents.ActionScenarios
                 scenarioEnded = false;
                 // The wizard configuration messages were merged into xmlMessage above, so only the
                 // remaining queued messages are sent in the next state, one per call.
-                _CurrentState = StartWizardScenarioStates.SendFurtherUpdates;
+                _CurrentState = _AllXmlMessages.Count > 0
+                    ? StartWizardScenarioStates.SendFurtherUpdates
+                    : StartWizardScenarioStates.Finished;
             }
             return retValue ?? new ComplexScenarioReturnObject(commands, scenarioEnded, xmlMessage, null);
         }
