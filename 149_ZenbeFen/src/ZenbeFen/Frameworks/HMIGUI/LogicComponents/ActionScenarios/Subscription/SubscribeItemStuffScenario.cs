@@ -491,7 +491,7 @@ namespace ZenbeFen.Frameworks.HMIGUI.LogicComponents.ActionScenarios.Subscriptio
                             // The item is visible only when both the validity value and the
                             // IsVisible flag are true, while IsValid follows the validity value
                             // alone.
-                            useThis.SetVisibility(validity && flags.IsVisible);
+                            useThis.SetVisibility(validity && (flags == null || flags.IsVisible));
                             useThis.IsValid = validity;
                             CreateUpdate(useThis, ParameterAttributes.Validity);
 
