@@ -79,9 +79,9 @@ namespace ZenbeFen.Frameworks.HMIGUI.LogicComponents.ActionScenarios.Write
 					//WriteParemeters data comming from the UI are always in xml format
 					var mydata = _WriteRequest.Data as System.Xml.XmlNode[];
 					WrittenItem.GetWriteRequestData(mydata, out data, out dataType);
-					// The write is always typed as EnumerationValue, whatever dataType
+					// The write is typed with the dataType
 					// GetWriteRequestData returned.
-					WriteCommand simpleRequest = new WriteCommand(WrittenItem.NodePath, DataModel.IdentifierFactory.CreateIdentifier(), DataTypes.EnumerationValue);
+					WriteCommand simpleRequest = new WriteCommand(WrittenItem.NodePath, DataModel.IdentifierFactory.CreateIdentifier(), dataType);
 					simpleRequest.Data = data;
 
 					returnList.Add(simpleRequest);
@@ -103,8 +103,8 @@ namespace ZenbeFen.Frameworks.HMIGUI.LogicComponents.ActionScenarios.Write
 					// entries.
 					_UserInterfaceMessages.AddRange(WrittenItem.CreateUpdates(ParameterAttributes.Value));
 					// _UpdateHelpMessage is set to empty in the constructor and is never assigned
-					// later here, so this step always goes on to SendValueUpdate.
-					_CurrentState = MustHelpUpdateBeSend(finishedCommand) ? WriteParameterScenarioStates.SendUpdateHelp : WriteParameterScenarioStates.SendValueUpdate;
+					// later here, so this step goes on to SendValueUpdate, or to SendFinished when the queue is empty.
+					_CurrentState = MustHelpUpdateBeSend(finishedCommand) ? WriteParameterScenarioStates.SendUpdateHelp : ((_UserInterfaceMessages.Count > 0) ? WriteParameterScenarioStates.SendValueUpdate : WriteParameterScenarioStates.SendFinished);
 					break;
 				case WriteParameterScenarioStates.SendUpdateHelp:
 					xmlMessage = _UpdateHelpMessage;
