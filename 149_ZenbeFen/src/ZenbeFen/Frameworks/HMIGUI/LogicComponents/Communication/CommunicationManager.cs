@@ -82,7 +82,7 @@ namespace ZenbeFen.Frameworks.HMIGUI.LogicComponents.Communication
             {
                 Log.Error(this, "It was tried to access a unknown communicator: " + doSomething.Destination);
                 doSomething.IsSuccess = false;
-                _Receiver.Finish(doSomething);
+                Finish(doSomething);
             }
         }
 
