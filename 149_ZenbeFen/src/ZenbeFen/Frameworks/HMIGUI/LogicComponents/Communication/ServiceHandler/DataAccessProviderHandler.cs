@@ -39,6 +39,7 @@ namespace ZenbeFen.Frameworks.HMIGUI.LogicComponents.Communication.ServiceHandle
         }
 
         private Dictionary<int, DataAccessProviderHelper> _RunningRequests;
+        private HashSet<int> _FailedRequests = new HashSet<int>();
 
         public void WriteDataObjectsRequest(int requestId, WriteRequestData[] writeRequestDatas)
         {
@@ -81,17 +82,23 @@ namespace ZenbeFen.Frameworks.HMIGUI.LogicComponents.Communication.ServiceHandle
 
         /// <summary>
         /// Answers the consumer only when the last item of the request has come back. The result
-        /// counts as success only if that last command's Success is true.
+        /// counts as success only if every command of the request has Success set to true.
         /// </summary>
         public void WriteResponse(WriteCommand doSomething)
         {
+            bool failed = doSomething.Success != SuccessT.@true;
             if (ResponseRequired(doSomething))
             {
+                failed |= _FailedRequests.Remove(doSomething.RequestIdentifier);
                 BrinoLinException result =
-                    doSomething.Success == SuccessT.@true? BrinoLinException.Success :
+                    !failed ? BrinoLinException.Success :
                     new CannotWriteDataObjectException();
                 // The reply carries an empty client reference array.
                 DataAccessConsumer.WriteDataObjectsResponse(doSomething.RequestIdentifier, result, new int[] { });
+            }
+            else if (failed && _RunningRequests.ContainsKey(doSomething.RequestIdentifier))
+            {
+                _FailedRequests.Add(doSomething.RequestIdentifier);
             }
         }
 
