@@ -215,6 +215,7 @@ namespace ZenbeFen.Frameworks.HMIGUI.LogicComponents.Data.DataObjects
                     // legend, format, points and links are replaced.
                     lineItem.PointCollection = hMI20LineItem.PointCollection;
                     lineItem.LinkCollection = hMI20LineItem.LinkCollection;
+                    this.ReCalculationLinkItemIds();
                 }
                 else
                 {
@@ -374,9 +375,9 @@ namespace ZenbeFen.Frameworks.HMIGUI.LogicComponents.Data.DataObjects
         /// </summary>
         private void PrepareAxisItemCollection()
         {
-            // This assumes that a non-null AxisCollection has at least one slot. An empty array
-            // would throw at [0].
-            if (this.ChartObject.AxisCollection == null || this.ChartObject.AxisCollection[0] == null)
+            // A null or empty AxisCollection, or one whose first slot is null, is replaced with a
+            // single empty collection.
+            if (this.ChartObject.AxisCollection == null || this.ChartObject.AxisCollection.Length == 0 || this.ChartObject.AxisCollection[0] == null)
             {
                 var axisCollectionCollection = new List<HMI20AxisCollectionT>();
                 axisCollectionCollection.Add(new HMI20AxisCollectionT());
@@ -396,9 +397,9 @@ namespace ZenbeFen.Frameworks.HMIGUI.LogicComponents.Data.DataObjects
         /// </summary>
         private void PrepareLineItemCollection()
         {
-            // The same assumption holds here: a non-null but empty LineCollection array throws at
-            // [0].
-            if (this.ChartObject.LineCollection == null || this.ChartObject.LineCollection[0] == null)
+            // The same holds here: a null or empty LineCollection, or one whose first slot is
+            // null, is replaced.
+            if (this.ChartObject.LineCollection == null || this.ChartObject.LineCollection.Length == 0 || this.ChartObject.LineCollection[0] == null)
             {
                 var lineCollectionCollection = new List<HMI20LineCollectionT>();
                 lineCollectionCollection.Add(new HMI20LineCollectionT());
