@@ -19,9 +19,9 @@ namespace ZenbeFen.Frameworks.HMIGUI.LogicComponents.Data.DataObjects
         public GuiLayoutItem(GuiLayoutItem guiLayoutItem)
         {
             this.Name = guiLayoutItem.Name;
-            // This copies the effective Locked value but not KeepLocked. A kept lock therefore
-            // becomes a plain locked flag in the copy.
-            this.Locked = guiLayoutItem.Locked;
+            // This copies the stored flag and KeepLocked separately, so a kept lock stays a kept lock.
+            this.locked = guiLayoutItem.locked;
+            this.KeepLocked = guiLayoutItem.KeepLocked;
             this.Visible = guiLayoutItem.Visible;
         }
 
