@@ -12,6 +12,7 @@ namespace ZenbeFen.Frameworks.HMIGUI.LogicComponents.Data.DataObjects
     public MenuReferenceItem(MenuReferenceItem seed)
       : base(seed)
     {
+      SingleTableParent = seed.SingleTableParent;
     }
 
     public string SingleTableParent { get; set; }
