@@ -431,10 +431,8 @@ namespace ZenbeFen.Frameworks.HMIGUI.LogicComponents.Data.DataObjects
                     // updateCollection is not null, but may be empty
                     if (this.IsEmbeddedModule)
                     {
-                        // Setting null discards rows already collected for other parents and, for
-                        // later parents, the next Add or AddRange throws; callers must accept a
-                        // null result.
-                        generatedXML = null; // do not generate this blob as we want to show the embedded module gui. no header.
+                        // Nothing is added for this parent; rows for other parents are kept.
+                        continue; // do not generate this blob as we want to show the embedded module gui. no header.
                     }
                     else
                     {
