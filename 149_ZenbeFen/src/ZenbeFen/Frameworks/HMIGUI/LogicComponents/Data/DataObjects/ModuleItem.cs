@@ -79,8 +79,8 @@ namespace ZenbeFen.Frameworks.HMIGUI.LogicComponents.Data.DataObjects
 
     public bool IsEchoCurveModule()
     {
-      // Throws NullReferenceException when FunctionHandle is null, because the name is then null.
-      return FunctionHandleFunctionName.Equals("EchoCurveHMIOnline");
+      // Returns false when FunctionHandle is null, because the name is then null.
+      return string.Equals(FunctionHandleFunctionName, "EchoCurveHMIOnline");
     }
 
     public override string ToString()
