@@ -17,7 +17,15 @@ namespace ZenbeFen.Frameworks.HMIGUI.LogicComponents.Data.DataObjects
       this.statussignal = statussignal;
     }
 
-    public ParameterDeviceStatusItem(ParameterEnumItem seed) : base(seed) { }
+    public ParameterDeviceStatusItem(ParameterEnumItem seed) : base(seed)
+    {
+      var other = seed as ParameterDeviceStatusItem;
+      if (other != null)
+      {
+        this.isOffline = other.isOffline;
+        this.statussignal = other.statussignal;
+      }
+    }
 
     /// <summary>
     /// When the status signal map has the current value, the mapped name picks the icon; otherwise
