@@ -49,7 +49,7 @@ namespace ZenbeFen.Frameworks.HMIGUI.LogicComponents.Data.DataObjects
             // matches a positive click.
             var clickedEnumValue = clickedValue > 0 ? (ulong)clickedValue : 0;
 
-            if (EnumList != null) foreach (var enumItem in EnumList.EnumerationItem)
+            if (EnumList != null && EnumList.EnumerationItem != null) foreach (var enumItem in EnumList.EnumerationItem)
                 {
                     // Full enum list
                     if (Handling == HandlingT.rw)
@@ -105,7 +105,7 @@ namespace ZenbeFen.Frameworks.HMIGUI.LogicComponents.Data.DataObjects
                     // With no parsable current value, the option at position 1 is chosen and
                     // written back to CurrentValue; a list of one item leaves index 0 and the
                     // value unchanged.
-                    if (EnumList.EnumerationItem.Length > 1)
+                    if (EnumList.EnumerationItem != null && EnumList.EnumerationItem.Length > 1)
                     {
                         var enumItem = EnumList.EnumerationItem[1];
                         CurrentValue = enumItem.ActualValue;
@@ -133,7 +133,7 @@ namespace ZenbeFen.Frameworks.HMIGUI.LogicComponents.Data.DataObjects
             // A parsed value with no matching option yields an empty header.
             if (EnumList != null && success)
             {
-                for (int i = 0; i < EnumList.EnumerationItem.Length; i++)
+                for (int i = 0; EnumList.EnumerationItem != null && i < EnumList.EnumerationItem.Length; i++)
                 {
                     var enumItem = EnumList.EnumerationItem[i];
 
