@@ -369,10 +369,10 @@ namespace ZenbeFen.Frameworks.HMIGUI.LogicComponents.Data.DataObjects
                     }
                     if (IsLongerThanMaxLen(strToWrite, MaxStringLen, RegexFormat))
                     {
-                        // The cut keeps MaxStringLen - 1 characters. With MaxStringLen 5,
-                        // "abcdefg" becomes "abcd". With MaxStringLen 0 any non-empty string
+                        // The cut keeps MaxStringLen characters. With MaxStringLen 5,
+                        // "abcdefg" becomes "abcde". With MaxStringLen 0 any non-empty string
                         // becomes empty, and Math.Max keeps the length from going negative.
-                        strToWrite = strToWrite.Substring(0, Math.Max(0, MaxStringLen-1));
+                        strToWrite = strToWrite.Substring(0, Math.Max(0, MaxStringLen));
                     }
                     writeMe = new StringValue(strToWrite);
 					break;
