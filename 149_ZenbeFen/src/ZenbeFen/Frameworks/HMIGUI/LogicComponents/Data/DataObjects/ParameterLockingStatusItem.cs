@@ -57,6 +57,13 @@ namespace ZenbeFen.Frameworks.HMIGUI.LogicComponents.Data.DataObjects
         public ParameterLockingStatusItem(ParameterBitEnumItem seed)
             : base(seed)
         {
+            var lockingSeed = seed as ParameterLockingStatusItem;
+            if (lockingSeed != null)
+            {
+                this.isOffline = lockingSeed.isOffline;
+                this.lockingstatus = lockingSeed.lockingstatus;
+                this.DataModel = lockingSeed.DataModel;
+            }
         }
 
         /// <summary>
