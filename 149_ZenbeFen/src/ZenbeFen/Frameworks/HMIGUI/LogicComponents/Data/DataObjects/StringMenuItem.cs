@@ -62,6 +62,8 @@ namespace ZenbeFen.Frameworks.HMIGUI.LogicComponents.Data.DataObjects
         /// <param name="seed">The seed.</param>
         public StringMenuItem(StringMenuItem seed) : base(seed)
         {
+            AddHelpStringParentMenu(seed.HelpStringParentMenu);
+            Position = seed.Position;
         }
         #endregion
 
