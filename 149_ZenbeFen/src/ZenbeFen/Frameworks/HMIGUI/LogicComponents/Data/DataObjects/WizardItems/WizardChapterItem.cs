@@ -13,8 +13,7 @@ namespace ZenbeFen.Frameworks.HMIGUI.LogicComponents.Data.DataObjects.WizardItem
         public WizardChapterItem()
             : base(new List<string>())
         {
-            // Only this constructor creates the page list; the copy constructor leaves Pages null,
-            // so AddPage on a copied chapter throws.
+            // Both constructors create an empty page list.
             Pages = new List<WizardPage>();
         }
         /// <summary>
@@ -23,6 +22,7 @@ namespace ZenbeFen.Frameworks.HMIGUI.LogicComponents.Data.DataObjects.WizardItem
         /// <param name="seed">The seed.</param>
         public WizardChapterItem(WizardChapterItem seed) : base(seed)
         {
+            Pages = new List<WizardPage>();
         }
         /// <summary>
         /// Gets or sets the pages.
