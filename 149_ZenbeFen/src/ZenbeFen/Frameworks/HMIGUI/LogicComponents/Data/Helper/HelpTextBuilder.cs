@@ -57,7 +57,8 @@ namespace ZenbeFen.Frameworks.HMIGUI.LogicComponents.Data.Helper
                 string labelToCombine = combineItem.GetLabel();
                 if (!string.IsNullOrEmpty(labelToCombine))
                 {
-                    combineItem.Label = labelToCombine + Environment.NewLine;
+                    labelToCombine = labelToCombine + Environment.NewLine;
+                    combineItem.Label = labelToCombine;
                 }
                 if (string.IsNullOrEmpty(item.Link))
                 {
