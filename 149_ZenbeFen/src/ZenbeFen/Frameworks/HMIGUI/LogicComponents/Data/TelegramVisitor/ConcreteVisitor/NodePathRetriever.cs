@@ -49,8 +49,8 @@ namespace ZenbeFen.Frameworks.HMIGUI.LogicComponents.Data.TelegramVisitor.Concre
         private string _SystemReference;
 
         /// <summary>
-        /// Keyed by node path. Menu references are added with Add, so a second reference with the
-        /// same node path throws.
+        /// Keyed by node path. A menu reference is added only if its node path is not yet
+        /// registered, so the first entry for a node path is kept.
         /// </summary>
         private Dictionary<string, MenuItem> _MenuNodePaths = new Dictionary<string, MenuItem>();
         /// <summary>
@@ -401,7 +401,8 @@ namespace ZenbeFen.Frameworks.HMIGUI.LogicComponents.Data.TelegramVisitor.Concre
                 SetMenuIcon(menuReference, newMenu);
                 // Help pages are kept out of the node-path map, so they are never used as parents
                 // or looked up by path.
-                _MenuNodePaths.Add(newMenu.NodePath, newMenu);
+                if (!_MenuNodePaths.ContainsKey(newMenu.NodePath))
+                    _MenuNodePaths.Add(newMenu.NodePath, newMenu);
                 // Plug-ins count as clickable the same way as references that stand for a method.
                 ClickThis.DetectMenuClickable((menuReference.RepresentsMethod || isPlugIn), menuReference.Style, newMenu);
             }
@@ -984,8 +985,8 @@ namespace ZenbeFen.Frameworks.HMIGUI.LogicComponents.Data.TelegramVisitor.Concre
         }
 
         /// <summary>
-        /// Expects every parameter to already have methods with control styles, which
-        /// AddControlStyle ensures when the item is placed. Otherwise this throws.
+        /// Expects every parameter to already have a method list, which AddControlStyle ensures
+        /// when the item is placed. Methods without control styles are skipped.
         /// </summary>
         private void EditControlStyle(object item, string width)
         {
@@ -994,6 +995,8 @@ namespace ZenbeFen.Frameworks.HMIGUI.LogicComponents.Data.TelegramVisitor.Concre
             {
                 foreach (var method in parameter.MethodList.Method)
                 {
+                    if (method.ControlStyle?.ContentStyle == null)
+                        continue;
                     foreach (var style in method.ControlStyle.ContentStyle)
                     {
                         if (style.Style.Equals("Col"))
