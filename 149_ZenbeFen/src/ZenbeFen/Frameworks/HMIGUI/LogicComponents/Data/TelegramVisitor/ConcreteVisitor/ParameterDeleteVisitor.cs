@@ -52,11 +52,10 @@ namespace ZenbeFen.Frameworks.HMIGUI.LogicComponents.Data.TelegramVisitor.Concre
                     {
                         if (items.Item != null)
                         {
-                            // The kept set is overwritten for each list, so GetDeletedItem only
-                            // sees matches from the last non-null list visited. Items that are not
-                            // UiElementSizeableT produce a null reference here.
-                            _Itemlist = items.Item.Where(val => (val as UiElementSizeableT).NodePath == _NodePath).ToArray();
-                            items.Item = items.Item.Where(val => (val as UiElementSizeableT).NodePath != _NodePath).ToArray();
+                            // The kept set collects matches from every non-null list visited.
+                            // Items that are not UiElementSizeableT are never removed.
+                            _Itemlist = (_Itemlist ?? new object[0]).Concat(items.Item.Where(val => val is UiElementSizeableT && ((UiElementSizeableT)val).NodePath == _NodePath)).ToArray();
+                            items.Item = items.Item.Where(val => !(val is UiElementSizeableT) || ((UiElementSizeableT)val).NodePath != _NodePath).ToArray();
                         }
                     }
                 }
