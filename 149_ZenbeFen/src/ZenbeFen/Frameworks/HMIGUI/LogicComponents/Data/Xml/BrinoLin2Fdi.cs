@@ -163,17 +163,22 @@ namespace ZenbeFen.Frameworks.HMIGUI.LogicComponents.Data.Xml
 
                             if(pluginMenu != null)
                             {
-                                // menuParent is null only for the root, so a plug-in menu is
-                                // expected to sit below a parent; both the parent and the plug-in
-                                // menu are then marked as dashboards.
-                                menuParent.Type = MenuItemTypeT.Dashboard;
+                                // menuParent is null only for the root; when there is a parent,
+                                // both the parent and the plug-in menu are marked as dashboards.
+                                if (menuParent != null)
+                                {
+                                    menuParent.Type = MenuItemTypeT.Dashboard;
+                                }
                                 pluginMenu.Type = MenuItemTypeT.Dashboard;
                             }
 
                             ParameterT1 headerParameter = _PluginConfiguration.GetHeaderTextParameter(menu);
 
                             //Add the header item to the menuParent and the parameter list to the plugin UID
-                            AddMenuItem(menuParent, headerParameter);
+                            if (menuParent != null)
+                            {
+                                AddMenuItem(menuParent, headerParameter);
+                            }
 
                             List<ParameterT1> parameters = _PluginConfiguration.GetParameters(menu);
                             if (parameters != null)
@@ -286,9 +291,8 @@ namespace ZenbeFen.Frameworks.HMIGUI.LogicComponents.Data.Xml
 
                 // A menu holding both sub-menus and plain items is split: the sub-menus stay as
                 // children, and the plain items move onto an extra PAGE menu whose node path is
-                // the parent's path plus "_FAKE". That page is also published alone in
-                // SecondTelegram, which is overwritten each time this split happens, so only the
-                // last split page of a run survives.
+                // the parent's path plus "_FAKE". That page is also published in
+                // SecondTelegram, which collects every split page of a run.
                 if (menus.Any() && noMenus.Any())
                 {
                     
@@ -298,9 +302,9 @@ namespace ZenbeFen.Frameworks.HMIGUI.LogicComponents.Data.Xml
                         NodePath = (layoutituem.NodePath + "_FAKE"), NodePathOfOriginal = layoutituem.NodePath,
                         VisibilitySpecified = layoutituem.VisibilitySpecified, Visibility = layoutituem.Visibility,
                         Style = MenuStyleT.Page, StyleSpecified = layoutituem.StyleSpecified, Type = layoutituem.Type };
-                    SecondTelegram = new HMI20Telegram();
-                    SecondTelegram.Items = new object[] { new UidLayoutInformation() { Item = menuElement } };
-                    SecondTelegram.ItemsElementName = new ItemsChoiceType1[1] { ItemsChoiceType1.UidLayoutInformation };
+                    SecondTelegram = SecondTelegram ?? new HMI20Telegram();
+                    SecondTelegram.Items = (SecondTelegram.Items ?? new object[0]).Concat(new object[] { new UidLayoutInformation() { Item = menuElement } }).ToArray();
+                    SecondTelegram.ItemsElementName = (SecondTelegram.ItemsElementName ?? new ItemsChoiceType1[0]).Concat(new ItemsChoiceType1[1] { ItemsChoiceType1.UidLayoutInformation }).ToArray();
 
                     foreach (var child in noMenus)
                     {
@@ -980,8 +984,8 @@ namespace ZenbeFen.Frameworks.HMIGUI.LogicComponents.Data.Xml
                     // A MENU or TABLE with children starts as a list, and one with no children
                     // becomes a table. Any child menu whose style opens its own page turns it into
                     // a table. For example, a MENU holding a single PAGE child gives Table.
-                    menuStyle = menu.Children.Any() ? MenuStyleT.List : MenuStyleT.Table;
-                    foreach (Structure.Element item in menu.Children)
+                    menuStyle = menu.Children != null && menu.Children.Any() ? MenuStyleT.List : MenuStyleT.Table;
+                    foreach (Structure.Element item in menu.Children ?? Enumerable.Empty<Structure.Element>())
                     {
                         Structure.Menu subMenu = item as Structure.Menu;
                         if (subMenu != null)
