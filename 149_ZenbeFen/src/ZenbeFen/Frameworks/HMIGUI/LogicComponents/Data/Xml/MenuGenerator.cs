@@ -34,14 +34,14 @@ namespace ZenbeFen.Frameworks.HMIGUI.LogicComponents.Data.Xml
         /// <returns>HMI-Nachricht</returns>
         public HMI20Telegram CreateTelegram(TelegramTypeT telegramType, ItemsChoiceType1 itemsChoiceType, List<FDIUidLayoutInformationT> fdiuidLayoutInformations)
         {
-            // Items stays null when the list is null. ItemsElementName always holds exactly one
-            // choice, whatever the list length.
+            // Items stays null when the list is null. ItemsElementName holds one choice per list
+            // entry, or a single choice when the list is null.
             HMI20Telegram telegram = new HMI20Telegram();
 
             telegram.TelegramType = telegramType;
-            // Only one element name is set, even when several layout entries are passed in. The
+            // One element name is set for each layout entry passed in. The
             // serializer pairs names with Items by index, so the counts should match.
-            telegram.ItemsElementName = new ItemsChoiceType1[] { itemsChoiceType };
+            telegram.ItemsElementName = Enumerable.Repeat(itemsChoiceType, fdiuidLayoutInformations != null ? fdiuidLayoutInformations.Count : 1).ToArray();
             if (fdiuidLayoutInformations != null)
             {
                 telegram.Items = fdiuidLayoutInformations.ToArray();
@@ -91,7 +91,7 @@ namespace ZenbeFen.Frameworks.HMIGUI.LogicComponents.Data.Xml
         /// <returns>HMI-Nachricht</returns>
         public HMI20Telegram CreateTelegram(TelegramTypeT telegramType, ItemsChoiceType1 itemsChoiceType, List<UidLayoutInformation> uidLayoutInformations)
         {
-            ItemsChoiceType1[] ict1 = new ItemsChoiceType1[1] { itemsChoiceType };
+            ItemsChoiceType1[] ict1 = Enumerable.Repeat(itemsChoiceType, uidLayoutInformations != null ? uidLayoutInformations.Count : 1).ToArray();
             return CreateTelegram(telegramType, ict1, uidLayoutInformations);
         }
 
