@@ -96,10 +96,11 @@ namespace ZenbeFen.Frameworks.HMIGUI.LogicComponents.Data.Xml
         /// <returns>The return Message value is of type  <see cref="System.String" />.</returns>
         public string CreateValueUpdateMessage(string nodePath, string parentMenu, object updateValue, TelegramTypeT telegramType, string menuType)
         {
-            // This pre-check runs on the raw object before CreateValueElement cleans strings. A
-            // value that cannot be written as XML content is replaced by an empty string, so the
-            // telegram still goes out with an empty Value element instead of throwing.
-            if (this.TryParseXml(updateValue) == false)
+            // This pre-check runs on non-string values; strings are cleaned and checked in
+            // CreateValueElement. A value that cannot be written as XML content is replaced by an
+            // empty string, so the telegram still goes out with an empty Value element instead of
+            // throwing.
+            if (!(updateValue is string) && this.TryParseXml(updateValue) == false)
             {
                 updateValue = string.Empty;
             }
@@ -1513,8 +1514,12 @@ namespace ZenbeFen.Frameworks.HMIGUI.LogicComponents.Data.Xml
         /// Child order is Label, Visibility, UITemplate, Handling, then OrderIndex only when it is
         /// zero or more.
         /// </summary>
-        private XElement NewMethod(ButtonItem buttonItem, string parent = "buttonItem.ParentMenu")
+        private XElement NewMethod(ButtonItem buttonItem, string parent = null)
         {
+            if (parent == null)
+            {
+                parent = buttonItem.ParentMenu != null && buttonItem.ParentMenu.Count > 0 ? buttonItem.ParentMenu[0] : string.Empty;
+            }
             XElement parameterNode = CreateParameterElement(buttonItem.NodePath, parent, string.Empty, _Fdi);
             parameterNode.Add(CreateItemTypeAttribute(buttonItem.UsedAs));
             var labelElement = CreateLabel(buttonItem.GetLabel(), _Fdi);
