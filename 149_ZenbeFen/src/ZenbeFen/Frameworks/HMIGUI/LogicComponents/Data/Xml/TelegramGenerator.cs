@@ -47,11 +47,15 @@ namespace ZenbeFen.Frameworks.HMIGUI.LogicComponents.Data.Xml
                     menuParam.VisibilitySpecified = true;
                     menuParam.Handling = HandlingT.ro;
                     menuParam.UITemplate = new UiTemplateT();
-                    // U8, S8 and U32 all map to UnsignedInteger. Types not listed here keep an
+                    // U8 and U32 map to UnsignedInteger, S8 to SignedInteger. Types not listed here keep an
                     // empty template.
-                    if (param.ValueType == ParameterItem.Type.U8Value || param.ValueType == ParameterItem.Type.S8Value || param.ValueType == ParameterItem.Type.U32Value)
+                    if (param.ValueType == ParameterItem.Type.U8Value || param.ValueType == ParameterItem.Type.U32Value)
                     {
                         menuParam.UITemplate.Item = new NumericTemplateT() { DataType = NumericDataT.UnsignedInteger };
+                    }
+                    else if (param.ValueType == ParameterItem.Type.S8Value)
+                    {
+                        menuParam.UITemplate.Item = new NumericTemplateT() { DataType = NumericDataT.SignedInteger };
                     }
                     else if (param.ValueType == ParameterItem.Type.FloatValue)
                     {
