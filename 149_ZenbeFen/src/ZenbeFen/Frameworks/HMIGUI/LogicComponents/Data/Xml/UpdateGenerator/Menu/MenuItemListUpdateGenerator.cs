@@ -63,10 +63,10 @@ namespace ZenbeFen.Frameworks.HMIGUI.LogicComponents.Data.Xml.UpdateGenerator.Me
             if (parentMenu.Equals(currentMenu))
             {
                 // create visibility update message
-                _UseThis.UiMessageGenerator.CreateVisibilityUpdateElement(_UseThis.Visibility);
+                returnview.Add(_UseThis.UiMessageGenerator.CreateVisibilityUpdateElement(_UseThis.Visibility));
             }
 
-            // The list returned here is always empty.
+            // The list returned here is empty unless the item belongs to the current menu.
             return returnview;
         }
 
