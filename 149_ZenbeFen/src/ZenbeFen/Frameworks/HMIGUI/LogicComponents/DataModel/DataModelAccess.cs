@@ -570,7 +570,8 @@ namespace ZenbeFen.Frameworks.HMIGUI.LogicComponents.DataModel
                         searchString = parameterItem.NodePath;
                     }
 
-                    if (IsHelpTextToBeShown(searchString, parameterItem.NodePath, parameterItem, helperParameterItem, clickedMenu))
+                    if (helperParameterItem.ParametersSelectedForVisibility != null
+                        && helperParameterItem.ParametersSelectedForVisibility.Any(v => IsHelpTextToBeShown(searchString, v, parameterItem, helperParameterItem, clickedMenu)))
                     {
                         helpTexts.Add(helperParameterItem);
                     }
