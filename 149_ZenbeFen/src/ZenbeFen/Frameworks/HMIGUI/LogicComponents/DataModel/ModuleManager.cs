@@ -623,7 +623,7 @@ namespace ZenbeFen.Frameworks.HMIGUI.LogicComponents.DataModel
                 }
                 else
                 {
-                    RunningModuleBeforeDisconnection.Add(function, RunningModule[function]);
+                    RunningModuleBeforeDisconnection[function] = RunningModule[function];
                 }
             }
             // Runs after the loop above so that RunningModuleBeforeDisconnection is filled before
@@ -687,8 +687,9 @@ namespace ZenbeFen.Frameworks.HMIGUI.LogicComponents.DataModel
                     // restart functions after reconnect
                     string functionName = RunningModuleBeforeDisconnection[disconnectedFunction].FunctionHandleFunctionName;
                     // The configuration for the restart is read from the method item in the data
-                    // model, not from the stored module item.
-                    string configuration = (_DataModel.GetElementValue(disconnectedFunction, false) as MethodItem).Configuration;
+                    // model, not from the stored module item; without a method item it is null.
+                    MethodItem restartMethod = _DataModel.GetElementValue(disconnectedFunction, false) as MethodItem;
+                    string configuration = restartMethod != null ? restartMethod.Configuration : null;
                     StartFunction command = new StartFunction(functionName, configuration, _DataModel.IdentifierFactory.CreateIdentifier());
                     command.Destination = "FunctionManagerCommunicator";
 
