@@ -21,10 +21,10 @@ namespace ZenbeFen.Frameworks.HMIGUI.LogicComponents {
         private MenuTItem[] itemListInValid;
         
         /// <summary>
-        /// Starts at the enum's default value, not rw, yet DefaultValue(rw) drops the element
-        /// whenever it is rw, so a reader must take a missing element as rw.
+        /// Starts at rw, matching DefaultValue(rw), which drops the element whenever it is rw,
+        /// so a missing element reads back as rw.
         /// </summary>
-        private HandlingT handlingField;
+        private HandlingT handlingField = HandlingT.rw;
         
         private ActionListT initActionListField;
         
