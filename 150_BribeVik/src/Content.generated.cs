@@ -598,7 +598,7 @@ namespace BribeVik
 			TransactionRequestBase cdiRequest = null;
 			if (this.xDEH != null)
 			{
-				this.xDEH.GetNativeReadTransaction(parameterReference);
+				cdiRequest = this.xDEH.GetNativeReadTransaction(parameterReference);
 			}
 			else
 			{
@@ -614,7 +614,7 @@ namespace BribeVik
 				BrinoLinValue paramValue = this.xDEH.GetParameterValue(parameterReference);
 				if (paramValue != null)
 				{
-					this.xDEH.GetNativeWriteTransaction(parameterReference, paramValue);
+					cdiRequest = this.xDEH.GetNativeWriteTransaction(parameterReference, paramValue);
 				}
 				else
 				{
