@@ -972,7 +972,8 @@ namespace BribeVik.Managers
             }
 
             // This binds all substructures together.
-            BribeVik = Content.CreatexDEH(header, xData) as Content;
+            if (result == BrinoLinException.Success)
+                BribeVik = Content.CreatexDEH(header, xData) as Content;
 
             // Reached only on the final pass, after case 1 has handled the response.
             context.ExecutionState = SequenceContext.SequenceExecutionState.Finished;
