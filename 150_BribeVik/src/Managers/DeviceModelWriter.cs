@@ -636,10 +636,11 @@ namespace BribeVik.Managers
 
             #endregion RESTORE_BLOCK_INFORMATION
 
-            // This sequence never calls SetSequenceResult. Only the states and messages above
-            // report an error, and result is kept only to gate the stages.
+            // The result gates the stages and is reported as the sequence result once the
+            // sequence finishes.
             if (!isWaiting)
             {
+                context.SetSequenceResult(result);
                 context.ExecutionState = SequenceContext.SequenceExecutionState.Finished;
                 return;
             }
@@ -1248,11 +1249,12 @@ namespace BribeVik.Managers
                 uploadMenu = null;
 
                 // On a failed read, uploadMenu stays null. Both following steps are skipped and
-                // the sequence finishes without a result set here.
+                // the sequence finishes with the read error as its result.
                 hasError = !context.ExecutionResult.Result.IsSuccessful();
                 if (hasError)
                 {
                     Log.Error(this, "Cannot read upload menu:" + uploadMenuReference, context.ExecutionResult.Result.ResponseCode);
+                    context.SetSequenceResult(context.ExecutionResult.Result.ResponseCode);
                     SetInfoText(new LocalizedString("Resource.UploadDownloadManagerBO.Resources.Strings", "INFO_RESTORING_FAILED", "14babc94-b76a-45bf-b2ee-1180fd7f913f", "Restoring failed!", "information is displayed if device model error occurs."), InfoTextClassification.Error, Dump.ExceptionHint(context.ExecutionResult.Result.ResponseCode));
                 }
                 else
