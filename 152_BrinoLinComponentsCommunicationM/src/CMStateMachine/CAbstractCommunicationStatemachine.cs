@@ -233,7 +233,7 @@ namespace BrinoLin.Components.CommunicationManager.CMStateMachine
         _States.connected.Transitions.Add(EventId.AbortConnectionRequest, transition);
         transition = new Transition(_States.communication_enabled);
         transition.Actions.Add(new ActionHandler(ActionAbortConnectionResponse));
-        _States.aborting.Transitions.Add(EventId.AbortConnectionRequest, transition);
+        _States.aborting.Transitions.Add(EventId.AbortConnectionResponse, transition);
         // FatalError is defined on both top-level branches, so it reaches error from any of their
         // substates. Error and final do not handle it.
         transition = new Transition(_States.error);
