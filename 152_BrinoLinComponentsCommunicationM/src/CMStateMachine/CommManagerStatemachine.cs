@@ -41,6 +41,8 @@ public class CommManagerStatemachine : CAbstractCommunicationStatemachine
 
     private bool _isCommunicationEnabledInConnecting;
 
+    private int _closeRetry;
+
     public delActionEnableCommunication OnActionEnableCommunication;
     public delActionDisableCommunication OnActionDisableCommunication;
     public delActionOpenConnectionResponse OnActionOpenConnectionResponse;
@@ -207,9 +209,9 @@ public class CommManagerStatemachine : CAbstractCommunicationStatemachine
 
     private void Sequence_CloseConnectionRequest_Impl(Infrastructure.AsynchronousExecution.SequenceContext context, int requestId, Services.Application.Communication.ConnectionHandle handle, Services.Application.Communication.CommunicationManagementService.CloseRequestParameters parameters)
     {
-        // Only a starting value: on resume the sequence context restores the pushed copy, so a
-        // count decremented in an earlier pass carries over.
-        int retry = RetryDisconnect;
+        // Only a starting value: on resume the count saved in _closeRetry before suspending is
+        // used, so a count decremented in an earlier pass carries over.
+        int retry = context.ExecutionPosition == 0 ? RetryDisconnect : _closeRetry;
         Services.Implementation.Clients.Application.Communication.CommunicationManagementService.CommunicationManagementClientData.CloseConnectionResponse response = null;
         bool responseCodeSuccess = false, responseCodeCanNotCloseConnection = false, tryAgain = false, eventFired = false;
 
@@ -234,6 +236,7 @@ public class CommManagerStatemachine : CAbstractCommunicationStatemachine
 			    if (context.WaitForResponse(1))
                 {
                     // store all parameters
+                    _closeRetry = retry;
                     context.PushObject(retry);
                     context.PushObject(response);
                     context.PushObject(responseCodeSuccess);
@@ -298,6 +301,7 @@ public class CommManagerStatemachine : CAbstractCommunicationStatemachine
                 if(context.WaitForResponse(2))
                 {
                     // store all parameters ( retry changed )
+                    _closeRetry = retry;
                     context.PushObject(retry);
                     context.PushObject(response);
                     context.PushObject(responseCodeSuccess);
