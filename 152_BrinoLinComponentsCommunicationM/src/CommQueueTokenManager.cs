@@ -97,6 +97,8 @@ namespace BrinoLin.Components.CommunicationManager
         {
             this._arrClientRefList.Clear();
             this.Dictionary.Clear();
+            this._iLockReferenceClientID = UndefinedClientID;
+            this._strLockReference = string.Empty;
         }
 
 
