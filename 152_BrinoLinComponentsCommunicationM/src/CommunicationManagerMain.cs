@@ -221,11 +221,11 @@ namespace BrinoLin.Components.CommunicationManager
 					CommunicationQueueManager mgr = de.Value as CommunicationQueueManager;
 					if( mgr.CommClientReference == manager.CommClientReference )
 						continue;
-					mgr.DoProtectedStateChangedNotification(false);
+					mgr.DoProtectedStateChangedNotification(true);
 				}
 
 				manager.DoProtectConnectionResponse(XXXXXrequest.RequestID,BrinoLinException.Success);
-				manager.DoProtectedStateChangedNotification(false);
+				manager.DoProtectedStateChangedNotification(true);
 			}
 			else
 			{
@@ -251,10 +251,10 @@ namespace BrinoLin.Components.CommunicationManager
 					CommunicationQueueManager mgr = de.Value as CommunicationQueueManager;
 					if( mgr.CommClientReference == manager.CommClientReference )
 						continue;
-					mgr.DoProtectedStateChangedNotification(true);
+					mgr.DoProtectedStateChangedNotification(false);
 				}
 				manager.DoUnprotectConnectionResponse(request.RequestID,BrinoLinException.Success);
-				manager.DoProtectedStateChangedNotification(true);
+				manager.DoProtectedStateChangedNotification(false);
 			}
 			else
 			{
@@ -1031,8 +1031,8 @@ namespace BrinoLin.Components.CommunicationManager
 			_convRequestDictionary.Remove(requestId);
 			COMMQMExecuteTransactionsRequest request = param.Request as COMMQMExecuteTransactionsRequest;
 			CommunicationQueueManager manager = _commQueueToken[param.ClientID];
-			// The client is always given Success here, whatever result the server reported.
-			manager.DoExecuteTransactionsResponse(request.RequestID,BrinoLinException.Success,transactionResponses);
+			// The client is given the result the server reported.
+			manager.DoExecuteTransactionsResponse(request.RequestID,result,transactionResponses);
 		}
 
 		public void LockStateChangedNotification( ConnectionHandle handle, bool newLockState)
