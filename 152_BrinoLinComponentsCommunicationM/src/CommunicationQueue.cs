@@ -256,7 +256,7 @@ namespace BrinoLin.Components.CommunicationManager
 
 			_requests.Remove(request.RequestID);
 			// The ID stays in _requestQueue. topElement discards it when it reaches the head.
-			_pendingRequests.Add(request);
+			_pendingRequests[request.RequestID] = request;
 		}
 
 		public void MakePendingTopRequest()
@@ -266,7 +266,7 @@ namespace BrinoLin.Components.CommunicationManager
 			if (request != null)
 			{
 				_requests.Remove (request.RequestID);
-				_pendingRequests.Add (request);
+				_pendingRequests[request.RequestID] = request;
 			}
 			else
 			{
