@@ -84,8 +84,12 @@ namespace FieldDevices.Tests.PelnoLorServices
             server.OpenCatalogRequest(1);
             server.Item.MoveTo(PrintStatus.Preparing);
             server.Item.MoveTo(PrintStatus.Printing);
+            server.Item.MoveTo(PrintStatus.Preparing);
+            server.Item.MoveTo(PrintStatus.PreparingError);
 
-            Assert.Equal(new[] { "open True", "catalog", "status Invalid", "status Preparing", "prepared True", "status Printing" }, clients.Calls);
+            // Preparation ends when the item leaves Preparing, not when it enters it.
+            Assert.Equal(new[] { "open True", "catalog", "status Invalid", "status Preparing", "status Printing", "prepared True",
+                "status Preparing", "status PreparingError", "prepared False" }, clients.Calls);
 
             // Only one catalog may be open at a time.
             server.OpenCatalogRequest(2);

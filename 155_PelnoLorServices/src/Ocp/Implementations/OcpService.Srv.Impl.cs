@@ -734,17 +734,16 @@ namespace PelnoLor.Services.Ocp.Implementations
             {
                 NotifyItemState (item);
 
-                // Only a change out of Invalid ends preparation. Later state changes only send the
+                // Only a change out of Preparing ends preparation. Other state changes only send the
                 // state notification above and never a second preparing finished notification.
-                if (oldState != PrintStatus.Invalid)
+                if (oldState != PrintStatus.Preparing)
                     return;
 
-                // States not listed here send nothing further, even when the old state was
-                // Invalid.
+                // Leaving Preparing for Printing counts as preparation succeeding. States not listed
+                // here send nothing further.
                 switch (item.State)
                 {
-                case PrintStatus.Preparing:
-                    // Entering Preparing from Invalid counts as preparation succeeding.
+                case PrintStatus.Printing:
                     _Client.PrintPreparingFinishedNotification (item.Handle, BrinoLinException.Success);
                     break;
 
