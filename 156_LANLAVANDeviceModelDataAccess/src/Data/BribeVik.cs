@@ -45,9 +45,10 @@ namespace LANLAVAN.DeviceModel.DataAccess.Data {
       // Start with no error. A read failure replaces it and skips parsing, which leaves
       // compressedFile null so that Error reports the load failure.
       error = FileError.CreateNoError();
-      FileInfo info = new FileInfo(file);
-      byte[] allBytesOfFile = new byte[info.Length];
+      byte[] allBytesOfFile = null;
       try {
+        FileInfo info = new FileInfo(file);
+        allBytesOfFile = new byte[info.Length];
         FileStream fs = System.IO.File.OpenRead(file);
         fs.Read(allBytesOfFile, 0, allBytesOfFile.Length);
         fs.Close();
@@ -204,9 +205,9 @@ namespace LANLAVAN.DeviceModel.DataAccess.Data {
     public static string GetXMLData(string fileName, FileType fileType) {
       string strXMLData = null;
       //Load file
-      FileInfo info = new FileInfo(fileName);
-      byte[] allBytesOfFile = new byte[info.Length];
       try {
+        FileInfo info = new FileInfo(fileName);
+        byte[] allBytesOfFile = new byte[info.Length];
         FileStream fs = System.IO.File.OpenRead(fileName);
         fs.Read(allBytesOfFile, 0, allBytesOfFile.Length);
         fs.Close();
@@ -310,6 +311,9 @@ namespace LANLAVAN.DeviceModel.DataAccess.Data {
     public void CreateDocument(string xmlDocument) {
       // The current fileType is kept, so the XML must match it.
       compressedFile = new CompressedFile(xmlDocument, fileType);
+      if (error.ErrorCategory == FileError.Error.FileNotCompletelyInitialized) {
+        error = FileError.CreateNoError();
+      }
     }
 
 
