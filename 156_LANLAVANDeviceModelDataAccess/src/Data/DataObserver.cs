@@ -242,7 +242,10 @@ namespace LANLAVAN.DeviceModel.DataAccess.Data
                 // list, but it gets no subscription-ID entry and its items are not walked.
                 if (!if_result_7)
                 {
-                    this.subscriptionID2Observer.Add(menuObserver.SubscriptionID, menuObserver);
+                    if (!this.subscriptionID2Observer.ContainsKey(menuObserver.SubscriptionID))
+                    {
+                        this.subscriptionID2Observer.Add(menuObserver.SubscriptionID, menuObserver);
+                    }
 
                     itemsList = menuObserver.Items.GetCompleteList();
 
