@@ -2040,7 +2040,7 @@ namespace LANLAVAN.DeviceModel.DataAccess.Data
                 // Only a mapping with exactly one old name can be written back; a new name mapped
                 // from two old names is rejected because the file could not say which old name to
                 // use.
-                statement5 = saveOldNames && nameMapping.Contains(ident);
+                statement5 = saveOldNames && nameMapping != null && nameMapping.Contains(ident);
                 if (statement5)
                 {
                     oldName = ident;
