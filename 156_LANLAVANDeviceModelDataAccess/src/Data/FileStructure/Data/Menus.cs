@@ -71,6 +71,10 @@ namespace LANLAVAN.DeviceModel.DataAccess.Data.FileStructure.Data
                                 ebfBuffer.Append("\"> \n");
                                 foreach (ElementRef er in db.ElementRef)
                                 {
+                                    if (er == null)
+                                    {
+                                        continue;
+                                    }
                                     ebfBuffer.Append("\t<ElementRef IdentifierRef=\"");
                                     ebfBuffer.Append(er.Identifier);
                                     ebfBuffer.Append("\" />");
