@@ -207,6 +207,8 @@ namespace LANLAVAN.DeviceModel.DataAccess.Data.Observer
                         context.SetSequenceResult(new InvalidDataReferenceException(
                             "Error during reading menu " + this.Reference + ": " + ((BrinoLin.Services.Application.DataAccess.DataContainer)(dataResponse.DataObjects[0])).Value, 
                             context.ExecutionResult.Result.ResponseCode));
+                        context.ExecutionState = SequenceContext.SequenceExecutionState.Finished;
+                        return;
                     }
                     else
                     {
