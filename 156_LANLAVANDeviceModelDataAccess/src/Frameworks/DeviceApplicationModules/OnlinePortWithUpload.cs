@@ -341,7 +341,7 @@ namespace LANLAVAN.DeviceModel.DataAccess.Frameworks.DeviceApplicationModules
                 // Activation waits only when parameters are cached, so that data-access servers
                 // created after activation can seed their cache from uploadedParameters. Without
                 // caching, activation finishes while the upload is still running.
-                mustWaitForUpload = cacheUploadedParameters && (uploadState != EUploadState.Uploaded);
+                mustWaitForUpload = cacheUploadedParameters && (uploadState != EUploadState.Uploaded) && !isGoingOnline;
                 if (mustWaitForUpload)
                 {
                     // The request id is resumed by StartUploadAfterGoingOnline on success, or with
@@ -903,7 +903,8 @@ namespace LANLAVAN.DeviceModel.DataAccess.Frameworks.DeviceApplicationModules
                     // can move uploadState to Uploaded.
                     uploadResult = false;
 
-                    // The handler is attached per upload and detached in FunctionFinished.
+                    // The handler is attached per upload and detached in FunctionFinished, or
+                    // below if the function cannot be started.
                     // Attaching it again before a previous FunctionFinished arrives would deliver
                     // the result twice.
                     functionExecutionClient.FunctionFinished += new FunctionExecutionClient.FunctionFinishedEventHandler(FunctionFinished);
@@ -925,6 +926,7 @@ namespace LANLAVAN.DeviceModel.DataAccess.Frameworks.DeviceApplicationModules
                 if (hasStartError)
                 {
                     Log.Error(this, "Cannot start function \"DEHUpload\"", context.ExecutionResult.Result.ResponseCode);
+                    functionExecutionClient.FunctionFinished -= new FunctionExecutionClient.FunctionFinishedEventHandler(FunctionFinished);
                 }
                 else
                 {
