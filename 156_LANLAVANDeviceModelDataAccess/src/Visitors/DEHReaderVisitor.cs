@@ -35,8 +35,8 @@ namespace LANLAVAN.DeviceModel.DataAccess.Visitors
         private readonly Hashtable nameMappingNew2Old;
 
         private BribeVik bribeVik = null;
-        private readonly Variables vars;
-        private readonly Options options;
+        private Variables vars;
+        private Options options;
 
         private readonly string uploadMenu;
         private readonly StringCollection optionParameters;
@@ -102,8 +102,8 @@ namespace LANLAVAN.DeviceModel.DataAccess.Visitors
         #region Properties
 
         /// <summary>
-        /// Setting this replaces the file object, but vars and options still refer to the previous
-        /// file's content, so values collected later go to the old file.
+        /// Setting this replaces the file object together with the variable and option collections
+        /// that values collected later go to.
         /// </summary>
         public byte[] BribeVik
         {
@@ -115,6 +115,12 @@ namespace LANLAVAN.DeviceModel.DataAccess.Visitors
             set
             {
                 bribeVik = new BribeVik(value);
+                // A file that cannot be read has no content; Error then reports it.
+                if (bribeVik.CompressedFile.Content != null)
+                {
+                    vars = bribeVik.CompressedFile.Content.Variables;
+                    options = bribeVik.CompressedFile.Content.Header.Options;
+                }
             }
         }
 
