@@ -880,8 +880,8 @@ namespace LANLAVAN.DeviceModel.DataAccess.XML
 
                 for (int i = 0; i < unsubscribableData.Options.Length; ++i)
                 {
-                    ids[i] = unsubscribableData.Options[i].ID;
-                    values[i] = unsubscribableData.Options[i].Value;
+                    ids[i] = SecurityElement.Escape(unsubscribableData.Options[i].ID);
+                    values[i] = SecurityElement.Escape(unsubscribableData.Options[i].Value);
                 }
 
                 headerOptions = HeaderOption(ids, values);
