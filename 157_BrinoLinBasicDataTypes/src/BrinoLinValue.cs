@@ -132,7 +132,7 @@ namespace BrinoLin.BasicDataTypes
 				{
 					object obj1 = a1.GetValue(i);
 					object obj2 = a2.GetValue(i);
-					if (!(obj1.Equals(obj2)))
+					if (!object.Equals(obj1, obj2))
 					{
 						return false;
 					}
