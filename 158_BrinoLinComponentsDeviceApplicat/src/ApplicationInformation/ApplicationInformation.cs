@@ -185,17 +185,18 @@ namespace BrinoLin.Components.DeviceApplicationServer.ApplicationInformation
         {
             // Falls back to the input name when no entry matches.
             string result = nameWithoutVersion;
+            Version highestVersion = null;
             foreach (string appWithVersion in deviceApplications)
             {
                 string withoutVersion;
                 Version version;
                 parseDeviceApplicationName(appWithVersion, out withoutVersion, out version);
-                // Takes the first entry with that base name, not the highest version, so the
-                // result depends on the input order.
-                if (withoutVersion == nameWithoutVersion)
+                // Takes the entry with that base name and the highest version; on equal versions
+                // the earlier entry wins.
+                if (withoutVersion == nameWithoutVersion && (highestVersion == null || version > highestVersion))
                 {
                     result = appWithVersion;
-                    break;
+                    highestVersion = version;
                 }
             }
             return result;
