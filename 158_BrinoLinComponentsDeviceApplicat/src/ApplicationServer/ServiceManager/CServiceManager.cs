@@ -602,7 +602,9 @@ namespace BrinoLin.Components.DeviceApplicationServer.ApplicationServer.ServiceM
 
             #region >> Sequence Continuation after EnsureStateAvailable <<
             CONTINUE_FUNCTION_2:
-            context.ExecutionResult.UnhandledExceptions.Rethrow();
+            sequenceException = context.ExecutionResult.UnhandledExceptions.Catch();
+            if (sequenceException != null)
+                goto CHECK_STATUS;
 
             DynamicModule.Sequence_OpenPortRequest(context.NewChild(), RequestersOwnModuleId, PortAliasName, portInitData);
             context.Yield();
@@ -611,7 +613,9 @@ namespace BrinoLin.Components.DeviceApplicationServer.ApplicationServer.ServiceM
             context.BreakAfterYield = true;
             
             CONTINUE_FUNCTION_3:
-            context.ExecutionResult.UnhandledExceptions.Rethrow();
+            sequenceException = context.ExecutionResult.UnhandledExceptions.Catch();
+            if (sequenceException != null)
+                goto CHECK_STATUS;
 
             response = OpenPortResponse.FromResult(context.ExecutionResult);
             if (ReleaseRequired)
@@ -634,27 +638,29 @@ namespace BrinoLin.Components.DeviceApplicationServer.ApplicationServer.ServiceM
             goto CHECK_STATUS;
 
             CONTINUE_FUNCTION_4:
-            context.ExecutionResult.UnhandledExceptions.Rethrow();                
+            sequenceException = context.ExecutionResult.UnhandledExceptions.Catch();
             #endregion >> Sequence Continuation after EnsureStateAvailable <<
 
             #region CHECK_STATUS TX
             CHECK_STATUS:
             ResultException = BrinoLinException.Success;
-            providedPortId = response.PortId;
-            if (!((AsyncResult)response).IsSuccessful())
-            {
-                ResultException = new ApplicationServerException("Port-Provider did not open new port", ((AsyncResult)response).ResponseCode);
-            }
-            sequenceException = context.ExecutionResult.UnhandledExceptions.Catch();
+            if (sequenceException == null)
+                sequenceException = context.ExecutionResult.UnhandledExceptions.Catch();
             if (sequenceException != null)
             {
                 ResultException = new ApplicationServerException("OpenPortRequest() failed -- errors during sequence", sequenceException);
             }
+            else if (!((AsyncResult)response).IsSuccessful())
+            {
+                ResultException = new ApplicationServerException("Port-Provider did not open new port", ((AsyncResult)response).ResponseCode);
+            }
             else
             {
-                // The port is recorded only when no unhandled exception occurred. The returned
+                // The port is recorded only when no unhandled exception occurred and the provider
+                // reported success. The returned
                 // index is the external PortId the requester uses in later GetService and
                 // ClosePort calls. On failure PortId stays -1.
+                providedPortId = response.PortId;
                 PortId = _OpenPorts.AddOpenPort(RequestersOwnModuleId, RequestedPortName, ProviderModuleId, PortAliasName, response.PortId);
             }
 
@@ -861,7 +867,20 @@ namespace BrinoLin.Components.DeviceApplicationServer.ApplicationServer.ServiceM
             context.BreakAfterYield = true;
 
             F3:
-            context.ExecutionResult.UnhandledExceptions.Rethrow(typeof(ApplicationServerException), "State Change (->Unavailable) for Module aborted: "+ProviderModuleId);
+            try
+            {
+                context.ExecutionResult.UnhandledExceptions.Rethrow(typeof(ApplicationServerException), "State Change (->Unavailable) for Module aborted: "+ProviderModuleId);
+            }
+            catch
+            {
+                ModuleSpecificMutex.ReleaseMutex();
+                _Collaborators.ModuleInformation.MutexForApplicationShutdown.ActiveIncomingClosePort--;
+                if(_Collaborators.ModuleInformation.MutexForApplicationShutdown.ActiveIncomingClosePort == 0)
+                {
+                    _Collaborators.ModuleInformation.MutexForApplicationShutdown.WaitEvent.ContinueWaitingSequences();
+                }
+                throw;
+            }
             
             // StateChangedDone records whether the switch to unavailable actually happened. It
             // decides below between releasing the module and reactivating it.
