@@ -169,8 +169,11 @@ namespace BrinoLin.Components.DeviceApplicationServer.ApplicationServer.TimerMan
                     UninitializeTimer();
                 }
             }
-            // Outside the lock; if the id is unknown OldTask holds the last task scanned, or null
-            // on an empty list.
+            // Outside the lock; if the id is unknown null is returned.
+            if (!IdKnown)
+            {
+                OldTask = null;
+            }
             DbC.Assert(this, IdKnown, "unknown TimerId to remove");
             return OldTask;
         }
@@ -281,9 +284,10 @@ namespace BrinoLin.Components.DeviceApplicationServer.ApplicationServer.TimerMan
         void ITimerServer.StopTimerRequest(int RequestId, string RequesterModuleId, int TimerId)
         {
             BrinoLinException st = BrinoLinException.Success;
-            // Replies through the stored task's client rather than looking up RequesterModuleId.
+            // Replies through the stored task's client; RequesterModuleId is looked up only for an unknown id.
             TimerTask t = RemoveTask(TimerId);
-            t.ApplicationClient.StopTimerResponse(RequestId, st);
+            IApplicationClient appClient = (t != null) ? t.ApplicationClient : _Collaborators.ModuleInformation.GetModuleApplicationClient(RequesterModuleId);
+            appClient.StopTimerResponse(RequestId, st);
         }
     
         void ITimerServer.DelayRequest(int RequestId, string RequesterModuleId, TimeSpan dueTime)
