@@ -307,11 +307,17 @@ namespace BrinoLin.Components.DeviceApplicationServer.ComponentGlue
             // ---- e.g. multiple devices and queues which are all associated to one
             // common device representation object...
             IRemoteServiceSupport RemoteServiceSupport = targetInstance as IRemoteServiceSupport;
-            // This assumes every queued target implements IRemoteServiceSupport. Enqueue accepts
-            // targets that do not, and such a target throws here.
-            String CallerInfo = RemoteServiceSupport.LocalConnectionName;
-            String CalleeInfo = RemoteServiceSupport.RemoteConnectionName;
-            String remoteModuleName = RemoteServiceSupport.RemoteModuleName;
+            // Targets that do not implement IRemoteServiceSupport get placeholder names, as in
+            // Enqueue.
+            String CallerInfo = "<???>";
+            String CalleeInfo = "<?!?>";
+            String remoteModuleName = "DeviceApplicationServer";
+            if (RemoteServiceSupport != null)
+            {
+                CallerInfo = RemoteServiceSupport.LocalConnectionName;
+                CalleeInfo = RemoteServiceSupport.RemoteConnectionName;
+                remoteModuleName = RemoteServiceSupport.RemoteModuleName;
+            }
             Type objectType = caller.DeclaringType;
 
             // this causes logs from the Thread in focus -- under the calleeModuleName
