@@ -63,10 +63,8 @@ namespace BrinoLin.Components.DeviceApplicationServer.ComponentGlue
 
 		public void SignalEnqueueOneElem(int id)
 		{
-			// Signals the element and then the shared semaphore, so each enqueue produces two
-			// counts on it: one from the element and one here.
+			// Signals the element, which produces the single count on the shared semaphore.
 			_QueueSet[id].SignalEnqueueOneElem();
-			_Semaphore.ProduceOne();
 
 		}
 
@@ -80,8 +78,7 @@ namespace BrinoLin.Components.DeviceApplicationServer.ComponentGlue
 			bool flag = false;
 			do
 			{
-				// Cycles over the whole array, including unfilled null slots, which throw if
-				// reached.
+				// Cycles over the registered queues only.
 				int nextQueueToHandle = GetNextQueueToHandle();
 				flag = _QueueSet[nextQueueToHandle].HandleOneElem();
 			}
@@ -98,7 +95,7 @@ namespace BrinoLin.Components.DeviceApplicationServer.ComponentGlue
 		private int GetNextQueueToHandle()
 		{
 			int result = _NextQueueToHandle++;
-			_NextQueueToHandle %= _QueueSet.Length;
+			_NextQueueToHandle %= _SetFillLevel;
 			return result;
 		}
 
