@@ -215,13 +215,18 @@ namespace BrinoLin.Components.DeviceApplicationServer.LifetimeServer.DASStatemac
                     return;
             }
 
-            context.ExecutionResult.Result.AssertResponseParameters(3);
-            GeneralBlock = (Byte[])context.ExecutionResult.Result.ResponseParameters[0];
-            firstOffset = (int)context.ExecutionResult.Result.ResponseParameters[1];
-            secondOffset = (int)context.ExecutionResult.Result.ResponseParameters[2];
-            // The parameters are read before the exception check, so AssertResponseParameters(3)
-            // is checked even when the child sequence failed.
             ret = context.ExecutionResult.UnhandledExceptions.CatchBrinoLin();
+            GeneralBlock = null;
+            firstOffset = 0;
+            secondOffset = 0;
+            // The parameters are read only when the child sequence did not fail.
+            if (ret.IsSuccess())
+            {
+                context.ExecutionResult.Result.AssertResponseParameters(3);
+                GeneralBlock = (Byte[])context.ExecutionResult.Result.ResponseParameters[0];
+                firstOffset = (int)context.ExecutionResult.Result.ResponseParameters[1];
+                secondOffset = (int)context.ExecutionResult.Result.ResponseParameters[2];
+            }
 
             _AppLifetimeClient.GetPersistentDataResponse(RequestId, ret, GeneralBlock, firstOffset, secondOffset);
             context.ExecutionState = SequenceContext.SequenceExecutionState.Finished;
