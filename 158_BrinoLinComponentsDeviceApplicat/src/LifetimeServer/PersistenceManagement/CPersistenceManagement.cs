@@ -145,7 +145,7 @@ namespace BrinoLin.Components.DeviceApplicationServer.LifetimeServer.Persistence
 
         /// <summary>
         /// Picks base64 by default, nullData for a null array, and none when the bytes decode as
-        /// UTF-8 text without control characters. Example: the bytes of "abc" give none, while a
+        /// UTF-8 text without control characters or a CDATA end sequence. Example: the bytes of "abc" give none, while a
         /// byte 0x0A gives base64 because a line feed counts as a control character.
         /// </summary>
         private ModuleDataXMLEncoding GetBestEncoding(byte[] Data)
@@ -168,9 +168,9 @@ namespace BrinoLin.Components.DeviceApplicationServer.LifetimeServer.Persistence
                 {
                     bool ContainsControlChars;
                     ContainsControlChars = false;
-                    // Invalid UTF-8 sequences are replaced during decoding, so the round trip back
-                    // to bytes in the reader is not checked here.
-                    string TestString = System.Text.Encoding.UTF8.GetString(Data);
+                    // Invalid UTF-8 sequences make decoding throw, so such data keeps the default
+                    // encoding.
+                    string TestString = new System.Text.UTF8Encoding(false, true).GetString(Data);
                     for (int pos=0; pos<TestString.Length; pos++)
                     {
                         if (Char.IsControl(TestString,pos))
@@ -180,7 +180,7 @@ namespace BrinoLin.Components.DeviceApplicationServer.LifetimeServer.Persistence
                         }
                     }
 
-                    if (!ContainsControlChars)
+                    if (!ContainsControlChars && !TestString.Contains("]]>"))
                     {
                         RequiredEncoding = ModuleDataXMLEncoding.none;
                     }
@@ -421,6 +421,11 @@ namespace BrinoLin.Components.DeviceApplicationServer.LifetimeServer.Persistence
                         // step through the modules data
                         int ModuleDataIndex;
                         ModuleDataIndex = 0;
+                        // an empty element has nothing to read, so move past it as a whole
+                        if (ModuleDataSize == 0 && ModuleDataEncoding != ModuleDataXMLEncoding.nullData)
+                        {
+                            xmlReader.Skip();
+                        }
                         switch (ModuleDataEncoding)
                         {
                             case ModuleDataXMLEncoding.base64:
