@@ -1152,6 +1152,7 @@ namespace BrinoLin.Components.DeviceApplicationServer.ModuleInformation
           retVal = new MethodCallQueue(DedicatedQueueId, Semaphore, _DeviceTypeId, _InstanceId);
           BrinoLinThread brinoLinThread = new BrinoLinThread(retVal, refs[0].Thread, _DeviceTypeId + "_" + _InstanceId.ToString(), this);
           _BrinoLinThreads.Add(brinoLinThread);
+          brinoLinThread.SetSystemFailureClient(_SystemFailureClient);
           break;
         default:
           retVal = null;
