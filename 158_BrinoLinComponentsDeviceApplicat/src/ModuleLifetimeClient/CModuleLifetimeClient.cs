@@ -1020,7 +1020,8 @@ namespace BrinoLin.Components.DeviceApplicationServer.ModuleLifetimeClient
 			context.BreakAfterYield = true;
 			label_f9780c5e_3: // resume point for asynch call
 			// throws an exception when something went wrong
-			context.ExecutionResult.UnhandledExceptions.Rethrow();
+			try { context.ExecutionResult.UnhandledExceptions.Rethrow(); }
+			catch { if (isMutexLocked) _mutex_Sequence_EnsureStateAvailable.ReleaseMutex (); throw; }
 				
 			// When SingleStep is set, the sequence stops after created to connected and reports no
 			// state change. Otherwise it continues into initialization.
@@ -1036,7 +1037,8 @@ namespace BrinoLin.Components.DeviceApplicationServer.ModuleLifetimeClient
 			context.BreakAfterYield = true;
 			label_f9780c5e_5: // resume point for asynch call
 			// throws an exception when something went wrong
-			context.ExecutionResult.UnhandledExceptions.Rethrow();
+			try { context.ExecutionResult.UnhandledExceptions.Rethrow(); }
+			catch { if (isMutexLocked) _mutex_Sequence_EnsureStateAvailable.ReleaseMutex (); throw; }
 				
 			hasChangedState = true;
 			goto label_f9780c5e_7;
