@@ -70,15 +70,14 @@ namespace BrinoLin.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBu
         }
 
         /// <summary>
-        /// Usage is combined with two different single-bit flags, so the result here is always 0
-        /// regardless of the argument.
+        /// Usage is limited to the MustOverride and DotExtendable flags.
         /// </summary>
         public ModuleConfigAttribute(string Key, eUsage Usage, params string[] RecordMembers)
         {
             this.Key = Key;
             this.Value = null;
             this.LocValue = null;
-            this.Usage = Usage & eUsage.MustOverride & eUsage.DotExtendable;
+            this.Usage = Usage & (eUsage.MustOverride | eUsage.DotExtendable);
             this.RecordMembers = RecordMembers;
         }
 
