@@ -330,10 +330,14 @@ namespace PelnoLor.DataTypes.EC.Implementations
 				{
 					returnValue = (_Value as DoubleValue).Value.ToString(System.Globalization.NumberFormatInfo.InvariantInfo);
 				}
+				else if (_Value == null)
+				{
+					// A null Value leaves out the Value attribute.
+					returnValue = null;
+				}
 				else
 				{
-					// A null Value also lands here, so serializing a parameter without a value
-					// throws.
+					// Any other value type lands here and throws.
 					throw new BrinoLinException("Invalid value type");
 				}
 
