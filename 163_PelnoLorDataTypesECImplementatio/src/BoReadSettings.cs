@@ -333,7 +333,16 @@ namespace PelnoLor.DataTypes.EC.Implementations
 		/// </summary>
 		public override int GetHashCode()
 		{
-			return base.GetHashCode();
+			unchecked
+			{
+				int hash = _ReadRangeValid.GetHashCode();
+				hash = hash * 31 + (_XUnit == null ? 0 : _XUnit.GetHashCode());
+				hash = hash * 31 + (_Curves == null ? 0 : _Curves.Length);
+				hash = hash * 31 + _TankTraces.GetHashCode();
+				hash = hash * 31 + _TankTracePoints.GetHashCode();
+				hash = hash * 31 + _Uncompressed.GetHashCode();
+				return hash;
+			}
 		}
 		
 		/// <summary>
