@@ -55,8 +55,7 @@ namespace PelnoLor.DataTypes.EC.Implementations
         protected Hashtable _Markers;           
         protected BoTankTraceSet _TankTraceSet;        
         /// <summary>
-        /// Only filled around serialization. Outside that window it is null, so UICurves and
-        /// UIMarkers return null then.
+        /// Only filled around serialization. Outside that window it is null.
         /// </summary>
         protected BoCurve[] _CurveArray;            
         protected BoMarker[] _MarkerArray;           
@@ -455,9 +454,10 @@ namespace PelnoLor.DataTypes.EC.Implementations
         {
             get
             {
-                // Returns the serialization-only array, so this is null unless serialization or
-                // deserialization is in progress.
-                return _CurveArray;
+                // Built from the curves table on each call.
+                ResultTypes.Interfaces.ICurve[] curves = new ResultTypes.Interfaces.ICurve[_Curves.Count];
+                _Curves.Values.CopyTo(curves, 0);
+                return curves;
             }
         }
 
@@ -488,7 +488,9 @@ namespace PelnoLor.DataTypes.EC.Implementations
         {
             get
             {
-                return _MarkerArray;
+                ResultTypes.Interfaces.IMarker[] markers = new ResultTypes.Interfaces.IMarker[_Markers.Count];
+                _Markers.Values.CopyTo(markers, 0);
+                return markers;
             }
 
         }
