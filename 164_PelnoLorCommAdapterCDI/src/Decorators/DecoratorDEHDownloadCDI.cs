@@ -666,7 +666,7 @@ namespace PelnoLor.CommAdapter.CDI.Decorators
                 context.ExecutionState = SequenceContext.SequenceExecutionState.Finished;
                 return;
             }
-            if (transactionReadData == null && transactionReadData.Length != 1)
+            if (transactionReadData == null || transactionReadData.Length != 1)
             {
                 Logger.WriteError(this, (CaBinaryTransferResultData) ResponseData,
                                   "BDT_CONF Read response data were invalid.");
@@ -994,7 +994,7 @@ namespace PelnoLor.CommAdapter.CDI.Decorators
                 context.ExecutionState = SequenceContext.SequenceExecutionState.Finished;
                 return;
             }
-            if (transactionReadData == null && transactionReadData.Length != 1)
+            if (transactionReadData == null || transactionReadData.Length != 1)
             {
                 Logger.WriteError(this, (CaBinaryTransferResultData)ResponseData,
                                   "BDT_WRITE Read response data were invalid.");
@@ -1309,7 +1309,7 @@ namespace PelnoLor.CommAdapter.CDI.Decorators
                 context.ExecutionState = SequenceContext.SequenceExecutionState.Finished;
                 return;
             }
-            if (transactionReadData == null && transactionReadData.Length != 1)
+            if (transactionReadData == null || transactionReadData.Length != 1)
             {
                 Logger.WriteError(this, (CaBinaryTransferResultData)ResponseData,
                                   "BDT_DONE Read response data were invalid.");
