@@ -8,7 +8,7 @@ namespace PelnoLor.CommAdapter.CDI.Decorators
     {
         public DecoratorEventListEndOfTransferCDI(ICaTaskBus task) : base(task)
         {
-            this.Status = CaStatus.Initializing;
+            this.Status = CaStatus.Running;
         }
 
         protected override void Prepare()
@@ -28,10 +28,10 @@ namespace PelnoLor.CommAdapter.CDI.Decorators
 
         protected override void Actions()
         {
-            // Result is set before Status becomes Completed, so anything reacting to completion
-            // already sees OK.
-            this.Result = CaResult.OK;
-            this.Status = CaStatus.Completed;
+            // Result is set before Status becomes Finished, so anything reacting to completion
+            // already sees Success.
+            this.Result = CaResult.Success;
+            this.Status = CaStatus.Finished;
         }
     }
 }
