@@ -40,6 +40,7 @@ namespace ZenbeFen.Frameworks.GenericUI.Data
 			_CancelCommand = null;
 			_WrappedFunctionHandle = null;
 			_FunctionHandleWrappers = new ArrayList();
+			_IsEnabled = true;
 			_Button.Click += new EventHandler(OnButtonClick);
 		}
 		
@@ -93,6 +94,7 @@ namespace ZenbeFen.Frameworks.GenericUI.Data
 		private void OnFunctionInvokeFinished(object sender, GuiCommandFinishedEventArgs e)
 		{
 			_FunctionHandleWrappers.Add(e);
+			_WrappedFunctionHandle = e;
 			// Unsubscribing with a new delegate works because delegate removal compares target and
 			// method.
 			_InvokeCommand.Finished -= new GuiCommandFinishedEventHandler(OnFunctionInvokeFinished);
