@@ -157,10 +157,10 @@ namespace ZenbeFen.Frameworks.GenericUI.Data.EddDataTypes
 
 			IEddEditDisplayItem varRef = (IEddEditDisplayItem)obj;
 
-			// EntityRef is compared with == on the interface type, which means reference equality,
-			// so two equal but distinct reference objects make the items unequal.
+			// EntityRef is compared with Equals, so two equal but distinct reference objects
+			// make the items equal.
 			return 
-				(EntityRef == varRef.EntityRef)
+				object.Equals(EntityRef, varRef.EntityRef)
 				&& (ReadOnly == varRef.ReadOnly)
 				&& (Label == varRef.Label)
 				&& (Help == varRef.Help);
