@@ -766,7 +766,7 @@ namespace ZenbeFen.Frameworks.GenericUI.Data.EddDataTypes
                                 // With scaling the text is parsed as a double, divided, then
                                 // rounded to the nearest integer by Convert.ToInt64, e.g. "25"
                                 // with factor 2 gives 12.5 and stores 12 (banker's rounding).
-                                nativeValue = Convert.ToInt64(double.Parse(value, numberStyle) / Convert.ToDouble(Value.VariableType.ScalingFactor));
+                                nativeValue = Convert.ToInt64((numberStyle == NumberStyles.AllowHexSpecifier ? (double)long.Parse(value, numberStyle) : double.Parse(value, numberStyle)) / Convert.ToDouble(Value.VariableType.ScalingFactor));
                             }
                             else
                             {
@@ -788,7 +788,7 @@ namespace ZenbeFen.Frameworks.GenericUI.Data.EddDataTypes
                             }
                             if (Value.VariableType.ScalingFactorEnabled)
                             {
-                                nativeValue = Convert.ToUInt64(double.Parse(value, numberStyle) / Convert.ToDouble(Value.VariableType.ScalingFactor));
+                                nativeValue = Convert.ToUInt64((numberStyle == NumberStyles.AllowHexSpecifier ? (double)ulong.Parse(value, numberStyle) : double.Parse(value, numberStyle)) / Convert.ToDouble(Value.VariableType.ScalingFactor));
                             }
                             else
                             {
@@ -1862,11 +1862,11 @@ namespace ZenbeFen.Frameworks.GenericUI.Data.EddDataTypes
                 if (milliseconds != 0)
                 {
                     // Turns the leftover ticks into hundred-thousandths of a second: 16000 × 100 /
-                    // 32 = 50000, printed ".50000". Leading zeros are not padded, so 16 ticks (50
-                    // units) prints ".50".
+                    // 32 = 50000, printed ".50000". Five digits are always printed, so 16 ticks (50
+                    // units) prints ".00050".
                     milliseconds *= 100;
                     milliseconds /= 32;
-                    result.AppendFormat(".{0:#####}", milliseconds);
+                    result.AppendFormat(".{0:00000}", milliseconds);
 				}
 				return result.ToString();
             }
