@@ -199,7 +199,7 @@ namespace ZenbeFen.Frameworks.GenericUI.Data.EddDataTypes
                         // check entity name
                         result = leftObj.Variable.EntityRef.CompareTo(rightObj.Variable.EntityRef) == 0;
                     }
-                    else if (!result && leftObj.Variable == null && rightObj.Variable == null)
+                    else if (leftObj.Variable == null && rightObj.Variable == null)
                     {
                         // With no variables bound, the stored values decide through object.Equals,
                         // so two null values compare equal.
