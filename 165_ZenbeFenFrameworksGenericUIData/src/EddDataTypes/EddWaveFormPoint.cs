@@ -58,8 +58,8 @@ namespace ZenbeFen.Frameworks.GenericUI.Data.EddDataTypes
         /// </summary>
         public EddWaveFormPoint()
         {
-            // NaN marks an unset coordinate; NaN never equals anything with ==, so Equals is false
-            // for two unset points while CompareTo treats them as equal.
+            // NaN marks an unset coordinate; Equals and CompareTo both treat two unset
+            // coordinates as equal.
             _Y = double.NaN;
             _X = double.NaN;
             _VariableX = null;
@@ -305,8 +305,8 @@ namespace ZenbeFen.Frameworks.GenericUI.Data.EddDataTypes
         /// <returns>True if equal.</returns>
         public override bool Equals(object obj)
         {
-            // Unlike CompareTo, this uses the variables' own Equals and == on doubles, so it can
-            // disagree with CompareTo, for example for NaN coordinates.
+            // Unlike CompareTo, this uses the variables' own Equals, so it can
+            // disagree with CompareTo.
             if (!(obj is EddWaveFormPoint))
             {
                 return false;
@@ -334,7 +334,7 @@ namespace ZenbeFen.Frameworks.GenericUI.Data.EddDataTypes
                 varYThisNotNull = point.VariableY == null;
             }
 
-            bool res = varXThisNotNull && varYThisNotNull && X == point.X && Y == point.Y;
+            bool res = varXThisNotNull && varYThisNotNull && X.Equals(point.X) && Y.Equals(point.Y);
 
             return res;
         }
