@@ -18,7 +18,7 @@ namespace BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.SubDataObject
             /// <exclude/>
             public Template()
             {
-                Parent = (IDataObjectTemplate)GetStaticTemplate;
+                Parent = DataObjectBase.GetStaticTemplate;
                 Name = "EDDMenuRoleDataObjectStaticTemplate";
                 // The Default attribute holds an instance of this class with an empty EDDMenuRole.
                 AddAttribute("Default", new EDDMenuRoleDataObject());
