@@ -19,7 +19,7 @@ namespace BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.SubDataObject
             /// <exclude/>
             public Template()
             {
-                Parent = (IDataObjectTemplate)GetStaticTemplate;
+                Parent = DataObjectBase.GetStaticTemplate;
                 Name = "EDDMenuPurposeDataObjectStaticTemplate";
                 // The Default attribute holds an instance of this class with an empty
                 // EDDMenuPurpose.
