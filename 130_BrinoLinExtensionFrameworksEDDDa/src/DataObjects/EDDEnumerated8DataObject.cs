@@ -117,15 +117,15 @@ namespace BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects
                 }
             }
 
-            // Second pass covers only the items before the cached position and ignores validity,
-            // so an invalid item there can still be returned as the current item.
+            // Second pass covers only the items before the cached position, with the same
+            // validity check as the first pass.
             if (eli == null)
             {
                 for (int i = 0; i < _lastFoundItem; ++i)
                 {
                     EnumListItem itemIterator = eil[i] as EnumListItem;
                     DbC.RequireParameterNotNull(this, itemIterator);
-                    if (itemIterator.Value == this.Value)
+                    if (itemIterator.Validity && itemIterator.Value == this.Value)
                     {
                         eli = itemIterator;
                         _lastFoundItem = i;
