@@ -149,6 +149,40 @@ namespace FieldDevices.Tests.DataObjects
             Assert.Equal(ECommandState.Success, box.Reset.State);
         }
 
+        // The value 5 is first looked up after 7, so the search starts behind the entry of 5, which is marked invalid.
+        [Fact]
+        public void An_enumeration_entry_marked_invalid_is_never_the_current_item()
+        {
+            var e8 = new EDDEnumerated8DataObject();
+            var e16 = new EDDEnumerated16DataObject();
+            var e32 = new EDDEnumerated32DataObject();
+            foreach (DataObjectBase parameter in new DataObjectBase[] { e8, e16, e32 })
+            {
+                parameter.ConvertToDataObject();
+                ((BrinoLin.Extension.Interfaces.Frameworks.DataObjects.Framework.IDataObjectManagement)parameter).CreateInstanceAttribute("EDDEnumerationlist");
+            }
+            e8.EnumList = Entries();
+            e16.EnumList = Entries();
+            e32.EnumList = Entries();
+
+            e8.Value = 7; e16.Value = 7; e32.Value = 7;
+            Assert.Equal(7u, e8.GetCurrentItem().Value);
+            Assert.Equal(7u, e16.GetCurrentItem().Value);
+            Assert.Equal(7u, e32.GetCurrentItem().Value);
+
+            e8.Value = 5; e16.Value = 5; e32.Value = 5;
+            Assert.Null(e8.GetCurrentItem());
+            Assert.Null(e16.GetCurrentItem());
+            Assert.Null(e32.GetCurrentItem());
+        }
+
+        private static BrinoLin.Extension.EDDDataTypes.List.EnumItemsList Entries()
+        {
+            return new BrinoLin.Extension.EDDDataTypes.List.EnumItemsList(new BrinoLin.Extension.EDDDataTypes.ListItem.IEnumListItem[] {
+                new BrinoLin.Extension.EDDDataTypes.ListItem.EnumListItem(0, false, 5, new BrinoLin.Infrastructure.Localization.LocalizedString("Test", "five", "five")),
+                new BrinoLin.Extension.EDDDataTypes.ListItem.EnumListItem(1, 7, new BrinoLin.Infrastructure.Localization.LocalizedString("Test", "seven", "seven")) });
+        }
+
         [Fact]
         public void A_name_mapping_file_gives_the_table_of_old_to_new_names()
         {
