@@ -55,7 +55,7 @@ public abstract class MainPort : MainPortBase, PelnoLor.BaseLib.GBO.Interfaces.P
   ~MainPort()
 	{
     DotNetProfiling dotNetProfiling = new DotNetProfiling(); Log.Warn($"EH.DotNetProfiling.Dispose.{this}", dotNetProfiling.ToStringXmlEscaped()); 
-    Dispose();
+    Dispose(false);
   }
 	
 	protected MainPort(FunctionExecutionManager manager): this()
