@@ -88,10 +88,10 @@ namespace PelnoLor.Base.BO.Common.Port
         /// Finalizer.
         /// </summary>
         ~MainPort() {
-            // The finalizer logs the profiling data and then disposes the base.
+            // The finalizer logs the profiling data and then releases only what Dispose(false) does.
             DotNetProfiling profiling = new DotNetProfiling();
             Log.Warn("LANLAVAN.DotNetProfiling.Dispose." + ToString(), profiling.ToStringXmlEscaped());
-            base.Dispose();
+            Dispose(false);
         }
 
         /// <summary>
