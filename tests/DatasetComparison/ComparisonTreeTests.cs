@@ -32,5 +32,25 @@ namespace FieldDevices.Tests.DatasetComparison
 			ComparisonTreeNode[] differences = new ComparisonTreeFilter().Filter(new ComparisonTreeNode[] { root }, false, true, false, false);
 			Assert.Same(tag, Assert.Single(((ComparisonTreeNodeMenu)Assert.Single(differences)).Children));
 		}
+
+		[Fact]
+		public void ThreeDatasetsReportADifferenceInAnyButTheLastValue()
+		{
+			ComparisonTreeNodeParameter level = new ComparisonTreeNodeParameter("Level", "Level", false, new[]
+			{
+				new ComparisonDataValue("1.5", new FloatValue(1.5f), new StringValue("m")),
+				new ComparisonDataValue("2.5", new FloatValue(2.5f), new StringValue("m")),
+				new ComparisonDataValue("1.5", new FloatValue(1.5f), new StringValue("m"))
+			});
+			ComparisonTreeNodeParameter height = new ComparisonTreeNodeParameter("Height", "Height", false, new[]
+			{
+				new ComparisonDataValue("1.5", new FloatValue(1.5f), new StringValue("m")),
+				new ComparisonDataValue("1.5", new FloatValue(1.5f), new StringValue("m")),
+				new ComparisonDataValue("1.5", new FloatValue(1.5f), new StringValue("ft"))
+			});
+
+			Assert.Equal(ComparisonTreeNode.ParityState.NonParity, level.ProcessCompare());
+			Assert.Equal(ComparisonTreeNode.ParityState.NonParity, height.ProcessCompare());
+		}
 	}
 }
