@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Drawing;
+using BrinoLin.Infrastructure.Exceptions;
 using BrinoLin.Infrastructure.Localization;
 using PelnoLor.BaseLib.GBO.Interfaces.Printing;
 using PelnoLor.BaseLib.GBO.Prinitng;
@@ -44,7 +45,8 @@ namespace FieldDevices.Tests.PelnoLorBaseBO
         private class Manager : IPrintManagerBase
         {
             public readonly Job Job = new Job();
-            public IPrintJobBase CreateJob(bool colored, bool landscape, params object[] parameter) { return Job; }
+            public bool NoJob;
+            public IPrintJobBase CreateJob(bool colored, bool landscape, params object[] parameter) { return NoJob ? null : Job; }
             public void RunJob(IPrintJobBase job) { ((Job)job).RequestPage(); }
         }
 
@@ -92,6 +94,20 @@ namespace FieldDevices.Tests.PelnoLorBaseBO
             Assert.True(manager.Job.Canceled);
             Assert.Equal(new[] { "finished True" }, events);
             Assert.Throws<PrintCanceledException>(() => item.NextPage(null, Rectangle.Empty));
+        }
+
+        [Fact]
+        public void APrintWithoutAJobFailsAndCanBeStartedAgain()
+        {
+            manager.NoJob = true;
+            item.InitPrint();
+            Assert.Throws<BrinoLinException>(() => item.Print());
+            Assert.Equal(PrintStatus.Failed, item.State);
+
+            manager.NoJob = false;
+            item.InitPrint();
+            item.Print();
+            Assert.Equal(PrintStatus.Printing, item.State);
         }
     }
 }
