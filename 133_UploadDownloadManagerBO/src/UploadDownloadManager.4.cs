@@ -285,7 +285,7 @@ namespace UploadDownloadManagerBO
             if (pendingCancelRequest != null)
             {
                 // We need to create a new SequenceContext because context.SequenceParameters has already been set by anyone
-                Sequence_CancelUploadDownload(new SequenceContext(), currentUploadDownloadServer, pendingCancelRequest);
+                Sequence_CancelUploadDownload(new SequenceContext(), currentUploadDownloadServer ?? ServerClientManager.UploadDownloadServerDeviceModel, pendingCancelRequest);
                 pendingCancelRequest = null;
             }
 
