@@ -1,10 +1,15 @@
+using System.Collections.Generic;
+using BrinoLin.BasicDataTypes;
 using BrinoLin.Components.HARTAdapter;
 using BrinoLin.Infrastructure.Exceptions;
 using BrinoLin.Services.Application.Communication;
+using BrinoLin.Services.Application.Communication.ScanningService;
 using BrinoLin.Services.Application.Communication.TransactionManagementService;
 using BrinoLin.Services.Extension.Fdt.Application.Communication.FdtCommunicationTranslationService;
+using BrinoLin.Services.Extension.Fdt.Application.Communication.ScanningService;
 using BrinoLin.Services.Implementation.Clients.Application.Communication.TransactionManagementService;
 using BrinoLin.Services.Implementation.Clients.Extension.Fdt.Communication.TransactionManagementService;
+using BrinoLin.Services.Implementation.ServiceData.Application.Communication.ScanningService.HART;
 using BrinoLin.Services.Implementation.ServiceData.Application.Communication.TransactionManagementService.HART;
 using Xunit;
 
@@ -55,6 +60,46 @@ namespace FieldDevices.Tests.Modules
             Assert.True(client.CommunicationEnabled);
             clientForServer.CommunicationDisabledNotification();
             Assert.False(client.CommunicationEnabled);
+        }
+
+        private sealed class RecordingScanningServer : IScanningServer
+        {
+            public List<int> StartRequests = new List<int>();
+            public ScanningHandle CanceledHandle;
+            public void StartScanRequest(int requestId) { StartRequests.Add(requestId); }
+            public void StartScanRequest(int requestId, ScanParameters parameters) { StartRequests.Add(requestId); }
+            public void CancelRequest(int requestId, ScanningHandle handle) { CanceledHandle = handle; }
+        }
+
+        private sealed class RecordingScanningClient : IScanningClient
+        {
+            public ScanningHandle StartHandle;
+            public BrinoLinException CancelResult;
+            public void StartScanResponse(int requestId, BrinoLinException result, ScanningHandle handle) { StartHandle = handle; }
+            public void CancelResponse(int requestId, BrinoLinException result, ScanningHandle handle) { CancelResult = result; }
+            public void ScanFinishedNotification(BrinoLinException error, ScanningHandle handle, FoundDevicesInformation scanResults) { }
+            public void ScanUpdateNotification(ScanningHandle handle, FoundDevicesInformation scanResults) { }
+            public void ProgressNotification(ScanningHandle handle, LocalizedStringValue text, uint percent) { }
+        }
+
+        [Fact]
+        public void TheFramesCancelWithTheScanHandleItGotReachesTheHartScan()
+        {
+            var server = new RecordingScanningServer();
+            var client = new RecordingScanningClient();
+            var adapter = new FDT2HARTAdapter();
+            adapter.ScanningClient = client;
+            adapter.ScanningServer = server;
+            var hartHandle = new HartScanningHandle();
+
+            ((IScanningServer)adapter).StartScanRequest(3);
+            adapter.ScanningClientForServer.StartScanResponse(Assert.Single(server.StartRequests), BrinoLinException.Success, hartHandle);
+            Assert.IsType<FdtScanningHandle>(client.StartHandle);
+
+            ((IScanningServer)adapter).CancelRequest(4, client.StartHandle);
+
+            Assert.Null(client.CancelResult);
+            Assert.Same(hartHandle, server.CanceledHandle);
         }
     }
 }
