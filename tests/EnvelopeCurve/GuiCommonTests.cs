@@ -27,6 +27,7 @@ namespace FieldDevices.Tests.EnvelopeCurve
         {
             Assert.Null(GuiCommon.BuildRelation("Distance", "=>", "12", null, typeof(Integer)));
             Assert.Null(GuiCommon.BuildRelation("Distance", "<", "1.5e", null, typeof(Float)));
+            Assert.Null(GuiCommon.BuildRelation("Distance", "<", "1,5", null, typeof(Float)));
             Assert.Null(GuiCommon.BuildRelation("Distance", "<", string.Empty, null, typeof(Float)));
         }
     }
