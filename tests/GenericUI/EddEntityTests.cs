@@ -117,6 +117,25 @@ namespace FieldDevices.Tests.GenericUI
         }
 
         [Fact]
+        public void ACancelledEditLeavesTheVariableItsOwnValue()
+        {
+            Bridge bridge = new Bridge();
+            EddVariable variable = NewVariable();
+            variable.Initialize(bridge);
+            variable.BeginEdit();
+            variable.VariableValue = new EddVariableValue(42.5, new EddVariableType(EddVariableTypeCode.Float));
+            variable.CancelEdit();
+            Assert.Equal(EddEntityState.Normal, variable.EntityState);
+
+            // Outside an edit a value goes to the variable itself, and the next edit starts from it.
+            variable.VariableValue = new EddVariableValue(7.0, new EddVariableType(EddVariableTypeCode.Float));
+            variable.BeginEdit();
+            variable.EndEdit();
+
+            Assert.Equal(7.0, bridge.Dataset["flow"]);
+        }
+
+        [Fact]
         public void AnEditIsRefusedOutOfRangeOrByTheDeviceAndNotEnteredWhenDisabled()
         {
             Bridge bridge = new Bridge();

@@ -18,5 +18,13 @@ namespace FieldDevices.Tests.GenericUI
             Assert.Equal(3f, edited.NativeValue);
             Assert.Equal(EddVariableTypeCode.Float, edited.VariableTypeCode);
         }
+
+        [Fact]
+        public void AHexEditOfAScaledIntegerIsScaledBack()
+        {
+            IEddVariableValue value = new EddVariableValue(0L, new EddVariableType(EddVariableTypeCode.LongInteger, true, 2f));
+
+            Assert.Equal(8L, value.Convert.ToNativeValue("0x10", "%d").NativeValue);
+        }
     }
 }
