@@ -216,6 +216,20 @@ namespace FieldDevices.Tests.HMI
             }
         }
 
+        // A string entered longer than the parameter's maximum length is cut to that length before the write; the
+        // model takes a string of exactly its maximum length.
+        [Fact]
+        public void AStringLongerThanTheMaximumIsCutToTheMaximumForTheWrite()
+        {
+            var item = new ParameterItem(false, string.Empty);
+            item.SetValueType(ParameterItem.Type.StringValue);
+            item.SetMaxStringLength(5);
+            BrinoLin.BasicDataTypes.BrinoLinValue written;
+            ZenbeFen.Frameworks.HMIGUI.LogicComponents.ActionScenarios.DataTypes type;
+            item.GetWriteRequestData(new System.Xml.XmlNode[] { new System.Xml.XmlDocument().CreateTextNode("abcdefg") }, out written, out type);
+            Assert.Equal("abcde", ((BrinoLin.BasicDataTypes.StringValue)written).Value);
+        }
+
         // A write that the model's data access refuses (the parameter declared not writable) comes back to the page as a
         // failed write, and the model's value stays.
         [Fact]
