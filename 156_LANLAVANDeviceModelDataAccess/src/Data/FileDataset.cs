@@ -286,9 +286,13 @@ namespace LANLAVAN.DeviceModel.DataAccess.Data
 			for (int index = 0; index < menu.ElementRef.Length; index++)
 			{
 				ElementRef element = menu.ElementRef[index];
+				// A reference read without its identifier is left as a null entry and shown as a
+				// row break.
+				if (element == null)
+					listItems[index] = new RowbreakMenuListItem(index);
 				// Parameters are checked before menus, so a name found in both lists is listed as
 				// a parameter.
-				if (IsParameter(element.Identifier))
+				else if (IsParameter(element.Identifier))
 					listItems[index] = new ParameterMenuListItem(index, MenuListItemAttribute.none, element.Identifier, false);
 				else if (IsMenu(element.Identifier))
 					listItems[index] = new MenuMenuListItem(index, MenuListItemAttribute.none, new DataObjectReferenceValue(element.Identifier));
@@ -382,6 +386,8 @@ namespace LANLAVAN.DeviceModel.DataAccess.Data
 			result.ElementRef = new ElementRef[menu.ElementRef.Length];
 			for (int i = 0; i < result.ElementRef.Length; i++)
 			{
+				if (menu.ElementRef[i] == null)
+					continue;
 				string elementRef = ApplyNameMapping(menu.ElementRef[i].Identifier);
 				result.ElementRef[i] = new ElementRef(elementRef);
 			}
