@@ -46,12 +46,12 @@ namespace LANLAVAN.DeviceModel.DataAccess.Data.FileStructure
             _error = FileError.CreateNoError();
 
             // read the header and the file content
-            FileInfo fileInfo = new FileInfo(file);
-
-            byte[] filecontent = new byte[fileInfo.Length];
+            byte[] filecontent = null;
 
             try
             {
+                FileInfo fileInfo = new FileInfo(file);
+                filecontent = new byte[fileInfo.Length];
                 FileStream fileStream1 = File.OpenRead(file);
 
                 // A single Read call is trusted to fill the whole buffer sized from the file
@@ -283,8 +283,13 @@ namespace LANLAVAN.DeviceModel.DataAccess.Data.FileStructure
 
         public void CreateDocument(String XMLdocument)
         {
-            // Takes the XML text as given: it is not stripped and the error state is not reset.
+            // Takes the XML text as given: it is not stripped. It ends the
+            // FileNotCompletelyInitialized state set by the reader-based constructor.
             _CompressedFile = new CompressedFile(XMLdocument, _fileType);
+            if (_error.ErrorCategory == FileError.Error.FileNotCompletelyInitialized)
+            {
+                _error = FileError.CreateNoError();
+            }
         }
 
         /// <summary>
@@ -456,10 +461,10 @@ namespace LANLAVAN.DeviceModel.DataAccess.Data.FileStructure
             string XMLdata = null;
 
             // read the header and the file content
-            FileInfo fileInfo = new FileInfo(fileName);
-            byte[] filecontent = new byte[fileInfo.Length];
             try
             {
+                FileInfo fileInfo = new FileInfo(fileName);
+                byte[] filecontent = new byte[fileInfo.Length];
                 FileStream fileStream = File.OpenRead(fileName);
                 fileStream.Read(filecontent, 0, filecontent.Length);
                 fileStream.Close();
