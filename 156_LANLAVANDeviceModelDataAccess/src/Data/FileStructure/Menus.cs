@@ -161,6 +161,10 @@ namespace LANLAVAN.DeviceModel.DataAccess.Data.FileStructure
                         o.Append("\n");
                         for (int j = 0; j < menu.ElementRef.Length; ++j)
                         {
+                            if (menu.ElementRef[j] == null)
+                            {
+                                continue;
+                            }
                             o.Append("\t<ElementRef IdentifierRef=\"");
                             o.Append(menu.ElementRef[j].Identifier);
                             o.Append("\" />");
