@@ -15,10 +15,11 @@ namespace FieldDevices.Tests.Modules
     public class RecordingTransactionServer : ITransactionManagementServer
     {
         public List<int> OpenRequests = new List<int>();
+        public List<int> AbortRequests = new List<int>();
         public List<int> TransactionRequests = new List<int>();
         public TransactionRequestBase[] Transactions;
         public void OpenConnectionRequest(int requestId, int clientReference, string connectionName, OpenRequestParameters parameters) { OpenRequests.Add(requestId); }
-        public void AbortConnectionRequest(int requestId, ConnectionHandle handle, AbortRequestParameters parameters) { }
+        public void AbortConnectionRequest(int requestId, ConnectionHandle handle, AbortRequestParameters parameters) { AbortRequests.Add(requestId); }
         public void CloseConnectionRequest(int requestId, ConnectionHandle handle, CloseRequestParameters parameters) { }
         public void ProtectConnectionRequest(int requestId, ConnectionHandle handle) { }
         public void UnprotectConnectionRequest(int requestId, ConnectionHandle handle) { }
@@ -84,6 +85,26 @@ namespace FieldDevices.Tests.Modules
             Assert.Equal("first", client1.OpenHandle.ConnectionName);
             Assert.Equal("second", client2.OpenHandle.ConnectionName);
             Assert.Single(server.OpenRequests);
+        }
+
+        [Fact]
+        public void AfterAnAbortTheConnectionCanBeOpenedAgain()
+        {
+            var server = new RecordingTransactionServer();
+            var main = new CommunicationManagerMain(server, null, "CommunicationManager");
+            var client = new RecordingTransactionClient();
+            ICommunicationManagementServer queue = new CommunicationQueueManager(client, main, "Port1");
+            queue.RegisterRequest(1);
+            main.CommunicationEnabledNotification();
+            queue.OpenConnectionRequest(10, 1, "first", null);
+            new TransactionManagementClient().OpenConnectionResponse(server.OpenRequests[0], BrinoLinException.Success, new ConnectionHandle("COMMUNICATION.SERVER", 1), null);
+
+            queue.AbortConnectionRequest(11, client.OpenHandle, null);
+            new TransactionManagementClient().AbortConnectionResponse(Assert.Single(server.AbortRequests), BrinoLinException.Success, null);
+
+            // The manager is back in communication_enabled, so the next open goes to the protocol adapter again.
+            queue.OpenConnectionRequest(12, 1, "again", null);
+            Assert.Equal(2, server.OpenRequests.Count);
         }
     }
 }
