@@ -89,6 +89,18 @@ namespace FieldDevices.Tests.ExtensionDataTypes
             var value = new KFloat64Value(new KFloat64(0.1, 4));
             value.Serialize(e);
             BasicValueTests.Same(value, value.Deserialize(e));
+
+            // The XML form does not depend on the culture: a decimal comma neither changes the
+            // text nor loses the decimal places on the way back.
+            CultureInfo old = Thread.CurrentThread.CurrentCulture;
+            Thread.CurrentThread.CurrentCulture = new CultureInfo("de-DE");
+            try
+            {
+                var kfloat = new KFloat32Value(new KFloat32(12.34f, 3));
+                Assert.Equal("12.340", kfloat.ToXmlString());
+                BasicValueTests.Same(kfloat, kfloat.FromXmlString(kfloat.ToXmlString()));
+            }
+            finally { Thread.CurrentThread.CurrentCulture = old; }
         }
 
         [Fact]
