@@ -275,7 +275,8 @@ namespace PelnoLor.DataTypes.EC.Implementations
 		{
 			get
 			{
-				ICurve[] ret = _CurveArray;
+				ICurve[] ret = new ICurve[_Curves.Count];
+				_Curves.Values.CopyTo(ret, 0);
 				return ret;
 			}
 		}
@@ -292,7 +293,8 @@ namespace PelnoLor.DataTypes.EC.Implementations
 		{
 			get
 			{
-				IMarker[] ret = _MarkerArray;
+				IMarker[] ret = new IMarker[_Markers.Count];
+				_Markers.Values.CopyTo(ret, 0);
 				return ret;
 			}
 		}
