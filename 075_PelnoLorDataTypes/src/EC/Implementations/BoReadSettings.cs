@@ -266,8 +266,17 @@ namespace PelnoLor.DataTypes.EC.Implementations
 		/// </summary>
 		public override int GetHashCode()
 		{
-			// Reference-based hash code, so equal settings can hash differently.
-			return base.GetHashCode();
+			// Built from fields that Equals compares, so equal settings hash alike.
+			unchecked
+			{
+				int hash = _ReadRangeValid.GetHashCode();
+				hash = hash * 31 + (_XUnit == null ? 0 : _XUnit.GetHashCode());
+				hash = hash * 31 + (_Curves == null ? 0 : _Curves.Length);
+				hash = hash * 31 + _TankTraces.GetHashCode();
+				hash = hash * 31 + _TankTracePoints.GetHashCode();
+				hash = hash * 31 + _Uncompressed.GetHashCode();
+				return hash;
+			}
 		}
 	
 		/// <summary>
