@@ -332,6 +332,11 @@ namespace PelnoLor.CommAdapter.CDI.Decorators
                                     + commResult));
                     this.Execute(global::PelnoLor.CommAdapter.Base.Enumerations.SMCurveStateResult.Fail);
                 }
+                else
+                {
+                    Logger.WriteError(this, this.ResponseData, "BDT_PREP response data were invalid.");
+                    this.Execute(global::PelnoLor.CommAdapter.Base.Enumerations.SMCurveStateResult.Fail);
+                }
             }
         }
         
