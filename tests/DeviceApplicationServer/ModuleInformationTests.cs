@@ -2,6 +2,7 @@ using System;
 using System.Collections;
 using System.IO;
 using System.Text;
+using System.Threading.Tasks;
 using BrinoLin.Components.DeviceApplicationServer.LifetimeServer.PersistenceManagement;
 using BrinoLin.Components.DeviceApplicationServer.ModuleInformation;
 using BrinoLin.Components.DeviceApplicationServer.ModuleInformation.ReadConfigs;
@@ -114,6 +115,27 @@ namespace FieldDevices.Tests.DeviceApplicationServer
             Assert.Equal(8, format);
             var ex = Assert.ThrowsAny<Exception>(() => persistence.SetPersistentDataAnyFormat(Transfer("Unknown"), 0, 0));
             Assert.Contains("data for unknown module", ex.ToString());
+        }
+
+        [Fact]
+        public void RestoresEmptyModuleDataOfTheCurrentFormat()
+        {
+            string deviceApp = DeviceApp("<KnownModule Name='Main' IsHostModule='true'/>");
+            ModuleConf(Path.Combine(deviceApp, "AppMod.Main"), "Main");
+            CModuleInformation info = Read(deviceApp, deviceApp);
+            var persistence = new CPersistenceManagement();
+            persistence.PreInitSetRequiredParts(info);
+            // an empty data block is written as an empty CDATA section
+            byte[] data = Encoding.UTF8.GetBytes(
+                "<?xml version='1.0' encoding='utf-8'?><DeviceApplicationPersistency Version='1' SubVersion='1'><ApplicationModules>" +
+                "<ApplicationModule Name='Main' Encoding='none' OriginalSize='0' DataEncodingVersion='7' DataEncodingFormat='8'><![CDATA[]]></ApplicationModule>" +
+                "</ApplicationModules></DeviceApplicationPersistency>");
+
+            Assert.True(Task.Run(() => persistence.SetPersistentDataAnyFormat(data, 1, 1)).Wait(10000), "restore does not end");
+
+            int version, format;
+            Assert.Equal(new byte[0], info.GetPersistencyForModule("Main", out version, out format));
+            Assert.Equal(7, version);
         }
 
         private static byte[] Transfer(string moduleName)
