@@ -669,10 +669,10 @@ namespace ZenbeFen.Frameworks.GenericUI.Data.EddDataTypes
 
 		    if (negative)
 		    {
-			    _frac = -_frac;
-			    _sec = -_sec;
-			    _min = -_min;
-			    _hour = -_hour;
+			    _frac = -Math.Abs(_frac);
+			    _sec = -Math.Abs(_sec);
+			    _min = -Math.Abs(_min);
+			    _hour = -Math.Abs(_hour);
 		    }
         }
 
@@ -1264,7 +1264,7 @@ namespace ZenbeFen.Frameworks.GenericUI.Data.EddDataTypes
 
             // Do not interprete negative time.
             pos = datetime.IndexOf('-');
-            if (pos >= 0)
+            if (pos >= 0 && shortDateFormat.IndexOf('-') < 0)
             {
                 bGood = false;
             }
@@ -1338,6 +1338,10 @@ namespace ZenbeFen.Frameworks.GenericUI.Data.EddDataTypes
                                         bGood = false;
                                     }
                                 }
+                            }
+                            else
+                            {	// Invalid format.
+                                bGood = false;
                             }
                         }
                     }
@@ -1417,7 +1421,7 @@ namespace ZenbeFen.Frameworks.GenericUI.Data.EddDataTypes
 
                     // Caps input length before it reaches the regexes built from the format and
                     // designators.
-                    if (sTime.Length > _ciMaxParseLength)
+                    if (sTime.Length > _ciMaxParseLength || sTime.IndexOf('-') >= 0)
                     {
                         bGood = false;
                     }
