@@ -66,7 +66,7 @@ namespace ZenbeFen.Frameworks.GenericUI.Data.EddEntities.Properties
 
 		public override Type GetExpectedObserverType()
 		{
-			return typeof(IEddHelpLinkObserver);
+			return typeof(IEddValidationRegExObserver);
 		}
 
 
