@@ -35,6 +35,12 @@ namespace PelnoLor.HistoROM.BO.Diagnose.Ports
             // The cast requires that the main port's business logic is a DiagnoseBusinessLogic,
             // which InfrastructureEstablished creates. If this runs before that, the null check
             // below stops it.
+            if (MainPort == null)
+            {
+                this.FinalizeState(-1);
+                return;
+            }
+
             DiagnoseBusinessLogic diagnoseBusinessLogic = (DiagnoseBusinessLogic)((HistoROMMainPort)MainPort).BusinessLogic;
             global::BrinoLin.Infrastructure.DesignByContract.DbC.RequireParameterNotNull(this, diagnoseBusinessLogic);
 
