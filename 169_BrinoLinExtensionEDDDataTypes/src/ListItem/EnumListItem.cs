@@ -231,7 +231,10 @@ namespace BrinoLin.Extension.EDDDataTypes.ListItem
         {
             // Description, help and icon are each cloned, so the copy shares none of these objects
             // with the source.
-            return new EnumListItem(GlobalPosition, Validity, Value, Description.Clone() as LocalizedString, Help.Clone() as LocalizedString, Icon.Clone() as LocalizedImage);
+            return new EnumListItem(GlobalPosition, Validity, Value,
+                (Description != null) ? Description.Clone() as LocalizedString : null,
+                (Help != null) ? Help.Clone() as LocalizedString : null,
+                (Icon != null) ? Icon.Clone() as LocalizedImage : null);
         }
 
         #endregion IBrinoLinValue members
