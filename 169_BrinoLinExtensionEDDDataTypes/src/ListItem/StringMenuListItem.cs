@@ -204,7 +204,7 @@ namespace BrinoLin.Extension.EDDDataTypes.ListItem
             // The visibility list passed back is already normalized. NormalizeReferences leaves
             // entries that already start with "$." and end with ".Base" unchanged, so the copy
             // holds the same strings. Font and icon are passed as is.
-            return new StringMenuListItem(this.GlobalPosition, this.Text.Clone() as LocalizedString, this.Font,
+            return new StringMenuListItem(this.GlobalPosition, (this.Text != null) ? this.Text.Clone() as LocalizedString : null, this.Font,
                 this.Validity, this.ParameterSelectedForVisibility, this.FileName, this.MenuItemIcon);
         }
         #endregion ICloneable implementation
