@@ -1019,7 +1019,7 @@ namespace BrinoLin.Extension.EDDDataTypes.Structure
                     return returnValue;
                 if (!string.Equals(FileName, stringItem.FileName))
                     return returnValue;
-                if (Font != null && stringItem.Font == null)
+                if ((Font == null) != (stringItem.Font == null))
                     return returnValue;
                 if (Font != null)
                 {
@@ -1037,7 +1037,7 @@ namespace BrinoLin.Extension.EDDDataTypes.Structure
                         return returnValue;
 
                 }
-                if (Icon != null && stringItem.Icon == null)
+                if ((Icon == null) != (stringItem.Icon == null))
                     return returnValue;
                 if (Icon != null)
                 {
