@@ -102,8 +102,10 @@ namespace BrinoLin.Extension.EDDDataTypes.Structure
 
       BrinoLinValue x = this.Value;
 
-      // This assumes Value is an EDDChartValue; any other value, or null, throws here.
-      result.Append((x as EDDChartValue).ToJson());
+      // JSON is only appended when Value is an EDDChartValue; otherwise it is left empty.
+      EDDChartValue chartValue = x as EDDChartValue;
+      if (chartValue != null)
+        result.Append(chartValue.ToJson());
 
 			// The plain value text is appended directly after the JSON with no separator.
 			result.Append(Value);
