@@ -83,12 +83,12 @@ namespace PelnoLor.BaseLib.GBO.Diagram.View
 			// The line equation is applied in curve coordinates, so the echo border is converted
 			// to curve space first and the resulting level back to world space.
 			float leftBorderLevel = leftBorderCurve * tankTrace.Slope + tankTrace.Offset; 
-			leftBorder = new PointF ( echoRange.Lower, ViewModel.ScaleManager.EchoPosCurveToWorld(leftBorderLevel)); 
+			leftBorder = new PointF ( echoRange.Lower, ViewModel.ScaleManager.LevelPosCurveToWorld(leftBorderLevel)); 
 
 			// right
 			float rightBorderCurve = this.ViewModel.ScaleManager.EchoPosWorldToCurve (echoRange.Upper);
 			float rightBorderLevel = rightBorderCurve * tankTrace.Slope + tankTrace.Offset; 
-			rightBorder = new PointF ( echoRange.Upper, ViewModel.ScaleManager.EchoPosCurveToWorld(rightBorderLevel)); 
+			rightBorder = new PointF ( echoRange.Upper, ViewModel.ScaleManager.LevelPosCurveToWorld(rightBorderLevel)); 
 
 		}
 
