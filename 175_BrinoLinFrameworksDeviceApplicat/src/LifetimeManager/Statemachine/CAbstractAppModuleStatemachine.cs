@@ -465,8 +465,14 @@ namespace BrinoLin.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBu
             if (RecursionLevel == 0)
             {
                 RecursionLevel++;
-                ok = base.Execute();
-                RecursionLevel--;
+                try
+                {
+                    ok = base.Execute();
+                }
+                finally
+                {
+                    RecursionLevel--;
+                }
                 // Execute returns false when the current state, and every state enclosing it, has
                 // no transition for the event. The module is then moved to the error state, and
                 // the caller gets an ApplicationModuleException instead of Success.
@@ -478,9 +484,17 @@ namespace BrinoLin.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBu
                     // state nested in expected, including released, through superstate lookup. It
                     // does not fire from error itself, because error is not nested in expected.
                     base.Send(EventId.SetErrorState, new object[] { });//goto error
-                    // This Execute runs while RecursionLevel is already back at 0. Any event
+                    // This Execute runs with RecursionLevel raised again. Any event
                     // queued by ActionFatalErrorNotification is processed here as well.
-                    ok = base.Execute();//execute error transition 
+                    RecursionLevel++;
+                    try
+                    {
+                        ok = base.Execute();//execute error transition 
+                    }
+                    finally
+                    {
+                        RecursionLevel--;
+                    }
                     DbC.Assert(this, ok, "impossible to set error state");
                 }
             }
