@@ -154,6 +154,7 @@ namespace BrinoLin.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBu
 
 			microcryFrameworkClient = (IModuleLifetimeClient)ModuleServiceProxy.GetTransparentProxy(microcryFrameworkClient.GetType(), microcryFrameworkClient as MarshalByRefObject);
 			
+			_ModuleInitClient = microcryFrameworkClient;
 			BrinoLinException result;
 			try
 			{
