@@ -170,7 +170,7 @@ namespace BrinoLin.Services.Application.DataAccess.DataAccessService.Proxy
             while (count-- > 0) reference[count].SetAccessModeRequest(asyncRequests[count], accessMode);
             // Suspends until the child sequence finishes; its result is the collection of all
             // back-end answers that FilterCode reads.
-            context.Yield();
+            context.Yield(asyncRequests);
             if (!context.WaitForResponse()) return;
 
             client.SetAccessModeResponse(requestId, FilterCode(reference.Length, context.ExecutionResult));
