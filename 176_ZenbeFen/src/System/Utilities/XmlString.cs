@@ -111,7 +111,7 @@ namespace System.Utilities
             uint i = 0;
             // Each reader takes the alias at the same index, so alias needs at least as many items
             // as schemas.
-            foreach (XmlTextReader xmlReader in schemas)
+            foreach (XmlReader xmlReader in schemas)
             {
                 c.Add(alias[i++], xmlReader);
             }
@@ -135,10 +135,11 @@ namespace System.Utilities
         public XmlString Validate(ValidationType type, string[] alias, string[] schemaURLs)
         {
             XmlTextReader[] schemas = new XmlTextReader[schemaURLs.Length];
+            string[] used = new string[schemaURLs.Length];
             uint i = 0;
-            // A missing file is skipped but the array keeps its length, so trailing entries stay
-            // null and aliases shift onto the wrong schemas; a null entry then fails the cast loop
-            // in the next overload.
+            uint j = 0;
+            // A missing file is skipped together with its alias, and both arrays are trimmed to
+            // the schemas that were found.
             foreach (string url in schemaURLs)
             {
                 // get the underlying code of schemas
@@ -150,11 +151,15 @@ namespace System.Utilities
                     schema.ProhibitDtd = true;
                     schema.WhitespaceHandling = WhitespaceHandling.Significant;
                     schema.Normalization = true;
+                    used[i] = alias[j];
                     schemas[i++] = schema;
                 }
+                j++;
             }
 
-            return this.Validate(type, alias, schemas);
+            Array.Resize(ref schemas, (int)i);
+            Array.Resize(ref used, (int)i);
+            return this.Validate(type, used, schemas);
         }
     }
 }
