@@ -63,6 +63,7 @@ namespace System.Utilities
         public bool MoveToSubElement(string name)
         {
             string z = this.Name;
+            if (this.IsEmptyElement) return false;
             // Counts open elements named like the starting one, so a nested element of the same
             // name does not end the subtree early.
             UInt32 open = 1;
