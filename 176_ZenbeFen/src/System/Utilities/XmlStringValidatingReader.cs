@@ -27,9 +27,8 @@ namespace System.Utilities
 
         private void OnValidationEvent(object sender, ValidationEventArgs e)
         {
-            // The sender is the key, so a second event from the same sender throws on a duplicate
-            // key.
-            this.Errors.Add(sender, e);
+            // Each event is keyed by its arrival order, so every validation event is recorded.
+            this.Errors.Add(this.Errors.Count, e);
         }
     }
 }
