@@ -86,7 +86,7 @@ namespace System.Utilities
                 frag += " " + z.Key.ToString() + "=\"" + this.Escape(z.Value.ToString()) + "\"";
             }
 
-            // A null value gives "<name />"; an empty string gives an element with spaces around
+            // A null value gives "<name />"; an empty string gives an element with
             // empty text.
             if (this.Value == null)
             {
@@ -96,7 +96,7 @@ namespace System.Utilities
             else
             {
                 // sub value
-                frag += " >" + this.Escape(this.Value) + " </" + this.Name + ">";
+                frag += " >" + this.Escape(this.Value) + "</" + this.Name + ">";
             }
 
             return frag;
