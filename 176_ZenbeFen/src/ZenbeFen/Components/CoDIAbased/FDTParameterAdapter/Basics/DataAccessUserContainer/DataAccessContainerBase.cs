@@ -109,8 +109,7 @@ namespace ZenbeFen.Components.CoDIAbased.FDTParameterAdapter.Basics.DataAccessUs
             }
         }
         /// <summary>
-        /// With a prefix, names are prefixed here and again in InitializeHashOfAll, so a prefix
-        /// "P." turns "X" into "P.P.X".
+        /// With a prefix, names are prefixed here only once, so a prefix "P." turns "X" into "P.X".
         /// </summary>
         public static DataAccessContainerBase CreateContainer(DataAccessMemberBase[] members, string commonReferencePrefix = null)
         {
@@ -122,7 +121,7 @@ namespace ZenbeFen.Components.CoDIAbased.FDTParameterAdapter.Basics.DataAccessUs
                 }
             }
 
-            return new DataAccessContainerBase(members, commonReferencePrefix);
+            return new DataAccessContainerBase(members, null);
         }
 
         #region Enumerator usage, to be able to use the class in a compact way
@@ -153,8 +152,8 @@ namespace ZenbeFen.Components.CoDIAbased.FDTParameterAdapter.Basics.DataAccessUs
 
         public DataAccessService.WriteRequestData[] GetWriteRequestData()
         {
-            // Reads hashOfAll directly, so the table must already be built by an earlier Count,
-            // Members, indexer or InitializeContainer call; otherwise it is null here.
+            // Builds the table first if no earlier call has done so, then reads hashOfAll directly.
+            InitializeHashOfAllFromProperties();
             DataAccessService.WriteRequestData[] writeRequestData = GetWriteRequestData(new List<DataAccessMemberBase>(hashOfAll.Values).ToArray());
             return writeRequestData;
         }
@@ -341,7 +340,7 @@ namespace ZenbeFen.Components.CoDIAbased.FDTParameterAdapter.Basics.DataAccessUs
                 // writing initialization code:
                 ex = BrinoLinException.Success;
 
-                // Relies on hashOfAll already being built; see GetWriteRequestData.
+                // GetWriteRequestData builds hashOfAll if needed.
                 dataReferences = GetWriteRequestData();
                 daServer.WriteDataObjectsRequest(context.RequestIdentifier, dataReferences);
 
