@@ -44,17 +44,23 @@ namespace ZenbeFen.Components.CoDIAbased.FDTParameterAdapter.Basics
         protected object Deserialize(String xmltelegram, String schemaDir)
         {
             // Schemas are found relative to the current directory. It is switched for the call and
-            // then restored. This is process-wide state, and an exception skips the restore of
-            // both the directory and the flag.
+            // then restored. This is process-wide state, and both the directory and the flag are
+            // restored even when an exception is thrown.
             String currentDir = Directory.GetCurrentDirectory();
             bool bOldDoValidate = this.doValidate;
             Directory.SetCurrentDirectory(schemaDir);
-            // Validation is forced on for this call only, then the previous setting is put back.
-            this.doValidate = true;
-            object obj = this.Deserialize(xmltelegram);
-            this.doValidate = bOldDoValidate;
-            Directory.SetCurrentDirectory(currentDir);
-            return obj;
+            try
+            {
+                // Validation is forced on for this call only, then the previous setting is put back.
+                this.doValidate = true;
+                object obj = this.Deserialize(xmltelegram);
+                return obj;
+            }
+            finally
+            {
+                this.doValidate = bOldDoValidate;
+                Directory.SetCurrentDirectory(currentDir);
+            }
         }
         protected object Deserialize(String xmltelegram)
         {
