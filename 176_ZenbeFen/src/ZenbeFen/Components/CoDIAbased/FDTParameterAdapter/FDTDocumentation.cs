@@ -347,8 +347,8 @@ namespace ZenbeFen.Components.CoDIAbased.FDTParameterAdapter
                     }
 
                     // After a failed validity read that did not abort, ValFlags is still unset, so
-                    // this check depends on its earlier state.
-                    printable = att.IsPrintable;
+                    // the parameter is treated as not printable and keeps its error Doc.
+                    printable = (att.ValFlags != null) && att.IsPrintable;
                         if (printable)
                     {
                         ArrayList               variable;
@@ -453,7 +453,10 @@ namespace ZenbeFen.Components.CoDIAbased.FDTParameterAdapter
                     }
                     else
                     {
-                        att.Doc = null;
+                        if (att.ValFlags != null)
+                        {
+                            att.Doc = null;
+                        }
                     }
 
                         // Progress is reported for every parameter, whether it was documented,
@@ -641,9 +644,8 @@ namespace ZenbeFen.Components.CoDIAbased.FDTParameterAdapter
                             {
                                 item = list[index] as MenuListItem;
 
-                                // Here the list's own per-item validity is also applied. In the
-                                // assembly loop below only Check is applied, so the two filters
-                                // can differ.
+                                // Here the list's own per-item validity is also applied. The
+                                // assembly loop below applies the same two filters.
                                 printable = list.IsPrintable(index) && Check(item);
                                 if (printable)
                                 {
@@ -705,12 +707,12 @@ namespace ZenbeFen.Components.CoDIAbased.FDTParameterAdapter
                         if (printable2)
                         {
                             menu_params = new ArrayList();
-                            // Every child that passes Check advances the matching enumerator. This
-                            // keeps the position only as long as the same children were collected
-                            // during the scan.
-                            foreach(MenuListItem menulistitem in list)
+                            // Every child that passes the same filters as the scan advances the
+                            // matching enumerator, so the position stays in step with the scan.
+                            for(index = 0; index < list.Count; index++)
                             {
-                                printable = Check(menulistitem);
+                                MenuListItem menulistitem = list[index] as MenuListItem;
+                                printable = list.IsPrintable(index) && Check(menulistitem);
                                 if (printable)
                                 {
                                     ismenu2 = (menulistitem is MenuMenuListItem);
