@@ -661,7 +661,7 @@ namespace ZenbeFen.Components.CoDIAbased.FDTParameterAdapter.ProvidedService.Pro
 
 					bool known = false;
 					// Only logical class, instance and attribute segments are kept, and each one
-					// uses just the first byte of its value. If none of them is found, the
+					// uses the whole value of its segment. If none of them is found, the
 					// CIPObjectAddress element is left out.
 					for (int i2 = 0; i2 < param.EPath.Members.Length; ++i2)
 					{
@@ -671,17 +671,17 @@ namespace ZenbeFen.Components.CoDIAbased.FDTParameterAdapter.ProvidedService.Pro
 						{
 							if (logSegment.LogicalSegmentType == LogicalSegment.ELogicalSegmentType.ClassID)
 							{
-								cipObjectId.Attributes.Add("classId", logSegment.Value[0]);
+								cipObjectId.Attributes.Add("classId", GetLogicalSegmentValue(logSegment.LogicalFormat, logSegment.Value));
 								known = true;
 							}
 							else if (logSegment.LogicalSegmentType == LogicalSegment.ELogicalSegmentType.InstanceID)
 							{
-								cipObjectId.Attributes.Add("instanceId", logSegment.Value[0]);
+								cipObjectId.Attributes.Add("instanceId", GetLogicalSegmentValue(logSegment.LogicalFormat, logSegment.Value));
 								known = true;
 							}
 							else if (logSegment.LogicalSegmentType == LogicalSegment.ELogicalSegmentType.AttributeID)
 							{
-								cipObjectId.Attributes.Add("attributeId", logSegment.Value[0]);
+								cipObjectId.Attributes.Add("attributeId", GetLogicalSegmentValue(logSegment.LogicalFormat, logSegment.Value));
 								known = true;
 							}
 						}
@@ -1909,7 +1909,7 @@ namespace ZenbeFen.Components.CoDIAbased.FDTParameterAdapter.ProvidedService.Pro
 					break;
 				
 				case LogicalSegment.ELogicalFormat.Val16:
-					result = System.BitConverter.ToUInt32(value, 0);
+					result = System.BitConverter.ToUInt16(value, 0);
 					break;
 				
 				case LogicalSegment.ELogicalFormat.Val32:
