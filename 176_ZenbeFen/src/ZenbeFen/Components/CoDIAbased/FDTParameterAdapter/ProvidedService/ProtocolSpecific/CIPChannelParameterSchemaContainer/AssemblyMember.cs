@@ -23,7 +23,7 @@ namespace ZenbeFen.Components.CoDIAbased.FDTParameterAdapter.ProvidedService.Pro
             MemberPosition = memberPosition;
             MemberSize = memberSize;
 
-            // The payload constructors do not set Selector, so it stays at its default,
+            // This constructor does not set Selector, so it stays at its default,
             // AssemblyMemberReference, until OneField is assigned.
             oneField = assemblyMemberReference;
         }
@@ -34,6 +34,7 @@ namespace ZenbeFen.Components.CoDIAbased.FDTParameterAdapter.ProvidedService.Pro
             MemberSize = memberSize;
 
             oneField = channelReference;
+            Selector = FieldKindSelector.ChannelReference;
         }
 
         public AssemblyMember(uint memberPosition, uint memberSize, CIPObjectAddress cipObjectAddress)
@@ -42,6 +43,7 @@ namespace ZenbeFen.Components.CoDIAbased.FDTParameterAdapter.ProvidedService.Pro
             MemberSize = memberSize;
 
             oneField = cipObjectAddress;
+            Selector = FieldKindSelector.CIPObjectAddress;
         }
         public AssemblyMember(uint memberPosition, uint memberSize, Constant constant)
         {
@@ -49,6 +51,7 @@ namespace ZenbeFen.Components.CoDIAbased.FDTParameterAdapter.ProvidedService.Pro
             MemberSize = memberSize;
 
             oneField = constant;
+            Selector = FieldKindSelector.Constant;
         }
 
         #region XML Schema relevant things
