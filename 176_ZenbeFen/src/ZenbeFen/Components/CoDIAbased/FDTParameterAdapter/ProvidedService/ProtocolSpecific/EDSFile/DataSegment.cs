@@ -67,7 +67,7 @@ namespace ZenbeFen.Components.CoDIAbased.FDTParameterAdapter.ProvidedService.Pro
 
             // For a simple segment the size byte counts 16-bit words; size 3 gives 6 value bytes
             // and a length of 8.
-            if (segType == 1)
+            if (segType == 0)
             {
                 valueLength = valueType * 2;
                 length += valueLength;
