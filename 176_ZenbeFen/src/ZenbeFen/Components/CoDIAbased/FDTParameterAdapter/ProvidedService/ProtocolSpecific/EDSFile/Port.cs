@@ -72,13 +72,13 @@ namespace ZenbeFen.Components.CoDIAbased.FDTParameterAdapter.ProvidedService.Pro
             // length of this segment 
             int length;
             // Without the 0x10 flag the segment is always two bytes long, and the address is the
-            // header byte itself.
+            // byte following the header.
             if ((data[startaddress] & 0x10) == 0)
             {
                 // Without the flag the size works out to 1 and is not used afterwards.
                 int sizeOfPortSegment = (data[startaddress] & 0x10) == 0 ? 1 : (int)data[startaddress + 1];
 
-                portAddress = new byte[] { data[startaddress] };
+                portAddress = new byte[] { data[startaddress + 1] };
                 length = 2;
                 // no extended port segment
                 portOptionalExtendedPort = new byte[] { };
