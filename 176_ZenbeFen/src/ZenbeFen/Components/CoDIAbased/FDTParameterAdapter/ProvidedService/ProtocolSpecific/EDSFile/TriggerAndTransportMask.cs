@@ -64,10 +64,9 @@ namespace ZenbeFen.Components.CoDIAbased.FDTParameterAdapter.ProvidedService.Pro
             server = (this.value & 0x80000000) == 0 ? 0 : 1;
             listenOnly = ((this.value & 0x01000000) == 0 ? 0 : 1) == 0 ? false : true;
             inputOnly = ((this.value & 0x02000000) == 0 ? 0 : 1) == 0 ? false : true;
-            // The mask covers two bits, so ExclusiveOwner is true whenever either the listen-only
-            // or the input-only bit is set, for example 0x01000000 gives true.
-            exclusiveOwner = ((this.value & 0x03000000) == 0 ? 0 : 1) == 0 ? false : true;
-            redundantOwner = ((this.value & 0x04000000) == 0 ? 0 : 1) == 0 ? false : true;
+            // ExclusiveOwner and RedundantOwner use their own bits, so 0x04000000 gives ExclusiveOwner.
+            exclusiveOwner = ((this.value & 0x04000000) == 0 ? 0 : 1) == 0 ? false : true;
+            redundantOwner = ((this.value & 0x08000000) == 0 ? 0 : 1) == 0 ? false : true;
         }
 
         #region public members
