@@ -49,11 +49,9 @@ namespace ZenbeFen.Components.CoDIAbased.FDTParameterAdapter.ProvidedService.Pro
         public Boolean ReadAccess { get; set; }
 
         /// <summary>
-        /// With DefaultValue "1", readAccess is left out when true, and a missing attribute leaves
-        /// the bool at false. Round-tripping a readable element without the attribute therefore
-        /// does not restore it.
+        /// readAccess is always written, so a readable element keeps its flag on a round-trip.
         /// </summary>
-        [XmlAttribute("readAccess", Namespace = "x-schema:FDTDataTypesSchema.xml"), DefaultValue("1")]
+        [XmlAttribute("readAccess", Namespace = "x-schema:FDTDataTypesSchema.xml")]
         public String ReadAccessSerialize
         {
             get { return (this.ReadAccess) ? "1" : "0"; }
