@@ -1365,9 +1365,8 @@ namespace ZenbeFen.Components.CoDIAbased.FDTParameterAdapter.ProvidedService.Pro
 
                     // values refers to the same object as the field, not a copy.
                     values = bmcpValues;
-                    // Decoding writes into the shared bmcpValues object; MaxDiagDataLen and slot
-                    // data must already be in place, because derived fields are only compared with
-                    // it.
+                    // Decoding writes into the shared bmcpValues object; derived fields are only
+                    // compared with it, and the config data only once the slot observers exist.
                     DecomposeBMCP(bmcpData, values, channelSlotValues);
 
                     err = BrinoLinException.Success;
@@ -1880,6 +1879,8 @@ namespace ZenbeFen.Components.CoDIAbased.FDTParameterAdapter.ProvidedService.Pro
         // config data are computed, received changes are only reported
         void DecomposeCfgData(byte[] newCfgData, ChannelSlotValues channelSlotValues)
         {
+            if (channelSlotValues == null)
+                return;
             byte[] cfgData = ComposeCfgData(channelSlotValues);
             bool hasChanged = ! ArrayContentEqual(newCfgData, cfgData);
             if (hasChanged)
