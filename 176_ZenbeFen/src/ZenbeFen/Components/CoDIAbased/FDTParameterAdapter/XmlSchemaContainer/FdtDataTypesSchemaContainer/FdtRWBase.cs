@@ -19,7 +19,6 @@ namespace ZenbeFen.Components.CoDIAbased.FDTParameterAdapter.XmlSchemaContainer.
         [XmlIgnore]
         public Boolean ReadAccessVisible { get; set; }
 
-        [DefaultValue("1")]
         [XmlAttribute(
             "readAccess", 
             Namespace = SchemaNames.Fdt)]
