@@ -191,8 +191,15 @@ namespace BrinoLin.Frameworks.FuncMngrConfigParser {
                             case CompareType.F32:
                             case CompareType.F64:
                                 // Float constants are not checked by Validate, so a malformed
-                                // number throws from Convert here.
-                                this.constantOfTypeFloat64 = System.Convert.ToDouble(this.constantRaw);
+                                // number is reported here as a validation error.
+                                this.isValid = double.TryParse(this.constantRaw, out this.constantOfTypeFloat64);
+                                if (!this.isValid) {
+                                    error =
+                                        string.Format(
+                                            "Constant \"{0}\" and type of constant \"{1}\" does not match to each other. Check attributes \"{2}.{3}.{4}\" and \"{2}.{3}.{5}\"\n",
+                                            originalConstant, originalTypeOfConstant, Prefix, Id, Condition.Attributes.Constant,
+                                            Condition.Attributes.ConstantType);
+                                }
                                 break;
 
                             default:
