@@ -116,6 +116,7 @@ namespace BrinoLin.Frameworks.FuncMngrConfigParser
             enumerator.RegisterModification();
             foreach (string buf in errors)
             {
+                enumerator.RegisterModification();
                 this.entries.Add(buf);
             }
             return this.entries.Count;
