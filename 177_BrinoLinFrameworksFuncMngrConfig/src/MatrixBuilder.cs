@@ -128,7 +128,7 @@ namespace BrinoLin.Frameworks.FuncMngrConfigParser
 					}
 					case MatrixEntry.KindId.ConditionRef:
 					{
-						if (!me.IsIgnore && consumers.ContainsKey(me.ColumnId))
+						if (!me.IsIgnore && providers.ContainsKey(me.ColumnId))
 						{
 							errors.Append("Duplicated entry {0} found, check attribute \"{1}\"", me.ColumnId, me.RawName);
 						}
@@ -213,7 +213,6 @@ namespace BrinoLin.Frameworks.FuncMngrConfigParser
 			// build array of entries that should be pass to scanner
 			
 			// increment supplement errors with local errors
-			errorHolder = new ErrorsHolder();
 			// Keys are sorted, so all entries with the prefix are contiguous, and the scan stops
 			// at the first key that no longer matches.
 			foreach (object o in moduleConfiguration.Keys )
