@@ -679,6 +679,7 @@ namespace UploadDownloadManagerGui
                 if (!worked)
                 {
                     Cursor.Current = Cursors.Default;
+                    _isSaveRestoreActive = false;
                     throw new DataAccessService.CannotWriteDataObjectException();
                 }
                 FunctionIdentifier function = new FunctionIdentifier("UDM_SaveFile");
@@ -690,6 +691,7 @@ namespace UploadDownloadManagerGui
                 bool ErrorOccurred = !context.ExecutionResult.IsSuccessful();
                 if (ErrorOccurred)
                 {
+                    _isSaveRestoreActive = false;
                     throw new FunctionExecutionService.CannotExecuteFunctionException();
                 }
                 
@@ -725,8 +727,8 @@ namespace UploadDownloadManagerGui
                 context.SequenceParameters[0] = dialog;
                 return;
             }
-            // Reached only when every step has completed. A throw in an earlier step leaves the
-            // flag set.
+            // Reached only when every step has completed; a failed write or invoke clears the
+            // flag before it throws.
             _isSaveRestoreActive = false;
 
             // Resumes a deactivation that was waiting at its step 2, then clears the marker so it
@@ -907,6 +909,7 @@ namespace UploadDownloadManagerGui
                 if (ErrorOccurred)
                 {
                     Cursor.Current = Cursors.Default;
+                    _isSaveRestoreActive = false;
                     throw new FunctionExecutionService.CannotExecuteFunctionException();
                 }
 
@@ -937,8 +940,8 @@ namespace UploadDownloadManagerGui
                 context.SequenceParameters[0] = dialog;
                 return;
             }
-            // Reached only when every step has completed. A throw in an earlier step leaves the
-            // flag set.
+            // Reached only when every step has completed; a failed invoke clears the flag before it
+            // throws.
             _isSaveRestoreActive = false;
 
             bool isactive = _waitingForDeactivation != CoRoutine.UndefinedRequestIdentifier;
