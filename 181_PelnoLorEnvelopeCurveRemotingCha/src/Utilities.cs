@@ -28,10 +28,10 @@ namespace PelnoLor.EnvelopeCurve.Remoting.Channels.InteropChannel
 		public static void copyStream(Stream input, Stream output)
 		{
 			// get the size of the input stream
-			long streamSize = input.Length + 1;
+			long streamSize = input.CanSeek ? input.Length + 1 : STREAM_BUFF_SIZE;
 
-			// check if something has gone wrong
-			if(streamSize <= 0)
+			// check if something has gone wrong or the stream is too large for one buffer
+			if(streamSize <= 0 || streamSize > STREAM_BUFF_SIZE)
 				streamSize = STREAM_BUFF_SIZE;
 
 			// allocate memory for buffer
