@@ -120,7 +120,7 @@ namespace ZenbeFen.Frameworks.GenericUI.Presentation.DxControls.Controls
 		{
 			// View info is recalculated for the current bounds first, so the base sizes pages from
 			// header geometry that is up to date.
-			ViewInfo.CalcViewInfo(Bounds, null);
+			ViewInfo.CalcViewInfo(ClientRectangle, null);
 			base.UpdatePageSize();
 		}
 
