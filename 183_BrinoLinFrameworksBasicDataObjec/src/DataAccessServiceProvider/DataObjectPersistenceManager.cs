@@ -139,10 +139,16 @@ namespace BrinoLin.Frameworks.BasicDataObjects.DataAccessServiceProvider
             // Makes TreeEvent ignore changes made while loading, so they do not set the dirty
             // flag.
             _transactionInProgress = true;
+            try
+            {
 			PersistenceLoader pl = new PersistenceLoader(_tree);
 			pl.Load(doc.DocumentElement);
+            }
+            finally
+            {
             _transactionInProgress = false;
 			_tree.EndTransaction();
+            }
 
             // After a load the tree counts as non-default, even if the loaded values equal the
             // defaults.
@@ -226,7 +232,11 @@ namespace BrinoLin.Frameworks.BasicDataObjects.DataAccessServiceProvider
 
 		private void Dispose(bool disposing)
 		{
-			// Only marks the object disposed; later calls fail their contract.
+			// Marks the object disposed and stops listening to the tree; later calls fail their contract.
+			if (!_disposed)
+			{
+				_tree.TreeElementEvent -= new DataObjectTreeElementEventDelegate(TreeEvent);
+			}
 			_disposed = true;
 		}
 
