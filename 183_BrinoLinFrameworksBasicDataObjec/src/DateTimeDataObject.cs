@@ -18,6 +18,7 @@ namespace BrinoLin.Frameworks.BasicDataObjects
 		public DateTimeDataObject(DateTime value)
 		{
 			_value = new DateTimeValue(value);
+			DefaultValue = new DateTimeValue();
 		}
 
         /// <summary>
@@ -26,6 +27,7 @@ namespace BrinoLin.Frameworks.BasicDataObjects
         public DateTimeDataObject(string value)
 		{
 			_value = new DateTimeValue(value);
+			DefaultValue = new DateTimeValue();
 		}
 
 		#region IDateTimeDataObject Members
