@@ -136,6 +136,7 @@ namespace BrinoLin.Frameworks.BasicDataObjects.Framework
 			if (_dataObjects == linkedListItem)
 			{
 				_dataObjects = linkedListItem.Next; 
+				linkedListItem.Next = null; 
 				return; 
 			}
 
@@ -153,7 +154,8 @@ namespace BrinoLin.Frameworks.BasicDataObjects.Framework
 				//here goes the removal of the irfirst item
 				ILinkedList failsafe = rover.Next.Next; 
 				// This splices rover.Next out by linking rover to the element after it. The
-				// removed object's own Next is left unchanged.
+				// removed object's own Next is cleared.
+				linkedListItem.Next = null; 
 				rover.Next = null; 
 				rover.Next = failsafe;
 				return; 
