@@ -37,6 +37,7 @@ namespace BrinoLin.Frameworks.BasicDataObjects.Framework
 				SyncSubscriberList subscribers = _usingSubscribers; 
 				
 				SyncSubscriberList oldSubscribers = _usingSubscribers; 
+				bool wasReadOnly = _usingSubscribers.ReadOnly; 
 				_usingSubscribers.ReadOnly = true; 
 				
 				foreach(ISyncSubscriber subscriber in subscribers)
@@ -49,10 +50,10 @@ namespace BrinoLin.Frameworks.BasicDataObjects.Framework
 				//Don't wanted to read only the wrong list here. 
 				if (_usingSubscribers == oldSubscribers)
 				{
-					// The marker is cleared only if the field still holds the list that was
+					// The marker is restored only if the field still holds the list that was
 					// enumerated. A replaced list stays marked and this publisher no longer uses
 					// it.
-					_usingSubscribers.ReadOnly = false; 
+					_usingSubscribers.ReadOnly = wasReadOnly; 
 				}			
 			}
 
@@ -61,6 +62,7 @@ namespace BrinoLin.Frameworks.BasicDataObjects.Framework
 				SyncSubscriberList subscribers = _listeningSubscribers; 
 
 				SyncSubscriberList oldSubscribers = _listeningSubscribers; 
+				bool wasReadOnly = _listeningSubscribers.ReadOnly; 
 				_listeningSubscribers.ReadOnly = true; 
 				
 				foreach(ISyncSubscriber subscriber in subscribers)
@@ -73,7 +75,7 @@ namespace BrinoLin.Frameworks.BasicDataObjects.Framework
 				//Don't want to read only the wrong list here. 
 				if (_listeningSubscribers == oldSubscribers)
 				{
-					_listeningSubscribers.ReadOnly = false; 
+					_listeningSubscribers.ReadOnly = wasReadOnly; 
 				}			
 			}
 		}
