@@ -265,19 +265,19 @@ public class BaseDiagramControl : UserControl
 		if (e.IsRejected)
 			return false;
 
-		foreach (BaseScale scale in ranges.Keys)
+		foreach (BaseScale scale in new ArrayList(ranges.Keys))
 		{
 			ScaleRange newRange = (ScaleRange) rangesParam[scale.UniqueId];
 			ranges[scale] = newRange;
 		}
 
-		foreach (BaseScale scale in grids.Keys)
+		foreach (BaseScale scale in new ArrayList(grids.Keys))
 		{
 			ScaleGrid newGrid = (ScaleGrid) gridsParam[scale.UniqueId];
 			grids[scale] = newGrid;
 		}
 
-		foreach (BaseScale scale in units.Keys)
+		foreach (BaseScale scale in new ArrayList(units.Keys))
 		{
 			string newUnit = (string) unitsParam[scale.UniqueId];
 			units[scale] = newUnit;
@@ -593,9 +593,15 @@ public class BaseDiagramControl : UserControl
                 throw new ArgumentException("Invalid Y scale ID", yScaleId);
         }
 
-        // An empty id becomes the count plus one as text, for example "4" when three events exist.
+        // An empty id becomes the count plus one as text, for example "4" when three events exist,
+        // or the next higher number when that id is already taken.
         if (uniqueId.Length <= 0 )
-            uniqueId = (DeviceEventManager.DeviceEvents.Count+1).ToString();
+        {
+            int nextId = DeviceEventManager.DeviceEvents.Count+1;
+            while (DeviceEventManager.LookupEvent(nextId.ToString()) != null)
+                nextId++;
+            uniqueId = nextId.ToString();
+        }
 
         BaseDeviceEvent theEvent = new BaseDeviceEvent(uniqueId, Model, ScaleManager, xScale, yScale, aDeviceEvent);
         theEvent.OrderKey = orderKey;
