@@ -69,6 +69,9 @@ namespace PelnoLor.BaseLib.GBO.DiagramBase.Events
             // copied on the line above, so in that case the copy still reports no position.
             position = aSource.Position;
             coloredColor = aSource.ColoredColor;
+            borderColor = aSource.BorderColor;
+            _LegsVisible = aSource.AreLegsVisible;
+            _MarkVisible = aSource.IsMarkVisible;
             style = aSource.Style;
             active = aSource.active;
             orderKey = aSource.OrderKey;
