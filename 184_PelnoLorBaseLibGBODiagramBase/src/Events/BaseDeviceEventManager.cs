@@ -144,13 +144,16 @@ namespace PelnoLor.BaseLib.GBO.DiagramBase.Events
             if (!_DeviceEvents.ContainsValue(aEvent))
                 throw new ArgumentException("The given Event has not previously been added.", "event");
 
-            // The event is removed by its UniqueId. If it is CurrentDeviceEvent, it stays current.
+            // The event is removed by its UniqueId. If it is CurrentDeviceEvent, the current event is cleared first.
+            if (aEvent == currentDeviceEvent)
+                CurrentDeviceEvent = null;
             _DeviceEvents.Remove(aEvent.UniqueId);
             OnDeviceEventRemoved(aEvent);
         }
         virtual public void RemoveAllDeviceEvent()
         {
-            // No DeviceEventRemoved is raised here, and CurrentDeviceEvent is left unchanged.
+            // No DeviceEventRemoved is raised here, and CurrentDeviceEvent is cleared.
+            CurrentDeviceEvent = null;
             _DeviceEvents.Clear();
         }
         virtual protected void OnDeviceEventAdded(BaseDeviceEvent aEvent)
@@ -226,7 +229,7 @@ namespace PelnoLor.BaseLib.GBO.DiagramBase.Events
         /// the first eventObj in turn order after the current event, or the first event if the
         /// end of the cursor set has been reached.  'Current event' means
         /// 'CurrentDeviceEvent', if valid.  
-        /// The result of this call only depends on Cursor.OrderKey, not the position of the event.  
+        /// The result of this call only depends on Cursor.OrderKey and UniqueId, not the position of the event.  
         /// </summary>
         /// <param name="visibleOnly">'True' to consider visible cursors only.</param>
         /// <returns>
@@ -266,8 +269,8 @@ namespace PelnoLor.BaseLib.GBO.DiagramBase.Events
             BaseDeviceEvent bestEvent = null;   // Best result so far: Next event after the start one            
             // The search picks the smallest OrderKey that is not below aEvent's, excluding aEvent
             // itself. If there is none, it wraps to the smallest key overall. With keys 1, 3 and
-            // 5, starting at 3 gives 5 and starting at 5 gives 1. Another event with the same key
-            // as aEvent counts as next, and ties fall to enumeration order. If only aEvent is
+            // 5, starting at 3 gives 5 and starting at 5 gives 1. Events with the same key are
+            // ordered by UniqueId, so each tied event is visited in turn. If only aEvent is
             // eligible, it is returned; if no event is eligible, the result is null.
             foreach (BaseDeviceEvent eventObj in _DeviceEvents.Values) {
                 if (aVisibleOnly && !eventObj.IsVisible) {
@@ -277,13 +280,13 @@ namespace PelnoLor.BaseLib.GBO.DiagramBase.Events
                     //
                     if (firstEvent == null)
                         firstEvent = eventObj; 
-                    else if (eventObj.OrderKey < firstEvent.OrderKey) {
+                    else if (Precedes(eventObj, firstEvent)) {
                         // eventObj comes before current first one, so replace current first one
                         firstEvent = eventObj;
                     }
                     // Check whether the found eventObj is interesting at all for us
                     //
-                    if (eventObj == aEvent || eventObj.OrderKey < aEvent.OrderKey) {
+                    if (eventObj == aEvent || !Precedes(aEvent, eventObj)) {
                         // It's the eventObj we're searching outside of, so we don't care
                         continue;
                     }
@@ -292,7 +295,7 @@ namespace PelnoLor.BaseLib.GBO.DiagramBase.Events
                     //                    
                     if (bestEvent == null)
                         bestEvent = eventObj;
-                    else if (eventObj.OrderKey < bestEvent.OrderKey)
+                    else if (Precedes(eventObj, bestEvent))
                         bestEvent = eventObj; 
 
                 }
@@ -303,6 +306,12 @@ namespace PelnoLor.BaseLib.GBO.DiagramBase.Events
             // There's no eventObj particularily after the given one, so simply return the first 
             // eventObj overall
             return firstEvent;
+        }
+        private static bool Precedes(BaseDeviceEvent a, BaseDeviceEvent b)
+        {
+            if (a.OrderKey != b.OrderKey)
+                return a.OrderKey < b.OrderKey;
+            return string.CompareOrdinal(a.UniqueId.ToString(), b.UniqueId.ToString()) < 0;
         }
         #endregion
     }
