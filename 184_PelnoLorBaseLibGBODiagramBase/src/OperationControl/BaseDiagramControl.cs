@@ -505,7 +505,7 @@ namespace PelnoLor.BaseLib.GBO.DiagramBase.OperationControl
 			// values in the original hashtables with the new values inside the
 			// temporary hashtables that were used for validation
 
-			foreach (BaseScale bs in ranges.Keys)
+			foreach (BaseScale bs in new ArrayList(ranges.Keys))
 			{
 				// Back-fill each original scale key from the id-keyed copy, so any value a handler
 				// replaced reaches the scale manager, which reads these same tables after
@@ -515,13 +515,13 @@ namespace PelnoLor.BaseLib.GBO.DiagramBase.OperationControl
 				ranges[bs] = scaleRange;
 			}
 
-			foreach (BaseScale bs in grids.Keys)
+			foreach (BaseScale bs in new ArrayList(grids.Keys))
 			{
 				ScaleGrid scaleGrid = (ScaleGrid)htsGrids[bs.UniqueId];
 				grids[bs] = scaleGrid;
 			}
 
-			foreach (BaseScale bs in units.Keys)
+			foreach (BaseScale bs in new ArrayList(units.Keys))
 			{
 				string scaleUnit = (string)htsUnits[bs.UniqueId];
 				units[bs] = scaleUnit;
@@ -1269,6 +1269,12 @@ namespace PelnoLor.BaseLib.GBO.DiagramBase.OperationControl
 			if ((Control.ModifierKeys & (Keys.Shift | Keys.Control)) == 0)
 			{
 				ArmZoomRectSpawning();
+			}
+			else
+			{
+				ZoomRectSpawningSection = null;
+				ZoomRectSpawningXScales = null;
+				ZoomRectSpawningYScales = null;
 			}
 			if ((Control.ModifierKeys & (Keys.Shift | Keys.Control)) ==
 				(Keys.Shift | Keys.Control))
