@@ -38,6 +38,7 @@ namespace PelnoLor.BaseLib.GBO.DiagramBase.Settings
 			this.CursorManager = cursorManager;
 
 			this.isMonochrome = source.isMonochrome;
+			this.autoScaleGrid = source.autoScaleGrid;
 		}
 
 		~BaseSettingsRoot()
@@ -106,7 +107,7 @@ namespace PelnoLor.BaseLib.GBO.DiagramBase.Settings
 			BaseCursorManager cursorManager)
 		{
 			// The given model, scale manager and cursor manager are used as passed. The copy takes
-			// over the source's monochrome flag.
+			// over the source's monochrome and auto scale grid flags.
 			return new BaseSettingsRoot(model, scaleManager, cursorManager, this);
 		}
 
