@@ -432,6 +432,7 @@ namespace PelnoLor.BaseLib.GBO.DiagramBase.View
 		{
 			try
 			{
+				this.InvalidateBitmap();
 				this.Redraw();
 			}
             catch
