@@ -224,7 +224,7 @@ namespace PelnoLor.BaseLib.GBO.DiagramBase.View
 			}
 			// Each segment stops short of the label by 10 % of the text height. The lower segment
 			// ends cursorEnd px above the line end.
-			pad.DrawLine(cursorPen, new PointF(lineStart.X, 0), new PointF(lineStart.X, descriptionStart.Y - descriptionSize.Height*0.1f));
+			pad.DrawLine(cursorPen, new PointF(lineStart.X, lineStart.Y), new PointF(lineStart.X, descriptionStart.Y - descriptionSize.Height*0.1f));
 			pad.DrawLine(cursorPen, new PointF(lineStart.X, descriptionStart.Y + descriptionSize.Height + descriptionSize.Height*0.1f), new PointF(lineEnd.X, lineEnd.Y - cursorEnd));
 		}
 
