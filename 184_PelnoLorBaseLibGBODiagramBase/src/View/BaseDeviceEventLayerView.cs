@@ -97,10 +97,10 @@ namespace PelnoLor.BaseLib.GBO.DiagramBase.View
 				&& yPos >= 0 && yPos <= Size.Height )
 			{
 				using ( SolidBrush brush = new SolidBrush(ViewModel.GetDeviceEventColor(deviceEvent)) )
-					pad.FillRectangle(brush, topLeft.X + xPos - 3, yPos - 16, 8, 16);
+					pad.FillRectangle(brush, topLeft.X + xPos - 3, topLeft.Y + yPos - 16, 8, 16);
 
 				using ( Pen pen = new Pen(ViewModel.GetDeviceEventBorderColor(deviceEvent)) )
-					pad.DrawRectangle(pen, topLeft.X + xPos - 3, yPos - 16, 8, 16);
+					pad.DrawRectangle(pen, topLeft.X + xPos - 3, topLeft.Y + yPos - 16, 8, 16);
 			}
 		}
 
