@@ -210,7 +210,10 @@ namespace PelnoLor.BaseLib.GBO.DiagramBase.View
 			}
 
 			this.UpdateBitmap();
-			pad.DrawImageUnscaled(this.Bitmap, new Rectangle(topLeft, this.Size));
+			if (this.Bitmap != null)
+			{
+				pad.DrawImageUnscaled(this.Bitmap, new Rectangle(topLeft, this.Size));
+			}
 		}
 
 		/// <summary>
