@@ -42,6 +42,7 @@ namespace PelnoLor.BaseLib.GBO.DiagramBase.View
         // Drawing
         protected virtual void DrawMarker(Graphics pad, Point topLeft, BaseMarkerDisplayInfo displayInfo)
         {
+            DrawMarkerConnectingLine(pad, topLeft, displayInfo);
             DrawMarkerSymbol(pad, topLeft, displayInfo);
             DrawMarkerLabel(pad, topLeft, displayInfo);
         }
