@@ -74,6 +74,7 @@ namespace PelnoLor.BaseLib.GBO.DiagramBase.View
 					this.ViewModel.SectionVisibleChanged -= HandleSectionVisibleChanged;
 				}
 			}
+			base.Dispose(disposing);
 		}
 
 		#region Properties that support useful typing
@@ -226,7 +227,7 @@ namespace PelnoLor.BaseLib.GBO.DiagramBase.View
 			CellGridRowInfo rowInfo = this.cellGridRowInfos[section.ViewModel.Row];
 			// Only the position of the first cell is needed; the size comes from the section
 			// itself, which RethinkSections set to cover its whole span.
-			return new Rectangle(new Point(colInfo.StartPos, rowInfo.StartPos), section.Size);
+			return new Rectangle(new Point(this.SectionGridArea.X + colInfo.StartPos, this.SectionGridArea.Y + rowInfo.StartPos), section.Size);
 		}
 
 		public virtual bool IsPointInSection(BaseSectionView section, Point point)
