@@ -128,7 +128,7 @@ namespace PelnoLor.BaseLib.GBO.DiagramBase.View
 				if (ViewModel.Location == ScaleLocation.Top || ViewModel.Location == ScaleLocation.Bottom)
 					stripeViewSize = new Size(this.Size.Width, stripeSize);
 				else
-					stripeViewSize = new Size(stripeSize, this.Size.Height + 12);
+					stripeViewSize = new Size(stripeSize, this.Size.Height);
 
 				stripeView.Size = stripeViewSize;
 			}
