@@ -37,9 +37,12 @@ namespace PelnoLor.BaseLib.GBO.DiagramBase.ViewModel
 
 			foreach (BaseLayerViewModel layer in source.MyLayers)
 			{
-				// Layers are deep-cloned but not subscribed, so their VisibleChanged and
-				// InfoChanged do not reach this copy as they do for AddLayer.
-				this.MyLayers.Add(layer.Clone(this));
+				// Layers are deep-cloned and subscribed, so their VisibleChanged and
+				// InfoChanged reach this copy as they do for AddLayer.
+				BaseLayerViewModel clonedLayer = (BaseLayerViewModel)layer.Clone(this);
+				this.MyLayers.Add(clonedLayer);
+				clonedLayer.VisibleChanged += new LayerViewModelVisibleChangedHandler(HandleLayerVisibleChanged);
+				clonedLayer.InfoChanged += new LayerViewModelInfoChangedHandler(HandleLayerInfoChanged);
 			}
 
 			UpdateBackgroundColor();
