@@ -228,8 +228,8 @@ namespace PelnoLor.BaseLib.GBO.DiagramBase.ViewModel
     }
 
     /// <summary>
-    /// Count is the number of whole distances from the first line up to RangeUpper, e.g. first 10,
-    /// upper 32, distance 5 gives Truncate(22 / 5) = 4.
+    /// Count is the number of grid lines from the first line up to RangeUpper, e.g. first 10,
+    /// upper 32, distance 5 gives Truncate(22 / 5) + 1 = 5.
     /// </summary>
     protected virtual void DetermineGridLinePositions(BaseScale scale, out float first, out float count)
     {
@@ -245,7 +245,7 @@ namespace PelnoLor.BaseLib.GBO.DiagramBase.ViewModel
 
       float last = (float) Math.Truncate((scale.RangeUpper - first) / scale.GridLineDist);
 
-      count = last;
+      count = last + 1;
     }
 
     /// <summary>
