@@ -266,6 +266,7 @@ namespace PelnoLor.BaseLib.GBO.DiagramBase.ViewModel
 			UniqueId = source.UniqueId;
 
 			location = source.location;
+			visible = source.visible;
 
 			coloredBackgroundColor = source.coloredBackgroundColor;
 			monochromeBackgroundColor = source.monochromeBackgroundColor;
