@@ -378,16 +378,16 @@ namespace NE107Diagnostic
 				{
 					pElement.UpdateParameter();
 				}
-				pElement.Parameter.FailedWrite = true;
+				tempParameter.FailedWrite = true;
 
 				// The list of failed parameters has no duplicates, even when several writes fail
 				// for the same parameter.
-				if (_writeFailedParameters.Contains(pElement.Parameter) == false)
+				if (_writeFailedParameters.Contains(tempParameter) == false)
 				{
-					_writeFailedParameters.Add(pElement.Parameter);
+					_writeFailedParameters.Add(tempParameter);
 				}
 
-				pElement.Parameter.EditValue = pElement.Parameter.Value;
+				tempParameter.EditValue = tempParameter.Value;
 			}
 			else //Remains at write succesfull...
 			{
