@@ -294,7 +294,7 @@ namespace NE107Diagnostic.GUI
                     e.Handled = ProcessDialogKey(Keys.Left);
                     break;
                 case Keys.Space:
-                    e.Handled =  ProcessDialogKey(Keys.Left);
+                    e.Handled =  ProcessDialogKey(Keys.Space);
                     break;
                 default:
                     break;
