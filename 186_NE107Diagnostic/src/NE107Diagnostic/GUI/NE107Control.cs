@@ -628,7 +628,7 @@ namespace NE107Diagnostic.GUI
         {
             // The search starts from the neighbour of the given box, not from the box itself. It
             // then follows the same direction's links until it reaches a box that is visible and
-            // not read-only.
+            // not read-only, or returns the given box once the links have wrapped all the way round.
             bool up = direction;
             GuiCheckBox[] lookingForCheckBox = allCheckBoxes;
             GuiCheckBox auxCheckBox = new GuiCheckBox();
@@ -645,6 +645,7 @@ namespace NE107Diagnostic.GUI
                 auxIndex = box.BelowCheckBoxIndex;
                 
             }
+            int startIndex = auxIndex;
             while (flag == false)
             {
                 
@@ -670,6 +671,11 @@ namespace NE107Diagnostic.GUI
                     {
                         auxIndex = aux.BelowCheckBoxIndex;
                         flag = false;
+                    }
+                    if (flag == false && auxIndex == startIndex)
+                    {
+                        auxCheckBox = box;
+                        flag = true;
                     }
             }
             return auxCheckBox;
