@@ -197,8 +197,8 @@ namespace NE107Diagnostic
         #endregion
 
         /// <summary>
-        /// Releases only references, and only once, guarded by _disposed. base.Dispose is not
-        /// called here.
+        /// Releases references and components only once, guarded by _disposed, then calls
+        /// base.Dispose.
         /// </summary>
         protected override void Dispose(bool disposing)
         {
@@ -207,8 +207,11 @@ namespace NE107Diagnostic
                 //// dispose managed resources
                 OnUpdateDelegate = null;
                 _diagnosticDataManager = null;
+                if (components != null)
+                    components.Dispose();
                 _disposed = true;
             }
+            base.Dispose(disposing);
         }
     }
 }
