@@ -129,10 +129,13 @@ namespace NE107Diagnostic.Presentation
                 {
                     (comboBoxSender.Parent as NE107Control.DiagnosticGridPanel).AddPositionForStatusIcon(comboBoxSender);
                     (comboBoxSender.Parent as NE107Control.DiagnosticGridPanel).AddPositionForWriteFailedIcon(comboBoxSender, Parameter);
-                    // If the selection is not an EnumItem, item is null and reading Id throws.
+                    // If the selection is not an EnumItem, item is null and no value is written.
                     EnumItem item = comboBoxSender.EditValue as EnumItem;
-                    uint newValue = Convert.ToUInt32(item.Id);
-                    Parameter.EditValue = newValue;
+                    if (item != null)
+                    {
+                        uint newValue = Convert.ToUInt32(item.Id);
+                        Parameter.EditValue = newValue;
+                    }
                 }
             }
         }
