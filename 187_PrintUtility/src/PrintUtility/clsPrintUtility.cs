@@ -109,11 +109,10 @@ namespace PrintUtility
             // Zero means nothing was saved, or the save failed, so there is nothing to restore.
             if(this.m_iMappingMode > 0)
             {
-                Module.RestoreDC((HDC__*) hDC, this.m_iMappingMode);
-                // The saved level is also passed as the mapping mode, so success here depends on
-                // that number being accepted as a mapping mode.
-                if(Module.SetMapMode((HDC__*) hDC, 
-                    this.m_iMappingMode) > 0)
+                // Restoring to the saved level brings back the saved state, mapping mode included,
+                // so success here follows the result of the restore.
+                if(Module.RestoreDC((HDC__*) hDC, 
+                    this.m_iMappingMode) != 0)
                 {
                     rtnCode = true;
                 }
