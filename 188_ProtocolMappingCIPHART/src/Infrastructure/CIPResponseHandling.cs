@@ -209,7 +209,7 @@ namespace ProtocolMapping.CIPHART.Infrastructure
                     {
                         Status0 = responsedata[CurrPos++];
                     }
-                    if (DataLength > 2)
+                    if (DataLength > 1)
                     {
                         Status1 = responsedata[CurrPos++];
                     }
