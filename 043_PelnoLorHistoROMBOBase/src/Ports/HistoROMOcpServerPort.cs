@@ -72,6 +72,12 @@ namespace PelnoLor.HistoROM.BO.Base.Ports
 
         public override void InitializingServices(BrinoLin.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.Interfaces.RequiredServices requiredServices)
         {
+            if (base.MainPort == null)
+            {
+                base.FinalizeState(-1);
+                return;
+            }
+
             // The main port is cast straight to HistoROMMainPort, so any other main port type
             // throws InvalidCastException here; only a BusinessLogic that is not an
             // IHistoROMBusinessLogic reaches the null check below.
