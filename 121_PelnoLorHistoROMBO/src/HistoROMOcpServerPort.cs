@@ -77,6 +77,12 @@ namespace PelnoLor.HistoROM.BO
         /// <param name="requiredServices"></param>
         public override void InitializingServices(RequiredServices requiredServices)
         {
+            if (MainPort == null)
+            {
+                FinalizeState(-1);
+                return;
+            }
+
             // Needs the business logic built by the main port during InfrastructureEstablished;
             // the contract check throws when it is missing.
             var businessLogic = ((HistoROMMainPort)MainPort).BusinessLogic as IHistoROMBusinessLogic;
