@@ -3,8 +3,10 @@ using System.Linq;
 using BrinoLin.BasicDataTypes;
 using BrinoLin.Extension.EDDDataTypes;
 using BrinoLin.Extension.EDDDataTypes.EDDDataTypes;
+using BrinoLin.Extension.EDDDataTypes.ListItem;
 using BrinoLin.Extension.EDDDataTypes.Structure;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.Chart;
+using BrinoLin.Infrastructure.Localization;
 using Xunit;
 using ValueTuple = BrinoLin.Extension.EDDDataTypes.EDDDataTypes.ValueTuple;
 
@@ -49,6 +51,18 @@ namespace FieldDevices.Tests.EDDDataTypes
             string json = updated.ToJson();
             Assert.StartsWith("{\n\"HMI20Chart\":", json);
             Assert.Contains("\"ChartLabel\": \"Tank\"", json);
+        }
+
+        [Fact]
+        public void StringItemsDifferingOnlyInFontAreUnequalBothWays()
+        {
+            LocalizedString text = new LocalizedString("Test", "a", "a");
+            StringItem plain = new StringItem(new StringMenuListItem(0, text));
+            StringItem styled = new StringItem(new StringMenuListItem(0, text, new Font()));
+
+            Assert.False(styled.Equals(plain));
+            Assert.False(plain.Equals(styled));
+            Assert.True(plain.Equals(new StringItem(new StringMenuListItem(0, text))));
         }
 
         private static Menu Tree(string subReference)

@@ -26,5 +26,15 @@ namespace FieldDevices.Tests.GenericUI
 
             Assert.Equal(8L, value.Convert.ToNativeValue("0x10", "%d").NativeValue);
         }
+
+        [Fact]
+        public void ADateWithDashesParsesAndThreeTokensWithoutADateDoNot()
+        {
+            TimeHelper time = new TimeHelper();
+
+            Assert.True(time.Parse(EddVariableTypeCode.DateTime, "2024-03-05 10:30:00", "yyyy-MM-dd", "HH:mm:ss", ":", "AM", "PM"));
+            Assert.Equal("2024-03-05 10:30:00", time.ToString(EddVariableTypeCode.DateTime, "yyyy-MM-dd", "HH:mm:ss", "AM", "PM"));
+            Assert.False(time.Parse(EddVariableTypeCode.Time, "10:00:00 AM 11:00:00", "yyyy-MM-dd", "hh:mm:ss tt", ":", "AM", "PM"));
+        }
     }
 }
