@@ -7,6 +7,7 @@ using BrinoLin.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilde
 using BrinoLin.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.Interfaces;
 using BrinoLin.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.Interfaces.Attributes;
 using BrinoLin.Infrastructure.Exceptions;
+using BrinoLin.Infrastructure.Exceptions.ApplicationModule;
 using BrinoLin.Infrastructure.Localization;
 using BrinoLin.Infrastructure.Remoting;
 using BrinoLin.Services.AbstractService;
@@ -54,10 +55,10 @@ namespace FieldDevices.Tests.ModuleBuilder
     /// <summary>The module lifetime client of the server side; it keeps the answers of the module.</summary>
     public class TestModuleClient : MarshalByRefObject, IModuleLifetimeClient
     {
-        public BrinoLinException InitializeResult;
+        public BrinoLinException InitializeModuleResult, InitializeResult;
         public int PortId = -1;
         public IAbstractServer Service;
-        public void InitializeModuleResponse(int requestId, BrinoLinException result, IApplicationClient applicationClient) { }
+        public void InitializeModuleResponse(int requestId, BrinoLinException result, IApplicationClient applicationClient) { InitializeModuleResult = result; }
         public void InitializeResponse(int requestId, BrinoLinException result) { InitializeResult = result; }
         public void ActivateResponse(int requestId, BrinoLinException result) { }
         public void DeactivateResponse(int requestId, BrinoLinException result) { }
@@ -117,6 +118,19 @@ namespace FieldDevices.Tests.ModuleBuilder
             Assert.True(client.PortId >= 0);
             module.GetServiceRequest(4, client.PortId, "Requester", "DataPort", typeof(ITestServer), new TestClient());
             Assert.IsAssignableFrom<ITestServer>(client.Service);
+        }
+
+        [Fact]
+        public void ModuleInitializationWithoutModuleNameIsAnsweredWithAFailure()
+        {
+            IFactory builder = new DeviceApplicationModuleBuilder();
+            builder.SetAssembly(ModuleAssembly(typeof(TestMainPort)));
+            string instance = Guid.NewGuid().ToString("N");
+            BrinolinResourceManager.RegisterDeviceType("ModuleBuilderTest", instance);
+            var client = new TestModuleClient();
+            builder.GetModule().InitializeModuleRequest(1, client, new TestApplicationServer(), "", "ModuleBuilderTest", 1, new Hashtable(),
+                BrinolinResourceManager.GetResourceManager("ModuleBuilderTest", instance));
+            Assert.IsAssignableFrom<ModuleStatemachineException>(client.InitializeModuleResult);
         }
 
         [Fact]

@@ -152,6 +152,20 @@ namespace FieldDevices.Tests.Modules
         }
 
         [Fact]
+        public void HostWritesBusInformationWithoutSlaveAddressAndTheAddressStays()
+        {
+            var client = new ParameterClient();
+            IDataAccessServer port = ParameterPort(client);
+
+            var write = System.Threading.Tasks.Task.Run(() => port.WriteDataObjectsRequest(5, new[]
+                { new WriteRequestData(new DataObjectReferenceValue("FDTBusInformation"), 2, new StringValue("<BusInformation/>")) }));
+            Assert.True(write.Wait(TimeSpan.FromSeconds(30)), "the write did not return");
+
+            port.ReadDataObjectsRequest(6, new[] { new DataReference(new DataObjectReferenceValue("FDTBusInformation"), 2) });
+            Assert.Equal("<BusInformation><SlaveAddress slaveAddress=\"0\"/></BusInformation>", Text(client.Read[0]));
+        }
+
+        [Fact]
         public void UnknownParameterIsRefused()
         {
             var client = new ParameterClient();
