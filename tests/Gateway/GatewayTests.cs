@@ -127,6 +127,23 @@ namespace FieldDevices.Tests.Gateway
         }
 
         [Fact]
+        public void HartReplyWithStatusBytesOnlyKeepsTheDeviceStatus()
+        {
+            // HART frame of the device: long address, command 38, byte count 2 (the two status bytes, no data).
+            var hartFrame = new byte[] { 0x86, 0x26, 0x11, 0x12, 0x34, 0x56, 0x26, 0x02, 0x00, 0x40, 0x00 };
+            var gateway = GatewayWithDevice(code =>
+                code == 0x5E ? DeviceInformation()
+                : code == 0x5F ? new byte[] { 0x21, 0x01, 0x09, 0x00, 0x00, 0x00 }
+                : new byte[] { 0x00, 0x26, 0x00, 0x00, (byte)hartFrame.Length, 0x00 }.Concat(hartFrame).ToArray());
+
+            gateway.client.ExecuteTransactionsRequest(7, new ConnectionHandle("c", 1), "", new TransactionRequestBase[] { new HartTransactionRequest(38, new byte[0]) });
+
+            var response = (HartTransactionResponse)Assert.Single((TransactionResponseBase[])Assert.Single(gateway.child.Calls).Args[3]);
+            Assert.Equal(0x40, response.DeviceStatus);
+            Assert.Empty(response.CommunicationData);
+        }
+
+        [Fact]
         public void DeadDeviceEndsTheTransactionWithItsErrorToTheChild()
         {
             var gateway = GatewayWithDevice(code => code == 0x5E ? DeviceInformation() : new byte[] { 0x23, 0x00, 0x00, 0x10 });
