@@ -21,6 +21,7 @@ using BrinoLin.Frameworks.DeviceApplicationModules.BasicBaseModules;
 using BrinoLin.Services.Application.DataAccess.BaseSubscriptionService;
 using Xunit;
 using ZenbeFen.Components.CoDIAbased.FDTParameterAdapter;
+using EDSFile = ZenbeFen.Components.CoDIAbased.FDTParameterAdapter.ProvidedService.ProtocolSpecific.EDSFile;
 
 namespace FieldDevices.Tests.Modules
 {
@@ -266,6 +267,18 @@ namespace FieldDevices.Tests.Modules
             Assert.Equal(30f, emptyCalibration.Value);
             Assert.False(emptyCalibration.AreConstraintsSatisfied);
             Assert.Equal(BrinoLin.Extension.DataTypes.EStatus.Invalid, emptyCalibration.Status.Value.Value);
+        }
+
+        [Fact]
+        public void EdsPathWithASimpleDataSegmentKeepsItsWords()
+        {
+            // A simple data segment (header 0x80) of two 16-bit words, then a logical class segment.
+            var path = new EDSFile.EPath("80 02 01 02 03 04 20 04");
+
+            var data = Assert.IsType<EDSFile.DataSegment>(path.Members[0]);
+            Assert.Equal(EDSFile.DataSegment.EDataSegmentType.Simple, data.DataSegmentType);
+            Assert.Equal(new byte[] { 0x01, 0x02, 0x03, 0x04 }, data.Value);
+            Assert.Equal(2, path.Members.Length);
         }
     }
 }
