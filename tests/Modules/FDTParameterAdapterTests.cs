@@ -270,7 +270,7 @@ namespace FieldDevices.Tests.Modules
         }
 
         [Fact]
-        public void EdsPathWithASimpleDataSegmentKeepsItsWords()
+        public void EdsPathSegmentsAreReadWithTheirOwnLengths()
         {
             // A simple data segment (header 0x80) of two 16-bit words, then a logical class segment.
             var path = new EDSFile.EPath("80 02 01 02 03 04 20 04");
@@ -279,6 +279,23 @@ namespace FieldDevices.Tests.Modules
             Assert.Equal(EDSFile.DataSegment.EDataSegmentType.Simple, data.DataSegmentType);
             Assert.Equal(new byte[] { 0x01, 0x02, 0x03, 0x04 }, data.Value);
             Assert.Equal(2, path.Members.Length);
+
+            // Port 1 at link address 5, a constructed data type of two bytes, then class 4.
+            path = new EDSFile.EPath("01 05 A0 02 00 00 20 04");
+
+            Assert.Equal(3, path.Members.Length);
+            Assert.Equal(new byte[] { 5 }, Assert.IsType<EDSFile.Port>(path.Members[0]).PortAddress);
+            Assert.Equal(4, path.Members[1].Length);
+            Assert.IsType<EDSFile.LogicalSegment>(path.Members[2]);
+        }
+
+        [Fact]
+        public void EdsConnectionMaskTellsExclusiveOwnerFromListenOnlyAndRedundantOwner()
+        {
+            Assert.True(new EDSFile.TriggerAndTransportMask("0x04010002").ExclusiveOwner);
+            Assert.False(new EDSFile.TriggerAndTransportMask("0x04010002").RedundantOwner);
+            Assert.False(new EDSFile.TriggerAndTransportMask("0x01010002").ExclusiveOwner);
+            Assert.True(new EDSFile.TriggerAndTransportMask("0x08010002").RedundantOwner);
         }
     }
 }
