@@ -159,7 +159,7 @@ namespace ZenbeFen.Frameworks.GenericUI.Presentation.DxControls.Controls {
         protected override void UpdatePageSize() {
             // View info is recalculated from the current bounds before the base class sizes the
             // page, so the page rectangle follows the latest header layout.
-            this.ViewInfo.CalcViewInfo(this.Bounds, null);
+            this.ViewInfo.CalcViewInfo(this.ClientRectangle, null);
             base.UpdatePageSize();
         }
         #endregion - UpdatePageSize -
