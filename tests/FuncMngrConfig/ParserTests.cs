@@ -72,5 +72,37 @@ namespace FieldDevices.Tests.FuncMngrConfig
                 Assert.Equal(Parser.DummyRealName, parser.GetFunctionDefinition("Save", 0)[Function.Attributes.RealName]);
             }
         }
+
+        [Fact]
+        public void MatrixSetsItsRowsConditionsAndReportsAMistypedEntry()
+        {
+            var attributes = new Hashtable
+            {
+                { "FM.TopFunctions", "Save" },
+                { "FM.Function.Save.Text", new LocalizedString("fm", "SaveText", "Save") },
+                { "FM.Function.Save.Help", new LocalizedString("fm", "SaveHelp", "Save help") },
+                { "FM.Condition.Always.Type", "Constant" },
+                { "FM.Condition.Always.Value", "true" },
+                { "Matrix.VisibleInUI.TargetCondition", "$(Consumer).IsVisible" },
+                { "Matrix.VisibleInUI.Operator", "AND" },
+                { "Matrix.VisibleInUI.Legend.a", "$(Provider)" },
+                { "Matrix.VisibleInUI.Func.Save.0", "x a" },
+                { "Matrix.VisibleInUI.Cond.Always.1", "" },
+            };
+            using (var parser = new Parser(false))
+            {
+                parser.Initialize(attributes);
+                Assert.True(parser.Parse());
+                Assert.Equal("Matrix_VisibleInUI_Save_IsVisible", parser.GetFunctionDefinition("Save", 0).Conditions.ForAttributeIsVisible);
+            }
+            // an entry with a mistyped marker is an error of the configuration, not left out silently
+            attributes.Add("Matrix.VisibleInUI.Fnuc.Save.0", "x a");
+            using (var parser = new Parser(false))
+            {
+                parser.Initialize(attributes);
+                Assert.False(parser.Parse());
+                Assert.Contains("Unrecognized marker found Fnuc", parser.Output.Summary);
+            }
+        }
     }
 }
