@@ -91,6 +91,7 @@ namespace BrinoLin.Extension.Frameworks.DataObjects.Framework
                 // removes during the callback, that change goes to a clone, so this enumeration is
                 // not disturbed.
                 SyncSubscriberList list = _usingSubscribers;
+                bool wasReadOnly = list.ReadOnly;
                 list.ReadOnly = true;
                 foreach (ISyncSubscriber subscriber in list)
                 {
@@ -98,7 +99,7 @@ namespace BrinoLin.Extension.Frameworks.DataObjects.Framework
                 }
                 // Not reached if a subscriber throws, so the list stays read-only. Later changes
                 // then clone it again, which is harmless.
-                list.ReadOnly = false;
+                list.ReadOnly = wasReadOnly;
             }
 
             // Send To Listening Subscribers
@@ -107,24 +108,26 @@ namespace BrinoLin.Extension.Frameworks.DataObjects.Framework
                 // Order of delivery: using subscribers first, then sortable listening subscribers,
                 // then unsorted listening subscribers.
                 SyncSubscriberList list = _listeningSubscribersSorted;
+                bool wasReadOnly = list.ReadOnly;
                 list.ReadOnly = true;
                 foreach (ISyncSubscriber subscriber in list)
                 {
                     subscriber.ChangedIndication(this, reason, argument);
                 }
-                list.ReadOnly = false;
+                list.ReadOnly = wasReadOnly;
             }
 
             // Send To Listening Subscribers
             if (_listeningSubscribers != null)
             {
                 SyncSubscriberList list = _listeningSubscribers;
+                bool wasReadOnly = list.ReadOnly;
                 list.ReadOnly = true;
                 foreach (ISyncSubscriber subscriber in list)
                 {
                     subscriber.ChangedIndication(this, reason, argument);
                 }
-                list.ReadOnly = false;
+                list.ReadOnly = wasReadOnly;
             }
         }
 
