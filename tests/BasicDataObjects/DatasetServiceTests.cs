@@ -71,6 +71,19 @@ namespace FieldDevices.Tests.BasicDataObjects
         }
 
         [Fact]
+        public void TheTreeKeepsWorkingAfterItsDatasetManagerIsDisposed()
+        {
+            var root = DataObjectTreeTests.NewTree();
+            var dirty = new List<bool>();
+            var manager = new DatasetManager(root.ToplevelTreenode, 1, d => dirty.Add(d));
+            manager.Dispose();
+
+            root.Sub.Level.Value = 9;
+            Assert.Equal(9, root.Sub.Level.Value);
+            Assert.Empty(dirty);
+        }
+
+        [Fact]
         public void DataAccessWritesOnlyKnownWritableObjects()
         {
             var root = DataObjectTreeTests.NewTree();
