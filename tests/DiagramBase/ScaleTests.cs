@@ -1,5 +1,7 @@
 using System.Collections;
+using System.Collections.Generic;
 using PelnoLor.BaseLib.GBO.DiagramBase.Common;
+using PelnoLor.BaseLib.GBO.DiagramBase.Events;
 using PelnoLor.BaseLib.GBO.DiagramBase.Model;
 using PelnoLor.BaseLib.GBO.DiagramBase.Scales;
 using PelnoLor.BaseLib.GBO.DiagramBase.View;
@@ -51,6 +53,33 @@ namespace FieldDevices.Tests.DiagramBase
             Assert.Equal(0f, amplitude.RangeLower);
             Assert.Equal(100f, amplitude.RangeUpper);
             Assert.False(manager.CanUndoScaleChanges);
+        }
+
+        [Fact]
+        public void NextEventVisitsEveryEventAndForgetsARemovedCurrentOne()
+        {
+            var model = new BaseModelRoot();
+            var scales = new BaseScaleManager(model);
+            var events = new BaseDeviceEventManager(model, scales);
+            foreach (var id in new[] { "A", "B", "C" })
+            {
+                var e = new BaseDeviceEvent(id, model, scales, null, null, null);
+                e.OrderKey = id == "C" ? 2u : 1u;
+                events.AddDeviceEvent(e);
+            }
+
+            events.CurrentDeviceEvent = events.LookupEvent("A");
+            var visited = new List<string>();
+            for (int i = 0; i < 3; i++)
+            {
+                events.ToNextEvent();
+                visited.Add(events.CurrentDeviceEvent.UniqueId);
+            }
+            Assert.Equal(new[] { "B", "C", "A" }, visited);
+
+            events.RemoveDeviceEvent(events.CurrentDeviceEvent);
+            events.ToNextEvent();
+            Assert.Null(events.CurrentDeviceEvent);
         }
 
         [Fact]
