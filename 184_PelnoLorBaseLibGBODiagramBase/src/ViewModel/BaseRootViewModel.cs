@@ -231,8 +231,8 @@ namespace PelnoLor.BaseLib.GBO.DiagramBase.ViewModel
 
 		/// <summary>
 		/// Copies the settings and deep-clones every section with this as its parent, but copies no
-		/// event subscribers; the cloned sections are also not wired to this root's section
-		/// handlers.
+		/// event subscribers; the cloned sections are wired to this root's section handlers as in
+		/// AddSection.
 		/// </summary>
 		protected BaseRootViewModel(BaseRootViewModel source)
 			: base(null, source)
@@ -249,7 +249,10 @@ namespace PelnoLor.BaseLib.GBO.DiagramBase.ViewModel
 			cellGridLineHeight = source.cellGridLineHeight;
 
 			foreach (DictionaryEntry kv in source.MySections) {
-				MySections.Add(kv.Key, ((BaseSectionViewModel)kv.Value).Clone(this));
+				BaseSectionViewModel section = (BaseSectionViewModel)((BaseSectionViewModel)kv.Value).Clone(this);
+				MySections.Add(kv.Key, section);
+				section.GridAllocationChanged += new SectionViewModelGridAllocationChangedHandler(HandleSectionGridAllocationChanged);
+				section.VisibleChanged += new SectionViewModelVisibleChangedHandler(HandleSectionVisibleChanged);
 			}
 
 			// update the colors
