@@ -4,7 +4,9 @@ using PelnoLor.BaseLib.GBO.DiagramBase.Common;
 using PelnoLor.BaseLib.GBO.DiagramBase.Events;
 using PelnoLor.BaseLib.GBO.DiagramBase.Model;
 using PelnoLor.BaseLib.GBO.DiagramBase.Scales;
+using PelnoLor.BaseLib.GBO.DiagramBase.PresentationLayer;
 using PelnoLor.BaseLib.GBO.DiagramBase.View;
+using PelnoLor.BaseLib.GBO.DiagramBase.ViewModel;
 using Xunit;
 
 namespace FieldDevices.Tests.DiagramBase
@@ -94,6 +96,55 @@ namespace FieldDevices.Tests.DiagramBase
             Util.CalculateStandardScaling(-3.5f, 7f, 10, out lower, out upper, out step);
             Assert.True(lower <= -3.5f && upper >= 7f);
             Assert.Equal(0f, System.Math.IEEERemainder(lower, step), 3);
+        }
+
+        private static BaseGridLayerViewModel GridLayerIn(BaseDiagramCore core)
+        {
+            var section = new BaseSectionViewModel("Main", 0, 0, 1, 1, core.ViewModel);
+            core.ViewModel.AddSection(section);
+            section.Content = new BaseContentViewModel(section);
+            var grid = new BaseGridLayerViewModel("Grid", section.Content);
+            section.Content.AddLayer(0, grid);
+            return grid;
+        }
+
+        [Fact]
+        public void TheGridLayerCountsEveryLineUpToTheUpperEndOfTheRange()
+        {
+            using (var core = new BaseDiagramCore())
+            {
+                var level = new BaseScale("Level");
+                core.ScaleManager.AddScale(level);
+                core.ScaleManager.ChangeRange(level, new ScaleRange(10f, 32f), false);
+                core.ScaleManager.ChangeGrid(level, new ScaleGrid(10f, 5f), false);
+                var grid = GridLayerIn(core);
+                grid.YScale = level;
+
+                Assert.Equal(5f, grid.HorizontalGridLineCount);
+                Assert.Equal(30f, grid.GetHorizontalGridLinePosition(4f));
+            }
+        }
+
+        [Fact]
+        public void ACopiedDiagramKeepsItsSettingsAndReportsVisibilityChanges()
+        {
+            using (var core = new BaseDiagramCore())
+            {
+                GridLayerIn(core);
+                core.Settings.AutoScaleGrid = true;
+                var copy = (BaseRootViewModel)core.ViewModel.Clone(null);
+                var section = (BaseSectionViewModel)new ArrayList(copy.Sections)[0];
+                int sectionEvents = 0, layerEvents = 0;
+                copy.SectionVisibleChanged += (sender, changed) => sectionEvents++;
+                section.Content.LayerVisibleChanged += (sender, layer) => layerEvents++;
+
+                section.Content.LookupLayer("Grid").IsVisible = false;
+                section.IsVisible = false;
+
+                Assert.True(copy.Settings.AutoScaleGrid);
+                Assert.Equal(1, layerEvents);
+                Assert.Equal(1, sectionEvents);
+            }
         }
     }
 }
