@@ -107,5 +107,32 @@ namespace FieldDevices.Tests.NE107
                 Assert.Contains(shown, c => c is IXRORO.DevXPress.XtraTab.XtraTabPage && c.Name == "Sensor" && c.Text == "Sensor");
             }
         }
+
+        // Until the device's list arrives, the simulation combo box offers the configured entry, which is no EnumItem;
+        // choosing it must not throw in the change handler.
+        [Fact]
+        public void ChoosingASimulationEntryThatIsNoEnumItemDoesNotThrow()
+        {
+            using (var form = new Form())
+            using (var control = new NE107DiagnosticControl())
+            {
+                form.Controls.Add(control);
+                form.Show();
+                control.Connect(new Plugin(), string.Empty);
+                Application.DoEvents();
+
+                var comboBox = control.NE107MainControl.ComboBoxEvents.OfType<IXRORO.DevXPress.XtraEditors.ComboBoxEdit>().Single();
+                Assert.Null(Record.Exception(() => comboBox.SelectedIndex = 0));
+            }
+        }
+
+        // Disposing the plug-in control, as the host does when it closes the page, releases its child control as well.
+        [Fact]
+        public void DisposingTheControlReleasesItsChildControl()
+        {
+            var control = new NE107DiagnosticControl();
+            control.Dispose();
+            Assert.True(control.NE107MainControl.IsDisposed);
+        }
     }
 }
