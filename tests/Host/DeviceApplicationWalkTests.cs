@@ -60,7 +60,7 @@ namespace FieldDevices.Tests.Host
 
         /// <summary>
         /// The device applications that the build put beside the host (DeviceApplications/), but Device.Licensed, whose
-        /// functions wait on its licence manager (issue 36's point 3, walked on its own).
+        /// functions wait on its licence manager (walked on its own).
         /// </summary>
         public static IEnumerable<object[]> ShippedDeviceApplications()
         {
