@@ -56,8 +56,7 @@ namespace PelnoLor.BaseLib.GUI.Helper
 			{
 				return property.GetValue(target, null);
 			}
-			Type nested = type.GetNestedType(name, BindingFlags.Public | BindingFlags.NonPublic);
-			return nested;
+			return type.GetNestedType(name, BindingFlags.Public | BindingFlags.NonPublic);
 		}
 
 		/// <summary>
