@@ -1,7 +1,7 @@
 namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_28_0101_FMR5x
 {
     /// <summary>
-    /// The element arrays whose element classes DatasetParameterContainer.56.cs holds and whose indexed paths the
+    /// The element arrays whose element classes DatasetParameterContainer.PrintableMenuCountAndTablePointAttributes.cs holds and whose indexed paths the
     /// rules and lists name, declared as LE_CT_X_Point_1 is; no piece declared them.
     /// </summary>
     public partial class DatasetParameterContainer
