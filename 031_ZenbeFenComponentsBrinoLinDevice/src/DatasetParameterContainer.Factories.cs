@@ -14,9 +14,9 @@ using BrinoLin.Extension.Frameworks.EDDDataObjects.RulesAndDependencies;
 namespace ZenbeFen.Components.BrinoLin.DeviceModel.NORNETOR
 {
     /// <summary>
-    /// The attribute factories of the parameters whose fields (DatasetParameterContainer.40.cs) name a factory that no
+    /// The attribute factories of the parameters whose fields (DatasetParameterContainer.DiagnosticListItemsAndBatchFields.cs) name a factory that no
     /// piece holds. Each is its sibling instance's factory with the instance number of its own: the fifth batch profile's
-    /// from the fourth, with the Modbus registers its field carries in DatasetParameterContainer.12.cs; the other
+    /// from the fourth, with the Modbus registers its field carries in DatasetParameterContainer.BatchFieldsOtherGeneratorStyle.cs; the other
     /// outputs' and counters' from their other instance, without a Modbus register (no file gives theirs, so they are
     /// not read from or written to the device).
     /// </summary>

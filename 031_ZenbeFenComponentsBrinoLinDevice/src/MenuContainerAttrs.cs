@@ -9,7 +9,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.NORNETOR
 {
     /// <summary>
     /// The attribute factories of the menus that the containers declare and no built file holds (those of the offline
-    /// master's menus as DatasetMasterOfflineMenuContainer.2.cs, which stays out of the build, gives them): each
+    /// master's menus as DatasetMasterOfflineMenuContainer.MenusOtherGeneratorStyle.cs, which stays out of the build, gives them): each
     /// lists its menu items list, laid out as its siblings (the hidden up/download roots as
     /// vertical menus, the diagnostic root page in two areas, the other pages as menus of the
     /// offline or online tree they stand in).
