@@ -1,7 +1,7 @@
 namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_48_0101_5x2B
 {
     /// <summary>
-    /// The element arrays whose element classes DatasetParameterContainer.50.cs holds and whose indexed paths the
+    /// The element arrays whose element classes DatasetParameterContainer.ConstructorAndMIDSensorArrays.cs holds and whose indexed paths the
     /// test point page names (elements 0 and 1); no piece declared them. The port status arrays, whose length
     /// nothing gives, stay undeclared.
     /// </summary>
