@@ -1,9 +1,0 @@
-namespace ZenbeFen.Frameworks.HMIGUI.LogicComponents.Commands
-{
-    /// <summary>
-    /// Class for running empty command.
-    /// </summary>
-    public class EmptyCommand : Command
-    {
-    }
-}
