@@ -61,7 +61,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
 
             // The data source must exist before the verification methods are attached and before
             // the mapping and verification service are built from it; Dispose releases it.
-            _dataSource = new MainPortDataSource((CIPDeviceModelStaticMainPortBase)this);
+            _dataSource = new MainPortDataSource(this);
             // The verification values are supplied as delegates, so they are evaluated when
             // verification runs; both return fixed values.
             _dataSource.SetDeviceVerificationMethod(DeviceVerificationProperty.ManufacturerId, () => 58u);
@@ -230,7 +230,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
             {
                 case 0:
 
-                    ((ICommunicationManagementServer)_transactionManagementServer).RegisterRequest(context.RequestIdentifier);
+                    _transactionManagementServer.RegisterRequest(context.RequestIdentifier);
                     context.Yield();
                     if (context.WaitForResponse(1))
                     {
@@ -489,7 +489,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
             {
                 case 0:
 
-                    ((ICommunicationManagementServer)_transactionManagementServer).UnregisterRequest(context.RequestIdentifier);
+                    _transactionManagementServer.UnregisterRequest(context.RequestIdentifier);
                     context.Yield();
                     if (context.WaitForResponse(1))
                     {
