@@ -298,7 +298,7 @@ namespace ZenbeFen.Components.CoDIAbased.FFH1Adapter.SchemaContainers
 		/// </summary>
 		public static TransactionResponseBase ContainerToBrinoLin(FdtFFH1Communication.FDT container)
 		{
-			IVisitable Vis = container as IVisitable;
+			IVisitable Vis = container;
 			DbC.Assert(typeof(MappingContainerBrinolin), Vis != null, new LazyString("Response container does not implement IVisitable", container));
 			MappingContainerBrinolin mc = new MappingContainerBrinolin();
 			Vis.accept(mc);
@@ -314,7 +314,7 @@ namespace ZenbeFen.Components.CoDIAbased.FFH1Adapter.SchemaContainers
 		/// </summary>
 		public static OpenResponseParameters ContainerToBrinoLin_ConnectResponse(FdtFFH1Communication.ConnectResponse container)
 		{
-			IVisitable Vis = container as IVisitable;
+			IVisitable Vis = container;
 			DbC.Assert(typeof(MappingContainerBrinolin), Vis != null, new LazyString("Response container does not implement IVisitable", container));
 			MappingContainerBrinolin mc = new MappingContainerBrinolin();
 			OpenResponseParameters trans = mc.ContainerToBrinoLin(container);
@@ -327,7 +327,7 @@ namespace ZenbeFen.Components.CoDIAbased.FFH1Adapter.SchemaContainers
 		/// </summary>
 		public static CloseResponseParameters ContainerToBrinoLin_DisconnectResponse(FdtFFH1Communication.DisconnectResponse container)
 		{
-			IVisitable Vis = container as IVisitable;
+			IVisitable Vis = container;
 			DbC.Assert(typeof(MappingContainerBrinolin), Vis != null, new LazyString("Response container does not implement IVisitable", container));
 			MappingContainerBrinolin mc = new MappingContainerBrinolin();
 			CloseResponseParameters trans = mc.ContainerToBrinoLin(container);
@@ -340,7 +340,7 @@ namespace ZenbeFen.Components.CoDIAbased.FFH1Adapter.SchemaContainers
 		/// </summary>
 		public static AbortParameters ContainerToBrinoLin_Abort(FdtFFH1Communication.Abort container)
 		{
-			IVisitable Vis = container as IVisitable;
+			IVisitable Vis = container;
 			DbC.Assert(typeof(MappingContainerBrinolin), Vis != null, new LazyString("Response container does not implement IVisitable", container));
 			MappingContainerBrinolin mc = new MappingContainerBrinolin();
 			AbortParameters
@@ -638,7 +638,7 @@ namespace ZenbeFen.Components.CoDIAbased.FFH1Adapter.SchemaContainers
 			FdtFFFms.FmsAbortBase.AbortIdentifiers aid;
 			// The indication is read through its FmsAbortRequest view to reach the identifier,
 			// reason and detail properties.
-			switch (((FmsAbortRequest)data).AbortIdentifier)
+			switch (data.AbortIdentifier)
 			{
 				case FmsAbortRequest.AbortIdentifiers.DLL:
 					aid = FdtFFFms.FmsAbortBase.AbortIdentifiers.DLL;
@@ -653,11 +653,11 @@ namespace ZenbeFen.Components.CoDIAbased.FFH1Adapter.SchemaContainers
 					aid = FdtFFFms.FmsAbortBase.AbortIdentifiers.FMSUSER;
 					break;
 				default:
-					DbC.Fail(this, "unhandled case: " + ((FmsAbortRequest)data).AbortIdentifier);
+					DbC.Fail(this, "unhandled case: " + data.AbortIdentifier);
 					aid = FdtFFFms.FmsAbortBase.AbortIdentifiers.FMSUSER; //setup something working
 					break;
 			}
-			response = new FdtFFFms.FmsAbortIndication(aid, ((FmsAbortRequest)data).ReasonCode, ((FmsAbortRequest)data).AbortDetail);
+			response = new FdtFFFms.FmsAbortIndication(aid, data.ReasonCode, data.AbortDetail);
 			return response;
 		}
 
@@ -866,7 +866,7 @@ namespace ZenbeFen.Components.CoDIAbased.FFH1Adapter.SchemaContainers
 			FdtFFFms.FmsInitiateError response;
 			// Only the error code goes back out. The error class is sent as 0, and the additional
 			// code and description are dropped.
-			FdtFFFms.ErrorInfo ei = new FdtFFFms.ErrorInfo(0, ((FmsServiceErrorResponse)data).ErrorCode);
+			FdtFFFms.ErrorInfo ei = new FdtFFFms.ErrorInfo(0, data.ErrorCode);
 			FdtFFFms.CommonErrorType cet = new FdtFFFms.CommonErrorType(ei);
 			response = new FdtFFFms.FmsInitiateError(cet);
 			response.fmsFeaturesSupported = data.FmsFeaturesSupportedCalled;
@@ -936,7 +936,7 @@ namespace ZenbeFen.Components.CoDIAbased.FFH1Adapter.SchemaContainers
 				case FdtFFFms.FmsServiceError.ElementsOfGroup.OdErrorType:
 					FdtFFFms.OdErrorType oet = data.OneElement as FdtFFFms.OdErrorType;
 					// An object dictionary error carries only the error code and the object index.
-					response = new FmsServiceErrorResponse(FmsServiceErrorResponse.ErrorTypes.OdError, (sbyte)2, oet.ErrorInfo.errorCode, 0, null, 0, oet.Index.index);
+					response = new FmsServiceErrorResponse(FmsServiceErrorResponse.ErrorTypes.OdError, 2, oet.ErrorInfo.errorCode, 0, null, 0, oet.Index.index);
 					break;
 				default:
 					DbC.Fail(this, "unhandled case: " + data.Selector);

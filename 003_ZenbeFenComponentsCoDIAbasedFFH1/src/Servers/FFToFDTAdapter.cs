@@ -373,7 +373,7 @@ namespace ZenbeFen.Components.CoDIAbased.FFH1Adapter.Servers
                 #endregion
 
                 // EXTERNAL CALL
-                _ExternalServer.ExecuteTransactionsRequest(context.RequestIdentifier, handle, lockReference, ((BrinoLin.Services.Application.Communication.TransactionManagementService.TransactionRequestBase[])(fdtTransactions)));
+                _ExternalServer.ExecuteTransactionsRequest(context.RequestIdentifier, handle, lockReference, fdtTransactions);
                 // Yield hands control back to the coroutine runner. WaitForResponse(1) reports
                 // whether the sequence must suspend. If it returns true, state is saved at L1 and
                 // the method returns. If it returns false, the reply is already there and handling
@@ -389,7 +389,7 @@ namespace ZenbeFen.Components.CoDIAbased.FFH1Adapter.Servers
             }
             // Runs on the resume pass, or straight after the call when no suspend was needed. The
             // generic execution result is turned into the typed transaction response.
-            response = ((BrinoLin.Services.Implementation.Clients.Application.Communication.TransactionManagementService.TransactionManagementClientData.ExecuteTransactionsResponse)(ZenbeFen.Components.CoDIAbased.FFH1Adapter.Helpers.missingBrinoLin_FromResult.Helper_ExecuteTransactionsResponse.FromResult(context.ExecutionResult)));
+            response = ZenbeFen.Components.CoDIAbased.FFH1Adapter.Helpers.missingBrinoLin_FromResult.Helper_ExecuteTransactionsResponse.FromResult(context.ExecutionResult);
             if (context.ExecutionResult.IsSuccessful())
             {
                 responseLength = response.TransactionResponses.Length;
@@ -484,10 +484,10 @@ namespace ZenbeFen.Components.CoDIAbased.FFH1Adapter.Servers
             // SequenceParameters below.
             context.PushObject((object)new object[] { requestId, handle, lockReference, brinolinTransactions });
             context.PushObject(G);
-            ((object[])(context.SequenceParameters))[0] = requestId;
-            ((object[])(context.SequenceParameters))[1] = handle;
-            ((object[])(context.SequenceParameters))[2] = lockReference;
-            ((object[])(context.SequenceParameters))[3] = brinolinTransactions;
+            context.SequenceParameters[0] = requestId;
+            context.SequenceParameters[1] = handle;
+            context.SequenceParameters[2] = lockReference;
+            context.SequenceParameters[3] = brinolinTransactions;
         }
 
         /// <summary>
@@ -615,8 +615,8 @@ namespace ZenbeFen.Components.CoDIAbased.FFH1Adapter.Servers
         // SequenceParameters.
         L0:
             context.PushObject((object)new object[] { context.RequestIdentifier, handle });
-            ((object[])(context.SequenceParameters))[0] = requestId;
-            ((object[])(context.SequenceParameters))[1] = handle;
+            context.SequenceParameters[0] = requestId;
+            context.SequenceParameters[1] = handle;
         }
 
         [BrinoLin.Infrastructure.AsynchronousExecution.Implementation.
@@ -724,7 +724,7 @@ namespace ZenbeFen.Components.CoDIAbased.FFH1Adapter.Servers
                 #endregion
                 #endregion                
                 // ... call ...
-                _ExternalServer.OpenConnectionRequest(context.RequestIdentifier, clientReference, connectionName, ((BrinoLin.Services.Application.Communication.CommunicationManagementService.OpenRequestParameters)(fdtOpenRequestParameters)));
+                _ExternalServer.OpenConnectionRequest(context.RequestIdentifier, clientReference, connectionName, fdtOpenRequestParameters);
                 context.Yield();
                 if (context.WaitForResponse(1))
                 {
@@ -734,7 +734,7 @@ namespace ZenbeFen.Components.CoDIAbased.FFH1Adapter.Servers
             }
             // The handle in this response is forwarded to the client whether or not the open
             // succeeded.
-            response = ((BrinoLin.Services.Implementation.Clients.Application.Communication.CommunicationManagementService.CommunicationManagementClientData.OpenConnectionResponse)(ZenbeFen.Components.CoDIAbased.FFH1Adapter.Helpers.missingBrinoLin_FromResult.Helper_OpenConnectionResponse.FromResult(context.ExecutionResult)));
+            response = ZenbeFen.Components.CoDIAbased.FFH1Adapter.Helpers.missingBrinoLin_FromResult.Helper_OpenConnectionResponse.FromResult(context.ExecutionResult);
             responseContent = null;
             // Response data is mapped only on success. On failure the client gets the response
             // code with null parameters. If the data is not the FFH1 type, the cast also yields
@@ -750,7 +750,7 @@ namespace ZenbeFen.Components.CoDIAbased.FFH1Adapter.Servers
             BrinoLin.Infrastructure.Logging.LogTrace.Communication.Call(this, "Client.OpenConnectionResponse", context.ExecutionResult.Result.ResponseCode, response.Handle, responseContent);
             // External InCall to FdtContainer
             _ExternalClient.OpenConnectionResponse(requestId,
-                context.ExecutionResult.Result.ResponseCode, response.Handle, ((BrinoLin.Services.Application.Communication.CommunicationManagementService.OpenResponseParameters)(responseContent)));
+                context.ExecutionResult.Result.ResponseCode, response.Handle, responseContent);
             context.ExecutionState = SequenceContext.SequenceExecutionState.Finished;
             return;
         // The locals are pushed in the reverse of the pop order at the top of the method, and the
@@ -764,10 +764,10 @@ namespace ZenbeFen.Components.CoDIAbased.FFH1Adapter.Servers
             context.PushObject(response);
             context.PushObject(responseContent);
             context.PushObject((object)new object[] { clientReference, connectionName, baseParameters });
-            ((object[])(context.SequenceParameters))[0] = requestId;
-            ((object[])(context.SequenceParameters))[1] = clientReference;
-            ((object[])(context.SequenceParameters))[2] = connectionName;
-            ((object[])(context.SequenceParameters))[3] = baseParameters;
+            context.SequenceParameters[0] = requestId;
+            context.SequenceParameters[1] = clientReference;
+            context.SequenceParameters[2] = connectionName;
+            context.SequenceParameters[3] = baseParameters;
         }
 
         [BrinoLin.Infrastructure.AsynchronousExecution.Implementation.
@@ -877,7 +877,7 @@ namespace ZenbeFen.Components.CoDIAbased.FFH1Adapter.Servers
 
                 #endregion
                 // ... call ...
-                _ExternalServer.CloseConnectionRequest(context.RequestIdentifier, handle, ((BrinoLin.Services.Application.Communication.CommunicationManagementService.CloseRequestParameters)(paramsToFdt)));
+                _ExternalServer.CloseConnectionRequest(context.RequestIdentifier, handle, paramsToFdt);
                 context.Yield();
                 if (context.WaitForResponse(1))
                 {
@@ -928,7 +928,7 @@ namespace ZenbeFen.Components.CoDIAbased.FFH1Adapter.Servers
             BrinoLin.Infrastructure.Logging.LogTrace.Communication.Call(this, "Client.CloseConnectionResponse", context.ExecutionResult.Result.ResponseCode, responseContent);
             // External InCall to FdtContainer
             _ExternalClient.CloseConnectionResponse(requestId,
-                context.ExecutionResult.Result.ResponseCode, ((BrinoLin.Services.Application.Communication.CommunicationManagementService.CloseResponseParameters)(responseContent)));
+                context.ExecutionResult.Result.ResponseCode, responseContent);
             context.ExecutionState = SequenceContext.SequenceExecutionState.Finished;
             return;
         L0:
@@ -942,9 +942,9 @@ namespace ZenbeFen.Components.CoDIAbased.FFH1Adapter.Servers
             context.PushObject(result);
             context.PushObject(brinolinException);
             context.PushObject((object)new object[] { handle, baseParameters });
-            ((object[])(context.SequenceParameters))[0] = requestId;
-            ((object[])(context.SequenceParameters))[1] = handle;
-            ((object[])(context.SequenceParameters))[2] = baseParameters;
+            context.SequenceParameters[0] = requestId;
+            context.SequenceParameters[1] = handle;
+            context.SequenceParameters[2] = baseParameters;
         }
 
         [BrinoLin.Infrastructure.AsynchronousExecution.Implementation.
@@ -1013,7 +1013,7 @@ namespace ZenbeFen.Components.CoDIAbased.FFH1Adapter.Servers
                 BrinoLin.Infrastructure.Logging.LogTrace.Communication.Call(this, "Server.AbortConnectionRequest", handle, parameters);
                 // External Call
                 _ExternalServer.AbortConnectionRequest(context.RequestIdentifier,
-                    handle, (BrinoLin.Services.Application.Communication.CommunicationManagementService.AbortRequestParameters)(parameters));
+                    handle, parameters);
                 context.Yield();
                 if (context.WaitForResponse(1))
                 {
@@ -1028,9 +1028,9 @@ namespace ZenbeFen.Components.CoDIAbased.FFH1Adapter.Servers
             return;
         L0:
             context.PushObject((object)new object[] { handle, parameters });
-            ((object[])(context.SequenceParameters))[0] = requestId;
-            ((object[])(context.SequenceParameters))[1] = handle;
-            ((object[])(context.SequenceParameters))[2] = parameters;
+            context.SequenceParameters[0] = requestId;
+            context.SequenceParameters[1] = handle;
+            context.SequenceParameters[2] = parameters;
         }
 
         [BrinoLin.Infrastructure.AsynchronousExecution.Implementation.
@@ -1108,8 +1108,8 @@ namespace ZenbeFen.Components.CoDIAbased.FFH1Adapter.Servers
             return;
         L0:
             context.PushObject((object)new object[] { handle });
-            ((object[])(context.SequenceParameters))[0] = requestId;
-            ((object[])(context.SequenceParameters))[1] = handle;
+            context.SequenceParameters[0] = requestId;
+            context.SequenceParameters[1] = handle;
         }
 
         [BrinoLin.Infrastructure.AsynchronousExecution.Implementation.
@@ -1181,7 +1181,7 @@ namespace ZenbeFen.Components.CoDIAbased.FFH1Adapter.Servers
             context.ExecutionState = SequenceContext.SequenceExecutionState.Finished;
             return;
         L0:
-            ((object[])(context.SequenceParameters))[0] = requestId;
+            context.SequenceParameters[0] = requestId;
         }
 
         [BrinoLin.Infrastructure.AsynchronousExecution.Implementation.
@@ -1251,7 +1251,7 @@ namespace ZenbeFen.Components.CoDIAbased.FFH1Adapter.Servers
             context.ExecutionState = SequenceContext.SequenceExecutionState.Finished;
             return;
         L0:
-            ((object[])(context.SequenceParameters))[0] = requestId;
+            context.SequenceParameters[0] = requestId;
         }
 
         [BrinoLin.Infrastructure.AsynchronousExecution.Implementation.
