@@ -552,8 +552,8 @@ namespace ZenbeFen.Components.CIPAdapter
 					// The ushort casts drop any bits above 16 without checking. serialNumber must
 					// be valid Base64, or Convert throws FormatException and the whole scan
 					// response fails.
-					CIPDeviceIdentity cipDeviceIdentity = new CIPDeviceIdentity( (ushort)foundDevice.vendorId, (ushort)foundDevice.deviceType,
-						(ushort)foundDevice.productCode, foundDevice.major, foundDevice.minor, 
+					CIPDeviceIdentity cipDeviceIdentity = new CIPDeviceIdentity(foundDevice.vendorId, foundDevice.deviceType,
+						foundDevice.productCode, foundDevice.major, foundDevice.minor, 
 						Convert.FromBase64String( foundDevice.serialNumber), foundDevice.productName);
 
 					// No parent or address is known from a scan, so null and 0 are passed.

@@ -103,9 +103,9 @@ namespace ZenbeFen.Components.CIPAdapter.Ports
 				DbC.Assert(this, (_mainPort != null), "GetService: CIPAdapterMainPort cannot be null");
 			}
 
-			((CIPAdapterMainPort)_mainPort).CIP2FDTAdapterMain.Client = client;
+			_mainPort.CIP2FDTAdapterMain.Client = client;
 
-			return ((CIPAdapterMainPort)_mainPort).CIP2FDTAdapterMain;
+			return _mainPort.CIP2FDTAdapterMain;
 		}
 
 		public override BrinoLin.Services.AbstractService.IAbstractClient GetServiceClient(string PortAliasName, Type RequestedService)
