@@ -234,7 +234,7 @@ namespace ZenbeFen.Components.CoDIAbased.CommunicationManagement
                     // 2 and without removing the parent again.
                     if (_connectionsMapping.GetParentServerConnection() != null)//Is there a parent handle to close with
                     {
-                        ((ICommunicationManagementServer)_communicationClient).CloseConnectionRequest(context.RequestIdentifier, parentHandle, new CloseRequestParameters());
+                        _communicationClient.CloseConnectionRequest(context.RequestIdentifier, parentHandle, new CloseRequestParameters());
                         context.Yield();
                         if (context.WaitForResponse(2))
                         {
@@ -466,7 +466,7 @@ namespace ZenbeFen.Components.CoDIAbased.CommunicationManagement
 			        param = new InternalOpenRequestParameters(parameters, lastOne);
 
 			        internalRequestId = Guid.NewGuid();
- 			        ((ICommunicationManagementServer)_communicationClient).OpenConnectionRequest(requestId, clientReference, internalRequestId.ToString(), param);
+ 			        _communicationClient.OpenConnectionRequest(requestId, clientReference, internalRequestId.ToString(), param);
                     context.Yield();
                     if (context.WaitForResponse(2))
                     {
@@ -496,7 +496,7 @@ namespace ZenbeFen.Components.CoDIAbased.CommunicationManagement
 			// ContinueSequence by OpenConnectionResponse. Index 0 is the handle.
 			if (context.ExecutionResult.Result.ResponseCode == BrinoLinException.Success)
 			{
-				response = (((Object[])context.ExecutionResult.Result.ResponseParameters)[1]) as OpenResponseParameters;
+				response = (context.ExecutionResult.Result.ResponseParameters[1]) as OpenResponseParameters;
 				// On success the bag moves over to the child handle, which later transactions use
 				// to find it.
 				_bagContainer.AssociateBagWith(b, handle);
@@ -806,7 +806,7 @@ namespace ZenbeFen.Components.CoDIAbased.CommunicationManagement
 				    // sequence's identifier. It is removed again when the answer arrives.
 				    _connectionsMapping.AddPendingRequest(context.RequestIdentifier, handle);
 				    Log.Debug(this, (_connectionsMapping.LastConnection()) ? "Last connection" : "More than one child connection exist");
-				    ((ICommunicationManagementServer)_communicationClient).CloseConnectionRequest(context.RequestIdentifier, null, parameters);
+				    _communicationClient.CloseConnectionRequest(context.RequestIdentifier, null, parameters);
                     context.Yield();
                     if (context.WaitForResponse(2))
                     {
@@ -831,7 +831,7 @@ namespace ZenbeFen.Components.CoDIAbased.CommunicationManagement
                 BreakIfRequested(context);
 				// Index 0 of ResponseParameters is the CloseResponseParameters given to
 				// CloseConnectionResponse.
-				response = ((Object[])context.ExecutionResult.Result.ResponseParameters)[0] as CloseResponseParameters;
+				response = context.ExecutionResult.Result.ResponseParameters[0] as CloseResponseParameters;
 				_connectionsMapping.RemovePendingRequest(context.RequestIdentifier);
 				// The child stays active and keeps its bag if the close failed. The client
 				// receives the failure code either way.
@@ -948,7 +948,7 @@ namespace ZenbeFen.Components.CoDIAbased.CommunicationManagement
                     }
                     StartDiagnostics(context, Sequence_RegisterRequest_Proxy_c561bf43);
 
-			        ((ICommunicationManagementServer)_communicationClient).RegisterRequest(context.RequestIdentifier);
+			        _communicationClient.RegisterRequest(context.RequestIdentifier);
                     context.Yield();
                     if (context.WaitForResponse(1))
                     {
@@ -1046,7 +1046,7 @@ namespace ZenbeFen.Components.CoDIAbased.CommunicationManagement
                     }
                     StartDiagnostics(context, Sequence_UnregisterRequest_Proxy_b7f25a58);
 
-			        ((ICommunicationManagementServer)_communicationClient).UnregisterRequest(context.RequestIdentifier);
+			        _communicationClient.UnregisterRequest(context.RequestIdentifier);
                     context.Yield();
                     if (context.WaitForResponse(1))
                     {
@@ -1215,7 +1215,7 @@ namespace ZenbeFen.Components.CoDIAbased.CommunicationManagement
 				    // answered.
 				    bag = _bagContainer.GetBagByAssociation(handle);
 				    _bagContainer.AssociateBagWith(bag, context.RequestIdentifier);
-				    ((ITransactionManagementServer)_communicationClient).ExecuteTransactionsRequest(context.RequestIdentifier, parentHandle, lockReference, transactions);
+				    _communicationClient.ExecuteTransactionsRequest(context.RequestIdentifier, parentHandle, lockReference, transactions);
                     context.Yield();
                     if (context.WaitForResponse(2))
                     {
@@ -1242,9 +1242,9 @@ namespace ZenbeFen.Components.CoDIAbased.CommunicationManagement
 				TransactionResponseBase[] responseTransactions = null;
 				// Index 1 of ResponseParameters holds the transaction responses passed to
 				// ExecuteTransactionsResponse. It may be null.
-				if (((Object[])context.ExecutionResult.Result.ResponseParameters)[1] != null)
+				if (context.ExecutionResult.Result.ResponseParameters[1] != null)
 				{
-					responseTransactions = ((Object[])context.ExecutionResult.Result.ResponseParameters)[1] as TransactionResponseBase[];
+					responseTransactions = context.ExecutionResult.Result.ResponseParameters[1] as TransactionResponseBase[];
 				}
 				BrinoLinException responseCode = context.ExecutionResult.Result.ResponseCode;
 
@@ -1648,7 +1648,7 @@ namespace ZenbeFen.Components.CoDIAbased.CommunicationManagement
             // Reads the suspended locals without popping them, indexed in the order they were
             // pushed. The regular resume path still pops them afterwards.
             context.ContextInformation.DiagnosticThread.TempLocals = context.PeekObjects();
-            object[] locals = (Object[])context.ContextInformation.DiagnosticThread.TempLocals;
+            object[] locals = context.ContextInformation.DiagnosticThread.TempLocals;
             context.ContextInformation.DiagnosticThread.TempLocals = null;
             return locals;
         }
@@ -1686,7 +1686,7 @@ namespace ZenbeFen.Components.CoDIAbased.CommunicationManagement
             }
             for (int i = 0; i < parameters.Length; i++)
             {
-                ((Object[])context.SequenceParameters)[i] = parameters[i];
+                context.SequenceParameters[i] = parameters[i];
             }
             if (context.ContextInformation.DiagnosticThread != null)
             {

@@ -335,7 +335,7 @@ namespace ZenbeFen.Components.CoDIAbased.CommunicationManagement
                     progInfo = scanDevParameters.ScanProgressInformation;
                     // Scales the step count to a percentage. For example, CurrentStep 3 of Steps 12
                     // gives 25. The value is cast to uint and truncated, so 2 of 3 gives 66.
-                    progress = ((double)progInfo.CurrentStep) / ((double)progInfo.Steps) * 100.0;
+                    progress = progInfo.CurrentStep / ((double)progInfo.Steps) * 100.0;
                     this._progressServer.UpdateProgressRequest(c.RequestIdentifier, progressHandle,
                         progInfo.StepMessage, (uint)progress);
                     c.Yield();

@@ -92,7 +92,7 @@ namespace ZenbeFen.Components.CoDIAbased.CommunicationManagement.CoDIAbased.Comm
     /// </summary>
     void ICommunicationManagementServer.ProtectConnectionRequest( int requestId, ConnectionHandle handle )
     {
-      ((ICommunicationManagementClient)_client).ProtectConnectionResponse( requestId, new BrinoLinException("Protecting connections is not supported."), handle );
+      _client.ProtectConnectionResponse( requestId, new BrinoLinException("Protecting connections is not supported."), handle );
     }
 
     void ICommunicationManagementServer.RegisterRequest( int requestId )
@@ -107,7 +107,7 @@ namespace ZenbeFen.Components.CoDIAbased.CommunicationManagement.CoDIAbased.Comm
     /// </summary>
     void ICommunicationManagementServer.UnprotectConnectionRequest( int requestId, ConnectionHandle handle )
     {
-      ((ICommunicationManagementClient)_client).UnprotectConnectionResponse( requestId, new BrinoLinException("Protecting connections is not supported."), handle );
+      _client.UnprotectConnectionResponse( requestId, new BrinoLinException("Protecting connections is not supported."), handle );
     }
 
     void ICommunicationManagementServer.UnregisterRequest( int requestId )
