@@ -514,7 +514,7 @@ namespace ZenbeFen.Components.ModbusAdapter
 			{
 				// The cast to the base data type is needed to reach XmlDocument, and it throws
 				// InvalidCastException for other parameter types.
-				XMLParser parse = new XMLParser(((FdtCommunicationTranslationRequestBaseData)param).XmlDocument);
+				XMLParser parse = new XMLParser(param.XmlDocument);
 
 				// Getting Parameter
 				XmlNode disconnectRequestNode = parse.SelectSingleNode("//" + ModbusXMLTransformer.FDT_XMLNS + ":" + FDT_TAG + "/" + "x:" + DISCONNECT_REQUEST);
@@ -546,7 +546,7 @@ namespace ZenbeFen.Components.ModbusAdapter
 
 			try
 			{
-                XMLParser parse = new XMLParser(((FdtCommunicationTranslationRequestBaseData)param).XmlDocument);
+                XMLParser parse = new XMLParser(param.XmlDocument);
 
 				// Check Communication Error
 				XmlNode node = parse.SelectSingleNode("//" + ModbusXMLTransformer.FDT_XMLNS + ":" + FDT_TAG + "/" + "fdt:" + COMMUNICATION_ERROR);
@@ -555,7 +555,7 @@ namespace ZenbeFen.Components.ModbusAdapter
 				// exception is handed on inside the close response parameters.
 				if (node != null)
 				{
-					BrinoLinException exception = ParseCommunicationError(((FdtCommunicationTranslationRequestBaseData)param).XmlDocument);
+					BrinoLinException exception = ParseCommunicationError(param.XmlDocument);
 
 					result = new OnDisconnectResponseResponseData(exception, new ModbusCloseResponseParameters(exception));
 				}
@@ -613,7 +613,7 @@ namespace ZenbeFen.Components.ModbusAdapter
 
 			try
 			{
-				XMLParser parse = new XMLParser(((FdtCommunicationTranslationRequestBaseData)param).XmlDocument);
+				XMLParser parse = new XMLParser(param.XmlDocument);
 
 				// Gettin parameters
 				XmlNode abortRequestNode = parse.SelectSingleNode("//" + ModbusXMLTransformer.FDT_XMLNS + ":" + FDT_TAG + "/" + "x:" + ABORT_REQUEST);
@@ -623,7 +623,7 @@ namespace ZenbeFen.Components.ModbusAdapter
 
 				// The abort parameters keep the original XML document and the channel. The cast to
 				// the comm request data type means param must be that type or a subtype.
-				parameters = new FdtCommAbortRequestParameters(((FdtCommunicationTranslationCommRequestData)param).Channel, ((FdtCommunicationTranslationRequestBaseData)param).XmlDocument);
+				parameters = new FdtCommAbortRequestParameters(param.Channel, param.XmlDocument);
 
 				result = new AbortResponseData(communicationReference, parameters);
 

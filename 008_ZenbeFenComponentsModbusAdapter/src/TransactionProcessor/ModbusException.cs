@@ -41,7 +41,7 @@ namespace ZenbeFen.Components.ModbusAdapter.TransactionProcessor
             xml += "<ModbusExceptionRsp";
             xml += XMLParser.BuildXMLAttribute("communicationReference", connectionReference);
             // Written as the enum name, matching Enum.Parse in the parser.
-            xml += XMLParser.BuildXMLAttribute("modbusService", ((TransactionResponseBase)resp).ModbusService.ToString());
+            xml += XMLParser.BuildXMLAttribute("modbusService", resp.ModbusService.ToString());
             xml += XMLParser.BuildXMLAttribute("modbusExceptionCode", resp.modbusExceptionCode.ToString("X2"));
             xml += " />";
             #endregion
