@@ -126,7 +126,7 @@ namespace BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.DTMStateMachine
 				}
 				else
 				{
-                    RunningQueue.add(new StateMachineEvent((int)(HostSignal)Signals.InternalSignals.DTMStatemachine.Processing, args));
+                    RunningQueue.add(new StateMachineEvent((int)InternalSignals.DTMStatemachine.Processing, args));
 				}
 			}
 			else if (InitNew_Processing)

@@ -82,7 +82,7 @@ namespace BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.DTMStateMachine
                 {
                     //add otherwise transition 
                     Send(
-                        (int)(Signals.HostSignal)Signals.InternalSignals.ProcessDefaultResponse,
+                        (int)Signals.InternalSignals.ProcessDefaultResponse,
                         args);
                     // The same guard applies to the fallback: the default response is queued and
                     // processed with the same arguments as the rejected signal.

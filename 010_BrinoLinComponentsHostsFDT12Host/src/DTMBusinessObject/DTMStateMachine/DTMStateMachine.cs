@@ -204,7 +204,7 @@ namespace BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.DTMStateMachine
 
 
                                 DbC.Require(this, (StateMachineEvent.GetArgs().Length >= 2), "Length of event arguments must be greater or equals than two. eventId=" + (string)_hostSignal + "args=" + StateMachineEvent.GetArgs());
-                                Send((int)(HostSignal)InternalSignals.ProcessDefaultResponse, StateMachineEvent.GetArgs());
+                                Send((int)InternalSignals.ProcessDefaultResponse, StateMachineEvent.GetArgs());
 							    
                                 
                                 // The gate is closed again so that calls made by the
@@ -2109,7 +2109,7 @@ namespace BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.DTMStateMachine
         /// </summary>
         protected override void StoreSignal(System.Object[] args)
         {
-            StoredStateMachineEvent = new StateMachineEvent((int)(HostSignal)InternalSignals.DTMStatemachine.Processing,args);
+            StoredStateMachineEvent = new StateMachineEvent((int)InternalSignals.DTMStatemachine.Processing, args);
         }
 
         /// <summary>
@@ -2484,7 +2484,7 @@ namespace BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.DTMStateMachine
             {
                 // StateID 0 is treated as no state change, for example an internal transition that
                 // only ran actions.
-                if (((int)e.StateID) == 0)
+                if (e.StateID == 0)
                 {
                     LogTask.Info(this, _typename + " Transition without statechange Completed: \tEvent: " + (string)hostSignal);
                 }
@@ -2495,7 +2495,7 @@ namespace BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.DTMStateMachine
             }
             else
             {
-                if (((int)e.StateID) == 0)
+                if (e.StateID == 0)
                 {
                     LogTask.Error(this, _typename + " Transition without statechange Completed: \tEvent: " + (string)hostSignal + "\tError: " + e.Error.ToString());
                 }

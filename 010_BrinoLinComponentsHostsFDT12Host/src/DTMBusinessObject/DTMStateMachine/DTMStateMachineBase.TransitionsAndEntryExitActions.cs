@@ -456,7 +456,7 @@ namespace BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.DTMStateMachine
 
             transition = new Transition(null, null);
             transition.Actions.Add(actionInternalSignals_ProcessDefaultResponse);
-            stateSuperState.Transitions.Add((int)(HostSignal)InternalSignals.ProcessDefaultResponse, transition);
+            stateSuperState.Transitions.Add((int)InternalSignals.ProcessDefaultResponse, transition);
 
             transition = new Transition(null, null);
             transition.Actions.Add(actionApplicationLifetimeManager_FatalError_Request);

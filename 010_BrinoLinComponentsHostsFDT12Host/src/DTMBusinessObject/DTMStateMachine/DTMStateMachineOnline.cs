@@ -683,7 +683,7 @@ namespace BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.DTMStateMachine
         {
             // The stored event always uses the Processing internal signal id together with the
             // original args. It replaces any event stored earlier.
-            StoredStateMachineEvent = new StateMachineEvent((int)(BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.DTMStateMachine.Signals.HostSignal)BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.DTMStateMachine.Signals.InternalSignals.DTMStatemachine.Processing, args);
+            StoredStateMachineEvent = new StateMachineEvent((int)Signals.InternalSignals.DTMStatemachine.Processing, args);
         }
         protected override void RemoveSignal(object[] args)
         {
@@ -794,8 +794,8 @@ namespace BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.DTMStateMachine
         internal void AppendDumpTo(StringBuilder builder)
         {
             builder.AppendFormat("State DTMStateMachineOnline:{0}{1}", CurrentStateID, Environment.NewLine);
-            builder.AppendFormat("SignalSplitter.SignalCounter:       {0}{1}", (object)SignalSplitter.SignalCounter, Environment.NewLine);
-            builder.AppendFormat("SignalSplitter.SignalCounterOnline: {0}{1}", (object)SignalSplitter.SignalCounterOnline, Environment.NewLine);
+            builder.AppendFormat("SignalSplitter.SignalCounter:       {0}{1}", SignalSplitter.SignalCounter, Environment.NewLine);
+            builder.AppendFormat("SignalSplitter.SignalCounterOnline: {0}{1}", SignalSplitter.SignalCounterOnline, Environment.NewLine);
             // Builds a new stack trace each time; this is expensive, so it is only used in debug
             // dumps.
             builder.AppendFormat("Stacktrace:{0}{1}", new System.Diagnostics.StackTrace(), Environment.NewLine);

@@ -34,7 +34,7 @@ namespace BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.DTMStateMachine
         /// </summary>
         internal void SetModuleData(IModuleDataset dataset)
         {
-            _ModuleDataset = ((TransactionalDataObjectContainerDatasetBase)(dataset as SimpleDataObjectContainerDatasetBase)).DataObjectContainer as RootDataObject;
+            _ModuleDataset = (dataset as SimpleDataObjectContainerDatasetBase).DataObjectContainer as RootDataObject;
             _Logger = new Log(GetType().ToString());
         }
 

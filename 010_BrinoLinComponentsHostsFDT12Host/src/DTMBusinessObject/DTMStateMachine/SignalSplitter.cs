@@ -345,8 +345,8 @@ namespace BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.DTMStateMachine
 			context.PushObject((object)returnSignalAttributes);
 			context.PushObject(getConfigRequest);
 
-			((object[])context.SequenceParameters)[0] = callIdentifier;
-			((object[])context.SequenceParameters)[1] = requestCall;
+			context.SequenceParameters[0] = callIdentifier;
+			context.SequenceParameters[1] = requestCall;
 
 		}
 
@@ -469,8 +469,8 @@ namespace BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.DTMStateMachine
 			context.PushObject(acceptRequest);
 			context.PushObject(functionMangerRequest);
 
-			((object[])context.SequenceParameters)[0] = callIdentifier;
-			((object[])context.SequenceParameters)[1] = requestCall;
+			context.SequenceParameters[0] = callIdentifier;
+			context.SequenceParameters[1] = requestCall;
 
 		}
 
@@ -684,8 +684,8 @@ namespace BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.DTMStateMachine
 			context.PushObject(functionMangerRequest);
 			context.PushObject(result);
 
-			((object[])context.SequenceParameters)[0] = callIdentifier;
-			((object[])context.SequenceParameters)[1] = requestCall;
+			context.SequenceParameters[0] = callIdentifier;
+			context.SequenceParameters[1] = requestCall;
 
 
 		}
@@ -839,8 +839,8 @@ namespace BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.DTMStateMachine
 			context.PushObject(parameterMangerSignalConnector);
 			context.PushObject(communicationMangerSignalConnector);
 
-			((object[])context.SequenceParameters)[0] = callIdentifier;
-			((object[])context.SequenceParameters)[1] = requestCall;
+			context.SequenceParameters[0] = callIdentifier;
+			context.SequenceParameters[1] = requestCall;
 
 		}
 
@@ -958,8 +958,8 @@ namespace BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.DTMStateMachine
 			context.PushObject((object)returnSignalAttributes);
 			context.PushObject(configurationManagerRequest);
 
-			((object[])context.SequenceParameters)[0] = callIdentifier;
-			((object[])context.SequenceParameters)[1] = requestCall;
+			context.SequenceParameters[0] = callIdentifier;
+			context.SequenceParameters[1] = requestCall;
 
 		}
 
@@ -1134,9 +1134,9 @@ namespace BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.DTMStateMachine
 			context.PushObject((object)returnSignalAttributes);
 			context.PushObject(work);
 
-			((object[])context.SequenceParameters)[0] = callIdentifier;
-			((object[])context.SequenceParameters)[1] = requestCall;
-			((object[])context.SequenceParameters)[2] = internalSignal;
+			context.SequenceParameters[0] = callIdentifier;
+			context.SequenceParameters[1] = requestCall;
+			context.SequenceParameters[2] = internalSignal;
 
 		}
 
@@ -1236,8 +1236,8 @@ namespace BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.DTMStateMachine
 			context.PushObject(rtiSaveRequest);
 			context.PushObject(paramCallResult);
 
-			((object[])context.SequenceParameters)[0] = callIdentifier;
-			((object[])context.SequenceParameters)[1] = requestCall;
+			context.SequenceParameters[0] = callIdentifier;
+			context.SequenceParameters[1] = requestCall;
 		}
 
 		[SequenceImplementationFound]
@@ -1657,8 +1657,8 @@ namespace BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.DTMStateMachine
 			context.PushObject(result);
 			context.PushObject(functionMangerRequest);
 
-			((object[])context.SequenceParameters)[0] = callIdentifier;
-			((object[])context.SequenceParameters)[1] = requestCall;
+			context.SequenceParameters[0] = callIdentifier;
+			context.SequenceParameters[1] = requestCall;
 
 		}
 
@@ -2450,10 +2450,10 @@ namespace BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.DTMStateMachine
 			context.PushObject(acceptRequest);
 			context.PushObject(result);
 
-			((object[])context.SequenceParameters)[0] = callIdentifier;
-			((object[])context.SequenceParameters)[1] = requestCall;
-			((object[])context.SequenceParameters)[2] = To;
-			((object[])context.SequenceParameters)[3] = From;
+			context.SequenceParameters[0] = callIdentifier;
+			context.SequenceParameters[1] = requestCall;
+			context.SequenceParameters[2] = To;
+			context.SequenceParameters[3] = From;
 
 		}
 
@@ -2594,7 +2594,7 @@ namespace BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.DTMStateMachine
 				case 2:
 					// The continue call from IDtmEvents_OnApplicationClosed_Request carries
 					// exactly one response parameter, the event request itself.
-					DbC.Require(this, ((object[])context.ExecutionResult.Result.ResponseParameters).Length == 1, "One parameters required from continue call.");
+					DbC.Require(this, context.ExecutionResult.Result.ResponseParameters.Length == 1, "One parameters required from continue call.");
 					// The event's own identifier is used when forwarding, so the FDT side answers
 					// the OnApplicationClosed call rather than the original close request.
 					newCallIdentifier = context.ExecutionResult.Result.RequestIdentifier;
@@ -2650,8 +2650,8 @@ namespace BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.DTMStateMachine
 			context.PushObject(newCallResult);
 			context.PushObject(needPreviousSignalsToClean);
 
-			((object[])context.SequenceParameters)[0] = callIdentifier;
-			((object[])context.SequenceParameters)[1] = closeRequestCall;
+			context.SequenceParameters[0] = callIdentifier;
+			context.SequenceParameters[1] = closeRequestCall;
 		}
 
 		[SequenceImplementationFound]
@@ -2784,8 +2784,8 @@ namespace BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.DTMStateMachine
 
 		interrupt:
 
-			((object[])context.SequenceParameters)[0] = identifier;
-			((object[])context.SequenceParameters)[1] = request;
+			context.SequenceParameters[0] = identifier;
+			context.SequenceParameters[1] = request;
 
 		}
 
@@ -2833,8 +2833,8 @@ namespace BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.DTMStateMachine
 
 		interrupt:
 
-			((object[])context.SequenceParameters)[0] = identifier;
-			((object[])context.SequenceParameters)[1] = request;
+			context.SequenceParameters[0] = identifier;
+			context.SequenceParameters[1] = request;
 
 		}
 

@@ -185,8 +185,8 @@ namespace BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.DTMStateMachine
 				// sequence holds no locals across the yield.
 				if (context.WaitForResponse(1))
 				{
-					((object[])context.SequenceParameters)[0] = callIdentifier;
-					((object[])context.SequenceParameters)[1] = callRuntimeInformation;
+					context.SequenceParameters[0] = callIdentifier;
+					context.SequenceParameters[1] = callRuntimeInformation;
 					return;
 				}
 				context.BreakAfterYield = true;
@@ -303,8 +303,8 @@ namespace BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.DTMStateMachine
 					context.PushObject(t2);
 					context.PushObject((object)t3);
 					context.PushObject(t4);
-					((object[])context.SequenceParameters)[0] = callIdentifier;
-					((object[])context.SequenceParameters)[1] = callRuntimeInformation;
+					context.SequenceParameters[0] = callIdentifier;
+					context.SequenceParameters[1] = callRuntimeInformation;
 					return;
 				}
 				// Reached when no pending response was reported. The sequence then runs on to
@@ -400,9 +400,9 @@ namespace BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.DTMStateMachine
 					context.PushObject(t0);
 					context.PushObject((object)t1);
 					context.PushObject(t2);
-					context.PushObject((object)t3);
-					((object[])context.SequenceParameters)[0] = callIdentifier;
-					((object[])context.SequenceParameters)[1] = callRuntimeInformation;
+					context.PushObject(t3);
+					context.SequenceParameters[0] = callIdentifier;
+					context.SequenceParameters[1] = callRuntimeInformation;
 					return;
 				}
 				context.BreakAfterYield = true;
@@ -480,8 +480,8 @@ namespace BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.DTMStateMachine
 					context.PushObject(t0);
 					context.PushObject((object)t1);
 					context.PushObject(t2);
-					((object[])context.SequenceParameters)[0] = callIdentifier;
-					((object[])context.SequenceParameters)[1] = callRuntimeInformation;
+					context.SequenceParameters[0] = callIdentifier;
+					context.SequenceParameters[1] = callRuntimeInformation;
 					return;
 				}
 				context.BreakAfterYield = true;

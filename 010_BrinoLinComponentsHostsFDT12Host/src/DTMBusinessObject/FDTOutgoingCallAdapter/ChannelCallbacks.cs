@@ -63,7 +63,7 @@ namespace BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.FDTOutgoingCallA
 			// The container is passed as the single call parameter, so the handler for this signal
 			// must unpack exactly one data container.
 			CallRuntimeInformation callInformation = CreateCallInformation(
-				(HostSignal)DTMBusinessObject.DTMStateMachine.Signals.FDTSignals.IFdtCommunicationEvents.Outgoing.OnAbort.Request, nestedHandleObject, attributes, dataContainer);
+				FDTSignals.IFdtCommunicationEvents.Outgoing.OnAbort.Request, nestedHandleObject, attributes, dataContainer);
 
 			// The callIdentifier travels beside the call information so the state machine can
 			// match a later response to this call.
@@ -93,7 +93,7 @@ namespace BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.FDTOutgoingCallA
 				channelReference, baseCommunicationReference, successfulReleased, invokeId, response);
 
 			CallRuntimeInformation callInformation = CreateCallInformation(
-				(HostSignal)DTMBusinessObject.DTMStateMachine.Signals.FDTSignals.IFdtCommunicationEvents.Outgoing.OnDisconnectResponse.Request, nestedHandleObject, attributes, dataContainer);
+				FDTSignals.IFdtCommunicationEvents.Outgoing.OnDisconnectResponse.Request, nestedHandleObject, attributes, dataContainer);
 
 			DTMStateMachine.SendAndExecute(callInformation.DTMStateMachineSignal, 
 				callIdentifier, callInformation);
@@ -119,7 +119,7 @@ namespace BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.FDTOutgoingCallA
 				channelReference, baseCommunicationReference, successfulCreated, invokeId, response);
 
 			CallRuntimeInformation callInformation = CreateCallInformation(
-				(HostSignal)DTMBusinessObject.DTMStateMachine.Signals.FDTSignals.IFdtCommunicationEvents.Outgoing.OnConnectResponse.Request, nestedHandleObject, attributes, dataContainer);
+				FDTSignals.IFdtCommunicationEvents.Outgoing.OnConnectResponse.Request, nestedHandleObject, attributes, dataContainer);
 
 			DTMStateMachine.SendAndExecute(callInformation.DTMStateMachineSignal, 
 				callIdentifier, callInformation);
@@ -143,7 +143,7 @@ namespace BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.FDTOutgoingCallA
 				channelReference, baseCommunicationReference, invokeId, response);
 
 			CallRuntimeInformation callInformation = CreateCallInformation(
-				(HostSignal)DTMBusinessObject.DTMStateMachine.Signals.FDTSignals.IFdtCommunicationEvents.Outgoing.OnTransactionResponse.Request, nestedHandleObject, attributes, dataContainer);
+				FDTSignals.IFdtCommunicationEvents.Outgoing.OnTransactionResponse.Request, nestedHandleObject, attributes, dataContainer);
 
 			DTMStateMachine.SendAndExecute(callInformation.DTMStateMachineSignal, 
 				callIdentifier, callInformation);

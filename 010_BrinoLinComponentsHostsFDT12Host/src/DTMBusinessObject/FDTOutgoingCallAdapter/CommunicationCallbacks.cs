@@ -58,7 +58,7 @@ namespace BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.FDTOutgoingCallA
 				abortPrimaryConnection, fieldbusFrame);
 
 			CallRuntimeInformation callInformation = CreateCallInformation(
-				(HostSignals)DTMBusinessObject.DTMStateMachine.Signals.FDTSignals.IFdtCommunication.Outgoing.Abort.Request, nestedHandleObject, attributes, dataContainer);
+				DTMBusinessObject.DTMStateMachine.Signals.FDTSignals.IFdtCommunication.Outgoing.Abort.Request, nestedHandleObject, attributes, dataContainer);
 
 			DTMStateMachine.SendAndExecute(callInformation.DTMStateMachineSignal, 
 				callIdentifier, callInformation);
@@ -86,7 +86,7 @@ namespace BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.FDTOutgoingCallA
 			// Passing sender is the one difference from the other requests; dropping it would lose
 			// the reply path.
 			CallRuntimeInformation callInformation = CreateCallInformation(sender,
-				(HostSignals)DTMBusinessObject.DTMStateMachine.Signals.FDTSignals.IFdtCommunication.Outgoing.ConnectRequest.Request, nestedHandleObject, attributes, dataContainer);
+				DTMBusinessObject.DTMStateMachine.Signals.FDTSignals.IFdtCommunication.Outgoing.ConnectRequest.Request, nestedHandleObject, attributes, dataContainer);
 
 			DTMStateMachine.SendAndExecute(callInformation.DTMStateMachineSignal, 
 				callIdentifier, callInformation);
@@ -110,7 +110,7 @@ namespace BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.FDTOutgoingCallA
 			// Unlike connect, no sender is passed, so the reply goes through the path bound to
 			// callIdentifier.
 			CallRuntimeInformation callInformation = CreateCallInformation(
-				(HostSignals)DTMBusinessObject.DTMStateMachine.Signals.FDTSignals.IFdtCommunication.Outgoing.DisconnectRequest.Request, nestedHandleObject, attributes, dataContainer);
+				DTMBusinessObject.DTMStateMachine.Signals.FDTSignals.IFdtCommunication.Outgoing.DisconnectRequest.Request, nestedHandleObject, attributes, dataContainer);
 
 			DTMStateMachine.SendAndExecute(callInformation.DTMStateMachineSignal, 
 				callIdentifier, callInformation);
@@ -134,7 +134,7 @@ namespace BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.FDTOutgoingCallA
 				invokeId, fieldbusFrame);
 
 			CallRuntimeInformation callInformation = CreateCallInformation(
-				(HostSignals)DTMBusinessObject.DTMStateMachine.Signals.FDTSignals.IFdtCommunication.Outgoing.TransactionRequest.Request, nestedHandleObject, attributes, dataContainer);
+				DTMBusinessObject.DTMStateMachine.Signals.FDTSignals.IFdtCommunication.Outgoing.TransactionRequest.Request, nestedHandleObject, attributes, dataContainer);
 
 			DTMStateMachine.SendAndExecute(callInformation.DTMStateMachineSignal, 
 				callIdentifier, callInformation);

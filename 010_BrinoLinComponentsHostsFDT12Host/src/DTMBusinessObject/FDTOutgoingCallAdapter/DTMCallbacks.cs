@@ -44,7 +44,7 @@ namespace BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.FDTOutgoingCallA
 
 			// The handler reads the parameters by position, dtmInstance first, then path.
 			CallRuntimeInformation callInformation = CreateCallInformation(
-				(HostSignals)DTMBusinessObject.DTMStateMachine.Signals.FDTSignals.IDtmParameter.Outgoing.GetParameters.Request, nestedHandleObject, attributes, dtmInstance, path);
+				FDTSignals.IDtmParameter.Outgoing.GetParameters.Request, nestedHandleObject, attributes, dtmInstance, path);
 
 			DTMStateMachine.SendAndExecute(callInformation.DTMStateMachineSignal, 
 				callIdentifier, callInformation);
@@ -62,7 +62,7 @@ namespace BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.FDTOutgoingCallA
 			// Three loose parameters in order dtmInstance, path, xmlDocument; the XML is not
 			// checked here.
 			CallRuntimeInformation callInformation = CreateCallInformation(
-				(HostSignals)DTMBusinessObject.DTMStateMachine.Signals.FDTSignals.IDtmParameter.Outgoing.SetParameters.Request, nestedHandleObject, attributes, dtmInstance, path, xmlDocument);
+				FDTSignals.IDtmParameter.Outgoing.SetParameters.Request, nestedHandleObject, attributes, dtmInstance, path, xmlDocument);
 
 			DTMStateMachine.SendAndExecute(callInformation.DTMStateMachineSignal, 
 				callIdentifier, callInformation);
@@ -78,7 +78,7 @@ namespace BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.FDTOutgoingCallA
 
 			// Only dtmInstance is passed; the channels are produced by the handler of this signal.
 			CallRuntimeInformation callInformation = CreateCallInformation(
-				(HostSignals)DTMBusinessObject.DTMStateMachine.Signals.FDTSignals.IDtmChannel.Outgoing.GetChannels.Request, nestedHandleObject, attributes, dtmInstance);
+				FDTSignals.IDtmChannel.Outgoing.GetChannels.Request, nestedHandleObject, attributes, dtmInstance);
 
 			DTMStateMachine.SendAndExecute(callInformation.DTMStateMachineSignal, 
 				callIdentifier, callInformation);
@@ -105,7 +105,7 @@ namespace BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.FDTOutgoingCallA
 				new ReturnValueRequiredAttribute() };
 
 			CallRuntimeInformation callInformation = CreateCallInformation(
-				(HostSignals)DTMBusinessObject.DTMStateMachine.Signals.InternalSignals.DirectExecution.Outgoing.ExecuteDirect.Request, nestedHandleObject, attributes, dataContainer);
+				DirectExecution.Outgoing.ExecuteDirect.Request, nestedHandleObject, attributes, dataContainer);
 
 			DTMStateMachine.SendAndExecute(callInformation.DTMStateMachineSignal, 
 				callIdentifier, callInformation);

@@ -285,7 +285,7 @@ namespace BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.Types
 			bool result = false;
 			
 			System.Version versionThis = this.Version;
-			if(versionThis != (System.Version) null) {
+			if(versionThis != null) {
 				var limiter 	= new Char[1] {VersionPartDelimiter};
 				
 				// split & initialize version

@@ -293,8 +293,8 @@ namespace BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.Managers.Communi
             context.PushObject(CheckAndRepeatWhileCondition);
             context.PushObject(headline);
             context.PushObject(errorMessage);
-            ((object[])(context.SequenceParameters))[0] = callIdentifier;
-            ((object[])(context.SequenceParameters))[1] = callRuntimeInformation;
+            context.SequenceParameters[0] = callIdentifier;
+            context.SequenceParameters[1] = callRuntimeInformation;
         }
 
         /// <summary>
@@ -448,8 +448,8 @@ namespace BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.Managers.Communi
             context.PushObject(testHandle);
             context.PushObject(localCommRef);
             context.PushObject(testChildTransactCount);
-            ((object[])(context.SequenceParameters))[0] = callIdentifier;
-            ((object[])(context.SequenceParameters))[1] = callRuntimeInformation;
+            context.SequenceParameters[0] = callIdentifier;
+            context.SequenceParameters[1] = callRuntimeInformation;
         }
 
         /// <summary>
@@ -684,8 +684,8 @@ namespace BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.Managers.Communi
             context.PushObject(notifyCloseConSequences);
             context.PushObject(testCommRefExists);
             context.PushObject(testIfSuccessfulAndEmpty);
-            ((object[])(context.SequenceParameters))[0] = callIdentifier;
-            ((object[])(context.SequenceParameters))[1] = callRuntimeInformation;
+            context.SequenceParameters[0] = callIdentifier;
+            context.SequenceParameters[1] = callRuntimeInformation;
         }
 
         /// <summary>
@@ -789,7 +789,7 @@ namespace BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.Managers.Communi
 
             context.PushObject(currentDtmReference);
             context.PushObject(testOnlineState);
-            ((object[])(context.SequenceParameters))[0] = onlineState;
+            context.SequenceParameters[0] = onlineState;
         }
 
         /// <summary>

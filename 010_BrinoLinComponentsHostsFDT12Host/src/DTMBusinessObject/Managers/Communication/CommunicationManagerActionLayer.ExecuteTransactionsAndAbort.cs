@@ -87,7 +87,7 @@ namespace BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.Managers.Communi
             else {
                 // Records are looked up by the upper-cased reference, so a reference such as
                 // "ab12" is searched as "AB12". The same key is used for the final release.
-                internalReference = ((FdtCommunicationTranslationCommResponseData)resultFromTransactionServiceChild.Parameters).CommunicationReference.ToUpper();
+                internalReference = resultFromTransactionServiceChild.Parameters.CommunicationReference.ToUpper();
 
                 if (!(resultFromTransactionServiceChild.Parameters.RequestParameters is TransactionRequestBase)) {
                     isSuccessful = false;

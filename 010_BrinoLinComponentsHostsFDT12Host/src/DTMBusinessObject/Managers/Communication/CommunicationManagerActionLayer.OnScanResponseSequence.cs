@@ -17,7 +17,7 @@ namespace BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.Managers.Communi
 		[SequenceImplementationFound()]
 		private void Sequence_OnScanResponse_Proxy_29847b3e(	SequenceContext context)
 		{
-			object[]		InternalParameters = context.SequenceParameters as object[];
+			object[]		InternalParameters = context.SequenceParameters;
 
 			// Parameter order must match the array built in Sequence_OnScanResponse: index 0 is
 			// invokeId, index 1 is xmlDocument.

@@ -171,7 +171,7 @@ namespace BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.Managers.Communi
 	    		callRuntimeInfoSecondLayer = context.ExecutionResult.Result.ToObject() as BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.Types.CallRuntimeInformation;
 	    		errorResponseSecondLayer = callRuntimeInfoSecondLayer.DestinationMethodParameters[0]
 	    			as BrinoLin.Services.Extension.Fdt.Implementation.Clients.Application.Communication.FdtCommunicationTranslationService.FdtCommunicationTranslationClientData.ConnectRequestResponse;
-	    		connectErrorResponse2 = new BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.DTMStateMachine.Signals.SignalParameter.FDTSignals.IFdtCommunicationDataContainer.Incoming.ConnectRequest.Response(((AsyncResult)errorResponseSecondLayer).IsSuccessful());
+	    		connectErrorResponse2 = new BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.DTMStateMachine.Signals.SignalParameter.FDTSignals.IFdtCommunicationDataContainer.Incoming.ConnectRequest.Response(errorResponseSecondLayer.IsSuccessful());
 	    		callRuntimeInfoResponse = callRuntimeInformation.CreateResponse(connectErrorResponse2);
 
 	    		// The caller is told the translation result before the managed connection is
@@ -181,7 +181,7 @@ namespace BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.Managers.Communi
 
 	    		// If translation failed, no connection is opened, position 2 is skipped, and the
 	    		// sequence finishes.
-	    		hardwareConnected = ((AsyncResult)errorResponseSecondLayer).IsSuccessful();
+	    		hardwareConnected = errorResponseSecondLayer.IsSuccessful();
 	    		if (hardwareConnected)
 	    		{
 	    			methodName2 = "OnConnectResponse";
@@ -220,7 +220,7 @@ namespace BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.Managers.Communi
 	    		hardwareConnected2 = !communicationReference.Equals(System.Guid.Empty);
 	    		_FdtOutgoingCallAdapter.ChannelCallbacks.OnConnectResponseRequest(null, context.RequestIdentifier, fdtCommConnectRequestRequestParameters.Channel,
 	    			fieldetailResponse.CommunicationReference.ToString(),
-	    			hardwareConnected2, fdtCommConnectRequestRequestParameters.InvokeId, ((FdtOpenResponseParameters)fieldetailResponse).FdtXmlDocument);
+	    			hardwareConnected2, fdtCommConnectRequestRequestParameters.InvokeId, fieldetailResponse.FdtXmlDocument);
 
 	    		// A child record is kept only for a successful open. It links the communication
 	    		// reference to the handle and the channel.
@@ -257,7 +257,7 @@ namespace BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.Managers.Communi
 	    	context.PushObject(supportedProtocolIds);
 	    	context.PushObject(channelProtocolIdAsUpper);
 	    	context.PushObject(doesProtocolSupported);
-	    	context.PushObject((object)supportedProtocolIdentifiers);
+	    	context.PushObject(supportedProtocolIdentifiers);
 	    	context.PushObject(nr);
 	    	context.PushObject(protocolIdentifier);
 	    	context.PushObject(checkDidFail);
@@ -283,8 +283,8 @@ namespace BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.Managers.Communi
 	    	context.PushObject(clientIdCounter);
 	    	context.PushObject(communicationReference);
 	    	context.PushObject(addChildCommRefRecord);
-	    	((object[])context.SequenceParameters)[0] = (object)callIdentifier;
-	    	((object[])context.SequenceParameters)[1] = callRuntimeInformation;
+	    	context.SequenceParameters[0] = callIdentifier;
+	    	context.SequenceParameters[1] = callRuntimeInformation;
 	    	return;
 	    }
 
@@ -303,7 +303,7 @@ namespace BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.Managers.Communi
 			BrinoLin.Infrastructure.AsynchronousExecution.Implementation.SequenceFunction sequenceFunction = new BrinoLin.Infrastructure.AsynchronousExecution.Implementation.SequenceFunction(Sequence_OpenConnectionRequest_Proxy_f53d042b);
 			// A null context starts a fresh run. A context that has been disposed cannot be
 			// reused.
-			if ((object)context == null) context = new BrinoLin.Infrastructure.AsynchronousExecution.SequenceContext();
+			if (context == null) context = new BrinoLin.Infrastructure.AsynchronousExecution.SequenceContext();
 			if (context.IsDisposed()) throw new ObjectDisposedException("SequenceContext", "Sequence execution is already finished and SequenceContext object is disposed. Re-create the SequenceContext object or set it to null to start sequence again.");
 			context.ContextInformation.SequenceFunction = sequenceFunction;
 			BrinoLin.Infrastructure.AsynchronousExecution.CoRoutine.ExecuteSequence(context, new object[] {callIdentifier, callRuntimeInformation});

@@ -156,7 +156,7 @@ namespace BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.Managers.Communi
 			CallRuntimeInformation response = callRuntimeInformation.CreateResponse(new object[] { true });
 			_FdtOutgoingCallAdapter.Execute(callIdentifier, response);
 			CallRuntimeInformation notification = new CallRuntimeInformation(
-				(HostSignal)BrinoLinSignals.ParentCommunicationPort.CommunicationManagementService.CommunicationEnabledNotification);
+				BrinoLinSignals.ParentCommunicationPort.CommunicationManagementService.CommunicationEnabledNotification);
 			// With no services registered, the loop does nothing and only the flags change. Every
 			// service gets the same callIdentifier and the same notification object.
 			foreach (TransactionManagementProvidedService service in _TransactionManagementServices.Values)
@@ -179,7 +179,7 @@ namespace BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.Managers.Communi
 			CallRuntimeInformation response = callRuntimeInformation.CreateResponse(new object[] { true });
 			_FdtOutgoingCallAdapter.Execute(callIdentifier, response);
 			CallRuntimeInformation notification = new CallRuntimeInformation(
-				(HostSignal)BrinoLinSignals.ParentCommunicationPort.CommunicationManagementService.CommunicationDisabledNotification);
+				BrinoLinSignals.ParentCommunicationPort.CommunicationManagementService.CommunicationDisabledNotification);
 			foreach (TransactionManagementProvidedService service in _TransactionManagementServices.Values)
 			{
 				LogTrace.Communication.Call(this, "CommunicationDisabledNotification");
@@ -276,7 +276,7 @@ namespace BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.Managers.Communi
 					// afterwards.
 					object[] parameters = new object[] { commRefRecord.Handle };
 					CallRuntimeInformation closingNotification = new CallRuntimeInformation(
-						(HostSignal)BrinoLinSignals.ParentCommunicationPort.CommunicationManagementService.ConnectionClosingNotification,
+						BrinoLinSignals.ParentCommunicationPort.CommunicationManagementService.ConnectionClosingNotification,
 						parameters);
 					// The per-record mark stops a connection from being notified twice when a
 					// repeat pass finds it still open.

@@ -329,7 +329,7 @@ namespace BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.Managers.Communi
                         BrinoLinException brinoLinException = translationResponse.ResponseCode;
                         if (brinoLinException == BrinoLinException.Success)
                         {
-                            brinoLinException = (translationResponse.Parameters as FdtCommunicationTranslationDeviceResponseData).CommunicationException;
+                            brinoLinException = translationResponse.Parameters.CommunicationException;
                         }
 
                         closeConnectionResponse =

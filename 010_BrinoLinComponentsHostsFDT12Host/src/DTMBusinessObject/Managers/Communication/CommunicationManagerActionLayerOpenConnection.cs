@@ -147,7 +147,7 @@ namespace BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.Managers.Communi
                 // The reference is upper-cased so that it matches the keys of the child record
                 // collection; if it were not, Contains would miss them.
                 communicationReference =
-                    (disconnectRequestResponse.Parameters as FdtCommunicationTranslationCommResponseData).CommunicationReference.ToUpper();
+                    disconnectRequestResponse.Parameters.CommunicationReference.ToUpper();
 
                 isSuccessful = disconnectRequestResponse.IsSuccessful();
                 // Success requires both a successful translation and a known child connection, and

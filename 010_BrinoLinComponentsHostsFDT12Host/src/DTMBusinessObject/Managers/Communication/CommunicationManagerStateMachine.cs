@@ -321,7 +321,7 @@ namespace BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.Managers.Communi
             object[] args
             )
         {
-            (this._ActionLayer as CommunicationManagerActionLayer).ScanRequest(
+            _ActionLayer.ScanRequest(
                 base.GetCallIdentifier(args),
                 base.GetCallRuntimeInformation(args));
         }
@@ -336,7 +336,7 @@ namespace BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.Managers.Communi
             object[] args
             )
         {
-            (this._ActionLayer as CommunicationManagerActionLayer).ActivateAction(
+            _ActionLayer.ActivateAction(
                 base.GetCallIdentifier(args),
                 base.GetCallRuntimeInformation(args));
         }

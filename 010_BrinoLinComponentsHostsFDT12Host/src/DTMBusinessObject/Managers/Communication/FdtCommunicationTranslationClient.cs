@@ -207,8 +207,8 @@ namespace BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.Managers.Communi
                 if (context.WaitForResponse(1))
                 {
                     context.PushObject(crID);
-                    ((object[])context.SequenceParameters)[0] = requestId;
-                    ((object[])context.SequenceParameters)[1] = responsSignal;
+                    context.SequenceParameters[0] = requestId;
+                    context.SequenceParameters[1] = responsSignal;
                     return;
                 }
 
@@ -227,7 +227,7 @@ namespace BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.Managers.Communi
         [Infrastructure.AsynchronousExecution.Implementation.SequenceImplementationFound()]
         private void Sequence_WaitForResponse_Proxy_c78bb26c(SequenceContext context)
         {
-            object[] _Parameters_ = (object[])context.SequenceParameters;
+            object[] _Parameters_ = context.SequenceParameters;
             Sequence_WaitForResponse_Impl_c78bb26c(context, (int)_Parameters_[0], (Signals.HostSignal)_Parameters_[1]);
         }
 

@@ -197,8 +197,8 @@ namespace BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.Managers.Communi
                 {
                     context.PushObject(response);
                     context.PushObject(crID);
-                    ((object[])context.SequenceParameters)[0] = requestId;
-                    ((object[])context.SequenceParameters)[1] = handle;
+                    context.SequenceParameters[0] = requestId;
+                    context.SequenceParameters[1] = handle;
                     return;
                 }
 
@@ -211,7 +211,7 @@ namespace BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.Managers.Communi
             // Sequence execution will be continued here. 
             
             response = context.ExecutionResult.Result as ScanningClientData.CancelResponse;
-            crID = new Types.CallRuntimeInformation((DTMStateMachine.Signals.HostSignal)DTMStateMachine.Signals.BrinoLinSignals.MainPort.ScanningService.CancelRequest.Response, response);
+            crID = new Types.CallRuntimeInformation(DTMStateMachine.Signals.BrinoLinSignals.MainPort.ScanningService.CancelRequest.Response, response);
             // This throws if CommunicationManagerConnectorRef was never assigned before the reply
             // arrives.
             _CommunicationManagerConnector.Execute(requestId, crID);
@@ -221,7 +221,7 @@ namespace BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.Managers.Communi
         [Infrastructure.AsynchronousExecution.Implementation.SequenceImplementationFound()]
         private void Sequence_CancelRequest_Proxy_c307a3fe(SequenceContext context)
         {
-            object[] _Parameters_ = (object[])context.SequenceParameters;
+            object[] _Parameters_ = context.SequenceParameters;
             Sequence_CancelRequest_Impl_c307a3fe(context, (int)_Parameters_[0], (ScanningHandle)_Parameters_[1]);
         }
 
@@ -287,8 +287,8 @@ namespace BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.Managers.Communi
                 {
                     context.PushObject(response);
                     context.PushObject(crID);
-                    ((object[])context.SequenceParameters)[0] = requestId;
-                    ((object[])context.SequenceParameters)[1] = parameters;
+                    context.SequenceParameters[0] = requestId;
+                    context.SequenceParameters[1] = parameters;
                     return;
                 }
 
@@ -299,7 +299,7 @@ namespace BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.Managers.Communi
             // Sequence execution will be continued here. 
             
             response = context.ExecutionResult.Result as ScanningClientData.StartScanResponse;
-            crID = new Types.CallRuntimeInformation((DTMStateMachine.Signals.HostSignal)DTMStateMachine.Signals.BrinoLinSignals.MainPort.ScanningService.StartScanRequest.Response, response);
+            crID = new Types.CallRuntimeInformation(DTMStateMachine.Signals.BrinoLinSignals.MainPort.ScanningService.StartScanRequest.Response, response);
             _CommunicationManagerConnector.Execute(requestId, crID);
             context.ExecutionState =  SequenceContext.SequenceExecutionState.Finished;
         }
@@ -307,7 +307,7 @@ namespace BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.Managers.Communi
         [Infrastructure.AsynchronousExecution.Implementation.SequenceImplementationFound()]
         private void Sequence_StartScanRequest_Proxy_68537b9d(SequenceContext context)
         {
-            object[] _Parameters_ = (object[])context.SequenceParameters;
+            object[] _Parameters_ = context.SequenceParameters;
             Sequence_StartScanRequest_Impl_68537b9d(context, (int)_Parameters_[0], (ScanParameters)_Parameters_[1]);
         }
 
@@ -367,7 +367,7 @@ namespace BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.Managers.Communi
                 {
                     context.PushObject(response);
                     context.PushObject(crID);
-                    ((object[])context.SequenceParameters)[0] = requestId;
+                    context.SequenceParameters[0] = requestId;
                     return;
                 }
 
@@ -378,7 +378,7 @@ namespace BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.Managers.Communi
             // Sequence execution will be continued here. 
             
             response = context.ExecutionResult.Result as ScanningClientData.StartScanResponse;
-            crID = new Types.CallRuntimeInformation((DTMStateMachine.Signals.HostSignal)DTMStateMachine.Signals.BrinoLinSignals.MainPort.ScanningService.StartScanRequest.Response, response);
+            crID = new Types.CallRuntimeInformation(DTMStateMachine.Signals.BrinoLinSignals.MainPort.ScanningService.StartScanRequest.Response, response);
             _CommunicationManagerConnector.Execute(requestId, crID);
             context.ExecutionState =  SequenceContext.SequenceExecutionState.Finished;
         }
@@ -386,7 +386,7 @@ namespace BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.Managers.Communi
         [Infrastructure.AsynchronousExecution.Implementation.SequenceImplementationFound()]
         private void Sequence_StartScanRequest_Proxy_6cd8ab23(SequenceContext context)
         {
-            object[] _Parameters_ = (object[])context.SequenceParameters;
+            object[] _Parameters_ = context.SequenceParameters;
             Sequence_StartScanRequest_Impl_6cd8ab23(context, (int)_Parameters_[0]);
         }
 

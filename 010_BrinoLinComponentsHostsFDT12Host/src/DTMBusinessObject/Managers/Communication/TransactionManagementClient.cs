@@ -181,7 +181,7 @@ namespace BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.Managers.Communi
 					context.PushObject(callRuntimeInformation);
 					// Arguments are written back into the shared parameter array so the proxy can
 					// pass them again on resume.
-					object[] sequenceParameters = (object[]) context.SequenceParameters;
+					object[] sequenceParameters = context.SequenceParameters;
 					sequenceParameters[0] = requestId;
 					sequenceParameters[1] = handle;
 					sequenceParameters[2] = lockReference;
@@ -213,7 +213,7 @@ namespace BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.Managers.Communi
 		[SequenceImplementationFound()]
 		private void Sequence_ExecuteTransactionsRequest_Proxy_f07ca485(	SequenceContext context)
 		{
-			object[]		InternalParameters = context.SequenceParameters as object[];
+			object[]		InternalParameters = context.SequenceParameters;
 
 			Sequence_ExecuteTransactionsRequest_Impl_f07ca485(context,	(int) InternalParameters[0],
 															(BrinoLin.Services.Application.Communication.ConnectionHandle) InternalParameters[1],
@@ -299,7 +299,7 @@ namespace BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.Managers.Communi
 					// callRuntimeInformation is pushed after response so it is popped first on
 					// resume.
 					context.PushObject(callRuntimeInformation);
-					object[] sequenceParameters = (object[]) context.SequenceParameters;
+					object[] sequenceParameters = context.SequenceParameters;
 					sequenceParameters[0] = requestId;
 					sequenceParameters[1] = handle;
 					sequenceParameters[2] = parameters;
@@ -328,7 +328,7 @@ namespace BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.Managers.Communi
 		[SequenceImplementationFound()]
 		private void Sequence_AbortConnectionRequest_Proxy_2cc7595b(	SequenceContext context)
 		{
-			object[]		InternalParameters = context.SequenceParameters as object[];
+			object[]		InternalParameters = context.SequenceParameters;
 
 			Sequence_AbortConnectionRequest_Impl_2cc7595b(context,	(int) InternalParameters[0],
 															(BrinoLin.Services.Application.Communication.ConnectionHandle) InternalParameters[1],
@@ -404,7 +404,7 @@ namespace BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.Managers.Communi
 					context.PushObject((object)response);
 					// Pushed last so it is popped first on resume.
 					context.PushObject(callRuntimeInformation);
-					object[] sequenceParameters = (object[]) context.SequenceParameters;
+					object[] sequenceParameters = context.SequenceParameters;
 					sequenceParameters[0] = requestId;
 					sequenceParameters[1] = handle;
 					sequenceParameters[2] = parameters;
@@ -432,7 +432,7 @@ namespace BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.Managers.Communi
 		[SequenceImplementationFound()]
 		private void Sequence_CloseConnectionRequest_Proxy_27523cf5(	SequenceContext context)
 		{
-			object[]		InternalParameters = context.SequenceParameters as object[];
+			object[]		InternalParameters = context.SequenceParameters;
 
 			Sequence_CloseConnectionRequest_Impl_27523cf5(context,	(int) InternalParameters[0],
 															(BrinoLin.Services.Application.Communication.ConnectionHandle) InternalParameters[1],
@@ -514,7 +514,7 @@ namespace BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.Managers.Communi
 					context.PushObject(callRuntimeInformation);
 					// Four slots are stored back so the proxy can unpack all four arguments on
 					// resume.
-					object[] sequenceParameters = (object[]) context.SequenceParameters;
+					object[] sequenceParameters = context.SequenceParameters;
 					sequenceParameters[0] = requestId;
 					sequenceParameters[1] = clientReference;
 					sequenceParameters[2] = connectionName;
@@ -544,7 +544,7 @@ namespace BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.Managers.Communi
 		[SequenceImplementationFound()]
 		private void Sequence_OpenConnectionRequest_Proxy_3d9ac043(	SequenceContext context)
 		{
-			object[]		InternalParameters = context.SequenceParameters as object[];
+			object[]		InternalParameters = context.SequenceParameters;
 
 			Sequence_OpenConnectionRequest_Impl_3d9ac043(context,	(int) InternalParameters[0],
 															(int) InternalParameters[1],

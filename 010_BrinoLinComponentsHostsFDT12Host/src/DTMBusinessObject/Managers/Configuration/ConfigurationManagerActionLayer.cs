@@ -220,7 +220,7 @@ namespace BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.Managers.Configu
             // data.
             ArrayList languages = new ArrayList();;
 
-			languages.AddRange((uint[])Dataset.LanguageInformation.Languages.Value);
+			languages.AddRange(Dataset.LanguageInformation.Languages.Value);
 
 			languages.Sort();
 

@@ -37,7 +37,7 @@ namespace BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.Managers.Configu
             DbC.RequireParameterNotNull( this, callIdentifier );
             DbC.RequireParameterNotNull( this, callRuntimeInformation );
 
-            ((Sanford.StateMachineToolkit.StateMachine)_ConfigurationManagerStateMachine).Send( (int)callRuntimeInformation.DTMStateMachineSignal, callIdentifier, callRuntimeInformation );
+            _ConfigurationManagerStateMachine.Send( (int)callRuntimeInformation.DTMStateMachineSignal, callIdentifier, callRuntimeInformation );
             _ConfigurationManagerStateMachine.Execute();
         }
     }

@@ -57,7 +57,7 @@ namespace BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.Managers.Functio
         [SequenceImplementationFound]
         private void Sequence_WaitForResponse_Proxy_dd19b0d5(SequenceContext context){
             object[] seqParams = context.SequenceParameters;
-            Sequence_WaitForResponse_Impl_dd19b0d5(context, (int)((object[])seqParams)[0], (HostSignal)((object[])seqParams)[1]);
+            Sequence_WaitForResponse_Impl_dd19b0d5(context, (int)seqParams[0], (HostSignal)seqParams[1]);
         }
 
 		/// <summary>
@@ -76,7 +76,7 @@ namespace BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.Managers.Functio
             context.ContextInformation.SequenceFunction = function;
             // Parameters are boxed in this order: call identifier first, then signal; the proxy
             // casts them back at indexes 0 and 1.
-            BrinoLin.Infrastructure.AsynchronousExecution.CoRoutine.ExecuteSequence(context, (System.Object) callIdentifier, (System.Object) responseSignal);
+            BrinoLin.Infrastructure.AsynchronousExecution.CoRoutine.ExecuteSequence(context, callIdentifier, responseSignal);
  		}
         /// <summary>
         /// Sequences the wait for response.
@@ -123,8 +123,8 @@ namespace BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.Managers.Functio
                     context.PushObject(result);
                     context.PushObject(wrongSignalType);
                     context.PushObject(responseSignalText);
-                    ((object[])context.SequenceParameters)[0] = callIdentifier;
-                    ((object[])context.SequenceParameters)[1] = responseSignal;
+                    context.SequenceParameters[0] = callIdentifier;
+                    context.SequenceParameters[1] = responseSignal;
                     return;
                 }
                 // The response was already there, so execution goes on straight away after the

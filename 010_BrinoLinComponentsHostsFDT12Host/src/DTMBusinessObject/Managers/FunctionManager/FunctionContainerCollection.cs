@@ -14,7 +14,7 @@ namespace BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.Managers.Functio
         public void Add(FunctionIdentifier functionIdentifier, FunctionContainer function)
         {
             // The base Hashtable add throws when the identifier is already registered.
-            this.Add((object)functionIdentifier, (object)function);
+            this.Add(functionIdentifier, (object)function);
         }
         public new bool Contains(FunctionIdentifier functionIdentifier)
         {

@@ -12,7 +12,7 @@ namespace BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.Managers.Functio
         public void Add(int serviceServerId, FunctionExecutionProvidedService providedService)
         {
             // The base Hashtable add throws when the identifier is already present.
-            this.Add((object)serviceServerId, (object)providedService);
+            this.Add(serviceServerId, (object)providedService);
         }
 
         public new bool Contains(int serviceServerId)
@@ -32,7 +32,7 @@ namespace BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.Managers.Functio
                 // An absent identifier gives null here and therefore fails the Ensure check, so
                 // check Contains first when absence is possible.
                 FunctionExecutionProvidedService retVal = this[(object)serviceServerId] as FunctionExecutionProvidedService;
-                DbC.Ensure((object)this, retVal != null, "Wrong service server type is received.");
+                DbC.Ensure(this, retVal != null, "Wrong service server type is received.");
                 return retVal;
             }
             set

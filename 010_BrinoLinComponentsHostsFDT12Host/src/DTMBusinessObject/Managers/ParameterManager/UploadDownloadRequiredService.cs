@@ -114,9 +114,9 @@ namespace BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.Managers.Paramet
 					// proxy.
 					if (context.WaitForResponse(1))
 					{
-						context.PushObject((object)runtimeInfo);
-						context.PushObject((object)valid);
-						context.PushObject((object)description);
+						context.PushObject(runtimeInfo);
+						context.PushObject(valid);
+						context.PushObject(description);
 						context.SequenceParameters[0] = callIdentifier;
 						context.SequenceParameters[1] = responseSignal;
 						return;

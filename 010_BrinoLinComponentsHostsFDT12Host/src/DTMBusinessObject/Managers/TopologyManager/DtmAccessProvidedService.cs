@@ -173,7 +173,7 @@ namespace BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.Managers.Topolog
             SequenceFunction sequenceFunction = new SequenceFunction(this.Sequence_GetDtmChannelsRequest_Proxy_64a86f56);
             // A null context starts a new top-level sequence. A context passed in comes from an
             // enclosing sequence, as at line 257.
-            if (((object)(context) == null))
+            if ((context == null))
             {
                 context = new SequenceContext();
             }
@@ -420,7 +420,7 @@ namespace BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.Managers.Topolog
         private void Sequence_AllocateDtmInstanceRequest(SequenceContext context, int requestId, BrinoLin.Services.Extension.Fdt.Topology.NestedCallHandle nestedCallHandle, DtmReference dtmReference)
         {
             SequenceFunction sequenceFunction = new SequenceFunction(this.Sequence_AllocateDtmInstanceRequest_Proxy_6d7537e6);
-            if (((object)(context) == null))
+            if ((context == null))
             {
                 context = new SequenceContext();
             }
@@ -494,7 +494,7 @@ namespace BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.Managers.Topolog
         private void Sequence_ReleaseDtmInstanceRequest(SequenceContext context, int requestId, BrinoLin.Services.Extension.Fdt.Topology.NestedCallHandle nestedCallHandle, DtmInstance dtmInstance)
         {
             SequenceFunction sequenceFunction = new SequenceFunction(this.Sequence_ReleaseDtmInstanceRequest_Proxy_6d191c81);
-            if (((object)(context) == null))
+            if ((context == null))
             {
                 context = new SequenceContext();
             }
@@ -568,7 +568,7 @@ namespace BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.Managers.Topolog
         private void Sequence_SetDtmParametersRequest(SequenceContext context, int requestId, BrinoLin.Services.Extension.Fdt.Topology.NestedCallHandle nestedCallHandle, DtmInstance dtmInstance, string xmlDocument)
         {
             SequenceFunction sequenceFunction = new SequenceFunction(this.Sequence_SetDtmParametersRequest_Proxy_c29e8bdc);
-            if (((object)(context) == null))
+            if ((context == null))
             {
                 context = new SequenceContext();
             }
@@ -641,7 +641,7 @@ namespace BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.Managers.Topolog
         private void Sequence_GetDtmParametersRequest(SequenceContext context, int requestId, BrinoLin.Services.Extension.Fdt.Topology.NestedCallHandle nestedCallHandle, DtmInstance dtmInstance, string path)
         {
             SequenceFunction sequenceFunction = new SequenceFunction(this.Sequence_GetDtmParametersRequest_Proxy_dc58009b);
-            if (((object)(context) == null))
+            if ((context == null))
             {
                 context = new SequenceContext();
             }
@@ -718,7 +718,7 @@ namespace BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.Managers.Topolog
         private void Sequence_AsyncExecuteDirectRequest(SequenceContext context, int requestId, BrinoLin.Services.Extension.Fdt.Topology.NestedCallHandle nestedCallHandle, DtmInstance dtmInstance, string functionName, string[] functionParameters)
         {
             SequenceFunction sequenceFunction = new SequenceFunction(this.Sequence_AsyncExecuteDirectRequest_Proxy_8365e92c);
-            if (((object)(context) == null))
+            if ((context == null))
             {
                 context = new SequenceContext();
             }
@@ -794,7 +794,7 @@ namespace BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.Managers.Topolog
         private void Sequence_ExecuteDirectRequest(SequenceContext context, int requestId, BrinoLin.Services.Extension.Fdt.Topology.NestedCallHandle nestedCallHandle, DtmInstance dtmInstance, string functionName, string[] functionParameters)
         {
             SequenceFunction sequenceFunction = new SequenceFunction(this.Sequence_ExecuteDirectRequest_Proxy_513a0c32);
-            if (((object)(context) == null))
+            if ((context == null))
             {
                 context = new SequenceContext();
             }
@@ -882,7 +882,7 @@ namespace BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.Managers.Topolog
         private void Sequence_GetCurrentDtmRequest(SequenceContext context, BrinoLin.Services.Extension.Fdt.Topology.NestedCallHandle nestedCallHandle)
         {
             SequenceFunction sequenceFunction = new SequenceFunction(this.Sequence_GetCurrentDtmRequest_Proxy_a1547f3d);
-            if (((object)(context) == null))
+            if ((context == null))
             {
                 context = new SequenceContext();
             }

@@ -90,7 +90,7 @@ namespace BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.Managers.Topolog
             var nestedCallHandleValue = nestedCallHandle;
             // Both operands are cast to ServiceParameterBase so the null test uses that type's
             // equality operator instead of the one on NestedCallHandle.
-            if ((ServiceParameterBase)nestedCallHandleValue == (ServiceParameterBase)null)
+            if (nestedCallHandleValue == null)
             {
                 nestedCallHandleValue = new HostNestedCallHandle(null);
             }
@@ -103,7 +103,7 @@ namespace BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.Managers.Topolog
         public void CreateChildDtmRequest(int requestId, NestedCallHandle nestedCallHandle, DtmChannel parentChannel, DtmType dtmType)
         {
             var nestedCallHandleValue = nestedCallHandle;
-            if ((ServiceParameterBase)nestedCallHandleValue == (ServiceParameterBase)null)
+            if (nestedCallHandleValue == null)
             {
                 nestedCallHandleValue = new HostNestedCallHandle(null);
             }
@@ -114,7 +114,7 @@ namespace BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.Managers.Topolog
         public void DeleteChildDtmRequest(int requestId, NestedCallHandle nestedCallHandle, DtmReference dtmReference, DtmChannel parentChannel)
         {
             var nestedCallHandleValue = nestedCallHandle;
-            if ((ServiceParameterBase)nestedCallHandleValue == (ServiceParameterBase)null)
+            if (nestedCallHandleValue == null)
             {
                 nestedCallHandleValue = new HostNestedCallHandle(null);
             }
@@ -125,7 +125,7 @@ namespace BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.Managers.Topolog
         public void GetParentDtmsRequest(int requestId, NestedCallHandle nestedCallHandle, DtmReference dtmReference)
         {
             var nestedCallHandleValue = nestedCallHandle;
-            if ((ServiceParameterBase)nestedCallHandleValue == (ServiceParameterBase)null)
+            if (nestedCallHandleValue == null)
             {
                 nestedCallHandleValue = new HostNestedCallHandle(null);
             }
@@ -136,7 +136,7 @@ namespace BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.Managers.Topolog
         public void MoveChildDtmRequest(int requestId, NestedCallHandle nestedCallHandle, DtmReference dtmReference, DtmChannel destinationPath)
         {
             var nestedCallHandleValue = nestedCallHandle;
-            if ((ServiceParameterBase)nestedCallHandleValue == (ServiceParameterBase)null)
+            if (nestedCallHandleValue == null)
             {
                 nestedCallHandleValue = new HostNestedCallHandle(null);
             }
@@ -147,7 +147,7 @@ namespace BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.Managers.Topolog
         public void GetDtmTypesRequest(int requestId, NestedCallHandle nestedCallHandle)
         {
             var nestedCallHandleValue = nestedCallHandle;
-            if ((ServiceParameterBase)nestedCallHandleValue == (ServiceParameterBase)null)
+            if (nestedCallHandleValue == null)
             {
                 nestedCallHandleValue = new HostNestedCallHandle(null);
             }
@@ -158,7 +158,7 @@ namespace BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.Managers.Topolog
         public void NavigationRequest(int requestId, NestedCallHandle nestedCallHandle, DtmReference dtmReference)
         {
             var nestedCallHandleValue = nestedCallHandle;
-            if ((ServiceParameterBase)nestedCallHandleValue == (ServiceParameterBase)null)
+            if (nestedCallHandleValue == null)
             {
                 nestedCallHandleValue = new HostNestedCallHandle(null);
             }
@@ -222,7 +222,7 @@ namespace BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.Managers.Topolog
 			if (context.ExecutionPosition == 0)
 			{
 				__nestedCallHandle = nestedCallHandle;
-				__abort = (ServiceParameterBase)__nestedCallHandle == (ServiceParameterBase)null;
+				__abort = __nestedCallHandle == null;
 				
 				if(__abort)
 				{
@@ -244,10 +244,10 @@ namespace BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.Managers.Topolog
 				// yet, the method returns after the yield and is re-entered later.
 				if (context.WaitForResponse(1))
 				{
-					context.PushObject((object)__nestedCallHandle);
-					context.PushObject((object)__runtimeInformation);
-					context.PushObject((object)__responseHandler);
-					context.PushObject((object)__abort);
+					context.PushObject(__nestedCallHandle);
+					context.PushObject(__runtimeInformation);
+					context.PushObject(__responseHandler);
+					context.PushObject(__abort);
 					return;
 				}
 				context.BreakAfterYield = true;
@@ -308,7 +308,7 @@ _TopologyManagementServiceClient.GetChildDtmsResponse(requestId, __responseHandl
 			if (context.ExecutionPosition == 0)
 			{
 				__nestedCallHandle = nestedCallHandle;
-				__abort = (ServiceParameterBase)__nestedCallHandle == (ServiceParameterBase)null;
+				__abort = __nestedCallHandle == null;
 				
 				if(__abort)
 				{
@@ -324,10 +324,10 @@ _TopologyManagementServiceClient.GetChildDtmsResponse(requestId, __responseHandl
 				
 				if (context.WaitForResponse(1))
 				{
-					context.PushObject((object)__nestedCallHandle);
-					context.PushObject((object)__runtimeInformation);
-					context.PushObject((object)__responseHandler);
-					context.PushObject((object)__abort);
+					context.PushObject(__nestedCallHandle);
+					context.PushObject(__runtimeInformation);
+					context.PushObject(__responseHandler);
+					context.PushObject(__abort);
 					return;
 				}
 				context.BreakAfterYield = true;
@@ -400,7 +400,7 @@ _TopologyManagementServiceClient.GetDtmTypesResponse(requestId, __responseHandle
 			if (context.ExecutionPosition == 0)
 			{
 				__nestedCallHandle = nestedCallHandle;
-				__isNestedCallHandleNull = (ServiceParameterBase)__nestedCallHandle == (ServiceParameterBase)null;
+				__isNestedCallHandleNull = __nestedCallHandle == null;
 				
 				if(__isNestedCallHandleNull)
 				{
@@ -411,7 +411,7 @@ _TopologyManagementServiceClient.GetDtmTypesResponse(requestId, __responseHandle
 				// The current-device placeholder is compared through the ServiceParameterBase
 				// operator, so equality follows that type's rules. Only a match triggers the extra
 				// round trip to resolve the reference.
-				__dtmReferenceCurrentDtm = (ServiceParameterBase)dtmReference == (ServiceParameterBase)DtmReference.CurrentDtmReference;
+				__dtmReferenceCurrentDtm = dtmReference == DtmReference.CurrentDtmReference;
 				if (__dtmReferenceCurrentDtm)
 				{
 					// The lookup runs as a child sequence with its own context, derived from this
@@ -422,14 +422,14 @@ _TopologyManagementServiceClient.GetDtmTypesResponse(requestId, __responseHandle
 					
 					if (context.WaitForResponse(1))
 					{
-						context.PushObject((object)__nestedCallHandle);
-						context.PushObject((object)__dtmReference);
-						context.PushObject((object)__runtimeInformation);
-						context.PushObject((object)__responseHandler);
-						context.PushObject((object)__isNestedCallHandleNull);
-						context.PushObject((object)__dtmReferenceCurrentDtm);
-						context.PushObject((object)__operationSuccessful);
-						context.PushObject((object)__returnedAsyncResult);
+						context.PushObject(__nestedCallHandle);
+						context.PushObject(__dtmReference);
+						context.PushObject(__runtimeInformation);
+						context.PushObject(__responseHandler);
+						context.PushObject(__isNestedCallHandleNull);
+						context.PushObject(__dtmReferenceCurrentDtm);
+						context.PushObject(__operationSuccessful);
+						context.PushObject(__returnedAsyncResult);
 						return;
 					}
 					context.BreakAfterYield = true;
@@ -469,14 +469,14 @@ _TopologyManagementServiceClient.GetDtmTypesResponse(requestId, __responseHandle
 				// later from this point.
 				if (context.WaitForResponse(2))
 				{
-					context.PushObject((object)__nestedCallHandle);
-					context.PushObject((object)__dtmReference);
-					context.PushObject((object)__runtimeInformation);
-					context.PushObject((object)__responseHandler);
-					context.PushObject((object)__isNestedCallHandleNull);
-					context.PushObject((object)__dtmReferenceCurrentDtm);
-					context.PushObject((object)__operationSuccessful);
-					context.PushObject((object)__returnedAsyncResult);
+					context.PushObject(__nestedCallHandle);
+					context.PushObject(__dtmReference);
+					context.PushObject(__runtimeInformation);
+					context.PushObject(__responseHandler);
+					context.PushObject(__isNestedCallHandleNull);
+					context.PushObject(__dtmReferenceCurrentDtm);
+					context.PushObject(__operationSuccessful);
+					context.PushObject(__returnedAsyncResult);
 					return;
 				}
 				context.BreakAfterYield = true;
@@ -541,7 +541,7 @@ _TopologyManagementServiceClient.MoveChildDtmsResponse(requestId, __responseHand
 			{
 				// A reference equal to the current-device placeholder is first resolved to the
 				// concrete device through GetCurrentDtm, and only then are its parents queried.
-				__dtmReferenceCurrentDtm = (ServiceParameterBase)dtmReference == (ServiceParameterBase)DtmReference.CurrentDtmReference;
+				__dtmReferenceCurrentDtm = dtmReference == DtmReference.CurrentDtmReference;
 				if (__dtmReferenceCurrentDtm)
 				{
 					Sequence_GetCurrentDtmRequest(new SequenceContext(context), nestedCallHandle);
@@ -549,11 +549,11 @@ _TopologyManagementServiceClient.MoveChildDtmsResponse(requestId, __responseHand
 					
 					if (context.WaitForResponse(1))
 					{
-						context.PushObject((object)__runtimeInformation);
-						context.PushObject((object)__responseHandler);
-						context.PushObject((object)__dtmReferenceCurrentDtm);
-						context.PushObject((object)__operationSuccessful);
-						context.PushObject((object)__returnedAsyncResult);
+						context.PushObject(__runtimeInformation);
+						context.PushObject(__responseHandler);
+						context.PushObject(__dtmReferenceCurrentDtm);
+						context.PushObject(__operationSuccessful);
+						context.PushObject(__returnedAsyncResult);
 						return;
 					}
 					context.BreakAfterYield = true;
@@ -586,11 +586,11 @@ _TopologyManagementServiceClient.MoveChildDtmsResponse(requestId, __responseHand
 				
 				if (context.WaitForResponse(2))
 				{
-					context.PushObject((object)__runtimeInformation);
-					context.PushObject((object)__responseHandler);
-					context.PushObject((object)__dtmReferenceCurrentDtm);
-					context.PushObject((object)__operationSuccessful);
-					context.PushObject((object)__returnedAsyncResult);
+					context.PushObject(__runtimeInformation);
+					context.PushObject(__responseHandler);
+					context.PushObject(__dtmReferenceCurrentDtm);
+					context.PushObject(__operationSuccessful);
+					context.PushObject(__returnedAsyncResult);
 					return;
 				}
 				context.BreakAfterYield = true;
@@ -649,7 +649,7 @@ _TopologyManagementServiceClient.GetParentDtmResponse(requestId, __responseHandl
 			if (context.ExecutionPosition == 0)
 			{
 				__nestedCallHandle = nestedCallHandle;
-				__abort = (ServiceParameterBase)__nestedCallHandle == (ServiceParameterBase)null;
+				__abort = __nestedCallHandle == null;
 				
 				if(__abort)
 				{
@@ -667,10 +667,10 @@ _TopologyManagementServiceClient.GetParentDtmResponse(requestId, __responseHandl
 				
 				if (context.WaitForResponse(1))
 				{
-					context.PushObject((object)__nestedCallHandle);
-					context.PushObject((object)__runtimeInformation);
-					context.PushObject((object)__responseHandler);
-					context.PushObject((object)__abort);
+					context.PushObject(__nestedCallHandle);
+					context.PushObject(__runtimeInformation);
+					context.PushObject(__responseHandler);
+					context.PushObject(__abort);
 					return;
 				}
 				context.BreakAfterYield = true;
@@ -738,7 +738,7 @@ _TopologyManagementServiceClient.CreateChildDtmResponse(requestId, __responseHan
 			if (context.ExecutionPosition == 0)
 			{
 				__nestedCallHandle = nestedCallHandle;
-				__isNestedCallHandleNull = (ServiceParameterBase)__nestedCallHandle == (ServiceParameterBase)null;
+				__isNestedCallHandleNull = __nestedCallHandle == null;
 				
 				if(__isNestedCallHandleNull)
 				{
@@ -746,7 +746,7 @@ _TopologyManagementServiceClient.CreateChildDtmResponse(requestId, __responseHan
 				}
 
 				__dtmReference = dtmReference;
-				__dtmReferenceCurrentDtm = (ServiceParameterBase)dtmReference == (ServiceParameterBase)DtmReference.CurrentDtmReference;
+				__dtmReferenceCurrentDtm = dtmReference == DtmReference.CurrentDtmReference;
 				if (__dtmReferenceCurrentDtm)
 				{
 					// Deleting the current device needs its concrete reference first. The request
@@ -756,14 +756,14 @@ _TopologyManagementServiceClient.CreateChildDtmResponse(requestId, __responseHan
 					
 					if (context.WaitForResponse(1))
 					{
-						context.PushObject((object)__nestedCallHandle);
-						context.PushObject((object)__dtmReference);
-						context.PushObject((object)__runtimeInformation);
-						context.PushObject((object)__responseHandler);
-						context.PushObject((object)__isNestedCallHandleNull);
-						context.PushObject((object)__dtmReferenceCurrentDtm);
-						context.PushObject((object)__operationSuccessful);
-						context.PushObject((object)__returnedAsyncResult);
+						context.PushObject(__nestedCallHandle);
+						context.PushObject(__dtmReference);
+						context.PushObject(__runtimeInformation);
+						context.PushObject(__responseHandler);
+						context.PushObject(__isNestedCallHandleNull);
+						context.PushObject(__dtmReferenceCurrentDtm);
+						context.PushObject(__operationSuccessful);
+						context.PushObject(__returnedAsyncResult);
 						return;
 					}
 					context.BreakAfterYield = true;
@@ -793,14 +793,14 @@ _TopologyManagementServiceClient.CreateChildDtmResponse(requestId, __responseHan
 				
 				if (context.WaitForResponse(2))
 				{
-					context.PushObject((object)__nestedCallHandle);
-					context.PushObject((object)__dtmReference);
-					context.PushObject((object)__runtimeInformation);
-					context.PushObject((object)__responseHandler);
-					context.PushObject((object)__isNestedCallHandleNull);
-					context.PushObject((object)__dtmReferenceCurrentDtm);
-					context.PushObject((object)__operationSuccessful);
-					context.PushObject((object)__returnedAsyncResult);
+					context.PushObject(__nestedCallHandle);
+					context.PushObject(__dtmReference);
+					context.PushObject(__runtimeInformation);
+					context.PushObject(__responseHandler);
+					context.PushObject(__isNestedCallHandleNull);
+					context.PushObject(__dtmReferenceCurrentDtm);
+					context.PushObject(__operationSuccessful);
+					context.PushObject(__returnedAsyncResult);
 					return;
 				}
 				context.BreakAfterYield = true;
@@ -863,7 +863,7 @@ _TopologyManagementServiceClient.DeleteChildDtmResponse(requestId, __responseHan
 			if (context.ExecutionPosition == 0)
 			{
 				__nestedCallHandle = nestedCallHandle;
-				__abort = (ServiceParameterBase)__nestedCallHandle == (ServiceParameterBase)null;
+				__abort = __nestedCallHandle == null;
 				
 				if(__abort)
 				{
@@ -879,9 +879,9 @@ _TopologyManagementServiceClient.DeleteChildDtmResponse(requestId, __responseHan
 				
 				if (context.WaitForResponse(1))
 				{
-					context.PushObject((object)__nestedCallHandle);
-					context.PushObject((object)__runtimeInformation);
-					context.PushObject((object)__abort);
+					context.PushObject(__nestedCallHandle);
+					context.PushObject(__runtimeInformation);
+					context.PushObject(__abort);
 					return;
 				}
 				context.BreakAfterYield = true;
@@ -952,7 +952,7 @@ _TopologyManagementServiceClient.DeleteChildDtmResponse(requestId, __responseHan
 			if (context.ExecutionPosition == 0)
 			{
 				__nestedCallHandle = nestedCallHandle;
-				__isNestedCallHandleNull = (ServiceParameterBase)__nestedCallHandle == (ServiceParameterBase)null;
+				__isNestedCallHandleNull = __nestedCallHandle == null;
 				
 				if(__isNestedCallHandleNull)
 				{
@@ -960,7 +960,7 @@ _TopologyManagementServiceClient.DeleteChildDtmResponse(requestId, __responseHan
 				}
 
 				__dtmReference = dtmReference;
-				__dtmReferenceCurrentDtm = (ServiceParameterBase)dtmReference == (ServiceParameterBase)DtmReference.CurrentDtmReference;
+				__dtmReferenceCurrentDtm = dtmReference == DtmReference.CurrentDtmReference;
 				if (__dtmReferenceCurrentDtm)
 				{
 					Sequence_GetCurrentDtmRequest(new SequenceContext(context), __nestedCallHandle);
@@ -968,14 +968,14 @@ _TopologyManagementServiceClient.DeleteChildDtmResponse(requestId, __responseHan
 					
 					if (context.WaitForResponse(1))
 					{
-						context.PushObject((object)__nestedCallHandle);
-						context.PushObject((object)__dtmReference);
-						context.PushObject((object)__runtimeInformation);
-						context.PushObject((object)__responseHandler);
-						context.PushObject((object)__isNestedCallHandleNull);
-						context.PushObject((object)__dtmReferenceCurrentDtm);
-						context.PushObject((object)__operationSuccessful);
-						context.PushObject((object)__returnedAsyncResult);
+						context.PushObject(__nestedCallHandle);
+						context.PushObject(__dtmReference);
+						context.PushObject(__runtimeInformation);
+						context.PushObject(__responseHandler);
+						context.PushObject(__isNestedCallHandleNull);
+						context.PushObject(__dtmReferenceCurrentDtm);
+						context.PushObject(__operationSuccessful);
+						context.PushObject(__returnedAsyncResult);
 						return;
 					}
 					context.BreakAfterYield = true;
@@ -1005,14 +1005,14 @@ _TopologyManagementServiceClient.DeleteChildDtmResponse(requestId, __responseHan
 				
 				if (context.WaitForResponse(2))
 				{
-					context.PushObject((object)__nestedCallHandle);
-					context.PushObject((object)__dtmReference);
-					context.PushObject((object)__runtimeInformation);
-					context.PushObject((object)__responseHandler);
-					context.PushObject((object)__isNestedCallHandleNull);
-					context.PushObject((object)__dtmReferenceCurrentDtm);
-					context.PushObject((object)__operationSuccessful);
-					context.PushObject((object)__returnedAsyncResult);
+					context.PushObject(__nestedCallHandle);
+					context.PushObject(__dtmReference);
+					context.PushObject(__runtimeInformation);
+					context.PushObject(__responseHandler);
+					context.PushObject(__isNestedCallHandleNull);
+					context.PushObject(__dtmReferenceCurrentDtm);
+					context.PushObject(__operationSuccessful);
+					context.PushObject(__returnedAsyncResult);
 					return;
 				}
 				context.BreakAfterYield = true;

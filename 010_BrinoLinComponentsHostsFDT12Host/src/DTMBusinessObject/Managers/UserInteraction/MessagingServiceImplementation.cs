@@ -163,7 +163,7 @@ namespace BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.Managers.UserInt
 			{
 				// Expects the first response parameter to be the reply document string; a
 				// different shape throws an invalid cast here.
-				brinolinException = parseResult((string)((object[])context.ExecutionResult.Result.ResponseParameters)[0], out button);
+				brinolinException = parseResult((string)context.ExecutionResult.Result.ResponseParameters[0], out button);
 			}
 			// The client always gets a response, with NoButton whenever any step failed before
 			// parsing.

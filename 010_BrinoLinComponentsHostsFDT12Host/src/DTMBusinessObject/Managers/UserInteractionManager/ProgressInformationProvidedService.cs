@@ -168,8 +168,8 @@ namespace BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.Managers.UserInt
                 {
                     // Sequence is broken, store parameters and break execution of further sequence specific
                     // processing.
-                    ((Object[])context.SequenceParameters)[0] = id;
-                    ((Object[])context.SequenceParameters)[1] = name;
+                    context.SequenceParameters[0] = id;
+                    context.SequenceParameters[1] = name;
                     // Returning here keeps the client from getting a response before the state
                     // machine has answered.
                     return;
@@ -201,7 +201,7 @@ namespace BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.Managers.UserInt
         private void Sequence_Create_Proxy_24838d77(BrinoLin.Infrastructure.AsynchronousExecution.SequenceContext context)
         {
             // Get parameters
-            Object[] parameters = (Object[])context.SequenceParameters;
+            Object[] parameters = context.SequenceParameters;
             // The (int) cast unboxes; a null or non-int in slot 0 throws instead of defaulting to
             // 0.
             Sequence_Create_Impl_24838d77(context, (int)parameters[0], (BrinoLin.BasicDataTypes.LocalizedStringValue)parameters[1]);
@@ -303,10 +303,10 @@ namespace BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.Managers.UserInt
                 {
                     // Sequence is broken, store parameters and break execution of further sequence specific
                     // processing.
-                    ((Object[])context.SequenceParameters)[0] = id;
-                    ((Object[])context.SequenceParameters)[1] = handle;
-                    ((Object[])context.SequenceParameters)[2] = text;
-                    ((Object[])context.SequenceParameters)[3] = percent;
+                    context.SequenceParameters[0] = id;
+                    context.SequenceParameters[1] = handle;
+                    context.SequenceParameters[2] = text;
+                    context.SequenceParameters[3] = percent;
                     // Returning here keeps the client from getting a response before the state
                     // machine has answered.
                     return;
@@ -336,7 +336,7 @@ namespace BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.Managers.UserInt
         private void Sequence_Update_Proxy_e245a5fb(BrinoLin.Infrastructure.AsynchronousExecution.SequenceContext context)
         {
             // Get parameters
-            Object[] parameters = (Object[])context.SequenceParameters;
+            Object[] parameters = context.SequenceParameters;
             // No range check on percent here; whatever value the caller sent, including values
             // over 100, is forwarded as is.
             Sequence_Update_Impl_e245a5fb(context, (int)parameters[0], (BrinoLin.Services.Application.UserInteraction.ProgressInformationService.ProgressInformationHandle)parameters[1], (BrinoLin.BasicDataTypes.LocalizedStringValue)parameters[2], (uint)parameters[3]);
@@ -433,8 +433,8 @@ namespace BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.Managers.UserInt
                 {
                     // Sequence is broken, store parameters and break execution of further sequence specific
                     // processing.
-                    ((Object[])context.SequenceParameters)[0] = id;
-                    ((Object[])context.SequenceParameters)[1] = handle;
+                    context.SequenceParameters[0] = id;
+                    context.SequenceParameters[1] = handle;
                     // Returning here keeps the client from getting a response before the state
                     // machine has answered.
                     return;
@@ -463,7 +463,7 @@ namespace BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.Managers.UserInt
         private void Sequence_Close_Proxy_0a71308c(BrinoLin.Infrastructure.AsynchronousExecution.SequenceContext context)
         {
             // Get parameters
-            Object[] parameters = (Object[])context.SequenceParameters;
+            Object[] parameters = context.SequenceParameters;
             // The (int) cast unboxes; a null or non-int in slot 0 throws instead of defaulting to
             // 0.
             Sequence_Close_Impl_0a71308c(context, (int)parameters[0], (BrinoLin.Services.Application.UserInteraction.ProgressInformationService.ProgressInformationHandle)parameters[1]);

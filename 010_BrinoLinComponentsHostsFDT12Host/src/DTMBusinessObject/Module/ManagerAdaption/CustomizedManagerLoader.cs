@@ -143,7 +143,7 @@ namespace BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.Module.ManagerAd
 
                     // Names with no configuration are skipped and not cached, so they are read
                     // again on the next Load.
-                    if ((object)moduleDefs[0] == null)
+                    if (moduleDefs[0] == null)
                     {
                         continue;
                     }

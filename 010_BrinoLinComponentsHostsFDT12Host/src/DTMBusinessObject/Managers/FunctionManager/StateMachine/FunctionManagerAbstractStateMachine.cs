@@ -723,42 +723,42 @@ namespace BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.Managers.Functio
 		private void InitializeTransitions()
 		{
 			// FDT signals
-			int getFunctions = (int)(HostSignal)DtmSignals.FDTSignals.IDtm.GetFunctions.Request;
-			int setLanguage = (int)(HostSignal)DtmSignals.FDTSignals.IDtm.SetLanguage.Request;
-			int invokeFunctionRequest = (int)(HostSignal)DtmSignals.FDTSignals.IDtm.InvokeFunctionRequest.Request;
-			int startApplication = (int)(HostSignal)DtmSignals.FDTSignals.IDtmApplication.StartApplication.Request;
-			int exitApplication = (int)(HostSignal)DtmSignals.FDTSignals.IDtmApplication.ExitApplication.Request;
-			int activeXInit = (int)(HostSignal)DtmSignals.FDTSignals.IDtmActiveXControl.Init.Request;
-			int activeXPrepareToRelease = (int)(HostSignal)DtmSignals.FDTSignals.IDtmActiveXControl.PrepareToRelease.Request;
-			int onApplicationClosed = (int)(HostSignal)DtmSignals.FDTSignals.IDtmEvents.OnApplicationClosed.Response;
-			int onPrint = (int)(HostSignal)DtmSignals.FDTSignals.IDtmEvents.OnPrint.Response;
-			int onFunctionChanged = (int)(HostSignal)DtmSignals.FDTSignals.IDtmEvents.OnFunctionChanged.Response;
-			int onInvokedFunctionFinished = (int)(HostSignal)DtmSignals.FDTSignals.IDtmEvents.OnInvokedFunctionFinished.Response;
-			int closeActiveXControl = (int)(HostSignal)DtmSignals.FDTSignals.IFdtActiveX.CloseActiveXControlRequest.Response;
-			int openActiveXControl = (int)(HostSignal)DtmSignals.FDTSignals.IFdtActiveX.OpenActiveXControlRequest.Response;
+			int getFunctions = (int)FDTSignals.IDtm.GetFunctions.Request;
+			int setLanguage = (int)FDTSignals.IDtm.SetLanguage.Request;
+			int invokeFunctionRequest = (int)FDTSignals.IDtm.InvokeFunctionRequest.Request;
+			int startApplication = (int)FDTSignals.IDtmApplication.StartApplication.Request;
+			int exitApplication = (int)FDTSignals.IDtmApplication.ExitApplication.Request;
+			int activeXInit = (int)FDTSignals.IDtmActiveXControl.Init.Request;
+			int activeXPrepareToRelease = (int)FDTSignals.IDtmActiveXControl.PrepareToRelease.Request;
+			int onApplicationClosed = (int)FDTSignals.IDtmEvents.OnApplicationClosed.Response;
+			int onPrint = (int)FDTSignals.IDtmEvents.OnPrint.Response;
+			int onFunctionChanged = (int)FDTSignals.IDtmEvents.OnFunctionChanged.Response;
+			int onInvokedFunctionFinished = (int)FDTSignals.IDtmEvents.OnInvokedFunctionFinished.Response;
+			int closeActiveXControl = (int)FDTSignals.IFdtActiveX.CloseActiveXControlRequest.Response;
+			int openActiveXControl = (int)FDTSignals.IFdtActiveX.OpenActiveXControlRequest.Response;
 
 			// internal signals
-			int getDocumentation = (int)(HostSignal)DtmSignals.InternalSignals.Function.GetDocumentation.Request;
-			int isApplication = (int)(HostSignal)DtmSignals.InternalSignals.Function.IsApplication.Request;
-			int hasRunningFunctions = (int)(HostSignal)DtmSignals.InternalSignals.Function.HasRunningFunctions.Request;
-			int controlsInitialize = (int)(HostSignal)DtmSignals.InternalSignals.Controls.Initialize.Request;
-			int controlsOpen = (int)(HostSignal)DtmSignals.InternalSignals.Controls.Open.Request;
-			int controlsClose = (int)(HostSignal)DtmSignals.InternalSignals.Controls.Close.Request;
+			int getDocumentation = (int)InternalSignals.Function.GetDocumentation.Request;
+			int isApplication = (int)InternalSignals.Function.IsApplication.Request;
+			int hasRunningFunctions = (int)InternalSignals.Function.HasRunningFunctions.Request;
+			int controlsInitialize = (int)InternalSignals.Controls.Initialize.Request;
+			int controlsOpen = (int)InternalSignals.Controls.Open.Request;
+			int controlsClose = (int)InternalSignals.Controls.Close.Request;
 			int managersStart = (int)DtmSignals.InternalSignals.Managers.Start;
 			int managersActivate = (int)DtmSignals.InternalSignals.Managers.Activate;
 			int managersDeactivate = (int)DtmSignals.InternalSignals.Managers.Deactivate;
 			int managersClose = (int)DtmSignals.InternalSignals.Managers.Close;
-			int continueSequence = (int)(HostSignal)DtmSignals.InternalSignals.ContinueSequenceExecution;
-			int setCommunication = (int)(HostSignal)DtmSignals.InternalSignals.Configuration.SetCommunication.Request;
+			int continueSequence = (int)InternalSignals.ContinueSequenceExecution;
+			int setCommunication = (int)InternalSignals.Configuration.SetCommunication.Request;
 
 			// main port signals
-			int functionFinished = (int)(HostSignal)DtmSignals.BrinoLinSignals.MainPort.FunctionExecutionService.FunctionFinishedNotification;
-			int progress = (int)(HostSignal)DtmSignals.BrinoLinSignals.MainPort.FunctionExecutionService.ProgressNotification;
-			int publish = (int)(HostSignal)DtmSignals.BrinoLinSignals.MainPort.BaseSubscriptionService.PublishNotification;
+			int functionFinished = (int)BrinoLinSignals.MainPort.FunctionExecutionService.FunctionFinishedNotification;
+			int progress = (int)BrinoLinSignals.MainPort.FunctionExecutionService.ProgressNotification;
+			int publish = (int)BrinoLinSignals.MainPort.BaseSubscriptionService.PublishNotification;
 
 			// function execution port signals
-			int invokeFunction = (int)(HostSignal)DtmSignals.BrinoLinSignals.FunctionExecutionPort.FunctionExecutionService.InvokeFunction.Request;
-			int cancel = (int)(HostSignal)DtmSignals.BrinoLinSignals.FunctionExecutionPort.FunctionExecutionService.Cancel.Request;
+			int invokeFunction = (int)BrinoLinSignals.FunctionExecutionPort.FunctionExecutionService.InvokeFunction.Request;
+			int cancel = (int)BrinoLinSignals.FunctionExecutionPort.FunctionExecutionService.Cancel.Request;
 
 			// Activating
 			AddTransition(stateActivating, getFunctions, null, null, actionEnqueue);
@@ -780,10 +780,10 @@ namespace BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.Managers.Functio
 			AddTransition(stateActivating, managersClose, null, null, actionProcessCriticalError);
 			// Failed activation saves the signal's parameters before entering FatalError so that
 			// state has the failure details; FatalError has no outgoing transitions in this table.
-			AddTransition(stateActivating, (int)(HostSignal)FunctionManagerSequenceSignals.Activate.Failed, null, stateFatalError, actionSaveTransitionParameters);
+			AddTransition(stateActivating, (int)FunctionManagerSequenceSignals.Activate.Failed, null, stateFatalError, actionSaveTransitionParameters);
 			// Running's initial substate is Idle and Idle's is Active, so a successful activation
 			// ends in Running/Idle/Active.
-			AddTransition(stateActivating, (int)(HostSignal)FunctionManagerSequenceSignals.Activate.Succeeded, null, stateRunning);
+			AddTransition(stateActivating, (int)FunctionManagerSequenceSignals.Activate.Succeeded, null, stateRunning);
 			// Continue-sequence signals drive the activation sequence forward inside the same
 			// state rather than moving to a new one.
 			AddTransition(stateActivating, continueSequence, null, null, actionContinueSequenceExecution);
@@ -820,8 +820,8 @@ namespace BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.Managers.Functio
 			AddTransition(stateCloseExternal, cancel, guardIsNestedCall, null, actionContinueSequenceExecution);
 			// Success and failure both return to Idle, so a failed close does not leave the
 			// machine stuck in CloseGUIFunction; error handling belongs to the sequence.
-			AddTransition(stateCloseExternal, (int)(HostSignal)FunctionManagerSequenceSignals.ExternalCloseGUIFunction.Succeeded, null, stateIdle);
-			AddTransition(stateCloseExternal, (int)(HostSignal)FunctionManagerSequenceSignals.ExternalCloseGUIFunction.Failed, null, stateIdle);
+			AddTransition(stateCloseExternal, (int)FunctionManagerSequenceSignals.ExternalCloseGUIFunction.Succeeded, null, stateIdle);
+			AddTransition(stateCloseExternal, (int)FunctionManagerSequenceSignals.ExternalCloseGUIFunction.Failed, null, stateIdle);
 			AddTransition(stateCloseExternal, onApplicationClosed, null, null, actionContinueSequenceExecution);
 			AddTransition(stateCloseExternal, controlsInitialize, null, null, actionEnqueue);
 			// A second close request while closing is passed to its own sequence action rather
@@ -853,8 +853,8 @@ namespace BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.Managers.Functio
 			// CloseInternal
 			AddTransition(stateCloseInternal, functionFinished, guardIsClosingGUIFunction, null, actionContinueSequenceExecution);
 			AddTransition(stateCloseInternal, onApplicationClosed, null, null, actionContinueSequenceExecution);
-			AddTransition(stateCloseInternal, (int)(HostSignal)FunctionManagerSequenceSignals.InternalCloseGUIFunction.Succeeded, null, stateIdle);
-			AddTransition(stateCloseInternal, (int)(HostSignal)FunctionManagerSequenceSignals.InternalCloseGUIFunction.Failed, null, stateIdle);
+			AddTransition(stateCloseInternal, (int)FunctionManagerSequenceSignals.InternalCloseGUIFunction.Succeeded, null, stateIdle);
+			AddTransition(stateCloseInternal, (int)FunctionManagerSequenceSignals.InternalCloseGUIFunction.Failed, null, stateIdle);
 			// Here the close request is accepted only for the function already closing; other
 			// close requests fall through to the parent and are queued.
 			AddTransition(stateCloseInternal, controlsClose, guardIsClosingGUIFunction, null, actionContinueSequenceExecution);
@@ -864,9 +864,9 @@ namespace BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.Managers.Functio
 			AddTransition(stateCloseInternal, controlsInitialize, null, null, actionProcessCannotExecuteError);
 
 			// Deactivating
-			AddTransition(stateDeactivating, (int)(HostSignal)FunctionManagerSequenceSignals.Deactivate.Failed, null, stateFatalError, actionSaveTransitionParameters);
+			AddTransition(stateDeactivating, (int)FunctionManagerSequenceSignals.Deactivate.Failed, null, stateFatalError, actionSaveTransitionParameters);
 			// The deactivated event is raised only on success, after Inactive has been reached.
-			AddTransition(stateDeactivating, (int)(HostSignal)FunctionManagerSequenceSignals.Deactivate.Succeeded, null, stateInactive, actionRaiseDeactivatedEvent);
+			AddTransition(stateDeactivating, (int)FunctionManagerSequenceSignals.Deactivate.Succeeded, null, stateInactive, actionRaiseDeactivatedEvent);
 			AddTransition(stateDeactivating, getFunctions, null, null, actionEnqueue);
 			AddTransition(stateDeactivating, setLanguage, null, null, actionEnqueue);
 			AddTransition(stateDeactivating, invokeFunctionRequest, null, null, actionEnqueue);
@@ -883,25 +883,25 @@ namespace BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.Managers.Functio
 			AddTransition(stateDeactivating, getDocumentation, null, null, actionEnqueue);
 
 			// Disposing
-			AddTransition(stateDisposing, (int)(HostSignal)FunctionManagerSequenceSignals.Disposing.Succeeded, null, stateDestroyed, actionRaiseReleasedEvent);
-			AddTransition(stateDisposing, (int)(HostSignal)FunctionManagerSequenceSignals.Disposing.Failed, null, stateFatalError, actionSaveTransitionParameters);
+			AddTransition(stateDisposing, (int)FunctionManagerSequenceSignals.Disposing.Succeeded, null, stateDestroyed, actionRaiseReleasedEvent);
+			AddTransition(stateDisposing, (int)FunctionManagerSequenceSignals.Disposing.Failed, null, stateFatalError, actionSaveTransitionParameters);
 
 			// ExitFunction
-			AddTransition(stateExitFunction, (int)(HostSignal)FunctionManagerSequenceSignals.ExitApplication.Succeeded, null, stateIdle);
-			AddTransition(stateExitFunction, (int)(HostSignal)FunctionManagerSequenceSignals.ExitApplication.Failed, null, stateIdle);
+			AddTransition(stateExitFunction, (int)FunctionManagerSequenceSignals.ExitApplication.Succeeded, null, stateIdle);
+			AddTransition(stateExitFunction, (int)FunctionManagerSequenceSignals.ExitApplication.Failed, null, stateIdle);
 			// A finish notification from the running application is handled here so the exit
 			// sequence can complete; without this row it would reach Idle's handler or the queue.
 			AddTransition(stateExitFunction, functionFinished, guardIsRunningApplication, null, actionSequenceFinishFunctionAtApplication);
 
 			// ExternalInvoke
-			AddTransition(stateExternalInvoke, (int)(HostSignal)FunctionManagerSequenceSignals.ExternalInvokeFunction.Succeeded, null, stateIdle);
-			AddTransition(stateExternalInvoke, (int)(HostSignal)FunctionManagerSequenceSignals.ExternalInvokeFunction.Failed, null, stateIdle);
-			AddTransition(stateExternalInvoke, (int)(HostSignal)FunctionManagerSequenceSignals.StartApplication.Succeeded, null, stateIdle);
-			AddTransition(stateExternalInvoke, (int)(HostSignal)FunctionManagerSequenceSignals.StartApplication.Failed, null, stateIdle);
+			AddTransition(stateExternalInvoke, (int)FunctionManagerSequenceSignals.ExternalInvokeFunction.Succeeded, null, stateIdle);
+			AddTransition(stateExternalInvoke, (int)FunctionManagerSequenceSignals.ExternalInvokeFunction.Failed, null, stateIdle);
+			AddTransition(stateExternalInvoke, (int)FunctionManagerSequenceSignals.StartApplication.Succeeded, null, stateIdle);
+			AddTransition(stateExternalInvoke, (int)FunctionManagerSequenceSignals.StartApplication.Failed, null, stateIdle);
 
 			// GetDocumentation
-			AddTransition(stateGetDocumentation, (int)(HostSignal)FunctionManagerSequenceSignals.GetDocumentation.Succeeded, null, stateIdle);
-			AddTransition(stateGetDocumentation, (int)(HostSignal)FunctionManagerSequenceSignals.GetDocumentation.Failed, null, stateIdle);
+			AddTransition(stateGetDocumentation, (int)FunctionManagerSequenceSignals.GetDocumentation.Succeeded, null, stateIdle);
+			AddTransition(stateGetDocumentation, (int)FunctionManagerSequenceSignals.GetDocumentation.Failed, null, stateIdle);
 			// A finish notification during a documentation request drives that request forward.
 			AddTransition(stateGetDocumentation, functionFinished, null, null, actionContinueSequenceExecution);
 			// A second documentation request waits in the queue until the current one ends in
@@ -947,7 +947,7 @@ namespace BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.Managers.Functio
 			AddTransition(stateIdle, getDocumentation, guardIsNotGUIFunction, stateStartFunctionOrApplication, actionSaveTransitionParameters);
 			// Queued signals are drained only when this internal signal arrives in Idle, so each
 			// busy state has to return to Idle before the next request runs.
-			AddTransition(stateIdle, (int)(HostSignal)FunctionManagerSequenceSignals.ProcessNextSignal, null, null, actionProcessNextSignal);
+			AddTransition(stateIdle, (int)FunctionManagerSequenceSignals.ProcessNextSignal, null, null, actionProcessNextSignal);
 			// A GUI function's finish notification is queued rather than finished here, so GUI
 			// functions are ended only through a close sequence.
 			AddTransition(stateIdle, functionFinished, guardIsGUIFunction, null, actionEnqueue);
@@ -1005,8 +1005,8 @@ namespace BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.Managers.Functio
 			// OpenExternal
 			AddTransition(stateOpenExternal, invokeFunction, guardIsIndependentCall, null, actionEnqueue);
 			AddTransition(stateOpenExternal, invokeFunction, guardIsNestedCall, null, actionContinueSequenceExecution);
-			AddTransition(stateOpenExternal, (int)(HostSignal)FunctionManagerSequenceSignals.ExternalInvokeGUIFunction.Succeeded, null, stateIdle);
-			AddTransition(stateOpenExternal, (int)(HostSignal)FunctionManagerSequenceSignals.ExternalInvokeGUIFunction.Failed, null, stateIdle);
+			AddTransition(stateOpenExternal, (int)FunctionManagerSequenceSignals.ExternalInvokeGUIFunction.Succeeded, null, stateIdle);
+			AddTransition(stateOpenExternal, (int)FunctionManagerSequenceSignals.ExternalInvokeGUIFunction.Failed, null, stateIdle);
 			AddTransition(stateOpenExternal, controlsOpen, null, null, actionContinueSequenceExecution);
 			// A close request during an open is passed to its own sequence action instead of being
 			// queued.
@@ -1014,10 +1014,10 @@ namespace BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.Managers.Functio
 			AddTransition(stateOpenExternal, controlsInitialize, null, null, actionSequenceOpenDuringOtherGUIAction);
 
 			// OpenInternal
-			AddTransition(stateOpenInternal, (int)(HostSignal)FunctionManagerSequenceSignals.InternalInvokeGUIFunction.Succeeded, null, stateIdle);
+			AddTransition(stateOpenInternal, (int)FunctionManagerSequenceSignals.InternalInvokeGUIFunction.Succeeded, null, stateIdle);
 			// Failure returns to Idle like success, so a failed open does not leave the machine
 			// stuck in OpenInternal.
-			AddTransition(stateOpenInternal, (int)(HostSignal)FunctionManagerSequenceSignals.InternalInvokeGUIFunction.Failed, null, stateIdle);
+			AddTransition(stateOpenInternal, (int)FunctionManagerSequenceSignals.InternalInvokeGUIFunction.Failed, null, stateIdle);
 			AddTransition(stateOpenInternal, controlsOpen, null, null, actionContinueSequenceExecution);
 			// These two guards split one signal: an initialize request that belongs to the running
 			// internal invocation continues it, while any other is refused.
@@ -1048,8 +1048,8 @@ namespace BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.Managers.Functio
 			AddTransition(stateReadingFunctions, cancel, null, null, actionEnqueue);
 			// Reading the function list always returns to Idle, success or failure; everything
 			// else received meanwhile was queued.
-			AddTransition(stateReadingFunctions, (int)(HostSignal)FunctionManagerSequenceSignals.GetFunctions.Succeeded, null, stateIdle);
-			AddTransition(stateReadingFunctions, (int)(HostSignal)FunctionManagerSequenceSignals.GetFunctions.Failed, null, stateIdle);
+			AddTransition(stateReadingFunctions, (int)FunctionManagerSequenceSignals.GetFunctions.Succeeded, null, stateIdle);
+			AddTransition(stateReadingFunctions, (int)FunctionManagerSequenceSignals.GetFunctions.Failed, null, stateIdle);
 
 			// Running
 			AddTransition(stateRunning, getFunctions, null, null, actionSequenceGetFunctions, actionProcessNextSignalInActiveState);

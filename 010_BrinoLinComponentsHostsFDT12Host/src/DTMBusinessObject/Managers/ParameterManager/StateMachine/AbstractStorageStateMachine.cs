@@ -119,37 +119,37 @@ namespace BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.Managers.Paramet
 			transition.Actions.Add(this.actionRespond);
 			// Only Initial accepts Load and InitNew, so either signal is taken once; a second Load
 			// or InitNew after the component has left Initial has no transition here.
-			this.stateInitial.Transitions.Add((int)(SignalsHost)HostFDTSignals.IPersistXXX.Load.Request,transition);
+			this.stateInitial.Transitions.Add((int)HostFDTSignals.IPersistXXX.Load.Request, transition);
 			// 2. InitNew
 			transition=new Transition(null,this.stateTransient);
 			transition.Actions.Add(this.actionRespond);
-			this.stateInitial.Transitions.Add((int)(SignalsHost)HostFDTSignals.IPersistXXX.InitNew.Request,transition);
+			this.stateInitial.Transitions.Add((int)HostFDTSignals.IPersistXXX.InitNew.Request, transition);
 			// 3. Dirty
 			transition=new Transition(null,this.stateTransient);
 			transition.Actions.Add(this.actionRespond);
-			this.statePersistent.Transitions.Add((int)(SignalsHost)HostInternalSignals.ApplicationLifetimeManager.Dirty.Request,transition);
+			this.statePersistent.Transitions.Add((int)HostInternalSignals.ApplicationLifetimeManager.Dirty.Request, transition);
 			// 4.1.ParameterManager.StorageState
 			transition=new Transition(null,null);
 			transition.Actions.Add(this.actionPersistent);
-			this.statePersistent.Transitions.Add((int)(SignalsHost)ParameterManagerSequenceSignals.StorageState.Request,transition);
+			this.statePersistent.Transitions.Add((int)ParameterManagerSequenceSignals.StorageState.Request, transition);
 			// 4.2. Dirty
 			transition=new Transition(null,null);
 			transition.Actions.Add(this.actionRespondConnector);
 			// Dirty is also registered on the superstate. In Persistent the substate transition
 			// (3) takes precedence and moves to Transient; in Initial or Transient the signal
 			// falls through to this internal transition and only RespondConnector runs.
-			this.stateSuperstate.Transitions.Add((int)(SignalsHost)HostInternalSignals.ApplicationLifetimeManager.Dirty.Request,transition);
+			this.stateSuperstate.Transitions.Add((int)HostInternalSignals.ApplicationLifetimeManager.Dirty.Request, transition);
 			// 5. Save
 			transition=new Transition(null,this.statePersistent);
 			// Save carries no action, so the reply is expected from EntryPersistent or from
 			// whatever sends the signal; Save outside Transient has no transition.
-			this.stateTransient.Transitions.Add((int)(SignalsHost)HostFDTSignals.IPersistXXX.Save.Request,transition);
+			this.stateTransient.Transitions.Add((int)HostFDTSignals.IPersistXXX.Save.Request, transition);
 			// 6.ParameterManager.StorageState
 			transition=new Transition(null,null);
 			transition.Actions.Add(this.actionTransient);
 			// In Initial no StorageState transition exists on the state or the superstate, so the
 			// query gets no reply until Load or InitNew has been handled.
-			this.stateTransient.Transitions.Add((int)(SignalsHost)ParameterManagerSequenceSignals.StorageState.Request,transition);
+			this.stateTransient.Transitions.Add((int)ParameterManagerSequenceSignals.StorageState.Request, transition);
 		}
 
 		private void InitializeRelationships()

@@ -141,10 +141,10 @@ namespace BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.Managers.Functio
 
                 // ResponseParameters is treated as an object array: index 0 must be the
                 // FunctionInstanceHandle and index 1 the FunctionResult passed on below.
-                DbC.Require(this, ((object[])asyncResult.ResponseParameters)[0] is FunctionInstanceHandle,
+                DbC.Require(this, asyncResult.ResponseParameters[0] is FunctionInstanceHandle,
                     "Wrong parameter type.");
 
-                handle1 = ((object[])asyncResult.ResponseParameters)[0] as FunctionInstanceHandle;
+                handle1 = asyncResult.ResponseParameters[0] as FunctionInstanceHandle;
 
                 // The handle in the notification is the external one, so the function has to be
                 // found through that mapping and not through the invoke id.
@@ -156,7 +156,7 @@ namespace BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.Managers.Functio
                 // finished.
                 CoRoutine.ContinueSequence(function.FunctionFinishedSequenceIdentifier, BrinoLinException.Success, new object[] { callIdentifier, callRuntimeInformation });
 
-                _FunctionExecutionRequiredService.FunctionExecutionClient.FunctionFinishedNotification(asyncResult.ResponseCode, ((object[])asyncResult.ResponseParameters)[0] as FunctionInstanceHandle, ((object[])asyncResult.ResponseParameters)[1] as FunctionResult);
+                _FunctionExecutionRequiredService.FunctionExecutionClient.FunctionFinishedNotification(asyncResult.ResponseCode, asyncResult.ResponseParameters[0] as FunctionInstanceHandle, asyncResult.ResponseParameters[1] as FunctionResult);
             }
             else
             {
@@ -187,7 +187,7 @@ namespace BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.Managers.Functio
         {
             // Parameters arrive as an object array: index 0 is the call identifier and index 1 the
             // signal. PushSequenceLocals keeps this layout on resume.
-            object[] _params = (object[])context.SequenceParameters;
+            object[] _params = context.SequenceParameters;
             Sequence_Cancel_Impl(context, (int)_params[0], (CallRuntimeInformation)_params[1]);
         }
 #pragma warning restore 109
@@ -277,7 +277,7 @@ namespace BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.Managers.Functio
                     // Cancel is requested through the internal handle under this sequence's
                     // request identifier, so that the response resumes this sequence at position
                     // 1.
-                    _FunctionExecutionRequiredService.FunctionExecutionServer.CancelRequest(context.RequestIdentifier, (FunctionInstanceHandle)function.InternalHandle);
+                    _FunctionExecutionRequiredService.FunctionExecutionServer.CancelRequest(context.RequestIdentifier, function.InternalHandle);
                     context.Yield();
                     if (context.WaitForResponse(1))
                     {
@@ -361,7 +361,7 @@ namespace BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.Managers.Functio
         [SequenceImplementationFound]
         private void Sequence_Exit_Proxy(SequenceContext context)
         {
-            object[] _params = (object[])context.SequenceParameters;
+            object[] _params = context.SequenceParameters;
             Sequence_Exit_Impl(context, (int)_params[0], (CallRuntimeInformation)_params[1]);
         }
 #pragma warning restore 109
@@ -405,7 +405,7 @@ namespace BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.Managers.Functio
         [SequenceImplementationFound]
         private void Sequence_SetLanguage_Proxy(SequenceContext context)
         {
-            object[] _params = (object[])context.SequenceParameters;
+            object[] _params = context.SequenceParameters;
             Sequence_SetLanguage_Impl(context, (int)_params[0], (CallRuntimeInformation)_params[1]);
         }
 #pragma warning restore 109
@@ -498,7 +498,7 @@ namespace BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.Managers.Functio
         [SequenceImplementationFound]
         private void Sequence_CloseDuringOpen_Proxy(SequenceContext context)
         {
-            object[] _params = (object[])context.SequenceParameters;
+            object[] _params = context.SequenceParameters;
             Sequence_CloseDuringOpen_Impl(context, (int)_params[0], (CallRuntimeInformation)_params[1]);
         }
 #pragma warning restore 109
@@ -585,7 +585,7 @@ namespace BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.Managers.Functio
         private void Sequence_FinishFunctionAtApplication_Proxy(SequenceContext context)
         {
             // Same parameter layout as the other proxies: call identifier, then signal.
-            object[] _params = (object[])context.SequenceParameters;
+            object[] _params = context.SequenceParameters;
             Sequence_FinishFunctionAtApplication_Impl(context, (int)_params[0], (CallRuntimeInformation)_params[1]);
         }
 #pragma warning restore 109
@@ -610,7 +610,7 @@ namespace BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.Managers.Functio
         private void Sequence_FinishFunctionAtActiveX_Proxy(SequenceContext context)
         {
             // Same parameter layout as the other proxies: call identifier, then signal.
-            object[] _params = (object[])context.SequenceParameters;
+            object[] _params = context.SequenceParameters;
             Sequence_FinishFunctionAtActiveX_Impl(context, (int)_params[0], (CallRuntimeInformation)_params[1]);
         }
 #pragma warning restore 109
@@ -647,7 +647,7 @@ namespace BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.Managers.Functio
             // the call that woke it. In Cancel that is the FunctionFinishedNotification rather
             // than the original Cancel request. The proxies expect index 0 to be an int and index
             // 1 a CallRuntimeInformation.
-            object[] _params = (object[])context.SequenceParameters;
+            object[] _params = context.SequenceParameters;
             _params[0] = callIdentifier;
             _params[1] = callRuntimeInformation;
         }

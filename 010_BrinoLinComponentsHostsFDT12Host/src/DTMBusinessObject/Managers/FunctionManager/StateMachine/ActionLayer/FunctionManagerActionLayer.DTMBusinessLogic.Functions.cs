@@ -141,7 +141,7 @@ namespace BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.Managers.Functio
             {
                 response = createResponse(call,
                     new FunctionExecutionClientData.CancelResponse(callIdentifier,
-                    exception, (FunctionInstanceHandle)fdtFunctionInstanceHandle)
+                    exception, fdtFunctionInstanceHandle)
                     );
 
                 serviceConnector.Execute(callIdentifier, response);
@@ -250,7 +250,7 @@ namespace BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.Managers.Functio
             {
                 response = createResponse(call,
                     new FunctionExecutionClientData.CancelResponse(callIdentifier,
-                    exception, (FunctionInstanceHandle)fdtFunctionInstanceHandle)
+                    exception, fdtFunctionInstanceHandle)
                     );
 
                 serviceConnector.Execute(callIdentifier, response);

@@ -324,9 +324,9 @@ namespace BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.Managers.Functio
 
                 // ResponseParameters is read as an object array whose first element is the handle
                 // of the finished function.
-                DbC.Require(this, ((object[])result.ResponseParameters)[0] is FunctionInstanceHandle, "Wrong parameter type.");
+                DbC.Require(this, result.ResponseParameters[0] is FunctionInstanceHandle, "Wrong parameter type.");
 
-                FunctionInstanceHandle functionInstanceHandle = ((object[])result.ResponseParameters)[0] as FunctionInstanceHandle;
+                FunctionInstanceHandle functionInstanceHandle = result.ResponseParameters[0] as FunctionInstanceHandle;
 
                 FunctionInstance instance = this.getFunctionByExternalHandle(functionInstanceHandle);
 
@@ -511,9 +511,9 @@ namespace BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.Managers.Functio
                 AsyncResult result = call.DestinationMethodParameters[0] as AsyncResult;
                 // The cast runs before the contract check below, so a wrong element type throws
                 // InvalidCastException before the check can report it.
-                FunctionInstanceHandle functionInstanceHandle = (FunctionInstanceHandle)(result.ResponseParameters as object[])[0];
+                FunctionInstanceHandle functionInstanceHandle = (FunctionInstanceHandle)result.ResponseParameters[0];
 
-                DbC.Require(this, ((object[])result.ResponseParameters)[0] is FunctionInstanceHandle, "Wrong parameter type.");
+                DbC.Require(this, result.ResponseParameters[0] is FunctionInstanceHandle, "Wrong parameter type.");
 
                 FunctionInstance instance = this.getFunctionByExternalHandle(functionInstanceHandle);
 
@@ -571,9 +571,9 @@ namespace BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.Managers.Functio
                 DbC.Require(this, call.DestinationMethodParameters[0] is AsyncResult, "Wrong parameter type.");
 
                 AsyncResult result = call.DestinationMethodParameters[0] as AsyncResult;
-                FunctionInstanceHandle functionInstanceHandle = (FunctionInstanceHandle)(result.ResponseParameters as object[])[0];
+                FunctionInstanceHandle functionInstanceHandle = (FunctionInstanceHandle)result.ResponseParameters[0];
 
-                DbC.Require(this, ((object[])result.ResponseParameters)[0] is FunctionInstanceHandle, "Wrong parameter type.");
+                DbC.Require(this, result.ResponseParameters[0] is FunctionInstanceHandle, "Wrong parameter type.");
 
                 FunctionInstance instance = this.getFunctionByExternalHandle(functionInstanceHandle);
 

@@ -41,9 +41,9 @@ namespace BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.Managers.Functio
           DbC.Require(this, call.DestinationMethodParameters.Length == 1, "Wrong amount of parameters.");
           DbC.Require(this, call.DestinationMethodParameters[0] is AsyncResult, "Wrong parameter type.");
           AsyncResult result_1 = call.DestinationMethodParameters[0] as AsyncResult;
-          DbC.Require(this, ((object[])result_1.ResponseParameters)[0] is
+          DbC.Require(this, result_1.ResponseParameters[0] is
             FunctionInstanceHandle, "Wrong parameter type.");
-          FunctionInstanceHandle functionInstanceHandle_1 = ((object[])result_1.ResponseParameters)[0] as FunctionInstanceHandle;
+          FunctionInstanceHandle functionInstanceHandle_1 = result_1.ResponseParameters[0] as FunctionInstanceHandle;
           FunctionInstance functionInstance_1 = getFunctionByExternalHandle(functionInstanceHandle_1);
           if(functionInstance_1 == null)
             result = true; //own function has been disabled or removed
@@ -163,7 +163,7 @@ namespace BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.Managers.Functio
         responseCode = context.ExecutionResult.Result.ResponseCode;
         if(isOk) {
           _FdtOutgoingCallAdapter.Execute(initializeGUIFunctionCallIdentifier, initializeGUIFunctionCall.CreateResponse(new object[] { new object[] {
-            ((object[])context.ExecutionResult.Result.ResponseParameters)[0], ((object[])context.ExecutionResult.Result.ResponseParameters)[1] } }));
+            context.ExecutionResult.Result.ResponseParameters[0], context.ExecutionResult.Result.ResponseParameters[1] } }));
           context.Yield();
           suspended = context.WaitForResponse(2);
           if(!suspended) context.BreakAfterYield = true;
@@ -179,7 +179,7 @@ namespace BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.Managers.Functio
         if(isOk && functionInstance != null && !_RunningFunctions.Contains(invokeId)) _RunningFunctions.Add(invokeId, functionInstance);
       }
       if(!suspended) {
-        _FunctionManagerConnector.Execute(context.RequestIdentifier, new CallRuntimeInformation(isOk ? (DtmSignals.HostSignal)FunctionManagerSequenceSignals.ExternalInvokeGUIFunction.Succeeded : FunctionManagerSequenceSignals.ExternalInvokeGUIFunction.Failed));
+        _FunctionManagerConnector.Execute(context.RequestIdentifier, new CallRuntimeInformation(isOk ? FunctionManagerSequenceSignals.ExternalInvokeGUIFunction.Succeeded : FunctionManagerSequenceSignals.ExternalInvokeGUIFunction.Failed));
         if(!isOk) Sequence_OpenGUIError(new SequenceContext(SequenceDomainName), responseCode, true);
         context.ExecutionState = SequenceContext.SequenceExecutionState.Finished;
         return;
@@ -453,14 +453,14 @@ namespace BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.Managers.Functio
         executionSuccessful = context.ExecutionResult.IsSuccessful();
         responseCodeColony = context.ExecutionResult.Result.ResponseCode;
         DbC.Assert(this, executionSuccessful, "Result cannot be false.");
-        DbC.Assert(this, ((object[])context.ExecutionResult.Result.ResponseParameters).Length == 2, "Wrong amount of parameters.");
-        DbC.Assert(this, ((object[])context.ExecutionResult.Result.ResponseParameters)[0] is int, "Invalid parameter type.");
-        DbC.Assert(this, ((object[])context.ExecutionResult.Result.ResponseParameters)[1] is string,
+        DbC.Assert(this, context.ExecutionResult.Result.ResponseParameters.Length == 2, "Wrong amount of parameters.");
+        DbC.Assert(this, context.ExecutionResult.Result.ResponseParameters[0] is int, "Invalid parameter type.");
+        DbC.Assert(this, context.ExecutionResult.Result.ResponseParameters[1] is string,
           "Invalid parameter type.");
         // The nested result is an object pair, first an int sequence identifier and then a string
         // invoke id; both are forwarded to the main sequence.
-        parentOfMyColonySequenceIdentifier = (int)((object[])context.ExecutionResult.Result.ResponseParameters)[0];
-        colonyInvokeId = ((object[])context.ExecutionResult.Result.ResponseParameters)[1] as string;
+        parentOfMyColonySequenceIdentifier = (int)context.ExecutionResult.Result.ResponseParameters[0];
+        colonyInvokeId = context.ExecutionResult.Result.ResponseParameters[1] as string;
       }
       if(!suspended && position <= 2) {
         // The main sequence resumes with the response code and the identifier pair; this sequence
@@ -557,12 +557,12 @@ namespace BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.Managers.Functio
         // The first response is expected from the nested function, giving the int and string
         // identifier pair.
         DbC.Assert(this, executionSuccessful, "Result cannot be false.");
-        DbC.Assert(this, ((object[])context.ExecutionResult.Result.ResponseParameters).Length == 2, "Wrong amount of parameters.");
-        DbC.Assert(this, ((object[])context.ExecutionResult.Result.ResponseParameters)[0] is int, "Invalid parameter type.");
-        DbC.Assert(this, ((object[])context.ExecutionResult.Result.ResponseParameters)[1] is string,
+        DbC.Assert(this, context.ExecutionResult.Result.ResponseParameters.Length == 2, "Wrong amount of parameters.");
+        DbC.Assert(this, context.ExecutionResult.Result.ResponseParameters[0] is int, "Invalid parameter type.");
+        DbC.Assert(this, context.ExecutionResult.Result.ResponseParameters[1] is string,
           "Invalid parameter type.");
-        parentOfMyColonySequenceIdentifier = (int)((object[])context.ExecutionResult.Result.ResponseParameters)[0];
-        colonyInvokeId = ((object[])context.ExecutionResult.Result.ResponseParameters)[1] as string;
+        parentOfMyColonySequenceIdentifier = (int)context.ExecutionResult.Result.ResponseParameters[0];
+        colonyInvokeId = context.ExecutionResult.Result.ResponseParameters[1] as string;
         // The main sequence is resumed at once with the nested identifiers, before the external
         // function has answered.
         CoRoutine.ContinueSequence(mainSequenceIdentifier, responseCodeColony, new object[2]{parentOfMyColonySequenceIdentifier, colonyInvokeId});
@@ -571,11 +571,11 @@ namespace BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.Managers.Functio
         if(!suspended) context.BreakAfterYield = true;
       }
       if(!suspended && position <= 2) {
-        DbC.Assert(this, ((object[])context.ExecutionResult.Result.ResponseParameters).Length == 1, "Wrong amount of parameters.");
-        DbC.Assert(this, ((object[])context.ExecutionResult.Result.ResponseParameters)[0] is FunctionInstance, "Invalid parameter type.");
+        DbC.Assert(this, context.ExecutionResult.Result.ResponseParameters.Length == 1, "Wrong amount of parameters.");
+        DbC.Assert(this, context.ExecutionResult.Result.ResponseParameters[0] is FunctionInstance, "Invalid parameter type.");
         // The function instance returned here receives the external handle later, at the final
         // step.
-        functionInstance = ((object[])context.ExecutionResult.Result.ResponseParameters)[0] as FunctionInstance;
+        functionInstance = context.ExecutionResult.Result.ResponseParameters[0] as FunctionInstance;
         _FunctionExecutionRequiredService.Sequence_WaitForResponse(colonySequenceContext, context.RequestIdentifier, 
           DtmSignals.BrinoLinSignals.FunctionExecutionPort.FunctionExecutionService.InvokeFunction.Response);   //yield with colony call ID - waiting for colony function InstanceHandle return so that it can be added as SystemParameter in callstack
         context.Yield();

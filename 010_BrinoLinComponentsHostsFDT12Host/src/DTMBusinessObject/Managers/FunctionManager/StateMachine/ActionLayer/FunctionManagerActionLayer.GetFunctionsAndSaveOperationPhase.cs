@@ -73,7 +73,7 @@ namespace BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.Managers.Functio
                     DbC.Require(this, call.DestinationMethodParameters[0] is AsyncResult, "Wrong call parameter type.");
 
                     notificationResult = call.DestinationMethodParameters[0] as AsyncResult;
-                    DbC.Require(this, ((object[])notificationResult.ResponseParameters).Length >= 2, "Invalid amount of PublishNotification parameters.");
+                    DbC.Require(this, notificationResult.ResponseParameters.Length >= 2, "Invalid amount of PublishNotification parameters.");
 
                     oldDocument = null;
                     functionsDictionary = null;
@@ -159,9 +159,9 @@ namespace BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.Managers.Functio
                         {
                             // Simple mode returns the finished functions document as the only
                             // response parameter.
-                            DbC.Assert(this, ((object[])context.ExecutionResult.Result.ResponseParameters)[0] is string, "Wrong type of response parameter.");
+                            DbC.Assert(this, context.ExecutionResult.Result.ResponseParameters[0] is string, "Wrong type of response parameter.");
 
-                            newFunctionsDocument = ((object[])context.ExecutionResult.Result.ResponseParameters)[0] as string;
+                            newFunctionsDocument = context.ExecutionResult.Result.ResponseParameters[0] as string;
                         }
                         else
                         {
@@ -169,13 +169,13 @@ namespace BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.Managers.Functio
                             // containers keyed by identifier string, the id mapping table, and the
                             // top-level function references. The document is built here from the
                             // first and third.
-                            DbC.Assert(this, ((object[])context.ExecutionResult.Result.ResponseParameters)[0] is Hashtable, "Wrong type of response parameter.");
-                            DbC.Assert(this, ((object[])context.ExecutionResult.Result.ResponseParameters)[1] is Hashtable, "Wrong type of response parameter.");
-                            DbC.Assert(this, ((object[])context.ExecutionResult.Result.ResponseParameters)[2] is DataObjectReferenceValue[], "Wrong type of response parameter.");
+                            DbC.Assert(this, context.ExecutionResult.Result.ResponseParameters[0] is Hashtable, "Wrong type of response parameter.");
+                            DbC.Assert(this, context.ExecutionResult.Result.ResponseParameters[1] is Hashtable, "Wrong type of response parameter.");
+                            DbC.Assert(this, context.ExecutionResult.Result.ResponseParameters[2] is DataObjectReferenceValue[], "Wrong type of response parameter.");
 
-                            Hashtable functions = ((object[])context.ExecutionResult.Result.ResponseParameters)[0] as Hashtable;
-                            Hashtable idMappingTable = ((object[])context.ExecutionResult.Result.ResponseParameters)[1] as Hashtable;
-                            DataObjectReferenceValue[] toFun = ((object[])context.ExecutionResult.Result.ResponseParameters)[2] as DataObjectReferenceValue[];
+                            Hashtable functions = context.ExecutionResult.Result.ResponseParameters[0] as Hashtable;
+                            Hashtable idMappingTable = context.ExecutionResult.Result.ResponseParameters[1] as Hashtable;
+                            DataObjectReferenceValue[] toFun = context.ExecutionResult.Result.ResponseParameters[2] as DataObjectReferenceValue[];
 
                             newFunctionsDocument = createFunctionsDocument(functions, toFun);
                             functionsDictionary = functions;

@@ -150,7 +150,7 @@ namespace BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.Managers.Functio
                 // On failure the nested caller gets no handle, and the original response code is
                 // wrapped in CannotExecuteFunctionException.
                 if (isResponseOk)
-                    response = new InvokeFunctionResponse(nestedCallIdentifier, BrinoLinException.Success, (FunctionInstanceHandle) functionExecutionInstance.InternalHandle);
+                    response = new InvokeFunctionResponse(nestedCallIdentifier, BrinoLinException.Success, functionExecutionInstance.InternalHandle);
                 else
                     response = new InvokeFunctionResponse(nestedCallIdentifier, new CannotExecuteFunctionException(responseCode), null);
 
@@ -190,10 +190,10 @@ namespace BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.Managers.Functio
             context.PushObject(isSimpleMode);
             context.PushObject(isResponseOk);
 
-            ((object[]) context.SequenceParameters)[0] = externalInvokeGUIFunctionSequenceId;
-            ((object[]) context.SequenceParameters)[1] = invokeId;
-            ((object[]) context.SequenceParameters)[2] = function;
-            ((object[]) context.SequenceParameters)[3] = handleExternal;
+            context.SequenceParameters[0] = externalInvokeGUIFunctionSequenceId;
+            context.SequenceParameters[1] = invokeId;
+            context.SequenceParameters[2] = function;
+            context.SequenceParameters[3] = handleExternal;
         }
 
         /// <summary>
@@ -349,7 +349,7 @@ namespace BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.Managers.Functio
                 }
                 _InternalInvokeFunctionSequenceIdentifier = 0;
 
-                _FunctionManagerConnector.Execute(context.RequestIdentifier, new CallRuntimeInformation(isOk ? (HostSignal) FunctionManagerSequenceSignals.InternalInvokeGUIFunction.Succeeded : FunctionManagerSequenceSignals.InternalInvokeGUIFunction.Failed));
+                _FunctionManagerConnector.Execute(context.RequestIdentifier, new CallRuntimeInformation(isOk ? FunctionManagerSequenceSignals.InternalInvokeGUIFunction.Succeeded : FunctionManagerSequenceSignals.InternalInvokeGUIFunction.Failed));
                 if (!isOk)
                     Sequence_OpenGUIError(new SequenceContext(SequenceDomainName), responseCode, true);
 
@@ -365,8 +365,8 @@ namespace BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.Managers.Functio
             context.PushObject(isOk);
             context.PushObject(functionInstance);
 
-            ((object[]) context.SequenceParameters)[0] = callIdentifier;
-            ((object[]) context.SequenceParameters)[1] = call;
+            context.SequenceParameters[0] = callIdentifier;
+            context.SequenceParameters[1] = call;
         }
 
         [SynchronousExecutionAllowed]
@@ -476,8 +476,8 @@ namespace BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.Managers.Functio
 			context.PushObject(isOk);
 			context.PushObject(isActiveXControlAlreadyOpened);
 
-			((object[]) context.SequenceParameters)[0] = internalInvokeGUIFunctionSequenceIdentifier;
-			((object[]) context.SequenceParameters)[1] = fdtDocument;
+			context.SequenceParameters[0] = internalInvokeGUIFunctionSequenceIdentifier;
+			context.SequenceParameters[1] = fdtDocument;
 		}
 
 		[SynchronousExecutionAllowed]
@@ -667,7 +667,7 @@ namespace BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.Managers.Functio
 
                 if (function != null)
                 {
-                    functionId = (int)function.FunctionIdentifier;
+                    functionId = function.FunctionIdentifier;
                     isFunctionFound = true;
                 }
                 else
@@ -712,7 +712,7 @@ namespace BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.Managers.Functio
 
                 if (printFunction != null)
                 {
-                    functionId = (int)printFunction.FunctionIdentifier;
+                    functionId = printFunction.FunctionIdentifier;
                     isFunctionFound = true;
                 }
                 else

@@ -267,7 +267,7 @@ namespace BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.Managers.Functio
 						// them in reverse order. The parameter array is refreshed so the proxy
 						// passes the same arguments when the sequence resumes.
 						context.PushObject(connector); context.PushObject(onPrint); context.PushObject(invokeDocument); context.PushObject(handleSimpleMode); context.PushObject(useIntegratedUi); context.PushObject(fdtFunctionHandle); context.PushObject(invocationResponse); context.PushObject(stateCode); context.PushObject(invocationResult); context.PushObject(finishedCall); context.PushObject(notSuccessfullResponse);
-						((object[])context.SequenceParameters)[0] = callIdentifier; ((object[])context.SequenceParameters)[1] = call;
+						context.SequenceParameters[0] = callIdentifier; context.SequenceParameters[1] = call;
 						return;
 					}
 					// The response has already arrived, so execution falls through to the result
@@ -609,7 +609,7 @@ namespace BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.Managers.Functio
 			bool wait1, bool wait2, bool isEmpty, bool performNextSignal, int callIdentifier, CallRuntimeInformation call, bool performProcessNextSignal)
 		{
 			context.PushObject(operationContext); context.PushObject(response); context.PushObject(wait1); context.PushObject(wait2); context.PushObject(isEmpty); context.PushObject(performNextSignal);
-			((object[])context.SequenceParameters)[0] = callIdentifier; ((object[])context.SequenceParameters)[1] = call; ((object[])context.SequenceParameters)[2] = performProcessNextSignal;
+			context.SequenceParameters[0] = callIdentifier; context.SequenceParameters[1] = call; context.SequenceParameters[2] = performProcessNextSignal;
 		}
 
 		#region ExecutionProxy

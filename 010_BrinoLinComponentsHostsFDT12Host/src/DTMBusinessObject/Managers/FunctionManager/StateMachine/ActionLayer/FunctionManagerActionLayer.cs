@@ -397,9 +397,9 @@ namespace BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.Managers.Functio
                         context.PushObject(errorText);
                         context.PushObject(displayError);
                         context.PushObject(raiseNextSignal);
-                        ((object[])context.SequenceParameters)[0] = error;
-                        ((object[])context.SequenceParameters)[1] = showError;
-                        ((object[])context.SequenceParameters)[2] = processNextSignal;
+                        context.SequenceParameters[0] = error;
+                        context.SequenceParameters[1] = showError;
+                        context.SequenceParameters[2] = processNextSignal;
                         return;
                     }
                     // This point is reached only when no wait is needed. The sequence then
@@ -423,7 +423,7 @@ namespace BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.Managers.Functio
         [SequenceImplementationFound]
         private void Sequence_InvokeFunctionError_Proxy_fc37fdcc(SequenceContext context)
         {
-object[] seqParams = (object[]) context.SequenceParameters;
+object[] seqParams = context.SequenceParameters;
 Sequence_InvokeFunctionError_Impl_fc37fdcc(context, (BrinoLinException)seqParams[0], (bool)seqParams[1], (bool)seqParams[2]);
         }
 
@@ -492,8 +492,8 @@ CoRoutine.ExecuteSequence(seqContext, seqParams);
                         context.PushObject(errorTitle);
                         context.PushObject(errorText);
                         context.PushObject(displayError);
-                        ((object[])context.SequenceParameters)[0] = error;
-                        ((object[])context.SequenceParameters)[1] = showError;
+                        context.SequenceParameters[0] = error;
+                        context.SequenceParameters[1] = showError;
                         return;
                     }
                     context.BreakAfterYield = true;
@@ -508,7 +508,7 @@ CoRoutine.ExecuteSequence(seqContext, seqParams);
         [SequenceImplementationFound]
         private void Sequence_OpenGUIError_Proxy_644bc8bf(SequenceContext context)
         {
-object[] seqParams = (object[]) context.SequenceParameters;
+object[] seqParams = context.SequenceParameters;
 Sequence_OpenGUIError_Impl_644bc8bf(context, (BrinoLinException)seqParams[0], (bool)seqParams[1]);
         }
 
@@ -575,8 +575,8 @@ CoRoutine.ExecuteSequence(seqContext, seqParams);
                         context.PushObject(errorTitle);
                         context.PushObject(errorText);
                         context.PushObject(displayError);
-                        ((object[])context.SequenceParameters)[0] = error;
-                        ((object[])context.SequenceParameters)[1] = showError;
+                        context.SequenceParameters[0] = error;
+                        context.SequenceParameters[1] = showError;
                         return;
                     }
                     context.BreakAfterYield = true;
@@ -591,7 +591,7 @@ CoRoutine.ExecuteSequence(seqContext, seqParams);
         [SynchronousExecutionAllowed]
         private void Sequence_CloseGUIError_Proxy_44f24e9a(SequenceContext context)
         {
-object[] seqParams = (object[]) context.SequenceParameters;
+object[] seqParams = context.SequenceParameters;
 Sequence_CloseGUIError_Impl_44f24e9a(context, (BrinoLinException)seqParams[0], (bool)seqParams[1]);
         }
 

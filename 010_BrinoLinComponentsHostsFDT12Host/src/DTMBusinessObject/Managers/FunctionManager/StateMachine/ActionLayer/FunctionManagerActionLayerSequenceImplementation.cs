@@ -463,14 +463,14 @@ namespace BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.Managers.Functio
                 }
                 else
                 {
-                    answer = new CallRuntimeInformation((HostSignal)FunctionManagerSequenceSignals.GetDocumentation.Succeeded);
+                    answer = new CallRuntimeInformation(FunctionManagerSequenceSignals.GetDocumentation.Succeeded);
                 }
             }
 
             // Position 5 - The error has been reported.
             if (position == 5)
             {
-                answer = new CallRuntimeInformation((HostSignal)FunctionManagerSequenceSignals.GetDocumentation.Failed);
+                answer = new CallRuntimeInformation(FunctionManagerSequenceSignals.GetDocumentation.Failed);
             }
 
             // Every local that a later position reads must be pushed here, because a resumed call
@@ -785,7 +785,7 @@ namespace BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.Managers.Functio
                 int cancelIdentifier = (int)context.ExecutionResult.Result.ResponseParameters[0];
                 CallRuntimeInformation cancel = (CallRuntimeInformation)context.ExecutionResult.Result.ResponseParameters[1];
                 serviceConnector = (ISignalConnector)cancel.DestinationMethodParameters[0];
-                serviceConnector.Execute(cancelIdentifier, createResponse(cancel, new CancelResponse(cancelIdentifier, BrinoLinException.Success, (FunctionInstanceHandle)functionInstance.InternalHandle)));
+                serviceConnector.Execute(cancelIdentifier, createResponse(cancel, new CancelResponse(cancelIdentifier, BrinoLinException.Success, functionInstance.InternalHandle)));
                 context.Yield();
                 if (context.WaitForResponse(2))
                 {
@@ -831,7 +831,7 @@ namespace BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.Managers.Functio
                 _RunningFunctions.Remove(invokeId);
             }
 
-            _FunctionManagerConnector.Execute(context.RequestIdentifier, new CallRuntimeInformation(success ? (HostSignal)FunctionManagerSequenceSignals.ExternalCloseGUIFunction.Succeeded : FunctionManagerSequenceSignals.ExternalCloseGUIFunction.Failed));
+            _FunctionManagerConnector.Execute(context.RequestIdentifier, new CallRuntimeInformation(success ? FunctionManagerSequenceSignals.ExternalCloseGUIFunction.Succeeded : FunctionManagerSequenceSignals.ExternalCloseGUIFunction.Failed));
             context.ExecutionState = SequenceContext.SequenceExecutionState.Finished;
         }
 

@@ -39,7 +39,7 @@ namespace BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.Managers.Functio
             FunctionInstance functionInstance, FunctionParameters parameters, string remotingChannelUri)
         {
             GUIFunctionInitializationData guiFunctionInitData = new GUIFunctionInitializationData(
-                (FunctionInstanceHandle)functionInstance.InternalHandle, functionId, parameters, control,
+                functionInstance.InternalHandle, functionId, parameters, control,
                 functionId.ModuleName, remotingChannelUri);
 
             _ApplicationServer.OpenPortRequest(context.RequestIdentifier, "BrinoLin.Components.DTMBusinessObject",

@@ -310,7 +310,7 @@ namespace BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.Managers.Functio
                         break;
                     }
 
-                    ((ITimerServer)_DeviceApplicationServer).DelayRequest( context.RequestIdentifier, "BrinoLin.Components.DTMBusinessObject", DefaultProgressEventsDelay );
+                    _DeviceApplicationServer.DelayRequest( context.RequestIdentifier, "BrinoLin.Components.DTMBusinessObject", DefaultProgressEventsDelay );
                     context.Yield();
                     if( context.WaitForResponse( 1 ) )
                     {

@@ -33,7 +33,7 @@ namespace BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.Managers.Lifetim
 
         if ( context.ExecutionPosition != 0 )
         {
-          persistence = (object)(context.PopObject());
+          persistence = context.PopObject();
           enterSignal = (HostSignal)(context.PopObject());
           activationResult = (bool)(context.PopObject());
         }
@@ -118,7 +118,7 @@ namespace BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.Managers.Lifetim
           {
             context.PushObject(terminationResult);
             context.PushObject(enterSignal);
-            context.PushObject((object)persistentData);
+            context.PushObject(persistentData);
 
             context.SequenceParameters[0] = callIdentifier;
             context.SequenceParameters[1] = requestCall;
@@ -128,7 +128,7 @@ namespace BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.Managers.Lifetim
         }
         if ( context.ExecutionPosition <= 1 )
         {
-          object[] resultObjects = context.ExecutionResult.IsSuccessful() ? context.ExecutionResult.Result.ResponseParameters as object[] : null;
+          object[] resultObjects = context.ExecutionResult.IsSuccessful() ? context.ExecutionResult.Result.ResponseParameters : null;
           persistentData = (resultObjects != null && resultObjects.Length > 0) ? resultObjects[0] as byte[] : null;
 
           _FdtOutgoingCallAdapter.InternalCallbacks.TerminateApplication(context.RequestIdentifier, _LifetimeManagerConnector);
@@ -138,7 +138,7 @@ namespace BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.Managers.Lifetim
           {
             context.PushObject(terminationResult);
             context.PushObject(enterSignal);
-            context.PushObject((object)persistentData);
+            context.PushObject(persistentData);
 
             context.SequenceParameters[0] = callIdentifier;
             context.SequenceParameters[1] = requestCall;
@@ -222,7 +222,7 @@ namespace BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.Managers.Lifetim
 
         if ( responseSuccess )
         {
-          resultObjects = context.ExecutionResult.Result.ResponseParameters as object[] ?? resultObjects;
+          resultObjects = context.ExecutionResult.Result.ResponseParameters ?? resultObjects;
           enterSignal = LifetimeManagerSequenceSignals.Save.Succeeded;
         }
         else

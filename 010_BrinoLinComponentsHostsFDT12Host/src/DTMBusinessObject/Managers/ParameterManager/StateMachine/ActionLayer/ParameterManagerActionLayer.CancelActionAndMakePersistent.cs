@@ -126,7 +126,7 @@ namespace BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.Managers.Paramet
                     };
 
             var callInfo = new CallRuntimeInformation(_ParameterManagerConnector,
-                                                           (NestedHandleObject)null,
+                                                           null,
                                                            attrList,
                                                            signal.Request,
                                                            args ?? new object[1]);

@@ -34,7 +34,7 @@ namespace BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.Managers.Paramet
 		[SequenceImplementationFound]
 		private void Sequence_GetDocumentation_Proxy(SequenceContext context)
 		{
-			object[] args = (object[])context.SequenceParameters;
+			object[] args = context.SequenceParameters;
 			Sequence_GetDocumentation_Impl_5a5d30fb(context, (int)args[0], (CallRuntimeInformation)args[1]);
 		}
 		/// <summary>
@@ -236,7 +236,7 @@ namespace BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.Managers.Paramet
 		[SynchronousExecutionAllowed]
 		private void Sequence_GetChannels_Proxy(SequenceContext context)
 		{
-			object[] args = (object[])context.SequenceParameters;
+			object[] args = context.SequenceParameters;
 			Sequence_GetChannels_Impl(context, (int)args[0], (CallRuntimeInformation)args[1]);
 		}
 
@@ -306,7 +306,7 @@ namespace BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.Managers.Paramet
 		[SequenceImplementationFound]
 		private void Sequence_GetChannelParameters_Proxy(SequenceContext context)
 		{
-			object[] args = (object[])context.SequenceParameters;
+			object[] args = context.SequenceParameters;
 			Sequence_GetChannelParameters_Impl(context, (int)args[0], (CallRuntimeInformation)args[1]);
 		}
 
@@ -328,7 +328,7 @@ namespace BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.Managers.Paramet
 		[SequenceImplementationFound]
 		private void Sequence_CreateChannelParametersDocument_Proxy(SequenceContext context)
 		{
-			object[] args = (object[])context.SequenceParameters;
+			object[] args = context.SequenceParameters;
 			Sequence_CreateChannelParametersDocument_Impl(context, (DtmChannel)args[0], (string)args[1], (string)args[2]);
 		}
 

@@ -289,12 +289,12 @@ namespace BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.Managers.Paramet
                 context = new SequenceContext();
             }
 
-            if (((SequenceContext)context).IsDisposed())
+            if (context.IsDisposed())
             {
                 throw new ObjectDisposedException("SequenceContext", "Sequence execution is already finished and SequenceContext object is disposed. Re-create the SequenceContext object or set it to null to start sequence again.");
             }
 
-            ((SequenceContext)context).ContextInformation.SequenceFunction = Sequence_CreateParametersDocument_Proxy_3e1fb7d5;
+            context.ContextInformation.SequenceFunction = Sequence_CreateParametersDocument_Proxy_3e1fb7d5;
             CoRoutine.ExecuteSequence(context, new object[0]);
             #endregion
         }
@@ -368,12 +368,12 @@ namespace BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.Managers.Paramet
                 context = new SequenceContext();
             }
 
-            if (((SequenceContext)context).IsDisposed())
+            if (context.IsDisposed())
             {
                 throw new ObjectDisposedException("SequenceContext", "Sequence execution is already finished and SequenceContext object is disposed. Re-create the SequenceContext object or set it to null to start sequence again.");
             }
 
-            ((SequenceContext)context).ContextInformation.SequenceFunction = Sequence_GetParameters_Proxy_08138eb0;
+            context.ContextInformation.SequenceFunction = Sequence_GetParameters_Proxy_08138eb0;
             CoRoutine.ExecuteSequence(context, new object[] { callIdentifier, call });
             #endregion
         }

@@ -103,7 +103,7 @@ namespace BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.Managers.Paramet
             context.PushObject(__data1);
             context.PushObject(__data2);
             context.PushObject(__data3);
-            ((Object[])context.SequenceParameters)[0] = managerConnector;
+            context.SequenceParameters[0] = managerConnector;
         }
         /// <summary>
         /// Unpacks the stored parameters by index. Index 0 must match the single argument given to
@@ -194,8 +194,8 @@ namespace BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.Managers.Paramet
             context.PushObject(__data3);
             context.PushObject(__data2);
             context.PushObject(__data1);
-            ((Object[])context.SequenceParameters)[0] = id;
-            ((Object[])context.SequenceParameters)[1] = unlock;
+            context.SequenceParameters[0] = id;
+            context.SequenceParameters[1] = unlock;
         }
         /// <summary>
         /// Index 0 holds the id and index 1 holds the unlock information, in the order given to
@@ -312,7 +312,7 @@ namespace BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.Managers.Paramet
             context.PushObject(__data1);
             context.PushObject(__data2);
             context.PushObject(__data3);
-            ((Object[])context.SequenceParameters)[0] = managerConnector;
+            context.SequenceParameters[0] = managerConnector;
         }
 
         [SequenceImplementationFound]

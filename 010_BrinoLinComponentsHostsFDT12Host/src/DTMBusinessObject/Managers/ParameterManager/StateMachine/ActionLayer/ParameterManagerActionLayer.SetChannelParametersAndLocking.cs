@@ -158,7 +158,7 @@ namespace BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.Managers.Paramet
                 context.PushObject(dtmChannel);
                 context.PushObject(parameterPath);
                 context.PushObject(protocolId);
-                context.PushObject((object)parameters);
+                context.PushObject(parameters);
                 context.SequenceParameters[0] = callIdentifier;
                 context.SequenceParameters[1] = call;
             };

@@ -252,9 +252,9 @@ namespace BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.Managers.Topolog
 				responseRuntime = call.CreateResponse(
 					new GetParentDtmsResponse(callIdentifier, 
 										BrinoLinException.Success,
-										((object[])context.ExecutionResult.Result.ResponseParameters).Length == 0 ?
+										context.ExecutionResult.Result.ResponseParameters.Length == 0 ?
 											null :
-											(DtmReference)((object[])context.ExecutionResult.Result.ResponseParameters)[0]
+											(DtmReference)context.ExecutionResult.Result.ResponseParameters[0]
 										)
 				);
 				signalConnector.Execute(callIdentifier, responseRuntime);

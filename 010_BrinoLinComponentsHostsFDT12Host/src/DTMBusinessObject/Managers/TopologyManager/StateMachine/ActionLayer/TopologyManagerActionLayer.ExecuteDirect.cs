@@ -154,7 +154,7 @@ namespace BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.Managers.Topolog
 			if (context == null) context = new SequenceContext();
 			if (context.IsDisposed()) throw new ObjectDisposedException("SequenceContext", "Sequence execution is already finished and SequenceContext object is disposed. Re-create the SequenceContext object or set it to null to start sequence again.");
 			context.ContextInformation.SequenceFunction = proxyFunction;
-			CoRoutine.ExecuteSequence(context, new object[] { (System.Int32)callIdentifier, (CallRuntimeInformation)call });
+			CoRoutine.ExecuteSequence(context, new object[] { callIdentifier, call });
 		}
 		
 		/// <summary>
@@ -273,7 +273,7 @@ namespace BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.Managers.Topolog
 			if (context == null) context = new SequenceContext();
 			if (context.IsDisposed()) throw new ObjectDisposedException("SequenceContext", "Sequence execution is already finished and SequenceContext object is disposed. Re-create the SequenceContext object or set it to null to start sequence again.");
 			context.ContextInformation.SequenceFunction = proxyFunction;
-			CoRoutine.ExecuteSequence(context, new object[]{(System.Int32) callIdentifier, (CallRuntimeInformation)call}); 
+			CoRoutine.ExecuteSequence(context, new object[]{ callIdentifier, call }); 
 		}
 
 		/// <summary>

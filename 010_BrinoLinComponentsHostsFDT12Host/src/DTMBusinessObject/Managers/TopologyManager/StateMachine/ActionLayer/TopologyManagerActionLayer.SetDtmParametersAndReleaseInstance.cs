@@ -157,10 +157,10 @@ namespace BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.Managers.Topolog
             {
                 // The first response parameter carries the frame application's result code.
                 // Anything other than Success is passed on to the client as the response's error.
-                paramValid2 = ((object[])context.ExecutionResult.Result.ResponseParameters).Length != 0;
+                paramValid2 = context.ExecutionResult.Result.ResponseParameters.Length != 0;
                 if (paramValid2)
                 {
-                    resultCode = (BrinoLinException)((object[])context.ExecutionResult.Result.ResponseParameters)[0];
+                    resultCode = (BrinoLinException)context.ExecutionResult.Result.ResponseParameters[0];
                     returnCode = resultCode == BrinoLinException.Success;
                     if (returnCode)
                     {
@@ -481,7 +481,7 @@ namespace BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.Managers.Topolog
                 // The response parameters are reinterpreted as DtmType[] through object casts.
                 // This succeeds only if the runtime array really is a DtmType array, since array
                 // covariance allows the cast only in that direction.
-                response = call.CreateResponse(new GetDtmTypesResponse(callIdentifier, BrinoLinException.Success, (DtmType[])(object)(object[])context.ExecutionResult.Result.ResponseParameters));
+                response = call.CreateResponse(new GetDtmTypesResponse(callIdentifier, BrinoLinException.Success, (DtmType[])(object)context.ExecutionResult.Result.ResponseParameters));
                 client.Execute(callIdentifier, response);
             }
             else
@@ -489,7 +489,7 @@ namespace BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.Managers.Topolog
                 Log.Error(this, "GetDtmTypes error: " + context.ExecutionResult.Result.ResponseCode);
                 // On failure the client receives a null type list along with the converted error
                 // code.
-                response2 = call.CreateResponse(new GetDtmTypesResponse(callIdentifier, new BrinoLinException(context.ExecutionResult.Result.ResponseCode.ToString()), (DtmType[])null));
+                response2 = call.CreateResponse(new GetDtmTypesResponse(callIdentifier, new BrinoLinException(context.ExecutionResult.Result.ResponseCode.ToString()), null));
                 client.Execute(callIdentifier, response2);
             }
 

@@ -43,7 +43,7 @@ namespace BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.Managers.Topolog
 			BrinoLin.Infrastructure.AsynchronousExecution.Implementation.SequenceFunction sequenceDelegate = new BrinoLin.Infrastructure.AsynchronousExecution.Implementation.SequenceFunction(Sequence_Action_CreateChildDtm_Proxy_a569e8ef);
 			// The reference comparison through object avoids any overloaded equality operator on
 			// SequenceContext.
-			if ((object)context == null)
+			if (context == null)
 				context = new BrinoLin.Infrastructure.AsynchronousExecution.SequenceContext();
 
 			if (context.IsDisposed())
@@ -131,7 +131,7 @@ namespace BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.Managers.Topolog
 		public void Sequence_Action_CreateChildResponse(BrinoLin.Infrastructure.AsynchronousExecution.SequenceContext context, int callIdentifier, BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.Types.CallRuntimeInformation call)
 		{
 			BrinoLin.Infrastructure.AsynchronousExecution.Implementation.SequenceFunction sequenceDelegate = new BrinoLin.Infrastructure.AsynchronousExecution.Implementation.SequenceFunction(Sequence_Action_CreateChildResponse_Proxy_a09520d0);
-			if ((object)context == null)
+			if (context == null)
 				context = new BrinoLin.Infrastructure.AsynchronousExecution.SequenceContext();
 
 			if (context.IsDisposed())
@@ -206,8 +206,8 @@ namespace BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.Managers.Topolog
 					context.PushObject(succeeded);
 					context.PushObject(successResponse);
 					context.PushObject(errorResponse);
-					((object[])(context.SequenceParameters))[0] = callIdentifier;
-					((object[])(context.SequenceParameters))[1] = call;
+					context.SequenceParameters[0] = callIdentifier;
+					context.SequenceParameters[1] = call;
 					return;
 				}
 				// The answer was already available, so execution falls through to result handling
@@ -258,7 +258,7 @@ namespace BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.Managers.Topolog
 		public void Sequence_Action_DeleteChildDtm(BrinoLin.Infrastructure.AsynchronousExecution.SequenceContext context, int callIdentifier, BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.Types.CallRuntimeInformation call)
 		{
 			BrinoLin.Infrastructure.AsynchronousExecution.Implementation.SequenceFunction sequenceDelegate = new BrinoLin.Infrastructure.AsynchronousExecution.Implementation.SequenceFunction(Sequence_Action_DeleteChildDtm_Proxy_b1ebd8ae);
-			if ((object)context == null)
+			if (context == null)
 				context = new BrinoLin.Infrastructure.AsynchronousExecution.SequenceContext();
 
 			if (context.IsDisposed())
@@ -347,8 +347,8 @@ namespace BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.Managers.Topolog
 					context.PushObject(dtmInstance);
 					context.PushObject(successResponse);
 					context.PushObject(errorResponse);
-					((object[])(context.SequenceParameters))[0] = callIdentifier;
-					((object[])(context.SequenceParameters))[1] = call;
+					context.SequenceParameters[0] = callIdentifier;
+					context.SequenceParameters[1] = call;
 					return;
 				}
 				// The answer was already present, so there is no suspension and the result is read
@@ -369,7 +369,7 @@ namespace BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.Managers.Topolog
 					// The allocation counter is keyed by system tag and is incremented before the
 					// reply goes out. Only a non-empty successful answer counts.
 					_counterAccess.NumAllocatedDtms.Increment(dtmReference.SystemTag);
-					dtmInstance = ((BrinoLin.Services.Extension.Fdt.Topology.DtmAccessService.DtmInstance)((object[])(context.ExecutionResult.Result.ResponseParameters))[0]);
+					dtmInstance = ((BrinoLin.Services.Extension.Fdt.Topology.DtmAccessService.DtmInstance)context.ExecutionResult.Result.ResponseParameters[0]);
 					successResponse = call.CreateResponse(new object[] {
 						new BrinoLin.Services.Implementation.Clients.Extension.Fdt.Topology.DtmAccessService.DtmAccessClientData.AllocateDtmInstanceResponse(callIdentifier, BrinoLin.Infrastructure.Exceptions.BrinoLinException.Success, dtmInstance)
 					});
@@ -405,7 +405,7 @@ namespace BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.Managers.Topolog
 		public void Sequence_Action_AllocateDtmInstanceRequest(BrinoLin.Infrastructure.AsynchronousExecution.SequenceContext context, int callIdentifier, BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.Types.CallRuntimeInformation call)
 		{
 			BrinoLin.Infrastructure.AsynchronousExecution.Implementation.SequenceFunction sequenceDelegate = new BrinoLin.Infrastructure.AsynchronousExecution.Implementation.SequenceFunction(Sequence_Action_AllocateDtmInstanceRequest_Proxy_220906d1);
-			if ((object)context == null)
+			if (context == null)
 				context = new BrinoLin.Infrastructure.AsynchronousExecution.SequenceContext();
 
 			if (context.IsDisposed())
@@ -502,8 +502,8 @@ namespace BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.Managers.Topolog
 					context.PushObject(hasDtmParameters);
 					context.PushObject(successResponse);
 					context.PushObject(errorResponse);
-					((object[])(context.SequenceParameters))[0] = callIdentifier;
-					((object[])(context.SequenceParameters))[1] = call;
+					context.SequenceParameters[0] = callIdentifier;
+					context.SequenceParameters[1] = call;
 					return;
 				}
 				// The answer was already available, so execution continues without suspending.
@@ -518,7 +518,7 @@ namespace BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.Managers.Topolog
 				{
 					// The first response parameter is cast to string. A non-string value throws
 					// here.
-					dtmParameters = ((string)((object[])(context.ExecutionResult.Result.ResponseParameters))[0]);
+					dtmParameters = ((string)context.ExecutionResult.Result.ResponseParameters[0]);
 					// A null parameter string, like an empty parameter array, leads to no success
 					// reply.
 					hasDtmParameters = ((object)(dtmParameters) != null);
@@ -560,7 +560,7 @@ namespace BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.Managers.Topolog
 		public void Sequence_Action_GetDtmParametersRequest(BrinoLin.Infrastructure.AsynchronousExecution.SequenceContext context, int callIdentifier, BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.Types.CallRuntimeInformation call)
 		{
 			BrinoLin.Infrastructure.AsynchronousExecution.Implementation.SequenceFunction sequenceDelegate = new BrinoLin.Infrastructure.AsynchronousExecution.Implementation.SequenceFunction(Sequence_Action_GetDtmParametersRequest_Proxy_a136185f);
-			if ((object)context == null)
+			if (context == null)
 				context = new BrinoLin.Infrastructure.AsynchronousExecution.SequenceContext();
 
 			if (context.IsDisposed())

@@ -280,7 +280,7 @@ namespace BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.Managers.Topolog
             {
                 // A successful reply may carry no return values. In that case this action sends no
                 // CreateChildDtmResponse; one is sent only when a DtmReference comes back.
-                bool returnIsNotNull = ((object[])context.ExecutionResult.Result.ResponseParameters).Length != 0;
+                bool returnIsNotNull = context.ExecutionResult.Result.ResponseParameters.Length != 0;
 
                 if (returnIsNotNull)
                 {
