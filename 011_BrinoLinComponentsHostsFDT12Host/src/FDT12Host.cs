@@ -410,7 +410,7 @@ namespace BrinoLin.Components.Hosts.FDT12Host
                     ExecutionModes.IncomingUsedParkedThreadManager,
                     false,
                     DTMStateMachine.Signals.InternalSignals.Configuration.CheckCommunication.Request,
-                    communication == null ? null : (object)true
+                    communication == null ? null : true
                 );
             bool result = (bool)ExecutionEngine.Execute(checkCommunication);
 
@@ -425,7 +425,7 @@ namespace BrinoLin.Components.Hosts.FDT12Host
                         DTMStateMachine.Signals.FDTSignals.IDtm.SetCommunication.Request,
                         false,
                         nestedSync,
-                        communication == null ? null : (object)true
+                        communication == null ? null : true
                     );
                 // The result of SetCommunication is not used. The method returns the result of the
                 // check.
@@ -914,7 +914,7 @@ namespace BrinoLin.Components.Hosts.FDT12Host
             // On the GUI thread the request runs immediately instead of being dispatched through
             // the connected mode, which is meant to avoid waiting on the thread that would have to
             // serve it.
-            if (((uint)Infrastructure.Threading.Win32Threading.GetCurrentThreadId()) == _HostRuntimeInformation.GUIThreadId)
+            if (Infrastructure.Threading.Win32Threading.GetCurrentThreadId() == _HostRuntimeInformation.GUIThreadId)
             {
                 executionMode = ExecutionModes.IncomingUsedDoEvents;
             }
@@ -1053,7 +1053,7 @@ namespace BrinoLin.Components.Hosts.FDT12Host
             object[] result = null;
             // This is a reference comparison with the shared default array. Only a real engine
             // answer is unpacked; the default yields null.
-            if (moduleInformation != (object[])DefaultReturnValues.IDtmActiveXControl.InitializeControlModule)
+            if (moduleInformation != DefaultReturnValues.IDtmActiveXControl.InitializeControlModule)
             {
                 DbC.Assert(this, moduleInformation != null, "Invalid result received.");
                 // The engine answer is expected to be exactly [control handle, assembly file

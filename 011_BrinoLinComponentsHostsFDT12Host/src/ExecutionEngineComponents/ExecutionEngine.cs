@@ -367,7 +367,7 @@ namespace BrinoLin.Components.Hosts.FDT12Host.ExecutionEngineComponents
 				{
 					case ExecutionModes.IncomingUsedParkedThreadManager:
 					case ExecutionModes.IncomingUsedDoEvents:
-						param = new ExtendedLazyString(false, ((object)callContainer).ToString(), ", ", callId);
+						param = new ExtendedLazyString(false, callContainer.ToString(), ", ", callId);
 						parameterList.Add(param);
 						param = new ExtendedLazyString(true, "========================================================");
 						parameterList.Add(param);
@@ -375,7 +375,7 @@ namespace BrinoLin.Components.Hosts.FDT12Host.ExecutionEngineComponents
 						parameterList.Add(param);
 						break;
 					case ExecutionModes.Outgoing:
-						param = new ExtendedLazyString(false, ((object)callContainer).ToString(), ", ", callId);
+						param = new ExtendedLazyString(false, callContainer.ToString(), ", ", callId);
 						parameterList.Add(param);
 						param = new ExtendedLazyString(true, "========================================================");
 						parameterList.Add(param);
@@ -429,7 +429,7 @@ namespace BrinoLin.Components.Hosts.FDT12Host.ExecutionEngineComponents
 
 			if (!isExecutionAllowed)
 			{
-				DbC.Fail(this, typeof(ExecutionEngineException), "The call is not allowed together with specified execution mode:" + ((object)callContainer).ToString());
+				DbC.Fail(this, typeof(ExecutionEngineException), "The call is not allowed together with specified execution mode:" + callContainer.ToString());
 			}
 		}
 		#endregion Call processing helpers
@@ -629,8 +629,8 @@ namespace BrinoLin.Components.Hosts.FDT12Host.ExecutionEngineComponents
                     context.PushObject(hasParkedThread);
                     context.PushObject(returnValeIsAvailable);
                     // Copy local inputs back to parameters
-                    ((object[])context.SequenceParameters)[0] = callRuntimeInformation;
-                    ((object[])context.SequenceParameters)[1] = parkedThread;
+                    context.SequenceParameters[0] = callRuntimeInformation;
+                    context.SequenceParameters[1] = parkedThread;
                     return;
                 }
                 context.BreakAfterYield = true;
@@ -838,7 +838,7 @@ namespace BrinoLin.Components.Hosts.FDT12Host.ExecutionEngineComponents
 					catch (Exception ex)
 					{
 						ExecutionEngineLog.Error(this, "ExecutionCallback: ExecutionCallback: Asynchronous call failed with ", ex);
-						exceptionInfo = new HostException("Asynchronous call " + ((object)asyncCallContainer).ToString() + " finished with exception.", ex);
+						exceptionInfo = new HostException("Asynchronous call " + asyncCallContainer.ToString() + " finished with exception.", ex);
                         _ErrorHandler(MethodInfo.GetCurrentMethod(), exceptionInfo, false, false);
 
 						// set default value
@@ -859,7 +859,7 @@ namespace BrinoLin.Components.Hosts.FDT12Host.ExecutionEngineComponents
 					catch (Exception ex)
 					{
 						ExecutionEngineLog.Error(this, "ExecutionCallback: Asynchronous call failed with ", ex);
-						Exception wexc = new HostException("Asynchronous call " + ((object)asyncCallContainer).ToString() + " finished with exception.", ex);
+						Exception wexc = new HostException("Asynchronous call " + asyncCallContainer.ToString() + " finished with exception.", ex);
 						synchronizationHelper.Exit(SynchronizationType.AsyncCallError, outgoingCall.CallContainer, true);
 						_ErrorHandler(MethodInfo.GetCurrentMethod(), wexc, false, false);
 						synchronizationHelper.Enter(SynchronizationType.AsyncCallError, outgoingCall.CallContainer);
@@ -896,7 +896,7 @@ namespace BrinoLin.Components.Hosts.FDT12Host.ExecutionEngineComponents
             // has cleared it.
             if (_ProvidedServer != null)
             {
-                _ProvidedServer.Client.ExecuteResponse(callIdentifier, exceptionInfo, responseContainer as IAsyncCallContainer);
+                _ProvidedServer.Client.ExecuteResponse(callIdentifier, exceptionInfo, responseContainer);
             }
         }
 

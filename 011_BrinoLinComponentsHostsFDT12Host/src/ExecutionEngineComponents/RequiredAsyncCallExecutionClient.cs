@@ -55,7 +55,7 @@ namespace BrinoLin.Components.Hosts.FDT12Host.ExecutionEngineComponents
 		{
             // The response parameter must be an object array; any other type fails the cast. The
             // request id selects the coroutine sequence that is continued with the result.
-            CoRoutine.ContinueSequence(requestId,result,(object[])responseCall.AsyncCallParameter);
+            CoRoutine.ContinueSequence(requestId,result, responseCall.AsyncCallParameter);
         }
 		
 		#endregion

@@ -193,26 +193,26 @@ namespace BrinoLin.Components.Hosts.FDT12Host.OutgoingScheduler
             {
                 invoke = new CallIFdtCommunication(_ParentCommunication,
                     "SequenceStart",
-                        ((object[])info.DestinationMethodParameters)[0]);
+                        info.DestinationMethodParameters[0]);
                 result = invoke.Execute();
             }
             else if (requestSignal == Signals.FDTSignals.IFdtCommunication.Outgoing.SequenceBegin.Request)
             {
                 invoke = new CallIFdtCommunication(_ParentCommunication,
                      "SequenceBegin",
-                         (string)((object[])info.DestinationMethodParameters)[0]);
+                         (string)info.DestinationMethodParameters[0]);
                 result = invoke.Execute();
             }
             else if (requestSignal == Signals.FDTSignals.IFdtCommunication.Outgoing.SequenceEnd.Request)
             {
                 invoke = new CallIFdtCommunication(_ParentCommunication,
                     "SequenceEnd",
-                        (string)((object[])info.DestinationMethodParameters)[0]);
+                        (string)info.DestinationMethodParameters[0]);
                 result = invoke.Execute();
             }
             else if (requestSignal == Signals.FDTSignals.IFdtCommunication.Outgoing.ConnectRequest.Request)
             {
-                Signals.SignalParameter.FDTSignals.IFdtCommunicationDataContainer.Outgoing.ConnectRequest.Request input = ((object[])info.DestinationMethodParameters)[0]
+                Signals.SignalParameter.FDTSignals.IFdtCommunicationDataContainer.Outgoing.ConnectRequest.Request input = info.DestinationMethodParameters[0]
                     as Signals.SignalParameter.FDTSignals.IFdtCommunicationDataContainer.Outgoing.ConnectRequest.Request;
                 invoke = new CallIFdtCommunication(_ParentCommunication,
                     "ConnectRequest",
@@ -223,7 +223,7 @@ namespace BrinoLin.Components.Hosts.FDT12Host.OutgoingScheduler
             }
             else if (requestSignal == Signals.FDTSignals.IFdtCommunication.Outgoing.DisconnectRequest.Request)
             {
-                Signals.SignalParameter.FDTSignals.IFdtCommunicationDataContainer.Outgoing.DisconnectRequest.Request input = ((object[])info.DestinationMethodParameters)[0]
+                Signals.SignalParameter.FDTSignals.IFdtCommunicationDataContainer.Outgoing.DisconnectRequest.Request input = info.DestinationMethodParameters[0]
                     as Signals.SignalParameter.FDTSignals.IFdtCommunicationDataContainer.Outgoing.DisconnectRequest.Request;
                 invoke = new CallIFdtCommunication(_ParentCommunication,
                     "DisconnectRequest",
@@ -233,7 +233,7 @@ namespace BrinoLin.Components.Hosts.FDT12Host.OutgoingScheduler
             }
             else if (requestSignal == Signals.FDTSignals.IFdtCommunication.Outgoing.Abort.Request)
             {
-                Signals.SignalParameter.FDTSignals.IFdtCommunicationDataContainer.Outgoing.Abort.Request input = ((object[])info.DestinationMethodParameters)[0]
+                Signals.SignalParameter.FDTSignals.IFdtCommunicationDataContainer.Outgoing.Abort.Request input = info.DestinationMethodParameters[0]
                     as Signals.SignalParameter.FDTSignals.IFdtCommunicationDataContainer.Outgoing.Abort.Request;
                 invoke = new CallIFdtCommunication(_ParentCommunication,
                     "Abort",
@@ -250,7 +250,7 @@ namespace BrinoLin.Components.Hosts.FDT12Host.OutgoingScheduler
             else if (requestSignal == Signals.FDTSignals.IFdtCommunication.Outgoing.TransactionRequest.Request)
             {
                 Signals.SignalParameter.FDTSignals.IFdtCommunicationDataContainer.Outgoing.TransactionRequest.Request clientRequest;
-                clientRequest = ((object[])info.DestinationMethodParameters)[0]
+                clientRequest = info.DestinationMethodParameters[0]
                     as Signals.SignalParameter.FDTSignals.IFdtCommunicationDataContainer.Outgoing.TransactionRequest.Request;
                 invoke = new CallIFdtCommunication(_ParentCommunication,
                     "TransactionRequest",
@@ -274,14 +274,14 @@ namespace BrinoLin.Components.Hosts.FDT12Host.OutgoingScheduler
         private object ExecuteIFdtCommunicationEventsCall(Signals.RequestSignal requestSignal, Types.CallRuntimeInformation info)
         {
             Signals.SignalParameter.FDTSignals.IFdtCommunicationEventsDataContainer.Outgoing.IFdtCommunicationEventsBaseRequest messageRequest;
-            messageRequest = ((object[])info.DestinationMethodParameters)[0] as Signals.SignalParameter.FDTSignals.IFdtCommunicationEventsDataContainer.Outgoing.IFdtCommunicationEventsBaseRequest;
+            messageRequest = info.DestinationMethodParameters[0] as Signals.SignalParameter.FDTSignals.IFdtCommunicationEventsDataContainer.Outgoing.IFdtCommunicationEventsBaseRequest;
             DbC.RequireParameterNotNull(this, messageRequest.Channel);
 
             // Calls are routed to the child channel whose path matches the one in the request; an
             // unknown path fails the precondition.
             FDTChannel fdtChannel = _ChildChannels.GetChannel(messageRequest.Channel.ChannelPath);
             DbC.RequireParameterNotNull(this, fdtChannel);
-            object result = fdtChannel.Execute(requestSignal, ((object[])info.DestinationMethodParameters) );
+            object result = fdtChannel.Execute(requestSignal, info.DestinationMethodParameters);
             return result;
         }
 
@@ -293,11 +293,11 @@ namespace BrinoLin.Components.Hosts.FDT12Host.OutgoingScheduler
             if (requestSignal == Signals.FDTSignals.IFdtTopology.CreateChild.Request)
             {
 
-                DtmType dtmType = (DtmType)((object[])info.DestinationMethodParameters)[0];
+                DtmType dtmType = (DtmType)info.DestinationMethodParameters[0];
                 string dtmInformationXMLDocument = dtmType.DtmInformationXmlDocument;
 
                 result = fdtTopology.CreateChild(dtmInformationXMLDocument,
-                                                 DtmChannelToChannelPath(((object[])info.DestinationMethodParameters)[1]));
+                                                 DtmChannelToChannelPath(info.DestinationMethodParameters[1]));
 
                 // An empty string from CreateChild is treated the same as null, meaning no child
                 // was created.
@@ -313,18 +313,18 @@ namespace BrinoLin.Components.Hosts.FDT12Host.OutgoingScheduler
             }
             else if (requestSignal == Signals.FDTSignals.IFdtTopology.DeleteChild.Request)
             {
-                result = fdtTopology.DeleteChild(DtmReferenceToSystemTag(((object[])info.DestinationMethodParameters)[0]),
-                                                 DtmChannelToChannelPath(((object[])info.DestinationMethodParameters)[1]));
+                result = fdtTopology.DeleteChild(DtmReferenceToSystemTag(info.DestinationMethodParameters[0]),
+                                                 DtmChannelToChannelPath(info.DestinationMethodParameters[1]));
             }
             else if (requestSignal == Signals.FDTSignals.IFdtTopology.GetChildNodes.Request)
             {
-                result = fdtTopology.GetChildNodes(DtmReferenceToSystemTag(((object[])info.DestinationMethodParameters)[0]),
-                                                  DtmChannelToChannelPath(((object[])info.DestinationMethodParameters)[1]));
+                result = fdtTopology.GetChildNodes(DtmReferenceToSystemTag(info.DestinationMethodParameters[0]),
+                                                  DtmChannelToChannelPath(info.DestinationMethodParameters[1]));
             }
             else if (requestSignal == Signals.FDTSignals.IFdtTopology.GetDtmForSystemTag.Request)
             {
                 DtmAccessService.DtmInstance dtmInstance = null;
-                DtmReference dtmReference = (DtmReference)((object[])info.DestinationMethodParameters)[0];
+                DtmReference dtmReference = (DtmReference)info.DestinationMethodParameters[0];
                 // Each module instance is reference counted: a repeat request for the same
                 // reference reuses the existing wrapper and increments its count instead of asking
                 // the frame again.
@@ -355,12 +355,12 @@ namespace BrinoLin.Components.Hosts.FDT12Host.OutgoingScheduler
             }
             else if (requestSignal == Signals.FDTSignals.IFdtTopology.GetParentNodes.Request)
             {
-                result = fdtTopology.GetParentNodes(DtmReferenceToSystemTag(((object[])info.DestinationMethodParameters)[0]));
+                result = fdtTopology.GetParentNodes(DtmReferenceToSystemTag(info.DestinationMethodParameters[0]));
             }
             else if (requestSignal == Signals.FDTSignals.IFdtTopology.MoveChild.Request)
             {
-                result = fdtTopology.MoveChild(DtmReferenceToSystemTag(((object[])info.DestinationMethodParameters)[0]),
-                                                    DtmChannelToChannelPath(((object[])info.DestinationMethodParameters)[1]));
+                result = fdtTopology.MoveChild(DtmReferenceToSystemTag(info.DestinationMethodParameters[0]),
+                                                    DtmChannelToChannelPath(info.DestinationMethodParameters[1]));
             }
             else if (requestSignal == Signals.FDTSignals.IFdtTopology.ReleaseDtmForSystemTag.Request)
             {
@@ -370,7 +370,7 @@ namespace BrinoLin.Components.Hosts.FDT12Host.OutgoingScheduler
                 bool bUnlinkedFromParent = true;
 
                 // Build DTM reference out of instance and throw an exception if unknown.
-                BrinoLin.Services.Extension.Fdt.Topology.DtmAccessService.DtmInstance instanceId = (BrinoLin.Services.Extension.Fdt.Topology.DtmAccessService.DtmInstance)((object[])info.DestinationMethodParameters)[0];
+                BrinoLin.Services.Extension.Fdt.Topology.DtmAccessService.DtmInstance instanceId = (BrinoLin.Services.Extension.Fdt.Topology.DtmAccessService.DtmInstance)info.DestinationMethodParameters[0];
                 DbC.RequireParameterNotNull(this, instanceId);
 
                 // Find DTM for instance id and decrement reference counter
@@ -419,10 +419,10 @@ namespace BrinoLin.Components.Hosts.FDT12Host.OutgoingScheduler
             Jigfdt.Fdt100.IDtmEvents fdtEvents = _FrameApplication.DtmEvents;
             if (requestSignal == Signals.FDTSignals.IDtmEvents.OnApplicationClosed.Request)
             { 
-                DbC.Require(this, ((object[])info.DestinationMethodParameters).Length == 2, "Required two parameters!");
+                DbC.Require(this, info.DestinationMethodParameters.Length == 2, "Required two parameters!");
                 // A non-null second argument routes the close event through the delegate object;
                 // otherwise the frame is told directly with the system tag alone.
-                if (((object[])info.DestinationMethodParameters)[1] != null)
+                if (info.DestinationMethodParameters[1] != null)
                 {
                     // The delegate object is created once on first use and reused for every later
                     // close notification that carries a second argument.
@@ -430,50 +430,50 @@ namespace BrinoLin.Components.Hosts.FDT12Host.OutgoingScheduler
                     {
                         _OnApplicationClosedDelegateObject = new OnApplicationClosedDelegateObject(fdtEvents);
                     }
-                    _OnApplicationClosedDelegateObject.OnApplicationClosed((string)((object[])info.DestinationMethodParameters)[0], ((object[])info.DestinationMethodParameters)[1]);
+                    _OnApplicationClosedDelegateObject.OnApplicationClosed((string)info.DestinationMethodParameters[0], info.DestinationMethodParameters[1]);
                 }
                 else
                 {
-                    fdtEvents.OnApplicationClosed((string)((object[])info.DestinationMethodParameters)[0]);
+                    fdtEvents.OnApplicationClosed((string)info.DestinationMethodParameters[0]);
                 }
             }
             else if (requestSignal == Signals.FDTSignals.IDtmEvents.OnDownloadFinished.Request)
             {
-                fdtEvents.OnDownloadFinished((string)((object[])info.DestinationMethodParameters)[0],
-                                             (bool)((object[])info.DestinationMethodParameters)[1]);
+                fdtEvents.OnDownloadFinished((string)info.DestinationMethodParameters[0],
+                                             (bool)info.DestinationMethodParameters[1]);
             }
             else if (requestSignal == Signals.FDTSignals.IDtmEvents.OnErrorMessage.Request)
             {
-                fdtEvents.OnErrorMessage(DtmReferenceToSystemTag(((object[])info.DestinationMethodParameters)[0]),
-                                         (string)((object[])info.DestinationMethodParameters)[1]);
+                fdtEvents.OnErrorMessage(DtmReferenceToSystemTag(info.DestinationMethodParameters[0]),
+                                         (string)info.DestinationMethodParameters[1]);
             }
             else if (requestSignal == Signals.FDTSignals.IDtmEvents.OnFunctionChanged.Request)
             {
-                fdtEvents.OnFunctionChanged(DtmReferenceToSystemTag(((object[])info.DestinationMethodParameters)[0]));
+                fdtEvents.OnFunctionChanged(DtmReferenceToSystemTag(info.DestinationMethodParameters[0]));
             }
             else if (requestSignal == Signals.FDTSignals.IDtmEvents.OnChannelFunctionChanged.Request)
             {
-                fdtEvents.OnChannelFunctionChanged(DtmReferenceToSystemTag(((object[])info.DestinationMethodParameters)[0]),
-                                                   DtmChannelToChannelPath(((object[])info.DestinationMethodParameters)[1]));
+                fdtEvents.OnChannelFunctionChanged(DtmReferenceToSystemTag(info.DestinationMethodParameters[0]),
+                                                   DtmChannelToChannelPath(info.DestinationMethodParameters[1]));
             }
             else if (requestSignal == Signals.FDTSignals.IDtmEvents.OnInvokedFunctionFinished.Request)
             { 
-                fdtEvents.OnInvokedFunctionFinished((string)((object[])info.DestinationMethodParameters)[0],
-                                                    (bool)((object[])info.DestinationMethodParameters)[1]);
+                fdtEvents.OnInvokedFunctionFinished((string)info.DestinationMethodParameters[0],
+                                                    (bool)info.DestinationMethodParameters[1]);
             }
             else if (requestSignal == Signals.FDTSignals.IDtmEvents.OnNavigation.Request)
             {
-                fdtEvents.OnNavigation(DtmReferenceToSystemTag(((object[])info.DestinationMethodParameters)[0]));
+                fdtEvents.OnNavigation(DtmReferenceToSystemTag(info.DestinationMethodParameters[0]));
             }
             else if (requestSignal == Signals.FDTSignals.IDtmEvents.OnOnlineStateChanged.Request)
             {
-                fdtEvents.OnOnlineStateChanged(DtmReferenceToSystemTag(((object[])info.DestinationMethodParameters)[0]),
-                                               (bool)((object[])info.DestinationMethodParameters)[1]);
+                fdtEvents.OnOnlineStateChanged(DtmReferenceToSystemTag(info.DestinationMethodParameters[0]),
+                                               (bool)info.DestinationMethodParameters[1]);
             }
             else if (requestSignal == Signals.FDTSignals.IDtmEvents.OnParameterChanged.Request)
             {
-                fdtEvents.OnParameterChanged(DtmReferenceToSystemTag(((object[])info.DestinationMethodParameters)[0]), 
-                                            (string)((object[])info.DestinationMethodParameters)[1]);
+                fdtEvents.OnParameterChanged(DtmReferenceToSystemTag(info.DestinationMethodParameters[0]), 
+                                            (string)info.DestinationMethodParameters[1]);
             }
             else if (requestSignal == Signals.FDTSignals.IDtmEvents.OnPreparedToRelease.Request)
             {
@@ -482,10 +482,10 @@ namespace BrinoLin.Components.Hosts.FDT12Host.OutgoingScheduler
 
 	  
                 // DevicesApplication may save his data
-                DbC.Require(this, ((object[])info.DestinationMethodParameters).Length == 1, "One parameter expected.");
-                DbC.Require(this, ((object[])info.DestinationMethodParameters)[0] is Signals.SignalParameter.FDTSignals.IDtmEvents.OnPreparedToRelease.Request, "First parameter must be type of OnPreparedToRelease.Request data container");
+                DbC.Require(this, info.DestinationMethodParameters.Length == 1, "One parameter expected.");
+                DbC.Require(this, info.DestinationMethodParameters[0] is Signals.SignalParameter.FDTSignals.IDtmEvents.OnPreparedToRelease.Request, "First parameter must be type of OnPreparedToRelease.Request data container");
                 Signals.SignalParameter.FDTSignals.IDtmEvents.OnPreparedToRelease.Request request
-                    = (Signals.SignalParameter.FDTSignals.IDtmEvents.OnPreparedToRelease.Request)((object[])info.DestinationMethodParameters)[0];
+                    = (Signals.SignalParameter.FDTSignals.IDtmEvents.OnPreparedToRelease.Request)info.DestinationMethodParameters[0];
                 // Persistence data is stored only when the release is not an error case, so an
                 // error keeps the previously stored value.
                 if (!request.IsErrorCase)
@@ -500,12 +500,12 @@ namespace BrinoLin.Components.Hosts.FDT12Host.OutgoingScheduler
             }
             else if (requestSignal == Signals.FDTSignals.IDtmEvents.OnPreparedToReleaseCommunication.Request)
             {
-                fdtEvents.OnPreparedToReleaseCommunication(DtmReferenceToSystemTag(((object[])info.DestinationMethodParameters)[0]));
+                fdtEvents.OnPreparedToReleaseCommunication(DtmReferenceToSystemTag(info.DestinationMethodParameters[0]));
             }
             else if (requestSignal == Signals.FDTSignals.IDtmEvents.OnPrint.Request)
             {
-                fdtEvents.OnPrint(DtmReferenceToSystemTag(((object[])info.DestinationMethodParameters)[0]),
-                                  (string)((object[])info.DestinationMethodParameters)[1]);
+                fdtEvents.OnPrint(DtmReferenceToSystemTag(info.DestinationMethodParameters[0]),
+                                  (string)info.DestinationMethodParameters[1]);
             }
             else if (requestSignal == Signals.FDTSignals.IDtmEvents.OnProgress.Request)
             {
@@ -519,10 +519,10 @@ namespace BrinoLin.Components.Hosts.FDT12Host.OutgoingScheduler
                 Monitor.Enter(lockObject);                              //  lock scope start
                  try
                 {
-                    newNextOnProgress = new OnProgressCall(DtmReferenceToSystemTag(((object[])info.DestinationMethodParameters)[0]),
-                                              (string)((object[])info.DestinationMethodParameters)[1],
-                                              (short)((object[])info.DestinationMethodParameters)[2],
-                                              (bool)((object[])info.DestinationMethodParameters)[3]);
+                    newNextOnProgress = new OnProgressCall(DtmReferenceToSystemTag(info.DestinationMethodParameters[0]),
+                                              (string)info.DestinationMethodParameters[1],
+                                              (short)info.DestinationMethodParameters[2],
+                                              (bool)info.DestinationMethodParameters[3]);
                     // Only the newest pending request is kept; a still unsent earlier one is
                     // overwritten.
                     _nextOnProgress = newNextOnProgress;
@@ -603,13 +603,13 @@ namespace BrinoLin.Components.Hosts.FDT12Host.OutgoingScheduler
             }
             else if (requestSignal == Signals.FDTSignals.IDtmEvents.OnScanResponse.Request)
             {
-                fdtEvents.OnScanResponse((string)((object[])info.DestinationMethodParameters)[0],
-                                         (string)((object[])info.DestinationMethodParameters)[1]);
+                fdtEvents.OnScanResponse((string)info.DestinationMethodParameters[0],
+                                         (string)info.DestinationMethodParameters[1]);
             }
             else if (requestSignal == Signals.FDTSignals.IDtmEvents.OnUploadFinished.Request)
             {
-                fdtEvents.OnUploadFinished((string)((object[])info.DestinationMethodParameters)[0],
-                                           (bool)((object[])info.DestinationMethodParameters)[1]);
+                fdtEvents.OnUploadFinished((string)info.DestinationMethodParameters[0],
+                                           (bool)info.DestinationMethodParameters[1]);
             }
             else
             {
@@ -626,13 +626,13 @@ namespace BrinoLin.Components.Hosts.FDT12Host.OutgoingScheduler
             Jigfdt.Fdt100.IDtmScanEvents fdtScanEvents = _FrameApplication.DtmScanEvents;
             if (requestSignal == Signals.FDTSignals.IDtmScanEvents.OnScanResponse.Request)
             {
-                fdtScanEvents.OnScanResponse((string)((object[])info.DestinationMethodParameters)[0],
-                                             (string)((object[])info.DestinationMethodParameters)[1]);
+                fdtScanEvents.OnScanResponse((string)info.DestinationMethodParameters[0],
+                                             (string)info.DestinationMethodParameters[1]);
             }
             else if (requestSignal == Signals.FDTSignals.IDtmScanEvents.OnScanHardwareResponse.Request)
             {
-                fdtScanEvents.OnScanHardwareResponse((string)((object[])info.DestinationMethodParameters)[0],
-                                                     (string)((object[])info.DestinationMethodParameters)[1]);
+                fdtScanEvents.OnScanHardwareResponse((string)info.DestinationMethodParameters[0],
+                                                     (string)info.DestinationMethodParameters[1]);
             }
             else
             {
@@ -662,15 +662,15 @@ namespace BrinoLin.Components.Hosts.FDT12Host.OutgoingScheduler
             Jigfdt.Fdt100.IFdtContainer fdtContainer = _FrameApplication.FdtContainer;
             if (requestSignal == Signals.FDTSignals.IFdtContainer.SaveRequest.Request)
             {
-                result = fdtContainer.SaveRequest(DtmReferenceToSystemTag(((object[])info.DestinationMethodParameters)[0]));
+                result = fdtContainer.SaveRequest(DtmReferenceToSystemTag(info.DestinationMethodParameters[0]));
             }
             else if (requestSignal == Signals.FDTSignals.IFdtContainer.LockDataSet.Request)
             {
-                result = fdtContainer.LockDataSet(DtmReferenceToSystemTag(((object[])info.DestinationMethodParameters)[0]));
+                result = fdtContainer.LockDataSet(DtmReferenceToSystemTag(info.DestinationMethodParameters[0]));
             }
             else if (requestSignal == Signals.FDTSignals.IFdtContainer.UnlockDataSet.Request)
             {
-                string absoluteSystemTag = DtmReferenceToSystemTag(((object[])info.DestinationMethodParameters)[0]);
+                string absoluteSystemTag = DtmReferenceToSystemTag(info.DestinationMethodParameters[0]);
                 bool unlockDatasetResult = fdtContainer.UnlockDataSet(absoluteSystemTag);
                 immediate_call_OnError_for_negative_UnlockDataset(absoluteSystemTag, unlockDatasetResult);
                 // Always reports success to the caller; a refused unlock is only surfaced to the
@@ -713,8 +713,8 @@ namespace BrinoLin.Components.Hosts.FDT12Host.OutgoingScheduler
             Jigfdt.Fdt100.IFdtDialog fdtDialog = _FrameApplication.FdtDialog;
             if (requestSignal == Signals.FDTSignals.IFdtDialog.UserDialog.Request)
             {
-                    result = fdtDialog.UserDialog(DtmReferenceToSystemTag(((object[])info.DestinationMethodParameters)[0]),
-                                                           (string)((object[])info.DestinationMethodParameters)[1]);
+                    result = fdtDialog.UserDialog(DtmReferenceToSystemTag(info.DestinationMethodParameters[0]),
+                                                           (string)info.DestinationMethodParameters[1]);
             }
             else
             {
@@ -730,12 +730,12 @@ namespace BrinoLin.Components.Hosts.FDT12Host.OutgoingScheduler
             Jigfdt.Fdt100.IFdtActiveX fdtActiveX = _FrameApplication.FdtActiveX;
             if (requestSignal == Signals.FDTSignals.IFdtActiveX.CloseActiveXControlRequest.Request)
             {
-                result = fdtActiveX.CloseActiveXControlRequest((string)((object[])info.DestinationMethodParameters)[0]);
+                result = fdtActiveX.CloseActiveXControlRequest((string)info.DestinationMethodParameters[0]);
             }
             else if (requestSignal == Signals.FDTSignals.IFdtActiveX.OpenActiveXControlRequest.Request)
             { 
-                    result = fdtActiveX.OpenActiveXControlRequest(DtmReferenceToSystemTag(((object[])info.DestinationMethodParameters)[0]),
-                                                                           (string)((object[])info.DestinationMethodParameters)[1]);
+                    result = fdtActiveX.OpenActiveXControlRequest(DtmReferenceToSystemTag(info.DestinationMethodParameters[0]),
+                                                                           (string)info.DestinationMethodParameters[1]);
             }
             else
             {
@@ -748,15 +748,15 @@ namespace BrinoLin.Components.Hosts.FDT12Host.OutgoingScheduler
         private object ExecuteIDtmCall(Signals.RequestSignal requestSignal, Types.CallRuntimeInformation info)
         {
             object result = null;
-            DbC.Require(this, ((object[])info.DestinationMethodParameters).Length > 0, "Missing systemTag for IDtmCall");
+            DbC.Require(this, info.DestinationMethodParameters.Length > 0, "Missing systemTag for IDtmCall");
 
-            DtmAccessService.DtmInstance instanceId = (DtmAccessService.DtmInstance)((object[])info.DestinationMethodParameters)[0];
+            DtmAccessService.DtmInstance instanceId = (DtmAccessService.DtmInstance)info.DestinationMethodParameters[0];
 
             Dtm dtm = _DtmCollection.GetDtm(instanceId);
             // An unknown instance yields null rather than an error.
             if (dtm != null)
             {
-                result = dtm.Execute(requestSignal, ((object[])info.DestinationMethodParameters));
+                result = dtm.Execute(requestSignal, info.DestinationMethodParameters);
             }
 
             return result;
@@ -765,14 +765,14 @@ namespace BrinoLin.Components.Hosts.FDT12Host.OutgoingScheduler
         private object ExecuteIDtmParameterCall(Signals.RequestSignal requestSignal, Types.CallRuntimeInformation info)
         {
             object result = null;
-            DbC.Require(this, ((object[])info.DestinationMethodParameters).Length > 0, "Missing systemTag for IDtmCall");
+            DbC.Require(this, info.DestinationMethodParameters.Length > 0, "Missing systemTag for IDtmCall");
 
-            DtmAccessService.DtmInstance instanceId = (DtmAccessService.DtmInstance)((object[])info.DestinationMethodParameters)[0];
+            DtmAccessService.DtmInstance instanceId = (DtmAccessService.DtmInstance)info.DestinationMethodParameters[0];
 
             Dtm dtm = _DtmCollection.GetDtm(instanceId);
             if (dtm != null)
             {
-                result = dtm.Execute(requestSignal, ((object[])info.DestinationMethodParameters));
+                result = dtm.Execute(requestSignal, info.DestinationMethodParameters);
             }
 
             return result;
@@ -781,14 +781,14 @@ namespace BrinoLin.Components.Hosts.FDT12Host.OutgoingScheduler
         private object ExecuteIDtmChannelCall(Signals.RequestSignal requestSignal, Types.CallRuntimeInformation info)
         {
             object result = null;
-            DbC.Require(this, ((object[])info.DestinationMethodParameters).Length > 0, "Missing systemTag for IDtmCall");
+            DbC.Require(this, info.DestinationMethodParameters.Length > 0, "Missing systemTag for IDtmCall");
 
-            DtmAccessService.DtmInstance instanceId = (DtmAccessService.DtmInstance)((object[])info.DestinationMethodParameters)[0];
+            DtmAccessService.DtmInstance instanceId = (DtmAccessService.DtmInstance)info.DestinationMethodParameters[0];
 
             Dtm dtm = _DtmCollection.GetDtm(instanceId);
             if (dtm != null)
             {
-                Jigfdt.Fdt100.IFdtChannelCollection channels = dtm.Execute(requestSignal, ((object[])info.DestinationMethodParameters)) as Jigfdt.Fdt100.IFdtChannelCollection;
+                Jigfdt.Fdt100.IFdtChannelCollection channels = dtm.Execute(requestSignal, info.DestinationMethodParameters) as Jigfdt.Fdt100.IFdtChannelCollection;
                 System.Collections.ArrayList returnChannelCollection = new System.Collections.ArrayList();
                 int i = 0;
                 // Throws if the module returned no channel collection, since channels would be
@@ -878,7 +878,7 @@ namespace BrinoLin.Components.Hosts.FDT12Host.OutgoingScheduler
                 {
 
                     SignalParameter.InternalSignals.IDirectExecutionDataContainer.Outgoing.ExecuteDirect.Request request;
-                    request = (SignalParameter.InternalSignals.IDirectExecutionDataContainer.Outgoing.ExecuteDirect.Request)((object[])info.DestinationMethodParameters)[0];
+                    request = (SignalParameter.InternalSignals.IDirectExecutionDataContainer.Outgoing.ExecuteDirect.Request)info.DestinationMethodParameters[0];
 
                     Dtm dtm = _DtmCollection.GetDtm(request.CalledDtmInstance);
                     if (dtm != null)
@@ -948,7 +948,7 @@ namespace BrinoLin.Components.Hosts.FDT12Host.OutgoingScheduler
                 }
                 else if (requestsignal == InternalSignals.ApplicationLifetimeManager.InitializeApplicationFromPersistency.Request)
                 {
-                    result = _ApplicationLifetimeManager.InitializeApplicationFromPersistency(((object[])info.DestinationMethodParameters)[0]);
+                    result = _ApplicationLifetimeManager.InitializeApplicationFromPersistency(info.DestinationMethodParameters[0]);
                 }
                 else if (requestsignal == InternalSignals.ApplicationLifetimeManager.TerminateApplication.Request)
                 {

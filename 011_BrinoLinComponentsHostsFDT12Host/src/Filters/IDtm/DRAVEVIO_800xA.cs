@@ -39,9 +39,9 @@ namespace BrinoLin.Components.Hosts.FDT12Host.Filters.IDtm
             {
                 // The parameters are cast to object[] and changed in place, so the caller's array
                 // sees the change.
-                DbC.Require(this, ((object[])requestCall.DestinationMethodParameters).Length == 1, "Signal PrivateDialogEnabled must have only one parameter!");
-                DbC.Require(this, ((object[])requestCall.DestinationMethodParameters)[0] is bool, "First parameter of signal PrivateDialogEnabled must be type of bool!");
-                ((object[])requestCall.DestinationMethodParameters)[0] = true;
+                DbC.Require(this, requestCall.DestinationMethodParameters.Length == 1, "Signal PrivateDialogEnabled must have only one parameter!");
+                DbC.Require(this, requestCall.DestinationMethodParameters[0] is bool, "First parameter of signal PrivateDialogEnabled must be type of bool!");
+                requestCall.DestinationMethodParameters[0] = true;
             }
 
             return base.ExecuteInternal(requestCall);

@@ -54,7 +54,7 @@ namespace BrinoLin.Components.Hosts.FDT12Host.Filters.IDtm
 		{
 			// The "as RequestSignal" cast yields null if the signal is not a RequestSignal; the
 			// signal matched PrepareToDelete.Request above.
-			CallRuntimeInformation filteredRuntimeInformation = CallRuntimeInformation.CreateSynchronousIncoming(ExecutionModes.IncomingUsedParkedThreadManager, syncCall.DefaultExecutionResult, syncCall.DTMStateMachineSignal as RequestSignal, (object[])syncCall.DestinationMethodParameters);
+			CallRuntimeInformation filteredRuntimeInformation = CallRuntimeInformation.CreateSynchronousIncoming(ExecutionModes.IncomingUsedParkedThreadManager, syncCall.DefaultExecutionResult, syncCall.DTMStateMachineSignal as RequestSignal, syncCall.DestinationMethodParameters);
 		    methodResult = base.ExecuteInternal(filteredRuntimeInformation);
 		}
 		else methodResult = base.ExecuteInternal(syncCall);

@@ -35,7 +35,7 @@ namespace BrinoLin.Components.Hosts.FDT12Host.Filters.IDtmEvents
                             String.Format( "Call '{0}' must be Asynchronous", this.Signal ) ); 
 
 				// Valid only because the assertion above requires an asynchronous call.
-				IAsyncCallContainer asyncCallContainer = requestCall as IAsyncCallContainer;
+				IAsyncCallContainer asyncCallContainer = requestCall;
 				if ( asyncCallContainer.ThreadMode != ThreadModes.ThreadPool )
 				{
 					Attribute[] attributes = new Attribute[]

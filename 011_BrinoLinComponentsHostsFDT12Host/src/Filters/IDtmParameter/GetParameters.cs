@@ -48,17 +48,17 @@ namespace BrinoLin.Components.Hosts.FDT12Host.Filters.IDtmParameter
       {
 		// Exactly one parameter is required; the cast to object[] fails before this check if the
 		// parameters are not an array.
-		DbC.Require(this, ((object[])requestCall.DestinationMethodParameters).Length == 1, "Signal Incoming.GetParameters must have only one parameter!");
-		DbC.Require(this, ((object[])requestCall.DestinationMethodParameters)[0] is String, "First parameter of signal Incoming.GetParameters must be type of string!");
+		DbC.Require(this, requestCall.DestinationMethodParameters.Length == 1, "Signal Incoming.GetParameters must have only one parameter!");
+		DbC.Require(this, requestCall.DestinationMethodParameters[0] is String, "First parameter of signal Incoming.GetParameters must be type of string!");
 		
 		// A null first parameter would already have failed the "is String" requirement, so Equals
 		// is called on a non-null string.
-		String firstParameter = (String)((object[])requestCall.DestinationMethodParameters)[0];		
+		String firstParameter = (String)requestCall.DestinationMethodParameters[0];		
 		// Empty strings and "FDT" are kept as they are; any other value, for example "Channel1",
 		// becomes "FDT".
 		if (firstParameter.Equals(String.Empty) || firstParameter.Equals(invarianteFrameName)) { } else 
 		{
-			((object[])filteredRuntimeInformation.DestinationMethodParameters)[0] = invarianteFrameName;
+			filteredRuntimeInformation.DestinationMethodParameters[0] = invarianteFrameName;
 		}      
       }
 

@@ -43,17 +43,17 @@ namespace BrinoLin.Components.Hosts.FDT12Host.Filters.IDtmParameter
       if (requestCall.DTMStateMachineSignal == Signals.FDTSignals.IDtmParameter.Incoming.SetParameters.Request)
       {
 		// SetParameters takes two parameters, and only the first one, the string, is ever touched.
-		DbC.Require(this, ((object[])requestCall.DestinationMethodParameters).Length == 2, "Signal Incoming.GetParameters must have only two parameter!");
-		DbC.Require(this, ((object[])requestCall.DestinationMethodParameters)[0] is String, "First parameter of signal Incoming.GetParameters must be type of string!");
+		DbC.Require(this, requestCall.DestinationMethodParameters.Length == 2, "Signal Incoming.GetParameters must have only two parameter!");
+		DbC.Require(this, requestCall.DestinationMethodParameters[0] is String, "First parameter of signal Incoming.GetParameters must be type of string!");
 		
 		// The first parameter is non-null at this point, because the type requirement above
 		// rejects null.
-		String firstParameter = (String)((object[])requestCall.DestinationMethodParameters)[0];		
+		String firstParameter = (String)requestCall.DestinationMethodParameters[0];		
 		// For example, "Ch2" becomes "FDT", while "" and "FDT" are left unchanged. The second
 		// parameter is never modified.
 		if (firstParameter.Equals(String.Empty) || firstParameter.Equals(invarianteFrameName)) { } else 
 		{
-			((object[])filteredRuntimeInformation.DestinationMethodParameters)[0] = invarianteFrameName;
+			filteredRuntimeInformation.DestinationMethodParameters[0] = invarianteFrameName;
 		}  
 	  }
 

@@ -32,7 +32,7 @@ namespace BrinoLin.Components.Hosts.FDT12Host.Filters.IFdtActiveX
                 // IAsyncCallContainer.
                 DbC.Assert(this, requestCall.IsAsynchronous() == true, String.Format("Call '{0}' must be Asynchronous", this.Signal));
 
-                IAsyncCallContainer asyncCallContainer = requestCall as IAsyncCallContainer;
+                IAsyncCallContainer asyncCallContainer = requestCall;
                 if (asyncCallContainer.ThreadMode != ThreadModes.ThreadPool)
                 {
                     // This set replaces all attributes of the request, so any attribute not listed

@@ -209,12 +209,12 @@ namespace BrinoLin.Components.Hosts.FDT12Host.Filters.Simple
           requestCall.DTMStateMachineSignal == Signals.FDTSignals.IDtmEvents.OnDownloadFinished.Request)
       {
         // Exactly two parameters are expected; only the first, the invokeId, is changed.
-        DbC.Require(this, ((object[])requestCall.DestinationMethodParameters).Length == 2, "Two parameters are expected for OnUp(Down)loadFinished.Request");
-        DbC.Require(this, ((object[])requestCall.DestinationMethodParameters)[0] is string, "The first parameter of OnUp(Down)loadFinished.Request should be an invokeId");
+        DbC.Require(this, requestCall.DestinationMethodParameters.Length == 2, "Two parameters are expected for OnUp(Down)loadFinished.Request");
+        DbC.Require(this, requestCall.DestinationMethodParameters[0] is string, "The first parameter of OnUp(Down)loadFinished.Request should be an invokeId");
         // ToUpper uses the current culture and changes the call's own parameter array in place. A
         // non-null string is guaranteed by the type requirement above.
-        var invokeId = ((object[])requestCall.DestinationMethodParameters)[0] as string;
-        ((object[])requestCall.DestinationMethodParameters)[0] = invokeId.ToUpper();
+        var invokeId = requestCall.DestinationMethodParameters[0] as string;
+        requestCall.DestinationMethodParameters[0] = invokeId.ToUpper();
       }
       // The same request object is forwarded with the upper-cased invokeId.
       return requestCall;
