@@ -1295,7 +1295,7 @@ namespace BrinoLin.Extension.Frameworks.DeviceApplicationModules.BaseModules
             // RequiredServices, so a failed fetch must not get past this point.
             DbC.Assert(this, context.ExecutionResult.IsSuccessful(), "Getting dynamic services failed");
 
-            requiredServices = ((object[])context.ExecutionResult.Result.ResponseParameters)[0] as RequiredServices;
+            requiredServices = context.ExecutionResult.Result.ResponseParameters[0] as RequiredServices;
             _commServer = requiredServices.GetService(CommunicationPortAlias, typeof(ITransactionManagementServer)) as ITransactionManagementServer;
             // The validator uses the messaging server obtained in InitializeServicesInternal,
             // so that method must have run first.
@@ -2403,8 +2403,8 @@ namespace BrinoLin.Extension.Frameworks.DeviceApplicationModules.BaseModules
                         IAttribute offlineDataobject = Dataset.ToplevelTreenode.FindDataObject(name.BaseName);
                         DbC.Require(this, offlineDataobject != null, "Cannot autosync (may be the parameter exists only online but not offline?): " + name);
 
-                        ((IAttribute)name).VariantValue = offlineDataobject.VariantValue;
-                        _OnlineOfflineSync.Add(offlineDataobject, (IAttribute)name);
+                        name.VariantValue = offlineDataobject.VariantValue;
+                        _OnlineOfflineSync.Add(offlineDataobject, name);
                     }
                 }
             }

@@ -243,7 +243,7 @@ namespace BrinoLin.Extension.Frameworks.DeviceApplicationModules.BaseModules {
 			// Kept in its own list so communication locking and the event unhook in Dispose reach
 			// every parameter block server.
 			_ParameterBlockDataTransferServers.Add(serverClient);
-			AddForDisposeLater(serverClient as IDisposable);
+			AddForDisposeLater(serverClient);
 			return serverClient;
 		}
 	

@@ -289,8 +289,8 @@ namespace BrinoLin.Extension.Frameworks.DeviceApplicationModules.BaseModules
                         // records that the raise happened so deactivation lowers both exactly
                         // once.
                         Dataset.DatasetState.DataSetLockedCounter.Value = Dataset.DatasetState.DataSetLockedCounter.Value + 1u;
-                        ((OfflineDeviceModelBase) (MainPort.OnlineDeviceModel)).DatasetState.DataSetLockedCounter.Value =
-                            ((OfflineDeviceModelBase) (MainPort.OnlineDeviceModel)).DatasetState.DataSetLockedCounter.Value + 1u;
+                        MainPort.OnlineDeviceModel.DatasetState.DataSetLockedCounter.Value =
+                            MainPort.OnlineDeviceModel.DatasetState.DataSetLockedCounter.Value + 1u;
                         _DataSetLockedCounterModified = true;
                     }
                 }
@@ -310,7 +310,7 @@ namespace BrinoLin.Extension.Frameworks.DeviceApplicationModules.BaseModules
             // Connected/Disconnected indications never reach a half-activated port.
             MainPort.DeviceModelCommunicationManager.ConnectedDisconnectedChangedEvent +=
                 DeviceModelCommunicationManager_ConnectedDisconnectedChanged;
-            isConnectedOnline = ((CommunicationInformationContainerBase)Dataset.CommunicationInformation).ConnectionState.Value ==
+            isConnectedOnline = Dataset.CommunicationInformation.ConnectionState.Value ==
                 EConnectionState.Connected;
             // A device that is already online raises no change event, so the connected indication
             // is fired directly to keep subscribers in step.
@@ -424,8 +424,8 @@ namespace BrinoLin.Extension.Frameworks.DeviceApplicationModules.BaseModules
                 {
                     _DataSetLockedCounterModified = false;
                     Dataset.DatasetState.DataSetLockedCounter.Value = Dataset.DatasetState.DataSetLockedCounter.Value - 1u;
-                    ((OfflineDeviceModelBase) (MainPort.OnlineDeviceModel)).DatasetState.DataSetLockedCounter.Value =
-                        ((OfflineDeviceModelBase) (MainPort.OnlineDeviceModel)).DatasetState.DataSetLockedCounter.Value - 1u;
+                    MainPort.OnlineDeviceModel.DatasetState.DataSetLockedCounter.Value =
+                        MainPort.OnlineDeviceModel.DatasetState.DataSetLockedCounter.Value - 1u;
                 }
                 // The handler is removed before Shutdown so no connection state change reaches a
                 // server that has been shut down.

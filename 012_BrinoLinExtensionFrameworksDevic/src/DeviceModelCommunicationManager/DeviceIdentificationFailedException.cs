@@ -11,7 +11,7 @@ namespace BrinoLin.Extension.Frameworks.DeviceApplicationModules.BaseModules.Dev
     [Serializable]
     public class DeviceIdentificationFailedException : BrinoLinException
     {
-        public DeviceIdentificationFailedException() : base((string)null)
+        public DeviceIdentificationFailedException() : base(null)
         {
         }
 

@@ -197,7 +197,7 @@ namespace BrinoLin.Extension.Frameworks.DeviceApplicationModules.BaseModules.Pro
          // ignore any changed configuration.
          if (_UDL_CONFIG == null)
          {
-            IDataObjectNavigation root = rootNode as IDataObjectNavigation;
+            IDataObjectNavigation root = rootNode;
             DbC.RequireParameterNotNull(this, root);
 
             String pathOfUDLCONFIG = "";

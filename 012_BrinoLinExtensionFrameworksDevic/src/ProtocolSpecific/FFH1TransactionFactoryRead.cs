@@ -282,7 +282,7 @@ namespace BrinoLin.Extension.Frameworks.DeviceApplicationModules.BaseModules.Pro
 					// Busy and timeout are both reported as CommunicationBusyException so the
 					// caller can tell them from other failures; the whole packet's data is dropped
 					// either way.
-					if (errorResponse != null && ((object) errorResponse.Reason is CommunicationBusyException || (object) errorResponse.Reason is CommunicationTimeoutException))
+					if (errorResponse != null && (errorResponse.Reason is CommunicationBusyException || errorResponse.Reason is CommunicationTimeoutException))
 					{
 						exception = new CommunicationBusyException("Busy", errorResponse.Reason);
 					}
@@ -321,7 +321,7 @@ namespace BrinoLin.Extension.Frameworks.DeviceApplicationModules.BaseModules.Pro
 						k = k + dataObjectsArray[i].Size.ExpectedSize;
 						// Objects of a failed packet are never stored, so their slots stay null
 						// while _ReadPointer still moves past them.
-						_ReadResponse[_ReadPointer] = ((IAttribute) dataObjectsArray[i]).VariantValue;
+						_ReadResponse[_ReadPointer] = dataObjectsArray[i].VariantValue;
 						_ReadPointer++;
 					}
 				}

@@ -143,7 +143,7 @@ namespace BrinoLin.Extension.Frameworks.DeviceApplicationModules.BaseModules.Pro
 						totalPos = totalPos +
 						           (_dataObjectPackets[(j)] as ArrayList).Count;
 					}
-					((IAttribute) dataObjectsArray[(i)]).VariantValue = values[(totalPos)];
+					dataObjectsArray[(i)].VariantValue = values[(totalPos)];
 					ByteArrayValue byteArrayValue =
 						dataObjectsArray[(i)].CommunicationDeviceValue.Value as ByteArrayValue;
 					if (byteArrayValue == null)

@@ -203,7 +203,7 @@ namespace BrinoLin.Extension.Frameworks.DeviceApplicationModules.BaseModules.Pro
             // Only the first byte is read for 8-bit types, and the mask is not applied to them.
             if (type.UnderlyingSystemType == typeof(U8Value) || type == typeof(I8Value))
             {
-                value = type == typeof(I8Value) ? (object)(sbyte)buffer[position] : buffer[position];
+                value = type == typeof(I8Value) ? (sbyte)buffer[position] : buffer[position];
 
             }
             else if (type == typeof(U16Value))
@@ -490,7 +490,7 @@ namespace BrinoLin.Extension.Frameworks.DeviceApplicationModules.BaseModules.Pro
                 // Turns ticks into milliseconds. For example, 5000 ticks at a frequency of
                 // 10,000,000 gives 1 ms after rounding.
                 sb.AppendFormat(" (Last decoding {0} ms ago)",
-                                Convert.ToInt32(1000 * ((double)(time - s_LastEncoding)
+                                Convert.ToInt32(1000 * ((time - s_LastEncoding)
                                 / (double)Stopwatch.Frequency)));
                 s_LastEncoding = time;
             }
@@ -771,7 +771,7 @@ namespace BrinoLin.Extension.Frameworks.DeviceApplicationModules.BaseModules.Pro
                             {
                                 // This casts a write configuration to the read type to get its
                                 // mask; it fails if the types are not related.
-                                mask = ((CommunicationConfigurationHARTRead)addr.WriteConfiguration).Mask;
+                                mask = addr.WriteConfiguration.Mask;
                             }
                             else
                             {

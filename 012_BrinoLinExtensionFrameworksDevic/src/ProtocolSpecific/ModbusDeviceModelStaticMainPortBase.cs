@@ -447,7 +447,7 @@ namespace BrinoLin.Extension.Frameworks.DeviceApplicationModules.BaseModules.Pro
             context.PushObject(tmp_9);
             context.PushObject(tmp_10);
             context.PushObject(tmp_11);
-            ((object[])context.SequenceParameters)[0] = handle;
+            context.SequenceParameters[0] = handle;
         }
 
         /// <summary>

@@ -230,7 +230,7 @@ namespace BrinoLin.Extension.Frameworks.DeviceApplicationModules.BaseModules.Upl
             for (int i = 0; i < paramList.Count; i++)
             {
                 // Returns menu object references in list order, without the invalid ones.
-                paramRefList[i] = ((paramList[i] as ParameterMenuListItem) as ComplexMenuListItem).Name;
+                paramRefList[i] = (paramList[i] as ParameterMenuListItem).Name;
             }
             return paramRefList;
         }
@@ -279,14 +279,14 @@ namespace BrinoLin.Extension.Frameworks.DeviceApplicationModules.BaseModules.Upl
             // that the overall progress still reaches its total.
             if (item.Validity == true)
             {
-                Sequence_ReadMenu(context.NewChild(), ((ComplexMenuListItem)item).Name);
+                Sequence_ReadMenu(context.NewChild(), item.Name);
                 context.Yield();
             }
             else
             {
                 // The parameter count is taken from the online tree for upload, and from the
                 // offline tree for download.
-                EDDMenuDataObject menu = _onlineSessionManager.Treenode.FindDataObject(((ComplexMenuListItem)item).Name) as EDDMenuDataObject;
+                EDDMenuDataObject menu = _onlineSessionManager.Treenode.FindDataObject(item.Name) as EDDMenuDataObject;
                 if (menu == null)
                 {
                     DbC.Fail(this, "Cannot find menu for reading: " + item);
@@ -294,7 +294,7 @@ namespace BrinoLin.Extension.Frameworks.DeviceApplicationModules.BaseModules.Upl
                 else
                 {
                     int omittedcount = menu.ParameterCount;
-                    IncreaseProgress(omittedcount, "Omit: " + ((ComplexMenuListItem)item).Name);
+                    IncreaseProgress(omittedcount, "Omit: " + item.Name);
                 }
             }
         }
@@ -549,12 +549,12 @@ namespace BrinoLin.Extension.Frameworks.DeviceApplicationModules.BaseModules.Upl
         {
             if (item.Validity == true)
             {
-                Sequence_WriteMenu(context.NewChild(), ((ComplexMenuListItem)item).Name);
+                Sequence_WriteMenu(context.NewChild(), item.Name);
                 context.Yield();
             }
             else
             {
-                EDDMenuDataObject menu = _offlineSessionManager.Treenode.FindDataObject(((ComplexMenuListItem)item).Name) as EDDMenuDataObject;
+                EDDMenuDataObject menu = _offlineSessionManager.Treenode.FindDataObject(item.Name) as EDDMenuDataObject;
                 if(menu == null)
                 {
                     DbC.Fail(this, "Cannot find menu for writing: "+item);
@@ -562,7 +562,7 @@ namespace BrinoLin.Extension.Frameworks.DeviceApplicationModules.BaseModules.Upl
                 else
                 {
                     int omittedcount = menu.ParameterCount;
-                    IncreaseProgress(omittedcount, "Omit: " + ((ComplexMenuListItem)item).Name);
+                    IncreaseProgress(omittedcount, "Omit: " + item.Name);
                 }
             }
         }
@@ -755,7 +755,7 @@ namespace BrinoLin.Extension.Frameworks.DeviceApplicationModules.BaseModules.Upl
         /// </summary>
         public void ProgressNotification(BrinoLinException result, uint progress)
         {
-            Int32 processed = (Int32)(((Int64)_allBlockParameters * progress) / 100);
+            Int32 processed = (Int32)((_allBlockParameters * progress) / 100);
             if (processed > _processedBlockParameters)
             {
                 int count = processed - _processedBlockParameters;

@@ -101,7 +101,7 @@ namespace BrinoLin.Extension.Frameworks.DeviceApplicationModules.BaseModules.Upl
             // This time, we read the menu first
             {
                 // Read the menu itself
-                Sequence_ReadDataObject((SequenceContext)context.NewChild(), _dataAccessServerOnline, menu);
+                Sequence_ReadDataObject(context.NewChild(), _dataAccessServerOnline, menu);
                 // After the yield the child's result is on the context.
                 context.Yield();
                 if (context.WaitForResponse(1))
@@ -119,7 +119,7 @@ namespace BrinoLin.Extension.Frameworks.DeviceApplicationModules.BaseModules.Upl
                     goto Validated;
 
                 // Read menu validity
-                Sequence_ReadDataObject((SequenceContext)context.NewChild(), _dataAccessServerOnline, state.EddMenu.Validity);
+                Sequence_ReadDataObject(context.NewChild(), _dataAccessServerOnline, state.EddMenu.Validity);
                 context.Yield();
                 if (context.WaitForResponse(2))
                     goto Suspend;
@@ -139,7 +139,7 @@ namespace BrinoLin.Extension.Frameworks.DeviceApplicationModules.BaseModules.Upl
             if (context.ExecutionResult.IsSuccessful() & state.EddMenuValidity)
             {
                 // read all items of the menu using an inner function
-                Sequence_ReadDataObject((SequenceContext)context.NewChild(), _dataAccessServerOnline, state.EddMenu.Items);
+                Sequence_ReadDataObject(context.NewChild(), _dataAccessServerOnline, state.EddMenu.Items);
                 context.Yield();
                 if (context.WaitForResponse(3))
                     goto Suspend;
@@ -173,7 +173,7 @@ namespace BrinoLin.Extension.Frameworks.DeviceApplicationModules.BaseModules.Upl
                     // The overload that takes the item array walks the items; submenus recurse
                     // back into Sequence_ReadMenu through Sequence_ReadMenuItem.
                     Sequence_ReadMenu(
-                        (SequenceContext)context.NewChild(), menuItemlist,
+                        context.NewChild(), menuItemlist,
                         menu);
                     context.Yield();
                     if (context.WaitForResponse(4))
@@ -251,11 +251,11 @@ namespace BrinoLin.Extension.Frameworks.DeviceApplicationModules.BaseModules.Upl
                 // Call the algorithm for reading menu items
                 if (item is MenuMenuListItem)
                 {
-                    Sequence_ReadMenuItem((SequenceContext)context.NewChild(), item as MenuMenuListItem, menu);
+                    Sequence_ReadMenuItem(context.NewChild(), item as MenuMenuListItem, menu);
                 }
                 else if (item is ParameterMenuListItem)
                 {
-                    Sequence_ReadMenuItem((SequenceContext)context.NewChild(), item as ParameterMenuListItem, menu);
+                    Sequence_ReadMenuItem(context.NewChild(), item as ParameterMenuListItem, menu);
                 }
                 else
                 {
@@ -318,7 +318,7 @@ namespace BrinoLin.Extension.Frameworks.DeviceApplicationModules.BaseModules.Upl
             if (item.Validity)
             {
                 // Read the parameter to the local treenode
-                Sequence_CopyParameterFromOnlineToOffline((SequenceContext)context.NewChild(), item.Name, true);
+                Sequence_CopyParameterFromOnlineToOffline(context.NewChild(), item.Name, true);
                 context.Yield();
                 if (context.WaitForResponse(1))
                     return;
@@ -392,7 +392,7 @@ namespace BrinoLin.Extension.Frameworks.DeviceApplicationModules.BaseModules.Upl
             if (item.Validity)
             {
                 // Read, which reads all children again...
-                Sequence_ReadMenu((SequenceContext)context.NewChild(), item.Name);
+                Sequence_ReadMenu(context.NewChild(), item.Name);
                 // A failed submenu is logged here, but its result stays on the context, so the
                 // parent loop stops at this item.
                 context.Yield();
@@ -479,7 +479,7 @@ namespace BrinoLin.Extension.Frameworks.DeviceApplicationModules.BaseModules.Upl
             // This time, we read the menu first
             {
                 // Read the menu itself
-                Sequence_ReadDataObject((SequenceContext)context.NewChild(), _dataAccessServerOffline, menu);
+                Sequence_ReadDataObject(context.NewChild(), _dataAccessServerOffline, menu);
                 context.Yield();
                 if (context.WaitForResponse(1))
                     goto Suspend;
@@ -496,7 +496,7 @@ namespace BrinoLin.Extension.Frameworks.DeviceApplicationModules.BaseModules.Upl
                     goto Validated;
 
                 // Read menu validity
-                Sequence_ReadDataObject((SequenceContext)context.NewChild(), _dataAccessServerOffline, state.EddMenu.Validity);
+                Sequence_ReadDataObject(context.NewChild(), _dataAccessServerOffline, state.EddMenu.Validity);
                 context.Yield();
                 if (context.WaitForResponse(2))
                     goto Suspend;
@@ -515,7 +515,7 @@ namespace BrinoLin.Extension.Frameworks.DeviceApplicationModules.BaseModules.Upl
                 goto Checked;
 
             // read all items of the menu and write them using an inner function
-            Sequence_ReadDataObject((SequenceContext)context.NewChild(), _dataAccessServerOffline, state.EddMenu.Items);
+            Sequence_ReadDataObject(context.NewChild(), _dataAccessServerOffline, state.EddMenu.Items);
             context.Yield();
             if (context.WaitForResponse(3))
                 goto Suspend;
@@ -530,7 +530,7 @@ namespace BrinoLin.Extension.Frameworks.DeviceApplicationModules.BaseModules.Upl
                 if (menuItemlist != null)
                 {
                     Sequence_WriteMenu(
-                        (SequenceContext)context.NewChild(), menuItemlist,
+                        context.NewChild(), menuItemlist,
                         menu);
                     context.Yield();
                     if (context.WaitForResponse(4))
@@ -605,13 +605,13 @@ namespace BrinoLin.Extension.Frameworks.DeviceApplicationModules.BaseModules.Upl
                 // Call the algorithm for writing menu items
                 if (item is MenuMenuListItem)
                 {
-                    Sequence_WriteMenuItem((SequenceContext)context.NewChild(), item as MenuMenuListItem);
+                    Sequence_WriteMenuItem(context.NewChild(), item as MenuMenuListItem);
                 }
                 else if (item is ParameterMenuListItem)
                 {
                     // Write errors are not collected or reset. A failed parameter write stops
                     // the remaining items of this menu.
-                    Sequence_WriteMenuItem((SequenceContext)context.NewChild(), item as ParameterMenuListItem);
+                    Sequence_WriteMenuItem(context.NewChild(), item as ParameterMenuListItem);
                 }
                 else
                 {
@@ -665,7 +665,7 @@ namespace BrinoLin.Extension.Frameworks.DeviceApplicationModules.BaseModules.Upl
             else if (item.Validity)
             {
                 // Write the parameter from the offline to the online treenode
-                Sequence_CopyParameterFromOfflineToOnline((SequenceContext)context.NewChild(), item.Name);
+                Sequence_CopyParameterFromOfflineToOnline(context.NewChild(), item.Name);
                 context.Yield();
                 if (context.WaitForResponse(1))
                     return;
@@ -706,7 +706,7 @@ namespace BrinoLin.Extension.Frameworks.DeviceApplicationModules.BaseModules.Upl
             else if (item.Validity)
             {
                 // Write, which writes all children again...
-                Sequence_WriteMenu((SequenceContext)context.NewChild(), item.Name);
+                Sequence_WriteMenu(context.NewChild(), item.Name);
                 context.Yield();
                 if (context.WaitForResponse(1))
                     return;

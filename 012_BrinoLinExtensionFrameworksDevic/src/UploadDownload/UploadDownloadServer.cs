@@ -177,8 +177,8 @@ namespace BrinoLin.Extension.Frameworks.DeviceApplicationModules.BaseModules.Upl
                     context.PushObject(sequencebool_4);
                     context.PushObject((object)sequencedataObjectRef);
                     context.PushObject(sequencebool_5);
-                    ((object[])context.SequenceParameters)[0] = requestId;
-                    ((object[])context.SequenceParameters)[1] = parameters;
+                    context.SequenceParameters[0] = requestId;
+                    context.SequenceParameters[1] = parameters;
                     return;
                 }
                 context.BreakAfterYield = (true);
@@ -209,7 +209,7 @@ namespace BrinoLin.Extension.Frameworks.DeviceApplicationModules.BaseModules.Upl
             // The client gets its answer before the transfer starts. On failure the handle passed
             // is null, except when another activity was already running; then it is that
             // activity's handle.
-            _uploadDownloadClient.StartDownloadResponse(requestId, result, (ConcreteUploadDownloadHandle)_ActivityHandle);
+            _uploadDownloadClient.StartDownloadResponse(requestId, result, _ActivityHandle);
             sequencebool_3 = result.IsSuccess();
             if (((sequencebool_3)))
             {
@@ -343,8 +343,8 @@ namespace BrinoLin.Extension.Frameworks.DeviceApplicationModules.BaseModules.Upl
                     context.PushObject(sequencebool_4);
                     context.PushObject((object)sequencedataObjectRef);
                     context.PushObject(sequencebool_5);
-                    ((object[])context.SequenceParameters)[0] = requestId;
-                    ((object[])context.SequenceParameters)[1] = parameters;
+                    context.SequenceParameters[0] = requestId;
+                    context.SequenceParameters[1] = parameters;
                     return;
                 }
                 context.BreakAfterYield = (true);
@@ -372,7 +372,7 @@ namespace BrinoLin.Extension.Frameworks.DeviceApplicationModules.BaseModules.Upl
                     result = new CannotStartUploadDownloadException("Upload can not be started: lock dataset failed ");
                 }
             }
-            _uploadDownloadClient.StartUploadResponse(requestId, result, (ConcreteUploadDownloadHandle)_ActivityHandle);
+            _uploadDownloadClient.StartUploadResponse(requestId, result, _ActivityHandle);
             sequencebool_3 = result.IsSuccess();
             if (((sequencebool_3)))
             {

@@ -130,7 +130,7 @@ namespace BrinoLin.Extension.Frameworks.DeviceApplicationModules.BaseModules.Pro
 
         public void Sequence_DeviceIdentification(SequenceContext context, ConnectionHandle handle)
         {
-            ((ITimerServer)ApplicationServer).SynchronizeRequest(context.RequestIdentifier, ModuleName);
+            ApplicationServer.SynchronizeRequest(context.RequestIdentifier, ModuleName);
             context.Yield();
             // Passes the device remembered from the last opened connection, which may be null.
             Sequence_DeviceIdentification(context.NewChild(), handle, _lastConnectedDevice);

@@ -435,7 +435,7 @@ namespace BrinoLin.Extension.Frameworks.DeviceApplicationModules.BaseModules.Pro
                 // and the method returns. The next resume then reads the same handle from
                 // params[0] in the proxy.
                 if (context.WaitForResponse(1)) {
-                    ((object[])(context.SequenceParameters))[0] = handle;
+                    context.SequenceParameters[0] = handle;
                     return;
                 }
                 // The response arrived during the yield, so execution continues to the
@@ -450,7 +450,7 @@ namespace BrinoLin.Extension.Frameworks.DeviceApplicationModules.BaseModules.Pro
             // Same resume pattern as step 1. The handle is kept in SequenceParameters so it
             // survives until the sequence is re-entered at position 2.
             if (context.WaitForResponse(2)) {
-                ((object[])(context.SequenceParameters))[0] = handle;
+                context.SequenceParameters[0] = handle;
                 return;
             }
             // The identification child completed inside the yield, so the sequence falls through
