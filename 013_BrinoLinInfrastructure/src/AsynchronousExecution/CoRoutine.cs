@@ -947,7 +947,7 @@ namespace BrinoLin.Infrastructure.AsynchronousExecution
 		private static void cancelSequenceExecution(SequenceContext context)
 		{
 			// Break execution
-			context.SetSequenceResult((BrinoLinException)new SequenceCanceledException());
+			context.SetSequenceResult(new SequenceCanceledException());
 
 			// Unregister the sequence execution context from the current context pool
 			unregisterExecutionContext(context.RequestIdentifier);

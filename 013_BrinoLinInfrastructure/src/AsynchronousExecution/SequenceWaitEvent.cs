@@ -48,7 +48,7 @@ namespace BrinoLin.Infrastructure.AsynchronousExecution
 					{
 						// The sequence is registered before yielding, so a signal raised during
 						// the yield still finds it.
-						_WaitingSequences.Add((object) context.RequestIdentifier);
+						_WaitingSequences.Add(context.RequestIdentifier);
 
 						context.Yield();
 
@@ -121,7 +121,7 @@ namespace BrinoLin.Infrastructure.AsynchronousExecution
 			{
 				case 0:
 					{
-						_WaitingSequences.Add((object) context.RequestIdentifier);
+						_WaitingSequences.Add(context.RequestIdentifier);
 
 						context.Yield();
 

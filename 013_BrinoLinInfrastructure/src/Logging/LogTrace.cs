@@ -140,13 +140,13 @@ namespace BrinoLin.Infrastructure.Logging
 
             public static void Enter(object o, string MethodName, params object[] args)
             {
-                Enter(o, (BrinoLin.Infrastructure.Text.LazyString)null, MethodName, null, args);
+                Enter(o, null, MethodName, null, args);
             }
 
 
             public static void Enter(object o, string MethodName, string[] argNames, params object[] args)
             {
-                Enter(o, (BrinoLin.Infrastructure.Text.LazyString)null, MethodName, argNames, args);
+                Enter(o, null, MethodName, argNames, args);
             }
 
             public static void Enter(object o, BrinoLin.Infrastructure.Text.LazyString context, string MethodName, string[] argNames, params object[] args)
@@ -213,7 +213,7 @@ namespace BrinoLin.Infrastructure.Logging
 
             public static void Invoke(object o, string MethodName, params object[] args)
             {
-                Invoke(o, (BrinoLin.Infrastructure.Text.LazyString)null, MethodName, args);
+                Invoke(o, null, MethodName, args);
             }
 
             public static void Invoke(object o, BrinoLin.Infrastructure.Text.LazyString context, string MethodName, params object[] args)
@@ -235,7 +235,7 @@ namespace BrinoLin.Infrastructure.Logging
             /// <param name="o"></param>
             public static void Call(object o, string MethodName, params object[] args)
             {
-                Call(o, (BrinoLin.Infrastructure.Text.LazyString)null, MethodName, args);
+                Call(o, null, MethodName, args);
             }
 
             public static void Call(object o, BrinoLin.Infrastructure.Text.LazyString context, string MethodName, params object[] args)
@@ -738,7 +738,7 @@ namespace BrinoLin.Infrastructure.Logging
                     string LoggerName = CommunicationLoggerBase + "." + BrinoLin.Infrastructure.Logging.Log.GetLog4NetLogHierarchy(o);
                     // The null context is cast so the LazyString context overload is chosen,
                     // with no argument names.
-                    LogTrace.Method.Enter(LoggerName, (BrinoLin.Infrastructure.Text.LazyString)null, MethodName, null, args);
+                    LogTrace.Method.Enter(LoggerName, null, MethodName, null, args);
                 }
             }
 
@@ -831,7 +831,7 @@ namespace BrinoLin.Infrastructure.Logging
                 if (_LogLevelTraceEnabled)
                 {
                     string LoggerName = CommunicationLoggerBase + "." + BrinoLin.Infrastructure.Logging.Log.GetLog4NetLogHierarchy(o);
-                    LogTrace.Method.Call(LoggerName, (BrinoLin.Infrastructure.Text.LazyString)null, MethodName, args); 
+                    LogTrace.Method.Call(LoggerName, null, MethodName, args); 
                 }
             }
 

@@ -38,7 +38,7 @@ namespace BrinoLin.Infrastructure.RequestIdentifiers
             {
                 if (!_SubscriptionIdentifierFactoryInstances.Contains(_InstanceIdentifier))
                 {
-                    _SubscriptionIdentifierFactoryInstances.Add((object)_InstanceIdentifier, (object)(new ManagedRequestIdentifierFactory()));
+                    _SubscriptionIdentifierFactoryInstances.Add(_InstanceIdentifier, new ManagedRequestIdentifierFactory());
                 }
                 object holders = _SubscriptionIdentifierFactoryHolders[_InstanceIdentifier];
                 _SubscriptionIdentifierFactoryHolders[_InstanceIdentifier] = (holders == null ? 0 : (int)holders) + 1;
@@ -68,7 +68,7 @@ namespace BrinoLin.Infrastructure.RequestIdentifiers
                     }
                     else
                     {
-                        _SubscriptionIdentifierFactoryHolders.Remove((object)_InstanceIdentifier);
+                        _SubscriptionIdentifierFactoryHolders.Remove(_InstanceIdentifier);
                     }
                     ManagedRequestIdentifierFactory sIdentifierFactory = _SubscriptionIdentifierFactoryInstances[_InstanceIdentifier] as ManagedRequestIdentifierFactory;
                     if(sIdentifierFactory != null)
@@ -78,7 +78,7 @@ namespace BrinoLin.Infrastructure.RequestIdentifiers
                         // after every holder has been disposed.
                         if(sIdentifierFactory.IsEmpty() && remaining <= 0)
                         {
-                            _SubscriptionIdentifierFactoryInstances.Remove((object)_InstanceIdentifier);
+                            _SubscriptionIdentifierFactoryInstances.Remove(_InstanceIdentifier);
                         }
                     }
                 }

@@ -333,7 +333,7 @@ namespace BrinoLin.Infrastructure.Text.xml.TemplateBasedXmlBuilder
 
 		protected void CheckParameter(string[] parameter)
 		{
-			DesignByContract.DbC.RequireParameterNotNull(this, (object[])parameter);
+			DesignByContract.DbC.RequireParameterNotNull(this, parameter);
 		}
 
 		protected void CheckFDTDocument(XMLDocument document, bool isNullable)
@@ -353,7 +353,7 @@ namespace BrinoLin.Infrastructure.Text.xml.TemplateBasedXmlBuilder
 
 		protected void CheckFDTDocument(XMLDocument[] documents)
 		{
-			DesignByContract.DbC.RequireParameterNotNull(this, (object[])documents);
+			DesignByContract.DbC.RequireParameterNotNull(this, documents);
 			foreach (XMLDocument document in documents)
 			{
 				CheckFDTDocument(document);
