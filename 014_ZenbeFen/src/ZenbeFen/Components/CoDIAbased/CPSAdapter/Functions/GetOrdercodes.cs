@@ -50,7 +50,7 @@ namespace ZenbeFen.Components.CoDIAbased.CPSAdapter.Functions
         {
             BrinoLin.Infrastructure.AsynchronousExecution.Implementation.SequenceFunction proxyFunction =
                 new BrinoLin.Infrastructure.AsynchronousExecution.Implementation.SequenceFunction(this.Sequence_Execute_Proxy_7f4bb3bd);
-            if (((object)(context) == null))
+            if ((context == null))
             {
                 context = new BrinoLin.Infrastructure.AsynchronousExecution.SequenceContext();
             }
@@ -186,7 +186,7 @@ namespace ZenbeFen.Components.CoDIAbased.CPSAdapter.Functions
                         {
                             // The file path comes from the port's "ConfigurationFile" attribute,
                             // so it is resolved on every request.
-                            cpsConfigurationFile = ((AbstractPort)MainPort).GetConfigAttribute("ConfigurationFile");
+                            cpsConfigurationFile = MainPort.GetConfigAttribute("ConfigurationFile");
                             // A missing file is reported as an error response, not as an
                             // exception.
                             skipRest = (!(File.Exists(cpsConfigurationFile)));

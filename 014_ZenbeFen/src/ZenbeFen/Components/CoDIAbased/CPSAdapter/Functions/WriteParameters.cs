@@ -44,7 +44,7 @@ namespace ZenbeFen.Components.CoDIAbased.CPSAdapter.Functions
         {
             BrinoLin.Infrastructure.AsynchronousExecution.Implementation.SequenceFunction proxyFunction =
                 new BrinoLin.Infrastructure.AsynchronousExecution.Implementation.SequenceFunction(this.Sequence_Execute_Proxy_125e83da);
-            if (((object)(context) == null))
+            if ((context == null))
             {
                 context = new BrinoLin.Infrastructure.AsynchronousExecution.SequenceContext();
             }

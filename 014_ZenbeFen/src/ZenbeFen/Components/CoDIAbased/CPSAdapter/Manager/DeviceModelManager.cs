@@ -276,7 +276,7 @@ namespace ZenbeFen.Components.CoDIAbased.CPSAdapter.Manager
 
             // The menu depth is written first so the model is configured before any parameter
             // values reach it.
-            lWriteRequestDataArray = BrinoLin.Extension.Services.Application.DataAccess.DataAccessService.DeviceModelConfiguration.GetWriteRequest((int)initializeCPSRequest.MenuDepth);
+            lWriteRequestDataArray = BrinoLin.Extension.Services.Application.DataAccess.DataAccessService.DeviceModelConfiguration.GetWriteRequest(initializeCPSRequest.MenuDepth);
             _DataAccess.DataAccessServer.WriteDataObjectsRequest(context.RequestIdentifier, lWriteRequestDataArray);
             context.Yield();
             if (context.WaitForResponse(1)) goto LcontinueSequence;
@@ -484,8 +484,8 @@ namespace ZenbeFen.Components.CoDIAbased.CPSAdapter.Manager
             context.PushObject(lStoringDefaultLanguage);
             context.PushObject(lCreateDefaultLanguageException);
             context.PushObject(lInitialized);
-            ((object[])context.SequenceParameters)[0] = initializeCPSRequest;
-            ((object[])context.SequenceParameters)[1] = mainport;
+            context.SequenceParameters[0] = initializeCPSRequest;
+            context.SequenceParameters[1] = mainport;
         }
         #region routine helper 
 
@@ -757,7 +757,7 @@ namespace ZenbeFen.Components.CoDIAbased.CPSAdapter.Manager
             // it succeeds, the model is replaced by the corrected one the child returned.
             if (lCheckMenuResult)
             {
-                _DeviceModel = ((object[])context.ExecutionResult.Result.ResponseParameters)[0] as BrinoLin.Extension.EDDDataTypes.StructureValue;
+                _DeviceModel = context.ExecutionResult.Result.ResponseParameters[0] as BrinoLin.Extension.EDDDataTypes.StructureValue;
             }
 
             Lfinished:
@@ -838,7 +838,7 @@ namespace ZenbeFen.Components.CoDIAbased.CPSAdapter.Manager
             LcontinueSequence:
             context.PushObject(lDataReferences);
             context.PushObject(lResult);
-            ((object[])context.SequenceParameters)[0] = menuReference;
+            context.SequenceParameters[0] = menuReference;
         }
 
         /// <summary>
@@ -1034,7 +1034,7 @@ namespace ZenbeFen.Components.CoDIAbased.CPSAdapter.Manager
             {
                 lReadDataObjectsResponse = ReadDataObjectsResponse.FromResult(context.ExecutionResult);
                 // The data object is cast to DataContainer. Any other object type throws here.
-                lCurrentValueParameterBrinoLin = ((DataContainer)(lReadDataObjectsResponse.DataObjects[0])).Value;
+                lCurrentValueParameterBrinoLin = lReadDataObjectsResponse.DataObjects[0].Value;
             }
             else
             {
@@ -1147,7 +1147,7 @@ namespace ZenbeFen.Components.CoDIAbased.CPSAdapter.Manager
             context.PushObject(lStartObservingChanges);
             context.PushObject(lWriteResult);
             context.PushObject(lStopObservingChanges);
-            ((object[])context.SequenceParameters)[0] = telegram;
+            context.SequenceParameters[0] = telegram;
         }
         #region Methods, Properties, and Events
 
@@ -1413,7 +1413,7 @@ namespace ZenbeFen.Components.CoDIAbased.CPSAdapter.Manager
 
             LcontinueSequence:
             context.PushObject(lResult);
-            ((object[])context.SequenceParameters)[0] = deviceDataFile;
+            context.SequenceParameters[0] = deviceDataFile;
         }
 
         public byte[] BribeVik

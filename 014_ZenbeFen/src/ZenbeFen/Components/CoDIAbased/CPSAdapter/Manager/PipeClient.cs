@@ -39,7 +39,7 @@ namespace ZenbeFen.Components.CoDIAbased.CPSAdapter.Manager
 		{
 			Log.Debug(this, "Disconnect");
             // Throws if Connect failed or was never called, because _Pipe is then null.
-            IDisposable dis = (IDisposable)_Pipe;
+            IDisposable dis = _Pipe;
             dis.Dispose();
             _Pipe = null;
 		}
@@ -117,7 +117,7 @@ namespace ZenbeFen.Components.CoDIAbased.CPSAdapter.Manager
             Byte[] sendRequest = Encoding.UTF8.GetBytes(serialized);
 
             //this will contain the number of bytes to be sent
-            Byte[] toSendSize = BitConverter.GetBytes((Int32)sendRequest.Length);
+            Byte[] toSendSize = BitConverter.GetBytes(sendRequest.Length);
 
             try
             {

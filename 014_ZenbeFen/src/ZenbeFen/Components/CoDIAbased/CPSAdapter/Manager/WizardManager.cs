@@ -517,7 +517,7 @@ namespace ZenbeFen.Components.CoDIAbased.CPSAdapter.Manager
          Menu menu = null;
          if (item.Reference == button)
          {
-            menu = (Menu)item.Parent;
+            menu = item.Parent;
          }
          else
          {

@@ -1953,7 +1953,7 @@ namespace ZenbeFen.Components.CoDIAbased.CPSAdapter.Xml
             {
                 // SourceT is compared through its DiagramLineT members first and then through its
                 // own ParameterList.
-                if (!HasSameValue((DiagramLineT)element1, (DiagramLineT)element2))
+                if (!HasSameValue(element1, (DiagramLineT)element2))
                 {
                     return false;
                 }
@@ -2083,7 +2083,7 @@ namespace ZenbeFen.Components.CoDIAbased.CPSAdapter.Xml
             }
             else if (element1 != null && element2 != null)
             {
-                if (!HasSameValue((DiagramLineT)element1, (DiagramLineT)element2))
+                if (!HasSameValue(element1, (DiagramLineT)element2))
                 {
                     return false;
                 }
