@@ -65,9 +65,9 @@ namespace ZenbeFen.Components.BrinoLinBased.DatasetComparison.BO.FileDatasetRead
 				if (!context.ExecutionResult.IsSuccessful())
 					DbC.Fail(this, "Could not read the items of menu \"" + menu.Label + "\" from Device Model!", context.ExecutionResult.Result.ResponseCode);
 				ReadDataObjectsResponse response = ReadDataObjectsResponse.FromResult(context.ExecutionResult);
-				MenuItemsList list = ((DataContainer)response.DataObjects[0]).Value as MenuItemsList;
+				MenuItemsList list = response.DataObjects[0].Value as MenuItemsList;
 				DbC.RequireParameterNotNull(this, list);
-				BrinoLinValue labelValue = ((DataContainer)response.DataObjects[1]).Value;
+				BrinoLinValue labelValue = response.DataObjects[1].Value;
 				label = labelValue != null ? labelValue.ToString() : string.Empty;
 				items = list.GetValidItems();
 				i = 0;
@@ -176,7 +176,7 @@ namespace ZenbeFen.Components.BrinoLinBased.DatasetComparison.BO.FileDatasetRead
 			{
 				if (!context.ExecutionResult.IsSuccessful())
 					DbC.Fail(this, "Could not read the items of menu \"" + menu.Label + "\" from Device Model!", context.ExecutionResult.Result.ResponseCode);
-				MenuItemsList list = ((DataContainer)ReadDataObjectsResponse.FromResult(context.ExecutionResult).DataObjects[0]).Value as MenuItemsList;
+				MenuItemsList list = ReadDataObjectsResponse.FromResult(context.ExecutionResult).DataObjects[0].Value as MenuItemsList;
 				DbC.RequireParameterNotNull(this, list);
 				items = list.GetValidItems();
 				i = 0;

@@ -528,7 +528,7 @@ namespace ZenbeFen.Components.BrinoLinBased.DatasetComparison.BO.FileDatasetRead
             response1 = BrinoLin.Services.Implementation.Clients.Application.DataAccess.DataAccessService.DataAccessClientData.ReadDataObjectsResponse.FromResult(context.ExecutionResult);
             // The returned object must be an EDDMenu. Any other type gives null, and the next line
             // then fails the contract.
-            menu = (((BrinoLin.Services.Application.DataAccess.DataContainer)(response1.DataObjects[0])).Value as BrinoLin.Extension.EDDDataTypes.EDDMenu);
+            menu = (response1.DataObjects[0].Value as BrinoLin.Extension.EDDDataTypes.EDDMenu);
             DbC.RequireParameterNotNull(this, menu);
             // A child context linked to this one, so the nested write reports back to this
             // coroutine at position 2.
@@ -823,7 +823,7 @@ namespace ZenbeFen.Components.BrinoLinBased.DatasetComparison.BO.FileDatasetRead
             }
             response = BrinoLin.Services.Implementation.Clients.Application.DataAccess.DataAccessService.DataAccessClientData.ReadDataObjectsResponse.FromResult(context.ExecutionResult);
             // Anything other than an EDDMenu gives null and fails the next check.
-            menu = (((BrinoLin.Services.Application.DataAccess.DataContainer)(response.DataObjects[0])).Value as BrinoLin.Extension.EDDDataTypes.EDDMenu);
+            menu = (response.DataObjects[0].Value as BrinoLin.Extension.EDDDataTypes.EDDMenu);
             DbC.RequireParameterNotNull(this, menu);
             // With save_Menus false, the menu is still walked, so that its parameters can be
             // saved, but no data block or reference is created.
@@ -949,7 +949,7 @@ namespace ZenbeFen.Components.BrinoLinBased.DatasetComparison.BO.FileDatasetRead
             response = BrinoLin.Services.Implementation.Clients.Application.DataAccess.DataAccessService.DataAccessClientData.ReadDataObjectsResponse.FromResult(context.ExecutionResult);
             // readVar is not null-checked here. It is dereferenced only later, when save_Menus and
             // contains are both true.
-            readVar = (((BrinoLin.Services.Application.DataAccess.DataContainer)(response.DataObjects[0])).Value as BrinoLin.Extension.EDDDataTypes.EDDVariable);
+            readVar = (response.DataObjects[0].Value as BrinoLin.Extension.EDDDataTypes.EDDVariable);
             if (save_Parameters) {
                 // A name is added only once, so a parameter listed in several menus is recorded
                 // once.
@@ -1154,7 +1154,7 @@ namespace ZenbeFen.Components.BrinoLinBased.DatasetComparison.BO.FileDatasetRead
                     }
                     response2 = BrinoLin.Services.Implementation.Clients.Application.DataAccess.DataAccessService.DataAccessClientData.ReadDataObjectsResponse.FromResult(context.ExecutionResult);
                     // readVar is not null-checked before its members are used in the next request.
-                    readVar = (((BrinoLin.Services.Application.DataAccess.DataContainer)(response2.DataObjects[0])).Value as BrinoLin.Extension.EDDDataTypes.EDDVariable);
+                    readVar = (response2.DataObjects[0].Value as BrinoLin.Extension.EDDDataTypes.EDDVariable);
                     // The requested order fixes the answer indexes: 0 Unit, 1 Label, 2 Validity, 3
                     // Value, 4 Type. The reads from DataObjects below depend on this.
                     parameter5 = new BrinoLin.Services.Application.DataAccess.DataReference[5];
@@ -1180,14 +1180,14 @@ namespace ZenbeFen.Components.BrinoLinBased.DatasetComparison.BO.FileDatasetRead
                 response2 = BrinoLin.Services.Implementation.Clients.Application.DataAccess.DataAccessService.DataAccessClientData.ReadDataObjectsResponse.FromResult(context.ExecutionResult);
                 // Index 0 answers the Unit reference. It is kept in helpValue and later becomes
                 // unitString.
-                helpValue = (((BrinoLin.Services.Application.DataAccess.DataContainer)(response2.DataObjects[0])).Value as BrinoLin.BasicDataTypes.LocalizedStringValue);
-                labelValue = (((BrinoLin.Services.Application.DataAccess.DataContainer)(response2.DataObjects[1])).Value as BrinoLin.BasicDataTypes.LocalizedStringValue);
-                validityValue = (((BrinoLin.Services.Application.DataAccess.DataContainer)(response2.DataObjects[2])).Value as BrinoLin.BasicDataTypes.BooleanValue);
-                varValue = ((BrinoLin.Services.Application.DataAccess.DataContainer)(response2.DataObjects[3])).Value;
+                helpValue = (response2.DataObjects[0].Value as BrinoLin.BasicDataTypes.LocalizedStringValue);
+                labelValue = (response2.DataObjects[1].Value as BrinoLin.BasicDataTypes.LocalizedStringValue);
+                validityValue = (response2.DataObjects[2].Value as BrinoLin.BasicDataTypes.BooleanValue);
+                varValue = response2.DataObjects[3].Value;
                 // The flags come from the Value entry (index 3) and decide whether the parameter
                 // is saved at all.
-                _dataObjectState = ((BrinoLin.Services.Application.DataAccess.DataContainer)(response2.DataObjects[3])).Flags;
-                eddType = (((BrinoLin.Services.Application.DataAccess.DataContainer)(response2.DataObjects[4])).Value as BrinoLin.Extension.EDDDataTypes.VariableType.EDDVariableType);
+                _dataObjectState = response2.DataObjects[3].Flags;
+                eddType = (response2.DataObjects[4].Value as BrinoLin.Extension.EDDDataTypes.VariableType.EDDVariableType);
                 DbC.RequireParameterNotNull(this, _dataObjectState);
                 // A parameter that is not applicable sends no further request, writes no block and
                 // only logs.
@@ -1234,7 +1234,7 @@ namespace ZenbeFen.Components.BrinoLinBased.DatasetComparison.BO.FileDatasetRead
                         DbC.Fail(this, ("Could not read display format \"" + (parameter3[0] + "\" from Device Model!")), context.ExecutionResult.Result.ResponseCode);
                     }
                     response2 = BrinoLin.Services.Implementation.Clients.Application.DataAccess.DataAccessService.DataAccessClientData.ReadDataObjectsResponse.FromResult(context.ExecutionResult);
-                    disFormat = (((BrinoLin.Services.Application.DataAccess.DataContainer)(response2.DataObjects[0])).Value as BrinoLin.BasicDataTypes.StringValue);
+                    disFormat = (response2.DataObjects[0].Value as BrinoLin.BasicDataTypes.StringValue);
                     DbC.RequireParameterNotNull(this, disFormat);
                 }
                 else {
@@ -1243,7 +1243,7 @@ namespace ZenbeFen.Components.BrinoLinBased.DatasetComparison.BO.FileDatasetRead
                             DbC.Fail(this, ("Could not read enum list \"" + (parameter2[0] + "\" from Device Model!")), context.ExecutionResult.Result.ResponseCode);
                         }
                         response2 = BrinoLin.Services.Implementation.Clients.Application.DataAccess.DataAccessService.DataAccessClientData.ReadDataObjectsResponse.FromResult(context.ExecutionResult);
-                        enumList = (((BrinoLin.Services.Application.DataAccess.DataContainer)(response2.DataObjects[0])).Value as BrinoLin.Extension.EDDDataTypes.List.EDDListType);
+                        enumList = (response2.DataObjects[0].Value as BrinoLin.Extension.EDDDataTypes.List.EDDListType);
                         DbC.RequireParameterNotNull(this, enumList);
                     }
                 }

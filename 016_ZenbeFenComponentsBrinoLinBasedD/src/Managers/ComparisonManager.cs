@@ -256,7 +256,7 @@ namespace ZenbeFen.Components.BrinoLinBased.DatasetComparison.BO.Managers
 					string name = complex.Name.ToString();
 					if (item is ParameterMenuListItem && name.EndsWith(".Base"))
 						name = name.Substring(0, name.Length - ".Base".Length);
-					ComparisonTreeNode child = item is MenuMenuListItem ? (ComparisonTreeNode)BuildMenu(structure, name, sources) : BuildParameter(structure, name, sources);
+					ComparisonTreeNode child = item is MenuMenuListItem ? BuildMenu(structure, name, sources) : BuildParameter(structure, name, sources);
 					if (child != null)
 						children.Add(child);
 				}
