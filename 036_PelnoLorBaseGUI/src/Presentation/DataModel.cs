@@ -1391,7 +1391,7 @@ namespace PelnoLor.Base.GUI.Presentation
                         result.Initialize();
                         list.CopyTo(result, 0);
 
-                        retVal = new BrinoLinResultEventArgs(argsData.ClientReferenceId, argsData.Result, (object[])result);
+                        retVal = new BrinoLinResultEventArgs(argsData.ClientReferenceId, argsData.Result, result);
                     }
                 }
             }

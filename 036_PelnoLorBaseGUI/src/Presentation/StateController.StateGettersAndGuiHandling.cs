@@ -48,7 +48,7 @@ namespace PelnoLor.Base.GUI.Presentation
             {
                 // The arguments are cast to object[], so a non-array argument payload throws an
                 // InvalidCastException here.
-                foreach (object argument in (object[])args.Arguments)
+                foreach (object argument in args.Arguments)
                 {
                     // Only the first bool in the arguments is used; the break stops later bools
                     // from sending a second notification.
@@ -58,7 +58,7 @@ namespace PelnoLor.Base.GUI.Presentation
                             BaseDataReferences.BuildRootModelReferencePath(new string[] { "DeviceLocked" }), (bool)argument);
                         // The result is cast to ApplicationException, so a result of any other
                         // exception type throws InvalidCastException instead of being reported.
-                        SendNotification(this, new PCSWEventArgsNotification((ApplicationException)args.Result, dv));
+                        SendNotification(this, new PCSWEventArgsNotification(args.Result, dv));
                         break;
                     }
                 }
@@ -73,13 +73,13 @@ namespace PelnoLor.Base.GUI.Presentation
         {
             if (args is BrinoLinResultEventArgs && args.HasArguments())
             {
-                foreach (object argument in (object[])args.Arguments)
+                foreach (object argument in args.Arguments)
                 {
                     if (argument is bool)
                     {
                         IPCSWValue dv = new PCSWValueBoolean(
                             BaseDataReferences.BuildRootModelReferencePath(new string[] { "PermitModalDialogs" }), (bool)argument);
-                        SendNotification(this, new PCSWEventArgsNotification((ApplicationException)args.Result, dv));
+                        SendNotification(this, new PCSWEventArgsNotification(args.Result, dv));
                         break;
                     }
                 }
@@ -92,16 +92,16 @@ namespace PelnoLor.Base.GUI.Presentation
         /// </summary>
         private void GetProposePersistFilename(IBrinoLinEventArgs args)
         {
-            if (args is BrinoLinResultEventArgs && args.HasArguments() && ((object[])args.Arguments).Length == 2)
+            if (args is BrinoLinResultEventArgs && args.HasArguments() && args.Arguments.Length == 2)
             {
                 string directoryPath = string.Empty;
                 string fileName = string.Empty;
-                string temp = ((object[])args.Arguments)[0] as string;
+                string temp = args.Arguments[0] as string;
                 if (temp != null)
                 {
                     directoryPath = temp;
                 }
-                temp = ((object[])args.Arguments)[1] as string;
+                temp = args.Arguments[1] as string;
                 if (temp != null)
                 {
                     fileName = temp;
@@ -117,10 +117,10 @@ namespace PelnoLor.Base.GUI.Presentation
         /// </summary>
         private void GetSelectedChangedKeyData(IBrinoLinEventArgs args)
         {
-            if (args is BrinoLinResultEventArgs && args.HasArguments() && ((object[])args.Arguments).Length > 1)
+            if (args is BrinoLinResultEventArgs && args.HasArguments() && args.Arguments.Length > 1)
             {
-                string keyvalue = ((object[])args.Arguments)[0] as string;
-                object propertyvalue = ((object[])args.Arguments)[1];
+                string keyvalue = args.Arguments[0] as string;
+                object propertyvalue = args.Arguments[1];
 
                 OnGetSelectedChangedKeyData(keyvalue, propertyvalue);
             }
@@ -132,16 +132,16 @@ namespace PelnoLor.Base.GUI.Presentation
         /// </summary>
         private void GetSelectionChangedData(IBrinoLinEventArgs args)
         {
-            if (args is BrinoLinResultEventArgs && args.HasArguments() && ((object[])args.Arguments).Length > 1)
+            if (args is BrinoLinResultEventArgs && args.HasArguments() && args.Arguments.Length > 1)
             {
                 object index = null;
-                string refId = ((object[])args.Arguments)[0] as string;
+                string refId = args.Arguments[0] as string;
                 // Convert.ToInt32 turns null into 0 and throws for values that are non-numeric or
                 // outside the int range.
-                int integerIndex = Convert.ToInt32(((object[])args.Arguments)[1]);
-                if (((object[])args.Arguments).Length > 2)
+                int integerIndex = Convert.ToInt32(args.Arguments[1]);
+                if (args.Arguments.Length > 2)
                 {
-                    index = ((object[])args.Arguments)[2];
+                    index = args.Arguments[2];
                 }
                 OnGetSelectionChangedData(refId, integerIndex, index);
             }
@@ -161,15 +161,15 @@ namespace PelnoLor.Base.GUI.Presentation
         /// </summary>
         private void GetSoftwareOptionsChanged(IBrinoLinEventArgs args)
         {
-            if (args is BrinoLinResultEventArgs && args.HasArguments() && ((object[])args.Arguments).Length == 2)
+            if (args is BrinoLinResultEventArgs && args.HasArguments() && args.Arguments.Length == 2)
             {
                 bool enable = false;
                 string refId = string.Empty;
-                if (((object[])args.Arguments)[0] is bool)
+                if (args.Arguments[0] is bool)
                 {
-                    enable = Convert.ToBoolean(((object[])args.Arguments)[0], CultureInfo.InvariantCulture);
+                    enable = Convert.ToBoolean(args.Arguments[0], CultureInfo.InvariantCulture);
                 }
-                string temp = ((object[])args.Arguments)[1] as string;
+                string temp = args.Arguments[1] as string;
                 if (temp != null)
                 {
                     refId = temp;
@@ -186,10 +186,10 @@ namespace PelnoLor.Base.GUI.Presentation
         /// </summary>
         private void GetTableDataSource(IBrinoLinEventArgs args)
         {
-            if (args is BrinoLinResultEventArgs && args.HasArguments() && ((object[])args.Arguments).Length == 2)
+            if (args is BrinoLinResultEventArgs && args.HasArguments() && args.Arguments.Length == 2)
             {
-                string name = ((object[])args.Arguments)[0] as string;
-                DataTable table = ((object[])args.Arguments)[1] as DataTable;
+                string name = args.Arguments[0] as string;
+                DataTable table = args.Arguments[1] as DataTable;
                 if (table != null)
                 {
                     OnGetTableDataSource(name, table);
@@ -202,7 +202,7 @@ namespace PelnoLor.Base.GUI.Presentation
             if (args is BrinoLinResultEventArgs && args.HasArguments())
             {
                 // Only the first argument is examined; a non-container value is ignored.
-                IBoDataContainer boContainer = ((object[])args.Arguments)[0] as IBoDataContainer;
+                IBoDataContainer boContainer = args.Arguments[0] as IBoDataContainer;
                 if (boContainer != null)
                 {
                     OnUpdateBoContainer(boContainer);
@@ -288,7 +288,7 @@ namespace PelnoLor.Base.GUI.Presentation
         {
         	// Only the extended client exposes the Progressed event; a plain client or null is
         	// silently skipped.
-        	IProgressInformationClient progressService = serviceManager.GetProgressInformationClient(false) as IProgressInformationClient;
+        	IProgressInformationClient progressService = serviceManager.GetProgressInformationClient(false);
         	if (progressService is IProgressInformationClientExt)
         	{
         		(progressService as IProgressInformationClientExt).Progressed += OnProgressChanged;
@@ -359,7 +359,7 @@ namespace PelnoLor.Base.GUI.Presentation
         {
         	// Must resolve the same client as RegisterProgressChange so the handler is removed
         	// from the same event it was added to.
-        	IProgressInformationClient progressService = serviceManager.GetProgressInformationClient(false) as IProgressInformationClient;
+        	IProgressInformationClient progressService = serviceManager.GetProgressInformationClient(false);
         	if (progressService is IProgressInformationClientExt)
         	{
         		(progressService as IProgressInformationClientExt).Progressed -= OnProgressChanged;

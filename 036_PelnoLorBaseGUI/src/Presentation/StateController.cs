@@ -290,7 +290,7 @@ namespace PelnoLor.Base.GUI.Presentation
 		/// </summary>
 		protected virtual void GetLanguageTextData(PelnoLor.Interface.Data.IBrinoLinEventArgs args)
 		{
-			object[] text = args.Arguments as object[];
+			object[] text = args.Arguments;
 			if (text == null || text.Length < 3 || !(text[0] is string))
 			{
 				return;
@@ -690,7 +690,7 @@ namespace PelnoLor.Base.GUI.Presentation
 				response = context.ExecutionResult.Result as global::BrinoLin.Services.Implementation.Clients.Application.DataAccess.DataAccessService.DataAccessClientData.ReadDataObjectsResponse;
 				if (response != null)
 				{
-					responseCode = (response as global::BrinoLin.Infrastructure.AsynchronousExecution.AsyncResult).ResponseCode;
+					responseCode = response.ResponseCode;
 					// A result counts only if it succeeded, holds at least one object and the
 					// first object carries our clientRefId. Otherwise listeners get the response
 					// code with a null value and null flags.
@@ -912,7 +912,7 @@ namespace PelnoLor.Base.GUI.Presentation
 				response = context.ExecutionResult.Result as global::BrinoLin.Services.Implementation.Clients.Application.DataAccess.DataAccessService.DataAccessClientData.ReadDataObjectsResponse;
 				if (response != null)
 				{
-					responseCode = (response as global::BrinoLin.Infrastructure.AsynchronousExecution.AsyncResult).ResponseCode;
+					responseCode = response.ResponseCode;
 					// Only a successful result with at least one object is mapped. Any other
 					// result notifies with the response code and no data.
 					if(context.ExecutionResult.IsSuccessful() && response.DataObjects.Length > 0)
@@ -1084,7 +1084,7 @@ namespace PelnoLor.Base.GUI.Presentation
 				// If the result is not a ShowErrorMessageResponse, no notification is sent.
 				if (response != null)
 				{
-					responseCode = (response as global::BrinoLin.Infrastructure.AsynchronousExecution.AsyncResult).ResponseCode;
+					responseCode = response.ResponseCode;
 					SendNotification(this, new BrinoLinResultEventArgs(clientRefId, responseCode));
 				}
 			}
@@ -1232,7 +1232,7 @@ namespace PelnoLor.Base.GUI.Presentation
 				response = context.ExecutionResult.Result as global::BrinoLin.Services.Implementation.Clients.Application.UserInteraction.MessagingService.MessagingClientData.ShowInputDialogResponse;
 				if (response != null)
 				{
-					responseCode = (response as global::BrinoLin.Infrastructure.AsynchronousExecution.AsyncResult).ResponseCode;
+					responseCode = response.ResponseCode;
 					// The pressed button is passed to listeners as its enum name string.
 					SendNotification(this, new BrinoLinResultEventArgs(clientRefId, responseCode, response.MessageBoxButton.ToString()));
 				}

@@ -441,13 +441,13 @@ namespace PelnoLor.Base.GUI.Port.Presentation {
 
 			if (this.dataModel != null) {
 				this.dataModel.DetachBrinoLinNotifier();
-				( this.dataModel as IDisposable ).Dispose();
+				dataModel.Dispose();
 				this.dataModel = null;
 			}
 
 			if (this.stateController != null) {
 				this.stateController.DetachBrinoLinNotifier();
-				( this.stateController as IDisposable ).Dispose();
+				stateController.Dispose();
 				this.stateController = null;
 			}
 
@@ -497,10 +497,10 @@ namespace PelnoLor.Base.GUI.Port.Presentation {
 				new RecentGuiConfiguration(
 					new BridgeInitSettings(this),
 					sourceType
-					) as IGuiConfiguration :
-			       		( new DefaultGuiConfiguration(
+					) :
+			       		new DefaultGuiConfiguration(
 			       			sourceType
-			       			) as IGuiConfiguration );
+			       			) ;
 
 			return result;
 		}
