@@ -38,7 +38,7 @@ namespace PelnoLor.CommAdapter.Base
 
             // Read requests collect read responses. Every other request type gets a write
             // response.
-            this.responseData = !(this.requestData.RequestData is CaBinaryTransferRequestDataRead) ? (CaBinaryTransferResponseData)new CaBinaryTransferResponseDataWrite() : new CaBinaryTransferResponseDataRead();
+            this.responseData = !(this.requestData.RequestData is CaBinaryTransferRequestDataRead) ? new CaBinaryTransferResponseDataWrite() : new CaBinaryTransferResponseDataRead();
 
             // The private constructor sets Initialized first, but the job starts out Undefined.
             // AddTask accepts tasks in both states.

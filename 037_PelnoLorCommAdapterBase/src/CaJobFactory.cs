@@ -20,57 +20,57 @@ namespace PelnoLor.CommAdapter.Base
   {
     public virtual void AddDehDownloadTask(CaJob toJob, Implementations.CaBinaryTransferPropertySet propSet)
     {
-      DbC.Fail(this, (Type)null, "Base.AddDEHDownloadTask should never been called - protocol specific task isn't implemented.");
+      DbC.Fail(this, null, "Base.AddDEHDownloadTask should never been called - protocol specific task isn't implemented.");
     }
 
     public virtual void AddDehUploadTask(CaJob toJob, Implementations.CaBinaryTransferPropertySet propSet)
     {
-      DbC.Fail(this, (Type)null, "Base.AddDEHUploadTask should never been called - protocol specific task isn't implemented.");
+      DbC.Fail(this, null, "Base.AddDEHUploadTask should never been called - protocol specific task isn't implemented.");
     }
 
     public virtual void AddErrorDocTask(CaJob toJob, Implementations.CaBinaryTransferPropertySet propSet)
     {
-      DbC.Fail(this, (Type)null, "Base.AddErrorDocTask should never been called! - protocol specific task isn't implemented.");
+      DbC.Fail(this, null, "Base.AddErrorDocTask should never been called! - protocol specific task isn't implemented.");
     }
 
     public virtual void AddReadHistoRomEventsTask(CaJob toJob, Implementations.CaBinaryTransferPropertySet propSet)
     {
-      DbC.Fail(this, (Type)null, "Base.AddReadHistoRomTask should never been called - protocol specific task isn't implemented.");
+      DbC.Fail(this, null, "Base.AddReadHistoRomTask should never been called - protocol specific task isn't implemented.");
     }
 
     public virtual void AddReadHistoRomTask(CaJob toJob, Implementations.CaBinaryTransferPropertySet propSet)
     {
-      DbC.Fail(this, (Type)null, "Base.AddReadHistoRomTask should never been called - protocol specific task isn't implemented.");
+      DbC.Fail(this, null, "Base.AddReadHistoRomTask should never been called - protocol specific task isn't implemented.");
     }
 
     public virtual void AddReadJustParameterTask(CaJob toJob, Implementations.CaBinaryTransferRequestDataRead requestData)
     {
-      DbC.Fail(this, (Type)null, "Base.AddReadJustParameterTask should never been called - protocol specific task isn't implemented.");
+      DbC.Fail(this, null, "Base.AddReadJustParameterTask should never been called - protocol specific task isn't implemented.");
     }
 
     public virtual void AddReadMapVectorTask(CaJob toJob, Implementations.CaBinaryTransferPropertySet propSet)
     {
-      DbC.Fail(this, (Type)null, "Base.AddReadMapVectorTask should never been called - protocol specific task isn't implemented.");
+      DbC.Fail(this, null, "Base.AddReadMapVectorTask should never been called - protocol specific task isn't implemented.");
     }
 
     public virtual void AddReadRefCurveTask(CaJob toJob, Implementations.CaBinaryTransferPropertySet propSet, ref bool readParameterTaskWasSet)
     {
-      DbC.Fail(this, (Type)null, "Base.AddReadSMCurveTask should never been called - protocol specific task isn't implemented.");
+      DbC.Fail(this, null, "Base.AddReadSMCurveTask should never been called - protocol specific task isn't implemented.");
     }
 
     public virtual void AddReadSmCurveTask(CaJob toJob, Implementations.CaBinaryTransferPropertySet propSet, ref bool readParameterTaskWasSet)
     {
-      DbC.Fail(this, (Type)null, "Base.AddReadSMCurveTask should never been called - protocol specific task isn't implemented.");
+      DbC.Fail(this, null, "Base.AddReadSMCurveTask should never been called - protocol specific task isn't implemented.");
     }
 
     public virtual void AddTanktraceTask(CaJob toJob, Implementations.CaBinaryTransferPropertySet propSet)
     {
-      DbC.Fail(this, (Type)null, "Base.AddTanktraceTask should never been called! - protocol specific task isn't implemented.");
+      DbC.Fail(this, null, "Base.AddTanktraceTask should never been called! - protocol specific task isn't implemented.");
     }
 
     public virtual void AddWriteMapVectorTask(CaJob toJob, Implementations.CaBinaryTransferPropertySet propSet)
     {
-      DbC.Fail(this, (Type)null, "Base.AddWriteMapVectorTask should never been called - protocol specific task isn't implemented.");
+      DbC.Fail(this, null, "Base.AddWriteMapVectorTask should never been called - protocol specific task isn't implemented.");
     }
 
     public virtual ICaJob CreateJob(CaJobRequestData requestData)
@@ -205,13 +205,13 @@ namespace PelnoLor.CommAdapter.Base
       // reversed.
       if (PelnoLor.CommAdapter.Base.Environment.CaArguments.ExistArgument(null, requestData.RequestData.Arguments, "firstEventsThanTrendMR4WorkaroundActivate") == false)
       {
-        this.AddReadHistoRomTask(tmpJob, (Implementations.CaBinaryTransferPropertySet)requestData.RequestData[0]);
-        this.AddReadHistoRomEventsTask(tmpJob, (Implementations.CaBinaryTransferPropertySet)requestData.RequestData[1]);
+        this.AddReadHistoRomTask(tmpJob, requestData.RequestData[0]);
+        this.AddReadHistoRomEventsTask(tmpJob, requestData.RequestData[1]);
       }
       else
       {
-        this.AddReadHistoRomEventsTask(tmpJob, (Implementations.CaBinaryTransferPropertySet)requestData.RequestData[1]);
-        this.AddReadHistoRomTask(tmpJob, (Implementations.CaBinaryTransferPropertySet)requestData.RequestData[0]);
+        this.AddReadHistoRomEventsTask(tmpJob, requestData.RequestData[1]);
+        this.AddReadHistoRomTask(tmpJob, requestData.RequestData[0]);
       }
 
       return tmpJob;
@@ -219,12 +219,12 @@ namespace PelnoLor.CommAdapter.Base
 
     public virtual void SetReleatedEndOfTransferTask(Type endOfTransferType, ref CaJob job, DataEnumerations.CaTransactionIdTag transactionType)
     {
-      DbC.Fail(this, (Type)null, "Base.SetReleatedEndOfTransferTask should never been called - protocol specific task isn't implemented.");
+      DbC.Fail(this, null, "Base.SetReleatedEndOfTransferTask should never been called - protocol specific task isn't implemented.");
     }
 
     protected virtual void SetReleatedEndOfTransferTask(ICaTaskBus busDecorator, Type endOfTransferType, ref CaJob job, DataEnumerations.CaTransactionIdTag transactionType)
     {
-      DbC.Fail(this, (Type)null, "Base.SetRelatedEndOfTransfer should never been called - protocol specific task isn't implemented.");
+      DbC.Fail(this, null, "Base.SetRelatedEndOfTransfer should never been called - protocol specific task isn't implemented.");
     }
 
     /// <summary>

@@ -155,7 +155,7 @@ namespace PelnoLor.CommAdapter.Base
 
         public void DelayRequest(int requestId, TimeSpan delay)
         {
-            ((ITimerServer) applicationServer).DelayRequest(requestId, moduleId, delay);
+            applicationServer.DelayRequest(requestId, moduleId, delay);
         }
 
         public event SystemAbortedNotificationDelegate SystemAbortedNotificationEvent;
@@ -251,7 +251,7 @@ namespace PelnoLor.CommAdapter.Base
                 // OpenConnection return early until the response arrives.
                 ConnIsClosing = true;
                 ((IAccessInfrastructure) MainPort).AddRequestToQueue("connIsClosing");
-                ((ICommunicationManagementServer) CmTransactionManagementServer).CloseConnectionRequest(context.RequestIdentifier, ConnHandle, parameters);
+                CmTransactionManagementServer.CloseConnectionRequest(context.RequestIdentifier, ConnHandle, parameters);
                 context.Yield();
                 // When the response is still to come, parameters are saved so the proxy can pass
                 // them back on resume.
@@ -341,7 +341,7 @@ namespace PelnoLor.CommAdapter.Base
                 ConnIsOpening = true;
                 uniqueIdentifier = "connIsOpening";
                 RequestQueue.AddRequestToQueue(uniqueIdentifier);
-                ((ICommunicationManagementServer) CmTransactionManagementServer).OpenConnectionRequest(context.RequestIdentifier, 0, "CommAdapter connection", parameters);
+                CmTransactionManagementServer.OpenConnectionRequest(context.RequestIdentifier, 0, "CommAdapter connection", parameters);
                 context.Yield();
                 if (context.WaitForResponse(1))
                 {

@@ -216,7 +216,7 @@ namespace PelnoLor.CommAdapter.Base.DataTypes
             }
             else
             {
-                RawDataStream = new byte[(int) BlockSize_res];
+                RawDataStream = new byte[BlockSize_res];
             }
 
             return RawDataStream.Length;

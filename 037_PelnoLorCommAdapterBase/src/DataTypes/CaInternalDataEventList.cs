@@ -302,7 +302,7 @@ namespace PelnoLor.CommAdapter.Base.DataTypes
             get
             {
                 // These are the two, and only two, events since now, received via COM layer
-                if (this.transactionIdValue.Equals((byte)143) || this.transactionIdValue.Equals((byte)133))
+                if (this.transactionIdValue.Equals(143) || this.transactionIdValue.Equals(133))
                 {
                     return true;
                 }
@@ -421,7 +421,7 @@ namespace PelnoLor.CommAdapter.Base.DataTypes
                 // category 1, specific data 2 and id 0x0010 give 16908304.
                 var o = (uint)category << 24;
                 o += (uint)eventSpecificData << 16;
-                o += (uint)eventId;
+                o += eventId;
                 eventText = string.Format("{0}", o);
                 eventDescription = "eventClass: "+eventClass;
             }

@@ -293,7 +293,7 @@ namespace PelnoLor.CommAdapter.Base.Decorators
                 }
                 catch (Exception e)
                 {
-                    Log.Error((object)this, MethodBase.GetCurrentMethod().Name, e);                    
+                    Log.Error(this, MethodBase.GetCurrentMethod().Name, e);                    
                 }
             }
 

@@ -160,8 +160,8 @@ namespace PelnoLor.CommAdapter.Base.Decorators {
                     context.PushObject(enumerator);
                     context.PushObject(mResultCode);
                     context.PushObject(disposable);
-                    ((object[])(context.SequenceParameters))[0] = requiredParameterNames;
-                    ((object[])(context.SequenceParameters))[1] = resultParameters;
+                    context.SequenceParameters[0] = requiredParameterNames;
+                    context.SequenceParameters[1] = resultParameters;
                     return;
                 }
 
@@ -182,7 +182,7 @@ namespace PelnoLor.CommAdapter.Base.Decorators {
                         while (enumerator.MoveNext()) {
                             // Each of several results is logged. A matching errorCode in the
                             // response text is also logged as a communication error.
-                            mResultCode = ((AsyncResult)(DataAccessClientData.ReadDataObjectsResponse)enumerator.Current).ResponseCode.ToString();
+                            mResultCode = ((DataAccessClientData.ReadDataObjectsResponse)enumerator.Current).ResponseCode.ToString();
                             Logger.WriteError(this, ResponseData, "Sequence_ReadParameter error: " + mResultCode);
                             if (DtmHelper.ContainsInString(mResultCode, "errorCode=\"80-00-40-05\"")) {
                                 Logger.WriteError(this, ResponseData, "Sequence_ReadParameter communication error.");
@@ -547,9 +547,9 @@ namespace PelnoLor.CommAdapter.Base.Decorators {
             byte transactionIDValue = CaArguments.GetTransactionIDValue(ResponseData, Arguments, CaTransactionIdTag.HistoROM);
 
             // IsHistoromCommand
-            bool isHistoromCommang = transactionIDValue.Equals((byte)141) || transactionIDValue.Equals((byte)144);
+            bool isHistoromCommang = transactionIDValue.Equals(141) || transactionIDValue.Equals(144);
 
-            EventListData = new CaInternalDataEventList(bytesOfData, transactionIDValue, ((CaBinaryTransferPropertySet)RequestData).Version, isHistoromCommang);
+            EventListData = new CaInternalDataEventList(bytesOfData, transactionIDValue, RequestData.Version, isHistoromCommang);
 
             EventListData.SetOperationTimeStamp((string)ResponseRequestParameters[ParameterSPVOperationHoursSinceReset], (string)ResponseRequestParameters[ParameterSPVOperationHours], readParamOperationHoursOSTimeNow, readParamOperationHoursRTCDeviceTimeNow);
         }

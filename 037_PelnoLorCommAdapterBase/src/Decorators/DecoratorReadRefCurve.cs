@@ -1085,7 +1085,7 @@ namespace PelnoLor.CommAdapter.Base.Decorators
             if (!context.ExecutionResult.IsSuccessful())
             {
                 Helper.Logger.WriteError(this, ResponseData, "Sequence_ReadParameterEnumerationList response: " + context.ExecutionResult.Result);
-                ((CaBinaryTransferResultData)ResponseData).Error = (context.ExecutionResult.Result.ResponseCode);
+                ResponseData.Error = (context.ExecutionResult.Result.ResponseCode);
                 Execute(SMCurveStateResult.ERROR);
                 context.ExecutionState = SequenceContext.SequenceExecutionState.Finished;
                 return;

@@ -262,7 +262,7 @@ namespace PelnoLor.CommAdapter.Base.Decorators
                 StringBuilder buffer = new StringBuilder();
                 // This logs every decoded point as an integer followed by a space. Any failure
                 // while formatting is only logged, so the read result is never changed from here.
-                foreach (float value in ((CaCurve)((CaBinaryTransferResultDataRead)ResponseData).Curve).Data)
+                foreach (float value in ((CaCurve)ResponseData.Curve).Data)
                 {
                     buffer.Append(value.ToString("0 "));
                 }
@@ -1459,24 +1459,24 @@ namespace PelnoLor.CommAdapter.Base.Decorators
         {
             // The curve counts as complete once the offset reaches the raw byte count. Example:
             // 512 raw bytes read in 128-byte chunks end when the offset reaches 512.
-            if (this._readDataDeviceOffset >= ((CaBinaryTransferResultDataRead)this.ResponseData).Curve.RawData.Length)
+            if (this._readDataDeviceOffset >= ResponseData.Curve.RawData.Length)
             {
-                ((CaBinaryTransferResultDataRead)this.ResponseData).Curve.Quality = CaCurveQuality.GOOD;
+                ResponseData.Curve.Quality = CaCurveQuality.GOOD;
 
                 Logger.WriteInfo(
                     this,
                     "start decomp. infos: RawBytes: {0}, CountDataPoints: {1}, DataType {2}, IsCompressed: {3}",
-                    ((CaBinaryTransferResultDataRead)this.ResponseData).Curve.RawData.Length,
-                    ((CaBinaryTransferResultDataRead)this.ResponseData).Curve.Count,
-                    ((CaBinaryTransferResultDataRead)this.ResponseData).Curve.DataType,
-                    !((CaCurve)((CaBinaryTransferResultDataRead)this.ResponseData).Curve).UnCompressed);
+                    ResponseData.Curve.RawData.Length,
+                    ResponseData.Curve.Count,
+                    ResponseData.Curve.DataType,
+                    !((CaCurve)ResponseData.Curve).UnCompressed);
                 Logger.WriteInfo(this, "Decode");
 
                 try
                 {
                     // A status of 0 means the decode succeeded. Any other value is logged and
                     // sets Result to Error below, as does an exception.
-                    int status = ((CaCurve)((CaBinaryTransferResultDataRead)this.ResponseData).Curve).ChangeDataTypeToDefault();
+                    int status = ((CaCurve)ResponseData.Curve).ChangeDataTypeToDefault();
                     Logger.WriteInfo(this, "decomp status: " + ((EN_StreamDecodeStatus)status).ToString());
                     if (status != 0)
                     {

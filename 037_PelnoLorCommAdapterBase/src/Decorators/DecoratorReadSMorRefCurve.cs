@@ -141,7 +141,7 @@ namespace PelnoLor.CommAdapter.Base.Decorators
 
       if (ParentCaJob.RequestData?.ServiceEnvironment?.CaParameterBlockDataTransferClient != null)
       {
-        if (((CaBinaryTransferResultData)ResponseData).TransactionIdTag == CaTransactionIdTag.ReadSMData)
+        if (ResponseData.TransactionIdTag == CaTransactionIdTag.ReadSMData)
         {
           ((CaParameterBlockDataTransferClient)ParentCaJob.RequestData.ServiceEnvironment.CaParameterBlockDataTransferClient).BlockDataProgressNotificationEvent -=
             DecoratorReadSMCurve_BlockDataProgressNotificationEvent;
@@ -256,7 +256,7 @@ namespace PelnoLor.CommAdapter.Base.Decorators
         StringBuilder sb = new StringBuilder();
         // The text built here is never written anywhere, so only enumerating the decompressed data
         // has an effect.
-        foreach (float decomprCurVal in ((CaCurve)((CaBinaryTransferResultDataRead)ResponseData).Curve).Data)
+        foreach (float decomprCurVal in ((CaCurve)ResponseData.Curve).Data)
         {
           sb.Append(decomprCurVal.ToString("0 "));
         }
@@ -274,7 +274,7 @@ namespace PelnoLor.CommAdapter.Base.Decorators
       {state = SensorModuleCurveState.END;}
 
       //ERROR fallback
-      if(((CaBinaryTransferResultData)ResponseData)?.Error != null && !((CaBinaryTransferResultData)ResponseData).Error.IsSuccess())
+      if(((CaBinaryTransferResultData)ResponseData)?.Error != null && !ResponseData.Error.IsSuccess())
       {
         Result = JobResult.Error;
         Status = CompletionStatus.Finished;
@@ -446,7 +446,7 @@ namespace PelnoLor.CommAdapter.Base.Decorators
         state =SensorModuleCurveState.CLOSEPORT;
         ClosePort();
       }
-      else  if (ResponseData != null && ((CaBinaryTransferResultData)ResponseData).TransactionIdTag == CaTransactionIdTag.ReadSMData && RequestData.ItemId != 1)
+      else  if (ResponseData != null && ResponseData.TransactionIdTag == CaTransactionIdTag.ReadSMData && RequestData.ItemId != 1)
       {
         state =SensorModuleCurveState.END;
         Execute(SensorModuleCurveStateResult.NONE);
@@ -1062,7 +1062,7 @@ namespace PelnoLor.CommAdapter.Base.Decorators
       if (!context.ExecutionResult.IsSuccessful())
       {
         Logger.WriteError(this, ResponseData, "Sequence_ReadParameterEnumerationList response: " + context.ExecutionResult.Result);
-        ((CaBinaryTransferResultData)ResponseData).Error = context.ExecutionResult.Result.ResponseCode;
+        ResponseData.Error = context.ExecutionResult.Result.ResponseCode;
         Execute(SensorModuleCurveStateResult.ERROR);
         context.ExecutionState = SequenceContext.SequenceExecutionState.Finished;
         return;
@@ -1346,12 +1346,12 @@ namespace PelnoLor.CommAdapter.Base.Decorators
     {
       // The curve is complete once the read offset reaches the raw data length. It is then
       // converted to the default data type, which decompresses it.
-      if (InternalReadDataOffset >= ((CaBinaryTransferResultDataRead)ResponseData).Curve.RawData.Length)
+      if (InternalReadDataOffset >= ResponseData.Curve.RawData.Length)
       {
-        ((CaBinaryTransferResultDataRead)ResponseData).Curve.Quality = CaCurveQuality.GoodNonCascade;
+        ResponseData.Curve.Quality = CaCurveQuality.GoodNonCascade;
         try
         {
-          int decodeStatus = ((CaCurve)((CaBinaryTransferResultDataRead)ResponseData).Curve).ChangeDataTypeToDefault();
+          int decodeStatus = ((CaCurve)ResponseData.Curve).ChangeDataTypeToDefault();
           // A non-zero decode status is logged and makes Result Error.
           if (decodeStatus != 0)
             Logger.WriteError(this, ResponseData, "decomp fails: " + ((EN_StreamDecodeStatus)decodeStatus).ToString());

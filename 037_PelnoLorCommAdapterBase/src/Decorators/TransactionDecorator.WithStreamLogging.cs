@@ -582,11 +582,11 @@ namespace PelnoLor.CommAdapter.Base.Decorators
             {
                 // Example: index 3, length 8, range 10..50: percent rounds to 0.38, giving 10 + 40
                 // * 0.38 = 25.2, converted to 25.
-                percent = (float)Math.Round(((float)index / (float)length), 2);
+                percent = (float)Math.Round((index / (float)length), 2);
             }
             // progressMax must be at least progressMin; otherwise the unsigned subtraction wraps
             // around to a huge number.
-            uint res = Convert.ToUInt32((float)progressMin + ((float)(progressMax - progressMin) * percent));
+            uint res = Convert.ToUInt32(progressMin + ((progressMax - progressMin) * percent));
 
             this.ProgressChange(res, message);
         }
@@ -604,9 +604,9 @@ namespace PelnoLor.CommAdapter.Base.Decorators
             float percent = 0;
             if (length > 0)
             {
-                percent = Convert.ToSingle(Math.Round(((float)index / (float)length), 2));
+                percent = Convert.ToSingle(Math.Round((index / (float)length), 2));
             }
-            uint res = Convert.ToUInt32((float)progressMin + ((float)(progressMax - progressMin) * percent));
+            uint res = Convert.ToUInt32(progressMin + ((progressMax - progressMin) * percent));
 
             this.ProgressChange(res, message);
         }

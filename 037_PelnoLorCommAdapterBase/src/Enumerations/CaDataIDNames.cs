@@ -8,31 +8,31 @@ namespace PelnoLor.CommAdapter.Base.Enumerations
         /// <summary>
         /// The Envelope Curve
         /// </summary>
-        EnvelopeCurve = (byte)1,
+        EnvelopeCurve = 1,
 
         /// <summary>
         /// The Envelope W Curve
         /// </summary>
-        EnvelopeWeightingCurve = (byte)2,
+        EnvelopeWeightingCurve = 2,
 
         /// <summary>
         /// The Raw Envelope Curve
         /// </summary>
-        RawEnvelopeCurve = (byte)3,
+        RawEnvelopeCurve = 3,
 
         /// <summary>
         /// The Mapping Curve
         /// </summary>
-        MappingCurve = (byte)4,
+        MappingCurve = 4,
 
         /// <summary>
         /// The Document containing description of possible error codes.
         /// </summary>
-        ErrorDoc = (byte)5,
+        ErrorDoc = 5,
 
         /// <summary>
         /// The reference envelope curve.
         /// </summary>
-        RefEnvelopeCurve = (byte)6
+        RefEnvelopeCurve = 6
     }
 }

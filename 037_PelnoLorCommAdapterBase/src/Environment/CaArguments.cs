@@ -338,7 +338,7 @@ namespace PelnoLor.CommAdapter.Base.Environment
             {
                 // A boxed nullable that held a value arrives as a plain ushort, so this branch
                 // covers stored ushort values; the ?? fallback only applies to a null cast.
-                return (ushort) (((ushort?) obj) ?? 0xFFFF);
+                return ((ushort?)obj) ?? 0xFFFF;
             }
             else return 0xFFFF;
         }
@@ -389,7 +389,7 @@ namespace PelnoLor.CommAdapter.Base.Environment
                 string errorMessage = "Description error: Attribute '" + attributeName + "' doesn't exist.";
                 // The error is always logged, even when data is null, so lookups with no result
                 // object still leave a trace.
-                Logger.WriteError(null, (PelnoLor.DataTypes.Implementations.CaBinaryTransferResultData)null, errorMessage);
+                Logger.WriteError(null, null, errorMessage);
 
                 if (null != data)
                 {

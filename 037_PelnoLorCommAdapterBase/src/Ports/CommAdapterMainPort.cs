@@ -588,7 +588,7 @@ namespace PelnoLor.CommAdapter.Base.Ports
                     context.PushObject(__time);
 
                     // Save Parameters in context
-                    ((object[])context.SequenceParameters)[0] = milliseconds;
+                    context.SequenceParameters[0] = milliseconds;
                     return;
                 }
 
@@ -1115,7 +1115,7 @@ namespace PelnoLor.CommAdapter.Base.Ports
                 }
 
                 base.AddRequestToQueue("RegisterRequest");
-                ((ICommunicationManagementServer)ServiceEnvironment.CmTransactionManagementServer).RegisterRequest(context.RequestIdentifier);
+                ServiceEnvironment.CmTransactionManagementServer.RegisterRequest(context.RequestIdentifier);
 
                 context.Yield();
 
@@ -1230,7 +1230,7 @@ namespace PelnoLor.CommAdapter.Base.Ports
                     context.PushObject(__id);
 
                     // Save Parameters in context
-                    ((object[])context.SequenceParameters)[0] = data;
+                    context.SequenceParameters[0] = data;
                     return;
                 }
 
@@ -1323,7 +1323,7 @@ namespace PelnoLor.CommAdapter.Base.Ports
                     throw new ExecutionFinishedException();
                 }
 
-                ((ICommunicationManagementServer)ServiceEnvironment.CmTransactionManagementServer).UnregisterRequest(context.RequestIdentifier);
+                ServiceEnvironment.CmTransactionManagementServer.UnregisterRequest(context.RequestIdentifier);
 
                 context.Yield();
 
@@ -1402,7 +1402,7 @@ namespace PelnoLor.CommAdapter.Base.Ports
 
                     // The write-map-vector value replaces the general one only for that request
                     // type, and only when nextJobDelayMS is present as well.
-                    if (((IEnumerator) CurrentJob.RequestData.RequestData).Current is CaBinaryTransferPropertySetWriteMapVector &&
+                    if (CurrentJob.RequestData.RequestData.Current is CaBinaryTransferPropertySetWriteMapVector &&
                         CaArguments.ExistArgument(null, CurrentJob.RequestData.RequestData.Arguments, "nextJobDelayAfterWriteMapVectorMS"))
                     {
                         JobFinishedNextJobExecuteDelayMs = CaArguments.GetUInt32Value(null, CurrentJob.RequestData.RequestData.Arguments, "nextJobDelayAfterWriteMapVectorMS");
