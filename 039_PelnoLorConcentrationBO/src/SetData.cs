@@ -58,9 +58,9 @@ namespace PelnoLor.Concentration.BO
 			double dTemp = 0d;
 			// A zero or negative span leaves a step of 0, so every point sits at the minimum and
 			// there is no division by a degenerate range.
-			if (helpTemp > 0) dTemp = (tempMax - tempMin) / (double)supportingTemp;
+			if (helpTemp > 0) dTemp = (tempMax - tempMin) / supportingTemp;
 			double dConc = 0d;
-			if (helpCon > 0) dConc = helpCon / (double)supportingConc;
+			if (helpCon > 0) dConc = helpCon / supportingConc;
 
 			// For the defaults this is 11 * 11 = 121 points.
 			int size = (supportingConc + 1) * (supportingTemp + 1);

@@ -12,7 +12,7 @@ namespace PelnoLor.Concentration.BO.Fluids
 	public class HydrochloricAcid : DensityLaliberteCooper
 	{
 		public HydrochloricAcid()
-			: base(System.Convert.ToDouble(-5), System.Convert.ToDouble(100), (double)0.04, (double)40)
+			: base(System.Convert.ToDouble(-5), System.Convert.ToDouble(100), (double)0.04, 40)
 		{
 		}
 		protected override void SetCoefficients()

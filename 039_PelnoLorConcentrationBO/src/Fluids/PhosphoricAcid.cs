@@ -9,7 +9,7 @@ namespace PelnoLor.Concentration.BO.Fluids
 	public class PhosphoricAcid : DensityLaliberteCooper
 	{
 		public PhosphoricAcid()
-			: base(System.Convert.ToDouble(15.85), System.Convert.ToDouble(81.4), (double)0.1, (double)85)
+			: base(System.Convert.ToDouble(15.85), System.Convert.ToDouble(81.4), (double)0.1, 85)
 		{
 		}
 		protected override void SetCoefficients()

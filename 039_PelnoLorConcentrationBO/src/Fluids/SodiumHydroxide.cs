@@ -13,7 +13,7 @@ namespace PelnoLor.Concentration.BO.Fluids
 	public class SodiumHydroxide : DensityLaliberteCooper
 	{
 		public SodiumHydroxide()
-			: base(System.Convert.ToDouble(0), System.Convert.ToDouble(120), (double)0.05, (double)70)
+			: base(System.Convert.ToDouble(0), System.Convert.ToDouble(120), (double)0.05, 70)
 		{
 		}
 		protected override void SetCoefficients()
@@ -60,7 +60,7 @@ namespace PelnoLor.Concentration.BO.Fluids
 		/// <summary> Mi = molare Masse BD_A_MI </summary>
 		public override double Mi
 		{
-			get { return (double)40; }
+			get { return 40; }
 		}
 
 		#endregion

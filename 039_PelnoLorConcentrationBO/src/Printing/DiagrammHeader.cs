@@ -10,7 +10,7 @@ namespace PelnoLor.Concentration.BO.Printing
 	/// </summary>
 	public class DiagrammHeader : PrintTableBase
 	{
-		public DiagrammHeader() : base((IBasicDataObjectContainer) null)
+		public DiagrammHeader() : base(null)
 		{
 			Log.Info(this, "MethodEnter: PrintTableDiagramLegend");
 			this.verticalGap = false;

@@ -192,13 +192,13 @@ namespace PelnoLor.Concentration.BO.Printing
 
         // The diagram header follows in the next call, because this branch always returns false
         // once the tables have been completely handed to the printer.
-        var measurementType = (CalcTypes)( (BaseData)readDataContainer.ComboboxDatas.CalculationBase.Selection ).BoxedValue;
+        var measurementType = (CalcTypes)readDataContainer.ComboboxDatas.CalculationBase.Selection.BoxedValue;
         if( measurementType == CalcTypes.Fluids )
         {
           // Reference values are printed only for a measurement calculation with sodium hydroxide;
           // in every other case the reference table is skipped and the job moves on to the diagram
           // header.
-          var fluid = (Fluid)( (BaseData)readDataContainer.ComboboxDatas.SelectFluid.Selection ).BoxedValue;
+          var fluid = (Fluid)readDataContainer.ComboboxDatas.SelectFluid.Selection.BoxedValue;
           if( fluid == Fluid.SodiumHydroxide )
           {
             tablesPrinted = tablesPrinted && PrintTable( context, this.referenceValues );
@@ -219,7 +219,7 @@ namespace PelnoLor.Concentration.BO.Printing
         diagramHeader = new DiagramHeader();
         // The caption is looked up in the option dictionary, using the boxed value of the current
         // selection as the key; a selection missing from the dictionary makes the indexer throw.
-        diagramHeader.Caption = ((System.Collections.IDictionary)this.readDataContainer.ComboboxDatas.DiagramSelectedData.Data.BoxedValue)[( (BaseData)this.readDataContainer.ComboboxDatas.DiagramSelectedData.Selection ).BoxedValue].ToString( );
+        diagramHeader.Caption = ((System.Collections.IDictionary)this.readDataContainer.ComboboxDatas.DiagramSelectedData.Data.BoxedValue)[readDataContainer.ComboboxDatas.DiagramSelectedData.Selection.BoxedValue].ToString( );
         if( PrintTable( context, diagramHeader))
         {
           Log.Debug( this, "Diagram legend completely rendered" );
@@ -380,7 +380,7 @@ namespace PelnoLor.Concentration.BO.Printing
         }
         else
           ( (PelnoLor.BaseLib.GBO.Diagram.PresentationLayer.DiagramPrinter)_Diagram ).ClearContent( );
-        ( _Diagram as ConcentrationDiagramPrinter ).UpdateDiagram( ( (BaseData)this.readDataContainer.DiagramDataContainer ).BoxedValue as Interface.Data.Types.Implementation.IMeasurementDiagramData );
+        ( _Diagram as ConcentrationDiagramPrinter ).UpdateDiagram(readDataContainer.DiagramDataContainer.BoxedValue as Interface.Data.Types.Implementation.IMeasurementDiagramData);
 
         // Every new data set starts rendering again from the title.
         _RenderState = RenderState.PrintTitle;
@@ -398,9 +398,9 @@ namespace PelnoLor.Concentration.BO.Printing
           Fluid fluidEnum;
           // The fluid name stays empty unless the calculation base is the fluid, so the header
           // shows no fluid for other calculation types.
-          if( (CalcTypes)( (BaseData)readDataContainer.ComboboxDatas.CalculationBase.Selection ).BoxedValue == CalcTypes.Fluids)
+          if( (CalcTypes)readDataContainer.ComboboxDatas.CalculationBase.Selection.BoxedValue == CalcTypes.Fluids)
           {
-            fluidEnum = (Fluid)( (BaseData)readDataContainer.ComboboxDatas.SelectFluid.Selection ).BoxedValue;
+            fluidEnum = (Fluid)readDataContainer.ComboboxDatas.SelectFluid.Selection.BoxedValue;
             fluid = StaticFunctionalityHelper.GetFluidName( fluidEnum );
           }
 
@@ -415,12 +415,12 @@ namespace PelnoLor.Concentration.BO.Printing
             this.headerTable.Caption = String.Empty;
 
           parameterTable = new ParameterPrintTable( this.readDataContainer );
-          parameterTable.Caption = ( (BoDataContainerBase)this.readDataContainer ).LabelsAndCaptions.GetString( "tpCoeffLaCalcCoeff" );  
+          parameterTable.Caption = readDataContainer.LabelsAndCaptions.GetString( "tpCoeffLaCalcCoeff" );  
           
           // The density unit text is resolved in the same way as the diagram caption, as the
           // selected key in the unit dictionary.
-          string unit = ((System.Collections.IDictionary)this.readDataContainer.Range.DensityUnit.Data.BoxedValue)[( (BaseData)this.readDataContainer.Range.DensityUnit.Selection ).BoxedValue].ToString( );
-          referenceValues = new ParameterPrintReferenceValues( this.readDataContainer.ReferenceValueContainer, unit, ( (BoDataContainerBase)this.readDataContainer ).LabelsAndCaptions );
+          string unit = ((System.Collections.IDictionary)this.readDataContainer.Range.DensityUnit.Data.BoxedValue)[readDataContainer.Range.DensityUnit.Selection.BoxedValue].ToString( );
+          referenceValues = new ParameterPrintReferenceValues( this.readDataContainer.ReferenceValueContainer, unit, readDataContainer.LabelsAndCaptions );
           referenceValues.Caption = environment.ResourceManager.GetString( Resources.ConcentrationBOResources.Presentation.Labels.TpReferenceVaules);
 
           // start new page

@@ -37,7 +37,7 @@ namespace PelnoLor.Concentration.BO.Services
 
             // The null array starts the root with no child print items.
             rootPrintItem.Initialize(new PrintingConfigurationBase(),
-                                        (OneClickPrintCatalogService.OneClickPrintItem[])null);
+                                        null);
             
             return rootPrintItem;
         }

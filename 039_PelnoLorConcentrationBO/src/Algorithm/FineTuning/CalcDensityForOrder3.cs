@@ -79,9 +79,9 @@ namespace PelnoLor.Concentration.BO.Algorithm.FineTuning
         this.HelperMethod();
       // A result2Complex other than the marker means only result1 is real.
       if (double.MinValue != this.result2Complex)
-        Log.Notice((object) this, string.Format("relle Nst der Gleichung 3. Ordnung: 1. {0} (hat nur eine relle)", (object) this.result1));
+        Log.Notice(this, string.Format("relle Nst der Gleichung 3. Ordnung: 1. {0} (hat nur eine relle)", result1));
       else
-        Log.Notice((object) this, string.Format("relle Nst der Gleichung 3. Ordnung: 1. {0}   2. {1}  3. {2} ", (object) this.result1, (object) this.result2, (object) this.result3));
+        Log.Notice(this, string.Format("relle Nst der Gleichung 3. Ordnung: 1. {0}   2. {1}  3. {2} ", result1, result2, result3));
     }
 
     /// <summary>

@@ -185,43 +185,43 @@ namespace PelnoLor.Concentration.BO.Algorithm.FineTuning
         if (num2 < 0.05)
         {
           this.result = x4;
-          Log.Notice((object) this, string.Format("rueck Rechnungsunterschied (betrag): {0} Konzentration: {1} Concentration calc: {2} Density: {3}", (object) num2, (object) this.conc, (object) density1, (object) x4));
+          Log.Notice(this, string.Format("rueck Rechnungsunterschied (betrag): {0} Konzentration: {1} Concentration calc: {2} Density: {3}", num2, conc, density1, x4));
         }
         else
-          Log.Warn((object) this, string.Format("keine passende Lösung 1. NST rueck Rechnungsunterschied (betrag): {0} Konzentration: {1} Concentration calc: {2} Density: {3}", (object) num2, (object) this.conc, (object) density1, (object) x4));
+          Log.Warn(this, string.Format("keine passende Lösung 1. NST rueck Rechnungsunterschied (betrag): {0} Konzentration: {1} Concentration calc: {2} Density: {3}", num2, conc, density1, x4));
       }
       else if (num3 < (double) num4 && num3 < (double) num5)
       {
         if (num3 < 0.05)
         {
           this.result = x3;
-          Log.Notice((object) this, string.Format("rueck Rechnungsunterschied (betrag): {0} Konzentration: {1} Konzentration calc: {2} Density: {3}", (object) num3, (object) this.conc, (object) density2, (object) x3));
+          Log.Notice(this, string.Format("rueck Rechnungsunterschied (betrag): {0} Konzentration: {1} Konzentration calc: {2} Density: {3}", num3, conc, density2, x3));
         }
         else
-          Log.Warn((object) this, string.Format("keine passende Lösung 2. NST rueck Rechnungsunterschied (betrag): {0} Konzentration: {1} Konzentration calc: {2} Density: {3}", (object) num3, (object) this.conc, (object) density2, (object) x3));
+          Log.Warn(this, string.Format("keine passende Lösung 2. NST rueck Rechnungsunterschied (betrag): {0} Konzentration: {1} Konzentration calc: {2} Density: {3}", num3, conc, density2, x3));
       }
       else if (num4 < (double) num5)
       {
         if ((double) num4 < 0.05)
         {
           this.result = x2;
-          Log.Notice((object) this, string.Format("rueck Rechnungsunterschied (betrag): {0} Konzentration: {1} Konzentration calc: {2} Density: {3}", (object) num4, (object) this.conc, (object) density3, (object) x2));
+          Log.Notice(this, string.Format("rueck Rechnungsunterschied (betrag): {0} Konzentration: {1} Konzentration calc: {2} Density: {3}", num4, conc, density3, x2));
         }
         else
-          Log.Warn((object) this, string.Format("keine passende Lösung 3. NST rueck Rechnungsunterschied (betrag): {0} Konzentration: {1} Konzentration calc: {2} Density: {3}", (object) num4, (object) this.conc, (object) density2, (object) x2));
+          Log.Warn(this, string.Format("keine passende Lösung 3. NST rueck Rechnungsunterschied (betrag): {0} Konzentration: {1} Konzentration calc: {2} Density: {3}", num4, conc, density2, x2));
       }
       else if (num5 < 0.05)
       {
-        Log.Notice((object) this, string.Format("rueck Rechnungsunterschied (betrag): {0} Konzentration: {1} Konzentration calc: {2} Density: {3}", (object) num5, (object) this.conc, (object) density4, (object) x1));
+        Log.Notice(this, string.Format("rueck Rechnungsunterschied (betrag): {0} Konzentration: {1} Konzentration calc: {2} Density: {3}", num5, conc, density4, x1));
         this.result = x1;
       }
       else
       {
-        Log.Warn((object) this, string.Format("keine passende Lösung der Gleichung 4. Ordnung: 1. {0} 2. {1} 3. {2} 4. {3} (0 ist meist komplexe nst)", (object) x4, (object) x3, (object) x2, (object) x1));
-        Log.Warn((object) this, string.Format("keine passende Lösung 1. NST rueck Rechnungsunterschied (betrag): {0} Konzentration: {1} Concentration calc: {2} Density: {3}", (object) num2, (object) this.conc, (object) density1, (object) x4));
-        Log.Warn((object) this, string.Format("keine passende Lösung 2. NST rueck Rechnungsunterschied (betrag): {0} Konzentration: {1} Concentration calc: {2} Density: {3}", (object) num3, (object) this.conc, (object) density2, (object) x3));
+        Log.Warn(this, string.Format("keine passende Lösung der Gleichung 4. Ordnung: 1. {0} 2. {1} 3. {2} 4. {3} (0 ist meist komplexe nst)", x4, x3, x2, x1));
+        Log.Warn(this, string.Format("keine passende Lösung 1. NST rueck Rechnungsunterschied (betrag): {0} Konzentration: {1} Concentration calc: {2} Density: {3}", num2, conc, density1, x4));
+        Log.Warn(this, string.Format("keine passende Lösung 2. NST rueck Rechnungsunterschied (betrag): {0} Konzentration: {1} Concentration calc: {2} Density: {3}", num3, conc, density2, x3));
       }
-      Log.Notice((object) this, string.Format("relle Nst der Gleichung 4. Ordnung: 1. {0} 2. {1} 3. {2} 4. {3} (0 ist meist komplexe nst)", (object) x4, (object) x3, (object) x2, (object) x1));
+      Log.Notice(this, string.Format("relle Nst der Gleichung 4. Ordnung: 1. {0} 2. {1} 3. {2} 4. {3} (0 ist meist komplexe nst)", x4, x3, x2, x1));
     }
 
     /// <summary>
@@ -252,15 +252,15 @@ namespace PelnoLor.Concentration.BO.Algorithm.FineTuning
       double y4,
       int negativ)
     {
-      x1 = y1 * (double) negativ - rueckSub;
-      x2 = y2 * (double) negativ - rueckSub;
+      x1 = y1 * negativ - rueckSub;
+      x2 = y2 * negativ - rueckSub;
       x3 = 0.0;
       if (y3 != 0.0)
-        x3 = y3 * (double) negativ - rueckSub;
+        x3 = y3 * negativ - rueckSub;
       x4 = 0.0;
       if (y4 == 0.0)
         return;
-      x4 = y4 * (double) negativ - rueckSub;
+      x4 = y4 * negativ - rueckSub;
     }
   }
 }

@@ -8,10 +8,10 @@ namespace PelnoLor.Concentration.BO.DataModel.Facilities
   /// </summary>
   public class ConcentrationDataModelBuilder : BaseDataModelBuilder
   {
-    protected override DataModelElement[] BuildExtendedDataModel() => (DataModelElement[]) new DataModelElement[2]
+    protected override DataModelElement[] BuildExtendedDataModel() => new DataModelElement[2]
     {
-      new BoDataContainerBaseElement((object) new ConcentrationDataContainer(), "MegaDataContainer"),
-      new DataModelElement((object) null, "ModuleDescription")
+      new BoDataContainerBaseElement( new ConcentrationDataContainer(), "MegaDataContainer"),
+      new DataModelElement( null, "ModuleDescription")
     };
   }
 }

@@ -182,14 +182,14 @@ namespace PelnoLor.Concentration.BO.FunctionalityManagement.FunctionalityManager
         /// </summary>
         protected static double TemperatureConverter(TempUnits oldUnit, TempUnits newUnit, double oldValue)
         {
-            return ((GenericUnitConverter)PelnoLor.Concentration.Common.UnitConverters.TemperatureConverter.Instance).ConvertValue((int)oldUnit, (int)newUnit, oldValue);
+            return Common.UnitConverters.TemperatureConverter.Instance.ConvertValue((int)oldUnit, (int)newUnit, oldValue);
         }
         #endregion
         #region Density Convert
 
         protected double DensityConverter(DensityUnits oldUnit, DensityUnits newUnit, double oldValue)
         {
-            return ((GenericUnitConverter)PelnoLor.Concentration.Common.UnitConverters.DensityConverter.Instance).ConvertValue((int)oldUnit, (int)newUnit, oldValue);
+            return Common.UnitConverters.DensityConverter.Instance.ConvertValue((int)oldUnit, (int)newUnit, oldValue);
         }
         #endregion
 

@@ -233,7 +233,7 @@ namespace PelnoLor.Concentration.BO.FunctionalityManagement.FunctionalityManager
 
                     this.PelnoLorEnvironment.UserMessages.EmptyUserMessage(container);
                     this.SetDefaultSelections(container);
-                    this.WriteContainerRequest((BoDataContainerBase)container, "SendServiceObjectBack");
+                    this.WriteContainerRequest(container, "SendServiceObjectBack");
 
                     break;
                 case "ShutDownFunctionalityManager":
@@ -351,7 +351,7 @@ namespace PelnoLor.Concentration.BO.FunctionalityManagement.FunctionalityManager
             this.CreateDataTableWithTriplePoints(container);
 
             this.SetEnabledState(container);
-            this.WriteContainerRequest((BoDataContainerBase)container, "SendServiceObjectBack");
+            this.WriteContainerRequest(container, "SendServiceObjectBack");
         }
 
         private void CreateDataTableWithTriplePoints(ConcentrationDataContainer container)

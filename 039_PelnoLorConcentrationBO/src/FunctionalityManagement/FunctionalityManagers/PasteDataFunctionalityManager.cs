@@ -145,7 +145,7 @@ namespace PelnoLor.Concentration.BO.FunctionalityManagement.FunctionalityManager
 
       // A service object whose Data is not a ServiceParameter array leaves pList null, and the
       // foreach then throws.
-      ServiceParameter[] pList = ((ServiceObject)FESO).Data as ServiceParameter[];
+      ServiceParameter[] pList = FESO.Data as ServiceParameter[];
 
       ClipboardRequestParameters requestparameters = null;
 
@@ -201,7 +201,7 @@ namespace PelnoLor.Concentration.BO.FunctionalityManagement.FunctionalityManager
     protected override void ExecuteFunction(ConcentrationDataContainer container)
     {
       // Works on the service object memorized by CanExecute, not on one passed in.
-      ServiceParameter[] pList = ((ServiceObject)CurrentSo).Data as ServiceParameter[];
+      ServiceParameter[] pList = CurrentSo.Data as ServiceParameter[];
 
       ClipboardRequestParameters requestparameters = null;
       FunctionIdentifier functionidentifier = null;

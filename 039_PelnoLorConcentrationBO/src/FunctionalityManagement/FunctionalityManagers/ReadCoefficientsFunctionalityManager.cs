@@ -241,7 +241,7 @@ namespace PelnoLor.Concentration.BO.FunctionalityManagement.FunctionalityManager
             {
                 // The response is expected to hold a FloatValue; the value is kept in the field
                 // before the next step stores it.
-                readedValue = (((DataContainer)(values[0] as ReadResponseData)).Value as FloatValue).Value;
+                readedValue = ((values[0] as ReadResponseData).Value as FloatValue).Value;
                 ReadWriteCoefficients(container, parameterCount);
             }
             else

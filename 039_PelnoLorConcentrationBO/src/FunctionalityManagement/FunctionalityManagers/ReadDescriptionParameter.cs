@@ -137,7 +137,7 @@ namespace PelnoLor.Concentration.BO.FunctionalityManagement.FunctionalityManager
 			parameter.WithChildren = false;
 			parameter.Response = callback;
 			parameter.Online = IsOnline;
-			((IDataModelController)DataModelFacade).Read(parameter, false);
+			DataModelFacade.Read(parameter, false);
 		}
 
 		private void ReadDataAccessResponse(int invokeId, object[] values, Exception resultCodes, object state)
@@ -213,7 +213,7 @@ namespace PelnoLor.Concentration.BO.FunctionalityManagement.FunctionalityManager
 				this.PelnoLorEnvironment.AreaManager.SetAreaEnabledProperty("TpTableBtCalculation", false);
 				// A clone of the area container is taken so later edits to the container do not
 				// change the manager's own areas.
-				container.AreasList = (((ICloneable)this.PelnoLorEnvironment.AreaManager.AreaContainer).Clone() as IAreaContainerList);
+				container.AreasList = (PelnoLorEnvironment.AreaManager.AreaContainer.Clone() as IAreaContainerList);
 				container.AreasList.IsDirty = true;
 				container.AreaContainerListItem.IsDirty = true;
 				

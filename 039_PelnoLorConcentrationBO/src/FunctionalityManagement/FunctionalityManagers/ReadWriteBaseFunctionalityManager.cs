@@ -117,7 +117,7 @@ namespace PelnoLor.Concentration.BO.FunctionalityManagement.FunctionalityManager
             }
             // The container gets a clone of the current area state, marked dirty and changed, so
             // the enable flags set above are written back with it.
-            container.AreasList = ((ICloneable)PelnoLorEnvironment.AreaManager.AreaContainer).Clone() as IAreaContainerList;
+            container.AreasList = PelnoLorEnvironment.AreaManager.AreaContainer.Clone() as IAreaContainerList;
             container.AreasList.IsDirty = true;
             container.AreasList.SetAllChangedFlags(true);
 
@@ -164,7 +164,7 @@ namespace PelnoLor.Concentration.BO.FunctionalityManagement.FunctionalityManager
             // user cannot change settings during the transfer.
             SetToolBarAndControlsEnabled(false);
 
-            container.AreasList = ((ICloneable)PelnoLorEnvironment.AreaManager.AreaContainer).Clone() as IAreaContainerList;
+            container.AreasList = PelnoLorEnvironment.AreaManager.AreaContainer.Clone() as IAreaContainerList;
             container.AreasList.IsDirty = true;
             container.AreaContainerListItem.IsDirty = true;
             WriteContainerBeforeRequest(container,null);

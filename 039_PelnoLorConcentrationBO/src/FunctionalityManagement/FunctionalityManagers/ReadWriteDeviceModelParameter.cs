@@ -203,7 +203,7 @@ namespace PelnoLor.Concentration.BO.FunctionalityManagement.FunctionalityManager
 
 				// Activation data must be an object array with at least two entries. A non-array
 				// value throws InvalidCastException before the check runs.
-				DbC.Require(this, ((object[])activateSO.Data).Length > 1,
+				DbC.Require(this, activateSO.Data.Length > 1,
 							"There should be something inside Data!");
 
 				CurrentSo = activateSO;
@@ -296,7 +296,7 @@ namespace PelnoLor.Concentration.BO.FunctionalityManagement.FunctionalityManager
 
 			IEnumListItem returnValue = null;
 
-			EDDListType enumList = list as EDDListType;
+			EDDListType enumList = list;
 			// The as-cast gives null for a list that is not an EDDListType, and the foreach then
 			// throws NullReferenceException. Callers must pass an EDDListType.
 			foreach (IEnumListItem item in enumList)
@@ -413,7 +413,7 @@ namespace PelnoLor.Concentration.BO.FunctionalityManagement.FunctionalityManager
 
 			IEnumListItem returnValue = null;
 
-			EDDListType enumFluids = fluids as EDDListType;
+			EDDListType enumFluids = fluids;
 			foreach (IEnumListItem item in enumFluids)
 			{
 				if (IsSameFluid(internFluid, item))
@@ -434,7 +434,7 @@ namespace PelnoLor.Concentration.BO.FunctionalityManagement.FunctionalityManager
 
 			IEnumListItem returnValue = null;
 
-			EDDListType tempList = list as EDDListType;
+			EDDListType tempList = list;
 			foreach (IEnumListItem item in tempList)
 			{
 				if (IsSamePressure(internUnit, item))

@@ -143,7 +143,7 @@ namespace PelnoLor.Concentration.BO.FunctionalityManagement.FunctionalityManager
       container.Range.SetLabelsConcentrationUnit("%");
       this.SetEnabledStateWriteContainerAndSendServiceObjectBach(container);
 
-      ((ServiceObject)this.CurrentSo).SetResult(BrinoLinException.Success);
+      CurrentSo.SetResult(BrinoLinException.Success);
 
       // The hint-timeout state is reported to the sink before currentSO is cleared; after this
       // point no further results can be sent for this service object.
