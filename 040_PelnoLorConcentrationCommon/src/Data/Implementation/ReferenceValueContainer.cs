@@ -187,7 +187,7 @@ namespace PelnoLor.Concentration.Common.Data.Implementation
         result = ComparableHelper.SetResultArray(result, this.mineralContent.Clone());
         // The clone is cast through BooleanData so it matches the IDataReference parameter of the
         // helper.
-        result = ComparableHelper.SetResultArray(result, (IDataReference)(BooleanData)this.waterBased.Clone());
+        result = ComparableHelper.SetResultArray(result, (BooleanData)this.waterBased.Clone());
       }
 
       return result;
