@@ -15,14 +15,14 @@ namespace PelnoLor.Concentration.GUI.Data
 		/// <summary>
 		/// Initializes a new instance of the PCSWValueConcentationDataContainer class .
 		/// </summary>
-		public PCSWValueConcentationDataContainer(string refId) : base(refId, (string)null)
+		public PCSWValueConcentationDataContainer(string refId) : base(refId, null)
 		{
 		}
 
 		/// <summary>
 		/// Initializes a new instance of the PCSWValueConcentationDataContainer class .
 		/// </summary>
-		public PCSWValueConcentationDataContainer(string refId, IBaseErrorPlotData errorPlotData) : base(refId, errorPlotData, (string)null)
+		public PCSWValueConcentationDataContainer(string refId, IBaseErrorPlotData errorPlotData) : base(refId, errorPlotData, null)
 		{
 		}
 

@@ -159,7 +159,7 @@ namespace PelnoLor.Concentration.GUI.PresentationLayer
             tpSettings.Name = "tpSettings";
             // The width and height are cast with a plain (int) cast, which truncates toward zero,
             // whereas the scroll minimum below rounds through Convert.ToInt16.
-            tpSettings.Size = new Size((int)StandardTabWidth, (int)StandardTabHeight);
+            tpSettings.Size = new Size(StandardTabWidth, StandardTabHeight);
             tpSettings.Text = "Base settings";
             tpSettings.Tooltip = null;
             // Dock Fill makes the page take the size of its tab control at layout time, so the
@@ -174,7 +174,7 @@ namespace PelnoLor.Concentration.GUI.PresentationLayer
             
             tpReferenceValues.TabStop = true;
             tpReferenceValues.Name = "tpReferenceValues";
-            tpReferenceValues.Size = new Size((int)StandardTabWidth, (int)StandardTabHeight);
+            tpReferenceValues.Size = new Size(StandardTabWidth, StandardTabHeight);
             tpReferenceValues.Text = "Reference Values";
             tpReferenceValues.Tooltip = null;
             tpReferenceValues.Dock = DockStyle.Fill;

@@ -105,7 +105,7 @@ namespace PelnoLor.Concentration.GUI.PresentationLayer
             tpResult.TabStop = true;
             tpResult.Name = "tpResult";
             tpResult.Dock = DockStyle.Fill;
-            tpResult.Size = new Size((int)StandardTabWidth, (int)StandardTabHeight);
+            tpResult.Size = new Size(StandardTabWidth, StandardTabHeight);
             // Scrollbars appear only when the tab shrinks below 65% of the standard size. For
             // example, a standard width of 800 gives a minimum of 520. Convert.ToInt16 throws if a
             // result exceeds 32767.

@@ -6,6 +6,6 @@ namespace PelnoLor.Concentration.GUI.PresentationLayer
     /// </summary>
     public enum TableActions
     {
-        Import = (int)ComponentLayer.Presentation.ToolbarID.ToolbarIdLoadResults
+        Import = ComponentLayer.Presentation.ToolbarID.ToolbarIdLoadResults
     }
 }

@@ -177,12 +177,12 @@ namespace PelnoLor.Concentration.GUI.ComponentLayer.Presentation
                         // Arguments must be an object array; any other type throws
                         // InvalidCastException. Element 1 holds the fluid list; if it is not an
                         // IList, null is sent.
-                        SendNotification(this, new PCSWEventArgsNotification(BrinoLinException.Success, new PCSWValueArrayList(BaseDataReferences.BuildReferencePath("tpSettingsCbFluid", "InitSortedList"), (((object[])(args.Arguments))[1]) as IList)));
+                        SendNotification(this, new PCSWEventArgsNotification(BrinoLinException.Success, new PCSWValueArrayList(BaseDataReferences.BuildReferencePath("tpSettingsCbFluid", "InitSortedList"), (args.Arguments[1]) as IList)));
                         break;
                     case ((Int32)FunctionManagerRequestId.UpdateFineTuningTable):
                         // Element 0 holds the fine-tuning unit dictionary; if it is not an
                         // IDictionary, null is sent.
-                        SendNotification(this, new PCSWEventArgsNotification(null, new PCSWValueHashtable(BaseDataReferences.BuildReferencePath("tpTableTeColumn3UnitFineTunig", "InitList"), (((object[])(args.Arguments))[0]) as IDictionary)));
+                        SendNotification(this, new PCSWEventArgsNotification(null, new PCSWValueHashtable(BaseDataReferences.BuildReferencePath("tpTableTeColumn3UnitFineTunig", "InitList"), (args.Arguments[0]) as IDictionary)));
                         FireUpdate();
                         break;
                     case ((Int32)FunctionManagerRequestId.UpdateComboboxCollection):
@@ -212,11 +212,11 @@ namespace PelnoLor.Concentration.GUI.ComponentLayer.Presentation
 
                     // DataModel: a changed value of the business object's container
                     case ((Int32)LogicDataId.SingleItemUpdate):
-                        UpdateControls(((object[])(args.Arguments))[0] as IDataReference);
+                        UpdateControls(args.Arguments[0] as IDataReference);
                         break;
                     // DataModel: the labels and captions, once at the first container
                     case ((Int32)LogicDataId.UpdateUIElements):
-                        foreach (DictionaryEntry label in (IDictionary)(((object[])(args.Arguments))[0] as IDataReference).BoxedValue)
+                        foreach (DictionaryEntry label in (IDictionary)(args.Arguments[0] as IDataReference).BoxedValue)
                             SendNotification(this, new PCSWEventArgsNotification(null,
                                 new PCSWValueString(BaseDataReferences.BuildReferencePath(label.Key.ToString(), "Text"), string.Empty, Convert.ToString(label.Value))));
                         FireUpdate();
@@ -226,8 +226,8 @@ namespace PelnoLor.Concentration.GUI.ComponentLayer.Presentation
                     case ((Int32)NotificationsId.NotificationResult):
                         // Incidents are taken only from a BrinoLinResultEventArgs whose second
                         // argument is an IBoIncidentList. Other notification results are ignored.
-                        if (args is BrinoLinResultEventArgs && args.HasArguments() && (((object[])(args.Arguments))[1]) is IBoIncidentList)
-                            UpdateIncidentMessages((((object[])(args.Arguments))[1] as IBoIncidentList));
+                        if (args is BrinoLinResultEventArgs && args.HasArguments() && (args.Arguments[1]) is IBoIncidentList)
+                            UpdateIncidentMessages((args.Arguments[1] as IBoIncidentList));
                         break;
                 }
             }
@@ -320,7 +320,7 @@ namespace PelnoLor.Concentration.GUI.ComponentLayer.Presentation
         /// </summary>
         protected override void SetAreaProperties(IBrinoLinEventArgs args)
         {
-            IAreaContainer area = args.HasArguments() ? ((object[])args.Arguments)[0] as IAreaContainer : null;
+            IAreaContainer area = args.HasArguments() ? args.Arguments[0] as IAreaContainer : null;
             ToolbarID[] items;
             switch (area?.ID)
             {
@@ -425,7 +425,7 @@ namespace PelnoLor.Concentration.GUI.ComponentLayer.Presentation
             #region tpSettingsRcFieldDensity
             // Only the density radio field is forwarded. Select-change commands from other
             // references are ignored here.
-            if (((String)data.ReferenceID == "tpSettingsRcFieldDensity"))
+            if ((data.ReferenceID == "tpSettingsRcFieldDensity"))
             {
                 FunctionManagerRequest(
                 (Int32)FunctionManagerRequestId.ChangedInputTextBoxValue,
@@ -757,9 +757,9 @@ namespace PelnoLor.Concentration.GUI.ComponentLayer.Presentation
         {
             // Nothing is sent unless element 0 is a RepositoriesContainer. A non-array Arguments
             // throws InvalidCastException.
-            if (((object[])(args.Arguments))[0] is RepositoriesContainer)
+            if (args.Arguments[0] is RepositoriesContainer)
             {
-                RepositoriesContainer reps = ((object[])(args.Arguments))[0] as RepositoriesContainer;
+                RepositoriesContainer reps = args.Arguments[0] as RepositoriesContainer;
 
                 IRadioGroupRepository[] rt = ConvertRepositoryContainerToRadioGroupRepositoryArray(reps);
 
@@ -806,9 +806,9 @@ namespace PelnoLor.Concentration.GUI.ComponentLayer.Presentation
         {
             // Same rule as OnGetSetRepository: only a RepositoriesContainer in element 0 leads to
             // a notification.
-            if (((object[])(args.Arguments))[0] is RepositoriesContainer)
+            if (args.Arguments[0] is RepositoriesContainer)
             {
-                RepositoriesContainer reps = ((object[])(args.Arguments))[0] as RepositoriesContainer;
+                RepositoriesContainer reps = args.Arguments[0] as RepositoriesContainer;
 
                 IRadioGroupRepository[] rt = ConvertRepositoryContainerToRadioGroupRepositoryArray(reps);
 
@@ -842,7 +842,7 @@ namespace PelnoLor.Concentration.GUI.ComponentLayer.Presentation
             {
                 // Every argument must be a string or the foreach cast throws InvalidCastException.
                 // Each named control is disabled (0), and one FireUpdate follows the loop.
-                foreach (String referenceId in (object[])(args.Arguments))
+                foreach (String referenceId in args.Arguments)
                 {
                     SendNotification(this, new BrinoLinResultEventArgs((Int32)NotificationsId.EnableCBOrTE, BrinoLinException.Success, new object[] { referenceId, 0 }));
                 }
@@ -861,8 +861,8 @@ namespace PelnoLor.Concentration.GUI.ComponentLayer.Presentation
                 SendNotification(this,
                     new PCSWEventArgsNotification(null,
                         new PCSWValueGeneric(
-                            BaseDataReferences.BuildReferencePath("RootViewModel", ((object[])(args.Arguments))[0].ToString()), string.Empty,
-                            ((object[])(args.Arguments))[1]
+                            BaseDataReferences.BuildReferencePath("RootViewModel", args.Arguments[0].ToString()), string.Empty,
+                            args.Arguments[1]
                         )
                     )
                 );
@@ -925,7 +925,7 @@ namespace PelnoLor.Concentration.GUI.ComponentLayer.Presentation
                     new PCSWEventArgsNotification(null,
                         new PCSWValueConcentationDataContainer(
                             BaseDataReferences.BuildReferencePath("ErrorPlotDiagramViewModel", "SetUpdate"),
-                            (IBaseErrorPlotData)(((object[])(args.Arguments))[0])
+                            (IBaseErrorPlotData)(args.Arguments[0])
                         )
                     )
                 );
@@ -940,8 +940,8 @@ namespace PelnoLor.Concentration.GUI.ComponentLayer.Presentation
                 FunctionManagerRequest((Int32)FunctionManagerRequestId.ChangedInputTextBoxValue,
                 new FunctionIdentifier("CM_Update"),
                 new ConcentrationRequestParameters("ConcentrationModul",
-                ((((object[])(args.Arguments))[0]) as String),
-                (Int32)FunctionManagerRequestClientId.GetTripleData, (((object[])(args.Arguments))[1])),
+                ((args.Arguments[0]) as String),
+                (Int32)FunctionManagerRequestClientId.GetTripleData, (args.Arguments[1])),
                 true);
             }
         }
@@ -955,9 +955,9 @@ namespace PelnoLor.Concentration.GUI.ComponentLayer.Presentation
             DbC.RequireParameterNotNull(args);
             // Only a bool in element 1 changes the icon: true shows the success icon and false
             // shows the error icon. Any other value leaves the icon as it is.
-            if (args.HasArguments() && (((object[])(args.Arguments))[1]) is bool)
+            if (args.HasArguments() && (args.Arguments[1]) is bool)
             {
-                if (Convert.ToBoolean(((object[])(args.Arguments))[1]))
+                if (Convert.ToBoolean(args.Arguments[1]))
                 {
                     SendNotification(this,
                         new PCSWEventArgsNotification(null,
@@ -1010,9 +1010,9 @@ namespace PelnoLor.Concentration.GUI.ComponentLayer.Presentation
         private void EnableToolBarIcon(IBrinoLinEventArgs args)
         {
             DbC.RequireParameterNotNull(args);
-            if (args.HasArguments() && (((object[])(args.Arguments))[0]) is BoConcentrationDataContainer)
+            if (args.HasArguments() && (args.Arguments[0]) is BoConcentrationDataContainer)
             {
-                BoConcentrationDataContainer bo = (((object[])(args.Arguments))[0]) as BoConcentrationDataContainer;
+                BoConcentrationDataContainer bo = (args.Arguments[0]) as BoConcentrationDataContainer;
 
                 #region ToolbarID.ToolbarIdGenerateGrid
                 DictionaryEntry ReadSetting;
@@ -1246,9 +1246,9 @@ namespace PelnoLor.Concentration.GUI.ComponentLayer.Presentation
         private void UpdateErrorPlotLegendGroups(IBrinoLinEventArgs args)
         {
             DbC.RequireParameterNotNull(args);
-            if (args.HasArguments() && (((object[])(args.Arguments))[0]) is RepositoriesContainer)
+            if (args.HasArguments() && (args.Arguments[0]) is RepositoriesContainer)
             {
-                RepositoriesContainer reps = (((object[])(args.Arguments))[0]) as RepositoriesContainer;
+                RepositoriesContainer reps = (args.Arguments[0]) as RepositoriesContainer;
 
                 // Sized to the full count. Entries that are not TreeRepository leave null slots at
                 // the end of the array. Keys may be of any type here.
@@ -1450,7 +1450,7 @@ namespace PelnoLor.Concentration.GUI.ComponentLayer.Presentation
         private void EnableTabsAndCBs(IBrinoLinEventArgs args)
         {
             DbC.RequireParameterNotNull(args);
-            if (args.HasArguments() && (((object[])(args.Arguments))[0]) is CalcTypes)
+            if (args.HasArguments() && (args.Arguments[0]) is CalcTypes)
             {
                 // isCalTypeTable is true for every calc type except CT_AutoCalib, CT_TRIM_FINE
                 // included. With CT_TRIM_FINE the fluid combo, density calibration and sensor
@@ -1458,8 +1458,8 @@ namespace PelnoLor.Concentration.GUI.ComponentLayer.Presentation
                 // fluid combo, density calibration and sensor selection are disabled and the table
                 // page is enabled. With any other type, all four are enabled except the fluid
                 // combo.
-                Boolean isCalTypeFineTuning = (CalcTypes.Finetuning == (CalcTypes)(((object[])(args.Arguments))[0]));
-                Boolean isCalTypeTable = !(CalcTypes.Table == (CalcTypes)(((object[])(args.Arguments))[0]));
+                Boolean isCalTypeFineTuning = (CalcTypes.Finetuning == (CalcTypes)(args.Arguments[0]));
+                Boolean isCalTypeTable = !(CalcTypes.Table == (CalcTypes)(args.Arguments[0]));
 
                 SendNotification(this,
                     new PCSWEventArgsNotification(null,
