@@ -821,7 +821,7 @@ namespace PelnoLor.GenericUI.Plugin.Dashboard.Control
             // 
             // label
             // 
-            this.label.Anchor = ((AnchorStyles)(AnchorStyles.Left | AnchorStyles.Right));
+            this.label.Anchor = AnchorStyles.Left | AnchorStyles.Right;
             this.label.Appearance.BackColor = System.Drawing.Color.FromArgb(0, 124, 170);
             this.label.Appearance.Options.UseBackColor = true;
             this.label.AutomationID = null;
@@ -861,7 +861,7 @@ namespace PelnoLor.GenericUI.Plugin.Dashboard.Control
             // graphControl
             // 
             this.graphControl.Anchor = AnchorStyles.Right;
-            this.graphControl.Appearance.BackColor = System.Drawing.Color.FromArgb(230, ((int)(((byte)(236)))), ((int)(((byte)(240)))));
+            this.graphControl.Appearance.BackColor = System.Drawing.Color.FromArgb(230, ((byte)(236)), ((byte)(240)));
             this.graphControl.Appearance.Options.UseBackColor = true;
             this.graphControl.AutomationID = null;
             this.graphControl.BargraphHeight = 211;
@@ -872,7 +872,7 @@ namespace PelnoLor.GenericUI.Plugin.Dashboard.Control
             this.graphControl.Location = new Point(
                 x: 265,
                 y: 0);
-            this.graphControl.MainScaleColor = System.Drawing.Color.FromArgb(80, ((int)(((byte)(102)))), ((int)(((byte)(113)))));
+            this.graphControl.MainScaleColor = System.Drawing.Color.FromArgb(80, ((byte)(102)), ((byte)(113)));
             this.graphControl.MainScaleThickness = 1;
             this.graphControl.MainScaleWidth = 15;
             this.graphControl.MarkerColor = System.Drawing.Color.FromArgb(0, 124, 170);
@@ -1045,7 +1045,7 @@ namespace PelnoLor.GenericUI.Plugin.Dashboard.Control
             // 
             // MainDashboardPanelControl
             // 
-            this.Appearance.BackColor = System.Drawing.Color.FromArgb(230, ((int)(((byte)(236)))), ((int)(((byte)(240)))));
+            this.Appearance.BackColor = System.Drawing.Color.FromArgb(230, ((byte)(236)), ((byte)(240)));
             this.Appearance.Options.UseBackColor = true;
             this.Controls.Add(this.mainPanel);
             this.Controls.Add(this.alternatePanel);

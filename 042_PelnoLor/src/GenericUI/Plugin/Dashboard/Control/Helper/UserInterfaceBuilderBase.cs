@@ -929,8 +929,8 @@ namespace PelnoLor.GenericUI.Plugin.Dashboard.Control.Helper {
 						// The extended builder is chosen only when the extended page was
 						// confirmed; otherwise the main one.
 						UserInterfaceBuilderBase builder = !hasExtension
-								? (UserInterfaceBuilderBase) new MainDashboardInterfaceBuilder()
-								: (UserInterfaceBuilderBase) new ExtendedDashboardInterfaceBuilder();
+								? new MainDashboardInterfaceBuilder()
+								: new ExtendedDashboardInterfaceBuilder();
 						// Set directly because the property has no setter. Apart from the
 						// constructor, this is the only place the flag is set.
 						builder.isScaleActive = isScaleActive;
