@@ -3070,7 +3070,7 @@ namespace PelnoLor.HistoROM.BO.Base
       // maximum gives 0. The product 100 * currentCount is uint arithmetic, so a currentCount
       // above 42,949,672 overflows it.
       uint percent =
-          (uint)(maxCount > 0 ? (100 * currentCount / maxCount) : 0);
+          maxCount > 0 ? (100 * currentCount / maxCount) : 0;
 
       PCSWProgressInformationService.IProgressInformationServer progressInformationServer = GetProgressInformationServer();
 

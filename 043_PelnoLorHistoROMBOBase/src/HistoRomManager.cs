@@ -769,7 +769,7 @@ namespace PelnoLor.HistoROM.BO.Base
                 accessInfrastructure.RemoveRequestFromQueue("Sequence_UpdateBoHistoROMView" + requestIdentifier);
                 // The cast reaches RequestQueueEntry through the RequestParameters view of the
                 // same object.
-                func_client.FunctionFinishedNotification(context.ExecutionResult.Result.ResponseCode, fih, new TransparentFunctionResult(true, ((RequestParameters)parameter).RequestQueueEntry));
+                func_client.FunctionFinishedNotification(context.ExecutionResult.Result.ResponseCode, fih, new TransparentFunctionResult(true, parameter.RequestQueueEntry));
                 tmp = !context.ExecutionResult.IsSuccessful();
                 if (tmp)
                 {
@@ -944,7 +944,7 @@ namespace PelnoLor.HistoROM.BO.Base
                 requestIdentifier = context.RequestIdentifier;
                 accessInfrastructure.RemoveRequestFromQueue("Sequence_SetCursorData" + requestIdentifier);
                 // RequestQueueEntry is read through the RequestParameters view of the parameter.
-                func_client.FunctionFinishedNotification(context.ExecutionResult.Result.ResponseCode, fih, new TransparentFunctionResult(true, ((RequestParameters)parameter).RequestQueueEntry));
+                func_client.FunctionFinishedNotification(context.ExecutionResult.Result.ResponseCode, fih, new TransparentFunctionResult(true, parameter.RequestQueueEntry));
                 tmp = !context.ExecutionResult.IsSuccessful();
                 if (tmp)
                 {
@@ -1119,7 +1119,7 @@ namespace PelnoLor.HistoROM.BO.Base
                 accessInfrastructure.RemoveRequestFromQueue("Sequence_ExportToExcel" + requestIdentifier);
                 // The outcome the client sees is the context's response code, not a value returned
                 // by the export call.
-                func_client.FunctionFinishedNotification(context.ExecutionResult.Result.ResponseCode, fih, new TransparentFunctionResult(true, ((RequestParameters)parameter).RequestQueueEntry));
+                func_client.FunctionFinishedNotification(context.ExecutionResult.Result.ResponseCode, fih, new TransparentFunctionResult(true, parameter.RequestQueueEntry));
                 tmp = !context.ExecutionResult.IsSuccessful();
                 if (tmp)
                 {
@@ -1476,7 +1476,7 @@ namespace PelnoLor.HistoROM.BO.Base
                 accessInfrastructure.RemoveRequestFromQueue("Sequence_LoadFromFile" + requestIdentifier);
                 // The first argument of TransparentFunctionResult is tmpBool here, where the other
                 // sequences pass true.
-                func_client.FunctionFinishedNotification(context.ExecutionResult.Result.ResponseCode, fih, new TransparentFunctionResult(tmpBool, tmpBool ? ((RequestParameters)parameter).RequestQueueEntry : null));
+                func_client.FunctionFinishedNotification(context.ExecutionResult.Result.ResponseCode, fih, new TransparentFunctionResult(tmpBool, tmpBool ? parameter.RequestQueueEntry : null));
                 tmp = !context.ExecutionResult.IsSuccessful();
                 if (tmp)
                 {
@@ -1650,7 +1650,7 @@ namespace PelnoLor.HistoROM.BO.Base
                 requestIdentifier = context.RequestIdentifier;
                 accessInfrastructure.RemoveRequestFromQueue("Sequence_SaveToFile" + requestIdentifier);
                 // RequestQueueEntry is read through the RequestParameters view of the parameter.
-                func_client.FunctionFinishedNotification(context.ExecutionResult.Result.ResponseCode, fih, new TransparentFunctionResult(true, ((RequestParameters)parameter).RequestQueueEntry));
+                func_client.FunctionFinishedNotification(context.ExecutionResult.Result.ResponseCode, fih, new TransparentFunctionResult(true, parameter.RequestQueueEntry));
                 tmp = !context.ExecutionResult.IsSuccessful();
                 if (tmp)
                 {
@@ -1821,7 +1821,7 @@ namespace PelnoLor.HistoROM.BO.Base
             {
                 requestIdentifier = context.RequestIdentifier;
                 accessInfrastructure.RemoveRequestFromQueue("Sequence_SaveAsToFile" + requestIdentifier);
-                func_client.FunctionFinishedNotification(context.ExecutionResult.Result.ResponseCode, fih, new TransparentFunctionResult(true, ((RequestParameters)parameter).RequestQueueEntry));
+                func_client.FunctionFinishedNotification(context.ExecutionResult.Result.ResponseCode, fih, new TransparentFunctionResult(true, parameter.RequestQueueEntry));
                 tmp = !context.ExecutionResult.IsSuccessful();
                 if (tmp)
                 {
@@ -1996,7 +1996,7 @@ namespace PelnoLor.HistoROM.BO.Base
                 accessInfrastructure.RemoveRequestFromQueue("Sequence_ResetView" + requestIdentifier);
                 // The client sees the context's response code together with the parameter's
                 // RequestQueueEntry.
-                func_client.FunctionFinishedNotification(context.ExecutionResult.Result.ResponseCode, fih, new TransparentFunctionResult(true, ((RequestParameters)parameter).RequestQueueEntry));
+                func_client.FunctionFinishedNotification(context.ExecutionResult.Result.ResponseCode, fih, new TransparentFunctionResult(true, parameter.RequestQueueEntry));
                 tmp = !context.ExecutionResult.IsSuccessful();
                 if (tmp)
                 {
@@ -2171,7 +2171,7 @@ namespace PelnoLor.HistoROM.BO.Base
                 accessInfrastructure.RemoveRequestFromQueue("Sequence_EnableGUI" + requestIdentifier);
                 // The queue entry for "Sequence_EnableGUI" is already removed when the client
                 // receives this notification.
-                func_client.FunctionFinishedNotification(context.ExecutionResult.Result.ResponseCode, fih, new TransparentFunctionResult(true, ((RequestParameters)parameter).RequestQueueEntry));
+                func_client.FunctionFinishedNotification(context.ExecutionResult.Result.ResponseCode, fih, new TransparentFunctionResult(true, parameter.RequestQueueEntry));
                 tmp = !context.ExecutionResult.IsSuccessful();
                 if (tmp)
                 {

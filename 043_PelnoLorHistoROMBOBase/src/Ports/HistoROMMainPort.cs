@@ -289,7 +289,7 @@ namespace PelnoLor.HistoROM.BO.Base.Ports
       // disposed consumer.
       if (this.businessLogic != null)
         {
-          ((IDisposable)this.businessLogic).Dispose();
+          businessLogic.Dispose();
           this.businessLogic = null;
         }
         if (this.BinaryTransactionConsumer != null)
@@ -363,7 +363,7 @@ namespace PelnoLor.HistoROM.BO.Base.Ports
                 // keep the local sequence state until the sequence is resumed
                 context.PushObject(submachineContext1);
                 context.PushObject(histoRomDatamanager);
-                ((Object[])context.SequenceParameters)[0] = requestId;
+                context.SequenceParameters[0] = requestId;
                 return;
             }
             context.BreakAfterYield = true;

@@ -766,7 +766,7 @@ namespace PelnoLor.HistoROM.BO.Base.Printing.Statistic
         // Constructor for Table Statistic
 
         public PrintTableStatistic(BoHistoROMDataContainer allHistoROMData)
-            : base ((IBasicDataObjectContainer)null)
+            : base (null)
         {
             splitLine = false;
             verticalGap = false;

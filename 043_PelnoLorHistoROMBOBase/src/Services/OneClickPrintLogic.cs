@@ -69,7 +69,7 @@ namespace PelnoLor.HistoROM.BO.Base.Services
                 printItems[0] = new PrintItemEventValueList(printManager);
                 // Each child gets its own configuration and no children of its own; the resulting
                 // catalog items become the children of the root.
-                ocpItems[0] = printItems[0].Initialize((OneClickPrintConfiguration)new PrintingConfigurationBase(), null);
+                ocpItems[0] = printItems[0].Initialize(new PrintingConfigurationBase(), null);
             }
             else
             {
@@ -78,11 +78,11 @@ namespace PelnoLor.HistoROM.BO.Base.Services
 
                 //for Graphic tab
                 printItems[0] = new PrintItemGraphic(printManager);
-                ocpItems[0] = printItems[0].Initialize((OneClickPrintConfiguration)new PrintingConfigurationBase(), null);
+                ocpItems[0] = printItems[0].Initialize(new PrintingConfigurationBase(), null);
 
                 //for EventList tab
                 printItems[1] = new PrintItemEventValueList(printManager);
-                ocpItems[1] = printItems[1].Initialize((OneClickPrintConfiguration)new PrintingConfigurationBase(), null);
+                ocpItems[1] = printItems[1].Initialize(new PrintingConfigurationBase(), null);
             }
 
             
@@ -90,7 +90,7 @@ namespace PelnoLor.HistoROM.BO.Base.Services
             this.rootPrintItem = new PrintItemRoot(printManager);
             // The root is initialized with the child catalog items, then its ChildItems are set to
             // the matching print items, so both arrays must stay in the same order.
-            this.rootPrintItem.Initialize((OneClickPrintConfiguration)new PrintingConfigurationBase(), ocpItems);
+            this.rootPrintItem.Initialize(new PrintingConfigurationBase(), ocpItems);
             //Add the PrintItems
             this.rootPrintItem.ChildItems = printItems;
 

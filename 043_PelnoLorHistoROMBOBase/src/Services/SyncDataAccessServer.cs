@@ -38,13 +38,13 @@ namespace PelnoLor.HistoROM.BO.Base.Services
     [Sequence] // Do not modify!
     public override void ReadDataObjectsRequest(int requestId, DataReference[] dataReferences)
     {
-      Sequence_ReadDataObjectsRequest((SequenceContext)null, requestId, dataReferences);
+      Sequence_ReadDataObjectsRequest(null, requestId, dataReferences);
     }
 
     [Sequence] // Do not modify!
     public override void WriteDataObjectsRequest(int requestId, WriteRequestData[] writeRequestDatas)
     {
-      Sequence_WriteDataObjectsRequest((SequenceContext)null, requestId, writeRequestDatas);
+      Sequence_WriteDataObjectsRequest(null, requestId, writeRequestDatas);
     }
 
     [Sequence] // Do not modify!

@@ -360,8 +360,8 @@ namespace PelnoLor.HistoROM.BO.Base.Services
                         /* Overwrite parameters to make sure updated parameter list is used.
                          * Those parameters should be the same as the initial parameters. */
                         context.SequenceParameters[0] = requestId;
-                        context.SequenceParameters[1] = (object)dataObjects;
-                        context.SequenceParameters[2] = (object)server;
+                        context.SequenceParameters[1] = dataObjects;
+                        context.SequenceParameters[2] = server;
 
                         return;
                     }

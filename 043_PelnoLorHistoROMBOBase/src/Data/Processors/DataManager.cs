@@ -534,7 +534,7 @@ namespace PelnoLor.HistoROM.BO.Base.Data.Processors
 
                 // The cast fixes the static type, so the null test uses ServiceParameterBase's ==
                 // rather than any overload on the derived type.
-                if (((ServiceParameterBase)boContainer.OriginalCurveData.EventListData) != null)
+                if (boContainer.OriginalCurveData.EventListData != null)
                 {
                     // The caller must set ListDMKnownEvents before data with an event list
                     // arrives, because the constructor leaves it null.
@@ -545,7 +545,7 @@ namespace PelnoLor.HistoROM.BO.Base.Data.Processors
                     {
                         deviceEventDataProcessor.ResourceManager = resourceManager;
                     }
-                    if (((ServiceParameterBase)deviceEventDataProcessor.ListDmKnownEvents) == null)
+                    if (deviceEventDataProcessor.ListDmKnownEvents == null)
                     {
                         deviceEventDataProcessor.ListDmKnownEvents = listDMKnownEvents;
                     }
@@ -1099,7 +1099,7 @@ namespace PelnoLor.HistoROM.BO.Base.Data.Processors
             // data, before the requested view window below is applied.
             DetectAxisRange();
 
-            if ((boContainer.OriginalCurveData != null) && ((ServiceParameterBase)boContainer.OriginalCurveData.EventListData != null))
+            if ((boContainer.OriginalCurveData != null) && (boContainer.OriginalCurveData.EventListData != null))
             {
                 if (boContainer.UpdateViewRangeMaxX)
                 {

@@ -116,7 +116,7 @@ namespace PelnoLor.HistoROM.BO.Base.Data.Types
 		///Kopie
 		///</param>
 		public HistoROMBODataContainer(HistoROMBODataContainer copy)
-			: base( (BoHistoROMDataContainer)copy )
+			: base(copy)
 		{
 			// These are plain reference assignments, so the copy and the source share the same
 			// curve data, default view, base-unit array and channel unit lists. Changing an
@@ -197,7 +197,7 @@ namespace PelnoLor.HistoROM.BO.Base.Data.Types
 			get { return this.Incidents as BoIncidentList; }
 			set 
 			{ 
-				this.Incidents = value as BoIncidentList; 
+				this.Incidents = value; 
 			}
 		}
 
@@ -221,7 +221,7 @@ namespace PelnoLor.HistoROM.BO.Base.Data.Types
 			}
 			// On read-back the table is stored as an IDictionary; a value that is not one becomes
 			// null through the 'as' cast.
-			set { this.ToolTips = value as IDictionary; }
+			set { this.ToolTips = value; }
 		}
 
 		/// <summary>
@@ -236,7 +236,7 @@ namespace PelnoLor.HistoROM.BO.Base.Data.Types
 			set 
 			{ 
 				if ( value != null )
-					this.AreasList = value as IAreaContainerList; 
+					this.AreasList = value; 
 				else
 					this.AreasList = null;
 			}
@@ -259,7 +259,7 @@ namespace PelnoLor.HistoROM.BO.Base.Data.Types
 				else
 					return null; 
 			}
-			set { base.LabelsAndCaptions = value as IDictionary; }
+			set { base.LabelsAndCaptions = value; }
 		}
 
 		///<summary>

@@ -34,7 +34,7 @@ namespace PelnoLor.HistoROM.BO.Base.Printing.EventValueList
             LocalizedString itemName = HistoROMBoResources.LabelsAndCaptionsGui.TabCaptions.TabTable;
 
             // The event-list item uses the table tab caption and has no tooltip.
-            OneClickPrintItem ocpItem = new OneClickPrintItem(itemName, (LocalizedString)null, config, children);
+            OneClickPrintItem ocpItem = new OneClickPrintItem(itemName, null, config, children);
 
             return ocpItem;
         }

@@ -34,7 +34,7 @@ namespace PelnoLor.HistoROM.BO.Base.Printing.Graphic
         {
             // The renderer is handed the core that the base constructor has already created
             // through CreateCore.
-            diagramRenderer = new HistoROMDiagramRenderer(Core as DiagramCore);
+            diagramRenderer = new HistoROMDiagramRenderer(Core);
 
             // DataContainer must be set before Update, because SetVisible requires a non-null
             // container.
@@ -44,7 +44,7 @@ namespace PelnoLor.HistoROM.BO.Base.Printing.Graphic
         public HistoROMDiagramPrinter(BaseRootViewModel viewModel)
             : base(viewModel)
         {
-            diagramRenderer = new HistoROMDiagramRenderer(Core as DiagramCore);
+            diagramRenderer = new HistoROMDiagramRenderer(Core);
 
             dataContainer = null;
         }
@@ -79,7 +79,7 @@ namespace PelnoLor.HistoROM.BO.Base.Printing.Graphic
         /// </summary>
         public void Update()
         {
-            diagramRenderer.UpdateControl(dataContainer as BoHistoROMDataContainer);
+            diagramRenderer.UpdateControl(dataContainer);
 
             SetPrinterSpecificProperties();
         }

@@ -36,7 +36,7 @@ namespace PelnoLor.HistoROM.BO.Base.Printing.Graphic
             LocalizedString itemName = HistoROMBoResources.LabelsAndCaptionsGui.TabCaptions.TabGraphic;
 
             // The graphic item uses the graphic tab caption and has no tooltip.
-            OneClickPrintItem ocpItem = new OneClickPrintItem(itemName, (LocalizedString)null, config, children);
+            OneClickPrintItem ocpItem = new OneClickPrintItem(itemName, null, config, children);
 
             return ocpItem;
         }

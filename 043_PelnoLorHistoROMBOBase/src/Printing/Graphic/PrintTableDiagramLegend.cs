@@ -30,7 +30,7 @@ namespace PelnoLor.HistoROM.BO.Base.Printing.Graphic
         /// Constructor 
         /// </summary>
         /// <param name="allHistoROMData">Validated HistoROM Data container object</param>
-        public PrintTableDiagramLegend(BoHistoROMDataContainer allHistoROMData) : base((IBasicDataObjectContainer)null)
+        public PrintTableDiagramLegend(BoHistoROMDataContainer allHistoROMData) : base(null)
         {
             // Cleared before the rows are built, so the legend rows print with no extra vertical
             // gap between them.

@@ -25,7 +25,7 @@ namespace PelnoLor.HistoROM.BO.Base.Printing.Statistic
         #region Constructors
 
         public PrintTableChannelStatistic(BoHistoROMDataContainer allHistoROMData)
-            : base((IBasicDataObjectContainer)null)
+            : base(null)
         {
             // Rows of this table are printed without a vertical gap between them.
             verticalGap = false;
