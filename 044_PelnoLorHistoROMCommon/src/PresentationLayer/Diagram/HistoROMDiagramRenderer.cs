@@ -488,16 +488,16 @@ namespace PelnoLor.HistoROM.Common.PresentationLayer.Diagram
             switch(curveLayerViewModel.ScaleV)
             {
                 case "Y1":
-                    scaleUnit.Add(((ViewModelBase)curveLayerViewModel).ScaleManager.LookupScale("Y1"), histoROMCurveData[0].CurveUnit);
+                    scaleUnit.Add(curveLayerViewModel.ScaleManager.LookupScale("Y1"), histoROMCurveData[0].CurveUnit);
                     break;
                 case "Y2":
-                    scaleUnit.Add(((ViewModelBase)curveLayerViewModel).ScaleManager.LookupScale("Y2"), histoROMCurveData[1].CurveUnit);
+                    scaleUnit.Add(curveLayerViewModel.ScaleManager.LookupScale("Y2"), histoROMCurveData[1].CurveUnit);
                     break;
                 case "Y3":
-                    scaleUnit.Add(((ViewModelBase)curveLayerViewModel).ScaleManager.LookupScale("Y3"), histoROMCurveData[2].CurveUnit);
+                    scaleUnit.Add(curveLayerViewModel.ScaleManager.LookupScale("Y3"), histoROMCurveData[2].CurveUnit);
                     break;
                 case "Y4":
-                    scaleUnit.Add(((ViewModelBase)curveLayerViewModel).ScaleManager.LookupScale("Y4"), histoROMCurveData[3].CurveUnit);
+                    scaleUnit.Add(curveLayerViewModel.ScaleManager.LookupScale("Y4"), histoROMCurveData[3].CurveUnit);
                     break;
             }
 

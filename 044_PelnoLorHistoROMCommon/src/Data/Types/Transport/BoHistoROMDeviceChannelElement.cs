@@ -10,7 +10,7 @@ namespace PelnoLor.HistoROM.Common.Data.Types.Transport
 		[System.Xml.Serialization.XmlIgnoreAttribute()]
 		private	Hashtable	attributes	= new Hashtable();
 		[System.Xml.Serialization.XmlIgnoreAttribute()]
-		private	object		commState	= (int) 0;
+		private	object		commState	= 0;
 		[System.Xml.Serialization.XmlIgnoreAttribute()]
 		private	object		selectedKey	= null;
 		[System.Xml.Serialization.XmlIgnoreAttribute()]

@@ -1010,8 +1010,8 @@ namespace PelnoLor.HistoROM.Common.Data.Types.Transport
             // Both lists must be non-null in the source and implement ICloneable. A clone that is
             // not a BoIncidentList is stored as null. The default constructor always creates both
             // lists.
-            this.incidentList = ((ICloneable)copy.incidentList).Clone() as BoIncidentList;
-            this.areasList = ((ICloneable)copy.areasList).Clone() as IAreaContainerList;
+            this.incidentList = copy.incidentList.Clone() as BoIncidentList;
+            this.areasList = copy.areasList.Clone() as IAreaContainerList;
             // IsDirty is taken from the source after cloning, so the copy reports the same pending
             // state whatever Clone leaves it as.
             this.areasList.IsDirty = copy.areasList.IsDirty;
@@ -1069,7 +1069,7 @@ namespace PelnoLor.HistoROM.Common.Data.Types.Transport
 
         public Double ToDouble(IFormatProvider provider)
         {
-            return (double)2;
+            return 2;
         }
 
         public Int16 ToInt16(IFormatProvider provider)
@@ -1224,12 +1224,12 @@ namespace PelnoLor.HistoROM.Common.Data.Types.Transport
         {
             if (incidentList != null)
             {
-                ((IDisposable)incidentList).Dispose();
+                incidentList.Dispose();
             }
 
             if (areasList != null)
             {
-                ((IDisposable)areasList).Dispose();
+                areasList.Dispose();
             }
 
             if (histoRomStatistic != null)

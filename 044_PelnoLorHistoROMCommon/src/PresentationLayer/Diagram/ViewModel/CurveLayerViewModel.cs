@@ -25,7 +25,7 @@ namespace PelnoLor.HistoROM.Common.PresentationLayer.Diagram.ViewModel
 		protected string _scaleV;
 
 		public event CurveLayerDataChangedHandler DataChanged;
-		public CurveLayerViewModel(ContentViewModel parent, CurveModel model, string layerId, string hScale, string vScale, Color lineColor, DashStyle lineStyle) : base(layerId, (BaseContentViewModel)parent)
+		public CurveLayerViewModel(ContentViewModel parent, CurveModel model, string layerId, string hScale, string vScale, Color lineColor, DashStyle lineStyle) : base(layerId, parent)
 		{
 			((CurveModel)this.Model).DataChanged += new CurveModelDataChangedHandler(OnDataChanged);
 			_data = model;

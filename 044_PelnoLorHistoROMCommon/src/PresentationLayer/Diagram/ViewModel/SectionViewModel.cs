@@ -28,7 +28,7 @@ namespace PelnoLor.HistoROM.Common.PresentationLayer.Diagram.ViewModel
 
       // Stripe ids must match those tested in GetTickText; only "X" gets time labels.
       BaseScaleGroupViewModel scaleGroup = base.BottomScaleGroup = new BaseScaleGroupViewModel(this);
-      HistoROMScaleStripeViewModel scaleStripe = new HistoROMScaleStripeViewModel("X", scaleManager.LookupScale("X") as BaseScale, scaleGroup);
+      HistoROMScaleStripeViewModel scaleStripe = new HistoROMScaleStripeViewModel("X", scaleManager.LookupScale("X"), scaleGroup);
 
       // Inserting at Stripes.Count appends, keeping stripes in creation order.
       scaleGroup.AddStripe(scaleGroup.Stripes.Count, scaleStripe);
@@ -36,19 +36,19 @@ namespace PelnoLor.HistoROM.Common.PresentationLayer.Diagram.ViewModel
       // The left group holds Y1 and Y2 and the right holds Y3 to Y5; the first stripe on each side
       // has centre-bottom tick text.
       scaleGroup = base.LeftScaleGroup = new BaseScaleGroupViewModel(this);
-      scaleStripe = new HistoROMScaleStripeViewModel("Y1", scaleManager.LookupScale("Y1") as BaseScale, scaleGroup);
+      scaleStripe = new HistoROMScaleStripeViewModel("Y1", scaleManager.LookupScale("Y1"), scaleGroup);
       scaleStripe.TickTextAlignment = PelnoLor.BaseLib.GBO.DiagramBase.TickTextAlignment.Centered;
       scaleGroup.AddStripe(scaleGroup.Stripes.Count, scaleStripe);
-      scaleStripe = new HistoROMScaleStripeViewModel("Y2", scaleManager.LookupScale("Y2") as BaseScale, scaleGroup);
+      scaleStripe = new HistoROMScaleStripeViewModel("Y2", scaleManager.LookupScale("Y2"), scaleGroup);
       scaleGroup.AddStripe(scaleGroup.Stripes.Count, scaleStripe);
 
       scaleGroup = base.RightScaleGroup = new BaseScaleGroupViewModel(this);
-      scaleStripe = new HistoROMScaleStripeViewModel("Y3", scaleManager.LookupScale("Y3") as BaseScale, scaleGroup);
+      scaleStripe = new HistoROMScaleStripeViewModel("Y3", scaleManager.LookupScale("Y3"), scaleGroup);
       scaleStripe.TickTextAlignment = PelnoLor.BaseLib.GBO.DiagramBase.TickTextAlignment.Centered;
       scaleGroup.AddStripe(scaleGroup.Stripes.Count, scaleStripe);
-      scaleStripe = new HistoROMScaleStripeViewModel("Y4", scaleManager.LookupScale("Y4") as BaseScale, scaleGroup);
+      scaleStripe = new HistoROMScaleStripeViewModel("Y4", scaleManager.LookupScale("Y4"), scaleGroup);
       scaleGroup.AddStripe(scaleGroup.Stripes.Count, scaleStripe);
-      scaleStripe = new HistoROMScaleStripeViewModel("Y5", scaleManager.LookupScale("Y5") as BaseScale, scaleGroup);
+      scaleStripe = new HistoROMScaleStripeViewModel("Y5", scaleManager.LookupScale("Y5"), scaleGroup);
       // Y5 is still looked up and added, only not drawn.
       scaleStripe.IsVisible = false;
       scaleGroup.AddStripe(scaleGroup.Stripes.Count, scaleStripe);
