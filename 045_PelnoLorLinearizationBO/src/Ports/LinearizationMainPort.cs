@@ -134,7 +134,7 @@ namespace PelnoLor.Linearization.BO.Ports
             DbC.RequireMemberNotNull(this, runningServiceObjects != null, "There should already be hashtable with running serviceObjects!");
             DbC.RequireMemberNotNull(this, activateRunningOrder != null, "There should already be a ArrayList with running serviceObjects!");
             DbC.Require(this, serviceObject.Data != null, "Data should not be null!");
-            DbC.Require(this, ((object[])serviceObject.Data).Length != 0, "There should be something inside Data!");
+            DbC.Require(this, serviceObject.Data.Length != 0, "There should be something inside Data!");
             DbC.Require(this, serviceObject is BrinoLinServiceObject, "There should be an BrinoLinServiceObject");
 
             // Only responses to requests this port sent and still tracks are processed.
@@ -148,9 +148,9 @@ namespace PelnoLor.Linearization.BO.Ports
                     {
                         // The entry leaves the tracking table before validation, so a failed check
                         // does not leave it counted as running.
-                        runningServiceObjects.Remove(((BrinoLinServiceObject)activateServiceObject).FunctionIdentifier);
+                        runningServiceObjects.Remove(activateServiceObject.FunctionIdentifier);
                         ValidateActivateServiceObjectUponReturn(activateServiceObject);
-                        idFactory.CloseIdentifier(((ServiceObject)activateServiceObject).requestId);
+                        idFactory.CloseIdentifier(activateServiceObject.requestId);
 
 
                         // Drops the request that just answered; activations run one at a time, so
@@ -159,7 +159,7 @@ namespace PelnoLor.Linearization.BO.Ports
                         // May append the tank and subscription requests to the queue before the
                         // emptiness check below sees them.
                         CheckLinearizationConfigResult(activateServiceObject);
-                        ((ServiceObject)activateServiceObject).Dispose();
+                        activateServiceObject.Dispose();
 
                         // The table is empty only when no activate request is left, so the
                         // activating request is answered exactly once.
@@ -191,7 +191,7 @@ namespace PelnoLor.Linearization.BO.Ports
                         runningServiceObjects.Remove(((BrinoLinServiceObject)serviceObject).FunctionIdentifier);
                         var deactivateServiceObject = (DeactivateServiceObject)serviceObject;
                         ValidateDeactivateServiceObjectUponReturn(deactivateServiceObject);
-                        idFactory.CloseIdentifier(((ServiceObject)deactivateServiceObject).requestId);
+                        idFactory.CloseIdentifier(deactivateServiceObject.requestId);
 
                         LookForPersistentData(deactivateServiceObject);
 
@@ -249,7 +249,7 @@ namespace PelnoLor.Linearization.BO.Ports
 
             this.pelnoLorEnvironment = new PelnoLorEnvironment(this.ApplicationId, this.ApplicationInstanceId);
             // The environment is set up before the base initialization, which may rely on it.
-            this.pelnoLorEnvironment.Initialize((ITimerServer)this.ApplicationServer, this.ResourceManager, this.ModuleName, linearizationAreasManager);
+            this.pelnoLorEnvironment.Initialize(ApplicationServer, this.ResourceManager, this.ModuleName, linearizationAreasManager);
    
             // Completion is reported only after the base class has initialized the required
             // services.
@@ -342,10 +342,10 @@ namespace PelnoLor.Linearization.BO.Ports
 
                 // All four requests are tracked before any is sent, so an early response cannot
                 // empty the table too soon.
-                runningServiceObjects.Add(((object[])connectionStateFunctionality.Data)[0], null);
-                runningServiceObjects.Add(((object[])createLinearizationDescriptionFunctionality.Data)[0], null);
-                runningServiceObjects.Add(((object[])createFrameLanguageFunctionality.Data)[0], null);
-                runningServiceObjects.Add(((object[])createLabelsFunctionality.Data)[0], null);
+                runningServiceObjects.Add(connectionStateFunctionality.Data[0], null);
+                runningServiceObjects.Add(createLinearizationDescriptionFunctionality.Data[0], null);
+                runningServiceObjects.Add(createFrameLanguageFunctionality.Data[0], null);
+                runningServiceObjects.Add(createLabelsFunctionality.Data[0], null);
 
                 // Management of subscription
                 activateRunningOrder.Enqueue(createLinearizationDescriptionFunctionality);
@@ -400,7 +400,7 @@ namespace PelnoLor.Linearization.BO.Ports
             CheckNewDectivationServiceObject(result);
             // Adding a key that is already tracked throws, so a manager must not be deactivated
             // twice while a request is open.
-            runningServiceObjects.Add(((object[])(result.Data))[0], null);
+            runningServiceObjects.Add(result.Data[0], null);
             return result;
         }
 
@@ -419,7 +419,7 @@ namespace PelnoLor.Linearization.BO.Ports
 
             DbC.Require(this, serviceObject.Data != null, "Data should not be null!");
             // The first data entry is the tracking key, so the data must not be empty.
-            DbC.Require(this, ((object[])serviceObject.Data).Length != 0, "There should be something inside Data!");
+            DbC.Require(this, serviceObject.Data.Length != 0, "There should be something inside Data!");
         }
 
         protected void ExecuteNextActivateServiceObject()
@@ -439,11 +439,11 @@ namespace PelnoLor.Linearization.BO.Ports
             // Test to see if whole persistent object is present
             DbC.Require(this, deactivated.Data != null, "There should be data within this DeactivateServiceObject!");
             // A deactivate response must carry more than just its identifier.
-            DbC.Require(this, ((object[])deactivated.Data).Length > 1, "Insufficient number of data objects within this DeactivateServiceObject!");
+            DbC.Require(this, deactivated.Data.Length > 1, "Insufficient number of data objects within this DeactivateServiceObject!");
 
             // Test to see if the persistent object identifies come from the Functionality Manager
             var identifier1 = deactivated.FunctionIdentifier;
-            DbC.Require(this, (ServiceParameterBase)identifier1 != null, "First data object should be a FunctionIdentifier!");
+            DbC.Require(this, identifier1 != null, "First data object should be a FunctionIdentifier!");
         }
 
         private void ValidateActivateServiceObjectUponReturn(ActivateServiceObject serviceObject)
@@ -483,11 +483,11 @@ namespace PelnoLor.Linearization.BO.Ports
                 // Only a result with exactly 4 entries is read; entry 2 asks for tank descriptions
                 // and entry 3 sets hasSubscriptions. With another length, both are skipped, but
                 // the subscription requests are still queued.
-                if (((object[])brinoLinServiceObject.Data).Length == 4) // result has to contain 4 parameter
+                if (brinoLinServiceObject.Data.Length == 4) // result has to contain 4 parameter
                 {
                     BoRefRequestParameters parameter;
 
-                    parameter = (BoRefRequestParameters)((object[])brinoLinServiceObject.Data)[2];
+                    parameter = (BoRefRequestParameters)brinoLinServiceObject.Data[2];
                     if ((bool)parameter.BoxedValue)
                     {
                         // Tank descriptions are parsed only when the description parser asked for
@@ -506,11 +506,11 @@ namespace PelnoLor.Linearization.BO.Ports
                                 PortInstanceName);
 
                         CheckNewActivationServiceObject(tankFunctionalityManager);
-                        runningServiceObjects.Add(((object[])tankFunctionalityManager.Data)[0], null);
+                        runningServiceObjects.Add(tankFunctionalityManager.Data[0], null);
                         activateRunningOrder.Enqueue(tankFunctionalityManager);
                     }
 
-                    parameter = (BoRefRequestParameters)((object[])brinoLinServiceObject.Data)[3];
+                    parameter = (BoRefRequestParameters)brinoLinServiceObject.Data[3];
                     hasSubscriptions = (bool) parameter.BoxedValue;
                 }
 
@@ -547,8 +547,8 @@ namespace PelnoLor.Linearization.BO.Ports
 
             // The new requests are tracked at once, so FromFM sees a non-empty table and continues
             // with the queue instead of finishing activation.
-            runningServiceObjects.Add(((object[])startUpFunctionality.Data)[0], null);
-            runningServiceObjects.Add(((object[])subscribeTableValueLimits.Data)[0], null);
+            runningServiceObjects.Add(startUpFunctionality.Data[0], null);
+            runningServiceObjects.Add(subscribeTableValueLimits.Data[0], null);
             activateRunningOrder.Enqueue(startUpFunctionality);
             activateRunningOrder.Enqueue(subscribeTableValueLimits);
         }
