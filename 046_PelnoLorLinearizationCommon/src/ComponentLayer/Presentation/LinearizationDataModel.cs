@@ -51,7 +51,7 @@ namespace PelnoLor.Linearization.Common.ComponentLayer.Presentation {
                         break;
                     case ClientRefId.LIN_ON_GET_SCALING_OF_DIAGRAM:
                         if (container?.CurrentTableContainer.DiagramDataContainer != null) {
-                            ILinearizationDiagramData linearizationDiagramData = ((BaseData)container.CurrentTableContainer.DiagramDataContainer).BoxedValue as
+                            ILinearizationDiagramData linearizationDiagramData = container.CurrentTableContainer.DiagramDataContainer.BoxedValue as
                                 ILinearizationDiagramData;
                             if (linearizationDiagramData != null) {
                                 SendNotification(this, new BrinoLinResultEventArgs(ClientRefId.LIN_ON_GET_SCALING_OF_DIAGRAM,

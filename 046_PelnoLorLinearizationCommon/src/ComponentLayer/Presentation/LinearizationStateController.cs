@@ -475,7 +475,7 @@ namespace PelnoLor.Linearization.Common.ComponentLayer.Presentation {
 							if (args.HasArguments()) {
 								// Only the first argument is read, and it has to be an
 								// IDataReference.
-								var result = ((object[]) args.Arguments)[0] as IDataReference; //Argument is a IDataReference
+								var result = args.Arguments[0] as IDataReference; //Argument is a IDataReference
 								if (result != null) {
 									UpdateControls(result);
 									if (result.ReferenceId == "UpdateConnectionState") {
@@ -492,7 +492,7 @@ namespace PelnoLor.Linearization.Common.ComponentLayer.Presentation {
 						case 32: {
 								//got read all settings
 								if (args.HasArguments()) {
-									var resultReadAndLoad = ((object[])args.Arguments)[0] as IDataReference;
+									var resultReadAndLoad = args.Arguments[0] as IDataReference;
 									if (resultReadAndLoad is DictionaryData)
 									{
 										IDictionary deviceDataElements = new Hashtable();
@@ -511,7 +511,7 @@ namespace PelnoLor.Linearization.Common.ComponentLayer.Presentation {
 
 						case 135:
 							if (args.HasArguments()) {
-								var result = ((object[]) args.Arguments)[0] as IDataReference;
+								var result = args.Arguments[0] as IDataReference;
 								SendNotification(this,
 									new PCSWEventArgsNotification(null,
 										new PCSWValueBoolean(BaseDataReferences.BuildReferencePath(result.ReferenceId, "DeviceLocked"),
@@ -529,7 +529,7 @@ namespace PelnoLor.Linearization.Common.ComponentLayer.Presentation {
 						case 31: {
 								//result of function manager
 								if (args.HasArguments()) {
-									var result = (((object[]) args.Arguments)[0] as DictionaryEntry?) ?? new DictionaryEntry();
+									var result = (args.Arguments[0] as DictionaryEntry?) ?? new DictionaryEntry();
 									SendNotification(this,
 										new PCSWEventArgsNotification(null,
 											new PCSWValueBoolean(BaseDataReferences.BuildReferencePath(result.Key.ToString(), "DeviceLocked"), Convert.ToBoolean(result.Value))));
@@ -537,7 +537,7 @@ namespace PelnoLor.Linearization.Common.ComponentLayer.Presentation {
 								break;
 							}
 						case 130: {
-								base.SendNotification(this, new PCSWEventArgsNotification(BrinoLinException.Success, new PCSWValueGeneric(BaseDataReferences.BuildReferencePath("DiagramControl", "UndoZoom"), string.Empty, (object[])args.Arguments)));
+								base.SendNotification(this, new PCSWEventArgsNotification(BrinoLinException.Success, new PCSWValueGeneric(BaseDataReferences.BuildReferencePath("DiagramControl", "UndoZoom"), string.Empty, args.Arguments)));
 								break;
 							}
 						case 131: {
@@ -559,7 +559,7 @@ namespace PelnoLor.Linearization.Common.ComponentLayer.Presentation {
 								if (args.HasArguments() && TankManager != null) {
 									// Each tank is applied in turn, so the last one in the array
 									// stays current.
-									foreach (BoTank tt in (object[])args.Arguments) {
+									foreach (BoTank tt in args.Arguments) {
 										TankManager.LinTankDataContainer.CurrentTank = tt;
 										TankManager.ChangeTankForm(tt.TankFormId);
 										TankManager.ValidateParameterCommands(true);
@@ -572,7 +572,7 @@ namespace PelnoLor.Linearization.Common.ComponentLayer.Presentation {
 								if (args.HasArguments()) {
 									// The text is taken from the second argument, so at least two
 									// arguments are required.
-									object kbfArg = ((object[])args.Arguments)[1];
+									object kbfArg = args.Arguments[1];
 									SendNotification(this, new PCSWEventArgsNotification(BrinoLinException.Success, new PCSWValueString(BaseDataReferences.BuildReferencePath("Tank_MessageViewModelRef", "Text"), string.Empty, kbfArg.ToString())));
 									SendNotification(this, new PCSWEventArgsNotification(BrinoLinException.Success, new PCSWValueColor(BaseDataReferences.BuildReferencePath("Tank_MessageViewModelRef", "BackgroundColor"), Para.ColorRotorange)));
 								}
@@ -583,7 +583,7 @@ namespace PelnoLor.Linearization.Common.ComponentLayer.Presentation {
 									if (args.HasArguments()) {
 										// Incidents come in the second argument, and only result
 										// event arguments are handled.
-										var result = ((object[]) args.Arguments)[1] as IBoIncidentList;
+										var result = args.Arguments[1] as IBoIncidentList;
 										if (result != null) {
 											UpdateIncidentsMessages(result);
 
@@ -787,8 +787,8 @@ namespace PelnoLor.Linearization.Common.ComponentLayer.Presentation {
 		/// <summary>Data on listreferences (Datum: Dictionary)</summary>
 		protected override void OnGetSetRepository(IBrinoLinEventArgs args) {
 			// Two radio groups get fixed captions, with the first button selected in each.
-			if (args?.Arguments != null && ((object[]) args.Arguments)[0] is LabelAndCaptionContainer) {
-				var ls = ((object[]) args.Arguments)[0] as LabelAndCaptionContainer;
+			if (args?.Arguments != null && args.Arguments[0] is LabelAndCaptionContainer) {
+				var ls = args.Arguments[0] as LabelAndCaptionContainer;
 				IRadioGroupRepository[] radioButtons = new IRadioGroupRepository[2];
 				// ReSharper disable once PossibleNullReferenceException
 				radioButtons[0] = new RadioGroupRepository(0, ls.GetString("GroupBoxLevelsButtonOneLabel"),
@@ -1082,7 +1082,7 @@ namespace PelnoLor.Linearization.Common.ComponentLayer.Presentation {
 		/// <param name="modelReferenceId">Referenceid</param>
 		/// <param name="fields">The ArrayList of fields with their names</param>
 		protected override void OnSetLanguageForListReference(string modelReferenceId, FieldInfo[] fields) {
-			var listRef = new Hashtable {{modelReferenceId, new ArrayList()}} as Hashtable;
+			var listRef = new Hashtable {{modelReferenceId, new ArrayList()}};
 			if (listRef != null) {
 				((ArrayList) listRef[modelReferenceId])?.Add(new Hashtable());
 			}
@@ -1103,7 +1103,7 @@ namespace PelnoLor.Linearization.Common.ComponentLayer.Presentation {
 							// fresh table is appended and the label goes into it, so the labels of
 							// one index share one table.
 							if (standIndex <= Convert.ToInt32(splitName[2])) { //need new hashtable
-								((ArrayList) standLabels).Add(new Hashtable());
+								standLabels.Add(new Hashtable());
 								standIndex = standLabels.Count;
 							}
 							string label = accessorToBrinoLinInfrastructure.ResManager.GetString(value2);
@@ -1408,7 +1408,7 @@ namespace PelnoLor.Linearization.Common.ComponentLayer.Presentation {
 			string viewModelRef;
 
 			// ReSharper disable once SuspiciousTypeConversion.Global
-			switch (param as TankParameter) {
+			switch (param) {
 				case TankSimpleParameter simpleParam:
 					// Commands are reused when they already exist. A new simple command is
 					// initialized and updated before registration, and its enable state is pushed
@@ -1501,7 +1501,7 @@ namespace PelnoLor.Linearization.Common.ComponentLayer.Presentation {
 		protected override void SetAreaProperties(IBrinoLinEventArgs args) {
 			if (args is BrinoLinResultEventArgs) {
 				if (args.HasArguments()) {
-					var inputData = ((object[]) args.Arguments)[0];
+					var inputData = args.Arguments[0];
 					switch (inputData) {
 						case IAreaContainer data: {
 								// An entry with an empty string key means no toolbar update is
@@ -1550,7 +1550,7 @@ namespace PelnoLor.Linearization.Common.ComponentLayer.Presentation {
 		protected override void UpdateToolbarRepository(IBrinoLinEventArgs args) {
 			if (args is BrinoLinResultEventArgs) {
 				if (args.HasArguments()) {
-					foreach (object data in (object[]) args.Arguments) {
+					foreach (object data in args.Arguments) {
 						var typedData = data as DictionaryData;
 						if (typedData != null) {
 							var typedDataAsDictionary = typedData.BoxedValue as IDictionary;
@@ -1587,7 +1587,7 @@ namespace PelnoLor.Linearization.Common.ComponentLayer.Presentation {
 			DictionaryEntry entry = default(DictionaryEntry);
 			if (args is BrinoLinResultEventArgs) {
 				if (args.HasArguments()) {
-					foreach (object data in (object[]) args.Arguments) {
+					foreach (object data in args.Arguments) {
 						// The array length serves only as a tag: 1 for a DictionaryEntry argument
 						// and 0 for any other argument.
 						int[] v;

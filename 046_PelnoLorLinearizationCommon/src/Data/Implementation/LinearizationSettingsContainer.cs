@@ -49,7 +49,7 @@ namespace PelnoLor.Linearization.Common.Data.Implementation
             {
                 // The cloned dictionary is emptied and refilled below. Every entry that is itself
                 // DictionaryData then gets its own clone instead of being shared with the source.
-                this.DeviceElements = ((DictionaryData)linearizationSettingsContainer.DeviceElements).Clone() as DictionaryData;
+                this.DeviceElements = linearizationSettingsContainer.DeviceElements.Clone() as DictionaryData;
                 if (null != this.DeviceElements)
                 {
                     IDictionary oldDeviceElements = this.DeviceElements.BoxedValue as IDictionary;
@@ -86,7 +86,7 @@ namespace PelnoLor.Linearization.Common.Data.Implementation
             {
                 // If Clone returns something other than StringData, the cast yields null and the
                 // copy has no xpath.
-                this.genericUiXpath = ((BaseData)linearizationSettingsContainer.genericUiXpath).Clone() as StringData;
+                this.genericUiXpath = linearizationSettingsContainer.genericUiXpath.Clone() as StringData;
             }
         }
 
@@ -214,7 +214,7 @@ namespace PelnoLor.Linearization.Common.Data.Implementation
             {
                 IDataReference[] temp = new IDataReference[1];
 
-                temp[0] = ((BaseData)this.genericUiXpath).Compare(genericUiXpathValue);
+                temp[0] = genericUiXpath.Compare(genericUiXpathValue);
 
                 idataRef = ComparableHelper.SetResultArray(idataRef, temp);
             }
@@ -278,13 +278,13 @@ namespace PelnoLor.Linearization.Common.Data.Implementation
             {
                 if (null != this.genericUiXpath)
                 {
-                    ((BaseData)this.genericUiXpath).Dispose();
+                    genericUiXpath.Dispose();
                     this.genericUiXpath = null;
                 }
 
                 if (null != this.deviceElements)
                 {
-                    ((BaseData)this.deviceElements).Dispose();
+                    deviceElements.Dispose();
                     this.deviceElements = null;
                 }
             }

@@ -80,7 +80,7 @@ namespace PelnoLor.Linearization.Common.Data.Implementation
             {
                 // Compare returns null when values match, so the result becomes null only when
                 // both the minimum and the maximum match.
-                if (this.MinValue.Compare(linPointContainer.MinValue) is null && this.MaxValue.Compare((object)linPointContainer.MaxValue) is null)
+                if (this.MinValue.Compare(linPointContainer.MinValue) is null && this.MaxValue.Compare(linPointContainer.MaxValue) is null)
                 {
                     result = null;
                 }

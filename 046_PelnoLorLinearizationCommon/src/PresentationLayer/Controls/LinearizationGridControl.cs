@@ -160,7 +160,7 @@ namespace PelnoLor.Linearization.Common.PresentationLayer.Controls
         /// Gets or sets the table data source.
         /// </summary>
         /// <value>The table data source.</value>
-        [DefaultValue((string)null), DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden), Browsable(false)]
+        [DefaultValue(null), DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden), Browsable(false)]
         public override ITableGridRepository TableDataSource
         {
             get

@@ -163,7 +163,7 @@ namespace PelnoLor.Linearization.Common.TankEditor.PresentationLayer
 						= paramPropSet.Value as BoTankTable;
 
 					paramValue = (tableParamPropSet == null)
-						? (object)null
+						? null
 						: tableParamPropSet.GetItemValue(rowIndex, column.Index);
 				}
 			}

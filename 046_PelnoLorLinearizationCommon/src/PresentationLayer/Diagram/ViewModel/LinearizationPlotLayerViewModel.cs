@@ -58,7 +58,7 @@ namespace PelnoLor.Linearization.Common.PresentationLayer.Diagram.ViewModel
             string vScale,
             Color lineColor,
             DashStyle lineStyle)
-            : base(layerId, (BaseContentViewModel)parent)
+            : base(layerId, parent)
         {
             this._data = model;
 

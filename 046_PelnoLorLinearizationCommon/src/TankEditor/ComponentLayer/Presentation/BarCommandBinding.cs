@@ -62,7 +62,7 @@ namespace PelnoLor.Linearization.Common.TankEditor.ComponentLayer.Presentation {
                     // The event value is expected to carry the item id as an Int32; any other
                     // value type throws on the cast.
                     int itemId
-                        = ((PCSWValueInt32)((PCSWEventArgs)(PCSWEventArgsCommand)eventArgs).PCSWValue).ToInt32();
+                        = ((PCSWValueInt32)((PCSWEventArgsCommand)eventArgs).PCSWValue).ToInt32();
                     if (itemBindings.ContainsKey(itemId)) {
                         ((BarItemCommandBinding)itemBindings[itemId]).HandleClick();
                         return true;

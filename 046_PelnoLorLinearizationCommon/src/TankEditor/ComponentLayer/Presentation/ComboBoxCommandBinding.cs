@@ -80,7 +80,7 @@ namespace PelnoLor.Linearization.Common.TankEditor.ComponentLayer.Presentation {
                         = this.TankCommand as MultipleChoiceTankItemsCommand;
                     if (multipleChoiceCommand != null) {
                         IXRORO.Interface.Data.IPCSWValue value
-                            = ((PCSWEventArgs)((PCSWEventArgsCommand)eventArgs)).PCSWValue;
+                            = ((PCSWEventArgsCommand)eventArgs).PCSWValue;
                         // The value must be an Int32 index; setting SelectedIndex raises
                         // SelectedIndexChanged, which pushes the new index back before Execute
                         // runs.

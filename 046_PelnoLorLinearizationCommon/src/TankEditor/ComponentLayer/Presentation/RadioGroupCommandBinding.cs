@@ -32,7 +32,7 @@ namespace PelnoLor.Linearization.Common.TankEditor.ComponentLayer.Presentation {
                         = this.TankCommand as MultipleChoiceTankCommand;
                     if (multipleChoiceCommand != null) {
                         IXRORO.Interface.Data.IPCSWValue value
-                            = ((PCSWEventArgs)((PCSWEventArgsCommand)eventArgs)).PCSWValue;
+                            = ((PCSWEventArgsCommand)eventArgs).PCSWValue;
                         // The value must be an Int32 index; setting it raises
                         // SelectedIndexChanged, which pushes the index to the view before Execute.
                         if (multipleChoiceCommand.SelectedIndex != ((PCSWValueInt32)value).ToInt32()) {

@@ -139,9 +139,9 @@ namespace PelnoLor.Linearization.Common.TankEditor.PresentationLayer.Controls
             // 
             // editorPanel
             // 
-            this.editorPanel.Anchor = ((System.Windows.Forms.AnchorStyles)((((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Bottom) 
+            this.editorPanel.Anchor = (((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Bottom) 
             | System.Windows.Forms.AnchorStyles.Left) 
-            | System.Windows.Forms.AnchorStyles.Right)));
+            | System.Windows.Forms.AnchorStyles.Right);
             this.editorPanel.AutomationID = null;
             this.editorPanel.Location = new System.Drawing.Point(0, 40);
             this.editorPanel.Name = "editorPanel";

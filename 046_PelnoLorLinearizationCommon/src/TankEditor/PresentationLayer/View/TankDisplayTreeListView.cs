@@ -131,7 +131,7 @@ namespace PelnoLor.Linearization.Common.TankEditor.PresentationLayer.View
 			// Create Value.
 			//
 			PCSWValueGeneric value =
-				new PCSWValueGeneric(model.ReferenceId, "", (object)cellInfo);
+				new PCSWValueGeneric(model.ReferenceId, "", cellInfo);
             
 			// Create PCSWEventArgs.
 			//

@@ -122,12 +122,12 @@ namespace PelnoLor.Linearization.Common.TankEditor.PresentationLayer.ViewModel
             // once per pair and reads indices i*2 and i*2+1.
             for (int i = 0; i < LINKPROPERTIES.Length / 2; i++)
             {
-                if (!(table.Contains((object) LINKPROPERTIES[i*2])))
+                if (!(table.Contains(LINKPROPERTIES[i * 2])))
                 {
-                    table.Add((object) LINKPROPERTIES[i*2], new ObjectBindingManager(container));
+                    table.Add(LINKPROPERTIES[i * 2], new ObjectBindingManager(container));
                 }
 
-                ObjectBindingManager objectBindingManager = ((ObjectBindingManager) table[(object) LINKPROPERTIES[i*2]]);
+                ObjectBindingManager objectBindingManager = ((ObjectBindingManager) table[LINKPROPERTIES[i * 2]]);
                 IBinding binding = new IXRORO.PresentationLayer.Binding.Binding(base.GetType(),
                                                              control)
                                        {
