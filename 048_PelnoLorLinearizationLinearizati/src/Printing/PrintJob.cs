@@ -103,7 +103,7 @@ namespace PelnoLor.Linearization.LinearizationModuleCommonBO.Printing
 			if (this.CheckExistenceOfDiagramData())
 			{
 				linDiagramPrinter.UpdateDiagram(
-					((BaseData)container.CurrentTableContainer.DiagramDataContainer).BoxedValue as ILinearizationDiagramData
+					container.CurrentTableContainer.DiagramDataContainer.BoxedValue as ILinearizationDiagramData
 					);
 			}
 		}

@@ -83,7 +83,7 @@ namespace PelnoLor.Linearization.LinearizationModuleCommonBO.FunctionalityManage
 			DbC.Require(this, descriptionObject != null, "AdditionalTables should be read from the DataModel!");
 			DbC.RequireMemberNotNull(this, container, "MegaContainer should already be read from DataModel!");
 			BoRefRequestParameters requestParameters = null;
-			var parameters = ((ServiceObject)CurrentSo).Data as ServiceParameter[];
+			var parameters = CurrentSo.Data as ServiceParameter[];
 			if (parameters != null)
 			{
 				foreach (var serviceParameter in parameters)
@@ -217,7 +217,7 @@ namespace PelnoLor.Linearization.LinearizationModuleCommonBO.FunctionalityManage
 						ReadTableInformationResponse, container, requestIdList)
 			};
 
-			((IDataModelController)DataModelFacade).Read(facadeReadPar, false);
+			DataModelFacade.Read(facadeReadPar, false);
 		}
 	}
 }

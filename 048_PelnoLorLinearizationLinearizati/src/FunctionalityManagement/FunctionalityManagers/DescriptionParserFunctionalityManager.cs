@@ -131,8 +131,8 @@ namespace PelnoLor.Linearization.LinearizationModuleCommonBO.FunctionalityManage
       // its property name.
       activateSO.SetResult(new[]
                              {
-                               ((object[]) activateSO.Data)[0] as ServiceParameter
-                               , ((object[]) activateSO.Data)[1] as ServiceParameter
+                               activateSO.Data[0] as ServiceParameter
+                               ,  activateSO.Data[1] as ServiceParameter
                                , new BoRefRequestParameters("DescriptionParserFunctionalityManager", "HasTanks", 0, HasTanks)
                                , new BoRefRequestParameters("DescriptionParserFunctionalityManager", "_hasSettingspage", 0, HasSettingspage)
 
@@ -189,8 +189,8 @@ namespace PelnoLor.Linearization.LinearizationModuleCommonBO.FunctionalityManage
       DbC.Require(this, activateSO != null, "This is not a ActivateServiceObject!");
       // Data must be an object array with at least two entries. Index 1 holds the file path, and
       // indexes 0 and 1 are passed on again in WriteDescriptionResponse.
-      DbC.Require(this, ((object[])activateSO.Data).Length > 1, "There should be something inside Data!");
-      var filePath = ((object[]) activateSO.Data)[1] as BoRefRequestParameters;
+      DbC.Require(this, activateSO.Data.Length > 1, "There should be something inside Data!");
+      var filePath = activateSO.Data[1] as BoRefRequestParameters;
       DbC.Require(this, filePath != null, "The second element in Data should be BoRefRequestParameters!");
 
       BuildParseDescription(filePath.BoxedValue as string);
@@ -883,7 +883,7 @@ namespace PelnoLor.Linearization.LinearizationModuleCommonBO.FunctionalityManage
       return false;
     // A SpeciallyColumn whose axis is not Y never conflicts with anything.
     if (((SpeciallyColumn)((DataModelElement)newElement.Children["SpeciallyColumn"]).Read()).DiagramAxis != DiagramAxis.YAxis) return false;
-    return ((IEnumerable)newElement.Children.Values).Cast<DataModelElement>().Any(element =>
+    return newElement.Children.Values.Cast<DataModelElement>().Any(element =>
     {
       var node = element.Read() as ColumnNode;
       return node != null && node.DiagramAxis == DiagramAxis.YAxis;

@@ -173,7 +173,7 @@ namespace PelnoLor.Linearization.LinearizationModuleCommonBO.FunctionalityManage
 
 			DataModelFacade.UnlockDataModelElements( "MegaDataContainer" );
 
-			ServiceParameter[] parameters = ( (ServiceObject)CurrentSo ).Data as ServiceParameter[];
+			ServiceParameter[] parameters = CurrentSo.Data as ServiceParameter[];
 			BoRefRequestParameters refRequestParameters = null;
 			// parameters must not be null. Only the first BoRefRequestParameters is used. If there
 			// is none, ValidResult receives null.
@@ -196,7 +196,7 @@ namespace PelnoLor.Linearization.LinearizationModuleCommonBO.FunctionalityManage
 			}
 			else
 			{
-				( (ServiceObject)CurrentSo ).SetResult( cdEx );
+				CurrentSo.SetResult( cdEx );
 			}
 			// The result is set before the container is written back, so that
 			// SendServiceObjectBack carries it.

@@ -126,7 +126,7 @@ namespace PelnoLor.Linearization.LinearizationModuleCommonBO.FunctionalityManage
                 ActivateServiceObject aso = (ActivateServiceObject)serviceObject;
                 // Data must be an object array with at least two elements; a cast failure or a
                 // shorter array violates the contract.
-                DbC.Require(this, ((Object[])aso.Data).Length > 1, "There should be something inside Data!");
+                DbC.Require(this, aso.Data.Length > 1, "There should be something inside Data!");
 
                 CurrentSo = aso;
 
@@ -348,7 +348,7 @@ namespace PelnoLor.Linearization.LinearizationModuleCommonBO.FunctionalityManage
                 // then updated in place by later values.
                 if (unitSubscriptionData.ContainsKey(subscriptionsId))
                 {
-                    subData = (UnitSubscriptionData)unitSubscriptionData[subscriptionsId];
+                    subData = unitSubscriptionData[subscriptionsId];
                 }
                 else
                 {
@@ -571,7 +571,7 @@ namespace PelnoLor.Linearization.LinearizationModuleCommonBO.FunctionalityManage
                 // of treated as an error.
                 if (unitSubscriptionData.ContainsKey(subscriptionId))
                 {
-                    data = (UnitSubscriptionData)unitSubscriptionData[subscriptionId];
+                    data = unitSubscriptionData[subscriptionId];
                     DbC.Require(this, data != null, "This should be a UnitSubscriptionData object!");
                     data.Dispose();
                     unitSubscriptionData.Remove(subscriptionId);

@@ -261,10 +261,10 @@ namespace PelnoLor.Linearization.LinearizationModuleCommonBO.FunctionalityManage
     {
       BoLinearizationDataContainer frameDataContainer = ((BoLinearizationDataContainer) container);
       
-      ((LinearizationDataTable) ((BaseData) frameDataContainer.CurrentTableContainer.DataTable).BoxedValue).SetRangeXLine(_minLimit, _maxLimit);
+      ((LinearizationDataTable)frameDataContainer.CurrentTableContainer.DataTable.BoxedValue).SetRangeXLine(_minLimit, _maxLimit);
 
-      ((BaseData)frameDataContainer.CurrentTableContainer.Range.MinValue).SetValue(_minLimit);
-      ((BaseData) frameDataContainer.CurrentTableContainer.Range.MaxValue).SetValue(_maxLimit);
+      frameDataContainer.CurrentTableContainer.Range.MinValue.SetValue(_minLimit);
+      frameDataContainer.CurrentTableContainer.Range.MaxValue.SetValue(_maxLimit);
 
       // The status is rebuilt after the limits are set so that it reflects the new range before
       // the container is written.

@@ -167,7 +167,7 @@ namespace PelnoLor.Linearization.LinearizationModuleCommonBO.FunctionalityManage
 				}
 				// The area snapshot is cloned after the Write area may have been disabled, so the
 				// container keeps that state.
-				container.AreasList = ((ICloneable)PelnoLorEnvironment.AreaManager.AreaContainer).Clone() as IAreaContainerList;
+				container.AreasList = PelnoLorEnvironment.AreaManager.AreaContainer.Clone() as IAreaContainerList;
 				container.AreaContainerListItem.IsDirty = true;
 				container.CurrentTableContainer.DataTable.SetValue(linearizationDataTable);
 

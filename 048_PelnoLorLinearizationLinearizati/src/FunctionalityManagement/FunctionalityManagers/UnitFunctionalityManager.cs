@@ -89,7 +89,7 @@ namespace PelnoLor.Linearization.LinearizationModuleCommonBO.FunctionalityManage
                 var activateSo = (ActivateServiceObject)serviceObject;
                 // Activation data must be an object array with at least two elements, otherwise
                 // the cast or the contract fails.
-                DbC.Require(this, ((object[])activateSo.Data).Length > 1, "There should be something inside Data!");
+                DbC.Require(this, activateSo.Data.Length > 1, "There should be something inside Data!");
 
                 // CurrentSo is kept until every subscription response has arrived, and
                 // RegisterSubscriptionResponse then completes the activation.
@@ -637,7 +637,7 @@ namespace PelnoLor.Linearization.LinearizationModuleCommonBO.FunctionalityManage
                         var dictionaryData = tankManagerRootTable[0] as DictionaryData;
                         if (dictionaryData != null)
                         {
-                            IDictionary allEntries = ((BaseData)dictionaryData).BoxedValue as IDictionary;
+                            IDictionary allEntries = dictionaryData.BoxedValue as IDictionary;
 
                             // Look into zero element of new hash table (search a key)
                             IEnumerator enumerator = allEntries.Keys.GetEnumerator();
@@ -802,7 +802,7 @@ namespace PelnoLor.Linearization.LinearizationModuleCommonBO.FunctionalityManage
                 // Get diagram data container
                 if (tmpTableContainer?.DiagramDataContainer != null)
                 {
-                    var tmpDiagramData = ((BaseData)tmpTableContainer.DiagramDataContainer).BoxedValue as LinearizationDiagramData;
+                    var tmpDiagramData = tmpTableContainer.DiagramDataContainer.BoxedValue as LinearizationDiagramData;
 
                     if (tmpDiagramData != null)
                     {
@@ -990,7 +990,7 @@ namespace PelnoLor.Linearization.LinearizationModuleCommonBO.FunctionalityManage
                 // Get diagram data container
                 if (tmpTableContainer?.DiagramDataContainer != null)
                 {
-                    var tmpDiagramData = ((BaseData)tmpTableContainer.DiagramDataContainer).BoxedValue as LinearizationDiagramData;
+                    var tmpDiagramData = tmpTableContainer.DiagramDataContainer.BoxedValue as LinearizationDiagramData;
 
                     if (tmpDiagramData != null)
                     {
@@ -1066,12 +1066,12 @@ namespace PelnoLor.Linearization.LinearizationModuleCommonBO.FunctionalityManage
                     tmpTable.SetCellFormatValue(3, tmpTable.DisplayFormats.Count > 0 ? (string)tmpTable.DisplayFormats[0] : "6.2f");
 
                     // Copy table to reset internal "isTableDataChanged" flag!
-                    tmpTable = new LinearizationDataTable((LinearizationDataTable)tmpTable, tmpTable.InformationTable.GetAllRowValues(), tmpTable.InformationTable.GetRange);
-                    ((BaseData)tmpTableContainer.DataTable).SetValue(tmpTable);
+                    tmpTable = new LinearizationDataTable(tmpTable, tmpTable.InformationTable.GetAllRowValues(), tmpTable.InformationTable.GetRange);
+                    tmpTableContainer.DataTable.SetValue(tmpTable);
 
                     // It is a dip table, so the diagram should have the selected unit, too!
                     tmpDiagramData.CurveUnitYAxes = tmpSpeciallyColumn.Caption;
-                    ((BaseData)tmpTableContainer.DiagramDataContainer).SetValue(tmpDiagramData);
+                    tmpTableContainer.DiagramDataContainer.SetValue(tmpDiagramData);
                 }
             }
             else if (diagramAxis == DiagramAxis.YAxis)
@@ -1095,8 +1095,8 @@ namespace PelnoLor.Linearization.LinearizationModuleCommonBO.FunctionalityManage
                     tmpTable.GetColumnByIndex(specialyColumnIndex).Unit = column.Unit;
                 }
 
-                ((BaseData)tmpTableContainer.DataTable).SetValue(tmpTable);
-                ((BaseData)tmpTableContainer.DiagramDataContainer).SetValue(tmpDiagramData);
+                tmpTableContainer.DataTable.SetValue(tmpTable);
+                tmpTableContainer.DiagramDataContainer.SetValue(tmpDiagramData);
             }
         }
 
@@ -1130,7 +1130,7 @@ namespace PelnoLor.Linearization.LinearizationModuleCommonBO.FunctionalityManage
             {
                 foreach (EnumListItem itemStructure in unitParameter.AllPossibleUnits)
                 {
-                    if ((long)itemStructure.Value == unitParameter.UnitValue)
+                    if (itemStructure.Value == unitParameter.UnitValue)
                     {
                         targetUnit = this.PelnoLorEnvironment.ResourceManager.GetString(itemStructure.Description);
                         break;
@@ -1182,7 +1182,7 @@ namespace PelnoLor.Linearization.LinearizationModuleCommonBO.FunctionalityManage
 
                 DbC.Require(this, unitParameter != null, "This must be of type UnitSubscriptionData!");
 
-                var dataTable = ((BaseData)tableContainer.DataTable).BoxedValue as LinearizationDataTable;
+                var dataTable = tableContainer.DataTable.BoxedValue as LinearizationDataTable;
                 DbC.Require(this, dataTable != null, "This must be of type dataTable!");
                 // The contract requires at least three columns, although only format columns 0 and
                 // 1 are written.

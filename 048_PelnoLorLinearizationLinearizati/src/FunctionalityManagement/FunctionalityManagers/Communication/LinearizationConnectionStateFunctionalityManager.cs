@@ -124,7 +124,7 @@ namespace PelnoLor.Linearization.LinearizationModuleCommonBO.FunctionalityManage
             DataModelElement nodesandValues = values[0] as DataModelElement;
             DbC.Require(this, nodesandValues != null, "Should be a DataModelElement!");
             BoLinearizationDataContainer container =
-                (BoLinearizationDataContainer) (object)nodesandValues.Read();
+                (BoLinearizationDataContainer)nodesandValues.Read();
             DbC.Require(this, container != null, "This should be the container object!");
             nodesandValues = values[1] as DataModelElement;
             Localization = nodesandValues.Read() as LocalizationNode;

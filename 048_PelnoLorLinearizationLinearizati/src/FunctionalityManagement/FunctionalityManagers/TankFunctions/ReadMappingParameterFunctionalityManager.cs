@@ -85,7 +85,7 @@ namespace PelnoLor.Linearization.LinearizationModuleCommonBO.FunctionalityManage
                    Response = response,
                    Online = IsOnline,
                };
-            ((IDataModelController)DataModelFacade).Read(dataModelFacadeParameter, true);
+            DataModelFacade.Read(dataModelFacadeParameter, true);
         }
 
 

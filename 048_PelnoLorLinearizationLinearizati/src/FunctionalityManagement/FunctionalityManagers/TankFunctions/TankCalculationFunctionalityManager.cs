@@ -82,9 +82,9 @@ namespace PelnoLor.Linearization.LinearizationModuleCommonBO.FunctionalityManage
             BoRefRequestParameters reqPar = null;
             FunctionIdentifier funcId = CurrentSo.FunctionIdentifier;
 
-            if (((ServiceObject) CurrentSo).Data is ServiceParameter[])
+            if (CurrentSo.Data is ServiceParameter[])
             {
-                foreach (ServiceParameter servPar in (ServiceParameter[]) ((ServiceObject) CurrentSo).Data)
+                foreach (ServiceParameter servPar in (ServiceParameter[])CurrentSo.Data)
                 {
                     if (servPar is BoRefRequestParameters)
                     {

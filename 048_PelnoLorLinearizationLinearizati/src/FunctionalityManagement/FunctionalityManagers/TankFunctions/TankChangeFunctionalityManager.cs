@@ -64,7 +64,7 @@ namespace PelnoLor.Linearization.LinearizationModuleCommonBO.FunctionalityManage
 			var container = (BoLinearizationDataContainer)state;
 			BoRefRequestParameters boRefRequestParameters = null;
 			var serviceObject = CurrentSo.FunctionIdentifier;
-			var parameters = ((ServiceObject)CurrentSo).Data as ServiceParameter[];
+			var parameters = CurrentSo.Data as ServiceParameter[];
 			if (parameters != null)
 				foreach (var serviceParameter in parameters)
 				{

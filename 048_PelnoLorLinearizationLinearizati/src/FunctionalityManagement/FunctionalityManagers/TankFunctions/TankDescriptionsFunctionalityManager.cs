@@ -368,10 +368,10 @@ namespace PelnoLor.Linearization.LinearizationModuleCommonBO.FunctionalityManage
 
         private void InitializeTankSession(LinearizationTableContainer tableContainer, out TankSession ts)
         {
-            string defaultUnit = (((BaseData)tableContainer.DiagramDataContainer).BoxedValue as LinearizationDiagramData).CurveUnitXAxes;
+            string defaultUnit = (tableContainer.DiagramDataContainer.BoxedValue as LinearizationDiagramData).CurveUnitXAxes;
 
             ts = GetTankSession();
-            var linearizationTable = ((BaseData)tableContainer.DataTable).BoxedValue as LinearizationDataTable;
+            var linearizationTable = tableContainer.DataTable.BoxedValue as LinearizationDataTable;
             if (linearizationTable != null)
             {
                 var columns = linearizationTable.InformationTable.Columns;
@@ -531,12 +531,12 @@ namespace PelnoLor.Linearization.LinearizationModuleCommonBO.FunctionalityManage
 
             // Element 0 is the ".Unit" path inserted at the front of the read list, so its value
             // is the unit the raw distance values are stored in.
-            var lastValue = ((DataContainer)readedDeviceModelParameters[0]).Value.ToString();
+            var lastValue = readedDeviceModelParameters[0].Value.ToString();
 
             // The last two read results are taken as the unit pair, so the read paths must end
             // with the two unit entries; ConvertWithUnits is expected to append them in that
             // order. Fewer than two results throws here.
-            var lastUnit = ConvertLevelEnumToUnit(((DataContainer)readedDeviceModelParameters[readedDeviceModelParameters.Length - 2]).Value, ((DataContainer)readedDeviceModelParameters[readedDeviceModelParameters.Length - 1]).Value);
+            var lastUnit = ConvertLevelEnumToUnit(readedDeviceModelParameters[readedDeviceModelParameters.Length - 2].Value, readedDeviceModelParameters[readedDeviceModelParameters.Length - 1].Value);
 
             foreach (DictionaryEntry tankManagers_loopVariable in tankManagers)
             {
@@ -568,9 +568,9 @@ namespace PelnoLor.Linearization.LinearizationModuleCommonBO.FunctionalityManage
                                 // Only results whose client reference was recorded as a mapped
                                 // parameter are used; the unit entries at reference 0 and the unit
                                 // pair are skipped here.
-                                if (referenceAndMappedDeviceModelParameter.Contains(((DataContainer)p).ClientReference))
+                                if (referenceAndMappedDeviceModelParameter.Contains(p.ClientReference))
                                 {
-                                    var foundConnectedModelParameterName = referenceAndMappedDeviceModelParameter[((DataContainer)p).ClientReference].ToString();
+                                    var foundConnectedModelParameterName = referenceAndMappedDeviceModelParameter[p.ClientReference].ToString();
 
                                     if (interpretedParam == null || interpretedParam.MappedParameter != foundConnectedModelParameterName)
                                     {
@@ -580,7 +580,7 @@ namespace PelnoLor.Linearization.LinearizationModuleCommonBO.FunctionalityManage
                                     // Raw device values are converted from the stored unit in
                                     // lastValue into the chosen distance unit before they reach
                                     // the tank parameters.
-                                    var convertedValue = Convert.ToSingle(UnitCalculationHelper.ConvertDistanceValue(Convert.ToDouble(((DataContainer) p).Value.BoxedValue), lastValue, lastUnit));
+                                    var convertedValue = Convert.ToSingle(UnitCalculationHelper.ConvertDistanceValue(Convert.ToDouble(p.Value.BoxedValue), lastValue, lastUnit));
 
                                     interpretedParam.Value = convertedValue;
                                     interpretedParam.Unit = lastUnit;

@@ -107,9 +107,9 @@ namespace PelnoLor.Linearization.LinearizationModuleCommonBO.FunctionalityManage
 
             // Only the first BoRefRequestParameters in the data array is used. If Data is not a
             // ServiceParameter array, reqPar stays null and the check below fails.
-            if (((ServiceObject) CurrentSo).Data is ServiceParameter[])
+            if (CurrentSo.Data is ServiceParameter[])
             {
-                foreach (ServiceParameter servPar in (ServiceParameter[]) ((ServiceObject) CurrentSo).Data)
+                foreach (ServiceParameter servPar in (ServiceParameter[])CurrentSo.Data)
                 {
                     if (servPar is BoRefRequestParameters)
                     {

@@ -106,7 +106,7 @@ namespace PelnoLor.Linearization.LinearizationModuleCommonBO.FunctionalityManage
 
             var funcResult = new FunctionResultNextGen(null, CurrentSo.FunctionIdentifier);
 
-            LinearizationDataTable dataTable = ((BaseData)container.CurrentTableContainer.DataTable).BoxedValue as LinearizationDataTable;
+            LinearizationDataTable dataTable = container.CurrentTableContainer.DataTable.BoxedValue as LinearizationDataTable;
             BrinoLinException result = BrinoLinException.Success;
             // Accepted step counts are 2 to 32 and must differ from the current row count. For
             // example, 10 steps on an 8-row table rebuilds the table with 10 rows.

@@ -134,10 +134,10 @@ namespace PelnoLor.Linearization.BO.FunctionalityManagement.FunctionalityManager
 
             // The queue is only taken when Data is an object array of exactly two entries whose
             // second is an IRequestQueue; a Data that is not an object array throws on the cast.
-            if (((object[])this.CurrentSo.Data).Length == 2
-                && ((object[])this.CurrentSo.Data)[1] is IRequestQueue)
+            if (CurrentSo.Data.Length == 2
+                && CurrentSo.Data[1] is IRequestQueue)
             {
-                requestQueue = ((object[])this.CurrentSo.Data)[1] as IRequestQueue;
+                requestQueue = CurrentSo.Data[1] as IRequestQueue;
                 // The suffix keeps this entry distinct from others made for the same service
                 // object, so the matching removal after the table read takes out only this
                 // request.
