@@ -94,12 +94,12 @@ namespace PelnoLor.Viscosity.BO.FunctionalityManagement
                 // Only an accepted object is memorized, so currentSO is set for
                 // ReadContainerResponse; a rejected one is answered but not kept.
                 MemorizeServiceObject(funEx);
-                Sink.FromFM(new FunctionExecutionServiceObject(funEx, (uint)0, new FunctionExecutionState(FunctionExecutionStates.FunctionCallResponse)));                
+                Sink.FromFM(new FunctionExecutionServiceObject(funEx, 0, new FunctionExecutionState(FunctionExecutionStates.FunctionCallResponse)));                
             }
             else 
             {
                 funEx.SetResult(new BrinoLinException(ExceptionClassification.Error, "Not possible."));
-                Sink.FromFM(new FunctionExecutionServiceObject(funEx, (uint)0, new FunctionExecutionState(FunctionExecutionStates.FunctionCallResponse)));
+                Sink.FromFM(new FunctionExecutionServiceObject(funEx, 0, new FunctionExecutionState(FunctionExecutionStates.FunctionCallResponse)));
             }
             // try to execute again. There could be more serviceObjects waiting now
             if (isDataTableValid) NextExecute();

@@ -119,7 +119,7 @@ namespace PelnoLor.Viscosity.BO.FunctionalityManagement
             ParseResultForContainer(invokeId, values, resultCodes, state);
 
             // Parameters come from the memorized service object, not from the callback state.
-            object[] ParaArr = CurrentSo.Data as object[];
+            object[] ParaArr = CurrentSo.Data;
             BoRefRequestParameters actuallRequestParam = null;
             FunctionIdentifier funcIdRequest = null;
             // Each element is cast to ServiceParameter, so every entry of the array must be one.

@@ -1084,7 +1084,7 @@ namespace PelnoLor.Viscosity.BO.FunctionalityManagement
             FunctionIdentifier fi = null;
             // The first FunctionIdentifier among the parameters decides which function runs. If
             // there is none, the DbC check fails.
-            foreach (ServiceParameter pm in (Object[])so.Data)
+            foreach (ServiceParameter pm in so.Data)
                 if (pm is FunctionIdentifier)
                 {
                     fi = pm as FunctionIdentifier;
@@ -1105,7 +1105,7 @@ namespace PelnoLor.Viscosity.BO.FunctionalityManagement
             FunctionExecutionServiceObject fes = so as FunctionExecutionServiceObject;
             //Set all output parameters to container
             base.container.AreasList = this.PelnoLorEnvironment.AreaManager.AreaContainer.Clone() as IAreaContainerList;
-            FunctionResultNextGen fr = new FunctionResultNextGen(base.container as BoDataContainerBase, fi);
+            FunctionResultNextGen fr = new FunctionResultNextGen(container, fi);
             // Both outcomes finish with classification Fertig. Only the message text reports
             // whether the calculation succeeded.
             if (succes)

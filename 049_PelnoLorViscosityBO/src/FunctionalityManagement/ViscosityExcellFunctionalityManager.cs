@@ -380,7 +380,7 @@ namespace PelnoLor.Viscosity.BO.FunctionalityManagement
             this.ParseResultForContainer(invokeId, values, resultCodes, state);
             FunctionExecutionServiceObject funcExSO = (state as FunctionExecutionServiceObject);
             DbC.Require(this, funcExSO != null, "Should be a ServiceObject!");
-            ServiceParameter[] servParameters = (ServiceParameter[])((ServiceObject)funcExSO).Data;
+            ServiceParameter[] servParameters = (ServiceParameter[])funcExSO.Data;
             BoRefRequestParameters selectExcelSheet = null;
             FunctionIdentifier funcID = null;
             foreach (BrinoLin.BasicDataTypes.ServiceParameter servParam in servParameters)

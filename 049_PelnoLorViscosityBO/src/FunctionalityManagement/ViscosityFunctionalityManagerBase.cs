@@ -188,7 +188,7 @@ namespace PelnoLor.Viscosity.BO.FunctionalityManagement
 
             // A null image leaves the incident without an icon.
             if (image != null)
-                messageBoIncident.Icon = (Image)resourceManager.GetImage(image);
+                messageBoIncident.Icon = resourceManager.GetImage(image);
 
             // With locString null only addText is used, so both null and empty addText give an
             // incident with an empty message.

@@ -68,7 +68,7 @@ namespace PelnoLor.Viscosity.BO.FunctionalityManagement
             // ServiceParameter entries. Only the first ClipboardRequestParameters is used.
             FunctionExecutionServiceObject fuso = serviceObject as FunctionExecutionServiceObject;
             bool goOn = false;
-            ServiceParameter[] serviceParameter = ((object[])fuso.Data)as ServiceParameter[];
+            ServiceParameter[] serviceParameter = fuso.Data as ServiceParameter[];
             ClipboardRequestParameters clipParams = null;
             foreach (ServiceParameter param in serviceParameter)
             {
@@ -116,7 +116,7 @@ namespace PelnoLor.Viscosity.BO.FunctionalityManagement
             Log.Notice(this, "MethodEnter: AddClipboardToDataTable");
             string[] splitDatas;
             string line;
-            DataTable result = (container.CalculationData.DataTable as PelnoLor.Viscosity.Common.Data.Implementation.Datum.DataTableData).BoxedValue as DataTable;
+            DataTable result = container.CalculationData.DataTable.BoxedValue as DataTable;
 
             isEmptyDataTable = DataTableAllCellNull(result);
             for (int i = 0; i < neededRows; i++)
@@ -197,8 +197,8 @@ namespace PelnoLor.Viscosity.BO.FunctionalityManagement
                 ArrayList datas = data.Data as ArrayList;
                 int rowCount = 0;
                 // The row count stays 0 when the stored value is not a DataTable.
-                if (((container.CalculationData.DataTable as PelnoLor.Viscosity.Common.Data.Implementation.Datum.DataTableData).BoxedValue != null) && ((container.CalculationData.DataTable as PelnoLor.Viscosity.Common.Data.Implementation.Datum.DataTableData).BoxedValue is DataTable))
-                    rowCount = ((container.CalculationData.DataTable as PelnoLor.Viscosity.Common.Data.Implementation.Datum.DataTableData).BoxedValue as DataTable).Rows.Count;
+                if ((container.CalculationData.DataTable.BoxedValue != null) && (container.CalculationData.DataTable.BoxedValue is DataTable))
+                    rowCount = (container.CalculationData.DataTable.BoxedValue as DataTable).Rows.Count;
                 // The pasted lines start one row below the selected row, so the table needs
                 // RowIndex + datas.Count + 1 rows. Example: 5 lines at RowIndex 1 into a 3-row
                 // table gives 5 - 3 + 1 + 1 = 4 new rows. A zero or negative result adds no rows.
@@ -281,7 +281,7 @@ namespace PelnoLor.Viscosity.BO.FunctionalityManagement
             // and changes container.CalculationData.
             ParseResultForContainer(invokeId, values, resultCodes, state);
             FunctionExecutionServiceObject fuso = CurrentSo as FunctionExecutionServiceObject;
-            ServiceParameter[] serviceParameter = ((object[])fuso.Data)as ServiceParameter[];
+            ServiceParameter[] serviceParameter = fuso.Data as ServiceParameter[];
             ClipboardRequestParameters clipParams = null;
             FunctionIdentifier fi = null;
             foreach (ServiceParameter param in serviceParameter)

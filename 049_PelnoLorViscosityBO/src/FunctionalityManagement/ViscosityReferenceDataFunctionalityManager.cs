@@ -41,7 +41,7 @@ namespace PelnoLor.Viscosity.BO.FunctionalityManagement
             FunctionExecutionServiceObject funcServiceObject = serviceObject as FunctionExecutionServiceObject;
             bool canToFM = false;
 
-            ServiceParameter[] paramList = (object[])funcServiceObject.Data as ServiceParameter[];
+            ServiceParameter[] paramList = funcServiceObject.Data as ServiceParameter[];
 
             BoRefRequestParameters boRefRequest = null;
             foreach (ServiceParameter sp in paramList)
@@ -106,7 +106,7 @@ namespace PelnoLor.Viscosity.BO.FunctionalityManagement
 
             ServiceObject serviceObject = state as ServiceObject;
             DbC.Require(this, serviceObject != null, "Should be a ServiceObject!");
-            ServiceParameter[] paramList = (object[])serviceObject.Data as ServiceParameter[];
+            ServiceParameter[] paramList = serviceObject.Data as ServiceParameter[];
 
             BoRefRequestParameters boRefRequest = null;
             FunctionIdentifier funId = null;

@@ -270,7 +270,7 @@ namespace PelnoLor.Viscosity.BO.FunctionalityManagement
             // the selection, the viscosity loop below finds no DiagrammData and the Y axis
             // assignment throws.
             foreach (EnumListItem referenceTemperatureUnit in description.Data.ListTemperatureUnits)
-                if ((long)referenceTemperatureUnit.Value == description.Data.SelectedTemperatureUnit)
+                if (referenceTemperatureUnit.Value == description.Data.SelectedTemperatureUnit)
                 {
                     selectionString = resourceManager.GetString(referenceTemperatureUnit.Description);
 
@@ -285,7 +285,7 @@ namespace PelnoLor.Viscosity.BO.FunctionalityManagement
                 }
 
             foreach (EnumListItem referenceViscosityUnit in description.Data.ListDynamicViscosityUnits)
-                if ((long)referenceViscosityUnit.Value == description.Data.SelectedDynamicViscosityUnit)
+                if (referenceViscosityUnit.Value == description.Data.SelectedDynamicViscosityUnit)
                 {
                     selectionString = resourceManager.GetString(referenceViscosityUnit.Description);
 
@@ -380,7 +380,7 @@ namespace PelnoLor.Viscosity.BO.FunctionalityManagement
             for (int i = startIndex; i < limit; i++)
             {
                 items.Add(new DictionaryEntry(i, resourceManager.GetString(list[i-startIndex].Description)));
-                if ((long)list[i-startIndex].Value == selector)
+                if (list[i - startIndex].Value == selector)
                     selectorPosition = i;
             }
 

@@ -49,7 +49,7 @@ namespace PelnoLor.Viscosity.BO.Ports
 		{ 
 			get 
 			{ 
-				return functionExecutionManager.ServerServiceServerConverter as IFunctionExecutionServer; 
+				return functionExecutionManager.ServerServiceServerConverter; 
 			}
 		}
  

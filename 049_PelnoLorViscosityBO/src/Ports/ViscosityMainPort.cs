@@ -82,7 +82,7 @@ namespace PelnoLor.Viscosity.BO.Ports
 			// environment must be set up before base service initialization.
 			ViscosityAreasManager areaManager = new ViscosityAreasManager();
 			areaManager.Initialize();
-			pelnoLorEnvironment.Initialize((ITimerServer)ApplicationServer,ResourceManager,ModuleName,areaManager);
+			pelnoLorEnvironment.Initialize(ApplicationServer, ResourceManager,ModuleName,areaManager);
 			
 			base.InitializingServices(requiredServices);
 			FinalizeState(-1);
@@ -155,17 +155,17 @@ namespace PelnoLor.Viscosity.BO.Ports
 			ActivateServiceObject aso4 = 
 				new ActivateServiceObject(SendingFM.StartUp,
 				new FunctionIdentifier("StartUpFunctionalityManager"),
-				new BoRefRequestParameters("LocalizeLabelsAndCaptions", null, SendingFM.StartUp, (object)framePersistence),
+				new BoRefRequestParameters("LocalizeLabelsAndCaptions", null, SendingFM.StartUp, framePersistence),
 				new LifeCycleState(LifeCycleStates.ActivateRequest),
 				ModuleName,
 				PortInstanceName);
 			CheckNewActivationServiceObject(aso4);
 
 			// put it in hashtable for return values
-			runningServiceObjects.Add(((object[])aso1.Data)[0],null);
-			runningServiceObjects.Add(((object[])aso2.Data)[0],null);
-			runningServiceObjects.Add(((object[])aso3.Data)[0],null);
-			runningServiceObjects.Add(((object[])aso4.Data)[0],null);
+			runningServiceObjects.Add(aso1.Data[0],null);
+			runningServiceObjects.Add(aso2.Data[0],null);
+			runningServiceObjects.Add(aso3.Data[0],null);
+			runningServiceObjects.Add(aso4.Data[0],null);
 
 			// and in arraylist for order
 			activateRunningOrder.Add(aso1);
@@ -212,8 +212,8 @@ namespace PelnoLor.Viscosity.BO.Ports
 			CheckNewDectivationServiceObject(deso2);
 
 			// put it in hashtable for return values
-			runningServiceObjects.Add(((object[])deso.Data)[0],null);
-			runningServiceObjects.Add(((object[])deso2.Data)[0],null);
+			runningServiceObjects.Add(deso.Data[0],null);
+			runningServiceObjects.Add(deso2.Data[0],null);
 
 			// send ToFM Async
 			moduleInfrastructureBuilder.MainPortSession.ToFM(deso);
@@ -308,13 +308,13 @@ namespace PelnoLor.Viscosity.BO.Ports
 			Log.Notice(this, string.Format("FromFM: {0}", serviceObject.ToString()));
 
 			// check ServiceObject
-			DbC.Require(this,((object[])serviceObject.Data != null), "Data should not be null!");
-			DbC.Require(this,(((object[])serviceObject.Data).Length > 0), "There should be something inside Data!");
-			DbC.Require(this,((object[])serviceObject.Data)[0] is FunctionIdentifier, "The first element in Data should be a FunctionIdentifier!");
+			DbC.Require(this,(serviceObject.Data != null), "Data should not be null!");
+			DbC.Require(this,(serviceObject.Data.Length > 0), "There should be something inside Data!");
+			DbC.Require(this, serviceObject.Data[0] is FunctionIdentifier, "The first element in Data should be a FunctionIdentifier!");
 
-			if (runningServiceObjects.ContainsKey(((object[])serviceObject.Data)[0])) 
+			if (runningServiceObjects.ContainsKey(serviceObject.Data[0])) 
 			{
-				runningServiceObjects.Remove(((object[])serviceObject.Data)[0]);
+				runningServiceObjects.Remove(serviceObject.Data[0]);
 
 				if (serviceObject is ActivateServiceObject)
 				{
@@ -389,9 +389,9 @@ namespace PelnoLor.Viscosity.BO.Ports
 		{
 			Log.Notice(this, string.Format("ServiceObject created: {0}", serviceObject.ToString()));
 			// check ServiceObject
-			DbC.Require(this,((object[])serviceObject.Data != null), "Data should not be null!");
-			DbC.Require(this,(((object[])serviceObject.Data).Length > 0), "There should be something inside Data!");
-			DbC.Require(this,((object[])serviceObject.Data)[0] is FunctionIdentifier, "The first element in Data should be a FunctionIdentifier!");
+			DbC.Require(this,(serviceObject.Data != null), "Data should not be null!");
+			DbC.Require(this,(serviceObject.Data.Length > 0), "There should be something inside Data!");
+			DbC.Require(this, serviceObject.Data[0] is FunctionIdentifier, "The first element in Data should be a FunctionIdentifier!");
 		}
 
 		private void ExecuteNextActivateServiceObject()
@@ -411,13 +411,13 @@ namespace PelnoLor.Viscosity.BO.Ports
 		private void LookForPersistentData(DeactivateServiceObject deactivated)
 		{
 			Log.Notice(this, "MethodEnter: LookForPersistentData");
-			DbC.Require(this,(object[])deactivated.Data != null, "There should be data within this DeactivateServiceObject!");
-			DbC.Require(this,((object[])deactivated.Data).Length > 1, "Insufficient number of data objects within this DeactivateServiceObject!");
-			FunctionIdentifier functionIdentifier = ((object[])deactivated.Data)[0] as FunctionIdentifier;
+			DbC.Require(this, deactivated.Data != null, "There should be data within this DeactivateServiceObject!");
+			DbC.Require(this, deactivated.Data.Length > 1, "Insufficient number of data objects within this DeactivateServiceObject!");
+			FunctionIdentifier functionIdentifier = deactivated.Data[0] as FunctionIdentifier;
 			DbC.Require(this,functionIdentifier != null, "First data object should be a FunctionIdentifier!");
 			if (functionIdentifier.FunctionName == "ShutDownFunctionalityManager")
 			{
-				BoRefRequestParameters requestParameters = ((object[])deactivated.Data)[1] as BoRefRequestParameters;
+				BoRefRequestParameters requestParameters = deactivated.Data[1] as BoRefRequestParameters;
 				DbC.Require(this,requestParameters != null, "Second data object should be a BoRefRequestParameters!");
 				SetPersistence(requestParameters.BoxedValue as byte[]);
 			}

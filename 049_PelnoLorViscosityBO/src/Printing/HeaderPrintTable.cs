@@ -35,7 +35,7 @@ namespace PelnoLor.Viscosity.BO.Printing
 		/// <summary>
 		/// Constructor
 		/// </summary>
-		public HeaderPrintTable (BoViscosityDataContainer allViscosityData, IResourceManager boResourceManager) : base ((IBasicDataObjectContainer)null)
+		public HeaderPrintTable (BoViscosityDataContainer allViscosityData, IResourceManager boResourceManager) : base (null)
 			{
 			// The log text names ParameterPrintTable rather than this class.
 			Log.Notice (this, "MethodEnter: ParameterPrintTable");
@@ -103,7 +103,7 @@ namespace PelnoLor.Viscosity.BO.Printing
 
 			label = boViscosityDataContainer.LabelsAndCaptions.GetString("tabResultsLabelCalculationModelViewRef");
 			row.AddItem (new TableItem(label));
-			label = ((BaseData)boViscosityDataContainer.CalculationResult.CalcType).BoxedValue as string;
+			label = boViscosityDataContainer.CalculationResult.CalcType.BoxedValue as string;
 			row.AddItem (new TableItem(label));
 			_Rows.Add (row);
 
@@ -113,14 +113,14 @@ namespace PelnoLor.Viscosity.BO.Printing
 			row.AddItem (new TableItem(label));
 			// Coefficients use four decimals; the padding from width 6 is trimmed, so 1.5 prints
 			// as "1.5000".
-			label = IXRORO.Common.CPlusPlus.Sprintf ("%6.4f", ((BaseData)(boViscosityDataContainer.CalculationResult.X1)).BoxedValue).Trim ();
+			label = IXRORO.Common.CPlusPlus.Sprintf ("%6.4f", boViscosityDataContainer.CalculationResult.X1.BoxedValue).Trim ();
 			row.AddItem (new TableItem(label));
 			_Rows.Add (row);
 
 			row = new TableRow (false);
 			label = boViscosityDataContainer.LabelsAndCaptions.GetString("tabResultsLabelCoefficientX2ViewRef");
 			row.AddItem (new TableItem(label));
-			label = IXRORO.Common.CPlusPlus.Sprintf ("%6.4f", ((BaseData)(boViscosityDataContainer.CalculationResult.X2)).BoxedValue).Trim ();
+			label = IXRORO.Common.CPlusPlus.Sprintf ("%6.4f", boViscosityDataContainer.CalculationResult.X2.BoxedValue).Trim ();
 			row.AddItem (new TableItem(label));
 			_Rows.Add (row);
 
@@ -130,14 +130,14 @@ namespace PelnoLor.Viscosity.BO.Printing
 			alData = boViscosityDataContainer.TemperatureUnit.Data as ArrayListData;
 			// The unit selection is an index into the unit list; an index outside the list throws
 			// ArgumentOutOfRangeException.
-			itemPos = System.Convert.ToInt32 (((BaseData)boViscosityDataContainer.TemperatureUnit.Selection).BoxedValue);
+			itemPos = System.Convert.ToInt32 (boViscosityDataContainer.TemperatureUnit.Selection.BoxedValue);
 			// Each list entry is a DictionaryEntry whose Value is the printed unit text;
 			// sITemValue is reused by the next row.
 			sITemValue = (((DictionaryEntry)(alData.BoxedValue as ArrayList)[itemPos]).Value) as string;
 			// Reference temperature uses two decimals followed by the unit, e.g. 20 with unit "°C"
 			// gives "20.00 °C".
 			label = string.Format ("{0} {1}", 
-				IXRORO.Common.CPlusPlus.Sprintf ("%6.2f", ((BaseData)(boViscosityDataContainer.CalculationData.TemperatureReferenceData)).BoxedValue).Trim (),
+				IXRORO.Common.CPlusPlus.Sprintf ("%6.2f", boViscosityDataContainer.CalculationData.TemperatureReferenceData.BoxedValue).Trim (),
 				sITemValue);
 			row.AddItem (new TableItem(label));
 			_Rows.Add (row);
@@ -156,7 +156,7 @@ namespace PelnoLor.Viscosity.BO.Printing
 			row.AddItem (new TableItem(label));
 			// The viscosity unit is resolved the same way, by selection index into its own list.
 			alData = boViscosityDataContainer.ViscosityUnit.Data as ArrayListData;
-			itemPos = System.Convert.ToInt32 (((BaseData)boViscosityDataContainer.ViscosityUnit.Selection).BoxedValue);
+			itemPos = System.Convert.ToInt32 (boViscosityDataContainer.ViscosityUnit.Selection.BoxedValue);
 			sITemValue = (((DictionaryEntry)(alData.BoxedValue as ArrayList)[itemPos]).Value) as string;
 			label = sITemValue;
 			row.AddItem (new TableItem(label));

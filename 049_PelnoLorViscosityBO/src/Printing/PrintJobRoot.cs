@@ -193,7 +193,7 @@ namespace PelnoLor.Viscosity.BO.Printing
                 // take the viscosity range
 
                 IBaseDiagrammData diagramData =
-                    ((BaseData)readDataContainer.CalculationResult.DiagramDataContainer).BoxedValue as IBaseDiagrammData;
+                    readDataContainer.CalculationResult.DiagramDataContainer.BoxedValue as IBaseDiagrammData;
 
                 // update the viscosity diagram
                 (_Diagram as ViscosityDiagramPrinter).UpdateDiagram(diagramData);
@@ -222,7 +222,7 @@ namespace PelnoLor.Viscosity.BO.Printing
             if (_RenderState == PrintJobBase.RenderState.Start)
             {
                 // get the diagram title
-                string header = (string)environment.ResourceManager.GetString(
+                string header = environment.ResourceManager.GetString(
                                 ViscosityBOResources.Printing.General.RootLabel);
                 PrintTitle(context, header);
                 Log.Debug(this, "Title rendered");

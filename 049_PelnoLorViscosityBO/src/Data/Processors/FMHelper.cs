@@ -71,7 +71,7 @@ namespace PelnoLor.Viscosity.BO.Data.Processors
       DataTable dataTable = new DataTable(resourceManager.GetString(ViscosityBOResources.Presentation.Another.ViscosityDataTabel));
       // The column order follows AssignmentColumn1: 0 puts temperature first, any other value puts
       // viscosity first. The (int) unboxing requires BoxedValue to hold a boxed int exactly.
-      if ((int)((BaseData)container.AssignmentColumn1.Selection).BoxedValue == 0)
+      if ((int)container.AssignmentColumn1.Selection.BoxedValue == 0)
       {
         dataTable.Columns.Add(new DataColumn(resourceManager.GetString(ViscosityBOResources.Presentation.Another.Temperature)));
         dataTable.Columns.Add(new DataColumn(resourceManager.GetString(ViscosityBOResources.Presentation.Another.Viscosity)));
@@ -131,7 +131,7 @@ namespace PelnoLor.Viscosity.BO.Data.Processors
       #endregion
       // Convert.ToInt32 accepts any convertible numeric BoxedValue, unlike the unboxing cast in
       // CreateNewDataTable.
-      if (Convert.ToInt32(((BaseData)container.AssignmentColumn1.Selection).BoxedValue) == 0)
+      if (Convert.ToInt32(container.AssignmentColumn1.Selection.BoxedValue) == 0)
       {
         dataBackupDataTable.Columns.Add(new DataColumn(resourceManager.GetString(ViscosityBOResources.Presentation.Another.Temperature)));
         dataBackupDataTable.Columns.Add(new DataColumn(resourceManager.GetString(ViscosityBOResources.Presentation.Another.Viscosity)));

@@ -328,8 +328,8 @@ namespace PelnoLor.Viscosity.BO.Data.Processors
 
                 // The range is extended by the max and min curves after the single-point range is
                 // set, so those curves stay visible.
-                FMHelper.SetDiagramRange((IBaseDiagrammData)oldData, oldData.CurveDataMax);
-                FMHelper.SetDiagramRange((IBaseDiagrammData)oldData, oldData.CurveDataMin);
+                FMHelper.SetDiagramRange(oldData, oldData.CurveDataMax);
+                FMHelper.SetDiagramRange(oldData, oldData.CurveDataMin);
                 // The modified diagram is written back through SetValue so the container registers
                 // the change rather than relying on the in-place edits alone.
                 boData.CalculationResult.DiagramDataContainer.SetValue(oldData);

@@ -434,7 +434,7 @@ namespace PelnoLor.Viscosity.BO.FunctionalityManagement.FunctionalityManagers
       this.FinishExecute(
         new FunctionResultNextGen(
           this.container,
-          ((object[])serviceObject.Data)[0] as FunctionIdentifier),
+          serviceObject.Data[0] as FunctionIdentifier),
         serviceObject,
         BrinoLinException.Success);
       return;
@@ -814,7 +814,7 @@ namespace PelnoLor.Viscosity.BO.FunctionalityManagement.FunctionalityManagers
         this.FinishExecute(
           new FunctionResultNextGen(
           this.container,
-          ((object[])serviceObject.Data)[0] as FunctionIdentifier),
+          serviceObject.Data[0] as FunctionIdentifier),
           serviceObject as FunctionExecutionServiceObject,
           new CannotExecuteFunctionException());
       }

@@ -75,7 +75,7 @@ namespace PelnoLor.Viscosity.BO.FunctionalityManagement.FunctionalityManagers
 
             // Searches the memorized service object for the function identifier; it stays null if
             // none is present and is passed on as is.
-            ServiceParameter[] ParaArr = CurrentSo.Data as object[] as ServiceParameter[];
+            ServiceParameter[] ParaArr = CurrentSo.Data as ServiceParameter[];
             FunctionIdentifier funcIdRequest = null;
             foreach (ServiceParameter parameter in ParaArr)
             {
@@ -197,7 +197,7 @@ namespace PelnoLor.Viscosity.BO.FunctionalityManagement.FunctionalityManagers
             DbC.Require(this, !(currentSO == null), "Should be a ServiceObject!");
 
             // The last matching parameter of each type wins if the array holds duplicates.
-            ServiceParameter[] ParaArr = currentSO.Data as object[] as ServiceParameter[];
+            ServiceParameter[] ParaArr = currentSO.Data as ServiceParameter[];
             BoRefRequestParameters actuallRequestParam = null;
             FunctionIdentifier funcIdRequest = null;
             foreach (ServiceParameter parameter in ParaArr)

@@ -34,7 +34,7 @@ namespace PelnoLor.Viscosity.BO.Printing.Graphic
 		/// <summary>
 		/// Constructor
 		/// </summary>
-		public PrintTableDiagramLegend (BoViscosityDataContainer allConcentrationData, IResourceManager boResourceManager) : base ((IBasicDataObjectContainer)null)
+		public PrintTableDiagramLegend (BoViscosityDataContainer allConcentrationData, IResourceManager boResourceManager) : base (null)
 			{
 			Log.Notice (this, "MethodEnter: PrintTableDiagramLegend");
 

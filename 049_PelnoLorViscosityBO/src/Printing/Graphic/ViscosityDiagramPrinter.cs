@@ -90,7 +90,7 @@ namespace PelnoLor.Viscosity.BO.Printing.Graphic
 
 		public BaseRootViewModel ViewModel
 			{
-			get {return ((BaseDiagramCore)Core).ViewModel;}
+			get {return Core.ViewModel;}
 			}	// ViewModel
 
 		/// <summary>
