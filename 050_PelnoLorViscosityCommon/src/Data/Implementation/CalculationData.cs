@@ -442,8 +442,8 @@ namespace PelnoLor.Viscosity.Common.Data.Implementation
 			{
 				// Without a container, the instance's own data is returned in the same five slots.
 				dataReferenceList[0] = this.dataTable;
-				dataReferenceList[1] = this.temperatureReferenceData as IDataReference;
-				dataReferenceList[2] = this.viscosityReferenceData as IDataReference;
+				dataReferenceList[1] = temperatureReferenceData;
+				dataReferenceList[2] = viscosityReferenceData;
                 if (GUIexcelSheets != null)
                 {
                     dataReferenceList[3] = GUIexcelSheets.Data as IDataReference;

@@ -236,7 +236,7 @@ namespace PelnoLor.Viscosity.Common.Data.Implementation
                 }
                 else if (data.arrayListData != null || data.dictionaryData != null)
                 {
-                    idataref[0] = (arrayListData != null) ? (IDataReference)arrayListData : dictionaryData;
+                    idataref[0] = (arrayListData != null) ? arrayListData : dictionaryData;
                     idataref[1] = selection.Compare(data.selection);
                 }
             }

@@ -54,7 +54,7 @@ namespace PelnoLor.Viscosity.Common.Data.Implementation
 
             if (diagramm.boxedValue != null && this.boxedValue != null)
             {
-                DiagrammData data = diagramm.boxedValue as DiagrammData;
+                DiagrammData data = diagramm.boxedValue;
                 if (data.Equals(this.boxedValue)) refe = null;
             }
             return refe;
@@ -219,8 +219,8 @@ namespace PelnoLor.Viscosity.Common.Data.Implementation
             Log.Notice(this, "MethodeEnter: Equals");
             DbC.Require(this, obj is DiagrammDataContainer, "Wrong Type to Equals");
             DiagrammDataContainer compare = obj as DiagrammDataContainer;
-            DiagrammData data = compare.boxedValue as DiagrammData;
-            DiagrammData thisData = this.boxedValue as DiagrammData;
+            DiagrammData data = compare.boxedValue;
+            DiagrammData thisData = boxedValue;
             bool erg = false;
 
             if (data == null || thisData == null) return data == thisData;

@@ -47,7 +47,7 @@ namespace PelnoLor.Viscosity.Common.PresentationLayer.Diagram
         {
             BaseViewModelEnvironment env = new BaseViewModelEnvironment(this.Model, this.ScaleManager, this.CursorManager, this.Settings);
 
-            BaseRootViewModel viewModel = new BaseRootViewModel((uint)1, (uint)1, env);
+            BaseRootViewModel viewModel = new BaseRootViewModel(1, 1, env);
 
             SectionViewModel section = new SectionViewModel(viewModel);
 

@@ -74,7 +74,7 @@ namespace PelnoLor.Viscosity.Common.PresentationLayer.Diagram
 
         private void SetCurvePoints(ViscosityPlotLayerViewModel viscosityPlotLayerViewModel, IBaseDiagrammData viscosityPlotData)
         {
-            BaseScaleManager scaleManager=((PelnoLor.BaseLib.GBO.DiagramBase.ViewModel.ViewModelBase)viscosityPlotLayerViewModel).ScaleManager;
+            BaseScaleManager scaleManager= viscosityPlotLayerViewModel.ScaleManager;
 
             // Layers are matched by the ids given in ContentViewModel; a layer with any other id
             // only gets its axis units updated.

@@ -26,7 +26,7 @@ namespace PelnoLor.Viscosity.Common.PresentationLayer.Diagram.View
 
         #region Construct
 
-        public ViscosityPlotLayerView(BaseContentView parent, ViscosityPlotLayerViewModel model) : base ((ViewBase)parent, (BaseLayerViewModel)model, parent.Env.RenderDevice == RenderDeviceKind.Display)
+        public ViscosityPlotLayerView(BaseContentView parent, ViscosityPlotLayerViewModel model) : base (parent, model, parent.Env.RenderDevice == RenderDeviceKind.Display)
         {
             // Hook UI events for this class...
             model.DataChanged += new ViewModelDataChangedHandler(OnDataChanged);

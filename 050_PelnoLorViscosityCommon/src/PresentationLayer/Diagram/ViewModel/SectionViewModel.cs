@@ -23,11 +23,11 @@ namespace PelnoLor.Viscosity.Common.PresentationLayer.Diagram.ViewModel
 					ScaleStripeViewModel stripe ;
 				
 					scaleGroup = BottomScaleGroup = new BaseScaleGroupViewModel(this);
-					stripe = new ScaleStripeViewModel("X", (BaseScale)ScaleManager.LookupScale("X"), scaleGroup);
+					stripe = new ScaleStripeViewModel("X", ScaleManager.LookupScale("X"), scaleGroup);
 					scaleGroup.AddStripe(scaleGroup.Stripes.Count, stripe);
 
 					scaleGroup = LeftScaleGroup = new BaseScaleGroupViewModel(this);
-					stripe = new ScaleStripeViewModel("Y1", (BaseScale)ScaleManager.LookupScale("Y1"), scaleGroup);
+					stripe = new ScaleStripeViewModel("Y1", ScaleManager.LookupScale("Y1"), scaleGroup);
 					// Tick labels on the value axis are aligned to the far side.
 					stripe.TickTextAlignment = PelnoLor.BaseLib.GBO.DiagramBase.TickTextAlignment.Far;
 					scaleGroup.AddStripe(scaleGroup.Stripes.Count, stripe);
