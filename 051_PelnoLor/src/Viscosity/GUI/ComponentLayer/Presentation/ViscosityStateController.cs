@@ -96,10 +96,10 @@ namespace PelnoLor.Viscosity.GUI.ComponentLayer.Presentation
 
             // Requires more than two arguments, although only the key (index 0) and text (index 1)
             // are read; a non-string text becomes null.
-            if (args is BrinoLinResultEventArgs && args.HasArguments() && ((object[])args.Arguments).Length > 2)
+            if (args is BrinoLinResultEventArgs && args.HasArguments() && args.Arguments.Length > 2)
             {
-                string key = (((object[])args.Arguments)[0] is string ? ((object[])args.Arguments)[0] as string : null);
-                string v = (((object[])args.Arguments)[1] != null ? ((object[])args.Arguments)[1] as string : null);
+                string key = (args.Arguments[0] is string ? args.Arguments[0] as string : null);
+                string v = (args.Arguments[1] != null ? args.Arguments[1] as string : null);
 
                 // Legende
                 if ((key == "DiagramLegendMeasuredViscosity") ||
@@ -134,9 +134,9 @@ namespace PelnoLor.Viscosity.GUI.ComponentLayer.Presentation
         {
             global::BrinoLin.Infrastructure.Logging.Log.Notice(this, "MethodEnter: " + "SetAreaProperties");
             // Wird aufgerufen von BoNavigation wenn sich ein Modulzustandelt
-            if (args is BrinoLinResultEventArgs && args.HasArguments() && ((object[])args.Arguments)[0] is PelnoLor.Interface.Data.Types.Implementation.IAreaContainer)
+            if (args is BrinoLinResultEventArgs && args.HasArguments() && args.Arguments[0] is PelnoLor.Interface.Data.Types.Implementation.IAreaContainer)
             {
-                IAreaContainer cont = ((object[])args.Arguments)[0] as IAreaContainer;
+                IAreaContainer cont = args.Arguments[0] as IAreaContainer;
                 // This default entry, with an empty key, marks "no toolbar item of this module";
                 // every branch that matches replaces it with an integer item ID.
                 DictionaryEntry itemEntry = new DictionaryEntry(string.Empty, cont.IsEnable);
@@ -364,23 +364,23 @@ namespace PelnoLor.Viscosity.GUI.ComponentLayer.Presentation
                     break;
 
                 case 0x72:
-                    IDataReference iDataReference = ((object[])args.Arguments)[0] as IDataReference;
+                    IDataReference iDataReference = args.Arguments[0] as IDataReference;
                     UpdateControls(iDataReference);
                     break;
 
                 case 23:
-                    if (args is BrinoLinResultEventArgs && args.HasArguments() && ((object[])args.Arguments)[1] is IBoIncidentList)
+                    if (args is BrinoLinResultEventArgs && args.HasArguments() && args.Arguments[1] is IBoIncidentList)
                     {
-                        UpdateIncidentMessages(((object[])args.Arguments)[1] as IBoIncidentList);
+                        UpdateIncidentMessages(args.Arguments[1] as IBoIncidentList);
                     }
                     break;
 
                 case 0x74:
-                    if (((object[])args.Arguments)[1] is DictionaryEntry)
+                    if (args.Arguments[1] is DictionaryEntry)
                     {
-                        DictionaryEntry dict = (DictionaryEntry)((object[])args.Arguments)[1];
+                        DictionaryEntry dict = (DictionaryEntry)args.Arguments[1];
 
-                        string id = (((object[])args.Arguments)[0] as string);
+                        string id = (args.Arguments[0] as string);
 
                         SendNotification(this, new PCSWEventArgsNotification(
                             null,
