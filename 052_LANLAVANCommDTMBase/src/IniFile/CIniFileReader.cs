@@ -36,7 +36,7 @@ namespace LANLAVAN.CommDTM.Base.IniFile
                 // The buffer is a string that the Unicode API writes into in place. Unused space
                 // after the data is still blank padding.
                 string sReturnString = new string(' ', _ciMaxValueLength);
-                int dwReturnValue = GetPrivateProfileSection(sCategory, sReturnString, (uint)_ciMaxValueLength, sIniFile);
+                int dwReturnValue = GetPrivateProfileSection(sCategory, sReturnString, _ciMaxValueLength, sIniFile);
                 // The whole buffer is split, not just the returned length. This yields the section
                 // lines, then empty entries, and then one trailing piece of padding spaces.
                 // Callers skip entries that are empty or have no '='.

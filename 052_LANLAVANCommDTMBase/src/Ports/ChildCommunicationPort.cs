@@ -100,7 +100,7 @@ namespace LANLAVAN.CommDTM.Base.Ports
             base.Disposing(handle);
             if (communicationManager != null)
             {
-                ((BaseServiceManager)communicationManager).Dispose();
+                communicationManager.Dispose();
                 communicationManager = null;
             }
             FinalizeState(handle);
@@ -192,7 +192,7 @@ namespace LANLAVAN.CommDTM.Base.Ports
             int requestIdentifier = idFactory.Create();
 
             // sets session object
-            ((BaseServiceManager)communicationManager).SetSession((IServiceObjectToFM)session, ModuleName, PortInstanceName);
+            communicationManager.SetSession(session, ModuleName, PortInstanceName);
 
             // The request id created above is reused both as the service object id and inside its
             // parameters, so the two match.

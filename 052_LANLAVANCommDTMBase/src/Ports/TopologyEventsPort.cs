@@ -101,11 +101,11 @@ namespace LANLAVAN.CommDTM.Base.Ports
         public override void InitializingServices(RequiredServices requiredServices)
         {
             Log.Notice(this, "MethodEnter: InitializingServices");
-            dtmAccessClientServiceManager.SetServer((IAbstractServer)requiredServices.GetService(DtmAccessService, typeof(IDtmAccessServer)));
-            topologyManagementClientServiceManager.SetServer((IAbstractServer)requiredServices.GetService(DtmAccessService, typeof(ITopologyManagementServer)));
-            dataSynchronizationClientServiceManager.SetServer((IAbstractServer)requiredServices.GetService(DataSynchronizationService, typeof(IDataSynchronizationServer)));
-            functionExecutionClientServiceManager.SetServer((IAbstractServer)requiredServices.GetService(FunctionExecutionService, typeof(IFunctionExecutionServer)));
-            dataAccessClientServiceManager.SetServer((IAbstractServer)requiredServices.GetService(FunctionExecutionService, typeof(IDataAccessServer)));
+            dtmAccessClientServiceManager.SetServer(requiredServices.GetService(DtmAccessService, typeof(IDtmAccessServer)));
+            topologyManagementClientServiceManager.SetServer(requiredServices.GetService(DtmAccessService, typeof(ITopologyManagementServer)));
+            dataSynchronizationClientServiceManager.SetServer(requiredServices.GetService(DataSynchronizationService, typeof(IDataSynchronizationServer)));
+            functionExecutionClientServiceManager.SetServer(requiredServices.GetService(FunctionExecutionService, typeof(IFunctionExecutionServer)));
+            dataAccessClientServiceManager.SetServer(requiredServices.GetService(FunctionExecutionService, typeof(IDataAccessServer)));
             base.FinalizeState(-1);
         }
 
@@ -136,7 +136,7 @@ namespace LANLAVAN.CommDTM.Base.Ports
             base.InfrastructureEstablished();
             topologyManagementClientServiceManager.SetSession(session, ModuleName, PortInstanceName);
             dtmAccessClientServiceManager.SetSession(session, ModuleName, PortInstanceName);
-            ((BaseServiceManager)topologyEventsServerServiceManager).SetSession(session, ModuleName, PortInstanceName);
+            topologyEventsServerServiceManager.SetSession(session, ModuleName, PortInstanceName);
             dataSynchronizationClientServiceManager.SetSession(session, ModuleName, PortInstanceName);
             functionExecutionClientServiceManager.SetSession(session, ModuleName, PortInstanceName);
             dataAccessClientServiceManager.SetSession(session, ModuleName, PortInstanceName);

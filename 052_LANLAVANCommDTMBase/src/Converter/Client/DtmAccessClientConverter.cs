@@ -120,7 +120,7 @@ namespace LANLAVAN.CommDTM.Base.Converter.Client
                         // DtmInstance. An empty array throws IndexOutOfRangeException, and a
                         // non-array Data throws NullReferenceException before the client is
                         // called.
-                        DtmInstance instance = (dtmAccessServiceObject.Data as object[])[0] as DtmInstance;
+                        DtmInstance instance = dtmAccessServiceObject.Data[0] as DtmInstance;
                         client.AllocateDtmInstanceResponse(dtmAccessServiceObject.requestId, converter, instance);
                         break;
 
@@ -133,7 +133,7 @@ namespace LANLAVAN.CommDTM.Base.Converter.Client
                         // array type is really DtmChannel[] or derived from it. An array created
                         // as plain object[] yields null here, and the client receives null
                         // channels.
-                        DtmChannel[] dtmChannel = dtmAccessServiceObject.Data as object[] as DtmChannel[];
+                        DtmChannel[] dtmChannel = dtmAccessServiceObject.Data as DtmChannel[];
                         client.GetDtmChannelsResponse(dtmAccessServiceObject.requestId, converter, dtmChannel);
                         break;
 
@@ -141,7 +141,7 @@ namespace LANLAVAN.CommDTM.Base.Converter.Client
                         // This is the same first-element convention as the allocate case. A
                         // non-string first element passes null parameters to the client rather
                         // than throwing.
-                        string parameters = (dtmAccessServiceObject.Data as object[])[0] as string;
+                        string parameters = dtmAccessServiceObject.Data[0] as string;
                         client.GetDtmParametersResponse(dtmAccessServiceObject.requestId, converter, parameters);
                         break;
 

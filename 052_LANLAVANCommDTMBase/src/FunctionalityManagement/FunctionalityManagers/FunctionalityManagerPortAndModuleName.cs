@@ -87,7 +87,7 @@ namespace LANLAVAN.CommDTM.Base.FunctionalityManagement.FunctionalityManagers
             FunctionIdentifier functionIdentifiert = null;
             // Data must be an object[] whose elements are all ServiceParameter. The foreach cast
             // throws on any other element type, even one that comes after the FunctionIdentifier.
-            foreach (ServiceParameter serviceParameter in (object[])serviceObject.Data)
+            foreach (ServiceParameter serviceParameter in serviceObject.Data)
             {
                 if (serviceParameter is FunctionIdentifier)
                 {

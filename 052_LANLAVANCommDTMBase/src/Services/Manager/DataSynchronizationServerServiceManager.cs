@@ -103,7 +103,7 @@ namespace LANLAVAN.CommDTM.Base.Services.Manager
             if (serviceObject is DataSynchronizationServiceObject)
             {
                 Log.Notice(this, string.Format("FromFM: {0}", serviceObject.ToString()));
-                ((IServiceObjectFromFm)clientConverter).FromFM(serviceObject);
+                clientConverter.FromFM(serviceObject);
                 // After forwarding, the request leaves the queue and the object is disposed. The
                 // client converter cannot use it after its FromFM returns.
                 RequestQueue.RemoveRequestFromQueue(serviceObject.ToRequestQueueString());

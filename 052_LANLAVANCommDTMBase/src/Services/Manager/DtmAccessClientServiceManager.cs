@@ -268,7 +268,7 @@ namespace LANLAVAN.CommDTM.Base.Services.Manager {
       // A consumer created earlier through GetServiceClient has no session yet, so it only gets
       // the ids here; it is not replaced.
       if (consumer == null) {
-        consumer = new EHDtmAccessConsumer((IServiceObjectToFM)this, componentName, sessionId);
+        consumer = new EHDtmAccessConsumer(this, componentName, sessionId);
       } else {
         consumer.SetSessionID(componentName, sessionId);
       }

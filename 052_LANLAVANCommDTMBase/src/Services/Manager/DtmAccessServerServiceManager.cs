@@ -129,7 +129,7 @@ namespace LANLAVAN.CommDTM.Base.Services.Manager {
 	     if (serviceObject is DtmAccessServiceObject) {
      		Log.Notice(this, String.Format("FromFM: {0}", serviceObject.ToString()));
 
-           ((IServiceObjectFromFm)clientConverter).FromFM(serviceObject);
+           clientConverter.FromFM(serviceObject);
 
            // The queue key comes from the object itself, so it has to be read before the Dispose
            // below.

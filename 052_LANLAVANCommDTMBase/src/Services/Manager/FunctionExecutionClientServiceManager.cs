@@ -204,7 +204,7 @@ namespace LANLAVAN.CommDTM.Base.Services.Manager {
 
       // A consumer made earlier by GetServiceClient is kept and only gets the session ids.
       if (consumer == null) {
-        consumer = new EHFunctionExecutionConsumer((IServiceObjectToFM)this, componentName, sessionId);
+        consumer = new EHFunctionExecutionConsumer(this, componentName, sessionId);
       } else {
         consumer.SetSessionID(componentName, sessionId);
       }

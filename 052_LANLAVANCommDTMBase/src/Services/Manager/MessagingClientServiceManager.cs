@@ -193,7 +193,7 @@ namespace LANLAVAN.CommDTM.Base.Services.Manager {
       // An existing consumer is kept so the reference handed out by GetServiceClient stays valid;
       // it only gets the new session ids.
       if (consumer == null) {
-        consumer = new EHMessagingConsumer((IServiceObjectToFM)this, componentName, sessionId);
+        consumer = new EHMessagingConsumer(this, componentName, sessionId);
       }
       else {
         consumer.SetSessionID(componentName, sessionId);

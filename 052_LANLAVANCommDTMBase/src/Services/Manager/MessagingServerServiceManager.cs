@@ -102,7 +102,7 @@ namespace LANLAVAN.CommDTM.Base.Services.Manager
             if (serviceObject is MessagingServiceObject)
             {
                 Log.Notice(this, String.Format("FromFM: {0}", serviceObject.ToString()));
-                ((IServiceObjectFromFm)this.clientConverter).FromFM(serviceObject);
+                clientConverter.FromFM(serviceObject);
                 // The queue key is read while the object is still live, after the converter has
                 // handled it and before disposal.
                 this.RequestQueue.RemoveRequestFromQueue(serviceObject.ToRequestQueueString());

@@ -66,7 +66,7 @@ namespace LANLAVAN.CommDTM.Base.Services.Manager
             if (serviceObject is TopologyEventsServiceObject)
             {
                 Log.Notice(this, String.Format("FromFM: {0}", serviceObject.ToString()));
-                ((IServiceObjectFromFm)this.clientConverter).FromFM(serviceObject);
+                clientConverter.FromFM(serviceObject);
                 // The queue key is read before Dispose, while the object is still usable.
                 this.RequestQueue.RemoveRequestFromQueue(serviceObject.ToRequestQueueString());
                 serviceObject.Dispose();

@@ -101,7 +101,7 @@ namespace LANLAVAN.CommDTM.Base.Services.Manager
                     case "CreateChildDtmResponse":
                         // The created child reference is expected at index 0 of Data.
                         consumerTopMgm.CreateChildDtmResponse(sObj.requestId, sObj.Result as BrinoLin.Infrastructure.Exceptions.BrinoLinException,
-                            (sObj.Data as object[])[0] as global::BrinoLin.Services.Extension.Fdt.Topology.DtmReference);
+                            sObj.Data[0] as global::BrinoLin.Services.Extension.Fdt.Topology.DtmReference);
                         break;
                     case "DeleteChildDtmResponse":
                         consumerTopMgm.DeleteChildDtmResponse(sObj.requestId, sObj.Result as BrinoLin.Infrastructure.Exceptions.BrinoLinException);
@@ -114,7 +114,7 @@ namespace LANLAVAN.CommDTM.Base.Services.Manager
                             // The foreach casts each element to ServiceParameter, so any other
                             // element type throws InvalidCastException. The first DtmChannel found
                             // is used.
-                            foreach (global::BrinoLin.BasicDataTypes.ServiceParameter o in (sObj.Data as object[]))
+                            foreach (global::BrinoLin.BasicDataTypes.ServiceParameter o in sObj.Data)
                             {
                                 if (o is global::BrinoLin.Services.Extension.Fdt.Topology.DtmChannel)
                                 {
@@ -125,22 +125,22 @@ namespace LANLAVAN.CommDTM.Base.Services.Manager
                             // The nested call handle is expected at index 2 of Data.
                             DbC.RequireParameterNotNull(this, dtmChannel);
                             (server.Server as global::BrinoLin.Services.Extension.Fdt.Topology.TopologyManagementService.ITopologyManagementServer).GetChildDtmsRequest(
-                                sObj.requestId, (sObj.Data as object[])[2] as global::BrinoLin.Services.Extension.Fdt.Topology.NestedCallHandle, dtmChannel);
+                                sObj.requestId, sObj.Data[2] as global::BrinoLin.Services.Extension.Fdt.Topology.NestedCallHandle, dtmChannel);
                             break;
                         }
                     case "GetChildDtmsResponse":
                         // Only the DtmReference elements of Data are passed to the consumer. The
                         // same holds for DtmType elements below.
                         consumerTopMgm.GetChildDtmsResponse(sObj.requestId, sObj.Result as BrinoLin.Infrastructure.Exceptions.BrinoLinException,
-                            (sObj.Data as object[]).OfType<global::BrinoLin.Services.Extension.Fdt.Topology.DtmReference>().ToArray());
+                            sObj.Data.OfType<global::BrinoLin.Services.Extension.Fdt.Topology.DtmReference>().ToArray());
                         break;
                     case "GetDtmTypesResponse":
                         consumerTopMgm.GetDtmTypesResponse(sObj.requestId, sObj.Result as BrinoLin.Infrastructure.Exceptions.BrinoLinException,
-                            (sObj.Data as object[]).OfType<global::BrinoLin.Services.Extension.Fdt.Topology.DtmType>().ToArray());
+                            sObj.Data.OfType<global::BrinoLin.Services.Extension.Fdt.Topology.DtmType>().ToArray());
                         break;
                     case "GetParentDtmResponse":
                         consumerTopMgm.GetParentDtmResponse(sObj.requestId, sObj.Result as BrinoLin.Infrastructure.Exceptions.BrinoLinException,
-                            (sObj.Data as object[])[0] as global::BrinoLin.Services.Extension.Fdt.Topology.DtmReference);
+                            sObj.Data[0] as global::BrinoLin.Services.Extension.Fdt.Topology.DtmReference);
                         break;
                     case "MoveChildDtmsResponse":
                         consumerTopMgm.MoveChildDtmsResponse(sObj.requestId, sObj.Result as BrinoLin.Infrastructure.Exceptions.BrinoLinException);

@@ -137,7 +137,7 @@ namespace LANLAVAN.CommDTM.Base.Converter.Client.Communication
                 {
                     DbC.Require(this, communicationVirtualServiceObject.Data[0] is OpenConnectionResponseEventArgs, WrongObjectType);
                     var openConnectionResponseEventArgs = (OpenConnectionResponseEventArgs)communicationVirtualServiceObject.Data[0];
-                    ((ICommunicationManagementClient)CommunicationClient.TransactionManagementClient).OpenConnectionResponse(
+                    CommunicationClient.TransactionManagementClient.OpenConnectionResponse(
                                                     openConnectionResponseEventArgs.RequestId, 
                                                     openConnectionResponseEventArgs.Result,
                                                     openConnectionResponseEventArgs.Handle,
@@ -147,7 +147,7 @@ namespace LANLAVAN.CommDTM.Base.Converter.Client.Communication
                 {
                     DbC.Require(this, communicationVirtualServiceObject.Data[0] is CloseConnectionResponseEventArgs, WrongObjectType);
                     var closeConnectionResponseEventArgs = (CloseConnectionResponseEventArgs)communicationVirtualServiceObject.Data[0];
-                    ((ICommunicationManagementClient)CommunicationClient.TransactionManagementClient).CloseConnectionResponse(
+                    CommunicationClient.TransactionManagementClient.CloseConnectionResponse(
                                                     closeConnectionResponseEventArgs.RequestId,
                                                     closeConnectionResponseEventArgs.Result,
                                                     closeConnectionResponseEventArgs.Parameters);
@@ -188,14 +188,14 @@ namespace LANLAVAN.CommDTM.Base.Converter.Client.Communication
                     DbC.Require(this, communicationVirtualServiceObject.Data[0] is ConnectionAbortedNotificationEventArgs, WrongObjectType);
                     var connectionAbortedNotificationEventArgs =
                         (ConnectionAbortedNotificationEventArgs)communicationVirtualServiceObject.Data[0];
-                    ((ICommunicationManagementClient)CommunicationClient.TransactionManagementClient).ConnectionAbortedNotification(connectionAbortedNotificationEventArgs.Handle, connectionAbortedNotificationEventArgs.Parameters);
+                    CommunicationClient.TransactionManagementClient.ConnectionAbortedNotification(connectionAbortedNotificationEventArgs.Handle, connectionAbortedNotificationEventArgs.Parameters);
                 }
                 else if (DeviceCommVirtualStates.AbortConnectionResponse.ToString().Equals(state))
                 {
                     DbC.Require(this, communicationVirtualServiceObject.Data[0] is AbortConnectionResponseEventArgs, WrongObjectType);
                     var abortConnectionResponseEventArgs =
                         (AbortConnectionResponseEventArgs)communicationVirtualServiceObject.Data[0];
-                    ((ICommunicationManagementClient)CommunicationClient.TransactionManagementClient).AbortConnectionResponse(
+                    CommunicationClient.TransactionManagementClient.AbortConnectionResponse(
                                                     abortConnectionResponseEventArgs.RequestId,
                                                     abortConnectionResponseEventArgs.Result,
                                                     abortConnectionResponseEventArgs.Parameters);
@@ -206,7 +206,7 @@ namespace LANLAVAN.CommDTM.Base.Converter.Client.Communication
                     var registerResponseNotificationEventArgs =
                         (RegisterResponseNotificationEventArgs)
                             communicationVirtualServiceObject.Data[0];
-                    ((ICommunicationManagementClient)CommunicationClient.TransactionManagementClient).RegisterResponse(
+                    CommunicationClient.TransactionManagementClient.RegisterResponse(
                                                     registerResponseNotificationEventArgs.RequestId,
                         registerResponseNotificationEventArgs.Result);
                 }
@@ -215,7 +215,7 @@ namespace LANLAVAN.CommDTM.Base.Converter.Client.Communication
                     DbC.Require(this, communicationVirtualServiceObject.Data[0] is UnRegisterResponseNotificationEventArgs, WrongObjectType);
                     var unRegisterResponseNotificationEventArgs =
                         (UnRegisterResponseNotificationEventArgs)communicationVirtualServiceObject.Data[0];
-                    ((ICommunicationManagementClient)CommunicationClient.TransactionManagementClient).UnregisterResponse(
+                    CommunicationClient.TransactionManagementClient.UnregisterResponse(
                                                     unRegisterResponseNotificationEventArgs.RequestId,
                         unRegisterResponseNotificationEventArgs.Result);
                 }

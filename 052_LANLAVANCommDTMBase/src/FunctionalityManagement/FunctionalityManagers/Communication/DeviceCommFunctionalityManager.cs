@@ -157,96 +157,96 @@ namespace LANLAVAN.CommDTM.Base.FunctionalityManagement.FunctionalityManagers.Co
                     // check if the data types are correct
                     DbC.Require(
                         this,
-                        ((object[])serviceObject.Data)[0] is int,
+                        serviceObject.Data[0] is int,
                         WrongObjectType);
 
                     DbC.Require(
                         this,
-                        ((object[])serviceObject.Data)[1] is string,
+                        serviceObject.Data[1] is string,
                         WrongObjectType);
 
                     DbC.Require(
                         this,
-                        ((object[])serviceObject.Data)[2] is OpenRequestParameters,
+                        serviceObject.Data[2] is OpenRequestParameters,
                         WrongObjectType);
 
                     this.communicationClientFacade.OpenConnectionRequest(
                         devCommSo.requestId,
-                        (int)((object[])serviceObject.Data)[0],
-                        (string)((object[])serviceObject.Data)[1],
-                        (OpenRequestParameters)((object[])serviceObject.Data)[2]);
+                        (int)serviceObject.Data[0],
+                        (string)serviceObject.Data[1],
+                        (OpenRequestParameters)serviceObject.Data[2]);
                 }
                 else if (DeviceCommVirtualStates.CloseConnectionRequest.ToString().Equals(actionState))
                 {
                     // check if the data types are correct
                     DbC.Require(
                         this,
-                        ((object[])serviceObject.Data)[0] is ConnectionHandle,
+                        serviceObject.Data[0] is ConnectionHandle,
                         WrongObjectType);
 
                     DbC.Require(
                         this,
-                        ((object[])serviceObject.Data)[1] is CloseRequestParameters,
+                        serviceObject.Data[1] is CloseRequestParameters,
                         WrongObjectType);
 
                     this.communicationClientFacade.CloseConnectionRequest(
                         devCommSo.requestId,
-                        (ConnectionHandle)((object[])serviceObject.Data)[0],
-                        (CloseRequestParameters)((object[])serviceObject.Data)[1]);
+                        (ConnectionHandle)serviceObject.Data[0],
+                        (CloseRequestParameters)serviceObject.Data[1]);
                 }
                 else if (DeviceCommVirtualStates.ExecuteTransactionsRequest.ToString().Equals(actionState))
                 {
                     // check if the data types are correct
                     DbC.Require(
                         this,
-                        ((object[])serviceObject.Data)[0] is ConnectionHandle,
+                        serviceObject.Data[0] is ConnectionHandle,
                         WrongObjectType);
 
                     DbC.Require(
                         this,
-                        ((object[])serviceObject.Data)[1] is string,
+                        serviceObject.Data[1] is string,
                         WrongObjectType);
 
                     DbC.Require(
                         this,
-                        ((object[])serviceObject.Data)[2] is TransactionRequestBase[],
+                        serviceObject.Data[2] is TransactionRequestBase[],
                         WrongObjectType);
 
                     this.communicationClientFacade.ExecuteTransactionsRequest(
                         devCommSo.requestId,
-                        (ConnectionHandle)((object[])serviceObject.Data)[0],
-                        (string)((object[])serviceObject.Data)[1],
-                        (TransactionRequestBase[])((object[])serviceObject.Data)[2]);
+                        (ConnectionHandle)serviceObject.Data[0],
+                        (string)serviceObject.Data[1],
+                        (TransactionRequestBase[])serviceObject.Data[2]);
                 }
                 else if (DeviceCommVirtualStates.StartScanRequest.ToString().Equals(actionState))
                 {
                     // check if the data types are correct
                     DbC.Require(
                         this,
-                        ((object[])serviceObject.Data)[0] is ScanParameters,
+                        serviceObject.Data[0] is ScanParameters,
                         WrongObjectType);
 
                     this.communicationClientFacade.StartScanRequest(
                         devCommSo.requestId,
-                        (ScanParameters)((object[])serviceObject.Data)[0]);
+                        (ScanParameters)serviceObject.Data[0]);
                 }
                 else if (DeviceCommVirtualStates.AbortConnectionRequest.ToString().Equals(actionState))
                 {
                     // check if the data types are correct
                     DbC.Require(
                         this,
-                        ((object[])serviceObject.Data)[0] is ConnectionHandle,
+                        serviceObject.Data[0] is ConnectionHandle,
                         WrongObjectType);
 
                     DbC.Require(
                         this,
-                        ((object[])serviceObject.Data)[1] is AbortRequestParameters,
+                        serviceObject.Data[1] is AbortRequestParameters,
                         WrongObjectType);
 
                     this.communicationClientFacade.AbortConnectionRequest(
                         devCommSo.requestId,
-                        (ConnectionHandle)((object[])serviceObject.Data)[0],
-                        (AbortRequestParameters)((object[])serviceObject.Data)[1]);
+                        (ConnectionHandle)serviceObject.Data[0],
+                        (AbortRequestParameters)serviceObject.Data[1]);
                 }
                 else if (DeviceCommVirtualStates.RegisterRequest.ToString().Equals(actionState))
                 {
@@ -399,7 +399,7 @@ namespace LANLAVAN.CommDTM.Base.FunctionalityManagement.FunctionalityManagers.Co
                 // create a new DeviceCommVirtualServiceObject to have a new memory address
                 DeviceCommVirtualServiceObject newSO = new DeviceCommVirtualServiceObject(
                     devCommSO.requestId,
-                    (object[])devCommSO.Data,
+                    devCommSO.Data,
                     devCommSO.state,
                     this.PelnoLorEnvironment.ComponentName,
                     this.sessionCookie);

@@ -89,7 +89,7 @@ namespace LANLAVAN.CommDTM.Base.Services.Manager.Communication {
             // The client converter is disposed; the server converter is only dereferenced.
             if (disposing) {
                 if (this.clientConverter != null) {
-                    ((IDisposable)this.clientConverter).Dispose();
+                    clientConverter.Dispose();
                     this.clientConverter = null;
                 }
 
@@ -216,7 +216,7 @@ namespace LANLAVAN.CommDTM.Base.Services.Manager.Communication {
         private void TransmitClientParameter(DeviceCommVirtualServiceObject serviceObject) {
             DbC.RequireParameterNotNull(this, serviceObject);
 
-            (this.clientConverter as IServiceObjectFromFm).FromFM(serviceObject);
+            clientConverter.FromFM(serviceObject);
         }      
     }
 }
