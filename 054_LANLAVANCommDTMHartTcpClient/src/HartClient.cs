@@ -665,9 +665,9 @@ namespace LANLAVAN.CommDTM.Hart.TcpClient
                             device.BusAddress,
                             device.DeviceIdentity.DeviceRevisionLevel,
                             device.DeviceIdentity.SoftwareRevisionLevel,
-                            (byte)device.DeviceIdentity.DeviceId[0],
-                            (byte)device.DeviceIdentity.DeviceId[1],
-                            (byte)device.DeviceIdentity.DeviceId[2]));
+                            device.DeviceIdentity.DeviceId[0],
+                            device.DeviceIdentity.DeviceId[1],
+                            device.DeviceIdentity.DeviceId[2]));
                     }
 
                     // Relative progress. 
@@ -825,7 +825,7 @@ namespace LANLAVAN.CommDTM.Hart.TcpClient
 
                         // The second byte of the command 7 reply is sent back unchanged, so
                         // writing the address keeps the device's current loop current mode.
-                        byte loopCurrentMode = (byte)embeddedResponse.ResponseData[1];
+                        byte loopCurrentMode = embeddedResponse.ResponseData[1];
 
                         // Write polling address.
                         byte[] dataBytes = { request.ShortAddress, loopCurrentMode };
@@ -846,7 +846,7 @@ namespace LANLAVAN.CommDTM.Hart.TcpClient
 
                     // The first byte of the command 6 reply is what is returned as the previous
                     // address.
-                    byte previousAddress = (byte)embeddedResponse.ResponseData[0];
+                    byte previousAddress = embeddedResponse.ResponseData[0];
                     
                     // Change address may have opened the link through CheckConnection. If no
                     // devices are registered, it is closed again here.

@@ -41,7 +41,7 @@ namespace LANLAVAN.CommDTM.Hart.TcpClient
 				{
 					for (int index = 0; index < deviceIdentity.LongAddress.Count; index++)
 					{
-						this._UniqueID[index] = (byte)deviceIdentity.LongAddress[index];
+						this._UniqueID[index] = deviceIdentity.LongAddress[index];
 					}
 				}
 				else
