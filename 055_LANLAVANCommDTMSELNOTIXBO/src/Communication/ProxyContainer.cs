@@ -239,8 +239,8 @@ namespace LANLAVAN.CommDTM.SELNOTIX.BO.Communication
 				if (path.Equals("Parameter_SELNOTIX_DeviceList"))
 				{
 					DeviceElementListValue deviceElementListValue = element.ToType(null, null) as DeviceElementListValue;
-                    DbC.Require(this, deviceElementListValue != (ServiceParameterBase)null, "This should be the deviceElementListValue object!");
-					DeviceElement[] deviceElements = ((BrinoLinValue)deviceElementListValue).BoxedValue as DeviceElement[];
+                    DbC.Require(this, deviceElementListValue != null, "This should be the deviceElementListValue object!");
+					DeviceElement[] deviceElements = deviceElementListValue.BoxedValue as DeviceElement[];
                     DbC.Require(this, deviceElements != null, "This should be the deviceElements object!");
 
 					DeviceBaseCollection devices = new DeviceBaseCollection();
@@ -270,8 +270,8 @@ namespace LANLAVAN.CommDTM.SELNOTIX.BO.Communication
 				else if (path.Equals("Parameter_SELNOTIX_OnlineDeviceList"))
 				{
 					OnlineDeviceElementListValue deviceElementListValue = element.ToType(null, null) as OnlineDeviceElementListValue;
-                    DbC.Require(this, deviceElementListValue != (ServiceParameterBase)null, "This should be the deviceElementListValue object!");
-					OnlineDeviceElement[] deviceElements = ((BrinoLinValue)deviceElementListValue).BoxedValue as OnlineDeviceElement[];
+                    DbC.Require(this, deviceElementListValue != null, "This should be the deviceElementListValue object!");
+					OnlineDeviceElement[] deviceElements = deviceElementListValue.BoxedValue as OnlineDeviceElement[];
                     DbC.Require(this, deviceElements != null, "This should be the OnlineDeviceElements object!");
 
 					DeviceBaseCollection deviceBases = new DeviceBaseCollection();
@@ -374,7 +374,7 @@ namespace LANLAVAN.CommDTM.SELNOTIX.BO.Communication
 
 			// The driver reports through CommunicationSink, so CommunicationSink must already be
 			// set and must implement ICallbacks, or the cast throws.
-			if (classFactory.TryCreateInstance(new HartClientData(deviceNetworkAddress, devicePort, gatewayBusAddress, firstScanAddress, lastScanAddress, communicationTimeout), (ICallbacks)this.CommunicationSink, out proxy, out exception))
+			if (classFactory.TryCreateInstance(new HartClientData(deviceNetworkAddress, devicePort, gatewayBusAddress, firstScanAddress, lastScanAddress, communicationTimeout), CommunicationSink, out proxy, out exception))
 			{
 				this.Proxy		= proxy;
 			}
@@ -459,8 +459,8 @@ namespace LANLAVAN.CommDTM.SELNOTIX.BO.Communication
 		private int GetComboDataSelectedKey(DataModelElement element)
 		{
 			ComboDataValue comboDataValue = element.ToType(null, null) as ComboDataValue;
-            DbC.Require(this, comboDataValue != (ServiceParameterBase)null, "This should be the comboDataValue object!");
-			ComboData comboData = ((BrinoLinValue)comboDataValue).BoxedValue as ComboData;
+            DbC.Require(this, comboDataValue != null, "This should be the comboDataValue object!");
+			ComboData comboData = comboDataValue.BoxedValue as ComboData;
             DbC.Require(this, comboData != null, "This should be the comboData object!");
 		
 			return comboData.SelectedKey;
@@ -641,8 +641,8 @@ namespace LANLAVAN.CommDTM.SELNOTIX.BO.Communication
 				if (path.Equals("Parameter_SELNOTIX_DeviceList"))
 				{
 					DeviceElementListValue deviceElementListValue = element.ToType(null, null) as DeviceElementListValue;
-                    DbC.Require(this, deviceElementListValue != (ServiceParameterBase)null, "This should be the deviceElementListValue object!");
-					DeviceElement[] deviceElements = ((BrinoLinValue)deviceElementListValue).BoxedValue as DeviceElement[];
+                    DbC.Require(this, deviceElementListValue != null, "This should be the deviceElementListValue object!");
+					DeviceElement[] deviceElements = deviceElementListValue.BoxedValue as DeviceElement[];
                     DbC.Require(this, deviceElements != null, "This should be the deviceElements object!");
 
 					DeviceBaseCollection devices = new DeviceBaseCollection();
@@ -670,8 +670,8 @@ namespace LANLAVAN.CommDTM.SELNOTIX.BO.Communication
 				else if (path.Equals("Parameter_SELNOTIX_OnlineDeviceList"))
 				{
 					OnlineDeviceElementListValue deviceElementListValue = element.ToType(null, null) as OnlineDeviceElementListValue;
-                    DbC.Require(this, deviceElementListValue != (ServiceParameterBase)null, "This should be the deviceElementListValue object!");
-					OnlineDeviceElement[] deviceElements = ((BrinoLinValue)deviceElementListValue).BoxedValue as OnlineDeviceElement[];
+                    DbC.Require(this, deviceElementListValue != null, "This should be the deviceElementListValue object!");
+					OnlineDeviceElement[] deviceElements = deviceElementListValue.BoxedValue as OnlineDeviceElement[];
                     DbC.Require(this, deviceElements != null, "This should be the OnlineDeviceElements object!");
 
 					DeviceBaseCollection deviceBases = new DeviceBaseCollection();

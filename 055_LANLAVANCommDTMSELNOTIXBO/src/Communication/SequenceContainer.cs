@@ -667,12 +667,12 @@ namespace LANLAVAN.CommDTM.SELNOTIX.BO.Communication
                     // intact for the real resume. PeekObjects gives them in push order, so index 0
                     // is hartOpenRequestParameters, the first one pushed, and index 5 is
                     // abortedHandle.
-                    hartOpenRequestParameters = (HartOpenRequestParameters)((object[])context.ContextInformation.DiagnosticThread.TempLocals)[0];
-                    connectionHandle = (ConnectionHandle)((object[])context.ContextInformation.DiagnosticThread.TempLocals)[1];
-                    seqWait = (SequenceWaitEvent)((object[])context.ContextInformation.DiagnosticThread.TempLocals)[2];
-                    handleRequestId = (int)((object[])context.ContextInformation.DiagnosticThread.TempLocals)[3];
-                    transactionData = (TransactionData)((object[])context.ContextInformation.DiagnosticThread.TempLocals)[4];
-                    abortedHandle = (ConnectionHandle)((object[])context.ContextInformation.DiagnosticThread.TempLocals)[5];
+                    hartOpenRequestParameters = (HartOpenRequestParameters)context.ContextInformation.DiagnosticThread.TempLocals[0];
+                    connectionHandle = (ConnectionHandle)context.ContextInformation.DiagnosticThread.TempLocals[1];
+                    seqWait = (SequenceWaitEvent)context.ContextInformation.DiagnosticThread.TempLocals[2];
+                    handleRequestId = (int)context.ContextInformation.DiagnosticThread.TempLocals[3];
+                    transactionData = (TransactionData)context.ContextInformation.DiagnosticThread.TempLocals[4];
+                    abortedHandle = (ConnectionHandle)context.ContextInformation.DiagnosticThread.TempLocals[5];
                     context.ContextInformation.DiagnosticThread.TempLocals = null;
                 }
 
@@ -821,7 +821,7 @@ namespace LANLAVAN.CommDTM.SELNOTIX.BO.Communication
                     }
                 }
                 else
-                    DbC.Fail((object)this, "Sequence_ExecuteOpenConnectionRequest: request not found anymore");
+                    DbC.Fail(this, "Sequence_ExecuteOpenConnectionRequest: request not found anymore");
 
                 // This runs on success as well. The parent close handler returns at once while
                 // ConnectionHandleCollection still holds a handle, so it only closes the parent
@@ -854,7 +854,7 @@ namespace LANLAVAN.CommDTM.SELNOTIX.BO.Communication
         /// <summary>
         /// Implementation proxy of the sequence OpenConnection
         /// </summary>
-        [SequenceImplementationFound((SequenceSynchronizationType)SequenceSynchronizationType.Required)]
+        [SequenceImplementationFound(SequenceSynchronizationType.Required)]
         private void Sequence_ExecuteOpenConnectionRequest_Proxy(SequenceContext context)
         {
             // The proxy is re-entered on every resume. The arguments are read back from
@@ -930,10 +930,10 @@ namespace LANLAVAN.CommDTM.SELNOTIX.BO.Communication
                 {
                     // Peeked in push order, so index 0 is seqWait and index 3 is connectionHandle.
                     context.ContextInformation.DiagnosticThread.TempLocals = context.PeekObjects();
-                    seqWait = (SequenceWaitEvent)((object[])context.ContextInformation.DiagnosticThread.TempLocals)[0];
-                    handleRequestId = (int)((object[])context.ContextInformation.DiagnosticThread.TempLocals)[1];
-                    transactionData = (TransactionData)((object[])context.ContextInformation.DiagnosticThread.TempLocals)[2];
-                    connectionHandle = (ConnectionHandle)((object[])context.ContextInformation.DiagnosticThread.TempLocals)[3];
+                    seqWait = (SequenceWaitEvent)context.ContextInformation.DiagnosticThread.TempLocals[0];
+                    handleRequestId = (int)context.ContextInformation.DiagnosticThread.TempLocals[1];
+                    transactionData = (TransactionData)context.ContextInformation.DiagnosticThread.TempLocals[2];
+                    connectionHandle = (ConnectionHandle)context.ContextInformation.DiagnosticThread.TempLocals[3];
                     context.ContextInformation.DiagnosticThread.TempLocals = null;
                 }
 
@@ -1041,7 +1041,7 @@ namespace LANLAVAN.CommDTM.SELNOTIX.BO.Communication
                     }
                 }
                 else
-                    DbC.Fail((object)this, "Sequence_ExecuteCloseConnectionRequest: request not found anymore");
+                    DbC.Fail(this, "Sequence_ExecuteCloseConnectionRequest: request not found anymore");
 
                 // The handle is looked up with true only after the client has its response, and
                 // before the parent close handler. That handler acts only once the collection is
@@ -1074,7 +1074,7 @@ namespace LANLAVAN.CommDTM.SELNOTIX.BO.Communication
         /// <summary>
         /// Implementation proxy of the sequence CloseConnection
         /// </summary>
-        [SequenceImplementationFound((SequenceSynchronizationType)SequenceSynchronizationType.Required)]
+        [SequenceImplementationFound(SequenceSynchronizationType.Required)]
         private void Sequence_ExecuteCloseConnectionRequest_Proxy(SequenceContext context)
         {
             object[] sequenceParameters = context.SequenceParameters;
@@ -1139,10 +1139,10 @@ namespace LANLAVAN.CommDTM.SELNOTIX.BO.Communication
                 if (context.ExecutionPosition != 0)
                 {
                     context.ContextInformation.DiagnosticThread.TempLocals = context.PeekObjects();
-                    seqWait = (SequenceWaitEvent)((object[])context.ContextInformation.DiagnosticThread.TempLocals)[0];
-                    handleRequestId = (int)((object[])context.ContextInformation.DiagnosticThread.TempLocals)[1];
-                    transactionData = (TransactionData)((object[])context.ContextInformation.DiagnosticThread.TempLocals)[2];
-                    connectionHandle = (ConnectionHandle)((object[])context.ContextInformation.DiagnosticThread.TempLocals)[3];
+                    seqWait = (SequenceWaitEvent)context.ContextInformation.DiagnosticThread.TempLocals[0];
+                    handleRequestId = (int)context.ContextInformation.DiagnosticThread.TempLocals[1];
+                    transactionData = (TransactionData)context.ContextInformation.DiagnosticThread.TempLocals[2];
+                    connectionHandle = (ConnectionHandle)context.ContextInformation.DiagnosticThread.TempLocals[3];
                     context.ContextInformation.DiagnosticThread.TempLocals = null;
                 }
 
@@ -1248,7 +1248,7 @@ namespace LANLAVAN.CommDTM.SELNOTIX.BO.Communication
                     }
                 }
                 else
-                    DbC.Fail((object)this, "Sequence_ExecuteAbortConnectionRequest: request not found anymore");
+                    DbC.Fail(this, "Sequence_ExecuteAbortConnectionRequest: request not found anymore");
 
                 // This runs after the response on both outcomes, before the parent close handler
                 // checks whether the collection is empty.
@@ -1276,7 +1276,7 @@ namespace LANLAVAN.CommDTM.SELNOTIX.BO.Communication
         /// <summary>
         /// Implementation proxy of the sequence Abort
         /// </summary>
-        [SequenceImplementationFound((SequenceSynchronizationType)SequenceSynchronizationType.Required)]
+        [SequenceImplementationFound(SequenceSynchronizationType.Required)]
         private void Sequence_ExecuteAbortConnectionRequest_Proxy(SequenceContext context)
         {
             object[] sequenceParameters = context.SequenceParameters;
@@ -1350,7 +1350,7 @@ namespace LANLAVAN.CommDTM.SELNOTIX.BO.Communication
         /// <summary>
         /// Implementation proxy of the sequence Register
         /// </summary>
-        [SequenceImplementationFound((SequenceSynchronizationType)SequenceSynchronizationType.Required)]
+        [SequenceImplementationFound(SequenceSynchronizationType.Required)]
         private void Sequence_RegisterRequest_Proxy(SequenceContext context)
         {
             object[] sequenceParameters = context.SequenceParameters;
@@ -1423,7 +1423,7 @@ namespace LANLAVAN.CommDTM.SELNOTIX.BO.Communication
         /// <summary>
         /// Implementation proxy of the sequence Unregister
         /// </summary>
-        [SequenceImplementationFound((SequenceSynchronizationType)SequenceSynchronizationType.Required)]
+        [SequenceImplementationFound(SequenceSynchronizationType.Required)]
         private void Sequence_UnregisterRequest_Proxy(SequenceContext context)
         {
             object[] sequenceParameters = context.SequenceParameters;
@@ -1505,16 +1505,16 @@ namespace LANLAVAN.CommDTM.SELNOTIX.BO.Communication
                     // Peeked in push order: index 0 is seqWait, and indices 5 to 9 hold the five
                     // response arrays.
                     context.ContextInformation.DiagnosticThread.TempLocals = context.PeekObjects();
-                    seqWait = (SequenceWaitEvent)((object[])context.ContextInformation.DiagnosticThread.TempLocals)[0];
-                    handleRequestId = (int)((object[])context.ContextInformation.DiagnosticThread.TempLocals)[1];
-                    transactionData = (TransactionData)((object[])context.ContextInformation.DiagnosticThread.TempLocals)[2];
-                    hartTransactionRequest = (HartTransactionRequest)((object[])context.ContextInformation.DiagnosticThread.TempLocals)[3];
-                    hartResponse = (HartResponse)((object[])context.ContextInformation.DiagnosticThread.TempLocals)[4];
-                    hartTransactionResponseArray1 = (HartTransactionResponse[])((object[])context.ContextInformation.DiagnosticThread.TempLocals)[5];
-                    hartTransactionResponseArray2 = (HartTransactionResponse[])((object[])context.ContextInformation.DiagnosticThread.TempLocals)[6];
-                    hartTransactionResponseArray3 = (HartTransactionResponse[])((object[])context.ContextInformation.DiagnosticThread.TempLocals)[7];
-                    hartTransactionResponseArray4 = (HartTransactionResponse[])((object[])context.ContextInformation.DiagnosticThread.TempLocals)[8];
-                    hartTransactionResponseArray5 = (HartTransactionResponse[])((object[])context.ContextInformation.DiagnosticThread.TempLocals)[9];
+                    seqWait = (SequenceWaitEvent)context.ContextInformation.DiagnosticThread.TempLocals[0];
+                    handleRequestId = (int)context.ContextInformation.DiagnosticThread.TempLocals[1];
+                    transactionData = (TransactionData)context.ContextInformation.DiagnosticThread.TempLocals[2];
+                    hartTransactionRequest = (HartTransactionRequest)context.ContextInformation.DiagnosticThread.TempLocals[3];
+                    hartResponse = (HartResponse)context.ContextInformation.DiagnosticThread.TempLocals[4];
+                    hartTransactionResponseArray1 = (HartTransactionResponse[])context.ContextInformation.DiagnosticThread.TempLocals[5];
+                    hartTransactionResponseArray2 = (HartTransactionResponse[])context.ContextInformation.DiagnosticThread.TempLocals[6];
+                    hartTransactionResponseArray3 = (HartTransactionResponse[])context.ContextInformation.DiagnosticThread.TempLocals[7];
+                    hartTransactionResponseArray4 = (HartTransactionResponse[])context.ContextInformation.DiagnosticThread.TempLocals[8];
+                    hartTransactionResponseArray5 = (HartTransactionResponse[])context.ContextInformation.DiagnosticThread.TempLocals[9];
                     context.ContextInformation.DiagnosticThread.TempLocals = null;
                 }
 
@@ -1629,7 +1629,7 @@ namespace LANLAVAN.CommDTM.SELNOTIX.BO.Communication
                         if (hartResponse != null)
                             this.CommunicationClient.OnExecuteTransactionsResponse(new ExecuteTransactionsResponseEventArgs(requestId, BrinoLinException.Success, handle, new HartTransactionResponse[1] { new HartTransactionResponse(hartTransactionRequest1.CommandNumber, HartTransactionResponse.eStatusType.CommandResponse, hartResponse.CommunicationStatus, hartResponse.DeviceStatus, hartResponse.ResponseData) }));
                         else
-                            DbC.Fail((object)this, "Sequence_ExecuteTransactionRequest: good response result but null response data");
+                            DbC.Fail(this, "Sequence_ExecuteTransactionRequest: good response result but null response data");
                     }
                     else
                     {
@@ -1638,7 +1638,7 @@ namespace LANLAVAN.CommDTM.SELNOTIX.BO.Communication
                     }
                 }
                 else
-                    DbC.Fail((object)this, "Sequence_ExecuteTransactionRequest: request not found anymore");
+                    DbC.Fail(this, "Sequence_ExecuteTransactionRequest: request not found anymore");
 
                 // Transactions leave the connection handles and the parent connection untouched.
                 context.ExecutionState = SequenceContext.SequenceExecutionState.Finished;
@@ -1669,7 +1669,7 @@ namespace LANLAVAN.CommDTM.SELNOTIX.BO.Communication
         /// <summary>
         /// Implementation proxy of the sequence ExecuteTransaction
         /// </summary>
-        [SequenceImplementationFound((SequenceSynchronizationType)SequenceSynchronizationType.Required)]
+        [SequenceImplementationFound(SequenceSynchronizationType.Required)]
         private void Sequence_ExecuteTransactionRequest_Proxy(SequenceContext context)
         {
             object[] sequenceParameters = context.SequenceParameters;
@@ -1727,7 +1727,7 @@ namespace LANLAVAN.CommDTM.SELNOTIX.BO.Communication
                 if (context.ExecutionPosition != 0)
                 {
                     context.ContextInformation.DiagnosticThread.TempLocals = context.PeekObjects();
-                    handle = (ConnectionHandle)((object[])context.ContextInformation.DiagnosticThread.TempLocals)[0];
+                    handle = (ConnectionHandle)context.ContextInformation.DiagnosticThread.TempLocals[0];
                     context.ContextInformation.DiagnosticThread.TempLocals = null;
                 }
 
@@ -1776,12 +1776,12 @@ namespace LANLAVAN.CommDTM.SELNOTIX.BO.Communication
                 // client with empty AbortResponseParameters.
                 if (this.ConnectionHandleCollection.TryGetValue(serverReference, out handle, true))
                 {
-                    Log.Info((object)this, "Abort device connection sent to device: " + handle.ClientReference);
+                    Log.Info(this, "Abort device connection sent to device: " + handle.ClientReference);
 
                     this.CommunicationClient.OnConnectionAbortedNotification(new ConnectionAbortedNotificationEventArgs(handle, new AbortResponseParameters()));
                 }
                 else
-                    DbC.Fail((object)this, "Sequence_ConnectionAbortedNotification: connection handle not found anymore");
+                    DbC.Fail(this, "Sequence_ConnectionAbortedNotification: connection handle not found anymore");
 
                 // This runs even when no handle was found. It closes the parent connection only
                 // when ConnectionHandleCollection is empty by then.
@@ -1804,7 +1804,7 @@ namespace LANLAVAN.CommDTM.SELNOTIX.BO.Communication
         /// <summary>
         /// Implementation proxy of the sequence ConnectionAbortedNotification
         /// </summary>
-        [SequenceImplementationFound((SequenceSynchronizationType)SequenceSynchronizationType.Required)]
+        [SequenceImplementationFound(SequenceSynchronizationType.Required)]
         private void Sequence_ConnectionAbortedNotification_Proxy(SequenceContext context)
         {
             object[] sequenceParameters = context.SequenceParameters;
@@ -1868,11 +1868,11 @@ namespace LANLAVAN.CommDTM.SELNOTIX.BO.Communication
                 if (context.ExecutionPosition != 0)
                 {
                     context.ContextInformation.DiagnosticThread.TempLocals = context.PeekObjects();
-                    seqWait = (SequenceWaitEvent)((object[])context.ContextInformation.DiagnosticThread.TempLocals)[0];
-                    handleRequestId = (int)((object[])context.ContextInformation.DiagnosticThread.TempLocals)[1];
-                    transactionData = (TransactionData)((object[])context.ContextInformation.DiagnosticThread.TempLocals)[2];
-                    scanningHandle = (HartScanningHandle)((object[])context.ContextInformation.DiagnosticThread.TempLocals)[3];
-                    foundDevices = (HartFoundDevicesInformation)((object[])context.ContextInformation.DiagnosticThread.TempLocals)[4];
+                    seqWait = (SequenceWaitEvent)context.ContextInformation.DiagnosticThread.TempLocals[0];
+                    handleRequestId = (int)context.ContextInformation.DiagnosticThread.TempLocals[1];
+                    transactionData = (TransactionData)context.ContextInformation.DiagnosticThread.TempLocals[2];
+                    scanningHandle = (HartScanningHandle)context.ContextInformation.DiagnosticThread.TempLocals[3];
+                    foundDevices = (HartFoundDevicesInformation)context.ContextInformation.DiagnosticThread.TempLocals[4];
                     context.ContextInformation.DiagnosticThread.TempLocals = null;
                 }
 
@@ -2029,7 +2029,7 @@ namespace LANLAVAN.CommDTM.SELNOTIX.BO.Communication
         /// <summary>
         /// Implementation proxy of the sequence StartScan
         /// </summary>
-        [SequenceImplementationFound((SequenceSynchronizationType)SequenceSynchronizationType.Required)]
+        [SequenceImplementationFound(SequenceSynchronizationType.Required)]
         private void Sequence_StartScanRequest_Proxy(SequenceContext context)
         {
             object[] sequenceParameters = context.SequenceParameters;
@@ -2141,7 +2141,7 @@ namespace LANLAVAN.CommDTM.SELNOTIX.BO.Communication
         /// <summary>
         /// Implementation proxy of the sequence GatewayCommunicationStateNotification
         /// </summary>
-        [SequenceImplementationFound((SequenceSynchronizationType)SequenceSynchronizationType.Required)]
+        [SequenceImplementationFound(SequenceSynchronizationType.Required)]
         private void Sequence_GatewayCommunicationStateNotification_Proxy(SequenceContext context)
         {
             object[] sequenceParameters = context.SequenceParameters;
@@ -2258,7 +2258,7 @@ namespace LANLAVAN.CommDTM.SELNOTIX.BO.Communication
         /// <summary>
         /// Implementation proxy of the sequence ProgressNotification
         /// </summary>
-        [SequenceImplementationFound((SequenceSynchronizationType)SequenceSynchronizationType.Required)]
+        [SequenceImplementationFound(SequenceSynchronizationType.Required)]
         private void Sequence_ScanProgressNotification_Proxy(SequenceContext context)
         {
             object[] sequenceParameters = context.SequenceParameters;
@@ -2370,7 +2370,7 @@ namespace LANLAVAN.CommDTM.SELNOTIX.BO.Communication
         /// <summary>
         /// Implementation proxy of the sequence GatewayConnectionAbortedNotification
         /// </summary>
-        [SequenceImplementationFound((SequenceSynchronizationType)SequenceSynchronizationType.Required)]
+        [SequenceImplementationFound(SequenceSynchronizationType.Required)]
         private void Sequence_GatewayConnectionAbortedNotification_Proxy(SequenceContext context)
         {
             object[] sequenceParameters = context.SequenceParameters;
@@ -2442,12 +2442,12 @@ namespace LANLAVAN.CommDTM.SELNOTIX.BO.Communication
                 if (context.ExecutionPosition != 0)
                 {
                     context.ContextInformation.DiagnosticThread.TempLocals = context.PeekObjects();
-                    seqWait = (SequenceWaitEvent)((object[])context.ContextInformation.DiagnosticThread.TempLocals)[0];
-                    handleRequestId = (int)((object[])context.ContextInformation.DiagnosticThread.TempLocals)[1];
-                    done = (bool)((object[])context.ContextInformation.DiagnosticThread.TempLocals)[2];
-                    transactionData = (TransactionData)((object[])context.ContextInformation.DiagnosticThread.TempLocals)[3];
-                    newPollingAddress = (byte)((object[])context.ContextInformation.DiagnosticThread.TempLocals)[4];
-                    newDevice = (Device)((object[])context.ContextInformation.DiagnosticThread.TempLocals)[5];
+                    seqWait = (SequenceWaitEvent)context.ContextInformation.DiagnosticThread.TempLocals[0];
+                    handleRequestId = (int)context.ContextInformation.DiagnosticThread.TempLocals[1];
+                    done = (bool)context.ContextInformation.DiagnosticThread.TempLocals[2];
+                    transactionData = (TransactionData)context.ContextInformation.DiagnosticThread.TempLocals[3];
+                    newPollingAddress = (byte)context.ContextInformation.DiagnosticThread.TempLocals[4];
+                    newDevice = (Device)context.ContextInformation.DiagnosticThread.TempLocals[5];
                     context.ContextInformation.DiagnosticThread.TempLocals = null;
                 }
 
@@ -2630,7 +2630,7 @@ namespace LANLAVAN.CommDTM.SELNOTIX.BO.Communication
         /// <summary>
         /// Implementation proxy of the sequence SetDevicePollingAddress
         /// </summary>
-        [SequenceImplementationFound((SequenceSynchronizationType)SequenceSynchronizationType.Required)]
+        [SequenceImplementationFound(SequenceSynchronizationType.Required)]
         private void Sequence_SetDevicePollingAddress_Proxy(SequenceContext context)
         {
             object[] sequenceParameters = context.SequenceParameters;
@@ -2686,7 +2686,7 @@ namespace LANLAVAN.CommDTM.SELNOTIX.BO.Communication
                 if (context.ExecutionPosition != 0)
                 {
                     context.ContextInformation.DiagnosticThread.TempLocals = context.PeekObjects();
-                    open = (CommunicationManagementClientData.OpenConnectionResponse)((object[])context.ContextInformation.DiagnosticThread.TempLocals)[0];
+                    open = (CommunicationManagementClientData.OpenConnectionResponse)context.ContextInformation.DiagnosticThread.TempLocals[0];
                     context.ContextInformation.DiagnosticThread.TempLocals = null;
                 }
 
@@ -2723,7 +2723,7 @@ namespace LANLAVAN.CommDTM.SELNOTIX.BO.Communication
                     // no parent open request is sent.
                     if (this.TransactionManagementServer == null)
                     {
-                        DbC.Fail((object)this, "Unexpected null TransactionManagementServer inside Sequence_ExecuteOpenConnectionRequest");
+                        DbC.Fail(this, "Unexpected null TransactionManagementServer inside Sequence_ExecuteOpenConnectionRequest");
                     }
                     else
                     {
@@ -2757,13 +2757,13 @@ namespace LANLAVAN.CommDTM.SELNOTIX.BO.Communication
 
                 // On resume, the result of the parent open is read from context.ExecutionResult,
                 // and it must be a successful OpenConnectionResponse.
-                DbC.Assert((object)this, context.ExecutionResult.IsSuccessful(), "Unexpected exception inside Sequence_ExecuteOpenConnectionRequest");
+                DbC.Assert(this, context.ExecutionResult.IsSuccessful(), "Unexpected exception inside Sequence_ExecuteOpenConnectionRequest");
                 open = context.ExecutionResult.Result as CommunicationManagementClientData.OpenConnectionResponse;
-                DbC.RequireParameterNotNull((object)open);
+                DbC.RequireParameterNotNull(open);
                 // There is one parent handle per SequenceContainer; a later parent open overwrites
                 // it. The close handler sends this same handle.
                 this.ConnectionHandle = open.Handle;
-                DbC.RequireParameterNotNull((object)this.ConnectionHandle);
+                DbC.RequireParameterNotNull(ConnectionHandle);
 
                 context.ExecutionState = SequenceContext.SequenceExecutionState.Finished;
                 return;
@@ -2834,7 +2834,7 @@ namespace LANLAVAN.CommDTM.SELNOTIX.BO.Communication
                 if (context.ExecutionPosition != 0)
                 {
                     context.ContextInformation.DiagnosticThread.TempLocals = context.PeekObjects();
-                    close = (CommunicationManagementClientData.CloseConnectionResponse)((object[])context.ContextInformation.DiagnosticThread.TempLocals)[0];
+                    close = (CommunicationManagementClientData.CloseConnectionResponse)context.ContextInformation.DiagnosticThread.TempLocals[0];
                     context.ContextInformation.DiagnosticThread.TempLocals = null;
                 }
 
@@ -2873,7 +2873,7 @@ namespace LANLAVAN.CommDTM.SELNOTIX.BO.Communication
                     // after the communication has already been destroyed.
                     if (this.TransactionManagementServer == null)
                     {
-                        DbC.Fail((object)this, "Unexpected null TransactionManagementServer inside Sequence_ExecuteCloseConnectionRequest");
+                        DbC.Fail(this, "Unexpected null TransactionManagementServer inside Sequence_ExecuteCloseConnectionRequest");
                     }
                     else
                     {
@@ -2904,11 +2904,11 @@ namespace LANLAVAN.CommDTM.SELNOTIX.BO.Communication
                     this.LifeTimeManagement.RemoveRequestFromQueue(string.Concat("Sequence_ParentCommunicationCloseConnectionHandler", context.RequestIdentifier));
                 }
 
-                DbC.Assert((object)this, context.ExecutionResult.IsSuccessful(), "Unexpected exception inside Sequence_ExecuteCloseConnectionRequest");
+                DbC.Assert(this, context.ExecutionResult.IsSuccessful(), "Unexpected exception inside Sequence_ExecuteCloseConnectionRequest");
                 // The result of the parent close is taken from context.ExecutionResult and must be
                 // a CloseConnectionResponse.
                 close = context.ExecutionResult.Result as CommunicationManagementClientData.CloseConnectionResponse;
-                DbC.RequireParameterNotNull((object)close);
+                DbC.RequireParameterNotNull(close);
 
                 context.ExecutionState = SequenceContext.SequenceExecutionState.Finished;
                 return;
@@ -3009,7 +3009,7 @@ namespace LANLAVAN.CommDTM.SELNOTIX.BO.Communication
 
             // A null handle counts as invalid. The lookup is by ClientReference with false as the
             // last argument, unlike the final lookups of the sequences, which pass true.
-            if ((handle == (ConnectionHandle)null) || (!this.ConnectionHandleCollection.TryGetValue(handle.ClientReference, out handle2, false)))
+            if ((handle == null) || (!this.ConnectionHandleCollection.TryGetValue(handle.ClientReference, out handle2, false)))
                 return false;
             else
                 return true;
@@ -3065,7 +3065,7 @@ namespace LANLAVAN.CommDTM.SELNOTIX.BO.Communication
                     ProgressInformationServiceObject progressSvcObj =
                     new ProgressInformationServiceObject(
                     identifierFactory.CreateIdentifier(),
-                    new ServiceParameterBase[2] { (ServiceParameterBase)handle, (ServiceParameterBase)text },
+                    new ServiceParameterBase[2] { handle, text },
                     new ProgressInformationState(ProgressInformationStates.CreateProgressRequest),
                     this.componentName,
                     this.sessionId);
@@ -3089,7 +3089,7 @@ namespace LANLAVAN.CommDTM.SELNOTIX.BO.Communication
                     ProgressInformationServiceObject progressSvcObj =
                     new ProgressInformationServiceObject(
                     identifierFactory.CreateIdentifier(),
-                    new ServiceParameterBase[3] { (ServiceParameterBase)handle, (ServiceParameterBase)text, (ServiceParameterBase)percent },
+                    new ServiceParameterBase[3] { handle, text, percent },
                     new ProgressInformationState(ProgressInformationStates.UpdateProgressRequest),
                     this.componentName,
                     this.sessionId);
@@ -3105,14 +3105,14 @@ namespace LANLAVAN.CommDTM.SELNOTIX.BO.Communication
         private void CloseProgressInformation(ProgressInformationHandle handle)
         {
             // The entry is logged even when nothing is sent.
-            Log.Notice((object)this, "MethodEnter: CloseProgressInformation");
+            Log.Notice(this, "MethodEnter: CloseProgressInformation");
             if (this.ServiceObjectToFM != null)
                 if (MainPort.IsActive)
                 {
                     ProgressInformationServiceObject progressSvcObj =
                     new ProgressInformationServiceObject(
                     identifierFactory.CreateIdentifier(),
-                    new ServiceParameterBase[1] { (ServiceParameterBase)handle },
+                    new ServiceParameterBase[1] { handle },
                     new ProgressInformationState(ProgressInformationStates.CloseProgressRequest),
                     this.componentName,
                     this.sessionId);

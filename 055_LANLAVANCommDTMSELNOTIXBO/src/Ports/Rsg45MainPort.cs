@@ -402,7 +402,7 @@ namespace LANLAVAN.CommDTM.SELNOTIX.BO.Ports
 			DbC.RequireMemberNotNull(this, pelnoLorEnvironment);
 			Rsg45AreaManager areaManager = new Rsg45AreaManager();
 			areaManager.Initialize();
-			pelnoLorEnvironment.Initialize((ITimerServer)ApplicationServer, ResourceManager, ModuleName, areaManager);
+			pelnoLorEnvironment.Initialize(ApplicationServer, ResourceManager, ModuleName, areaManager);
 			base.InitializingServices(requiredServices);
 			this.dataAccessClientServiceManager.SetServer(requiredServices.GetService(DataAccessServer, typeof(IDataAccessServer)));
 			this.baseSubscriptionClientServiceManager.SetServer(requiredServices.GetService(DataAccessServer, typeof(IBaseSubscriptionServer)));

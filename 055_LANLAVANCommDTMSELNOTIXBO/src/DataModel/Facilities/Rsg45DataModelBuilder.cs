@@ -47,7 +47,7 @@ namespace LANLAVAN.CommDTM.SELNOTIX.BO.DataModel.Facilities
    BrinoLinValue IsDirty = new BooleanValue(false);
    BrinoLinValue DataSet = new U8Value(2);
    BrinoLinValue gui = new BooleanValue(true);
-   BrinoLinValue userLevel = new U8Value((byte)0);
+   BrinoLinValue userLevel = new U8Value(0);
    string cultureInformation = "en-US";
    string onlineHelpPath = @"C:\Temp";
    BrinoLinValue state = new U32Value((uint)BrinoLin.Extension.DataTypes.EConnectionState.Disconnected);

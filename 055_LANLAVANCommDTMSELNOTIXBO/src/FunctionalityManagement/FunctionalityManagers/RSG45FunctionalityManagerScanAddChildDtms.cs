@@ -391,7 +391,7 @@ namespace LANLAVAN.CommDTM.SELNOTIX.BO.FunctionalityManagement.FunctionalityMana
                case "GetDtmParametersResponse":
                   // Only the first data element is taken as the parameters document. If it is not
                   // a string, the field becomes null.
-                  fdtDtmParametersDocumentChildParameters = (((ServiceObject)serviceObject).Data)[0] as String;
+                  fdtDtmParametersDocumentChildParameters = (serviceObject.Data)[0] as String;
 
                   Object[] data2 = { dtmInstance, new FunctionIdentifier("FunctionScanAddChildDtms") };
 

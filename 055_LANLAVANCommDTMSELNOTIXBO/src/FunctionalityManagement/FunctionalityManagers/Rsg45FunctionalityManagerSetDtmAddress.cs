@@ -192,7 +192,7 @@ namespace LANLAVAN.CommDTM.SELNOTIX.BO.FunctionalityManagement.FunctionalityMana
 
             // The last RequestParameters found in the data array wins; if none is present,
             // requestParameters stays null and GetDeviceAndAddress fails its requirement on it.
-            foreach( object dataObject in (object[]) serviceObject.Data )
+            foreach( object dataObject in serviceObject.Data)
                 if( dataObject is RequestParameters)    requestParameters = dataObject as RequestParameters;
 
             if( (serviceObject is FunctionExecutionServiceObject) &&
@@ -201,7 +201,7 @@ namespace LANLAVAN.CommDTM.SELNOTIX.BO.FunctionalityManagement.FunctionalityMana
                 FunctionExecutionServiceObject functionExecutionServiceObject = (serviceObject as FunctionExecutionServiceObject);
                 // The first data element must be the FunctionIdentifier. Other elements, such as
                 // RequestParameters, may follow in any order.
-                FunctionIdentifier functionIdentifier = ((object[]) functionExecutionServiceObject.Data)[0] as FunctionIdentifier;
+                FunctionIdentifier functionIdentifier = functionExecutionServiceObject.Data[0] as FunctionIdentifier;
 
                 DbC.Require(this, functionIdentifier != null, "First data object should be a FunctionIdentifier!");
 
@@ -243,7 +243,7 @@ namespace LANLAVAN.CommDTM.SELNOTIX.BO.FunctionalityManagement.FunctionalityMana
                         // The dtmInstance is kept in a field because the GetDtmParameters,
                         // SetDtmParameters and ReleaseDtmInstance requests that follow all need
                         // the same instance.
-                        dtmInstance = ((object[])dtmAccessServiceObject.Data)[0] as DtmInstance;                       
+                        dtmInstance = dtmAccessServiceObject.Data[0] as DtmInstance;                       
                         object[] dataObjects4 = new object[] { dtmInstance, "FDT", new FunctionIdentifier("FunctionChangeDtmAddress")};
                         Sink.FromFM(new DtmAccessServiceObject(identifierFactory.CreateIdentifier(), dataObjects4, new DtmAccessState(DtmAccessStates.GetDtmParametersRequest), topologyEventsPortComponentName, topologyEventsPortSessionId));
                         // The response has been fully consumed and a new request has been sent for
@@ -254,7 +254,7 @@ namespace LANLAVAN.CommDTM.SELNOTIX.BO.FunctionalityManagement.FunctionalityMana
                         NextExecute();
                         return;
                     case "GetDtmParametersResponse":
-                        fdtDtmParametersDocumentChildParameters = ((object[])dtmAccessServiceObject.Data)[0] as string;
+                        fdtDtmParametersDocumentChildParameters = dtmAccessServiceObject.Data[0] as string;
                         // Only the slave address inside the parameter document is changed. The
                         // rest of the document read from the DTM is written back as received.
                         string fdtDtmParametersDocumentChangedDocument = DtmParameterHandler.SetChildSlaveAddress(fdtDtmParametersDocumentChildParameters, slaveAddress);

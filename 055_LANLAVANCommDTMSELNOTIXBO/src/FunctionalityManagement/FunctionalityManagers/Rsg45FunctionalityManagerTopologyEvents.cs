@@ -320,34 +320,34 @@ namespace LANLAVAN.CommDTM.SELNOTIX.BO.FunctionalityManagement.FunctionalityMana
               topologyEventsServiceObject = serviceObject;
               // For the add, validate and remove requests the data array is handle, channel,
               // reference in that order.
-              nestedCallHandle = ((Array)newServiceObject.Data).GetValue(0) as NestedCallHandle;
-              dtmChannel = ((Array)newServiceObject.Data).GetValue(1) as DtmChannel;
-              dtmReference = ((Array)newServiceObject.Data).GetValue(2) as DtmReference;
+              nestedCallHandle = newServiceObject.Data.GetValue(0) as NestedCallHandle;
+              dtmChannel = newServiceObject.Data.GetValue(1) as DtmChannel;
+              dtmReference = newServiceObject.Data.GetValue(2) as DtmReference;
               currentState = "ValidateAddChildDtmRequest";
               break;
 
             case "AddChildDtmRequest":
               topologyEventsServiceObject = serviceObject;
-              nestedCallHandle = ((Array)newServiceObject.Data).GetValue(0) as NestedCallHandle;
-              dtmChannel = ((Array)newServiceObject.Data).GetValue(1) as DtmChannel;
-              dtmReference = ((Array)newServiceObject.Data).GetValue(2) as DtmReference;
+              nestedCallHandle = newServiceObject.Data.GetValue(0) as NestedCallHandle;
+              dtmChannel = newServiceObject.Data.GetValue(1) as DtmChannel;
+              dtmReference = newServiceObject.Data.GetValue(2) as DtmReference;
               currentState = "AddChildDtmRequest";
               break;
 
             case "RemoveChildDtmRequest":
               topologyEventsServiceObject = serviceObject;
-              nestedCallHandle = ((Array)newServiceObject.Data).GetValue(0) as NestedCallHandle;
-              dtmChannel = ((Array)newServiceObject.Data).GetValue(1) as DtmChannel;          
-              dtmReference = ((Array)newServiceObject.Data).GetValue(2) as DtmReference;
+              nestedCallHandle = newServiceObject.Data.GetValue(0) as NestedCallHandle;
+              dtmChannel = newServiceObject.Data.GetValue(1) as DtmChannel;          
+              dtmReference = newServiceObject.Data.GetValue(2) as DtmReference;
               currentState = "RemoveChildDtmRequest";
               break;
 
             case "ChildDtmParametersChangedRequest":
               topologyEventsServiceObject = serviceObject;
-              nestedCallHandle = ((Array)newServiceObject.Data).GetValue(0) as NestedCallHandle;
+              nestedCallHandle = newServiceObject.Data.GetValue(0) as NestedCallHandle;
               // Parameter-changed requests carry no channel, so the reference sits at index 1 and
               // dtmChannel keeps the value from an earlier request.
-              dtmReference = ((Array)newServiceObject.Data).GetValue(1) as DtmReference;
+              dtmReference = newServiceObject.Data.GetValue(1) as DtmReference;
               currentState = "ChildDtmParametersChangedRequest";
               break;
 
@@ -379,7 +379,7 @@ namespace LANLAVAN.CommDTM.SELNOTIX.BO.FunctionalityManagement.FunctionalityMana
           // Second step of the chain: the allocated instance is kept in a field because the
           // release request below must name the same instance.
           case "AllocateDtmInstanceResponse":
-            dtmInstance = ((Array)dtmAccessServiceObject.Data).GetValue(0) as DtmInstance;
+            dtmInstance = dtmAccessServiceObject.Data.GetValue(0) as DtmInstance;
             Sink.FromFM(new DtmAccessServiceObject(identifierFactory.CreateIdentifier(), new object[]
                                                                                          {
                                                                                            dtmInstance, "FDT", new FunctionIdentifier("FunctionAddRemoveDevice")
@@ -393,7 +393,7 @@ namespace LANLAVAN.CommDTM.SELNOTIX.BO.FunctionalityManagement.FunctionalityMana
           // The child parameter document is kept as a string, and the instance is released before
           // it is evaluated, so the final decision is made only on ReleaseDtmInstanceResponse.
           case "GetDtmParametersResponse":
-            fdtDtmParametersDocumentChildParameters = (((Array)dtmAccessServiceObject.Data).GetValue(0) as string);
+            fdtDtmParametersDocumentChildParameters = (dtmAccessServiceObject.Data.GetValue(0) as string);
             Sink.FromFM(new DtmAccessServiceObject(identifierFactory.CreateIdentifier(), new ServiceParameter[] {dtmInstance, new FunctionIdentifier("FunctionAddRemoveDevice")},
                                                    new DtmAccessState(DtmAccessStates.ReleaseDtmInstanceRequest), topologyEventsPortComponentName, topologyEventsPortSessionId));
 

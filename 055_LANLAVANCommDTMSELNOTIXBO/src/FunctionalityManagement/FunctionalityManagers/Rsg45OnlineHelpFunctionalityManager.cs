@@ -130,7 +130,7 @@ namespace LANLAVAN.CommDTM.SELNOTIX.BO.FunctionalityManagement.FunctionalityMana
             }
 
             // ToString on a null Value throws, so the container must hold a value.
-            string serviceParameterOnlineHelpPath = ((DataContainer)softwareOptionParameterDataContainer[0]).Value.ToString();
+            string serviceParameterOnlineHelpPath = softwareOptionParameterDataContainer[0].Value.ToString();
 
             StartOnlineHelp(serviceParameterOnlineHelpFileName, serviceParameterOnlineHelpPath);
 
@@ -203,14 +203,14 @@ namespace LANLAVAN.CommDTM.SELNOTIX.BO.FunctionalityManagement.FunctionalityMana
                 waitingRequestSO.Dispose();
                 ServiceObjects.CancelOrder(waitingRequestSO as BrinoLinServiceObject);
 
-                functionExecutionSO.SetResult((Exception)BrinoLinException.Success);
+                functionExecutionSO.SetResult(BrinoLinException.Success);
                 Sink.FromFM(new FunctionExecutionServiceObject(functionExecutionSO, new FunctionExecutionState(FunctionExecutionStates.CancelResponse)));
 
             }
             else
             {
 
-                functionExecutionSO.SetResult((Exception)BrinoLinException.Success);
+                functionExecutionSO.SetResult(BrinoLinException.Success);
                 // The object is kept so the later execution step can pick it up; the host is told
                 // it is Running before DoExecute is run.
                 this.MemorizeServiceObject(functionExecutionSO);
@@ -403,7 +403,7 @@ namespace LANLAVAN.CommDTM.SELNOTIX.BO.FunctionalityManagement.FunctionalityMana
             Log.Notice(this, "MethodEnter: SendFinishedNotification");
 
             // Success is always reported, whether or not the help file could be opened.
-            functionExecutionServiceObject.SetResult((Exception)BrinoLinException.Success);
+            functionExecutionServiceObject.SetResult(BrinoLinException.Success);
             Sink.FromFM(new FunctionExecutionServiceObject(functionExecutionServiceObject, new FunctionExecutionState(FunctionExecutionStates.FinishNotification)));
 
             // Clearing before NextExecute lets the next queued request become current.
