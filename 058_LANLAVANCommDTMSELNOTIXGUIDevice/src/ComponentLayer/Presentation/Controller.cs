@@ -96,9 +96,9 @@ namespace LANLAVAN.CommDTM.SELNOTIX.GUI.Devices.ComponentLayer.Presentation
 					// Arguments must be an object array with at least two entries; the cast or the
 					// index throws otherwise. Only a result event whose second entry is an
 					// IBoIncidentList updates the message line.
-					if (args is BrinoLinResultEventArgs && args.HasArguments() && ((Object[])args.Arguments)[1] is IBoIncidentList)
+					if (args is BrinoLinResultEventArgs && args.HasArguments() && args.Arguments[1] is IBoIncidentList)
 					{
-						UpdateIncidentMessages(((Object[])args.Arguments)[1] as IBoIncidentList);
+						UpdateIncidentMessages(args.Arguments[1] as IBoIncidentList);
 						break;
 					}
 					break;
@@ -675,7 +675,7 @@ namespace LANLAVAN.CommDTM.SELNOTIX.GUI.Devices.ComponentLayer.Presentation
             // Requires a selected device, whose bus address is overwritten with the updated one.
             _DeviceRepositoryManager.SelectedDeviceElement.BusAddress = deviceElement.BusAddress;
 
-            SendNotification(this, new PCSWEventArgsNotification(null, new PCSWValueTreeListRepository(BaseDataReferences.BuildReferencePath("DeviceListViewModelRef", "UpdateNode"), (ITreeListRepository)treeListRepository)));
+            SendNotification(this, new PCSWEventArgsNotification(null, new PCSWValueTreeListRepository(BaseDataReferences.BuildReferencePath("DeviceListViewModelRef", "UpdateNode"), treeListRepository)));
            FireUpdate();
         }
 
