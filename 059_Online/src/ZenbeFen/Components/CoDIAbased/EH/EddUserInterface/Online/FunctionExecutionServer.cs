@@ -41,9 +41,9 @@ namespace ZenbeFen.Components.CoDIAbased.EH.EddUserInterface.Online
 
     public FunctionExecutionServer(MainPort mainPort, IFunctionExecutionClient client)
       : base() {
-      DbC.Require(this, (object)mainPort != null, "MainPort is null");
+      DbC.Require(this, mainPort != null, "MainPort is null");
       _MainPort = mainPort;
-      DbC.Require(this, (object)client != null, "FunctionExecutionClient is null");
+      DbC.Require(this, client != null, "FunctionExecutionClient is null");
       _FunctionExecutionClient = client;
 
       _Functions = new ArrayList();
@@ -138,7 +138,7 @@ namespace ZenbeFen.Components.CoDIAbased.EH.EddUserInterface.Online
     }
 
     public void InvokeFunctionRequest(int requestID, FunctionIdentifier func) {
-      InvokeFunctionRequest(requestID, func, (FunctionParameters)null);
+      InvokeFunctionRequest(requestID, func, null);
     }
 
     /// <summary>
@@ -150,7 +150,7 @@ namespace ZenbeFen.Components.CoDIAbased.EH.EddUserInterface.Online
       if (func.FunctionName.Equals("Send_Message_To_Parameters_Online")) {
         // Missing parameters or parameters of another type end in a contract failure, not a
         // response to the caller.
-        if (((ServiceParameterBase)parameter != (ServiceParameterBase)null) && (parameter is SendGuiMessageFunctionParameters)) {
+        if ((parameter != null) && (parameter is SendGuiMessageFunctionParameters)) {
           IGuiMessage message = (parameter as SendGuiMessageFunctionParameters).GuiMessage;
           var guiBridge = this._MainPort.DtmBridge;
           if (guiBridge != null) {
