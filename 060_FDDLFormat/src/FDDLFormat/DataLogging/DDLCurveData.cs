@@ -120,7 +120,7 @@ namespace FDDLFormat.DataLogging
             data[StatusOffset] = HeaderCurveData.Status;
             EndiannessConverter.PutToArray(HeaderCurveData.Size, data, SizeOffset, ByteOrder.LsbFirst);
             EndiannessConverter.PutToArray(HeaderCurveData.Points, data, PointsOffset, ByteOrder.LsbFirst);
-            EndiannessConverter.PutToArray((short)HeaderCurveData.CompressionType, data, CompressionTypeOffset, ByteOrder.LsbFirst);
+            EndiannessConverter.PutToArray(HeaderCurveData.CompressionType, data, CompressionTypeOffset, ByteOrder.LsbFirst);
             EndiannessConverter.PutToArray(HeaderCurveData.Xmin, data, XminOffset, ByteOrder.LsbFirst);
             EndiannessConverter.PutToArray(HeaderCurveData.Xmax, data, XmaxOffset, ByteOrder.LsbFirst);
             EndiannessConverter.PutToArray(HeaderCurveData.Xdecimation, data, XdecimationOffset, ByteOrder.LsbFirst);

@@ -56,7 +56,7 @@ namespace FDDLFormat.DataLogging
             {
                 byte[] data = new byte[dataSize];
 
-                Buffer.BlockCopy(itemValue, 0, data, 0, (int)dataSize);
+                Buffer.BlockCopy(itemValue, 0, data, 0, dataSize);
                 SetDataBytes(data, parameterDescriptorSet.GetDataItemOffset(name));
             }
         }
