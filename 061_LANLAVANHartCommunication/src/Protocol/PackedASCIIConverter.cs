@@ -26,11 +26,11 @@ namespace LANLAVAN.Hart.Communication.Protocol
             {
                 uint ascii = 0;
 
-                ascii |= (uint)data[datidx++];
+                ascii |= data[datidx++];
                 ascii <<= 8;
-                ascii |= (uint)data[datidx++];
+                ascii |= data[datidx++];
                 ascii <<= 8;
-                ascii |= (uint)data[datidx++];
+                ascii |= data[datidx++];
 
                 uint binary = 0;
                 // Splits the 24 bits into four 6-bit values, one per byte. For example, bytes 0xFF

@@ -34,7 +34,7 @@ namespace LANLAVAN.Hart.Communication.Protocol.Data
                 }
                 // Time is 0 when fewer than 4 bytes remain after the variables. The count and
                 // start used here are the values after the status byte was consumed.
-                time = (uint)(pos + 4 <= start + byteCount ? HartConverter.ToUInt32(message, pos) : 0);
+                time = pos + 4 <= start + byteCount ? HartConverter.ToUInt32(message, pos) : 0;
             }
             catch (Exception ex)
             {
