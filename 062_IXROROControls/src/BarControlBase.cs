@@ -1613,7 +1613,7 @@ namespace IXRORO.Controls
                         case "Bar":
                         case "BarManager":
                         case "OptionBar":
-                            object target = tag == "Bar" ? (object)this.Bar : tag == "BarManager" ? (object)this.BarManager : this.Bar.OptionsBar;
+                            object target = tag == "Bar" ? Bar : tag == "BarManager" ? BarManager : this.Bar.OptionsBar;
                             foreach (XmlAttribute attribute in root.Attributes)
                             {
                                 this.SetDynamicProperty(target, captions, attribute.Name, attribute.Value);

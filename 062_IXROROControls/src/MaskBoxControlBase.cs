@@ -26,7 +26,7 @@ namespace IXRORO.Controls
     #region Constructor/Destructor
 
     public MaskBoxControlBase( EditControlBase owner )
-      : base( (DevXPress.XtraEditors.TextEdit)owner )
+      : base(owner)
     {
     }
     #endregion

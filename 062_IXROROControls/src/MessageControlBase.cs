@@ -124,7 +124,7 @@ namespace IXRORO.Controls
 
         if( tln != null )
         {
-          ((ITestAutomation)value).AutomationID = 
+          value.AutomationID = 
             string.Format( "{0}.RepositoryItem.{1}", 
             this.AutomationID,
             tln.Id 
@@ -265,19 +265,19 @@ namespace IXRORO.Controls
       // 
       // popupEdit
       // 
-      this.Anchor = ((System.Windows.Forms.AnchorStyles)((((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Bottom) 
+      this.Anchor = (((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Bottom) 
             | System.Windows.Forms.AnchorStyles.Left) 
-            | System.Windows.Forms.AnchorStyles.Right)));
+            | System.Windows.Forms.AnchorStyles.Right);
       this.EditValue = string.Empty;
       this.Location = new System.Drawing.Point(0, 0);
       this.Name = "popupEdit";
-      this.Properties.Appearance.BackColor = System.Drawing.Color.FromArgb(((System.Byte)(247)), ((System.Byte)(245)), ((System.Byte)(241)));
-      this.Properties.Appearance.Font = new System.Drawing.Font("Tahoma", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((System.Byte)(0)));
+      this.Properties.Appearance.BackColor = System.Drawing.Color.FromArgb(247, 245, 241);
+      this.Properties.Appearance.Font = new System.Drawing.Font("Tahoma", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, 0);
       this.Properties.Appearance.Options.UseBackColor = true;
       this.Properties.Appearance.Options.UseFont = true;
       this.Properties.Buttons.AddRange(new IXRORO.DevXPress.XtraEditors.Controls.EditorButton[] {
-                                                                                                   new IXRORO.DevXPress.XtraEditors.Controls.EditorButton(((IXRORO.DevXPress.Utils.XtraEditors.Controls.ButtonPredefines)(((IXRORO.DevXPress.Utils.XtraEditors.Controls.ButtonPredefines.Combo | IXRORO.DevXPress.Utils.XtraEditors.Controls.ButtonPredefines.Plus) 
-            | IXRORO.DevXPress.Utils.XtraEditors.Controls.ButtonPredefines.Minus))))});
+                                                                                                   new IXRORO.DevXPress.XtraEditors.Controls.EditorButton(((IXRORO.DevXPress.Utils.XtraEditors.Controls.ButtonPredefines.Combo | IXRORO.DevXPress.Utils.XtraEditors.Controls.ButtonPredefines.Plus) 
+            | IXRORO.DevXPress.Utils.XtraEditors.Controls.ButtonPredefines.Minus))});
       this.Properties.PopupControl = this.containerPopup;
       this.Size = new System.Drawing.Size(232, 20);
       this.TabIndex = 0;
@@ -353,7 +353,7 @@ namespace IXRORO.Controls
       if (treeList.Selection.Count > 0)
       {
         // Tag mirrors the Tag of the first selected node and is null when nothing is selected.
-        this.Tag = ((TreeListNode)treeList.Selection[0]).Tag;
+        this.Tag = treeList.Selection[0].Tag;
       }
       else
       {
@@ -383,9 +383,9 @@ namespace IXRORO.Controls
         r.Inflate( -3, 0 );
 
         // The image is always read from column 0, whichever column is being drawn.
-        if( e.Node.GetValue( (int)0 ) is Image )
+        if( e.Node.GetValue(0) is Image )
         {
-          image = e.Node.GetValue( (int)0 ) as Image;
+          image = e.Node.GetValue(0) as Image;
         }
 
         if( image != null )
