@@ -283,7 +283,7 @@ namespace IXRORO.DevXPress.Utils {
 		/// <summary>
 		/// Gets or sets the background image of the current style.
 		/// </summary>
-		[Description("Gets or sets the background image of the current style."), DefaultValue((string)null)]
+		[Description("Gets or sets the background image of the current style."), DefaultValue(null)]
 		public Image Image {
 			get { return GetStyleByOption(StyleOptions.UseImage, 0).image;  }
 			set {

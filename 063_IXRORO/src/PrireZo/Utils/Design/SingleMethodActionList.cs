@@ -22,7 +22,7 @@ namespace IXRORO.PrireZo.Utils.Design {
 			// "Invoke" must match the name of the public method below, because the designer looks
 			// the method up by that name.
 			return new DesignerActionItemCollection {
-				new DesignerActionMethodItem((DesignerActionList)this, "Invoke", displayName, useAsVerb)
+				new DesignerActionMethodItem(this, "Invoke", displayName, useAsVerb)
 			};
 		}
 

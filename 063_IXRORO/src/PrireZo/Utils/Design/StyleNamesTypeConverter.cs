@@ -45,7 +45,7 @@ namespace IXRORO.PrireZo.Utils.Design {
             ViewStyleHashtable styles = GetStyles(context);
             if(styles == null) return null;
             ArrayList values = new ArrayList();
-            foreach(ViewStyle style in (ICollection)styles.Values) {
+            foreach(ViewStyle style in styles.Values) {
                 // By default only deletable styles are listed. Derived converters can override
                 // ShowAllStyles to list them all.
                 if(ShowAllStyles || style.CanDelete)
