@@ -66,7 +66,7 @@ namespace IXRORO.PrireZo.XtraEditors.Drawing {
 		}
 		public override void DrawObject(ObjectInfoArgs e) {
 			EditorButtonObjectInfoArgs es = e as EditorButtonObjectInfoArgs;
-			if(es.FillBackground) e.Cache.Paint.FillRectangle(e.Graphics, es.BackAppearance.GetBackBrush(e.Cache), ((ObjectInfoArgs)es).Bounds);
+			if(es.FillBackground) e.Cache.Paint.FillRectangle(e.Graphics, es.BackAppearance.GetBackBrush(e.Cache), es.Bounds);
 			base.DrawObject(e);
 		}
 		protected override void DrawContent(ObjectInfoArgs e) {
