@@ -184,7 +184,7 @@ namespace PelnoLor.CommAdapter.FF.Decorators
             {
                 FmsReadResponse rr = (FmsReadResponse)tr[0];
 
-                responseData = (byte[])rr.Data;
+                responseData = rr.Data;
 
                 Logger.WriteInfo(this, "Transaction ReadResponse: " + GetCommandString(commandName, responseData));
 
@@ -325,10 +325,10 @@ namespace PelnoLor.CommAdapter.FF.Decorators
                     break;
                 }
                 context.ContextInformation.DiagnosticThread.TempLocals = context.PeekObjects();
-                id = ((byte[])(((object[])(context.ContextInformation.DiagnosticThread.TempLocals))[0]));
-                __localLocalVariableValue1 = ((BrinoLin.Extension.Services.Implementation.Application.Communication.TransactionManagementService.FF.FmsServiceErrorResponse.ErrorClassCodes)(((object[])(context.ContextInformation.DiagnosticThread.TempLocals))[1]));
-                __localLocalVariableValue2 = ((object[])(((object[])(context.ContextInformation.DiagnosticThread.TempLocals))[2]));
-                __localLocalVariableValue3 = ((BrinoLin.Extension.Services.Implementation.Application.Communication.TransactionManagementService.FF.FmsServiceErrorResponse.ErrorClassCodes)(((object[])(context.ContextInformation.DiagnosticThread.TempLocals))[3]));
+                id = ((byte[])(context.ContextInformation.DiagnosticThread.TempLocals[0]));
+                __localLocalVariableValue1 = ((BrinoLin.Extension.Services.Implementation.Application.Communication.TransactionManagementService.FF.FmsServiceErrorResponse.ErrorClassCodes)(context.ContextInformation.DiagnosticThread.TempLocals[1]));
+                __localLocalVariableValue2 = ((object[])(context.ContextInformation.DiagnosticThread.TempLocals[2]));
+                __localLocalVariableValue3 = ((BrinoLin.Extension.Services.Implementation.Application.Communication.TransactionManagementService.FF.FmsServiceErrorResponse.ErrorClassCodes)(context.ContextInformation.DiagnosticThread.TempLocals[3]));
                 context.ContextInformation.DiagnosticThread.TempLocals = null;
                 context.ContextInformation.DiagnosticThread.DiagThreadReady();
                 context.ContextInformation.DiagnosticThread.GetWaitEvent().WaitOne();
@@ -461,10 +461,10 @@ namespace PelnoLor.CommAdapter.FF.Decorators
                     break;
                 }
                 context.ContextInformation.DiagnosticThread.TempLocals = context.PeekObjects();
-                id = ((byte[])(((object[])(context.ContextInformation.DiagnosticThread.TempLocals))[0]));
-                __localLocalVariableValue1 = ((BrinoLin.Extension.Services.Implementation.Application.Communication.TransactionManagementService.FF.FmsServiceErrorResponse.ErrorClassCodes)(((object[])(context.ContextInformation.DiagnosticThread.TempLocals))[1]));
-                __localLocalVariableValue2 = ((object[])(((object[])(context.ContextInformation.DiagnosticThread.TempLocals))[2]));
-                __localLocalVariableValue3 = ((BrinoLin.Extension.Services.Implementation.Application.Communication.TransactionManagementService.FF.FmsServiceErrorResponse.ErrorClassCodes)(((object[])(context.ContextInformation.DiagnosticThread.TempLocals))[3]));
+                id = ((byte[])(context.ContextInformation.DiagnosticThread.TempLocals[0]));
+                __localLocalVariableValue1 = ((BrinoLin.Extension.Services.Implementation.Application.Communication.TransactionManagementService.FF.FmsServiceErrorResponse.ErrorClassCodes)(context.ContextInformation.DiagnosticThread.TempLocals[1]));
+                __localLocalVariableValue2 = ((object[])(context.ContextInformation.DiagnosticThread.TempLocals[2]));
+                __localLocalVariableValue3 = ((BrinoLin.Extension.Services.Implementation.Application.Communication.TransactionManagementService.FF.FmsServiceErrorResponse.ErrorClassCodes)(context.ContextInformation.DiagnosticThread.TempLocals[3]));
                 context.ContextInformation.DiagnosticThread.TempLocals = null;
                 context.ContextInformation.DiagnosticThread.DiagThreadReady();
                 context.ContextInformation.DiagnosticThread.GetWaitEvent().WaitOne();
@@ -596,10 +596,10 @@ namespace PelnoLor.CommAdapter.FF.Decorators
                     break;
                 }
                 context.ContextInformation.DiagnosticThread.TempLocals = context.PeekObjects();
-                statusData = ((byte[])(((object[])(context.ContextInformation.DiagnosticThread.TempLocals))[0]));
-                __localLocalVariableValue1 = ((BrinoLin.Extension.Services.Implementation.Application.Communication.TransactionManagementService.FF.FmsServiceErrorResponse.ErrorClassCodes)(((object[])(context.ContextInformation.DiagnosticThread.TempLocals))[1]));
-                __localLocalVariableValue2 = ((object[])(((object[])(context.ContextInformation.DiagnosticThread.TempLocals))[2]));
-                __localLocalVariableValue3 = ((BrinoLin.Extension.Services.Implementation.Application.Communication.TransactionManagementService.FF.FmsServiceErrorResponse.ErrorClassCodes)(((object[])(context.ContextInformation.DiagnosticThread.TempLocals))[3]));
+                statusData = ((byte[])(context.ContextInformation.DiagnosticThread.TempLocals[0]));
+                __localLocalVariableValue1 = ((BrinoLin.Extension.Services.Implementation.Application.Communication.TransactionManagementService.FF.FmsServiceErrorResponse.ErrorClassCodes)(context.ContextInformation.DiagnosticThread.TempLocals[1]));
+                __localLocalVariableValue2 = ((object[])(context.ContextInformation.DiagnosticThread.TempLocals[2]));
+                __localLocalVariableValue3 = ((BrinoLin.Extension.Services.Implementation.Application.Communication.TransactionManagementService.FF.FmsServiceErrorResponse.ErrorClassCodes)(context.ContextInformation.DiagnosticThread.TempLocals[3]));
                 context.ContextInformation.DiagnosticThread.TempLocals = null;
                 context.ContextInformation.DiagnosticThread.DiagThreadReady();
                 context.ContextInformation.DiagnosticThread.GetWaitEvent().WaitOne();

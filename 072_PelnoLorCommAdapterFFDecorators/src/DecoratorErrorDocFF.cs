@@ -49,7 +49,7 @@ namespace PelnoLor.CommAdapter.FF.Decorators
                     {
                         // The looked-up value is truncated to a byte. Every reply in this class
                         // echoes it in byte 0 and is checked against it.
-                        internalCommData.TransactionID = (byte)CaArguments.GetTransactionIDValue(ResponseData, Arguments, RequestData.TransactionIdTag);
+                        internalCommData.TransactionID = CaArguments.GetTransactionIDValue(ResponseData, Arguments, RequestData.TransactionIdTag);
 
                         internalCommData.Version = CaArguments.GetCommand(ResponseData, Arguments, "versionErrorDocData");
 
@@ -248,7 +248,7 @@ namespace PelnoLor.CommAdapter.FF.Decorators
             internalCommData.BitResolution = CaArguments.GetCommand(ResponseData, Arguments, "bitResolutionDefault");
             // The block instance is truncated to a byte. It is also echoed back in byte 1 of each
             // reply.
-            internalCommData.BlockInstance = (byte)(ParentCaJob.RequestData.RequestData.BlockInstance);
+            internalCommData.BlockInstance = ParentCaJob.RequestData.RequestData.BlockInstance;
 
             //
             // Prepare EDD Method DIAG:<prepare>
@@ -582,7 +582,7 @@ namespace PelnoLor.CommAdapter.FF.Decorators
                         context.PushObject(readData);
                         context.PushObject(responseStatus);
                         context.PushObject(CheckPoint);
-                        ((object[])(context.SequenceParameters))[0] = readDataDeviceOffset;
+                        context.SequenceParameters[0] = readDataDeviceOffset;
                         if ((context.ContextInformation.DiagnosticThread != null))
                         {
                             context.ContextInformation.DiagnosticThread.GotoNextYield();
@@ -598,10 +598,10 @@ namespace PelnoLor.CommAdapter.FF.Decorators
                     break;
                 }
                 context.ContextInformation.DiagnosticThread.TempLocals = context.PeekObjects();
-                writeData = ((byte[])(((object[])(context.ContextInformation.DiagnosticThread.TempLocals))[0]));
-                readData = ((byte[])(((object[])(context.ContextInformation.DiagnosticThread.TempLocals))[1]));
-                responseStatus = ((PelnoLor.CommAdapter.Base.Enumerations.CaDeviceStatusCode)(((object[])(context.ContextInformation.DiagnosticThread.TempLocals))[2]));
-                CheckPoint = ((PelnoLor.CommAdapter.Base.Enumerations.CaDeviceStatusCode)(((object[])(context.ContextInformation.DiagnosticThread.TempLocals))[3]));
+                writeData = ((byte[])(context.ContextInformation.DiagnosticThread.TempLocals[0]));
+                readData = ((byte[])(context.ContextInformation.DiagnosticThread.TempLocals[1]));
+                responseStatus = ((PelnoLor.CommAdapter.Base.Enumerations.CaDeviceStatusCode)(context.ContextInformation.DiagnosticThread.TempLocals[2]));
+                CheckPoint = ((PelnoLor.CommAdapter.Base.Enumerations.CaDeviceStatusCode)(context.ContextInformation.DiagnosticThread.TempLocals[3]));
                 context.ContextInformation.DiagnosticThread.TempLocals = null;
                 context.ContextInformation.DiagnosticThread.DiagThreadReady();
                 context.ContextInformation.DiagnosticThread.GetWaitEvent().WaitOne();
@@ -763,7 +763,7 @@ namespace PelnoLor.CommAdapter.FF.Decorators
                         context.PushObject(pointsToReadTanktrace_res);
                         context.PushObject(data);
                         context.PushObject(CheckPoint);
-                        ((object[])(context.SequenceParameters))[0] = readDataDeviceOffset;
+                        context.SequenceParameters[0] = readDataDeviceOffset;
                         if ((context.ContextInformation.DiagnosticThread != null))
                         {
                             context.ContextInformation.DiagnosticThread.GotoNextYield();
@@ -777,14 +777,14 @@ namespace PelnoLor.CommAdapter.FF.Decorators
                     break;
                 }
                 context.ContextInformation.DiagnosticThread.TempLocals = context.PeekObjects();
-                writeData = ((byte[])(((object[])(context.ContextInformation.DiagnosticThread.TempLocals))[0]));
-                responseStatus = ((PelnoLor.CommAdapter.Base.Enumerations.CaDeviceStatusCode)(((object[])(context.ContextInformation.DiagnosticThread.TempLocals))[1]));
-                message = ((string)(((object[])(context.ContextInformation.DiagnosticThread.TempLocals))[2]));
-                pointsToReadTanktrace_req = ((System.Int32)(((object[])(context.ContextInformation.DiagnosticThread.TempLocals))[3]));
-                pointsToReadTanktrace_res_rest = ((System.Int32)(((object[])(context.ContextInformation.DiagnosticThread.TempLocals))[4]));
-                pointsToReadTanktrace_res = ((System.Int32)(((object[])(context.ContextInformation.DiagnosticThread.TempLocals))[5]));
-                data = ((byte[])(((object[])(context.ContextInformation.DiagnosticThread.TempLocals))[6]));
-                CheckPoint = ((PelnoLor.CommAdapter.Base.Enumerations.CaDeviceStatusCode)(((object[])(context.ContextInformation.DiagnosticThread.TempLocals))[7]));
+                writeData = ((byte[])(context.ContextInformation.DiagnosticThread.TempLocals[0]));
+                responseStatus = ((PelnoLor.CommAdapter.Base.Enumerations.CaDeviceStatusCode)(context.ContextInformation.DiagnosticThread.TempLocals[1]));
+                message = ((string)(context.ContextInformation.DiagnosticThread.TempLocals[2]));
+                pointsToReadTanktrace_req = ((System.Int32)(context.ContextInformation.DiagnosticThread.TempLocals[3]));
+                pointsToReadTanktrace_res_rest = ((System.Int32)(context.ContextInformation.DiagnosticThread.TempLocals[4]));
+                pointsToReadTanktrace_res = ((System.Int32)(context.ContextInformation.DiagnosticThread.TempLocals[5]));
+                data = ((byte[])(context.ContextInformation.DiagnosticThread.TempLocals[6]));
+                CheckPoint = ((PelnoLor.CommAdapter.Base.Enumerations.CaDeviceStatusCode)(context.ContextInformation.DiagnosticThread.TempLocals[7]));
                 context.ContextInformation.DiagnosticThread.TempLocals = null;
                 context.ContextInformation.DiagnosticThread.DiagThreadReady();
                 context.ContextInformation.DiagnosticThread.GetWaitEvent().WaitOne();
@@ -826,7 +826,7 @@ namespace PelnoLor.CommAdapter.FF.Decorators
                     // 1. data must therefore hold at least pointsToReadTanktrace_res + 1 bytes, or
                     // Array.Copy throws.
                     Array.Copy(data, 1, writeData, 0, pointsToReadTanktrace_res);
-                    WriteDataLogFromReadData(writeData, pointsToReadTanktrace_res, (uint)internalCommData.ReadDataDeviceOffset);
+                    WriteDataLogFromReadData(writeData, pointsToReadTanktrace_res, internalCommData.ReadDataDeviceOffset);
                     // The chunk is stored at the offset the sequence was started with, while the
                     // log call and the remainder computation use
                     // internalCommData.ReadDataDeviceOffset. Both must agree for the chunks to be
@@ -957,8 +957,8 @@ namespace PelnoLor.CommAdapter.FF.Decorators
                     // byte 2 carries the BurstModeCtlTransport transaction id value.
                     writeData = new byte[CaArguments.GetCommand(ResponseData, Arguments, "prepareCommandLength")];
                     writeData[0] = internalCommData.TransactionID;
-                    writeData[1] = (byte)(ParentCaJob.RequestData.RequestData.BlockInstance);
-                    writeData[2] = ((byte)(CaArguments.GetTransactionIDValue(ResponseData, Arguments, PelnoLor.DataTypes.Enumerations.CaTransactionIdTag.EndOfTransfer)));
+                    writeData[1] = ParentCaJob.RequestData.RequestData.BlockInstance;
+                    writeData[2] = CaArguments.GetTransactionIDValue(ResponseData, Arguments, PelnoLor.DataTypes.Enumerations.CaTransactionIdTag.EndOfTransfer);
                     writeData[3] = internalCommData.Version;
                     writeData[4] = internalCommData.BitResolution;
                     Array.Copy(BigBitConverter.GetBytes(internalCommData.XUnit), 0, writeData, 5, 2);
@@ -991,11 +991,11 @@ namespace PelnoLor.CommAdapter.FF.Decorators
                     break;
                 }
                 context.ContextInformation.DiagnosticThread.TempLocals = context.PeekObjects();
-                writeData = ((byte[])(((object[])(context.ContextInformation.DiagnosticThread.TempLocals))[0]));
-                readData = ((byte[])(((object[])(context.ContextInformation.DiagnosticThread.TempLocals))[1]));
-                responseStatus = ((PelnoLor.CommAdapter.Base.Enumerations.CaDeviceStatusCode)(((object[])(context.ContextInformation.DiagnosticThread.TempLocals))[2]));
-                CheckPoint = ((PelnoLor.CommAdapter.Base.Enumerations.CaDeviceStatusCode)(((object[])(context.ContextInformation.DiagnosticThread.TempLocals))[3]));
-                endoftransfertrails = ((System.Int32)(((object[])(context.ContextInformation.DiagnosticThread.TempLocals))[4]));
+                writeData = ((byte[])(context.ContextInformation.DiagnosticThread.TempLocals[0]));
+                readData = ((byte[])(context.ContextInformation.DiagnosticThread.TempLocals[1]));
+                responseStatus = ((PelnoLor.CommAdapter.Base.Enumerations.CaDeviceStatusCode)(context.ContextInformation.DiagnosticThread.TempLocals[2]));
+                CheckPoint = ((PelnoLor.CommAdapter.Base.Enumerations.CaDeviceStatusCode)(context.ContextInformation.DiagnosticThread.TempLocals[3]));
+                endoftransfertrails = ((System.Int32)(context.ContextInformation.DiagnosticThread.TempLocals[4]));
                 context.ContextInformation.DiagnosticThread.TempLocals = null;
                 context.ContextInformation.DiagnosticThread.DiagThreadReady();
                 context.ContextInformation.DiagnosticThread.GetWaitEvent().WaitOne();

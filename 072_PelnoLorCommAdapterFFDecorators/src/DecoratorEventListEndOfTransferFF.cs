@@ -134,11 +134,11 @@ namespace PelnoLor.CommAdapter.FF.Decorators
                 // In a diagnostic thread the locals are read from the stack without popping, in
                 // push order (index 0 is d), so the main context keeps its copy.
                 context.ContextInformation.DiagnosticThread.TempLocals = context.PeekObjects();
-                d = (byte[])((object[])context.ContextInformation.DiagnosticThread.TempLocals)[0];
-                e = (byte[])((object[])context.ContextInformation.DiagnosticThread.TempLocals)[1];
-                f = (FmsServiceErrorResponse.ErrorClassCodes)((object[])context.ContextInformation.DiagnosticThread.TempLocals)[2];
-                g = (int)((object[])context.ContextInformation.DiagnosticThread.TempLocals)[3];
-                h = (object[])((object[])context.ContextInformation.DiagnosticThread.TempLocals)[4];
+                d = (byte[])context.ContextInformation.DiagnosticThread.TempLocals[0];
+                e = (byte[])context.ContextInformation.DiagnosticThread.TempLocals[1];
+                f = (FmsServiceErrorResponse.ErrorClassCodes)context.ContextInformation.DiagnosticThread.TempLocals[2];
+                g = (int)context.ContextInformation.DiagnosticThread.TempLocals[3];
+                h = (object[])context.ContextInformation.DiagnosticThread.TempLocals[4];
                 context.ContextInformation.DiagnosticThread.TempLocals = null;
                 context.ContextInformation.DiagnosticThread.DiagThreadReady();
                 context.ContextInformation.DiagnosticThread.GetWaitEvent().WaitOne();

@@ -253,7 +253,7 @@ namespace PelnoLor.CommAdapter.FF.Decorators
 
             // Convert.ToByte throws for values above 255 or for non-numeric text. It throws if the
             // parameter is missing, so ReadParameter must have filled it.
-            byte filterOption = (byte)Convert.ToByte(ResponseRequestParameters[BinaryTransferRequestDataRead.Parameters[0]]);
+            byte filterOption = Convert.ToByte(ResponseRequestParameters[BinaryTransferRequestDataRead.Parameters[0]]);
             Logger.WriteInfo(this, "set Filteroption:   " + filterOption);
             transferData[1]     = filterOption;
 
@@ -730,7 +730,7 @@ namespace PelnoLor.CommAdapter.FF.Decorators
                     EventListData.SetRawData(readDataDeviceOffset, localGeneratedVariable4);                       
                     // Advances the shared offset that the next ReadData call uses. The ushort cast
                     // wraps above 65535.
-                    _readDataDeviceOffset = (ushort)((int)readDataDeviceOffset + localGeneratedVariable3);
+                    _readDataDeviceOffset = (ushort)(readDataDeviceOffset + localGeneratedVariable3);
                     // End sends the state machine back to ReadData, which checks for completion.
                     Execute(SMCurveStateResult.Done);  
                 }

@@ -269,8 +269,8 @@ namespace PelnoLor.CommAdapter.FF.Decorators
             byte[] args = new byte[PelnoLor.CommAdapter.Base.Environment.CaArguments.GetCommand(ResponseData, this.Arguments, "prepareCommandLength") - 1];
 
             // Set header informations
-            Logger.WriteInfo(this, "set VersionInfo:    " + ((CaBinaryTransferPropertySet)this.RequestData).Version);
-            args[0] = ((CaBinaryTransferPropertySet)this.RequestData).Version;
+            Logger.WriteInfo(this, "set VersionInfo:    " + RequestData.Version);
+            args[0] = RequestData.Version;
             // The filter option comes from the parameter read done in
             // StateTransferLoop_stReadParameter, so PrepareCall must only run after that step has
             // completed.
@@ -283,7 +283,7 @@ namespace PelnoLor.CommAdapter.FF.Decorators
             args[2] = maxFrameSize;
 
             BusTask.Prepare(
-                    PelnoLor.CommAdapter.Base.Environment.CaArguments.GetTransactionIDValue(ResponseData, this.Arguments, ((CaBinaryTransferPropertySet)this.RequestData).TransactionIdTag),
+                    PelnoLor.CommAdapter.Base.Environment.CaArguments.GetTransactionIDValue(ResponseData, this.Arguments, RequestData.TransactionIdTag),
                     args);
         }
 
@@ -481,13 +481,13 @@ namespace PelnoLor.CommAdapter.FF.Decorators
                     }
                     if (global::BrinoLin.Infrastructure.AsynchronousExecution.CoRoutine.Diagnostic.AutomaticBreakpoints.ProcessAtomaticBreak(context)) System.Diagnostics.Debugger.Break();
 
-                    Logger.MethodEnterSeqRequest((object)this, System.Reflection.MethodBase.GetCurrentMethod().Name);
+                    Logger.MethodEnterSeqRequest(this, System.Reflection.MethodBase.GetCurrentMethod().Name);
 
                     // The configure frame holds the transaction ID in byte 0 and the 16-bit read
                     // offset from byte 1 on. It is written big-endian through BigBitConverter, so
                     // the configured length must be at least 3.
                     transferData = new byte[global::PelnoLor.CommAdapter.Base.Environment.CaArguments.GetCommand(this.ResponseData, this.Arguments, "cfgReadWriteLength")];
-                    transferData[0] = global::PelnoLor.CommAdapter.Base.Environment.CaArguments.GetTransactionIDValue(this.ResponseData, this.Arguments, ((CaBinaryTransferPropertySet)this.RequestData).TransactionIdTag);
+                    transferData[0] = global::PelnoLor.CommAdapter.Base.Environment.CaArguments.GetTransactionIDValue(this.ResponseData, this.Arguments, RequestData.TransactionIdTag);
                     this.BigBitConverter.GetBytes(readDataDeviceOffset).CopyTo(transferData, 1);
                     base.ExecuteTransactionsRequest(context, transferData, "cfgReadWrite");
                     context.Yield();
@@ -513,10 +513,10 @@ namespace PelnoLor.CommAdapter.FF.Decorators
 
                 // Enter new step data
                 context.ContextInformation.DiagnosticThread.TempLocals = context.PeekObjects();
-                transferData = (Byte[])((object[])context.ContextInformation.DiagnosticThread.TempLocals)[0];
-                responseBytes = (Byte[])((object[])context.ContextInformation.DiagnosticThread.TempLocals)[1];
-                retVal = (BrinoLin.Extension.Services.Implementation.Application.Communication.TransactionManagementService.FF.FmsServiceErrorResponse.ErrorClassCodes)((object[])context.ContextInformation.DiagnosticThread.TempLocals)[2];
-                ret = (BrinoLin.Extension.Services.Implementation.Application.Communication.TransactionManagementService.FF.FmsServiceErrorResponse.ErrorClassCodes)((object[])context.ContextInformation.DiagnosticThread.TempLocals)[3];
+                transferData = (Byte[])context.ContextInformation.DiagnosticThread.TempLocals[0];
+                responseBytes = (Byte[])context.ContextInformation.DiagnosticThread.TempLocals[1];
+                retVal = (BrinoLin.Extension.Services.Implementation.Application.Communication.TransactionManagementService.FF.FmsServiceErrorResponse.ErrorClassCodes)context.ContextInformation.DiagnosticThread.TempLocals[2];
+                ret = (BrinoLin.Extension.Services.Implementation.Application.Communication.TransactionManagementService.FF.FmsServiceErrorResponse.ErrorClassCodes)context.ContextInformation.DiagnosticThread.TempLocals[3];
                 context.ContextInformation.DiagnosticThread.TempLocals = null;
                 // Thread is ready
                 context.ContextInformation.DiagnosticThread.DiagThreadReady();
@@ -529,7 +529,7 @@ namespace PelnoLor.CommAdapter.FF.Decorators
             // should be either first entry or returning from the yield
             if (global::BrinoLin.Infrastructure.AsynchronousExecution.CoRoutine.Diagnostic.AutomaticBreakpoints.ProcessAtomaticBreak(context)) System.Diagnostics.Debugger.Break();
 
-            Logger.MethodEnterSeqResponse((object)this, System.Reflection.MethodBase.GetCurrentMethod().Name);
+            Logger.MethodEnterSeqResponse(this, System.Reflection.MethodBase.GetCurrentMethod().Name);
 
             retVal = (BrinoLin.Extension.Services.Implementation.Application.Communication.TransactionManagementService.FF.FmsServiceErrorResponse.ErrorClassCodes)BusTask.GetValidateResponse(context.ExecutionResult, "cfgReadWrite", out responseBytes);
             Logger.WriteInfo(this, "DecoratorReadHRE ConfigReadData status: " + retVal);
@@ -629,7 +629,7 @@ namespace PelnoLor.CommAdapter.FF.Decorators
                         context.ContextInformation.DiagnosticThread.Start();
                     }
                     if (global::BrinoLin.Infrastructure.AsynchronousExecution.CoRoutine.Diagnostic.AutomaticBreakpoints.ProcessAtomaticBreak(context)) System.Diagnostics.Debugger.Break();
-                    Logger.MethodEnterSeqRequest((object)this, System.Reflection.MethodBase.GetCurrentMethod().Name);
+                    Logger.MethodEnterSeqRequest(this, System.Reflection.MethodBase.GetCurrentMethod().Name);
 
                     // Progress maps the read position onto the 40 to 87 percent band, measured
                     // against the total raw length.
@@ -657,13 +657,13 @@ namespace PelnoLor.CommAdapter.FF.Decorators
 
                 // Enter new step data
                 context.ContextInformation.DiagnosticThread.TempLocals = context.PeekObjects();
-                transferData = (Byte[])((object[])context.ContextInformation.DiagnosticThread.TempLocals)[0];
-                ret = (BrinoLin.Extension.Services.Implementation.Application.Communication.TransactionManagementService.FF.FmsServiceErrorResponse.ErrorClassCodes)((object[])context.ContextInformation.DiagnosticThread.TempLocals)[1];
-                maxTransferSize = (Int32)((object[])context.ContextInformation.DiagnosticThread.TempLocals)[2];
-                dataLeftToRead = (Int32)((object[])context.ContextInformation.DiagnosticThread.TempLocals)[3];
-                len = (Int32)((object[])context.ContextInformation.DiagnosticThread.TempLocals)[4];
-                buffer = (Byte[])((object[])context.ContextInformation.DiagnosticThread.TempLocals)[5];
-                retVal = (BrinoLin.Extension.Services.Implementation.Application.Communication.TransactionManagementService.FF.FmsServiceErrorResponse.ErrorClassCodes)((object[])context.ContextInformation.DiagnosticThread.TempLocals)[6];
+                transferData = (Byte[])context.ContextInformation.DiagnosticThread.TempLocals[0];
+                ret = (BrinoLin.Extension.Services.Implementation.Application.Communication.TransactionManagementService.FF.FmsServiceErrorResponse.ErrorClassCodes)context.ContextInformation.DiagnosticThread.TempLocals[1];
+                maxTransferSize = (Int32)context.ContextInformation.DiagnosticThread.TempLocals[2];
+                dataLeftToRead = (Int32)context.ContextInformation.DiagnosticThread.TempLocals[3];
+                len = (Int32)context.ContextInformation.DiagnosticThread.TempLocals[4];
+                buffer = (Byte[])context.ContextInformation.DiagnosticThread.TempLocals[5];
+                retVal = (BrinoLin.Extension.Services.Implementation.Application.Communication.TransactionManagementService.FF.FmsServiceErrorResponse.ErrorClassCodes)context.ContextInformation.DiagnosticThread.TempLocals[6];
                 context.ContextInformation.DiagnosticThread.TempLocals = null;
                 // Thread is ready
                 context.ContextInformation.DiagnosticThread.DiagThreadReady();
@@ -675,7 +675,7 @@ namespace PelnoLor.CommAdapter.FF.Decorators
 
             // should be either first entry or returning from the yield
             if (global::BrinoLin.Infrastructure.AsynchronousExecution.CoRoutine.Diagnostic.AutomaticBreakpoints.ProcessAtomaticBreak(context)) System.Diagnostics.Debugger.Break();
-            Logger.MethodEnterSeqResponse((object)this, System.Reflection.MethodBase.GetCurrentMethod().Name);
+            Logger.MethodEnterSeqResponse(this, System.Reflection.MethodBase.GetCurrentMethod().Name);
 
             retVal = (BrinoLin.Extension.Services.Implementation.Application.Communication.TransactionManagementService.FF.FmsServiceErrorResponse.ErrorClassCodes)BusTask.GetValidateResponse(context.ExecutionResult, "transferCommand", out transferData);
 
@@ -690,7 +690,7 @@ namespace PelnoLor.CommAdapter.FF.Decorators
                 Execute(PelnoLor.CommAdapter.Base.Enumerations.SMCurveStateResult.ERROR);
                 ProgressChange(87, "ReadData");
             } else {
-                maxTransferSize = PelnoLor.CommAdapter.Base.Environment.CaArguments.GetCommand(this.ResponseData, ((CaBinaryTransferRequestData)this.BinaryTransferRequestDataRead).Arguments, "defaultFrameSize");
+                maxTransferSize = PelnoLor.CommAdapter.Base.Environment.CaArguments.GetCommand(this.ResponseData, BinaryTransferRequestDataRead.Arguments, "defaultFrameSize");
                 // The remaining length is taken from the stored field _readDataDeviceOffsetRaw, not
                 // from the parameter. Both must hold the same offset or the frame will be sized
                 // against the wrong position.
@@ -793,13 +793,13 @@ namespace PelnoLor.CommAdapter.FF.Decorators
                         context.ContextInformation.DiagnosticThread.Start();
                     }
                     if (global::BrinoLin.Infrastructure.AsynchronousExecution.CoRoutine.Diagnostic.AutomaticBreakpoints.ProcessAtomaticBreak(context)) System.Diagnostics.Debugger.Break();
-                    Logger.MethodEnterSeqRequest((object)this, System.Reflection.MethodBase.GetCurrentMethod().Name);
+                    Logger.MethodEnterSeqRequest(this, System.Reflection.MethodBase.GetCurrentMethod().Name);
 
                     ProgressChange(95, "EndOfTransfer HR1");
 
                     transferData = new byte[global::PelnoLor.CommAdapter.Base.Environment.CaArguments.GetCommand(this.ResponseData, this.Arguments, "dataTransferredLength")];
 
-                    transferData[0] = global::PelnoLor.CommAdapter.Base.Environment.CaArguments.GetTransactionIDValue(this.ResponseData, this.Arguments, ((CaBinaryTransferPropertySet)this.RequestData).TransactionIdTag);
+                    transferData[0] = global::PelnoLor.CommAdapter.Base.Environment.CaArguments.GetTransactionIDValue(this.ResponseData, this.Arguments, RequestData.TransactionIdTag);
                     // The close frame holds the transaction ID followed by the configured close
                     // function code. Its configured length must be at least 2.
                     transferData[1] = global::PelnoLor.CommAdapter.Base.Environment.CaArguments.GetCommand(this.ResponseData, this.Arguments, "closeFunctionCodeRequest");
@@ -822,11 +822,11 @@ namespace PelnoLor.CommAdapter.FF.Decorators
 
                 // Enter new step data
                 context.ContextInformation.DiagnosticThread.TempLocals = context.PeekObjects();
-                transferData = (Byte[])((object[])context.ContextInformation.DiagnosticThread.TempLocals)[0];
-                responseBytes = (Byte[])((object[])context.ContextInformation.DiagnosticThread.TempLocals)[1];
-                retVal = (BrinoLin.Extension.Services.Implementation.Application.Communication.TransactionManagementService.FF.FmsServiceErrorResponse.ErrorClassCodes)((object[])context.ContextInformation.DiagnosticThread.TempLocals)[2];
-                ret = (BrinoLin.Extension.Services.Implementation.Application.Communication.TransactionManagementService.FF.FmsServiceErrorResponse.ErrorClassCodes)((object[])context.ContextInformation.DiagnosticThread.TempLocals)[3];
-                errorArgs = (object[])((object[])context.ContextInformation.DiagnosticThread.TempLocals)[4];
+                transferData = (Byte[])context.ContextInformation.DiagnosticThread.TempLocals[0];
+                responseBytes = (Byte[])context.ContextInformation.DiagnosticThread.TempLocals[1];
+                retVal = (BrinoLin.Extension.Services.Implementation.Application.Communication.TransactionManagementService.FF.FmsServiceErrorResponse.ErrorClassCodes)context.ContextInformation.DiagnosticThread.TempLocals[2];
+                ret = (BrinoLin.Extension.Services.Implementation.Application.Communication.TransactionManagementService.FF.FmsServiceErrorResponse.ErrorClassCodes)context.ContextInformation.DiagnosticThread.TempLocals[3];
+                errorArgs = (object[])context.ContextInformation.DiagnosticThread.TempLocals[4];
                 context.ContextInformation.DiagnosticThread.TempLocals = null;
                 // Thread is ready
                 context.ContextInformation.DiagnosticThread.DiagThreadReady();
@@ -839,7 +839,7 @@ namespace PelnoLor.CommAdapter.FF.Decorators
             // should be either first entry or returning from the yield
             if (global::BrinoLin.Infrastructure.AsynchronousExecution.CoRoutine.Diagnostic.AutomaticBreakpoints.ProcessAtomaticBreak(context)) System.Diagnostics.Debugger.Break();
 
-            Logger.MethodEnterSeqResponse((object)this, System.Reflection.MethodBase.GetCurrentMethod().Name);
+            Logger.MethodEnterSeqResponse(this, System.Reflection.MethodBase.GetCurrentMethod().Name);
             retVal = (BrinoLin.Extension.Services.Implementation.Application.Communication.TransactionManagementService.FF.FmsServiceErrorResponse.ErrorClassCodes)BusTask.GetValidateResponse(context.ExecutionResult, "dataTransferred", out responseBytes);
             Logger.WriteInfo(this, "DecoratorReadHRE DataTransferred status: " + retVal);
             ProgressChange(99, "EndOfTransfer HR2");

@@ -164,7 +164,7 @@ namespace PelnoLor.CommAdapter.FF.Decorators
                 // 1..n            raw data
                 Array.Copy(responseData, 1, rawResponseData, 0, newLength);
 
-                WriteDataLogFromReadData(rawResponseData, newLength, (uint)internalReadDataOffset);
+                WriteDataLogFromReadData(rawResponseData, newLength, internalReadDataOffset);
                 SetRawData(readDataDeviceOffset, rawResponseData);
 
                 // The next offset is the device offset of this frame plus the bytes kept, so the

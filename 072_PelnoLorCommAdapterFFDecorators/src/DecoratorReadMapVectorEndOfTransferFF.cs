@@ -150,7 +150,7 @@ namespace PelnoLor.CommAdapter.FF.Decorators
                 // The diagnostic thread reads the saved locals without popping them, so the main
                 // thread still finds them on the stack.
                 context.ContextInformation.DiagnosticThread.TempLocals = context.PeekObjects();
-                object[] tempLocals = (object[])context.ContextInformation.DiagnosticThread.TempLocals;
+                object[] tempLocals = context.ContextInformation.DiagnosticThread.TempLocals;
                 command = (byte[])tempLocals[0];
                 responseData = (byte[])tempLocals[1];
                 errorClass = (FmsServiceErrorResponse.ErrorClassCodes)tempLocals[2];
@@ -191,7 +191,7 @@ namespace PelnoLor.CommAdapter.FF.Decorators
                 // Any other status is logged and Result is set to Error; the task is
                 // still marked Finished below.
                 default:
-                    Logger.WriteError(this, (CaBinaryTransferResultData)null, "EndOfTransferDecoratorReadVectorMapFF DataTransferred status: " + errorClass);
+                    Logger.WriteError(this, null, "EndOfTransferDecoratorReadVectorMapFF DataTransferred status: " + errorClass);
                     Result = CaResult.Error;
                     break;
             }

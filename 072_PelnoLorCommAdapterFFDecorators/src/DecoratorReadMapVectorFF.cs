@@ -40,7 +40,7 @@ namespace PelnoLor.CommAdapter.FF.Decorators
             // to 4 are written below, so that setting must be at least 6 or this throws
             // IndexOutOfRangeException.
             byte[] cmdData = new byte[CaArguments.GetCommand(ResponseData, Arguments, "prepareCommandLength") - 1];
-            cmdData[0] = (byte)ParentCaJob.RequestData.RequestData.BlockInstance;
+            cmdData[0] = ParentCaJob.RequestData.RequestData.BlockInstance;
             cmdData[1] = 4;
             cmdData[2] = RequestData.Version; //VersionInfo
             cmdData[3] = 0;
@@ -155,7 +155,7 @@ namespace PelnoLor.CommAdapter.FF.Decorators
                         ((DT.EC.Implementations.CaCurveXY)ResponseData.Curve).SetPoints(dataLength >> 3);
                         Logger.WriteInfo(this, "get DataPoints:     {0}", dataPoints);
                         Logger.WriteInfo(this, "get compr. Type:    {0} ({1})", compressionType, (DataTypes.Helper.EN_CompressionType)compressionType);
-                        ((DT.EC.Implementations.CaCurve)(DT.EC.Implementations.CaCurveXY)ResponseData.Curve).SetCompressionType((byte)compressionType);
+                        ((DT.EC.Implementations.CaCurveXY)ResponseData.Curve).SetCompressionType((byte)compressionType);
                         Logger.WriteInfo(this, "get compr. Status:  {0}", compressionStatus);
 
                         // A zero length ends the read without error: Result becomes NoData and the
@@ -307,7 +307,7 @@ namespace PelnoLor.CommAdapter.FF.Decorators
                         context.PushObject(data);
                         context.PushObject(returnValue);
                         context.PushObject(localReturn0);
-                        ((object[])(context.SequenceParameters))[0] = readDataDeviceOffset;
+                        context.SequenceParameters[0] = readDataDeviceOffset;
                         if (context.ContextInformation.DiagnosticThread != null)
                             context.ContextInformation.DiagnosticThread.GotoNextYield();
                         return;
@@ -321,10 +321,10 @@ namespace PelnoLor.CommAdapter.FF.Decorators
                 // On the diagnostic thread, locals are only peeked, not popped, so the main
                 // context still holds them when it resumes.
                 context.ContextInformation.DiagnosticThread.TempLocals = context.PeekObjects();
-                cmdData = (byte[])(((object[])(context.ContextInformation.DiagnosticThread.TempLocals))[0]);
-                data = (byte[])(((object[])(context.ContextInformation.DiagnosticThread.TempLocals))[1]);
-                returnValue = (FmsServiceErrorResponse.ErrorClassCodes)(((object[])(context.ContextInformation.DiagnosticThread.TempLocals))[2]);
-                localReturn0 = (FmsServiceErrorResponse.ErrorClassCodes)(((object[])(context.ContextInformation.DiagnosticThread.TempLocals))[3]);
+                cmdData = (byte[])(context.ContextInformation.DiagnosticThread.TempLocals[0]);
+                data = (byte[])(context.ContextInformation.DiagnosticThread.TempLocals[1]);
+                returnValue = (FmsServiceErrorResponse.ErrorClassCodes)(context.ContextInformation.DiagnosticThread.TempLocals[2]);
+                localReturn0 = (FmsServiceErrorResponse.ErrorClassCodes)(context.ContextInformation.DiagnosticThread.TempLocals[3]);
                 context.ContextInformation.DiagnosticThread.TempLocals = null;
                 context.ContextInformation.DiagnosticThread.DiagThreadReady();
                 context.ContextInformation.DiagnosticThread.GetWaitEvent().WaitOne();
@@ -470,7 +470,7 @@ namespace PelnoLor.CommAdapter.FF.Decorators
                         context.PushObject(transferSize2);
                         context.PushObject(tempData);
                         context.PushObject(localReturn0);
-                        ((object[])(context.SequenceParameters))[0] = readDataDeviceOffset;
+                        context.SequenceParameters[0] = readDataDeviceOffset;
                         if (context.ContextInformation.DiagnosticThread != null)
                             context.ContextInformation.DiagnosticThread.GotoNextYield();
                         return;
@@ -480,13 +480,13 @@ namespace PelnoLor.CommAdapter.FF.Decorators
                 if (context.ContextInformation.DiagnosticThread == null || !context.ContextInformation.DiagnosticThread.IsDiagThreadContext)
                     break;
                 context.ContextInformation.DiagnosticThread.TempLocals = context.PeekObjects();
-                data = (byte[])(((object[])(context.ContextInformation.DiagnosticThread.TempLocals))[0]);
-                returnValue = (FmsServiceErrorResponse.ErrorClassCodes)(((object[])(context.ContextInformation.DiagnosticThread.TempLocals))[1]);
-                maxTransferSize = (int)(((object[])(context.ContextInformation.DiagnosticThread.TempLocals))[2]);
-                transferSize = (int)(((object[])(context.ContextInformation.DiagnosticThread.TempLocals))[3]);
-                transferSize2 = (int)(((object[])(context.ContextInformation.DiagnosticThread.TempLocals))[4]);
-                tempData = (byte[])(((object[])(context.ContextInformation.DiagnosticThread.TempLocals))[5]);
-                localReturn0 = (FmsServiceErrorResponse.ErrorClassCodes)(((object[])(context.ContextInformation.DiagnosticThread.TempLocals))[6]);
+                data = (byte[])(context.ContextInformation.DiagnosticThread.TempLocals[0]);
+                returnValue = (FmsServiceErrorResponse.ErrorClassCodes)(context.ContextInformation.DiagnosticThread.TempLocals[1]);
+                maxTransferSize = (int)(context.ContextInformation.DiagnosticThread.TempLocals[2]);
+                transferSize = (int)(context.ContextInformation.DiagnosticThread.TempLocals[3]);
+                transferSize2 = (int)(context.ContextInformation.DiagnosticThread.TempLocals[4]);
+                tempData = (byte[])(context.ContextInformation.DiagnosticThread.TempLocals[5]);
+                localReturn0 = (FmsServiceErrorResponse.ErrorClassCodes)(context.ContextInformation.DiagnosticThread.TempLocals[6]);
                 context.ContextInformation.DiagnosticThread.TempLocals = null;
                 context.ContextInformation.DiagnosticThread.DiagThreadReady();
                 context.ContextInformation.DiagnosticThread.GetWaitEvent().WaitOne();
@@ -521,8 +521,8 @@ namespace PelnoLor.CommAdapter.FF.Decorators
                     // Byte 0 of each frame reply is skipped. The reply must hold at least
                     // transferSize2 + 1 bytes, or Array.Copy throws.
                     Array.Copy(data, 1, tempData, 0, transferSize2);
-                    WriteDataLogFromReadData(tempData, transferSize2, (uint)_readDataDeviceOffset);
-                    ((DT.EC.Implementations.CaCurve)(DT.EC.Implementations.CaCurveXY)ResponseData.Curve).SetRawData(readDataDeviceOffset, tempData);
+                    WriteDataLogFromReadData(tempData, transferSize2, _readDataDeviceOffset);
+                    ((DT.EC.Implementations.CaCurveXY)ResponseData.Curve).SetRawData(readDataDeviceOffset, tempData);
                     // The next offset is stored as a ushort, so offsets past 65535 wrap around.
                     _readDataDeviceOffset = (ushort)(readDataDeviceOffset + transferSize2);
                     // The next frame is read only after a new status poll.
@@ -656,10 +656,10 @@ namespace PelnoLor.CommAdapter.FF.Decorators
                 if (context.ContextInformation.DiagnosticThread == null || !context.ContextInformation.DiagnosticThread.IsDiagThreadContext)
                     break;
                 context.ContextInformation.DiagnosticThread.TempLocals = context.PeekObjects();
-                cmdData = (byte[])(((object[])(context.ContextInformation.DiagnosticThread.TempLocals))[0]);
-                data = (byte[])(((object[])(context.ContextInformation.DiagnosticThread.TempLocals))[1]);
-                returnValue = (FmsServiceErrorResponse.ErrorClassCodes)(((object[])(context.ContextInformation.DiagnosticThread.TempLocals))[2]);
-                localReturn0 = (FmsServiceErrorResponse.ErrorClassCodes)(((object[])(context.ContextInformation.DiagnosticThread.TempLocals))[3]);
+                cmdData = (byte[])(context.ContextInformation.DiagnosticThread.TempLocals[0]);
+                data = (byte[])(context.ContextInformation.DiagnosticThread.TempLocals[1]);
+                returnValue = (FmsServiceErrorResponse.ErrorClassCodes)(context.ContextInformation.DiagnosticThread.TempLocals[2]);
+                localReturn0 = (FmsServiceErrorResponse.ErrorClassCodes)(context.ContextInformation.DiagnosticThread.TempLocals[3]);
                 context.ContextInformation.DiagnosticThread.TempLocals = null;
                 context.ContextInformation.DiagnosticThread.DiagThreadReady();
                 context.ContextInformation.DiagnosticThread.GetWaitEvent().WaitOne();

@@ -311,7 +311,7 @@ namespace PelnoLor.CommAdapter.FF.Decorators
                 // follow the push order d, e, f, g.
                 context.ContextInformation.DiagnosticThread.TempLocals = context.PeekObjects();
 
-                d = (byte[])((object[])context.ContextInformation.DiagnosticThread.TempLocals)[0]; e = (byte[])((object[])context.ContextInformation.DiagnosticThread.TempLocals)[1]; f = (FmsServiceErrorResponse.ErrorClassCodes)((object[])context.ContextInformation.DiagnosticThread.TempLocals)[2]; g = (FmsServiceErrorResponse.ErrorClassCodes)((object[])context.ContextInformation.DiagnosticThread.TempLocals)[3];
+                d = (byte[])context.ContextInformation.DiagnosticThread.TempLocals[0]; e = (byte[])context.ContextInformation.DiagnosticThread.TempLocals[1]; f = (FmsServiceErrorResponse.ErrorClassCodes)context.ContextInformation.DiagnosticThread.TempLocals[2]; g = (FmsServiceErrorResponse.ErrorClassCodes)context.ContextInformation.DiagnosticThread.TempLocals[3];
 
                 context.ContextInformation.DiagnosticThread.TempLocals = null;
 

@@ -28,7 +28,7 @@ namespace PelnoLor.CommAdapter.FF.Decorators
         {
             Logger.WriteInfo(this, "Prepare");
 
-            int cmdLen = Environment.CaArguments.GetCommand((CaBinaryTransferResultData)ResponseData, Arguments, "prepareCommandLength");
+            int cmdLen = Environment.CaArguments.GetCommand(ResponseData, Arguments, "prepareCommandLength");
             // The request is one byte shorter than the configured command length. Indexes up to 19
             // are written, so the configured length must be at least 21.
             byte[] request = new byte[cmdLen - 1];
@@ -44,13 +44,13 @@ namespace PelnoLor.CommAdapter.FF.Decorators
                 itemid = 0;
                 // Without request data, the item id and compression type are 0, the decimation
                 // stays 0 and the default bit resolution is sent unchanged.
-                bitResolution = Environment.CaArguments.GetCommand((CaBinaryTransferResultData)ResponseData, Arguments, "bitResolutionDefault");
+                bitResolution = Environment.CaArguments.GetCommand(ResponseData, Arguments, "bitResolutionDefault");
                 compressionType = 0;
             }
             else
             {
                 itemid = Convert.ToByte(RequestData.ItemId);
-                bitResolution = Environment.CaArguments.GetCommand((CaBinaryTransferResultData)ResponseData, Arguments, "bitResolutionDefault");
+                bitResolution = Environment.CaArguments.GetCommand(ResponseData, Arguments, "bitResolutionDefault");
                 // Compression is only requested when the caller did not ask for uncompressed data
                 // and the stream decoder is available. Otherwise the uncompressed type is sent.
                 compressionType = (!RequestData.Uncompressed && DataTypes.Helper.CaCurveInvoke.ExistsEHStreamDecoderFacade)
@@ -66,7 +66,7 @@ namespace PelnoLor.CommAdapter.FF.Decorators
             // Request layout, all big endian: 0 is the channel, 1 the item id, 2 the version and 3
             // the bit resolution. Bytes 4 and 5 hold XUnit as 16 bits, then three 4-byte floats
             // follow: XMin at 6, XMax at 10 and decimation at 14.
-            request[0] = (byte)ParentCaJob.RequestData.RequestData.BlockInstance;
+            request[0] = ParentCaJob.RequestData.RequestData.BlockInstance;
             request[1] = itemid;
             request[2] = RequestData.Version;
             request[3] = bitResolution;
@@ -79,8 +79,8 @@ namespace PelnoLor.CommAdapter.FF.Decorators
             request[18] = compressionType;
             // The same defaultFrameSize argument later limits how many bytes are copied from each
             // frame, so the two must stay the same setting.
-            request[19] = Environment.CaArguments.GetCommand((CaBinaryTransferResultData)ResponseData, BinaryTransferRequestDataRead.Arguments, "defaultFrameSize");
-            Logger.WriteInfo(this, "set Channel:        " + ((byte)ParentCaJob.RequestData.RequestData.BlockInstance));
+            request[19] = Environment.CaArguments.GetCommand(ResponseData, BinaryTransferRequestDataRead.Arguments, "defaultFrameSize");
+            Logger.WriteInfo(this, "set Channel:        " + ParentCaJob.RequestData.RequestData.BlockInstance);
             Logger.WriteInfo(this, "set ItemId:         {0} ({1})", itemid, (CaDataIDNames)itemid);
             Logger.WriteInfo(this, "set VersionInfo:    " + RequestData.Version);
             Logger.WriteInfo(this, "set BitResolution:  " + request[3]);
@@ -93,7 +93,7 @@ namespace PelnoLor.CommAdapter.FF.Decorators
 
             // The prepare request is sent under the transaction id configured for this request's
             // tag.
-            BusTask.Prepare(Environment.CaArguments.GetTransactionIDValue((CaBinaryTransferResultData)ResponseData, Arguments, RequestData.TransactionIdTag), request);
+            BusTask.Prepare(Environment.CaArguments.GetTransactionIDValue(ResponseData, Arguments, RequestData.TransactionIdTag), request);
         }
 
         protected override void PrepareCallFinished_BusTask(byte[] responseData, CaResult commResult)
@@ -104,7 +104,7 @@ namespace PelnoLor.CommAdapter.FF.Decorators
 
             if (commResult == CaResult.Error || responseData == null)
             {
-                Logger.WriteError(this, (CaBinaryTransferResultData)ResponseData, String.Format("{0}.Prepare result: {1}", GetType(), commResult));
+                Logger.WriteError(this, ResponseData, String.Format("{0}.Prepare result: {1}", GetType(), commResult));
                 Execute(SMCurveStateResult.ERROR);
             }
             else
@@ -124,16 +124,16 @@ namespace PelnoLor.CommAdapter.FF.Decorators
                         // Every later cast to CaBinaryTransferResultDataRead depends on this
                         // assignment having run.
                         ResponseData = new CaBinaryTransferResultDataReadSMorRefData(RequestData.ItemId, new CaCurve(sampleDataType, RequestData.Uncompressed), PelnoLor.DataTypes.Enumerations.CaTransactionIdTag.ReadRefCurve);
-                        ((CaBinaryTransferResultDataRead)ResponseData).Curve.XUnit = BigBitConverter.ToUInt16(responseData, 4);
-                        ((CaBinaryTransferResultDataRead)ResponseData).Curve.YUnit = BigBitConverter.ToUInt16(responseData, 6);
+                        ResponseData.Curve.XUnit = BigBitConverter.ToUInt16(responseData, 4);
+                        ResponseData.Curve.YUnit = BigBitConverter.ToUInt16(responseData, 6);
 
-                        ((CaBinaryTransferResultDataRead)ResponseData).Curve.XMin = RequestData.XMin;
-                        ((CaBinaryTransferResultDataRead)ResponseData).Curve.XMax = RequestData.XMax;
+                        ResponseData.Curve.XMin = RequestData.XMin;
+                        ResponseData.Curve.XMax = RequestData.XMax;
 
-                        Logger.WriteInfo(this, "get xunit:          {0}", ((CaBinaryTransferResultDataRead)ResponseData).Curve.XUnit);
-                        Logger.WriteInfo(this, "get yunit:          {0}", ((CaBinaryTransferResultDataRead)ResponseData).Curve.YUnit);
-                        Logger.WriteInfo(this, "get xmin:           {0}", ((CaBinaryTransferResultDataRead)ResponseData).Curve.XMin);
-                        Logger.WriteInfo(this, "get xmax:           {0}", ((CaBinaryTransferResultDataRead)ResponseData).Curve.XMax);
+                        Logger.WriteInfo(this, "get xunit:          {0}", ResponseData.Curve.XUnit);
+                        Logger.WriteInfo(this, "get yunit:          {0}", ResponseData.Curve.YUnit);
+                        Logger.WriteInfo(this, "get xmin:           {0}", ResponseData.Curve.XMin);
+                        Logger.WriteInfo(this, "get xmax:           {0}", ResponseData.Curve.XMax);
                         Execute(SMCurveStateResult.SUCCESS);
                         break;
 
@@ -144,8 +144,8 @@ namespace PelnoLor.CommAdapter.FF.Decorators
 
                     // Any other prepare status ends the read as an error.
                     default:
-                        Logger.WriteError(this, (CaBinaryTransferResultData)ResponseData, "Prepare Response unexpected CmdStatus: " + cmdStatus);
-                        Logger.WriteError(this, (CaBinaryTransferResultData)ResponseData, "Prepare result: " + commResult);
+                        Logger.WriteError(this, ResponseData, "Prepare Response unexpected CmdStatus: " + cmdStatus);
+                        Logger.WriteError(this, ResponseData, "Prepare result: " + commResult);
                         Execute(SMCurveStateResult.ERROR);
                         break;
                 }
@@ -165,7 +165,7 @@ namespace PelnoLor.CommAdapter.FF.Decorators
             // indexed.
             if (commResult == CaResult.Error || responseData == null)
             {
-                Logger.WriteError(this, (CaBinaryTransferResultData)ResponseData, String.Format("{0}.GetStatus result: {1}", GetType(), commResult));
+                Logger.WriteError(this, ResponseData, String.Format("{0}.GetStatus result: {1}", GetType(), commResult));
                 Execute(SMCurveStateResult.ERROR);
             }
             else
@@ -203,12 +203,12 @@ namespace PelnoLor.CommAdapter.FF.Decorators
                                 var xDelta = BigBitConverter.ToSingle(responseData, 18);
                                 var bitResolution = responseData[22];
 
-                                ((CaBinaryTransferResultDataRead)ResponseData).Curve.CorrXMin = xMinCorr;
-                                ((CaBinaryTransferResultDataRead)ResponseData).Curve.CorrXMax = xMaxCorr;
-                                ((CaCurve)((CaBinaryTransferResultDataRead)ResponseData).Curve).Delta = xDelta;
-                                ((CaCurve)((CaBinaryTransferResultDataRead)ResponseData).Curve).Resolution = bitResolution;
-                                ((CaCurve)((CaBinaryTransferResultDataRead)ResponseData).Curve).SetPoints(xPoints, dataLength);
-                                ((CaCurve)((CaBinaryTransferResultDataRead)ResponseData).Curve).SetCompressionType(compressionType);
+                                ResponseData.Curve.CorrXMin = xMinCorr;
+                                ResponseData.Curve.CorrXMax = xMaxCorr;
+                                ((CaCurve)ResponseData.Curve).Delta = xDelta;
+                                ((CaCurve)ResponseData.Curve).Resolution = bitResolution;
+                                ((CaCurve)ResponseData.Curve).SetPoints(xPoints, dataLength);
+                                ((CaCurve)ResponseData.Curve).SetCompressionType(compressionType);
 
                                 Logger.WriteInfo(this, "get XMin_corr:     {0}", xMinCorr);
                                 Logger.WriteInfo(this, "get XMax_corr:     {0}", xMaxCorr);
@@ -257,7 +257,7 @@ namespace PelnoLor.CommAdapter.FF.Decorators
                             }
 
                             Logger.WriteInfo(this, errorMessage);
-                            ((CaBinaryTransferResultData)ResponseData).Error = new BrinoLinException(errorMessage);
+                            ResponseData.Error = new BrinoLinException(errorMessage);
                             Execute(SMCurveStateResult.ERROR);
                         }
                         break;
@@ -360,8 +360,8 @@ namespace PelnoLor.CommAdapter.FF.Decorators
 
                     // Byte layout: 0 is the transaction id, and bytes 1 to 2 hold the big endian
                     // device offset. The configured length must be at least 3.
-                    request = new byte[Environment.CaArguments.GetCommand((CaBinaryTransferResultData)ResponseData, Arguments, "cfgReadWriteLength")];
-                    request[0] = Environment.CaArguments.GetTransactionIDValue((CaBinaryTransferResultData)ResponseData, Arguments, RequestData.TransactionIdTag);
+                    request = new byte[Environment.CaArguments.GetCommand(ResponseData, Arguments, "cfgReadWriteLength")];
+                    request[0] = Environment.CaArguments.GetTransactionIDValue(ResponseData, Arguments, RequestData.TransactionIdTag);
                     BigBitConverter.GetBytes(readDataDeviceOffset).CopyTo(request, 1);
                     ExecuteTransactionsRequest(context, request, "cfgReadWrite");
 
@@ -400,10 +400,10 @@ namespace PelnoLor.CommAdapter.FF.Decorators
 
                 // local context is a diagnostic thread
                 context.ContextInformation.DiagnosticThread.TempLocals = context.PeekObjects();
-                request = (byte[])((object[])context.ContextInformation.DiagnosticThread.TempLocals)[0];
-                response = (byte[])((object[])context.ContextInformation.DiagnosticThread.TempLocals)[1];
-                val = (FmsServiceErrorResponse.ErrorClassCodes)((object[])context.ContextInformation.DiagnosticThread.TempLocals)[2];
-                respErrorClass = (FmsServiceErrorResponse.ErrorClassCodes)((object[])context.ContextInformation.DiagnosticThread.TempLocals)[3];
+                request = (byte[])context.ContextInformation.DiagnosticThread.TempLocals[0];
+                response = (byte[])context.ContextInformation.DiagnosticThread.TempLocals[1];
+                val = (FmsServiceErrorResponse.ErrorClassCodes)context.ContextInformation.DiagnosticThread.TempLocals[2];
+                respErrorClass = (FmsServiceErrorResponse.ErrorClassCodes)context.ContextInformation.DiagnosticThread.TempLocals[3];
 
                 context.ContextInformation.DiagnosticThread.TempLocals = null;
                 context.ContextInformation.DiagnosticThread.DiagThreadReady();
@@ -442,7 +442,7 @@ namespace PelnoLor.CommAdapter.FF.Decorators
                     break;
 
                 default:
-                    Logger.WriteError(this, (CaBinaryTransferResultData)ResponseData, "DecoratorReadRefCurveFF ConfigReadData status: " + val);
+                    Logger.WriteError(this, ResponseData, "DecoratorReadRefCurveFF ConfigReadData status: " + val);
                     Execute(SMCurveStateResult.ERROR);
 
                     // no result
@@ -566,7 +566,7 @@ namespace PelnoLor.CommAdapter.FF.Decorators
 
                     // Progress for the frame phase is scaled into the 20 to 77 range, from the
                     // current device offset and the total raw length.
-                    this.ProgressChange(readDataDeviceOffset, ((CaBinaryTransferResultDataRead)ResponseData).Curve.RawData.Length, 20, 77, "ReadData");
+                    this.ProgressChange(readDataDeviceOffset, ResponseData.Curve.RawData.Length, 20, 77, "ReadData");
                     ExecuteTransactionsReadRequest(context, "transferCommand");
 
                     // Resume point
@@ -602,13 +602,13 @@ namespace PelnoLor.CommAdapter.FF.Decorators
 
                 // local context is a diagnostic thread
                 context.ContextInformation.DiagnosticThread.TempLocals = context.PeekObjects();
-                response = (byte[])((object[])context.ContextInformation.DiagnosticThread.TempLocals)[0];
-                val = (FmsServiceErrorResponse.ErrorClassCodes)((object[])context.ContextInformation.DiagnosticThread.TempLocals)[1];
-                lengthCallback = (int)((object[])context.ContextInformation.DiagnosticThread.TempLocals)[2];
-                readDataDeviceOffsetLength = (int)((object[])context.ContextInformation.DiagnosticThread.TempLocals)[3];
-                length = (int)((object[])context.ContextInformation.DiagnosticThread.TempLocals)[4];
-                rawData = (byte[])((object[])context.ContextInformation.DiagnosticThread.TempLocals)[5];
-                respErrorClass = (FmsServiceErrorResponse.ErrorClassCodes)((object[])context.ContextInformation.DiagnosticThread.TempLocals)[6];
+                response = (byte[])context.ContextInformation.DiagnosticThread.TempLocals[0];
+                val = (FmsServiceErrorResponse.ErrorClassCodes)context.ContextInformation.DiagnosticThread.TempLocals[1];
+                lengthCallback = (int)context.ContextInformation.DiagnosticThread.TempLocals[2];
+                readDataDeviceOffsetLength = (int)context.ContextInformation.DiagnosticThread.TempLocals[3];
+                length = (int)context.ContextInformation.DiagnosticThread.TempLocals[4];
+                rawData = (byte[])context.ContextInformation.DiagnosticThread.TempLocals[5];
+                respErrorClass = (FmsServiceErrorResponse.ErrorClassCodes)context.ContextInformation.DiagnosticThread.TempLocals[6];
 
                 context.ContextInformation.DiagnosticThread.TempLocals = null;
                 context.ContextInformation.DiagnosticThread.DiagThreadReady();
@@ -640,11 +640,11 @@ namespace PelnoLor.CommAdapter.FF.Decorators
                     }
                     else
                     {
-                        lengthCallback = Environment.CaArguments.GetCommand((CaBinaryTransferResultData)ResponseData, BinaryTransferRequestDataRead.Arguments, "defaultFrameSize");
+                        lengthCallback = Environment.CaArguments.GetCommand(ResponseData, BinaryTransferRequestDataRead.Arguments, "defaultFrameSize");
                         // Bytes still missing from the curve buffer: the total length set by
                         // SetPoints minus the running offset. For example, a 1000-byte buffer with
                         // 960 bytes already stored leaves 40.
-                        readDataDeviceOffsetLength = ((CaCurve)((CaBinaryTransferResultDataRead)ResponseData).Curve).RawData.Length - internalReadDataOffset;
+                        readDataDeviceOffsetLength = ((CaCurve)ResponseData.Curve).RawData.Length - internalReadDataOffset;
 
                         // The frame size caps the copy, and the last frame is clipped to what
                         // remains. With a frame size of 64 and 40 bytes remaining, only 40 bytes
@@ -660,7 +660,7 @@ namespace PelnoLor.CommAdapter.FF.Decorators
                         // Logging uses the offset from before this frame, so this call must stay
                         // above the update of internalReadDataOffset.
                         WriteDataLogFromReadData(rawData, length, internalReadDataOffset);
-                        ((CaCurve)((CaBinaryTransferResultDataRead)ResponseData).Curve).SetRawData(readDataDeviceOffset, rawData);
+                        ((CaCurve)ResponseData.Curve).SetRawData(readDataDeviceOffset, rawData);
 
                         // The next frame starts right after this one. For example, 960 + 40 gives
                         // 1000. The cast to ushort wraps for offsets above 65535, so the curve
@@ -675,7 +675,7 @@ namespace PelnoLor.CommAdapter.FF.Decorators
                     break;
 
                 default:
-                    Logger.WriteError(this, (CaBinaryTransferResultData)ResponseData, "DecoratorReadRefCurveFF ReadData status: " + val);
+                    Logger.WriteError(this, ResponseData, "DecoratorReadRefCurveFF ReadData status: " + val);
                     // On a failed frame, progress also jumps to the end of the frame range before
                     // the error state is reported.
                     ProgressChange(77, "ReadData");
@@ -790,8 +790,8 @@ namespace PelnoLor.CommAdapter.FF.Decorators
 
                     // Byte layout: 0 is the transaction id, 1 is the block instance (channel), and
                     // 2 is the item id. The configured length must be at least 3.
-                    request = new byte[Environment.CaArguments.GetCommand((CaBinaryTransferResultData)ResponseData, Arguments, "dataTransferredLength")];
-                    request[0] = Environment.CaArguments.GetTransactionIDValue((CaBinaryTransferResultData)ResponseData, Arguments, RequestData.TransactionIdTag);
+                    request = new byte[Environment.CaArguments.GetCommand(ResponseData, Arguments, "dataTransferredLength")];
+                    request[0] = Environment.CaArguments.GetTransactionIDValue(ResponseData, Arguments, RequestData.TransactionIdTag);
                     request[1] = Convert.ToByte((ParentCaJob.RequestData.RequestData).BlockInstance);
                     request[2] = (byte)RequestData.ItemId;
                     ExecuteTransactionsRequest(context, request, "dataTransferred");
@@ -825,10 +825,10 @@ namespace PelnoLor.CommAdapter.FF.Decorators
 
                 // local context is a diagnostic thread
                 context.ContextInformation.DiagnosticThread.TempLocals = context.PeekObjects();
-                request = (byte[])((object[])context.ContextInformation.DiagnosticThread.TempLocals)[0];
-                response = (byte[])((object[])context.ContextInformation.DiagnosticThread.TempLocals)[1];
-                val = (FmsServiceErrorResponse.ErrorClassCodes)((object[])context.ContextInformation.DiagnosticThread.TempLocals)[2];
-                respErrorClass = (FmsServiceErrorResponse.ErrorClassCodes)((object[])context.ContextInformation.DiagnosticThread.TempLocals)[3];
+                request = (byte[])context.ContextInformation.DiagnosticThread.TempLocals[0];
+                response = (byte[])context.ContextInformation.DiagnosticThread.TempLocals[1];
+                val = (FmsServiceErrorResponse.ErrorClassCodes)context.ContextInformation.DiagnosticThread.TempLocals[2];
+                respErrorClass = (FmsServiceErrorResponse.ErrorClassCodes)context.ContextInformation.DiagnosticThread.TempLocals[3];
 
                 context.ContextInformation.DiagnosticThread.TempLocals = null;
                 context.ContextInformation.DiagnosticThread.DiagThreadReady();

@@ -175,7 +175,7 @@ namespace PelnoLor.CommAdapter.FF.Decorators
                     }
                     Logger.MethodEnterSeqRequest(this, System.Reflection.MethodBase.GetCurrentMethod().Name);
                     // Progress moves through 50, 90 and 99 across the two parts of the sequence.
-                    ProgressChange((uint)50,"EndOfTransferFF SMC1");
+                    ProgressChange(50, "EndOfTransferFF SMC1");
 
                     // The buffer length comes from the configured "prepareCommandLength". It must
                     // be at least 21, because index 20 is written below, or the write throws
@@ -224,10 +224,10 @@ namespace PelnoLor.CommAdapter.FF.Decorators
 
                 // The indexes 0 to 3 follow the push order, so index 0 is prepareCommand and index
                 // 3 is status.
-                prepareCommand = (byte[])((object[])context.ContextInformation.DiagnosticThread.TempLocals)[0];
-                dataTransferred = (byte[])((object[])context.ContextInformation.DiagnosticThread.TempLocals)[1];
-                statusDataTransferred = (FmsServiceErrorResponse.ErrorClassCodes)((object[])context.ContextInformation.DiagnosticThread.TempLocals)[2];
-                status = (FmsServiceErrorResponse.ErrorClassCodes)((object[])context.ContextInformation.DiagnosticThread.TempLocals)[3];
+                prepareCommand = (byte[])context.ContextInformation.DiagnosticThread.TempLocals[0];
+                dataTransferred = (byte[])context.ContextInformation.DiagnosticThread.TempLocals[1];
+                statusDataTransferred = (FmsServiceErrorResponse.ErrorClassCodes)context.ContextInformation.DiagnosticThread.TempLocals[2];
+                status = (FmsServiceErrorResponse.ErrorClassCodes)context.ContextInformation.DiagnosticThread.TempLocals[3];
 
                 context.ContextInformation.DiagnosticThread.TempLocals = null;
                 context.ContextInformation.DiagnosticThread.DiagThreadReady();
@@ -267,11 +267,11 @@ namespace PelnoLor.CommAdapter.FF.Decorators
                 Result = CaResult.Error;
             }
 
-            ProgressChange((uint)90,"EndOfTransferFF SMC2");
+            ProgressChange(90, "EndOfTransferFF SMC2");
 
             Status = CaStatus.Finished;
 
-            ProgressChange((uint)99,"EndOfTransferFF SMC3");
+            ProgressChange(99, "EndOfTransferFF SMC3");
             // Marking the sequence finished lets the proxy release the diagnostic thread.
             context.ExecutionState = SequenceContext.SequenceExecutionState.Finished;
         }

@@ -62,7 +62,7 @@ namespace PelnoLor.CommAdapter.FF.Decorators
                 BusDecorator.SetPrepareResolution(RequestData, out XDecimation, ref RequestedBitResolution);
             }
             //
-            request[0] = (byte)ParentCaJob.RequestData.RequestData.BlockInstance;
+            request[0] = ParentCaJob.RequestData.RequestData.BlockInstance;
             request[1] = ItemId;
             request[2] = RequestData.Version;
             request[3] = RequestedBitResolution;
@@ -80,7 +80,7 @@ namespace PelnoLor.CommAdapter.FF.Decorators
             // the same "defaultFrameSize" setting. If they differ, frames are sliced wrongly.
             request[19] = CaArguments.GetCommand(ResponseData, BinaryTransferRequestDataRead.Arguments, "defaultFrameSize");
             //
-            Logger.WriteInfo(this, "set Channel:        " + (byte)ParentCaJob.RequestData.RequestData.BlockInstance);
+            Logger.WriteInfo(this, "set Channel:        " + ParentCaJob.RequestData.RequestData.BlockInstance);
             Logger.WriteInfo(this, "set ItemId:         {0} ({1})", ItemId, (CaDataIDNames)ItemId);
             Logger.WriteInfo(this, "set VersionInfo:    " + RequestData.Version);
             Logger.WriteInfo(this, "set BitResolution:  " + request[3]);
@@ -389,7 +389,7 @@ namespace PelnoLor.CommAdapter.FF.Decorators
                         context.PushObject(responseStatus);
                         context.PushObject(msg);
                         context.PushObject(Error);
-                        ((object[])context.SequenceParameters)[0] = readDataDeviceOffset;
+                        context.SequenceParameters[0] = readDataDeviceOffset;
                         // Indicates to the diagnostic thread that the next yield section should be executed now
                         if (context.ContextInformation.DiagnosticThread != null) context.ContextInformation.DiagnosticThread.GotoNextYield();
                         return;
@@ -402,11 +402,11 @@ namespace PelnoLor.CommAdapter.FF.Decorators
                 context.ContextInformation.DiagnosticThread.TempLocals = context.PeekObjects();
                 // The TempLocals indexes follow the push order: 0 request, 1 response, 2 status, 3
                 // msg, 4 Error.
-                request = (byte[])((object[])context.ContextInformation.DiagnosticThread.TempLocals)[0];
-                response = (byte[])((object[])context.ContextInformation.DiagnosticThread.TempLocals)[1];
-                responseStatus = (FmsServiceErrorResponse.ErrorClassCodes)((object[])context.ContextInformation.DiagnosticThread.TempLocals)[2];
-                msg = (string)((object[])context.ContextInformation.DiagnosticThread.TempLocals)[3];
-                Error = (FmsServiceErrorResponse.ErrorClassCodes)((object[])context.ContextInformation.DiagnosticThread.TempLocals)[4];
+                request = (byte[])context.ContextInformation.DiagnosticThread.TempLocals[0];
+                response = (byte[])context.ContextInformation.DiagnosticThread.TempLocals[1];
+                responseStatus = (FmsServiceErrorResponse.ErrorClassCodes)context.ContextInformation.DiagnosticThread.TempLocals[2];
+                msg = (string)context.ContextInformation.DiagnosticThread.TempLocals[3];
+                Error = (FmsServiceErrorResponse.ErrorClassCodes)context.ContextInformation.DiagnosticThread.TempLocals[4];
                 context.ContextInformation.DiagnosticThread.TempLocals = null;
                 context.ContextInformation.DiagnosticThread.DiagThreadReady();
                 context.ContextInformation.DiagnosticThread.GetWaitEvent().WaitOne();
@@ -565,7 +565,7 @@ namespace PelnoLor.CommAdapter.FF.Decorators
                         context.PushObject(rawDataFrameLength);
                         context.PushObject(workDevicePosition);
                         context.PushObject(Error);
-                        ((object[])context.SequenceParameters)[0] = readDataDeviceOffset;
+                        context.SequenceParameters[0] = readDataDeviceOffset;
                         // Indicates to the diagnostic thread that the next yield section should be executed now
                         if (context.ContextInformation.DiagnosticThread != null) context.ContextInformation.DiagnosticThread.GotoNextYield();
                         return;
@@ -578,13 +578,13 @@ namespace PelnoLor.CommAdapter.FF.Decorators
                 context.ContextInformation.DiagnosticThread.TempLocals = context.PeekObjects();
                 // The TempLocals indexes follow the push order: 0 frame, 1 status, 2 frame size, 3
                 // remaining, 4 length, 5 buffer, 6 Error.
-                rawDataFrame = (byte[])((object[])context.ContextInformation.DiagnosticThread.TempLocals)[0];
-                responseStatus = (FmsServiceErrorResponse.ErrorClassCodes)((object[])context.ContextInformation.DiagnosticThread.TempLocals)[1];
-                defaultFrameSize = (int)((object[])context.ContextInformation.DiagnosticThread.TempLocals)[2];
-                bytesNotReadFromDevice = (int)((object[])context.ContextInformation.DiagnosticThread.TempLocals)[3];
-                rawDataFrameLength = (int)((object[])context.ContextInformation.DiagnosticThread.TempLocals)[4];
-                workDevicePosition = (byte[])((object[])context.ContextInformation.DiagnosticThread.TempLocals)[5];
-                Error = (FmsServiceErrorResponse.ErrorClassCodes)((object[])context.ContextInformation.DiagnosticThread.TempLocals)[6];
+                rawDataFrame = (byte[])context.ContextInformation.DiagnosticThread.TempLocals[0];
+                responseStatus = (FmsServiceErrorResponse.ErrorClassCodes)context.ContextInformation.DiagnosticThread.TempLocals[1];
+                defaultFrameSize = (int)context.ContextInformation.DiagnosticThread.TempLocals[2];
+                bytesNotReadFromDevice = (int)context.ContextInformation.DiagnosticThread.TempLocals[3];
+                rawDataFrameLength = (int)context.ContextInformation.DiagnosticThread.TempLocals[4];
+                workDevicePosition = (byte[])context.ContextInformation.DiagnosticThread.TempLocals[5];
+                Error = (FmsServiceErrorResponse.ErrorClassCodes)context.ContextInformation.DiagnosticThread.TempLocals[6];
                 context.ContextInformation.DiagnosticThread.TempLocals = null;
                 context.ContextInformation.DiagnosticThread.DiagThreadReady();
                 context.ContextInformation.DiagnosticThread.GetWaitEvent().WaitOne();
@@ -622,7 +622,7 @@ namespace PelnoLor.CommAdapter.FF.Decorators
                     // shorter than rawDataFrameLength + 1 makes Array.Copy throw.
                     System.Array.Copy(rawDataFrame, 1, workDevicePosition, 0, rawDataFrameLength);
                     //
-                    WriteDataLogFromReadData(workDevicePosition, rawDataFrameLength, (uint)_readDataDeviceOffset);
+                    WriteDataLogFromReadData(workDevicePosition, rawDataFrameLength, _readDataDeviceOffset);
                     //
                     ((DataTypes.EC.Implementations.CaCurve)ResponseData.Curve).SetRawData(readDataDeviceOffset, workDevicePosition);
                     // The next offset is held as ushort, so it wraps past 65535.
@@ -767,10 +767,10 @@ namespace PelnoLor.CommAdapter.FF.Decorators
                 context.ContextInformation.DiagnosticThread.TempLocals = context.PeekObjects();
                 // The TempLocals indexes follow the push order: 0 request, 1 response, 2 status, 3
                 // Error.
-                dataTransferred = (byte[])((object[])context.ContextInformation.DiagnosticThread.TempLocals)[0];
-                Response = (byte[])((object[])context.ContextInformation.DiagnosticThread.TempLocals)[1];
-                responseStatus = (FmsServiceErrorResponse.ErrorClassCodes)((object[])context.ContextInformation.DiagnosticThread.TempLocals)[2];
-                Error = (FmsServiceErrorResponse.ErrorClassCodes)((object[])context.ContextInformation.DiagnosticThread.TempLocals)[3];
+                dataTransferred = (byte[])context.ContextInformation.DiagnosticThread.TempLocals[0];
+                Response = (byte[])context.ContextInformation.DiagnosticThread.TempLocals[1];
+                responseStatus = (FmsServiceErrorResponse.ErrorClassCodes)context.ContextInformation.DiagnosticThread.TempLocals[2];
+                Error = (FmsServiceErrorResponse.ErrorClassCodes)context.ContextInformation.DiagnosticThread.TempLocals[3];
                 context.ContextInformation.DiagnosticThread.TempLocals = null;
                 context.ContextInformation.DiagnosticThread.DiagThreadReady();
                 context.ContextInformation.DiagnosticThread.GetWaitEvent().WaitOne();

@@ -50,7 +50,7 @@ namespace PelnoLor.CommAdapter.FF.Decorators
                     try
                     {
                         //[EC_TransactionIDPLCService]
-                        internalCommData.TransactionID = CaArguments.GetTransactionIDValue(ResponseData, Arguments, ((CaBinaryTransferPropertySet)RequestData).TransactionIdTag);
+                        internalCommData.TransactionID = CaArguments.GetTransactionIDValue(ResponseData, Arguments, RequestData.TransactionIdTag);
 
                         //[EC_ProfileTanktrace]
                         internalCommData.Version = CaArguments.GetCommand(ResponseData, Arguments, "versionTanktrace");
@@ -272,12 +272,12 @@ namespace PelnoLor.CommAdapter.FF.Decorators
 
             internalCommData.CompressionTypeValue = comprTypeValue;
 
-            internalCommData.XUnit = ((CaBinaryTransferPropertySet)RequestData).XUnit;
-            internalCommData.XMin = ((CaBinaryTransferPropertySet)RequestData).XMin;
-            internalCommData.XMax = ((CaBinaryTransferPropertySet)RequestData).XMax;
-            internalCommData.XDec = ((CaBinaryTransferPropertySet)RequestData).XMaxDecimation;
+            internalCommData.XUnit = RequestData.XUnit;
+            internalCommData.XMin = RequestData.XMin;
+            internalCommData.XMax = RequestData.XMax;
+            internalCommData.XDec = RequestData.XMaxDecimation;
             internalCommData.BitResolution = CaArguments.GetCommand(ResponseData, Arguments, "bitResolutionDefault");
-            internalCommData.BlockInstance = (Byte)ParentCaJob.RequestData.RequestData.BlockInstance;
+            internalCommData.BlockInstance = ParentCaJob.RequestData.RequestData.BlockInstance;
 
             // The buffer is one byte shorter than prepareCommandLength. Indices up to 19 are
             // written, so prepareCommandLength must be at least 21, or IndexOutOfRangeException is
@@ -599,12 +599,12 @@ namespace PelnoLor.CommAdapter.FF.Decorators
                 if ((context.ContextInformation.DiagnosticThread == null) || (!context.ContextInformation.DiagnosticThread.IsDiagThreadContext))
                     break;
 
-                context.ContextInformation.DiagnosticThread.TempLocals = (object[])context.PeekObjects();
+                context.ContextInformation.DiagnosticThread.TempLocals = context.PeekObjects();
 
-                command = (byte[])(((object[])context.ContextInformation.DiagnosticThread.TempLocals)[0]);
-                readbuffer = (byte[])(((object[])context.ContextInformation.DiagnosticThread.TempLocals)[1]);
-                responseStatusCode = (CaDeviceStatusCode)(((object[])context.ContextInformation.DiagnosticThread.TempLocals)[2]);
-                readStatusCode = (CaDeviceStatusCode)(((object[])context.ContextInformation.DiagnosticThread.TempLocals)[3]);
+                command = (byte[])(context.ContextInformation.DiagnosticThread.TempLocals[0]);
+                readbuffer = (byte[])(context.ContextInformation.DiagnosticThread.TempLocals[1]);
+                responseStatusCode = (CaDeviceStatusCode)(context.ContextInformation.DiagnosticThread.TempLocals[2]);
+                readStatusCode = (CaDeviceStatusCode)(context.ContextInformation.DiagnosticThread.TempLocals[3]);
 
                 context.ContextInformation.DiagnosticThread.TempLocals = null;
 
@@ -652,7 +652,7 @@ namespace PelnoLor.CommAdapter.FF.Decorators
 		private void Sequence_CfgReadData_Proxy_dbd18ea3(SequenceContext context)
 		{
 			object[] sequenceParameters =  context.SequenceParameters;
-			UInt16 readDataDeviceOffset = (UInt16)((UInt16)(sequenceParameters[0]));
+			UInt16 readDataDeviceOffset = (UInt16)(sequenceParameters[0]);
 
 			try
 			{
@@ -815,16 +815,16 @@ namespace PelnoLor.CommAdapter.FF.Decorators
                 if ((context.ContextInformation.DiagnosticThread == null) || (!context.ContextInformation.DiagnosticThread.IsDiagThreadContext))
                     break;
 
-                context.ContextInformation.DiagnosticThread.TempLocals = (object[])context.PeekObjects();
+                context.ContextInformation.DiagnosticThread.TempLocals = context.PeekObjects();
 
-                readbuffer = (byte[])(((object[])context.ContextInformation.DiagnosticThread.TempLocals)[0]);
-                responseStatusCode = (CaDeviceStatusCode)(((object[])context.ContextInformation.DiagnosticThread.TempLocals)[1]);
-                msgText = (String)(((object[])context.ContextInformation.DiagnosticThread.TempLocals)[2]);
-                dataLength = (Int32)(((object[])context.ContextInformation.DiagnosticThread.TempLocals)[3]);
-                leftDataLength = (Int32)(((object[])context.ContextInformation.DiagnosticThread.TempLocals)[4]);
-                length = (Int32)(((object[])context.ContextInformation.DiagnosticThread.TempLocals)[5]);
-                uartBuffer = (byte[])(((object[])context.ContextInformation.DiagnosticThread.TempLocals)[6]);
-                readStatusCode = (CaDeviceStatusCode)(((object[])context.ContextInformation.DiagnosticThread.TempLocals)[7]);
+                readbuffer = (byte[])(context.ContextInformation.DiagnosticThread.TempLocals[0]);
+                responseStatusCode = (CaDeviceStatusCode)(context.ContextInformation.DiagnosticThread.TempLocals[1]);
+                msgText = (String)(context.ContextInformation.DiagnosticThread.TempLocals[2]);
+                dataLength = (Int32)(context.ContextInformation.DiagnosticThread.TempLocals[3]);
+                leftDataLength = (Int32)(context.ContextInformation.DiagnosticThread.TempLocals[4]);
+                length = (Int32)(context.ContextInformation.DiagnosticThread.TempLocals[5]);
+                uartBuffer = (byte[])(context.ContextInformation.DiagnosticThread.TempLocals[6]);
+                readStatusCode = (CaDeviceStatusCode)(context.ContextInformation.DiagnosticThread.TempLocals[7]);
 
                 context.ContextInformation.DiagnosticThread.TempLocals = null;
 
@@ -870,7 +870,7 @@ namespace PelnoLor.CommAdapter.FF.Decorators
                     // length + 1 bytes, or Array.Copy throws.
                     Array.Copy(readbuffer, 1, uartBuffer, 0, length);
 
-                    WriteDataLogFromReadData(uartBuffer, length, (UInt32)internalReadDataOffset);
+                    WriteDataLogFromReadData(uartBuffer, length, internalReadDataOffset);
 
                     SetRawData(readDataDeviceOffset, uartBuffer);
 
@@ -896,7 +896,7 @@ namespace PelnoLor.CommAdapter.FF.Decorators
 		private void Sequence_ReadData_Proxy_0547319d(SequenceContext context)
 		{
 			object[] sequenceParameters =  context.SequenceParameters;
-			UInt16 readDataDeviceOffset = (UInt16)((UInt16)(sequenceParameters[0]));
+			UInt16 readDataDeviceOffset = (UInt16)(sequenceParameters[0]);
 
 			try
 			{
@@ -1010,7 +1010,7 @@ namespace PelnoLor.CommAdapter.FF.Decorators
                     // 21.
                     command = new byte[CaArguments.GetCommand(ResponseData, Arguments, "prepareCommandLength")];
                     command[0] = internalCommData.TransactionID;
-                    command[1] = (Byte)ParentCaJob.RequestData.RequestData.BlockInstance;
+                    command[1] = ParentCaJob.RequestData.RequestData.BlockInstance;
                     // This byte is the PLC service transaction ID, not the curve's TransactionID
                     // sent in byte 0.
                     command[2] = CaArguments.GetTransactionIDValue(ResponseData, Arguments, CaTransactionIdTag.ReadTankTraces);
@@ -1052,12 +1052,12 @@ namespace PelnoLor.CommAdapter.FF.Decorators
                 if ((context.ContextInformation.DiagnosticThread == null) || (!context.ContextInformation.DiagnosticThread.IsDiagThreadContext))
                     break;
 
-                context.ContextInformation.DiagnosticThread.TempLocals = (object[])context.PeekObjects();
+                context.ContextInformation.DiagnosticThread.TempLocals = context.PeekObjects();
 
-                command = (byte[])(((object[])context.ContextInformation.DiagnosticThread.TempLocals)[0]);
-                readbuffer = (byte[])(((object[])context.ContextInformation.DiagnosticThread.TempLocals)[1]);
-                responseStatusCode = (CaDeviceStatusCode)(((object[])context.ContextInformation.DiagnosticThread.TempLocals)[2]);
-                readStatusCode = (CaDeviceStatusCode)(((object[])context.ContextInformation.DiagnosticThread.TempLocals)[3]);
+                command = (byte[])(context.ContextInformation.DiagnosticThread.TempLocals[0]);
+                readbuffer = (byte[])(context.ContextInformation.DiagnosticThread.TempLocals[1]);
+                responseStatusCode = (CaDeviceStatusCode)(context.ContextInformation.DiagnosticThread.TempLocals[2]);
+                readStatusCode = (CaDeviceStatusCode)(context.ContextInformation.DiagnosticThread.TempLocals[3]);
 
                 context.ContextInformation.DiagnosticThread.TempLocals = null;
 

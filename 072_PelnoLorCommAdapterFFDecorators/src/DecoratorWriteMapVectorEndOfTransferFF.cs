@@ -137,10 +137,10 @@ namespace PelnoLor.CommAdapter.FF.Decorators
                     {
                         // The locals are saved on the context so they survive the return; the
                         // resumed call restores them at the top of the loop.
-                        context.PushObject((object)serviceResequestData);
-                        context.PushObject((object)reactMsg);
-                        context.PushObject((object)dataTransferredStatus);
-                        context.PushObject((object)switchCtrlNum);
+                        context.PushObject(serviceResequestData);
+                        context.PushObject(reactMsg);
+                        context.PushObject(dataTransferredStatus);
+                        context.PushObject(switchCtrlNum);
                         if (context.ContextInformation.DiagnosticThread != null) context.ContextInformation.DiagnosticThread.GotoNextYield();
                         return;
                     }
@@ -157,10 +157,10 @@ namespace PelnoLor.CommAdapter.FF.Decorators
                 // On the diagnostic thread the saved locals are only peeked, not popped, so the
                 // running sequence can still pop them when it resumes.
                 context.ContextInformation.DiagnosticThread.TempLocals = context.PeekObjects();
-                serviceResequestData = (byte[])((object[])context.ContextInformation.DiagnosticThread.TempLocals)[0];
-                reactMsg = (byte[])((object[])context.ContextInformation.DiagnosticThread.TempLocals)[1];
-                dataTransferredStatus = (FmsServiceErrorResponse.ErrorClassCodes)((object[])context.ContextInformation.DiagnosticThread.TempLocals)[2];
-                switchCtrlNum = (int)((object[])context.ContextInformation.DiagnosticThread.TempLocals)[3];
+                serviceResequestData = (byte[])context.ContextInformation.DiagnosticThread.TempLocals[0];
+                reactMsg = (byte[])context.ContextInformation.DiagnosticThread.TempLocals[1];
+                dataTransferredStatus = (FmsServiceErrorResponse.ErrorClassCodes)context.ContextInformation.DiagnosticThread.TempLocals[2];
+                switchCtrlNum = (int)context.ContextInformation.DiagnosticThread.TempLocals[3];
                 context.ContextInformation.DiagnosticThread.TempLocals = null;
                 context.ContextInformation.DiagnosticThread.DiagThreadReady();
                 context.ContextInformation.DiagnosticThread.GetWaitEvent().WaitOne();

@@ -51,9 +51,9 @@ namespace PelnoLor.CommAdapter.FF.Decorators
         {
             Logger.WriteInfo(this, "Prepare");
 
-            Logger.WriteInfo(this, "set Channel:        " + (byte)this.ParentCaJob.RequestData.RequestData.BlockInstance);
+            Logger.WriteInfo(this, "set Channel:        " + ParentCaJob.RequestData.RequestData.BlockInstance);
             Logger.WriteInfo(this, "set ItemId:         {0} ({1})", (byte)CaDataIDNames.MappingCurve, CaDataIDNames.MappingCurve);
-            Logger.WriteInfo(this, "set VersionInfo:    " + ((CaBinaryTransferPropertySet)this.RequestData).Version);
+            Logger.WriteInfo(this, "set VersionInfo:    " + RequestData.Version);
 
             byte[] dataLengthField;
             // Each curve point takes 8 bytes, so the length is Count shifted left by 3. For
@@ -72,32 +72,32 @@ namespace PelnoLor.CommAdapter.FF.Decorators
 
             // This one byte is both logged and sent as the frame length in the prepare command, so
             // the device and the later writes agree on a frame size.
-            byte commandeMaximumFrameSizeTofuture = CaArguments.GetCommand((CaBinaryTransferResultData)this.ResponseData, this.BinaryTransferRequestData.Arguments, "defaultFrameSize");
+            byte commandeMaximumFrameSizeTofuture = CaArguments.GetCommand(ResponseData, this.BinaryTransferRequestData.Arguments, "defaultFrameSize");
 
             Logger.WriteInfo(this, "set PackageSize:    " + commandeMaximumFrameSizeTofuture);
 
             // The buffer is one shorter than the configured command length. Indexes 0 to 8 are
             // written below, so the configured value must be at least 10, or the assignments throw
             // IndexOutOfRangeException.
-            byte[] requestBytes = new byte[CaArguments.GetCommand((CaBinaryTransferResultData)this.ResponseData, this.BinaryTransferRequestData.Arguments, "prepareCommandLength") - 1];
+            byte[] requestBytes = new byte[CaArguments.GetCommand(ResponseData, this.BinaryTransferRequestData.Arguments, "prepareCommandLength") - 1];
 
-            requestBytes[0] = (byte)this.ParentCaJob.RequestData.RequestData.BlockInstance;
+            requestBytes[0] = ParentCaJob.RequestData.RequestData.BlockInstance;
             // This is the data ID sent to the device. The status handler's message for code 183
             // says the data ID must be 4.
-            requestBytes[1] = (byte)4;  
-            requestBytes[2] = ((CaBinaryTransferPropertySet)this.RequestData).Version;
+            requestBytes[1] = 4;  
+            requestBytes[2] = RequestData.Version;
             // Both two-byte fields come from BigBitConverter, so they go out high byte first.
             requestBytes[3] = dataLengthField[0];
             requestBytes[4] = dataLengthField[1];
             requestBytes[5] = dataPointsField[0];
             requestBytes[6] = dataPointsField[1];
-            requestBytes[7] = (byte)0x00;
+            requestBytes[7] = 0x00;
             requestBytes[8] = commandeMaximumFrameSizeTofuture;                // FrameLength if <= 0 use maximum value
 
             // The transaction ID is looked up through the tag of the request's property set. The
             // same lookup is repeated in every later request, so all the commands of one transfer
             // carry the ID resolved from that tag.
-            this.Prepare(CaArguments.GetTransactionIDValue((CaBinaryTransferResultData)this.ResponseData, this.Arguments, ((CaBinaryTransferPropertySet)this.RequestData).TransactionIdTag), requestBytes);
+            this.Prepare(CaArguments.GetTransactionIDValue(ResponseData, this.Arguments, RequestData.TransactionIdTag), requestBytes);
         }
 
         protected override void PrepareCallFinished_BusTask(byte[] responseData, CaResult commResult)
@@ -271,7 +271,7 @@ namespace PelnoLor.CommAdapter.FF.Decorators
             Logger.WriteInfo(this, "Ping");
             // The ping is a status request for the same block instance and data ID that the
             // prepare command used. The last argument is passed as it stands.
-            this.GetStatus(CaArguments.GetTransactionIDValue((CaBinaryTransferResultData)this.ResponseData, this.Arguments, ((CaBinaryTransferPropertySet)this.RequestData).TransactionIdTag), (byte)this.ParentCaJob.RequestData.RequestData.BlockInstance, (byte)CaDataIDNames.MappingCurve, 85);
+            this.GetStatus(CaArguments.GetTransactionIDValue(ResponseData, this.Arguments, RequestData.TransactionIdTag), ParentCaJob.RequestData.RequestData.BlockInstance, (byte)CaDataIDNames.MappingCurve, 85);
         }
 
         protected override void WriteData(UInt16 offset)
@@ -390,9 +390,9 @@ namespace PelnoLor.CommAdapter.FF.Decorators
                     Logger.MethodEnterSeqRequest(this, MethodInfo.GetCurrentMethod().Name);
                     
                     {
-                        byte cfgReadWriteRequestLength = CaArguments.GetCommand((CaBinaryTransferResultData)this.ResponseData, this.Arguments, "cfgReadWriteLength");
+                        byte cfgReadWriteRequestLength = CaArguments.GetCommand(ResponseData, this.Arguments, "cfgReadWriteLength");
                         requestBuffer = new byte[cfgReadWriteRequestLength];
-                        requestBuffer[0] = CaArguments.GetTransactionIDValue((CaBinaryTransferResultData)this.ResponseData, this.Arguments, ((CaBinaryTransferPropertySet)this.RequestData).TransactionIdTag);
+                        requestBuffer[0] = CaArguments.GetTransactionIDValue(ResponseData, this.Arguments, RequestData.TransactionIdTag);
                         // The offset goes big-endian into bytes 1 to 2 after the transaction ID.
                         // The configured length must therefore be at least 3.
                         this.BigBitConverter.GetBytes(writeDataDeviceOffset).CopyTo(requestBuffer, 1);
@@ -429,7 +429,7 @@ namespace PelnoLor.CommAdapter.FF.Decorators
                 // In a diagnostic thread the locals are only peeked, not popped, so the executing
                 // thread still finds them on the stack.
                 context.ContextInformation.DiagnosticThread.TempLocals = context.PeekObjects();
-                object[] TempLocals = (object[])context.ContextInformation.DiagnosticThread.TempLocals;
+                object[] TempLocals = context.ContextInformation.DiagnosticThread.TempLocals;
                 requestBuffer = (byte[])TempLocals[0];
                 responseBuffer = (byte[])TempLocals[1];
                 responseServiceCode = (FmsServiceErrorResponse.ErrorClassCodes)TempLocals[2];
@@ -606,9 +606,9 @@ namespace PelnoLor.CommAdapter.FF.Decorators
                         // "writeDataSize" overrides the prepare frame size for the per-frame
                         // payload only.
                         if (this.BinaryTransferRequestData.Arguments.Contains("writeDataSize"))
-                            maximumTransmitLength = CaArguments.GetCommand((CaBinaryTransferResultData)this.ResponseData, this.BinaryTransferRequestData.Arguments, "writeDataSize");
+                            maximumTransmitLength = CaArguments.GetCommand(ResponseData, this.BinaryTransferRequestData.Arguments, "writeDataSize");
                         else
-                            maximumTransmitLength = CaArguments.GetCommand((CaBinaryTransferResultData)this.ResponseData, this.BinaryTransferRequestData.Arguments, "defaultFrameSize");
+                            maximumTransmitLength = CaArguments.GetCommand(ResponseData, this.BinaryTransferRequestData.Arguments, "defaultFrameSize");
 
                         // This is the remaining byte count, capped at the frame size. For example,
                         // 200 raw bytes with a 64-byte frame give frames at offsets 0, 64 and 128
@@ -627,18 +627,18 @@ namespace PelnoLor.CommAdapter.FF.Decorators
                         // payload. The bytes after the payload stay zero, and the payload must
                         // fit.
                         if (this.BinaryTransferRequestData.Arguments.Contains("writeDataSizeAbsolut"))
-                            requestBuffer = new byte[1 + CaArguments.GetCommand((CaBinaryTransferResultData)this.ResponseData, this.BinaryTransferRequestData.Arguments, "writeDataSizeAbsolut")];
+                            requestBuffer = new byte[1 + CaArguments.GetCommand(ResponseData, this.BinaryTransferRequestData.Arguments, "writeDataSizeAbsolut")];
                         else
-                            requestBuffer = new byte[1 + CaArguments.GetCommand((CaBinaryTransferResultData)this.ResponseData, this.BinaryTransferRequestData.Arguments, "maxFrameSize")];
+                            requestBuffer = new byte[1 + CaArguments.GetCommand(ResponseData, this.BinaryTransferRequestData.Arguments, "maxFrameSize")];
 
-                        requestBuffer[0] = CaArguments.GetTransactionIDValue((CaBinaryTransferResultData)this.ResponseData, this.Arguments, ((CaBinaryTransferPropertySet)this.RequestData).TransactionIdTag);
+                        requestBuffer[0] = CaArguments.GetTransactionIDValue(ResponseData, this.Arguments, RequestData.TransactionIdTag);
 
                         // Byte 0 holds the transaction ID, so the payload starts at index 1.
                         Array.Copy(this.RequestData.Curve.RawData, writeDataDeviceOffset, requestBuffer, 1, transmitLength);
 
                         // The logged offset comes from the _writeDataDeviceOffset field, not from
                         // the parameter.
-                        hexData = this.CreateCommHexInAsciiStream((int)this._writeDataDeviceOffset, (int)transmitLength, requestBuffer);
+                        hexData = this.CreateCommHexInAsciiStream(_writeDataDeviceOffset, transmitLength, requestBuffer);
                         Logger.WriteInfo(this, hexData);
                     }
 
@@ -671,7 +671,7 @@ namespace PelnoLor.CommAdapter.FF.Decorators
                     break;
 
                 context.ContextInformation.DiagnosticThread.TempLocals = context.PeekObjects();
-                object[] TempLocals = (object[])context.ContextInformation.DiagnosticThread.TempLocals;
+                object[] TempLocals = context.ContextInformation.DiagnosticThread.TempLocals;
                 maximumTransmitLength = (byte)TempLocals[0];
                 samplePositionLength = (int)TempLocals[1];
                 transmitLength = (byte)TempLocals[2];
@@ -827,9 +827,9 @@ namespace PelnoLor.CommAdapter.FF.Decorators
 
                     Logger.MethodEnterSeqRequest(this, MethodInfo.GetCurrentMethod().Name);
                     {
-                        byte dataTransferredLength = CaArguments.GetCommand((CaBinaryTransferResultData)this.ResponseData, this.Arguments, "dataTransferredLength");
+                        byte dataTransferredLength = CaArguments.GetCommand(ResponseData, this.Arguments, "dataTransferredLength");
                         requestBuffer = new byte[dataTransferredLength];
-                        requestBuffer[0] = CaArguments.GetTransactionIDValue((CaBinaryTransferResultData)this.ResponseData, this.Arguments, ((CaBinaryTransferPropertySet)this.RequestData).TransactionIdTag);
+                        requestBuffer[0] = CaArguments.GetTransactionIDValue(ResponseData, this.Arguments, RequestData.TransactionIdTag);
                         // Convert.ToByte is checked here, unlike the casts in the prepare command.
                         // A block instance above 255 throws instead of wrapping.
                         requestBuffer[1] = Convert.ToByte(this.ParentCaJob.RequestData.RequestData.BlockInstance);
@@ -860,7 +860,7 @@ namespace PelnoLor.CommAdapter.FF.Decorators
                     break;
 
                 context.ContextInformation.DiagnosticThread.TempLocals = context.PeekObjects();
-                object[] TempLocals = (object[])context.ContextInformation.DiagnosticThread.TempLocals;
+                object[] TempLocals = context.ContextInformation.DiagnosticThread.TempLocals;
                 requestBuffer = (byte[])TempLocals[0];
                 responseBuffer = (byte[])TempLocals[1];
                 responseServiceCode = (FmsServiceErrorResponse.ErrorClassCodes)TempLocals[2];
