@@ -379,7 +379,7 @@ namespace PelnoLor.CommAdapter.HART.Decorators
             Logger.WriteInfo(this,"Prepare");
             // The transaction ID set here is reused by the status, open and read requests. The
             // close request reads its ID separately through the HistoRom tag.
-            internalCommData.TransactionID = CaArguments.GetTransactionIDValue(ResponseData, Arguments, ((CaBinaryTransferPropertySet)RequestData).TransactionIdTag);
+            internalCommData.TransactionID = CaArguments.GetTransactionIDValue(ResponseData, Arguments, RequestData.TransactionIdTag);
             internalCommData.Version = CaArguments.GetCommand(ResponseData, Arguments, "versionTrendDataCurve");  // get device Trend Data Curve specification version
             internalCommData.BlockSize_req = internalCommData.MaxTrendEntries_req;                                // requested block size
             // The requested block size is split into its two big-endian bytes. For example, 300
@@ -634,7 +634,7 @@ namespace PelnoLor.CommAdapter.HART.Decorators
                 // The diagnostic thread reads the saved locals without popping them, so the main
                 // context can still pop them itself when it resumes.
                 context.ContextInformation.DiagnosticThread.TempLocals = context.PeekObjects();
-                var tempLocals = (object[])context.ContextInformation.DiagnosticThread.TempLocals;
+                var tempLocals = context.ContextInformation.DiagnosticThread.TempLocals;
                 request = (byte[])tempLocals[0];
                 response = (byte[])tempLocals[1];
                 status = (CaDeviceStatusCode)tempLocals[2];
@@ -776,7 +776,7 @@ namespace PelnoLor.CommAdapter.HART.Decorators
                 if (!IsDiagThreadContext(context)) break;
 
                 context.ContextInformation.DiagnosticThread.TempLocals = context.PeekObjects();
-                var tempLocals = (object[])context.ContextInformation.DiagnosticThread.TempLocals;
+                var tempLocals = context.ContextInformation.DiagnosticThread.TempLocals;
                 request = (byte[])tempLocals[0];
                 response = (byte[])tempLocals[1];
                 status = (CaDeviceStatusCode)tempLocals[2];
@@ -926,7 +926,7 @@ namespace PelnoLor.CommAdapter.HART.Decorators
                 if (!IsDiagThreadContext(context)) break;
 
                 context.ContextInformation.DiagnosticThread.TempLocals = context.PeekObjects();
-                var tempLocals = (object[])context.ContextInformation.DiagnosticThread.TempLocals;
+                var tempLocals = context.ContextInformation.DiagnosticThread.TempLocals;
                 request = (byte[])tempLocals[0];
                 response = (byte[])tempLocals[1];
                 status = (CaDeviceStatusCode)tempLocals[2];
@@ -1058,7 +1058,7 @@ namespace PelnoLor.CommAdapter.HART.Decorators
         {
             var diagnosticThread = context.ContextInformation.DiagnosticThread;
             diagnosticThread.DiagThreadReady();
-            ((WaitHandle)diagnosticThread.GetWaitEvent()).WaitOne();
+            diagnosticThread.GetWaitEvent().WaitOne();
             return diagnosticThread.GoOn;
         }
 
