@@ -136,7 +136,7 @@ namespace PelnoLor.CommAdapter.MB.Decorators
         {
             PelnoLor.CommAdapter.Base.Helper.Logger.WriteInfo(this, "Transaction Write Request original: " + GetCommandString(commandValue, communicationData));
             ChangeByteOrder(ref communicationData, true);
-            this.Transactions = new TransactionRequestBase[1] { new WriteMultipleRegistersRequest((ushort)commandValue, communicationData) };
+            this.Transactions = new TransactionRequestBase[1] { new WriteMultipleRegistersRequest(commandValue, communicationData) };
 
             PelnoLor.CommAdapter.Base.Helper.Logger.WriteInfo(this, "ConnHandler:   " + base.ParentCaJob.RequestData.ServiceEnvironment.ConnHandle);
             PelnoLor.CommAdapter.Base.Helper.Logger.WriteInfo(this, "LockReference: " + base.ParentCaJob.RequestData.ServiceEnvironment.LockReference);
@@ -214,12 +214,12 @@ namespace PelnoLor.CommAdapter.MB.Decorators
         /// </summary>
         public override void GetStatus()
         {
-            this.Sequence_GetStatusWrite((SequenceContext)null);
+            this.Sequence_GetStatusWrite(null);
         }
         
         public override void GetStatus(byte transactionId, byte[] specificTransitionData)
         {
-            this.Sequence_GetStatusWrite((SequenceContext)null);
+            this.Sequence_GetStatusWrite(null);
         }
 
         /// <summary>
@@ -228,13 +228,13 @@ namespace PelnoLor.CommAdapter.MB.Decorators
         /// </summary>
         public override void GetStatus(byte transactionId, byte channel, byte dataId)
         {
-            if (transactionId == (byte)0 && channel == (byte)0 && dataId == (byte)0)
+            if (transactionId == 0 && channel == 0 && dataId == 0)
             {
-                this.Sequence_GetStatusRead((SequenceContext)null);
+                this.Sequence_GetStatusRead(null);
             }
             else
             {
-                this.Sequence_GetStatusWrite((SequenceContext)null);
+                this.Sequence_GetStatusWrite(null);
             }
         }
         
@@ -246,13 +246,13 @@ namespace PelnoLor.CommAdapter.MB.Decorators
         /// </summary>
         public override byte GetValidateResponse(ExecutionResult ex, string commandName, out byte[] responseData)
         {
-            responseData = (byte[])null;
+            responseData = null;
             // On a transport or system failure the response parameters are not inspected at all.
             if (!ex.IsSuccessful())
             {
-                string str = string.Format("response of {0}: unexpected system answer: {1}", (object)commandName, (object)ex.Result.ResponseCode);
+                string str = string.Format("response of {0}: unexpected system answer: {1}", commandName, ex.Result.ResponseCode);
                 PelnoLor.CommAdapter.Base.Helper.Logger.WriteError(this, this.ResponseData, str);
-                return Convert.ToByte((object)CaDeviceStatusCode.ERROR);
+                return Convert.ToByte(CaDeviceStatusCode.ERROR);
             }
             // Only the first transaction is checked, because every request built in this class
             // holds exactly one.
@@ -260,9 +260,9 @@ namespace PelnoLor.CommAdapter.MB.Decorators
 
             if (transactionResponseBaseArray[0] == null)
             {
-                string str = string.Format("response of {0}: TransactionResponse is null", (object)commandName);
+                string str = string.Format("response of {0}: TransactionResponse is null", commandName);
                 PelnoLor.CommAdapter.Base.Helper.Logger.WriteError(this, this.ResponseData, str);
-                return Convert.ToByte((object)CaDeviceStatusCode.ERROR);
+                return Convert.ToByte(CaDeviceStatusCode.ERROR);
             }
             ReadInputRegistersResponse readInputRegistersResponse = transactionResponseBaseArray[0] as ReadInputRegistersResponse;
 
@@ -271,7 +271,7 @@ namespace PelnoLor.CommAdapter.MB.Decorators
                 responseData = readInputRegistersResponse.registerValues;
                 if (responseData == null)
                 {
-                    string str = string.Format("response of {0}: length is null.", (object)commandName);
+                    string str = string.Format("response of {0}: length is null.", commandName);
                     PelnoLor.CommAdapter.Base.Helper.Logger.WriteError(this, this.ResponseData, str);
 
                     // byte.MaxValue is not mapped to a named status here. Callers cast it to
@@ -300,7 +300,7 @@ namespace PelnoLor.CommAdapter.MB.Decorators
                     // rejected as unfilled. An empty array also matches, because 0 == 0.
                     if (responseData.Length == countByteMaxByteMin)
                     {
-                        string str = string.Format("response of {0}: register values (count: {1}) completely filled with byte.Max. or byte.Min.", (object)commandName, (object)countByteMaxByteMin);
+                        string str = string.Format("response of {0}: register values (count: {1}) completely filled with byte.Max. or byte.Min.", commandName, countByteMaxByteMin);
                         PelnoLor.CommAdapter.Base.Helper.Logger.WriteError(this, this.ResponseData, str);
 
                         return byte.MaxValue;
@@ -313,16 +313,16 @@ namespace PelnoLor.CommAdapter.MB.Decorators
             WriteMultipleRegistersResponse multipleRegistersResponse = transactionResponseBaseArray[0] as WriteMultipleRegistersResponse;
 
             if (multipleRegistersResponse != null)
-                return Convert.ToByte((object)CaDeviceStatusCode.NO_COMMAND_ERRORS);
+                return Convert.ToByte(CaDeviceStatusCode.NO_COMMAND_ERRORS);
 
             // Any other response type, such as a Modbus exception response, is logged with the
             // code parsed from its text. The caller always gets NOK.
             string errMsg = transactionResponseBaseArray[0].ToString();
             ModBusSpecificErrorCodeEnum errorCode = this.GetError(errMsg);
 
-            string str1 = string.Format("response of {0}: {1} - {2}", (object)commandName, (object)transactionResponseBaseArray[0], (object)errorCode);
+            string str1 = string.Format("response of {0}: {1} - {2}", commandName, transactionResponseBaseArray[0], errorCode);
             PelnoLor.CommAdapter.Base.Helper.Logger.WriteError(this, this.ResponseData, str1);
-            return Convert.ToByte((object)CaDeviceStatusCode.ERROR);
+            return Convert.ToByte(CaDeviceStatusCode.ERROR);
         }       
 
         /// <summary>
@@ -331,7 +331,7 @@ namespace PelnoLor.CommAdapter.MB.Decorators
         /// </summary>
         public override void Prepare()
         {
-            this.Sequence_PrepareWrite((SequenceContext)null, (byte[])null);
+            this.Sequence_PrepareWrite(null, null);
         }
 
         /// <summary>
@@ -348,9 +348,9 @@ namespace PelnoLor.CommAdapter.MB.Decorators
             // to four bytes by ExpandCommunicationDataToModulo before sending.
             transactionDataWrite[0] = transactionId;
             if (transactionDataWrite.Length > 1 && specificTransitionData != null)
-                Array.Copy((Array)specificTransitionData, 0, (Array)transactionDataWrite, 1, num);
+                Array.Copy(specificTransitionData, 0, transactionDataWrite, 1, num);
 
-            this.Sequence_PrepareWrite((SequenceContext)null, transactionDataWrite);
+            this.Sequence_PrepareWrite(null, transactionDataWrite);
         }
 
         /// <summary>
@@ -481,11 +481,11 @@ namespace PelnoLor.CommAdapter.MB.Decorators
                     if (context.WaitForResponse(1))
                     {
                         // Push local variables on stack for later use.
-                        context.PushObject((object)readData);
-                        context.PushObject((object)getStatusReadResult);
-                        context.PushObject((object)prepareCmdStatus);
+                        context.PushObject(readData);
+                        context.PushObject(getStatusReadResult);
+                        context.PushObject(prepareCmdStatus);
                         context.PushObject((object)logParameters);
-                        context.PushObject((object)responseStatus);
+                        context.PushObject(responseStatus);
                         if (context.ContextInformation.DiagnosticThread != null)
                             context.ContextInformation.DiagnosticThread.GotoNextYield();
                         return;
@@ -501,11 +501,11 @@ namespace PelnoLor.CommAdapter.MB.Decorators
 
                 // Pop local variables from stack for use in local variables for non diag thread execution.
                 context.ContextInformation.DiagnosticThread.TempLocals = context.PeekObjects();
-                readData = (byte[])((object[])context.ContextInformation.DiagnosticThread.TempLocals)[0];
-                getStatusReadResult = (CaDeviceStatusCode)((object[])context.ContextInformation.DiagnosticThread.TempLocals)[1];
-                prepareCmdStatus = (CaDevicePrepareCmdStatus)((object[])context.ContextInformation.DiagnosticThread.TempLocals)[2];
-                logParameters = (object[])((object[])context.ContextInformation.DiagnosticThread.TempLocals)[3];
-                responseStatus = (CaDeviceStatusCode)((object[])context.ContextInformation.DiagnosticThread.TempLocals)[4];
+                readData = (byte[])context.ContextInformation.DiagnosticThread.TempLocals[0];
+                getStatusReadResult = (CaDeviceStatusCode)context.ContextInformation.DiagnosticThread.TempLocals[1];
+                prepareCmdStatus = (CaDevicePrepareCmdStatus)context.ContextInformation.DiagnosticThread.TempLocals[2];
+                logParameters = (object[])context.ContextInformation.DiagnosticThread.TempLocals[3];
+                responseStatus = (CaDeviceStatusCode)context.ContextInformation.DiagnosticThread.TempLocals[4];
 
                 context.ContextInformation.DiagnosticThread.TempLocals = null;
                 context.ContextInformation.DiagnosticThread.DiagThreadReady();
@@ -523,7 +523,7 @@ namespace PelnoLor.CommAdapter.MB.Decorators
 
             PelnoLor.CommAdapter.Base.Helper.Logger.WriteInfo(this, "BusDecoratorMB GetStatus status: {0}", new object[1]
             {
-                 (object) getStatusReadResult
+                 getStatusReadResult
             });
 
             responseStatus = getStatusReadResult;
@@ -532,7 +532,7 @@ namespace PelnoLor.CommAdapter.MB.Decorators
                 case CaDeviceStatusCode.NO_COMMAND_ERRORS:
                     if (readData == null || readData.Length < 2)
                     {
-                        this.GetStatusFinishedTrigger((byte[])null, CaResult.Error);
+                        this.GetStatusFinishedTrigger(null, CaResult.Error);
                         break;
                     }
 
@@ -546,14 +546,14 @@ namespace PelnoLor.CommAdapter.MB.Decorators
                     {
                         PelnoLor.CommAdapter.Base.Helper.Logger.WriteInfo(this, "BDT_STATUS status: Busy");
                         PelnoLor.CommAdapter.Base.Helper.Logger.WriteInfo(this, "GetStatus repeat");
-                        this.Sequence_GetStatusRead((SequenceContext)null);
+                        this.Sequence_GetStatusRead(null);
                         break;
                     }
 
                     this.GetStatusFinishedTrigger(readData, CaResult.Success);
                     break;
                 case CaDeviceStatusCode.WARNING_SET_TO_NEAREST_POSSIBLE_VALUE :
-                    PelnoLor.CommAdapter.Base.Helper.Logger.WriteInfo(this, "get status: " + (object)getStatusReadResult);
+                    PelnoLor.CommAdapter.Base.Helper.Logger.WriteInfo(this, "get status: " + getStatusReadResult);
                     PelnoLor.CommAdapter.Base.Helper.Logger.WriteInfo(this, "GetStatus repeat");
                     
                     this.Result = CaResult.Busy;
@@ -563,8 +563,8 @@ namespace PelnoLor.CommAdapter.MB.Decorators
                     break;
 
                 default:
-                    PelnoLor.CommAdapter.Base.Helper.Logger.WriteError(this, this.ResponseData, "get Status - response status: " + (object)getStatusReadResult);
-                    this.GetStatusFinishedTrigger((byte[])null, CaResult.Error);
+                    PelnoLor.CommAdapter.Base.Helper.Logger.WriteError(this, this.ResponseData, "get Status - response status: " + getStatusReadResult);
+                    this.GetStatusFinishedTrigger(null, CaResult.Error);
                     break;
             }
             context.ExecutionState = SequenceContext.SequenceExecutionState.Finished;
@@ -692,9 +692,9 @@ namespace PelnoLor.CommAdapter.MB.Decorators
                     if (context.WaitForResponse(1))
                     {
                         // Push local variables on stack for later use.
-                        context.PushObject((object)array);
-                        context.PushObject((object)readData);
-                        context.PushObject((object)getStatusReadResult);
+                        context.PushObject(array);
+                        context.PushObject(readData);
+                        context.PushObject(getStatusReadResult);
                         context.PushObject((object)logParameters);
                         if (context.ContextInformation.DiagnosticThread != null)
                             context.ContextInformation.DiagnosticThread.GotoNextYield();
@@ -709,10 +709,10 @@ namespace PelnoLor.CommAdapter.MB.Decorators
 
                 // Pop local variables from stack for use in local variables for non diag thread execution.
                 context.ContextInformation.DiagnosticThread.TempLocals = context.PeekObjects();
-                array = (byte[])((object[])context.ContextInformation.DiagnosticThread.TempLocals)[0];
-                readData = (byte[])((object[])context.ContextInformation.DiagnosticThread.TempLocals)[1];
-                getStatusReadResult = (CaDeviceStatusCode)((object[])context.ContextInformation.DiagnosticThread.TempLocals)[2];
-                logParameters = (object[])((object[])context.ContextInformation.DiagnosticThread.TempLocals)[3];
+                array = (byte[])context.ContextInformation.DiagnosticThread.TempLocals[0];
+                readData = (byte[])context.ContextInformation.DiagnosticThread.TempLocals[1];
+                getStatusReadResult = (CaDeviceStatusCode)context.ContextInformation.DiagnosticThread.TempLocals[2];
+                logParameters = (object[])context.ContextInformation.DiagnosticThread.TempLocals[3];
 
                 context.ContextInformation.DiagnosticThread.TempLocals = null;
                 context.ContextInformation.DiagnosticThread.DiagThreadReady();
@@ -730,19 +730,19 @@ namespace PelnoLor.CommAdapter.MB.Decorators
 
             PelnoLor.CommAdapter.Base.Helper.Logger.WriteInfo(this, "BusDecoratorMB GetStatus status: {0}", new object[1]
             {
-                (object)getStatusReadResult
+                getStatusReadResult
             });
 
             // The write reply carries no data, so only the status code matters here. The status
             // itself is read in a separate sequence.
             if (getStatusReadResult == CaDeviceStatusCode.NO_COMMAND_ERRORS)
             {
-                this.Sequence_GetStatusRead((SequenceContext)null);
+                this.Sequence_GetStatusRead(null);
             }
             else
             {
-                PelnoLor.CommAdapter.Base.Helper.Logger.WriteError(this, this.ResponseData, "get Status write- response status: " + (object)getStatusReadResult);
-                this.GetStatusFinishedTrigger((byte[])null, CaResult.Error);
+                PelnoLor.CommAdapter.Base.Helper.Logger.WriteError(this, this.ResponseData, "get Status write- response status: " + getStatusReadResult);
+                this.GetStatusFinishedTrigger(null, CaResult.Error);
             }
 
             context.ExecutionState = SequenceContext.SequenceExecutionState.Finished;
@@ -863,11 +863,11 @@ namespace PelnoLor.CommAdapter.MB.Decorators
                     if (context.WaitForResponse(1))
                     {
                         // Push local variables on stack for later use.
-                        context.PushObject((object)readData);
-                        context.PushObject((object)prepareReadResult);
+                        context.PushObject(readData);
+                        context.PushObject(prepareReadResult);
                         context.PushObject((object)logParameters);
-                        context.PushObject((object)responseStatus);
-                        ((object[])context.SequenceParameters)[0] = transactionDataWrite;
+                        context.PushObject(responseStatus);
+                        context.SequenceParameters[0] = transactionDataWrite;
                         if (context.ContextInformation.DiagnosticThread != null)
                             context.ContextInformation.DiagnosticThread.GotoNextYield();
                         return;
@@ -881,10 +881,10 @@ namespace PelnoLor.CommAdapter.MB.Decorators
 
                 // Pop local variables from stack for use in local variables for non diag thread execution.
                 context.ContextInformation.DiagnosticThread.TempLocals = context.PeekObjects();
-                readData = (byte[])((object[])context.ContextInformation.DiagnosticThread.TempLocals)[0];
-                prepareReadResult = (CaDeviceStatusCode)((object[])context.ContextInformation.DiagnosticThread.TempLocals)[1];
-                logParameters = (object[])((object[])context.ContextInformation.DiagnosticThread.TempLocals)[2];
-                responseStatus = (CaDeviceStatusCode)((object[])context.ContextInformation.DiagnosticThread.TempLocals)[3];
+                readData = (byte[])context.ContextInformation.DiagnosticThread.TempLocals[0];
+                prepareReadResult = (CaDeviceStatusCode)context.ContextInformation.DiagnosticThread.TempLocals[1];
+                logParameters = (object[])context.ContextInformation.DiagnosticThread.TempLocals[2];
+                responseStatus = (CaDeviceStatusCode)context.ContextInformation.DiagnosticThread.TempLocals[3];
 
                 context.ContextInformation.DiagnosticThread.TempLocals = null;
                 context.ContextInformation.DiagnosticThread.DiagThreadReady();
@@ -902,7 +902,7 @@ namespace PelnoLor.CommAdapter.MB.Decorators
 
             PelnoLor.CommAdapter.Base.Helper.Logger.WriteInfo(this, "BusDecoratorMB Prepare read status: {0}", new object[1]
                                                                                                        {
-                                                                                                           (object) prepareReadResult
+                                                                                                           prepareReadResult
                                                                                                        });
             responseStatus = prepareReadResult;
             switch (responseStatus)
@@ -913,13 +913,13 @@ namespace PelnoLor.CommAdapter.MB.Decorators
                     if (readData == null || readData.Length < 5)
                     {
                         PelnoLor.CommAdapter.Base.Helper.Logger.WriteInfo(this, "get PrepareReadResponseData error.");
-                        this.PrepareFinishedTrigger((byte[])null, CaResult.Error);
+                        this.PrepareFinishedTrigger(null, CaResult.Error);
                         break;
                     }
                     this.PrepareFinishedTrigger(readData, CaResult.Success);
                     break;
                 case CaDeviceStatusCode.WARNING_SET_TO_NEAREST_POSSIBLE_VALUE :
-                    PelnoLor.CommAdapter.Base.Helper.Logger.WriteInfo(this, "get status: " + (object)prepareReadResult);
+                    PelnoLor.CommAdapter.Base.Helper.Logger.WriteInfo(this, "get status: " + prepareReadResult);
                     PelnoLor.CommAdapter.Base.Helper.Logger.WriteInfo(this, "Prepare read repeat");
                     
                     this.Result = CaResult.Busy;
@@ -928,8 +928,8 @@ namespace PelnoLor.CommAdapter.MB.Decorators
                     // repeated with a fresh context.
                     if (this.IsBusyAnError())
                     {
-                        PelnoLor.CommAdapter.Base.Helper.Logger.WriteError(this, this.ResponseData, "Prepare read - response status: " + (object)prepareReadResult);
-                        this.PrepareFinishedTrigger((byte[])null, CaResult.Error);
+                        PelnoLor.CommAdapter.Base.Helper.Logger.WriteError(this, this.ResponseData, "Prepare read - response status: " + prepareReadResult);
+                        this.PrepareFinishedTrigger(null, CaResult.Error);
                         break;
                     }
 
@@ -937,8 +937,8 @@ namespace PelnoLor.CommAdapter.MB.Decorators
                     break;
 
                 default:
-                    PelnoLor.CommAdapter.Base.Helper.Logger.WriteError(this, this.ResponseData, "Prepare read - response status: " + (object)prepareReadResult);
-                    this.PrepareFinishedTrigger((byte[])null, CaResult.Error);
+                    PelnoLor.CommAdapter.Base.Helper.Logger.WriteError(this, this.ResponseData, "Prepare read - response status: " + prepareReadResult);
+                    this.PrepareFinishedTrigger(null, CaResult.Error);
                     break;
             }
             context.ExecutionState = SequenceContext.SequenceExecutionState.Finished;
@@ -1061,12 +1061,12 @@ namespace PelnoLor.CommAdapter.MB.Decorators
                     if (context.WaitForResponse(1))
                     {
                         // Push local variables on stack for later use.
-                        context.PushObject((object)array);
-                        context.PushObject((object)caDeviceStatusCode);
-                        context.PushObject((object)finishedWriteDelegate);
+                        context.PushObject(array);
+                        context.PushObject(caDeviceStatusCode);
+                        context.PushObject(finishedWriteDelegate);
                         context.PushObject((object)logParameters);
-                        context.PushObject((object)responseStatus);
-                        ((object[])context.SequenceParameters)[0] = transactionData;
+                        context.PushObject(responseStatus);
+                        context.SequenceParameters[0] = transactionData;
                         if (context.ContextInformation.DiagnosticThread != null)
                             context.ContextInformation.DiagnosticThread.GotoNextYield();
                         return;
@@ -1080,11 +1080,11 @@ namespace PelnoLor.CommAdapter.MB.Decorators
 
                 // Pop local variables from stack for use in local variables for non diag thread execution.
                 context.ContextInformation.DiagnosticThread.TempLocals = context.PeekObjects();
-                array = (byte[])((object[])context.ContextInformation.DiagnosticThread.TempLocals)[0];
-                caDeviceStatusCode = (CaDeviceStatusCode)((object[])context.ContextInformation.DiagnosticThread.TempLocals)[1];
-                finishedWriteDelegate = (FinishedWriteDelegate)((object[])context.ContextInformation.DiagnosticThread.TempLocals)[2];
-                logParameters = (object[])((object[])context.ContextInformation.DiagnosticThread.TempLocals)[3];
-                responseStatus = (CaDeviceStatusCode)((object[])context.ContextInformation.DiagnosticThread.TempLocals)[4];
+                array = (byte[])context.ContextInformation.DiagnosticThread.TempLocals[0];
+                caDeviceStatusCode = (CaDeviceStatusCode)context.ContextInformation.DiagnosticThread.TempLocals[1];
+                finishedWriteDelegate = (FinishedWriteDelegate)context.ContextInformation.DiagnosticThread.TempLocals[2];
+                logParameters = (object[])context.ContextInformation.DiagnosticThread.TempLocals[3];
+                responseStatus = (CaDeviceStatusCode)context.ContextInformation.DiagnosticThread.TempLocals[4];
 
                 context.ContextInformation.DiagnosticThread.TempLocals = null;
                 context.ContextInformation.DiagnosticThread.DiagThreadReady();
@@ -1102,7 +1102,7 @@ namespace PelnoLor.CommAdapter.MB.Decorators
 
             PelnoLor.CommAdapter.Base.Helper.Logger.WriteInfo(this, "BusDecoratorMB Prepare write status: {0}", new object[1]
             {
-                (object)caDeviceStatusCode.ToString()
+                caDeviceStatusCode.ToString()
             });
 
             responseStatus = caDeviceStatusCode;
@@ -1114,7 +1114,7 @@ namespace PelnoLor.CommAdapter.MB.Decorators
                     if (array != null && array.Length != 0)
                     {
                         PelnoLor.CommAdapter.Base.Helper.Logger.WriteInfo(this, "get PrepareWriteResponseData error.");
-                        this.PrepareFinishedTrigger((byte[])null, CaResult.Error);
+                        this.PrepareFinishedTrigger(null, CaResult.Error);
                         break;
                     }
                     // The event is copied into a local before the null check and the call, so a
@@ -1122,14 +1122,14 @@ namespace PelnoLor.CommAdapter.MB.Decorators
                     finishedWriteDelegate = this.PrepareWriteFinished;
                     if (finishedWriteDelegate == null)
                     {
-                        PelnoLor.CommAdapter.Base.Helper.Logger.WriteError(this, this.ResponseData, "Prepare write - response status: " + (object)caDeviceStatusCode);
-                        this.PrepareFinishedTrigger((byte[])null, CaResult.Error);
+                        PelnoLor.CommAdapter.Base.Helper.Logger.WriteError(this, this.ResponseData, "Prepare write - response status: " + caDeviceStatusCode);
+                        this.PrepareFinishedTrigger(null, CaResult.Error);
                         break;
                     }
                     finishedWriteDelegate(transactionData);
                     break;
                 case CaDeviceStatusCode.WARNING_SET_TO_NEAREST_POSSIBLE_VALUE :
-                    PelnoLor.CommAdapter.Base.Helper.Logger.WriteInfo(this, "get status: " + (object)caDeviceStatusCode);
+                    PelnoLor.CommAdapter.Base.Helper.Logger.WriteInfo(this, "get status: " + caDeviceStatusCode);
                     PelnoLor.CommAdapter.Base.Helper.Logger.WriteInfo(this, "Prepare write repeat");
                     
                     this.Result = CaResult.Busy;
@@ -1137,8 +1137,8 @@ namespace PelnoLor.CommAdapter.MB.Decorators
                     // Shares busyCounter with the prepare read retries.
                     if (this.IsBusyAnError())
                     {
-                        PelnoLor.CommAdapter.Base.Helper.Logger.WriteError(this, this.ResponseData, "Prepare write - response status: " + (object)caDeviceStatusCode);
-                        this.PrepareFinishedTrigger((byte[])null, CaResult.Error);
+                        PelnoLor.CommAdapter.Base.Helper.Logger.WriteError(this, this.ResponseData, "Prepare write - response status: " + caDeviceStatusCode);
+                        this.PrepareFinishedTrigger(null, CaResult.Error);
                         break;
                     }
 
@@ -1146,8 +1146,8 @@ namespace PelnoLor.CommAdapter.MB.Decorators
                     break;
 
                 default:
-                    PelnoLor.CommAdapter.Base.Helper.Logger.WriteError(this, this.ResponseData, "Prepare write - response status: " + (object)caDeviceStatusCode);
-                    this.PrepareFinishedTrigger((byte[])null, CaResult.Error);
+                    PelnoLor.CommAdapter.Base.Helper.Logger.WriteError(this, this.ResponseData, "Prepare write - response status: " + caDeviceStatusCode);
+                    this.PrepareFinishedTrigger(null, CaResult.Error);
                     break;
             }
             context.ExecutionState = SequenceContext.SequenceExecutionState.Finished;
@@ -1243,7 +1243,7 @@ namespace PelnoLor.CommAdapter.MB.Decorators
                 int lenNew = lenComData + 1;
                 communicationOriginal = new byte[lenNew];
 
-                communicationOriginal[lenNew - 1] = (byte)0;
+                communicationOriginal[lenNew - 1] = 0;
                 for (int i = 0; i < lenComData; i++) 
                     communicationOriginal[i] = communicationData[i];
             }
