@@ -141,7 +141,7 @@ namespace PelnoLor.DataTypes.Implementations
 
 		public override object Clone()
 		{
-			return (BrinoLinValue)new CaEventListData(this);
+			return new CaEventListData(this);
 		}
 
 		public bool Equals(object obj)

@@ -450,7 +450,7 @@ namespace PelnoLor.DataTypes.EC.Implementations
 
                 // Resolution is passed as a byte, so it must lie in 0..255 and is rounded by
                 // Convert; the point count is cut to short.
-                status = (int)CaCurveInvoke.Decode(Rawdata, Convert.ToByte(_resolution), (EN_SampleDataType)dataType, brinolinCompressDataType, channelOffset,
+                status = CaCurveInvoke.Decode(Rawdata, Convert.ToByte(_resolution), (EN_SampleDataType)dataType, brinolinCompressDataType, channelOffset,
                     corruptedBufferDetected, (short)_xDataPoints, out retU16ADecodeData);
 
                 // either decompression of entire buffer failed or dataY but not all points read
