@@ -33,7 +33,7 @@ namespace PelnoLor.CommAdapter.MB
             propSet.ReadOrderKey = 40u;
             // The property set is filled in before the throw, so a caller that catches the
             // exception still sees ReadOrderKey 40 and Version 1 on propSet.
-            propSet.Version = (byte)1;
+            propSet.Version = 1;
 
             // Reading the event list always fails here and nothing is added to toJob.
             throw new NotSupportedException("ReadEventListTask task not queue able");
