@@ -89,7 +89,7 @@ namespace PelnoLor.CommAdapter.PB.Decorators
 
                     try
                     {
-                        internalCommData.TransactionID = CaArguments.GetTransactionIDValue(ResponseData, Arguments, ((CaBinaryTransferPropertySet)this.RequestData).TransactionIdTag);
+                        internalCommData.TransactionID = CaArguments.GetTransactionIDValue(ResponseData, Arguments, RequestData.TransactionIdTag);
                         internalCommData.Version = CaArguments.GetCommand(ResponseData, Arguments, "versionErrorDocData");
                         internalCommData.TrendPackageSizeRequest = CaArguments.GetCommand(ResponseData, BinaryTransferRequestDataRead.Arguments, "frameSizeTanktrace");
                     }
@@ -465,12 +465,12 @@ namespace PelnoLor.CommAdapter.PB.Decorators
             // Compression is always requested as 0. The same value is sent again in the
             // end-of-transfer command.
             internalCommData.CompressionTypeValue = 0;
-            internalCommData.XUnit = ((CaBinaryTransferPropertySet)this.RequestData).XUnit;
-            internalCommData.XMin = ((CaBinaryTransferPropertySet)this.RequestData).XMin;
-            internalCommData.XMax = ((CaBinaryTransferPropertySet)this.RequestData).XMax;
+            internalCommData.XUnit = RequestData.XUnit;
+            internalCommData.XMin = RequestData.XMin;
+            internalCommData.XMax = RequestData.XMax;
             // The requested maximum decimation is sent, and GetStatus later compares the device's
             // decimation against it.
-            internalCommData.XDecimation = ((CaBinaryTransferPropertySet)this.RequestData).XMaxDecimation;
+            internalCommData.XDecimation = RequestData.XMaxDecimation;
 
             internalCommData.BitResolution = CaArguments.GetCommand(ResponseData, Arguments, "bitResolutionDefault");
             internalCommData.BlockInstance = ParentCaJob.RequestData.RequestData.BlockInstance;
@@ -661,7 +661,7 @@ namespace PelnoLor.CommAdapter.PB.Decorators
             context.PushObject(commandData);
             context.PushObject(responseData);
             context.PushObject(analyzedErrorCode);
-            ((object[])(context.SequenceParameters))[0] = readDataDeviceOffset;
+            context.SequenceParameters[0] = readDataDeviceOffset;
         }
 
         [global::BrinoLin.Infrastructure.AsynchronousExecution.SynchronousExecutionAllowedAttribute()]
@@ -933,7 +933,7 @@ namespace PelnoLor.CommAdapter.PB.Decorators
             context.PushObject(transDataLength);
             context.PushObject(amount);
             context.PushObject(data);
-            ((object[])(context.SequenceParameters))[0] = readDataDeviceOffset;
+            context.SequenceParameters[0] = readDataDeviceOffset;
         }
 
         [global::BrinoLin.Infrastructure.AsynchronousExecution.Implementation.SequenceImplementationFoundAttribute(global::BrinoLin.Infrastructure.AsynchronousExecution.SequenceSynchronizationType.Synchronous)]

@@ -196,7 +196,7 @@ namespace PelnoLor.CommAdapter.PB.Decorators
                     context.PushObject(args);
                     context.PushObject(deviceResponse);
                     context.PushObject(errorCode);
-                    ((object[])context.SequenceParameters)[0] = readDataDeviceOffset;
+                    context.SequenceParameters[0] = readDataDeviceOffset;
                     return;
                 }
                 context.BreakAfterYield = true;
@@ -374,7 +374,7 @@ namespace PelnoLor.CommAdapter.PB.Decorators
 
                 // Progress runs from 40 to 87 percent, scaled by the current offset against raw
                 // plus extension length.
-                this.ProgressChange((int)readDataDeviceOffset, EventListData.RawDataLength + EventListData.RawDataExtensionFinalLength, 40, 87, "ReadData");
+                this.ProgressChange(readDataDeviceOffset, EventListData.RawDataLength + EventListData.RawDataExtensionFinalLength, 40, 87, "ReadData");
                 ExecuteTransactionsReadRequest(context, "transferCommand");
 
                 context.Yield();
@@ -389,7 +389,7 @@ namespace PelnoLor.CommAdapter.PB.Decorators
                     context.PushObject(loadedSize);
                     context.PushObject(LastMessage);
                     context.PushObject(HREDWritenLength);
-                    ((object[])context.SequenceParameters)[0] = readDataDeviceOffset;
+                    context.SequenceParameters[0] = readDataDeviceOffset;
                     return;
                 }
                 context.BreakAfterYield = true;
@@ -405,7 +405,7 @@ namespace PelnoLor.CommAdapter.PB.Decorators
                     {
                         Logger.WriteError(this, ResponseData, "DecoratorHistoRomEventsPB ReadEventDataExtension no data recieved!");
                         #region Simulation
-                        if (CaArguments.ExistArgument((CaBinaryTransferResultData)null, this.Arguments, "simulateExtParameterChangedData"))
+                        if (CaArguments.ExistArgument(null, this.Arguments, "simulateExtParameterChangedData"))
                         {
                             // Fixed test frame that is written once per event as simulated
                             // extension data; the offset is advanced for each event, and the

@@ -73,7 +73,7 @@ namespace PelnoLor.CommAdapter.PB.Decorators
                         {
                             //Events has been read successful other trends will not be read.
                             //That happens when the trend requested is standard DtmTest trend option or operational datalog trend option.
-                            ((CaBinaryTransferResultData)ResponseData).Error = new BrinoLinException("Events has been read successful.");
+                            ResponseData.Error = new BrinoLinException("Events has been read successful.");
                             // Cleanup2 with Success still reports CompletedSuccessfully and calls
                             // ConcentrateData only while Error is null or IsSuccess(), so the
                             // message set here decides whether the data are passed on.
@@ -119,7 +119,7 @@ namespace PelnoLor.CommAdapter.PB.Decorators
                             // it go on.
                             if (!IsSwOptionHistoromExtendedActive() && !IsUserRoleService())
                             {
-                                ((CaBinaryTransferResultData)ResponseData).Error =
+                                ResponseData.Error =
                                     new BrinoLinException("Software option Extended HistoRom is not active.");
                                 state = SMCurveState.ERROR;
                                 Execute(SMCurveStateResult.ERROR);
@@ -128,7 +128,7 @@ namespace PelnoLor.CommAdapter.PB.Decorators
                             //#793178
                             if (internalCommData.AreInputSelectorsAreExplicitDefined && !AreChannelsActive())
                             {
-                                ((CaBinaryTransferResultData)ResponseData).Error = new BrinoLinException("All channels are disabled.");
+                                ResponseData.Error = new BrinoLinException("All channels are disabled.");
                                 state = SMCurveState.Cleanup2;
                                 Execute(SMCurveStateResult.SUCCESS);
                                 return;
@@ -290,8 +290,8 @@ namespace PelnoLor.CommAdapter.PB.Decorators
                         Result = CaResult.Success;
                         //#OP595436 Hardware revision 1 dependent system error after DR ONOFF on SV
                         //#OP595482 Device specific behaviour on ReadHistoRom on hardware revision dependent devices
-                        if (((CaBinaryTransferResultData)ResponseData).Error == null ||
-                            ((CaBinaryTransferResultData)ResponseData).Error.IsSuccess())
+                        if (ResponseData.Error == null ||
+                            ResponseData.Error.IsSuccess())
                         {
                             //#782972 ReadHR by historom support with Datalogs.
                             ConcentrateData(internalCommData, ResponseData.HistoRomData);
@@ -423,9 +423,9 @@ namespace PelnoLor.CommAdapter.PB.Decorators
                 // This reads Error.Message and expects Error to be set whenever the result is
                 // ErrorTransport. The fixed device message is replaced by a shorter text for the
                 // user.
-                if (((CaBinaryTransferResultData)ResponseData).Error.Message == "Prepare - response status: ACCESS_RESTRICTED")
+                if (ResponseData.Error.Message == "Prepare - response status: ACCESS_RESTRICTED")
                 {
-                    ((CaBinaryTransferResultData)ResponseData).Error = new BrinoLinException("access isn't allowed or not available.");
+                    ResponseData.Error = new BrinoLinException("access isn't allowed or not available.");
                 }
                 Logger.WriteError(this, ResponseData, String.Format("{0}.Prepare result: {1}", GetType(), commResult));
                 Execute(SMCurveStateResult.ERROR);

@@ -70,7 +70,7 @@ namespace PelnoLor.CommAdapter.PB.Decorators
             _requestData[3] = 0x00;
             // The frame size requested here is the same "defaultFrameSize" that ReadData later
             // uses to cut each frame, so the two stay consistent.
-            _requestData[4] = CaArguments.GetCommand(ResponseData, ((CaBinaryTransferRequestData)BinaryTransferRequestDataRead).Arguments, "defaultFrameSize");
+            _requestData[4] = CaArguments.GetCommand(ResponseData, BinaryTransferRequestDataRead.Arguments, "defaultFrameSize");
 
             this.Prepare(CaArguments.GetTransactionIDValue(ResponseData, Arguments, RequestData.TransactionIdTag), _requestData);
         }
@@ -160,7 +160,7 @@ namespace PelnoLor.CommAdapter.PB.Decorators
                     requestData[0] = CaArguments.GetTransactionIDValue(ResponseData, Arguments, RequestData.TransactionIdTag);
                     // The offset goes into bytes 1 and 2 in the byte order produced by
                     // BigBitConverter, right after the transaction ID in byte 0.
-                    base.BigBitConverter.GetBytes(readDataDeviceOffset).CopyTo((Array)requestData, 1);
+                    base.BigBitConverter.GetBytes(readDataDeviceOffset).CopyTo(requestData, 1);
 
                     this.ExecuteTransactionsRequest(context, requestData, "cfgReadWrite");
                     context.Yield();
@@ -362,7 +362,7 @@ namespace PelnoLor.CommAdapter.PB.Decorators
                 case 0:
                     // Progress reports the current offset against the curve's raw-data length. The
                     // constants here are the same as in the error paths.
-                    this.ProgressChange(readDataDeviceOffset, ((CaBinaryTransferResultDataRead)ResponseData).Curve.RawData.Length, 8u, 0x4d, "ReadData");
+                    this.ProgressChange(readDataDeviceOffset, ResponseData.Curve.RawData.Length, 8u, 0x4d, "ReadData");
                     this.ExecuteTransactionsReadRequest(context, "transferCommand");
                     context.Yield();
                     if (context.WaitForResponse(1))
@@ -395,7 +395,7 @@ namespace PelnoLor.CommAdapter.PB.Decorators
                         this.Execute(SMCurveStateResult.ERROR);
                         // Progress is moved to 0x4d when reading ends in error, matching the total
                         // passed to ProgressChange at step 0.
-                        this.ProgressChange((uint)0x4d, "ReadData");
+                        this.ProgressChange(0x4d, "ReadData");
                         break;
                     }
 
@@ -404,9 +404,9 @@ namespace PelnoLor.CommAdapter.PB.Decorators
                     // _readDataDeviceOffset. For example, with a frame size of 64, a curve of 200
                     // bytes and an offset of 192: 8 remain, the frame is 8, and the next offset is
                     // 200.
-                    bytesToRead = CaArguments.GetCommand(ResponseData, ((CaBinaryTransferRequestData)BinaryTransferRequestDataRead).Arguments, "defaultFrameSize");
-                    bytesToCopy = ((CaCurve)((CaBinaryTransferResultDataRead)ResponseData).Curve).RawData.Length - _readDataDeviceOffset;
-                    readDataFrameLength = ((bytesToRead > bytesToCopy) ? bytesToCopy : ((int)bytesToRead));
+                    bytesToRead = CaArguments.GetCommand(ResponseData, BinaryTransferRequestDataRead.Arguments, "defaultFrameSize");
+                    bytesToCopy = ((CaCurve)ResponseData.Curve).RawData.Length - _readDataDeviceOffset;
+                    readDataFrameLength = ((bytesToRead > bytesToCopy) ? bytesToCopy : bytesToRead);
 
                     readData = new byte[readDataFrameLength];
 
@@ -415,7 +415,7 @@ namespace PelnoLor.CommAdapter.PB.Decorators
                     System.Array.Copy(responseData, 1, readData, 0, readDataFrameLength);
                     this.WriteDataLogFromReadData(readData);
 
-                    ((CaCurve)((CaCurveXY)((CaBinaryTransferResultDataRead)ResponseData).Curve)).SetRawData(readDataDeviceOffset, readData);
+                    ((CaCurveXY)ResponseData.Curve).SetRawData(readDataDeviceOffset, readData);
 
                     // The next offset is stored as a ushort, so a sum above 65535 wraps around.
                     _readDataDeviceOffset = (ushort)(readDataDeviceOffset + readDataFrameLength);
@@ -428,7 +428,7 @@ namespace PelnoLor.CommAdapter.PB.Decorators
                     break;
 
                 default:
-                    this.ProgressChange((uint)0x4d, "ReadData");
+                    this.ProgressChange(0x4d, "ReadData");
                     Logger.WriteError(this, ResponseData, "DecoratorReadMapVector ReadData status: " + analyzedErrorCode.ToString());
                     this.Execute(SMCurveStateResult.ERROR);
                     break;

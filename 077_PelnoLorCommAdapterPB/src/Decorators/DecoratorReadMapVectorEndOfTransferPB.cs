@@ -125,7 +125,7 @@ namespace PelnoLor.CommAdapter.PB.Decorators
                     // The length of the request comes from the "prepareCommandLength" argument.
                     // Indexes 0 to 5 are written below, so a value under 6 throws
                     // IndexOutOfRangeException.
-                    transactionData = new byte[(byte)CaArguments.GetCommand(base.ResponseData, Arguments, "prepareCommandLength")];
+                    transactionData = new byte[(CaArguments.GetCommand(base.ResponseData, Arguments, "prepareCommandLength"))];
                     transactionData[0] = CaArguments.GetTransactionIDValue(base.ResponseData, Arguments, PelnoLor.DataTypes.Enumerations.CaTransactionIdTag.ReadMapVector);
                     // Convert.ToByte throws OverflowException if BlockInstance is outside 0 to
                     // 255.
@@ -133,7 +133,7 @@ namespace PelnoLor.CommAdapter.PB.Decorators
                     transactionData[2] = CaArguments.GetTransactionIDValue(base.ResponseData, Arguments, PelnoLor.DataTypes.Enumerations.CaTransactionIdTag.EndOfTransfer);
                     transactionData[3] = CaArguments.GetCommand(base.ResponseData, Arguments, "versionEndOfTransfer");
                     transactionData[4] = 0;
-                    transactionData[5] = (byte)CaArguments.GetCommand(base.ResponseData, Arguments, "defaultFrameSize");
+                    transactionData[5] = CaArguments.GetCommand(base.ResponseData, Arguments, "defaultFrameSize");
                     
                     // 
                     // Call transaction with parameters

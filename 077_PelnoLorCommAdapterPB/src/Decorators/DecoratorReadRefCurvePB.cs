@@ -91,7 +91,7 @@ namespace PelnoLor.CommAdapter.PB.Decorators
                             ResponseData.Curve.CorrXMax = xmax;
                             ResponseData.Curve.Delta = delta;
                             ((CaCurve)ResponseData.Curve).Resolution = bitResolution;
-                            ((CaCurve)ResponseData.Curve).SetPoints((uint)unit, (uint)noOfPoints);
+                            ((CaCurve)ResponseData.Curve).SetPoints(unit, noOfPoints);
                             ((CaCurve)ResponseData.Curve).SetCompressionType(typeOfCompression);
                             // Only 1 to 16 bits per point are accepted. The settings above are
                             // already stored when this check fails, but the error state stops the
@@ -183,7 +183,7 @@ namespace PelnoLor.CommAdapter.PB.Decorators
             requestBytes[18] = compressionType;
             // The frame size sent to the device must match the one used later to slice each frame
             // in ReadData, because both come from the same argument.
-            requestBytes[19] = (byte)CaArguments.GetCommand(this.ResponseData, this.BinaryTransferRequestDataRead.Arguments, "defaultFrameSize");
+            requestBytes[19] = CaArguments.GetCommand(this.ResponseData, this.BinaryTransferRequestDataRead.Arguments, "defaultFrameSize");
             busTask.Prepare(CaArguments.GetTransactionIDValue(this.ResponseData, this.Arguments, RequestData.TransactionIdTag), requestBytes);
         }
 
@@ -226,7 +226,7 @@ namespace PelnoLor.CommAdapter.PB.Decorators
                     // Error
                     default:
                         HelperLogger.WriteError(this, this.ResponseData, "Prepare Response unexpected CmdStatus: " + ((CaDevicePrepareCmdStatus)responseData[3]).ToString());
-                        HelperLogger.WriteError(this, this.ResponseData, "Prepare result: " + ((CaResult)commResult).ToString());
+                        HelperLogger.WriteError(this, this.ResponseData, "Prepare result: " + commResult.ToString());
                         Execute(SMCurveStateResult.ERROR);
                         break;
                 }
@@ -290,7 +290,7 @@ namespace PelnoLor.CommAdapter.PB.Decorators
                     context.PushObject(arguments);
                     context.PushObject(responseData);
                     context.PushObject(errorCode1);
-                    ((object[])context.SequenceParameters)[0] = readDataDeviceOffset;
+                    context.SequenceParameters[0] = readDataDeviceOffset;
                     return;
                 }
 
@@ -513,7 +513,7 @@ namespace PelnoLor.CommAdapter.PB.Decorators
                     context.PushObject(curveLengthLeft);
                     context.PushObject(length);
                     context.PushObject(data);
-                    ((object[])context.SequenceParameters)[0] = readDataDeviceOffset;
+                    context.SequenceParameters[0] = readDataDeviceOffset;
                     return;
                 }
 
@@ -545,7 +545,7 @@ namespace PelnoLor.CommAdapter.PB.Decorators
                         // frame throws instead of being padded.
                         Array.Copy(responseData, 1, data, 0, length);
                         WriteDataLogFromReadData(data);
-                        ((CaCurve)this.ResponseData.Curve).SetRawData((int)readDataDeviceOffset, data);
+                        ((CaCurve)this.ResponseData.Curve).SetRawData(readDataDeviceOffset, data);
                         // The next frame offset is this frame's device offset plus the bytes
                         // taken. It is stored as ushort, so curves past 65535 bytes would wrap.
                         InternalReadDataOffset = (ushort)(readDataDeviceOffset + length);

@@ -66,7 +66,7 @@ namespace PelnoLor.CommAdapter.PB.Decorators
          // without data.
          if (commResult == CaResult.Error || responseData == null)
          {
-            Logger.WriteError(this, (CaBinaryTransferResultData)ResponseData, String.Format("{0}.GetStatus result: {1}", GetType(), commResult));
+            Logger.WriteError(this, ResponseData, String.Format("{0}.GetStatus result: {1}", GetType(), commResult));
             Execute(SMCurveStateResult.ERROR);
             return;
          }
@@ -93,18 +93,18 @@ namespace PelnoLor.CommAdapter.PB.Decorators
                   Single xMaxCorrected = BigBitConverter.ToSingle(responseData, 14);
                   Single deltaCorrected = BigBitConverter.ToSingle(responseData, 18);
                   Byte bitResolution = responseData[22];
-                  ((CaBinaryTransferResultDataRead)ResponseData).Curve.CorrXMin = xMinCorrected;
-                  ((CaBinaryTransferResultDataRead)ResponseData).Curve.CorrXMax = xMaxCorrected;
-                  ((PelnoLor.DataTypes.EC.Implementations.CaCurve)((CaBinaryTransferResultDataRead)ResponseData).Curve).Delta = deltaCorrected;
-                  ((PelnoLor.DataTypes.EC.Implementations.CaCurve)((CaBinaryTransferResultDataRead)ResponseData).Curve).Resolution = (float)bitResolution;
-                  ((PelnoLor.DataTypes.EC.Implementations.CaCurve)((CaBinaryTransferResultDataRead)ResponseData).Curve).SetPoints(curveLength, maxDataWords);
-                  ((PelnoLor.DataTypes.EC.Implementations.CaCurve)((CaBinaryTransferResultDataRead)ResponseData).Curve).SetCompressionType(readSMCurvePBCompression);
+                  ResponseData.Curve.CorrXMin = xMinCorrected;
+                  ResponseData.Curve.CorrXMax = xMaxCorrected;
+                  ((PelnoLor.DataTypes.EC.Implementations.CaCurve)ResponseData.Curve).Delta = deltaCorrected;
+                  ((PelnoLor.DataTypes.EC.Implementations.CaCurve)ResponseData.Curve).Resolution = bitResolution;
+                  ((PelnoLor.DataTypes.EC.Implementations.CaCurve)ResponseData.Curve).SetPoints(curveLength, maxDataWords);
+                  ((PelnoLor.DataTypes.EC.Implementations.CaCurve)ResponseData.Curve).SetCompressionType(readSMCurvePBCompression);
                   // The resolution is checked only after the curve has been configured with it.
                   // Valid values are 1 to 16 bits, and 0 or anything above 16 fails the transfer.
                   if (bitResolution == 0 || bitResolution > 16)
                   {
                      String errorText = String.Format("BDT GetStatus BitResolution responded value = {0} isn't valid.", bitResolution);
-                     ((CaBinaryTransferResultData)ResponseData).Error = new global::BrinoLin.Infrastructure.Exceptions.BrinoLinException(errorText);
+                     ResponseData.Error = new global::BrinoLin.Infrastructure.Exceptions.BrinoLinException(errorText);
                      Execute(SMCurveStateResult.ERROR);
                      return;
                   }
@@ -137,7 +137,7 @@ namespace PelnoLor.CommAdapter.PB.Decorators
                         statusText = String.Format("get Status: {0} unexpected CmdStatus: {1}", state, responseData[3]);
                         break;
                   }
-                  ((CaBinaryTransferResultData)ResponseData).Error = new global::BrinoLin.Infrastructure.Exceptions.BrinoLinException(statusText);
+                  ResponseData.Error = new global::BrinoLin.Infrastructure.Exceptions.BrinoLinException(statusText);
                   Execute(SMCurveStateResult.ERROR);
                }
                break;
@@ -147,12 +147,12 @@ namespace PelnoLor.CommAdapter.PB.Decorators
       
       protected override void PrepareCall ()
       {
-         Int32 syncAckLength = PelnoLor.CommAdapter.Base.Environment.CaArguments.GetCommand((CaBinaryTransferResultData)ResponseData, Arguments, "prepareCommandLength");
+         Int32 syncAckLength = PelnoLor.CommAdapter.Base.Environment.CaArguments.GetCommand(ResponseData, Arguments, "prepareCommandLength");
          // The prepare frame is one byte shorter than the configured prepareCommandLength. The
          // writes below reach index 19, so that length must be at least 21.
          Byte[] rawData = new Byte[syncAckLength - 1];
          Single xMinCorrected;
-         Byte bitResolution = PelnoLor.CommAdapter.Base.Environment.CaArguments.GetCommand((CaBinaryTransferResultData)ResponseData, Arguments, "bitResolutionDefault");
+         Byte bitResolution = PelnoLor.CommAdapter.Base.Environment.CaArguments.GetCommand(ResponseData, Arguments, "bitResolutionDefault");
          if (RequestData == null)
          {
             global::BrinoLin.Infrastructure.DesignByContract.DbC.Fail(this, "this.RequestData is null.");
@@ -162,24 +162,24 @@ namespace PelnoLor.CommAdapter.PB.Decorators
             Byte curveType = Convert.ToByte(RequestData.ItemId);
             // Without a stream decoder, or when uncompressed data is requested, the uncompressed
             // type is always sent.
-            Byte readCompression = (((CaBinaryTransferPropertySet)RequestData).Uncompressed == true || CaCurveInvoke.ExistsEHStreamDecoderFacade == false) ? RequestData.CompressionTypeUncompressed : RequestData.CompressionTypeCompressed ;
+            Byte readCompression = (RequestData.Uncompressed == true || CaCurveInvoke.ExistsEHStreamDecoderFacade == false) ? RequestData.CompressionTypeUncompressed : RequestData.CompressionTypeCompressed ;
             // This can change bitResolution from the configured default and supplies the corrected
             // x minimum written at offset 14.
-            BusDecorator.SetPrepareResolution((CaBinaryTransferPropertySet)RequestData, out xMinCorrected, ref bitResolution);
+            BusDecorator.SetPrepareResolution(RequestData, out xMinCorrected, ref bitResolution);
             rawData[0] = ParentCaJob.RequestData.RequestData.BlockInstance;
             rawData[1] = curveType;
-            rawData[2] =  ((CaBinaryTransferPropertySet)RequestData).Version;
+            rawData[2] = RequestData.Version;
             rawData[3] = bitResolution;
             // Frame layout: XUnit at 4, XMin at 6, XMax at 10, corrected XMin at 14, compression
             // at 18 and frame size at 19. The offsets assume a 2-byte unit and 4-byte minimum and
             // maximum values.
-            BigBitConverter.GetBytes(((CaBinaryTransferPropertySet)RequestData).XUnit).CopyTo(rawData, 4);
-            BigBitConverter.GetBytes(((CaBinaryTransferPropertySet)RequestData).XMin).CopyTo(rawData, 6);
-            BigBitConverter.GetBytes(((CaBinaryTransferPropertySet)RequestData).XMax).CopyTo(rawData, 10);
+            BigBitConverter.GetBytes(RequestData.XUnit).CopyTo(rawData, 4);
+            BigBitConverter.GetBytes(RequestData.XMin).CopyTo(rawData, 6);
+            BigBitConverter.GetBytes(RequestData.XMax).CopyTo(rawData, 10);
             BigBitConverter.GetBytes(xMinCorrected).CopyTo(rawData, 14);
             rawData[18] = readCompression;
-            rawData[19] = PelnoLor.CommAdapter.Base.Environment.CaArguments.GetCommand((CaBinaryTransferResultData)ResponseData, ((CaBinaryTransferRequestData)BinaryTransferRequestDataRead).Arguments, "defaultFrameSize");
-            busTask.Prepare(PelnoLor.CommAdapter.Base.Environment.CaArguments.GetTransactionIDValue((CaBinaryTransferResultData)ResponseData, Arguments, ((CaBinaryTransferPropertySet)RequestData).TransactionIdTag), rawData);   
+            rawData[19] = PelnoLor.CommAdapter.Base.Environment.CaArguments.GetCommand(ResponseData, BinaryTransferRequestDataRead.Arguments, "defaultFrameSize");
+            busTask.Prepare(PelnoLor.CommAdapter.Base.Environment.CaArguments.GetTransactionIDValue(ResponseData, Arguments, RequestData.TransactionIdTag), rawData);   
          }
       }
       
@@ -189,7 +189,7 @@ namespace PelnoLor.CommAdapter.PB.Decorators
          ProgressChange(3, "Prepare finished SMCPB2");
          if (commResult == CaResult.Error)
          {
-            Logger.WriteError(this, (CaBinaryTransferResultData)ResponseData, String.Format("{0}.Prepare result: {1}", GetType(), commResult));
+            Logger.WriteError(this, ResponseData, String.Format("{0}.Prepare result: {1}", GetType(), commResult));
             Execute(SMCurveStateResult.ERROR);
             return;
          }
@@ -205,11 +205,11 @@ namespace PelnoLor.CommAdapter.PB.Decorators
                CaCurveDataType curveDataType = (CaCurveDataType) responseData[8];
                // ResponseData is replaced with a new curve result here. The later steps all cast
                // it to the read result type, so this must run before GetStatus and ReadData.
-               ResponseData = new CaBinaryTransferResultDataReadSMorRefData(RequestData.ItemId, new PelnoLor.DataTypes.EC.Implementations.CaCurve(curveDataType, ((CaBinaryTransferPropertySet)RequestData).Uncompressed), CaTransactionIdTag.ReadSMData);
-               ((CaBinaryTransferResultDataRead)ResponseData).Curve.XUnit = BigBitConverter.ToUInt16(responseData, 4);
-               ((CaBinaryTransferResultDataRead)ResponseData).Curve.YUnit = BigBitConverter.ToUInt16(responseData, 6);
-               ((CaBinaryTransferResultDataRead)ResponseData).Curve.XMin = ((CaBinaryTransferPropertySet)RequestData).XMin;
-               ((CaBinaryTransferResultDataRead)ResponseData).Curve.XMax = ((CaBinaryTransferPropertySet)RequestData).XMax;
+               ResponseData = new CaBinaryTransferResultDataReadSMorRefData(RequestData.ItemId, new PelnoLor.DataTypes.EC.Implementations.CaCurve(curveDataType, RequestData.Uncompressed), CaTransactionIdTag.ReadSMData);
+               ResponseData.Curve.XUnit = BigBitConverter.ToUInt16(responseData, 4);
+               ResponseData.Curve.YUnit = BigBitConverter.ToUInt16(responseData, 6);
+               ResponseData.Curve.XMin = RequestData.XMin;
+               ResponseData.Curve.XMax = RequestData.XMax;
                Execute(SMCurveStateResult.SUCCESS);
                break;
             // On a prepare timeout the prepare read is issued again, and no state transition
@@ -218,8 +218,8 @@ namespace PelnoLor.CommAdapter.PB.Decorators
                ((IBusDecoratorPB)busTask).Sequence_PrepareRead(null);
                break;
             default:
-               Logger.WriteError(this, (CaBinaryTransferResultData)ResponseData, "Prepare Response unexpected CmdStatus: " + ((CaDevicePrepareCmdStatus)responseData[3]));
-               Logger.WriteError(this, (CaBinaryTransferResultData)ResponseData, "Prepare result: " + commResult);
+               Logger.WriteError(this, ResponseData, "Prepare Response unexpected CmdStatus: " + ((CaDevicePrepareCmdStatus)responseData[3]));
+               Logger.WriteError(this, ResponseData, "Prepare result: " + commResult);
                Execute(SMCurveStateResult.ERROR);
                break;
          }
@@ -266,8 +266,8 @@ namespace PelnoLor.CommAdapter.PB.Decorators
             }
             // The frame holds the transaction id at byte 0 and the big-endian offset at bytes 1
             // and 2, so cfgReadWriteLength must be at least 3.
-            rawData = new Byte[CaArguments.GetCommand((CaBinaryTransferResultData)ResponseData, Arguments, "cfgReadWriteLength")];
-            rawData[0] = CaArguments.GetTransactionIDValue((CaBinaryTransferResultData)ResponseData, Arguments, ((CaBinaryTransferPropertySet)RequestData).TransactionIdTag);
+            rawData = new Byte[CaArguments.GetCommand(ResponseData, Arguments, "cfgReadWriteLength")];
+            rawData[0] = CaArguments.GetTransactionIDValue(ResponseData, Arguments, RequestData.TransactionIdTag);
             BigBitConverter.GetBytes(readDataDeviceOffset).CopyTo(rawData, 1);
             ExecuteTransactionsRequest(context, rawData, "cfgReadWrite");
             context.Yield();
@@ -279,7 +279,7 @@ namespace PelnoLor.CommAdapter.PB.Decorators
                context.PushObject(rawData);
                context.PushObject(readData);
                context.PushObject(errorCode);
-               ((object[])context.SequenceParameters)[0] = (System.Object)readDataDeviceOffset;
+               context.SequenceParameters[0] = readDataDeviceOffset;
                return;
             }
             context.BreakAfterYield = true;
@@ -307,7 +307,7 @@ namespace PelnoLor.CommAdapter.PB.Decorators
                Execute(SMCurveStateResult.NOTREADY);
                break;
             default:
-               Logger.WriteError(this, (CaBinaryTransferResultData)ResponseData, "DecoratorReadSMCurve ConfigReadData status: " + errorCode);
+               Logger.WriteError(this, ResponseData, "DecoratorReadSMCurve ConfigReadData status: " + errorCode);
                Execute(SMCurveStateResult.ERROR);
                break;
          }
@@ -364,8 +364,8 @@ namespace PelnoLor.CommAdapter.PB.Decorators
             }
             // The frame holds the transaction id, the block instance and the item id, so
             // dataTransferredLength must be at least 3.
-            rawData = new Byte[CaArguments.GetCommand((CaBinaryTransferResultData)ResponseData, Arguments, "dataTransferredLength")];
-            rawData[0] = CaArguments.GetTransactionIDValue((CaBinaryTransferResultData)ResponseData, Arguments, ((CaBinaryTransferPropertySet)RequestData).TransactionIdTag);
+            rawData = new Byte[CaArguments.GetCommand(ResponseData, Arguments, "dataTransferredLength")];
+            rawData[0] = CaArguments.GetTransactionIDValue(ResponseData, Arguments, RequestData.TransactionIdTag);
             rawData[1] = Convert.ToByte(ParentCaJob.RequestData.RequestData.BlockInstance);
             rawData[2] = (Byte)RequestData.ItemId;
             ExecuteTransactionsRequest(context, rawData, "dataTransferred");
@@ -454,7 +454,7 @@ namespace PelnoLor.CommAdapter.PB.Decorators
             }
             // Progress is scaled into the 20 to 77 range from the offset against the total raw
             // length. Failures jump straight to 77.
-            ProgressChange(readDataDeviceOffset, ((CaBinaryTransferResultDataRead)ResponseData).Curve.RawData.Length, 20, 77, "ReadData");
+            ProgressChange(readDataDeviceOffset, ResponseData.Curve.RawData.Length, 20, 77, "ReadData");
             ExecuteTransactionsReadRequest(context, "transferCommand");
             context.Yield();
             if (context.WaitForResponse(1))
@@ -465,7 +465,7 @@ namespace PelnoLor.CommAdapter.PB.Decorators
                context.PushObject(remainingBytes);
                context.PushObject(errorLength);
                context.PushObject(devicePart);
-               ((object[])context.SequenceParameters)[0] = (System.Object)readDataDeviceOffset;
+               context.SequenceParameters[0] = readDataDeviceOffset;
                return;
             }
             context.BreakAfterYield = true;
@@ -483,18 +483,18 @@ namespace PelnoLor.CommAdapter.PB.Decorators
                   ProgressChange(77, "ReadData");
                   break;
                }
-               deviceLength = PelnoLor.CommAdapter.Base.Environment.CaArguments.GetCommand((CaBinaryTransferResultData)ResponseData, ((CaBinaryTransferRequestData)BinaryTransferRequestDataRead).Arguments, "defaultFrameSize");
+               deviceLength = PelnoLor.CommAdapter.Base.Environment.CaArguments.GetCommand(ResponseData, BinaryTransferRequestDataRead.Arguments, "defaultFrameSize");
                // The copy is clamped to what the curve buffer still holds. For example, with a
                // frame size of 32, a raw data length of 100 and 90 bytes already read, only 10
                // bytes are taken from this frame.
-               remainingBytes = ((PelnoLor.DataTypes.EC.Implementations.CaCurve)((CaBinaryTransferResultDataRead)ResponseData).Curve).RawData.Length - InternalReadDataOffset;
+               remainingBytes = ((PelnoLor.DataTypes.EC.Implementations.CaCurve)ResponseData.Curve).RawData.Length - InternalReadDataOffset;
                errorLength = deviceLength > remainingBytes ? remainingBytes : deviceLength;
                devicePart = new byte[errorLength];
                // The copy starts at index 1 because the first byte of the response is not curve
                // data. readData must therefore hold at least errorLength + 1 bytes.
                Array.Copy(readData, 1, devicePart, 0, errorLength);
                WriteDataLogFromReadData(devicePart);
-               ((PelnoLor.DataTypes.EC.Implementations.CaCurve)((CaBinaryTransferResultDataRead)ResponseData).Curve).SetRawData(readDataDeviceOffset, devicePart);
+               ((PelnoLor.DataTypes.EC.Implementations.CaCurve)ResponseData.Curve).SetRawData(readDataDeviceOffset, devicePart);
                // This is the next device offset to request, the frame start plus the bytes
                // actually stored; for example 64 + 32 gives 96.
                InternalReadDataOffset = (UInt16)(readDataDeviceOffset + errorLength);
@@ -506,7 +506,7 @@ namespace PelnoLor.CommAdapter.PB.Decorators
                break;
             default:
                ProgressChange(77, "ReadData");
-               Logger.WriteError(this, (CaBinaryTransferResultData)ResponseData, "DecoratorReadSMCurve ReadData status: " + errorCode);
+               Logger.WriteError(this, ResponseData, "DecoratorReadSMCurve ReadData status: " + errorCode);
                Execute(SMCurveStateResult.ERROR);
                break;
          }

@@ -57,7 +57,7 @@ namespace PelnoLor.CommAdapter.PB.Decorators
                 case SMCurveState.CfgState:
                     try
                     {
-                        internalCommData.TransactionID = CaArguments.GetTransactionIDValue(ResponseData, Arguments, ((PelnoLor.DataTypes.Implementations.CaBinaryTransferPropertySet)RequestData).TransactionIdTag);
+                        internalCommData.TransactionID = CaArguments.GetTransactionIDValue(ResponseData, Arguments, RequestData.TransactionIdTag);
                         internalCommData.Version = CaArguments.GetCommand(ResponseData, Arguments, "versionTanktrace");
                         internalCommData.ParameterTTStatusNotActiveEnumValue = CaArguments.GetStringValue(ResponseData, Arguments, "paramTTStatusNotActiveEnumValue");
                         internalCommData.FrameSizeTankTrace = CaArguments.GetCommand(ResponseData, binaryTransferRequestDataRead.Arguments, "frameSizeTanktrace");
@@ -320,10 +320,10 @@ namespace PelnoLor.CommAdapter.PB.Decorators
         {
             this.internalCommData.CompressionTypeValue = (byte)PelnoLor.DataTypes.Helper.EN_CompressionType.None;
 
-            this.internalCommData.XUnit = ((PelnoLor.DataTypes.Implementations.CaBinaryTransferPropertySet)this.RequestData).XUnit;
-            this.internalCommData.XMin = ((PelnoLor.DataTypes.Implementations.CaBinaryTransferPropertySet)this.RequestData).XMin;
-            this.internalCommData.XMax = ((PelnoLor.DataTypes.Implementations.CaBinaryTransferPropertySet)this.RequestData).XMax;
-            this.internalCommData.XDec = ((PelnoLor.DataTypes.Implementations.CaBinaryTransferPropertySet)this.RequestData).XMaxDecimation;
+            this.internalCommData.XUnit = RequestData.XUnit;
+            this.internalCommData.XMin = RequestData.XMin;
+            this.internalCommData.XMax = RequestData.XMax;
+            this.internalCommData.XDec = RequestData.XMaxDecimation;
 
             this.internalCommData.BitResolution = CaArguments.GetCommand(ResponseData, Arguments, "bitResolutionDefault");
 

@@ -123,7 +123,7 @@ namespace PelnoLor.CommAdapter.PB.Decorators
                     ProgressChange(50, "EndOfTransfer WMV2");
                     // The request needs at least 10 bytes, since indexes 0 to 9 are written. A
                     // smaller "prepareCommandLength" value throws IndexOutOfRangeException.
-                    transactionData = new byte[(byte)CaArguments.GetCommand(base.ResponseData, Arguments, "prepareCommandLength")];
+                    transactionData = new byte[(CaArguments.GetCommand(base.ResponseData, Arguments, "prepareCommandLength"))];
                     transactionData[0] = CaArguments.GetTransactionIDValue(base.ResponseData, Arguments, PelnoLor.DataTypes.Enumerations.CaTransactionIdTag.WriteMapVector);
                     // Convert.ToByte throws OverflowException if BlockInstance is outside 0 to
                     // 255.
@@ -137,7 +137,7 @@ namespace PelnoLor.CommAdapter.PB.Decorators
                     transactionData[6] = 0;
                     transactionData[7] = 8;
                     transactionData[8] = 0;
-                    transactionData[9] = (byte)CaArguments.GetCommand(base.ResponseData, Arguments, "defaultFrameSize");
+                    transactionData[9] = CaArguments.GetCommand(base.ResponseData, Arguments, "defaultFrameSize");
                     
                     // 
                     // Call transaction with parameters

@@ -74,7 +74,7 @@ namespace PelnoLor.CommAdapter.PB.Decorators
             // WriteData.
             requestData[8] = defaultFrameSize;
 
-            Prepare(CaArguments.GetTransactionIDValue(ResponseData, Arguments, ((CaBinaryTransferPropertySet)RequestData).TransactionIdTag), requestData);
+            Prepare(CaArguments.GetTransactionIDValue(ResponseData, Arguments, RequestData.TransactionIdTag), requestData);
         }
 
         [SynchronousExecutionAllowed()]
@@ -111,7 +111,7 @@ namespace PelnoLor.CommAdapter.PB.Decorators
                 }
 
                 requestData = new Byte[CaArguments.GetCommand(ResponseData, Arguments, "cfgReadWriteLength")];
-                requestData[0] = CaArguments.GetTransactionIDValue(ResponseData, Arguments, ((CaBinaryTransferPropertySet)RequestData).TransactionIdTag);
+                requestData[0] = CaArguments.GetTransactionIDValue(ResponseData, Arguments, RequestData.TransactionIdTag);
                 // The 16-bit device offset goes big-endian into bytes 1 and 2 after the
                 // transaction ID.
                 BigBitConverter.GetBytes(writeDataDeviceOffset).CopyTo(requestData, 1);
@@ -219,7 +219,7 @@ namespace PelnoLor.CommAdapter.PB.Decorators
                 // End-of-transfer request: transaction ID, block instance, then the constant 4,
                 // the same value placed at byte 1 of the prepare request.
                 requestData = new Byte[CaArguments.GetCommand(ResponseData, Arguments, "dataTransferredLength")];
-                requestData[0] = CaArguments.GetTransactionIDValue(ResponseData, Arguments, ((CaBinaryTransferPropertySet)RequestData).TransactionIdTag);
+                requestData[0] = CaArguments.GetTransactionIDValue(ResponseData, Arguments, RequestData.TransactionIdTag);
                 requestData[1] = Convert.ToByte(ParentCaJob.RequestData.RequestData.BlockInstance);
                 requestData[2] = 4;
 
@@ -336,7 +336,7 @@ namespace PelnoLor.CommAdapter.PB.Decorators
                 // defaultFrameSize + 1 for the copy after the ID byte to fit.
                 requestData = new Byte[CaArguments.GetCommand(ResponseData, BinaryTransferRequestData.Arguments, "maxFrameSize")];
 
-                requestData[0] = CaArguments.GetTransactionIDValue(ResponseData, Arguments, ((CaBinaryTransferPropertySet)RequestData).TransactionIdTag);
+                requestData[0] = CaArguments.GetTransactionIDValue(ResponseData, Arguments, RequestData.TransactionIdTag);
                 Array.Copy(RequestData.Curve.RawData, writeDataDeviceOffset, requestData, 1, length);
 
                 ExecuteTransactionsRequest(context, requestData, "transferCommand");
