@@ -279,7 +279,7 @@ namespace SydeTor.GUI.Shed.Presentation
 		{
 			try
 			{
-				BarItem item = args.Item as BarItem;
+				BarItem item = args.Item;
 				if (null != item)
 				{
           // The bar item id is mapped to its registered string id; only ids listed here, the

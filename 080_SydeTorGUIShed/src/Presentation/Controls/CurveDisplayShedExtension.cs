@@ -72,7 +72,7 @@ namespace SydeTor.GUI.Shed.Presentation.Controls
 
           if (command != null)
           {
-            bool isRecCountBiggerNull = userInteractionProxy.GetRecordCount() > (uint)0;
+            bool isRecCountBiggerNull = userInteractionProxy.GetRecordCount() > 0;
             bool isRecorderStateIdle = RecorderState.Idle == userInteractionProxy.RecorderState;
             bool isOperationStateOperableOrDisturbed = BoOperationState.Operable == userInteractionProxy.OperationState || BoOperationState.Disturbed == userInteractionProxy.OperationState;
 
