@@ -245,7 +245,7 @@ namespace DortaVan.GUI.Presentation
 				{
 					case System.Windows.Forms.Keys.Tab:
 						{
-							System.Windows.Forms.Control ctlFocused = base.GetFocusedControl((System.Windows.Forms.Control)this);
+							System.Windows.Forms.Control ctlFocused = base.GetFocusedControl(this);
 							// SetNextFocus returns false for any non-null control, so Tab
 							// alternates between the menu bar and the editing control.
 							if (null != ctlFocused && false == this.SetNextFocus(ctlFocused))
@@ -329,7 +329,7 @@ namespace DortaVan.GUI.Presentation
 					// Add to layout manager and resize
 					ctlMenuBar.Location = new Point(0, 0);
 					ctlMenuBar.Size = new Size(this.Width, ctlMenuBar.Height);
-					this.AddToLayoutMgr(ctlMenuBar, (uint)0, (uint)0, (uint)100, (uint)0);
+					this.AddToLayoutMgr(ctlMenuBar, 0, 0, 100, 0);
 				}
 
 				this.ToolBar = this.GetGuiControlFactory().CreateToolBar(largeImageList);
@@ -343,7 +343,7 @@ namespace DortaVan.GUI.Presentation
 					// Add to layout manager and resize
 					ctlToolBar.Location = new Point(0, (this.MenuBar as Control).Height);
 					ctlToolBar.Size = new Size(this.Width, ctlToolBar.Height);
-					this.AddToLayoutMgr(ctlToolBar, (uint)0, (uint)0, (uint)100, (uint)0);
+					this.AddToLayoutMgr(ctlToolBar, 0, 0, 100, 0);
 
 					if (null != this.MenuBar)
 					{
@@ -385,9 +385,9 @@ namespace DortaVan.GUI.Presentation
 						new Size(this.Width,
 						this.Height - ((this.MenuBar as Control).Height + (this.ToolBar as Control).Height +
 						(this.HasStatusBar ? (this.StatusBar as Control).Height : 0)));
-					this.brinolinSDKControl.Anchor = ((System.Windows.Forms.AnchorStyles)(((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Bottom)
+					this.brinolinSDKControl.Anchor = ((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Bottom)
 						| System.Windows.Forms.AnchorStyles.Left)
-						| System.Windows.Forms.AnchorStyles.Right));
+						| System.Windows.Forms.AnchorStyles.Right;
 					// The control is initialized with its final size before it is added to the
 					// form.
 					brinolinSDKControl.Initialize(this.UserInteractionProxy, this.brinolinSDKControl.Size);
