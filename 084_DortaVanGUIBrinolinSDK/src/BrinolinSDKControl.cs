@@ -109,11 +109,11 @@ namespace DortaVan.GUI.BrinolinSDK
             {
                 // The OCX exists only after InitializeComponent has created axTableEditor1, so
                 // this block has to follow it.
-                ocx = (_DTableEditorAX) ((AxHost) axTableEditor1).GetOcx();
+                ocx = (_DTableEditorAX)axTableEditor1.GetOcx();
 
                 // The raw IUnknown is the base for every QueryInterface below; the finalizer
                 // releases it.
-                itfUnknownPtr = Marshal.GetIUnknownForObject(((AxHost) axTableEditor1).GetOcx());
+                itfUnknownPtr = Marshal.GetIUnknownForObject(axTableEditor1.GetOcx());
 
                 // es wird das Interface IBrinolinSDKInterop angefordert und inititialisiert
                 Guid IID_IBrinolinSDKInterop = Marshal.GenerateGuidForType(typeof(IBrinolinSDKInterop));
@@ -606,7 +606,7 @@ namespace DortaVan.GUI.BrinolinSDK
                 // _SDKManager is null until Initialize runs. The editor receives it, cast to
                 // ISDKManager, together with the module ID, function ID and init string.
                 this.IBrinolinSDKModIni.Initialize(strModID, FunctionID, strInitialize,
-                    (ISDKManager) _SDKManager);
+                    _SDKManager);
             }
             catch (System.NullReferenceException ex)
             {
