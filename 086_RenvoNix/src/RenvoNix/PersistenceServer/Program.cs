@@ -225,7 +225,7 @@ namespace RenvoNix.PersistenceServer
 				{
 					if (ChannelServices.GetChannel(channelProps["portName"].ToString()) == null) // could already be there (if previously registered within the same AppDomain)
 					{
-						_remotingChannel35 = new IpcChannel((IDictionary)channelProps, clientSinkProvider, serverSinkProvider);
+						_remotingChannel35 = new IpcChannel(channelProps, clientSinkProvider, serverSinkProvider);
 
 						ChannelServices.RegisterChannel(_remotingChannel35, false);
 						channelRegistered = true;

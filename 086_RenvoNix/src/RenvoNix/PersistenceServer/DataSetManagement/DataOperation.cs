@@ -17,7 +17,7 @@ namespace RenvoNix.PersistenceServer.DataSetManagement
         /// As .NET ticks of 100 ns, 5,000,000 is half a second. It is the time frame given to the
         /// default progress strategy.
         /// </summary>
-        protected const long ProgressEventThresholdTicks = (long)5000000L;
+        protected const long ProgressEventThresholdTicks = 5000000L;
         #endregion
 
         #region operation finished event

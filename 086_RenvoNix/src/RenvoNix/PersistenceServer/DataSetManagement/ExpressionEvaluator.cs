@@ -418,7 +418,7 @@ namespace RenvoNix.PersistenceServer.DataSetManagement
             }
             else if (node is ExpressionVariable)
             {
-                return new ExpressionVariable((object)((ExpressionVariable)node).Value);
+                return new ExpressionVariable(((ExpressionVariable)node).Value);
             }
             else if (node is ExpressionLogical)
             { 

@@ -84,7 +84,7 @@ namespace RenvoNix.PersistenceServer.DataSetManagement
                 // Upper - Lower is the last offset within the range, so the range is finished only
                 // after that offset is used. For Lower=5 and Upper=7, offsets 0, 1 and 2 give
                 // records 5, 6 and 7.
-                if (_currentPosInRange > (uint)(_ranges[_currentRangePos].Upper - _ranges[_currentRangePos].Lower))
+                if (_currentPosInRange > _ranges[_currentRangePos].Upper - _ranges[_currentRangePos].Lower)
                 {
                     // The cursor moves on before the read, so a record that fails to read is not
                     // tried again on a later call.

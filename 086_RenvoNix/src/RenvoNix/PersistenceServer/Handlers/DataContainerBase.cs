@@ -444,7 +444,7 @@ namespace RenvoNix.PersistenceServer.Handlers
                         // Each copy gets an equal slice of 100 by integer division. Example: with
                         // a backup copy and a non-movable working file, the factor is 3, so the
                         // slices are 0–33, 33–66, 66–100.
-                        proceededEnd = (uint)100/proceededFactor;
+                        proceededEnd = 100 / proceededFactor;
 
                         // copy to backup (however than can take long time if the target is on a network share as it is varying in outside threads)
                         CopyFile(filePath, permanentStorageBackupFilePath, saveProgressHandler, 0, proceededEnd);
@@ -461,7 +461,7 @@ namespace RenvoNix.PersistenceServer.Handlers
 
                         // adapt progress range
                         proceededStart = proceededEnd;
-                        proceededEnd = proceededEnd + (uint)100/proceededFactor;
+                        proceededEnd = proceededEnd + 100 / proceededFactor;
                     }
 
                     // from here on data container may be in undefined state
@@ -472,7 +472,7 @@ namespace RenvoNix.PersistenceServer.Handlers
                 CopyFile(_workingStorageFilePath, filePath, saveProgressHandler, proceededStart, proceededEnd);
                 // The relocation copy below continues from here up to 100.
                 proceededStart = proceededEnd;
-                proceededEnd = (uint)100;
+                proceededEnd = 100;
 
                 // data container is again in almost defined state, except the final establishing of working storage,
                 // thus do not restore target file in case that only this fails
@@ -1512,7 +1512,7 @@ namespace RenvoNix.PersistenceServer.Handlers
                         uint proceededAbsolute;
                         // Maps step/steps linearly into [progressStart, progressEnd] of 100.
                         // Example: step 2 of 4 in 0–50 gives 25.
-                        proceededAbsolute = (uint)Math.Round(((double)step / (double)steps) * (progressEnd - progressStart) + progressStart);
+                        proceededAbsolute = (uint)Math.Round((step / (double)steps) * (progressEnd - progressStart) + progressStart);
                         progressHandler(proceededAbsolute, 100);
                     }
                 }

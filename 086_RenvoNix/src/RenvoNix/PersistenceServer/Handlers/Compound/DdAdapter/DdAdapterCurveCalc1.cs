@@ -99,7 +99,7 @@ namespace RenvoNix.PersistenceServer.Handlers.Compound.DdAdapter
 
 				// 65540 is 65536+4 and 65541 is 65536+5, so they differ from 4 and 5 only in the
 				// high 16 bits. Both map to the same kind.
-				uint ulCivId = (uint)id;
+				uint ulCivId = id;
 				switch (ulCivId)
 				{
 					case 4: // 1st Echo

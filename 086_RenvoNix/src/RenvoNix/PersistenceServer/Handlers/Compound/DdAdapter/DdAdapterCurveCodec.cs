@@ -596,7 +596,7 @@ namespace RenvoNix.PersistenceServer.Handlers.Compound.DdAdapter
 				}
 			}
 			
-			curveSet.cntMarkerValues = (int)cntMarkerValues;
+			curveSet.cntMarkerValues = cntMarkerValues;
 			curveSet.cntCurves = record._curves.Count;
 
 			streamUtil = new StreamUtil();

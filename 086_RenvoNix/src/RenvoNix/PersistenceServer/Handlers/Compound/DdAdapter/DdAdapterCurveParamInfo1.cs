@@ -80,7 +80,7 @@ namespace RenvoNix.PersistenceServer.Handlers.Compound.DdAdapter
 				Int64 specialNamesCount = specialNames.Length;
 				for (Int64 idx = 0; idx < specialNamesCount; idx++)
 				{
-					Int64 specialId = (Int64)idx;
+					Int64 specialId = idx;
 
 
 					switch ((Int32)specialId)
@@ -194,7 +194,7 @@ namespace RenvoNix.PersistenceServer.Handlers.Compound.DdAdapter
 			Int64 specialParamsCount = specialParams.Length;
 			for (Int64 idx = 0; idx < specialParamsCount; idx++)
 			{
-				Int64 specialId = (Int64)idx;
+				Int64 specialId = idx;
 
 
 				switch ((Int32)specialId)

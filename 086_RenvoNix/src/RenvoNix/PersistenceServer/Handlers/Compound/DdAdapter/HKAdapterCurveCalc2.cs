@@ -83,7 +83,7 @@ namespace RenvoNix.PersistenceServer.Handlers.Compound.DdAdapter
                 if (_ddCurveInfo5 != null)
                     _ddCurveInfo5.CalculateCurve2(0, (int)_ddData._sensorBlockInstance, (short)id, inputStream, parameterNames, parameterValues, out outputStream);
                 else
-                    _ddCurveInfo3.CalculateCurve((uint)0, (Int16)id, inputStream, parameterNames, parameterValues, out outputStream);
+                    _ddCurveInfo3.CalculateCurve(0, (Int16)id, inputStream, parameterNames, parameterValues, out outputStream);
 
                 if (outputStream == null)
                     throw new ApplicationException("CalculateCurve failed.");
