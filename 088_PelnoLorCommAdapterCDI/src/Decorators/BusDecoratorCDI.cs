@@ -461,7 +461,7 @@ SequenceContext context)
                 {
                     context.PushObject(deviceStatus);
                     context.PushObject(responseData);
-                    ((object[])context.SequenceParameters)[0] = transactionDataWrite;
+                    context.SequenceParameters[0] = transactionDataWrite;
                     return;
                 }
 
@@ -609,7 +609,7 @@ SequenceContext context, byte[] transactionDataWrite)
                     context.PushObject(responseData);
                     context.PushObject(deviceStatus);
                     context.PushObject(writeFinishedHandler);
-                    ((object[])context.SequenceParameters)[0] = transactionData;
+                    context.SequenceParameters[0] = transactionData;
                     return;
                 }
 

@@ -343,7 +343,7 @@ namespace PelnoLor.CommAdapter.CDI.Decorators
                     break;
                 default:
                     {
-                        Logger.WriteError(this, (CaBinaryTransferResultData)null, "BDT_STAT status unknown value:" + statusByte.ToString());
+                        Logger.WriteError(this, null, "BDT_STAT status unknown value:" + statusByte.ToString());
                         Execute(SMCurveStateResult.Failure);
                     }
                     break;

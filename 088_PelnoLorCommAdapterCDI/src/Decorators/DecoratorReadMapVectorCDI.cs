@@ -81,12 +81,12 @@ namespace PelnoLor.CommAdapter.CDI.Decorators
                     // later stages that cast ResponseData to a read result depend on this branch
                     // having run first.
                     ResponseData = new CaBinaryTransferResultDataReadMapVector(new CaCurveXY());
-                    ((CaCurveXY)(((CaBinaryTransferResultDataRead)ResponseData).Curve)).XUnit = LittleBitConverter.ToUInt16(responseData, 1);
-                    ((CaCurveXY)(((CaBinaryTransferResultDataRead)ResponseData).Curve)).YUnit = LittleBitConverter.ToUInt16(responseData, 3);
-                    ((CaCurveXY)(((CaBinaryTransferResultDataRead)ResponseData).Curve)).XMin = ((CaBinaryTransferPropertySet)RequestData).XMin;
-                    ((CaCurveXY)(((CaBinaryTransferResultDataRead)ResponseData).Curve)).XMax = ((CaBinaryTransferPropertySet)RequestData).XMax;
-                    ((CaCurveXY)(((CaBinaryTransferResultDataRead)ResponseData).Curve)).YFactor = 1;
-                    ((CaCurveXY)(((CaBinaryTransferResultDataRead)ResponseData).Curve)).YOffset = 0;
+                    ((CaCurveXY)(ResponseData.Curve)).XUnit = LittleBitConverter.ToUInt16(responseData, 1);
+                    ((CaCurveXY)(ResponseData.Curve)).YUnit = LittleBitConverter.ToUInt16(responseData, 3);
+                    ((CaCurveXY)(ResponseData.Curve)).XMin = RequestData.XMin;
+                    ((CaCurveXY)(ResponseData.Curve)).XMax = RequestData.XMax;
+                    ((CaCurveXY)(ResponseData.Curve)).YFactor = 1;
+                    ((CaCurveXY)(ResponseData.Curve)).YOffset = 0;
 
                     Execute(SMCurveStateResult.SUCCESS);
                     break;
@@ -179,7 +179,7 @@ namespace PelnoLor.CommAdapter.CDI.Decorators
                     
                 }
 
-                ((CaBinaryTransferResultData)ResponseData).Error = new BrinoLinException(errDescr);
+                ResponseData.Error = new BrinoLinException(errDescr);
                 Execute(SMCurveStateResult.ERROR);
             }
         }
@@ -191,8 +191,8 @@ namespace PelnoLor.CommAdapter.CDI.Decorators
             // ready response must be at least 6 bytes long.
             ushort pointNumDevice = LittleBitConverter.ToUInt16(responseData, 1);
             byte compressionType = responseData[5];
-            ((CaCurveXY)((CaBinaryTransferResultDataRead)ResponseData).Curve).SetPoints(pointNumDevice >> 3);
-            ((CaCurve)((CaCurveXY)((CaBinaryTransferResultDataRead)ResponseData).Curve)).SetCompressionType(compressionType);
+            ((CaCurveXY)ResponseData.Curve).SetPoints(pointNumDevice >> 3);
+            ((CaCurveXY)ResponseData.Curve).SetCompressionType(compressionType);
 
             // The decision uses the unshifted count, so a device value of 1 to 7 still continues
             // even though SetPoints received 0.
@@ -205,7 +205,7 @@ namespace PelnoLor.CommAdapter.CDI.Decorators
                 // With zero points the transfer ends as Completed and the curve is marked
                 // Error, so no data frames are requested.
                 Result = CaResult.Success;
-                ((CaBinaryTransferResultDataRead)ResponseData).Curve.Quality = CaCurveQuality.Error;
+                ResponseData.Curve.Quality = CaCurveQuality.Error;
                 Execute(SMCurveStateResult.NONE);
             }
         }
@@ -274,7 +274,7 @@ namespace PelnoLor.CommAdapter.CDI.Decorators
                     context.PushObject(resultValue);
                     context.PushObject(commandData);
                     // Save function parameters
-                    ((object[])context.SequenceParameters)[0] = readDataDeviceOffset;
+                    context.SequenceParameters[0] = readDataDeviceOffset;
                     return;
                 }
                 context.BreakAfterYield = true;
@@ -295,7 +295,7 @@ namespace PelnoLor.CommAdapter.CDI.Decorators
                 else
                 {
                     if (ResponseData != null)
-                        ((CaBinaryTransferResultData)ResponseData).Error = new BrinoLinException("Incorrect ECPackageOffsetResponseData length");
+                        ResponseData.Error = new BrinoLinException("Incorrect ECPackageOffsetResponseData length");
                     Execute(SMCurveStateResult.ERROR);
                 }
             }
@@ -385,7 +385,7 @@ namespace PelnoLor.CommAdapter.CDI.Decorators
                 }
                 // Progress is scaled from the current offset against the total raw length, within
                 // the range that starts at 8 and is 77 wide.
-                ProgressChange(readDataDeviceOffset, ((CaBinaryTransferResultDataRead)ResponseData).Curve.RawData.Length, /*BeginProgress*/8, /*StepProgress*/77, /*Description*/ "ReadData");
+                ProgressChange(readDataDeviceOffset, ResponseData.Curve.RawData.Length, /*BeginProgress*/8, /*StepProgress*/77, /*Description*/ "ReadData");
 
                 ExecuteTransactionsReadRequest(context, "ECDataStreamCDIRelativeIndex");
                 // Asynchronous call, pause execution
@@ -400,7 +400,7 @@ namespace PelnoLor.CommAdapter.CDI.Decorators
                     context.PushObject(bytesNeeded);
                     context.PushObject(bytesToWrite);
                     // Save function parameters
-                    ((object[])context.SequenceParameters)[0] = readDataDeviceOffset;
+                    context.SequenceParameters[0] = readDataDeviceOffset;
                     return;
                 }
                 context.BreakAfterYield = true;
@@ -417,11 +417,11 @@ namespace PelnoLor.CommAdapter.CDI.Decorators
                 }
                 else
                 {
-                    receivedFramesBytes = CaArguments.GetCommand(ResponseData, ((CaBinaryTransferRequestData)BinaryTransferRequestDataRead).Arguments, "ECDataStreamCDIFrameByteSize");
+                    receivedFramesBytes = CaArguments.GetCommand(ResponseData, BinaryTransferRequestDataRead.Arguments, "ECDataStreamCDIFrameByteSize");
                     // The remaining length uses the _readDataDeviceOffset field, while SetRawData
                     // below uses the parameter. The two must agree, or the copied size and the
                     // write position will differ.
-                    curveDeviceDataLength = ((ICaCurve)((CaBinaryTransferResultDataRead)ResponseData).Curve).RawData.Length - _readDataDeviceOffset;
+                    curveDeviceDataLength = ResponseData.Curve.RawData.Length - _readDataDeviceOffset;
                     // The last frame is cut to the bytes still missing. For example, with 100 raw
                     // bytes, a 32-byte frame and offset 96, only 4 bytes are copied.
                     bytesNeeded = receivedFramesBytes > curveDeviceDataLength
@@ -433,7 +433,7 @@ namespace PelnoLor.CommAdapter.CDI.Decorators
 
                     WriteDataLogFromReadData(bytesToWrite);
 
-                    ((CaCurveXY)((CaBinaryTransferResultDataRead)ResponseData).Curve).SetRawData(readDataDeviceOffset, bytesToWrite);
+                    ((CaCurveXY)ResponseData.Curve).SetRawData(readDataDeviceOffset, bytesToWrite);
                     // The cast to ushort means offsets past 65535 wrap around, so raw curve data
                     // is limited to 64 KiB.
                     _readDataDeviceOffset = (ushort)(readDataDeviceOffset + bytesNeeded);

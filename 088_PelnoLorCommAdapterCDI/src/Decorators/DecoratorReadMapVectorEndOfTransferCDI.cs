@@ -112,7 +112,7 @@ namespace PelnoLor.CommAdapter.CDI.Decorators
             }
             else
             {
-                Logger.WriteError(this, (CaBinaryTransferResultData)null, "EndOfTransferDecoratorReadVectorMapCDI DataTransferred status: " + resultValue.ToString());
+                Logger.WriteError(this, null, "EndOfTransferDecoratorReadVectorMapCDI DataTransferred status: " + resultValue.ToString());
                 // A failed release is logged but reported as Completed rather than Error, so the
                 // curve that was already read is still delivered.
                 Result = CaResult.Success;

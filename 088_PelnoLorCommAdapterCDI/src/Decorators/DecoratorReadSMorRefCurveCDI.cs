@@ -331,7 +331,7 @@ namespace PelnoLor.CommAdapter.CDI.Decorators
                     context.PushObject(requestArray);
                     context.PushObject(requestStatus);
                     context.PushObject(dim);
-                    ((object[])context.SequenceParameters)[0] = readDataDeviceOffset;
+                    context.SequenceParameters[0] = readDataDeviceOffset;
                     return;
                 }
                 // Reached when the response is already there and no wait is needed. Execution then
@@ -372,7 +372,7 @@ namespace PelnoLor.CommAdapter.CDI.Decorators
         [SynchronousExecutionAllowed]
         private void Sequence_CfgReadData_Proxy(SequenceContext context)
         {
-            this.Sequence_CfgReadData_Impl(context, (ushort)((object[])context.SequenceParameters)[0]);
+            this.Sequence_CfgReadData_Impl(context, (ushort)context.SequenceParameters[0]);
         }
 
         protected void Sequence_EndOfTransfer(SequenceContext context)
@@ -499,7 +499,7 @@ namespace PelnoLor.CommAdapter.CDI.Decorators
                     context.PushObject(dataSizeLength);
                     context.PushObject(responseLen);
                     context.PushObject(executionResult);
-                    ((object[])context.SequenceParameters)[0] = readDataDeviceOffset;
+                    context.SequenceParameters[0] = readDataDeviceOffset;
                     return;
                 }
                 context.BreakAfterYield = true;
@@ -564,7 +564,7 @@ namespace PelnoLor.CommAdapter.CDI.Decorators
         [SynchronousExecutionAllowed]
         private void Sequence_ReadData_Proxy(SequenceContext context)
         {
-            this.Sequence_ReadData_Impl(context, (ushort)((object[])context.SequenceParameters)[0]);
+            this.Sequence_ReadData_Impl(context, (ushort)context.SequenceParameters[0]);
         }
     }
 }

@@ -550,7 +550,7 @@ namespace PelnoLor.CommAdapter.CDI.Decorators
             {
                 // The error text takes its message from the bus response code, which is cast to
                 // Exception.
-                error = "Write command with " + commandRelativeIndex + " attribute returns an error: " + ((Exception)context.ExecutionResult.Result.ResponseCode).Message;
+                error = "Write command with " + commandRelativeIndex + " attribute returns an error: " + context.ExecutionResult.Result.ResponseCode.Message;
                 Logger.WriteError(this, ResponseData, error);
                 context.SetSequenceResult(new BrinoLinException(error));
             }
@@ -818,7 +818,7 @@ namespace PelnoLor.CommAdapter.CDI.Decorators
             {
                 // Progress is scaled by the offset within the raw data length, between step 8 and
                 // step 0x4d.
-                ProgressChange(writeDataDeviceOffset, ((int)RequestData.Curve.RawData.Length), 8, 0x4d, "WriteData");
+                ProgressChange(writeDataDeviceOffset, RequestData.Curve.RawData.Length, 8, 0x4d, "WriteData");
 
                 ecDataStreamCDIFrameByteSize = CaArguments.GetCommand(ResponseData, BinaryTransferRequestData.Arguments, "ECDataStreamCDIFrameByteSize");
                 // The chunk is the remaining bytes, capped at the frame size. For example, with

@@ -247,7 +247,7 @@ namespace PelnoLor.CommAdapter.CDI.Decorators
         {
             if (commResult == CaResult.Error)
             {
-				Logger.WriteError(this, (CaBinaryTransferResultData)ResponseData, string.Format("{0}.GetStatus result: {1}", GetType(), commResult));
+				Logger.WriteError(this, ResponseData, string.Format("{0}.GetStatus result: {1}", GetType(), commResult));
                 Execute(SMCurveStateResult.Failed);
                 return;
             }
@@ -262,19 +262,19 @@ namespace PelnoLor.CommAdapter.CDI.Decorators
                     break;
                 case (byte)CaDeviceTransferStatus.Idle:
                     // This handling of this case is needed because of the IDLE timeout of the device if not a valid transfer file has been started. (BDT_PREP followed by BDT_STAT within the device IDLE timeout) 
-					Logger.WriteError(this, (CaBinaryTransferResultData)ResponseData, "BDT_STAT status: Idle");
+					Logger.WriteError(this, ResponseData, "BDT_STAT status: Idle");
                     Execute(SMCurveStateResult.Failed);
                     break;
                 case (byte)CaDeviceTransferStatus.WAIT:
-					Logger.WriteError(this, (CaBinaryTransferResultData)ResponseData, "BDT_STAT status: Wait for follow up transfer");
+					Logger.WriteError(this, ResponseData, "BDT_STAT status: Wait for follow up transfer");
                     Execute(SMCurveStateResult.Failed);
                     break;
                 case (byte)CaDeviceTransferStatus.InvalidFileCRC:
-					Logger.WriteError(this, (CaBinaryTransferResultData)ResponseData, "BDT_STAT status: Invalid file (CRC error)");
+					Logger.WriteError(this, ResponseData, "BDT_STAT status: Invalid file (CRC error)");
                     Execute(SMCurveStateResult.Failed);
                     break;
                 case (byte)CaDeviceTransferStatus.InvalidFileFormat:
-					Logger.WriteError(this, (CaBinaryTransferResultData)ResponseData, "BDT_STAT status: Invalid file (wrong device, file format)");
+					Logger.WriteError(this, ResponseData, "BDT_STAT status: Invalid file (wrong device, file format)");
                     Execute(SMCurveStateResult.Failed);
                     break;
                 case (byte)CaDeviceTransferStatus.Accepted:
@@ -301,8 +301,8 @@ namespace PelnoLor.CommAdapter.CDI.Decorators
             // example, a 1000-byte file gives the bytes E8 03 00 00 on a little-endian machine.
             var sizeOfCommand = BitConverter.GetBytes((uint)RequestData.BribeVik.Length);
             busTask.Prepare(
-                CaArguments.GetTransactionIDValue((CaBinaryTransferResultData)ResponseData, Arguments,
-                    ((CaBinaryTransferPropertySet)RequestData).TransactionIdTag), sizeOfCommand);
+                CaArguments.GetTransactionIDValue(ResponseData, Arguments,
+                    RequestData.TransactionIdTag), sizeOfCommand);
         }
 
         /// <summary>
@@ -313,7 +313,7 @@ namespace PelnoLor.CommAdapter.CDI.Decorators
         {
             if (commResult == CaResult.Error)
             {
-				Logger.WriteError(this, (CaBinaryTransferResultData)ResponseData, string.Format("{0}.Prepare result: {1}", GetType(), commResult));
+				Logger.WriteError(this, ResponseData, string.Format("{0}.Prepare result: {1}", GetType(), commResult));
                 Execute(SMCurveStateResult.Failed);
                 return;
             }
@@ -327,10 +327,10 @@ namespace PelnoLor.CommAdapter.CDI.Decorators
                     var deviceUDLVersion = responseData[1];
                     // The device version must match the version in the request exactly. Any other
                     // value stops before data is sent.
-                    if (deviceUDLVersion != ((CaBinaryTransferPropertySet)RequestData).Version)
+                    if (deviceUDLVersion != RequestData.Version)
                     {
-                        var errorText = string.Format("DTM UDL version is {0}. Device UDL version: {1} is currently not supported.", ((CaBinaryTransferPropertySet)RequestData).Version, deviceUDLVersion);
-						Logger.WriteError(this, (CaBinaryTransferResultData)ResponseData, errorText);
+                        var errorText = string.Format("DTM UDL version is {0}. Device UDL version: {1} is currently not supported.", RequestData.Version, deviceUDLVersion);
+						Logger.WriteError(this, ResponseData, errorText);
                         Execute(SMCurveStateResult.Failed);
                         return;
                     }
@@ -339,7 +339,7 @@ namespace PelnoLor.CommAdapter.CDI.Decorators
                     _maxbuf = (int)BitConverter.ToUInt32(responseData, 2);
                     if (_maxbuf == 0)
                     {
-						Logger.WriteError(this, (CaBinaryTransferResultData)ResponseData, string.Format("BDT_PREP maxbuffer size were set on {0} Bytes length.", _maxbuf));
+						Logger.WriteError(this, ResponseData, string.Format("BDT_PREP maxbuffer size were set on {0} Bytes length.", _maxbuf));
                         Execute(SMCurveStateResult.Failed);
                         return;
                     }
@@ -348,8 +348,8 @@ namespace PelnoLor.CommAdapter.CDI.Decorators
                 }
                 else
                 {
-					Logger.WriteError(this, (CaBinaryTransferResultData)ResponseData, "BDT_PREP unexpected status: " + preparefailed.ToString());
-					Logger.WriteError(this, (CaBinaryTransferResultData)ResponseData, "BDT_PREP result: " + commResult.ToString());
+					Logger.WriteError(this, ResponseData, "BDT_PREP unexpected status: " + preparefailed.ToString());
+					Logger.WriteError(this, ResponseData, "BDT_PREP result: " + commResult.ToString());
                     Execute(SMCurveStateResult.Failed);
                 }
             }
@@ -406,7 +406,7 @@ namespace PelnoLor.CommAdapter.CDI.Decorators
             else if (responseData == null
                      || responseData.Length != 1)
             {
-				Logger.WriteError(this, (CaBinaryTransferResultData)ResponseData, "BDT_CONF Read response data were invalid.");
+				Logger.WriteError(this, ResponseData, "BDT_CONF Read response data were invalid.");
                 Execute(SMCurveStateResult.Failed);
             }
             else
@@ -478,8 +478,8 @@ namespace PelnoLor.CommAdapter.CDI.Decorators
                 case 0:
                     setupCommand = new byte[5];
                     setupCommand[0] =
-                        CaArguments.GetTransactionIDValue((CaBinaryTransferResultData)ResponseData, Arguments,
-                            ((CaBinaryTransferPropertySet)RequestData).TransactionIdTag);
+                        CaArguments.GetTransactionIDValue(ResponseData, Arguments,
+                            RequestData.TransactionIdTag);
                     BitConverter.GetBytes(writeDataDeviceOffset).CopyTo(setupCommand, 1);
                     ExecuteTransactionsRequest(context, setupCommand, "cfgReadWrite");
                     context.Yield();
@@ -580,7 +580,7 @@ namespace PelnoLor.CommAdapter.CDI.Decorators
             else if (responseData == null
                      || responseData.Length != 1)
             {
-				Logger.WriteError(this, (CaBinaryTransferResultData)ResponseData, "BDT_DONE Read response data were invalid.");
+				Logger.WriteError(this, ResponseData, "BDT_DONE Read response data were invalid.");
                 Execute(SMCurveStateResult.Failed);
             }
             else
@@ -645,7 +645,7 @@ namespace PelnoLor.CommAdapter.CDI.Decorators
             {
                 case 0:
                     setupCommand = new byte[2];
-                    setupCommand[0] = CaArguments.GetTransactionIDValue((CaBinaryTransferResultData)ResponseData, Arguments, ((CaBinaryTransferPropertySet)RequestData).TransactionIdTag);
+                    setupCommand[0] = CaArguments.GetTransactionIDValue(ResponseData, Arguments, RequestData.TransactionIdTag);
                     setupCommand[1] = (byte)(Result == CaResult.Success ? 0x01 : 0x00);
 
                     ExecuteTransactionsRequest(context, setupCommand, "dataTransferred");
@@ -684,7 +684,7 @@ namespace PelnoLor.CommAdapter.CDI.Decorators
                     Execute(SMCurveStateResult.SectionFinished);
                     break;
                 default:
-					Logger.WriteError(this, (CaBinaryTransferResultData)ResponseData, "BDT_DONE unexpected status: " + commResultStatus.ToString());
+					Logger.WriteError(this, ResponseData, "BDT_DONE unexpected status: " + commResultStatus.ToString());
                     Execute(SMCurveStateResult.Failed);
                     break;
             }
@@ -760,7 +760,7 @@ namespace PelnoLor.CommAdapter.CDI.Decorators
             else if (responseData == null
                      || responseData.Length != 1)
             {
-				Logger.WriteError(this, (CaBinaryTransferResultData)ResponseData, "BDT_WRITE Read response data were invalid.");
+				Logger.WriteError(this, ResponseData, "BDT_WRITE Read response data were invalid.");
                 Execute(SMCurveStateResult.Failed);
             }
             else
@@ -832,7 +832,7 @@ namespace PelnoLor.CommAdapter.CDI.Decorators
                     // 255 and 235 bytes, at offsets 0, 255, 510 and 765.
                     bufferLength = GetPossibleTransferDataLength(writeDataDeviceOffset);
                     setupCommand = new byte[1 + bufferLength];
-                    setupCommand[0] = CaArguments.GetTransactionIDValue((CaBinaryTransferResultData)ResponseData, Arguments, ((CaBinaryTransferPropertySet)RequestData).TransactionIdTag);
+                    setupCommand[0] = CaArguments.GetTransactionIDValue(ResponseData, Arguments, RequestData.TransactionIdTag);
                     Array.Copy(RequestData.BribeVik, writeDataDeviceOffset, setupCommand, 1, bufferLength);
                     ExecuteTransactionsRequest(context, setupCommand, "transferCommandWrite");
                     context.Yield();
