@@ -224,8 +224,8 @@ namespace PelnoLor.CommAdapter.HART.Decorators
                 {
                     context.PushObject(txt_1);
                     context.PushObject(status_1);
-                    ((object[])context.SequenceParameters)[0] = cmd;
-                    ((object[])context.SequenceParameters)[1] = communicationData;
+                    context.SequenceParameters[0] = cmd;
+                    context.SequenceParameters[1] = communicationData;
                     return;
                 }
                 context.BreakAfterYield = true;

@@ -240,7 +240,7 @@ namespace PelnoLor.CommAdapter.HART.Decorators
                         }
                         // The collected raw stream is handed over only for a Done result and only
                         // when no error was recorded.
-                        if (Result == CaResult.Success && (((CaBinaryTransferResultData)ResponseData).Error == null || ((CaBinaryTransferResultData)ResponseData).Error.IsSuccess()))
+                        if (Result == CaResult.Success && (ResponseData.Error == null || ResponseData.Error.IsSuccess()))
                         {
                             ResponseData.ErrorDocData.array = internalCommData.RawDataStream;
                         }
@@ -261,7 +261,7 @@ namespace PelnoLor.CommAdapter.HART.Decorators
 
             var responseData = (CaBinaryTransferResultData)ResponseData;
             var hartCommand100Data =
-                CaArguments.GetTransactionIDValue(responseData, Arguments, ((CaBinaryTransferPropertySet)RequestData).TransactionIdTag);
+                CaArguments.GetTransactionIDValue(responseData, Arguments, RequestData.TransactionIdTag);
             // The item id is narrowed with Convert.ToByte, which throws if the value exceeds 255.
             busTask.GetStatus(hartCommand100Data, ParentCaJob.RequestData.RequestData.BlockInstance, Convert.ToByte(RequestData.ItemId)); 
         }
@@ -271,7 +271,7 @@ namespace PelnoLor.CommAdapter.HART.Decorators
             if (commResult == CaResult.Error)
             {
                 Logger.WriteError(this,
-                                  (CaBinaryTransferResultData)ResponseData,
+                                  ResponseData,
                                   String.Format("{0}.GetStatus result: {1}", GetType(), commResult));
                 Execute(SMCurveStateResult.ERROR);
                 return;
@@ -329,10 +329,10 @@ namespace PelnoLor.CommAdapter.HART.Decorators
         {
             // The transaction id read here is reused as byte 0 of every open, read and close
             // request.
-            internalCommData.TransactionID = CaArguments.GetTransactionIDValue((CaBinaryTransferResultData)ResponseData, Arguments, ((CaBinaryTransferPropertySet)RequestData).TransactionIdTag);
-            internalCommData.Version = CaArguments.GetCommand((CaBinaryTransferResultData)ResponseData, Arguments, "versionErrorDocData");
+            internalCommData.TransactionID = CaArguments.GetTransactionIDValue(ResponseData, Arguments, RequestData.TransactionIdTag);
+            internalCommData.Version = CaArguments.GetCommand(ResponseData, Arguments, "versionErrorDocData");
             internalCommData.BlockInstance = ParentCaJob.RequestData.RequestData.BlockInstance;
-            internalCommData.BitResolution = CaArguments.GetCommand((CaBinaryTransferResultData)ResponseData, Arguments, "bitResolutionDefault");
+            internalCommData.BitResolution = CaArguments.GetCommand(ResponseData, Arguments, "bitResolutionDefault");
 
             // The layout is 19 bytes. Byte 0 is the block instance, 1 the item id, 2 the version
             // and 3 the bit resolution. XUnit occupies 4..5, XMin 6..9, XMax 10..13, the
@@ -342,11 +342,11 @@ namespace PelnoLor.CommAdapter.HART.Decorators
 
             prepareData[0] = internalCommData.BlockInstance;
             prepareData[1] = internalCommData.ItemId;
-            prepareData[2] = ((CaBinaryTransferPropertySet)RequestData).Version;
+            prepareData[2] = RequestData.Version;
             prepareData[3] = internalCommData.BitResolution;
-            BigBitConverter.GetBytes(((CaBinaryTransferPropertySet)RequestData).XUnit).CopyTo(prepareData, 4);
-            BigBitConverter.GetBytes(((CaBinaryTransferPropertySet)RequestData).XMin).CopyTo(prepareData, 6);
-            BigBitConverter.GetBytes(((CaBinaryTransferPropertySet)RequestData).XMax).CopyTo(prepareData, 10);
+            BigBitConverter.GetBytes(RequestData.XUnit).CopyTo(prepareData, 4);
+            BigBitConverter.GetBytes(RequestData.XMin).CopyTo(prepareData, 6);
+            BigBitConverter.GetBytes(RequestData.XMax).CopyTo(prepareData, 10);
             BigBitConverter.GetBytes(internalCommData.XDecimation).CopyTo(prepareData, 14);
             prepareData[18] = internalCommData.CompressionTypeValue;
 
@@ -362,12 +362,12 @@ namespace PelnoLor.CommAdapter.HART.Decorators
             {
                 // Only this exact message text is replaced by a readable one, so a change in the
                 // text no longer matches.
-                if (((CaBinaryTransferResultData)ResponseData).Error.Message == "Prepare - response status: ACCESS_RESTRICTED")
+                if (ResponseData.Error.Message == "Prepare - response status: ACCESS_RESTRICTED")
                 {
-                    ((CaBinaryTransferResultData)ResponseData).Error = new BrinoLinException("access isn't allowed or not available.");
+                    ResponseData.Error = new BrinoLinException("access isn't allowed or not available.");
                 }
                 Logger.WriteError(this,
-                                  (CaBinaryTransferResultData)ResponseData,
+                                  ResponseData,
                                   String.Format("{0}.Prepare result: {1}", GetType(), commResult));
                 Execute(SMCurveStateResult.ERROR);
                 return;
@@ -413,7 +413,7 @@ namespace PelnoLor.CommAdapter.HART.Decorators
 
                     default:
                         Logger.WriteError(this,
-                                          (CaBinaryTransferResultData)ResponseData,
+                                          ResponseData,
                                           String.Format(
                                               "{0}.Prepare Response unexpected status: {1}", GetType(), internalCommData.PrepareStatus_res));
                         // An unexpected status falls through to the generic error below.
@@ -423,7 +423,7 @@ namespace PelnoLor.CommAdapter.HART.Decorators
 
             // This is reached for a null response or an unexpected status. Both end as Error.
             Logger.WriteError(this,
-                              (CaBinaryTransferResultData)ResponseData,
+                              ResponseData,
                               "Prepare result: " + commResult);
             Execute(SMCurveStateResult.ERROR);
         }
@@ -514,7 +514,7 @@ namespace PelnoLor.CommAdapter.HART.Decorators
                 // come back unchanged.
                 requestData = new byte[5];
                 requestData[0] = internalCommData.TransactionID;
-                requestData[1] = CaArguments.GetCommand((CaBinaryTransferResultData)ResponseData, ((CaBinaryTransferRequestData)BinaryTransferRequestDataRead).Arguments, "closeFunctionCodeRequest");
+                requestData[1] = CaArguments.GetCommand(ResponseData, BinaryTransferRequestDataRead.Arguments, "closeFunctionCodeRequest");
                 requestData[2] = internalCommData.TrendPackageSizeResponse;
                 requestData[3] = 0; //spare
                 requestData[4] = 0; //spare
@@ -550,13 +550,13 @@ namespace PelnoLor.CommAdapter.HART.Decorators
                         || (responseData[4] != requestData[4]))
                     {
                         Logger.WriteError(this,
-                                        (CaBinaryTransferResultData)ResponseData,
+                                        ResponseData,
                                         "Sequence_ClosePort response data are inconsistent");
                     }
 
                     // A wrong function code or a lost response resends the close, so the channel
                     // is not left open.
-                    if (responseData[1] != CaArguments.GetCommand((CaBinaryTransferResultData)ResponseData, ((CaBinaryTransferRequestData)BinaryTransferRequestDataRead).Arguments, "closeFunctionCodeResponse"))
+                    if (responseData[1] != CaArguments.GetCommand(ResponseData, BinaryTransferRequestDataRead.Arguments, "closeFunctionCodeResponse"))
                     {
                         Sequence_ClosePort(null);
                         break;
@@ -573,7 +573,7 @@ namespace PelnoLor.CommAdapter.HART.Decorators
                     break;
                 default:
                     Logger.WriteError(this,
-                                   (CaBinaryTransferResultData)ResponseData,
+                                   ResponseData,
                                    "ClosePort response status: {0}.", response_status);
                     // Any other close status marks the result invalid but still finishes the step.
                     Result = CaResult.Error;
@@ -629,9 +629,9 @@ namespace PelnoLor.CommAdapter.HART.Decorators
                 requestData = new byte[5];
                 // The requested maximum frame size is sent in byte 2 and later repeated by the
                 // close request.
-                internalCommData.TrendPackageSizeRequest = CaArguments.GetCommand((CaBinaryTransferResultData)ResponseData, Arguments, "maxFrameSize");
+                internalCommData.TrendPackageSizeRequest = CaArguments.GetCommand(ResponseData, Arguments, "maxFrameSize");
                 requestData[0] = internalCommData.TransactionID;
-                requestData[1] = CaArguments.GetCommand((CaBinaryTransferResultData)ResponseData, ((CaBinaryTransferRequestData)BinaryTransferRequestDataRead).Arguments, "openFunctionCodeRequest");
+                requestData[1] = CaArguments.GetCommand(ResponseData, BinaryTransferRequestDataRead.Arguments, "openFunctionCodeRequest");
                 requestData[2] = internalCommData.TrendPackageSizeRequest;
                 requestData[3] = 0; //spare
                 requestData[4] = 0; //spare
@@ -665,13 +665,13 @@ namespace PelnoLor.CommAdapter.HART.Decorators
                         || (responseData[6] != 0))
                     {
                         Logger.WriteError(this,
-                                        (CaBinaryTransferResultData)ResponseData,
+                                        ResponseData,
                                         "Sequence_OpenPort response data are inconsistent");
                     }
                     else if (responseData[1] != 1 && responseData[1] != 2)
                     {
                         Logger.WriteError(this,
-                                        (CaBinaryTransferResultData)ResponseData,
+                                        ResponseData,
                                         "Sequence_OpenPort functioncode has an invalid value of: " + responseData[1]);
                     }
                     else
@@ -684,7 +684,7 @@ namespace PelnoLor.CommAdapter.HART.Decorators
                     }
 
                     Logger.WriteError(this,
-                                   (CaBinaryTransferResultData)ResponseData,
+                                   ResponseData,
                                    "OpenPort response status: " + response_status);
                     Execute(SMCurveStateResult.ERROR);
                     break;
@@ -694,7 +694,7 @@ namespace PelnoLor.CommAdapter.HART.Decorators
                     break;
                 default:
                     Logger.WriteError(this,
-                                   (CaBinaryTransferResultData)ResponseData,
+                                   ResponseData,
                                    "OpenPort response status: " + response_status);
                     Execute(SMCurveStateResult.ERROR);
                     break;
@@ -865,7 +865,7 @@ namespace PelnoLor.CommAdapter.HART.Decorators
                 default:
                     ProgressChange(79, "ReadData");
                     Logger.WriteError(this,
-                                   (CaBinaryTransferResultData)ResponseData,
+                                   ResponseData,
                                    "ReadData status: " + response_status);
                     Execute(SMCurveStateResult.ERROR);
                     break;

@@ -86,7 +86,7 @@ namespace PelnoLor.CommAdapter.HART.Decorators
                 request[2] = 0;
                 request[3] = 0;
                 request[4] = 0;
-                BigBitConverter.GetBytes((ushort)readDataDeviceOffset).CopyTo(request, 5);
+                BigBitConverter.GetBytes(readDataDeviceOffset).CopyTo(request, 5);
                 ExecuteTransactionsRequest(context, request, "transferCommand");
                 context.Yield();
                 if (context.WaitForResponse(1))

@@ -174,7 +174,7 @@ namespace PelnoLor.CommAdapter.HART.Decorators
             {
                 state = SMCurveState.READDATA;
                 // Reading always starts at offset 0 after the port has been opened.
-                ReadData((ushort)0);
+                ReadData(0);
             }
         }
 
@@ -222,7 +222,7 @@ namespace PelnoLor.CommAdapter.HART.Decorators
                     return;
                 default:
                     // Codes 2 to 99 are treated as busy, not as errors, so polling continues.
-                    bool getStatusisCommandRelated = ((int)getStatus >= 2 && (int)getStatus < 100);
+                    bool getStatusisCommandRelated = (getStatus >= 2 && getStatus < 100);
                     if (getStatusisCommandRelated)
                     {
                         //WORKAROUND GetStatus is used, but not definied correct --> read data uses when...
@@ -605,7 +605,7 @@ namespace PelnoLor.CommAdapter.HART.Decorators
                     throw new ExecutionFinishedException();
                 // own event command for read data extension
 
-                this.ProgressChange((int) readDataDeviceOffset,
+                this.ProgressChange(readDataDeviceOffset,
                     EventListData.RawDataLength + EventListData.RawDataExtensionFinalLength, 40u,
                     87u, "ReadData");
                 // Only the low byte of the transaction id goes into the request. The full int is
@@ -629,7 +629,7 @@ namespace PelnoLor.CommAdapter.HART.Decorators
                     context.PushObject(value);
                     context.PushObject(data);
                     context.PushObject(length);
-                    ((object[])context.SequenceParameters)[0] = readDataDeviceOffset;
+                    context.SequenceParameters[0] = readDataDeviceOffset;
                     return;
                 }
                 context.BreakAfterYield = true;

@@ -35,7 +35,7 @@ namespace PelnoLor.CommAdapter.HART.Decorators
 		protected override void GetStatusCall()
 		{
 			this.GetStatus(
-				CaArguments.GetTransactionIDValue(ResponseData, Arguments, ((CaBinaryTransferPropertySet)RequestData).TransactionIdTag),
+				CaArguments.GetTransactionIDValue(ResponseData, Arguments, RequestData.TransactionIdTag),
                 ParentCaJob.RequestData.RequestData.BlockInstance,
 				4,
 				4);
@@ -51,8 +51,8 @@ namespace PelnoLor.CommAdapter.HART.Decorators
 			// Prepare payload is block instance, constant 4, requested version and a zero byte;
 			// the 4 matches the value passed to GetStatus.
 			this.Prepare(
-				CaArguments.GetTransactionIDValue(ResponseData, Arguments, ((CaBinaryTransferPropertySet)RequestData).TransactionIdTag),
-				new byte[] { this.ParentCaJob.RequestData.RequestData.BlockInstance, 4, ((CaBinaryTransferPropertySet)RequestData).Version, 0 });
+				CaArguments.GetTransactionIDValue(ResponseData, Arguments, RequestData.TransactionIdTag),
+				new byte[] { this.ParentCaJob.RequestData.RequestData.BlockInstance, 4, RequestData.Version, 0 });
 		}
 
 		protected override void ReadData(ushort readDataDeviceOffset)
@@ -83,9 +83,9 @@ namespace PelnoLor.CommAdapter.HART.Decorators
 			{
 				// Pops in reverse order of the pushes below; the push and pop order must stay
 				// mirrored or the casts fail.
-				commStatus = (CaDeviceStatusCode)(object)context.PopObject();
-				receivedData = (byte[])(object)context.PopObject();
-				sendData = (byte[])(object)context.PopObject();
+				commStatus = (CaDeviceStatusCode)context.PopObject();
+				receivedData = (byte[])context.PopObject();
+				sendData = (byte[])context.PopObject();
 			}
 
 			if (context.ExecutionPosition != 1)
@@ -98,7 +98,7 @@ namespace PelnoLor.CommAdapter.HART.Decorators
 				this.ProgressChange(78, "ClosePort");
 				// Close request is transaction id, close function code and three zero bytes.
 				sendData = new byte[5];
-				sendData[0] = CaArguments.GetTransactionIDValue(this.ResponseData, this.Arguments, ((CaBinaryTransferPropertySet)this.RequestData).TransactionIdTag);
+				sendData[0] = CaArguments.GetTransactionIDValue(this.ResponseData, this.Arguments, RequestData.TransactionIdTag);
 				sendData[1] = CaArguments.GetCommand(this.ResponseData, this.BinaryTransferRequestDataRead.Arguments, "closeFunctionCodeRequest");
 				sendData[2] = 0;
 				sendData[3] = 0;
@@ -203,9 +203,9 @@ namespace PelnoLor.CommAdapter.HART.Decorators
 			context.ExecutionState = SequenceContext.SequenceExecutionState.Executing;
 			if (context.ExecutionPosition != 0)
 			{
-				commStatus = (CaDeviceStatusCode)(object)context.PopObject();
-				receivedData = (byte[])(object)context.PopObject();
-				sendData = (byte[])(object)context.PopObject();
+				commStatus = (CaDeviceStatusCode)context.PopObject();
+				receivedData = (byte[])context.PopObject();
+				sendData = (byte[])context.PopObject();
 			}
 
 			if (context.ExecutionPosition != 1)
@@ -217,7 +217,7 @@ namespace PelnoLor.CommAdapter.HART.Decorators
 
 				this.ProgressChange(6, "OpenPort");
 				sendData = new byte[5];
-				sendData[0] = CaArguments.GetTransactionIDValue(this.ResponseData, this.Arguments, ((CaBinaryTransferPropertySet)this.RequestData).TransactionIdTag);
+				sendData[0] = CaArguments.GetTransactionIDValue(this.ResponseData, this.Arguments, RequestData.TransactionIdTag);
 				sendData[1] = CaArguments.GetCommand(this.ResponseData, this.BinaryTransferRequestDataRead.Arguments, "openFunctionCodeRequest");
 				// Byte 2 asks the device for its default frame size; the reply's byte 2 gives the
 				// segment length actually used.
@@ -251,8 +251,8 @@ namespace PelnoLor.CommAdapter.HART.Decorators
 				// into its raw data.
 				if ((receivedData.Length < 6) ||
 					(receivedData[0] != sendData[0]) ||
-					(((CaBinaryTransferResultDataRead)this.ResponseData).Curve == null) ||
-					(((CaBinaryTransferResultDataRead)this.ResponseData).Curve.Count == 0))
+					(ResponseData.Curve == null) ||
+					(ResponseData.Curve.Count == 0))
 				{
 					Logger.WriteError(this, this.ResponseData, "Sequence_OpenPort response data are inconsistent");
 				}
@@ -340,11 +340,11 @@ namespace PelnoLor.CommAdapter.HART.Decorators
 			context.ExecutionState = SequenceContext.SequenceExecutionState.Executing;
 			if (context.ExecutionPosition != 0)
 			{
-				data = (byte[])(object)context.PopObject();
-				dataLength = (byte)(object)context.PopObject();
-				commStatus = (CaDeviceStatusCode)(object)context.PopObject();
-				receivedData = (byte[])(object)context.PopObject();
-				sendData = (byte[])(object)context.PopObject();
+				data = (byte[])context.PopObject();
+				dataLength = (byte)context.PopObject();
+				commStatus = (CaDeviceStatusCode)context.PopObject();
+				receivedData = (byte[])context.PopObject();
+				sendData = (byte[])context.PopObject();
 			}
 
 			if (context.ExecutionPosition != 1)
@@ -356,9 +356,9 @@ namespace PelnoLor.CommAdapter.HART.Decorators
 
 				// Progress maps the offset within the raw data length onto the range 8 to 77,
 				// between the open and close steps.
-				this.ProgressChange(readDataDeviceOffset, ((CaBinaryTransferResultDataRead)this.ResponseData).Curve.RawData.Length, 8, 77, "ReadData");
+				this.ProgressChange(readDataDeviceOffset, ResponseData.Curve.RawData.Length, 8, 77, "ReadData");
 				sendData = new byte[7];
-				sendData[0] = CaArguments.GetTransactionIDValue(this.ResponseData, this.Arguments, ((CaBinaryTransferPropertySet)this.RequestData).TransactionIdTag);
+				sendData[0] = CaArguments.GetTransactionIDValue(this.ResponseData, this.Arguments, RequestData.TransactionIdTag);
 				sendData[1] = 0;
 				sendData[2] = 0;
 				sendData[3] = 0;
@@ -410,7 +410,7 @@ namespace PelnoLor.CommAdapter.HART.Decorators
 					// makes Array.Copy throw.
 					Array.Copy(receivedData, 7, data, 0, dataLength);
 					this.WriteDataLogFromReadData(data);
-					((CaCurveXY)((CaBinaryTransferResultDataRead)this.ResponseData).Curve).SetRawData(readDataDeviceOffset, data);
+					((CaCurveXY)ResponseData.Curve).SetRawData(readDataDeviceOffset, data);
 					// Next offset is the end of this segment, for example 64 plus 32 gives 96.
 					this._readDataDeviceOffset = (ushort)(readDataDeviceOffset + dataLength);
 

@@ -716,7 +716,7 @@ namespace PelnoLor.CommAdapter.HART.Decorators
             {
                 // On success the first response parameter is the transfer handle for the
                 // configuration opened above.
-                handle = (BlockDataTransferHandle)((object[])context.ExecutionResult.Result.ResponseParameters)[0];
+                handle = (BlockDataTransferHandle)context.ExecutionResult.Result.ResponseParameters[0];
 
                 // if the decorator is ready, close the opened port again
                 // otherwise read the block data
@@ -846,7 +846,7 @@ namespace PelnoLor.CommAdapter.HART.Decorators
 
             statusCode = (CaDeviceStatusCode)this.busTask.GetValidateResponse(context.ExecutionResult, "transferCommand", out responseData);
 
-            switch ((CaDeviceStatusCode)statusCode)
+            switch (statusCode)
             {
                 case CaDeviceStatusCode.NO_COMMAND_ERRORS:
                     // The reply must be at least the 7-byte header, echo bytes 0, 1, 3 and 4 of
@@ -1054,7 +1054,7 @@ namespace PelnoLor.CommAdapter.HART.Decorators
             // Do commdata exist
             if (context.ExecutionResult.IsSuccessful())
             {
-                dataArray = (DataAccessService.ReadResponseData[])(object[])context.ExecutionResult.Result.ResponseParameters;
+                dataArray = (DataAccessService.ReadResponseData[])context.ExecutionResult.Result.ResponseParameters;
 
                 // iterate through results
                 for (i = 0; i < pingParameters.Length; i++)

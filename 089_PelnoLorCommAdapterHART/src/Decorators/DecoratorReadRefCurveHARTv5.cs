@@ -26,11 +26,11 @@ namespace PelnoLor.CommAdapter.HART.Decorators
             // Layout: X unit at 5, X min at 7, X max at 11, Y unit at 21 and data type at 23, all
             // big-endian; the response must be at least 24 bytes.
             CaCurveDataType dataType = (CaCurveDataType)responseData[23];
-            ResponseData = new CaBinaryTransferResultDataReadSMorRefData(RequestData.ItemId, new CaCurve(dataType, ((CaBinaryTransferPropertySet)RequestData).Uncompressed), CaTransactionIdTag.ReadSMData);
-            ((CaBinaryTransferResultDataRead)ResponseData).Curve.XUnit = (ushort)(BigBitConverter.ToUInt16(responseData, 5));
-            ((CaBinaryTransferResultDataRead)ResponseData).Curve.YUnit = (ushort)(BigBitConverter.ToUInt16(responseData, 21));
-            ((CaBinaryTransferResultDataRead)ResponseData).Curve.XMin = BigBitConverter.ToSingle(responseData, 7);
-            ((CaBinaryTransferResultDataRead)ResponseData).Curve.XMax = BigBitConverter.ToSingle(responseData, 11);
+            ResponseData = new CaBinaryTransferResultDataReadSMorRefData(RequestData.ItemId, new CaCurve(dataType, RequestData.Uncompressed), CaTransactionIdTag.ReadSMData);
+            ResponseData.Curve.XUnit = BigBitConverter.ToUInt16(responseData, 5);
+            ResponseData.Curve.YUnit = BigBitConverter.ToUInt16(responseData, 21);
+            ResponseData.Curve.XMin = BigBitConverter.ToSingle(responseData, 7);
+            ResponseData.Curve.XMax = BigBitConverter.ToSingle(responseData, 11);
         }
 	}
 }

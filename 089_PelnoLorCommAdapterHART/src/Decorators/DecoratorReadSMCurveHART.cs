@@ -574,7 +574,7 @@ namespace PelnoLor.CommAdapter.HART.Decorators
                 for (int index = 0; index < parameters.Length; index++)
                 {
                     // Responses are taken to be in the same order and count as the parameters.
-                    parameters[index].Value = ((DataContainer)readResponses[index]).Value;
+                    parameters[index].Value = readResponses[index].Value;
                     WriteParameter2Log(index, snapped[index], parameters);
 
                     // A name that is already present keeps its earlier entry.

@@ -20,14 +20,14 @@ namespace PelnoLor.CommAdapter.HART.Decorators
             // unit at bytes 21–22. X min is at bytes 7–10 and X max at bytes 11–14. All values are
             // big-endian.
             CaCurveDataType curveDataType = (CaCurveDataType) responseData[23];
-            ResponseData = new CaBinaryTransferResultDataReadSMorRefData(RequestData.ItemId, new CaCurve(curveDataType, ((CaBinaryTransferPropertySet)RequestData).Uncompressed), CaTransactionIdTag.ReadSMData);
-            ((CaBinaryTransferResultDataRead)ResponseData).Curve.XUnit = BigBitConverter.ToUInt16(responseData, 5);
+            ResponseData = new CaBinaryTransferResultDataReadSMorRefData(RequestData.ItemId, new CaCurve(curveDataType, RequestData.Uncompressed), CaTransactionIdTag.ReadSMData);
+            ResponseData.Curve.XUnit = BigBitConverter.ToUInt16(responseData, 5);
 
-            ((CaBinaryTransferResultDataRead)ResponseData).Curve.YUnit = BigBitConverter.ToUInt16(responseData, 21);
+            ResponseData.Curve.YUnit = BigBitConverter.ToUInt16(responseData, 21);
 
-            ((CaBinaryTransferResultDataRead) ResponseData).Curve.XMin = BigBitConverter.ToSingle(responseData, 7);
+            ResponseData.Curve.XMin = BigBitConverter.ToSingle(responseData, 7);
 
-            ((CaBinaryTransferResultDataRead)ResponseData).Curve.XMax = BigBitConverter.ToSingle(responseData, 11);
+            ResponseData.Curve.XMax = BigBitConverter.ToSingle(responseData, 11);
         }
     }
 

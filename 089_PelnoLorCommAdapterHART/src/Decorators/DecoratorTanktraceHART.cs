@@ -58,13 +58,13 @@ namespace PelnoLor.CommAdapter.HART.Decorators
                     {
                         // Any missing argument throws here. The catch turns that into a NOK result
                         // through StateCheck, not an exception to the caller.
-                        this.internalCommData.TransactionID = CaArguments.GetTransactionIDValue(this.ResponseData as CaBinaryTransferResultData, this.Arguments, ((CaBinaryTransferPropertySet)this.RequestData).TransactionIdTag);
-                        this.internalCommData.Version = CaArguments.GetCommand(this.ResponseData as CaBinaryTransferResultData, this.Arguments, "versionTanktrace");
-                        this.internalCommData.ParameterTTStatusNotActiveEnumValue = CaArguments.GetStringValue(this.ResponseData as CaBinaryTransferResultData, this.Arguments, "paramTTStatusNotActiveEnumValue");
+                        this.internalCommData.TransactionID = CaArguments.GetTransactionIDValue(ResponseData, this.Arguments, RequestData.TransactionIdTag);
+                        this.internalCommData.Version = CaArguments.GetCommand(ResponseData, this.Arguments, "versionTanktrace");
+                        this.internalCommData.ParameterTTStatusNotActiveEnumValue = CaArguments.GetStringValue(ResponseData, this.Arguments, "paramTTStatusNotActiveEnumValue");
                     }
                     catch (Exception ex)
                     {
-                        Logger.WriteError(this, ResponseData as CaBinaryTransferResultData, "Argument of ecDescription doesn't exist: " + ex.Message);
+                        Logger.WriteError(this, ResponseData, "Argument of ecDescription doesn't exist: " + ex.Message);
                         state = SMCurveState.StateCheck;
                         // The NOK reaches StateCheck, which reports InternalError unless Status
                         // already forces Aborted.
@@ -249,7 +249,7 @@ namespace PelnoLor.CommAdapter.HART.Decorators
 						// error. Without such an error, ConcentrateData replaces it with its own
 						// result.
 						this.Result = CaResult.Success;
-						if (((CaBinaryTransferResultData)this.ResponseData).Error == null || ((CaBinaryTransferResultData)this.ResponseData).Error.IsSuccess())
+						if (ResponseData.Error == null || ResponseData.Error.IsSuccess())
 						{
                             this.Result = ConcentrateData(this.internalCommData, this.ResponseData);
 						}
@@ -276,7 +276,7 @@ namespace PelnoLor.CommAdapter.HART.Decorators
             // A null reply is checked before any indexing of responseData.
             if (commResult == CaResult.Error || responseData == null)
             {
-                Logger.WriteError(this, ResponseData as CaBinaryTransferResultData, string.Format("{0}.GetStatus result: {1}", base.GetType(), commResult));
+                Logger.WriteError(this, ResponseData, string.Format("{0}.GetStatus result: {1}", base.GetType(), commResult));
                 this.Execute(SMCurveStateResult.NOK);
                 return;
             }
@@ -298,7 +298,7 @@ namespace PelnoLor.CommAdapter.HART.Decorators
 
                 if (!isValidGetStatusResponse)
                 {
-                    Logger.WriteError(this, ResponseData as CaBinaryTransferResultData, message);
+                    Logger.WriteError(this, ResponseData, message);
                     this.Execute(SMCurveStateResult.NOK);
                     return;
                 }
@@ -337,7 +337,7 @@ namespace PelnoLor.CommAdapter.HART.Decorators
             }
             else
             {
-                Logger.WriteError(this, ResponseData as CaBinaryTransferResultData, "unexpected getstatus errorcode: " + eStatus.ToString());
+                Logger.WriteError(this, ResponseData, "unexpected getstatus errorcode: " + eStatus.ToString());
                 this.Execute(SMCurveStateResult.NOK);
             }
         }
@@ -355,10 +355,10 @@ namespace PelnoLor.CommAdapter.HART.Decorators
             // These values are kept in internalCommData because the end of transfer command
             // resends them in the same layout.
             internalCommData.CompressionTypeValue = 0;
-            internalCommData.XUnit = ((CaBinaryTransferPropertySet)this.RequestData).XUnit;
-            internalCommData.XMin = ((CaBinaryTransferPropertySet)this.RequestData).XMin;
-            internalCommData.XMax = ((CaBinaryTransferPropertySet)this.RequestData).XMax;
-            internalCommData.XDec = ((CaBinaryTransferPropertySet)this.RequestData).XMaxDecimation;
+            internalCommData.XUnit = RequestData.XUnit;
+            internalCommData.XMin = RequestData.XMin;
+            internalCommData.XMax = RequestData.XMax;
+            internalCommData.XDec = RequestData.XMaxDecimation;
             internalCommData.BitResolution = 12;
             internalCommData.BlockInstance = ParentCaJob.RequestData.RequestData.BlockInstance;
 
@@ -390,7 +390,7 @@ namespace PelnoLor.CommAdapter.HART.Decorators
             // the generic error at the end of the method.
             if (commResult == CaResult.Error)
             {
-                Logger.WriteError(this, ResponseData as CaBinaryTransferResultData, string.Format("{0}.Prepare result: {1}", base.GetType(), commResult));
+                Logger.WriteError(this, ResponseData, string.Format("{0}.Prepare result: {1}", base.GetType(), commResult));
                 this.Execute(SMCurveStateResult.NOK);
                 return;
             }
@@ -416,7 +416,7 @@ namespace PelnoLor.CommAdapter.HART.Decorators
                                 // logging and without a further Execute call.
                                 if (state != SMCurveState.StateBusTask_PrepareCall_WithMeasurementRunning)
                                 {
-                                    Logger.WriteError(this, ResponseData as CaBinaryTransferResultData, errormessage);
+                                    Logger.WriteError(this, ResponseData, errormessage);
                                     Execute(SMCurveStateResult.NOK);
                                 }
                                 return;
@@ -438,7 +438,7 @@ namespace PelnoLor.CommAdapter.HART.Decorators
                         return;
                     default:
                         errormessage = "Prepare unexpected response status: " + this.internalCommData.PrepareStatus_res.ToString();
-                        Logger.WriteError(this, ResponseData as CaBinaryTransferResultData, errormessage);
+                        Logger.WriteError(this, ResponseData, errormessage);
 
                         break;
                 }
@@ -486,8 +486,8 @@ namespace PelnoLor.CommAdapter.HART.Decorators
 				// sequence.
 				this.ProgressChange(82u, "ClosePort");
 				requestData = new byte[5];
-				this.internalCommData.CloseFunctionCodeRequest = CaArguments.GetCommand(this.ResponseData as CaBinaryTransferResultData, ((CaBinaryTransferRequestData)this.binaryTransferRequestDataRead).Arguments, "closeFunctionCodeRequest");
-				this.internalCommData.CloseFunctionCodeResponse = CaArguments.GetCommand(this.ResponseData as CaBinaryTransferResultData, ((CaBinaryTransferRequestData)this.binaryTransferRequestDataRead).Arguments, "closeFunctionCodeResponse");
+				this.internalCommData.CloseFunctionCodeRequest = CaArguments.GetCommand(ResponseData, binaryTransferRequestDataRead.Arguments, "closeFunctionCodeRequest");
+				this.internalCommData.CloseFunctionCodeResponse = CaArguments.GetCommand(ResponseData, binaryTransferRequestDataRead.Arguments, "closeFunctionCodeResponse");
 				// Close frame layout: transaction ID, function code, frame size, and two zero
 				// master offset bytes.
 				requestData[0] = this.internalCommData.TransactionID;
@@ -520,7 +520,7 @@ namespace PelnoLor.CommAdapter.HART.Decorators
 				// throws on indexing, because its length is not checked here.
 				if (!base.Validate(responseData[0], this.internalCommData.TransactionID, ref message, "ClosePort TransactionID were wrong.") || !base.Validate(responseData[2], this.internalCommData.FrameSizeTankTrace, ref message, "ClosePort FrameSizeTankTrace were wrong.") || !base.Validate(responseData[3], 0, ref message, "ClosePort MasterOffset1/2 were wrong.") || !base.Validate(responseData[4], 0, ref message, "ClosePort MasterOffset2/2 were wrong.") || !base.Validate(responseData[5], 0, ref message, "ClosePort DeviceOffset1/2 were wrong.") || !base.Validate(responseData[6], 0, ref message, "ClosePort DeviceOffset2/2 were wrong."))
 				{
-					Logger.WriteError(this, this.ResponseData as CaBinaryTransferResultData, message);
+					Logger.WriteError(this, ResponseData, message);
 					this.Execute(SMCurveStateResult.NOK);
 				}
 				else if (!base.Validate(responseData[1], this.internalCommData.CloseFunctionCodeResponse, ref message, "ClosePort response isn't ready."))
@@ -541,7 +541,7 @@ namespace PelnoLor.CommAdapter.HART.Decorators
 				this.Sequence_ClosePort(null);
 				break;
 			default:
-				Logger.WriteError(this, this.ResponseData as CaBinaryTransferResultData, "ClosePort response status: {0}.", new object[]
+				Logger.WriteError(this, ResponseData, "ClosePort response status: {0}.", new object[]
 				{
 					statusCode
 				});
@@ -611,7 +611,7 @@ namespace PelnoLor.CommAdapter.HART.Decorators
 				requestData = new byte[20];
 				requestData[0] = this.internalCommData.TransactionID;
 				requestData[1] = base.ParentCaJob.RequestData.RequestData.BlockInstance;
-				requestData[2] = CaArguments.GetTransactionIDValue(this.ResponseData as CaBinaryTransferResultData, this.Arguments, CaTransactionIdTag.ReadTankTraces);
+				requestData[2] = CaArguments.GetTransactionIDValue(ResponseData, this.Arguments, CaTransactionIdTag.ReadTankTraces);
 				requestData[3] = this.internalCommData.Version;
 				requestData[4] = this.internalCommData.BitResolution;
 				Array.Copy(base.BigBitConverter.GetBytes(internalCommData.XUnit), 0, requestData, 5, 2);
@@ -636,7 +636,7 @@ namespace PelnoLor.CommAdapter.HART.Decorators
 			// At least 4 bytes are needed to read the prepare status at index 3.
 			if (responseData == null || responseData.Length <= 3)
 			{
-				Logger.WriteError(this, this.ResponseData as CaBinaryTransferResultData, "response data to short");
+				Logger.WriteError(this, ResponseData, "response data to short");
 				this.Execute(SMCurveStateResult.NOK);
 			}
 			else
@@ -655,7 +655,7 @@ namespace PelnoLor.CommAdapter.HART.Decorators
 					this.Sequence_EndOfTransfer(null);
 					break;
 				default:
-					Logger.WriteError(this, this.ResponseData as CaBinaryTransferResultData, "EndOfTransfer response status: {0}.", new object[]
+					Logger.WriteError(this, ResponseData, "EndOfTransfer response status: {0}.", new object[]
 					{
 						statusCode
 					});
@@ -724,8 +724,8 @@ namespace PelnoLor.CommAdapter.HART.Decorators
 				requestData = new byte[5];
 				// The frame size is fetched on open and reused unchanged by close, so both must
 				// see the same argument value.
-				this.internalCommData.OpenFunctionCodeRequest = CaArguments.GetCommand(this.ResponseData as CaBinaryTransferResultData, ((CaBinaryTransferRequestData)binaryTransferRequestDataRead).Arguments, "openFunctionCodeRequest");
-				this.internalCommData.FrameSizeTankTrace = CaArguments.GetCommand(this.ResponseData as CaBinaryTransferResultData, ((CaBinaryTransferRequestData)binaryTransferRequestDataRead).Arguments, "frameSizeTanktrace");
+				this.internalCommData.OpenFunctionCodeRequest = CaArguments.GetCommand(ResponseData, binaryTransferRequestDataRead.Arguments, "openFunctionCodeRequest");
+				this.internalCommData.FrameSizeTankTrace = CaArguments.GetCommand(ResponseData, binaryTransferRequestDataRead.Arguments, "frameSizeTanktrace");
 				requestData[0] = this.internalCommData.TransactionID;
 				requestData[1] = this.internalCommData.OpenFunctionCodeRequest;
 				requestData[2] = this.internalCommData.FrameSizeTankTrace;
@@ -753,7 +753,7 @@ namespace PelnoLor.CommAdapter.HART.Decorators
 				message = string.Empty;
 				if (!base.Validate(responseData[0], this.internalCommData.TransactionID, ref message, "OpenPort TransactionID were wrong.") || !base.Validate(responseData[1], this.internalCommData.OpenFunctionCodeRequest, ref message, "OpenPort OpenFunctionCodeRequest were wrong.") || !base.Validate(responseData[2], this.internalCommData.FrameSizeTankTrace, ref message, "OpenPort FrameSizeTankTrace were wrong.") || !base.Validate(responseData[3], 0, ref message, "OpenPort MasterOffset1/2 were wrong.") || !base.Validate(responseData[4], 0, ref message, "OpenPort MasterOffset2/2 were wrong.") || !base.Validate(responseData[5], 0, ref message, "OpenPort DeviceOffset1/2 were wrong.") || !base.Validate(responseData[6], 0, ref message, "OpenPort DeviceOffset2/2 were wrong."))
 				{
-					Logger.WriteError(this, this.ResponseData as CaBinaryTransferResultData, message);
+					Logger.WriteError(this, ResponseData, message);
 					this.Execute(SMCurveStateResult.NOK);
 				}
 				else
@@ -766,7 +766,7 @@ namespace PelnoLor.CommAdapter.HART.Decorators
 				this.Execute(SMCurveStateResult.Aborting);
 				break;
 			default:
-				Logger.WriteError(this, this.ResponseData as CaBinaryTransferResultData, "OpenPort response status: " + statusCode);
+				Logger.WriteError(this, ResponseData, "OpenPort response status: " + statusCode);
 				this.Execute(SMCurveStateResult.NOK);
 				break;
 			}
@@ -828,7 +828,7 @@ namespace PelnoLor.CommAdapter.HART.Decorators
 				}
 				// Progress is scaled from the offset against the total length into the range 30 to
 				// 79.
-				this.ProgressChange((int)readDataDeviceOffset, this.internalCommData.RawDataStream.Length, 30u, 79u, "ReadData");
+				this.ProgressChange(readDataDeviceOffset, this.internalCommData.RawDataStream.Length, 30u, 79u, "ReadData");
 				requestData = new byte[7];
 				requestData[0] = this.internalCommData.TransactionID;
 				// Bytes 1 to 4 are the function code and master offsets, all zero. Bytes 5 and 6
@@ -864,7 +864,7 @@ namespace PelnoLor.CommAdapter.HART.Decorators
 				// 7 bytes. The echoed device offset must equal the requested one.
 				if (responseData.Length < 7 || !base.Validate(responseData[0], this.internalCommData.TransactionID, ref message, "ReadData TransactionID were wrong.") || !base.Validate(responseData[1], 0, ref message, "FunctionCode were wrong.") || !base.Validate(responseData[3], 0, ref message, "ReadData MasterOffset1/2 were wrong.") || !base.Validate(responseData[4], 0, ref message, "ReadData MasterOffset2/2 were wrong.") || !base.Validate(base.BigBitConverter.ToUInt16(responseData, 5), readDataDeviceOffset, ref message, "ReadData DeviceOffset were wrong."))
 				{
-					Logger.WriteError(this, this.ResponseData as CaBinaryTransferResultData, message);
+					Logger.WriteError(this, ResponseData, message);
 					this.Execute(SMCurveStateResult.NOK);
 				}
 				else
@@ -873,19 +873,19 @@ namespace PelnoLor.CommAdapter.HART.Decorators
 					// The block must be fully present in the reply and must fit inside
 					// RawDataStream. Example: offset 400 with length 200 needs at least 600 bytes
 					// of buffer.
-					if (responseData.Length < 7 + (int)blockLength || this.internalCommData.RawDataStream == null || (int)readDataDeviceOffset + (int)blockLength > this.internalCommData.RawDataStream.Length)
+					if (responseData.Length < 7 + blockLength || this.internalCommData.RawDataStream == null || readDataDeviceOffset + blockLength > this.internalCommData.RawDataStream.Length)
 					{
-						Logger.WriteError(this, this.ResponseData as CaBinaryTransferResultData, "ReadData BlockLength were wrong.");
+						Logger.WriteError(this, ResponseData, "ReadData BlockLength were wrong.");
 						this.Execute(SMCurveStateResult.NOK);
 						break;
 					}
-					blockData = new byte[(int)blockLength];
-					Array.Copy(responseData, 7, blockData, 0, (int)blockLength);
+					blockData = new byte[blockLength];
+					Array.Copy(responseData, 7, blockData, 0, blockLength);
 					base.WriteDataLogFromReadData(blockData);
-					base.SetRawData((int)readDataDeviceOffset, blockData);
+					base.SetRawData(readDataDeviceOffset, blockData);
 					// This sum stays below 65536, because it was checked against a buffer sized
 					// from a UInt16 length.
-					this.internalReadDataOffset = (ushort)((int)readDataDeviceOffset + (int)blockLength);
+					this.internalReadDataOffset = (ushort)(readDataDeviceOffset + blockLength);
 					this.Execute(SMCurveStateResult.OK);
 				}
 				break;
@@ -894,7 +894,7 @@ namespace PelnoLor.CommAdapter.HART.Decorators
 				this.Execute(SMCurveStateResult.Aborting);
 				break;
 			default:
-				Logger.WriteError(this, this.ResponseData as CaBinaryTransferResultData, "ReadData status: " + statusCode);
+				Logger.WriteError(this, ResponseData, "ReadData status: " + statusCode);
 				this.Execute(SMCurveStateResult.NOK);
 				break;
 			}

@@ -101,9 +101,9 @@ namespace PelnoLor.CommAdapter.HART.Decorators
                 if (context.WaitForResponse(1))
                 {
                     // Push order must mirror the pop order at the top of the method.
-                    context.PushObject((object)commData);
-                    context.PushObject((object)receivedData);
-                    context.PushObject((object)status);
+                    context.PushObject(commData);
+                    context.PushObject(receivedData);
+                    context.PushObject(status);
                     return;
                 }
                 // Reached only when no response is awaited, so evaluation continues in the same
@@ -190,9 +190,9 @@ namespace PelnoLor.CommAdapter.HART.Decorators
                 // waiting for the result: the local variables are saved into the context to be resurrected after the yield
                 if (context.WaitForResponse(1))
                 {
-                    context.PushObject((object)commData);
-                    context.PushObject((object)receivedData);
-                    context.PushObject((object)status);
+                    context.PushObject(commData);
+                    context.PushObject(receivedData);
+                    context.PushObject(status);
                     return;
                 }
                 context.BreakAfterYield = true;
@@ -276,7 +276,7 @@ namespace PelnoLor.CommAdapter.HART.Decorators
             // start of the (new) sequence -> no part of the sequence was called before
             if (context.ExecutionPosition == 0)
             {
-                this.ProgressChange((int)writeDataDeviceOffset, RequestData.Curve.RawData.Length, (uint)CommAdapterProgressCodes.WriteDataStart, (uint)CommAdapterProgressCodes.WriteDataEnd, "WriteData");
+                this.ProgressChange(writeDataDeviceOffset, RequestData.Curve.RawData.Length, (uint)CommAdapterProgressCodes.WriteDataStart, (uint)CommAdapterProgressCodes.WriteDataEnd, "WriteData");
                 defaultFrameSize = CaArguments.GetCommand(this.ResponseData, this.BinaryTransferRequestData.Arguments, "defaultFrameSize");
                 // Bytes left to send, capped at the default frame size. Example: 100 raw bytes at
                 // offset 64 with frame size 32 gives 32; at offset 96 it gives 4.
@@ -309,14 +309,14 @@ namespace PelnoLor.CommAdapter.HART.Decorators
                 // waiting for the result: the local variables are saved into the context to be resurrected after the yield
                 if (context.WaitForResponse(1))
                 {
-                    context.PushObject((object)defaultFrameSize);
-                    context.PushObject((object)diff);
-                    context.PushObject((object)bytesToWrite);
-                    context.PushObject((object)commData);
-                    context.PushObject((object)receivedData);
-                    context.PushObject((object)status);
+                    context.PushObject(defaultFrameSize);
+                    context.PushObject(diff);
+                    context.PushObject(bytesToWrite);
+                    context.PushObject(commData);
+                    context.PushObject(receivedData);
+                    context.PushObject(status);
                     // function parameters must be pushed back since the context has the global, whereas the function parameter with the same names shadow these variables
-                    ((object[])context.SequenceParameters)[0] = writeDataDeviceOffset;
+                    context.SequenceParameters[0] = writeDataDeviceOffset;
                     return;
                 }
                 context.BreakAfterYield = true;
@@ -418,7 +418,7 @@ namespace PelnoLor.CommAdapter.HART.Decorators
         {
             // Parameter 0 is the offset placed here by Sequence_WriteData or written back before a
             // yield.
-            object[] sequenceParameters = (object[])context.SequenceParameters;
+            object[] sequenceParameters = context.SequenceParameters;
             Sequence_WriteData_Impl(context, (ushort)sequenceParameters[0]);
         }
 
