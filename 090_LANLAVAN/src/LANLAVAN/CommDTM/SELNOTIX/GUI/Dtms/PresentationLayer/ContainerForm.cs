@@ -141,7 +141,7 @@ namespace LANLAVAN.CommDTM.SELNOTIX.GUI.Dtms.PresentationLayer {
 
             // Message control at the bottom
             this.cmbMessages.AutomationID = null;
-            this.cmbMessages.Anchor = (AnchorStyles)(AnchorStyles.Bottom | AnchorStyles.Left | AnchorStyles.Right);
+            this.cmbMessages.Anchor = AnchorStyles.Bottom | AnchorStyles.Left | AnchorStyles.Right;
             this.cmbMessages.Location = new Point(sectionPadding, Size.Height - msgControlHeight - msgLineHeight - sectionPadding);
             this.cmbMessages.Name = "cmbMessages";
             this.cmbMessages.Size = new Size(Size.Width - 2 * sectionPadding, msgLineHeight);
@@ -152,17 +152,17 @@ namespace LANLAVAN.CommDTM.SELNOTIX.GUI.Dtms.PresentationLayer {
             Point InteractionLocation = new Point(Size.Width - sectionPadding - changeButtonWidth, cmbMessages.Location.Y - changeButtonHeight - sectionPadding);
 
             // Label, Combobox and button close above messages
-            this.changeDeviceAddressLabel.Anchor = (AnchorStyles)(AnchorStyles.Bottom | AnchorStyles.Left);
+            this.changeDeviceAddressLabel.Anchor = AnchorStyles.Bottom | AnchorStyles.Left;
             this.changeDeviceAddressLabel.Location = new Point(sectionPadding, InteractionLocation.Y);
             this.changeDeviceAddressLabel.Name = "changeDeviceAddressLabel";
             this.changeDeviceAddressLabel.Size = new Size(144, 20);
             
-            this.changeDeviceAddressComboBox.Anchor = (AnchorStyles)(AnchorStyles.Bottom | AnchorStyles.Left);
+            this.changeDeviceAddressComboBox.Anchor = AnchorStyles.Bottom | AnchorStyles.Left;
             this.changeDeviceAddressComboBox.Location = new Point(sectionPadding + this.changeDeviceAddressLabel.Size.Width, this.changeDeviceAddressLabel.Location.Y);
             this.changeDeviceAddressComboBox.Name = "changeDeviceAddressComboBox";
             this.changeDeviceAddressComboBox.Properties.Buttons.AddRange(new EditorButton[] { new EditorButton(ButtonPredefines.Combo) });
 
-            this.changeButton.Anchor = (AnchorStyles)(AnchorStyles.Bottom | AnchorStyles.Left);
+            this.changeButton.Anchor = AnchorStyles.Bottom | AnchorStyles.Left;
             this.changeButton.Appearance.GradientMode = LinearGradientMode.Horizontal;
             this.changeButton.Location = new Point(sectionPadding + this.changeDeviceAddressComboBox.Location.X + this.changeDeviceAddressComboBox.Size.Width, InteractionLocation.Y);
             this.changeButton.LookAndFeel.SkinName = "Caramel";
@@ -175,7 +175,7 @@ namespace LANLAVAN.CommDTM.SELNOTIX.GUI.Dtms.PresentationLayer {
             this.deviceListControl.Name = "deviceListControl";
 
             // container positioned in between messages and controls which may change
-            this.deviceListControl.Anchor = (AnchorStyles)(AnchorStyles.Top | AnchorStyles.Bottom | AnchorStyles.Left | AnchorStyles.Right);
+            this.deviceListControl.Anchor = AnchorStyles.Top | AnchorStyles.Bottom | AnchorStyles.Left | AnchorStyles.Right;
             this.deviceListControl.Size = new Size(Size.Width - 2 * sectionPadding, InteractionLocation.Y - 2 * sectionPadding);
 
             this.Appearance.GradientMode = LinearGradientMode.Horizontal;

@@ -77,8 +77,8 @@ namespace LANLAVAN.CommDTM.SELNOTIX.GUI.Dtms.ComponentLayer.Presentation
                   // The incident list is expected as the second element of the argument array. Any
                   // other shape is ignored.
                   if (args is BrinoLinResultEventArgs && args.HasArguments() &&
-                      ((object[]) args.Arguments)[1] is IBoIncidentList)
-                     this.UpdateIncidentMessages(((object[]) args.Arguments)[1] as IBoIncidentList);
+                      args.Arguments[1] is IBoIncidentList)
+                     this.UpdateIncidentMessages(args.Arguments[1] as IBoIncidentList);
                   break;
             }
          }
@@ -525,7 +525,7 @@ namespace LANLAVAN.CommDTM.SELNOTIX.GUI.Dtms.ComponentLayer.Presentation
          ArrayList freeaddresses = Utils.GetFreeBusAddressesPerChannel(
             this._DeviceRepositoryManager.BusAddressesInUse, busAddress, cardChannel);
 
-         this.UpdateCombo(new ComboData(freeaddresses, (int)busAddress));
+         this.UpdateCombo(new ComboData(freeaddresses, busAddress));
 
          // update gui
          this.EnableCombo(true);
@@ -619,7 +619,7 @@ namespace LANLAVAN.CommDTM.SELNOTIX.GUI.Dtms.ComponentLayer.Presentation
                   null,
                   new PCSWValueTreeListRepository(
                      BaseDataReferences.BuildReferencePath("DtmListViewModelRef", "UpdateNode"),
-                     (ITreeListRepository) updatedElement)));
+                     updatedElement)));
 
             FireUpdate();
          }
