@@ -69,7 +69,7 @@ namespace IXRORO.PresentationLayer.Binding
                 {
                     areas[areaId] = area = new Hashtable();
                 }
-                area[string.IsNullOrEmpty(refId) ? (object)model : refId] = model;
+                area[string.IsNullOrEmpty(refId) ? model : refId] = model;
             }
             if (binding)
             {
@@ -86,7 +86,7 @@ namespace IXRORO.PresentationLayer.Binding
             Hashtable area = string.IsNullOrEmpty(areaId) ? null : areas[areaId] as Hashtable;
             if (area != null)
             {
-                area.Remove(string.IsNullOrEmpty(refId) ? (object)view.GetModel() : refId);
+                area.Remove(string.IsNullOrEmpty(refId) ? view.GetModel() : refId);
                 if (area.Count == 0)
                 {
                     areas.Remove(areaId);

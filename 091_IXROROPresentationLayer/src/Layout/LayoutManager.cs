@@ -158,8 +158,8 @@ namespace IXRORO.PresentationLayer.Layout
                 {
                     // The long cast keeps percentage times width from overflowing. Example: 25% of
                     // an 800 px container gives left 200.
-                    int left = (int)((long)lmi.AdjustLeftPct * container.Width / 100);
-                    int right = (int)((long)lmi.AdjustRightPct * container.Width / 100);
+                    int left = (int)(lmi.AdjustLeftPct * container.Width / 100);
+                    int right = (int)(lmi.AdjustRightPct * container.Width / 100);
                     // A cell starting at 0 keeps its Left and gives up half the padding on its
                     // right side only.
                     if (left == 0 && right < container.Width)
@@ -250,7 +250,7 @@ namespace IXRORO.PresentationLayer.Layout
                         System.IntPtr hdc = gr.GetHdc();
                         // Pixels per inch divided by 72 gives pixels per point. Example: 96 dpi
                         // gives 1.333.
-                        fRes = (float)DataHelper.GetDeviceCaps(hdc, (int)cap) / 72f;
+                        fRes = DataHelper.GetDeviceCaps(hdc, (int)cap) / 72f;
                         gr.ReleaseHdc(hdc);
                 }
 
@@ -277,7 +277,7 @@ namespace IXRORO.PresentationLayer.Layout
                 int nDLU = DataHelper.GetDialogBaseUnits() / 65536;
 
                 // A vertical dialog unit is one eighth of the base height.
-                lines = lines * (float)nDLU / 8f;
+                lines = lines * nDLU / 8f;
 
                 return DataHelper.GetCharHeight() * (GetResolution(DataHelper.DeviceCap.LOGPIXELSY) / 2) * lines;
         }

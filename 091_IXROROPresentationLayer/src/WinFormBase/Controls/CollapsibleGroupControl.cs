@@ -128,11 +128,11 @@ namespace IXRORO.PresentationLayer.WinFormBase.Controls
                 // Message 0x000B with wParam 0 turns redrawing off while handlers change the
                 // layout; it is turned back on and refreshed afterwards. Handlers run only when
                 // that send returns zero.
-                if (DataHelper.SendMessage(Handle, (int) 0x000B, (IntPtr) 0, IntPtr.Zero) == IntPtr.Zero)
+                if (DataHelper.SendMessage(Handle, 0x000B, (IntPtr) 0, IntPtr.Zero) == IntPtr.Zero)
                 {
                     ClickCollapseButton(this, e);
 
-                    DataHelper.SendMessage(Handle, (int) 0x000B, (IntPtr) 1, IntPtr.Zero);
+                    DataHelper.SendMessage(Handle, 0x000B, (IntPtr) 1, IntPtr.Zero);
 
                     Refresh();
                 }

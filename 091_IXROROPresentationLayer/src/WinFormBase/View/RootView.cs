@@ -253,7 +253,7 @@ namespace IXRORO.PresentationLayer.WinFormBase.View
                     // IDisposable, otherwise the cast throws.
                     foreach (object value in this.viewTable.Values)
                     {
-                        ((IDisposable)((IView)value).GetModel()).Dispose();
+                        ((IView)value).GetModel().Dispose();
                     }
 
                     this.viewTable.Clear();
@@ -307,7 +307,7 @@ namespace IXRORO.PresentationLayer.WinFormBase.View
                 // For example, (view) binds, (view, false) does not, and (view, false, true) does
                 // not.
                 bool binding = args == null || args.Length == 0 || args[0];                
-                ((IPresentationBindingManager)rootModel).AttachViewModel(view, modelRef, areaId, binding);
+                rootModel.AttachViewModel(view, modelRef, areaId, binding);
             }
         }
 
@@ -330,7 +330,7 @@ namespace IXRORO.PresentationLayer.WinFormBase.View
                     this.viewTable.Remove(view.ComponentElement);
                 }
 
-                ((IPresentationBindingManager)rootModel).DetachViewModel(view, modelRef, areaId);
+                rootModel.DetachViewModel(view, modelRef, areaId);
             }
         }
         #endregion

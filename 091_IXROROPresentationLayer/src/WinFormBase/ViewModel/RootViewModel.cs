@@ -1095,7 +1095,7 @@ namespace IXRORO.PresentationLayer.WinFormBase.ViewModel
         private void SetFormatValueProperties(IViewModel viewModel, string propertyName, IPCSWEventArgs args)
         {
             IValidateEditNumberViewModel currentViewModel = viewModel as IValidateEditNumberViewModel;
-            IValidateEditNumberViewModel numFormViewModel = currentViewModel as IValidateEditNumberViewModel;
+            IValidateEditNumberViewModel numFormViewModel = currentViewModel;
             if (numFormViewModel != null)
             {
                 PCSWValueString stringValue = args.PCSWValue as PCSWValueString;
@@ -1113,7 +1113,7 @@ namespace IXRORO.PresentationLayer.WinFormBase.ViewModel
         private void SetInvalidateStringProperties(IViewModel viewModel, string propertyName, IPCSWEventArgs args)
         {
             IValidateEditNumberViewModel currentViewModel = viewModel as IValidateEditNumberViewModel;
-            IValidateEditNumberViewModel numFormViewModel = currentViewModel as IValidateEditNumberViewModel;
+            IValidateEditNumberViewModel numFormViewModel = currentViewModel;
             if (numFormViewModel != null)
             {
                 PCSWValueString stringValue = args.PCSWValue as PCSWValueString;

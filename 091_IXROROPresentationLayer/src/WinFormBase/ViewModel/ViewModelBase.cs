@@ -257,7 +257,7 @@ namespace IXRORO.PresentationLayer.WinFormBase.ViewModel
             // implement IEventSink or the cast throws.
             if(args is PCSWEventArgsCommand)
             {
-                if (RootModel != null) { ((IEventSink)RootModel).SendCommand(sender, args); }
+                if (RootModel != null) { RootModel.SendCommand(sender, args); }
             }
         }
 

@@ -31,12 +31,12 @@ namespace IXRORO.PresentationLayer.WinFormBase.Controls.GridChildControls
             states |= Bounds.IsEmpty ? AccessibleStates.Invisible : AccessibleStates.Default;
 
             // Focus and selection are read live from the view on each query.
-            if ((this.View as ColumnView).FocusedRowHandle == this.RowHandle)
+            if (View.FocusedRowHandle == this.RowHandle)
             {
                 states |= AccessibleStates.Focused;
             }
 
-            if ((this.View as ColumnView).IsRowSelected(this.RowHandle))
+            if (View.IsRowSelected(this.RowHandle))
             {
                 states |= AccessibleStates.Selected;
             }
@@ -65,12 +65,12 @@ namespace IXRORO.PresentationLayer.WinFormBase.Controls.GridChildControls
         {
             // Indexes past the visible columns give null. Hidden columns are not counted, so an
             // index refers to visible order.
-            if (index >= (this.View as ColumnView).VisibleColumns.Count)
+            if (index >= View.VisibleColumns.Count)
             {
                 return null;
             }
             // The cell gets null for its view if the owning view is not a TableGridControlView.
-            return new TableGridAccessibleRowCell(this.View as TableGridControlView, this.RowHandle, (this.View as ColumnView).VisibleColumns[index]);
+            return new TableGridAccessibleRowCell(this.View as TableGridControlView, this.RowHandle, View.VisibleColumns[index]);
         }
 
         /// <summary>

@@ -67,7 +67,7 @@ namespace IXRORO.PresentationLayer.WinFormBase.Controls.GridChildControls
                     return Rectangle.Empty;
                 }
 
-                GridCellInfo cellInfo = rowInfo.Cells[Column] as GridCellInfo;
+                GridCellInfo cellInfo = rowInfo.Cells[Column];
                 if (cellInfo == null)
                 {
                     return Rectangle.Empty;
