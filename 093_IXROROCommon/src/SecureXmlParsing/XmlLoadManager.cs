@@ -41,20 +41,20 @@ namespace IXRORO.Common.SecureXmlParsing
         {
             // A null resolver stops the document from fetching external entities or schemas while
             // loading.
-            secXmlDocument = new XmlDocument { XmlResolver = (XmlResolver)null };
+            secXmlDocument = new XmlDocument { XmlResolver = null };
             // ProhibitDtd makes any DOCTYPE raise an XmlException instead of being processed.
             XmlTextReader xmlTextReader = new XmlTextReader(specificConfigurationFile) { ProhibitDtd = true };
             string str;
             if (withValidation)
             {
-                XmlValidatingReader xmlValidatingReader = new XmlValidatingReader((XmlReader)xmlTextReader);
+                XmlValidatingReader xmlValidatingReader = new XmlValidatingReader(xmlTextReader);
                 xmlValidatingReader.ValidationEventHandler += new ValidationEventHandler(this.ValidatingReaderValidationEventHandler);
                 // Resets the counter so each validated load numbers its messages from 0.
                 this.validationErrors = 0;
                 try
                 {
-                    secXmlDocument.XmlResolver = (XmlResolver)null;
-                    secXmlDocument.Load((XmlReader)xmlValidatingReader);
+                    secXmlDocument.XmlResolver = null;
+                    secXmlDocument.Load(xmlValidatingReader);
                 }
                 finally
                 {
@@ -74,8 +74,8 @@ namespace IXRORO.Common.SecureXmlParsing
                 bool flag = false;
                 try
                 {
-                    secXmlDocument.XmlResolver = (XmlResolver)null;
-                    secXmlDocument.Load((XmlReader)xmlTextReader);
+                    secXmlDocument.XmlResolver = null;
+                    secXmlDocument.Load(xmlTextReader);
                     flag = true;
                 }
                 finally
@@ -95,15 +95,15 @@ namespace IXRORO.Common.SecureXmlParsing
         /// </summary>
         public string LoadSecureXmlStream(string xmlStreamAsString, out XmlDocument secXmlDocument)
         {
-            secXmlDocument = (XmlDocument)null;
+            secXmlDocument = null;
             string str;
-            MemoryStream memoryStream = (MemoryStream)null;
+            MemoryStream memoryStream = null;
             try
             {
                 // The string is encoded as UTF-8 bytes, so an encoding declaration naming another
                 // charset may not match the bytes.
                 memoryStream = new MemoryStream(Encoding.UTF8.GetBytes(xmlStreamAsString));
-                str = this.LoadSecureXmlStream((Stream)memoryStream, out secXmlDocument);
+                str = this.LoadSecureXmlStream(memoryStream, out secXmlDocument);
             }
             catch (Exception ex)
             {
@@ -119,12 +119,12 @@ namespace IXRORO.Common.SecureXmlParsing
         public string LoadSecureXmlStream(Stream xmlStream, out XmlDocument secXmlDocument)
         {
             string str = string.Empty;
-            secXmlDocument = new XmlDocument { XmlResolver = (XmlResolver)null };
+            secXmlDocument = new XmlDocument { XmlResolver = null };
             try
             {
                 // Only XmlException is turned into a message; I/O or other exceptions reach the
                 // caller.
-                secXmlDocument.Load((XmlReader)new XmlTextReader(xmlStream) { ProhibitDtd = true });
+                secXmlDocument.Load(new XmlTextReader(xmlStream) { ProhibitDtd = true });
             }
             catch (XmlException ex)
             {
@@ -137,7 +137,7 @@ namespace IXRORO.Common.SecureXmlParsing
         {
             // Example line: "0. Error:  <message>" followed by a newline; the index is read before
             // the increment, so numbering starts at 0.
-            this.validationErrorsMsg.AppendFormat("{0}. {1}:  {2}{3}", (object)this.validationErrors, (object)e.Severity, (object)e.Message, (object)Environment.NewLine);
+            this.validationErrorsMsg.AppendFormat("{0}. {1}:  {2}{3}", validationErrors, e.Severity, e.Message, Environment.NewLine);
             ++this.validationErrors;
         }
     }

@@ -65,7 +65,7 @@ namespace IXRORO.Common.Configuration.Presentation
 
         public virtual IGuiConfiguration CreateDefaultConfiguration(Type moduleAssembly)
         {
-            return (IGuiConfiguration)new DefaultGuiConfiguration(moduleAssembly);
+            return new DefaultGuiConfiguration(moduleAssembly);
         }
 
         /// <summary>
@@ -84,7 +84,7 @@ namespace IXRORO.Common.Configuration.Presentation
             string helpfilePath = presentationSettings.HelpfilePath;
             if (settings.HelpfilePath.IsDefined && settings.HelpfilePath.Value.TypeCode == TypeCode.String)
                 helpfilePath = (string)settings.HelpfilePath.Value.Value;
-            return (IPresentationSettings)new PresentationSettings(defaultStatusBarProgressOnly, defaultHelpfilePath, helpfilePath);
+            return new PresentationSettings(defaultStatusBarProgressOnly, defaultHelpfilePath, helpfilePath);
         }
 
         public GuiConfigurationNavigator Navigator { get; }

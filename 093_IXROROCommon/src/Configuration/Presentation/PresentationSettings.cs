@@ -124,7 +124,7 @@ namespace IXRORO.Common.Configuration.Presentation
         /// </summary>
         public object ToType(Type conversionType, IFormatProvider provider)
         {
-            return (object)this;
+            return this;
         }
 
         public uint ToUInt32(IFormatProvider provider)

@@ -13,7 +13,7 @@ namespace IXRORO.Common.Configuration.Presentation.Navigation
         private readonly Section configurationSection;
 
         public GuiConfigurationNavigator(Section configuration)
-            : base((string)null, (NavigationItem)null)
+            : base(null, null)
         {
             // Assigned before the virtual factory call below so an override can already rely on
             // the section.
@@ -25,12 +25,12 @@ namespace IXRORO.Common.Configuration.Presentation.Navigation
 
         protected virtual GuiConfigurationNavigator.PresentationSettingsNavigationItem OnCreatePresentationSettingsNavigationItem()
         {
-            return new GuiConfigurationNavigator.PresentationSettingsNavigationItem("PresentationSettings", (NavigationItem)this);
+            return new GuiConfigurationNavigator.PresentationSettingsNavigationItem("PresentationSettings", this);
         }
 
         protected override ConfigurationEntity GetValue()
         {
-            return (ConfigurationEntity)this.configurationSection;
+            return configurationSection;
         }
 
         private GuiConfigurationNavigator.PresentationSettingsNavigationItem CreatePresentationSettingsNavigationItem()
@@ -50,8 +50,8 @@ namespace IXRORO.Common.Configuration.Presentation.Navigation
             public PresentationSettingsNavigationItem(string strName, NavigationItem parent)
                 : base(strName, parent)
             {
-                this.StatusBarProgressOnly = new ValueNavigationItem("StatusBarProgressOnly", (NavigationItem)this);
-                this.HelpfilePath = new ValueNavigationItem("HelpfilePath", (NavigationItem)this);
+                this.StatusBarProgressOnly = new ValueNavigationItem("StatusBarProgressOnly", this);
+                this.HelpfilePath = new ValueNavigationItem("HelpfilePath", this);
             }
         }
     }
