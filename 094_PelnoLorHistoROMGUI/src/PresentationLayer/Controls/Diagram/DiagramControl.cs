@@ -1036,7 +1036,7 @@ namespace PelnoLor.HistoROM.GUI.PresentationLayer.Controls.Diagram
         {
             Log.Info(this, "MethodEnter: FindSectionView");
             BaseSectionView foundSectionView = null;
-            foreach (object childView in ((ViewBase)Core.View).ChildViews)
+            foreach (object childView in Core.View.ChildViews)
             {
                 BaseSectionView sectionView = childView as BaseSectionView;
                 if (sectionView!=null)
