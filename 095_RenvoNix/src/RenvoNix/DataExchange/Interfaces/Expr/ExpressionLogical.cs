@@ -44,7 +44,7 @@ namespace RenvoNix.DataExchange.Interfaces.Expr {
             if (!base.Equals(obj))
                 return false;
             var b = obj as ExpressionLogical;
-            if (!_Kind.Equals((object)b._Kind))
+            if (!_Kind.Equals(b._Kind))
                 return false;
             // Order counts: the same operands in a different order compare unequal.
             if (_Operands.Length != b._Operands.Length)

@@ -43,7 +43,7 @@ namespace RenvoNix.DataExchange.Interfaces.Expr {
             if (!base.Equals(obj))
                 return false;
             var b = obj as ExpressionRelational;
-            if (!_Kind.Equals((object)b._Kind))
+            if (!_Kind.Equals(b._Kind))
                 return false;
             // Operand order counts: kind(a, b) does not equal kind(b, a).
             if (!_Operand1.Equals(b._Operand1))
