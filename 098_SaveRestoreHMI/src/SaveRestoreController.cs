@@ -890,7 +890,7 @@ namespace SaveRestoreHMI
         [SequenceImplementationFound]
         private void Sequence_Save_Proxy_a2b0063b(SequenceContext context)
         {
-            object[] sequenceParameters = (object[])context.SequenceParameters;
+            object[] sequenceParameters = context.SequenceParameters;
             //invoke sequence
             Sequence_Save_Impl_a2b0063b(context,
                                (System.String)sequenceParameters[0],
@@ -1033,7 +1033,7 @@ namespace SaveRestoreHMI
         [SequenceImplementationFound]
         private void Sequence_Restore_Proxy_f8d99a35(SequenceContext context)
         {
-            object[] sequenceParameters = (object[])context.SequenceParameters;
+            object[] sequenceParameters = context.SequenceParameters;
             //invoke sequence
             Sequence_Restore_Impl_f8d99a35(context);
         }
@@ -1121,7 +1121,7 @@ namespace SaveRestoreHMI
         [SequenceImplementationFound]
         private void Sequence_ConfirmDownload_Proxy_03b05551(SequenceContext context)
         {
-            object[] sequenceParameters = (object[])context.SequenceParameters;
+            object[] sequenceParameters = context.SequenceParameters;
             //invoke sequence
             Sequence_ConfirmDownload_Impl_03b05551(context);
         }
@@ -1213,7 +1213,7 @@ namespace SaveRestoreHMI
         [SequenceImplementationFound]
         private void Sequence_WriteDownloadMode_Proxy_1436f715(SequenceContext context)
         {
-            object[] sequenceParameters = (object[])context.SequenceParameters;
+            object[] sequenceParameters = context.SequenceParameters;
             //invoke sequence
             Sequence_WriteDownloadMode_Impl_1436f715(context,
                                        (BrinoLinValue)sequenceParameters[0]);
@@ -1304,7 +1304,7 @@ namespace SaveRestoreHMI
         [SequenceImplementationFound]
         private void Sequence_WriteDatasetSelection_Proxy_fc1e50a2(SequenceContext context)
         {
-            object[] sequenceParameters = (object[])context.SequenceParameters;
+            object[] sequenceParameters = context.SequenceParameters;
             //invoke sequence
             Sequence_WriteDatasetSelection_Impl_fc1e50a2(context,
                                        (BrinoLinValue)sequenceParameters[0]);
@@ -1399,7 +1399,7 @@ namespace SaveRestoreHMI
         [SequenceImplementationFound]
         private void Sequence_SetLoadFilePath_Proxy_11712b51(SequenceContext context)
         {
-            object[] sequenceParameters = (object[])context.SequenceParameters;
+            object[] sequenceParameters = context.SequenceParameters;
             //invoke sequence
             Sequence_SetLoadFilePath_Impl_11712b51(context,
                                (System.String)sequenceParameters[0],
@@ -1495,7 +1495,7 @@ namespace SaveRestoreHMI
         [SequenceImplementationFound]
         private void Sequence_SetUploadDownloadRequired_Proxy_6b58227e(SequenceContext context)
         {
-            object[] sequenceParameters = (object[])context.SequenceParameters;
+            object[] sequenceParameters = context.SequenceParameters;
             //invoke sequence
             Sequence_SetUploadDownloadRequired_Impl_6b58227e(context,
                                (System.Boolean)sequenceParameters[0],

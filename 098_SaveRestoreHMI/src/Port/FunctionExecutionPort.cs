@@ -301,7 +301,7 @@ namespace SaveRestoreHMI.Port
                     // closes the port under this same name.
                     HmiDataPortName = isOnline ? "HMIDataOnline" : "HMIDataOffline";
 
-                    ((IServiceProviderServer)ApplicationServer).OpenPortRequest(context.RequestIdentifier,
+                    ApplicationServer.OpenPortRequest(context.RequestIdentifier,
                         ModuleName,
                         HmiDataPortName);
 
@@ -339,7 +339,7 @@ namespace SaveRestoreHMI.Port
                     // this port.
                     _portId = portResponse.PortId;
 
-                    ((IServiceProviderServer)ApplicationServer).GetServiceRequest(context.RequestIdentifier,
+                    ApplicationServer.GetServiceRequest(context.RequestIdentifier,
                         portResponse.PortId,
                         ModuleName,
                         HmiDataPortName,
@@ -371,7 +371,7 @@ namespace SaveRestoreHMI.Port
                     _hmiDataAccess.DataAccessServer = dataAccessServer;
                 }
 
-                ((IServiceProviderServer)ApplicationServer).GetServiceRequest(context.RequestIdentifier,
+                ApplicationServer.GetServiceRequest(context.RequestIdentifier,
                     portResponse.PortId,
                     ModuleName,
                     HmiDataPortName,
@@ -804,7 +804,7 @@ namespace SaveRestoreHMI.Port
             // only after both releases are done.
             if (!suspended && responseService && position <= 1)
             {
-                ((IServiceProviderServer)ApplicationServer).ReleaseServiceRequest(
+                ApplicationServer.ReleaseServiceRequest(
                     context.RequestIdentifier, _portId, ModuleName, HmiDataPortName,
                     typeof(IDataAccessServer));
 
@@ -818,7 +818,7 @@ namespace SaveRestoreHMI.Port
 
             if (!suspended && responseService && position <= 2)
             {
-                ((IServiceProviderServer)ApplicationServer).ReleaseServiceRequest(
+                ApplicationServer.ReleaseServiceRequest(
                     context.RequestIdentifier, _portId, ModuleName, HmiDataPortName,
                     typeof(IBaseSubscriptionServer));
 
@@ -832,7 +832,7 @@ namespace SaveRestoreHMI.Port
 
             if (!suspended && responseService && position <= 3)
             {
-                ((IServiceProviderServer)ApplicationServer).ClosePortRequest(
+                ApplicationServer.ClosePortRequest(
                     context.RequestIdentifier, _portId);
 
                 context.Yield();
