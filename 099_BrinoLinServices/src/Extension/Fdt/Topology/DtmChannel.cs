@@ -176,7 +176,7 @@ namespace BrinoLin.Services.Extension.Fdt.Topology
 			{
                 // The cast to the base type makes this a reference comparison with null rather
                 // than a call to any operator defined on DtmReference.
-                if ((this.DtmReference == (ServiceParameterBase)null) || 
+                if ((this.DtmReference == null) || 
 					!this.DtmReference.IsValid())
 				{
 					valid =false;
