@@ -202,7 +202,7 @@ namespace ZenbeFen.Frameworks.GenericUI.Presentation.DxControls
 				foreach (IDtmTabbedNavigationAreaTabPage page in this.TabPages)
 				{
 					if (page.RepresentedMenuItem == value)
-						this.SelectTab((IGuiTabPage)page);
+						this.SelectTab(page);
 				}
 			}
 		}

@@ -97,7 +97,7 @@ namespace ZenbeFen.Frameworks.GenericUI.Presentation.DxControls
 
             Text = DtmBridge.ResourceManager.GetString(GuiResources.DtmToolBarItems.GotoHomeItemText);
             Tooltip = DtmBridge.ResourceManager.GetString(GuiResources.DtmToolBarItems.GotoHomeItemTooltip);
-            base.Glyph = (Image)DtmBridge.ResourceManager.GetImage(GuiResources.Images.DtmToolBarItems.GotoHomeItem);
+            base.Glyph = DtmBridge.ResourceManager.GetImage(GuiResources.Images.DtmToolBarItems.GotoHomeItem);
             base.Name = GetType().Name;
         }
 

@@ -43,7 +43,7 @@ namespace ZenbeFen.Frameworks.GenericUI.Presentation.DxControls
 
                     this.Text = resourceManager.GetString(GuiResources.DtmToolBarItems.ShowDtmHelpItemText);
                     this.Tooltip = resourceManager.GetString(GuiResources.DtmToolBarItems.ShowDtmHelpItemTooltip);
-                    this.Glyph = (Image)resourceManager.GetImage(GuiResources.Images.DtmToolBarItems.ShowDtmHelpItem);
+                    this.Glyph = resourceManager.GetImage(GuiResources.Images.DtmToolBarItems.ShowDtmHelpItem);
 
                     break;
 
@@ -51,7 +51,7 @@ namespace ZenbeFen.Frameworks.GenericUI.Presentation.DxControls
 
                     this.Text = resourceManager.GetString(GuiResources.DtmToolBarItems.ShowDeviceHelpItemText);
                     this.Tooltip = resourceManager.GetString(GuiResources.DtmToolBarItems.ShowDeviceHelpItemTooltip);
-                    this.Glyph = (Image)resourceManager.GetImage(GuiResources.Images.DtmToolBarItems.ShowDeviceHelpItem);
+                    this.Glyph = resourceManager.GetImage(GuiResources.Images.DtmToolBarItems.ShowDeviceHelpItem);
 
                     break;
 

@@ -42,7 +42,7 @@ namespace ZenbeFen.Frameworks.GenericUI.Presentation.DxControls
 
             Text = DtmBridge.ResourceManager.GetString(GuiResources.DtmToolBarItems.ToggleDisplayAreaImagesVisibilityItemText);
             Tooltip = DtmBridge.ResourceManager.GetString(GuiResources.DtmToolBarItems.ToggleDisplayAreaImagesVisibilityItemTooltip);
-            base.Glyph = (Image)DtmBridge.ResourceManager.GetImage(GuiResources.Images.DtmToolBarItems.ToggleDisplayAreaImagesVisibilityItem);
+            base.Glyph = DtmBridge.ResourceManager.GetImage(GuiResources.Images.DtmToolBarItems.ToggleDisplayAreaImagesVisibilityItem);
             base.Name = GetType().Name;
         }
 

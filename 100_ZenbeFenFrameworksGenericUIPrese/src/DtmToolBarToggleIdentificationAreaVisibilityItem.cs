@@ -41,7 +41,7 @@ namespace ZenbeFen.Frameworks.GenericUI.Presentation.DxControls
 
             Text = DtmBridge.ResourceManager.GetString(GuiResources.DtmToolBarItems.ToggleIdentificationAreaVisibilityItemText);
             Tooltip = DtmBridge.ResourceManager.GetString(GuiResources.DtmToolBarItems.ToggleIdentificationAreaVisibilityItemTooltip);
-            base.Glyph = (Image)DtmBridge.ResourceManager.GetImage(GuiResources.Images.DtmToolBarItems.ToggleIdentificationAreaVisibilityItem);
+            base.Glyph = DtmBridge.ResourceManager.GetImage(GuiResources.Images.DtmToolBarItems.ToggleIdentificationAreaVisibilityItem);
             base.Name = GetType().Name;
         }
 

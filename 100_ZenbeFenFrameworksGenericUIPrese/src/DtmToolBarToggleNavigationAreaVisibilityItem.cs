@@ -41,7 +41,7 @@ namespace ZenbeFen.Frameworks.GenericUI.Presentation.DxControls
 
             Text = DtmBridge.ResourceManager.GetString(GuiResources.DtmToolBarItems.ToggleNavigationAreaVisibilityItemText);
             Tooltip = DtmBridge.ResourceManager.GetString(GuiResources.DtmToolBarItems.ToggleNavigationAreaVisibilityItemTooltip);
-            base.Glyph = (Image)DtmBridge.ResourceManager.GetImage(GuiResources.Images.DtmToolBarItems.ToggleNavigationAreaVisibilityItem);
+            base.Glyph = DtmBridge.ResourceManager.GetImage(GuiResources.Images.DtmToolBarItems.ToggleNavigationAreaVisibilityItem);
             base.Name = GetType().Name;
 		}
 

@@ -139,7 +139,7 @@ namespace ZenbeFen.Frameworks.GenericUI.Presentation.DxControls {
 
         _PresentationComponent = (EddGraphPresentationComponent)value;
         // The value must also implement IGuiDataComponent, or this cast throws.
-        _LegendButton.InteractionManager = ((IGuiDataComponent)value).DtmBridge.DtmUserInterface;
+        _LegendButton.InteractionManager = value.DtmBridge.DtmUserInterface;
 
 
         OnPresentationComponentChanged();
@@ -453,9 +453,9 @@ namespace ZenbeFen.Frameworks.GenericUI.Presentation.DxControls {
               break;
             case GuiPlotButtonKind.Help:
               if (_PresentationComponent != null) {
-                var bridge = ((GuiInteractiveDataComponent)_PresentationComponent).DtmBridge;
+                var bridge = _PresentationComponent.DtmBridge;
                 // Help is shown only while the bridge exists and is not disposed.
-                if (bridge != null && !((IDisposedProperty)bridge).IsDisposed) {
+                if (bridge != null && !bridge.IsDisposed) {
                   var cmd = bridge.DtmCommandFactory.CreateDtmShowHelpCommand(HelpOrigin.Argument, string.Empty);
                   cmd.Execute();
                 }

@@ -179,7 +179,7 @@ namespace ZenbeFen.Frameworks.GenericUI.Presentation.DxControls
         public bool EqualsByValue(EddLegendData data)
         {
             if (data == null) return false;
-            else if ((object)this == (object)data) return true;
+            else if (this == data) return true;
             else if (!this.ShortRows.EqualsByValue(data.ShortRows)) return false;
             else if (!this.FullRows.EqualsByValue(data.FullRows)) return false;
             else return true;

@@ -546,10 +546,10 @@ namespace ZenbeFen.Frameworks.GenericUI.Presentation.DxControls
 			// 
 			this._FullLegendBox.ArrangedElementImpl.AutoSizeMode = Presentation.Controls.GuiAutoSizeMode.GrowAndShrink;
 			this._FullLegendBox.ArrangedElementImpl.AutoSize = true;
-			this._FullLegendBox.ArrangedElementImpl.Anchor = ((System.Windows.Forms.AnchorStyles)
-                                                              (((System.Windows.Forms.AnchorStyles.Top |
+			this._FullLegendBox.ArrangedElementImpl.Anchor =
+                                                              ((System.Windows.Forms.AnchorStyles.Top |
                                                                  System.Windows.Forms.AnchorStyles.Left)
-                                                                | System.Windows.Forms.AnchorStyles.Right)));
+                                                                | System.Windows.Forms.AnchorStyles.Right);
 			this._FullLegendBox.ArrangedElementImpl.Padding = new Presentation.Controls.GuiPadding(2);
 			this._FullLegendBox.ArrangedElementImpl.Margin = Presentation.Controls.GuiPadding.Empty;
 			this._FullLegendBox.Controls.Add(_FullLegend);

@@ -173,7 +173,7 @@ namespace ZenbeFen.Frameworks.GenericUI.Presentation.DxControls
         /// </summary>
         public bool EqualsByValue(EddLegendRowCollection collection)
         {
-            if (collection == null) return false; else if ((object)this == (object)collection) return true;
+            if (collection == null) return false; else if (this == collection) return true;
             else if (!(this.Count == collection.Count)) return false;
             else
             {

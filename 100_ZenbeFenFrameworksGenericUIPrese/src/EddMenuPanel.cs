@@ -286,7 +286,7 @@ namespace ZenbeFen.Frameworks.GenericUI.Presentation.DxControls
             DbC.Require(this, presentationComponent.MenuControl == this,
                 "The 'presentationComponent' doesn't relates to this control.");
             this.SetPresentationElements(presentationComponent.PresentationElements);
-            ((IEddPresentationComponent) this._PresentationComponent).RequestLayoutChangedEvent();
+            _PresentationComponent.RequestLayoutChangedEvent();
         }
 
         /// <summary>

@@ -190,26 +190,26 @@ namespace ZenbeFen.Frameworks.GenericUI.Presentation.DxControls
                 // ends at null and nothing changes.
                 while (menuItem != null && !menuItem.StyleInfo.IsPageStyle)
                 {
-                    menuItem = ((IEddManagedItem)menuItem).GetParentManagedMenuItem(false);
+                    menuItem = menuItem.GetParentManagedMenuItem(false);
                 }
 
                 if (menuItem != null && menuItem.StyleInfo.IsPageStyle)
                 {
                     // The id is stored even when no matching page exists yet. The next rebuild
                     // will then select that page once it is added.
-                    _SelectedPageItemId = ((IEddManagedItem)menuItem).ItemID;
+                    _SelectedPageItemId = menuItem.ItemID;
 
                     IEddMenuTabPage selectedPage = (SelectedTabPage as IEddMenuTabPage);
 
                     // The pages are searched only when the current page differs, so selecting the
                     // page that is already shown raises no Selected event.
-                    if (selectedPage != null && selectedPage.PresentationComponent != null && selectedPage.PresentationComponent.ManagedItem.ItemID != ((IEddManagedItem)menuItem).ItemID)
+                    if (selectedPage != null && selectedPage.PresentationComponent != null && selectedPage.PresentationComponent.ManagedItem.ItemID != menuItem.ItemID)
                     {
                         for (int i = 0; i < this.TabPages.Count; i++)
                         {
                             selectedPage = (TabPages[i] as IEddMenuTabPage);
 
-                            if (selectedPage != null && selectedPage.PresentationComponent != null && selectedPage.PresentationComponent.ManagedItem.ItemID == ((IEddManagedItem)menuItem).ItemID)
+                            if (selectedPage != null && selectedPage.PresentationComponent != null && selectedPage.PresentationComponent.ManagedItem.ItemID == menuItem.ItemID)
                             {
                                 SelectTab(i);
                                 break;

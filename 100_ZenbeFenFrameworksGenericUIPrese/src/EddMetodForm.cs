@@ -454,7 +454,7 @@ namespace ZenbeFen.Frameworks.GenericUI.Presentation.DxControls
             // Updated Choises Value ?
             if (updateFormMsg.ChoisesValue != null)
             {
-              _ChoisesResult = (object)updateFormMsg.ChoisesValue;
+              _ChoisesResult = updateFormMsg.ChoisesValue;
               if (_MethodValueEditor is GuiComboBox)
               {
                 if (_ChoisesResult != null)
@@ -885,7 +885,7 @@ namespace ZenbeFen.Frameworks.GenericUI.Presentation.DxControls
           // Create the EddMenuDisplay.
           _MenuDisplay = new DtmDisplayArea();
           _MenuDisplay.Initialize(MethodModule.DtmBridge);
-          _MenuDisplay.Initialize(MethodModule.DtmBridge.DtmUserInterface as IGuiInteractionManager);
+          _MenuDisplay.Initialize(MethodModule.DtmBridge.DtmUserInterface);
           _MenuDisplay.UseTabPagesNavigator = false;
           _MenuDisplay.ArrangedElementImpl.AutoSizeMode = GuiAutoSizeMode.GrowAndShrink;
           _MenuDisplay.ArrangedElementImpl.AutoSize = true;

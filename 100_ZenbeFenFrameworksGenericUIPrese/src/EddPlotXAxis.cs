@@ -68,7 +68,7 @@ namespace ZenbeFen.Frameworks.GenericUI.Presentation.DxControls {
       ScaleDisplay.TextWidthMinValue = 0.0;
       ScaleDisplay.GeneratorStyle = Iocomp.Types.ScaleGeneratorStyle.Optimized;
       ScaleDisplay.TextFormatting.Style = Iocomp.Types.TextFormatDoubleStyle.All;
-      ((Iocomp.Classes.TextFormatDouble) (ScaleDisplay.TextFormatting)).PrecisionStyle =
+      ScaleDisplay.TextFormatting.PrecisionStyle =
         Iocomp.Types.PrecisionStyle.General;
 
       Span = 1.0;

@@ -262,7 +262,7 @@ namespace ZenbeFen.Frameworks.GenericUI.Presentation.DxControls.Controls
           {
             values[i] = new GuiChartSourceValue();
 
-            SourceValueData value = (SourceValueData)Source.Values[i];
+            SourceValueData value = Source.Values[i];
             // The key combines source name, position and value name, so two values with the same
             // name still get separate bars. If a value moves to a different position its key
             // changes, and its old bar is disposed and a new one is created.

@@ -29,7 +29,7 @@ namespace ZenbeFen.Frameworks.GenericUI.Presentation.DxControls.Controls
             _EditorPreferredWidth = _EditorMinimumWidth;
 
             _ComboBox = new RepositoryItemGuiComboBox();
-            ((RepositoryItemComboBox)_ComboBox).UseCtrlScroll = false;
+            _ComboBox.UseCtrlScroll = false;
             _ComboBox.RelatedEditorChanged += new EventHandler(OnRelatedEditorChanged);
             base.Edit = _ComboBox;
 

@@ -96,7 +96,7 @@ namespace ZenbeFen.Frameworks.GenericUI.Presentation.DxControls.Controls {
         private void OnHelpChanged( object sender, EventArgs e ) {
             // Requires the entity to be an IEddMenu that also implements IEddHelpProperty. For any
             // other entity, the cast or the property access throws.
-            Tooltip = ( (IEddHelpProperty)( ( (IEddManagedEntityItem)_menuItem ).Entity as IEddMenu ) ).Help;
+            Tooltip = (_menuItem.Entity as IEddMenu).Help;
         }
 
         /// <summary>
@@ -105,7 +105,7 @@ namespace ZenbeFen.Frameworks.GenericUI.Presentation.DxControls.Controls {
         /// <param name="sender">Sender of the event.</param>
         /// <param name="e">The associated event object.</param>
         private void OnLabelChanged( object sender, EventArgs e ) {
-            Text = ( (IEddLabelProperty)( ( (IEddManagedEntityItem)_menuItem ).Entity as IEddMenu ) ).Label;
+            Text = (_menuItem.Entity as IEddMenu).Label;
         }
 
         /// <summary>
@@ -151,7 +151,7 @@ namespace ZenbeFen.Frameworks.GenericUI.Presentation.DxControls.Controls {
         /// <param name="e">The associated event object.</param>
         private void OnValidityChanged( object sender, EventArgs e ) {
             // The entity's validity becomes the button's enabled state.
-            Enabled = ( (IEddValidityProperty)( ( (IEddManagedEntityItem)_menuItem ).Entity as IEddMenu ) ).Validity;
+            Enabled = (_menuItem.Entity as IEddMenu).Validity;
         }
 
         /// <summary>

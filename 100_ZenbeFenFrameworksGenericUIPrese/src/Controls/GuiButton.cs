@@ -157,7 +157,7 @@ namespace ZenbeFen.Frameworks.GenericUI.Presentation.DxControls.Controls
             // computing it then would use a client area that does not exist yet.
             if (IsLayoutLocked || IsHandleCreated == false)
             {
-                ((BaseControlViewInfo)this.ViewInfo).IsReady = false;
+                ViewInfo.IsReady = false;
             }
             else
             {

@@ -624,7 +624,7 @@ namespace ZenbeFen.Frameworks.GenericUI.Presentation.DxControls.Controls
                 DevExpress.Utils.DXMouseEventArgs mouseEventArgs = e as DevExpress.Utils.DXMouseEventArgs;
                 if (mouseEventArgs != null)
                 {
-                    ((DevExpress.Utils.DXMouseEventArgs)mouseEventArgs).Handled = true;
+                    mouseEventArgs.Handled = true;
                 }
 
                 _PopupClosedBecauseMouseWheel = true;

@@ -70,18 +70,18 @@ namespace ZenbeFen.Frameworks.GenericUI.Presentation.DxControls.Controls
         {
             // Bounds changes go through the arranged element, which decides what to store as
             // specified bounds before calling the base implementation passed in.
-            this.ArrangedElementImpl.SetBoundsCore(x, y, width, height, specified, (ArrangedElement.SetBoundsCoreDelegate)base.SetBoundsCore);
+            this.ArrangedElementImpl.SetBoundsCore(x, y, width, height, specified, base.SetBoundsCore);
         }
 
         [EditorBrowsable(EditorBrowsableState.Advanced)]
         protected override void SetVisibleCore(bool value)
         {
-            this.ArrangedElementImpl.SetVisibleCore(value, (ArrangedElement.SetVisibleCoreDelegate)base.SetVisibleCore);
+            this.ArrangedElementImpl.SetVisibleCore(value, base.SetVisibleCore);
         }
 
         protected override void OnVisibleChanged(EventArgs e)
         {
-            this.ArrangedElementImpl.OnVisibleChanged(e, (ArrangedElement.OnVisibleChangedDelegate)base.OnVisibleChanged);
+            this.ArrangedElementImpl.OnVisibleChanged(e, base.OnVisibleChanged);
         }
 
         protected override void OnLookAndFeelChanged(object sender, EventArgs e)

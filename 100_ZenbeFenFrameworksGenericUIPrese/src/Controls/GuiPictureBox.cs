@@ -196,7 +196,7 @@ namespace ZenbeFen.Frameworks.GenericUI.Presentation.DxControls.Controls
             // Layout is suspended so the visibility change causes at most one layout pass on
             // resume.
             this.ArrangedElementImpl.SuspendLayout();
-            this.ArrangedElementImpl.SetVisibleCore(value, (ArrangedElement.SetVisibleCoreDelegate)base.SetVisibleCore);
+            this.ArrangedElementImpl.SetVisibleCore(value, base.SetVisibleCore);
             this.ArrangedElementImpl.ResumeLayout();
         }
 

@@ -274,7 +274,7 @@ namespace ZenbeFen.Frameworks.GenericUI.Presentation.DxControls.Controls
 					if (base.AutoSizeMode != value)
 					{
 						base.AutoSizeMode = value;
-						ArrangedElement thisArrangedElement = this as ArrangedElement;
+						ArrangedElement thisArrangedElement = this;
 						// Only the default engine is reinitialised for size; other engines just
 						// get the layout pass below.
 						if (thisArrangedElement.LayoutEngine == DefaultLayout.Instance)
@@ -315,7 +315,7 @@ namespace ZenbeFen.Frameworks.GenericUI.Presentation.DxControls.Controls
 					// grows.
 					Size setSize = ZenbeFen.Frameworks.GenericUI.Presentation.DxControls.Controls.Layout.LayoutUtils.UnionSizes(preferredSize, this.AutoSizeMode == GuiAutoSizeMode.GrowAndShrink ? new Size(measureWidth, measureHeight) : this.Control.Size);
 
-					IArrangedElement iChildElement = (IArrangedElement)(this);
+					IArrangedElement iChildElement = this;
 					if (iChildElement != null)
 						iChildElement.SetBounds(new Rectangle(this.Control.Left, this.Control.Top, setSize.Width, setSize.Height),
 										BoundsSpecified.None);

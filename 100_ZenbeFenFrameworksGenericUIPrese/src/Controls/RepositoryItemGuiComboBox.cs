@@ -98,7 +98,7 @@ namespace ZenbeFen.Frameworks.GenericUI.Presentation.DxControls.Controls
             EventHandler relatedEditorChanged = this.RelatedEditorChanged;
             if (relatedEditorChanged == null)
               return;
-            relatedEditorChanged((object) this, EventArgs.Empty);
+            relatedEditorChanged(this, EventArgs.Empty);
           }
         }
 

@@ -201,7 +201,7 @@ namespace ZenbeFen.Frameworks.GenericUI.Presentation.DxControls.Controls.Interna
 
 			object[] parameters = new object[] { key, null };
 
-			object result = (object)_GetObjectOutMethodInfo.Invoke(_PropertyStore, parameters);
+			object result = _GetObjectOutMethodInfo.Invoke(_PropertyStore, parameters);
 
 			found = (bool)parameters[1];
 
