@@ -46,7 +46,7 @@ namespace BrinoLin.Components.FunctionManager
 
             this.mainManager = mainManager;
             this.extClient = extClient;
-            this.dataset = ( ( AbstractPort ) mainManager.MainPort ).ModuleDataset as DynamicDataset;
+            this.dataset = mainManager.MainPort.ModuleDataset as DynamicDataset;
             this.stateMachineMain = mainManager.InternalPartManager.StateMachineMain;
 
             DbC.Ensure( this, stateMachineMain != null, "State machine should be created" );

@@ -380,7 +380,7 @@ namespace BrinoLin.Components.FunctionManager
             DbC.Require(this, !initialized, "Attempt to initialize second time.");
 
             Function definition = function;
-            string name = (string)definition[Function.Attributes.Name];
+            string name = definition[Function.Attributes.Name];
 
             target = definition.TargetConfig;
 
@@ -409,7 +409,7 @@ namespace BrinoLin.Components.FunctionManager
             FillType(definition[Function.Attributes.Type]);
             FillChildFunctions(definition.ChildFunctions);
 
-            packages = StringConverter.ToStringArray((string)definition[Function.Attributes.Packages]);
+            packages = StringConverter.ToStringArray(definition[Function.Attributes.Packages]);
 
             // The following attributes can be defined in the configuration XML file
             IsEnabled.Value = definition.State.IsEnabled;

@@ -114,12 +114,12 @@ namespace BrinoLin.Components.FunctionManager
 			int signalType = (int)signal;
 
 			// normal execution mode
-			if (signalType == (int)(SignalType)Provided.FMP.FunctionExecutionService.InvokeFunctionRequest)
+			if (signalType == (int)Provided.FMP.FunctionExecutionService.InvokeFunctionRequest)
 			{
 				preprocessedSignal = signal;
 			}
 			// invocation by upload facility
-			else if (signalType == (int)(SignalType)Provided.UploadDownloadService.StartUploadRequest)
+			else if (signalType == (int)Provided.UploadDownloadService.StartUploadRequest)
 			{
 				// Upload starts reuse the normal invocation path. The five request arguments are
 				// passed through unchanged, so the state machine sees an ordinary
@@ -131,7 +131,7 @@ namespace BrinoLin.Components.FunctionManager
 					);
 			}
 			// invocation by download facility
-			else if (signalType == (int)(SignalType)Provided.UploadDownloadService.StartDownloadRequest)
+			else if (signalType == (int)Provided.UploadDownloadService.StartDownloadRequest)
 			{
 				// Download starts are remapped the same way as uploads. StoreParameters later
 				// reads slot 2 of these five arguments as the function parameters.
@@ -142,13 +142,13 @@ namespace BrinoLin.Components.FunctionManager
 					);
 			}
 			// invocation by function cancel mechanism
-			else if (signalType == (int)(SignalType)Provided.FMP.FunctionExecutionService.CancelRequest)
+			else if (signalType == (int)Provided.FMP.FunctionExecutionService.CancelRequest)
 			{
 				// no function invocation is necessary
 				preprocessedSignal = signal;
 			}
 			// Cancelling by upload facility
-			else if (signalType == (int)(SignalType)Provided.UploadDownloadService.CancelRequest)
+			else if (signalType == (int)Provided.UploadDownloadService.CancelRequest)
 			{
 				// Upload cancels become a normal CancelRequest with slot 2 set to null.
 				// ActionCancelRequest treats an int in slot 2 as a shutdown request, so null keeps
@@ -365,16 +365,16 @@ namespace BrinoLin.Components.FunctionManager
 			int signalType = (int)signal;
 			// An error message was shown after a failed step. The finish is then reported as
 			// Success with no result, because the error was already presented to the user.
-			if (signalType == (int)(SignalType)Required.MessagingService.ShowErrorMessageResponse) // Errors affiliated with outgoining gateway
+			if (signalType == (int)Required.MessagingService.ShowErrorMessageResponse) // Errors affiliated with outgoining gateway
 			{
 				responseCode = BrinoLin.Infrastructure.Exceptions.BrinoLinException.Success;
 				funcResult   = null;
 			}
-			else if (signalType == (int)(SignalType)Provided.FMP.FunctionExecutionService.CancelRequest) // Signals from GatewayOutgoing
+			else if (signalType == (int)Provided.FMP.FunctionExecutionService.CancelRequest) // Signals from GatewayOutgoing
 			{
 				responseCode = BrinoLin.Infrastructure.Exceptions.BrinoLinException.Success;
 			}
-			else if (signalType == (int)(SignalType)Required.DeviceApplicationServer.ClosePortResponse) // Signals from GatewayOutgoing
+			else if (signalType == (int)Required.DeviceApplicationServer.ClosePortResponse) // Signals from GatewayOutgoing
 			{
 				responseCode = executionResponseCode;
 				funcResult   = functionResult;
@@ -608,7 +608,7 @@ namespace BrinoLin.Components.FunctionManager
 			if (pendingCancelRequestSignal != null)
 			{
 				cancelFlag = false;
-				this.SendAndExecute((int)(SignalType)Provided.FMP.FunctionExecutionService.CancelRequest, pendingCancelRequestSignal);
+				this.SendAndExecute((int)Provided.FMP.FunctionExecutionService.CancelRequest, pendingCancelRequestSignal);
 				pendingCancelRequestSignal = null;
 			}
 		}
@@ -735,7 +735,7 @@ namespace BrinoLin.Components.FunctionManager
 			StartedFunctionsSupervisor startedFunctionsSupervisor = internalPartManager.SFSupervisor;
 			foreach (String instanceKey in cancelInstances)
 			{
-				result[index] = startedFunctionsSupervisor.Instances[instanceKey] as FunctionInstance;
+				result[index] = startedFunctionsSupervisor.Instances[instanceKey];
 				++ index;
 			}
 			return result;
@@ -1048,7 +1048,7 @@ namespace BrinoLin.Components.FunctionManager
 
 		private void Sequence_CancelDependent(BrinoLin.Infrastructure.AsynchronousExecution.SequenceContext context) {
 			BrinoLin.Infrastructure.AsynchronousExecution.Implementation.SequenceFunction sequenceFunction = new BrinoLin.Infrastructure.AsynchronousExecution.Implementation.SequenceFunction(this.Sequence_CancelDependent_Proxy_402f22ce);
-			if ((object)context == null) context = new BrinoLin.Infrastructure.AsynchronousExecution.SequenceContext();
+			if (context == null) context = new BrinoLin.Infrastructure.AsynchronousExecution.SequenceContext();
 			if (context.IsDisposed()) throw new System.ObjectDisposedException("SequenceContext", "Sequence execution is already finished and SequenceContext object is disposed. Re-create the SequenceContext object or set it to null to start sequence again.");
 			context.ContextInformation.SequenceFunction = sequenceFunction;
 			object[] sequenceParameters = new object[] {
@@ -1102,7 +1102,7 @@ namespace BrinoLin.Components.FunctionManager
 
 		private void Sequence_ShowStartingProgress(BrinoLin.Infrastructure.AsynchronousExecution.SequenceContext context) {
 			BrinoLin.Infrastructure.AsynchronousExecution.Implementation.SequenceFunction sequenceFunction = new BrinoLin.Infrastructure.AsynchronousExecution.Implementation.SequenceFunction(this.Sequence_ShowStartingProgress_Proxy_35b0e524);
-			if ((object)context == null) context = new BrinoLin.Infrastructure.AsynchronousExecution.SequenceContext();
+			if (context == null) context = new BrinoLin.Infrastructure.AsynchronousExecution.SequenceContext();
 			if (context.IsDisposed()) throw new System.ObjectDisposedException("SequenceContext", "Sequence execution is already finished and SequenceContext object is disposed. Re-create the SequenceContext object or set it to null to start sequence again.");
 			context.ContextInformation.SequenceFunction = sequenceFunction;
 			object[] sequenceParameters = new object[] {
@@ -1148,18 +1148,18 @@ namespace BrinoLin.Components.FunctionManager
 		[BrinoLin.Infrastructure.AsynchronousExecution.Implementation.SequenceImplementationFoundAttribute()]
 		private void Sequence_Finish_Proxy_38ff6d39(BrinoLin.Infrastructure.AsynchronousExecution.SequenceContext context) {
 			object[] sequenceParameters = context.SequenceParameters;
-			this.Sequence_Finish_Impl_38ff6d39(context, ((BrinoLin.Components.FunctionManager.FunctionInstance)(sequenceParameters[0])), ((BrinoLin.Infrastructure.Exceptions.BrinoLinException)(sequenceParameters[1])), ((object)(sequenceParameters[2])));
+			this.Sequence_Finish_Impl_38ff6d39(context, ((BrinoLin.Components.FunctionManager.FunctionInstance)(sequenceParameters[0])), ((BrinoLin.Infrastructure.Exceptions.BrinoLinException)(sequenceParameters[1])), sequenceParameters[2]);
 		}
 
 		private void Sequence_Finish(BrinoLin.Infrastructure.AsynchronousExecution.SequenceContext context, FunctionInstance instance, BrinoLin.Infrastructure.Exceptions.BrinoLinException responseCode, object funcResult) {
 			BrinoLin.Infrastructure.AsynchronousExecution.Implementation.SequenceFunction sequenceFunction = new BrinoLin.Infrastructure.AsynchronousExecution.Implementation.SequenceFunction(this.Sequence_Finish_Proxy_38ff6d39);
-			if ((object)context == null) context = new BrinoLin.Infrastructure.AsynchronousExecution.SequenceContext();
+			if (context == null) context = new BrinoLin.Infrastructure.AsynchronousExecution.SequenceContext();
 			if (context.IsDisposed()) throw new System.ObjectDisposedException("SequenceContext", "Sequence execution is already finished and SequenceContext object is disposed. Re-create the SequenceContext object or set it to null to start sequence again.");
 			context.ContextInformation.SequenceFunction = sequenceFunction;
 			object[] sequenceParameters = new object[] {
 				instance,
 				responseCode,
-				((object)(funcResult))
+				funcResult
 			};
 			BrinoLin.Infrastructure.AsynchronousExecution.CoRoutine.ExecuteSequence(context, sequenceParameters);
 		}
@@ -1247,13 +1247,13 @@ namespace BrinoLin.Components.FunctionManager
 					/// progress by invocation
 					if (ps.FunctionsForInvocation.ContainsKey(functionName))
 					{
-						progressByInvocationPriority = (int)ps.FunctionsForInvocation[functionName];
+						progressByInvocationPriority = ps.FunctionsForInvocation[functionName];
 						needsProgressByInvocation    = true;
 					}
 					/// progress by execustion by execution service
 					if (ps.FunctionsForExecution.ContainsKey(functionName))
 					{
-						progressByExecutionPriority  = (int)ps.FunctionsForExecution[functionName];
+						progressByExecutionPriority  = ps.FunctionsForExecution[functionName];
 						needsProgressByExecution     = true;
 					}
 				}

@@ -54,7 +54,7 @@ namespace BrinoLin.Components.FunctionManager
 						context.PushObject(container);
 						context.PushObject(closePortResponseSignal);
 						context.PushObject(isSent);
-						((object[])context.SequenceParameters)[0] = instance;
+						context.SequenceParameters[0] = instance;
 						return;
 					}
 
@@ -75,7 +75,7 @@ namespace BrinoLin.Components.FunctionManager
 		{
 			// Proxies adapt the single-context delegate shape to the typed implementation by
 			// unpacking parameter slot 0.
-			object[] parameters = (object[])context.SequenceParameters;
+			object[] parameters = context.SequenceParameters;
 			this.Sequence_BSServiceClosePort_Impl_5e4180bc(context, (Parameter)parameters[0]);
 		}
 
@@ -133,7 +133,7 @@ namespace BrinoLin.Components.FunctionManager
 						context.PushObject(response);
 						context.PushObject(result);
 						context.PushObject(server);
-						((object[])context.SequenceParameters)[0] = instance;
+						context.SequenceParameters[0] = instance;
 						return;
 					}
 
@@ -163,7 +163,7 @@ namespace BrinoLin.Components.FunctionManager
 		[SequenceImplementationFound]
 		private void Sequence_BSServiceGet_Proxy_df727a72(SequenceContext context)
 		{
-			object[] parameters = (object[])context.SequenceParameters;
+			object[] parameters = context.SequenceParameters;
 			this.Sequence_BSServiceGet_Impl_df727a72(context, (Parameter)parameters[0]);
 		}
 
@@ -198,7 +198,7 @@ namespace BrinoLin.Components.FunctionManager
 						context.PushObject(container);
 						context.PushObject(closePortResponseSignal);
 						context.PushObject(isSent);
-						((object[])context.SequenceParameters)[0] = instance;
+						context.SequenceParameters[0] = instance;
 						return;
 					}
 
@@ -214,7 +214,7 @@ namespace BrinoLin.Components.FunctionManager
 		[SynchronousExecutionAllowed]
 		private void Sequence_ClosePort_Proxy_9d3b577b(SequenceContext context)
 		{
-			object[] parameters = (object[])context.SequenceParameters;
+			object[] parameters = context.SequenceParameters;
 			this.Sequence_ClosePort_Impl_9d3b577b(context, (FunctionInstance)parameters[0]);
 		}
 
@@ -253,7 +253,7 @@ namespace BrinoLin.Components.FunctionManager
 					context.PushObject(result);
 					context.PushObject(delayResponseSignal);
 					context.PushObject(result2);
-					((object[])context.SequenceParameters)[0] = instance;
+					context.SequenceParameters[0] = instance;
 					return;
 				}
 
@@ -278,7 +278,7 @@ namespace BrinoLin.Components.FunctionManager
 		[SequenceImplementationFound]
 		private void Sequence_Delay_Proxy_d7cecc23(SequenceContext context)
 		{
-			object[] parameters = (object[])context.SequenceParameters;
+			object[] parameters = context.SequenceParameters;
 			this.Sequence_Delay_Impl_d7cecc23(context, (FunctionInstance)parameters[0]);
 		}
 
@@ -323,7 +323,7 @@ namespace BrinoLin.Components.FunctionManager
 						context.PushObject(openPortResponseSignal);
 						context.PushObject(isRequestProcessed);
 						context.PushObject(response);
-						((object[])context.SequenceParameters)[0] = instance;
+						context.SequenceParameters[0] = instance;
 						return;
 					}
 
@@ -344,7 +344,7 @@ namespace BrinoLin.Components.FunctionManager
 		[SequenceImplementationFound]
 		private void Sequence_OpenPort_Proxy_4efa629c(SequenceContext context)
 		{
-			object[] parameters = (object[])context.SequenceParameters;
+			object[] parameters = context.SequenceParameters;
 			this.Sequence_OpenPort_Impl_4efa629c(context, (FunctionInstance)parameters[0]);
 		}
 
@@ -387,7 +387,7 @@ namespace BrinoLin.Components.FunctionManager
 						context.PushObject(openPortResponseSignal);
 						context.PushObject(isRequestProcessed);
 						context.PushObject(response);
-						((object[])context.SequenceParameters)[0] = instance;
+						context.SequenceParameters[0] = instance;
 						return;
 					}
 
@@ -408,7 +408,7 @@ namespace BrinoLin.Components.FunctionManager
 		[SequenceImplementationFound]
 		private void Sequence_OpenPort_Proxy_43eda93c(SequenceContext context)
 		{
-			object[] parameters = (object[])context.SequenceParameters;
+			object[] parameters = context.SequenceParameters;
 			this.Sequence_OpenPort_Impl_43eda93c(context, (Parameter)parameters[0]);
 		}
 
@@ -446,7 +446,7 @@ namespace BrinoLin.Components.FunctionManager
 						context.PushObject(releaseServiceResponseSignal);
 						context.PushObject(isRequestProcessed);
 						context.PushObject(response);
-						((object[])context.SequenceParameters)[0] = instance;
+						context.SequenceParameters[0] = instance;
 						return;
 					}
 
@@ -468,7 +468,7 @@ namespace BrinoLin.Components.FunctionManager
 		[SequenceImplementationFound]
 		private void Sequence_ReleaseService_Proxy_1877af9e(SequenceContext context)
 		{
-			object[] parameters = (object[])context.SequenceParameters;
+			object[] parameters = context.SequenceParameters;
 			this.Sequence_ReleaseService_Impl_1877af9e(context, (Parameter)parameters[0]);
 		}
 		#endregion Sequence Functions

@@ -167,7 +167,7 @@ namespace BrinoLin.Components.FunctionManager
                             context.Yield();
                             if (context.WaitForResponse(1))
                             {
-                                ((object[])context.SequenceParameters)[0] = instance;
+                                context.SequenceParameters[0] = instance;
                                 return;
                             }
                             context.BreakAfterYield = true;
@@ -245,7 +245,7 @@ namespace BrinoLin.Components.FunctionManager
                             context.Yield();
                             if (context.WaitForResponse(1))
                             {
-                                ((object[])context.SequenceParameters)[0] = instance;
+                                context.SequenceParameters[0] = instance;
                                 return;
                             }
                             context.BreakAfterYield = true;

@@ -231,7 +231,7 @@ namespace BrinoLin.Components.FunctionManager
                     context.PushObject(sequence_GetService_service);
                     context.PushObject(sequence_GetService_key);
 
-                    ((System.Object[])context.SequenceParameters)[0] = instance;
+                    context.SequenceParameters[0] = instance;
                     // The instance is put back into SequenceParameters so the proxy can pass it in
                     // again on resume.
                     return;
@@ -342,7 +342,7 @@ namespace BrinoLin.Components.FunctionManager
                         context.PushObject(sequence_ReleaseService_signal);
                         context.PushObject(sequence_ReleaseService_CallResult);
 
-                        ((System.Object[])context.SequenceParameters)[0] = instance;
+                        context.SequenceParameters[0] = instance;
                         return;
                     }
                     // The response is already there, so processing continues at once.

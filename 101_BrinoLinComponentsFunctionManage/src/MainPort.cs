@@ -355,7 +355,7 @@ namespace BrinoLin.Components.FunctionManager
 				if(context.WaitForResponse(1))
 				{
 					context.PushObject(mainStartupContext);
-					((object[])context.SequenceParameters)[0] = callerRequestId;
+					context.SequenceParameters[0] = callerRequestId;
 					return;
 				}
 				context.BreakAfterYield = true;
@@ -508,7 +508,7 @@ namespace BrinoLin.Components.FunctionManager
 				context.PushObject(sFSupervisor);
 				context.PushObject(isEnabled);
 				context.PushObject(msgSupervisor);
-				((object[])context.SequenceParameters)[0] = callerRequestId;			
+				context.SequenceParameters[0] = callerRequestId;			
 				return;
 			}
 

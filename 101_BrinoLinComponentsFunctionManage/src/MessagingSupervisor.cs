@@ -203,8 +203,8 @@ namespace BrinoLin.Components.FunctionManager
                     context.PushObject(functionIdentifier);
                     context.PushObject(funcDataObj);
                     context.PushObject(moreNames);
-                    ((object[])context.SequenceParameters)[0] = instance;
-                    ((object[])context.SequenceParameters)[1] = functionsToCancel;
+                    context.SequenceParameters[0] = instance;
+                    context.SequenceParameters[1] = functionsToCancel;
                     return;
                 }
             }
@@ -289,8 +289,8 @@ namespace BrinoLin.Components.FunctionManager
                     // are written back so the proxy can pass them again on re-entry.
                     context.PushObject(response);
                     context.PushObject(signal);
-                    ((object[])context.SequenceParameters)[0] = fmStateMachine;
-                    ((object[])context.SequenceParameters)[1] = message;
+                    context.SequenceParameters[0] = fmStateMachine;
+                    context.SequenceParameters[1] = message;
                     return;
                 }
             }
@@ -437,7 +437,7 @@ namespace BrinoLin.Components.FunctionManager
                     // innerMessage is written back so the proxy can pass it again on re-entry at
                     // position 1.
                     context.PushObject(message);
-                    ((object[])context.SequenceParameters)[0] = innerMessage;
+                    context.SequenceParameters[0] = innerMessage;
                     return;
                 }
             }
