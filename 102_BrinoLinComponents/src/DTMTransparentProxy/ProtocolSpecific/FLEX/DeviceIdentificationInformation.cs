@@ -43,8 +43,8 @@ namespace BrinoLin.Components.DTMTransparentProxy.ProtocolSpecific.FLEX
 			}
 			
 			DeviceIdentification did = new DeviceIdentification(DeviceIdentification.eidDTMSupportLevel.specificSupport,
-		                                                 		p, new IdBusProtocolVersion(0), new IdManufacturer((uint)0),
-		                                                 		new IdModuleID(deviceTypeId), new IdSoftwareRevision((ushort)0), new IdHardwareRevision((ushort)0));
+		                                                 		p, new IdBusProtocolVersion(0), new IdManufacturer(0),
+		                                                 		new IdModuleID(deviceTypeId), new IdSoftwareRevision(0), new IdHardwareRevision(0));
 			
 			// The original protocolId string, in its original case, becomes the busCategory
 			// attribute.
