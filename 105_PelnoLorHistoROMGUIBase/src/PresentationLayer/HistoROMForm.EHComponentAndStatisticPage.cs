@@ -30,8 +30,8 @@ namespace PelnoLor.HistoROM.GUI.Base.PresentationLayer
             this.tpMeasuredValue.AttachView(this.RootView, "tpMeasuredValueViewModelRef", "AreaEventListOnly", false);
             this.tpStatistics.AttachView(this.RootView, "tpStatisticsViewModelRef", "AreaEventListOnly", false);
             this.tpOptions.AttachView(this.RootView, "tpOptionsViewModelRef", "AreaEventListOnly", false);
-            ((GroupControl)this.gbVisibilityMeasuredValue).AttachView(this.RootView, "GroupBoxVisibilityMeasuredValuesViewModel", "AreaOCP", true);
-            ((GroupControl)this.gbVisibilityEvents).AttachView(this.RootView, "GroupBoxVisibilityEventsViewModel", "AreaOCP", true);
+            gbVisibilityMeasuredValue.AttachView(this.RootView, "GroupBoxVisibilityMeasuredValuesViewModel", "AreaOCP", true);
+            gbVisibilityEvents.AttachView(this.RootView, "GroupBoxVisibilityEventsViewModel", "AreaOCP", true);
             // The cursor group box is attached before its labels. Every label and text box in this
             // method is attached after the group box that comes before it in the call order.
             this.gbCursorData.AttachView(this.RootView, "GroupBoxCursorDataViewModel", "AreaOCP", true);
@@ -67,7 +67,7 @@ namespace PelnoLor.HistoROM.GUI.Base.PresentationLayer
             this.LabelCursor2DateTimeText.AttachView(this.RootView, "LabelCursor2DateTimeTextViewModel", "", true);
             this.LabelCursor1DateTimeText.AttachView(this.RootView, "LabelCursor1DateTimeTextViewModel", "", true);
             this.LabelFooterDateTimeText.AttachView(this.RootView, "LabelFooterDateTimeTextViewModel", "", true);
-            ((GroupControl)this.gbNavigation).AttachView(this.RootView, "GroupBoxNavigationViewModel", "AreaOCP", true);
+            gbNavigation.AttachView(this.RootView, "GroupBoxNavigationViewModel", "AreaOCP", true);
             // The navigation labels come in pairs, a caption label and a value label ("...Text"),
             // and each has its own view model.
             this.lblOperationhour.AttachView(this.RootView, "LabelOperationhourViewModel", "", true);
@@ -82,8 +82,8 @@ namespace PelnoLor.HistoROM.GUI.Base.PresentationLayer
             this.lblDescription2Text.AttachView(this.RootView, "LabelDescription2TextViewModel", "", true);
             this.lblDescription3.AttachView(this.RootView, "LabelDescription3ViewModel", "", true);
             this.lblDescription3Text.AttachView(this.RootView, "LabelDescription3TextViewModel", "", true);
-            ((TreeListControl)this.filterMeasureList).AttachView(this.RootView, "filterMeasureViewModelRef", "AreaValueFilter", false);
-            ((TreeListControl)this.filterEventList).AttachView(this.RootView, "filterEventsViewModelRef", "AreaEventFilter", false);
+            filterMeasureList.AttachView(this.RootView, "filterMeasureViewModelRef", "AreaValueFilter", false);
+            filterEventList.AttachView(this.RootView, "filterEventsViewModelRef", "AreaEventFilter", false);
             // The message combo box passes an empty area name and false, like the other non-label
             // controls.
             this.cmbMessages.AttachView(this.RootView, "MessagesListViewModel", "", false);

@@ -61,7 +61,7 @@ namespace PelnoLor.HistoROM.GUI.Base.PresentationLayer
         private void InitiateNavigationGroupLayout(int distanceX)
         {
             // All labels are one text line high, mapped to pixels by the layout manager.
-            int labelHeight = (int)LayoutManager.MapLinesToPixelNew((float)1);
+            int labelHeight = (int)LayoutManager.MapLinesToPixelNew(1);
 
             #region 1st line
 

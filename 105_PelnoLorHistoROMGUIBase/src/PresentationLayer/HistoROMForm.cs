@@ -572,9 +572,9 @@ namespace PelnoLor.HistoROM.GUI.Base.PresentationLayer
             // 
             // filterMeasureList
             // 
-            this.filterMeasureList.Appearance.Empty.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(247)))), ((int)(((byte)(245)))), ((int)(((byte)(241)))));
+            this.filterMeasureList.Appearance.Empty.BackColor = System.Drawing.Color.FromArgb(((byte)(247)), ((byte)(245)), ((byte)(241)));
             this.filterMeasureList.Appearance.Empty.Options.UseBackColor = true;
-            this.filterMeasureList.Appearance.Row.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(247)))), ((int)(((byte)(245)))), ((int)(((byte)(241)))));
+            this.filterMeasureList.Appearance.Row.BackColor = System.Drawing.Color.FromArgb(((byte)(247)), ((byte)(245)), ((byte)(241)));
             this.filterMeasureList.Appearance.Row.Options.UseBackColor = true;
             this.filterMeasureList.AutomationID = null;
             this.filterMeasureList.Dock = System.Windows.Forms.DockStyle.Fill;
@@ -611,9 +611,9 @@ namespace PelnoLor.HistoROM.GUI.Base.PresentationLayer
             // 
             // filterEventList
             // 
-            this.filterEventList.Appearance.Empty.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(247)))), ((int)(((byte)(245)))), ((int)(((byte)(241)))));
+            this.filterEventList.Appearance.Empty.BackColor = System.Drawing.Color.FromArgb(((byte)(247)), ((byte)(245)), ((byte)(241)));
             this.filterEventList.Appearance.Empty.Options.UseBackColor = true;
-            this.filterEventList.Appearance.Row.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(247)))), ((int)(((byte)(245)))), ((int)(((byte)(241)))));
+            this.filterEventList.Appearance.Row.BackColor = System.Drawing.Color.FromArgb(((byte)(247)), ((byte)(245)), ((byte)(241)));
             this.filterEventList.Appearance.Row.Options.UseBackColor = true;
             this.filterEventList.AutomationID = null;
             this.filterEventList.Dock = System.Windows.Forms.DockStyle.Fill;

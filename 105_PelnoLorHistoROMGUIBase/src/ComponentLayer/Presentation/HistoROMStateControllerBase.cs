@@ -86,7 +86,7 @@ namespace PelnoLor.HistoROM.GUI.Base.ComponentLayer.Presentation
         /// <summary>
         /// Equal to the normal interval, because the factor is 1.
         /// </summary>
-        private const int FunctionManagerRequestStartInterval = (int)(FunctionManagerRequestInterval * 1);
+        private const int FunctionManagerRequestStartInterval = FunctionManagerRequestInterval * 1;
 
         /// <summary>
         /// initializeEventList is set once the event list columns have been set up, so the columns
@@ -282,7 +282,7 @@ namespace PelnoLor.HistoROM.GUI.Base.ComponentLayer.Presentation
                     {
                         // The incident list is expected at index 1 of the argument array. Any
                         // other type there is ignored.
-                        IBoIncidentList incidenListe = ((object[])args.Arguments)[1] as IBoIncidentList;
+                        IBoIncidentList incidenListe = args.Arguments[1] as IBoIncidentList;
                         if (incidenListe != null)
                         {
                             UpdateIncidentMessages(incidenListe);
@@ -598,7 +598,7 @@ namespace PelnoLor.HistoROM.GUI.Base.ComponentLayer.Presentation
             {
                 // The container is expected at index 0. A different type sets the field to null,
                 // and the updates that follow then read a null container.
-                BoHistoROMDataContainer histoRomDataContainer = ((object[])args.Arguments)[0] as BoHistoROMDataContainer;
+                BoHistoROMDataContainer histoRomDataContainer = args.Arguments[0] as BoHistoROMDataContainer;
 
                 this.historomDataContainer = histoRomDataContainer;
                 if (histoRomDataContainer != null && histoRomDataContainer.ConnectionStateDirty == true)
