@@ -141,8 +141,8 @@ namespace PelnoLor.BO.Common.Data.Access
                         if (context.WaitForResponse(1))
                         {
                             context.PushObject(V0);
-                            ((object[])context.SequenceParameters)[0] = requestId;
-                            ((object[])context.SequenceParameters)[1] = accessMode;
+                            context.SequenceParameters[0] = requestId;
+                            context.SequenceParameters[1] = accessMode;
                             return;
                         }
                         context.BreakAfterYield = true;
@@ -232,8 +232,8 @@ namespace PelnoLor.BO.Common.Data.Access
                         {
                             context.PushObject(V0);
                             context.PushObject(V1);
-                            ((object[])context.SequenceParameters)[0] = requestId;
-                            ((object[])context.SequenceParameters)[1] = dataReferences;
+                            context.SequenceParameters[0] = requestId;
+                            context.SequenceParameters[1] = dataReferences;
                             return;
                         }
                         context.BreakAfterYield = true;
@@ -313,8 +313,8 @@ namespace PelnoLor.BO.Common.Data.Access
                         {
                             context.PushObject(V0);
                             context.PushObject(V1);
-                            ((object[])context.SequenceParameters)[0] = requestId;
-                            ((object[])context.SequenceParameters)[1] = writeRequestDatas;
+                            context.SequenceParameters[0] = requestId;
+                            context.SequenceParameters[1] = writeRequestDatas;
                             return;
                         }
                         context.BreakAfterYield = true;
@@ -388,7 +388,7 @@ namespace PelnoLor.BO.Common.Data.Access
                         if (context.WaitForResponse(1))
                         {
                             context.PushObject(V0);
-                            ((object[])context.SequenceParameters)[0] = requestId;
+                            context.SequenceParameters[0] = requestId;
                             return;
                         }
                         context.BreakAfterYield = true;
@@ -455,7 +455,7 @@ namespace PelnoLor.BO.Common.Data.Access
                         if (context.WaitForResponse(1))
                         {
                             context.PushObject(V0);
-                            ((object[])context.SequenceParameters)[0] = requestId;
+                            context.SequenceParameters[0] = requestId;
                             return;
                         }
                         context.BreakAfterYield = true;
@@ -522,7 +522,7 @@ namespace PelnoLor.BO.Common.Data.Access
                         if (context.WaitForResponse(1))
                         {
                             context.PushObject(V0);
-                            ((object[])context.SequenceParameters)[0] = requestId;
+                            context.SequenceParameters[0] = requestId;
                             return;
                         }
                         context.BreakAfterYield = true;

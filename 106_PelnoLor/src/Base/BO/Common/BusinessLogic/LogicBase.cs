@@ -352,7 +352,7 @@ namespace PelnoLor.Base.BO.Common.BusinessLogic
             var subscriptionData = value as global::BrinoLin.Services.Application.DataAccess.BaseSubscriptionService.SubscriptionData;
             if (subscriptionData != null)
             {
-                value = ((global::BrinoLin.Services.Application.DataAccess.DataContainer)subscriptionData).Value;
+                value = subscriptionData.Value;
             }
             var connectionStateValue = value as ConnectionStateValue;
             if (connectionStateValue != null)

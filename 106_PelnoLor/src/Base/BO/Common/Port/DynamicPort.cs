@@ -238,7 +238,7 @@ namespace PelnoLor.Base.BO.Common.Port
             // delete object and free resourcces
             if (lifeTimeManagement != null)
             {
-                ((IDisposable)lifeTimeManagement).Dispose();
+                lifeTimeManagement.Dispose();
                 // Set to null after Dispose. From then on IsActive reports false, and the DbC
                 // precondition checks reject further lifetime calls.
                 lifeTimeManagement = null;
@@ -274,7 +274,7 @@ namespace PelnoLor.Base.BO.Common.Port
         {
             // This is a direct cast, so it throws InvalidCastException if the resource manager
             // does not implement IResourceManager.
-            get { return (IResourceManager)this.ResourceManager; }
+            get { return ResourceManager; }
         }
 
         /// <summary>
@@ -373,7 +373,7 @@ namespace PelnoLor.Base.BO.Common.Port
                 // exactly the same string, or the entry stays queued and keeps blocking the master
                 // mode and module lock unlock.
                 this.AddRequestToQueue("DynamicPort.SequenceTimer" + context.RequestIdentifier.ToString());                                
-                ((ITimerServer)this.ApplicationServer).DelayRequest(context.RequestIdentifier, ModuleName, milliSeconds);
+                ApplicationServer.DelayRequest(context.RequestIdentifier, ModuleName, milliSeconds);
                 context.Yield();
                 // If the response is not there yet, the request id and the delay are saved so the
                 // next pass can restore them, and the method returns with the sequence still
@@ -452,7 +452,7 @@ namespace PelnoLor.Base.BO.Common.Port
                 // This key uses a different prefix from the timer sequence. It must match the
                 // removal string below exactly.
                 this.AddRequestToQueue("Sequence_SwitchToBrinoLinThread " + context.RequestIdentifier.ToString());                                
-                ((ITimerServer)this.ApplicationServer).SynchronizeRequest(context.RequestIdentifier, ModuleName);
+                ApplicationServer.SynchronizeRequest(context.RequestIdentifier, ModuleName);
                 context.Yield();
                 if (context.WaitForResponse(1)) 
                 {
@@ -507,7 +507,7 @@ namespace PelnoLor.Base.BO.Common.Port
             // The cast goes through the interface because lifeTimeManagement is typed as
             // IPortLifeTimeManagement. Whatever flag the lifetime management returns is passed
             // back unchanged.
-            return ((IRequestQueue)lifeTimeManagement).AddRequestToQueue(uniqueIdentifier);
+            return lifeTimeManagement.AddRequestToQueue(uniqueIdentifier);
         }
 
         /// <summary>
@@ -523,7 +523,7 @@ namespace PelnoLor.Base.BO.Common.Port
             // preconditions
             DbC.RequireMemberNotNull(this, lifeTimeManagement);
 
-            ((IRequestQueue)lifeTimeManagement).RemoveRequestFromQueue(uniqueIdentifier);
+            lifeTimeManagement.RemoveRequestFromQueue(uniqueIdentifier);
         }
 
         #endregion
@@ -612,7 +612,7 @@ namespace PelnoLor.Base.BO.Common.Port
                 // This key must match the removal string below exactly, or the entry keeps
                 // blocking the unlock.
                 this.AddRequestToQueue("DynamicPort.SynchronizedPortDeactivate" + context.RequestIdentifier.ToString());                                
-                ((ITimerServer)this.ApplicationServer).SynchronizeRequest(context.RequestIdentifier, ModuleName);
+                ApplicationServer.SynchronizeRequest(context.RequestIdentifier, ModuleName);
                 context.Yield();
                 if (context.WaitForResponse(1)) 
                 {

@@ -97,7 +97,7 @@ namespace PelnoLor.Base.BO.Common.Port {
             _InternalProvidedFunctionExecutionServer = null;
             // -1 is passed because this state change carries no request id, unlike Activating and
             // Deactivating which forward theirs.
-            FinalizeState((int)-1);
+            FinalizeState(-1);
         }
 
         /// <summary>
@@ -113,14 +113,14 @@ namespace PelnoLor.Base.BO.Common.Port {
             SetInitializeServicesResponseSent();
             // The port registers with the main port and raises the initialized event before
             // finalizing, so listeners run while the state change is still pending.
-            FinalizeState((int)-1);
+            FinalizeState(-1);
         }
 
         /// <summary>
         /// This function calls the FinalizeState function of its parent to indicate the end of this process.
         /// </summary>
         public override void Inactive() {
-            FinalizeState((int)-1);
+            FinalizeState(-1);
         }
 
         /// <summary>
@@ -136,7 +136,7 @@ namespace PelnoLor.Base.BO.Common.Port {
         /// This function calls the FinalizeState function of its parent to indicate the end of this process.
         /// </summary>
         public override void Active() {
-            FinalizeState((int)-1);
+            FinalizeState(-1);
         }
 
         /// <summary>

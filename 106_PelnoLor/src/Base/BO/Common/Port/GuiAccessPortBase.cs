@@ -164,7 +164,7 @@ namespace PelnoLor.Base.BO.Common.Port
             {
                 if (_progressInformationServer != null)
                 {
-                    ((ServiceBase)_progressInformationServer).Dispose();
+                    _progressInformationServer.Dispose();
                     _progressInformationServer = null;
                 }
 
@@ -182,7 +182,7 @@ namespace PelnoLor.Base.BO.Common.Port
 
                 if (_progressInformationServer != null)
                 {
-                    ((ServiceBase)_progressInformationServer).Dispose();
+                    _progressInformationServer.Dispose();
                     _progressInformationServer = null;
                 }
 

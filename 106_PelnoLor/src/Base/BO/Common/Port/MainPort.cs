@@ -333,7 +333,7 @@ namespace PelnoLor.Base.BO.Common.Port
                 // The same string must be rebuilt at position 1 to remove the entry. The key is
                 // the name plus the request identifier, e.g. "Sequence_SwitchToBrinoLinThread 7".
                 AddRequestToQueue("Sequence_SwitchToBrinoLinThread " + context.RequestIdentifier.ToString());
-                ((ITimerServer)ApplicationServer).SynchronizeRequest(context.RequestIdentifier, ModuleName);
+                ApplicationServer.SynchronizeRequest(context.RequestIdentifier, ModuleName);
 
                 context.Yield();
                 // The request was sent before yielding. If no response is awaited, the sequence
@@ -379,7 +379,7 @@ namespace PelnoLor.Base.BO.Common.Port
                 // The key is "MainSequenceTimer" directly followed by the identifier, with no
                 // separator, e.g. "MainSequenceTimer12". The removal below must use the same form.
                 AddRequestToQueue("MainSequenceTimer" + context.RequestIdentifier.ToString());
-                ((ITimerServer)ApplicationServer).DelayRequest(context.RequestIdentifier, ModuleName, milliSeconds);
+                ApplicationServer.DelayRequest(context.RequestIdentifier, ModuleName, milliSeconds);
 
                 context.Yield();
                 if (!context.WaitForResponse(1)){
@@ -454,7 +454,7 @@ namespace PelnoLor.Base.BO.Common.Port
             // implementation, which it runs before tearing down the life-time management.
             base.BeginDispose(handle);
             if (lifeTimeManagement != null) {
-                ((IDisposable)lifeTimeManagement).Dispose();
+                lifeTimeManagement.Dispose();
                 // Clearing this field makes IsActive return false. Every method guarded by
                 // DbC.RequireMemberNotNull, including the queue methods and therefore all
                 // sequences, fails its contract from here on.
@@ -1236,7 +1236,7 @@ namespace PelnoLor.Base.BO.Common.Port
             DbC.RequireMemberNotNull(this, lifeTimeManagement);
             // The life-time management must implement IRequestQueue, otherwise this cast throws.
             // Per the contract, the result is false when the identifier is already queued.
-            return ((IRequestQueue)lifeTimeManagement).AddRequestToQueue(uniqueIdentifier);
+            return lifeTimeManagement.AddRequestToQueue(uniqueIdentifier);
         }
 
         /// <summary>
@@ -1247,7 +1247,7 @@ namespace PelnoLor.Base.BO.Common.Port
         public void RemoveRequestFromQueue(string uniqueIdentifier) {
             // The identifier must be built exactly as it was when added.
             DbC.RequireMemberNotNull(this, lifeTimeManagement);
-            ((IRequestQueue)lifeTimeManagement).RemoveRequestFromQueue(uniqueIdentifier);
+            lifeTimeManagement.RemoveRequestFromQueue(uniqueIdentifier);
         }
         #endregion // IRequestQueue Implementation
 
