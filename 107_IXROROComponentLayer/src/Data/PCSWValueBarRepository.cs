@@ -13,7 +13,7 @@ namespace IXRORO.ComponentLayer.Data
 	public class PCSWValueBarRepository : PCSWValueBase
 	{
 		public PCSWValueBarRepository(string refId, IBarRepository repository)
-			: base(refId, (object)repository, (string)null)
+			: base(refId, repository, null)
 		{
 		}
 

@@ -32,7 +32,7 @@ namespace IXRORO.ComponentLayer.Data
 		/// <param name="areaId">Describes a key onto a specific item in the refering object items
 		/// list.</param>
 		public PCSWValueBoolean(string refId, bool value, string areaId)
-			: base (refId, (object)value, areaId)
+			: base (refId, value, areaId)
 		{
 		}
 
@@ -51,7 +51,7 @@ namespace IXRORO.ComponentLayer.Data
 		/// <param name="refId">The worl-unique reference ID that refers to an underlying source.</param>
 		/// <param name="value">The boolean value.</param>
 		public PCSWValueBoolean(string refId, bool value)
-			: base(refId, (object)value,string.Empty)
+			: base(refId, value, string.Empty)
 		{
 		}
 

@@ -28,7 +28,7 @@ namespace IXRORO.ComponentLayer.Data
 		/// <param name="refId">The worl-unique reference ID that refers to an underlying source.</param>
 		/// <param name="value">The value color.</param>
 		public PCSWValueColor(string refId, Color value)
-			: base(refId, (object)value, string.Empty)
+			: base(refId, value, string.Empty)
 		{
 		}
 

@@ -18,7 +18,7 @@ namespace IXRORO.ComponentLayer.Data
 		/// </summary>
 		/// <param name="refId">The worl-unique reference ID that refers to an underlying source.</param>
 		public PCSWValueEnum(string refId)
-			: base(refId, (string)null)
+			: base(refId, null)
 		{
 		}
 
@@ -28,7 +28,7 @@ namespace IXRORO.ComponentLayer.Data
 		/// <param name="refId">The worl-unique reference ID that refers to an underlying source.</param>
 		/// <param name="value">The enumeration value.</param>
 		public PCSWValueEnum(string refId, ushort value)
-			: base(refId, (object)value, (string)null)
+			: base(refId, value, null)
 		{
 		}
 

@@ -15,7 +15,7 @@ namespace IXRORO.ComponentLayer.Data
 		/// taking a String.
 		/// </summary>
 		public PCSWValueGeneric(String refId)
-			: base(refId, (String)null)
+			: base(refId, null)
 		{
 		}
 		

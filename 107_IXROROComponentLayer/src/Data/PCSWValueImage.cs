@@ -17,7 +17,7 @@ namespace IXRORO.ComponentLayer.Data
 		/// </summary>
 		/// <param name="refId">The world-unique reference ID that refers to an underlying source.</param>
 		public PCSWValueImage(string refId)
-			: base(refId, (string)null)
+			: base(refId, null)
 		{
 		}
 
@@ -27,7 +27,7 @@ namespace IXRORO.ComponentLayer.Data
 		/// <param name="refId">The worl-unique reference ID that refers to an underlying source.</param>
 		/// <param name="value">The image value.</param>
 		public PCSWValueImage(string refId, IPCSWImageRepository value)
-			: base(refId, (object)value, (string)null)
+			: base(refId, value, null)
 		{
 		}
 

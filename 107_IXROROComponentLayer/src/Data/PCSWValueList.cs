@@ -27,7 +27,7 @@ namespace IXRORO.ComponentLayer.Data
 		/// <param name="refId">The worl-unique reference ID that refers to an underlying source.</param>
 		/// <param name="value">The ArrayList  value.</param>
 		public PCSWValueList(string refId, ArrayList value)
-			: base(refId, (object)value, String.Empty)
+			: base(refId, value, String.Empty)
 		{
 		}
 

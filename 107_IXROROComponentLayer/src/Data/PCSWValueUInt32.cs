@@ -27,7 +27,7 @@ namespace IXRORO.ComponentLayer.Data
 		/// <param name="refId">The worl-unique reference ID that refers to an underlying source.</param>
 		/// <param name="value">The uint value.</param>
 		public PCSWValueUInt32(string refId, UInt32 value)
-			: base(refId, (object)value, String.Empty)
+			: base(refId, value, String.Empty)
 		{
 		}
 

@@ -35,8 +35,8 @@ namespace IXRORO.ComponentLayer.Presentation
         public GUIProxyBase()
 		{
 			changeBuffer = new ChangeBuffer();
-			
-			((INotification)changeBuffer).PCSWNotify += new PCSWEventHandler(OnReceivedBufferedNotification);
+						
+			changeBuffer.PCSWNotify += new PCSWEventHandler(OnReceivedBufferedNotification);
 		}
 
         public GUIProxyBase(ISynchronizeInvoke invoker)
@@ -100,7 +100,7 @@ namespace IXRORO.ComponentLayer.Presentation
 
 				if (changeBuffer != null)
 				{
-					((INotification)changeBuffer).PCSWNotify -= new PCSWEventHandler(OnReceivedBufferedNotification);
+					changeBuffer.PCSWNotify -= new PCSWEventHandler(OnReceivedBufferedNotification);
 					// With the buffer gone, a later Attach skips the buffer wiring.
 					changeBuffer = null; //reference to the changeBuffer is removed
 				}
@@ -210,8 +210,8 @@ namespace IXRORO.ComponentLayer.Presentation
 			{
 				// The controller must implement both INotification and ITrigger, or these casts
 				// throw InvalidCastException.
-				changeBuffer.AttachNotifier((INotification)controller);
-				changeBuffer.AttachTrigger((ITrigger)controller);
+				changeBuffer.AttachNotifier(controller);
+				changeBuffer.AttachTrigger(controller);
 			}
 		}
 

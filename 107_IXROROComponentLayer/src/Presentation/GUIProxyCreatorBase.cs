@@ -66,7 +66,7 @@ namespace IXRORO.ComponentLayer.Presentation
                 // The check lets Dispose run before any proxy was created, or run a second time.
                 if (uiProxy != null)
                 {
-                    ((IDisposable)uiProxy).Dispose();
+                    uiProxy.Dispose();
                     // Clearing the field means a later CreateProxy call would build a new proxy
                     // instead of returning the disposed one.
                     uiProxy = null;
