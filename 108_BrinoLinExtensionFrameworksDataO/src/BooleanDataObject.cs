@@ -54,7 +54,7 @@ namespace BrinoLin.Extension.Frameworks.DataObjects {
                 return (this["Default"] as BooleanValue).Value;
             }
             set {
-                (GetAttributeDataObject("Default") as IAttribute).VariantValue = new BooleanValue(value);
+                GetAttributeDataObject("Default").VariantValue = new BooleanValue(value);
             }
         }
 

@@ -70,7 +70,7 @@ namespace BrinoLin.Extension.Frameworks.DataObjects {
                 return (this["Default"] as ByteArrayValue).Value;
             }
             set {
-                (GetAttributeDataObject("Default") as IAttribute).VariantValue = new ByteArrayValue(value);
+                GetAttributeDataObject("Default").VariantValue = new ByteArrayValue(value);
             }
         }
 

@@ -121,7 +121,7 @@ namespace BrinoLin.Extension.Frameworks.DataObjects {
                 return (CommandValue)this["Default"];
             }
             set {
-                (GetAttributeDataObject("Default") as IAttribute).VariantValue = value;
+                GetAttributeDataObject("Default").VariantValue = value;
             }
         }
 
@@ -138,7 +138,7 @@ namespace BrinoLin.Extension.Frameworks.DataObjects {
                 // instead of keeping Start.
                 if(cmdValue.State == ECommandState.Start) {
                     //Setting the local master object
-                    base.SetVariantValue((this.MasterDataObject as IAttribute).VariantValue, EDataObjectFlags.None, EDataObjectFlags.None);
+                    base.SetVariantValue(MasterDataObject.VariantValue, EDataObjectFlags.None, EDataObjectFlags.None);
                 }
             } else {
                 ECommandState state = State;

@@ -48,7 +48,7 @@ namespace BrinoLin.Extension.Frameworks.DataObjects
             _value = CopyFlags(parent);
             Parent = parent;
             // register at parents for forwarding changes of own flags to flags object
-            ((ISyncPublisher)parent).AddListeningSubscriber(this);
+            parent.AddListeningSubscriber(this);
         }
 
         #endregion

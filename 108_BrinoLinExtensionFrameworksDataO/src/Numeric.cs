@@ -127,7 +127,7 @@ namespace BrinoLin.Extension.Frameworks.DataObjects
             // status rather than an error.
             StatusValue statusValue = base.computeStatus(additionalStatusInfo);
             bool rangeIsNotApwelliable =
-                (GetAttributeDataObject("Range") as IDataObjectStateWritable).IsNotApplicable;
+                GetAttributeDataObject("Range").IsNotApplicable;
             if (rangeIsNotApwelliable)
             {
                 statusValue.AddStatus(EStatus.Valid, new StatusInfo("Range is not applicable"));

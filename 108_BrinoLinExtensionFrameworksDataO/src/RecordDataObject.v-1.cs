@@ -250,7 +250,7 @@ namespace BrinoLin.Extension.Frameworks.DataObjects
                 // fails.
                 if (_handling == eRecordHandling.notInitialized)
                 {
-                    IDataObjectManagement ios = this as IDataObjectManagement;
+                    IDataObjectManagement ios = this;
                     if (ios != null)
                         ios.InitializeDependencies(false);
                     DbC.Require(this, _handling != eRecordHandling.notInitialized, "Use the attribute EDDRecordMembersAttribute in order to initialize the record of "+this);
@@ -1127,7 +1127,7 @@ namespace BrinoLin.Extension.Frameworks.DataObjects
         private void InitWriteConfigurationInstance(CommunicationConfigurationHARTWrite config)
         {
             // The HART index count passes 0 when there is no index array.
-            CommunicationConfigHARTWriteAttribute attribute = new CommunicationConfigHARTWriteAttribute(config.Command, config.Index, config.Index == null ? (int)0 : (int)config.Index.Length);
+            CommunicationConfigHARTWriteAttribute attribute = new CommunicationConfigHARTWriteAttribute(config.Command, config.Index, config.Index == null ? 0 : config.Index.Length);
 
 
             ((IDataObjectContext)this).CommunicationType = CommunicationType.Hart;
@@ -1149,7 +1149,7 @@ namespace BrinoLin.Extension.Frameworks.DataObjects
         {
             // The CDI record address uses the first member's parameter ID with a second argument
             // of 0.
-            CommunicationConfigCDIWriteAttribute attribute = new CommunicationConfigCDIWriteAttribute(config.ParameterID, (byte)0);
+            CommunicationConfigCDIWriteAttribute attribute = new CommunicationConfigCDIWriteAttribute(config.ParameterID, 0);
 
             ((IDataObjectContext)this).CommunicationType = CommunicationType.CDI;
 
@@ -1165,7 +1165,7 @@ namespace BrinoLin.Extension.Frameworks.DataObjects
         /// </summary>
         private void InitWriteConfiguration()
         {
-            ((IDataObjectFlagsWritable)this.GetAttributeDataObject("DeviceParameterWriteAddress")).IsDynamic = false;
+            this.GetAttributeDataObject("DeviceParameterWriteAddress").IsDynamic = false;
             this.IsDeviceParameter = true;
             this.IsDeviceWritable = true;
             CommunicationConfigDataObject ccio = this.GetAttributeDataObject("DeviceParameterWriteAddress") as CommunicationConfigDataObject;
@@ -1179,7 +1179,7 @@ namespace BrinoLin.Extension.Frameworks.DataObjects
         /// </summary>
         private void AddWriteDependency(DependencyAttribute writeDependency)
         {
-            DependencyBase rule = writeDependency.CreateRule(this, this.Parent as IDataObjectTreeNode) as DependencyBase;
+            DependencyBase rule = writeDependency.CreateRule(this, this.Parent as IDataObjectTreeNode);
             if (rule == null)
                 DbC.Fail(this, "Rule must be of type DependencyBase! DataObject = " + this.FullName + ", Attribute = Generated Write Attribute");
             rule.Init();
@@ -1220,7 +1220,7 @@ namespace BrinoLin.Extension.Frameworks.DataObjects
 
         private void InitReadConfigurationInstance(CommunicationConfigurationHARTRead config)
         {
-            CommunicationConfigHARTReadAttribute attribute = new CommunicationConfigHARTReadAttribute(config.Command, config.Index, config.Index == null ? (int)0 : (int)config.Index.Length);
+            CommunicationConfigHARTReadAttribute attribute = new CommunicationConfigHARTReadAttribute(config.Command, config.Index, config.Index == null ? 0 : config.Index.Length);
 
 
             ((IDataObjectContext)this).CommunicationType = CommunicationType.Hart;
@@ -1240,7 +1240,7 @@ namespace BrinoLin.Extension.Frameworks.DataObjects
 
         private void InitReadConfigurationInstance(CommunicationConfigurationCDIRead config)
         {
-            CommunicationConfigCDIReadAttribute attribute = new CommunicationConfigCDIReadAttribute(config.ParameterID, (byte)0);
+            CommunicationConfigCDIReadAttribute attribute = new CommunicationConfigCDIReadAttribute(config.ParameterID, 0);
 
             ((IDataObjectContext)this).CommunicationType = CommunicationType.CDI;
 
@@ -1257,7 +1257,7 @@ namespace BrinoLin.Extension.Frameworks.DataObjects
         /// </summary>
         private void InitReadConfiguration()
         {
-            ((IDataObjectFlagsWritable)this.GetAttributeDataObject("DeviceParameterReadAddress")).IsDynamic = false;
+            this.GetAttributeDataObject("DeviceParameterReadAddress").IsDynamic = false;
             this.IsDeviceParameter = true;
             this.IsDeviceReadable = true;
             CommunicationConfigDataObject ccio = this.GetAttributeDataObject("DeviceParameterReadAddress") as CommunicationConfigDataObject;
@@ -1267,7 +1267,7 @@ namespace BrinoLin.Extension.Frameworks.DataObjects
 
         private void AddReadDependency(DependencyAttribute readDependency)
         {
-            DependencyBase rule = readDependency.CreateRule(this, this.Parent as IDataObjectTreeNode) as DependencyBase;
+            DependencyBase rule = readDependency.CreateRule(this, this.Parent as IDataObjectTreeNode);
             if (rule == null)
                 DbC.Fail(this, "Rule must be of type DependencyBase! DataObject = " + this.FullName + ", Attribute = Generated Read Attribute");
             rule.Init();

@@ -89,9 +89,9 @@ namespace BrinoLin.Extension.Frameworks.DataObjects
                 Name = "U16DataObjectStaticTemplate";                
                 
                 // add the attributes
-                AddAttribute("AbsMin", new U16DataObject((ushort)UInt16.MinValue));
+                AddAttribute("AbsMin", new U16DataObject(ushort.MinValue));
                 AddAttribute("AbsMax", new U16DataObject(UInt16.MaxValue));
-                AddAttribute("Default", new U16DataObject((ushort)UInt16.MinValue));
+                AddAttribute("Default", new U16DataObject(ushort.MinValue));
             }
 
             //return instance

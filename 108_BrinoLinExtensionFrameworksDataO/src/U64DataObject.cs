@@ -88,9 +88,9 @@ namespace BrinoLin.Extension.Frameworks.DataObjects
                 Name = "U64DataObjectStaticTemplate";                
                 
                 // add the attributes
-                AddAttribute("AbsMin", new U64DataObject((ulong)UInt64.MinValue));
-                AddAttribute("AbsMax", new U64DataObject((ulong)UInt64.MaxValue));
-                AddAttribute("Default", new U64DataObject((ulong)UInt64.MinValue));
+                AddAttribute("AbsMin", new U64DataObject(ulong.MinValue));
+                AddAttribute("AbsMax", new U64DataObject(ulong.MaxValue));
+                AddAttribute("Default", new U64DataObject(ulong.MinValue));
             }
 
             //return instance

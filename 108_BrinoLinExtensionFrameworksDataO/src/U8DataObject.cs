@@ -77,7 +77,7 @@ namespace BrinoLin.Extension.Frameworks.DataObjects
                 // byte until the limits are narrowed.
                 this.AddAttribute("AbsMin", new U8DataObject(0));
                 this.AddAttribute("AbsMax", new U8DataObject(255));
-                this.AddAttribute("Default", new U8DataObject((byte)0));
+                this.AddAttribute("Default", new U8DataObject(0));
             }
 
             /// <summary>

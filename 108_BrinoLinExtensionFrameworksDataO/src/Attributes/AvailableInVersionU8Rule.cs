@@ -19,11 +19,11 @@ namespace BrinoLin.Extension.Frameworks.DataObjects.Attributes
             var version = Arguments[0] as U8DataObject;
             if (version.Value < minVersion || version.Value > maxVersion)
             {
-                ((IDataObjectStateWritable)this.DataObject).IsNotApplicable = true;
+                DataObject.IsNotApplicable = true;
             }
             else
             {
-                ((IDataObjectStateWritable)this.DataObject).IsNotApplicable = false;
+                DataObject.IsNotApplicable = false;
             }
         }
 

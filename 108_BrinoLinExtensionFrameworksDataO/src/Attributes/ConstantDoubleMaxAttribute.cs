@@ -32,7 +32,7 @@ namespace BrinoLin.Extension.Frameworks.DataObjects.Attributes
             base.ApplyToDataObject(dataObject);
             RangeCollectionDataObject range = dataObject.GetAttributeDataObject("Range") as RangeCollectionDataObject;
             // More than two ranges would mean another range attribute is present.
-            DbC.Require(this, range.Length <= 2, "Min/Max attribute exclude the using of a range attribute! " + (dataObject as IAttribute).Tag);
+            DbC.Require(this, range.Length <= 2, "Min/Max attribute exclude the using of a range attribute! " + dataObject.Tag);
             if (range.Length == 2)
             {
                 // The min comes from the existing range at index 0, and the max from this marker's
@@ -44,7 +44,7 @@ namespace BrinoLin.Extension.Frameworks.DataObjects.Attributes
                 DbC.RequireParameterNotNull(this, range.Value[1].Min as DoubleValue);
                 DbC.RequireParameterNotNull(this, range.Value[0].Max as DoubleValue);
                 // The existing range must be max-open, so a second max marker fails here.
-                DbC.Require(this, (range.Value[0].Max as DoubleValue).Value == Double.PositiveInfinity, "MaxAttribute does not allow using other max or range attributes :" + (dataObject as IAttribute).Tag);
+                DbC.Require(this, (range.Value[0].Max as DoubleValue).Value == Double.PositiveInfinity, "MaxAttribute does not allow using other max or range attributes :" + dataObject.Tag);
                 range.Value = new NumericRange[1];
                 // For example, min 5 then max 10 merge into [5, 10].
                 range.Value[0] = new NumericRange(minValue, maxValue);

@@ -34,7 +34,7 @@ namespace BrinoLin.Extension.Frameworks.DataObjects.Attributes
             RangeCollectionDataObject range = dataObject.GetAttributeDataObject("Range") as RangeCollectionDataObject;
             // More than two ranges means a general range attribute is also present, which min/max
             // markers do not allow.
-            DbC.Require(this, range.Length <= 2, "Min/Max attribute exclude the using of a range attribute! " + (dataObject as IAttribute).Tag);
+            DbC.Require(this, range.Length <= 2, "Min/Max attribute exclude the using of a range attribute! " + dataObject.Tag);
             if (range.Length == 2)
             {
                 // The min comes from this marker's range at index 1, and the max from the earlier
@@ -47,7 +47,7 @@ namespace BrinoLin.Extension.Frameworks.DataObjects.Attributes
                 DbC.RequireParameterNotNull(this, range.Value[1].Max as DoubleValue);
                 // The earlier range must be min-open, so a second min marker or a range marker
                 // fails here.
-                DbC.Require(this, (range.Value[0].Min as DoubleValue).Value == Double.NegativeInfinity, "MinAttribute does not allow using other min or range attributes :" + (dataObject as IAttribute).Tag);
+                DbC.Require(this, (range.Value[0].Min as DoubleValue).Value == Double.NegativeInfinity, "MinAttribute does not allow using other min or range attributes :" + dataObject.Tag);
                 range.Value = new NumericRange[1];
                 // For example, max 10 then min 5 merge into the single range [5, 10].
                 range.Value[0]= new NumericRange(minValue, maxValue);

@@ -23,9 +23,9 @@ namespace BrinoLin.Extension.Frameworks.DataObjects.Attributes
 
 		public override void ApplyToDataObject(IDataObjectBase dataObject)
 		{
-			((IDataObjectFlagsWritable) dataObject).IsFreezable = true;
-            ((IDataObjectStateWritable)dataObject).IsDAWritable = true;
-			((IDataObjectFlagsWritable) dataObject).FreezeBeforeWrite = this.FreezeSessionBeforeWrite;
+			dataObject.IsFreezable = true;
+            dataObject.IsDAWritable = true;
+			dataObject.FreezeBeforeWrite = this.FreezeSessionBeforeWrite;
 		}
 
         //----------------------------------------------------------------------------

@@ -18,7 +18,7 @@ namespace BrinoLin.Extension.Frameworks.DataObjects.Attributes
         /// </summary>
         public override void ApplyToDataObject(BrinoLin.Extension.Interfaces.Frameworks.DataObjects.Framework.IDataObjectBase dataObject)
         {
-            ((BrinoLin.Extension.Interfaces.Frameworks.DataObjects.Framework.IDataObjectStateWritable)dataObject).AreConstraintsSatisfied = true;
+            dataObject.AreConstraintsSatisfied = true;
 
             (dataObject as BrinoLin.Extension.Interfaces.Frameworks.DataObjects.Framework.IDataObjectManagement).
                 CreateInstanceAttribute("ErrorHelp");
@@ -46,7 +46,7 @@ namespace BrinoLin.Extension.Frameworks.DataObjects.Attributes
     {
         public override void ApplyToDataObject(BrinoLin.Extension.Interfaces.Frameworks.DataObjects.Framework.IDataObjectBase dataObject)
         {
-            ((BrinoLin.Extension.Interfaces.Frameworks.DataObjects.Framework.IDataObjectStateWritable)dataObject).IncludeInPersistence = false;
+            dataObject.IncludeInPersistence = false;
         }
     }
     

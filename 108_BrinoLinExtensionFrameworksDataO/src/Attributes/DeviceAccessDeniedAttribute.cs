@@ -13,7 +13,7 @@ namespace BrinoLin.Extension.Frameworks.DataObjects.Attributes
 
         public override void ApplyToDataObject(IDataObjectBase dataObject)
         {
-            ((IDataObjectFlagsWritable) dataObject).IsDeviceAccessDenied = true;
+            dataObject.IsDeviceAccessDenied = true;
         }
 
         //----------------------------------------------------------------------------

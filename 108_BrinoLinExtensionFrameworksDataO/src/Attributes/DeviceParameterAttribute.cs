@@ -54,14 +54,14 @@ namespace BrinoLin.Extension.Frameworks.DataObjects.Attributes
             if (this._deviceName == null)
             {
                 // With no explicit name, the parameter's tag becomes the device name.
-                dataObject.Template.GetAttributeDataObject(_name).InitialVariantValue = new StringValue(((IAttribute)dataObject).Tag);
+                dataObject.Template.GetAttributeDataObject(_name).InitialVariantValue = new StringValue(dataObject.Tag);
             }
             else
             {
                 dataObject.Template.GetAttributeDataObject(_name).InitialVariantValue = new StringValue(_deviceName);
             }
 
-            ((IDataObjectFlagsWritable)dataObject).IsDeviceParameter = true;
+            dataObject.IsDeviceParameter = true;
         }
 
         /// <summary>

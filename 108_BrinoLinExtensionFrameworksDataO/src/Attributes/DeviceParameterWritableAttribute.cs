@@ -40,7 +40,7 @@ namespace BrinoLin.Extension.Frameworks.DataObjects.Attributes
 			// The base sets the name and the device-parameter flag before the writable flag is
 			// added.
 			base.ApplyToDataObject(dataObject);
-			((IDataObjectFlagsWritable) dataObject).IsDeviceWritable = true;
+			dataObject.IsDeviceWritable = true;
 		}
 
 		//----------------------------------------------------------------------------

@@ -40,14 +40,14 @@ namespace BrinoLin.Extension.Frameworks.DataObjects.Attributes
             if (this._deviceName == null)
             {
                 // Falls back to the parameter tag as the device name.
-                dataObject.Template.GetAttributeDataObject(_name).InitialVariantValue = new StringValue(((IAttribute)dataObject).Tag);
+                dataObject.Template.GetAttributeDataObject(_name).InitialVariantValue = new StringValue(dataObject.Tag);
             }
             else
             {
                 dataObject.Template.GetAttributeDataObject(_name).InitialVariantValue = new StringValue(_deviceName);
             }
 
-            ((IDataObjectFlagsWritable)dataObject).IsDeviceParameter = true;
+            dataObject.IsDeviceParameter = true;
         }
     }
 }

@@ -33,7 +33,7 @@ namespace BrinoLin.Extension.Frameworks.DataObjects.Attributes
             base.ApplyToDataObject(dataObject);
             RangeCollectionDataObject range = dataObject.GetAttributeDataObject("Range") as RangeCollectionDataObject;
             // More than two ranges would mean another range attribute is present.
-            DbC.Require(this, range.Length <= 2, "Min/Max attribute exclude the using of a range attribute! " + (dataObject as IAttribute).Tag);
+            DbC.Require(this, range.Length <= 2, "Min/Max attribute exclude the using of a range attribute! " + dataObject.Tag);
             if (range.Length == 2)
             {
                 // The min is taken from the new range at index 1, and the max from the existing
@@ -46,7 +46,7 @@ namespace BrinoLin.Extension.Frameworks.DataObjects.Attributes
                 DbC.RequireParameterNotNull(this, range.Value[1].Max as DoubleValue);
                 // The existing range must have -Infinity as its min, so two min markers are
                 // rejected.
-                DbC.Require(this, (range.Value[0].Min as DoubleValue).Value == Double.NegativeInfinity, "MinAttribute does not allow using other min or range attributes :" + (dataObject as IAttribute).Tag);
+                DbC.Require(this, (range.Value[0].Min as DoubleValue).Value == Double.NegativeInfinity, "MinAttribute does not allow using other min or range attributes :" + dataObject.Tag);
                 range.Value = new NumericRange[1];
                 // For example, max 100 and min 0 become the single range [0, 100].
                 range.Value[0] = new NumericRange(minValue, maxValue);

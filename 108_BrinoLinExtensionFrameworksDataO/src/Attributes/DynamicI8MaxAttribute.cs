@@ -38,7 +38,7 @@ namespace BrinoLin.Extension.Frameworks.DataObjects.Attributes
             var rangeCollection = attributeDataObject as RangeCollectionDataObject;
             // More than two ranges means an explicit range attribute was also used, which a Max
             // attribute may not be combined with.
-            DbC.Require(this, rangeCollection.Length <= 2, "Min/Max attribute exclude the using of a range attribute! " + ((IAttribute)dataObject).Tag);
+            DbC.Require(this, rangeCollection.Length <= 2, "Min/Max attribute exclude the using of a range attribute! " + dataObject.Tag);
             // Two ranges means a Min attribute already added its range (min..127) and this one
             // added (-128..max); they are merged into one, e.g. Min -5 and Max 20 give -5..20.
             if (rangeCollection.Length == 2)
@@ -51,7 +51,7 @@ namespace BrinoLin.Extension.Frameworks.DataObjects.Attributes
                 DbC.RequireParameterNotNull(this, rangeCollection.Value[0].Max as BrinoLin.BasicDataTypes.I8Value);
                 // The first range must still end at sbyte.MaxValue, which shows it came from a Min
                 // attribute and not from another Max or range attribute.
-                DbC.Require(this, ((BrinoLin.BasicDataTypes.I8Value)rangeCollection.Value[0].Max).Value == 127, "MaxAttribute does not allow using other max or range attributes :" + ((IAttribute)dataObject).Tag);
+                DbC.Require(this, ((BrinoLin.BasicDataTypes.I8Value)rangeCollection.Value[0].Max).Value == 127, "MaxAttribute does not allow using other max or range attributes :" + dataObject.Tag);
                 // The collection is replaced by a single range taking min from the first entry and
                 // max from the second.
                 rangeCollection.Value = new NumericRange[1];

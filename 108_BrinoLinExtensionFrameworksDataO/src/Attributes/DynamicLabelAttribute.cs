@@ -38,7 +38,7 @@ namespace BrinoLin.Extension.Frameworks.DataObjects.Attributes
         /// like this: DynamicLabel(LocalizedStringValue(LocalizedText("Last update: {0}", LangStringArgument("LastUpdate", LangString("N/A")))))
         /// </remarks>
         public DynamicLabelAttribute(string ns, string id, string uuid, string defaultText, string metaInfo)
-            : this(ns, id, uuid, defaultText, metaInfo, (object[])null, typeof(LabelRule))
+            : this(ns, id, uuid, defaultText, metaInfo, null, typeof(LabelRule))
         {
             // Runs after the chained constructor set _useRule to true, so this constructor alone
             // turns the rule off.

@@ -16,7 +16,7 @@ namespace BrinoLin.Extension.Frameworks.DataObjects.Attributes
         /// <param name="dataObject">The data object.</param>
         public override void ApplyToDataObject(Interfaces.Frameworks.DataObjects.Framework.IDataObjectBase dataObject)
         {
-            ((Interfaces.Frameworks.DataObjects.Framework.IDataObjectStateWritable)dataObject).IsNotApplicable = true;
+            dataObject.IsNotApplicable = true;
         }
     }
 }

@@ -15,9 +15,9 @@ namespace BrinoLin.Extension.Frameworks.DataObjects.Attributes
 
 		public override void ApplyToDataObject(IDataObjectBase dataObject)
 		{
-			((IDataObjectFlagsWritable) dataObject).IsFreezable= false;
-			((IDataObjectFlagsWritable) dataObject).FreezeBeforeWrite = false;
-            ((IDataObjectStateWritable)dataObject).IsDAWritable = false;
+			dataObject.IsFreezable= false;
+			dataObject.FreezeBeforeWrite = false;
+            dataObject.IsDAWritable = false;
 		}
 
         //----------------------------------------------------------------------------

@@ -26,8 +26,8 @@ namespace BrinoLin.Extension.Frameworks.DataObjects.Attributes
         {
             // The base call stores the reference list before the flags are set.
             base.ApplyToDataObject(dataObject);
-            ((Interfaces.Frameworks.DataObjects.Framework.IDataObjectFlagsWritable)dataObject).IsDeviceParameter = true;
-            ((Interfaces.Frameworks.DataObjects.Framework.IDataObjectStateWritable)dataObject).IncludeInPersistence = false;
+            dataObject.IsDeviceParameter = true;
+            dataObject.IncludeInPersistence = false;
         }
     }
 }

@@ -17,7 +17,7 @@ namespace BrinoLin.Extension.Frameworks.DataObjects.Attributes
         {
             // The base sets the device parameter first, and then this adds the virtual flag.
             base.ApplyToDataObject(dataObject);
-            ((IDataObjectFlagsWritable)dataObject).IsVirtualDeviceParameter = true;
+            dataObject.IsVirtualDeviceParameter = true;
         }
 
 

@@ -36,7 +36,7 @@ namespace BrinoLin.Extension.Frameworks.DataObjects.Constraints
         {
             bool isValid = false;
             this._info = string.Empty;
-            if (((IDataObjectStateWritable) this.Arguments [0]).IsNotApplicable || ((IDataObjectStateWritable) this.Arguments [1]).IsNotApplicable) {
+            if (this.Arguments[0].IsNotApplicable || this.Arguments[1].IsNotApplicable) {
                 isValid = false;
                 this._info = "Min/Max attributes are not yet calculated";
             } else {

@@ -46,13 +46,13 @@ namespace BrinoLin.Extension.Frameworks.DataObjects.Constraints
             StringDataObject DOString = this.DataObject as StringDataObject;
             this._info = string.Empty;
             bool ret;
-            if (((IDataObjectStateWritable) Arguments [0]).IsNotApplicable) {
+            if (Arguments[0].IsNotApplicable) {
                 ret = false;
                 this._info = "Validation Attribute is not yet applicable.";
-            } else if (((IDataObjectStateWritable) Arguments [1]).IsNotApplicable) {
+            } else if (Arguments[1].IsNotApplicable) {
                 ret = false;
                 this._info = "Min-Length Attribute is not yet applicable.";
-            } else if (((IDataObjectStateWritable) Arguments [2]).IsNotApplicable) {
+            } else if (Arguments[2].IsNotApplicable) {
                 ret = false;
                 this._info = "Max-Length Attribute is not yet applicable.";
             } else {

@@ -43,7 +43,7 @@ namespace BrinoLin.Extension.Frameworks.DataObjects.DataAccessServiceProvider
                 IDataObjectBase refdo;
                 try
                 {
-                    refdo = (IDataObjectBase)((IDataObjectNavigation)tree).FindDataObject(writeRequests[nIndex].DataObjectReference);
+                    refdo = (IDataObjectBase)tree.FindDataObject(writeRequests[nIndex].DataObjectReference);
                 }
                 catch (AttributeDoesNotExistException)
                 {

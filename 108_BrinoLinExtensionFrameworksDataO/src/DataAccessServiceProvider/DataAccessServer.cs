@@ -686,7 +686,7 @@ namespace BrinoLin.Extension.Frameworks.DataObjects.DataAccessServiceProvider
 											{
 												// This value is computed but not used by anything
 												// later in this method.
-												baseToRead_test6 = baseToRead.IsDataObject && !baseToRead.Flags.IsNotApplicable && ((IDataObjectParent)baseToRead).IsOnlineDataset && !baseToRead.StorageTargetIsDevice;
+												baseToRead_test6 = baseToRead.IsDataObject && !baseToRead.Flags.IsNotApplicable && baseToRead.IsOnlineDataset && !baseToRead.StorageTargetIsDevice;
 											}
 										}
 									}

@@ -665,8 +665,8 @@ namespace BrinoLin.Extension.Frameworks.DataObjects.DataAccessServiceProvider
             context.PushObject(isFirstError);
             context.PushObject(moreResults);
             context.PushObject(isPerformanceLogEnabled);
-            ((object[])context.SequenceParameters)[0] = RequestId;
-            ((object[])context.SequenceParameters)[1] = DataRefs;
+            context.SequenceParameters[0] = RequestId;
+            context.SequenceParameters[1] = DataRefs;
         }
 
         [SequenceImplementationFoundAttribute]
@@ -730,7 +730,7 @@ namespace BrinoLin.Extension.Frameworks.DataObjects.DataAccessServiceProvider
         /// </summary>
         public void AddCachedDataObjects(DataObjectReferenceValue[] DataObjects)
         {
-            DataObjectReferenceValue[] dataObjectReferences = (DataObjectReferenceValue[]) DataObjects;
+            DataObjectReferenceValue[] dataObjectReferences = DataObjects;
             
             foreach (DataObjectReferenceValue reference in dataObjectReferences)
             {

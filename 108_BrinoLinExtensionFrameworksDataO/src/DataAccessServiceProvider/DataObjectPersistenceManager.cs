@@ -389,7 +389,7 @@ namespace BrinoLin.Extension.Frameworks.DataObjects.DataAccessServiceProvider
 				// in a persisting data object
 				if(	reason.ValueChanged
                     && ((sender as IDataObjectBase).IsDataObject) 
-					&& ((sender as IDataObjectStateWritable).IncludeInPersistence) )
+					&& (sender.IncludeInPersistence) )
 				{
 					// build up the debug text only when it will really be used
 					string causeInfo = Log.IsEnabledFor.Notice(this) ? sender.FullName : sender.Name;

@@ -116,13 +116,13 @@ namespace BrinoLin.Extension.Frameworks.DataObjects.DataAccessServiceProvider
             _sessionObserver = new WritePropagater(new WriteAccessDelegate(this.SessionObserver));
 
             //create specific session node at the session root to hold the session state (frozen/unfrozen)
-            if (((BrinoLin.Extension.Interfaces.Frameworks.DataObjects.Framework.IDataObjectNavigation)_session).FindDataObject(SessionFrozenNodeName) == null)
+            if (_session.FindDataObject(SessionFrozenNodeName) == null)
             {
                 BooleanDataObject booObj = new BooleanDataObject();
                 booObj.ConvertToDataObject();
                 booObj.Tag = SessionFrozenNodeName;
                 booObj.AreConstraintsSatisfied = true;
-                ((BrinoLin.Extension.Interfaces.Frameworks.DataObjects.Framework.IDataObjectTreeNode)_session).AddDataObject(booObj);
+                _session.AddDataObject(booObj);
                 (_session as BrinoLin.Extension.Interfaces.Frameworks.DataObjects.Framework.IDataObjectTreeNodeInitialization).DataObjectDictionary[SessionFrozenNodeName] = booObj;
             }
         }
@@ -194,7 +194,7 @@ namespace BrinoLin.Extension.Frameworks.DataObjects.DataAccessServiceProvider
                     // Bypassing objects skip apply/revert tracking and write straight through to
                     // their master at once; all other writes only join _changedSessionObjects
                     // until Apply or Reset.
-                    if (((BrinoLin.Extension.Interfaces.Frameworks.DataObjects.Framework.IDataObjectFlagsWritable)sessionDataObject).BypassSessionManagement)
+                    if (sessionDataObject.BypassSessionManagement)
                     {
                         BrinoLin.Extension.Interfaces.Frameworks.DataObjects.Framework.IDataObjectBase masterAsDataObject = _session2MasterMap[sessionDataObject] as BrinoLin.Extension.Interfaces.Frameworks.DataObjects.Framework.IDataObjectBase;
                         // The master is held in _preventRecursion during the write so its
@@ -207,11 +207,11 @@ namespace BrinoLin.Extension.Frameworks.DataObjects.DataAccessServiceProvider
                             // the session object's current value is copied instead.
                             if (value == null)
                             {
-                                (masterAsDataObject as BrinoLin.Extension.Interfaces.Frameworks.DataObjects.Framework.IAttribute).VariantValue = (sessionDataObject as BrinoLin.Extension.Interfaces.Frameworks.DataObjects.Framework.IAttribute).VariantValue;
+                                masterAsDataObject.VariantValue = sessionDataObject.VariantValue;
                             }
                             else
                             {
-                                (masterAsDataObject as BrinoLin.Extension.Interfaces.Frameworks.DataObjects.Framework.IAttribute).VariantValue = value;
+                                masterAsDataObject.VariantValue = value;
                             }
                             _preventRecursion.Remove(masterAsDataObject);
                         }
@@ -228,17 +228,17 @@ namespace BrinoLin.Extension.Frameworks.DataObjects.DataAccessServiceProvider
             if (reason.ToBeWritten)
             {
                 BrinoLin.Extension.Interfaces.Frameworks.DataObjects.Framework.IDataObjectBase masterDataObject = (BrinoLin.Extension.Interfaces.Frameworks.DataObjects.Framework.IDataObjectBase)_session2MasterMap[sessionDataObject];
-                (masterDataObject as BrinoLin.Extension.Interfaces.Frameworks.DataObjects.Framework.ISyncPublisher).FireSubscriber(reason, value);
+                masterDataObject.FireSubscriber(reason, value);
             }
             if (reason.RefreshDesired)
             {
                 BrinoLin.Extension.Interfaces.Frameworks.DataObjects.Framework.IDataObjectBase masterDataObject = (BrinoLin.Extension.Interfaces.Frameworks.DataObjects.Framework.IDataObjectBase)_session2MasterMap[sessionDataObject];
-                (masterDataObject as BrinoLin.Extension.Interfaces.Frameworks.DataObjects.Framework.IDataObjectBase).RefreshDesired();
+                masterDataObject.RefreshDesired();
             }
             if (reason.NoRefreshDesired)
             {
                 BrinoLin.Extension.Interfaces.Frameworks.DataObjects.Framework.IDataObjectBase masterDataObject = (BrinoLin.Extension.Interfaces.Frameworks.DataObjects.Framework.IDataObjectBase)_session2MasterMap[sessionDataObject];
-                (masterDataObject as BrinoLin.Extension.Interfaces.Frameworks.DataObjects.Framework.IDataObjectBase).NoRefreshDesired();
+                masterDataObject.NoRefreshDesired();
             }
         }
 
@@ -357,13 +357,13 @@ namespace BrinoLin.Extension.Frameworks.DataObjects.DataAccessServiceProvider
             //an attribute is writable or not..      input or output attributes are differentiated by this flag -> NO attribute map needed!
             if (session.Writable)
             {
-                (session as BrinoLin.Extension.Interfaces.Frameworks.DataObjects.Framework.ISyncPublisher).AddListeningSubscriber(_sessionObserver);
+                session.AddListeningSubscriber(_sessionObserver);
                 _session2MasterMap[session] = master;
                 // The master observer is subscribed once per master; later session objects for the
                 // same master only extend its array by one.
                 if (!_master2SessionMap.ContainsKey(master))
                 {
-                    (master as BrinoLin.Extension.Interfaces.Frameworks.DataObjects.Framework.ISyncPublisher).AddListeningSubscriber(_masterObserver);
+                    master.AddListeningSubscriber(_masterObserver);
                     _master2SessionMap[master] = new BrinoLin.Extension.Interfaces.Frameworks.DataObjects.Framework.IDataObjectBase[] { session };
                 }
                 else
@@ -415,7 +415,7 @@ namespace BrinoLin.Extension.Frameworks.DataObjects.DataAccessServiceProvider
                     masterReference = sessionDataObject.BaseName;
                 }
 
-                BrinoLin.Extension.Interfaces.Frameworks.DataObjects.Framework.IDataObjectBase masterDataObject = (_master as BrinoLin.Extension.Interfaces.Frameworks.DataObjects.Framework.IDataObjectNavigation).GetDataObject(masterReference) as BrinoLin.Extension.Interfaces.Frameworks.DataObjects.Framework.IDataObjectBase;
+                BrinoLin.Extension.Interfaces.Frameworks.DataObjects.Framework.IDataObjectBase masterDataObject = _master.GetDataObject(masterReference) as BrinoLin.Extension.Interfaces.Frameworks.DataObjects.Framework.IDataObjectBase;
                 if (masterDataObject != null)
                 {
                     temporaryDecoratedNodes[sessionDataObject] = masterDataObject;
@@ -478,11 +478,11 @@ namespace BrinoLin.Extension.Frameworks.DataObjects.DataAccessServiceProvider
             DbC.RequireNotDisposed(this, _disposed);
             foreach (BrinoLin.Extension.Interfaces.Frameworks.DataObjects.Framework.IDataObjectBase master in _master2SessionMap.Keys)
             {
-                (master as BrinoLin.Extension.Interfaces.Frameworks.DataObjects.Framework.ISyncPublisher).RemoveListeningSubscriber(_masterObserver);
+                master.RemoveListeningSubscriber(_masterObserver);
             }
             foreach (BrinoLin.Extension.Interfaces.Frameworks.DataObjects.Framework.IDataObjectBase session in _session2MasterMap.Keys)
             {
-                (session as BrinoLin.Extension.Interfaces.Frameworks.DataObjects.Framework.ISyncPublisher).RemoveListeningSubscriber(_sessionObserver);
+                session.RemoveListeningSubscriber(_sessionObserver);
                 session.MasterDataObject = null;
                 if (!session.IsAttribute)  //Refresh is desired IF a parameter is refreshA or refreshE; not for methods
                 {
@@ -551,7 +551,7 @@ namespace BrinoLin.Extension.Frameworks.DataObjects.DataAccessServiceProvider
 
         private void UpdateSessionState()
         {
-            BooleanDataObject BooSessionFrozenObj = ((BrinoLin.Extension.Interfaces.Frameworks.DataObjects.Framework.IDataObjectNavigation)_session).FindDataObject(SessionFrozenNodeName) as BooleanDataObject;
+            BooleanDataObject BooSessionFrozenObj = _session.FindDataObject(SessionFrozenNodeName) as BooleanDataObject;
             BooSessionFrozenObj.Value = _frozen;
         }
 
@@ -620,9 +620,9 @@ namespace BrinoLin.Extension.Frameworks.DataObjects.DataAccessServiceProvider
                     // Values are keyed by BaseName, so two changed session objects with the same
                     // BaseName share one stored value, the last one read.
                     masterDataObj.VariantValue = valuesOfChangedDataObjects[sessionDataObj.BaseName] as BrinoLin.BasicDataTypes.BrinoLinValue;
-                    (masterDataObj as BrinoLin.Extension.Interfaces.Frameworks.DataObjects.Framework.IFlagsManagement).SessionApply();
+                    masterDataObj.SessionApply();
                 }
-                (sessionDataObj as BrinoLin.Extension.Interfaces.Frameworks.DataObjects.Framework.IFlagsManagement).SessionApply();                
+                sessionDataObj.SessionApply();                
             }
         }
 
@@ -656,9 +656,9 @@ namespace BrinoLin.Extension.Frameworks.DataObjects.DataAccessServiceProvider
                     if (masterDataObj != null)
                     {
                         sessionDataObj.VariantValue = masterDataObj.VariantValue;
-                        (masterDataObj as BrinoLin.Extension.Interfaces.Frameworks.DataObjects.Framework.IFlagsManagement).SessionReset();
+                        masterDataObj.SessionReset();
                     }
-                    (sessionDataObj as BrinoLin.Extension.Interfaces.Frameworks.DataObjects.Framework.IFlagsManagement).SessionReset();  
+                    sessionDataObj.SessionReset();  
                 }
             }
             _changedSessionObjects.Clear();

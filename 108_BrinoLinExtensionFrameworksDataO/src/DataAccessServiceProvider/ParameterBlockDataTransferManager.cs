@@ -210,8 +210,8 @@ namespace BrinoLin.Extension.Frameworks.DataObjects.DataAccessServiceProvider
 						// position 1.
 						if (context.WaitForResponse(1))
 						{
-							((object[])context.SequenceParameters)[0] = configuration;
-							((object[])context.SequenceParameters)[1] = server;
+							context.SequenceParameters[0] = configuration;
+							context.SequenceParameters[1] = server;
 							return;
 						}
 						context.BreakAfterYield = true;
@@ -357,7 +357,7 @@ namespace BrinoLin.Extension.Frameworks.DataObjects.DataAccessServiceProvider
 					context.Yield();
 					if (context.WaitForResponse(1))
 					{
-						((object[])context.SequenceParameters)[0] = handle;
+						context.SequenceParameters[0] = handle;
 						return;
 					}
 					context.BreakAfterYield = true;
@@ -558,9 +558,9 @@ namespace BrinoLin.Extension.Frameworks.DataObjects.DataAccessServiceProvider
 				                context.PushObject(localParams);
 				                context.PushObject((object)responseObjects);
 				                context.PushObject(responseCode);
-				                ((object[])context.SequenceParameters)[0] = handle;
-				                ((object[])context.SequenceParameters)[1] = references;
-				                ((object[])context.SequenceParameters)[2] = sendProgress;
+				                context.SequenceParameters[0] = handle;
+				                context.SequenceParameters[1] = references;
+				                context.SequenceParameters[2] = sendProgress;
 				                return;
 				            }
 				            context.BreakAfterYield = true;
@@ -645,9 +645,9 @@ namespace BrinoLin.Extension.Frameworks.DataObjects.DataAccessServiceProvider
 							context.PushObject(localParams);
 							context.PushObject((object)responseObjects);
 							context.PushObject(responseCode);
-							((object[])context.SequenceParameters)[0] = handle;
-							((object[])context.SequenceParameters)[1] = references;
-							((object[])context.SequenceParameters)[2] = sendProgress;
+							context.SequenceParameters[0] = handle;
+							context.SequenceParameters[1] = references;
+							context.SequenceParameters[2] = sendProgress;
 							return;
 						}
 						context.BreakAfterYield = true;
@@ -693,7 +693,7 @@ namespace BrinoLin.Extension.Frameworks.DataObjects.DataAccessServiceProvider
 				        DataAccessService.ReadResponseData(
 				          localParams.DataObjects[i].Flags, 
 				          localParams.ClientReferences[i],
-				          (localParams.DataObjects[i] as IAttribute).VariantValue);
+				          localParams.DataObjects[i].VariantValue);
 				}
 				responseObjects = tmp;
 			}
@@ -780,7 +780,7 @@ namespace BrinoLin.Extension.Frameworks.DataObjects.DataAccessServiceProvider
 				    IDataObjectBase dataobj = dataObjectList.DataObjects[i];
 				    // Only dynamic attributes get a forced calculation; other local objects are
 				    // returned with their current values.
-				    if (dataobj.IsAttribute && (dataobj as IDataObjectFlagsWritable).IsDynamic)
+				    if (dataobj.IsAttribute && dataobj.IsDynamic)
 				    {
 				        addCalcs.Add(dataObjectList.Position[i], dataObjectList.DataObjects[i], dataObjectList.ClientReferences[i]);
 				    }
@@ -838,8 +838,8 @@ namespace BrinoLin.Extension.Frameworks.DataObjects.DataAccessServiceProvider
 			            context.PushObject(resolver);
 			            context.PushObject(addCalcs);
 			            context.PushObject((object)tmpParams);
-			            ((object[])context.SequenceParameters)[0] = handle;
-			            ((object[])context.SequenceParameters)[1] = dataObjectList;
+			            context.SequenceParameters[0] = handle;
+			            context.SequenceParameters[1] = dataObjectList;
 			            return;
 			        }
 			        context.BreakAfterYield = true;
@@ -962,7 +962,7 @@ namespace BrinoLin.Extension.Frameworks.DataObjects.DataAccessServiceProvider
 				            // Every local write needs a value; reads add null values, writes must
 				            // not.
 				            DbC.RequireParameterNotNull(this, localParams.Value[i]);
-				            (localParams.DataObjects[i] as BrinoLin.Extension.Interfaces.Frameworks.DataObjects.Framework.IAttribute).VariantValue = localParams.Value[i];
+				            localParams.DataObjects[i].VariantValue = localParams.Value[i];
 				        }
 				
 				        if (deviceParams.Length > 0)
@@ -977,8 +977,8 @@ namespace BrinoLin.Extension.Frameworks.DataObjects.DataAccessServiceProvider
 				            context.Yield();
 				            if (context.WaitForResponse(1))
 				            {
-				                ((object[])context.SequenceParameters)[0] = handle;
-				                ((object[])context.SequenceParameters)[1] = writeData;
+				                context.SequenceParameters[0] = handle;
+				                context.SequenceParameters[1] = writeData;
 				                return;
 				            }
 				            context.BreakAfterYield = true;

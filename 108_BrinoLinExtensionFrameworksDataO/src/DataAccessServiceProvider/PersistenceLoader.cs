@@ -161,7 +161,7 @@ namespace BrinoLin.Extension.Frameworks.DataObjects.DataAccessServiceProvider
 					DbC.Fail(this, "Unable to deserialize data object " + dataObject.Name, e);
 				}
                 IChangedCounter changedCounter = dataObject as IChangedCounter;
-                if ((object)changedCounter != null)
+                if (changedCounter != null)
                 {
                     string counter = persistenceNode.GetAttribute("ChangedCounter");
                     string lastChange = persistenceNode.GetAttribute("LastChange");

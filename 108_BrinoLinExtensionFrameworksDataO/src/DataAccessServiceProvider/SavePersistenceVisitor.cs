@@ -84,7 +84,7 @@ namespace BrinoLin.Extension.Frameworks.DataObjects.DataAccessServiceProvider
                     _parentNode.AppendChild(objectElement);
 
                     IChangedCounter changedCounter = dataObject as IChangedCounter;
-                    if ((object)changedCounter != null)
+                    if (changedCounter != null)
                     {
                         // The last change is stored as a UTC file time, for example 0 for
                         // 1601-01-01, and read back with FromFileTimeUtc.

@@ -19,7 +19,7 @@ namespace BrinoLin.Extension.Frameworks.DataObjects.DataAccessServiceProvider
             // IAttribute, or the cast throws.
             if (!(dataObject is CommandDataObject))
             {
-                ((IAttribute)dataObject).VariantValue = dataObject.DefaultValue;
+                dataObject.VariantValue = dataObject.DefaultValue;
             }
         }
 

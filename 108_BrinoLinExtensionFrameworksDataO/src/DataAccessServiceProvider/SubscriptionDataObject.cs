@@ -58,7 +58,7 @@ namespace BrinoLin.Extension.Frameworks.DataObjects.DataAccessServiceProvider
             // the ones already attached.
             for (int i = 0; i < dataObjects.Length; i++)
             {
-                DataReference curDataRef = dataObjects[i] as DataReference;
+                DataReference curDataRef = dataObjects[i];
                 if (curDataRef == null)
                 {
                     // A null entry returns without unsubscribing, so subscribers attached for

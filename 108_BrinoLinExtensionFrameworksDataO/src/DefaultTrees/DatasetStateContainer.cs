@@ -125,7 +125,7 @@ namespace BrinoLin.Extension.Frameworks.DataObjects.DefaultTrees
 			public void Calculate()
 			{
 				// Requires the root to implement ITreeSummaryState; otherwise the cast throws.
-				bool constraintsSatisfied = ( (ITreeSummaryState)root ).AllMembersConstraintsSatisfied;
+				bool constraintsSatisfied = root.AllMembersConstraintsSatisfied;
 				( DataObject as BooleanDataObject ).Value = constraintsSatisfied;
 			}
 
@@ -209,7 +209,7 @@ namespace BrinoLin.Extension.Frameworks.DataObjects.DefaultTrees
 				IDataObjectTreeNode root = GetRoot( DataObject.Parent as IDataObjectTreeNode );
 				DbC.RequireParameterNotNull( this, root as ISyncPublisher );
 				_Root = root;
-				( (ISyncPublisher)DataObject ).AddListeningSubscriber( this );
+				DataObject.AddListeningSubscriber( this );
 			}
 
 			public override void PerformDbCChecks()

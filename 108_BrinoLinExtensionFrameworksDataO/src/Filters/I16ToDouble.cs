@@ -19,7 +19,7 @@ namespace BrinoLin.Extension.Frameworks.DataObjects.Filters
             DbC.Require(this, i16Value != null, "Forward: Input object type incorrect");
 
             // Every I16 value fits in a double exactly, so Forward loses nothing.
-            return new DoubleValue((double) i16Value.Value);
+            return new DoubleValue(i16Value.Value);
         }
 
         /// <see cref="IFilter.Reverse" />

@@ -23,7 +23,7 @@ namespace BrinoLin.Extension.Frameworks.DataObjects.Filters
             I16Value inputData = value as I16Value;
             DbC.Require(this, inputData != null, "Forward: Input object type incorrect");
             // Widening to float is exact for any Int16, so Forward cannot lose precision.
-            return new FloatValue((float)inputData.Value);
+            return new FloatValue(inputData.Value);
         }
 
         public override BrinoLinValue Reverse(BrinoLinValue value)

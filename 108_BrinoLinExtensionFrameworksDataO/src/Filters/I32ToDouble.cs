@@ -19,7 +19,7 @@ namespace BrinoLin.Extension.Frameworks.DataObjects.Filters
             DbC.Require(this, i32Value != null, "Forward: Input object type incorrect");
 
             // Every I32 value fits in a double exactly, so Forward loses nothing.
-            return new DoubleValue((double) i32Value.Value);
+            return new DoubleValue(i32Value.Value);
         }
 
         /// <see cref="IFilter.Reverse" />

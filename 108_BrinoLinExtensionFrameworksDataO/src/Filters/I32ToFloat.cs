@@ -20,7 +20,7 @@ namespace BrinoLin.Extension.Frameworks.DataObjects.Filters
 
             // A float is only exact up to 2^24 in magnitude, so large I32 values are rounded. For
             // example, 16777217 becomes 16777216.
-            return new FloatValue((float) i32Value.Value);
+            return new FloatValue(i32Value.Value);
         }
 
         /// <see cref="IFilter.Reverse" />

@@ -19,7 +19,7 @@ namespace BrinoLin.Extension.Frameworks.DataObjects.Filters
             DbC.Require(this, u16Value != null, "Forward: Input object type incorrect");
 
             // Every U16 value fits in a float exactly, so Forward loses nothing.
-            return new FloatValue((float) u16Value.Value);
+            return new FloatValue(u16Value.Value);
         }
 
         /// <see cref="IFilter.Reverse" />

@@ -30,7 +30,7 @@ namespace BrinoLin.Extension.Frameworks.DataObjects.Filters
         {
             U8Value input = value as U8Value;
             DbC.Require (this, input != null, "Reverse: Input object type incorrect");
-            return new U16Value ((ushort) input.Value);
+            return new U16Value (input.Value);
         }
 
         public override Type InputType

@@ -19,7 +19,7 @@ namespace BrinoLin.Extension.Frameworks.DataObjects.Filters
             DbC.Require(this, u32Value != null, "Forward: Input object type incorrect");
 
             // Every U32 value fits in a double exactly, so Forward loses nothing.
-            return new DoubleValue((double) u32Value.Value);
+            return new DoubleValue(u32Value.Value);
         }
 
         /// <see cref="IFilter.Reverse" />

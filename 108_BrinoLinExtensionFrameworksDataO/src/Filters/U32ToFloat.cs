@@ -20,7 +20,7 @@ namespace BrinoLin.Extension.Frameworks.DataObjects.Filters
 
             // A float is only exact up to 2^24, so large U32 values are rounded. For example,
             // 16777217 becomes 16777216.
-            return new FloatValue((float) u32Value.Value);
+            return new FloatValue(u32Value.Value);
         }
 
         /// <see cref="IFilter.Reverse" />

@@ -19,7 +19,7 @@ namespace BrinoLin.Extension.Frameworks.DataObjects.Filters
             DbC.Require(this, u8Value != null, "Forward: Input object type incorrect");
 
             // Every U8 value fits in a double exactly, so Forward loses nothing.
-            return new DoubleValue((double) u8Value.Value);
+            return new DoubleValue(u8Value.Value);
         }
 
         /// <see cref="IFilter.Reverse" />

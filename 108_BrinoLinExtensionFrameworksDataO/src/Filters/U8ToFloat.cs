@@ -21,7 +21,7 @@ namespace BrinoLin.Extension.Frameworks.DataObjects.Filters
         {
             U8Value inputData = value as U8Value;
             DbC.Require(this, inputData != null, "Forward: Input object type incorrect");
-            return new FloatValue((float)inputData.Value);
+            return new FloatValue(inputData.Value);
         }
 
         public override BrinoLinValue Reverse(BrinoLinValue value)

@@ -47,8 +47,8 @@ namespace BrinoLin.Extension.Frameworks.DataObjects.Framework
         RecordMemberCollectionEntry[] members = GetAllDataObjects();
         foreach (RecordMemberCollectionEntry member in members)
         {
-          ((IDataObjectFlagsWritable)member.DataObject).IsDeviceParameter = true;
-          ((IDataObjectFlagsWritable)member.DataObject).IsVirtualDeviceParameter = true;
+          member.DataObject.IsDeviceParameter = true;
+          member.DataObject.IsVirtualDeviceParameter = true;
         }
       }
     }
@@ -135,7 +135,7 @@ namespace BrinoLin.Extension.Frameworks.DataObjects.Framework
           // Keys are paths relative to this record, e.g. a value "Gain" in subnode "Input" is
           // stored under the path built from "Input" and "Gain", so nested members with equal
           // names do not collide.
-          value.Add(member.Path.ToString(), ((IAttribute)member.DataObject).VariantValue);
+          value.Add(member.Path.ToString(), member.DataObject.VariantValue);
         }
 
         // Leave recursion
@@ -226,7 +226,7 @@ namespace BrinoLin.Extension.Frameworks.DataObjects.Framework
         RecordMemberCollectionEntry[] members = GetAllDataObjects();
         foreach (RecordMemberCollectionEntry member in members)
         {
-          ((IDeviceStateWritable)member.DataObject).IsWriteCommandActive = value;
+          member.DataObject.IsWriteCommandActive = value;
         }
       }
     }
@@ -244,7 +244,7 @@ namespace BrinoLin.Extension.Frameworks.DataObjects.Framework
         RecordMemberCollectionEntry[] members = GetAllDataObjects();
         foreach (RecordMemberCollectionEntry member in members)
         {
-          ((IDeviceStateWritable)member.DataObject).IsDeviceSynchronized = value;
+          member.DataObject.IsDeviceSynchronized = value;
         }
       }
     }
@@ -262,7 +262,7 @@ namespace BrinoLin.Extension.Frameworks.DataObjects.Framework
         RecordMemberCollectionEntry[] members = GetAllDataObjects();
         foreach (RecordMemberCollectionEntry member in members)
         {
-          ((IDataObjectStateWritable)member.DataObject).IsNotApplicable = value;
+          member.DataObject.IsNotApplicable = value;
         }
       }
     }

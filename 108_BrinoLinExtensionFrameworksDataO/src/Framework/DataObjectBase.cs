@@ -974,8 +974,8 @@ namespace BrinoLin.Extension.Frameworks.DataObjects.Framework {
 
 
         BrinoLin.Extension.DataTypes.CommunicationType IDataObjectContext.CommunicationType { 
-            get { return (Parent as IDataObjectContext).CommunicationType; }
-            set { (Parent as IDataObjectContext).CommunicationType = value; }
+            get { return Parent.CommunicationType; }
+            set { Parent.CommunicationType = value; }
         }
 
         public IDictionary DataObjectSpecificContext {
@@ -1330,7 +1330,7 @@ namespace BrinoLin.Extension.Frameworks.DataObjects.Framework {
             }
              // The Unit attribute is looked up through the template when it is not on the
              // instance, so this cast expects every data object to have one.
-             bool NA = ((IDataObjectStateWritable)GetAttributeDataObject("Unit")).IsNotApplicable;
+             bool NA = GetAttributeDataObject("Unit").IsNotApplicable;
                     if (NA)
                     {
                         Status.AddStatus(EStatus.Insecure, new StatusInfo("Unit is not applicable"));
@@ -1876,7 +1876,7 @@ namespace BrinoLin.Extension.Frameworks.DataObjects.Framework {
             DependencyAttribute[] depAttrs = Dependencies;
             if(depAttrs != null) {
                 for(int i = 0; i < depAttrs.Length; i++) {
-                    DependencyAttribute attr = depAttrs[i] as DependencyAttribute;
+                    DependencyAttribute attr = depAttrs[i];
                     bool isFVD = attr.IsRuleSubTypeOf(typeof(FarValueDependency));
                     if(isFVD) {
                         farValueDepAL.Add(attr);
@@ -1892,7 +1892,7 @@ namespace BrinoLin.Extension.Frameworks.DataObjects.Framework {
             DependencyAttribute[] depAttrs = Dependencies;
             if(depAttrs != null) {
                 for(int i = 0; i < depAttrs.Length; i++) {
-                    DependencyAttribute attr = depAttrs[i] as DependencyAttribute;
+                    DependencyAttribute attr = depAttrs[i];
                     bool isFAD = attr.IsRuleSubTypeOf(typeof(FarAttributeDependency));
                     if(isFAD) {
                         farAttrDepAL.Add(attr);

@@ -251,7 +251,7 @@ namespace BrinoLin.Extension.Frameworks.DataObjects.Framework
             IDataObjectContainer container = element as IDataObjectContainer;
             if (container != null)
             {
-                ((IDataObjectParent)container.Treenode).InitializeInstanceInformation((uint)instance, (uint)count);
+                container.Treenode.InitializeInstanceInformation((uint)instance, (uint)count);
             }
         }
 

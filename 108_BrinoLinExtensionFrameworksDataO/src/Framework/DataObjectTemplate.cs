@@ -257,7 +257,7 @@ namespace BrinoLin.Extension.Frameworks.DataObjects.Framework {
                 // A local copy is ensured first, so the parent's shared attribute is never written
                 // through this setter.
                 CreateDataObjectOnTemplate("DeviceFilter");
-                (GetInstanceDataObject("DeviceFilter") as IAttribute).InitialVariantValue = new ObjectValue(value);
+                GetInstanceDataObject("DeviceFilter").InitialVariantValue = new ObjectValue(value);
             }
         }
 
@@ -283,7 +283,7 @@ namespace BrinoLin.Extension.Frameworks.DataObjects.Framework {
                 // Recursive through all ancestors, e.g. parent "DefaultDataObject" and name
                 // "Default" give "DefaultDataObject->Default".
                 if(_parent != null) {
-                    return (this._parent as IDataObjectName).FullName + "->" + _name;
+                    return _parent.FullName + "->" + _name;
                 } else {
                     return _name;
                 }
@@ -299,7 +299,7 @@ namespace BrinoLin.Extension.Frameworks.DataObjects.Framework {
                 if(Parent != null) {
                     // Built recursively from the parent's qualified name, so its depth follows the
                     // parent chain.
-                    name = new DataObjectReferenceValue((Parent as IDataObjectName).FullQualifiedName, this.Name);
+                    name = new DataObjectReferenceValue(Parent.FullQualifiedName, this.Name);
                 } else {
                     name = new DataObjectReferenceValue(this.Name);
                 }
@@ -318,7 +318,7 @@ namespace BrinoLin.Extension.Frameworks.DataObjects.Framework {
                 if(Parent != null) {
                     // Same recursion as FullQualifiedName, but through the parent's BaseName, so
                     // overriding BaseName changes the prefix.
-                    name = new DataObjectReferenceValue((Parent as IDataObjectName).BaseName, this.Name);
+                    name = new DataObjectReferenceValue(Parent.BaseName, this.Name);
                 } else {
                     name = new DataObjectReferenceValue(this.Name);
                 }
@@ -334,7 +334,7 @@ namespace BrinoLin.Extension.Frameworks.DataObjects.Framework {
             // Template attributes are expected to stay fixed. Any change that is neither a refresh
             // nor an explicit no-refresh is treated as a contract failure.
             if(!(reason.NoRefreshDesired || reason.RefreshDesired)) {
-                DbC.Fail(this, "Attribute " + (dataObject as IDataObjectName).FullQualifiedName + " inside template " + this.FullQualifiedName + " has changed. Probably you forgot to make the attribute writeable");
+                DbC.Fail(this, "Attribute " + dataObject.FullQualifiedName + " inside template " + this.FullQualifiedName + " has changed. Probably you forgot to make the attribute writeable");
             }
         }
 

@@ -276,7 +276,7 @@ namespace BrinoLin.Extension.Frameworks.DataObjects.Framework
                 }
                 else
                 {
-                    uint[] parentnum = ((IDataObjectParent)this.Parent).InstanceNumber;
+                    uint[] parentnum = Parent.InstanceNumber;
                     number = new uint[parentnum.Length + 1];
                     parentnum.CopyTo(number, 0);
                     number[parentnum.Length] = _instance;
@@ -296,7 +296,7 @@ namespace BrinoLin.Extension.Frameworks.DataObjects.Framework
                 }
                 else
                 {
-                    uint[] parentnum = ((IDataObjectParent)this.Parent).InstanceCount;
+                    uint[] parentnum = Parent.InstanceCount;
                     number = new uint[parentnum.Length + 1];
                     parentnum.CopyTo(number, 0);
                     number[parentnum.Length] = _instanceCount;
@@ -397,7 +397,7 @@ namespace BrinoLin.Extension.Frameworks.DataObjects.Framework
                 }
                 else if (this.Parent != null)
                 {
-                    context = (this.Parent as IDataObjectContext).Context;
+                    context = Parent.Context;
                     _context = context;
                 }
                 else
@@ -658,17 +658,17 @@ namespace BrinoLin.Extension.Frameworks.DataObjects.Framework
 
         public bool OneOrMoreMembersAreApplicable
         {
-            get { return !((IDataObjectStateWritable)IDataObjectTreeNode.NodeStateDataObject).IsNotApplicable; }
+            get { return !IDataObjectTreeNode.NodeStateDataObject.IsNotApplicable; }
         }
 
         public bool AllMembersConstraintsSatisfied
         {
-            get { return ((IDataObjectStateWritable)IDataObjectTreeNode.NodeStateDataObject).AreConstraintsSatisfied; }
+            get { return IDataObjectTreeNode.NodeStateDataObject.AreConstraintsSatisfied; }
         }
 
         public bool OneOrMoreMembersAreSessionModified
         {
-            get { return ((IDataObjectStateWritable)IDataObjectTreeNode.NodeStateDataObject).IsSessionModified; }
+            get { return IDataObjectTreeNode.NodeStateDataObject.IsSessionModified; }
         }
 
         private bool EarlyInitializeAllDataObjects
@@ -848,7 +848,7 @@ namespace BrinoLin.Extension.Frameworks.DataObjects.Framework
             LinkedListCollection c = new LinkedListCollection(startingHint as ILinkedList);
             foreach (IDataObjectBase dob in c)
             {
-                if ((dob as IDataObjectName).Name == name)
+                if (dob.Name == name)
                 {
                     return dob;
                 }
@@ -861,7 +861,7 @@ namespace BrinoLin.Extension.Frameworks.DataObjects.Framework
             DbC.RequireNotDisposed(this, _disposed);
             foreach (IDataObjectBase dob in DataObjects)
             {
-                if ((dob as IDataObjectName).Name == name)
+                if (dob.Name == name)
                 {
                     return dob;
                 }

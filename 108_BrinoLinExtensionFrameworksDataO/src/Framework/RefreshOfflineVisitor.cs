@@ -25,7 +25,7 @@ namespace BrinoLin.Extension.Frameworks.DataObjects.Framework
 				{
 					// Counts the object before firing, so a failing notification is still counted.
 					_Calculations++;
-					(dataObject as ISyncPublisher).FireSubscriber(PublishingReasons.CreateValueChangedWrittenFlagsChanged, null);
+					dataObject.FireSubscriber(PublishingReasons.CreateValueChangedWrittenFlagsChanged, null);
 				}
 			}
 			catch (Exception ex)

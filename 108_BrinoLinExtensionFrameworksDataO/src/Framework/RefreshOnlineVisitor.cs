@@ -20,7 +20,7 @@ namespace BrinoLin.Extension.Frameworks.DataObjects.Framework
 				{
 					dataObject.ToBeRead = true;
 					IPublishingReasons reason = PublishingReasons.CreateToBeRead;
-					(dataObject as IDataObjectParent).ChangeNotification(dataObject, reason, null);
+					dataObject.ChangeNotification(dataObject, reason, null);
 				}
 			}
 		}

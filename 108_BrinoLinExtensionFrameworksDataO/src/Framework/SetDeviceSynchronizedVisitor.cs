@@ -24,7 +24,7 @@ namespace BrinoLin.Extension.Frameworks.DataObjects.Framework
 		{
 			if (dataObj.StorageTargetIsDevice == true)
 			{
-                (dataObj as IDeviceStateWritable).IsDeviceSynchronized = _value;
+                dataObj.IsDeviceSynchronized = _value;
 			}
 		}
 

@@ -19,7 +19,7 @@ namespace BrinoLin.Extension.Frameworks.DataObjects.Framework
 
     void IDataObjectVisitor.VisitDataObject(IDataObjectBase dataObj)
     {
-      ((IDataObjectStateWritable)dataObj).IsNotApplicable = _value;
+      dataObj.IsNotApplicable = _value;
     }
 
     void IDataObjectVisitor.DescendHierarchy(IDataObjectTreeNode descendingTo)

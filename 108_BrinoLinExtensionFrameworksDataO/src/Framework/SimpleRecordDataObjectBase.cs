@@ -47,8 +47,8 @@ namespace BrinoLin.Extension.Frameworks.DataObjects.Framework
         // Only the direct data objects are marked, since a simple record has no subnodes.
         foreach (IDataObjectBase node in Treenode.DataObjects)
         {
-          ((IDataObjectFlagsWritable)node).IsDeviceParameter = true;
-          ((IDataObjectFlagsWritable)node).IsVirtualDeviceParameter = true;
+          node.IsDeviceParameter = true;
+          node.IsVirtualDeviceParameter = true;
         }
       }
     }
@@ -109,7 +109,7 @@ namespace BrinoLin.Extension.Frameworks.DataObjects.Framework
       // Propagate to leaf nodes
       foreach (DictionaryEntry entry in v.Value)
       {
-        (Treenode.GetDataObject(entry.Key as string) as IAttribute).VariantValue = entry.Value as BrinoLinValue;
+        Treenode.GetDataObject(entry.Key as string).VariantValue = entry.Value as BrinoLinValue;
       }
 
       // Write check will be deferred to node position that checks subnodes
@@ -146,7 +146,7 @@ namespace BrinoLin.Extension.Frameworks.DataObjects.Framework
         foreach (IDataObjectBase node in Treenode.DataObjects)
         {
           // Keys are plain member names, which are unique within a single node.
-          value.Add(node.Name, (node as IAttribute).VariantValue);
+          value.Add(node.Name, node.VariantValue);
         }
 
         // Leave recursion
@@ -171,7 +171,7 @@ namespace BrinoLin.Extension.Frameworks.DataObjects.Framework
         RecordValue v = value as RecordValue;
         foreach (DictionaryEntry entry in v.Value)
         {
-          (Treenode.GetDataObject(entry.Key as string) as IAttribute).InitialVariantValue = entry.Value as BrinoLinValue;
+          Treenode.GetDataObject(entry.Key as string).InitialVariantValue = entry.Value as BrinoLinValue;
         }
       }
     }
@@ -231,7 +231,7 @@ namespace BrinoLin.Extension.Frameworks.DataObjects.Framework
       {
         foreach (IDataObjectBase node in Treenode.DataObjects)
         {
-          ((IDeviceStateWritable)node).IsWriteCommandActive = value;
+          node.IsWriteCommandActive = value;
         }
       }
     }
@@ -248,7 +248,7 @@ namespace BrinoLin.Extension.Frameworks.DataObjects.Framework
       {
         foreach (IDataObjectBase node in Treenode.DataObjects)
         {
-          ((IDeviceStateWritable)node).IsDeviceSynchronized = value;
+          node.IsDeviceSynchronized = value;
         }
       }
     }
@@ -265,7 +265,7 @@ namespace BrinoLin.Extension.Frameworks.DataObjects.Framework
       {
         foreach (IDataObjectBase node in Treenode.DataObjects)
         {
-          ((IDataObjectStateWritable)node).IsNotApplicable = value;
+          node.IsNotApplicable = value;
         }
       }
     }

@@ -29,7 +29,7 @@ namespace BrinoLin.Extension.Frameworks.DataObjects.Framework
 		{
 			// Matches by reference, so notifications from other objects or without a value change
 			// are ignored.
-			if ((object)sender == _dataObject && reason.ValueChanged == true)
+			if (sender == _dataObject && reason.ValueChanged == true)
 			{
 				if (OnValueChanged != null)
 				{

@@ -54,13 +54,13 @@ namespace BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific
         {
             base.ApplyToDataObject(dataObject);
             // we do not want to run a dynamic value request on our communication parameters
-            ((IDataObjectFlagsWritable)dataObject.GetAttributeDataObject(_name)).IsDynamic = false;
-            ((IDataObjectFlagsWritable)dataObject).IsDeviceParameter = true; // so we get to be initialized before the other device parameters
+            dataObject.GetAttributeDataObject(_name).IsDynamic = false;
+            dataObject.IsDeviceParameter = true; // so we get to be initialized before the other device parameters
             // A data object is marked dynamic only when both read and dynamic are set; this uses
             // |= and never clears a flag already set.
             if ((_AccessKind & AccessKind.read) != 0)
             {
-                ((IDataObjectFlagsWritable)dataObject).IsDynamic |= ((_AccessKind & AccessKind.dynamic) != 0);
+                dataObject.IsDynamic |= ((_AccessKind & AccessKind.dynamic) != 0);
             }
             if ((_AccessKind & AccessKind.read) != 0)
             {

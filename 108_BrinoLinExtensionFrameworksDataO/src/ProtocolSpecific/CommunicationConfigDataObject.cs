@@ -94,7 +94,7 @@ namespace BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific
             {
                 // The comparison is made through the ServiceParameterBase casts, so the overload
                 // of that type decides whether a value counts as the default.
-                if ((ServiceParameterBase)value != (ServiceParameterBase)_initialDefaultValue)
+                if (value != _initialDefaultValue)
                 {
                     // Each attribute applied to the field calls this setter once. The same
                     // configuration applied twice fails here.

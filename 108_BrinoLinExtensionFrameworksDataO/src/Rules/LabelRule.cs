@@ -111,7 +111,7 @@ namespace BrinoLin.Extension.Frameworks.DataObjects.Rules
           {
             // The enum's current item supplies the label. If there is no matching item, the raw
             // variant value is shown as text.
-            EnumListItem obj = (EnumListItem)eDDEnumeratedDataObject.GetCurrentItem();
+            EnumListItem obj = eDDEnumeratedDataObject.GetCurrentItem();
             if(obj != null)
               (DataObject as IDataObjectBase).Label = new LocalizedStringValue(obj.Description);
             else

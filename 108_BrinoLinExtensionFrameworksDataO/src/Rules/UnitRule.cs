@@ -99,7 +99,7 @@ namespace BrinoLin.Extension.Frameworks.DataObjects.Rules
           {
             // The current enum item's description becomes the unit. Without a matching item, the
             // raw variant value is shown.
-            EnumListItem obj = (EnumListItem)eDDEnumeratedDataObject.GetCurrentItem();
+            EnumListItem obj = eDDEnumeratedDataObject.GetCurrentItem();
             if(obj != null)
               (DataObject as IDataObjectBase).Unit = new LocalizedStringValue(obj.Description);
             else

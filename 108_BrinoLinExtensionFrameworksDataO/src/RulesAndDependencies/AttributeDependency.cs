@@ -54,7 +54,7 @@ namespace BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies
             {
                 foreach (var param in _arguments)
                 {
-                    ((ISyncPublisher)param).AddListeningSubscriber(this);
+                    param.AddListeningSubscriber(this);
                 }
             }
             var children = ((DataObjectBase)DataObject).GetInstanceAttributeDataObjects();
@@ -66,7 +66,7 @@ namespace BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies
                     // only dynamic attributes as the source of refresh notifications.
                     if (attrib.IsDynamic)
                     {
-                        ((ISyncPublisher)attrib).AddListeningSubscriber(this);
+                        attrib.AddListeningSubscriber(this);
                     }
                 }
             }

@@ -174,11 +174,11 @@ namespace BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies
             if (_readcommand)
             {
                 // The rule reads and replaces a single configuration, so exactly one must exist.
-                DbC.Require(this, ((DataObject as DataObjectBase).DeviceParameterReadAddress.GetCommunicationConfigs.Length == 1), "The rule can only be applied if there is one read communication configuration for " + ((IDataObjectName)DataObject).BaseName);
+                DbC.Require(this, ((DataObject as DataObjectBase).DeviceParameterReadAddress.GetCommunicationConfigs.Length == 1), "The rule can only be applied if there is one read communication configuration for " + DataObject.BaseName);
             }
             else
             {
-                DbC.Require(this, ((DataObject as DataObjectBase).DeviceParameterWriteAddress.GetCommunicationConfigs.Length == 1), "The rule can only be applied if there is one write communication configuration for " + ((IDataObjectName)DataObject).BaseName);
+                DbC.Require(this, ((DataObject as DataObjectBase).DeviceParameterWriteAddress.GetCommunicationConfigs.Length == 1), "The rule can only be applied if there is one write communication configuration for " + DataObject.BaseName);
             }
         }
 

@@ -483,7 +483,7 @@ namespace BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies
                 if (delayMilliseconds == 0)
                 {
                     // This cast assumes the associated data object implements IDataObjectName.
-                    par.ChangeNotification(par, reason, new StatusInfo("Refresh because of " + ((IDataObjectName)_dataObject).FullName));
+                    par.ChangeNotification(par, reason, new StatusInfo("Refresh because of " + _dataObject.FullName));
                 }
                 else
                 {
@@ -629,7 +629,7 @@ namespace BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies
                 DbC.Fail(this, "Container " + containerName + " must implement IDataObjectTreeNode!");
             }
 
-            (container as IDataObjectTreeNode).VisitHierarchy((IDataObjectVisitor)setDefaultVisitor);
+            (container as IDataObjectTreeNode).VisitHierarchy(setDefaultVisitor);
         }
 
         /// <summary>

@@ -55,7 +55,7 @@ namespace BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies
         /// </summary>
         public override void PerformDbCChecks() 
         {
-            DbC.Require(this, ((IAttribute)DataObject).IsDataObject , "Constraints cannot be applied to attributes");
+            DbC.Require(this, DataObject.IsDataObject , "Constraints cannot be applied to attributes");
         }
 
         /// <summary>

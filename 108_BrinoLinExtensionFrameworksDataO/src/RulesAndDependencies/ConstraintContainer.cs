@@ -69,12 +69,12 @@ namespace BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies
             }
             // The constraint text is cleared only on the transition from violated to satisfied,
             // not on every passing check.
-            if (retVal && !((IDataObjectStateWritable)_dataObject).AreConstraintsSatisfied)
+            if (retVal && !_dataObject.AreConstraintsSatisfied)
             {
                 // reset the constraint text only when the constraints were violated before
                 ResetConstraintsText(_dataObject as DataObjectBase);
             }
-            ((IDataObjectStateWritable)_dataObject).AreConstraintsSatisfied = retVal;
+            _dataObject.AreConstraintsSatisfied = retVal;
             return retVal;
         }
 

@@ -12,7 +12,7 @@ namespace BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies
         public override void Init()
         {
             base.Init();
-            ((ISyncPublisher)DataObject).RemoveListeningSubscriber(this);
+            DataObject.RemoveListeningSubscriber(this);
         }
 
         public override void PerformDbCChecks()
@@ -38,12 +38,12 @@ namespace BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies
             if (dataObject.IsRecord)
                 ((IRecordDataObjectBase)dataObject).RecordIsNotApplicable = isNotApplicable;
             else
-                ((IDataObjectStateWritable)dataObject).IsNotApplicable = isNotApplicable;
+                dataObject.IsNotApplicable = isNotApplicable;
 
             // Access to real device parameters is denied while they are not applicable; virtual
             // device parameters keep their access flag.
-            if (((IDataObjectFlagsWritable)dataObject).IsDeviceParameter && ! ((IDataObjectFlagsWritable)dataObject).IsVirtualDeviceParameter)
-                ((IDataObjectFlagsWritable)dataObject).IsDeviceAccessDenied = isNotApplicable ;
+            if (dataObject.IsDeviceParameter && !dataObject.IsVirtualDeviceParameter)
+                dataObject.IsDeviceAccessDenied = isNotApplicable ;
         }
     }
 

@@ -195,7 +195,7 @@ namespace BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies
 		{
             // Accessed parameters are cleared so that each run records only what it reads now.
             _calcInfo.ClearAccessedParameters();
-			_calcInfo.available = ! (Boolean)DataObject.IsNotApplicable;
+			_calcInfo.available = !DataObject.IsNotApplicable;
             
 			// Arguments carry the writing flag only while DoCalculate runs; an exception in
 			// DoCalculate skips the reset.

@@ -29,7 +29,7 @@ namespace BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies
             // dereferences the arguments to build names.
             for (int i = 0; i < base.Arguments.Length; i++)
             {
-                IAttribute attr = base.Arguments[i] as IAttribute;
+                IAttribute attr = base.Arguments[i];
                 if (attr == null)
                 {
                     DbC.Fail(this, "Cannot find parameter " + i + " in the argument list of a dependency from the data object " + base.DataObject.BaseName);
@@ -40,14 +40,14 @@ namespace BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies
             {
                 // The data object may not be its own argument, and each argument may appear only
                 // once. Arguments are compared pairwise by reference.
-                DbC.Require(this, !(base.DataObject == base.Arguments[i]), "The argument is the used data object. That is not allowed. " + ((IDataObjectName)base.Arguments[i]).FullName);
+                DbC.Require(this, !(base.DataObject == base.Arguments[i]), "The argument is the used data object. That is not allowed. " + base.Arguments[i].FullName);
                 for (int j = i+1; j < base.Arguments.Length; j++)
                 {
                     IAttribute argi = base.Arguments[i] ;
                     IAttribute argj = base.Arguments[j] ;
                     if (argi == argj)
                     {
-                        DbC.Fail(this, "A parameter occurs multiple times in the argument list: " + ((IDataObjectName)argi).FullName);
+                        DbC.Fail(this, "A parameter occurs multiple times in the argument list: " + argi.FullName);
                     }
 
                 }
@@ -64,7 +64,7 @@ namespace BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies
             // ISyncPublisher, or the cast throws.
             if (disposing)
             {
-                ((ISyncPublisher)this.DataObject).RemoveListeningSubscriber(this);
+                DataObject.RemoveListeningSubscriber(this);
             }
         }
 
@@ -147,7 +147,7 @@ namespace BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies
             bool isPersistent = false;
             foreach (IAttribute target in base.Arguments)
             {
-                isPersistent |= ((IDataObjectStateWritable)target).IncludeInPersistence;
+                isPersistent |= target.IncludeInPersistence;
             }
             return isPersistent;
         }
@@ -181,7 +181,7 @@ namespace BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies
             // Accessed parameters and availability are reset on every run, so DoCalculate sees
             // only this run's state. Availability is false when the data object is not applicable.
             _calcInfo.ClearAccessedParameters();
-            _calcInfo.available = ! ((IDataObjectStateWritable)DataObject).IsNotApplicable;
+            _calcInfo.available = !DataObject.IsNotApplicable;
 
             // Arguments are marked as written by a far value dependency only for the duration of
             // DoCalculate. Arguments without IDependencyContextInformation are skipped.

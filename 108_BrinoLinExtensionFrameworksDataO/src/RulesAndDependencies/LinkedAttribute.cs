@@ -48,7 +48,7 @@ namespace BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies
             // NullReferenceException. This wrapper starts out as a listening subscriber, and
             // AddUsingSubscriber switches it to a using subscriber later.
             _linkedObject = linkedObject;
-            ((ISyncPublisher)_linkedObject).AddListeningSubscriber(this);
+            _linkedObject.AddListeningSubscriber(this);
             // Tag and Parent are kept on the wrapper itself, not on the linked object, so the same
             // object can appear under another name and dataset.
             Tag = tag;
@@ -453,8 +453,8 @@ namespace BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies
             // Das using suberscriber dürfen wir nur dann annehmen, wenn bislang keiner da war
             if ( this.NumberOfUsingSubscribers == 0 )
             {
-                ((ISyncPublisher)_linkedObject).AddUsingSubscriber( this );
-                ((ISyncPublisher)_linkedObject).RemoveListeningSubscriber( this );
+                _linkedObject.AddUsingSubscriber( this );
+                _linkedObject.RemoveListeningSubscriber( this );
             }
             // Runs after the switch above, so the linked object already holds this wrapper as a
             // using subscriber before the first using subscriber is registered here. Only the
@@ -475,8 +475,8 @@ namespace BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies
             // wenn das letzte using subscriber weggeht müssen wir uns anders verhalten
             if ( NumberOfUsingSubscribers == 0 )
             {
-                ((ISyncPublisher)_linkedObject).AddListeningSubscriber( this );
-                ((ISyncPublisher)_linkedObject).RemoveUsingSubscriber( this );
+                _linkedObject.AddListeningSubscriber( this );
+                _linkedObject.RemoveUsingSubscriber( this );
             }
         }
 
@@ -746,7 +746,7 @@ namespace BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies
         /// </summary>
         IDictionary IDataObjectContext.Context
         {
-            get { return ((IDataObjectContext)this._linkedObject).Context; }
+            get { return _linkedObject.Context; }
         }
 
         CommunicationType IDataObjectContext.CommunicationType
@@ -755,11 +755,11 @@ namespace BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies
             {
                 // The communication type belongs to the parent dataset, unlike the context above,
                 // which comes from the linked object.
-                return ((IDataObjectContext)this.Parent).CommunicationType;
+                return Parent.CommunicationType;
             }
             set
             {
-                ((IDataObjectContext)this.Parent).CommunicationType = value;
+                Parent.CommunicationType = value;
             }
         }
 
@@ -778,39 +778,39 @@ namespace BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies
                 // cast; the linked object must implement the cast interface, or the access throws
                 // InvalidCastException. A write through this wrapper changes the flag for every
                 // holder of the linked object.
-                return ((IDataObjectFlagsWritable)this._linkedObject).IsVisible;
+                return _linkedObject.IsVisible;
             } 
             set
             {
-                ((IDataObjectFlagsWritable)this._linkedObject).IsVisible = value;
+                _linkedObject.IsVisible = value;
             }
         }
         public bool IsValid 
         { 
             get {
-                return ((IDataObjectFlagsWritable)this._linkedObject).IsValid;
+                return _linkedObject.IsValid;
             } 
             set 
             {
-                ((IDataObjectFlagsWritable)this._linkedObject).IsValid = value;
+                _linkedObject.IsValid = value;
             }
         }
 
         public bool DynamicHandling 
         { 
             get {
-                return ((IDataObjectFlags)this._linkedObject).DynamicHandling;
+                return _linkedObject.DynamicHandling;
             }
         }
 
         public bool MayCauseRefresh 
         { 
             get {
-                return ((IDataObjectFlagsWritable)this._linkedObject).MayCauseRefresh;
+                return _linkedObject.MayCauseRefresh;
             } 
             set 
             {
-                ((IDataObjectFlagsWritable)this._linkedObject).MayCauseRefresh = value;
+                _linkedObject.MayCauseRefresh = value;
             }
         }
 
@@ -873,157 +873,157 @@ namespace BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies
 
         public bool IsDeviceSynchronized
         {
-            get { return ((IDeviceStateWritable)this._linkedObject).IsDeviceSynchronized;}
-            set { ((IDeviceStateWritable)this._linkedObject).IsDeviceSynchronized = value; }
+            get { return _linkedObject.IsDeviceSynchronized;}
+            set { _linkedObject.IsDeviceSynchronized = value; }
         }
         public bool IsWriteCommandActive
         {
-            get { return ((IDeviceStateWritable)this._linkedObject).IsWriteCommandActive;}
-            set { ((IDeviceStateWritable)this._linkedObject).IsWriteCommandActive = value; }
+            get { return _linkedObject.IsWriteCommandActive;}
+            set { _linkedObject.IsWriteCommandActive = value; }
         }
 
         public bool IsSessionModified
         {
-            get{ return ((IDataObjectStateWritable)this._linkedObject).IsSessionModified;}
-            set{ ((IDataObjectStateWritable)this._linkedObject).IsSessionModified = value;}
+            get{ return _linkedObject.IsSessionModified;}
+            set{ _linkedObject.IsSessionModified = value;}
         }
 
         public bool AreConstraintsSatisfied
         {
-            get{ return ((IDataObjectStateWritable)this._linkedObject).AreConstraintsSatisfied;}
-            set{ ((IDataObjectStateWritable)this._linkedObject).AreConstraintsSatisfied = value;}
+            get{ return _linkedObject.AreConstraintsSatisfied;}
+            set{ _linkedObject.AreConstraintsSatisfied = value;}
         }
 
         public bool IsDAReadable
         {
-            get{ return ((IDataObjectStateWritable)this._linkedObject).IsDAReadable;}
-            set{ ((IDataObjectStateWritable)this._linkedObject).IsDAReadable = value;}
+            get{ return _linkedObject.IsDAReadable;}
+            set{ _linkedObject.IsDAReadable = value;}
         }
 
         public bool IsDAWritable
         {
-            get{ return ((IDataObjectStateWritable)this._linkedObject).IsDAWritable;}
-            set{ ((IDataObjectStateWritable)this._linkedObject).IsDAWritable = value;}
+            get{ return _linkedObject.IsDAWritable;}
+            set{ _linkedObject.IsDAWritable = value;}
         }
 
         public bool IsNotApplicable
         {
-            get{ return ((IDataObjectStateWritable)this._linkedObject).IsNotApplicable;}
-            set{ ((IDataObjectStateWritable)this._linkedObject).IsNotApplicable = value;}
+            get{ return _linkedObject.IsNotApplicable;}
+            set{ _linkedObject.IsNotApplicable = value;}
         }
 
         public bool IsDynamic
         {
-            get{ return ((IDataObjectFlagsWritable)this._linkedObject).IsDynamic;}
-            set{ ((IDataObjectFlagsWritable)this._linkedObject).IsDynamic = value;}
+            get{ return _linkedObject.IsDynamic;}
+            set{ _linkedObject.IsDynamic = value;}
         }
 
         public bool IncludeInPersistence
         {
-            get{ return ((IDataObjectStateWritable)this._linkedObject).IncludeInPersistence;}
-            set{ ((IDataObjectStateWritable)this._linkedObject).IncludeInPersistence = value;}
+            get{ return _linkedObject.IncludeInPersistence;}
+            set{ _linkedObject.IncludeInPersistence = value;}
         }
 
         public bool IsPrintable
         {
-            get{ return ((IDataObjectFlagsWritable)this._linkedObject).IsPrintable;}
-            set{ ((IDataObjectFlagsWritable)this._linkedObject).IsPrintable = value;}
+            get{ return _linkedObject.IsPrintable;}
+            set{ _linkedObject.IsPrintable = value;}
         }
 
         public  bool IsDeviceParameter
         {
-            get{ return ((IDataObjectFlagsWritable)this._linkedObject).IsDeviceParameter;}
-            set{ ((IDataObjectFlagsWritable)this._linkedObject).IsDeviceParameter = value;}
+            get{ return _linkedObject.IsDeviceParameter;}
+            set{ _linkedObject.IsDeviceParameter = value;}
         }
 
         public bool IsVirtualDeviceParameter
         {
-            get{ return ((IDataObjectFlagsWritable)this._linkedObject).IsVirtualDeviceParameter;}
-            set{ ((IDataObjectFlagsWritable)this._linkedObject).IsVirtualDeviceParameter = value;}
+            get{ return _linkedObject.IsVirtualDeviceParameter;}
+            set{ _linkedObject.IsVirtualDeviceParameter = value;}
         }
 
         public bool IsDeviceAccessDenied
         {
-            get{ return ((IDataObjectFlagsWritable)this._linkedObject).IsDeviceAccessDenied;}
-            set{ ((IDataObjectFlagsWritable)this._linkedObject).IsDeviceAccessDenied = value;}
+            get{ return _linkedObject.IsDeviceAccessDenied;}
+            set{ _linkedObject.IsDeviceAccessDenied = value;}
         }
 
         public bool IsDeviceWritable
         {
-            get{ return ((IDataObjectFlagsWritable)this._linkedObject).IsDeviceWritable;}
-            set{ ((IDataObjectFlagsWritable)this._linkedObject).IsDeviceWritable = value;}
+            get{ return _linkedObject.IsDeviceWritable;}
+            set{ _linkedObject.IsDeviceWritable = value;}
         }
 
         public bool IsDeviceReadable
         {
-            get{ return ((IDataObjectFlagsWritable)this._linkedObject).IsDeviceReadable;}
-            set{ ((IDataObjectFlagsWritable)this._linkedObject).IsDeviceReadable = value;}
+            get{ return _linkedObject.IsDeviceReadable;}
+            set{ _linkedObject.IsDeviceReadable = value;}
         }
 
         public bool IsFreezable
         {
-            get{ return ((IDataObjectFlagsWritable)this._linkedObject).IsFreezable;}
-            set{ ((IDataObjectFlagsWritable)this._linkedObject).IsFreezable = value;}
+            get{ return _linkedObject.IsFreezable;}
+            set{ _linkedObject.IsFreezable = value;}
         }
 
         public bool BypassSessionManagement
         {
-            get{ return ((IDataObjectFlagsWritable)this._linkedObject).BypassSessionManagement;}
-            set{ ((IDataObjectFlagsWritable)this._linkedObject).BypassSessionManagement = value;}
+            get{ return _linkedObject.BypassSessionManagement;}
+            set{ _linkedObject.BypassSessionManagement = value;}
         }
 
         public bool StorageTargetIsDevice
         {
-            get{ return ((IDataObjectFlagsWritable)this._linkedObject).StorageTargetIsDevice;}
-            set{ ((IDataObjectFlagsWritable)this._linkedObject).StorageTargetIsDevice = value;}
+            get{ return _linkedObject.StorageTargetIsDevice;}
+            set{ _linkedObject.StorageTargetIsDevice = value;}
         }
 
         public bool StorageTargetIsDataset
         {
-            get{ return ((IDataObjectFlagsWritable)this._linkedObject).StorageTargetIsDataset;}
-            set{ ((IDataObjectFlagsWritable)this._linkedObject).StorageTargetIsDataset = value;}
+            get{ return _linkedObject.StorageTargetIsDataset;}
+            set{ _linkedObject.StorageTargetIsDataset = value;}
         }
 
         public bool StorageTargetIsSession
         {
-            get{ return ((IDataObjectFlagsWritable)this._linkedObject).StorageTargetIsSession;}
-            set{ ((IDataObjectFlagsWritable)this._linkedObject).StorageTargetIsSession = value;}
+            get{ return _linkedObject.StorageTargetIsSession;}
+            set{ _linkedObject.StorageTargetIsSession = value;}
         }
 
         public bool FreezeBeforeWrite
         {
-            get{ return ((IDataObjectFlagsWritable)this._linkedObject).FreezeBeforeWrite;}
-            set{ ((IDataObjectFlagsWritable)this._linkedObject).FreezeBeforeWrite = value;}
+            get{ return _linkedObject.FreezeBeforeWrite;}
+            set{ _linkedObject.FreezeBeforeWrite = value;}
         }
 
         public bool ReadError
         {
-            get{ return ((IDataObjectFlagsWritable)this._linkedObject).ReadError;}
-            set{ ((IDataObjectFlagsWritable)this._linkedObject).ReadError = value;}
+            get{ return _linkedObject.ReadError;}
+            set{ _linkedObject.ReadError = value;}
         }
 
         public bool WriteError
         {
-            get{ return ((IDataObjectFlagsWritable)this._linkedObject).WriteError;}
-            set{ ((IDataObjectFlagsWritable)this._linkedObject).WriteError = value;}
+            get{ return _linkedObject.WriteError;}
+            set{ _linkedObject.WriteError = value;}
         }
 
         public bool ToBeRead
         {
-            get{ return ((IDataObjectFlagsWritable)this._linkedObject).ToBeRead;}
-            set{ ((IDataObjectFlagsWritable)this._linkedObject).ToBeRead = value;}
+            get{ return _linkedObject.ToBeRead;}
+            set{ _linkedObject.ToBeRead = value;}
         }
 
         public  bool ToBeWritten
         {
-            get{ return ((IDataObjectFlagsWritable)this._linkedObject).ToBeWritten;}
-            set{ ((IDataObjectFlagsWritable)this._linkedObject).ToBeWritten = value;}
+            get{ return _linkedObject.ToBeWritten;}
+            set{ _linkedObject.ToBeWritten = value;}
         }
 
         public bool DynamicTrigger
         {
-            get{ return ((IDataObjectFlagsWritable)this._linkedObject).DynamicTrigger;}
-            set{ ((IDataObjectFlagsWritable)this._linkedObject).DynamicTrigger = value;}
+            get{ return _linkedObject.DynamicTrigger;}
+            set{ _linkedObject.DynamicTrigger = value;}
         }
 
         public CommunicationSize Size
@@ -1040,14 +1040,14 @@ namespace BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies
 
         public bool IsUserLevelValidityFalse
         {
-            get{ return ((IDataObjectFlagsWritable)this._linkedObject).IsUserLevelValidityFalse;}
-            set{ ((IDataObjectFlagsWritable)this._linkedObject).IsUserLevelValidityFalse = value;}
+            get{ return _linkedObject.IsUserLevelValidityFalse;}
+            set{ _linkedObject.IsUserLevelValidityFalse = value;}
         }
 
         public bool IsUserLevelHandlingFalse
         {
-            get{ return ((IDataObjectFlagsWritable)this._linkedObject).IsUserLevelHandlingFalse;}
-            set{ ((IDataObjectFlagsWritable)this._linkedObject).IsUserLevelHandlingFalse = value;}
+            get{ return _linkedObject.IsUserLevelHandlingFalse;}
+            set{ _linkedObject.IsUserLevelHandlingFalse = value;}
         }
 
         /// <summary>
@@ -1056,22 +1056,22 @@ namespace BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies
         /// </summary>
         public void SessionApply()
         {
-            ((IFlagsManagement)_linkedObject).SessionApply();
+            _linkedObject.SessionApply();
         }
 
         public void SessionReset()
         {
-            ((IFlagsManagement)_linkedObject).SessionReset();
+            _linkedObject.SessionReset();
         }
 
         public void ValueInitialized()
         {
-            ((IFlagsManagement)_linkedObject).ValueInitialized();
+            _linkedObject.ValueInitialized();
         }
 
         public void ValueWritten()
         {
-            ((IFlagsManagement)_linkedObject).ValueWritten();
+            _linkedObject.ValueWritten();
         }
 
         /// <summary>

@@ -32,7 +32,7 @@ namespace BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies
       bool retValue = false;
       
       // A not applicable range counts as satisfied, and CalculateInternal is then never called.
-      if ((Arguments[0] as IDataObjectStateWritable).IsNotApplicable)
+      if (Arguments[0].IsNotApplicable)
       {
         _info = "Range is not applicable.";
         retValue = true;

@@ -26,7 +26,7 @@ namespace BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies
     /// RefreshOnValueChanged, and leaving out the delay gives 0 ms.
     /// </summary>
     public RefreshParametersAttribute(params String[] parameterNames)
-      : this(RefreshBehaviour.RefreshOnValueChanged, 0, (Placeholder[])null, parameterNames)
+      : this(RefreshBehaviour.RefreshOnValueChanged, 0, null, parameterNames)
     {
     }
 
@@ -41,7 +41,7 @@ namespace BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies
     }
 
     public RefreshParametersAttribute(RefreshBehaviour config, params String[] parameterNames)
-      : this(config, 0, (Placeholder[])null, parameterNames)
+      : this(config, 0, null, parameterNames)
     {
     }
 
@@ -56,7 +56,7 @@ namespace BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies
     }
 
     public RefreshParametersAttribute(Int32 delayMilliseconds, params String[] parameterNames)
-      : this(RefreshBehaviour.RefreshOnValueChanged, delayMilliseconds, (Placeholder[])null, parameterNames)
+      : this(RefreshBehaviour.RefreshOnValueChanged, delayMilliseconds, null, parameterNames)
     {
     }
 
@@ -71,7 +71,7 @@ namespace BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies
     }
 
     public RefreshParametersAttribute(RefreshBehaviour config, Int32 delayMilliseconds, params String[] parameterNames)
-      : this(config, delayMilliseconds, (Placeholder[])null, parameterNames)
+      : this(config, delayMilliseconds, null, parameterNames)
     {
     }
 

@@ -44,8 +44,8 @@ namespace BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies
     {
       // The casts assume every argument implements these interfaces; a missing one throws
       // NullReferenceException.
-      if ((argObject as IDataObjectFlagsWritable).StorageTargetIsDevice
-        && !(argObject as IDataObjectStateWritable).IsNotApplicable)
+      if (argObject.StorageTargetIsDevice
+        && !argObject.IsNotApplicable)
       {
         // Skips parameters that were already collected or are already queued, so each one is read
         // only once.
@@ -55,25 +55,25 @@ namespace BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies
           ++this._paramCnt;
 
           // Add this parameter to the list of the accessed parameters.
-          this._accessedParameters.Add(argObject as IDataObjectBase);
+          this._accessedParameters.Add(argObject);
         }
       }
-      else if ((argObject as IDataObjectFlagsWritable).StorageTargetIsDevice
-        && (argObject as IDataObjectStateWritable).IsNotApplicable)
+      else if (argObject.StorageTargetIsDevice
+        && argObject.IsNotApplicable)
       {
         if(Log.IsEnabledFor.Warn(this))
-          Log.Warn(this, "Dependency resolver found a not applicable data object: " + (argObject as IDataObjectName).FullName + "\n"
+          Log.Warn(this, "Dependency resolver found a not applicable data object: " + argObject.FullName + "\n"
             + "Device Model dependencies should be checked. Dependencies should not use parameters that are not applicable.");
       }
-      else if (!(argObject as IDataObjectFlagsWritable).StorageTargetIsDevice
-        && !(argObject as IDataObjectStateWritable).IsNotApplicable
-        && (argObject as IDataObjectParent).IsOnlineDataset
+      else if (!argObject.StorageTargetIsDevice
+        && !argObject.IsNotApplicable
+        && argObject.IsOnlineDataset
         && !this._accessedParametersLocal.Contains(argObject))
       {
         // A local online dataset value is recalculated at once and is not read from the device,
         // and only once for each resolver.
-        this._accessedParametersLocal.Add(argObject as IDataObjectBase);
-        (argObject as ISyncPublisher).FireSubscriber(PublishingReasons.CreateForcedCalculate, this);
+        this._accessedParametersLocal.Add(argObject);
+        argObject.FireSubscriber(PublishingReasons.CreateForcedCalculate, this);
       }
     }
 
@@ -109,7 +109,7 @@ namespace BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies
           }
 
           if(bDone) // we may only set the flag is we are really done with our collecting and accessing functionality
-            (att as IDataObjectStateWritable).IsNotApplicable = !bSuccess;
+            att.IsNotApplicable = !bSuccess;
         }
       }
     }
@@ -127,7 +127,7 @@ namespace BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies
     {
       foreach (CollectedParameter collParam in this._collectedParameters)
       {
-        (collParam.DataObject as IRefreshRelation).NoRefreshDesired();
+        collParam.DataObject.NoRefreshDesired();
       }
     }
 
@@ -161,7 +161,7 @@ namespace BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies
       public CollectedParameter(IDataObjectBase dataObj)
       {
         this.DataObject = dataObj;
-        (dataObj as IRefreshRelation).RefreshDesired();
+        dataObj.RefreshDesired();
       }
 
       public IDataObjectBase DataObject = null;

@@ -45,14 +45,14 @@ namespace BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies
         /// </summary>
         public override void Init()
         {
-            ((ISyncPublisher)DataObject).AddListeningSubscriber(this);
+            DataObject.AddListeningSubscriber(this);
             // The DataObject is subscribed first, so refresh requests on it reach the arguments
             // through ChangedIndication.
             if (_arguments != null)
             {
                 foreach (var param in _arguments)
                 {
-                    ((ISyncPublisher)param).AddListeningSubscriber(this);
+                    param.AddListeningSubscriber(this);
                 }
             }
         }

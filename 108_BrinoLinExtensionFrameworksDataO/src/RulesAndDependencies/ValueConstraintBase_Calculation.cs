@@ -71,7 +71,7 @@ namespace BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies
         {
           if(!this._calcInfo.accessedParameters.Contains(dataObj))
           {
-            (dataObj as IRefreshRelation).NoRefreshDesired();
+            dataObj.NoRefreshDesired();
             this._refreshingParameters.Remove(dataObj);
           }
         }
@@ -82,7 +82,7 @@ namespace BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies
         {
           if(!this._refreshingParameters.Contains(dataObj))
           {
-            (dataObj as IRefreshRelation).RefreshDesired();
+            dataObj.RefreshDesired();
             this._refreshingParameters.Add(dataObj);
           }
         }
@@ -99,12 +99,12 @@ namespace BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies
     {
       if (reason.ValueChanged)
       {
-        (this.DataObject as IDataObjectStateWritable).AreConstraintsSatisfied = this.Calculate();
+        DataObject.AreConstraintsSatisfied = this.Calculate();
       }
       else if (this._calcInfo.available == false
         && this._calcInfo.accessedParameters.Contains(sender))
       {
-        (this.DataObject as IDataObjectStateWritable).AreConstraintsSatisfied = this.Calculate();
+        DataObject.AreConstraintsSatisfied = this.Calculate();
       }
     }
   }

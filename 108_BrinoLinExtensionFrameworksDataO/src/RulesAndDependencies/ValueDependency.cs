@@ -26,7 +26,7 @@ namespace BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies
             {
                 // The cast yields null for an argument that is not an IAttribute, and the next
                 // call would then throw; PerformDbCChecks reports such arguments.
-                IAttribute arg = Arguments[i] as IAttribute;
+                IAttribute arg = Arguments[i];
                 // add subscriber only once
                 if (!_listening.Contains(arg))
                 {
@@ -41,9 +41,9 @@ namespace BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies
         {
             for (int i = 0; i < Arguments.Length; i++)
             {
-                IAttribute ia = Arguments[i] as IAttribute;
+                IAttribute ia = Arguments[i];
                 if (ia == null)
-                    DbC.Fail(this, "Cannot find parameter "+i.ToString()+" in the argument list of a dependency from the data object "+((IDataObjectName)DataObject).BaseName);
+                    DbC.Fail(this, "Cannot find parameter "+i.ToString()+" in the argument list of a dependency from the data object "+ DataObject.BaseName);
             }
             for (int i = 0; i < Arguments.Length; i++)
             {
@@ -111,7 +111,7 @@ namespace BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies
                 {
                     foreach (IDataObjectBase a in Arguments)
                     {
-                        ((IRefreshRelation)a).RefreshDesired();
+                        a.RefreshDesired();
                     }
                     // Arguments are asked to refresh first, and the data object is recalculated
                     // only when CalcInfo reports it online.
@@ -122,7 +122,7 @@ namespace BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies
                 {
                     foreach (IDataObjectBase a in Arguments)
                     {
-                        ((IRefreshRelation)a).NoRefreshDesired();
+                        a.NoRefreshDesired();
                     }
                 }
                 else
@@ -172,14 +172,14 @@ namespace BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies
             _calcInfo.available = true; //assume every parameter is available - CheckArgument will inform about the truth
             // Nothing is calculated while the data object is decorating, and DoCalculate is not
             // called.
-            if (!((IDataObjectParent)DataObject).Decorating)
+            if (!DataObject.Decorating)
             {
                 // This loops over _listening rather than Arguments, skipping the data object
                 // itself, so a duplicate argument is handled only once.
                 for (int i = 0; i < _listening.Count; i++)
                 {
                     IDataObjectBase a = _listening[i] as IDataObjectBase;
-                    if ((object)a == (object)DataObject)
+                    if (a == DataObject)
                         continue;
                     _calcInfo.RequireArgumentRefresh(a);
 

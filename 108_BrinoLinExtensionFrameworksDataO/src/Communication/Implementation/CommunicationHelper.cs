@@ -67,7 +67,7 @@ namespace BrinoLin.Extension.Frameworks.DataObjects.Communication.Implementation
 					BrinoLinValue resultDataValue = dataObject.GetCommunicationDeviceValueResponse(res[i], deviceDictionary);
 					IDictionary interpretedResponse = null;
 
-					dataValue = (BrinoLinValue) resultDataValue;
+					dataValue = resultDataValue;
 					if (dataValue == null)
 					{
 						Log.Error(_logger, obj.BaseName + ": There was a response with exception. No response data used. ");
@@ -444,7 +444,7 @@ namespace BrinoLin.Extension.Frameworks.DataObjects.Communication.Implementation
 						// scalar member object
 						if (!(missingAddr is RecordDataObject))
 						{
-							ByteArrayValue data = missingAddr.DeviceFilter.Reverse((BrinoLinValue) missingAddr.VariantValue) as ByteArrayValue;
+							ByteArrayValue data = missingAddr.DeviceFilter.Reverse(missingAddr.VariantValue) as ByteArrayValue;
 							valueMap[key] = toBeWritten.GetTransaction(data, deviceDictionary, (TransactionRequestBase) valueMap[key]);
 						}
 					}

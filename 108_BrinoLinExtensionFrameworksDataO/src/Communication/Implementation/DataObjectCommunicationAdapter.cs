@@ -1981,7 +1981,7 @@ namespace BrinoLin.Extension.Frameworks.DataObjects.Communication.Implementation
                             {
                                 result = new CannotReadDataObjectException("Failed to read data object " + dataObjForError.BaseName, context.ExecutionResult.Result.ResponseCode);
                             }
-                            (result as DataAccessException).AddError(dataObjForError.BaseName.ToString(), (TransactionResponseBase)null);
+                            (result as DataAccessException).AddError(dataObjForError.BaseName.ToString(), null);
                         }
                     }
                 }

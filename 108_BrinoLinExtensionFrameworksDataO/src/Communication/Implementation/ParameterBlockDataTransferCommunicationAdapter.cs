@@ -784,7 +784,7 @@ namespace BrinoLin.Extension.Frameworks.DataObjects.Communication.Implementation
 				// yields null and the call throws NullReferenceException.
 				DbC.Require(this,transactionFactory != null, "TransactionFactory is not for reading. Please check your configuration for this block data transfer");
 
-				(transactionFactory as IReadTransactionFactory).InitializeReadTransactions(configuration, dataObjects, _deviceDictionary);
+				transactionFactory.InitializeReadTransactions(configuration, dataObjects, _deviceDictionary);
 
 				exc = BrinoLinException.Success;
 				extractResult = null;
@@ -828,7 +828,7 @@ namespace BrinoLin.Extension.Frameworks.DataObjects.Communication.Implementation
 			{
 				if (position == 3)
 				{
-					transaction = (transactionFactory as IReadTransactionFactory).GetNextReadTransaction(configuration);
+					transaction = transactionFactory.GetNextReadTransaction(configuration);
 					if (transaction == null)
 					{
 						break;
@@ -920,7 +920,7 @@ namespace BrinoLin.Extension.Frameworks.DataObjects.Communication.Implementation
 					// response".
 					if (response.TransactionResponses != null && response.TransactionResponses.Length == 1)
 					{
-						extractResult = (transactionFactory as IReadTransactionFactory).ExtractReadTransactions(
+						extractResult = transactionFactory.ExtractReadTransactions(
 							configuration, 
 							response.TransactionResponses[0]);
 						DbC.RequireParameterNotNull(this,extractResult);
@@ -1023,7 +1023,7 @@ namespace BrinoLin.Extension.Frameworks.DataObjects.Communication.Implementation
 				// report.
 				if(this.BlockDataProgressEvent != null && sendProgress)
 				{
-					uint progress = (transactionFactory as IReadTransactionFactory).GetProgress();
+					uint progress = transactionFactory.GetProgress();
 					// The Hashtable holds boxed values, and unboxing with (uint) throws
 					// InvalidCastException on a boxed int. That is why the start value is stored
 					// as (uint)0. Only strictly rising progress is reported: 30 followed by 30
@@ -1203,7 +1203,7 @@ namespace BrinoLin.Extension.Frameworks.DataObjects.Communication.Implementation
 				// values pair with dataObjects by index.
 				DbC.Require(this,dataObjects.Length == values.Length, "Write block data: number of data objects and values must be equal!");
 
-				(transactionFactory as IWriteTransactionFactory).InitializeWriteTransactions(configuration, dataObjects, values, _deviceDictionary);
+				transactionFactory.InitializeWriteTransactions(configuration, dataObjects, values, _deviceDictionary);
 
 				exc = BrinoLinException.Success;
 				extractResult = null;
@@ -1244,7 +1244,7 @@ namespace BrinoLin.Extension.Frameworks.DataObjects.Communication.Implementation
 			{
 				if (position == 3)
 				{
-					transaction = (transactionFactory as IWriteTransactionFactory).GetNextWriteTransaction(configuration);
+					transaction = transactionFactory.GetNextWriteTransaction(configuration);
 					if (transaction == null)
 					{
 						break;
@@ -1321,7 +1321,7 @@ namespace BrinoLin.Extension.Frameworks.DataObjects.Communication.Implementation
 					#region extract response
 					if (response.TransactionResponses != null && response.TransactionResponses.Length == 1)
 					{
-						extractResult = (transactionFactory as IWriteTransactionFactory).ExtractWriteTransactions(
+						extractResult = transactionFactory.ExtractWriteTransactions(
 							configuration,
 							response.TransactionResponses[0]);
 						DbC.RequireParameterNotNull(this,extractResult);
@@ -1414,7 +1414,7 @@ namespace BrinoLin.Extension.Frameworks.DataObjects.Communication.Implementation
 				}
 				if(this.BlockDataProgressEvent != null)
 				{
-					uint progress = (transactionFactory as IWriteTransactionFactory).GetProgress();
+					uint progress = transactionFactory.GetProgress();
 					if(progress > (uint)_lastProgress[handle])
 					{
 						this.BlockDataProgressEvent(handle, exc, progress);

@@ -428,7 +428,7 @@ namespace BrinoLin.Extension.Frameworks.DataObjects.Communication.Implementation
 
 				// Not-applicable masters are never sent to the device. readCount sizes the
 				// compacted request array.
-				if(!((IDataObjectStateWritable) master).IsNotApplicable)
+				if(!master.IsNotApplicable)
 					readCount++;
 			}
 
@@ -438,7 +438,7 @@ namespace BrinoLin.Extension.Frameworks.DataObjects.Communication.Implementation
 			for(int i=0; i < readObjects.Length; i++)
 			{
 				IDataObjectBase master = readObjects[i];
-				if(!((IDataObjectStateWritable) master).IsNotApplicable)
+				if(!master.IsNotApplicable)
 				{
 					// Readable -> Read:
 					actualReadItems[j] = master;
@@ -678,7 +678,7 @@ namespace BrinoLin.Extension.Frameworks.DataObjects.Communication.Implementation
 				for(int i=0; i < sessionObjects.Length; i++)
 				{
 					oldValues[i] = sessionObjects[i].VariantValue;
-					((IAttribute) sessionObjects[i]).VariantValue = dataValues[i];
+					sessionObjects[i].VariantValue = dataValues[i];
 				}
 			}
 
@@ -689,7 +689,7 @@ namespace BrinoLin.Extension.Frameworks.DataObjects.Communication.Implementation
 				case EConstraintCheckBeforeWrite.Local:
 				case EConstraintCheckBeforeWrite.LocalWithRestore:
 					foreach(IDataObjectBase dataObject in sessionObjects)
-						if(!((IDataObjectStateWritable) dataObject).AreConstraintsSatisfied)
+						if(!dataObject.AreConstraintsSatisfied)
 						{
 							ok = false;
 							Log.Error(this, "CheckConstaintsInSession: Cannot write parameter " + dataObject);
@@ -721,7 +721,7 @@ namespace BrinoLin.Extension.Frameworks.DataObjects.Communication.Implementation
 		private void RestoreSession(IDataObjectBase[] sessionObjects)
 		{
 			for(int i=0; i < sessionObjects.Length; i++)
-				((IAttribute) sessionObjects[i]).VariantValue = oldValues[i];
+				sessionObjects[i].VariantValue = oldValues[i];
 		}
 
 		/// <summary>

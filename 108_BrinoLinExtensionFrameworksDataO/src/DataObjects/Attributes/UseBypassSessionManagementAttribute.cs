@@ -18,7 +18,7 @@ namespace BrinoLin.Extension.Frameworks.DataObjects.DataObjects.Attributes
         /// <param name="dataObject"></param>
         public override void ApplyToDataObject(IDataObjectBase dataObject)
         {
-            ((IDataObjectFlagsWritable) dataObject).BypassSessionManagement = true;
+            dataObject.BypassSessionManagement = true;
         }
     }
 }

@@ -26,7 +26,7 @@ namespace BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.CIP
         {
             // The default path is built from a null node id, so a new value never holds a null
             // path.
-            _value = new CIPPath((CIPNodeID)null);
+            _value = new CIPPath(null);
         }
 
         /// <summary>

@@ -406,7 +406,7 @@ namespace BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.HART
           index = commandBytes;
         }
 
-        transaction = new HartTransactionRequest((byte)31, index);
+        transaction = new HartTransactionRequest(31, index);
       }
 
       return transaction;

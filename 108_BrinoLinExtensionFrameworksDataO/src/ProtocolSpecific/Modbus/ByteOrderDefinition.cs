@@ -162,7 +162,7 @@ namespace BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.Modbus
                 // FindDataObject expects a path rooted at "$", so "Parameters.MB_IntByteOrder_1"
                 // becomes "$.Parameters.MB_IntByteOrder_1".
                 parameterByteOrderReference = "$." + parameterByteOrderReference; // appending the root $
-                _ParameterByteOrder = parent.FindDataObject(parameterByteOrderReference) as IAttribute;
+                _ParameterByteOrder = parent.FindDataObject(parameterByteOrderReference);
                 if (_ParameterByteOrder == null)
                 {
                     DbC.Fail(this, "Cannot find " + parameterByteOrderReference + " in the device model. Check device model or configure the attribute " + _Key + " differently");

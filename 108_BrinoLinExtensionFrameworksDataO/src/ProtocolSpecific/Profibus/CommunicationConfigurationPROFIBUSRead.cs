@@ -305,7 +305,7 @@ namespace BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus
                 // For any other exception, the response dump becomes the info text.
                 communicationStatusRetried = false;
                 succeeded = false;
-                info = ((TransactionResponseBase)p).Dump();
+                info = p.Dump();
             }
             
             CommunicationStatus status = new CommunicationStatus(transactionTimeStatus, communicationStatusRetried, succeeded, noDeviceStatus, info);
@@ -320,7 +320,7 @@ namespace BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus
         {
             // Analyze Error1
             ProfibusTransactionResponse.AnalyzedErrorCode code = res.SplitedErrorCode;
-            switch ((ProfibusTransactionResponse.AnalyzedErrorCode.ErrorDecode)code.Code0)
+            switch (code.Code0)
             {
                 case ProfibusTransactionResponse.AnalyzedErrorCode.ErrorDecode.noError:
                 case ProfibusTransactionResponse.AnalyzedErrorCode.ErrorDecode.ProfileSpecific254:
@@ -331,7 +331,7 @@ namespace BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus
                     Log.Warn(this, "unknown Error_Decode: " + code.Code0);
                     break;
             }
-            switch ((ProfibusTransactionResponse.AnalyzedErrorCode.ErrorCode1)code.Code1)
+            switch (code.Code1)
             {
                 //Sucess cases
                 case ProfibusTransactionResponse.AnalyzedErrorCode.ErrorCode1.Status192ErrorNoError:

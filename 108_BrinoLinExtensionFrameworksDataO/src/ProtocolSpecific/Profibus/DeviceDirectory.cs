@@ -308,7 +308,7 @@ namespace BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus
                         handle,
                         lockRef,
                         commServer,
-                        new ProfibusTransactionRequest((byte)1, (byte)0)
+                        new ProfibusTransactionRequest(1, 0)
                     );
                     context.Yield();
                     if (context.WaitForResponse(1))
@@ -352,7 +352,7 @@ namespace BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus
                         handle,
                         lockRef,
                         commServer,
-                        new ProfibusTransactionRequest((byte)1, (byte)(obj + 1))
+                        new ProfibusTransactionRequest(1, (byte)(obj + 1))
                     );
                     context.Yield();
                     if (context.WaitForResponse(2))
@@ -447,7 +447,7 @@ namespace BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus
         {
             // A null problem means failure. Its message includes the details collected so far and
             // the response code of the last result.
-            problem = problem ?? new BrinoLinException("Reading Block Directory failed (" + problemDetails + ")", (Exception)context.ExecutionResult.Result.ResponseCode);
+            problem = problem ?? new BrinoLinException("Reading Block Directory failed (" + problemDetails + ")", context.ExecutionResult.Result.ResponseCode);
             context.SetSequenceResult(problem);
             context.ExecutionState = AsynchronousExecution.SequenceContext.SequenceExecutionState.Finished;
         }

@@ -40,7 +40,7 @@ namespace BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.AMI.Attribu
         {
             base.ApplyToDataObject(dataObject);
 
-            ((IDataObjectContext)dataObject).CommunicationType = CommunicationType.AMI;
+            dataObject.CommunicationType = CommunicationType.AMI;
         }
         /// <summary>
         /// The CommunicationConfigValue will overwrite the 

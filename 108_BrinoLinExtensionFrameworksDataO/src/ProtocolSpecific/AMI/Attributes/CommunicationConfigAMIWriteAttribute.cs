@@ -34,7 +34,7 @@ namespace BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.AMI.Attribu
         {
             base.ApplyToDataObject(dataObject);
 
-            ((IDataObjectContext)dataObject).CommunicationType = CommunicationType.AMI;
+            dataObject.CommunicationType = CommunicationType.AMI;
         }
 
         protected override void LateApplyToDataObject(IDataObjectBase dataObject)

@@ -273,9 +273,9 @@ namespace BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.CDI.Attribu
             // Long ID layout: bytes 0-1 blockId, byte 2 instance, bytes 3-4 paramId, byte 5
             // arrayId. BitConverter uses the machine byte order, so on little-endian hosts blockId
             // 0x0102 becomes bytes 02 01.
-            BitConverter.GetBytes(blockId).CopyTo((System.Array)_parameterID, 0);
+            BitConverter.GetBytes(blockId).CopyTo(_parameterID, 0);
             _parameterID[2] = instance;
-            BitConverter.GetBytes(paramId).CopyTo((System.Array)_parameterID, 3);
+            BitConverter.GetBytes(paramId).CopyTo(_parameterID, 3);
             _parameterID[5] = arrayId;
             
             // Sets the offset
@@ -313,7 +313,7 @@ namespace BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.CDI.Attribu
             // The stored ID is copied so that placeholder results for one data object do not leak
             // into the attribute shared by all objects it decorates.
             byte[] realID = new byte[_parameterID.Length];
-            _parameterID.CopyTo((System.Array)realID, 0);
+            _parameterID.CopyTo(realID, 0);
 
             if (_instance != null)
             {

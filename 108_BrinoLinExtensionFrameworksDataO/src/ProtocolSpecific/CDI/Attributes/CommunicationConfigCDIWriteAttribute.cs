@@ -317,7 +317,7 @@ namespace BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.CDI.Attribu
             CommunicationConfigValue value = new CommunicationConfigValue(
                 new CommunicationConfigurationCDIWrite(parameterId, this._offset, this._mask));
             value.Configuration.InitSize(dataObject.Size);
-            ((CommunicationConfigDataObject)base.GetCommObjectWrite(dataObject)).InitialVariantValue = value;
+            base.GetCommObjectWrite(dataObject).InitialVariantValue = value;
         }
         #endregion methods
     }

@@ -55,7 +55,7 @@ namespace BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.CIP.Attribu
         override public void ApplyToDataObject(IDataObjectBase dataObject)
         {
 			base.ApplyToDataObject (dataObject);
-			IDataObjectContext dataObjectCtx = (IDataObjectContext)dataObject;
+			IDataObjectContext dataObjectCtx = dataObject;
 			dataObjectCtx.CommunicationType = this._communicationType;
 		}
 

@@ -57,7 +57,7 @@ namespace BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.CIP.EDSFile
         // short network port B
         totalsize++;
         // The second byte is the byte count and the value starts at offset 2.
-        size = (byte)(data[startaddress+1]);
+        size = data[startaddress + 1];
         sizefactor = 2;
         totalsize += size;
       }

@@ -79,13 +79,13 @@ namespace BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.CIP.Filters
 			if(arrayValue.Length == 8)
 			{
 				// use only the upper 32 bits (timer); the lower 32 bits hold the divider
-				bytesRawInput = (UInt64) BitConverter.ToUInt32(arrayValue.Value, 4);
+				bytesRawInput = BitConverter.ToUInt32(arrayValue.Value, 4);
 				inputLength = 8;
 			}
 			else
 			{
 				// use only lower 32 bits
-				bytesRawInput = (UInt64) BitConverter.ToUInt32(arrayValue.Value, 0);
+				bytesRawInput = BitConverter.ToUInt32(arrayValue.Value, 0);
 				inputLength = 4;
 			}
 

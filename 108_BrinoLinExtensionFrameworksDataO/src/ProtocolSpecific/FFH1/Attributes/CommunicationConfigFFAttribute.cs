@@ -38,8 +38,8 @@ namespace BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.FFH1.Attrib
       RWAccess access)
       : this(
         blockAddress,
-        (ushort)0,
-        (ushort)0,
+        0,
+        0,
         0,
         index,
         subIndex,
@@ -54,8 +54,8 @@ namespace BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.FFH1.Attrib
       RWAccess access)
       : this(
         blockAddress,
-        (ushort)0,
-        (ushort)0,
+        0,
+        0,
         0,
         index,
         0,
@@ -193,7 +193,7 @@ namespace BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.FFH1.Attrib
       // IDataObjectContext.
       base.ApplyToDataObject(dataObject);
 
-      IDataObjectContext context = (IDataObjectContext)dataObject;
+      IDataObjectContext context = dataObject;
       context.CommunicationType = CommunicationType.FFH1;
 
       CommunicationConfigValue newCommunicationConfig;

@@ -457,7 +457,7 @@ namespace BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.HART.Attrib
 			this._indexNumberOfBytes = index_numberOfBytes;
 			this._indexOffset = indexOffset;
 			// subindex is stored as int so it can be serialized through GetBytes like the index.
-			this._subIndex = (int)subindex;
+			this._subIndex = subindex;
 			this._subindexNumberOfBytes = subindex_numberOfBytes;
 			this._byteOffset = byteOffset;
 			// Cleared here; the mask overloads set it afterwards in their own bodies.
@@ -471,7 +471,7 @@ namespace BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.HART.Attrib
 		public override void ApplyToDataObject( IDataObjectBase dataObject )
 		{
 			base.ApplyToDataObject( dataObject );
-			((IDataObjectContext)dataObject).CommunicationType = CommunicationType.Hart;
+			dataObject.CommunicationType = CommunicationType.Hart;
 		}
 
 		/// <summary>
@@ -482,7 +482,7 @@ namespace BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.HART.Attrib
 			base.LateApplyToDataObject( dataObject );
 
 			// construct byteArray index
-			int length = (int)_indexNumberOfBytes + (int)_subindexNumberOfBytes;
+			int length = _indexNumberOfBytes + _subindexNumberOfBytes;
 			byte[] indexByteArray = new byte[length];
 
 			// The offset is added before encoding, so the sum must fit in _indexNumberOfBytes
@@ -493,12 +493,12 @@ namespace BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.HART.Attrib
 			// low-order bytes sit at the end and are copied from there.
 			System.Array.Reverse( tempByteArray );
 			// _indexNumberOfBytes above 4 makes the source offset negative and Copy throws.
-			System.Array.Copy( tempByteArray, tempByteArray.Length - _indexNumberOfBytes, indexByteArray, 0, (int)_indexNumberOfBytes );
+			System.Array.Copy( tempByteArray, tempByteArray.Length - _indexNumberOfBytes, indexByteArray, 0, _indexNumberOfBytes);
 
 			tempByteArray = System.BitConverter.GetBytes( _subIndex );
 			System.Array.Reverse( tempByteArray );
 			// The subindex bytes follow the index bytes in the same array.
-			System.Array.Copy( tempByteArray, tempByteArray.Length - _subindexNumberOfBytes, indexByteArray, (int)_indexNumberOfBytes, (int)_subindexNumberOfBytes );
+			System.Array.Copy( tempByteArray, tempByteArray.Length - _subindexNumberOfBytes, indexByteArray, _indexNumberOfBytes, _subindexNumberOfBytes);
 
 			// Read and write configurations share the same index array, byte offset and mask.
 			CommunicationConfigValue newValue = new CommunicationConfigValue( new CommunicationConfigurationHARTRead( _commandRead, indexByteArray, _byteOffset, _mask ) );

@@ -22,7 +22,7 @@ namespace BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.HART.Attrib
         //
         // simple data objects
         //
-        public CommunicationConfigHARTReadAttribute(UInt16 command, int byteOffset) : this(command, (byte[])null, byteOffset)
+        public CommunicationConfigHARTReadAttribute(UInt16 command, int byteOffset) : this(command, null, byteOffset)
         {
         }
 
@@ -130,7 +130,7 @@ namespace BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.HART.Attrib
         public override void ApplyToDataObject(IDataObjectBase dataObject)
         {
             base.ApplyToDataObject(dataObject);
-            ((IDataObjectContext)dataObject).CommunicationType = CommunicationType.Hart;
+            dataObject.CommunicationType = CommunicationType.Hart;
         }
 
         protected override void LateApplyToDataObject(IDataObjectBase dataObject)

@@ -212,7 +212,7 @@ namespace BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.HART.Attrib
                                                mask));
             // Size is initialised before the value is assigned to the write communication object.
             value.Configuration.InitSize(dataObject.Size);
-            ((CommunicationConfigDataObject)base.GetCommObjectWrite(dataObject)).InitialVariantValue = value;
+            base.GetCommObjectWrite(dataObject).InitialVariantValue = value;
         }
     }
 }

@@ -127,7 +127,7 @@ namespace BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.Modbus.Attr
         {
             base.ApplyToDataObject(dataObject);
 
-            ((IDataObjectContext) dataObject).CommunicationType = CommunicationType.ModbusTCP;
+            dataObject.CommunicationType = CommunicationType.ModbusTCP;
         }
 
 

@@ -33,15 +33,15 @@ namespace BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.Modbus.Attr
 
 		#region Constructors
 		public CommunicationConfigModbusWriteMultipleRegistersAttribute(ushort outputAddress)
-			: this(outputAddress, (byte[])null)
+			: this(outputAddress, null)
 		{
 		}
 		public CommunicationConfigModbusWriteMultipleRegistersAttribute(ushort outputAddress, bool isDynamic)
-			: this(outputAddress, (byte[])null, isDynamic)
+			: this(outputAddress, null, isDynamic)
 		{
 		}
 		public CommunicationConfigModbusWriteMultipleRegistersAttribute(ushort outputAddress, bool isDynamic, string parameterByteOrder)
-			: this(outputAddress, (byte[])null, isDynamic, parameterByteOrder)
+			: this(outputAddress, null, isDynamic, parameterByteOrder)
 		{
 		}
 		/// <summary>

@@ -151,7 +151,7 @@ namespace BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.At
             {
                 CommunicationConfigValue value = new CommunicationConfigValue(
                     new CommunicationConfigurationPROFIBUSRead(_type, blockOrSlotFinal, indexFinal, _offset, mask));
-                ((CommunicationConfigDataObject)GetCommObjectRead(dataObject)).InitialVariantValue = value;
+                GetCommObjectRead(dataObject).InitialVariantValue = value;
 
                 // Size is taken from the data object so the configuration knows how many bytes to
                 // transfer for this value.
@@ -161,7 +161,7 @@ namespace BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus.At
             {
                 CommunicationConfigValue value = new CommunicationConfigValue(
                    new CommunicationConfigurationPROFIBUSWrite(_type, blockOrSlotFinal, indexFinal, _offset, mask));
-                ((CommunicationConfigDataObject)base.GetCommObjectWrite(dataObject)).InitialVariantValue = value;
+                base.GetCommObjectWrite(dataObject).InitialVariantValue = value;
 
                 value.Configuration.InitSize(dataObject.Size);
             }
