@@ -117,7 +117,7 @@ namespace PelnoLor.BaseLib.GBO.Diagram.OperationControl
     /// Get the scale manager of this diagram.
     /// </summary>
     public ScaleManager ScaleManager {
-      get { return (ScaleManager)Core.ScaleManager; }
+      get { return Core.ScaleManager; }
     }
 
     /// <summary>

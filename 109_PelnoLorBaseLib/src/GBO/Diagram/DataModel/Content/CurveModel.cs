@@ -203,9 +203,9 @@ namespace PelnoLor.BaseLib.GBO.Diagram.DataModel.Content
             throw new ApplicationException("Curve is not being edited.");
          }
          // index == Length is allowed and appends the point at the end.
-         if ((index < 0) || ((int)index > _Points1.Length))
+         if ((index < 0) || (index > _Points1.Length))
          {
-            throw new ArgumentOutOfRangeException(nameof(index), (object)index, "Point index out of range.");
+            throw new ArgumentOutOfRangeException(nameof(index), index, "Point index out of range.");
          }
 
          /* build a new array that is one point larger than the old one... */
@@ -245,9 +245,9 @@ namespace PelnoLor.BaseLib.GBO.Diagram.DataModel.Content
          {
             throw new ApplicationException("Curve is not being edited.");
          }
-         if ((index < 0) || ((int)index >= _Points1.Length))
+         if ((index < 0) || (index >= _Points1.Length))
          {
-            throw new ArgumentOutOfRangeException(nameof(index), (object)index, "Point index out of range.");
+            throw new ArgumentOutOfRangeException(nameof(index), index, "Point index out of range.");
          }
 
          /* build a new array that is one point smaller than the old one... */
@@ -331,9 +331,9 @@ namespace PelnoLor.BaseLib.GBO.Diagram.DataModel.Content
          {
             throw new ApplicationException("Curve is not being edited.");
          }
-         if ((index < 0) || ((int)index >= _Points1.Length))
+         if ((index < 0) || (index >= _Points1.Length))
          {
-            throw new ArgumentOutOfRangeException(nameof(index), (object)index, "Point index out of range.");
+            throw new ArgumentOutOfRangeException(nameof(index), index, "Point index out of range.");
          }
 
          // Unlike insert and remove, this writes into the existing array, so arrays already

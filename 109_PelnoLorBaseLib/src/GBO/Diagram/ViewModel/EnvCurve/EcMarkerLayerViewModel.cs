@@ -29,7 +29,7 @@ namespace PelnoLor.BaseLib.GBO.Diagram.ViewModel.EnvCurve
     }
     #region Constructors/Destructor "Layer"
     public EcMarkerLayerViewModel( EcContentViewModel parent )
-        : base( LayerId, (BaseContentViewModel)parent )
+        : base( LayerId, parent)
     {
       ScaleManager.EchoScale.RangeChanged += this.HandleEchoRangeChanged;
       ScaleManager.AmplitudeScale.RangeChanged += this.HandleAmplitudeRangeChanged;
@@ -46,7 +46,7 @@ namespace PelnoLor.BaseLib.GBO.Diagram.ViewModel.EnvCurve
 
 
     public EcMarkerLayerViewModel( EcContentViewModel parent, EcMarkerLayerViewModel source )
-        : base( (BaseContentViewModel)parent, source )
+        : base(parent, source )
     {
       // Both the copy constructor and the normal constructor must subscribe, because each instance
       // unsubscribes in Dispose.
