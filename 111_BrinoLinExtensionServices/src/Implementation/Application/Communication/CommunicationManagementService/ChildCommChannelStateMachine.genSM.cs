@@ -58,45 +58,45 @@ namespace BrinoLin.Extension.Services.Implementation.Application.Communication.C
 
 		public enum EventID : int {
 			/// CommDesired
-			CommDesired = (int)0,
+			CommDesired = 0,
 
 			/// CommunicationRequest
-			CommunicationRequest = (int)1,
+			CommunicationRequest = 1,
 
 			/// CommError
-			CommError = (int)2,
+			CommError = 2,
 
 			/// NoCommDesired
-			NoCommDesired = (int)3,
+			NoCommDesired = 3,
 
 			/// Fail
-			Fail = (int)4,
+			Fail = 4,
 
 			/// Success
-			Success = (int)5,
+			Success = 5,
 
 			/// AbortCommunicationRequest
-			AbortCommunicationRequest = (int)6,
+			AbortCommunicationRequest = 6,
 		}
 
 		public enum StateID : int {
 			/// CommunicationNotDesired
-			CommunicationNotDesired = (int)0,
+			CommunicationNotDesired = 0,
 
 			/// OpenCommunicationRequest
-			OpenCommunicationRequest = (int)1,
+			OpenCommunicationRequest = 1,
 
 			/// CommunicationChannelOpen
-			CommunicationChannelOpen = (int)2,
+			CommunicationChannelOpen = 2,
 
 			/// CommunicationChannelOpen.Communicating
-			CommunicationChannelOpen_Communicating = (int)3,
+			CommunicationChannelOpen_Communicating = 3,
 
 			/// CommunicationChannelOpen.CloseCommunicationRequest
-			CommunicationChannelOpen_CloseCommunicationRequest = (int)4,
+			CommunicationChannelOpen_CloseCommunicationRequest = 4,
 
 			/// CommunicationChannelOpen.AbortCommunicationRequest
-			CommunicationChannelOpen_AbortCommunicationRequest = (int)5,
+			CommunicationChannelOpen_AbortCommunicationRequest = 5,
 		}
 
 		//private Initialize methods: generated for each construct in the State Machine 

@@ -39,7 +39,7 @@ namespace BrinoLin.Extension.Services.Implementation.Application.Communication.C
         /// Initializes a new instance of the CIPCloseResponseParameters class.
         /// </summary>
         public CIPCloseResponseParameters()
-            : this((string)null, (string)null, BrinoLinException.Success)
+            : this(null, null, BrinoLinException.Success)
         {
         }
 
@@ -48,7 +48,7 @@ namespace BrinoLin.Extension.Services.Implementation.Application.Communication.C
         /// </summary>
         /// <param name="result">The result.</param>
         public CIPCloseResponseParameters(BrinoLinException result)
-            : this((string)null, (string)null, result)
+            : this(null, null, result)
         {
         }
 
@@ -58,7 +58,7 @@ namespace BrinoLin.Extension.Services.Implementation.Application.Communication.C
         /// <param name="communicationReference">The communication reference.</param>
         /// <param name="result">The result.</param>
         public CIPCloseResponseParameters(string communicationReference, BrinoLinException result)
-            : this((string)null, communicationReference, result)
+            : this(null, communicationReference, result)
         {
         }
 

@@ -72,7 +72,7 @@ namespace BrinoLin.Extension.Services.Implementation.Application.Communication.T
 			this.Type = type;
 			this.ShortAddress = new CDIShortAddress(0, 0);
 			this.LongAddress = CDILongAddress.Empty;
-			this._StringRepresentation = string.Format("CDI command '{0}'", (object)this.Type);
+			this._StringRepresentation = string.Format("CDI command '{0}'", Type);
 			_XMLElementCached = null;
 		}
 
@@ -86,7 +86,7 @@ namespace BrinoLin.Extension.Services.Implementation.Application.Communication.T
 			this.Type = type;
 			this.ShortAddress = shortAddress;
 			this.LongAddress = CDILongAddress.Empty;
-			this._StringRepresentation = string.Format("CDI command '{0}' at {1}/{2}", (object)this.Type, (object)shortAddress.PidLow, (object)shortAddress.PidHigh);
+			this._StringRepresentation = string.Format("CDI command '{0}' at {1}/{2}", Type, shortAddress.PidLow, shortAddress.PidHigh);
 			_XMLElementCached = null;
 		}
 

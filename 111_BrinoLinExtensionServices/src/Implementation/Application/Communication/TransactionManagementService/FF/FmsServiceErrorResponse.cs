@@ -133,7 +133,7 @@ namespace BrinoLin.Extension.Services.Implementation.Application.Communication.T
 		{
 			// Rebuilds the combined enum value; class 7 with code 2 gives 1794, which is
 			// od_odOverflow. A pair with no listed value still casts and prints as its number.
-			get	{ return (ErrorClassCodes)( ((int)(this.ErrorClass) << 8) + (int)(this.ErrorCode) ); }
+			get	{ return (ErrorClassCodes)( (this.ErrorClass << 8) + this.ErrorCode); }
 		}
 	#endregion Public Properties
 

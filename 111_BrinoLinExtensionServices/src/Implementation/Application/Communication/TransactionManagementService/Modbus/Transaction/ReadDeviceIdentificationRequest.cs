@@ -49,31 +49,31 @@ namespace BrinoLin.Extension.Services.Implementation.Application.Communication.T
 			/// <summary>
 			/// 
 			/// </summary>
-			VendorName = (byte)0x00,
+			VendorName = 0x00,
 			/// <summary>
 			/// 
 			/// </summary>
-			ProductCode = (byte)0x01,
+			ProductCode = 0x01,
 			/// <summary>
 			/// 
 			/// </summary>
-			MajorMinorRevision = (byte)0x02,
+			MajorMinorRevision = 0x02,
 			/// <summary>
 			/// 
 			/// </summary>
-			VendorUrl = (byte)0x03,
+			VendorUrl = 0x03,
 			/// <summary>
 			/// 
 			/// </summary>
-			ProductName = (byte)0x04,
+			ProductName = 0x04,
 			/// <summary>
 			/// 
 			/// </summary>
-			ModelName = (byte)0x05,
+			ModelName = 0x05,
 			/// <summary>
 			/// 
 			/// </summary>
-			UserApplicationName = (byte)0x06,
+			UserApplicationName = 0x06,
 		}
 		///<summary>
 		///Brinolin implementation of eReadDeviceIDCode: 
@@ -94,19 +94,19 @@ namespace BrinoLin.Extension.Services.Implementation.Application.Communication.T
 			/// <summary>
 			/// 
 			/// </summary>
-			basicDeviceIdentification = (byte)0x01,
+			basicDeviceIdentification = 0x01,
 			/// <summary>
 			/// 
 			/// </summary>
-			regularDeviceIdentification = (byte)0x02,
+			regularDeviceIdentification = 0x02,
 			/// <summary>
 			/// 
 			/// </summary>
-			extendedDeviceIdentification = (byte)0x03,
+			extendedDeviceIdentification = 0x03,
 			/// <summary>
 			/// 
 			/// </summary>
-			specificDeviceIdentification = (byte)0x04,
+			specificDeviceIdentification = 0x04,
 		}
 		#endregion ENUMS
 		/// <summary>
