@@ -339,10 +339,10 @@ public class SubscriptionConsumer : IDisposable
             {
                 context.PushObject(subscribeResponse);
                 context.PushObject(requestIdentifier);
-                ((object[])context.SequenceParameters)[0] = dataReferences;
-                ((object[])context.SequenceParameters)[1] = portAlias;
-                ((object[])context.SequenceParameters)[2] = varName;
-                ((object[])context.SequenceParameters)[3] = finishedHandler;
+                context.SequenceParameters[0] = dataReferences;
+                context.SequenceParameters[1] = portAlias;
+                context.SequenceParameters[2] = varName;
+                context.SequenceParameters[3] = finishedHandler;
                 return;
             }
             // Otherwise the response is already there, so execution continues straight into the
@@ -466,10 +466,10 @@ public class SubscriptionConsumer : IDisposable
             {
                 context.PushObject(releaseSubscriptionSequence);
                 context.PushObject(requestIdentifier);
-                ((object[])context.SequenceParameters)[0] = dataReferences;
-                ((object[])context.SequenceParameters)[1] = portAlias;
-                ((object[])context.SequenceParameters)[2] = varName;
-                ((object[])context.SequenceParameters)[3] = finishedHandler;
+                context.SequenceParameters[0] = dataReferences;
+                context.SequenceParameters[1] = portAlias;
+                context.SequenceParameters[2] = varName;
+                context.SequenceParameters[3] = finishedHandler;
                 return;
             }
             context.BreakAfterYield = true;

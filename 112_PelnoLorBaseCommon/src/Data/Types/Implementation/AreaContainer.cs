@@ -158,7 +158,7 @@ namespace PelnoLor.Base.Common.Data.Types.Implementation
         /// </summary>
         public object Clone()
         {
-            return new AreaContainer(this as PelnoLor.Interface.Data.Types.Implementation.IAreaContainer);
+            return new AreaContainer(this);
         }
         #endregion
 

@@ -100,8 +100,8 @@ namespace PelnoLor.Base.Common.Data.Types.Implementation
             DbC.RequireMemberNotNull(this, copyContainer);
             // Each owned part is cloned, so the copy shares no part object with the source. The
             // casts require the concrete list and container types.
-            this.incidentList = (BoIncidentList)((ICloneable)copyContainer.incidentList).Clone();
-            this.areasList = (AreaContainerList)((ICloneable)copyContainer.areasList).Clone();
+            this.incidentList = (BoIncidentList)copyContainer.incidentList.Clone();
+            this.areasList = (AreaContainerList)copyContainer.areasList.Clone();
             this.labelsAndCaptions = (LabelAndCaptionContainer)copyContainer.labelsAndCaptions.Clone();
             this.toolTips = (LabelAndCaptionContainer)copyContainer.toolTips.Clone();
             this.softwareOptionActive = (BooleanData)copyContainer.softwareOptionActive.Clone();

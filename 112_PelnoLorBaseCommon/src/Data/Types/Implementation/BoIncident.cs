@@ -89,7 +89,7 @@ namespace PelnoLor.Base.Common.Data.Types.Implementation
             this.timeStamp = source.timeStamp;
             this.error = source.error;
             this.Icon = source.Icon;
-            this.arguments = new Hashtable((IDictionary)source.arguments);
+            this.arguments = new Hashtable(source.arguments);
         }
 
 
@@ -113,7 +113,7 @@ namespace PelnoLor.Base.Common.Data.Types.Implementation
             }
             set
             {
-                this.arguments = value != null ? new Hashtable((IDictionary)value) : null;
+                this.arguments = value != null ? new Hashtable(value) : null;
             }
         }
 
@@ -121,7 +121,7 @@ namespace PelnoLor.Base.Common.Data.Types.Implementation
         /// Returns a copy. Changes to it never reach the incident; use AddArgument instead.
         /// </summary>
         [XmlIgnore]
-        public IDictionary Arguments { get { return new Hashtable((IDictionary)this.arguments); } }
+        public IDictionary Arguments { get { return new Hashtable(arguments); } }
 
         [XmlIgnore]
         public bool Cleared

@@ -83,7 +83,7 @@ namespace PelnoLor.Base.Common.Data.Types.Implementation.Datum
                 // The boxed value must implement ICloneable, or the cast throws
                 // InvalidCastException. For MeasurementDiagramData this is DeepCopy, so the point
                 // arrays are shared with the source.
-                copiedObject.SetValue(((ICloneable)this.boxedValue).Clone());
+                copiedObject.SetValue(boxedValue.Clone());
             }
 
             return copiedObject;
@@ -294,7 +294,7 @@ namespace PelnoLor.Base.Common.Data.Types.Implementation.Datum
         {
             if (boxedValue != null)
             {
-                ((IDisposable)boxedValue).Dispose();
+                boxedValue.Dispose();
                 boxedValue = null;
             }
         }

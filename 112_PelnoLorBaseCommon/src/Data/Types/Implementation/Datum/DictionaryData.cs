@@ -128,7 +128,7 @@ namespace PelnoLor.Base.Common.Data.Types.Implementation.Datum
                         // itself, not a copy.
                         if (!dictContainer.boxedValue.Contains(de.Key) || (!boxedValue[de.Key].Equals(dictContainer.boxedValue[de.Key])))
                         {
-                            result = ComparableHelper.SetResultArray(result, new IDataReference[] { (IDataReference)data });
+                            result = ComparableHelper.SetResultArray(result, new IDataReference[] { data });
                         }
                     }
                     else if (de.Value is BoDeviceDataElement)
@@ -154,7 +154,7 @@ namespace PelnoLor.Base.Common.Data.Types.Implementation.Datum
                             // previous content.
                             dictData.boxedValue = newValue;
 
-                            result = ComparableHelper.SetResultArray(result, new IDataReference[] { (IDataReference)dictData });
+                            result = ComparableHelper.SetResultArray(result, new IDataReference[] { dictData });
                         }
                     }
                 }

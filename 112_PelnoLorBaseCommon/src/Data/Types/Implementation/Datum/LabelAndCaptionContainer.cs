@@ -41,7 +41,7 @@ namespace PelnoLor.Base.Common.Data.Types.Implementation.Datum
                 foreach (DictionaryEntry de in this.boxedValue)
                 { 
                     IDataReference data = new StringData(de.Key.ToString(), de.Value != null ? de.Value.ToString() : null);
-                    result = ComparableHelper.SetResultArray(result, new IDataReference[] { (IDataReference)data }); 
+                    result = ComparableHelper.SetResultArray(result, new IDataReference[] { data }); 
                 }
             }
             else if ((dictContainer.boxedValue != null) && (this.boxedValue != null))
@@ -60,13 +60,13 @@ namespace PelnoLor.Base.Common.Data.Types.Implementation.Datum
                         if ((thisValue != null) && (!thisValue.Equals(newValue)))
                         {
                             IDataReference data = new StringData(de.Key.ToString(), thisValue);
-                            result = ComparableHelper.SetResultArray(result, new IDataReference[] { (IDataReference)data });
+                            result = ComparableHelper.SetResultArray(result, new IDataReference[] { data });
                         }
                     }
                     else
                     {
                         IDataReference data = new StringData(de.Key.ToString(), de.Value != null ? de.Value.ToString() : null);
-                        result = ComparableHelper.SetResultArray(result, new IDataReference[] { (IDataReference)data });
+                        result = ComparableHelper.SetResultArray(result, new IDataReference[] { data });
                     }                    
                 }
             }

@@ -122,7 +122,7 @@ namespace PelnoLor.Base.Common.Port.Data.ServiceProvider.Server
 			// The check is by reference against the Success instance. Only a local rejection
 			// (limit reached or duplicate name) passes the request on to the higher-level server.
 			// When the handle is stored locally, storing it is all that happens here.
-			if ((object)BrinoLinException.Success != (object)error)
+			if (BrinoLinException.Success != error)
 			{
 				this.Sequence_CreateProgressRequest(null, requestId, name);
 			}
@@ -148,7 +148,7 @@ namespace PelnoLor.Base.Common.Port.Data.ServiceProvider.Server
 				// send message direct to client: it should not be handled by parents
 				this.client.ProgressNotification(handle, percent);
 			}
-			if ((object)BrinoLinException.Success != (object)error)
+			if (BrinoLinException.Success != error)
 			{
 				this.Sequence_UpdateProgressRequest(null, requestId, handle, text, percent);
 			}
@@ -170,7 +170,7 @@ namespace PelnoLor.Base.Common.Port.Data.ServiceProvider.Server
 				// Closing frees a slot toward the limit and lets the same name be created again.
 				this._progressInfoDictionary.Remove(handle.Name.ToString());
 			}
-			if ((object)BrinoLinException.Success != (object)error)
+			if (BrinoLinException.Success != error)
 			{
 				this.Sequence_CloseProgressRequest(null, requestId, handle);
 			}
