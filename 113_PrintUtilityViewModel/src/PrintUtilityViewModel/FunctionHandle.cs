@@ -26,7 +26,7 @@ namespace PrintUtilityViewModel
 
         public override string ToString()
         {
-            return string.Format("PrintUtilityViewModel.FunctionHandle(id={0}, name={1}", (object)this.id, (object)this.name);
+            return string.Format("PrintUtilityViewModel.FunctionHandle(id={0}, name={1}", id, name);
         }
 
         /// <summary>
@@ -35,7 +35,7 @@ namespace PrintUtilityViewModel
         /// </summary>
         protected override void OnGetHashData(ArrayList customHashFields)
         {
-            customHashFields.Add((object)this.id);
+            customHashFields.Add(id);
             base.OnGetHashData(customHashFields);
         }
     }

@@ -173,7 +173,7 @@ namespace PrintUtilityViewModel.Port
                     return;
                 }
                 hmiDataAccess.PortName = forceShow ? "HMIDataOnline" : "HMIDataOffline";
-                ((IServiceProviderServer)ApplicationServer).OpenPortRequest(context.RequestIdentifier, ModuleName, hmiDataAccess.PortName);
+                ApplicationServer.OpenPortRequest(context.RequestIdentifier, ModuleName, hmiDataAccess.PortName);
                 context.Yield();
                 if (context.WaitForResponse(1))
                 {
@@ -193,7 +193,7 @@ namespace PrintUtilityViewModel.Port
                     return;
                 }
                 hmiDataAccess.PortId = portResponse.PortId;
-                ((IServiceProviderServer)ApplicationServer).GetServiceRequest(context.RequestIdentifier, hmiDataAccess.PortId, ModuleName,
+                ApplicationServer.GetServiceRequest(context.RequestIdentifier, hmiDataAccess.PortId, ModuleName,
                     hmiDataAccess.PortName, typeof(IDataAccessServer), hmiDataAccess.DataAccessClient);
                 context.Yield();
                 if (context.WaitForResponse(2))
@@ -207,7 +207,7 @@ namespace PrintUtilityViewModel.Port
             if (position == 2)
             {
                 hmiDataAccess.DataAccessServer = ((GetServiceResponse)context.ExecutionResult.Result).ServiceServer as IDataAccessServer;
-                ((IServiceProviderServer)ApplicationServer).GetServiceRequest(context.RequestIdentifier, hmiDataAccess.PortId, ModuleName,
+                ApplicationServer.GetServiceRequest(context.RequestIdentifier, hmiDataAccess.PortId, ModuleName,
                     hmiDataAccess.PortName, typeof(IBaseSubscriptionServer), hmiDataAccess.BaseSubscriptionClient);
                 context.Yield();
                 if (context.WaitForResponse(3))

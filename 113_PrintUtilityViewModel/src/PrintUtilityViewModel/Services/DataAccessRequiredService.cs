@@ -80,7 +80,7 @@ namespace PrintUtilityViewModel.Services
       {
         if (disposing)
         {
-          ((System.IDisposable)this.baseSubscriptionClient).Dispose();
+          baseSubscriptionClient.Dispose();
         }
 
         disposedValue = true;
