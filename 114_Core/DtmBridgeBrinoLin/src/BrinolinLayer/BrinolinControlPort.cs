@@ -154,7 +154,7 @@ namespace ZenbeFen.Frameworks.GenericUI.DtmBridge.BrinoLin.BrinolinLayer
                 IAbstractClient client;
                 if (!_OtherClients.TryGetValue(key, out client))
                 {
-                    client = requestedService == typeof(IDataAccessServer) ? (IAbstractClient)new DataAccessClient() : new BaseSubscriptionClient();
+                    client = requestedService == typeof(IDataAccessServer) ? new DataAccessClient() : new BaseSubscriptionClient();
                     _OtherClients[key] = client;
                 }
                 return client;

@@ -28,7 +28,7 @@ namespace ZenbeFen.Frameworks.GenericUI.DtmBridge.BrinoLin.BrinolinLayer
         [SynchronousExecutionAllowed]
         private static void Sequence_WaitForResponse_Proxy(SequenceContext context)
         {
-            Action<ExecutionResult> response = (Action<ExecutionResult>)((object[])context.SequenceParameters)[0];
+            Action<ExecutionResult> response = (Action<ExecutionResult>)context.SequenceParameters[0];
             if (context.ExecutionPosition < 0)
             {
                 throw new ExecutionNotStartedException();
