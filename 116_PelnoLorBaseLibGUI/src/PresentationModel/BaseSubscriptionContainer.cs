@@ -441,7 +441,7 @@ namespace PelnoLor.BaseLib.GUI.PresentationModel
 			// Handle response errors
 			if (!context.ExecutionResult.IsSuccessful())
 			{
-				Log.Warn(this, "Failed to release the BaseSubscriptionContainer data subscription.", (Exception)context.ExecutionResult.Result.ResponseCode);
+				Log.Warn(this, "Failed to release the BaseSubscriptionContainer data subscription.", context.ExecutionResult.Result.ResponseCode);
 			}
 			// State is cleared even when the release failed, which is only logged. Clearing the
 			// client list drops every registered handler, so clients must add them again after a
@@ -577,7 +577,7 @@ namespace PelnoLor.BaseLib.GUI.PresentationModel
 			{
 				// Combining with null gives the handler itself, so the first add needs no special
 				// case. Several handlers per reference are invoked in the order they were added.
-				InternalList[key] = ClientDataPublishedEventHandler.Combine(this[key], (System.Delegate)value);
+				InternalList[key] = ClientDataPublishedEventHandler.Combine(this[key], value);
 			}
 
 			public void RemoveHandler(int key, ClientDataPublishedEventHandler value)
@@ -587,7 +587,7 @@ namespace PelnoLor.BaseLib.GUI.PresentationModel
 				{
 					// Removing the last handler leaves the key mapped to null rather than deleting
 					// it.
-					InternalList[key] = ClientDataPublishedEventHandler.Remove(eventHandler, (System.Delegate)value);
+					InternalList[key] = ClientDataPublishedEventHandler.Remove(eventHandler, value);
 				}
 			}
 

@@ -162,7 +162,7 @@ namespace PelnoLor.BaseLib.GUI.PresentationModel
         {
             // Assumes the model also implements IGuiConfiguration; otherwise the cast throws
             // InvalidCastException.
-            get { return ((IGuiConfiguration)_PresentationModel).PresentationSettings; }
+            get { return _PresentationModel.PresentationSettings; }
         }
 
         /// <summary>

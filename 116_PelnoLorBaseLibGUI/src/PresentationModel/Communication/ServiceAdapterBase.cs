@@ -282,7 +282,7 @@ namespace PelnoLor.BaseLib.GUI.PresentationModel.Communication
 			}
 			try
 			{
-				AsyncResult answer = context.ExecutionResult.Result as AsyncResult ?? new AsyncResult(context.RequestIdentifier, new BrinoLinException("Sequence_ServiceRequest"));
+				AsyncResult answer = context.ExecutionResult.Result ?? new AsyncResult(context.RequestIdentifier, new BrinoLinException("Sequence_ServiceRequest"));
 				receive(answer);
 			}
 			catch (Exception ex)
