@@ -233,7 +233,7 @@ namespace BrinoLin.Components.PROFIBUSAdapter
                     Frame += "<fdt:CommunicationData";
                     // The cast requires CommunicationData to be a byte array at run time; any
                     // other type throws InvalidCastException.
-                    Frame += XMLParser.BuildXMLAttribute("byteArray", XMLParser.Bytes2Hex((byte[])request.CommunicationData));
+                    Frame += XMLParser.BuildXMLAttribute("byteArray", XMLParser.Bytes2Hex(request.CommunicationData));
                     Frame += "/>";
                 }
 
