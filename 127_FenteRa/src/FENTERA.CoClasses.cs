@@ -8,7 +8,7 @@ namespace FenteRa {
     /// </summary>
     [System.Runtime.InteropServices.ComImportAttribute()]
     [System.Runtime.InteropServices.GuidAttribute("E9220172-7803-4494-946E-09E8F5530B5E")]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(34)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(34)]
     [System.Runtime.InteropServices.ClassInterfaceAttribute(System.Runtime.InteropServices.ClassInterfaceType.None)]
     [System.Runtime.InteropServices.ComSourceInterfacesAttribute("FenteRa._DTEGridOCXEvents\0\0")]
     public class TEGridOCXClass : _DTEGridOCX, TEGridOCX, _DTEGridOCXEvents_Event, ITEGridOCX {
@@ -96,7 +96,7 @@ namespace FenteRa {
 
     [System.Runtime.InteropServices.ComImportAttribute()]
     [System.Runtime.InteropServices.GuidAttribute("C6104888-F6A7-4C9C-80AB-2B9860B51E2D")]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(2)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(2)]
     [System.Runtime.InteropServices.ClassInterfaceAttribute(System.Runtime.InteropServices.ClassInterfaceType.None)]
     public class TOFTECircularModulesCalculatorClass : ITOFTETankCalculator, TOFTECircularModulesCalculator {
         
@@ -148,7 +148,7 @@ namespace FenteRa {
     
     [System.Runtime.InteropServices.ComImportAttribute()]
     [System.Runtime.InteropServices.GuidAttribute("9CA0EFF9-6504-461E-BC71-A92ED90C3ACE")]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(34)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(34)]
     [System.Runtime.InteropServices.ClassInterfaceAttribute(System.Runtime.InteropServices.ClassInterfaceType.None)]
     [System.Runtime.InteropServices.ComSourceInterfacesAttribute("FenteRa._DTOFTECircularModulesOCXEvents\0\0")]
     public class TOFTECircularModulesOCXClass : _DTOFTECircularModulesOCX, TOFTECircularModulesOCX, _DTOFTECircularModulesOCXEvents_Event, ITOFTETankVisualizer {
@@ -165,7 +165,7 @@ namespace FenteRa {
     
     [System.Runtime.InteropServices.ComImportAttribute()]
     [System.Runtime.InteropServices.GuidAttribute("A3013233-35BA-4436-9696-64A5D77D8623")]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(2)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(2)]
     [System.Runtime.InteropServices.ClassInterfaceAttribute(System.Runtime.InteropServices.ClassInterfaceType.None)]
     public class TOFTECylinderCalculatorClass : ITOFTETankCalculator, TOFTECylinderCalculator {
         
@@ -212,7 +212,7 @@ namespace FenteRa {
     
     [System.Runtime.InteropServices.ComImportAttribute()]
     [System.Runtime.InteropServices.GuidAttribute("99E69EAE-8C85-4AE3-8733-BBCD5140E728")]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(34)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(34)]
     [System.Runtime.InteropServices.ClassInterfaceAttribute(System.Runtime.InteropServices.ClassInterfaceType.None)]
     [System.Runtime.InteropServices.ComSourceInterfacesAttribute("FenteRa._DTOFTECylinderOCXEvents\0\0")]
     public class TOFTECylinderOCXClass : _DTOFTECylinderOCX, TOFTECylinderOCX, _DTOFTECylinderOCXEvents_Event, ITOFTETankVisualizer {
@@ -229,7 +229,7 @@ namespace FenteRa {
     
     [System.Runtime.InteropServices.ComImportAttribute()]
     [System.Runtime.InteropServices.GuidAttribute("CF610A35-50D3-4BF6-A637-EAC1F1EAE2CF")]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(2)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(2)]
     [System.Runtime.InteropServices.ClassInterfaceAttribute(System.Runtime.InteropServices.ClassInterfaceType.None)]
     public class TOFTERectangularModulesCalculatorClass : ITOFTETankCalculator, TOFTERectangularModulesCalculator {
         
@@ -276,7 +276,7 @@ namespace FenteRa {
     
     [System.Runtime.InteropServices.ComImportAttribute()]
     [System.Runtime.InteropServices.GuidAttribute("D68A5192-FE04-4C2C-AF0E-543135EF64C0")]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(34)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(34)]
     [System.Runtime.InteropServices.ClassInterfaceAttribute(System.Runtime.InteropServices.ClassInterfaceType.None)]
     [System.Runtime.InteropServices.ComSourceInterfacesAttribute("FenteRa._DTOFTERectangularModulesOCXEvents\0\0")]
     public class TOFTERectangularModulesOCXClass : _DTOFTERectangularModulesOCX, TOFTERectangularModulesOCX, _DTOFTERectangularModulesOCXEvents_Event, ITOFTETankVisualizer {
@@ -293,7 +293,7 @@ namespace FenteRa {
     
     [System.Runtime.InteropServices.ComImportAttribute()]
     [System.Runtime.InteropServices.GuidAttribute("04405E7D-1CA3-4B80-BC3B-22D9D7CA29AC")]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(2)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(2)]
     [System.Runtime.InteropServices.ClassInterfaceAttribute(System.Runtime.InteropServices.ClassInterfaceType.None)]
     public class TOFTESphereCalculatorClass : ITOFTETankCalculator, TOFTESphereCalculator {
         
@@ -340,7 +340,7 @@ namespace FenteRa {
     
     [System.Runtime.InteropServices.ComImportAttribute()]
     [System.Runtime.InteropServices.GuidAttribute("15F1BE43-BF32-4939-8D9C-6B0352B0EF62")]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(34)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(34)]
     [System.Runtime.InteropServices.ClassInterfaceAttribute(System.Runtime.InteropServices.ClassInterfaceType.None)]
     [System.Runtime.InteropServices.ComSourceInterfacesAttribute("FenteRa._DTOFTESphereOCXEvents\0\0")]
     public class TOFTESphereOCXClass : _DTOFTESphereOCX, TOFTESphereOCX, _DTOFTESphereOCXEvents_Event, ITOFTETankVisualizer {

@@ -33,24 +33,24 @@ namespace FenteRa
             // These 16 bytes identify the event interface to connect to; they must match the one
             // the control exposes.
             Guid g = new System.Guid(new byte[] {
-                                                    (byte)48, 
-                                                    (byte)143, 
-                                                    (byte)254, 
-                                                    (byte)246, 
-                                                    (byte)95, 
-                                                    (byte)31, 
-                                                    (byte)203, 
-                                                    (byte)64, 
-                                                    (byte)161, 
-                                                    (byte)137, 
-                                                    (byte)76, 
-                                                    (byte)221, 
-                                                    (byte)150, 
-                                                    (byte)163, 
-                                                    (byte)250, 
-                                                    (byte)36} );
+                                                    48, 
+                                                    143, 
+                                                    254, 
+                                                    246, 
+                                                    95, 
+                                                    31, 
+                                                    203, 
+                                                    64, 
+                                                    161, 
+                                                    137, 
+                                                    76, 
+                                                    221, 
+                                                    150, 
+                                                    163, 
+                                                    250, 
+                                                    36} );
             m_ConnectionPointContainer.FindConnectionPoint( ref g, out tmp );
-            m_ConnectionPoint = (UCOMIConnectionPoint)tmp;
+            m_ConnectionPoint = tmp;
             // Creates a new list each time, because the last removal discards the old list
             // together with the connection point.
             m_aEventSinkHelpers = new ArrayList();
@@ -301,24 +301,24 @@ namespace FenteRa
         {
             UCOMIConnectionPoint tmp;
             Guid g = new System.Guid(new byte[] {
-                                                    (byte)207, 
-                                                    (byte)8, 
-                                                    (byte)161, 
-                                                    (byte)148, 
-                                                    (byte)105, 
-                                                    (byte)39, 
-                                                    (byte)87, 
-                                                    (byte)76, 
-                                                    (byte)174, 
-                                                    (byte)188, 
-                                                    (byte)33, 
-                                                    (byte)24, 
-                                                    (byte)143, 
-                                                    (byte)135, 
-                                                    (byte)107, 
-                                                    (byte)121} );
+                                                    207, 
+                                                    8, 
+                                                    161, 
+                                                    148, 
+                                                    105, 
+                                                    39, 
+                                                    87, 
+                                                    76, 
+                                                    174, 
+                                                    188, 
+                                                    33, 
+                                                    24, 
+                                                    143, 
+                                                    135, 
+                                                    107, 
+                                                    121} );
             m_ConnectionPointContainer.FindConnectionPoint( ref g, out tmp );
-            m_ConnectionPoint = (UCOMIConnectionPoint)tmp;
+            m_ConnectionPoint = tmp;
             m_aEventSinkHelpers = new ArrayList();
         }
         ///

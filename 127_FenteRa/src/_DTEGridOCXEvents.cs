@@ -6,7 +6,7 @@ namespace FenteRa {
     [System.Runtime.InteropServices.ComImportAttribute()]
     [System.Runtime.InteropServices.GuidAttribute("F6FE8F30-1F5F-40CB-A189-4CDD96A3FA24")]
     [System.Runtime.InteropServices.InterfaceTypeAttribute(System.Runtime.InteropServices.ComInterfaceType.InterfaceIsIDispatch)]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(4096)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(4096)]
     public interface _DTEGridOCXEvents {
         
         /// <summary>

@@ -11,7 +11,7 @@ namespace FenteRa
     [ComImport]
     [Guid("94A108CF-2769-4C57-AEBC-21188F876B79")]
     [InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
-    [TypeLibType((short)4096)]
+    [TypeLibType(4096)]
     public interface _DTOFTECircularModulesOCXEvents
     {
     }

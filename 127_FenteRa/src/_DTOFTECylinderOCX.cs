@@ -11,7 +11,7 @@ namespace FenteRa
     [ComImport]
     [Guid("5B5CA073-3E85-44EE-841A-EB0D49A5FD43")]
     [InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
-    [TypeLibType((short)4096)]
+    [TypeLibType(4096)]
     public interface _DTOFTECylinderOCXEvents
     {
     }

@@ -31,24 +31,24 @@ namespace FenteRa
             // These 16 bytes identify the event interface to connect to; they must match the one
             // the control exposes.
             Guid g = new System.Guid(new byte[] {
-                                                    (byte)115, 
-                                                    (byte)160, 
-                                                    (byte)92, 
-                                                    (byte)91, 
-                                                    (byte)133, 
-                                                    (byte)62, 
-                                                    (byte)238, 
-                                                    (byte)68, 
-                                                    (byte)132, 
-                                                    (byte)26, 
-                                                    (byte)235, 
-                                                    (byte)13, 
-                                                    (byte)73, 
-                                                    (byte)165, 
-                                                    (byte)253, 
-                                                    (byte)67} );
+                                                    115, 
+                                                    160, 
+                                                    92, 
+                                                    91, 
+                                                    133, 
+                                                    62, 
+                                                    238, 
+                                                    68, 
+                                                    132, 
+                                                    26, 
+                                                    235, 
+                                                    13, 
+                                                    73, 
+                                                    165, 
+                                                    253, 
+                                                    67} );
             m_ConnectionPointContainer.FindConnectionPoint( ref g, out tmp );
-            m_ConnectionPoint = (UCOMIConnectionPoint)tmp;
+            m_ConnectionPoint = tmp;
             // Starts an empty list of sink helpers for the connection point just found.
             m_aEventSinkHelpers = new ArrayList();
         }

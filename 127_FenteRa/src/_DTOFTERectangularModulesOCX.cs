@@ -11,7 +11,7 @@ namespace FenteRa
     [ComImport]
     [Guid("E01431A9-8E21-426E-B395-F5905E5C0F92")]
     [InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
-    [TypeLibType((short)4096)]
+    [TypeLibType(4096)]
     public interface _DTOFTERectangularModulesOCXEvents
     {
     }

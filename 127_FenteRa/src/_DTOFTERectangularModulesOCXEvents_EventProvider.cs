@@ -31,24 +31,24 @@ namespace FenteRa
             // These 16 bytes identify the event interface to connect to; they must match the one
             // the control exposes.
             Guid g = new System.Guid(new byte[] {
-                                                    (byte)169, 
-                                                    (byte)49, 
-                                                    (byte)20, 
-                                                    (byte)224, 
-                                                    (byte)33, 
-                                                    (byte)142, 
-                                                    (byte)110, 
-                                                    (byte)66, 
-                                                    (byte)179, 
-                                                    (byte)149, 
-                                                    (byte)245, 
-                                                    (byte)144, 
-                                                    (byte)94, 
-                                                    (byte)92, 
-                                                    (byte)15, 
-                                                    (byte)146} );
+                                                    169, 
+                                                    49, 
+                                                    20, 
+                                                    224, 
+                                                    33, 
+                                                    142, 
+                                                    110, 
+                                                    66, 
+                                                    179, 
+                                                    149, 
+                                                    245, 
+                                                    144, 
+                                                    94, 
+                                                    92, 
+                                                    15, 
+                                                    146} );
             m_ConnectionPointContainer.FindConnectionPoint( ref g, out tmp );
-            m_ConnectionPoint = (UCOMIConnectionPoint)tmp;
+            m_ConnectionPoint = tmp;
             // Starts an empty list of sink helpers for the connection point just found.
             m_aEventSinkHelpers = new ArrayList();
         }

@@ -11,7 +11,7 @@ namespace FenteRa
     [ComImport]
     [Guid("D9C46058-AC8C-421A-9074-AB5BCD90E499")]
     [InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
-    [TypeLibType((short)4096)]
+    [TypeLibType(4096)]
     public interface _DTOFTESphereOCXEvents
     {
     }

@@ -31,24 +31,24 @@ namespace FenteRa
             // These 16 bytes identify the event interface to connect to; they must match the one
             // the control exposes.
             Guid g = new System.Guid(new byte[] {
-                                                    (byte)88, 
-                                                    (byte)96, 
-                                                    (byte)196, 
-                                                    (byte)217, 
-                                                    (byte)140, 
-                                                    (byte)172, 
-                                                    (byte)26, 
-                                                    (byte)66, 
-                                                    (byte)144, 
-                                                    (byte)116, 
-                                                    (byte)171, 
-                                                    (byte)91, 
-                                                    (byte)205, 
-                                                    (byte)144, 
-                                                    (byte)228, 
-                                                    (byte)153} );
+                                                    88, 
+                                                    96, 
+                                                    196, 
+                                                    217, 
+                                                    140, 
+                                                    172, 
+                                                    26, 
+                                                    66, 
+                                                    144, 
+                                                    116, 
+                                                    171, 
+                                                    91, 
+                                                    205, 
+                                                    144, 
+                                                    228, 
+                                                    153} );
             m_ConnectionPointContainer.FindConnectionPoint( ref g, out tmp );
-            m_ConnectionPoint = (UCOMIConnectionPoint)tmp;
+            m_ConnectionPoint = tmp;
             // Starts an empty list of sink helpers for the connection point just found.
             m_aEventSinkHelpers = new ArrayList();
         }

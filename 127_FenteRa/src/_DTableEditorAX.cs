@@ -11,7 +11,7 @@ namespace FenteRa
     [ComImport]
     [Guid("0DE4C9A2-9179-4062-9767-97A4C93471C3")]
     [InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
-    [TypeLibType((short)4096)]
+    [TypeLibType(4096)]
     public interface _DTableEditorAXEvents
     {
     }

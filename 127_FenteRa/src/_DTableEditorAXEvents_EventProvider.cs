@@ -31,24 +31,24 @@ namespace FenteRa
             // These 16 bytes identify the event interface to connect to; they must match the one
             // the control exposes.
             Guid g = new System.Guid(new byte[] {
-                                                    (byte)162, 
-                                                    (byte)201, 
-                                                    (byte)228, 
-                                                    (byte)13, 
-                                                    (byte)121, 
-                                                    (byte)145, 
-                                                    (byte)98, 
-                                                    (byte)64, 
-                                                    (byte)151, 
-                                                    (byte)103, 
-                                                    (byte)151, 
-                                                    (byte)164, 
-                                                    (byte)201, 
-                                                    (byte)52, 
-                                                    (byte)113, 
-                                                    (byte)195} );
+                                                    162, 
+                                                    201, 
+                                                    228, 
+                                                    13, 
+                                                    121, 
+                                                    145, 
+                                                    98, 
+                                                    64, 
+                                                    151, 
+                                                    103, 
+                                                    151, 
+                                                    164, 
+                                                    201, 
+                                                    52, 
+                                                    113, 
+                                                    195} );
             m_ConnectionPointContainer.FindConnectionPoint( ref g, out tmp );
-            m_ConnectionPoint = (UCOMIConnectionPoint)tmp;
+            m_ConnectionPoint = tmp;
             // Starts an empty list of sink helpers for the connection point just found.
             m_aEventSinkHelpers = new ArrayList();
         }
