@@ -217,7 +217,7 @@ public partial class EnvelopeCurveForm :
         // write completes. Only the failure branch ends it directly.
         if (args.Result.IsSuccess() && args.ReadSettings != null)
         {
-            IBoReadSettingsValue readSettings = args.ReadSettings as IBoReadSettingsValue;
+            IBoReadSettingsValue readSettings = args.ReadSettings;
             if (readSettings != null)
             {
                 // When the proxy is not an IEcUserInteractionProxy, no write is sent and the

@@ -110,7 +110,7 @@ namespace SydeTor.GUI.Base.Presentation
                         // the submenu height; e.g. height 22 gives 20 x 20. The curve id must
                         // resolve to descriptor data.
                         if (presentModel != null)
-                            subMenu.Glyph = (Image)GUIHelper.CreateMemoryImage(presentModel.GetCurveDescDataById(_DisplayData.Cursor1.CurveID).Color, new Size(subMenu.Height - 2, subMenu.Height - 2));
+                            subMenu.Glyph = GUIHelper.CreateMemoryImage(presentModel.GetCurveDescDataById(_DisplayData.Cursor1.CurveID).Color, new Size(subMenu.Height - 2, subMenu.Height - 2));
                     }
 
                     item.Checked = true;
@@ -161,7 +161,7 @@ namespace SydeTor.GUI.Base.Presentation
                     {
                         IEcUserInteractionProxy presentModel = UserInteractionProxy as IEcUserInteractionProxy;
                         if (presentModel != null)
-                            subMenu.Glyph = (Image)GUIHelper.CreateMemoryImage(presentModel.GetCurveDescDataById(_DisplayData.Cursor2.CurveID).Color, new Size(subMenu.Height - 2, subMenu.Height - 2));
+                            subMenu.Glyph = GUIHelper.CreateMemoryImage(presentModel.GetCurveDescDataById(_DisplayData.Cursor2.CurveID).Color, new Size(subMenu.Height - 2, subMenu.Height - 2));
                     }
 
                     item.Checked = true;

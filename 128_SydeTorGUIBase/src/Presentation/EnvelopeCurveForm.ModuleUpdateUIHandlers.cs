@@ -613,7 +613,7 @@ namespace SydeTor.GUI.Base.Presentation
         bool bIsModuleIsEnabled = CanEditRecords();
         // This is an explicit cast. It throws rather than disabling the item if the proxy lacks
         // IGUIUserInteractionProxy.
-        bIsModuleIsEnabled = bIsModuleIsEnabled && ((IGUIUserInteractionProxy)proxy).IsTransmittable;
+        bIsModuleIsEnabled = bIsModuleIsEnabled && proxy.IsTransmittable;
         bIsModuleIsEnabled = bIsModuleIsEnabled && !IsPersistenceAccessMode;
         bIsModuleIsEnabled = bIsModuleIsEnabled && !envelopeCurveDisplay.IsEditingCurve;
         bIsModuleIsEnabled = bIsModuleIsEnabled && !proxy.IsReadingWritingSequenceOk;
@@ -630,8 +630,8 @@ namespace SydeTor.GUI.Base.Presentation
         bool bIsModuleIsEnabled = HasReadMapVector();
         // This is an explicit cast, not "as". A proxy that implements IEcUserInteractionProxy but
         // not IGUIUserInteractionProxy would throw InvalidCastException here.
-        bIsModuleIsEnabled = bIsModuleIsEnabled && !((IGUIUserInteractionProxy)proxy).DeviceIsLocked;
-        bIsModuleIsEnabled = bIsModuleIsEnabled && ((IGUIUserInteractionProxy)proxy).IsTransmittable;
+        bIsModuleIsEnabled = bIsModuleIsEnabled && !proxy.DeviceIsLocked;
+        bIsModuleIsEnabled = bIsModuleIsEnabled && proxy.IsTransmittable;
         bIsModuleIsEnabled = bIsModuleIsEnabled && !IsPersistenceAccessMode;
         bIsModuleIsEnabled = bIsModuleIsEnabled && proxy.IsReadingWritingAvailable;
         bIsModuleIsEnabled = bIsModuleIsEnabled && !proxy.IsReadingWritingSequenceOk;
@@ -689,7 +689,7 @@ namespace SydeTor.GUI.Base.Presentation
         // Each line is an && on the previous result, so once GetIdealEchoCurveId() returns null
         // the flag is already false and the next two lines short-circuit before dereferencing or
         // casting the id. The null check must stay above them.
-        bIsModuleIsEnabled = bIsModuleIsEnabled && envelopeCurveDisplay.IsCurveChecked(((BoItemDescData)proxy.GetIdealEchoCurveId()).UniqueId);
+        bIsModuleIsEnabled = bIsModuleIsEnabled && envelopeCurveDisplay.IsCurveChecked(proxy.GetIdealEchoCurveId().UniqueId);
         AdaptMenu(sender, bIsModuleIsEnabled, false);
       }
     }

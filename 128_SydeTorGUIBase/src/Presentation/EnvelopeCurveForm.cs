@@ -524,8 +524,8 @@ namespace SydeTor.GUI.Base.Presentation
                         // reverse.
                         enable = enable && envelopeCurveDisplay.IsInitialized;
                         enable = enable && RecorderState.Normal == userInteractionProxy.RecorderState;
-                        enable = enable && ( BoOperationState.OnLine == (BoOperationState)userInteractionProxy.OperationState ||
-                            BoOperationState.Simulation == (BoOperationState)userInteractionProxy.OperationState );
+                        enable = enable && ( BoOperationState.OnLine == userInteractionProxy.OperationState ||
+                            BoOperationState.Simulation == userInteractionProxy.OperationState);
                     }
                     // Writing the map to the device is also blocked while the device model holds
                     // the lock. This check runs even for commands that do not depend on the

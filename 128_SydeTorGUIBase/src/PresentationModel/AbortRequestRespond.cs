@@ -6,6 +6,6 @@ namespace SydeTor.GUI.Base.PresentationModel
 	public enum AbortRequestRespond
 	{
 		/// <summary>The stop's result to the caller's handler, with the command to go on with.</summary>
-		AbortContinueRespond = (int)RequestResultIdentifier.OnFunctionCall,
+		AbortContinueRespond = RequestResultIdentifier.OnFunctionCall,
 	}
 }

@@ -135,7 +135,7 @@ namespace SydeTor.GUI.Base.PresentationModel
                 if(DtmHelper.IsNullOrEmptyString(state))
                 {
                     proxy.DeviceStateValue = string.Empty;
-                    _PresentationModel.UserInteractionProxy.SendUpdateUIMessage(this._PresentationModel, new UpdateDeviceStateEventArgs((IEnumItemsList)null, 0, string.Empty));
+                    _PresentationModel.UserInteractionProxy.SendUpdateUIMessage(this._PresentationModel, new UpdateDeviceStateEventArgs(null, 0, string.Empty));
                 }
                 else if(!state.Equals(proxy.DeviceStateValue))
                 {
@@ -170,7 +170,7 @@ namespace SydeTor.GUI.Base.PresentationModel
 					// empty reads also release it.
 					_PresentationModel.ServiceEvents.RemoveDeviceModelEvent(requestId);
 					
-					if (result.IsSuccess() && (ServiceParameterBase)data != (ServiceParameterBase)null)
+					if (result.IsSuccess() && data != null)
 						if (data is IEnumeration)
 						{
 							// The update runs in two steps: a read that returns an enumeration

@@ -148,7 +148,7 @@ namespace SydeTor.GUI.Base.PresentationModel
 			}
 			else
 			{
-                if ((args as UpdateEventArgsBase).Result.IsSuccess())
+                if (args.Result.IsSuccess())
                 {
                     BoCyclicReadSettings cyclicReadSettings = args.CyclicReadSettings.Value;
                     if (cyclicReadSettings != null)

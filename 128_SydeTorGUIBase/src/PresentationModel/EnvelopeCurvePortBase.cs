@@ -473,7 +473,7 @@ namespace SydeTor.GUI.Base.PresentationModel
                         }
                         else if (dataValue is IBoRecordValue && 111 == requestId)
                         {
-                            ecServiceManager.InvokeSpecialRecordWriter(requestId, (string)args[0], dataValue);
+                            ecServiceManager.InvokeSpecialRecordWriter(requestId, args[0], dataValue);
                         }
                         else if (dataValue is StringValue && 110 == requestId)
                         {
@@ -4143,7 +4143,7 @@ namespace SydeTor.GUI.Base.PresentationModel
 
 				// args[0] must hold the unique id of the written record. That record is dropped
 				// from the local cache and editing mode ends, whether or not the write succeeded.
-				string uniqueId = (string)args[0];
+				string uniqueId = args[0];
 
 				RemoveSpecialRecord(uniqueId);
 

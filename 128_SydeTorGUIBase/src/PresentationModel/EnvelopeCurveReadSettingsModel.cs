@@ -136,7 +136,7 @@ namespace SydeTor.GUI.Base.PresentationModel
 					BoRecord rec = proxy.BoRecordValue.Value ;
 					if ((rec != null))
 					{
-						BoRecordInfo info = (BoRecordInfo) rec.Info ;
+						BoRecordInfo info = rec.Info;
 						if ((info != null))
 						{
 							// The text is built from the proxy's current record number and record
@@ -180,7 +180,7 @@ namespace SydeTor.GUI.Base.PresentationModel
 					BoRecord rec = proxy.BoRecordValue.Value ;
 					if ((rec != null))
 					{
-						BoRecordInfo info = (BoRecordInfo) rec.Info ;
+						BoRecordInfo info = rec.Info;
 						if ((info != null))
 						{
 							_EndDateTime = info.TimeStamp ;

@@ -8,10 +8,10 @@ namespace SydeTor.GUI.Base.PresentationModel
 	public enum RequestResultIdentifier
 	{
 		/// <summary>A value to a reader callback.</summary>
-		OnValueReaderCall = (int)BaseGUIActionIds.SingleReaderEvent,
+		OnValueReaderCall = BaseGUIActionIds.SingleReaderEvent,
 		/// <summary>A result to a result handler.</summary>
-		OnFunctionCall = (int)BaseGUIActionIds.StringResultEvent,
+		OnFunctionCall = BaseGUIActionIds.StringResultEvent,
 		/// <summary>The result of an asynchronous function to a result handler.</summary>
-		OnAsyncFunctionCall = (int)BaseGUIActionIds.StringResultEvent,
+		OnAsyncFunctionCall = BaseGUIActionIds.StringResultEvent,
 	}
 }

@@ -217,7 +217,7 @@ namespace SydeTor.GUI.Base.Presentation.Controls
 			IEcUserInteractionProxy ecProxy = GetUserInterface().UserInteractionProxy as IEcUserInteractionProxy;
             if (ecProxy != null)
             {
-				IBoRecordValue destinationRecord = ecProxy.BoSpecialRecordValue( curveId ) as IBoRecordValue;
+				IBoRecordValue destinationRecord = ecProxy.BoSpecialRecordValue( curveId );
                 if (destinationRecord != null)
                 {
                     CurveData curve = diagramControl.FetchGlobalCurve( curveId );
@@ -531,7 +531,7 @@ namespace SydeTor.GUI.Base.Presentation.Controls
 						foreach ( DictionaryEntry entry in mapCurveDesc.EditingArguments )
 						{
 							BrinoLinValue brinoLinValue = entry.Value as BrinoLinValue;
-							if ( brinoLinValue != (BrinoLinValue)null )
+							if ( brinoLinValue != null)
 							{
 								arguments.Add( entry.Key, brinoLinValue.BoxedValue );
 							}
@@ -957,8 +957,8 @@ namespace SydeTor.GUI.Base.Presentation.Controls
             // labelControlNotice
             // 
             this.labelControlNotice.Name = "labelControlNotice";
-            this.labelControlNotice.Properties.Appearance.BackColor = System.Drawing.Color.FromArgb( ((int)(((byte)(247)))), ((int)(((byte)(245)))), ((int)(((byte)(241)))) );
-            this.labelControlNotice.Properties.Appearance.BackColor2 = System.Drawing.Color.FromArgb( ((int)(((byte)(247)))), ((int)(((byte)(245)))), ((int)(((byte)(241)))) );
+            this.labelControlNotice.Properties.Appearance.BackColor = System.Drawing.Color.FromArgb(((byte)(247)), ((byte)(245)), ((byte)(241)));
+            this.labelControlNotice.Properties.Appearance.BackColor2 = System.Drawing.Color.FromArgb(((byte)(247)), ((byte)(245)), ((byte)(241)));
             this.labelControlNotice.Properties.Appearance.Options.UseBackColor = true;
             // 
             // simpleNoticeButton
@@ -969,118 +969,118 @@ namespace SydeTor.GUI.Base.Presentation.Controls
             // 
             // labelControlGroupDeviceDataValue4
             // 
-			this.labelControlGroupDeviceDataValue4.BackColor = System.Drawing.Color.FromArgb( ((int)(((byte)(247)))), ((int)(((byte)(245)))), ((int)(((byte)(241)))) );
+			this.labelControlGroupDeviceDataValue4.BackColor = System.Drawing.Color.FromArgb(((byte)(247)), ((byte)(245)), ((byte)(241)));
 			this.labelControlGroupDeviceDataValue4.ForeColor = Color.Black;
             this.labelControlGroupDeviceDataValue4.Name = "labelControlGroupDeviceDataValue4";
 			this.labelControlGroupDeviceDataValue4.Size = new System.Drawing.Size( 142, 22 );
             // 
             // labelControlGroupDeviceDataLabel4
             // 
-            this.labelControlGroupDeviceDataLabel4.BackColor = System.Drawing.Color.FromArgb( ((int)(((byte)(247)))), ((int)(((byte)(245)))), ((int)(((byte)(241)))) );
+            this.labelControlGroupDeviceDataLabel4.BackColor = System.Drawing.Color.FromArgb(((byte)(247)), ((byte)(245)), ((byte)(241)));
             this.labelControlGroupDeviceDataLabel4.Name = "labelControlGroupDeviceDataLabel4";
             // 
             // labelControlGroupDeviceDataValue3
             // 
-			this.labelControlGroupDeviceDataValue3.BackColor = System.Drawing.Color.FromArgb( ((int)(((byte)(247)))), ((int)(((byte)(245)))), ((int)(((byte)(241)))) );
+			this.labelControlGroupDeviceDataValue3.BackColor = System.Drawing.Color.FromArgb(((byte)(247)), ((byte)(245)), ((byte)(241)));
             this.labelControlGroupDeviceDataValue3.Name = "labelControlGroupDeviceDataValue3";
 			this.labelControlGroupDeviceDataValue3.Size = new System.Drawing.Size( 142, 22 );
             // 
             // labelControlGroupDeviceDataValue2
             // 
-			this.labelControlGroupDeviceDataValue2.BackColor = System.Drawing.Color.FromArgb( ((int)(((byte)(247)))), ((int)(((byte)(245)))), ((int)(((byte)(241)))) );
+			this.labelControlGroupDeviceDataValue2.BackColor = System.Drawing.Color.FromArgb(((byte)(247)), ((byte)(245)), ((byte)(241)));
             this.labelControlGroupDeviceDataValue2.Name = "labelControlGroupDeviceDataValue2";
 			this.labelControlGroupDeviceDataValue2.Size = new System.Drawing.Size( 142, 22 );
             // 
             // labelControlGroupDeviceDataValue1
             // 
-			this.labelControlGroupDeviceDataValue1.BackColor = System.Drawing.Color.FromArgb( ((int)(((byte)(247)))), ((int)(((byte)(245)))), ((int)(((byte)(241)))) );
+			this.labelControlGroupDeviceDataValue1.BackColor = System.Drawing.Color.FromArgb(((byte)(247)), ((byte)(245)), ((byte)(241)));
             this.labelControlGroupDeviceDataValue1.Name = "labelControlGroupDeviceDataValue1";
 			this.labelControlGroupDeviceDataValue1.Size = new System.Drawing.Size( 142, 22 );
             // 
             // labelControlGroupDeviceDataLabel3
             // 
-            this.labelControlGroupDeviceDataLabel3.BackColor = System.Drawing.Color.FromArgb( ((int)(((byte)(247)))), ((int)(((byte)(245)))), ((int)(((byte)(241)))) );
+            this.labelControlGroupDeviceDataLabel3.BackColor = System.Drawing.Color.FromArgb(((byte)(247)), ((byte)(245)), ((byte)(241)));
             this.labelControlGroupDeviceDataLabel3.Name = "labelControlGroupDeviceDataLabel3";
             // 
             // labelControlGroupDeviceDataLabel2
             // 
-            this.labelControlGroupDeviceDataLabel2.BackColor = System.Drawing.Color.FromArgb( ((int)(((byte)(247)))), ((int)(((byte)(245)))), ((int)(((byte)(241)))) );
+            this.labelControlGroupDeviceDataLabel2.BackColor = System.Drawing.Color.FromArgb(((byte)(247)), ((byte)(245)), ((byte)(241)));
             this.labelControlGroupDeviceDataLabel2.Name = "labelControlGroupDeviceDataLabel2";
             // 
             // labelControlGroupDeviceDataLabel1
             // 
-            this.labelControlGroupDeviceDataLabel1.BackColor = System.Drawing.Color.FromArgb( ((int)(((byte)(247)))), ((int)(((byte)(245)))), ((int)(((byte)(241)))) );
+            this.labelControlGroupDeviceDataLabel1.BackColor = System.Drawing.Color.FromArgb(((byte)(247)), ((byte)(245)), ((byte)(241)));
             this.labelControlGroupDeviceDataLabel1.Name = "labelControlGroupDeviceDataLabel1";
             // 
             // labelControlGroupCursorLabel2
             //
-            this.labelControlGroupCursorLabel2.BackColor = System.Drawing.Color.FromArgb( ((int)(((byte)(247)))), ((int)(((byte)(245)))), ((int)(((byte)(241)))) );
+            this.labelControlGroupCursorLabel2.BackColor = System.Drawing.Color.FromArgb(((byte)(247)), ((byte)(245)), ((byte)(241)));
             this.labelControlGroupCursorLabel2.Name = "labelControlGroupCursorLabel2";
             // 
             // labelControlGroupCursorLabel1
             //
-            this.labelControlGroupCursorLabel1.BackColor = System.Drawing.Color.FromArgb( ((int)(((byte)(247)))), ((int)(((byte)(245)))), ((int)(((byte)(241)))) );
+            this.labelControlGroupCursorLabel1.BackColor = System.Drawing.Color.FromArgb(((byte)(247)), ((byte)(245)), ((byte)(241)));
             this.labelControlGroupCursorLabel1.Name = "labelControlGroupCursorLabel1";
             // 
             // labelControlGroupCursorValue4
             //
-        	this.labelControlGroupCursorValue4.BackColor = System.Drawing.Color.FromArgb( ((int)(((byte)(247)))), ((int)(((byte)(245)))), ((int)(((byte)(241)))) );
+        	this.labelControlGroupCursorValue4.BackColor = System.Drawing.Color.FromArgb(((byte)(247)), ((byte)(245)), ((byte)(241)));
             this.labelControlGroupCursorValue4.Name = "labelControlGroupCursorValue4";
             // 
             // labelControlGroupCursorValue3
             // 
-        	this.labelControlGroupCursorValue3.BackColor = System.Drawing.Color.FromArgb( ((int)(((byte)(247)))), ((int)(((byte)(245)))), ((int)(((byte)(241)))) );
+        	this.labelControlGroupCursorValue3.BackColor = System.Drawing.Color.FromArgb(((byte)(247)), ((byte)(245)), ((byte)(241)));
             this.labelControlGroupCursorValue3.Name = "labelControlGroupCursorValue3";
             // 
             // labelControlGroupCursorValue2
             // 
-        	this.labelControlGroupCursorValue2.BackColor = System.Drawing.Color.FromArgb( ((int)(((byte)(247)))), ((int)(((byte)(245)))), ((int)(((byte)(241)))) );
+        	this.labelControlGroupCursorValue2.BackColor = System.Drawing.Color.FromArgb(((byte)(247)), ((byte)(245)), ((byte)(241)));
             this.labelControlGroupCursorValue2.Name = "labelControlGroupCursorValue2";
             // 
             // labelControlGroupCursorLabel4
             //
-            this.labelControlGroupCursorLabel4.BackColor = System.Drawing.Color.FromArgb( ((int)(((byte)(247)))), ((int)(((byte)(245)))), ((int)(((byte)(241)))) );
+            this.labelControlGroupCursorLabel4.BackColor = System.Drawing.Color.FromArgb(((byte)(247)), ((byte)(245)), ((byte)(241)));
             this.labelControlGroupCursorLabel4.Name = "labelControlGroupCursorLabel4";
             // 
             // labelControlGroupCursorLabel3
             // 
-            this.labelControlGroupCursorLabel3.BackColor = System.Drawing.Color.FromArgb( ((int)(((byte)(247)))), ((int)(((byte)(245)))), ((int)(((byte)(241)))) );
+            this.labelControlGroupCursorLabel3.BackColor = System.Drawing.Color.FromArgb(((byte)(247)), ((byte)(245)), ((byte)(241)));
             this.labelControlGroupCursorLabel3.Name = "labelControlGroupCursorLabel3";
             // 
             // labelControlGroupCursorValue1
             // 
-        	this.labelControlGroupCursorValue1.BackColor = System.Drawing.Color.FromArgb( ((int)(((byte)(247)))), ((int)(((byte)(245)))), ((int)(((byte)(241)))) );
+        	this.labelControlGroupCursorValue1.BackColor = System.Drawing.Color.FromArgb(((byte)(247)), ((byte)(245)), ((byte)(241)));
             this.labelControlGroupCursorValue1.Name = "labelControlGroupCursorValue1";
             // 
             // labelControlGroupCurveDataLabel2
             // 
-            this.labelControlGroupCurveDataLabel2.BackColor = System.Drawing.Color.FromArgb( ((int)(((byte)(247)))), ((int)(((byte)(245)))), ((int)(((byte)(241)))) );
+            this.labelControlGroupCurveDataLabel2.BackColor = System.Drawing.Color.FromArgb(((byte)(247)), ((byte)(245)), ((byte)(241)));
             this.labelControlGroupCurveDataLabel2.Name = "labelControlGroupCurveDataLabel2";
             // 
             // labelControlGroupCurveDataValue3
             // 
-            this.labelControlGroupCurveDataValue3.BackColor = System.Drawing.Color.FromArgb( ((int)(((byte)(247)))), ((int)(((byte)(245)))), ((int)(((byte)(241)))) );
+            this.labelControlGroupCurveDataValue3.BackColor = System.Drawing.Color.FromArgb(((byte)(247)), ((byte)(245)), ((byte)(241)));
             this.labelControlGroupCurveDataValue3.Name = "labelControlGroupCurveDataValue3";
             // 
             // labelControlGroupCurveDataValue1
             // 
-            this.labelControlGroupCurveDataValue1.BackColor = System.Drawing.Color.FromArgb( ((int)(((byte)(247)))), ((int)(((byte)(245)))), ((int)(((byte)(241)))) );
-			this.labelControlGroupCurveDataValue1.Font = new System.Drawing.Font( "Tahoma", 8.25F, ((System.Drawing.FontStyle)((System.Drawing.FontStyle.Bold))) );
+            this.labelControlGroupCurveDataValue1.BackColor = System.Drawing.Color.FromArgb(((byte)(247)), ((byte)(245)), ((byte)(241)));
+			this.labelControlGroupCurveDataValue1.Font = new System.Drawing.Font( "Tahoma", 8.25F, (System.Drawing.FontStyle.Bold));
             this.labelControlGroupCurveDataValue1.Name = "labelControlGroupCurveDataValue1";
             // 
             // labelControlGroupCurveDataLabel3
             // 
-            this.labelControlGroupCurveDataLabel3.BackColor = System.Drawing.Color.FromArgb( ((int)(((byte)(247)))), ((int)(((byte)(245)))), ((int)(((byte)(241)))) );
+            this.labelControlGroupCurveDataLabel3.BackColor = System.Drawing.Color.FromArgb(((byte)(247)), ((byte)(245)), ((byte)(241)));
             this.labelControlGroupCurveDataLabel3.Name = "labelControlGroupCurveDataLabel3";
             // 
             // labelControlGroupCurveDataValue2
             // 
-            this.labelControlGroupCurveDataValue2.BackColor = System.Drawing.Color.FromArgb( ((int)(((byte)(247)))), ((int)(((byte)(245)))), ((int)(((byte)(241)))) );
+            this.labelControlGroupCurveDataValue2.BackColor = System.Drawing.Color.FromArgb(((byte)(247)), ((byte)(245)), ((byte)(241)));
             this.labelControlGroupCurveDataValue2.Name = "labelControlGroupCurveDataValue2";
 			// 
             // labelControlGroupCurveDataLabel1
             // 
-            this.labelControlGroupCurveDataLabel1.BackColor = System.Drawing.Color.FromArgb( ((int)(((byte)(247)))), ((int)(((byte)(245)))), ((int)(((byte)(241)))) );
+            this.labelControlGroupCurveDataLabel1.BackColor = System.Drawing.Color.FromArgb(((byte)(247)), ((byte)(245)), ((byte)(241)));
             this.labelControlGroupCurveDataLabel1.Name = "labelControlGroupCurveDataLabel1";
             // 
             // labelControlCurves
@@ -1905,7 +1905,7 @@ namespace SydeTor.GUI.Base.Presentation.Controls
 									node.SetValue( colParamName, WellFormattedListEntryNameOfReadingCurveParameterLabel(parameter.UniqueId));
 								}
 								// show enumeration
-								if ( parameter.IsEnumeration && parameter.Enumeration != (BrinoLinValue)null )
+								if ( parameter.IsEnumeration && parameter.Enumeration != null)
 								{
 									string enumItem;
 									try
@@ -1969,7 +1969,7 @@ namespace SydeTor.GUI.Base.Presentation.Controls
 								node.SetValue( colParamName, WellFormattedListEntryNameOfReadingCurveParameterLabel(ecProxy, parameter.UniqueId));
 							}
 							// set the enumeration
-							if ( parameter.IsEnumeration && parameter.Enumeration != (BrinoLinValue)null )
+							if ( parameter.IsEnumeration && parameter.Enumeration != null)
 							{
 								string enumItem;
 								try

@@ -715,7 +715,7 @@ namespace SydeTor.GUI.Base.Presentation.Dialogs
 		protected override bool ProcessDialogKey(Keys keyData)
 		{
 			Boolean result = false;
-			switch ((Keys)keyData)
+			switch (keyData)
 			{
 				case Keys.Insert:
 					OnInsertButton_Click(null, null);
@@ -913,8 +913,8 @@ namespace SydeTor.GUI.Base.Presentation.Dialogs
                                                                                   currentNode.Id + VerifyOffset),
                                                                               new BrinoLinValueReaderCallback(
                                                                                   OnVerifyDeviceParameterList),
-                                                                              ((IComplexMenuListItem)
-                                                                               ((IMenuMenuListItem)currentNode.Tag)).Label.Value);
+                                                                              (
+                                                                               (IMenuMenuListItem)currentNode.Tag).Label.Value);
                         }
 
                     }
@@ -1260,7 +1260,7 @@ namespace SydeTor.GUI.Base.Presentation.Dialogs
 	            IMenuMenuListItem menuMenuListItem = currentNode.Tag as IMenuMenuListItem;
 	            if (menuMenuListItem != null)
 	            {
-					if (((IComplexMenuListItem)menuMenuListItem).Attributes != MenuListItemAttribute.Write)
+					if (menuMenuListItem.Attributes != MenuListItemAttribute.Write)
 					{
 	                    currentNode.SetValue(deviceParameterColumn,
 	                                            Presentation.UserInteractionProxy.ResourceManager.GetString(
@@ -1270,7 +1270,7 @@ namespace SydeTor.GUI.Base.Presentation.Dialogs
                                 (Int32)PresentationMessage.VisualizeParameterEvent, BrinoLinException.Success,
 								GenerateRequestID(currentNode.Id + VerifyOffset),
 								new BrinoLinValueReaderCallback(OnVerifyDeviceParameterList),
-								((IComplexMenuListItem)menuMenuListItem).Name.Value);
+								menuMenuListItem.Name.Value);
 					}
 	            }
 	            else
@@ -1501,14 +1501,14 @@ namespace SydeTor.GUI.Base.Presentation.Dialogs
 			if ((Int32)PresentationMessage.ErrorOccurredEvent == requestId)
 			{
 				Presentation.UserInteractionProxy.ServiceEvents.RemoveResultEvent(requestId);
-				if (((object[])Presentation.UserInteractionProxy.MsgBoxArgs).Length > 0)
+				if (Presentation.UserInteractionProxy.MsgBoxArgs.Length > 0)
 				{
 					this.Presentation.UserInteractionProxy.SendMessage(
 						Presentation,
                         (Int32)PresentationMessage.ShowExceptionEvent, BrinoLinException.Success,
 						new Object[]
 							{
-								((object[])Presentation.UserInteractionProxy.MsgBoxArgs)[0] as BrinoLinException
+								Presentation.UserInteractionProxy.MsgBoxArgs[0] as BrinoLinException
 							}
 						);
 				}
@@ -1762,7 +1762,7 @@ namespace SydeTor.GUI.Base.Presentation.Dialogs
 				return;
 			}
 
-			TreeListNode treeNode = ((NodeEventArgs)e).Node;
+			TreeListNode treeNode = e.Node;
 
 			// Filter invalid nodes
 			if (treeNode == null || treeNode.Tag == null)

@@ -197,7 +197,7 @@ namespace SydeTor.GUI.Base.Presentation.Dialogs
             // 
             // EnvelopeCurveSelectCurveDialog
             // 
-            this.Appearance.BackColor = System.Drawing.Color.FromArgb(((byte)(247)), ((byte)(245)), ((byte)(241)));
+            this.Appearance.BackColor = System.Drawing.Color.FromArgb(247, 245, 241);
             this.Appearance.Options.UseBackColor = true;
             this.AutoScaleBaseSize = new System.Drawing.Size(5, 14);
             this.ClientSize = new System.Drawing.Size(312, 471);

@@ -7,6 +7,6 @@ namespace SydeTor.GUI.Base.Presentation
 	/// </summary>
 	public enum EC_ClientsRefIds
 	{
-		CustomParameters = (int)EnvelopeCurveGUIActionIds.GetBoParameterIdSetValue,
+		CustomParameters = EnvelopeCurveGUIActionIds.GetBoParameterIdSetValue,
 	}
 }

@@ -7,6 +7,6 @@ namespace SydeTor.GUI.Base.Presentation
 	/// </summary>
 	public enum ModelReadRefs
 	{
-		Setting = (int)EnvelopeCurveGUIActionIds.GetBoParameterIdSetValue,
+		Setting = EnvelopeCurveGUIActionIds.GetBoParameterIdSetValue,
 	}
 }
