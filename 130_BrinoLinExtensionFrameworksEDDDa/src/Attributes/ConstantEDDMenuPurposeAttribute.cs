@@ -13,7 +13,7 @@ namespace BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes
     /// Sets a constant "Purpose" value from a single enumeration item.
     /// </summary>
     public ConstantEDDMenuPurposeAttribute(EnumMenuPurpose purpose)
-      : base("Purpose", (BrinoLinValue) new EDDMenuPurpose(purpose))
+      : base("Purpose", new EDDMenuPurpose(purpose))
     {
     }
 
@@ -21,7 +21,7 @@ namespace BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes
     /// String form of the constant purpose, for values given as a list of names.
     /// </summary>
     public ConstantEDDMenuPurposeAttribute(string[] purpose)
-      : base("Purpose", (BrinoLinValue) new EDDMenuPurpose(purpose))
+      : base("Purpose", new EDDMenuPurpose(purpose))
     {
     }
   }

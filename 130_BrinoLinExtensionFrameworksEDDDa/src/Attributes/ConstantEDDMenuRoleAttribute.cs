@@ -13,7 +13,7 @@ namespace BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes
     /// Sets a constant "Role" value from one enumeration item.
     /// </summary>
     public ConstantEDDMenuRoleAttribute(EnumMenuRole role)
-      : base("Role", (BrinoLinValue) new EDDMenuRole(role))
+      : base("Role", new EDDMenuRole(role))
     {
     }
 
@@ -21,7 +21,7 @@ namespace BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes
     /// String form of the constant role, taking a list of names.
     /// </summary>
     public ConstantEDDMenuRoleAttribute(string[] role)
-      : base("Role", (BrinoLinValue) new EDDMenuRole(role))
+      : base("Role", new EDDMenuRole(role))
     {
     }
   }

@@ -18,23 +18,23 @@ namespace BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes
 
     private static BrinoLinValue ConvertStyle(string style)
     {
-      DbC.RequireParameterNotNull((object) ConstantEDDMenuStyleAttribute._MyType, (object) style);
+      DbC.RequireParameterNotNull(_MyType, style);
       BrinoLinValue brinoLinValue;
       switch (style)
       {
         // The two sequence styles still work as strings but are logged as errors so callers move
         // to the enumeration items.
         case "SEQUENCETABLE":
-          brinoLinValue = (BrinoLinValue) new EDDMenuStyle(EnumMenuStyle.SEQUENCETABLE);
+          brinoLinValue = new EDDMenuStyle(EnumMenuStyle.SEQUENCETABLE);
           Log.Error(ConstantEDDMenuStyleAttribute._MyType, "Use enumeration item 'EnumMenuStyle.SEQUENCETABLE' instead of string 'SEQUENCETABLE'");
           break;
         case "SEQUENCEPAGE":
-          brinoLinValue = (BrinoLinValue) new EDDMenuStyle(EnumMenuStyle.SEQUENCEPAGE);
+          brinoLinValue = new EDDMenuStyle(EnumMenuStyle.SEQUENCEPAGE);
           Log.Error(ConstantEDDMenuStyleAttribute._MyType, "Use enumeration item 'EnumMenuStyle.SEQUENCEPAGE' instead of string 'SEQUENCEPAGE'");
           break;
         // Any other string is passed through unchanged, without a log entry.
         default:
-          brinoLinValue = (BrinoLinValue) new EDDMenuStyle(style);
+          brinoLinValue = new EDDMenuStyle(style);
           break;
       }
       return brinoLinValue;
@@ -42,15 +42,15 @@ namespace BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes
 
     private static BrinoLinValue ConvertStyle(EnumMenuStyle style)
     {
-      DbC.RequireParameterNotNull((object) ConstantEDDMenuStyleAttribute._MyType, (object) style);
+      DbC.RequireParameterNotNull(_MyType, style);
       switch (style)
       {
         // EDDMENUITEMS is stored as SEQUENCEPAGE, so the constant attribute never holds
         // EDDMENUITEMS itself.
         case EnumMenuStyle.EDDMENUITEMS:
-          return (BrinoLinValue) new EDDMenuStyle(EnumMenuStyle.SEQUENCEPAGE);
+          return new EDDMenuStyle(EnumMenuStyle.SEQUENCEPAGE);
         default:
-          return (BrinoLinValue) new EDDMenuStyle(style);
+          return new EDDMenuStyle(style);
       }
     }
 

@@ -120,7 +120,7 @@ namespace BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes
 				(dataObject as EDDMethodDataObject).IsVisible = _visible;
 			}
 			else
-				BrinoLin.Infrastructure.DesignByContract.DbC.Fail(this, "Cannot set the validity via attribute ConstantValidityAttribute of variable " + ((IDataObjectName)dataObject).BaseName.ToString() );
+				BrinoLin.Infrastructure.DesignByContract.DbC.Fail(this, "Cannot set the validity via attribute ConstantValidityAttribute of variable " + dataObject.BaseName.ToString() );
 		}
 	}
 }

@@ -19,7 +19,7 @@ namespace BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes
         /// </summary>
         public override void ApplyToDataObject(IDataObjectBase dataObject)
         {
-            ((IDataObjectStateWritable)dataObject).IsDAReadable = true;
+            dataObject.IsDAReadable = true;
         }
     }
 
@@ -35,7 +35,7 @@ namespace BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes
         /// </summary>
         public override void ApplyToDataObject(IDataObjectBase dataObject)
         {
-            ((IDataObjectStateWritable)dataObject).IsDAReadable = false;
+            dataObject.IsDAReadable = false;
         }
     }
 }

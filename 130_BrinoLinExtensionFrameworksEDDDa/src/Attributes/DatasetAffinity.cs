@@ -69,7 +69,7 @@ namespace BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes
             if (_arguments != null)
             {
                 foreach (IAttribute i in _arguments)
-                    ((ISyncPublisher)i).AddListeningSubscriber(this);
+                    i.AddListeningSubscriber(this);
             }
         }
 
@@ -79,7 +79,7 @@ namespace BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes
             // Tests the bit for the selected dataset. A selection of 2 gives 4; with a mask of 5
             // that bit is set, so the object is in the dataset. The int cast of Math.Pow overflows
             // for selections above 30.
-            if (((int)Math.Pow(2, (double)DatasetSelection.Value) & Dataset) > 0) //ist im richtigen dataset?
+            if (((int)Math.Pow(2, DatasetSelection.Value) & Dataset) > 0) //ist im richtigen dataset?
             {
                 (DataObject as DataObjectBase).InDataset = new BooleanValue(true);
             }

@@ -12,7 +12,7 @@ namespace BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes
     /// Sets a changeable "Purpose" value from a single enumeration item.
     /// </summary>
     public DynamicEDDMenuPurposeAttribute(EnumMenuPurpose purpose)
-      : base("Purpose", (BrinoLinValue) new EDDMenuPurpose(purpose))
+      : base("Purpose", new EDDMenuPurpose(purpose))
     {
     }
 
@@ -20,7 +20,7 @@ namespace BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes
     /// String form of the changeable purpose, taking a list of names.
     /// </summary>
     public DynamicEDDMenuPurposeAttribute(string[] purpose)
-      : base("Purpose", (BrinoLinValue) new EDDMenuPurpose(purpose))
+      : base("Purpose", new EDDMenuPurpose(purpose))
     {
     }
   }

@@ -12,7 +12,7 @@ namespace BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes
     /// Sets a changeable "Role" value from one enumeration item.
     /// </summary>
     public DynamicEDDMenuRoleAttribute(EnumMenuRole role)
-      : base("Role", (BrinoLinValue) new EDDMenuRole(role))
+      : base("Role", new EDDMenuRole(role))
     {
     }
 
@@ -20,7 +20,7 @@ namespace BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes
     /// String form of the changeable role, taking a list of names.
     /// </summary>
     public DynamicEDDMenuRoleAttribute(string[] role)
-      : base("Role", (BrinoLinValue) new EDDMenuRole(role))
+      : base("Role", new EDDMenuRole(role))
     {
     }
   }

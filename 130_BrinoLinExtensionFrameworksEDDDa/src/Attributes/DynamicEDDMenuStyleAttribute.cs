@@ -13,7 +13,7 @@ namespace BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes
     /// logging.
     /// </summary>
     public DynamicEDDMenuStyleAttribute(EnumMenuStyle style)
-      : base("Style", (BrinoLinValue) new EDDMenuStyle(style))
+      : base("Style", new EDDMenuStyle(style))
     {
     }
 
@@ -21,7 +21,7 @@ namespace BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes
     /// String styles are passed through as given.
     /// </summary>
     public DynamicEDDMenuStyleAttribute(string style)
-      : base("Style", (BrinoLinValue) new EDDMenuStyle(style))
+      : base("Style", new EDDMenuStyle(style))
     {
     }
   }

@@ -107,7 +107,7 @@ namespace BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes
                 (dataObject as EDDChartDataObject).IsVisible = _visible;
             }
 			else
-				BrinoLin.Infrastructure.DesignByContract.DbC.Fail(this, "Cannot set the validity via attribute DynamicValidityAttribute of variable " + ((IDataObjectName)dataObject).BaseName.ToString() );
+				BrinoLin.Infrastructure.DesignByContract.DbC.Fail(this, "Cannot set the validity via attribute DynamicValidityAttribute of variable " + dataObject.BaseName.ToString() );
 		}
 	}
 }

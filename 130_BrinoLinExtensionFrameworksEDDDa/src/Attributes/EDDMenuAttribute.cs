@@ -95,7 +95,7 @@ namespace BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes
             
             (dataObject as IDataObjectManagement).CreateInstanceAttribute("Default");
 			dataObject.GetAttributeDataObject("Default").InitialVariantValue = menu;
-            ((IAttribute)dataObject).InitialVariantValue = menu;
+            dataObject.InitialVariantValue = menu;
 			
             (dataObject as IDataObjectManagement).CreateInstanceAttribute("Validity");
 			dataObject.GetAttributeDataObject("Validity").InitialVariantValue = new BooleanValue(true);

@@ -45,7 +45,7 @@ namespace BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes
             // Base keeps the value read before the instance attribute was created, and it is
             // marked as not dynamic.
             dataObject.GetAttributeDataObject("Base").InitialVariantValue = baseContent;
-            ((IDataObjectFlagsWritable)dataObject.GetAttributeDataObject("Base")).IsDynamic = false;
+            dataObject.GetAttributeDataObject("Base").IsDynamic = false;
 
             // Add validity element to the template variable
             ((IDataObjectManagement)dataObject).CreateInstanceAttribute("Validity");
@@ -53,10 +53,10 @@ namespace BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes
             dataObject.GetAttributeDataObject("Validity").InitialVariantValue = new BooleanValue(true);
 
             // Add handling element to the template variable
-            bool isDeviceReadable = (dataObject as IDataObjectFlagsWritable).IsDeviceReadable;
+            bool isDeviceReadable = dataObject.IsDeviceReadable;
             // Handling for methods carries only the read and write flags, without the
             // dynamic-handling flag used for records and variables.
-            bool isDeviceWriteable = (dataObject as IDataObjectFlagsWritable).IsDeviceWritable;
+            bool isDeviceWriteable = dataObject.IsDeviceWritable;
             ((object)dataObject as IDataObjectManagement).CreateInstanceAttribute("Handling");
             dataObject.GetAttributeDataObject("Handling").InitialVariantValue = new EDDDataTypes.EDDHandling(isDeviceReadable, isDeviceWriteable);
 
@@ -69,7 +69,7 @@ namespace BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes
             // Result starts as an empty method result value.
             dataObject.GetAttributeDataObject("Result").InitialVariantValue = new EDDDataTypes.EDDDataTypes.EDDMethodResultValue();
 
-            (dataObject as IDataObjectFlagsWritable).IsPrintable = false;
+            dataObject.IsPrintable = false;
         }
 
         public override int GetInstantiationOrder

@@ -64,19 +64,19 @@ namespace BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes
             BrinoLinValue baseContent = dataObject.GetAttributeDataObject("Base").VariantValue;
             ((IDataObjectManagement)dataObject).CreateInstanceAttribute("Base");
             dataObject.GetAttributeDataObject("Base").InitialVariantValue = baseContent;
-            ((IDataObjectFlagsWritable)dataObject.GetAttributeDataObject("Base")).IsDynamic = false;
+            dataObject.GetAttributeDataObject("Base").IsDynamic = false;
 
             // Handling is built from the flags as they are at this point, before IsDeviceParameter
             // is set below.
-            bool isDeviceReadable = (dataObject as IDataObjectFlagsWritable).IsDeviceReadable;
-            bool isDeviceWriteable = (dataObject as IDataObjectFlagsWritable).IsDeviceWritable;
-            bool isDynamicRecord = (dataObject as IDataObjectFlags).DynamicHandling;
+            bool isDeviceReadable = dataObject.IsDeviceReadable;
+            bool isDeviceWriteable = dataObject.IsDeviceWritable;
+            bool isDynamicRecord = dataObject.DynamicHandling;
             ((object)dataObject as IDataObjectManagement).CreateInstanceAttribute("Handling");
             dataObject.GetAttributeDataObject("Handling").InitialVariantValue = new EDDDataTypes.EDDHandling(isDeviceReadable, isDeviceWriteable, isDynamicRecord);
 
-            (dataObject as IDataObjectFlagsWritable).IsDeviceParameter = true;
+            dataObject.IsDeviceParameter = true;
 
-            (dataObject as IDataObjectStateWritable).IncludeInPersistence = false;
+            dataObject.IncludeInPersistence = false;
         }
 
         /// <summary>

@@ -54,15 +54,15 @@ namespace BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes
             // Base is restored from the value read before the instance attribute was created, and
             // it is marked as not dynamic.
             dataObject.GetAttributeDataObject("Base").InitialVariantValue = baseContent;
-            ((IDataObjectFlagsWritable)dataObject.GetAttributeDataObject("Base")).IsDynamic = false;
+            dataObject.GetAttributeDataObject("Base").IsDynamic = false;
 
             // Add "Type" element to the template variable
-            EDDVariableType typeContent = (EDDVariableType)((BrinoLinValue)(dataObject as IEDDDataObject).Type).Clone();
+            EDDVariableType typeContent = (EDDVariableType)(dataObject as IEDDDataObject).Type.Clone();
             ((IDataObjectManagement)dataObject).CreateInstanceAttribute("Type");
             // The type is cloned, so the template entry does not share the object held by the data
             // object's Type property.
             dataObject.GetAttributeDataObject("Type").InitialVariantValue = typeContent;
-            ((IDataObjectFlagsWritable)dataObject.GetAttributeDataObject("Type")).IsDynamic = false;
+            dataObject.GetAttributeDataObject("Type").IsDynamic = false;
 
             // Add validity element to the template variable
             ((IDataObjectManagement)dataObject).CreateInstanceAttribute("Validity");
@@ -70,15 +70,15 @@ namespace BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes
             dataObject.GetAttributeDataObject("Validity").InitialVariantValue = new BooleanValue(true);
 
             // Add handling element to the template variable
-            bool isDeviceReadable = (dataObject as IDataObjectFlagsWritable).IsDeviceReadable;
+            bool isDeviceReadable = dataObject.IsDeviceReadable;
             // Handling combines the device read and write flags with the dynamic-handling flag.
-            bool isDeviceWriteable = (dataObject as IDataObjectFlagsWritable).IsDeviceWritable;
-            bool isDynamicrecord = (dataObject as IDataObjectFlags).DynamicHandling;
+            bool isDeviceWriteable = dataObject.IsDeviceWritable;
+            bool isDynamicrecord = dataObject.DynamicHandling;
             ((object)dataObject as IDataObjectManagement).CreateInstanceAttribute("Handling");
             dataObject.GetAttributeDataObject("Handling").InitialVariantValue = new EDDDataTypes.EDDHandling(isDeviceReadable, isDeviceWriteable, isDynamicrecord);
 
             // A variable that is not a device parameter is classed as Local.
-            if (!(dataObject as IDataObjectFlagsWritable).IsDeviceParameter)
+            if (!dataObject.IsDeviceParameter)
             {
                 // Add class element to the template variable
                 ((IDataObjectManagement)dataObject).CreateInstanceAttribute("Class");
@@ -87,7 +87,7 @@ namespace BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes
             } 
 
             // Add class element to the template variable - EDD 7.1
-            if ((dataObject as IDataObjectFlagsWritable).IsDeviceParameter == true && (dataObject as IDataObjectFlagsWritable).IsDynamic == true)
+            if (dataObject.IsDeviceParameter == true && dataObject.IsDynamic == true)
             {
                 // Add class element to the template variable
                 ((IDataObjectManagement)dataObject).CreateInstanceAttribute("Class");

@@ -159,7 +159,7 @@ namespace BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes
 
       // The new list has the same length and order as the old one, so the existing validity and
       // printable flags still line up index by index.
-      bool[] validities = (menu.MenuItemsEntries as EDDListType).GetValidities();
+      bool[] validities = menu.MenuItemsEntries.GetValidities();
       Boolean[] printables = menu.MenuItemsEntries.GetIsPrintableFlags();
       menu.MenuItemsEntries = new MenuItemsList(list, validities, printables); // Does not add any entries
     }

@@ -22,7 +22,7 @@ namespace BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes
         public override void ForceCalculate()
         {
             (DataObject as DataObjectBase).GetAttributeDataObject("Base").InitialVariantValue = (DataObject as IEDDDataObject).Base.Clone(DataObject.BaseName.ToString());
-            (DataObject as IEDDDataObject).Type = ((BrinoLinValue)(DataObject as IEDDDataObject).Type).Clone() as EDDVariableType;
+            (DataObject as IEDDDataObject).Type = (DataObject as IEDDDataObject).Type.Clone() as EDDVariableType;
             ((IEDDVariableType)(DataObject as IEDDDataObject).Type).Initialize(DataObject.BaseName);
         }
 

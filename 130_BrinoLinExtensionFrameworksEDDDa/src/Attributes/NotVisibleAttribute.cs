@@ -29,7 +29,7 @@ namespace BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes
         /// <seealso cref="BrinoLin.Extension.Interfaces.Frameworks.DataObjects.Framework.IDataObjectBase"/>
         public override void ApplyToDataObject(IDataObjectBase dataObject)
         {
-            ((IDataObjectFlagsWritable)dataObject).IsVisible = false;
+            dataObject.IsVisible = false;
         }
     }
 }

@@ -30,7 +30,7 @@ namespace BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes
         /// <seealso cref="BrinoLin.Extension.Interfaces.Frameworks.DataObjects.Framework.IDataObjectBase"/>
         public override void ApplyToDataObject(IDataObjectBase dataObject)
         {
-            ((IDataObjectFlagsWritable)dataObject).IsVisible = true;
+            dataObject.IsVisible = true;
         }
     }
 }

@@ -462,7 +462,7 @@ namespace BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects
                 // A value that is not a Bitstring comes back as null instead of throwing.
                 object val = GetAttributeDataObject("Type").VariantValue;
 
-                return (val as Bitstring) as EDDVariableType;
+                return val as Bitstring;
             }
             set
             {

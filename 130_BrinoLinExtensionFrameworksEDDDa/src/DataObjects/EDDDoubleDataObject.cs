@@ -368,7 +368,7 @@ namespace BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects
                     BooleanValue value = new BooleanValue(IsValid);
                     // Assigns only on a real change, so unchanged validity does not raise an
                     // attribute change.
-                    if (((ServiceParameterBase)validity.VariantValue) != value)
+                    if (validity.VariantValue != value)
                     {
                         validity.VariantValue = value;
                     }
@@ -596,7 +596,7 @@ namespace BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects
 
             // The cast assumes the ScalingFactor attribute object implements the writable state
             // interface; otherwise this throws.
-            bool scalingFactorNotApplicable = ((IDataObjectStateWritable)GetAttributeDataObject("ScalingFactor")).IsNotApplicable;
+            bool scalingFactorNotApplicable = GetAttributeDataObject("ScalingFactor").IsNotApplicable;
             if (scalingFactorNotApplicable)
             {
                 // Marks the whole variable as not implemented while its scaling factor is not

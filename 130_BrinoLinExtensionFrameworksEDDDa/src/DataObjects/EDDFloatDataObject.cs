@@ -32,7 +32,7 @@ namespace BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects
                 // The parent is the FloatDataObject template, so attributes not added here are
                 // looked up there. Unit is read and written by the Unit property but is not added
                 // in this template.
-                base.Parent = (IDataObjectTemplate)FloatDataObject.GetStaticTemplate;
+                base.Parent = FloatDataObject.GetStaticTemplate;
                 base.Name = "EDDFloatDataObjectStaticTemplate";
                 // The default value is a new EDDFloatDataObject holding 0.
                 base.AddAttribute("Default", new EDDFloatDataObject());
@@ -115,7 +115,7 @@ namespace BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects
                 // when the object is device writable and user level handling is not switched off,
                 // so a readable, writable object with UserLevelHandlingFalse set ends up with READ
                 // only.
-                this.SetHandling(value, this.IsDeviceWritable && !((DataObjectBase)this).IsUserLevelHandlingFalse, this.DynamicHandling);
+                this.SetHandling(value, this.IsDeviceWritable && !this.IsUserLevelHandlingFalse, this.DynamicHandling);
             }
         }
         public override bool IsDeviceWritable
@@ -130,7 +130,7 @@ namespace BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects
                 base.SetDynamicFlagState(EDataObjectFlags.DeviceWritable, value);
                 // The new writable value is combined with the user level flag, so setting writable
                 // to true while UserLevelHandlingFalse is set still leaves WRITE out of Handling.
-                this.SetHandling(this.IsDeviceReadable, value && !((DataObjectBase)this).IsUserLevelHandlingFalse, this.DynamicHandling);
+                this.SetHandling(this.IsDeviceReadable, value && !this.IsUserLevelHandlingFalse, this.DynamicHandling);
             }
         }
         public override bool IsUserLevelHandlingFalse
@@ -162,7 +162,7 @@ namespace BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects
             {
                 DbC.Require(this, !base.IsAttribute, "Attributes can't cannot have a DynamicHandling!");
                 base.SetDynamicFlagState(EDataObjectFlags.DynamicHandling, value);
-                this.SetHandling(this.IsDeviceReadable, !((DataObjectBase)this).IsUserLevelHandlingFalse && this.IsDeviceWritable, value);
+                this.SetHandling(this.IsDeviceReadable, !this.IsUserLevelHandlingFalse && this.IsDeviceWritable, value);
             }
         }
         /// <summary>
@@ -411,7 +411,7 @@ namespace BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects
             // The scaling factor's own NotApplicable state is added as a status of this object, on
             // top of the base status, so a float whose scaling does not apply is flagged as not
             // applicable.
-            bool isNotApplicable = ((IDataObjectStateWritable)this.GetAttributeDataObject("ScalingFactor")).IsNotApplicable;
+            bool isNotApplicable = this.GetAttributeDataObject("ScalingFactor").IsNotApplicable;
             if (isNotApplicable)
             {
                 statusValue.AddStatus(EStatus.Invalid, new StatusInfo("Scaling factor is not applicable"));

@@ -94,7 +94,7 @@ namespace BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects
         /// Starts with the value 0, the same value as the default template instance.
         /// </summary>
         public EDDI16DataObject()
-            : base((Int16)0)
+            : base(0)
         {
         }
         public EDDI16DataObject(Int16 value)
@@ -270,7 +270,7 @@ namespace BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects
                 {
                     // Start from no bits set, so any flag passed as false is cleared rather than
                     // kept from the old value.
-                    EnumVariableHandling handling = (EnumVariableHandling)0;
+                    EnumVariableHandling handling = 0;
 
                     if (read)
                     {
@@ -536,7 +536,7 @@ namespace BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects
 
             // The cast assumes that the ScalingFactor attribute object always implements
             // IDataObjectStateWritable.
-            bool isScalingFactorNotApplicable = ((IDataObjectStateWritable)GetAttributeDataObject("ScalingFactor")).IsNotApplicable;
+            bool isScalingFactorNotApplicable = GetAttributeDataObject("ScalingFactor").IsNotApplicable;
             if (isScalingFactorNotApplicable)
             {
                 statusValue.AddStatus(EStatus.Invalid, new StatusInfo("Scaling factor is not applicable"));

@@ -46,9 +46,9 @@ namespace BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects {
         // These names are the keys that the typed properties below read and write. Renaming one
         // here breaks the matching property.
         AddAttribute("Default", new EDDI32DataObject());
-        AddAttribute("Type", new EDDVariableTypeDataObject((EDDVariableType)new VariableType.Integer_S32()));
+        AddAttribute("Type", new EDDVariableTypeDataObject(new VariableType.Integer_S32()));
         AddAttribute("Class", new EDDVariableClassDataObject());
-        AddAttribute("Base", new EDDVariableDataObject((EDDVariable)new ArithmeticEDDVariable()) );
+        AddAttribute("Base", new EDDVariableDataObject(new ArithmeticEDDVariable()) );
         // New variables start valid until SetValidity computes otherwise.
         AddAttribute("Validity", new BooleanDataObject(true));
         AddAttribute("Handling", new EDDHandlingDataObject());
@@ -455,7 +455,7 @@ namespace BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects {
 
       // This cast assumes the ScalingFactor attribute always implements IDataObjectStateWritable.
       // The template always adds one.
-      bool scalingFactorNA = ((IDataObjectStateWritable)this.GetAttributeDataObject("ScalingFactor")).IsNotApplicable;
+      bool scalingFactorNA = this.GetAttributeDataObject("ScalingFactor").IsNotApplicable;
       if(scalingFactorNA) {
         status.AddStatus( EStatus.Invalid, new StatusInfo("Scaling factor is not applicable") );
       }

@@ -243,7 +243,7 @@ namespace BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects
                     BooleanValue newValidity = new BooleanValue(this.IsValid);
                     // The cast to ServiceParameterBase selects that type's inequality operator, so
                     // the values are compared, not the references.
-                    if ((BasicDataTypes.ServiceParameterBase)myValidity.VariantValue != (BasicDataTypes.ServiceParameterBase)newValidity)
+                    if (myValidity.VariantValue != newValidity)
                         myValidity.VariantValue = newValidity;
                 }
                 else
@@ -396,7 +396,7 @@ namespace BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects
         {
             StatusValue status = base.computeStatus(additionalStatusInfo);
 
-            bool scalingFactorIsNA = ((IDataObjectStateWritable)GetAttributeDataObject("ScalingFactor")).IsNotApplicable;
+            bool scalingFactorIsNA = GetAttributeDataObject("ScalingFactor").IsNotApplicable;
             if (scalingFactorIsNA)
                 status.AddStatus(EStatus.Invalid, new StatusInfo("Scaling factor is not applicable"));
 

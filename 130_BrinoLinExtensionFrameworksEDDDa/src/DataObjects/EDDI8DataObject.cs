@@ -76,13 +76,13 @@ namespace BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects
         /// <summary>
         /// The parameterless form starts the value at zero.
         /// </summary>
-        public EDDI8DataObject() : base((sbyte)0) { }
+        public EDDI8DataObject() : base(0) { }
         public EDDI8DataObject(sbyte value)
             : base(value)
         { }
 
         public EDDI8DataObject(BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectBase.AttributesProvider myAttributes)
-            : base(myAttributes, (sbyte)0)
+            : base(myAttributes, 0)
         { }
         public EDDI8DataObject(BrinoLin.Extension.Frameworks.DataObjects.Framework.DataObjectBase.AttributesProvider myAttributes, sbyte value)
             : base(myAttributes, value)
@@ -379,7 +379,7 @@ namespace BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects
                  base.computeStatus(additionalStatusInfo);
 
             bool scalingFactorIsNotApplicable =
-                ((IDataObjectStateWritable)GetAttributeDataObject("ScalingFactor")).IsNotApplicable;
+                GetAttributeDataObject("ScalingFactor").IsNotApplicable;
 
             if (scalingFactorIsNotApplicable)
             {

@@ -745,7 +745,7 @@ namespace BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects
         public bool GetItemValidity(int index)
         {
             CheckIndexRange(index);
-            return ((EDDListType)MenuItemsEntries).GetValidity(index);
+            return MenuItemsEntries.GetValidity(index);
         }
 
         /// <summary>
@@ -939,7 +939,7 @@ namespace BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects
 
                             if (parent != null)
                             {
-                                EDDMenuDataObject subMenuDataObject = parent.FindDataObject(((items[i] as MenuMenuListItem) as ComplexMenuListItem).Name) as EDDMenuDataObject;
+                                EDDMenuDataObject subMenuDataObject = parent.FindDataObject((items[i] as MenuMenuListItem).Name) as EDDMenuDataObject;
 
                                 if (subMenuDataObject != null)
                                 {

@@ -311,7 +311,7 @@ namespace BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects
 				{
 					BooleanValue validity = new BooleanValue(IsValid);
 					// Compared before assigning so an unchanged value causes no assignment.
-					if ((ServiceParameterBase)validityAttribute.VariantValue != validity)
+					if (validityAttribute.VariantValue != validity)
 					{
 						validityAttribute.VariantValue = validity;
 					}

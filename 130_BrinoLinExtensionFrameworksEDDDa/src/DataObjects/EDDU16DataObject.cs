@@ -485,7 +485,7 @@ namespace BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects
             StatusValue baseStatus = base.computeStatus(additionalStatusInfo);
 
             // Attribute Scaling factor: IsNotApplicable
-            bool isScalingFactorNotApplicable = ((IDataObjectStateWritable)GetAttributeDataObject("ScalingFactor")).IsNotApplicable;
+            bool isScalingFactorNotApplicable = GetAttributeDataObject("ScalingFactor").IsNotApplicable;
             // A scaling factor marked not applicable adds Invalid to the base status.
             if (isScalingFactorNotApplicable)
             {

@@ -362,7 +362,7 @@ namespace BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects
             StatusValue retVal = base.computeStatus(additionalStatusInfo);
 
             bool scalingFactorIsNotApplicable =
-                ((GetAttributeDataObject("ScalingFactor")) as IDataObjectStateWritable).IsNotApplicable;
+                GetAttributeDataObject("ScalingFactor").IsNotApplicable;
 
             // --- check for NoScalingFactor
             if( scalingFactorIsNotApplicable)

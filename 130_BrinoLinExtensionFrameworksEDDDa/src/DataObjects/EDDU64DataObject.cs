@@ -206,7 +206,7 @@ namespace BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects
                 {
                     // Starts from an empty flag set so that bits cleared by the caller are really
                     // removed rather than kept from the previous value.
-                    EnumVariableHandling handling = (EnumVariableHandling)0;
+                    EnumVariableHandling handling = 0;
                     if (read)
                         handling |= EnumVariableHandling.READ;
                     if (write)
@@ -468,7 +468,7 @@ namespace BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects
             StatusValue info = base.computeStatus(additionalStatusInfo);
             // The scaling factor being not applicable only adds a data-quality warning; the status
             // from the base computation is kept and returned.
-            bool isScalingFactorNotAppl = ((IDataObjectStateWritable)GetAttributeDataObject("ScalingFactor")).IsNotApplicable;
+            bool isScalingFactorNotAppl = GetAttributeDataObject("ScalingFactor").IsNotApplicable;
             if (isScalingFactorNotAppl)
             {
                 info.AddStatus(EStatus.Invalid, new StatusInfo("Scaling factor is not applicable"));

@@ -45,7 +45,7 @@ namespace BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects {
         /// Redefinition of <see cref="IDataObject"/>, <see cref="DataObject"/> for unsigned 8 bit
         /// int EDD variables. Specialized nonstatic variant.
         /// </summary>
-        public EDDU8DataObject() : base((byte) 0) { }
+        public EDDU8DataObject() : base(0) { }
 
         /// <summary>
         /// Redefinition of <see cref="IDataObject"/>, <see cref="DataObject"/> for unsigned 8 bit
@@ -61,7 +61,7 @@ namespace BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects {
         /// <param name="myAttributes">
         ///         specialized attribute provider with references to all attributes within this object
         /// </param>
-        public EDDU8DataObject(DataObjectBase.AttributesProvider myAttributes) : base (myAttributes, (byte) 0) { }
+        public EDDU8DataObject(DataObjectBase.AttributesProvider myAttributes) : base (myAttributes, 0) { }
 
         /// <summary>
         /// Redefinition of <see cref="IDataObject"/>, <see cref="DataObject"/> for unsigned 8 bit
@@ -193,7 +193,7 @@ namespace BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects {
 
             // Starting from zero means that when all three inputs are false, an empty handling
             // value is stored.
-            EnumVariableHandling handling = (EnumVariableHandling) 0;
+            EnumVariableHandling handling = 0;
 
             if (read) handling |= EnumVariableHandling.READ;
             if (write) handling |= EnumVariableHandling.WRITE;
@@ -246,7 +246,7 @@ namespace BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects {
                     BooleanValue booleanValueIsValid = new BooleanValue(IsValid);
                     // This cast assumes the Validity attribute always holds a ServiceParameterBase
                     // value.
-                    if ((ServiceParameterBase)validityDO.VariantValue != booleanValueIsValid)
+                    if (validityDO.VariantValue != booleanValueIsValid)
                         validityDO.VariantValue = booleanValueIsValid;
                 } else {
                     // On a data object with no instance Validity attribute, this logs an error
@@ -352,7 +352,7 @@ namespace BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects {
         protected override StatusValue computeStatus(StatusInfo additionalStatusInfo) {
             StatusValue status = base.computeStatus(additionalStatusInfo);
             bool scalingFactorIsNotApplicable =
-                ((IDataObjectStateWritable) GetAttributeDataObject("ScalingFactor")).IsNotApplicable;
+                GetAttributeDataObject("ScalingFactor").IsNotApplicable;
             if (scalingFactorIsNotApplicable) {
                 status.AddStatus(EStatus.Invalid,
                                  new StatusInfo("Scaling factor is not applicable"));

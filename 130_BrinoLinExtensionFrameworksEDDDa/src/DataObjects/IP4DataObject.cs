@@ -42,7 +42,7 @@ namespace BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects
             static Template _instance;
             public Template()
             {
-                Parent = (IDataObjectTemplate)DataObjectBase.GetStaticTemplate;
+                Parent = DataObjectBase.GetStaticTemplate;
                 Name = "IP4DataObjectStaticTemplate";
                 AddAttribute("Default", new IP4DataObject());              
                 AddAttribute("Type", new SubDataObjects.Variable.EDDVariableTypeDataObject(new IP4Address()));
@@ -217,7 +217,7 @@ namespace BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects
             if (GetInstanceAttributeDataObject(AttributeNames.HandlingAttributeName) == null) return;
             // Start from an empty flag set and add one bit per true argument; e.g. read true,
             // write false, dynamic true gives ReadHandling | DynamicHandling.
-            EnumVariableHandling h = ((EnumVariableHandling)0);
+            EnumVariableHandling h = 0;
             if (read) h |= EnumVariableHandling.READ;
             if (write) h |= EnumVariableHandling.WRITE;
             if (dynamicHandling) h |= EnumVariableHandling.DYNAMIC;
@@ -270,7 +270,7 @@ namespace BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects
                     BooleanValue val = new BooleanValue(IsValid);
                     // Compared via the ServiceParameterBase cast so the attribute is only
                     // reassigned when its value actually changes.
-                    if (aValidity.VariantValue != (ServiceParameterBase)val)
+                    if (aValidity.VariantValue != val)
                     {
                         aValidity.VariantValue = val;
                     }

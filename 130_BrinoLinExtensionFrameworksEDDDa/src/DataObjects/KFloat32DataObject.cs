@@ -27,7 +27,7 @@ namespace BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects
             static Template _instance;
             public Template()
             {
-                Parent = (IDataObjectTemplate)KFloatDataObject.GetStaticTemplate;
+                Parent = KFloatDataObject.GetStaticTemplate;
                 Name = "KFloat32DataObjectStaticTemplate";
                 // Absolute limits default to the full float range, so they impose no restriction
                 // until set.
@@ -123,7 +123,7 @@ namespace BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects
                     DbC.RequireParameterNotNull(this, maxValFloat);
                     // No check that the new minimum is at or below the kept maximum.
                     NumericRange[] aNumericRange = new NumericRange[] { 
-                        new NumericRange((NumericType)(new FloatValue(value)), maxValFloat) 
+                        new NumericRange(new FloatValue(value), maxValFloat) 
                     };
                     Range = aNumericRange; 
                 }
@@ -144,7 +144,7 @@ namespace BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects
                     FloatValue minValFloat = Range[0].Min as FloatValue;
                     DbC.RequireParameterNotNull(this, minValFloat);
                     NumericRange [] aNumericRange = new NumericRange[]{ 
-                        new NumericRange(minValFloat, (NumericType)(new FloatValue(value))) 
+                        new NumericRange(minValFloat, new FloatValue(value)) 
                     };
                     Range = aNumericRange; 
                 }

@@ -451,7 +451,7 @@ namespace BrinoLin.Extension.Frameworks.EDDDataObjects.DefaultTrees
 
                         // Only a slot with zero protected channels may be written to the device.
                         bool deviceWritableValue = numProtectedChannels == 0;
-                        ((DataObjectBase)obj).IsDeviceWritable = deviceWritableValue;
+                        obj.IsDeviceWritable = deviceWritableValue;
                     }
                 }
             }

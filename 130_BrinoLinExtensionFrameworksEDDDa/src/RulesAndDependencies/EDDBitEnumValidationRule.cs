@@ -78,18 +78,18 @@ namespace BrinoLin.Extension.Frameworks.EDDDataObjects.RulesAndDependencies
 				if (aResult == false)
 				{
 					// The casts pick the IAttribute VariantValue explicitly.
-					_info = "Value " + ((BrinoLin.Extension.Interfaces.Frameworks.DataObjects.Framework.IAttribute)target).VariantValue + " is not possible with the bitenum list";
+					_info = "Value " + target.VariantValue + " is not possible with the bitenum list";
 					// only create string if needed
 					if (Log.IsEnabledFor.Error(this))
 					{
-						Log.Error(this, "The Bitenumeration " + target.BaseName + " has the value " + ((BrinoLin.Extension.Interfaces.Frameworks.DataObjects.Framework.IAttribute)target).VariantValue.ToString() +
+						Log.Error(this, "The Bitenumeration " + target.BaseName + " has the value " + target.VariantValue.ToString() +
 							" that is not possible with the current bitenum list!");
 					}
 					(DataObject as DataObjectBase).ConstraintText =
 						new LocalizedStringValue(
 							"BrinoLin.Extension.DataObjects.Strings", "PARAMETER_STATUS_ENUM_OUT_OF_RANGE",
 							"4fcd4e4a-fbae-4781-9346-586beaa2321d", "Value is not in the enumeration list: {0}",
-							"Tooltip for the parameter status", ((BrinoLin.Extension.Interfaces.Frameworks.DataObjects.Framework.IAttribute)target).VariantValue);
+							"Tooltip for the parameter status", target.VariantValue);
 
 				}
 			}

@@ -82,7 +82,7 @@ namespace BrinoLin.Extension.Frameworks.EDDDataObjects.Structure
 			{
 				// The cast assumes the data object also implements IAttribute; if it does not, an
 				// InvalidCastException is thrown here.
-				return new BrinoLin.Extension.EDDDataTypes.Structure.Chart(((IAttribute)DataObject).VariantValue, IsValid, Label, Help,
+				return new BrinoLin.Extension.EDDDataTypes.Structure.Chart(DataObject.VariantValue, IsValid, Label, Help,
 					Unit, Reference, IsReadOnly, Status, Image, Context);
 			}
 

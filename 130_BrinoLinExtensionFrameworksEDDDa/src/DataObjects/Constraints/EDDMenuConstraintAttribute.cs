@@ -21,7 +21,7 @@ namespace BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints
         public override void ApplyToDataObject(IDataObjectBase dataObject)
         {
             // Rejects other data objects up front, naming the offending tag.
-            DbC.Require(this, dataObject is EDDMenuDataObject, "EDDMenuConstraint can only be applied on EDDMenuDataObjects. This data object is no EDDMenuDataObject: " + ((IAttribute)dataObject).Tag);
+            DbC.Require(this, dataObject is EDDMenuDataObject, "EDDMenuConstraint can only be applied on EDDMenuDataObjects. This data object is no EDDMenuDataObject: " + dataObject.Tag);
             base.ApplyToDataObject(dataObject);
         }
 

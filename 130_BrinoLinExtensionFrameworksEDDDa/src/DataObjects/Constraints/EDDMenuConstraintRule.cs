@@ -84,7 +84,7 @@ namespace BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints
             {
                 if (menulistattribute.IsDynamic)
                 {
-                    (menulistattribute as ISyncPublisher).AddListeningSubscriber(this);
+                    menulistattribute.AddListeningSubscriber(this);
                 }
 
                 //run only once.
@@ -94,7 +94,7 @@ namespace BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints
             //first unsubscribe all events from other data objects, because the switching of data objects is possible.
             foreach (IAttribute attr in _subscribedAttributes)
             {
-                (attr as ISyncPublisher).RemoveListeningSubscriber(this);
+                attr.RemoveListeningSubscriber(this);
             }
 
             // The rule's own data object is re-added first, so it always receives its own change
@@ -149,7 +149,7 @@ namespace BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.Constraints
             // twice.
             foreach (IAttribute attr in _subscribedAttributes)
             {
-                (attr as ISyncPublisher).AddListeningSubscriber(this);
+                attr.AddListeningSubscriber(this);
             }
         }
 

@@ -204,12 +204,12 @@ namespace BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.RulesAndDepen
         /// </summary>
         private static bool HasArgumentReadWriteError(CalcInfo calcInfo, IAttribute arg)
         {
-            return calcInfo.available && (((IDataObjectFlagsWritable)arg).ReadError || ((IDataObjectFlagsWritable)arg).WriteError);
+            return calcInfo.available && (arg.ReadError || arg.WriteError);
         }
 
         private static bool IsArgumentValid(CalcInfo calcInfo, IAttribute arg)
         {
-            return calcInfo.available && !((IDataObjectFlagsWritable)arg).ReadError && !((IDataObjectFlagsWritable)arg).WriteError;
+            return calcInfo.available && !arg.ReadError && !arg.WriteError;
         }
     }
 }

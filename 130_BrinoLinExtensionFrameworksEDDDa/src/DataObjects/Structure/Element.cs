@@ -159,7 +159,7 @@ namespace BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.Structure
                 // The data object must implement IAttribute for its variant value to be read.
                 result = 
                     new BrinoLin.Extension.EDDDataTypes.Structure.Unsupported(
-                        (DataObject as IAttribute).VariantValue,
+                        DataObject.VariantValue,
                         this.IsValid, 
                         Label,
                         Help, 

@@ -30,15 +30,15 @@ namespace BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.RulesAndDepen
             // ignored so the step keeps waiting.
             if (sender == Parameter)
             {
-                if (!((IDeviceStateWritable)Parameter).IsDeviceSynchronized)
+                if (!Parameter.IsDeviceSynchronized)
                     return;
 
                 if (reason.ValueWritten)
                 {
-                    ((IRefreshRelation)Parameter).NoRefreshDesired();
+                    Parameter.NoRefreshDesired();
 
                     // Success reflects only the read-error flag at the time the value is written.
-                    bool success = !((IDataObjectFlagsWritable)Parameter).ReadError;
+                    bool success = !Parameter.ReadError;
                     EventFinished(success);
                 }
             }
@@ -53,16 +53,16 @@ namespace BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.RulesAndDepen
         {
             if (Parameter.IsDataObjectInMasterDataset)
             {
-                if (((IDataObjectFlagsWritable)Parameter).StorageTargetIsDevice)
+                if (Parameter.StorageTargetIsDevice)
                 {
-                    ((IDataObjectFlagsWritable)Parameter).ToBeRead = true;
-                    ((ISyncPublisher)Parameter).FireSubscriber(PublishingReasons.CreateToBeRead, null);
-                    ((IRefreshRelation)Parameter).RefreshDesired();
+                    Parameter.ToBeRead = true;
+                    Parameter.FireSubscriber(PublishingReasons.CreateToBeRead, null);
+                    Parameter.RefreshDesired();
                 }
                 else
                 {
-                    ((IRefreshRelation)Parameter).RefreshDesired();
-                    ((IRefreshRelation)Parameter).NoRefreshDesired();
+                    Parameter.RefreshDesired();
+                    Parameter.NoRefreshDesired();
 
                     EventFinished(true);
                 }

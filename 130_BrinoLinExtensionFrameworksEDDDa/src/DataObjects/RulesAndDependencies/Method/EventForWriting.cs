@@ -25,7 +25,7 @@ namespace BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.RulesAndDepen
         /// </summary>
         private bool IsLocalParameter
         {
-            get { return !((IDataObjectFlagsWritable)Parameter).StorageTargetIsDevice; }
+            get { return !Parameter.StorageTargetIsDevice; }
         }
 
         public EventForWriting(IDataObjectBase parameter, BrinoLinValue value, ExecuteConditionDelegate executeCondition)
@@ -77,15 +77,15 @@ namespace BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.RulesAndDepen
                     // the write-error flag as the result.
                     if (!_WritingToDevice)
                     {
-                        if (((IDeviceStateWritable)Parameter).IsWriteCommandActive)
+                        if (Parameter.IsWriteCommandActive)
                             _WritingToDevice = true;
                     }
                     else
                     {
-                        if (!((IDeviceStateWritable)Parameter).IsWriteCommandActive)
+                        if (!Parameter.IsWriteCommandActive)
                         {
                             _Executing = false;
-                            bool success = !((IDataObjectFlagsWritable)Parameter).WriteError;
+                            bool success = !Parameter.WriteError;
 
                             _WritingToDevice = false;
 
@@ -108,18 +108,18 @@ namespace BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.RulesAndDepen
                 {
                     // Reading the source value here, not in the constructor, writes its current
                     // value.
-                    Value = ((IAttribute)ParameterValue).VariantValue;
+                    Value = ParameterValue.VariantValue;
                 }
 
-                if (((IDataObjectFlagsWritable)Parameter).StorageTargetIsDevice)
+                if (Parameter.StorageTargetIsDevice)
                 {
                     // A device parameter outside the master dataset is not written and the step
                     // never finishes.
                     if (Parameter.IsDataObjectInMasterDataset)
-                        ((ISyncPublisher)Parameter).FireSubscriber(PublishingReasons.CreateToBeWritten, Value);
+                        Parameter.FireSubscriber(PublishingReasons.CreateToBeWritten, Value);
                 }
                 else
-                    ((IAttribute)Parameter).VariantValue = Value;
+                    Parameter.VariantValue = Value;
             }
         }
     }

@@ -20,7 +20,7 @@ namespace BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.SubDataObject
         {
             get
             {
-                DbC.Fail((object)null, "EDDImageLinkDataObject can only be used as an attribute - it has no template");
+                DbC.Fail(null, "EDDImageLinkDataObject can only be used as an attribute - it has no template");
                 return null;
             }
         }

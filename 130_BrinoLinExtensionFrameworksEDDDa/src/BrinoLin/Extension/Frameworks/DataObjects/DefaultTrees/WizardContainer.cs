@@ -111,7 +111,7 @@ namespace BrinoLin.Extension.Frameworks.DataObjects.DefaultTrees
 			public override void DoCalculate(CalcInfo calcInfo)
 			{
 				var myBooleanDataObject = Arguments[0] as BooleanDataObject;
-				((IDataObjectFlagsWritable) DataObject).IsVisible = myBooleanDataObject.Value;
+				DataObject.IsVisible = myBooleanDataObject.Value;
 			}
 		}
 
@@ -124,7 +124,7 @@ namespace BrinoLin.Extension.Frameworks.DataObjects.DefaultTrees
 			public override void DoCalculate(CalcInfo calcInfo)
 			{
 				var myBooleanDataObject = Arguments[0] as BooleanDataObject;
-				((IDataObjectFlagsWritable) DataObject).IsDeviceWritable = myBooleanDataObject.Value;
+				DataObject.IsDeviceWritable = myBooleanDataObject.Value;
 			}
 		}
 		#region Dependencies
@@ -212,7 +212,7 @@ namespace BrinoLin.Extension.Frameworks.DataObjects.DefaultTrees
 				// Guards against a first argument that is not an EDDU16DataObject.
 				if (_CurrentPage != null)
 				{
-					_CurrentPage.Value = (ushort) 0;
+					_CurrentPage.Value = 0;
 				}
 			}
 

@@ -50,7 +50,7 @@ namespace BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies
         /// <param name="tree">Tree to search for objects with dependencies.</param>
         public override DependencyBase CreateRule(IDataObjectBase dataObject, IDataObjectTreeNode tree)
         {
-            RuleBase rule = base.CreateRuleInternal((IAttribute)dataObject, tree);
+            RuleBase rule = base.CreateRuleInternal(dataObject, tree);
 
             IDataObjectTreeNode containerNode;
             // An empty reference means the buttons, flags and page pointers sit directly in the
