@@ -788,7 +788,7 @@ namespace PelnoLor.Base.BO.DataModel
             // The old value is taken before SetValue so managers receive both the new and the
             // previous state. It is null if no ConnectionStateValue was stored.
             ConnectionStateValue old = this.connectionState.BoxedValue as ConnectionStateValue;
-            this.connectionState.SetValue(((DataContainer)serviceData).Value);
+            this.connectionState.SetValue(serviceData.Value);
 
             this.NotifyFunctionalityManagers(old);
              
@@ -835,7 +835,7 @@ namespace PelnoLor.Base.BO.DataModel
             }
 
             // Only the stored value changes. Lock state changes are not passed on to the managers.
-            this.dataSetLocked.SetValue(((DataContainer)serviceData).Value);
+            this.dataSetLocked.SetValue(serviceData.Value);
             }
 
         /// <summary>

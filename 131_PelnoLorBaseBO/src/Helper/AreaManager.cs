@@ -97,7 +97,7 @@ namespace PelnoLor.Base.BO.Helper
                 //Free managed ressources!
                 if (AreaContainer != null)
                 {
-                    ((IDisposable)AreaContainer).Dispose();
+                    AreaContainer.Dispose();
                     AreaContainer = null;
                 }
             }

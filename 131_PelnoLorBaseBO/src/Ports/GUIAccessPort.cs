@@ -91,7 +91,7 @@ namespace PelnoLor.Base.BO.Ports
             // Created lazily in GetService, so it is null if no progress client ever asked for it.
             if (progressInformationServer != null)
             {
-                ((ServiceBase)progressInformationServer).Dispose();
+                progressInformationServer.Dispose();
                 progressInformationServer = null;
             }
 

@@ -525,7 +525,7 @@ namespace PelnoLor.Base.BO.Ports
 
             if (this.lifeTimeManagement != null)
             {
-                ((IDisposable)this.lifeTimeManagement).Dispose();
+                lifeTimeManagement.Dispose();
                 this.lifeTimeManagement = null;
             }
 

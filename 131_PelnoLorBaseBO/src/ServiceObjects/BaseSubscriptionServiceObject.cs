@@ -71,7 +71,7 @@ namespace PelnoLor.Base.BO.ServiceObjects
         /// queue key as its request.
         /// </summary>
         public BaseSubscriptionServiceObject(BaseSubscriptionServiceObject serviceObject, State newState)
-            : base((ServiceObject)serviceObject, newState)
+            : base(serviceObject, newState)
         {
             SubscriptionId = serviceObject.SubscriptionId;
             this.whatAmI = "BaseSubscriptionServiceObject";

@@ -61,7 +61,7 @@ namespace PelnoLor.Base.BO.SessionHandling
         public void Initialize(IServiceObjectToFM newSessionManager, IServiceObjectFromFm[] services, string sessionId)
         {
             DbC.RequireParameterNotNull(this, newSessionManager);
-            DbC.RequireParameterNotNull(this, (object []) services);
+            DbC.RequireParameterNotNull(this, services);
             
             this.sessionManager    = newSessionManager;
             this.serviceManagers = services;

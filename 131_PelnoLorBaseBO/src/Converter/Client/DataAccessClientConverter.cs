@@ -120,7 +120,7 @@ namespace PelnoLor.Base.BO.Converter.Client
 
             foreach (WriteRequestData writeRequestData in requestData)
             {
-                clientReferences[i++] = ((DataContainer)writeRequestData).ClientReference;
+                clientReferences[i++] = writeRequestData.ClientReference;
             }
         }
     }

@@ -197,7 +197,7 @@ namespace PelnoLor.Base.BO.Converter.Client
                             // The result takes the queue entry of the service object and
                             // overwrites whatever it held before.
                             funcResult.RequestQueueEntry = funcExSO.RequestQueueEntry;
-                            this.client.FunctionFinishedNotification(typedResult, funcExSO.Handle, (FunctionResult)funcResult);
+                            this.client.FunctionFinishedNotification(typedResult, funcExSO.Handle, funcResult);
                             break;
                         }
 

@@ -129,7 +129,7 @@ namespace PelnoLor.Base.BO.Converter.Client
                     // count, or an element of another type, gives the client a null handle.
                     case "CreateProgressResponse":
                         {
-                            ((IProgressInformationClient)this.client).CreateProgressResponse(
+                            client.CreateProgressResponse(
                                     infoServiceObject.requestId,
                                     brinolinException,
                                     infoServiceObject.Data.Length == 1 ? infoServiceObject.Data[0] as ProgressInformationHandle : null);
@@ -137,12 +137,12 @@ namespace PelnoLor.Base.BO.Converter.Client
                         }
                     case "UpdateProgressResponse":
                         {
-                            ((IProgressInformationClient)this.client).UpdateProgressResponse(infoServiceObject.requestId, brinolinException);
+                            client.UpdateProgressResponse(infoServiceObject.requestId, brinolinException);
                             break;
                         }
                     case "CloseProgressResponse":
                         {
-                            ((IProgressInformationClient)this.client).CloseProgressResponse(infoServiceObject.requestId, brinolinException);
+                            client.CloseProgressResponse(infoServiceObject.requestId, brinolinException);
                             break;
                         }
                     case "ProgressNotification":
@@ -153,7 +153,7 @@ namespace PelnoLor.Base.BO.Converter.Client
                             this.client.ProgressNotification(
                                 infoServiceObject.Data[0] as
                                 ProgressInformationHandle,
-                                (uint)(infoServiceObject.Data[1] as U32Value).Value);
+                                (infoServiceObject.Data[1] as U32Value).Value);
                             break;
                         }
                     default:

@@ -316,7 +316,7 @@ namespace PelnoLor.Base.BO.DataModel.Controller
 		[SequenceImplementationFound(SequenceSynchronizationType.NotRequired)]
 		private void Sequence_DelayReadResponse_Proxy_b4b6060b(SequenceContext context)
 		{
-			object[] parameters = (object[])context.SequenceParameters;
+			object[] parameters = context.SequenceParameters;
 
 			this.Sequence_DelayReadResponse_Impl_b4b6060b(context, (DataModelFacadeParameter)parameters[0], (object[])parameters[1], (BrinoLinException)parameters[2]);
 		}
@@ -360,9 +360,9 @@ namespace PelnoLor.Base.BO.DataModel.Controller
 				{
 					#region Parameter storage
 
-					((object[])context.SequenceParameters)[0] = parameter;
-					((object[])context.SequenceParameters)[1] = elements;
-					((object[])context.SequenceParameters)[2] = result;
+					context.SequenceParameters[0] = parameter;
+					context.SequenceParameters[1] = elements;
+					context.SequenceParameters[2] = result;
 					return;
 
 					#endregion Parameter storage

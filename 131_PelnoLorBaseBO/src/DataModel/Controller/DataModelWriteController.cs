@@ -68,7 +68,7 @@ namespace PelnoLor.Base.BO.DataModel.Controller
                     for (int i = 0; i < count; i++)
                     {
                         string path = parameter.ElementPaths[i];
-                        DataModelElement value = values[i] as DataModelElement;
+                        DataModelElement value = values[i];
                         ElementSetter.SetElement(parameter.WithChildren, parameter.Online, path, value);
                     }
 

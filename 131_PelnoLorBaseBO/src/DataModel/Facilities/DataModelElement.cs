@@ -492,7 +492,7 @@ namespace PelnoLor.Base.BO.DataModel.Facilities
 
         public virtual uint ToUInt32(IFormatProvider provider)
         {
-            uint funcRes = (uint)0;
+            uint funcRes = 0;
             if (elementBaseData != null)
             {
                 funcRes = elementBaseData.ToUInt32(provider);
@@ -512,7 +512,7 @@ namespace PelnoLor.Base.BO.DataModel.Facilities
 
         public virtual ulong ToUInt64(IFormatProvider provider)
         {
-            ulong funcRes = (ulong)0;
+            ulong funcRes = 0;
             if (elementBaseData != null)
             {
                 funcRes = elementBaseData.ToUInt64(provider);

@@ -114,7 +114,7 @@ namespace PelnoLor.Base.BO.DataModel.Facilities
 				{
 					// The comparison uses the static type ServiceParameterBase, so any equality
 					// operator that type defines decides what counts as null.
-					if ((ServiceParameterBase)readResponse != (ServiceParameterBase)null)
+					if (readResponse != null)
 					{
 						// An unknown reference is a contract failure, and the value is not stored.
 						if (this.referenceValueIndex.Contains(readResponse.ClientReference))
@@ -198,7 +198,7 @@ namespace PelnoLor.Base.BO.DataModel.Facilities
 				{
 					// Plain values added through AddValue, and empty slots, are wrapped without
 					// flags under the client reference at the same index.
-					returnData[i] = new DataAccessService.ReadResponseData((IBasicDataObjectFlagsValue)null, this.Response.ClientReferences[i], new ObjectBrinoLinValue(this.Values[i]));
+					returnData[i] = new DataAccessService.ReadResponseData(null, this.Response.ClientReferences[i], new ObjectBrinoLinValue(this.Values[i]));
 				}
 			}
 

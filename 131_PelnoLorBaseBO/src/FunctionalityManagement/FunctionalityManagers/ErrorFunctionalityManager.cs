@@ -70,7 +70,7 @@ namespace PelnoLor.Base.BO.FunctionalityManagement.FunctionalityManagers
 
 			// The cast gives the null a type, which selects the BoDataContainerBase constructor
 			// overload. An unknown function has no result data.
-			FunctionResultNextGen fn = new FunctionResultNextGen((BoDataContainerBase)null, so.FunctionIdentifier);
+			FunctionResultNextGen fn = new FunctionResultNextGen(null, so.FunctionIdentifier);
 
             // The finish notification carries Success, and the not-found error has already been
             // sent with the call response.

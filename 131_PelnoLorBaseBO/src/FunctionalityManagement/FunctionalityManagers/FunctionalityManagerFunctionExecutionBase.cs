@@ -163,7 +163,7 @@ namespace PelnoLor.Base.BO.FunctionalityManagement.FunctionalityManagers
         {
             // This is the object array built in Sequence_SynchronizeRequest; index 0 is the
             // service object, read again on every re-entry.
-            object[] p = (object[])context.SequenceParameters;
+            object[] p = context.SequenceParameters;
             Sequence_SynchronizeRequest_Impl(context, (ServiceObject)p[0]);
         }
 
@@ -201,7 +201,7 @@ namespace PelnoLor.Base.BO.FunctionalityManagement.FunctionalityManagers
                     // the call returns. The work then continues at case 1.
                     if (context.WaitForResponse(1))
                     {
-                        ((object[])context.SequenceParameters)[0] = serviceObject;
+                        context.SequenceParameters[0] = serviceObject;
                         return;
                     }
                     else

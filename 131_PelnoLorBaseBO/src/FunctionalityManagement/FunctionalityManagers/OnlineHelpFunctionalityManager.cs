@@ -111,7 +111,7 @@ namespace PelnoLor.Base.BO.FunctionalityManagement.FunctionalityManagers
                 }
             }
             
-            DataModelElement element = ((DataContainer)daReceivedValues[0]).Value.BoxedValue as DataModelElement;
+            DataModelElement element = daReceivedValues[0].Value.BoxedValue as DataModelElement;
             DbC.Require(this, element != null, "Should be a DataModelElement!");
             BoDataContainerBase container = element.ToType(null, null) as BoDataContainerBase;
 			DbC.Require(this, container != null, "This should be the container object!");
@@ -122,7 +122,7 @@ namespace PelnoLor.Base.BO.FunctionalityManagement.FunctionalityManagers
                 // The device application path is used when the GUI sent no usable path. Example:
                 // "C:\App\" becomes "C:\App\Resources", and hPath then becomes
                 // "C:\App\Resources\Help".
-                helpFilePath = ((DataContainer)daReceivedValues[1]).Value.ToString().TrimEnd('\\') + "\\Resources";
+                helpFilePath = daReceivedValues[1].Value.ToString().TrimEnd('\\') + "\\Resources";
             }
             // The default path gets no correction. An empty default still yields "\Help", which is
             // not empty and so passes the guard in StartOnlineHelp.
