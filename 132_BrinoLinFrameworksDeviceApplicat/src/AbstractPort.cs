@@ -465,7 +465,7 @@ namespace BrinoLin.Frameworks.DeviceApplicationModules.BasicBaseModules
 				// during deactivation.
 				DbC.Require(this, context.ContextInformation.SequenceDomainName == SequenceDomain || context.ContextInformation.SequenceDomainName == SequenceDomainShutdown, "You must start this CoRoutine in the sequence domain of the DAM");
 
-				((ITimerServer)ApplicationServer).SynchronizeRequest(context.RequestIdentifier, ModuleName);
+				ApplicationServer.SynchronizeRequest(context.RequestIdentifier, ModuleName);
 				// Suspends until the timer service answers. The answer is then reported as success.
 				context.Yield();
 				if (context.WaitForResponse(1))
@@ -533,7 +533,7 @@ namespace BrinoLin.Frameworks.DeviceApplicationModules.BasicBaseModules
 				// open port if not open, yet
 				if(!_dynamicServicesPortIds.ContainsKey(requiredService.PortAliasName))
 				{
-					((IServiceProviderServer)ApplicationServer).OpenPortRequest(context.RequestIdentifier, ModuleName, requiredService.PortAliasName);
+					ApplicationServer.OpenPortRequest(context.RequestIdentifier, ModuleName, requiredService.PortAliasName);
 					context.Yield();
 					if (context.WaitForResponse(1))
 						goto Continue;
@@ -562,7 +562,7 @@ namespace BrinoLin.Frameworks.DeviceApplicationModules.BasicBaseModules
 			GetService:
 			{
 				DynamicRequiredServiceAttribute requiredService = state.RequiredServices[state.Index];
-				((IServiceProviderServer)ApplicationServer).GetServiceRequest(context.RequestIdentifier, (int)_dynamicServicesPortIds[requiredService.PortAliasName], ModuleName, requiredService.PortAliasName, requiredService.RequiredService, GetServiceClient(requiredService.PortAliasName, requiredService.RequiredService));
+				ApplicationServer.GetServiceRequest(context.RequestIdentifier, (int)_dynamicServicesPortIds[requiredService.PortAliasName], ModuleName, requiredService.PortAliasName, requiredService.RequiredService, GetServiceClient(requiredService.PortAliasName, requiredService.RequiredService));
 				context.Yield();
 				if (context.WaitForResponse(2))
 					goto Continue;
@@ -645,7 +645,7 @@ namespace BrinoLin.Frameworks.DeviceApplicationModules.BasicBaseModules
 				// All services of an alias are released before its port is closed.
 				if (state.ServiceIndex < state.ServiceTypes.Length)
 				{
-					((IServiceProviderServer)ApplicationServer).ReleaseServiceRequest(context.RequestIdentifier, (int)_dynamicServicesPortIds[portAliasName], ModuleName, portAliasName, state.ServiceTypes[state.ServiceIndex]);
+					ApplicationServer.ReleaseServiceRequest(context.RequestIdentifier, (int)_dynamicServicesPortIds[portAliasName], ModuleName, portAliasName, state.ServiceTypes[state.ServiceIndex]);
 					context.Yield();
 					if (context.WaitForResponse(1))
 						goto Continue;
@@ -653,7 +653,7 @@ namespace BrinoLin.Frameworks.DeviceApplicationModules.BasicBaseModules
 					goto ServiceReleased;
 				}
 
-				((IServiceProviderServer)ApplicationServer).ClosePortRequest(context.RequestIdentifier, (int)_dynamicServicesPortIds[portAliasName]);
+				ApplicationServer.ClosePortRequest(context.RequestIdentifier, (int)_dynamicServicesPortIds[portAliasName]);
 				context.Yield();
 				if (context.WaitForResponse(2))
 					goto Continue;
