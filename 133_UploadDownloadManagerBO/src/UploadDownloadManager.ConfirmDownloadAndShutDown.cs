@@ -113,21 +113,21 @@ namespace UploadDownloadManagerBO
 					Log.Error(this, "Dataset in file is null", exception);
 					// Every failed conversion leaves DatasetFile at 0, so a value of 0 cannot tell
 					// a bad ident apart from a file that really holds 0.
-					DataSet.Root.DatasetFile.Value = (ushort) 0;
+					DataSet.Root.DatasetFile.Value = 0;
 				}
 				catch (global::System.FormatException exception)
 				{
 					// If there is a problem with the .xml file ident, then ignore those problems. Otherwise a FormatException
 					// is thrown because the ident-String could not be converted!
 					Log.Error(this, "Cannot read DatasetIdent from file ", exception);
-					DataSet.Root.DatasetFile.Value = (ushort) 0;
+					DataSet.Root.DatasetFile.Value = 0;
 				}
 				catch (global::System.OverflowException exception)
 				{
 					// If there is a problem with the .xml file ident, then ignore those problems. Otherwise an OverflowException
 					// is thrown because the ident-value is out of range!
 					Log.Error(this, "Cannot read DatasetIdent from file ", exception);
-					DataSet.Root.DatasetFile.Value = (ushort) 0;
+					DataSet.Root.DatasetFile.Value = 0;
 				}
 				// This path sets an error text and returns null, so the FF blocks and version
 				// check are skipped.

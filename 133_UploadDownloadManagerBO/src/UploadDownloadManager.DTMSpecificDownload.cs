@@ -182,7 +182,7 @@ namespace UploadDownloadManagerBO
                     else
                     {
                         // The first response parameter holds the button the user pressed.
-                        InputDialogButton button = (InputDialogButton)((object[])context.ExecutionResult.Result.ResponseParameters)[0];
+                        InputDialogButton button = (InputDialogButton)context.ExecutionResult.Result.ResponseParameters[0];
                         switch (button)
                         {
                             // Cancel, Abort and No all stop the sequence before locking, so the

@@ -109,7 +109,7 @@ namespace UploadDownloadManagerBO
       {
         // The handle is created only on the first pass; later resumes get it back from the saved
         // state.
-        functionInstanceHandle = new UDMFunctionInstanceHandle( requestID, func, (PrivateFunctionHandle)null );
+        functionInstanceHandle = new UDMFunctionInstanceHandle( requestID, func, null);
         if( CurrentTask == Task.DTMSpecificUpload )
         {
           CurrentFunctionInstanceHandle = functionInstanceHandle;
@@ -193,8 +193,8 @@ namespace UploadDownloadManagerBO
         else
         {
           ReadDataObjectsResponse readDataObjectsResponse = ReadDataObjectsResponse.FromResult( context.ExecutionResult );
-          BooleanValue booleanValue = ((DataContainer)readDataObjectsResponse.DataObjects[0]).Value as BooleanValue;
-          BooleanValue booleanValue2 = ((DataContainer)readDataObjectsResponse.DataObjects[1]).Value as BooleanValue;
+          BooleanValue booleanValue = readDataObjectsResponse.DataObjects[0].Value as BooleanValue;
+          BooleanValue booleanValue2 = readDataObjectsResponse.DataObjects[1].Value as BooleanValue;
           // The data counts as changed if either flag is set, for example false plus true gives
           // true, and the user is then asked before overwriting.
           isInDownloadedState = booleanValue.Value || booleanValue2.Value;
@@ -242,7 +242,7 @@ namespace UploadDownloadManagerBO
         else
         {
           // The first response parameter carries the button that was pressed.
-          InputDialogButton inputDialogButton = (InputDialogButton)((object[])context.ExecutionResult.Result.ResponseParameters)[0];
+          InputDialogButton inputDialogButton = (InputDialogButton)context.ExecutionResult.Result.ResponseParameters[0];
 
           // check input dialog response
           switch( inputDialogButton )

@@ -96,7 +96,7 @@ namespace UploadDownloadManagerBO
                 // reference id 1 is only a tag on the request.
                 DbC.Require(this, data != null && data.DataObjects != null && data.DataObjects.Length == 1, "Cannot read datatsetselection parameter");
 
-                EDDVariable variableItem = ((DataContainer)data.DataObjects[0]).Value as EDDVariable;
+                EDDVariable variableItem = data.DataObjects[0].Value as EDDVariable;
                 DbC.RequireParameterNotNull(this, variableItem);
 
                 // The second read asks for the variable's type and its value together. The
@@ -120,28 +120,28 @@ namespace UploadDownloadManagerBO
                 DbC.Require(this, data != null && data.DataObjects != null && data.DataObjects.Length == 2, "Cannot read datatsetselection value and item list");
 
                 //we are expecting 2 read results. The first one has to be the enumeration variable type. the second one tells us its value
-                Enumeration datasetSelectionEnum = ((DataContainer)data.DataObjects[0]).Value as Enumeration;
+                Enumeration datasetSelectionEnum = data.DataObjects[0].Value as Enumeration;
                 DbC.RequireParameterNotNull(this, datasetSelectionEnum);
 
                 // read the value
-                if (((DataContainer)data.DataObjects[1]).Value is U8Value)
+                if (data.DataObjects[1].Value is U8Value)
                 {
-                    DataSet.Root.DatasetDTM.Value = ((byte)(((DataContainer)data.DataObjects[1]).Value as U8Value).Value);
-                    DataSet.Root.DTMDatasetR.Value = ((byte)(((DataContainer)data.DataObjects[1]).Value as U8Value).Value);
+                    DataSet.Root.DatasetDTM.Value = (data.DataObjects[1].Value as U8Value).Value;
+                    DataSet.Root.DTMDatasetR.Value = (data.DataObjects[1].Value as U8Value).Value;
                 }
                 else
                 {
-                    if (((DataContainer)data.DataObjects[1]).Value is U16Value)
+                    if (data.DataObjects[1].Value is U16Value)
                     {
-                        ushort result = (((DataContainer)data.DataObjects[1]).Value as U16Value).Value;
+                        ushort result = (data.DataObjects[1].Value as U16Value).Value;
                         // this should be U8 -> "2 for Standard PDM or EDD":
                         DbC.Require(this, result <= byte.MaxValue, "DatasetSelection should be of type byte. But the value " + result + " is bigger than " + byte.MaxValue);
                         DataSet.Root.DatasetDTM.Value = (byte)result;
                         DataSet.Root.DTMDatasetR.Value = (byte)result;
                     }
-                    else if (((DataContainer)data.DataObjects[1]).Value is U32Value)
+                    else if (data.DataObjects[1].Value is U32Value)
                     {
-                        uint result = (((DataContainer)data.DataObjects[1]).Value as U32Value).Value;
+                        uint result = (data.DataObjects[1].Value as U32Value).Value;
                         // this should be U8 -> "2 for Standard PDM or EDD":
                         DbC.Require(this, result <= byte.MaxValue, "DatasetSelection should be of type byte. But the value " + result + " is bigger than " + byte.MaxValue);
                         DataSet.Root.DatasetDTM.Value = (byte)result;
@@ -166,7 +166,7 @@ namespace UploadDownloadManagerBO
                 data = DataAccessClientData.ReadDataObjectsResponse.FromResult(context.ExecutionResult);
                 DbC.Require(this, data != null && data.DataObjects != null && data.DataObjects.Length == 1, "Cannot read datatsetselection value and item list");
 
-                EnumItemsList items = ((DataContainer)data.DataObjects[0]).Value as EnumItemsList;
+                EnumItemsList items = data.DataObjects[0].Value as EnumItemsList;
                 DbC.RequireParameterNotNull(this, items);
 
                 // The same EnumItemsList instance is assigned to both the DTM list and the
@@ -211,7 +211,7 @@ namespace UploadDownloadManagerBO
 
             // The feature must be a U16. Any other type yields null and fails the check below, and
             // udlFeature keeps its old value.
-            U16Value value = ((DataContainer)data.DataObjects[0]).Value as U16Value;
+            U16Value value = data.DataObjects[0].Value as U16Value;
             DbC.RequireParameterNotNull(this, value);
 
             udlFeature = value.Value;

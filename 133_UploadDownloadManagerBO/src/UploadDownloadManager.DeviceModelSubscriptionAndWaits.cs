@@ -77,7 +77,7 @@ namespace UploadDownloadManagerBO
             // so the file name then has no serial part.
             if (snReadResponse != null && snReadResponse.DataObjects[0] != null)
             {
-                serialNumber = (((DataContainer)snReadResponse.DataObjects[0]).Value).ToString();
+                serialNumber = (snReadResponse.DataObjects[0].Value).ToString();
                 // Padding spaces and NUL characters are trimmed so they do not end up in the file
                 // name.
                 serialNumber = serialNumber.TrimEnd(' ', '\0');
@@ -410,7 +410,7 @@ private void Sequence_ShowErrorMessage(
                 }
                 // DataObjects[0] matches the single reference built above; a non-EDDVariable
                 // result becomes null and is rejected by the next contract check.
-                udlStatusVariable = ((DataContainer)DataAccessService.DataAccessClientData.ReadDataObjectsResponse.FromResult(context.ExecutionResult).DataObjects[0]).Value as EDDVariable;
+                udlStatusVariable = DataAccessService.DataAccessClientData.ReadDataObjectsResponse.FromResult(context.ExecutionResult).DataObjects[0].Value as EDDVariable;
                 DbC.RequireParameterNotNull(this, udlStatusVariable);
                 // Index 0 holds the value and index 1 the type, and the reads below rely on that
                 // order in the response.
@@ -430,10 +430,10 @@ private void Sequence_ShowErrorMessage(
                 {
                     DbC.Fail(this, "Could not read " + udlStatusVariable.Value + " from Device Model!", context.ExecutionResult.Result.ResponseCode);
                 }
-                udlStatusValue = ((DataContainer)DataAccessService.DataAccessClientData.ReadDataObjectsResponse.FromResult(context.ExecutionResult).DataObjects[0]).Value as U16Value;
+                udlStatusValue = DataAccessService.DataAccessClientData.ReadDataObjectsResponse.FromResult(context.ExecutionResult).DataObjects[0].Value as U16Value;
                 // The type is expected to be an Enumeration; its EnumList names the list of valid
                 // values read next.
-                udlStatusEnumeration = ((DataContainer)DataAccessService.DataAccessClientData.ReadDataObjectsResponse.FromResult(context.ExecutionResult).DataObjects[1]).Value as Enumeration;
+                udlStatusEnumeration = DataAccessService.DataAccessClientData.ReadDataObjectsResponse.FromResult(context.ExecutionResult).DataObjects[1].Value as Enumeration;
                 DbC.RequireParameterNotNull(this, udlStatusValue);
                 DbC.RequireParameterNotNull(this, udlStatusEnumeration);
                 enumListReferences = new DataReference[] { new DataReference(new BrinoLin.BasicDataTypes.DataObjectReferenceValue(udlStatusEnumeration.EnumList, new string[0]), 0) };
@@ -463,7 +463,7 @@ private void Sequence_ShowErrorMessage(
             {
                 DbC.Fail(this, "Could not read " + udlStatusEnumeration.EnumList + " from Device Model!", context.ExecutionResult.Result.ResponseCode);
             }
-            enumItemsList = ((DataContainer)DataAccessService.DataAccessClientData.ReadDataObjectsResponse.FromResult(context.ExecutionResult).DataObjects[0]).Value as EnumItemsList;
+            enumItemsList = DataAccessService.DataAccessClientData.ReadDataObjectsResponse.FromResult(context.ExecutionResult).DataObjects[0].Value as EnumItemsList;
             DbC.RequireParameterNotNull(this, enumItemsList);
             // GetItems returns the entries matching the current status value. An empty result
             // leaves UDMgrStatus unchanged; more than one match breaks the contract checked next.

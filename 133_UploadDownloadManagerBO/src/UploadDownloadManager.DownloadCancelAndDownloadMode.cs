@@ -130,7 +130,7 @@ namespace UploadDownloadManagerBO
 			{
 				#region ReadHeaderData and return
 				downloadData = new HeaderData();
-				downloadData.Sequence_ReadHeaderData(context.NewChild(), ServerClientManager.DataAccessServerDeviceModel, resourceManager, deviceTag, (int)this.DataSet.Root.DTMDatasetR.Value, ConfigurationManager.FileFormat, ffBlockManager.GetHeaderData(),
+				downloadData.Sequence_ReadHeaderData(context.NewChild(), ServerClientManager.DataAccessServerDeviceModel, resourceManager, deviceTag, DataSet.Root.DTMDatasetR.Value, ConfigurationManager.FileFormat, ffBlockManager.GetHeaderData(),
 					identData.DeviceManufacturer, identData.DeviceID, identData.Device_DeviceRev, identData.Device_DDRev,
 					ConfigurationManager.CmpHDeviceName, ConfigurationManager.CmpHDeviceTag, ConfigurationManager.CmpHDeviceType, ConfigurationManager.CmpHDeviceRevision,
 					ConfigurationManager.CmpHDeviceFwVersion, ConfigurationManager.CmpHDeviceTagIsEnum, ConfigurationManager.CmpHDeviceNameIsEnum, 
@@ -151,7 +151,7 @@ namespace UploadDownloadManagerBO
 				bAllDataSuccessful = context.ExecutionResult.IsSuccessful();
 				if (bAllDataSuccessful)
 				{                        
-					dehData = Content.CreateReducedStandard(downloadData, new BribeVikConfigurationContainer(ConfigurationManager.FileFormat, (byte)1, ConfigurationManager.DeviceVersion, ConfigurationManager.Protocol, ConfigurationManager.DeviceRevision)) as BribeVik.Content;                                
+					dehData = Content.CreateReducedStandard(downloadData, new BribeVikConfigurationContainer(ConfigurationManager.FileFormat, 1, ConfigurationManager.DeviceVersion, ConfigurationManager.Protocol, ConfigurationManager.DeviceRevision)) as BribeVik.Content;                                
 					options = new string[0];
 					HeaderOptionsNotEmpty = ConfigurationManager.HeaderOptions != string.Empty;
 					if (HeaderOptionsNotEmpty)

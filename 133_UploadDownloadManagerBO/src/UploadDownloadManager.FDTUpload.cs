@@ -289,7 +289,7 @@ namespace UploadDownloadManagerBO
 				else
 				{
 					// Evaluate input from user
-					response = (InputDialogButton)((object[])context.ExecutionResult.Result.ResponseParameters)[0];	// get user response
+					response = (InputDialogButton)context.ExecutionResult.Result.ResponseParameters[0];	// get user response
 					// Any answer other than Yes, including a dialog closed without a response,
 					// aborts the upload. The later steps are then skipped and only cleanup runs.
 					switch (response)

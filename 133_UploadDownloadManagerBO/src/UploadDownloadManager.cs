@@ -351,7 +351,7 @@ namespace UploadDownloadManagerBO
                 if (this.udlStatus == null)
                 {
                     this.udlStatus =
-                        ((IBasicDataObjectNavigation)this.DataSet.DataObjectContainer.Treenode)
+                        DataSet.DataObjectContainer.Treenode
                         .FindDataObject("UDLStatus") as U16DataObject;
                 }
 
@@ -363,7 +363,7 @@ namespace UploadDownloadManagerBO
                 if (this.udlStatus == null)
                 {
                     this.udlStatus =
-                        ((IBasicDataObjectNavigation)this.DataSet.DataObjectContainer.Treenode)
+                        DataSet.DataObjectContainer.Treenode
                         .FindDataObject("UDLStatus") as U16DataObject;
                 }
 
@@ -798,7 +798,7 @@ namespace UploadDownloadManagerBO
 
                             string dtmVariable = (string)this.mirrorDeviceModelData[subscriptionData.ClientReference];
                             BrinoLin.Frameworks.BasicDataObjects.Framework.IBasicObject dataObject =
-                                ((BrinoLin.Frameworks.BasicDataObjects.Framework.IBasicDataObjectNavigation)this.DataSet.Root.Treenode)
+                                DataSet.Root.Treenode
                                 .FindDataObject(dtmVariable);
                             BrinoLin.Infrastructure.DesignByContract.DbC.Require(this, dataObject != null,
                                 "Cannot find parameter in the UDM BO dataset: " + dtmVariable);

@@ -456,7 +456,7 @@ namespace UploadDownloadManagerBO
 			/* line 650, column 2 */
 			fileType = ConfigurationManager.FileFormat;
 			/* line 651, column 13 */
-			hasFunctionParameters = (ServiceParameterBase)functionParameters != (ServiceParameterBase)null;
+			hasFunctionParameters = functionParameters != null;
 			/* line 651, column 13 */
 			if ( (hasFunctionParameters) )
 			{
@@ -610,7 +610,7 @@ namespace UploadDownloadManagerBO
 			goto ResetState;
 		NotifyFunctionClient: ;
 			/* line 947, column 13 */
-			func_client.FunctionFinishedNotification(error, funcHandle, error.IsSuccess() ? ((FunctionResult) new UDMFunctionResult(devModelReader.BribeVik.ToByteArray(out fileError1))) : (FunctionResult)null);
+			func_client.FunctionFinishedNotification(error, funcHandle, error.IsSuccess() ? new UDMFunctionResult(devModelReader.BribeVik.ToByteArray(out fileError1)) : (FunctionResult)null);
 		// Both the client path and the no-client path reset the current task, handle, client and
 		// progress client before a pending shutdown may continue.
 		ResetState: ;

@@ -602,7 +602,7 @@ if (context.ExecutionPosition != 1)
       context.PushObject(__l1u_cond_32);
       context.PushObject(__l1w_titleValue);
       context.PushObject(__l1w_messageValue);
-      ((object[])context.SequenceParameters)[0] = versionCheck;
+      context.SequenceParameters[0] = versionCheck;
       return;
   }
   context.BreakAfterYield = true;

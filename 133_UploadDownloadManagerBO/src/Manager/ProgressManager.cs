@@ -113,8 +113,8 @@ namespace UploadDownloadManagerBO.Manager
 			{
 				// Maps the phase percent into the interval, e.g. Begin 20, End 60, percent 50
 				// gives 20 + 50*40/100 = 40.
-				effectivePercent = (uint)(progressInterval.Begin
-					+ (uint)(percent * (progressInterval.End - progressInterval.Begin) / 100));
+				effectivePercent = progressInterval.Begin
+					+ percent * (progressInterval.End - progressInterval.Begin) / 100;
 			}
 
 			// Check for overflow of the total progress.

@@ -80,7 +80,7 @@ using UploadDownloadManagerBO.Port.Interfaces;
                 int iInstanceCount = 0;
                 // Clients are grouped by their runtime type's full name, so all instances of one
                 // class share a list and duplicates are appended, not rejected.
-                string instanceName = ((IRestrictedInstantiationClient)client).GetType().ToString();
+                string instanceName = client.GetType().ToString();
                 if (htClientServerDictionaryType.Contains(instanceName))
                 {
                     // The count read here is incremented below but not used to build a key or
@@ -466,7 +466,7 @@ using UploadDownloadManagerBO.Port.Interfaces;
             {
                 // Cast to object array so the responses are passed as one argument rather than
                 // spread as separate parameters.
-                CoRoutine.ContinueSequence(requestID, result, (object[])dataObjects);
+                CoRoutine.ContinueSequence(requestID, result, dataObjects);
             }
 
             public void WriteDataObjectsResponse(int requestID, BrinoLinException result, int[] clientReferences)

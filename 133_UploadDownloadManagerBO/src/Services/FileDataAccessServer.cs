@@ -129,7 +129,7 @@ namespace UploadDownloadManagerBO.Services
                     {
                         // The cast assumes every write item is a DataContainer; a different
                         // subtype throws here instead of producing an error response.
-                        var stringValue = ((DataContainer)writeRequestData).Value as StringValue;
+                        var stringValue = writeRequestData.Value as StringValue;
                         if (stringValue != null)
                         {
                             // The file is parsed with the protocol of the current communication

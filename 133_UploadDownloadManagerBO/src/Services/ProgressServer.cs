@@ -257,7 +257,7 @@ namespace UploadDownloadManagerBO.Services
                     }
                 }
                 else {
-                    Log.Error(this, "Initializing the progress failed", (Exception)context.ExecutionResult.Result.ResponseCode);
+                    Log.Error(this, "Initializing the progress failed", context.ExecutionResult.Result.ResponseCode);
                     currentState = ProgressServerState.NotInitialized;
                     pendingText = new LocalizedStringValue();
                     pendingPercent = 0;
@@ -323,7 +323,7 @@ namespace UploadDownloadManagerBO.Services
             }
             else
             {
-                Log.Error(this, "Cannot stop progress server", (Exception)response.ResponseCode);
+                Log.Error(this, "Cannot stop progress server", response.ResponseCode);
                 currentState = ProgressServerState.Ready;
             }
             // The parked stop is resumed whether the close succeeded or not, so its caller is

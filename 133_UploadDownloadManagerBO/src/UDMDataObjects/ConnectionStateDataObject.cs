@@ -42,7 +42,7 @@ namespace UploadDownloadManagerBO.UDMDataObjects
             {
                 // Each assignment replaces the stored value with a new ConnectionStateValue
                 // instead of changing the old one.
-                this.VariantValue = (BrinoLinValue)new ConnectionStateValue(value);
+                this.VariantValue = new ConnectionStateValue(value);
             }
 
             get
