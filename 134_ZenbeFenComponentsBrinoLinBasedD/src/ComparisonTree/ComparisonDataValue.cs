@@ -219,7 +219,7 @@ namespace ZenbeFen.Components.BrinoLinBased.DatasetComparison.Service.Comparison
                     {
                         // Compares the BrinoLinValue wrappers through ServiceParameterBase, not their
                         // BoxedValue.
-                        if ((ServiceParameterBase)this.Value == (ServiceParameterBase)targetValue.Value)
+                        if (Value == targetValue.Value)
                         {
                             // The values compare equal through that cast.
                             retVal = ComparisonTreeNode.ParityState.Parity;
