@@ -27,7 +27,7 @@ namespace PelnoLor.BaseLib.GBO.DataAccess {
 
         public void AttachTo(IBasicObject referringObject) {
             _referringObject = referringObject;
-            ((ISyncPublisher)_referringObject).AddUsingSubscriber(this);
+            _referringObject.AddUsingSubscriber(this);
         }
 
         /// <summary>
@@ -35,7 +35,7 @@ namespace PelnoLor.BaseLib.GBO.DataAccess {
         /// again.
         /// </summary>
         public void Unsubscribe() {
-            ((ISyncPublisher)_referringObject).RemoveUsingSubscriber(this);
+            _referringObject.RemoveUsingSubscriber(this);
             _referringObject = null;
         }
 

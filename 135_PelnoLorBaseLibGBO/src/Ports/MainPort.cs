@@ -255,12 +255,12 @@ public abstract class MainPort : MainPortBase, PelnoLor.BaseLib.GBO.Interfaces.P
 		
 	protected void TriggerShutdownEndEvent()
 	{
-    if (ShutdownEndEvent != null) ShutdownEndEvent((IPortBase)this);
+    if (ShutdownEndEvent != null) ShutdownEndEvent(this);
 	}
 	
 	protected void TriggerShutdownStartEvent()
 	{
-    if (ShutdownStartEvent != null) ShutdownStartEvent((IPortBase)this);
+    if (ShutdownStartEvent != null) ShutdownStartEvent(this);
 	}
 
   /// <summary>
@@ -329,9 +329,9 @@ public abstract class MainPort : MainPortBase, PelnoLor.BaseLib.GBO.Interfaces.P
 			// Add identifier to queue identifier
       requestId = context.RequestIdentifier;
 			AddRequestToQueue("MainSequenceTimer" + requestId);
-			
+						
 			// call TimerServer
-			((ITimerServer)ApplicationServer).DelayRequest(context.RequestIdentifier,ModuleName, milliSeconds);
+			ApplicationServer.DelayRequest(context.RequestIdentifier,ModuleName, milliSeconds);
 
 			context.Yield();
 			if( ! context.WaitForResponse(1))
@@ -412,9 +412,9 @@ public abstract class MainPort : MainPortBase, PelnoLor.BaseLib.GBO.Interfaces.P
 			// Add identifier to queue identifier
       requestId = context.RequestIdentifier;
 			AddRequestToQueue("SynchronizeWithBrinolinThread" + requestId);
-			
+						
 			// call TimerServer
-			((ITimerServer)ApplicationServer).SynchronizeRequest(context.RequestIdentifier, ModuleName);
+			ApplicationServer.SynchronizeRequest(context.RequestIdentifier, ModuleName);
 
 			context.Yield();
 			if( ! context.WaitForResponse(1))
