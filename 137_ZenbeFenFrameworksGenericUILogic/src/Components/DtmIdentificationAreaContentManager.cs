@@ -409,7 +409,7 @@ namespace ZenbeFen.Frameworks.GenericUI.Logic.Components {
 			if (sender is IEddImagePathProperty) {
 				LogoLeftSideInternal = ((IEddImagePathProperty)sender).ImagePath;
 			} else if (sender is IEddImage) {
-				LogoLeftSideInternal = ((sender as IEddImage) as IEddImagePathProperty).ImagePath;
+				LogoLeftSideInternal = (sender as IEddImage).ImagePath;
 			}
 
 			return;
@@ -423,7 +423,7 @@ namespace ZenbeFen.Frameworks.GenericUI.Logic.Components {
 			if (sender is IEddImagePathProperty) {
 				LogoRightSideInternal = ((IEddImagePathProperty)sender).ImagePath;
 			} else if (sender is IEddImage) {
-				LogoRightSideInternal = ((sender as IEddImage) as IEddImagePathProperty).ImagePath;
+				LogoRightSideInternal = (sender as IEddImage).ImagePath;
 			}
 
 			return;

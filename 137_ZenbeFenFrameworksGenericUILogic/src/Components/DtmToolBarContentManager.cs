@@ -287,7 +287,7 @@ namespace ZenbeFen.Frameworks.GenericUI.Logic.Components
                 {
                     if (managedItem is IEddManagedMenuItem)
                     {
-                        IEddMenu entity = (IEddMenu) ((IEddManagedMenuItem)(IEddManagedMenuItem)managedItem).Entity;
+                        IEddMenu entity = (IEddMenu) ((IEddManagedMenuItem)managedItem).Entity;
 
                         // An empty style means the style has not arrived yet. The loop stops here
                         // instead of skipping, so the order of later buttons is kept. The
@@ -365,7 +365,7 @@ namespace ZenbeFen.Frameworks.GenericUI.Logic.Components
         private IGuiBarButtonItem CreateButton(GuiBarItemCollection toolBarItems, IEddManagedMenuItem managedMenuItem, bool insertSeparator, bool rightAlign, string initialisationInfo)
         {
             IGuiBarButtonItem button = null;
-            IEddMenu entity = (IEddMenu) ((IEddManagedMenuItem)managedMenuItem).Entity;
+            IEddMenu entity = (IEddMenu)managedMenuItem.Entity;
             try
             {
                 // The initialisation info is parsed as an XML fragment, without a document

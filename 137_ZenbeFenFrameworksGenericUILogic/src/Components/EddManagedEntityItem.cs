@@ -103,7 +103,7 @@ namespace ZenbeFen.Frameworks.GenericUI.Logic.Components
                     UnsubscribeEntityEvents();
                     if (_Entity is IDisposable)
                     {
-                        ((IDisposable) _Entity).Dispose();
+                        _Entity.Dispose();
                     }
                     // Once _Entity is null, later calls to GetEntity, ToString and
                     // OnRelatedTreeNodeChanged see no entity and skip their entity work.

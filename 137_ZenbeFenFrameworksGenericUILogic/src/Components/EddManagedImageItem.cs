@@ -50,7 +50,7 @@ namespace ZenbeFen.Frameworks.GenericUI.Logic.Components
 		{
 			// Casts back to IEddEntityMenuItem to reach EntityRef and MenuQualifiers, because this
 			// MenuItem hides the base property with the image-specific type.
-			return new EddImage(((IEddEntityMenuItem) MenuItem).EntityRef, ((IEddEntityMenuItem) MenuItem).MenuQualifiers, ParentItemInternal.Entity, MenuItem.DisplayOptions);
+			return new EddImage(MenuItem.EntityRef, MenuItem.MenuQualifiers, ParentItemInternal.Entity, MenuItem.DisplayOptions);
 		}
 
 		/// <summary>

@@ -109,7 +109,7 @@ namespace ZenbeFen.Frameworks.GenericUI.Logic.Components
 			{
                 if (_RelatedTreeNode != null)
                 {
-                    ((IDisposable) _RelatedTreeNode).Dispose();
+                    _RelatedTreeNode.Dispose();
                     _RelatedTreeNode = null;
                 }
 			}
@@ -279,7 +279,7 @@ namespace ZenbeFen.Frameworks.GenericUI.Logic.Components
             // Does nothing before the item is bound to a DTM bridge.
             if (DtmBridge != null)
             {
-                ((IGuiInteractionManager) DtmBridge.DtmUserInterface).SendMessage(new GuiDtmDisplayNavigationSynchronizeVariableMessage(InteractionClient, GetItemIdPath()));
+                DtmBridge.DtmUserInterface.SendMessage(new GuiDtmDisplayNavigationSynchronizeVariableMessage(InteractionClient, GetItemIdPath()));
             }
         }
         
@@ -462,7 +462,7 @@ namespace ZenbeFen.Frameworks.GenericUI.Logic.Components
             DbC.Require(this, !(value is IEddEntityMenuItem) || ((IComparable)((IEddEntityMenuItem)value).EntityRef).CompareTo(((IEddEntityMenuItem)_MenuItem).EntityRef) == 0, "The 'value' argument's EntityRef is wrong.");
             
             // Replacing with an equal menu item changes nothing and raises no MenuItemChanged.
-            if (((IComparable)_MenuItem).CompareTo(value) != 0)
+            if (_MenuItem.CompareTo(value) != 0)
             {
                 _MenuItem = value;
                 OnMenuItemChanged();

@@ -1178,7 +1178,7 @@ namespace ZenbeFen.Frameworks.GenericUI.Logic.Components
             {
                 // Page and group menus delegate the renumbering to their nav tree parent, which
                 // must be an EddManagedMenuItem.
-                EddManagedMenuItem parent = (EddManagedMenuItem)ItemNavTreeParent;
+                EddManagedMenuItem parent = ItemNavTreeParent;
                 parent.UpdateNavTreeItemsSorting();
             }
         }
@@ -1223,7 +1223,7 @@ namespace ZenbeFen.Frameworks.GenericUI.Logic.Components
                 {
                     if (childItem is IEddManagedMenuItem)
                     {
-                        RelatedTreeNode.AppendNode((IEddManagedItem)childItem);
+                        RelatedTreeNode.AppendNode(childItem);
                     }
                     else if (_DisplayVariablesInNavigationArea &&
                         childItem is EddManagedVariableItem)

@@ -536,7 +536,7 @@ namespace ZenbeFen.Frameworks.GenericUI.Logic.Components
     /// </summary>
     protected internal EddManagedMenuItemStyleHelper GetParentStyleHelper()
     {
-      EddManagedMenuItem parentItem = Item.ParentItemInternal as EddManagedMenuItem;
+      EddManagedMenuItem parentItem = Item.ParentItemInternal;
       if (parentItem != null)
         return parentItem.StyleHelper;
       return null;

@@ -119,7 +119,7 @@ namespace ZenbeFen.Frameworks.GenericUI.Logic.Components
         {
           if (RelatedTreeNode != null)
           {
-            ((IDisposable)RelatedTreeNode).Dispose();
+            RelatedTreeNode.Dispose();
             RelatedTreeNode = null;
           }
           if (ItemNavTreeParent.DisplayVariablesInNavigationArea)
@@ -132,7 +132,7 @@ namespace ZenbeFen.Frameworks.GenericUI.Logic.Components
       {
         if (RelatedTreeNode != null)
         {
-          ((IDisposable)RelatedTreeNode).Dispose();
+          RelatedTreeNode.Dispose();
           RelatedTreeNode = null;
         }
       }

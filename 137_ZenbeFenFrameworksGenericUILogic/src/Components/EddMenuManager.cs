@@ -98,7 +98,7 @@ namespace ZenbeFen.Frameworks.GenericUI.Logic.Components
 		{
 			// Building the tree needs a live DtmBridge, so the call is rejected once either the
 			// component or the bridge is disposed.
-			DbC.Require(this, !IsDisposed && DtmBridge != null && !(DtmBridge as IDisposedProperty).IsDisposed, "SetRootMenuByName failed due to disposed state of the component.");
+			DbC.Require(this, !IsDisposed && DtmBridge != null && !DtmBridge.IsDisposed, "SetRootMenuByName failed due to disposed state of the component.");
 
 			// A null or empty name clears the tree, and the change event fires only if a tree
 			// existed, so repeated clears raise no events.
@@ -130,7 +130,7 @@ namespace ZenbeFen.Frameworks.GenericUI.Logic.Components
 				// The new item gets this manager as its owner, so the style helper factory methods
 				// below determine its helpers.
 				_RootMenuItem = new EddManagedMenuItem(eddMenuItem, accessType, this);
-				(_RootMenuItem as IGuiDataComponent).Initialize(this.DtmBridge);
+				_RootMenuItem.Initialize(this.DtmBridge);
 
 				// Subscribers are notified only after the new root has been initialized with the
 				// bridge.

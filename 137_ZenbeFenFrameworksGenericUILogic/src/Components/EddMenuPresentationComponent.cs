@@ -912,7 +912,7 @@ namespace ZenbeFen.Frameworks.GenericUI.Logic.Components
 		{
 			if (_MenuControl != null)
 			{
-				((IDisposable)_MenuControl).Dispose();
+				_MenuControl.Dispose();
 				_MenuControl = null;
 			}
 		}

@@ -284,7 +284,7 @@ namespace ZenbeFen.Frameworks.GenericUI.Logic.Components
 
             if (NavigationDisplaySelectionSynchronization)
             {
-                SourceIcon.Image = (System.Drawing.Image)DtmBridge.ResourceManager.GetImage(GuiResources.Images.Common.EmptyParameterMarker);
+                SourceIcon.Image = DtmBridge.ResourceManager.GetImage(GuiResources.Images.Common.EmptyParameterMarker);
             }
 
         }
@@ -305,7 +305,7 @@ namespace ZenbeFen.Frameworks.GenericUI.Logic.Components
             if (SelectedComponent && NavigationDisplaySelectionSynchronization)
             {
                 _showsNavigationSynchronizationMarker = true;
-                SourceIcon.Image = (System.Drawing.Image)DtmBridge.ResourceManager.GetImage(GuiResources.Images.Common.SelectedParameterMarker);
+                SourceIcon.Image = DtmBridge.ResourceManager.GetImage(GuiResources.Images.Common.SelectedParameterMarker);
                 System.Collections.ArrayList ids = new System.Collections.ArrayList();
                 ids.Add(ManagedItem.ItemID);
                 for (IEddManagedItem parent = ManagedItem.ParentItem;
@@ -1440,7 +1440,7 @@ namespace ZenbeFen.Frameworks.GenericUI.Logic.Components
                     if (StyleHelper != null && StyleHelper.IsMultilineStyle)
                     {
                         editor = DtmBridge.GuiControlFactory.CreateEddMemoBox();
-                        ((IEddVariableMemoValueEditor)editor as IEddVariableTextValueEditor).AllowAcceptOutOfRangeValues =
+                        ((IEddVariableMemoValueEditor)editor).AllowAcceptOutOfRangeValues =
                             DtmBridge.GuiConfiguration.ParameterPresentationSettings.AllowAcceptOutOfRangeValues;
                         (editor as IEddVariableMemoValueEditor).SetPreferredSize(StyleHelper.MultilineSize);
                     }
@@ -2068,7 +2068,7 @@ namespace ZenbeFen.Frameworks.GenericUI.Logic.Components
             if (NavigationDisplaySelectionSynchronization)
             {
                 _showsNavigationSynchronizationMarker = false;
-                SourceIcon.Image = (System.Drawing.Image)DtmBridge.ResourceManager.GetImage(GuiResources.Images.Common.EmptyParameterMarker);
+                SourceIcon.Image = DtmBridge.ResourceManager.GetImage(GuiResources.Images.Common.EmptyParameterMarker);
             }
         }
 

@@ -115,7 +115,7 @@ namespace ZenbeFen.Frameworks.GenericUI.Logic.Controls
          // requested.
          if (remainingMenus.Count > 0)
 	      {
-            SendMessage(new GuiDtmDisplayAreaOpenMenuMessage((ArrayList)remainingMenus));
+            SendMessage(new GuiDtmDisplayAreaOpenMenuMessage(remainingMenus));
 	      }
       }
 
@@ -338,7 +338,7 @@ namespace ZenbeFen.Frameworks.GenericUI.Logic.Controls
                               {
                                  if (currentItem.StyleInfo.IsMenuStyle || currentItem.StyleInfo.IsTableStyle)
                                  {
-                                    SelectedNavigationTree.SelectedItem = (IEddManagedItem)currentItem;
+                                    SelectedNavigationTree.SelectedItem = currentItem;
                                     added = true;
                                     break;
                                  }
@@ -354,7 +354,7 @@ namespace ZenbeFen.Frameworks.GenericUI.Logic.Controls
                                        }
                                        else
                                        {
-                                          SelectedNavigationTree.SelectedItem = (IEddManagedItem)item;
+                                          SelectedNavigationTree.SelectedItem = item;
                                           added = true;
                                           break;
                                        }

@@ -118,7 +118,7 @@ namespace ZenbeFen.Frameworks.GenericUI.Logic.Controls
         {
             // Messages this toolbar sent itself are ignored, so it does not process its own
             // broadcasts a second time.
-            if ((object)message.Source == (object)this.InteractionClient)
+            if (message.Source == InteractionClient)
                 return;
 
             if (message is IGuiDtmToolBarGetItemsMessage)
@@ -590,7 +590,7 @@ namespace ZenbeFen.Frameworks.GenericUI.Logic.Controls
                 // Scale factor that keeps the aspect ratio. Example: a 32x16 image with height 24
                 // gives a factor of 1.5 and a new 48x24 bitmap. The width is truncated, not
                 // rounded.
-                double imageormer = (double) height / (double) ( (double)image.Height);
+                double imageormer = height / (double) ( (double)image.Height);
                 resultimage = new Bitmap(image,(int)(image.Width * imageormer), height);
             }
             return resultimage;
@@ -770,7 +770,7 @@ namespace ZenbeFen.Frameworks.GenericUI.Logic.Controls
         {
             // The cast assumes DtmBridge implements IDisposedProperty. Otherwise an
             // InvalidCastException is thrown.
-            bool retval = (DtmBridge == null || ((IDisposedProperty)DtmBridge).IsDisposed);
+            bool retval = (DtmBridge == null || DtmBridge.IsDisposed);
             return retval;
         }
 

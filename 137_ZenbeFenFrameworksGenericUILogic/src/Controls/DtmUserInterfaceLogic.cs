@@ -48,7 +48,7 @@ namespace ZenbeFen.Frameworks.GenericUI.Logic.Controls {
                 if(this._RootMenuManager != null) {
                     this._RootMenuManager.RootMenuItemChanged -= 
                         new EventHandler(this.OnDtmRootMenuItemChanged);
-                    ((IDisposable) this._RootMenuManager).Dispose();
+                    _RootMenuManager.Dispose();
                     this._RootMenuManager = null;
                 }
             }
@@ -133,10 +133,10 @@ namespace ZenbeFen.Frameworks.GenericUI.Logic.Controls {
                     this._RootMenuManager = new EddMenuManager();
                     this._RootMenuManager.RootMenuItemChanged += 
                         new EventHandler(this.OnDtmRootMenuItemChanged);
-                    ((IEddMenuManager) this._RootMenuManager).UseLabelOverEditorLayout =
+                    _RootMenuManager.UseLabelOverEditorLayout =
                         this.DtmBridge.GuiConfiguration.ParameterPresentationSettings.UseLabelOverEditorLayout;
-                    ((IGuiInteractionClient) this._RootMenuManager).Initialize(this);
-                    ((IGuiDataComponent) this._RootMenuManager).Initialize(this.DtmBridge);
+                    _RootMenuManager.Initialize(this);
+                    _RootMenuManager.Initialize(this.DtmBridge);
                 }
                 return this._RootMenuManager;
             } 
@@ -204,7 +204,7 @@ namespace ZenbeFen.Frameworks.GenericUI.Logic.Controls {
                         // The lock is ended only when a protector exists, which keeps BeginGuiLock
                         // and EndGuiLock paired one to one across state changes.
                         if(this._DtmOnlineProtector != null) {
-                            ((IDisposable) this._DtmOnlineProtector).Dispose();
+                            _DtmOnlineProtector.Dispose();
                             this._DtmOnlineProtector = null;
                             this.EndGuiLock();
                         }
@@ -263,7 +263,7 @@ namespace ZenbeFen.Frameworks.GenericUI.Logic.Controls {
                             // throws before the overlay is added, while the lock taken above stays
                             // in place.
                             this._DtmOnlineProtector.Content = content;
-                            this.Control.AddControl((IGuiControl) this._DtmOnlineProtector);
+                            this.Control.AddControl(_DtmOnlineProtector);
                         }
                     }
                 }

@@ -205,7 +205,7 @@ namespace ZenbeFen.Frameworks.GenericUI.Logic.EddEntities
       if (Entity == null) return; // do nothing (ADS-397)
 
       bool containsEntity = false;
-      IEddMenuItem[] menuItems = ((IEddMenuItemsProperty) ParentMenu).MenuItems;
+      IEddMenuItem[] menuItems = ParentMenu.MenuItems;
       foreach (IEddMenuItem menuItem in menuItems)
       {
         IEddEntityMenuItem entityMenuItem = menuItem as IEddEntityMenuItem;
@@ -347,7 +347,7 @@ namespace ZenbeFen.Frameworks.GenericUI.Logic.EddEntities
         // onto it.
         DbC.Assert(this, MenuQualifiersProperty != null,
           "The Entity is parented by EDD Menu, but don't implements IEddMenuQualifiersProperty interface.");
-        ((IEddMenuItemsProperty) ParentMenu).MenuItemsChanged += OnParentMenu_MenuItemsChanged;
+        ParentMenu.MenuItemsChanged += OnParentMenu_MenuItemsChanged;
       }
       if (ParentEntityStateMachine != null)
       {
@@ -374,9 +374,9 @@ namespace ZenbeFen.Frameworks.GenericUI.Logic.EddEntities
       {
         // The parent menu may be disposed first, so unsubscribing is skipped when it reports
         // disposal.
-        if (!(ParentMenu is IDisposedProperty) || !((IDisposedProperty) ParentMenu).IsDisposed) // ADS-273. Looks like a dispose flow error, but this is in memory.
+        if (!(ParentMenu is IDisposedProperty) || !ParentMenu.IsDisposed) // ADS-273. Looks like a dispose flow error, but this is in memory.
         {
-          ((IEddMenuItemsProperty) ParentMenu).MenuItemsChanged -= OnParentMenu_MenuItemsChanged;
+          ParentMenu.MenuItemsChanged -= OnParentMenu_MenuItemsChanged;
         }
       }
       if (ParentEntityStateMachine != null)
