@@ -402,7 +402,7 @@ namespace BrinoLin.Components.HARTAdapter
             {
                 hartParam = new BrinoLin.Services.Implementation.Clients.Extension.Fdt.Communication.TransactionManagementService.HartCommTransactionRequestParameters(requestData.Channel, new Guid(communicationReference), requestData.TransactionId, commandNumber);
             }
-            outParam = new BrinoLin.Services.Extension.Fdt.Application.Communication.FdtCommunicationTranslationService.TransactionRequestResponseData(communicationReference, (BrinoLin.Services.Implementation.Clients.Extension.Fdt.Communication.TransactionManagementService.HartCommTransactionRequestParameters)hartParam);
+            outParam = new BrinoLin.Services.Extension.Fdt.Application.Communication.FdtCommunicationTranslationService.TransactionRequestResponseData(communicationReference, hartParam);
             xParser.Dispose();
             xParser = null;
 
@@ -705,7 +705,7 @@ namespace BrinoLin.Components.HARTAdapter
                 string communicationReference = node.Attributes[FDTHART_ATTRIBUTE.COMMUNICATION_REFERENCE].Value;
 
                 BrinoLin.Services.Implementation.Clients.Extension.Fdt.Communication.CommunicationManagementService.HartCommCloseRequestParameters hartParam = new BrinoLin.Services.Implementation.Clients.Extension.Fdt.Communication.CommunicationManagementService.HartCommCloseRequestParameters(param.Channel, new Guid(communicationReference));
-                outParam = new BrinoLin.Services.Extension.Fdt.Application.Communication.FdtCommunicationTranslationService.DisconnectRequestResponseData(communicationReference, (BrinoLin.Services.Implementation.Clients.Extension.Fdt.Communication.CommunicationManagementService.HartCommCloseRequestParameters)hartParam);
+                outParam = new BrinoLin.Services.Extension.Fdt.Application.Communication.FdtCommunicationTranslationService.DisconnectRequestResponseData(communicationReference, hartParam);
 
 				xParser.Dispose();
                 xParser = null;
@@ -815,7 +815,7 @@ namespace BrinoLin.Components.HARTAdapter
                 string communicationReference = node.Attributes[FDTHART_ATTRIBUTE.COMMUNICATION_REFERENCE].Value;
 
                 hartParam = new BrinoLin.Services.Implementation.Clients.Extension.Fdt.Communication.CommunicationManagementService.HartCommAbortRequestParameters(param.Channel, new Guid(communicationReference));
-                outParam = new BrinoLin.Services.Extension.Fdt.Application.Communication.FdtCommunicationTranslationService.AbortResponseData(communicationReference, (BrinoLin.Services.Implementation.Clients.Extension.Fdt.Communication.CommunicationManagementService.HartCommAbortRequestParameters)hartParam);
+                outParam = new BrinoLin.Services.Extension.Fdt.Application.Communication.FdtCommunicationTranslationService.AbortResponseData(communicationReference, hartParam);
 
                 xParser.Dispose();
                 xParser = null;
