@@ -239,11 +239,11 @@ namespace BrinoLin.Extension.DataTypes
 
                 // Casting assumes every IBasicDataObjectFlagsValue also implements
                 // IBasicDataObjectState; otherwise this throws InvalidCastException.
-                if (((IBasicDataObjectState)other).IsDAWritable) 
+                if (other.IsDAWritable) 
                 {
                     if (!(IsDAWritable)) return false;
                 }
-                if (((IBasicDataObjectState)other).IsNotApplicable)
+                if (other.IsNotApplicable)
                 {
                     if (!(IsNotApplicable)) return false;
                 }

@@ -38,8 +38,8 @@ namespace BrinoLin.Extension.DataTypes
         /// </summary>
         public IP4(byte[] ipaddress)
         {
-            DbC.RequireParameterNotNull((object) this, ipaddress);
-            DbC.Require((object) this, ipaddress.Length == 4,
+            DbC.RequireParameterNotNull(this, ipaddress);
+            DbC.Require(this, ipaddress.Length == 4,
                         "The IP-Address must have 4 numbers!");
             // The caller's array is kept as is, not copied, so later writes to it change this
             // address, its equality and its hash.

@@ -67,8 +67,8 @@ namespace BrinoLin.Extension.DataTypes
 		public object Clone()
 		{
 			// Bounds are cloned through BrinoLinValue; a bound that is not one throws on the cast.
-			return new NumericRange(((BrinoLinValue) Min).Clone() as NumericType,
-                                    ((BrinoLinValue) Max).Clone() as NumericType);
+			return new NumericRange(Min.Clone() as NumericType,
+                                    Max.Clone() as NumericType);
 		}
 
 		/// <summary>
