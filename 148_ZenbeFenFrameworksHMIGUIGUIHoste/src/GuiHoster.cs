@@ -270,7 +270,7 @@ namespace ZenbeFen.Frameworks.HMIGUI.GUIHoster
         while (_MessageQueue.Count > 0)
         {
           var message = _MessageQueue.Dequeue();
-          ((IUpdateMessage)_HostedGui).UpdateXmlMessage(message);
+          _HostedGui.UpdateXmlMessage(message);
         }
       }
     }

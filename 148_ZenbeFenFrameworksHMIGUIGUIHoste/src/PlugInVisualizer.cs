@@ -97,7 +97,7 @@ namespace ZenbeFen.Frameworks.HMIGUI.GUIHoster
       // 
       // textBoxErrorMessage
       // 
-      this.textBoxErrorMessage.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right)));
+      this.textBoxErrorMessage.Anchor = (System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right);
       this.textBoxErrorMessage.BackColor = System.Drawing.SystemColors.Window;
       this.textBoxErrorMessage.Location = new System.Drawing.Point(4, 33);
       this.textBoxErrorMessage.Multiline = true;
