@@ -40,7 +40,7 @@ namespace ZenbeFen.Frameworks.HMIGUI.LogicComponents.ActionScenarios
                 DataModel.StatusObject.ClickThisMenu = new List<ReferencePathNode>();
                 foreach (var reference_path in headerMenuItems.JumpTo.ReferencePath.Values)
                 {
-                    DataModel.StatusObject.ClickThisMenu.Add(reference_path as ReferencePathNode);
+                    DataModel.StatusObject.ClickThisMenu.Add(reference_path);
                 }
                 // First() throws when the reference path is empty. The first node is the menu that
                 // gets opened.

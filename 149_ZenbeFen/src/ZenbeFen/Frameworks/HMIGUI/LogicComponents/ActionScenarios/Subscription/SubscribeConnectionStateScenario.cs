@@ -121,7 +121,7 @@ namespace ZenbeFen.Frameworks.HMIGUI.LogicComponents.ActionScenarios.Subscriptio
 				DataModel.ModuleManager.RunningModuleBeforeDisconnectionExists(nodePath, myInstance) == true)
 			{				
 				//Init Module before disconnect
-				ModuleItem newModule = new ModuleItem((GenericCommandT)finishedCommand);
+				ModuleItem newModule = new ModuleItem(finishedCommand);
 				// The configuration arrives as "instance:rest". Only the part before the first
 				// colon is used as the node path the module manager tracks.
 				newModule.NodePath = myInstance; // must be module instance because we have start command with menuitem, we have to iterate through the dataobjects

@@ -75,7 +75,7 @@ namespace ZenbeFen.Frameworks.HMIGUI.LogicComponents.ActionScenarios.Write
 				if (pagePointer.CurrentValue.ToString().Equals("0"))
 				{
 					PublishRequestCommand publishRequest = new PublishRequestCommand(pagePointer.NodePath, DataModel.IdentifierFactory.CreateIdentifier(), DataModel.GetSubscriptionId(pagePointer.NodePath));
-					List<RequestCommand> cmds = new List<RequestCommand>() { (RequestCommand)publishRequest };
+					List<RequestCommand> cmds = new List<RequestCommand>() { publishRequest };
 					returnValue = new ComplexScenarioReturnObject(cmds, false, string.Empty, null);
 				}
 			}

@@ -44,7 +44,7 @@ namespace ZenbeFen.Frameworks.HMIGUI.LogicComponents.Data.DataObjects
         string retVal = null;
         if (FunctionHandle != null)
         {
-          retVal = new string((((object)FunctionHandle).ToString())
+          retVal = new string((FunctionHandle.ToString())
             .SkipWhile(c => c != '\'')
             .Skip(1)
             .TakeWhile(c => c != '\'')

@@ -335,7 +335,7 @@ namespace ZenbeFen.Frameworks.HMIGUI.LogicComponents.Data.Xml
         /// </summary>
         private Boolean DetermineIfMenu(Menu testMenu, Menu parent)
         {
-            bool isMenu = (object)testMenu != null;
+            bool isMenu = testMenu != null;
 
             if (isMenu)
             {
@@ -343,13 +343,13 @@ namespace ZenbeFen.Frameworks.HMIGUI.LogicComponents.Data.Xml
                            || testMenu.Style == "WizardStartPage" || testMenu.Style == "MENU"); // isMenu, if not a parameter or Stringitem
             }
 
-            bool handeled = (object)parent != null;
+            bool handeled = parent != null;
             handeled &= (parent.Style == "MENU");
             handeled &= !isMenu;
 
             // This is reached only for a non-menu child of a MENU parent, so the plug-in check can
             // only turn false into true.
-            if (handeled && (object)testMenu != null && testMenu.Style != null)
+            if (handeled && testMenu != null && testMenu.Style != null)
             {
                 handeled &= testMenu.Style.Contains("CW_PLUGIN_STYLE");
                 isMenu = handeled;
@@ -704,11 +704,11 @@ namespace ZenbeFen.Frameworks.HMIGUI.LogicComponents.Data.Xml
         protected Boolean DetermineTableUnnecessary(Structure.Menu menu)
         {
             bool result = menu.Style == "TABLE" 
-                          && (menu as Structure.Element).Children != null
-                          && (menu as Structure.Element).Children.Length == 1
-                          && (menu as Structure.Element).Children[0] is Structure.Menu
-                          && ((Structure.Menu)(menu as Structure.Element).Children[0]).Style != "SEQUENCETABLE"
-                          &&  ((Structure.Menu)(menu as Structure.Element).Children[0]).Style != "TABLE";
+                          && menu.Children != null
+                          && menu.Children.Length == 1
+                          && menu.Children[0] is Structure.Menu
+                          && ((Structure.Menu)menu.Children[0]).Style != "SEQUENCETABLE"
+                          &&  ((Structure.Menu)menu.Children[0]).Style != "TABLE";
 
             return result;
         }
