@@ -412,7 +412,7 @@ namespace BribeVik.Managers
                         headerData.Sequence_ReadHeaderData(context.NewChild(), dataAccessDeviceModel,
                             resourceManager,
                             tag,
-                            (int)dataset,
+                            dataset,
                             fileFormat,
                             blockDataFF,
                             identDataManager.DeviceManufacturer, identDataManager.DeviceID,
@@ -565,7 +565,7 @@ namespace BribeVik.Managers
                             // The response holds exactly the one requested object. A value that is
                             // not an EDDMenu becomes null and fails the contract check that
                             // follows.
-                            structureUploadMenu = (((DataContainer)DataAccessClientData.ReadDataObjectsResponse.FromResult(context.ExecutionResult).DataObjects[0]).Value) as EDDMenu;
+                            structureUploadMenu = (DataAccessClientData.ReadDataObjectsResponse.FromResult(context.ExecutionResult).DataObjects[0].Value) as EDDMenu;
                             DbC.RequireParameterNotNull(this, structureUploadMenu);
                         }
                     }
@@ -667,7 +667,7 @@ namespace BribeVik.Managers
                             // The root menu name is registered on the reader before its structure
                             // is walked in the next step.
                             dataReader.AddRootMenu(offlineMenu);
-                            structureMenu = (((DataContainer)DataAccessClientData.ReadDataObjectsResponse.FromResult(context.ExecutionResult).DataObjects[0]).Value) as EDDMenu;
+                            structureMenu = (DataAccessClientData.ReadDataObjectsResponse.FromResult(context.ExecutionResult).DataObjects[0].Value) as EDDMenu;
                             DbC.RequireParameterNotNull(this, structureMenu);
                         }
                     }
@@ -932,7 +932,7 @@ namespace BribeVik.Managers
                     {
                         // A value that is not a StructureValue becomes null and fails the contract
                         // check below.
-                        dd = (((DataContainer)DataAccessClientData.ReadDataObjectsResponse.FromResult(context.ExecutionResult).DataObjects[0]).Value) as StructureValue;
+                        dd = (DataAccessClientData.ReadDataObjectsResponse.FromResult(context.ExecutionResult).DataObjects[0].Value) as StructureValue;
                         DbC.RequireParameterNotNull(this, dd);
 
                         // Fills xml file

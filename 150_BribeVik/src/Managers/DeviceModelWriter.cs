@@ -168,17 +168,17 @@ namespace BribeVik.Managers
             // The parameters are stored again so the proxy can rebuild the call with the same
             // argument order on resume. Indices 0 to 10 must match the casts in
             // Sequence_WriteDeviceModel_Proxy.
-            context.SequenceParameters[0] = ((Content)bribeVik);
-            context.SequenceParameters[1] = ((IResourceManager)resourceManager);
-            context.SequenceParameters[2] = ((Hashtable)nameMapping);
-            context.SequenceParameters[3] = ((bool)saveOldNames);
-            context.SequenceParameters[4] = ((string)unitForDisplayFtIn8);
-            context.SequenceParameters[5] = ((string)unitForDisplayFtIn16);
-            context.SequenceParameters[6] = ((string)uploadMenu);
-            context.SequenceParameters[7] = ((IDataAccessServer)dataAccessDeviceModel);
-            context.SequenceParameters[8] = ((string)headerOptions);
-            context.SequenceParameters[9] = ((ProgressManagerConnector)progressConnector);
-            context.SequenceParameters[10] = ((bool)restoreFFBlocks);
+            context.SequenceParameters[0] = bribeVik;
+            context.SequenceParameters[1] = resourceManager;
+            context.SequenceParameters[2] = nameMapping;
+            context.SequenceParameters[3] = saveOldNames;
+            context.SequenceParameters[4] = unitForDisplayFtIn8;
+            context.SequenceParameters[5] = unitForDisplayFtIn16;
+            context.SequenceParameters[6] = uploadMenu;
+            context.SequenceParameters[7] = dataAccessDeviceModel;
+            context.SequenceParameters[8] = headerOptions;
+            context.SequenceParameters[9] = progressConnector;
+            context.SequenceParameters[10] = restoreFFBlocks;
         }
 
         /// <summary>
@@ -337,14 +337,14 @@ namespace BribeVik.Managers
                         context.PushObject(instance);
                         context.PushObject(bindex);
                         context.PushObject(value);
-                        context.PushObject((object)wrd);
+                        context.PushObject(wrd);
                         context.PushObject(isFailed);
                         context.PushObject(hasNoErrors);
 
                         // The parameters are stored again in proxy order: index 0 is the server,
                         // index 1 is the file.
-                        context.SequenceParameters[0] = ((IDataAccessServer)daserver);
-                        context.SequenceParameters[1] = ((Content)bribeVik);
+                        context.SequenceParameters[0] = daserver;
+                        context.SequenceParameters[1] = bribeVik;
                         return;
                     }
 
@@ -563,7 +563,7 @@ namespace BribeVik.Managers
                 {
                     // The single response object is unwrapped. A value that is not an EDDMenu
                     // becomes null and fails the contract check that follows.
-                    uploadMenu = ((DataContainer)DataAccessClientData.ReadDataObjectsResponse.FromResult(context.ExecutionResult).DataObjects[0]).Value as EDDMenu;
+                    uploadMenu = DataAccessClientData.ReadDataObjectsResponse.FromResult(context.ExecutionResult).DataObjects[0].Value as EDDMenu;
                     DbC.RequireParameterNotNull(this, uploadMenu);
                 }
             }
@@ -658,19 +658,19 @@ namespace BribeVik.Managers
             context.PushObject(skipBlockRestore);
             context.PushObject(isFailed);
 
-            context.SequenceParameters[0] = ((Content)bribeVik);
-            context.SequenceParameters[1] = ((IResourceManager)resourceManager);
-            context.SequenceParameters[2] = ((Hashtable)nameMapping);
+            context.SequenceParameters[0] = bribeVik;
+            context.SequenceParameters[1] = resourceManager;
+            context.SequenceParameters[2] = nameMapping;
             // Booleans are stored as object. The proxy unboxes them with (bool) casts at indices 3
             // and 10.
-            context.SequenceParameters[3] = ((object)saveOldNames);
-            context.SequenceParameters[4] = ((string)unitForDisplayFtIn8);
-            context.SequenceParameters[5] = ((string)unitForDisplayFtIn16);
-            context.SequenceParameters[6] = ((string)uploadMenuReference);
-            context.SequenceParameters[7] = ((IDataAccessServer)dataAccessDeviceModel);
-            context.SequenceParameters[8] = ((string)headerOptions);
-            context.SequenceParameters[9] = ((ProgressManagerConnector)progressConnector);
-            context.SequenceParameters[10] = ((object)restoreFFBlocks);
+            context.SequenceParameters[3] = saveOldNames;
+            context.SequenceParameters[4] = unitForDisplayFtIn8;
+            context.SequenceParameters[5] = unitForDisplayFtIn16;
+            context.SequenceParameters[6] = uploadMenuReference;
+            context.SequenceParameters[7] = dataAccessDeviceModel;
+            context.SequenceParameters[8] = headerOptions;
+            context.SequenceParameters[9] = progressConnector;
+            context.SequenceParameters[10] = restoreFFBlocks;
         }
 
         /// <summary>
@@ -982,9 +982,9 @@ namespace BribeVik.Managers
                     {
                         // The response is matched by its client reference and not by its array
                         // index, so responses may come back in any order.
-                        count = ((DataContainer)responses.DataObjects[i]).ClientReference;
+                        count = responses.DataObjects[i].ClientReference;
                         reference = dataReferences[count].DataObjectReference;
-                        valueToWrite = ((DataContainer)responses.DataObjects[i]).Value;
+                        valueToWrite = responses.DataObjects[i].Value;
                         // The type read from the device model decides how the option text is
                         // parsed. The file supplies only the text.
                         type = BrinoLinValueTypeConverter.ToEDDType(valueToWrite);
@@ -1069,10 +1069,10 @@ namespace BribeVik.Managers
             context.PushObject(type);
             context.PushObject(rawValue);
 
-            context.SequenceParameters[0] = ((Content)bribeVik);
-            context.SequenceParameters[1] = ((string)headerOptions);
-            context.SequenceParameters[2] = ((Hashtable)nameMapping);
-            context.SequenceParameters[3] = ((IDataAccessServer)dataAccessDeviceModel);
+            context.SequenceParameters[0] = bribeVik;
+            context.SequenceParameters[1] = headerOptions;
+            context.SequenceParameters[2] = nameMapping;
+            context.SequenceParameters[3] = dataAccessDeviceModel;
         }
 
         /// <summary>
@@ -1261,7 +1261,7 @@ namespace BribeVik.Managers
                 {
                     // A value that is not a StructureValue becomes null and fails the contract
                     // check.
-                    uploadMenu = ((DataContainer)DataAccessClientData.ReadDataObjectsResponse.FromResult(context.ExecutionResult).DataObjects[0]).Value as StructureValue;
+                    uploadMenu = DataAccessClientData.ReadDataObjectsResponse.FromResult(context.ExecutionResult).DataObjects[0].Value as StructureValue;
                     DbC.RequireParameterNotNull(this, uploadMenu);
                 }
 
@@ -1269,14 +1269,14 @@ namespace BribeVik.Managers
 
                 // The null check goes through the ServiceParameterBase type, as in the other
                 // checks in this file.
-                menuNotNull = ((ServiceParameterBase)uploadMenu) != null;
+                menuNotNull = uploadMenu != null;
                 if (menuNotNull)
                 {
                     // fill with menu items from uploadMenu, too
                     nameMapping = AddCDIAddressIdentifiers(nameMapping, uploadMenu.Value);
                 }
 
-                hasUploadmenu = ((ServiceParameterBase)uploadMenu) != null;
+                hasUploadmenu = uploadMenu != null;
                 if (hasUploadmenu)
                 {
                     // The menu tree is flattened depth-first into one write request per parameter
@@ -1322,12 +1322,12 @@ namespace BribeVik.Managers
             context.PushObject(hasUploadmenu);
             context.PushObject((object)requestData);
             context.PushObject(hasWriteRequestData);
-            context.SequenceParameters[0] = ((Content)bribeVik);
-            context.SequenceParameters[1] = ((IDataAccessServer)dataAccessDeviceModel);
-            context.SequenceParameters[2] = ((string)uploadMenuReference);
+            context.SequenceParameters[0] = bribeVik;
+            context.SequenceParameters[1] = dataAccessDeviceModel;
+            context.SequenceParameters[2] = uploadMenuReference;
             // The stored nameMapping may be the extended table from AddCDIAddressIdentifiers and
             // not the caller's original.
-            context.SequenceParameters[3] = ((Hashtable)nameMapping);
+            context.SequenceParameters[3] = nameMapping;
         }
 
         /// <summary>
@@ -1366,7 +1366,7 @@ namespace BribeVik.Managers
             List<DataAccessService.WriteRequestData> result = new List<DataAccessService.WriteRequestData>();
 
             // A null menu gives an empty array, which the caller reports as a failure.
-            if (((ServiceParameterBase)menu) != null)
+            if (menu != null)
             {
                 Structure.Element element = menu.Value;
 
@@ -1426,7 +1426,7 @@ namespace BribeVik.Managers
             // file are skipped silently.
             BrinoLinValue val = bribevik.GetParameterValue(parameter.Reference, nameMapping);
 
-            if (((ServiceParameterBase)val) != null)
+            if (val != null)
             {
                 // list.Count is the client reference, so the references run 0, 1, 2 and so on in
                 // the order they were added.

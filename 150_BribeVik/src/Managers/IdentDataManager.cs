@@ -374,7 +374,7 @@ namespace BribeVik.Managers
             context.PushObject(unknownClientReference);
             context.PushObject(exception);
             context.PushObject(deviceIDIsNull);
-            ((Object[])(context.SequenceParameters))[0] = dataAccessServer;
+            context.SequenceParameters[0] = dataAccessServer;
         }
 
         /// <summary>
