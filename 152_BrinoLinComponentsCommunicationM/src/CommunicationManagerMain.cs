@@ -490,14 +490,14 @@ namespace BrinoLin.Components.CommunicationManager
 									// An abort is forwarded to the server only while connected. In
 									// any other state it is confirmed locally as successful with
 									// no parameters.
-									if( _stateMachine.IsInState( (int) CAbstractCommunicationStatemachine.StateId.connected ) )
+									if( _stateMachine.IsInState(CAbstractCommunicationStatemachine.StateId.connected) )
 									{
 										manager.MakePendingRequest(request);	// speichern
 										SequenceContext requestcontext;
 										COMMQMAbortConnectionRequest server_request = convert2GlobalRequest (request, manager.CommClientReference, out requestcontext ) as COMMQMAbortConnectionRequest;
 
                                         object[] parameters = new object[] { requestcontext, server_request };
-                                        _stateMachine.SendAndExecute( (int) CAbstractCommunicationStatemachine.EventId.AbortConnectionRequest, parameters );
+                                        _stateMachine.SendAndExecute(CAbstractCommunicationStatemachine.EventId.AbortConnectionRequest, parameters );
 										// Dequeued only after the message is sent, so the request
 										// is not lost if sending throws.
 										manager.Dequeue();
@@ -618,7 +618,7 @@ namespace BrinoLin.Components.CommunicationManager
 			// When already connected and not in OpenSubmodule, the server connection is shared.
 			// The open is answered locally with the response data of the last server open, and the
 			// counter is raised without contacting the server.
-			if( _stateMachine.IsInState( (int) CAbstractCommunicationStatemachine.StateId.connected ) && ! (_stateMachine.IsInState( (int) CAbstractCommunicationStatemachine.StateId.connecting )) )
+			if( _stateMachine.IsInState(CAbstractCommunicationStatemachine.StateId.connected) && ! (_stateMachine.IsInState(CAbstractCommunicationStatemachine.StateId.connecting)) )
 			{							// Server wartet bereits 
 				ConnectionHandle handle = new ConnectionHandle(request.Name,request.ClientRef);
 				_iConnectedClients++;
@@ -629,7 +629,7 @@ namespace BrinoLin.Components.CommunicationManager
 			}
 			else
 			{
-				if( _stateMachine.IsInState( (int) CAbstractCommunicationStatemachine.StateId.error ) )
+				if( _stateMachine.IsInState(CAbstractCommunicationStatemachine.StateId.error) )
 				{						// Server befindet sich im ERROR Zustand
 					// The counter is raised here even though the open is refused, so the later
 					// close still balances it.
@@ -642,17 +642,17 @@ namespace BrinoLin.Components.CommunicationManager
 				{										// es muß zuerst der Server aufgebaut werden
 					// Only in CommunicationEnabled is a real server open sent. In any state not
 					// handled here the request stays queued.
-					if( _stateMachine.IsInState( (int) CAbstractCommunicationStatemachine.StateId.communication_enabled ) )
+					if( _stateMachine.IsInState(CAbstractCommunicationStatemachine.StateId.communication_enabled) )
 					{	// das muß passieren :-)
 						SequenceContext requestcontext;
 						manager.MakePendingRequest(request);	// speichern
 						COMMQMOpenConnectionRequest server_request = convert2GlobalRequest (request, manager.CommClientReference, out requestcontext ) as COMMQMOpenConnectionRequest;
 
                         object[] parameters = new object[] { requestcontext, server_request };
-                        _stateMachine.SendAndExecute( (int) CAbstractCommunicationStatemachine.EventId.OpenConnectionRequest, parameters );
+                        _stateMachine.SendAndExecute(CAbstractCommunicationStatemachine.EventId.OpenConnectionRequest, parameters );
 						manager.Dequeue();						// fertig
 					}
-					else if( _stateMachine.IsInState( (int) CAbstractCommunicationStatemachine.StateId.communication_disabled ) )
+					else if( _stateMachine.IsInState(CAbstractCommunicationStatemachine.StateId.communication_disabled) )
 					{	// Nicht gut 
 						_iConnectedClients++;
 						manager.MakePendingRequest(request);	// speichern
@@ -666,7 +666,7 @@ namespace BrinoLin.Components.CommunicationManager
 		{
 			COMMQMCloseConnectionRequest request = rbase as COMMQMCloseConnectionRequest;
 			// In CommunicationSubmodule a close only lowers the counter and is confirmed locally.
-			if( _stateMachine.IsInState( (int) CAbstractCommunicationStatemachine.StateId.unconnected ) )
+			if( _stateMachine.IsInState(CAbstractCommunicationStatemachine.StateId.unconnected) )
 			{						// einfach wieder vergessen 
 				// The counter goes down even though no server close is sent in this state.
 				_iConnectedClients--;
@@ -676,7 +676,7 @@ namespace BrinoLin.Components.CommunicationManager
 			}
 			else
 			{
-				if( _stateMachine.IsInState( (int) CAbstractCommunicationStatemachine.StateId.error ) )
+				if( _stateMachine.IsInState(CAbstractCommunicationStatemachine.StateId.error) )
 				{						// Server befindet sich im ERROR Zustand
 					manager.MakePendingRequest(request);	// speichern
 					manager.DoCloseConnectionResponse( request.RequestID, new CannotCloseConnectionException("Communication Module in Error State"), null);
@@ -696,14 +696,14 @@ namespace BrinoLin.Components.CommunicationManager
 					}
 					else
 					{
-						if( _stateMachine.IsInState(  (int) CAbstractCommunicationStatemachine.StateId.unprotected ) )
+						if( _stateMachine.IsInState(CAbstractCommunicationStatemachine.StateId.unprotected) )
 						// Server wartet bereits - alles schön
 						{
 							manager.MakePendingRequest(request);	// speichern
 							SequenceContext requestcontext;
 							COMMQMCloseConnectionRequest server_request = convert2GlobalRequest(request,manager.CommClientReference, out requestcontext) as COMMQMCloseConnectionRequest;
                             object[] parameters = new object[] { requestcontext, server_request };
-                            _stateMachine.SendAndExecute( (int) CAbstractCommunicationStatemachine.EventId.CloseConnectionRequest, parameters );
+                            _stateMachine.SendAndExecute(CAbstractCommunicationStatemachine.EventId.CloseConnectionRequest, parameters );
 							manager.Dequeue();						// fertig
 						}
 					}
@@ -716,21 +716,21 @@ namespace BrinoLin.Components.CommunicationManager
 			// Protect is forwarded only when connected and Idle. If the connection is already
 			// Protected it is confirmed at once. In any other connected state the request stays
 			// queued.
-			if( _stateMachine.IsInState( (int) CAbstractCommunicationStatemachine.StateId.connected ) )
+			if( _stateMachine.IsInState(CAbstractCommunicationStatemachine.StateId.connected) )
 			{							// Server wartet bereits 
-				if( _stateMachine.IsInState( (int) CAbstractCommunicationStatemachine.StateId.unprotected ) )	
+				if( _stateMachine.IsInState(CAbstractCommunicationStatemachine.StateId.unprotected) )	
 				{						// alles voll bereit 
 					manager.MakePendingRequest(request);	// speichern
 					SequenceContext requestcontext;
 					COMMQMProtectConnectionRequest server_request = convert2GlobalRequest(request,manager.CommClientReference, out requestcontext) as COMMQMProtectConnectionRequest;
 
                     object[] parameters = new object[] { requestcontext, server_request };
-				    _stateMachine.SendAndExecute( (int) CAbstractCommunicationStatemachine.EventId.ProtectConnectionRequest, parameters );
+				    _stateMachine.SendAndExecute(CAbstractCommunicationStatemachine.EventId.ProtectConnectionRequest, parameters );
 					manager.Dequeue();						// fertig
 				}
 				else	
 				{						// already sent 
-					if(_stateMachine.IsInState( (int) CAbstractCommunicationStatemachine.StateId.@protected ) )
+					if(_stateMachine.IsInState(CAbstractCommunicationStatemachine.StateId.@protected) )
 					{
 						manager.MakePendingRequest(request);	// speichern
 						manager.DoProtectConnectionResponse( request.RequestID, BrinoLinException.Success);
@@ -748,9 +748,9 @@ namespace BrinoLin.Components.CommunicationManager
 		private void DoUnprotectConnectionRequest( CommunicationQueueManager manager, CommunicationQueueRequestBase rbase)
 		{
 			COMMQMUnprotectConnectionRequest request = rbase as COMMQMUnprotectConnectionRequest;
-			if( _stateMachine.IsInState( (int) CAbstractCommunicationStatemachine.StateId.connected ) )
+			if( _stateMachine.IsInState(CAbstractCommunicationStatemachine.StateId.connected) )
 			{							// Server wartet bereits 
-				if(_stateMachine.IsInState( (int) CAbstractCommunicationStatemachine.StateId.@protected ) )
+				if(_stateMachine.IsInState(CAbstractCommunicationStatemachine.StateId.@protected) )
 				{
 					// Counts the clients that are still in protected mode, including the
 					// requester.
@@ -777,17 +777,17 @@ namespace BrinoLin.Components.CommunicationManager
 						SequenceContext requestcontext;
 						COMMQMUnprotectConnectionRequest server_request = convert2GlobalRequest(request,manager.CommClientReference, out requestcontext) as COMMQMUnprotectConnectionRequest;
                         object[] parameters = new object[] { requestcontext, server_request };
-                        _stateMachine.SendAndExecute( (int) CAbstractCommunicationStatemachine.EventId.UnprotectConnectionRequest, parameters );
+                        _stateMachine.SendAndExecute(CAbstractCommunicationStatemachine.EventId.UnprotectConnectionRequest, parameters );
 						manager.Dequeue();						// fertig
 					}
-				}else if( _stateMachine.IsInState( (int) CAbstractCommunicationStatemachine.StateId.unprotected) )
+				}else if( _stateMachine.IsInState(CAbstractCommunicationStatemachine.StateId.unprotected) )
 				{						// isses schon okay 
 					manager.MakePendingRequest(request);	// speichern
 					// Already unprotected or idle, so there is nothing to send to the server.
 					manager.DoUnprotectConnectionResponse( request.RequestID, BrinoLinException.Success);
 					manager.Dequeue();						// fertig
 				}
-				else if( _stateMachine.IsInState( (int) CAbstractCommunicationStatemachine.StateId.unprotected ) )
+				else if( _stateMachine.IsInState(CAbstractCommunicationStatemachine.StateId.unprotected) )
 				{						// isses schon okay 
 					manager.MakePendingRequest(request);	// speichern
 					manager.DoUnprotectConnectionResponse( request.RequestID, BrinoLinException.Success);
@@ -806,7 +806,7 @@ namespace BrinoLin.Components.CommunicationManager
 			COMMQMExecuteTransactionsRequest request = rbase as COMMQMExecuteTransactionsRequest;
 			// Transactions are refused only in CommunicationSubmodule. In every other state they
 			// go to the server with the current handle.
-			if( _stateMachine.IsInState( (int) CAbstractCommunicationStatemachine.StateId.unconnected))
+			if( _stateMachine.IsInState(CAbstractCommunicationStatemachine.StateId.unconnected))
 			{						// nicht gut
 				manager.MakePendingRequest(request);	// speichern - unsinnig
 				manager.DoExecuteTransactionsResponse(request.RequestID,new CommunicationErrorException("Cannot execute transaction in state: " + CAbstractCommunicationStatemachine.StateId.ToString(_stateMachine.CurrentStateID)),null);
@@ -968,15 +968,15 @@ namespace BrinoLin.Components.CommunicationManager
 				manager.ProcessSignal += new CommunicationQueueManager.delProcessRequest(DoAllPossibleRequests);
 				// jetzt entscheiden in welchen Status der Client muss, damit er auch dort einsteigt,
 				// oder statemachine für CommunicationManager ist am Ende
-				if( _stateMachine.IsInState( (int) CAbstractCommunicationStatemachine.StateId.communication_enabled) ||
-					_stateMachine.IsInState( (int) CAbstractCommunicationStatemachine.StateId.connecting) ||
-                    _stateMachine.IsInState( (int) CAbstractCommunicationStatemachine.StateId.connecting ) ||
-                    _stateMachine.IsInState( (int) CAbstractCommunicationStatemachine.StateId.connected ) )
+				if( _stateMachine.IsInState(CAbstractCommunicationStatemachine.StateId.communication_enabled) ||
+					_stateMachine.IsInState(CAbstractCommunicationStatemachine.StateId.connecting) ||
+                    _stateMachine.IsInState(CAbstractCommunicationStatemachine.StateId.connecting) ||
+                    _stateMachine.IsInState(CAbstractCommunicationStatemachine.StateId.connected) )
 				{
 					manager.DoCommunicationEnabledNotification();
 				}
-				if( _stateMachine.IsInState( (int) CAbstractCommunicationStatemachine.StateId.@protected ) ||
-					_stateMachine.IsInState( (int) CAbstractCommunicationStatemachine.StateId.unprotecting ) )
+				if( _stateMachine.IsInState(CAbstractCommunicationStatemachine.StateId.@protected) ||
+					_stateMachine.IsInState(CAbstractCommunicationStatemachine.StateId.unprotecting) )
 				{
 					manager.DoProtectedStateChangedNotification(true);
 				}
@@ -1048,12 +1048,12 @@ namespace BrinoLin.Components.CommunicationManager
 		{
 			// Communication should only be disabled after the server handle has been released.
 			DbC.Assert(this, _handle == null, "ConnectionHandlke is not released properly");
-			_stateMachine.SendAndExecute( (int) CAbstractCommunicationStatemachine.EventId.CommunicationDisabledNotification, new object[] {} );
+			_stateMachine.SendAndExecute(CAbstractCommunicationStatemachine.EventId.CommunicationDisabledNotification, new object[] {} );
 		}
 		public void CommunicationEnabledNotification()
 		{
 			DbC.Require (this, _handle == null, "ConnectionHandle in use" );
-			_stateMachine.SendAndExecute( (int) CAbstractCommunicationStatemachine.EventId.CommunicationEnabledNotification, new object[] {} );
+			_stateMachine.SendAndExecute(CAbstractCommunicationStatemachine.EventId.CommunicationEnabledNotification, new object[] {} );
 		}
 
 		public void ProtectedStateChangedNotification( ConnectionHandle handle, bool newState)
@@ -1069,7 +1069,7 @@ namespace BrinoLin.Components.CommunicationManager
 		{
 			// An abort is acted on only while connected. The lock owner is cleared with -1, as on
 			// unlock, and every client is told before the state machine gets the message.
-			if( _stateMachine.IsInState( (int) CAbstractCommunicationStatemachine.StateId.connected ) )
+			if( _stateMachine.IsInState(CAbstractCommunicationStatemachine.StateId.connected) )
 			{
 				_commQueueToken.LockReferenceClientID = -1;
 				foreach ( DictionaryEntry de in _commQueueToken )
@@ -1080,7 +1080,7 @@ namespace BrinoLin.Components.CommunicationManager
 				// The handle is cleared before the state machine message, so any handlers and
 				// queue runs triggered by it already see no connection.
 				_handle = null;
-				this._stateMachine.SendAndExecute( (int) CAbstractCommunicationStatemachine.EventId.ConnectionAbortedNotification, new object[] { parameters } );
+				this._stateMachine.SendAndExecute(CAbstractCommunicationStatemachine.EventId.ConnectionAbortedNotification, new object[] { parameters } );
 			}
 		}
 

@@ -204,7 +204,7 @@ namespace BrinoLin.Components.CommunicationManager
 			{
 				case 0:
 				{
-					( ( ICommunicationManagementServer )_server ).ProtectConnectionRequest( context.RequestIdentifier, handle );
+					_server.ProtectConnectionRequest( context.RequestIdentifier, handle );
 					context.Yield();
 
 					if( context.WaitForResponse( 1 ) ) goto default;
@@ -215,7 +215,7 @@ namespace BrinoLin.Components.CommunicationManager
 				case 1:
 				{
 					response = context.ExecutionResult.Result as CommunicationManagementClientData.ProtectConnectionResponse;
-					( ( ICommunicationManagementClient )_client ).ProtectConnectionResponse( requestId, response.ResponseCode, handle );
+					_client.ProtectConnectionResponse( requestId, response.ResponseCode, handle );
 					context.ExecutionState = SequenceContext.SequenceExecutionState.Finished;
 				}
 				break;
@@ -267,7 +267,7 @@ namespace BrinoLin.Components.CommunicationManager
 			{
 				case 0:
 				{
-					( ( ICommunicationManagementServer )_server ).OpenConnectionRequest( context.RequestIdentifier, clientReference, connectionName, parameters );
+					_server.OpenConnectionRequest( context.RequestIdentifier, clientReference, connectionName, parameters );
 					context.Yield();
 
 					if( context.WaitForResponse( 1 ) ) goto default;
@@ -278,7 +278,7 @@ namespace BrinoLin.Components.CommunicationManager
 				case 1:
 				{
 					response = context.ExecutionResult.Result as CommunicationManagementClientData.OpenConnectionResponse;
-					( ( ICommunicationManagementClient )_client ).OpenConnectionResponse( requestId, response.ResponseCode, response.Handle, response.ResponseData );
+					_client.OpenConnectionResponse( requestId, response.ResponseCode, response.Handle, response.ResponseData );
 					context.ExecutionState = SequenceContext.SequenceExecutionState.Finished;
 				}
 				break;
@@ -332,7 +332,7 @@ namespace BrinoLin.Components.CommunicationManager
 			{
 				case 0:
 				{
-					( ( ICommunicationManagementServer )_server ).CloseConnectionRequest( context.RequestIdentifier, handle, parameters );
+					_server.CloseConnectionRequest( context.RequestIdentifier, handle, parameters );
 					context.Yield();
 
 					if( context.WaitForResponse( 1 ) ) goto default;
@@ -343,7 +343,7 @@ namespace BrinoLin.Components.CommunicationManager
 				case 1:
 				{
 					response = context.ExecutionResult.Result as CommunicationManagementClientData.CloseConnectionResponse;
-					( ( ICommunicationManagementClient )_client ).CloseConnectionResponse( requestId, response.ResponseCode, response.Parameters );
+					_client.CloseConnectionResponse( requestId, response.ResponseCode, response.Parameters );
 					context.ExecutionState = SequenceContext.SequenceExecutionState.Finished;
 				}
 				break;
@@ -394,7 +394,7 @@ namespace BrinoLin.Components.CommunicationManager
 			{
 				case 0:
 				{
-					( ( ICommunicationManagementServer )_server ).AbortConnectionRequest( context.RequestIdentifier, handle, parameters );
+					_server.AbortConnectionRequest( context.RequestIdentifier, handle, parameters );
 					context.Yield();
 
 					if( context.WaitForResponse( 1 ) ) goto default;
@@ -405,7 +405,7 @@ namespace BrinoLin.Components.CommunicationManager
 				case 1:
 				{
 					response = context.ExecutionResult.Result as CommunicationManagementClientData.AbortConnectionResponse;
-					( ( ICommunicationManagementClient )_client ).AbortConnectionResponse( requestId, response.ResponseCode, response.Parameters );
+					_client.AbortConnectionResponse( requestId, response.ResponseCode, response.Parameters );
 					context.ExecutionState = SequenceContext.SequenceExecutionState.Finished;
 				}
 				break;
@@ -456,7 +456,7 @@ namespace BrinoLin.Components.CommunicationManager
 			{
 				case 0:
 				{
-					( ( ICommunicationManagementServer )_server ).UnprotectConnectionRequest( context.RequestIdentifier, handle );
+					_server.UnprotectConnectionRequest( context.RequestIdentifier, handle );
 					context.Yield();
 
 					if( context.WaitForResponse( 1 ) ) goto default;
@@ -467,7 +467,7 @@ namespace BrinoLin.Components.CommunicationManager
 				case 1:
 				{
 					response = context.ExecutionResult.Result as CommunicationManagementClientData.UnprotectConnectionResponse;
-					( ( ICommunicationManagementClient )_client ).UnprotectConnectionResponse( requestId, response.ResponseCode, handle );
+					_client.UnprotectConnectionResponse( requestId, response.ResponseCode, handle );
 					context.ExecutionState = SequenceContext.SequenceExecutionState.Finished;
 				}
 				break;
@@ -519,7 +519,7 @@ namespace BrinoLin.Components.CommunicationManager
 			{
 				case 0:
 				{
-					( ( ICommunicationManagementServer )_server ).RegisterRequest( context.RequestIdentifier );
+					_server.RegisterRequest( context.RequestIdentifier );
 					context.Yield();
 
 					if( context.WaitForResponse( 1 ) ) goto default;
@@ -530,7 +530,7 @@ namespace BrinoLin.Components.CommunicationManager
 				case 1:
 				{
 					response = context.ExecutionResult.Result as CommunicationManagementClientData.RegisterResponse;
-					( ( ICommunicationManagementClient )_client ).RegisterResponse( requestId, response.ResponseCode );
+					_client.RegisterResponse( requestId, response.ResponseCode );
 					context.ExecutionState = SequenceContext.SequenceExecutionState.Finished;
 				}
 				break;
@@ -586,7 +586,7 @@ namespace BrinoLin.Components.CommunicationManager
 			{
 				case 0:
 				{
-					( ( ICommunicationManagementServer )_server ).UnregisterRequest( context.RequestIdentifier );
+					_server.UnregisterRequest( context.RequestIdentifier );
 					context.Yield();
 
 					if( context.WaitForResponse( 1 ) ) goto default;
@@ -597,7 +597,7 @@ namespace BrinoLin.Components.CommunicationManager
 				case 1:
 				{
 					response = context.ExecutionResult.Result as CommunicationManagementClientData.UnregisterResponse;
-					( ( ICommunicationManagementClient )_client ).UnregisterResponse( requestId, response.ResponseCode );
+					_client.UnregisterResponse( requestId, response.ResponseCode );
 					context.ExecutionState = SequenceContext.SequenceExecutionState.Finished;
 				}
 				break;

@@ -173,7 +173,7 @@ namespace BrinoLin.Components.CommunicationManager
 		/// </summary>
 		public bool EnqueueRequest (CommunicationQueueRequestBase Request)
 		{
-			DbC.RequireParameterNotNull (this, (object)Request);
+			DbC.RequireParameterNotNull (this, Request);
 
 			bool result = false;
 
@@ -249,7 +249,7 @@ namespace BrinoLin.Components.CommunicationManager
 
 		public void MakePendingRequest(CommunicationQueueRequestBase request)
 		{
-			DbC.RequireParameterNotNull (this, (object)request);
+			DbC.RequireParameterNotNull (this, request);
 
 			bool success = _requests.Contains(request.RequestID);
 			DbC.Assert(this, success, "Request not found in the Request Dictionary");

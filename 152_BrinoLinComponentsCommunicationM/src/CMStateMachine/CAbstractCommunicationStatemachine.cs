@@ -525,19 +525,19 @@ namespace BrinoLin.Components.CommunicationManager.CMStateMachine
     /// </summary>
     public struct StateId
     {
-      public const int unconnected = (int)1;
-      public const int communication_disabled = (int)2;
-      public const int communication_enabled = (int)3;
-      public const int connecting = (int)4;
-      public const int aborting = (int)5;
-      public const int connected = (int)6;
-      public const int unprotected = (int)7;
-      public const int protecting = (int)8;
-      public const int @protected = (int)9;
-      public const int unprotecting = (int)10;
-      public const int disconnecting = (int)11;
-      public const int final = (int)12;
-      public const int error = (int)13;
+      public const int unconnected = 1;
+      public const int communication_disabled = 2;
+      public const int communication_enabled = 3;
+      public const int connecting = 4;
+      public const int aborting = 5;
+      public const int connected = 6;
+      public const int unprotected = 7;
+      public const int protecting = 8;
+      public const int @protected = 9;
+      public const int unprotecting = 10;
+      public const int disconnecting = 11;
+      public const int final = 12;
+      public const int error = 13;
       public const int allStatesSuperState = 14;
 
       /// <summary>
@@ -547,21 +547,21 @@ namespace BrinoLin.Components.CommunicationManager.CMStateMachine
       {
         switch (id)
         {
-          case (int)0: return "<null-State>";
-          case (int)StateId.unconnected: return "unconnected";
-          case (int)StateId.communication_disabled: return "communication_disabled";
-          case (int)StateId.communication_enabled: return "communication_enabled";
-          case (int)StateId.connecting: return "connecting";
-          case (int)StateId.aborting: return "aborting";
-          case (int)StateId.connected: return "connected";
-          case (int)StateId.unprotected: return "unprotected";
-          case (int)StateId.protecting: return "protecting";
-          case (int)StateId.@protected: return "protected";
-          case (int)StateId.unprotecting: return "unprotecting";
-          case (int)StateId.disconnecting: return "disconnecting";
-          case (int)StateId.final: return "final";
-          case (int)StateId.error: return "error";
-          case (int)StateId.allStatesSuperState: return "allStatesSuperState";
+          case 0: return "<null-State>";
+          case unconnected: return "unconnected";
+          case communication_disabled: return "communication_disabled";
+          case communication_enabled: return "communication_enabled";
+          case connecting: return "connecting";
+          case aborting: return "aborting";
+          case connected: return "connected";
+          case unprotected: return "unprotected";
+          case protecting: return "protecting";
+          case @protected: return "protected";
+          case unprotecting: return "unprotecting";
+          case disconnecting: return "disconnecting";
+          case final: return "final";
+          case error: return "error";
+          case allStatesSuperState: return "allStatesSuperState";
 
           default:
             throw new StateMachineException("attempt to get string from invalid StateId " + id.ToString());
@@ -601,26 +601,26 @@ namespace BrinoLin.Components.CommunicationManager.CMStateMachine
       {
         switch (id)
         {
-          case (int)EventId.OpenConnectionRequest: return "OpenConnectionRequest";
-          case (int)EventId.OpenConnectionResponse_true: return "OpenConnectionResponse(TRUE)";
-          case (int)EventId.OpenConnectionResponse_false: return "OpenConnectionResponse(FALSE)";
-          case (int)EventId.CloseConnectionRequest: return "CloseConnectionRequest";
-          case (int)EventId.CloseConnectionResponse_true: return "CloseConnectionResponse(TRUE)";
-          case (int)EventId.CloseConnectionResponse_false: return "CloseConnectionResponse(FALSE)";
-          case (int)EventId.AbortConnectionRequest: return "AbortConnectionRequest";
-          case (int)EventId.AbortConnectionResponse: return "AbortConnectionResponse";
-          case (int)EventId.ProtectConnectionRequest: return "ProtectConnectionRequest";
-          case (int)EventId.ProtectConnectionResponse_true: return "ProtectConnectionResponse(TRUE)";
-          case (int)EventId.ProtectConnectionResponse_false: return "ProtectConnectionResponse(FALSE)";
-          case (int)EventId.UnprotectConnectionRequest: return "UnprotectConnectionRequest";
-          case (int)EventId.UnprotectConnectionResponse_true: return "UnprotectConnectionResponse(TRUE)";
-          case (int)EventId.UnprotectConnectionResponse_false: return "UnprotectConnectionResponse(FALSE)";
-          case (int)EventId.CommunicationEnabledNotification: return "CommunicationEnabledNotification";
-          case (int)EventId.CommunicationDisabledNotification: return "CommunicationDisabledNotification";
-          case (int)EventId.FatalError: return "FatalError";
-          case (int)EventId.Dispose: return "Dispose";
-          case (int)EventId.ConnectionAbortedNotification: return "ConnectionAbortedNotification";
-          case (int)EventId.ConnectionClosingNotification: return "ConnectionClosingNotification";
+          case OpenConnectionRequest: return "OpenConnectionRequest";
+          case OpenConnectionResponse_true: return "OpenConnectionResponse(TRUE)";
+          case OpenConnectionResponse_false: return "OpenConnectionResponse(FALSE)";
+          case CloseConnectionRequest: return "CloseConnectionRequest";
+          case CloseConnectionResponse_true: return "CloseConnectionResponse(TRUE)";
+          case CloseConnectionResponse_false: return "CloseConnectionResponse(FALSE)";
+          case AbortConnectionRequest: return "AbortConnectionRequest";
+          case AbortConnectionResponse: return "AbortConnectionResponse";
+          case ProtectConnectionRequest: return "ProtectConnectionRequest";
+          case ProtectConnectionResponse_true: return "ProtectConnectionResponse(TRUE)";
+          case ProtectConnectionResponse_false: return "ProtectConnectionResponse(FALSE)";
+          case UnprotectConnectionRequest: return "UnprotectConnectionRequest";
+          case UnprotectConnectionResponse_true: return "UnprotectConnectionResponse(TRUE)";
+          case UnprotectConnectionResponse_false: return "UnprotectConnectionResponse(FALSE)";
+          case CommunicationEnabledNotification: return "CommunicationEnabledNotification";
+          case CommunicationDisabledNotification: return "CommunicationDisabledNotification";
+          case FatalError: return "FatalError";
+          case Dispose: return "Dispose";
+          case ConnectionAbortedNotification: return "ConnectionAbortedNotification";
+          case ConnectionClosingNotification: return "ConnectionClosingNotification";
 
           default:
             throw new StateMachineException("attempt to get string from invalid EventId:" + id.ToString());
