@@ -351,7 +351,7 @@ namespace ZenbeFen.PrintUtility.DataAquisition
         dataPool.Add(parameter.ID + ".DisplayFormat", parameter, DataReaderDataPool.eDataType.ParameterDisplayFormat);
       if (parameter.NeedEnumList)
         dataPool.Add(parameter.ID + ".EDDEnumerationlist", parameter, DataReaderDataPool.eDataType.ParameterEnumList);
-      if (parameter.EDDType == (ServiceParameterBase)null)
+      if (parameter.EDDType == null)
         dataPool.Add(parameter.ID + ".Type", parameter, DataReaderDataPool.eDataType.ParameterType);
     }
 
