@@ -118,7 +118,7 @@ namespace PelnoLor.Services.Implementations.Clients
 			// Resumes the sequence that sent the request under this same request identifier,
 			// handing it this result. A response whose identifier matches no waiting sequence has
 			// nothing to resume.
-			CoRoutine.ContinueSequence( requestId, (AsyncResult)asyncResult );
+			CoRoutine.ContinueSequence( requestId, asyncResult);
 		}
 
 		/// <summary>
@@ -129,7 +129,7 @@ namespace PelnoLor.Services.Implementations.Clients
 		public void CancelBinaryTransactionResponse(int requestId, BrinoLinException error)
 		{
             CaBinaryTransactionClientData.CancelBinaryTransactionResponse asyncResult = new CaBinaryTransactionClientData.CancelBinaryTransactionResponse(requestId, error);
-			CoRoutine.ContinueSequence( requestId, (AsyncResult)asyncResult );
+			CoRoutine.ContinueSequence( requestId, asyncResult);
 		}
 
 		#endregion Request response

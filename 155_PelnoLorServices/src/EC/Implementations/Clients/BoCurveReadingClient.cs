@@ -307,7 +307,7 @@ namespace PelnoLor.Services.EC.Implementations.Clients
 				new BoCurveReadingClientData.GetCurveReadingAvailableResponse(requestId, error, available);
 			// The request id is the key that resumes the one sequence waiting for this reply; a
 			// reply with an id no sequence waits for is not matched here.
-			CoRoutine.ContinueSequence((int) responseData.RequestIdentifier, responseData);
+			CoRoutine.ContinueSequence(responseData.RequestIdentifier, responseData);
 		}
 
 		#endregion
@@ -353,7 +353,7 @@ namespace PelnoLor.Services.EC.Implementations.Clients
 				new BoCurveReadingClientData.ReadSpecialCurveResponse(requestId, error);
 			// Resumes the sequence that issued the special curve read; a server error travels
 			// inside the response object rather than being thrown here.
-			CoRoutine.ContinueSequence((int) responseData.RequestIdentifier, responseData);
+			CoRoutine.ContinueSequence(responseData.RequestIdentifier, responseData);
 		}
 
 		#endregion
@@ -441,7 +441,7 @@ namespace PelnoLor.Services.EC.Implementations.Clients
 		{
 			BoCurveReadingClientData.SingleReadCurvesResponse responseData = 
 				new BoCurveReadingClientData.SingleReadCurvesResponse(requestId, error);
-			CoRoutine.ContinueSequence((int) responseData.RequestIdentifier, responseData);
+			CoRoutine.ContinueSequence(responseData.RequestIdentifier, responseData);
 		}
 		#endregion
 
@@ -487,7 +487,7 @@ namespace PelnoLor.Services.EC.Implementations.Clients
 				new BoCurveReadingClientData.CancelReadCurvesResponse(requestId, error);
 			// A cancel reply resumes the cancel request's own sequence, identified by its own
 			// request id, not the sequence of the read being cancelled.
-			CoRoutine.ContinueSequence((int) responseData.RequestIdentifier, responseData);
+			CoRoutine.ContinueSequence(responseData.RequestIdentifier, responseData);
 		}
 
 		#endregion
@@ -511,7 +511,7 @@ namespace PelnoLor.Services.EC.Implementations.Clients
 				new BoCurveReadingClientData.CyclicReadCurvesResponse(requestId, error);
 			// Cyclic reading returns only success or error here; the curve data itself reaches the
 			// client through the completion events.
-			CoRoutine.ContinueSequence((int) responseData.RequestIdentifier, responseData);
+			CoRoutine.ContinueSequence(responseData.RequestIdentifier, responseData);
 		}
 
 
@@ -539,7 +539,7 @@ namespace PelnoLor.Services.EC.Implementations.Clients
 				new BoCurveReadingClientData.GetReadCurvesXmitStateResponse(requestId, error, info);
 			// The cast to int matches the id type that ContinueSequence is called with elsewhere
 			// in this file.
-			CoRoutine.ContinueSequence((int) responseData.RequestIdentifier, responseData);
+			CoRoutine.ContinueSequence(responseData.RequestIdentifier, responseData);
 		}
 		#endregion
 	}

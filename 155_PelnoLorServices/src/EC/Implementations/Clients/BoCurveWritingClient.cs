@@ -270,7 +270,7 @@ namespace PelnoLor.Services.EC.Implementations.Clients
 				new BoCurveWritingClientData.GetCurveWritingAvailableResponse(requestId, error, available);
 			// The request id selects the waiting sequence to resume; it must match the id the
 			// request was sent with.
-			CoRoutine.ContinueSequence((int) responseData.RequestIdentifier, responseData);
+			CoRoutine.ContinueSequence(responseData.RequestIdentifier, responseData);
 		}
 
 		#endregion
@@ -314,7 +314,7 @@ namespace PelnoLor.Services.EC.Implementations.Clients
 		{
 			BoCurveWritingClientData.WriteSpecialCurveResponse responseData = 
 				new BoCurveWritingClientData.WriteSpecialCurveResponse(requestId, error);
-			CoRoutine.ContinueSequence((int) responseData.RequestIdentifier, responseData);
+			CoRoutine.ContinueSequence(responseData.RequestIdentifier, responseData);
 		}
 
 		#endregion
@@ -332,7 +332,7 @@ namespace PelnoLor.Services.EC.Implementations.Clients
 				new BoCurveWritingClientData.CancelWriteCurvesResponse(requestId, error);
 			// A cancel reply resumes the cancel request's own sequence, not the sequence of the
 			// write being cancelled.
-			CoRoutine.ContinueSequence((int) responseData.RequestIdentifier, responseData);
+			CoRoutine.ContinueSequence(responseData.RequestIdentifier, responseData);
 		}
 
 		#endregion
@@ -359,7 +359,7 @@ namespace PelnoLor.Services.EC.Implementations.Clients
 				new BoCurveWritingClientData.GetWriteCurvesXmitStateResponse(requestId, error, info);
 			// The error, if any, travels inside the response object; nothing is thrown on this
 			// thread.
-			CoRoutine.ContinueSequence((int) responseData.RequestIdentifier, responseData);
+			CoRoutine.ContinueSequence(responseData.RequestIdentifier, responseData);
 		}
 
 		#endregion

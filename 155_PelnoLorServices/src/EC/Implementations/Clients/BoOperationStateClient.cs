@@ -161,7 +161,7 @@ namespace PelnoLor.Services.EC.Implementations.Clients
 				new BoOperationStateClientData.GetOperationStateResponse(requestId, error, stateInfo);
 			// The request id selects the waiting sequence; the state info and error reach it
 			// together.
-			CoRoutine.ContinueSequence((int) responseData.RequestIdentifier, responseData);
+			CoRoutine.ContinueSequence(responseData.RequestIdentifier, responseData);
 		}
 		#endregion
 
@@ -186,7 +186,7 @@ namespace PelnoLor.Services.EC.Implementations.Clients
 			BoOperationStateClientData.GetIncidentHistoryResponse responseData = 
 				new BoOperationStateClientData.GetIncidentHistoryResponse(requestId, error, value);
 			// The history list is handed on as received; an error reply may carry no list.
-			CoRoutine.ContinueSequence((int) responseData.RequestIdentifier, responseData);
+			CoRoutine.ContinueSequence(responseData.RequestIdentifier, responseData);
 		}
 
 		#endregion
@@ -211,7 +211,7 @@ namespace PelnoLor.Services.EC.Implementations.Clients
 		{
 			BoOperationStateClientData.GetOperationModeResponse responseData = 
 				new BoOperationStateClientData.GetOperationModeResponse(requestId, error, opMode);
-			CoRoutine.ContinueSequence((int) responseData.RequestIdentifier, responseData);
+			CoRoutine.ContinueSequence(responseData.RequestIdentifier, responseData);
 		}
 
 
@@ -236,7 +236,7 @@ namespace PelnoLor.Services.EC.Implementations.Clients
 				new BoOperationStateClientData.SetOperationModeResponse(requestId, error);
 			// Setting the mode returns no value, so the response carries only the request id and
 			// error.
-			CoRoutine.ContinueSequence((int) responseData.RequestIdentifier, responseData);
+			CoRoutine.ContinueSequence(responseData.RequestIdentifier, responseData);
 		}
 		#endregion
 

@@ -192,7 +192,7 @@ namespace PelnoLor.Services.EC.Implementations.Clients
 				new BoPersistenceProviderClientData.NewDataSetResponse(requestId, error);
 			// Creating a data set returns no value, so the response carries only the request id
 			// and error.
-			CoRoutine.ContinueSequence((int) responseData.RequestIdentifier, responseData);
+			CoRoutine.ContinueSequence(responseData.RequestIdentifier, responseData);
 		}
 
 		#endregion
@@ -267,7 +267,7 @@ namespace PelnoLor.Services.EC.Implementations.Clients
 		{
 			BoPersistenceProviderClientData.OpenDataSetResponse responseData = 
 				new BoPersistenceProviderClientData.OpenDataSetResponse(requestId, error);
-			CoRoutine.ContinueSequence((int) responseData.RequestIdentifier, responseData);
+			CoRoutine.ContinueSequence(responseData.RequestIdentifier, responseData);
 		}
 		#endregion
 
@@ -317,7 +317,7 @@ namespace PelnoLor.Services.EC.Implementations.Clients
 		{
 			BoPersistenceProviderClientData.SaveDataSetResponse responseData = 
 				new BoPersistenceProviderClientData.SaveDataSetResponse(requestId, error);
-			CoRoutine.ContinueSequence((int) responseData.RequestIdentifier, responseData);
+			CoRoutine.ContinueSequence(responseData.RequestIdentifier, responseData);
 		}
 		#endregion
 
@@ -339,7 +339,7 @@ namespace PelnoLor.Services.EC.Implementations.Clients
 		{
 			BoPersistenceProviderClientData.SaveAsDataSetResponse responseData = 
 				new BoPersistenceProviderClientData.SaveAsDataSetResponse(requestId, error);
-			CoRoutine.ContinueSequence((int) responseData.RequestIdentifier, responseData);
+			CoRoutine.ContinueSequence(responseData.RequestIdentifier, responseData);
 		}
 		#endregion
 
@@ -394,7 +394,7 @@ namespace PelnoLor.Services.EC.Implementations.Clients
 				new BoPersistenceProviderClientData.GetModifiedStateResponse(requestId, modified, error);
 			// The request id selects the waiting sequence; the modified flag and error reach it
 			// together.
-			CoRoutine.ContinueSequence((int) responseData.RequestIdentifier, responseData);
+			CoRoutine.ContinueSequence(responseData.RequestIdentifier, responseData);
 		}
 
 		#endregion

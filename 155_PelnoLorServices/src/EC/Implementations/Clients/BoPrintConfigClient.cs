@@ -99,7 +99,7 @@ namespace PelnoLor.Services.EC.Implementations.Clients
 				new BoPrintConfigClientData.GetDisplayConfigResponse(requestId, error, config);
 			// The request id selects the waiting sequence; the configuration and error reach it
 			// together.
-			CoRoutine.ContinueSequence((int) responseData.RequestIdentifier, responseData);
+			CoRoutine.ContinueSequence(responseData.RequestIdentifier, responseData);
 		}
 
 		#endregion
@@ -123,7 +123,7 @@ namespace PelnoLor.Services.EC.Implementations.Clients
 				new BoPrintConfigClientData.SetDisplayConfigResponse(requestId, error);
 			// Setting the configuration returns no value, so the response carries only the request
 			// id and error.
-			CoRoutine.ContinueSequence((int) responseData.RequestIdentifier, responseData);
+			CoRoutine.ContinueSequence(responseData.RequestIdentifier, responseData);
 		}
 
 		#endregion

@@ -162,7 +162,7 @@ namespace PelnoLor.Services.EC.Implementations.Clients
 				new BoRecordExportingClientData.ExportAllResponse(requestId, error);
 			// The request reply only confirms the export was accepted or failed; completion and
 			// progress come later through the events keyed by invoke id.
-			CoRoutine.ContinueSequence((int)responseData.RequestIdentifier, responseData);
+			CoRoutine.ContinueSequence(responseData.RequestIdentifier, responseData);
 		}
 		#endregion
 
@@ -183,7 +183,7 @@ namespace PelnoLor.Services.EC.Implementations.Clients
 		{
 			BoRecordExportingClientData.ExportRecordsResponse responseData =
 				new BoRecordExportingClientData.ExportRecordsResponse(requestId, error);
-			CoRoutine.ContinueSequence((int)responseData.RequestIdentifier, responseData);
+			CoRoutine.ContinueSequence(responseData.RequestIdentifier, responseData);
 		}
 
 		#endregion
@@ -205,7 +205,7 @@ namespace PelnoLor.Services.EC.Implementations.Clients
 		{
 			BoRecordExportingClientData.ExportByExpressionResponse responseData =
 				new BoRecordExportingClientData.ExportByExpressionResponse(requestId, error);
-			CoRoutine.ContinueSequence((int)responseData.RequestIdentifier, responseData);
+			CoRoutine.ContinueSequence(responseData.RequestIdentifier, responseData);
 		}
 		#endregion
 
