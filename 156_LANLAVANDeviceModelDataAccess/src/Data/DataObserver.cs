@@ -381,9 +381,9 @@ namespace LANLAVAN.DeviceModel.DataAccess.Data
             context.PushObject(success);
 
             // Parameter saving
-            ((object[])context.SequenceParameters)[0] = menuReference;
-            ((object[])context.SequenceParameters)[1] = observeParameters;
-            ((object[])context.SequenceParameters)[2] = recursive;
+            context.SequenceParameters[0] = menuReference;
+            context.SequenceParameters[1] = observeParameters;
+            context.SequenceParameters[2] = recursive;
         }
 
         [SequenceImplementationFound]
@@ -498,8 +498,8 @@ namespace LANLAVAN.DeviceModel.DataAccess.Data
                     context.PushObject(else_if_result_1);
 
                     // Parameter saving
-                    ((object[])context.SequenceParameters)[0] = parameterReference;
-                    ((object[])context.SequenceParameters)[1] = observeParameters;
+                    context.SequenceParameters[0] = parameterReference;
+                    context.SequenceParameters[1] = observeParameters;
                     return;
                 }
 

@@ -51,10 +51,10 @@ namespace LANLAVAN.DeviceModel.DataAccess.Data
                 return;
             }
 
-            ((object[])context.SequenceParameters)[0] = server;
-            ((object[])context.SequenceParameters)[1] = menu;
-            ((object[])context.SequenceParameters)[2] = progressManager;
-            ((object[])context.SequenceParameters)[3] = progressInterval;
+            context.SequenceParameters[0] = server;
+            context.SequenceParameters[1] = menu;
+            context.SequenceParameters[2] = progressManager;
+            context.SequenceParameters[3] = progressInterval;
         }
 
         /// <summary>
@@ -128,14 +128,14 @@ namespace LANLAVAN.DeviceModel.DataAccess.Data
                 if (requested && !context.ExecutionResult.IsSuccessful())
                 {
                     FailedWriteAttemptCount++;
-                    Log.Error(this, "Failed to write parameter " + item.Name, (Exception)context.ExecutionResult.Result.ResponseCode);
+                    Log.Error(this, "Failed to write parameter " + item.Name, context.ExecutionResult.Result.ResponseCode);
                 }
                 context.ExecutionState = SequenceContext.SequenceExecutionState.Finished;
                 return;
             }
 
-            ((object[])context.SequenceParameters)[0] = daserver;
-            ((object[])context.SequenceParameters)[1] = item;
+            context.SequenceParameters[0] = daserver;
+            context.SequenceParameters[1] = item;
         }
     }
 }

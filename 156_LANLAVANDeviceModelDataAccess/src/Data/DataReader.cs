@@ -380,10 +380,10 @@ namespace LANLAVAN.DeviceModel.DataAccess.Data
             context.PushObject(tmpFileFormat2);
             #endregion
 
-            ((object[]) context.SequenceParameters)[0] = daserver;
-            ((object[]) context.SequenceParameters)[1] = menu;
-            ((object[]) context.SequenceParameters)[2] = progressManager;
-            ((object[]) context.SequenceParameters)[3] = progressInterval;
+            context.SequenceParameters[0] = daserver;
+            context.SequenceParameters[1] = menu;
+            context.SequenceParameters[2] = progressManager;
+            context.SequenceParameters[3] = progressInterval;
 
         }
 
@@ -454,10 +454,10 @@ namespace LANLAVAN.DeviceModel.DataAccess.Data
             }
             #endregion
 
-            ((object[])context.SequenceParameters)[0] = daserver;
-            ((object[])context.SequenceParameters)[1] = menu;
-            ((object[])context.SequenceParameters)[2] = progressManager;
-            ((object[])context.SequenceParameters)[3] = progressInterval;
+            context.SequenceParameters[0] = daserver;
+            context.SequenceParameters[1] = menu;
+            context.SequenceParameters[2] = progressManager;
+            context.SequenceParameters[3] = progressInterval;
 
         }
 
@@ -592,7 +592,7 @@ namespace LANLAVAN.DeviceModel.DataAccess.Data
 
                 // A failed option does not stop the loop; the remaining options are still read.
                 if (statement1)
-                    callBrinolinException = new BrinoLinException("Could not read option parameter " + currentRef, (Exception)context.ExecutionResult.Result.ResponseCode);
+                    callBrinolinException = new BrinoLinException("Could not read option parameter " + currentRef, context.ExecutionResult.Result.ResponseCode);
             }
             #endregion
             #region Method Termination
@@ -618,8 +618,8 @@ namespace LANLAVAN.DeviceModel.DataAccess.Data
             context.PushObject(statement1);
             #endregion
 
-            ((object[])context.SequenceParameters)[0] = server;
-            ((object[])context.SequenceParameters)[1] = optionParameters;
+            context.SequenceParameters[0] = server;
+            context.SequenceParameters[1] = optionParameters;
 
         }
 
@@ -806,7 +806,7 @@ namespace LANLAVAN.DeviceModel.DataAccess.Data
                           ReadDataObjectsResponse.FromResult(context.ExecutionResult);
 
                         localizedValueMenuData =
-                          ((DataContainer)readDataObjectsResponseMenuData.DataObjects[0]).Value as LocalizedStringValue;
+                          readDataObjectsResponseMenuData.DataObjects[0].Value as LocalizedStringValue;
 
                         DbC.RequireParameterNotNull(this, localizedValueMenuData);
 
@@ -815,7 +815,7 @@ namespace LANLAVAN.DeviceModel.DataAccess.Data
                         dataBlock.Label = resourceManager.GetString(localizedValueMenuData.Value);
 
                         listMenuData =
-                          ((DataContainer)readDataObjectsResponseMenuData.DataObjects[1]).Value as MenuItemsList;
+                          readDataObjectsResponseMenuData.DataObjects[1].Value as MenuItemsList;
 
                         DbC.RequireParameterNotNull(this, listMenuData);
 
@@ -859,7 +859,7 @@ namespace LANLAVAN.DeviceModel.DataAccess.Data
                                     // The submenu reference is added to this block before the
                                     // submenu is read, so the parent lists it even if reading the
                                     // submenu fails.
-                                    dataBlock.AddElementRef(((MenuMenuListItem)itemMenuData as ComplexMenuListItem).Name.ToString());
+                                    dataBlock.AddElementRef(((MenuMenuListItem)itemMenuData).Name.ToString());
 
                                     sequenceContext = new SequenceContext(context);
 
@@ -882,7 +882,7 @@ namespace LANLAVAN.DeviceModel.DataAccess.Data
                                 // still read.
                                 if (statement4)
                                 {
-                                    Log.Error(this, "Failed to read menu item " + ((MenuMenuListItem)itemMenuData as ComplexMenuListItem).Name, (Exception)context.ExecutionResult.Result.ResponseCode);
+                                    Log.Error(this, "Failed to read menu item " + ((MenuMenuListItem)itemMenuData).Name, context.ExecutionResult.Result.ResponseCode);
                                 }
                             }
                             else
@@ -910,7 +910,7 @@ namespace LANLAVAN.DeviceModel.DataAccess.Data
                                     statement6 = !context.ExecutionResult.IsSuccessful();
                                     if (statement6)
                                     {
-                                        Log.Error(this, "Failed to read parameter item " + ((ParameterMenuListItem)itemMenuData as ComplexMenuListItem).Name, (Exception)context.ExecutionResult.Result.ResponseCode);
+                                        Log.Error(this, "Failed to read parameter item " + ((ParameterMenuListItem)itemMenuData).Name, context.ExecutionResult.Result.ResponseCode);
                                     }
                                 }
                             }
@@ -958,7 +958,7 @@ namespace LANLAVAN.DeviceModel.DataAccess.Data
                 else
                 {
                     // The menu read failed, so neither the label nor the item list is available.
-                    DbC.Fail(this, "Could not read menu \"" + menu.Label + "\" from Device Model!", (Exception)context.ExecutionResult.Result.ResponseCode);
+                    DbC.Fail(this, "Could not read menu \"" + menu.Label + "\" from Device Model!", context.ExecutionResult.Result.ResponseCode);
                 }
                 #endregion
             }
@@ -1000,12 +1000,12 @@ namespace LANLAVAN.DeviceModel.DataAccess.Data
             context.PushObject(statement9);
             #endregion
 
-            ((object[])context.SequenceParameters)[0] = daserver;
-            ((object[])context.SequenceParameters)[1] = menu;
-            ((object[])context.SequenceParameters)[2] = saveMenus;
-            ((object[])context.SequenceParameters)[3] = saveParameters;
-            ((object[])context.SequenceParameters)[4] = progressManager;
-            ((object[])context.SequenceParameters)[5] = progressInterval;
+            context.SequenceParameters[0] = daserver;
+            context.SequenceParameters[1] = menu;
+            context.SequenceParameters[2] = saveMenus;
+            context.SequenceParameters[3] = saveParameters;
+            context.SequenceParameters[4] = progressManager;
+            context.SequenceParameters[5] = progressInterval;
 
         }
 
@@ -1128,14 +1128,14 @@ namespace LANLAVAN.DeviceModel.DataAccess.Data
                     // must be successful when this returns.
                     if (statement1)
                     {
-                        DbC.Fail(this, "Could not read menu \"" + menu.Label.ToString() + "\" from Device Model!", (Exception)context.ExecutionResult.Result.ResponseCode);
+                        DbC.Fail(this, "Could not read menu \"" + menu.Label.ToString() + "\" from Device Model!", context.ExecutionResult.Result.ResponseCode);
                     }
 
                     readDataObjectsResponseMenuData =
                       ReadDataObjectsResponse.FromResult(context.ExecutionResult);
 
                     localizedValueMenuData =
-                      ((DataContainer)readDataObjectsResponseMenuData.DataObjects[0]).Value as LocalizedStringValue;
+                      readDataObjectsResponseMenuData.DataObjects[0].Value as LocalizedStringValue;
 
                     DbC.RequireParameterNotNull(this, localizedValueMenuData);
 
@@ -1146,7 +1146,7 @@ namespace LANLAVAN.DeviceModel.DataAccess.Data
                     menuName = Xml.EscapeForXMLAttributeValue(menuName);
 
                     listMenuData =
-                      ((DataContainer)readDataObjectsResponseMenuData.DataObjects[1]).Value as MenuItemsList;
+                      readDataObjectsResponseMenuData.DataObjects[1].Value as MenuItemsList;
 
                     DbC.RequireParameterNotNull(this, listMenuData);
 
@@ -1258,10 +1258,10 @@ namespace LANLAVAN.DeviceModel.DataAccess.Data
             context.PushObject(loopCondition);
             #endregion
 
-            ((object[])context.SequenceParameters)[0] = daserver;
-            ((object[])context.SequenceParameters)[1] = menu;
-            ((object[])context.SequenceParameters)[2] = progressManager;
-            ((object[])context.SequenceParameters)[3] = progressInterval;
+            context.SequenceParameters[0] = daserver;
+            context.SequenceParameters[1] = menu;
+            context.SequenceParameters[2] = progressManager;
+            context.SequenceParameters[3] = progressInterval;
 
         }
 
@@ -1365,14 +1365,14 @@ namespace LANLAVAN.DeviceModel.DataAccess.Data
                 statement1 = !context.ExecutionResult.IsSuccessful();
                 if (statement1)
                 {
-                    DbC.Fail(this, "Could not read menu \"" + item.Name + "\" from Device Model!", (Exception)context.ExecutionResult.Result.ResponseCode);
+                    DbC.Fail(this, "Could not read menu \"" + item.Name + "\" from Device Model!", context.ExecutionResult.Result.ResponseCode);
                 }
 
                 readDataObjectsResponseMenuData =
                   ReadDataObjectsResponse.FromResult(context.ExecutionResult);
 
                 complexValueMenuData =
-                  ((DataContainer)readDataObjectsResponseMenuData.DataObjects[0]).Value as EDDMenu;
+                  readDataObjectsResponseMenuData.DataObjects[0].Value as EDDMenu;
 
                 DbC.RequireParameterNotNull(this, complexValueMenuData);
 
@@ -1409,10 +1409,10 @@ namespace LANLAVAN.DeviceModel.DataAccess.Data
             context.PushObject(statement1);
             #endregion
 
-            ((object[])context.SequenceParameters)[0] = daserver;
-            ((object[])context.SequenceParameters)[1] = item;
-            ((object[])context.SequenceParameters)[2] = progressManager;
-            ((object[])context.SequenceParameters)[3] = progressInterval;
+            context.SequenceParameters[0] = daserver;
+            context.SequenceParameters[1] = item;
+            context.SequenceParameters[2] = progressManager;
+            context.SequenceParameters[3] = progressInterval;
 
         }
 
@@ -1592,14 +1592,14 @@ namespace LANLAVAN.DeviceModel.DataAccess.Data
                 statement1 = !context.ExecutionResult.IsSuccessful();
                 if (statement1)
                 {
-                    DbC.Fail(this, "Could not read menu \"" + item.Name + "\" from Device Model!", (Exception)context.ExecutionResult.Result.ResponseCode);
+                    DbC.Fail(this, "Could not read menu \"" + item.Name + "\" from Device Model!", context.ExecutionResult.Result.ResponseCode);
                 }
 
                 readDataObjectsResponseMenuData =
                   ReadDataObjectsResponse.FromResult(context.ExecutionResult);
 
                 complexValueMenuData =
-                  ((DataContainer)readDataObjectsResponseMenuData.DataObjects[0]).Value as EDDMenu;
+                  readDataObjectsResponseMenuData.DataObjects[0].Value as EDDMenu;
 
                 DbC.RequireParameterNotNull(this, complexValueMenuData);
 
@@ -1636,12 +1636,12 @@ namespace LANLAVAN.DeviceModel.DataAccess.Data
             context.PushObject(statement1);
             #endregion
 
-            ((object[])context.SequenceParameters)[0] = daserver;
-            ((object[])context.SequenceParameters)[1] = item;
-            ((object[])context.SequenceParameters)[2] = saveMenus;
-            ((object[])context.SequenceParameters)[3] = saveParameters;
-            ((object[])context.SequenceParameters)[4] = progressManager;
-            ((object[])context.SequenceParameters)[5] = progressInterval;
+            context.SequenceParameters[0] = daserver;
+            context.SequenceParameters[1] = item;
+            context.SequenceParameters[2] = saveMenus;
+            context.SequenceParameters[3] = saveParameters;
+            context.SequenceParameters[4] = progressManager;
+            context.SequenceParameters[5] = progressInterval;
 
         }
 
@@ -1755,14 +1755,14 @@ namespace LANLAVAN.DeviceModel.DataAccess.Data
                 statement1 = !context.ExecutionResult.IsSuccessful();
                 if (statement1)
                 {
-                    DbC.Fail(this, "Could not read parameter item \"" + item.Name + "\" from Device Model!", (Exception)context.ExecutionResult.Result.ResponseCode);
+                    DbC.Fail(this, "Could not read parameter item \"" + item.Name + "\" from Device Model!", context.ExecutionResult.Result.ResponseCode);
                 }
 
                 readDataObjectsResponseMenuData =
                   ReadDataObjectsResponse.FromResult(context.ExecutionResult);
 
                 complexValueMenuData =
-                  ((DataContainer)readDataObjectsResponseMenuData.DataObjects[0]).Value as EDDVariable;
+                  readDataObjectsResponseMenuData.DataObjects[0].Value as EDDVariable;
 
                 statement2 = saveParameters;
                 if (statement2)
@@ -1799,7 +1799,7 @@ namespace LANLAVAN.DeviceModel.DataAccess.Data
                     statement4 = !context.ExecutionResult.IsSuccessful();
                     if (statement4)
                     {
-                        DbC.Fail(this, "Could not read parameter \"" + item.Name + "\" from Device Model!", (Exception)context.ExecutionResult.Result.ResponseCode);
+                        DbC.Fail(this, "Could not read parameter \"" + item.Name + "\" from Device Model!", context.ExecutionResult.Result.ResponseCode);
                     }
                 }
 
@@ -1838,11 +1838,11 @@ namespace LANLAVAN.DeviceModel.DataAccess.Data
             context.PushObject(statement6);
             #endregion
 
-            ((object[])context.SequenceParameters)[0] = daserver;
-            ((object[])context.SequenceParameters)[1] = item;
-            ((object[])context.SequenceParameters)[2] = saveMenus;
-            ((object[])context.SequenceParameters)[3] = saveParameters;
-            ((object[])context.SequenceParameters)[4] = dataBlock;
+            context.SequenceParameters[0] = daserver;
+            context.SequenceParameters[1] = item;
+            context.SequenceParameters[2] = saveMenus;
+            context.SequenceParameters[3] = saveParameters;
+            context.SequenceParameters[4] = dataBlock;
 
         }
 
@@ -2121,13 +2121,13 @@ namespace LANLAVAN.DeviceModel.DataAccess.Data
                     statement12 = !context.ExecutionResult.IsSuccessful();
                     if (statement12)
                     {
-                        DbC.Fail(this, "Could not read parameter \"" + parameter + "\" from Device Model!", (Exception)context.ExecutionResult.Result.ResponseCode);
+                        DbC.Fail(this, "Could not read parameter \"" + parameter + "\" from Device Model!", context.ExecutionResult.Result.ResponseCode);
                     }
 
                     readDataObjectsResponseParameter = ReadDataObjectsResponse.FromResult(context.ExecutionResult);
 
                     complexValueParameter =
-                      ((DataContainer)readDataObjectsResponseParameter.DataObjects[0]).Value as EDDVariable;
+                      readDataObjectsResponseParameter.DataObjects[0].Value as EDDVariable;
 
                     statement13 = statement7;
                     if (statement13)
@@ -2170,7 +2170,7 @@ namespace LANLAVAN.DeviceModel.DataAccess.Data
                     statement14 = !context.ExecutionResult.IsSuccessful();
                     if (statement14)
                     {
-                        DbC.Fail(this, "Could not read attributes of parameter \"" + parameter + "\" from Device Model!", (Exception)context.ExecutionResult.Result.ResponseCode);
+                        DbC.Fail(this, "Could not read attributes of parameter \"" + parameter + "\" from Device Model!", context.ExecutionResult.Result.ResponseCode);
                     }
 
                     readDataObjectsResponseParameter = ReadDataObjectsResponse.FromResult(context.ExecutionResult);
@@ -2184,24 +2184,24 @@ namespace LANLAVAN.DeviceModel.DataAccess.Data
                     statement15 = statement7;
                     if (statement15)
                     {
-                        localizedValueParameter = ((DataContainer)readDataObjectsResponseParameter.DataObjects[0]).Value
+                        localizedValueParameter = readDataObjectsResponseParameter.DataObjects[0].Value
                           as LocalizedStringValue;
                         localizedValueParameter2 =
-                          ((DataContainer)readDataObjectsResponseParameter.DataObjects[1]).Value as
+                          readDataObjectsResponseParameter.DataObjects[1].Value as
                           LocalizedStringValue;
-                        booleanValueParameter = ((DataContainer)readDataObjectsResponseParameter.DataObjects[2]).Value
+                        booleanValueParameter = readDataObjectsResponseParameter.DataObjects[2].Value
                           as BooleanValue;
-                        value2 = ((DataContainer)readDataObjectsResponseParameter.DataObjects[3]).Value;
-                        flags = ((DataContainer)readDataObjectsResponseParameter.DataObjects[3]).Flags;
+                        value2 = readDataObjectsResponseParameter.DataObjects[3].Value;
+                        flags = readDataObjectsResponseParameter.DataObjects[3].Flags;
                         complexValueParameter2 =
-                          ((DataContainer)readDataObjectsResponseParameter.DataObjects[4]).Value as EDDVariableType;
+                          readDataObjectsResponseParameter.DataObjects[4].Value as EDDVariableType;
                     }
                     else
                     {
-                        value2 = ((DataContainer)readDataObjectsResponseParameter.DataObjects[0]).Value;
-                        flags = ((DataContainer)readDataObjectsResponseParameter.DataObjects[0]).Flags;
+                        value2 = readDataObjectsResponseParameter.DataObjects[0].Value;
+                        flags = readDataObjectsResponseParameter.DataObjects[0].Flags;
                         complexValueParameter2 =
-                          ((DataContainer)readDataObjectsResponseParameter.DataObjects[1]).Value as EDDVariableType;
+                          readDataObjectsResponseParameter.DataObjects[1].Value as EDDVariableType;
                     }
 
                     DbC.RequireParameterNotNull(this, flags);
@@ -2254,10 +2254,10 @@ namespace LANLAVAN.DeviceModel.DataAccess.Data
                                 statement19 = !context.ExecutionResult.IsSuccessful();
                                 if (statement19)
                                 {
-                                    DbC.Fail(this, "Could not read display format \"" + dataReferencesParameter2[0] + "\" from Device Model!", (Exception)context.ExecutionResult.Result.ResponseCode);
+                                    DbC.Fail(this, "Could not read display format \"" + dataReferencesParameter2[0] + "\" from Device Model!", context.ExecutionResult.Result.ResponseCode);
                                 }
 
-                                formattedValueParameter = ((DataContainer)ReadDataObjectsResponse.FromResult(context.ExecutionResult).DataObjects[0]).Value as StringValue;
+                                formattedValueParameter = ReadDataObjectsResponse.FromResult(context.ExecutionResult).DataObjects[0].Value as StringValue;
 
                                 DbC.RequireParameterNotNull(this, formattedValueParameter);
                             }
@@ -2291,10 +2291,10 @@ namespace LANLAVAN.DeviceModel.DataAccess.Data
                                     statement21 = !context.ExecutionResult.IsSuccessful();
                                     if (statement21)
                                     {
-                                        DbC.Fail(this, "Could not read enum list \"" + dataReferencesParameter4[0] + "\" from Device Model!", (Exception)context.ExecutionResult.Result.ResponseCode);
+                                        DbC.Fail(this, "Could not read enum list \"" + dataReferencesParameter4[0] + "\" from Device Model!", context.ExecutionResult.Result.ResponseCode);
                                     }
 
-                                    complexValueParameter3 = ((DataContainer)ReadDataObjectsResponse.FromResult(context.ExecutionResult).DataObjects[0]).Value
+                                    complexValueParameter3 = ReadDataObjectsResponse.FromResult(context.ExecutionResult).DataObjects[0].Value
                                       as EDDListType;
 
                                     DbC.RequireParameterNotNull(this, complexValueParameter3);
@@ -2461,9 +2461,9 @@ namespace LANLAVAN.DeviceModel.DataAccess.Data
             context.PushObject(statement23);
             #endregion
 
-            ((object[])context.SequenceParameters)[0] = daserver;
-            ((object[])context.SequenceParameters)[1] = parameter;
-            ((object[])context.SequenceParameters)[2] = target;
+            context.SequenceParameters[0] = daserver;
+            context.SequenceParameters[1] = parameter;
+            context.SequenceParameters[2] = target;
 
         }
 

@@ -393,11 +393,11 @@ namespace LANLAVAN.DeviceModel.DataAccess.Data
       switch (filetype)
       {
         case FileType.StandardDEH:
-          CompMode = new U8Value((byte)1);
+          CompMode = new U8Value(1);
           break;
 
         case FileType.ReducedDEH:
-          CompMode = new U8Value((byte)6);
+          CompMode = new U8Value(6);
           break;
 
         default:

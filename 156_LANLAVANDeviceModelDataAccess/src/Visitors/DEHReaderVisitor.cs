@@ -276,7 +276,7 @@ namespace LANLAVAN.DeviceModel.DataAccess.Visitors
 
                 if (item is ParameterMenuListItem)
                 {
-                    string nameString = ((ComplexMenuListItem)(item as ParameterMenuListItem)).Name.ToString();
+                    string nameString = (item as ParameterMenuListItem).Name.ToString();
                     if (nameString.StartsWith("$."))
                     {
                         nameString = nameString.Remove(0, 2);
@@ -298,7 +298,7 @@ namespace LANLAVAN.DeviceModel.DataAccess.Visitors
                 {
                     // Submenus are followed with no cycle check, so a menu that reaches itself
                     // recurses without end.
-                    ReadUploadParameters(treeNode, ((ComplexMenuListItem)(item as MenuMenuListItem)).Name);
+                    ReadUploadParameters(treeNode, (item as MenuMenuListItem).Name);
                 }
             }
         }

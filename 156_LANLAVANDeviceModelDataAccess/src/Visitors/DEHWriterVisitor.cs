@@ -155,7 +155,7 @@ namespace LANLAVAN.DeviceModel.DataAccess.Visitors
 			{
 				writtenVariables = -1;
 			}
-			string name = ((IDataObjectName) dataObject).BaseName.ToString();
+			string name = dataObject.BaseName.ToString();
 			// The exact name is tried first. The old-name mapping is used only when the current
 			// name is absent from the file.
 			if (vars.Reference2Variable.ContainsKey(name))

@@ -27,7 +27,7 @@ namespace LANLAVAN.DeviceModel.DataAccess.Data.BinaryHeader
                     break;
                 }
             }
-            return isNumerical ? new DeviceIdNumerical(deviceId) : (DeviceId)new DeviceIdString(deviceId);
+            return isNumerical ? new DeviceIdNumerical(deviceId) : new DeviceIdString(deviceId);
         }
 
         public static DeviceId GetFrom(string id)
@@ -96,7 +96,7 @@ namespace LANLAVAN.DeviceModel.DataAccess.Data.BinaryHeader
                     }
                     break;
                 case EDDType.ValU8Value:
-                    id = new DeviceIdNumerical((UInt16)((U8Value)deviceId).Value);
+                    id = new DeviceIdNumerical(((U8Value)deviceId).Value);
                     break;
                 case EDDType.ValUnknown:
                 case EDDType.ValIp4Value:

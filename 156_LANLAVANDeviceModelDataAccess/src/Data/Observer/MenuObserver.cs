@@ -113,7 +113,7 @@ namespace LANLAVAN.DeviceModel.DataAccess.Data.Observer
         [BrinoLin.Infrastructure.AsynchronousExecution.Implementation.SequenceImplementationFound]
         private void Sequence_StartObserve_Proxy(BrinoLin.Infrastructure.AsynchronousExecution.SequenceContext context)
         {
-            object[] parameters = context.SequenceParameters as object[];
+            object[] parameters = context.SequenceParameters;
             this.Sequence_StartObserve_Impl(
                 context,
                 (BrinoLin.Services.Application.DataAccess.DataAccessService.IDataAccessServer)parameters[0],
@@ -201,11 +201,11 @@ namespace LANLAVAN.DeviceModel.DataAccess.Data.Observer
                 {
                     // Only the first returned data object is used, because exactly one reference
                     // was requested.
-                    thisMenu = (((BrinoLin.Services.Application.DataAccess.DataContainer)(dataResponse.DataObjects[0])).Value as BrinoLin.Extension.EDDDataTypes.EDDMenu);
+                    thisMenu = (dataResponse.DataObjects[0].Value as BrinoLin.Extension.EDDDataTypes.EDDMenu);
                     if (thisMenu == null)
                     {
                         context.SetSequenceResult(new InvalidDataReferenceException(
-                            "Error during reading menu " + this.Reference + ": " + ((BrinoLin.Services.Application.DataAccess.DataContainer)(dataResponse.DataObjects[0])).Value, 
+                            "Error during reading menu " + this.Reference + ": " + dataResponse.DataObjects[0].Value, 
                             context.ExecutionResult.Result.ResponseCode));
                         context.ExecutionState = SequenceContext.SequenceExecutionState.Finished;
                         return;
@@ -288,7 +288,7 @@ namespace LANLAVAN.DeviceModel.DataAccess.Data.Observer
             {
                 context.PushObject(item);
             }
-            object[] parameters = context.SequenceParameters as object[];
+            object[] parameters = context.SequenceParameters;
             parameters[0] = dataAccessServer;
             parameters[1] = baseSubscriptionServer;
         }

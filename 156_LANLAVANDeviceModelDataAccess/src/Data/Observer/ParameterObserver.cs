@@ -129,7 +129,7 @@ namespace LANLAVAN.DeviceModel.DataAccess.Data.Observer
         [BrinoLin.Infrastructure.AsynchronousExecution.Implementation.SequenceImplementationFound]
         private void Sequence_StartObserve_Proxy(BrinoLin.Infrastructure.AsynchronousExecution.SequenceContext context)
         {
-            object[] parameters = context.SequenceParameters as object[];
+            object[] parameters = context.SequenceParameters;
             this.Sequence_StartObserve_Impl(
                 context,
                 (BrinoLin.Services.Application.DataAccess.DataAccessService.IDataAccessServer)parameters[0],
@@ -204,11 +204,11 @@ namespace LANLAVAN.DeviceModel.DataAccess.Data.Observer
                 }
                 else
                 {
-                    thisVariable = (((BrinoLin.Services.Application.DataAccess.DataContainer)(dataResponse.DataObjects[0])).Value as BrinoLin.Extension.EDDDataTypes.EDDVariable);
+                    thisVariable = (dataResponse.DataObjects[0].Value as BrinoLin.Extension.EDDDataTypes.EDDVariable);
                     if (thisVariable == null)
                     {
                         context.SetSequenceResult(new InvalidDataReferenceException(
-                            "Error during reading variable " + this.Reference + ": " + ((BrinoLin.Services.Application.DataAccess.DataContainer)(dataResponse.DataObjects[0])).Value,
+                            "Error during reading variable " + this.Reference + ": " + dataResponse.DataObjects[0].Value,
                             context.ExecutionResult.Result.ResponseCode));
                     }
                     else
@@ -318,7 +318,7 @@ namespace LANLAVAN.DeviceModel.DataAccess.Data.Observer
             {
                 context.PushObject(item);
             }
-            object[] parameters = context.SequenceParameters as object[];
+            object[] parameters = context.SequenceParameters;
             parameters[0] = dataAccessServer;
             parameters[1] = baseSubscriptionServer;
         }
