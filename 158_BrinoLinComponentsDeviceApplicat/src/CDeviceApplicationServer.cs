@@ -195,7 +195,7 @@ namespace BrinoLin.Components.DeviceApplicationServer
 			{
 				DbC.Require(this,Client != null,"client expected");
 				IApplicationLifetimeClient AppLifetimeClient = Client as IApplicationLifetimeClient;
-				AppLifetimeClient = ProxyFactory.AssignQueue(AppLifetimeClient,(IMethodCallQueueInput)_SubComponents.ModuleInformation.GetDefaultMessageCallQueue("Host",this),"Host");
+				AppLifetimeClient = ProxyFactory.AssignQueue(AppLifetimeClient, _SubComponents.ModuleInformation.GetDefaultMessageCallQueue("Host", this), "Host");
 
 				// The failure client must be set before anything below can fail, because the catch
 				// block reports through it.

@@ -30,7 +30,7 @@ namespace BrinoLin.Components.DeviceApplicationServer.ApplicationServer
 		/// </summary>
 		void BrinoLin.Services.Infrastructure.Base.ModuleInformationService.IModuleInformationServer.LookupAttributeRequest(int requestId, string requesterModuleName, string moduleName, string attributeName)
 		{
-			((BrinoLin.Services.Infrastructure.Base.ModuleInformationService.IModuleInformationServer)_ApplicationServer).LookupAttributeRequest(requestId, requesterModuleName, moduleName, attributeName);
+			_ApplicationServer.LookupAttributeRequest(requestId, requesterModuleName, moduleName, attributeName);
 		}
 
 		#endregion // IModuleInformationServer
@@ -44,12 +44,12 @@ namespace BrinoLin.Components.DeviceApplicationServer.ApplicationServer
 		/// </summary>
 		void BrinoLin.Services.Infrastructure.Base.ServiceProvider.IServiceProviderServer.OpenPortRequest(int requestId, string requesterModuleId, string portName)
 		{
-			((BrinoLin.Services.Infrastructure.Base.ServiceProvider.IServiceProviderServer)_ApplicationServer).OpenPortRequest(requestId, requesterModuleId, portName);
+			_ApplicationServer.OpenPortRequest(requestId, requesterModuleId, portName);
 		}
 
 		void BrinoLin.Services.Infrastructure.Base.ServiceProvider.IServiceProviderServer.OpenPortRequest(int requestId, string requesterModuleId, string portName, BrinoLin.Services.Infrastructure.Base.ServiceProvider.PortInitializationData portInitData)
 		{
-			((BrinoLin.Services.Infrastructure.Base.ServiceProvider.IServiceProviderServer)_ApplicationServer).OpenPortRequest(requestId, requesterModuleId, portName, portInitData);
+			_ApplicationServer.OpenPortRequest(requestId, requesterModuleId, portName, portInitData);
 		}
 
 		/// <summary>
@@ -58,17 +58,17 @@ namespace BrinoLin.Components.DeviceApplicationServer.ApplicationServer
 		/// </summary>
 		void BrinoLin.Services.Infrastructure.Base.ServiceProvider.IServiceProviderServer.GetServiceRequest(int requestId, int portId, string requesterModuleId, string portName, Type service, BrinoLin.Services.AbstractService.IAbstractClient serviceClient)
 		{
-			((BrinoLin.Services.Infrastructure.Base.ServiceProvider.IServiceProviderServer)_ApplicationServer).GetServiceRequest(requestId, portId, requesterModuleId, portName, service, serviceClient);
+			_ApplicationServer.GetServiceRequest(requestId, portId, requesterModuleId, portName, service, serviceClient);
 		}
 
 		void BrinoLin.Services.Infrastructure.Base.ServiceProvider.IServiceProviderServer.ReleaseServiceRequest(int requestId, int portId, string requesterModuleId, string portName, Type service)
 		{
-			((BrinoLin.Services.Infrastructure.Base.ServiceProvider.IServiceProviderServer)_ApplicationServer).ReleaseServiceRequest(requestId, portId, requesterModuleId, portName, service);
+			_ApplicationServer.ReleaseServiceRequest(requestId, portId, requesterModuleId, portName, service);
 		}
 
 		void BrinoLin.Services.Infrastructure.Base.ServiceProvider.IServiceProviderServer.ClosePortRequest(int requestId, int portId)
 		{
-			((BrinoLin.Services.Infrastructure.Base.ServiceProvider.IServiceProviderServer)_ApplicationServer).ClosePortRequest(requestId, portId);
+			_ApplicationServer.ClosePortRequest(requestId, portId);
 		}
 
 		#endregion // IServiceProviderServer
@@ -80,22 +80,22 @@ namespace BrinoLin.Components.DeviceApplicationServer.ApplicationServer
 		/// </summary>
 		void BrinoLin.Services.Infrastructure.Base.TimerService.ITimerServer.StartTimerRequest(int requestId, string requesterModuleId, TimeSpan delay, TimeSpan interval, object data)
 		{
-			((BrinoLin.Services.Infrastructure.Base.TimerService.ITimerServer)_ApplicationServer).StartTimerRequest(requestId, requesterModuleId, delay, interval, data);
+			_ApplicationServer.StartTimerRequest(requestId, requesterModuleId, delay, interval, data);
 		}
 
 		void BrinoLin.Services.Infrastructure.Base.TimerService.ITimerServer.StopTimerRequest(int requestId, string requesterModuleId, int timerId)
 		{
-			((BrinoLin.Services.Infrastructure.Base.TimerService.ITimerServer)_ApplicationServer).StopTimerRequest(requestId, requesterModuleId, timerId);
+			_ApplicationServer.StopTimerRequest(requestId, requesterModuleId, timerId);
 		}
 
 		void BrinoLin.Services.Infrastructure.Base.TimerService.ITimerServer.DelayRequest(int requestId, string requesterModuleId, TimeSpan delay)
 		{
-			((BrinoLin.Services.Infrastructure.Base.TimerService.ITimerServer)_ApplicationServer).DelayRequest(requestId, requesterModuleId, delay);
+			_ApplicationServer.DelayRequest(requestId, requesterModuleId, delay);
 		}
 
 		void BrinoLin.Services.Infrastructure.Base.TimerService.ITimerServer.SynchronizeRequest(int requestId, string requesterModuleId)
 		{
-			((BrinoLin.Services.Infrastructure.Base.TimerService.ITimerServer)_ApplicationServer).SynchronizeRequest(requestId, requesterModuleId);
+			_ApplicationServer.SynchronizeRequest(requestId, requesterModuleId);
 		}
 
 		#endregion // ITimerServer

@@ -498,7 +498,7 @@ namespace BrinoLin.Components.DeviceApplicationServer.ModuleInformation
     {
       CModuleLifetimeClient moduleLifetimeClient = GetModuleLifetimeClient(ModuleId);
       IApplicationClient retVal = moduleLifetimeClient.GetApplicationClient();
-      DbC.Assert(this, (object)retVal != null, "ApplicationClient request gets null");
+      DbC.Assert(this, retVal != null, "ApplicationClient request gets null");
       return retVal;
     }
 
@@ -919,7 +919,7 @@ namespace BrinoLin.Components.DeviceApplicationServer.ModuleInformation
       {
         Hashtable attrs = GetEffectiveAttributesForModule(ModuleName);
 
-        object value = attrs[AttributeName] as object;
+        object value = attrs[AttributeName];
 
         theValue = value as string;
         theLocString = value as LocalizedString;
@@ -936,11 +936,11 @@ namespace BrinoLin.Components.DeviceApplicationServer.ModuleInformation
       // null after a failure.
       if (theLocString != null)
       {
-        ((IModuleInformationClient)ToClient).LookupAttributeResponse(RequestId, exception, new BrinoLin.BasicDataTypes.LocalizedStringValue(theLocString));
+        ToClient.LookupAttributeResponse(RequestId, exception, new BrinoLin.BasicDataTypes.LocalizedStringValue(theLocString));
       }
       else
       {
-        ((IModuleInformationClient)ToClient).LookupAttributeResponse(RequestId, exception, theValue);
+        ToClient.LookupAttributeResponse(RequestId, exception, theValue);
       }
     }
 

@@ -247,7 +247,7 @@ namespace BrinoLin.Components.DeviceApplicationServer.ModuleLifetimeClient
 			    resourceManager = BrinoLin.Infrastructure.Localization.BrinolinResourceManager.GetResourceManager(_ApplicationId, _ApplicationInstanceId.ToString());
 			    // Passes the proxy as the initialization client, so the module answers through the
 			    // server queue rather than by a direct call.
-			    _ModuleLifetimeServer.InitializeModuleRequest(context.RequestIdentifier, ((BrinoLin.Services.Infrastructure.Base.ModuleInitializationService.IModuleInitializationClient)((_ModuleLifetimeClientProxy))), _ApplicationServer, _ModuleName, _ApplicationId, _ApplicationInstanceId, attributeSettings, resourceManager);
+			    _ModuleLifetimeServer.InitializeModuleRequest(context.RequestIdentifier, (_ModuleLifetimeClientProxy), _ApplicationServer, _ModuleName, _ApplicationId, _ApplicationInstanceId, attributeSettings, resourceManager);
 			    _DAMStatemachine.SendAndExecute(16);
 			    context.Yield ();
 			    // If WaitForResponse returns true, the sequence suspends: locals are saved and the
@@ -852,8 +852,8 @@ namespace BrinoLin.Components.DeviceApplicationServer.ModuleLifetimeClient
 			context.PushObject(oldState);
 			context.PushObject(newState);
 			context.PushObject(currentState);
-			((object[])context.SequenceParameters)[0] = TargetState;
-			((object[])context.SequenceParameters)[1] = SingleStep;
+			context.SequenceParameters[0] = TargetState;
+			context.SequenceParameters[1] = SingleStep;
 			;	}
 
 
@@ -912,7 +912,7 @@ namespace BrinoLin.Components.DeviceApplicationServer.ModuleLifetimeClient
 			return;
 			label_93c2283c_2: // resume point for asynch call
 			context.PushObject(logSimpleArtefacts);
-			((object[])context.SequenceParameters)[0] = SingleStep;
+			context.SequenceParameters[0] = SingleStep;
 			;	}
 
 
@@ -1067,7 +1067,7 @@ namespace BrinoLin.Components.DeviceApplicationServer.ModuleLifetimeClient
 			context.PushObject(constructModule);
 			context.PushObject(rethrowExceptions);
 			context.PushObject(releaseMutex);
-			((object[])context.SequenceParameters)[0] = SingleStep;
+			context.SequenceParameters[0] = SingleStep;
 			;	}
 
 
@@ -1166,7 +1166,7 @@ namespace BrinoLin.Components.DeviceApplicationServer.ModuleLifetimeClient
 			context.PushObject(changed);
 			context.PushObject(_SW_c58a7b60_);
 			context.PushObject(rethrowExceptions);
-			((object[])context.SequenceParameters)[0] = SingleStep;
+			context.SequenceParameters[0] = SingleStep;
 			;	}
 
 
@@ -1264,7 +1264,7 @@ namespace BrinoLin.Components.DeviceApplicationServer.ModuleLifetimeClient
 			context.PushObject(changed);
 			context.PushObject(_SW_9e9bcc50_);
 			context.PushObject(rethrowExceptions);
-			((object[])context.SequenceParameters)[0] = SingleStep;
+			context.SequenceParameters[0] = SingleStep;
 			;	}
 
 
@@ -1361,7 +1361,7 @@ namespace BrinoLin.Components.DeviceApplicationServer.ModuleLifetimeClient
 			context.PushObject(changed);
 			context.PushObject(_SW_c12f98c8_);
 			context.PushObject(rethrowExceptions);
-			((object[])context.SequenceParameters)[0] = SingleStep;
+			context.SequenceParameters[0] = SingleStep;
 			;	}
 
 
@@ -1460,7 +1460,7 @@ namespace BrinoLin.Components.DeviceApplicationServer.ModuleLifetimeClient
 			context.PushObject(changed);
 			context.PushObject(_SW_c99a4aea_);
 			context.PushObject(rethrowExceptions);
-			((object[])context.SequenceParameters)[0] = SingleStep;
+			context.SequenceParameters[0] = SingleStep;
 			;	}
 
 
@@ -1602,7 +1602,7 @@ namespace BrinoLin.Components.DeviceApplicationServer.ModuleLifetimeClient
 			context.PushObject(logSimpleArtefacts);
 			context.PushObject(unhandledExceptions);
 			context.PushObject(releaseMutex);
-			((object[])context.SequenceParameters)[0] = SingleStep;
+			context.SequenceParameters[0] = SingleStep;
 			;	}
 
 
@@ -1667,9 +1667,9 @@ namespace BrinoLin.Components.DeviceApplicationServer.ModuleLifetimeClient
 			return;
 			label_9bc8c9d2_resume: // resume point for asynch call
 			context.PushObject(res);
-			((object[])context.SequenceParameters)[0] = RequesterModuleId;
-			((object[])context.SequenceParameters)[1] = ProvidersModuleId;
-			((object[])context.SequenceParameters)[2] = portInitData;
+			context.SequenceParameters[0] = RequesterModuleId;
+			context.SequenceParameters[1] = ProvidersModuleId;
+			context.SequenceParameters[2] = portInitData;
 			;	}
 
 
@@ -1748,7 +1748,7 @@ namespace BrinoLin.Components.DeviceApplicationServer.ModuleLifetimeClient
 			label_f729e798_resume: // resume point for asynch call
 			context.PushObject(res);
 			context.PushObject(isWaitingforRelease);
-			((object[])context.SequenceParameters)[0] = PortId;
+			context.SequenceParameters[0] = PortId;
 			;	}
 
 
@@ -1831,12 +1831,12 @@ namespace BrinoLin.Components.DeviceApplicationServer.ModuleLifetimeClient
 			label_42aac977_resume: // resume point for asynch call
 			context.PushObject(res);
 			context.PushObject(success);
-			((object[])context.SequenceParameters)[0] = PortId;
-			((object[])context.SequenceParameters)[1] = RequesterModuleId;
-			((object[])context.SequenceParameters)[2] = PortName;
-			((object[])context.SequenceParameters)[3] = ProviderModuleId;
-			((object[])context.SequenceParameters)[4] = ServiceName;
-			((object[])context.SequenceParameters)[5] = ServiceClient;
+			context.SequenceParameters[0] = PortId;
+			context.SequenceParameters[1] = RequesterModuleId;
+			context.SequenceParameters[2] = PortName;
+			context.SequenceParameters[3] = ProviderModuleId;
+			context.SequenceParameters[4] = ServiceName;
+			context.SequenceParameters[5] = ServiceClient;
 			;	}
 
 
@@ -1895,11 +1895,11 @@ namespace BrinoLin.Components.DeviceApplicationServer.ModuleLifetimeClient
 			return;
 			label_65aed0a7_resume: // resume point for asynch call
 			context.PushObject(res);
-			((object[])context.SequenceParameters)[0] = PortId;
-			((object[])context.SequenceParameters)[1] = RequesterModuleId;
-			((object[])context.SequenceParameters)[2] = PortName;
-			((object[])context.SequenceParameters)[3] = ProviderModuleId;
-			((object[])context.SequenceParameters)[4] = ServiceName;
+			context.SequenceParameters[0] = PortId;
+			context.SequenceParameters[1] = RequesterModuleId;
+			context.SequenceParameters[2] = PortName;
+			context.SequenceParameters[3] = ProviderModuleId;
+			context.SequenceParameters[4] = ServiceName;
 			;	}
 
 

@@ -233,7 +233,7 @@ namespace BrinoLin.Components.DeviceApplicationServer.ApplicationServer.ServiceM
             #region << CONTINUE_FUNCTION_2 >>
             CONTINUE_FUNCTION_2:
             response = GetServiceResponse.FromResult(context.ExecutionResult);
-            exception = ((AsyncResult)response).ResponseCode;
+            exception = response.ResponseCode;
             ServerSide = response.ServiceServer;
            
             if (ServerSide != null)
@@ -650,9 +650,9 @@ namespace BrinoLin.Components.DeviceApplicationServer.ApplicationServer.ServiceM
             {
                 ResultException = new ApplicationServerException("OpenPortRequest() failed -- errors during sequence", sequenceException);
             }
-            else if (!((AsyncResult)response).IsSuccessful())
+            else if (!response.IsSuccessful())
             {
-                ResultException = new ApplicationServerException("Port-Provider did not open new port", ((AsyncResult)response).ResponseCode);
+                ResultException = new ApplicationServerException("Port-Provider did not open new port", response.ResponseCode);
             }
             else
             {
@@ -824,7 +824,7 @@ namespace BrinoLin.Components.DeviceApplicationServer.ApplicationServer.ServiceM
             if(SelfConnection)
             {
                 ModuleHostsClientInstance = _Collaborators.ModuleInformation.GetModuleApplicationClient(openPort.RequesterModuleId);
-                ModuleHostsClientInstance.ClosePortResponse(RequestId, ((AsyncResult)response).ResponseCode);
+                ModuleHostsClientInstance.ClosePortResponse(RequestId, response.ResponseCode);
                 ResponsePending = false;
             }
             
@@ -933,7 +933,7 @@ namespace BrinoLin.Components.DeviceApplicationServer.ApplicationServer.ServiceM
             if (ResponsePending)
             {
                 ModuleHostsClientInstance = _Collaborators.ModuleInformation.GetModuleApplicationClient(openPort.RequesterModuleId);
-                ModuleHostsClientInstance.ClosePortResponse(RequestId, ((AsyncResult)response).ResponseCode);
+                ModuleHostsClientInstance.ClosePortResponse(RequestId, response.ResponseCode);
             }
             _Collaborators.ModuleInformation.MutexForApplicationShutdown.ActiveIncomingClosePort--;
             // When the last close in progress finishes, sequences waiting on the application

@@ -26,23 +26,23 @@ namespace BrinoLin.Components.DeviceApplicationServer.LifetimeServer.DASStatemac
 
                 //#region state initialization
                 // leaf states
-                _States.constructed			= new State((int)StateId.constructed);
-                _States.disposed			= new State(  (int)StateId.disposed, 
+                _States.constructed			= new State(StateId.constructed);
+                _States.disposed			= new State(StateId.disposed, 
                     new EntryHandler(EntryHandler_disposed));
-                _States.expected			= new State((int)StateId.expected);
-                _States.initialized			= new State((int)StateId.initialized);
-                _States.released			= new State  (  (int)StateId.released, 
+                _States.expected			= new State(StateId.expected);
+                _States.initialized			= new State(StateId.initialized);
+                _States.released			= new State  (StateId.released, 
                     new EntryHandler(EntryHandler_released));
-                _States.data_set			= new State((int)StateId.data_set);
-                _States.stopped			    = new State   (   (int)StateId.stopped);
-                _States.data_available      = new State((int) StateId.data_available);
-                _States.service_available   = new State((int) StateId.service_available);
-                _States.ApplicationServices = new State((int) StateId.ApplicationServices);
-                _States.error               = new State((int) StateId.error);
-                _States.SetupApplication    = new State((int) StateId.SetupApplication,
+                _States.data_set			= new State(StateId.data_set);
+                _States.stopped			    = new State   (StateId.stopped);
+                _States.data_available      = new State(StateId.data_available);
+                _States.service_available   = new State(StateId.service_available);
+                _States.ApplicationServices = new State(StateId.ApplicationServices);
+                _States.error               = new State(StateId.error);
+                _States.SetupApplication    = new State(StateId.SetupApplication,
                     new EntryHandler(EntryHandler_SetupApplication),
                     new ExitHandler (ExitHandler_SetupApplication));
-                _States.ReleaseApplication  = new State((int) StateId.ReleaseApplication,
+                _States.ReleaseApplication  = new State(StateId.ReleaseApplication,
                     new EntryHandler(EntryHandler_ReleaseApplication),
                     new ExitHandler (ExitHandler_ReleaseApplication));
                 //#endregion
@@ -79,62 +79,62 @@ namespace BrinoLin.Components.DeviceApplicationServer.LifetimeServer.DASStatemac
                 // c-1
                 t = new Transition(_States.initialized);
                 t.Actions.Add(new ActionHandler(ActionInitializeResponse_true));
-                _States.constructed.Transitions.Add((int)EventId.InitializeRequest, t);
+                _States.constructed.Transitions.Add(EventId.InitializeRequest, t);
 
                 // i-1
                 t = new Transition(_States.data_set);
                 t.Actions.Add(new ActionHandler(ActionSetPersistentDataResponse));
-                _States.initialized.Transitions.Add((int)EventId.SetPersistentDataRequest, t);
+                _States.initialized.Transitions.Add(EventId.SetPersistentDataRequest, t);
 
                 // i-2
                 t = new Transition(_States.data_set);
                 t.Actions.Add(new ActionHandler(ActionSetDefaultDataResponse));
-                _States.initialized.Transitions.Add((int)EventId.SetDefaultDataRequest, t);
+                _States.initialized.Transitions.Add(EventId.SetDefaultDataRequest, t);
 
                 // ds-1
                 t = new Transition(_States.SetupApplication);
                 t.Actions.Add(new ActionHandler(ActionInitializeApplicationRequest));
-                _States.data_set.Transitions.Add((int)EventId.InitializeApplicationRequest, t);
+                _States.data_set.Transitions.Add(EventId.InitializeApplicationRequest, t);
             
                 // sA-1
                 t = new Transition(new GuardHandler(Guard_SetupFinished),_States.ApplicationServices);
-                _States.SetupApplication.Transitions.Add((int)EventId.SetupFinished, t);
+                _States.SetupApplication.Transitions.Add(EventId.SetupFinished, t);
 
                 //
                 t = new Transition(_States.ReleaseApplication);
                 t.Actions.Add(new ActionHandler(ActionReleaseApplicationRequest));
-                _States.ApplicationServices.Transitions.Add((int)EventId.ReleaseApplicationRequest, t);
+                _States.ApplicationServices.Transitions.Add(EventId.ReleaseApplicationRequest, t);
 
                 // rA-1
                 t = new Transition(new GuardHandler(Guard_SetupFinished),_States.stopped);
-                _States.ReleaseApplication.Transitions.Add((int)EventId.SetupFinished, t);
+                _States.ReleaseApplication.Transitions.Add(EventId.SetupFinished, t);
 
                 // s-1
                 t = new Transition(_States.released);
                 t.Actions.Add(new ActionHandler(ActionReleaseModule));
-                _States.stopped.Transitions.Add((int)EventId.ReleaseModule,t);
+                _States.stopped.Transitions.Add(EventId.ReleaseModule, t);
 
                 // r-1
                 t = new Transition(_States.disposed);
-                _States.released.Transitions.Add((int)EventId.dispose,t);
+                _States.released.Transitions.Add(EventId.dispose, t);
 
                 // data_available-1
                 t = new Transition(_States.data_available);
                 t.Actions.Add(new ActionHandler(ActionGetPersistentDataResponse));
-                _States.data_available.Transitions.Add((int)EventId.GetPersistentDataRequest,t);
+                _States.data_available.Transitions.Add(EventId.GetPersistentDataRequest, t);
 
                 // data_available-2
                 t = new Transition(_States.data_available);
                 t.Actions.Add(new ActionHandler(ActionGetControlFactory));
-                _States.data_available.Transitions.Add((int)EventId.GetControlFactoryRequest,t);
+                _States.data_available.Transitions.Add(EventId.GetControlFactoryRequest, t);
 
                 // expected-1
                 t = new Transition(_States.error);
-                _States.expected.Transitions.Add((int)EventId.SetErrorState,t);
+                _States.expected.Transitions.Add(EventId.SetErrorState, t);
 
                 // e-1
                 t = new Transition(_States.released);
-                _States.error.Transitions.Add((int)EventId.ReleaseModule,t);
+                _States.error.Transitions.Add(EventId.ReleaseModule, t);
 
                 // Must come after the whole hierarchy and all transitions are built, because it
                 // enters the starting state.

@@ -161,7 +161,7 @@ namespace BrinoLin.Components.DeviceApplicationServer.LifetimeServer.DASStatemac
             // kept until the setup state uses them.
             int RequestId = (int)args[0];
             String BorderModuleName = (String)args[1];
-            Object BorderModuleInitializationData = (Object)args[2];
+            Object BorderModuleInitializationData = args[2];
 
             _PendingInitApplication.RequestId = RequestId;
             _PendingInitApplication.BorderModuleInitializationData = BorderModuleInitializationData;

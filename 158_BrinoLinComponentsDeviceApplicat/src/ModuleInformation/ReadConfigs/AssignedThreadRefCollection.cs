@@ -12,7 +12,7 @@ namespace BrinoLin.Components.DeviceApplicationServer.ModuleInformation.ReadConf
 		/// The reference itself is stored, not a copy.
 		/// </summary>
 		public AssignedThreadRef Add(AssignedThreadRef obj) {
-			base.Add(((Object)(obj)));
+			base.Add(obj);
 			return obj;
 		}
 	
@@ -25,14 +25,14 @@ namespace BrinoLin.Components.DeviceApplicationServer.ModuleInformation.ReadConf
 		}
 	
 		public void Insert(int index, AssignedThreadRef obj) {
-			base.Insert(index, (Object)(obj));
+			base.Insert(index, obj);
 		}
 	
 		/// <summary>
 		/// Entries after the removed one shift down by one, and an absent entry is ignored.
 		/// </summary>
 		public void Remove(AssignedThreadRef obj) {
-			base.Remove((Object)(obj));
+			base.Remove(obj);
 		}
 	
 		public AssignedThreadRef this[int index] {
@@ -40,7 +40,7 @@ namespace BrinoLin.Components.DeviceApplicationServer.ModuleInformation.ReadConf
 				return ((AssignedThreadRef)(base[index]));
 			}
 			set {
-				base[index] = ((Object)(value));
+				base[index] = value;
 			}
 		}
 	}

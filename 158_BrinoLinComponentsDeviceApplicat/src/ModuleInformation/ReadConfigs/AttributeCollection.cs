@@ -13,7 +13,7 @@ namespace BrinoLin.Components.DeviceApplicationServer.ModuleInformation.ReadConf
 	public class AttributeCollection : System.Collections.ArrayList {
 	
 		public Attribute Add(Attribute obj) {
-			base.Add(((Object)(obj)));
+			base.Add(obj);
 			return obj;
 		}
 	
@@ -26,14 +26,14 @@ namespace BrinoLin.Components.DeviceApplicationServer.ModuleInformation.ReadConf
 		}
 	
 		public void Insert(int index, Attribute obj) {
-			base.Insert(index, (Object)(obj));
+			base.Insert(index, obj);
 		}
 	
 		/// <summary>
 		/// Removes only the first equal entry, and does nothing if none matches.
 		/// </summary>
 		public void Remove(Attribute obj) {
-			base.Remove((Object)(obj));
+			base.Remove(obj);
 		}
 	
 		public Attribute this[int index] {
@@ -41,7 +41,7 @@ namespace BrinoLin.Components.DeviceApplicationServer.ModuleInformation.ReadConf
 				return ((Attribute)(base[index]));
 			}
 			set {
-				base[index] = ((Object)(value));
+				base[index] = value;
 			}
 		}
 	}

@@ -13,7 +13,7 @@ namespace BrinoLin.Components.DeviceApplicationServer.ModuleInformation.ReadConf
 	public class ConnectionDefCollection : System.Collections.ArrayList {
 	
 		public ConnectionDef Add(ConnectionDef obj) {
-			base.Add(((Object)(obj)));
+			base.Add(obj);
 			return obj;
 		}
 	
@@ -26,14 +26,14 @@ namespace BrinoLin.Components.DeviceApplicationServer.ModuleInformation.ReadConf
 		}
 	
 		public void Insert(int index, ConnectionDef obj) {
-			base.Insert(index, (Object)(obj));
+			base.Insert(index, obj);
 		}
 	
 		/// <summary>
 		/// Matching uses Equals, so only the first equal ConnectionDef is removed.
 		/// </summary>
 		public void Remove(ConnectionDef obj) {
-			base.Remove((Object)(obj));
+			base.Remove(obj);
 		}
 	
 		public ConnectionDef this[int index] {
@@ -41,7 +41,7 @@ namespace BrinoLin.Components.DeviceApplicationServer.ModuleInformation.ReadConf
 				return ((ConnectionDef)(base[index]));
 			}
 			set {
-				base[index] = ((Object)(value));
+				base[index] = value;
 			}
 		}
 	}

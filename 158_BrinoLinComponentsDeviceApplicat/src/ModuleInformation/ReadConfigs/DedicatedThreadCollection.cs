@@ -12,7 +12,7 @@ namespace BrinoLin.Components.DeviceApplicationServer.ModuleInformation.ReadConf
 		/// Duplicates and null are stored as given, with no check.
 		/// </summary>
 		public DedicatedThread Add(DedicatedThread obj) {
-			base.Add(((Object)(obj)));
+			base.Add(obj);
 			return obj;
 		}
 	
@@ -24,11 +24,11 @@ namespace BrinoLin.Components.DeviceApplicationServer.ModuleInformation.ReadConf
 		/// Passing Count as the index appends. Indexes greater than Count or below zero throw.
 		/// </summary>
 		public void Insert(int index, DedicatedThread obj) {
-			base.Insert(index, (Object)(obj));
+			base.Insert(index, obj);
 		}
 	
 		public void Remove(DedicatedThread obj) {
-			base.Remove((Object)(obj));
+			base.Remove(obj);
 		}
 	
 		public DedicatedThread this[int index] {
@@ -37,7 +37,7 @@ namespace BrinoLin.Components.DeviceApplicationServer.ModuleInformation.ReadConf
 				return ((DedicatedThread)(base[index]));
 			}
 			set {
-				base[index] = ((Object)(value));
+				base[index] = value;
 			}
 		}
 	}

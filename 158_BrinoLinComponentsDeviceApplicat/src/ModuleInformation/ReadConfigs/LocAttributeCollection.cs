@@ -12,7 +12,7 @@ namespace BrinoLin.Components.DeviceApplicationServer.ModuleInformation.ReadConf
 		/// Returns its argument, so a new entry can be added and used in one expression.
 		/// </summary>
 		public LocAttribute Add(LocAttribute obj) {
-			base.Add(((Object)(obj)));
+			base.Add(obj);
 			return obj;
 		}
 	
@@ -25,11 +25,11 @@ namespace BrinoLin.Components.DeviceApplicationServer.ModuleInformation.ReadConf
 		/// ArgumentOutOfRangeException.
 		/// </summary>
 		public void Insert(int index, LocAttribute obj) {
-			base.Insert(index, (Object)(obj));
+			base.Insert(index, obj);
 		}
 	
 		public void Remove(LocAttribute obj) {
-			base.Remove((Object)(obj));
+			base.Remove(obj);
 		}
 	
 		public LocAttribute this[int index] {
@@ -39,7 +39,7 @@ namespace BrinoLin.Components.DeviceApplicationServer.ModuleInformation.ReadConf
 				return ((LocAttribute)(base[index]));
 			}
 			set {
-				base[index] = ((Object)(value));
+				base[index] = value;
 			}
 		}
 	}

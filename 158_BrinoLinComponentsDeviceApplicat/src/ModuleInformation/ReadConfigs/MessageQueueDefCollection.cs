@@ -13,7 +13,7 @@ namespace BrinoLin.Components.DeviceApplicationServer.ModuleInformation.ReadConf
 		/// list.
 		/// </summary>
 		public MessageQueueDef Add(MessageQueueDef obj) {
-			base.Add(((Object)(obj)));
+			base.Add(obj);
 			return obj;
 		}
 	
@@ -25,11 +25,11 @@ namespace BrinoLin.Components.DeviceApplicationServer.ModuleInformation.ReadConf
 		/// Entries at index and after shift up by one, so indexes held from before the call move.
 		/// </summary>
 		public void Insert(int index, MessageQueueDef obj) {
-			base.Insert(index, (Object)(obj));
+			base.Insert(index, obj);
 		}
 	
 		public void Remove(MessageQueueDef obj) {
-			base.Remove((Object)(obj));
+			base.Remove(obj);
 		}
 	
 		/// <summary>
@@ -41,7 +41,7 @@ namespace BrinoLin.Components.DeviceApplicationServer.ModuleInformation.ReadConf
 				return ((MessageQueueDef)(base[index]));
 			}
 			set {
-				base[index] = ((Object)(value));
+				base[index] = value;
 			}
 		}
 	}

@@ -334,7 +334,7 @@ namespace BrinoLin.Components.DeviceApplicationServer.ModuleInformation.ReadConf
 		}
 
 		public void Remove(object obj){
-		((ArrayList) ProvidedPortCollection).Remove(obj);
+		ProvidedPortCollection.Remove(obj);
 		}
 
 
@@ -411,7 +411,7 @@ namespace BrinoLin.Components.DeviceApplicationServer.ModuleInformation.ReadConf
 		}
 
 		public void Remove(object obj){
-		((ArrayList) RequiredPortCollection).Remove(obj);
+		RequiredPortCollection.Remove(obj);
 		}
 
 
@@ -538,7 +538,7 @@ namespace BrinoLin.Components.DeviceApplicationServer.ModuleInformation.ReadConf
 		}
 
 		public void Remove(object obj){
-		((ArrayList) RemoteAttributeDefCollection).Remove(obj);
+		RemoteAttributeDefCollection.Remove(obj);
 		}
 
 

@@ -335,7 +335,7 @@ namespace BrinoLin.Components.DeviceApplicationServer.ModuleInformation.ReadConf
 		/// </summary>
 		/// <param name="obj">The AssignedThreadRef object to remove.</param>
 		public void Remove(object obj) {
-			((System.Collections.ArrayList)this.AssignedThreadRefCollection).Remove(obj);
+			AssignedThreadRefCollection.Remove(obj);
 		}
 
 		/// <summary>
@@ -944,7 +944,7 @@ namespace BrinoLin.Components.DeviceApplicationServer.ModuleInformation.ReadConf
 		public KnownModule Add (KnownModule obj) {
 			// The same instance is returned so a caller can keep configuring it. A null argument
 			// is stored as a null entry, because the base ArrayList accepts nulls.
-			base.Add((object) obj);
+			base.Add(obj);
 			return obj;
 		}
 
@@ -965,7 +965,7 @@ namespace BrinoLin.Components.DeviceApplicationServer.ModuleInformation.ReadConf
 		public void Insert (int index, KnownModule obj) {
 			// index may range from 0 to Count inclusive, where Count appends at the end. Any other
 			// value makes the base ArrayList throw ArgumentOutOfRangeException.
-			base.Insert(index, (object) obj);
+			base.Insert(index, obj);
 		}
 
 		/// <summary>
@@ -975,7 +975,7 @@ namespace BrinoLin.Components.DeviceApplicationServer.ModuleInformation.ReadConf
 		public void Remove (KnownModule obj) {
 			// The base ArrayList removes only the first entry equal to obj. If obj is not in the
 			// list, nothing happens and no exception is thrown.
-			base.Remove((object) obj);
+			base.Remove(obj);
 		}
 
 		/// <summary>
@@ -990,7 +990,7 @@ namespace BrinoLin.Components.DeviceApplicationServer.ModuleInformation.ReadConf
 			set {
 				// Replaces the entry at index without changing Count. Valid indexes are 0 to
 				// Count-1.
-				base[index] = (object) value;
+				base[index] = value;
 			}
 		}
 	}

@@ -47,7 +47,7 @@ namespace BrinoLin.Components.DeviceApplicationServer.ModuleInformation.ReadConf
 			{
 				if (this.__GlobalAttributes == null)
 					this.__GlobalAttributes = new GlobalAttributes();
-				return (GlobalAttributes)this.__GlobalAttributes;
+				return __GlobalAttributes;
 			}
 			// Setting null is allowed. The next get replaces it with a fresh empty instance, so
 			// callers never see null through the property.
@@ -73,7 +73,7 @@ namespace BrinoLin.Components.DeviceApplicationServer.ModuleInformation.ReadConf
 			{
 				if (this.__KnownModules == null)
 					this.__KnownModules = new KnownModules();
-				return (KnownModules)this.__KnownModules;
+				return __KnownModules;
 			}
 			set
 			{
@@ -97,7 +97,7 @@ namespace BrinoLin.Components.DeviceApplicationServer.ModuleInformation.ReadConf
 			{
 				if (this.__ConnectionDefs == null)
 					this.__ConnectionDefs = new ConnectionDefs();
-				return (ConnectionDefs)this.__ConnectionDefs;
+				return __ConnectionDefs;
 			}
 			set
 			{
@@ -121,7 +121,7 @@ namespace BrinoLin.Components.DeviceApplicationServer.ModuleInformation.ReadConf
 			{
 				if (this.__MessageQueueDefs == null)
 					this.__MessageQueueDefs = new MessageQueueDefs();
-				return (MessageQueueDefs)this.__MessageQueueDefs;
+				return __MessageQueueDefs;
 			}
 			set
 			{
@@ -146,7 +146,7 @@ namespace BrinoLin.Components.DeviceApplicationServer.ModuleInformation.ReadConf
 			{
 				if (this.__ThreadDefs == null)
 					this.__ThreadDefs = new ThreadDefs();
-				return (ThreadDefs)this.__ThreadDefs;
+				return __ThreadDefs;
 			}
 			set
 			{
@@ -170,7 +170,7 @@ namespace BrinoLin.Components.DeviceApplicationServer.ModuleInformation.ReadConf
 			{
 				if (this.__Resources == null)
 					this.__Resources = new ResourcesType();
-				return (ResourcesType)this.__Resources;
+				return __Resources;
 			}
 			set
 			{
@@ -220,7 +220,7 @@ namespace BrinoLin.Components.DeviceApplicationServer.ModuleInformation.ReadConf
 			{
 				if (this.__AttributeCollection == null)
 					this.__AttributeCollection = new GlobalAttributesAttributeCollection();
-				return (GlobalAttributesAttributeCollection)this.__AttributeCollection;
+				return __AttributeCollection;
 			}
 			set
 			{
@@ -244,7 +244,7 @@ namespace BrinoLin.Components.DeviceApplicationServer.ModuleInformation.ReadConf
 			{
 				if (this.__LocAttributeCollection == null)
 					this.__LocAttributeCollection = new GlobalAttributesLocAttributeCollection();
-				return (GlobalAttributesLocAttributeCollection)this.__LocAttributeCollection;
+				return __LocAttributeCollection;
 			}
 			set
 			{
@@ -326,7 +326,7 @@ namespace BrinoLin.Components.DeviceApplicationServer.ModuleInformation.ReadConf
 		/// </summary>
 		public void Remove(object obj)
 		{
-			((System.Collections.ArrayList)(this.KnownModuleCollection)).Remove(obj);
+			this.KnownModuleCollection.Remove(obj);
 		}
 
 		[XmlIgnoreAttribute()]
@@ -358,7 +358,7 @@ namespace BrinoLin.Components.DeviceApplicationServer.ModuleInformation.ReadConf
 			{
 				if (this.__KnownModuleCollection == null)
 					this.__KnownModuleCollection = new KnownModuleCollection();
-				return (KnownModuleCollection)this.__KnownModuleCollection;
+				return __KnownModuleCollection;
 			}
 			set
 			{
@@ -432,7 +432,7 @@ namespace BrinoLin.Components.DeviceApplicationServer.ModuleInformation.ReadConf
 		/// </summary>
 		public void Remove(object obj)
 		{
-			((System.Collections.ArrayList)(this.ConnectionDefCollection)).Remove(obj);
+			this.ConnectionDefCollection.Remove(obj);
 		}
 
 
@@ -465,7 +465,7 @@ namespace BrinoLin.Components.DeviceApplicationServer.ModuleInformation.ReadConf
 			{
 				if (this.__ConnectionDefCollection == null)
 					this.__ConnectionDefCollection = new ConnectionDefCollection();
-				return (ConnectionDefCollection)this.__ConnectionDefCollection;
+				return __ConnectionDefCollection;
 			}
 			set
 			{
@@ -539,7 +539,7 @@ namespace BrinoLin.Components.DeviceApplicationServer.ModuleInformation.ReadConf
 		/// </summary>
 		public void Remove(object obj)
 		{
-			((System.Collections.ArrayList)(this.MessageQueueDefCollection)).Remove(obj);
+			this.MessageQueueDefCollection.Remove(obj);
 		}
 
 
@@ -571,7 +571,7 @@ namespace BrinoLin.Components.DeviceApplicationServer.ModuleInformation.ReadConf
 			{
 				if (this.__MessageQueueDefCollection == null)
 					this.__MessageQueueDefCollection = new MessageQueueDefCollection();
-				return (MessageQueueDefCollection)this.__MessageQueueDefCollection;
+				return __MessageQueueDefCollection;
 			}
 			set
 			{
@@ -619,7 +619,7 @@ namespace BrinoLin.Components.DeviceApplicationServer.ModuleInformation.ReadConf
 			{
 				if (this.__NonDedicatedThreads == null)
 					this.__NonDedicatedThreads = new NonDedicatedThreads();
-				return (NonDedicatedThreads)this.__NonDedicatedThreads;
+				return __NonDedicatedThreads;
 			}
 			set
 			{
@@ -639,7 +639,7 @@ namespace BrinoLin.Components.DeviceApplicationServer.ModuleInformation.ReadConf
 			{
 				if (this.__DedicatedThreads == null)
 					this.__DedicatedThreads = new DedicatedThreads();
-				return (DedicatedThreads)this.__DedicatedThreads;
+				return __DedicatedThreads;
 			}
 			set
 			{
@@ -1024,7 +1024,7 @@ namespace BrinoLin.Components.DeviceApplicationServer.ModuleInformation.ReadConf
 		/// </summary>
 		public void Remove(object obj)
 		{
-			((System.Collections.ArrayList)(this.DedicatedThreadCollection)).Remove(obj);
+			this.DedicatedThreadCollection.Remove(obj);
 		}
 
 
@@ -1057,7 +1057,7 @@ namespace BrinoLin.Components.DeviceApplicationServer.ModuleInformation.ReadConf
 			{
 				if (this.__DedicatedThreadCollection == null)
 					this.__DedicatedThreadCollection = new DedicatedThreadCollection();
-				return (DedicatedThreadCollection)this.__DedicatedThreadCollection;
+				return __DedicatedThreadCollection;
 			}
 			set
 			{
