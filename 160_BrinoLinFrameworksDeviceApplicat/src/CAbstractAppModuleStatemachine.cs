@@ -61,18 +61,18 @@ namespace BrinoLin.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBu
             {
                 // first create all states and set their attributes
                 States = new sStates();
-                States.expected = new State((int)StateId.expected);
-                States.created = new State((int)StateId.created);
-                States.connected = new State((int)StateId.connected);
-                States.available = new State((int)StateId.available);
-                States.initializing = new State((int)StateId.initializing);
-                States.configurable = new State((int)StateId.configurable);
-                States.running = new State((int)StateId.running);
-                States.inactive = new State((int)StateId.inactive);
-                States.active = new State((int)StateId.active);
-                States.unavailable = new State((int)StateId.unavailable);
-                States.released = new State((int)StateId.released);
-                States.error = new State((int)StateId.error);
+                States.expected = new State(StateId.expected);
+                States.created = new State(StateId.created);
+                States.connected = new State(StateId.connected);
+                States.available = new State(StateId.available);
+                States.initializing = new State(StateId.initializing);
+                States.configurable = new State(StateId.configurable);
+                States.running = new State(StateId.running);
+                States.inactive = new State(StateId.inactive);
+                States.active = new State(StateId.active);
+                States.unavailable = new State(StateId.unavailable);
+                States.released = new State(StateId.released);
+                States.error = new State(StateId.error);
                 // build the substate hierarchie
                 States.expected.Substates.Add(States.created);
                 States.expected.Substates.Add(States.connected);
@@ -98,95 +98,95 @@ namespace BrinoLin.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBu
                 // connected
                 T = new Transition(States.connected);
                 T.Actions.Add(ActionInitializeModule);
-                States.created.Transitions.Add((int)EventId.InitializeModuleRequest,T);
+                States.created.Transitions.Add(EventId.InitializeModuleRequest, T);
                 // initializing
                 T = new Transition(States.initializing);
                 T.Actions.Add(ActionInitialize);
-                States.connected.Transitions.Add((int)EventId.InitializeRequest,T);
+                States.connected.Transitions.Add(EventId.InitializeRequest, T);
                 // created (fail)
                 T = new Transition(States.created);
                 T.Actions.Add(ActionInitializeResponse_fail);
-                States.initializing.Transitions.Add((int)EventId.fail, T);
+                States.initializing.Transitions.Add(EventId.fail, T);
                 // configurable (success)
                 T = new Transition(States.configurable);
                 T.Actions.Add(ActionInitializeResponse_success);
-                States.initializing.Transitions.Add((int)EventId.success, T);
+                States.initializing.Transitions.Add(EventId.success, T);
                 // inactive
                 T = new Transition(States.inactive);
                 T.Actions.Add(ActionSetPersistentDataResponse);
-                States.configurable.Transitions.Add((int)EventId.SetPersistentDataRequest, T);
+                States.configurable.Transitions.Add(EventId.SetPersistentDataRequest, T);
                 // inactive
                 T = new Transition(States.inactive);
                 T.Actions.Add(ActionSetDefaultDataResponse);
-                States.configurable.Transitions.Add((int)EventId.SetDefaultDataRequest, T);
+                States.configurable.Transitions.Add(EventId.SetDefaultDataRequest, T);
                 // configurable
                 T = new Transition(States.configurable);
                 T.Actions.Add(ActionStopResponse);
-                States.inactive.Transitions.Add((int)EventId.StopRequest, T);
+                States.inactive.Transitions.Add(EventId.StopRequest, T);
                 // active
                 T = new Transition(States.active);
                 T.Actions.Add(ActionActivateResponse);
-                States.inactive.Transitions.Add((int)EventId.ActivateRequest, T);
+                States.inactive.Transitions.Add(EventId.ActivateRequest, T);
                 // inactive
                 T = new Transition(States.inactive);
                 T.Actions.Add(ActionDeactivateResponse);
-                States.active.Transitions.Add((int)EventId.DeactivateRequest, T);
+                States.active.Transitions.Add(EventId.DeactivateRequest, T);
                 // running
                 T = new Transition(States.running);
                 T.Actions.Add(ActionGetPersistentDataResponse);
-                States.running.Transitions.Add((int)EventId.GetPersistentDataRequest, T);
+                States.running.Transitions.Add(EventId.GetPersistentDataRequest, T);
                 // available
                 T = new Transition(States.available);
                 T.Actions.Add(ActionOpenPortResponse);
-                States.available.Transitions.Add((int)EventId.OpenPortRequest, T);
+                States.available.Transitions.Add(EventId.OpenPortRequest, T);
                 // available
                 T = new Transition(States.available);
                 T.Actions.Add(ActionOpenControlPort);
-                States.available.Transitions.Add((int)EventId.OpenControlPortRequest, T);
+                States.available.Transitions.Add(EventId.OpenControlPortRequest, T);
                 // available
                 T = new Transition(States.available);
                 T.Actions.Add(ActionClosePortResponse);
-                States.available.Transitions.Add((int)EventId.ClosePortRequest, T);
+                States.available.Transitions.Add(EventId.ClosePortRequest, T);
                 // available
                 T = new Transition(States.available);
                 T.Actions.Add(ActionGetServiceResponse);
-                States.available.Transitions.Add((int)EventId.GetServiceRequest, T);
+                States.available.Transitions.Add(EventId.GetServiceRequest, T);
                 // available
                 T = new Transition(States.available);
                 T.Actions.Add(ActionReleaseServiceResponse);
-                States.available.Transitions.Add((int)EventId.ReleaseServiceRequest, T);
+                States.available.Transitions.Add(EventId.ReleaseServiceRequest, T);
                 // unavailable
                 T = new Transition(States.unavailable);
                 T.Actions.Add(ActionReleasePortsResponse);
-                States.inactive.Transitions.Add((int)EventId.ReleasePortsRequest, T);
+                States.inactive.Transitions.Add(EventId.ReleasePortsRequest, T);
                 // unavailable
                 T = new Transition(States.unavailable);
                 T.Actions.Add(ActionClosePortResponse);
-                States.unavailable.Transitions.Add((int)EventId.ClosePortRequest, T);
+                States.unavailable.Transitions.Add(EventId.ClosePortRequest, T);
                 // unavailable
                 T = new Transition(States.unavailable);
                 T.Actions.Add(ActionGetPersistentDataResponse);
-                States.unavailable.Transitions.Add((int)EventId.GetPersistentDataRequest, T);
+                States.unavailable.Transitions.Add(EventId.GetPersistentDataRequest, T);
                 // unavailable
                 T = new Transition(States.unavailable);
                 T.Actions.Add(ActionReleaseServiceResponse);
-                States.unavailable.Transitions.Add((int)EventId.ReleaseServiceRequest, T);
+                States.unavailable.Transitions.Add(EventId.ReleaseServiceRequest, T);
                 // released
                 T = new Transition(States.released);
                 T.Actions.Add(ActionReleaseResponse);
-                States.unavailable.Transitions.Add((int)EventId.ReleaseRequest, T);
+                States.unavailable.Transitions.Add(EventId.ReleaseRequest, T);
                 // released
                 T = new Transition(States.released);
                 T.Actions.Add(ActionReleaseResponse);
-                States.created.Transitions.Add((int)EventId.ReleaseRequest, T);
+                States.created.Transitions.Add(EventId.ReleaseRequest, T);
                 // released
                 T = new Transition(States.released);
                 T.Actions.Add(ActionReleaseResponse);
-                States.error.Transitions.Add((int)EventId.ReleaseRequest, T);
+                States.error.Transitions.Add(EventId.ReleaseRequest, T);
                 // error
                 T = new Transition(States.error);
                 T.Actions.Add(ActionFatalErrorNotification);
-                States.expected.Transitions.Add((int)EventId.SetErrorState, T);
+                States.expected.Transitions.Add(EventId.SetErrorState, T);
 
                 // defines the initial state of the state machine
                 this.Initialize( States.created );
@@ -236,7 +236,7 @@ namespace BrinoLin.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBu
                     result = new ApplicationModuleException("event in wrong state --> goto ErrorState");
                     // This works from any state under expected; if already in error the assert
                     // fires.
-                    Send((int)EventId.SetErrorState, new object[] {});
+                    Send(EventId.SetErrorState, new object[] {});
                     executed = Execute();
                     DbC.Assert(this, executed, "impossible to set error state");
                 }

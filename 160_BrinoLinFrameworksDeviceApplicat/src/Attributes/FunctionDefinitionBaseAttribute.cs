@@ -74,7 +74,7 @@ namespace BrinoLin.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBu
                                                isLocked,
                                                applicationId,
                                                printFunctionName,
-                                               (string)null,
+                                               null,
                                                isOptional)
         {
         }
@@ -226,8 +226,8 @@ namespace BrinoLin.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBu
         {
             {
                 string key = c_Prefix + moduleKey + "." + suffix.ToString();
-                _attrList.Add((object)key,
-                (object)new RemoteModuleConfigAttribute(
+                _attrList.Add(key,
+                new RemoteModuleConfigAttribute(
                         c_TargetAlias, key, value));
             }
         }
@@ -239,8 +239,8 @@ namespace BrinoLin.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBu
         protected void AddLocAttribute(string moduleKey, Suffix suffix, string resourceNamespace, string id, string defaultText)
         {
             string key = c_Prefix + moduleKey + "." + suffix.ToString();
-            _attrList.Add((object)key,
-                (object)new RemoteModuleConfigAttribute(
+            _attrList.Add(key,
+                new RemoteModuleConfigAttribute(
                         c_TargetAlias, key, resourceNamespace, id, defaultText));
         }
 
@@ -251,8 +251,8 @@ namespace BrinoLin.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBu
         protected void AddLocAttribute(string moduleKey, Suffix suffix, string resourceNamespace, string id, string uuid, string defaultText, string meta)
         {
             string key = c_Prefix + moduleKey + "." + suffix.ToString();
-            _attrList.Add((object)key,
-                (object)new RemoteModuleConfigAttribute(
+            _attrList.Add(key,
+                new RemoteModuleConfigAttribute(
                         c_TargetAlias, key, resourceNamespace, id, uuid, defaultText, meta));
         }
 
@@ -263,8 +263,8 @@ namespace BrinoLin.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBu
         protected void AddImageAttribute(string moduleKey, Suffix suffix, string resourceNamespace, string id)
         {
             string key = c_Prefix + moduleKey + "." + suffix.ToString();
-            _attrList.Add((object)key,
-                (object)new RemoteModuleConfigAttribute(
+            _attrList.Add(key,
+                new RemoteModuleConfigAttribute(
                         c_TargetAlias, key, resourceNamespace, id));
         }
     }
