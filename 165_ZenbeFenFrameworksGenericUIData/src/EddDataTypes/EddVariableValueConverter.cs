@@ -766,7 +766,7 @@ namespace ZenbeFen.Frameworks.GenericUI.Data.EddDataTypes
                                 // With scaling the text is parsed as a double, divided, then
                                 // rounded to the nearest integer by Convert.ToInt64, e.g. "25"
                                 // with factor 2 gives 12.5 and stores 12 (banker's rounding).
-                                nativeValue = Convert.ToInt64((numberStyle == NumberStyles.AllowHexSpecifier ? (double)long.Parse(value, numberStyle) : double.Parse(value, numberStyle)) / Convert.ToDouble(Value.VariableType.ScalingFactor));
+                                nativeValue = Convert.ToInt64((numberStyle == NumberStyles.AllowHexSpecifier ? long.Parse(value, numberStyle) : double.Parse(value, numberStyle)) / Convert.ToDouble(Value.VariableType.ScalingFactor));
                             }
                             else
                             {
@@ -788,7 +788,7 @@ namespace ZenbeFen.Frameworks.GenericUI.Data.EddDataTypes
                             }
                             if (Value.VariableType.ScalingFactorEnabled)
                             {
-                                nativeValue = Convert.ToUInt64((numberStyle == NumberStyles.AllowHexSpecifier ? (double)ulong.Parse(value, numberStyle) : double.Parse(value, numberStyle)) / Convert.ToDouble(Value.VariableType.ScalingFactor));
+                                nativeValue = Convert.ToUInt64((numberStyle == NumberStyles.AllowHexSpecifier ? ulong.Parse(value, numberStyle) : double.Parse(value, numberStyle)) / Convert.ToDouble(Value.VariableType.ScalingFactor));
                             }
                             else
                             {
@@ -1995,7 +1995,7 @@ namespace ZenbeFen.Frameworks.GenericUI.Data.EddDataTypes
                             // Rescales ten-millionths to 1/32000 second ticks, e.g. ".5" gives
                             // 5000000 / 1e7 × 32000 = 16000; results that round to 32000 are held
                             // at 31999 so they never carry into the next second.
-                            timeVal = Convert.ToUInt64(( (double) timeVal / 1e7 ) * 32000 );
+                            timeVal = Convert.ToUInt64((timeVal / 1e7 ) * 32000 );
                             time += (timeVal < 32000)? timeVal: 31999;
                         }
                     }

@@ -158,7 +158,7 @@ namespace ZenbeFen.Frameworks.GenericUI.Data.EddDataTypes
             // and keeps supplying Value.
             if (_Variable is IDisposable)
             {
-                ((IDisposable)_Variable).Dispose();
+                _Variable.Dispose();
                 _Variable = null;
             }
         }

@@ -206,13 +206,13 @@ namespace ZenbeFen.Frameworks.GenericUI.Data.EddDataTypes
             // X and Y variables are released independently; a non disposable variable stays bound.
             if (_VariableX is IDisposable)
             {
-                ((IDisposable)_VariableX).Dispose();
+                _VariableX.Dispose();
                 _VariableX = null;
             }
 
             if (_VariableY is IDisposable)
             {
-                ((IDisposable)_VariableY).Dispose();
+                _VariableY.Dispose();
                 _VariableY = null;
             }
         }
