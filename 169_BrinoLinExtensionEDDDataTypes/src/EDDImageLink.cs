@@ -19,7 +19,7 @@ namespace BrinoLin.Extension.EDDDataTypes
 		/// </summary>
 		public EDDImageLink()
 		{
-			_reference = (string) string.Empty;
+			_reference = string.Empty;
 			_type = EnumImageLink.NONE;
 		}
 

@@ -126,7 +126,7 @@ namespace BrinoLin.Extension.EDDDataTypes
 			try
 			{
 				// Tries the time-only form first; a match means the date was hidden.
-				lDate = DateTime.ParseExact(lArgument, "T", (IFormatProvider) null);
+				lDate = DateTime.ParseExact(lArgument, "T", null);
 				lHide =  true;
 			}
 			catch
@@ -134,7 +134,7 @@ namespace BrinoLin.Extension.EDDDataTypes
 				try
 				{
 					// Then the full date and time form.
-					lDate = DateTime.ParseExact(lArgument, "G", (IFormatProvider) null); 
+					lDate = DateTime.ParseExact(lArgument, "G", null); 
 					lHide = false;
 				}
 				catch

@@ -294,7 +294,7 @@ namespace BrinoLin.Extension.EDDDataTypes.ListItem
             {
                 // The icon is compared by reference only. A different object with the same image
                 // still reports a change.
-                if ((object)icon != (object)_icon)
+                if (icon != _icon)
                 {
                     change = true;
                 }

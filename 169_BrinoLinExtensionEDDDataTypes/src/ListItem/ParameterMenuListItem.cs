@@ -232,7 +232,7 @@ namespace BrinoLin.Extension.EDDDataTypes.ListItem
             // AttachContainerName keeps them from getting a second container, so the copy keeps
             // the same paths.
             return new ParameterMenuListItem(this.GlobalPosition, this.Validity, this.Attributes, this.Help, this.Label,
-                ((BrinoLinValue)_referredParameter).Clone() as DataObjectReferenceValue, this.useContainer);
+                _referredParameter.Clone() as DataObjectReferenceValue, this.useContainer);
         }
         #endregion ICloneable implementation
 

@@ -30,82 +30,82 @@ namespace BrinoLin.Extension.EDDDataTypes.ListItem
         /// icon, and true for validity unless it is given.
         /// </summary>
         public StringMenuListItem (int globalPosition, LocalizedString text) : this(globalPosition, text, null, true,
-                (string[])null, (string)null, (LocalizedImage)null)
+                null, null, null)
         {
         }
         public StringMenuListItem(int globalPosition, LocalizedString text, LocalizedImage menuItemIcon)
-            : this(globalPosition, text, null, true, (string[])null, (string)null, menuItemIcon) { }
+            : this(globalPosition, text, null, true, null, null, menuItemIcon) { }
 
         public StringMenuListItem(int globalPosition, LocalizedString text, string fileName)
-            : this(globalPosition, text, null, true, (string[])null, fileName, (LocalizedImage)null) { }
+            : this(globalPosition, text, null, true, null, fileName, null) { }
 
         public StringMenuListItem(int globalPosition, LocalizedString text, string fileName, LocalizedImage menuItemIcon)
-            : this(globalPosition, text, null, true, (string[])null, fileName, menuItemIcon) { }
+            : this(globalPosition, text, null, true, null, fileName, menuItemIcon) { }
 		
         public StringMenuListItem (int globalPosition, LocalizedString text, Font font) : this(globalPosition, text, font, true,
-                (string[])null, (string)null, (LocalizedImage)null)
+                null, null, null)
         {
         }
         public StringMenuListItem(int globalPosition, LocalizedString text, Font font, LocalizedImage menuItemIcon) : this(globalPosition, text, font, true,
-                (string[])null, (string)null, menuItemIcon) { }
+                null, null, menuItemIcon) { }
         public StringMenuListItem(int globalPosition, LocalizedString text, Font font, string fileName, LocalizedImage menuItemIcon) : this(globalPosition, text, font, true,
-                (string[])null, fileName, menuItemIcon) { }
+                null, fileName, menuItemIcon) { }
 
         public StringMenuListItem(int globalPosition, LocalizedString text, Font font, string fileName) : this(globalPosition, text, font, true,
-                (string[])null, fileName, (LocalizedImage)null) { }
+                null, fileName, null) { }
 
         /// <summary>
         /// The visibility list comes before validity in these overloads. Overloads that take a font
         /// put validity first.
         /// </summary>
         public StringMenuListItem(int globalPosition, LocalizedString text, string[] parameterSelectedForVisibility) : this(globalPosition, text, null, true
-                ,  parameterSelectedForVisibility, (string)null, (LocalizedImage)null) { }
+                ,  parameterSelectedForVisibility, null, null) { }
         public StringMenuListItem(int globalPosition, LocalizedString text, string[] parameterSelectedForVisibility, LocalizedImage menuItemIcon) : this(globalPosition, text, null, true
-                ,  parameterSelectedForVisibility, (string)null, menuItemIcon) { }
+                ,  parameterSelectedForVisibility, null, menuItemIcon) { }
 
         public StringMenuListItem(int globalPosition, LocalizedString text, string[] parameterSelectedForVisibility, string fileName) : this(globalPosition, text, null, true
-                ,  parameterSelectedForVisibility, fileName, (LocalizedImage)null) { }
+                ,  parameterSelectedForVisibility, fileName, null) { }
         public StringMenuListItem(int globalPosition, LocalizedString text, string[] parameterSelectedForVisibility, string fileName, LocalizedImage menuItemIcon) : this(globalPosition, text, null, true
                 ,  parameterSelectedForVisibility, fileName, menuItemIcon) { }
 
         public StringMenuListItem(int globalPosition, LocalizedString text, Font font, bool validity, string[] parameterSelectedForVisibility
-            , string fileName) : this(globalPosition, text, font, validity, parameterSelectedForVisibility, fileName, (LocalizedImage)null)
+            , string fileName) : this(globalPosition, text, font, validity, parameterSelectedForVisibility, fileName, null)
         {
         }
         public StringMenuListItem(int globalPosition, LocalizedString text, Font font, bool validity, string[] parameterSelectedForVisibility, LocalizedImage menuItemIcon) : this(globalPosition, text, font, validity, parameterSelectedForVisibility
-            , (string)null, menuItemIcon)
+            , null, menuItemIcon)
         {
         }
         public StringMenuListItem(int globalPosition, LocalizedString text, bool validity, LocalizedImage menuItemIcon)
-            : this(globalPosition, text, (Font)null, validity, (string[])null, (String)null, menuItemIcon) { }
+            : this(globalPosition, text, null, validity, null, null, menuItemIcon) { }
 		
-		public StringMenuListItem (int globalPosition, LocalizedString text, bool validity) : this(globalPosition, text, (Font)null, validity, (string[])null, (String)null, (LocalizedImage)null )
+		public StringMenuListItem (int globalPosition, LocalizedString text, bool validity) : this(globalPosition, text, null, validity, null, null, null)
         {
         }
         public StringMenuListItem(int globalPosition, LocalizedString text, bool validity, string fileName)
-            : this(globalPosition, text, (Font)null, validity, (string[])null, fileName, (LocalizedImage)null) { }
+            : this(globalPosition, text, null, validity, null, fileName, null) { }
         public StringMenuListItem(int globalPosition, LocalizedString text, bool validity, string fileName, LocalizedImage menuItemIcon)
-            : this(globalPosition, text, (Font)null, validity, (string[])null, fileName, menuItemIcon) { }
+            : this(globalPosition, text, null, validity, null, fileName, menuItemIcon) { }
 
-        public StringMenuListItem (int globalPosition, LocalizedString text, Font font, bool validity) : this(globalPosition, text, font, validity, (string[])null, (string)null, (LocalizedImage)null)
+        public StringMenuListItem (int globalPosition, LocalizedString text, Font font, bool validity) : this(globalPosition, text, font, validity, null, null, null)
         {
         }
-        public StringMenuListItem(int globalPosition, LocalizedString text, Font font, bool validity, LocalizedImage menuItemIcon) : this(globalPosition, text, font, validity, (string[])null, (string)null, menuItemIcon)
+        public StringMenuListItem(int globalPosition, LocalizedString text, Font font, bool validity, LocalizedImage menuItemIcon) : this(globalPosition, text, font, validity, null, null, menuItemIcon)
         {
         }
 
         public StringMenuListItem(int globalPosition, LocalizedString text, string[] parameterSelectedForVisibility, bool validity) :
-            this(globalPosition, text, null, validity, parameterSelectedForVisibility, (string)null, (LocalizedImage)null)
+            this(globalPosition, text, null, validity, parameterSelectedForVisibility, null, null)
         {
         }
 
         public StringMenuListItem(int globalPosition, LocalizedString text, string[] parameterSelectedForVisibility, bool validity, LocalizedImage menuItemIcon) :
-            this(globalPosition, text, null, validity, parameterSelectedForVisibility, (string)null, menuItemIcon)
+            this(globalPosition, text, null, validity, parameterSelectedForVisibility, null, menuItemIcon)
         {
         }
 
         public StringMenuListItem(int globalPosition, LocalizedString text, Font font, bool validity
-            , string[] parameterSelectedForVisibility) : this(globalPosition, text, font, validity, parameterSelectedForVisibility, (string)null, (LocalizedImage)null)
+            , string[] parameterSelectedForVisibility) : this(globalPosition, text, font, validity, parameterSelectedForVisibility, null, null)
         {
         }
 
