@@ -271,7 +271,7 @@ namespace ZenbeFen.Frameworks.GenericUI.Presentation
                 // The counter is raised before queuing. While the call waits in the message queue
                 // it already counts in QueuedBeginInvokes, and SignalEmpty cannot fire early. It runs as the MethodInvoker it
                 // is: as another delegate it would be invoked with the null arguments and fail unseen on the target's thread.
-                IAsyncResult ret = this._target.BeginInvoke(CombinedDelegate.Combine(this.started, new MethodInvoker(d), this.decrement), (object?[]?)null);
+                IAsyncResult ret = this._target.BeginInvoke(CombinedDelegate.Combine(this.started, new MethodInvoker(d), this.decrement), null);
                 return ret;
             }
 
@@ -279,7 +279,7 @@ namespace ZenbeFen.Frameworks.GenericUI.Presentation
             {
                 DbC.Assert(this, args == null, "BeginInvoke with type GuiMethodInvoker needs args==null.");
                 this.increment();
-                IAsyncResult ret = this._target.BeginInvoke(CombinedDelegate.Combine(this.started, new MethodInvoker(d), this.decrement), (object[])null);
+                IAsyncResult ret = this._target.BeginInvoke(CombinedDelegate.Combine(this.started, new MethodInvoker(d), this.decrement), null);
                 return ret;
             }
 
@@ -288,7 +288,7 @@ namespace ZenbeFen.Frameworks.GenericUI.Presentation
             public IAsyncResult BeginInvoke(MethodInvoker d)
             {
                 this.increment();
-                IAsyncResult ret = this._target.BeginInvoke(CombinedDelegate.Combine(this.started, d, this.decrement), (object?[]?)null);
+                IAsyncResult ret = this._target.BeginInvoke(CombinedDelegate.Combine(this.started, d, this.decrement), null);
                 return ret;
             }
 
@@ -296,7 +296,7 @@ namespace ZenbeFen.Frameworks.GenericUI.Presentation
             {
                 DbC.Assert(this, args == null, "BeginInvoke with type MethodInvoker needs args==null.");
                 this.increment();
-                IAsyncResult ret = this._target.BeginInvoke(CombinedDelegate.Combine(this.started, d, this.decrement), (object[])null);
+                IAsyncResult ret = this._target.BeginInvoke(CombinedDelegate.Combine(this.started, d, this.decrement), null);
                 return ret;
             }
             #endregion
@@ -304,7 +304,7 @@ namespace ZenbeFen.Frameworks.GenericUI.Presentation
             public IAsyncResult BeginInvoke(EventHandler d)
             {
                 this.increment();
-                IAsyncResult ret = this._target.BeginInvoke(CombinedDelegate.Combine(this.started, d, this.decrement), (object?[]?)null);
+                IAsyncResult ret = this._target.BeginInvoke(CombinedDelegate.Combine(this.started, d, this.decrement), null);
                 return ret;
             }
 
@@ -312,7 +312,7 @@ namespace ZenbeFen.Frameworks.GenericUI.Presentation
             {
                 DbC.Assert(this, args == null, "BeginInvoke with type EventHandler needs args==null.");
                 this.increment();
-                IAsyncResult ret = this._target.BeginInvoke(CombinedDelegate.Combine(this.started, d, this.decrement), (object[])null);
+                IAsyncResult ret = this._target.BeginInvoke(CombinedDelegate.Combine(this.started, d, this.decrement), null);
                 return ret;
             }
 

@@ -67,7 +67,7 @@ namespace ZenbeFen.Frameworks.GenericUI.Presentation
 				case KnowControlType.NavigationArea: return factory.CreateDtmNavigationArea();
 				case KnowControlType.TabbedNavigationArea: return factory.CreateDtmTabbedNavigationArea();
 				case KnowControlType.NavigationTree: return factory.CreateDtmNavigationTree();
-				case KnowControlType.DisplayArea: return factory.CreateDtmDisplayArea() as IGuiControl;
+				case KnowControlType.DisplayArea: return factory.CreateDtmDisplayArea();
 				case KnowControlType.ActionArea: return factory.CreateDtmActionArea();
 				case KnowControlType.ToolBar: return factory.CreateDtmToolBar();
 				default: return factory.CreateDtmStatusBar();

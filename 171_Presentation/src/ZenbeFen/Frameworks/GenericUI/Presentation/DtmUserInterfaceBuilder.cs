@@ -180,7 +180,7 @@ namespace ZenbeFen.Frameworks.GenericUI.Presentation
 
 			// The DTM user interface object serves as the interaction manager for every control;
 			// the cast throws when it does not implement IGuiInteractionManager.
-			client.Initialize((IGuiInteractionManager)DtmBridge.DtmUserInterface);
+			client.Initialize(DtmBridge.DtmUserInterface);
 		}
 
 		#endregion
