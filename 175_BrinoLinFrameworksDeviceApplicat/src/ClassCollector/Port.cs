@@ -193,7 +193,7 @@ namespace BrinoLin.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBu
 						context.PushObject(port);
 						context.PushObject(portIsAsyncDisposable);
 						context.PushObject(disp);
-						((object[])context.SequenceParameters)[0] = PortId;
+						context.SequenceParameters[0] = PortId;
 						return;
 					}
 					// No wait was needed, so the handler is detached here and cleanup runs in this
@@ -203,7 +203,7 @@ namespace BrinoLin.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBu
 				}
 				else
 				{
-					((IDisposable)port).Dispose();
+					port.Dispose();
 				}
 			}
 			else

@@ -145,15 +145,15 @@ namespace BrinoLin.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBu
     /// </summary>
     public void GetPersistentDataRequest( int RequestId )
     {
-      _SubComponents.AppModuleStatemachine.SendAndExecute((int)CAbstractAppModuleStatemachine.EventId.GetPersistentDataRequest, new object[] { RequestId });
+      _SubComponents.AppModuleStatemachine.SendAndExecute(CAbstractAppModuleStatemachine.EventId.GetPersistentDataRequest, new object[] { RequestId });
     }
     public void SetDefaultDataRequest( int RequestId )
     {
-      _SubComponents.AppModuleStatemachine.SendAndExecute((int)CAbstractAppModuleStatemachine.EventId.SetDefaultDataRequest, new object[] { RequestId });
+      _SubComponents.AppModuleStatemachine.SendAndExecute(CAbstractAppModuleStatemachine.EventId.SetDefaultDataRequest, new object[] { RequestId });
     }
     public void SetPersistentDataRequest( int RequestId, byte[] Data, int DataEncodingVersion, int DataEncodingFormat )
     {
-      _SubComponents.AppModuleStatemachine.SendAndExecute((int)CAbstractAppModuleStatemachine.EventId.SetPersistentDataRequest, new object[] { RequestId, Data, DataEncodingVersion, DataEncodingFormat });
+      _SubComponents.AppModuleStatemachine.SendAndExecute(CAbstractAppModuleStatemachine.EventId.SetPersistentDataRequest, new object[] { RequestId, Data, DataEncodingVersion, DataEncodingFormat });
     }
 
     #endregion // IDataPersistencyServer
@@ -166,36 +166,36 @@ namespace BrinoLin.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBu
     /// </summary>
     public void InitializeModuleRequest( int RequestId, IModuleInitializationClient Client, IApplicationServer ApplicationServer, string ModuleName, string ApplicationId, int ApplicationInstanceId, Hashtable ModuleConfig, IResourceManager resourceManagerInstance )
     {
-      _SubComponents.AppModuleStatemachine.SendAndExecute((int)CAbstractAppModuleStatemachine.EventId.InitializeModuleRequest, new object[] { RequestId, Client, ApplicationServer, ModuleName, ApplicationId, ApplicationInstanceId, ModuleConfig, resourceManagerInstance });
+      _SubComponents.AppModuleStatemachine.SendAndExecute(CAbstractAppModuleStatemachine.EventId.InitializeModuleRequest, new object[] { RequestId, Client, ApplicationServer, ModuleName, ApplicationId, ApplicationInstanceId, ModuleConfig, resourceManagerInstance });
     }
     public void InitializeRequest( int RequestId )
     {
-      _SubComponents.AppModuleStatemachine.SendAndExecute((int)CAbstractAppModuleStatemachine.EventId.InitializeRequest, new object[] { RequestId });
+      _SubComponents.AppModuleStatemachine.SendAndExecute(CAbstractAppModuleStatemachine.EventId.InitializeRequest, new object[] { RequestId });
     }
     public void ActivateRequest( int RequestId )
     {
-      _SubComponents.AppModuleStatemachine.SendAndExecute((int)CAbstractAppModuleStatemachine.EventId.ActivateRequest, new object[] { RequestId });
+      _SubComponents.AppModuleStatemachine.SendAndExecute(CAbstractAppModuleStatemachine.EventId.ActivateRequest, new object[] { RequestId });
     }
     public void DeactivateRequest( int RequestId )
     {
-      _SubComponents.AppModuleStatemachine.SendAndExecute((int)CAbstractAppModuleStatemachine.EventId.DeactivateRequest, new object[] { RequestId });
+      _SubComponents.AppModuleStatemachine.SendAndExecute(CAbstractAppModuleStatemachine.EventId.DeactivateRequest, new object[] { RequestId });
     }
     public void StopRequest( int RequestId )
     {
-      _SubComponents.AppModuleStatemachine.SendAndExecute((int)CAbstractAppModuleStatemachine.EventId.StopRequest, new object[] { RequestId });
+      _SubComponents.AppModuleStatemachine.SendAndExecute(CAbstractAppModuleStatemachine.EventId.StopRequest, new object[] { RequestId });
     }
     public void ReleasePortsRequest( int RequestId )
     {
-      _SubComponents.AppModuleStatemachine.SendAndExecute((int)CAbstractAppModuleStatemachine.EventId.ReleasePortsRequest, new object[] { RequestId });
+      _SubComponents.AppModuleStatemachine.SendAndExecute(CAbstractAppModuleStatemachine.EventId.ReleasePortsRequest, new object[] { RequestId });
     }
     public void ReleaseRequest( int RequestId )
     {
-      _SubComponents.AppModuleStatemachine.SendAndExecute((int)CAbstractAppModuleStatemachine.EventId.ReleaseRequest, new object[] { RequestId });
+      _SubComponents.AppModuleStatemachine.SendAndExecute(CAbstractAppModuleStatemachine.EventId.ReleaseRequest, new object[] { RequestId });
     }
 
     public void ReleaseServiceRequest( int RequestId, int PortId, string RequesterModuleId, string PortName, Type ServiceName )
     {
-      _SubComponents.AppModuleStatemachine.SendAndExecute((int)CAbstractAppModuleStatemachine.EventId.ReleaseServiceRequest, new object[] { RequestId, PortId, RequesterModuleId, PortName, ServiceName });
+      _SubComponents.AppModuleStatemachine.SendAndExecute(CAbstractAppModuleStatemachine.EventId.ReleaseServiceRequest, new object[] { RequestId, PortId, RequesterModuleId, PortName, ServiceName });
     }
     /// <summary>
     /// Opening without init data takes the plain port path, since null is never control port data.
@@ -212,21 +212,21 @@ namespace BrinoLin.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBu
     {
       if (portInitData is ControlPortInitializationData)
       {
-        _SubComponents.AppModuleStatemachine.SendAndExecute((int)CAbstractAppModuleStatemachine.EventId.OpenControlPortRequest, new object[] { requestId, requesterModuleId, portName, portInitData });
+        _SubComponents.AppModuleStatemachine.SendAndExecute(CAbstractAppModuleStatemachine.EventId.OpenControlPortRequest, new object[] { requestId, requesterModuleId, portName, portInitData });
       }
       else
       {
-        _SubComponents.AppModuleStatemachine.SendAndExecute((int)CAbstractAppModuleStatemachine.EventId.OpenPortRequest, new object[] { requestId, requesterModuleId, portName, portInitData });
+        _SubComponents.AppModuleStatemachine.SendAndExecute(CAbstractAppModuleStatemachine.EventId.OpenPortRequest, new object[] { requestId, requesterModuleId, portName, portInitData });
       }
     }
     public void ClosePortRequest( int RequestId, int PortId )
     {
-      _SubComponents.AppModuleStatemachine.SendAndExecute((int)CAbstractAppModuleStatemachine.EventId.ClosePortRequest, new object[] { RequestId, PortId });
+      _SubComponents.AppModuleStatemachine.SendAndExecute(CAbstractAppModuleStatemachine.EventId.ClosePortRequest, new object[] { RequestId, PortId });
     }
 
     public void GetServiceRequest( int RequestId, int PortId, string RequesterModuleId, string PortName, Type ServiceName, IAbstractClient ServiceClient )
     {
-      _SubComponents.AppModuleStatemachine.SendAndExecute((int)CAbstractAppModuleStatemachine.EventId.GetServiceRequest, new object[] { RequestId, PortId, RequesterModuleId, PortName, ServiceName, ServiceClient });
+      _SubComponents.AppModuleStatemachine.SendAndExecute(CAbstractAppModuleStatemachine.EventId.GetServiceRequest, new object[] { RequestId, PortId, RequesterModuleId, PortName, ServiceName, ServiceClient });
     }
 
     #endregion // IModuleLifetimeServer
