@@ -54,12 +54,12 @@ namespace BrinoLin.Extension.EDDDataTypes.Utilities
 
         public string Evaluate(IU16DataType argument, string template)
         {
-            return Evaluate((int)argument.Value, template);
+            return Evaluate(argument.Value, template);
         }
 
         public string Evaluate(IU8DataType argument, string template)
         {
-            return Evaluate((int)argument.Value, template);
+            return Evaluate(argument.Value, template);
         }
 
         public string Evaluate(BrinoLinValue argument, string template)
@@ -176,12 +176,12 @@ namespace BrinoLin.Extension.EDDDataTypes.Utilities
 
         public string Evaluate(IU16DataType argument, string template)
         {
-            return Evaluate((int)argument.Value, template);
+            return Evaluate(argument.Value, template);
         }
 
         public string Evaluate(IU8DataType argument, string template)
         {
-            return Evaluate((int)argument.Value, template);
+            return Evaluate(argument.Value, template);
         }
 
         public string Evaluate(BrinoLinValue argument, string template)

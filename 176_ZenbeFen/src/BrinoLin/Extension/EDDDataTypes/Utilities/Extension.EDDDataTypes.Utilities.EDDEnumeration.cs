@@ -71,7 +71,7 @@ namespace BrinoLin.Extension.EDDDataTypes.Utilities
 		/// <param name="argument">The argument.</param>
 		public string Evaluate(IU16DataType argument)
 		{
-			return Evaluate((uint)argument.Value);
+			return Evaluate(argument.Value);
 		}
 
 		/// <summary>
@@ -80,7 +80,7 @@ namespace BrinoLin.Extension.EDDDataTypes.Utilities
 		/// <param name="argument">The argument.</param>
 		public string Evaluate(IU8DataType argument)
 		{
-			return Evaluate((uint)argument.Value);
+			return Evaluate(argument.Value);
 		}
 
 		/// <summary>

@@ -212,8 +212,8 @@ namespace ZenbeFen.Components.CoDIAbased.FDTParameterAdapter
 
                 // The recursion returns the menu documents at slot 0 and the parameter attributes
                 // at slot 1.
-                menus       = ((context.ExecutionResult.Result.ResponseParameters as object[])[0]) as FDTMenuParameters[];
-                parameters  = ((context.ExecutionResult.Result.ResponseParameters as object[])[1]) as VarAttributes[];
+                menus       = (context.ExecutionResult.Result.ResponseParameters[0]) as FDTMenuParameters[];
+                parameters  = (context.ExecutionResult.Result.ResponseParameters[1]) as VarAttributes[];
 
                 foreach(FDTMenuParameters item in menus)
                 {
@@ -221,7 +221,7 @@ namespace ZenbeFen.Components.CoDIAbased.FDTParameterAdapter
                     {
                         // Null entries stand for submenus that were missing or not printable, and
                         // they are skipped.
-                        elements.Add(builder.GetDocument("Menu.xml.host", item as TemplateBasedXmlBuilder.XMLDocumentParameters));
+                        elements.Add(builder.GetDocument("Menu.xml.host", item));
                     }
                 }
 
@@ -249,7 +249,7 @@ namespace ZenbeFen.Components.CoDIAbased.FDTParameterAdapter
             BrinoLinException ce;
 
             // Any failure in the chain becomes a cancellation that wraps the inner response code.
-            ce = new FunctionExecutionCanceledException("abort because kind of inner errors makes further processing senseless", context.ExecutionResult.Result.ResponseCode as Exception);
+            ce = new FunctionExecutionCanceledException("abort because kind of inner errors makes further processing senseless", context.ExecutionResult.Result.ResponseCode);
 
             // Even on failure a Root document is delivered, with no elements and the error text as
             // its help.
@@ -688,8 +688,8 @@ namespace ZenbeFen.Components.CoDIAbased.FDTParameterAdapter
                 // en and en2 go over the child level's flattened menu documents and parameter
                 // attributes. They are consumed in the same order as the scan above collected
                 // them.
-                en = ((context.ExecutionResult.Result.ResponseParameters as object[])[0] as Array).GetEnumerator();
-                en2 = ((context.ExecutionResult.Result.ResponseParameters as object[])[1] as Array).GetEnumerator();
+                en = (context.ExecutionResult.Result.ResponseParameters[0] as Array).GetEnumerator();
+                en2 = (context.ExecutionResult.Result.ResponseParameters[1] as Array).GetEnumerator();
                 menu_docs = new FDTMenuParameters[elements.Length];
                 index4    = 0;
                 for(;index4 < elements.Length; index4++)
@@ -1145,7 +1145,7 @@ namespace ZenbeFen.Components.CoDIAbased.FDTParameterAdapter
         	bool result = false;
         	// The style's boxed value is compared with the literal "HELPPAGE". Null means the menu
         	// is not a help page.
-        	if((style != null) && ((style as BrinoLinValue).BoxedValue.Equals("HELPPAGE")))
+        	if((style != null) && (style.BoxedValue.Equals("HELPPAGE")))
         	{
         		result = true;
         	}

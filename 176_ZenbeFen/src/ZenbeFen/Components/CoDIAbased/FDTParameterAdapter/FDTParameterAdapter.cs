@@ -636,7 +636,7 @@ namespace ZenbeFen.Components.CoDIAbased.FDTParameterAdapter
                             {
                                 break;
                             }
-                            ((ITimerServer)ApplicationServer).DelayRequest(
+                            ApplicationServer.DelayRequest(
                                     context.RequestIdentifier,
                                     ModuleName,
                                     new TimeSpan(0, 0, 1));
@@ -726,7 +726,7 @@ namespace ZenbeFen.Components.CoDIAbased.FDTParameterAdapter
             context.PushObject(resumeWaitingSequences);
             context.PushObject(servicesClosed);
             context.PushObject(sendResponse);
-            ((Object[])context.SequenceParameters)[0] = useTimeout;
+            context.SequenceParameters[0] = useTimeout;
         }
 
         [SynchronousExecutionAllowed()]

@@ -218,7 +218,7 @@ namespace ZenbeFen.Components.CoDIAbased.FDTParameterAdapter
                     yield break;
                 }
 
-                BrinoLinValue current = (read.DataObjects[0] as ReadResponseData).Value;
+                BrinoLinValue current = read.DataObjects[0].Value;
                 BrinoLinValue value = null;
                 string text = variable.GetAttribute("value").Trim();
                 string refused = null;

@@ -129,7 +129,7 @@ namespace ZenbeFen.Components.CoDIAbased.FDTParameterAdapter.Basics.DataAccessUs
         {
             InitializeHashOfAllFromProperties();
             // Enumerates KeyValuePair<int, DataAccessMemberBase> entries, not bare members.
-            return ((hashOfAll != null) ? hashOfAll.GetEnumerator() : (IEnumerator)null);
+            return ((hashOfAll != null) ? hashOfAll.GetEnumerator() : null);
         }
         #endregion
 
@@ -258,7 +258,7 @@ namespace ZenbeFen.Components.CoDIAbased.FDTParameterAdapter.Basics.DataAccessUs
                     context.PushObject(lgc_hasError);
                     context.PushObject(error);
                     context.PushObject(result);
-                    ((object[])context.SequenceParameters)[0] = daServer;
+                    context.SequenceParameters[0] = daServer;
                     return;
                 }
                 // Set when the response arrived during Yield, so execution continues in this same
@@ -277,7 +277,7 @@ namespace ZenbeFen.Components.CoDIAbased.FDTParameterAdapter.Basics.DataAccessUs
             }
             else
             {
-                readDataObjectsResponse = (DataAccessClientData.ReadDataObjectsResponse)(DataAccessClientData.ReadDataObjectsResponse.FromResult(context.ExecutionResult));
+                readDataObjectsResponse = DataAccessClientData.ReadDataObjectsResponse.FromResult(context.ExecutionResult);
                 AssignAll(readDataObjectsResponse.DataObjects);
 
                 // Success leaves ex as BrinoLinException.Success, which becomes the sequence result.
@@ -354,7 +354,7 @@ namespace ZenbeFen.Components.CoDIAbased.FDTParameterAdapter.Basics.DataAccessUs
                     context.PushObject(lgc_hasError);
                     context.PushObject(error);
                     context.PushObject(result);
-                    ((object[])context.SequenceParameters)[0] = daServer;
+                    context.SequenceParameters[0] = daServer;
                     return;
                 }
                 context.BreakAfterYield = true;
@@ -431,8 +431,8 @@ namespace ZenbeFen.Components.CoDIAbased.FDTParameterAdapter.Basics.DataAccessUs
                     // export of parameters on yield:
                     context.PushObject(dataReferences);
                     context.PushObject(lgc_writeSubscriptionsNotify);
-                    ((object[])context.SequenceParameters)[0] = bsServer;
-                    ((object[])context.SequenceParameters)[1] = bsClient;
+                    context.SequenceParameters[0] = bsServer;
+                    context.SequenceParameters[1] = bsClient;
                     return;
                 }
                 context.BreakAfterYield = true;
@@ -517,8 +517,8 @@ namespace ZenbeFen.Components.CoDIAbased.FDTParameterAdapter.Basics.DataAccessUs
                 {
                     // export of parameters on yield:
                     context.PushObject(result);
-                    ((object[])context.SequenceParameters)[0] = bsServer;
-                    ((object[])context.SequenceParameters)[1] = bsClient;
+                    context.SequenceParameters[0] = bsServer;
+                    context.SequenceParameters[1] = bsClient;
                     return;
                 }
                 context.BreakAfterYield = true;

@@ -1905,7 +1905,7 @@ namespace ZenbeFen.Components.CoDIAbased.FDTParameterAdapter.ProvidedService.Pro
 			{
 				case LogicalSegment.ELogicalFormat.Val8:
 					// An 8-bit segment uses its first byte only, so { 0x64 } gives 100.
-					result = (uint)value[0];
+					result = value[0];
 					break;
 				
 				case LogicalSegment.ELogicalFormat.Val16:

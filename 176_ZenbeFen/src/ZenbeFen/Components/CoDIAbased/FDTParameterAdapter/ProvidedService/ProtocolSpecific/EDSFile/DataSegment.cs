@@ -63,7 +63,7 @@ namespace ZenbeFen.Components.CoDIAbased.FDTParameterAdapter.ProvidedService.Pro
 
             int valueLength = 0;
 
-            byte valueType = (byte)data[startaddress + 1];
+            byte valueType = data[startaddress + 1];
 
             // For a simple segment the size byte counts 16-bit words; size 3 gives 6 value bytes
             // and a length of 8.

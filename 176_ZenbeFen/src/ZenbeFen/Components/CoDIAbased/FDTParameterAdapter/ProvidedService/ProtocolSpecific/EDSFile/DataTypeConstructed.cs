@@ -22,7 +22,7 @@ namespace ZenbeFen.Components.CoDIAbased.FDTParameterAdapter.ProvidedService.Pro
             byte sizedescriptor = data[startaddress];
             // Segment length is the two header bytes plus the count in the size byte; a size byte
             // of 5 gives 7.
-            byte expectedLength = (byte)data[startaddress + 1];
+            byte expectedLength = data[startaddress + 1];
 
             return new DataTypeConstructed(2 + expectedLength);
         }

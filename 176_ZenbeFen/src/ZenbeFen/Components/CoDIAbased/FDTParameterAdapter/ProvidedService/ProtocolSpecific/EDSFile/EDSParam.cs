@@ -75,7 +75,7 @@ namespace ZenbeFen.Components.CoDIAbased.FDTParameterAdapter.ProvidedService.Pro
 
             if (values.Length >= 16)
             {
-                ScalingOffset = (UInt64)EDSFileReader.ToULONG(values[15]);
+                ScalingOffset = EDSFileReader.ToULONG(values[15]);
             }
 
             if (values.Length >= 17)

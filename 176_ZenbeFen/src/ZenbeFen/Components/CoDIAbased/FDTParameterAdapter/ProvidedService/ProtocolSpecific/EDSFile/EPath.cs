@@ -136,7 +136,7 @@ namespace ZenbeFen.Components.CoDIAbased.FDTParameterAdapter.ProvidedService.Pro
         private EPathMember.ESegmentType GetSegmentType(byte val)
         {
             EPathMember.ESegmentType type
-                = (EPathMember.ESegmentType)(((byte)val) >> 5);
+                = (EPathMember.ESegmentType)(val >> 5);
             return type;
         }
     }

@@ -242,7 +242,7 @@ namespace ZenbeFen.Components.CoDIAbased.FDTParameterAdapter.ProvidedService.Pro
             // Bits 2 to 4 of the header hold the logical type, so 0x24 gives (0x24 & 0x1F) >> 2 =
             // 1, which is InstanceID.
             ELogicalSegmentType type
-                = (ELogicalSegmentType)(((int)val & (int)0x1F) >> 2);
+                = (ELogicalSegmentType)((val & 0x1F) >> 2);
             return type;
         }
         /// <summary>
@@ -254,7 +254,7 @@ namespace ZenbeFen.Components.CoDIAbased.FDTParameterAdapter.ProvidedService.Pro
         {
             // The low two bits select the value width, so 0x25 gives format 1, which is Val16.
             ELogicalFormat format
-                = (ELogicalFormat)((int)val & (int)0x03);
+                = (ELogicalFormat)(val & 0x03);
             return format;
         }
 

@@ -104,7 +104,7 @@ namespace ZenbeFen.Components.CoDIAbased.FDTParameterAdapter.ProvidedService.Pro
                 // The other subtypes with bit 0x10 set have a length byte and then that many value
                 // bytes; a count of 5 gives 7.
                 length++;
-                valueLength = (ushort)data[startaddress + 1];
+                valueLength = data[startaddress + 1];
                 valueOffset = 2;
                 length += valueLength;
             }

@@ -76,7 +76,7 @@ namespace ZenbeFen.Components.CoDIAbased.FDTParameterAdapter.ProvidedService.Pro
             if ((data[startaddress] & 0x10) == 0)
             {
                 // Without the flag the size works out to 1 and is not used afterwards.
-                int sizeOfPortSegment = (data[startaddress] & 0x10) == 0 ? 1 : (int)data[startaddress + 1];
+                int sizeOfPortSegment = (data[startaddress] & 0x10) == 0 ? 1 : data[startaddress + 1];
 
                 portAddress = new byte[] { data[startaddress + 1] };
                 length = 2;
@@ -88,7 +88,7 @@ namespace ZenbeFen.Components.CoDIAbased.FDTParameterAdapter.ProvidedService.Pro
                 // or we have to take the other bytes from next byte on
 
                 // first byte after this bus contains the size of the data portion 
-                int sizeOfPortSegment = (int)data[startaddress + 1];
+                int sizeOfPortSegment = data[startaddress + 1];
 
                 // A size of zero means two extended-port bytes follow, so the segment is four
                 // bytes long.

@@ -42,7 +42,7 @@ namespace ZenbeFen.Components.CoDIAbased.FDTParameterAdapter.ProvidedService.Pro
             ListOfH1NmaVfds listOfH1NmaVfds_Res;
             string doc;
             Mapper m;
-            if (context.ExecutionPosition < (int)0) throw new BrinoLin.Infrastructure.AsynchronousExecution.Implementation.ExecutionNotStartedException();
+            if (context.ExecutionPosition < 0) throw new BrinoLin.Infrastructure.AsynchronousExecution.Implementation.ExecutionNotStartedException();
             context.ExecutionState = BrinoLin.Infrastructure.AsynchronousExecution.SequenceContext.SequenceExecutionState.Executing;
             
             // This pop block runs only when the sequence resumes. Locals are popped in the reverse
@@ -124,7 +124,7 @@ namespace ZenbeFen.Components.CoDIAbased.FDTParameterAdapter.ProvidedService.Pro
         private void Sequence_GetInternalTopologyXMLDocument_Impl_b06f478c(BrinoLin.Infrastructure.AsynchronousExecution.SequenceContext context, global::ZenbeFen.Components.CoDIAbased.FDTParameterAdapter.IFDTParameterAdapter main)
         {
             string doc;
-            if (context.ExecutionPosition < (int)0) throw new BrinoLin.Infrastructure.AsynchronousExecution.Implementation.ExecutionNotStartedException();
+            if (context.ExecutionPosition < 0) throw new BrinoLin.Infrastructure.AsynchronousExecution.Implementation.ExecutionNotStartedException();
             context.ExecutionState = BrinoLin.Infrastructure.AsynchronousExecution.SequenceContext.SequenceExecutionState.Executing;
 
             if (context.ExecutionPosition > 0)
@@ -171,7 +171,7 @@ namespace ZenbeFen.Components.CoDIAbased.FDTParameterAdapter.ProvidedService.Pro
             ListOfH1NmaVfds vfds = null;
             Exception ex;
             bool valid;
-            if (context.ExecutionPosition < (int)0) throw new BrinoLin.Infrastructure.AsynchronousExecution.Implementation.ExecutionNotStartedException();
+            if (context.ExecutionPosition < 0) throw new BrinoLin.Infrastructure.AsynchronousExecution.Implementation.ExecutionNotStartedException();
             context.ExecutionState = BrinoLin.Infrastructure.AsynchronousExecution.SequenceContext.SequenceExecutionState.Executing;
 
             if (context.ExecutionPosition > 0)
@@ -216,7 +216,7 @@ namespace ZenbeFen.Components.CoDIAbased.FDTParameterAdapter.ProvidedService.Pro
                 datasetContainer.DeviceId.Value = vfds.H1NmaVfd[0].SMIB.AddressAssignment.DeviceId.DevID;
                 // The byte from ThisNode widens into the 16-bit NodeId, so a stored value above
                 // 255 is replaced by its low byte's value when a document is applied.
-                datasetContainer.NodeId.Value = (ushort)vfds.H1NmaVfd[0].NMIB.DlmeBasic.DlmeBasicInfo.ThisNode.ThisNodeValue;
+                datasetContainer.NodeId.Value = vfds.H1NmaVfd[0].NMIB.DlmeBasic.DlmeBasicInfo.ThisNode.ThisNodeValue;
                 datasetContainer.LinkId.Value = vfds.H1NmaVfd[0].NMIB.DlmeBasic.DlmeBasicInfo.ThisLink.ThisLinkValue;
                 datasetContainer.Selector.Value = vfds.H1NmaVfd[0].Selector;
             }
@@ -259,7 +259,7 @@ namespace ZenbeFen.Components.CoDIAbased.FDTParameterAdapter.ProvidedService.Pro
         private void Sequence_GetProcessChannelIdentifiers_Impl_7e2855aa(BrinoLin.Infrastructure.AsynchronousExecution.SequenceContext context, global::ZenbeFen.Components.CoDIAbased.FDTParameterAdapter.IFDTParameterAdapter main)
         {
             string[] procChannelIdentifiers;
-            if (context.ExecutionPosition < (int)0) throw new BrinoLin.Infrastructure.AsynchronousExecution.Implementation.ExecutionNotStartedException();
+            if (context.ExecutionPosition < 0) throw new BrinoLin.Infrastructure.AsynchronousExecution.Implementation.ExecutionNotStartedException();
             context.ExecutionState = BrinoLin.Infrastructure.AsynchronousExecution.SequenceContext.SequenceExecutionState.Executing;
 
             if (context.ExecutionPosition > 0)
@@ -302,7 +302,7 @@ namespace ZenbeFen.Components.CoDIAbased.FDTParameterAdapter.ProvidedService.Pro
         private void Sequence_GetChannelParameterRequest_Impl_b18d2c13(BrinoLin.Infrastructure.AsynchronousExecution.SequenceContext context, global::ZenbeFen.Components.CoDIAbased.FDTParameterAdapter.IFDTParameterAdapter main, BrinoLin.Services.Extension.Fdt.Topology.DtmChannel dtmChannel, BrinoLin.Services.Extension.Fdt.Application.DataAccess.FdtChannelParameterService.GetRequestParameter parameter)
         {
             BrinoLin.Services.Extension.Fdt.Application.DataAccess.FdtChannelParameterService.FdtChannelParameterException channelExcep;
-            if (context.ExecutionPosition < (int)0) throw new BrinoLin.Infrastructure.AsynchronousExecution.Implementation.ExecutionNotStartedException();
+            if (context.ExecutionPosition < 0) throw new BrinoLin.Infrastructure.AsynchronousExecution.Implementation.ExecutionNotStartedException();
             context.ExecutionState = BrinoLin.Infrastructure.AsynchronousExecution.SequenceContext.SequenceExecutionState.Executing;
 
             if (context.ExecutionPosition > 0)
@@ -345,7 +345,7 @@ namespace ZenbeFen.Components.CoDIAbased.FDTParameterAdapter.ProvidedService.Pro
         private void Sequence_SetChannelParameterRequest_Impl_3dddcc73(BrinoLin.Infrastructure.AsynchronousExecution.SequenceContext context, global::ZenbeFen.Components.CoDIAbased.FDTParameterAdapter.IFDTParameterAdapter main, BrinoLin.Services.Extension.Fdt.Topology.DtmChannel dtmChannel, BrinoLin.Services.Extension.Fdt.Application.DataAccess.FdtChannelParameterService.SetRequestParameter parameter)
         {
             BrinoLin.Services.Extension.Fdt.Application.DataAccess.FdtChannelParameterService.FdtChannelParameterException channelExcep;
-            if (context.ExecutionPosition < (int)0) throw new BrinoLin.Infrastructure.AsynchronousExecution.Implementation.ExecutionNotStartedException();
+            if (context.ExecutionPosition < 0) throw new BrinoLin.Infrastructure.AsynchronousExecution.Implementation.ExecutionNotStartedException();
             context.ExecutionState = BrinoLin.Infrastructure.AsynchronousExecution.SequenceContext.SequenceExecutionState.Executing;
 
             if (context.ExecutionPosition > 0)

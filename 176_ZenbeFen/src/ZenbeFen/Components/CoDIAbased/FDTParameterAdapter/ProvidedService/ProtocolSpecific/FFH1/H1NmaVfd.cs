@@ -26,21 +26,21 @@ namespace ZenbeFen.Components.CoDIAbased.FDTParameterAdapter.ProvidedService.Pro
 		/// LinkId
 		/// </summary>
         [XmlAttribute(AttributeName = "linkId", Namespace = "x-schema:FdtFFDataTypesSchema.xml")]
-		[System.ComponentModel.DefaultValue((UInt16)0)]
+		[System.ComponentModel.DefaultValue(0)]
 		public UInt16 LinkId { get; set; }
 
 		/// <summary>
 		/// NodeId
 		/// </summary>
         [XmlAttribute(AttributeName = "nodeId", Namespace = "x-schema:FdtFFDataTypesSchema.xml")]
-		[System.ComponentModel.DefaultValue((UInt16)0)]
+		[System.ComponentModel.DefaultValue(0)]
 		public UInt16 NodeId { get; set; }
 
 		/// <summary>
 		/// Selector Id
 		/// </summary>
         [XmlAttribute(AttributeName = "selector", Namespace = "x-schema:FdtFFDataTypesSchema.xml")]
-		[System.ComponentModel.DefaultValue((UInt16)0)]
+		[System.ComponentModel.DefaultValue(0)]
 		public UInt16 Selector { get; set; }
 
 		/// <summary>
