@@ -901,7 +901,7 @@ internal InfoTextClassification UDLInfoClassification
     [SequenceImplementationFound( SequenceSynchronizationType.ApplicationThreadInvoke )]
     private void Sequence_CloseGUI_Proxy( SequenceContext context )
     {
-      object[] args = (object[]) context.SequenceParameters;
+      object[] args = context.SequenceParameters;
       Sequence_CloseGUI_Impl( context );
     }
 

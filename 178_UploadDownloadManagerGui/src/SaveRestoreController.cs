@@ -442,15 +442,15 @@ namespace UploadDownloadManagerGui
                     // Assumes each entry is a DataContainer holding a StringValue or BooleanValue.
                     // A different type makes the "as" cast return null, and reading Value then
                     // throws.
-                    _Dataset.Constant.FileName_Save = (((DataContainer)response.DataObjects[0]).Value as StringValue).Value;
-                    _Dataset.Constant.DirectoryName_Save = (((DataContainer)response.DataObjects[1]).Value as StringValue).Value;
+                    _Dataset.Constant.FileName_Save = (response.DataObjects[0].Value as StringValue).Value;
+                    _Dataset.Constant.DirectoryName_Save = (response.DataObjects[1].Value as StringValue).Value;
                     // Joined with a single backslash, for example "Dir" and "File.txt" give
                     // "Dir\File.txt". A directory that already ends in a backslash gives two
                     // separators.
                     _Dataset.Constant.FullPath_Save = _Dataset.Constant.DirectoryName_Save + "\\" + _Dataset.Constant.FileName_Save;
                     // The restore dialog starts in the same directory as the proposed save file.
                     _Dataset.Constant.DirectoryName_Restore = _Dataset.Constant.DirectoryName_Save;
-                    SaveAllParameters = (((DataContainer)response.DataObjects[2]).Value as BooleanValue).Value;
+                    SaveAllParameters = (response.DataObjects[2].Value as BooleanValue).Value;
                     DataReference[] RefArray = new DataReference[]
                                                     {
                                                         new DataReference(new DataObjectReferenceValue("UDMgrStatus"), (ushort)(SubscribedBOVariables.sv_UDMgrStatus)),
@@ -1041,7 +1041,7 @@ namespace UploadDownloadManagerGui
             {
                 DataAccessService.WriteRequestData[] requestDataArray = 
                 {
-                    new DataAccessService.WriteRequestData(new DataObjectReferenceValue("DownloadMode"), (ushort)0, value)
+                    new DataAccessService.WriteRequestData(new DataObjectReferenceValue("DownloadMode"), 0, value)
                 };
                 _BODataAccessServer.WriteDataObjectsRequest(context.RequestIdentifier, requestDataArray);
                 waiting = YieldAndWaitForResponse(context, 2);
@@ -1096,7 +1096,7 @@ namespace UploadDownloadManagerGui
                 DataAccessService.WriteRequestData[] requestDataArray = 
                 {
                     new DataAccessService.WriteRequestData(
-                        new DataObjectReferenceValue("DTMDatasetR"), (ushort)0, value)
+                        new DataObjectReferenceValue("DTMDatasetR"), 0, value)
                 };
                 _BODataAccessServer.WriteDataObjectsRequest(context.RequestIdentifier, requestDataArray);
                 waiting = YieldAndWaitForResponse(context, 2);

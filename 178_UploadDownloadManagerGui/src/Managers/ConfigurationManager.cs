@@ -25,7 +25,7 @@ namespace UploadDownloadManagerGui.Managers
             // controlPort must also implement IModuleConfigAccess, or this cast throws outside the
             // try.
             string sShowDownloadModeType = 
-                ((IModuleConfigAccess)controlPort).GetConfigAttribute("ShowDownloadMode");
+                controlPort.GetConfigAttribute("ShowDownloadMode");
             // A missing attribute must fail here, because Convert.ToBoolean(null) would quietly
             // return false.
             DbC.RequireParameterNotNull(this, sShowDownloadModeType);

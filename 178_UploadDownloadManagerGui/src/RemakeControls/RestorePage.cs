@@ -228,8 +228,8 @@ namespace UploadDownloadManagerGui.RemakeControls
 			// 
 			// textEdit1
 			// 
-			this.textEdit1.Anchor = ((System.Windows.Forms.AnchorStyles) (((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left) 
-				| System.Windows.Forms.AnchorStyles.Right)));
+			this.textEdit1.Anchor = ((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left) 
+				| System.Windows.Forms.AnchorStyles.Right);
 			this.textEdit1.Location = new System.Drawing.Point(8, 24);
 			this.textEdit1.Name = "textEdit1";
 			this.textEdit1.Size = new System.Drawing.Size(784, 20);
@@ -263,8 +263,8 @@ namespace UploadDownloadManagerGui.RemakeControls
 			// 
 			// textEdit2
 			// 
-			this.textEdit2.Anchor = ((System.Windows.Forms.AnchorStyles) (((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left) 
-				| System.Windows.Forms.AnchorStyles.Right)));
+			this.textEdit2.Anchor = ((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left) 
+				| System.Windows.Forms.AnchorStyles.Right);
 			this.textEdit2.Location = new System.Drawing.Point(8, 24);
 			this.textEdit2.Name = "textEdit2";
 			this.textEdit2.Size = new System.Drawing.Size(784, 20);
