@@ -53,14 +53,14 @@ namespace ZenbeFen.Frameworks.GenericUI.GenericInterfaces.Common
         {
             if (info == null)
                 throw new System.ArgumentNullException("info");
-            _ActionDefinition = (String)info.GetString("_ActionDefinition");
-            _FunctionId = (int)info.GetInt32("_FunctionId");
-            _ModuleId = (string)info.GetString("_ModuleId");
-            _RootMenu = (string)info.GetString("_RootMenu");
-            _CurrentlyDisplayedMenu = (string)info.GetString("_CurrentlyDisplayedMenu");
-            _ToolbarName = (string)info.GetString("_ToolbarName");
-            _PressedToolbarItem = (string)info.GetString("_PressedToolbarItem");
-            _IsOnline = (bool)info.GetBoolean("_IsOnline");
+            _ActionDefinition = info.GetString("_ActionDefinition");
+            _FunctionId = info.GetInt32("_FunctionId");
+            _ModuleId = info.GetString("_ModuleId");
+            _RootMenu = info.GetString("_RootMenu");
+            _CurrentlyDisplayedMenu = info.GetString("_CurrentlyDisplayedMenu");
+            _ToolbarName = info.GetString("_ToolbarName");
+            _PressedToolbarItem = info.GetString("_PressedToolbarItem");
+            _IsOnline = info.GetBoolean("_IsOnline");
 
             //Construct Bitmap out of Image object
             _Screenshot = null;
@@ -86,17 +86,17 @@ namespace ZenbeFen.Frameworks.GenericUI.GenericInterfaces.Common
         {
             if (info == null)
                 throw new System.ArgumentNullException("info");
-            info.AddValue("_ActionDefinition", (object)_ActionDefinition, typeof(string));
+            info.AddValue("_ActionDefinition", _ActionDefinition, typeof(string));
             info.AddValue("_FunctionId", _FunctionId);
-            info.AddValue("_ModuleId", (object)_ModuleId, typeof(string));
-            info.AddValue("_RootMenu", (object)_RootMenu, typeof(string));
-            info.AddValue("_CurrentlyDisplayedMenu", (object)_CurrentlyDisplayedMenu, typeof(string));
-            info.AddValue("_ToolbarName", (object)_ToolbarName, typeof(string));
-            info.AddValue("_PressedToolbarItem", (object)_PressedToolbarItem, typeof(string));
-            info.AddValue("_IsOnline", (object)_IsOnline, typeof(bool));
+            info.AddValue("_ModuleId", _ModuleId, typeof(string));
+            info.AddValue("_RootMenu", _RootMenu, typeof(string));
+            info.AddValue("_CurrentlyDisplayedMenu", _CurrentlyDisplayedMenu, typeof(string));
+            info.AddValue("_ToolbarName", _ToolbarName, typeof(string));
+            info.AddValue("_PressedToolbarItem", _PressedToolbarItem, typeof(string));
+            info.AddValue("_IsOnline", _IsOnline, typeof(bool));
             // Written under the Image type to match the typeof(Image) read in the deserializing
             // constructor.
-            info.AddValue("_Screenshot", (object)_Screenshot, typeof(Image));
+            info.AddValue("_Screenshot", _Screenshot, typeof(Image));
 
         }
         #endregion

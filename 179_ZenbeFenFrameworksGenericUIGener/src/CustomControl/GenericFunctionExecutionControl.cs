@@ -104,7 +104,7 @@ namespace ZenbeFen.Frameworks.GenericUI.GenericInterfaces.CustomControl
             this.SuspendLayout();
             this.buttonStartFunction.Dock = System.Windows.Forms.DockStyle.Fill;
             this.buttonStartFunction.Enabled = false;
-            this.buttonStartFunction.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((System.Byte)(0)));
+            this.buttonStartFunction.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, 0);
             this.buttonStartFunction.Location = new System.Drawing.Point(3, 3);
             this.buttonStartFunction.Name = "buttonStartFunction";
             this.buttonStartFunction.Size = new System.Drawing.Size(170, 26);
