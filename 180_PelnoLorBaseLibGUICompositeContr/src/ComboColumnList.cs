@@ -218,12 +218,12 @@ namespace PelnoLor.BaseLib.GUI.CompositeControls.PresentationLayer
             // 
             // popupCE
             // 
-            popupCE.Anchor = ((AnchorStyles)((((AnchorStyles.Top | AnchorStyles.Bottom) | AnchorStyles.Left) | AnchorStyles.Right)));
+            popupCE.Anchor = (((AnchorStyles.Top | AnchorStyles.Bottom) | AnchorStyles.Left) | AnchorStyles.Right);
             popupCE.EditValue = string.Empty;
             popupCE.Location = new Point(0, 0);
             popupCE.Name = "popupCE";
-            popupCE.Properties.Appearance.BackColor = Color.FromArgb(((int)(((byte)(247)))), ((int)(((byte)(245)))), ((int)(((byte)(241)))));
-            popupCE.Properties.Appearance.Font = new Font("Tahoma", 8.25F, FontStyle.Bold, GraphicsUnit.Point, ((byte)(0)));
+            popupCE.Properties.Appearance.BackColor = Color.FromArgb(((byte)(247)), ((byte)(245)), ((byte)(241)));
+            popupCE.Properties.Appearance.Font = new Font("Tahoma", 8.25F, FontStyle.Bold, GraphicsUnit.Point, 0);
             popupCE.Properties.Appearance.Options.UseBackColor = true;
             popupCE.Properties.Appearance.Options.UseFont = true;
             popupCE.Properties.Buttons.AddRange(

@@ -74,7 +74,7 @@ namespace PelnoLor.BaseLib.GUI.CompositeControls.PresentationLayer
 		public virtual void recalcLayout()
 		{
             // A minimized form reports a tiny size, so laying out then would squeeze every item.
-            if ((m_container is Form) && ((Form)m_container as Form).WindowState == FormWindowState.Minimized)
+            if ((m_container is Form) && ((Form)m_container).WindowState == FormWindowState.Minimized)
             {
                 return;
             }
@@ -86,8 +86,8 @@ namespace PelnoLor.BaseLib.GUI.CompositeControls.PresentationLayer
                 {
                   // The product is computed as long so large percentages times the width cannot
                   // overflow int. Example: 25 percent of 400 is 100.
-                  int left = (int)((long)lim.AdjustLeftPct * m_container.Width / 100);
-                  int right = (int)((long)lim.AdjustRightPct * m_container.Width / 100);
+                  int left = (int)(lim.AdjustLeftPct * m_container.Width / 100);
+                  int right = (int)(lim.AdjustRightPct * m_container.Width / 100);
                   // Leftmost item: its left edge stays put and only half the padding is taken off
                   // the right.
                   if ( (left == 0) && (right < m_container.Width) )
@@ -127,7 +127,7 @@ namespace PelnoLor.BaseLib.GUI.CompositeControls.PresentationLayer
             }
             // Skipping while minimized also keeps the baseline, so restoring does not apply a huge
             // negative delta.
-            if ((m_container is Form) && ((Form)m_container as Form).WindowState == FormWindowState.Minimized)
+            if ((m_container is Form) && ((Form)m_container).WindowState == FormWindowState.Minimized)
             {
                 return;
             }
