@@ -249,10 +249,10 @@ namespace PelnoLor.EnvelopeCurve.Remoting.Channels.InteropChannel
 					// open a client dummy connection
 					IntPtr hDummyPipe = Kernel32DLLWrapper.CreateFile(
 						pipeName,
-						(UInt32)(PelnoLor.EnvelopeCurve.Remoting.Channels.InteropChannel.Kernel32DLLWrapper.GENERIC_WRITE | PelnoLor.EnvelopeCurve.Remoting.Channels.InteropChannel.Kernel32DLLWrapper.GENERIC_READ),
+						PelnoLor.EnvelopeCurve.Remoting.Channels.InteropChannel.Kernel32DLLWrapper.GENERIC_WRITE | PelnoLor.EnvelopeCurve.Remoting.Channels.InteropChannel.Kernel32DLLWrapper.GENERIC_READ,
 						0,
 						IntPtr.Zero,
-						(UInt32)PelnoLor.EnvelopeCurve.Remoting.Channels.InteropChannel.Kernel32DLLWrapper.OPEN_EXISTING,
+						Kernel32DLLWrapper.OPEN_EXISTING,
 						0,
 						IntPtr.Zero);
 
@@ -460,11 +460,11 @@ namespace PelnoLor.EnvelopeCurve.Remoting.Channels.InteropChannel
 					// connect the client part
 					hPipe = Kernel32DLLWrapper.CreateFile(
 						_pipeName,
-						(UInt32)(PelnoLor.EnvelopeCurve.Remoting.Channels.InteropChannel.Kernel32DLLWrapper.GENERIC_READ |
-							PelnoLor.EnvelopeCurve.Remoting.Channels.InteropChannel.Kernel32DLLWrapper.GENERIC_WRITE),
+						PelnoLor.EnvelopeCurve.Remoting.Channels.InteropChannel.Kernel32DLLWrapper.GENERIC_READ |
+							PelnoLor.EnvelopeCurve.Remoting.Channels.InteropChannel.Kernel32DLLWrapper.GENERIC_WRITE,
 						0,
 						IntPtr.Zero,
-						(UInt32)PelnoLor.EnvelopeCurve.Remoting.Channels.InteropChannel.Kernel32DLLWrapper.OPEN_EXISTING,
+						Kernel32DLLWrapper.OPEN_EXISTING,
 						0,
 						IntPtr.Zero);
 
@@ -797,7 +797,7 @@ namespace PelnoLor.EnvelopeCurve.Remoting.Channels.InteropChannel
 			catch (Exception)
 			{
 				// write the length of the message part as "no data" marker
-				writeByteBuffERSTANDARD = BitConverter.GetBytes((int)2147483647);
+				writeByteBuffERSTANDARD = BitConverter.GetBytes(2147483647);
 				transportStream.Write(writeByteBuffERSTANDARD, 0, writeByteBuffERSTANDARD.Length);
 			} // try()...catch()
 					
