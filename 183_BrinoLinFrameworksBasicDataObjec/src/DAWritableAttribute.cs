@@ -12,7 +12,7 @@ namespace BrinoLin.Frameworks.BasicDataObjects
         /// </summary>
         void IDataObjectDecoratorAttribute.ApplyToDataObject(IBasicDataObjectBase dataObject)
         {
-            ((IBasicDataObjectStateWritable) dataObject).IsDAWritable = true;
+            dataObject.IsDAWritable = true;
         }
     }
 }

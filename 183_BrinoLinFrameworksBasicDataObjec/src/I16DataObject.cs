@@ -17,7 +17,7 @@ namespace BrinoLin.Frameworks.BasicDataObjects {
 		public I16DataObject(short value)
 		{
 			_value = new I16Value(value);
-			DefaultValue = new I16Value((short)0);
+			DefaultValue = new I16Value(0);
 		}
 
 		public short Value

@@ -18,8 +18,8 @@ namespace BrinoLin.Frameworks.BasicDataObjects
         /// </summary>
         void IDataObjectDecoratorAttribute.ApplyToDataObject(IBasicDataObjectBase dataObject)
         {
-            DbC.Assert(this, ((IBasicObject)dataObject).VariantValue is IPersistenceSerializer, "PersistentAttribute can only be applied to DataTypes that implement IPersistenceSerializer!");
-            ((IBasicDataObjectFlagsWritable)dataObject).IncludeInPersistence = true;
+            DbC.Assert(this, dataObject.VariantValue is IPersistenceSerializer, "PersistentAttribute can only be applied to DataTypes that implement IPersistenceSerializer!");
+            dataObject.IncludeInPersistence = true;
         }
 
         #endregion

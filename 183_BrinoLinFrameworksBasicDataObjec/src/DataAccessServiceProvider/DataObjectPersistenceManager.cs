@@ -196,7 +196,7 @@ namespace BrinoLin.Frameworks.BasicDataObjects.DataAccessServiceProvider
 
                 // Only value changes on objects included in persistence set dirty. Flag changes
                 // only clear the initial state.
-                if (reason.ValueChanged && ((IBasicDataObjectBase)(sender as IBasicDataObjectBase)).IncludeInPersistence)
+                if (reason.ValueChanged && (sender as IBasicDataObjectBase).IncludeInPersistence)
 				{
 					SetDirty(true);
 				}

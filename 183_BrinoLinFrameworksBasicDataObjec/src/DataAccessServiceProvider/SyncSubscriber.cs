@@ -39,7 +39,7 @@ namespace BrinoLin.Frameworks.BasicDataObjects.DataAccessServiceProvider
 		{
 			_referringObject = referringObject;
 
-			((ISyncPublisher)_referringObject).AddUsingSubscriber(this);
+			_referringObject.AddUsingSubscriber(this);
 		}
 
 		/// <summary>
@@ -48,7 +48,7 @@ namespace BrinoLin.Frameworks.BasicDataObjects.DataAccessServiceProvider
 		/// </summary>
 		public void Unsubscribe()
 		{
-			((ISyncPublisher)_referringObject).RemoveUsingSubscriber(this);
+			_referringObject.RemoveUsingSubscriber(this);
 
 			_referringObject = null;
 		}

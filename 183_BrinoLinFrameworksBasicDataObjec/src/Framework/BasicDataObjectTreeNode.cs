@@ -105,7 +105,7 @@ namespace BrinoLin.Frameworks.BasicDataObjects.Framework
 		public void AddDataObject(IBasicDataObjectBase dataObject)
 		{
 			DbC.RequireNotDisposed(this, _disposed);
-			((IBasicObject)dataObject).Parent = this; 
+			dataObject.Parent = this; 
 
 			ILinkedList linkedListItem = dataObject as ILinkedList; 
 
@@ -145,7 +145,7 @@ namespace BrinoLin.Frameworks.BasicDataObjects.Framework
 			//go through the list
 			while (rover.Next != null)
 			{	//look if we have a match
-				if (rover.Next != (object) dataObject)
+				if (rover.Next != dataObject)
 				{
 					rover = rover.Next; 
 					continue; 
