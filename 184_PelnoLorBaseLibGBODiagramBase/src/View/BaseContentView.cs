@@ -307,7 +307,7 @@ namespace PelnoLor.BaseLib.GBO.DiagramBase.View
 				{
 					using (Brush textBrush = new SolidBrush(layerViewModel.InfoTextColor))
 					{
-						pad.DrawString(layerViewModel.InfoText, this.ViewModel.InfoTextFont, textBrush, (float)(topLeft.X + textX), (float)(topLeft.Y + textY));
+						pad.DrawString(layerViewModel.InfoText, this.ViewModel.InfoTextFont, textBrush, topLeft.X + textX, topLeft.Y + textY);
 					}
 					SizeF textSize = MeasureGfx.MeasureString(layerViewModel.InfoText, this.ViewModel.InfoTextFont);
 					// Each text gets its own line, and the height is rounded up, so 14.2 px

@@ -132,7 +132,7 @@ namespace PelnoLor.BaseLib.GBO.DiagramBase.View
 
 			// Pen width comes from the cursor strength. The pen is local, so the dash style set
 			// below does not carry over to the next cursor.
-			using (Pen pen = new Pen(this.ViewModel.GetCursorColor(cursor), (float)cursor.CursorStrength))
+			using (Pen pen = new Pen(this.ViewModel.GetCursorColor(cursor), cursor.CursorStrength))
 			{
 				// Draw a circle if the mark is visible, anyway.
 				if (cursor.IsMarkVisible && (xPosition >= 0) && (xPosition < this.Size.Width) && (yPosition >= 0) && (yPosition < this.Size.Height))
