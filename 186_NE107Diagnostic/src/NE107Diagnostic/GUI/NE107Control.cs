@@ -221,7 +221,7 @@ namespace NE107Diagnostic.GUI
                         {
                             if ((panel as DiagnosticGridPanel).GridType == DiagnosticGridType.Standard && panel.Name.Equals("SimulationTab") == false)
                             {
-                                DiagnosticGridPanel simulPanel = (DiagnosticGridPanel)(panel as DiagnosticGridPanel);
+                                DiagnosticGridPanel simulPanel = panel as DiagnosticGridPanel;
                                 CheckBoxesCount(simulPanel);
                             }
                         }
@@ -261,7 +261,7 @@ namespace NE107Diagnostic.GUI
 							// one (see CalculateNextTab).
 							if (m.Msg == 0x100) 
                             {
-                                IXRORO.DevXPress.XtraTab.XtraTabPage focused = (IXRORO.DevXPress.XtraTab.XtraTabPage)this.mainTabControl.SelectedTabPage;
+                                IXRORO.DevXPress.XtraTab.XtraTabPage focused = mainTabControl.SelectedTabPage;
                                 CalculateNextTab(focused,false);
                             }
                             flag = true;
@@ -270,7 +270,7 @@ namespace NE107Diagnostic.GUI
                         {
 							if (m.Msg == 0x100) 
                             {
-                                IXRORO.DevXPress.XtraTab.XtraTabPage focused = (IXRORO.DevXPress.XtraTab.XtraTabPage)this.mainTabControl.SelectedTabPage;
+                                IXRORO.DevXPress.XtraTab.XtraTabPage focused = mainTabControl.SelectedTabPage;
                                 CalculateNextTab(focused, true);
                             }
                             flag = true;
@@ -312,7 +312,7 @@ namespace NE107Diagnostic.GUI
                         {
                             if (m.Msg == 0x100)
 							{
-                                IXRORO.DevXPress.XtraTab.XtraTabPage focused = (IXRORO.DevXPress.XtraTab.XtraTabPage)this.mainTabControl.SelectedTabPage;
+                                IXRORO.DevXPress.XtraTab.XtraTabPage focused = mainTabControl.SelectedTabPage;
                                 CalculateNextTab(focused,false);
 							}
 							flag = true;
@@ -321,12 +321,12 @@ namespace NE107Diagnostic.GUI
                         {
                             if (m.Msg == 0x100) 
                             {
-                                IXRORO.DevXPress.XtraTab.XtraTabPage focused = (IXRORO.DevXPress.XtraTab.XtraTabPage)this.mainTabControl.SelectedTabPage;
+                                IXRORO.DevXPress.XtraTab.XtraTabPage focused = mainTabControl.SelectedTabPage;
                                 CalculateNextTab(focused, true);
                             }
                             flag = true;
                         }
-                        else if (((int)m.WParam.ToInt32()) == ((int)Keys.Right))
+                        else if (m.WParam.ToInt32() == ((int)Keys.Right))
                         {
                             bool navigateFlag = false;
                             // Arrow moves act on key-up. The matching key-down goes to the base
@@ -366,7 +366,7 @@ namespace NE107Diagnostic.GUI
                             }
                             flag = true;
                         }
-                        else if(((int)m.WParam.ToInt32()) == ((int)Keys.Left))
+                        else if(m.WParam.ToInt32() == ((int)Keys.Left))
                         {
                             bool navigateFlag = false;
                             if (m.Msg == 0x101)
@@ -401,7 +401,7 @@ namespace NE107Diagnostic.GUI
                             }
                             flag = true;
                         }
-                        else if (((int)m.WParam.ToInt32()) == ((int)Keys.Enter))
+                        else if (m.WParam.ToInt32() == ((int)Keys.Enter))
                         {
 							if (m.Msg == 0x100)
                             {
@@ -414,7 +414,7 @@ namespace NE107Diagnostic.GUI
                             }
 							flag = true;
                         }
-                        else if (((int)m.WParam.ToInt32()) == ((int)Keys.Escape )) //ESC for cancel button
+                        else if (m.WParam.ToInt32() == ((int)Keys.Escape )) //ESC for cancel button
                         {
 							if (m.Msg == 0x100)
                             {
@@ -428,7 +428,7 @@ namespace NE107Diagnostic.GUI
 							flag = true;
                             
                         }
-                        else if (((int)m.WParam.ToInt32()) == ((int)Keys.Up))
+                        else if (m.WParam.ToInt32() == ((int)Keys.Up))
                         {
                             bool navigateFlag = false;
                             if (m.Msg == 0x101)
@@ -477,7 +477,7 @@ namespace NE107Diagnostic.GUI
                             }
 							flag = true;
                         }
-                        else if (((int)m.WParam.ToInt32()) == ((int)Keys.Down))
+                        else if (m.WParam.ToInt32() == ((int)Keys.Down))
                         {
                             bool navigateFlag = false;
                             if (m.Msg == 0x101)
@@ -2170,7 +2170,7 @@ namespace NE107Diagnostic.GUI
                 }
                 else
                 {
-                    _WriteFailedIconPoints = (ArrayList)_WriteFailedImageCoordinats[(DiagnosticParameter)parameter];
+                    _WriteFailedIconPoints = (ArrayList)_WriteFailedImageCoordinats[parameter];
                     if (parameterElement == parameter)
                     {
                         _WriteFailedIconPoints.Add(newLocation);
