@@ -419,7 +419,7 @@ namespace ProtocolMapping.CIPHART
             // The scan result fills the long address only while it is still all zero and the scan
             // status byte is zero, so a later scan never overwrites an address already learned for
             // this channel.
-            if (IsLongAddressNullOrEmpty() && (byte)initCommand.QueryStatus == 0x00)
+            if (IsLongAddressNullOrEmpty() && initCommand.QueryStatus == 0x00)
             {
                 // Update LongAddress
                 Array.Copy(initCommand.LongAddress, _longAddress, 5);

@@ -12,7 +12,7 @@ namespace ProtocolMapping.CIPHART.Infrastructure
     public class CIPBusyAbortCommunicationException : DeadDeviceConnectionException
     {
         public CIPBusyAbortCommunicationException()
-            : base((byte)0)
+            : base(0)
         {
         }
 

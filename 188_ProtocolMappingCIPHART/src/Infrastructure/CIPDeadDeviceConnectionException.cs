@@ -32,7 +32,7 @@ namespace ProtocolMapping.CIPHART.Infrastructure
                     // each failing step (long address read, pass-through init) can be translated
                     // or told apart on its own.
                     _errorResponseMessage.Add(
-                        (byte)0x22,
+                        0x22,
                         new LocalizedStringValue(
                         "ProtocolMappingCIPHARTResources",
                         "CIP_DrDead_Error_GetLongAddress_Failed",
@@ -41,7 +41,7 @@ namespace ProtocolMapping.CIPHART.Infrastructure
                         "CIP DRDEAD"));
 
                     _errorResponseMessage.Add(
-                        (byte)0x23,
+                        0x23,
                         new LocalizedStringValue(
                         "ProtocolMappingCIPHARTResources",
                         "CIP_DrDead_Error_PassThroughInit_Failed",
@@ -52,7 +52,7 @@ namespace ProtocolMapping.CIPHART.Infrastructure
                     // The 0x81–0x8C entries are module response codes. 0x88 has no entry and falls
                     // through to the unknown message.
                     _errorResponseMessage.Add(
-                        (byte)0x81,
+                        0x81,
                         new LocalizedStringValue(
                         "ProtocolMappingCIPHARTResources",
                         "CIP_DrDead_Error_0x81",
@@ -61,7 +61,7 @@ namespace ProtocolMapping.CIPHART.Infrastructure
                         "CIP DRDEAD 0x81"));
  
                     _errorResponseMessage.Add(
-                        (byte)0x82,
+                        0x82,
                         new LocalizedStringValue(
                         "ProtocolMappingCIPHARTResources",
                         "CIP_DrDead_Error_0x82",
@@ -70,7 +70,7 @@ namespace ProtocolMapping.CIPHART.Infrastructure
                         "CIP DRDEAD 0x82"));
 
                     _errorResponseMessage.Add(
-                        (byte)0x83,
+                        0x83,
                         new LocalizedStringValue(
                         "ProtocolMappingCIPHARTResources",
                         "CIP_DrDead_Error_0x83",
@@ -79,7 +79,7 @@ namespace ProtocolMapping.CIPHART.Infrastructure
                         "CIP DRDEAD 0x83"));
 
                     _errorResponseMessage.Add(
-                        (byte)0x84,
+                        0x84,
                         new LocalizedStringValue(
                         "ProtocolMappingCIPHARTResources",
                         "CIP_DrDead_Error_0x84",
@@ -88,7 +88,7 @@ namespace ProtocolMapping.CIPHART.Infrastructure
                         "CIP DRDEAD 0x84"));
 
                     _errorResponseMessage.Add(
-                        (byte)0x85,
+                        0x85,
                         new LocalizedStringValue(
                         "ProtocolMappingCIPHARTResources",
                         "CIP_DrDead_Error_0x85",
@@ -97,7 +97,7 @@ namespace ProtocolMapping.CIPHART.Infrastructure
                         "CIP DRDEAD 0x85"));
 
                     _errorResponseMessage.Add(
-                        (byte)0x86,
+                        0x86,
                         new LocalizedStringValue(
                         "ProtocolMappingCIPHARTResources",
                         "CIP_DrDead_Error_0x86",
@@ -106,7 +106,7 @@ namespace ProtocolMapping.CIPHART.Infrastructure
                         "CIP DRDEAD 0x86"));
 
                     _errorResponseMessage.Add(
-                        (byte)0x87,
+                        0x87,
                         new LocalizedStringValue(
                         "ProtocolMappingCIPHARTResources",
                         "CIP_DrDead_Error_0x87",
@@ -115,7 +115,7 @@ namespace ProtocolMapping.CIPHART.Infrastructure
                         "CIP DRDEAD 0x87"));
 
                     _errorResponseMessage.Add(
-                        (byte)0x89,
+                        0x89,
                         new LocalizedStringValue(
                         "ProtocolMappingCIPHARTResources",
                         "CIP_DrDead_Error_0x89",
@@ -124,7 +124,7 @@ namespace ProtocolMapping.CIPHART.Infrastructure
                         "CIP DRDEAD 0x89"));
 
                     _errorResponseMessage.Add(
-                        (byte)0x8A,
+                        0x8A,
                         new LocalizedStringValue(
                         "ProtocolMappingCIPHARTResources",
                         "CIP_DrDead_Error_0x8A",
@@ -133,7 +133,7 @@ namespace ProtocolMapping.CIPHART.Infrastructure
                         "CIP DRDEAD 0x8A"));
 
                     _errorResponseMessage.Add(
-                        (byte)0x8B,
+                        0x8B,
                         new LocalizedStringValue(
                         "ProtocolMappingCIPHARTResources",
                         "CIP_DrDead_Error_0x8B",
@@ -142,7 +142,7 @@ namespace ProtocolMapping.CIPHART.Infrastructure
                         "CIP DRDEAD 0x8B"));
 
                     _errorResponseMessage.Add(
-                        (byte)0x8C,
+                        0x8C,
                         new LocalizedStringValue(
                         "ProtocolMappingCIPHARTResources",
                         "CIP_DrDead_Error_0x8C",
