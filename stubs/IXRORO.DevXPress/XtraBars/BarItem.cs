@@ -142,7 +142,7 @@ namespace IXRORO.DevXPress.XtraBars
 
         protected virtual ToolStripItem CreateToolStripItem(bool inMenu)
         {
-            return inMenu ? (ToolStripItem)new ToolStripMenuItem() : new ToolStripButton();
+            return inMenu ? new ToolStripMenuItem() : new ToolStripButton();
         }
 
         protected virtual void UpdateToolStripItem(ToolStripItem toolStripItem)

@@ -36,7 +36,7 @@ namespace IXRORO.DevXPress.XtraBars
 
         protected override ToolStripItem CreateToolStripItem(bool inMenu)
         {
-            ToolStripDropDownItem item = inMenu ? (ToolStripDropDownItem)new ToolStripMenuItem() : new ToolStripDropDownButton();
+            ToolStripDropDownItem item = inMenu ? new ToolStripMenuItem() : new ToolStripDropDownButton();
             List<BarItemLink> links = new List<BarItemLink>();
             shown[item] = links;
             LinkBuilder.Build(LinksPersistInfo, item.DropDownItems, links, true);
