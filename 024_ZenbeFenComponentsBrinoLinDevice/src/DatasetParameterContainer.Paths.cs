@@ -1,7 +1,7 @@
 namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_22_0401_FMP5x
 {
     /// <summary>
-    /// The paths of the parameters that the dependencies of <c>DatasetParameterContainer_2.cs</c> name, in the
+    /// The paths of the parameters that the dependencies of <c>DatasetParameterContainer.Diagnostic2Attributes.cs</c> name, in the
     /// form of the container's other paths (<c>_String_UpDownloadDatasetParameter</c>).
     /// </summary>
     public partial class DatasetParameterContainer
