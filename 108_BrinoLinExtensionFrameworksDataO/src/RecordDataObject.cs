@@ -759,8 +759,7 @@ namespace BrinoLin.Extension.Frameworks.DataObjects
             {
                 DbC.Fail(this, "The following data object has no communication attribute for writing: " + dataObject.FullName);
             }
-            CommunicationConfigValue[] configs = ccdo.GetCommunicationConfigs;
-            return configs;
+            return ccdo.GetCommunicationConfigs;
         }
 
         /// <summary>
@@ -775,8 +774,7 @@ namespace BrinoLin.Extension.Frameworks.DataObjects
             {
                 DbC.Fail(this, "The following data object has no communication attribute for reading: " + dataObject.FullName);
             }
-            CommunicationConfigValue[] configs = ccdo.GetCommunicationConfigs;
-            return configs;
+            return ccdo.GetCommunicationConfigs;
         }
 
         /// <summary>

@@ -21,8 +21,7 @@ namespace BrinoLin.Extension.Frameworks.DataObjects.Filters
             DbC.Require(this, v.Length == 1, "Forward: Input bytearray size incorrect. Received: " + v.Length.ToString() + " Expected: 1");
 
             /* Create output value */
-            BrinoLinValue retval = new BooleanValue(BitConverter.ToBoolean(v.Value, 0));
-            return retval;
+            return new BooleanValue(BitConverter.ToBoolean(v.Value, 0));
         }
 
         public override BrinoLinValue Reverse(BrinoLinValue value)
@@ -32,8 +31,7 @@ namespace BrinoLin.Extension.Frameworks.DataObjects.Filters
             DbC.Require(this, (v != null), "Reverse: Input object type incorrect");
 
             /* Create output value */
-            BrinoLinValue retval = new ByteArrayValue(BitConverter.GetBytes(v.Value));
-            return retval;
+            return new ByteArrayValue(BitConverter.GetBytes(v.Value));
         }
 
         public override Type InputType

@@ -25,8 +25,7 @@ namespace BrinoLin.Extension.Frameworks.DataObjects.Filters
             // give 0x1234. Any other length is rejected before conversion.
             DbC.Require(this, lValue.Length == 2, "Forward: Input bytearray size incorrect. Received: " + lValue.Length + " Expected: " + 2);
 
-			U16Value result = new U16Value(System.BitConverter.ToUInt16(lValue.Value, 0));
-			return result;
+			return new U16Value(System.BitConverter.ToUInt16(lValue.Value, 0));
 		}
 
 
@@ -43,8 +42,7 @@ namespace BrinoLin.Extension.Frameworks.DataObjects.Filters
             // unchanged.
             byte[] outByteArray = System.BitConverter.GetBytes(lValue.Value);
 			
-			ByteArrayValue result = new ByteArrayValue(outByteArray);
-			return result;
+			return new ByteArrayValue(outByteArray);
         }
 		#endregion IFilter interface
 

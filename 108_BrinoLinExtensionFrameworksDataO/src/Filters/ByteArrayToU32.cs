@@ -24,8 +24,7 @@ namespace BrinoLin.Extension.Frameworks.DataObjects.Filters
 			// 56 34 12 gives 0x12345678.
 			DbC.Require(this, lValue.Length == 4, "Forward: Input bytearray size incorrect. Received: " + lValue.Length + " Expected: " + 4);
 
-			U32Value result = new U32Value(System.BitConverter.ToUInt32(lValue.Value, 0));
-			return result;
+			return new U32Value(System.BitConverter.ToUInt32(lValue.Value, 0));
 		}
 
 
@@ -40,8 +39,7 @@ namespace BrinoLin.Extension.Frameworks.DataObjects.Filters
 			DbC.Require(this, lValue != null, "Reverse: Input object type incorrect");
 			// Always 4 bytes in machine order, the inverse of Forward.
 			byte[] outByteArray = System.BitConverter.GetBytes(lValue.Value);
-			ByteArrayValue result = new ByteArrayValue(outByteArray);
-			return result;
+			return new ByteArrayValue(outByteArray);
 		}
 		#endregion IFilter interface
 

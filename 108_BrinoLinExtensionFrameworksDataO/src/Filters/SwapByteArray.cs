@@ -31,8 +31,7 @@ namespace BrinoLin.Extension.Frameworks.DataObjects.Filters
             }
 
 
-            BasicDataTypes.ByteArrayValue result = new BasicDataTypes.ByteArrayValue(outByteArray);
-            return result;
+            return new BasicDataTypes.ByteArrayValue(outByteArray);
         }
 
         /// <summary>

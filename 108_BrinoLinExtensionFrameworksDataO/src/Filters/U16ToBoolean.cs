@@ -13,8 +13,7 @@ namespace BrinoLin.Extension.Frameworks.DataObjects.Filters
             DbC.Require(this, (v != null), "Forward: Input object type incorrect");
 
             /* Create output value */
-            BrinoLinValue retval = new BooleanValue((v.Value > 0 ? true : false));
-            return retval;
+            return new BooleanValue((v.Value > 0 ? true : false));
         }
 
         public override BrinoLinValue Reverse(BrinoLinValue value)
@@ -24,8 +23,7 @@ namespace BrinoLin.Extension.Frameworks.DataObjects.Filters
             DbC.Require(this, (v != null), "Reverse: Input object type incorrect");
 
             /* Create output value */
-            BrinoLinValue retval = new U16Value((ushort)(v.Value ? 1 : 0));
-            return retval;
+            return new U16Value((ushort)(v.Value ? 1 : 0));
         }
 
         public override Type InputType

@@ -13,8 +13,7 @@ namespace BrinoLin.Extension.Frameworks.DataObjects.Filters
             DbC.Require(this, (v != null), "Forward: Input object type incorrect");
 
             /* Create output value */
-            BrinoLinValue retval = new BooleanValue((v.Value > 0 ? true : false));
-            return retval;
+            return new BooleanValue((v.Value > 0 ? true : false));
         }
 
         public override BrinoLinValue Reverse(BrinoLinValue value)
@@ -24,8 +23,7 @@ namespace BrinoLin.Extension.Frameworks.DataObjects.Filters
             DbC.Require(this, (v != null), "Reverse: Input object type incorrect");
 
             /* Create output value */
-            BrinoLinValue retval = new U8Value((byte)(v.Value ? 255 : 0));
-            return retval;
+            return new U8Value((byte)(v.Value ? 255 : 0));
         }
 
         public override Type InputType

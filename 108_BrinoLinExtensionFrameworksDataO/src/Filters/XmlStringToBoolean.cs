@@ -43,8 +43,7 @@ namespace BrinoLin.Extension.Frameworks.DataObjects.Filters
             DbC.Require(this, (v != null), "Reverse: Input object type incorrect");
 
             /* Create output value */
-            BrinoLinValue retval = new StringValue(v.Value.ToString(CultureInfo.InvariantCulture));
-            return retval;
+            return new StringValue(v.Value.ToString(CultureInfo.InvariantCulture));
         }
 
         public override Type InputType

@@ -1033,8 +1033,7 @@ namespace BrinoLin.Extension.Frameworks.DataObjects.Framework {
             get {
                 DbC.Require(this, Parent != null, 
                     "IsOnlineDataset can only be checked when the tree structure is build!");
-                bool val = Parent.IsOnlineDataset;
-                return val;
+                return Parent.IsOnlineDataset;
             }
         }
 
@@ -1180,8 +1179,7 @@ namespace BrinoLin.Extension.Frameworks.DataObjects.Framework {
         public DataObjectReferenceValue FullQualifiedName {
             get {
                 DbC.Require(this, Parent != null, "DataObjects MUST have parents");
-                DataObjectReferenceValue val = new DataObjectReferenceValue(Parent.FullQualifiedName, Tag);
-                return val;
+                return new DataObjectReferenceValue(Parent.FullQualifiedName, Tag);
             }
         }
       
@@ -1194,8 +1192,7 @@ namespace BrinoLin.Extension.Frameworks.DataObjects.Framework {
         public DataObjectReferenceValue BaseName {
             get { 
                 DbC.Require(this, Parent != null, "DataObjects MUST have parents");
-                DataObjectReferenceValue val = new DataObjectReferenceValue(Parent.BaseName, Tag);
-                return val;
+                return new DataObjectReferenceValue(Parent.BaseName, Tag);
             }
         }
       
@@ -1695,8 +1692,7 @@ namespace BrinoLin.Extension.Frameworks.DataObjects.Framework {
                 // Context.
                 object val = Context?[key];
                 if( val == null) { val =false;}
-               bool val2 = (bool) val;
-               return  val2;
+               return (bool) val;
             }
             set {
                 string key = "IsExpandingFarValueDependency";
@@ -1883,8 +1879,7 @@ namespace BrinoLin.Extension.Frameworks.DataObjects.Framework {
                     }
                 }
             }
-            DependencyAttribute[] farValueDependency = (DependencyAttribute[])farValueDepAL.ToArray(typeof(DependencyAttribute));
-            return farValueDependency;
+            return (DependencyAttribute[])farValueDepAL.ToArray(typeof(DependencyAttribute));
         }
 
         IDependencyAttribute[] IDataObjectManagement.GetFarAttributeDependencies() {
@@ -1899,8 +1894,7 @@ namespace BrinoLin.Extension.Frameworks.DataObjects.Framework {
                     }
                 }
             }
-            DependencyAttribute[] farAttrDependency = (DependencyAttribute[])farAttrDepAL.ToArray(typeof(DependencyAttribute));
-            return farAttrDependency;
+            return (DependencyAttribute[])farAttrDepAL.ToArray(typeof(DependencyAttribute));
         }
 
         void IDataObjectManagement.ValueSetFromFarValueDependenciesOf(string[] parameterReferences) {

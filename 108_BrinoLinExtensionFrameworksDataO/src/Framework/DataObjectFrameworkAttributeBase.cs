@@ -22,8 +22,7 @@ namespace BrinoLin.Extension.Frameworks.DataObjects.Framework
 			BrinoLin.Infrastructure.DesignByContract.DbC.RequireParameterNotNull(this, obj as IInstantiationOrder);
 			int eval = (obj as IInstantiationOrder).GetInstantiationOrder;
 			int myVal = this.GetInstantiationOrder;
-			int retval = (myVal == eval) ? 0 : (myVal > eval) ? 1 : -1;
-			return retval;
+			return (myVal == eval) ? 0 : (myVal > eval) ? 1 : -1;
 		}
 
 		public virtual int GetInstantiationOrder

@@ -414,8 +414,7 @@ namespace BrinoLin.Extension.Frameworks.DataObjects.Framework
             get
             {
                 // Returns null when no module configuration is stored in the shared context.
-                IModuleConfigAccess mca = Context["ModuleConfig"] as IModuleConfigAccess;
-                return mca;
+                return Context["ModuleConfig"] as IModuleConfigAccess;
             }
             set
             {
@@ -428,8 +427,7 @@ namespace BrinoLin.Extension.Frameworks.DataObjects.Framework
         {
             get
             {
-                Hashtable nameMapping = Context["NameMapping"] as Hashtable;
-                return nameMapping;
+                return Context["NameMapping"] as Hashtable;
             }
             set
             {
@@ -833,8 +831,7 @@ namespace BrinoLin.Extension.Frameworks.DataObjects.Framework
             get
             {
                 DbC.RequireNotDisposed(this, _disposed);
-                LinkedListCollection c = new LinkedListCollection(_dataObjects);
-                return c;
+                return new LinkedListCollection(_dataObjects);
             }
         }
 
@@ -916,8 +913,7 @@ namespace BrinoLin.Extension.Frameworks.DataObjects.Framework
 
         public IAttribute FindDataObject(string name)
         {
-            IAttribute ido = FindDataObject(new DataObjectReferenceValue(name));
-            return ido;
+            return FindDataObject(new DataObjectReferenceValue(name));
         }
 
         IAttribute IDataObjectNavigation.GetDataObject(DataObjectReferenceValue fullQualifiedNameArray)

@@ -122,8 +122,7 @@ namespace BrinoLin.Extension.Frameworks.DataObjects.Framework
 
 		IEnumerator IEnumerable.GetEnumerator()
 		{
-			SyncSubscriberListEnumerator retval = new SyncSubscriberListEnumerator(_list.GetEnumerator());
-			return retval;
+			return new SyncSubscriberListEnumerator(_list.GetEnumerator());
 		}
 
 		#endregion

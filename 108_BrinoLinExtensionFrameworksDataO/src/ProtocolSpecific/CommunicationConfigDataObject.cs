@@ -327,8 +327,7 @@ namespace BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific
             {
                 // Returns a new array on each get, in the order the configurations were added.
                 // Changing it does not change the stored list.
-                CommunicationConfigValue[] result = (CommunicationConfigValue[])_AllCommunicationConfigs.ToArray(typeof(CommunicationConfigValue));
-                return result;
+                return (CommunicationConfigValue[])_AllCommunicationConfigs.ToArray(typeof(CommunicationConfigValue));
             }
         }
     }

@@ -165,8 +165,7 @@ namespace BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies
         {
             // IsSubclassOf is false when the rule type equals checkType itself; only strict
             // subclasses match.
-            bool isSubClass = _ruleType.IsSubclassOf(checkType);
-            return isSubClass;
+            return _ruleType.IsSubclassOf(checkType);
         }
 
         /// <summary>

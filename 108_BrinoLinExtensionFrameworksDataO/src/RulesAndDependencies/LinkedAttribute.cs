@@ -392,8 +392,7 @@ namespace BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies
                 DbC.Require( this, Parent != null, "DataObjects MUST have parents" );
                 // Built from the parent's name plus this tag, so it differs from the linked
                 // object's own name.
-                DataObjectReferenceValue fullQualifiedName = new DataObjectReferenceValue( Parent.FullQualifiedName, Tag );
-                return fullQualifiedName;
+                return new DataObjectReferenceValue( Parent.FullQualifiedName, Tag );
             }
         }
 
@@ -405,8 +404,7 @@ namespace BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies
             get
             {
                 DbC.Require( this, Parent != null, "DataObjects MUST have parents" );
-                DataObjectReferenceValue baseName = new DataObjectReferenceValue( Parent.BaseName, Tag );
-                return baseName;
+                return new DataObjectReferenceValue( Parent.BaseName, Tag );
             }
         }
 

@@ -29,8 +29,7 @@ namespace BrinoLin.Extension.Frameworks.DataObjects.Communication.Implementation
 			DbC.Assert(this, Contains(dataObject), "DataObject is not in list!");
 			object o = _dataObjectToDateTime[dataObject];
 			DateTime dt = (DateTime) o;
-			DateTime clone = new DateTime(dt.Ticks);
-			return clone;
+			return new DateTime(dt.Ticks);
 		}
 
 		public DateTime Add(IDataObjectBase dataObject)

@@ -145,8 +145,7 @@ namespace BrinoLin.Extension.Frameworks.DataObjects.Framework.NameMapping
       DbC.Assert(typeof(ReadMapping), resourceName != null, "resource not found: " + resourceLocator);
       
       Stream s = myAssemblyInfo.GetManifestResourceStream(resourceName);
-      StreamReader sr = new StreamReader(s);
-      return sr;
+      return new StreamReader(s);
     }
   }
 }

@@ -68,8 +68,7 @@ namespace BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.AMI
             // line.
             TM.ReadResponseResponse tr = response as TM.ReadResponseResponse;
             DbC.RequireParameterNotNull(this, tr);
-            BrinoLinValue value = new StringValue(tr.ResultValue);
-            return value;
+            return new StringValue(tr.ResultValue);
         }
 
 
@@ -116,8 +115,7 @@ namespace BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.AMI
         {
             // The value argument is ignored, because a read request needs only the node identifier
             // and operator flag fixed at construction.
-            TM.ReadRequestRequest request = new TM.ReadRequestRequest(_nodeIdentifier, _amiOperator);
-            return request;
+            return new TM.ReadRequestRequest(_nodeIdentifier, _amiOperator);
         }
 
         public override TransactionRequestBase GetTransaction(BrinoLinValue value, IDeviceDictionary deviceDictionary, TransactionRequestBase recordTransaction)

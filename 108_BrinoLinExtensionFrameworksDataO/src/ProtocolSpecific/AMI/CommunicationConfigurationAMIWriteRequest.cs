@@ -109,8 +109,7 @@ namespace BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.AMI
             // The value must be a StringValue. If the assert does not stop execution, the cast
             // below yields null and dereferencing it throws.
             DbC.Assert(this, value is StringValue, "BrinoLinValue needs to be StringValue");
-            TM.WriteRequestRequest request = new TM.WriteRequestRequest(_nodeIdentifier, _amiOperator, (value as StringValue).Value);
-            return request;
+            return new TM.WriteRequestRequest(_nodeIdentifier, _amiOperator, (value as StringValue).Value);
         }
 
         public override TransactionRequestBase GetTransaction(BrinoLinValue value, IDeviceDictionary deviceDictionary, TransactionRequestBase recordTransaction)

@@ -557,8 +557,7 @@ namespace BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.CDI
         {
             // The same command is sent for reads and writes; the value is not put into the
             // request.
-            CDITransactionRequest transReq = (new CDITransactionRequest(Command));
-            return transReq;
+            return (new CDITransactionRequest(Command));
         }
 
 

@@ -637,15 +637,13 @@ namespace BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.FFH1
                         v.Add(new AddressInstance(r, file, n));
                     }
                 }
-                AddressInstance[] result = v.ToArray(typeof(AddressInstance)) as AddressInstance[];
-                return result;
+                return v.ToArray(typeof(AddressInstance)) as AddressInstance[];
             }
 
             private ushort Revert(ushort i)
             {
                 // Swaps the two bytes of a 16-bit word, so 0xABCD becomes 0xCDAB.
-                ushort rück = (ushort)(((i & 0x00FF) << 8) | ((i & 0xFF00) >> 8));
-                return rück;
+                return (ushort)(((i & 0x00FF) << 8) | ((i & 0xFF00) >> 8));
             }
         }
 

@@ -90,8 +90,7 @@ namespace BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.FLEX
 			object aValue = serializer.Deserialize(FLEXNodeIDValue.StringToStream(argument));
 			// If the XML holds some other type, the cast gives null and the new instance wraps a
 			// null node ID.
-			FLEXNodeIDValue retVal = new FLEXNodeIDValue(aValue as FLEXNodeID);
-			return retVal;
+			return new FLEXNodeIDValue(aValue as FLEXNodeID);
 		}
 
 		/// <summary>

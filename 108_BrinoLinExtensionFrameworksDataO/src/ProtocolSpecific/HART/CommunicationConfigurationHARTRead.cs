@@ -369,8 +369,7 @@ namespace BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.HART
 		      criticalError = false;
 		      nonCriticalError = false;
       }
-      CommunicationStatus status1 = new CommunicationStatus(abortCommunication, criticalError, nonCriticalError, lostConnection, message);
-      return status1;
+      return new CommunicationStatus(abortCommunication, criticalError, nonCriticalError, lostConnection, message);
     }
 
     public override TransactionRequestBase GetTransaction(BrinoLinValue value,

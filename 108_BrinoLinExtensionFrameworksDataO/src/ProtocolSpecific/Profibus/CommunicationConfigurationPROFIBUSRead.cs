@@ -308,8 +308,7 @@ namespace BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus
                 info = p.Dump();
             }
             
-            CommunicationStatus status = new CommunicationStatus(transactionTimeStatus, communicationStatusRetried, succeeded, noDeviceStatus, info);
-            return status;
+            return new CommunicationStatus(transactionTimeStatus, communicationStatusRetried, succeeded, noDeviceStatus, info);
         }
 
 

@@ -83,8 +83,7 @@ namespace BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.Profibus
 
             // The byte cast wraps, so an index sum above 255 turns into a small index without any
             // error.
-            AbsoluteAddress result = new AbsoluteAddress(entry.Slot, (byte)(entry.Index + relativeIndex));
-            return result;
+            return new AbsoluteAddress(entry.Slot, (byte)(entry.Index + relativeIndex));
         }
 
         #region Header Class

@@ -94,8 +94,7 @@ namespace BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.CIP.EDSFile
 		{
 			// The top three bits give the segment type; for example, 0x20 >> 5 is 1, a logical
 			// segment.
-			EPathMember.eSegmentType ret = (EPathMember.eSegmentType) (val >> 5);
-			return ret;
+			return (EPathMember.eSegmentType) (val >> 5);
 		}
 	}
 }

@@ -130,8 +130,7 @@ namespace BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.CIP.EDSFile
     {
       // Bits 2-4 hold the type, so the mask 0x1F drops the upper segment-type bits; 0x2C gives
       // (0x0C >> 2) = 3, ConnectionPoint.
-      eLogicalSegmentType res = (eLogicalSegmentType)((val & 0x1F) >> 2);
-      return res;
+      return (eLogicalSegmentType)((val & 0x1F) >> 2);
     }
 
     /// <summary>
@@ -140,8 +139,7 @@ namespace BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.CIP.EDSFile
     static private eLogicalFormat GetLogicalFormat(Byte val)
     {
       // The low two bits pick the value width; 0x25 gives 1, Val16.
-      eLogicalFormat res = (eLogicalFormat)(val & 0x03);
-      return res;
+      return (eLogicalFormat)(val & 0x03);
     }
 
     /// <summary>
