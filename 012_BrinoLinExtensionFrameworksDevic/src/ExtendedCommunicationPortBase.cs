@@ -137,8 +137,7 @@ namespace BrinoLin.Extension.Frameworks.DeviceApplicationModules.BaseModules {
 			// other alias or service goes to the base port.
 			if (portAliasName == CommunicationPortAlias) {
 				if (requestedService == typeof(BrinoLin.Services.Application.Communication.TransactionManagementService.ITransactionManagementServer)) {
-					BrinoLin.Services.Application.Communication.TransactionManagementService.ITransactionManagementClient serviceClient = _DeviceModelExtendedCommunicationProxy.GetClient();
-					return serviceClient;
+					return _DeviceModelExtendedCommunicationProxy.GetClient();
 				}
 			}
 			return base.InternalGetServiceClient(portAliasName, requestedService);

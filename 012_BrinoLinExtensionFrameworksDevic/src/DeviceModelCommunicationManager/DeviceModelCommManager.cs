@@ -731,8 +731,7 @@ namespace BrinoLin.Extension.Frameworks.DeviceApplicationModules.BaseModules.Dev
 			#region DbC - PreCondition
 			#endregion
 			#region actual code
-			bool done = _commAllowed;
-			return done;										  
+			return _commAllowed;
 			#endregion
 			#region DbC - PostCondition
 			#endregion
@@ -743,8 +742,7 @@ namespace BrinoLin.Extension.Frameworks.DeviceApplicationModules.BaseModules.Dev
 			#region DbC - PreCondition
 			#endregion
 			#region actual code
-			bool done = !_commAllowed;
-			return done;										  
+			return !_commAllowed;
 			#endregion
 			#region DbC - PostCondition
 			#endregion
@@ -755,8 +753,7 @@ namespace BrinoLin.Extension.Frameworks.DeviceApplicationModules.BaseModules.Dev
 			#region DbC - PreCondition
 			#endregion
 			#region actual code
-			bool done = _commAllowed;
-			return done;										  
+			return _commAllowed;
 			#endregion
 			#region DbC - PostCondition
 			#endregion
@@ -767,8 +764,7 @@ namespace BrinoLin.Extension.Frameworks.DeviceApplicationModules.BaseModules.Dev
 			#region DbC - PreCondition
 			#endregion
 			#region actual code
-			bool done = !_commAllowed;
-			return done;										  
+			return !_commAllowed;
 			#endregion
 			#region DbC - PostCondition
 			#endregion
@@ -786,8 +782,7 @@ namespace BrinoLin.Extension.Frameworks.DeviceApplicationModules.BaseModules.Dev
 			// The open-response guards split on success of args[0], commDesired and commAllowed;
 			// for a given response the six guards are mutually exclusive, except that success with
 			// commDesired false and commAllowed true matches only the close guard.
-			bool done = err.IsSuccess() && this._commDesired && this._commAllowed;
-			return done;										  
+			return err.IsSuccess() && this._commDesired && this._commAllowed;
 			#endregion
 			#region DbC - PostCondition
 			#endregion
@@ -800,8 +795,7 @@ namespace BrinoLin.Extension.Frameworks.DeviceApplicationModules.BaseModules.Dev
 			#region actual code
 			BrinoLinException err = args[0] as BrinoLinException;
 			
-			bool done = err.IsSuccess() && ( ! this._commDesired || ! this._commAllowed);
-			return done;										  
+			return err.IsSuccess() && ( ! this._commDesired || ! this._commAllowed);
 			#endregion
 			#region DbC - PostCondition
 			#endregion
@@ -814,8 +808,7 @@ namespace BrinoLin.Extension.Frameworks.DeviceApplicationModules.BaseModules.Dev
 			#region actual code
 	
 			BrinoLinException err = args[0] as BrinoLinException;
-			bool done = !err.IsSuccess() && this._commDesired && ! this._commAllowed;
-			return done;										  
+			return !err.IsSuccess() && this._commDesired && ! this._commAllowed;
 			#endregion
 			#region DbC - PostCondition
 			#endregion
@@ -827,8 +820,7 @@ namespace BrinoLin.Extension.Frameworks.DeviceApplicationModules.BaseModules.Dev
 			#endregion
 			#region actual code
 			BrinoLinException err = args[0] as BrinoLinException;
-			bool done = !err.IsSuccess() && this._commDesired && this._commAllowed;
-			return done;										  
+			return !err.IsSuccess() && this._commDesired && this._commAllowed;
 			#endregion
 			#region DbC - PostCondition
 			#endregion
@@ -840,8 +832,7 @@ namespace BrinoLin.Extension.Frameworks.DeviceApplicationModules.BaseModules.Dev
 			#endregion
 			#region actual code
 			BrinoLinException err = args[0] as BrinoLinException;
-			bool done = !err.IsSuccess() && ! this._commDesired  && this._commAllowed;
-			return done;										  
+			return !err.IsSuccess() && ! this._commDesired  && this._commAllowed;
 			#endregion
 			#region DbC - PostCondition
 			#endregion
@@ -854,8 +845,7 @@ namespace BrinoLin.Extension.Frameworks.DeviceApplicationModules.BaseModules.Dev
 			#region actual code
 			BrinoLinException err = args[0] as BrinoLinException;
 
-			bool done = !err.IsSuccess() && ! this._commDesired && ! this._commAllowed;
-			return done;										  
+			return !err.IsSuccess() && ! this._commDesired && ! this._commAllowed;
 			#endregion
 			#region DbC - PostCondition
 			#endregion
@@ -868,8 +858,7 @@ namespace BrinoLin.Extension.Frameworks.DeviceApplicationModules.BaseModules.Dev
 			#region DbC - PreCondition
 			#endregion
 			#region actual code
-			bool done = this._commDesired && ! this._commAllowed;
-			return done;										  
+			return this._commDesired && ! this._commAllowed;
 			#endregion
 			#region DbC - PostCondition
 			#endregion
@@ -880,8 +869,7 @@ namespace BrinoLin.Extension.Frameworks.DeviceApplicationModules.BaseModules.Dev
 			#region DbC - PreCondition
 			#endregion
 			#region actual code
-			bool done = this._commDesired && this._commAllowed;
-			return done;										  
+			return this._commDesired && this._commAllowed;
 			#endregion
 			#region DbC - PostCondition
 			#endregion
@@ -892,8 +880,7 @@ namespace BrinoLin.Extension.Frameworks.DeviceApplicationModules.BaseModules.Dev
 			#region DbC - PreCondition
 			#endregion
 			#region actual code
-			bool done = ! this._commDesired && this._commAllowed;
-			return done;										  
+			return ! this._commDesired && this._commAllowed;
 			#endregion
 			#region DbC - PostCondition
 			#endregion
@@ -904,8 +891,7 @@ namespace BrinoLin.Extension.Frameworks.DeviceApplicationModules.BaseModules.Dev
 			#region DbC - PreCondition
 			#endregion
 			#region actual code
-			bool done = ! this._commDesired && ! this._commAllowed;
-			return done;										  
+			return ! this._commDesired && ! this._commAllowed;
 			#endregion
 			#region DbC - PostCondition
 			#endregion
@@ -918,8 +904,7 @@ namespace BrinoLin.Extension.Frameworks.DeviceApplicationModules.BaseModules.Dev
 			#region DbC - PreCondition
 			#endregion
 			#region actual code
-			bool done = ! this._commDesired && this._commAllowed ;
-			return done;										  
+			return ! this._commDesired && this._commAllowed ;
 			#endregion
 			#region DbC - PostCondition
 			#endregion
@@ -930,8 +915,7 @@ namespace BrinoLin.Extension.Frameworks.DeviceApplicationModules.BaseModules.Dev
 			#region DbC - PreCondition
 			#endregion
 			#region actual code
-			bool done = ! this._commDesired && ! this._commAllowed ;
-			return done;										  
+			return ! this._commDesired && ! this._commAllowed ;
 			#endregion
 			#region DbC - PostCondition
 			#endregion
@@ -948,8 +932,7 @@ namespace BrinoLin.Extension.Frameworks.DeviceApplicationModules.BaseModules.Dev
 			BrinoLinException err = args[0] as BrinoLinException;
 			// The complement of DeviceIdentificationOnlineGuard: any failure, undesired or
 			// disallowed communication closes the connection.
-			bool done = !(err.IsSuccess() && this._commDesired)  || ! this._commAllowed;
-			return done;										  
+			return !(err.IsSuccess() && this._commDesired)  || ! this._commAllowed;
 			#endregion
 			#region DbC - PostCondition
 			#endregion
@@ -961,8 +944,7 @@ namespace BrinoLin.Extension.Frameworks.DeviceApplicationModules.BaseModules.Dev
 			#endregion
 			#region actual code
 			BrinoLinException err = args[0] as BrinoLinException;
-			bool done = err.IsSuccess() && this._commDesired && this._commAllowed;
-			return done;										  
+			return err.IsSuccess() && this._commDesired && this._commAllowed;
 			#endregion
 			#region DbC - PostCondition
 			#endregion
@@ -974,8 +956,7 @@ namespace BrinoLin.Extension.Frameworks.DeviceApplicationModules.BaseModules.Dev
 			#region DbC - PreCondition
 			#endregion
 			#region actual code
-			bool done = this._commDesired && ! this._commAllowed;
-			return done;										  
+			return this._commDesired && ! this._commAllowed;
 			#endregion
 			#region DbC - PostCondition
 			#endregion
@@ -986,8 +967,7 @@ namespace BrinoLin.Extension.Frameworks.DeviceApplicationModules.BaseModules.Dev
 			#region DbC - PreCondition
 			#endregion
 			#region actual code
-			bool done = this._commDesired && this._commAllowed;
-			return done;										  
+			return this._commDesired && this._commAllowed;
 			#endregion
 			#region DbC - PostCondition
 			#endregion
@@ -998,8 +978,7 @@ namespace BrinoLin.Extension.Frameworks.DeviceApplicationModules.BaseModules.Dev
 			#region DbC - PreCondition
 			#endregion
 			#region actual code
-			bool done = _commDesired;
-			return done;										  
+			return _commDesired;
 			#endregion
 			#region DbC - PostCondition
 			#endregion
@@ -1010,8 +989,7 @@ namespace BrinoLin.Extension.Frameworks.DeviceApplicationModules.BaseModules.Dev
 			#region DbC - PreCondition
 			#endregion
 			#region actual code
-			bool done = !_commDesired;
-			return done;										  
+			return !_commDesired;
 			#endregion
 			#region DbC - PostCondition
 			#endregion

@@ -62,8 +62,7 @@ namespace BrinoLin.Extension.Frameworks.DeviceApplicationModules.BaseModules.Pro
 
 		internal override CloseRequestParameters GetDeviceCloseRequestParameters()
 		{
-			AMICloseRequestParameters o = new AMICloseRequestParameters();
-			return o;
+			return new AMICloseRequestParameters();
 		}
 
 		/// <summary>

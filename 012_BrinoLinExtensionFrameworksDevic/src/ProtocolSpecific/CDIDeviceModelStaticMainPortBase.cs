@@ -78,8 +78,7 @@ namespace BrinoLin.Extension.Frameworks.DeviceApplicationModules.BaseModules.Pro
 		}
 		internal override CloseRequestParameters GetDeviceCloseRequestParameters()
 		{
-			CDICloseRequestParameters o = new CDICloseRequestParameters();
-			return o;
+			return new CDICloseRequestParameters();
 		}
 		#endregion
 		protected override CommunicationType CommunicationProtocol

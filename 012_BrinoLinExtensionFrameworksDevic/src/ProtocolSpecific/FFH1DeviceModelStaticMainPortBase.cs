@@ -167,8 +167,7 @@ namespace BrinoLin.Extension.Frameworks.DeviceApplicationModules.BaseModules.Pro
 
 		internal override OpenRequestParameters GetDeviceOpenRequestParameters()
 		{
-			FFH1CommunicationManagement.OpenRequestParameters ret = new FFH1CommunicationManagement.OpenRequestParameters();
-			return ret;
+			return new FFH1CommunicationManagement.OpenRequestParameters();
 		}
 
 
@@ -261,8 +260,7 @@ namespace BrinoLin.Extension.Frameworks.DeviceApplicationModules.BaseModules.Pro
 		#region closing connection
 		internal override CloseRequestParameters GetDeviceCloseRequestParameters()
 		{
-			FFH1CommunicationManagement.CloseRequestParameters ret = new FFH1CommunicationManagement.CloseRequestParameters();
-			return ret;
+			return new FFH1CommunicationManagement.CloseRequestParameters();
 		}
 		#endregion closing connection
 

@@ -283,8 +283,7 @@ namespace BrinoLin.Extension.Frameworks.DeviceApplicationModules.BaseModules.Pro
 				}
 			}
 			// The result always carries the values passed in, whatever the outcome.
-			ExtractTransactionsResult result = new ExtractTransactionsResult(_WriteValues, configuration, exception);
-			return result;
+			return new ExtractTransactionsResult(_WriteValues, configuration, exception);
 		}
 
 

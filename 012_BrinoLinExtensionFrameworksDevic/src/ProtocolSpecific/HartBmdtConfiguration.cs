@@ -100,15 +100,13 @@ namespace BrinoLin.Extension.Frameworks.DeviceApplicationModules.BaseModules.Pro
 
         public static HartBmdtConfiguration FromITransactionFactoryConfiguration(ITransactionFactoryConfiguration configuration)
         {
-            HartBmdtConfiguration config = new HartBmdtConfiguration(configuration);
-            return config;
+            return new HartBmdtConfiguration(configuration);
         }
 
 
         public static HartBmdtConfiguration FromITransactionFactoryConfiguration(ITransactionFactoryConfiguration configuration, byte maxFrameLength)
         {
-            HartBmdtConfiguration config = new HartBmdtConfiguration(configuration, maxFrameLength);
-            return config;
+            return new HartBmdtConfiguration(configuration, maxFrameLength);
         }
 
 

@@ -113,8 +113,7 @@ namespace BrinoLin.Extension.Frameworks.DeviceApplicationModules.BaseModules.Pro
         {
             // Modbus close requests carry no device specific data, so a fresh default instance is
             // enough.
-            ModbusCloseRequestParameters ret = new ModbusCloseRequestParameters();
-            return ret;
+            return new ModbusCloseRequestParameters();
         }
 
         /// <summary>

@@ -236,8 +236,7 @@ namespace BrinoLin.Extension.Frameworks.DeviceApplicationModules.BaseModules.Pro
 		{
 			// The device address is cast to byte, so any value above 255 keeps only its low 8
 			// bits. For example, 300 becomes 44.
-			ProfibusOpenRequestParameters openRequestParams = new ProfibusOpenRequestParameters(0, (byte)OnlineDeviceModel.ProfibusAddress.DeviceAddress.Value);
-			return openRequestParams;
+			return new ProfibusOpenRequestParameters(0, (byte)OnlineDeviceModel.ProfibusAddress.DeviceAddress.Value);
 		}
 
 		/// <summary>
@@ -247,8 +246,7 @@ namespace BrinoLin.Extension.Frameworks.DeviceApplicationModules.BaseModules.Pro
 		{
 			// This must build the same address as the open request so the close goes to the same
 			// device.
-			ProfibusCloseRequestParameters closeRequestParams = new ProfibusCloseRequestParameters(0, (byte)OnlineDeviceModel.ProfibusAddress.DeviceAddress.Value);
-			return closeRequestParams;
+			return new ProfibusCloseRequestParameters(0, (byte)OnlineDeviceModel.ProfibusAddress.DeviceAddress.Value);
 		}
 	}
 }

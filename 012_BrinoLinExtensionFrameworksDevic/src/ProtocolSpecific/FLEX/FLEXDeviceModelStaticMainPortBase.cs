@@ -367,16 +367,14 @@ namespace BrinoLin.Extension.Frameworks.DeviceApplicationModules.BaseModules.Pro
             string systemTag = OnlineDeviceModel.EnvironmentInformation.SystemTag.Value;
             // The first constructor argument is passed as null. Only the node id and the system
             // tag are supplied.
-            FLEXOpenRequestParameters data = new FLEXOpenRequestParameters(null, OnlineDeviceModel.FLEXAddress.FLEXNodeID.Value, systemTag);
-            return data;
+            return new FLEXOpenRequestParameters(null, OnlineDeviceModel.FLEXAddress.FLEXNodeID.Value, systemTag);
         }
         /// <summary>
         /// The close request carries no data. A new instance is returned on every call.
         /// </summary>
         internal override CloseRequestParameters GetDeviceCloseRequestParameters()
         {
-            Extension.Services.Implementation.Application.Communication.CommunicationManagementService.FLEX.FLEXCloseRequestParameters closeParameters = new Extension.Services.Implementation.Application.Communication.CommunicationManagementService.FLEX.FLEXCloseRequestParameters();
-            return closeParameters;
+            return new Extension.Services.Implementation.Application.Communication.CommunicationManagementService.FLEX.FLEXCloseRequestParameters();
         }
 
 

@@ -86,8 +86,7 @@ namespace BrinoLin.Extension.Frameworks.DeviceApplicationModules.BaseModules.Pro
                 // Bytes are fed swapped so that BitConverter, on a little-endian host, reads
                 // header[3] as the high byte. For example, 0x12 then 0x34 gives 0x1234.
                 byte[] temp = new byte[2] { _Header[4], _Header[3] };
-                ushort position = BitConverter.ToUInt16(temp, 0);
-                return position;
+                return BitConverter.ToUInt16(temp, 0);
             }
             set
             {
@@ -104,8 +103,7 @@ namespace BrinoLin.Extension.Frameworks.DeviceApplicationModules.BaseModules.Pro
             get
             {
                 byte[] temp = new byte[2] { _Header[6], _Header[5] };
-                ushort position = BitConverter.ToUInt16(temp, 0);
-                return position;
+                return BitConverter.ToUInt16(temp, 0);
             }
             set
             {

@@ -94,8 +94,7 @@ namespace BrinoLin.Extension.Frameworks.DeviceApplicationModules.BaseModules.Pro
         {
             get
             {
-                byte value = _Header[0];
-                return value;
+                return _Header[0];
             }
             set
             {
@@ -134,8 +133,7 @@ namespace BrinoLin.Extension.Frameworks.DeviceApplicationModules.BaseModules.Pro
                 // Positions are big-endian on the bus; the bytes are swapped for a little-endian
                 // BitConverter.
                 byte[] val = new byte[] { _Header[4], _Header[3] };
-                UInt16 uintval = BitConverter.ToUInt16(val, 0);
-                return uintval;
+                return BitConverter.ToUInt16(val, 0);
             }
             set
             {
@@ -151,8 +149,7 @@ namespace BrinoLin.Extension.Frameworks.DeviceApplicationModules.BaseModules.Pro
             get
             {
                 byte[] val = new byte[] { _Header[6], _Header[5] };
-                UInt16 uintval = BitConverter.ToUInt16(val, 0);
-                return uintval;
+                return BitConverter.ToUInt16(val, 0);
             }
             set
             {

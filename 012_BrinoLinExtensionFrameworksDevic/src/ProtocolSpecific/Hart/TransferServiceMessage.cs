@@ -73,8 +73,7 @@ namespace BrinoLin.Extension.Frameworks.DeviceApplicationModules.BaseModules.Pro
         {
             get
             {
-                byte port = _Data[TransferServiceControlRequestDataBytes.PortPosition];
-                return port;
+                return _Data[TransferServiceControlRequestDataBytes.PortPosition];
             }
             set { _Data[TransferServiceControlRequestDataBytes.PortPosition] = value; }
         }
@@ -83,8 +82,7 @@ namespace BrinoLin.Extension.Frameworks.DeviceApplicationModules.BaseModules.Pro
         {
             get
             {
-                byte functioncode = _Data[TransferServiceControlRequestDataBytes.FunctioncodePosition];
-                return functioncode;
+                return _Data[TransferServiceControlRequestDataBytes.FunctioncodePosition];
             }
             set { _Data[TransferServiceControlRequestDataBytes.FunctioncodePosition] = value; }
         }
@@ -94,8 +92,7 @@ namespace BrinoLin.Extension.Frameworks.DeviceApplicationModules.BaseModules.Pro
         {
             get
             {
-                byte maximumSegmentLengthByMaster = _Data[TransferServiceControlRequestDataBytes.MaximumSegmentLengthByMasterPosition];
-                return maximumSegmentLengthByMaster;
+                return _Data[TransferServiceControlRequestDataBytes.MaximumSegmentLengthByMasterPosition];
             }
             set { _Data[TransferServiceControlRequestDataBytes.MaximumSegmentLengthByMasterPosition] = value; }
         }
@@ -116,8 +113,7 @@ namespace BrinoLin.Extension.Frameworks.DeviceApplicationModules.BaseModules.Pro
                                                                         _Data[TransferServiceControlRequestDataBytes.
                                                                                   MasterPositionLowPosition]
                                                                     };
-                UInt16 masterposition = System.BitConverter.ToUInt16(mp, 0);
-                return masterposition;
+                return System.BitConverter.ToUInt16(mp, 0);
             }
             // GetBytes yields host order, which is little-endian on .NET Framework. After the
             // reverse, 0x0102 becomes {0x01, 0x02} and is copied to indexes 3 and 4, high byte
@@ -227,8 +223,7 @@ namespace BrinoLin.Extension.Frameworks.DeviceApplicationModules.BaseModules.Pro
             {
                 // Reads the offset through the request class; both classes put the port at offset
                 // 0.
-                byte port = _Data[TransferServiceControlRequestDataBytes.PortPosition];
-                return port;
+                return _Data[TransferServiceControlRequestDataBytes.PortPosition];
             }
             set { _Data[TransferServiceControlResponseDataBytes.PortPosition] = value; }
         }
@@ -275,8 +270,7 @@ namespace BrinoLin.Extension.Frameworks.DeviceApplicationModules.BaseModules.Pro
                                         TransferServiceControlResponseDataBytes.
                                             MasterPositionLowPosition]
                                 };
-                UInt16 masterposition = System.BitConverter.ToUInt16(mp, 0);
-                return masterposition;
+                return System.BitConverter.ToUInt16(mp, 0);
             }
             set
             {
@@ -304,8 +298,7 @@ namespace BrinoLin.Extension.Frameworks.DeviceApplicationModules.BaseModules.Pro
                                         TransferServiceControlResponseDataBytes.
                                             SlavePositionLowPosition]
                                 };
-                UInt16 masterposition = System.BitConverter.ToUInt16(mp, 0);
-                return masterposition;
+                return System.BitConverter.ToUInt16(mp, 0);
             }
             set
             {
