@@ -396,8 +396,7 @@ namespace BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.DTMStateMachine
             // A response counts as successful only when its boolean result is true and no other
             // signal is outstanding. While SignalCounter is not zero, neither this guard nor its
             // Fail twin passes.
-            bool _bAnalysingSuccessfull = (checkResponse(args) && SignalSplitter.SignalCounter ==0);
-            return _bAnalysingSuccessfull;
+            return (checkResponse(args) && SignalSplitter.SignalCounter ==0);
             
         }
         protected override bool EnvironmentResponseFail(System.Object[] args)
@@ -423,8 +422,7 @@ namespace BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.DTMStateMachine
         protected override bool InitNewResponse_Success(System.Object[] args)
         {
             // Same pattern as the environment guards: a true result with no outstanding signals.
-            bool _bAnalysingSuccessfull = (checkResponse(args) && SignalSplitter.SignalCounter ==0);
-            return _bAnalysingSuccessfull;
+            return (checkResponse(args) && SignalSplitter.SignalCounter ==0);
             
         }
 
@@ -451,8 +449,7 @@ namespace BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.DTMStateMachine
         {
             // Success needs a true result and a zero signal counter, and Config_Fail needs a false
             // result and a zero counter.
-            bool _bAnalysingSuccessfull = (checkResponse(args) && SignalSplitter.SignalCounter==0);
-            return _bAnalysingSuccessfull;
+            return (checkResponse(args) && SignalSplitter.SignalCounter==0);
         }
 
         protected override  bool Config_Fail(System.Object[] args)
@@ -515,8 +512,7 @@ namespace BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.DTMStateMachine
         protected override bool PrepareToDeleteResponseSuccess(System.Object[] args)
         {
             // Same success/fail pairing on the boolean result, gated by a zero signal counter.
-            bool _bAnalysingSuccessfull = (checkResponse(args) && SignalSplitter.SignalCounter ==0);
-            return _bAnalysingSuccessfull;
+            return (checkResponse(args) && SignalSplitter.SignalCounter ==0);
         }
 
         protected override bool PrepareToDeleteResponseFail(System.Object[] args)
@@ -542,8 +538,7 @@ namespace BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.DTMStateMachine
         {
             // Uses its own reader of the first destination parameter, but it reads the same
             // boolean as checkResponse.
-            bool _bAnalysingSuccessfull = (checkResponsePrepareToRelease(args) && SignalSplitter.SignalCounter ==0);
-            return _bAnalysingSuccessfull;
+            return (checkResponsePrepareToRelease(args) && SignalSplitter.SignalCounter ==0);
             
         }
 
@@ -637,15 +632,13 @@ namespace BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.DTMStateMachine
         protected override bool ReleaseCommunicationSuccess(System.Object[] args)
         {
             // The release of communication is judged only once no other signal is outstanding.
-            bool _bAnalysingSuccessfull = (checkResponse(args) && SignalSplitter.SignalCounter ==0);
-            return _bAnalysingSuccessfull;
+            return (checkResponse(args) && SignalSplitter.SignalCounter ==0);
             
         }
 
         protected override bool ReleaseCommunicationFail(System.Object[] args)
         {
-            bool _bAnalysingErrounsly = (checkResponse(args) == false && SignalSplitter.SignalCounter==0);
-            return _bAnalysingErrounsly;
+            return (checkResponse(args) == false && SignalSplitter.SignalCounter==0);
         }            
 
          
@@ -655,8 +648,7 @@ namespace BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.DTMStateMachine
         {
             // SetCommunication success needs a true result and a zero counter; the Fail guard
             // needs a false result and a zero counter.
-            bool _bAnalysingSuccessfull = (checkResponse(args) && SignalSplitter.SignalCounter==0);
-            return _bAnalysingSuccessfull;
+            return (checkResponse(args) && SignalSplitter.SignalCounter==0);
         }
 
         protected override bool SetCommunicationResponseFail(System.Object[] args)

@@ -181,8 +181,7 @@ namespace BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.DTMStateMachine
         {
             // checkResponse expects DestinationMethodParameters[0] to be a boxed bool; any other
             // type throws an InvalidCastException.
-            bool _bres = checkResponse(args) && SignalSplitter.SignalCounterOnline == 0;
-            return _bres;
+            return checkResponse(args) && SignalSplitter.SignalCounterOnline == 0;
         }
         protected override bool SetCommunicationResponseFail(object[] args)
         {

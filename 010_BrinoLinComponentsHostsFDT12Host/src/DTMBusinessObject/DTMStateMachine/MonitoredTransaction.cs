@@ -80,8 +80,7 @@ namespace BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.DTMStateMachine
 		private static string SimplifyState( State state )
 		{
 			StateForLogging simplifiedState = (StateForLogging) state;
-			string s = simplifiedState.ToString();
-			return s;
+			return simplifiedState.ToString();
 		}
 		#endregion- SimplifyState
 

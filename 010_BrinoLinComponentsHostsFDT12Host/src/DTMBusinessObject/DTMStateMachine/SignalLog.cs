@@ -177,8 +177,7 @@ namespace BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.DTMStateMachine
         test = 0;
       }
 
-      int value = (int) test;
-      return value;
+      return (int) test;
     }
 
     /// <summary>

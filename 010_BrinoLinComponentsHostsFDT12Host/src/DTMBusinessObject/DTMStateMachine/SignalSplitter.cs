@@ -3023,8 +3023,7 @@ namespace BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.DTMStateMachine
 				{
 					o = 0;
 				}
-				int value = (int)o;
-				return value;
+				return (int)o;
 			}
 
 			private void setHashValue(object key, int value)

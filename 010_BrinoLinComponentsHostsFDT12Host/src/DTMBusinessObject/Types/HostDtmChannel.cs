@@ -24,8 +24,7 @@ namespace BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.Types
 		/// Wraps the base text, giving "HostDtmChannel(&lt;base text&gt;)" in log output.
 		/// </summary>
 		public override string ToString() {
-			string result = "HostDtmChannel(" + base.ToString() + ")";
-			return result;
+			return "HostDtmChannel(" + base.ToString() + ")";
 		}
 	}
 }

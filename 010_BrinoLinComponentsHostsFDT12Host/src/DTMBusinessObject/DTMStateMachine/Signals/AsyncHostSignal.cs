@@ -48,16 +48,14 @@ namespace BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.DTMStateMachine.
 		public static bool IsRequest(HostSignal signal) {
 			// The test is by runtime type only; it does not check which async signal the request
 			// belongs to.
-			bool Result = (signal is RequestSignal);
-			return Result;
+			return (signal is RequestSignal);
 		}
 
 		/// <summary>
 		/// Returns true if the provided parameter is the Response.
 		/// </summary>
 		public static bool IsResponse(HostSignal signal) {
-			bool Result = (signal is ResponseSignal);
-			return Result;
+			return (signal is ResponseSignal);
 		}
 
 		/// <summary>

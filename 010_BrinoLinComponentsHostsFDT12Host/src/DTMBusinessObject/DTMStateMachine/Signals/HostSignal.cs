@@ -59,14 +59,12 @@ namespace BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.DTMStateMachine.
 		public static implicit operator Int32 (HostSignal signal)
 		{
 			DbC.RequireParameterNotNull (typeof (HostSignal), signal);
-			Int32 result = signal.SignalId;
-			return result;
+			return signal.SignalId;
 		}
 		public static implicit operator String (HostSignal signal)
 		{
 			DbC.RequireParameterNotNull (typeof (HostSignal), signal);
-			String result = signal.ToString ();
-			return result;
+			return signal.ToString ();
 		}
 		// The state machines cast a signal id back to its signal; an unknown id gives null.
 		public static explicit operator HostSignal (Int32 signalId)

@@ -35,8 +35,7 @@ namespace BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.DTMStateMachine.
 		/// <returns>The string which describes the parent signal.</returns>
 		public override string ToString()
 		{
-			string Result = "ResponseSignal(" + Name + ", SignalId: " + SignalId.ToString() + ")";
-			return Result;
+			return "ResponseSignal(" + Name + ", SignalId: " + SignalId.ToString() + ")";
 		}
 	}
 }

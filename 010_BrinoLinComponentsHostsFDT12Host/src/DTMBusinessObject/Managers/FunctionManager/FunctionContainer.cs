@@ -492,8 +492,7 @@ namespace BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.Managers.Functio
         /// </summary>
         public static int CreateClientReference(int functionIndex, FunctionDataObject dataObject)
         {
-            int res = functionIndex * 7 + (int)dataObject;
-            return res;
+            return functionIndex * 7 + (int)dataObject;
         }
 
         #endregion

@@ -33,8 +33,7 @@ namespace BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.Managers.Functio
         {
             get
             {
-                FunctionContainer retVal = this[(object)functionIdentifier] as FunctionContainer;
-                return retVal;
+                return this[(object)functionIdentifier] as FunctionContainer;
             }
             set
             {

@@ -68,8 +68,7 @@ namespace BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.Managers.Paramet
         {
             get
             {
-                IParameterManagerStateMachine result = _ManagerStateMachine as IParameterManagerStateMachine;
-                return result;
+                return _ManagerStateMachine as IParameterManagerStateMachine;
             }
         }
         #endregion
@@ -145,8 +144,7 @@ namespace BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.Managers.Paramet
         {
             // _States is null until SetStateMachine has run, so these queries require that setup
             // first.
-            bool result = _States[_idxStorageStateMachine].CurrentStateID == (int)checkState;
-            return result;
+            return _States[_idxStorageStateMachine].CurrentStateID == (int)checkState;
         }
         #endregion
 

@@ -264,13 +264,11 @@ namespace BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.Managers.Topolog
             // TopologyManagementProvidedService.
             if (serviceType == typeof(IDtmAccessServer))
             {
-                DtmAccessProvidedService dtmAccessProvidedService = new DtmAccessProvidedService(_TopologyManagerConnector);
-                return dtmAccessProvidedService;
+                return new DtmAccessProvidedService(_TopologyManagerConnector);
             }
             else
             {
-                TopologyManagementProvidedService topologyManagementProvidedService = new TopologyManagementProvidedService(_TopologyManagerConnector);
-                return topologyManagementProvidedService;
+                return new TopologyManagementProvidedService(_TopologyManagerConnector);
             }
         }
 

@@ -556,8 +556,7 @@ namespace BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.Types.Configurat
                 deviceApplicationBinIdentifier.Append( Convert.ToString( targetArray[counter], 16 ).PadLeft( 2, '0' ) );
             }
 
-            string result = deviceApplicationBinIdentifier.ToString();
-            return result;
+            return deviceApplicationBinIdentifier.ToString();
         }
 
         /// <summary>
@@ -692,8 +691,7 @@ namespace BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.Types.Configurat
             // now construct an xml fragment to be used when building the device information document
             VersionInformationParameters parameters = new VersionInformationParameters( NameString, VendorString, VersionInstance, dateInstance );
 
-            XMLDocument versionInformation = builder.GetDocument( "VersionInformationTemplate.xml.host", parameters );
-            return versionInformation;
+            return builder.GetDocument( "VersionInformationTemplate.xml.host", parameters );
         }
 
         private XMLDocument getDeviceIcon( HostPaths hostPaths, FDTDocumentBuilder builder, Hashtable deviceAttributes )
@@ -872,8 +870,7 @@ namespace BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.Types.Configurat
             // A channel without protocol identifiers is mapped to Guid.Empty, so all such channels
             // share one entry in the supported list.
             Guid protocolId = ( channel.ProtocolIdentifiers.Length > 0 ) ? channel.ProtocolIdentifiers[0] : Guid.Empty;
-            BusCategory deviceBusCategory =  new BusCategory( channel.ProtocolName, protocolId );
-            return deviceBusCategory;
+            return new BusCategory( channel.ProtocolName, protocolId );
         }
 
         ///<summary>

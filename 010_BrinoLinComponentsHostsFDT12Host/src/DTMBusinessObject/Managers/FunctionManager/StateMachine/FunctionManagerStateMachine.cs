@@ -572,8 +572,7 @@ namespace BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.Managers.Functio
         {
             // Unlike the other guards, this one ignores the call in args. It depends only on
             // whether an internal invocation is running at the moment.
-            bool ret = _ActionLayer.IsInternalInvocationInProgress();                    
-            return ret;
+            return _ActionLayer.IsInternalInvocationInProgress();                    
         }
         
         /// <summary>
@@ -584,8 +583,7 @@ namespace BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.Managers.Functio
         {
             // This is the exact negation of IsInternalInvocationInProgress, so for the same moment
             // exactly one of the two guards is true.
-            bool ret = ! _ActionLayer.IsInternalInvocationInProgress();                    
-            return ret;
+            return ! _ActionLayer.IsInternalInvocationInProgress();                    
         }
 
         /// <summary>

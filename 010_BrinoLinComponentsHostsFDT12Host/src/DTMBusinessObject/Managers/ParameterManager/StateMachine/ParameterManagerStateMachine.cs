@@ -342,8 +342,7 @@ class ParameterManagerStateMachine : ParameterManagerAbstractStateMachine
 
     protected override bool NoOtherReadRequestIsRunning(object[] args)
     {
-        bool result = _ActionLayer.NoOtherReadRequestIsRunning();
-        return result;
+        return _ActionLayer.NoOtherReadRequestIsRunning();
     }
 
    

@@ -96,8 +96,7 @@ namespace BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.Managers.Functio
     internal bool IsInternalInvocationInProgress() {
       // A nonzero sequence identifier marks an internal invoke as still running; zero means none
       // is in progress.
-      bool result = (_InternalInvokeFunctionSequenceIdentifier != 0);
-      return result;
+      return (_InternalInvokeFunctionSequenceIdentifier != 0);
     }
     #endregion
 

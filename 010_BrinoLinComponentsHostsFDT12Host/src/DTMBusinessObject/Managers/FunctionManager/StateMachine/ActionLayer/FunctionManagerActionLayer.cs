@@ -163,8 +163,7 @@ namespace BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.Managers.Functio
                     typeof(RequestSignal), 
                     signalName));
             }
-            CallRuntimeInformation response = request.CreateResponse(destinationParams);
-            return response;
+            return request.CreateResponse(destinationParams);
         }
 
         /// <summary>
@@ -176,8 +175,7 @@ namespace BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.Managers.Functio
         {
             // A single reference with client reference 0, used when the result does not need to be
             // mapped to a function field.
-            DataReference[] result = new DataReference[] { new DataReference(new BrinoLin.BasicDataTypes.DataObjectReferenceValue(dataObjectPath), 0) };
-            return result;
+            return new DataReference[] { new DataReference(new BrinoLin.BasicDataTypes.DataObjectReferenceValue(dataObjectPath), 0) };
         }
 
         /// <summary>
@@ -227,8 +225,7 @@ namespace BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.Managers.Functio
                 // of one function shares the same index.
                 functionIndex++;
             }
-            DataReference[] result = dataReferenceList.ToArray(typeof(DataReference)) as DataReference[];
-            return result;
+            return dataReferenceList.ToArray(typeof(DataReference)) as DataReference[];
         }
 
 		/// <summary>
