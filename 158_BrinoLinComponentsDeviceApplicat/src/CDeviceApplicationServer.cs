@@ -157,8 +157,7 @@ namespace BrinoLin.Components.DeviceApplicationServer
 		/// </summary>
 		internal IMethodCallQueueInput GetDASQueue()
 		{
-			IMethodCallQueueInput DASQueue = _SubComponents.ModuleInformation.GetDASQueue(this);
-			return DASQueue;
+			return _SubComponents.ModuleInformation.GetDASQueue(this);
 		}
 		#endregion
 

@@ -271,8 +271,7 @@ namespace BrinoLin.Components.DeviceApplicationServer.ApplicationInformation
         /// <returns> Device application name <i>with</i> version-suffix </returns>
         public static string GetVersionedDeviceApplicationName(string nameWithoutVersion, string[] deviceApplications)
         {
-            string result = searchDeviceApplicationWithHighestVersion(nameWithoutVersion, deviceApplications);
-            return result;
+            return searchDeviceApplicationWithHighestVersion(nameWithoutVersion, deviceApplications);
         }
         #endregion
 

@@ -98,15 +98,13 @@ namespace BrinoLin.Components.DeviceApplicationServer.ComponentGlue
 		public static IAbstractServer AssignQueue(IAbstractServer Obj, Type ServiceServerType, IMethodCallQueueInput Queue,string Name)
 		{
 			MarshalByRefObject mbrobj = Obj as MarshalByRefObject;
-			IAbstractServer rv = AssignQueue(ServiceServerType,mbrobj,Queue,Name) as IAbstractServer;
-			return rv;
+			return AssignQueue(ServiceServerType,mbrobj,Queue,Name) as IAbstractServer;
 		}
 
 		public static IAbstractClient AssignQueue(IAbstractClient Obj, Type ServiceClientType, IMethodCallQueueInput Queue,string Name)
 		{
 			MarshalByRefObject mbrobj = Obj as MarshalByRefObject;
-			IAbstractClient rv = AssignQueue(ServiceClientType,mbrobj,Queue,Name) as IAbstractClient;
-			return rv;
+			return AssignQueue(ServiceClientType,mbrobj,Queue,Name) as IAbstractClient;
 		}
 		
 		#endregion

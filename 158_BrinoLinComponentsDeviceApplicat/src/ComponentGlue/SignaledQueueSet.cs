@@ -191,8 +191,7 @@ namespace BrinoLin.Components.DeviceApplicationServer.ComponentGlue
 
 			internal IMethodCallQueueInput GetQueue()
 			{
-				IMethodCallQueueInput result = (IMethodCallQueueInput) _queue;
-				return result;
+				return (IMethodCallQueueInput) _queue;
 			}
 
 

@@ -394,8 +394,7 @@ namespace BrinoLin.Components.DeviceApplicationServer.ModuleInformation
 
     public bool IsModuleLoaded(string ModuleId)
     {
-      bool loaded = _ModuleLifetimeClients.ContainsKey(ModuleId);
-      return loaded;
+      return _ModuleLifetimeClients.ContainsKey(ModuleId);
     }
 
     #endregion
@@ -960,8 +959,7 @@ namespace BrinoLin.Components.DeviceApplicationServer.ModuleInformation
     {
       get
       {
-        BrinoLinThread brinoLinThread = _s_StaticDefaultThreads[_DeviceTypeId] as BrinoLinThread;
-        return brinoLinThread;
+        return _s_StaticDefaultThreads[_DeviceTypeId] as BrinoLinThread;
       }
       set
       {
@@ -1197,15 +1195,13 @@ namespace BrinoLin.Components.DeviceApplicationServer.ModuleInformation
     internal IMethodCallQueueInput GetDASQueue()
     {
       DbC.RequireMemberNotNull(this,_SystemFailureClient);
-      IMethodCallQueueInput retVal = GetDefaultMessageCallQueue("DeviceApplicationServer", _SystemFailureClient);
-      return retVal;
+      return GetDefaultMessageCallQueue("DeviceApplicationServer", _SystemFailureClient);
     }
 
     internal IMethodCallQueueInput GetDASQueue(ISystemFailureClient SystemFailureClient)
     {
       DbC.RequireParameterNotNull(this, SystemFailureClient);
-      IMethodCallQueueInput retVal = GetDefaultMessageCallQueue("DeviceApplicationServer", SystemFailureClient);
-      return retVal;
+      return GetDefaultMessageCallQueue("DeviceApplicationServer", SystemFailureClient);
     }
 
     #endregion

@@ -122,20 +122,17 @@ namespace BrinoLin.Components.DeviceApplicationServer.ModuleLifetimeClient
 
 		public bool IsConstructed()
 		{
-			bool isConstructed = _ModuleLifetimeServer != null;
-			return isConstructed;
+			return _ModuleLifetimeServer != null;
 		}
     
 		public bool IsInStateRunning()
 		{
-      bool ret = _DAMStatemachine.IsInState((int) CMDStateDefinitions.mdrunning);
-      return ret;
+      return _DAMStatemachine.IsInState((int) CMDStateDefinitions.mdrunning);
     }
 
 		public bool IsInStateInactive()
 		{
-      bool ret = _DAMStatemachine.IsInState((int) CMDStateDefinitions.mdinactive);
-      return ret;
+      return _DAMStatemachine.IsInState((int) CMDStateDefinitions.mdinactive);
 		}
     
 		/// <summary>

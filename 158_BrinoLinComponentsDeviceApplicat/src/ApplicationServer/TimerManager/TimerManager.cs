@@ -445,8 +445,7 @@ namespace BrinoLin.Components.DeviceApplicationServer.ApplicationServer.TimerMan
             }
             internal TimeSpan GetRemainingDelay(DateTime now)
             {
-               TimeSpan result = nextTime - now;
-               return result;
+               return nextTime - now;
             }
 
             private void DoDelayedTask()

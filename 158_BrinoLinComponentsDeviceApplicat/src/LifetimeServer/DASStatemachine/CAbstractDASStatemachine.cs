@@ -153,8 +153,7 @@ namespace BrinoLin.Components.DeviceApplicationServer.LifetimeServer.DASStatemac
 
         public bool IsInState(int State)
         {
-            bool found = IsInState(currentState, State);
-            return found;
+            return IsInState(currentState, State);
         }
 
         /// <summary>

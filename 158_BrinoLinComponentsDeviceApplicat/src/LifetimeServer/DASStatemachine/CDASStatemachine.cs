@@ -449,8 +449,7 @@ namespace BrinoLin.Components.DeviceApplicationServer.LifetimeServer.DASStatemac
         protected override bool Guard_SetupFinished(object[] args)
         {
             BrinoLinException BrinoLinResult = args[0] as BrinoLinException;
-            bool guardRetVal = (BrinoLinResult == BrinoLinException.Success);
-            return guardRetVal;
+            return (BrinoLinResult == BrinoLinException.Success);
         }
 
 

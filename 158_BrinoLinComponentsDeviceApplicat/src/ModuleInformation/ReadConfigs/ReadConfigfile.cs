@@ -194,8 +194,7 @@ namespace BrinoLin.Components.DeviceApplicationServer.ModuleInformation.ReadConf
         private XmlReader SetupXMLReader(string ConfigPathFile, string SchemaPath, bool DoValidation)
         {
             StreamReader SReader = new StreamReader(ConfigPathFile);
-            XmlReader RetVal = this.SetupXMLReader(SReader, SchemaPath, DoValidation);
-            return RetVal;
+            return this.SetupXMLReader(SReader, SchemaPath, DoValidation);
         }
 
         private XmlReader SetupXMLReader(TextReader reader, string SchemaPath, bool DoValidation)

@@ -186,8 +186,7 @@ namespace BrinoLin.Components.DeviceApplicationServer.ModuleInformation.ReadConf
             string strFromdecodedBase64EncodedXmlText = Encoding.UTF8.GetString(decbuff);
             // Decoded text goes back in front of the tag, restoring what
             // MoveContentBeforeTagEncodedIntoTagAttribute moved out.
-            string result = strFromdecodedBase64EncodedXmlText + open + close;
-            return result;
+            return strFromdecodedBase64EncodedXmlText + open + close;
         }
 
         public static string FormatConnectionDef(string xml)

@@ -30,8 +30,7 @@ namespace BrinoLin.Components.DeviceApplicationServer.ModuleLifetimeClient.DAMSt
 		/// </summary>
 		public BrinoLinException Initialize()
 		{
-			BrinoLinException result = BrinoLinException.Success;
-			return result;
+			return BrinoLinException.Success;
 		}
 
 
