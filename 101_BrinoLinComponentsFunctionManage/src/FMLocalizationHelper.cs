@@ -51,8 +51,7 @@ namespace BrinoLin.Components.FunctionManager
 				cancels[0], cancels[1], cancels[2], cancels[3],
 				cancels[4], cancels[5], cancels[6], cancels[7]);
 
-			LocalizedStringValue value = new LocalizedStringValue(str);
-			return value;
+			return new LocalizedStringValue(str);
 		}
 
 		public LocalizedStringValue GetParsingErrorFor (string innerMessage)

@@ -213,8 +213,7 @@ namespace BrinoLin.Components.FunctionManager
 
 		public override String ToString()
 		{
-			String result = String.Format("{0} for '{1}'", GetType(), bag.FullKey);
-			return result;
+			return String.Format("{0} for '{1}'", GetType(), bag.FullKey);
 		}
 
 		#region IDisposable Members
@@ -402,8 +401,7 @@ namespace BrinoLin.Components.FunctionManager
 		protected override bool GuardIsCancellingNotPossible(object[] args)     
 		{
 			string fun = "IsCancellingNotPossible";
-			bool result = this.IsCancellingNotPossible(args);
-			return result;
+			return this.IsCancellingNotPossible(args);
 		}
 
 		protected override void InvokeFunctionRequest(object[] args) 
@@ -414,15 +412,13 @@ namespace BrinoLin.Components.FunctionManager
 		protected override bool IsCancelDependentFailed(object[] args) 
 		{ 
 			string fun = "IsCancelDependentFailed";
-			bool result = !this.AnalyseCancelingDependent(args);
-			return result;
+			return !this.AnalyseCancelingDependent(args);
 		}
 
 		protected override bool IsCancelDependentSucceed(object[] args) 
 		{
 			string fun = "IsCancelDependentSucceed";
-			bool result = this.AnalyseCancelingDependent(args);
-			return result;
+			return this.AnalyseCancelingDependent(args);
 		}
 
 		protected override bool IsDelaySucceed(object[] args)
@@ -432,8 +428,7 @@ namespace BrinoLin.Components.FunctionManager
 			DbC.Require(this, args.Length == 1, "Expected array of with 1 element");
 			Signal signal = ExtractSignal(args);
 			DbC.Require(this, signal[0] is bool, "Expected type of 'bool'");
-			bool result      = (bool)signal[0];
-			return result;
+			return (bool)signal[0];
 		}
 
 		protected override bool IsFinishedFlagCleared(object[] args) 
@@ -473,22 +468,19 @@ namespace BrinoLin.Components.FunctionManager
 		protected override bool IsGetServiceFailed(object[] args) 
 		{
 			string fun = "IsGetServiceFailed";
-			bool result = !this.GetServiceResponseAnalyse(args);
-			return result;
+			return !this.GetServiceResponseAnalyse(args);
 		}
 
 		protected override bool IsGetServiceSucceed(object[] args)
 		{
 			string fun = "IsGetServiceSucceed";
-			bool result = this.GetServiceResponseAnalyse(args); 
-			return result;
+			return this.GetServiceResponseAnalyse(args); 
 		}
 
 		protected override bool IsInvocationFailed(object[] args)
 		{
 			string fun = "IsInvocationFailed";
-			bool result = !this.AnalyseInvokeFunctionResponse(args); 
-			return result;
+			return !this.AnalyseInvokeFunctionResponse(args); 
 		}
 
 		protected override bool IsInvocationSucceedAndCancelFlagFalse(object[] args)
@@ -522,15 +514,13 @@ namespace BrinoLin.Components.FunctionManager
 		protected override bool IsOpenPortFailed(object[] args) 
 		{
 			string fun = "IsOpenPortFailed";
-			bool result = !this.AnalyseOpenPortResponse(args); 
-			return result;
+			return !this.AnalyseOpenPortResponse(args); 
 		}
 
 		protected override bool IsOpenPortSucceed(object[] args) 
 		{
 			string fun = "IsOpenPortSucceed";
-			bool result = this.AnalyseOpenPortResponse(args); 
-			return result;
+			return this.AnalyseOpenPortResponse(args); 
 		}
 
 		protected override bool IsServerBusy(object[] args) 
@@ -543,8 +533,7 @@ namespace BrinoLin.Components.FunctionManager
 			// subtype counts as busy.
 			BrinoLinException coDIAex = signal[0] as BrinoLinException;
 			DbC.Require(this, coDIAex != null, "Expected type of 'BrinoLinException'");
-			bool isServerBusy = coDIAex is FunctionExecutionServerBusyException;
-			return isServerBusy;
+			return coDIAex is FunctionExecutionServerBusyException;
 		}
 
 		protected override void OpenPortRequest(object[] args) 
@@ -684,8 +673,7 @@ namespace BrinoLin.Components.FunctionManager
 			Signal signal = ExtractSignal(args);
 			signal.DbC_EnsureParametersCount(1);
 			DbC.Require(this, signal[0] is bool, "Expected type of 'bool'");
-			bool result      = (bool)signal[0];
-			return result;
+			return (bool)signal[0];
 		}
 
 		private bool AnalyseInvokeFunctionResponse(object[] args)
@@ -695,8 +683,7 @@ namespace BrinoLin.Components.FunctionManager
 			Signal signal = this.ExtractSignal(args);
 			BrinoLin.Infrastructure.Exceptions.BrinoLinException responseCode = signal[0] as BrinoLinException;
 			DbC.Require(this, responseCode != null, "Expected type of 'BrinoLinException'");
-			bool withSuccess = responseCode == BrinoLinException.Success;
-			return withSuccess;
+			return responseCode == BrinoLinException.Success;
 		}
 
 		private bool AnalyseOpenPortResponse(object[] args)
@@ -704,8 +691,7 @@ namespace BrinoLin.Components.FunctionManager
 			Signal signal = ExtractSignal(args);
 			signal.DbC_EnsureParametersCount(1);
 			DbC.Require(this, signal[0] is bool, "Expected type of 'bool'");
-			bool withSuccess = (bool)signal[0];
-			return withSuccess;
+			return (bool)signal[0];
 		}
 
 		/// <summary>
@@ -746,8 +732,7 @@ namespace BrinoLin.Components.FunctionManager
 			Signal signal = ExtractSignal(args);
 			signal.DbC_EnsureParametersCount(1);
 			DbC.Require(this, signal[0] is bool, "Expected type of 'bool'");
-			bool withSuccess = (bool)signal[0];
-			return withSuccess;
+			return (bool)signal[0];
 		}
 
 		private bool IsCancellingNotPossible(object[] args)
@@ -1272,8 +1257,7 @@ namespace BrinoLin.Components.FunctionManager
 					int index = this.OwnHandle.Id;
 					// The identifier is derived on every call from the handle id, the original
 					// identifier and the current definition. It is not cached.
-					FunctionIdentifier functionIdentifier = this.DataObject.GetFunctionIdentifier(index, this.originalFunctionIdentifier, this.Definition);
-					return functionIdentifier;
+					return this.DataObject.GetFunctionIdentifier(index, this.originalFunctionIdentifier, this.Definition);
 				} 
 			}
 

@@ -144,8 +144,7 @@ namespace BrinoLin.Components.FunctionManager
 		public static LocalizedStringValue ToLocalizedStringValue(string text)
 		{
 			UnlocalizedString uText = new UnlocalizedString(text);
-			LocalizedStringValue lsvText = new LocalizedStringValue(uText);
-			return lsvText;
+			return new LocalizedStringValue(uText);
 		}
 
 		}

@@ -84,8 +84,7 @@ namespace BrinoLin.Components.FunctionManager
 
     public override string ToString()
     {
-			var valueString = string.Format( "{0} for '{1}'", this.GetType(), this.Bag.InstanceName );
-      return valueString;
+			return string.Format( "{0} for '{1}'", this.GetType(), this.Bag.InstanceName );
     }
 
     #endregion
@@ -129,14 +128,12 @@ namespace BrinoLin.Components.FunctionManager
 
     protected override bool IsOpenPortFailed( object[] args )
     {
-      bool status = !this.AnalyseOpenPortResponse( args );
-      return status;
+      return !this.AnalyseOpenPortResponse( args );
     }
 
     protected override bool IsOpenPortSucceed( object[] args )
     {
-      bool status = this.AnalyseOpenPortResponse( args );
-      return status;
+      return this.AnalyseOpenPortResponse( args );
     }
 
     protected override bool IsSubscribtionFailed( object[] args )
@@ -148,8 +145,7 @@ namespace BrinoLin.Components.FunctionManager
 
     protected override bool IsSubscribtionSucceed( object[] args )
     {
-      bool status = this.AnalyseSubscribeResponse( args );
-      return status;
+      return this.AnalyseSubscribeResponse( args );
     }
 
     protected override void OpenPortRequest( object[] args )
@@ -330,8 +326,7 @@ namespace BrinoLin.Components.FunctionManager
 
       // Only a value equal to BrinoLinException.Success counts as success. Any other exception
       // object is a failure.
-      bool success = ( exceptionState == Infrastructure.Exceptions.BrinoLinException.Success );
-      return success;
+      return ( exceptionState == Infrastructure.Exceptions.BrinoLinException.Success );
     }
 
     private ConditionParameter.CompareType FindType( BasicType.BrinoLinValue val )
