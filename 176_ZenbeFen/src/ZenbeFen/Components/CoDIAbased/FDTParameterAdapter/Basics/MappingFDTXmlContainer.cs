@@ -53,8 +53,7 @@ namespace ZenbeFen.Components.CoDIAbased.FDTParameterAdapter.Basics
             {
                 // Validation is forced on for this call only, then the previous setting is put back.
                 this.doValidate = true;
-                object obj = this.Deserialize(xmltelegram);
-                return obj;
+                return this.Deserialize(xmltelegram);
             }
             finally
             {

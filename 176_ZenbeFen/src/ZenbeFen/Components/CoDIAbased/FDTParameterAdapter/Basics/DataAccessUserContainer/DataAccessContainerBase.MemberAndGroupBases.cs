@@ -55,14 +55,12 @@ namespace ZenbeFen.Components.CoDIAbased.FDTParameterAdapter.Basics.DataAccessUs
         /// </summary>
         public DataReference GetDataReference()
         {
-            DataReference retVal = new DataReference(new DataObjectReferenceValue(Name), clientReference);
-            return retVal;
+            return new DataReference(new DataObjectReferenceValue(Name), clientReference);
         }
 
         public DataAccessService.WriteRequestData GetWriteRequestData()
         {
-            DataAccessService.WriteRequestData retVal = new DataAccessService.WriteRequestData(new DataObjectReferenceValue(Name), clientReference, BaseValue);
-            return retVal;
+            return new DataAccessService.WriteRequestData(new DataObjectReferenceValue(Name), clientReference, BaseValue);
         }
     }
 

@@ -154,8 +154,7 @@ namespace ZenbeFen.Components.CoDIAbased.FDTParameterAdapter.Basics.DataAccessUs
         {
             // Builds the table first if no earlier call has done so, then reads hashOfAll directly.
             InitializeHashOfAllFromProperties();
-            DataAccessService.WriteRequestData[] writeRequestData = GetWriteRequestData(new List<DataAccessMemberBase>(hashOfAll.Values).ToArray());
-            return writeRequestData;
+            return GetWriteRequestData(new List<DataAccessMemberBase>(hashOfAll.Values).ToArray());
         }
 
         public void AssignAll(DataAccessService.ReadResponseData[] readResponse)

@@ -1873,8 +1873,7 @@ namespace ZenbeFen.Components.CoDIAbased.FDTParameterAdapter.ProvidedService.Pro
                 ms.Write(data,0,data.Length);
             }
 
-            byte[] cfgData = ms.ToArray();
-            return cfgData;
+            return ms.ToArray();
         }
         // config data are computed, received changes are only reported
         void DecomposeCfgData(byte[] newCfgData, ChannelSlotValues channelSlotValues)

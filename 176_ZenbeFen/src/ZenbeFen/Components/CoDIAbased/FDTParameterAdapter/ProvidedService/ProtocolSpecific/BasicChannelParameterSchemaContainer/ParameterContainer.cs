@@ -218,8 +218,7 @@ namespace ZenbeFen.Components.CoDIAbased.FDTParameterAdapter.ProvidedService.Pro
       XmlQualifiedName[] qualifiedNames = new XmlQualifiedName[]{
 				new XmlQualifiedName("fdt", Fdt)
 			};
-      XmlSerializerNamespaces ns = new XmlSerializerNamespaces(qualifiedNames);
-      return ns;
+      return new XmlSerializerNamespaces(qualifiedNames);
     }
 
     public override XmlSchemaCollection GetSchemaCollection(string schemaDir)
@@ -243,8 +242,7 @@ namespace ZenbeFen.Components.CoDIAbased.FDTParameterAdapter.ProvidedService.Pro
     /// <exception cref="BrinoLin.Infrastructure.DesignByContract.PostConditionException">serialized string is empty or null</exception> 
     public string Serialize(FDT container)
     {
-      string serializedContainer = base.Serialize(container);
-      return serializedContainer;
+      return base.Serialize(container);
     }
 
     /// <summary>

@@ -619,8 +619,7 @@ namespace ZenbeFen.Components.CoDIAbased.FDTParameterAdapter.ProvidedService.Pro
 
             //serialize to xml
 			Mapper map = new Mapper();
-			string str = map.Serialize(doc);
-            return str;
+			return map.Serialize(doc);
         }
 
         /// <summary>

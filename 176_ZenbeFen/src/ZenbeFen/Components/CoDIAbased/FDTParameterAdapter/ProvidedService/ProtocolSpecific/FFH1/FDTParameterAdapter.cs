@@ -958,8 +958,7 @@ namespace ZenbeFen.Components.CoDIAbased.FDTParameterAdapter.ProvidedService.Pro
                  new System.Xml.XmlQualifiedName("fdt", Fdt),
                  new System.Xml.XmlQualifiedName("fftypes", FFTypes)
                  };
-            System.Xml.Serialization.XmlSerializerNamespaces result = new System.Xml.Serialization.XmlSerializerNamespaces(nsList);
-            return result;
+            return new System.Xml.Serialization.XmlSerializerNamespaces(nsList);
         }
         
         public override System.Xml.Schema.XmlSchemaCollection GetSchemaCollection(string schemaDir)
@@ -983,8 +982,7 @@ namespace ZenbeFen.Components.CoDIAbased.FDTParameterAdapter.ProvidedService.Pro
 
         public string Serialize(FFH1.ListOfH1NmaVfds container)
         {
-            string result = base.Serialize(container);
-            return result;
+            return base.Serialize(container);
         }
 
         /// <summary>

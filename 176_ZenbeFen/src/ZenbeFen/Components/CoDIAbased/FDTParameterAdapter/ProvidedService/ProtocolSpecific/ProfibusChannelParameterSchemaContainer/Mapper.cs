@@ -34,8 +34,7 @@ namespace ZenbeFen.Components.CoDIAbased.FDTParameterAdapter.ProvidedService.Pro
             XmlQualifiedName[] declaredNamespaces = {   new XmlQualifiedName("fdt", Fdt)
                                                     };
 
-            XmlSerializerNamespaces retVal = new XmlSerializerNamespaces(declaredNamespaces);
-            return retVal;
+            return new XmlSerializerNamespaces(declaredNamespaces);
         }
 
 		#region Public Part 
@@ -64,8 +63,7 @@ namespace ZenbeFen.Components.CoDIAbased.FDTParameterAdapter.ProvidedService.Pro
 
 		public string Serialize(FDT container)
 		{
-			string retVal = base.Serialize(container);
-			return retVal;
+			return base.Serialize(container);
 		}
 
 		public FDT Deserialize(string xmltelegram)

@@ -31,8 +31,7 @@ namespace ZenbeFen.Components.CoDIAbased.FDTParameterAdapter.ProvidedService.Pro
         /// </summary>
         public U8Value ReadU8Value()
         {
-            U8Value val = new U8Value((byte)this.stream.ReadByte());
-            return val;
+            return new U8Value((byte)this.stream.ReadByte());
         }
 
         public void WriteU8Value(U8Value v)
@@ -54,8 +53,7 @@ namespace ZenbeFen.Components.CoDIAbased.FDTParameterAdapter.ProvidedService.Pro
             // gives 258.
             Array.Reverse(buffer16);
 
-            U16Value val = new U16Value(BitConverter.ToUInt16(buffer16, 0));
-            return val;
+            return new U16Value(BitConverter.ToUInt16(buffer16, 0));
         }
 
 
@@ -100,8 +98,7 @@ namespace ZenbeFen.Components.CoDIAbased.FDTParameterAdapter.ProvidedService.Pro
                     n += this.stream.Read(buffer, 2, len-2);
                     DbC.Assert(this, n == len, "not enough bytes in stream for array");
 
-                    ByteArrayValue val = new ByteArrayValue(buffer);
-                    return val;
+                    return new ByteArrayValue(buffer);
                 }
                 #endregion
                 #region ExclusiveLength
@@ -119,8 +116,7 @@ namespace ZenbeFen.Components.CoDIAbased.FDTParameterAdapter.ProvidedService.Pro
                     n += this.stream.Read(buffer, 0, len - 2);
                     DbC.Assert(this, n == len, "not enough bytes in stream for array");
 
-                    ByteArrayValue val = new ByteArrayValue(buffer);
-                    return val;
+                    return new ByteArrayValue(buffer);
                 }
                     #endregion
                 #region ReadToEnd
@@ -134,8 +130,7 @@ namespace ZenbeFen.Components.CoDIAbased.FDTParameterAdapter.ProvidedService.Pro
                         tmp.Add((byte)b);
                     }
                     byte[] buffer = (byte[])tmp.ToArray(typeof(byte));
-                    ByteArrayValue val = new ByteArrayValue(buffer);
-                    return val;
+                    return new ByteArrayValue(buffer);
                 }
                 #endregion
                 default:
