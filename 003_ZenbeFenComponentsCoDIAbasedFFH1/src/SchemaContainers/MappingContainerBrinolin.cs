@@ -317,8 +317,7 @@ namespace ZenbeFen.Components.CoDIAbased.FFH1Adapter.SchemaContainers
 			IVisitable Vis = container;
 			DbC.Assert(typeof(MappingContainerBrinolin), Vis != null, new LazyString("Response container does not implement IVisitable", container));
 			MappingContainerBrinolin mc = new MappingContainerBrinolin();
-			OpenResponseParameters trans = mc.ContainerToBrinoLin(container);
-			return trans;
+			return mc.ContainerToBrinoLin(container);
 		}
 
 		/// <summary>
@@ -330,8 +329,7 @@ namespace ZenbeFen.Components.CoDIAbased.FFH1Adapter.SchemaContainers
 			IVisitable Vis = container;
 			DbC.Assert(typeof(MappingContainerBrinolin), Vis != null, new LazyString("Response container does not implement IVisitable", container));
 			MappingContainerBrinolin mc = new MappingContainerBrinolin();
-			CloseResponseParameters trans = mc.ContainerToBrinoLin(container);
-			return trans;
+			return mc.ContainerToBrinoLin(container);
 		}
 
 		/// <summary>
@@ -413,8 +411,7 @@ namespace ZenbeFen.Components.CoDIAbased.FFH1Adapter.SchemaContainers
 			// The abort container carries no fields, so the only rule checked is that it is
 			// present.
 			DbC.RequireParameterNotNull(this, data);
-			AbortParameters abortParameters = new AbortParameters();
-			return abortParameters;
+			return new AbortParameters();
 		}
 		
 		FdtFFH1Communication.Abort BrinoLinToContainer(AbortParameters data)
@@ -425,8 +422,7 @@ namespace ZenbeFen.Components.CoDIAbased.FFH1Adapter.SchemaContainers
 
 		FdtFFH1Communication.ConnectRequest BrinoLinToContainer(OpenRequestParameters data)
 		{
-			FdtFFH1Communication.ConnectRequest container = new FdtFFH1Communication.ConnectRequest();
-			return container;
+			return new FdtFFH1Communication.ConnectRequest();
 		}
 
 		OpenRequestParameters ContainerToBrinoLin(FdtFFH1Communication.ConnectRequest data)
@@ -442,14 +438,12 @@ namespace ZenbeFen.Components.CoDIAbased.FFH1Adapter.SchemaContainers
 		}
 		OpenResponseParameters ContainerToBrinoLin(FdtFFH1Communication.ConnectResponse data)
 		{
-			OpenResponseParameters openResponseParameters = new OpenResponseParameters();
-			return openResponseParameters;
+			return new OpenResponseParameters();
 		}
 
 		FdtFFH1Communication.DisconnectRequest BrinoLinToContainer(CloseRequestParameters data)
 		{
-			FdtFFH1Communication.DisconnectRequest container = new FdtFFH1Communication.DisconnectRequest();
-			return container;
+			return new FdtFFH1Communication.DisconnectRequest();
 		}
 		CloseRequestParameters ContainerToBrinoLin(FdtFFH1Communication.DisconnectRequest data)
 		{
@@ -460,8 +454,7 @@ namespace ZenbeFen.Components.CoDIAbased.FFH1Adapter.SchemaContainers
 		{
 			// A disconnect response is always reported as success, because the container holds
 			// nothing that could say otherwise.
-			CloseResponseParameters closeResponseParameters = new CloseResponseParameters(BrinoLin.Infrastructure.Exceptions.BrinoLinException.Success);
-			return closeResponseParameters;
+			return new CloseResponseParameters(BrinoLin.Infrastructure.Exceptions.BrinoLinException.Success);
 		}
 
 		FdtFFH1Communication.DisconnectResponse BrinoLinToContainer(CloseResponseParameters data)
@@ -475,14 +468,12 @@ namespace ZenbeFen.Components.CoDIAbased.FFH1Adapter.SchemaContainers
 			// The link id, node id and selector are copied one by one from the container's address
 			// into a new BrinoLin DataLinkAddress.
 			DataLinkAddress addr = new DataLinkAddress(data.DataLinkAddress.linkId, data.DataLinkAddress.nodeId, data.DataLinkAddress.selector);
-			SmIdentifyRequest request = new SmIdentifyRequest(addr);
-			return request;
+			return new SmIdentifyRequest(addr);
 		}
 
 		FdtFFH1Communication.SmIdentifyRequest BrinoLinToContainer(SmIdentifyRequest data)
 		{
-			FdtFFH1Communication.SmIdentifyRequest container = new FdtFFH1Communication.SmIdentifyRequest(data.DataLinkAddress.LinkId, data.DataLinkAddress.NodeId, data.DataLinkAddress.Selector);
-			return container;
+			return new FdtFFH1Communication.SmIdentifyRequest(data.DataLinkAddress.LinkId, data.DataLinkAddress.NodeId, data.DataLinkAddress.Selector);
 		}
 
 		SmIdentifyResponse ContainerToBrinoLin(FdtFFH1Communication.SmIdentifyResponse data)
@@ -498,8 +489,7 @@ namespace ZenbeFen.Components.CoDIAbased.FFH1Adapter.SchemaContainers
 					entry[i] = new SmIdentifyResponse.Entry(data.SmIdentifyResponseEntry[i].devID, data.SmIdentifyResponseEntry[i].tag);
 				}
 			}
-			SmIdentifyResponse response = new SmIdentifyResponse(entry);
-			return response;
+			return new SmIdentifyResponse(entry);
 		}
 
 		FdtFFH1Communication.SmIdentifyResponse BrinoLinToContainer(SmIdentifyResponse data)
@@ -511,8 +501,7 @@ namespace ZenbeFen.Components.CoDIAbased.FFH1Adapter.SchemaContainers
 			{
 				entry[i] = new FdtFFH1Communication.SmIdentifyResponse.Entry(data.Data[i].DevId, data.Data[i].PDTag);
 			}
-			FdtFFH1Communication.SmIdentifyResponse container = new FdtFFH1Communication.SmIdentifyResponse(entry);
-			return container;
+			return new FdtFFH1Communication.SmIdentifyResponse(entry);
 		}
 
 		/// <summary>
@@ -749,38 +738,32 @@ namespace ZenbeFen.Components.CoDIAbased.FFH1Adapter.SchemaContainers
 		FmsGetODResponse ContainerToBrinoLin(FdtFFFms.FmsGetOdResponse data)
 		{
 			// The object descriptions are passed through as raw bytes and are not parsed here.
-			FmsGetODResponse response = new FmsGetODResponse(data.moreFollows, data.numberOfObjectDescriptions, data.CommunicationData.byteArray);
-			return response;
+			return new FmsGetODResponse(data.moreFollows, data.numberOfObjectDescriptions, data.CommunicationData.byteArray);
 		}
 
 		FdtFFFms.FmsGetOdResponse BrinoLinToContainer(FmsGetODResponse data)
 		{
-			FdtFFFms.FmsGetOdResponse response = new FdtFFFms.FmsGetOdResponse(data.MoreFollows, data.NumObjectDescriptions, data.ListOfObjectDescriptions);
-			return response;
+			return new FdtFFFms.FmsGetOdResponse(data.MoreFollows, data.NumObjectDescriptions, data.ListOfObjectDescriptions);
 		}
 
 		FmsIdentifyRequest ContainerToBrinoLin(FdtFFFms.FmsIdentifyRequest data)
 		{
-			FmsIdentifyRequest response = new FmsIdentifyRequest();
-			return response;
+			return new FmsIdentifyRequest();
 		}
 
 		FdtFFFms.FmsIdentifyRequest BrinoLinToContainer(FmsIdentifyRequest data)
 		{
-			FdtFFFms.FmsIdentifyRequest response = new FdtFFFms.FmsIdentifyRequest();
-			return response;
+			return new FdtFFFms.FmsIdentifyRequest();
 		}
 
 		FmsIdentifyResponse ContainerToBrinoLin(FdtFFFms.FmsIdentifyResponse data)
 		{
-			FmsIdentifyResponse response = new FmsIdentifyResponse(data.vendor, data.modelName, data.revision);
-			return response;
+			return new FmsIdentifyResponse(data.vendor, data.modelName, data.revision);
 		}
 
 		FdtFFFms.FmsIdentifyResponse BrinoLinToContainer(FmsIdentifyResponse data)
 		{
-			FdtFFFms.FmsIdentifyResponse response = new FdtFFFms.FmsIdentifyResponse(data.VendorName, data.ModelName, data.Revision);
-			return response;
+			return new FdtFFFms.FmsIdentifyResponse(data.VendorName, data.ModelName, data.Revision);
 		}
 
 		FmsInitiateRequest ContainerToBrinoLin(FdtFFFms.FmsInitiateRequest data)
@@ -839,8 +822,7 @@ namespace ZenbeFen.Components.CoDIAbased.FFH1Adapter.SchemaContainers
 
 		FmsInitiateResponse ContainerToBrinoLin(FdtFFFms.FmsInitiateResponse data)
 		{
-			FmsInitiateResponse response = new FmsInitiateResponse(data.versionOd, data.profileNumberCalled, data.accessProtectionSupportedCalled, data.passwordAndAccessGroupsCalled);
-			return response;
+			return new FmsInitiateResponse(data.versionOd, data.profileNumberCalled, data.accessProtectionSupportedCalled, data.passwordAndAccessGroupsCalled);
 
 		}
 
@@ -910,15 +892,13 @@ namespace ZenbeFen.Components.CoDIAbased.FFH1Adapter.SchemaContainers
 
 		FmsReadResponse ContainerToBrinoLin(FdtFFFms.FmsReadResponse data)
 		{
-			FmsReadResponse response = new FmsReadResponse(data.CommunicationData.byteArray);
-			return response;
+			return new FmsReadResponse(data.CommunicationData.byteArray);
 
 		}
 
 		FdtFFFms.FmsReadResponse BrinoLinToContainer(FmsReadResponse data)
 		{
-			FdtFFFms.FmsReadResponse response = new FdtFFFms.FmsReadResponse(data.Data);
-			return response;
+			return new FdtFFFms.FmsReadResponse(data.Data);
 
 		}
 
@@ -979,8 +959,7 @@ namespace ZenbeFen.Components.CoDIAbased.FFH1Adapter.SchemaContainers
 					rt = FmsStandardResponse.ResponseTypes.FmsWrite;
 					break;
 			}
-			FmsStandardResponse response = new FmsStandardResponse(rt);
-			return response;
+			return new FmsStandardResponse(rt);
 		}
 
 		FdtFFFms.FmsStandardResponse BrinoLinToContainer(FmsStandardResponse data)
