@@ -45,13 +45,11 @@ namespace BrinoLin.Extension.EDDDataTypes
 
 		public override Object Clone() //EDDVariable
 		{
-			ArithmeticEDDVariable clone = new ArithmeticEDDVariable(_Name);
-			return clone;
+			return new ArithmeticEDDVariable(_Name);
 		}
 		public override EDDVariable Clone(string newName)
 		{
-			EDDVariable clone = new ArithmeticEDDVariable(new DataObjectReferenceValue(newName));
-			return clone;
+			return new ArithmeticEDDVariable(new DataObjectReferenceValue(newName));
 		}
 		#endregion
 	}

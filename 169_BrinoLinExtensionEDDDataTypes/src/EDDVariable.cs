@@ -96,8 +96,7 @@ namespace BrinoLin.Extension.EDDDataTypes
 		/// </summary>
 		public override Object Clone() //EDDToplevelObjectType
 		{
-			EDDVariable clone = new EDDVariable(_Name);
-			return clone;
+			return new EDDVariable(_Name);
 		}
 		/// <summary>
 		/// Makes an object of the same kind under a different name; the name string is not checked
@@ -105,8 +104,7 @@ namespace BrinoLin.Extension.EDDDataTypes
 		/// </summary>
 		public virtual EDDVariable Clone(string newName)
 		{
-			EDDVariable clone = new EDDVariable(new DataObjectReferenceValue(newName));
-			return clone;
+			return new EDDVariable(new DataObjectReferenceValue(newName));
 		}
 		#endregion
 	}
@@ -141,13 +139,11 @@ namespace BrinoLin.Extension.EDDDataTypes
 
 		public override Object Clone() //EDDVariable
 		{
-			EnumerationEDDVariable clone = new EnumerationEDDVariable(_Name);
-			return clone;
+			return new EnumerationEDDVariable(_Name);
 		}
 		public override EDDVariable Clone(string newName)
 		{
-			EDDVariable clone = new EnumerationEDDVariable(new DataObjectReferenceValue(newName));
-			return clone;
+			return new EnumerationEDDVariable(new DataObjectReferenceValue(newName));
 		}
 		#endregion
 	}
@@ -189,13 +185,11 @@ namespace BrinoLin.Extension.EDDDataTypes
 
 		public override Object Clone() //EDDVariable
 		{
-			StringEDDVariable clone = new StringEDDVariable(_Name);
-			return clone;
+			return new StringEDDVariable(_Name);
 		}
 		public override EDDVariable Clone(string newName)
 		{
-			EDDVariable clone = new StringEDDVariable(new DataObjectReferenceValue(newName));
-			return clone;
+			return new StringEDDVariable(new DataObjectReferenceValue(newName));
 		}
 		#endregion
 	}

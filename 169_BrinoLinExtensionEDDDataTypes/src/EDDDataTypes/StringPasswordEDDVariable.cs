@@ -28,8 +28,7 @@ namespace BrinoLin.Extension.EDDDataTypes.EDDDataTypes
 		/// </summary>
 		public override object Clone()
 		{
-			StringPasswordEDDVariable c = new StringPasswordEDDVariable(base._Name);
-			return c;
+			return new StringPasswordEDDVariable(base._Name);
 		}
 
 		/// <summary>
@@ -37,8 +36,7 @@ namespace BrinoLin.Extension.EDDDataTypes.EDDDataTypes
 		/// </summary>
 		public override EDDVariable Clone(string newName)
 		{
-			EDDVariable c = new StringPasswordEDDVariable(new DataObjectReferenceValue(newName));
-			return c;
+			return new StringPasswordEDDVariable(new DataObjectReferenceValue(newName));
 		}
 	}
 }

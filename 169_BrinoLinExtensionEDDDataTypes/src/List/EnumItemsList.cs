@@ -78,8 +78,7 @@ namespace BrinoLin.Extension.EDDDataTypes.List
 				if (((IEnumListItem)_completeList[i]).Value == value)
 					items.Add(_completeList[i]);
 			}
-			IEnumListItem [] result = (IEnumListItem []) items.ToArray(typeof(IEnumListItem));
-			return result;
+			return (IEnumListItem []) items.ToArray(typeof(IEnumListItem));
 		}
 
 		/// <summary>
@@ -119,8 +118,7 @@ namespace BrinoLin.Extension.EDDDataTypes.List
 				if ((validList[i] as IEnumListItem).Value == value)
 					items.Add(validList[i]);
 			}
-			IEnumListItem[] result = (IEnumListItem[]) items.ToArray(typeof(IEnumListItem));
-			return result;
+			return (IEnumListItem[]) items.ToArray(typeof(IEnumListItem));
 		}
 
 
@@ -138,8 +136,7 @@ namespace BrinoLin.Extension.EDDDataTypes.List
 			{
 					items.Add(validList[i]);
 			}
-			IEnumListItem[] result = (IEnumListItem[])items.ToArray(typeof(IEnumListItem));
-			return result;
+			return (IEnumListItem[])items.ToArray(typeof(IEnumListItem));
 		}
 
 		#endregion

@@ -838,8 +838,7 @@ namespace BrinoLin.Extension.EDDDataTypes.Structure
         /// <returns>The hash code of the object.</returns>
         public override int GetHashCode()
         {
-            int returnValue = base.GetHashCode();
-            return returnValue;
+            return base.GetHashCode();
         }
 
         /// <summary>
@@ -1289,8 +1288,7 @@ namespace BrinoLin.Extension.EDDDataTypes.Structure
         /// <returns>The hash code of the object.</returns>
         public override int GetHashCode()
         {
-            int returnValue = base.GetHashCode();
-            return returnValue;
+            return base.GetHashCode();
         }
 
         /// <summary>
