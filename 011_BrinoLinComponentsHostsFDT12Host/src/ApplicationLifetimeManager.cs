@@ -113,8 +113,7 @@ namespace BrinoLin.Components.Hosts.FDT12Host
         /// </summary>
         public bool InitializeApplicationFromPersistency(Object data)
         {
-            bool ok = _HostImplementation.InitializeApplicationFromPersistency(_HostRuntimeInformation.HostPaths.DeviceApplicationPath, data);
-            return ok;
+            return _HostImplementation.InitializeApplicationFromPersistency(_HostRuntimeInformation.HostPaths.DeviceApplicationPath, data);
         }
 
         public byte[] GetPersistentData()

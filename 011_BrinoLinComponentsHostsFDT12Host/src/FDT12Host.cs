@@ -902,8 +902,7 @@ namespace BrinoLin.Components.Hosts.FDT12Host
 
             // The result array always has three entries in this order: inner exception, numeric
             // result id, function result string.
-            object[] result = new object[] { innerException, exceptionId, functionResult };
-            return result;
+            return new object[] { innerException, exceptionId, functionResult };
         }
 
         public string GetDocumentation(string functionCall)

@@ -39,8 +39,7 @@ namespace BrinoLin.Components.Hosts.FDT12Host {
             
             // Runs synchronously; the new bool() argument is the default result, false, for the
             // engine to use.
-            bool result = (bool)ExecutionEngine.Execute(DTMBusinessObject.Types.CallRuntimeInformation.CreateSynchronousIncoming(ExecutionModes.IncomingUsedParkedThreadManager, new bool(), DTMBusinessObject.DTMStateMachine.Signals.FDTSignals.IFdtCommunication.Outgoing.SequenceStart.Request, _InternalChannel, fieldbusFrame));
-            return result;
+            return (bool)ExecutionEngine.Execute(DTMBusinessObject.Types.CallRuntimeInformation.CreateSynchronousIncoming(ExecutionModes.IncomingUsedParkedThreadManager, new bool(), DTMBusinessObject.DTMStateMachine.Signals.FDTSignals.IFdtCommunication.Outgoing.SequenceStart.Request, _InternalChannel, fieldbusFrame));
             
         }
 
@@ -49,8 +48,7 @@ namespace BrinoLin.Components.Hosts.FDT12Host {
         /// </summary>
         public bool SequenceEnd(string fieldbusFrame) {
 
-            bool result = (bool)ExecutionEngine.Execute(DTMBusinessObject.Types.CallRuntimeInformation.CreateSynchronousIncoming(ExecutionModes.IncomingUsedParkedThreadManager, new bool(), DTMBusinessObject.DTMStateMachine.Signals.FDTSignals.IFdtCommunication.Outgoing.SequenceEnd.Request, _InternalChannel, fieldbusFrame));
-            return result;
+            return (bool)ExecutionEngine.Execute(DTMBusinessObject.Types.CallRuntimeInformation.CreateSynchronousIncoming(ExecutionModes.IncomingUsedParkedThreadManager, new bool(), DTMBusinessObject.DTMStateMachine.Signals.FDTSignals.IFdtCommunication.Outgoing.SequenceEnd.Request, _InternalChannel, fieldbusFrame));
         }
 
         /// <summary>
@@ -91,8 +89,7 @@ namespace BrinoLin.Components.Hosts.FDT12Host {
         /// </summary>
         public bool SequenceBegin(string fieldbusFrame) {
 
-            bool result = (bool)ExecutionEngine.Execute(DTMBusinessObject.Types.CallRuntimeInformation.CreateSynchronousIncoming(ExecutionModes.IncomingUsedParkedThreadManager, new bool(), DTMBusinessObject.DTMStateMachine.Signals.FDTSignals.IFdtCommunication.Outgoing.SequenceBegin.Request, _InternalChannel, fieldbusFrame));
-            return result;
+            return (bool)ExecutionEngine.Execute(DTMBusinessObject.Types.CallRuntimeInformation.CreateSynchronousIncoming(ExecutionModes.IncomingUsedParkedThreadManager, new bool(), DTMBusinessObject.DTMStateMachine.Signals.FDTSignals.IFdtCommunication.Outgoing.SequenceBegin.Request, _InternalChannel, fieldbusFrame));
         }
 
         /// <summary>
@@ -212,8 +209,7 @@ namespace BrinoLin.Components.Hosts.FDT12Host {
         /// </summary>
         public bool ScanRequest(string invokeId) {
             
-            bool result = (bool)ExecutionEngine.Execute(DTMBusinessObject.Types.CallRuntimeInformation.CreateSynchronousIncoming(ExecutionModes.IncomingUsedParkedThreadManager, new bool(), DTMBusinessObject.DTMStateMachine.Signals.FDTSignals.IFdtChannelSubTopology.ScanRequest.Request, _InternalChannel, invokeId));
-            return result;
+            return (bool)ExecutionEngine.Execute(DTMBusinessObject.Types.CallRuntimeInformation.CreateSynchronousIncoming(ExecutionModes.IncomingUsedParkedThreadManager, new bool(), DTMBusinessObject.DTMStateMachine.Signals.FDTSignals.IFdtChannelSubTopology.ScanRequest.Request, _InternalChannel, invokeId));
             
         }
 

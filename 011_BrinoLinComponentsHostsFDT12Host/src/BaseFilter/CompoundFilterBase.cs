@@ -61,8 +61,7 @@ namespace BrinoLin.Components.Hosts.FDT12Host.BaseFilter
 		{
 			DbC.RequireMemberNotNull(this, new object[]{_NextSyncExecution});
 
-			object result = _NextSyncExecution.Execute(syncCall);
-			return result;
+			return _NextSyncExecution.Execute(syncCall);
 		}
 
 		void IAsyncCallExecutionServer.ExecuteRequest(int requestId, IAsyncCallContainer requestCall)

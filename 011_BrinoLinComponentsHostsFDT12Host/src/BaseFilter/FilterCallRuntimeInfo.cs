@@ -19,8 +19,7 @@ namespace BrinoLin.Components.Hosts.FDT12Host.BaseFilter
         /// </summary>
         public static CallRuntimeInformation CreateWithChangedAttributes(CallRuntimeInformation requestCall, params Attribute[] attributes)
         {
-            CallRuntimeInformation callRuntimeInfo = new CallRuntimeInformation(requestCall.NestedHandle, attributes, requestCall.DTMStateMachineSignal, requestCall.DestinationMethodParameters);
-            return callRuntimeInfo;
+            return new CallRuntimeInformation(requestCall.NestedHandle, attributes, requestCall.DTMStateMachineSignal, requestCall.DestinationMethodParameters);
         }
     }
 }

@@ -130,8 +130,7 @@ namespace BrinoLin.Components.Hosts.FDT12Host.BaseFilter
 		protected object ExecuteDirect(CallRuntimeInformation syncCall)
 		{
 			DbC.RequireMemberNotNull(this, new object[]{ExitPoint});
-			object result = ExitPoint.Execute(syncCall);
-			return result;
+			return ExitPoint.Execute(syncCall);
 		}
 
 		#endregion

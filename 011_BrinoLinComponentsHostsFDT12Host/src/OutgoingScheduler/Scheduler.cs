@@ -281,8 +281,7 @@ namespace BrinoLin.Components.Hosts.FDT12Host.OutgoingScheduler
             // unknown path fails the precondition.
             FDTChannel fdtChannel = _ChildChannels.GetChannel(messageRequest.Channel.ChannelPath);
             DbC.RequireParameterNotNull(this, fdtChannel);
-            object result = fdtChannel.Execute(requestSignal, info.DestinationMethodParameters);
-            return result;
+            return fdtChannel.Execute(requestSignal, info.DestinationMethodParameters);
         }
 
         private object ExecuteIFdtTopologyCall(Signals.RequestSignal requestSignal, Types.CallRuntimeInformation info)
@@ -972,8 +971,7 @@ namespace BrinoLin.Components.Hosts.FDT12Host.OutgoingScheduler
             // frame application identifies modules by.
             DbC.Require(this, dtmReferenceObject is DtmReference, "Wrong parameter DtmReference.");
             DtmReference dtmReference = (DtmReference)dtmReferenceObject;
-            string systemTag = dtmReference.SystemTag;
-            return systemTag;
+            return dtmReference.SystemTag;
         }
 
         private string DtmChannelToChannelPath(object dtmChannelObject)
@@ -982,8 +980,7 @@ namespace BrinoLin.Components.Hosts.FDT12Host.OutgoingScheduler
             // channels by path.
             DbC.Require(this, dtmChannelObject is DtmChannel, "Wrong parameter DtmChannel.");
             DtmChannel dtmChannel = (DtmChannel)dtmChannelObject;
-            string channelPath = dtmChannel.ChannelPath;
-            return channelPath;
+            return dtmChannel.ChannelPath;
         }
        
         #endregion // ISyncCallExecution members

@@ -175,8 +175,7 @@ namespace BrinoLin.Components.Hosts.FDT12Host.ProtocolSpecific.CIP
                 new FDT(new DeviceIdentifications(_ProtocolId, new DeviceIdentification[]{idyIdentification}));
 
             // The empty second argument is passed straight to XMLSerializer.Serialize.
-            String result = XMLSerializer.Serialize(fdtInformation, "");
-            return result;
+            return XMLSerializer.Serialize(fdtInformation, "");
         }
 
         /// <summary>
