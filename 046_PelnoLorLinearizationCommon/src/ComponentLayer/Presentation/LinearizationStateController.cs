@@ -450,8 +450,7 @@ namespace PelnoLor.Linearization.Common.ComponentLayer.Presentation {
 			LoadBarDescription(typeof(LinearizationStateController), "PelnoLor.Linearization.Common.Resources.LinearizationImageResources.resources",
 				"bardescription", "LinToolbar.png", Color.Magenta, out descriptionContent, out imageCollection);
 
-			var menuBarRepository = new BarRepository(descriptionContent, imageCollection, CreateMenuBarAreas(), null, null);
-			return menuBarRepository;
+			return new BarRepository(descriptionContent, imageCollection, CreateMenuBarAreas(), null, null);
 		}
 
 		/// <summary>Create the tool bar based on extended BrinoLin</summary>
@@ -461,8 +460,7 @@ namespace PelnoLor.Linearization.Common.ComponentLayer.Presentation {
 			LoadBarDescription(typeof(LinearizationStateController), "PelnoLor.Linearization.Common.Resources.LinearizationImageResources.resources",
 				"bardescription", "LinToolbar.png", Color.Magenta, out descriptionContent, out imageCollection);
 
-			var toolBarRepository = new BarRepository(descriptionContent, imageCollection, CreateToolBarAreas(), null, null);
-			return toolBarRepository;
+			return new BarRepository(descriptionContent, imageCollection, CreateToolBarAreas(), null, null);
 		}
 
 		/// <summary>Method to handle data changed events from the BrinoLinInfrastructure access (Generic DTM: GUI)</summary>

@@ -163,8 +163,7 @@ namespace PelnoLor.Linearization.Common.Data.Types
 
         public static LinearizationDataColumn CreateFromName(DiagramAxis diagramAxis, string name, string unit, int index, ColumnSortOrder sortOrder, bool readOnly)
         {
-            var col = new LinearizationDataColumn(diagramAxis, unit, name, index, sortOrder, readOnly);
-            return col;
+            return new LinearizationDataColumn(diagramAxis, unit, name, index, sortOrder, readOnly);
         }
 
         #endregion FactoryMethods

@@ -82,8 +82,7 @@ namespace PelnoLor.Linearization.Common.PresentationLayer.Diagram
 			// The X axis is the level scale ("ScaleXAxis"), not a separate axis object.
 			get
 			{
-				ScaleRange oldRange = scaleManager.LevelScale.Range;
-				return oldRange;
+				return scaleManager.LevelScale.Range;
 			}
 			set
 			{
@@ -110,8 +109,7 @@ namespace PelnoLor.Linearization.Common.PresentationLayer.Diagram
 		{
 			get
 			{
-				ScaleRange oldRange = scaleManager.VolumeScale.Range;
-				return oldRange;
+				return scaleManager.VolumeScale.Range;
 			}
 			set
 			{
@@ -294,8 +292,7 @@ namespace PelnoLor.Linearization.Common.PresentationLayer.Diagram
 		{
 			// Uses scaleManager, so CreateScaleManager must have run before this.
 			BaseViewModelEnvironment env = new BaseViewModelEnvironment (Model, scaleManager, CursorManager, Settings);
-			LinearizationDiagramViewModel model = new LinearizationDiagramViewModel (env);
-			return model;
+			return new LinearizationDiagramViewModel (env);
 		}
 
 		#endregion

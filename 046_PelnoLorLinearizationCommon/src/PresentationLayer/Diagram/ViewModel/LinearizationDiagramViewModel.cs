@@ -37,8 +37,7 @@ namespace PelnoLor.Linearization.Common.PresentationLayer.Diagram.ViewModel
 		/// <returns>cloned view model object</returns>
 		public override ViewModelBase Clone (ViewModelBase parent)
 		{
-			LinearizationDiagramViewModel newClone = new LinearizationDiagramViewModel (this);
-			return newClone;
+			return new LinearizationDiagramViewModel (this);
 		}
 
 		#endregion

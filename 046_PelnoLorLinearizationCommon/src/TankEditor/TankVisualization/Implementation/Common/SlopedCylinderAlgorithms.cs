@@ -495,8 +495,7 @@ namespace PelnoLor.Linearization.Common.TankEditor.TankVisualization.Implementat
             // Sphere radius from cap height h and base radius a: (h^2 + a^2)/(2h). Example: h 0.5,
             // a 1 gives 1.25. A zero height divides by zero.
             double dHalfRadius = Math.Sqrt(m_dLidHeight * m_dLidHeight + (m_dDiameter / 2) * (m_dDiameter / 2));
-            double dLidRadius = dHalfRadius * dHalfRadius / (m_dLidHeight * 2.0);
-            return dLidRadius;
+            return dHalfRadius * dHalfRadius / (m_dLidHeight * 2.0);
         }
 
         private double BaseSphereY()
@@ -566,8 +565,7 @@ namespace PelnoLor.Linearization.Common.TankEditor.TankVisualization.Implementat
             {
                 // Same cap-sphere radius formula as LidRadius, using the base height.
                 double halfRadius = Math.Sqrt(m_dBaseHeight * m_dBaseHeight + (m_dDiameter / 2) * (m_dDiameter / 2));
-                double radius = halfRadius * halfRadius / (m_dBaseHeight * 2.0);
-                return radius;
+                return halfRadius * halfRadius / (m_dBaseHeight * 2.0);
             }
         }
 
