@@ -94,8 +94,7 @@ namespace PelnoLor.Linearization.LinearizationModuleCommonBO.Printing
                     "Printing.General.RootLabelToolTip.", "7EC08531-4CB9-4FA0-AF08-3FB36E33C760", rootLabel,
                     "The module caption tool tip.");
 
-            var item = new OneClickPrintCatalogService.OneClickPrintItem(label, tooltip, config, children);
-            return item;
+            return new OneClickPrintCatalogService.OneClickPrintItem(label, tooltip, config, children);
         }
     }
 }

@@ -234,8 +234,7 @@ namespace PelnoLor.Linearization.LinearizationModuleCommonBO.Data.Processors
         private static bool CheckIsBoContainerCorrect(BoLinearizationDataContainer boContainer)
         {
             // Only null is checked; the content of the table is not validated here.
-            bool success = boContainer != null;
-            return success;
+            return boContainer != null;
         }
         #endregion
     }

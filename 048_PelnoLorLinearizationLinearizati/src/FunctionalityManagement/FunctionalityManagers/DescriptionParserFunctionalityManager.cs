@@ -297,8 +297,7 @@ namespace PelnoLor.Linearization.LinearizationModuleCommonBO.FunctionalityManage
         }
       }
       //värden nach datamodel schreiben
-      var node1 = new DataModelElement(localization, "Localizations");
-      return node1;
+      return new DataModelElement(localization, "Localizations");
     }
 
     /// <summary>
@@ -445,8 +444,7 @@ namespace PelnoLor.Linearization.LinearizationModuleCommonBO.FunctionalityManage
         }
       }
       //värden nach datamodel schreiben
-      var node1 = new DataModelElement(mappingParameterTable, "MappingParameters");
-      return node1;
+      return new DataModelElement(mappingParameterTable, "MappingParameters");
     }
 
     /// <summary>
@@ -489,8 +487,7 @@ namespace PelnoLor.Linearization.LinearizationModuleCommonBO.FunctionalityManage
           }
         }
       }
-      var node1 = new DataModelElement(additionalTablesNode, "AdditionalTables");
-      return node1;
+      return new DataModelElement(additionalTablesNode, "AdditionalTables");
     }
 
     private string ParseNodeDeviceTypeInformation(XmlDocument descriptionDocument, XmlNamespaceManager namespaceManager)
@@ -589,8 +586,7 @@ namespace PelnoLor.Linearization.LinearizationModuleCommonBO.FunctionalityManage
           }
         }
       }
-      var node1 = new DataModelElement(softwareOptionNode, "SoftwareOption");
-      return node1;
+      return new DataModelElement(softwareOptionNode, "SoftwareOption");
     }
 
     private DataModelElement ParseNodePersistence(XmlDocument descriptionDocument, XmlNamespaceManager namespaceManager)
@@ -627,8 +623,7 @@ namespace PelnoLor.Linearization.LinearizationModuleCommonBO.FunctionalityManage
           }
         }
       }
-      var node1 = new DataModelElement(persistenceNode, "Persistence");
-      return node1;
+      return new DataModelElement(persistenceNode, "Persistence");
     }
 
     /// <summary>
@@ -656,8 +651,7 @@ namespace PelnoLor.Linearization.LinearizationModuleCommonBO.FunctionalityManage
         evaluationsNode.Reorganize();
       }
 
-      var node1 = new DataModelElement(evaluationsNode, "Evaluations");
-      return node1;
+      return new DataModelElement(evaluationsNode, "Evaluations");
     }
 
     /// <summary>
@@ -920,8 +914,7 @@ namespace PelnoLor.Linearization.LinearizationModuleCommonBO.FunctionalityManage
       }
       while (node.MoveToNext());
     }
-    var desCol = new DataModelElement(specialyColumn, "SpeciallyColumn");
-    return desCol;
+    return new DataModelElement(specialyColumn, "SpeciallyColumn");
   }
 
   /// <summary>
@@ -968,8 +961,7 @@ namespace PelnoLor.Linearization.LinearizationModuleCommonBO.FunctionalityManage
       }
       while (node.MoveToNext());
     }
-    var desCol = new DataModelElement(column, "Column" + index);
-    return desCol;
+    return new DataModelElement(column, "Column" + index);
   }
 
   /// <summary>
@@ -1066,8 +1058,7 @@ namespace PelnoLor.Linearization.LinearizationModuleCommonBO.FunctionalityManage
         tanks.Add(tanksNode.Attributes["mapId"].Value, uniqueIds);
     }
     dictionaryData.SetValue(tanks);
-    var tanksRootNode = new DataModelElement(dictionaryData, "Tanks");
-    return tanksRootNode;
+    return new DataModelElement(dictionaryData, "Tanks");
   }
 
   /// <summary>

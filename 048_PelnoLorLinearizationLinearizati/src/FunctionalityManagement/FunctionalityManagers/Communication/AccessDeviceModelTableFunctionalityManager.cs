@@ -594,8 +594,7 @@ namespace PelnoLor.Linearization.LinearizationModuleCommonBO.FunctionalityManage
             // stored.
             DbC.Require(this, hashtable.Contains(mappingIdentifier), "This seems not to be a mapped parameter!");
 
-            string parameter = hashtable[mappingIdentifier] as string;
-            return parameter;
+            return hashtable[mappingIdentifier] as string;
         }
 
         /// <summary>

@@ -249,8 +249,7 @@ namespace PelnoLor.Linearization.LinearizationModuleCommonBO.TankEditor.TankMana
             }
 
             //Create new table
-            BoTankTable table = new BoTankTable(rows);
-            return table;
+            return new BoTankTable(rows);
         }
 
         /// <summary>
