@@ -67,8 +67,7 @@ namespace BrinoLin.Infrastructure.AssemblyUtils
 			Stream resourceStream = assembly.GetManifestResourceStream(resourceName);
 
 			StreamReader sr = new StreamReader(resourceStream);
-			string resourceContent = sr.ReadToEnd();
-			return resourceContent;
+			return sr.ReadToEnd();
 		}
 
 	}

@@ -431,8 +431,7 @@ namespace BrinoLin.Infrastructure.AsynchronousExecution
 		{
 			SequenceSynchronization synchronization = new SequenceSynchronization();
 			synchronization.BeginWait(sequenceDomainName);
-			SequenceWaitHandle waitHandle = new SequenceWaitHandle(synchronization);
-			return waitHandle;
+			return new SequenceWaitHandle(synchronization);
 		}
 
 		/// <summary>
@@ -445,8 +444,7 @@ namespace BrinoLin.Infrastructure.AsynchronousExecution
 		{
 			SequenceSynchronization synchronization = new SequenceSynchronization();
 			synchronization.BeginWait(contexts);
-			SequenceWaitHandle waitHandle = new SequenceWaitHandle(synchronization);
-			return waitHandle;			
+			return new SequenceWaitHandle(synchronization);
 		}
 
 		/// <summary>

@@ -16,8 +16,7 @@ namespace BrinoLin.Infrastructure.Exceptions
 
 		public bool IsSuccess()
 		{
-			bool isSuccess = (this.Classification == ExceptionClassification.Success);
-			return isSuccess;
+			return (this.Classification == ExceptionClassification.Success);
 		}
 
 		/// <summary>

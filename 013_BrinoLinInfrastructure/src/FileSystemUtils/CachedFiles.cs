@@ -341,8 +341,7 @@ namespace BrinoLin.Infrastructure.FileSystemUtils
         private bool isRootDir(string pathDir)
         {
             string pathRoot = Directory.GetDirectoryRoot(pathDir);
-            bool isRoot = pathRoot == pathDir;
-            return isRoot;
+            return pathRoot == pathDir;
         }
 
         #endregion

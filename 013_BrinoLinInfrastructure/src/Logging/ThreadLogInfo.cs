@@ -31,8 +31,7 @@ namespace BrinoLin.Infrastructure.Logging
             if (string.IsNullOrEmpty(managedThreadId))
                 managedThreadId = Win32Threading.GetCurrentThreadId().ToString();
 
-            var info = managedThreadId + isUIThread + threadPoolThread + background + "-" + apartmentState;
-            return info;
+            return managedThreadId + isUIThread + threadPoolThread + background + "-" + apartmentState;
         }
     }
 }

@@ -52,8 +52,7 @@ namespace BrinoLin.Infrastructure.RequestIdentifiers
 
         private int getIdentifier(int offset, int index)
         {
-            int identifier = offset | index;
-            return identifier;
+            return offset | index;
         }
 
         private bool isIdentifierAllocated(int offset, int index)
@@ -271,8 +270,7 @@ namespace BrinoLin.Infrastructure.RequestIdentifiers
 
         public int[] AllIdentifiers()
         {
-            int[] resultArray = getAllIdentifiers();
-            return resultArray;
+            return getAllIdentifiers();
         }
 
         private Hashtable _ActiveIdentifiers;

@@ -105,8 +105,7 @@ namespace BrinoLin.Infrastructure.RequestIdentifiers
 
         public int[] AllIdentifiers()
         {
-            int[] result = _ActiveIdentifiers.AllIdentifiers();
-            return result;
+            return _ActiveIdentifiers.AllIdentifiers();
         }
 
         private void reset()

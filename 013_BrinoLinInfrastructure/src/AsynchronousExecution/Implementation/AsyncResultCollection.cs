@@ -175,8 +175,7 @@ namespace BrinoLin.Infrastructure.AsynchronousExecution.Implementation
 
 		public AsyncResult GetByIndex(int index)
 		{
-			AsyncResult ar = this[index];
-			return ar;
+			return this[index];
 		}
 
 		/// <summary>

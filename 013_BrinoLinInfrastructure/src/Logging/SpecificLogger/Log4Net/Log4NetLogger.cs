@@ -254,8 +254,7 @@ namespace BrinoLin.Infrastructure.Logging.SpecificLogger.Log4Net
                 ThreadName = System.Threading.Thread.CurrentThread.Name
             };
 
-            var loggingEvent = new LoggingEvent(logger, repository, logEvent);
-            return loggingEvent;
+            return new LoggingEvent(logger, repository, logEvent);
         }
     }
 }
