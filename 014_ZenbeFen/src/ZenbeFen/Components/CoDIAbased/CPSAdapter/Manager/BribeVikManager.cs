@@ -193,8 +193,7 @@ namespace ZenbeFen.Components.CoDIAbased.CPSAdapter.Manager
                 persistentContainer.Parameter[i] = xDEH.Helper.Persistency.GetPersistency(writeList[i], i);
             }
 
-            string xml = XML.Serialize(persistentContainer, typeof(xDEH.Schemas.DEH_WriteList.RootType), out error);
-            return xml;
+            return XML.Serialize(persistentContainer, typeof(xDEH.Schemas.DEH_WriteList.RootType), out error);
         }
 
         /// <summary>
