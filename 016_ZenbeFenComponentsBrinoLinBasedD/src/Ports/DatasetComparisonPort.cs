@@ -82,8 +82,7 @@ namespace ZenbeFen.Components.BrinoLinBased.DatasetComparison.BO.Ports
 			// gets its own provided service.
 			Log.Trace(this, "Entering method: GetService( )");
 
-			IDatasetComparisonServer provided = _ModuleLifetimeManager.CreateDatasetComparisonProvidedService(serviceClient);
-			return provided;
+			return _ModuleLifetimeManager.CreateDatasetComparisonProvidedService(serviceClient);
 		}
 
 
