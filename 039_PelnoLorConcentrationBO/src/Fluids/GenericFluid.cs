@@ -45,8 +45,7 @@ namespace PelnoLor.Concentration.BO.Fluids
             var deltaTemp = temperature - refTemperature;
             // For example, a reference of 1000 with a linear coefficient of 0.001 and a 10 degree
             // difference gives 1000 / 1.01 ≈ 990.1.
-            var density = refDensity/(1 + linearExpansionCoeff*deltaTemp + squareExpansionCoeff*Math.Pow(deltaTemp, 2.0));
-            return density;
+            return refDensity/(1 + linearExpansionCoeff*deltaTemp + squareExpansionCoeff*Math.Pow(deltaTemp, 2.0));
         }
 
         /// <summary>
@@ -59,8 +58,7 @@ namespace PelnoLor.Concentration.BO.Fluids
         public double CalculateMixedDensity(double concentration, double densityCarrier, double densityTarget)
         {
             // Linear mixing rule: for example, 0.3 with 1000 and 800 gives 940.
-            var dM = (1 - concentration) * densityCarrier + concentration * densityTarget;
-            return dM;
+            return (1 - concentration) * densityCarrier + concentration * densityTarget;
         }
 
         /// <summary>
@@ -74,8 +72,7 @@ namespace PelnoLor.Concentration.BO.Fluids
         {
             // This divides by (densityTarget - densityCarrier), so equal densities produce NaN.
             // Otherwise the result equals the input concentration.
-            var dM = ((CalculateMixedDensity(concentration, densityCarrier, densityTarget)) - densityCarrier) / (densityTarget - densityCarrier);
-            return dM;
+            return ((CalculateMixedDensity(concentration, densityCarrier, densityTarget)) - densityCarrier) / (densityTarget - densityCarrier);
         }
 
         public override Common.Enumeration.ConcentrationUnits[] GetConcentrationUnites()

@@ -33,8 +33,7 @@ namespace PelnoLor.Concentration.BO.Printing
 			global::BrinoLin.Infrastructure.Localization.LocalizedString name = Resources.ConcentrationBOResources.Printing.General.RootLabel;
 			// The root label is used for the description as well as the name.
 			global::BrinoLin.Infrastructure.Localization.LocalizedString description = Resources.ConcentrationBOResources.Printing.General.RootLabel;
-			OneClickPrintCatalogService.OneClickPrintItem oneClickPrintItem = new OneClickPrintCatalogService.OneClickPrintItem(name, description, config, children);
-			return oneClickPrintItem;
+			return new OneClickPrintCatalogService.OneClickPrintItem(name, description, config, children);
 		}
 	}
 }
