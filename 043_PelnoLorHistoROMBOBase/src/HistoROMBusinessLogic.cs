@@ -900,16 +900,14 @@ namespace PelnoLor.HistoROM.BO.Base
       DbC.RequireParameterNotNull(this, ResourceManager);
 
       // Events mode?
-      string retVal = ResourceManager.GetString(IsEventsOnlyMode() ? HistoROMBoResources.Printing.General.EventText : HistoROMBoResources.Printing.General.HistoromText);
-      return retVal;
+      return ResourceManager.GetString(IsEventsOnlyMode() ? HistoROMBoResources.Printing.General.EventText : HistoROMBoResources.Printing.General.HistoromText);
     }
 
     public virtual LocalizedString GetOcpLocalizedStringCaption()
     {
       DbC.RequireParameterNotNull(this, ResourceManager);
 
-      LocalizedString localString = IsEventsOnlyMode() ? HistoROMBoResources.Printing.General.EventText : HistoROMBoResources.Printing.General.HistoromText;
-      return localString;
+      return IsEventsOnlyMode() ? HistoROMBoResources.Printing.General.EventText : HistoROMBoResources.Printing.General.HistoromText;
     }
 
     public string GetOCPDiagramLegendCaption()

@@ -90,8 +90,7 @@ namespace PelnoLor.HistoROM.BO.Base.Printing
             DbC.RequireParameterNotNull(this, context);
             DbC.RequireMemberNotNull(this, businessObjectItem);
             DbC.RequireMemberNotNull(this, businessObjectItem.ResourceManager);
-            bool ret = true;
-            return ret;
+            return true;
         }
 
         protected override void OnReadingCompletedEvent(bool cancel)
@@ -740,8 +739,7 @@ namespace PelnoLor.HistoROM.BO.Base.Printing.Statistic
         {
             DbC.RequireParameterNotNull(this, config);
             var name = HistoROMBoResources.LabelsAndCaptionsGui.TabCaptions.TabStatistic;
-            var item = new OneClickPrintCatalogService.OneClickPrintItem(name, null, config, children);
-            return item;
+            return new OneClickPrintCatalogService.OneClickPrintItem(name, null, config, children);
         }
 
         #endregion Members - Abstract implementation PrintItemBase

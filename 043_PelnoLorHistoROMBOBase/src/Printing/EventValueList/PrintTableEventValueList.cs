@@ -76,8 +76,7 @@ namespace PelnoLor.HistoROM.BO.Base.Printing.EventValueList
             int offset = operatingTime.LastIndexOf(" ");
             string part1 = operatingTime.Substring(0, offset);
             string part2 = operatingTime.Substring(offset+1, operatingTime.Length-offset-1);
-            string operatingTimePrint = string.Format("{0}\r\n{1}", part1, part2);
-            return operatingTimePrint;
+            return string.Format("{0}\r\n{1}", part1, part2);
         }
 
         /// <summary>
