@@ -54,8 +54,7 @@ namespace PelnoLor.Linearization.BO.Data.Helper
             // The cast to ServiceParameterBase makes the null check use that type's equality
             // rather than the list's own. Both a unit other than -1 and a non-null list are
             // needed.
-            bool isComplete = unitValue != -1 && allPossibleUnits != null;
-            return isComplete;
+            return unitValue != -1 && allPossibleUnits != null;
         }
 
         #region IDisposable Members

@@ -342,8 +342,7 @@ namespace PelnoLor.Linearization.BO.FunctionalityManagement.FunctionalityManager
                     }
                 }
             }
-            var localizationContainer = new DataModelElement(localizations, "Localizations");
-            return localizationContainer;
+            return new DataModelElement(localizations, "Localizations");
         }
 
         /// <summary>
@@ -495,8 +494,7 @@ namespace PelnoLor.Linearization.BO.FunctionalityManagement.FunctionalityManager
                     }
                 }
             }
-            var mappingParameterContainer = new DataModelElement(mappingParameters, "MappingParameters");
-            return mappingParameterContainer;
+            return new DataModelElement(mappingParameters, "MappingParameters");
         }
 
         /// <summary>
@@ -542,8 +540,7 @@ namespace PelnoLor.Linearization.BO.FunctionalityManagement.FunctionalityManager
                     }
                 }
             }
-            var additionalTablesContainer = new DataModelElement(additionalTables, "AdditionalTables");
-            return additionalTablesContainer;
+            return new DataModelElement(additionalTables, "AdditionalTables");
         }
 
         /// <summary>
@@ -662,8 +659,7 @@ namespace PelnoLor.Linearization.BO.FunctionalityManagement.FunctionalityManager
                     }
                 }
             }
-            var softwareOption1 = new DataModelElement(softwareOptions, "SoftwareOption");
-            return softwareOption1;
+            return new DataModelElement(softwareOptions, "SoftwareOption");
         }
 
         /// <summary>
@@ -707,8 +703,7 @@ namespace PelnoLor.Linearization.BO.FunctionalityManagement.FunctionalityManager
                     }
                 }
             }
-            var persistenceContainer = new DataModelElement(persistence, "Persistence");
-            return persistenceContainer;
+            return new DataModelElement(persistence, "Persistence");
         }
 
         /// <summary>
@@ -739,8 +734,7 @@ namespace PelnoLor.Linearization.BO.FunctionalityManagement.FunctionalityManager
 				// Evaluations element is missing or duplicated.
 				evaluations.Reorganize();
 			}
-			var evaluationContainer = new DataModelElement(evaluations, "Evaluations");
-			return evaluationContainer;
+			return new DataModelElement(evaluations, "Evaluations");
 		}
 
 		/// <summary>
@@ -994,8 +988,7 @@ namespace PelnoLor.Linearization.BO.FunctionalityManagement.FunctionalityManager
                 }
                 while (curPos.MoveToNext());
             }
-            var columnElement = new DataModelElement(column, "SpeciallyColumn");
-            return columnElement;
+            return new DataModelElement(column, "SpeciallyColumn");
         }
 
         /// <summary>
@@ -1042,8 +1035,7 @@ namespace PelnoLor.Linearization.BO.FunctionalityManagement.FunctionalityManager
                 while (curPos.MoveToNext());
             }
             // The key uses the parse order index, not the sortKey index stored in the column.
-            var columnElement = new DataModelElement(column, "Column" + index.ToString());
-            return columnElement;
+            return new DataModelElement(column, "Column" + index.ToString());
         }
 
         /// <summary>
@@ -1139,8 +1131,7 @@ namespace PelnoLor.Linearization.BO.FunctionalityManagement.FunctionalityManager
                 }
             }
             complextemplate.SetValue(tanks);
-            var tanksElement = new DataModelElement(complextemplate, "Tanks");
-            return tanksElement;
+            return new DataModelElement(complextemplate, "Tanks");
         }
 
         /// <summary>
