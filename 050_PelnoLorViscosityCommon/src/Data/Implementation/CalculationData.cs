@@ -248,8 +248,7 @@ namespace PelnoLor.Viscosity.Common.Data.Implementation
         public Object Clone()
         {
             // Cloning goes through the copy constructor, so both produce the same result.
-            CalculationData cloned= new CalculationData(this);     
-            return cloned;
+            return new CalculationData(this);     
         }
         #endregion
 
