@@ -58,8 +58,7 @@ namespace LANLAVAN.CommDTM.Base.ServiceObjects
         {
             Log.Notice(this, "MethodEnter: Valid");
             DbC.RequireParameterNotNull(this, SOResult);
-            bool isValid = true;
-            return isValid;
+            return true;
         }
 
         /// <summary>
@@ -69,8 +68,7 @@ namespace LANLAVAN.CommDTM.Base.ServiceObjects
         {
             Log.Notice(this, "MethodEnter: Valid");
             DbC.RequireParameterNotNull(this, SOResult);
-            bool isValid = true;
-            return isValid;
+            return true;
         }
 
         protected override void Dispose( bool disposing )

@@ -102,8 +102,7 @@ namespace LANLAVAN.CommDTM.Base.ServiceObjects
         {
             Log.Notice(this, "MethodEnter: Valid");
             DbC.RequireParameterNotNull(this, SOResult);
-            bool isValid = true;
-            return isValid;
+            return true;
         }
 
         /// <summary>
@@ -113,8 +112,7 @@ namespace LANLAVAN.CommDTM.Base.ServiceObjects
         {
             Log.Notice(this, "MethodEnter: Valid");
             DbC.RequireParameterNotNull(this, SOResult);
-            bool isValid = true;
-            return isValid;
+            return true;
         }
 
         /// <summary>

@@ -94,16 +94,14 @@ namespace LANLAVAN.CommDTM.Base.ServiceObjects
         {
             Log.Notice(this, "MethodEnter: Valid");
             DbC.RequireParameterNotNull(this, SOResult);
-            bool isValid = true;
-            return isValid;
+            return true;
         }
 
         protected override bool Valid(ServiceParameter[] SOData, BrinoLinException SOResult)
         {
             Log.Notice(this, "MethodEnter: Valid");
             DbC.RequireParameterNotNull(this, SOResult);
-            bool isValid = true;
-            return isValid;
+            return true;
         }
 
         protected override void Dispose(bool disposing)

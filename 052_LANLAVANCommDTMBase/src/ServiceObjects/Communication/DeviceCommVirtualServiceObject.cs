@@ -56,8 +56,7 @@ namespace LANLAVAN.CommDTM.Base.ServiceObjects.Communication
         {
             Log.Notice(this, "MethodeEnter: Valid");
             DbC.RequireParameterNotNull(this, SOResult);
-            bool isValid = true;
-            return isValid;
+            return true;
         }
 
         /// <summary>
