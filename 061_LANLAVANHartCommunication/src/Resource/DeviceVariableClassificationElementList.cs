@@ -46,14 +46,12 @@ namespace LANLAVAN.Hart.Communication.Resource
         }
         public DeviceVariableClassificationElement FindDeviceVariableClassificationElement(int deviceVariableClassificationCode, int UnitCode)
         {
-            DeviceVariableClassificationElement deviceVariableClassificationElement = DeviceVariableClassificationElements.Find(dvce => dvce.UnitCode == UnitCode && dvce.DeviceVariableClassificationCode == deviceVariableClassificationCode);
-            return deviceVariableClassificationElement;
+            return DeviceVariableClassificationElements.Find(dvce => dvce.UnitCode == UnitCode && dvce.DeviceVariableClassificationCode == deviceVariableClassificationCode);
         }
 
         public List<DeviceVariableClassificationElement> FindAllDeviceVariableClassificationElements(int deviceVariableClassificationCode, int UnitCode)
         {
-            List<DeviceVariableClassificationElement> deviceVariableClassificationElement = DeviceVariableClassificationElements.FindAll(dvce => dvce.UnitCode == UnitCode && dvce.DeviceVariableClassificationCode == deviceVariableClassificationCode);
-            return deviceVariableClassificationElement;
+            return DeviceVariableClassificationElements.FindAll(dvce => dvce.UnitCode == UnitCode && dvce.DeviceVariableClassificationCode == deviceVariableClassificationCode);
         }
 
         /// <summary>
@@ -75,8 +73,7 @@ namespace LANLAVAN.Hart.Communication.Resource
         }
         public List<DeviceVariableClassificationElement> FindAllDeviceVariableClassificationElements(int UnitCode)
         {
-            List<DeviceVariableClassificationElement> deviceVariableClassificationElement = DeviceVariableClassificationElements.FindAll(bk => bk.UnitCode == UnitCode);
-            return deviceVariableClassificationElement;
+            return DeviceVariableClassificationElements.FindAll(bk => bk.UnitCode == UnitCode);
         }
         /// <summary>
         /// Takes effect on the next unit-code lookup; descriptions already written stay in the old
