@@ -114,8 +114,7 @@ namespace PelnoLor.CommAdapter.Base.DataTypes
 				var seconds = this.GetSeconds();
 				// Out-of-range fields, such as month 0 or day 0, make the constructor throw; the
 				// catch then returns DateTime.MinValue.
-				var dateTime = new DateTime(years, months, days, hours, minutes, seconds);
-				return dateTime;
+				return new DateTime(years, months, days, hours, minutes, seconds);
 			}
 			catch 
 			{ }

@@ -1180,8 +1180,7 @@ namespace PelnoLor.CommAdapter.Base.Decorators
         {
             // Example: a last ping at 10:00:00 with a 5 second interval makes a ping due at any
             // moment after 10:00:05.
-            bool isPingForSequentialNeeded = (PingSaveLastPingTime.AddSeconds(_pingSaveTimeInSec) < DateTime.Now);
-             return isPingForSequentialNeeded;
+            return (PingSaveLastPingTime.AddSeconds(_pingSaveTimeInSec) < DateTime.Now);
         }
 
         private void ReadPBDT()

@@ -219,8 +219,7 @@ namespace PelnoLor.CommAdapter.Base.Decorators
                 // Bytes are concatenated without separators, two lowercase hex digits each.
                 stream.AppendFormat("{0:x2}", data[i]);
             }
-            string result = stream.ToString();
-            return result;
+            return stream.ToString();
         }
 
         /// <summary>

@@ -394,8 +394,7 @@ namespace PelnoLor.CommAdapter.Base.Environment
 				// The prefix is read as hexadecimal, for example "1A.xyz" gives 26; a prefix above
 				// "FF" or with non-hex characters makes Convert.ToByte throw.
 				string slot = transactionString.Split('.')[0];
-				byte ret = Convert.ToByte(slot, 16);
-				return ret;
+				return Convert.ToByte(slot, 16);
 			}
 			else
 			{
