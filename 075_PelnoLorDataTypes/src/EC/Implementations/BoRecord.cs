@@ -226,8 +226,7 @@ namespace PelnoLor.DataTypes.EC.Implementations
 			{
 				// Array covariance hands out the stored array itself, not a copy, so writes
 				// through it change this record.
-				IParameter[] ret = _CustomParameters;
-				return ret;
+				return _CustomParameters;
 			}
 		}
 
