@@ -23,8 +23,7 @@ namespace RenvoNix.PersistenceServer
 
 		public UInt32 Ping(UInt32 x)
 		{
-			var ret = checked(x + 1);
-			return ret;
+			return checked(x + 1);
 		}
 
 		#region Session Management

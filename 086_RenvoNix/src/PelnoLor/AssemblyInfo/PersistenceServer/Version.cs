@@ -36,8 +36,7 @@ namespace PelnoLor.AssemblyInfo.PersistenceServer
         {
             // the IPC port number is composed of the version number without dots
             string num = Version.Number.Replace(".", "");
-            string result = num.Insert(num.Length - 1, "0");
-            return result;
+            return num.Insert(num.Length - 1, "0");
         }
         
     }

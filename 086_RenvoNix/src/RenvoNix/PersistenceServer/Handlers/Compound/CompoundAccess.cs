@@ -1035,8 +1035,7 @@ namespace RenvoNix.PersistenceServer.Handlers.Compound {
             itemName = path.Substring(pos + 1);
             // Returns null when any intermediate substorage is missing. Every caller must handle a
             // null host, or hand it to a helper that throws ArgumentNullException.
-            StorageInfo hostingStorage = GetStorageInfo(path.Substring(0, pos));
-            return hostingStorage;
+            return GetStorageInfo(path.Substring(0, pos));
         }
 
 

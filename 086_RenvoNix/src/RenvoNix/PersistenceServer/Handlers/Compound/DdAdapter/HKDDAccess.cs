@@ -581,8 +581,7 @@ namespace RenvoNix.PersistenceServer.Handlers.Compound.DdAdapter {
 		/// This is a constant placeholder id, not read from the DD.
 		/// </summary>
 		public string GetSerialNumberId() {
-			string serialNrParamId = "unknown_serialno_param_id";
-			return serialNrParamId;
+			return "unknown_serialno_param_id";
 		}
 
 		public string GetSerialNumber() {
