@@ -416,8 +416,7 @@ namespace SaveRestoreHMI
         /// </summary>
         protected XElement CreateHelpNode(XNamespace fdi = null)
         {
-            var help = fdi != null ? new XElement(fdi + "Help") : new XElement(this.Aw + "Help");
-            return help;
+            return fdi != null ? new XElement(fdi + "Help") : new XElement(this.Aw + "Help");
         }
 
         protected XElement CreateMenuElement(string nodePath, XNamespace nameSpace)
@@ -485,8 +484,7 @@ namespace SaveRestoreHMI
 
         private XElement CreateAreaElement(string name)
         {
-            XElement area = new XElement("Area", new XAttribute("Name", name));
-            return area;
+            return new XElement("Area", new XAttribute("Name", name));
         }
 
         private XElement CreateLockedElement(bool locked)
