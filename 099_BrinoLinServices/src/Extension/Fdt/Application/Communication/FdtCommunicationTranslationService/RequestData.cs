@@ -330,8 +330,7 @@ namespace BrinoLin.Services.Extension.Fdt.Application.Communication.FdtCommunica
         {
             // The base text is appended after a CRLF, so the identifier shows on its own first
             // line in traces.
-            var result = String.Format("_TransactionIdentifier {0}, \r\n{1}", this._TransactionIdentifier, base.ToString());
-            return result;
+            return String.Format("_TransactionIdentifier {0}, \r\n{1}", this._TransactionIdentifier, base.ToString());
         }
     }
 

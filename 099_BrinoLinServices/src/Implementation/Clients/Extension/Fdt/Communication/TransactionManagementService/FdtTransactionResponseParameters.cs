@@ -44,8 +44,7 @@ namespace BrinoLin.Services.Implementation.Clients.Extension.Fdt.Communication.T
         /// </summary>
         public override ResponseClassification StatusClass()
         {
-            ResponseClassification result = ResponseClassification.OK;
-            return result;
+            return ResponseClassification.OK;
         }
 
         /// <summary>
