@@ -14,8 +14,7 @@ namespace BrinoLin.Infrastructure
         internal static string GetString(LocalizedString localizedMessage)
         {
             ResourceManager resourceManager = localizedMessage.ResourceManager;
-            string msg = resourceManager.GetString(localizedMessage);
-            return msg;
+            return resourceManager.GetString(localizedMessage);
 
         }
 

@@ -60,8 +60,7 @@ namespace BrinoLin.Components.Hosts.FDT12Host.DTMTransparentProxy
 
         public bool InvokeFunctionRequest(string invokeId, string functionCall)
         {
-            bool result = ((IDtm)_Dtm).InvokeFunctionRequest(invokeId, functionCall);
-            return result;
+            return ((IDtm)_Dtm).InvokeFunctionRequest(invokeId, functionCall);
         }
 
         #endregion
@@ -70,14 +69,12 @@ namespace BrinoLin.Components.Hosts.FDT12Host.DTMTransparentProxy
 
         public string GetParameters(string parameterPath)
         {
-            string result = ((IDtmParameter)_Dtm).GetParameters(parameterPath);
-            return result;
+            return ((IDtmParameter)_Dtm).GetParameters(parameterPath);
         }
 
         public bool SetParameters(string parameterPath, string fdtXmlDocument)
         {
-            bool result = ((IDtmParameter)_Dtm).SetParameters(parameterPath, fdtXmlDocument);
-            return result;
+            return ((IDtmParameter)_Dtm).SetParameters(parameterPath, fdtXmlDocument);
         }
 
         #endregion
