@@ -81,8 +81,7 @@ namespace PelnoLor.Base.BO.Common.Port
             {  // overwrites the client
                 // The extended progress client is returned in place of whatever the base port
                 // would supply for this service.
-                IAbstractClient clientservice = new ProgressInformationClientExt();
-                return clientservice;
+                return new ProgressInformationClientExt();
             }
             else
             {
