@@ -1001,8 +1001,7 @@ namespace PelnoLor.BaseLib.GBO.Diagram.Curve {
         }
         public PointF CalculateDragXY(Point dragPos) {
             Point displaced = new Point(dragPos.X - _DragEditDisplacement.X, dragPos.Y - _DragEditDisplacement.Y);
-            PointF worldDragPos = _Core.View.EcSection.PosPixelToWorld(displaced);
-            return worldDragPos;
+            return _Core.View.EcSection.PosPixelToWorld(displaced);
         }
 
         /// <summary>
