@@ -67,8 +67,7 @@ namespace BrinoLin.Services.Implementation.Clients.Application.DataAccess.KnownD
             DbC.RequireParameterNotNull(s_myType, functionReference);
             // The derived reference is built from the function reference plus the element
             // "IsEnabled", so each function has its own flag under its own reference.
-            DataObjectReferenceValue isEnabledReference = new DataObjectReferenceValue(functionReference, "IsEnabled");
-            return isEnabledReference;
+            return new DataObjectReferenceValue(functionReference, "IsEnabled");
         }
         /// <summary>
         /// Gets the IsLocked data reference for a function which is identified by the given function reference.
@@ -81,8 +80,7 @@ namespace BrinoLin.Services.Implementation.Clients.Application.DataAccess.KnownD
             // function reference.
             DbC.RequireParameterNotNull(s_myType, functionReference);
             // Appends the element "IsLocked" to the given function reference.
-            DataObjectReferenceValue isLockedReference = new DataObjectReferenceValue(functionReference, "IsLocked");
-            return isLockedReference;
+            return new DataObjectReferenceValue(functionReference, "IsLocked");
         }
         /// <summary>
         /// Gets the IsVisible data reference for a function which is identified by the given function reference.
@@ -94,8 +92,7 @@ namespace BrinoLin.Services.Implementation.Clients.Application.DataAccess.KnownD
             // Null is rejected before the child reference is built.
             DbC.RequireParameterNotNull(s_myType, functionReference);
             // Appends the element "IsVisible" to the given function reference.
-            DataObjectReferenceValue isVisibleReference = new DataObjectReferenceValue(functionReference, "IsVisible");
-            return isVisibleReference;
+            return new DataObjectReferenceValue(functionReference, "IsVisible");
         }
         /// <summary>
         /// Gets the Icon data reference for a function which is identified by the given function reference.
@@ -107,8 +104,7 @@ namespace BrinoLin.Services.Implementation.Clients.Application.DataAccess.KnownD
             // Null is rejected before the child reference is built.
             DbC.RequireParameterNotNull(s_myType, functionReference);
             // Appends the element "Icon" to the given function reference.
-            DataObjectReferenceValue iconReference = new DataObjectReferenceValue(functionReference, "Icon");
-            return iconReference;
+            return new DataObjectReferenceValue(functionReference, "Icon");
         }
         /// <summary>
         /// Gets the InstanceCounter data reference for a function which is identified by the given function name.
@@ -121,8 +117,7 @@ namespace BrinoLin.Services.Implementation.Clients.Application.DataAccess.KnownD
             DbC.RequireParameterNotNull(s_myType, functionName);
             // The name is inserted unchanged, so "Save" becomes "Functions.Save.InstanceCounter";
             // a name that contains dots adds more path segments.
-            string refString = string.Format("Functions.{0}.InstanceCounter", functionName);
-            return refString;
+            return string.Format("Functions.{0}.InstanceCounter", functionName);
         }    
     }
 }

@@ -16,8 +16,7 @@ namespace BrinoLin.Services.Implementation.ServiceData.Application.Communication
 		/// </summary>
 		public override string ToString()
 		{
-			string s = "HartCloseRequestParameters( )";
-			return s;
+			return "HartCloseRequestParameters( )";
 		}
 
 		#endregion
