@@ -29,8 +29,7 @@ namespace BrinoLin.Extension.Services.Implementation.Application.Communication.C
 
     public override String ToString() {
       // Success prints as <OK>; any other exception is rendered through its own ToString.
-      String message = "CloseResponseParameters(" + ((CommunicationException == null || CommunicationException.IsSuccess()) ? "<OK>" : "" + CommunicationException) + ")";
-      return message;
+      return "CloseResponseParameters(" + ((CommunicationException == null || CommunicationException.IsSuccess()) ? "<OK>" : "" + CommunicationException) + ")";
     }
   }
 }

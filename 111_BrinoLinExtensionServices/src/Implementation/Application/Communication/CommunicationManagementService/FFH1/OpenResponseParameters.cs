@@ -37,8 +37,7 @@ namespace BrinoLin.Extension.Services.Implementation.Application.Communication.C
 
     public override String ToString() {
       // Success prints as <OK>; anything else is rendered through the exception's ToString.
-      String message = "OpenResponseParameters(" + (CommunicationException.IsSuccess() ? "<OK>" : "" + CommunicationException) + ")";
-      return message;
+      return "OpenResponseParameters(" + (CommunicationException.IsSuccess() ? "<OK>" : "" + CommunicationException) + ")";
     }
   }
 }

@@ -157,8 +157,7 @@ namespace BrinoLin.Extension.Services.Implementation.Application.Communication.T
 				builder.Replace("$(cid)", this.CID.ToString());
 				builder.Replace("$(sta)", this.STA.ToString());
 				builder.Replace("$(errorCode)", this.ErrorCode.ToString());
-				string res = builder.ToString();
-				return res;
+				return builder.ToString();
 			}
 		}
 	}
