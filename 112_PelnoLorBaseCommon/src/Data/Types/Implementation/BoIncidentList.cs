@@ -267,8 +267,7 @@ namespace PelnoLor.Base.Common.Data.Types.Implementation
         {
             // Shallow copy through the copy constructor: the ArrayList is new, the incidents are
             // shared.
-            BoIncidentList incidents = new BoIncidentList(this);
-            return incidents;
+            return new BoIncidentList(this);
         }
         #endregion
 

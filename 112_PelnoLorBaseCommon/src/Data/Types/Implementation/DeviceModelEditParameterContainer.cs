@@ -105,8 +105,7 @@ namespace PelnoLor.Base.Common.Data.Types.Implementation
         /// <returns>Specified copy</returns>
         public object Clone()
         {
-            DeviceModelEditParameterContainer data = new DeviceModelEditParameterContainer(this);
-            return data;
+            return new DeviceModelEditParameterContainer(this);
         }
 
         /// <summary>
