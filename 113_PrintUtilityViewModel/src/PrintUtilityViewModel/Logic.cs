@@ -733,8 +733,7 @@ namespace PrintUtilityViewModel
             string commonDocumentsStr = value.ToString();
 
             // Relative to Common Documents, so the folder is shared by all users of the machine.
-            string path = commonDocumentsStr + "\\Fabrikam\\DTM\\Export";
-            return path;
+            return commonDocumentsStr + "\\Fabrikam\\DTM\\Export";
         }
 
         /// <summary> 
