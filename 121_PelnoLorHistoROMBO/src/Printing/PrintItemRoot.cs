@@ -33,8 +33,7 @@ namespace PelnoLor.HistoROM.BO.Printing
 
             // Children are the child print items built by the print logic; the root adds no page
             // of its own.
-            var ocpItem = new OneClickPrintItem(title, description, config, children);
-            return ocpItem;
+            return new OneClickPrintItem(title, description, config, children);
         }
     }
 }

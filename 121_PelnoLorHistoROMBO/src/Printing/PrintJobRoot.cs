@@ -45,8 +45,7 @@ namespace PelnoLor.HistoROM.BO.Printing
         {
             get
             {
-                bool result = businessObjctItem is IHistoROMBusinessLogic;
-                return result;
+                return businessObjctItem is IHistoROMBusinessLogic;
             }
         }
 
@@ -277,8 +276,7 @@ namespace PelnoLor.HistoROM.BO.Printing
 
         private IHistoROMBusinessLogic GetBusinessObjInterface()
         {
-            var historROmBo = businessObjctItem as IHistoROMBusinessLogic;
-            return historROmBo;
+            return businessObjctItem as IHistoROMBusinessLogic;
         }
         #endregion
 

@@ -31,8 +31,7 @@ namespace PelnoLor.HistoROM.BO.Printing.EventValueList
             var title = HistoROMBoResources.LabelsAndCaptionsGui.TabCaptions.TabTable; // Table
 
             // Passing no description leaves the printed entry with its title only.
-            var ocpItem = new OneClickPrintItem(title, null, config, children);
-            return ocpItem;
+            return new OneClickPrintItem(title, null, config, children);
         }
     }
 }

@@ -80,8 +80,7 @@ namespace PelnoLor.HistoROM.BO.Printing.EventValueList
             string firstSplittedString = operatingHoursString.Substring(0, splitIndex);
             string secondSplittedString =
                 operatingHoursString.Substring(splitIndex + 1, operatingHoursString.Length - splitIndex - 1);
-            string splittedString = string.Format("{0}\r\n{1}", firstSplittedString, secondSplittedString);
-            return splittedString;
+            return string.Format("{0}\r\n{1}", firstSplittedString, secondSplittedString);
         }
 
         protected TableRow CreateHistoRomCurveDataCaptionRow(int shadingBlock, bool hasOperationHours)

@@ -30,8 +30,7 @@ namespace PelnoLor.HistoROM.BO.Printing.Graphic
             var title = HistoROMBoResources.LabelsAndCaptionsGui.TabCaptions.TabGraphic; // Graphic
 
             // Passing no description leaves the printed entry with its title only.
-            var ocpItem = new OneClickPrintItem(title, null, config, children);
-            return ocpItem;
+            return new OneClickPrintItem(title, null, config, children);
         }
     }
 }

@@ -47,8 +47,7 @@ namespace PelnoLor.HistoROM.BO.Printing.Statistic
             // title of the item to be in the doc-map panel
             LocalizedString caption = HistoROMBoResources.LabelsAndCaptionsGui.TabCaptions.TabStatistic;
             // The second argument is passed as null and the children are passed through unchanged.
-            OneClickPrintItem printItem = new OneClickPrintItem (caption, null, config, children);
-            return printItem;
+            return new OneClickPrintItem (caption, null, config, children);
         }
     }
 }
