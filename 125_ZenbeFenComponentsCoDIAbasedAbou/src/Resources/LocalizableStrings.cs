@@ -118,8 +118,7 @@ namespace ZenbeFen.Components.CoDIAbased.AboutBoxDialog.Resources
 		public static string GetString(IResourceManager resManager, Id id)
 		{
 			LocalizedString key = _Strings[(int) id];
-			string result = resManager.GetString(key);
-			return result;
+			return resManager.GetString(key);
 		}
 	}
 }
