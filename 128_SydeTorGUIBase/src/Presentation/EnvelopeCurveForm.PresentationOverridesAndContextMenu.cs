@@ -577,8 +577,7 @@ namespace SydeTor.GUI.Base.Presentation
 		{
 			get
 			{
-				bool available = ((IEcUserInteractionProxy)UserInteractionProxy).IsReadingWritingAvailable;
-				return available;
+				return ((IEcUserInteractionProxy)UserInteractionProxy).IsReadingWritingAvailable;
 			}
 		}
 
@@ -588,8 +587,7 @@ namespace SydeTor.GUI.Base.Presentation
 			{
 				// The dirty state is read from one bit of the availability mask, not from the
 				// proxy; this can disagree with the proxy's IsDirty used in OnCanTerminate.
-				bool dirty = 0 != (_GUIAvailabilityMask & 0x200000u);
-				return dirty;
+				return 0 != (_GUIAvailabilityMask & 0x200000u);
 			}
 		}
 
