@@ -168,8 +168,7 @@ namespace BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes
         /// </summary>
         private static MenuListItem[] CreateInstanceAndGetMenuItems(Type listType)
         {
-            MenuListItem[] retValue = (System.Activator.CreateInstance(listType) as IEDDMenuItemsListProvider).GetList();
-            return retValue;
+            return (System.Activator.CreateInstance(listType) as IEDDMenuItemsListProvider).GetList();
         }
         
         /// <summary>
@@ -241,8 +240,7 @@ namespace BrinoLin.Extension.Frameworks.EDDDataObjects.Attributes
 
         private static MenuListItem[] CreateInstanceAndGetMenuItems(Type listType)
         {
-            MenuListItem[] retValue = (System.Activator.CreateInstance(listType) as IEDDMenuItemsListProvider).GetList();
-            return retValue;
+            return (System.Activator.CreateInstance(listType) as IEDDMenuItemsListProvider).GetList();
         }
         
         /// <summary>

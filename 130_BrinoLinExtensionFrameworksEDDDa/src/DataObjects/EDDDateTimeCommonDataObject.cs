@@ -419,8 +419,7 @@ namespace BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects
             {
                 // An explicit cast, so a value of another type throws InvalidCastException rather
                 // than giving null.
-                EDDVariable result = (EDDVariable)this["Base"];
-                return result;
+                return (EDDVariable)this["Base"];
             }
             set { GetAttributeDataObject("Base").VariantValue = value; }
         }

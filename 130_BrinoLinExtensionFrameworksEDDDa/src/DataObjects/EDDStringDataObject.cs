@@ -320,8 +320,7 @@ namespace BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects
             get
             {
                 // A direct cast, so an unexpected attribute type throws instead of returning null.
-                EDDVariable eddVar = (EDDVariable)this["Base"];
-                return eddVar;
+                return (EDDVariable)this["Base"];
             }
 
             set { GetAttributeDataObject("Base").VariantValue = value; }

@@ -44,8 +44,7 @@ namespace BrinoLin.Extension.Frameworks.EDDDataObjects.ProtocolSpecific
         /// </summary>
         public static CommunicationType GetProtocol(IDataObjectBase dataObject)
         {
-            CommunicationType ct = dataObject.CommunicationType;
-            return ct;
+            return dataObject.CommunicationType;
         }
     }
 }

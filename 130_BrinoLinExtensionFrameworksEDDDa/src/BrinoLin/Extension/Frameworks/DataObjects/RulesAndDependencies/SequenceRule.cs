@@ -818,8 +818,7 @@ namespace BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies
             {
                 get
                 {
-                    bool result = _CalcInfo.available;
-                    return result;
+                    return _CalcInfo.available;
                 }
             }
 
