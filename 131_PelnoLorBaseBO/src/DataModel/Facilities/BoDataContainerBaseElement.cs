@@ -516,8 +516,7 @@ namespace PelnoLor.Base.BO.DataModel.Facilities
         {
             // This is a shallow copy without children. It goes through the copy constructor, so
             // the result depends on what the base copy carries over.
-            BoDataContainerBaseElement clone = new BoDataContainerBaseElement(this, false, false);
-            return clone;
+            return new BoDataContainerBaseElement(this, false, false);
         }
 
         #endregion
