@@ -63,8 +63,7 @@ using UploadDownloadManagerBO.Port.Interfaces;
             {
                 // Returns the name unchanged; the type argument is not used, so uniqueness depends
                 // on the caller passing distinct names.
-                string strFinalName = strName;
-                return strFinalName;
+                return strName;
             }
 
             /// <summary>
