@@ -768,8 +768,7 @@ namespace ZenbeFen.Components.CoDIAbased.PrintControl
 
 	   private string GetTag()
 	   {
-		  string result = this.tagValue?.ToString().Trim();
-		  return result;
+		  return this.tagValue?.ToString().Trim();
 	   }
 
 	   /// <summary>
