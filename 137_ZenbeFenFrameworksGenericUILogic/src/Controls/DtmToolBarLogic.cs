@@ -770,8 +770,7 @@ namespace ZenbeFen.Frameworks.GenericUI.Logic.Controls
         {
             // The cast assumes DtmBridge implements IDisposedProperty. Otherwise an
             // InvalidCastException is thrown.
-            bool retval = (DtmBridge == null || DtmBridge.IsDisposed);
-            return retval;
+            return (DtmBridge == null || DtmBridge.IsDisposed);
         }
 
         #endregion

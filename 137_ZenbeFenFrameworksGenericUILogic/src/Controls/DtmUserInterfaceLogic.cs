@@ -287,8 +287,7 @@ namespace ZenbeFen.Frameworks.GenericUI.Logic.Controls {
             if(this.DtmBridge != null) {
                 webProtectorReference.AddSearchPath(this.DtmBridge.GuiConfiguration.ConfigurationDataPath);
             }
-            IDtmOnlineProtector protector = webProtectorReference.CreateInstance() as IDtmOnlineProtector;
-            return protector;
+            return webProtectorReference.CreateInstance() as IDtmOnlineProtector;
         }
         
     }
