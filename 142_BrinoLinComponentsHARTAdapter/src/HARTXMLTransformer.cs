@@ -160,8 +160,7 @@ namespace BrinoLin.Components.HARTAdapter
 			frame+=CFRAMEFOOTER;
 
             // This GUID string is passed unchanged with every open request.
-            BrinoLin.Services.Implementation.Clients.Extension.Fdt.Communication.CommunicationManagementService.FdtOpenRequestParameters outParam = new BrinoLin.Services.Implementation.Clients.Extension.Fdt.Communication.CommunicationManagementService.FdtOpenRequestParameters(frame, "036D1498-387B-11D4-86E1-00E0987270B9");
-            return outParam;
+            return new BrinoLin.Services.Implementation.Clients.Extension.Fdt.Communication.CommunicationManagementService.FdtOpenRequestParameters(frame, "036D1498-387B-11D4-86E1-00E0987270B9");
 		}
 
 		/// <summary>
@@ -504,8 +503,7 @@ namespace BrinoLin.Components.HARTAdapter
             frame += CFRAMEFOOTER;
 
             // Each request gets a fresh upper-case Guid string as its transaction id.
-            BrinoLin.Services.Implementation.Clients.Extension.Fdt.Communication.TransactionManagementService.FdtTransactionRequestParameters requestParam = new BrinoLin.Services.Implementation.Clients.Extension.Fdt.Communication.TransactionManagementService.FdtTransactionRequestParameters(System.Guid.NewGuid().ToString().ToUpper(), frame);
-            return requestParam;
+            return new BrinoLin.Services.Implementation.Clients.Extension.Fdt.Communication.TransactionManagementService.FdtTransactionRequestParameters(System.Guid.NewGuid().ToString().ToUpper(), frame);
 		}
 		
 		/// <summary>
@@ -642,8 +640,7 @@ namespace BrinoLin.Components.HARTAdapter
 			// both must match.
 			frame=frame+"/></FDT>";
 
-            BrinoLin.Services.Implementation.Clients.Extension.Fdt.Communication.CommunicationManagementService.FdtCloseRequestParameters closeRequest = new BrinoLin.Services.Implementation.Clients.Extension.Fdt.Communication.CommunicationManagementService.FdtCloseRequestParameters(frame);
-            return closeRequest;
+            return new BrinoLin.Services.Implementation.Clients.Extension.Fdt.Communication.CommunicationManagementService.FdtCloseRequestParameters(frame);
 		}
 		
 		/// <summary>
@@ -673,8 +670,7 @@ namespace BrinoLin.Components.HARTAdapter
 
             // connectionReference must be valid Guid text even on the error path, or the Guid
             // constructor throws.
-            BrinoLin.Services.Implementation.Clients.Extension.Fdt.Communication.CommunicationManagementService.FdtCommCloseResponseParameters closeResponse = new BrinoLin.Services.Implementation.Clients.Extension.Fdt.Communication.CommunicationManagementService.FdtCommCloseResponseParameters(new Guid(connectionReference), frame);
-			return closeResponse;
+            return new BrinoLin.Services.Implementation.Clients.Extension.Fdt.Communication.CommunicationManagementService.FdtCommCloseResponseParameters(new Guid(connectionReference), frame);
 		}
 		
 		/// <summary>
@@ -781,8 +777,7 @@ namespace BrinoLin.Components.HARTAdapter
 			frame += CFRAMEFOOTER;
 			
 
-            BrinoLin.Services.Implementation.Clients.Extension.Fdt.Communication.CommunicationManagementService.FdtAbortRequestParameters abortRequest = new BrinoLin.Services.Implementation.Clients.Extension.Fdt.Communication.CommunicationManagementService.FdtAbortRequestParameters(frame);
-            return abortRequest;
+            return new BrinoLin.Services.Implementation.Clients.Extension.Fdt.Communication.CommunicationManagementService.FdtAbortRequestParameters(frame);
 		}
 		
 		/// <summary>
@@ -979,8 +974,7 @@ namespace BrinoLin.Components.HARTAdapter
 			}
             // The device entries fill the {0} placeholder. Any braces elsewhere in the template
             // would need doubling for string.Format.
-            string frame = string.Format(CTOPOLOGYSCANFRAME, devices);
-			return frame;
+            return string.Format(CTOPOLOGYSCANFRAME, devices);
 		}
 
 		/// <summary>
