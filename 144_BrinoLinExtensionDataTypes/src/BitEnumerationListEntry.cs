@@ -89,8 +89,7 @@ namespace BrinoLin.Extension.DataTypes
                 binaryOrValue |= loop.Value.Value;
             }
 
-            U32Value retVal = new U32Value(binaryOrValue);
-            return retVal;
+            return new U32Value(binaryOrValue);
 
         }
 
