@@ -131,8 +131,7 @@ namespace ZenbeFen.Components.BrinoLinBased.EH.OneClickPrint.Services.OneClickPr
             strb.Append(this.Email);
             strb.Append(" note=");
             strb.Append(this.Note);
-            string info = strb.ToString();
-            return info;
+            return strb.ToString();
         }
 
         /// <summary>
