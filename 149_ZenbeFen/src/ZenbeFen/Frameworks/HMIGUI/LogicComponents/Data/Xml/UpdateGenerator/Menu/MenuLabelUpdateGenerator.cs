@@ -45,8 +45,7 @@ namespace ZenbeFen.Frameworks.HMIGUI.LogicComponents.Data.Xml.UpdateGenerator.Me
         {
             // Header flag and menu play no part; the element carries only the current label.
             XElement labelElement = _UseThis.UiMessageGenerator.CreateLabelElement(_UseThis.GetLabel());
-            List<XElement> returnViev = new List<XElement>() { labelElement };
-            return returnViev;
+            return new List<XElement>() { labelElement };
         }
 
         /// <summary>

@@ -60,8 +60,7 @@ namespace ZenbeFen.Frameworks.HMIGUI.LogicComponents.Data.Xml.UpdateGenerator.Pa
         {
             // Header flag and menu play no part; the element carries only the current label.
             XElement labelElement = _UseThis.UiMessageGenerator.CreateLabelElement(_UseThis.GetLabel());
-            List<XElement> returnView = new List<XElement>() { labelElement };
-            return returnView;
+            return new List<XElement>() { labelElement };
         }
 
         /// <summary>
