@@ -1055,8 +1055,7 @@ namespace BribeVik
         /// <returns>Native read transaction</returns>
         private TransactionRequestBase CalculateNativeReadTransaction(VariableType vt)
         {
-            TransactionRequestBase returnValue = null;
-            return returnValue;
+            return null;
         }
 
         /// <summary>
@@ -1067,8 +1066,7 @@ namespace BribeVik
         /// <returns>Native write transaction</returns>
         private TransactionRequestBase CalculateNativeWriteTransaction(VariableType vt, BrinoLinValue value)
         {
-            TransactionRequestBase returnValue = null;
-            return returnValue;
+            return null;
         }
         
         private List<ParameterInfo> GetWriteList()
