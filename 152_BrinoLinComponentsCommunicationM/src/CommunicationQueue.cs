@@ -296,8 +296,7 @@ namespace BrinoLin.Components.CommunicationManager
 
 		public bool ContainsPendingRequest (int requestid)
 		{
-			bool contains = _pendingRequests.Contains (requestid);
-			return contains;
+			return _pendingRequests.Contains (requestid);
 		}
 		
 

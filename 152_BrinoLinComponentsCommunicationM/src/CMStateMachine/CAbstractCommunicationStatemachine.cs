@@ -398,8 +398,7 @@ namespace BrinoLin.Components.CommunicationManager.CMStateMachine
     /// </summary>
     public bool IsInState(int State)
     {
-      bool isInState = IsInState(currentState,State);
-      return isInState;
+      return IsInState(currentState,State);
     }
     /// <summary>
     /// The search order is the state itself, then its ancestors up to the root, then a recursive
