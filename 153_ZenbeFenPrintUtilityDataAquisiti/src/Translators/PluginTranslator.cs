@@ -32,8 +32,7 @@ namespace ZenbeFen.PrintUtility.DataAquisition.Translators
 
         public string GetTranslatedText(string ns, string id, string uuid, string defaultText, params object[] stringArgs)
         {
-            string result = server.GetTranslatedText(ns, id, uuid, defaultText, stringArgs);
-            return result;
+            return server.GetTranslatedText(ns, id, uuid, defaultText, stringArgs);
         }
 
 
@@ -43,8 +42,7 @@ namespace ZenbeFen.PrintUtility.DataAquisition.Translators
         /// </summary>
         public object GetObject(string ns, string id)
         {
-            object result = server.GetObject(ns, id);
-            return result;
+            return server.GetObject(ns, id);
         }
     }
 }

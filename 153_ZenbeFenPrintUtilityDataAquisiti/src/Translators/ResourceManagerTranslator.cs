@@ -18,8 +18,7 @@ namespace ZenbeFen.PrintUtility.DataAquisition.Translators
 
     public string GetTranslatedText(LocalizedStringValue locString)
     {
-      string text = server.GetString(locString.Value);
-      return text;
+      return server.GetString(locString.Value);
     }
 
     /// <summary>
@@ -35,8 +34,7 @@ namespace ZenbeFen.PrintUtility.DataAquisition.Translators
 
     public object GetObject(string ns, string id)
     {
-      object obj = server.GetObject(ns, id);
-      return obj;
+      return server.GetObject(ns, id);
     }
   }
 }
