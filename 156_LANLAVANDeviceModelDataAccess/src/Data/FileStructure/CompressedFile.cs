@@ -89,8 +89,7 @@ namespace LANLAVAN.DeviceModel.DataAccess.Data.FileStructure {
       string strNewChecksum = ComputeChecksum(strXMLFile);
       // The comparison ignores case because stored checksums may differ in hex case from the
       // lowercase ones produced here.
-      bool boRetVal = (strNewChecksum.ToUpper() == strChecksum.ToUpper());
-      return boRetVal;
+      return (strNewChecksum.ToUpper() == strChecksum.ToUpper());
     }
 
     public static string ComputeChecksum(string strFileContent) {
