@@ -78,8 +78,7 @@ namespace BrinoLin.BasicDataTypes
         /// <returns>the XML string representation of the value</returns>
         override public string ToXmlString()
 		{
-            string escaped = Xml.EscapeForXMLAttributeValue(_value, false);
-            return escaped;
+            return Xml.EscapeForXMLAttributeValue(_value, false);
 		}
 
 		/// <summary>
