@@ -364,8 +364,7 @@ namespace BrinoLin.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBu
         /// </summary>
         public bool IsInState(int State)
         {
-            bool bIsInState = IsInState(base.currentState, State);
-            return bIsInState;
+            return IsInState(base.currentState, State);
         }
         /// <summary>
         /// Walks up the superstate chain first, then recurses down all substates; the downward
