@@ -140,8 +140,7 @@ namespace ZenbeFen.Frameworks.GenericUI.Data
 			get
 			{
 				DbC.Require(this, 0<=index && index < _FunctionsList.Count, "index is out of range");
-				DtmFunctionButton function = _FunctionsList[index] as DtmFunctionButton;
-				return function;
+				return _FunctionsList[index] as DtmFunctionButton;
 			}
 		}
 		public DtmFunctionButton this[string name]

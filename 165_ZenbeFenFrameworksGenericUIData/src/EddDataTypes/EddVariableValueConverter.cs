@@ -549,8 +549,7 @@ namespace ZenbeFen.Frameworks.GenericUI.Data.EddDataTypes
 			// The new value takes the type of the current native value, so integer input for an
 			// unsigned variable stays ulong; with no current value the input type is kept.
 			object nativeValue = Value.NativeValue == null ? value : Convert.ChangeType(value, Value.NativeValue.GetType());
-			IEddVariableValue variableValue = new EddVariableValue(nativeValue, Value.VariableType);
-			return variableValue;
+			return new EddVariableValue(nativeValue, Value.VariableType);
 		}
 		#endregion Protected Methods
 
@@ -662,8 +661,7 @@ namespace ZenbeFen.Frameworks.GenericUI.Data.EddDataTypes
 			{
 				try
 				{
-					IEddVariableValue variableValue = CreateVariableValue(value);
-					return variableValue;
+					return CreateVariableValue(value);
 				}
 				catch(Exception exception)
 				{
@@ -860,8 +858,7 @@ namespace ZenbeFen.Frameworks.GenericUI.Data.EddDataTypes
 		{
 			try
 			{
-				IEddVariableValue variableValue = CreateVariableValue(value);
-				return variableValue;
+				return CreateVariableValue(value);
 			}
 			catch(Exception exception)
 			{
@@ -881,8 +878,7 @@ namespace ZenbeFen.Frameworks.GenericUI.Data.EddDataTypes
 		{
 			try
 			{
-				IEddVariableValue variableValue = CreateVariableValue(value);
-				return variableValue;
+				return CreateVariableValue(value);
 			}
 			catch(Exception exception)
 			{
