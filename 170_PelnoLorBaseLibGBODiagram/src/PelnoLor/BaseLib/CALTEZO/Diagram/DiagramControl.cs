@@ -755,8 +755,7 @@ namespace PelnoLor.BaseLib.CALTEZO.Diagram
 
         override protected BaseDiagramPrinter CreatePrinter(BaseRootViewModel viewModel)
         {
-            DiagramPrinter printer = new DiagramPrinter((RootViewModel)viewModel);
-            return printer;
+            return new DiagramPrinter((RootViewModel)viewModel);
         }
 
 
