@@ -271,16 +271,14 @@ namespace ZenbeFen.Frameworks.GenericUI.Presentation
                 // The counter is raised before queuing. While the call waits in the message queue
                 // it already counts in QueuedBeginInvokes, and SignalEmpty cannot fire early. It runs as the MethodInvoker it
                 // is: as another delegate it would be invoked with the null arguments and fail unseen on the target's thread.
-                IAsyncResult ret = this._target.BeginInvoke(CombinedDelegate.Combine(this.started, new MethodInvoker(d), this.decrement), null);
-                return ret;
+                return this._target.BeginInvoke(CombinedDelegate.Combine(this.started, new MethodInvoker(d), this.decrement), null);
             }
 
             public IAsyncResult BeginInvoke(GuiMethodInvoker d, object[] args)
             {
                 DbC.Assert(this, args == null, "BeginInvoke with type GuiMethodInvoker needs args==null.");
                 this.increment();
-                IAsyncResult ret = this._target.BeginInvoke(CombinedDelegate.Combine(this.started, new MethodInvoker(d), this.decrement), null);
-                return ret;
+                return this._target.BeginInvoke(CombinedDelegate.Combine(this.started, new MethodInvoker(d), this.decrement), null);
             }
 
             #region Delegates
@@ -288,32 +286,28 @@ namespace ZenbeFen.Frameworks.GenericUI.Presentation
             public IAsyncResult BeginInvoke(MethodInvoker d)
             {
                 this.increment();
-                IAsyncResult ret = this._target.BeginInvoke(CombinedDelegate.Combine(this.started, d, this.decrement), null);
-                return ret;
+                return this._target.BeginInvoke(CombinedDelegate.Combine(this.started, d, this.decrement), null);
             }
 
             public IAsyncResult BeginInvoke(MethodInvoker d, object[] args)
             {
                 DbC.Assert(this, args == null, "BeginInvoke with type MethodInvoker needs args==null.");
                 this.increment();
-                IAsyncResult ret = this._target.BeginInvoke(CombinedDelegate.Combine(this.started, d, this.decrement), null);
-                return ret;
+                return this._target.BeginInvoke(CombinedDelegate.Combine(this.started, d, this.decrement), null);
             }
             #endregion
             #region .NET 1.1
             public IAsyncResult BeginInvoke(EventHandler d)
             {
                 this.increment();
-                IAsyncResult ret = this._target.BeginInvoke(CombinedDelegate.Combine(this.started, d, this.decrement), null);
-                return ret;
+                return this._target.BeginInvoke(CombinedDelegate.Combine(this.started, d, this.decrement), null);
             }
 
             public IAsyncResult BeginInvoke(EventHandler d, object[] args)
             {
                 DbC.Assert(this, args == null, "BeginInvoke with type EventHandler needs args==null.");
                 this.increment();
-                IAsyncResult ret = this._target.BeginInvoke(CombinedDelegate.Combine(this.started, d, this.decrement), null);
-                return ret;
+                return this._target.BeginInvoke(CombinedDelegate.Combine(this.started, d, this.decrement), null);
             }
 
             public virtual IAsyncResult BeginInvoke(Delegate d, object[] args)

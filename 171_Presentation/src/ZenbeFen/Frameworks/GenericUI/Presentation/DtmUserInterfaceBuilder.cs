@@ -307,8 +307,7 @@ namespace ZenbeFen.Frameworks.GenericUI.Presentation
 		protected virtual IGuiControl CreateGuiControl(DynamicReference controlReference) {
 			DbC.RequireParameterNotNull(this, controlReference);
 
-			IGuiControl result = controlReference.CreateInstance() as IGuiControl;
-			return result;
+			return controlReference.CreateInstance() as IGuiControl;
 		}
 
 		#endregion
