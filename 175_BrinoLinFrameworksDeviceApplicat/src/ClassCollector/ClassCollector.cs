@@ -199,14 +199,12 @@ namespace BrinoLin.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBu
         public string GetControlClass()
         {
             DbC.RequireMemberNotNull(this, _ControlDef);
-            string MyAssemblyName = _ControlDef.FullName;
-            return MyAssemblyName;
+            return _ControlDef.FullName;
         }
         public string GetControlAssembly()
         {
             DbC.RequireMemberNotNull(this, _ControlDef);
-            string MyAssemblyName = AssemblyHelper.LocalPath(_ControlDef.Assembly);
-            return MyAssemblyName;
+            return AssemblyHelper.LocalPath(_ControlDef.Assembly);
         }
         public IModuleDataset GetDataset()
         {
@@ -264,8 +262,7 @@ namespace BrinoLin.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBu
         public IPortConnectServer GetPortInstance(int PortId, string PortName)
         {
             Port PortDef = GetPortDef(PortName);
-            IPortConnectServer PortObject = PortDef.GetProvidedPortInstance(PortId);
-            return PortObject;
+            return PortDef.GetProvidedPortInstance(PortId);
         }
 
 		/// <summary>

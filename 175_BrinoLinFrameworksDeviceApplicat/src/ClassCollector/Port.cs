@@ -280,8 +280,7 @@ namespace BrinoLin.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBu
 		{
 			// An unknown id gives null because the ListDictionary indexer returns null for missing
 			// keys.
-			IPortConnectServer port = (IPortConnectServer) _OpenProvidedPortInstances[PortId];
-			return port;
+			return (IPortConnectServer) _OpenProvidedPortInstances[PortId];
 		}
 
 
@@ -303,8 +302,7 @@ namespace BrinoLin.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBu
 			DbC.Assert(this, DefiningClass != null, "DefiningClass not set");
 			// Attributes are not inherited here (false), so only those declared directly on
 			// DefiningClass count.
-			RequiredServiceAttribute[] requiredServiceAttribute= ReflectionCache.GetCustomAttributes(DefiningClass, typeof(RequiredServiceAttribute), false) as RequiredServiceAttribute[];
-			return requiredServiceAttribute;
+			return ReflectionCache.GetCustomAttributes(DefiningClass, typeof(RequiredServiceAttribute), false) as RequiredServiceAttribute[];
 		}
 
 

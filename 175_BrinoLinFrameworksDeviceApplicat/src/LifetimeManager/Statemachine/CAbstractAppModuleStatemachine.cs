@@ -509,8 +509,7 @@ namespace BrinoLin.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBu
         /// <returns>true is in or nested in State </returns>
         public bool IsInState(int State)
         {
-            bool isInState = IsInState(this.currentState, State);
-            return isInState;
+            return IsInState(this.currentState, State);
         }
         /// <summary>
         /// checks if current state is or is nested in State

@@ -95,8 +95,7 @@ namespace BrinoLin.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBu
 		
 	    public bool IsModuleInState(int State)
 	    {
-	    	bool ret = IsInState(State);
-	    	return ret;
+	    	return IsInState(State);
 	    }
 		
 	    public event StateChangeRequestDelegate ModuleActivateRequest;
