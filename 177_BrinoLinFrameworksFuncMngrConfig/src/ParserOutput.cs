@@ -127,8 +127,7 @@ namespace BrinoLin.Frameworks.FuncMngrConfigParser
                 sb.Append(Environment.NewLine);
                 sb.AppendFormat("Parsing complete -- {0} errors, {1} warnings", errors.Count, warnings.Count);
 
-                string tempRes = sb.ToString();
-                return tempRes;
+                return sb.ToString();
             }
         }
 
