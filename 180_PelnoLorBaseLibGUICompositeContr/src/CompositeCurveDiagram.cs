@@ -45,8 +45,7 @@ namespace PelnoLor.BaseLib.GUI.CompositeControls.PresentationLayer
         {
             // The view model must be a RootViewModel, otherwise the cast throws
             // InvalidCastException.
-            CompositeDiagramPrinter printer = new CompositeDiagramPrinter((RootViewModel)viewModel);
-            return printer;
+            return new CompositeDiagramPrinter((RootViewModel)viewModel);
         }
 
         /// <summary>
