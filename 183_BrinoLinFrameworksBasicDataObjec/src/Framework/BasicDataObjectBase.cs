@@ -174,8 +174,7 @@ namespace BrinoLin.Frameworks.BasicDataObjects.Framework {
             get 
             {
                 DbC.Require(this, (this.Parent != null), "DataObjects MUST have parents");
-                DataObjectReferenceValue fullName = new DataObjectReferenceValue(this.Parent.FullQualifiedName, new string[]{this.Tag});
-                return fullName;
+                return new DataObjectReferenceValue(this.Parent.FullQualifiedName, new string[]{this.Tag});
             }
         }
 
@@ -187,8 +186,7 @@ namespace BrinoLin.Frameworks.BasicDataObjects.Framework {
             get 
             {
                 DbC.Require(this, (this.Parent != null), "DataObjects MUST have parents");
-                DataObjectReferenceValue fullName = new DataObjectReferenceValue(this.Parent.BaseName, new string[]{this.Tag});
-                return fullName;
+                return new DataObjectReferenceValue(this.Parent.BaseName, new string[]{this.Tag});
             }
         }
 

@@ -87,8 +87,7 @@ namespace BrinoLin.Frameworks.BasicDataObjects.Framework
 
 		IEnumerator IEnumerable.GetEnumerator()
 		{
-			SyncSubscriberListEnumerator enumerator = new SyncSubscriberListEnumerator(_list.GetEnumerator()); 
-			return enumerator; 
+			return new SyncSubscriberListEnumerator(_list.GetEnumerator()); 
 		}
 
 		public bool Contains(object item)
