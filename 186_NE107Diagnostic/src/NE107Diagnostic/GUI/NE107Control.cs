@@ -1511,8 +1511,7 @@ namespace NE107Diagnostic.GUI
                     auxArray.Add(labelControlCat1);
                 }
             }
-            IXRORO.DevXPress.XtraEditors.LabelControl[] returnValues = (IXRORO.DevXPress.XtraEditors.LabelControl[])auxArray.ToArray(typeof(IXRORO.DevXPress.XtraEditors.LabelControl));
-            return returnValues;
+            return (IXRORO.DevXPress.XtraEditors.LabelControl[])auxArray.ToArray(typeof(IXRORO.DevXPress.XtraEditors.LabelControl));
 
         }
 
