@@ -216,8 +216,7 @@ internal class Module
         InterlockedIncrement((int*) o);
         // The count is read again after the increment, so another thread may have changed it in
         // between.
-        uint temp = (uint) (*((int*) o));
-        return temp;
+        return (uint) (*((int*) o));
     }
 
     /// <summary>
