@@ -837,10 +837,9 @@ namespace ZenbeFen.Components.CoDIAbased.FFH1Adapter.SchemaContainers
 			// The error code serves two purposes: it is part of the wrapped service error, and it
 			// is cast to InitiateErrorCodes. The two trailing zeros fill the service error fields
 			// that a common error type does not use.
-			FmsInitiateErrorResponse response = new FmsInitiateErrorResponse(
+			return new FmsInitiateErrorResponse(
 				new FmsServiceErrorResponse(FmsServiceErrorResponse.ErrorTypes.Standard, data.CommonErrorType.ErrorInfo.errorClass, data.CommonErrorType.ErrorInfo.errorCode, data.CommonErrorType.ErrorInfo.additionalCode, data.CommonErrorType.ErrorInfo.additionalDescription, 0, 0)
 				, (FmsInitiateErrorResponse.InitiateErrorCodes)data.CommonErrorType.ErrorInfo.errorCode, data.maxFmsPduSendingCalled, data.maxFmsPduReceivingCalled, data.fmsFeaturesSupported);
-			return response;
 		}
 
 		FdtFFFms.FmsInitiateError BrinoLinToContainer(FmsInitiateErrorResponse data)
