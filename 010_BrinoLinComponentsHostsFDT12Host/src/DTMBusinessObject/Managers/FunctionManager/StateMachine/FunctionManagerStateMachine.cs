@@ -405,9 +405,8 @@ namespace BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.Managers.Functio
         /// <returns>true for gui function</returns>
         protected override bool IsGUIFunction(object[] args)
         {
-            bool ret = _ActionLayer.IsGUIFunction(
+            return _ActionLayer.IsGUIFunction(
                 base.GetCallRuntimeInformation(args));                    
-            return ret;
         }
 
         /// <summary>
@@ -416,9 +415,8 @@ namespace BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.Managers.Functio
         /// <returns>true for call from another host </returns>
         protected override bool IsIndependentCall(object[] args)
         {
-            bool ret = _ActionLayer.IsIndependentCall(
+            return _ActionLayer.IsIndependentCall(
                 base.GetCallRuntimeInformation(args));                    
-            return ret;
         }
 
         /// <summary>
@@ -427,9 +425,8 @@ namespace BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.Managers.Functio
         /// <returns>true for call from another host or nested function </returns>
         protected override bool IsNestedCall(object[] args)
         {
-            bool ret = _ActionLayer.IsNestedCall(
+            return _ActionLayer.IsNestedCall(
                 base.GetCallRuntimeInformation(args));                    
-            return ret;
         }
 
         /// <summary>
@@ -438,9 +435,8 @@ namespace BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.Managers.Functio
         /// <returns>true for gui function</returns>
         protected override bool IsStartedGUIFunction(object[] args)
         {
-            bool ret = _ActionLayer.IsStartedGUIFunction(
+            return _ActionLayer.IsStartedGUIFunction(
                 base.GetCallRuntimeInformation(args));                    
-            return ret;
         }
 
         /// <summary>
@@ -449,9 +445,8 @@ namespace BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.Managers.Functio
         /// <returns>true for gui function in the closing state</returns>
         protected override bool IsClosingGUIFunction(object[] args)
         {
-            bool ret = _ActionLayer.IsClosingGUIFunction(
+            return _ActionLayer.IsClosingGUIFunction(
                 base.GetCallRuntimeInformation(args));                    
-            return ret;
         }
 
         /// <summary>
@@ -460,9 +455,8 @@ namespace BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.Managers.Functio
         /// <returns>true for gui function not in the closing state</returns>
         protected override bool IsNotClosingGUIFunction(object[] args)
         {
-            bool ret = _ActionLayer.IsNotClosingGUIFunction(
+            return _ActionLayer.IsNotClosingGUIFunction(
                 base.GetCallRuntimeInformation(args));                    
-            return ret;
         }
 
         /// <summary>
@@ -471,9 +465,8 @@ namespace BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.Managers.Functio
         /// <returns>true for gui function</returns>
         protected override bool IsRunningNonGUIFunction(object[] args)
         {
-            bool ret = _ActionLayer.IsRunningNonGUIFunction(
+            return _ActionLayer.IsRunningNonGUIFunction(
                 base.GetCallRuntimeInformation(args));                    
-            return ret;
         }
 
         /// <summary>
@@ -482,9 +475,8 @@ namespace BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.Managers.Functio
         /// <returns>true for non gui function</returns>
         protected override bool IsNotGUIFunction(object[] args)
         {
-            bool ret = _ActionLayer.IsNotGUIFunction(
+            return _ActionLayer.IsNotGUIFunction(
                 base.GetCallRuntimeInformation(args));                    
-            return ret;
         }
 
         /// <summary>
@@ -493,9 +485,8 @@ namespace BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.Managers.Functio
         /// <returns>true for gui function</returns>
         protected override bool IsNotStartedGUIFunction(object[] args)
         {
-            bool ret = _ActionLayer.IsNotStartedGUIFunction(
+            return _ActionLayer.IsNotStartedGUIFunction(
                 base.GetCallRuntimeInformation(args));                    
-            return ret;
         }
 
         /// <summary>
@@ -504,9 +495,8 @@ namespace BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.Managers.Functio
         /// <returns>true for not starting application</returns>
         protected override bool IsNotApplication(object[] args)
         {
-            bool ret = _ActionLayer.IsNotApplication(
+            return _ActionLayer.IsNotApplication(
                 base.GetCallRuntimeInformation(args));                    
-            return ret;
         }
         
         /// <summary>
@@ -515,9 +505,8 @@ namespace BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.Managers.Functio
         /// <returns>true for active application</returns>
         protected override bool IsApplicationNotStarted(object[] args)
         {
-            bool ret = _ActionLayer.IsApplicationNotStarted(
+            return _ActionLayer.IsApplicationNotStarted(
                 base.GetCallRuntimeInformation(args));                    
-            return ret;
         }
         
         /// <summary>
@@ -526,9 +515,8 @@ namespace BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.Managers.Functio
         /// <returns>true for active application</returns>
         protected override bool IsRunningApplication(object[] args)
         {
-            bool ret = _ActionLayer.IsRunningApplication(
+            return _ActionLayer.IsRunningApplication(
                 base.GetCallRuntimeInformation(args));                    
-            return ret;
         }
         
         /// <summary>
@@ -537,9 +525,8 @@ namespace BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.Managers.Functio
         /// <returns>true for invalid</returns>
         protected override bool IsInvalidFunction(object[] args)
         {
-            bool ret = _ActionLayer.IsInvalidFunction(
+            return _ActionLayer.IsInvalidFunction(
                 base.GetCallRuntimeInformation(args));                    
-            return ret;
         }
         
         /// <summary>
@@ -548,9 +535,8 @@ namespace BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.Managers.Functio
         /// <returns>true for application</returns>
         protected override bool IsApplication(object[] args)
         {
-            bool ret = _ActionLayer.IsApplication(
+            return _ActionLayer.IsApplication(
                 base.GetCallRuntimeInformation(args));                    
-            return ret;
         }
         
         /// <summary>
@@ -559,9 +545,8 @@ namespace BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.Managers.Functio
         /// <returns>true for gui print</returns>
         protected override bool IsPrintFunction(object[] args)
         {
-            bool ret = _ActionLayer.IsPrintFunction(
+            return _ActionLayer.IsPrintFunction(
                 base.GetCallRuntimeInformation(args));                    
-            return ret;
         }
         
         /// <summary>
