@@ -202,27 +202,25 @@ namespace BrinoLin.Components.Hosts.FDT12Host
         public string GetFunctions(string operationState)
         {
             //// REQ FV+0+1+2
-            string functions = (string)ExecutionEngine.Execute(CallRuntimeInformation.CreateSynchronousIncoming
+            return (string)ExecutionEngine.Execute(CallRuntimeInformation.CreateSynchronousIncoming
                 (
                 ExecutionModes.IncomingUsedParkedThreadManager,
                 DefaultReturnValues.IDtm.GetFunctions,
                 DTMStateMachine.Signals.FDTSignals.IDtm.GetFunctions.Request,
                 operationState
                 ));
-            return functions;
         }
 
         //// RLS+failed+success
         public bool SetLanguage(int languageId)
         {
-            bool result = (bool)ExecutionEngine.Execute(CallRuntimeInformation.CreateSynchronousIncoming
+            return (bool)ExecutionEngine.Execute(CallRuntimeInformation.CreateSynchronousIncoming
                 (
                 ExecutionModes.IncomingUsedParkedThreadManager,
                 false,
                 DTMStateMachine.Signals.FDTSignals.IDtm.SetLanguage.Request,
                 languageId
                 ));
-            return result;
         }
 
         public bool Config(string userInfo)
@@ -249,7 +247,7 @@ namespace BrinoLin.Components.Hosts.FDT12Host
                 DTMStateMachine.Signals.FDTSignals.IFdtContainer.UnlockDataSet,
                 DTMStateMachine.Signals.FDTSignals.IFdtContainer.SaveRequest
               );
-            bool result = (bool)ExecutionEngine.Execute(CallRuntimeInformation.CreateNestedSynchronousIncoming
+            return (bool)ExecutionEngine.Execute(CallRuntimeInformation.CreateNestedSynchronousIncoming
               (
                 ExecutionModes.IncomingUsedParkedThreadManager,
                 DTMStateMachine.Signals.FDTSignals.IDtm.Config.Request,
@@ -257,7 +255,6 @@ namespace BrinoLin.Components.Hosts.FDT12Host
                 nestedsync,
                 userInfo
               ));
-            return result;
         }
 
         public bool ReleaseCommunication()
@@ -273,26 +270,24 @@ namespace BrinoLin.Components.Hosts.FDT12Host
             // The scheduler gives up its communication reference before the state machine is told
             // about the release.
             _OutgoingScheduler.ReleaseCommunication();
-            bool result = (bool)ExecutionEngine.Execute(CallRuntimeInformation.CreateNestedSynchronousIncoming
+            return (bool)ExecutionEngine.Execute(CallRuntimeInformation.CreateNestedSynchronousIncoming
                 (
                     ExecutionModes.IncomingUsedParkedThreadManager,
                     DTMStateMachine.Signals.FDTSignals.IDtm.ReleaseCommunication.Request,
                     false,
                     nestedsync
                 ));
-            return result;
         }
 
         //// ###REQ###DTM-10-2-3-6-3-07
         public bool PrepareToDelete()
         {
-            bool result = (bool)ExecutionEngine.Execute(CallRuntimeInformation.CreateSynchronousIncoming
+            return (bool)ExecutionEngine.Execute(CallRuntimeInformation.CreateSynchronousIncoming
                 (
                     ExecutionModes.IncomingUsedParkedThreadManager,
                     false,
                     DTMStateMachine.Signals.FDTSignals.IDtm.PrepareToDelete.Request
                 ));
-            return result;
         }
 
         public bool InitNew(string deviceApplicationFolder)
@@ -324,7 +319,7 @@ namespace BrinoLin.Components.Hosts.FDT12Host
             _OutgoingScheduler.StartAutoProgress("ShutDown");
             // Asynchronous call: the returned bool comes from the engine's immediate answer, with
             // false as the default.
-            bool result = (bool)ExecutionEngine.Execute(CallRuntimeInformation.CreateAsynchronousIncoming
+            return (bool)ExecutionEngine.Execute(CallRuntimeInformation.CreateAsynchronousIncoming
                 (
                 ExecutionModes.IncomingUsedParkedThreadManager,
                 DTMStateMachine.Signals.FDTSignals.IDtm.PrepareToRelease.Request,
@@ -332,7 +327,6 @@ namespace BrinoLin.Components.Hosts.FDT12Host
                 AsynchronousCallType.AsynchronousRequest,
                 true
                 ));
-            return result;
         }
 
         public bool Environment(string systemTag, IFdtContainer container)
@@ -384,14 +378,13 @@ namespace BrinoLin.Components.Hosts.FDT12Host
 
         public bool PrivateDialogEnabled(bool enabled)
         {
-            bool result = (bool)ExecutionEngine.Execute(CallRuntimeInformation.CreateSynchronousIncoming
+            return (bool)ExecutionEngine.Execute(CallRuntimeInformation.CreateSynchronousIncoming
                 (
                     ExecutionModes.IncomingUsedParkedThreadManager,
                     false,
                     DTMStateMachine.Signals.FDTSignals.IDtm.PrivateDialogEnabled.Request,
                     enabled
                 ));
-            return result;
         }
 
         public bool SetCommunication(IFdtCommunication communication)
@@ -475,14 +468,13 @@ namespace BrinoLin.Components.Hosts.FDT12Host
 
         public bool ExitApplication(string invokeId)
         {
-            bool result = (bool)ExecutionEngine.Execute(CallRuntimeInformation.CreateSynchronousIncoming
+            return (bool)ExecutionEngine.Execute(CallRuntimeInformation.CreateSynchronousIncoming
                 (
                 ExecutionModes.IncomingUsedParkedThreadManager,
                 false,
                 DTMStateMachine.Signals.FDTSignals.IDtmApplication.ExitApplication.Request,
                 NormalizeInvokeId(invokeId)
                 ));
-            return result;
         }
 
         public bool IsApplication(string functionCall)
@@ -507,14 +499,13 @@ namespace BrinoLin.Components.Hosts.FDT12Host
             NestedSynchronousAttribute nestedsync = new NestedSynchronousAttribute(DTMStateMachine.Signals.FDTSignals.IDtmEvents.OnProgress.Request);
             // "" is the default information document if the engine yields nothing. Progress events
             // are allowed while the call runs.
-            string result = (string)ExecutionEngine.Execute(CallRuntimeInformation.CreateNestedSynchronousIncoming
+            return (string)ExecutionEngine.Execute(CallRuntimeInformation.CreateNestedSynchronousIncoming
                 (
                 ExecutionModes.IncomingUsedParkedThreadManager,
                 DTMStateMachine.Signals.FDTSignals.IDtmInformation.GetInformation.Request,
                 "",
                 nestedsync
                 ));
-            return result;
         }
 
         public bool SetParameters(string parameterPath, string fdtXmlDocument)
@@ -594,27 +585,25 @@ namespace BrinoLin.Components.Hosts.FDT12Host
         //// GAI+&multiple&
         public string GetActiveXProgId(string functionCall)
         {
-            string result = (string)ExecutionEngine.Execute(CallRuntimeInformation.CreateSynchronousIncoming
+            return (string)ExecutionEngine.Execute(CallRuntimeInformation.CreateSynchronousIncoming
                 (
                 ExecutionModes.IncomingUsedParkedThreadManager,
                 "",
                 DTMStateMachine.Signals.FDTSignals.IDtmActiveXInformation.GetActiveXProgId.Request,
                 functionCall
                 ));
-            return result;
         }
 
         //// GAI+&multiple&
         public string GetActiveXGuid(string functionCall)
         {
-            string result = (string)ExecutionEngine.Execute(CallRuntimeInformation.CreateSynchronousIncoming
+            return (string)ExecutionEngine.Execute(CallRuntimeInformation.CreateSynchronousIncoming
                 (
                 ExecutionModes.IncomingUsedParkedThreadManager,
                 "",
                 DTMStateMachine.Signals.FDTSignals.IDtmActiveXInformation.GetActiveXGuid.Request,
                 functionCall
                 ));
-            return result;
         }
 
         #endregion
@@ -657,7 +646,7 @@ namespace BrinoLin.Components.Hosts.FDT12Host
         {
             // Queued like the other events, but the caller gets the engine's immediate bool, with
             // false as the default.
-            bool result = (bool)ExecutionEngine.Execute(CallRuntimeInformation.CreateAsynchronousIncoming
+            return (bool)ExecutionEngine.Execute(CallRuntimeInformation.CreateAsynchronousIncoming
                 (
                     ExecutionModes.IncomingUsedParkedThreadManager,
                     DTMStateMachine.Signals.FDTSignals.IFdtEvents.OnUnlockDataSet.Request,
@@ -667,7 +656,6 @@ namespace BrinoLin.Components.Hosts.FDT12Host
                     new HostDtmReference(systemTag),
                     userName
                 ));
-            return result;
         }
 
         public void OnChildParameterChanged(string systemTag)
@@ -845,23 +833,21 @@ namespace BrinoLin.Components.Hosts.FDT12Host
         public long GetSizeMax()
         {
             // 0 is the size returned when the engine produces no value.
-            long result = (long)ExecutionEngine.Execute(CallRuntimeInformation.CreateSynchronousIncoming
+            return (long)ExecutionEngine.Execute(CallRuntimeInformation.CreateSynchronousIncoming
                 (
                     ExecutionModes.IncomingUsedParkedThreadManager,
                     0,
                     DTMStateMachine.Signals.FDTSignals.IPersistXXX.GetSizeMax.Request
                 ));
-            return result;
         }
 
         public byte[] Export()
         {
-            byte[] result = (byte[])ExecutionEngine.Execute(CallRuntimeInformation.CreateSynchronousIncoming
+            return (byte[])ExecutionEngine.Execute(CallRuntimeInformation.CreateSynchronousIncoming
                 (
                     ExecutionModes.IncomingUsedParkedThreadManager,
                     DTMStateMachine.Signals.FDTSignals.IDtmImportExport.Export.Request
                 ));
-            return result;
         }
 
         public object[] ExecuteDirect(string callerSystemTag, string functionName, string[] functionParameters)
@@ -933,7 +919,7 @@ namespace BrinoLin.Components.Hosts.FDT12Host
 
         public bool CancelAction(string invokeId)
         {
-            bool result = (bool)ExecutionEngine.Execute(CallRuntimeInformation.CreateAsynchronousIncoming
+            return (bool)ExecutionEngine.Execute(CallRuntimeInformation.CreateAsynchronousIncoming
                 (
                     ExecutionModes.IncomingUsedParkedThreadManager,
                     DTMStateMachine.Signals.FDTSignals.IDtmOnlineParameter.CancelAction.Request,
@@ -942,12 +928,11 @@ namespace BrinoLin.Components.Hosts.FDT12Host
                     true,
                     NormalizeInvokeId(invokeId)
                 ));
-            return result;
         }
 
         public bool DownloadRequest(string invokeId, string parameterPath)
         {
-            bool result = (bool)ExecutionEngine.Execute(CallRuntimeInformation.CreateAsynchronousIncoming
+            return (bool)ExecutionEngine.Execute(CallRuntimeInformation.CreateAsynchronousIncoming
                 (
                     ExecutionModes.IncomingUsedParkedThreadManager,
                     DTMStateMachine.Signals.FDTSignals.IDtmOnlineParameter.DownloadRequest.Request,
@@ -957,12 +942,11 @@ namespace BrinoLin.Components.Hosts.FDT12Host
                     NormalizeInvokeId(invokeId),
                     parameterPath
                 ));
-            return result;
         }
 
         public bool UploadRequest(string invokeId, string parameterPath)
         {
-            bool result = (bool)ExecutionEngine.Execute(CallRuntimeInformation.CreateAsynchronousIncoming
+            return (bool)ExecutionEngine.Execute(CallRuntimeInformation.CreateAsynchronousIncoming
                 (
                     ExecutionModes.IncomingUsedParkedThreadManager,
                     DTMStateMachine.Signals.FDTSignals.IDtmOnlineParameter.UploadRequest.Request,
@@ -972,7 +956,6 @@ namespace BrinoLin.Components.Hosts.FDT12Host
                     NormalizeInvokeId(invokeId),
                     parameterPath
                 ));
-            return result;
         }
 
         #endregion
