@@ -42,10 +42,9 @@ namespace BrinoLin.Extension.Frameworks.DeviceApplicationModules.BaseModules.Pro
         {
             // A serial link is identified by the system tag plus the slave address. No IP or port
             // is involved.
-            ModbusSerialOpenRequestParameters ret = new ModbusSerialOpenRequestParameters(
+            return new ModbusSerialOpenRequestParameters(
                 this.OnlineDeviceModel.EnvironmentInformation.SystemTag.Value,
                 this.OnlineDeviceModel.ModbusAddress.SlaveAddress.Value);
-            return ret;
         }
     }
 }

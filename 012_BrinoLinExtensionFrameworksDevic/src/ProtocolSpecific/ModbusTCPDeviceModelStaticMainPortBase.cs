@@ -45,12 +45,11 @@ namespace BrinoLin.Extension.Frameworks.DeviceApplicationModules.BaseModules.Pro
             // TCP opens also pass the slave address, along with IP and port, since a gateway may
             // route one endpoint to several slaves. These values come from the ModbusAddress
             // parameters mirrored from BusParameters.
-            ModbusTCPOpenRequestParameters ret = new ModbusTCPOpenRequestParameters(
+            return new ModbusTCPOpenRequestParameters(
                 this.OnlineDeviceModel.EnvironmentInformation.SystemTag.Value,
                 this.OnlineDeviceModel.ModbusAddress.IPAddress.Value,
                 this.OnlineDeviceModel.ModbusAddress.Port.Value,
                 this.OnlineDeviceModel.ModbusAddress.SlaveAddress.Value);
-            return ret;
         }
     }
 }
