@@ -334,9 +334,8 @@ namespace PelnoLor.Concentration.BO.Fluids
             Log.Info(this, "MethodEnter: CompressionMixed");
             var compWater = CompressionWater(temperature);
             var compEthanol = CompressionEthanol(temperature);
-            var compressionMixed = (1 - concentration) * compWater + concentration / 4.5 * compEthanol +
+            return (1 - concentration) * compWater + concentration / 4.5 * compEthanol +
                                    Math.Pow(concentration, 2) / 1.5 * compEthanol;
-            return compressionMixed;
         }
         #endregion Private  
     }
