@@ -299,10 +299,9 @@ namespace PelnoLor.GenericUI.Plugin.Dashboard.Control.Helper {
 						// When a format is given, a percent sign is prepended, so the default 6.2f
 						// becomes %6.2f. Trim drops the padding the field width adds: 0.25 m in cm
 						// prints as "25.00" rather than " 25.00".
-						string formattedValue = DtmHelper.IsNullOrEmptyString(displayFormat)
+						return DtmHelper.IsNullOrEmptyString(displayFormat)
 								? string.Format("{0:0.00}", calcValue)
 								: CPlusPlus.Sprintf("%" + displayFormat, calcValue).Trim();
-						return formattedValue;
 				}
 
 				/// <summary>
