@@ -196,14 +196,13 @@ namespace LANLAVAN.CommDTM.Base.Ports
         protected override IServiceObjectFromFm[] GetAllManager()
         {
             Log.Notice(this, "MethodEnter: GetAllManager");
-            IServiceObjectFromFm[] IServices = new IServiceObjectFromFm[]
+            return new IServiceObjectFromFm[]
                 { topologyManagementClientServiceManager, 
                   dtmAccessClientServiceManager, 
                   dataSynchronizationClientServiceManager,
                   functionExecutionClientServiceManager,
                   topologyEventsServerServiceManager,
                   dataAccessClientServiceManager };
-            return IServices;
         }
 
     }
