@@ -280,12 +280,11 @@ namespace LANLAVAN.Hart.Communication.Protocol
             {
                 return null;
             }
-            ResponseBase responseMessage = new ResponseBase(sequenceNumber,
+            return new ResponseBase(sequenceNumber,
                                                             length,
                                                             messageIdentivier,
                                                             message,
                                                             start + 8);
-            return responseMessage;
         }
 
         private static bool ReadByteCount(ref byte[] receivedBytes, int start, ref ushort byteCount)
