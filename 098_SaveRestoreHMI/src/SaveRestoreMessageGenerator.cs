@@ -376,12 +376,11 @@ namespace SaveRestoreHMI
         protected XElement CreateHmi20Telegram(HMIInteractionController.TelegramTypeT telegramType)
         {
             // Create the Telegram element.
-            XElement telegram = new XElement(this.Aw + "HMI20Telegram",
+            return new XElement(this.Aw + "HMI20Telegram",
             new XAttribute(XNamespace.Xmlns + "xsi", this.xsi.NamespaceName),
             new XAttribute(XNamespace.Xmlns + "xsd", this.xsd.NamespaceName),
             new XAttribute("SchemaVersion", "1.0.0.0"),
             new XAttribute("TelegramType", telegramType));
-            return telegram;
         }
 
         protected XElement CreateParameterElement(string nodePath, string parentMenu, string parameterType, XNamespace nameSpace)
