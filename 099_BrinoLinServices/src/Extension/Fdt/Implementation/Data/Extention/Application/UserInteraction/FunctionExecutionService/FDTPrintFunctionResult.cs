@@ -76,12 +76,11 @@ namespace BrinoLin.Services.Extension.Fdt.Implementation.Data.Extention.Applicat
     /// </returns>
     public override string ToString()
     {
-      string retVal = "FdtPrintFunctionResult(" +
+      return "FdtPrintFunctionResult(" +
         Environment.NewLine + "XmlSubtree = " + (this.XmlSubtree != null ? this.XmlSubtree : "<NULL>") +
         Environment.NewLine + "Title = " + (this.Title != null ? this.Title.ToString() : "<NULL>") +
         Environment.NewLine + "Description = " + (this.Description != null ? this.Description.ToString() : "<NULL>") +
         Environment.NewLine + ")";
-      return retVal;
     }
 
     /// <summary>
