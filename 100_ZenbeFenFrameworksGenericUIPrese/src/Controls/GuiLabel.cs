@@ -328,11 +328,10 @@ namespace ZenbeFen.Frameworks.GenericUI.Presentation.DxControls.Controls
                 // The left and top offsets of the client rect are counted twice, once for each
                 // side, which assumes equal margins. For example, content of 50x13 at a client
                 // rect origin of (2,3) gives 54x19.
-                Size bestSizeBuf = new Size(
+                return new Size(
                     ViewInfo.ContentSize.Width + ViewInfo.ClientRect.Left * 2,
                     ViewInfo.ContentSize.Height + ViewInfo.ClientRect.Top * 2
                     );
-                return bestSizeBuf;
             }
             else
                 return Size.Empty;
