@@ -78,14 +78,13 @@ namespace BrinoLin.Components.FunctionManager
 			// progress text as {0}.
 			string combinedInvocationString = manager.GetString(funcText);
 
-			LocalizedStringValue value = new LocalizedStringValue(
+			return new LocalizedStringValue(
 				Localization.ProgressTextForInvocation.ResourceNamespace,
 				Localization.ProgressTextForInvocation.Id,
 				Localization.ProgressTextForInvocation.Uuid,
 				Localization.ProgressTextForInvocation.DefaultText,
 				"-",
 				combinedInvocationString);
-			return value;
 		}
 
 
@@ -93,13 +92,12 @@ namespace BrinoLin.Components.FunctionManager
 		{
 			string rawFuncText = manager.GetString(funcText);
 
-			LocalizedStringValue value = new LocalizedStringValue(myResNamespace,
+			return new LocalizedStringValue(myResNamespace,
 				"Invocation failed",
 				"-",
 				"-",
 				"-",
 				rawFuncText);
-			return value;
 		}
 
 
@@ -111,13 +109,12 @@ namespace BrinoLin.Components.FunctionManager
 		{
 			string rawFuncText = manager.GetString(funcText);
 
-			LocalizedStringValue value = new LocalizedStringValue(myResNamespace,
+			return new LocalizedStringValue(myResNamespace,
 				"Invocation failed",
 				"-",
 				"-",
 				"-",
 				rawFuncText);
-			return value;
 		}
 		#endregion
 
