@@ -269,12 +269,11 @@ namespace BrinoLin.Components.Hosts.FDT12Host.DTMTransparentProxy
 		public override string ToString()
 		{
 			// Bus categories are left out of this text.
-			string strRet = String.Format( "ManufacturerId={0}\nDeviceTypeId={1}\nScanningInfo={2}\nFDTVersionInfo={3}",
+			return String.Format( "ManufacturerId={0}\nDeviceTypeId={1}\nScanningInfo={2}\nFDTVersionInfo={3}",
 				this.ManufacturerId,
 				this.DeviceTypeId,
 				this.ScanningInfo,
 				this.FDT_VersionInformation );
-			return strRet;
 		}
 		
 	}
