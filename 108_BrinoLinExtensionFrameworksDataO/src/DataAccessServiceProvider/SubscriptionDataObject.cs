@@ -360,9 +360,8 @@ namespace BrinoLin.Extension.Frameworks.DataObjects.DataAccessServiceProvider
         {
             // The data reference itself must not be null; only its object reference is checked for
             // null.
-            string retVal = Environment.NewLine + "Source: " + DataReference.DataObjectReference?.ToString() +
+            return Environment.NewLine + "Source: " + DataReference.DataObjectReference?.ToString() +
                 ",\t ClientRef: " + this.ClientReference.ToString() + ",\t Value: \"" + _Value.ToString() + "\",\t ValueChanged: " + this.ValueChanged + ",\t Flags: " + this.Flags.ToString() + ",\t FlagsChanged: " + this.FlagsChanged;
-            return retVal;
         }
 
     }
