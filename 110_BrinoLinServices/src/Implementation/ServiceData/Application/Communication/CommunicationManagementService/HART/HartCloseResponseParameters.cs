@@ -128,12 +128,11 @@ namespace BrinoLin.Services.Implementation.ServiceData.Application.Communication
 
 		public override string ToString()
 		{
-			string s = "HartCloseResponseParameters(" +
+			return "HartCloseResponseParameters(" +
 					  "Descriptor=" + ((_descriptor == null) ? "<null>" : "\"" + _descriptor + "\"") +
 					  ", ErrorCode=" + _errorCode.ToString() +
 					  ", CommunicationError=" + ((_communicationError == null) ? "<null>" : _communicationError) +
 					  ", CommException=" + ((CommunicationException == null) ? "<null>" : (CommunicationException.IsSuccess() ? "<SUCCESS>" : CommunicationException.ToString())) + " )";
-		   return s;
 		}
 	}
 }

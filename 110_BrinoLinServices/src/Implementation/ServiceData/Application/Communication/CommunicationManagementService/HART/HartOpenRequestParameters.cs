@@ -68,10 +68,9 @@ namespace BrinoLin.Services.Implementation.ServiceData.Application.Communication
 
 		public override string ToString()
 		{
-			string s= "HartOpenRequestParameters( Tag='" + ((Tag == null) ? "<null>" : Tag)
+			return "HartOpenRequestParameters( Tag='" + ((Tag == null) ? "<null>" : Tag)
 						+ "', ShortAddress=" + ShortAddress.ToString() +
 						", ChannelIdentifier='" + ChannelIdentifier + "' )";
-			return s;
 		}
 
 		#endregion

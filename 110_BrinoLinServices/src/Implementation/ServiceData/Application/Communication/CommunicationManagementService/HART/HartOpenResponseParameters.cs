@@ -135,13 +135,12 @@ namespace BrinoLin.Services.Implementation.ServiceData.Application.Communication
 
 		public override string ToString()
 		{
-			string s = "HartOpenResponseParameters( Tag=" + ((Tag == null) ? "<null>" : Tag) +
+			return "HartOpenResponseParameters( Tag=" + ((Tag == null) ? "<null>" : Tag) +
 					   ", ShortAddress=" + ShortAddress.ToString() +
 					   ", Descriptor=" + ((_descriptor == null) ? "<null>" : "\"" + _descriptor + "\"") +
 					   ", ErrorCode=" + _errorCode.ToString() +
 					   ", CommunicationError=" + ((_communicationError == null) ? "<null>" : _communicationError) +
 					   ", CommException=" + ((CommunicationException == null) ? "<null>" : (CommunicationException.IsSuccess() ? "<SUCCESS>" : CommunicationException.ToString())) + " )";
-		   return s;
 		}
 	}
 }

@@ -66,9 +66,8 @@ namespace BrinoLin.Services.Implementation.ServiceData.Application.Communication
 		#region Overrides of Object
 		public override string ToString()
 		{
-			string s = "ProfibusCloseRequestParameters( API=" + API.ToString () + 
+			return "ProfibusCloseRequestParameters( API=" + API.ToString () + 
 					", BusAddress=" + BusAddress.ToString() + " )";
-			return s;
 		}
 		#endregion
 	}

@@ -62,10 +62,9 @@ namespace BrinoLin.Services.Implementation.ServiceData.Application.Communication
 		public override string ToString()
 		{
 			// The output starts with "(," because the first field is written with a leading comma.
-			string s = "ProfibusCloseResponseParameters(" +
+			return "ProfibusCloseResponseParameters(" +
 					", ErrorCode=" + ErrorCode.ToString() +
 					", Exception=" + ((Exception == null) ? "<null>" : (Exception.IsSuccess() ? "<SUCCESS>" : Exception.ToString ())) + " )";
-			return s;
 		}
 		#endregion
 	}

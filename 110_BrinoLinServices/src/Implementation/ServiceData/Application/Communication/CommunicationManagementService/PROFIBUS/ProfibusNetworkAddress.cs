@@ -34,12 +34,11 @@ namespace BrinoLin.Services.Implementation.ServiceData.Application.Communication
 		/// <returns></returns>
 		public override string  ToString()
 		{
-			string s =  "ProfibusNetworkAddress( API=" + Api.ToString() +
+			return  "ProfibusNetworkAddress( API=" + Api.ToString() +
 				", SC1=" + Sc1.ToString() + 
 			    ", MACAddress=" + 
 				((NetworkMACAddress == null) ? "<null>" : 
 				("{" + (NetworkMACAddress.Length != 0  ? BitConverter.ToString(NetworkMACAddress) : "") + "}")) + " )";
-			return s;
 		}
 	}
 }

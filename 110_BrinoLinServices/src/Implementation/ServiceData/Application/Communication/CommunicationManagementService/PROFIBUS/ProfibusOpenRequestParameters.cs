@@ -75,10 +75,9 @@ namespace BrinoLin.Services.Implementation.ServiceData.Application.Communication
 		#region Overrides of Object
 		public override string ToString()
 		{
-			string s = "ProfibusOpenRequestParameters( API=" + API.ToString() +
+			return "ProfibusOpenRequestParameters( API=" + API.ToString() +
 						", BusAddress=" + BusAddress.ToString() +
 						", ChannelIdentifier='" + ChannelIdentifier + "' )";
-			return s;
 		}
 		#endregion
 	}

@@ -99,11 +99,10 @@ namespace BrinoLin.Services.Implementation.ServiceData.Application.Communication
 		#region Overrides of Object
 		public override string ToString()
 		{
-			string s = "ProfibusOpenResponseParameters( API=" + API.ToString() +
+			return "ProfibusOpenResponseParameters( API=" + API.ToString() +
 						", BusAddress=" + BusAddress.ToString() + 
 						", ErrorCode=" + ErrorCode.ToString() + 
 						", Exception=" + ((Exception == null) ? "<null>" : (Exception.IsSuccess() ? "<SUCCESS>" : Exception.ToString())) + " )";
-			return s;
 		}
 		#endregion
 	}
