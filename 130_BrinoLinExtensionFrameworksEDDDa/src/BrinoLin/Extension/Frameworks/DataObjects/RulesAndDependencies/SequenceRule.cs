@@ -734,9 +734,8 @@ namespace BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies
 
             bool IsWizardMenuInUse()
             {
-                bool result = _WizardMenu.RefreshEnabled ||
+                return _WizardMenu.RefreshEnabled ||
                 _PagePointer.RefreshEnabled;
-                return result;
             }
             /// <summary>
             /// Does nothing unless the wizard menu or the page pointer has refresh enabled. The
