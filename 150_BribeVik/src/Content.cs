@@ -264,10 +264,9 @@ namespace BribeVik
 
 		public FileError AddXMLDocument(string name, string xml)
 		{
-			FileError error = (this.xDEH != null) 
+			return (this.xDEH != null) 
 				? xDEH.AddXMLDocument(name, xml)
 				: new FileError(FileError.Error.FileNotCompletelyInitialized, new Exception(name + " Xml file can only be added to xDEH files"));
-			return error;
 		}
 		public string GetXMLDocument(string name)
 		{
