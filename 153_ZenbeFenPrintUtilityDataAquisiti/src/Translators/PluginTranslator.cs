@@ -22,12 +22,11 @@ namespace ZenbeFen.PrintUtility.DataAquisition.Translators
         /// </summary>
         public string GetTranslatedText(LocalizedStringValue locString)
         {
-            var result = server.GetTranslatedText(locString.ResourceNamespace,
+            return server.GetTranslatedText(locString.ResourceNamespace,
                                                   locString.Id,
                                                   locString.Uuid,
                                                   locString.DefaultText,
                                                   locString.StringArgs);
-            return result;
         }
 
         public string GetTranslatedText(string ns, string id, string uuid, string defaultText, params object[] stringArgs)
