@@ -113,10 +113,9 @@ namespace LANLAVAN.DeviceModel.DataAccess.Data.BinaryHeader
         /// </summary>
         public override string ToString()
         {
-            String actDeviceVersion = (minor != 0xFF)
+            return (minor != 0xFF)
                                           ? String.Format("{0:00}.{1:00}.{2:00}", main, major, minor)
                                           : String.Format("{0:00}.{1:00}.zz", main, major);
-            return actDeviceVersion;
         }
 
         internal byte[] ToByteArray()
