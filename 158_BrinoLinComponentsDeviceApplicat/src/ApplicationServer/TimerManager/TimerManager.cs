@@ -463,12 +463,11 @@ namespace BrinoLin.Components.DeviceApplicationServer.ApplicationServer.TimerMan
 
             public override string ToString()
             {
-                String result = "TimerTask:  interval: " + (cyclic ? interval.TotalMilliseconds + "ms" : "once")
+                return "TimerTask:  interval: " + (cyclic ? interval.TotalMilliseconds + "ms" : "once")
                 +" remaining delay: " + GetRemainingDelay(System.DateTime.Now).TotalMilliseconds + "ms"
                 +" RequesterModuleId: " + RequesterModuleId
                 +" RequestId: " + RequestId + " TimerId: " + TimerId
                 +" payLoad: " + (payLoad != null ?  payLoad.ToString() : "<null>");
-                return result;
             }
         }
         #endregion TimerTask

@@ -216,10 +216,9 @@ namespace BrinoLin.Components.DeviceApplicationServer.ModuleInformation.ReadConf
             string whitespacePortAlias = new string(' ', diffPortAlias);
             // The matched tail after ServerPort, such as "/>", is not part of the match and stays
             // after the result.
-            string result = intendedBy + "<ConnectionDef"
+            return intendedBy + "<ConnectionDef"
                 + "\n" + intendedBy + @"  ClientModule= " + ClientModuleValue + whitespaceClientModule + @" ServerModule=" + ServerModuleValue
                 + "\n" + intendedBy + @"  PortAlias   = " + PortAliasValue + whitespacePortAlias + @" ServerPort  =" + ServerPortValue;
-            return result;
         }
 
         private static string matchEvaluator_FormatConnectionDef_2(Match m)
@@ -227,10 +226,9 @@ namespace BrinoLin.Components.DeviceApplicationServer.ModuleInformation.ReadConf
             string intendedBy = m.Groups[1].Value;
             string ClientModuleValue = m.Groups[2].Value;
             string PortAliasValue = m.Groups[3].Value;
-            string result = intendedBy + "<ConnectionDef"
+            return intendedBy + "<ConnectionDef"
                 + "\n" + intendedBy + @"  ClientModule= " + ClientModuleValue
                 + "\n" + intendedBy + @"  PortAlias   = " + PortAliasValue + " />";
-            return result;
         }
 
         public static string FormatEmbeddedResX(string xml)
@@ -245,9 +243,8 @@ namespace BrinoLin.Components.DeviceApplicationServer.ModuleInformation.ReadConf
             string intendedBy = m.Groups[1].Value;
             string AssemblyValue = m.Groups[2].Value;
             string NamespaceValue = m.Groups[3].Value;
-            string result = intendedBy + "<EmbeddedResX Assembly  = " + AssemblyValue
+            return intendedBy + "<EmbeddedResX Assembly  = " + AssemblyValue
                 + "\n" + intendedBy + @"              Namespace = " + NamespaceValue +" />";
-            return result;
         }
 
         public static string FormatLocAttribute(string xml)
@@ -267,14 +264,13 @@ namespace BrinoLin.Components.DeviceApplicationServer.ModuleInformation.ReadConf
             string I18nUuidValue = m.Groups[5].Value;
             string I18nDefTextValue = m.Groups[6].Value;
             string I18nMetaValue = m.Groups[7].Value;
-            string result = intendedBy + "<LocAttribute"
+            return intendedBy + "<LocAttribute"
                 + "\n" + intendedBy + @"  Key         = " + keyValue
                 + "\n" + intendedBy + @"  I18nResNs   = " + I18nResNsValue
                 + "\n" + intendedBy + @"  I18nId      = " + I18nIdValue
                 + "\n" + intendedBy + @"  I18nUuid    = " + I18nUuidValue
                 + "\n" + intendedBy + @"  I18nDefText = " + I18nDefTextValue
                 + "\n" + intendedBy + @"  I18nMeta    = " + I18nMetaValue + " />";
-            return result;
         }
     }
 }
