@@ -46,13 +46,12 @@ namespace BrinoLin.Extension.EDDDataTypes.ListItem
         {
             // Help, label and referred parameter are cloned so the copy does not share reference
             // objects with the original; position, attributes and validity are copied as they are.
-            ChartMenuListItem c = new ChartMenuListItem(GlobalPosition,
+            return new ChartMenuListItem(GlobalPosition,
                 Attributes,
                 Help.Clone() as DataObjectReferenceValue,
                 Label.Clone() as DataObjectReferenceValue,
                 _referredParameter.Clone() as DataObjectReferenceValue,
                 Validity);
-            return c;
         }
         public override string ToString()
         {
