@@ -94,10 +94,9 @@ namespace PelnoLor.BaseLib.GBO.Diagram
 		{
 			// Two display ranges are equal only when all three scale ranges compare equal with
 			// ScaleRange's own operator.
-			bool equal = (displayRange1.EchoRange == displayRange2.EchoRange
+			return (displayRange1.EchoRange == displayRange2.EchoRange
 							&& displayRange1.AmplitudeRange == displayRange2.AmplitudeRange
 							&& displayRange1.LevelRange == displayRange2.LevelRange);
-			return equal;
 		}
 
 		public static bool operator!=(DiagramDisplayRange displayRange1, DiagramDisplayRange displayRange2)
