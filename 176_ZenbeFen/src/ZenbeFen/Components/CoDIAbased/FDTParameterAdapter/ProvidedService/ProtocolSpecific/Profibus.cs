@@ -1642,10 +1642,9 @@ namespace ZenbeFen.Components.CoDIAbased.FDTParameterAdapter.ProvidedService.Pro
         {
             // These bits must match EParamFlags: 0x10 freeze, 0x20 sync, 0x08 watchdog. Lock and
             // unlock bits are never set here.
-            byte paramFlags = (byte)((bmcpValues.FreezeModeSupp.Value.Value        ? 0x10 : 0x00)|
+            return (byte)((bmcpValues.FreezeModeSupp.Value.Value        ? 0x10 : 0x00)|
                                (bmcpValues.SyncModeSupp.Value.Value          ? 0x20 : 0x00)|
                                (bmcpValues.ParamFlagsWatchDogOn.Value.Value       ? (byte)0x08 : (byte)0x00));
-                return paramFlags;
             }
         void DecomposePrmDataParamFlags(byte flagValueRaw, BMCPValues bmcpValues)
         {
