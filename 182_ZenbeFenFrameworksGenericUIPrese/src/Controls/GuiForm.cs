@@ -259,9 +259,8 @@ namespace ZenbeFen.Frameworks.GenericUI.Presentation.DxControls.Controls
                 // Same as the panel: overhead is removed before measuring children and added back,
                 // with no caption minimum.
                 Size extraSize = SizeFromClientSize(Size.Empty) + this.Padding.Size;
-                Size result = LayoutEngine.GetPreferredSize(this, proposedSize - extraSize)
+                return LayoutEngine.GetPreferredSize(this, proposedSize - extraSize)
                     + extraSize;
-                return result;
             }
         }
 
