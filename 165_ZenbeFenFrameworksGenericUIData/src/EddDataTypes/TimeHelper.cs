@@ -462,8 +462,8 @@ namespace ZenbeFen.Frameworks.GenericUI.Data.EddDataTypes
 
             // The packed low bits hold milliseconds, stored here as 1/32000 units (ms * 32). For
             // example, 1234 ms gives _frac 234*32 = 7488 and _sec 1.
-            _frac = (int)(v1 % _ciMillisecondsPerSecond) * 32; // fractions
-            v1 = v1 / 1000;
+            _frac = (int)(v1 % _ciMillisecondsPerSecond) * _ciFractionToMs; // fractions
+            v1 = v1 / _ciMillisecondsPerSecond;
 
             _sec = (int)(v1 % 60);			// seconds
             v1 = v1 / 60;
@@ -492,10 +492,10 @@ namespace ZenbeFen.Frameworks.GenericUI.Data.EddDataTypes
             v1 = v1 + (ulong)_min;			// minutes
             v1 = v1 * 60;
             v1 = v1 + (ulong)_sec;			// seconds
-            v1 = v1 * 1000;					// milliseconds
+            v1 = v1 * _ciMillisecondsPerSecond;					// milliseconds
             // Integer division by 32 drops any fraction finer than a millisecond, so a parsed
             // value like ".0004" is lost on the way to the packed form.
-            v1 += (ulong)_frac / 32;		// string not exact
+            v1 += (ulong)_frac / _ciFractionToMs;		// string not exact
 
             v1 = v1 << 16;
             long days = GetDayDate();
@@ -548,8 +548,8 @@ namespace ZenbeFen.Frameworks.GenericUI.Data.EddDataTypes
             v1 = v1 & ((1 << 28) - 1);
             // Same scaling as in DurationSet: the milliseconds remainder times 32 gives the
             // 1/32000 fraction that the parser and printer share.
-            _frac = (int)(v1 % _ciMillisecondsPerSecond) * 32; // fractions
-            v1 = v1 / 1000;
+            _frac = (int)(v1 % _ciMillisecondsPerSecond) * _ciFractionToMs; // fractions
+            v1 = v1 / _ciMillisecondsPerSecond;
 
             _sec = (int)(v1 % 60);			// seconds
             v1 = v1 / 60;
@@ -576,8 +576,8 @@ namespace ZenbeFen.Frameworks.GenericUI.Data.EddDataTypes
             v1 = v1 + (ulong)_min;			// minutes
             v1 = v1 * 60;
             v1 = v1 + (ulong)_sec;			// seconds
-            v1 = v1 * 1000;					// milliseconds
-            v1 += (ulong)_frac / 32;		// string not exact
+            v1 = v1 * _ciMillisecondsPerSecond;					// milliseconds
+            v1 += (ulong)_frac / _ciFractionToMs;		// string not exact
 
             v1 = v1 << 16;
             long days = GetDayDate();
@@ -1600,7 +1600,7 @@ namespace ZenbeFen.Frameworks.GenericUI.Data.EddDataTypes
                             // Pads or reads exactly six digits, so "5" counts as 500000 and "123"
                             // as 123000. Digits past the sixth are ignored, and a non-digit ends
                             // the loop with failure.
-                            for (int j = 0, k = 0; ++j <= 6; sValue += '0')
+                            for (int j = 0, k = 0; ++j <= _ciFractionDigitNumber; sValue += '0')
                             {
                                 if (k < sValue.Length)
                                 {
@@ -1625,8 +1625,8 @@ namespace ZenbeFen.Frameworks.GenericUI.Data.EddDataTypes
                             // units, rounding up: ".5" becomes 500000, then (500000*32000 + 31999)
                             // / 1000000 = 16000. Any non-zero digit therefore yields a _frac of at
                             // least 1.
-                            iValue = (iValue * 32000) + (32000 - 1);
-                            iValue /= 1000000;
+                            iValue = (iValue * _ciFractionSize) + (_ciFractionSize - 1);
+                            iValue /= _ciFractionDigitsFactor;
                             _frac = (int)iValue;
 
                             break;
