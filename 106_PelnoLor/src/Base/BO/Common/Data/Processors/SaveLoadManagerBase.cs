@@ -159,11 +159,11 @@ namespace PelnoLor.Base.BO.Common.Data.Processors
             // These sizes must match the constants used by BuildHeader and AnalyzeHeader. Type,
             // version and protocol take 3 bytes, and 3 + 4 + 4 + 20 + 28 more make the 62 header
             // bytes. DeviceRevision has a public setter, so it must stay 4 bytes long.
-            this.DeviceRevision = new byte[4];
+            this.DeviceRevision = new byte[SaveLoadManagerBase.numberBytesDeviceRevsion];
             this.DeviceID = new byte[SaveLoadManagerBase.numberBytesDeviceID];
             this.reserve = new byte[SaveLoadManagerBase.numberBytesFutureUse];
             // Overwritten with the two CRC bytes on every save and every checksum test.
-            this.checksum = new byte[2];
+            this.checksum = new byte[SaveLoadManagerBase.numberBytesChecksum];
             this.LastErrorMessage = string.Empty;
             this.HighestLoadableVersion = 1;
 
@@ -412,8 +412,8 @@ namespace PelnoLor.Base.BO.Common.Data.Processors
                 {
                     // FileMode.Create truncates an existing file. Layout: 62 header bytes, 2
                     // checksum bytes at offsets 62 and 63, then the document from offset 64.
-                    writtenFile.Write(header, 0, SaveLoadManagerBase.TotalNumberBytesHeader - 2);
-                    writtenFile.Write(this.checksum, 0, 2);
+                    writtenFile.Write(header, 0, SaveLoadManagerBase.TotalNumberBytesHeader - SaveLoadManagerBase.numberBytesChecksum);
+                    writtenFile.Write(this.checksum, 0, SaveLoadManagerBase.numberBytesChecksum);
                     writtenFile.Write(copyData, 0, copyData.Length);
                     writtenFile.Flush();
                     writtenFile.Close();
@@ -452,12 +452,12 @@ namespace PelnoLor.Base.BO.Common.Data.Processors
                     if (readFile.Length > SaveLoadManagerBase.TotalNumberBytesHeader)
                     {
                         // Contents of File
-                        byte[] headerInformationWithoutCRC = new byte[SaveLoadManagerBase.TotalNumberBytesHeader - 2];
-                        byte[] fileChecksum = new byte[2];
+                        byte[] headerInformationWithoutCRC = new byte[SaveLoadManagerBase.TotalNumberBytesHeader - SaveLoadManagerBase.numberBytesChecksum];
+                        byte[] fileChecksum = new byte[SaveLoadManagerBase.numberBytesChecksum];
 
                         // Header and CRC from File
-                        readFile.Read(headerInformationWithoutCRC, 0, SaveLoadManagerBase.TotalNumberBytesHeader - 2);
-                        readFile.Read(fileChecksum, 0, 2);
+                        readFile.Read(headerInformationWithoutCRC, 0, SaveLoadManagerBase.TotalNumberBytesHeader - SaveLoadManagerBase.numberBytesChecksum);
+                        readFile.Read(fileChecksum, 0, SaveLoadManagerBase.numberBytesChecksum);
 
                         if (this.TestChecksum(headerInformationWithoutCRC, fileChecksum))
                         {
@@ -516,20 +516,20 @@ namespace PelnoLor.Base.BO.Common.Data.Processors
                 if (framePersistence.Length > SaveLoadManagerBase.TotalNumberBytesHeader)
                 {
                     // Read Header from Input.
-                    byte[] dataHeaderWithoutCRC = new byte[SaveLoadManagerBase.TotalNumberBytesHeader - 2];
+                    byte[] dataHeaderWithoutCRC = new byte[SaveLoadManagerBase.TotalNumberBytesHeader - SaveLoadManagerBase.numberBytesChecksum];
 
-                    for (int i = 0; i < SaveLoadManagerBase.TotalNumberBytesHeader - 2; i++)
+                    for (int i = 0; i < SaveLoadManagerBase.TotalNumberBytesHeader - SaveLoadManagerBase.numberBytesChecksum; i++)
                     {
                         dataHeaderWithoutCRC[i] = framePersistence[i];
                     }
 
                     // Read CRC data.
                     int positionCRCHelper;
-                    byte[] desiredCrcChecksum = new byte[2];
+                    byte[] desiredCrcChecksum = new byte[SaveLoadManagerBase.numberBytesChecksum];
 
-                    for (int i = 0; i < 2; i++)
+                    for (int i = 0; i < SaveLoadManagerBase.numberBytesChecksum; i++)
                     {
-                        positionCRCHelper = (SaveLoadManagerBase.TotalNumberBytesHeader - 2) + i;
+                        positionCRCHelper = (SaveLoadManagerBase.TotalNumberBytesHeader - SaveLoadManagerBase.numberBytesChecksum) + i;
                         desiredCrcChecksum[i] = framePersistence[positionCRCHelper];
                     }
 
@@ -669,7 +669,7 @@ namespace PelnoLor.Base.BO.Common.Data.Processors
             // 10-13 device revision, 14-33 device ID, 34-61 reserve. The arrays must keep their
             // sizes, or later fields shift or overrun the 62-byte header.
             int positionHeaderInByteArray = 2;
-            byte[] header = new byte[TotalNumberBytesHeader - 2];
+            byte[] header = new byte[TotalNumberBytesHeader - numberBytesChecksum];
 
             header[0] = (byte)this.fileType;
             header[1] = this.FileVersion;
