@@ -155,9 +155,9 @@ namespace LANLAVAN.DeviceModel.DataAccess.Data.BinaryHeader
             byte[] headerLength = new byte[BytePositionChecksum];
             Array.Copy(header, 0, headerLength, 0, BytePositionChecksum);
             byte[] checksum = BitConverter.GetBytes(Crc16Checksum.ComputeChecksum(headerLength));
-            DbC.Require("LANLAVAN.DeviceModel.DataAccess.Data.BinaryHeader", checksum.Length == 2,
+            DbC.Require("LANLAVAN.DeviceModel.DataAccess.Data.BinaryHeader", checksum.Length == ByteLengthChecksum,
                         String.Format("Missmatching count of checksum bytes. Length is {0}, expected is {1}.",
-                                      checksum.Length, 2));
+                                      checksum.Length, ByteLengthChecksum));
             // The checksum is stored little-endian. On a big-endian host the bytes are reversed so
             // the file layout does not depend on the machine.
             if (!BitConverter.IsLittleEndian)
@@ -181,9 +181,9 @@ namespace LANLAVAN.DeviceModel.DataAccess.Data.BinaryHeader
             #region Checksum
 
             byte[] checksum = BitConverter.GetBytes(Crc16Checksum.ComputeChecksum(header));
-            DbC.Require(this, checksum.Length == 2,
+            DbC.Require(this, checksum.Length == ByteLengthChecksum,
                         String.Format("Missmatching count of checksum bytes. Length is {0}, expected is {1}.",
-                                      checksum.Length, 2));
+                                      checksum.Length, ByteLengthChecksum));
             if (!BitConverter.IsLittleEndian)
             {
                 checksum = InvertEndianOrder(checksum);
@@ -194,7 +194,7 @@ namespace LANLAVAN.DeviceModel.DataAccess.Data.BinaryHeader
             byte[] headerCompleted = new byte[TotalHeaderLength];
 
             Array.Copy(header, headerCompleted, header.Length);
-            Array.Copy(checksum, 0, headerCompleted, BytePositionChecksum, 2);
+            Array.Copy(checksum, 0, headerCompleted, BytePositionChecksum, ByteLengthChecksum);
 
             return headerCompleted;
         }
@@ -317,8 +317,8 @@ namespace LANLAVAN.DeviceModel.DataAccess.Data.BinaryHeader
             Array.Copy(header, headerLengthTemp, BytePositionChecksum);
             uint checksumCorrect = Crc16Checksum.ComputeChecksum(headerLengthTemp);
 
-            byte[] checkArray = new byte[2];
-            Array.Copy(header, BytePositionChecksum, checkArray, 0, 2);
+            byte[] checkArray = new byte[ByteLengthChecksum];
+            Array.Copy(header, BytePositionChecksum, checkArray, 0, ByteLengthChecksum);
             if (!BitConverter.IsLittleEndian)
             {
                 checkArray = InvertEndianOrder(checkArray);
@@ -458,7 +458,7 @@ namespace LANLAVAN.DeviceModel.DataAccess.Data.BinaryHeader
         /// <summary>
         /// Resolves to 62. The checksum occupies the last two bytes of the 64.
         /// </summary>
-        private const int BytePositionChecksum = TotalHeaderLength - 2;
+        private const int BytePositionChecksum = TotalHeaderLength - ByteLengthChecksum;
 
         // ByteLength of each part
         private const int ByteLengthFileType = 1;
