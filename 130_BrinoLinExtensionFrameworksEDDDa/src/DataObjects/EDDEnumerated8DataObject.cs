@@ -204,7 +204,7 @@ namespace BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects
             // Item values are stored as uint and can exceed the 8-bit range, so the value is
             // checked before it is narrowed to byte.
             DbC.Require(this,
-                EnumList[index].Value <= 255,
+                EnumList[index].Value <= MaxEnumerationItemValue,
                 "Value is too big!");
 
             return (byte)EnumList[index].Value;
