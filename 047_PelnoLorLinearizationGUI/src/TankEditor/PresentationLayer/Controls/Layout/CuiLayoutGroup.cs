@@ -148,7 +148,7 @@ namespace PelnoLor.Linearization.GUI.TankEditor.PresentationLayer.Controls.Layou
 					// These 4 pixels are the 2-pixel border on the left and right; the height adds
 					// the header height (at least 2) and the 2-pixel bottom border.
 					size.Width += 4;
-					size.Height += Math.Max( 2, (int) Math.Ceiling( headerSize.Height ) ) + 2;
+					size.Height += Math.Max( BorderSize, (int) Math.Ceiling( headerSize.Height ) ) + BorderSize;
 				}
 			}
 
@@ -197,12 +197,12 @@ namespace PelnoLor.Linearization.GUI.TankEditor.PresentationLayer.Controls.Layou
 				{
 					SizeF headerSize = graphics.MeasureString( "X", control.Font );
 
-					int headerLeftOffset = 2;
-					int headerRightOffset = 2;
+					int headerLeftOffset = BorderSize;
+					int headerRightOffset = BorderSize;
 					// Without the default padding, MeasureString usually returns a height slightly
 					// larger than the typographic one.
-					int headerTopOffset = Math.Max( 2, (int) Math.Ceiling( headerSize.Height ) );
-					int headerBottomOffset = 2;
+					int headerTopOffset = Math.Max( BorderSize, (int) Math.Ceiling( headerSize.Height ) );
+					int headerBottomOffset = BorderSize;
 
 					childArea.X += headerLeftOffset;
 					childArea.Width -= headerLeftOffset + headerRightOffset;
