@@ -216,11 +216,11 @@ namespace LANLAVAN.CommDTM.SELNOTIX.GUI.Dtms.PresentationLayer.DeviceList
         {
           // Cells are set by position, so columns must have been added in ColumnID order: type 0,
           // manufacturer 1, tag 2, loop 3, bus address 4. CardChannel fills the loop column.
-          node.SetValue(Columns[0], repository.DeviceType);
-          node.SetValue(Columns[1], repository.Manufacturer);
-          node.SetValue(Columns[2], repository.DeviceTag);
-          node.SetValue(Columns[3], repository.CardChannel);
-          node.SetValue(Columns[4], repository.BusAddress);
+          node.SetValue(Columns[ColumnIDDeviceType], repository.DeviceType);
+          node.SetValue(Columns[ColumnIDManufacturer], repository.Manufacturer);
+          node.SetValue(Columns[ColumnIDDeviceTag], repository.DeviceTag);
+          node.SetValue(Columns[ColumnIdLoop], repository.CardChannel);
+          node.SetValue(Columns[ColumnIDBusAddress], repository.BusAddress);
         }
 
         // For example, control AutomationID "List" and UniqueId "7" give "List.RepositoryItem.7".
