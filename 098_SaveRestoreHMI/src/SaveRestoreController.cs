@@ -1546,33 +1546,33 @@ namespace SaveRestoreHMI
                 switch (subscriptionData.ClientReference)
                 {
                     case (int) SubscribedBOVariables.UDMgrStatus:
-                        LocalizedStringValue temp1 = subscriptionData.Value as LocalizedStringValue;
+                        LocalizedStringValue statusValue = subscriptionData.Value as LocalizedStringValue;
                         // Each value must arrive with the expected BrinoLin type. A mismatch makes
                         // the 'as' cast yield null and is reported through DbC.
-                        DbC.RequireParameterNotNull(this, temp1);
+                        DbC.RequireParameterNotNull(this, statusValue);
                         // The published value is a resource key. The shown text is looked up in
                         // the resource manager, not taken from the device.
-                        this.Dataset.Dynamic.UDLStatusDescription = this.resourceManager.GetString(temp1.Value);
+                        this.Dataset.Dynamic.UDLStatusDescription = this.resourceManager.GetString(statusValue.Value);
                         break;
 
                     case (int) SubscribedBOVariables.UDMgrInfo:
-                        LocalizedStringValue temp2 = subscriptionData.Value as LocalizedStringValue;
-                        DbC.RequireParameterNotNull(this, temp2);
-                        this.Dataset.Dynamic.UDLInfo = this.resourceManager.GetString(temp2.Value);
+                        LocalizedStringValue infoValue = subscriptionData.Value as LocalizedStringValue;
+                        DbC.RequireParameterNotNull(this, infoValue);
+                        this.Dataset.Dynamic.UDLInfo = this.resourceManager.GetString(infoValue.Value);
                         break;
 
                     case (int) SubscribedBOVariables.UDMgrInfoClassification:
-                        U8Value temp3 = subscriptionData.Value as U8Value;
-                        DbC.RequireParameterNotNull(this, temp3);
+                        U8Value infoClassificationValue = subscriptionData.Value as U8Value;
+                        DbC.RequireParameterNotNull(this, infoClassificationValue);
                         // Direct cast of the byte. A number outside the InfoTextClassification
                         // members is kept as an unnamed value rather than rejected.
-                        this.Dataset.Dynamic.UDLInfoClassification = (LANLAVAN.DeviceModel.DataAccess.Common.InfoTextClassification) temp3.Value;
+                        this.Dataset.Dynamic.UDLInfoClassification = (LANLAVAN.DeviceModel.DataAccess.Common.InfoTextClassification) infoClassificationValue.Value;
                         break;
 
                     case (int) SubscribedBOVariables.UDMgrInfoHint:
-                        StringValue temp12 = subscriptionData.Value as StringValue;
-                        DbC.RequireParameterNotNull(this, temp12);
-                        this.Dataset.Dynamic.UDLInfoHint = temp12.Value;
+                        StringValue infoHintValue = subscriptionData.Value as StringValue;
+                        DbC.RequireParameterNotNull(this, infoHintValue);
+                        this.Dataset.Dynamic.UDLInfoHint = infoHintValue.Value;
                         break;
 
                     case (int) SubscribedBOVariables.UDMgrDatasetList:
@@ -1583,71 +1583,71 @@ namespace SaveRestoreHMI
                         break;
 
                     case (int) SubscribedBOVariables.UDMgrDatasetDTM:
-                        U16Value temp4 = subscriptionData.Value as U16Value;
-                        DbC.RequireParameterNotNull(this, temp4);
-                        this.Dataset.Dynamic.DatasetDTM = temp4.Value;
+                        U16Value datasetDtmValue = subscriptionData.Value as U16Value;
+                        DbC.RequireParameterNotNull(this, datasetDtmValue);
+                        this.Dataset.Dynamic.DatasetDTM = datasetDtmValue.Value;
                         break;
 
                     case (int) SubscribedBOVariables.UDMgrDTMDatasetR:
-                        U16Value temp14 = subscriptionData.Value as U16Value;
-                        DbC.RequireParameterNotNull(this, temp14);
-                        this.Dataset.Dynamic.DTMDatasetR = temp14.Value;
+                        U16Value dtmDatasetRValue = subscriptionData.Value as U16Value;
+                        DbC.RequireParameterNotNull(this, dtmDatasetRValue);
+                        this.Dataset.Dynamic.DTMDatasetR = dtmDatasetRValue.Value;
                         break;
 
                     case (int)SubscribedBOVariables.UDMgrDTMDatasetRList:
-                        EnumItemsList temp15 = subscriptionData.Value as EnumItemsList;
-                        DbC.RequireParameterNotNull(this, temp15);
-                        this.Dataset.Dynamic.DTMDatasetRList = temp15;
+                        EnumItemsList dtmDatasetRList = subscriptionData.Value as EnumItemsList;
+                        DbC.RequireParameterNotNull(this, dtmDatasetRList);
+                        this.Dataset.Dynamic.DTMDatasetRList = dtmDatasetRList;
                         break;
 
                     case (int) SubscribedBOVariables.UDMgrDatasetFile:
-                        U16Value temp5 = subscriptionData.Value as U16Value;
-                        DbC.RequireParameterNotNull(this, temp5);
-                        this.Dataset.Dynamic.DatasetFile = temp5.Value;
+                        U16Value datasetFileValue = subscriptionData.Value as U16Value;
+                        DbC.RequireParameterNotNull(this, datasetFileValue);
+                        this.Dataset.Dynamic.DatasetFile = datasetFileValue.Value;
                         break;
 
                     case (int) SubscribedBOVariables.UDMgrDownloadMode:
-                        U8Value temp6 = subscriptionData.Value as U8Value;
-                        DbC.RequireParameterNotNull(this, temp6);
-                        this.Dataset.Dynamic.DownloadMode = temp6.Value;
+                        U8Value downloadModeValue = subscriptionData.Value as U8Value;
+                        DbC.RequireParameterNotNull(this, downloadModeValue);
+                        this.Dataset.Dynamic.DownloadMode = downloadModeValue.Value;
                         break;
 
                     case (int) SubscribedBOVariables.UDMgrDownloadModeList:
-                        EnumItemsList temp7 = subscriptionData.Value as EnumItemsList;
-                        DbC.RequireParameterNotNull(this, temp7);
-                        this.Dataset.Dynamic.DownloadModeList = temp7;
+                        EnumItemsList downloadModeList = subscriptionData.Value as EnumItemsList;
+                        DbC.RequireParameterNotNull(this, downloadModeList);
+                        this.Dataset.Dynamic.DownloadModeList = downloadModeList;
                         break;
 
                     case (int) SubscribedBOVariables.UDMgrConfirmDownlad:
-                        BooleanValue temp8 = subscriptionData.Value as BooleanValue;
-                        DbC.RequireParameterNotNull(this, temp8);
-                        this.Dataset.Dynamic.ConfirmDownload = temp8.Value;
+                        BooleanValue confirmDownloadValue = subscriptionData.Value as BooleanValue;
+                        DbC.RequireParameterNotNull(this, confirmDownloadValue);
+                        this.Dataset.Dynamic.ConfirmDownload = confirmDownloadValue.Value;
                         break;
 
                     case (int) SubscribedBOVariables.FFBlocksMatchingFileDevice:
-                        StringArrayValue temp9 = subscriptionData.Value as StringArrayValue;
+                        StringArrayValue ffBlocksMatchingFileDeviceValue = subscriptionData.Value as StringArrayValue;
 
-                        DbC.RequireParameterNotNull(this, temp9);
-                        this.Dataset.Dynamic.FFBlocksMatchingFileDevice = temp9.Value;
+                        DbC.RequireParameterNotNull(this, ffBlocksMatchingFileDeviceValue);
+                        this.Dataset.Dynamic.FFBlocksMatchingFileDevice = ffBlocksMatchingFileDeviceValue.Value;
                         break;
 
                     case (int) SubscribedBOVariables.FFBlocksOnlyInDevice:
-                        StringArrayValue temp10 = subscriptionData.Value as StringArrayValue;
-                        DbC.RequireParameterNotNull(this, temp10);
+                        StringArrayValue ffBlocksOnlyInDeviceValue = subscriptionData.Value as StringArrayValue;
+                        DbC.RequireParameterNotNull(this, ffBlocksOnlyInDeviceValue);
 
-                        this.Dataset.Dynamic.FFBlocksOnlyInDevice = temp10.Value;
+                        this.Dataset.Dynamic.FFBlocksOnlyInDevice = ffBlocksOnlyInDeviceValue.Value;
                         break;
 
                     case (int) SubscribedBOVariables.FFBlocksOnlyInFile:
-                        StringArrayValue temp11 = subscriptionData.Value as StringArrayValue;
-                        DbC.RequireParameterNotNull(this, temp11);
-                        this.Dataset.Dynamic.FFBlocksOnlyInFile = temp11.Value;
+                        StringArrayValue ffBlocksOnlyInFileValue = subscriptionData.Value as StringArrayValue;
+                        DbC.RequireParameterNotNull(this, ffBlocksOnlyInFileValue);
+                        this.Dataset.Dynamic.FFBlocksOnlyInFile = ffBlocksOnlyInFileValue.Value;
                         break;
 
                     case (int) SubscribedBOVariables.RunningFunctions:
-                        var temp13 = subscriptionData.Value as U8Value;
-                        DbC.RequireParameterNotNull(this, temp13);
-                        this.Dataset.Dynamic.RunningFunctions = temp13.Value;
+                        var runningFunctionsValue = subscriptionData.Value as U8Value;
+                        DbC.RequireParameterNotNull(this, runningFunctionsValue);
+                        this.Dataset.Dynamic.RunningFunctions = runningFunctionsValue.Value;
                         break;
 
                     default:
