@@ -48,26 +48,26 @@ namespace LANLAVAN.DeviceModel.DataAccess.Data
             DbC.RequireParameterNotNull(this, stringArray);
             DbC.Require(this, stringArray.Length == 5, "String array of block information must have the length 5 instead of " + stringArray.Length);
 
-            U16Value test = new U16Value();
+            U16Value u16Value = new U16Value();
             // The `as` cast gives null if FromXmlString returns another type, and reading .Value
             // would then throw.
-            test = test.FromXmlString(stringArray[0]) as U16Value;
-            Profile = test.Value;
+            u16Value = u16Value.FromXmlString(stringArray[0]) as U16Value;
+            Profile = u16Value.Value;
 
-            test = test.FromXmlString(stringArray[1]) as U16Value;
-            ProfileRevision = test.Value;
+            u16Value = u16Value.FromXmlString(stringArray[1]) as U16Value;
+            ProfileRevision = u16Value.Value;
 
-            I32Value test2 = new I32Value();
-            test2 = test2.FromXmlString(stringArray[2]) as I32Value;
-            Instance = test2.Value;
+            I32Value instanceValue = new I32Value();
+            instanceValue = instanceValue.FromXmlString(stringArray[2]) as I32Value;
+            Instance = instanceValue.Value;
 
-            U32Value test3 = new U32Value();
-            test3 = test3.FromXmlString(stringArray[3]) as U32Value;
-            Index = test3.Value;
+            U32Value indexValue = new U32Value();
+            indexValue = indexValue.FromXmlString(stringArray[3]) as U32Value;
+            Index = indexValue.Value;
 
-            BooleanValue test4 = new BooleanValue();
-            test4 = test4.FromXmlString(stringArray[4]) as BooleanValue;
-            IsInstantiated = test4.Value;
+            BooleanValue isInstantiatedValue = new BooleanValue();
+            isInstantiatedValue = isInstantiatedValue.FromXmlString(stringArray[4]) as BooleanValue;
+            IsInstantiated = isInstantiatedValue.Value;
         }
 
         public override String ToString()
