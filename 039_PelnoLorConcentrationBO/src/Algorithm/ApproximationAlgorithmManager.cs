@@ -311,10 +311,10 @@ namespace PelnoLor.Concentration.BO.Algorithm
         /// <param name="length">Anzahl der Messpunkte</param>
         private void GenericLog(int length)
         {
-            double temp = this.currentCalculationModel.GetErrorValue();
+            double errorValue = this.currentCalculationModel.GetErrorValue();
             // Mean squared error per point. For example, an error of 0.5 over 10 points gives
             // 0.05. With zero points the result is infinity or NaN.
-            double temp2 = temp/length;
+            double meanErrorPerPoint = errorValue/length;
             double[] density = this.currentCalculationModel.GetCoefficentenDensity();
             String coeff = String.Empty;
             if (density != null)
@@ -334,7 +334,7 @@ namespace PelnoLor.Concentration.BO.Algorithm
             Log.Notice(this,String.Format("Algo has finish calc: Fehlerquadrat: {0}, durchschnitts Fehler pro Punkt: {2} Determinante: {1},  Koeffizienten: {3} ",
                                              this.currentCalculationModel.GetErrorValue(),
                                              this.determinante,
-                                             temp2,
+                                             meanErrorPerPoint,
                                              coeff
                                                                     ));
             // This step moves the chain in CalcCoeff forward to the next model.

@@ -47,17 +47,17 @@ namespace PelnoLor.Concentration.BO.Algorithm.ErrorCalc
                 double den = density[i] + sensor.errorDensity;
 
                 // First case: density shifted up by the sensor error.
-                double test1 = (B1 * temp + B2 * temp * temp + B3 * temp * temp*temp + A2 * den * den + A4*den*den*den*den +
+                double concentrationDensityUp = (B1 * temp + B2 * temp * temp + B3 * temp * temp*temp + A2 * den * den + A4*den*den*den*den +
                     A0 + A1 * den + A3 * den * den * den + D1 * temp * den +D2 * System.Math.Pow(temp, 2) * den +
                     D3 * System.Math.Pow(den, 2) * temp + D4 * System.Math.Pow(den, 2) * System.Math.Pow(temp, 2));
-                double val1=concentration[i]-test1;
+                double val1=concentration[i]-concentrationDensityUp;
                 // Second case: density shifted down. The temperature offset keeps its positive
                 // sign in both cases.
                 den = density[i] - sensor.errorDensity;
-                double test2 = (B1 * temp + B2 * temp * temp + B3 * temp * temp*temp + A2 * den * den + A4*den*den*den*den + 
+                double concentrationDensityDown = (B1 * temp + B2 * temp * temp + B3 * temp * temp*temp + A2 * den * den + A4*den*den*den*den + 
                     A0 + A1 * den +A3 * den*den * den + D1 * temp * den + D2 * System.Math.Pow(temp, 2) * den +
                     D3 * System.Math.Pow(den, 2) * temp + D4 * System.Math.Pow(den, 2) * System.Math.Pow(temp, 2));
-                double val2 = concentration[i] - test2;
+                double val2 = concentration[i] - concentrationDensityDown;
                 // Returns the larger-magnitude deviation. On a tie, the down-shifted value wins.
                 if (System.Math.Abs(val1) > System.Math.Abs(val2))
                     ret[i] = val1;

@@ -884,8 +884,8 @@ namespace PelnoLor.Concentration.BO.FunctionalityManagement.FunctionalityManager
                     {
                         if (temp.Value == subscriptionData.UnitValue)
                         {
-                            TempUnits test = this.GetTemperatureUnit(temp);
-                            TemperatureChanging(container, test);
+                            TempUnits temperatureUnit = this.GetTemperatureUnit(temp);
+                            TemperatureChanging(container, temperatureUnit);
                             break;
                         }
                     }

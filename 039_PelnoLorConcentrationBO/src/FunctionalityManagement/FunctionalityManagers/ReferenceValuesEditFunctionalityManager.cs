@@ -194,7 +194,7 @@ namespace PelnoLor.Concentration.BO.FunctionalityManagement.FunctionalityManager
 
       string parameter = requestParameters.DataReferences;
 
-      ConcentrationUnits temp2;
+      ConcentrationUnits concentrationUnit;
       bool isWaterbased;
 
       switch (parameter)
@@ -302,8 +302,8 @@ namespace PelnoLor.Concentration.BO.FunctionalityManagement.FunctionalityManager
         case "tpReferenceValuesCbReferenceDensityUnit":
           break;
         case "tpSettingsCbConc":
-          temp2 = (ConcentrationUnits)requestParameters.BoxedValue;
-          container.Range.ConcentrationUnit.Selection.SetValue(temp2);
+          concentrationUnit = (ConcentrationUnits)requestParameters.BoxedValue;
+          container.Range.ConcentrationUnit.Selection.SetValue(concentrationUnit);
           break;
         default:
           // Any unknown identifier fails the contract. If execution continues, the container is
