@@ -428,8 +428,8 @@ namespace PelnoLor.Concentration.Common.Data.Implementation
                 int i = 0;
                 foreach (TripleDataPoint tDataPoint in this.tripleDataPoints)
                 {
-                    TripleDataPoint bla = new TripleDataPoint(tDataPoint.Concentration, tDataPoint.Temperature, tDataPoint.Density);
-                    retVal[i++] = bla;
+                    TripleDataPoint dataPointCopy = new TripleDataPoint(tDataPoint.Concentration, tDataPoint.Temperature, tDataPoint.Density);
+                    retVal[i++] = dataPointCopy;
                 }
                 return retVal;
             }
