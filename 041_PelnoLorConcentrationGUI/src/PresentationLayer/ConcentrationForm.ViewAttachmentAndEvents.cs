@@ -419,11 +419,11 @@ namespace PelnoLor.Concentration.GUI.PresentationLayer {
                double height = this.tpSettings.Size.Height;
                double width = this.tpSettings.Size.Width;
 
-               double temp1 = height / (System.Convert.ToDouble(StandardTabHeight)) / 4.5;
-               double temp2 = width / (System.Convert.ToDouble(StandardTabWidth)) / 4;
+               double xUnitLines = height / (System.Convert.ToDouble(StandardTabHeight)) / 4.5;
+               double yUnitColumns = width / (System.Convert.ToDouble(StandardTabWidth)) / 4;
 
-               this.XUnit = LayoutManager.MapLinesToPixel((float)temp1);
-               this.YUnit = LayoutManager.MapColumnsToPixel((float)temp2);
+               this.XUnit = LayoutManager.MapLinesToPixel((float)xUnitLines);
+               this.YUnit = LayoutManager.MapColumnsToPixel((float)yUnitColumns);
 
                if (this.XUnit < 4.0)
                   this.XUnit = 4.0;
