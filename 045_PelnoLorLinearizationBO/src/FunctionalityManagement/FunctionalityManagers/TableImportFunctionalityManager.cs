@@ -267,14 +267,14 @@ namespace PelnoLor.Linearization.BO.FunctionalityManagement.FunctionalityManager
         /// <param name="splitter">The splitter used to split our line into columns.</param>
         private void GetLineData(BoLinearizationDataContainer container, double[,] allLines, ref int counter, string line, char splitter)
         {
-            // Only the first two fields are used. For "0.5;12.3;;;" temp is "0.5" and temp2 is
+            // Only the first two fields are used. For "0.5;12.3;;;" firstColumn is "0.5" and secondColumn is
             // "12.3". A line without the delimiter throws here.
-            var temp = line.Split(splitter)[0];       // First Column
+            var firstColumn = line.Split(splitter)[0];       // First Column
             line = line.Split(splitter)[1];
-            var temp2 = line.Split(splitter)[0];      //Second Column
+            var secondColumn = line.Split(splitter)[0];      //Second Column
 
-            var type = new TypeDecoder(temp);           //Test if String can be converted to Double
-            var type2 = new TypeDecoder(temp2);
+            var type = new TypeDecoder(firstColumn);           //Test if String can be converted to Double
+            var type2 = new TypeDecoder(secondColumn);
 
             // Both fields must parse as double. Otherwise the line is reported and skipped without
             // advancing counter.
@@ -283,8 +283,8 @@ namespace PelnoLor.Linearization.BO.FunctionalityManagement.FunctionalityManager
                 // Row 0 holds the row index, row 1 the first column, row 2 the second column.
                 // counter advances only after both values are written.
                 allLines[0, counter] = counter;
-                Helper.GetDoubleValue(temp, out allLines[1, counter]);
-                Helper.GetDoubleValue(temp2, out allLines[2, counter++]);
+                Helper.GetDoubleValue(firstColumn, out allLines[1, counter]);
+                Helper.GetDoubleValue(secondColumn, out allLines[2, counter++]);
             }
             else
             {
