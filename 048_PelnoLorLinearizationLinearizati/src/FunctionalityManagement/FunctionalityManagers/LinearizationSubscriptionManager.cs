@@ -367,9 +367,9 @@ namespace PelnoLor.Linearization.LinearizationModuleCommonBO.FunctionalityManage
                         // Every value is assumed to be a DataModelElement holding
                         // SubscriptionData. Anything else throws a NullReferenceException.
                         var element = values[j] as DataModelElement;
-                        var test1 = element.Read() as SubscriptionData;
+                        var subscriptionValue = element.Read() as SubscriptionData;
                         //If i-th subscription value is the same as the subscribed data...
-                        if (test1.ClientReference == data.ClientReference)
+                        if (subscriptionValue.ClientReference == data.ClientReference)
                         {
                             //       ...assign it to the corresponding unit's subscription data          
                             if (data.Value is EnumItemsList)
