@@ -68,9 +68,9 @@ namespace ZenbeFen.Components.CoDIAbased.FFH1Adapter.SchemaContainers
             // buffered in the writer.
             xmlw.Flush();
 
-            byte[] stuff = memstream.ToArray();
+            byte[] telegramBytes = memstream.ToArray();
             
-            string telegram = encoding.GetString(stuff);
+            string telegram = encoding.GetString(telegramBytes);
         
             xmlw.Close();
 
