@@ -73,10 +73,10 @@ namespace ZenbeFen.Components.CoDIAbased.CPSAdapter.Functions
             BrinoLin.Infrastructure.Exceptions.BrinoLinException result = default(BrinoLin.Infrastructure.Exceptions.BrinoLinException);
             CPSResponse response = default(CPSResponse);
             bool proceedWithSending = default(bool);
-            BrinoLin.Infrastructure.Exceptions.BrinoLinException tmp1 = default(BrinoLin.Infrastructure.Exceptions.BrinoLinException);
-            BrinoLin.Infrastructure.Exceptions.BrinoLinException tmp2 = default(BrinoLin.Infrastructure.Exceptions.BrinoLinException);
+            BrinoLin.Infrastructure.Exceptions.BrinoLinException writeResult = default(BrinoLin.Infrastructure.Exceptions.BrinoLinException);
+            BrinoLin.Infrastructure.Exceptions.BrinoLinException initialPipeConnectResult = default(BrinoLin.Infrastructure.Exceptions.BrinoLinException);
             string pipeName = default(string);
-            BrinoLin.Infrastructure.Exceptions.BrinoLinException tmp3 = default(BrinoLin.Infrastructure.Exceptions.BrinoLinException);
+            BrinoLin.Infrastructure.Exceptions.BrinoLinException pipeConnectResult = default(BrinoLin.Infrastructure.Exceptions.BrinoLinException);
             CPSRequest CPSrequest = default(CPSRequest);
             string cpsConfigurationFile = default(string);
             string cpsConfiguration = default(string);
@@ -110,10 +110,10 @@ namespace ZenbeFen.Components.CoDIAbased.CPSAdapter.Functions
                 cpsConfiguration = ((string)(context.PopObject()));
                 cpsConfigurationFile = ((string)(context.PopObject()));
                 CPSrequest = ((CPSRequest)(context.PopObject()));
-                tmp3 = ((BrinoLin.Infrastructure.Exceptions.BrinoLinException)(context.PopObject()));
+                pipeConnectResult = ((BrinoLin.Infrastructure.Exceptions.BrinoLinException)(context.PopObject()));
                 pipeName = ((string)(context.PopObject()));
-                tmp2 = ((BrinoLin.Infrastructure.Exceptions.BrinoLinException)(context.PopObject()));
-                tmp1 = ((BrinoLin.Infrastructure.Exceptions.BrinoLinException)(context.PopObject()));
+                initialPipeConnectResult = ((BrinoLin.Infrastructure.Exceptions.BrinoLinException)(context.PopObject()));
+                writeResult = ((BrinoLin.Infrastructure.Exceptions.BrinoLinException)(context.PopObject()));
                 proceedWithSending = ((bool)(context.PopObject()));
                 response = ((CPSResponse)(context.PopObject()));
                 result = ((BrinoLin.Infrastructure.Exceptions.BrinoLinException)(context.PopObject()));
@@ -128,15 +128,15 @@ namespace ZenbeFen.Components.CoDIAbased.CPSAdapter.Functions
             proceedWithSending = false;
             // Connection setup: the fixed pipe "InitialPipeCPS" only supplies the name of the pipe
             // used for the real exchange.
-            tmp2 = MainPort.PipeClient.Connect("InitialPipeCPS"
+            initialPipeConnectResult = MainPort.PipeClient.Connect("InitialPipeCPS"
                                               );
-            hasError = (!(tmp2.IsSuccess()));
+            hasError = (!(initialPipeConnectResult.IsSuccess()));
             if (hasError)
             {
                 proceedWithSending = false;
                 message = "GetOrdercodes: Cannot connect to the pipe \"InitialPipeCPS\"";
                 result = new BrinoLin.Infrastructure.Exceptions.BrinoLinException(message
-                                                                            , tmp2);
+                                                                            , initialPipeConnectResult);
                 response.ErrorResponse = new ErrorResponse(message);
             }
             else
@@ -157,8 +157,8 @@ namespace ZenbeFen.Components.CoDIAbased.CPSAdapter.Functions
                 }
                 else
                 {
-                    tmp3 = MainPort.PipeClient.Connect(pipeName);
-                    hasError = (!(tmp3.IsSuccess()))
+                    pipeConnectResult = MainPort.PipeClient.Connect(pipeName);
+                    hasError = (!(pipeConnectResult.IsSuccess()))
                                ;
                     if (hasError)
                     {
@@ -167,7 +167,7 @@ namespace ZenbeFen.Components.CoDIAbased.CPSAdapter.Functions
                         proceedWithSending = false;
                         cpsError = "GetOrdercodes: Cannot connect to the pipe \"" + pipeName + "\"";
                         result = new BrinoLin.Infrastructure.Exceptions.BrinoLinException(cpsError
-                                                                                    , tmp3);
+                                                                                    , pipeConnectResult);
                         response.ErrorResponse = new ErrorResponse(cpsError);
                     }
                     else
@@ -249,13 +249,13 @@ namespace ZenbeFen.Components.CoDIAbased.CPSAdapter.Functions
             }
             // A response is always written, so the tool gets the configuration or an ErrorResponse
             // even after earlier failures.
-            tmp1 = MainPort.PipeClient.WriteToPipe(response);
+            writeResult = MainPort.PipeClient.WriteToPipe(response);
             // An earlier error outranks the pipe-write result; a successful write only stands when
             // nothing failed before.
             call10isSuccessful = (result.IsSuccess());
             if (call10isSuccessful)
             {
-                result = tmp1;
+                result = writeResult;
             }
             FunctionFinished(result);
             context.ExecutionState = BrinoLin.Infrastructure.AsynchronousExecution.SequenceContext.SequenceExecutionState.Finished;
