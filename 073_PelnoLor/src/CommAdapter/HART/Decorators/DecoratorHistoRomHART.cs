@@ -383,21 +383,21 @@ namespace PelnoLor.CommAdapter.HART.Decorators
             internalCommData.Version = CaArguments.GetCommand(ResponseData, Arguments, "versionTrendDataCurve");  // get device Trend Data Curve specification version
             internalCommData.BlockSize_req = internalCommData.MaxTrendEntries_req;                                // requested block size
             // The requested block size is split into its two big-endian bytes. For example, 300
-            // (0x012C) gives tmp1 = 0x01 and tmp2 = 0x2C.
-            var tmp1 = BigBitConverter.GetBytes(internalCommData.BlockSize_req)[0];
-            var tmp2 = BigBitConverter.GetBytes(internalCommData.BlockSize_req)[1];
+            // (0x012C) gives blockSizeHigh = 0x01 and blockSizeLow = 0x2C.
+            var blockSizeHigh = BigBitConverter.GetBytes(internalCommData.BlockSize_req)[0];
+            var blockSizeLow = BigBitConverter.GetBytes(internalCommData.BlockSize_req)[1];
             internalCommData.FilterOptionRequest = CaArguments.GetCommand(ResponseData, Arguments, "hbFilterOption");
             internalCommData.TrendPackageSize_req = CaArguments.GetCommand(ResponseData, Arguments, "maxFrameSize"); // maximum package size (byte)
             // The prepare payload is fixed at 24 bytes. Only bytes 0-4 are filled: version, block
             // size high byte, block size low byte, filter option and maximum frame size. The rest
             // stay zero.
-            var testP = new byte[24];
-            testP[0] = internalCommData.Version;
-            testP[1] = tmp1;
-            testP[2] = tmp2;
-            testP[3] = internalCommData.FilterOptionRequest;
-            testP[4] = internalCommData.TrendPackageSize_req;
-            busTask.Prepare(internalCommData.TransactionID, testP);
+            var preparePayload = new byte[24];
+            preparePayload[0] = internalCommData.Version;
+            preparePayload[1] = blockSizeHigh;
+            preparePayload[2] = blockSizeLow;
+            preparePayload[3] = internalCommData.FilterOptionRequest;
+            preparePayload[4] = internalCommData.TrendPackageSize_req;
+            busTask.Prepare(internalCommData.TransactionID, preparePayload);
         }
 
         /// <summary>
@@ -434,7 +434,7 @@ namespace PelnoLor.CommAdapter.HART.Decorators
                         case CaDevicePrepareCmdStatus.Queued:
                         case CaDevicePrepareCmdStatus.Ready:
                             // The version and filter option must match what PrepareCall sent in
-                            // testP[0] and testP[3]. Otherwise the data layout cannot be trusted
+                            // preparePayload[0] and preparePayload[3]. Otherwise the data layout cannot be trusted
                             // and the read stops with an error.
                             if (internalCommData.Version != responseData[1])
                             {
