@@ -351,7 +351,7 @@ namespace PelnoLor.CommAdapter.PB.Decorators
             context.ExecutionState = SequenceContext.SequenceExecutionState.Executing;
             byte[] deviceResponse = null;
             ProfibusTransactionResponse.AnalyzedErrorCode.ErrorCode1 errorCode = ProfibusTransactionResponse.AnalyzedErrorCode.ErrorCode1.noError;
-            byte[] muuu = null;
+            byte[] simulatedExtensionFrame = null;
             int loadedSize = 0;
             byte[] LastMessage = null;
             int HREDWritenLength = 0;
@@ -362,7 +362,7 @@ namespace PelnoLor.CommAdapter.PB.Decorators
                 HREDWritenLength = (int)context.PopObject();
                 LastMessage = (byte[])context.PopObject();
                 loadedSize = (int)context.PopObject();
-                muuu = (byte[])context.PopObject();
+                simulatedExtensionFrame = (byte[])context.PopObject();
                 errorCode = (ProfibusTransactionResponse.AnalyzedErrorCode.ErrorCode1)context.PopObject();
                 deviceResponse = (byte[])context.PopObject();
             }
@@ -385,7 +385,7 @@ namespace PelnoLor.CommAdapter.PB.Decorators
                     // it again on resume.
                     context.PushObject(deviceResponse);
                     context.PushObject(errorCode);
-                    context.PushObject(muuu);
+                    context.PushObject(simulatedExtensionFrame);
                     context.PushObject(loadedSize);
                     context.PushObject(LastMessage);
                     context.PushObject(HREDWritenLength);
@@ -410,12 +410,12 @@ namespace PelnoLor.CommAdapter.PB.Decorators
                             // Fixed test frame that is written once per event as simulated
                             // extension data; the offset is advanced for each event, and the
                             // extension offset is then set to the final extension length.
-                            muuu = new byte[] { 1, 13, 0, 0, 0, 0, 128, 254, 0, 0, 128, 21, 255, 255 };
+                            simulatedExtensionFrame = new byte[] { 1, 13, 0, 0, 0, 0, 128, 254, 0, 0, 128, 21, 255, 255 };
                             loadedSize = 0;
                             
                             for (int i=0; i<EventListData.Count;i++)
                             {
-                                readDataDeviceOffset = EventListData.SetRawDataWithExtension(readDataDeviceOffset, muuu, muuu.Length);
+                                readDataDeviceOffset = EventListData.SetRawDataWithExtension(readDataDeviceOffset, simulatedExtensionFrame, simulatedExtensionFrame.Length);
                             }
                             _readDataDeviceOffsetRawExtension = (ushort)EventListData.RawDataExtensionFinalLength;
                             
