@@ -303,7 +303,7 @@ namespace PelnoLor.CommAdapter.HART.Decorators
 
         public void Sequence_GetStatus(SequenceContext context, byte[] transactionData)
         {
-            var xyz = new SequenceFunction(Sequence_GetStatus_Proxy_c1645b34);
+            var sequenceFunction = new SequenceFunction(Sequence_GetStatus_Proxy_c1645b34);
             // A null context starts a new run at position 0; a disposed context cannot be reused.
             if (context == null)
             {
@@ -313,7 +313,7 @@ namespace PelnoLor.CommAdapter.HART.Decorators
             {
                 throw new ObjectDisposedException("SequenceContext", "Sequence execution is already finished and SequenceContext object is disposed. Re-create the SequenceContext object or set it to null to start sequence again.");
             }
-            context.ContextInformation.SequenceFunction = xyz;
+            context.ContextInformation.SequenceFunction = sequenceFunction;
             object[] sequenceParameters = new object[] { transactionData };
             CoRoutine.ExecuteSequence(context, sequenceParameters);
         }
@@ -424,7 +424,7 @@ namespace PelnoLor.CommAdapter.HART.Decorators
 
         public void Sequence_Prepare(SequenceContext context, byte[] transactionData)
         {
-            var xyz = new SequenceFunction(Sequence_Prepare_Proxy_338b6104);
+            var sequenceFunction = new SequenceFunction(Sequence_Prepare_Proxy_338b6104);
             if (context == null)
             {
                 context = new SequenceContext();
@@ -433,7 +433,7 @@ namespace PelnoLor.CommAdapter.HART.Decorators
             {
                 throw new ObjectDisposedException("SequenceContext", "Sequence execution is already finished and SequenceContext object is disposed. Re-create the SequenceContext object or set it to null to start sequence again.");
             }
-            context.ContextInformation.SequenceFunction = xyz;
+            context.ContextInformation.SequenceFunction = sequenceFunction;
             object[] sequenceParameters = new object[] { transactionData };
             CoRoutine.ExecuteSequence(context, sequenceParameters);
         }
