@@ -98,10 +98,10 @@ namespace ZenbeFen.Frameworks.HMIGUI.LogicComponents
             if (_DataModel.StatusObject.StartCommunicating)
             {
                 System.Text.Encoding m_Encoding = new System.Text.UTF8Encoding();
-                var sutff = m_Encoding.GetBytes(xmlMessage.Message);
+                var messageBytes = m_Encoding.GetBytes(xmlMessage.Message);
                 GenericCommandT generic;
                 XmlSerializer serializer = new XmlSerializer(typeof(HMI20Telegram));
-                using (MemoryStream memory = new MemoryStream(sutff))
+                using (MemoryStream memory = new MemoryStream(messageBytes))
                 {
                     HMI20Telegram hmi20telegram;
                     try

@@ -1898,8 +1898,8 @@ namespace ZenbeFen.Frameworks.HMIGUI.LogicComponents.Data.Xml
                     // The text is split on each character of NewLine separately. With "\r\n" this
                     // gives an empty piece between CR and LF, and that empty piece also becomes a
                     // row.
-                    var test = helpItem.GetLabel().Split(Environment.NewLine.ToCharArray());
-                    foreach (var te in test)
+                    var labelLines = helpItem.GetLabel().Split(Environment.NewLine.ToCharArray());
+                    foreach (var te in labelLines)
                     {
                         XElement rowelement = this.CreateRowElement(index, helpItem.Position.ToString(), false, te);
                         parameterHelpNode.Add(rowelement);

@@ -54,16 +54,16 @@ namespace ZenbeFen.Frameworks.HMIGUI.LogicComponents.Data.Xml.UpdateGenerator.Pa
             {
                 // A locking status item is handled in the bit enumeration branch below, so this
                 // branch sees only plain enumeration items.
-                ParameterEnumItem tmp2 = _UseThis as ParameterEnumItem;
-                ValidityInformationHelper valInformation = new ValidityInformationHelper(header, tmp2, menuNameForVisibility);
+                ParameterEnumItem enumItem = _UseThis as ParameterEnumItem;
+                ValidityInformationHelper valInformation = new ValidityInformationHelper(header, enumItem, menuNameForVisibility);
                 // The list is built before the send decision because a visibility update still
                 // needs the menu name and validity from the same pass.
-                EnumerationItemListT references = this.ExtractEnumList(tmp2, menuNameForVisibility);
+                EnumerationItemListT references = this.ExtractEnumList(enumItem, menuNameForVisibility);
 
                 //Check validity visibility and enum should be send
-                if (this.SendEnumUpdate(tmp2, valInformation.Valid))
+                if (this.SendEnumUpdate(enumItem, valInformation.Valid))
                 {
-                    telegram = tmp2.UiMessageGenerator.CreateEnumerationListUpdateXmlMessage(_UseThis.NodePath, menuNameForVisibility,
+                    telegram = enumItem.UiMessageGenerator.CreateEnumerationListUpdateXmlMessage(_UseThis.NodePath, menuNameForVisibility,
                                                                                references,
                                                                                valInformation.Valid,
                                                                                enumTelegramType, tmp.MenuType);
@@ -79,28 +79,28 @@ namespace ZenbeFen.Frameworks.HMIGUI.LogicComponents.Data.Xml.UpdateGenerator.Pa
             }
             else if (_UseThis is ParameterBitEnumItem)
             {
-                ParameterBitEnumItem tmp2 = _UseThis as ParameterBitEnumItem;
+                ParameterBitEnumItem bitEnumItem = _UseThis as ParameterBitEnumItem;
                 // A non-header request always yields the parameter update type here, so this
                 // branch sends the bit list as it stands.
                 if (enumTelegramType == TelegramTypeT.ParameterUpdate)
                 {
-                    telegram = _UseThis.UiMessageGenerator.CreateBitEnumerationListUpdateXmlMessage(_UseThis.NodePath, menuNameForVisibility, tmp2.BitEnumList,
+                    telegram = _UseThis.UiMessageGenerator.CreateBitEnumerationListUpdateXmlMessage(_UseThis.NodePath, menuNameForVisibility, bitEnumItem.BitEnumList,
                                                                                       enumTelegramType, tmp.MenuType);
                 }
                 else
                 {
                     // Header requests on bit enumerations are answered only for locking status
                     // items, with a list from the item itself.
-                    ParameterLockingStatusItem tmp3 = _UseThis as ParameterLockingStatusItem;
-                    if (tmp3 != null)
+                    ParameterLockingStatusItem lockingStatusItem = _UseThis as ParameterLockingStatusItem;
+                    if (lockingStatusItem != null)
                     {
-                        ValidityInformationHelper valInformation = new ValidityInformationHelper(header, tmp3, menuNameForVisibility);
-                        EnumerationItemListT references = this.ExtractEnumList(tmp3, menuNameForVisibility);
+                        ValidityInformationHelper valInformation = new ValidityInformationHelper(header, lockingStatusItem, menuNameForVisibility);
+                        EnumerationItemListT references = this.ExtractEnumList(lockingStatusItem, menuNameForVisibility);
 
                         //Check validity visibility and enum should be send
                         if (valInformation.Valid)
                         {
-                            telegram = tmp3.UiMessageGenerator.CreateEnumerationListUpdateXmlMessage(_UseThis.NodePath, menuNameForVisibility,
+                            telegram = lockingStatusItem.UiMessageGenerator.CreateEnumerationListUpdateXmlMessage(_UseThis.NodePath, menuNameForVisibility,
                                                                                        references,
                                                                                        valInformation.Valid,
                                                                                        enumTelegramType, tmp.MenuType);
@@ -136,29 +136,29 @@ namespace ZenbeFen.Frameworks.HMIGUI.LogicComponents.Data.Xml.UpdateGenerator.Pa
 
             if (_UseThis is ParameterEnumItem)
             {
-                ParameterEnumItem tmp2 = _UseThis as ParameterEnumItem;
+                ParameterEnumItem enumItem = _UseThis as ParameterEnumItem;
                 bool visibility = _UseThis.GetVisibility(menuNameForVisibility);
 
                 // Visibility is always the first element, whether or not the list and value
                 // follow.
                 elements.Add(_UseThis.UiMessageGenerator.CreateVisibilityUpdateElement(visibility));
 
-                if (this.SendEnumUpdate(tmp2, visibility))
+                if (this.SendEnumUpdate(enumItem, visibility))
                 {
-                    EnumerationItemListT references = this.ExtractEnumList(tmp2, menuNameForVisibility);
-                    elements.Add(tmp2.UiMessageGenerator.CreateEnumerationElement(references));
+                    EnumerationItemListT references = this.ExtractEnumList(enumItem, menuNameForVisibility);
+                    elements.Add(enumItem.UiMessageGenerator.CreateEnumerationElement(references));
 
-                    object propertyValue = tmp2.GetValueForUserInterface();
+                    object propertyValue = enumItem.GetValueForUserInterface();
                     // The value writer adds to a parent element, so a throwaway container collects
                     // its children, which are then returned on their own.
                     XElement tempHulle = new XElement("hulle");
-                    tmp2.UiMessageGenerator.CreateValueElement(tempHulle, propertyValue);
+                    enumItem.UiMessageGenerator.CreateValueElement(tempHulle, propertyValue);
                     elements.AddRange(tempHulle.Elements().ToList());
                 }
             }
             else if (_UseThis is ParameterBitEnumItem)
             {
-                ParameterBitEnumItem tmp2 = _UseThis as ParameterBitEnumItem;
+                ParameterBitEnumItem bitEnumItem = _UseThis as ParameterBitEnumItem;
 
                 if (header)
                 {
@@ -166,7 +166,7 @@ namespace ZenbeFen.Frameworks.HMIGUI.LogicComponents.Data.Xml.UpdateGenerator.Pa
                 }
                 else
                 {
-                    elements.Add(tmp2.UiMessageGenerator.CreateBitEnumerationListElement(tmp2.BitEnumList));
+                    elements.Add(bitEnumItem.UiMessageGenerator.CreateBitEnumerationListElement(bitEnumItem.BitEnumList));
                 }
             }
 
