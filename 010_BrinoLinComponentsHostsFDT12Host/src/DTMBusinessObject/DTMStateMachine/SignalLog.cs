@@ -171,13 +171,13 @@ namespace BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.DTMStateMachine
     private int getHashValueOrZero(object key)
     {
       // Hashtable returns null for a missing key rather than throwing.
-      object test = _Keys[key];
-      if (test == null)
+      object hashValue = _Keys[key];
+      if (hashValue == null)
       {
-        test = 0;
+        hashValue = 0;
       }
 
-      return (int) test;
+      return (int) hashValue;
     }
 
     /// <summary>
