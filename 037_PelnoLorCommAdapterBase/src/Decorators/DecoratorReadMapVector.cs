@@ -275,15 +275,15 @@ namespace PelnoLor.CommAdapter.Base.Decorators
 
 			    try
 			    {
-			        var test = ((CaCurveXY)ResponseData.Curve).ChangeDataTypeToDefault();
+			        var decodeStatus = ((CaCurveXY)ResponseData.Curve).ChangeDataTypeToDefault();
 			        // A decode status other than OK is logged and sets Result to Error, as does
 			        // an exception.
-			        if (test != (byte) EN_StreamDecodeStatus.OK)
+			        if (decodeStatus != (byte) EN_StreamDecodeStatus.OK)
 			        {
-			             Logger.WriteError(this, ResponseData, "decomp fails: " + ((EN_StreamDecodeStatus)test).ToString());
+			             Logger.WriteError(this, ResponseData, "decomp fails: " + ((EN_StreamDecodeStatus)decodeStatus).ToString());
 			        }
 
-			        Result = test == (byte) EN_StreamDecodeStatus.OK ? CaResult.Success : CaResult.Error;
+			        Result = decodeStatus == (byte) EN_StreamDecodeStatus.OK ? CaResult.Success : CaResult.Error;
 			    }
 			    catch (Exception ex)
 			    {

@@ -1450,9 +1450,9 @@ namespace PelnoLor.CommAdapter.Base.Decorators
         private bool GetCountOfRequiredParameters()
         {
             // A null list of parameter names is treated as an empty one.
-            var test = BinaryTransferRequestDataRead.Parameters ?? new string[0];
+            var parameterNames = BinaryTransferRequestDataRead.Parameters ?? new string[0];
 
-            return test.Length != 0;
+            return parameterNames.Length != 0;
         }
 
         private bool IsDataReadComplete()
