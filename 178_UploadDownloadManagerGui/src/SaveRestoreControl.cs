@@ -277,7 +277,7 @@ namespace UploadDownloadManagerGui
           {  
             DbC.RequireParameterNotNull( this, enumListItems[ 0 ] );
 
-            LocalizedString test = enumListItems[ 0 ].Description;
+            LocalizedString description = enumListItems[ 0 ].Description;
           }
         }
       }
