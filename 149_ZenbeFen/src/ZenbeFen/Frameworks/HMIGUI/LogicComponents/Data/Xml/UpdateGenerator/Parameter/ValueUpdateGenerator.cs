@@ -65,10 +65,10 @@ namespace ZenbeFen.Frameworks.HMIGUI.LogicComponents.Data.Xml.UpdateGenerator.Pa
             //Check for item to use normal update or locking status with locking symbols
             if (_UseThis is ParameterDeviceStatusItem)
             {
-                ParameterDeviceStatusItem tmp2 = _UseThis as ParameterDeviceStatusItem;
-                telegram = tmp2.UiMessageGenerator.CreateDeviceStatusUpdateMessage(_UseThis.NodePath,
+                ParameterDeviceStatusItem deviceStatusItem = _UseThis as ParameterDeviceStatusItem;
+                telegram = deviceStatusItem.UiMessageGenerator.CreateDeviceStatusUpdateMessage(_UseThis.NodePath,
                                                                      value as string,
-                                                                     tmp2.GetIcon(),
+                                                                     deviceStatusItem.GetIcon(),
                                                                      telegramType, checkValue.MenuType);
             }
             else if (_UseThis is ParameterLockingStatusItem)
@@ -106,10 +106,10 @@ namespace ZenbeFen.Frameworks.HMIGUI.LogicComponents.Data.Xml.UpdateGenerator.Pa
             // In the header case the value is expected as a string; anything else arrives as null.
             if (header)
             {
-                ParameterLockingStatusItem tmp2 = _UseThis as ParameterLockingStatusItem;
-                telegram = tmp2.UiMessageGenerator.CreateDeviceStatusUpdateMessage(_UseThis.NodePath,
+                ParameterLockingStatusItem lockingStatusItem = _UseThis as ParameterLockingStatusItem;
+                telegram = lockingStatusItem.UiMessageGenerator.CreateDeviceStatusUpdateMessage(_UseThis.NodePath,
                                                                      updateValue as string,
-                                                                     tmp2.GetIcon(),
+                                                                     lockingStatusItem.GetIcon(),
                                                                      telegramType, useItem.MenuType);
             }
             else
