@@ -320,8 +320,8 @@ namespace PelnoLor.CommAdapter.MB.Decorators
             string errMsg = transactionResponseBaseArray[0].ToString();
             ModBusSpecificErrorCodeEnum errorCode = this.GetError(errMsg);
 
-            string str1 = string.Format("response of {0}: {1} - {2}", commandName, transactionResponseBaseArray[0], errorCode);
-            PelnoLor.CommAdapter.Base.Helper.Logger.WriteError(this, this.ResponseData, str1);
+            string errorMessage = string.Format("response of {0}: {1} - {2}", commandName, transactionResponseBaseArray[0], errorCode);
+            PelnoLor.CommAdapter.Base.Helper.Logger.WriteError(this, this.ResponseData, errorMessage);
             return Convert.ToByte(CaDeviceStatusCode.ERROR);
         }       
 
