@@ -102,17 +102,17 @@ namespace IXRORO.Common.Configuration.Presentation
         /// </summary>
         private Section CreateGlobalConfigurationSection()
         {
-            string str1 = Path.Combine(this.ConfigurationDataPath, this.GuiConfigurationFileName);
-            string str2 = Path.Combine(this.ConfigurationDataPath, this.GuiConfigurationSchemaFileName);
+            string configurationFilePath = Path.Combine(this.ConfigurationDataPath, this.GuiConfigurationFileName);
+            string schemaFilePath = Path.Combine(this.ConfigurationDataPath, this.GuiConfigurationSchemaFileName);
             ConfigurationEntity[] entities;
-            if (File.Exists(str2))
+            if (File.Exists(schemaFilePath))
             {
-                entities = ConfigurationParser.Parse(str1, str2);
+                entities = ConfigurationParser.Parse(configurationFilePath, schemaFilePath);
             }
             else
             {
-                string str3 = Path.Combine(this.DeviceTypePath, this.GuiConfigurationSchemaFileName);
-                entities = !File.Exists(str3) ? ConfigurationParser.Parse(str1) : ConfigurationParser.Parse(str1, str3);
+                string deviceTypeSchemaFilePath = Path.Combine(this.DeviceTypePath, this.GuiConfigurationSchemaFileName);
+                entities = !File.Exists(deviceTypeSchemaFilePath) ? ConfigurationParser.Parse(configurationFilePath) : ConfigurationParser.Parse(configurationFilePath, deviceTypeSchemaFilePath);
             }
             return new Section(this.GlobalConfigurationSectionName, entities);
         }
