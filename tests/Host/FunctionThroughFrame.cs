@@ -82,62 +82,69 @@ namespace FieldDevices.Tests.Host
                         Wait(200);
                     }
                 }
-                string call = "<FDT xmlns=\"x-schema:DTMFunctionCallSchema.xml\"><FDTFunctionCall functionId=\"" + function.Groups[2].Value + "\"/></FDT>";
-                var closed = new ManualResetEvent(false);
+                // The communication is released whatever the function did, so that a failing test leaves the DTM none.
                 bool success = true;
-                frame.ApplicationClosed = invokeId => closed.Set();
-                frame.InvokedFunctionFinished = (invokeId, succeeded) => { success = succeeded; closed.Set(); };
-                if (function.Groups[1].Value.Contains("hasGUI=\"1\""))
+                try
                 {
-                    string progId = ((IDtmActiveXInformation)dtm).GetActiveXProgId(call);
-                    string server = @"HKEY_CLASSES_ROOT\CLSID\" + Registry.GetValue(@"HKEY_CLASSES_ROOT\" + progId + @"\CLSID", "", null) + @"\InprocServer32";
-                    Control control = (Control)Assembly.LoadFrom((string)Registry.GetValue(server, "CodeBase", null)).CreateInstance((string)Registry.GetValue(server, "Class", null));
-                    using (Form window = new Form { Width = 1000, Height = 700 })
+                    string call = "<FDT xmlns=\"x-schema:DTMFunctionCallSchema.xml\"><FDTFunctionCall functionId=\"" + function.Groups[2].Value + "\"/></FDT>";
+                    var closed = new ManualResetEvent(false);
+                    frame.ApplicationClosed = invokeId => closed.Set();
+                    frame.InvokedFunctionFinished = (invokeId, succeeded) => { success = succeeded; closed.Set(); };
+                    if (function.Groups[1].Value.Contains("hasGUI=\"1\""))
                     {
-                        control.Dock = DockStyle.Fill;
-                        window.Controls.Add(control);
-                        window.Show();
-                        Assert.True(((IDtmActiveXControl)control).Init("gui1", call, idtm));
-                        string texts = Texts(control);
-                        for (DateTime end = DateTime.Now.AddSeconds(60), changed = DateTime.Now; (control.Controls.Count == 0 || texts.Contains("#") || DateTime.Now < changed.AddSeconds(3)) && DateTime.Now < end; Wait(10))
+                        string progId = ((IDtmActiveXInformation)dtm).GetActiveXProgId(call);
+                        string server = @"HKEY_CLASSES_ROOT\CLSID\" + Registry.GetValue(@"HKEY_CLASSES_ROOT\" + progId + @"\CLSID", "", null) + @"\InprocServer32";
+                        Control control = (Control)Assembly.LoadFrom((string)Registry.GetValue(server, "CodeBase", null)).CreateInstance((string)Registry.GetValue(server, "Class", null));
+                        using (Form window = new Form { Width = 1000, Height = 700 })
                         {
-                            if (Texts(control) != texts)
+                            control.Dock = DockStyle.Fill;
+                            window.Controls.Add(control);
+                            window.Show();
+                            Assert.True(((IDtmActiveXControl)control).Init("gui1", call, idtm));
+                            string texts = Texts(control);
+                            for (DateTime end = DateTime.Now.AddSeconds(60), changed = DateTime.Now; (control.Controls.Count == 0 || texts.Contains("#") || DateTime.Now < changed.AddSeconds(3)) && DateTime.Now < end; Wait(10))
                             {
-                                texts = Texts(control);
-                                changed = DateTime.Now;
+                                if (Texts(control) != texts)
+                                {
+                                    texts = Texts(control);
+                                    changed = DateTime.Now;
+                                }
                             }
+                            // The screen is closed whatever the test's steps did, so that a failing test leaves no screen open.
+                            bool released = false;
+                            try
+                            {
+                                shown(control);
+                            }
+                            finally
+                            {
+                                released = ((IDtmActiveXControl)control).PrepareToRelease();
+                                WaitFor(closed);
+                            }
+                            Assert.True(released);
                         }
-                        // The screen is closed whatever the test's steps did, so that a failing test leaves no screen open.
-                        bool released = false;
-                        try
-                        {
-                            shown(control);
-                        }
-                        finally
-                        {
-                            released = ((IDtmActiveXControl)control).PrepareToRelease();
-                            WaitFor(closed);
-                        }
-                        Assert.True(released);
+                    }
+                    else
+                    {
+                        Assert.True(idtm.InvokeFunctionRequest("invoke1", call));
+                        WaitFor(closed);
+                    }
+                    Assert.True(closed.WaitOne(0), name + " did not close");
+                    if (childDtm != null)
+                    {
+                        Assert.True(((IDtm)childDtm).PrepareToRelease());
+                        WaitFor(frame.PreparedToRelease);
+                        Assert.True(frame.PreparedToRelease.WaitOne(0), "the child DTM was not released");
+                        frame.PreparedToRelease.Reset();
                     }
                 }
-                else
+                finally
                 {
-                    Assert.True(idtm.InvokeFunctionRequest("invoke1", call));
-                    WaitFor(closed);
-                }
-                Assert.True(closed.WaitOne(0), name + " did not close");
-                if (childDtm != null)
-                {
-                    Assert.True(((IDtm)childDtm).PrepareToRelease());
-                    WaitFor(frame.PreparedToRelease);
-                    Assert.True(frame.PreparedToRelease.WaitOne(0), "the child DTM was not released");
-                    frame.PreparedToRelease.Reset();
-                }
-                if (online)
-                {
-                    idtm.PrepareToReleaseCommunication();
-                    idtm.ReleaseCommunication();
+                    if (online)
+                    {
+                        idtm.PrepareToReleaseCommunication();
+                        idtm.ReleaseCommunication();
+                    }
                 }
                 return success;
             });
