@@ -203,7 +203,7 @@ namespace BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.Managers.Communi
 			_CommunicationManagerConnector.Execute(requestId, callRuntimeInformation);
 
 			// SEQUENCE IS READY
-			context.ExecutionState = SequenceContext.SequenceExecutionState.Executing;
+			context.ExecutionState = SequenceContext.SequenceExecutionState.Finished;
 		} //Sequence_ExecuteTransactionsRequest
 
 		/// <summary>
@@ -318,7 +318,7 @@ namespace BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.Managers.Communi
 			_CommunicationManagerConnector.Execute(requestId, callRuntimeInformation);
 
 			// SEQUENCE IS READY
-			context.ExecutionState = SequenceContext.SequenceExecutionState.Executing;
+			context.ExecutionState = SequenceContext.SequenceExecutionState.Finished;
 		} //Sequence_AbortConnectionRequest
 
 		/// <summary>
@@ -423,7 +423,7 @@ namespace BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.Managers.Communi
 			_CommunicationManagerConnector.Execute(requestId, callRuntimeInformation);
 
 			// SEQUENCE IS READY
-			context.ExecutionState = SequenceContext.SequenceExecutionState.Executing;
+			context.ExecutionState = SequenceContext.SequenceExecutionState.Finished;
 		} //Sequence_CloseConnectionRequest
 
 		/// <summary>
@@ -534,7 +534,7 @@ namespace BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.Managers.Communi
 			_CommunicationManagerConnector.Execute(requestId, callRuntimeInformation);
 
 			// SEQUENCE IS READY
-			context.ExecutionState = SequenceContext.SequenceExecutionState.Executing;
+			context.ExecutionState = SequenceContext.SequenceExecutionState.Finished;
 		} //Sequence_OpenConnectionRequest
 
 		/// <summary>
