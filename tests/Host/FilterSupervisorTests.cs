@@ -50,5 +50,40 @@ namespace FieldDevices.Tests.Host
                 Directory.Delete(hostFolder, true);
             }
         }
+
+        [Fact]
+        public void LoadsAFilterModuleForAFrameItNamesAfterAnotherFrame()
+        {
+            string hostFolder = Path.Combine(Path.GetTempPath(), "Host" + Path.GetRandomFileName());
+            string moduleFolder = Path.Combine(hostFolder, "DeviceApplications", "Device.Test", "HostExt.Extension");
+            Directory.CreateDirectory(moduleFolder);
+            try
+            {
+                // The filter module is the host's own assembly; it lists another frame before this one.
+                string assembly = Path.GetFileName(typeof(FilterSupervisor).Assembly.Location);
+                File.Copy(typeof(FilterSupervisor).Assembly.Location, Path.Combine(moduleFolder, assembly));
+                File.WriteAllText(Path.Combine(moduleFolder, "HostExtensionConf.xml"),
+                    "<ModuleDef xmlns='http://www.ZenbeFen.biz/BrinoLin' Name='Extension'><ImplementedIn><Assembly Name='" + assembly + "' Class='x'/></ImplementedIn>"
+                    + "<ConstantAttributes><Attribute Key='FrameApplications.otherFrame' Value='2.0'/><Attribute Key='FrameApplications.fdtContainer' Value='2.0;1.*'/></ConstantAttributes></ModuleDef>");
+                FilterSupervisor supervisor = new FilterSupervisor(new FrameApplicationInformation("fdtContainer.exe", "1.0.0.0"), new Hashtable());
+                Engine engine = new Engine();
+                ((IHostFilterConfiguration)supervisor).Initialize(engine, engine, engine);
+                Hashtable dtmBOConfiguration = new Hashtable();
+                dtmBOConfiguration["FrameApplications.Process.fdtContainer"] = "fdtContainer";
+                dtmBOConfiguration["FDT12HostFilter.0.Name"] = "Extension";
+                HostPaths paths = new HostPaths(hostFolder + Path.DirectorySeparatorChar, "Test.Host", "1.0");
+                paths.Initialize("Device.Test", true);
+
+                supervisor.Load(paths, dtmBOConfiguration);
+
+                // The module's filter follows the host's default filter.
+                Assert.IsType<FilterFacade>(supervisor.LastFilter);
+                Assert.NotSame(supervisor.FirstFilter, supervisor.LastFilter);
+            }
+            finally
+            {
+                Directory.Delete(hostFolder, true);
+            }
+        }
     }
 }

@@ -122,8 +122,8 @@ namespace BrinoLin.Components.Hosts.FDT12Host.BaseFilter
 
 			foreach (ConstantAttributesAttribute attrib in filterModuleDef.ConstantAttributes.AttributeCollection)
 			{
-				// Only the first "FrameApplications." attribute is checked: the loop stops there
-				// whether or not it names this frame.
+				// The "FrameApplications." attribute that names this frame is checked; the loop
+				// stops there.
 				if (attrib.Key.StartsWith("FrameApplications."))
 				{
 					if (attrib.Key == "FrameApplications." + frameName)
@@ -140,8 +140,8 @@ namespace BrinoLin.Components.Hosts.FDT12Host.BaseFilter
 								break;
 							}
 						}
+						break;
 					}
-					break;
 				}
 			}
 
