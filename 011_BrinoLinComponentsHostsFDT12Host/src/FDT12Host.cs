@@ -67,9 +67,10 @@ namespace BrinoLin.Components.Hosts.FDT12Host
         private FilterSupervisor _FilterSupervisor;
         /// <summary>
         /// Every incoming frame call goes through the filter supervisor rather than straight to
-        /// _ExecutionEngine. It is only assigned when the frame application reports a version.
+        /// _ExecutionEngine. The supervisor is only assigned when the frame application reports a
+        /// version; without it, calls go to the directly wired engine.
         /// </summary>
-        private ISyncCallExecution ExecutionEngine { get { return _FilterSupervisor; } }
+        private ISyncCallExecution ExecutionEngine { get { return (ISyncCallExecution)_FilterSupervisor ?? _ExecutionEngine; } }
         private readonly PersistentDefaultDataContainer _DefaultPersistentValue;
         /// <summary>
         /// Channel objects are kept across GetChannels calls, keyed by identifier, so the frame
@@ -113,8 +114,8 @@ namespace BrinoLin.Components.Hosts.FDT12Host
             // scheduler only after both exist.
             _OutgoingScheduler.SetApplicationLifetimeManager(_ApplicationLifetimeManager);
             _HostConnector = new FDT12HostConnector();
-            // Stays null unless a frame version is known. Every ExecutionEngine call relies on the
-            // branch below having assigned it.
+            // Stays null unless a frame version is known; ExecutionEngine then falls back to the
+            // engine itself.
             _FilterSupervisor = null;
 
             _DefaultPersistentValue = new PersistentDefaultDataContainer();
