@@ -34,7 +34,7 @@ namespace FieldDevices.Tests.Modules
             Assert.Equal(new byte[] { 0x41, 0x42 }, response.CommunicationData.byteArray);
         }
 
-        private class TranslationClient : IFdtCommunicationTranslationClient
+        internal class TranslationClient : IFdtCommunicationTranslationClient
         {
             public BrinoLinException Result;
             public TransactionRequestResponseData Request;

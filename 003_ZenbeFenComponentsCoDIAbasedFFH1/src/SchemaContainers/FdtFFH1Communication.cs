@@ -516,6 +516,7 @@ namespace FdtFFH1Communication
                 // serializer.
                 return communicationReference.ToString();
             }
+            set { communicationReference = new FdtGuid(value); }
         }
 
         #endregion attributes
@@ -558,6 +559,7 @@ namespace FdtFFH1Communication
                 // must be set before serialization.
                 return communicationReference.ToString();
             }
+            set { communicationReference = new FdtGuid(value); }
         }
         #endregion attributes
 
@@ -601,6 +603,7 @@ namespace FdtFFH1Communication
                 // way.
                 return communicationReference.ToString();
             }
+            set { communicationReference = new FdtGuid(value); }
         }
 
         #endregion attributes

@@ -293,9 +293,9 @@ namespace ZenbeFen.Components.CoDIAbased.FFH1Adapter.SchemaContainers.FdtFFFms
         [ XmlAttribute( "communicationReference", Namespace = "x-schema:FdtFFDataTypesSchema.xml" ) ]
         public string _communicationReference
         {
-            // The attribute text is the field's ToString(). There is no setter, so reading XML
-            // never fills CommunicationReference.
+            // The attribute text is the field's ToString(); reading XML fills CommunicationReference.
             get { return CommunicationReference.ToString(); }
+            set { CommunicationReference = new FdtGuid(value); }
         }
 
         /// <summary>
@@ -432,8 +432,8 @@ namespace ZenbeFen.Components.CoDIAbased.FFH1Adapter.SchemaContainers.FdtFFFms
         [ XmlAttribute( "communicationReference", Namespace = "x-schema:FdtFFDataTypesSchema.xml" ) ]
         public string _communicationReference
         {
-            // Getter only; deserializing does not set communicationReference.
             get { return communicationReference.ToString(); }
+            set { communicationReference = new FdtGuid(value); }
         }
 
         /// <summary>
@@ -533,6 +533,7 @@ namespace ZenbeFen.Components.CoDIAbased.FFH1Adapter.SchemaContainers.FdtFFFms
         public string _communicationReference
         {
             get { return communicationReference.ToString(); }
+            set { communicationReference = new FdtGuid(value); }
         }
         #endregion
 
@@ -589,6 +590,7 @@ namespace ZenbeFen.Components.CoDIAbased.FFH1Adapter.SchemaContainers.FdtFFFms
         public string _communicationReference
         {
             get { return communicationReference.ToString(); }
+            set { communicationReference = new FdtGuid(value); }
         }
 
         /// <summary>
@@ -674,6 +676,7 @@ namespace ZenbeFen.Components.CoDIAbased.FFH1Adapter.SchemaContainers.FdtFFFms
         public string _communicationReference
         {
             get { return communicationReference.ToString(); }
+            set { communicationReference = new FdtGuid(value); }
         }
 
         /// <summary>
@@ -766,6 +769,7 @@ namespace ZenbeFen.Components.CoDIAbased.FFH1Adapter.SchemaContainers.FdtFFFms
         public string _communicationReference
         {
             get { return communicationReference.ToString(); }
+            set { communicationReference = new FdtGuid(value); }
         }
 
         /// <summary>
@@ -962,6 +966,7 @@ namespace ZenbeFen.Components.CoDIAbased.FFH1Adapter.SchemaContainers.FdtFFFms
         public string _communicationReference
         {
             get { return communicationReference.ToString(); }
+            set { communicationReference = new FdtGuid(value); }
         }
 
         /// <summary>
@@ -1063,6 +1068,7 @@ namespace ZenbeFen.Components.CoDIAbased.FFH1Adapter.SchemaContainers.FdtFFFms
         public string _communicationReference
         {
             get { return CommunicationReference.ToString(); }
+            set { CommunicationReference = new FdtGuid(value); }
         }
 
         #endregion
@@ -1170,6 +1176,7 @@ namespace ZenbeFen.Components.CoDIAbased.FFH1Adapter.SchemaContainers.FdtFFFms
         public string _communicationReference
         {
             get { return CommunicationReference.ToString(); }
+            set { CommunicationReference = new FdtGuid(value); }
         }
 
         #endregion
@@ -1242,6 +1249,7 @@ namespace ZenbeFen.Components.CoDIAbased.FFH1Adapter.SchemaContainers.FdtFFFms
         public string _communicationReference
         {
             get { return communicationReference.ToString(); }
+            set { communicationReference = new FdtGuid(value); }
         }
         #endregion
 
@@ -1427,6 +1435,7 @@ namespace ZenbeFen.Components.CoDIAbased.FFH1Adapter.SchemaContainers.FdtFFFms
         public string _communicationReference
         {
             get { return communicationReference.ToString(); }
+            set { communicationReference = new FdtGuid(value); }
         }
 
         /// <summary>
@@ -1531,6 +1540,7 @@ namespace ZenbeFen.Components.CoDIAbased.FFH1Adapter.SchemaContainers.FdtFFFms
         public string _communicationReference
         {
             get { return communicationReference.ToString(); }
+            set { communicationReference = new FdtGuid(value); }
         }
         #endregion
         #region Elements
@@ -1829,6 +1839,7 @@ namespace ZenbeFen.Components.CoDIAbased.FFH1Adapter.SchemaContainers.FdtFFFms
         public string _communicationReference
         {
             get { return communicationReference.ToString(); }
+            set { communicationReference = new FdtGuid(value); }
         }
 
         /// <summary>

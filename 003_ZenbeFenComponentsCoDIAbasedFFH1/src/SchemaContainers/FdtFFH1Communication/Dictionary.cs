@@ -24,6 +24,7 @@ namespace ZenbeFen.Components.CoDIAbased.FFH1Adapter.SchemaContainers.FdtFFH1Com
         public string _communicationReference
         {
             get { return communicationReference.ToString(); }
+            set { communicationReference = new FdtGuid(value); }
         }
         #endregion
 

@@ -22,6 +22,7 @@ namespace ZenbeFen.Components.CoDIAbased.FFH1Adapter.SchemaContainers.FdtFFH1Com
                 // the FdtGuid before serializing.
                 return communicationReference.ToString();
             }
+            set { communicationReference = new FdtGuid(value); }
         }
 
         /// <remarks/>
@@ -84,6 +85,7 @@ namespace ZenbeFen.Components.CoDIAbased.FFH1Adapter.SchemaContainers.FdtFFH1Com
             {
                 return communicationReference.ToString();
             }
+            set { communicationReference = new FdtGuid(value); }
         }
 
         /// <remarks/>

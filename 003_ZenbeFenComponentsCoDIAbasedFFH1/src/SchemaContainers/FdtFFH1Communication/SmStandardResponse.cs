@@ -62,14 +62,13 @@ namespace ZenbeFen.Components.CoDIAbased.FFH1Adapter.SchemaContainers.FdtFFH1Com
         [XmlAttribute("communicationReference", Namespace = "x-schema:FdtFFDataTypesSchema.xml")]
         public string _communicationReference
         {
-            // Get-only, so the XML serializer writes this attribute but never reads it back, and a
-            // deserialized instance keeps a default communicationReference.
             get
             {
                 // Calls ToString on the FdtGuid field; if FdtGuid is a reference type and no
                 // reference was set, this throws during serialization.
                 return communicationReference.ToString();
             }
+            set { communicationReference = new FdtGuid(value); }
         }
 
         /// <summary>
