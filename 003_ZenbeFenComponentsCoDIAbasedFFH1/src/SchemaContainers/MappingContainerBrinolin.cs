@@ -668,7 +668,7 @@ namespace ZenbeFen.Components.CoDIAbased.FFH1Adapter.SchemaContainers
 					break;
 				case FdtFFFms.AccessSpecificationOd.FieldKindSelector.EventName:
 					string evn = (data.AccessSpecificationOd.OneField as FdtFFFms.EventName).name;
-					response = new FmsGetODRequest(data.allAttributes, data.startFlag, FmsGetODRequest.FmsOdAccessSpecification.domainName, evn);
+					response = new FmsGetODRequest(data.allAttributes, data.startFlag, FmsGetODRequest.FmsOdAccessSpecification.eventName, evn);
 					break;
 				case FdtFFFms.AccessSpecificationOd.FieldKindSelector.Index:
 					uint index = (data.AccessSpecificationOd.OneField as FdtFFDataTypes.Index).index;
@@ -676,19 +676,19 @@ namespace ZenbeFen.Components.CoDIAbased.FFH1Adapter.SchemaContainers
 					break;
 				case FdtFFFms.AccessSpecificationOd.FieldKindSelector.PiName:
 					string piname = (data.AccessSpecificationOd.OneField as FdtFFFms.PiName).name;
-					response = new FmsGetODRequest(data.allAttributes, data.startFlag, FmsGetODRequest.FmsOdAccessSpecification.domainName, piname);
+					response = new FmsGetODRequest(data.allAttributes, data.startFlag, FmsGetODRequest.FmsOdAccessSpecification.piName, piname);
 					break;
 				case FdtFFFms.AccessSpecificationOd.FieldKindSelector.StartIndex:
 					uint startIndex = (data.AccessSpecificationOd.OneField as FdtFFFms.StartIndex).index;
-					response = new FmsGetODRequest(data.allAttributes, data.startFlag, FmsGetODRequest.FmsOdAccessSpecification.index, startIndex);
+					response = new FmsGetODRequest(data.allAttributes, data.startFlag, FmsGetODRequest.FmsOdAccessSpecification.startIndex, startIndex);
 					break;
 				case FdtFFFms.AccessSpecificationOd.FieldKindSelector.VariableListName:
 					string varlist = (data.AccessSpecificationOd.OneField as FdtFFFms.VariableListName).name;
-					response = new FmsGetODRequest(data.allAttributes, data.startFlag, FmsGetODRequest.FmsOdAccessSpecification.domainName, varlist);
+					response = new FmsGetODRequest(data.allAttributes, data.startFlag, FmsGetODRequest.FmsOdAccessSpecification.variableListName, varlist);
 					break;
 				case FdtFFFms.AccessSpecificationOd.FieldKindSelector.VariableName:
 					string vn = (data.AccessSpecificationOd.OneField as FdtFFFms.VariableName).name;
-					response = new FmsGetODRequest(data.allAttributes, data.startFlag, FmsGetODRequest.FmsOdAccessSpecification.domainName, vn);
+					response = new FmsGetODRequest(data.allAttributes, data.startFlag, FmsGetODRequest.FmsOdAccessSpecification.variableName, vn);
 					break;
 				default:
 					DbC.Fail(this, "unhandled GetOd AccessSpecification: " + data.AccessSpecificationOd.Selector);
