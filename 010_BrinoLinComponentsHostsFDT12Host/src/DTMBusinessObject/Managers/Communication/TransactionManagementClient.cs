@@ -418,7 +418,7 @@ namespace BrinoLin.Components.Hosts.FDT12Host.DTMBusinessObject.Managers.Communi
 				context.ExecutionResult.Result
 				};
 			// Create the call inforation for the sequence
-			callRuntimeInformation = new CallRuntimeInformation(BrinoLinSignals.MainPort.CommunicationManagementService.AbortConnection.Response, response);
+			callRuntimeInformation = new CallRuntimeInformation(BrinoLinSignals.MainPort.CommunicationManagementService.CloseConnection.Response, response);
 			// Execute the sequence
 			_CommunicationManagerConnector.Execute(requestId, callRuntimeInformation);
 
