@@ -18,7 +18,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel {
 		/// <summary>
 		/// The order matters. The status is read first, then there is a 1000 ms wait, and then the
 		/// write sends the status value into Enable_Write_to_NVRAM. The value is taken from
-		/// Device_Status.Value while the event list is being built.
+		/// Device_Status when the write runs, so it is the one the read brought.
 		/// </summary>
 		public override EventBase[] ExecuteMethod() {
 			DataObjectBase Button_ResetConfigurationChangedFlag = this.DataObject as DataObjectBase;
@@ -27,7 +27,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel {
 			return new EventBase[] {
 				CreateEventFor.Reading(Device_Status),
 				CreateEventFor.Waiting(1000),
-				CreateEventFor.Writing(Enable_Write_to_NVRAM, new U16Value(Device_Status.Value))
+				CreateEventFor.Writing(Enable_Write_to_NVRAM, Device_Status)
 			};
 		}
 	}

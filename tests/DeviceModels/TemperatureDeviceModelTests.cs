@@ -1,6 +1,8 @@
 extern alias Model018;
 using BrinoLin.Extension.Frameworks.DataObjects.Framework;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
+using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.RulesAndDependencies;
+using BrinoLin.Extension.Interfaces.Frameworks.DataObjects.Framework;
 using BrinoLin.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder;
 using BrinoLin.Frameworks.DeviceApplicationModules.DeviceApplicationModuleBuilder.Interfaces;
 using BrinoLin.Infrastructure.Localization;
@@ -78,6 +80,24 @@ namespace FieldDevices.Tests.DeviceModels
 
             model.Parameters.DS_OperationalState_1.Value = 5;
             Assert.True(model.Parameters.DS_AlarmDelay_1.IsPrintable);
+        }
+
+        [Fact]
+        public void ResetOfTheConfigurationChangedFlagWritesTheCounterAsTheReadBeforeItAnswers()
+        {
+            EDDMethodDataObject button = new EDDMethodDataObject();
+            EDDU16DataObject command38 = new EDDU16DataObject();
+            EDDU16DataObject counter = new EDDU16DataObject(3);
+            foreach (DataObjectBase dataObject in new DataObjectBase[] { button, command38, counter })
+                dataObject.ConvertToDataObject();
+            counter.StorageTargetIsDevice = true;
+            EDDMethodDependency reset = new TMT.Button_ResetConfigurationChangedFlag_Method { DataObject = button, Arguments = new IAttribute[] { command38, counter } };
+            reset.ExecuteMethod(button, null);
+
+            counter.Value = 4;
+            counter.IsDeviceSynchronized = true;
+            reset.ChangedIndication(counter, PublishingReasons.CreateValueWritten, null);
+            Assert.Equal(4, (int)command38.Value);
         }
     }
 }
