@@ -213,13 +213,13 @@ namespace ZenbeFen.Frameworks.HMIGUI.HostedGUI
         }
 
         /// <summary>
-        /// Used to handle self signed or invalid certificates
+        /// Used to handle self signed or invalid certificates: such a resource is not loaded, as the
+        /// error is not continued.
         /// </summary>
         /// <param name="sender"></param>
         /// <param name="e"></param>
         private void WebView_CertificateError(object sender, CertificateErrorEventArgs e)
         {
-            e.Continue();
         }
 
         /// <summary>
