@@ -1,10 +1,16 @@
+using System;
 using System.Collections.Generic;
 using BrinoLin.Extension.DataTypes;
+using BrinoLin.Extension.Frameworks.DataObjects.Communication.Implementation;
+using BrinoLin.Extension.Frameworks.DeviceApplicationModules.BaseModules;
 using BrinoLin.Extension.Frameworks.DeviceApplicationModules.BaseModules.DeviceModelCommunicationManager;
+using BrinoLin.Extension.Frameworks.DeviceApplicationModules.BaseModules.DeviceModelExclusiveCommunication;
 using BrinoLin.Infrastructure.AsynchronousExecution;
 using BrinoLin.Infrastructure.AsynchronousExecution.Implementation;
 using BrinoLin.Infrastructure.Exceptions;
 using BrinoLin.Services.Application.Communication;
+using BrinoLin.Services.Application.Communication.TransactionManagementService;
+using FieldDevices.Tests.Gateway;
 using Xunit;
 
 namespace FieldDevices.Tests.DeviceModelBase
@@ -85,6 +91,49 @@ namespace FieldDevices.Tests.DeviceModelBase
 
             Assert.Equal("Standby Connecting Identifying Disconnecting Standby", string.Join(" ", states));
             Assert.Same(connection.Handle, connection.ClosedOn);
+        }
+
+        // A lock request that the device refuses while the connection is disturbed waits for it; when communication is
+        // then no longer allowed, the request ends with an error instead of waiting on.
+        [Fact]
+        public void ALockRequestWaitingForADisturbedConnectionFailsWhenCommunicationIsNoLongerAllowed()
+        {
+            ImmediateConnection connection = new ImmediateConnection();
+            DeviceModelCommManager manager = new DeviceModelCommManager("DeviceModelCommManagerTests3");
+            manager.ConnectionManager = connection;
+            manager.DeviceIdentificationManager = connection;
+            manager.ReconnectManager = new NoReconnect();
+            manager.SetCommunicationAllowedState(true);
+            manager.CommunicationDesired = true;
+            ((IConnectionManagerClient)manager).ConnectionAbortedNotification(connection.Handle, null);
+            Assert.Equal(EConnectionState.Disturbed, manager.ConnectionState);
+
+            var device = new GatewayTests.Recorder<ITransactionManagementServer>();
+            device.OnCall = call => CoRoutine.ContinueSequence((int)call.Args[0], new BrinoLinException("refused"));
+            var tokens = (ICommunicationTokenManager)Activator.CreateInstance(typeof(ICommunicationTokenManager).Assembly.GetType(typeof(ICommunicationTokenManager).Namespace + ".CommunicationTokenManager"),
+                new DataObjectCommunicationAdapter("DeviceModelCommManagerTests3"), new ParameterBlockDataTransferCommunicationAdapter("DeviceModelCommManagerTests3"), manager);
+            tokens.Initialize(device.Object);
+            List<BrinoLinException> results = new List<BrinoLinException>();
+            SequenceStarter.Execute(null, c =>
+            {
+                c.ExecutionState = SequenceContext.SequenceExecutionState.Executing;
+                if (c.ExecutionPosition == 0)
+                {
+                    tokens.Sequence_RequestToken(c.NewChild(), "port", new GatewayTests.Recorder<IOnlinePortBase>().Object);
+                    c.Yield();
+                    if (c.WaitForResponse(1))
+                        return;
+                    c.BreakAfterYield = true;
+                }
+                results.Add(c.ExecutionResult.Result.ResponseCode);
+                c.ExecutionState = SequenceContext.SequenceExecutionState.Finished;
+            });
+            Assert.Empty(results);
+
+            manager.SetCommunicationAllowedState(false);
+
+            Assert.Equal(EConnectionState.Disconnected, manager.ConnectionState);
+            Assert.IsType<ConnectionAlreadyLockedException>(Assert.Single(results));
         }
     }
 }

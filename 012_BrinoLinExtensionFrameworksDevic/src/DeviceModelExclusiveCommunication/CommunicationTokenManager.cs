@@ -320,8 +320,8 @@ using BrinoLin.Services.Implementation.Clients.Application.Communication.Transac
 		/// <summary>
 		/// Resumes the parked lock request. Connected resumes it with success, which triggers a retry.
 		/// While connecting, only the steps Standby→Connecting→Identifying→Connected are
-		/// tolerated; any other step resumes it with an error. The handler unsubscribes itself in
-		/// both resume cases.
+		/// tolerated; any other step, or a disturbed connection going to Disconnected, resumes it
+		/// with an error. The handler unsubscribes itself in both resume cases.
 		/// </summary>
 		private void ConnectionStateChangedEvent(EConnectionState connectionState)
 			{
@@ -341,7 +341,8 @@ using BrinoLin.Services.Implementation.Clients.Application.Communication.Transac
 				bool unexpectedTransition =
 					(_lastConnectionState == EConnectionState.Standby && connectionState != EConnectionState.Connecting)
 					|| (_lastConnectionState == EConnectionState.Connecting && connectionState != EConnectionState.Identifying)
-					|| (_lastConnectionState == EConnectionState.Identifying && connectionState != EConnectionState.Connected);
+					|| (_lastConnectionState == EConnectionState.Identifying && connectionState != EConnectionState.Connected)
+					|| (_lastConnectionState == EConnectionState.Disturbed && connectionState == EConnectionState.Disconnected);
 
 				if (unexpectedTransition)
 					{
