@@ -1,6 +1,6 @@
 // Stand-in for the event arguments of the embedded browser control EO.WebBrowser, an outside renderer that
 // no registry serves. Written from 129's HostedGui: a navigation can be cancelled, a certificate error
-// continued, a context menu emptied, an extension function called by the page gets the page's arguments and
+// reported, a context menu emptied, an extension function called by the page gets the page's arguments and
 // may set a return value, and a finished script call names the call.
 using System;
 using System.Collections.Generic;
@@ -31,12 +31,6 @@ namespace EO.WebBrowser
 
     public class CertificateErrorEventArgs : EventArgs
     {
-        public bool Continued { get; private set; }
-
-        public void Continue()
-        {
-            Continued = true;
-        }
     }
 
     public class Menu
