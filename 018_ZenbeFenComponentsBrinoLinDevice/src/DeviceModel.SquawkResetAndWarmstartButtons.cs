@@ -85,11 +85,10 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
 		// Events run in array order: read the buffer, wait 1000 ms, then write the counter.
 		EventBase[] events = new EventBase[3];
 		events[0] = CreateEventFor.Reading(NvmConfigChangedCounterBuffer);		
-		// The counter write is built from NvmConfigChangedCounterBuffer.Value when this array is
-		// created, before the read in events[0] runs, so the value sent is whatever the buffer
-		// held at that moment, not the freshly read one.
+		// The counter write takes the buffer's value when it runs, so it is the one the read in
+		// events[0] brought.
 		events[1] = CreateEventFor.Waiting(1000);			
-		events[2] =  CreateEventFor.Writing(NvmConfigChangedCounter ,new U16Value(NvmConfigChangedCounterBuffer.Value));		  
+		events[2] =  CreateEventFor.Writing(NvmConfigChangedCounter ,NvmConfigChangedCounterBuffer);		  
 		return events;
 	}
 }

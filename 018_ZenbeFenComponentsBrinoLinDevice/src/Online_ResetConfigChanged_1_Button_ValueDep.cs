@@ -28,8 +28,10 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
             // Reads from the device first, so the written value is current and not a cached one.
             calcInfo.ReadParameter(argDataObject29);
             // Checked after the read, so a failed or missing read is caught before its value is
-            // written.
+            // written: nothing is written until the read has brought the value.
             calcInfo.CheckArgument(argDataObject29);
+            if (!calcInfo.available)
+                return;
          
             // Writes the freshly read value back into the first argument, and only that object is
             // written to the device.

@@ -1,4 +1,6 @@
 extern alias Model018;
+using System.Collections.Generic;
+using BrinoLin.BasicDataTypes;
 using BrinoLin.Extension.Frameworks.DataObjects.Framework;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.RulesAndDependencies;
@@ -98,6 +100,41 @@ namespace FieldDevices.Tests.DeviceModels
             counter.IsDeviceSynchronized = true;
             reset.ChangedIndication(counter, PublishingReasons.CreateValueWritten, null);
             Assert.Equal(4, (int)command38.Value);
+        }
+
+        /// <summary>Keeps the values that a rule asks its data object to write to the device.</summary>
+        private sealed class DeviceWrites : ISyncSubscriber
+        {
+            public readonly List<object> Values = new List<object>();
+            public void ChangedIndication(object sender, IPublishingReasons reason, object argument)
+            {
+                if (reason.ToBeWritten)
+                    Values.Add(argument);
+            }
+        }
+
+        [Fact]
+        public void ResetOfTheConfigurationChangedCounterWritesNothingUntilTheBufferReadIsBack()
+        {
+            TMT.OfflineDeviceModelDataset model = InitializedModel();
+            EDDMethodDataObject button = new EDDMethodDataObject();
+            button.ConvertToDataObject();
+            EDDU16DataObject counter = model.Parameters.Command_38, buffer = model.Parameters.DS_StaticRevision_1;
+            counter.StorageTargetIsDevice = buffer.StorageTargetIsDevice = true;
+            buffer.Value = 3;
+            buffer.IsDeviceSynchronized = true;
+            DeviceWrites writes = new DeviceWrites();
+            counter.AddListeningSubscriber(writes);
+            TMT.Online_ResetConfigChanged_1_Button_ValueDep reset = new TMT.Online_ResetConfigChanged_1_Button_ValueDep { DataObject = button, Arguments = new IAttribute[] { counter, buffer } };
+
+            reset.ChangedIndication(button, PublishingReasons.CreateValueChanged, null);
+            Assert.Empty(writes.Values);
+
+            buffer.Value = 4;
+            buffer.ToBeRead = false;
+            buffer.IsDeviceSynchronized = true;
+            reset.ChangedIndication(button, PublishingReasons.CreateValueChanged, null);
+            Assert.Equal(4, (int)((U16Value)Assert.Single(writes.Values)).Value);
         }
     }
 }
