@@ -219,9 +219,9 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel {
 	}
 	
 	/// <summary>
-	/// Triggered by an edit to HA_paramSensorTypePH_Common_0. In this class the 253 branches are
-	/// split on sensorHA_paramSensorTypeDO_Common_0, which is argument seven, instead of on the
-	/// edited object.
+	/// Triggered by an edit to HA_paramSensorTypePH_Common_0. As in the other classes, the 253
+	/// branches are split on the PH sensor type, here the edited object, and the final -50000
+	/// check reads the check-disable value, which is argument seven.
 	/// </summary>
 	public class POSTEDIT_COPY_FROM_SET_HA_paramLimitSwitchDigitalOpTimeOver80LimitWarning_Common_0_HA_paramSensorTypePH_Common_0 : FarValueDependency {
 		
@@ -241,8 +241,8 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel {
 			calcInfo.CheckArgument(sensorHA_paramLimitSwitchDigitalOpTimeOver80LimitWarning_Common_4);
 			EDDFloatDataObject sensorHA_paramLimitSwitchDigitalOpTimeOver80LimitWarning_Common_5 = _arguments[6] as EDDFloatDataObject;
 			calcInfo.CheckArgument(sensorHA_paramLimitSwitchDigitalOpTimeOver80LimitWarning_Common_5);
-			EDDEnumerated16DataObject sensorHA_paramSensorTypeDO_Common_0 = _arguments[7] as EDDEnumerated16DataObject;
-			calcInfo.CheckArgument(sensorHA_paramSensorTypeDO_Common_0);
+			EDDEnumerated16DataObject sensorHA_paramLimitSwitchDigitalOpTimeOver80LimitCheckDisable_Common_0 = _arguments[7] as EDDEnumerated16DataObject;
+			calcInfo.CheckArgument(sensorHA_paramLimitSwitchDigitalOpTimeOver80LimitCheckDisable_Common_0);
 			// The online check is made on the edited PH sensor type. The copy is skipped during
 			// upload, download and restore.
 			if (!calcInfo.IsParameterOnline(switchHA_paramSensorTypePH_Common_0) && !calcInfo.IsUpOrDownloadActive && !calcInfo.IsRestoreActive) {
@@ -252,15 +252,15 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel {
 				if (sensorHA_paramSensorTypeDI_Common_0.Value == 252) {
 					sensorHA_paramLimitSwitchDigitalOpTimeOver80LimitWarning_Common_0.Value = sensorHA_paramLimitSwitchDigitalOpTimeOver80LimitWarning_Common_2.Value;
 				}
-				// Exactly one of the two 253 branches applies, depending on whether the DO value
+				// Exactly one of the two 253 branches applies, depending on whether the PH value
 				// equals 5.
-				if (sensorHA_paramSensorTypeDI_Common_0.Value == 253 && sensorHA_paramSensorTypeDO_Common_0.Value != 5) {
+				if (sensorHA_paramSensorTypeDI_Common_0.Value == 253 && switchHA_paramSensorTypePH_Common_0.Value != 5) {
 					sensorHA_paramLimitSwitchDigitalOpTimeOver80LimitWarning_Common_0.Value = sensorHA_paramLimitSwitchDigitalOpTimeOver80LimitWarning_Common_3.Value;
 				}
-				if (sensorHA_paramSensorTypeDI_Common_0.Value == 253 && sensorHA_paramSensorTypeDO_Common_0.Value == 5) {
+				if (sensorHA_paramSensorTypeDI_Common_0.Value == 253 && switchHA_paramSensorTypePH_Common_0.Value == 5) {
 					sensorHA_paramLimitSwitchDigitalOpTimeOver80LimitWarning_Common_0.Value = sensorHA_paramLimitSwitchDigitalOpTimeOver80LimitWarning_Common_4.Value;
 				}
-				if (-50000 == switchHA_paramSensorTypePH_Common_0.Value) {
+				if (-50000 == sensorHA_paramLimitSwitchDigitalOpTimeOver80LimitCheckDisable_Common_0.Value) {
 					sensorHA_paramLimitSwitchDigitalOpTimeOver80LimitWarning_Common_0.Value = sensorHA_paramLimitSwitchDigitalOpTimeOver80LimitWarning_Common_5.Value;
 				}
 			}
