@@ -327,6 +327,9 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_54_0401_8x2B
     public EDDMenuDataObject Online_DiagnosticsPage_1506925551_862378087_1 = new EDDMenuDataObject(Online_DiagnosticsPage_1506925551_862378087_1_Attrs);
     public EDDMenuDataObject Online_AdvancedSetupPage_1519792463_1645818079_1 = new EDDMenuDataObject(Online_AdvancedSetupPage_1519792463_1645818079_1_Attrs);
     public EDDMenuDataObject Online_SILSequence_1522234352_1645818079_1 = new EDDMenuDataObject(Online_SILSequence_1522234352_1645818079_1_Attrs);
+    // The wizard containers (buttons, page pointers) the SIL sequences' menus run on, as their sequence dependencies name them.
+    public global::BrinoLin.Extension.Frameworks.DataObjects.DefaultTrees.WizardContainer Sequence_SILSequence_1522234352_1645818079_1_Container = new global::BrinoLin.Extension.Frameworks.DataObjects.DefaultTrees.WizardContainer();
+    public global::BrinoLin.Extension.Frameworks.DataObjects.DefaultTrees.WizardContainer Sequence_SILDeactivationSequence_383853077_1645818079_1_Container = new global::BrinoLin.Extension.Frameworks.DataObjects.DefaultTrees.WizardContainer();
     public EDDMenuDataObject Online_RawValues_1523055270_235662438_1 = new EDDMenuDataObject(Online_RawValues_1523055270_235662438_1_Attrs);
     public EDDMenuDataObject Online_Output_1527585532_2144664700_1 = new EDDMenuDataObject(Online_Output_1527585532_2144664700_1_Attrs);
     public EDDMenuDataObject Online_OscillationAmplitude_1528829298_882679735_1 = new EDDMenuDataObject(Online_OscillationAmplitude_1528829298_882679735_1_Attrs);

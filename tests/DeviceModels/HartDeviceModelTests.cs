@@ -169,6 +169,16 @@ namespace FieldDevices.Tests.DeviceModels
             Assert.Equal("\u00b0C", model.Parameters.SPV_TemperaturePointerMax_1.Unit.DefaultText);
         }
 
+        [Fact]
+        public void FlowOnlineDatasetRunsItsSilSequencesOnTheirWizardButtons()
+        {
+            // the online screen's read of a menu sets up its rules, the sequences' among them
+            var online = new Flow8x2B.OnlineDeviceModelDataset();
+            online.Decorate(FlowType + "-Online");
+            Assert.NotNull(online.ToplevelTreenode.FindDataObject("Online_SILSequence_1522234352_1645818079_1"));
+            Assert.NotNull(online.ToplevelTreenode.FindDataObject("Online_SILDeactivationSequence_383853077_1645818079_1"));
+        }
+
         private const string RadarType = "HA_11_28_0101_FMR5x";
         private static readonly object RadarRegistration = RegisterRadarType();
 
