@@ -8,8 +8,8 @@ using BrinoLin.Infrastructure.Logging;
 namespace ZenbeFen.Components.BrinoLin.DeviceModel
 {
     /// <summary>
-    /// Uses the same visibility rule as the proof-test button. Writability depends on only one
-    /// status value.
+    /// Uses the same visibility rule as the proof-test button. Writability depends on one
+    /// status bit.
     /// </summary>
     public class SILLocking_Button_GlobalDep : AttributeDependency
     {
@@ -36,9 +36,8 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel
 				methodParameter.IsVisible = false;
 			}
 
-			// Only status 256 disables the method. Every other value, including 1280 and 5376,
-			// leaves it writable here.
-			if (deviceStatusArgument.Value != 256) {
+			// Bit 256 disables the method, alone or beside other bits such as in 1280 and 5376.
+			if ((deviceStatusArgument.Value & 256) != 256) {
 				methodParameter.IsDeviceWritable = calcInfo.IsParameterOnline(methodParameter);
 			} else {
 				methodParameter.IsDeviceWritable = false;

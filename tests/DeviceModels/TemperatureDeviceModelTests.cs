@@ -2,6 +2,7 @@ extern alias Model018;
 using System.Collections.Generic;
 using BrinoLin.BasicDataTypes;
 using BrinoLin.Extension.Frameworks.DataObjects.Framework;
+using BrinoLin.Extension.Frameworks.DataObjects.RulesAndDependencies;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects;
 using BrinoLin.Extension.Frameworks.EDDDataObjects.DataObjects.RulesAndDependencies;
 using BrinoLin.Extension.Interfaces.Frameworks.DataObjects.Framework;
@@ -100,6 +101,27 @@ namespace FieldDevices.Tests.DeviceModels
             counter.IsDeviceSynchronized = true;
             reset.ChangedIndication(counter, PublishingReasons.CreateValueWritten, null);
             Assert.Equal(4, (int)command38.Value);
+        }
+
+        [Fact]
+        public void SilLockingButtonIsNotWritableWhileTheHardwareLockBitIsSetBesideOtherLocks()
+        {
+            TMT.OnlineDeviceModelDataset online = new TMT.OnlineDeviceModelDataset();
+            ((DataObjectTreeNode)online.ToplevelTreenode).IsOnlineDataset = true;
+            online.Decorate(DeviceType + "-OnlineDataset");
+            EDDMethodDataObject button = online.Button_RestartDevice; // an online method; this model holds no locking button
+            EDDBitEnumerated32DataObject options = new EDDBitEnumerated32DataObject(32u), options2 = new EDDBitEnumerated32DataObject();
+            EDDBitEnumerated16DataObject lockingState = new EDDBitEnumerated16DataObject(1280);
+            foreach (DataObjectBase dataObject in new DataObjectBase[] { options, options2, lockingState })
+                dataObject.ConvertToDataObject();
+            TMT.SILLocking_Button_GlobalDep rule = new TMT.SILLocking_Button_GlobalDep { DataObject = button, Arguments = new IAttribute[] { options, options2, lockingState } };
+
+            rule.DoCalculate(new CalcInfo(button));
+            Assert.False(button.IsDeviceWritable);
+
+            lockingState.Value = 1024;
+            rule.DoCalculate(new CalcInfo(button));
+            Assert.True(button.IsDeviceWritable);
         }
 
         /// <summary>Keeps the values that a rule asks its data object to write to the device.</summary>
