@@ -34,8 +34,8 @@ public partial class DatasetParameterContainer: global::BrinoLin.Extension.Frame
 	// mMIDHBTR.InputOutputSlot(2).Data(1).Type (3/1/1) (m3.0.0/m4.0.0/m5.1.1/m6.1.0)
     [DATTRIB.NotPersistentAttribute()]
     [EDDDataObjects.DeviceReadableWritableAttribute(true, false)]
-    [CommunicationConfigModbusReadInputRegistersAttribute((System.UInt16)6835)]
-    [CommunicationConfigModbusWriteMultipleRegistersAttribute((System.UInt16)6835)]
+    [CommunicationConfigModbusReadInputRegistersAttribute((System.UInt16)6846)]
+    [CommunicationConfigModbusWriteMultipleRegistersAttribute((System.UInt16)6846)]
     [ConstantHelpLinkAttribute("")]
     [ConstantU16DefaultAttribute((System.UInt16)251)]
     [EDDDataObjects.Attributes.ConstantEDDEnumeratedListAttribute(typeof(InputOutputVerifiedDataType_ENUM16))]
@@ -265,8 +265,6 @@ public partial class DatasetParameterContainer: global::BrinoLin.Extension.Frame
             DataObjectDecoratorAttributeBase[] newAttributes = new DataObjectDecoratorAttributeBase[12];
             newAttributes[0] = new DATTRIB.NotPersistentAttribute();
             newAttributes[1] = new EDDDataObjects.DeviceReadableWritableAttribute(true, false);
-            // This value shares register 6835 with the field MIDHBTR_InputOutputSlot2Data1Type_6,
-            // so the type and the value are read from and written to the same address.
             newAttributes[2] = new CommunicationConfigModbusReadInputRegistersAttribute(6835);
             newAttributes[3] = new CommunicationConfigModbusWriteMultipleRegistersAttribute(6835);
             newAttributes[4] = new ConstantHelpLinkAttribute("");

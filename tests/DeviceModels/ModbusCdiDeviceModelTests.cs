@@ -70,6 +70,22 @@ namespace FieldDevices.Tests.DeviceModels
         }
 
         [Fact]
+        public void ModbusModelBeldeVikReadsAndWritesTheSlotTypeAndTheSlotValueOfAVerificationAtTheirOwnRegisters()
+        {
+            BeldeVik.OfflineDeviceModelDataset model = (BeldeVik.OfflineDeviceModelDataset)BuildModel(typeof(BeldeVik.Dataset), "BeldeVik-Registers");
+            // The default byte order parameters, as the module's configuration names none.
+            model.Treenode.ModuleConfig = new ModuleConfigAccess();
+            Func<DataObjectBase, ushort[]> registers = parameter =>
+            {
+                ((BrinoLin.Extension.Interfaces.Frameworks.DataObjects.Framework.IDataObjectManagement)parameter).InitializeDependencies(false);
+                return new[] { ((BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.Modbus.CommunicationConfigurationModbusReadInputRegisters)parameter.DeviceParameterReadAddress.Value.Configuration).StartAddress,
+                    ((BrinoLin.Extension.Frameworks.DataObjects.ProtocolSpecific.Modbus.CommunicationConfigurationModbusWriteMutlipleRegisters)parameter.DeviceParameterWriteAddress.Value.Configuration).OutputAddress };
+            };
+            Assert.Equal(new ushort[] { 6846, 6846 }, registers(model.Parameters.MIDHBTR_InputOutputSlot2Data1Type_6));
+            Assert.Equal(new ushort[] { 6835, 6835 }, registers(model.Parameters.MIDHBTR_InputOutputSlot2Data1Value_6));
+        }
+
+        [Fact]
         public void ModbusModelNornetorHoldsItsBlowOutDurationInSecondsAndOfflineUploadMenu()
         {
             NORNETOR.OfflineDeviceModelDataset model = (NORNETOR.OfflineDeviceModelDataset)BuildModel(typeof(NORNETOR.Dataset), "NORNETOR");
