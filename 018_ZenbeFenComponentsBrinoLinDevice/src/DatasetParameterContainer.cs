@@ -14,8 +14,8 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel {
     /// <summary>
     /// Wizard containers for the SIL activate and deactivate sequences.
     /// </summary>
-    public global::BrinoLin.Extension.Frameworks.DataObjects.DefaultTrees.WizardContainer Sequence_ActivateSILDTM_Container;
-    public global::BrinoLin.Extension.Frameworks.DataObjects.DefaultTrees.WizardContainer Sequence_DeActivateSILDTM_Container;
+    public global::BrinoLin.Extension.Frameworks.DataObjects.DefaultTrees.WizardContainer Sequence_ActivateSILDTM_Container = new global::BrinoLin.Extension.Frameworks.DataObjects.DefaultTrees.WizardContainer();
+    public global::BrinoLin.Extension.Frameworks.DataObjects.DefaultTrees.WizardContainer Sequence_DeActivateSILDTM_Container = new global::BrinoLin.Extension.Frameworks.DataObjects.DefaultTrees.WizardContainer();
     
     /// <summary>
     /// Write-only command descriptor: it has a HART write config for command 38 at offset 0 and no

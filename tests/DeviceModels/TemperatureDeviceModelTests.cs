@@ -104,6 +104,16 @@ namespace FieldDevices.Tests.DeviceModels
         }
 
         [Fact]
+        public void OnlineSilActivationMenusRunOnTheirWizardContainers()
+        {
+            // the online screen's read of a menu sets up its rules, the sequences' among them
+            TMT.OnlineDeviceModelDataset online = new TMT.OnlineDeviceModelDataset();
+            online.Decorate(DeviceType + "-OnlineDataset");
+            Assert.NotNull(online.ToplevelTreenode.FindDataObject("Online_ActivateSILDTM"));
+            Assert.NotNull(online.ToplevelTreenode.FindDataObject("Online_DeActivateSILDTM"));
+        }
+
+        [Fact]
         public void SilLockingButtonIsNotWritableWhileTheHardwareLockBitIsSetBesideOtherLocks()
         {
             TMT.OnlineDeviceModelDataset online = new TMT.OnlineDeviceModelDataset();
