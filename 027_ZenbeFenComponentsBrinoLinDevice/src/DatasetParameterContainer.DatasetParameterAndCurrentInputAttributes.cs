@@ -88,7 +88,7 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.HA_11_38_0301_7x2B
 		}		
 		/// <summary>
 		/// The three *_ActInstance sets differ only in their first HART argument (30, 15, 13) and
-		/// their default instance (1, 1, 2). The later HART arguments 0, 65535 and 4 are the same
+		/// their default instance (1, 2, 1). The later HART arguments 0, 65535 and 4 are the same
 		/// in all three.
 		/// </summary>
 		private static DataObjectDecoratorAttributeBase[]		CurrentInput_ActInstance_Attrs()
