@@ -34,13 +34,13 @@ namespace PelnoLor.Base.GUI
 
             switch (logType)
             {
-                // DEBUG and WARN only build the text and never write an entry.
                 case LogType.Debug:
                     foreach (var param in parameters)
                     {
                         logMessage.Append(Environment.NewLine);
                         logMessage.Append(param);
                     }
+                    Log.Debug(NameSpace, logMessage.ToString());
                     break;
 
                 case LogType.Warn:
@@ -49,7 +49,7 @@ namespace PelnoLor.Base.GUI
                         logMessage.Append(Environment.NewLine);
                         logMessage.Append(param);
                     }
-
+                    Log.Warn(NameSpace, logMessage.ToString());
                     break;
 
                 case LogType.Error:
@@ -70,7 +70,6 @@ namespace PelnoLor.Base.GUI
                     // The count of sequence stacks is returned but not used; only the stack text
                     // goes into the entry.
                     logMessage.Append(Diagnostic.GetSequenceStacks(out stackCount));
-                    // Only this branch writes to the log, and always at error level.
                     Log.Error(NameSpace, logMessage.ToString());
                     break;
             }
