@@ -618,8 +618,8 @@ namespace PelnoLor.CommAdapter.Base.Decorators
         /// <returns></returns>
         protected bool ProofDataOnTimeOutValue(byte[] data)
         {
-            // The data passes only when three 0xFF bytes follow each other; any other byte resets
-            // the count.
+            // Three 0xFF bytes following each other are the device's timeout; any other byte
+            // resets the count.
             const byte expectedChar = 0xff;
 
             int count = 0;
@@ -630,6 +630,9 @@ namespace PelnoLor.CommAdapter.Base.Decorators
                     count++;
                     if (count == 3)
                     {
+                        // The timeout is logged and stored as an error on ResponseData.
+                        Logger.WriteInfo(this, "ReadData Response: Timeout");
+                        this.ResponseData.Error = new BrinoLinException("ReadData Response: Timeout");
                         return true;
                     }
                 }
@@ -639,10 +642,7 @@ namespace PelnoLor.CommAdapter.Base.Decorators
                 }
             }
 
-            // Any other response, an empty one included, is logged and stored as a timeout error
-            // on ResponseData; a null array throws.
-            Logger.WriteInfo(this, "ReadData Response: Timeout");
-            this.ResponseData.Error = new BrinoLinException("ReadData Response: Timeout");
+            // Any other response, an empty one included, is no timeout; a null array throws.
             return false;
         }
 

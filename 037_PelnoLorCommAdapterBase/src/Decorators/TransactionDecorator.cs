@@ -206,9 +206,9 @@ namespace PelnoLor.CommAdapter.Base.Decorators
         }
         
         /// <summary>
-        /// This returns true on a run of three consecutive 0xFF bytes; any other byte resets the
-        /// run. {FF, FF, 00, FF, FF, FF} is true and {FF, FF, 00, FF} is false. Data must not be
-        /// null.
+        /// This returns true on a run of three consecutive 0xFF bytes, the device's timeout, and
+        /// then stores a timeout error on ResponseData; any other byte resets the run.
+        /// {FF, FF, 00, FF, FF, FF} is true and {FF, FF, 00, FF} is false. Data must not be null.
         /// </summary>
         protected bool ProofDataOnTimeOutValue(byte[] data)
         {
@@ -221,6 +221,8 @@ namespace PelnoLor.CommAdapter.Base.Decorators
 					count++;
 					if (count == 3)
 					{
+						// catch and propagate all timeouts...
+						this.ResponseData.Error = new BrinoLinException("ReadData Response: Timeout");
 						return true;
 					}			
 				}
@@ -230,10 +232,6 @@ namespace PelnoLor.CommAdapter.Base.Decorators
 				}
 			}
 
-            // catch and propagate all timeouts...
-            this.ResponseData.Error = new BrinoLinException("ReadData Response: Timeout");
-
-            // A false result also overwrites ResponseData.Error.
             return false;
         }
 

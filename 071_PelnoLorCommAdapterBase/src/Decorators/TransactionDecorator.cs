@@ -476,8 +476,8 @@ namespace PelnoLor.CommAdapter.Base.Decorators
         /// <returns></returns>
         protected bool ProofDataOnTimeOutValue(byte[] data)
         {
-            // Three consecutive 0xFF bytes count as valid data and return true; without such a run
-            // the response is taken as a timeout and the error is stored on ResponseData.
+            // Three consecutive 0xFF bytes are a timeout: the error is stored on ResponseData and
+            // true is returned; without such a run the response is no timeout.
             int count = 0;
             int i;
             for (i = 0; i < data.Length; i++)
@@ -488,16 +488,16 @@ namespace PelnoLor.CommAdapter.Base.Decorators
                     count++;
                     if (count == 3)
                     {
+                        string msg = "ReadData Response: Timeout";
+                        PelnoLor.CommAdapter.Base.Helper.Logger.WriteInfo(this, msg);
+                        // ResponseData must be non-null here or this line throws.
+                        ResponseData.Error = new BrinoLinException(msg);
                         return true;
                     }
                 }
                 else
                     count = 0;
             }
-            string msg = "ReadData Response: Timeout";
-            PelnoLor.CommAdapter.Base.Helper.Logger.WriteInfo(this, msg);
-            // ResponseData must be non-null here or this line throws.
-            ResponseData.Error = new BrinoLinException(msg);
             return false;
         }
 
