@@ -71,14 +71,13 @@ namespace LANLAVAN.CommDTM.Base.Converter.Client
 
                 switch (messagingServiceObject.state.ToString())
                 {
-                    // The case labels reuse the DtmAccess state names. The first maps to the
-                    // error-message response, and the second maps to the input-dialog response
-                    // carrying the chosen button.
-                    case "AllocateDtmInstanceResponse":
+                    // The error-message response and the input-dialog response, which carries
+                    // the chosen button.
+                    case "ShowErrorMessageResponse":
                         client.ShowErrorMessageResponse(serviceObject.requestId, converter);
                         break;
 
-                    case "ExecuteDirectResponse":
+                    case "ShowInputDialogResponse":
                         client.ShowInputDialogResponse(serviceObject.requestId, converter, button);
                         break;
 
