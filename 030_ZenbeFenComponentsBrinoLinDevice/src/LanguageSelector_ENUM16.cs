@@ -36,8 +36,8 @@ namespace ZenbeFen.Components.BrinoLin.DeviceModel.BeldeVik
             LanguageSelector_Arabic = 21,
             LanguageSelector_Indonesian = 10,
             LanguageSelector_Thai = 17,
-            LanguageSelector_Vietnamese = 19,
-            LanguageSelector_Czech = 15
+            LanguageSelector_Vietnamese = 15,
+            LanguageSelector_Czech = 19
         }
 
         /// <summary>

@@ -86,6 +86,14 @@ namespace FieldDevices.Tests.DeviceModels
         }
 
         [Fact]
+        public void ModbusModelBeldeVikShowsTheDisplayLanguageCode19AsCzech()
+        {
+            BeldeVik.OfflineDeviceModelDataset model = (BeldeVik.OfflineDeviceModelDataset)BuildModel(typeof(BeldeVik.Dataset), "BeldeVik-Language");
+            model.Parameters.DISP_Language_1.Value = 19;
+            Assert.Equal("Czech", model.Parameters.DISP_Language_1.GetCurrentItem().Description.Id);
+        }
+
+        [Fact]
         public void ModbusModelNornetorHoldsItsBlowOutDurationInSecondsAndOfflineUploadMenu()
         {
             NORNETOR.OfflineDeviceModelDataset model = (NORNETOR.OfflineDeviceModelDataset)BuildModel(typeof(NORNETOR.Dataset), "NORNETOR");
