@@ -5,6 +5,7 @@ using System.Collections.Generic;
 using System.IO;
 using System.Threading;
 using BrinoLin.BasicDataTypes;
+using BrinoLin.Extension.DataTypes;
 using BrinoLin.Infrastructure.Exceptions;
 using BrinoLin.Infrastructure.Localization;
 using BrinoLin.Services.Application.UserInteraction.FunctionExecutionService;
@@ -13,9 +14,13 @@ using BrinoLin.Services.Infrastructure.Base.TimerService;
 using PelnoLor.Base.BO.DataModel;
 using PelnoLor.Base.BO.DataModel.Callback;
 using PelnoLor.Base.BO.DataModel.Facilities;
+using PelnoLor.Base.BO.FunctionalityManagement.FunctionalityManagers;
 using PelnoLor.Base.BO.Helper;
 using PelnoLor.Base.BO.Interfaces;
 using PelnoLor.Base.BO.Interfaces.DataModel;
+using PelnoLor.Base.BO.ServiceObjects;
+using PelnoLor.Base.BO.ServiceObjects.Enumeration;
+using PelnoLor.Base.BO.ServiceObjects.States;
 using PelnoLor.Base.BO.Services.Manager;
 using PelnoLor.Base.BO.SessionHandling;
 using PelnoLor.Base.Common.Helper;
@@ -27,9 +32,14 @@ using PelnoLor.Linearization.Common.Data.Types;
 using PelnoLor.Linearization.Common.TankEditor.DataTypes;
 using PelnoLor.Linearization.LinearizationModuleCommonBO.Data.Helper;
 using PelnoLor.Linearization.LinearizationModuleCommonBO.FunctionalityManagement;
+using PelnoLor.Linearization.LinearizationModuleCommonBO.FunctionalityManagement.FunctionalityManagers;
+using PelnoLor.Linearization.LinearizationModuleCommonBO.FunctionalityManagement.FunctionalityManagers.Communication;
+using PelnoLor.Linearization.LinearizationModuleCommonBO.FunctionalityManagement.FunctionalityManagers.DataTableFunctions;
+using PelnoLor.Linearization.LinearizationModuleCommonBO.Multi_use_methods;
 using PelnoLor.Linearization.LinearizationModuleCommonBO.TankEditor.TankManagement;
 using PelnoLor.Linearization.LinearizationModuleCommonBO.TankEditor.TankManagement.TankForm;
 using Xunit;
+using PcswConnectionState = IXRORO.ComponentLayer.Data.Enumerations.ConnectionState;
 
 namespace FieldDevices.Tests.Linearization
 {
@@ -121,6 +131,32 @@ namespace FieldDevices.Tests.Linearization
         private IDataModelFacade Facade
         {
             get { return (IDataModelFacade)builder.DataModelController; }
+        }
+
+        /// <summary>
+        /// The module's data model as a device reaches it: its connection state is the device's, and its
+        /// subscriptions of device parameters are counted (no device answers them here).
+        /// </summary>
+        private class DeviceFacade : IDataModelFacade
+        {
+            private readonly IDataModelFacade model;
+            public EConnectionState State = EConnectionState.Disconnected;
+            public int Subscriptions;
+            public readonly ManualResetEvent Subscribed = new ManualResetEvent(false);
+            public DeviceFacade(IDataModelFacade model) { this.model = model; }
+            public bool DoOnlyUnsubscribe { get { return model.DoOnlyUnsubscribe; } set { model.DoOnlyUnsubscribe = value; } }
+            public void Write(DataModelFacadeParameter parameter, params object[] values) { model.Write(parameter, values); }
+            public void Read(DataModelFacadeParameter parameter, bool lockElements) { model.Read(parameter, lockElements); }
+            public void ReadOnlyFromDataModel(DataModelFacadeParameter parameter, bool lockElements) { model.ReadOnlyFromDataModel(parameter, lockElements); }
+            public void Subscribe(DataModelFacadeParameter parameter, EHNotificationCallback notification) { Interlocked.Increment(ref Subscriptions); Subscribed.Set(); }
+            public void Unsubscribe(int subscriptionId, EHResponseCallback response) { model.Unsubscribe(subscriptionId, response); }
+            public void Add(DataModelFacadeParameter parameter, DataModelElement[] values) { model.Add(parameter, values); }
+            public void RegisterOnEnvironmentPropertiesChangedEvent(EHNotificationCallback notification) { model.RegisterOnEnvironmentPropertiesChangedEvent(notification); }
+            public void UnlockDataModelElements(params string[] paths) { model.UnlockDataModelElements(paths); }
+            public void DeleteRequests(OpenResponsesList invokeIds) { model.DeleteRequests(invokeIds); }
+            public EConnectionState GetConnectionState => State;
+            public U8Value GetUserRole => model.GetUserRole;
+            public U8Value GetLanguage => null;
         }
 
         private void Write(string path, DataModelElement value, bool withChildren)
@@ -255,6 +291,73 @@ namespace FieldDevices.Tests.Linearization
             // The table keeps its rows, and the stored step count follows them, not the rejected 40.
             LinearizationTableContainer table = ReadContainer().CurrentTableContainer;
             Assert.Equal(((LinearizationDataTable)table.DataTable.BoxedValue).RowCount, Convert.ToInt32(table.TankDataContainer.TableSteps.BoxedValue));
+        }
+
+        [Fact]
+        public void AFinishedDisconnectIsShownAsDisconnected()
+        {
+            StartWithTank("Sphere", 5, 0);
+            Sink sink = new Sink();
+            LinearizationConnectionStateFunctionalityManager manager =
+                new LinearizationConnectionStateFunctionalityManager(sink, environment, new DeviceFacade(Facade));
+            ApplicationThread.Add(() => manager.ToFM(new ActivateServiceObject(2, new FunctionIdentifier("ConnectionState"),
+                new BoRefRequestParameters("ConnectionState", 2), new LifeCycleState(LifeCycleStates.ActivateRequest), "LinearizationBO", "MainPort")));
+
+            ServiceObject answer;
+            Assert.True(sink.Answers.TryTake(out answer, 60000));
+            Assert.Equal(PcswConnectionState.Disconnected, ReadContainer().ConnectionStateContainer.BoxedValue);
+        }
+
+        [Fact]
+        public void AValidateRequestIsAcceptedAndFinished()
+        {
+            StartWithTank("Sphere", 5, 0);
+            Sink sink = new Sink();
+            DataTableValidateFunctionalityManager validate = new DataTableValidateFunctionalityManager(sink, environment, Facade);
+            ApplicationThread.Add(() => validate.ToFM(new FunctionExecutionServiceObject(3, new FunctionIdentifier("DataTableValidate"),
+                new BoRefRequestParameters("DataTableValidate", 3), new FunctionExecutionState(FunctionExecutionStates.FunctionCallRequest),
+                "LinearizationBO", "MainPort", null)));
+
+            ServiceObject answer;
+            Assert.True(sink.Answers.TryTake(out answer, 60000));
+            Assert.Equal("FunctionCallResponse", answer.state.ToString());
+            Assert.True(sink.Answers.TryTake(out answer, 60000));
+            Assert.Equal("FinishNotification", answer.state.ToString());
+            Assert.True(((BrinoLinServiceObject)answer).ExceptionResult.IsSuccess());
+        }
+
+        [Fact]
+        public void TheStartSubscribesTheEvaluatedParametersOnce()
+        {
+            // The shipped description with two evaluated parameters, the empty and full calibration.
+            string shipped = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "DeviceApplications", "HA_11_22_0401_FMP5x",
+                "AppMod.PelnoLor.Linearization.BO", "LiDescription.xml");
+            string file = Path.Combine(Path.GetTempPath(), Guid.NewGuid() + ".xml");
+            File.WriteAllText(file, File.ReadAllText(shipped).Replace("<Blocks>", "<Evaluations>" +
+                "<Evaluation uniqueId=\"1\" mapId=\"emptyCalibration\" usedFor=\"WriteButton\" attributes=\"\" action=\"Subscribe\" />" +
+                "<Evaluation uniqueId=\"2\" mapId=\"fullCalibration\" usedFor=\"WriteButton\" attributes=\"\" action=\"Subscribe\" />" +
+                "</Evaluations><Blocks>"));
+            Sink sink = new Sink();
+            DescriptionParserFunctionalityManager parser = new DescriptionParserFunctionalityManager(sink, environment, Facade);
+            ApplicationThread.Add(() => parser.ToFM(new ActivateServiceObject(1, new FunctionIdentifier("DescriptionParserFunctionalityManager"),
+                new BoRefRequestParameters("ParseDescriptions", 77270, file), new LifeCycleState(LifeCycleStates.ActivateRequest), "LinearizationBO", "MainPort")));
+            ServiceObject answer;
+            Assert.True(sink.Answers.TryTake(out answer, 60000));
+            File.Delete(file);
+            Write("MegaDataContainer", new BoDataContainerBaseElement(new BoLinearizationDataContainer(), "MegaDataContainer"), false);
+
+            DeviceFacade device = new DeviceFacade(Facade);
+            LinearizationStartUpFunctionalityManager startUp =
+                new LinearizationStartUpFunctionalityManager(sink, environment, device, new CreateTableStatusHelper());
+            ApplicationThread.Add(() => startUp.ToFM(new ActivateServiceObject(4, new FunctionIdentifier("StartUpFunctionalityManager"),
+                new BoRefRequestParameters("StartUp", 4), new LifeCycleState(LifeCycleStates.ActivateRequest), "LinearizationBO", "MainPort")));
+            Assert.True(device.Subscribed.WaitOne(60000));
+
+            // The subscribing call has returned once the application thread runs the next call.
+            ManualResetEvent done = new ManualResetEvent(false);
+            ApplicationThread.Add(() => done.Set());
+            Assert.True(done.WaitOne(60000));
+            Assert.Equal(1, device.Subscriptions);
         }
     }
 }

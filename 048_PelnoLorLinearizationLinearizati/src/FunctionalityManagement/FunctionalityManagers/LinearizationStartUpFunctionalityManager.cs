@@ -683,8 +683,8 @@ namespace PelnoLor.Linearization.LinearizationModuleCommonBO.FunctionalityManage
                      _EvaluationParameters.Insert(0, mapId + ".Handling");
                }
             }
-            SubscribeSettingsParameter();
          }
+         SubscribeSettingsParameter();
       }
 
       private void SubscribeSettingsParameter()

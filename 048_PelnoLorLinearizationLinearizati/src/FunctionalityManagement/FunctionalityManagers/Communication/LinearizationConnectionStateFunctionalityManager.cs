@@ -132,8 +132,8 @@ namespace PelnoLor.Linearization.LinearizationModuleCommonBO.FunctionalityManage
             // The id is removed once both values have been taken from the response.
             RemoveInvokeId(invokeId);
             string onlineOffline = string.Empty;
-            // Only Connected, Disconnected, InGangLock and NotConnected set the button texts. The
-            // other states leave the read and write buttons unchanged. ConnectionFail and
+            // Only Connected, Disconnected, Standby and NotFound set the button texts. The
+            // other states leave the read and write buttons unchanged. Disturbed and
             // Disconnecting also show an error message.
             switch (ConnectionState)
             {
@@ -153,7 +153,7 @@ namespace PelnoLor.Linearization.LinearizationModuleCommonBO.FunctionalityManage
                     break;
                 case EConnectionState.Disconnected:
                     container.ConnectionStateContainer.SetValue(
-                        BOProtocolAppENums.ConnectionState.Disconnecting);
+                        BOProtocolAppENums.ConnectionState.Disconnected);
                     // Clear all messages!
                     PelnoLorEnvironment.UserMessages.EmptyUserMessage(container);
                     onlineOffline = "Offline";
@@ -163,7 +163,7 @@ namespace PelnoLor.Linearization.LinearizationModuleCommonBO.FunctionalityManage
                         Localization.GetLocalizedString("ConnectionStateChanged"),
                         BoIncidentSeverity.Error);
                     container.ConnectionStateContainer.SetValue(
-                        BOProtocolAppENums.ConnectionState.Disconnected);
+                        BOProtocolAppENums.ConnectionState.Disconnecting);
                     break;
                 case EConnectionState.Standby:
                     container.ConnectionStateContainer.SetValue(

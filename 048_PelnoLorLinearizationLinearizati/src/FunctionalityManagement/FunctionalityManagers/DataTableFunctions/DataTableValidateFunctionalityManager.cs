@@ -24,10 +24,10 @@ namespace PelnoLor.Linearization.LinearizationModuleCommonBO.FunctionalityManage
         #endregion
 
         /// <summary>
-        /// Adds no condition of its own and always hands over to the next step.
+        /// Adds no condition of its own and hands the request to the base check.
         /// </summary>
         protected override void CanExecute(ServiceObject serviceObject) {
-            NextExecute();
+            base.CanExecute(serviceObject);
         }
     }
 }
