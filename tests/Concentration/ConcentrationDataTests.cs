@@ -27,6 +27,7 @@ namespace FieldDevices.Tests.Concentration
             container.Range.ConcentrationUnit.Selection.SetValue(4);
             container.ComboboxDatas.SelectFluid.Selection.SetValue(3);
             container.ReferenceValueContainer.MineralContent.SetValue(7.5);
+            container.ReferenceValueContainer.WaterBased.SetValue(true);
             container.CalculationCoefficientsData.SetDensityCoefficient(new[] { -8.6, 20.2, -18.5, 8.4, -1.5 });
             container.TripleDataPoints = new[] { new TripleDataPoint(10.0, 20.0, 1.0381), new TripleDataPoint(40.0, 60.0, 1.1549) };
 
@@ -42,6 +43,7 @@ namespace FieldDevices.Tests.Concentration
             Assert.Equal(4, read.Range.ConcentrationUnit.Selection.BoxedValue);
             Assert.Equal(3, read.ComboboxDatas.SelectFluid.Selection.BoxedValue);
             Assert.Equal(7.5, read.ReferenceValueContainer.MineralContent.BoxedValue);
+            Assert.Equal(true, read.ReferenceValueContainer.WaterBased.BoxedValue);
             Assert.Equal(container.CalculationCoefficientsData.GetAllCoefficients(), read.CalculationCoefficientsData.GetAllCoefficients());
             Assert.Equal(2, read.TripleDataPoints.Length);
             Assert.Equal(1.1549, read.TripleDataPoints[1].Density);

@@ -238,6 +238,13 @@ namespace PelnoLor.Concentration.Common.Data.Implementation
       this.refDensityCarData.ReadXml(reader);
       this.refDensityTarData.ReadXml(reader);
       this.mineralContent.ReadXml(reader);
+      // The water-based flag follows the values; a file written without it keeps the default
+      // flag. BooleanData does not step past its element, so that is done here.
+      if (reader.Name == "BooleanData")
+      {
+        this.waterBased.ReadXml(reader);
+        reader.Read();
+      }
       // Moves the reader past the node that follows the last value, which is the container's end
       // element when the wrapper was written.
       reader.Read();
@@ -249,8 +256,6 @@ namespace PelnoLor.Concentration.Common.Data.Implementation
       Log.Info(this, "MethodEnter: WriteXml");
       // The wrapper written here is the one ReadXml skips when it finds it by name.
       writer.WriteStartElement("ReferenceValueContainer");
-      // The water-based flag is not written, so a saved and reloaded container keeps its default
-      // flag.
       this.liExCoTarData.WriteXml(writer);
       this.liExCoCarData.WriteXml(writer);
       this.sqExCoCarData.WriteXml(writer);
@@ -260,6 +265,7 @@ namespace PelnoLor.Concentration.Common.Data.Implementation
       this.refDensityCarData.WriteXml(writer);
       this.refDensityTarData.WriteXml(writer);
       this.mineralContent.WriteXml(writer);
+      this.waterBased.WriteXml(writer);
       writer.WriteEndElement();
     }
 
