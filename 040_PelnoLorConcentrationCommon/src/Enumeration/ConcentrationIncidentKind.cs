@@ -32,7 +32,7 @@ namespace PelnoLor.Concentration.Common.Enumeration
 
         AlgoSuccessful = 10,
 
-        NoDeviceCoeffs = 10,
+        NoDeviceCoeffs = 31,
 
         NotEnoughTripleData = 11,
 
