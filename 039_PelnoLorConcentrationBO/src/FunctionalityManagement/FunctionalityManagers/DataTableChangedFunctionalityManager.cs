@@ -297,9 +297,9 @@ namespace PelnoLor.Concentration.BO.FunctionalityManagement.FunctionalityManager
 
                     if (CheckDensity(originalTable, column, row))
                     {
-                        // The TripleDataPoint argument order here (concentration, temperature,
-                        // density) differs from the list path (temperature, concentration,
-                        // density).
+                        // The same axes as the list path: there the variables named temperature
+                        // and concentration hold the concentration and the temperature, and they
+                        // go into the point in the swapped order.
                         var concentration = Convert.ToDouble(unitArr[c]);
                         var temperature = Convert.ToDouble(unitArr[t]);
                         var density = Convert.ToDouble(originalTable.Rows[row + 1][column + 1]);
