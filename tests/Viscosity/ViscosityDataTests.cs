@@ -2,6 +2,7 @@ using System.Collections;
 using System.Drawing;
 using System.IO;
 using System.Xml;
+using System.Xml.Serialization;
 using PelnoLor.Viscosity.Common.Data.Implementation;
 using PelnoLor.Viscosity.Common.Data.Implementation.Datum;
 using Xunit;
@@ -42,6 +43,21 @@ namespace FieldDevices.Tests.Viscosity
             Assert.Equal(data.CurveDataMax, readData.CurveDataMax);
             Assert.Equal(data.CurveData, readData.CurveData);
             Assert.Equal(data.CurveDataMin, readData.CurveDataMin);
+        }
+
+        [Fact]
+        public void ASavedContainerKeepsItsCalculationType()
+        {
+            var saved = new BoViscosityDataContainer();
+            saved.CalculationResult.CalcTypeEnumValue = 2;
+            var serializer = new XmlSerializer(typeof(BoViscosityDataContainer));
+            var stream = new MemoryStream();
+            serializer.Serialize(stream, saved);
+
+            stream.Position = 0;
+            var loaded = (BoViscosityDataContainer)serializer.Deserialize(stream);
+
+            Assert.Equal(2, loaded.CalculationResult.CalcTypeEnumValue);
         }
 
         [Fact]

@@ -79,11 +79,12 @@ namespace PelnoLor.Viscosity.Common.Data.Implementation
             if (reader.Name == "CalculationResult") reader.ReadStartElement("CalculationResult");
 
             // Reads fill the field objects the constructor created, in the same order WriteXml
-            // writes them: X1, X2, CalcType, then the diagram container. Changing either order
-            // breaks round-tripping.
+            // writes them: X1, X2, CalcType, its enum value, then the diagram container. Changing
+            // either order breaks round-tripping.
             x1.ReadXml(reader);
             x2.ReadXml(reader);
             calcType.ReadXml(reader);
+            calcTypeEnumValue = Convert.ToInt32(reader.ReadElementString("CalcTypeEnumValue"));
             DiagramDataContainer.ReadXml(reader);
 
             // Steps past the closing tag so the caller's reader continues after this result.
@@ -99,6 +100,7 @@ namespace PelnoLor.Viscosity.Common.Data.Implementation
             x1.WriteXml(writer);
             x2.WriteXml(writer);
             calcType.WriteXml(writer);
+            writer.WriteElementString("CalcTypeEnumValue", calcTypeEnumValue.ToString());
             DiagramDataContainer.WriteXml(writer);
 
             writer.WriteEndElement();
