@@ -141,11 +141,11 @@ namespace PelnoLor.Viscosity.BO.FunctionalityManagerment.FunctionalityManagers
             break;
 
           case ( int )ViscosityDefaultDataIdentList.ListKinViscosityUnits: 
-            deviceModelData.ListDynamicViscosityUnits = temp.Value as EnumItemsList;
+            deviceModelData.ListKinematicViscosityUnits = temp.Value as EnumItemsList;
             break;
 
           case ( int )ViscosityDefaultDataIdentList.ListDynViscosityUnits: 
-            deviceModelData.ListKinematicViscosityUnits = temp.Value as EnumItemsList; 
+            deviceModelData.ListDynamicViscosityUnits = temp.Value as EnumItemsList; 
             break;
 
           case ( int )ViscosityDefaultDataIdentList.ParamCompensation: 
