@@ -550,12 +550,12 @@ namespace PelnoLor.Viscosity.BO.FunctionalityManagerment
 				this.MemorizeServiceObject(serviceObject);
 				flag = true;
 
-				// Plain function executions are answered immediately with a failed state; the
+				// Plain function executions are reported as finished immediately; the
 				// actual work is done later in DoExecute.
 				if (!(serviceObject is ActivateServiceObject) && !(serviceObject is DeactivateServiceObject) && serviceObject is FunctionExecutionServiceObject)
 				{
 					serviceObject.SetResult(BrinoLinException.Success);
-					responseSink.Return(new FunctionExecutionServiceObject(serviceObject as FunctionExecutionServiceObject, 0U, new FunctionExecutionState(FunctionExecutionStates.eFailed)));
+					responseSink.Return(new FunctionExecutionServiceObject(serviceObject as FunctionExecutionServiceObject, 0U, new FunctionExecutionState(FunctionExecutionStates.finished)));
 				}
 			}
 
